@@ -1,0 +1,20 @@
+namespace jallaTia.Security.Ssl
+{
+	using System.Security;
+	using Protocol;
+	using Cryptography;
+	using Cryptography.X509Certificates;
+	using Cryptography.Xml;
+	using Cryptography.Certificates;
+	using System.Collections;
+
+    /// <summary>
+    /// The callback adds its choices to selectedCertificates; issuerList carries the issuer names
+    /// the server offered.
+    /// </summary>
+    public delegate void SslClientCertificateSelectCallback(
+        SslStream                       stream,
+        Certificate[]                   clientCertificates,
+        ArrayList                       selectedCertificates,
+        string[]                        issuerList);
+}

@@ -1,0 +1,11 @@
+using System;
+
+using CommonControls.Wizards;
+
+namespace CommonControls.Wiz
+{
+	/// <summary>
+	/// An EventHandler that contains information about the nature of the wizard pages.
+	/// </summary>
+	public delegate void PageEventHandler(object sender, PageEventArgs e);
+}

@@ -1,0 +1,216 @@
+namespace ElviZa.DAL.EntityClasses
+{
+	using System;
+
+	using System.ComponentModel;
+	using SD.LLBLGen.Pro.ORMSupportClasses;
+	using SD.LLBLGen.Pro.ORMSupportClasses.Collections;
+	using ElviZa.DAL.RelationClasses;
+	using ElviZa.DAL.HelperClasses;
+	using System.Runtime.Serialization;
+	using System.Xml.Serialization;
+	using ElviZa.DAL;
+	
+	/// <summary>
+	/// Entity class which represents the entity 'PickListWorkflow'.<br/><br/>
+	/// 
+	/// </summary>
+	[Serializable]
+	[System.Runtime.Serialization.DataContractAttribute]
+	public class PickListWorkflowEntity : CommonEntityBase
+	{
+		/// <summary>
+		/// Registers only core info because this entity declares no navigators; pick lists point to
+		/// a workflow, but the workflow has no collection pointing back.
+		/// </summary>
+		private static PickListWorkflowEntityStaticMetaData _staticMetaData = new PickListWorkflowEntityStaticMetaData();
+		private static ElviZa.DAL.RelationClasses.PickListWorkflowRelations _relationsFactory = new ElviZa.DAL.RelationClasses.PickListWorkflowRelations();
+
+		/// <summary>Static meta-data storage for navigator related information</summary>
+		protected class PickListWorkflowEntityStaticMetaData : EntityStaticMetaDataBase
+		{
+			/// <summary>
+			/// No AddNavigatorMetaData calls are made, so there are no prefetch paths or
+			/// GetRelationInfo members for this type.
+			/// </summary>
+			public PickListWorkflowEntityStaticMetaData()
+			{
+				SetEntityCoreInfo("PickListWorkflowEntity", InheritanceHierarchyType.None, false, (int)ElviZa.DAL.EntityType.PickListWorkflowEntity, typeof(PickListWorkflowEntity), typeof(ElviZa.DAL.FactoryClasses.PickListWorkflowEntityFactory), false);
+			}
+		}
+		
+		/// <summary>Initializes a new instance of the <see cref="PickListWorkflowEntity"/> class.</summary>
+		public PickListWorkflowEntity() : base()
+		{
+			InitClassEmpty(null, null);
+		}
+
+		/// <summary>Initializes a new instance of the <see cref="PickListWorkflowEntity"/> class</summary>
+		/// <param name="fields">Fields object to set as the fields for this entity.</param>
+		public PickListWorkflowEntity(IEntityFields2 fields) : base()
+		{
+			InitClassEmpty(null, fields);
+		}
+		
+		/// <summary>Initializes a new instance of the <see cref="PickListWorkflowEntity"/> class</summary>
+		/// <param name="validator">The custom validator object for this PickListWorkflowEntity</param>
+		public PickListWorkflowEntity(IValidator validator) : base()
+		{
+			InitClassEmpty(validator, null);
+		}
+				
+		/// <summary>Initializes a new instance of the <see cref="PickListWorkflowEntity"/> class</summary>
+		/// <param name="iD">PK value for PickListWorkflow which data should be fetched into this PickListWorkflow object</param>
+		public PickListWorkflowEntity(System.Int32 iD) : this(iD, null)
+		{
+		}
+
+		/// <summary>Initializes a new instance of the <see cref="PickListWorkflowEntity"/> class</summary>
+		/// <param name="iD">PK value for PickListWorkflow which data should be fetched into this PickListWorkflow object</param>
+		/// <param name="validator">The custom validator object for this PickListWorkflowEntity</param>
+		public PickListWorkflowEntity(System.Int32 iD, IValidator validator) : base()
+		{
+			// Initialization must run before ID is set, because SetValue needs Fields; this does
+			// not fetch the row.
+			InitClassEmpty(validator, null);
+			// The key is an Int32 here, unlike the Int64 key of PickList, which matches the Int32
+			// PickList.WorkflowDBID.
+			this.ID = iD;
+		}
+
+		/// <summary>Protected constructor for deserialization purposes.</summary>
+		[System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Usage", "CA1801:ReviewUnusedParameters", MessageId = "info")]
+		protected PickListWorkflowEntity(SerializationInfo info, StreamingContext context) : base(info, context)
+		{
+			// nop
+		}
+				
+
+		/// <summary>Gets the EntityStaticMetaDataBase object for this entity. Used internally by DataAccessAdapter and elsewhere</summary>
+		/// <returns>requested EntityStaticMetaDataBase</returns>
+		protected override EntityStaticMetaDataBase GetEntityStaticMetaData()
+		{
+			return _staticMetaData;
+		}
+
+		/// <summary>Initializes the class members</summary>
+		private void InitClassMembers()
+		{
+			PerformDependencyInjection();
+			OnInitClassMembersComplete();
+		}
+
+		/// <summary>Initializes the class with empty data, as if it is a new Entity.</summary>
+		/// <param name="validator">The validator object for this PickListWorkflowEntity</param>
+		/// <param name="fields">Fields of this entity</param>
+ 		private void InitClassEmpty(IValidator validator, IEntityFields2 fields)
+		{
+			OnInitializing();
+
+			// A null fields argument means a new entity with a fresh field set.
+			this.Fields = fields ?? CreateFields();
+			this.Validator = validator;
+			InitClassMembers();
+
+			OnInitialized();
+		}
+
+		/// <summary> Returns the relations factory object for this entity containing the relation info for it. </summary>
+		/// <returns>Relations factory object for this entity</returns>
+		public static PickListWorkflowRelations Relations { get { return _relationsFactory; } }
+
+		/// <summary> Gets / sets the ID of the entity.</summary>
+		/// <remarks>Mapped on database table field: 'PickListWorkflow.ID'<br/>Primary key field.<br/>Table field type characteristics (type, precision, scale, length): Int, 10, 0, 0.<br/>Table field behavior characteristics (is nullable, is readonly): Not nullable, ReadOnly</remarks>
+		[System.Runtime.Serialization.DataMemberAttribute()]
+		public virtual System.Int32 ID
+		{
+			// The key column is read-only, so the database assigns it and setting it only
+			// identifies an existing row.
+			get { return (System.Int32)GetValue((int)PickListWorkflowFieldIndex.ID, true); }
+			set	{ SetValue((int)PickListWorkflowFieldIndex.ID, value); }
+		}
+
+		/// <summary> Gets / sets the TypeID of the entity.</summary>
+		/// <remarks>Mapped on database table field: 'PickListWorkflow.TypeID'<br/>Table field type characteristics (type, precision, scale, length): SmallInt, 5, 0, 0.<br/>Table field behavior characteristics (is nullable, is readonly): Not nullable</remarks>
+		[System.Runtime.Serialization.DataMemberAttribute()]
+		public virtual System.Int16 TypeID
+		{
+			get { return (System.Int16)GetValue((int)PickListWorkflowFieldIndex.TypeID, true); }
+			set	{ SetValue((int)PickListWorkflowFieldIndex.TypeID, value); }
+		}
+
+		/// <summary> Gets / sets the Caption of the entity.</summary>
+		/// <remarks>Mapped on database table field: 'PickListWorkflow.Caption'<br/>Table field type characteristics (type, precision, scale, length): NVarChar, 0, 0, 256.<br/>Table field behavior characteristics (is nullable, is readonly): Not nullable</remarks>
+		[System.Runtime.Serialization.DataMemberAttribute()]
+		public virtual System.String Caption
+		{
+			// Not nullable and limited to 256 characters, so a caption must be given before
+			// saving.
+			get { return (System.String)GetValue((int)PickListWorkflowFieldIndex.Caption, true); }
+			set	{ SetValue((int)PickListWorkflowFieldIndex.Caption, value); }
+		}
+
+		/// <summary> Gets / sets the MaxOrdersCount of the entity.</summary>
+		/// <remarks>Mapped on database table field: 'PickListWorkflow.MaxOrdersCount'<br/>Table field type characteristics (type, precision, scale, length): Int, 10, 0, 0.<br/>Table field behavior characteristics (is nullable, is readonly): Not nullable</remarks>
+		[System.Runtime.Serialization.DataMemberAttribute()]
+		public virtual System.Int32 MaxOrdersCount
+		{
+			get { return (System.Int32)GetValue((int)PickListWorkflowFieldIndex.MaxOrdersCount, true); }
+			set	{ SetValue((int)PickListWorkflowFieldIndex.MaxOrdersCount, value); }
+		}
+
+		/// <summary> Gets / sets the MaxItemsCount of the entity.</summary>
+		/// <remarks>Mapped on database table field: 'PickListWorkflow.MaxItemsCount'<br/>Table field type characteristics (type, precision, scale, length): Int, 10, 0, 0.<br/>Table field behavior characteristics (is nullable, is readonly): Not nullable</remarks>
+		[System.Runtime.Serialization.DataMemberAttribute()]
+		public virtual System.Int32 MaxItemsCount
+		{
+			get { return (System.Int32)GetValue((int)PickListWorkflowFieldIndex.MaxItemsCount, true); }
+			set	{ SetValue((int)PickListWorkflowFieldIndex.MaxItemsCount, value); }
+		}
+
+		/// <summary> Gets / sets the FilterData of the entity.</summary>
+		/// <remarks>Mapped on database table field: 'PickListWorkflow.FilterData'<br/>Table field type characteristics (type, precision, scale, length): NVarChar, 0, 0, -1.<br/>Table field behavior characteristics (is nullable, is readonly): Not nullable</remarks>
+		[System.Runtime.Serialization.DataMemberAttribute()]
+		public virtual System.String FilterData
+		{
+			// NVarChar(max), shown by the length -1, and not nullable, so it must be set, if only
+			// to an empty string, before saving.
+			get { return (System.String)GetValue((int)PickListWorkflowFieldIndex.FilterData, true); }
+			set	{ SetValue((int)PickListWorkflowFieldIndex.FilterData, value); }
+		}
+
+		/// <summary> Gets / sets the IsLabelPrintRequired of the entity.</summary>
+		/// <remarks>Mapped on database table field: 'PickListWorkflow.IsLabelPrintRequired'<br/>Table field type characteristics (type, precision, scale, length): Bit, 1, 0, 0.<br/>Table field behavior characteristics (is nullable, is readonly): Not nullable</remarks>
+		[System.Runtime.Serialization.DataMemberAttribute()]
+		public virtual System.Boolean IsLabelPrintRequired
+		{
+			get { return (System.Boolean)GetValue((int)PickListWorkflowFieldIndex.IsLabelPrintRequired, true); }
+			set	{ SetValue((int)PickListWorkflowFieldIndex.IsLabelPrintRequired, value); }
+		}
+
+		/// <summary> Gets / sets the LabelPrintTemplatePath of the entity.</summary>
+		/// <remarks>Mapped on database table field: 'PickListWorkflow.LabelPrintTemplatePath'<br/>Table field type characteristics (type, precision, scale, length): NVarChar, 0, 0, 256.<br/>Table field behavior characteristics (is nullable, is readonly): Nullable</remarks>
+		[System.Runtime.Serialization.DataMemberAttribute()]
+		public virtual System.String LabelPrintTemplatePath
+		{
+			// Nullable, unlike the other text fields here, so it can be null even when
+			// IsLabelPrintRequired is true.
+			get { return (System.String)GetValue((int)PickListWorkflowFieldIndex.LabelPrintTemplatePath, true); }
+			set	{ SetValue((int)PickListWorkflowFieldIndex.LabelPrintTemplatePath, value); }
+		}
+
+		/// <summary> Gets / sets the AdditionalInformationsTemplate of the entity.</summary>
+		/// <remarks>Mapped on database table field: 'PickListWorkflow.AdditionalInformationsTemplate'<br/>Table field type characteristics (type, precision, scale, length): NVarChar, 0, 0, -1.<br/>Table field behavior characteristics (is nullable, is readonly): Not nullable</remarks>
+		[System.Runtime.Serialization.DataMemberAttribute()]
+		public virtual System.String AdditionalInformationsTemplate
+		{
+			// NVarChar(max) and not nullable, so it must be set before saving.
+			get { return (System.String)GetValue((int)PickListWorkflowFieldIndex.AdditionalInformationsTemplate, true); }
+			set	{ SetValue((int)PickListWorkflowFieldIndex.AdditionalInformationsTemplate, value); }
+		}
+		
+
+		// __LLBLGENPRO_USER_CODE_REGION_START AdditionalEntityMethods
+		// __LLBLGENPRO_USER_CODE_REGION_END
+	}
+}

@@ -1,0 +1,23 @@
+using System;
+using SD.LLBLGen.Pro.ORMSupportClasses;
+
+namespace ElviZa.DAL.FactoryClasses
+{
+	/// <summary>Factory class for EnvironmentEntity instances</summary>
+	[Serializable]
+	public class EnvironmentEntityFactory : EntityFactoryBase2<ElviZa.DAL.EntityClasses.EnvironmentEntity>
+	{
+		/// <summary> CTor</summary>
+		public EnvironmentEntityFactory() : base("EnvironmentEntity", ElviZa.DAL.EntityType.EnvironmentEntity, false) { }
+		
+		/// <summary>Creates a new EnvironmentEntity object using the passed in fields object'</summary>
+		/// <param name="fields">IEntityFields2 instance with the fields to create the entity object with</param>
+		/// <returns>the created entity object</returns>
+		protected override IEntity2 CreateImpl(IEntityFields2 fields)
+		{
+			// The entity is built on the given fields; isInHierarchy is false, so hierarchy field
+			// requests use the base implementation.
+			return new ElviZa.DAL.EntityClasses.EnvironmentEntity(fields);
+		}
+	}
+}

@@ -1,0 +1,23 @@
+using System;
+using SD.LLBLGen.Pro.ORMSupportClasses;
+
+namespace ElviZa.DAL.FactoryClasses
+{
+	/// <summary>Factory class for ItemVariationImagesMappingEntity instances</summary>
+	[Serializable]
+	public class ItemVariationImagesMappingEntityFactory : EntityFactoryBase2<ElviZa.DAL.EntityClasses.ItemVariationImagesMappingEntity>
+	{
+		/// <summary> CTor</summary>
+		public ItemVariationImagesMappingEntityFactory() : base("ItemVariationImagesMappingEntity", ElviZa.DAL.EntityType.ItemVariationImagesMappingEntity, false) { }
+		
+		/// <summary>Creates a new ItemVariationImagesMappingEntity object using the passed in fields object'</summary>
+		/// <param name="fields">IEntityFields2 instance with the fields to create the entity object with</param>
+		/// <returns>the created entity object</returns>
+		protected override IEntity2 CreateImpl(IEntityFields2 fields)
+		{
+			// The entity is built on the given fields; this factory passes false for
+			// isInHierarchy, so hierarchy field requests use the base implementation.
+			return new ElviZa.DAL.EntityClasses.ItemVariationImagesMappingEntity(fields);
+		}
+	}
+}

@@ -1,0 +1,23 @@
+namespace ElviZa.DAL.FactoryClasses
+{
+	/// <summary>Factory class for the creation of SellingstatusEntity objects.</summary>
+	[System.Serializable]
+	public class SellingstatusEntityFactory : EntityFactoryBase2<ElviZa.DAL.EntityClasses.SellingstatusEntity>
+	{		
+		/// <summary>CTor</summary>
+		public SellingstatusEntityFactory() : base("SellingstatusEntity", EntityType.SellingstatusEntity, false)
+		{
+		}
+		/// <summary>Creates a new IEntity object based on the type specified, using the fields passed in</summary>
+		/// <param name="fields">The IEntityFields2 instance with the field values of the new Entity. If null, a default IEntityFields2 instance will be created for you. Will be injected into the constructor of the Entity using the IEntityFields2 instance. Furthermore, if needed, the IEntityFields2 instance will be used to determine which overloaded constructor to select.</param>
+		/// <returns>A new IEntity instance of the type this factory produces, initialized with the values of the passed in IEntityFields2 object, if specified.</returns>
+		protected override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 CreateImpl(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFields2 fields)
+		{
+			// The created class must stay aligned with the generic argument and
+			// EntityType.SellingstatusEntity. EntityFactoryFactory keys factories by the type each
+			// one reports, or else by the type of an instance it creates, so a mismatch breaks
+			// type-based lookup for this entity.
+			return new ElviZa.DAL.EntityClasses.SellingstatusEntity(fields);
+		}
+	}
+}

@@ -1,0 +1,23 @@
+namespace ElviZa.DAL.FactoryClasses
+{
+	/// <summary>Factory class for the creation of StockItemPriceEntity objects.</summary>
+	[System.Serializable]
+	public class StockItemPriceEntityFactory : EntityFactoryBase2<ElviZa.DAL.EntityClasses.StockItemPriceEntity>
+	{		
+		/// <summary>CTor</summary>
+		public StockItemPriceEntityFactory() : base("StockItemPriceEntity", EntityType.StockItemPriceEntity, false)
+		{
+		}
+		/// <summary>Creates a new IEntity object based on the type specified, using the fields passed in</summary>
+		/// <param name="fields">The IEntityFields2 instance with the field values of the new Entity. If null, a default IEntityFields2 instance will be created for you. Will be injected into the constructor of the Entity using the IEntityFields2 instance. Furthermore, if needed, the IEntityFields2 instance will be used to determine which overloaded constructor to select.</param>
+		/// <returns>A new IEntity instance of the type this factory produces, initialized with the values of the passed in IEntityFields2 object, if specified.</returns>
+		protected override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 CreateImpl(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFields2 fields)
+		{
+			// The class built here must match the generic argument and
+			// EntityType.StockItemPriceEntity. EntityFactoryFactory keeps exactly one factory per
+			// entity type and throws during static initialisation when two factories report the
+			// same type, which would disable every type-based lookup.
+			return new ElviZa.DAL.EntityClasses.StockItemPriceEntity(fields);
+		}
+	}
+}

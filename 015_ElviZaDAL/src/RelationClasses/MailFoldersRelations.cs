@@ -1,0 +1,19 @@
+using SD.LLBLGen.Pro.ORMSupportClasses;
+
+namespace ElviZa.DAL.RelationClasses
+{
+	/// <summary>Implements the relations factory for the entity: MailFolders. </summary>
+	public class MailFoldersRelations: RelationFactory
+	{
+
+	}
+
+	/// <summary>Used to resolve relations at runtime, especially useful for DataBinding. Runtime equivalent of the RelationCollection subclasses available in code.</summary>
+	internal static class StaticMailFoldersRelations
+	{
+		/// <summary>CTor.</summary>
+		static StaticMailFoldersRelations()
+		{
+		}
+	}
+}

@@ -1,0 +1,26 @@
+using System;
+using SD.LLBLGen.Pro.ORMSupportClasses;
+namespace ElviZa.DAL.ValidatorClasses
+{
+	/// <summary>Entity Validator for entity Attributes</summary>
+	[Serializable()]
+	public class AttributesValidator : IValidator
+	{
+		/// <summary> CTor</summary>
+		public AttributesValidator()
+		{
+		}
+
+		/// <summary>Entity Inline Action to execute. Validationvalidation code can be placed here.</summary>
+		/// <param name="fieldIndex">Index of the field to validate</param>
+		/// <param name="value">Value which is entered for the field indicated by the fieldIndex parameter</param>
+		/// <returns>True if value is valid, false otherwise</returns>
+		public virtual bool Validate(int fieldIndex, object value)
+		{
+			// Attributes fields accept any value, null included, and unknown indexes also pass, so
+			// this adds no constraint on the data.
+			return true;
+		}
+
+	}
+}

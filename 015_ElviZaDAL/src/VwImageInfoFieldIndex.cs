@@ -1,0 +1,37 @@
+namespace ElviZa.DAL
+{
+
+	/// <summary>Enumeration to define the DatabaseGeneric Schema Field Indexes of the hierarchy starting with VwImageInfoEntity</summary>
+	public enum VwImageInfoFieldIndex
+	{
+		///<summary>ApImageId. </summary>
+		ApImageId,
+		///<summary>RelativePath. </summary>
+		RelativePath,
+		///<summary>Filename. </summary>
+		Filename,
+		///<summary>Hash. </summary>
+		Hash,
+		///<summary>Width. </summary>
+		Width,
+		///<summary>Height. </summary>
+		Height,
+		///<summary>Size. </summary>
+		Size,
+		///<summary>Comment. </summary>
+		Comment,
+		///<summary>Url. </summary>
+		Url,
+		///<summary>ParentId. </summary>
+		ParentId,
+		///<summary>Type. </summary>
+		Type,
+		///<summary>ThumbnailData. </summary>
+		ThumbnailData,
+		/// <summary>
+		/// Holds the field count, 12, with ThumbnailData at 11. It must stay after the real fields
+		/// so the count stays true.
+		/// </summary>
+		AmountOfFields
+	}
+}

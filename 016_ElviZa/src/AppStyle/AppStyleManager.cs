@@ -1,0 +1,165 @@
+using Infragistics.Win;
+using Infragistics.Win.AppStyling;
+using Infragistics.Win.AppStyling.Runtime;
+using Infragistics.Win.UltraWinToolbars;
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Windows.Forms;
+
+namespace ElviZa.AppStyle
+{
+    /// <summary>
+    /// Lets the designer show an AppStyleImageSetMerge property on every UltraToolbarsManager and
+    /// an AppStyleImageSet property on every component placed on the same surface.
+    /// </summary>
+    [ProvideProperty("AppStyleImageSetMerge", typeof(UltraToolbarsManager))]
+    [ProvideProperty("AppStyleImageSet", typeof(Component))]
+    public class AppStyleManager : Component, IExtenderProvider, ISupportInitialize
+    {
+        #region Member Vars
+        /// <summary>
+        /// Shared by every AppStyleManager instance, because the field is static and is created
+        /// once when the type is first used.
+        /// </summary>
+        private static InboxControlStyler _InboxControlStyler = new InboxControlStyler();
+        /// <summary>
+        /// Holds the image set chosen for each extended component, keyed by the component instance,
+        /// so one component maps to one set.
+        /// </summary>
+        private Dictionary<Component, ImageSetKeys> _ImageSetByUIItem = null;
+        /// <summary>
+        /// Holds the merge flag per toolbars manager, kept apart from the image set map so each
+        /// extended property has its own storage.
+        /// </summary>
+        private Dictionary<Component, bool> _ImageSetMergeByUIItem = null;
+        private bool _InInitMode = false;
+        private ContainerControl _ContainerControl;
+        private System.ComponentModel.IContainer components;
+        #endregion
+
+        #region Construction
+        /// <summary>
+        /// Both maps are created here so later lookups never meet a null dictionary.
+        /// </summary>
+        public AppStyleManager()
+        {
+            _ImageSetByUIItem = new Dictionary<Component, ImageSetKeys>();
+            _ImageSetMergeByUIItem = new Dictionary<Component, bool>();
+        }
+
+        /// <summary>
+        /// Personal constructor for Windows.Forms Designer.
+        /// </summary>
+        public AppStyleManager(IContainer container)
+        {
+            // Adding itself to the container lets the designer track the component and dispose it
+            // with the form.
+            container.Add(this);
+
+            InitializeComponent();
+        }
+        #endregion
+
+        #region Interface Impls
+        /// <summary>
+        /// The getter always returns null and the setter ignores the assigned value.
+        /// </summary>
+        public ContainerControl ContainerControl
+        {
+            get
+            {   
+                return null;
+            }
+            set
+            {
+            }
+        }
+        /// <summary>
+        /// Returning true offers the extender properties on any object the designer asks about.
+        /// </summary>
+        public bool CanExtend(object extendee)
+        {
+            return true;
+        }
+        /// <summary>
+        /// The DefaultValue of None tells the designer not to write code for components left at
+        /// None.
+        /// </summary>
+        [DefaultValue(ImageSetKeys.None)]
+        public ImageSetKeys GetAppStyleImageSet(Component x_Component)
+        {
+            return default(ImageSetKeys);
+        }
+        public void SetAppStyleImageSet(object x_Component, object x_ImageSet)
+        {
+        }
+        public void ResetAppStyleImageSet(Component x_Component)
+        {
+        }
+        /// <summary>
+        /// The getter always returns true, so it never matches the declared default of false.
+        /// </summary>
+        [DefaultValue(false)]
+        public bool GetAppStyleImageSetMerge(UltraToolbarsManager x_Tbm)
+        {
+            return true;
+        }
+        public void SetAppStyleImageSetMerge(UltraToolbarsManager x_Tbm, bool x_Value)
+        {
+        }
+        public void ResetAppStyleImageSetMerge(UltraToolbarsManager x_Tbm)
+        {
+        }
+        #endregion
+
+        #region ISupportInitialize Members
+        public void BeginInit()
+        {
+        }
+        public void EndInit()
+        {
+        }
+        #endregion
+
+        #region Methods
+        public void UnApplyStyleImageSets()
+        {
+        }
+        public void ReApplyAllStyleImageSets()
+        {
+        }
+        private void ProcessChildControls(Control x_Control)
+        {
+        }
+        private void txt_KeyDown(Object sender, KeyEventArgs e)
+        {
+        }
+        #endregion
+
+        #region Overrides
+        /// <summary>
+        /// The getter always returns null and the setter ignores the assigned value.
+        /// </summary>
+        public override System.ComponentModel.ISite Site
+        {
+            get
+            {
+                return null;
+            }
+            set
+            {
+            }
+        }
+        protected override void Dispose(bool disposing)
+        {
+        }
+        #endregion
+
+        #region Designer generated code
+        private void InitializeComponent()
+        {
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,27 @@
+#if InAssemblyAppStyle
+using ElviZa.AppStyle;
+using System.Drawing;
+#else
+using AppStyle;
+#endif
+
+namespace ElviZa.AppStyle.Design
+{
+    public class AppStyleLoaderDesignWrapper
+    {
+        private static AppStyleLoaderDesignWrapper _Instance = null;
+
+        public static AppStyleLoaderDesignWrapper Instance
+        {
+            get
+            {
+                return _Instance;
+            }
+        }
+
+        public System.Drawing.Image GetImage(object x_ImageKey)
+        {
+            return AppStyleLoader.Instance.GetImage(x_ImageKey);
+        }
+    }
+}

@@ -1,0 +1,21 @@
+namespace ElviZa.AuctionStudioWeb
+{
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    using System.Diagnostics;
+    using System.Web.Services.Protocols;
+
+    [GeneratedCode("System.Web.Services", "4.0.30319.1"), DesignerCategory("code"), DebuggerStepThrough]
+    public class CheckCompletedEventArgs : AsyncCompletedEventArgs
+    {
+        private object[] results;
+
+        public bool Result
+        {
+            get
+            {
+                return true;
+            }
+        }
+    }
+}

@@ -1,0 +1,22 @@
+using System;
+using ElviZa.Connectors;
+
+namespace ElviZa.BLL
+{
+    /// <summary>
+    /// TaskArgs contains infomation about a single task.
+    /// </summary>
+    public class TaskEventArgs : EventArgs
+    {
+        private TaskBase mTB = null;
+        public TaskEventArgs(TaskBase tb)
+        {
+            mTB = tb;
+        }
+        public TaskBase Task
+        {
+            get{return mTB;}
+        }
+    }
+
+}

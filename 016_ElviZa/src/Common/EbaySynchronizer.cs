@@ -1,0 +1,2366 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Data.SqlTypes;
+using System.Diagnostics;
+using System.Linq;
+using System.Net.Http;
+using System.Net.Http.Headers;
+using System.Net.Sockets;
+using System.Threading.Tasks;
+using System.Windows.Forms;
+using ElviZa.BLL.Entities;
+using ElviZa.BLL.Managers;
+using ElviZa.BLL.Mappers.Ebay;
+using ElviZa.BLL.Misc;
+using ElviZa.BLL.Settings;
+using ElviZa.BLL.Views.Reports;
+using ElviZa.Common.Exceptions;
+using ElviZa.Config;
+using ElviZa.Config.Data;
+using ElviZa.Config.Data.Options;
+using ElviZa.Connectors.Payment;
+using ElviZa.Connectors.SellingPlatforms.eBay;
+using ElviZa.Connectors.SellingPlatforms.eBay.Enums;
+using ElviZa.Controls.Datasources;
+using ElviZa.Controls.Editors;
+using ElviZa.DAL;
+using ElviZa.DAL.EntityClasses;
+using ElviZa.DAL.FactoryClasses;
+using ElviZa.DAL.HelperClasses;
+using ElviZa.DAL.TypeClasses;
+using ElviZa.Data;
+using ElviZa.eBayProductService;
+using ElviZa.Helpers.AmazonMws;
+using ElviZa.Helpers.Ebay;
+using ElviZa.Helpers.Misc;
+using ElviZa.Helpers.PayPal;
+using ElviZa.Helpers.Synchronizers;
+using ElviZa.Helpers.Tools;
+using AuctionStudio.Managers.Lite;
+using AuctionStudio.Managers.Meta;
+using ElviZa.SDKHelpers;
+using ElviZa.SDKHelpers.ApiCallBehavior;
+using ElviZa.SDKHelpers.AppMgrImpl.Validation;
+using ElviZa.Web;
+using ElviZa.Web.eBayWebservice;
+using eBay.Service.Core.Soap;
+using Infragistics.Shared;
+using Infragistics.Win;
+using Newtonsoft.Json.Linq;
+using SD.LLBLGen.Pro.ORMSupportClasses;
+using Utils.Sys;
+using TypeConverter = ElviZa.DAL.TypeClasses.TypeConverter;
+
+namespace ElviZa.Common
+{
+    using Settings = ElviZa.Config.Data.Settings;
+    using Util = ElviZa.DAL.TypeClasses.Util;
+
+    /// <summary>
+    /// Wrapper Class for all EBAY SDK Calls.
+    /// </summary>
+    public sealed partial class EbaySynchronizer
+    {
+        public class ReviseItemOptions
+        {
+            public ReviseItemOptions()
+            {
+            }
+
+            /// <summary>
+            /// The six-argument constructor sets only the shipping and catalog flags. Every other
+            /// option keeps its default: false for bools, null for strings and calculators.
+            /// </summary>
+            public ReviseItemOptions(bool ReviseShippingAllowDiscount, bool ReviseShippingNationalCosts,
+                bool ReviseShippingInternationalCosts, bool ReviseShippingRules, bool ReviseShippingDispatchTimeMax,
+                bool ReviseCatalogData)
+            {
+                this.ReviseShippingAllowDiscount = ReviseShippingAllowDiscount;
+                this.ReviseShippingNationalCosts = ReviseShippingNationalCosts;
+                this.ReviseShippingInternationalCosts = ReviseShippingInternationalCosts;
+                this.ReviseShippingRules = ReviseShippingRules;
+                this.ReviseShippingDispatchTimeMax = ReviseShippingDispatchTimeMax;
+                this.ReviseCatalogData = ReviseCatalogData;
+            }
+
+            public bool ReviseShippingAllowDiscount { get; set; }
+
+            public bool ReviseShippingNationalCosts { get; set; }
+
+            public bool ReviseShippingInternationalCosts { get; set; }
+
+            public bool ReviseShippingRules { get; set; }
+
+            public bool ReviseShippingDispatchTimeMax { get; set; }
+
+            public bool ReviseCatalogData { get; set; }
+
+            /// <summary>
+            /// Not covered by the constructor, so it must be set through its property to take
+            /// effect.
+            /// </summary>
+            public bool ReviseReturnPolicy { get; set; }
+
+            /// <summary>
+            /// Not covered by the constructor. The spelling is part of the public member name, so
+            /// renaming it breaks every caller.
+            /// </summary>
+            public bool ReviseItemSepecifics { get; set; }
+
+            /// <summary>
+            /// Only meaningful together with ReviseItemSepecifics. The name says specifics are
+            /// merged with the existing ones rather than replacing them.
+            /// </summary>
+            public bool ReviseItemSepecifics_MergeExisting { get; set; }
+
+
+            public bool ReviseBestOffer { get; set; }
+
+
+            public bool UpdateReturnPolicyFromMyEbay { get; set; }
+
+            public bool UpdateSellerInfoFromMyEbay { get; set; }
+
+            public string NewReturnPolicy { get; set; }
+
+            public string NewCustomItemSpecifics { get; set; }
+
+            public string NewItemAttributes { get; set; }
+
+            public string AppendToItemDescription { get; set; }
+
+            /// <summary>
+            /// This value is separate from ReviseBestOffer. It holds the new best offer setting,
+            /// while ReviseBestOffer decides whether a revision happens at all.
+            /// </summary>
+            public bool NewValueBestOffer { get; set; }
+
+            /// <summary>
+            /// A null calculator means no price change can be derived from it.
+            /// </summary>
+            public ICalcNewAmount CalcPrice { get; set; }
+
+            public ICalcNewAmount CalcBestOfferAutoAcceptPrice { get; set; }
+
+            public ICalcNewAmount CalcBestOfferMinPrice { get; set; }
+
+            public bool ReviseAllItems { get; set; }
+
+            public bool ReviseShipping
+            {
+                // True when any one of the five shipping flags is set. For example, only
+                // ReviseShippingRules set gives true, and all five false gives false. There is no
+                // setter, so callers change this result only through the individual flags.
+                get { return ReviseShippingAllowDiscount || ReviseShippingDispatchTimeMax || ReviseShippingRules || ReviseShippingNationalCosts || ReviseShippingInternationalCosts; }
+            }
+
+            public bool ReviseShippingOptionsUsingShippingCategoryID { get; set; }
+
+            /// <summary>
+            /// The replacement is described by ReplaceConditionFrom and ReplaceConditionTo. Both
+            /// ints default to zero when they are not set.
+            /// </summary>
+            public bool ReplaceCondition { get; set; }
+            public int ReplaceConditionFrom { get; set; }
+            public int ReplaceConditionTo { get;  set; }
+            public bool ReviseMobileShortDescr { get; set; }
+
+            /// <summary>
+            /// Update flag paired with NewIsEbayPlus. The New value has no effect unless the Update
+            /// flag selects it.
+            /// </summary>
+            public bool UpdateIsEbayPlus { get; set; }
+
+            public bool NewIsEbayPlus { get; set; }
+
+            /// <summary>
+            /// Update flag paired with NewVATRestrictToBusiness, following the same Update/New
+            /// pattern as eBay Plus.
+            /// </summary>
+            public bool UpdateVATRestrictToBusiness { get; set; }
+            public bool NewVATRestrictToBusiness { get; set; }
+
+            /// <summary>
+            /// Selects whether NewIncludeStockPhotoURL and NewUseStockPhotoURLAsGallery are
+            /// applied.
+            /// </summary>
+            public bool UpdateCatalogItemOptions { get; set; } 
+
+            public bool NewIncludeStockPhotoURL { get; set; }
+
+            public bool NewUseStockPhotoURLAsGallery{ get; set; }
+        }
+
+        /// <summary>
+        /// Options for reprocessing stock item EPIDs. The two ReProcess flags select stock items
+        /// with a valid EPID and those without one, so setting both covers both groups.
+        /// </summary>
+        public class UpdateEPIDOptions
+        {
+            public bool ReProcessStockItemsWithValidEPID { get; set; }
+            public bool ReProcessStockItemsWithoutValidEPID { get; set; }
+            public bool DetailedStatusOutput { get; set; }
+            public bool RemoveEPIDFromFailedStockItems { get; set; }
+            public bool UseCarPartsViaProductsAPI { get; set; }
+            public bool UseCatalogAPI { get; set; }
+            /// <summary>
+            /// Restricts the run to these stock item database ids. A null list, which is the
+            /// default, means the property sets no restriction.
+            /// </summary>
+            public List<int> StockItemDBIDsToProcess { get; set; }
+        }
+        /// <summary>
+        /// One category suggestion request: the stock item it belongs to, the search text, and the
+        /// category id that comes back.
+        /// </summary>
+        public class SuggestCategoriesData
+        {
+            public int StockItemDBID { get; set; }
+            public string Query { get; set; }
+            /// <summary>
+            /// A long, because eBay category ids are numeric and returned as such.
+            /// </summary>
+            public long SuggestedCategory { get; set; }
+        }
+        
+        #region member fields;
+
+        private OptionsBase _Options;
+
+        /// <summary>
+        /// Returns null here, so callers must not dereference it without checking.
+        /// </summary>
+        internal eBayApiContext ApiContext
+        {
+            get { return null; }
+        }
+
+        // eBay.com may deviate from the actual time, so we must use the eBay's server time and calculate the difference
+        private static int _OfficialEbayTimeDiffInSeconds;
+        private object _Tag;
+        /// <summary>
+        /// Static, like the offset above, so once eBay time is synced the result is shared by every
+        /// instance in the process.
+        /// </summary>
+        private static bool _IsOfficialEbayTimeSynced;
+
+        private ElviZa.Web.GarmenixMgr _GarmenixMgr;
+
+        private bool _LogPerformance;
+
+        private int _LockTimeout;
+        private LockItemType _LockItemType;
+
+
+        /// <summary>
+        /// Static switches shared by all instances. The static constructor resets them once per
+        /// AppDomain, before any instance exists.
+        /// </summary>
+        private static bool _DisableCompression;
+
+        private static bool _IsPayPalImportRunning;
+
+        private System.Diagnostics.TraceSwitch _TraceItemScheduler;
+
+        private System.Diagnostics.TraceSwitch _TracePayPalWrapper;
+
+        private System.Diagnostics.TraceSwitch _TraceFeedbacks;
+
+        /// <summary>
+        /// Starts at Vars.NullDate, which marks that seller accounts have not been updated yet in
+        /// this process.
+        /// </summary>
+        private static DateTime _LastUpdateSellerAccounts;
+
+        private int _WaitMsAfterEachSave;
+
+        private GPRSDataProcessor _GPSRProcessor;
+
+
+
+        #endregion member fields;
+
+        #region constructor / destructor;
+
+        public EbaySynchronizer(EbaySessionManager x_EbaySessionMgr)
+        {
+        }
+
+        /// <summary>
+        /// Runs once per AppDomain. It initializes the static state first and only then hooks the
+        /// SDK events, so a failure while hooking leaves the fields already set.
+        /// </summary>
+        static EbaySynchronizer()
+        {
+            _DisableCompression =  false;
+            _IsPayPalImportRunning = false;
+            _LastUpdateSellerAccounts = Vars.NullDate;
+
+            try
+            {
+                // The handler is attached only when the OAuth feature is on. Without it,
+                // ApiCall_BeforeExecuteCall never runs for SDK calls or picture uploads.
+                if (NewFeatures.EbayOAuth)
+                {
+                    // ApiCall.BeforeExecuteCall is a static SDK event, so this single subscription
+                    // applies to every API call in the process. Adding it again would run the
+                    // handler twice per call.
+                    eBay.Service.Core.Sdk.ApiCall.BeforeExecuteCall += new EventHandler(ApiCall_BeforeExecuteCall);
+
+                    // Auch Picture Uploader
+                    eBayPictureUploader.BeforeExecuteCall += new EventHandler(ApiCall_BeforeExecuteCall);
+                }
+            }
+            catch (Exception e)
+            {
+                // A static constructor that throws makes the type unusable for the rest of the
+                // AppDomain. Catching the exception here keeps the class loadable.
+                Utils.Error.HandleException(e, "", true);
+            }
+        }
+
+        private static void ApiCall_BeforeExecuteCall(object sender, EventArgs e)
+        {
+        }
+
+        private static void AssignOAuthAccessToken(eBay.Service.Core.Sdk.ApiContext x_Context)
+        {
+        }
+
+        #endregion constructor / destructor;
+
+        #region properties;
+
+        public bool IsOAuth
+        {
+            // Always true, so any code paths meant for non-OAuth behaviour are never taken.
+            get { return true; }
+        }
+
+        public EbaySessionManager EbaySessionMgr { get { return null; } }
+
+
+        /// <summary>
+        /// Kontext anhand eines Datenbankoptions-Eintrags umschalten
+        /// </summary>
+        public bool SwitchUser(int x_DbUserDBID)
+        {
+            return true;
+        }
+
+        /// <summary>
+        /// Kontext anhand eines Datenbankoptions-Eintrags umschalten
+        /// </summary>
+        public bool SwitchUser(string x_EbayUser)
+        {
+            return true;
+        }
+
+
+        /// <summary>
+        /// Kontext anhand eines Datenbankoptions-Eintrags umschalten
+        /// </summary>
+        public bool SwitchUser(ElviZa.DAL.EntityClasses.DbuserEntity x_DbUser)
+        {
+            return true;
+        }
+
+        /// <summary>
+        /// Kontext anhand eines Datenbankoptions-Eintrags umschalten
+        /// </summary>
+        private bool SwitchUser(eBay.Service.Core.Sdk.ApiContext x_Context, int x_DbUserID)
+        {
+            return true;
+        }
+
+        /// <summary>
+        /// Login overloads. The x_Error variants report the failure text through the ref argument
+        /// instead of throwing.
+        /// </summary>
+        internal bool ApiSessionLogin(eBay.Service.Core.Sdk.ApiAccount x_ApiAccount, EnvironmentTypeTypeCode x_EnvType,
+            LoginAction x_LoginAction, int id, ref string x_Error)
+        {
+            return true;
+        }
+
+        internal bool ApiSessionLogin(eBay.Service.Core.Sdk.ApiAccount x_ApiAccount, EnvironmentTypeTypeCode x_EnvType,
+            LoginAction x_LoginAction, int id)
+        {
+            return true;
+        }
+
+        internal bool ApiSessionLogin(eBay.Service.Core.Sdk.ApiAccount x_ApiAccount, LoginAction x_LoginAction, int id)
+        {
+            return true;
+        }
+
+        internal bool ApiSessionLogin(eBay.Service.Core.Sdk.ApiAccount x_ApiAccount, int id)
+        {
+            return true;
+        }
+
+        /// <summary>
+        /// Returns a context instead of a bool. This overload gives null, so callers must check the
+        /// result before use.
+        /// </summary>
+        internal eBayApiContext ApiSessionLogin(LoginAction x_LoginAction, StatusPublisherHelper x_StatusPublisherHelper, ref string x_Error)
+        {
+            return null;
+        }
+
+        internal eBayApiContext ApiSessionLogin(LoginAction x_LoginAction, LoginAction2 x_LoginActionCode2, StatusPublisherHelper x_StatusPublisherHelper, ref string x_Error)
+        {
+            return null;
+        }
+
+
+        internal bool GarmenixStartUpCheck(ref StartupCheck x_StartupCheck, ref string x_sError)
+        {
+            return true;
+        }
+
+        /// <summary>
+        /// Login on eBay
+        /// </summary>
+        internal bool ApiSessionLogin(eBay.Service.Core.Sdk.ApiAccount x_ApiAccount, EnvironmentTypeTypeCode x_EnvType, LoginAction x_LoginAction, LoginAction2 x_LoginActionCode2, ref string x_sError, ref int x_ErrorCode)
+        {
+            return true;
+        }
+
+        internal void ApiSessionLogout(eBay.Service.Core.Sdk.ApiAccount x_ApiAccount)
+        {
+        }
+
+        private void RunConnectionKeeperOnceSync()
+        {
+        }
+
+        private void StartConnectionKeeper()
+        {
+        }
+
+        private void StopConnectionKeeper()
+        {
+        }
+
+        public bool GarmenixLogin(LoginAction x_LoginAction, ref string x_ErrorMsg)
+        {
+            return true;
+        }
+
+        public bool GarmenixLogin(LoginAction2 x_LoginAction, ref string x_ErrorMsg)
+        {
+            return true;
+        }
+        #endregion properties
+
+        #region public methods (General);
+
+
+        #region LOGGING
+
+        /// <summary>
+        /// Schreibt den Status des CallData Objekts (falls vorhanden) in die DB
+        /// </summary>
+        internal bool LogActions(LogAction x_LogAction, int x_StatusActionID)
+        {
+            return true;
+        }
+
+        /// <summary>
+        /// Schreibt die Actions in die DB. Optionales Überspringen von Warnungen und Erfolgen
+        /// </summary>
+        internal bool LogActions(ArrayList x_LogActions, int x_StatusActionID)
+        {
+            return true;
+        }
+
+
+        /// <summary>
+        /// Shreibt die Actions in die DB. Optionales Überspringen von Warnungen und Erfolgen
+        /// </summary>
+        internal bool LogActions(ArrayList x_LogActions, int x_StatusActionID, ref string x_Error)
+        {
+            return true;
+        }
+
+        /// <summary>
+        /// Schreibt auf Debug- und Console-Level
+        /// </summary>
+        private void LogApiException(Exception ex)
+        {
+        }
+
+        private string GetApiErrorTextForUser(Exception ex)
+        {
+            return null;
+        }
+
+        private static string GetApiErrorTextForUser(Exception ex, ItemsEntity itemEntity)
+        {
+            return null;
+        }
+
+        private string GetApiErrorTextForLogs(Exception ex)
+        {
+            return null;
+        }
+
+        private string GetApiErrorTextCommonForUser(Exception ex)
+        {
+            return null;
+        }
+
+        private string GetApiErrorTextCommonForUser(Exception ex, string x_Separator)
+        {
+            return null;
+        }
+
+        /// <summary>
+        /// Überprüft einen Call-Fehler nach bekannten Fehlern die im Code behandelt werden können.
+        /// </summary>
+        internal void CheckApiException(Exception ex, int x_LogID)
+        {
+        }
+
+        private void HandleInvalidTokenException()
+        {
+        }
+
+        internal bool CheckMaxInterval(string x_Key, int x_MaxMins, string x_ErrorText, bool x_IgnoreSite, int x_LogId)
+        {
+            return true;
+        }
+
+        internal void SaveLastUse(string x_Key)
+        {
+        }
+
+        internal void SaveLastUse(string x_Key, bool x_IgnoreSite)
+        {
+        }
+
+        internal void SaveLastUse(string x_Key, bool x_IgnoreSite, DateTime x_Date)
+        {
+        }
+        #endregion
+
+
+        #region Find Product
+
+
+        public class FindProductsResult
+        {
+            public List<Product> Products { get; set; }
+            public string Errors { get; set; }
+        }
+
+        /// <summary>
+        /// Despite the name, this returns the result directly rather than a Task.
+        /// </summary>
+        public FindProductsResult FindProductsAsync(string x_QueryKey, eBay.Service.Core.Soap.SiteCodeType x_Site)
+        {
+            return null;
+        }
+
+        public FindProductsResult FindProducts(string x_QueryKey, eBay.Service.Core.Soap.SiteCodeType x_Site)
+        {
+            return null;
+        }
+        #endregion
+
+        #region Feedbacks and Member Messages
+
+        public void GetFeedback(bool x_IgnoreException, int x_LogGroupId)
+        {
+        }
+
+        public int LeaveFeedback(int x_LogGroupId)
+        {
+            return 0;
+        }
+
+        public int SendMemberMessages()
+        {
+            return 0;
+        }
+        #endregion
+
+
+        #region Extend Listing Duration
+        /// <summary>
+        /// The date range bounds the listings whose duration is extended. The return value is a
+        /// count.
+        /// </summary>
+        public int ExtendListingDurations(DateTime x_DateFrom, DateTime x_DateTo, int x_LogID)
+        {
+            return 0;
+        }
+        #endregion
+
+        #region Import Items from eBay (web service calls)
+
+        /// <summary>
+        /// Calls the GetSellerEvents SDK/Web service and retrieves the item status from eBay. Invokes the ProcessImportedItemStatusList method to update the dataset.
+        /// </summary>
+        public bool ImportDataFromEbayIfNecessary()
+        {
+            return true;
+        }
+
+
+        /// <summary>
+        /// Filter items from eBay whose end time is within the specified lookbackDays and LookForwardDays.
+        /// lookBackDays specifies the start end date and lookForwardDays specify the end end date.
+        /// </summary>
+        public bool ImportDataFromEBay(int lookBackDays, int lookForwardDays, bool x_ImportEpsImages)
+        {
+            return true;
+        }
+
+        /// <summary>
+        /// Filter items from eBay whose end time is within the specified dates
+        /// </summary>
+        public bool ImportDataFromEBay(DateTime EndTimeFrom, DateTime EndTimeTo, bool x_ImportEpsImages)
+        {
+            return true;
+        }
+
+
+        /// <summary>
+        /// Nur bestimmte ItemSkus importieren. Unter der Voraussetzung, dass den Item einem User zugeordnet werden kann welcher
+        /// ein Prüfungsdatum hatte welches auch OUTDATED ist
+        /// </summary>
+        public bool ImportDataFromEBay(List<string> x_ItemSKUsToImport, bool x_ImportEpsImages)
+        {
+            return true;
+        }
+
+        /// <summary>
+        /// Filter items from eBay whose end time is within the specified dates
+        /// </summary>
+        private bool ImportDataFromEBay(DateTime EndTimeFrom, DateTime EndTimeTo, List<string> x_ItemSKUsToImport, bool x_ImportEpsImages)
+        {
+            return true;
+        }
+
+        private bool ProcessImportedItems(ItemTypeCollection retItemTypes, CallGetSellerListData x_Options, int id, int x_StartProgress, int x_EndProgress)
+        {
+            return true;
+        }
+
+
+
+        private bool ProcessMyMessages(MyMessagesMessageTypeCollection x_Messages, int x_DbUserID, StatusPublisherHelper x_Sph)
+        {
+            return true;
+        }
+
+        private bool ProcessMyMessages(MyMessagesSummaryType x_Summary, int x_DbUserID, StatusPublisherHelper x_Sph)
+        {
+            return true;
+        }
+
+        #endregion Import Items from eBay
+
+        #region Listing
+
+        public void ImportOutdateItems(List<string> x_CurrentlyListedItemIds, AutoRelistManager x_RelistMgr, int x_LogId,
+            int x_ProgressStart, int x_ProgressEnd)
+        {
+        }
+
+        public bool ImportNewItemsFromEBay(int lookBackDays, int lookForwardDays, bool x_ImportEpsImages, bool x_UpdatePrices)
+        {
+            return true;
+        }
+
+        private void DownloadEpsImages(Hashtable x_HashtTableImages, bool x_PreserveExistingImages, int x_LogId)
+        {
+        }
+
+        private void DownloadEpsImagesSingleThreaded(Hashtable x_HashtTableImages, bool x_PreserveExistingImages,
+            int x_LogId)
+        {
+        }
+
+        private void DownloadEpsImagesMultiThreaded(Hashtable x_HashtTableImages, bool x_PreserveExistingImages,
+            int x_ThreadCount, int x_LogId)
+        {
+        }
+
+        public List<int> AutoGenerateItemsForStockItems(bool x_ListGeneratedItems)
+        {
+            return null;
+        }
+
+        #region ListPendingItems
+
+      
+
+        /// <summary>
+        /// List, ListScheduled and Relist select which set of pending items is sent to eBay.
+        /// </summary>
+        public enum ListPendingItemsType
+        {
+            List,
+            ListScheduled,
+            Relist
+        }
+
+        public int ListPendingItemsToEBay(ListPendingItemsType x_ListType)
+        {
+            return 0;
+        }
+
+
+        public int ListPendingItemsToEBay(ListPendingItemsType x_ListType, List<int> x_ItemDBIDs)
+        {
+            return 0;
+        }
+
+        private Dictionary<string, string> LoadEPIDMappingCsvFile(string x_Path)
+        {
+            return null;
+        }
+
+        private static void CheckMultiVariationItem(eBay.Service.SDK.Integration.IItem item)
+        {
+        }
+
+        private void UpdateItemAfterRelisting(ItemsEntity listedItemEntity,
+            RelistAllManager.ItemRelistInfo orgItemUsedAsRelistBase, IReListItemApiCallWrapper api)
+        {
+        }
+
+        private void UpdateItemAfterRelistingViaListingPlan(ItemsEntity listedItemEntity,
+            RelistAllManager.ItemRelistInfo orgItemUsedAsRelistBase, IReListItemApiCallWrapper api,
+            ref bool bListItem, ref ArrayList actions, int id, int iProgress)
+        {
+        }
+
+
+        private static void UpdateItemEntityAfterListing(ItemsEntity itemEntity, eBay.Service.Call.AddItemCall addItemCall)
+        {
+        }
+
+        private static void UpdateItemEntityAfterListing(ItemsEntity itemEntity, eBay.Service.Call.AddFixedPriceItemCall addItemCall)
+        {
+        }
+
+
+        private StringCollection GetTempPictureListForItem(ItemsEntity itemEntity)
+        {
+            return null;
+        }
+
+        public int ListPlannedItems()
+        {
+            return 0;
+        }
+
+        public int ListCopyOfItems(List<int> x_ItemDBIDs, bool x_ResetAutoRelistOption, bool x_ObeyRotationItemTitleFromListingPlan)
+        {
+            return 0;
+        }
+
+        private int UpdateItemFromListExceptionViaListingPlan(ItemsEntity itemEntity, int orgItemDBID, Exception ex,
+            ref int successCount, ref ArrayList actions, int iProgress, int id)
+        {
+            return 0;
+        }
+
+        private void UpdateItemFees(ItemsEntity itemEntity, FeeTypeCollection fees)
+        {
+        }
+
+        private void UpdateItemFromRelistException(eBay.Service.SDK.Integration.IItem item, ItemsEntity itemEntity,
+            RelistAllManager.ItemRelistInfo relistItem, Exception ex, ref bool bListItem, int x_LogID)
+        {
+        }
+        #endregion ListPendingItems
+
+        public int VerifyItemAsync(ItemsEntity x_Item)
+        {
+            return 0;
+        }
+
+        public int VerifyItem(ItemsEntity x_Item)
+        {
+            return 0;
+        }
+
+        #endregion Listing
+
+        #region Update Items
+
+        /// <summary>
+        /// 
+        /// In dieser Methode wird kein UIStackUsageHelper verwendet
+        /// Es werden die Items einem der ApiAccounts aus den Variablen zugeordnet! 
+        /// </summary>
+        public int ImportItemsAsync(List<string> x_ItemIds, bool x_ForceImageImport)
+        {
+            return 0;
+        }
+
+        /// <summary>
+        /// 
+        /// In dieser Methode wird kein UIStackUsageHelper verwendet
+        /// Es werden die Items einem der ApiAccounts aus den Variablen zugeordnet! 
+        /// </summary>
+        public int ImportItems(List<string> x_ItemIds, bool x_ForceImageImport)
+        {
+            return 0;
+        }
+
+
+        public bool ImportItem(string x_ItemId)
+        {
+            return true;
+        }
+
+        public bool ImportItem(string x_ItemId, int x_LogGroupID)
+        {
+            return true;
+        }
+
+        public bool ImportItem(string x_ItemId, int x_LogGroupID, eBay.Service.Core.Sdk.ApiContext x_ApiContext)
+        {
+            return true;
+        }
+
+        public bool ImportItem(string x_ItemId, int x_LogGroupID, StockItemAssignmentManager x_SiaMgr, ref ItemType x_Item, bool x_ForceImageImport)
+        {
+            return true;
+        }
+
+        public bool ImportItem(string x_ItemId, int x_LogGroupID, StockItemAssignmentManager x_SiaMgr, eBay.Service.Core.Sdk.ApiContext x_ApiContext, AutoRelistManager x_RelistMgr, ref ItemType x_Item, bool x_ForceImageImport)
+        {
+            return true;
+        }
+
+
+        public bool ImportItem(string x_ItemId, int x_LogGroupID, StockItemAssignmentManager x_SiaMgr, eBay.Service.Core.Sdk.ApiContext x_ApiContext, AutoRelistManager x_RelistMgr, ref ItemType x_Item, bool x_ForceImageImport, Hashtable x_ItemImagesByItemDBID)
+        {
+            return true;
+        }
+
+
+        public bool ReviseItemCheckout(string x_ItemID, string x_TransactionID, string x_BuyerID, decimal x_AmoutPaid,
+            decimal x_AdjustmentAmount, CurrencyCodeType x_Currency, BuyerPaymentMethodCodeType x_PaymentMethodUsed,
+            string x_ShippingService, CompleteStatusCodeType x_CheckoutStatus)
+        {
+            return true;
+        }
+
+        private eBay.Service.SDK.Integration.IItem MapItemEntityToItemType(ItemsEntity x_Item,
+            StockItemEntity x_StockItem, eBay.Service.Core.Sdk.ApiContext x_ApiContext, StatusPublisherHelper x_Sph)
+        {
+            return null;
+        }
+
+
+        public void InitGPSRDataProcessor(StatusPublisherHelper x_Sph)
+        {
+        }
+
+        private static string ValidateEbayString(string x_text)
+        {
+            return null;
+        }
+
+        private RegulatoryType MapToGPSRRegulatoryType(ItemsEntity x_Item, StockItemEntity x_StockItem,
+            eBay.Service.Core.Sdk.ApiContext x_ApiContext, StatusPublisherHelper x_Sph)
+        {
+            return null;
+        }
+
+        private string UploadPictureUrlToEps(string imageurl, eBay.Service.Core.Sdk.ApiContext x_ApiContext, StatusPublisherHelper x_Sph)
+        {
+            return null;
+        }
+
+        private void AppendFooter(eBay.Service.SDK.Integration.IItem item)
+        {
+        }
+
+        private bool CheckSystemDate(DateTime x_LastUpdate, int x_LogId)
+        {
+            return true;
+        }
+
+        private void CheckItemDescriptionForLocalResources(ItemsEntity x_Item, bool x_UpdateStatus, int x_LogID)
+        {
+        }
+
+        private static string RemoveTrailingSlash(string x_sText)
+        {
+            return null;
+        }
+
+        public void UploadAndMapVariationPictures(eBay.Service.Core.Sdk.ApiContext x_ApiContext,
+            ItemsEntity x_ItemEntity, ItemType x_Item, int x_LogId)
+        {
+        }
+
+        public StringCollection UploadPicturesToEps(eBay.Service.Core.Sdk.ApiContext x_ApiContext,
+            StringCollection x_LocalPictureFileList, ItemType x_Item, bool x_ignoreErrors, int x_LogId)
+        {
+            return null;
+        }
+
+        private static void CheckRelistItemCall(IReListItemApiCallWrapper x_RelistCall, ItemType x_Item,
+            RelistAllManager.ItemRelistInfo relistItem)
+        {
+        }
+
+        private void CheckItemValues(eBay.Service.SDK.Integration.IItem item)
+        {
+        }
+
+        #endregion
+
+        #region Test & Performance
+
+        private void Test_WaitAfterSave()
+        {
+        }
+        #endregion
+
+        #endregion public methods (General);
+
+        #region Synchronizing with EBay
+
+        #region private
+
+        // Erwartet dass der Verkäufer in der SellerMemberTable vorhanden ist
+        private void CheckItemIds(ItemsEntity x_Item, int x_EnvId, int x_DbUserId, int x_SellerDbId,
+            eBay.Service.Core.Soap.SiteCodeType x_SiteCode)
+        {
+        }
+
+        private static void CheckItemEmptyValuesForListingItem(eBay.Service.SDK.Integration.IItem item)
+        {
+        }
+
+        private static void CheckItemEmptyValues(eBay.Service.SDK.Integration.IItem item, ItemsEntity itemEntity)
+        {
+        }
+
+        #endregion
+
+        /// <summary>
+        /// lookbackDays sets how far back modified items are taken into account.
+        /// </summary>
+        public int UpdatePricesFromEBay(int lookbackDays)
+        {
+            return 0;
+        }
+
+        public int UpdatePricesFromEBay(eBay.Service.Core.Sdk.ApiContext ctx, DateTime? x_ModTimeFrom,
+            bool x_CheckMaxIntervall, bool x_ImportDataFromEbayIfNecessary,
+            AutoRelistManager x_RelistMgr, int x_LogId)
+        {
+            return 0;
+        }
+
+        /// <summary>
+        /// x_ModTimeFrom is nullable. A null value leaves the start of the modification window
+        /// unset.
+        /// </summary>
+        public int UpdatePricesFromEBay(eBay.Service.Core.Sdk.ApiContext ctx, DateTime? x_ModTimeFrom,
+            bool x_CheckMaxIntervall, bool x_ImportDataFromEbayIfNecessary,
+            bool x_DontImportItemsFromEbay, AutoRelistManager x_RelistMgr, int x_LogId)
+        {
+            return 0;
+        }
+
+        /// <summary>
+        /// Synchronize with EBay
+        /// </summary>
+        /// <param name="x_ProcessPaidState">
+        /// If true we update Items and Transactions  which are paid within the database but unpaid in eBay,
+        /// otherwise we update only Items which are paid within the database,but not within the transactions and not on eBay.</param>
+        /// <param name="x_ProcessShippedState">
+        /// If true we update Items which are shipped within the database but not shipped on eBay or PayPal (only when the transaction is already paid),
+        /// otherwise we will update only Items which are shipped within the database,but not within the transactions or not on eBay or PayPal.</param>
+        public int UpdateMyEbaySellings(bool x_ProcessPaidState, bool x_ProcessShippedState, int x_LogId)
+        {
+            return 0;
+        }
+
+        #endregion Synchronizing with EBay
+
+        #region update modified Stocks
+
+        /// <summary>
+        /// Convert ItemEntity Collection to eBay service type 'InventoryStatusTypeCollection'
+        /// </summary>
+        private InventoryStatusTypeCollection ConvertToInventoryStatusTypeCollection(EntityCollection<ItemsEntity> x_listItems)
+        {
+            return null;
+        }
+
+        /// <summary>
+        /// Convert item variations to eBay service type 'InventoryStatusTypeCollection'
+        /// </summary>
+        private InventoryStatusTypeCollection ConvertToInventoryStatusTypeCollection(ItemVariations x_Variations,
+            string x_ItemID, int x_ConvertOnlyForStockItemDBID)
+        {
+            return null;
+        }
+
+        /// <summary>
+        /// Convert item variations from item entity to eBay service type 'InventoryStatusTypeCollection'
+        /// </summary>
+        private InventoryStatusTypeCollection ConvertToInventoryStatusTypeCollection(ItemsEntity x_Item)
+        {
+            return null;
+        }
+
+        public bool CheckApiAccount(eBay.Service.Core.Sdk.ApiAccount x_ApiAccount, StatusPublisherHelper x_Sph)
+        {
+            return true;
+        }
+
+        private int TerminateItemsWithZeroStock(eBay.Service.Core.Sdk.ApiAccount x_ApiAccount,
+            List<string> x_ItemDBIDsToTerminate, int x_UserDBID, int x_MaxTerminatedItemPerDay, StatusPublisherHelper x_Sph)
+        {
+            return 0;
+        }
+
+        private int ReviseItemVariations(eBay.Service.Core.Sdk.ApiAccount x_ApiAccount,
+            Dictionary<string, ItemVariations> x_ItemVariationsToReviseByItemID, int x_DbUserId, StatusPublisherHelper x_Sph)
+        {
+            return 0;
+        }
+
+        private int GetItemsCountInInventoryStatusTypes(InventoryStatusTypeCollection x_InvStatus)
+        {
+            return 0;
+        }
+
+        private int UpdateInventoryOnEbay(eBay.Service.Core.Sdk.ApiAccount x_ApiAccount,
+            InventoryStatusTypeCollection x_InventoryStatusToUpdate,
+            int x_UserDBID,
+            List<InventoryStatusType> x_OutInventoryStatusWithErrors, StatusPublisherHelper x_Sph)
+        {
+            return 0;
+        }
+
+
+        /// <summary>
+        /// Get stock modifications exact for x_LastStockUpdate date
+        /// </summary>
+        /// <param name="x_LastStockUpdate">Use modifications exact for this date</param>
+        public ModifiedStockDataContainer GetModifiedStockDataContainerForUpdate(DateTime x_LastStockUpdate, StatusPublisherHelper x_Sph)
+        {
+            return null;
+        }
+
+
+        private ModifiedStockDataContainer GetModifiedStockDataContainerForUpdate_Old(DateTime x_LastStockUpdate, StatusPublisherHelper x_Sph)
+        {
+            return null;
+        }
+
+        public void UpdateModifiedStocks(StatusPublisherHelper x_Sph)
+        {
+        }
+
+        #endregion
+
+        #region Update fees
+
+        // update fees for the last 24h
+        public int UpdateFees()
+        {
+            return 0;
+        }
+
+        private int UpdateFees(DateTime x_From, DateTime x_To, CurrencyCodeType x_Currency, eBay.Service.Core.Sdk.ApiContext x_ApiContext,
+           int x_LogID, bool x_GetSkippedCurrencies, out List<CurrencyCodeType> x_SkippedCurrencies)
+        {
+            // An out parameter must be assigned on every path. An empty list means no currency was
+            // skipped.
+            x_SkippedCurrencies = new List<CurrencyCodeType>();
+            return 0;
+        }
+
+        #endregion
+
+        #region m1 - nur den eigenen Verkauf importieren, x_Status : test/live
+
+        // called by the scheduler
+        public int UpdateTransactionsFromEBay(ScheduledTaskOptionsBase x_TaskOptions,
+            ScheduledTaskCancelObject x_CancelObj)
+        {
+            return 0;
+        }
+
+        #endregion
+
+        #region Update EPIDs
+
+        private void UpdateMissingItemEPIDsByGTIN(EntityCollection x_Items)
+        {
+        }
+
+        // called by the scheduler
+        public void UpdateStockItemEPIDs(UpdateEPIDOptions x_Options, Utils.DataTypes.CancelableObject x_CancelObj, StatusPublisherHelper x_Sph)
+        {
+        }
+        #endregion
+
+        private int ProccessRetrievedTransactions(eBay.Service.Core.Sdk.ApiContext x_ApiContext, TransactionTypeCollection transTypes,
+          CallGetSellerTransactionData x_Options, int x_ProgressStart, int x_ProgressEnd, int id)
+        {
+            return 0;
+        }
+
+        public int UpdateItemsAwaitingFeedback()
+        {
+            return 0;
+        }
+
+        public int UpdateItemsAwaitingFeedback(eBay.Service.Core.Sdk.ApiContext x_Context, int x_LogId)
+        {
+            return 0;
+        }
+
+        /// <summary>
+        /// For all Orders with State "Ready for Payment" or Ready for Shipment" upload the buyer id 
+        /// </summary>
+        public int UploadPaidAndOrShippedStateToEbayAsync(bool x_UpdateFailed)
+        {
+            return 0;
+
+        }
+
+        public int UploadPaidAndOrShippedStateToEbayAsync(bool x_UpdateFailed, DateTime? x_NewerThen)
+        {
+            return 0;
+
+        }
+
+        public int UploadPaidAndOrShippedStateToEbay(bool x_UploadFailed, DateTime? x_NewerThen, StatusPublisherHelper x_sph)
+        {
+            return 0;
+        }
+
+        private int UploadPaidAndOrShippedStateToEbayByEbayOrders(bool x_UploadFailed, DateTime? x_NewerThen, StatusPublisherHelper x_Sph)
+        {
+            return 0;
+        }
+
+
+        /// <summary>
+        /// For all Orders with State "Ready for Payment" or Ready for Shipment" upload the buyer id
+        /// </summary>
+        /// <param name="x_NewerThen">Nur Transaktionen die neuer als x_NewerThen des aktuellen Users neuer als x_NewerThen sind</param>
+        public int UploadPaidAndOrShippedStateToEbayByEbayTransactions(bool x_UploadFailed, DateTime? x_NewerThen, StatusPublisherHelper x_Sph)
+        {
+            return 0;
+        }
+
+        /// <summary>
+        /// For all Orders with State "Ready for Payment" or Ready for Shipment" upload the buyer id 
+        /// </summary>
+        public int UploadPaidAndShippedStateToEbayByEbayTransactionsAsync()
+        {
+            return 0;
+        }
+
+         /// <summary>
+        /// For all Orders with State "Ready for Payment" or Ready for Shipment" upload the buyer id
+        /// </summary>
+        public int UploadPaidAndShippedStateToEbayByEbayTransactions(eBay.Service.Core.Sdk.ApiContext x_ApiContext, StatusPublisherHelper x_Sph)
+        {
+            return 0;
+        }
+
+        #region Ebay Member Messages
+
+        /// <summary>
+        /// The nullable arguments mean "leave unchanged" when null. Folder and read state can be
+        /// changed independently.
+        /// </summary>
+        public int ReviseMyMessagesAsync(List<int> x_MemberMessageDBIDs, int? x_FolderDBID, long? x_FolderEbayID, bool? x_Read)
+        {
+            return 0;
+        }
+
+        public int ReviseMyMessages(List<int> x_MemberMessageDBIDs, int? x_FolderDBID, long? x_FolderEbayID, bool? x_Read)
+        {
+            return 0;
+        }
+
+        public int UpdateMemberMessages()
+        {
+            return 0;
+        }
+
+        public int UpdateMemberMessages(eBay.Service.Core.Sdk.ApiContext x_ApiContext, DateTime x_DateFrom,
+            MessageTypeCodeType x_MessageTypes, MessageStatusTypeCodeType x_MessageStatus, int x_LogId)
+        {
+            return 0;
+        }
+
+        private string GetMemberMessageStatusDescr(MessageStatusTypeCodeType x_MessageStatus)
+        {
+            return null;
+        }
+
+        #endregion Ebay Member Messages
+
+
+        /// <summary>
+        /// Konvertiert FeedbackInfoType zu FeedbackTypeCode
+        /// </summary>
+        private DAL.TypeClasses.FeedbackTypeCode ConvertCommentTypeToInternalFeedbackTypeCode(
+            FeedbackInfoType x_FeedbacInfo)
+        {
+            // default of an enum is the member with value 0, not necessarily a meaningful feedback
+            // type.
+            return default(DAL.TypeClasses.FeedbackTypeCode);
+        }
+
+        private void UpdateListingFeesForTransactions(Hashtable x_HtItemIds)
+        {
+        }
+
+        public void GenerateOrders(ScheduledTaskOptionsBase x_TaskOptions, ScheduledTaskCancelObject x_CancelObj)
+        {
+        }
+        /// <summary>
+        /// Sync eBay Metadata
+        /// </summary>
+        public void SyncEbayMetadata()
+        {
+        }
+
+        public int SynchronizeCategories(int siteID, bool ForceUpdate)
+        {
+            return 0;
+        }
+
+        public int SynchroniseCategoryFeatures(eBay.Service.Core.Sdk.ApiContext x_Context, int x_SiteID,
+            bool x_ForceUpdate, int x_LogId, int x_StartProgress, int x_EndProgress)
+        {
+            return 0;
+        }
+
+
+        public eBay.Service.Core.Soap.StoreType CallGetStore(eBay.Service.Core.Sdk.ApiContext x_ApiContext,
+            eBay.Service.Core.Soap.SiteCodeType x_Site)
+        {
+            return null;
+        }
+
+        public void ImportSellerAccountsFromeBay(eBay.Service.Core.Sdk.ApiContext x_ApiContext)
+        {
+        }
+        #region Import Single User
+
+        // Kann von Idle Task aufgerufen werden
+        public int ImportUserFromeBay(string userLogin, string itemId, bool x_IncludeExpressRequirements)
+        {
+            return 0;
+        }
+
+        // Kann von Idle Task aufgerufen werden
+        public int ImportUserFromeBay(eBay.Service.Core.Sdk.ApiContext x_ApiContext, string userLogin, string itemId)
+        {
+            return 0;
+        }
+
+        #endregion Import Single User
+
+        #region PayPal(seit 11.2013 nicht mehr über GARMENIX.Net, sondern über GARMENIX.DAL)
+
+        /// <summary>
+        /// Sends Batch payments to Paypal - V 59.0
+        /// </summary>
+        /// <remarks>Parameter "payments" kommen direkt aus Datenbank und nicht vom PayPal Adapter, um
+        /// Schreibfunktionalität auf PayPal Adapter zurückzustellen.</remarks>
+        public int SendPayPalPayments(PayPalApiSetting x_Settings,
+            EntityCollection<ApPaymentsEntity> x_Payments, StatusPublisherHelper x_Sph)
+        {
+            return 0;
+        }
+
+
+        public int ImportPayPalPayments()
+        {
+            return 0;
+        }
+
+        private bool CheckNeedForUpdate(int siteId, int eBayLatestCategoriesVersion)
+        {
+            return true;
+        }
+
+        private eBay.Service.SDK.Integration.Item CreateNewLocalItem(eBay.Service.Core.Soap.ItemType itemType)
+        {
+            return null;
+        }
+
+        private void UpdateItemState(ItemsEntity x_Item, TransactionType x_Transaction,
+            DateTime x_CurrentEbayTime)
+        {
+        }
+
+        public eBay.Service.SDK.Integration.ItemDbStatus DetermineItemDbStatus(eBay.Service.Core.Soap.ItemType item)
+        {
+            return default(eBay.Service.SDK.Integration.ItemDbStatus);
+        }
+
+        public eBay.Service.SDK.Integration.ItemDbStatus DetermineItemDbStatus(ItemsEntity item)
+        {
+            return default(eBay.Service.SDK.Integration.ItemDbStatus);
+        }
+        
+        private string GetItemTypeXml(ItemType item)
+        {
+            return null;
+        }
+        #endregion Paypal
+
+        #region Status Update - Console output, GUI, Logging
+
+        internal void UpdateStatusText(string message, int percent)
+        {
+        }
+        internal void UpdateStatusText(string message, int percent, int id) 
+        {
+        }
+
+        internal void UpdateStatusText(string message, Exception x_Ex, string servername, int percent, int id)
+        {
+        }
+
+        internal void UpdateStatusText(string message, Exception x_Ex, string servername, int percent, StatusPublisherResult result, int id)
+        {
+        }
+
+        internal void UpdateStatusText(string message, int percent, StatusPublisherResult result, int id)
+        {
+        }
+
+        #endregion
+
+        #region Helper methods
+
+        private int GetRandomInt()
+        {
+            return 0;
+        }
+
+        #endregion
+
+        #region Content Checks
+
+        private static bool IsEmpty(ProductListingDetailsType x_Pld)
+        {
+            return true;
+        }
+
+        private static bool IsEmpty(AmountType x_Amount)
+        {
+            return true;
+        }
+        #endregion
+
+        #region SOAP & API Call Management
+
+        /// <summary>
+        /// Creats a new ApiContext and sets alls properties required to run a ApiCall via API.
+        /// Important: To call  a specific user we must set the required tokens. 
+        /// </summary>
+        internal eBayApiContext CloneApiContext(eBay.Service.Core.Sdk.ApiContext x_ApiContext)
+        {
+            return null;
+        }
+        #endregion SOAP & API Call Management
+
+
+        public object Tag
+        {
+            get { return null; }
+            set { }
+        }
+
+        public OptionsBase Options
+        {
+            get { return null; }
+            set {  }
+        }
+
+        #region Calls Not Supporting OAuth
+
+        public RecommendationsTypeCollection GetCategorySpecificsAsync(SiteCodeType x_Site, string x_CategoryID1, string x_CategoryID2, Utils.DataTypes.CancelableObject x_CancelObject)
+        {
+            return null;
+        }
+
+
+        public RecommendationsTypeCollection GetCategorySpecifics(SiteCodeType x_Site, string x_CategoryID1, string x_CategoryID2)
+        {
+            return null;
+        }
+
+
+        private RecommendationsType MapCategoryAspectsToRecommendation(string x_CategoryID, List<ElviZa.Web.eBayWebservice.EbayRestApiResponse.CategoryAspect> x_Aspects)
+        {
+            return null;
+        }
+
+
+        public OfferTypeCollection GetAllBiddersAsync(string x_ItemId, GetAllBiddersModeCodeType x_Mode)
+        {
+            return null;
+        }
+
+        public OfferTypeCollection GetAllBidders(string x_ItemId, GetAllBiddersModeCodeType x_Mode)
+        {
+            return null;
+        }
+
+
+        public SuggestedCategoryTypeCollection GetSuggestedCategoriesAsync(string x_ItemTitle)
+        {
+            return null;
+        }
+
+        public SuggestedCategoryTypeCollection GetSuggestedCategories(string x_ItemTitle)
+        {
+            return null;
+        }
+
+        public SuggestedCategoryTypeCollection GetSuggestedCategoriesAsync(eBay.Service.Core.Sdk.ApiContext ctx, string x_ItemTitle)
+        {
+            return null;
+        }
+
+        public SuggestedCategoryTypeCollection GetSuggestedCategories(eBay.Service.Core.Sdk.ApiContext ctx, string x_ItemTitle)
+        {
+            return null;
+        }
+
+        private int SuggestCategories(eBay.Service.Core.Sdk.ApiContext ctx, List<SuggestCategoriesData> x_List, StatusPublisherHelper x_Sph)
+        {
+            return 0;
+        }
+
+        public void SuggestCategoriesForStockItems(SiteCodeType x_Site, List<int> x_StockItemDBIDs, StatusPublisherHelper x_Sph)
+        {
+        }
+
+        public void SuggestCategoriesForStockItems(SiteCodeType x_Site, StatusPublisherHelper x_Sph)
+        {
+        }
+        public void SuggestCategoriesForStockItems(SiteCodeType x_Site, RelationPredicateBucket filter, StatusPublisherHelper x_Sph)
+        {
+        }
+
+        public void SaveEbayDetailsToLogFile()
+        {
+        }
+
+        public GeteBayDetailsResponseType GetEbayDetails()
+        {
+            return null;
+        }
+
+        /// <summary>
+        /// Synchronize eBay Details
+        /// </summary>
+        public GeteBayDetailsResponseType GetEbayDetails(DetailNameCodeTypeCollection x_DetailNames)
+        {
+            return null;
+        }
+
+        public void SyncEbayDetails(eBay.Service.Core.Sdk.ApiContext ctx, int x_ProgressStart, int x_ProgressEnd, int x_LogId)
+        {
+        }
+
+        #endregion
+
+        #region Orders
+
+        public bool SyncOrders(List<string> x_EbayOrderIds, ref int x_ImportedPayments)
+        {
+            return true;
+        }
+
+        /// <summary>
+        /// A nullable bool lets the result carry three states: true, false and null.
+        /// </summary>
+        private bool? CreateAndSavePayment(TransactionType transaction)
+        {
+            return null;
+        }      
+        
+        private bool? CreateAndSavePayment(OrderType order)
+        {
+            return null;
+        }
+        
+      
+
+
+        private int CallGetOrders(DateTime x_FromDate, eBay.Service.Core.Sdk.ApiContext x_ApiContext, int x_ProcessStart, int x_ProcessEnd, int x_LogId, CallGetOrdersData x_Options)
+        {
+            return 0;
+        }
+
+        private int CallGetOrdersInternal(eBay.Service.Core.Sdk.ApiContext x_ApiContext, DateTime x_From, DateTime x_To, int x_PageSize, int x_ProgressStart, int x_ProgressEnd, int x_LogId, object x_CallData)
+        {
+            return 0;
+        }
+
+        private void ProcessImportedOrders(OrderTypeCollection x_Orders, CallGetOrdersData x_Options, int id, int x_StartProgress, int x_EndProgress)
+        {
+        }
+
+        #region Second Chance Offer
+
+        /// <summary>
+        /// Creating a Second Chance Offer manually - if eBay failed to create it
+        /// </summary>
+        public ItemsEntity AddSecondChanceOfferAsync(string x_ItemID, string x_BidderUserID, bool x_CopyEmail, ListingDurationCodeType x_Duration)
+        {
+            return null;
+        }
+
+        /// <summary>
+        /// Creating a Second Chance Offer manually - if eBay failed to create it
+        /// </summary>
+        public ItemsEntity AddSecondChanceOffer(string x_ItemID, string x_BidderUserID, bool x_CopyEmail, ListingDurationCodeType x_Duration)
+        {
+            return null;
+        }
+        #endregion
+
+        #region Add to Item Description
+
+        public bool AddToItemDescriptionAsync(string x_ItemID, string x_Content)
+        {
+            return true;
+        }
+
+
+        public bool AddToItemDescription(string x_ItemID, string x_Content)
+        {
+            return true;
+        }
+
+        #endregion
+        #endregion
+
+        #region Disputes
+
+        /// <summary>
+        /// Creates and Execute Disputes for refunded orders which are not paypal payments.
+        /// </summary>
+        public void CreateEbayDisputesForTransactions()
+        {
+        }
+
+        /// <summary>
+        /// Creates and Execute Disputes for refunded orders which are not paypal payments.
+        /// </summary>
+        private void CreateEbayDisputesForTransactions(RelationPredicateBucket x_Filter, string x_StatusCaption,
+            DisputeReasonCodeType x_Reason, DisputeExplanationCodeType x_Explanation, eBay.Service.Core.Sdk.ApiContext x_Ctx,
+            bool x_OnlyIfCreditNoteExists = false)
+        {
+        }
+
+
+        /// <summary>
+        /// The amount is a double, so it is subject to binary rounding. The currency is passed
+        /// separately.
+        /// </summary>
+        public string AddDisputeAsync(string x_OrderID, string x_ItemID, string x_TransactionID,
+            DisputeReasonCodeType x_DisputeReason, DisputeExplanationCodeType x_DisputeExplanation, double x_Amount,
+            CurrencyCodeType x_Currency, Utils.Sys.ThreadHelper x_Threadhelper)
+        {
+            return null;
+        }
+
+        public string AddDispute(string x_OrderID, string x_ItemID, string x_TransactionID, DisputeReasonCodeType x_DisputeReason, DisputeExplanationCodeType x_DisputeExplanation, double x_Amount, CurrencyCodeType x_Currency)
+        {
+            return null;
+        }
+
+        /// <summary>
+        /// Opens a order dispute
+        /// </summary>
+        private string AddDispute(string x_OrderID, string x_ItemID, string x_TransactionID,
+            DisputeReasonCodeType x_DisputeReason, DisputeExplanationCodeType x_DisputeExplanation, double x_Amount, CurrencyCodeType x_Currency, int x_iLogID, eBay.Service.Core.Sdk.ApiContext x_Ctx)
+        {
+            return null;
+        }
+
+        /// <summary>
+        /// Maps dispute reason code types to refund reason text
+        /// </summary>
+        private string GetRefundReason(DisputeReasonCodeType x_DisputeReason)
+        {
+            return null;
+        }
+        #endregion
+
+        #region End Item
+
+        public bool EndItemAsync(string x_ItemID, EndReasonCodeType x_Reason, StatusPublisherHelper x_Sph)
+        {
+            return true;
+        }
+
+        public bool EndItem(string x_ItemID, EndReasonCodeType x_Reason, StatusPublisherHelper x_Sph)
+        {
+            return true;
+        }
+
+        public bool EndItem(eBay.Service.Core.Sdk.ApiContext x_ApiContext, string x_ItemID, EndReasonCodeType x_Reason,
+            string x_InitiatorHint, StatusPublisherHelper x_Sph)
+        {
+            return true;
+        }
+
+        /// <summary>
+        /// Nur endeiten wenn keine bids vorhanden sind: Prüfung per API
+        /// Ausgabe
+        /// </summary>
+        public bool EndItemSafe(eBay.Service.Core.Sdk.ApiContext ctx, ItemsEntity x_Item, EndReasonCodeType x_Reason, bool x_SkipItemsWithBids, ref string x_ResultMsg)
+        {
+            return true;
+        }
+        #endregion
+
+        #region Revise Item
+
+
+        public bool ReviseItemAsync(ItemsEntity x_Item, bool x_UseModifiedFieldsList, StatusPublisherHelper x_StatusPublisherHelper, ReviseItemOptions x_Options)
+        {
+            return true;
+        }
+
+        public bool ReviseItem(ItemsEntity x_Item, bool x_UseModifiedFieldsList, StatusPublisherHelper x_StatusPublisherHelper, ReviseItemOptions x_Options)
+        {
+            return true;
+        }
+
+        public bool ReviseItem(eBay.Service.Core.Sdk.ApiContext ctx, ItemsEntity x_Item, bool x_UseModifiedFieldsList,
+            bool x_AlwaysReviseProductID, bool x_UpdateGPSRData, int x_LogId, ref string x_ResultMsg)
+        {
+            return true;
+        }
+
+        // Wird für einzelnen Variationslagerbestand benutzt in ItemStockImplService.SetVariationOnlineStock und erstellt passende Meldung an 'x_StatusPublisherHelper'
+        public bool ReviseItem(eBay.Service.Core.Sdk.ApiContext x_Context, string x_ItemID, string x_VariationSku, int x_Quantity, int? x_CurrentQuantiySold, StatusPublisherHelper x_StatusPublisherHelper, ref string x_Error)
+        {
+            return true;
+        }
+
+        /// <summary>
+        /// Revises Item Quantitys for Variations only (Item Stock)
+        /// </summary>
+        public bool ReviseItemVariations(eBay.Service.Core.Sdk.ApiContext x_Context, ItemsEntity x_Item)
+        {
+            return true;
+        }
+
+        public InventoryStatusTypeCollection ReviseInventoryStatus(eBay.Service.Core.Sdk.ApiContext x_Context, InventoryStatusTypeCollection x_InventoryList,
+            StatusPublisherHelper x_StatusPublisherHelper, ref ErrorTypeCollection x_Errors)
+        {
+            return null;
+        }
+        #endregion
+
+        #region Get User
+
+        public UserType CallGetUser(string userLogin, bool x_bIgnoreUserLoginIfPossible, string itemId, bool x_IncludeExpressRequirements)
+        {
+            return null;
+        }
+
+        public UserType CallGetUserAsync(string userLogin, bool x_bIgnoreUserLoginIfPossible, string itemId,
+            bool x_IncludeExpressRequirements, eBay.Service.Core.Sdk.ApiContext x_ApiContext)
+        {
+            return null;
+        }
+
+        public UserType CallGetUser(string userLogin, bool x_bIgnoreUserLoginIfPossible, string itemId,
+            bool x_IncludeExpressRequirements, eBay.Service.Core.Sdk.ApiContext x_ApiContext)
+        {
+            return null;
+        }
+        #endregion
+
+        #region Session and Token
+
+        public string GetLoginSessionIdAsync()
+        {
+            return null;
+        }
+
+        public string GetLoginSessionId()
+        {
+            return null;
+        }
+
+        public FetchTokenResponseType CallFetchTokenExAsync(string x_SessionID, eBay.Service.Core.Sdk.ApiContext x_ApiContext)
+        {
+            return null;
+        }
+
+        public FetchTokenResponseType CallFetchTokenEx(string x_SessionID, eBay.Service.Core.Sdk.ApiContext x_ApiContext)
+        {
+            return null;
+        }
+
+        public string CallFetchToken(string x_SecretId, out DateTime x_ExpirationDate, eBay.Service.Core.Sdk.ApiContext x_ApiContext)
+        {
+            // The out value must be assigned. new DateTime() is DateTime.MinValue, which is not a
+            // real expiration date.
+            x_ExpirationDate = new DateTime();
+            return null;
+        }
+        #endregion
+
+        #region Get Account
+
+        private AccountEntryTypeCollection CallGetAccount(eBay.Service.Core.Sdk.ApiContext x_Context, DateTime x_From,
+            DateTime x_To, ref CurrencyCodeType x_Currency)
+        {
+            return null;
+        }
+
+        private AccountEntryTypeCollection CallSpcGetAccount(eBay.Service.Core.Sdk.ApiContext x_Context, DateTime x_From,
+            DateTime x_To, ref CurrencyCodeType x_Currency)
+        {
+            return null;
+        }
+
+        private ElviZa.Connectors.SellingPlatforms.eBay.EbayClient GetSpcEbayClient(eBay.Service.Core.Sdk.ApiContext x_Context)
+        {
+            return null;
+        }
+        #endregion
+
+
+        #region Verify Add Item (used for list price changes)
+
+        /// <summary>
+        /// Verify Add Item without real adding
+        /// </summary>
+        public bool CallVerifyAddItem(eBay.Service.SDK.Integration.IItem x_Item, ref decimal x_ListingFee)
+        {
+            return true;
+        }
+
+        #endregion
+
+        #region Leave Feedback
+
+        public bool CallLeaveFeedback(string x_EbayUserId, string x_ItemId, string x_TransactionId,
+            CommentTypeCodeType x_CommentType,
+            string x_Comment, ref string x_FeedbackId)
+        {
+            return true;
+        }
+        #endregion
+
+        #region Find Products
+
+
+        /// <param name="x_Manufacturer">Manufacturer's Name</param>
+        /// <param name="x_ManufacturerPartNumber">Manufacturer's Part Number</param>
+        /// <returns>The product ID if found, empty string if nothing was found.</returns>
+        private string CallFindProductEPID(ElviZa.Web.eBayWebservice.eBayApiContext x_Context, string x_Manufacturer, string x_ManufacturerPartNumber)
+        {
+            return null;
+        }
+
+        public int Test_FindProductEPID()
+        {
+            return 0;
+        }
+        #endregion
+
+        #region GetShippingRateOfSale
+
+        public void GetShippingRateOfSale(int appSaleId)
+        {
+        }
+        #endregion
+
+        /// <summary>
+        /// Note: Buyers can make second chance offers for 60 days (or longer if some special restrictions are applied) after the original listing has ended.
+        /// </summary>
+        /// <param name="recipientUserId">Bieter des vorangegangenen Angebots</param>
+        public int MakeSecondChanceOffer(int appItemId, int duration, string recipientUserId,
+            bool copyEmailToSeller, decimal buyItNowPrice)
+        {
+            return 0;
+        }
+
+
+        #region Services
+
+        /// <summary>
+        /// Get eBay Java API wrapper interface to pass eBay service type to Java API wrapper for native API call
+        /// </summary>
+        private eBay.Service.Core.Soap.eBayAPIInterfaceService CreateEbayApiServiceInterface(eBay.Service.Core.Sdk.ApiContext context, eBay.Service.Core.Sdk.ApiCall call)
+        {
+            return null;
+        }
+
+        #endregion SOAP & API Call Management
+
+        #region GetCategories
+
+        private eBay.Service.Core.Soap.CategoryTypeCollection CallGetCategories(int siteId, eBay.Service.Core.Sdk.ApiContext x_ApiContext)
+        {
+            return null;
+        }
+
+        private eBay.Service.Core.Soap.CategoryTypeCollection CallGetCategoriesSplited(int siteId, eBay.Service.Core.Sdk.ApiContext x_ApiContext)
+        {
+            return null;
+        }
+
+        private eBay.Service.Core.Soap.CategoryTypeCollection CallGetCategoriesAsync(int siteId, eBay.Service.Core.Sdk.ApiContext x_ApiContext)
+        {
+            return null;
+        }
+
+        private void GetCategoriesCallbackDummy(IAsyncResult arResult)
+        {
+        }
+
+
+        private int CallGetCategoriesVersion(int siteId, eBay.Service.Core.Sdk.ApiContext x_ApiContext)
+        {
+            return 0;
+        }
+        #endregion GetCategories
+
+        #region GetSellerEvents
+
+        private eBay.Service.Core.Soap.ItemTypeCollection CallGetSellerEvents(int lookBackDays, eBay.Service.Core.Sdk.ApiContext x_ApiContext)
+        {
+            return null;
+        }
+
+        private eBay.Service.Core.Soap.ItemTypeCollection CallGetSellerEvents(DateTime x_ModTimeFrom, DateTime? x_ModTimeTo, eBay.Service.Core.Sdk.ApiContext x_ApiContext)
+        {
+            return null;
+        }
+
+        #endregion GetSellerEvents
+
+        #region GetMemberMesages
+
+        private eBay.Service.Core.Soap.MemberMessageExchangeTypeCollection CallGetMemberMessages(eBay.Service.Core.Sdk.ApiContext x_ApiContext,
+            DateTime x_DateFrom, MessageTypeCodeType x_MessageTypes, MessageStatusTypeCodeType x_MessageStatus)
+        {
+            return null;
+        }
+
+        private MyMessagesMessageTypeCollection CallGetMyMessages(eBay.Service.Core.Sdk.ApiContext x_ApiContext,
+            DateTime x_DateFrom, bool x_ReturnOnlyHeader, List<string> x_MessageIDs, long? x_FolderID)
+        {
+            return null;
+        }
+
+        private MyMessagesSummaryType CallGetMyMessagesSummary(eBay.Service.Core.Sdk.ApiContext x_ApiContext)
+        {
+            return null;
+        }
+
+        private ErrorTypeCollection CallReviseMyMessages(eBay.Service.Core.Sdk.ApiContext x_ApiContext,
+            List<string> x_MessageIDs, bool? x_Read, long? x_FolderID)
+        {
+            return null;
+        }
+        #endregion GetMemberMessages
+
+        #region GetItemsAwaitingFeedback
+
+        private PaginatedTransactionArrayType CallGetItemsAwaitingFeedback(eBay.Service.Core.Sdk.ApiContext x_ApiContext)
+        {
+            return null;
+        }
+        #endregion GetItemsAwaitingFeedback
+
+        #region GetSellerTransactions
+
+        private bool CheckGetSellerEventsCallExceptionForRetry(Exception x_Ex)
+        {
+            return true;
+        }
+
+        [Obsolete("Stattdessen EbayCallRetryMechanismHelper verwenden .Wird nur noch von CallGetSellerListInternal mit Rückgabewert ItemTypeCollection benötigt")]
+        private bool CheckCallExceptionForRetryAndLog(string x_CallName, Exception x_Ex)
+        {
+            return true;
+        }
+
+        [Obsolete("Stattdessen EbayCallRetryMechanismHelper verwenden .Wird nur noch von CallGetSellerListInternal mit Rückgabewert ItemTypeCollection benötigt")]
+        private bool AdjustIntervalList(string x_CallName, List<TimeIntervalRequestData> x_ListIntervalData, TimeIntervalRequestData x_IntervalData,
+            SortOrderCodeType x_SortOrder, int iIntervalDivisorOnError, bool x_AddRetryToIntervallListOnEbayServerError, ref int x_ErrorsInARow, int x_LogId)
+        {
+            return true;
+        }
+
+        /// <summary>
+        /// Gibt die Anzahl der am x_FromDate importierten items zurück
+        /// </summary>
+        private int CallGetSellerTransactions(DateTime x_FromDate, eBay.Service.Core.Sdk.ApiContext x_ApiContext, CallGetSellerTransactionData x_Options, int id, int x_ProgressStart, int x_ProgressEnd)
+        {
+            return 0;
+        }
+
+        private int CallGetSellerTransactionsInterval(eBay.Service.Core.Sdk.ApiContext x_ApiContext, DateTime x_FromDate, DateTime x_ToDate, int x_Pagesize,
+            int x_ProgressStart, int x_ProgressEnd, int id, object x_CallData)
+        {
+            return 0;
+        }
+        #endregion GetSellerTransactions
+
+        #region  GetSellerList
+
+        private int CallGetSellerList(int lookBackDays, int lookForwardDays, CallGetSellerListData x_Options,
+            eBay.Service.Core.Sdk.ApiContext x_ApiContext, int x_ProgressStart, int x_ProgressEnd, int x_LogId)
+        {
+            return 0;
+        }
+
+        private void SetApiCallPropertiesGetSellerList(eBay.Service.Call.GetSellerListCall api, bool x_bIncludeDetails)
+        {
+        }
+
+
+
+        private int CallGetSellerList(List<string> x_ItemSKUsToImport, CallGetSellerListData x_Options,
+            eBay.Service.Core.Sdk.ApiContext x_ApiContext, int x_ProgressStart, int x_ProgressEnd, int x_LogId)
+        {
+            return 0;
+        }
+
+        private int CallGetSellerList(DateTime x_EndTimeFrom, DateTime x_EndTimeTo, CallGetSellerListData x_Options,
+            eBay.Service.Core.Sdk.ApiContext x_ApiContext, int x_ProgressStart, int x_ProgressEnd, int x_LogId)
+        {
+            return 0;
+        }
+
+        private int CallGetSellerListInternal(eBay.Service.Core.Sdk.ApiContext x_ApiContext,
+            DateTime x_EndTimeFrom, DateTime x_EndTimeTo, int x_Pagesize, int x_ProgressStart, int x_ProgressEnd, int x_LogId, object x_CallData)
+        {
+            return 0;
+        }
+
+        private ItemTypeCollection CallGetSellerList(int x_LookBackDays, int x_LookForwardDays, bool x_IncludeDetails, eBay.Service.Core.Sdk.ApiContext x_ApiContext, StatusPublisher x_StatusPublisher, int x_ProgressStart, int x_ProgressEnd, int x_LogId)
+        {
+            return null;
+        }
+
+        private eBay.Service.Core.Soap.ItemTypeCollection CallGetSellerList(DateTime x_From, DateTime x_To, bool x_IncludeDetails, eBay.Service.Core.Sdk.ApiContext x_ApiContext, StatusPublisher x_StatusPublisher, int x_ProgressStart, int x_ProgressEnd, int x_LogId)
+        {
+            return null;
+        }
+
+        private ItemTypeCollection CallGetSellerListInternal(DateTime x_From, DateTime x_To, bool x_IncludeDetails, eBay.Service.Core.Sdk.ApiContext x_ApiContext, StatusPublisher x_StatusPublisher, int x_ProgressStart, int x_ProgressEnd, int x_LogId)
+        {
+            return null;
+        }
+
+        #endregion GetSellerList
+
+        #region GetMyeBaySelling
+
+        private int CallGetMyEbaySelling(eBay.Service.Core.Sdk.ApiContext x_ApiContext, bool x_ProcessPaidState,
+         bool x_ProcessShippedState, int x_DbUserID, StatusPublisher x_StatusPublisher, int x_ProgressStart, int x_ProgressEnd, int x_LogId, ref string x_ErrorMsg,
+         ProcessMyEbaySellingsDelegate x_ProcessMyEbaySellingsDelegate)
+        {
+            return 0;
+        }
+
+        private bool ProcessMyEbaySellingsState(OrderTransactionTypeCollection sellings, bool x_ProcessPaidState,
+            bool x_ProcessShippedState, ref string sErrorMsg, int x_DbUserID, int id, int x_StartProgress, int x_EndProgress)
+        {
+            return true;
+        }
+        #endregion GetMyeBaySelling
+
+        #region GetSellerListTest
+
+
+        internal ItemTypeCollection CallGetSellerListTest(string x_eBayUsername, DateTime dtEndTimeFrom, DateTime dtEndTimeTo, bool x_bIncludeDetails, StatusPublisher x_StatusPublisher, int x_ProgressStart, int x_ProgressEnd, int x_LogId)
+        {
+            return null;
+        }
+
+        #endregion GetSellerListTest
+
+        #region GetFeedbacks
+
+        private FeedbackDetailTypeCollection CallGetFeedbacks(string x_EbayUser, DateTime x_TimeFrom, eBay.Service.Core.Sdk.ApiContext x_ApiContext)
+        {
+            return null;
+        }
+        #endregion GetFeedbacks
+
+        #region GetItem
+
+        private ItemType CallGetItem(string itemId, eBay.Service.Core.Sdk.ApiContext x_ApiContext)
+        {
+            return null;
+        }
+        #endregion GetItem
+
+        #region GetOfficialEbayTime;
+
+        /// <summary>
+        /// Excluded from renaming so the member names survive, for example where the enum is used
+        /// by name or serialized.
+        /// </summary>
+        [System.Reflection.Obfuscation(Feature = "renaming", Exclude = true, StripAfterObfuscation = true, ApplyToMembers = true)]
+        public enum GetOfficialEBayTimeMode
+        {
+            /// <summary>
+            /// DontCall relies on the stored offset. CallOnlyIfNecessary calls eBay only when no
+            /// sync has happened yet. ForceCall always asks the server.
+            /// </summary>
+            DontCall,
+            CallOnlyIfNecessary,
+            ForceCall
+        }
+
+        /// <summary>
+        /// The optional parameter is compiled into callers. Changing its default does not affect
+        /// assemblies that were already built against it.
+        /// </summary>
+        public DateTime GetOfficialEbayTime(GetOfficialEBayTimeMode x_Mode = GetOfficialEBayTimeMode.CallOnlyIfNecessary)
+        {
+            return new DateTime();
+        }
+
+        public DateTime GetOfficialEbayTime(eBay.Service.Core.Sdk.ApiContext x_ApiContext)
+        {
+            return new DateTime();
+        }
+
+        public DateTime GetOfficialEbayTime(GetOfficialEBayTimeMode x_Mode, eBay.Service.Core.Sdk.ApiContext x_ApiContext)
+        {
+            return new DateTime();
+        }
+
+        #endregion GetOfficialEbayTime;
+
+        #region API NTP Time
+
+        /// <summary>
+        /// Gets the time from time server.
+        /// </summary>
+        public DateTime GetNetworkTime()
+        {
+            return new DateTime();
+        }
+
+
+        /// <summary>
+        /// Gets the current value from the NTP
+        /// </summary>
+        public static DateTime GetNetworkTime(string ntpServer)
+        {
+            return new DateTime();
+        }
+
+        /// <summary>
+        /// Swaps the endianness.
+        /// </summary>
+        /// <param name="x">The x.</param>
+        private static uint SwapEndianness(ulong x)
+        {
+            return 0;
+        }
+
+        #endregion
+
+
+
+        /// <remarks>Copies implementation of CorePerformanceCounter.CreatePerformanceMetrics</remarks>
+        private static void LogMetrics(eBay.Service.Core.Sdk.ApiCall x_ApiCall, eBay.Service.Core.Sdk.ApiContext x_Context)
+        {
+        }
+
+
+
+        /// <summary>
+        /// Zentrales Exception-Handling für EBaySync
+        /// </summary>
+        private void HandleException(Exception x_Ex, string x_Description, bool x_HandleAsTopLevelHandler)
+        {
+        }
+
+        public string GetDisplayMessageFromException(Exception x_Ex)
+        {
+            return null;
+        }
+
+        public string GetDisplayMessageFromException(Exception x_Ex, string x_Servername)
+        {
+            return null;
+        }
+
+        public string GetLogMessageFromWebException(Exception x_Ex)
+        {
+            return null;
+        }
+
+        private string GetLastTrackingNumberFromOrder(ApOrdersEntity x_Order)
+        {
+            return null;
+        }
+
+        public static ShipmentType mapToShipmentType(ApOrdersEntity x_Order)
+        {
+            return null;
+        }
+
+        private bool IsAddressEmpty(AddressEntity x_Address)
+        {
+            return true;
+        }
+
+
+        /// <summary>
+        /// Aufruf mit "this.LogPerfInfo(2 x_Text)" am Ende der Methode der Performance gemessen werden soll.
+        /// </summary>
+        private void LogPerfInfo(string x_Text)
+        {
+        }
+
+
+        /// <remarks>Login is called within UI, a identification prefix was not supplied important for securing and 
+        /// platform identification</remarks>
+        private void SetApiCallProperties(eBay.Service.Core.Sdk.ApiCall x_ApiCall)
+        {
+        }
+
+        /// <summary>
+        /// Maps a step's own progress into the caller's start..end range. For example, start 20,
+        /// end 60 and 50% gives 40.
+        /// </summary>
+        private int GetResolvedProgress(int x_StartProgress, int x_EndProgress, int x_Progress)
+        {
+            return 0;
+        }
+
+        #region internal classes
+        /// <summary>
+        /// Carries the per-run state for transaction import: seller, buyers, items needing listing
+        /// fee fixes and the processing callback.
+        /// </summary>
+        private class CallGetSellerTransactionData
+        {
+            private UserType _Seller;
+            private Hashtable _Buyers;
+            private Hashtable _ItemIdsForFixListingFees;
+            private AutoRelistManager _RelistHelper;
+            private ArrayList _TransactionsIdsWithChangedShippingAddress;
+            private List<string> _EbayOrderIdsToSync;
+            private ProccessRetrievedTransactionsDelegate _ProcessTransactionsDelegate;
+            /// <summary>
+            /// A public field rather than a property. It collects error text across pages of one
+            /// run.
+            /// </summary>
+            public string ErrorMsg;
+
+            public CallGetSellerTransactionData(AutoRelistManager x_RelistHelper,
+                ProccessRetrievedTransactionsDelegate x_ProcessTransactionsDelegate)
+            {
+            }
+
+            public UserType Seller
+            {
+                get { return null; }
+                set {  }
+            }
+
+            public Hashtable Buyers
+            {
+                get { return null; }
+                set {  }
+            }
+
+            public Hashtable ItemIdsForFixListingFees
+            {
+                get { return null; }
+                set {  }
+            }
+
+            public AutoRelistManager RelistHelper
+            {
+                get { return null; }
+                set {  }
+            }
+
+            public ArrayList TransactionsIdsWithChangedShippingAddress
+            {
+                get { return null; }
+                set {  }
+            }
+
+            public List<string> EbayOrderIdsToSync
+            {
+                get { return null; }
+                set {  }
+            }
+
+            public ProccessRetrievedTransactionsDelegate ProcessTransactionsDelegate
+            {
+                get { return null; }
+                set {   }
+            }
+        }
+
+        /// <summary>
+        /// The per-run state for GetSellerList import, including the user, the detail level, EPS
+        /// images and the item callback.
+        /// </summary>
+        private class CallGetSellerListData
+        {
+            private int _DbUserID;
+            private bool _IncludeDetails;
+            private AutoRelistManager _RelistHelper;
+            private DateTime _DateImportedUntil;
+            private Hashtable _EpsImages;
+            private ProcessImportedItemsDelegate _ProcessItemsDelegate;
+            public string ErrorMsg;
+
+            public CallGetSellerListData(int x_DbUserID, bool x_IncludeDetails, AutoRelistManager x_RelistHelper,
+                DateTime x_DateImportedUntil, Hashtable x_EpsImages, string x_ErrorMsg,
+                ProcessImportedItemsDelegate x_ProcessItemsDelegate)
+            {
+            }
+
+            /// <summary>
+            /// This overload takes an EbaySessionManager instead of an explicit user id and date.
+            /// </summary>
+            public CallGetSellerListData(EbaySessionManager x_Esm, bool x_IncludeDetails,
+                ProcessImportedItemsDelegate x_ProcessItemsDelegate)
+            {
+            }
+
+            public int DbUserID
+            {
+                get { return 0; }
+                set {  }
+            }
+
+            public bool IncludeDetails
+            {
+                get { return true; }
+                set {  }
+            }
+
+            public AutoRelistManager RelistHelper
+            {
+                get { return null; }
+                set {  }
+            }
+
+            public DateTime DateImportedUntil
+            {
+                get { return new DateTime(); }
+                set {  }
+            }
+
+            public Hashtable EpsImages
+            {
+                get { return null; }
+                set {  }
+            }
+
+            public ProcessImportedItemsDelegate ProcessItemsDelegate
+            {
+                get { return null; }
+                set {  }
+            }
+        }
+
+        /// <summary>
+        /// Holds the order filter and the counters that accumulate across pages: imported payments,
+        /// skipped orders and updated addresses.
+        /// </summary>
+        private class CallGetOrdersData
+        {
+            private TradingRoleCodeType _OrderRole;
+            private OrderStatusCodeType _OrderStatus;
+            private ProcessImportedOrdersDelegate _ProcessOrdersDelegate;
+
+            private int _ImportedPayments;
+            private bool _IncludeDetails;
+            private int _SkippedOrdersWithPayments;
+            public string ErrorMsg;
+            private int _UpdatedAddresses;
+
+            public CallGetOrdersData(TradingRoleCodeType x_OrderRole, OrderStatusCodeType x_OrderStatus,
+                bool x_IncludeDetails, ProcessImportedOrdersDelegate x_ProcessOrdersDelegate)
+            {
+            }
+
+            public TradingRoleCodeType OrderRole
+            {
+                // new on an enum type yields its zero value.
+                get { return new TradingRoleCodeType(); }
+                set {  }
+            }
+
+            public OrderStatusCodeType OrderStatus
+            {
+                get { return new OrderStatusCodeType(); }
+                set {  }
+            }
+
+            public ProcessImportedOrdersDelegate ProcessOrdersDelegate
+            {
+                get { return null; }
+                set {   }
+            }
+
+            public bool IncludeDetails
+            {
+                get { return true; }
+                set {  }
+            }
+
+            public int ImportedPayments
+            {
+                get { return 0; }
+                set {  }
+            }
+
+            public int SkippedOrdersWithPayments
+            {
+                get { return 0; }
+                set {  }
+            }
+
+            public int UpdatedAddresses
+            {
+                get { return 0; }
+                set {   }
+            }
+        }
+
+        #endregion internal classes
+    }
+}

@@ -1,0 +1,146 @@
+using System;
+using System.Data;
+using System.Linq;
+
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Forms.Integration;
+
+
+using ElviZa.DAL.EntityClasses;
+using ElviZa.DAL.HelperClasses;
+using ElviZa.DAL.FactoryClasses;
+using ElviZa.DAL.CollectionClasses;
+
+
+using ElviZa.Controls.Lists;
+using AuctionStudio.Definitions;
+using ElviZa.Forms;
+
+using Utils;
+using Utils.Logging;
+using Utils.DataTypes;
+
+using ElviZa.BLL.Managers;
+
+using Forms = System.Windows.Forms;
+
+
+namespace ElviZa.Controls.Admin
+{
+	/// <summary>
+	/// Interaction logic for AppUserEditor.xaml
+	/// </summary>
+	public partial class AppUserEditor : UserControl
+	{
+		private ElviZa.Controls.Lists.EditHistoryList editHistoryList1;
+
+		#region Dependency Properties
+
+		public static readonly DependencyProperty IsAutoLoggedInProperty =
+			DependencyProperty.Register("IsAutoLoggedIn", typeof (bool), typeof (AppUserEditor), new FrameworkPropertyMetadata(false, FrameworkPropertyMetadataOptions.BindsTwoWayByDefault));
+
+		public bool IsAutoLoggedIn
+		{
+			get { return (bool) GetValue(IsAutoLoggedInProperty); }
+			set { SetValue(IsAutoLoggedInProperty, value); }
+		}
+
+		#endregion Dependency Properties
+
+
+		#region Dependency Property ViewModel
+
+		public static readonly DependencyProperty ViewModelProperty =
+			DependencyProperty.Register("ViewModel", typeof (AppUserEditorViewModel), typeof (AppUserEditor), new FrameworkPropertyMetadata(null, ViewModelChangedCallback));
+
+		public static void ViewModelChangedCallback(object sender, DependencyPropertyChangedEventArgs e)
+		{
+			var cont = sender as AppUserEditor;
+			cont.AppUserEditor_ViewModelChanged(sender, EventArgs.Empty);
+		}
+
+		public event EventHandler ViewModelChanged;
+
+		protected void RaiseViewModelChanged()
+		{
+			var ev = ViewModelChanged;
+			if (null != ev)
+				ev(this, EventArgs.Empty);
+		}
+
+		public AppUserEditorViewModel ViewModel
+		{
+			get { return (AppUserEditorViewModel) GetValue(ViewModelProperty); }
+			set { SetValue(ViewModelProperty, value); }
+		}
+
+		#endregion Dependency Property ViewModel
+
+
+
+		#region Constructor
+		public AppUserEditor()
+		{
+			InitializeComponent();
+
+			InitWindowsFormsControls();
+		}
+
+
+
+		#region InitWindowsFormsControls()
+
+		/// <summary>
+		/// Has to be done manually as the WPF designer has many issues including/instantiating embedded ucs
+		/// </summary>
+		private void InitWindowsFormsControls()
+		{
+			this.editHistoryList1 = new ElviZa.Controls.Lists.EditHistoryList();
+			this.hostEditHistoryList.Child = this.editHistoryList1;
+		}
+		#endregion InitWindowsFormsControls()
+
+		#endregion Constructor
+
+
+		#region bindings manual
+
+		private void AppUserEditor_ViewModelChanged(object sender, EventArgs e)
+		{
+			this.txtUsername.Text = this.ViewModel.Username;
+			this.txtFullname.Text = this.ViewModel.Fullname;
+
+			if (null != this.DataContext && this.DataContext is Window)
+				(this.DataContext as Window).DialogResult = null;
+
+			if (this.ViewModel.Entity.IsNew)
+			{
+				txtUsername.Select(0, 0);
+				txtUsername.Focus();
+			}
+		}
+		#endregion
+
+
+
+		/// <summary>
+		/// Loads the edit history of the current appuser entity.
+		/// </summary>
+		private void LnkUserHistory_Click(object sender, RoutedEventArgs e)
+		{
+			var i = this.editHistoryList1.Load(this.ViewModel.Entity);
+			switch (i)
+			{
+				case 0:
+					AuctionStudioMessageBox.Show("No edit history exists for this specific dataset.", "No Edit History Found");
+					break;
+				case -1:
+					AuctionStudioMessageBox.Show("No edit history is available for this type of dataset.", "No Edit History Available");
+					break;
+				default:
+					break;
+			}
+		}
+	}
+}

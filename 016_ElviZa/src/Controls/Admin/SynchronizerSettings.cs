@@ -1,0 +1,122 @@
+using Utils.Controls.SettingListEditor;
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+using ElviZa.Config.Admin;
+using ElviZa.Config.Data;
+using ElviZa.Config.DevelopSettings;
+using ElviZa.BLL.Managers;
+using AuctionStudio.Log;
+
+namespace ElviZa.Controls.Admin {
+	/// <summary>
+	/// Summary description for SynchronizerSettings.
+	/// </summary>
+	public class SynchronizerSettings : System.Windows.Forms.UserControl {
+        #region " designer generated "
+        /// <summary> 
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+        private Infragistics.Win.Misc.UltraLabel lblHeader;
+
+        /// <summary>
+        /// User ID given to Init; -1 is Init's default when the caller passes none.
+        /// </summary>
+        private int _DefaultDbUserID;
+
+        private void InitializeComponent()
+            {
+            }
+		#endregion
+
+		#region " Constructor "
+
+       /// <summary>
+       /// InitializeComponent must run before Init or the Load handler use the controls.
+       /// </summary>
+       public SynchronizerSettings()
+            {
+			// This call is required by the Windows Form Designer.
+			InitializeComponent();
+            }
+         #endregion
+
+		#region " Laden "
+		/// <summary>	
+		/// Used before single pages are being loaded. it forces the arraylist
+		/// to use the ebay-user of the current selected ebay-user.
+		/// </summary>
+		public void Init(BLL.Managers.EbaySessionManager x_Esm = null, int x_DefaultDbUserID = -1)
+            {
+            }
+		#endregion
+
+		#region " Event Handlers: Callbacks : RemoveSynchronizerGroup(object sender, System.EventArgs e) "
+		/// <summary>
+		/// This is called when the user presses the "remove group" button.
+		/// </summary>
+        private void settingListEditor1_RemoveSetting(object sender, EditSettingEventArgs e)
+            {
+            }
+		#endregion
+
+		#region " Event Handlers: Callbacks : EditSynchronizerGroup(object sender, System.EventArgs e) "
+		/// <summary>
+		/// Wird aufgerufen, wenn der User auf den "Bearbeiten"-Knopf in der Liste mit den
+		/// Synchronizer-Einstellungen klickt.
+		/// </summary>
+        private void settingListEditor1_EditSetting(object sender, EditSettingEventArgs e)
+            {
+            }
+		#endregion
+
+		#region " Event Handlers: Callbacks : AddSynchronizerGroup(object sender, System.EventArgs e) "
+		/// <summary>
+		/// This is called when the user presses the "add group" button.
+		/// </summary>
+		/// <param name="sender"></param>
+		/// <param name="e"></param>
+        private void settingListEditor1_AddSetting(object sender, AddSettingEventArgs e)
+            {
+            }
+		#endregion
+
+		#region " Event Handlers: Laden(object sender, System.EventArgs e) "
+		/// <summary>
+		/// This is called when the page loads.
+		/// </summary>
+        private void SynchronizerSettings_Load(object sender, System.EventArgs e)
+            {
+            }
+		#endregion
+
+		#region " Save "
+		/// <summary>
+		/// Public so the host can write the synchronizer groups back.
+		/// </summary>
+		public void Save()
+            {
+            }
+		#endregion
+
+		#region " Loggen "
+		/// <summary>
+		/// Takes the list of SynchronizerSetting to log from the caller instead of reading it from
+		/// this page.
+		/// </summary>
+		public void Log(System.Collections.Generic.List<ElviZa.Config.Data.SynchronizerSetting> x_SynchronizerSettings)
+            {
+            }
+		#endregion
+
+		#region " Dispose "
+		/// <summary>
+		/// Override of the UserControl disposal hook.
+		/// </summary>
+		protected override void Dispose( bool disposing )
+			{
+			}
+		#endregion
+        }
+	}

@@ -1,0 +1,29 @@
+using System.Windows.Forms;
+using System.ComponentModel;
+
+namespace ElviZa.Controls.Editors 
+{
+    partial class AlternativeAsinEditor
+    {
+        /// <summary> 
+        /// Required designer variable.
+        /// </summary>
+        private IContainer components;
+
+        #region Vom Komponenten-Designer generierter Code
+
+        /// <summary> 
+        /// Erforderliche Methode für die Designerunterstützung. 
+        /// Der Inhalt der Methode darf nicht mit dem Code-Editor geändert werden.
+        /// </summary>
+        private void InitializeComponent()
+        {
+        }
+
+        #endregion
+
+        private Infragistics.Win.UltraWinGrid.UltraGrid ug;
+        private Infragistics.Win.FormattedLinkLabel.UltraFormattedLinkLabel lnkCmd;
+        private Infragistics.Win.Misc.UltraLabel lblHint;
+    }
+}

@@ -1,0 +1,1004 @@
+using System;
+using System.ComponentModel;
+using System.Runtime.CompilerServices;
+using System.Windows.Forms;
+using ElviZa.AppStyle;
+using ElviZa.Config;
+using ElviZa.Controls.Base;
+using ElviZa.Controls.Misc;
+using ElviZa.DAL.EntityClasses;
+using ElviZa.DAL.HelperClasses;
+using ElviZa.DAL.TypedListClasses;
+using ElviZa.Forms.NonMDI.AuctionHandling;
+using ElviZa.Forms.NonMDI.AuctionHandling.FOrderNumber;
+using ElviZa.Forms.NonMDI.FAddressEditBox;
+using ElviZa.Forms.NonMDI.FCreateNewEMail;
+using ElviZa.Forms.NonMDI.FSearchEmails;
+using ElviZa.Forms.NonMDI.FTransactionEditor;
+using ElviZa.Forms.NonMDI.FVatExplanationSimpleText;
+using ElviZa.Helpers;
+using Infragistics.Win;
+using Infragistics.Win.UltraWinTabControl;
+using Utils;
+using ElviZa.Controls.Editors.DocumentEditorGuiBehaviour;
+using ElviZa.Controls.GridRows;
+using ElviZa.Forms.NonMDI.FDhlCreateParcelLabel;
+using ElviZa.Forms.NonMDI.FExecEditor;
+using ElviZa.Connectors;
+using ElviZa.Forms.NonMDI.FExecReplacements;
+using ElviZa.Forms.NonMDI.FFOrderEditSummaries;
+using ElviZa.DAL;
+using ElviZa.Forms.NonMDI.FBuyer;
+using ElviZa.Forms.NonMDI.FExecStorage;
+using ElviZa.Forms.NonMDI.FFHB_Editor;
+using ElviZa.Forms.NonMDI.FOrderEditVouchers;
+using ElviZa.Forms.NonMDI.FProgressHandler;
+using ElviZa.Forms.NonMDI.FRemarkEditor;
+using ElviZa.Forms.NonMDI.FTransactionMerge;
+using ElviZa.Forms.NonMDI.FTransactionSplit;
+using Infragistics.Win.Misc;
+using SD.LLBLGen.Pro.ORMSupportClasses;
+using eBay.Service.Core.Soap;
+
+namespace ElviZa.Controls.Editors
+{
+    /// <summary>
+    /// Editor for one DocumentEntity. It inherits locking support from LockableUserControl and
+    /// exposes saving through ISaveDocument.
+    /// </summary>
+    public class DocumentEditor : ElviZa.Controls.Base.LockableUserControl, ISaveDocument
+    {
+        /// <summary>
+        /// Members have no explicit values, so they are numbered 0 to 7 in declaration order.
+        /// Inserting or reordering members changes the number of every later member, so any stored
+        /// or cast value would then point at a different tab.
+        /// </summary>
+        public enum DocumentEditorTabs
+        {
+            tabDocument,
+
+            tabTransactions,
+
+            tabContact,
+
+            tabDetails,
+
+            tabState,
+
+            tabNotes,
+
+            tabPayment,
+
+            tabInfo
+        }
+
+
+
+        #region IContainer components ------------------------------------------------------------
+
+        private System.ComponentModel.IContainer components;      //required by winform designer
+
+        #endregion IContainer components ---------------------------------------------------------
+
+        private System.Windows.Forms.Panel panel1;
+        private Infragistics.Win.UltraWinTabControl.UltraTabControl ultraTabControl1;
+        private Infragistics.Win.UltraWinTabControl.UltraTabSharedControlsPage ultraTabSharedControlsPage1;
+        private Infragistics.Win.UltraWinTabControl.UltraTabPageControl ultraTabPageControl1;
+        private Infragistics.Win.UltraWinTabControl.UltraTabPageControl tabPageBuyer;
+        private Infragistics.Win.UltraWinTabControl.UltraTabPageControl ultraTabPageControl5;
+        private CommonControls.UltraTextEditorEx txtBuyerEmail;
+        private System.Windows.Forms.Label label24;
+        private Infragistics.Win.UltraWinTabControl.UltraTabPageControl ultraTabPageControl6;
+        private System.Windows.Forms.Label label13;
+        private Controls.Lists.DocumentEditorTransactionsList transactionsListInOrder;
+        private System.Windows.Forms.Label label38;
+        private CommonControls.UltraTextEditorEx txtOrderSummary1;
+        private Infragistics.Win.Misc.UltraGroupBox grpContact;
+        private Infragistics.Win.Misc.UltraGroupBox grpBank;
+        private CommonControls.UltraTextEditorEx txtBankAccountNr;
+        private System.Windows.Forms.Label label64;
+        private CommonControls.UltraTextEditorEx txtBankAccountOwner;
+        private System.Windows.Forms.Label label66;
+        private CommonControls.UltraTextEditorEx txtBankAcco;
+        private System.Windows.Forms.Label label65;
+        private CommonControls.UltraTextEditorEx txtBankCode;
+        private System.Windows.Forms.Label label63;
+        private System.Windows.Forms.Panel pnlContainerSalesInOrder;
+        private System.Windows.Forms.Panel pnlContainerSalesListSummary;
+        private Infragistics.Win.UltraWinTabControl.UltraTabPageControl ultraTabPageControl8;
+        private Infragistics.Win.FormattedLinkLabel.UltraFormattedLinkLabel lnkLockingHint;
+        private Infragistics.Win.UltraWinToolTip.UltraToolTipManager ultraToolTipManager1;
+        private Infragistics.Win.FormattedLinkLabel.UltraFormattedLinkLabel lnkCmd;
+        private Infragistics.Win.UltraWinToolTip.UltraToolTipManager ultraToolTipManager2;
+        private System.Windows.Forms.Panel panel3;
+        private CommonControls.UltraButtonEx btnDeleteSale;
+        private CommonControls.UltraButtonEx btnNew;
+        private System.Windows.Forms.Label label7;
+        private System.Windows.Forms.Label lblTotalInOrder;
+        private CommonControls.UltraTextEditorEx txtBIC;
+        private System.Windows.Forms.Label label72;
+        private CommonControls.UltraTextEditorEx txtIBAN;
+        private System.Windows.Forms.Label label71;
+        private Controls.Editors.AddressEditor addressEditor1;
+        private Controls.Editors.AddressEditor addressEditor2;
+        private Infragistics.Win.Misc.UltraGroupBox grpShipping;
+        private System.Windows.Forms.Label lblVolumen;
+        private System.Windows.Forms.Label label47;
+        private System.Windows.Forms.Label label61;
+        private Infragistics.Win.UltraWinEditors.UltraCheckEditor chkShipped;
+        private Infragistics.Win.UltraWinEditors.UltraDateTimeEditor dtpShippingDate;
+        private System.Windows.Forms.Label lblShippingDate;
+        private Infragistics.Win.Misc.UltraGroupBox grpPayment;
+        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboPaymentType;
+        private System.Windows.Forms.Label lblPaymentType;
+        private System.Windows.Forms.Label lblPaymentDate;
+        private Infragistics.Win.UltraWinEditors.UltraDateTimeEditor dtpPaymentDate;
+        private Infragistics.Win.UltraWinEditors.UltraCheckEditor chkPaid;
+        private Infragistics.Win.Misc.UltraGroupBox grpShippingCosts;
+        private System.Windows.Forms.Label label15;
+        private CommonControls.UltraTextEditorEx txtEditShippingCosts;
+        private Infragistics.Win.Misc.UltraGroupBox grpSummary;
+        private System.Windows.Forms.TableLayoutPanel tblSummary;
+        private System.Windows.Forms.Label lblSubTotalAmount2;
+        private Infragistics.Win.FormattedLinkLabel.UltraFormattedLinkLabel lnkMustApprove1;
+        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboVatPercentAdjustmentAmount;
+        private CommonControls.UltraTextEditorEx txtOrderSummary;
+        private CommonControls.UltraTextEditorEx txtSubTotal2;
+        private System.Windows.Forms.Label label32;
+        private System.Windows.Forms.Label lblVatPercentAdjustmentAmount;
+        private System.Windows.Forms.Label lblShippingCost2;
+        private CommonControls.UltraTextEditorEx txtTotalShippingCost2;
+        private CommonControls.UltraButtonEx btnRecalcDocumentSummaries;
+        private Infragistics.Win.UltraWinEditors.UltraCheckEditor chkNoAutoUpdate;
+        private System.Windows.Forms.Label lblInsuranceFeeAmount2;
+        private CommonControls.UltraTextEditorEx txtAdjustmentAmount2;
+        private System.Windows.Forms.Label lblAdjustmentAmount2;
+        private CommonControls.UltraTextEditorEx txtInsuranceFeeAmount2;
+        private System.Windows.Forms.Label lblSalesTaxAmount2;
+        private CommonControls.UltraTextEditorEx txtSalesTaxAmount2;
+        private System.Windows.Forms.Label lblTotalAmount2;
+        private CommonControls.UltraTextEditorEx txtAmountPaid2;
+        private System.Windows.Forms.Label lblAmountPaid2;
+        private CommonControls.UltraTextEditorEx txtTotalAmount2;
+        private System.Windows.Forms.TableLayoutPanel tlShippingCost;
+        private System.Windows.Forms.Label lblExternalOrderSourceText;
+        private System.Windows.Forms.Label lblExternalCustomerNr;
+        private CommonControls.UltraTextEditorEx txtExternalOrderSourceText;
+        private CommonControls.UltraTextEditorEx txtExternalCustomerNr;
+        private System.Windows.Forms.Label lblSubTotalAmount;
+        private CommonControls.UltraTextEditorEx txtSubTotalAmount;
+        private System.Windows.Forms.Label lblShippingCost;
+        private CommonControls.UltraTextEditorEx txtShippingCost;
+        private System.Windows.Forms.Label lblInsuranceFeeAmount;
+        private CommonControls.UltraTextEditorEx txtInsuranceFeeAmount;
+        private CommonControls.UltraTextEditorEx txtTotalAmount;
+        private System.Windows.Forms.Label lblTotalAmount;
+        private System.Windows.Forms.Label lblSalesTaxAmount;
+        private CommonControls.UltraTextEditorEx txtSalesTaxAmount;
+        private System.Windows.Forms.Label lblAdjustmentAmount;
+        private CommonControls.UltraTextEditorEx txtAdjustmentAmount;
+        private System.Windows.Forms.Label lblAmountPaid;
+        private CommonControls.UltraTextEditorEx txtAmountPaid;
+        private System.Windows.Forms.Label lblAmountDue;
+        private CommonControls.UltraTextEditorEx txtAmountDue;
+        private System.Windows.Forms.Label lblOrderTime;
+        private Infragistics.Win.UltraWinEditors.UltraDateTimeEditor dtpOrderTime;
+        private System.Windows.Forms.Label lblInvoiceDate;
+        private Infragistics.Win.UltraWinEditors.UltraDateTimeEditor dtpInvoiceDate;
+        private System.Windows.Forms.LinkLabel lnkOrderNr;
+        private CommonControls.UltraTextEditorEx txtOrderNr;
+        private System.Windows.Forms.LinkLabel lnkInvoiceNr;
+        private CommonControls.UltraTextEditorEx txtInvoiceNr;
+        private System.Windows.Forms.Label lblExternalOrderNr;
+        private CommonControls.UltraTextEditorEx txtExternalOrderNr;
+        private System.Windows.Forms.Label lblDbUserName;
+        private CommonControls.UltraTextEditorEx txtDbUserName;
+        private Infragistics.Win.UltraWinEditors.UltraCheckEditor chkDifferentAddress2;
+        private Infragistics.Win.UltraWinEditors.UltraCheckEditor chkIsCanceled;
+        private Infragistics.Win.UltraWinEditors.UltraDateTimeEditor dtpDateCanceled;
+        private Infragistics.Win.UltraWinEditors.UltraCheckEditor chkFeedbackReminderSent;
+        private Infragistics.Win.UltraWinEditors.UltraCheckEditor chkShippingConfirmationSent;
+        private Infragistics.Win.UltraWinEditors.UltraCheckEditor chkPaymentConfirmationSent;
+        private Infragistics.Win.UltraWinEditors.UltraCheckEditor chkOrderConfirmationSent;
+        private Infragistics.Win.UltraWinEditors.UltraCheckEditor chkCustomOption6;
+        private Infragistics.Win.UltraWinEditors.UltraCheckEditor chkCustomOption5;
+        private Infragistics.Win.UltraWinEditors.UltraCheckEditor chkCustomOption4;
+        private Infragistics.Win.UltraWinEditors.UltraCheckEditor chkCustomOption3;
+        private Infragistics.Win.UltraWinEditors.UltraCheckEditor chkCustomOption2;
+        private Infragistics.Win.UltraWinEditors.UltraCheckEditor chkCustomOption1;
+        private Infragistics.Win.UltraWinEditors.UltraCheckEditor chkApproved;
+        private CommonControls.UltraTextEditorEx txtCustomField8;
+        private System.Windows.Forms.Label lblField8;
+        private CommonControls.UltraTextEditorEx txtCustomField7;
+        private System.Windows.Forms.Label lblField7;
+        private CommonControls.UltraTextEditorEx txtCustomField6;
+        private System.Windows.Forms.Label lblField6;
+        private CommonControls.UltraTextEditorEx txtCustomField5;
+        private System.Windows.Forms.Label lblField5;
+        private CommonControls.UltraTextEditorEx txtCustomField4;
+        private System.Windows.Forms.Label lblField4;
+        private CommonControls.UltraTextEditorEx txtCustomField3;
+        private System.Windows.Forms.Label lblField3;
+        private CommonControls.UltraTextEditorEx txtCustomField2;
+        private System.Windows.Forms.Label lblField2;
+        private CommonControls.UltraTextEditorEx txtCustomField1;
+        private System.Windows.Forms.Label lblField1;
+        private CommonControls.UltraTextEditorEx txtSupplierRefCode;
+        private System.Windows.Forms.Label lblSupplierRefCode;
+        private Infragistics.Win.Misc.UltraGroupBox groupBoxLine6;
+        private Infragistics.Win.FormattedLinkLabel.UltraFormattedLinkLabel lnkReminderExpected;
+        private Infragistics.Win.UltraWinEditors.UltraCheckEditor chkDontRemind;
+        private Infragistics.Win.UltraWinEditors.UltraDateTimeEditor dtpDontRemindBefore;
+        private System.Windows.Forms.Label lblDontRemindBefore;
+        private System.Windows.Forms.LinkLabel lnkSearchEmails;
+        private CommonControls.UltraTextEditorEx txtNotes;
+        private Infragistics.Win.FormattedLinkLabel.UltraFormattedLinkLabel ultraFormattedLinkLabel1;
+        private System.Windows.Forms.NumericUpDown txtReminderLevel;
+        private Infragistics.Win.UltraWinEditors.UltraDateTimeEditor dtpLastRemind;
+        private System.Windows.Forms.Label label43;
+        private Infragistics.Win.Misc.UltraGroupBox grpVatTable;
+        private Controls.Panes.OrderVatSummaries orderVatSummaries;
+        private Infragistics.Win.Misc.UltraSplitter ultraSplitter1;
+        private Infragistics.Win.Misc.UltraPanel pnlBuyerMessage;
+        private CommonControls.UltraTextEditorEx txtBuyerMessage;
+        private System.Windows.Forms.Label lblBuyerMessage;
+        private Infragistics.Win.Misc.UltraPanel pnlNotes;
+        private Infragistics.Win.Misc.UltraPanel pnlReminder;
+        private Infragistics.Win.Misc.UltraGroupBox grpCalculation;
+        protected AppHelpProvider appHelpProvider1;
+        private System.Windows.Forms.Label label68;
+        private CommonControls.UltraTextEditorEx txtPaymentFees;
+        private System.Windows.Forms.Label label37;
+        private CommonControls.UltraTextEditorEx txtActualShippingCosts;
+        private Infragistics.Win.Misc.UltraPanel pnlDocumentInfo;
+        private System.Windows.Forms.TableLayoutPanel tblDocumentInfo;
+        private System.Windows.Forms.TableLayoutPanel tblPriceSummary;
+        private System.Windows.Forms.TableLayoutPanel tlAdditionalShippingCost;
+        private CommonControls.UltraTextEditorEx txtEditAdditionalShippingCosts;
+        private System.Windows.Forms.PictureBox picTooltipShippingCosts;
+        private System.Windows.Forms.Label lblEditAdditionalShippingCosts;
+        private System.Windows.Forms.Label lblInsuranceOptions;
+        private CommonControls.UltraTextEditorEx txtTotalShippingCost3;
+        private System.Windows.Forms.Label label36;
+        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboInsuranceOption;
+        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboShippingDiscountOptions;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor txtEditInsuranceFee;
+        private System.Windows.Forms.Label label35;
+        private Infragistics.Win.UltraWinEditors.UltraCheckEditor chkInsuranceWanted;
+        private System.Windows.Forms.Label lblVatShippingCosts;
+        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboVatPercentShippingCosts;
+        private System.Windows.Forms.LinkLabel lnkShippingCalcOptions;
+        private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
+        private System.Windows.Forms.TableLayoutPanel tblVolumeWeight;
+        private System.Windows.Forms.TableLayoutPanel tlShipped;
+        private System.Windows.Forms.TableLayoutPanel tableLayoutPanel5;
+        private Infragistics.Win.Misc.UltraGroupBox grpStatus;
+        private System.Windows.Forms.TableLayoutPanel tableLayoutPanel6;
+        private System.Windows.Forms.TableLayoutPanel tableLayoutPanel7;
+        private AppStyleManager appStyleManager1;
+        private Infragistics.Win.Misc.UltraGroupBox grpReturnedOrders;
+        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboReturnedOrderIntent;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel2;
+        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboReturnedOrderReason;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel1;
+        private Infragistics.Win.Misc.UltraLabel lblModuleBetaWarning;
+        private Infragistics.Win.Misc.UltraPanel pnlBuyer;
+        private Infragistics.Win.Misc.UltraPanel pnlDetails;
+        private Infragistics.Win.FormattedLinkLabel.UltraFormattedLinkLabel lnkOpenOrderInfo;
+        private System.Windows.Forms.Panel panel2;
+        private Infragistics.Win.Misc.UltraLabel lblAppError;
+        private Infragistics.Win.FormattedLinkLabel.UltraFormattedLinkLabel lnkHint;
+        private System.Windows.Forms.TableLayoutPanel tableLayoutPanel2;
+        private System.Windows.Forms.PictureBox pictureBox1;
+        private Infragistics.Win.UltraWinTabControl.UltraTabPageControl tabPageDetails;
+        private Infragistics.Win.UltraWinTabControl.UltraTabPageControl tabPageRelations;
+        private OrderList orderList1;
+        private Infragistics.Win.Misc.UltraPanel pnlInfo;
+        private System.Windows.Forms.TableLayoutPanel tblVatData;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor txtSellerVatID;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel3;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel4;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor txtVatDstCountry;
+        private Infragistics.Win.Misc.UltraLabel lblCurrencyRates;
+        private Infragistics.Win.Misc.UltraPanel pnlCurrencyRates;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor txtCurrencyRateVatDst;
+        private System.Windows.Forms.Panel panel5;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor txtCurrencyRateHome;
+        private System.Windows.Forms.Panel panel4;
+        private CommonControls.UltraTextEditorEx txtCustomsStatisticalNr;
+        private System.Windows.Forms.Label lblCustomsStatisticalNr;
+        private AutoSizeManager autoSizeManager1;
+        private ShipmentParcelEditor shipmentParcelEditor1;
+        private Infragistics.Win.UltraWinEditors.UltraCheckEditor chkIsPackingInitiated;
+        private System.Windows.Forms.Label lblPackedController;
+        private System.Windows.Forms.Label lblDatePickingInitiated;
+        private Infragistics.Win.UltraWinEditors.UltraDateTimeEditor dtpDatePackingInitiated;
+        private CommonControls.UltraTextEditorEx txtFinalCheck;
+        private CommonControls.UltraTextEditorEx txtVolumen;
+        private CommonControls.UltraButtonEx btnCalcOrderWeight;
+        private CommonControls.UltraTextEditorEx txtWeight;
+        private CommonControls.UltraTextEditorEx txtPackedControllerName;
+        private Infragistics.Win.UltraWinEditors.UltraDateTimeEditor dtpPackedDate;
+        private Infragistics.Win.UltraWinTabControl.UltraTabControl tabRelations;
+        private Infragistics.Win.UltraWinTabControl.UltraTabSharedControlsPage ultraTabSharedControlsPage2;
+        private Infragistics.Win.UltraWinTabControl.UltraTabPageControl tabPageRelatedDocuments;
+        private Infragistics.Win.UltraWinTabControl.UltraTabPageControl tabPageRelatedPickLists;
+        private Lists.ShippingNotesPickListsList shippingNotesPickListsList1;
+        private System.Windows.Forms.Integration.ElementHost ehShippingNotesPickListsList;
+        private Infragistics.Win.Misc.UltraGroupBox grpAddress1;
+        private Infragistics.Win.Misc.UltraGroupBox grpAddress2;
+
+        /// <summary>
+        /// BindingList raises ListChanged when items are added or removed, so a control bound to
+        /// this list sees those changes without being rebound.
+        /// </summary>
+        private BindingList<TextValuePair> _VatPercentList;
+
+        private AppUserPermissionControlHelper _UserPermissionControlHelper;
+
+        private ShippingServiceOptionsType _ShippingServiceSelected;
+        private bool _IsNewDocument;
+
+        private bool _HidePIIData;
+        private decimal _LastSavedVatHauptleistung;
+
+        private GuiBehaviourBase _GuiBehaviourSetting;
+
+        /// <summary>
+        /// The two BindingSource fields are separate, so the general document fields and the
+        /// shipping fields can be bound and refreshed independently.
+        /// </summary>
+        private BindingSource bs;
+        private BindingSource bsShipping;
+
+        private bool _IsBindingValueChanging;
+
+        private TransactionEditMode _EditMode;
+        private LockingErrorProvider _LockingErrorProvider;
+
+        private BeforeDiscardChangesEventHandler BeforeDiscardChangesEventHandlerDelegate;
+        private ChangedEventHandler ChangedEventHandlerDelegate;
+
+        private DocumentEntity _Document;
+        private bool _IsLoading;
+        private EventHandler<EventArgs> _LoadDocumentDoneDelegate;
+        private EventHandler<DocumentSavedEventArgs> _DocumentSavedDelegate;
+
+        /// <summary>
+        /// NoInlining stops the JIT from inlining the method, so it always keeps its own frame in
+        /// stack traces. The same attribute is used on every member below.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        protected override void Dispose(bool disposing)
+        {
+
+        }
+
+        #region Visual Studio generated code
+
+
+
+        //Required by the Visual Studio Designer
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void InitializeComponent()
+        {
+
+        }
+
+        #endregion
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public DocumentEditor()
+        {
+
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void summaryCtrl_Leave(object sender, EventArgs e)
+        {
+
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void chkPaid_CheckedChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void chkIsCanceled_CheckedChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void ReminderOptions_Changed(object sender, EventArgs e)
+        {
+
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void chkDifferentAddress2_CheckedChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void cboVatPercentShippingCosts_Validating(object sender, System.ComponentModel.CancelEventArgs e)
+        {
+
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void SetupForDocumentType(DocumentType x_DocumentType)
+        {
+
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private string GetChangeNotificationObjectName()
+        {
+            return null;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private AddressEntity GetAddressForOrderNrRangeCheck()
+        {
+            return null;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private bool CheckCreateNewDocumentAllowed()
+        {
+            return true;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void DoCreateNewDocument()
+        {
+
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void UpdateGui_ExpectedReminder()
+        {
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void UpdateGui_DifferentAddress2()
+        {
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void UpdateGui_GuiBehaviour()
+        {
+        }
+
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void chkApproved_CheckedChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void InitUserPermissionControlHelper()
+        {
+
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void lnkOpenOrderInfo_LinkClicked(object sender, Infragistics.Win.FormattedLinkLabel.LinkClickedEventArgs e)
+        {
+
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void AddValueToVatPercentList(double x_VatPercent)
+        {
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void InitComboxes()
+        {
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void salesList_TransactionModified(object sender, Lists.DocumentEditorTransactionsList.TransactionModifiedEventArgs args)
+        {
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void salesList_SplitOrder(object sender, Lists.DocumentEditorTransactionsList.SplitOrderEventArgs args)
+        {
+        }
+
+        /// <summary>
+        /// x_Force defaults to false, so callers that pass only the id get the non-forced path.
+        /// This overload takes a database id; the next one takes an entity directly.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void InitDocument(int x_DocumentDBID, bool x_Force = false)
+        {
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void InitDocument(DAL.EntityClasses.DocumentEntity x_Document)
+        {
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void ShowInsuranceOptionsControls(bool x_Show)
+        {
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void InitTextboxMaxLength()
+        {
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void InitDataBinding()
+        {
+
+
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        protected override void OnResize(EventArgs e)
+        {
+
+
+        }
+
+        #region --------------------Events---------------------------------
+
+        #region BeforeDiscardChanges
+        public delegate void BeforeDiscardChangesEventHandler(object sender, BeforeDiscardChangesEventArgs args);
+
+        /// <summary>
+        /// Carries the handler's decision back to the raiser. Both fields are public and writable
+        /// so that any handler can change them after the event is raised.
+        /// </summary>
+        public class BeforeDiscardChangesEventArgs : EventArgs
+        {
+            public bool SaveChanges;
+            public bool Cancel;
+
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            public BeforeDiscardChangesEventArgs(bool SaveChanges, bool Cancel)
+            {
+                // The parameters have the same names as the fields, so the "this." qualifier is
+                // required. Without it each line would assign the parameter to itself and leave
+                // the field at false.
+                this.SaveChanges = SaveChanges;
+                this.Cancel = Cancel;
+            }
+        } 
+
+        /// <summary>
+        /// Custom add and remove accessors replace the compiler-generated backing store.
+        /// Subscriptions are kept only where these accessors put them.
+        /// </summary>
+        public event BeforeDiscardChangesEventHandler BeforeDiscardChanges
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            add { }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            remove { }
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        protected virtual void OnBeforeDiscardChanges(BeforeDiscardChangesEventArgs e)
+        {
+
+
+        }
+        #endregion
+
+        #region Changed
+        public delegate void ChangedEventHandler(object sender, EventArgs e);
+
+        public event ChangedEventHandler Changed
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            add { }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            remove { }
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        protected virtual void OnChanged(EventArgs e)
+        {
+
+
+        }
+        #endregion
+
+        #endregion
+
+        #region GuiCommunication
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void UpdateGui_ShippedRelatedcontrols()
+        {
+
+        }
+
+        /// <summary>
+        /// Browsable(false) hides the property from the designer grid.
+        /// DesignerSerializationVisibility.Hidden keeps the designer from writing it into
+        /// InitializeComponent. The setter is private, so only this class can replace the document.
+        /// </summary>
+        [Browsable(false)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public DocumentEntity Document
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get { return null; }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            private set { }
+        }
+
+		/// <summary>
+		/// Hidden from the designer for the same reasons as Document. Outside code can read the
+		/// value but cannot set it.
+		/// </summary>
+		[Browsable(false)]
+		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+		public bool IsLoading
+        {
+            // As shown, the getter returns true whatever the state of _IsLoading.
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get { return true; }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            private set { }
+        }
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+        private void UpdateGui_NotPaidOrdersInfo()
+        {
+
+        }
+        #endregion
+
+        #region public API
+        /// <summary>
+        /// The public overload takes no arguments and is the one reached through ISaveDocument. The
+        /// private overload adds x_AutoSave, and callers inside this class choose that flag
+        /// themselves.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public bool SaveDocument()
+        {
+            return true;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private bool SaveDocument(bool x_AutoSave)
+        {
+            return true;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void DeleteEmptyOrder(bool x_Ask)
+        {
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void ActivateTab(DocumentEditorTabs x_Tab)
+        {
+
+
+        }
+        #endregion
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void chkIsPackingInitiated_CheckedChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void chkShipped_AfterCheckStateChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        #region DiscardChanges
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void DiscardChanges(bool x_bReload)
+        {
+
+
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public bool CheckForDiscardChanges()
+        {
+            return true;
+        }
+
+        #endregion // DiscardChanges
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void btnDeleteSale_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void UpdateGui_SummaeryIcon()
+        {
+
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void UpdateGui_ModuleBetaWarning()
+        {
+
+
+
+
+
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void RecalcSummaries()
+        {
+
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void ApOrderHandling_Load(object sender, EventArgs e)
+        {
+
+        }
+
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void ultraTabControl1_SelectedTabChanged(object sender, Infragistics.Win.UltraWinTabControl.SelectedTabChangedEventArgs e)
+        {
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void lnkMustApprove1_LinkClicked(object sender, Infragistics.Win.FormattedLinkLabel.LinkClickedEventArgs e)
+        {
+        }
+
+
+        #region handling case new order
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void btnNew_Click(object sender, EventArgs e)
+        {
+        }
+
+
+        /// <summary>
+        /// Being static, this method can reach only the entity passed in and none of the editor's
+        /// controls or fields. It can therefore be called before the editor is bound to any
+        /// document.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private static void CheckDocumentData(DocumentEntity x_Document)
+        {
+
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void UpdateGui_VatData()
+        {
+
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void UpdateGui_AmountDue()
+        {
+
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void UpdateGui_SalesListParent()
+        {
+
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void UpdateGui_MustApproveLink()
+        {
+
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void SetSummaryIcon(object image)
+        {
+
+        }
+        #endregion
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void btnRecalcDocumentSummaries_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void txtShippingPackageCount_Validated(object sender, EventArgs e)
+        {
+
+
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void txtOrderNr_EditorButtonClick(object sender, Infragistics.Win.UltraWinEditors.EditorButtonEventArgs e)
+        {
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void txtOrderNr_DoubleClick(object sender, EventArgs e)
+        {
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void lnkOrderNr_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+        }
+
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void EditOrderNumber()
+        {
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void lnkSearchEmails_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void DoSearchEmails()
+        {
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void DoRemoveVat()
+        {
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void DoCombineOrder()
+        {
+        }
+
+
+        #region Locking handling
+
+        #region OnLockObjectCallback
+
+        /// <summary>
+        /// Overrides the base class's lock result callback. It receives whether the lock was
+        /// obtained and, by name, machine and client id, who holds the lock.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public override void OnLockObjectCallback(bool x_SuccessfullyLocked, 
+                                                  string x_ObjectName,
+                                                  string x_Source,
+                                                  int x_Id,
+                                                  string x_LockedByMachineName, 
+                                                  string x_LockedByClientUID)
+		{
+		}
+
+        /// <summary>
+        /// As shown, this override always reports true.
+        /// </summary>
+        public override bool IsLockedByMe { [MethodImpl(MethodImplOptions.NoInlining)] get { return true; } }
+
+        #endregion
+        #endregion
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void lnkCmd_LinkClicked(object sender, Infragistics.Win.FormattedLinkLabel.LinkClickedEventArgs e)
+        {
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void DoCreateNewEmail()
+        {
+        }
+
+
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void DoShowSalesHistoryDialog()
+        {
+        }
+
+        #region WarenGewicht/VolumenBerechnen
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void btnCalcOrderWeight_Click(object sender, EventArgs e)
+        {
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void UpdateOrderWeightAndVolumen(bool x_AutoSave)
+        {
+        }
+
+        #endregion
+
+        /// <summary>
+        /// Uses custom accessors like the other events. Handlers are attached only through this add
+        /// accessor.
+        /// </summary>
+        public event EventHandler<EventArgs> LoadDocumentDone
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            add { }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            remove { }
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        protected virtual void OnLoadDocumentDone(EventArgs e)
+        {
+
+        }
+
+        public event EventHandler<DocumentSavedEventArgs> DocumentSaved
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            add { }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            remove { }
+        }
+
+        /// <summary>
+        /// Carries only the database id of the document that was saved. Handlers that need more
+        /// data must load it by that id.
+        /// </summary>
+        public class DocumentSavedEventArgs : EventArgs
+        {
+            /// <summary>
+            /// readonly, so the id is fixed once the constructor has run and no handler can alter
+            /// it for the handlers that follow.
+            /// </summary>
+            public readonly int DocumentDBID;
+
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            public DocumentSavedEventArgs(int x_DocumentDBID)
+            {
+                DocumentDBID = x_DocumentDBID;
+            }
+        }
+
+        /// <summary>
+        /// Takes the id as a plain int rather than the args object, so callers do not build
+        /// DocumentSavedEventArgs themselves.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void OnDocumentSaved(int x_DocumentDBID)
+        {
+
+        }
+
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void InitEditMode()
+        {
+
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void UpdateGui_PIIData()
+        {
+
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void UpdateGui_EditMode()
+        {
+
+        }
+    }
+}

@@ -1,0 +1,14 @@
+using ElviZa.DAL.EntityClasses;
+using ElviZa.Common;
+using AuctionStudio.UserSettings;
+
+namespace ElviZa.Controls.Editors
+{
+    /// <summary>
+    /// Computes an adjusted document amount from a given amount.
+    /// </summary>
+    public interface ICalcNewAmount
+    {
+        decimal CalcNewAmount(decimal x_AmountToAdjust);
+    }
+}

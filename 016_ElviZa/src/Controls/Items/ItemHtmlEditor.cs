@@ -1,0 +1,168 @@
+using System.Collections;
+using System.ComponentModel;
+using System.Windows.Forms;
+using ElviZa.Config.Data;
+using ElviZa.BLL.Misc;
+using ElviZa.Config.Settings;
+using ElviZa.DAL.CollectionClasses;
+using ElviZa.DAL.EntityClasses;
+using ElviZa.DAL.FactoryClasses;
+using ElviZa.DAL.HelperClasses;
+using ElviZa.DAL.TypedViewClasses;
+using AuctionStudio.Misc;
+using AuctionStudio.Misc.Ebay;
+using AuctionStudio.UI;
+using AuctionStudio.Utils;
+using AuctionStudio.ImportExport;
+using Infragistics.Win.UltraWinListView;
+using Infragistics.Win.UltraWinStatusBar;
+using System.Data.SqlClient;
+using Infragistics.Win.UltraWinGrid;
+
+using ElviZa.DAL.TypeClasses;
+using AuctionStudio.UI.Forms;
+using AuctionStudio.UI.Lists;
+using ElviZa.BLL.Misc.Helpers;
+using ElviZa.BLL;
+using AuctionStudio.Misc.MdiController;
+using Infragistics.Win.UltraWinToolbars;
+using ElviZa.BLL.Misc.Ebay;
+using ElviZa.BLL.Settings.Import;
+
+namespace ElviZa.Controls.Items
+{
+    public class ItemHtmlEditor : ElviZa.Controls.Editors.HtmlEditor
+{
+	private ItemsEntity _Item;
+	private bool _IsStockItemTemplate;
+    private System.Collections.ArrayList _SelectedItemImages;
+    private System.ComponentModel.IContainer components;
+    private ElviZa.AppStyle.AppStyleManager appStyleManager1;
+    private Infragistics.Win.UltraWinListView.UltraListView lvInsertDescrParameter;
+
+    /// <summary>
+    /// Getter always returns null and the setter stores nothing.
+    /// </summary>
+    public System.Collections.ArrayList SelectedItemImagesRelPaths
+    {
+        get
+        {
+            return null;
+        }
+        set
+        {
+        }
+    }
+
+    /// <summary>
+    /// The MouseDown handler is attached after InitializeComponent, because the list view field has
+    /// to be assigned before an event can be subscribed on it. Doing it earlier would dereference a
+    /// null field.
+    /// </summary>
+    public ItemHtmlEditor()
+	{
+		//This call is required by the Windows.Forms Designer.
+		InitializeComponent();
+
+        this.lvInsertDescrParameter.MouseDown += lvInsertDescrParameter_MouseDown;
+    }
+
+	private void InitRibbonTools()
+	{
+
+    
+    }
+
+    private void lvInsertDescrParameter_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
+    {
+    }
+
+    private void InitInsertPlaceholderMenu()
+    {
+        
+    }
+
+
+    public void Init(ItemsEntity x_Item, string x_Html)
+	{
+	}
+
+	private void tbm_ToolClick(object sender, ToolClickEventArgs e)
+	{
+
+	}
+
+	/// <summary>
+	/// Inserts one content area or placeholder chosen from the list view into the description.
+	/// </summary>
+	private void InsertParameter(EbayItemDesignTemplateHelper.ContentAreaInfo x_Parameter)
+	{
+		
+	}
+
+
+	/// <summary>
+	/// Always returns true.
+	/// </summary>
+	public bool SelectDesignTemplate()
+	{
+        
+		return true;
+	}
+
+	private string ProcessDesignTemplate(string x_DesignTemplateFile)
+	{
+
+        
+        return null;
+
+	}
+
+
+    private ParagraphCollection CreateStockItemTemplateParagraphs()
+    {
+        
+        return null;
+    }
+
+
+	private TemplateParser CreateTemplateParser()
+	{
+
+        
+		return null;
+	}
+
+    /// <summary>
+    /// Called by the template parser before it replaces placeholders, so values can be adjusted
+    /// first.
+    /// </summary>
+    private void TemplateParser_BeforeReplacePlaceholders(object sender, TemplateParser.BeforeReplacePlaceholdersEventArgs e)
+    {
+
+    }
+
+    /// <summary>
+    /// Errors come back through the ref string instead of an exception.
+    /// </summary>
+    public void RefreshImagesInDesign(ref string x_Error)
+    {
+
+    }
+
+	private void TemplateParser_BeforeInsertItemImages(object sender, TemplateParser.BeforeInsertItemImagesEventArgs args)
+	{
+        
+        
+	}
+
+    protected override void Dispose(bool disposing)
+    {
+    }
+
+    private void InitializeComponent()
+    {
+    }
+
+}
+}

@@ -1,0 +1,337 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Diagnostics;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using Infragistics.Win;
+using Infragistics.Win.UltraWinGrid;
+using Infragistics.Win.UltraWinEditors;
+using eBay.Service.Core.Soap;
+using ElviZa.Helpers;
+using ElviZa.DAL.HelperClasses;
+using ElviZa.DAL.EntityClasses;
+using System.Drawing.Imaging;
+using ElviZa.DAL.TypeClasses;
+using renneLin.Utils;
+using ElviZa.BLL;
+namespace ElviZa.Controls.Items.ItemVariations
+{
+	public class VariationInstanceList : UserControl
+	{
+		private DataTable _Table;
+		private ItemsEntity _Item;
+		private DAL.TypeClasses.ItemVariations _ItemVariations;
+		private bool _ReadOnly;
+		private List<string> _ListVariationInputColumnNames;
+
+		private IContainer components;
+		private Infragistics.Win.UltraWinGrid.UltraGrid ug;
+		private Infragistics.Win.Misc.UltraSplitter ultraSplitter1;
+		private ItemImages itemImages1;
+		private Infragistics.Win.Misc.UltraPanel pnlDetails;
+		private Infragistics.Win.Misc.UltraLabel txtSelectedItemVariationInfo;
+		private Infragistics.Win.Misc.UltraGroupBox grpImages;
+		private Infragistics.Win.Misc.UltraGroupBox grpDetails;
+		private Infragistics.Win.UltraWinEditors.UltraTextEditor txtExternalProductID;
+		private Infragistics.Win.UltraWinEditors.UltraComboEditor cboExternalProductIDType;
+		private Infragistics.Win.Misc.UltraLabel ultraLabel1;
+		private ItemCatalogOptions itemCatalogOptions1;
+
+
+		#region Initialize & load
+
+		public VariationInstanceList()
+		{
+			InitializeComponent();
+			itemImages1.StyrungDropdownCaption = Module.GetTerm("Zusatz");
+			// The details panel stays visible unless the setting HideVariationInstanceListDetails
+			// parses as true; a missing or unparseable value falls back to false, which shows it.
+			ShowDetailsPanel = !DbHelper.GetExtendendAppSettings("HideVariationInstanceListDetails").ParseBool(false);
+		}
+
+		/// <summary>
+		/// Column names used as DataTable and grid keys; renaming one breaks every lookup by that
+		/// name.
+		/// </summary>
+		internal class Cols
+		{
+			public const string Aktiv = "Aktiv";
+			public const string Menge = "Menge";
+			public const string HasError = "HasError";
+		}
+
+		/// <summary>
+		/// Clear first so refilling never duplicates entries; "ItemID" is always the first choice,
+		/// followed by every barcode type except UNKNOWN.
+		/// </summary>
+		private void FillExternalProductIDTypeCombobox()
+		{
+			cboExternalProductIDType.Items.Clear();
+			cboExternalProductIDType.Items.Add("ItemID");
+			foreach (var BarcodeType in ElviZa.MercantecBridge.MercantecBridge.BarcodeTypes.Where(m => m.eGTINType != ElviZa.MercantecBridge.Enums.eGTINType.UNKNOWN))
+			{
+				cboExternalProductIDType.Items.Add(BarcodeType.cName);
+			}
+		}
+
+		private void SaveDetailsToActiveRow()
+		{
+		}
+
+		/// <summary>
+		/// These checks run only in debug builds: a delete is expected to arrive uncancelled and to
+		/// start with the active row.
+		/// </summary>
+		private void ug_BeforeRowsDeleted(object sender, BeforeRowsDeletedEventArgs e)
+		{
+			Debug.Assert(e.Cancel == false);
+			Debug.Assert(e.Rows[0] == ug.ActiveRow);			
+		}
+
+		public void SaveTo(DAL.TypeClasses.ItemVariations x_ItemVariations)
+		{
+		}
+
+		public void Init(ItemsEntity x_Item, DAL.TypeClasses.ItemVariations x_ItemVariations, bool x_ReadOnly)
+		{
+		}
+
+		private void UpdateStockItemCaptions()
+		{
+		}
+
+		private string GetStockItemDescr(StockItemEntity itm)
+		{
+			return null;
+		}
+
+
+
+
+		public bool CheckInput(ref string x_Error, bool x_AddErrorMessageToRow)
+		{
+			return true;
+		}
+
+
+		#endregion
+
+		#region ValueList
+
+		private static void SetValueListForVariationSpec(UltraGridLayout x_Layout, ItemVariationSpec x_VariationSpec)
+		{
+		}
+
+		/// <summary>
+		/// The assert only fires in debug builds; in release a missing column yields index -1, and
+		/// the indexer then throws.
+		/// </summary>
+		private DataColumn GetColumn(DataRow x_Row, string x_ColumnName)
+		{
+			int index = _Table.Columns.IndexOf(x_ColumnName);
+			Debug.Assert(index >= 0);
+			return _Table.Columns[index];
+		}
+
+
+
+		#endregion
+
+		#region VariationInstances AutoCreate
+		private void AutoCreateInstances()
+		{
+		}
+		#endregion
+
+		#region Grid events
+		private void ug_InitializeLayout(object sender, InitializeLayoutEventArgs e)
+		{
+		}
+
+		private void ug_InitializeRow(object sender, InitializeRowEventArgs e)
+		{
+		}
+
+		private void ug_AfterRowActivate(object sender, EventArgs e)
+		{
+		}
+
+		private void ug_BeforeRowDeactivate(object sender, CancelEventArgs e)	
+		{
+		}
+
+		private void ug_DoubleClickCell(object sender, DoubleClickCellEventArgs e)
+		{
+		}
+
+		private void ug_ClickCellButton(object sender, CellEventArgs e)
+		{
+		}
+
+		#endregion		
+
+		private void EditStockItemAssignment(Infragistics.Win.UltraWinGrid.UltraGridRow x_Row)
+		{
+		}
+
+		public bool ShowDetailsPanel
+		{
+			get
+			{
+				return false;
+			}
+			set
+			{
+				
+			}
+		}
+
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing && (components != null))
+			{
+				components.Dispose();
+			}
+			base.Dispose(disposing);
+		}
+
+		private void InitializeComponent()
+		{
+			this.components = new System.ComponentModel.Container();
+			this.ug = new Infragistics.Win.UltraWinGrid.UltraGrid();
+			this.ultraSplitter1 = new Infragistics.Win.Misc.UltraSplitter();
+			this.pnlDetails = new Infragistics.Win.Misc.UltraPanel();
+			this.txtSelectedItemVariationInfo = new Infragistics.Win.Misc.UltraLabel();
+			this.grpImages = new Infragistics.Win.Misc.UltraGroupBox();
+			this.itemImages1 = new ItemImages();
+			this.grpDetails = new Infragistics.Win.Misc.UltraGroupBox();
+			this.ultraLabel1 = new Infragistics.Win.Misc.UltraLabel();
+			this.cboExternalProductIDType = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
+			this.txtExternalProductID = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+			this.itemCatalogOptions1 = new ItemCatalogOptions();
+			((System.ComponentModel.ISupportInitialize)(this.ug)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.grpImages)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.grpDetails)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.cboExternalProductIDType)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.txtExternalProductID)).BeginInit();
+			this.pnlDetails.ClientArea.SuspendLayout();
+			this.pnlDetails.SuspendLayout();
+			this.grpImages.SuspendLayout();
+			this.grpDetails.SuspendLayout();
+			this.SuspendLayout();
+			// 
+			// ug
+			// 
+			this.ug.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.ug.Location = new System.Drawing.Point(0, 0);
+			this.ug.Name = "ug";
+			this.ug.Size = new System.Drawing.Size(420, 400);
+			this.ug.TabIndex = 0;
+			this.ug.InitializeLayout += new Infragistics.Win.UltraWinGrid.InitializeLayoutEventHandler(this.ug_InitializeLayout);
+			this.ug.InitializeRow += new Infragistics.Win.UltraWinGrid.InitializeRowEventHandler(this.ug_InitializeRow);
+			this.ug.AfterRowActivate += new System.EventHandler(this.ug_AfterRowActivate);
+			this.ug.BeforeRowDeactivate += new System.ComponentModel.CancelEventHandler(this.ug_BeforeRowDeactivate);
+			this.ug.BeforeRowsDeleted += new Infragistics.Win.UltraWinGrid.BeforeRowsDeletedEventHandler(this.ug_BeforeRowsDeleted);
+			this.ug.DoubleClickCell += new Infragistics.Win.UltraWinGrid.DoubleClickCellEventHandler(this.ug_DoubleClickCell);
+			this.ug.ClickCellButton += new Infragistics.Win.UltraWinGrid.CellEventHandler(this.ug_ClickCellButton);
+			// 
+			// ultraSplitter1
+			// 
+			this.ultraSplitter1.Dock = System.Windows.Forms.DockStyle.Right;
+			this.ultraSplitter1.Name = "ultraSplitter1";
+			this.ultraSplitter1.Size = new System.Drawing.Size(6, 400);
+			this.ultraSplitter1.TabIndex = 1;
+			// 
+			// pnlDetails
+			// 
+			this.pnlDetails.ClientArea.Controls.Add(this.grpDetails);
+			this.pnlDetails.ClientArea.Controls.Add(this.grpImages);
+			this.pnlDetails.ClientArea.Controls.Add(this.txtSelectedItemVariationInfo);
+			this.pnlDetails.Dock = System.Windows.Forms.DockStyle.Right;
+			this.pnlDetails.Name = "pnlDetails";
+			this.pnlDetails.Size = new System.Drawing.Size(280, 400);
+			this.pnlDetails.TabIndex = 2;
+			// 
+			// txtSelectedItemVariationInfo
+			// 
+			this.txtSelectedItemVariationInfo.Dock = System.Windows.Forms.DockStyle.Top;
+			this.txtSelectedItemVariationInfo.Name = "txtSelectedItemVariationInfo";
+			this.txtSelectedItemVariationInfo.Size = new System.Drawing.Size(280, 23);
+			this.txtSelectedItemVariationInfo.TabIndex = 0;
+			// 
+			// grpImages
+			// 
+			this.grpImages.Controls.Add(this.itemImages1);
+			this.grpImages.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.grpImages.Name = "grpImages";
+			this.grpImages.TabIndex = 2;
+			// 
+			// itemImages1
+			// 
+			this.itemImages1.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.itemImages1.Name = "itemImages1";
+			this.itemImages1.TabIndex = 0;
+			// 
+			// grpDetails
+			// 
+			this.grpDetails.Controls.Add(this.itemCatalogOptions1);
+			this.grpDetails.Controls.Add(this.txtExternalProductID);
+			this.grpDetails.Controls.Add(this.cboExternalProductIDType);
+			this.grpDetails.Controls.Add(this.ultraLabel1);
+			this.grpDetails.Dock = System.Windows.Forms.DockStyle.Top;
+			this.grpDetails.Name = "grpDetails";
+			this.grpDetails.Size = new System.Drawing.Size(280, 120);
+			this.grpDetails.TabIndex = 1;
+			// 
+			// ultraLabel1
+			// 
+			this.ultraLabel1.Location = new System.Drawing.Point(6, 22);
+			this.ultraLabel1.Name = "ultraLabel1";
+			this.ultraLabel1.Size = new System.Drawing.Size(100, 21);
+			this.ultraLabel1.TabIndex = 0;
+			// 
+			// cboExternalProductIDType
+			// 
+			this.cboExternalProductIDType.Location = new System.Drawing.Point(112, 20);
+			this.cboExternalProductIDType.Name = "cboExternalProductIDType";
+			this.cboExternalProductIDType.Size = new System.Drawing.Size(160, 21);
+			this.cboExternalProductIDType.TabIndex = 1;
+			// 
+			// txtExternalProductID
+			// 
+			this.txtExternalProductID.Location = new System.Drawing.Point(112, 47);
+			this.txtExternalProductID.Name = "txtExternalProductID";
+			this.txtExternalProductID.Size = new System.Drawing.Size(160, 21);
+			this.txtExternalProductID.TabIndex = 2;
+			// 
+			// itemCatalogOptions1
+			// 
+			this.itemCatalogOptions1.Location = new System.Drawing.Point(6, 74);
+			this.itemCatalogOptions1.Name = "itemCatalogOptions1";
+			this.itemCatalogOptions1.Size = new System.Drawing.Size(266, 40);
+			this.itemCatalogOptions1.TabIndex = 3;
+			// 
+			// VariationInstanceList
+			// 
+			this.Controls.Add(this.ug);
+			this.Controls.Add(this.ultraSplitter1);
+			this.Controls.Add(this.pnlDetails);
+			this.Name = "VariationInstanceList";
+			this.Size = new System.Drawing.Size(706, 400);
+			((System.ComponentModel.ISupportInitialize)(this.ug)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.grpImages)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.grpDetails)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.cboExternalProductIDType)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.txtExternalProductID)).EndInit();
+			this.grpImages.ResumeLayout(false);
+			this.grpDetails.ResumeLayout(false);
+			this.grpDetails.PerformLayout();
+			this.pnlDetails.ClientArea.ResumeLayout(false);
+			this.pnlDetails.ResumeLayout(false);
+			this.ResumeLayout(false);
+		}
+	}
+}

@@ -1,0 +1,659 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Windows.Forms;
+using ElviZa.AppStyle;
+using ElviZa.BLL.DAO;
+using ElviZa.BLL.Data;
+using ElviZa.BLL.General;
+using ElviZa.BLL.IntegrationLibrary;
+using ElviZa.BLL.IntegrationLibrary.ItemManager;
+using ElviZa.BLL.Misc;
+using ElviZa.Config;
+using ElviZa.Connectors;
+using ElviZa.Controls;
+using AuctionStudio.Core.Util.ExtensionMethods;
+using ElviZa.DAL;
+using ElviZa.DAL.FactoryClasses;
+using ElviZa.DAL.TypedViewClasses;
+using ElviZa.Forms.NonMDI;
+using AuctionStudio.Interface;
+using ElviZa.Properties;
+using CommonControls;
+using eBay.SDK.API;
+using eBay.SDK.Model;
+using eBay.Service.Call;
+using Infragistics.Win;
+using Infragistics.Win.Misc;
+using Infragistics.Win.UltraWinGrid;
+using Infragistics.Win.UltraWinTabControl;
+using Infragistics.Win.UltraWinToolbars;
+using MarketplaceWebServiceOrders.Model;
+using Utils;
+using Utils.Sys;
+
+namespace ElviZa.Forms
+{
+  /// <summary>
+  /// List window for auction items: a grid of items with a details pane and the list, relist,
+  /// clone, revise, end, refresh and multi-edit commands.
+  /// </summary>
+  public class FMdiAuctionList : FBaseMdiList
+  {
+    /// <summary>
+    /// Keys of grid columns that don't come from the bound data table.
+    /// </summary>
+    private class UnboundColumns
+    {
+      /// <summary>
+      /// Grid key of an unbound column. Keep it distinct from the bound view column names so the
+      /// two don't collide in the layout.
+      /// </summary>
+      public const string Duration = "ListingDuration";
+    }
+
+    /// <summary>
+    /// Keys of grid columns that come from the item view.
+    /// </summary>
+    public class VwItemColumns
+    {
+      /// <summary>
+      /// Grid column key for the price column of the item view.
+      /// </summary>
+      public const string Price = "Price";
+    }
+
+    #region Class Member Declarations
+    bool _AutoResetLastGroup = false;  // assigned from outside
+    int _ActiveItemDBID;
+    int _TmpExitLevel;
+    int _SelectedRowId;
+    VwItemsTypedView _dtAuctions;
+    int _LastGroupDBID;
+    GroupTypeCode _LastGroupType;
+    List<int> _ItemsDBIDsToSelect = null;
+    bool _ForceLoadDetails;
+    int _IsImportingItems;
+
+    ChangeNotificationListener _ChangeNotificationListener;
+
+    // appearance cache...
+    Infragistics.Win.Appearance _AppearanceStockItemLinked;
+    Infragistics.Win.Appearance _AppearanceStockItemNotLinked;
+    Infragistics.Win.Appearance _AppearanceItemHasBids;
+    Infragistics.Win.Appearance _AppearanceItemHasNoBids;
+    Infragistics.Win.Appearance _AppearanceIsRelisted2;
+    Infragistics.Win.Appearance _AppearanceIsRelisted3;
+    Infragistics.Win.Appearance _AppearanceAutoRelistTrue;
+    Infragistics.Win.Appearance _AppearanceAutoRelistFalse;
+    Infragistics.Win.Appearance _AppearanceEmpty;
+
+
+    private Panel pnlCmdButtons;
+    UltraButtonEx btnListOnEbay;
+    private UltraButtonEx btnSave;
+
+    private System.ComponentModel.IContainer components;
+    private AppHelpButton hlpButton;
+    private Panel pnlCommodityGroups;
+    private UltraDropDownButton btnOptions;
+    private UltraPopupControlContainer ultraPopupControlContainer1;
+    private UltraTabPageControl ultraTabPageControl3;
+    private AppStyleManager appStyleManager1;
+    private ItemDetails itemDetails1;
+
+    public ElviZa.BLL.Misc.DbLoadItemsOptions DbLoadOptionsResolved
+    {
+      get
+      {
+        return null;
+      }
+    }
+
+    #endregion
+
+
+    public FMdiAuctionList()
+    {
+      //
+      // Required for Windows Form Designer support
+      //
+      InitializeComponent();
+
+      // Must run after InitializeComponent, because that call creates hlpButton; setting it
+      // earlier would dereference null.
+      hlpButton.HelpFile = AuctionStudioHelpFile.HelpFileNameExtension;
+    }
+
+    private void InitUserPrivilegesControlHelper()
+    {
+    }
+
+    private void ChangeNotification(ChangeNotification x_ChangeNotification)
+    {
+    }
+    #region Windows Form Designer generated code
+
+    /// <summary> 
+    /// Clean up any resources being used.
+    /// </summary>
+    protected override void Dispose(bool disposing)
+    {
+    }
+
+    private void InitializeComponent()
+    {
+    }
+
+    protected override void RefreshDetails()
+    {
+    }
+
+    /// <summary>
+    /// Single-item form of the row refresh; x_AddIfNotExists decides whether an ID that has no row
+    /// yet gets one added.
+    /// </summary>
+    public void RefreshRow(int x_ItemDBID, bool x_AddIfNotExists)
+    {
+    }
+
+    /// <summary>
+    /// Refreshes several rows in one call, with the same add rule as the single-item form.
+    /// </summary>
+    public void RefreshRow(List<int> x_ItemDBIDs, bool x_AddIfNotExists)
+    {
+    }
+
+    protected override void RefreshContentInternal()
+    {
+    }
+
+    private void RefreshContent2()
+    {
+    }
+
+    private bool SelectRows(List<int> x_ItemDBIDs)
+    {
+      return true;
+    }
+
+    private void SelectRow()
+    {
+    }
+
+
+    private void DoDataBinding(DataTable x_Table)
+    {
+    }
+
+    string GetColumnCaptionLong(string x_sColumnKey)
+    {
+      return null;
+    }
+    #endregion
+    #region item creation, editing & listing
+
+    /// <summary>
+    /// Collects the IDs of the rows currently selected in the grid.
+    /// </summary>
+    private IIntCollection GetIdsFromSelectedRows()
+    {
+      return null;
+    }
+
+    /// <summary>
+    /// Collects IDs from the given rows rather than from the current grid selection.
+    /// </summary>
+    private IIntCollection GetIdsFromSelectedRows(UltraGridRow[] rows)
+    {
+      return null;
+    }
+
+    private IIntCollection PrepareForListRelist()
+    {
+      return null;
+    }
+
+    private void ListSelectedItems()
+    {
+    }
+
+    private void RemoveItems(IIntCollection x_Ids)
+    {
+    }
+
+    private void DoListThisItem()
+    {
+    }
+
+    private void DoListThisItemNow()
+    {
+    }
+
+    private void DoNotListThisItem()
+    {
+    }
+
+    private void DoVerifyThisItem()
+    {
+    }
+
+    private void DoEditThisItem()
+    {
+    }
+
+    private void DoImportThisItem()
+    {
+    }
+
+    protected override void OnFolderChanged()
+    {
+    }
+
+    public int LastGroupDBID
+    {
+      get
+      {
+        return 0;
+      }
+      set
+      {
+      }
+    }
+
+    public GroupTypeCode LastGroupType
+    {
+      get
+      {
+        return default(GroupTypeCode);
+      }
+      set
+      {
+      }
+    }
+
+    public List<int> ItemsDBIDsToSelect
+    {
+      get
+      {
+        return null;
+      }
+      set
+      {
+      }
+    }
+
+    bool IsContentEditable
+    {
+      get
+      {
+        return true;
+      }
+    }
+
+    bool IsContentListed
+    {
+      get
+      {
+        return true;
+      }
+    }
+
+    #endregion
+    #region auction event handlers
+    private void tb_ToolClick(object sender, ToolClickEventArgs e)
+    {
+    }
+
+    private void btnOptions_Click(object sender, EventArgs e)
+    {
+    }
+
+    private void btnEdit_Click(object sender, EventArgs e)
+    {
+    }
+
+    private void btnSave_Click(object sender, EventArgs e)
+    {
+    }
+
+    private void btnReset_Click(object sender, EventArgs e)
+    {
+    }
+
+    bool CheckDemoDB(string x_ToolKey)
+    {
+      return true;
+    }
+
+    private void ugLeft_InitializeLayout(object sender, InitializeLayoutEventArgs e)
+    {
+    }
+
+    void SetColumnAutoHide()
+    {
+    }
+
+    private void ugLeft_InitializeRow(object sender, InitializeRowEventArgs e)
+    {
+    }
+
+    private void ugLeft_DoubleClickCell(object sender, DoubleClickCellEventArgs e)
+    {
+    }
+
+    private void ugLeft_MouseDoubleClick(object sender, MouseEventArgs e)
+    {
+    }
+
+    private void ugLeft_DoubleClick(object sender, EventArgs e)
+    {
+    }
+
+    public void ShowItemForm(int x_ItemId)
+    {
+    }
+
+    /// <summary>
+    /// Lets a sort on one column be redirected to another column.
+    /// </summary>
+    private void ChangeSortedColumn(string x_OrgColumn, string x_NewColumn, BeforeSortChangeEventArgs e)
+    {
+    }
+
+    private void ugLeft_BeforeRowDeactivate(object sender, CancelEventArgs e)
+    {
+    }
+
+    private void ugLeft_MouseUp(object sender, MouseEventArgs e)
+    {
+    }
+
+    private void ugLeft_BeforeRowsDeleted(object sender, BeforeRowsDeletedEventArgs e)
+    {
+    }
+
+    private void ugLeft_MouseDown(object sender, MouseEventArgs e)
+    {
+    }
+
+    private void ugLeft_MouseMove(object sender, MouseEventArgs e)
+    {
+    }
+
+    private void ugLeft_AfterRowActivate(object sender, EventArgs e)
+    {
+    }
+
+    private void ugLeft_AfterSelectChange(object sender, AfterSelectChangeEventArgs e)
+    {
+    }
+
+    private void ugLeft_BeforeSortChange(object sender, BeforeSortChangeEventArgs e)
+    {
+    }
+    protected override void BeforeShowGridContextMenu(PopupMenuTool menu, UIElement x_Element, ref bool x_bCancel)
+    {
+    }
+
+    private void ugLeft_MouseEnterElement(object sender, UIElementEventArgs e)
+    {
+    }
+
+    private void ugLeft_MouseLeaveElement(object sender, UIElementEventArgs e)
+    {
+    }
+
+    #endregion
+    #region command handler
+
+    #region cmd: create item from template
+    private void DoCreateNewItemFromSelectedTemplate()
+    {
+    }
+    #endregion
+    #region cmd: show 'preview item description'
+    private void DoShowItemDescriptionPreview()
+    {
+    }
+    #endregion
+    #region cmd: create stockitems for the selected rows
+    private void DoCreateStockItemsForSelectedRows()
+    {
+    }
+    #endregion
+
+    private void DoDragDropFromMouseMove(MouseEventArgs e)
+    {
+    }
+
+    #region command: list
+    /// <summary>
+    /// The three flags control the prompt about moving items after listing: whether to ask, what
+    /// the default answer is, and whether that answer is kept.
+    /// </summary>
+    private int DoListSelectedRowsOnEbay(bool x_AskIfItemsShouldBeMoved, bool x_MoveItemsByDefault, bool x_SaveMoveItemOptionResult)
+    {
+      return 0;
+    }
+    #endregion
+    #region cmd: clone
+    /// <summary>
+    /// Full clone overload that the others forward to. The return value is the number of items
+    /// created, so zero means nothing was cloned.
+    /// </summary>
+    private int CloneSelectedRows(int x_Quantity, bool x_bAppendTitlePrefix, bool x_bSaveAsTemplate, bool x_bListOnEbay, bool x_DisplayMsg, GroupTypeCode x_GroupType, int x_GroupDBID,
+      CloneItemOptions x_Options, bool x_AskIfItemsShouldBeMoved)
+    {
+      // Starts at zero, so the result stays zero when nothing gets cloned.
+      int nNewItemCount = 0;
+
+      return nNewItemCount;
+    }
+
+    /// <summary>
+    /// Shortest of the clone overloads with arguments; the chain ends in the full overload with the
+    /// message shown and no move prompt.
+    /// </summary>
+    private int CloneSelectedRows(int x_Quantity, bool x_bAppendTitlePrefix, bool x_bSaveAsTemplate, bool x_bListOnEbay, GroupTypeCode x_GroupType, int x_GroupDBID, CloneItemOptions x_Options)
+    {
+      // Shows a message by default, so callers that must stay quiet have to use the overload that
+      // takes x_DisplayMsg.
+      return CloneSelectedRows(x_Quantity, x_bAppendTitlePrefix, x_bSaveAsTemplate, x_bListOnEbay, true, x_GroupType, x_GroupDBID, x_Options);
+    }
+
+    /// <summary>
+    /// Fills in the move prompt as off and forwards everything else unchanged to the full overload.
+    /// </summary>
+    private int CloneSelectedRows(int x_Quantity, bool x_bAppendTitlePrefix, bool x_bSaveAsTemplate, bool x_bListOnEbay, bool x_DisplayMsg, GroupTypeCode x_GroupType, int x_GroupDBID, CloneItemOptions x_Options)
+    {
+      // Never asks whether items should be moved; only the full overload can turn that prompt on.
+      return CloneSelectedRows(x_Quantity, x_bAppendTitlePrefix, x_bSaveAsTemplate, x_bListOnEbay, x_DisplayMsg, x_GroupType, x_GroupDBID, x_Options, false);
+    }
+
+    /// <summary>
+    /// Parameterless clone command that goes through the newer path and opens the cloned item
+    /// afterwards.
+    /// </summary>
+    private void CloneSelectedRows()
+    {
+      // True opens the clone right away, unlike the counted overloads.
+      CloneSelectedRows_New(true);
+    }
+
+    private void CloneSelectedRows_New(bool x_OpenClonedItem)
+    {
+    }
+
+    #endregion
+
+    private void DoClearErrors(bool x_OnlyForSelectedRows)
+    {
+    }
+
+    private void DoSetItemStateToSavedForSelectedRows()
+    {
+    }
+
+    #region cmd: change Item.ItemType for the selected rows
+    private void ChangeItemTypeForSelectedRows()
+    {
+    }
+    #endregion
+
+    #region RefreshingDetails
+    private void itemDetails1_InitCompleted(object sender, EventArgs args)
+    {
+    }
+    #endregion
+
+    #region cmd: multi edit
+    private void DoMultiEdit()
+    {
+    }
+    #endregion
+    #region cmd: set schedule time
+    private void DoSetScheduleTime()
+    {
+    }
+    #endregion
+    #region cmd: delayed schedule time
+    private void DoSetDelayedScheduleTime()
+    {
+    }
+    #endregion
+
+    #region cmd: refresh item
+    private void DoRefreshSelectedItemAsync()
+    {
+    }
+
+    /// <summary>
+    /// Takes marketplace item IDs as strings, not the database IDs used elsewhere in this form.
+    /// </summary>
+    private void DoRefreshSelectedItem(List<string> x_ItemIds)
+    {
+    }
+    #endregion
+
+    #region cmd: don't relist
+    private void DontRelistSelectedItems()
+    {
+    }
+    #endregion
+    #region cmd: relist (with new item ids)
+    private void DoRelistSelectedRows()
+    {
+    }
+    #endregion
+    #region cmd: add second chance offer
+    private void DoAddSecondChanceOffer()
+    {
+    }
+    #endregion
+    #region cmd: add to item description
+    private void DoAddToItemDescr()
+    {
+    }
+    #endregion
+    #region cmd: end item
+    private void DoEndItem()
+    {
+    }
+    #endregion
+    #region cmd: revise item
+    private void DoReviseItem()
+    {
+    }
+    #endregion
+    #region cmd: show eBay view item page
+    private void DoShowEbayViewItemPage()
+    {
+    }
+    #endregion
+
+    /// <summary>
+    /// Opens the item form, optionally in a new window.
+    /// </summary>
+    private void DoOpenItemForm(bool x_bNewWindow)
+    {
+    }
+    /// <summary>
+    /// Same as above, but for the item with the given database ID.
+    /// </summary>
+    private void DoOpenItemForm(bool x_bNewWindow, int x_ItemDbId)
+    {
+    }
+
+    #endregion
+    #region toolbar & behavior stuff
+
+    private void UpdateGui_ButtonStates()
+    {
+    }
+
+    private void UpdateGui_Features()
+    {
+    }
+
+
+    private void UpdateGui_ItemDetailsTools()
+    {
+    }
+
+    protected override void InitSearchDialog(FSearchGrid x_SearchForm)
+    {
+
+    }
+
+    #region search/find
+    private void FMdiAuctionList_Load(object sender, EventArgs e)
+    {
+    }
+
+    private void FMdiAuctionList_FormClosed(object sender, FormClosedEventArgs e)
+    {
+    }
+    #endregion
+    private void tb_BeforeToolDropdown(object sender, BeforeToolDropdownEventArgs e)
+    {
+    }
+
+    private void UpdateArchiveStateFromSelectedRows(bool x_bArchived)
+    {
+    }
+    #endregion
+    #region filter
+
+    protected void InitSearchFields()
+    {
+    }
+
+    protected override void InitQuickSearchFields()
+    {
+    }
+
+    #endregion
+    private void InitAppearanceCache()
+    {
+    }
+
+    protected override void OnDetailsPaneVisibleChanged(bool x_Visible)
+    {
+
+    }
+
+
+    public bool AutoResetLastGroup
+    {
+      get
+      {
+        return true;
+      }
+      set
+      {
+      }
+    }
+  }
+}

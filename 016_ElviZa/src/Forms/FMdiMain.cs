@@ -1,0 +1,1788 @@
+#region using
+using ElviZa.Config;
+using ElviZa.Controls;
+using ElviZa.Controls.App;
+using ElviZa.Controls.Selectors;
+using ElviZa.ControlsSDK;
+using ElviZa.BLL.Managers;
+using ElviZa.BLL.Wrapper;
+using ElviZa.BLL.Misc;
+using ElviZa.BLL.Data.DataClasses;
+using ElviZa.DAL;
+using ElviZa.DAL.EntityClasses;
+using ElviZa.DAL.HelperClasses;
+using ElviZa.DAL.TypeClasses;
+using ElviZa.Helpers;
+using ElviZa.Helpers.Connectors;
+using ElviZa.Helpers.Automation;
+using ElviZa.BLL.Data.FactoryClasses;
+using ElviZa.BLL.Data.RelationClasses;
+
+using MenuItem = System.Windows.Forms.MenuItem;
+
+using OrderSyncResultCode = ElviZa.DAL.TypeClasses.OrderSyncResultCode;
+
+using ApiLogEntryEntity = ElviZa.DAL.EntityClasses.ApiLogEntryEntity;
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Diagnostics;
+using System.Drawing;
+using System.Linq.Expressions;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Security.Cryptography;
+using System.Threading;
+using System.Timers;
+using System.Web.Services.Protocols;
+using System.Windows.Forms;
+using System.Xml.Xsl;
+
+using CommonControls;
+using CommonControls.Colors;
+using CommonControls.FileAccess;
+using CommonControls.Misc;
+using CommonControls.PlugIns;
+using Infragistics.Win;
+using Infragistics.Win.Misc;
+
+using Infragistics.Win.UltraWinExplorerBar;
+using Infragistics.Win.UltraWinListView;
+using Infragistics.Win.UltraWinTabbedMdi;
+using Infragistics.Win.UltraWinTabControl;
+using Infragistics.Win.UltraWinToolbars;
+using Infragistics.Win.UltraWinToolTip;
+using Infragistics.Win.UltraWinTree;
+using Utils;
+using Utils.Error;
+using Utils.Sys;
+using eBay.Service.Core.Soap;
+using Newtonsoft.Json;
+
+using SD.LLBLGen.Pro.ORMSupportClasses;
+using Timer = System.Threading.Timer;
+#endregion
+
+namespace ElviZa.Forms {
+	/// <summary>
+	///    Das MDI-Parent-Form
+	/// </summary>
+	public class FMdiMain : Form {
+		#region MdiTabMdiChildInfos
+
+		/// <summary>
+		/// Private nested type, so only FMdiMain can create or read it. Its fields are public so
+		/// the form can set them directly.
+		/// </summary>
+		private class MdiTabMdiChildInfos {
+			public string MenuGroupKey;
+			public Object Sender;
+			public AuctionFolders AuctionFolder;
+			public NavigationFolder NavigationFolder;
+			public string TreeviewNodeKey;
+			public Form Form;
+		}
+
+		#endregion
+
+		#region private members
+
+		private System.ComponentModel.IContainer components;
+
+		private Infragistics.Win.UltraWinStatusBar.UltraStatusBar sb;
+
+		private Infragistics.Win.UltraWinTree.UltraTree tvOrders;
+		private Infragistics.Win.UltraWinTree.UltraTree tvEmails;
+
+		private Infragistics.Win.UltraWinToolbars.UltraToolbarsManager utbMgr;
+
+		private ControlsSDK.SyncSelection ucEbaySync;
+		private Controls.AppHelpProvider helpProviderEx1;
+		private System.Windows.Forms.Panel pnlContainer;
+		private System.Windows.Forms.NotifyIcon notifyIcon1;
+		private ElviZa.Controls.Misc.AutoSizeableUltraTreeView tvEbay;
+		private ElviZa.Controls.Selectors.GroupSelector groupSelectorStockItems;
+
+		private Infragistics.Win.UltraWinTabControl.UltraTabStripControl tabMdiChilds;
+
+		private Infragistics.Win.UltraWinTabControl.UltraTabSharedControlsPage ultraTabSharedControlsPage1;
+		private Infragistics.Win.Misc.UltraSplitter mainMenuSplitter;
+		private Infragistics.Win.UltraWinTabControl.UltraTabControl tabMainMenu;
+		private Infragistics.Win.UltraWinTabControl.UltraTabSharedControlsPage ultraTabSharedControlsPage2;
+		private Infragistics.Win.UltraWinTabControl.UltraTabPageControl ultraTabPageControl1;
+		private Infragistics.Win.UltraWinTabControl.UltraTabPageControl ultraTabPageControl2;
+		private Infragistics.Win.UltraWinTabControl.UltraTabPageControl ultraTabPageControl3;
+		private Infragistics.Win.UltraWinTabControl.UltraTabPageControl ultraTabPageControl4;
+		private ElviZa.Controls.Selectors.GroupSelector groupSelectorListerTemplates;
+		private Infragistics.Win.UltraWinTabControl.UltraTabPageControl ultraTabPageControl5;
+		private Infragistics.Win.UltraWinTabControl.UltraTabPageControl ultraTabPageControl6;
+		
+		private Infragistics.Win.UltraWinTree.UltraTree tvPurchasing;
+		private Infragistics.Win.UltraWinTree.UltraTree tvArchive;
+		private ElviZa.Controls.Misc.AutoSizeableUltraTreeView tvCustomers;
+		private ElviZa.AppStyle.AppStyleManager appStyleManager1;
+
+		private Infragistics.Win.UltraWinTabControl.UltraTabPageControl ultraTabPageControl9;
+		private Panel _FMdiMain_Fill_Panel;
+		private Infragistics.Win.SupportDialogs.RibbonCustomizationProvider.UltraRibbonCustomizationProvider ultraRibbonCustomizationProvider1;
+		private Infragistics.Win.Misc.UltraLabel ultraLabel1;
+		private Infragistics.Win.Misc.UltraLabel ultraLabel2;
+		private Infragistics.Win.Misc.UltraLabel lblMainMenuHeadline;
+		private Infragistics.Win.Misc.UltraLabel ultraLabel3;
+		private Infragistics.Win.Misc.UltraLabel ultraLabel4;
+		private Infragistics.Win.Misc.UltraLabel ultraLabel5;
+		private Infragistics.Win.Misc.UltraLabel ultraLabel6;
+		private CommonControls.Misc.HorizontalLine horizontalLine1;
+		private CommonControls.Misc.HorizontalLine horizontalLine2;
+		private CommonControls.Misc.HorizontalLine horizontalLine3;
+		private CommonControls.Misc.HorizontalLine horizontalLine4;
+		private CommonControls.Misc.HorizontalLine horizontalLine5;
+		private CommonControls.Misc.HorizontalLine horizontalLine6;
+		private CommonControls.Misc.HorizontalLine horizontalLine7;
+ 
+		private Infragistics.Win.UltraWinToolTip.UltraToolTipManager ultraToolTipManager1;
+		private Infragistics.Win.FormattedLinkLabel.UltraFormattedLinkLabel lnkBanner;
+		private Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea _FMdiMain_Toolbars_Dock_Area_Left;
+		private Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea _FMdiMain_Toolbars_Dock_Area_Right;
+		private Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea _FMdiMain_Toolbars_Dock_Area_Bottom;
+		private Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea _FMdiMain_Toolbars_Dock_Area_Top;
+
+		private Infragistics.Win.UltraWinTree.UltraTree tvDashboard;
+		#endregion
+		
+        #region static members
+		
+		/// <summary>
+		/// Static, so one map is shared by every FMdiMain instance for as long as the process runs.
+		/// Dictionary is not synchronized, so every access must happen on one thread or under a
+		/// lock.
+		/// </summary>
+		private static Dictionary<string, DateTime> _ShownErrorsDatetimeByMessage = new Dictionary<string, DateTime>();
+		#endregion
+		
+		#region Member Vars
+		private FBaseMdi _ActiveChildForm;
+		private Dictionary<string, Form> _ChildForms;
+
+		private UltraTreeNode _ActiveMailFolderNode;
+		private int _ActiveMailFolderId;
+		private bool _ActiveMailFolder_IsEbayMessageFolder = false;
+		
+		private FMdiEmails frmEmailList;
+		
+		private FNewItem _CacheItemForm = null;
+		private FMdiAuctionList _FMdiAuctionList;
+
+		/// <summary>
+		/// The constructor is private, so an instance can only be made from inside this class.
+		/// </summary>
+		private static FMdiMain _Instance = null;
+		private static object _InstanceLockObject = new object();
+	    
+		private string _OrderUrl;
+		private bool _IsApplicationShuttingDown = false;
+ 
+		private bool _IsWindowsShuttingDown = false;
+		private bool _LoadDone = false;
+
+		private AuctionFolders _CurrentFolder;
+		private ElviZa.BLL.EmailMgr _MailMgr;
+		private FormWindowState _OldFormWindowState = FormWindowState.Normal;
+
+
+		/// <summary>
+		/// This is a System.Timers.Timer, declared with its full name because the short name Timer
+		/// is aliased to System.Threading.Timer in this file. Unless SynchronizingObject is set,
+		/// its Elapsed event is raised on a thread-pool thread, so handlers must marshal any
+		/// control access back to the UI thread.
+		/// </summary>
+		private System.Timers.Timer _tmrDeferedCacheInit;
+		private Infragistics.Win.AppStyling.Runtime.AppStylistRuntime appStylistRuntime1;
+
+		private FormWindowState _LastWindowState; 
+		private bool _RestoreFromMinimized;
+		
+		private UltraTree[] _FolderTreeViews;
+        private Helpers.FolderCountCalculator _FolderCountCalculator;
+        
+        private bool _OutOfMemoryExceptionDetectedAndNotified;
+        
+        private AppUserPermissionControlHelper _UserPermissionControlHelper;
+        private bool _IsGenerateConfirmationMailsRunning;
+        /// <summary>
+        /// A separate object is kept here so there is a fixed reference to lock on; a bool field
+        /// like the one above cannot be locked on.
+        /// </summary>
+        private object _IsGenerateConfirmationMailsRunningLockObject = new object();
+        private bool _ProhibitShowFormOnTabMainMenuChange;
+        private bool _TabMdiControlTabSelfChange;
+        private bool _TabMdiControlTabIsClosing;
+        private ElviZa.BLL.Wrapper.DragDropWrapper.MsgTreeViewDragDropWrapper _DragDropWrapperMailTreeView;
+        private bool _ForceClose = false;
+        private int _TabMainMenuPreferredWidth;
+        private bool _ForceRibbonDropDownOpen;
+        
+        private ChangeNotificationListener _ChangeNotificationListener;
+		private bool _IsSelfClosingOnShutdown = false;
+
+		/// <summary>
+		/// The delegate type is declared further down in this class, as nested type
+		/// WindowStateChangedEventHandler.
+		/// </summary>
+		private WindowStateChangedEventHandler WindowStateChangedEventHandlerDelegate;
+		#endregion
+
+		#region constructor
+
+		/// <summary>
+		///    Constructor of Class FMdiMain
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private FMdiMain() { 
+			// Tracing runs before anything else so that a failure in the steps below still leaves
+			// a sign that construction began.
+			Trace.TraceInformation("AuctionStudio.Forms.BaseMdiFrame.constructor");
+			
+			// The window starts on the registerings folder until the user picks another one.
+			_CurrentFolder = AuctionFolders.Registerings;
+			// The form stays hidden while the designer builds its controls, so a half-built window
+			// is never painted.
+			this.Visible = false;
+			
+			AppEngine.GetMainForm();
+
+			// The InitializeComponent() call is required for Windows Forms designer support.
+			this.InitializeComponent();
+
+			// Selecting the main menu tab needs tabMainMenu, which exists only after
+			// InitializeComponent, so this line must stay below that call.
+			tabMainMenu.SelectedTab = tabMainMenu.Tabs.FromKey(MainMenuTabController.TabCaptionKey);
+			
+			// With KeyPreview on, the form's key events fire before those of the focused child
+			// control, so the form can handle shortcuts first.
+			this.KeyPreview = true;
+
+			// Both fields start from a normal, non-minimized window.
+			_LastWindowState = FormWindowState.Normal; 
+			_RestoreFromMinimized = false; 
+			
+			_OutOfMemoryExceptionDetectedAndNotified = false;
+			
+			// Show is called inside the constructor, so a caller gets back a window that is
+			// already on screen.
+			this.Show();
+            // DoEvents handles the messages waiting after Show, such as paint messages, before
+            // construction goes on. Any handler that runs here sees an instance whose constructor
+            // has not yet finished.
+            System.Windows.Forms.Application.DoEvents();
+			
+			// Visible is set last, after the pending messages have been handled.
+			this.Visible = true;
+		}
+
+		#endregion
+	
+		#region utb Ereignisbehandlung
+		#region utbMgr_PropertyChanged
+		/// <summary>
+		///    Rekation auf drücken des OffizeSymbol (oben links)
+		///    Bei den kleinen Symbolen wurden alle auf Menuitems im Popup umgestellt weil die bisherige Darstellung 
+		///    nicht zufriedenstellend ist. Eher ein paintproblem vom UltraToolbarsmanager. Genauso die großen Buttons
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void utbMgr_PropertyChanged(Object sender, Infragistics.Win.PropertyChangedEventArgs e) {
+		}
+		#endregion
+
+		
+		#region OnNonclientAreaMousemove
+		/// <summary>
+		/// 	We always have to perform a zero command invocation on this button because otherwise the button might stay pressed...
+		/// 	(Workround)
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void OnNonClientAreaMouseMove() {
+		}
+		#endregion
+		
+		#region utbMgr_AfterToolDropdown
+		[MethodImpl(MethodImplOptions.NoInlining)] 
+		private void utbMgr_AfterToolDropdown(Object sender, Infragistics.Win.UltraWinToolbars.ToolDropdownEventArgs e) {
+		}
+		#endregion
+
+		#region utbmgr_AfterToolCloseup
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void utbMgr_AfterToolCloseup(Object sender, Infragistics.Win.UltraWinToolbars.ToolDropdownEventArgs e) {
+		}
+		#endregion
+
+		#region utbMgr_MouseLeavElement
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void utbMgr_MouseLeaveElement(Object sender, Infragistics.Win.UIElementEventArgs e) {
+		}
+		#endregion
+		
+		#region utbMgr_MousemoveElement
+		/// <summary>
+		///    Helptext einblenden
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void utbMgr_MouseEnterElement(Object sender, Infragistics.Win.UIElementEventArgs e) {
+		}
+		#endregion
+		#endregion
+		
+		#region treeview handling
+		#region folder counting
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void FolderCountCalculator_FoldersProcessed(object sender, Helpers.FolderCountCalculator.AuctionTreeItemsProcessedEventArgs e) {
+		}
+		#endregion
+		
+		#region FindTreeNodeByKey
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private UltraTreeNode FindFoldersTreeNodeByKey(string x_Key) {
+			return null;
+		}
+		#endregion
+		
+		#region event handlers
+
+		#region tabMainMenu_SizeChanged
+		[MethodImpl(MethodImplOptions.NoInlining)] 
+		private void tabMainMenu_SizeChanged(object sender, EventArgs e) {
+		}
+		#endregion
+		
+		#region Folders_BeforeCollapse
+		[MethodImpl(MethodImplOptions.NoInlining)] 
+		private void Folders_BeforeCollapse(object sender, CancelableNodeEventArgs e) {
+		}
+		#endregion
+
+		#region MailActionHelperShowShippingConnectorSelection
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void TemplateActionHelperShowShippingConnectorSelection(object sender, TemplateActionHelper.ShowShippingConnectorSelectionEventArs e) {
+		}
+		#endregion
+
+		#region ShowShippingConnectorSelection
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private ShippingConnectorSetting ShowShippingConnectorSelection(Form x_Owner) {
+			return null;
+		}
+		#endregion
+		#endregion
+		#endregion
+		
+		#region Instance-Ereignisbehandlung
+		
+
+		#region InitTabMainMenuBackgroundImage
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void InitTabMainMenuBackgroundImage() {
+		}
+		#endregion
+		
+		#region Instance_ShowStockItemRequestReceived
+		[MethodImpl(MethodImplOptions.NoInlining)]
+        private void Instance_ShowStockItemRequestReceived(Object sender, InterProcessCommunicationEngine.ShowDataSetRequestReceivedEventArgs e) {
+		}
+		#endregion
+
+		#region Instance_ShowContactRequestReceived
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void Instance_ShowContactRequestReceived(object sender, InterProcessCommunicationEngine.ShowDataSetRequestReceivedEventArgs e) {
+		}
+		#endregion
+
+		#region Instance_ShowDocumentRequestReceived
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void Instance_ShowDocumentRequestReceived(Object sender, InterProcessCommunicationEngine.ShowDataSetRequestReceivedEventArgs e) {
+		}
+		#endregion
+		
+		#region Instance_ErrorMsg
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void Instance_ErrorMsg(Object sender, ErrorMsgEventArgs args) {
+
+		}
+		#endregion
+
+		#endregion
+
+		#region public application handling
+		#region ActiveUserChanged
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void ActiveUserChanged(){
+		}
+		#endregion
+		#endregion
+		
+		#region tabMdiChild controlling
+			#region tabMdiChilds_TabClosing
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			private void tabMdiChilds_TabClosing(object sender, Infragistics.Win.UltraWinTabControl.TabClosingEventArgs e) {
+			}
+			#endregion
+			
+			#region tabMdiChilds_SelectedTabChanged
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			private void tabMdiChilds_SelectedTabChanged(object sender, Infragistics.Win.UltraWinTabControl.SelectedTabChangedEventArgs e) {
+			}
+			#endregion
+			
+			#region UpdateMdiTabControlAndSelect
+			#region by form
+			/// <summary>
+			/// 	Adds, updates or selects a tab for a specific folder to the mdi tab control. 
+			/// </summary>
+			/// <param name="x_Form">The mdi form.</param>
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			private void UpdateMdiTabControlAndSelect(Form x_Form ){
+			}
+			
+			/// <summary>
+			/// 	Adds, updates or selects a tab for a specific folder to the mdi tab control. 
+			/// </summary>
+			/// <param name="x_Sender">The sender object.</param>
+			/// <param name="x_AuctionFolder">The selected auction folder.</param>
+			/// <param name="x_Form">The mdi form.</param>
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			private void UpdateMdiTabControlAndSelect(Object x_Sender, AuctionFolders x_AuctionFolder, Form x_Form) {
+			}
+			
+			/// <summary>
+			/// 	Adds, updates or selects a tab for a specific folder to the mdi tab control. 
+			/// </summary>
+			/// <param name="x_TreeView">The TreeView control.</param>
+			/// <param name="x_SelectedTreeNode">The TreeNode which contains the folder settings.</param>
+			/// <param name="x_Form">The mdi form.</param>
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			private void UpdateMdiTabControlAndSelect(UltraTree x_TreeView, UltraTreeNode x_SelectedTreeNode, Form x_Form) {
+			}
+
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			private void UpdateMdiTabControlAndSelect(object x_Sender, NavigationFolder x_NavigationFolder, Form x_Form){
+			}
+			#endregion
+
+			#region MdiTabMdiChildInfos
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			private MdiTabMdiChildInfos GetMdiChildInfosFromTab(string x_TabKey) {
+				return null;
+			}
+			#endregion
+
+			#region by tab
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			private void UpdateMdiTabControlAndSelect(Object x_Sender, string x_TabKey, string x_TabCaption, Form x_Form) {
+			}
+			#endregion
+
+			#region GetMdiTabInfoByFolder
+			/// <summary>
+			/// 	Gets the tab key and tab caption by passing the mdi folder id.
+			/// </summary>
+			/// <param name="x_Folder">The mdi folder id.</param>
+			/// <param name="x_TabKey">The tab key</param>
+			/// <param name="x_TabCaption">The tab caption. </param>
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			public void GetMdiTabInfoByAuctionFolder(AuctionFolders x_Folder, out string x_TabKey, out string x_TabCaption) {
+				x_TabKey = null;
+				x_TabCaption = null;
+			}
+			#endregion
+			#endregion
+		#endregion
+
+		#region form events
+
+		#region FMdiMain_FormClosing
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void FMdiMain_FormClosing(object sender, FormClosingEventArgs e) {
+		}
+		#endregion
+		
+		#region AppUsersMgr_CurrentDBUserChanged
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void AppUsersMgr_CurrentUserDBIDChanged(object sender, AppUsersManager.CurrentUserDBIDChangedEventArgs e) {
+		}
+		#endregion
+
+
+		#region InitUserPermissionControlHelper
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void InitUserPermissionControlHelper() {
+		}
+		#endregion
+		
+		#region FMdiMain_WindowStateChanged
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void FMdiMain_WindowStateChanged(object sender, WindowStateChangedEventArgs args) {	
+		}
+		#endregion
+		
+		#region notifyIcon1_DoubleClick
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void notifyIcon1_DoubleClick(object sender, EventArgs e) {
+		}
+
+
+
+		#region ShowApp
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void ShowApp() {
+		}
+		#endregion
+		#endregion
+		
+		#region FMdiMain_Load
+		/// <summary>
+		///    Initialisierung des Forms
+		/// Ereignisse werden für die MDIListform registriert
+		/// Ein Ereignis wird für das Parentform registriert der VisibleStatus vom letzten Aufruf gesetzt 
+		/// dieser wird in einen globalen Objekt abgelegt
+		/// 
+		/// Das Listform einer Gruppe "MDI[2-10]List" wird initial gvisible gesetzt, die anderen werden 
+		/// geschlossen. ist vorher kein MD-Child vorhanden wird das erste Mal Mdi2List erzeugt
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void fMdiMain_Load(object sender, EventArgs e) {
+		}
+		#endregion
+		#endregion
+		
+		#region init methods
+		#region Init
+		/// <summary>
+		///    Initialisiert die Steuerelecente des MainMenus und Fenster
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void Init() {
+		}
+		#endregion
+
+		#region InitHelpProvider
+		/// <summary>
+		/// 	Initializes the helpprovider.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void InitHelpProvider() {
+			
+		}
+		#endregion
+		#endregion
+
+		#region Eigenschaften
+
+        #region GetInstance
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public static FMdiMain GetInstance(bool x_bOnlyExistingInstance) {
+			return null;
+		}
+		#endregion
+
+
+		public static FMdiMain Instance {
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get {
+				return null;
+			}
+		}
+		#endregion
+
+		
+		#region MdiCreateForm
+
+		#region MdiCreateItemForm
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public Form CreateItemForm(int appItemId, ItemOpenMode mode, ListingTypeCodeType type){
+			return null;
+		}
+		#endregion
+
+		#region DoCreateNewItemForm
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		internal void DoCreateNewItemForm(ItemOpenMode mode, ListingTypeCodeType type){
+		}
+		#endregion
+		
+		#endregion
+		
+		#region cache item form
+
+		#region LoadMdiChildForSelectedMainMenuTab
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void LoadMdiChildForSelectedMainMenuTab(){
+		}
+		#endregion
+
+		#region CacheItemFormAsync
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void CacheItemFormAsync(){
+		}
+		#endregion
+
+		#region CacheItemForm
+		/// <summary>
+		/// 	Caches the item form internally.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void CacheItemForm(){
+		}
+		#endregion
+
+		#region InitCache
+		/// <summary>
+		/// 	Executes all calls that will initialize partially the cache.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void InitCache(){
+		}
+		#endregion
+		#endregion
+		
+		#region Methoden
+		
+		#region Close
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void Close(bool x_ForceClose){
+		}
+		#endregion
+		
+		#region ReadyToClose
+		/// <summary>
+		///    Check ob das Programm geschlossen werden kann, 
+		///    z.B. prüfen ob noch Daten in irgendwelchen MDIChild's noch nicht gespeichert sind
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private bool ReadyToClose(CloseReason x_Reason) {
+			return true;
+		}
+  
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private bool CloseOpenWindows() {
+			return true;
+		}
+		#endregion
+		
+		#region FormOpened
+		/// <summary>
+		/// 	Eventhandler um zu prüfen welche MdiChildForms in der Applikation noch nicht geschlossen sind...
+		/// </summary>
+		/// <param name="type"></param>
+		/// <param name="id"></param>
+		/// <param name="form"></param>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void FormOpened(ElviZa.Config.FormType type, Object id, Form form){
+		}
+		#endregion
+		
+		#region ChildFormClosed
+		/// <summary>
+		/// 	Used to notify the Item Form was closed.
+		/// </summary>
+		/// <param name="type"></param>
+		/// <param name="id"></param>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void ChildFormClosed(ElviZa.Config.FormType type, Object id){
+		}
+		#endregion
+
+		#region RefreshFolderCount
+		/// <summary>
+		/// 	Aktualisiert den Zusatz an den Verzeichnissen im TreeView
+		/// </summary>
+		/// <param name="x_FolderToRefresh">Used to refresh only one folder. If not set all are refreshed.</param>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void RefreshFolderCount(AuctionFolders? x_FolderToRefresh = null) {
+		}
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void RefreshFolderCount(DataViewsViewType x_ViewType) {
+		}
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void RefreshFolderCount(UltraTree x_TreeView, string x_NodeKey) {
+		}
+		#endregion
+		
+		#region RefreshMdiListWindow
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void RefreshMdiListWindow(DataViewsViewType x_ViewType, bool x_ResetSearch = false) {
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void RefreshMdiListWindow(string x_FMdiListFormName, bool x_ResetSearch = false) {
+		}
+		#endregion
+
+		#region refresh others
+		#region RefreshWindow
+		/// <summary>
+		/// 	Alle MessageForm-Ablaufdaten aktualisieren
+		/// 	Anzahl der nicht gelesenen eMails aktualisieren
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void RefreshWindow(){
+		}
+		
+		/// <summary>
+		/// 	Aktualisiert die Listenform und die Verzeichnisliste der Applikation. 
+		/// </summary>
+		/// <param name="x_bRefreshAllMdiChildren"></param>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void RefreshWindow(bool x_bRefreshAllMdiChildren){
+		}
+		
+		/// <summary>
+		/// 	Aktualisiert die MdiString-Zeile (Textdarstellung von Applikationslevel, DB-Name, Mail-User etc
+		/// </summary>
+		/// <param name="x_FolderToRefresh">If set, only this folder will be refreshed too.</param>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void RefreshWindow(AuctionFolders? x_FolderToRefresh){
+		}
+
+		
+		/// <summary>
+		/// 	Aktualisiert die MdiString-Zeile (Textdarstellung von Applikationslevel, DB-Name, Mail-User etc
+		/// </summary>
+		/// <param name="x_bRefreshAllMdiChildren">If true, all MdiChildren will refresh the items.</param>
+		/// <param name="x_FolderToRefresh">If set, only this folder will be refreshed too.</param>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void RefreshWindow(bool x_bRefreshAllMdiChildren, AuctionFolders? x_FolderToRefresh, bool x_ResetSearch = true){
+		}
+
+		/// <summary>
+		/// 	Refreshes the mdi window text.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void RefreshWindowText(){
+		}
+		
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void RefreshMdiChildren() {
+		}
+		#endregion
+		#endregion
+		#region windows messages
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		protected override bool ProcessCmdKey(ref Message msg, Keys keyData){
+			return true;
+		}
+		#endregion
+		
+		#region WndProc
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		protected override void WndProc(ref Message m){
+		}
+		
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		protected override void Dispose(bool disposing){
+		}
+		#endregion
+		#endregion
+		
+		#region Methoden
+		public bool IsWindowsShuttingDown {
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get {
+				return true;
+			}
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set {
+			}
+		}
+
+		public bool Locked {
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get {
+				return true;
+			}
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set {
+			}
+		}
+
+		public bool IsApplicationShuttingDown {
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get {
+				return true;
+			}
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set {
+			}
+		}
+
+		#region treeview handler
+		#region ShowForm
+		[MethodImpl(MethodImplOptions.NoInlining)]
+        private void ShowForm(string x_sKey) {
+		}
+		#endregion
+		
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private bool MainMenuGroupHasMenuContent(string x_Key){
+			return true;
+		}
+		
+		#region EMailList
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void ShowForm_EmailList(int x_iFolderId){
+		}
+		#endregion
+		
+		#region  ShowForm_Auctionlist
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public bool ShowForm_AuctionList(GroupTypeCode x_GroupType, int x_GroupID, List<int> x_ItemDBIDsToSelect, bool x_RefreshContent) {
+			return true;
+		}
+		
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private bool ShowForm_AuctionList(AuctionFolders x_Folder, GroupTypeCode x_GroupType, int x_GroupID, List<int> x_ItemDBIDsToSelect, bool x_RefreshContent) {
+			return true;
+		}
+
+		/// <summary>
+		/// 	Updates the row in the datet and highlights it shortly.
+		/// </summary>
+		/// <param name="x_ItemDBID"></param>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void RefreshItemRow(int x_ItemDBID) {
+		}
+		
+		
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void ShowForm_StockItemList(AuctionFolders x_Folder, GroupTypeCode x_GroupType, int x_GroupID, List<int> x_StockItemDBIDsToSelect, bool x_RefreshContent) {
+		}
+		#endregion
+	
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void ShowMdiChildForm(Form x_form){	
+		}
+		#endregion
+		#region Helper
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void mdiList_ContentRefreshed(object sender, EventArgs e) {
+		}
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void mdiList_SelectionChanged(object sender, System.EventArgs e) {
+		}
+		#endregion
+		#endregion
+		
+		#region Ereignisbehandlung
+		
+		#region uExplorerBar
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void uExplorerBar_GroupCollapsed(object sender, Infragistics.Win.UltraWinExplorerBar.GroupEventArgs e) {
+		}
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void uExplorerBar_GroupExpanded(object sender, Infragistics.Win.UltraWinExplorerBar.GroupEventArgs e) {
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void uExplorerBar_GroupCollapsing(object sender, Infragistics.Win.UltraWinExplorerBar.CancelableGroupEventArgs e) {
+		}
+		#endregion
+
+		#region uTreeView
+		#region uTreeView_ItemClick
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void uExplorerBar_ItemClick(object sender, Infragistics.Win.UltraWinExplorerBar.ItemEventArgs e) {
+		}
+		#endregion
+		#endregion	
+		#region tabcontrol
+		#region tabMainMenu
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void tabMainMenu_SelectedTabChanged(object sender, Infragistics.Win.UltraWinTabControl.SelectedTabChangedEventArgs e) {
+		}
+		#endregion
+		#endregion
+
+		
+		#region Combo's füllen
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		internal void FillSiteCombobox() {
+		}
+		
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void FillUsersCombobox() {
+		}
+		
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void FillEnvironmentCombobox() {
+		}
+		#endregion
+		
+		#region set MailRelated
+		
+		#region FillMailFoldersTreeview
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void FillMailFoldersTreeview() {
+		}
+
+		#endregion
+		
+		#region FillEbayMessages
+		#region MemberMessagefolder
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private int GetMemberMessageFolderDBID(Dictionary<long, int> x_FolderDBIDsByEbayID, MemberMessageSystemFolder x_FolderEbayID) {
+			return 0;	
+		}
+		
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void RefreshFolders_EbayMessages() {
+		}
+		
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private UltraTreeNode AddMemberMessageNode(UltraTreeNode x_ParentNode, int x_FolderDBID, long x_EbayFolderID, string x_Caption, AppStyle.ImageKeys x_ImageKey) {
+			return null;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private UltraTreeNode AddMemberMessageNode(UltraTreeNode x_ParentNode, int x_FolderDBID, long x_EbayFolderID, string x_Caption, AppStyle.ImageKeys x_ImageKey, bool x_IsInbox) {
+			return null;
+		}
+		#endregion
+		#endregion
+		#endregion
+
+		#region treeview drag'n drop
+		
+		#region emails DragOver
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void tvEmails_DragOver(object sender, System.Windows.Forms.DragEventArgs e) {
+		}
+		#endregion
+		#region emails DragDrop
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void tvEmails_DragDrop(object sender, System.Windows.Forms.DragEventArgs e) {
+		}
+
+		#endregion
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void tvEmails_MouseUp(object sender, MouseEventArgs e){
+		}
+		
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void _DragDropWrapperMailTreeView_BeforeMoveMessages(object sender, ElviZa.BLL.Wrapper.DragDropWrapper.MsgTreeViewDragDropWrapper.BeforeMoveMessagesEventArgs e) {
+
+		}
+		#endregion
+		
+		#region neuen Ordner anlegen
+		///   Neues Maildir anlegen
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void MailFolder_CreateNew() {
+		}
+		#endregion
+		#region Ordner löschen
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void MailFolder_Delete() {
+		}
+		#endregion
+			
+		#region Ordner umbenennen
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void MailFolder_Rename() {
+		}
+		#endregion
+
+		#endregion
+		
+		#region umstieg vom toolbar auf statusbar
+		#region StatusbarPanelClick
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void sb_PanelDoubleClick(object sender, Infragistics.Win.UltraWinStatusBar.PanelClickEventArgs e) {
+		}
+		#endregion
+		#endregion
+
+		#region utbMgr
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void utbMgr_BeforeToolDropdown(object sender, Infragistics.Win.UltraWinToolbars.BeforeToolDropdownEventArgs e) {
+		}
+		#endregion
+		
+		#region Tools
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void utbMgr_ToolClick(object sender, Infragistics.Win.UltraWinToolbars.ToolClickEventArgs e) {
+		}
+
+		#region DoShowAutoExportSettings
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void DoShowAutoExportSettings(){
+		}
+		#endregion
+		
+		#region DoShowEmailRulesSettings
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void DoShowEmailRulesSettings(){
+		}
+		#endregion
+		#region DoShowOrderRulesSettings
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void DoShowOrderRulesSettings(){
+		}
+		#endregion
+		#region DoShowAutoBackupSettings
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void DoShowAutoBackupSettings(){
+		}
+		#endregion
+		#region DoShowAutoImportSettings
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void DoShowAutoImportSettings(){
+		}
+		#endregion
+		#region DoShowAutoPrintSettings
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void DoShowAutoPrintSettings(){
+		}
+		#endregion
+		#region CheckDemoDB
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private bool CheckDemoDB(string x_ToolKey){
+			return true;
+		}
+		#endregion
+		#region DoStartRemoteMaintainance
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void DoStartRemoteMaintainance(){
+		}
+		#endregion
+		#endregion
+		
+		#region group selections
+		#region lister templates
+		#region groupSelectorListerTemplates_InitCompleted
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void groupSelectorListerTemplates_InitCompleted(object sender, System.EventArgs e) {
+		}
+		#endregion
+		#region groupSelectorListerTemplates_SelectedGroupChanged
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void groupSelectorListerTemplates_SelectedGroupChanged(object sender, EventArgs args) {
+		}
+		#endregion
+		#region groupSelectorListerTemplates_GroupAssignmentChanged
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void groupSelectorListerTemplates_GroupAssignmentChanged(object sender, GroupSelector.GroupAssignmentChangedEventArgs e) {
+		}
+		#endregion
+		#region groupSelectorListerTemplates_DragOverItem
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void groupSelectorListerTemplates_DragOverItem(object sender, GroupSelector.DragOverItemEventArgs e) {
+		}
+		#endregion
+		#endregion
+		#region stock items
+		#region groupSelectorStockItems_SelectedGroupChanged
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void groupSelectorStockItems_SelectedGroupChanged(object sender, System.EventArgs args) {
+		}
+		#endregion
+		#region groupSelectorStockItems_InitCompleted
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void groupSelectorStockItems_InitCompleted(object sender, System.EventArgs e) {
+		}
+		#endregion
+		#region groupSelectorStockItems_GroupAssignmentChanged
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void groupSelectorStockItems_GroupAssignmentChanged(object sender, GroupSelector.GroupAssignmentChangedEventArgs e) {
+		}
+		#endregion
+		#endregion
+		#endregion
+		
+		#region Ereignisbehandlung
+		#region Folders
+		#region Folders_MouseEnterElement
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void Folders_MouseEnterElement(object sender, Infragistics.Win.UIElementEventArgs e) {
+		}
+		#endregion
+		#region Folders_MouseLeaveElement
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void Folders_MouseLeaveElement(object sender, Infragistics.Win.UIElementEventArgs e) {
+		}
+		#endregion
+		#region Folders_DragEvent
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void Folders_HandleDragDrop(object sender, System.Windows.Forms.DragEventArgs e) {
+		}
+		
+		
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void Folders_HandleTreeviewMouseDown(object sender, System.Windows.Forms.MouseEventArgs e) {
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void Folders_HandleDragOver(object sender, System.Windows.Forms.DragEventArgs e) {
+		}
+		#endregion
+		#endregion
+		#endregion
+
+		#region folder navigation
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void ActivateItemFolder(AuctionFolders? x_Folder, GroupTypeCode x_GroupType, int x_GroupDBID) {
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private bool ShowFormForFolder(object x_Sender, UltraTreeNode x_Node) {
+			return true;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public NavigationFolder GetNavigationFolderFromNode(string x_NodeKey) {
+			return null;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public bool ShowFormForFolder(object x_Sender, AuctionFolders x_Folder, CustomFilterData x_QuickFilter = null) {
+			return true;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public bool ShowFormForFolder(object x_Sender, AuctionFolders x_Folder, bool x_ForceRefresh) {
+			return true;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public bool ShowFormForFolder(object x_Sender, AuctionFolders x_Folder, bool x_ForceRefresh, bool x_UpdateMdiTabControl, CustomFilterData x_CustomFolderQuickFilter = null) {
+			return true;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private FBaseMdiList ShowForm_MemberMessage(long? x_EbayFolderID, int x_MemberMessageFolderDBID, bool x_ForceRefresh) {
+			return null;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private FBaseMdiList ShowForm_MemberMessage(AuctionFolders x_Folder, int x_MemberMessageFolderDBID, long x_MemberMessageFolderEbayID, bool x_ForceRefresh) {
+			return null;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private Type GetFormTypeForFolder(AuctionFolders x_Folder) {
+			return null;
+		}
+
+		#region fill treeviews
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void FillEbayTreeview() {
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void FillOrdersTreeview() {
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void FillPurchasingTreeview() {
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void FillCustomerTreeview() {
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void FillArchiveTreeview() {
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void FillDashboardTreeView() {
+		}
+		#endregion
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void ChangeNotification(ChangeNotification x_ChangeNotification) {
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void RefreshShippingNoteFolders() {
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void RefreshCustomFolders(bool x_RefreshFolderCount = true) {
+		}
+
+		#region navigation folders
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private static AuctionTreeNodeItem[] GetTreeNodesCustomOrderFoldersForAuctionsTreeview() {
+			return null;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private static NavigationFolder GetInvoiceCorrectionFolders() {
+			return null;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private static NavigationFolder GetCreditNoteFolders() {
+			return null;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private static NavigationFolder GetOfferFolders() {
+			return null;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private static NavigationFolder GetPaymentFolders() {
+			return null;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private static NavigationFolder GetOrderShippingInProgressFolders() {
+			return null;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private static NavigationFolder GetRefundFolders() {
+			return null;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private static NavigationFolder GetReturnedOrderFolders() {
+			return null;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private static void AddShippingNoteStateFolders(NavigationFolder x_Parent, int? x_StockID) {
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private static NavigationFolder GetShippingNotesFolders() {
+			return null;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private static AuctionTreeNodeItem[] GetTreeNodesForOrdersTreeview() {
+			return null;
+		}
+		#endregion
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void FillMainMenuTreeview(UltraTree x_UltraTree, AuctionTreeNodeItem[] x_Items, bool x_ClearNodes = true) {
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void FormatRootNode(UltraTreeNode x_Node) {
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private static UltraTreeNode AddTreeNode(TreeNodesCollection x_ParentNodes, NavigationFolder itemEx) {
+			return null;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public bool ShowFormForFolder(object x_Sender, NavigationFolder x_Item, bool x_ForceRefresh = false) {
+			return true;
+		}
+		#endregion
+
+		#region sync and status
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private bool PreSendReceive() {
+			return true;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void DoShowOrderWebsite() {
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void DoAutoAssignStockItems() {
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void ShowSyncOptions() {
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private bool UpdateConfig() {
+			return true;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void FMdiMain_FormClosed(object sender, FormClosedEventArgs e) {
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void SaveCurrentSettings() {
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void UpdateStatusListLabel(string message, int percent, StatusPublisherResult result, int id) {
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void UpdateStatus(StatusMessage x_Msg) {
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void UpdateStatus(string message, int percent, StatusPublisherResult result, int id) {
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void RefreshStockItemGroupSelector() {
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void UpdateMdiListStatistic() {
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void ActivateTreeNode(UltraTree x_Treeview, string x_NodeKey) {
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void ActivateFolder(object x_Sender, AuctionFolders x_NewFolder) {
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void UpdateFolderTreeNode(UltraTreeNode x_Node, string x_Text, bool x_Hide) {
+		}
+		#endregion
+
+		#region UpdateGui
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void UpdateGui_Features() {
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void UpdateGui_ConditionalFoldersVisibility() {
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void UpdateGui_InternalFunctions() {
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void UpdateGui_UtbMgrAppearance() {
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void RefreshTemplateMenu(PopupMenuTool fromTemplate) {
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private static void CleanTaggedMenuItems(ToolsCollectionBase tools, Type tagStruct) {
+		}
+		#endregion
+		
+		#region ContextMenus
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void utbMgr_ToolValueChanged(Object sender, ToolEventArgs e) {
+		}
+		
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void CloseManagePopupMenu() {
+		}
+		#endregion
+
+		#region application handler
+		#region AppUsers_DataChanged
+        [MethodImpl(MethodImplOptions.NoInlining)]
+		private void EbayApp_AppUsersChanged(Object sender, EventArgs args) {
+		}
+		#endregion
+
+		#region GenerateConfirmationMails
+
+		/// <summary>
+		/// 	Generates all missing confirmation mails for a certain user.
+		/// </summary>
+		/// <param name="x_ForAllUsers">If set true, confirmation mails for all users are performed as well.</param>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void GenerateConfirmationMailsAsync(bool x_ForAllUsers) {
+		}
+		/// <summary>
+		/// 	Generates all missing confirmation mails for a certain user.
+		/// </summary>
+		/// <param name="x_ForAllUsers">If set true, confirmation mails for all users are performed as well.</param>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void GenerateConfirmationMails(bool x_ForAllUsers) {
+		}
+		
+		
+		/// <summary>
+		/// 	Generates all missing confirmation mails for a certain user.
+		/// </summary>
+		/// <param name="x_DbUserDBID">The dbuser database identifier.</param>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void GenerateConfirmationMails(int? x_DbUserDBID) {
+
+        }
+
+		/// <summary>
+		/// 	Generates all missing confirmation mails for a certain user.
+		/// </summary>
+		/// <param name="x_DbUserDBID">The dbuser database identifier.</param>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void GenerateConfirmationMailsAsync(int? x_DbUserDBID, bool x_bOrderConfirmation, bool x_bReminder, bool x_bPaymentReceivedConfirmation, bool x_bShippedConfirmation, bool x_bFeedbackReminder, bool x_PackingInitiatedConfirmation) {
+		}
+
+		/// <summary>
+		/// 	Generates all missing confirmation mails for a certain user.
+		/// </summary>
+		/// <param name="x_DbUserDBID">The dbuser database identifier.</param>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void GenerateConfirmationMails(int? x_DbUserDBID, bool x_bOrderConfirmation, bool x_bReminder, bool x_bPaymentReceivedConfirmation, bool x_bShippedConfirmation, bool x_bFeedbackReminder, bool x_PackingInitiatedConfirmation) {
+		}
+
+		/// <summary>
+		/// 	Generates all missing confirmation mails for a certain user.
+		/// </summary>
+		/// <param name="x_DbUserDBID">The dbuser database identifier.</param>
+		/// <param name="x_ConfirmationMail">The confirmation mail state.</param>
+		/// <param name="x_JobGroup">The print group related to the order documents.</param>
+		/// <param name="x_LogId">The identifier of the log.</param>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void GenerateConfirmationMail(int? x_DbUserDBID, ConfirmationMail x_ConfirmationMail, ElviZa.Helpers.PrintJobs.JobGroup x_JobGroup, int x_LogId) {
+		}
+		#endregion
+		#endregion
+		#region application helper
+		#region ShowHelp
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void ShowHelp() {
+		}
+		#endregion
+		
+		#region ShowItemForm
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public static void ShowItemForm(int x_ItemId) {
+		}
+		#endregion
+		#region DoEditItemParagraphs
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void DoEditItemParagraphs() {
+		}
+		#endregion
+		#region DoPublishResources
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void DoPublishResources(bool x_Ask) {
+		}
+		#endregion
+		#region DoUpdateMyEbaySellings
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void DoUpdateMyEbaySellings() {
+		}
+		#endregion
+		#region DoUploadPaidAndShippedStatesToEbay
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void DoUploadPaidAndShippedStatesToEbay() {
+		}
+		#endregion
+
+		#region DoApplyCostPricesFromStockItemsToTransactions
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void DoApplyCostPricesFromStockItemsToTransactions() {
+		}
+		#endregion
+		
+		#region DoCreateStockItemsForAllItemsAndNonEbayTransactions
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void DoCreateStockItemsForAllItemsAndNonEbayTransactions() {
+		}
+		#endregion
+		#region DoShowScheduler
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void DoShowScheduler() {
+		}
+		#endregion 
+		#region DoShowBackupDialog
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void DoShowBackupDialog() {
+		}
+		#endregion
+		#region DoReplaceOldEbayShippingServices
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void DoReplaceOldEbayShippingServices() {
+		}
+		#endregion
+		#region DoResetLockings
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void DoResetLockings() {
+		}
+		#endregion
+		#region DoCleanLogFiles
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void DoCleanLogFiles(bool bAsk) {
+		}
+		#endregion
+		#region DoOpenUserManager
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void DoOpenUserManager() {
+		}
+		#endregion
+		
+		#region Abmelden/ TerminateApplication
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void DoUserLogout() {
+		}
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void LogoutAndShowLoginDialog() {
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void DoTerminateApplication() {
+		}
+		#endregion
+		#endregion
+		
+		#region key handling
+
+		/// <summary>
+		/// 	Sichert die Tastaneingaben, die an das Mdi-Form gesendet werden
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void FMdiMain_KeyUp(object sender, System.Windows.Forms.KeyEventArgs e) {
+		}
+		/// <summary>
+		/// 	Verarbeitet die Keypress-Aktionen des Mdi-Forms
+		/// 	Iritierend ist, das o.a. Merhode eventmässig nicht aufgerufen wird.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void FMdiMain_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e) {
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void FMdiMain_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e) {
+		}
+		#endregion
+		
+		#region private helper methods
+		#region ShowForms and Reports
+
+		#region ApplicationStylist
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void ShowApplicationStylist(){
+		}
+		#endregion
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void ShowForm_Dashboard(UltraTreeNode x_Node){
+		}
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private bool ShowForm_Dashboard(AuctionFolders x_Folder){
+			return true;
+		}
+
+		#region Export
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void ShowForm_Export(){
+		}
+		#endregion
+
+		#endregion
+
+		#region Layout
+		/// <summary>
+		/// 	Returns the form size which is calculated automatically by the UltraTabMdi Control.
+		/// </summary>
+		/// <returns></returns>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public System.Drawing.Size GetMdiChildAreaSize(){
+			// A new Size holds width 0 and height 0 until it is assigned.
+			System.Drawing.Size retVal = new System.Drawing.Size();
+
+			return retVal;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void FMdiMain_Layout(object sender, LayoutEventArgs e) {
+		}
+		#endregion
+		#endregion
+
+		#region WindowStateChanged event
+
+		/// <summary>
+		/// 	Contains window state change related data of the <see cref="FMdiMain"/> form as an event parameter.
+		/// </summary>
+		public class WindowStateChangedEventArgs : EventArgs {
+			
+			/// <summary>
+			/// 	The previous <see cref="FormWindowState"/> of the <see cref="FMdiMain"/> form.
+			/// </summary>
+			public readonly FormWindowState OldWindowState;
+
+			/// <summary>
+			/// 	The new <see cref="FormWindowState"/> of the <see cref="FMdiMain"/> form.
+			/// </summary>
+			public readonly FormWindowState NewWindowState;
+
+			/// <summary>
+			/// 	Initializes the event parameter.
+			/// </summary>
+			/// <param name="OldWindowState"></param>
+			/// <param name="NewWindowState"></param>
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			public WindowStateChangedEventArgs(FormWindowState OldWindowState, FormWindowState NewWindowState) {
+			}
+		}
+
+		/// <summary>
+		/// 	A delegate specifying the signature of an event handler for the WindowStateChanged event.
+		/// </summary>
+		public delegate void WindowStateChangedEventHandler(object sender, WindowStateChangedEventArgs args);
+
+		/// <summary>
+		/// 	This event is fired every time the <see cref="System.Windows.Forms.Form.WindowState"/> property
+		/// 	of the form changes
+		/// </summary>
+		public event WindowStateChangedEventHandler WindowStateChanged {
+			// With custom add and remove accessors, the compiler makes no backing field for this
+			// event. The handlers are kept only where these accessors store them.
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			add {
+			}
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			remove {
+			}
+		}
+		
+		/// <summary>
+		/// 	Calls all event listeners attached to WindowStateChanged
+		/// </summary>
+		/// <param name="e">Event parameters, including the old and new value of <code>WindowState</code></param>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		protected virtual void OnWindowStateChanged(WindowStateChangedEventArgs e) {
+		}
+		#endregion
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void ActivateOwnedModalForms(Form form){
+		}
+
+		#region Windows Form Designer generated code
+		/// <summary> 
+		///		Erforderliche Methode für die Designerunterstützung. 
+		///		Der Inhalt der Methode darf nicht mit dem Code-Editor geändert werden.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void InitializeComponent() {
+		}
+		#endregion
+		
+		#region Repositories
+		
+		#region Form Childs
+		/// <summary>
+		/// Hidden from the property grid and left out of designer serialization, so the designer
+		/// never writes this dictionary into InitializeComponent.
+		/// </summary>
+		[System.ComponentModel.Browsable(false)]
+		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+		public Dictionary<string, Form> ChildForms {
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get {
+				return null;
+			}
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set {
+			}
+		}
+		internal SyncSelection SyncSelectionCtrl{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get{
+				return null;
+			}
+		}
+
+		#region RemoveChildForm
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void RemoveChildForm(Form x_ChildForm) {
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void RemoveChildForm(Form x_ChildForm, bool x_RemoveMdiTab) {
+		}
+		#endregion
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void CloseAllChildFormsButKeepActiveChild(){
+		}
+		/// <summary>
+		/// Hidden from the designer for the same reason as ChildForms.
+		/// </summary>
+		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+		[System.ComponentModel.Browsable(false)]
+		internal FBaseMdi ActiveChildForm {
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get {
+				return null;
+			}
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set {
+			}
+		}
+		
+		#endregion
+		
+		#region properties
+		
+		internal Control MdiContainer{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get {
+				return null;
+			}
+		}
+		
+		internal UltraToolbarsManager ToolbarsManager{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get {
+				return null;
+			}
+		}
+		#endregion
+		#endregion
+		#region logfiles
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void SaveLogFilesAs(){
+		}
+		#endregion
+		
+		#region cache controlling
+		#region StartCachingDbViews
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		internal void StartDeferedCachInitialization(){
+		}
+		#endregion
+		
+		/// <summary>
+		/// 	Called after form is shown to populate datasets and fill comboboxes
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void _tmrDeferedCacheInit_Elapsed(object sender, ElapsedEventArgs e) {
+		}
+		#endregion
+
+		#region error handling
+
+		#region CheckOutOfMemoryException
+		/// <summary>
+		/// 	Checks if the exception caused an out of memory exception. _
+		/// 	If that's the case, a special message is show to the user.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void CheckOutOfMemoryException(){
+		}
+		#endregion
+		#endregion
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void ShowBanner(string x_Message) {
+		}
+	}
+}

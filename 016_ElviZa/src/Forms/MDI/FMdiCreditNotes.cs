@@ -1,0 +1,134 @@
+namespace ElviZa.Forms.MDI {
+    using ElviZa.AppStyle;
+    using ElviZa.BLL;
+    using ElviZa.BLL.Misc;
+    using ElviZa.Config;
+    using ElviZa.Controls.Dialogs.Uploader;
+    using ElviZa.DAL;
+    using ElviZa.DAL.EntityClasses;
+    using ElviZa.DAL.HelperClasses;
+    using ElviZa.Forms.Document;
+    using ElviZa.Helpers;
+    using ElviZa.Helpers.ListLabelDataBindingWrapper;
+    using AuctionStudio.ServiceLogic;
+    using CommonControls;
+    using Infragistics.Win.UltraWinGrid;
+    using Infragistics.Win.UltraWinToolbars;
+    using SD.LLBLGen.Pro.ORMSupportClasses;
+    using System.Collections.Generic.Extended;
+    using System.ComponentModel;
+    using System.Windows.Forms;
+    using Utils.Data;
+    using static ElviZa.DAL.EntityClasses.CreditNoteEntity;
+
+    /// <summary>
+    /// Credit note list. It adds credit-note toolbar actions through the base class's virtual
+    /// toolbar hook.
+    /// </summary>
+    public class FMdiCreditNotes : FMdiDocumentListBase
+    {
+        #region Fields
+
+        private IContainer components;
+        private AppStyleManager appStyleManager1;
+
+        #endregion
+
+        #region Constructor
+
+        public FMdiCreditNotes()
+        {
+        }
+
+        #endregion
+
+        #region Methods
+        protected override void InitDocumentTypeSpecificToolbarContextMenu(ref bool x_ContinueWithNewGroup, AppUserPermissionRestrictionsCollection x_PermissionRestrictions)
+        {
+        }
+        /// <summary>
+        /// The base class also has a private tb_ToolClick. This one is a separate method, not an
+        /// override, so each class's handler is wired on its own.
+        /// </summary>
+        private void tb_ToolClick(object sender, ToolClickEventArgs e)
+        {
+        }
+
+        /// <summary>
+        /// Private like the base method of the same name, so neither one replaces the other.
+        /// </summary>
+        private void DoQuickExport()
+        {
+        }
+        private bool SelectionContainsPaidCreditNotes()
+        {
+            return true;
+        }
+        private void DoSetPaid()
+        {
+
+        }
+
+        private void DoSetUnPaid()
+        {
+
+        }
+        private void DoSetIsCanceled()
+        {
+
+        }
+        private void DoCreateRefundForSelectedRows()
+        {
+        }
+        private void ugLeft_InitializeRow(object sender, InitializeRowEventArgs e)
+        {
+        }
+
+        private void ugLeft_InitializeLayout(object sender, InitializeLayoutEventArgs e)
+        {
+        }
+       
+        #endregion
+
+        #region UnboundColums
+
+        /// <summary>
+        /// The static constructor assigns Spacer1 exactly once, before first use of the class. The
+        /// field is not readonly, so other code can still reassign it.
+        /// </summary>
+        private static class UnboundColumns
+        {
+            public static string Spacer1;
+            static UnboundColumns()
+            {
+                Spacer1 = "<Spacer1>";
+            }
+        }
+
+        #endregion
+
+        #region Members
+        /// <summary>
+        /// Not virtual, unlike InitQuickSearchFields below, which overrides the base class method.
+        /// </summary>
+        protected void InitSearchFields()
+        {
+        }
+        protected override void InitQuickSearchFields()
+        {
+        }
+        #endregion
+
+        #region Designer
+
+        protected override void Dispose(bool disposing)
+        {
+        }
+
+        private void InitializeComponent()
+        {
+        }
+
+        #endregion
+    }
+}

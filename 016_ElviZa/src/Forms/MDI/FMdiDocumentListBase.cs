@@ -1,0 +1,245 @@
+namespace ElviZa.Forms.MDI {
+    using System;
+    using System.Collections;
+    using System.Collections.Generic;
+    using System.ComponentModel;
+    using System.Data;
+    using System.Windows.Forms;
+    using System.Xml.Serialization;
+    using Base;
+    using BLL;
+    using BLL.Data.DataClasses;
+    using BLL.DataClasses;
+    using BLL.Misc;
+    using BLL.Misc.SQL;
+    using CommonControls;
+    using Config;
+    using Controls.Editors;
+    using Controls.Editors.ToolbarBase;
+    using DAL;
+    using DAL.EntityClasses;
+    using DAL.HelperClasses;
+    using DAL.TypeClasses;
+    using Helpers;
+    using Helpers.Connectors;
+    using Helpers.ListLabelDataBindingWrapper;
+    using Infragistics.Win.UltraWinGrid;
+    using Infragistics.Win.UltraWinPrintPreviewDialog;
+    using Infragistics.Win.UltraWinToolbars;
+    using ServiceLogic;
+    using Utils.Data;
+    using Utils.Logic;
+    using Utils.Sys;
+    using Utils;
+    using static ElviZa.BLL.AuctionStudioJtlHandler;
+    using static ElviZa.DAL.EntityClasses.CreditNoteEntity;
+    using Controls.Dialogs;
+    using SD.LLBLGen.Pro.ORMSupportClasses;
+    using ElviZa.Controls.Dialogs.Uploader;
+    using ElviZa.Helpers.Connectors.PaymentProviders;
+    using Controls.Dialogs.CreditNote;
+    using ElviZa.Forms.Import;
+    using ElviZa.Connectors.ShippingConnectors.DPDdeAdress;
+    using ElviZa.BLL.ServiceLogic.Jtl;
+    using ElviZa.Connectors.PaymentConnectors;
+    using ElviZa.BLL.Export;
+    using static ElviZa.Helpers.AppUserPermissionControlHelper;
+
+    #region public class FMdiDocumentListBase : FBaseMdiList
+
+    /// <summary>
+    /// Base list screen for one document type. The credit note and shipping note lists derive from
+    /// it and add their own toolbar items.
+    /// </summary>
+    public class FMdiDocumentListBase : FBaseMdiList
+    {
+        #region Members
+
+        protected int _ActiveDocumentDBID;
+        protected DataTable _dt;
+        /// <summary>
+        /// Readonly, so the field is set only during construction and never replaced.
+        /// </summary>
+        protected readonly DocumentListLabelDataBindingWrapper _LLWrapper;
+        private ElviZa.Config.DocumentType _DocumentType;
+        protected AppUserPermissionControlHelper _UserPermissionControlHelper;
+        /// <summary>
+        /// Readonly and nullable: it is assigned only in a constructor and may stay null, so check
+        /// HasValue before reading it.
+        /// </summary>
+        private readonly ExportConfig.ExportDataSource? _ExportDataSource;
+        private IContainer components;
+        protected DocumentEditor documentEditor1;
+        protected Panel pnlCmdButtons;
+        protected UltraButtonEx btnReset;
+        protected UltraButtonEx btnSave;
+
+        #endregion
+
+        #region Constructor
+
+        /// <summary>
+        /// The Obsolete attribute reserves this constructor for the Windows Forms designer. Code
+        /// that calls it gets a compiler warning.
+        /// </summary>
+        [Obsolete("Nur für Designer")]
+        public FMdiDocumentListBase()
+        {
+        }
+
+        /// <summary>
+        /// Every list screen is tied to the document type given here.
+        /// </summary>
+        public FMdiDocumentListBase(ElviZa.Config.DocumentType x_DocumentType)
+        {
+        }
+
+        #endregion
+
+        #region Properties
+
+        protected int _FlagsCount
+        {
+            get
+            {
+                return 0;
+            }
+        }
+
+        #endregion
+
+        #region Methods
+
+        private void ugLeft_InitializeLayout(object sender, InitializeLayoutEventArgs e)
+        {
+        }
+
+        public override void OnLoad()
+        {
+        }
+
+        private void ugLeft_DoubleClick(object sender, EventArgs e)
+        {
+        }
+
+        private void documentEditor1_DocumentSaved(object sender, DocumentEditor.DocumentSavedEventArgs e)
+        {
+        }
+
+        public void RefreshRow(int x_DocumentDBID)
+        {
+        }
+
+        /// <summary>
+        /// ArrayList is untyped, so the compiler does not catch an element that is not a document
+        /// DBID.
+        /// </summary>
+        public void RefreshRows(ArrayList x_DocumentDBIDs)
+        {
+        }
+
+        private void tb_ToolClick(object sender, ToolClickEventArgs e)
+        {
+        }
+
+        private void DoQuickExport()
+        {
+        }
+
+        protected void CreateDocumentsForSelectedRows(TemplateType x_TemplateType, TemplateOutput x_TemplateOutput, bool x_ForceLocalPrint, bool x_CombinePDF)
+        {
+        }
+
+        /// <summary>
+        /// Sets a single field. The overload below sets several fields in one call. x_Predicate is
+        /// optional and defaults to null.
+        /// </summary>
+        protected void UpdateFieldForSelectedRows(DocumentFieldIndex x_Field, object x_Value, bool x_RefreshFolderCount, IPredicate x_Predicate = null)
+        {
+        }
+
+        protected void UpdateFieldForSelectedRows(Dictionary<DocumentFieldIndex, object> x_ValueToSetByField, bool x_RefreshFolderCount, IPredicate x_Predicate = null)
+        {
+        }
+
+        /// <summary>
+        /// Virtual hook for document-type toolbar items. x_ContinueWithNewGroup is passed by ref,
+        /// so the caller sees any change an override makes.
+        /// </summary>
+        protected virtual void InitDocumentTypeSpecificToolbarContextMenu(ref bool x_ContinueWithNewGroup, AppUserPermissionRestrictionsCollection x_PermissionRestrictions)
+        {
+        }
+
+        private void InitToolbarContextMenu()
+        {
+        }
+
+        private void ugLeft_BeforeRowsDeleted(object sender, BeforeRowsDeletedEventArgs e)
+        {
+        }
+
+        private void ugLeft_BeforeRowDeactivate(object sender, CancelEventArgs e)
+        {
+        }
+
+        private void btnReset_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void btnSave_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ugLeft_AfterSelectChange(object sender, AfterSelectChangeEventArgs e)
+        {
+        }
+
+        protected override void RefreshDetails()
+        {
+        }
+
+        protected override void RefreshContentInternal()
+        {
+        }
+
+        private void RefreshContentInternal2()
+        {
+        }
+
+        private void DoDataBinding(DataTable x_Table)
+        {
+        }
+
+        private void DoDataBinding()
+        {
+        }
+
+        /// <summary>
+        /// The base allows the double-click action on any cell. Override this to restrict it.
+        /// </summary>
+        protected virtual bool CheckDoubleClickActionAllowed(UltraGridCell x_Cell)
+        {
+            return true;
+        }
+
+        protected override SearchResultFilterData GetQuickSearchFilter(List<LLBLGenFilterField> x_SearchFieldsInfo, string x_SearchText, Form x_DataSourceForm)
+        {
+            return null;
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+        }
+
+        /// <summary>
+        /// Designer method; the Windows Forms designer rewrites this body.
+        /// </summary>
+        private void InitializeComponent()
+        {
+        }
+
+        #endregion
+    }
+
+    #endregion
+}

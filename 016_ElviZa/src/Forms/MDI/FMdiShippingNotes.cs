@@ -1,0 +1,182 @@
+namespace ElviZa.Forms.MDI {
+    using ElviZa.AppStyle;
+    using ElviZa.BLL;
+    using ElviZa.BLL.Misc;
+    using ElviZa.Config;
+    using ElviZa.Connectors;
+    using ElviZa.Controls.Dialogs;
+    using ElviZa.Controls.Dialogs.Trackage;
+    using ElviZa.DAL;
+    using ElviZa.DAL.EntityClasses;
+    using ElviZa.DAL.HelperClasses;
+    using ElviZa.Helpers;
+    using ElviZa.Helpers.Connectors;
+    using ElviZa.Helpers.Connectors.EDocument;
+    using ElviZa.Helpers.ListLabelDataBindingWrapper;
+    using AuctionStudio.ServiceLogic;
+    using CommonControls;
+    using Infragistics.Win.UltraWinGrid;
+    using Infragistics.Win.UltraWinToolbars;
+    using SD.LLBLGen.Pro.ORMSupportClasses;
+    using System.Collections.Generic;
+    using System.ComponentModel;
+    using System.Windows.Forms;
+    using Utils;
+    using Utils.Data;
+    using Utils.Data.LLBLGen;
+    using Utils.Logic;
+    using Utils.Sys;
+
+    #region public class FMdiShippingNotes : FMdiDocumentListBase
+
+    /// <summary>
+    /// Shipping note list with actions for stock transfer, emailing, shipping connectors, priority,
+    /// approval and shipping state.
+    /// </summary>
+    public class FMdiShippingNotes : FMdiDocumentListBase
+    {
+        #region Fields
+
+        private IContainer components;
+        private AppStyleManager appStyleManager1;
+
+        #endregion
+
+        #region Constructor
+
+        public FMdiShippingNotes()
+        {
+        }
+
+        #endregion
+
+        #region Methods
+        /// <summary>
+        /// Private, so it does not override the base class's private tb_ToolClick; each one is its
+        /// own handler.
+        /// </summary>
+        private void tb_ToolClick(object sender, ToolClickEventArgs e)
+        {
+
+        }
+
+        #endregion
+
+        #region Methods
+
+        private void SendSelectedShippingNoteRowsToStock()
+        {
+
+
+        }
+
+        /// <summary>
+        /// Shipping note DBIDs are grouped under their stock ID string, so each key carries one
+        /// list of notes for that stock. x_Sph carries the status reporting.
+        /// </summary>
+        private void SendSelectedShippingNoteRowsToStockAsync(Dictionary<string, List<int>> x_SelectedShippingNoteDBIDsByStockID, StatusPublisherHelper x_Sph)
+        {
+
+        }
+
+        /// <summary>
+        /// Takes the same grouping as the async variant, keyed by stock ID.
+        /// </summary>
+        private void SendSelectedRowsToStock(Dictionary<string, List<int>> x_SelectedShippingNoteDBIDsByStockID, StatusPublisherHelper x_Sph)
+        {
+        }
+
+        private void SendEmailForRelatedOrdersOfSelectedRows(TemplateType x_TemplateType)
+        {
+        }
+
+        private void OpenShippingConnectorForSelectedRows(ShippingConnectorType x_Connector)
+        {
+        }
+ 
+        private void SetShippingPriorityForSelectedRows(ApOrderShippingPriorityClass x_ShippingPriority)
+        {
+        }
+        private void SetApprovedForSelectedRows(bool x_Approved)
+        {
+        }
+        /// <summary>
+        /// x_Shipped selects the state that is written: true sets it, false clears it.
+        /// </summary>
+        private void SetShippingStateForSelectedRows(bool x_Shipped)
+        {
+        }
+        private void SetIsPackingInitiatedForSelectedRows(bool x_PackingInitiated)
+        {
+        }
+        #endregion
+
+
+        #region unbound columns
+
+        /// <summary>
+        /// Private nested class, visible only inside this form.
+        /// </summary>
+        private class UnboundColumns
+        {
+        }
+
+        #endregion
+
+        #region expression columns
+
+        /// <summary>
+        /// Also private and nested, so its members cannot be reached from other list screens.
+        /// </summary>
+        private class ExpressionColumns
+        {
+        }
+
+        #endregion
+        /// <summary>
+        /// Overrides the base hook. x_ContinueWithNewGroup is by ref, so a change made here reaches
+        /// the base class caller.
+        /// </summary>
+        protected override void InitDocumentTypeSpecificToolbarContextMenu(ref bool x_ContinueWithNewGroup, AppUserPermissionRestrictionsCollection x_PermissionRestrictions)
+        {
+
+        }
+
+        private void ugLeft_InitializeLayout(object sender, InitializeLayoutEventArgs e)
+        {
+        }
+
+        private void ugLeft_InitializeRow(object sender, InitializeRowEventArgs e)
+        {
+
+        }
+
+        #region Members
+        protected void InitSearchFields()
+        {
+        }
+
+        protected override void InitQuickSearchFields()
+        {
+        }
+
+        #endregion
+
+        #region Designer
+
+        /// <summary>
+        /// Managed components are released only when disposing is true.
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+        }
+
+        private void InitializeComponent()
+        {
+        }
+
+        #endregion
+    }
+
+    #endregion
+}

@@ -1,0 +1,111 @@
+using AuctionStudio.BusinessLayer;
+using ElviZa.Controls.Admin;
+using ElviZa.DAL.TypedListClasses;
+using AuctionStudio.EntityClasses;
+using ElviZa.Forms.WPFBase;
+using SD.LLBLGen.Pro.ORMSupportClasses;
+using System;
+using System.Runtime.CompilerServices;
+using Utils.WPF;
+
+namespace ElviZa.Forms.NonMDI.Admin
+{
+    /// <summary>
+    /// Interaction logic for FAppUsersManager.xaml
+    /// </summary>
+    public partial class FAppUsersManager
+    {
+        #region methods
+        #region public methods
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static void ShowFormInstance(Object x_Owner)
+        {
+            // Reuses an open instance instead of opening a second copy; a new dialog is created
+            // only when no existing one could be activated.
+            if (!WPFUtils.ActivateIfExists<FAppUsersManager>())
+                (new FAppUsersManager()).ShowDialogEx(x_Owner);
+        }
+
+        /// <summary>
+        /// Initializes a new instance of the FAppUsersManager class.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public FAppUsersManager()
+        {
+            this.InitializeComponent();
+        }
+        #endregion
+        #region event handlers
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void SaveCommand_Executed(Object sender, EventArgs e)
+        {
+            // Errors thrown here are reported through SaveCommand_ExecuteError rather than
+            // escaping the handler.
+            this.ViewModel.SaveChanges();
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void SaveCommand_ExecuteError(Object sender, RelayCommand.ExecuteExceptionEventArgs e)
+        {
+            this.AddError(e);
+            // After a failed database query the current user's bound data is reloaded with its
+            // relations, so the editor does not keep showing values that were never saved.
+            if (e.Exception is ORMQueryExecutionException)
+            {
+                this.ViewModel.CurrentUser.SetDataSourceWithRelations();
+            }
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void ViewModel_DeletingUser(Object sender, FAppUsersManagerViewModel.DeletingUserEventArgs e)
+        {
+            // A user that was never saved has no orders to hand over, so it can be dropped without
+            // a transaction.
+            if (this.ViewModel.CurrentUser.IsNew)
+            {
+                e.Continue = true;
+            }
+            else
+            {
+                // Handing over the orders and confirming the delete form one unit: if the handover
+                // fails, everything is rolled back and the delete is refused.
+                Session.TransactionBegin();
+                try
+                {
+                    // Open orders are reassigned to the admin before the user goes, so none are
+                    // left without an owner.
+                    if (e.RelatedOpenOrdersCount > 0)
+                    {
+                        CMaintenance.AssignOpenOrdersToAdmin(e.InvolvedUser, false);
+                    }
+                    Session.TransactionCommit();
+                    e.Continue = true;
+                }
+                catch (Exception ex)
+                {
+                    Session.TransactionRollback();
+                    this.AddError(ex);
+                    // Cancels the delete so the user stays in place when the handover could not be
+                    // committed.
+                    e.Continue = false;
+                }
+            }
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void lstUsers_BeforeUISelectionChanging(Object sender, ListBoxBeforeUISelectionChangedEventArgs e)
+        {
+            // Int32.MinValue tells the editor that no user is selected; otherwise the selected
+            // list item is taken as the user's Int32 key.
+            this.appUserEditor.UpdateDataSource(e.GotNewSelection ? (Int32)e.NewSelectedItem : Int32.MinValue);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void btnAbort_Click(System.Object sender, System.Windows.RoutedEventArgs e)
+        {
+            this.Close();
+        }
+        #endregion
+        #endregion
+    }
+}

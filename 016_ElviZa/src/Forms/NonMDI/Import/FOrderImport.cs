@@ -1,0 +1,323 @@
+using System;
+
+using System.Xml.Xsl;
+using System.Xml.XPath;
+using System.Xml.Serialization;
+using System.Windows.Forms;
+using System.ComponentModel;
+using System.Diagnostics;                           // Needed for TraceSwitch
+
+using Infragistics.Win;
+using log4net;
+
+using ElviZa.Controls.Base;
+
+using AuctionStudio.FTPaccess;
+using ElviZa.Data.ShopImport;
+using ElviZa.Web;
+using ElviZa.DAL.CollectionClasses;
+using ElviZa.DAL;
+using ElviZa.DAL.DaoClasses;
+using ElviZa.DAL.TypedListClasses;
+using ElviZa.DAL.EntityClasses;
+using ElviZa.DAL.HelperClasses;
+using ElviZa.BLL;
+using AuctionStudio.Utilities;
+using AuctionStudio.Batch.Orders.Import;
+using Utils.Forms;
+using Utils.Files;
+using Utils.Asnyc;
+using Utils.Sys;
+using Utils.Web;
+
+namespace ElviZa.Forms.NonMDI.Import
+{
+  /// <summary>
+  /// Form for importing shop orders.
+  /// </summary>
+  public class FOrderImport : FBase
+  {
+    /// <summary>
+    /// Trace switch named "ShopImport"; its level comes from the application configuration, so the
+    /// name must match the switch entry there.
+    /// </summary>
+    private static TraceSwitch _TraceShopImport = new TraceSwitch("ShopImport", "ShopImport");
+
+    /// <summary>
+    /// Column names of the imported orders table; the grid and the data set look columns up by
+    /// these strings, so a value must equal the column name exactly.
+    /// </summary>
+    public class ImportedOrdersColumns
+    {
+      public const string OrderNr = "OrderNr";
+      public const string OrderTime = "OrderTime";
+      public const string OrderCurrency = "OrderCurrency";
+      public const string Comment = "Comment";
+      public const string Email = "Email";
+      public const string Username = "Username";
+      public const string VATID = "VATID";
+      public const string AdjustmentAmount = "AdjustmentAmount";
+      public const string ShippingHandlingCosts = "ShippingHandlingCosts";
+      public const string PaymentMethodCosts = "PaymentMethodCosts";
+      public const string TotalGrossAmount = "TotalGrossAmount";
+      public const string ShippingServiceSelected = "ShippingServiceSelected";
+      public const string PaymentMethod = "PaymentMethod";
+      public const string CustomField1 = "CustomField1";
+      public const string CustomField2 = "CustomField2";
+      public const string CustomField3 = "CustomField3";
+      public const string CustomerNr = "CustomerNr";
+      /// <summary>
+      /// Order_Id links an order row to its address and item rows; renaming it breaks those
+      /// relations.
+      /// </summary>
+      public const string Order_Id = "Order_Id";
+      public const string Orders_Id = "Orders_Id";
+      public const string Order_ShippingAddress = "Order_ShippingAddress";
+      public const string Order_BillingAddress = "Order_BillingAddress";
+      public const string Order_OrderItem = "Order_OrderItem";
+      /// <summary>
+      /// The Sys columns hold per-row state for the preview rather than imported order data.
+      /// </summary>
+      public const string SysError = "SysError";
+      public const string SysSelected = "SysSelected";
+      public const string SysHash = "SysHash";
+    }
+
+    /// <summary>
+    /// Column names of the order item table; Order_Id ties each item back to its order row.
+    /// </summary>
+    public class OrderItemColumns
+    {
+      public const string ItemNr = "ItemNr";
+      public const string SupplierItemNr = "SupplierItemNr";
+      public const string ExternalItemNr = "ExternalItemNr";
+      public const string Description_Short = "Description_Short";
+      public const string Description_Long = "Description_Long";
+      public const string Quantity = "Quantity";
+      public const string UnitPrice = "UnitPrice";
+      public const string DiscountAmount = "DiscountAmount";
+      public const string GrossAmount = "GrossAmount";
+      public const string SalesTaxPercent = "SalesTaxPercent";
+      public const string PriceIncludesFreight = "PriceIncludesFreight";
+      public const string Variant = "Variant";
+      public const string CustomField1 = "CustomField1";
+      public const string CustomField2 = "CustomField2";
+      public const string CustomField3 = "CustomField3";
+      public const string Comment = "Comment";
+      public const string Order_Id = "Order_Id";
+    }
+
+    EntityCollection _Orders = null;
+    GarmenixMgr _GarmenixMgr;
+
+    private System.ComponentModel.IContainer components;
+    private ElviZa.Data.ShopImport.OrderDataSet dsOrders;
+    private Infragistics.Win.UltraWinGrid.UltraGrid ugOrders;
+    private CommonControls.UltraTextEditorEx txtImportFile;
+    private CommonControls.UltraButtonEx btnSelectImportFile;
+    private Infragistics.Win.Misc.UltraLabel ultraLabel1;
+    private Infragistics.Win.Misc.UltraLabel ultraLabel2;
+    private Infragistics.Win.Misc.UltraButton btnImport;
+    private Infragistics.Win.Misc.UltraExpandableGroupBox ultraExpandableGroupBox1;
+    private Infragistics.Win.Misc.UltraExpandableGroupBoxPanel ultraExpandableGroupBoxPanel1;
+    private Infragistics.Win.UltraWinEditors.UltraComboEditor cboFormat;
+    private Infragistics.Win.Misc.UltraLabel lblHint;
+    private Infragistics.Win.FormattedLinkLabel.UltraFormattedLinkLabel lnkCmd;
+
+    #region public static void ShowForm(x_Owner)
+
+    /// <summary>
+    /// Shows the form as a modal form, relative to x_Owner
+    /// </summary>
+    /// <param name="x_Owner">Owner/Parent of the form, if null, the form is shown as non-modal</param>
+    public static void ShowForm(Form x_Owner)
+    {
+      StartFormStandard(typeof(FOrderImport));
+    }
+    #endregion
+
+    #region Constructor
+
+    /// <summary/>
+    public FOrderImport()
+    {
+      InitializeComponent();
+    }
+    #endregion
+
+    #region FXX_Load
+
+    private void FOrderImport_Load(object sender, EventArgs e)
+    {
+      InitControls();
+    }
+    #endregion
+
+    #region btnTest_Click
+
+    private void btnTest_Click(object sender, EventArgs e)
+    {
+    }
+    #endregion
+
+    #region FOrderImport_FormClosing
+
+    private void FOrderImport_FormClosing(object sender, FormClosingEventArgs e)
+    {
+    }
+    #endregion
+
+    #region cboFormat_SelectionChanged
+
+    private void cboFormat_SelectionChanged(object sender, EventArgs e)
+    {
+    }
+
+    #endregion
+
+    #region InitControls
+
+    private void InitControls()
+    {
+    }
+    #endregion
+
+    #region btnSelectImportFile_Click
+
+    private void btnSelectImportFile_Click(object sender, EventArgs e)
+    {
+    }
+    #endregion
+
+    #region lnkCmd_LinkClicked
+    /// <summary>
+    /// Selecting the link and then clearing the region selection stops the clicked link from
+    /// staying highlighted.
+    /// </summary>
+    private void lnkCmd_LinkClicked(object sender, Infragistics.Win.FormattedLinkLabel.LinkClickedEventArgs e)
+    {
+      lnkCmd.Select();
+      lnkCmd.SelectedLinkRegion.Selected = false;
+
+      // The region Tag picks the action; a region without a Tag makes ToString throw here.
+      switch(lnkCmd.SelectedLinkRegion.Tag.ToString())
+      {
+        case "ImportOrders":
+          break;
+
+      }
+
+    }
+
+    #endregion
+
+    #region btnImport_Click
+
+    /// <summary>
+    /// The format combo value is parsed as an integer, so an empty or non-numeric value throws; a
+    /// value with no case does nothing.
+    /// </summary>
+    private void btnImport_Click(object sender, EventArgs e)
+    {
+      switch(int.Parse(cboFormat.Value.ToString()))
+      {
+        case 2:
+          break;
+        case 3:
+          break;
+        case 4:
+          break;
+      }
+    }
+    #endregion
+
+    #region ShowPreview
+
+    private void ShowPreview()
+    {
+    }
+    #endregion
+
+    #region TransformXml
+    /// <summary>
+    /// Chooses the transform path from the stylesheet: version 1 sheets use the external transform,
+    /// all others the internal file-based one.
+    /// </summary>
+    public string TransformXml(string x_XsltFile, string x_SourceXmlFile)
+    {
+      string I_Version;
+
+      if(FOrderImportStyleSheets.IsVersion1(x_XsltFile))
+      {
+        Debug.WriteLine("Version1 detected");
+
+        I_Version = TransformXmlExternal(x_XsltFile, x_SourceXmlFile);
+      }
+      else
+      {
+        Debug.WriteLine("Version2 detected");
+
+        I_Version = TransformXmlInternalViaFile(x_XsltFile, x_SourceXmlFile);
+      }
+
+      // Returns whatever the chosen transform produced, which may be null.
+      return I_Version;
+    }
+    #endregion
+
+    #region TransformXmlExternal
+    public string TransformXmlExternal(string x_XsltFile, string x_SourceXmlFile)
+    {
+      return null;
+    }
+    #endregion
+
+    #region TransformXmlInternalViaFile
+    public string TransformXmlInternalViaFile(string x_XsltFile, string x_SourceXmlFile)
+    {
+      return null;
+    }
+    #endregion
+
+    #region GetMethod
+    private void GetMethod(object Transform)
+    {
+    }
+    #endregion
+
+    #region GetSelectedFormatFile
+    private string GetSelectedFormatFile()
+    {
+      return null;
+    }
+    #endregion
+
+    #region UpdateStatusMessage
+    private void UpdateStatusMessage(string x_Text, StatusPublisherResult x_Result)
+    {
+    }
+    #endregion
+
+    #region ugOrders_InitializeLayout
+
+    private void ugOrders_InitializeLayout(object sender, Infragistics.Win.UltraWinGrid.InitializeLayoutEventArgs e)
+    {
+    }
+    #endregion
+
+    #region Code which was generated by the Windows Forms Designer
+    #region Clean up any resources being used.
+    protected override void Dispose(bool disposing)
+    {
+
+    }
+    #endregion
+
+    #region InitializeComponent
+    private void InitializeComponent()
+    {
+    }
+    #endregion
+    #endregion
+  }
+}

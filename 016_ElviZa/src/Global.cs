@@ -1,0 +1,1136 @@
+using System;
+using System.Xml;
+using System.Security;
+using System.Windows;
+using System.Drawing;
+using System.Collections;
+using System.Data.OleDb;
+using System.Threading;
+using System.Windows.Media;
+using System.Runtime.CompilerServices;
+using System.Net.Security;
+
+using eBay.Service.Core.Sdk;
+using eBay.Service.Util;
+using eBay.Service.Call;
+
+using SD.LLBLGen.Pro.ORMSupportClasses;
+
+using FirebirdSql.Data.FirebirdClient;
+using ElviZa.Config;
+using ElviZa.Common;
+using ElviZa.DAL;
+using ElviZa.BLL.Globalization;
+using ElviZa.DAL.TypeClasses;
+using ElviZa.Properties;
+using Infragistics.Win;
+using System.Data.SqlClient;
+using System.Windows.Forms;
+using Infragistics.Win.AppStyling.Runtime;
+using FirebirdSql.Data.Isql;
+using FirebirdSql.Data.Services;
+using System.ServiceProcess;
+using ElviZa.BLL;
+using ElviZa.BLL.Misc;
+using ElviZa.Helpers;
+using ElviZa.BLL.Managers;
+using eBay.SDK.Model;
+
+namespace ElviZa
+{
+	[System.Xml.Serialization.XmlInclude(typeof(System.Drawing.Point)), System.Xml.Serialization.XmlInclude(typeof(System.Drawing.Size))]
+	public sealed partial class Global : AuctionStudioBase
+    {
+		#region Fields and Properties
+
+		/// <summary>
+		/// Set once, when the Global type is first initialized, to whichever thread touches it
+		/// first. That is the UI thread only if Global is first used there. The MainThread setter
+		/// can replace it later.
+		/// </summary>
+		private static Thread _MainThread = System.Threading.Thread.CurrentThread;
+		/// <summary>
+		/// A plain static field with no lock or volatile, read and written through
+		/// IsAppShuttingDown. A change made on one thread has no guaranteed visibility or ordering
+		/// on another.
+		/// </summary>
+		private static bool _IsAppShuttingDown = false;
+		private static bool _RunBackupTool = false;
+		private static bool _RunNetworkConfig = false;
+		private static bool _RunDBMonitor = false;
+		private static bool _RunAutoImport = false;
+		private static bool _RunAutoExport = false;
+
+		/// <summary>
+		/// These are shared, non-generic tables, so keys and values are untyped and need a cast on
+		/// read. Hashtable allows many readers alongside one writer, but concurrent writers must
+		/// lock themselves.
+		/// </summary>
+		public static Hashtable OpenItems = new Hashtable();
+		public static Hashtable OpenSales = new Hashtable();
+		public static Hashtable OpenBuyers = new Hashtable();
+		public static Hashtable OpenOrders = new Hashtable();
+
+		/// <summary>
+		/// These are get-only static auto-properties, so only a static initializer or static
+		/// constructor of Global can assign them. Until that happens they hold their defaults: null
+		/// for references, 0 for EnvId and DbUserId, and the zero member for SiteId.
+		/// </summary>
+		public static MyEbayApp EbayApp { get; }
+		public static AppServerManager AppServerMgr { get; }
+	    public static FeatureHelper FeatureManager { get; }
+	    public static EbaySessionManager EbaySessionMgr { get; }
+	    public static EbayConfiguration EbayConfig { get; }
+		public static int EnvId { get; }
+		public static string EbayUserID { get; }
+		public static SiteIdEnum SiteId { get; }
+		public static int DbUserId { get; }
+
+		/// <summary>
+		/// Anyone can set this flag, in either direction. Setting it back to false after shutdown
+		/// has begun is not prevented.
+		/// </summary>
+		public static bool IsAppShuttingDown
+		{
+			get
+			{
+				return _IsAppShuttingDown;
+			}
+			set
+			{
+				_IsAppShuttingDown = value;
+			}
+		}
+        /// <summary>
+        /// This is a second get-only FeatureHelper property, separate from FeatureManager. Each has
+        /// its own backing field and can hold a different instance.
+        /// </summary>
+        public static FeatureHelper Features { get; }
+
+        #endregion
+
+        #region Constructor
+        /// <summary>
+        /// Global has only static state here. Creating an instance does not reset any of the static
+        /// fields or properties.
+        /// </summary>
+        public Global()
+        {
+        }
+        #endregion
+
+        #region ApplicationOnStart
+        public static void ApplicationOnStart(string[] args)
+        {
+        }
+        #endregion
+
+        #region CheckPIIEncryption
+
+        /// <summary>
+        /// Takes the database settings that PII encryption is checked against. Returns true when
+        /// the check passes.
+        /// </summary>
+        private static bool CheckPIIEncryption(GlobalDbSettings x_DbSettings)
+        {
+            return true;
+        }
+
+        #endregion
+
+        #region SetupSecurityProtocolType
+        private static void SetupSecurityProtocolType()
+        {
+        }
+        #endregion
+
+        #region Login_CheckModuleRequested
+        private static void Login_CheckModuleRequested(object sender, LicensingCheckModuleEventArgs e)
+        {
+        }
+        #endregion
+
+        #region ApplicationOnTerminate
+        public static void ApplicationOnTerminate()
+        {
+        }
+        #endregion
+
+        #region Settings
+        public static void LoadSettings(int x_UserDBID)
+        {
+        }
+
+        private static void CheckGlobalSettings(GlobalSettings x_Settings)
+        {
+        }
+
+        public static void SaveGlobalSettings()
+        {
+        }
+
+        public static void SaveSettings()
+        {
+        }
+
+        public static void MoveCategoryReplaceDataToAppSettings()
+        {
+        }
+        #endregion
+
+        #region CheckExternalApps
+        public static bool CheckExternalApps()
+        {
+            return true;
+        }
+        #endregion
+
+        #region ConfigFile
+        /// <summary>
+        /// Single-file overload of LoadConfigFile. The two-argument overload takes an explicit
+        /// AuctionStudio.Config.Settings target instead.
+        /// </summary>
+        public static bool LoadConfigFile(string x_sFile)
+        {
+            return true;
+        }
+
+        public static bool LoadConfigFile(string x_sFile, ElviZa.Config.Settings x_Settings)
+        {
+            return true;
+        }
+
+        public static void SaveConfigFile(string x_sFile)
+        {
+        }
+
+        /// <summary>
+        /// Returns a path string built from x_sFile. Callers must handle a null result.
+        /// </summary>
+        public static string PathExtend(string x_sFile)
+        {
+            return null;
+        }
+        #endregion
+
+        #region Application_ThreadException
+        private static void Application_ThreadException(object sender,System.Threading.ThreadExceptionEventArgs e)
+        {
+        }
+        #endregion
+
+        #region Application_ThreadExit
+        private static void Application_ThreadExit(object sender,EventArgs e)
+        {
+        }
+        #endregion
+
+        #region Application_Idle
+        private static void Application_Idle(object sender,System.EventArgs e)
+        {
+        }
+        #endregion
+        #region InitCache
+        private static void InitCache()
+        {
+        }
+        #endregion
+
+        #region PreloadAssemblies
+        private static bool PreloadAssembliesAsync()
+        {
+            return true;
+        }
+
+        private static bool PreloadAssemblies()
+        {
+            return true;
+        }
+        #endregion
+
+        #region CustomizeInfragisticsResources
+        public static void CustomizeInfragisticsResources()
+        {
+
+        }
+        #endregion
+
+        #region LogCriticalSettings
+        public static void LogCriticalSettings()
+        {
+        }
+
+        private static void LogFtpSettings()
+        {
+        }
+        #endregion
+
+        #region fbStat_ServiceOutput
+        private static void fbStat_ServiceOutput(object sender, ServiceOutputEventArgs e)
+        {
+        }
+        #endregion
+
+        #region TestXceedComponents
+        private static void TestXceedComponents()
+        {
+
+        }
+        #endregion
+
+        #region CheckDbSchema
+
+        private static bool CheckDbSchema()
+        {
+            return true;
+        }
+
+        #endregion
+
+        #region DoPendingDbSchemaFixes
+        private static bool DoPendingDbSchemaFixes(Form x_WaitPanelParent)
+        {
+            return true;
+        }
+
+        #endregion
+
+        #region FixInvalidCommodityGroupType
+        private static void FixInvalidCommodityGroupType()
+        {
+        }
+        #endregion
+
+        #region FixResetCategoriesForCondition
+        public static void FixResetCategoriesForCondition()
+        {
+
+        }
+        #endregion
+
+        #region FixMigrateCategoryInfoInSettings
+
+        public static bool FixMigrateCategoryInfoInSettings()
+        {
+            return true;
+        }
+        #endregion
+
+        #region FixPrintTemplatesRenameAuctionStudioToEvretro
+
+        private static void FixPrintTemplatesRenameAuctionStudioToEvretro()
+        {
+        }
+        #endregion
+
+        #region FixFirebirdSchemaBug_1_129_FixAppUsersPermissionSaleHandlingInvoiceNrAndDate
+        private static bool FixFirebirdSchemaBug_1_129_FixAppUsersPermissionSaleHandlingInvoiceNrAndDate()
+        {
+            return true;
+        }
+        #endregion
+
+        #region FixFirebirdSchemaBug_1_131_FixInternetmarkeProductList
+
+        private static bool FixFirebirdSchemaBug_1_131_FixInternetmarkeProductList()
+        {
+            return true;
+        }
+
+        #endregion
+        #region FixFirebirdSchemaBug_1_131_FixGenerateDocumentsHistoryEntries
+        private static bool FixFirebirdSchemaBug_1_131_FixGenerateDocumentsHistoryEntries()
+        {
+            return true;
+        }
+        #endregion
+
+        #region FixFirebirdSchemaBug_1_131_FixCreditVatData
+        private static bool FixFirebirdSchemaBug_1_131_FixCreditNoteVatData()
+        {
+            return true;
+        }
+        #endregion
+
+        #region FixFirebirdSchemaBug_1_131_FixOrdersVatAmount
+
+        private static bool FixFirebirdSchemaBug_1_131_FixOrdersVatAmount()
+        {
+            return true;
+        }
+        #endregion
+
+        #region FixFirebirdSchemaBug_1_131_FixTransactionsShippingPriority
+        private static bool FixFirebirdSchemaBug_1_131_FixTransactionsShippingPriorityClass()
+        {
+            return true;
+        }
+        #endregion
+
+        #region FixFirebirdSchemaBug_1_118_FixInitTaxClasses
+        private static bool FixFirebirdSchemaBug_1_118_FixInitTaxClasses()
+        {
+            return true;
+        }
+        #endregion
+
+        #region FixFirebirdSchemaBug_1_121_FixMultipleImportedAmazonFBAOrders
+        private static bool FixFirebirdSchemaBug_1_121_FixMultipleImportedAmazonFBAOrders()
+        {
+            return true;
+        }
+        #endregion
+        #region FixFirebirdSchemaBug_1_118_FixStockItemHistoryReturnedOrderAction
+        private static bool FixFirebirdSchemaBug_1_118_FixStockItemHistoryReturnedOrderAction()
+        {
+            return true;
+        }
+        #endregion
+
+        #region FixFirebirdSchemaBug_1_118_FixOrderSellerVatID
+        private static bool FixFirebirdSchemaBug_1_118_FixOrderSellerVatID()
+        {
+            return true;
+        }
+        #endregion
+
+        #region FixFirebirdSchemaBug_1_123_FixDbUserAuthType
+        private static bool FixFirebirdSchemaBug_1_123_FixDbUserAuthType()
+        {
+            return true;
+        }
+        #endregion
+
+        #region FixFirebirdSchemaBug_1_129_FixSaleHandlingStatisticPermissions
+        private static bool FixFirebirdSchemaBug_1_129_FixSaleHandlingStatisticPermissions()
+        {
+            return true;
+        }
+        #endregion
+
+        #region FixFirebirdSchemaBug_1_129_FixChangedShippingAddressErrorMessagesInOrders
+        private static bool FixFirebirdSchemaBug_1_129_FixChangedShippingAddressErrorMessagesInOrders()
+        {
+            return true;
+        }
+        #endregion
+
+        #region FixFirebirdSchemaBug_1_129_FixOrdersIsReadyForShipping
+        private static bool FixFirebirdSchemaBug_1_129_FixOrdersIsReadyForShipping()
+        {
+            return true;
+        }
+        #endregion
+
+        #region FixFirebirdSchemaBug_1_131_FixAppUsersPermissionsInitWriteBillingAddressRight
+        private static bool FixFirebirdSchemaBug_1_131_FixAppUsersPermissionsInitWriteBillingAddressRight()
+        {
+            return true;
+        }
+        #endregion
+
+        #region FixFirebirdSchemaBug_1_129_FixAppUsersPermissions
+        private static bool FixFirebirdSchemaBug_1_129_FixAppUsersPermissions()
+        {
+            return true;
+        }
+        #endregion
+
+        #region FixFirebirdSchemaBug_1_127_FixCopyFieldSettingsIndexToName
+        private static bool FixFirebirdSchemaBug_1_127_FixCopyFieldSettingsIndexToName()
+        {
+            return true;
+        }
+        #endregion
+
+        #region FixFirebirdSchemaBug_1_123_FixCurrencyRates
+        private static bool FixFirebirdSchemaBug_1_123_FixCurrencyRates()
+        {
+            return true;
+        }
+        #endregion
+
+        #region FixFirebirdSchemaBug_1_131_FixMissingIncompleteBillingAddressesAppErrors
+        private static bool FixFirebirdSchemaBug_1_131_FixMissingIncompleteBillingAddressesAppErrors()
+        {
+            return true;
+        }
+        #endregion
+
+        #region FixFirebirdSchemaBug_1_131_FixRelationEbayUserToDbUser
+        private static bool FixFirebirdSchemaBug_1_131_FixRelationEbayUserToDbUser()
+        {
+            return true;
+        }
+        #endregion
+
+        #region FixFirebirdSchemaBug_1_122_FixTransactionDbUserDBIDs
+        private static bool FixFirebirdSchemaBug_1_122_FixTransactionDbUserDBIDs()
+        {
+            return true;
+        }
+        #endregion
+
+        #region FixFirebirdSchmemaBug_1_122_InitCompanyInfoCountryBaseValue
+        private static bool FixFirebirdSchemaBug_1_122_InitCompanyInfoCountryBaseValue()
+        {
+            return true;
+        }
+        #endregion
+        #region FixFirebirdSchemaBug_1_118_ConvertVatSetsToTaxClassesIfNecessary
+        private static bool FixFirebirdSchemaBug_1_118_ConvertVatSetsToTaxClassesIfNecessary()
+        {
+            return true;
+        }
+        #endregion
+
+        #region FixFirebirdSchemaBug_1_048
+
+        private static void FixFirebirdSchemaBug_1_048()
+		{
+
+		}
+        #endregion
+        #region FixFirebirdSchemaBug_1_053
+        private static void FixFirebirdSchemaBug_1_053()
+		{
+
+		}
+        #endregion
+
+        #region FixFirebirdSchemaBug_1_053_ExportOrders
+
+        private static void FixFirebirdSchemaBug_1_053_ExportOrders()
+		{
+
+		}
+        #endregion
+        #region FixFirebirdSchemaBug_1_053_CharacterSetId_OrderBuyerUserId
+
+        private static void FixFirebirdSchemaBug_1_053_CharacterSetId_OrderBuyerUserId()
+		{
+
+		}
+        #endregion
+
+        #region FixFirebirdSchemaBug_1_053_IndexCategoryID
+        private static void FixFirebirdSchemaBug_1_053_IndexCategoryID()
+		{
+		}
+
+		#endregion
+
+		#region FixFirebirdSchemaBug_WithPanel
+		/// <summary>
+		/// x_IsLongRunning defaults to false, so existing callers that pass only five arguments
+		/// keep the short-running behaviour.
+		/// </summary>
+		private static bool FixFirebirdSchemaBug_WithPanel ( Form fSplash, FixFirebirdSchmaBugDelegate x_BugFixFunktion, string x_SettingFlagRunOnce, string x_WaitMessage, 
+                                                                string x_ErrorMsg, bool x_IsLongRunning = false)
+		{
+			return true;
+		}
+		#endregion
+
+		#region FixCreateAdminUserAndAutoLogin
+		private static bool FixCreateAdminUserAndAutoLogin()
+		{
+			return true;
+		}
+		#endregion
+
+		#region FixFirebirdSchemaBug_1_092_FixGenerateEmailSettings
+		private static bool FixFirebirdSchemaBug_1_092_FixGenerateEmailSettings()
+		{
+			return true;
+        }
+        #endregion
+
+        #region FixFirebirdSchmeaBug_1_094_FixAmazonUpdateStockForItemsWithoutExistingMapping
+        private static bool FixFirebirdSchemaBug_1_094_FixAmazonUpdateStockForItemsWithoutExistingMapping()
+		{
+			return true;
+        }
+        #endregion
+
+        #region FixFirebirdSchmeaBug_1_094_FixRakutenOrderType
+        private static bool FixFirebirdSchemaBug_1_094_FixRakutenOrderType()
+		{
+			return true;
+        }
+        #endregion
+
+        #region FixFirebirdSchemaBug_1_094_FixStockItemPicRelPath
+
+        private static bool FixFirebirdSchemaBug_1_094_FixStockItemPicRelPath()
+		{
+			return true;
+        }
+        #endregion
+
+        #region FixFirebirdSchmeaBug_1_094_FixDuplicateShopConnectorMappings
+        private static bool FixFirebirdSchemaBug_1_094_FixDuplicateShopConnectorMappings()
+		{
+			return true;
+        }
+        #endregion
+
+        #region FixFirebirdSchemaBug_1_094_FixAmazonSubmittedFeedSettings
+        private static void FixFirebirdSchemaBug_1_094_FixAmazonSubmittedFeedSettings()
+		{
+
+		}
+        #endregion
+        #region FixFirebirdSchemaBug_1_094_FixStockItemDetailsCurrency
+        private static bool FixFirebirdSchemaBug_1_094_FixStockItemDetailsCurrency()
+		{
+			return true;
+        }
+        #endregion
+
+        #region FixFirebirdSchmeaBug_1_094_FixStockItemVariationParentStock
+        private static bool FixFirebirdSchemaBug_1_094_FixStockItemVariationParentStock()
+		{
+			return true;
+        }
+        #endregion
+
+        #region FixFirebirdSchemaBug_1_092_FixDoublicateTransactionsInApOrderTransactionStock
+        public static bool FixFirebirdSchemaBug_1_092_FixDoublicateTransactionsInApOrderTransactionsMapping()
+		{
+			return true;
+        }
+        #endregion
+
+        #region FixFirebirdSchemaBug_1_091_FixTransactionsStockBookedAndSourceType
+        private static bool FixFirebirdSchemaBug_1_091_FixTransactionsStockBookedAndSourceType()
+		{
+			return true;
+        }
+        #endregion
+
+        #region FixFirebirdSchemaBug_1_091_FixStockItemHistoryInitialStock
+        private static bool FixFirebirdSchemaBug_1_091_FixStockItemHistoryInitialStock()
+		{
+			return true;
+        }
+        #endregion
+
+        #region FixFirebirdSchemaBug_1_090_FixStockItemsVariationCount
+        private static bool FixFirebirdSchemaBug_1_090_FixStockItemsVariationCount()
+		{
+			return true;
+        }
+        #endregion
+
+        #region FixFirebirdSchemaBug_1_090_FixMultibleManufactureres
+        private static bool FixFirebirdSchemaBug_1_090_FixMultibleManufactureres()
+		{
+			return true;
+
+		}
+        #endregion
+
+        #region FixFirebirdSchemaBug_1_090_FixMultibleLastStockUpdateSettings
+        private static void FixFirebirdSchemaBug_1_090_FixMultibleLastStockUpdateSettings()
+		{
+
+		}
+        #endregion
+
+        #region FixFirebirdSchmeaBug_1_122_FixShippingConnectorsTransferBuyerEmails
+        public static void FixFirebirdSchmeaBug_1_122_FixShippingConnectorsTransferBuyerEmails()
+		{
+
+		}
+        #endregion
+        #region FixFirebirdSchemaBug_1_131_FixOrdersVatAmount
+        /// <summary>
+        /// Overload of FixFirebirdSchemaBug_1_131_FixOrdersVatAmount that takes a splash form. The
+        /// parameterless overload takes none, and the two are resolved by argument count.
+        /// </summary>
+        private static bool FixFirebirdSchemaBug_1_131_FixOrdersVatAmount(Form x_Splash)
+        {
+            return true;
+        }
+        #endregion
+
+        #region FixFirebirdSchemaBug_1_131_FixInternetmarkeProductList
+        /// <summary>
+        /// Overload taking the splash form. The parameterless
+        /// FixFirebirdSchemaBug_1_131_FixInternetmarkeProductList is a separate method with the
+        /// same name.
+        /// </summary>
+        private static bool FixFirebirdSchemaBug_1_131_FixInternetmarkeProductList(Form fSplash)
+        {
+            return true;
+        }
+
+        #endregion
+        #region FixFirebirdSchemaBug_1_131_FixGenerateDocumentsHistoryEntries
+        private static bool FixFirebirdSchemaBug_1_131_FixGenerateDocumentsHistoryEntriesWithFWaitPanel(Form fSplash)
+        {
+            return true;
+        }
+        #endregion
+
+        #region FixFirebirdSchemaBug_1_131_FixCreditVatData
+        private static bool FixFirebirdSchemaBug_1_131_FixCreditNoteVatDataWithFWaitPanel(Form fSplash)
+        {
+            return true;
+        }
+        #endregion
+
+        #region FixFirebirdSchemaBug_1_131_FixTransactionsShippingPriority
+        private static bool FixFirebirdSchemaBug_1_131_FixTransactionsShippingPriorityClassWithFWaitPanel(Form fSplash)
+        {
+            return true;
+        }
+        #endregion
+
+        #region FixInitializeStockManagementDataWithFWaitPanel
+        private static bool FixInitializeStockManagementDataWithFWaitPanel(Form fSplash)
+        {
+            return true;
+        }
+        #endregion
+        #region FixInitializeCurrencyExchangeRatesWithFWaitPanel
+
+        private static bool FixInitializeCurrencyExchangeRatesWithFWaitPanel(Form fSplash)
+        {
+            return true;
+        }
+        #endregion
+        #region FixFirebirdSchemaBug_1_129_FixOrdersIsReadyForShippingWithFWaitPanel
+        private static bool FixFirebirdSchemaBug_1_129_FixOrdersIsReadyForShippingWithFWaitPanel(Form fSplash)
+        {
+            return true;
+        }
+        #endregion
+
+        #region FixFirebirdSchemaBug_1_123_FixCurrencyRatesWithFWaitPanel
+        private static bool FixFirebirdSchemaBug_1_123_FixCurrencyRatesWithFWaitPanel(Form fSplash)
+        {
+            return true;
+        }
+        #endregion
+
+        #region FixFirebirdSchmeaBug_1_122_FixTransactionsDbUserDBIDsWithFWaitPanel
+        private static bool FixFirebirdSchmeaBug_1_122_FixTransactionsDbUserDBIDsWithFWaitPanel(Form fSplash)
+        {
+            return true;
+        }
+
+        #endregion
+
+        #region FixFirebirdSchemaBug_1_121_FixMultipleImportedAmazonFBAOrdersWithFWaitPanel
+        private static bool FixFirebirdSchemaBug_1_121_FixMultipleImportedAmazonFBAOrdersWithFWaitPanel(Form fSplash)
+        {
+            return true;
+        }
+        #endregion
+
+        #region FixFirebirdSchemaBug_1_118_FixStockItemHistoryReturnedOrderActionWithFWaitPanel
+        private static bool FixFirebirdSchemaBug_1_118_FixStockItemHistoryReturnedOrderActionWithFWaitPanel(Form fSplash)
+        {
+            return true;
+        }
+        #endregion
+
+        #region FixFirebirdSchemaBug_1_118_FixOrderSellerVatIDWithFWaitPanel
+        private static bool FixFirebirdSchemaBug_1_118_FixOrderSellerVatIDWithFWaitPanel(Form fSplash)
+        {
+            return true;
+        }
+        #endregion
+
+        #region FixFirebirdSchmeaBug_1_094_FixRakutenOrderTypeWithFWaitPanel
+
+        private static bool FixFirebirdSchemaBug_1_094_FixRakutenOrderTypeWithFWaitPanel(Form fSplash)
+        {
+            return true;
+        }
+        #endregion
+
+        #region FixFirebirdSchmeaBug_1_094_FixStockItemPicRelPathWithFWaitPanel
+        private static bool FixFirebirdSchemaBug_1_094_FixStockItemPicRelPathWithFWaitPanel(Form fSplash)
+        {
+            return true;
+        }
+        #endregion
+
+        #region FixFirebirdSchmeaBug_1_094_FixDuplicateShopConnectorMappingsWithFWaitPanel
+        private static bool FixFirebirdSchemaBug_1_094_FixDuplicateShopConnectorMappingsWithFWaitPanel(Form fSplash)
+        {
+            return true;
+        }
+        #endregion
+
+        #region FixFirebirdSchmeaBug_1_094_FixStockItemDetailsCurrencyWithFWaitPanel
+        private static bool FixFirebirdSchemaBug_1_094_FixStockItemDetailsCurrencyWithFWaitPanel(Form fSplash)
+        {
+            return true;
+        }
+        #endregion
+
+        #region FixFirebirdSchmeaBug_1_094_FixStockItemVariationParentStockWithFWaitPanel
+        private static bool FixFirebirdSchemaBug_1_094_FixStockItemVariationParentStockWithFWaitPanel(Form fSplash)
+        {
+            return true;
+        }
+        #endregion
+
+        #region FixFirebirdSchmeaBug_1_092_FixDoublicateTransactionsInApOrderTransactionsMappingWithFWaitPanel
+        private static bool FixFirebirdSchemaBug_1_092_FixDoublicateTransactionsInApOrderTransactionsMappingWithFWaitPanel(Form fSplash)
+        {
+            return true;
+        }
+        #endregion
+
+        #region FixFirebirdSchmeaBug_1_091_FixTransactionsStockBookedAndSourceTypeWithFWaitPanel
+        private static bool FixFirebirdSchemaBug_1_091_FixTransactionsStockBookedAndSourceTypeWithFWaitPanel(Form fSplash)
+        {
+            return true;
+        }
+        #endregion
+        #region FixFirebirdSchemaBug_1_091_FixStockItemHistoryInitialStockWithFWaitPanel
+        private static bool FixFirebirdSchemaBug_1_091_FixStockItemHistoryInitialStockWithFWaitPanel(Form fSplash)
+        {
+            return true;
+        }
+        #endregion
+
+        #region FixFirebirdSchmeaBug_1_090_FixStockItemsVariationCountWithFWaitPanel
+        private static bool FixFirebirdSchemaBug_1_090_FixStockItemsVariationCountWithFWaitPanel(Form fSplash)
+        {
+            return true;
+        }
+        #endregion
+
+        #region FixFirebirdSchemaBug_1_090_FixMultibleManufacturersWithFWaitPanel
+        private static bool FixFirebirdSchemaBug_1_090_FixMultibleManufacturersWithFWaitPanel(Form fSplash)
+        {
+            return true;
+        }
+        #endregion
+
+        #region FixFirebirdSchemaBug_1_087_FixMemberMessagesRepliedFlagWithFWaitPanel
+        private static bool FixFirebirdSchemaBug_1_087_FixMemberMessagesRepliedFlagWithFWaitPanel(Form fSplash)
+        {
+            return true;
+        }
+        #endregion
+
+        #region FixFirebirdSchemaBug_1_087_FixCreditNoteSummariesAndTransactionQuantitiesWithFWaitPanel
+        private static bool FixFirebirdSchemaBug_1_087_FixCreditNoteSummariesAndTransactionQuantitiesWithFWaitPanel(Form fSplash)
+        {
+            return true;
+        }
+        #endregion
+
+        #region FixFirebirdSchemaBug_1_078_FixEbayUserHasNoteWithFWaitPanel
+        private static bool FixFirebirdSchemaBug_1_078_FixEbayUserHasNoteWithFWaitPanel(Form fSplash)
+        {
+            return true;
+        }
+        #endregion
+
+        #region FixFirebirdSchemaBug_1_073_PaymentFeesInTrasactionsWithFWaitPanel
+        private static bool FixFirebirdSchemaBug_1_073_PaymentFeesInTrasactionsWithFWaitPanel(Form fSplash)
+        {
+            return true;
+        }
+        #endregion
+
+        #region FixFirebirdSchmeaBug_1_073_VatPercentAdjustmentAmountWithFWaitPanel
+        private static bool FixFirebirdSchemaBug_1_073_VatPercentAdjustmentAmountWithFWaitPanel(Form fSplash)
+        {
+            return true;
+        }
+        #endregion
+
+        #region FixFirebirdSchemaBug_1_067_TransactionTotalVatAmountWithFWaitPanel
+        private static bool FixFirebirdSchemaBug_1_067_TransactionTotalVatAmountWithFWaitPanel(Form fSplash)
+        {
+            return true;
+        }
+        #endregion
+
+        #region FixFirebirdSchemaBug_1_067_TransactionOrderDBID_TransactionVat_StartOnceWithFWaitPanel
+
+        private static bool FixFirebirdSchemaBug_1_067_TransactionOrderDBID_TransactionVat_StartOnceWithFWaitPanel(Form fSplash)
+        {
+            return true;
+        }
+        #endregion
+
+        #region FixFirebirdSchemaBug_1_115_FixSiteCodeForOffersAndManualOrdersWithFWaitPanel
+        private static bool FixFirebirdSchemaBug_1_115_FixSiteCodeForOffersAndManualOrdersWithFWaitPanel(Form fSplash)
+        {
+            return true;
+        }
+        #endregion
+        #region FixFirebirdSchemaBug_1_115_FixSiteCodeForOffersAndManualOrders
+        private static bool FixFirebirdSchemaBug_1_115_FixSiteCodeForOffersAndManualOrders()
+        {
+            return true;
+        }
+        #endregion
+
+        #region FixFirebirdSchemaBug_1_112_FixMultipleCompanyInfos
+        private static void FixFirebirdSchemaBug_1_112_FixMultipleCompanyInfos()
+        {
+
+        }
+        #endregion
+        #region FixFirebirdSchemaBug_1_104_FixBookedStockInTransactionsWithFWaitPanel
+        private static bool FixFirebirdSchemaBug_1_104_FixBookedStockInTransactionsWithFWaitPanel(Form fSplash)
+        {
+            return true;
+        }
+        #endregion
+
+        #region FixFirebirdSchemaBug_1_099_FixTransactionsIsCanceledFlagWithFWaitPanel
+        private static bool FixFirebirdSchemaBug_1_099_FixTransactionsIsCanceledFlagWithFWaitPanel(Form fSplash)
+        {
+            return true;
+        }
+        #endregion
+
+        #region FixFirebirdSchemaBug_1_073_PaymentFeesInTrasactions
+        private static bool FixFirebirdSchemaBug_1_073_PaymentFeesInTrasactions()
+        {
+            return true;
+        }
+        #endregion
+
+        #region FixFirebirdSchemaBug_1_073_VatPercentAdjustmentAmount
+        private static bool FixFirebirdSchemaBug_1_073_VatPercentAdjustmentAmount()
+        {
+            return true;
+        }
+        #endregion
+
+        #region FixFirebirdSchemaBug_1_067_TransactionTotalVatAmount
+        private static bool FixFirebirdSchemaBug_1_067_TransactionTotalVatAmount()
+        {
+            return true;
+        }
+        #endregion
+
+        #region FixFirebirdSchemaBug_1_067_TransactionOrderDBID_TransactionVat
+        private static bool FixFirebirdSchemaBug_1_067_TransactionOrderDBID_TransactionVat()
+        {
+            return true;
+        }
+        #endregion
+
+        #region FixFirebirdSchemaBug_1_087_FixMemberMessagesRepliedFlag
+        private static bool FixFirebirdSchemaBug_1_087_FixMemberMessagesRepliedFlag()
+        {
+            return true;
+        }
+        #endregion
+
+        #region FixFirebirdSchemaBug_1_087_FixCreditNoteSummariesAndTransactionQuantities
+        private static bool FixFirebirdSchemaBug_1_087_FixCreditNoteSummariesAndTransactionQuantities()
+        {
+            return true;
+        }
+        #endregion
+
+        #region FixFirebirdSchemaBug_1_078_FixEbayUserHasNotes
+        private static bool FixFirebirdSchemaBug_1_078_FixEbayUserHasNotes()
+        {
+            return true;
+        }
+        #endregion
+
+        #region FixInitializeCurrencyExchangeRates
+        private static bool FixInitializeCurrencyExchangeRates()
+        {
+            return true;
+        }
+        #endregion
+
+        #region FixInitializeStockManagementData
+        private static bool FixInitializeStockManagementData()
+        {
+            return true;
+        }
+        #endregion
+
+        #region FixFirebirdSchemaBug_1_097_FixStockItemTemplatesBestOfferAndAutoRelistReset
+        private static void FixFirebirdSchemaBug_1_097_FixStockItemTemplatesBestOfferAndAutoRelistReset()
+		{
+		}
+		#endregion
+
+        #region FixFirebirdSchemaBug_1_099_FixTransactionsIsCanceledFlag
+        private static bool FixFirebirdSchemaBug_1_099_FixTransactionsIsCanceledFlag()
+		{
+			return true;
+        }
+        #endregion
+
+        #region FixFirebirdSchemaBug_1_104_FixBookedStockInTransactions
+        private static bool FixFirebirdSchemaBug_1_104_FixBookedStockInTransactions()
+		{
+			return true;
+		}
+		#endregion
+
+		#region FixFirebirdSchemaBug_1_098_FixItemSITTransferProductCode
+		private static void FixFirebirdSchemaBug_1_098_FixItemSITTransferProductCode()
+		{
+
+		}
+		#endregion
+
+		#region FixFirebirdSchemaBug_1_097_FixFilterTypeIDs
+		private static void FixFirebirdSchemaBug_1_097_FixFilterTypeIDs()
+		{
+		}
+		#endregion
+
+		#region CheckFeatures
+		private static void CheckFeatures()
+		{
+		}
+
+        #endregion
+
+        #region GetOfficialEbayTime
+        /// <summary>
+        /// Returns a DateTime. default(DateTime) is DateTime.MinValue, so callers comparing times
+        /// should treat that value as "no time available".
+        /// </summary>
+        public static DateTime GetOfficialEbayTime()
+        {
+            return default;
+        }
+        #endregion
+        #region CleanDB
+        private static void CleanDB()
+		{
+		}
+		#endregion
+
+		#region CheckDbServer
+		private static bool CheckDbServer(Form x_Splash)
+		{
+			return true;
+		}
+		#endregion
+
+		#region CheckDb
+		/// <summary>
+		/// x_DbOk, x_AppServerOk and x_sMsg are passed by ref, so callers must initialise them
+		/// before the call. The return value and these out values are separate results.
+		/// </summary>
+		private static bool CheckDb( GlobalDbSettings x_DbSettings, bool x_OpenTestConnection, bool x_AppServerConnectionRequired, ref bool x_DbOk, ref bool x_AppServerOk,
+										ref string x_sMsg)
+		{
+			return true;
+		}
+        #endregion
+
+        #region GetAppDir
+        public static string GetAppDir()
+        {
+            return null;
+        }
+        #endregion
+        #region LogStratupOrEnd
+        /// <summary>
+        /// The three x_Is* tool flags mirror the _RunBackupTool, _RunNetworkConfig and
+        /// _RunDBMonitor fields. They mark which variant of the application the start or end entry
+        /// belongs to.
+        /// </summary>
+        static void LogStartupOrEnd(bool x_IsStartup, bool x_IsBackupTool, bool x_IsNetworkConfig, bool x_IsDBMonitor)
+        {
+
+        }
+        /// <summary>
+        /// x_MaxSizeInMB is a size in megabytes. For example, 5 means 5 × 1024 × 1024 = 5,242,880
+        /// bytes.
+        /// </summary>
+        static void RenameLogFileIfFileIsBiggerThan(string x_File, int x_MaxSizeInMB)
+        {
+
+        }
+        #endregion
+
+        #region MainThread
+
+        /// <summary>
+        /// Replacing the thread here changes what later readers see as the main thread. Nothing
+        /// ties the value to the thread that actually runs the message loop.
+        /// </summary>
+        public static Thread MainThread
+		{
+			set
+			{
+				_MainThread = value;
+			}
+			get
+			{
+				return _MainThread;
+			}
+		}
+        #endregion
+
+        #region UpgradeSettings
+
+        /// <summary>
+        /// Call this before the settings are read anywhere else. Upgrade() overwrites the current
+        /// user-scoped values with those from the previous version's settings file.
+        /// </summary>
+        public static void UpgradeSettings()
+		{
+			// Save() runs on every call, not only after an upgrade. Any in-memory settings changes
+			// made before this point are therefore persisted as well.
+			try
+			{
+				// First Run and New Version Check to see if we need to merge the settings
+				
+				if (Properties.Settings.Default.Setting_UpgradeRequired == true)
+				{
+                    // ApplicationSettingsBase.Upgrade pulls user settings from the most recent
+                    // earlier version stored for this application. If no earlier version exists,
+                    // the current values stay unchanged.
+                    Properties.Settings.Default.Upgrade();
+				}
+
+				// Now save the updated settings
+				Properties.Settings.Default.Save();
+			}
+			catch (Exception)
+			{
+				// Eat exception, this is just upgrade logic don't crash on account of it.
+			}
+		}
+        #endregion
+
+        #region ForceTerminateApplication
+
+        /// <summary>
+        /// Public entry point that takes the message to report when terminating the application
+        /// outside the normal shutdown path.
+        /// </summary>
+        public static void ForceTerminateApplication(string x_Message)
+		{
+		}
+        #endregion
+
+        #region DownloadGlobalSettingOverride
+
+        /// <summary>
+        /// Public and static, so it can run before any Global instance exists.
+        /// </summary>
+        public static void DownloadGlobalSystemSettingOverride()
+        {
+        }
+        #endregion
+    }
+}

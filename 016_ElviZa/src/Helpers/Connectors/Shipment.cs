@@ -1,0 +1,129 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using eBay.Service.Call;
+using ElviZa.Connectors;
+using ElviZa.DAL.TypeClasses;
+using Utils.DataTypes;
+using eBay.Service.Core.Soap;
+using ElviZa.Config;
+using ElviZa.DAL.EntityClasses;
+using log4net;
+using Utils;
+using ElviZa.DAL;
+using System.Xml.Serialization;
+
+namespace ElviZa.Helpers.Connectors
+{
+    /// <summary>
+    /// A base class that stores the data of a shipment.
+    /// </summary>
+    public abstract class Shipment
+    {
+        public string RefCode { get; protected set; }
+        public int DbUserID { get; protected set; }
+        public int PackagePosition { get; protected set; }
+        public int PackageCount { get; protected set; }
+
+        public string DocumentNr { get; protected set; }
+        public int DocumentID { get; protected set; }
+        public string InvoiceNr { get; protected set; }
+
+        public string CustomerNr { get; protected set; }
+
+        public bool UseCOD { get; protected set; }
+        public decimal TotalAmount { get; set; }
+
+        public string CurrencyCode { get; protected set; }
+        public string Email { get; protected set; }
+        public decimal Weight { get; set; }
+        public decimal Volume { get; protected set; }
+        public string CustomsTariffNr { get; protected set; }
+
+        public string BulkFreightCode { get; protected set; }
+
+        public AddressEntity ShippingAddress { get; protected set; }
+
+        public int MinNeededFSKAge { get; protected set; }
+        public string PackageXofYText { get; protected set; }
+
+        public DateRange PreferredDeliveryTimeFrame { get; set; }
+        public DateTime PreferredDeliveryDate { get; set; }
+        public string PreferredDeliveryLocation { get; set; }
+        public string PreferredDeliveryNeighborName { get; set; }
+        public string PreferredDeliveryNeighborAddress { get; set; }
+        public string ReceiverCustomsNr { get; set; }
+
+        public List<ShipmentItem> Items { get; private set; }
+
+        public OrderTypeCode OrderType { get; protected set; }
+
+        public string ConnectorOrSynchronizerID { get; protected set; }
+        public ApOrderShippingPriorityClass ShippingPriorityClass { get; protected set; }
+        public string ExternalRefCode { get; protected set; }
+
+        public bool Success { get; set; }
+
+        public string TrackingNumber { get; private set; }
+        public string ShipmentCarrierRefCode { get; private set; }
+        public string ShippingLabelPath { get; private set; }
+
+        public abstract void MarkAsShipped(DateTime x_AppShippingDate);
+        /// <summary>
+        /// The carrier, shipping cost and currency arguments are ignored here. Derived classes that
+        /// override this method must call the base method to set the tracking data.
+        /// </summary>
+        public virtual void AssignShipmentData(Guid x_ConnectorID, string x_TrackingNumber, string x_ShippingCarrier, string x_ShipmentCarrierRefCode = "", decimal x_ShippingCosts = 0, CurrencyCodeType x_ShippingCostsCurrency = CurrencyCodeType.EUR)
+        {
+            this.ConnectorOrSynchronizerID = x_ConnectorID.ToString();
+            this.TrackingNumber = x_TrackingNumber;
+            this.ShipmentCarrierRefCode = x_ShipmentCarrierRefCode;
+        }
+        public void AssignShippingLabel(string x_ShippingLabelPath)
+        {
+            this.ShippingLabelPath = x_ShippingLabelPath;
+        }
+        public abstract void AssignError(string x_ErrorMsg);
+        public abstract void ClearShippingErrors(string x_ErrorPrefix);
+
+        internal string GetCountryOfOrigin(StockItemEntity x_StockItem)
+        {
+            // Trim() is applied before any check, so whitespace alone counts as missing. A null
+            // CountryOfOrigin throws a NullReferenceException here rather than the export error
+            // below.
+            var v_CountryOfOrigin = x_StockItem.CountryOfOrigin.Trim();
+            if (v_CountryOfOrigin == "") throw new Exception("Error: Country of origin must be specified when products are exported.");
+
+            // Fallback source: a custom property named "COO" is used only when the stock item's
+            // own field is not two characters long. Only the first matching property is read.
+            var v_Props = x_StockItem.CustomPropertyCollection.Where(p => p.Fieldname == "COO").ToArray();
+            // A two-character own value always wins. Otherwise the field is replaced even when no
+            // "COO" property exists, e.g. "DEU" with no property becomes "" and throws below.
+            if (v_CountryOfOrigin.Length != 2) v_CountryOfOrigin = v_Props.Length > 0 ? v_Props[0].GetValueAsString().Trim() : "";
+            if (v_CountryOfOrigin == "") throw new Exception("Error: Country of origin must be specified when products are exported.");
+
+            // Only the length is checked, so any two characters pass, such as "X1". Letters and
+            // case are not validated.
+            if (v_CountryOfOrigin.Length != 2) throw new Exception("Error: Products country of origin must be given in ISO 3166 format.");
+
+            return v_CountryOfOrigin;
+        }
+
+        internal string GetReceiverCustomsRefNr(DocumentEntity x_Document)
+        {
+            // An empty code is rejected, but a code with no match in the configured countries
+            // falls through to the exception after the loop.
+            var v_CountryISO2 = x_Document.ShAddress.AddressCountryNameCode;
+            if (v_CountryISO2 == "") throw new Exception("Error: Please define ISO2CountryCode for country: " + x_Document.ShAddress.AddressCountry);
+
+            // The first configured country whose ISO2 code equals the shipping address code
+            // decides the result. The comparison is exact and case-sensitive. The returned
+            // VatRegNr may itself be empty.
+            foreach (var v_Country in Config.User.CfCountry)
+            {
+                if (v_Country.CountryOrRegionISO2code == v_CountryISO2) return v_Country.VatRegNr;
+            }
+            throw new Exception("Error: Product countries have to match synchronizer product countries.");
+        }
+    }
+}

@@ -1,0 +1,35 @@
+using ElviZa.Config;
+using ElviZa.DAL.EntityClasses;
+
+namespace ElviZa.Helpers.Connectors
+{
+    public class ShipmentItem
+    {
+        public ShipmentItem()
+        {
+        }
+
+        /// <summary>
+        /// The transaction argument is not read, so every field starts at its default until
+        /// assigned.
+        /// </summary>
+        public ShipmentItem(TransactionsEntity x_Trans)
+        {
+        }
+
+        public string Sku { get; set; }
+        public int Quantity { get; set; }
+        public string Title { get; set; }
+        public string TitleEN { get; set; }
+        public string CustomsTariffNr { get; set; }
+
+        public string TransactionID { get; set; }
+        public string ItemID { get; set; }
+        /// <summary>
+        /// The value per single unit. The line total is UnitValue × Quantity, e.g. 2.50 × 4 =
+        /// 10.00.
+        /// </summary>
+        public decimal UnitValue { get; set; }
+        public string CountryOfOrigin { get; set; }
+    }
+}

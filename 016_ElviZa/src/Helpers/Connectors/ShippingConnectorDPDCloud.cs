@@ -1,0 +1,264 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing.Imaging;
+using System.IO;
+using System.IO.Compression;
+using System.Linq;
+using System.Web.Services.Protocols;
+using System.Xml.Serialization;
+using ElviZa.DAL.EntityClasses;
+using ElviZa.DPDCloudService;
+using Utils;
+using Utils.Data;
+using Utils.DataManipulation;
+using Utils.Misc;
+using Utils.Sys;
+
+namespace ElviZa.Helpers.Connectors
+{
+	public partial class ShippingConnectorDPDCloud : ShippingConnectorBase
+	{
+		private string _PartnerName;
+		private string _PartnerToken;
+		private List<int> _FatalErrorIDs;
+
+		#region Helpers
+
+		private DPDCloudService_v1SoapClient CreateWebservice()
+		{
+			return this.CreateWebservice(true);
+		}
+
+		private ShippingConnectorDPDCloudSettings _DpdSettings
+		{
+			get
+			{
+				ShippingConnectorDPDCloudSettings settings = base.Settings as ShippingConnectorDPDCloudSettings;
+
+				return settings;
+			}
+		}
+
+		#endregion
+
+		#region Shipping
+
+		public override void SendShipmentsInternal(
+				List<Shipment> x_Shipments,
+				ShippingConnectorOptions x_Options,
+				CancelableObject x_CancelObj,
+				StatusPublisherHelper x_Sph)
+		{
+		}
+		#endregion
+		#region Deleting
+
+		public override void DeleteShipmentsInternal(
+				List<ExistingShipment> x_Shipments,
+				CancelableObject x_CancelObj,
+				StatusPublisherHelper x_Sph)
+		{
+		}
+		#endregion
+		#region Order Conversion
+
+		private OrderDataType MapToOrderDataType(
+				Shipment x_Shipment,
+				ShippingConnectorDPDCloudSettings x_DPDSettings)
+		{
+			// The DPD Cloud interface expects the amount in cents
+			decimal orderAmount = x_Shipment.OrderGrandTotal * 100;
+
+			OrderDataType result = new OrderDataType {
+					generalShipmentData = new GeneralShipmentDataType {
+							mpsCustomerReferenceNumber1 = this.GetReferenceFieldSkuList(
+									x_Shipment,
+									x_DPDSettings.IncludeSKUWithQuantityOfR1Reference),
+							mpsCustomerReferenceNumber2 = this.GetReferenceFieldSkuList(
+									x_Shipment,
+									x_DPDSettings.IncludeSKUWithQuantityOfR2Reference),
+							sendingDepot = GeneralUtils.ResolveString(x_DPDSettings.UseSendingDepot, "0990"),
+							product = new ProductAndServiceDataType {
+									productCode = GeneralUtils.ResolveString(
+											x_Shipment.OrderPaymentMethod ==
+											(int) PaymentMethodEnum.COD
+													? x_DPDSettings.ShippingCODParcelTypeCode
+													: x_DPDSettings.ShippingParcelTypeCode,
+											EService.PARCEL.ToCustomTypeCodeString())
+							},
+							sender = new AddressType {
+									name1 = x_DPDSettings.ShipPay_Name1,
+									name2 = x_DPDSettings.ShipPay_Name2,
+									name3 = x_DPDSettings.ShipPay_Name3,
+									street = x_DPDSettings.ShipPay_Street,
+									houseNo = x_DPDSettings.ShipPay_HouseNo,
+									country = x_DPDSettings.ShipPay_Country,
+									zipCode = x_DPDSettings.ShipPay_ZipCode,
+									city = x_DPDSettings.ShipPay_City
+							},
+							recipient = new RecipientAddressType {
+									name1 = x_Shipment.ShippingAddress.Company,
+									name2 = x_Shipment.ShippingAddress.FullName,
+									name3 = x_Shipment.ShippingAddress.FullNameWithPrefix,
+									street = x_Shipment.ShippingAddress.Street,
+									houseNo = x_Shipment.ShippingAddress.StreetNo,
+									country = x_Shipment.ShippingAddress.CountryCode,
+									zipCode = x_Shipment.ShippingAddress.Zipcode,
+									city = x_Shipment.ShippingAddress.City,
+									phone = x_Shipment.ShippingAddress.Phone,
+									email = x_Shipment.ShippingAddress.EMail,
+									internet = x_Shipment.Order.OrderEbayUserID,
+
+									customerID = string.Empty,
+							},
+
+							services = new ProductAndServiceDataType {
+								endorsement = EndorsementEnum.SHIPPER.ToCustomTypeCodeString()
+							}
+					},
+					idfyData = new List<IdentifierDataType> {
+							new IdentifierDataType {
+									// The identifier carries the same value as reference field 2
+									// before any COD override below.
+									ID = this.GetReferenceFieldSkuList(
+											x_Shipment,
+											x_DPDSettings.IncludeSKUWithQuantityOfR2Reference),
+									idfyDistributionmode = GeneralUtils.ResolveString(
+											x_DPDSettings.IdentifierDistributionModeElementValue,
+											"U")
+							}
+					}
+			};
+
+
+			// For COD the collection amount is set in cents and reference 2 is replaced by the
+			// order number, overriding the value mapped above.
+			if (x_Shipment.OrderPaymentMethod == (int) PaymentMethodEnum.COD)
+			{
+				result.generalShipmentData.services.cashOnDelivery = new CashOnDeliveryDataType
+				{
+					amount = orderAmount,
+					amount2 = orderAmount,
+					reference1 = this.GetReferenceFieldSkuList(x_Shipment, true)
+				};
+				result.generalShipmentData.mpsCustomerReferenceNumber2 = x_Shipment.OrderNumber;
+			}
+
+
+			return result;
+		}
+
+		private string GetReferenceFieldSkuList(Shipment x_Shipment, bool x_PrependQuantity)
+		{
+			return this.GetReferenceFieldSkuList(x_Shipment.Order, x_PrependQuantity, false);
+		}
+
+		private string GetReferenceFieldSkuList(DocumentEntity x_Document, bool x_PrependQuantity, bool x_ResolvePartsList)
+		{
+			// The quantity and parts-list flags do not affect the result; only the two reference
+			// settings choose which document field is returned, with reference 1 taking
+			// precedence.
+			if (_DpdSettings.SaveEBayUsernameInReference1)
+			{
+				return x_Document.EBayUserId;
+			}
+			else if (_DpdSettings.SaveShopOrderIdInReference2)
+			{
+				return x_Document.EBayUserId;
+			}
+			else
+			{
+				return x_Document.EBayTransactionId;
+			}
+		}
+
+		private void ResolveReferenceFields(
+				string x_ReferenceField,
+				Shipment x_Shipment,
+				out string x_Reference1,
+				out string x_Reference2)
+		{
+			// The reference is split at 35 characters: a 50-character value gives 35 in reference
+			// 1 and 15 in reference 2; a null input throws.
+			int length = x_ReferenceField.Length;
+			if (length > 35)
+			{
+				x_Reference2 = x_ReferenceField.Substring(35);
+				length = 35;
+			}
+			else
+			{
+				x_Reference2 = "";
+			}
+			x_Reference1 = x_ReferenceField.Substring(0, length);
+		}
+
+		#endregion
+		#region Extract Section
+
+		private string ExtractRefCodeFromError(ErrorDataType x_Error)
+		{
+			return null;
+		}
+		#endregion
+		#region Log Section
+
+		private void Log(Exception x_Ex, string x_Description)
+		{
+			// Exceptions are logged only when debug logging is switched on.
+			if (this.Settings.DebugLogEnabled == true)
+			{
+				x_Ex.Log($"{x_Ex.GetType().ToString()} while executing {x_Description}.");
+			}
+		}
+
+		private void Log(setOrderRequestType x_Request, string x_UserToken)
+		{
+			if (this.Settings.DebugLogEnabled == false)
+			{
+				return;
+			}
+			SerializeHelper.Serialize(x_Request, this.GetLogFilePath(), "Setting up order");
+		}
+
+		private void Log(setOrderResponseType x_Response)
+		{
+			if (this.Settings.DebugLogEnabled == false)
+			{
+				return;
+			}
+			SerializeHelper.Serialize(x_Response, this.GetLogFilePath(), "Order has been setup");
+		}
+
+		private string GetLogFilePath()
+		{
+			// One log file per connector and calendar day, so all requests and responses of a day
+			// accumulate in the same file.
+			return Path.Combine(
+					LogHelper.Instance.LogDirectory,
+					$"ShippingConnector_{base.GUID}_{DateTime.Now.ToString("yyyy-MM-dd")}_AnyLog.xml");
+		}
+		#endregion
+
+		#region COD
+
+		private bool ResolveCODShippingService(ref ShipServiceType x_ShipServiceType)
+		{
+			// No service type has a COD variant, so this always returns false and leaves the value
+			// unchanged.
+			switch (x_ShipServiceType)
+			{
+				default:
+					return false;
+			}
+		}
+		#endregion
+		#region Mapping
+
+		private void MapAddress(AddressEntity x_From, AddressType x_To)
+		{
+		}
+
+		#endregion
+	}
+}

@@ -1,0 +1,109 @@
+using System.Collections.Generic;
+
+using ElviZa.DAL.EntityClasses;
+using Utils.DataTypes;
+using Utils.Sys;
+using System.Net;
+using Utils.Data;
+
+namespace ElviZa.Helpers.Connectors
+{
+    public class ShippingConnectorDhlRetoureSettings : SerializeableObject
+    {
+        public ShippingConnectorDhlRetoureSettings() { }
+
+        SerializableDictionary<string, string> _RetoureBaseUrlByCountryCode;
+        public SerializableDictionary<string, string> RetoureBaseUrlByCountryCode { get { return this._RetoureBaseUrlByCountryCode; } set { this._RetoureBaseUrlByCountryCode = value; } }
+
+        int _MaxUrls;
+        public int MaxUrls { get { return this._MaxUrls; } set { this._MaxUrls = value; } }
+    }
+
+    public class ShippingConnectorDhlRetoure : ShippingConnectorBase
+    {
+        /// <summary>
+        /// This cast throws if Settings is not a ShippingConnectorDhlRetoureSettings.
+        /// </summary>
+        private ShippingConnectorDhlRetoureSettings _DhlRetoureSettings =>(ShippingConnectorDhlRetoureSettings)this.Settings; // Quasi-Setting-Property for cast       
+            
+        public override void SendShipmentsInternal(
+            List<Shipment> x_Shipments,
+            ShippingConnectorOptions x_Options,
+            CancelableObject x_CancelObj,
+            StatusPublisherHelper x_Sph)
+        {
+            List<string> urls = this.CreateUrl(x_Shipments, this._DhlRetoureSettings.MaxUrls, x_Sph);
+        }
+
+        public override void DeleteShipmentsInternal(
+            List<ExistingShipment> x_Shipments,
+            CancelableObject x_CancelObj,
+            StatusPublisherHelper x_Sph)
+        {
+        }
+
+        /// <summary>
+        /// Builds one prefilled return link per document for countries that have a base URL; other
+        /// countries get an info message and no link.
+        /// </summary>
+        public List<string> CreateUrl(List<Shipment> x_Shipments, int x_MaxUrlsToCreate, StatusPublisherHelper x_Sph)
+        {
+            List<string> urls = new List<string>();
+            string url = null;
+
+            foreach (Shipment s in x_Shipments)
+            {
+                // The country code is matched by its string form against the dictionary keys, so
+                // the keys must use the same spelling.
+                if (this._DhlRetoureSettings.RetoureBaseUrlByCountryCode.ContainsKey(s.ReceiverCountryCode.ToString()))
+                {
+                    int count = 0;
+
+                    foreach (DocumentEntity d in s.Documents)
+                    {
+                        // Each document starts again from the base URL, so only the last
+                        // document's link survives unless the batch check adds it first.
+                        url = this._DhlRetoureSettings.RetoureBaseUrlByCountryCode[s.ReceiverCountryCode.ToString()];
+
+                        url += "?fname=" + WebUtility.UrlEncode(s.ReceiverFirstName);
+                        url += "&lname=" + WebUtility.UrlEncode(s.ReceiverLastName);
+
+                        url += "&co=" + WebUtility.UrlEncode(s.ReceiverCompanyLine);
+
+                        url += "&street=" + WebUtility.UrlEncode(s.ReceiverStreetLine);
+                        url += "&zip=" + WebUtility.UrlEncode(s.ReceiverPostalCode);
+                        url += "&city=" + WebUtility.UrlEncode(s.ReceiverCity);
+                        // The buyer email is encrypted before being URL-encoded, not sent in plain
+                        // text.
+                        url += "&email=" + WebUtility.UrlEncode(EncryptionTools.EncryptToString(d.Trade.Orders.ctx_BuyerEmail));
+                        url += "&ref=" + WebUtility.UrlEncode(s.OrderNumber);
+
+                        count++;
+                        // The check is count > max, so with MaxUrls 2 a link is added on the third
+                        // document; with MaxUrls 0 every document adds its own link.
+                        if (count > x_MaxUrlsToCreate)
+                        {
+                            urls.Add(url);
+                            url = null;
+                            count = 0;
+                        }
+                    }
+                    // Adds the link left over after the loop, so each country-matched shipment
+                    // with documents yields at least one link.
+                    if (url != null)
+                    {
+                        urls.Add(url);
+                        url = null;
+                        count = 0;
+                    }
+                }
+                else
+                    x_Sph.InfoMaybe(Phrases.ErrorDhlRetoureLabelNoUrlForCountryFound.Fi(s.ReceiverCountryCode));
+            }
+
+            return urls;
+
+
+        }
+    }
+}

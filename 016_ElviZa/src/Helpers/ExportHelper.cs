@@ -1,0 +1,238 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Windows.Forms;
+using Infragistics.Documents.Excel;
+using Infragistics.Win;
+using ElviZa.AuctionSoftwareConnectors;
+using ElviZa.BLL.Data;
+using ElviZa.BLL.Misc;
+using ElviZa.BLL.Shared;
+using ElviZa.Config;
+using ElviZa.Constants;
+using ElviZa.Helpers;
+using ElviZa.StockItemVariation;
+using ElviZa.Structure.Ui;
+using ElviZa.DAL.CollectionClasses;
+using ElviZa.DAL.EntityClasses;
+using ElviZa.DAL.FactoryClasses;
+using ElviZa.DAL.HelperClasses;
+using ElviZa.DAL.TypedViewClasses;
+using SD.LLBLGen.Pro.ORMSupportClasses;
+using Infragistics.Win.UltraWinGrid;
+using Utils;
+using System.Web;
+using System.Data.OleDb;
+using ElviZa.BLL.Rules;
+using CommonResources = ElviZa.Constants.CommonResources;
+using Utils.UI;
+using Utils.Sys;
+using ElviZa.Structure.Enums;
+
+namespace ElviZa.Helpers
+{
+    /// <summary>
+    /// Exports stock items, orders and documents either through configured column layouts or
+    /// through Velocity templates.
+    /// </summary>
+    public class ExportHelper
+    {
+        /// <summary>
+        /// One arithmetic step applied to an exported value, such as an operator with its decimal
+        /// operand.
+        /// </summary>
+        private class MathOperationInfo
+        {
+            public string Operator;
+            public decimal Value;
+
+            public MathOperationInfo(string x_Operator, decimal x_Value)
+            {
+                Operator = x_Operator;
+                Value = x_Value;
+            }
+        }
+
+        /// <summary>
+        /// Conditional output: when Field equals Value, ThenValue is written, otherwise ElseValue.
+        /// </summary>
+        private class ConditionInfo
+        {
+            public string Field;
+            public string Value;
+            public string ThenValue;
+            public string ElseValue;
+
+            public ConditionInfo(string x_Field, string x_Value, string x_ThenValue, string x_ElseValue)
+            {
+                Field = x_Field;
+                Value = x_Value;
+                ThenValue = x_ThenValue;
+                ElseValue = x_ElseValue;
+            }
+        }
+
+        /// <summary>
+        /// Rewrites a filter built on the export view so it applies to the stock item entity,
+        /// adding any needed relations to x_Relations.
+        /// </summary>
+        public static void ConvertFilterPredicateExpressionForStockItemEntity(IPredicateExpression x_FilterAsPredicateExpression, IRelationCollection x_Relations)
+        {
+        }
+        
+        /// <summary>
+        /// The relation needed to reach the mapped field is returned through the out parameter;
+        /// currently both results are null.
+        /// </summary>
+        private static EntityField2 MapVwExportStockItemFieldToStockItemField(EntityField2 x_VwExportStockItemField, out IRelation x_Relation)
+        {
+            x_Relation = null;
+            return null;
+        }
+
+        public static PersistentItemCollection GetVelocityTemplates()
+        {
+            return null;
+        }
+
+        /// <summary>
+        /// A null data source means configs of every source are loaded; currently returns null.
+        /// </summary>
+        public static List<ExportConfig> LoadExportConfigs(ExportConfig.ExportDataSource? x_DataSource)
+        {
+            return null;
+        }
+
+        public static void FillValueListWithExportFormats(ValueList x_ValueList, ExportConfig.ExportDataSource x_DataSource)
+        {
+        }
+
+        /// <summary>
+        /// Currently returns null for any name.
+        /// </summary>
+        public static ExportConfig GetExportConfigByName(string x_ExportConfigName, ExportConfig.ExportDataSource? x_DataSource)
+        {
+            return null;
+        }
+
+        /// <summary>
+        /// Returns a list of messages from the export; currently null.
+        /// </summary>
+        public static List<string> ExportToFile(ExportConfig x_ExportConfig, bool x_ApplyFilter, List<int> x_IDsToExport, string x_File)
+        {
+            return null;
+        }
+
+        private static List<string> ExportVelocityToFile(ExportConfig x_ExportConfig, bool x_ApplyFilter, List<int> x_IDsToExport, string x_File)
+        {
+            return null;
+        }
+
+        private static List<string> ExportVelocityDocumentsToFile(ExportConfig x_ExportConfig, bool x_ApplyFilter, List<int> x_IDsToExport, string x_File)
+        {
+            return null;
+        }
+
+        private static List<string> ExportVelocityOrdersToFile(ExportConfig x_ExportConfig, bool x_ApplyFilter, List<int> x_IDsToExport, string x_File)
+        {
+            return null;
+        }
+
+        private static List<string> ExportVelocityStockItemToFile(ExportConfig x_ExportConfig, bool x_ApplyFilter, List<int> x_IDsToExport, string x_File)
+        {
+            return null;
+        }
+
+        /// <summary>
+        /// Currently always returns true.
+        /// </summary>
+        public static bool DebugCheckAllDefaultExportFormats()
+        {
+            return true;
+        }
+
+        public static DataTable ExportToDataTable(ExportConfig x_ExportConfig, bool x_ApplyFilter)
+        {
+            return null;
+        }
+
+        /// <summary>
+        /// x_IdsToExport limits the rows; the two-argument overload has no such list.
+        /// </summary>
+        public static DataTable ExportToDataTable(ExportConfig x_ExportConfig, bool x_ApplyFilter, List<int> x_IdsToExport)
+        {
+            return null;
+        }
+
+        private static void PostProcessExportDataTable(DataTable tblDynamicList, ExportConfig x_ExportConfig)
+        {
+
+        }
+
+        private static List<int> GetIdsToExport(ExportConfig x_ExportConfig, bool x_ApplyFilter)
+        {
+            return null;
+        }
+        
+        /// <summary>
+        /// x_ForceIncludePrimaryField adds the key column even when the config leaves it out.
+        /// </summary>
+        private static ResultsetFields BuildResultSetFields(ExportConfig x_ExportConfig, bool x_ForceIncludePrimaryField = false)
+        {
+            return null;
+        }
+
+        private static string ExtractCommand(string x_Command)
+        {
+            return null;
+        }
+
+        private static void RemoveUnneccessaryColumns(DataTable x_Table)
+        {
+
+        }
+
+        private static void InsertImageUrlsInDataTable(DataTable x_Table, string x_ColumnKeyStockItemDBID)
+        {
+        }
+
+        /// <summary>
+        /// Older variant of InsertImageUrlsInDataTable.
+        /// </summary>
+        private static void InsertImageUrlsInDataTableOld(DataTable x_Table, string x_ColumnKeyStockItemDBID)
+        {
+
+        }
+
+        /// <summary>
+        /// Currently returns null.
+        /// </summary>
+        public static string ResolveColumnCaption(string x_Caption)
+        {
+            return null;
+        }
+
+        private static DataColumn AddColumn(DataTable x_Table, string x_ColumnName, string x_ColumnCaption, Type x_Type, bool x_ReadOnly)
+        {
+            return null;
+        }
+
+        private static string HtmlToPlain(string x_Text)
+        {
+            return null;
+        }
+
+        /// <summary>
+        /// Currently always returns true.
+        /// </summary>
+        public static bool SyncExportConfigsFromServerAsync(StatusPublisherHelper x_Sph)
+        {
+            return true;
+        }
+
+        private static bool SyncExportConfigsFromServer(StatusPublisherHelper x_Sph)
+        {
+            return true;
+        }
+    }
+}

@@ -1,0 +1,16 @@
+using AuctionStudio.Core;
+using ElviZa.Config;
+
+namespace ElviZa.Helpers.StockConnectors
+{
+	public class AutoStoreStockConnectorSettings : StockConnectorSettingsBase
+	{
+		private string _DBConnectionString;
+
+		public string DBConnectionString
+		{
+			get { return _DBConnectionString; }
+			set { _DBConnectionString = value; }
+		}
+	}
+}

@@ -1,0 +1,72 @@
+using ElviZa.DAL.EntityClasses;
+using System.Collections.Generic;
+using System.Data.SqlClient;
+using System.Windows;
+using ElviZa.DAL;
+using ElviZa.DAL.FactoryClasses;
+using ElviZa.DAL.HelperClasses;
+using ElviZa.Helpers.Synchronizers.Commands;
+using ElviZa.Helpers.Synchronizers.Enums;
+using AuctionStudio.Resources.Graphics;
+using SD.LLBLGen.Pro.ORMSupportClasses;
+using Utils;
+using Utils.Collections;
+using Utils.DataTypes;
+using Utils.DataTypes.CollectionUtils;
+using Utils.Sys;
+using ElviZa.BLL.Data.DataClasses.Amazon;
+using AuctionStudio.Miscelaneous;
+using ElviZa.Helpers.Synchronizers.Localization;
+using ElviZa.BLL.Data.DataClasses.Amazon.FulfillmentDataDTO;
+using Newtonsoft.Json;
+using Syncronizer.Helpers;
+using ElviZa.Helpers.Synchronizers.Infrastructure;
+
+namespace ElviZa.Helpers.Synchronizers.Amazon
+{
+	/// <summary>
+	/// Amazon variant of the order-state upload, used for paid and shipped states.
+	/// </summary>
+	internal class AmazonUploadModifiedShippedStateCommand : UploadOrderStateCommand
+	{
+		private AmazonMWSConnectionInfo _ConnectionInfo;
+
+		/// <summary>
+		/// This is a hard cast, so it throws InvalidCastException if this command is resolved
+		/// against a synchronizer that is not an AmazonSynchronizer.
+		/// </summary>
+		private AmazonSynchronizer ResolvedSynchronizer => (AmazonSynchronizer) m_ResolvedSynchronizer;
+
+		protected override bool Execute(StatusPublisherHelper x_Sph, CancelableObject x_CancelableObject)
+		{
+			return true;
+		}
+
+		private bool ProcessPendingSubmittedFeeds(StatusPublisherHelper x_Sph)
+		{
+			return true;
+		}
+
+		protected override void UploadPaidAndShippedState(List<UploadOrderStateData> x_UploadDatas,
+			List<UploadOrderStateData> x_OutUnsuccessfulTransfered, StatusPublisherHelper x_Sph, CancelableObject x_CancelableObject)
+		{
+		}
+
+		/// <summary>
+		/// Turns a carrier name from the order into the CarrierCode used by the fulfillment feed.
+		/// </summary>
+		public CarrierCode MapToCarrierCode(string x_CarrierName)
+		{
+			return default(CarrierCode);
+		}
+		/// <summary>
+		/// The shipping method depends on both the carrier and the shipping type, so it is resolved
+		/// after MapToCarrierCode.
+		/// </summary>
+		public string MapToShippingMethod(CarrierCode x_CarrierCode, string x_ShippingType)
+		{
+			return null;
+		}
+	
+	}
+}

@@ -1,0 +1,55 @@
+using System.Collections.Generic;
+using System.Windows;
+using ElviZa.DAL;
+using ElviZa.DAL.EntityClasses;
+using ElviZa.DAL.HelperClasses;
+using ElviZa.Helpers.Synchronizers.Commands;
+using ElviZa.Helpers.Synchronizers.Utils;
+using SD.LLBLGen.Pro.ORMSupportClasses;
+using Utils;
+using Utils.DataTypes;
+using Utils.DataTypes.CollectionUtils;
+using Utils.Sys;
+using ElviZa.BLL.Data.DataClasses.Amazon;
+using MarketplaceWebServiceOrders.Model;
+using ElviZa.Helpers.Synchronizers.Localization;
+using Syncronizer.Helpers;
+
+namespace ElviZa.Helpers.Synchronizers.Amazon
+{
+	/// <summary>
+	/// Amazon variant of the stock-level upload.
+	/// </summary>
+	internal class AmazonUploadModifiedStockCommand : UploadModifiedStockCommand
+	{
+		private AmazonMWSConnectionInfo _ConnectionInfo;
+		/// <summary>
+		/// Chooses between waiting for each submitted feed to finish and processing its result at
+		/// once, or leaving feeds pending for later processing.
+		/// </summary>
+		private bool _UseOldImplementation_WaitTillFeedIsDoneAndProcessImmediately;
+
+		/// <summary>
+		/// This is a hard cast and throws InvalidCastException unless the resolved synchronizer is
+		/// an AmazonSynchronizer.
+		/// </summary>
+		private AmazonSynchronizer ResolvedSynchronizer => (AmazonSynchronizer) m_ResolvedSynchronizer;
+
+		protected override bool Execute(StatusPublisherHelper x_Sph, CancelableObject x_CancelableObject)
+		{
+			return true;
+		}
+
+		private bool ProcessPendingSubmittedFeeds(StatusPublisherHelper x_Sph)
+		{
+			return true;
+		}
+
+		/// <summary>
+		/// Items whose stock could not be transferred belong in x_OutUnsuccessfulTransfered.
+		/// </summary>
+		protected override void UpdateItemStock(List<IUploadItemStockCommandData> x_UploadDatas, List<IUploadItemStockCommandData> x_OutUnsuccessfulTransfered, StatusPublisherHelper x_Sph, CancelableObject x_CancelableObject)
+		{
+		}
+	}
+}

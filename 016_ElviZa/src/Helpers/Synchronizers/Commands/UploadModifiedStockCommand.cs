@@ -1,0 +1,123 @@
+using System.Collections.Generic;
+using SD.LLBLGen.Pro.ORMSupportClasses;
+using ElviZa.DAL;
+using ElviZa.DAL.EntityClasses;
+using ElviZa.DAL.DatabaseSpecific;
+using AuctionStudio.Base;
+using ElviZa.DAL.HelperClasses;
+using ElviZa.BLL.Managers;
+using ElviZa.BLL.Notification;
+using ElviZa.DAL.FactoryClasses;
+
+namespace ElviZa.Helpers.Synchronizers.Commands
+{
+    /// <summary>
+    /// Base for connectors that upload changed stock levels in batches. Each connector supplies
+    /// UpdateItemStock and sets the options below.
+    /// </summary>
+    public abstract class UploadModifiedStockCommand : CommandBase
+    {
+        /// <summary>
+        /// Number of stock entries per UpdateItemStock call. It is an int with no default set here,
+        /// so it stays zero unless a connector assigns it.
+        /// </summary>
+        protected int ItemsPerUpdateItemStockCall
+        {
+            get
+            {
+                return this.itemsPerUpdateItemStockCall;
+            }
+            set
+            {
+                this.itemsPerUpdateItemStockCall = value;
+            }
+        }
+
+        /// <summary>
+        /// Unlike the other options this setter is public, so code outside the connector can change
+        /// it too.
+        /// </summary>
+        public bool PassVariationsToUploadItemIndividually
+        {
+            get
+            {
+                return this.passVariationsToUploadItemIndividually;
+            }
+            set
+            {
+                this.passVariationsToUploadItemIndividually = value;
+            }
+        }
+
+        /// <summary>
+        /// These protected flags are false by default, so each one is off unless a connector turns
+        /// it on.
+        /// </summary>
+        protected bool NeedsAllItemDataForStockUpload
+        {
+            get
+            {
+                return this.needsAllItemDataForStockUpload;
+            }
+            set
+            {
+                this.needsAllItemDataForStockUpload = value;
+            }
+        }
+
+        protected bool UpdateStockItemMappingsAfterExecute
+        {
+            get
+            {
+                return this.updateStockItemMappingsAfterExecute;
+            }
+            set
+            {
+                this.updateStockItemMappingsAfterExecute = value;
+            }
+        }
+
+        protected bool NeedsPriceBySiteId
+        {
+            get
+            {
+                return this.needsPriceBySiteId;
+            }
+            set
+            {
+                this.needsPriceBySiteId = value;
+            }
+        }
+
+        protected bool LoadAllExistingVariationsFromChangedStockItems
+        {
+            get
+            {
+                return this.loadAllExistingVariationsFromChangedStockItems;
+            }
+            set
+            {
+                this.loadAllExistingVariationsFromChangedStockItems = value;
+            }
+        }
+
+        /// <summary>
+        /// Entries that fail to transfer go into x_OutUnsuccessfulTransfered, which the caller
+        /// supplies. x_CancelableObject is passed in so that the upload can be stopped between
+        /// batches.
+        /// </summary>
+        protected abstract void UpdateItemStock(List<IUploadItemStockCommandData> x_UploadDatas, List<IUploadItemStockCommandData> x_OutUnsuccessfulTransfered, Utils.Sys.StatusPublisherHelper x_Sph, Utils.DataTypes.CancelableObject x_CancelableObject);
+
+        private int itemsPerUpdateItemStockCall;
+
+        private bool passVariationsToUploadItemIndividually;
+
+        private bool needsAllItemDataForStockUpload;
+
+        private bool updateStockItemMappingsAfterExecute;
+
+        private bool needsPriceBySiteId;
+
+        private bool loadAllExistingVariationsFromChangedStockItems;
+    }
+}

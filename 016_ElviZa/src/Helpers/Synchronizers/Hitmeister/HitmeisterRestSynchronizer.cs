@@ -1,0 +1,29 @@
+using ElviZa.Helpers.Synchronizers.Commands;
+using log4net;
+using System.Windows.Forms;
+using ElviZa.DAL.EntityClasses;
+using ElviZa.DAL.Resources.Languages;
+using SD.LLBLGen.Pro.ORMSupportClasses;
+using Utils.Sys;
+using ElviZa.Helpers.FileProcessing.Export;
+
+namespace ElviZa.Helpers.Synchronizers.Hitmeister
+{
+	public class HitmeisterRestSynchronizer : SynchronizerBase
+	{
+		/// <summary>
+		/// The same platform value is passed for both base constructor arguments.
+		/// </summary>
+		public HitmeisterRestSynchronizer()
+			: base(SourcePlatform.Hitmeister, SourcePlatform.Hitmeister)
+		{}
+
+		/// <summary>
+		/// Returns an int.
+		/// </summary>
+		public override int RetrieveSales(StatusPublisherHelper x_StatusHelper)
+        {
+            return 0;
+		}
+	}
+}

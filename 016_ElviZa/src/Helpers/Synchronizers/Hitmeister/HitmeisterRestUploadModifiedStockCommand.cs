@@ -1,0 +1,28 @@
+using log4net;
+using Newtonsoft.Json;
+using System.Collections.Generic;
+using ElviZa.Helpers.Synchronizers.Commands;
+using ElviZa.DAL.EntityClasses;
+using ElviZa.DAL.HelperClasses;
+using Utils.DataTypes;
+using Utils.Sys;
+
+namespace ElviZa.Helpers.Synchronizers.Hitmeister
+{
+	internal class HitmeisterRestUploadModifiedStockCommand : UploadModifiedStockCommand
+	{
+		/// <summary>
+		/// The caller receives failures through x_OutUnsuccessfulTransfered.
+		/// </summary>
+		protected override void UpdateItemStock(List<IUploadItemStockCommandData> x_UploadDatas, List<IUploadItemStockCommandData> x_OutUnsuccessfulTransfered, StatusPublisherHelper x_Sph, CancelableObject x_CancelableObject)
+		{}
+
+		/// <summary>
+		/// Returns a list and takes no cancel object.
+		/// </summary>
+		private List<IUploadItemStockCommandData> UpdateStock(List<IUploadItemStockCommandData> x_UploadData, StatusPublisherHelper x_Sph)
+		{
+			return null;
+		}
+	}
+}

@@ -1,0 +1,9 @@
+namespace ElviZa.Helpers.Synchronizers.Hood
+{
+    /// <summary>
+    /// Has no members.
+    /// </summary>
+    public class HoodHelper
+    {       
+    }
+}

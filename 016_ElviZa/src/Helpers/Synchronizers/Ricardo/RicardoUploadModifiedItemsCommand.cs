@@ -1,0 +1,32 @@
+using System.Collections.Generic;
+using ElviZa.Helpers.Synchronizers.Commands;
+using ElviZa.DAL.HelperClasses;
+using Utils.Sys;
+using ElviZa.Domain.Helpers;
+using ElviZa.DAL.EntityClasses;
+using System.Windows.Forms;
+using ElviZa.Helpers.Attributes;
+using ElviZa.Processes;
+using ElviZa.Helpers.Pictures;
+using ElviZa.Helpers.Loggers;
+using ElviZa.Helpers.Reporters;
+using ElviZa.Helpers.Synchronizers.SynchronizerUtils;
+using ElviZa.Helpers.Ebay.ItemValidation;
+
+namespace ElviZa.Helpers.Synchronizers.Ricardo
+{
+    public class RicardoUploadModifiedItemsCommand : UploadModifiedItemsCommand
+    {
+        protected override void UploadItem(List<UploadItemCommandData> x_UploadDatas, List<UploadItemCommandData> x_OutUnsuccessfulTransfered, Utils.Sys.StatusPublisherHelper x_Sph, Utils.DataTypes.CancelableObject x_CancelableObject)
+        {
+        }
+
+        protected override void DeleteItems(EntityCollection<ShopConnectorStockItemMappingsEntity> x_MappingsToDelete, EntityCollection<ShopConnectorStockItemMappingsEntity> x_OutUnsuccessfulTransfered, Utils.Sys.StatusPublisherHelper x_Sph, Utils.DataTypes.CancelableObject x_CancelableObject)
+        {
+        }
+
+        protected override void SetItemsInactive(EntityCollection<ShopConnectorStockItemMappingsEntity> x_MappingsToInactivate, EntityCollection<ShopConnectorStockItemMappingsEntity> x_OutUnsuccessfulTransfered, Utils.Sys.StatusPublisherHelper x_Sph, Utils.DataTypes.CancelableObject x_CancelableObject)
+        {
+        }
+    }
+}

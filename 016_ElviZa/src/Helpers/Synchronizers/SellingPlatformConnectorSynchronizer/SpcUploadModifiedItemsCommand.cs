@@ -1,0 +1,556 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading;
+using ElviZa.Helpers.Synchronizers.Commands;
+using ElviZa.DAL.HelperClasses;
+using ElviZa.DAL.EntityClasses;
+using ElviZa.BLL.Synchronizers.Commands;
+using ADC = AuctionStudio.DataAccessHelper.DataConversionHelper;
+using ElviZa.Connectors.SellingPlatforms.Interfaces;
+using ElviZa.Connectors.SellingPlatforms;
+using ElviZa.Config;
+using Utils.DataTypes;
+using System.Data.SqlClient;
+using System.Data;
+using ElviZa.Helpers.Synchronizers.Ordering;
+using Utils.Sys;
+using ElviZa.DAL.TypeClasses;
+using ElviZa.Helpers.Synchronizers.Statistics;
+using AuctionStudio.DataAccessHelper.SynchronizerHelper;
+using ElviZa.DAL;
+using AuctionStudio.DataAccessHelper.BusinessLogic;
+using ElviZa.Helpers.Synchronizers.OrderStateMachine.FileMachine;
+using System.IO;
+using ElviZa.Helpers.Synchronizers.OrderStateMachine;
+using ElviZa.Helpers.Synchronizers.OrderStateMachine.Dto;
+using AuctionStudio.DataAccessHelper.EssentialClasses;
+using ElviZa.Helpers.Synchronizers.Common;
+using AuctionStudio.DataAccessHelper.EssentialClasses.Collections;
+using log4net;
+using ElviZa.Helpers.Synchronizers.OrderStateMachine.Exports;
+using System.Data.Common;
+using ElviZa.DAL.ExtensionClasses;
+using AuctionStudio.DataAccessHelper.Misc;
+
+namespace ElviZa.Helpers.Synchronizers.SellingPlatformConnectorSynchronizer
+{
+    /// <summary>
+    /// Sends item uploads, deletions and deactivations through a selling platform connector. Each
+    /// operation opens its own connection, wraps the synchronizer data in proxies, runs the
+    /// connector command and then collects the items it did not transfer.
+    /// </summary>
+    public class SpcUploadModifiedItemsCommand : UploadModifiedItemsCommand
+    {
+        private IConnectorUploadModifiedItemsCommand _ConnectorCommand;
+
+        protected override void UploadItem(List<UploadItemCommandData> x_UploadDatas, List<UploadItemCommandData> x_OutUnsuccessfulTransferred, StatusPublisherHelper x_Sph, CancelableObject x_CancelableObject)
+        {
+            var xpSpc = new icSellingPlatformConnector();
+            xpSpc.StartConnection(_SellingPlatform);
+            // The field holds the connection from the most recent call, and CreateCrossReferences
+            // uses it, so it has to be set before that runs.
+            _ConnectorCommand = xpSpc;
+
+            var connectorData = CreateConnectorData(x_UploadDatas);
+
+            var iesCommand = DbInterfaceCommandFactory.CreateUploadItemCommand(DbInterface, connectorData);
+            iesCommand.StatusChanged += () =>
+            {
+                // The counts come from the status publisher, not from the connector command, so
+                // they show what the publisher has seen.
+                x_Sph.SetPublishStatus( iesCommand.StatusBarColor, iesCommand.StatusText + " (" + x_Sph.LastProcessedItems + "/" + x_Sph.TotalItems + ")" );
+            };
+
+            var t = iesCommand.ExecuteAsync();
+            QueueRunner.Run(t);
+
+            // Polling happens only when a cancel object is given. Without one, the Wait below
+            // blocks until the connector finishes. Cancel is sent at most once, because the loop
+            // breaks right after it.
+            if (x_CancelableObject != null)
+                while (!t.IsCompleted)
+                {
+                    Thread.Sleep(100);
+                    if (x_CancelableObject.Canceled)
+                    {
+                        iesCommand.Cancel();
+                        break;
+                    }
+                }
+
+            // Wait blocks even after a cancel request, so the connector always finishes before
+            // results are read. A faulted task rethrows here as an AggregateException, and then no
+            // failed items are collected and no cross-references are made.
+            t.Wait();
+
+            // The failures must be collected after the task completes, because the connector sets
+            // SuccessfulTransferred on each proxy while it runs.
+            UpdateOutUnsuccessfulTransferred(connectorData, x_OutUnsuccessfulTransferred);
+            // Cross-references are created only after the upload has ended, and only for proxies
+            // the connector marked as successful.
+            CreateCrossReferences(connectorData);
+        }
+
+
+        protected override void DeleteItems(EntityCollection<ShopConnectorStockItemMappingsEntity> x_MappingsToDelete, EntityCollection<ShopConnectorStockItemMappingsEntity> x_OutUnsuccessfulTransferred, StatusPublisherHelper x_Sph, CancelableObject x_CancelableObject)
+        {
+            var xpSpc = new icSellingPlatformConnector();
+            xpSpc.StartConnection(_SellingPlatform);
+            _ConnectorCommand = xpSpc;
+
+            var connectorData = CreateConnectorData(x_MappingsToDelete);
+
+            var iesCommand = DbInterfaceCommandFactory.CreateDeleteItemCommand(DbInterface, connectorData);
+            iesCommand.StatusChanged += () =>
+            {
+                x_Sph.SetPublishStatus(iesCommand.StatusBarColor, iesCommand.StatusText + "");
+            };
+
+            var t = iesCommand.ExecuteAsync();
+            QueueRunner.Run(t);
+
+            if (x_CancelableObject != null)
+                while (!t.IsCompleted)
+                {
+                    Thread.Sleep(100);
+                    if (x_CancelableObject.Canceled)
+                    {
+                        iesCommand.Cancel();
+                        break;
+                    }
+                }
+
+            t.Wait();
+
+            UpdateOutUnsuccessfulTransferred(connectorData, x_OutUnsuccessfulTransferred);
+        }
+
+        protected override void SetItemsInactive(EntityCollection<ShopConnectorStockItemMappingsEntity> x_MappingsToInactivate, EntityCollection<ShopConnectorStockItemMappingsEntity> x_OutUnsuccessfulTransferred, StatusPublisherHelper x_Sph, CancelableObject x_CancelableObject)
+        {
+            var xpSpc = new icSellingPlatformConnector();
+            xpSpc.StartConnection(_SellingPlatform);
+            _ConnectorCommand = xpSpc;
+
+            var connectorData = CreateConnectorData(x_MappingsToInactivate);
+
+            var iesCommand = DbInterfaceCommandFactory.CreateSetItemInactiveCommand(DbInterface, connectorData);
+            iesCommand.StatusChanged += () =>
+            {
+                x_Sph.SetPublishStatus(iesCommand.StatusBarColor, iesCommand.StatusText + "");
+            };
+
+            var t = iesCommand.ExecuteAsync();
+            QueueRunner.Run(t);
+
+            if (x_CancelableObject != null)
+                while (!t.IsCompleted)
+                {
+                    Thread.Sleep(100);
+                    if (x_CancelableObject.Canceled)
+                    {
+                        iesCommand.Cancel();
+                        break;
+                    }
+                }
+
+            t.Wait();
+
+            UpdateOutUnsuccessfulTransferred(connectorData, x_OutUnsuccessfulTransferred);
+
+        }
+
+
+        private List<SpcUploadItemConnectorDataProxy> CreateConnectorData(List<UploadItemCommandData> x_UploadData)
+        {
+            return x_UploadData.Select(ud => new SpcUploadItemConnectorDataProxy(ud)).ToList();
+        }
+
+        private List<SpcUploadedItemMappingDataProxy> CreateConnectorData(EntityCollection<ShopConnectorStockItemMappingsEntity> x_Mappings)
+        {
+            return x_Mappings.Select(map => new SpcUploadedItemMappingDataProxy(map)).ToList();
+        }
+
+
+
+        private void UpdateOutUnsuccessfulTransferred(List<SpcUploadItemConnectorDataProxy> x_ProxyObjects, List<UploadItemCommandData> x_OutSuccessfulTransferred)
+        {
+            // Items the connector never marked as successful are counted as failed, because the
+            // flag starts as false. Every list view item is refreshed, the successful ones too.
+            x_OutSuccessfulTransferred.AddRange(x_ProxyObjects.Where(cd => !cd.SuccessfulTransferred).Select(cd => cd.SynchronizerData).ToList());
+
+            foreach (var proxyObject in x_ProxyObjects)
+            {
+                proxyObject.SynchronizerData._Cmd.UpdateListViewItem();
+            }
+        }
+
+        private void UpdateOutUnsuccessfulTransferred(List<SpcUploadedItemMappingDataProxy> x_ProxyObjects, EntityCollection<ShopConnectorStockItemMappingsEntity> x_OutSuccessfulTransferred)
+        {
+            // The mapping entities go back to the caller so the failed deletions or deactivations
+            // can be handled there.
+            var pop = x_ProxyObjects.Where(cd => !cd.SuccessfulTransferred).Select(cd => cd.SynchronizerMapping).ToList();
+            foreach (var eec in pop)
+            {
+                x_OutSuccessfulTransferred.Add(eec);
+            }
+        }
+
+
+        private void CreateCrossReferences(List<SpcUploadItemConnectorDataProxy> x_ConnectorData)
+        {
+            // A connector without a document mapper records no cross-references, even for items it
+            // uploaded.
+            if (_ConnectorCommand.DocumentMapper == null)
+                return;
+
+            foreach (var data in x_ConnectorData)
+            {
+                if (!data.SuccessfulTransferred)
+                    continue;
+
+                UploadData ud = data.SynchronizerData.Data;
+                // The as cast gives null for any other command type, and muic.Mapping would then
+                // throw.
+                UploadModifiedItemsCmd muic = data.SynchronizerData._Cmd as UploadModifiedItemsCmd;
+
+                // The cross-reference includes site data only for upload-enabled sites, and the
+                // import site is always excluded. ExternalItemID and ExternalUrl are read back
+                // from the command, where the connector wrote them through the proxy setters.
+                _ConnectorCommand.DocumentMapper.AddDocumentCrossReference(data.ExternalItemID, ud, new MappingInfoForSelectedSite(muic.Mapping, data.ExternalUrl), ud.SelfcreatedSiteSpecificData.Where(kvp => kvp.Key.AllowUpload && kvp.Key.ID != BasicData.Instance.ImportSite.ID).Select(kvp => kvp.Value).ToList());
+            }
+        }
+        /// <summary>
+        /// Lets the connector read a synchronizer item through IUploadItemData. Most values are
+        /// read live from the wrapped data. The connector writes its results back through the
+        /// settable members.
+        /// </summary>
+        private class SpcUploadItemConnectorDataProxy : IUploadItemData
+        {
+            private List<IUploadItemImageInfo> _ImageInfos;
+
+            private readonly UploadItemCommandData dbe;
+            private IUploadItemData dbf;
+            private List<IUploadItemData> dbg;
+            private bool dbh;
+
+            public SpcUploadItemConnectorDataProxy(UploadItemCommandData x_SynchronizerData)
+            {
+                // Every other member dereferences this field, so a null is rejected here rather
+                // than failing later.
+                dbe = x_SynchronizerData ?? throw new ArgumentNullException(nameof(x_SynchronizerData));
+
+                var ssd = dbe.Data.GetData(dbe._Cmd.SellingPlatform);
+                // Only sites with AllowUpload reach the connector. Every site proxy gets the
+                // selling platform's SiteID, but its prices are calculated for its own site ID.
+                SiteData = dbe.Data.SelfcreatedSiteSpecificData.Where(kvp => kvp.Key.AllowUpload).ToDictionary(kvp => kvp.Key, kvp => (IUploadItemSiteData)new SpcUploadItemConnectorSiteDataProxy(ssd.SiteID, dbe, kvp.Value));
+            }
+
+            /// <summary>
+            /// The constructor rejects null, so this throw is never reached for a built proxy.
+            /// </summary>
+            public UploadItemCommandData SynchronizerData => dbe ?? throw new ArgumentNullException(nameof(SynchronizerData));
+
+
+            public int StockItemDBID => dbe.StockItemDBID;
+
+
+            public string Sku => dbe.Data.InternalSku;
+
+
+            public string InternalTitle => dbe.Data.InternalTitle;
+
+
+            public int Stock => dbe.Data.Stock;
+
+
+            public double VatPercent => dbe.Data.SmartCategoryVatPercent;
+
+
+            public int SmartCategoryID => dbe.Data.SmartCategoryID;
+
+
+            public string EAN => dbe.Data.EAN;
+
+
+            public string UPC => dbe.Data.UPC;
+
+
+            public string ISBN => dbe.Data.ISBN;
+
+
+            public string ASIN => dbe.Data.ASIN;
+
+
+            public string ShippingCategory => dbe.Data.ShippingProfile.Name;
+
+
+            public int ShippingCategoryID => dbe.Data.ShippingProfile.ID;
+
+
+            public string Manufacturer => dbe.Data.ManufacturerCategory.Manufacturername;
+
+
+            public string ManufacturerItemRefCode => dbe.Data.ManufacturerItemRefCode;
+
+
+            public int DeliveryTimeInDays => dbe.Data.DeliveryTime;
+
+
+            public DateTime AvailableFrom => dbe.Data.AvailableFrom;
+
+            public decimal BasicPrice_UnitsForBasicPrice => dbe.Data.BasicPrice_UnitsForBasicPrice;
+
+
+            public string BasicPrice_Unitname => dbe.Data.BasicPrice_Unitname;
+
+
+            public string BasicPrice_UnitnameForBasicPrice => dbe.Data.BasicPrice_UnitnameForBasicPrice;
+
+
+            public decimal BasicPrice_UnitsPerSoldItem => dbe.Data.BasicPrice_UnitsPerSoldItem;
+
+
+            public double WidthInMm => dbe.Data.WidthInMm;
+
+
+            public double HeightInMm => dbe.Data.HeightInMm;
+
+
+            public double DepthInMm => dbe.Data.DepthInMm;
+
+
+            public double WeightInKg => dbe.Data.WeightInKg;
+
+
+            public string ConditionDescription => dbe.Data.ConditionDescription;
+
+            public bool IsVariation => dbe.Data.IsVariation;
+
+
+            public bool IsParent => dbe._Cmd.pIsParent;
+
+
+            /// <summary>
+            /// Names are returned in spec-list order, and duplicates are kept.
+            /// </summary>
+            public List<string> VariationNames => dbe.Data.ItemVariationSpecList.Select(vs => vs.ItemVariationGroupsEntity.GroupName).ToList();
+
+
+            /// <summary>
+            /// ToDictionary throws if two variation specs share a group name.
+            /// </summary>
+            public Dictionary<string, string> VariationData => dbe.Data.ItemVariationSpecList.ToDictionary(vs => vs.ItemVariationGroupsEntity.GroupName, vs => vs.Value);
+
+
+            public DateTime SaleStart => dbe.Data.SaleStart;
+
+
+            public DateTime SaleEnd => dbe.Data.SaleEnd;
+
+
+            public int SortOrder => dbe.Data.SortOrder;
+
+
+            public int SortOrderOnStartPage => dbe.Data.SortOrderOnStartPage;
+
+
+            public bool ShowOnStartPage => dbe.Data.ShowOnStartPage;
+
+
+            public int FSKAge => dbe.Data.FSKAge;
+
+
+            public bool IsCopyWithAlternateData => dbe.IsCopyWithAlternateData;
+
+
+            public bool IsChanged => dbe._Cmd.pUploadReason.HasFlag(UploadReason.ImportSelectedChangedData);
+
+            public bool IsImagesChanged => dbe._Cmd.pUploadReason.HasFlag(UploadReason.ImportSelectedChangedData);
+
+            /// <summary>
+            /// The image list is built on first access and then cached. Each URL is the connector's
+            /// external URL, then the import site's folder, then the image file path with the
+            /// connector's local path removed. Separators are trimmed from the folder and the file
+            /// path, and backslashes become forward slashes.
+            /// </summary>
+            public List<IUploadItemImageInfo> ImageInfos => _ImageInfos ?? (_ImageInfos = dbe.Data.Images.Select(i => (IUploadItemImageInfo)new SpcUploadItemConnectorImageInfoProxy()
+            {
+                ID = i.ImageID,
+                Filename = i.Filename,
+                Url = $"{iccConfigManager.Connector.ExternalUrl}/{BasicData.Instance.ImportSite.ExternalSiteDataBaseFoldername.TrimStart(Path.DirectorySeparatorChar).TrimEnd(Path.DirectorySeparatorChar)}/{i.FullFilenameconstellation(dbe.Data.IDStockitem).Replace(iccConfigManager.Connector.LocalPath, "").TrimStart(Path.DirectorySeparatorChar).TrimEnd(Path.DirectorySeparatorChar)}".Replace(Path.DirectorySeparatorChar, '/').Replace("https:/", "https://").Replace("http:/", "http://"),
+                LastModified = i.LastModified,
+                Size = i.BigThumbDisplaySize
+            }).ToList());
+
+
+            public Dictionary<SellingPlatformSite, IUploadItemSiteData> SiteData { get; }
+
+
+            public List<string> Categories => dbe.Data.ExternalSmartCategories(dbe._Cmd.SellingPlatform, false).Select(c => c.ToString()).ToList();
+
+            public SellingPlatformItemCondition Condition => dbe._Cmd.pCondition;
+
+            public IUploadItemData Parent { get => dbf; set => dbf = value; }
+
+            public List<IUploadItemData> VariationList { get => dbg; set => dbg = value; }
+
+            /// <summary>
+            /// The setter writes into the command, so an ID the connector assigns stays with the
+            /// synchronizer data after the proxy is gone.
+            /// </summary>
+            public string ExternalItemID { get => dbe._Cmd.pExternalItemId; set => dbe._Cmd.pExternalItemId = value; }
+
+            /// <summary>
+            /// The URL is stored on the command in the same way, so cross-references can read it.
+            /// </summary>
+            public string ExternalUrl { get => dbe._Cmd.pExternalUrl; set => dbe._Cmd.pExternalUrl = value; }
+
+
+            public bool SuccessfulTransferred { get => dbh; set => dbh = value; }
+        }
+
+        /// <summary>
+        /// Per-site view for the connector. Prices are fixed at construction, and the texts are
+        /// read live from the site data fields.
+        /// </summary>
+        private class SpcUploadItemConnectorSiteDataProxy : IUploadItemSiteData
+        {
+            private readonly int dbl;
+            private readonly UploadItemCommandData dbm;
+            private readonly UploadItemCommandSiteData dbn;
+            private string dbo;
+            private decimal dbp;
+            private decimal dbq;
+            private decimal dbr;
+            private decimal dbs;
+            private Dictionary<int, decimal> dbt;
+
+            public SpcUploadItemConnectorSiteDataProxy(int x_SiteId, UploadItemCommandData x_SynchronizerData, UploadItemCommandSiteData x_SynchronizerSid)
+            {
+                dbl = x_SiteId;
+                dbm = x_SynchronizerData;
+                dbn = x_SynchronizerSid;
+                InitPrices();
+            }
+
+            private void InitPrices()
+            {
+                // Prices are calculated once, at construction, for DateTime.Now. A proxy that
+                // lives longer keeps those prices and does not follow later changes. ScalePrices
+                // is copied, so changes to the calculation result do not reach the proxy.
+                var smad = BusinessLogic_StockItemModule.CalcFinalPrices(dbm.Data.SmartCategoryID, dbm.Data.IDStockitem, dbn.Sid.SiteID, DateTime.Now);
+                CurrencyCode = smad.CurrencysymbolOriginal;
+                Price = smad.FinalPriceB2C;
+                B2BPrice = smad.FinalPriceB2B;
+                SalePrice = smad.ShopSaleprice;
+                RecommendedRetailPrice = smad.ShopRecommendedRetailPrice;
+                ScalePrices = smad.ScalePrices.ToDictionary(kvp => kvp.Key, kvp => kvp.Value);
+            }
+
+            public int SiteID => dbl;
+
+            public UploadItemCommandData SynchronizerData => dbm;
+
+            public UploadItemCommandSiteData SynchronizerSid => dbn;
+
+            public string CurrencyCode { get => dbo; private set => dbo = value; }
+
+            public decimal Price { get => dbp; private set => dbp = value; }
+
+            public decimal B2BPrice { get => dbq; private set => dbq = value; }
+
+            public decimal SalePrice { get => dbr; private set => dbr = value; }
+
+            public decimal RecommendedRetailPrice { get => dbs; private set => dbs = value; }
+
+            public Dictionary<int, decimal> ScalePrices { get => dbt; private set => dbt = value; }
+
+
+            public string Title => dbn.Sid.GetFieldByName("11").Value;
+
+            public string ShortDescr => dbn.Sid.GetFieldByName("12").Value;
+
+            public string Descr => dbn.Sid.GetFieldByName("13").Value;
+
+            public string MetaTitle => dbn.Sid.GetFieldByName("14").Value;
+
+            public string MetaDescr => dbn.Sid.GetFieldByName("15").Value;
+
+            public string MetaKeywords => dbn.Sid.GetFieldByName("16").Value;
+
+            public string Keywords => dbn.Sid.GetFieldByName("19").Value;
+
+            public Dictionary<string, List<string>> ItemSpecifics => dbn.TechSpecs.ToDictionary(cis => cis.Key, cis => cis.ToList());
+        }
+
+        /// <summary>
+        /// Wraps a stored mapping for deletion or deactivation. Only SuccessfulTransferred can be
+        /// written.
+        /// </summary>
+        private class SpcUploadedItemMappingDataProxy : IUploadedItemMappingData
+        {
+            private readonly ShopConnectorStockItemMappingsEntity dca;
+            private bool dcb;
+
+            public SpcUploadedItemMappingDataProxy(ShopConnectorStockItemMappingsEntity x_SynchronizerMapping)
+            {
+                dca = x_SynchronizerMapping;
+            }
+
+            public ShopConnectorStockItemMappingsEntity SynchronizerMapping => dca;
+
+            public bool Inactive => dca.Inactive;
+
+            /// <summary>
+            /// A missing date becomes DateTime.MinValue, so the connector sees "never updated" and
+            /// not null.
+            /// </summary>
+            public DateTime LastPriceUpdate => dca.LastPriceUpdate ?? DateTime.MinValue;
+
+            /// <summary>
+            /// First throws if the mapping has no site mappings for the current customer.
+            /// </summary>
+            public bool IsVariation => dca.GetCurrentCustomerShoppingSitesMappings().First().AnItemVariationSpec != null;
+
+            public bool IsParent => dca.GetCurrentCustomerShoppingSitesMappings().First().AnItemVariationSpec != null;
+
+            public string Sku => dca.SkuAtShopExchange;
+
+            public DateTime LastStockUpdated => dca.LastStockUpdated ?? DateTime.MinValue;
+
+            public string ParentExternalID => dca.VersionMasterExternalItemID;
+            /// <summary>
+            /// A missing site stock counts as zero.
+            /// </summary>
+            public int Quantity => dca.SiteStock ?? 0;
+            public DateTime LastUpdated => dca.LastUpdated ?? DateTime.MinValue;
+
+            public string ProductUrl => dca.HighlightUrlAtShopExchange;
+
+            public string ExternalItemID => dca.ExternalItemID;
+
+            public bool SuccessfulTransferred { get => dcb; set => dcb = value; }
+        }
+
+        private class SpcUploadItemConnectorImageInfoProxy : IUploadItemImageInfo
+        {
+            public int ID { get; set; }
+            public string Filename { get; set; }
+            public string Url { get; set; }
+            public long Size { get; set; }
+            public DateTime LastModified { get; set; }
+            public byte[] LoadData()
+            {
+                // This turns the URL back into a local path by swapping the external URL for the
+                // local path. If the URL is empty or does not contain the external URL, Filename
+                // is used instead.
+                string filename = (!string.IsNullOrEmpty(Url)) && Url.Contains(iccConfigManager.Connector.ExternalUrl) ? Url.Replace(iccConfigManager.Connector.ExternalUrl, iccConfigManager.Connector.LocalPath).Replace('/', Path.DirectorySeparatorChar) : Filename ?? "";
+                // A missing file gives null, not an exception, so callers must handle images with
+                // no data.
+                return File.Exists(filename) ? File.ReadAllBytes(filename) : null;
+            }
+        }
+
+    }
+}

@@ -1,0 +1,188 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+
+using Utils.DataTypes;
+using Utils.Sys;
+using ElviZa.Helpers.Synchronizers.Commands;
+using ElviZa.DAL.HelperClasses;
+using ElviZa.DAL.EntityClasses;
+
+namespace ElviZa.Helpers.Synchronizers.Shopware
+{
+    /// <summary>
+    /// This class uploads new items to the shopware shop.
+    /// </summary>
+    public class ShopwareUploadItemCommand : UploadModifiedItemsCommand
+    {
+        /// <summary>
+        /// Returns null when the synchronizer is not a ShopwareSynchronizer; the uploader and
+        /// access-manager calls below rely on it being one.
+        /// </summary>
+        private ShopwareSynchronizer ResolvedSynchronizer
+        {
+            get
+            {
+                return m_Synchronizer as ShopwareSynchronizer;
+            }
+        }
+
+
+        /// <summary>
+        /// The base class hands over its "unsuccessful" list here, but UploadItemInternal fills it
+        /// with the items that did transfer.
+        /// </summary>
+        protected override void UploadItem(List<UploadItemCommandData> x_UploadDatas, List<UploadItemCommandData> x_OutUnsuccessfulTransfered, StatusPublisherHelper x_Sph, CancelableObject x_CancelableObject)
+        {
+            UploadItemInternal(x_UploadDatas, x_OutUnsuccessfulTransfered, x_Sph, x_CancelableObject);
+        }
+
+
+        // in case of shopware, InsertOrUpdate already performs update, because upload
+        // can be executed more than once
+        private void UploadItemInternal(List<UploadItemCommandData> x_UploadDatas, List<UploadItemCommandData> x_OutSuccessfulTransfered, StatusPublisherHelper x_Sph, CancelableObject x_CancelableObject)
+        {
+            int progress = 0;
+            // A second list is kept so items can be removed as they finish; removing from
+            // x_UploadDatas itself would break the foreach over it.
+            List<UploadItemCommandData> uploadDatas = x_UploadDatas.Where(v => true).ToList(); // to modifyable
+            foreach( UploadItemCommandData datum in x_UploadDatas )
+            {
+                // Cancelling stops the loop at once; items not yet reached are never added to the
+                // output list.
+                if( x_CancelableObject != null && x_CancelableObject.HasCancel )
+                    return;
+                
+                // The divisor is the remaining-items list, which shrinks as items finish, so the
+                // percentage is not a straight fraction of the whole batch.
+                x_Sph.SetProgress("Hochladen der Artikel " + x_UploadDatas.Count, "Artikel " + datum.TheItem.ItemID + " wird hochgeladen", (100.0 / uploadDatas.Count) * progress);
+                // The conflicting-mapping check runs only for batches of two or more; a single
+                // item goes straight to InsertOrUpdate.
+                if( x_UploadDatas.Count > 1 )
+                {
+                    // case where there were existing mappings, or auction studio items switched mapped items
+                    string query = "SELECT OldMapping.*" +
+                                " FROM ShopConnectorsStockItemMappings OldMapping WITH (UPDLOCK)" +
+                                " INNER JOIN ShopConnectorsStockItemMappings Mapping WITH (UPDLOCK) ON OldMapping.ShopConnectorID=Mapping.ShopConnectorID AND OldMapping.StockItemID=Mapping.StockItemID AND OldMapping.AuctionsStockID<>Mapping.AuctionsStockID" +
+                                " WHERE Mapping.ShopConnectorID=@PShopConnectorID AND OldMapping.ShopConnectorID=@PShopConnectorID" +
+                                " AND ((OldMapping.SKU=@PSKU AND Mapping.SKU=@PSKU" +
+                                " AND Mapping.ShopUItemID=@PShopUItemID)" +
+                                " OR (Mapping.AuctionsStockID=@PAuctionsStockID" +
+                                " AND Mapping.SKU=@PSKU))";
+
+                    // The values are added in the same order as the query parameters: connector
+                    // ID, ShopUItemID, SKU, AuctionsStockID.
+                    List<object> objList = new List<object>();
+                    objList.Add(Synchronizer.GetShopConnectorID());
+                    objList.Add(datum.TheMapping.ShopUItemID);
+                    objList.Add(datum.TheMapping.SKU);
+                    objList.Add(datum.TheMapping.AuctionsStockID);
+                    object[] objects = new object[objList.Count];
+                    objList.CopyTo(objects);
+                    StockItemMappingsResultSet res = new StockItemMappingsResultSet(query, objects);
+                    var outDict = SeparateResultSets(res);
+                    // Other mappings for the same stock item and SKU under a different
+                    // AuctionsStockID are deleted before the new one is uploaded, so one stock
+                    // item never has two live mappings.
+                    List<ShopConnectorStockItemMappingsEntity> deletedMappingsList = outDict["deletedMappings"];
+                    if( deletedMappingsList.Count > 0 )
+                    {
+                        // case where there were existing mappings
+                        DeleteItems(new EntityCollection<ShopConnectorStockItemMappingsEntity>(deletedMappingsList), null, x_Sph, x_CancelableObject); // delete mappings
+                    }
+                    else
+                    {
+                        // case where auction studio items switched mapped items
+                        x_Sph.LogDebug("ResultSets.Mappings:\n{0}", res.Mappings); // debug
+                        x_Sph.LogDebug("ResultSets.StockItems:\n{0}", res.StockItems); // debug
+                        x_Sph.LogDebug("query: {0} -- PShopConnectorID: {1}, PShopUItemID: {2}, PSKU: {3}, PAuctionsStockID: {4}", query, Synchronizer.GetShopConnectorID(), datum.TheMapping.ShopUItemID, datum.TheMapping.SKU, datum.TheMapping.AuctionsStockID); // debug
+                        // With no old mapping to remove, the new mapping would overwrite an
+                        // existing one, so the item is logged and skipped and is not added to the
+                        // success list.
+                        m_Synchronizer.LogBusinessRuleError("New Mapping tries to modify an existing one! ItemID: " + datum.TheItem.ItemID + ", AuctionStockID: " + datum.TheMapping.AuctionsStockID + ", ShopUItemID: " + datum.TheMapping.ShopUItemID);
+                        x_Sph.UpdateItemText(datum.TheItem.ItemID, "Fehler: Interne Zuordnung weicht ab und wird deshalb ignoriert!");
+                        continue;
+                    }
+                }
+
+                // in case of shopware, InsertOrUpdate already performs update, because upload
+                // can be executed more than once
+                if( new ShopwareArticleUploader(ResolvedSynchronizer).InsertOrUpdate(datum, x_Sph, x_CancelableObject) )
+                {
+                    // Only items whose InsertOrUpdate returns true count as transferred; failed
+                    // items are simply left out.
+                    x_OutSuccessfulTransfered.Add(datum);
+                }
+
+                // A skipped item does not reach this point, so it stays in uploadDatas and the
+                // progress counter does not advance for it.
+                ++progress;
+                uploadDatas.Remove(datum);
+            }
+        }
+
+        /// <summary>
+        /// Removes each mapping's record from the shop and marks the mapping Deleted; a failure on
+        /// one mapping is logged and the loop goes on.
+        /// </summary>
+        protected override void DeleteItems(EntityCollection<ShopConnectorStockItemMappingsEntity> x_MappingsToDelete, EntityCollection<ShopConnectorStockItemMappingsEntity> x_OutUnsuccessfulTransfered, StatusPublisherHelper x_Sph, CancelableObject x_CancelableObject)
+        {
+            // An empty collection returns before any progress text is shown.
+            if( x_MappingsToDelete.Count == 0 )
+                return;
+
+            List<ShopConnectorStockItemMappingsEntity> deletableObjects = new List<ShopConnectorStockItemMappingsEntity>();
+            foreach( ShopConnectorStockItemMappingsEntity mapping in x_MappingsToDelete )
+            {
+                x_Sph.SetProgress("Löschen der Artikel " + x_MappingsToDelete.Count, "Artikel " + mapping.StockItem.StockItemID + " wird gelöscht", null);
+                if( x_CancelableObject != null && x_CancelableObject.HasCancel )
+                    return;
+                try
+                {
+                    // The shop record is keyed by StockItemID as a string, not by ShopUItemID.
+                    ResolvedSynchronizer.GetShopUAccessManager().GetShopUAccess().DeleteRecord(mapping.StockItemID.ToString());
+                    mapping.Deleted = true;
+                    deletableObjects.Add(mapping);
+                }
+                catch( Exception ex )
+                {
+                    m_Synchronizer.LogCommunicationException(ex);
+                }
+            }
+            // The upload step above passes null here because it has no output list to update.
+            if( x_OutUnsuccessfulTransfered != null )
+                x_OutUnsuccessfulTransfered.RemoveRange(deletableObjects);
+        }
+
+        /// <summary>
+        /// Sets each mapped article inactive in the shop and marks the mapping Deleted, the same
+        /// flag that deletion uses.
+        /// </summary>
+        protected override void SetItemsInactive(EntityCollection<ShopConnectorStockItemMappingsEntity> x_MappingsToInactivate, EntityCollection<ShopConnectorStockItemMappingsEntity> x_OutUnsuccessfulTransfered, StatusPublisherHelper x_Sph, CancelableObject x_CancelableObject)
+        {
+            int progress = 0;
+            foreach( ShopConnectorStockItemMappingsEntity mapping in x_MappingsToInactivate )
+            {
+                x_Sph.SetProgress("Inaktiv schalten der Artikel " + x_MappingsToInactivate.Count, "Artikel " + mapping.StockItem.StockItemID + " wird inaktiv geschaltet", 100.0 / x_MappingsToInactivate.Count * progress);
+                if( x_CancelableObject != null && x_CancelableObject.HasCancel )
+                    return;
+                try
+                {
+                    // If this throws, Deleted stays unset but the loop still moves on and counts
+                    // progress.
+                    new ShopwareArticleUploader(ResolvedSynchronizer).SetInactive(mapping.StockItemID);
+                    mapping.Deleted = true;
+                }
+                catch( Exception ex )
+                {
+                    m_Synchronizer.LogCommunicationException(ex);
+                }
+                ++progress;
+            }
+
+            // Every mapping is removed from the unsuccessful list, including those whose call
+            // threw. The list must not be null.
+            x_OutUnsuccessfulTransfered.RemoveRange(x_MappingsToInactivate);
+        }
+    }
+}

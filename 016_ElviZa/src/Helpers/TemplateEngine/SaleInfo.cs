@@ -1,0 +1,188 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+
+using ElviZa.DAL.EntityClasses;
+using ElviZa.DAL.HelperClasses;
+using ElviZa.Config;
+
+
+namespace ElviZa.Helpers.TemplateEngine
+{
+    /// <summary>
+    /// Data for one sold item (transaction), exposed to templates and print layouts through a
+    /// hashtable of values.
+    /// </summary>
+    public class SaleInfo : IListLabelDataProviderItem
+    {
+        /// <summary>
+        /// Field key to value for this sale. Data exposes the same table directly, without copying
+        /// it.
+        /// </summary>
+        private Hashtable htSale = null;
+        /// <summary>
+        /// -1 means no stock item is assigned. It stays -1 until one is set.
+        /// </summary>
+        private int _StockItemDBID = -1;
+        /// <summary>
+        /// -1 means no transaction ID is assigned. It stays -1 until one is set.
+        /// </summary>
+        private int _TransactionDBID = -1;
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public SaleInfo(TransactionsEntity x_Sale) {
+        }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public string GetStockItemCustomProperty(string x_Group, string x_Key)
+        {
+            return null;
+        }
+
+        /// <summary>
+        /// Custom properties of the linked stock item, used by GetStockItemCustomProperty.
+        /// </summary>
+        private CustomPropertyCollection _StockItemCustomProperties;
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public string GetAvailableFieldsInfo()
+        {
+            return null;
+        }
+
+
+        #region Properties
+
+        public Hashtable Data
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            get { return htSale; }
+        }
+
+        #endregion Properties
+
+        #region Methods
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public object Get(string x_Key)
+        {
+            return null;
+        }
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public decimal GetPercent(string x_Key)
+        {
+            return 0;
+        }
+
+
+
+
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public List<BookStockInfo> GetBookStockInfo()
+        {
+            return null;
+        }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public List<BookStockInfo> GetBookStockInfo(int x_StockItemDBID)
+        {
+            return null;
+        }
+
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public List<VelocityStockRowInfo> GetStockItemChildsList()
+        {
+            return null;
+        }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public VelocityStockRowInfo GetStockItem()
+        {
+            return null; 
+        }
+
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public string GetXmlString(string x_Key)
+        {
+            return null;
+        }
+
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public string GetHtmlString(string x_Key)
+        {
+            return null;
+        }
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public string GetString(string x_Key)
+        {
+            return null;
+        }
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public string GetCsvEscString(string x_Key)
+        {
+            return null;
+        }
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public string GetCsvEscString(string x_Key, string x_DecimalSeparator)
+        {
+            return null;
+        }
+        /// <summary>
+        /// Marked obsolete because the output is not always valid CSV. New templates should use
+        /// GetCsvEscString.
+        /// </summary>
+        [Obsolete("Gibt nicht immer einen CSV-Kompatiblen Wert aus, und behandelt Strings falsch. Stattdessen GetCsvEscString verwenden")]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public string GetCsvString(string x_Key)
+        {
+            return null;
+        }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public string GetStringRightPadded(string x_Key, int x_Length)
+        {
+            return null;
+        }
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public string GetStringRightPadded(string x_Key, int x_MinLength, int x_MaxLength, string x_PadChar)
+        {
+            return null;
+        }
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public string GetStringLeftPadded(string x_Key, int x_Length)
+        {
+            return null;
+        }
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public string GetStringLeftPadded(string x_Key, int x_MinLength, int x_MaxLength, string x_PadChar)
+        {
+            return null;
+        }
+
+
+
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public Hashtable GetValuesByKey()
+        {
+            return null;
+        }
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public Hashtable GetHelpDescrByKey()
+        {
+            return null;
+        }
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public Dictionary<string, OrderInfo.FieldInfo> GetFieldInfosByKey()
+        {
+            return null;
+        }
+
+        #endregion Methods
+    }
+
+}

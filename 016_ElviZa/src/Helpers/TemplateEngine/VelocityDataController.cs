@@ -1,0 +1,31 @@
+using System;
+using System.Data.SqlClient;
+using ElviZa.Config;
+using ElviZa.Config.DataController;
+using ElviZa.Config.Structs;
+using ElviZa.DAL;
+using ElviZa.DAL.EntityClasses;
+using ElviZa.DAL.HelperClasses;
+using SD.LLBLGen.Pro.ORMSupportClasses;
+using ElviZa.BLL.StockController.Masterdata;
+using ElviZa.Properties;
+using System.ComponentModel;
+using ElviZa.Helpers;
+using ElviZa.BLL.StockController.ReportHelpers;
+using Newtonsoft.Json.Linq;
+using Newtonsoft.Json;
+using System.Data.OleDb;
+using ElviZa.BLL.SequenceController;
+using ElviZa.BLL.Misc.Helpers;
+
+namespace ElviZa.Helpers.TemplateEngine
+{
+	/// <summary>
+	/// Event signature used to report entity count loading.
+	/// </summary>
+	public delegate void LoadEntityCountEventHandler(object x_Sender, EventArgs e);
+
+	public partial class VelocityDataController : Component
+	{
+	}
+}

@@ -1,0 +1,169 @@
+using System;
+using System.Collections.Generic;
+
+namespace ElviZa.Helpers.TemplateEngine
+{
+	/// <summary>
+	/// Base for the template data objects. Templates read values by key, either raw or converted to
+	/// text, numbers, dates or escaped strings.
+	/// </summary>
+	public class VelocityInfoBase
+	{
+        /// <summary>
+        /// NoInlining keeps this method as its own call frame, so the runtime never inlines it into
+        /// callers. The same attribute is on every member in these files.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		protected bool CheckEntry(string x_Key)
+		{
+            return true;
+		}
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        protected virtual bool CheckEntry(string x_Key, Type x_Type)
+        {
+            return true;
+        }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        protected virtual string GetMappedKey(string x_Key)
+        {
+            return null;
+        }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        protected virtual Dictionary<string, string> GetKeyMappingTable()
+        {
+            return null;
+        }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public virtual object GetValue(string x_Key)
+        {
+            return null;
+        }
+
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public object Get(string x_Key)
+		{
+            return null;
+		}
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public string GetXmlString(string x_Key)
+		{
+            return null;
+		}
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public string GetSubstring(string x_Key, int x_StartIndex, int x_Length)
+		{
+            return null;
+		}
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public int GetInt(string x_Key)
+		{
+            return 0;
+		}
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public int GetInt(string x_Key, int x_Default)
+		{
+            return 0;
+		}
+
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public double GetDouble(string x_Key)
+		{
+            return 0.0;
+		}
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public double GetDouble(string x_Key, double x_Default)
+		{
+            return 0.0;
+		}
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public decimal GetPercent(string x_Key)
+        {
+            return 0;
+        }
+
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public string GetString(string x_Key)
+		{
+            return null;
+		}
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public string GetHtmlString(string x_Key)
+		{
+            return null;
+		}
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public string GetCsvEscString(string x_Key)
+		{
+            return null;
+		}
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public string GetCsvEscString(string x_Key, string x_DecimalSeparator)
+		{
+            return null;
+		}
+
+        /// <summary>
+        /// Marked obsolete because the output is not always valid CSV. Keep it for templates that
+        /// already use it; new templates should use GetCsvEscString.
+        /// </summary>
+        [Obsolete("Gibt nicht immer einen CSV-Kompatiblen Wert aus, und behandelt Strings falsch. Stattdessen GetCsvEscString verwenden")]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public string GetCsvString(string x_Key)
+        {
+            return null;
+        }
+
+        [Obsolete("Gibt nicht immer einen CSV-Kompatiblen Wert aus, und behandelt Strings falsch. Stattdessen GetCsvEscString verwenden")]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public string GetCsvString(string x_Key, int x_MaxLength)
+
+        {
+            return null;
+        }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public string GetCurrencyString(string x_Key, string x_CultureName)
+		{
+            return null;
+		}
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public DateTime GetDateTime(string x_Key)
+		{
+            return DateTime.Now;
+		}
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public string GetStringRightPadded(string x_Key, int x_Length)
+		{
+            return null;
+		}
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public string GetStringRightPadded(string x_Key, int x_MinLength, int x_MaxLength, string x_PadChar)
+		{
+            return null;
+		}
+
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public string GetStringLeftPadded(string x_Key, int x_Length)
+		{
+            return null;
+		}
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public string GetStringLeftPadded(string x_Key, int x_MinLength, int x_MaxLength, string x_PadChar)
+		{
+            return null;
+		}
+	}
+}

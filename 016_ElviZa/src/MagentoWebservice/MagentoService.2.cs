@@ -1,0 +1,191 @@
+#pragma warning disable 1591
+
+namespace ElviZa.MagentoWebservice {
+    using System.Web.Services;
+    using System.Diagnostics;
+    using System.Web.Services.Protocols;
+    using System.Xml.Serialization;
+    using System.ComponentModel;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Web.Services.WebServiceBindingAttribute(Name="Mage_Api_Model_Server_V2_HandlerBinding", Namespace="urn:Magento")]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(directoryCountryEntity))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(directoryRegionEntity))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(existsFaltureEntity))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(apiEntity))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(apiMethodEntity))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(complexFilter))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(salesOrderCreditmemoItemEntity))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(salesOrderInvoiceCommentEntity))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(salesOrderInvoiceItemEntity))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(shoppingCartItemEntity))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(catalogInventoryStockItemEntity))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(salesOrderCreditmemoCommentEntity))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(salesOrderShipmentItemEntity))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(salesOrderStatusHistoryEntity))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(salesOrderItemEntity))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(orderItemIdQty))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(salesOrderShipmentCommentEntity))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(salesOrderShipmentTrackEntity))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(shoppingCartTotalsEntity))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(catalogProductDownloadableLinkSampleEntity))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(catalogProductDownloadableLinkFileInfoEntity))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(shoppingCartShippingMethodEntity))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(shoppingCartCustomerAddressEntity))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(shoppingCartLicenseEntity))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(catalogProductDownloadableLinkEntity))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(giftMessageAssociativeProductsEntity))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(catalogProductTagListEntity))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(catalogProductEntity))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(catalogAttributeOptionEntity))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(catalogProductTierPriceEntity))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(catalogProductAttributeSetEntity))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(associativeMultiEntity))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(catalogCategoryEntity))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(customerGroupEntity))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(catalogCategoryEntityNoChildren))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(catalogAttributeEntity))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(catalogAssignedProduct))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(catalogProductAttributeFrontendLabelEntity))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(salesOrderListEntity))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(catalogProductCustomOptionAdditionalFieldsEntity))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(catalogProductLinkAttributeEntity))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(catalogProductCustomOptionValueListEntity))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(catalogProductCustomOptionValueAddEntity))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(catalogProductCustomOptionTypesEntity))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(catalogProductAttributeOptionLabelEntity))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(catalogProductCustomOptionListEntity))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(catalogProductAttributeMediaTypeEntity))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(catalogProductTypeEntity))]
+    public partial class MagentoService : System.Web.Services.Protocols.SoapHttpClientProtocol {
+
+        [System.Diagnostics.DebuggerStepThroughAttribute()]
+        public MagentoService() {
+            this.Url = "https://shop.example/api/v2_soap/?wsdl";
+            this.UseDefaultCredentials = true;
+        }
+
+        public new string Url {
+            get {
+                return base.Url;
+            }
+            set {
+                base.Url = value;
+            }
+        }
+
+        public new bool UseDefaultCredentials {
+            get {
+                return base.UseDefaultCredentials;
+            }
+            set {
+                base.UseDefaultCredentials = value;
+            }
+        }
+
+        public event endSessionCompletedEventHandler endSessionCompleted;
+
+        public event loginCompletedEventHandler loginCompleted;
+
+        public event startSessionCompletedEventHandler startSessionCompleted;
+
+        public event resourcesCompletedEventHandler resourcesCompleted;
+
+        public event globalFaultsCompletedEventHandler globalFaultsCompleted;
+
+        public event resourceFaultsCompletedEventHandler resourceFaultsCompleted;
+
+        public event storeListCompletedEventHandler storeListCompleted;
+
+        public event storeInfoCompletedEventHandler storeInfoCompleted;
+
+        public event magentoInfoCompletedEventHandler magentoInfoCompleted;
+
+        public event directoryCountryListCompletedEventHandler directoryCountryListCompleted;
+
+        public event directoryRegionListCompletedEventHandler directoryRegionListCompleted;
+
+        public event customerCustomerListCompletedEventHandler customerCustomerListCompleted;
+
+        public event customerCustomerCreateCompletedEventHandler customerCustomerCreateCompleted;
+
+        public event customerCustomerInfoCompletedEventHandler customerCustomerInfoCompleted;
+
+        public event customerCustomerUpdateCompletedEventHandler customerCustomerUpdateCompleted;
+
+        public event customerCustomerDeleteCompletedEventHandler customerCustomerDeleteCompleted;
+
+        public event customerGroupListCompletedEventHandler customerGroupListCompleted;
+
+        public event customerAddressListCompletedEventHandler customerAddressListCompleted;
+
+        public event customerAddressCreateCompletedEventHandler customerAddressCreateCompleted;
+
+        public event customerAddressInfoCompletedEventHandler customerAddressInfoCompleted;
+
+        public event customerAddressUpdateCompletedEventHandler customerAddressUpdateCompleted;
+
+        public event customerAddressDeleteCompletedEventHandler customerAddressDeleteCompleted;
+
+        public event catalogCategoryCurrentStoreCompletedEventHandler catalogCategoryCurrentStoreCompleted;
+
+        public event catalogCategoryTreeCompletedEventHandler catalogCategoryTreeCompleted;
+
+        public event catalogCategoryLevelCompletedEventHandler catalogCategoryLevelCompleted;
+
+        public event catalogCategoryInfoCompletedEventHandler catalogCategoryInfoCompleted;
+
+        public event catalogCategoryCreateCompletedEventHandler catalogCategoryCreateCompleted;
+
+        public event catalogCategoryUpdateCompletedEventHandler catalogCategoryUpdateCompleted;
+
+        public event catalogCategoryMoveCompletedEventHandler catalogCategoryMoveCompleted;
+
+        public event catalogCategoryDeleteCompletedEventHandler catalogCategoryDeleteCompleted;
+
+        public event catalogCategoryAssignedProductsCompletedEventHandler catalogCategoryAssignedProductsCompleted;
+
+        public event catalogCategoryAssignProductCompletedEventHandler catalogCategoryAssignProductCompleted;
+
+        public event catalogCategoryUpdateProductCompletedEventHandler catalogCategoryUpdateProductCompleted;
+
+        public event catalogCategoryRemoveProductCompletedEventHandler catalogCategoryRemoveProductCompleted;
+
+        public event catalogCategoryAttributeCurrentStoreCompletedEventHandler catalogCategoryAttributeCurrentStoreCompleted;
+
+        public event catalogCategoryAttributeListCompletedEventHandler catalogCategoryAttributeListCompleted;
+
+        public event catalogCategoryAttributeOptionsCompletedEventHandler catalogCategoryAttributeOptionsCompleted;
+
+        public event catalogProductCurrentStoreCompletedEventHandler catalogProductCurrentStoreCompleted;
+
+        public event catalogProductListCompletedEventHandler catalogProductListCompleted;
+
+        public event catalogProductInfoCompletedEventHandler catalogProductInfoCompleted;
+
+        public event catalogProductCreateCompletedEventHandler catalogProductCreateCompleted;
+
+        public event catalogProductUpdateCompletedEventHandler catalogProductUpdateCompleted;
+
+        public event catalogProductSetSpecialPriceCompletedEventHandler catalogProductSetSpecialPriceCompleted;
+
+        public event catalogProductGetSpecialPriceCompletedEventHandler catalogProductGetSpecialPriceCompleted;
+
+        public event catalogProductDeleteCompletedEventHandler catalogProductDeleteCompleted;
+
+        public event catalogProductAttributeCurrentStoreCompletedEventHandler catalogProductAttributeCurrentStoreCompleted;
+
+        public event catalogProductListOfAdditionalAttributesCompletedEventHandler catalogProductListOfAdditionalAttributesCompleted;
+
+        public event catalogProductAttributeListCompletedEventHandler catalogProductAttributeListCompleted;
+
+        public event catalogProductAttributeOptionsCompletedEventHandler catalogProductAttributeOptionsCompleted;
+
+        public event catalogProductAttributeSetCreateCompletedEventHandler catalogProductAttributeSetCreateCompleted;
+    }
+}
+
+#pragma warning restore 1591

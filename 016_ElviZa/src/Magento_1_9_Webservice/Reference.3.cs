@@ -1,0 +1,808 @@
+#pragma warning disable 1591
+
+namespace ElviZa.Magento_1_9_Webservice {
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.34234")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="urn:Magento")]
+    public class catalogCategoryEntity : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private int category_idField;
+        
+        private int parent_idField;
+        
+        private string nameField;
+        
+        private int is_activeField;
+        
+        private int positionField;
+        
+        private int levelField;
+        
+        private catalogCategoryEntity[] childrenField;
+
+        /// <remarks/>
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        /// <remarks/>
+        public int category_id {
+            get {
+                return this.category_idField;
+            }
+            set {
+                this.category_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public int parent_id {
+            get {
+                return this.parent_idField;
+            }
+            set {
+                this.parent_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public int is_active {
+            get {
+                return this.is_activeField;
+            }
+            set {
+                this.is_activeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public int position {
+            get {
+                return this.positionField;
+            }
+            set {
+                this.positionField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public int level {
+            get {
+                return this.levelField;
+            }
+            set {
+                this.levelField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public catalogCategoryEntity[] children {
+            get {
+                return this.childrenField;
+            }
+            set {
+                this.childrenField = value;
+            }
+        }
+        
+        /// <remarks/>
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.34234")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="urn:Magento")]
+    public class catalogCategoryTree : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private int category_idField;
+        
+        private int parent_idField;
+        
+        private string nameField;
+        
+        private int positionField;
+        
+        private int levelField;
+        
+        private catalogCategoryEntity[] childrenField;
+
+        /// <remarks/>
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        /// <remarks/>
+        public int category_id {
+            get {
+                return this.category_idField;
+            }
+            set {
+                this.category_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public int parent_id {
+            get {
+                return this.parent_idField;
+            }
+            set {
+                this.parent_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public int position {
+            get {
+                return this.positionField;
+            }
+            set {
+                this.positionField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public int level {
+            get {
+                return this.levelField;
+            }
+            set {
+                this.levelField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public catalogCategoryEntity[] children {
+            get {
+                return this.childrenField;
+            }
+            set {
+                this.childrenField = value;
+            }
+        }
+        
+        /// <remarks/>
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.34234")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="urn:Magento")]
+    public class customerAddressEntityCreate : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private string cityField;
+        
+        private string companyField;
+        
+        private string country_idField;
+        
+        private string faxField;
+        
+        private string firstnameField;
+        
+        private string lastnameField;
+        
+        private string middlenameField;
+        
+        private string postcodeField;
+        
+        private string prefixField;
+        
+        private int region_idField;
+        
+        private bool region_idFieldSpecified;
+        
+        private string regionField;
+        
+        private string[] streetField;
+        
+        private string suffixField;
+        
+        private string telephoneField;
+        
+        private bool is_default_billingField;
+        
+        private bool is_default_billingFieldSpecified;
+        
+        private bool is_default_shippingField;
+        
+        private bool is_default_shippingFieldSpecified;
+
+        /// <remarks/>
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        /// <remarks/>
+        public string city {
+            get {
+                return this.cityField;
+            }
+            set {
+                this.cityField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string company {
+            get {
+                return this.companyField;
+            }
+            set {
+                this.companyField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string country_id {
+            get {
+                return this.country_idField;
+            }
+            set {
+                this.country_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string fax {
+            get {
+                return this.faxField;
+            }
+            set {
+                this.faxField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string firstname {
+            get {
+                return this.firstnameField;
+            }
+            set {
+                this.firstnameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string lastname {
+            get {
+                return this.lastnameField;
+            }
+            set {
+                this.lastnameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string middlename {
+            get {
+                return this.middlenameField;
+            }
+            set {
+                this.middlenameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string postcode {
+            get {
+                return this.postcodeField;
+            }
+            set {
+                this.postcodeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string prefix {
+            get {
+                return this.prefixField;
+            }
+            set {
+                this.prefixField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public int region_id {
+            get {
+                return this.region_idField;
+            }
+            set {
+                this.region_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.SoapIgnoreAttribute()]
+        public bool region_idSpecified {
+            get {
+                return this.region_idFieldSpecified;
+            }
+            set {
+                this.region_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string region {
+            get {
+                return this.regionField;
+            }
+            set {
+                this.regionField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string[] street {
+            get {
+                return this.streetField;
+            }
+            set {
+                this.streetField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string suffix {
+            get {
+                return this.suffixField;
+            }
+            set {
+                this.suffixField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string telephone {
+            get {
+                return this.telephoneField;
+            }
+            set {
+                this.telephoneField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool is_default_billing {
+            get {
+                return this.is_default_billingField;
+            }
+            set {
+                this.is_default_billingField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.SoapIgnoreAttribute()]
+        public bool is_default_billingSpecified {
+            get {
+                return this.is_default_billingFieldSpecified;
+            }
+            set {
+                this.is_default_billingFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool is_default_shipping {
+            get {
+                return this.is_default_shippingField;
+            }
+            set {
+                this.is_default_shippingField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.SoapIgnoreAttribute()]
+        public bool is_default_shippingSpecified {
+            get {
+                return this.is_default_shippingFieldSpecified;
+            }
+            set {
+                this.is_default_shippingFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.34234")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="urn:Magento")]
+    public class customerAddressEntityItem : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private int customer_address_idField;
+        
+        private bool customer_address_idFieldSpecified;
+        
+        private string created_atField;
+        
+        private string updated_atField;
+        
+        private string increment_idField;
+        
+        private string cityField;
+        
+        private string companyField;
+        
+        private string country_idField;
+        
+        private string faxField;
+        
+        private string firstnameField;
+        
+        private string lastnameField;
+        
+        private string middlenameField;
+        
+        private string postcodeField;
+        
+        private string prefixField;
+        
+        private string regionField;
+        
+        private int region_idField;
+        
+        private bool region_idFieldSpecified;
+        
+        private string streetField;
+        
+        private string suffixField;
+        
+        private string telephoneField;
+        
+        private bool is_default_billingField;
+        
+        private bool is_default_billingFieldSpecified;
+        
+        private bool is_default_shippingField;
+        
+        private bool is_default_shippingFieldSpecified;
+
+        /// <remarks/>
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        /// <remarks/>
+        public int customer_address_id {
+            get {
+                return this.customer_address_idField;
+            }
+            set {
+                this.customer_address_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.SoapIgnoreAttribute()]
+        public bool customer_address_idSpecified {
+            get {
+                return this.customer_address_idFieldSpecified;
+            }
+            set {
+                this.customer_address_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string created_at {
+            get {
+                return this.created_atField;
+            }
+            set {
+                this.created_atField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string updated_at {
+            get {
+                return this.updated_atField;
+            }
+            set {
+                this.updated_atField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string increment_id {
+            get {
+                return this.increment_idField;
+            }
+            set {
+                this.increment_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string city {
+            get {
+                return this.cityField;
+            }
+            set {
+                this.cityField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string company {
+            get {
+                return this.companyField;
+            }
+            set {
+                this.companyField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string country_id {
+            get {
+                return this.country_idField;
+            }
+            set {
+                this.country_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string fax {
+            get {
+                return this.faxField;
+            }
+            set {
+                this.faxField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string firstname {
+            get {
+                return this.firstnameField;
+            }
+            set {
+                this.firstnameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string lastname {
+            get {
+                return this.lastnameField;
+            }
+            set {
+                this.lastnameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string middlename {
+            get {
+                return this.middlenameField;
+            }
+            set {
+                this.middlenameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string postcode {
+            get {
+                return this.postcodeField;
+            }
+            set {
+                this.postcodeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string prefix {
+            get {
+                return this.prefixField;
+            }
+            set {
+                this.prefixField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string region {
+            get {
+                return this.regionField;
+            }
+            set {
+                this.regionField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public int region_id {
+            get {
+                return this.region_idField;
+            }
+            set {
+                this.region_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.SoapIgnoreAttribute()]
+        public bool region_idSpecified {
+            get {
+                return this.region_idFieldSpecified;
+            }
+            set {
+                this.region_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string street {
+            get {
+                return this.streetField;
+            }
+            set {
+                this.streetField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string suffix {
+            get {
+                return this.suffixField;
+            }
+            set {
+                this.suffixField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string telephone {
+            get {
+                return this.telephoneField;
+            }
+            set {
+                this.telephoneField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool is_default_billing {
+            get {
+                return this.is_default_billingField;
+            }
+            set {
+                this.is_default_billingField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.SoapIgnoreAttribute()]
+        public bool is_default_billingSpecified {
+            get {
+                return this.is_default_billingFieldSpecified;
+            }
+            set {
+                this.is_default_billingFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool is_default_shipping {
+            get {
+                return this.is_default_shippingField;
+            }
+            set {
+                this.is_default_shippingField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.SoapIgnoreAttribute()]
+        public bool is_default_shippingSpecified {
+            get {
+                return this.is_default_shippingFieldSpecified;
+            }
+            set {
+                this.is_default_shippingFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.34234")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="urn:Magento")]
+    public class customerGroupEntity : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private int customer_group_idField;
+        
+        private string customer_group_codeField;
+
+        /// <remarks/>
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        /// <remarks/>
+        public int customer_group_id {
+            get {
+                return this.customer_group_idField;
+            }
+            set {
+                this.customer_group_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string customer_group_code {
+            get {
+                return this.customer_group_codeField;
+            }
+            set {
+                this.customer_group_codeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}
+
+#pragma warning restore 1591

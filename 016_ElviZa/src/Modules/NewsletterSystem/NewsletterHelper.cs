@@ -1,0 +1,20 @@
+using ElviZa.DAL;
+using ElviZa.DAL.DaoClasses;
+using ElviZa.DAL.EntityClasses;
+using ElviZa.DAL.FactoryClasses;
+using ElviZa.DAL.HelperClasses;
+using Utils;
+using Utils.Db.Helper;
+using SD.LLBLGen.Pro.ORMSupportClasses;
+using Utils.DB;
+using System.Windows.Forms;
+
+namespace ElviZa.Modules.NewsletterSystem
+{
+    /// <summary>
+    /// Holds no members; the type exists only as a name in this namespace.
+    /// </summary>
+    class NewsletterHelper
+    {
+    }
+}

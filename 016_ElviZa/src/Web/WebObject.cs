@@ -1,0 +1,25 @@
+using System.Reflection;
+using System.Xml.Serialization;
+using System.Runtime.CompilerServices;
+using Utils;
+using Utils.Remoting.CommonServices;
+
+namespace ElviZa.Web {
+  [XmlType(Namespace = "http://www.calretec.de/ws/")]
+  [Remotesoft.Obfuscator(Obfuscate = false)]
+  [Obfuscation(Exclude = true, Feature = "renaming", ApplyToMembers = true, StripAfterObfuscation = true)]
+  public class WebObject {
+    /// <summary>
+    /// Backs Any. Under XmlAnyElement, unknown XML elements are collected here on deserialization
+    /// and written back out on serialization.
+    /// </summary>
+    protected XmlElementCollection mAny;
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public WebObject() {
+
+    }
+
+    [XmlAnyElement] public XmlElementCollection Any { [MethodImpl(MethodImplOptions.NoInlining)] get => mAny; [MethodImpl(MethodImplOptions.NoInlining)] set => mAny = value; }
+  }
+}

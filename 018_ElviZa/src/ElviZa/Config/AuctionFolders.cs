@@ -1,0 +1,95 @@
+using System.Reflection;
+
+namespace ElviZa.Config
+{
+    /// <summary>
+    /// Names are kept through renaming, so member names can be stored or looked up by string and
+    /// must not change.
+    /// </summary>
+    [Obfuscation(Feature = "renaming", Exclude = true, StripAfterObfuscation = true, ApplyToMembers = true)]
+    [Remotesoft.ObfuscatorAttribute(Obfuscate = false)]
+    public enum AuctionFolders
+    {
+        /// <summary>
+        /// Numbers group folders by hundreds: a top folder ends in 00 and its subfolders follow it,
+        /// so Items_Archived is 110 under Items at 100.
+        /// </summary>
+        StartPage = 0,
+        Items = 100,
+        Items_Saved = 101,
+        Items_Pending = 102,
+        Items_Scheduled = 103,
+        Items_Planned = 104,
+        Items_Active = 105,
+        Items_Unsold = 106,
+        Items_Sold = 107,
+        Items_Templates = 108,
+        Items_Relistable = 109,
+        Items_Archived = 110,
+        Items_TemplatesStockItems = 111,
+        Items_ActiveWithRules = 112,
+        Sales = 200,
+        Sales_Archived = 201,
+        Buyers = 300,
+        Buyers_Archived = 301,
+        Summary = 500,
+        /// <summary>
+        /// Offline order subfolders run from 601 to 618 without gaps; new ones take the next free
+        /// value.
+        /// </summary>
+        OfflineOrders = 600,
+        OfflineOrders_New = 601,
+        OfflineOrders_Unpaid = 602,
+        OfflineOrders_Paid = 603,
+        OfflineOrders_Completed = 604,
+        OfflineOrders_FollowUp = 605,
+        OfflineOrders_Archived = 606,
+        OfflineOrders_PartiallyPaid = 607,
+        OfflineOrders_Canceled = 608,
+        OfflineOrders_ReadyForShipping = 609,
+        OfflineOrders_ReadyForShipping_Paid = 610,
+        OfflineOrders_ReadyForShipping_Unpaid = 611,
+        OfflineOrders_ReadyForShipping_NoStock = 612,
+        OfflineOrders_ReadyForShipping_CustomerActionAwaiting = 613,
+        OfflineOrders_Shipped = 614,
+        OfflineOrders_Shipped_Paid = 615,
+        OfflineOrders_Shipped_Unpaid = 616,
+        OfflineOrders_CustomFolders = 617,
+        OfflineOrders_CustomFolder = 618,
+        /// <summary>
+        /// Payments folders use 700 to 705; Statistic starts the next block at 800.
+        /// </summary>
+        Payments = 700,
+        Payments_IncomingNew = 701,
+        Payments_IncomingPartialAssigned = 702,
+        Payments_IncomingCompleted = 703,
+        Payments_Deleted = 704,
+        Payments_Outgoing = 705,
+        Statistic = 800,
+        Messages = 900,
+        Messages_Unanswered = 901,
+        Messages_Answered = 902,
+        /// <summary>
+        /// This spelling is part of the member name, and renaming is excluded, so changing it
+        /// changes the persisted name.
+        /// </summary>
+        Messgens_Pending = 903,
+        Messages_Sent = 904,
+        Messages_Deleted = 905,
+        Feedbacks = 1000,
+        Feedbacks_Received = 1001,
+        Feedbacks_Pending = 1002,
+        Feedbacks_Sent = 1003,
+        Archive = 1100,
+        StockItems = 1200,
+        StockItems_Items = 1201,
+        /// <summary>
+        /// Dashboard views form their own block from 1300.
+        /// </summary>
+        Dashboard_ProfitOverview = 1300,
+        Dashboard_ProfitDistribution = 1301,
+        Dashboard_ProfitCustomerProportion = 1302,
+        Dashboard_ProfitProfit = 1303,
+        Dashboard_FinancialStatement = 1304
+    }
+}

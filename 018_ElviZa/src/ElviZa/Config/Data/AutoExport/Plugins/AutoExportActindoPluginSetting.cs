@@ -1,0 +1,279 @@
+using System.Xml.Serialization;
+using Utils.DataManipulation;
+using ElviZa.DAL.DatabaseSpecific.EntityClasses;
+
+namespace ElviZa.Config.Data.AutoExport.Plugins
+{
+    /// <summary>
+    /// Settings for the external ERP export: login, client and product IDs, VAT key mapping,
+    /// archiving flags, error limit and reference codes.
+    /// </summary>
+    public class AutoExportActindoPluginSetting : SerializeableObject
+    {
+    	/// <summary>
+    	/// Built once on first read of DefaultFilter and shared by every instance. The null check
+    	/// is not locked, so two threads reading it at the same moment can each build a list.
+    	/// </summary>
+    	private static Utils.LLBLGenFilterList _DefaultFilter;
+        #region Private Class Members
+
+        private string _Username;
+        private string _PasswordEnc;
+        private int _MandID;
+        private string _ProductID;
+        private string _ProductSerialNo;
+
+        private string _MapVatPercentToKey;
+
+        private bool _SetExportedOrdersToArchived;
+        private bool _ExcludeArchivedOrdersFromExport;
+
+        private string _ExportType;
+
+        #endregion
+
+        #region Public Properties
+
+        public string Username
+        {
+            get
+            {
+                return this._Username;
+            }
+            set
+            {
+                this._Username = value;
+            }
+        }
+
+        public string PasswordEnc
+        {
+            get
+            {
+                return this._PasswordEnc;
+            }
+            set
+            {
+                this._PasswordEnc = value;
+            }
+        }
+
+        public int MandID
+        {
+            get
+            {
+                return this._MandID;
+            }
+            set
+            {
+                this._MandID = value;
+            }
+        }
+
+        public string ProductID
+        {
+            get
+            {
+                return this._ProductID;
+            }
+            set
+            {
+                this._ProductID = value;
+            }
+        }
+
+        public string ProductSerialNo
+        {
+            get
+            {
+                return this._ProductSerialNo;
+            }
+            set
+            {
+                this._ProductSerialNo = value;
+            }
+        }
+
+
+
+        public string MapVatPercentToKey
+        {
+            get
+            {
+                return this._MapVatPercentToKey;
+            }
+            set
+            {
+                this._MapVatPercentToKey = value;
+            }
+        }
+
+        public bool SetExportedOrdersToArchived
+        {
+            get
+            {
+                return this._SetExportedOrdersToArchived;
+            }
+            set
+            {
+                this._SetExportedOrdersToArchived = value;
+            }
+        }
+
+        public bool ExcludeArchivedOrdersFromExport
+        {
+            get
+            {
+                return this._ExcludeArchivedOrdersFromExport;
+            }
+            set
+            {
+                this._ExcludeArchivedOrdersFromExport = value;
+            }
+        }
+
+        public string ExportType
+        {
+            get
+            {
+                return this._ExportType;
+            }
+            set
+            {
+                this._ExportType = value;
+            }
+        }
+        #endregion
+
+        #region Xml-Serialized Properties
+        /// <summary>
+        /// Only this encrypted form goes into the XML, so PasswordEnc is the member a saved file
+        /// keeps and reloads.
+        /// </summary>
+        [XmlIgnoreAttribute()]
+        public string Password
+        {
+            get
+            {
+                // Each read decrypts the stored value again, so the plain password is never held
+                // in a field.
+                return Utils.Strings.PwDecrypt(this.PasswordEnc);
+            }
+            set
+            {
+                // Setting Password replaces PasswordEnc, so a changed password is saved only once
+                // the object is serialized again.
+                this.PasswordEnc = Utils.Strings.PwEncrypt(value);
+            }
+        }
+
+
+        #endregion
+
+        #region Xml-Serialized Properties
+
+        /// <summary>
+        /// Static and ignored by the serializer, so it is never written to or read from a settings
+        /// file.
+        /// </summary>
+        [XmlIgnoreAttribute()]
+        public static Utils.LLBLGenFilterList DefaultFilter
+        {
+            get
+            {
+                if (_DefaultFilter == null)
+                {
+                    _DefaultFilter = new Utils.LLBLGenFilterList();
+                    // Adds the join from auction header to item that the default export query
+                    // relies on.
+                    _DefaultFilter.Relations.Add(AuctionHeaderEntity.Relations.ItemEntityUsingItemID);
+                    // Also adds the item pictures prefetch path, which the database export's
+                    // default filter leaves out.
+                    _DefaultFilter.Relations.Add(ItemEntity.PrefetchPathItemPictures);
+                }
+
+                return _DefaultFilter;
+            }
+        }
+        #endregion
+
+        #region Private Class Members
+
+        private Utils.LLBLGenFilterList _Filter;
+        /// <summary>
+        /// Stays 0 unless set, because nothing here gives it another value.
+        /// </summary>
+        private int _MaxErrors;
+
+        private string _DefaultRefCode;
+        private string _DefaultShippingCostRefCode;
+        private string _DefaultAdjustmentAmountRefCode;
+
+        #endregion
+
+        #region Public Properties
+
+        public Utils.LLBLGenFilterList Filter
+        {
+            get
+            {
+                return this._Filter;
+            }
+            set
+            {
+                this._Filter = value;
+            }
+        }
+
+        public int MaxErrors
+        {
+            get
+            {
+                return this._MaxErrors;
+            }
+            set
+            {
+                this._MaxErrors = value;
+            }
+        }
+
+        
+        public string DefaultRefCode
+        {
+            get
+            {
+                return this._DefaultRefCode;
+            }
+            set
+            {
+                this._DefaultRefCode = value;
+            }
+        }
+
+        public string DefaultShippingCostRefCode
+        {
+            get
+            {
+                return this._DefaultShippingCostRefCode;
+            }
+            set
+            {
+                this._DefaultShippingCostRefCode = value;
+            }
+        }
+
+        public string DefaultAdjustmentAmountRefCode
+        {
+            get
+            {
+                return this._DefaultAdjustmentAmountRefCode;
+            }
+            set
+            {
+                this._DefaultAdjustmentAmountRefCode = value;
+            }
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,158 @@
+using Utils;
+using Utils.DataManipulation;
+using System.Xml.Serialization;
+using Utils.Logging;
+
+namespace ElviZa.Config.Data.AutoExport.Plugins
+{
+    /// <summary>
+    /// Holds the delivery targets for one automatic export: disk, e-mail, FTP and URL upload each
+    /// have their own enable flag.
+    /// </summary>
+    public class AutoExportFileSetting : SerializeableObject, IFTPConnectionSettings
+    {
+        public AutoExportFileSetting()
+        {
+        }
+
+        public string Format { get; set; }
+
+        public bool ExportFile { get; set; }
+
+        public string FilePath { get; set; }
+
+        public string Filename { get; set; }
+
+        public bool FileOverwriteExisting { get; set; }
+
+
+        public bool ExportEmail { get; set; }
+
+        public string EMailTo { get; set; }
+
+        public string EMailSubject { get; set; }
+
+        public string EMailFilename { get; set; }
+
+        public string EmailBody { get; set; }
+
+
+
+        public bool ExportFtp { get; set; }
+
+        public string FtpHost { get; set; }
+
+        public string FtpUsername { get; set; }
+
+        public string FtpDirName { get; set; }
+
+        public string FtpFilename { get; set; }
+
+        public FtpProtocol FtpProtocol { get; set; }
+        public int FtpPort { get; set; }
+
+        /// <summary>
+        /// Marked XmlIgnore so the stored value is serialized only once, under FtpPasswordEnc; both
+        /// properties read and write the same field.
+        /// </summary>
+        [XmlIgnore]
+        public string FtpPassword
+        {
+            get
+            {
+                return _FtpPasswordEnc;
+            }
+            set
+            {
+                _FtpPasswordEnc = value;
+            }
+        }
+
+        private string _FtpPasswordEnc;
+        /// <summary>
+        /// Serialized name for the FTP password; shares its backing field with FtpPassword.
+        /// </summary>
+        public string FtpPasswordEnc
+        {
+            get
+            {
+                return _FtpPasswordEnc;
+            }
+            set
+            {
+                _FtpPasswordEnc = value;
+            }
+        }
+        public bool UploadFile { get; set; }
+
+        public string UploadFileUrl { get; set; }
+
+        /// <summary>
+        /// Explicit interface members forward to the Ftp-prefixed properties, so FTP code and XML
+        /// serialization share one stored value per setting.
+        /// </summary>
+        string IFTPConnectionSettings.Host
+        {
+            get
+            {
+                return FtpHost;
+            }
+            set
+            {
+                FtpHost = value;
+            }
+        }
+
+        int IFTPConnectionSettings.Port
+        {
+            get
+            {
+                return FtpPort;
+            }
+            set
+            {
+                FtpPort = value;
+            }
+        }
+
+        FtpProtocol IFTPConnectionSettings.Protocol
+        {
+            get
+            {
+                return FtpProtocol;
+            }
+            set
+            {
+                FtpProtocol = value;
+            }
+        }
+
+        string IFTPConnectionSettings.Username
+        {
+            get
+            {
+                return FtpUsername;
+            }
+            set
+            {
+                FtpUsername = value;
+            }
+        }
+
+        /// <summary>
+        /// Goes through FtpPassword, so it returns the same value that is serialized as
+        /// FtpPasswordEnc.
+        /// </summary>
+        string IFTPConnectionSettings.Password
+        {
+            get
+            {
+                return FtpPassword;
+            }
+            set
+            {
+                FtpPassword = value;
+            }
+        }
+    }
+}

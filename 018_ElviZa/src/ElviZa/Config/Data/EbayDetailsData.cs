@@ -1,0 +1,212 @@
+namespace ElviZa.Config.Data
+{
+  using eBay.Service.Core.Soap;
+  using System.Collections.Generic;
+  using System.Diagnostics;
+  using System.Runtime.CompilerServices;
+  using Utils.DataManipulation;
+
+  /// <summary>
+  /// Holds one marketplace site's detail lists, one list per kind of option. It derives from
+  /// SerializeableObject, so renaming or retyping a field or property may change what stored data
+  /// it reads back.
+  /// </summary>
+  public class EbayDetailsData : SerializeableObject
+  {
+    private SiteCodeType _SiteCode;
+    private List<PaymentOptionDetailsType> _PaymentOptionDeatils;
+    private List<ShippingServiceDetailsType> _ShippingServiceDetails;
+    private List<ShippingLocationDetailsType> _ShippingLocationDetails;
+    private List<ShippingCarrierDetailsType> _ShippingCarrierDetails;
+    private ReturnPolicyDetailsType _ReturnPolicyDetails;
+    private List<RegionDetailsType> _RegionDetails;
+    private List<ListingStartPriceDetailsType> _ListingStartPriceDetails;
+    private List<ItemSpecificDetailsType> _ItemSpecificDetails;
+    private VariationDetailsType _VariationDetails;
+    /// <summary>
+    /// This field and the marked banking fields are hidden from debugger variable windows. This
+    /// affects only the debugger view, not serialization or access.
+    /// </summary>
+    [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+    private ListingFeatureDetailsTypeCollection _ListingFeatures;
+
+    /// <summary>
+    /// NoInlining keeps every member a separate call frame in stack traces and profilers. The
+    /// attribute is repeated on each member of these types.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public EbayDetailsData()
+    {
+    }
+
+    /// <summary>
+    /// Single values such as the site and the return policy and variation details come in alongside
+    /// arrays of the listed detail kinds. These correspond to the List and single-value fields
+    /// above.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public EbayDetailsData(SiteCodeType x_Site, ShippingLocationDetailsType[] x_ShippingLocations, ShippingServiceDetailsType[] x_ShippingServices, PaymentOptionDetailsType[] x_PaymentOptions, ShippingCarrierDetailsType[] x_ShippingCarrierDetails, ReturnPolicyDetailsType x_ReturnPolicyDetails, RegionDetailsType[] x_RegionDetails, ListingStartPriceDetailsType[] x_ListingStartPriceDetails, ItemSpecificDetailsType[] x_ItemSpecificDetails, VariationDetailsType x_VariationDetails)
+    {
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public bool SupportsListingEnhancement(ListingEnhancementsCodeType x_ListingEnhancement)
+    {
+      return true;
+    }
+
+    public List<ShippingLocationDetailsType> ShippingLocationDetails
+    {
+      [MethodImpl(MethodImplOptions.NoInlining)]
+      get
+      {
+        return null;
+      }
+      [MethodImpl(MethodImplOptions.NoInlining)]
+      set
+      {
+      }
+    }
+
+    public List<ShippingServiceDetailsType> ShippingServiceDetails
+    {
+      [MethodImpl(MethodImplOptions.NoInlining)]
+      get
+      {
+        return null;
+      }
+      [MethodImpl(MethodImplOptions.NoInlining)]
+      set
+      {
+      }
+    }
+
+    /// <summary>
+    /// The misspelled name is public and may be the stored element name. Renaming it can break
+    /// reading older saved data and every caller.
+    /// </summary>
+    public List<PaymentOptionDetailsType> PaymentOptionDeatils
+    {
+      [MethodImpl(MethodImplOptions.NoInlining)]
+      get
+      {
+        return null;
+      }
+      [MethodImpl(MethodImplOptions.NoInlining)]
+      set
+      {
+      }
+    }
+
+    public List<ShippingCarrierDetailsType> ShippingCarrierDetails
+    {
+      [MethodImpl(MethodImplOptions.NoInlining)]
+      get
+      {
+        return null;
+      }
+      [MethodImpl(MethodImplOptions.NoInlining)]
+      set
+      {
+      }
+    }
+
+    public ReturnPolicyDetailsType ReturnPolicyDetails
+    {
+      [MethodImpl(MethodImplOptions.NoInlining)]
+      get
+      {
+        return null;
+      }
+      [MethodImpl(MethodImplOptions.NoInlining)]
+      set
+      {
+      }
+    }
+
+    public List<RegionDetailsType> RegionDetails
+    {
+      [MethodImpl(MethodImplOptions.NoInlining)]
+      get
+      {
+        return null;
+      }
+      [MethodImpl(MethodImplOptions.NoInlining)]
+      set
+      {
+      }
+    }
+
+    public List<ListingStartPriceDetailsType> ListingStartPriceDetails
+    {
+      [MethodImpl(MethodImplOptions.NoInlining)]
+      get
+      {
+        return null;
+      }
+      [MethodImpl(MethodImplOptions.NoInlining)]
+      set
+      {
+      }
+    }
+
+    public List<ItemSpecificDetailsType> ItemSpecificDetails
+    {
+      [MethodImpl(MethodImplOptions.NoInlining)]
+      get
+      {
+        return null;
+      }
+      [MethodImpl(MethodImplOptions.NoInlining)]
+      set
+      {
+      }
+    }
+
+    public VariationDetailsType VariationDetails
+    {
+      [MethodImpl(MethodImplOptions.NoInlining)]
+      get
+      {
+        return null;
+      }
+      [MethodImpl(MethodImplOptions.NoInlining)]
+      set
+      {
+      }
+    }
+
+    /// <summary>
+    /// SiteCodeType is a value type, so this property cannot be null. Its default is the enum's
+    /// zero member.
+    /// </summary>
+    public SiteCodeType SiteCode
+    {
+      [MethodImpl(MethodImplOptions.NoInlining)]
+      get
+      {
+        return default(SiteCodeType);
+      }
+      [MethodImpl(MethodImplOptions.NoInlining)]
+      set
+      {
+      }
+    }
+
+    /// <summary>
+    /// This is the only detail kind typed as a collection class rather than a List.
+    /// </summary>
+    public ListingFeatureDetailsTypeCollection ListingFeatures
+    {
+      [MethodImpl(MethodImplOptions.NoInlining)]
+      get
+      {
+        return null;
+      }
+      [MethodImpl(MethodImplOptions.NoInlining)]
+      set
+      {
+      }
+    }
+  }
+}

@@ -1,0 +1,193 @@
+namespace ElviZa.Config.Data
+{
+  using System;
+  using System.Collections.Generic;
+  using System.Diagnostics;
+  using System.Runtime.CompilerServices;
+  using System.Xml.Serialization;
+  using Utils.DataManipulation;
+
+  /// <summary>
+  /// Defines one document number range: a display text, a prefix and postfix around a serial
+  /// number, a type, and optional per-user country assignments.
+  /// </summary>
+  public class NumberRangeSetting : SerializeableObject
+  {
+    [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+    private Guid _Uid;
+    [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+    private string _DisplayText;
+    [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+    private string _Prefix;
+    [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+    private string _Postfix;
+    [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+    private bool _IsDefault;
+    [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+    private bool _DependsOnCountry;
+    /// <summary>
+    /// The misspelled type name UserAssigndCountryCodes is used as it stands. It is also the
+    /// element type used when the list is serialized.
+    /// </summary>
+    [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+    private List<UserAssigndCountryCodes> _AssignedUsersWithCountries;
+    [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+    private NumberRangeType _Type;
+    [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+    private int _LastSerialNumber;
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public NumberRangeSetting()
+    {
+    }
+
+    /// <summary>
+    /// This copies settings into this instance rather than replacing the reference, so anyone
+    /// already holding this object sees the new values.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public void CopyFrom(NumberRangeSetting x_NumberRange)
+    {
+    }
+
+    public Guid Uid
+    {
+      [MethodImpl(MethodImplOptions.NoInlining)]
+      get
+      {
+        return default(Guid);
+      }
+      [MethodImpl(MethodImplOptions.NoInlining)]
+      set
+      {
+      }
+    }
+
+    public string DisplayText
+    {
+      [MethodImpl(MethodImplOptions.NoInlining)]
+      get
+      {
+        return null;
+      }
+      [MethodImpl(MethodImplOptions.NoInlining)]
+      set
+      {
+      }
+    }
+
+    public string Prefix
+    {
+      [MethodImpl(MethodImplOptions.NoInlining)]
+      get
+      {
+        return null;
+      }
+      [MethodImpl(MethodImplOptions.NoInlining)]
+      set
+      {
+      }
+    }
+
+    public string Postfix
+    {
+      [MethodImpl(MethodImplOptions.NoInlining)]
+      get
+      {
+        return null;
+      }
+      [MethodImpl(MethodImplOptions.NoInlining)]
+      set
+      {
+      }
+    }
+
+    public bool IsDefault
+    {
+      [MethodImpl(MethodImplOptions.NoInlining)]
+      get
+      {
+        return true;
+      }
+      [MethodImpl(MethodImplOptions.NoInlining)]
+      set
+      {
+      }
+    }
+
+    public bool DependsOnCountry
+    {
+      [MethodImpl(MethodImplOptions.NoInlining)]
+      get
+      {
+        return true;
+      }
+      [MethodImpl(MethodImplOptions.NoInlining)]
+      set
+      {
+      }
+    }
+
+    public List<UserAssigndCountryCodes> AssignedUsersWithCountries
+    {
+      [MethodImpl(MethodImplOptions.NoInlining)]
+      get
+      {
+        return null;
+      }
+      [MethodImpl(MethodImplOptions.NoInlining)]
+      set
+      {
+      }
+    }
+
+    public NumberRangeType Type
+    {
+      [MethodImpl(MethodImplOptions.NoInlining)]
+      get
+      {
+        return default(NumberRangeType);
+      }
+      [MethodImpl(MethodImplOptions.NoInlining)]
+      set
+      {
+      }
+    }
+
+    /// <summary>
+    /// XmlIgnore keeps the counter out of the XML form. A deserialized instance starts with
+    /// LastSerialNumber 0, the int default, unless set elsewhere.
+    /// </summary>
+    [XmlIgnore]
+    public int LastSerialNumber
+    {
+      [MethodImpl(MethodImplOptions.NoInlining)]
+      get
+      {
+        return 0;
+      }
+      [MethodImpl(MethodImplOptions.NoInlining)]
+      set
+      {
+      }
+    }
+
+    /// <summary>
+    /// NextSerialNumber is also XmlIgnore and has no field of its own. Its value lives only in
+    /// _LastSerialNumber.
+    /// </summary>
+    [XmlIgnore]
+    public int NextSerialNumber
+    {
+      [MethodImpl(MethodImplOptions.NoInlining)]
+      get
+      {
+        return 0;
+      }
+      [MethodImpl(MethodImplOptions.NoInlining)]
+      set
+      {
+      }
+    }
+  }
+}

@@ -1,0 +1,35 @@
+namespace ElviZa.Config.Data
+{
+    /// <summary>
+    /// How a page is fitted onto paper when printed.
+    /// </summary>
+    public enum PrintSettingsConvertPage
+    {
+        FitSize = 0,
+        ActualSize = 1,
+        ShrinkOversized = 2,
+        MultiPage = 3
+    }
+
+    /// <summary>
+    /// Duplex mode, where Default is zero.
+    /// </summary>
+    public enum PrintSettingsDuplex
+    {
+        Default = 0,
+        Simplex = 1,
+        Vertical = 2,
+        Horizontal = 3
+    }
+
+    /// <summary>
+    /// Page order used when MultiPage output spans several sheets.
+    /// </summary>
+    public enum PrintSettingsMultiPageArrangement
+    {
+        Horizontal = 0,
+        HorizontalReversed = 1,
+        Vertical = 2,
+        VerticalReversed = 3
+    }
+}

@@ -1,0 +1,11 @@
+namespace ElviZa.Config
+{
+    /// <summary>
+    /// Authentication method used for a database user's marketplace access.
+    /// </summary>
+    public enum DbUserAuthType
+    {
+        AuthNAuth = 0,
+        OAuth = 1
+    }
+}

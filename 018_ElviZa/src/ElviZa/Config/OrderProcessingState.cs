@@ -1,0 +1,18 @@
+using System.Reflection;
+
+namespace ElviZa.Config
+{
+    /// <summary>
+    /// Names are kept through renaming; Review is 4, after Completed.
+    /// </summary>
+    [Remotesoft.ObfuscatorAttribute(Obfuscate = false)]
+    [Obfuscation(Feature = "renaming", Exclude = true, StripAfterObfuscation = true, ApplyToMembers = true)]
+    public enum OrderProcessingState
+    {
+        New = 0,
+        Unpaid = 1,
+        Paid = 2,
+        Completed = 3,
+        Review = 4
+    }
+}

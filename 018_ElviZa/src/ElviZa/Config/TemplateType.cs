@@ -1,0 +1,57 @@
+using System.Reflection;
+
+namespace ElviZa.Config
+{
+    /// <summary>
+    /// Names are kept through renaming. Values are fixed integers and the custom slots are not
+    /// contiguous.
+    /// </summary>
+    [Remotesoft.ObfuscatorAttribute(Obfuscate = false)]
+    [Obfuscation(Feature = "renaming", Exclude = true, StripAfterObfuscation = true, ApplyToMembers = true)]
+    public enum TemplateType
+    {
+        EndOfAuction = 0,
+        Reminder = 1,
+        PaymentReceived = 2,
+        Shipped = 3,
+        Invoice = 4,
+        PackingList = 5,
+        ShippingLabel1 = 6,
+        ShippingLabel2 = 7,
+        Custom = 8,
+        PartialPaymentReceived = 9,
+        FeedbackReminder = 10,
+        /// <summary>
+        /// CustomMail1 to 6 are 11 to 16 but CustomMail7 to 12 are 23 to 28; custom documents
+        /// likewise split at 17 and 29.
+        /// </summary>
+        CustomMail1 = 11,
+        CustomMail2 = 12,
+        CustomMail3 = 13,
+        CustomMail4 = 14,
+        CustomMail5 = 15,
+        CustomMail6 = 16,
+        CustomDoc1 = 17,
+        CustomDoc2 = 18,
+        CustomDoc3 = 19,
+        CustomDoc4 = 20,
+        CustomDoc5 = 21,
+        CustomDoc6 = 22,
+        CustomMail7 = 23,
+        CustomMail8 = 24,
+        CustomMail9 = 25,
+        CustomMail10 = 26,
+        CustomMail11 = 27,
+        CustomMail12 = 28,
+        CustomDoc7 = 29,
+        CustomDoc8 = 30,
+        CustomDoc9 = 31,
+        CustomDoc10 = 32,
+        CustomDoc11 = 33,
+        CustomDoc12 = 34,
+        /// <summary>
+        /// Appended last as 35; add new types after it.
+        /// </summary>
+        PackingInitiated = 35,
+    }
+}

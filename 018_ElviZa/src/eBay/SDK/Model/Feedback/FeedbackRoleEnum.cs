@@ -1,0 +1,15 @@
+namespace eBay.SDK.Model.Feedback
+{
+	#region Enums
+
+	/// <summary>
+	/// Implicit values: ToBuyer is 0, ToSeller is 1.
+	/// </summary>
+	public enum FeedbackRoleEnum
+	{
+		ToBuyer,
+		ToSeller,
+	}
+
+	#endregion
+}

@@ -1,0 +1,125 @@
+using System.Net.Http;
+using ElviZa.Connectors.Core;
+using ElviZa.Connectors.Core.Swagger;
+using ElviZa.Connectors.SellingPlatforms.Amazon.Authenticators;
+using ElviZa.Connectors.SellingPlatforms.Amazon.Client;
+using ElviZa.Connectors.SellingPlatforms.Amazon.Models.LWAAuth;
+using Newtonsoft.Json;
+using RestSharp.Authenticators;
+using RestSharp;
+using Utils.Languages.BaseTypes;
+using Utils.Sys;
+
+namespace ElviZa.Connectors.Misc
+{
+    /// <summary>
+    /// Authenticates REST requests with an OAuth token obtained from a refresh token, and publishes
+    /// status through Sph.
+    /// </summary>
+    public class OAuthRefreshTokenAuthenticator : IAuthenticator
+    {
+        private string _ClientID;
+        private string _ClientSecret;
+        private string _Url;
+        /// <summary>
+        /// Set only by the configuration constructor. The other constructor leaves it null and
+        /// supplies the client ID, secret and credentials directly.
+        /// </summary>
+        private ConfigurationBase _Config;
+        private string _TokenType;
+        private OAuthCredentials _Credentials;
+        private StatusPublisherHelper _Sph;
+        private bool _FallbackToBasicAuth;
+
+
+
+        #region Public Props
+        public string TokenType
+        {
+            get
+            {
+                return _TokenType;
+            }
+            set
+            {
+                _TokenType = value;
+            }
+        }
+
+        public OAuthCredentials Credentials
+        {
+            get { return _Credentials; }
+            set { _Credentials = value; }
+        }
+
+
+        public StatusPublisherHelper Sph
+        {
+            get { return _Sph; }
+            set { _Sph = value; }
+        }
+
+        /// <summary>
+        /// Stored for Authenticate, which may fall back to basic authentication.
+        /// </summary>
+        public bool FallbackToBasicAuth
+        {
+            get { return _FallbackToBasicAuth; }
+            set { _FallbackToBasicAuth = value;}
+        }
+        #endregion Public Props
+
+        #region Constructors
+        /// <summary>
+        /// Initializes the OAuthRefreshTokenAuthenticator Constructor
+        /// </summary>
+        public OAuthRefreshTokenAuthenticator(string x_Url, string x_ClientID, string x_ClientSecret, OAuthCredentials credentials, bool fallbackToBasicAuth, StatusPublisherHelper sph)
+        {
+
+            _Url = x_Url;
+
+            _ClientID = x_ClientID;
+            _ClientSecret = x_ClientSecret;
+            _Credentials = credentials;
+            _Sph = sph;
+            _FallbackToBasicAuth = fallbackToBasicAuth;
+
+        }
+
+        /// <summary>
+        /// Initializes the OAuthRefreshTokenAuthenticator Constructor
+        /// </summary>
+        public OAuthRefreshTokenAuthenticator(string x_Url, ConfigurationBase swaggerConfig, bool fallbackToBasicAuth, StatusPublisherHelper sph)
+        {
+            _Url = x_Url;
+            _Config = swaggerConfig;
+            _Sph = sph;
+            _FallbackToBasicAuth = fallbackToBasicAuth;
+
+        }
+
+        #endregion Constructors
+
+        #region Public Methods
+        public void Authenticate(IRestClient client, IRestRequest request)
+        {
+            
+        }
+        #endregion Public Methods
+
+        #region Private Methods
+        /// <summary>
+        /// Get a new OAuth token using the refresh token, client ID & client secret
+        /// </summary>
+        private void RefreshToken()
+        {
+            
+        }
+
+        private void LogMessage(string message, StatusPublisherResult result)
+        {
+            
+        }
+        #endregion Private Methods
+    }
+}

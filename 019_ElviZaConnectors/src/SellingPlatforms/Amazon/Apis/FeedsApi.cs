@@ -1,0 +1,197 @@
+using System;
+using System.Collections.Generic;
+using RestSharp;
+using Utils.Http;
+using Utils.Mvp;
+using Utils.Object;
+using Utils.Sys;
+using Utils.Web;
+using ElviZa.Connectors.Common.Exception;
+using ElviZa.Connectors.SellingPlatforms.Amazon.Exceptions;
+using ElviZa.Connectors.SellingPlatforms.Amazon.Helper;
+using ElviZa.Connectors.SellingPlatforms.Amazon.Interfaces;
+using ElviZa.Connectors.SellingPlatforms.Amazon.Interfaces.Apis;
+using ElviZa.Connectors.SellingPlatforms.Amazon.Internals;
+using ElviZa.Connectors.SellingPlatforms.Amazon.Model.Common;
+using ElviZa.Connectors.SellingPlatforms.Amazon.Models.Feeds;
+using ElviZa.Connectors.SellingPlatforms.Amazon.Models.Feeds.XML;
+
+namespace ElviZa.Connectors.SellingPlatforms.Amazon.Apis
+{
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public class FeedsApi : ApiBase, IFeedsApi, IApiAccessor
+    {
+        #region XmlType
+        /// <summary>
+        /// These are readonly, so they can be set only here or in a constructor. The Get…FeedType
+        /// accessors below do not read them.
+        /// </summary>
+        private readonly string xmlFeedType;
+        private readonly string jsonFeedType;
+        private readonly string pdfFeedType;
+        #endregion XmlType
+
+        /// <summary>
+        /// Cancels the feed that you specify.
+        /// </summary>
+        /// <exception cref="ElviZa.Connectors.Common.Exception.GeneralException">Thrown when fails to make API call</exception>
+        /// <param name="feedId">Required; The identifier for the feed to cancel.</param>
+        /// <returns>ApiResponse</returns>
+        public ApiResponse<object> CancelFeed(string feedId)
+        {
+            // Returns the default value without sending a cancel, so the feed's processing state
+            // is unchanged.
+            return default;
+        }
+
+        /// <summary>
+        /// Creates a feed. Upon success, the response contains the feedId of the created feed.  If uploading a feed document to the Selling Partner API, you must create your feed document using the createFeedDocument operation before calling the createFeed operation.  To create your feed document using the createFeedDocument operation:  1. Call createFeedDocument operation and when successful return the response containing the encrypted document URL and initialization vector.  2. Encrypt the document contents using the AES encryption algorithm (CBC mode and PKCS#7 padding) using a 256-bit random key and initialization vector. 3. Upload the feed content for the feed type to the endpoint of the pre-signed URL from the createFeedDocument response using the PUT operation.  4. When uploading files to the pre-signed URL, do not include any additional headers in the upload request.  Any header included in the signature must match exactly the header sent in the upload request, otherwise an error will occur. 5. Use the feedDocumentId from the createFeedDocument response to populate the inputFeedDocumentId parameter when calling createFeed to create your feed.
+        /// </summary>
+        /// <exception cref="ElviZa.Connectors.Common.Exception.GeneralException">Thrown when fails to make API call</exception>
+        /// <param name="body"></param>
+        /// <returns>ApiResponse (CreateFeedResponse)</returns>
+        public ApiResponse<CreateFeedResponse> CreateFeed(CreateFeedSpecification body)
+        {
+            // The specification is not read. Because no feed id is produced, callers following the
+            // documented create-document then create-feed order get the default value at this
+            // step.
+            return default;
+        }
+
+        /// <summary>
+        /// Creates a feed document for the feed type that you specify. Upon success, the response contains a write URL as well as encryption details for the document, which you can use to encrypt and upload the document contents. Please reference the Upload the feed content sections of the Selling Partner API Use Case Guide for further encryption and upload details.
+        /// </summary>
+        /// <exception cref="ElviZa.Connectors.Common.Exception.GeneralException">Thrown when fails to make API call</exception>
+        /// <remarks>When uploading files to the pre-signed URL, do not include any additional headers in the upload request. Any header included in the signature must match exactly the header sent in the upload request, otherwise an error will occur.</remarks>
+        /// <param name="body"></param>
+        /// <returns>ApiResponse (CreateFeedDocumentResponse)</returns>
+        public ApiResponse<CreateFeedDocumentResponse> CreateFeedDocument(CreateFeedDocumentSpecification body)
+        {
+            // No upload URL or encryption details are returned. A caller that goes on to encrypt
+            // and upload must handle the default value first.
+            return default;
+        }
+
+        /// <summary>
+        /// Returns feed details (including the resultDocumentId, if available) for the feed that you specify.
+        /// </summary>
+        /// <exception cref="ElviZa.Connectors.Common.Exception.GeneralException">Thrown when fails to make API call</exception>
+        /// <param name="feedId">Required; The identifier for the feed to return.</param>
+        /// <param name="x_Sph">Provide a way to publish message.</param>
+        /// <param name="calloptions">Options for the call.</param>
+        /// <returns>ApiResponse (Feed)</returns>
+        public ApiResponse<Feed> GetFeed(string feedId, StatusPublisherHelper x_Sph = null, AmazonCallOptions calloptions = null)
+        {
+            // x_Sph and calloptions are optional and unused here. The result is always the default
+            // value, so no resultDocumentId is available.
+            return default;
+        }
+
+        /// <summary>
+        /// Returns the information required for retrieving a feed document\&#39;s contents.
+        /// </summary>
+        /// <exception cref="ElviZa.Connectors.Common.Exception.GeneralException">Thrown when fails to make API call</exception>
+        /// <param name="feedDocumentId">Required; The identifier of the feed document.</param>
+        /// <returns>ApiResponse (FeedDocument)</returns>
+        public ApiResponse<FeedDocument> GetFeedDocument(string feedDocumentId)
+        {
+            // Always the default value, so there is no document URL or compression setting to pass
+            // to DownloadFeedDocument.
+            return default;
+        }
+
+        /// <summary>
+        /// Returns feed details (including the resultDocumentId, if available) for the feeds that match the filters that you specify.
+        /// </summary>
+        /// <exception cref="ElviZa.Connectors.Common.Exception.GeneralException">Thrown when fails to make API call</exception>
+        /// <param name="feedTypes">Optional; A list of feed types used to filter the feeds that are returned. (optional)</param>
+        /// <param name="marketplaceIds">Optional; A list of identifiers for marketplaces that you want feeds to be returned. (optional)</param>
+        /// <param name="pageSize">Optional; The maximum number of feeds to return in a single call. (optional)</param>
+        /// <param name="processingStatuses">Optional; A list of processing statuses used to filter feeds. (optional)</param>
+        /// <param name="createdSince">Optional; The earliest feed creation date and time for feeds to be returned.  Must be in ISO 8601 date-time format. (optional)</param>
+        /// <param name="createdUntil">Optional; The latest feed creation date and time for feeds to be returned.  Must be in ISO 8601 date-time format. (optional)</param>
+        /// <param name="nextToken">Optional; Used for pagination when there are more feeds than the specified pageSize.  This token is returned from your previous request call. (optional)</param>
+        /// <returns>ApiResponse (GetFeedsResponse)</returns>
+        public ApiResponse<GetFeedsResponse> GetFeeds(List<string> feedTypes = null, List<string> marketplaceIds = null, int? pageSize = null, List<string> processingStatuses = null, DateTime? createdSince = null, DateTime? createdUntil = null, string nextToken = null)
+        {
+            // All filters are optional and none are validated, including the ISO 8601 date range.
+            // The result is always the default value.
+            return default;
+        }
+
+        /// <summary>
+        /// Method to call the REST API of an amazon feed.
+        /// </summary>
+        /// <exception cref="ElviZa.Connectors.Common.Exception.GeneralException">Thrown when fails to make API call</exception>
+        /// <typeparam name="T">The type of the object to upload.</typeparam>
+        /// <param name="url">An URL for the amazon feed.</param>
+        /// <param name="obj">The object to upload.</param>
+        /// <param name="contentType">FeedType.</param>
+        /// <param name="log">Write log or not.</param>
+        public void UploadFeedDocument<T>(string url, T obj, string contentType, bool log)
+        {
+        }
+
+        /// <summary>
+        /// Downloads a document from amazon server by using a HTTP Get.
+        /// </summary>
+        /// <exception cref="ElviZa.Connectors.Common.Exception.GeneralException">Thrown when fails to make API call</exception>
+        /// <typeparam name="T">The type of response object from the server.</typeparam>
+        /// <param name="url">An URL for the amazon feed document.</param>
+        /// <param name="log">True or false (indicating log the document or not).</param>
+        /// <param name="compressionAlgorithm">The compression algorithm used to compress the feed document. This property is not included when there is no compression algorithm and the feed document is not compressed. Only GZIP compression is supported.</param>
+        /// <returns>A ApiResponse response.</returns>
+        public ApiResponse<T> DownloadFeedDocument<T>(string url, bool log, FeedDocument.CompressionAlgorithmEnum? compressionAlgorithm = null)
+        {
+            // Nothing is fetched or decompressed for any url or compressionAlgorithm. The result
+            // is the default value of ApiResponse<T>.
+            return default;
+        }
+
+        /// <summary>
+        /// Validation the response's feed processing summary.
+        /// </summary>
+        /// <exception cref="ElviZa.Connectors.Common.Exception.GeneralException">Thrown when fails to make API call</exception>
+        /// <param name="x_ResponseContent">The response content.</param>
+        /// <param name="x_Sph">Provide a way to publish message.</param>
+        /// <returns>FeedDocumentResultMessage</returns>
+        public static FeedDocumentResultMessage ParseFeedProcessingSummary(string x_ResponseContent, StatusPublisherHelper x_Sph = null)
+        {
+            // The response content is not parsed, so even an empty or null string yields the
+            // default value rather than an error.
+            return default;
+        }
+
+        /// <summary>
+        /// Gets FeedType as xml.
+        /// </summary>
+        /// <returns>xml</returns>
+        public string GetXmlFeedType()
+        {
+            // Returns the default value, not the xmlFeedType field.
+            return default;
+        }
+
+        /// <summary>
+        /// Gets FeedType as pdf.
+        /// </summary>
+        /// <returns>pdf</returns>
+        public string GetPdfFeedType()
+        {
+            // Returns the default value, not the pdfFeedType field.
+            return default;
+        }
+
+        /// <summary>
+        /// Gets FeedType as json.
+        /// </summary>
+        /// <returns>json</returns>
+        public string GetJsonFeedType()
+        {
+            // Returns the default value, not the jsonFeedType field.
+            return default;
+        }
+    }
+}

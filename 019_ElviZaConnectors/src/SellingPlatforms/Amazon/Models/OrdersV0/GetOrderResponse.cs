@@ -1,0 +1,95 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using System.Runtime.Serialization;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+
+namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.OrdersV0
+{ 
+    /// <summary>
+    /// Response wrapper for a single Order, with an optional error list. DataContract serialization
+    /// covers just the two DataMember properties, named "payload" and "errors". Because
+    /// EmitDefaultValue=false is set on both, a null value is omitted rather than emitted, and an
+    /// empty instance serializes to an object with neither key.
+    /// </summary>
+    [DataContract]
+    public class GetOrderResponse : IEquatable<GetOrderResponse>, IValidatableObject
+    { 
+        /// <summary>
+        /// Initializes a new instance of the <see cref="GetOrderResponse" /> class.
+        /// </summary>
+        /// <param name="payload">payload.</param>
+        /// <param name="errors">errors.</param>
+        public GetOrderResponse(Order payload = default(Order), ElviZa.Connectors.SellingPlatforms.Amazon.Models.Shared.ErrorList errors = default(ElviZa.Connectors.SellingPlatforms.Amazon.Models.Shared.ErrorList))
+        {
+        }
+		
+        /// <summary>
+        /// Gets or Sets Payload
+        /// </summary>
+        [DataMember(Name="payload", EmitDefaultValue=false)]
+        public Order Payload { get; set;} 
+        /// <summary>
+        /// Gets or Sets Errors
+        /// </summary>
+        [DataMember(Name="errors", EmitDefaultValue=false)]
+        public ElviZa.Connectors.SellingPlatforms.Amazon.Models.Shared.ErrorList Errors { get; set;}
+        /// <summary>
+        /// Returns the string presentation of the object
+        /// </summary>
+        /// <returns>String presentation of the object</returns>
+        public override string ToString()
+        {
+            return null;
+        }
+  
+        /// <summary>
+        /// Returns the JSON string presentation of the object
+        /// </summary>
+		/// <returns>JSON string presentation of the object</returns>
+        public virtual string ToJson()
+        {
+            return null;
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            return true;
+        }
+
+        /// <summary>
+        /// Returns true if GetOrderResponse instances are equal
+        /// </summary>
+        /// <param name="input">Instance of GetOrderResponse to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(GetOrderResponse input)
+        {
+            return true;
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            return 0;
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <param name="validationContext">Validation context</param>
+        /// <returns>Validation Result</returns>
+        IEnumerable<System.ComponentModel.DataAnnotations.ValidationResult> IValidatableObject.Validate(ValidationContext validationContext)
+        {
+            yield break;
+        }
+    }
+}

@@ -1,0 +1,95 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using System.Runtime.Serialization;
+
+namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model
+{
+    /// <summary>
+    /// Reply holding a single customer extra field value under "data" and its document details
+    /// under "_meta". Only members marked DataMember are serialized. Because EmitDefaultValue is
+    /// false, a null Data or Meta is left out of the output entirely rather than written as null.
+    /// On reading, a missing key leaves the property null, so callers must check both before use.
+    /// The "_meta" name must match the interface's key exactly, or Meta stays null.
+    /// </summary>
+    [DataContract]
+    public class CustomerAddonValuesCustomerAddonValueResponse : IEquatable<CustomerAddonValuesCustomerAddonValueResponse>, IValidatableObject
+    {
+        /// <summary>
+        /// Initializes a new instance of the <see cref="CustomerAddonValuesCustomerAddonValueResponse" /> class.
+        /// </summary>
+        public CustomerAddonValuesCustomerAddonValueResponse(CustomerAddonValuesCustomerAddonValue data = default(CustomerAddonValuesCustomerAddonValue), CustomerAddonValuesDocumentMetaData meta = default(CustomerAddonValuesDocumentMetaData))
+        {
+        }
+        /// <summary>
+        /// Gets or Sets Data
+        /// </summary>
+        [DataMember(Name="data", EmitDefaultValue=false)]
+        public CustomerAddonValuesCustomerAddonValue Data { get; set; }
+        /// <summary>
+        /// Gets or Sets Meta
+        /// </summary>
+        [DataMember(Name="_meta", EmitDefaultValue=false)]
+        public CustomerAddonValuesDocumentMetaData Meta { get; set; }
+
+        /// <summary>
+        /// Returns the string representation of the object
+        /// </summary>
+        /// <returns>String presentation of the object</returns>
+        public override string ToString()
+        {
+            return null;
+        }
+
+        /// <summary>
+        /// Returns the JSON string presentation of the object
+        /// </summary>
+        /// <returns>JSON string presentation of the object</returns>
+        public virtual string ToJson()
+        {
+            return null;
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            return true;
+        }
+
+        /// <summary>
+        /// Returns true if CustomerAddonValuesCustomerAddonValueResponse instances are equal
+        /// </summary>
+        /// <param name="input">Instance of CustomerAddonValuesCustomerAddonValueResponse to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(CustomerAddonValuesCustomerAddonValueResponse input)
+        {
+            return true;
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            return 0;
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <param name="validationContext">Validation context</param>
+        /// <returns>Validation Result</returns>
+        IEnumerable<System.ComponentModel.DataAnnotations.ValidationResult> IValidatableObject.Validate(ValidationContext validationContext)
+        {
+            // Yields no results, so validation through IValidatableObject reports no errors for
+            // any instance, whatever Data and Meta hold.
+            yield break;
+        }
+    }
+
+}

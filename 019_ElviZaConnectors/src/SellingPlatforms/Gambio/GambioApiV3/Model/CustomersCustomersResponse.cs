@@ -1,0 +1,95 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using System.Runtime.Serialization;
+
+namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model
+{
+    /// <summary>
+    /// Reply holding the customer list under "data" and the collection paging details under
+    /// "_meta". EmitDefaultValue is false on both members, so a null value is omitted when
+    /// serialized. A reply without one of the keys leaves that property null, so callers must check
+    /// Data and Meta before reading the list or paging. Renaming the DataMember names breaks the
+    /// mapping to the interface's keys.
+    /// </summary>
+    [DataContract]
+    public class CustomersCustomersResponse : IEquatable<CustomersCustomersResponse>, IValidatableObject
+    {
+        /// <summary>
+        /// Initializes a new instance of the <see cref="CustomersCustomersResponse" /> class.
+        /// </summary>
+        public CustomersCustomersResponse(CustomersCustomers data = default(CustomersCustomers), CustomersCollectionMetaData meta = default(CustomersCollectionMetaData))
+        {
+        }
+        /// <summary>
+        /// Gets or Sets Data
+        /// </summary>
+        [DataMember(Name="data", EmitDefaultValue=false)]
+        public CustomersCustomers Data { get; set; }
+        /// <summary>
+        /// Gets or Sets Meta
+        /// </summary>
+        [DataMember(Name="_meta", EmitDefaultValue=false)]
+        public CustomersCollectionMetaData Meta { get; set; }
+
+        /// <summary>
+        /// Returns the string representation of the object
+        /// </summary>
+        /// <returns>String presentation of the object</returns>
+        public override string ToString()
+        {
+            return null;
+        }
+
+        /// <summary>
+        /// Returns the JSON string presentation of the object
+        /// </summary>
+        /// <returns>JSON string presentation of the object</returns>
+        public virtual string ToJson()
+        {
+            return null;
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            return true;
+        }
+
+        /// <summary>
+        /// Returns true if CustomersCustomersResponse instances are equal
+        /// </summary>
+        /// <param name="input">Instance of CustomersCustomersResponse to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(CustomersCustomersResponse input)
+        {
+            return true;
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            return 0;
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <param name="validationContext">Validation context</param>
+        /// <returns>Validation Result</returns>
+        IEnumerable<System.ComponentModel.DataAnnotations.ValidationResult> IValidatableObject.Validate(ValidationContext validationContext)
+        {
+            // Yields no results, so validation through IValidatableObject reports no errors for
+            // any instance, whatever Data and Meta hold.
+            yield break;
+        }
+    }
+
+}

@@ -1,0 +1,98 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+using System.ComponentModel.DataAnnotations;
+using OpenAPIDateConverter = ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Client.OpenAPIDateConverter;
+
+namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model {
+    /// <summary>
+    /// ParcelServicesParcelServiceIdsResponse
+    /// </summary>
+    [DataContract]
+        public class ParcelServicesParcelServiceIdsResponse :  IEquatable<ParcelServicesParcelServiceIdsResponse>, IValidatableObject
+    {
+        /// <summary>
+        /// Initializes a new instance of the <see cref="ParcelServicesParcelServiceIdsResponse" /> class.
+        /// </summary>
+        /// <param name="data">data.</param>
+        /// <param name="meta">meta.</param>
+        public ParcelServicesParcelServiceIdsResponse(ParcelServicesParcelServiceIds data = default(ParcelServicesParcelServiceIds), ParcelServicesCreationMetaData meta = default(ParcelServicesCreationMetaData))
+        {
+        }
+        
+        /// <summary>
+        /// Gets or Sets Data
+        /// </summary>
+        [DataMember(Name="data", EmitDefaultValue=false)]
+        public ParcelServicesParcelServiceIds Data { get; set; }
+
+        /// <summary>
+        /// Gets or Sets Meta
+        /// </summary>
+        [DataMember(Name="_meta", EmitDefaultValue=false)]
+        public ParcelServicesCreationMetaData Meta { get; set; }
+        /// <summary>
+        /// Returns the string presentation of the object
+        /// </summary>
+        /// <returns>String presentation of the object</returns>
+        public override string ToString()
+        {
+            return null;
+        }
+
+  
+
+
+
+        /// <summary>
+        /// Returns the JSON string presentation of the object
+        /// </summary>
+        /// <returns>JSON string presentation of the object</returns>
+        public virtual string ToJson()
+        {
+            return null;
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            return false;
+        }
+
+        /// <summary>
+        /// Returns true if ParcelServicesParcelServiceIdsResponse instances are equal
+        /// </summary>
+        /// <param name="input">Instance of ParcelServicesParcelServiceIdsResponse to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(ParcelServicesParcelServiceIdsResponse input)
+        {
+            return false;
+        }
+
+
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            return 0;
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <param name="validationContext">Validation context</param>
+        /// <returns>Validation Result</returns>
+        IEnumerable<System.ComponentModel.DataAnnotations.ValidationResult> IValidatableObject.Validate(ValidationContext validationContext)
+        {
+            yield break;
+        }
+    }
+}

@@ -1,0 +1,260 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using System.Runtime.Serialization;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+
+namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model
+{ 
+    /// <summary>
+    /// Serialized through the DataContract names given on each property, so the JSON keys are fixed
+    /// by those Name values, not by the C# property names. All three enums start at 1, so a member
+    /// that is never set keeps the value 0, which names no member. With EmitDefaultValue=false that
+    /// 0 is left out of the output, so an unset stockType, weightType or priceType is not sent at
+    /// all. The nullable numbers behave differently: their default is null, not 0, so a Stock of 0
+    /// is still written and only a null is dropped.
+    /// </summary>
+    [DataContract]
+        public class ProductVariantsvariantscreationInner :  IEquatable<ProductVariantsvariantscreationInner>, IValidatableObject
+    {
+
+        /// <summary>
+        /// Gets or Sets StockType
+        /// </summary>
+        [JsonConverter(typeof(StringEnumConverter))]
+        public enum StockTypeEnum
+        {
+            /// <summary>
+            /// Enum OnlyPositive for only-positive
+            /// </summary>
+            [EnumMember(Value = "only-positive")]
+            OnlyPositive = 1,
+
+            /// <summary>
+            /// Enum AllNumbers for all-numbers
+            /// </summary>
+            [EnumMember(Value = "all-numbers")]
+            AllNumbers = 2,
+
+            /// <summary>
+            /// Enum NotManaged for not-managed
+            /// </summary>
+            [EnumMember(Value = "not-managed")]
+            NotManaged = 3        }
+        /// <summary>
+        /// Gets or Sets StockType
+        /// </summary>
+        [DataMember(Name="stockType", EmitDefaultValue=false)]
+        public StockTypeEnum StockType { get; set; }
+
+        /// <summary>
+        /// Gets or Sets WeightType
+        /// </summary>
+        [JsonConverter(typeof(StringEnumConverter))]
+        public enum WeightTypeEnum
+        {
+            /// <summary>
+            /// Enum Addition for addition
+            /// </summary>
+            [EnumMember(Value = "addition")]
+            Addition = 1,
+
+            /// <summary>
+            /// Enum Replacing for replacing
+            /// </summary>
+            [EnumMember(Value = "replacing")]
+            Replacing = 2        }
+        /// <summary>
+        /// Gets or Sets WeightType
+        /// </summary>
+        [DataMember(Name="weightType", EmitDefaultValue=false)]
+        public WeightTypeEnum WeightType { get; set; }
+
+        /// <summary>
+        /// Gets or Sets PriceType
+        /// </summary>
+        [JsonConverter(typeof(StringEnumConverter))]
+        public enum PriceTypeEnum
+        {
+            /// <summary>
+            /// Enum Addition for addition
+            /// </summary>
+            [EnumMember(Value = "addition")]
+            Addition = 1,
+
+            /// <summary>
+            /// Enum Replacing for replacing
+            /// </summary>
+            [EnumMember(Value = "replacing")]
+            Replacing = 2        }
+        /// <summary>
+        /// Gets or Sets PriceType
+        /// </summary>
+        [DataMember(Name="priceType", EmitDefaultValue=false)]
+        public PriceTypeEnum PriceType { get; set; }
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="ProductVariantsvariantscreationInner" /> class.
+        /// </summary>
+        /// <param name="combination">The optionValueIds representing a combination (required).</param>
+        /// <param name="sortOrder">   (default to 1).</param>
+        /// <param name="modelNumber">The model number (SKU).</param>
+        /// <param name="gTIN">GTIN. Must be a number.</param>
+        /// <param name="aSIN">ASIN.</param>
+        /// <param name="eAN">EAN. Must be a number.</param>
+        /// <param name="stockType">The handling of the stock. Determines if the stock is limited when &#39;only-positive&#39;, (negative stocks can be defined in the shop), writable but unlimited when &#39;all-numbers&#39;, or fully unlimited when &#39;not-managed&#39; (stocks can not be set in the shop).</param>
+        /// <param name="stock">The stock. (default to 0).</param>
+        /// <param name="weightType">The handling of the weight. Weight in regards to the shipping costs is added/subtracted when &#39;addition&#39;, or replaced when &#39;replacing&#39;.</param>
+        /// <param name="weight">The weight.</param>
+        /// <param name="priceType">The price handling. Price in regards to the products price is added/subtracted when &#39;addition&#39;, or replaced when &#39;replacing&#39;.</param>
+        /// <param name="price">The price.</param>
+        /// <param name="vpeScalarValue">The reference amount data to be applied for this variation.</param>
+        /// <param name="vpeUnitId">The reference amount unit id - see /v3/api/unitsForReferenceAmount.</param>
+        /// <param name="deliveryTimeId">The delivery time id - see /v3/api/deliveryTimes.</param>
+        /// <param name="imageListId">The image list id - see /v3/api/imageLists.</param>
+        public ProductVariantsvariantscreationInner(List<object> combination = default(List<object>), int? sortOrder = 1, string modelNumber = default(string), string gTIN = default(string), string aSIN = default(string), string eAN = default(string), StockTypeEnum stockType = default(StockTypeEnum), double? stock = 0, WeightTypeEnum weightType = default(WeightTypeEnum), double? weight = default(double?), PriceTypeEnum priceType = default(PriceTypeEnum), double? price = default(double?), double? vpeScalarValue = default(double?), int? vpeUnitId = default(int?), int? deliveryTimeId = default(int?), int? imageListId = default(int?))
+        {
+        }
+        
+        /// <summary>
+        /// The optionValueIds representing a combination
+        /// </summary>
+        /// <value>The optionValueIds representing a combination</value>
+        [DataMember(Name="combination", EmitDefaultValue=false)]
+        public List<object> Combination { get; set; }
+
+        /// <summary>
+        /// Gets or Sets SortOrder
+        /// </summary>
+        [DataMember(Name="sortOrder", EmitDefaultValue=false)]
+        public int? SortOrder { get; set; }
+
+        /// <summary>
+        /// The model number (SKU)
+        /// </summary>
+        /// <value>The model number (SKU)</value>
+        [DataMember(Name="modelNumber", EmitDefaultValue=false)]
+        public string ModelNumber { get; set; }
+
+        /// <summary>
+        /// GTIN. Must be a number.
+        /// </summary>
+        /// <value>GTIN. Must be a number.</value>
+        [DataMember(Name="GTIN", EmitDefaultValue=false)]
+        public string GTIN { get; set; }
+
+        /// <summary>
+        /// ASIN
+        /// </summary>
+        /// <value>ASIN</value>
+        [DataMember(Name="ASIN", EmitDefaultValue=false)]
+        public string ASIN { get; set; }
+
+        /// <summary>
+        /// EAN. Must be a number.
+        /// </summary>
+        /// <value>EAN. Must be a number.</value>
+        [DataMember(Name="EAN", EmitDefaultValue=false)]
+        public string EAN { get; set; }
+
+        /// <summary>
+        /// Gets or Sets Stock
+        /// </summary>
+        [DataMember(Name="stock", EmitDefaultValue=false)]
+        public double? Stock { get; set; }
+
+        /// <summary>
+        /// Gets or Sets Weight
+        /// </summary>
+        [DataMember(Name="weight", EmitDefaultValue=false)]
+        public double? Weight { get; set; }
+
+        /// <summary>
+        /// Gets or Sets Price
+        /// </summary>
+        [DataMember(Name="price", EmitDefaultValue=false)]
+        public double? Price { get; set; }
+
+        /// <summary>
+        /// Gets or Sets VpeScalarValue
+        /// </summary>
+        [DataMember(Name="vpeScalarValue", EmitDefaultValue=false)]
+        public double? VpeScalarValue { get; set; }
+
+        /// <summary>
+        /// Gets or Sets VpeUnitId
+        /// </summary>
+        [DataMember(Name="vpeUnitId", EmitDefaultValue=false)]
+        public int? VpeUnitId { get; set; }
+
+        /// <summary>
+        /// Gets or Sets DeliveryTimeId
+        /// </summary>
+        [DataMember(Name="deliveryTimeId", EmitDefaultValue=false)]
+        public int? DeliveryTimeId { get; set; }
+
+        /// <summary>
+        /// Gets or Sets ImageListId
+        /// </summary>
+        [DataMember(Name="imageListId", EmitDefaultValue=false)]
+        public int? ImageListId { get; set; }
+
+        /// <summary>
+        /// Returns the string presentation of the object
+        /// </summary>
+        /// <returns>String presentation of the object</returns>
+        public override string ToString()
+        {
+            return null;
+        }
+
+        /// <summary>
+        /// Returns the JSON string presentation of the object
+        /// </summary>
+        /// <returns>JSON string presentation of the object</returns>
+            public virtual string ToJson()
+        {
+            return null;
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            return true;
+        }
+
+        /// <summary>
+        /// Returns true if ProductVariantsvariantscreationInner instances are equal
+        /// </summary>
+        /// <param name="input">Instance of ProductVariantsvariantscreationInner to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(ProductVariantsvariantscreationInner input)
+        {
+            return true;
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            return 0;
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <param name="validationContext">Validation context</param>
+        /// <returns>Validation Result</returns>
+        IEnumerable<ValidationResult> IValidatableObject.Validate(ValidationContext validationContext)
+        {
+            yield break;
+        }
+    }
+}

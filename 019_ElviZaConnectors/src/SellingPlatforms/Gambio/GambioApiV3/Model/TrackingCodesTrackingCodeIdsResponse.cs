@@ -1,0 +1,98 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+using System.ComponentModel.DataAnnotations;
+using OpenAPIDateConverter = ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Client.OpenAPIDateConverter;
+
+namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model {
+    /// <summary>
+    /// TrackingCodesTrackingCodeIdsResponse
+    /// </summary>
+    [DataContract]
+        public class TrackingCodesTrackingCodeIdsResponse :  IEquatable<TrackingCodesTrackingCodeIdsResponse>, IValidatableObject
+    {
+        /// <summary>
+        /// Initializes a new instance of the <see cref="TrackingCodesTrackingCodeIdsResponse" /> class.
+        /// </summary>
+        /// <param name="data">data.</param>
+        /// <param name="meta">meta.</param>
+        public TrackingCodesTrackingCodeIdsResponse(TrackingCodesTrackingCodeIds data = default(TrackingCodesTrackingCodeIds), TrackingCodesCreationMetaData meta = default(TrackingCodesCreationMetaData))
+        {
+        }
+        
+        /// <summary>
+        /// Gets or Sets Data
+        /// </summary>
+        [DataMember(Name="data", EmitDefaultValue=false)]
+        public TrackingCodesTrackingCodeIds Data { get; set; }
+
+        /// <summary>
+        /// Gets or Sets Meta
+        /// </summary>
+        [DataMember(Name="_meta", EmitDefaultValue=false)]
+        public TrackingCodesCreationMetaData Meta { get; set; }
+        /// <summary>
+        /// Returns the string presentation of the object
+        /// </summary>
+        /// <returns>String presentation of the object</returns>
+        public override string ToString()
+        {
+            return null;
+        }
+
+  
+
+
+
+        /// <summary>
+        /// Returns the JSON string presentation of the object
+        /// </summary>
+        /// <returns>JSON string presentation of the object</returns>
+        public virtual string ToJson()
+        {
+            return null;
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            return false;
+        }
+
+        /// <summary>
+        /// Returns true if TrackingCodesTrackingCodeIdsResponse instances are equal
+        /// </summary>
+        /// <param name="input">Instance of TrackingCodesTrackingCodeIdsResponse to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(TrackingCodesTrackingCodeIdsResponse input)
+        {
+            return false;
+        }
+
+
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            return 0;
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <param name="validationContext">Validation context</param>
+        /// <returns>Validation Result</returns>
+        IEnumerable<System.ComponentModel.DataAnnotations.ValidationResult> IValidatableObject.Validate(ValidationContext validationContext)
+        {
+            yield break;
+        }
+    }
+}

@@ -1,0 +1,94 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using System.Runtime.Serialization;
+using Newtonsoft.Json;
+
+namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model
+{ 
+    /// <summary>
+    /// WithdrawalsWithdrawalResponse
+    /// </summary>
+    [DataContract]
+    public class WithdrawalsWithdrawalResponse : System.IEquatable<WithdrawalsWithdrawalResponse>, IValidatableObject
+    {
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="WithdrawalsWithdrawalResponse" /> class.
+        /// </summary>
+        /// <param name="data">Data.</param>
+        /// <param name="meta">Meta.</param>
+        public WithdrawalsWithdrawalResponse(WithdrawalsWithdrawal data = null, WithdrawalsDocumentMetaData meta = null)
+        {
+        }
+        
+        /// <summary>
+        /// Gets or Sets Data
+        /// </summary>
+        [DataMember(Name="data", EmitDefaultValue=false)]
+        public WithdrawalsWithdrawal Data { get; set; }
+
+        /// <summary>
+        /// Gets or Sets Meta
+        /// </summary>
+        [DataMember(Name="_meta", EmitDefaultValue=false)]
+        public WithdrawalsDocumentMetaData Meta { get; set; }
+
+        /// <summary>
+        /// Returns the string presentation of the object
+        /// </summary>
+        /// <returns>String presentation of the object</returns>
+        public override string ToString()
+        {
+            return null;
+        }
+
+        /// <summary>
+        /// Returns the JSON string presentation of the object
+        /// </summary>
+        /// <returns>JSON string presentation of the object</returns>
+        public virtual string ToJson()
+        {
+            return null;
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            return true;
+        }
+
+        /// <summary>
+        /// Returns true if WithdrawalsWithdrawalResponse instances are equal
+        /// </summary>
+        /// <param name="input">Instance of WithdrawalsWithdrawalResponse to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(WithdrawalsWithdrawalResponse input)
+        {
+            return true;
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            return 0;
+        }
+        
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <param name="validationContext">Validation context</param>
+        /// <returns>Validation Result</returns>
+        IEnumerable<ValidationResult> IValidatableObject.Validate(ValidationContext validationContext)
+        {
+            yield break;
+        }
+    }
+}

@@ -1,0 +1,102 @@
+using System;
+using System.Collections.Generic;
+using System.Collections;
+using System.ComponentModel.DataAnnotations;
+using System.Runtime.Serialization;
+using Newtonsoft.Json;
+
+namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model {
+    /// <summary>
+    /// Holds the four paging links as plain strings under the JSON names "firstPage",
+    /// "previousPage", "nextPage" and "lastPage". Each one set to null is left out of the
+    /// serialized output because of EmitDefaultValue = false. Nothing here checks or parses the
+    /// strings, so callers must not assume they are well-formed links. A missing link, such as no
+    /// "nextPage", stays null after reading.
+    /// </summary>
+    [DataContract]
+    public class WithdrawalscollectionMetaDataLinks : IEquatable<WithdrawalscollectionMetaDataLinks>, IValidatableObject {
+        /// <summary>
+        /// Initializes a new instance of the <see cref="WithdrawalscollectionMetaDataLinks" /> class.
+        /// </summary>
+        /// <param name="firstPage">FirstPage.</param>
+        /// <param name="previousPage">PreviousPage.</param>
+        /// <param name="nextPage">NextPage.</param>
+        /// <param name="lastPage">LastPage.</param>
+        public WithdrawalscollectionMetaDataLinks(string firstPage = default(string), string previousPage = default(string), string nextPage = default(string), string lastPage = default(string)) {
+        }
+
+        /// <summary>
+        /// Gets or Sets FirstPage
+        /// </summary>
+        [DataMember(Name = "firstPage", EmitDefaultValue = false)]
+        public string FirstPage { get; set; }
+
+        /// <summary>
+        /// Gets or Sets PreviousPage
+        /// </summary>
+        [DataMember(Name = "previousPage", EmitDefaultValue = false)]
+        public string PreviousPage { get; set; }
+
+        /// <summary>
+        /// Gets or Sets NextPage
+        /// </summary>
+        [DataMember(Name = "nextPage", EmitDefaultValue = false)]
+        public string NextPage { get; set; }
+
+        /// <summary>
+        /// Gets or Sets LastPage
+        /// </summary>
+        [DataMember(Name = "lastPage", EmitDefaultValue = false)]
+        public string LastPage { get; set; }
+
+        /// <summary>
+        /// Returns the string presentation of the object
+        /// </summary>
+        /// <returns>String presentation of the object</returns>
+        public override string ToString() {
+            return null;
+        }
+
+        /// <summary>
+        /// Returns the JSON string presentation of the object
+        /// </summary>
+        /// <returns>JSON string presentation of the object</returns>
+        public virtual string ToJson() {
+            return null;
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input) {
+            return true;
+        }
+
+        /// <summary>
+        /// Returns true if WithdrawalscollectionMetaDataLinks instances are equal
+        /// </summary>
+        /// <param name="input">Instance of WithdrawalscollectionMetaDataLinks to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(WithdrawalscollectionMetaDataLinks input) {
+            return true;
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode() {
+            return 0;
+        }
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <param name="validationContext">Validation context</param>
+        /// <returns>Validation Result</returns>
+        IEnumerable<System.ComponentModel.DataAnnotations.ValidationResult> IValidatableObject.Validate(ValidationContext validationContext) {
+            yield break;
+        }
+    }
+}

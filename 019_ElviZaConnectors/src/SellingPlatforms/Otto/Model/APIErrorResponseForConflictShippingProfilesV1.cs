@@ -1,0 +1,168 @@
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+using System.ComponentModel.DataAnnotations;
+using System.Runtime.CompilerServices;
+using OpenAPIDateConverter = ElviZa.Connectors.SellingPlatforms.Otto.Client.AlwaysSerializeDateTimeConverter;
+
+namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
+{
+    /// <summary>
+    /// Conflict error body for shipping profile updates. It has the same shape as the bad-request
+    /// body, but the element type for its validation errors is the conflict-specific one. Only
+    /// DataMember members take part in data-contract serialization.
+    /// </summary>
+    [DataContract]
+    public class APIErrorResponseForConflictShippingProfilesV1 : IEquatable<APIErrorResponseForConflictShippingProfilesV1>, IValidatableObject
+    {
+        /// <summary>
+        /// Error type as the marketplace sends it. It is kept as a raw string, so no set of allowed
+        /// values is enforced here.
+        /// </summary>
+        private string _type;
+        private string _title;
+        /// <summary>
+        /// HTTP status is nullable decimal rather than int, so a body with no status can be
+        /// represented. A value such as 409 fits without loss.
+        /// </summary>
+        private decimal? _status;
+        /// <summary>
+        /// Conflict errors, each of which may carry suggestions. The list may be null or empty.
+        /// </summary>
+        private List<ErrorWithSuggestionsForConflictShippingProfilesV1> _validationErrors;
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="APIErrorResponseForConflictShippingProfilesV1" /> class.
+        /// </summary>
+        /// <param name="type">type.</param>
+        /// <param name="title">title.</param>
+        /// <param name="status">status.</param>
+        /// <param name="validationErrors">validationErrors.</param>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public APIErrorResponseForConflictShippingProfilesV1(string type = default(string), string title = default(string), decimal? status = default(decimal?), List<ErrorWithSuggestionsForConflictShippingProfilesV1> validationErrors = default(List<ErrorWithSuggestionsForConflictShippingProfilesV1>))
+        {
+        }
+
+        /// <summary>
+        /// Gets or Sets Type
+        /// </summary>
+        [DataMember(Name="type", EmitDefaultValue=false)]
+        public string Type
+        {
+            // EmitDefaultValue=false means a null type is left out of the output rather than
+            // written as null.
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get { return default(string); }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set { }
+        }
+
+        /// <summary>
+        /// Gets or Sets Title
+        /// </summary>
+        [DataMember(Name="title", EmitDefaultValue=false)]
+        public string Title
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get { return default(string); }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set { }
+        }
+
+        /// <summary>
+        /// Gets or Sets Status
+        /// </summary>
+        [DataMember(Name="status", EmitDefaultValue=false)]
+        public decimal? Status
+        {
+            // With EmitDefaultValue=false, only a null status is left out. A value of 0 is not the
+            // default of decimal?, so it is still written.
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get { return default(decimal?); }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set { }
+        }
+
+        /// <summary>
+        /// Gets or Sets ValidationErrors
+        /// </summary>
+        [DataMember(Name="validationErrors", EmitDefaultValue=false)]
+        public List<ErrorWithSuggestionsForConflictShippingProfilesV1> ValidationErrors
+        {
+            // Serialized as "validationErrors". A null list is left out, while an empty list is
+            // still written as an empty array.
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get { return default(List<ErrorWithSuggestionsForConflictShippingProfilesV1>); }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set { }
+        }
+
+        /// <summary>
+        /// Returns the string presentation of the object
+        /// </summary>
+        /// <returns>String presentation of the object</returns>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public override string ToString()
+        {
+            return null;
+        }
+
+        /// <summary>
+        /// Returns the JSON string presentation of the object
+        /// </summary>
+        /// <returns>JSON string presentation of the object</returns>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public virtual string ToJson()
+        {
+            return null;
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public override bool Equals(object input)
+        {
+            return true;
+        }
+
+        /// <summary>
+        /// Returns true if APIErrorResponseForConflictShippingProfilesV1 instances are equal
+        /// </summary>
+        /// <param name="input">Instance of APIErrorResponseForConflictShippingProfilesV1 to be compared</param>
+        /// <returns>Boolean</returns>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public bool Equals(APIErrorResponseForConflictShippingProfilesV1 input)
+        {
+            return true;
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public override int GetHashCode()
+        {
+            return default(int);
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <param name="validationContext">Validation context</param>
+        /// <returns>Validation Result</returns>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        IEnumerable<System.ComponentModel.DataAnnotations.ValidationResult> IValidatableObject.Validate(ValidationContext validationContext)
+        {
+            yield break;
+        }
+
+    }
+
+}

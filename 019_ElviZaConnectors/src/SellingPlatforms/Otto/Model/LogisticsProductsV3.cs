@@ -1,0 +1,85 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+using System.ComponentModel.DataAnnotations;
+using System.Runtime.CompilerServices;
+namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
+{ 
+    /// <summary>
+    /// V3 - Logistikdaten der Artikel
+    /// </summary>
+    [DataContract]
+    public class LogisticsProductsV3 :  IEquatable<LogisticsProductsV3>, IValidatableObject
+    {
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public LogisticsProductsV3(int? packingUnitCount = default(int?), List<PackingUnitProductsV3> packingUnits = default(List<PackingUnitProductsV3>))
+        {
+        }
+        
+        /// <summary>
+        /// Nullable so that an unset count is distinct from zero. A null count is omitted from the
+        /// output, while a count of 0 is still written, because only the default value null is
+        /// skipped.
+        /// </summary>
+        [DataMember(Name="packingUnitCount", EmitDefaultValue=false)]
+        public int? PackingUnitCount { [MethodImpl(MethodImplOptions.NoInlining)]get; [MethodImpl(MethodImplOptions.NoInlining)]set; }
+        /// <summary>
+        /// Serialized as "packingUnits". A null list is omitted from the output, but an empty list
+        /// is not the default value and is still written.
+        /// </summary>
+        [DataMember(Name="packingUnits", EmitDefaultValue=false)]
+        public List<PackingUnitProductsV3> PackingUnits { [MethodImpl(MethodImplOptions.NoInlining)]get; [MethodImpl(MethodImplOptions.NoInlining)]set; }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public override string ToString()
+        {
+          return default(string);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public virtual string ToJson()
+        {
+          return default(string);
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public override bool Equals(object input)
+        {
+            return true;
+        }
+
+        /// <summary>
+        /// Returns true if LogisticsProductsV3 instances are equal
+        /// </summary>
+        /// <param name="input">Instance of LogisticsProductsV3 to be compared</param>
+        /// <returns>Boolean</returns>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public bool Equals(LogisticsProductsV3 input)
+        {
+            return true;
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public override int GetHashCode()
+        {
+            return default(int);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        IEnumerable<System.ComponentModel.DataAnnotations.ValidationResult> IValidatableObject.Validate(ValidationContext validationContext)
+        {
+            yield break;
+        }
+    }
+}

@@ -1,0 +1,98 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using System.ComponentModel.DataAnnotations;
+ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
+ {
+ /// <summary>
+ /// MonetaryAmountProductsV3
+ /// </summary>
+ [DataContract]
+    public class MonetaryAmountProductsV3 :  IEquatable<MonetaryAmountProductsV3>, IValidatableObject
+    {
+        /// <summary>
+        /// Initializes a new instance of the <see cref="MonetaryAmountProductsV3" /> class.
+        /// </summary>
+        /// <param name="amount">A positive or negative amount.</param>
+        /// <param name="currency">ISO 4217 currency code for the amount.</param>
+        public MonetaryAmountProductsV3(decimal? amount = default(decimal?), string currency = default(string))
+        {
+        }
+        
+        /// <summary>
+        /// A positive or negative amount
+        /// </summary>
+        /// <value>A positive or negative amount</value>
+        [DataMember(Name="amount", EmitDefaultValue=false)]
+        public decimal? Amount { get; set; }
+        /// <summary>
+        /// ISO 4217 currency code for the amount
+        /// </summary>
+        /// <value>ISO 4217 currency code for the amount</value>
+        [DataMember(Name="currency", EmitDefaultValue=false)]
+        public string Currency { get; set; }
+
+        /// <summary>
+        /// Returns the string presentation of the object
+        /// </summary>
+        /// <returns>String presentation of the object</returns>
+        public override string ToString()
+        {
+            return default(string);
+        }
+
+        /// <summary>
+        /// Returns the JSON string presentation of the object
+        /// </summary>
+        /// <returns>JSON string presentation of the object</returns>
+        public virtual string ToJson()
+        {
+            return default(string);
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            return true;
+        }
+
+        /// <summary>
+        /// Returns true if MonetaryAmountProductsV3 instances are equal
+        /// </summary>
+        /// <param name="input">Instance of MonetaryAmountProductsV3 to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(MonetaryAmountProductsV3 input)
+        {
+            return true;
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            return default(int);
+        }
+
+        
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <param name="validationContext">Validation context</param>
+        /// <returns>Validation Result</returns>
+        IEnumerable<System.ComponentModel.DataAnnotations.ValidationResult> IValidatableObject.Validate(ValidationContext validationContext)
+        {
+           yield break;
+        }
+    }
+
+}

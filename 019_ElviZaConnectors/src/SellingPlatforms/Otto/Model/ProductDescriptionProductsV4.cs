@@ -1,0 +1,178 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using System.Runtime.Serialization;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+
+namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
+{
+    /// <summary>
+    /// productDescription.products.v4
+    /// </summary>
+    [DataContract]
+    public class ProductDescriptionProductsV4 : IEquatable<ProductDescriptionProductsV4>, IValidatableObject
+    {
+        /// <summary>
+        /// Initializes a new instance of the <see cref="ProductDescriptionProductsV4" /> class.
+        /// </summary>
+        /// <param name="category">category.</param>
+        /// <param name="brandId">brandId.</param>
+        /// <param name="productLine">productLine.</param>
+        /// <param name="productionDate">productionDate.</param>
+        /// <param name="multiPack">multiPack.</param>
+        /// <param name="bundle">bundle.</param>
+        /// <param name="fscCertified">fscCertified.</param>
+        /// <param name="disposal">disposal.</param>
+        /// <param name="productUrl">productUrl.</param>
+        /// <param name="description">description.</param>
+        /// <param name="bulletPoints">bulletPoints.</param>
+        /// <param name="attributes">attributes.</param>
+        public ProductDescriptionProductsV4(string category = default, string brandId = default, string productLine = default, DateTime? productionDate = default, bool? multiPack = default, bool? bundle = default, bool? fscCertified = default, bool? disposal = default, string productUrl = default, string description = default, List<string> bulletPoints = default, List<AttributeProductsV4> attributes = default)
+        {
+        }
+
+        /// <summary>
+        /// Gets or Sets Category
+        /// </summary>
+        [DataMember(Name = "category", EmitDefaultValue = false)]
+        public string Category { get; set; }
+
+        /// <summary>
+        /// Gets or Sets BrandId
+        /// </summary>
+        [DataMember(Name = "brandId", EmitDefaultValue = false)]
+        public string BrandId { get; set; }
+
+        /// <summary>
+        /// Gets or Sets ProductLine
+        /// </summary>
+        [DataMember(Name = "productLine", EmitDefaultValue = false)]
+        public string ProductLine { get; set; }
+
+        /// <summary>
+        /// Gets or Sets ProductionDate
+        /// </summary>
+        [DataMember(Name = "productionDate", EmitDefaultValue = false)]
+        public DateTime? ProductionDate { get; set; }
+
+        /// <summary>
+        /// Gets or Sets MultiPack
+        /// </summary>
+        [DataMember(Name = "multiPack", EmitDefaultValue = false)]
+        public bool? MultiPack { get; set; }
+
+        /// <summary>
+        /// Gets or Sets Bundle
+        /// </summary>
+        [DataMember(Name = "bundle", EmitDefaultValue = false)]
+        public bool? Bundle { get; set; }
+
+        /// <summary>
+        /// Gets or Sets FscCertified
+        /// </summary>
+        [DataMember(Name = "fscCertified", EmitDefaultValue = false)]
+        public bool? FscCertified { get; set; }
+
+        /// <summary>
+        /// Gets or Sets Disposal
+        /// </summary>
+        [DataMember(Name = "disposal", EmitDefaultValue = false)]
+        public bool? Disposal { get; set; }
+
+        /// <summary>
+        /// Gets or Sets ProductUrl
+        /// </summary>
+        [DataMember(Name = "productUrl", EmitDefaultValue = false)]
+        public string ProductUrl { get; set; }
+
+        /// <summary>
+        /// Gets or Sets Description
+        /// </summary>
+        [DataMember(Name = "description", EmitDefaultValue = false)]
+        public string Description { get; set; }
+
+        /// <summary>
+        /// Gets or Sets BulletPoints
+        /// </summary>
+        [DataMember(Name = "bulletPoints", EmitDefaultValue = false)]
+        public List<string> BulletPoints { get; set; }
+
+        /// <summary>
+        /// Gets or Sets Attributes
+        /// </summary>
+        [DataMember(Name = "attributes", EmitDefaultValue = false)]
+        public List<AttributeProductsV4> Attributes { get; set; }
+
+        /// <summary>
+        /// Returns the string presentation of the object
+        /// </summary>
+        /// <returns>String presentation of the object</returns>
+        public override string ToString()
+        {
+            // Always returns null, whatever the property values are. Unlike the v3 model, this one
+            // has no Manufacturer member.
+            return default;
+        }
+
+        /// <summary>
+        /// Returns the JSON string presentation of the object
+        /// </summary>
+        /// <returns>JSON string presentation of the object</returns>
+        public virtual string ToJson()
+        {
+            // Always returns null; no serializer is invoked here. EmitDefaultValue = false on
+            // every member means null properties are left out when a DataContract-aware serializer
+            // writes the object.
+            return default;
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            // Returns true for every argument, including null and objects of other types. This
+            // makes all values indistinguishable through object.Equals.
+            return true;
+        }
+
+        /// <summary>
+        /// Returns true if ProductDescriptionProductsV4 instances are equal
+        /// </summary>
+        /// <param name="input">Instance of ProductDescriptionProductsV4 to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(ProductDescriptionProductsV4 input)
+        {
+            // Returns true for every argument, including null, without comparing any property such
+            // as BulletPoints or Attributes.
+            return true;
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            // Always zero, consistent with Equals treating every instance as equal. Hash-based
+            // collections place all instances in one bucket and keep at most one of them.
+            return default;
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <param name="validationContext">Validation context</param>
+        /// <returns>Validation Result</returns>
+        IEnumerable<System.ComponentModel.DataAnnotations.ValidationResult> IValidatableObject.Validate(ValidationContext validationContext)
+        {
+            // Yields no results, so validation always succeeds, whatever the field values are and
+            // even when every property is null.
+            yield break;
+        }
+    }
+}

@@ -1,0 +1,13 @@
+using System.Collections.Generic;
+
+namespace ElviZa.Connectors.SellingPlatforms.Shopware6
+{
+    /// <summary>
+    /// Lookups from group names to group IDs, and from option keys to option IDs.
+    /// </summary>
+    public class PropertyGroups
+    {
+        public Dictionary<string, string> GroupsIDsByName { get; set; }
+        public Dictionary<string, string> OptionIDsByKey { get; set; }
+    }
+}

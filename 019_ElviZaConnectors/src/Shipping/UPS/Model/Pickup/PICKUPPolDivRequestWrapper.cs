@@ -1,0 +1,96 @@
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using System.Runtime.Serialization;
+using Newtonsoft.Json;
+using ElviZa.Connectors.Shipping.UPS.Client;
+using ElviZa.Connectors.Shipping.UPS.Model.Pickup;
+using System;
+using Newtonsoft;
+namespace ElviZa.Connectors.Shipping.UPS.Model.Pickup
+{	/// <summary>
+    /// PICKUPPolDivRequestWrapper
+    /// </summary>
+    [DataContract]
+    public class PICKUPPolDivRequestWrapper : IEquatable<PICKUPPolDivRequestWrapper>, IValidatableObject
+    {
+        
+        /// <summary>
+        /// Initializes a new instance of the <see cref="PICKUPPolDivRequestWrapper" /> class.
+        /// </summary>
+        /// <param name="pickupGetPoliticalDivision1ListRequest">PickupGetPoliticalDivision1ListRequest.</param>
+        public PICKUPPolDivRequestWrapper(PickupGetPoliticalDivision1ListRequest pickupGetPoliticalDivision1ListRequest = default(PickupGetPoliticalDivision1ListRequest))
+        {
+        }
+        
+        /// <summary>
+        /// Gets or Sets PickupGetPoliticalDivision1ListRequest
+        /// </summary>
+        [DataMember(Name="PickupGetPoliticalDivision1ListRequest", EmitDefaultValue=false)]
+        public PickupGetPoliticalDivision1ListRequest PickupGetPoliticalDivision1ListRequest { get; set; }
+
+        /// <summary>
+        /// Returns the string presentation of the object
+        /// </summary>
+        /// <returns>String presentation of the object</returns>
+        public override string ToString()
+        {
+          // This returns null rather than a description of the wrapped request.
+          return null;
+        }
+
+        /// <summary>
+        /// Returns the JSON string presentation of the object
+        /// </summary>
+        /// <returns>JSON string presentation of the object</returns>
+        public virtual string ToJson()
+        {
+          // No JSON is produced here. The wrapped request is serialized under the name
+          // PickupGetPoliticalDivision1ListRequest only when a serializer is applied directly.
+          return null;
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+          // This answers true for any argument, including null and unrelated types.
+          return true;
+        }
+
+        /// <summary>
+        /// Returns true if PICKUPPolDivRequestWrapper instances are equal
+        /// </summary>
+        /// <param name="input">Instance of PICKUPPolDivRequestWrapper to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(PICKUPPolDivRequestWrapper input)
+        {
+          // Any two wrappers count as equal regardless of the request they hold.
+          return true;
+        }
+
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+          // The constant 0 keeps hashing consistent with the Equals overloads above.
+          return 0;
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <param name="validationContext">Validation context</param>
+        /// <returns>Validation Result</returns>
+        IEnumerable<System.ComponentModel.DataAnnotations.ValidationResult> IValidatableObject.Validate(ValidationContext validationContext)
+        {
+          // This yields nothing, so a wrapper with a null request still passes validation.
+          yield break;
+        }
+    }
+}

@@ -1,0 +1,91 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.Serialization;using System.ComponentModel.DataAnnotations;
+using Newtonsoft.Json;
+
+namespace ElviZa.Connectors.Shipping.UPS.Model.Ship {
+            /// <summary>
+            /// Top-level shipment-creation request. Each of its four sections is optional and is
+            /// left out of the JSON when null.
+            /// </summary>
+            [DataContract]
+            public class ShipmentRequest :  IEquatable<ShipmentRequest> ,IValidatableObject
+            {
+            /// <summary>
+            /// All arguments default to null. Sections can be set here or later through the
+            /// properties.
+            /// </summary>
+            public ShipmentRequest(
+                ShipmentRequestRequest request = default(ShipmentRequestRequest), 
+                ShipmentRequestShipment shipment = default(ShipmentRequestShipment), 
+                ShipmentRequestLabelSpecification labelSpecification = default(ShipmentRequestLabelSpecification), 
+                ShipmentRequestReceiptSpecification receiptSpecification = default(ShipmentRequestReceiptSpecification))
+            {
+                this.Request = request;
+                this.Shipment = shipment;
+                this.LabelSpecification = labelSpecification;
+                this.ReceiptSpecification = receiptSpecification;
+            }
+    
+            [DataMember(Name="Request", EmitDefaultValue=false)]
+            public ShipmentRequestRequest Request { get; set; }
+
+            [DataMember(Name="Shipment", EmitDefaultValue=false)]
+            public ShipmentRequestShipment Shipment { get; set; }
+
+            [DataMember(Name="LabelSpecification", EmitDefaultValue=false)]
+            public ShipmentRequestLabelSpecification LabelSpecification { get; set; }
+
+            [DataMember(Name="ReceiptSpecification", EmitDefaultValue=false)]
+            public ShipmentRequestReceiptSpecification ReceiptSpecification { get; set; }
+
+            public override string ToString()
+            {
+                return null;
+            }
+
+            /// <summary>
+            /// Indented output of the whole graph. Null sections are dropped because of
+            /// EmitDefaultValue=false on each member.
+            /// </summary>
+            public virtual string ToJson()
+            {
+                return JsonConvert.SerializeObject(this, Formatting.Indented);
+            }
+
+            public override bool Equals(object input)
+            {
+                return this.Equals(input as ShipmentRequest);
+            }
+
+            /// <summary>
+            /// Each section is compared with object.Equals, which calls that section's own Equals
+            /// override. Two null sections count as equal, but null and non-null do not.
+            /// </summary>
+            public bool Equals(ShipmentRequest input)
+            {
+                if (input == null)
+                    return false;
+
+                return object.Equals(this.Request, input.Request) &&
+                    object.Equals(this.Shipment, input.Shipment) &&
+                    object.Equals(this.LabelSpecification, input.LabelSpecification) &&
+                    object.Equals(this.ReceiptSpecification, input.ReceiptSpecification);
+            }
+
+            /// <summary>
+            /// Returns the same value for every instance, so equal requests always hash alike.
+            /// Equality alone separates them in a dictionary or set.
+            /// </summary>
+            public override int GetHashCode()
+            {
+                return default(int);
+            }
+
+          IEnumerable<ValidationResult> IValidatableObject.Validate(ValidationContext validationContext)
+          {
+             yield break;
+          }
+        }
+    
+}

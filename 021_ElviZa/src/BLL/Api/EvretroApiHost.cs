@@ -1,0 +1,127 @@
+using System;
+using System.Collections.Generic;
+using System.ServiceModel;
+using ElviZa.BLL.Managers;
+
+namespace ElviZa.BLL.Api
+{
+    /// <summary>
+    /// There is only one host per process, and it is reached through Instance after CreateInstance.
+    /// </summary>
+    public class EvretroApiHost
+    {
+        //Api versioning and naming
+        //Description:
+        //The idea to have a naming scheme that's system-wide and will not change in quite a while. The problem with the
+        //current apis naming is that it does not allow a true replacement of an existing service, in case we need to unpublish it.
+        //Now the problem with the current api naming (e.g.: api/soap/Alpha1/Orders) is that if we need to unpublish the Alpha1/Orders service
+        //and replace it wit Beta1/Orders our users will have to rewrite the entire integration with our software. I believe its 
+        //better to do it the other way around - make the app name (alpha, beta, etc.) and the version (e.g: v2, v3) to be a parameter of the service call 
+        //(e.g.: api/soap/v1/General?app=alpha).
+
+        private static List<ServeApiInfo> _EvretroApisToServe = new List<ServeApiInfo>
+        {
+           new ServeApiInfo(typeof(V1.Services.EvretroApiServices), 1, typeof(HelpPageService<V1.Services.EvretroApiServices>))  //this is used to publish soap services doc
+        };
+
+        //Singleton instancing
+        public static EvretroApiHost Instance => _Instance;
+        /// <summary>
+        /// Instance stays null until CreateInstance runs, so any caller before that gets null.
+        /// </summary>
+        private static EvretroApiHost _Instance = null;
+
+        /// <summary>
+        /// The port is shared by the SOAP, REST and help endpoints of every published version.
+        /// </summary>
+        private int _Port;
+        private bool _SaveLogs;
+        /// <summary>
+        /// One ServiceHost is kept per published service so Stop can close each of them.
+        /// </summary>
+        private List<ServiceHost> _Hosts;
+        private EbaySessionManager _ESM;
+
+        /// <summary>
+        /// The port, log flag and session manager given here are fixed for the lifetime of the
+        /// singleton.
+        /// </summary>
+        public static void CreateInstance(int x_Port, bool x_SaveLogs, EbaySessionManager x_Esm)
+        {
+
+        }
+
+        //Private ctor prevents object instancing from outside it as well as class inheritance
+        //To get access to this class it must be singleton
+        private EvretroApiHost(int x_Port, bool x_SaveLogs, EbaySessionManager x_ESM)
+        {
+
+        }
+
+        //init/destroy
+        public void Serve()
+        {
+
+        }
+
+        //init/destroy
+        private void SetupService(ServeApiInfo x_ServeApiInfo, int x_Port)
+        {
+
+        }
+
+        private void SetupHelpService(ServeApiInfo x_ServeApiInfo, int x_Port)
+        {
+
+        }
+
+        /// <summary>
+        /// Stop is the counterpart of Serve and works on the hosts that Serve created.
+        /// </summary>
+        public void Stop()
+        {
+
+        }
+
+        //works
+        private static string GetSoapUrl(int x_Port, int x_Version)
+        {
+            // The version is part of the address, so versions 1 and 2 on the same port get
+            // different URLs.
+            return null;
+        }
+        private static string GetRestUrl(int x_Port, int x_Version)
+        {
+            return null;
+        }
+        private static string GetRestHelpUrl(int x_Port, int x_Version)
+        {
+            return null;
+        }
+
+        //this helper class represents a definition of a service that we can call
+        private class ServeApiInfo
+        {
+            /// <summary>
+            /// This is the contract implementation exposed over SOAP and REST.
+            /// </summary>
+            public Type ServiceType { get; private set; }
+            /// <summary>
+            /// This integer goes into the endpoint URLs, as the 1 in the list above does.
+            /// </summary>
+            public int Version { get; private set; }
+            /// <summary>
+            /// This is a separate service type hosted only to publish the help pages.
+            /// </summary>
+            public Type HelpServiceType { get; private set; }
+
+            /// <summary>
+            /// Values are set only here, because the setters are private.
+            /// </summary>
+            public ServeApiInfo(Type x_ServiceType, int x_Version, Type x_HelpServiceType)
+            {
+
+            }
+        }
+    }
+}

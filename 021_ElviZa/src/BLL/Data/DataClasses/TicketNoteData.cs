@@ -1,0 +1,20 @@
+using System;
+
+namespace ElviZa.BLL.Data.DataClasses
+{
+    public class TicketNoteData
+    {
+        public TicketNoteData()
+        {
+        }
+        /// <summary>
+        /// UID identifies the note. AppUserDBID and Creator both record the author, and nothing
+        /// here keeps the two consistent.
+        /// </summary>
+        public   Guid       UID { get; set; }
+        public   int        AppUserDBID { get; set; }
+        public   string     Creator { get; set; }
+        public   DateTime   CreatedDate { get; set; }
+        public   string     Message { get; set; }
+    }
+}

@@ -1,0 +1,1117 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Data;
+using System.Diagnostics;
+using System.Reflection;
+using System.Runtime.CompilerServices;
+
+using Microsoft.VisualBasic;
+
+using SD.LLBLGen.Pro.DQE.SqlServer;
+using SD.LLBLGen.Pro.ORMSupportClasses;
+
+using eBay.Service.Core.Soap;
+using eBay.Service.Util;
+
+using SD.LLBLGen.Pro.LinqSupportClasses;
+using SD.LLBLGen.Pro.QuerySpec;
+using SD.LLBLGen.Pro.QuerySpec.Adapter;
+
+using FENDELIO.GUI.ListBoxEx;
+
+using Utils;
+using Utils.Core.ObjectExtension;
+using Utils.Core.ThreadSafeServices;
+using Utils.Core.CurrencyExtension;
+using Utils.Core.DateTimeExtension;
+using Utils.Core.ListExtension;
+using Utils.Core.TimeSpanExtension;
+using Utils.Core.DecimalExtension;
+using Utils.Core.DoubleExtension;
+using Utils.Core.TypeExtension;
+using Utils.Core.IntegerExtension;
+using Utils.Core.StringExtension;
+using Utils.Core.XmlNodeExtension;
+using Utils.Core.XmlDocumentExtension;
+using Utils.Core.FileInfoExtension;
+using Utils.Core.DbExtensions;
+using Utils.Core.ConfigExtension;
+using Utils.Core.TraceExtension;
+using Utils.Core.FormExtension;
+using Utils.Core.UltraGridExtension;
+using Utils.Core.DataGridExtension;
+using Utils.Core.ToolStripExtension;
+using Utils.Core.ConsoleExtension;
+using Utils.Core.RegistryExtension;
+using Utils.Core.ExceptionExtension;
+using Utils.Core.HttpWebRequestExtensions;
+using Utils.Core.DataSetExtension;
+using Utils.Core.DataTableExtension;
+using Utils.Core.DataRowExtension;
+using Utils.Core.SqlParameterCollectionExtension;
+using Utils.Core.DataGridViewExtension;
+using Utils.Core.TemplateNameValueEnumerator;
+using Utils.Core.NameValueEnumerator;
+using Utils.Core.ImageExtension;
+using Utils.Core.CultureInfoExtension;
+
+using ElviZa.DAL.DBSpecific;
+using ElviZa.DAL;
+using ElviZa.DAL.CollectionClasses;
+using ElviZa.DAL.DaoClasses;
+using ElviZa.DAL.DatabaseSpecific;
+using ElviZa.DAL.EntityClasses;
+using ElviZa.DAL.EntityTypes;
+using ElviZa.DAL.FactoryClasses;
+using ElviZa.DAL.HelperClasses;
+using ElviZa.DAL.LinqSupportClasses;
+using ElviZa.DAL.RelationClasses;
+using ElviZa.DAL.TypedListClasses;
+using ElviZa.DAL.TypedViewClasses;
+using ElviZa.DAL.TypeClasses;
+
+using eBay.SDK.Api;
+using eBay.SDK.Api.Call.AsyncData.Feedback;
+using eBay.SDK.Model;
+using eBay.SDK.Util;
+
+using eBay.Migration;
+using eBay.Migration.Requests;
+using eBay.Migration.Responses;
+
+using ElviZa.Config;
+using ElviZa.Config.Data;
+using ElviZa.Config.Data.AdditionalHost;
+using ElviZa.Config.Data.Item;
+using ElviZa.Config.Data.Member;
+using ElviZa.BLL.Managers;
+using ElviZa.BLL.Misc;
+using ElviZa.BLL.Misc.DbUtilFb;
+using ElviZa.BLL.Misc.Helpers;
+using ElviZa.BLL.IntegrationLibrary.ApiCalls;
+using ElviZa.BLL.BidManagement;
+using ElviZa.BLL.BidManagement.ItemProcessors;
+
+using ElviZa.BLL.Receivers;
+using System.ServiceModel;
+using Utils.Core.ClassExtension;
+using eBay.Migration.Model;
+
+namespace ElviZa.BLL.IntegrationLibrary
+{
+    public class ItemManager
+    {
+        private ElviZa.BLL.Managers.EbaySessionManager _EbaySessionMgr;
+        private static log4net.ILog log = log4net.LogManager.GetLogger(typeof(ItemManager));
+        private ElviZa.BLL.Managers.ImageManager _ImageMgr;
+        static System.Diagnostics.TraceSwitch _TraceItemMgr = new System.Diagnostics.TraceSwitch("TraceItemMgr", "TraceItemMgr");
+
+        /// <summary>
+        /// Row holder pairing an item's database ID with its title and SKU; fields are public and
+        /// set only by the constructor shown here.
+        /// </summary>
+        private class ItemInfo
+        {
+            public ItemInfo(int x_Id, string x_Title, string x_Sku)
+            {
+                this.ID = x_Id;
+                this.Title = x_Title;
+                this.Sku = x_Sku;
+            }
+
+            /// <summary>
+            /// Database ID of the item, as passed to the constructor.
+            /// </summary>
+            public int ID;
+            public string Title;
+            public string Sku;
+        }
+
+        /// <summary>
+        /// Helper kept per manager instance for mapping shipping services marked as deprecated.
+        /// </summary>
+        ElviZa.BLL.Misc.Helpers.DeprecatedShippingServiceMappingHelper _DeprecatedShippingServcieMappingHelper;
+
+        /// <summary>
+        /// String values written to and compared against the item's return policy fields; changing
+        /// a value changes what is stored and matched.
+        /// </summary>
+        public class Consts
+        {
+            /// <summary>
+            /// Return policy option values: returns accepted or not accepted.
+            /// </summary>
+            public const string ReturnPolicyOptionString_ReturnsAccepted = "ReturnsAccepted";
+            public const string ReturnPolicyOptionString_ReturnsNotAccepted = "ReturnsNotAccepted";
+
+            /// <summary>
+            /// Who pays the return shipping, stored as the short words "Seller" or "Buyer".
+            /// </summary>
+            public const string ReturnPolicyOptionString_ReturnShippingCostsPaidBySeller = "Seller";
+            public const string ReturnPolicyOptionString_ReturnShippingCostsPaidByBuyer = "Buyer";
+        }
+
+        /// <summary>
+        /// Settings for copying items, passed as one object so callers set only the fields they
+        /// need.
+        /// </summary>
+        public class CopyItemOptions
+        {
+            /// <summary>
+            /// Number of copies to create from each source item.
+            /// </summary>
+            public int Quantity;
+            public bool CopyToUploadList;
+            public ElviZa.Config.GroupTypeCode GroupType;
+            /// <summary>
+            /// Group the copies go into, read together with GroupType above.
+            /// </summary>
+            public int GroupDBID;
+            /// <summary>
+            /// When true, the copy's title is marked as a copy of the source.
+            /// </summary>
+            public bool PrependCopyOf;
+            public bool OpenDestFolderAfterClone;
+            /// <summary>
+            /// Folder the source items are copied from.
+            /// </summary>
+            public ElviZa.Config.AuctionFolders CopyFromFolder;
+            /// <summary>
+            /// When true, the copies keep the source item's scheduler time plan.
+            /// </summary>
+            public bool KeepSchedulerTimePlan;
+        }
+
+        /// <summary>
+        /// Extra settings for cloning. CreatedItemIds is a list the caller can use to collect the
+        /// new item IDs.
+        /// </summary>
+        public class CloneItemOptions
+        {
+            public System.Collections.Generic.List<int> CreatedItemIds;
+            /// <summary>
+            /// When true, the content is refreshed after the clone is made.
+            /// </summary>
+            public bool RefreshContentAfterclone;
+            public bool KeepSchedulerTimePlan;
+        }
+
+
+        /// <summary>
+        /// Member names are excluded from renaming, so the enum names stay as written in the
+        /// source.
+        /// </summary>
+        [Obfuscation(Feature = "renaming", ApplyToMembers = true, Exclude = true, StripAfterObfuscation = true)]
+        public enum ItemScheduleFilter
+        {
+            /// <summary>
+            /// No filter on schedule state.
+            /// </summary>
+            All = 0,
+            /// <summary>
+            /// Only items that have a schedule.
+            /// </summary>
+            OnlyScheduled = 1,
+            /// <summary>
+            /// Only items without a schedule.
+            /// </summary>
+            OnlyNotScheduled = 2
+        }
+
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public ItemManager(ElviZa.BLL.Managers.EbaySessionManager x_EbaySessionMgr)
+        {
+        }
+
+        private ElviZa.BLL.Managers.ImageManager ImageMgr
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get
+            {
+                return default(ElviZa.BLL.Managers.ImageManager);
+            }
+        }
+
+        /// <summary>
+        /// Returns item database IDs that match the status list and schedule filter, optionally
+        /// limited to the active database user.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public System.Collections.Generic.List<int> GetItemDBIDs(System.Collections.ArrayList x_StatusList, ItemManager.ItemScheduleFilter x_ScheduleFilter, bool x_OnlyForActiveDbUser)
+        {
+            return default(System.Collections.Generic.List<int>);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public System.Collections.Generic.List<int> GetItemDBIDs(RelationPredicateBucket x_Filter)
+        {
+            return default(System.Collections.Generic.List<int>);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public System.Collections.Generic.List<int> GetActiveItemDBIDsWithTilte(int x_UserDBID, int x_SiteID, int x_EnvID, string x_Title, bool x_FixedPriceFormatOnly)
+        {
+            return default(System.Collections.Generic.List<int>);
+        }
+
+        /// <summary>
+        /// With x_IgnoreDuplicates set, repeated entries are meant to be dropped from the result.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private System.Collections.Generic.List<ItemInfo> GetItemInfos(RelationPredicateBucket x_Filter, bool x_IgnoreDuplicates)
+        {
+            return default(System.Collections.Generic.List<ItemInfo>);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private System.Collections.Generic.List<ItemInfo> GetItemInfos(System.Collections.Generic.List<int> x_ItemDBIDs, bool x_IgnoreDuplicates)
+        {
+            return default(System.Collections.Generic.List<ItemInfo>);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private System.Collections.Generic.List<ItemInfo> ConvertItemInfoTableToItemInfoList(System.Data.DataTable x_TblItemInfo, bool x_IgnoreDuplicates)
+        {
+            return default(System.Collections.Generic.List<ItemInfo>);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public int SetItemStatus(System.Collections.ArrayList x_Ids, ItemStatusTypeCode x_ItemStatus)
+        {
+            return default(int);
+        }
+        /// <summary>
+        /// x_IntervallMinutes is the gap in minutes between the start times of successive items.
+        /// For example, a start of 10:00 with 15 minutes gives 10:00, 10:15, 10:30.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public int SetStartTime(System.Collections.Generic.List<int> x_ItemDBIDs, ItemScheduleType x_ScheduleType, DateTime x_StartDateTime, int x_IntervallMinutes)
+        {
+            return default(int);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public int DeleteItemError(int x_Id, bool x_ResetLastTry, bool x_ResetListingPlanErrorCount)
+        {
+            return default(int);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public int DeleteItemError(System.Collections.ArrayList x_Ids, bool x_ResetLastTry, bool x_ResetListingPlanErrorCount)
+        {
+            return default(int);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public int DeleteItemError(bool x_ResetLastTry)
+        {
+            return default(int);
+        }
+
+        /// <summary>
+        /// Takes a CancelableObject so a long cleanup can be stopped. Leaving a mail age as null
+        /// means that mailbox is not cleaned.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void CleanDatabaseAsync(bool x_DeleteOldUnsoldItems, bool x_DeleteOldSoldItems, bool x_DeleteOldItemDescr, int? x_DeleteMailOutboxOlderThanDays, int? x_DeleteMailInboxOlderThanDays, Utils.DataTypes.CancelableObject x_CancelObject)
+        {
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void CleanDatabase(bool x_DeleteOldUnsoldItems, bool x_DeleteOldSoldItems, bool x_DeleteOldItemDescr, int? x_DeleteMailOutboxOlderThanDays, int? x_DeleteMailInboxOlderThanDays)
+        {
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public int CloneItem(IIntCollection x_Ids, int x_Quantity, SiteIdEnum x_NewSiteId, bool x_bAppendPrefixToTile, bool x_bSaveAsTemplate, bool x_bListOnEbay, DataAccessAdapterBase x_Adapter)
+        {
+            return default(int);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public int CloneItem(IIntCollection x_Ids, int x_Quantity, SiteIdEnum x_NewSiteId, bool x_bAppendPrefixToTile, bool x_bSaveAsTemplate, bool x_bListOnEbay, GroupTypeCode x_GroupType, int x_GroupDBID, CloneItemOptions x_Options, Utils.Sys.StatusPublisher x_StatusPublisher, DataAccessAdapterBase x_Adapter)
+        {
+            return default(int);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public System.Collections.Generic.List<int> CloneItems(System.Collections.Generic.List<int> x_Ids, int x_Quantity, SiteIdEnum x_NewSiteId, bool x_bAppendPrefixToTile, bool x_bSaveAsTemplate, bool x_bListOnEbay, GroupTypeCode x_GroupType, int x_GroupDBID, CloneItemOptions x_Options, Utils.Sys.StatusPublisher x_StatusPublisher, DataAccessAdapterBase x_Adapter)
+        {
+            return default(System.Collections.Generic.List<int>);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public Item CloneItem(ItemsEntity x_OrgItem, SiteIdEnum x_NewSiteId, ItemStatusTypeCode x_NewStatus, int x_DbUserID, int x_EnvId)
+        {
+            return default(Item);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public ShippingdetailsEntity CloneShippingDetails(ShippingdetailsEntity x_ShippingDetails)
+        {
+            return default(ShippingdetailsEntity);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public Item CloneItem(ItemsEntity itemOrg)
+        {
+            return default(Item);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public Item CloneItem(int x_AppItemId, int x_Quantity, bool x_ReturnClonedItem, SiteIdEnum x_NewSiteId, bool x_bAppendPrefixToTitle, bool x_bSaveAsTemplate, bool x_bListOnEbay, GroupTypeCode x_GroupType, int x_GroupDBID, CloneItemOptions x_Options)
+        {
+            return default(Item);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public Item CloneItem(int x_AppItemId, int x_Quantity, bool x_ReturnClonedItem, SiteIdEnum x_NewSiteId, bool x_bAppendPrefixToTitle, bool x_bSaveAsTemplate, bool x_bListOnEbay, GroupTypeCode x_GroupType, int x_GroupDBID, CloneItemOptions x_Options, ref int x_ClonedItemsCount, DataAccessAdapterBase x_Adapter)
+        {
+            return default(Item);
+        }
+
+        /// <summary>
+        /// Nullable arguments mean "leave unchanged" when null; the number of created copies is
+        /// returned through x_ClonedItemsCount.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public Item CloneItemsNew(System.Collections.Generic.List<int> x_ItemDBIDs, int x_Quantity, ItemStatusTypeCode x_ItemStatus, SiteIdEnum? x_NewSiteId, bool x_bAppendPrefixToTitle, ItemScheduleType? x_ScheduleType, DateTime? x_ScheduleTime, bool? x_ListingPlanEnabled, string x_ListingPlan, bool x_ReturnClonedItem, ref int x_ClonedItemsCount, DataAccessAdapterBase x_Adapter)
+        {
+            return default(Item);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public bool IsSecondChanceOfferPossible(string x_ItemId, string x_RecipientUserID)
+        {
+            return true;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public ItemsEntity CreateSecondChanceOffer(ItemsEntity x_OrgItem, string x_RecipientUserID, bool x_CopyEmail, ListingDurationCodeType x_Duration, bool x_CheckIfPossible)
+        {
+            return default(ItemsEntity);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public int ChangeItemFormat(IIntCollection x_Ids, ListingTypeCodeType x_ItemType, bool x_bIsTemplate, bool x_bChangeSite, SiteIdEnum x_SiteId)
+        {
+            return default(int);
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public bool ChangeItemFormat(int x_AppItemId, ListingTypeCodeType x_ItemType, bool x_bIsTemplate, bool x_bChangeSite, SiteIdEnum x_SiteId)
+        {
+            return true;
+        }
+
+        /// <summary>
+        /// Nullable schedule and listing plan arguments mean "keep as is" when null; x_Copy chooses
+        /// between copying and moving.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public int ChangeItemFolder(System.Collections.Generic.List<int> x_ItemDBIDs, AuctionFolders x_NewFolder, ItemScheduleType? x_ScheduleType, DateTime? x_ScheduleTime, bool? x_ListingPlanEnabled, string x_ListingPlan, bool x_Copy, int? x_DbUserID)
+        {
+            return default(int);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public bool SupportsReservePrice(ListingTypeCodeType x_ItemType, SiteIdEnum x_SiteId)
+        {
+            return true;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public bool IsEndItemPossible(ElviZa.DAL.EntityClasses.ItemsEntity x_Item)
+        {
+            return true;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public bool IsRelistableFormat(ListingTypeCodeType x_ItemType)
+        {
+            return true;
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public bool IsAuctionBasedFormat(ListingTypeCodeType x_ItemType)
+        {
+            return true;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public bool IsFixedPriceFormat(ListingTypeCodeType x_ItemType)
+        {
+            return true;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public string GetItemTypeDescription(ListingTypeCodeType x_ItemType)
+        {
+            return default(string);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public System.Collections.Generic.List<StockItemManager.ItemCategoryInfo> GetItemCategoryInfo()
+        {
+            return default(System.Collections.Generic.List<StockItemManager.ItemCategoryInfo>);
+        }
+
+        /// <summary>
+        /// x_IsValid reports whether the returned title can be used; check it before using the
+        /// title.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public string GetRotatingItemTitleFromListingPlan(ElviZa.BLL.Misc.ListingPlanEntry x_Plan, ElviZa.DAL.EntityClasses.ItemsEntity x_orgItem, out bool x_IsValid)
+        {
+            x_IsValid = default(bool);
+            return default(string);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void DeleteItem(RelationPredicateBucket x_Filter)
+        {
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public bool DeleteItem(int x_ItemDBID)
+        {
+            return true;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public int DeleteItem(System.Collections.Generic.List<int> x_Ids)
+        {
+            return default(int);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public int DeleteItem(IIntCollection x_Ids)
+        {
+            return default(int);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public int DeleteItem(IIntCollection x_Ids, DataAccessAdapterBase x_Adapter)
+        {
+            return default(int);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private bool ContainsActiveOrSoldItem(System.Collections.ArrayList x_ItemDbIds, DataAccessAdapterBase x_Adapter)
+        {
+            return true;
+        }
+
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public VwItemsRow LoadItemRow(int x_ItemDBID)
+        {
+            return default(VwItemsRow);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public VwItemsTypedView LoadItemRows(System.Collections.Generic.List<int> x_ItemDBIDs)
+        {
+            return default(VwItemsTypedView);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public Item LoadItem(int appItemId, ItemOpenMode mode, ListingTypeCodeType newItemType, LoadItemOptions options, ref int x_FromTemplateDBID)
+        {
+            return default(Item);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void InitializeNewItem(ElviZa.DAL.EntityClasses.ItemsEntity item, ListingTypeCodeType itemType, SiteIdEnum siteId, int appEnvId, int appUserId, int x_SellerEbayUserDBID)
+        {
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public Item LoadItem(int appItemId, LoadItemOptions options)
+        {
+            return default(Item);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public ElviZa.DAL.EntityClasses.ItemsEntity LoadItem(string x_sItemId, LoadItemOptions options)
+        {
+            return default(ElviZa.DAL.EntityClasses.ItemsEntity);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public ElviZa.DAL.EntityClasses.ItemsEntity LoadItemByUUID(string x_UUID, LoadItemOptions options)
+        {
+            return default(ElviZa.DAL.EntityClasses.ItemsEntity);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public System.Collections.Generic.List<int> GetItemVariationDBIDs(int x_ItemDBID)
+        {
+            return default(System.Collections.Generic.List<int>);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public System.Collections.Generic.List<int> GetItemVariationDBIDs(int x_ItemDBID, DataAccessAdapterBase x_Adapter)
+        {
+            return default(System.Collections.Generic.List<int>);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public int GetItemDBID(string x_ItemID)
+        {
+            return default(int);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public System.Collections.Generic.List<CurrencyCodeType> GetCurrencies(System.Collections.ArrayList x_ItemIds)
+        {
+            return default(System.Collections.Generic.List<CurrencyCodeType>);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public IdenticalFixedPriceItemsByHash GetIdenticalFixedPriceItemsByHashAsync(GetIdenticalFixedPriceItemsOptions x_SearchOptions)
+        {
+            return default(IdenticalFixedPriceItemsByHash);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public IdenticalFixedPriceItemsByHash GetIdenticalFixedPriceItemsByHash(GetIdenticalFixedPriceItemsOptions x_SearchOptions)
+        {
+            return default(IdenticalFixedPriceItemsByHash);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public EntityCollection LoadItems(eBay.Service.SDK.Integration.ItemDbStatus x_Status, ItemScheduleFilter x_ScheduleFilter, bool x_OnlyForActiveDbUser, LoadItemOptions options)
+        {
+            return default(EntityCollection);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public EntityCollection LoadItems(System.Collections.ArrayList x_StatusList, ItemScheduleFilter x_ScheduleFilter, bool x_OnlyForActiveDbUser, LoadItemOptions options)
+        {
+            return default(EntityCollection);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public EntityCollection LoadItems(System.Collections.Generic.List<string> x_ItemIDs, LoadItemOptions options)
+        {
+            return default(EntityCollection);
+        }
+
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public EntityCollection LoadItems(System.Collections.Generic.List<string> x_ItemIDs, LoadItemOptions options, ExcludeIncludeFieldsList x_ExludeIncludeList)
+        {
+            return default(EntityCollection);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static void ResolveCarPartsCompatibilityData(ElviZa.DAL.EntityClasses.ItemsEntity x_Item)
+        {
+        }
+
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static void ResolveCarPartsCompatibilityData(CarPartsCompatibilityData x_CompatibilityData)
+        {
+        }
+
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void ReloadItemPrefetchPath(IEntityCollection2 x_Items, LoadItemOptions x_Options, ExcludeIncludeFieldsList x_FieldList)
+        {
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public EntityCollection LoadItems(DateTime x_EndTimeFrom, DateTime x_EndTimeTo, System.Collections.Generic.List<string> x_ExcludeDurations, int? x_MaxBidCount, LoadItemOptions options)
+        {
+            return default(EntityCollection);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public EntityCollection LoadItems(RelationPredicateBucket x_Filter, LoadItemOptions x_Options)
+        {
+            return default(EntityCollection);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public int GetItemsCount(RelationPredicateBucket x_Filter)
+        {
+            return default(int);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public int GetItemsCount(DateTime x_EndTimeFrom, DateTime x_EndTimeTo, System.Collections.Generic.List<string> x_ExcludeDurations, int? x_MaxBidCount, bool x_OnlyForCurrentEbayAccount)
+        {
+            return default(int);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private RelationPredicateBucket GetItemsFilter(DateTime x_EndTimeFrom, DateTime x_EndTimeTo, System.Collections.Generic.List<string> x_ExcludeDurations, int? x_MaxBidCount, bool x_OnlyForCurrentEbayAccount)
+        {
+            return default(RelationPredicateBucket);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public int GetItemsCount(System.Collections.ArrayList x_StatusList, ItemScheduleFilter x_ScheduleFilter, bool x_OnlyForActiveDbUser)
+        {
+            return default(int);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public System.Collections.Generic.List<int> GetItemIds(System.Collections.ArrayList x_StatusList, ItemScheduleFilter x_ScheduleFilter, bool x_OnlyForActiveDbUser)
+        {
+            return default(System.Collections.Generic.List<int>);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public System.Collections.Generic.List<string> GetAllActiveEbayItemIds(bool x_OnlyForActiveDbUser)
+        {
+            return default(System.Collections.Generic.List<string>);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public System.Collections.Generic.List<string> GetItemIds(System.Collections.ArrayList x_StatusList, bool x_OnlyForActiveDbUser)
+        {
+            return default(System.Collections.Generic.List<string>);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public EntityCollection LoadItems(IIntCollection x_Ids, LoadItemOptions options)
+        {
+            return default(EntityCollection);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public EntityCollection LoadItems(System.Collections.Generic.List<int> x_Ids, LoadItemOptions options)
+        {
+            return default(EntityCollection);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public EntityCollection LoadItems(System.Collections.Generic.List<int> x_ItemIDs, LoadItemOptions options, ExcludeIncludeFieldsList x_ExludeIncludeList)
+        {
+            return default(EntityCollection);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public VwItemsTypedView LoadItemsView(System.Collections.Generic.List<int> x_Ids)
+        {
+            return default(VwItemsTypedView);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private IPrefetchPath2 GetPrefetchPath(LoadItemOptions x_Options)
+        {
+            return default(IPrefetchPath2);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private IPrefetchPath2 GetPrefetchPath(LoadItemOptions x_Options, bool x_UseReloadMeachanism)
+        {
+            return default(IPrefetchPath2);
+        }
+
+        /// <summary>
+        /// Builds the extra WHERE condition used when saving with concurrency checks.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private PredicateExpression CreateUpdateRestriction(ElviZa.DAL.EntityClasses.ItemsEntity x_Item)
+        {
+            return default(PredicateExpression);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public int SaveItem(ElviZa.DAL.EntityClasses.ItemsEntity item)
+        {
+            return default(int);
+        }
+
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public int SaveItem(ElviZa.DAL.EntityClasses.ItemsEntity item, bool x_Refetch)
+        {
+            return default(int);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public int SaveItem(ElviZa.DAL.EntityClasses.ItemsEntity item, bool x_Refetch, bool x_UpdateListingPlan)
+        {
+            return default(int);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public int SaveItem(ElviZa.DAL.EntityClasses.ItemsEntity item, bool x_Refetch, bool x_UpdateListingPlan, bool x_UseConcurrency)
+        {
+            return default(int);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public int SaveItem(ElviZa.DAL.EntityClasses.ItemsEntity item, bool x_Refetch, bool x_UpdateListingPlan, bool x_UseConcurrency, bool x_CheckVariations)
+        {
+            return default(int);
+        }
+
+        /// <summary>
+        /// x_CustomUpdateRestriction adds to the save's update condition; the caller supplies the
+        /// adapter so the save can join its transaction.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public int SaveItem(ElviZa.DAL.EntityClasses.ItemsEntity item, bool x_Refetch, bool x_UseConcurrency, PredicateExpression x_CustomUpdateRestriction, DataAccessAdapterBase adapter)
+        {
+            return default(int);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public int SaveItem(ElviZa.DAL.EntityClasses.ItemsEntity item, bool x_Refetch, bool x_UseConcurrency, PredicateExpression x_CustomUpdateRestriction, DataAccessAdapterBase adapter, bool x_CheckVariation)
+        {
+            return default(int);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void CheckItemVariationSpecsForDefaultPictureSpec(System.Collections.Generic.List<ItemVariationSpec> x_VariationSpecs)
+        {
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void CheckItemVariations(ElviZa.DAL.EntityClasses.ItemsEntity x_Item, bool x_CheckStockItems)
+        {
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void CheckItemVariations(ElviZa.DAL.EntityClasses.ItemsEntity x_Item, bool x_CheckStockItems, DataAccessAdapterBase x_Adapter)
+        {
+        }
+
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void CheckItemVariationImages(ItemVariationInstance variation)
+        {
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void CheckItemVariationImages(ElviZa.DAL.EntityClasses.ItemVariationEntity variationEntity, ItemVariationInstance variation)
+        {
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public int SaveItem(eBay.Service.Core.Soap.ItemType x_Item)
+        {
+            return default(int);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public int SaveItem(eBay.Service.Core.Soap.ItemType x_Item, StockItemAssignmentManager x_SiaMgr)
+        {
+            return default(int);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public int SaveItem(eBay.Service.Core.Soap.ItemType x_Item, SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase x_Adapter)
+        {
+            return default(int);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public int SaveItem(eBay.Service.Core.Soap.ItemType x_Item, SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase x_Adapter, StockItemAssignmentManager x_SiaMgr)
+        {
+            return default(int);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public int SaveItem(eBay.Service.Core.Soap.ItemType x_Item, bool x_ResetErrors, ElviZa.BLL.Managers.StockItemAssignmentManager x_SiaMgr, AutoRelistManager x_RelistHelper, out ElviZa.DAL.EntityClasses.ItemsEntity x_ItemEntity)
+        {
+            x_ItemEntity = default(ElviZa.DAL.EntityClasses.ItemsEntity);
+            return default(int);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public int SaveItem(eBay.Service.Core.Soap.ItemType x_Item, bool x_ResetErrors, SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase x_Adapter, ElviZa.BLL.Managers.StockItemAssignmentManager x_SiaMgr, AutoRelistManager x_RelistHelper, out ElviZa.DAL.EntityClasses.ItemsEntity x_ItemEntity)
+        {
+            x_ItemEntity = default(ElviZa.DAL.EntityClasses.ItemsEntity);
+            return default(int);
+        }
+
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public int SaveItems(IEntityCollection2 x_Items, bool x_Refetch)
+        {
+            return default(int);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public int SaveItems(IEntityCollection2 x_Items, bool x_Refetch, bool x_CheckItemVariations)
+        {
+            return default(int);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public string RemoveUnwantedFooter(string x_ItemDescription)
+        {
+            return default(string);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public string RemoveFooter(string x_ItemDescription)
+        {
+            return default(string);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public string AppendFooter(string x_ItemDescription)
+        {
+            return default(string);
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public System.Collections.Generic.Dictionary<string, int> LoadStockItemTemplateList(bool x_AlphabeticalSorted)
+        {
+            return default(System.Collections.Generic.Dictionary<string, int>);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public ITemplateCollection LoadItemTemplates()
+        {
+            return default(ITemplateCollection);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void ResetSiteSpecificItemDetails(ElviZa.DAL.EntityClasses.ItemsEntity x_ItemEx)
+        {
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void ReplaceDeprecatedShippingServicesInItems(Utils.Sys.StatusPublisherHelper x_Shp)
+        {
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void ReplaceDeprecatedShippingServices(ElviZa.DAL.EntityClasses.ItemsEntity item)
+        {
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public int UpdateItems(ElviZa.DAL.EntityClasses.ItemsEntity x_ItemValues, System.Collections.ArrayList x_Ids)
+        {
+            return default(int);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public int UpdateItemByItemID(ElviZa.DAL.EntityClasses.ItemsEntity x_Item, string x_ItemID)
+        {
+            return default(int);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public int UpdateItemByItemID(ElviZa.DAL.EntityClasses.ItemsEntity x_Item, string x_ItemID, SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase x_Adapter)
+        {
+            return default(int);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public int UpdateItemError(int x_ItemDBID, string x_ErrorMessage)
+        {
+            return default(int);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public int UpdateItemError(System.Collections.Generic.List<int> x_ItemDBIDs, string x_ErrorMessage)
+        {
+            return default(int);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public int UpdateItemQuantiy(string x_ItemID, int x_Quantity)
+        {
+            return default(int);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public int UpdateUnsoldItems(DateTime x_CurrentEbayTime, AutoRelistManager x_RelistMgr)
+        {
+            return default(int);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void MarkItemsForListingInsteadOfRelisting(System.Collections.Generic.List<int> x_ItemDBIDs)
+        {
+        }
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void MarkItemsForListingInsteadOfRelistingOld(System.Collections.Generic.List<int> x_ItemDBIDs)
+        {
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public int FixUnsoldItems(DateTime x_CurrentEbayTime)
+        {
+            return default(int);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void FixVariationSpecs(ItemVariations x_Variations)
+        {
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public int FixSoldItems(DateTime x_CurrentEbayTime)
+        {
+            return default(int);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void UpdateSiteSpecificItemDetails(ElviZa.DAL.EntityClasses.ItemsEntity item)
+        {
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void CheckItemValues(ElviZa.DAL.EntityClasses.ItemsEntity x_Item)
+        {
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void CheckItemShippingServices(ElviZa.DAL.EntityClasses.ItemsEntity x_Item)
+        {
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void FillItemDefaultValues(ElviZa.DAL.EntityClasses.ItemsEntity x_Item)
+        {
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public bool ShowPreviewItemDescription(int x_ItemDbId)
+        {
+            return true;
+        }
+
+        /// <summary>
+        /// Static, so it can map an eBay item to a database status without a manager instance.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static ItemStatusTypeCode DetermineItemDbStatus(ItemType item)
+        {
+            return default(ItemStatusTypeCode);
+        }
+
+        /// <summary>
+        /// x_Error is set to the reason when the item cannot be relisted.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public bool IsItemRelistable(ElviZa.DAL.EntityClasses.ItemsEntity x_Item, ref string x_Error)
+        {
+            return true;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public bool IsItemActive(ElviZa.DAL.EntityClasses.ItemsEntity x_Item)
+        {
+            return true;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public bool IsItemRevisable(ElviZa.DAL.EntityClasses.ItemsEntity x_Item)
+        {
+            return true;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public bool IsItemRevisable(ElviZa.DAL.EntityClasses.ItemsEntity x_Item, ref string x_Error)
+        {
+            return true;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        protected RelationPredicateBucket GetLoadItemsFilter(System.Collections.ArrayList x_StatusList, ItemScheduleFilter x_ScheduleFilter, bool x_OnlyForActiveDbUser)
+        {
+            return default(RelationPredicateBucket);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public bool MustRemoveItemFromListingPlan(ElviZa.DAL.EntityClasses.ItemsEntity x_Item)
+        {
+            return true;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public bool MustRefreshItemInListingPlan(ElviZa.DAL.EntityClasses.ItemsEntity x_Item)
+        {
+            return true;
+        }
+
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private ItemStatusTypeCode GetItemStatusForFolder(AuctionFolders x_Folder)
+        {
+            return default(ItemStatusTypeCode);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public int CreateStockItemsFromItemsAsync(System.Collections.Generic.List<int> x_ItemDBIDs, bool x_DownloadImages, Utils.Sys.StatusPublisher x_StatusPublisher, int x_LogId)
+        {
+            return default(int);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public int CreateStockItemsFromItems(System.Collections.Generic.List<int> x_ItemDBIDs, bool x_DownloadImages, Utils.Sys.StatusPublisher x_StatusPublisher, int x_LogId)
+        {
+            return default(int);
+        }
+
+        /// <summary>
+        /// Returns the lowest cost among the national shipping options passed in.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static decimal GetItemMinShippingCostsNational(ShippingServiceOptionsTypeCollection ssos)
+        {
+            return default(decimal);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public String GetItemDescriptionResolved(ElviZa.DAL.EntityClasses.ItemsEntity x_Item)
+        {
+            return default(string);
+        }
+
+
+        /// <summary>
+        /// Adds x_HtmlToAppend to the description, using x_Tag to place it.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static String AppendHtmlToItemDescription(String x_ItemDescriptionOrg, String x_HtmlToAppend, String x_Tag)
+        {
+            return default(String);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public EntityCollection<ListingdetailsEntity> LoadListingdetails(System.Collections.Generic.List<int> x_IDs, ExcludeIncludeFieldsList x_FieldList)
+        {
+            return default(EntityCollection<ListingdetailsEntity>);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public EntityCollection<SellingstatusEntity> LoadSellingstatus(System.Collections.Generic.List<int> x_IDs, ExcludeIncludeFieldsList x_FieldList)
+        {
+            return default(EntityCollection<SellingstatusEntity>);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        void SetCurrencyInShippingCostCategoryData(ShippingCostCategoryData x_ShippingCostData, SiteCodeType x_Site)
+        {
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public bool AssignResolvedShippingCostsFromShippingCostsCategoryToItem(ElviZa.DAL.EntityClasses.ItemsEntity x_Item, int x_ShippingCostCategoryID)
+        {
+            return true;
+        }
+
+        /// <summary>
+        /// x_UseWebResources chooses the kind of image source written into the HTML.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static String ReplaceImageSource(string x_Html, bool x_UseWebResources)
+        {
+            return default(string);
+        }
+    }
+}

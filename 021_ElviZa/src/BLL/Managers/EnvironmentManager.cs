@@ -1,0 +1,187 @@
+using System;
+using System.Linq;
+
+using eBay.Service.Call;
+using eBay.Service.Core.Soap;
+
+using Utils.Str;
+
+using SD.LLBLGen.Pro.ORMSupportClasses;
+
+using ElviZa.DAL;
+using ElviZa.DAL.EntityClasses;
+using ElviZa.DAL.FactoryClasses;
+using ElviZa.DAL.HelperClasses;
+using ElviZa.DAL.RelationClasses;
+using ElviZa.DAL.TypeClasses;
+
+using ElviZa.Config;
+
+
+
+namespace ElviZa.BLL.Managers
+{
+	/// <summary>class to manager Environment objects</summary>
+	public partial class EnvironmentManager
+	{
+		/// <summary>Ctor</summary>
+		public EnvironmentManager() { }
+
+
+
+		/// <summary>Loads the given Environment.</summary>
+		public EnvironmentEntity LoadEnvironment(int x_Id)
+		{
+			// Loads every environment and filters in memory. Returns null if the ID is absent.
+			return (EnvironmentEntity)(LoadEnvironments().Cast<EnvironmentEntity>().FirstOrDefault(x => x.Id == x_Id));
+		}
+
+		/// <summary>Loads the EnvironmentCollection.</summary>
+		public EntityCollection LoadEnvironments()
+		{
+			EntityCollection e = new EntityCollection(new EnvironmentEntityFactory());
+			new DataAccessAdapter().FetchEntityCollection(e, null, 0, null);
+
+			return e;
+		}
+
+
+
+		/// <summary>Loads the default environment.</summary>
+		public EnvironmentEntity LoadDefaultEnvironment()
+		{
+			var filter = new PredicateExpression(EnvironmentFields.Environmenttype == (int)EnvironmentTypeTypeCode.Ebay);
+			// Matches production environments only when the trading session targets Live.
+			// Otherwise it matches non-production ones.
+			filter.Add(EnvironmentFields.Production == (Globals.Init.gApplicationManager.Trading.EnvironmentSettings.Environment == ESignInEnvironment.Live));
+			filter.Add(EnvironmentFields.Signdefault == 1);
+			IPrefetchPath2 pp = new PrefetchPath2((int)EntityType.EnvironmentEntity);
+			pp.Add(EnvironmentEntity.PrefetchPathSite);
+
+			EntityCollection<EnvironmentEntity> colEnvironments = new EntityCollection<EnvironmentEntity>();
+			new DataAccessAdapter().FetchEntityCollection(colEnvironments, new RelationPredicateBucket(filter), 0, null, pp);
+
+			return colEnvironments.FirstOrDefault();
+		}
+
+		#region SAVE
+
+		/// <summary>Saves the given Environment object.</summary>
+		public void Save(EnvironmentEntity x_Environment, bool x_bRefetch)
+		{
+			Globals.Init.gApplicationManager.SaveEntity(x_Environment, x_bRefetch);
+		}
+
+
+
+		/// <summary>Creates a default Environment (or gets and updates if already existing).</summary>
+		public EnvironmentEntity CreateDefaultEnvironment()
+		{
+			// Existing records are checked by type 0. The new record created below uses the Ebay
+			// type code.
+			PredicateExpression pred = new PredicateExpression(EnvironmentFields.Environmenttype == 0);
+			EntityCollection<EnvironmentEntity> e = new EntityCollection<EnvironmentEntity>();
+			new DataAccessAdapter().FetchEntityCollection(e, new RelationPredicateBucket(pred));
+			if (e.Count == 0)
+			{
+				EnvironmentEntity uEnv = new EnvironmentEntity()
+				{
+					Environmenttype = (int)EnvironmentTypeTypeCode.Ebay,
+					Apiurl = @"https://api.ebay.com/wsapi",
+					Runame = "",
+					Applicationid = "",
+					Certificateid = "",
+					Devid = "",
+					Defaultsiteid = (int)EnvironmentDefaultsiteid.UnitedStates,
+					Signinurl = @"https://signin.ebay.com/ws/eBayISAPI.dll?SignIn&RUName={0}&SessID={1}",
+					Signdefault = 1,
+					Production = false,
+				};
+
+				// Saved with refetch so uEnv.Id is set before it is stored in configuration.
+				Save(uEnv, true);
+
+				DefaultConfiguration.DefaultEbayEnvironmentId = uEnv.Id;
+
+				return uEnv;
+			}
+			else
+			{
+				// Only the first environment found gets its site list filled or topped up.
+				if (e[0].Sites.Count == 0)
+				{
+					e[0].Sites.AddRange(LoadNewSites((EnvironmentTypeTypeCode)e[0].Environmenttype));
+					new DataAccessAdapter().SaveEntityCollection(e[0].Sites);
+				}
+				else
+				{
+					foreach (SiteEntity uSite in LoadNewSites((EnvironmentTypeTypeCode)e[0].Environmenttype))
+					{
+						// Adds only sites whose SiteId is not present yet, so repeated calls do
+						// not duplicate sites.
+						if (e[0].Sites.Where(delegate(SiteEntity x) { return x.SiteId == uSite.SiteId; }).Count() == 0)
+						{
+							e[0].Sites.Add(uSite);
+						}
+					}
+					new DataAccessAdapter().SaveEntityCollection(e[0].Sites);
+				}
+
+				int iFirstEbayEnvironmentDBID = -1;
+
+				foreach (EnvironmentEntity uEnvironment in e.Where(delegate (EnvironmentEntity x) { return x.IsEnvironmentSite; }))
+				{
+					foreach (SiteEntity uSite in uEnvironment.Sites.Where(delegate (SiteEntity x) { return x.SiteId == (int)SiteIdTypeCode.UnitedStates; }))
+					{
+						// The US site's auction start time is set to 18 for every site-enabled
+						// environment.
+						HelpClass.FunctionalUpdateObject<EnvironmentsiteEntity>(uSite.Environmentsite, x => { x.EbayAuctionStartTime = 18; });
+						iFirstEbayEnvironmentDBID = uEnvironment.Id;
+					}
+				}
+
+				if (iFirstEbayEnvironmentDBID != -1)
+				{
+					// Saves only if at least one US site was updated. The save goes through e[0]
+					// even when the update touched another environment.
+					e[0].SaveWithPrefetch();
+				}
+
+				return e[0];
+			}
+		}
+
+		#endregion
+
+
+		/// <summary>Creates a new Environment with initial values</summary>
+		public EnvironmentEntity CreateNeweEnvironment(EnvironmentTypeTypeCode x_EnvType)
+		{
+			return new EnvironmentEntity()
+			{
+				GroupsaleTitle = Config.DefaultConfiguration.EnvironmentDefaultGroupsaleTitle,
+				GroupsaleDescription = Config.DefaultConfiguration.EnvironmentDefaultGroupsaleDescription,
+				Environmenttype = (int)x_EnvType,
+				Lastupdate = DateTime.Now,
+				Runame = "",
+				Apiurl = "",
+				Offerapiurl = "",
+				Applicationid = "",
+				Certificateid = "",
+				Devid = "",
+				Signinurl = "",
+				Signdefault = 0,
+				Production = false,
+				Defaultsiteid = x_EnvType == EnvironmentTypeTypeCode.Ebay ? (int)EnvironmentDefaultsiteid.Germany : (int)EnvironmentDefaultsiteid.None
+			};
+		}
+
+		/// <summary>Updates the RUName of the given environment.</summary>
+		public int UpdateRuname(int x_EnvId, string x_Runame)
+		{
+			// Updates the column directly in the database without loading the entity. Returns the
+			// affected row count, 0 if the ID is unknown.
+			return new DataAccessAdapter().UpdateEntitiesDirectly(new EnvironmentEntity() { Runame = x_Runame }, new RelationPredicateBucket(EnvironmentFields.Id == x_EnvId));
+		}
+	}
+}

@@ -1,0 +1,1850 @@
+using ElviZa.DAL;
+using ElviZa.Config;
+using ElviZa.Config.Data;
+using ElviZa.DAL.DBSpecific;
+using ElviZa.DAL.EntityClasses;
+using ElviZa.DAL.FactoryClasses;
+using ElviZa.DAL.HelperClasses;
+using ElviZa.DAL.TypedViewClasses;
+using eBay.SDK.Model;
+using eBay.Service.Core.Soap;
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Data;
+using System.Data.Common;
+using System.Diagnostics;
+using System.Linq;
+
+using SD.LLBLGen.Pro.ORMSupportClasses;
+
+using Utils;
+using ElviZa.DAL.TypeClasses;
+using Utils.Sys;
+using ElviZa.BLL.Managers;
+
+namespace ElviZa.BLL.Managers
+{
+	public sealed partial class OrderManager
+	{
+		#region Class Member Definitions
+        public static ShippingConnectorDHlGkvCheckAddressesAreCodeableDelegate ShippingConnectorDHlGkvCheckAddressesAreCodeable;
+        /// <summary>
+        /// These two messages differ only in the final punctuation mark. Callers that tell them
+        /// apart, or remove one of them from a message text, must compare the exact string
+        /// including the trailing space.
+        /// </summary>
+        public const string ErrorOrderImportSumDiffersLessThan1Euro = "Bitte Beträge prüfen. ";
+        public const string ErrorOrderImportSumDiffersMoreThan1Euro = "Bitte Beträge prüfen! ";
+        /// <summary>
+        /// The trailing space lets several messages be concatenated into one error text.
+        /// </summary>
+        public const string ErrorInvoiceDataModified = "Rechnungsdaten geändert. ";
+        /// <summary>
+        /// This message ends in CRLF instead of a space, so text appended after it starts on a new
+        /// line.
+        /// </summary>
+        public const string ErrorIncompleteBillingAddress = "Rechnungsadresse unvollständig.\r\n";
+		/// <summary>
+		/// This list is filled once in the static constructor and shared by all instances. It holds
+		/// int ids of PaymentType values.
+		/// </summary>
+		private static List<int> _ListPaymentTypeIdsForPayAfterDelivery;
+		/// <summary>
+		/// The log field is per instance. Its name comes from LogManagerHelper.CreateLogName().
+		/// </summary>
+		private log4net.ILog log = log4net.LogManager.GetLogger(Utils.LogManagerHelper.CreateLogName());
+
+		// Variables
+		private bool _bAutoApproveAllNewOrders = false;
+		private bool _bAutoApproveAllNewOrdersWithClearShippingCosts;	        
+		private bool _bAutoApproveAllNewOrdersWithClearShippingCostsAndMultipleItems;
+		private bool _bAutoApproveOnlyIfShipToSpecifiedCountries;
+		private string _sAutoApproveCountries;
+		private int _iCombineOrdersWithinXDay;
+		private EbaySessionManager _EbaySessionManager;
+        private static BooleanSwitch _TraceOrderGen;
+        private static bool _NoShippingDetailsErrorLogged;
+        /// <summary>
+        /// These are the key names under which the last used order and invoice numbers are stored
+        /// as settings.
+        /// </summary>
+        public const string LastOrderNrAppSettingKey = "LastOrderNr";
+        public const string LastInvoiceNrAppSettingKey = "LastInvoiceNr";
+		#endregion
+
+        /// <summary>
+        /// The static constructor runs once per AppDomain, before the first use of OrderManager. It
+        /// builds the list of payment type ids treated as pay-after-delivery.
+        /// </summary>
+        static OrderManager()
+        {
+            // These statics are set before the try block, so the list and the switch exist even if
+            // reading the setting fails.
+            _ListPaymentTypeIdsForPayAfterDelivery = new List<int>();
+            // The "TraceOrderGen" switch is read from the diagnostics configuration. When no
+            // switch is configured, it defaults to off.
+            _TraceOrderGen = new BooleanSwitch("TraceOrderGen", "");
+            // This flag is process-wide because the field is static, so the setting applies across
+            // all OrderManager instances.
+            _NoShippingDetailsErrorLogged = false;
+            try
+            {
+                // The fallback is the comma-joined names of
+                // PaymentManager.PostShippingPaymentTypes, so with no setting present the list
+                // holds exactly those types. A configured value replaces the defaults entirely;
+                // nothing is merged.
+                string sPaymentTypes = Utils.AppSettings.Get("PaymentTypesForPayAfterDelivery", string.Join<PaymentType>(",", PaymentManager.PostShippingPaymentTypes));
+                // RemoveEmptyEntries drops blanks from doubled or trailing commas, so "A,,B,"
+                // yields two entries. Entries are not trimmed, so a space after a comma gives a
+                // name that fails the IsDefined check below.
+                foreach (string sPaymentType in sPaymentTypes.Split(",".ToCharArray(), StringSplitOptions.RemoveEmptyEntries))
+                {
+                    // Enum.IsDefined with a string is case-sensitive and matches names only.
+                    // Unknown or misspelled entries are skipped silently instead of becoming
+                    // default(PaymentType).
+                    if (Enum.IsDefined(typeof(PaymentType), sPaymentType))
+                    {
+                        // After the IsDefined check, the default(PaymentType) fallback is not
+                        // reached for entries from this loop.
+                        PaymentType paymentType = Utils.Data.ConvertToEnum<PaymentType>(sPaymentType, default(PaymentType), false);
+                        // The list stores the integer value, not the enum, so lookups against it
+                        // must compare against the int payment type id. A type listed twice is
+                        // added twice.
+                        _ListPaymentTypeIdsForPayAfterDelivery.Add((int)paymentType);
+                    }
+                }
+            }
+            catch (Exception e)
+            {
+                // Any failure here is handed to the error handler instead of escaping the static
+                // constructor. An exception escaping a static constructor would make every later
+                // use of OrderManager throw TypeInitializationException. Entries added before the
+                // failure stay in the list.
+                Utils.Error.HandleException(e, "", true);
+            }
+        }
+
+        public OrderManager(EbaySessionManager x_EbaySessionManager)
+        {
+        }
+
+        private void UpdateVariablesFromSettings()
+        {
+        }
+
+        /// <summary>
+        /// This class holds payment data for a single order. A new instance starts as Paid = true
+        /// with zero amounts and no currency, so callers must set Paid = false explicitly for an
+        /// unpaid order.
+        /// </summary>
+        public class OrderPaidInfo
+        {
+            /// <summary>
+            /// The default of true means an entry never filled in counts as paid.
+            /// </summary>
+            private bool m_Paid = true;
+            private decimal m_TotalCost = 0m;
+            private decimal m_AmountPaid = 0m;
+            private bool m_IsCanceled = false;
+            /// <summary>
+            /// A null currency code means no currency has been assigned. Amounts with different
+            /// codes are not comparable without conversion.
+            /// </summary>
+            private string m_CurrencyCode = null;
+            public bool Paid { get { return m_Paid; } set { m_Paid = value; } }
+            public decimal TotalCost { get { return m_TotalCost; } set { m_TotalCost = value; } }
+            public decimal AmountPaid { get { return m_AmountPaid; } set { m_AmountPaid = value; } }
+            public bool IsCanceled { get { return m_IsCanceled; } set { m_IsCanceled = value; } }
+            public string CurrencyCode { get { return m_CurrencyCode; } set { m_CurrencyCode = value; } }
+        }
+
+        /// <summary>
+        /// When x_UseEmailForSearch is true, buyers are searched by x_Email.
+        /// </summary>
+        public List<OrderPaidInfo> GetOrderPaidInfosForAllOrdersFromBuyer(int x_BuyerDBID, 
+            string x_Email, int x_UserDBID, bool x_UseEmailForSearch = false)
+        {
+            return null;
+        }
+
+        public Int32 GetFirstOrderId()
+        {
+            return 0;
+        }
+
+        public VwExtOrderListRow LoadOrderRow(int x_OrderDBID)
+        {
+		    return null;
+        }
+
+        public VwExtOrderListTypedView LoadOrderRows(ArrayList x_OrderDBIDs)
+        {
+		    return null;
+        }
+
+        public VwExtOrderListTypedView LoadOrderRows(List<int> x_OrderDBIDs)
+        {
+		    return null;
+        }
+
+        public DocumentEntity LoadDocumentAsync(Int32 x_DocumentDBID, LoadOrderOptions x_Options)
+        {
+		    return null;
+        }
+
+        public DocumentEntity LoadDocument(Int32 x_DocumentDBID, LoadOrderOptions x_Options)
+        {
+		    return null;
+        }
+
+        public DocumentEntity LoadDocumentAsync(int x_DocumentDBID, bool x_LoadSales = true, bool x_LoadStockItems = false, bool x_LoadBuyerAddresses = false, bool x_LoadStockItemParts = false, 
+            bool x_LoadParcels = false, bool x_LoadParcelTransactionsMapping = false)
+        {
+		    return null;
+        }
+
+        public DocumentEntity LoadDocument(int x_DocumentDBID, bool x_LoadSales = true, bool x_LoadStockItems = false, bool x_LoadBuyerAddresses = false, bool x_LoadStockItemParts = false,
+            bool x_LoadParcels = false, bool x_LoadParcelTransactionsMapping = false)
+        {
+		    return null;
+        }
+
+        public ApOrdersEntity LoadOrder(int x_OrderDBID, bool x_LoadSales, bool x_LoadStockItems = false, bool x_LoadStockItemParts = false)
+        {
+		    return null;
+        }
+
+        public void Test()
+        {
+        }
+
+        public void RecalcDbIndices(StatusPublisherHelper x_Sph)
+        {
+        }
+
+        public ApOrdersEntity LoadOrderByHash(string x_Hash, bool loadSales, bool loadStockItems)
+		{
+		    return null;
+		}
+
+        public ApOrdersEntity LoadOrderComplete(int x_iAppOrderId)
+        {
+		    return null;
+        }
+
+        private void LoadItemsForSaleCollection(EntityCollection<TransactionsEntity> sales)
+        {
+        }
+
+        private void LoadItemShippingDetails(EntityCollection<TransactionsEntity> sales)
+		{
+		}
+
+        private void ReloadDocumentPrefetchPath(EntityCollection x_Documents, bool x_LoadTransactions, bool x_LoadTransactionsItems, bool x_LoadTransactionsStockItems, bool x_LoadAdresses, bool x_LoadContact, bool x_LoadContactAddresses,
+		    bool x_LoadShippingDetails, bool x_LoadItemShippingDetails, bool x_LoadDocumentRelations = false, bool x_LoadShippingNoteParcels = false)
+       
+		{
+		}
+
+        public EntityCollection<ShippingdetailsEntity> LoadShippingdetails(List<int> x_IDs, ExcludeIncludeFieldsList x_FieldList)
+		{
+		    return null;
+		}
+
+        internal static IPrefetchPath2 GetPrefetchPath(bool x_bLoadSales)
+		{
+		    return null;
+		}
+
+        internal static IPrefetchPath2 GetPrefetchPath(bool x_bLoadSales, bool x_bLoadStockItemsForSales)
+        {
+		    return null;
+        }
+
+        internal static IPrefetchPath2 GetPrefetchPath(bool x_bLoadSales, bool x_bLoadStockItemsForSales, bool x_bLoadBuyer, bool x_bLoadAddresses, bool x_bLoadSaleItems, bool x_LoadShippingDetails)
+		{
+            return null;
+		}
+
+        internal static IPrefetchPath2 GetPrefetchPath(bool x_bLoadSales, bool x_bLoadStockItemsForSales, bool x_bLoadBuyer, bool x_bLoadAddresses, bool x_LoadBuyerAddresses, bool x_bLoadSaleItems, bool x_LoadShippingDetails, bool x_LoadItemShippingDetails, bool x_LoadStockItemParts, bool x_UseReloadMechanism)
+		{
+		    return null;
+		}
+
+        public Int32 SaveDocument(DocumentEntity x_Document, BookStockHintsAndNotes x_BookStockHintsAndNotes, bool x_Refetch = true, bool x_SuppressAsignOrderNr = false)
+        {
+		    return 0;
+        }
+
+        public Int32 SaveDocument(DocumentEntity x_Document, BookStockHintsAndNotes x_BookStockHintsAndNotes, bool x_Refetch, DataAccessAdapterBase x_Adapter)
+        {
+			return 0;
+        }
+
+        public Int32 SaveDocument(DocumentEntity x_Document, BookStockHintsAndNotes x_BookStockHintsAndNotes, bool x_Refetch, bool x_SuppressAssignOrderNr, DataAccessAdapterBase x_Adapter)
+		{
+		    return 0;
+		}
+
+        public int SaveOrder(ApOrdersEntity x_Order, BookStockHintsAndNotes x_BookStockHintsAndNotes, bool x_Refetch = true, bool x_useConcurrency = false)
+        {
+		    return 0;
+        }
+
+        public Int32 SaveOrder(ApOrdersEntity order, BookStockHintsAndNotes x_BookStockHintsAndNotes, bool x_Refetch, bool x_UseConcurrency, DataAccessAdapterBase x_Adapter)
+		{
+		    return 0;
+		}
+
+        public Int32 DeleteOrder(ArrayList x_ApAppOrderIdList)
+        {
+			return 0;
+        }
+
+        public Int32 DeleteOrder(ArrayList x_ApAppOrderIdList, DataAccessAdapterBase x_Adapter)
+        {
+			return 0;
+        }
+
+        public void DeleteOrder(Int32 apAppOrderId, DataAccessAdapterBase x_Adapter)
+        {
+        }
+
+        public void DeleteOrdersAsync(ArrayList x_OrderDBIDList, bool x_DeleteTransactions, StatusPublisherHelper x_StatusHelper)
+        {
+        }
+
+        public void DeleteDocumentsAsync(ArrayList x_DocumentDBIDList, bool x_DeleteTransactions, StatusPublisherHelper x_Sph)
+        {
+        }
+
+        public void DeleteOrders(ArrayList x_OrderDBIDList, bool x_DeleteTransactions, StatusPublisherHelper x_StatusHelper)
+        {
+        }
+
+        public void DeleteOrders(ArrayList x_OrderDBIDList, bool x_DeleteTransactions, DataAccessAdapterBase x_Adapter, StatusPublisherHelper x_StatusHelper)
+        {
+        }
+
+        public void DeleteDocuments(ArrayList x_DocumentDBIDs, bool x_DeleteTransactions, StatusPublisherHelper x_StatusHelper)
+        {
+        }
+
+        public void DeleteDocuments(ArrayList x_DocumentDBIDs, bool x_DeleteTransactions, DataAccessAdapterBase x_Adapter, StatusPublisherHelper x_StatusHelper)
+        {
+        }
+
+        public void AssignOrderToTransactions(DocumentEntity x_Document, DataAccessAdapterBase x_Adapter)
+        {
+        }
+
+        private List<int> GetTransactionDBIDsForOrders(List<int> x_OrderDBIDs)
+        {
+            return null;
+        }
+
+        public List<int> GetTransactionDBIDsForTransactionsWithoutOrders(DataAccessAdapterBase x_Adapter)
+        {
+            return null;
+        }
+
+        public bool CheckSubTotal(DocumentEntity x_Document, string x_HeadingForLog)
+        {
+            return true;
+        }
+
+        private void CheckAndMarkTransactionsWithoutOrders(DataAccessAdapterBase x_Adapter)
+        {
+        }
+
+        private IIntCollection LoadOrderSalesMap(int apAppOrderId, DataAccessAdapterBase x_Adapter)
+		{
+		    return null;
+		}
+
+        private void SaveOrderSalesMap(DocumentEntity x_Document, DataAccessAdapterBase x_Adapter)
+        {
+        }
+
+        private void DeleteOrderSalesMap(int apAppOrderId, DataAccessAdapterBase x_Adapter)
+        {
+        }
+
+        private int FindOpenOrderDBIDForBuyer(int appBuyerId, bool x_IncludeOrdersForAllSellerAccounts, SiteIdEnum x_Siteid)
+        {
+		    return 0;
+        }
+
+        private EntityCollection FindOpenOrdersForBuyers(List<int> x_BuyerDBIDs, bool x_IncludeOrdersForAllSellerAccounts, SiteIdEnum x_Siteid, int x_MaxNumberOfItems)
+        {
+            return null;
+        }
+
+        private EntityCollection FindOpenOrdersForBuyers2(List<int> x_BuyerDBIDs, bool x_IncludeOrdersForAllSellerAccounts, SiteIdEnum x_Siteid, int x_MaxNumberOfItems)
+        {
+            return null;
+        }
+
+        public EntityCollection<TransactionsEntity> FindOrphanSales(int appBuyerId, bool x_LoadStockItems)
+        {
+            return null;
+        }
+
+        public VwTransactionsTypedView FindOrphanSalesAsView(int appBuyerId)
+        {
+            return null;
+        }
+
+        public IIntCollection FindBuyerIdsWithOrphanedSales()
+        {
+            return null;
+        }
+
+        public EntityCollection FindBuyersWithOrphanedSalesByLastUpdate(bool x_LoadDetails, bool x_IncludeOrphanedSalesFromAllSellerAccounts)
+        {
+            return null;
+        }
+
+        public EntityCollection FindBuyersWithOrphanedSales(int x_MaxEntries, bool x_LoadTransactions, bool x_IncludeOrphanedSalesFromAllSellerAccounts)
+        {
+            return null;
+        }
+
+        public int GenerateOrders(EntityCollection x_Orders, int x_LogId)
+		{
+		    return 0;
+		}
+
+        /// <summary>
+        /// The out list is assigned before returning, as C# requires for out parameters, so callers
+        /// always receive a non-null list.
+        /// </summary>
+        int GenerateOrders2(EntityCollection x_Orders, bool x_UseBuyerLastUpdatedForRetrievingOrphanedSales, out List<int> x_ListNewOrderDBIDs, int x_LogId)
+        {
+            // A new list is created on every call, so results from an earlier call are never
+            // appended to.
+            x_ListNewOrderDBIDs = new List<int>();
+            return 0;
+        }
+
+        public decimal GetSalesTaxAmountForOrder(DocumentEntity x_Document, decimal x_DefaultSalesTaxPercent, decimal x_DefaultShippingCostsTaxPercent, bool x_ResolveVatPercent)
+        {
+            return 0;
+        }
+
+        public decimal GetTotalShippingCostsForOrder(DocumentEntity x_Document, ShippingServiceOptionsType x_ShippingServiceToCalculcate, OrderShippingDiscountOptionTypeCode x_ShippingDiscountOptions,  bool x_IncludeOrderInsuranceCosts, bool x_UpdateOrderInsuranceCosts)
+        {
+            return 0;
+        }
+
+        public decimal GetInsuranceCosts(DocumentEntity x_Document, ShippingServiceOptionsType x_Sso)
+        {
+            return 0;
+        }
+
+        public void CalcOrderWeightAndVolume(DocumentEntity x_Document, bool x_AssignOnlyIfCurrentValueIsNull)
+        {
+        }
+
+        public void CalcOrderVolumen(DocumentEntity x_Document)
+        {
+        }
+
+        private decimal CalcStockItemVolumen(StockItemEntity x_StockItem)
+        {
+            return 0;
+        }
+
+        public void CalcOrderSummaries(DocumentEntity x_Order, bool x_ResolveDefaultVatPercent)
+        {
+        }
+
+        public void CalcOrderSummaries(DocumentEntity x_Document, bool x_ResolveDefaultVatPercent, bool x_RecalcAdjustmentAmount)
+        {
+        }
+
+        public void CalcOrderSummaries(DocumentEntity x_Document, ShippingServiceOptionsType x_SSO, bool x_ResolveDefaultVatPercent, bool x_RecalcAdjustmentAmount)
+        {
+        }
+
+        public void CalcSalesTaxAmount(IEntityCollection2 x_Documents, bool x_AssignDefaultVatForShippingCosts)
+        {
+        }
+
+        public void CalcSalesTaxAmount(DocumentEntity x_Document, bool x_AssignDefaultVatForShippingCosts)
+        {
+        }
+
+        private int GetTransactionsCountWithFreeShipping(EntityCollection<TransactionsEntity> x_Transactions)
+        {
+		    return 0;
+        }
+
+        private int GetTransactionsCount(EntityCollection<TransactionsEntity> x_Transactions, bool x_IncludeTransactionWithFreeShipping)
+        {
+		    return 0;
+        }
+
+        public string GetOrderDisplayText(ApOrdersEntity x_Order)
+        {
+		    return null;
+        }
+
+        public string GetOrderHash(ApOrdersEntity x_Order)
+        {
+            return null;
+        }
+
+        private string GetSummaryTextForTransaction(TransactionsEntity trans)
+        {
+		    return null;
+		}
+
+        public string GetOrderSummaryText(DocumentEntity x_Document)
+        {
+		    return null;
+        }
+
+        public void SetOrderSummaryText(DocumentEntity x_Document)
+        {
+        }
+
+        private void AutoApproveOrder(ApOrdersEntity x_Order)
+        {
+        }
+
+        private bool CheckMaxOrderWeightReached(DocumentEntity x_Order, bool x_InsertErrorIntoOrder)
+        {
+        	return true; 
+        }
+
+        private void ResetOrderState(ApOrdersEntity x_Order)
+        {
+        }
+
+        private void FillOrderShippingServiceOptionsFromSales(ApOrdersEntity x_Order)
+		{
+		}
+
+        public void SelectShippingServiceOption(ApOrdersEntity x_Order)
+        {
+        }
+
+        public ApOrdersEntity CreateExchangeDeliveryOrder(DocumentEntity x_ReturnedOrder, DocumentEntity x_RelatedOrder)
+        {
+		    return null;
+        }
+
+        public ApOrdersEntity CreateExchangeDeliveryOrder(DocumentEntity x_Document, List<int> x_TransactionDBIDs = null)
+        {
+		    return null;
+        }
+
+        private ApOrdersEntity CreateOrder(EntityCollection<TransactionsEntity> x_AvailableSales, int x_ApOrderId, int x_BuyerDbId)
+		{
+		    return null;
+		}
+
+        public ApOrdersEntity CreateOrder(ApOrdersEntity x_ExistingOrder, EntityCollection<TransactionsEntity> x_AvailableSales, int x_BuyerDbId)
+        {
+		    return null;
+        }
+
+        private ShippingServiceOptionsType GetMostExpensiveShippingServiceOption(ShippingServiceOptionsTypeCollection x_ShippingServices)
+        {
+            return null;
+        }
+
+        private ShippingServiceOptionsType GetShippingServiceOptionFromAmount(ShippingServiceOptionsTypeCollection x_ShippingServiceOptions, decimal x_ShippingCosts, decimal x_InsuranceCosts)
+        {
+            return null;
+        }
+
+        public static List<int> GetAmazonOrderTypeBaseValues()
+        {
+            return null;
+        }
+
+        public static List<OrderTypeCode> GetAmazonOrderTypes()
+        {
+            return null;
+        }
+
+        private decimal GetMaxShippingCostForSale(TransactionsEntity x_Sale, AddressEntity x_ShippingAddress)
+		{
+		    return 0;
+		}
+
+        private decimal GetMaxShippingCostForShippingServiceOption(ShippingServiceOptionsType x_Option)
+		{
+		    return 0;
+		}
+
+        private decimal GetShippingCostForSale(TransactionsEntity x_Sale, bool x_bApplyShippingDiscountForFirstItem, bool x_bApplyShippingDiscountForAdditionalItems, AddressEntity x_ShippingAddress)
+		{
+		    return 0;
+		}
+
+        private decimal GetShippingCostForSale(TransactionsEntity x_Sale, ShippingServiceOptionsType x_ShippingServiceToCalculcate, bool x_bApplyShippingDiscountForFirstItem, bool x_bApplyShippingDiscountForAdditionalItems, AddressEntity x_ShippingAddress)
+		{
+		    return 0;
+		}
+
+        static private decimal GetSumOfAdjustmentAmounts(EntityCollection<TransactionsEntity> sales)
+		{
+		    return 0;
+		}
+
+        static public decimal GetSumOfSales(EntityCollection<TransactionsEntity> sales)
+        {
+		    return 0;
+        }
+
+        static private int GetCountOfSalesWithoutShippingDiscount(EntityCollection<TransactionsEntity> sales, ref decimal x_SumOfShippingCostsForSalesWithoutShippingDiscount, AddressEntity x_ShippingAddress)
+		{
+		    return 0;
+		}
+
+        /// <summary>
+        /// x_SumOfShippingCostsForSalesWithoutShippingDiscount is passed by ref and can accumulate
+        /// over calls; callers must reset it themselves. In the code shown, this method leaves it
+        /// unchanged.
+        /// </summary>
+        static private int GetCountOfSalesWithoutShippingDiscount(EntityCollection<TransactionsEntity> sales, ShippingServiceOptionsType x_ShippingServiceToCalculcate, ref decimal x_SumOfShippingCostsForSalesWithoutShippingDiscount, AddressEntity x_ShippingAddress)
+        {
+            int iResult = 0;
+
+            return iResult;
+        }
+
+		static private bool ApplyShippingDiscountOnSale(TransactionsEntity sale)
+		{
+            return true;
+		}
+
+        private RelationPredicateBucket GetOrderFilter(ArrayList x_ApOrderIdList)
+        {
+            return null;
+        }
+
+        public List<Int32> UpdateDocumentsAsync(IList x_DocumentDBIDs, DocumentEntity x_NewValues, IPredicate x_Predicate)
+        {
+            return null;
+        }
+
+        public List<Int32> UpdateDocuments(IList x_DocumentDBIDs, DocumentEntity x_NewValues, IPredicate x_Predicate)
+        {
+            return null;
+        }
+
+        public void SetShippingPriorityAsync(ArrayList x_DocumentDBIDs, ApOrderShippingPriorityClass x_ShippingPriority)
+        {
+        }
+
+        public void SetShippingPriority(ArrayList x_DocumentDBIDs, ApOrderShippingPriorityClass x_ShippingPriority)
+        {
+        }
+
+        public Int32 UpdateDocumentsAsync(ArrayList x_DocumentDBIDs, DocumentEntity x_NewValues)
+        {
+		    return 0;
+        }
+
+        public Int32 UpdateDocuments(ArrayList x_DocumentDBIDs, DocumentEntity x_NewValues)
+        {
+		    return 0;
+        }
+
+        public Int32 UpdateOrderPaymentStateFromMyEbayTransactions(List<int> x_TransactionDBIDs, bool x_UpdateNotificationSentState)
+        {
+		    return 0;
+        }
+
+        public bool UpdateOrderPaymentStateFromMyEbayTransactions(ApOrdersEntity x_Order, bool x_UpdateNotificationSentState)
+        {
+		    return true;
+        }
+
+        public Int32 UpdateOrderShippedStateFromMyEbayTransactions(List<int> x_TransactionDBIDs, bool x_UpdateNotificationSentState)
+        {
+		    return 0;
+        }
+
+        public bool UpdateOrderShippedStateFromMyEbayTransactions(ApOrdersEntity order, bool x_UpdateNotificationSentState)
+        {
+		    return true;
+        }
+
+        public void UpdateOrderWeightAndVolumen(IEntityCollection2 x_Documents, bool x_RemoveApprovedFlagIfMaxOrderWeightIsReached, bool x_SaveChanges)
+        {
+        }
+
+        public Int32 SetArchivStateForOrdersAsync(ArrayList x_OrderBDIDs, bool x_Archived)
+        {
+		    return 0;
+        }
+
+        public Int32 SetArchivStateForOrders(ArrayList x_OrderDBIDs, bool x_bArchived)
+        {
+		    return 0;
+        }
+
+        public void UpdateFeedbackState()
+		{
+        }
+
+        public Int32 SetShippingAddressChanged(ArrayList x_TransactionIds)
+        {
+		    return 0;
+        }
+
+		public int SetDocumentsPaymentState(List<int> x_DocumentDBIDs, bool x_Paid)
+		{
+		    return 0;
+		}
+
+        public Int32 SetOrdersPaymentStateAsync(ArrayList x_ApOrderIdList, bool x_bPaid, bool x_SetPaymentDate)
+        {
+		    return 0;
+        }
+
+        public bool LockOrderForSetAsPaid(Int32 x_OrderDBID, DataAccessAdapterBase x_Adapter)
+        {
+		    return true;
+        }
+
+        public void WaitLockDocuments(IEntityCollection2 x_Documents, DataAccessAdapterBase x_Adapter)
+        {
+        }
+
+        public void WaitLockDocuments(IEnumerable<int> x_DocumentDBIDs, DataAccessAdapterBase x_Adapter)
+        {
+        }
+
+        public Int32 SetOrdersPaymentState(ArrayList x_ApOrderIdList, bool x_bPaid, bool x_SetPaymentDate)
+        {
+            return 0;
+        }
+
+        public void SetOrderAsPaid(ApOrdersEntity x_Order, bool x_SetPaymentDate)
+        {
+        }
+
+        public void SetOrderAsPaid(ApOrdersEntity x_Order, bool x_SetPaymentDate, DataAccessAdapterBase x_Adapter)
+        {
+        }
+
+        public int SetOrdersPaymentStateOld(ArrayList x_ApOrderIdList, bool x_bPaid, bool x_SetPaymentDate)
+        {
+            return 0;
+        }
+
+        public Int32 SetApprovementStateAsync(ArrayList x_ApOrderIdList, bool x_bApproved, bool x_UpdateIsReadyForShippingState = true)
+        {
+		    return 0;
+        }
+
+        public Int32 SetApprovementState(ArrayList x_ApOrderIdList, bool x_bApproved, bool x_UpdateIsReadyForShippingState = true)
+        {
+		    return 0;
+        }
+
+        public Int32 SetOrderStateCompleted(ArrayList x_ApOrderIdList)
+        {
+            return 0;
+        }
+
+        public int SetOrderStateShippedForOrdersWithTrackingNr()
+        {
+            return 0;
+        }
+
+        public void SetIsPackingInitiated(IEntityCollection2 x_Orders, bool x_IsPackingInitiated)
+		{
+		}
+
+        public void SetIsPackingInitiated(ArrayList x_DocumentDBIDs, bool x_IsPackingInitiated, bool x_OnlyIfNoShippingNotesExists = false)
+		{
+		}
+
+        public Int32 SetShippingStateAsync(ArrayList x_DocumentDBIDs, bool x_Shipped)
+        {
+		    return 0;
+        }
+
+        public Int32 SetShippingState(ArrayList x_DocumentDBIDs, bool x_Shipped)
+        {
+		    return 0;
+        }
+
+        public Int32 SetTransferedToSupplier(ArrayList x_DocumentDBIDs)
+		{
+		    return 0;
+		}
+
+        public Int32 SetOrderConfirmationSent(ArrayList x_ApDocumentIdList, bool x_bSent)
+        {
+            return 0;
+        }
+
+        public Int32 SetOrderIsCanceledAsync(ArrayList x_ApOrderIdList, bool x_bCanceled, bool x_RevertBookedStockIfCanceled)
+		{
+		    return 0;
+		}
+
+        public Int32 SetOrderIsCanceled(ArrayList x_ApOrderIdList, bool x_bCanceled, bool x_RevertBookedStockIfCanceled)
+        {
+		    return 0;
+        }
+
+        public Int32 SetOrderStatus(ArrayList ids, OrderStatusTypeCode x_OrderStatus)
+        {
+		    return 0;
+        }
+
+        public Int32 SetPaymentConfirmationSent(ArrayList x_ApOrderIdList, bool x_bSent)
+        {
+		    return 0;
+        }
+
+        public Int32 SetShippingConfirmationSent(ArrayList x_ApOrderIdList, bool x_bSent)
+        {
+		    return 0;
+        }
+
+        public Int32 IncreaseReminderLevel(ArrayList x_OrderIdList)
+        {
+		    return 0;
+        }
+
+        public Int32 IncreaseInvoicePrintCount(ArrayList x_DocumentDBIDs)
+        {
+		    return 0;
+        }
+
+        public Int32 IncreasePrintCount(ArrayList x_OrderIdList, bool x_IncreasePrintCountForInvoices, bool x_IncreasePrintCountForPackingLists)
+        {
+		    return 0;
+        }
+
+        public static bool IsInvoiceLocked(DocumentEntity x_Doc)
+        {
+		    return true;
+        }
+
+        public int UpdateIsReadyForShippingState(List<int> x_OrderDBIDs)
+        {
+            return 0;
+        }
+
+        public int UpdateIsReadyForShippingState(List<int> x_OrderDBIDs, DataAccessAdapterBase x_Adapter)
+        {
+            return 0;
+        }
+
+        public void UpdateIsReadyForShippingState(ApOrdersEntity x_Order)
+        {
+        }
+
+        public void UpdateIsReadyForShippingState(ApOrdersEntity x_Order, DataAccessAdapterBase x_Adapter)
+        {
+        }
+
+        public bool OrderHasStockInStockType(ApOrdersEntity x_Order, StockType x_StockType)
+		{
+		    return true;
+		}
+
+        public bool OrderHasBacklogStockReservations(ApOrdersEntity x_Order, DataAccessAdapterBase x_Adapter)
+		{
+		    return true;
+		}
+
+        public bool OrderHasStockInStockType(ApOrdersEntity x_Order, StockType x_StockType, DataAccessAdapterBase x_Adapter)
+		{
+		    return true;
+		}
+
+        public bool UpdateShippingType(string x_OrderNr, string x_ShippinType, string x_ShippingServiceMainDescr)
+        {
+		    return true;
+        }
+
+        public bool UpdateTrackingNumber(string x_OrderNr, string x_TrackingNr, string x_ShippingType, string x_ShippingCarrier)
+        {
+		    return true;
+        }
+
+        public bool TrackingNumberExists(string x_OrderNr, string x_TrackingNr)
+        {
+		    return true;
+        }
+
+        public ApOrdersEntity CreateNewOrder(OrderTypeCode x_OrderType, bool x_AssignNewOrderNr, int x_SellerDBUserID = 0)
+        {
+		    return null;
+        }
+
+		public NumberRangeType GetOrderNumberRangeTypeByDocument(DocumentType x_DocType)
+		{
+		    return default(NumberRangeType);
+		}
+
+        public DocumentEntity DuplicateDocument(int x_DocumentDBID)
+        {
+		    return null;
+        }
+
+        public DocumentEntity CreateNewDocument(DocumentType x_DocType, bool x_AssignOrderNr = false)
+        {
+		    return null;
+        }
+
+        public void SetDocumentDefaultValues(DocumentEntity x_Document)
+        {
+        }
+
+        public TransactionsEntity CreateNewTransactionForDocument(DocumentEntity x_Document)
+        {
+		    return null;
+        }
+
+        public string GetHighestUsedInvoiceNumber(string x_Prefix)
+        {
+		    return null;
+        }
+
+        public string GetHighestUsedOrderNumber(string x_Prefix)
+        {
+		    return null;
+        }
+
+        public string GetHighestUsedNumber(EntityField2 x_ApOrdersField, string x_Prefix)
+	  	{
+		 return null;
+		}
+
+        public List<int> GetDbUserIdsForOrders(List<int> x_OrderDBIDs)
+        {
+            return null;
+        }
+
+        public Dictionary<Int32, String> GetOrderNrsByDBIDFromExportView(RelationPredicateBucket x_Filter)
+		{
+		    return null;
+		}
+
+        public int GetDocumentDBID(string x_DocumentNr)
+        {
+		    return 0;
+        }
+
+        public List<int> GetDocumentDBIDs(RelationPredicateBucket x_Filter, SortExpression x_Sort = null)
+	  	{
+		    return null;
+		}
+
+        public List<Int32> GetDocumentDBIDs(RelationPredicateBucket x_Filter)
+        {
+		    return null;
+        }
+
+        public int GetFirstOrderDBIDByExternalRefCode(string x_ExternalRefCode)
+        {
+		    return 0;
+        }
+
+        public List<int> GetOrderDBIDsForBuyer(int x_BuyerDBID, int x_MaxCount = 0)
+        {
+		    return null;
+        }
+
+        public List<Int32> GetOrderDBIDs(RelationPredicateBucket x_Filter)
+        {
+		    return null;
+        }
+
+        public List<Int32> GetOrderDBIDs(RelationPredicateBucket x_Filter, SortExpression x_Sort)
+        {
+		    return null;
+        }
+
+        public List<Int32> GetOrderDBIDs(RelationPredicateBucket x_Filter, SortExpression x_Sort, DataAccessAdapterBase x_Adapter)
+        {
+            return null;
+        }
+
+        private CountryCodeType GetBillingAdressCountryCode(DocumentEntity x_Document)
+		{
+		    return default(CountryCodeType);
+		}
+
+        public string GetNextOrderNumber(ApOrdersEntity x_Order)
+        {
+            return null;
+        }
+
+        public string GetNextOrderNumber(int x_DBUserId, CountryCodeType x_Country)
+        {
+            return null;
+        }
+
+        private string GetNextInvoiceNumber(ApOrdersEntity x_Order)
+        {
+            return null;
+        }
+
+        public void AssignNextInvoiceNumberOnStateChange(ApOrdersEntity x_Order)
+        {
+        }
+
+        public void AssignNextInvoiceNumberOnStateChange(ApOrdersEntity x_Order, bool x_ForceAssignNextInvoiceNr, bool x_Save, bool x_Refetch)
+        {
+        }
+
+        public void AssignNextInvoiceNumberOnPrint(ApOrdersEntity x_Order, bool x_ForceAssignNextInvoiceNr, bool x_Save, bool x_Refetch)
+        {
+       	}
+
+        public void AssignNextInvoiceNumberManual(ApOrdersEntity x_Order, bool x_ForceAssignNextInvoiceNr, bool x_Save, bool x_Refetch)
+        {
+        }
+
+        private void AssignNextInvoiceNumber(ApOrdersEntity x_Order, bool x_ForceAssignNextInvoiceNr, bool x_Save, bool x_Refetch)
+        {
+        } 
+
+        public bool AssignNextInvoiceNumberOnStateChange(ApOrdersEntity x_Order, bool x_OnlyIfPaid, bool x_Save, bool x_Recursive, bool x_Refetch)
+        {
+            return true;
+        }
+
+        public bool AssignNextInvoiceNumberOnStateChange(ApOrdersEntity x_Order, bool x_OnlyIfPaid, bool x_Save, bool x_Recursive, bool x_Refetch, DataAccessAdapterBase x_Adapter)
+        {
+            return true;
+        }
+
+        public int AssignNextInvoiceNumberOnStateChange(ArrayList x_OrderIdList)
+        {
+            return 0;
+        }
+
+        private string GetNextInvoiceNumber(int x_OrderDBID, string x_OrderNr, bool x_IsCreditNote, int x_DBUserId, CountryCodeType x_Country)
+        {
+            return null;
+        } 
+
+        /// <summary>
+        /// x_RecursiveRuns is passed by ref so the run count is shared across nested calls of this
+        /// method.
+        /// </summary>
+        private string GetNextInvoiceNumber(ref int x_RecursiveRuns, int x_OrderDBID, string x_OrderNr, bool x_IsCreditNote, int x_DBUserId, CountryCodeType x_BillingAddressCountry)
+        {
+            return null;
+        }
+
+        /// <summary>
+        /// As with the invoice variant, x_RecursiveRuns is shared by reference across nested calls.
+        /// </summary>
+        private string GetNextOrderNumber(ref int x_RecursiveRuns, int x_DBUserId, CountryCodeType x_BillingAddressCountry)
+        {
+            return null;
+        }
+
+        public string GetNextOrderCopyNr(string x_OriginalOrderNr)
+        { 
+            return null;
+        }
+
+        public string GetLastOrderNumber()
+        {
+            return null;
+        }
+
+        public string GetLastInvoiceNumber()
+        {
+            return null;
+        }
+
+        public string GetLastNumber(string x_Key)
+        {
+            return null;
+        }
+
+        public bool SetLastInvoiceNumber(string x_LastInvoiceNr)
+        {
+            return true;
+        }
+
+        public bool SetLastOrderNumber(string x_LastOrderNr)
+        {
+            return true;
+        }
+
+        private bool SetLastNumber(string x_Key, string x_LastOrderNr)
+        {
+            return true;
+        }
+
+        public bool AssignNextOrderNumber(ApOrdersEntity x_Order, bool x_OnlyIfPaid, bool x_Save, bool x_Recursive, bool x_Refetch)
+        {
+            return true;
+        }
+
+        public bool AssignNextOrderNumber(ApOrdersEntity x_Order, bool x_OnlyIfPaid, bool x_Save, bool x_Recursive, bool x_Refetch, DataAccessAdapterBase x_Adapter)
+        {
+            return true;
+        }
+
+        public int AssignNextOrderNumber(ArrayList x_OrderIdList)
+        {
+            return 0;
+        }
+
+        public void FilterSales(EntityCollection<TransactionsEntity> x_Sales)
+		{
+        }
+
+        public void FilterSales(EntityCollection x_Sales, SiteIdEnum x_SiteId)
+		{
+        }
+
+        public ApOrdersEntity LoadOrderForSale(Int32 x_AppSaleId)
+        {
+		    return null;
+        }
+
+		public ApOrdersEntity LoadOrderForSale(Int32 x_AppSaleId, DataAccessAdapterBase x_Adapter)
+		{
+		    return null;
+		}
+
+        public EntityCollection LoadOrdersWithoutReloadMechanism(ArrayList x_OrderDBIDs, bool x_LoadSales, bool x_LoadStockItems, ExcludeIncludeFieldsList x_ExcludeIncludeFields, DataAccessAdapterBase x_Adapter)
+		{
+		    return null;
+		}
+
+        public EntityCollection LoadOrdersWithEmptyAmountPaid(ArrayList x_ApOrderIdList)
+		{
+		    return null;
+		}
+
+        public EntityCollection LoadOrdersByHash(List<String> x_Hashes, LoadOrderOptions x_LoadOptions)
+        {
+		    return null;
+        }
+
+        public EntityCollection LoadOrdersByEmails(List<String> x_Emails, PredicateExpression x_AdditionalFilter, LoadOrderOptions x_LoadOptions)
+        {
+		    return null;
+        }
+
+        public EntityCollection LoadOrdersByExternalRefCode(List<String> x_ExternalRefCodes, LoadOrderOptions x_LoadOptions)
+        {
+		    return null;
+        }
+
+        public ApOrdersEntity LoadOrderByExternalRefCode(String x_ExternalRefCode, LoadOrderOptions x_LoadOptions)
+        {
+		    return null;
+        }
+
+        public EntityCollection LoadOrders(string x_EbayUser, string x_BuyerEmail, bool? x_Paid)
+        {
+            return null;
+        }
+
+		public EntityCollection LoadOrders(ArrayList x_ApOrderIdList)
+		{
+		    return null;
+		}
+
+        public EntityCollection LoadOrders(ArrayList x_ApOrderIdList, bool x_LoadStockItemsForSales)
+		{
+		    return null;
+		}
+
+        public EntityCollection LoadOrders(List<Int32> x_ApOrderIdList, bool x_LoadStockItemsForSales, bool x_LoadItemsForSales, bool x_LoadBuyerAddresses, ExcludeIncludeFieldsList x_ExcludeIncludeFieldsList)
+        {
+		    return null;
+        }
+
+        public EntityCollection LoadOrders(ArrayList x_ApOrderIdList, bool x_LoadStockItemsForSales, bool x_LoadItemsForSales, bool x_LoadBuyerAddresses, ExcludeIncludeFieldsList x_ExcludeIncludeFieldsList)
+		{
+		    return null;
+		}
+
+		public EntityCollection<DocumentEntity> LoadRelatedDocuments(int x_DocumentDBID, DocumentsRelationType x_RelationType, LoadOrderOptions x_Options)
+        {
+			return null;
+		}
+
+        public EntityCollection LoadDocuments(ArrayList x_DocumentDBIDs, bool x_LoadStockItemsForTransactions, bool x_LoadItemsForTransactions,
+            bool x_LoadContactAddresses, ExcludeIncludeFieldsList x_ExcludeIncludeFieldsList)
+        {
+			return null;
+        }
+
+        public EntityCollection LoadDocuments(ArrayList x_DocumentDBIDs, bool x_LoadStockItemsForTransactions, bool x_LoadItemsForTransactions,
+            bool x_LoadContactAddresses, ExcludeIncludeFieldsList x_ExcludeIncludeFieldsList, DataAccessAdapterBase x_Adapter)
+		{
+		    return null;
+		}
+
+        public EntityCollection LoadOrders(RelationPredicateBucket x_Filter, bool x_LoadSales, bool x_LoadStockItemsForSales, bool x_LoadBuyer, bool x_LoadAddresses, bool x_LoadBuyerAddresses, bool x_LoadSaleItems, bool x_LoadShippingDetails, bool x_LoadItemShippingDetails)
+		{
+            return (null);
+		}
+
+        public EntityCollection LoadOrders(List<int> listOrderDBIDs, LoadOrderOptions x_Options)
+        {
+		    return null;
+        }
+
+        public EntityCollection LoadDocuments(RelationPredicateBucket x_Filter, LoadOrderOptions x_Options)
+        {
+		    return null;
+        }
+
+        public EntityCollection LoadDocuments(RelationPredicateBucket x_Filter, LoadOrderOptions x_Options, DataAccessAdapterBase x_Adapter)
+        {
+		    return null;
+        }
+
+        public EntityCollection LoadOrders(RelationPredicateBucket x_Filter, LoadOrderOptions x_Options)
+        {
+		    return null;
+        }
+
+        public EntityCollection LoadOrdersForShippingList(bool x_ForAllUsers, LoadOrderOptions x_Options)
+        {
+		    return null;
+        }
+
+        public List<ParcelEntity> LoadParcelsForRelatedShippingNotes(int x_OrderDBID)
+        {
+		    return null;
+        }
+
+        public DataTable GetOrdersTableReadyForShipping(IEntityField2[] x_Fields, bool x_ForAllUsers, String x_Tag, TagGroupType x_Group, LLBLGenFilterList x_AdditionalFilter)
+        {
+		    return null;
+        }
+
+        public List<int> GetOrderDBIDs(List<int> x_ApOrderDBIDs, LLBLGenFilterList x_AdditionalFilter)
+        {
+		    return null;
+        }
+
+        public List<int> GetOrderDBIDsReadyForShipping(bool x_ForAllUsers, string x_Tag, TagGroupType x_Group, LLBLGenFilterList x_AdditionalFilter)
+        {
+		    return null;
+        }
+
+        public EntityCollection LoadOrdersReadyForShipping(bool x_ForAllUsers, LLBLGenFilterList x_AdditionalFilter, LoadOrderOptions x_Options)
+        {
+		    return null;
+        }
+
+        public RelationPredicateBucket GetFilterForReadForShippingOrders(bool x_ForAllUsers)
+        {
+		    return null;
+        }
+
+        public RelationPredicateBucket GetFilterForReadForShippingOrders(bool x_ForAllUsers, LLBLGenFilterList x_AdditionalFilter)
+        {
+		    return null;
+        }
+
+        public EntityCollection LoadOrdersForTransactions(ArrayList x_TransactionIdList)
+        {
+		    return null;
+        }
+
+        public EntityCollection SortDocuments(EntityCollection x_DocumentsUnsorted, IList x_IdsWithSortOrder)
+        {
+		    return null;
+        }
+
+		public int SplitOrder(int x_OrderDBID, List<int> x_TransactionDBIDs)
+		{
+		    return 0;
+		}
+
+        public List<Int32> ValidateContactAndShipping(IList x_DocumentDBIDs)
+        {
+			return null;
+        }
+
+        public List<Int32> ValidateContactAndShipping(IList x_DocumentDBIDs, DataAccessAdapterBase x_Adapter)
+        {
+            return null;
+        }
+
+        public List<Int32> ValidateContactAndShipping(IEntityCollection2 x_Documents, bool x_Save = false, bool x_Refetch = true)
+        {
+            return null;
+        }
+
+        public List<Int32> ValidateContactAndShipping(IEntityCollection2 x_Documents, bool x_Save, bool x_Refetch, DataAccessAdapterBase x_Adapter)
+        {
+            return null;
+        }
+
+        public static void SetPackedIfShipped(DocumentEntity x_Document)
+        {
+        }
+
+        public bool ValidateDocumentAsync(DocumentEntity x_Document)
+        {
+		    return true;
+        }
+
+        public bool ValidateDocument(DocumentEntity x_Document)
+        {
+		    return true;
+        }
+
+        public bool ValidateDocument(DocumentEntity x_Document, DataAccessAdapterBase x_Adapter)
+        { 
+            return true;
+        }
+
+        /// <summary>
+        /// The name says the primary key is not copied; the destination keeps its own key.
+        /// </summary>
+        public static void CopyEnityValuesWithoutPK(EntityBase2 x_Source, EntityBase2 x_Dest)
+        {
+        }
+
+        static private ShippingServiceOptionsType ConvertInternationalToShippingOption(InternationalShippingServiceOptionsType x_ShippingOption)
+        {
+            return null;
+        }
+
+        static public ShippingServiceOptionsType GetShippingServiceSelected(TransactionsEntity x_Sale, AddressEntity x_ShippingAddress)
+		{
+        	return null;
+		}
+
+        static private void Sort(InternationalShippingServiceOptionsTypeCollection x_Issos)
+        {
+        }
+
+        static private bool IsCountryInShipToLocation(CountryCodeType x_Country, StringCollection x_ShipToLocations)
+        {
+        	return true; 
+        }
+
+		public void UpdateVatPercentInOrders(List<int> x_OrderDBIDs, bool x_UpdateTransactions, double? x_VatPercentShippingCosts,
+					double? x_OverriceVatPercentTransactions, double? x_OverrideVatPercentTransactionsWithNoVat, double? x_VatPercentAdjustmentAmount, StatusPublisher x_StatusPublisher)
+        {
+		}
+
+        private PredicateExpression CreateUpdateRestriction(ApOrdersEntity x_Order)
+		{
+			return null;
+		}
+
+        public IPrefetchPath2 GetPrefetchpath(LoadOrderOptions options)
+        {
+            return null;
+		}
+
+        public IPrefetchPath2 GetPrefetchpath(LoadOrderOptions options, bool x_SkipReloadablePrefetchPathes)
+        {
+            return null;
+        }
+
+        public void RemoveExistingTransactionsFromNewOrders(EntityCollection orders, StatusPublisherHelper x_StatusPublisherHelper)
+        {
+        }
+
+        public void CombineOrdersFromSameBuyer(EntityCollection orders, bool x_CombineShippingCosts, bool x_LoadSavedOrders, StatusPublisherHelper x_StatusPublisherHelper)
+        {
+        }
+
+        public void UpdatePaymentFeesInTransactions(DocumentEntity x_Document, bool x_SaveChanges)
+        {
+        }
+
+        public void CopyDataToOrder(EbayuserEntity x_BuyerToCopyFrom, DocumentEntity x_Order)
+        {
+        }
+
+        public void CopyDataToOrder(IEntityCollection2 x_Transactions, DocumentEntity x_DocDest, List<int> x_TransactionDBIDsToCopy = null, bool x_AssignOrgTransactionDBID = false)
+        {
+        }
+
+        public void CopyDataToOrder(DocumentEntity x_OrderToCopyFrom, DocumentEntity x_OrderDest)
+        {
+        }
+
+        public void CopyDataToOrder(DocumentEntity x_OrderToCopyFrom, DocumentEntity x_OrderDest, List<int> x_TransactionDBIDsToCopy, bool x_SkipTransactions = false, bool x_AssignOrgTransactionDBID = false)
+        {
+        }
+
+        public ApOrdersEntity CreateInvoiceCopyForArchiveAndMakeCurrentInvoiceEditable(ApOrdersEntity x_Order)
+        {
+            return null;
+        }
+
+        public ApOrdersEntity CreateInvoiceCopy(ApOrdersEntity x_Order)
+        {
+            return null;
+        }
+
+        public DocumentEntity CreateCreditNote(ApOrdersEntity x_OrderToCreateCreditOrderFrom)
+        {
+            return null;
+        }
+
+        public DocumentEntity CreateCreditNote(ApOrdersEntity x_OrderToCreateCreditOrderFrom, DataAccessAdapterBase x_Adapter)
+        {
+            return null;
+        }
+
+        public DocumentEntity CreateCreditNote(DocumentEntity x_Retoure, ApOrdersEntity x_RelatedOrder)
+        {
+            return null;
+        }
+
+        public DocumentEntity CreateCreditNote(DocumentEntity x_DocToCreateCreditOrderFrom, List<int> x_TransactionDbIds, bool x_SkipTransactions = false)
+        {
+            return null;
+        }
+
+        public DocumentEntity CreateCreditNote(DocumentEntity x_DocToCreateCreditOrderFrom, List<int> x_TransactionDbIds, DataAccessAdapterBase x_Adapter, bool x_SkipTransactions = false)
+        {
+            return null;
+        }
+
+        public Dictionary<int, String> GetOrderNrsByDBID(List<int> x_DocumentDBIDs)
+        {
+            return null;
+        }
+
+        public List<Int32> GetRelatedDocumentDBIDs(int x_DocumentDBID, DocumentsRelationType x_RelationType)
+        {
+            return null;
+        }
+
+        public List<Int32> GetRelatedDocumentDBIDs(ICollection<Int32> x_DocumentDBIDs, DocumentsRelationType x_RelationType)
+        {
+            return null;
+        }
+
+        public List<Int32> GetRelatedDocumentDBIDs(ICollection<Int32> x_DocumentDBIDs, DocumentsRelationType x_RelationType, DataAccessAdapterBase x_Adapter)
+        {
+            return null;
+        }
+
+        public void AddDocumentRelationToDocument(DocumentEntity x_Document, DocumentEntity x_ParentDocument, DocumentsRelationType x_RelationType)
+        {
+        }
+
+        public void SaveDocumentRelation(DocumentEntity x_Document, DocumentEntity x_ParentDocument, DocumentsRelationType x_RelationType)
+        {
+        }
+
+        public void SaveDocumentRelation(DocumentEntity x_Document, DocumentEntity x_ParentDocument, DocumentsRelationType x_RelationType, DataAccessAdapterBase x_Adapter)
+        {
+        }
+
+        public void SaveDocumentRelation(int x_DocumentDBID, int x_ParentDocumentDBID, DocumentsRelationType x_RelationType)
+        {
+        }
+
+        public void SaveDocumentRelation(int x_DocumentDBID, int x_ParentDocumentDBID, DocumentsRelationType x_RelationType, DataAccessAdapterBase x_Adapter)
+        {
+        }
+
+        public bool CombineSavedOrdersAsync(ApOrdersEntity x_MainOrder, ApOrdersEntity x_OrderToAdd, StatusPublisher x_Spu, int x_LogID)
+        {
+		    return true;
+        }
+
+        public bool CombineSavedOrders(ApOrdersEntity x_MainOrder, ApOrdersEntity x_OrderToAdd, StatusPublisher spu, int iLogId)
+		{
+		    return true;
+		}
+
+        public void UpdateBulkFreightCode(IEntityCollection2 x_Orders)
+        {
+        }
+
+        public void UpdateBulkFreightCode(ApOrdersEntity x_Order)
+		{
+		}
+
+        public void UpdateVatData(IEntityCollection2 x_Orders, TaxSettings x_TaxSettings)
+        {
+        }
+
+        public void UpdateVatData(ApOrdersEntity x_Order, TaxSettings x_TaxSettings)
+        {
+        }
+
+        public void UpdateHomeCurrencyRates(IEnumerable<DocumentEntity> x_Documents, bool x_Force = false)
+        {
+        }
+
+        public void UpdateHomeCurrencyRates(DocumentEntity x_Document, bool x_Force = false)
+        {
+        }
+
+        public void UpdateVatDstCurrencyRates(DocumentEntity x_Document)
+        {
+        }
+
+        public void RemoveVat(DocumentEntity x_Document, bool x_ConvertPricesToNetAmount, bool x_SaveOrder)
+        {
+        }
+
+        public void CombineOrders(ApOrdersEntity x_MainOrder, ApOrdersEntity x_OrderToAdd, bool x_CombineShippingCosts)
+        {
+        }
+
+        public void RemoveTransactionFromOrder(ApOrdersEntity x_Order, TransactionsEntity x_TransactionToRemove)
+        {
+        }
+
+        public static bool IsAmazonOrder(DocumentEntity x_Document)
+		{
+		    return true;
+		}
+
+        public static bool IsAmazonOrder(OrderTypeCode x_OrderType)
+        {
+		    return true;
+        }
+
+        public bool IsSameBuyerAndAddress(ApOrdersEntity x_Order1, ApOrdersEntity x_Order2, int? x_OrderDateWithinXDays)
+        {
+        	return true; 
+        }
+
+        public void UpdateOrderDBIDInTransactions(ApOrdersEntity x_Order)
+		{
+		}
+
+        public void UpdateOrderDBIDInTransactions(ApOrdersEntity x_Order, DataAccessAdapterBase x_Adapter)
+		{
+		}
+
+        public decimal GetVatPercentHauptleistung(DocumentEntity x_Document)
+        {
+            return (0);
+        }
+
+        public void UpdateVatPercentAdjustmentAmounts(IEntityCollection2 x_Orders, bool x_Force)
+        {
+        }
+
+        public void UpdateVatPercentAdjustmentAmounts(DocumentEntity x_Document, bool x_Force)
+        {
+        }
+
+        public void UpdateVatPercentShippingCostsWithHauptleistung(IEntityCollection2 x_Documents, bool x_Force)
+        {
+        }
+
+        public void UpdateVatPercentShippingCostsWithHauptleistung(DocumentEntity x_Document, bool x_Force)
+        {
+        }
+
+        public int DecryptOrderIDForEmail(String x_EncryptedID)
+		{
+		    return 0;
+		}
+
+        public void AddOrRemoveErrorMessage(int x_DocumentDBID, bool x_AddMessage, String x_Message)
+        {
+        }
+
+        public void AddOrRemoveErrorMessage(DocumentEntity x_Document, bool x_AddMessage, String x_Message)
+        {
+        }
+
+        public void UpdateShippingAddress(DocumentEntity x_Document, AddressEntity x_NewShippingAddress, TaxSettings x_TaxSettings, StatusPublisherHelper x_Sph)
+		{
+		}
+
+        public void UpdateBillingAddress(DocumentEntity x_Document, AddressEntity x_NewBillingAddress, StatusPublisherHelper x_Sph)
+        {
+        }
+
+        private List<int> GetSoldQuantitiesPerDay(int x_StockItemDBID, DateTime x_From, DateTime x_To)
+        {
+            return null;
+        }
+
+        /// <summary>
+        /// x_ForDays is the length of the forecast period in days. It is separate from the sampled
+        /// range x_From to x_To.
+        /// </summary>
+        public int GetNeededStockForNextPeriodByArithmeticAverage(int x_StockItemDBID, DateTime x_From, DateTime x_To, int x_ForDays)
+		{
+		    return 0;
+		}
+
+        /// <summary>
+        /// The name says linear regression; x_PredictToDaysInFutuer gives the number of days ahead.
+        /// </summary>
+        public decimal GetNeededStockForNextPeriodByLinearRegression(int x_StockItemDBID, DateTime x_From, int x_PredictToDaysInFutuer)
+		{
+		    return 0;
+		}
+
+        public EntityCollection<DocumentEntity> CreateSupplierOrdersAsync(List<int> x_StockItemDBIDs, bool x_AssignOrderNr, bool x_Save = false)
+        {
+            return null;
+        }
+
+		public EntityCollection<DocumentEntity> CreateSupplierOrders(List<int> x_StockItemDBIDs, bool x_AssignOrderNr, bool x_Save = false)
+        {
+            return null;
+        }
+
+        public bool GenerateShippingNotesForAll(StatusPublisherHelper x_Sph)
+		{
+		    return true;
+		}
+
+        public bool GenerateShippingNotesAsync(List<int> x_OrderDBIDs, StatusPublisherHelper x_Sph)
+        {
+		    return true;
+        }
+
+        public bool GenerateShippingNotes(List<int> x_OrderDBIDs, StatusPublisherHelper x_Sph)
+        {
+            return true;
+        }
+
+        private EntityCollection<DocumentEntity> LoadUpdateableShippingNotes(List<int> x_BuyerDBIDs, DataAccessAdapterBase x_Adapter)
+        {
+            return null;
+        }
+
+        public void SetShippingStateRelatedDocumentsAsync(int x_DocumentDBID, DataAccessAdapterBase x_Adapter)
+        {
+        }
+
+        public void SetShippingStateRelatedDocumentsAsync(List<int> x_DocumentDBIDs, DataAccessAdapterBase x_Adapter)
+        {
+        }
+
+        public void SyncRelatedDocumentsShippingData(DocumentEntity x_ChangedDocument, DataAccessAdapterBase x_Adapter, List<int> x_ExcludeDocumentDBIDs = null)
+        {
+        }
+
+        public void SetShippingStateRelatedDocuments(List<int> x_DocumentDBIDs, DataAccessAdapterBase x_Adapter, String x_AdditionalTextForBookStockHint = "")
+        {
+        }
+
+        public void DeleteDocumentRelations(List<long> x_RelationDBIDs, DataAccessAdapterBase x_Adapter)
+        {
+        }
+
+        private MergeShippingNotesResult MergeShippingNotes(IEntityCollection2 x_Src, IEntityCollection2 x_Dest)
+        {
+            return null;
+        }
+
+        public EntityCollection<DocumentEntity> GenerateSupplierOrdersAsync(bool x_AssignOrderNr, SupplierOrdersGenerationOptions x_Options, bool x_Save = false)
+        {
+            return null;
+        }
+
+        public EntityCollection<DocumentEntity> GenerateSupplierOrders(bool x_AssignOrderNr, SupplierOrdersGenerationOptions x_Options, bool x_Save = false)
+        {
+            return null;
+        }
+
+        public DocumentEntity CreateOffer(int x_DbUserID, int x_ContactDBID)
+        {
+            return null;
+        }
+
+        public DocumentEntity CreateOffer(int x_DbUserID, EbayuserEntity x_Contact)
+        {
+            return null;
+        }
+
+        public bool CreditNoteWithActivateStockBookingExists(int x_DocumentDBID)
+        {
+            return true;
+		}
+
+        public DocumentEntity CreateReturnedOrder(int x_OrderDBID)
+        {
+            return null;
+        }
+
+        public bool ReturnedOrderAlreadyExistsForOrder(int x_OrderDBID)
+		{
+		    return true;
+		}
+
+        public EntityCollection<ApOrdersEntity> CreateOrderFromOffer(ArrayList x_OfferDBIDs, bool x_SetOfferCompleted)
+        {
+            return null;
+        }
+
+        public DocumentEntity CreateNewEmptyShippingNotes(ApOrdersEntity x_Order, int x_StockDBID, int x_SupplierAddressDBID, bool x_AssignOrderNr)
+        {
+            return null;
+        }
+
+        private EntityCollection<DocumentEntity> CreateShippingNotes(ApOrdersEntity x_Order, bool x_AssignOrderNr, DataAccessAdapterBase x_Adapter)
+        {
+            return null;
+        }
+
+        public DocumentEntity CreateSupplierOrder(EbayuserEntity x_Supplier, IEntityCollection2 x_Transactions)
+		{
+		    return null;
+		}
+
+        public DocumentEntity CreateSupplierOrder(int x_SupplierDBID)
+        {
+            return null;
+        }
+
+        public DocumentEntity CreateSupplierOrder(EbayuserEntity x_Supplier)
+        {
+            return null;
+        }
+
+        public static String GetDocumentTypeCaption(DocumentType x_DocumentType, bool x_Plural = false)
+        {
+            return null;
+        }
+
+        public GenerateReturnedOrderFollowingDocumentsResult GenerateFollowingDependentDocumentsForReturnedOrdersAsync(ArrayList x_DocumentDBIDs, StatusPublisherHelper x_Sph)
+        {
+            return null;
+        }
+
+        public GenerateReturnedOrderFollowingDocumentsResult GenerateFollowingDependentDocumentsForReturnedOrders(StatusPublisherHelper x_Sph)
+        {
+            return null;
+        }
+
+        public GenerateReturnedOrderFollowingDocumentsResult GenerateFollowingDependentDocumentsForReturnedOrders(ArrayList x_ReturnedOrderDocumentDBIDs, StatusPublisherHelper x_Sph)
+        {
+            return null;
+        }
+
+        private List<int> GetTransactionDBIDsWhichExistsInOtherDocumentBySku(DocumentEntity x_Source, DocumentEntity x_LookUp)
+        {
+            return null;
+        }
+
+        public string MapWarehouseCodeToCountryCode(OrderTypeCode x_OrderType, string x_WarehouseCode, TaxSettings x_TaxSettings)
+        {
+            return null;
+        }
+
+        public static bool SetMissingCurrencyRatesHomeForOrders(DateTime x_MinOrderTime, DateTime x_MaxOrderTime, StatusPublisherHelper x_Sph)
+        {
+            return true;
+        }
+
+        public void AssignCustomizeResultSkus(DocumentEntity x_Document)
+        {
+        }
+
+        private static void LogAbnormalCurrencyRateAssignmentsAsyncNoWait(DateTime x_MinOrderTime, DateTime x_MaxOrderTime)
+        {
+        }
+
+        private static void LogAbnormalCurrencyRateAssignments(DateTime x_MinOrderTime, DateTime x_MaxOrderTime)
+        {
+        }
+
+        /// <summary>
+        /// All three out values are set to 0 before returning, as C# requires for out parameters.
+        /// </summary>
+        public void TagOrdersWithWrongCurrencyRates(out int x_TotalAffectedOrders, out int x_AffectedOrdersCountLastMonth, out int x_TotalOrdersCountLastMonth)
+        {
+            x_TotalAffectedOrders = 0;
+            x_AffectedOrdersCountLastMonth = 0;
+            x_TotalOrdersCountLastMonth = 0;
+        }
+
+        public void SetInvoiceSubmittedState(int x_OrderDBID, OrderInvoiceUpdateState x_State)
+        {
+        }
+
+        public void SetInvoiceSubmittedState(List<int> x_OrderDBIDs, OrderInvoiceUpdateState x_State)
+        {
+        }
+
+        public void UpdateInvoiceSubmittedState(int x_OrderDBID, bool x_Success)
+        {
+        }
+
+        public void UpdateInvoiceSubmittedState(List<int> x_OrderDBID, bool x_Success)
+        {
+        }
+
+        public static PredicateExpression CreateFilterExprIsDocumentType(EntityField2 x_Field, DocumentType x_DocumentType)
+        {
+            return null;
+        }
+
+        public static PredicateExpression CreateFilterExprIsAmazonOrder(EntityField2 x_Field)
+        {
+            return null;
+        }
+
+        public DateTime GetLatestOrderDateWithoutInvoiceData(Guid x_ConnectorOrSynchronizerID)
+        {
+            // new DateTime() is DateTime.MinValue, 01/01/0001 00:00:00 with
+            // DateTimeKind.Unspecified.
+            return new DateTime();
+        }
+
+        /// <summary>
+        /// x_Doc is optional and defaults to null.
+        /// </summary>
+        public bool MustHideAmazonPII(OrderTypeCode x_OrderType, DateTime x_ShippingDate, DocumentEntity x_Doc = null)
+        {
+            return true;
+        }
+
+        public Int32 RestoreColdArchivedOrders(Int32 x_OrderDBID)
+        {
+		    return 0;
+        }
+
+        public Int32 RestoreColdArchivedOrders(List<Int32> x_OrderDBIDs)
+        {
+		    return 0;
+        }
+
+        public Int32 RestoreColdArchivedOrdersFromArchiveDB(List<Int32> x_OrderDBIDs)
+        {
+		    return 0;
+        }
+
+        public int MoveAmazonPIIToArchiveDB()
+        {
+            return 0;
+        }
+
+        public int ResetRestoredColdArchivState()
+        {
+            return 0;
+        }
+
+        /// <summary>
+        /// The name refers to a 30-day limit for removing Amazon personal data.
+        /// </summary>
+        public void DeleteAmazonPIIAfter30Days()
+        {
+        }
+    }
+}

@@ -1,0 +1,107 @@
+using System;
+using System.Data.SqlTypes;
+using System.Reflection;
+using SD.LLBLGen.Pro.ORMSupportClasses;
+using Remotesoft; 
+
+namespace ElviZa.BLL.Misc
+{
+    [Serializable()]
+	[Obfuscation(Feature="renaming", Exclude=true, ApplyToMembers=true, StripAfterObfuscation=true)]
+    [ObfuscatorAttribute(Obfuscate=false)]
+    public class FieldCompareValueIgnoreCasePredicate : FieldCompareValuePredicate
+    {
+        #region Class Member Declarations
+		#endregion
+
+        /// <summary> CTor</summary>
+        public FieldCompareValueIgnoreCasePredicate()
+        {
+        }
+
+        /// <summary> CTor</summary>
+        public FieldCompareValueIgnoreCasePredicate(IEntityField field, ComparisonOperator comparisonOperator)
+            : this(field, null, comparisonOperator, null, null, false)
+        {
+        }
+
+        /// <summary> CTor</summary>
+        public FieldCompareValueIgnoreCasePredicate(IEntityField field, ComparisonOperator comparisonOperator, object value)
+            : this(field, null, comparisonOperator, value, null, false)
+        {
+        }
+
+        /// <summary> CTor</summary>
+        public FieldCompareValueIgnoreCasePredicate(IEntityField field, ComparisonOperator comparisonOperator, object value, bool negate)
+            : this(field, null, comparisonOperator, value, null, negate)
+        {
+        }
+
+        /// <summary> CTor</summary>
+        public FieldCompareValueIgnoreCasePredicate(IEntityField field, ComparisonOperator comparisonOperator, object value, string objectAlias)
+            : this(field, null, comparisonOperator, value, objectAlias, false)
+        {
+        }
+
+        /// <summary> CTor</summary>
+        public FieldCompareValueIgnoreCasePredicate(IEntityField field, ComparisonOperator comparisonOperator, object value, string objectAlias, bool negate)
+            : this(field, null, comparisonOperator, value, objectAlias, negate)
+        {
+        }
+
+        /// <summary> CTor</summary>
+        public FieldCompareValueIgnoreCasePredicate(IEntityFieldCore field, IFieldPersistenceInfo persistenceInfo, ComparisonOperator comparisonOperator)
+            : this(field, persistenceInfo, comparisonOperator, null, null, false)
+        {
+        }
+
+        /// <summary> CTor</summary>
+        public FieldCompareValueIgnoreCasePredicate(IEntityFieldCore field, IFieldPersistenceInfo persistenceInfo, ComparisonOperator comparisonOperator, object value)
+            : this(field, persistenceInfo, comparisonOperator, value, null, false)
+        {
+        }
+
+        /// <summary> CTor</summary>
+        public FieldCompareValueIgnoreCasePredicate(IEntityFieldCore field, IFieldPersistenceInfo persistenceInfo, ComparisonOperator comparisonOperator, object value, bool negate)
+            : this(field, persistenceInfo, comparisonOperator, value, null, negate)
+        {
+        }
+
+        /// <summary> CTor</summary>
+        public FieldCompareValueIgnoreCasePredicate(IEntityFieldCore field, IFieldPersistenceInfo persistenceInfo, ComparisonOperator comparisonOperator, object value, string objectAlias)
+            : this(field, persistenceInfo, comparisonOperator, value, objectAlias, false)
+        {
+        }
+
+        /// <summary> CTor</summary>
+        public FieldCompareValueIgnoreCasePredicate(IEntityFieldCore field, IFieldPersistenceInfo persistenceInfo, ComparisonOperator comparisonOperator, object value, string objectAlias, bool negate)
+            : base(field, persistenceInfo, comparisonOperator, value, objectAlias, negate)
+        {
+        }
+
+        /// <summary>
+        /// Overrides the base Value. Reads take Field.CurrentValue, not the value given to a
+        /// constructor, so the predicate follows whatever the field holds when it is read.
+        /// </summary>
+        public override object Value
+        {
+            get
+            {
+                // Only strings are lowercased. ToLower uses the current culture, so the result can
+                // differ between machine locales.
+                if (this.Field.CurrentValue is string)
+                {
+                    return ((string)this.Field.CurrentValue).ToLower();
+                }
+                else
+                {
+                    // Numbers, dates, null and other non-string values pass through unchanged.
+                    return this.Field.CurrentValue;
+                }
+            }
+            set
+            {
+            }
+        }
+    }
+}

@@ -1,0 +1,14 @@
+namespace ElviZa.BLL.StateMachines.Items {
+
+	using ElviZa.Config;
+
+	/// <summary>
+	/// The constructor keeps no reference; _Machine stays null.
+	/// </summary>
+	internal class StatePending : StateBase {
+		ItemsStateMachine _Machine;
+
+		public StatePending(ItemsStateMachine machine) {
+		}
+	}
+}

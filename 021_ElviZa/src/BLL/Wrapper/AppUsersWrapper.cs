@@ -1,0 +1,15 @@
+using ElviZa.DAL.EntityClasses;
+using ElviZa.Config;
+
+namespace ElviZa.BLL.Wrapper {
+	public partial class AppUsersWrapper : EntityWrapperBase {
+		/// <summary>
+		/// Typed view of the wrapped record. It is null when the wrapper was built around a
+		/// different entity type.
+		/// </summary>
+		public AppUsersEntity AppUser {
+			get { return (_Entity as AppUsersEntity); }
+
+		}
+	}
+}

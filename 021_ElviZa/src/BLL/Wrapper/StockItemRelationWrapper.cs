@@ -1,0 +1,20 @@
+using ElviZa.DAL.EntityClasses;
+using AuctionStudio.Utils.DataManipulation;
+using ElviZa.Config;
+
+namespace ElviZa.BLL.Wrapper {
+	public partial class StockItemRelationWrapper : EntityWrapperBase {
+
+		private StockItemRelationEntity _ResolvedEntity => _Entity as StockItemRelationEntity;
+
+
+		/// <summary>
+		/// Direct cast both ways, with no validation of the stored int.
+		/// </summary>
+		public StockItemRelationType ResolvedRelationType {
+			get => (StockItemRelationType)_ResolvedEntity.RelationType;
+			set => _ResolvedEntity.RelationType = (int)value;
+		}
+	}
+
+}

@@ -1,0 +1,71 @@
+using System;
+
+using ElviZa.Config;
+using ElviZa.DAL.EntityClasses;
+
+using Utils.DataManipulation;
+using Utils.Document;
+
+namespace ElviZa.BLL.Wrapper {
+  public class StockWrapper : EntityWrapperBase {
+    public StockEntity ResolvedEntity { get; }
+
+    #region Inner Classes
+
+    /// <summary>
+    /// Stored in the entity's additional-data string; a new property here needs no schema change.
+    /// </summary>
+    public class StockAdditionalData : SerializeableObject {
+      string _StockLocationGeneratorSettingsBaseValue;
+
+      public string StockLocationGeneratorSettingsBaseValue {
+        get => _StockLocationGeneratorSettingsBaseValue;
+        set => _StockLocationGeneratorSettingsBaseValue = value;
+      }
+    }
+
+    #endregion
+
+    /// <summary>
+    /// Null means no override, so the getter falls back to the entity's stored text.
+    /// </summary>
+    StockType? _StockType = null;
+
+    #region Methods
+
+    private StockAdditionalData GetAdditionalData() {
+      return (StockAdditionalData)this.GetAdditionalDataOutOfString(typeof(StockAdditionalData));
+    }
+    private void SetAdditionalData(StockAdditionalData x_AdditionalData) {
+      this.SetAdditionalDataOutOfObject(x_AdditionalData);
+    }
+
+    #endregion
+
+    #region Properties
+
+    public StockType StockTypeResolved {
+      // Parsing ignores case. Text that names no member throws, and so does a null.
+      get { return _StockType.HasValue ? (StockType)_StockType : (StockType)Enum.Parse(typeof(StockType), this.ResolvedEntity.StockType, true); }
+      set { _StockType = value; }
+    }
+
+    /// <summary>
+    /// Each read deserializes the data again, and each write does a full read-modify-write of the
+    /// whole additional-data string.
+    /// </summary>
+    public string StockLocationGeneratorSettingsBaseValue {
+      get {
+        StockAdditionalData additionalData = this.GetAdditionalData();
+        return additionalData.StockLocationGeneratorSettingsBaseValue;
+      }
+      set {
+        StockAdditionalData additionalData = this.GetAdditionalData();
+        additionalData.StockLocationGeneratorSettingsBaseValue = value;
+        this.SetAdditionalData(additionalData);
+      }
+    }
+
+    #endregion
+  }
+}

@@ -1,0 +1,88 @@
+using System;
+using System.Runtime.CompilerServices;
+
+namespace Utils
+{
+    public class AppSettings
+    {
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public AppSettings()
+        {
+        }
+
+        /// <summary>
+        /// The overload is chosen by the compile-time type of x_Default. Get("k", 5) binds to int,
+        /// Get("k", 5L) to long and Get("k", 5m) to decimal. Get("k", null) binds to string, the
+        /// only overload whose default accepts null.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static bool Get( string x_Key, bool x_Default )
+        {
+            return true;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static decimal Get( string x_Key, decimal x_Default )
+        {
+            return default(decimal);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static DateTime Get( string x_Key, DateTime x_Default )
+        {
+            return default(DateTime);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static long Get( string x_Key, long x_Default )
+        {
+            return 0;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static int Get( string x_Key, int x_Default )
+        {
+            return 0;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static string Get( string x_Key, string x_Default )
+        {
+            return null;
+        }
+
+        /// <summary>
+        /// Web settings have only int, bool, DateTime and string overloads. A long or decimal
+        /// default therefore does not compile here.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static int GetWebSetting( string x_Key, int x_Default )
+        {
+            return 0;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static bool GetWebSetting( string x_Key, bool x_Default )
+        {
+            return true;
+        }
+
+        [MethodImpl( MethodImplOptions.NoInlining )]
+        public static DateTime GetWebSetting( string x_Key, DateTime x_Default )
+        {
+            return default(DateTime);
+        }
+
+        [MethodImpl( MethodImplOptions.NoInlining )]
+        public static string GetWebSetting( string x_Key, string x_Default )
+        {
+            return null;
+        }
+
+        [MethodImpl( MethodImplOptions.NoInlining )]
+        public static bool SettingOverrideExists( string x_Key )
+        {
+            return true;
+        }
+    }
+}

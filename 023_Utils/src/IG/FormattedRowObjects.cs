@@ -1,0 +1,5 @@
+using Infragistics.Win.UltraWinGrid;
+
+namespace Utils.IG
+{
+}

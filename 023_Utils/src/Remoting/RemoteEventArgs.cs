@@ -1,0 +1,10 @@
+using System;
+
+namespace Utils.Remoting
+{
+	[Serializable]
+	public class RemoteEventArgs : EventArgs
+	{
+	    public bool Enqueue = false;
+	}
+}

@@ -1,0 +1,265 @@
+using System;
+using Utils.Log;
+
+namespace Utils.Sys
+{
+    /// <summary>
+    /// helper class for the statuspublisher.
+    /// used to manage progress status. like the root element AlnonoProzessCSH
+    /// </summary>
+    public class StatusPublisherHelper
+    {
+        private string _Username;
+        private int _iProgressTotalCount;
+        private int _iCurrentCount;
+        private int _iEndProgress;
+        private int _iStartProgress;
+        private StatusPublisher _StatusPublisher;
+        private int _LogId;
+        private int _LastProgress;
+        private Object _LockObject;
+
+        /// <summary>
+        /// Constructor
+        /// </summary>
+        public StatusPublisherHelper(StatusPublisher x_StatusPublisher = null, int x_LogId = -1, int x_StartProgress = 0, int x_EndProgress = 100)
+        {
+            // Progress is reported in the publisher's scale; local percentages are mapped into
+            // StartProgress..EndProgress. StatusPublisher may be null here but must be set before
+            // any update, since every publishing method calls it.
+            _StatusPublisher = x_StatusPublisher;
+            _LogId = x_LogId;
+            _iStartProgress = x_StartProgress;
+            _iEndProgress = x_EndProgress;
+            // Upper bound for IncreaseProgress; CreateChildHelperForCount lowers it.
+            _LastProgress = x_EndProgress;
+            _LockObject = new Object();
+        }
+
+        /// <summary>
+        /// statuspublisher
+        /// </summary>
+        public StatusPublisher StatusPublisher
+        {
+            get { return _StatusPublisher; }
+            set { _StatusPublisher = value; }
+        }
+
+        /// <summary>
+        /// logid
+        /// </summary>
+        public int LogId
+        {
+            get { return _LogId; }
+            set { _LogId = value; }
+        }
+
+        /// <summary>
+        /// start progress
+        /// </summary>
+        public int StartProgress
+        {
+            get { return _iStartProgress; }
+            set { _iStartProgress = value; }
+        }
+
+        /// <summary>
+        /// end progressed
+        /// </summary>
+        public int EndProgress
+        {
+            get { return _iEndProgress; }
+            set { _iEndProgress = value; }
+        }
+
+        /// <summary>
+        /// overall count
+        /// </summary>
+        public int ProgressTotalCount
+        {
+            get { return _iProgressTotalCount; }
+            set { _iProgressTotalCount = value; }
+        }
+
+        /// <summary>
+        /// username
+        /// </summary>
+        public string Username
+        {
+            get { return _Username; }
+            set { _Username = value; }
+        }
+      
+        /// <summary>
+        /// Increase the current count to the progress status
+        /// </summary>
+        public void IncreaseProgress(int x_IncreaseCount)
+        {
+            // The lock keeps the count update and its publish together for concurrent callers.
+            lock (_LockObject)
+            {
+                _iCurrentCount += x_IncreaseCount;
+                // Example: range 20–60, total 50, count 25 gives 50 %, reported as 20 + 40 × 50 /
+                // 100 = 40. A total of 0 reports StartProgress.
+                int iCurProgress = GetResolvedProgress(StartProgress, EndProgress, (int)Math.Round(ProgressTotalCount == 0 ? 0 : (_iCurrentCount * 100f / ProgressTotalCount)));
+
+                // Counts past the total never report more than _LastProgress.
+                StatusPublisher.UpdateStatus(string.Empty, iCurProgress > _LastProgress ? _LastProgress : iCurProgress, null, LogId);                
+            }            
+        }
+
+        /// <summary>
+        /// Setzt den Progress auf den angegeben Wert
+        /// </summary>
+        public void UpdateProgress(int x_CurrentCount)
+        {
+            // Sets the count without publishing; the next IncreaseProgress continues from it.
+            _iCurrentCount = x_CurrentCount;
+        }
+
+        public void UpdateStatus(string x_Message)
+        {
+            UpdateStatus(x_Message, -1, null);
+        }
+
+        public void UpdateStatus(string x_Message, int x_Progress)
+        {
+            UpdateStatus(x_Message, x_Progress, null);
+        }
+
+        public void UpdateStatus(string x_Message, int x_Progress, StatusPublisherResult x_Result)
+        {
+            x_Progress.IsPositive();
+    
+            // -1 means no progress value and passes through unmapped.
+            int iCurProgress = x_Progress == -1 ? -1 : GetResolvedProgress(StartProgress, EndProgress, x_Progress);
+
+            StatusPublisher.UpdateStatus(x_Message, iCurProgress, x_Result, LogId);            
+        }
+        
+        public void UpdateStatus(string x_Message, StatusPublisherResult x_Result)
+        {
+            UpdateStatus(x_Message, -1, x_Result);
+        }
+
+        /// <summary>
+        /// Berechnet die Gesamtfortschritt
+        /// </summary>
+        private int GetResolvedProgress(int x_StartProgress, int x_EndProgress, int x_Progress)
+        {
+            // Math.Round rounds halves to even: range 0–5 at 50 % gives 2.5, reported as 2.
+            return x_StartProgress + (int)Math.Round((x_EndProgress - x_StartProgress) * x_Progress / 100f);            
+        }
+        
+        public StatusPublisherHelper CreateChildHelperForCount(int x_StartCount, int x_EndCount)
+        {
+            // Negative or reversed counts throw a plain Exception.
+            if (x_StartCount < 0 || x_EndCount < 0)
+                throw new Exception("Start- und EndCount dürfen nicht negativ sein!");
+
+            if (x_StartCount > x_EndCount)
+                throw new Exception("Der StartCount darf nicht größer als der EndCount sein!");
+
+            // The constructor range is replaced below by this helper's StartProgress and
+            // EndProgress.
+            StatusPublisherHelper l_ChildHelper = new StatusPublisherHelper(this.StatusPublisher, this.LogId, 0, EndProgress - StartProgress);
+
+            int iProgressTotal = _iProgressTotalCount;
+            int iProgress = (int)Math.Round(iProgressTotal == 0 ? 0 : (x_StartCount * 100f / iProgressTotal));
+            // With no total the child spans 0 % to 100 %.
+            int iEndProgress = (int)Math.Round(iProgressTotal == 0 ? 100 : (x_EndCount * 100f / iProgressTotal));
+
+            // Example: range 20–60, total 10, counts 2 to 6 give 20 % and 60 %, so the child
+            // starts at 28 with _LastProgress 44 and total 16.
+            l_ChildHelper._iCurrentCount = l_ChildHelper.GetResolvedProgress(StartProgress, EndProgress, iProgress);
+            l_ChildHelper._LastProgress = l_ChildHelper.GetResolvedProgress(StartProgress, EndProgress, iEndProgress);
+            l_ChildHelper._iProgressTotalCount = l_ChildHelper._LastProgress - l_ChildHelper._iCurrentCount;
+            l_ChildHelper._iStartProgress = StartProgress;
+            l_ChildHelper._iEndProgress = EndProgress;
+            
+            return l_ChildHelper;
+        }
+
+        /// <param name="x_ChildProgressTotalCount">Progressobjects in progress</param>
+        public StatusPublisherHelper CreateChildHelper(int x_StartProgress, int x_EndProgress, int x_ChildProgressTotalCount = -1)
+        {
+            if (x_StartProgress == x_EndProgress)
+            {
+                Logging.Log.WarnFormat("Der StartProgress '{0}' und der EndProgress '{1}' dürfen nicht gleich sein! Änderung in '{2}' wurde nicht vollzogen.", x_StartProgress, x_EndProgress, x_StartProgress);
+
+                // E.g. 40 and 40 become 40–41, so the child's range is never empty.
+                x_EndProgress = x_StartProgress + 1; //muss mindestens um 1 abweichen
+            }
+
+            x_StartProgress.IsPositive(true);
+            x_EndProgress.IsPositive(true);
+
+            StatusPublisherHelper l_ChildHelper = new StatusPublisherHelper(this.StatusPublisher, this.LogId);
+            // The bounds are absolute publisher values, not relative to this helper's range.
+            l_ChildHelper.ProgressTotalCount = x_ChildProgressTotalCount;
+            l_ChildHelper.StartProgress = x_StartProgress;
+            l_ChildHelper.EndProgress = x_EndProgress;
+            l_ChildHelper._LastProgress = x_EndProgress;
+            return l_ChildHelper;
+        }
+
+        public void CompleteProgress()
+        {
+            StatusPublisher.UpdateStatus(string.Empty, -1, null, LogId);
+            // Ends at EndProgress, not _LastProgress, so a count-based child reports its parent's
+            // end.
+            StatusPublisher.UpdateStatus(string.Empty, EndProgress, null, LogId);
+        }
+
+
+        //Positive
+       
+        public void UpdateStatusFormatPositiv(string x_Format, params object[] x_Params)
+        {
+            // Translation comes first, so placeholders must be in the translated text; unlike
+            // LocalisationManager.GetText, a format error throws here.
+            string formatstringNeu = LocalizedString.GetText<string>(x_Format);
+
+            string msg = string.Format(formatstringNeu, x_Params);
+            StatusPublisher.UpdateStatus(msg, -1, StatusPublisherResult.Positive, LogId);
+        }
+
+       // Negativ
+
+        public void UpdateStatusFormatNegativ(string x_Format, params object[] x_Params)
+        {
+            string formatstringNeu = LocalizedString.GetText<string>(x_Format);
+
+            string msg = string.Format(formatstringNeu, x_Params);
+            StatusPublisher.UpdateStatus(msg, -1, StatusPublisherResult.AlnonoError, LogId);
+        }
+
+        public void UpdateStatusFormatNeutral(string x_Format, params object[] x_Params)
+        {
+            string formatstringNeu = LocalizedString.GetText<string>(x_Format);
+
+            string msg = string.Format(formatstringNeu, x_Params);
+            StatusPublisher.UpdateStatus(msg, -1, StatusPublisherResult.Info, LogId);
+        }
+
+        /// <summary>
+        /// Sends the text unchanged, without translation or formatting.
+        /// </summary>
+        public void UpdateStatusFormatPositiv(string x_Msg)
+        {
+            StatusPublisher.UpdateStatus(x_Msg, -1, StatusPublisherResult.Positive, LogId);
+        }
+
+        public void UpdateStatusFormatNegativ(string x_Msg)
+        {
+            StatusPublisher.UpdateStatus(x_Msg, -1, StatusPublisherResult.AlnonoError, LogId);
+        }
+
+        public void UpdateStatusFormatNeutral(string x_Msg)
+        {
+            StatusPublisher.UpdateStatus(x_Msg, -1, StatusPublisherResult.Info, LogId);
+        }
+
+     
+    }
+}
