@@ -552,3 +552,20 @@ namespace AxEPSCONTROLLib
         }
     }
 }
+
+namespace AxEPSCONTROLLib
+{
+    /// <summary>
+    /// The sink that AxEPSImageControl connects to the control's event interface.
+    /// </summary>
+    [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
+    public class AxEPSImageControlEventMulticaster : EPSCONTROLLib._IEPSImageControlEvents
+    {
+        private AxEPSImageControl parent;
+
+        public AxEPSImageControlEventMulticaster(AxEPSImageControl parent)
+        {
+            this.parent = parent;
+        }
+    }
+}

@@ -93,6 +93,181 @@ namespace EPSCONTROLLib
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(24)]
         public virtual extern int GetImageHeight([In] int WellNumber);
+
+        [DispId(1)]
+        public virtual extern string SiteID
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In] [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        [DispId(2)]
+        public virtual extern string ResourceUrl
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In] [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        [DispId(3)]
+        public virtual extern string ItemID
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In] [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        [DispId(4)]
+        public virtual extern int WaterMarkFlag
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            
+            set;
+        }
+
+        [DispId(5)]
+        public virtual extern int SemiSuperPictureFlag
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            
+            set;
+        }
+
+        [DispId(6)]
+        public virtual extern string SellerID
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In] [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        [DispId(7)]
+        public virtual extern string ErrorCode
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+
+        [DispId(8)]
+        public virtual extern string HelpBaseAddress
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In] [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        [DispId(9)]
+        public virtual extern int WidgetCount
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            
+            set;
+        }
+
+        [DispId(10)]
+        public virtual extern int Columns
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            
+            set;
+        }
+
+        [DispId(11)]
+        public virtual extern string WidgetTitles
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In] [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        [DispId(12)]
+        public virtual extern string ServerUrl
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In] [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        [DispId(13)]
+        public virtual extern string PictureUrls
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In] [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        [DispId(14)]
+        public virtual extern int SuperSizeFlag
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            
+            set;
+        }
+
+        [DispId(17)]
+        public virtual extern short PersistenceEnabledFlag
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            
+            set;
+        }
+
+        [DispId(19)]
+        public virtual extern int UIEnabledFlag
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            
+            set;
+        }
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        [DispId(18)]
+        public virtual extern string get_PersistenceData([In] int iWellNumber);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(18)]
+        public virtual extern void set_PersistenceData([In] int iWellNumber, [In] [MarshalAs(UnmanagedType.BStr)] string pVal);
     }
 
     /// <summary>
@@ -133,5 +308,214 @@ namespace EPSCONTROLLib
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(24)]
         int GetImageHeight([In] int WellNumber);
+
+        [DispId(1)]
+        string SiteID
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In] [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        [DispId(2)]
+        string ResourceUrl
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In] [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        [DispId(3)]
+        string ItemID
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In] [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        [DispId(4)]
+        int WaterMarkFlag
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            
+            set;
+        }
+
+        [DispId(5)]
+        int SemiSuperPictureFlag
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            
+            set;
+        }
+
+        [DispId(6)]
+        string SellerID
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In] [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        [DispId(7)]
+        string ErrorCode
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+
+        [DispId(8)]
+        string HelpBaseAddress
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In] [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        [DispId(9)]
+        int WidgetCount
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            
+            set;
+        }
+
+        [DispId(10)]
+        int Columns
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            
+            set;
+        }
+
+        [DispId(11)]
+        string WidgetTitles
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In] [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        [DispId(12)]
+        string ServerUrl
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In] [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        [DispId(13)]
+        string PictureUrls
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In] [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        [DispId(14)]
+        int SuperSizeFlag
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            
+            set;
+        }
+
+        [DispId(17)]
+        short PersistenceEnabledFlag
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            
+            set;
+        }
+
+        [DispId(19)]
+        int UIEnabledFlag
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            
+            set;
+        }
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        [DispId(18)]
+        string get_PersistenceData([In] int iWellNumber);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(18)]
+        void set_PersistenceData([In] int iWellNumber, [In] [MarshalAs(UnmanagedType.BStr)] string pVal);
+    }
+}
+
+namespace EPSCONTROLLib
+{
+    /// <summary>
+    /// The control's event (source) interface. It declares no events that the program handles.
+    /// </summary>
+    [ComImport]
+    [Guid("EE96FA8B-CC66-487D-AD3C-E2D73046BF60")]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
+    public interface _IEPSImageControlEvents
+    {
+    }
+
+    /// <summary>
+    /// The .NET event interface imported for _IEPSImageControlEvents.
+    /// </summary>
+    [ComVisible(false)]
+    [ComEventInterface(typeof(_IEPSImageControlEvents), typeof(_IEPSImageControlEvents_EventProvider))]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    public interface _IEPSImageControlEvents_Event
+    {
+    }
+
+    /// <summary>
+    /// The coclass interface: creating it creates EPSImageControlClass.
+    /// </summary>
+    [ComImport]
+    [Guid("DC70A9A6-B203-49EC-B69F-E10D3FE83271")]
+    [CoClass(typeof(EPSImageControlClass))]
+    public interface EPSImageControl : IEPSImageControl, _IEPSImageControlEvents_Event
+    {
     }
 }
