@@ -2,6 +2,7 @@ using System;
 using System.Security.Cryptography;
 
 using jallaTia.Licensing.Security.Math;
+using jallaTia.Security.Math;
 
 namespace jallaTia.Licensing.Security.Math
 {
