@@ -1,0 +1,77 @@
+// Stand-in for the eBay .NET SDK (Trading API): only the types and members this project calls.
+using System;
+using System.IO;
+using System.Net;
+using System.Text;
+using System.Xml;
+using System.Xml.Serialization;
+using eBay.Service.Core.Soap;
+
+namespace eBay.Service.Core.Sdk
+{
+    /// <summary>
+    /// One Trading API call: wraps AbstractRequest in a SOAP envelope, posts it to
+    /// ApiContext.SoapApiServerUrl and reads the answer into AbstractResponse.
+    /// </summary>
+    public abstract class ApiCall
+    {
+        public const string Ns = "urn:ebay:apis:eBLBaseComponents";
+
+        /// <summary>Raised before every call of every ApiCall (e.g. to refresh an OAuth token).</summary>
+        public static event EventHandler BeforeExecuteCall;
+
+        protected ApiCall() : this(new ApiContext()) { }
+        protected ApiCall(ApiContext x_ApiContext) { ApiContext = x_ApiContext; }
+
+        public ApiContext ApiContext { get; set; }
+        public AbstractRequestType AbstractRequest { get; set; }
+        public AbstractResponseType AbstractResponse { get; protected set; }
+        public DetailLevelCodeTypeCollection DetailLevelList { get; set; } = new DetailLevelCodeTypeCollection();
+        public StringCollection OutputSelector { get; set; }
+        public SiteCodeType Site { get; set; }
+        public bool EnableCompression { get; set; }
+        public int Timeout { get; set; }
+        public ApiException ApiException { get; private set; }
+        public string CallName { get { string n = GetType().Name; return n.EndsWith("Call") ? n.Substring(0, n.Length - 4) : n; } }
+
+        protected virtual CustomSecurityHeaderType GetSecurityHeader() { return ApiContext.SecurityHeader; }
+
+        public void Execute()
+        {
+            BeforeExecuteCall?.Invoke(this, EventArgs.Empty);
+            if (ApiContext == null || string.IsNullOrEmpty(ApiContext.SoapApiServerUrl))
+                throw new ApiException("ApiContext.SoapApiServerUrl is not set", null);
+            AbstractRequest.Version = AbstractRequest.Version ?? ApiContext.Version;
+            if (DetailLevelList.Count > 0) AbstractRequest.DetailLevel = DetailLevelList;
+            if (OutputSelector != null) AbstractRequest.OutputSelector = OutputSelector;
+
+            string reqName = CallName + "Request", respName = CallName + "Response";
+            Type respType = AbstractRequest.GetType().Assembly.GetType(typeof(AbstractResponseType).Namespace + "." + CallName + "ResponseType") ?? typeof(AbstractResponseType);
+            byte[] body = eBay.Service.Call.SerializationCodec.EncodeEnvelope(GetSecurityHeader(), AbstractRequest, reqName);
+            string url = ApiContext.SoapApiServerUrl + (ApiContext.SoapApiServerUrl.Contains("?") ? "&" : "?") + "callname=" + CallName + "&siteid=" + (int)Site + "&version=" + ApiContext.Version;
+            try
+            {
+                HttpWebRequest req = (HttpWebRequest)WebRequest.Create(url);
+                req.Method = "POST";
+                req.ContentType = "text/xml; charset=utf-8";
+                req.Headers.Add("SOAPAction", "");
+                req.Timeout = Timeout > 0 ? Timeout : ApiContext.Timeout;
+                using (Stream s = req.GetRequestStream()) s.Write(body, 0, body.Length);
+                using (WebResponse resp = req.GetResponse())
+                using (Stream s = resp.GetResponseStream())
+                    AbstractResponse = (AbstractResponseType)eBay.Service.Call.SerializationCodec.DecodeEnvelope(s, respType, respName);
+            }
+            catch (WebException ex)
+            {
+                ApiException = new ApiException(ex.Message, ex);
+                throw ApiException;
+            }
+            if (AbstractResponse.Ack == AckCodeType.Failure)
+            {
+                string msg = AbstractResponse.Errors.Count > 0 ? AbstractResponse.Errors[0].LongMessage : CallName + " failed";
+                ApiException = new ApiException(msg, null) { Errors = AbstractResponse.Errors };
+                throw ApiException;
+            }
+        }
+    }
+}

@@ -1,0 +1,29 @@
+// Stand-in for the eBay .NET SDK (Trading API): only the types and members this project calls.
+using System.Collections.Generic;
+
+namespace eBay.Service.Util
+{
+    /// <summary>Receives the messages of the calls.</summary>
+    public abstract class ApiLogger
+    {
+        public abstract void RecordMessage(string x_Message);
+    }
+
+    /// <summary>A SOAP envelope kept as objects: the header and the items of its body.</summary>
+    public class SOAPContainer
+    {
+        public object Header { get; set; }
+        public SOAPBody Body { get; set; } = new SOAPBody();
+    }
+
+    public class SOAPBody
+    {
+        public List<object> parsingItem { get; set; } = new List<object>();
+    }
+
+    /// <summary>The name of a call that a session manager is asked to make.</summary>
+    public class EbayRequest
+    {
+        public string ApiCall { get; set; }
+    }
+}
