@@ -13,6 +13,7 @@ namespace eBay.Service.Core.Sdk
         public int Timeout { get; set; } = 100000;
         public ApiCredential ApiCredential { get; set; } = new ApiCredential();
         public ApiLogManager ApiLogManager { get; set; }
+        public Operation Operation { get { return new Operation(this); } }
 
         /// <summary>The RequesterCredentials header sent with each call.</summary>
         public CustomSecurityHeaderType SecurityHeader
@@ -33,6 +34,26 @@ namespace eBay.Service.Core.Sdk
         }
     }
 
+    /// <summary>Fetches files that the server keeps, e.g. the log file of a call.</summary>
+    public class Operation
+    {
+        private readonly ApiContext _Context;
+        public Operation(ApiContext x_Context) { _Context = x_Context; }
+
+        public BinaryData RetrieveBinaryData(string x_Name)
+        {
+            Uri uri = new Uri(new Uri(_Context.SoapApiServerUrl), x_Name);
+            using (System.Net.WebClient wc = new System.Net.WebClient())
+                return new BinaryData { Filename = x_Name, Data = wc.DownloadData(uri) };
+        }
+    }
+
+    public class BinaryData
+    {
+        public string Filename { get; set; }
+        public byte[] Data { get; set; }
+    }
+
     public class ApiCredential
     {
         public ApiAccount ApiAccount { get; set; } = new ApiAccount();
@@ -45,6 +66,7 @@ namespace eBay.Service.Core.Sdk
         public string Application { get; set; }
         public string Developer { get; set; }
         public string Certificate { get; set; }
+        public string APIName { get; set; }
     }
 
     public class eBayAccount

@@ -27,14 +27,21 @@ namespace eBay.Service.Core.Soap
     public class LookupAttributeTypeCollection : List<LookupAttributeType> { public LookupAttributeTypeCollection() { } public LookupAttributeTypeCollection(IEnumerable<LookupAttributeType> items) : base(items) { } }
     public class MemberMessageExchangeTypeCollection : List<MemberMessageExchangeType> { public MemberMessageExchangeTypeCollection() { } public MemberMessageExchangeTypeCollection(IEnumerable<MemberMessageExchangeType> items) : base(items) { } }
     public class MyMessagesMessageTypeCollection : List<MyMessagesMessageType> { public MyMessagesMessageTypeCollection() { } public MyMessagesMessageTypeCollection(IEnumerable<MyMessagesMessageType> items) : base(items) { } }
-    public class NameValueListTypeCollection : List<NameValueListType> { public NameValueListTypeCollection() { } public NameValueListTypeCollection(IEnumerable<NameValueListType> items) : base(items) { } }
+    public class NameValueListTypeCollection : List<NameValueListType> { public NameValueListTypeCollection() { } public NameValueListTypeCollection(IEnumerable<NameValueListType> items) : base(items) { }
+        public NameValueListType ItemAt(int x_Index) { return this[x_Index]; }
+        /// <summary>Reads a collection written as XML; an empty text gives an empty collection.</summary>
+        public static NameValueListTypeCollection FromString(string x_Xml) { return string.IsNullOrEmpty(x_Xml) ? new NameValueListTypeCollection() : (NameValueListTypeCollection)new System.Xml.Serialization.XmlSerializer(typeof(NameValueListTypeCollection)).Deserialize(new System.IO.StringReader(x_Xml)); }
+    }
     public class OfferTypeCollection : List<OfferType> { public OfferTypeCollection() { } public OfferTypeCollection(IEnumerable<OfferType> items) : base(items) { } }
     public class OrderTransactionTypeCollection : List<OrderTransactionType> { public OrderTransactionTypeCollection() { } public OrderTransactionTypeCollection(IEnumerable<OrderTransactionType> items) : base(items) { } }
     public class OrderTypeCollection : List<OrderType> { public OrderTypeCollection() { } public OrderTypeCollection(IEnumerable<OrderType> items) : base(items) { } }
     public class RecommendationsTypeCollection : List<RecommendationsType> { public RecommendationsTypeCollection() { } public RecommendationsTypeCollection(IEnumerable<RecommendationsType> items) : base(items) { } }
     public class ShippingRegionCodeTypeCollection : List<ShippingRegionCodeType> { public ShippingRegionCodeTypeCollection() { } public ShippingRegionCodeTypeCollection(IEnumerable<ShippingRegionCodeType> items) : base(items) { } }
     public class ShippingServiceOptionsTypeCollection : List<ShippingServiceOptionsType> { public ShippingServiceOptionsTypeCollection() { } public ShippingServiceOptionsTypeCollection(IEnumerable<ShippingServiceOptionsType> items) : base(items) { } }
-    public class SiteCodeTypeCollection : List<SiteCodeType> { public SiteCodeTypeCollection() { } public SiteCodeTypeCollection(IEnumerable<SiteCodeType> items) : base(items) { } }
+    public class SiteCodeTypeCollection : List<SiteCodeType> { public SiteCodeTypeCollection() { } public SiteCodeTypeCollection(IEnumerable<SiteCodeType> items) : base(items) { }
+        /// <summary>All sites.</summary>
+        public static SiteCodeTypeCollection Instance { get { return new SiteCodeTypeCollection((SiteCodeType[])Enum.GetValues(typeof(SiteCodeType))); } }
+    }
     public class StoreCustomCategoryTypeCollection : List<StoreCustomCategoryType> { public StoreCustomCategoryTypeCollection() { } public StoreCustomCategoryTypeCollection(IEnumerable<StoreCustomCategoryType> items) : base(items) { } }
     public class StringCollection : List<string> { public StringCollection() { } public StringCollection(IEnumerable<string> items) : base(items) { } }
     public class SuggestedCategoryTypeCollection : List<SuggestedCategoryType> { public SuggestedCategoryTypeCollection() { } public SuggestedCategoryTypeCollection(IEnumerable<SuggestedCategoryType> items) : base(items) { } }

@@ -17,8 +17,33 @@ namespace eBay.Service.Core.Soap
         public DateTime Timestamp { get; set; }
     }
     public class FetchTokenResponseType : AbstractResponseType { }
-    public class GetShippingDiscountProfilesResponseType : AbstractResponseType { }
+    public class GetShippingDiscountProfilesResponseType : AbstractResponseType
+    {
+        public CalculatedHandlingDiscountType CalculatedHandlingDiscount { get; set; }
+        public CalculatedShippingDiscountType CalculatedShippingDiscount { get; set; }
+        public CombinedPaymentPeriodCodeType CombinedDuration { get; set; }
+        public bool CombinedDurationSpecified { get; set; }
+        public CurrencyCodeType CurrencyID { get; set; }
+        public bool CurrencyIDSpecified { get; set; }
+        public FlatShippingDiscountType FlatShippingDiscount { get; set; }
+        public bool PromotionalShippingDiscount { get; set; }
+        public PromotionalShippingDiscountDetailsType PromotionalShippingDiscountDetails { get; set; }
+        public bool PromotionalShippingDiscountSpecified { get; set; }
+    }
     public class GeteBayDetailsResponseType : AbstractResponseType { }
-    public class UploadSiteHostedPicturesRequestType : AbstractRequestType { }
-    public class UploadSiteHostedPicturesResponseType : AbstractResponseType { }
+    public class UploadSiteHostedPicturesRequestType : AbstractRequestType
+    {
+        public string ExternalPictureURL { get; set; }
+    }
+    public class UploadSiteHostedPicturesResponseType : AbstractResponseType
+    {
+        public SiteHostedPictureDetailsType SiteHostedPictureDetails { get; set; }
+    }
+    public class MonetaryDetailsType { }
+    public class SiteHostedPictureDetailsType
+    {
+        public string FullURL { get; set; }
+    }
+    public class NameRecommendationTypeCollection : List<NameRecommendationType> { public NameRecommendationTypeCollection() { } public NameRecommendationTypeCollection(IEnumerable<NameRecommendationType> items) : base(items) { } }
+    public class FeatureDefinitionTypeCollection : List<FeatureDefinitionType> { public FeatureDefinitionTypeCollection() { } public FeatureDefinitionTypeCollection(IEnumerable<FeatureDefinitionType> items) : base(items) { } }
 }
