@@ -3,16 +3,13 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Data;
 using System.IO;
-using TELVOVIO.Framework;
 using System.Text;
 using Utils.DataManipulation;
 using System.Linq;
 using System.Windows.Forms; 
-using Utils.Dialogs;
 using Utils.Properties;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
-using TELVOVIO.Framework.UI;
 using System.Dynamic;
 
 namespace Utils
@@ -560,19 +557,19 @@ namespace Utils
             switch (x_Options.Name)
             {
                 case "Csv":
-                    sFilter = Resources.csv_files + "|*.csv";
+                    sFilter = Properties.Resources.csv_files + "|*.csv";
                     strExt = ".csv";
                     break;
                 case "Tab":
-                    sFilter = Resources.tab_files + "|*.txt";
+                    sFilter = Properties.Resources.tab_files + "|*.txt";
                     strExt = ".txt";
                     break;
                 case "Xls":
-                    sFilter = Resources.xlsx_files + "|*.xlsx";
+                    sFilter = Properties.Resources.xlsx_files + "|*.xlsx";
                     strExt = ".xlsx";
                     break;
                 default:
-                    sFilter = Resources.csv_files + "|*.*";
+                    sFilter = Properties.Resources.csv_files + "|*.*";
                     strExt = "";
                     break;
             }

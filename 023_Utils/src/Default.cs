@@ -1,5 +1,4 @@
 using System;
-using TELVOVIO.Framework;
 using Utils.Properties;
 using Utils.DataManipulation;
 

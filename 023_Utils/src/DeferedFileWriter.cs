@@ -3,12 +3,9 @@ using System.Text;
 using System.Windows.Forms;
 using System.IO;
 using Utils.Properties;
-using TELVOVIO.Framework;
 using System.Threading;
 using System.Collections.Specialized;
 
-using TELVOVIO.Framework.UI.Presentations;
-using Utils.Dialogs;
 
 namespace Utils
 {

@@ -1,4 +1,4 @@
-using TELVOVIO.Framework;
+using System;
 using System.Windows.Forms;
 
 namespace Utils
@@ -19,4 +19,17 @@ namespace Utils
 
      
     }
+
+    public delegate void DeActivateEventHandler();
+
+    public delegate void DownloadCompleteHandler(byte[] x_DataDownloaded, Exception x_Exception);
+
+    public delegate void DownloadProgressHandler(int x_BytesRead, int x_TotalBytes);
+}
+
+namespace Utils.WPF
+{
+    public delegate void BeforeDragStartRoutedEventHandler(object sender, ControlBehaviours.BeforeDragStartEventArgs e);
+
+    public delegate void ListBoxBeforeUISelectionChangedEventHandler(object sender, ListBoxBeforeUISelectionChangedEventArgs e);
 }

@@ -1,4 +1,3 @@
-using Utils.Dialogs;
 using System.Management.Instrumentation;
 using System.Security.Policy;
 using System;

@@ -8,7 +8,6 @@ using Utils.Sys;
 using System.Drawing;
 using System.Drawing.Printing;
 using System.Runtime.CompilerServices;
-using Utils.Enum;
 using System.Security.AccessControl;
 using System.Security.Principal;
 using System.Collections.Generic;

@@ -9,10 +9,8 @@ using System.Runtime.Serialization.Formatters.Soap;
 using System.Collections;
 
 using StackFrame = System.Diagnostics.StackFrame;
-using TELVOVIO.Framework;
 using Utils.Properties;
 using Utils.DataManipulation;
-using TELVOVIO.Framework.UI;
 using Newtonsoft.Json;
 using System.Collections.Generic;
 using Newtonsoft.Json.Serialization;
@@ -172,6 +170,14 @@ namespace Utils
         public void Remove(System.Xml.XmlElement item)
         {List.Remove(item);}
 
+        /// <summary>
+        /// The elements, as a copy that may be changed while the collection changes.
+        /// </summary>
+        public System.Xml.XmlElement[] nodes
+        {
+            get { return this.ToArray(); }
+        }
+
         /// <summary>  
         /// ToArray
         /// </summary>
@@ -197,13 +203,14 @@ namespace Utils
         private bool _bLog;
         private bool _bHandleAtTopLevel;
         private string _sDisplayMessage;
+        private bool _bCritical;
 
         #region constructors
         /// <summary>  
         /// constructor
         /// </summary>
         /// <param name="sMessage"></param>
-        public DefaultApplicationException(string sMessage) : base(sMessage)
+        public DefaultApplicationException(string sMessage) : base(sMessage, null)
         {
         }
 

@@ -9,9 +9,7 @@ namespace Utils.Controls {
 	using System.Runtime.InteropServices;
 	using System.Web.Mail;
 	using System.Windows.Forms;
-	using Logging;
 	using System.Drawing.Drawing2D;
-	using Utils.Format;
 	using System.Reflection;
 	using Infragistics.Win;
 	using Point = System.Drawing.Point;

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Reflection;
 using System.Globalization;
 
-using Utils.Win;
 
 namespace Utils.DataBinding
 {

@@ -4,7 +4,6 @@ using System.Xml;
 using System.IO;
 
 using Utils.DataTypes;
-using Utils.UtilitiesAndSettings;
 
 namespace Utils.DataManipulation
 {

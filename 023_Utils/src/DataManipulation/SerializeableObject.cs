@@ -61,7 +61,7 @@ namespace Utils.DataManipulation
             if (Any == null)
                 return;
 
-            var remove = new List<System.Xml.XmlNode>();
+            var remove = new List<System.Xml.XmlElement>();
             foreach (var child in Any.nodes)
             {
                 if (child.LocalName != x_Name)

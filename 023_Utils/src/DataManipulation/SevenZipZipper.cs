@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Infragistics.Documents.Excel;
 using Utils.Sys;
 
 namespace Utils.DataManipulation

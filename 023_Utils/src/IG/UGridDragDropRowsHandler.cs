@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 
 using Infragistics.Win.UltraWinGrid;
-using Utils.Runtime;
 using System.Drawing;
 
 namespace Utils.IG

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinTree;
 using Utils.DataManipulation;
-using Utils.Runtime;
 
 namespace Utils.Ig
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Text;
-using Utils.Log;
 
 namespace Utils.Sys
 {

@@ -1,5 +1,4 @@
 using System.ServiceProcess;
-using Utils.Log;
 using System.Management;
 using Microsoft.Win32;
 

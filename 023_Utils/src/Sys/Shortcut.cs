@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using FirebirdSql.Data.FirebirdClient;
 using System.IO;
 using Alnono.XmlOpenO.DataModel.Settings;
-using Utils.Log;
 
 namespace Utils.Sys
 {

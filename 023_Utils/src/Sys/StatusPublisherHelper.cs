@@ -1,5 +1,4 @@
 using System;
-using Utils.Log;
 
 namespace Utils.Sys
 {

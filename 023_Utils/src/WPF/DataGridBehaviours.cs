@@ -3,7 +3,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Data;
 using System.Windows.Input;
-using NLogging;
 namespace Utils.WPF
 {
 	/// <summary>

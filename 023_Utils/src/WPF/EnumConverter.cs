@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Globalization;
 using System.Runtime.CompilerServices;
 using System.Windows.Data;
-using NLogging;
 namespace Utils.WPF
 {
 	/// <summary>

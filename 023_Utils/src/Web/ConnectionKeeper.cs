@@ -1,6 +1,7 @@
 using System;
 using System.Net;
 using System.Windows.Forms;
+using System.Collections.Specialized;
 using Utils.DataTypes;
 using Utils.Sys;
 
@@ -32,7 +33,7 @@ namespace Utils.Web
 			{
 				this._IsRunning = true;
 
-				this._ThreadHelper = new ThreadHelper(null);
+				this._ThreadHelper = new ThreadHelper();
 
 				this._Timer = new Timer();
 

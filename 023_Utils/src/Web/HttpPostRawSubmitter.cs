@@ -1,7 +1,6 @@
 using System.Net;
 using System.Collections.Specialized;
 using System.Text;
-using Utils.Xml;
 
 namespace Utils.Web
 {

@@ -4,7 +4,6 @@ using System.IO;
 using System.Text;
 
 using Utils;
-using Utils.Extensions;
 
 namespace Utils.DataConverter.vCard
 {

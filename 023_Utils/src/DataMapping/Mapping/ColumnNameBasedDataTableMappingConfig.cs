@@ -5,7 +5,6 @@ using Utils.DataManipulation;
 using System.Data;
 using Utils.Sys;
 using Utils;
-using Utils.Drawing;
 using System.Xml.Serialization;
 using System.Runtime.CompilerServices;
 

@@ -1,0 +1,4 @@
+namespace Utils
+{
+    public delegate void ErrorMsgEventHandler(object sender, Error.ErrorMsgEventArgs e);
+}

@@ -1,0 +1,7 @@
+namespace Utils.Sys
+{
+    public interface IChangeNotificationListener
+    {
+        void Notify(ChangeNotification message);
+    }
+}

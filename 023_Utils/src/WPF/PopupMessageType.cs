@@ -1,0 +1,9 @@
+namespace Utils.WPF
+{
+    public enum PopupMessageType
+    {
+        Information,
+        Warning,
+        Error
+    }
+}
