@@ -6,7 +6,6 @@ using System.Drawing.Design;
 using System.Windows.Forms.Design;
 using Infragistics.UltraChart.Shared.Styles;
 using Infragistics.UltraChart.Resources;
-using Infragistics.UltraChart.Resources.Editor;
 using Infragistics.UltraChart.Resources.Appearance;
 using Infragistics.Win.UltraWinChart;
 using System.ComponentModel;
