@@ -1,0 +1,92 @@
+using System;
+using System.IO;
+using System.Threading;
+using Utils;
+using Utils.DataManipulation;
+using Utils.Sys;
+using Xunit;
+
+namespace ElviZa.Tests.Utils
+{
+    public class SettingsFile : SerializeableObject
+    {
+        public string Name;
+        public int Port;
+    }
+
+    public class UtilsTests
+    {
+        [Fact]
+        public void SettingsObjectIsSavedAndLoadedBack()
+        {
+            string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".xml");
+            try
+            {
+                SerializeHelper.Save(file, new SettingsFile { Name = "server1", Port = 3050 });
+
+                SettingsFile loaded = SerializeHelper.FromFile<SettingsFile>(file);
+
+                Assert.Equal("server1", loaded.Name);
+                Assert.Equal(3050, loaded.Port);
+            }
+            finally
+            {
+                File.Delete(file);
+            }
+        }
+
+        [Fact]
+        public void MissingSettingsFileGivesNewObjectOrNull()
+        {
+            string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".xml");
+
+            SettingsFile created = SerializeHelper.FromFile<SettingsFile>(file);
+            Assert.NotNull(created);
+            Assert.Null(created.Name);
+            Assert.Null(SerializeHelper.FromFile<SettingsFile>(file, false));
+        }
+
+        [Fact]
+        public void EncryptedPasswordDecryptsOnlyWithItsKey()
+        {
+            string cipher = Crypto.Encrypt("masterkey", "key1");
+
+            Assert.NotEqual("masterkey", cipher);
+            Assert.Equal("masterkey", Crypto.Decrypt(cipher, "key1"));
+            Assert.ThrowsAny<System.Security.Cryptography.CryptographicException>(() => Crypto.Decrypt(cipher, "key2"));
+        }
+
+        [Fact]
+        public void StatusFromWorkerReachesSubscriber()
+        {
+            var publisher = new StatusPublisher();
+            string received = null;
+            int progress = 0;
+            StatusPublisherResult result = null;
+            int threadId = Thread.CurrentThread.ManagedThreadId, workerThreadId = threadId;
+            publisher.AddCallBack((x_Status, x_Progress, x_LogId, x_Result) =>
+            {
+                received = x_Status;
+                progress = x_Progress;
+                result = x_Result;
+                workerThreadId = Thread.CurrentThread.ManagedThreadId;
+            });
+
+            var worker = new ThreadHelper(() =>
+            {
+                var sph = publisher.CreateStatusPublisherHelper();
+                sph.StartProgress = 20;
+                sph.EndProgress = 60;
+                sph.UpdateStatus("3 items imported", 50, StatusPublisherResult.Positive);
+            });
+            worker.Start();
+            worker.WaitForFinishing();
+
+            Assert.True(worker.IsFinished);
+            Assert.Equal("3 items imported", received);
+            Assert.Equal(40, progress);
+            Assert.Same(StatusPublisherResult.Positive, result);
+            Assert.NotEqual(threadId, workerThreadId);
+        }
+    }
+}
