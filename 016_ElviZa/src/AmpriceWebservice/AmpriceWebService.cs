@@ -727,6 +727,11 @@ namespace ElviZa.AmpriceWebservice {
     public partial class getAllCategoriesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
         
+        internal getAllCategoriesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         public CategoryVo[] Result {
             get {
                 this.RaiseExceptionIfNecessary();
@@ -740,6 +745,11 @@ namespace ElviZa.AmpriceWebservice {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class getSellerTransactionHistoryCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
+        
+        internal getSellerTransactionHistoryCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
         
         public SellerTransactionVo[] Result {
             get {
@@ -755,6 +765,11 @@ namespace ElviZa.AmpriceWebservice {
     public partial class getBidsforAuctionIdCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
         
+        internal getBidsforAuctionIdCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         public BidDetailsVo[] Result {
             get {
                 this.RaiseExceptionIfNecessary();
@@ -768,6 +783,11 @@ namespace ElviZa.AmpriceWebservice {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class createBazaarItemCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
+        
+        internal createBazaarItemCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
         
         public System.Nullable<long> Result {
             get {
@@ -783,6 +803,11 @@ namespace ElviZa.AmpriceWebservice {
     public partial class getAllShippingServiceCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
         
+        internal getAllShippingServiceCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         public ShippingServiceVo[] Result {
             get {
                 this.RaiseExceptionIfNecessary();
@@ -796,6 +821,11 @@ namespace ElviZa.AmpriceWebservice {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class getAllPlatformCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
+        
+        internal getAllPlatformCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
         
         public PlatformVo[] Result {
             get {

@@ -10,6 +10,12 @@ namespace ElviZa.AuctionStudioWeb
     {
         private object[] results;
 
+        internal CheckClientVersionCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState)
+            : base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
+
         public bool Result
         {
             get

@@ -17,6 +17,12 @@ namespace ElviZa.AuctionStudioWeb
         /// </summary>
         private object[] results;
 
+        internal ProcessRequestCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState)
+            : base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
+
         public bool Result
         {
             get

@@ -203,6 +203,12 @@ namespace ElviZa.AuvitoWebservice
     {
         private object[] results;
 
+        internal getCategoriesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState)
+            : base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
+
         public CategoriesResponseType Result
         {
             get
@@ -228,6 +234,12 @@ namespace ElviZa.AuvitoWebservice
     public partial class addItemCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs
     {
         private object[] results;
+
+        internal addItemCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState)
+            : base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
 
         public AddItemResponseType Result
         {
@@ -255,6 +267,12 @@ namespace ElviZa.AuvitoWebservice
     {
         private object[] results;
 
+        internal leaveFeedbackCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState)
+            : base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
+
         public LeaveFeedbackResponseType Result
         {
             get
@@ -280,6 +298,12 @@ namespace ElviZa.AuvitoWebservice
     public partial class deleteItemCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs
     {
         private object[] results;
+
+        internal deleteItemCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState)
+            : base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
 
         public DeleteItemResponseType Result
         {
@@ -307,6 +331,12 @@ namespace ElviZa.AuvitoWebservice
     {
         private object[] results;
 
+        internal getTransactionsOnItemCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState)
+            : base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
+
         public TransactionsResponseType Result
         {
             get
@@ -332,6 +362,12 @@ namespace ElviZa.AuvitoWebservice
     public partial class getMemberDetailsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs
     {
         private object[] results;
+
+        internal getMemberDetailsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState)
+            : base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
 
         public MemberDetailsResponseType Result
         {
@@ -359,6 +395,12 @@ namespace ElviZa.AuvitoWebservice
     {
         private object[] results;
 
+        internal getAuctionsOfMemberCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState)
+            : base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
+
         public AuctionsOfMemberResponseType Result
         {
             get
@@ -384,6 +426,12 @@ namespace ElviZa.AuvitoWebservice
     public partial class getCategoryMappingCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs
     {
         private object[] results;
+
+        internal getCategoryMappingCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState)
+            : base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
 
         public CategoryMappingType[] Result
         {
@@ -411,6 +459,12 @@ namespace ElviZa.AuvitoWebservice
     {
         private object[] results;
 
+        internal getSearchResultsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState)
+            : base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
+
         public SearchResultsResponseType Result
         {
             get
@@ -436,6 +490,12 @@ namespace ElviZa.AuvitoWebservice
     public partial class getShopCategoriesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs
     {
         private object[] results;
+
+        internal getShopCategoriesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState)
+            : base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
 
         public ShopCategoriesResponseType Result
         {
@@ -463,6 +523,12 @@ namespace ElviZa.AuvitoWebservice
     {
         private object[] results;
 
+        internal setShopCategoryCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState)
+            : base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
+
         public AddShopCategoryResponseType Result
         {
             get
@@ -488,6 +554,12 @@ namespace ElviZa.AuvitoWebservice
     public partial class getPaymentsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs
     {
         private object[] results;
+
+        internal getPaymentsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState)
+            : base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
 
         public PaymentsResponseType Result
         {
@@ -515,6 +587,12 @@ namespace ElviZa.AuvitoWebservice
     {
         private object[] results;
 
+        internal getTokenCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState)
+            : base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
+
         public TokenResponseType Result
         {
             get
@@ -540,6 +618,12 @@ namespace ElviZa.AuvitoWebservice
     public partial class getItemDetailsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs
     {
         private object[] results;
+
+        internal getItemDetailsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState)
+            : base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
 
         public GetItemResponseType Result
         {
@@ -567,6 +651,12 @@ namespace ElviZa.AuvitoWebservice
     {
         private object[] results;
 
+        internal getUserDataCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState)
+            : base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
+
         public UserDataType Result
         {
             get
@@ -593,6 +683,12 @@ namespace ElviZa.AuvitoWebservice
     {
         private object[] results;
 
+        internal setUserDataCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState)
+            : base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
+
         public ResultType Result
         {
             get
@@ -609,6 +705,12 @@ namespace ElviZa.AuvitoWebservice
     public partial class getFeesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs
     {
         private object[] results;
+
+        internal getFeesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState)
+            : base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
 
         public FeesResponseType Result
         {
@@ -635,6 +737,12 @@ namespace ElviZa.AuvitoWebservice
     public partial class handlePriceOffersCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs
     {
         private object[] results;
+
+        internal handlePriceOffersCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState)
+            : base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
 
         public PriceOffersResponseType Result
         {

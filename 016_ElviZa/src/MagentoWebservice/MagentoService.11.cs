@@ -49,7 +49,7 @@ namespace ElviZa.MagentoWebservice {
         /// the message, so the order of the array below has to stay the same as the method
         /// signature.
         /// </summary>
-        [System.Xml.Serialization.SoapRpcMethodAttribute("urn:Mage_Api_Model_Server_V2_HandlerAction", RequestNamespace="urn:Magento", ResponseNamespace="urn:Magento")]
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("urn:Mage_Api_Model_Server_V2_HandlerAction", RequestNamespace="urn:Magento", ResponseNamespace="urn:Magento")]
         [return: System.Xml.Serialization.SoapElementAttribute("result")]
         public salesOrderEntity salesOrderInfo(string sessionId, string orderIncrementId) {
             // Invoke blocks the calling thread until the response arrives. A SOAP fault from the
@@ -104,7 +104,7 @@ namespace ElviZa.MagentoWebservice {
             }
         }
         
-        [System.Xml.Serialization.SoapRpcMethodAttribute("urn:Mage_Api_Model_Server_V2_HandlerAction", RequestNamespace="urn:Magento", ResponseNamespace="urn:Magento")]
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("urn:Mage_Api_Model_Server_V2_HandlerAction", RequestNamespace="urn:Magento", ResponseNamespace="urn:Magento")]
         [return: System.Xml.Serialization.SoapElementAttribute("result")]
         public bool salesOrderAddComment(string sessionId, string orderIncrementId, string status, string comment, string notify) {
             // The five arguments are sent by position in this order: session, order, status,
@@ -165,7 +165,7 @@ namespace ElviZa.MagentoWebservice {
             }
         }
         
-        [System.Xml.Serialization.SoapRpcMethodAttribute("urn:Mage_Api_Model_Server_V2_HandlerAction", RequestNamespace="urn:Magento", ResponseNamespace="urn:Magento")]
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("urn:Mage_Api_Model_Server_V2_HandlerAction", RequestNamespace="urn:Magento", ResponseNamespace="urn:Magento")]
         [return: System.Xml.Serialization.SoapElementAttribute("result")]
         public bool salesOrderHold(string sessionId, string orderIncrementId) {
             // The returned bool is the server's own answer. A failure usually comes back as an
@@ -211,7 +211,7 @@ namespace ElviZa.MagentoWebservice {
             }
         }
         
-        [System.Xml.Serialization.SoapRpcMethodAttribute("urn:Mage_Api_Model_Server_V2_HandlerAction", RequestNamespace="urn:Magento", ResponseNamespace="urn:Magento")]
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("urn:Mage_Api_Model_Server_V2_HandlerAction", RequestNamespace="urn:Magento", ResponseNamespace="urn:Magento")]
         [return: System.Xml.Serialization.SoapElementAttribute("result")]
         public bool salesOrderUnhold(string sessionId, string orderIncrementId) {
             // This reverses salesOrderHold on the server side. It is a separate remote call and
@@ -254,7 +254,7 @@ namespace ElviZa.MagentoWebservice {
             }
         }
         
-        [System.Xml.Serialization.SoapRpcMethodAttribute("urn:Mage_Api_Model_Server_V2_HandlerAction", RequestNamespace="urn:Magento", ResponseNamespace="urn:Magento")]
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("urn:Mage_Api_Model_Server_V2_HandlerAction", RequestNamespace="urn:Magento", ResponseNamespace="urn:Magento")]
         [return: System.Xml.Serialization.SoapElementAttribute("result")]
         public bool salesOrderCancel(string sessionId, string orderIncrementId) {
             // This blocks until the server answers. A fault comes back as an exception, not as a
@@ -297,7 +297,7 @@ namespace ElviZa.MagentoWebservice {
             }
         }
         
-        [System.Xml.Serialization.SoapRpcMethodAttribute("urn:Mage_Api_Model_Server_V2_HandlerAction", RequestNamespace="urn:Magento", ResponseNamespace="urn:Magento")]
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("urn:Mage_Api_Model_Server_V2_HandlerAction", RequestNamespace="urn:Magento", ResponseNamespace="urn:Magento")]
         [return: System.Xml.Serialization.SoapElementAttribute("result")]
         public salesOrderShipmentEntity[] salesOrderShipmentList(string sessionId, filters filters) {
             // The filters object is serialized as is. How a null filters object is treated is
@@ -343,7 +343,7 @@ namespace ElviZa.MagentoWebservice {
             }
         }
         
-        [System.Xml.Serialization.SoapRpcMethodAttribute("urn:Mage_Api_Model_Server_V2_HandlerAction", RequestNamespace="urn:Magento", ResponseNamespace="urn:Magento")]
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("urn:Mage_Api_Model_Server_V2_HandlerAction", RequestNamespace="urn:Magento", ResponseNamespace="urn:Magento")]
         [return: System.Xml.Serialization.SoapElementAttribute("result")]
         public salesOrderShipmentEntity salesOrderShipmentInfo(string sessionId, string shipmentIncrementId) {
             // The key is the shipment increment id, not the order increment id. Both are plain
@@ -389,7 +389,7 @@ namespace ElviZa.MagentoWebservice {
         /// The return value is read from the element named shipmentIncrementId, not result. If that
         /// name changes, the reply no longer deserializes into results[0].
         /// </summary>
-        [System.Xml.Serialization.SoapRpcMethodAttribute("urn:Mage_Api_Model_Server_V2_HandlerAction", RequestNamespace="urn:Magento", ResponseNamespace="urn:Magento")]
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("urn:Mage_Api_Model_Server_V2_HandlerAction", RequestNamespace="urn:Magento", ResponseNamespace="urn:Magento")]
         [return: System.Xml.Serialization.SoapElementAttribute("shipmentIncrementId")]
         public string salesOrderShipmentCreate(string sessionId, string orderIncrementId, orderItemIdQty[] itemsQty, string comment, int email, int includeComment) {
             // email and includeComment are sent as ints, while the comment calls on orders send
@@ -450,7 +450,7 @@ namespace ElviZa.MagentoWebservice {
         /// The return element is named shipmentIncrementId even though the method returns a bool.
         /// Deserialization relies on that name as it stands.
         /// </summary>
-        [System.Xml.Serialization.SoapRpcMethodAttribute("urn:Mage_Api_Model_Server_V2_HandlerAction", RequestNamespace="urn:Magento", ResponseNamespace="urn:Magento")]
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("urn:Mage_Api_Model_Server_V2_HandlerAction", RequestNamespace="urn:Magento", ResponseNamespace="urn:Magento")]
         [return: System.Xml.Serialization.SoapElementAttribute("shipmentIncrementId")]
         public bool salesOrderShipmentAddComment(string sessionId, string shipmentIncrementId, string comment, string email, string includeInEmail) {
             // Here email and includeInEmail are strings, unlike the int flags in
@@ -501,7 +501,7 @@ namespace ElviZa.MagentoWebservice {
             }
         }
         
-        [System.Xml.Serialization.SoapRpcMethodAttribute("urn:Mage_Api_Model_Server_V2_HandlerAction", RequestNamespace="urn:Magento", ResponseNamespace="urn:Magento")]
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("urn:Mage_Api_Model_Server_V2_HandlerAction", RequestNamespace="urn:Magento", ResponseNamespace="urn:Magento")]
         [return: System.Xml.Serialization.SoapElementAttribute("result")]
         public int salesOrderShipmentAddTrack(string sessionId, string shipmentIncrementId, string carrier, string title, string trackNumber) {
             // Carrier, title and tracking number are all strings, so their order in this array is
@@ -557,7 +557,7 @@ namespace ElviZa.MagentoWebservice {
             }
         }
         
-        [System.Xml.Serialization.SoapRpcMethodAttribute("urn:Mage_Api_Model_Server_V2_HandlerAction", RequestNamespace="urn:Magento", ResponseNamespace="urn:Magento")]
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("urn:Mage_Api_Model_Server_V2_HandlerAction", RequestNamespace="urn:Magento", ResponseNamespace="urn:Magento")]
         [return: System.Xml.Serialization.SoapElementAttribute("result")]
         public bool salesOrderShipmentSendInfo(string sessionId, string shipmentIncrementId, string comment) {
             object[] results = this.Invoke("salesOrderShipmentSendInfo", new object[] {
@@ -600,7 +600,7 @@ namespace ElviZa.MagentoWebservice {
             }
         }
         
-        [System.Xml.Serialization.SoapRpcMethodAttribute("urn:Mage_Api_Model_Server_V2_HandlerAction", RequestNamespace="urn:Magento", ResponseNamespace="urn:Magento")]
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("urn:Mage_Api_Model_Server_V2_HandlerAction", RequestNamespace="urn:Magento", ResponseNamespace="urn:Magento")]
         [return: System.Xml.Serialization.SoapElementAttribute("result")]
         public bool salesOrderShipmentRemoveTrack(string sessionId, string shipmentIncrementId, string trackId) {
             // trackId is sent as a string here, while salesOrderShipmentAddTrack returns an int.
@@ -646,7 +646,7 @@ namespace ElviZa.MagentoWebservice {
             }
         }
         
-        [System.Xml.Serialization.SoapRpcMethodAttribute("urn:Mage_Api_Model_Server_V2_HandlerAction", RequestNamespace="urn:Magento", ResponseNamespace="urn:Magento")]
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("urn:Mage_Api_Model_Server_V2_HandlerAction", RequestNamespace="urn:Magento", ResponseNamespace="urn:Magento")]
         [return: System.Xml.Serialization.SoapElementAttribute("result")]
         public associativeEntity[] salesOrderShipmentGetCarriers(string sessionId, string orderIncrementId) {
             // This takes an order increment id, not a shipment id, even though it belongs to the
@@ -691,7 +691,7 @@ namespace ElviZa.MagentoWebservice {
             }
         }
         
-        [System.Xml.Serialization.SoapRpcMethodAttribute("urn:Mage_Api_Model_Server_V2_HandlerAction", RequestNamespace="urn:Magento", ResponseNamespace="urn:Magento")]
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("urn:Mage_Api_Model_Server_V2_HandlerAction", RequestNamespace="urn:Magento", ResponseNamespace="urn:Magento")]
         [return: System.Xml.Serialization.SoapElementAttribute("result")]
         public salesOrderInvoiceEntity[] salesOrderInvoiceList(string sessionId, filters filters) {
             // This uses the same filters type as the order and shipment lists, so one filter
@@ -740,7 +740,7 @@ namespace ElviZa.MagentoWebservice {
             }
         }
         
-        [System.Xml.Serialization.SoapRpcMethodAttribute("urn:Mage_Api_Model_Server_V2_HandlerAction", RequestNamespace="urn:Magento", ResponseNamespace="urn:Magento")]
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("urn:Mage_Api_Model_Server_V2_HandlerAction", RequestNamespace="urn:Magento", ResponseNamespace="urn:Magento")]
         [return: System.Xml.Serialization.SoapElementAttribute("result")]
         public salesOrderInvoiceEntity salesOrderInvoiceInfo(string sessionId, string invoiceIncrementId) {
             // The key is the invoice increment id. It is a separate number space from the order

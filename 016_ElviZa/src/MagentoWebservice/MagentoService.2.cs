@@ -8,9 +8,6 @@ namespace ElviZa.MagentoWebservice {
     using System.ComponentModel;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Web.Services.WebServiceBindingAttribute(Name="Mage_Api_Model_Server_V2_HandlerBinding", Namespace="urn:Magento")]
     [System.Xml.Serialization.SoapIncludeAttribute(typeof(directoryCountryEntity))]
     [System.Xml.Serialization.SoapIncludeAttribute(typeof(directoryRegionEntity))]
@@ -85,106 +82,6 @@ namespace ElviZa.MagentoWebservice {
                 base.UseDefaultCredentials = value;
             }
         }
-
-        public event endSessionCompletedEventHandler endSessionCompleted;
-
-        public event loginCompletedEventHandler loginCompleted;
-
-        public event startSessionCompletedEventHandler startSessionCompleted;
-
-        public event resourcesCompletedEventHandler resourcesCompleted;
-
-        public event globalFaultsCompletedEventHandler globalFaultsCompleted;
-
-        public event resourceFaultsCompletedEventHandler resourceFaultsCompleted;
-
-        public event storeListCompletedEventHandler storeListCompleted;
-
-        public event storeInfoCompletedEventHandler storeInfoCompleted;
-
-        public event magentoInfoCompletedEventHandler magentoInfoCompleted;
-
-        public event directoryCountryListCompletedEventHandler directoryCountryListCompleted;
-
-        public event directoryRegionListCompletedEventHandler directoryRegionListCompleted;
-
-        public event customerCustomerListCompletedEventHandler customerCustomerListCompleted;
-
-        public event customerCustomerCreateCompletedEventHandler customerCustomerCreateCompleted;
-
-        public event customerCustomerInfoCompletedEventHandler customerCustomerInfoCompleted;
-
-        public event customerCustomerUpdateCompletedEventHandler customerCustomerUpdateCompleted;
-
-        public event customerCustomerDeleteCompletedEventHandler customerCustomerDeleteCompleted;
-
-        public event customerGroupListCompletedEventHandler customerGroupListCompleted;
-
-        public event customerAddressListCompletedEventHandler customerAddressListCompleted;
-
-        public event customerAddressCreateCompletedEventHandler customerAddressCreateCompleted;
-
-        public event customerAddressInfoCompletedEventHandler customerAddressInfoCompleted;
-
-        public event customerAddressUpdateCompletedEventHandler customerAddressUpdateCompleted;
-
-        public event customerAddressDeleteCompletedEventHandler customerAddressDeleteCompleted;
-
-        public event catalogCategoryCurrentStoreCompletedEventHandler catalogCategoryCurrentStoreCompleted;
-
-        public event catalogCategoryTreeCompletedEventHandler catalogCategoryTreeCompleted;
-
-        public event catalogCategoryLevelCompletedEventHandler catalogCategoryLevelCompleted;
-
-        public event catalogCategoryInfoCompletedEventHandler catalogCategoryInfoCompleted;
-
-        public event catalogCategoryCreateCompletedEventHandler catalogCategoryCreateCompleted;
-
-        public event catalogCategoryUpdateCompletedEventHandler catalogCategoryUpdateCompleted;
-
-        public event catalogCategoryMoveCompletedEventHandler catalogCategoryMoveCompleted;
-
-        public event catalogCategoryDeleteCompletedEventHandler catalogCategoryDeleteCompleted;
-
-        public event catalogCategoryAssignedProductsCompletedEventHandler catalogCategoryAssignedProductsCompleted;
-
-        public event catalogCategoryAssignProductCompletedEventHandler catalogCategoryAssignProductCompleted;
-
-        public event catalogCategoryUpdateProductCompletedEventHandler catalogCategoryUpdateProductCompleted;
-
-        public event catalogCategoryRemoveProductCompletedEventHandler catalogCategoryRemoveProductCompleted;
-
-        public event catalogCategoryAttributeCurrentStoreCompletedEventHandler catalogCategoryAttributeCurrentStoreCompleted;
-
-        public event catalogCategoryAttributeListCompletedEventHandler catalogCategoryAttributeListCompleted;
-
-        public event catalogCategoryAttributeOptionsCompletedEventHandler catalogCategoryAttributeOptionsCompleted;
-
-        public event catalogProductCurrentStoreCompletedEventHandler catalogProductCurrentStoreCompleted;
-
-        public event catalogProductListCompletedEventHandler catalogProductListCompleted;
-
-        public event catalogProductInfoCompletedEventHandler catalogProductInfoCompleted;
-
-        public event catalogProductCreateCompletedEventHandler catalogProductCreateCompleted;
-
-        public event catalogProductUpdateCompletedEventHandler catalogProductUpdateCompleted;
-
-        public event catalogProductSetSpecialPriceCompletedEventHandler catalogProductSetSpecialPriceCompleted;
-
-        public event catalogProductGetSpecialPriceCompletedEventHandler catalogProductGetSpecialPriceCompleted;
-
-        public event catalogProductDeleteCompletedEventHandler catalogProductDeleteCompleted;
-
-        public event catalogProductAttributeCurrentStoreCompletedEventHandler catalogProductAttributeCurrentStoreCompleted;
-
-        public event catalogProductListOfAdditionalAttributesCompletedEventHandler catalogProductListOfAdditionalAttributesCompleted;
-
-        public event catalogProductAttributeListCompletedEventHandler catalogProductAttributeListCompleted;
-
-        public event catalogProductAttributeOptionsCompletedEventHandler catalogProductAttributeOptionsCompleted;
-
-        public event catalogProductAttributeSetCreateCompletedEventHandler catalogProductAttributeSetCreateCompleted;
     }
 }
 

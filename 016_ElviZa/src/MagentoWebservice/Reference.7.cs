@@ -671,6 +671,12 @@ namespace ElviZa.MagentoWebservice
 
 		private object[] results;
 
+	    internal endSessionCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState)
+	        : base(exception, cancelled, userState)
+	    {
+	        this.results = results;
+	    }
+
 		public bool Result {
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get {
@@ -686,6 +692,12 @@ namespace ElviZa.MagentoWebservice
 	{
 
 		private object[] results;
+
+	    internal loginCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState)
+	        : base(exception, cancelled, userState)
+	    {
+	        this.results = results;
+	    }
 
 		public string Result {
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -703,6 +715,12 @@ namespace ElviZa.MagentoWebservice
 
 		private object[] results;
 
+	    internal startSessionCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState)
+	        : base(exception, cancelled, userState)
+	    {
+	        this.results = results;
+	    }
+
 		public string Result {
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get {
@@ -718,6 +736,12 @@ namespace ElviZa.MagentoWebservice
 	{
 
 		private object[] results;
+
+	    internal resourcesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState)
+	        : base(exception, cancelled, userState)
+	    {
+	        this.results = results;
+	    }
 
 		public apiEntity[] Result {
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -735,6 +759,12 @@ namespace ElviZa.MagentoWebservice
 
 		private object[] results;
 
+	    internal globalFaultsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState)
+	        : base(exception, cancelled, userState)
+	    {
+	        this.results = results;
+	    }
+
 		public existsFaltureEntity[] Result {
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get {
@@ -750,6 +780,12 @@ namespace ElviZa.MagentoWebservice
 	{
 
 		private object[] results;
+
+	    internal resourceFaultsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState)
+	        : base(exception, cancelled, userState)
+	    {
+	        this.results = results;
+	    }
 
 		public existsFaltureEntity[] Result {
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -767,6 +803,12 @@ namespace ElviZa.MagentoWebservice
 
 		private object[] results;
 
+	    internal storeListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState)
+	        : base(exception, cancelled, userState)
+	    {
+	        this.results = results;
+	    }
+
 		public storeEntity[] Result {
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get {
@@ -782,6 +824,12 @@ namespace ElviZa.MagentoWebservice
 	{
 
 		private object[] results;
+
+	    internal storeInfoCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState)
+	        : base(exception, cancelled, userState)
+	    {
+	        this.results = results;
+	    }
 
 		public storeEntity Result {
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -799,6 +847,12 @@ namespace ElviZa.MagentoWebservice
 
 		private object[] results;
 
+	    internal magentoInfoCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState)
+	        : base(exception, cancelled, userState)
+	    {
+	        this.results = results;
+	    }
+
 		public magentoInfoEntity Result {
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get {
@@ -814,6 +868,12 @@ namespace ElviZa.MagentoWebservice
 	{
 
 		private object[] results;
+
+	    internal directoryCountryListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState)
+	        : base(exception, cancelled, userState)
+	    {
+	        this.results = results;
+	    }
 
 		public directoryCountryEntity[] Result {
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -831,6 +891,12 @@ namespace ElviZa.MagentoWebservice
 
 		private object[] results;
 
+	    internal directoryRegionListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState)
+	        : base(exception, cancelled, userState)
+	    {
+	        this.results = results;
+	    }
+
 		public directoryRegionEntity[] Result {
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get {
@@ -846,6 +912,12 @@ namespace ElviZa.MagentoWebservice
 	{
 
 		private object[] results;
+
+	    internal customerCustomerListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState)
+	        : base(exception, cancelled, userState)
+	    {
+	        this.results = results;
+	    }
 
 		public customerCustomerEntity[] Result {
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -863,6 +935,12 @@ namespace ElviZa.MagentoWebservice
 
 		private object[] results;
 
+	    internal customerCustomerCreateCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState)
+	        : base(exception, cancelled, userState)
+	    {
+	        this.results = results;
+	    }
+
 		public int Result {
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get {
@@ -878,6 +956,12 @@ namespace ElviZa.MagentoWebservice
 	{
 
 		private object[] results;
+
+	    internal customerCustomerInfoCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState)
+	        : base(exception, cancelled, userState)
+	    {
+	        this.results = results;
+	    }
 
 		public customerCustomerEntity Result {
 			[MethodImpl(MethodImplOptions.NoInlining)]

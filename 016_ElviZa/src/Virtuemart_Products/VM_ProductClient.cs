@@ -49,6 +49,49 @@ namespace ElviZa.Virtuemart_Products {
         }
         
         public string GetProductFromId(loginInfo loginInfo, ref string product_id, string include_prices, out string product_parent_id, out string product_sku, out string product_name, out string slug, out string product_s_desc, out string product_desc, out string product_weight, out string product_weight_uom, out string product_length, out string product_width, out string product_height, out string product_lwh_uom, out string product_url, out string product_in_stock, out string low_stock_notification, out string product_available_date, out string product_availability, out string product_special, out string ship_code_id, out string product_sales, out string product_unit, out string product_packaging, out string product_ordered, out string hits, out string intnotes, out string metadesc, out string metakey, out string metarobot, out string metaauthor, out string layout, out string published, out string product_categories, out string manufacturer_id, out string product_params, out string img_uri, out string img_thumb_uri, out string shared, out string ordering, out string customtitle, out string shopper_group_ids, out ProductPrice[] prices, out string product_gtin, out string product_mpn) {
+            product_parent_id = null;
+            product_sku = null;
+            product_name = null;
+            slug = null;
+            product_s_desc = null;
+            product_desc = null;
+            product_weight = null;
+            product_weight_uom = null;
+            product_length = null;
+            product_width = null;
+            product_height = null;
+            product_lwh_uom = null;
+            product_url = null;
+            product_in_stock = null;
+            low_stock_notification = null;
+            product_available_date = null;
+            product_availability = null;
+            product_special = null;
+            ship_code_id = null;
+            product_sales = null;
+            product_unit = null;
+            product_packaging = null;
+            product_ordered = null;
+            hits = null;
+            intnotes = null;
+            metadesc = null;
+            metakey = null;
+            metarobot = null;
+            metaauthor = null;
+            layout = null;
+            published = null;
+            product_categories = null;
+            manufacturer_id = null;
+            product_params = null;
+            img_uri = null;
+            img_thumb_uri = null;
+            shared = null;
+            ordering = null;
+            customtitle = null;
+            shopper_group_ids = null;
+            prices = null;
+            product_gtin = null;
+            product_mpn = null;
             return null;
         }
         
@@ -58,6 +101,49 @@ namespace ElviZa.Virtuemart_Products {
         }
         
         public string GetProductFromSKU(loginInfo loginInfo, ref string product_sku, string include_prices, out string virtuemart_vendor_id, out string product_parent_id, out string product_name, out string slug, out string product_s_desc, out string product_desc, out string product_weight, out string product_weight_uom, out string product_length, out string product_width, out string product_height, out string product_lwh_uom, out string product_url, out string product_in_stock, out string low_stock_notification, out string product_available_date, out string product_availability, out string product_special, out string ship_code_id, out string product_sales, out string product_unit, out string product_packaging, out string product_ordered, out string hits, out string intnotes, out string metadesc, out string metakey, out string metarobot, out string metaauthor, out string layout, out string published, out string product_categories, out string manufacturer_id, out string product_params, out string img_uri, out string img_thumb_uri, out string shared, out string ordering, out string customtitle, out string shopper_group_ids, out ProductPrice[] prices, out string product_gtin, out string product_mpn) {
+            virtuemart_vendor_id = null;
+            product_parent_id = null;
+            product_name = null;
+            slug = null;
+            product_s_desc = null;
+            product_desc = null;
+            product_weight = null;
+            product_weight_uom = null;
+            product_length = null;
+            product_width = null;
+            product_height = null;
+            product_lwh_uom = null;
+            product_url = null;
+            product_in_stock = null;
+            low_stock_notification = null;
+            product_available_date = null;
+            product_availability = null;
+            product_special = null;
+            ship_code_id = null;
+            product_sales = null;
+            product_unit = null;
+            product_packaging = null;
+            product_ordered = null;
+            hits = null;
+            intnotes = null;
+            metadesc = null;
+            metakey = null;
+            metarobot = null;
+            metaauthor = null;
+            layout = null;
+            published = null;
+            product_categories = null;
+            manufacturer_id = null;
+            product_params = null;
+            img_uri = null;
+            img_thumb_uri = null;
+            shared = null;
+            ordering = null;
+            customtitle = null;
+            shopper_group_ids = null;
+            prices = null;
+            product_gtin = null;
+            product_mpn = null;
             return null;
         }
         
@@ -67,6 +153,8 @@ namespace ElviZa.Virtuemart_Products {
         }
         
         public string UpdateProduct(loginInfo loginInfo, Product product, out string message, out string returnData) {
+            message = null;
+            returnData = null;
             return null;
         }
         
@@ -85,6 +173,8 @@ namespace ElviZa.Virtuemart_Products {
         }
         
         public string AddProduct(loginInfo loginInfo, Product product, out string message, out string returnData) {
+            message = null;
+            returnData = null;
             return null;
         }
         
@@ -94,6 +184,8 @@ namespace ElviZa.Virtuemart_Products {
         }
         
         public string DeleteProduct(loginInfo loginInfo, string product_id, string include_prices, out string message, out string returnData) {
+            message = null;
+            returnData = null;
             return null;
         }
 
@@ -121,6 +213,8 @@ namespace ElviZa.Virtuemart_Products {
         }
         
         public string AddTax(loginInfo loginInfo, Tax[] taxes, out string message, out string returnData) {
+            message = null;
+            returnData = null;
             return null;
         }
         
@@ -129,6 +223,8 @@ namespace ElviZa.Virtuemart_Products {
             return null;
         }
         public string UpdateTax(loginInfo loginInfo, Tax[] taxes, out string message, out string returnData) {
+            message = null;
+            returnData = null;
             return null;
         }
         
@@ -138,6 +234,8 @@ namespace ElviZa.Virtuemart_Products {
         }
         
         public string DeleteTax(loginInfo loginInfo, string[] ids, out string message, out string returnData) {
+            message = null;
+            returnData = null;
             return null;
         }
         
@@ -174,6 +272,8 @@ namespace ElviZa.Virtuemart_Products {
         }
         
         public string AddProductPrices(loginInfo loginInfo, ProductPrice[] ProductPrices, out string message, out string returnData) {
+            message = null;
+            returnData = null;
             return null;
         }
         
@@ -183,6 +283,8 @@ namespace ElviZa.Virtuemart_Products {
         }
         
         public string UpdateProductPrices(loginInfo loginInfo, ProductPrice[] ProductPrices, out string message, out string returnData) {
+            message = null;
+            returnData = null;
             return null;
         }
         
@@ -192,6 +294,8 @@ namespace ElviZa.Virtuemart_Products {
         }
         
         public string DeleteProductPrices(loginInfo loginInfo, string[] ids, out string message, out string returnData) {
+            message = null;
+            returnData = null;
             return null;
         }
         
@@ -210,6 +314,8 @@ namespace ElviZa.Virtuemart_Products {
         }
         
         public string AddDiscount(loginInfo loginInfo, Discount[] Discounts, out string message, out string returnData) {
+            message = null;
+            returnData = null;
             return null;
         }
         
@@ -219,6 +325,8 @@ namespace ElviZa.Virtuemart_Products {
         }
         
         public string UpdateDiscount(loginInfo loginInfo, Discount[] Discounts, out string message, out string returnData) {
+            message = null;
+            returnData = null;
             return null;
         }
         
@@ -228,6 +336,8 @@ namespace ElviZa.Virtuemart_Products {
         }
         
         public string DeleteDiscount(loginInfo loginInfo, string[] ids, out string message, out string returnData) {
+            message = null;
+            returnData = null;
             return null;
         }
         
@@ -237,6 +347,8 @@ namespace ElviZa.Virtuemart_Products {
         }
         
         public string UpdateProductDiscount(loginInfo loginInfo, string discount_id, string product_id, string product_sku, out string message, out string returnData) {
+            message = null;
+            returnData = null;
             return null;
         }
         
@@ -255,6 +367,8 @@ namespace ElviZa.Virtuemart_Products {
         }
         
         public string AddProductFile(loginInfo loginInfo, ProductFile[] ProductFiles, out string message, out string returnData) {
+            message = null;
+            returnData = null;
             return null;
         }
         
@@ -264,6 +378,8 @@ namespace ElviZa.Virtuemart_Products {
         }
         
         public string UpdateProductFile(loginInfo loginInfo, ProductFile[] ProductFiles, out string message, out string returnData) {
+            message = null;
+            returnData = null;
             return null;
         }
         
@@ -273,6 +389,8 @@ namespace ElviZa.Virtuemart_Products {
         }
         
         public string DeleteProductFile(loginInfo loginInfo, string[] ids, out string message, out string returnData) {
+            message = null;
+            returnData = null;
             return null;
         }
         
@@ -318,6 +436,8 @@ namespace ElviZa.Virtuemart_Products {
         }
         
         public string PublishReviews(loginInfo loginInfo, string review_id, string published, out string message, out string returnData) {
+            message = null;
+            returnData = null;
             return null;
         }
         
@@ -336,6 +456,8 @@ namespace ElviZa.Virtuemart_Products {
         }
         
         public string SetRelatedProducts(loginInfo loginInfo, string product_id, string related_product_ids, out string message, out string returnData) {
+            message = null;
+            returnData = null;
             return null;
         }
         
@@ -354,6 +476,8 @@ namespace ElviZa.Virtuemart_Products {
         }
 
         public string AddMediaProduct(loginInfo loginInfo, string product_id, Media media, string filePath, string fileThumbPath, string replaceThumb, out string message, out string returnData) {
+            message = null;
+            returnData = null;
             return null;
         }
         
@@ -381,6 +505,8 @@ namespace ElviZa.Virtuemart_Products {
         }
         
         public string DeleteMediaProduct(loginInfo loginInfo, string product_id, string media_id, out string message, out string returnData) {
+            message = null;
+            returnData = null;
             return null;
         }
         
@@ -390,6 +516,8 @@ namespace ElviZa.Virtuemart_Products {
         }
         
         public string AddCustomField(loginInfo loginInfo, CustomField CustomField, out string message, out string returnData) {
+            message = null;
+            returnData = null;
             return null;
         }
         
@@ -399,6 +527,8 @@ namespace ElviZa.Virtuemart_Products {
         }
         
         public string UpdateCustomField(loginInfo loginInfo, CustomField CustomField, out string message, out string returnData) {
+            message = null;
+            returnData = null;
             return null;
         }
         
@@ -408,6 +538,8 @@ namespace ElviZa.Virtuemart_Products {
         }
         
         public string DeleteCustomField(loginInfo loginInfo, CustomField CustomField, out string message, out string returnData) {
+            message = null;
+            returnData = null;
             return null;
         }
         
@@ -425,6 +557,8 @@ namespace ElviZa.Virtuemart_Products {
         }
         
         public string AddWorldZones(loginInfo loginInfo, Worldzone Worldzone, out string message, out string returnData) {
+            message = null;
+            returnData = null;
             return null;
         }
         
@@ -434,6 +568,8 @@ namespace ElviZa.Virtuemart_Products {
         }
         
         public string UpdateWorldZones(loginInfo loginInfo, Worldzone Worldzone, out string message, out string returnData) {
+            message = null;
+            returnData = null;
             return null;
         }
         
@@ -443,6 +579,8 @@ namespace ElviZa.Virtuemart_Products {
         }
         
         public string DeleteWorldZones(loginInfo loginInfo, Worldzone Worldzone, out string message, out string returnData) {
+            message = null;
+            returnData = null;
             return null;
         }
         
@@ -452,6 +590,8 @@ namespace ElviZa.Virtuemart_Products {
         }
         
         public string AddCustomsList(loginInfo loginInfo, Custom Custom, out string message, out string returnData) {
+            message = null;
+            returnData = null;
             return null;
         }
         
@@ -461,6 +601,8 @@ namespace ElviZa.Virtuemart_Products {
         }
         
         public string UpdateCustomsList(loginInfo loginInfo, Custom Custom, out string message, out string returnData) {
+            message = null;
+            returnData = null;
             return null;
         }
         
@@ -470,6 +612,8 @@ namespace ElviZa.Virtuemart_Products {
         }
         
         public string DeleteCustomsList(loginInfo loginInfo, Custom Custom, out string message, out string returnData) {
+            message = null;
+            returnData = null;
             return null;
         }
         
@@ -479,6 +623,8 @@ namespace ElviZa.Virtuemart_Products {
         }
         
         public string UpdateStock(loginInfo loginInfo, UpdateStock[] UpdateStocks, out string message, out string returnData) {
+            message = null;
+            returnData = null;
             return null;
         }
         

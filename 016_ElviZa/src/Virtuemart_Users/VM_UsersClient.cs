@@ -35,7 +35,7 @@ namespace ElviZa.Virtuemart_Users {
             inValue.limite_start = limite_start;
             inValue.limite_end = limite_end;
             Virtuemart_Users.GetUsersResponse retVal = ((Virtuemart_Users.VM_Users)(this)).GetUsers(inValue);
-            return retVal.Users;
+            return retVal.User;
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -52,7 +52,7 @@ namespace ElviZa.Virtuemart_Users {
             Virtuemart_Users.AuthentificationResponse retVal = ((Virtuemart_Users.VM_Users)(this)).Authentification(inValue);
             perms = retVal.perms;
             code = retVal.code;
-            return retVal.sessionID;
+            return retVal.type;
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -113,7 +113,7 @@ namespace ElviZa.Virtuemart_Users {
             inValue.user_ids = user_ids;
             inValue.searchtype = searchtype;
             Virtuemart_Users.GetUserFromEmailOrUsernameResponse retVal = ((Virtuemart_Users.VM_Users)(this)).GetUserFromEmailOrUsername(inValue);
-            return retVal.Users;
+            return retVal.User;
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -231,7 +231,7 @@ namespace ElviZa.Virtuemart_Users {
             inValue.isEncrypted = isEncrypted;
             inValue.lang = lang;
             Virtuemart_Users.GetShopperGroupResponse retVal = ((Virtuemart_Users.VM_Users)(this)).GetShopperGroup(inValue);
-            return retVal.shoppergroups;
+            return retVal.ShopperGroup;
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -598,7 +598,7 @@ namespace ElviZa.Virtuemart_Users {
             inValue.limite_start = limite_start;
             inValue.limite_end = limite_end;
             Virtuemart_Users.GetSessionsResponse retVal = ((Virtuemart_Users.VM_Users)(this)).GetSessions(inValue);
-            return retVal.Sessions;
+            return retVal.Session;
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -618,7 +618,7 @@ namespace ElviZa.Virtuemart_Users {
             inValue.limite_start = limite_start;
             inValue.limite_end = limite_end;
             Virtuemart_Users.GetWaitingListResponse retVal = ((Virtuemart_Users.VM_Users)(this)).GetWaitingList(inValue);
-            return retVal.waitingLists;
+            return retVal.WaitingList;
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -646,7 +646,7 @@ namespace ElviZa.Virtuemart_Users {
             inValue.loginInfo = loginInfo;
             inValue.order_id = order_id;
             Virtuemart_Users.GetUserInfoFromOrderIDResponse retVal = ((Virtuemart_Users.VM_Users)(this)).GetUserInfoFromOrderID(inValue);
-            return retVal.UserInfoOrder;
+            return retVal.User;
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -659,7 +659,7 @@ namespace ElviZa.Virtuemart_Users {
             inValue.loginInfo = loginInfo;
             inValue.id = id;
             Virtuemart_Users.GetUserfieldsResponse retVal = ((Virtuemart_Users.VM_Users)(this)).GetUserfields(inValue);
-            return retVal.userfields;
+            return retVal.Userfield;
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -673,7 +673,7 @@ namespace ElviZa.Virtuemart_Users {
             inValue.vendor_id = vendor_id;
             inValue.published = published;
             Virtuemart_Users.GetMediaVendorResponse retVal = ((Virtuemart_Users.VM_Users)(this)).GetMediaVendor(inValue);
-            return retVal.medias;
+            return retVal.Media;
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -687,7 +687,7 @@ namespace ElviZa.Virtuemart_Users {
             inValue.manufacturer_id = manufacturer_id;
             inValue.published = published;
             Virtuemart_Users.GetMediaManufacturerResponse retVal = ((Virtuemart_Users.VM_Users)(this)).GetMediaManufacturer(inValue);
-            return retVal.medias;
+            return retVal.Media;
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]

@@ -1,0 +1,466 @@
+namespace ElviZa.InternetMarke {
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://oneclickforapp.dpag.de/V3")]
+    public partial class AddressBinding {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://oneclickforapp.dpag.de/V3")]
+    public partial class AuthenticateUserRequestType {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://oneclickforapp.dpag.de/V3")]
+    public partial class AuthenticateUserResponseType {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://oneclickforapp.dpag.de/V3")]
+    public partial class CreateShopOrderIdRequest {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://oneclickforapp.dpag.de/V3")]
+    public partial class CreateShopOrderIdResponse {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://oneclickforapp.dpag.de/V3")]
+    public partial class GalleryItem {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://oneclickforapp.dpag.de/V3")]
+    public partial class IdentifyMsg {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://oneclickforapp.dpag.de/V3")]
+    public partial class MotiveLink {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://oneclickforapp.dpag.de/V3")]
+    public partial class Orientation {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://oneclickforapp.dpag.de/V3")]
+    public partial class PageType {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://oneclickforapp.dpag.de/V3")]
+    public partial class PartnerIdMsg {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://oneclickforapp.dpag.de/V3")]
+    public partial class Position {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://oneclickforapp.dpag.de/V3")]
+    public partial class RetrieveOrderRequestType {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://oneclickforapp.dpag.de/V3")]
+    public partial class RetrieveOrderResponseType {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://oneclickforapp.dpag.de/V3")]
+    public partial class RetrievePreviewVoucherPDFRequestType {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://oneclickforapp.dpag.de/V3")]
+    public partial class RetrievePreviewVoucherPNGRequestType {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://oneclickforapp.dpag.de/V3")]
+    public partial class RetrievePreviewVoucherResponseType {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://oneclickforapp.dpag.de/V3")]
+    public partial class RetrievePrivateGalleryRequestType {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://oneclickforapp.dpag.de/V3")]
+    public partial class RetrievePublicGalleryRequestType {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://oneclickforapp.dpag.de/V3")]
+    public partial class ShopMsg {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://oneclickforapp.dpag.de/V3")]
+    public partial class ShoppingCartPDFRequestType {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://oneclickforapp.dpag.de/V3")]
+    public partial class ShoppingCartPNGRequestType {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://oneclickforapp.dpag.de/V3")]
+    public partial class ShoppingCartResponseType {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://oneclickforapp.dpag.de/V3")]
+    public partial class VoucherMsg {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class authenticateUserRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://oneclickforapp.dpag.de/V3", Order=0)]
+        public AuthenticateUserRequestType AuthenticateUserRequest;
+        
+        public authenticateUserRequest() {
+        }
+        
+        public authenticateUserRequest(AuthenticateUserRequestType AuthenticateUserRequest) {
+            this.AuthenticateUserRequest = AuthenticateUserRequest;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class authenticateUserResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="AuthenticateUserResponse", Namespace="http://oneclickforapp.dpag.de/V3", Order=0)]
+        public AuthenticateUserResponseType AuthenticateUserResponse1;
+        
+        public authenticateUserResponse() {
+        }
+        
+        public authenticateUserResponse(AuthenticateUserResponseType AuthenticateUserResponse1) {
+            this.AuthenticateUserResponse1 = AuthenticateUserResponse1;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class checkoutShoppingCartPDFRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://oneclickforapp.dpag.de/V3", Order=0)]
+        public ShoppingCartPDFRequestType CheckoutShoppingCartPDFRequest;
+        
+        public checkoutShoppingCartPDFRequest() {
+        }
+        
+        public checkoutShoppingCartPDFRequest(ShoppingCartPDFRequestType CheckoutShoppingCartPDFRequest) {
+            this.CheckoutShoppingCartPDFRequest = CheckoutShoppingCartPDFRequest;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class checkoutShoppingCartPDFResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="CheckoutShoppingCartPDFResponse", Namespace="http://oneclickforapp.dpag.de/V3", Order=0)]
+        public ShoppingCartResponseType CheckoutShoppingCartPDFResponse1;
+        
+        public checkoutShoppingCartPDFResponse() {
+        }
+        
+        public checkoutShoppingCartPDFResponse(ShoppingCartResponseType CheckoutShoppingCartPDFResponse1) {
+            this.CheckoutShoppingCartPDFResponse1 = CheckoutShoppingCartPDFResponse1;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class checkoutShoppingCartPNGRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://oneclickforapp.dpag.de/V3", Order=0)]
+        public ShoppingCartPNGRequestType CheckoutShoppingCartPNGRequest;
+        
+        public checkoutShoppingCartPNGRequest() {
+        }
+        
+        public checkoutShoppingCartPNGRequest(ShoppingCartPNGRequestType CheckoutShoppingCartPNGRequest) {
+            this.CheckoutShoppingCartPNGRequest = CheckoutShoppingCartPNGRequest;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class checkoutShoppingCartPNGResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="CheckoutShoppingCartPNGResponse", Namespace="http://oneclickforapp.dpag.de/V3", Order=0)]
+        public ShoppingCartResponseType CheckoutShoppingCartPNGResponse1;
+        
+        public checkoutShoppingCartPNGResponse() {
+        }
+        
+        public checkoutShoppingCartPNGResponse(ShoppingCartResponseType CheckoutShoppingCartPNGResponse1) {
+            this.CheckoutShoppingCartPNGResponse1 = CheckoutShoppingCartPNGResponse1;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class retrieveContractProductsRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://oneclickforapp.dpag.de/V3", Order=0)]
+        public RetrieveContractProductsRequestType RetrieveContractProductsRequest;
+        
+        public retrieveContractProductsRequest() {
+        }
+        
+        public retrieveContractProductsRequest(RetrieveContractProductsRequestType RetrieveContractProductsRequest) {
+            this.RetrieveContractProductsRequest = RetrieveContractProductsRequest;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class retrieveContractProductsResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="RetrieveContractProductsResponse", Namespace="http://oneclickforapp.dpag.de/V3", Order=0)]
+        public ContractProductResponseType[] RetrieveContractProductsResponse1;
+        
+        public retrieveContractProductsResponse() {
+        }
+        
+        public retrieveContractProductsResponse(ContractProductResponseType[] RetrieveContractProductsResponse1) {
+            this.RetrieveContractProductsResponse1 = RetrieveContractProductsResponse1;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class retrieveOrderRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://oneclickforapp.dpag.de/V3", Order=0)]
+        public RetrieveOrderRequestType RetrieveOrderRequest;
+        
+        public retrieveOrderRequest() {
+        }
+        
+        public retrieveOrderRequest(RetrieveOrderRequestType RetrieveOrderRequest) {
+            this.RetrieveOrderRequest = RetrieveOrderRequest;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class retrieveOrderResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="RetrieveOrderResponse", Namespace="http://oneclickforapp.dpag.de/V3", Order=0)]
+        public RetrieveOrderResponseType RetrieveOrderResponse1;
+        
+        public retrieveOrderResponse() {
+        }
+        
+        public retrieveOrderResponse(RetrieveOrderResponseType RetrieveOrderResponse1) {
+            this.RetrieveOrderResponse1 = RetrieveOrderResponse1;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class retrievePreviewVoucherPDFRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://oneclickforapp.dpag.de/V3", Order=0)]
+        public RetrievePreviewVoucherPDFRequestType RetrievePreviewVoucherPDFRequest;
+        
+        public retrievePreviewVoucherPDFRequest() {
+        }
+        
+        public retrievePreviewVoucherPDFRequest(RetrievePreviewVoucherPDFRequestType RetrievePreviewVoucherPDFRequest) {
+            this.RetrievePreviewVoucherPDFRequest = RetrievePreviewVoucherPDFRequest;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class retrievePreviewVoucherPDFResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="RetrievePreviewVoucherPDFResponse", Namespace="http://oneclickforapp.dpag.de/V3", Order=0)]
+        public RetrievePreviewVoucherResponseType RetrievePreviewVoucherPDFResponse1;
+        
+        public retrievePreviewVoucherPDFResponse() {
+        }
+        
+        public retrievePreviewVoucherPDFResponse(RetrievePreviewVoucherResponseType RetrievePreviewVoucherPDFResponse1) {
+            this.RetrievePreviewVoucherPDFResponse1 = RetrievePreviewVoucherPDFResponse1;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class retrievePreviewVoucherPNGRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://oneclickforapp.dpag.de/V3", Order=0)]
+        public RetrievePreviewVoucherPNGRequestType RetrievePreviewVoucherPNGRequest;
+        
+        public retrievePreviewVoucherPNGRequest() {
+        }
+        
+        public retrievePreviewVoucherPNGRequest(RetrievePreviewVoucherPNGRequestType RetrievePreviewVoucherPNGRequest) {
+            this.RetrievePreviewVoucherPNGRequest = RetrievePreviewVoucherPNGRequest;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class retrievePreviewVoucherPNGResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="RetrievePreviewVoucherPNGResponse", Namespace="http://oneclickforapp.dpag.de/V3", Order=0)]
+        public RetrievePreviewVoucherResponseType RetrievePreviewVoucherPNGResponse1;
+        
+        public retrievePreviewVoucherPNGResponse() {
+        }
+        
+        public retrievePreviewVoucherPNGResponse(RetrievePreviewVoucherResponseType RetrievePreviewVoucherPNGResponse1) {
+            this.RetrievePreviewVoucherPNGResponse1 = RetrievePreviewVoucherPNGResponse1;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class retrievePrivateGalleryRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://oneclickforapp.dpag.de/V3", Order=0)]
+        public RetrievePrivateGalleryRequestType RetrievePrivateGalleryRequest;
+        
+        public retrievePrivateGalleryRequest() {
+        }
+        
+        public retrievePrivateGalleryRequest(RetrievePrivateGalleryRequestType RetrievePrivateGalleryRequest) {
+            this.RetrievePrivateGalleryRequest = RetrievePrivateGalleryRequest;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class retrievePrivateGalleryResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="RetrievePrivateGalleryResponse", Namespace="http://oneclickforapp.dpag.de/V3", Order=0)]
+        public MotiveLink[] RetrievePrivateGalleryResponse1;
+        
+        public retrievePrivateGalleryResponse() {
+        }
+        
+        public retrievePrivateGalleryResponse(MotiveLink[] RetrievePrivateGalleryResponse1) {
+            this.RetrievePrivateGalleryResponse1 = RetrievePrivateGalleryResponse1;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class retrievePublicGalleryRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://oneclickforapp.dpag.de/V3", Order=0)]
+        public RetrievePublicGalleryRequestType RetrievePublicGalleryRequest;
+        
+        public retrievePublicGalleryRequest() {
+        }
+        
+        public retrievePublicGalleryRequest(RetrievePublicGalleryRequestType RetrievePublicGalleryRequest) {
+            this.RetrievePublicGalleryRequest = RetrievePublicGalleryRequest;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class retrievePublicGalleryResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="RetrievePublicGalleryResponse", Namespace="http://oneclickforapp.dpag.de/V3", Order=0)]
+        public GalleryItem[] RetrievePublicGalleryResponse1;
+        
+        public retrievePublicGalleryResponse() {
+        }
+        
+        public retrievePublicGalleryResponse(GalleryItem[] RetrievePublicGalleryResponse1) {
+            this.RetrievePublicGalleryResponse1 = RetrievePublicGalleryResponse1;
+        }
+    }
+}
