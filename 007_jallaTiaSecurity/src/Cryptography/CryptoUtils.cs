@@ -15,6 +15,15 @@ namespace jallaTia.Security.Cryptography
 
 	internal class CryptoUtils
 	{
+		/// <summary>
+		/// ALG_CLASS_* and ALG_TYPE_* parts of a CryptoAPI algorithm id.
+		/// </summary>
+		internal enum AlgorithmFlags
+		{
+			AlgorithmTypeDssSign = 0x0200,
+			AlgorithmClassSignature = 0x2000
+		}
+
 		internal const int PUBLICKEYBLOB = 0x6;
 		internal const int PRIVATEKEYBLOB = 0x7;
 		internal const int RSA1 = 0x31415352;

@@ -1,3 +1,4 @@
+using System;
 using jallaTia.Security.Cryptography.Unmanaged;
 using System.Collections;
 using System.Runtime.InteropServices;

@@ -1,10 +1,7 @@
 namespace jallaTia.Security.Ssl
 {
 	using System.Security;
-	using Protocol;
 	using Cryptography;
-	using Cryptography.X509Certificates;
-	using Cryptography.Xml;
 	using Cryptography.Certificates;
 	using System.Collections;
 

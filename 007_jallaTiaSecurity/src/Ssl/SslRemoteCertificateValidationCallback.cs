@@ -1,9 +1,7 @@
 namespace jallaTia.Security.Ssl
 {
 	using System.Security;
-	using Protocol;
 	using Cryptography;
-	using Cryptography.Xml;
 	using Cryptography.Certificates;
 
     /// <summary>

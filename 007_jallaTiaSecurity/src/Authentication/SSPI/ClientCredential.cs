@@ -1,4 +1,3 @@
-using jallaTia.Security.Authentication.SSPI.Managed;
 using jallaTia.Security.Authentication.SSPI.Unmanaged;
 using jallaTia.Security.Cryptography.Certificates;
 using jallaTia.Security.Ssl;

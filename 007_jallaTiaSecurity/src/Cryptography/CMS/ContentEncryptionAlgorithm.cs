@@ -1,8 +1,9 @@
-namespace jallaTia.Security.Cryptography.CMS
+namespace jallaTia.Security.Cryptography
 {
 	public enum ContentEncryptionAlgorithm
 	{
-		UnKnown,
+		None,
+		Unknown,
 		RC2_40,
 		RC2_56,
 		RC2_64,

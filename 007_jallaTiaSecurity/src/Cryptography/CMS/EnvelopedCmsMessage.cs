@@ -6,7 +6,6 @@ using System.Runtime.InteropServices;
 using CryptographicException = System.Security.Cryptography.CryptographicException;
 using CspParameters = System.Security.Cryptography.CspParameters;
 
-using jallaTia.Security.OIDs;
 using jallaTia.Security.Cryptography.Certificates;
 using jallaTia.Security.Cryptography.Unmanaged;
 

@@ -5,7 +5,6 @@ using System.Runtime.InteropServices;
 
 using jallaTia.Security.Utils;
 using jallaTia.Security.Cryptography.Unmanaged;
-using jallaTia.Security.Cryptography.AsnTypes;
 using jallaTia.Security.Cryptography.CMS;
 
 namespace jallaTia.Security.Cryptography.Certificates {

@@ -5,7 +5,6 @@ using System.Runtime.InteropServices;
 using System.Security;
 using jallaTia.Security.Cryptography.Certificates;
 using jallaTia.Security.Utils;
-using jallaTia.Security.Formatters.Asn1;
 
 using Microsoft.Win32.SafeHandles;
 
@@ -27,6 +26,50 @@ namespace jallaTia.Security.Cryptography.Unmanaged
         /// encode and decode call accepts both.
         /// </summary>
         internal const Int32 X509_OR_PKCS7             = 0x00010001;
+        internal const Int32 X509_ASN_ENCODING         = 0x00000001;
+        internal const Int32 PKCS_7_ASN_ENCODING       = 0x00010000;
+        internal const Int32 MY_ENCODING_TYPE          = X509_ASN_ENCODING | PKCS_7_ASN_ENCODING;
+        internal const Int32 CALG_RSA_SIGN             = 0x00002400;
+        internal const Int32 CALG_RSA_KEYX             = 0x0000a400;
+        internal const Int32 CERT_FIND_SHA1_HASH       = 0x00010000;
+        internal const Int32 CERT_FIND_ISSUER_NAME     = 0x00020004;
+        internal const Int32 CERT_FIND_SUBJECT_NAME    = 0x00020007;
+        internal const Int32 CERT_FIND_MD5_HASH        = 0x00040000;
+        internal const Int32 CERT_FIND_PUBLIC_KEY      = 0x00060000;
+        internal const Int32 CERT_FIND_SUBJECT_STR     = 0x00080007;
+        internal const Int32 CERT_FIND_CTL_USAGE       = 0x000A0000;
+        internal const Int32 CERT_FIND_KEY_IDENTIFIER  = 0x000F0000;
+        internal const Int32 CERT_FIND_CERT_ID         = 0x00100000;
+        internal const Int32 CERT_STORE_PROV_MEMORY    = 2;
+        internal const Int32 CERT_STORE_PROV_PKCS7     = 5;
+        internal const Int32 CERT_STORE_PROV_SERIALIZED = 6;
+        internal const Int32 CERT_STORE_PROV_SYSTEM    = 10;
+        internal const Int32 CERT_STORE_PROV_COLLECTION = 11;
+        internal const Int32 CERT_STORE_ADD_NEW        = 1;
+        internal const Int32 CERT_STORE_SAVE_TO_MEMORY = 2;
+        internal const Int32 CMSG_SIGNED               = 2;
+        internal const Int32 CMSG_DETACHED_FLAG        = 0x00000004;
+        internal const Int32 CMSG_CONTENT_PARAM        = 2;
+        internal const Int32 CMSG_SIGNER_COUNT_PARAM   = 5;
+        internal const Int32 CMSG_ENCODED_MESSAGE      = 29;
+        internal const Int32 CMSG_CTRL_ADD_SIGNER      = 6;
+        internal const Int32 CMSG_CTRL_DEL_SIGNER      = 7;
+        internal const Int32 CMSG_CTRL_ADD_CERT        = 10;
+        internal const Int32 CRYPT_EXPORTABLE          = 0x00000001;
+        internal const Int32 CRYPT_FIRST               = 1;
+        internal const Int32 PP_ENUMALGS_EX            = 22;
+        internal const Int32 CRYPT_E_NOT_FOUND         = unchecked((Int32)0x80092004);
+        internal const Int32 CRYPT_E_EXISTS            = unchecked((Int32)0x80092005);
+        internal const Int32 CRYPT_OID_INFO_OID_KEY    = 1;
+        internal const Int32 CRYPT_OID_INFO_NAME_KEY   = 2;
+        internal const Int32 CRYPT_OID_INFO_ALGID_KEY  = 3;
+        internal const Int32 CRYPT_RC2_40BIT_VERSION   = 160;
+        internal const Int32 CRYPT_RC2_56BIT_VERSION   = 52;
+        internal const Int32 CRYPT_RC2_64BIT_VERSION   = 120;
+        internal const Int32 CRYPT_RC2_128BIT_VERSION  = 58;
+        internal const String szOID_OIWSEC_sha1        = "1.3.14.3.2.26";
+        internal const String szOID_RSA_SIGNING_TIME   = "1.2.840.113549.1.9.5";
+        internal const String szOID_RSA_SMIMECapabilities = "1.2.840.113549.1.9.15";
         #endregion
 
         #region Unmanaged API Signatures 
