@@ -8,6 +8,7 @@ namespace ElviZa.DhlGkv {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://dhl.de/webservice/cisbase")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://dhl.de/webservice/cisbase")]
     public class AuthentificationType : object, System.ComponentModel.INotifyPropertyChanged {
         
         private string userField;
@@ -15,6 +16,7 @@ namespace ElviZa.DhlGkv {
         private string signatureField;
         
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
         public string user {
             get {
                 return this.userField;
@@ -27,6 +29,7 @@ namespace ElviZa.DhlGkv {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        [System.Runtime.Serialization.DataMemberAttribute(Order=1)]
         public string signature {
             get {
                 return this.signatureField;

@@ -373,6 +373,7 @@ namespace ElviZa.DhlGkv {
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://dhl.de/webservice/cisbase")]
         public AuthentificationType Authentification;
         
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0")]
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0", Order=0)]
         public CreateShipmentOrderRequest CreateShipmentOrderRequest;
         
@@ -389,6 +390,7 @@ namespace ElviZa.DhlGkv {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class createShipmentOrderResponse1 {
         
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0")]
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0", Order=0)]
         public CreateShipmentOrderResponse createShipmentOrderResponse;
         
@@ -407,6 +409,7 @@ namespace ElviZa.DhlGkv {
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://dhl.de/webservice/cisbase")]
         public AuthentificationType Authentification;
         
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0")]
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0", Order=0)]
         public DeleteShipmentOrderRequest DeleteShipmentOrderRequest;
         
@@ -423,6 +426,7 @@ namespace ElviZa.DhlGkv {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class deleteShipmentOrderResponse1 {
         
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0")]
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0", Order=0)]
         public DeleteShipmentOrderResponse deleteShipmentOrderResponse;
         
@@ -441,6 +445,7 @@ namespace ElviZa.DhlGkv {
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://dhl.de/webservice/cisbase")]
         public AuthentificationType Authentification;
         
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0")]
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0", Order=0)]
         public DoManifestRequest DoManifestRequest;
         
@@ -457,6 +462,7 @@ namespace ElviZa.DhlGkv {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class doManifestResponse1 {
         
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0")]
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0", Order=0)]
         public DoManifestResponse doManifestResponse;
         
@@ -475,6 +481,7 @@ namespace ElviZa.DhlGkv {
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://dhl.de/webservice/cisbase")]
         public AuthentificationType Authentification;
         
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0")]
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0", Order=0)]
         public GetExportDocRequest GetExportDocRequest;
         
@@ -491,6 +498,7 @@ namespace ElviZa.DhlGkv {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class getExportDocResponse1 {
         
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0")]
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0", Order=0)]
         public GetExportDocResponse getExportDocResponse;
         
@@ -509,6 +517,7 @@ namespace ElviZa.DhlGkv {
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://dhl.de/webservice/cisbase")]
         public AuthentificationType Authentification;
         
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0")]
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0", Order=0)]
         public GetLabelRequest GetLabelRequest;
         
@@ -525,6 +534,7 @@ namespace ElviZa.DhlGkv {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class getLabelResponse1 {
         
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0")]
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0", Order=0)]
         public GetLabelResponse getLabelResponse;
         
@@ -543,6 +553,7 @@ namespace ElviZa.DhlGkv {
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://dhl.de/webservice/cisbase")]
         public AuthentificationType Authentification;
         
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0")]
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0", Order=0)]
         public GetManifestRequest GetManifestRequest;
         
@@ -559,6 +570,7 @@ namespace ElviZa.DhlGkv {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class getManifestResponse1 {
         
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0")]
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0", Order=0)]
         public GetManifestResponse getManifestResponse;
         
@@ -574,6 +586,7 @@ namespace ElviZa.DhlGkv {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class getVersionRequest {
         
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0")]
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0", Order=0)]
         public Version Version;
         
@@ -589,6 +602,7 @@ namespace ElviZa.DhlGkv {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class getVersionResponse1 {
         
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0")]
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0", Order=0)]
         public GetVersionResponse getVersionResponse;
         
@@ -607,6 +621,7 @@ namespace ElviZa.DhlGkv {
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://dhl.de/webservice/cisbase")]
         public AuthentificationType Authentification;
         
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0")]
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0", Order=0)]
         public UpdateShipmentOrderRequest UpdateShipmentOrderRequest;
         
@@ -623,6 +638,7 @@ namespace ElviZa.DhlGkv {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class updateShipmentOrderResponse1 {
         
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0")]
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0", Order=0)]
         public UpdateShipmentOrderResponse updateShipmentOrderResponse;
         
@@ -641,6 +657,7 @@ namespace ElviZa.DhlGkv {
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://dhl.de/webservice/cisbase")]
         public AuthentificationType Authentification;
         
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0")]
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0", Order=0)]
         public ValidateShipmentOrderRequest ValidateShipmentOrderRequest;
         
@@ -657,6 +674,7 @@ namespace ElviZa.DhlGkv {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class validateShipmentResponse1 {
         
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0")]
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0", Order=0)]
         public ValidateShipmentResponse validateShipmentResponse;
         

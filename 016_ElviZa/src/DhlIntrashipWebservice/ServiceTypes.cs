@@ -265,9 +265,11 @@ namespace ElviZa.DHLIntrashipWebservice {
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://dhl.de/webservice/cisbase")]
         public AuthentificationType Authentification;
         
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://de.ws.intraship")]
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://de.ws.intraship", Order=0)]
         public DeveloperAuthentification DeveloperAuthentification;
         
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://de.ws.intraship")]
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://de.ws.intraship", Order=1)]
         public CreateShipmentDDRequest CreateShipmentDDRequest;
         
@@ -285,6 +287,7 @@ namespace ElviZa.DHLIntrashipWebservice {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class createShipmentDDResponse {
         
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://de.ws.intraship")]
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://de.ws.intraship", Order=0)]
         public CreateShipmentResponse CreateShipmentResponse;
         
@@ -303,9 +306,11 @@ namespace ElviZa.DHLIntrashipWebservice {
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://dhl.de/webservice/cisbase")]
         public AuthentificationType Authentification;
         
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://de.ws.intraship")]
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://de.ws.intraship", Order=0)]
         public DeveloperAuthentification DeveloperAuthentification;
         
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://de.ws.intraship")]
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://de.ws.intraship", Order=1)]
         public CreateShipmentTDRequest CreateShipmentTDRequest;
         
@@ -323,6 +328,7 @@ namespace ElviZa.DHLIntrashipWebservice {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class createShipmentTDResponse {
         
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://de.ws.intraship")]
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://de.ws.intraship", Order=0)]
         public CreateShipmentResponse CreateShipmentResponse;
         
@@ -341,9 +347,11 @@ namespace ElviZa.DHLIntrashipWebservice {
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://dhl.de/webservice/cisbase")]
         public AuthentificationType Authentification;
         
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://de.ws.intraship")]
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://de.ws.intraship", Order=0)]
         public DeveloperAuthentification DeveloperAuthentification;
         
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://de.ws.intraship")]
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://de.ws.intraship", Order=1)]
         public DeleteShipmentDDRequest DeleteShipmentDDRequest;
         
@@ -361,6 +369,7 @@ namespace ElviZa.DHLIntrashipWebservice {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class deleteShipmentDDResponse {
         
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://de.ws.intraship")]
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://de.ws.intraship", Order=0)]
         public DeleteShipmentResponse DeleteShipmentResponse;
         
@@ -379,9 +388,11 @@ namespace ElviZa.DHLIntrashipWebservice {
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://dhl.de/webservice/cisbase")]
         public AuthentificationType Authentification;
         
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://de.ws.intraship")]
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://de.ws.intraship", Order=0)]
         public DeveloperAuthentification DeveloperAuthentification;
         
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://de.ws.intraship")]
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://de.ws.intraship", Order=1)]
         public DeleteShipmentTDRequest DeleteShipmentTDRequest;
         
@@ -399,6 +410,7 @@ namespace ElviZa.DHLIntrashipWebservice {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class deleteShipmentTDResponse {
         
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://de.ws.intraship")]
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://de.ws.intraship", Order=0)]
         public DeleteShipmentResponse DeleteShipmentResponse;
         
@@ -417,9 +429,11 @@ namespace ElviZa.DHLIntrashipWebservice {
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://dhl.de/webservice/cisbase")]
         public AuthentificationType Authentification;
         
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://de.ws.intraship")]
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://de.ws.intraship", Order=0)]
         public DeveloperAuthentification DeveloperAuthentification;
         
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://de.ws.intraship")]
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://de.ws.intraship", Order=1)]
         public GetExportDocDDRequest GetExportDocDDRequest;
         
@@ -437,6 +451,7 @@ namespace ElviZa.DHLIntrashipWebservice {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class getExportDocDDResponse {
         
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://de.ws.intraship")]
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://de.ws.intraship", Order=0)]
         public GetExportDocResponse GetExportDocResponse;
         
@@ -455,9 +470,11 @@ namespace ElviZa.DHLIntrashipWebservice {
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://dhl.de/webservice/cisbase")]
         public AuthentificationType Authentification;
         
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://de.ws.intraship")]
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://de.ws.intraship", Order=0)]
         public DeveloperAuthentification DeveloperAuthentification;
         
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://de.ws.intraship")]
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://de.ws.intraship", Order=1)]
         public GetManifestDDRequest GetManifestDDRequest;
         
@@ -475,6 +492,7 @@ namespace ElviZa.DHLIntrashipWebservice {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class getManifestDDResponse1 {
         
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://de.ws.intraship")]
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://de.ws.intraship", Order=0)]
         public GetManifestDDResponse GetManifestDDResponse;
         
@@ -493,9 +511,11 @@ namespace ElviZa.DHLIntrashipWebservice {
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://dhl.de/webservice/cisbase")]
         public AuthentificationType Authentification;
         
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://de.ws.intraship")]
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://de.ws.intraship", Order=0)]
         public DeveloperAuthentification DeveloperAuthentification;
         
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://de.ws.intraship")]
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://de.ws.intraship", Order=1)]
         public UpdateShipmentDDRequest UpdateShipmentDDRequest;
         
@@ -513,6 +533,7 @@ namespace ElviZa.DHLIntrashipWebservice {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class updateShipmentDDResponse {
         
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://de.ws.intraship")]
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://de.ws.intraship", Order=0)]
         public UpdateShipmentResponse UpdateShipmentResponse;
         

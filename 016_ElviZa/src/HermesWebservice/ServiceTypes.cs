@@ -155,9 +155,11 @@ namespace ElviZa.HermesWebservice {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class propsCollectionCancel1 {
         
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://hermes_api.service.hlg.de")]
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://hermes_api.service.hlg.de", Order=0)]
         public string UserToken;
         
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://hermes_api.service.hlg.de")]
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://hermes_api.service.hlg.de", Order=1)]
         public propsCollectionCancel propsCollectionCancel;
         
@@ -198,9 +200,11 @@ namespace ElviZa.HermesWebservice {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class propsCollectionRequest1 {
         
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://hermes_api.service.hlg.de")]
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://hermes_api.service.hlg.de", Order=0)]
         public string UserToken;
         
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://hermes_api.service.hlg.de")]
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://hermes_api.service.hlg.de", Order=1)]
         public propsCollectionRequest propsCollectionRequest;
         
@@ -241,9 +245,11 @@ namespace ElviZa.HermesWebservice {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class propsGetCollectionOrders1 {
         
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://hermes_api.service.hlg.de")]
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://hermes_api.service.hlg.de", Order=0)]
         public string UserToken;
         
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://hermes_api.service.hlg.de")]
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://hermes_api.service.hlg.de", Order=1)]
         public propsGetCollectionOrders propsGetCollectionOrders;
         
@@ -268,9 +274,11 @@ namespace ElviZa.HermesWebservice {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class propsGetPropsOrder1 {
         
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://hermes_api.service.hlg.de")]
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://hermes_api.service.hlg.de", Order=0)]
         public string UserToken;
         
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://hermes_api.service.hlg.de")]
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://hermes_api.service.hlg.de", Order=1)]
         public propsGetPropsOrder propsGetPropsOrder;
         
@@ -311,9 +319,11 @@ namespace ElviZa.HermesWebservice {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class propsGetPropsOrders1 {
         
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://hermes_api.service.hlg.de")]
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://hermes_api.service.hlg.de", Order=0)]
         public string UserToken;
         
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://hermes_api.service.hlg.de")]
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://hermes_api.service.hlg.de", Order=1)]
         public propsGetPropsOrders propsGetPropsOrders;
         
@@ -354,9 +364,11 @@ namespace ElviZa.HermesWebservice {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class propsImportOrders1 {
         
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://hermes_api.service.hlg.de")]
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://hermes_api.service.hlg.de", Order=0)]
         public string UserToken;
         
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://hermes_api.service.hlg.de")]
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://hermes_api.service.hlg.de", Order=1)]
         public propsImportOrders propsImportOrders;
         
@@ -397,9 +409,11 @@ namespace ElviZa.HermesWebservice {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class propsListOfProductsATG1 {
         
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://hermes_api.service.hlg.de")]
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://hermes_api.service.hlg.de", Order=0)]
         public string UserToken;
         
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://hermes_api.service.hlg.de")]
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://hermes_api.service.hlg.de", Order=1)]
         public propsListOfProductsATG propsListOfProductsATG;
         
@@ -440,9 +454,11 @@ namespace ElviZa.HermesWebservice {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class propsOrderDelete1 {
         
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://hermes_api.service.hlg.de")]
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://hermes_api.service.hlg.de", Order=0)]
         public string UserToken;
         
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://hermes_api.service.hlg.de")]
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://hermes_api.service.hlg.de", Order=1)]
         public propsOrderDelete propsOrderDelete;
         
@@ -483,9 +499,11 @@ namespace ElviZa.HermesWebservice {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class propsOrderPrintLabelJpeg1 {
         
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://hermes_api.service.hlg.de")]
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://hermes_api.service.hlg.de", Order=0)]
         public string UserToken;
         
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://hermes_api.service.hlg.de")]
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://hermes_api.service.hlg.de", Order=1)]
         public propsOrderPrintLabelJpeg propsOrderPrintLabelJpeg;
         
@@ -518,9 +536,11 @@ namespace ElviZa.HermesWebservice {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class propsOrderSaveAndPrintLabelJpeg1 {
         
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://hermes_api.service.hlg.de")]
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://hermes_api.service.hlg.de", Order=0)]
         public string UserToken;
         
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://hermes_api.service.hlg.de")]
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://hermes_api.service.hlg.de", Order=1)]
         public propsOrderSaveAndPrintLabelJpeg propsOrderSaveAndPrintLabelJpeg;
         
@@ -561,9 +581,11 @@ namespace ElviZa.HermesWebservice {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class propsOrderSaveAndPrintLabelPdf1 {
         
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://hermes_api.service.hlg.de")]
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://hermes_api.service.hlg.de", Order=0)]
         public string UserToken;
         
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://hermes_api.service.hlg.de")]
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://hermes_api.service.hlg.de", Order=1)]
         public propsOrderSaveAndPrintLabelPdf propsOrderSaveAndPrintLabelPdf;
         

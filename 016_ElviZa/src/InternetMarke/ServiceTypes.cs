@@ -198,6 +198,7 @@ namespace ElviZa.InternetMarke {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class authenticateUserRequest {
         
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://oneclickforapp.dpag.de/V3")]
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://oneclickforapp.dpag.de/V3", Order=0)]
         public AuthenticateUserRequestType AuthenticateUserRequest;
         
@@ -213,6 +214,7 @@ namespace ElviZa.InternetMarke {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class authenticateUserResponse {
         
+        [System.Xml.Serialization.XmlElementAttribute("AuthenticateUserResponse", Namespace="http://oneclickforapp.dpag.de/V3")]
         [System.ServiceModel.MessageBodyMemberAttribute(Name="AuthenticateUserResponse", Namespace="http://oneclickforapp.dpag.de/V3", Order=0)]
         public AuthenticateUserResponseType AuthenticateUserResponse1;
         
@@ -228,6 +230,7 @@ namespace ElviZa.InternetMarke {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class checkoutShoppingCartPDFRequest {
         
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://oneclickforapp.dpag.de/V3")]
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://oneclickforapp.dpag.de/V3", Order=0)]
         public ShoppingCartPDFRequestType CheckoutShoppingCartPDFRequest;
         
@@ -243,6 +246,7 @@ namespace ElviZa.InternetMarke {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class checkoutShoppingCartPDFResponse {
         
+        [System.Xml.Serialization.XmlElementAttribute("CheckoutShoppingCartPDFResponse", Namespace="http://oneclickforapp.dpag.de/V3")]
         [System.ServiceModel.MessageBodyMemberAttribute(Name="CheckoutShoppingCartPDFResponse", Namespace="http://oneclickforapp.dpag.de/V3", Order=0)]
         public ShoppingCartResponseType CheckoutShoppingCartPDFResponse1;
         
@@ -258,6 +262,7 @@ namespace ElviZa.InternetMarke {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class checkoutShoppingCartPNGRequest {
         
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://oneclickforapp.dpag.de/V3")]
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://oneclickforapp.dpag.de/V3", Order=0)]
         public ShoppingCartPNGRequestType CheckoutShoppingCartPNGRequest;
         
@@ -273,6 +278,7 @@ namespace ElviZa.InternetMarke {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class checkoutShoppingCartPNGResponse {
         
+        [System.Xml.Serialization.XmlElementAttribute("CheckoutShoppingCartPNGResponse", Namespace="http://oneclickforapp.dpag.de/V3")]
         [System.ServiceModel.MessageBodyMemberAttribute(Name="CheckoutShoppingCartPNGResponse", Namespace="http://oneclickforapp.dpag.de/V3", Order=0)]
         public ShoppingCartResponseType CheckoutShoppingCartPNGResponse1;
         
@@ -288,6 +294,7 @@ namespace ElviZa.InternetMarke {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class retrieveContractProductsRequest {
         
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://oneclickforapp.dpag.de/V3")]
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://oneclickforapp.dpag.de/V3", Order=0)]
         public RetrieveContractProductsRequestType RetrieveContractProductsRequest;
         
@@ -303,6 +310,7 @@ namespace ElviZa.InternetMarke {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class retrieveContractProductsResponse {
         
+        [System.Xml.Serialization.XmlElementAttribute("RetrieveContractProductsResponse", Namespace="http://oneclickforapp.dpag.de/V3")]
         [System.ServiceModel.MessageBodyMemberAttribute(Name="RetrieveContractProductsResponse", Namespace="http://oneclickforapp.dpag.de/V3", Order=0)]
         public ContractProductResponseType[] RetrieveContractProductsResponse1;
         
@@ -318,6 +326,7 @@ namespace ElviZa.InternetMarke {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class retrieveOrderRequest {
         
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://oneclickforapp.dpag.de/V3")]
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://oneclickforapp.dpag.de/V3", Order=0)]
         public RetrieveOrderRequestType RetrieveOrderRequest;
         
@@ -333,6 +342,7 @@ namespace ElviZa.InternetMarke {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class retrieveOrderResponse {
         
+        [System.Xml.Serialization.XmlElementAttribute("RetrieveOrderResponse", Namespace="http://oneclickforapp.dpag.de/V3")]
         [System.ServiceModel.MessageBodyMemberAttribute(Name="RetrieveOrderResponse", Namespace="http://oneclickforapp.dpag.de/V3", Order=0)]
         public RetrieveOrderResponseType RetrieveOrderResponse1;
         
@@ -348,6 +358,7 @@ namespace ElviZa.InternetMarke {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class retrievePreviewVoucherPDFRequest {
         
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://oneclickforapp.dpag.de/V3")]
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://oneclickforapp.dpag.de/V3", Order=0)]
         public RetrievePreviewVoucherPDFRequestType RetrievePreviewVoucherPDFRequest;
         
@@ -363,6 +374,7 @@ namespace ElviZa.InternetMarke {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class retrievePreviewVoucherPDFResponse {
         
+        [System.Xml.Serialization.XmlElementAttribute("RetrievePreviewVoucherPDFResponse", Namespace="http://oneclickforapp.dpag.de/V3")]
         [System.ServiceModel.MessageBodyMemberAttribute(Name="RetrievePreviewVoucherPDFResponse", Namespace="http://oneclickforapp.dpag.de/V3", Order=0)]
         public RetrievePreviewVoucherResponseType RetrievePreviewVoucherPDFResponse1;
         
@@ -378,6 +390,7 @@ namespace ElviZa.InternetMarke {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class retrievePreviewVoucherPNGRequest {
         
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://oneclickforapp.dpag.de/V3")]
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://oneclickforapp.dpag.de/V3", Order=0)]
         public RetrievePreviewVoucherPNGRequestType RetrievePreviewVoucherPNGRequest;
         
@@ -393,6 +406,7 @@ namespace ElviZa.InternetMarke {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class retrievePreviewVoucherPNGResponse {
         
+        [System.Xml.Serialization.XmlElementAttribute("RetrievePreviewVoucherPNGResponse", Namespace="http://oneclickforapp.dpag.de/V3")]
         [System.ServiceModel.MessageBodyMemberAttribute(Name="RetrievePreviewVoucherPNGResponse", Namespace="http://oneclickforapp.dpag.de/V3", Order=0)]
         public RetrievePreviewVoucherResponseType RetrievePreviewVoucherPNGResponse1;
         
@@ -408,6 +422,7 @@ namespace ElviZa.InternetMarke {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class retrievePrivateGalleryRequest {
         
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://oneclickforapp.dpag.de/V3")]
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://oneclickforapp.dpag.de/V3", Order=0)]
         public RetrievePrivateGalleryRequestType RetrievePrivateGalleryRequest;
         
@@ -423,6 +438,7 @@ namespace ElviZa.InternetMarke {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class retrievePrivateGalleryResponse {
         
+        [System.Xml.Serialization.XmlElementAttribute("RetrievePrivateGalleryResponse", Namespace="http://oneclickforapp.dpag.de/V3")]
         [System.ServiceModel.MessageBodyMemberAttribute(Name="RetrievePrivateGalleryResponse", Namespace="http://oneclickforapp.dpag.de/V3", Order=0)]
         public MotiveLink[] RetrievePrivateGalleryResponse1;
         
@@ -438,6 +454,7 @@ namespace ElviZa.InternetMarke {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class retrievePublicGalleryRequest {
         
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://oneclickforapp.dpag.de/V3")]
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://oneclickforapp.dpag.de/V3", Order=0)]
         public RetrievePublicGalleryRequestType RetrievePublicGalleryRequest;
         
@@ -453,6 +470,7 @@ namespace ElviZa.InternetMarke {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class retrievePublicGalleryResponse {
         
+        [System.Xml.Serialization.XmlElementAttribute("RetrievePublicGalleryResponse", Namespace="http://oneclickforapp.dpag.de/V3")]
         [System.ServiceModel.MessageBodyMemberAttribute(Name="RetrievePublicGalleryResponse", Namespace="http://oneclickforapp.dpag.de/V3", Order=0)]
         public GalleryItem[] RetrievePublicGalleryResponse1;
         

@@ -9,7 +9,6 @@ namespace ElviZa.MagentoWebservice {
     using System.Xml.Serialization;
     
     
-    [System.Web.Services.WebServiceBindingAttribute(Name="Mage_Api_Model_Server_V2_HandlerBinding", Namespace="urn:Magento")]
     [System.Xml.Serialization.SoapIncludeAttribute(typeof(directoryCountryEntity))]
     [System.Xml.Serialization.SoapIncludeAttribute(typeof(directoryRegionEntity))]
     [System.Xml.Serialization.SoapIncludeAttribute(typeof(existsFaltureEntity))]

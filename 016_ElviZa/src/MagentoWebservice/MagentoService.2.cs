@@ -8,7 +8,6 @@ namespace ElviZa.MagentoWebservice {
     using System.ComponentModel;
     
     
-    [System.Web.Services.WebServiceBindingAttribute(Name="Mage_Api_Model_Server_V2_HandlerBinding", Namespace="urn:Magento")]
     [System.Xml.Serialization.SoapIncludeAttribute(typeof(directoryCountryEntity))]
     [System.Xml.Serialization.SoapIncludeAttribute(typeof(directoryRegionEntity))]
     [System.Xml.Serialization.SoapIncludeAttribute(typeof(existsFaltureEntity))]

@@ -36,7 +36,6 @@ namespace ElviZa.MagentoWebservice {
     [System.Xml.Serialization.SoapIncludeAttribute(typeof(shoppingCartLicenseEntity))]
     [System.Xml.Serialization.SoapIncludeAttribute(typeof(shoppingCartCustomerAddressEntity))]
     [System.Xml.Serialization.SoapIncludeAttribute(typeof(shoppingCartShippingMethodEntity))]
-    [System.Web.Services.WebServiceBindingAttribute(Name="Mage_Api_Model_Server_V2_HandlerBinding", Namespace="urn:Magento")]
     [System.Xml.Serialization.SoapIncludeAttribute(typeof(catalogProductDownloadableLinkFileInfoEntity))]
     [System.Xml.Serialization.SoapIncludeAttribute(typeof(catalogProductDownloadableLinkSampleEntity))]
     [System.Xml.Serialization.SoapIncludeAttribute(typeof(shoppingCartTotalsEntity))]
