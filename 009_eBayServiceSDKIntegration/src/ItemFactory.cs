@@ -3,7 +3,6 @@
 using System;
 using eBay.Service.SDK.Integration.Mappings;
 using eBay.Service.SDK.Integration.DataSets;
-using eBay.Service.SDK.Integration.DataSets.DataSetItemTableAdapters;
 using System.Data.OleDb;
 using System.Collections;
 using System.Data;
@@ -135,7 +134,7 @@ namespace eBay.Service.SDK.Integration
                 DataSetItem.itemsRow row = (DataSetItem.itemsRow)set.items.NewRow();
                 // A new item with no status is stored as Saved, so status searches can find it; an
                 // explicit status is kept.
-                if (item.DBItemStatus == ItemDbStatus.No_status)
+                if (item.DBItemStatus == ItemDbStatus.NewItem)
                 {
                     item.DBItemStatus = ItemDbStatus.Saved;
                 }
@@ -300,7 +299,7 @@ namespace eBay.Service.SDK.Integration
                 }
                 
                 //update itself
-                if (item.DBItemStatus == ItemDbStatus.No_status)
+                if (item.DBItemStatus == ItemDbStatus.NewItem)
                 {
                     item.DBItemStatus = ItemDbStatus.Saved;
                 }

@@ -1,11 +1,9 @@
 using System;
 using System.Data;
-using System.Windows.Forms;
 
 using System.Data.SqlClient; 
 using System.Data.OleDb; 
 
-using eBay.Service.Soap;
 using eBay.Service.Util;
 using eBay.Service.SDK.Integration;
 using eBay.Service.SDK.Integration.DataSets; 

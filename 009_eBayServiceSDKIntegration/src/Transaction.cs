@@ -1,6 +1,5 @@
 using System;
 
-using eBay.Service.Soap;
 using eBay.Service.Core.Soap;
 
 namespace eBay.Service.SDK.Integration

@@ -7,7 +7,6 @@ using System.Xml.Serialization;
 using eBay.Service.Core.Soap;
 using eBay.Service;
 using System.Diagnostics;
-using eBay.Service.SDK.DataObject;
 
 
 namespace eBay.Service.SDK.Integration.Mappings

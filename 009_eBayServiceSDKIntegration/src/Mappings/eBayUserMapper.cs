@@ -1,6 +1,6 @@
 using System;
 using System.Data;
-using eBay.Service.SDK.Integration.DataSets.DataSeteBayUser;
+using static eBay.Service.SDK.Integration.DataSets.DataSeteBayUser;
 using eBay.Service.Core.Soap;
 
 namespace eBay.Service.SDK.Integration.Mappings

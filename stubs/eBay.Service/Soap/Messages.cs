@@ -46,4 +46,11 @@ namespace eBay.Service.Core.Soap
     }
     public class NameRecommendationTypeCollection : List<NameRecommendationType> { public NameRecommendationTypeCollection() { } public NameRecommendationTypeCollection(IEnumerable<NameRecommendationType> items) : base(items) { } }
     public class FeatureDefinitionTypeCollection : List<FeatureDefinitionType> { public FeatureDefinitionTypeCollection() { } public FeatureDefinitionTypeCollection(IEnumerable<FeatureDefinitionType> items) : base(items) { } }
+    public class CheckoutStatusType
+    {
+        public PaymentStatusCodeType eBayPaymentStatus { get; set; }
+        public DateTime LastModifiedTime { get; set; }
+        public BuyerPaymentMethodCodeType PaymentMethod { get; set; }
+        public CompleteStatusCodeType Status { get; set; }
+    }
 }

@@ -16,6 +16,17 @@ namespace eBay.Service.Core.Soap
         public string StateOrProvince { get; set; }
         public string Street1 { get; set; }
         public string Street2 { get; set; }
+        public string AddressID { get; set; }
+        public bool AddressOwnerSpecified { get; set; }
+        public AddressStatusCodeType AddressStatus { get; set; }
+        public bool AddressStatusSpecified { get; set; }
+        public CountryCodeType Country { get; set; }
+        public bool CountrySpecified { get; set; }
+        public string ExternalAddressID { get; set; }
+        public string InternationalName { get; set; }
+        public string InternationalStateAndCity { get; set; }
+        public string InternationalStreet { get; set; }
+        public string Phone { get; set; }
     }
     public class AmountType
     {
@@ -54,7 +65,11 @@ namespace eBay.Service.Core.Soap
     {
         public FeatureDefinitionTypeCollection FeatureList { get; set; }
     }
-    public class CategoryFinanceOfferType { }
+    public class CategoryFinanceOfferType
+    {
+        public string CategoryID { get; set; }
+        public StringCollection FinanceOfferID { get; set; }
+    }
     public class CategoryType
     {
         public bool AutoPayEnabled { get; set; }
@@ -130,7 +145,16 @@ namespace eBay.Service.Core.Soap
         public bool? ExpressEnabled { get; set; }
     }
     public class FeatureEligibilityType { }
-    public class FeedbackDetailType { }
+    public class FeedbackDetailType
+    {
+        public string CommentingUser { get; set; }
+        public string CommentText { get; set; }
+        public DateTime CommentTime { get; set; }
+        public CommentTypeCodeType CommentType { get; set; }
+        public string FeedbackID { get; set; }
+        public string ItemID { get; set; }
+        public TradingRoleCodeType Role { get; set; }
+    }
     public class FeedbackInfoType
     {
         public CommentTypeCodeType CommentType { get; set; }
@@ -143,7 +167,7 @@ namespace eBay.Service.Core.Soap
         public DateTime LastModifiedDate { get; set; }
         public AmountType MinimumAmount { get; set; }
         public int Priority { get; set; }
-        public int RateFactor { get; set; }
+        public double RateFactor { get; set; }
         public string SellerTerms { get; set; }
         public DateTime StartDate { get; set; }
     }
@@ -153,7 +177,7 @@ namespace eBay.Service.Core.Soap
         public bool FreeShipping { get; set; }
         public AmountType ShippingCost { get; set; }
         public AmountType ShippingInsuranceCost { get; set; }
-        public string ShippingService { get; set; }
+        public ShippingServiceCodeType ShippingService { get; set; }
         public AmountType ShippingServiceAdditionalCost { get; set; }
         public AmountType ShippingServiceCost { get; set; }
         public StringCollection ShipToLocation { get; set; }
@@ -301,7 +325,26 @@ namespace eBay.Service.Core.Soap
         public NameValueListSourceCodeType Source { get; set; }
         public StringCollection Value { get; set; }
     }
-    public class OrderType { }
+    public class OrderType
+    {
+        public AmountType AdjustmentAmount { get; set; }
+        public AmountType AmountPaid { get; set; }
+        public AmountType AmountSaved { get; set; }
+        public CheckoutStatusType CheckoutStatus { get; set; }
+        public DateTime CreatedTime { get; set; }
+        public bool CreatedTimeSpecified { get; set; }
+        public TradingRoleCodeType CreatingUserRole { get; set; }
+        public bool CreatingUserRoleSpecified { get; set; }
+        public string FinanceOfferID { get; set; }
+        public string OrderID { get; set; }
+        public OrderStatusCodeType OrderStatus { get; set; }
+        public bool OrderStatusSpecified { get; set; }
+        public BuyerPaymentMethodCodeTypeCollection PaymentMethods { get; set; }
+        public string SellerEmail { get; set; }
+        public ShippingServiceOptionsType ShippingServiceSelected { get; set; }
+        public AmountType Subtotal { get; set; }
+        public AmountType Total { get; set; }
+    }
     public class PaginatedTransactionArrayType { }
     public class PaymentOptionDetailsType { }
     public class PaymentTransactionType { }
@@ -362,7 +405,15 @@ namespace eBay.Service.Core.Soap
         public bool ShippingIncludedInTax { get; set; }
         public bool ShippingIncludedInTaxSpecified { get; set; }
     }
-    public class SchedulingInfoType { }
+    public class SchedulingInfoType
+    {
+        public int MaxScheduledItems { get; set; }
+        public bool MaxScheduledItemsSpecified { get; set; }
+        public int MaxScheduledMinutes { get; set; }
+        public bool MaxScheduledMinutesSpecified { get; set; }
+        public int MinScheduledMinutes { get; set; }
+        public bool MinScheduledMinutesSpecified { get; set; }
+    }
     public class SellerType
     {
         public bool AllowPaymentEdit { get; set; }
@@ -383,7 +434,23 @@ namespace eBay.Service.Core.Soap
         public string StoreURL { get; set; }
         public bool StoreURLSpecified { get; set; }
     }
-    public class SellingStatusType { }
+    public class SellingStatusType
+    {
+        public int BidCount { get; set; }
+        public bool BidCountSpecified { get; set; }
+        public AmountType BidIncrement { get; set; }
+        public AmountType ConvertedCurrentPrice { get; set; }
+        public AmountType CurrentPrice { get; set; }
+        public int LeadCount { get; set; }
+        public bool LeadCountSpecified { get; set; }
+        public AmountType MinimumToBid { get; set; }
+        public int QuantitySold { get; set; }
+        public bool QuantitySoldSpecified { get; set; }
+        public bool ReserveMet { get; set; }
+        public bool ReserveMetSpecified { get; set; }
+        public bool SecondChanceEligible { get; set; }
+        public bool SecondChanceEligibleSpecified { get; set; }
+    }
     public class ShipPackageDetailsType { }
     public class ShipmentType { }
     public class ShippingCarrierDetailsType { }
@@ -422,7 +489,7 @@ namespace eBay.Service.Core.Soap
         public bool FreeShipping { get; set; }
         public AmountType ShippingCost { get; set; }
         public AmountType ShippingInsuranceCost { get; set; }
-        public string ShippingService { get; set; }
+        public ShippingServiceCodeType ShippingService { get; set; }
         public AmountType ShippingServiceAdditionalCost { get; set; }
         public AmountType ShippingServiceCost { get; set; }
         public bool ShippingServiceSpecified { get; set; }
