@@ -18,37 +18,37 @@ namespace Utils
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static bool Get( string x_Key, bool x_Default )
         {
-            return true;
+            return ICT.Configuration.AppSettings<bool>.Get(x_Key, x_Default);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static decimal Get( string x_Key, decimal x_Default )
         {
-            return default(decimal);
+            return ICT.Configuration.AppSettings<decimal>.Get(x_Key, x_Default);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static DateTime Get( string x_Key, DateTime x_Default )
         {
-            return default(DateTime);
+            return ICT.Configuration.AppSettings<DateTime>.Get(x_Key, x_Default);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static long Get( string x_Key, long x_Default )
         {
-            return 0;
+            return ICT.Configuration.AppSettings<long>.Get(x_Key, x_Default);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static int Get( string x_Key, int x_Default )
         {
-            return 0;
+            return ICT.Configuration.AppSettings<int>.Get(x_Key, x_Default);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static string Get( string x_Key, string x_Default )
         {
-            return null;
+            return ICT.Configuration.AppSettings<string>.Get(x_Key, x_Default);
         }
 
         /// <summary>
@@ -58,25 +58,25 @@ namespace Utils
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static int GetWebSetting( string x_Key, int x_Default )
         {
-            return 0;
+            return ICT.Configuration.AppSettings<int>.Get(x_Key, x_Default);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static bool GetWebSetting( string x_Key, bool x_Default )
         {
-            return true;
+            return ICT.Configuration.AppSettings<bool>.Get(x_Key, x_Default);
         }
 
         [MethodImpl( MethodImplOptions.NoInlining )]
         public static DateTime GetWebSetting( string x_Key, DateTime x_Default )
         {
-            return default(DateTime);
+            return ICT.Configuration.AppSettings<DateTime>.Get(x_Key, x_Default);
         }
 
         [MethodImpl( MethodImplOptions.NoInlining )]
         public static string GetWebSetting( string x_Key, string x_Default )
         {
-            return null;
+            return ICT.Configuration.AppSettings<string>.Get(x_Key, x_Default);
         }
 
         [MethodImpl( MethodImplOptions.NoInlining )]

@@ -15,5 +15,13 @@ namespace Utils
       : base(message, innerException)
     {
     }
+
+    /// <summary>
+    /// Writes a developer message to the debug output.
+    /// </summary>
+    public static void Debug(string x_Message)
+    {
+      System.Diagnostics.Debug.WriteLine(x_Message);
+    }
   }
 }

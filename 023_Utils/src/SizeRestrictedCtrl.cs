@@ -70,7 +70,7 @@ namespace Utils
 			switch(m.Msg)  
 			{
 				case WM_WINDOWPOSCHANGING:  
-					torvilor.NativeMethods.WINDOWPOS wp = (torvilor.NativeMethods.WINDOWPOS) m.GetLParam(typeof(torvilor.NativeMethods.WINDOWPOS));  
+					Controls.NativeMethods.WINDOWPOS wp = (Controls.NativeMethods.WINDOWPOS) m.GetLParam(typeof(Controls.NativeMethods.WINDOWPOS));  
 
                     if ((wp.flags & 0x0001) == 0) // SWP_NOSIZE
 					{  

@@ -15,6 +15,45 @@ namespace Utils
         }
 
         /// <summary>
+        /// Folder of the running program.
+        /// </summary>
+        public string ApplicationFolder
+        {
+            get { return AppEnvironment.ExecutablePath; }
+        }
+
+        /// <summary>
+        /// Full path of the running program.
+        /// </summary>
+        public string ApplicationPath
+        {
+            get { return (System.Reflection.Assembly.GetEntryAssembly() ?? System.Reflection.Assembly.GetExecutingAssembly()).Location; }
+        }
+
+        /// <summary>
+        /// Files are written on a background thread.
+        /// </summary>
+        public bool DeferedIO { get; set; }
+
+        /// <summary>
+        /// Background work runs at the lowest thread priority.
+        /// </summary>
+        public bool LowCpuPriority { get; set; }
+
+        /// <summary>
+        /// The program's folder under the user's local application data, created when missing
+        /// (x_Roaming: under the roaming application data instead).
+        /// </summary>
+        public string GetSupressedLocalInformationFolder(bool x_Roaming)
+        {
+            string folder = System.IO.Path.Combine(
+                Environment.GetFolderPath(x_Roaming ? Environment.SpecialFolder.ApplicationData : Environment.SpecialFolder.LocalApplicationData),
+                System.IO.Path.GetFileNameWithoutExtension(ApplicationPath));
+            System.IO.Directory.CreateDirectory(folder);
+            return folder;
+        }
+
+        /// <summary>
         /// string.Format that returns the format with its arguments appended, instead of throwing,
         /// when they do not fit.
         /// </summary>

@@ -50,6 +50,11 @@ namespace Utils.DataTypes
             }
         }
 
+        public bool IsCanceled()
+        {
+            return Cancel;
+        }
+
         /// <summary>
         /// Call delegate functions for cancel event.
         /// </summary>

@@ -309,7 +309,7 @@ namespace Utils.Web
 			{
 				// Callers must check for the "ERROR:" prefix; the exception itself is only logged.
 				responseData = "ERROR:" + ex.Message;
-				Utils.Log.Error(ex);
+				Utils.Sys.Logging.Log.Error(ex.Message, ex);
 			}
 			finally
 			{

@@ -77,8 +77,8 @@ namespace Utils.Web
             {
                 // WS-Security encryption
                 System.ServiceModel.Channels.SymmetricSecurityBindingElement security = new System.ServiceModel.Channels.SymmetricSecurityBindingElement();
-                security.MessageSecurityVersion = System.ServiceModel.Security.MessageSecurityVersion.WSSecurity11WSTrustFebruary2005WSSecureConversationFeb2005WSSecurityPolicy11BasicSecurityProfile10;
-                security.SecurityHeaderLayout = System.ServiceModel.Security.SecurityHeaderLayout.Strict;
+                security.MessageSecurityVersion = System.ServiceModel.MessageSecurityVersion.WSSecurity11WSTrustFebruary2005WSSecureConversationFebruary2005WSSecurityPolicy11BasicSecurityProfile10;
+                security.SecurityHeaderLayout = System.ServiceModel.Channels.SecurityHeaderLayout.Strict;
                 security.DefaultAlgorithmSuite = System.ServiceModel.Security.SecurityAlgorithmSuite.Basic128;
 
                 binding = new System.ServiceModel.Channels.CustomBinding(
@@ -89,8 +89,8 @@ namespace Utils.Web
             {
                 // WS-Security encryption
                 System.ServiceModel.Channels.SymmetricSecurityBindingElement security = new System.ServiceModel.Channels.SymmetricSecurityBindingElement();
-                security.MessageSecurityVersion = System.ServiceModel.Security.MessageSecurityVersion.WSSecurity11WSTrustFebruary2005WSSecureConversationFeb2005WSSecurityPolicy11BasicSecurityProfile10;
-                security.SecurityHeaderLayout = System.ServiceModel.Security.SecurityHeaderLayout.Strict;
+                security.MessageSecurityVersion = System.ServiceModel.MessageSecurityVersion.WSSecurity11WSTrustFebruary2005WSSecureConversationFebruary2005WSSecurityPolicy11BasicSecurityProfile10;
+                security.SecurityHeaderLayout = System.ServiceModel.Channels.SecurityHeaderLayout.Strict;
                 security.DefaultAlgorithmSuite = System.ServiceModel.Security.SecurityAlgorithmSuite.Basic128;
 
                 binding = new System.ServiceModel.Channels.CustomBinding(

@@ -1,0 +1,68 @@
+namespace Utils
+{
+    /// <summary>
+    /// Win32 combo box messages.
+    /// </summary>
+    public static class MessageConstants
+    {
+        public const int CB_SETITEMHEIGHT = 0x0153;
+        public const int CB_GETITEMHEIGHT = 0x0154;
+    }
+
+    /// <summary>
+    /// Text pieces of formatted (HTML-like) label text.
+    /// </summary>
+    public static class StringConstants
+    {
+        public const string Space = "&nbsp;";
+    }
+
+    /// <summary>
+    /// Marks a control whose children are scrolled with it.
+    /// </summary>
+    public interface IScrollableControl
+    {
+    }
+}
+
+namespace Utils
+{
+    /// <summary>
+    /// File names Utils reads.
+    /// </summary>
+    public static class Constants
+    {
+        /// <summary>
+        /// The settings file Settings looks for in each settings folder.
+        /// </summary>
+        public const string FN_SETTINGS_FILE = "settings.conf";
+    }
+
+    /// <summary>
+    /// Switches of the application configuration file that every program shares.
+    /// </summary>
+    public static class BaseAppSettings
+    {
+        public static bool DebugEnabled
+        {
+            get { return AppSettings.Get("DebugEnabled", false); }
+        }
+    }
+
+    /// <summary>
+    /// The settings file of one folder.
+    /// </summary>
+    public class SettingsHolder
+    {
+        public string File { get; private set; }
+
+        /// <summary>
+        /// The holder of the folder's settings file, or null when the folder has none.
+        /// </summary>
+        public static SettingsHolder SearchIn(string x_Folder)
+        {
+            string file = System.IO.Path.Combine(x_Folder, Constants.FN_SETTINGS_FILE);
+            return System.IO.File.Exists(file) ? new SettingsHolder { File = file } : null;
+        }
+    }
+}
