@@ -3,7 +3,7 @@ using ElviZa.Connectors.Misc;
 using Newtonsoft.Json;
 using RestSharp;
 
-using Utils.Misc;
+//TMPMISC
 
 namespace ElviZa.Connectors.Core
 {
@@ -14,7 +14,7 @@ namespace ElviZa.Connectors.Core
     public class OAuthAuthorizationProcessorBase
     {
         private string _RefreshToken;
-        private string _AccessToken;
+        protected string _accessToken;
         private string _MerchantID;
         private string _AuthCode;
         private string _PortalCaption;
@@ -27,8 +27,8 @@ namespace ElviZa.Connectors.Core
 
         public string AccessToken
         {
-            get => _AccessToken;
-            set => _AccessToken = value;
+            get => _accessToken;
+            set => _accessToken = value;
         }
 
         public string MerchantID

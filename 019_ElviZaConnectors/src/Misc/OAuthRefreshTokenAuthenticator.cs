@@ -1,13 +1,9 @@
 using System.Net.Http;
 using ElviZa.Connectors.Core;
 using ElviZa.Connectors.Core.Swagger;
-using ElviZa.Connectors.SellingPlatforms.Amazon.Authenticators;
-using ElviZa.Connectors.SellingPlatforms.Amazon.Client;
-using ElviZa.Connectors.SellingPlatforms.Amazon.Models.LWAAuth;
 using Newtonsoft.Json;
 using RestSharp.Authenticators;
 using RestSharp;
-using Utils.Languages.BaseTypes;
 using Utils.Sys;
 
 namespace ElviZa.Connectors.Misc

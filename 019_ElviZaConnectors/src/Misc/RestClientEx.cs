@@ -266,7 +266,7 @@ namespace ElviZa.Connectors.Misc
          // responses pass false and log their content separately.
          foreach ( var p in parameter.Where( p => logContent || ( p.Name.ToLower() != "body" ) ) )
          {
-            if ( p.Type == ParameterType.HttpHeader || p.Type == ParameterType.ResponseHeader )
+            if ( p.Type == ParameterType.HttpHeader )
             {
                bool skip = false;
                if ( _SkipHeadersInLogging != null && _SkipHeadersInLogging.Count > 0 )

@@ -6,7 +6,6 @@ using System.IO;
 using System.Net;
 using System.Linq;
 using Utils.Sys;
-using Utils.Exceptions;
 
 using StringBuilder = System.Text.StringBuilder;
 using Stream = System.IO.Stream;

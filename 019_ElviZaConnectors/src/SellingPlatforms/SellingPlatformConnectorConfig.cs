@@ -34,6 +34,7 @@ namespace ElviZa.Connectors.SellingPlatforms
         /// </summary>
         public ISellingPlatformConnectorSettingManager SettingManager { get; set; } = null;
         public string AdditionalSettings { get; set; } = "";
+        public System.Collections.Generic.Dictionary<string, string> AccessData { get; set; } = new System.Collections.Generic.Dictionary<string, string>();
         #endregion
 
         /// <summary>

@@ -1,3 +1,5 @@
+using ElviZa.Connectors.SellingPlatforms.Interfaces;
+
 namespace ElviZa.Connectors.SellingPlatforms
 {
     public static class SellingPlatformSiteMapper

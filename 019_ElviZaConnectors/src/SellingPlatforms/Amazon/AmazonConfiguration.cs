@@ -6,8 +6,6 @@ using System.IO;
 using System.Linq;
 using System.Threading;
 using ElviZa.Connectors.Core;
-using ElviZa.Connectors.ExternalWebServices;
-using ElviZa.Connectors.SellingPlatforms.Amazon.Domain.AmazonTransformer;
 using ElviZa.Connectors.SellingPlatforms.Amazon.Models;
 using ElviZa.Connectors.SellingPlatforms.Amazon.Signer;
 using ElviZa.Connectors.SellingPlatforms.Amazon.Utilities;

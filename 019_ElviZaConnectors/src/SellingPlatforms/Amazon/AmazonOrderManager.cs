@@ -4,7 +4,6 @@ using ElviZa.Connectors.SellingPlatforms.Amazon.Client;
 using ElviZa.Connectors.SellingPlatforms.Amazon.Models.Reports;
 using ElviZa.Connectors.SellingPlatforms.Amazon.Services;
 using Utils.Sys;
-using Utils.Templates;
 
 namespace ElviZa.Connectors.SellingPlatforms.Amazon
 {

@@ -11,7 +11,6 @@ using Amazon.Runtime;
 using ElviZa.Connectors.SellingPlatforms.Amazon.Utilities;
 using RestSharp;
 using Utils.DataTypes;
-using Utils.Templates;
 
 namespace ElviZa.Connectors.SellingPlatforms.Amazon
 {

@@ -1,6 +1,4 @@
 using ElviZa.Connectors.Core;
-using ElviZa.Connectors.ExternalWebServices;
-using ElviZa.Connectors.General.Messaging.Emails;
 using ElviZa.Connectors.SellingPlatforms.Amazon.Apis;
 using ElviZa.Connectors.SellingPlatforms.Amazon.Models;
 using ElviZa.Connectors.SellingPlatforms.Amazon.Models.Listing;

@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using Newtonsoft.Json.Linq;
-using Utils.Templates;
 
 namespace ElviZa.Connectors.SellingPlatforms.Amazon
 {

@@ -1,4 +1,3 @@
-using ElviZa.Connectors.ExternalWebServices;
 /*
  * Selling Partner API for Orders
  *

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using ElviZa.Connectors.SellingPlatforms.Amazon.Helper;
 using ElviZa.Connectors.SellingPlatforms.Interfaces;
 using Utils.DataTypes;
-using Utils.Strings;
 using Utils.Sys;
 
 namespace ElviZa.Connectors.SellingPlatforms.Amazon

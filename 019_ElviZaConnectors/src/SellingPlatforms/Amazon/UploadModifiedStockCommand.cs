@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using ElviZa.Connectors.SellingPlatforms.Amazon.Helper;
 using ElviZa.Connectors.SellingPlatforms.Interfaces;
-using ElviZa.Connectors.Settings;
 using Utils.DataTypes;
 using Utils.Sys;
 

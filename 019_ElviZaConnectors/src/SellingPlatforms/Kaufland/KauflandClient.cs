@@ -1,8 +1,6 @@
 using ElviZa.Connectors.Core;
 using ElviZa.Connectors.Misc;
-using ElviZa.Connectors.Misc.KauflandApi;
 using ElviZa.Connectors.SellingPlatforms.Interfaces;
-using ElviZa.WebService.API;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using RestSharp;
@@ -14,7 +12,6 @@ using System.Security.Cryptography.X509Certificates;
 using System.Text;
 using System.Text.RegularExpressions;
 using System.Xml;
-using Utils.Currency;
 using Utils.Sys;
 
 using CData = System.Xml.XmlCDataSection;

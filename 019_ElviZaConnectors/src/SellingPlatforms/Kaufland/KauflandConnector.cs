@@ -1,9 +1,5 @@
 using ElviZa.Connectors.Core;
-using ElviZa.Connectors.Core.Api;
-using ElviZa.Connectors.Core.Xml;
-using ElviZa.Connectors.Misc.KauflandApi;
 using ElviZa.Connectors.SellingPlatforms.Interfaces;
-using ElviZa.WebService.API;
 using Newtonsoft.Json.Linq;
 using System;
 using System.Collections.Generic;

@@ -1,15 +1,11 @@
 using ElviZa.Connectors.Core;
 using ElviZa.Connectors.SellingPlatforms.Interfaces;
-using ElviZa.Connectors.SellingPlatforms.Misc;
-using ElviZa.Extensions;
-using ElviZa.WebService.API;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using RestSharp;
 using System;
 using System.Collections.Generic;
 using Utils.Sys;
-using Utils.Xml;
 
 namespace ElviZa.Connectors.SellingPlatforms.Kaufland
 {

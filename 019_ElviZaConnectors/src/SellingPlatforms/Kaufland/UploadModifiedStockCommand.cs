@@ -1,6 +1,5 @@
 using ElviZa.Connectors.Core;
 using ElviZa.Connectors.SellingPlatforms.Interfaces;
-using ElviZa.WebService.API;
 using System.Collections.Generic;
 using System.Linq;
 using Utils.Sys;

@@ -4,7 +4,6 @@ using System.Web;
 using System.Xml;
 using System.Collections.Generic;
 using ElviZa.Connectors.Core;
-using ElviZa.Connectors.SellingPlatforms.Core;
 using ElviZa.Connectors.SellingPlatforms.Interfaces;
 using Utils.Sys;
 using Utils.DataTypes;
@@ -56,11 +55,11 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto
             // Initialize client
             _client = new OttoClient(_configuration);
 
-            _taskManager = new OttoTaskManager(_configuration);
-
             // All API clients share the same configuration instance, so token updates reach every
             // one of them.
             InitializeApiClients();
+
+            _taskManager = new OttoTaskManager(_configuration, _productsApi, _ordersApi, _availabilityApi, _frameworkCommandProxy);
         }
 
         private void InitializeApiClients()

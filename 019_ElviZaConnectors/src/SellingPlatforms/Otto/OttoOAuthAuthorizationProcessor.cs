@@ -5,7 +5,6 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.Linq;
-using ElviZa.Connectors.SellingPlatforms.Core;
 using RestSharp.Authenticators;
 using ElviZa.Connectors.Core;
 
@@ -81,14 +80,12 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto
         {
             try
             {
-                var options = new RestClientOptions(_config.OAuthUrl)
+                var client = new RestClient(_config.OAuthUrl)
                 {
                     Authenticator = new NtlmAuthenticator()
                 };
 
-                var client = new RestClient(options);
-
-                var request = new RestRequest($"/apps/{_config.AccessData["AppId"]}/installations", Method.Get);
+                var request = new RestRequest($"/apps/{_config.AccessData["AppId"]}/installations", Method.GET);
                 request.AddHeader("Authorization", $"Bearer {_config.AccessToken}");
 
                 var response = client.Execute(request);
@@ -132,14 +129,12 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto
         {
             try
             {
-                var options = new RestClientOptions(_config.OAuthUrl)
+                var client = new RestClient(_config.OAuthUrl)
                 {
                     Authenticator = new NtlmAuthenticator()
                 };
 
-                var client = new RestClient(options);
-
-                var request = new RestRequest($"{options.BaseUrl}/auth/developer-token", Method.Post);
+                var request = new RestRequest($"{client.BaseUrl}/auth/developer-token", Method.POST);
                 request.AddHeader("Content-Type", "application/json;charset=utf-8");
 
                 // Add credentials
@@ -181,16 +176,14 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto
         {
             try
             {
-                var options = new RestClientOptions(_config.OAuthUrl)
+                var client = new RestClient(_config.OAuthUrl)
                 {
                     Authenticator = new NtlmAuthenticator()
                 };
 
-                var client = new RestClient(options);
-
                 var request = new RestRequest(
-                    $"{options.BaseUrl}/auth/issue-installation-token/{installationId}",
-                    Method.Post);
+                    $"{client.BaseUrl}/auth/issue-installation-token/{installationId}",
+                    Method.POST);
 
                 request.AddHeader("Developer-Token", developerToken);
                 request.AddHeader("Content-Type", "application/json;charset=utf-8");
@@ -300,16 +293,14 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto
             const string OTTO_TOKEN_URL = "https://sso.otto.market/auth/oauth/v2/token";
 
             // OAuthUrl is only the base here; the request uses the absolute token URL below.
-            var options = new RestClientOptions(_config.OAuthUrl)
+            var client = new RestClient(_config.OAuthUrl)
             {
                 Authenticator = new NtlmAuthenticator()
             };
 
-            var client = new RestClient(options);
-
             Trace.WriteLine("Completing OAuth flow for Otto");
 
-            var request = new RestRequest(OTTO_TOKEN_URL, Method.Post);
+            var request = new RestRequest(OTTO_TOKEN_URL, Method.POST);
             request.AddHeader("Content-Type", "application/x-www-form-urlencoded");
 
             // Sends the fields as multipart form data even though the header above names a
@@ -322,7 +313,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto
             request.AddParameter("redirect_uri", _config.ApplicationRedirectUrl);
             request.AddParameter("code", authCode);
 
-            var response = client.ExecutePost(request);
+            var response = client.Execute(request);
 
             var resCheck = CheckResponse(response);
 
@@ -341,14 +332,12 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto
 
             const string INSTALLATIONS_ENDPOINT = "/apps/@me/installations";
 
-            var options = new RestClientOptions(BASE_API_URL)
+            var client = new RestClient(BASE_API_URL)
             {
                 Authenticator = new NtlmAuthenticator()
             };
 
-            var client = new RestClient(options);
-
-            var request = new RestRequest(INSTALLATIONS_ENDPOINT, Method.Get);
+            var request = new RestRequest(INSTALLATIONS_ENDPOINT, Method.GET);
             request.AddHeader("Authorization", $"Bearer {accessToken}");
 
             var response = client.Execute(request);
@@ -365,6 +354,40 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto
         /// The URL is always logged as an error; when a caption is given, it is also logged first
         /// as a warning.
         /// </summary>
+        /// <summary>
+        /// Takes over the tokens of a token response into the processor and the access data.
+        /// </summary>
+        private void UpdateTokenFromResponse(OttoTokenResponse x_Token)
+        {
+            if (x_Token == null)
+                return;
+
+            AccessToken = x_Token.AccessToken;
+            RefreshToken = x_Token.RefreshToken;
+            _config.AccessData["AccessToken"] = x_Token.AccessToken;
+            if (!string.IsNullOrEmpty(x_Token.RefreshToken))
+                _config.AccessData["RefreshToken"] = x_Token.RefreshToken;
+            if (!string.IsNullOrEmpty(x_Token.ExpiresIn))
+                _config.AccessData["ExpireAt"] = ConvertExpiresInToDate(x_Token.ExpiresIn).ToString("dd.MM.yyyy HH:mm:ss");
+        }
+
+        /// <summary>
+        /// Gives the response back when the call succeeded; otherwise logs the failure and gives a
+        /// null response with the error text.
+        /// </summary>
+        private (IRestResponse response, string error) CheckResponse(IRestResponse x_Response)
+        {
+            if (x_Response == null)
+                return (null, "No response");
+
+            if (x_Response.IsSuccessful)
+                return (x_Response, null);
+
+            var error = x_Response.ErrorException?.Message ?? $"{(int)x_Response.StatusCode} {x_Response.StatusDescription}: {x_Response.Content}";
+            new OttoLogger(_config).LogError($"Request to {x_Response.ResponseUri} failed: {error}");
+            return (null, error);
+        }
+
         public override void Log(string url, string caption = "")
         {
             if (!string.IsNullOrEmpty(caption))

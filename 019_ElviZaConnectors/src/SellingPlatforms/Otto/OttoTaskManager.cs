@@ -6,7 +6,6 @@ using System.Threading.Tasks;
 using ElviZa.Connectors.SellingPlatforms.Otto.Client;
 using ElviZa.Connectors.SellingPlatforms.Otto.Api;
 using ElviZa.Connectors.SellingPlatforms.Otto.Model;
-using ElviZa.Connectors.SellingPlatforms.Otto.Exceptions;
 using Utils.Sys;
 using Utils.DataTypes;
 

@@ -4,11 +4,9 @@ using System.Runtime.CompilerServices;
 using ElviZa.Connectors.SellingPlatforms.Otto.Client;
 using ElviZa.Connectors.SellingPlatforms.Otto.Api;
 using ElviZa.Connectors.SellingPlatforms.Otto.Model;
-using ElviZa.Connectors.SellingPlatforms.Otto.Exceptions;
 using ElviZa.Connectors.SellingPlatforms.Interfaces;
 using Utils.Sys;
 using Utils.DataTypes;
-using Utils.Common;
 
 namespace ElviZa.Connectors.SellingPlatforms.Otto
 {

@@ -3,7 +3,6 @@ using System.Runtime.CompilerServices;
 using ElviZa.Connectors.SellingPlatforms.Otto.Client;
 using ElviZa.Connectors.SellingPlatforms.Otto.Api;
 using ElviZa.Connectors.SellingPlatforms.Otto.Model;
-using ElviZa.Connectors.SellingPlatforms.Otto.Exceptions;
 using ElviZa.Connectors.SellingPlatforms.Interfaces;
 using Utils.Sys;
 using Utils.DataTypes;

@@ -1,5 +1,3 @@
-using ElviZa.Api;
-using ElviZa.Connectors.Api;
 using ElviZa.Connectors.Core;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;

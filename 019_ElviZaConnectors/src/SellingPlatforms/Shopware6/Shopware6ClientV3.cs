@@ -1,11 +1,8 @@
-using ElviZa.Api;
-using ElviZa.Connectors.Api;
 using ElviZa.Connectors.Core;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using RestSharp;
 using Utils;
-using Utils.IO;
 using Utils.Sys;
 
 namespace ElviZa.Connectors.SellingPlatforms.Shopware6

@@ -1,9 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Web;
-using ElviZa.Api;
-using ElviZa.Api.Utils;
-using ElviZa.Connectors.Api;
 using ElviZa.Connectors.Core;
 using ElviZa.Connectors.SellingPlatforms.Interfaces;
 using Newtonsoft.Json.Linq;

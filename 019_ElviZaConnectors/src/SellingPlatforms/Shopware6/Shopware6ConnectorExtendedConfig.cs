@@ -1,5 +1,4 @@
 using System.Web;
-using ElviZa.Connectors.Api;
 
 namespace ElviZa.Connectors.SellingPlatforms.Shopware6
 {

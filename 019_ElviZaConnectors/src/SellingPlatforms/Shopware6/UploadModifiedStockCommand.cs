@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Utils.Data.DataType;
 using Utils.DataTypes;
 using Utils.Sys;
 using System.Web;

@@ -2,7 +2,6 @@ using ElviZa.Connectors.Core;
 using ElviZa.Connectors.Misc;
 using ElviZa.Connectors.SellingPlatforms.eBay.Models;
 using ElviZa.Connectors.SellingPlatforms.Interfaces;
-using ElviZa.Connectors.SellingPlatforms.XmlModels.Orders;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;

@@ -1,6 +1,5 @@
 using System;
 using ElviZa.Connectors.Core;
-using ElviZa.Connectors.Shipping.DHL.Api;
 using ElviZa.Connectors.Shipping.DHL.Client;
 using ElviZa.Connectors.Shipping.DHL.Model;
 

@@ -1,6 +1,5 @@
 using System;
 using RestSharp;
-using ElviZa.Connectors.SellingPlatforms.Amazon.Clients;
 
 namespace ElviZa.Connectors.SellingPlatforms.Amazon.Apis
 {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using RestSharp;
-using ElviZa.Connectors.SellingPlatforms.Amazon.Clients;
 using ElviZa.Connectors.SellingPlatforms.Amazon.Interfaces.Apis;
 using ElviZa.Connectors.SellingPlatforms.Amazon.Models.Authorization;
 

@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using RestSharp;
-using ElviZa.Connectors.SellingPlatforms.Amazon.Clients;
 using ElviZa.Connectors.SellingPlatforms.Amazon.Interfaces.Apis;
 using ElviZa.Connectors.SellingPlatforms.Amazon.Models.ProductTypeDefinition;
 

@@ -1,19 +1,10 @@
 using System;
 using RestSharp;
-using Utils.Http;
-using Utils.Mvp;
-using Utils.Object;
 using Utils.Sys;
 using Utils.Web;
-using ElviZa.Connectors.Common;
-using ElviZa.Connectors.Common.Exception;
-using ElviZa.Connectors.Partner;
-using ElviZa.Connectors.SellingPlatforms.Amazon.Exceptions;
 using ElviZa.Connectors.SellingPlatforms.Amazon.Helper;
 using ElviZa.Connectors.SellingPlatforms.Amazon.Interfaces;
 using ElviZa.Connectors.SellingPlatforms.Amazon.Interfaces.Apis;
-using ElviZa.Connectors.SellingPlatforms.Amazon.Internals;
-using ElviZa.Connectors.SellingPlatforms.Amazon.Model.Common;
 using ElviZa.Connectors.SellingPlatforms.Amazon.Models.FbaOutbound;
 
 namespace ElviZa.Connectors.SellingPlatforms.Amazon.Apis

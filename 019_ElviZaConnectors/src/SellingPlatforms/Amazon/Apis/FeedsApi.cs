@@ -1,18 +1,11 @@
 using System;
 using System.Collections.Generic;
 using RestSharp;
-using Utils.Http;
-using Utils.Mvp;
-using Utils.Object;
 using Utils.Sys;
 using Utils.Web;
-using ElviZa.Connectors.Common.Exception;
-using ElviZa.Connectors.SellingPlatforms.Amazon.Exceptions;
 using ElviZa.Connectors.SellingPlatforms.Amazon.Helper;
 using ElviZa.Connectors.SellingPlatforms.Amazon.Interfaces;
 using ElviZa.Connectors.SellingPlatforms.Amazon.Interfaces.Apis;
-using ElviZa.Connectors.SellingPlatforms.Amazon.Internals;
-using ElviZa.Connectors.SellingPlatforms.Amazon.Model.Common;
 using ElviZa.Connectors.SellingPlatforms.Amazon.Models.Feeds;
 using ElviZa.Connectors.SellingPlatforms.Amazon.Models.Feeds.XML;
 

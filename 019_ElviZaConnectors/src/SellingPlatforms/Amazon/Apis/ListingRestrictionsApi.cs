@@ -2,8 +2,6 @@ using System;
 using RestSharp;
 using System.Collections.Generic;
 using Utils.Web;
-using ElviZa.Connectors.Common.Exception;
-using ElviZa.Connectors.SellingPlatforms.Amazon.Model.Common;
 using ElviZa.Connectors.SellingPlatforms.Amazon.Model.ListingRestrictions;
 
 namespace ElviZa.Connectors.SellingPlatforms.Amazon.Apis

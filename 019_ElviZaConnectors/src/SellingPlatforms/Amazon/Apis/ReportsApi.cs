@@ -10,7 +10,6 @@ using System.Linq;
 using ElviZa.Connectors.SellingPlatforms.Amazon.Helper;
 using Utils.Sys;
 using System.IO.Compression;
-using Utils.Transit;
 
 namespace ElviZa.Connectors.SellingPlatforms.Amazon.Apis
 {

@@ -1,3 +1,4 @@
+using ElviZa.Connectors.SellingPlatforms.Interfaces;
 using ElviZa.Connectors.SellingPlatforms.Amazon.Helper;
 
 namespace ElviZa.Connectors.SellingPlatforms.Amazon.Helper

@@ -1,5 +1,5 @@
 using ElviZa.Connectors.SellingPlatforms.Amazon.Models;
-using ElviZa.Connectors.SellingPlatforms.Ebay.Helper;
+using ElviZa.Connectors.SellingPlatforms.Interfaces;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,5 +1,4 @@
 using ElviZa.Connectors.SellingPlatforms.Amazon.Apis;
-using ElviZa.Connectors.SellingPlatforms.Amazon.Models.Definitions;
 using ElviZa.Connectors.SellingPlatforms.Amazon.Models.Shared;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
@@ -7,9 +6,6 @@ using RestSharp;
 using System;
 using System.Collections.Generic;
 using System.Text;
-using Utils.IO;
-using Utils.Object;
-using Utils.Privacy;
 using Utils.Sys;
 
 namespace ElviZa.Connectors.SellingPlatforms.Amazon.Services

@@ -9,17 +9,13 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Services
     using Utils.DataTypes;
     using ElviZa.Connectors.SellingPlatforms.Amazon.Helper;
     using ElviZa.Connectors.SellingPlatforms.Amazon.Interfaces.Apis;
-    using ElviZa.Connectors.SellingPlatforms.Amazon.Interfaces.Core;
     using ElviZa.Connectors.SellingPlatforms.Amazon.Interfaces.Services;
-    using ElviZa.Connectors.SellingPlatforms.Amazon.Interfaces.Validation;
     using ElviZa.Connectors.SellingPlatforms.Amazon.Models.Feeds;
     using ElviZa.Connectors.SellingPlatforms.Amazon.Models.Feeds.XML;
-    using ElviZa.Connectors.SellingPlatforms.Amazon.Models.MWS;
     using ElviZa.Connectors.SellingPlatforms.Amazon.Models.Reports;
     using ElviZa.Connectors.SellingPlatforms.Amazon.Models;
     using ElviZa.Connectors.SellingPlatforms.Amazon.Models.JsonListingFeed;
     using ElviZa.Connectors.SellingPlatforms.Amazon.Interfaces.Services;
-    using ElviZa.Connectors.SellingPlatforms.Amazon.Extensions;
     using SystemWeb = global::System.Web;
 
 

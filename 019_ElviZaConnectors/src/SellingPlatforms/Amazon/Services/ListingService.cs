@@ -6,7 +6,6 @@ using RestSharp;
 using System;
 using System.Collections.Generic;
 using Utils.Sys;
-using Utils.Threading;
 
 namespace ElviZa.Connectors.SellingPlatforms.Amazon.Services
 {

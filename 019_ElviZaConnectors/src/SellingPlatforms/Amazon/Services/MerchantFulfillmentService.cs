@@ -1,6 +1,5 @@
 using ElviZa.Connectors.SellingPlatforms.Amazon.Apis;
 using ElviZa.Connectors.SellingPlatforms.Amazon.Models.Listing;
-using ElviZa.Connectors.SellingPlatforms.Amazon.Models.Orders;
 using Newtonsoft.Json;
 using RestSharp;
 

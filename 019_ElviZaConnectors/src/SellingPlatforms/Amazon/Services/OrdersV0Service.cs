@@ -1,4 +1,5 @@
 using ElviZa.Connectors.SellingPlatforms.Amazon.Apis;
+using ElviZa.Connectors.SellingPlatforms.Amazon.Interfaces.Apis;
 using ElviZa.Connectors.SellingPlatforms.Amazon.Interfaces.Services;
 using ElviZa.Connectors.SellingPlatforms.Amazon.Models.OrdersV0;
 using System.Collections.Generic;

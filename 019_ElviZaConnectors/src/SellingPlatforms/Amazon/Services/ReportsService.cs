@@ -5,8 +5,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Services
     using System.Linq;
     using ElviZa.Connectors.SellingPlatforms.Amazon.Helper;
     using ElviZa.Connectors.SellingPlatforms.Amazon.Apis;
-    using ElviZa.Connectors.SellingPlatforms.Amazon.Extensions;
-    using ElviZa.Connectors.SellingPlatforms.Amazon.Interfaces.Core;
+    using ElviZa.Connectors.SellingPlatforms.Amazon.Interfaces.Apis;
     using ElviZa.Connectors.SellingPlatforms.Amazon.Models;
     using ElviZa.Connectors.SellingPlatforms.Amazon.Models.Reports;
     using Utils;

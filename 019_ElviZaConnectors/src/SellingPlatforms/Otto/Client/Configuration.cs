@@ -299,6 +299,51 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Client
         public bool RetryOnError { get; }
 
         /// <summary>
+        /// Access data of the connector (ClientId, ClientSecret, AppId, AccessToken, ExpireAt, RefreshToken, ...)
+        /// </summary>
+        public Dictionary<string, string> AccessData { get; set; } = new Dictionary<string, string>();
+
+        /// <summary>
+        /// Gets or sets the application name sent to the API
+        /// </summary>
+        public string ApplicationName { get; set; }
+
+        /// <summary>
+        /// Gets or sets the application version sent to the API
+        /// </summary>
+        public string ApplicationVersion { get; set; }
+
+        /// <summary>
+        /// Gets or sets the URL the requests are transported to
+        /// </summary>
+        public string TransportUrl { get; set; }
+
+        /// <summary>
+        /// Gets or sets the OAuth client id
+        /// </summary>
+        public string ClientId { get; set; }
+
+        /// <summary>
+        /// Gets or sets the OAuth client secret
+        /// </summary>
+        public string ClientSecret { get; set; }
+
+        /// <summary>
+        /// Gets or sets the OAuth redirect URL
+        /// </summary>
+        public string RedirectUrl { get; set; }
+
+        /// <summary>
+        /// Gets the redirect URL registered for the application (the OAuth redirect URL)
+        /// </summary>
+        public string ApplicationRedirectUrl => RedirectUrl;
+
+        /// <summary>
+        /// Gets or sets the base URL of the OAuth endpoints
+        /// </summary>
+        public string OAuthUrl { get; set; }
+
+        /// <summary>
         /// Get maximum number of error retries
         /// </summary>
         public int MaxErrorRetries { get; }

@@ -6,7 +6,6 @@ using System.Collections.Generic;
 using System.Runtime.Serialization;
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.CompilerServices;
-using OpenAPIDateConverter = ElviZa.Connectors.SellingPlatforms.Otto.Client.AlwaysSerializeDateTimeConverter;
 
 namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
 {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using Newtonsoft.Json;
 using System.Runtime.Serialization;
 using System.ComponentModel.DataAnnotations;
-using OpenAPIDateConverter = ElviZa.Connectors.SellingPlatforms.Otto.Client.OpenAPIDateConverter;
 
 namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
 {

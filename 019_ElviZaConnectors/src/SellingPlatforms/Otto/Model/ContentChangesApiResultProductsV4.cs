@@ -3,8 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 using System.ComponentModel.DataAnnotations;
-using FileParameter = ElviZa.Connectors.SellingPlatforms.Otto.Client.FileParameter;
-using OpenAPIDateConverter = ElviZa.Connectors.SellingPlatforms.Otto.Client.OpenAPIDateConverter;
 
 namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
 {

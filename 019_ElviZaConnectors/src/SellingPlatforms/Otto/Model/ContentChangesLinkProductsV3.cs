@@ -5,8 +5,6 @@ using System.Runtime.Serialization;
 using System.ComponentModel.DataAnnotations;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
-using FileParameter = ElviZa.Connectors.SellingPlatforms.Otto.Client.FileParameter;
-using OpenAPIDateConverter = ElviZa.Connectors.SellingPlatforms.Otto.Client.OpenAPIDateConverter;
 
 namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
 {

@@ -5,7 +5,6 @@ using System.Runtime.Serialization;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using System.ComponentModel.DataAnnotations;
-using JsonSubTypes;
 using System.Linq.Expressions;
 
 namespace ElviZa.Connectors.Shipping.Internetmarke.Model

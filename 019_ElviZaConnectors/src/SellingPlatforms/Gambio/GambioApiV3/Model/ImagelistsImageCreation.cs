@@ -5,7 +5,6 @@ using System.Runtime.Serialization;
 using System.Security.Cryptography;
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.CompilerServices;
-using OpenAPIDateConverter = ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Client.OpenAPIDateConverter;
 
 namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model
 {

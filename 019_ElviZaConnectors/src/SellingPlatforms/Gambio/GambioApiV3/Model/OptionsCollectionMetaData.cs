@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
-using OpenAPIDateConverter = ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Client.OpenAPIDateConverter;
 
 namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model
 {

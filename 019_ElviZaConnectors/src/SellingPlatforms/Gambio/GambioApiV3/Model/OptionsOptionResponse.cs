@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 using System.ComponentModel.DataAnnotations;
-using OpenAPIDateConverter = ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Client.OpenAPIDateConverter;
 
 namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model
 {

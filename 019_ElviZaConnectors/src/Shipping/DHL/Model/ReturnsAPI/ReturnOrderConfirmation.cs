@@ -3,8 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 using System.ComponentModel.DataAnnotations;
-using FileParameter = ElviZa.Connectors.Shipping.DHL.LogVisFiles.FileParameter;
-using OpenAPIDateConverter = ElviZa.Connectors.Shipping.DHL.LogVisFiles.OpenAPIDateConverter;
 
 namespace ElviZa.Connectors.Shipping.DHL.Model.ReturnsAPI
 {

@@ -5,8 +5,6 @@ using System.Runtime.Serialization;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using System.ComponentModel.DataAnnotations;
-using FileParameter = ElviZa.Connectors.Shipping.DHL.LogVisFiles.FileParameter;
-using OpenAPIDateConverter = ElviZa.Connectors.Shipping.DHL.LogVisFiles.OpenAPIDateConverter;
 
 namespace ElviZa.Connectors.Shipping.DHL.Model.ReturnsAPI
 {

@@ -6,7 +6,6 @@ using System.Collections.Generic;
 using System.Runtime.Serialization;
 using System.ComponentModel.DataAnnotations;
 using Newtonsoft.Json;
-using SwaggerDateConverter = ElviZa.Connectors.Shipping.DHL.Client.SwaggerDateConverter;
 
 namespace ElviZa.Connectors.Shipping.DHL.Model.ShippingAPI
 {

@@ -18,7 +18,6 @@ using Newtonsoft.Json.Converters;
 using Newtonsoft.Json.Linq;
 using System.ComponentModel.DataAnnotations;
 using Utils;
-using Utils.SpecialClasses;
 
 namespace ElviZa.Connectors.Shipping.UPS.Model.Pickup
 {

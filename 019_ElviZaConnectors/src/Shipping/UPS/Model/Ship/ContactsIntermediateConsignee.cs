@@ -14,7 +14,6 @@ using System.Collections.Generic;
 using System.Runtime.Serialization;
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.CompilerServices;
-using SwaggerDateConverter = ElviZa.Connectors.Shipping.UPS.Client.SwaggerDateConverter;
 
 namespace ElviZa.Connectors.Shipping.UPS.Model.Ship
 {

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Runtime.Serialization;
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.CompilerServices;
-using OpenAPIDateConverter = ElviZa.Connectors.Shipping.UPS.Client.OpenAPIDateConverter;
 
 namespace ElviZa.Connectors.Shipping.UPS.Model.Ship
 {

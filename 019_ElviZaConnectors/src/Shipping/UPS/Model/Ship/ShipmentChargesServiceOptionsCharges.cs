@@ -13,7 +13,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 using System.ComponentModel.DataAnnotations;
-using SwaggerDateConverter = ElviZa.Connectors.Shipping.UPS.Client.SwaggerDateConverter;
 
 namespace ElviZa.Connectors.Shipping.UPS.Model.Ship {
     /// <summary>

@@ -1,4 +1,3 @@
-using ElviZa.Connectors.SellingPlatforms.Amazon.Models.MWS;
 using ElviZa.Connectors.SellingPlatforms.Interfaces;
 using System.Collections.Generic;
 

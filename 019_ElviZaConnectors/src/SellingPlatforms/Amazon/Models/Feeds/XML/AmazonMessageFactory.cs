@@ -1,4 +1,3 @@
-using ElviZa.Connectors.Orders;
 using ElviZa.Connectors.SellingPlatforms.Interfaces;
 using System;
 using System.Linq;

@@ -1,7 +1,6 @@
 using ElviZa.Connectors.SellingPlatforms.Interfaces;
 using System.Collections.Generic;
 using Utils.Sys;
-using ElviZa.Connectors.SellingPlatforms.Amazon.Models.MWS;
 
 namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.Feeds.XML
 {

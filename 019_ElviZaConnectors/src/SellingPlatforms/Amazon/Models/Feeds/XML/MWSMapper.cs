@@ -3,8 +3,6 @@ using System.Linq;
 using RestSharp;
 using ElviZa.Connectors.SellingPlatforms.Interfaces;
 using Utils.Sys;
-using ElviZa.Connectors.Prelists;
-using ElviZa.Connectors.SellingPlatforms.Amazon.Models.MWS;
 
 namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.Feeds.XML
 {

@@ -1,0 +1,6 @@
+namespace ElviZa.Connectors.SellingPlatforms.Amazon.Interfaces.Apis
+{
+    public interface IOrdersV0Api
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace ElviZa.Connectors.SellingPlatforms.Amazon.Interfaces.Services
+{
+    public interface IOrdersV0Service
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace ElviZa.Connectors.SellingPlatforms.Amazon.Utilities
+{
+    public class LogHelper
+    {
+    }
+}

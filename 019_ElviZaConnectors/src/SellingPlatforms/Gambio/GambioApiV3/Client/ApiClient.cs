@@ -1,0 +1,6 @@
+namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Client
+{
+    public class ApiClient
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model
+{
+    public interface OneOfinlineResponse409Errors
+    {
+    }
+}

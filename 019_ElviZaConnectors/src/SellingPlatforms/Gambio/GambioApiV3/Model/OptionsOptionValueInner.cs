@@ -1,0 +1,56 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Runtime.Serialization;
+using System.Text;
+using Newtonsoft.Json;
+namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model
+{
+    /// <summary>
+    /// OptionsOptionValueInner
+    /// </summary>
+    [DataContract]
+    public partial class OptionsOptionValueInner : IEquatable<OptionsOptionValueInner>
+    {
+        /// <summary>
+        /// Returns the string presentation of the object
+        /// </summary>
+        public override string ToString()
+        {
+            var sb = new StringBuilder();
+            sb.Append("class OptionsOptionValueInner {\n");
+            sb.Append("}\n");
+            return sb.ToString();
+        }
+
+        /// <summary>
+        /// Returns the JSON string presentation of the object
+        /// </summary>
+        public virtual string ToJson()
+        {
+            return JsonConvert.SerializeObject(this, Formatting.Indented);
+        }
+
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as OptionsOptionValueInner);
+        }
+
+        public bool Equals(OptionsOptionValueInner input)
+        {
+            if (input == null)
+                return false;
+
+            return true;
+        }
+
+        public override int GetHashCode()
+        {
+            unchecked
+            {
+                int hashCode = 41;
+                return hashCode;
+            }
+        }
+    }
+}

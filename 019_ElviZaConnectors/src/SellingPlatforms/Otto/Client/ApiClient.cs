@@ -1,0 +1,6 @@
+namespace ElviZa.Connectors.SellingPlatforms.Otto.Client
+{
+    public class ApiClient
+    {
+    }
+}

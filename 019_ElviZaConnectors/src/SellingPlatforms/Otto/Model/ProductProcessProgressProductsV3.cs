@@ -1,0 +1,56 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Runtime.Serialization;
+using System.Text;
+using Newtonsoft.Json;
+namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
+{
+    /// <summary>
+    /// ProductProcessProgressProductsV3
+    /// </summary>
+    [DataContract]
+    public partial class ProductProcessProgressProductsV3 : IEquatable<ProductProcessProgressProductsV3>
+    {
+        /// <summary>
+        /// Returns the string presentation of the object
+        /// </summary>
+        public override string ToString()
+        {
+            var sb = new StringBuilder();
+            sb.Append("class ProductProcessProgressProductsV3 {\n");
+            sb.Append("}\n");
+            return sb.ToString();
+        }
+
+        /// <summary>
+        /// Returns the JSON string presentation of the object
+        /// </summary>
+        public virtual string ToJson()
+        {
+            return JsonConvert.SerializeObject(this, Formatting.Indented);
+        }
+
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as ProductProcessProgressProductsV3);
+        }
+
+        public bool Equals(ProductProcessProgressProductsV3 input)
+        {
+            if (input == null)
+                return false;
+
+            return true;
+        }
+
+        public override int GetHashCode()
+        {
+            unchecked
+            {
+                int hashCode = 41;
+                return hashCode;
+            }
+        }
+    }
+}

@@ -1,0 +1,6 @@
+namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
+{
+    public interface ReturnedItemStatusDataReturnsV3
+    {
+    }
+}

@@ -1,0 +1,46 @@
+using System;
+
+namespace ElviZa.Connectors.Shipping.DHL.Client
+{
+    /// <summary>
+    /// Represents the settings of the DHL REST connection and the OAuth tokens it holds.
+    /// </summary>
+    public class Configuration
+    {
+        /// <summary>
+        /// Gets or sets the host of the OAuth endpoints.
+        /// </summary>
+        public string OAuthHost { get; set; }
+
+        /// <summary>
+        /// Gets or sets the URL DHL redirects to with the authorization code.
+        /// </summary>
+        public string OAuthCallbackUrl { get; set; }
+
+        /// <summary>
+        /// Gets or sets the consumer key (client id) of the application.
+        /// </summary>
+        public string ConsumerKey { get; set; }
+
+        /// <summary>
+        /// Gets or sets the consumer secret (client secret) of the application.
+        /// </summary>
+        public string ConsumerSecret { get; set; }
+
+        public string DhlConsumerKey()
+        {
+            return ConsumerKey;
+        }
+
+        public string DhlConsumerSecret()
+        {
+            return ConsumerSecret;
+        }
+
+        public string AccessToken { get; set; }
+
+        public string RefreshToken { get; set; }
+
+        public DateTime TokenExpiration { get; set; }
+    }
+}

@@ -1,0 +1,6 @@
+namespace ElviZa.Connectors.Shipping.UPS.Model.Pickup
+{
+    public interface OneOfPickupPendingStatusResponsePendingStatus
+    {
+    }
+}

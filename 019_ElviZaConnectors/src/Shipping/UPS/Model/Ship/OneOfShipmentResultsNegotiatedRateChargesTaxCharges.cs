@@ -1,0 +1,6 @@
+namespace ElviZa.Connectors.Shipping.UPS.Model.Ship
+{
+    public interface OneOfShipmentResultsNegotiatedRateChargesTaxCharges
+    {
+    }
+}
