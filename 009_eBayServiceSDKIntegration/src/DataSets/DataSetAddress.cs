@@ -29,7 +29,9 @@ namespace eBay.Service.SDK.Integration.DataSets
 				Columns.Add("eBayUserDBID", typeof(int));
 				Columns.Add("EnvironmentID", typeof(int));
 				Columns.Add("ExternalAddressID", typeof(string));
-				Columns.Add("ID", typeof(int));
+				// The database gives the key; new rows count down from -1 until then.
+				DataColumn id = Columns.Add("ID", typeof(int));
+				id.AutoIncrement = true; id.AutoIncrementSeed = -1; id.AutoIncrementStep = -1;
 				Columns.Add("IntlName", typeof(string));
 				Columns.Add("IntlStateAndCity", typeof(string));
 				Columns.Add("IntlStreet", typeof(string));

@@ -31,7 +31,9 @@ namespace eBay.Service.SDK.Integration.DataSets
 				Columns.Add("CSTList", typeof(string));
 				Columns.Add("EnvironmentID", typeof(int));
 				Columns.Add("Expired", typeof(int));
-				Columns.Add("ID", typeof(int));
+				// The database gives the key; new rows count down from -1 until then.
+				DataColumn id = Columns.Add("ID", typeof(int));
+				id.AutoIncrement = true; id.AutoIncrementSeed = -1; id.AutoIncrementStep = -1;
 				Columns.Add("IntlAutosFixedCat", typeof(int));
 				Columns.Add("LeafCategory", typeof(int));
 				Columns.Add("LSD", typeof(int));

@@ -23,7 +23,9 @@ namespace eBay.Service.SDK.Integration.DataSets
 				Columns.Add("CategoryID", typeof(string));
 				Columns.Add("EnvironmentID", typeof(int));
 				Columns.Add("FinanceOfferIDs", typeof(string));
-				Columns.Add("ID", typeof(int));
+				// The database gives the key; new rows count down from -1 until then.
+				DataColumn id = Columns.Add("ID", typeof(int));
+				id.AutoIncrement = true; id.AutoIncrementSeed = -1; id.AutoIncrementStep = -1;
 				Columns.Add("SiteID", typeof(int));
 			}
 

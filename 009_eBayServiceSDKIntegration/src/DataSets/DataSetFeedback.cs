@@ -28,7 +28,9 @@ namespace eBay.Service.SDK.Integration.DataSets
 				Columns.Add("DbUserID", typeof(int));
 				Columns.Add("EnvironmentID", typeof(int));
 				Columns.Add("FeedbackID", typeof(string));
-				Columns.Add("ID", typeof(int));
+				// The database gives the key; new rows count down from -1 until then.
+				DataColumn id = Columns.Add("ID", typeof(int));
+				id.AutoIncrement = true; id.AutoIncrementSeed = -1; id.AutoIncrementStep = -1;
 				Columns.Add("IsFixedPayOffer", typeof(string));
 				Columns.Add("ItemID", typeof(string));
 				Columns.Add("Role", typeof(int));

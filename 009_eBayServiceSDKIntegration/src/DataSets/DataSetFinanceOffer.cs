@@ -23,7 +23,9 @@ namespace eBay.Service.SDK.Integration.DataSets
 				Columns.Add("BuyerTerms", typeof(string));
 				Columns.Add("EnvironmentID", typeof(int));
 				Columns.Add("FinanceOfferID", typeof(string));
-				Columns.Add("ID", typeof(int));
+				// The database gives the key; new rows count down from -1 until then.
+				DataColumn id = Columns.Add("ID", typeof(int));
+				id.AutoIncrement = true; id.AutoIncrementSeed = -1; id.AutoIncrementStep = -1;
 				Columns.Add("LastModifiedDate", typeof(DateTime));
 				Columns.Add("MinimumAmount", typeof(decimal));
 				Columns.Add("Priority", typeof(int));

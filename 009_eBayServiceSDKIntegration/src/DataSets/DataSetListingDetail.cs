@@ -31,7 +31,9 @@ namespace eBay.Service.SDK.Integration.DataSets
 				Columns.Add("HasPublicMessages", typeof(int));
 				Columns.Add("HasReservePrice", typeof(int));
 				Columns.Add("HasUnansweredQuestions", typeof(int));
-				Columns.Add("ID", typeof(int));
+				// The database gives the key; new rows count down from -1 until then.
+				DataColumn id = Columns.Add("ID", typeof(int));
+				id.AutoIncrement = true; id.AutoIncrementSeed = -1; id.AutoIncrementStep = -1;
 				Columns.Add("ItemDBID", typeof(int));
 				Columns.Add("ItemID", typeof(string));
 				Columns.Add("RegionName", typeof(string));

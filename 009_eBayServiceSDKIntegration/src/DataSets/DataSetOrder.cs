@@ -43,7 +43,9 @@ namespace eBay.Service.SDK.Integration.DataSets
 				Columns.Add("ErrorMessage", typeof(string));
 				Columns.Add("ErrorType", typeof(string));
 				Columns.Add("FinanceOfferID", typeof(string));
-				Columns.Add("ID", typeof(int));
+				// The database gives the key; new rows count down from -1 until then.
+				DataColumn id = Columns.Add("ID", typeof(int));
+				id.AutoIncrement = true; id.AutoIncrementSeed = -1; id.AutoIncrementStep = -1;
 				Columns.Add("OrderID", typeof(string));
 				Columns.Add("OrderStatus", typeof(string));
 				Columns.Add("PaymentMethods", typeof(int));

@@ -39,7 +39,9 @@ namespace eBay.Service.SDK.Integration.DataSets
 				Columns.Add("CSR_WeightMinor", typeof(double));
 				Columns.Add("CSR_WeightMinorUnit", typeof(string));
 				Columns.Add("EnvironmentID", typeof(int));
-				Columns.Add("ID", typeof(int));
+				// The database gives the key; new rows count down from -1 until then.
+				DataColumn id = Columns.Add("ID", typeof(int));
+				id.AutoIncrement = true; id.AutoIncrementSeed = -1; id.AutoIncrementStep = -1;
 				Columns.Add("InsuranceFee", typeof(decimal));
 				Columns.Add("InsuranceOption", typeof(string));
 				Columns.Add("InsuranceTotal", typeof(decimal));

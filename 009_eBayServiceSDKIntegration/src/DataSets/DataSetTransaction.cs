@@ -33,7 +33,9 @@ namespace eBay.Service.SDK.Integration.DataSets
 				Columns.Add("DbUserID", typeof(int));
 				Columns.Add("DepositType", typeof(string));
 				Columns.Add("EnvironmentID", typeof(int));
-				Columns.Add("ID", typeof(int));
+				// The database gives the key; new rows count down from -1 until then.
+				DataColumn id = Columns.Add("ID", typeof(int));
+				id.AutoIncrement = true; id.AutoIncrementSeed = -1; id.AutoIncrementStep = -1;
 				Columns.Add("ItemID", typeof(string));
 				Columns.Add("QuantityPurchased", typeof(int));
 				Columns.Add("ShippingDetailsDBID", typeof(int));

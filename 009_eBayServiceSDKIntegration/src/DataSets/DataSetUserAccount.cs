@@ -26,7 +26,9 @@ namespace eBay.Service.SDK.Integration.DataSets
 				Columns.Add("eBayUser", typeof(string));
 				Columns.Add("eBayUserDBID", typeof(int));
 				Columns.Add("EnvironmentID", typeof(int));
-				Columns.Add("ID", typeof(int));
+				// The database gives the key; new rows count down from -1 until then.
+				DataColumn id = Columns.Add("ID", typeof(int));
+				id.AutoIncrement = true; id.AutoIncrementSeed = -1; id.AutoIncrementStep = -1;
 				Columns.Add("Password", typeof(string));
 				Columns.Add("TokenCreationDate", typeof(DateTime));
 				Columns.Add("TokenExpirationDate", typeof(DateTime));

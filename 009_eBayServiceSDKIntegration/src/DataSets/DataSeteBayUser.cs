@@ -31,7 +31,9 @@ namespace eBay.Service.SDK.Integration.DataSets
 				Columns.Add("FeedbackPrivate", typeof(int));
 				Columns.Add("FeedbackRatingStar", typeof(string));
 				Columns.Add("FeedbackScore", typeof(int));
-				Columns.Add("ID", typeof(int));
+				// The database gives the key; new rows count down from -1 until then.
+				DataColumn id = Columns.Add("ID", typeof(int));
+				id.AutoIncrement = true; id.AutoIncrementSeed = -1; id.AutoIncrementStep = -1;
 				Columns.Add("IDVerified", typeof(int));
 				Columns.Add("NewUser", typeof(int));
 				Columns.Add("RegistrationAddressID", typeof(int));
