@@ -51,6 +51,6 @@ namespace eBay.Service.Core.Soap
         public PaymentStatusCodeType eBayPaymentStatus { get; set; }
         public DateTime LastModifiedTime { get; set; }
         public BuyerPaymentMethodCodeType PaymentMethod { get; set; }
-        public CompleteStatusCodeType Status { get; set; }
+        public CompleteStatusCodeType Statuscoll XmlElementCollection of System.Xml.XmlElement { get; set; }
     }
 }

@@ -5,7 +5,6 @@ using System.Xml.XPath;
 using System.Xml.Serialization;
 using System.Runtime.InteropServices;
 
-using Utils;
 
 namespace eBay.SDK.Model
 {
@@ -39,7 +38,7 @@ namespace eBay.SDK.Model
         /// Count-style access offered as a method, for callers that see the collection only through
         /// ICustomCategoryCollection.
         /// </summary>
-        public int ItemCount() { return MConvert.ToInt32(List.Count); }
+        public int ItemCount() { return Convert.ToInt32(List.Count); }
 
         public ICustomCategory ItemAt(int index) { return (ICustomCategory)List[index]; }
 

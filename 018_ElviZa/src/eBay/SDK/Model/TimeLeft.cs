@@ -2,7 +2,6 @@ using System;
 using System.Xml.XPath;
 using System.Runtime.InteropServices;
 
-using Utils;
 
 namespace eBay.SDK.Model
 {
