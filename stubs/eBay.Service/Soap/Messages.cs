@@ -51,6 +51,7 @@ namespace eBay.Service.Core.Soap
         public PaymentStatusCodeType eBayPaymentStatus { get; set; }
         public DateTime LastModifiedTime { get; set; }
         public BuyerPaymentMethodCodeType PaymentMethod { get; set; }
-        public CompleteStatusCodeType Statuscoll XmlElementCollection of System.Xml.XmlElement { get; set; }
+        public CompleteStatusCodeType Status { get; set; }
     }
+    public class XmlElementCollection : List<System.Xml.XmlElement> { public XmlElementCollection() { } public XmlElementCollection(IEnumerable<System.Xml.XmlElement> items) : base(items) { } }
 }
