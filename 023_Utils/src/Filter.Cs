@@ -28,6 +28,14 @@ namespace Utils
 
         public List<String> Values;
 
+        /// <summary>
+        /// Month names of the current culture, for dates written with a month name.
+        /// </summary>
+        private static System.Globalization.DateTimeFormatInfo dateTimeHelper
+        {
+            get { return System.Globalization.CultureInfo.CurrentCulture.DateTimeFormat; }
+        }
+
         public string FullFieldKey { get; set; } 
 
         public string ContainingObjectName { get; set; } 
@@ -77,7 +85,7 @@ namespace Utils
                 case LLBLGenFilterOperator.Equal:
                 case LLBLGenFilterOperator.GreaterEqual:
                 case LLBLGenFilterOperator.GreaterThan:
-                case LLBLGenFilterOperator.LessThan:
+                case LLBLGenFilterOperator.LesserThan:
                 case LLBLGenFilterOperator.NotEqual:
                 case LLBLGenFilterOperator.Like:
                 default:

@@ -8,7 +8,6 @@ using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.AppStyling;
 using Infragistics.Win.AppStyling.Runtime;
-using Infragistics.Win.AppStyling.Definitions;
 using Infragistics.Win.UltraWinExplorerBar;
 using System.Security;
 

@@ -8,6 +8,8 @@ namespace Utils.Controls
 {
   public partial class FileSelector : System.Windows.Forms.UserControl
   {
+    public delegate void SelectedFileChangedEventHandler(object sender, EventArgs e);
+
     private string _DefaultExt;
     private string _FileFilter;
     private FileSelector.FileSelectorMode _Mode;

@@ -14,3 +14,13 @@ namespace Utils.Controls
         Guid UniqueID { get; }
     }
 }
+
+namespace Utils.Controls
+{
+    /// <summary>
+    /// The entries a SettingListEditor edits.
+    /// </summary>
+    public class SettingList : System.Collections.Generic.List<ISettingListItem>
+    {
+    }
+}

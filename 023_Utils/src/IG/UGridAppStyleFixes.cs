@@ -101,7 +101,7 @@ namespace Utils.IG
             {
                 // Errors are handled here so the static constructor does not throw a
                 // TypeInitializationException.
-                Utils.Runtime.Error.HandleException(ex, "", true);
+                Utils.Error.HandleException(ex, "", true);
             }
         }
         public static void ApplyFixesTo( UltraGridLayout x_Layout )

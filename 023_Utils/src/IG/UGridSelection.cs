@@ -21,8 +21,9 @@ namespace Utils.IG
     {
       get
       {
-  		  // Always returns null, so UGridDragDropRowsHandler never gets a row to drag.
-  		  return null;
+  		  // The first row of the resolved selection; null when no row is selected.
+  		  Utils.IG.WinGrid.RowsCollection rows = SelectedRowsResolved;
+  		  return rows.Count > 0 ? rows[0] : null;
       }      
     }
 
@@ -47,6 +48,22 @@ namespace Utils.IG
       {
         return SelectedRows.Resolve();
       }
+    }
+  }
+
+  public static class SelectedRowsCollectionExtensions
+  {
+    /// <summary>
+    /// The rows that are selected themselves: group-by rows, which stand in the collection
+    /// because one of their child rows is selected, are left out.
+    /// </summary>
+    public static Utils.IG.WinGrid.RowsCollection Resolve( this SelectedRowsCollection x_Rows )
+    {
+      Utils.IG.WinGrid.RowsCollection rows = new Utils.IG.WinGrid.RowsCollection();
+      foreach( UltraGridRow row in x_Rows )
+        if( row.Selected && !row.IsGroupByRow )
+          rows.Add( row );
+      return rows;
     }
   }
 }

@@ -83,7 +83,7 @@ namespace Utils.Ig
             {
                 // x_Treeview must not be null here, or building the message throws inside the
                 // catch.
-                Error.HandleException(ex, "While saving expanded state in " + x_Treeview.Name);
+                Error.HandleException(ex, "While saving expanded state in " + x_Treeview.Name, false);
             }
         }
 

@@ -36,3 +36,27 @@ namespace Utils.Resources
         }
     }
 }
+
+namespace Utils.Resources
+{
+    /// <summary>
+    /// Images of Utils' resource file. The tree holds no .resx, so each returns null.
+    /// </summary>
+    internal class Images
+    {
+        internal static System.Drawing.Image ActivityIcon24x24
+        {
+            get
+            {
+                try
+                {
+                    return (System.Drawing.Image)new ResourceManager("Utils.Resources.Images", typeof(Images).Assembly).GetObject("ActivityIcon24x24");
+                }
+                catch (MissingManifestResourceException)
+                {
+                    return null;
+                }
+            }
+        }
+    }
+}
