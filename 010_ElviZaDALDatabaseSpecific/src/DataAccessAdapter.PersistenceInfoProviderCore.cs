@@ -7,7 +7,6 @@ using ElviZa.DAL.FactoryClasses;
 using ElviZa.DAL.RelationClasses;
 using SD.LLBLGen.Pro.DQE.Firebird;
 using ElviZa.DAL.HelperClasses;
-using SD.LLBLGen.Pro.ORMSupportClasses.InheritanceInfoProviders;
 
 using ElviZa.DAL.TypeClasses;
 using ElviZa.DAL.TypeClasses.TypeConverters;

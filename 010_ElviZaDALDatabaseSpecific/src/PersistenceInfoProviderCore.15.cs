@@ -3,7 +3,6 @@ using System.Data.Common;
 
 using SD.LLBLGen.Pro.ORMSupportClasses;
 
-using ElviZa.DAL.TypeClasses.ConverterObjects;
 using ElviZa.DAL.TypeClasses.TypeConverters;
 
 

@@ -1,8 +1,6 @@
 using System;
 using SD.LLBLGen.Pro.DQE.Firebird;
 using SD.LLBLGen.Pro.ORMSupportClasses;
-using SD.LLBLGen.Pro.ORMSupportClasses.FactoryClasses;
-using SD.LLBLGen.Pro.ORMSupportClasses.RelationClasses;
 using ElviZa.DAL.DatabaseSpecific;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.FactoryClasses;

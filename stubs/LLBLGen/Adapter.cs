@@ -223,7 +223,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 	}
 
 	/// <summary>The adapter the generated DataAccessAdapter derives from.</summary>
-	public abstract class DataAccessAdapterBase : IDataAccessAdapter
+	public abstract partial class DataAccessAdapterBase : IDataAccessAdapter
 	{
 		private readonly IPersistenceInfoProvider _persistence;
 		private DbConnection _connection;

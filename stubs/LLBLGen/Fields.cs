@@ -316,9 +316,19 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		IEntityField2 FindMatch(Func<IEntityField2, bool> predicate);
 	}
 
+	/// <summary>Self-servicing field set interface: the editing members the code calls.</summary>
+	public interface IEntityFields : IEntityFieldsCore
+	{
+		IEntityField2 this[string name] { get; }
+		void ClearFields();
+		void AddField(IEntityFieldCore field);
+		void RedefineAllFieldAliases(string objectAlias);
+		void ModifyFieldDefinition(IEntityFieldCore field, string alias, AggregateFunction aggregateFunctionToApply);
+	}
+
 	/// <summary>The set of fields of one entity (or of a resultset/typed view).</summary>
 	[Serializable]
-	public class EntityFields2 : IEntityFields2, IEnumerable<IEntityField2>
+	public class EntityFields2 : IEntityFields2, IEntityFields, IEnumerable<IEntityField2>
 	{
 		private IEntityField2[] _fields;
 
@@ -375,7 +385,15 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			if (aggregateFunctionToApply != AggregateFunction.None) f.AggregateFunctionToApply = aggregateFunctionToApply;
 			_fields[index] = f;
 		}
-		public void DefineField(Enum fieldIndex, int index, string alias) { }
+		public void ClearFields() => _fields = new IEntityField2[0];
+		public void AddField(IEntityFieldCore field) => _fields = _fields.Concat(new[] { (IEntityField2)field.Clone() }).ToArray();
+		public void RedefineAllFieldAliases(string objectAlias) { foreach (var f in _fields) if (f != null) f.ObjectAlias = objectAlias; }
+		public void ModifyFieldDefinition(IEntityFieldCore field, string alias, AggregateFunction aggregateFunctionToApply)
+		{
+			var f = _fields.FirstOrDefault(x => x != null && x.Name == field.Name);
+			if (f == null) return;
+			f.Alias = alias; f.AggregateFunctionToApply = aggregateFunctionToApply;
+		}
 
 		internal void AcceptChanges()
 		{

@@ -72,7 +72,7 @@ namespace ElviZa.DAL.EntityClasses
 
 		/// <summary>CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
-		public ApImagesEntity(IEntityFields2 fields):base(fields)
+		public ApImagesEntity(IEntityFields2 fields):base()
 		{
 			InitClassEmpty(null, fields);
 		}

@@ -501,11 +501,11 @@ namespace ElviZa.DAL.EntityClasses
 			{
 				// The site is stored as the integer SiteId. Reading and writing both go through
 				// Convert, so SiteCode and SiteId always describe the same value.
-				return ElviZa.DAL.EntityClasses.Convert.ConvertDbIntToSiteCode(this.SiteId);
+				return ElviZa.DAL.Convert.ConvertDbIntToSiteCode(this.SiteId);
 			}
 			set
 			{
-				this.SiteId = ElviZa.DAL.EntityClasses.Convert.ConvertSiteCodeToDbInt(value);
+				this.SiteId = ElviZa.DAL.Convert.ConvertSiteCodeToDbInt(value);
 			}
 		}
 

@@ -67,7 +67,7 @@ namespace ElviZa.DAL.EntityClasses
 
 		/// <summary>Initializes a new instance of the <see cref="DocumentEntity"/> class.</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
-		public DocumentEntity(IEntityFields2 fields):base(fields)
+		public DocumentEntity(IEntityFields2 fields):base()
 		{
 			// The caller's fields are used as they are. Their State decides whether DocType gets
 			// stamped.

@@ -39,7 +39,7 @@ namespace ElviZa.DAL.EntityClasses
 		/// <summary> CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		/// <remarks>Only useful in entity inheritance scenarios.</remarks>
-		public EnvironmentEntity(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFields2 fields):base(fields)
+		public EnvironmentEntity(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFields2 fields):base()
 		{
 			// The passed fields object is used as is, not copied, so the caller and this entity
 			// share it.

@@ -26,7 +26,7 @@ namespace ElviZa.DAL.EntityClasses
 		/// <summary> CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		/// <remarks>Only useful in entity inheritance scenarios.</remarks>
-		public FilterEntity(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFields2 fields):base(fields)
+		public FilterEntity(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFields2 fields):base()
 		{
 			// The passed fields object is used as is and shared with the caller.
 			InitClassEmpty(null, fields);

@@ -951,7 +951,7 @@ namespace ElviZa.DAL.EntityClasses
 		/// <summary>
 		/// Property returns AutoRelistCodeType enumerable and using ElviZa.DAL.Utility.MappingUtility for conversion
 		/// </summary>
-		public virtual AutoRelistCodeType AutoRelistWhenSold
+		public virtual ElviZa.DAL.TypeClasses.AutoRelistCodeType AutoRelistWhenSold
 		{
 		    // UseStoreSetting is the default passed to ConvertToEnum. The setter stores the
 		    // integer value of the enum.
@@ -964,7 +964,7 @@ namespace ElviZa.DAL.EntityClasses
 		/// <summary>
 		/// Property returns AutoRelistCodeType enumerable and using ElviZa.DAL.Utility.MappingUtility for conversion
 		/// </summary>
-		public virtual AutoRelistCodeType AutoRelistWhenUnsold
+		public virtual ElviZa.DAL.TypeClasses.AutoRelistCodeType AutoRelistWhenUnsold
 		{
 		    // Same conversion and default as AutoRelistWhenSold, but on its own stored field. The
 		    // two settings are independent.

@@ -178,7 +178,7 @@ namespace ElviZa.DAL.EntityClasses
 		
 		/// <summary> CTor</summary>
 		/// <param name="fields">Fields object. The new entity will use this object as its Fields container.</param>
-		public MemberMessageEntity(IEntityFields2 fields):base(fields)
+		public MemberMessageEntity(IEntityFields2 fields):base()
 		{
 			InitClassEmpty(null, fields);
 		}
@@ -490,8 +490,8 @@ namespace ElviZa.DAL.EntityClasses
 		[DataMember]
 		public virtual System.String MsgIdInternal
 		{
-			get { return (System.String)GetValue((int)MemberMessageFieldIndex.MsgIDInternal, true); }
-			set	{ SetValue((int)MemberMessageFieldIndex.MsgIDInternal, value); }
+			get { return (System.String)GetValue((int)MemberMessageFieldIndex.MsgIdInternal, true); }
+			set	{ SetValue((int)MemberMessageFieldIndex.MsgIdInternal, value); }
 		}
 
 		/// <summary>Gets / sets value of the Data field. </summary>

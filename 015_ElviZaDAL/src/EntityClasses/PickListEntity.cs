@@ -4,7 +4,6 @@ namespace ElviZa.DAL.EntityClasses
 
 	using System.ComponentModel;
 	using SD.LLBLGen.Pro.ORMSupportClasses;
-	using SD.LLBLGen.Pro.ORMSupportClasses.Collections;
 	using ElviZa.DAL.RelationClasses;
 	using ElviZa.DAL.HelperClasses;
 	using System.Runtime.Serialization;

@@ -51,7 +51,7 @@ namespace ElviZa.DAL.EntityClasses
 		/// <summary> CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		/// <remarks>Used for deserialization.</remarks>
-		public ResourcesEntity(IEntityFields2 fields):base(fields)
+		public ResourcesEntity(IEntityFields2 fields):base()
 		{
 			InitClassEmpty(null, fields);
 		}

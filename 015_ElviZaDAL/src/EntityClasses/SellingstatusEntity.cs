@@ -580,10 +580,10 @@ namespace ElviZa.DAL.EntityClasses
 		{
 			// SiteID stays the stored value. This property converts it on every read and does not
 			// keep a separate copy, so it cannot drift from SiteID.
-			get { return Convert.ConvertDbIntToSiteCode(SiteID); }
+			get { return ElviZa.DAL.Convert.ConvertDbIntToSiteCode(SiteID); }
 			// Setting the site code writes through to SiteID, so SiteCode and SiteIdEnum always
 			// reflect the same stored integer.
-			set { SiteID = Convert.ConvertSiteCodeToDbInt(value); }
+			set { SiteID = ElviZa.DAL.Convert.ConvertSiteCodeToDbInt(value); }
 		}
 
 		/// <summary>
@@ -593,9 +593,9 @@ namespace ElviZa.DAL.EntityClasses
 		{
 			// This is a second view of the same SiteID, using the eBay SDK SiteIdEnum instead of
 			// SiteCodeType.
-			get { return Convert.ConvertDbIntToSiteIdEnum(SiteID); }
+			get { return ElviZa.DAL.Convert.ConvertDbIntToSiteIdEnum(SiteID); }
 			// Writing here overwrites SiteID, which also changes what SiteCode returns.
-			set { SiteID = Convert.ConvertSiteIdEnumToDbInt(value); }
+			set { SiteID = ElviZa.DAL.Convert.ConvertSiteIdEnumToDbInt(value); }
 		}
 
 		// __LLBLGENPRO_USER_CODE_REGION_START CustomEntityCode

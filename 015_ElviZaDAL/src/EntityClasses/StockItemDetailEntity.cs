@@ -54,13 +54,13 @@ namespace ElviZa.DAL.EntityClasses
 		}
 		/// <summary> CTor: Creates a new StockItemDetailEntity with the specified values</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
-		public StockItemDetailEntity(IEntityFields2 fields):base(fields)
+		public StockItemDetailEntity(IEntityFields2 fields):base()
 		{
 			InitClassEmpty(null, fields);
 		}
 		/// <summary> CTor: Creates a new StockItemDetailEntity with the specified values</summary>
 		/// <param name="validator">The custom validator object for this StockItemDetailEntity</param>
-		public StockItemDetailEntity(IValidator validator):base(validator)
+		public StockItemDetailEntity(IValidator validator):base()
 		{
 			InitClassEmpty(validator, null);
 		}

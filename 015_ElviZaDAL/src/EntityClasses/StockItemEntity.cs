@@ -1959,7 +1959,7 @@ namespace ElviZa.DAL.EntityClasses
                 {
                     // Exceptions from tracing are handed to the shared handler and not rethrown,
                     // so a tracing problem never stops the entity from being saved.
-                    ElviZa.DAL.Utility.Error.HandleException(ex);
+                    ElviZa.DAL.Utility.Error.HandleException(ex, "", true);
                 }
             }
           

@@ -1425,8 +1425,8 @@ namespace ElviZa.DAL.EntityClasses
 		{
 			// SiteID holds the database number, and the mapping to and from site codes is done by
 			// the shared conversion utility, not by an enum cast.
-			get { return ElviZa.DAL.Utility.Convert.ConvertDbIntToSiteCode(SiteID);}
-			set	{ SiteID = ElviZa.DAL.Utility.Convert .ConvertSiteCodeToDbInt(value);}
+			get { return ElviZa.DAL.Convert.ConvertDbIntToSiteCode(SiteID);}
+			set	{ SiteID = ElviZa.DAL.Convert.ConvertSiteCodeToDbInt(value);}
 		}
 		/// <summary>
 		/// encapsulate SiteID based conversion
@@ -1435,8 +1435,8 @@ namespace ElviZa.DAL.EntityClasses
 		{
 			// This is a second view of the same SiteID column, so setting either SiteCode or
 			// SiteIdEnum overwrites the other.
-			get { return ElviZa.DAL.Utility.Convert.ConvertDbIntToSiteIdEnum(SiteID);}
-			set	{ SiteID = ElviZa.DAL.Utility.Convert .ConvertSiteIdEnumToDbInt(value);}
+			get { return ElviZa.DAL.Convert.ConvertDbIntToSiteIdEnum(SiteID);}
+			set	{ SiteID = ElviZa.DAL.Convert.ConvertSiteIdEnumToDbInt(value);}
 		}
 
 		/// <summary>

@@ -67,7 +67,7 @@ namespace ElviZa.DAL.FactoryClasses
 		{
 			// The lookup matches on exact Type equality. A subclass of a registered entity type
 			// does not resolve to its base class's factory.
-			return _factoryPerType.GetValue(typeOfEntity);
+			return _factoryPerType.TryGetValue(typeOfEntity, out var factory) ? factory : null;
 		}
 
 		/// <summary>Gets the factory of the Entity class which is represented by the passed in type.</summary>

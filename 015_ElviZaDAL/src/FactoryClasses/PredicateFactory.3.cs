@@ -1,5 +1,4 @@
 using SD.LLBLGen.Pro.ORMSupportClasses;
-using SD.LLBLGen.Pro.ORMSupportClasses.SelfServicing;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.RelationClasses;
 using ElviZa.DAL.TypedListClasses;

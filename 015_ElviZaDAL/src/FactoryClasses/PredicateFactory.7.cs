@@ -1,12 +1,8 @@
 namespace ElviZa.DAL.FactoryClasses
 {
 	using ElviZa.DAL;
-	using ElviZa.DAL.FOLookUp;
-	using ElviZa.DAL.DaoClasses;
-	using ElviZa.DAL.DelegateClasses;
 	using ElviZa.DAL.EntityClasses;
 	using ElviZa.DAL.FactoryClasses;
-	using ElviZa.DAL.FieldIndexEnums;
 	using ElviZa.DAL.HelperClasses;
 	using ElviZa.DAL.RelationClasses;
 	using SD.LLBLGen.Pro.ORMSupportClasses;

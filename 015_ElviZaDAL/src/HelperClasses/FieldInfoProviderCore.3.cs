@@ -7,8 +7,6 @@ using ElviZa.DAL.FactoryClasses;
 using ElviZa.DAL.HelperClasses;
 using ElviZa.DAL.TypedListClasses;
 using ElviZa.DAL.RelationClasses;
-using ElviZa.DAL.CollectionClasses;
-using ElviZa.DAL.SchemaInfo;
 
 using System.Data.SqlTypes;
 using System.Data.SqlClient;

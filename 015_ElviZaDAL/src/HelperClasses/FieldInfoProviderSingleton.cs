@@ -5,7 +5,6 @@ using ElviZa.DAL.TypedViewClasses;
 using ElviZa.DAL.RelationClasses;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.ValidatorClasses;
-using ElviZa.DAL.CollectionClasses;
 
 using SD.LLBLGen.Pro.ORMSupportClasses;
 

@@ -5,10 +5,9 @@ using System.Linq.Expressions;
 
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.FactoryClasses;
-using ElviZa.DAL.CollectionClasses;
 using ElviZa.DAL.RelationClasses;
 using ElviZa.DAL.HelperClasses;
-using ElviZa.DAL.LinqSupportClasses;
+using ElviZa.DAL.Linq;
 
 using ElviZa.DAL;
 

@@ -15,7 +15,7 @@ namespace ElviZa.DAL.HelperClasses
 			// removing or renumbering an enum member changes the index this row registers. The
 			// four boolean flags are identical on every row of both views, so a column whose flags
 			// differ would show up as a break in that pattern.
-			base.AddElementFieldInfo("VwExportItemsTypedView", "ID", typeof(System.Int32), false, false, true, false,  (int)VwExportItemsFieldIndex.Id, 0, 0, 0);
+			base.AddElementFieldInfo("VwExportItemsTypedView", "ID", typeof(System.Int32), false, false, true, false,  (int)VwExportItemsFieldIndex.ID, 0, 0, 0);
 			base.AddElementFieldInfo("VwExportItemsTypedView", "EnvironmentID", typeof(System.Int32), false, false, true, false,  (int)VwExportItemsFieldIndex.EnvironmentID, 0, 0, 0);
 			base.AddElementFieldInfo("VwExportItemsTypedView", "DbUserID", typeof(System.Int32), false, false, true, false,  (int)VwExportItemsFieldIndex.DbUserID, 0, 0, 0);
 			base.AddElementFieldInfo("VwExportItemsTypedView", "DbItemStatus", typeof(System.Int32), false, false, true, false,  (int)VwExportItemsFieldIndex.DbItemStatus, 0, 0, 0);
@@ -121,7 +121,7 @@ namespace ElviZa.DAL.HelperClasses
 			base.AddFieldIndexEnumForElementName(typeof(VwExportOrdersFieldIndex), "VwExportOrdersTypedView");
 			// This ID maps to the enum member Id. The registered column name and the enum member
 			// name differ in case, so searching for one by the other's spelling will miss it.
-			base.AddElementFieldInfo("VwExportOrdersTypedView", "ID", typeof(System.Int32), false, false, true, false,  (int)VwExportOrdersFieldIndex.Id, 0, 0, 0);
+			base.AddElementFieldInfo("VwExportOrdersTypedView", "ID", typeof(System.Int32), false, false, true, false,  (int)VwExportOrdersFieldIndex.ID, 0, 0, 0);
 			base.AddElementFieldInfo("VwExportOrdersTypedView", "OrderId", typeof(System.String), false, false, true, false,  (int)VwExportOrdersFieldIndex.OrderId, 64, 0, 0);
 			base.AddElementFieldInfo("VwExportOrdersTypedView", "OrderTime", typeof(System.DateTime), false, false, true, false,  (int)VwExportOrdersFieldIndex.OrderTime, 8, 0, 0);
 			base.AddElementFieldInfo("VwExportOrdersTypedView", "OrderStatus", typeof(System.Int32), false, false, true, false,  (int)VwExportOrdersFieldIndex.OrderStatus, 0, 0, 0);

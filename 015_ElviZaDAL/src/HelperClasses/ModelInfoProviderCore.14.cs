@@ -4,7 +4,6 @@ using SD.LLBLGen.Pro.ORMSupportClasses;
 using ElviZa.DAL;
 using ElviZa.DAL.FactoryClasses;
 using ElviZa.DAL.HelperClasses;
-using ElviZa.DAL.DaoClasses;
 using ElviZa.DAL.RelationClasses;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.Linq;

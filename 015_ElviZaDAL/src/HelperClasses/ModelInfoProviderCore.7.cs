@@ -7,7 +7,6 @@ using SD.LLBLGen.Pro.ORMSupportClasses;
 using ElviZa.DAL.FactoryClasses;
 using ElviZa.DAL.TypedListClasses;
 using ElviZa.DAL.RelationClasses;
-using ElviZa.DAL.DaoClasses;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.HelperClasses;
 

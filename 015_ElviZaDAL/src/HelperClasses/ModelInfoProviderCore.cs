@@ -171,7 +171,7 @@ namespace ElviZa.DAL.HelperClasses
 			// The database field name "EBayUserDBID" differs in casing from the enum member
 			// EbayUserDBId. The field index, not the name, ties this metadata to the entity field,
 			// so neither may be renamed on its own.
-			base.AddElementFieldInfo("AddressEntity", "EBayUserDBID", typeof(System.Int32), false, false, false, true, (int)AddressFieldIndex.EbayUserDBId, 0, 0, 0);
+			base.AddElementFieldInfo("AddressEntity", "EBayUserDBID", typeof(System.Int32), false, false, false, true, (int)AddressFieldIndex.EBayUserDBID, 0, 0, 0);
 			base.AddElementFieldInfo("AddressEntity", "SiteID", typeof(System.Int32), false, false, false, true, (int)AddressFieldIndex.SiteID, 0, 0, 0);
 			// For string fields the length argument is the maximum number of characters. Here that
 			// is 64, which the mapper can check before writing.
@@ -251,7 +251,7 @@ namespace ElviZa.DAL.HelperClasses
 			base.AddFieldIndexEnumForElementName(typeof(ApItemImagesMappingFieldIndex), "ApItemImagesMappingEntity");
 			// The field name here is "ID" while the enum member is Id, and the sibling mapping
 			// above uses "Id". Lookups by name must use exactly the string registered here.
-			base.AddElementFieldInfo("ApItemImagesMappingEntity", "ID", typeof(System.Int32), true, false, true, false, (int)ApItemImagesMappingFieldIndex.Id, 0, 0, 0);
+			base.AddElementFieldInfo("ApItemImagesMappingEntity", "ID", typeof(System.Int32), true, false, true, false, (int)ApItemImagesMappingFieldIndex.ID, 0, 0, 0);
 			base.AddElementFieldInfo("ApItemImagesMappingEntity", "AppItemId", typeof(System.Int32), false, true, false, true, (int)ApItemImagesMappingFieldIndex.AppItemId, 0, 0, 0);
 			// Unlike the description mapping above, ApImageId here is not flagged as a foreign
 			// key. It is stored as a plain nullable integer.
@@ -263,7 +263,7 @@ namespace ElviZa.DAL.HelperClasses
 			base.AddFieldIndexEnumForElementName(typeof(ApOrderRelationFieldIndex), "ApOrderRelationEntity");
 			// This key is Int64 and, unlike most keys here, it is not read-only. Its value must be
 			// assigned before insert and must fit in a long.
-			base.AddElementFieldInfo("ApOrderRelationEntity", "ID", typeof(System.Int64), true, false, false, false, (int)ApOrderRelationFieldIndex.Id, 0, 0, 0);
+			base.AddElementFieldInfo("ApOrderRelationEntity", "ID", typeof(System.Int64), true, false, false, false, (int)ApOrderRelationFieldIndex.ID, 0, 0, 0);
 			// OrderDBID and ParentOrderDBID are both foreign keys, so one row links two orders.
 			// RelationType stores the kind of link as a plain integer.
 			base.AddElementFieldInfo("ApOrderRelationEntity", "OrderDBID", typeof(System.Int32), false, true, false, true, (int)ApOrderRelationFieldIndex.OrderDBID, 0, 0, 0);
@@ -289,7 +289,7 @@ namespace ElviZa.DAL.HelperClasses
 			// ShippingOriginCountryCode allows at most 5 characters.
 			base.AddElementFieldInfo("ApOrdersEntity", "ShippingOriginCountryCode", typeof(System.String), false, false, false, true, (int)ApOrdersFieldIndex.ShippingOriginCountryCode, 5, 0, 0);
 			base.AddElementFieldInfo("ApOrdersEntity", "ShippingOriginWarehouseCode", typeof(System.String), false, false, false, true, (int)ApOrdersFieldIndex.ShippingOriginWarehouseCode, 50, 0, 0);
-			base.AddElementFieldInfo("ApOrdersEntity", "ExternalOrderID", typeof(System.String), false, false, false, true, (int)ApOrdersFieldIndex.ExternalOrderId, 255, 0, 0);
+			base.AddElementFieldInfo("ApOrdersEntity", "ExternalOrderID", typeof(System.String), false, false, false, true, (int)ApOrdersFieldIndex.ExternalOrderID, 255, 0, 0);
 			base.AddElementFieldInfo("ApOrdersEntity", "InvoiceUploadedState", typeof(System.Int16), false, false, false, true, (int)ApOrdersFieldIndex.InvoiceUploadedState, 0, 0, 0);
 			base.AddElementFieldInfo("ApOrdersEntity", "LastInvoiceDataModified", typeof(System.DateTime), false, false, false, true, (int)ApOrdersFieldIndex.LastInvoiceDataModified, 8, 0, 0);
 		}
@@ -332,7 +332,7 @@ namespace ElviZa.DAL.HelperClasses
 			base.AddElementFieldInfo("ApPaymentsEntity", "Amount", typeof(System.Decimal), false, false, false, true, (int)ApPaymentsFieldIndex.Amount, 0, 4, 18);
 			base.AddElementFieldInfo("ApPaymentsEntity", "Reason", typeof(System.String), false, false, false, true, (int)ApPaymentsFieldIndex.Reason, 255, 0, 0);
 			base.AddElementFieldInfo("ApPaymentsEntity", "Reason2", typeof(System.String), false, false, false, true, (int)ApPaymentsFieldIndex.Reason2, 700, 0, 0);
-			base.AddElementFieldInfo("ApPaymentsEntity", "ExternalPaymentID", typeof(System.String), false, false, false, true, (int)ApPaymentsFieldIndex.ExternalPaymentId, 50, 0, 0);
+			base.AddElementFieldInfo("ApPaymentsEntity", "ExternalPaymentID", typeof(System.String), false, false, false, true, (int)ApPaymentsFieldIndex.ExternalPaymentID, 50, 0, 0);
 			base.AddElementFieldInfo("ApPaymentsEntity", "CurrencyString", typeof(System.String), false, false, false, true, (int)ApPaymentsFieldIndex.CurrencyString, 50, 0, 0);
 			base.AddElementFieldInfo("ApPaymentsEntity", "Comment", typeof(System.String), false, false, false, true, (int)ApPaymentsFieldIndex.Comment, int.MaxValue, 0, 0);
 			base.AddElementFieldInfo("ApPaymentsEntity", "DateImported", typeof(System.DateTime), false, false, false, true, (int)ApPaymentsFieldIndex.DateImported, 8, 0, 0);
@@ -346,7 +346,7 @@ namespace ElviZa.DAL.HelperClasses
 			base.AddElementFieldInfo("ApPaymentsEntity", "PaymentType", typeof(ElviZa.DAL.TypeClasses.PaymentType), false, false, false, true, (int)ApPaymentsFieldIndex.PaymentType, 0, 0, 0);
 			base.AddElementFieldInfo("ApPaymentsEntity", "PayPalStatus", typeof(System.Int32), false, false, false, true, (int)ApPaymentsFieldIndex.PayPalStatus, 0, 0, 0);
 			base.AddElementFieldInfo("ApPaymentsEntity", "PayerPayPalEmail", typeof(System.String), false, false, false, true, (int)ApPaymentsFieldIndex.PayerPayPalEmail, 255, 0, 0);
-			base.AddElementFieldInfo("ApPaymentsEntity", "ExternalTransactionID", typeof(System.String), false, false, false, true, (int)ApPaymentsFieldIndex.ExternalTransactionId, 255, 0, 0);
+			base.AddElementFieldInfo("ApPaymentsEntity", "ExternalTransactionID", typeof(System.String), false, false, false, true, (int)ApPaymentsFieldIndex.ExternalTransactionID, 255, 0, 0);
 			base.AddElementFieldInfo("ApPaymentsEntity", "Notes", typeof(System.String), false, false, false, true, (int)ApPaymentsFieldIndex.Notes, int.MaxValue, 0, 0);
 			base.AddElementFieldInfo("ApPaymentsEntity", "EbayUser", typeof(System.String), false, false, false, true, (int)ApPaymentsFieldIndex.EbayUser, 64, 0, 0);
 			base.AddElementFieldInfo("ApPaymentsEntity", "PayPalAddress", typeof(System.String), false, false, false, true, (int)ApPaymentsFieldIndex.PayPalAddress, int.MaxValue, 0, 0);
@@ -358,7 +358,7 @@ namespace ElviZa.DAL.HelperClasses
 			base.AddElementFieldInfo("ApPaymentsEntity", "BuyerMessage", typeof(System.String), false, false, false, true, (int)ApPaymentsFieldIndex.BuyerMessage, int.MaxValue, 0, 0);
 			// DBUserID is a nullable foreign key. A payment does not have to belong to a database
 			// user.
-			base.AddElementFieldInfo("ApPaymentsEntity", "DBUserID", typeof(System.Int32), false, true, false, true, (int)ApPaymentsFieldIndex.DbUserId, 0, 0, 0);
+			base.AddElementFieldInfo("ApPaymentsEntity", "DBUserID", typeof(System.Int32), false, true, false, true, (int)ApPaymentsFieldIndex.DBUserID, 0, 0, 0);
 			base.AddElementFieldInfo("ApPaymentsEntity", "MustPostProcess", typeof(System.Boolean), false, false, false, true, (int)ApPaymentsFieldIndex.MustPostProcess, 1, 0, 0);
 			base.AddElementFieldInfo("ApPaymentsEntity", "Source", typeof(System.Int16), false, false, false, true, (int)ApPaymentsFieldIndex.Source, 0, 0, 0);
 			// IBAN allows up to 38 characters. BIC below allows up to 15, and ConnectorID allows
@@ -366,23 +366,23 @@ namespace ElviZa.DAL.HelperClasses
 			base.AddElementFieldInfo("ApPaymentsEntity", "IBAN", typeof(System.String), false, false, false, true, (int)ApPaymentsFieldIndex.IBAN, 38, 0, 0);
 			base.AddElementFieldInfo("ApPaymentsEntity", "BIC", typeof(System.String), false, false, false, true, (int)ApPaymentsFieldIndex.BIC, 15, 0, 0);
 			base.AddElementFieldInfo("ApPaymentsEntity", "Approved", typeof(System.Boolean), false, false, false, true, (int)ApPaymentsFieldIndex.Approved, 1, 0, 0);
-			base.AddElementFieldInfo("ApPaymentsEntity", "ConnectorID", typeof(System.String), false, false, false, true, (int)ApPaymentsFieldIndex.ConnectorId, 36, 0, 0);
+			base.AddElementFieldInfo("ApPaymentsEntity", "ConnectorID", typeof(System.String), false, false, false, true, (int)ApPaymentsFieldIndex.ConnectorID, 36, 0, 0);
 			base.AddElementFieldInfo("ApPaymentsEntity", "RefundedAmount", typeof(System.Decimal), false, false, false, true, (int)ApPaymentsFieldIndex.RefundedAmount, 0, 4, 18);
 			base.AddElementFieldInfo("ApPaymentsEntity", "IsRefund", typeof(System.Boolean), false, false, false, true, (int)ApPaymentsFieldIndex.IsRefund, 1, 0, 0);
 			// RefundedPaymentDBID is a nullable foreign key. A refund row can point to the payment
 			// it refunds, while ordinary payments leave it null.
-			base.AddElementFieldInfo("ApPaymentsEntity", "RefundedPaymentDBID", typeof(System.Int32), false, true, false, true, (int)ApPaymentsFieldIndex.RefundedPaymentDBId, 0, 0, 0);
+			base.AddElementFieldInfo("ApPaymentsEntity", "RefundedPaymentDBID", typeof(System.Int32), false, true, false, true, (int)ApPaymentsFieldIndex.RefundedPaymentDBID, 0, 0, 0);
 		}
 		/// <summary> Inits AppsettingsEntity's FieldInfo objects</summary>
 		private void InitAppsettingsEntityInfo()
 		{
 			base.AddFieldIndexEnumForElementName(typeof(AppsettingsFieldIndex), "AppsettingsEntity");
-			base.AddElementFieldInfo("AppsettingsEntity", "ID", typeof(System.Int32), true, false, true, false, (int)AppsettingsFieldIndex.Id, 0, 0, 0);
+			base.AddElementFieldInfo("AppsettingsEntity", "ID", typeof(System.Int32), true, false, true, false, (int)AppsettingsFieldIndex.ID, 0, 0, 0);
 			// EnvironmentID and DataKey are the only fields here registered as not nullable, so
 			// every setting needs both. DbUserID and SiteID are nullable, which allows a setting
 			// that is not scoped to a user or site.
 			base.AddElementFieldInfo("AppsettingsEntity", "EnvironmentID", typeof(System.Int32), false, false, false, false, (int)AppsettingsFieldIndex.EnvironmentID, 0, 0, 0);
-			base.AddElementFieldInfo("AppsettingsEntity", "DbUserID", typeof(System.Int32), false, false, false, true, (int)AppsettingsFieldIndex.DbUserId, 0, 0, 0);
+			base.AddElementFieldInfo("AppsettingsEntity", "DbUserID", typeof(System.Int32), false, false, false, true, (int)AppsettingsFieldIndex.DbUserID, 0, 0, 0);
 			base.AddElementFieldInfo("AppsettingsEntity", "SiteID", typeof(System.Int32), false, false, false, true, (int)AppsettingsFieldIndex.SiteID, 0, 0, 0);
 			// DataKey is capped at 255 characters while DataValue is unbounded.
 			base.AddElementFieldInfo("AppsettingsEntity", "DataKey", typeof(System.String), false, false, false, false, (int)AppsettingsFieldIndex.DataKey, 255, 0, 0);

@@ -8,7 +8,7 @@ namespace ElviZa.DAL.HelperClasses
 		{
 			// Each property returns a new field instance from the provider singleton, so one
 			// instance can be used in a predicate and another in a sort without interfering.
-			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ElviZa.DAL.ModelInfoProviderSingleton.GetInstance()).CreateField2(ElviZa.DAL.PlaceholderFieldIndex.ID); }
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ElviZa.DAL.HelperClasses.ModelInfoProviderSingleton.GetInstance()).CreateField2(ElviZa.DAL.PlaceholderFieldIndex.ID); }
 		}
 
 		/// <summary>Creates a new PlaceholderFields.EnvID field instance</summary>
@@ -16,31 +16,31 @@ namespace ElviZa.DAL.HelperClasses
 		{
 			// EnvID and SiteID are separate fields. Add both to a predicate when placeholders must
 			// be scoped to one environment and site.
-			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ElviZa.DAL.ModelInfoProviderSingleton.GetInstance()).CreateField2(ElviZa.DAL.PlaceholderFieldIndex.EnvID); }
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ElviZa.DAL.HelperClasses.ModelInfoProviderSingleton.GetInstance()).CreateField2(ElviZa.DAL.PlaceholderFieldIndex.EnvID); }
 		}
 
 		/// <summary>Creates a new PlaceholderFields.SiteID field instance</summary>
 		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 SiteID
 		{
-			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ElviZa.DAL.ModelInfoProviderSingleton.GetInstance()).CreateField2(ElviZa.DAL.PlaceholderFieldIndex.SiteID); }
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ElviZa.DAL.HelperClasses.ModelInfoProviderSingleton.GetInstance()).CreateField2(ElviZa.DAL.PlaceholderFieldIndex.SiteID); }
 		}
 
 		/// <summary>Creates a new PlaceholderFields.Title field instance</summary>
 		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 Title
 		{
-			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ElviZa.DAL.ModelInfoProviderSingleton.GetInstance()).CreateField2(ElviZa.DAL.PlaceholderFieldIndex.Title); }
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ElviZa.DAL.HelperClasses.ModelInfoProviderSingleton.GetInstance()).CreateField2(ElviZa.DAL.PlaceholderFieldIndex.Title); }
 		}
 
 		/// <summary>Creates a new PlaceholderFields.Text field instance</summary>
 		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 Text
 		{
-			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ElviZa.DAL.ModelInfoProviderSingleton.GetInstance()).CreateField2(ElviZa.DAL.PlaceholderFieldIndex.Text); }
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ElviZa.DAL.HelperClasses.ModelInfoProviderSingleton.GetInstance()).CreateField2(ElviZa.DAL.PlaceholderFieldIndex.Text); }
 		}
 
 		/// <summary>Creates a new PlaceholderFields.Comment field instance</summary>
 		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 Comment
 		{
-			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ElviZa.DAL.ModelInfoProviderSingleton.GetInstance()).CreateField2(ElviZa.DAL.PlaceholderFieldIndex.Comment); }
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ElviZa.DAL.HelperClasses.ModelInfoProviderSingleton.GetInstance()).CreateField2(ElviZa.DAL.PlaceholderFieldIndex.Comment); }
 		}
 
 		/// <summary>Creates a new PlaceholderFields.ParentID field instance</summary>
@@ -48,7 +48,7 @@ namespace ElviZa.DAL.HelperClasses
 		{
 			// ParentID refers to another row of the same kind, which lets placeholders form a
 			// tree. Queries over the tree need their own alias for each level.
-			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ElviZa.DAL.ModelInfoProviderSingleton.GetInstance()).CreateField2(ElviZa.DAL.PlaceholderFieldIndex.ParentID); }
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ElviZa.DAL.HelperClasses.ModelInfoProviderSingleton.GetInstance()).CreateField2(ElviZa.DAL.PlaceholderFieldIndex.ParentID); }
 		}
 
 		/// <summary>Creates a new PlaceholderFields.SortOrder field instance</summary>
@@ -56,13 +56,13 @@ namespace ElviZa.DAL.HelperClasses
 		{
 			// SortOrder only has an effect when a query adds it to a sort expression. Fetches are
 			// not ordered by it automatically.
-			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ElviZa.DAL.ModelInfoProviderSingleton.GetInstance()).CreateField2(ElviZa.DAL.PlaceholderFieldIndex.SortOrder); }
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ElviZa.DAL.HelperClasses.ModelInfoProviderSingleton.GetInstance()).CreateField2(ElviZa.DAL.PlaceholderFieldIndex.SortOrder); }
 		}
 
 		/// <summary>Creates a new PlaceholderFields.IsBuiltIn field instance</summary>
 		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 IsBuiltIn
 		{
-			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ElviZa.DAL.ModelInfoProviderSingleton.GetInstance()).CreateField2(ElviZa.DAL.PlaceholderFieldIndex.IsBuiltIn); }
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ElviZa.DAL.HelperClasses.ModelInfoProviderSingleton.GetInstance()).CreateField2(ElviZa.DAL.PlaceholderFieldIndex.IsBuiltIn); }
 		}
 
 

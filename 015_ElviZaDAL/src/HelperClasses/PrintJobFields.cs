@@ -8,25 +8,25 @@ namespace ElviZa.DAL.HelperClasses
 		{
 			// Every access creates a new field instance bound to PrintJobFieldIndex. Renaming a
 			// property does not change the column it maps to.
-			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ElviZa.DAL.ModelInfoProviderSingleton.GetInstance()).CreateField2(ElviZa.DAL.PrintJobFieldIndex.ID); }
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ElviZa.DAL.HelperClasses.ModelInfoProviderSingleton.GetInstance()).CreateField2(ElviZa.DAL.PrintJobFieldIndex.ID); }
 		}
 
 		/// <summary>Creates a new PrintJobFields.TypeID field instance</summary>
 		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 TypeID
 		{
-			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ElviZa.DAL.ModelInfoProviderSingleton.GetInstance()).CreateField2(ElviZa.DAL.PrintJobFieldIndex.TypeID); }
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ElviZa.DAL.HelperClasses.ModelInfoProviderSingleton.GetInstance()).CreateField2(ElviZa.DAL.PrintJobFieldIndex.TypeID); }
 		}
 
 		/// <summary>Creates a new PrintJobFields.Description field instance</summary>
 		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 Description
 		{
-			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ElviZa.DAL.ModelInfoProviderSingleton.GetInstance()).CreateField2(ElviZa.DAL.PrintJobFieldIndex.Description); }
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ElviZa.DAL.HelperClasses.ModelInfoProviderSingleton.GetInstance()).CreateField2(ElviZa.DAL.PrintJobFieldIndex.Description); }
 		}
 
 		/// <summary>Creates a new PrintJobFields.Created field instance</summary>
 		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 Created
 		{
-			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ElviZa.DAL.ModelInfoProviderSingleton.GetInstance()).CreateField2(ElviZa.DAL.PrintJobFieldIndex.Created); }
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ElviZa.DAL.HelperClasses.ModelInfoProviderSingleton.GetInstance()).CreateField2(ElviZa.DAL.PrintJobFieldIndex.Created); }
 		}
 
 		/// <summary>Creates a new PrintJobFields.Started field instance</summary>
@@ -34,13 +34,13 @@ namespace ElviZa.DAL.HelperClasses
 		{
 			// Created, Started and Finished are separate timestamp fields. Nothing in this class
 			// orders them or requires them to be set.
-			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ElviZa.DAL.ModelInfoProviderSingleton.GetInstance()).CreateField2(ElviZa.DAL.PrintJobFieldIndex.Started); }
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ElviZa.DAL.HelperClasses.ModelInfoProviderSingleton.GetInstance()).CreateField2(ElviZa.DAL.PrintJobFieldIndex.Started); }
 		}
 
 		/// <summary>Creates a new PrintJobFields.Finished field instance</summary>
 		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 Finished
 		{
-			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ElviZa.DAL.ModelInfoProviderSingleton.GetInstance()).CreateField2(ElviZa.DAL.PrintJobFieldIndex.Finished); }
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ElviZa.DAL.HelperClasses.ModelInfoProviderSingleton.GetInstance()).CreateField2(ElviZa.DAL.PrintJobFieldIndex.Finished); }
 		}
 
 

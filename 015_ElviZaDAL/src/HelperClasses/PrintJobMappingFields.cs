@@ -8,7 +8,7 @@ namespace ElviZa.DAL.HelperClasses
 		{
 			// Each property returns a new field bound to PrintJobMappingFieldIndex, so callers can
 			// reuse it freely within a single query.
-			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ElviZa.DAL.ModelInfoProviderSingleton.GetInstance()).CreateField2(ElviZa.DAL.PrintJobMappingFieldIndex.ID); }
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ElviZa.DAL.HelperClasses.ModelInfoProviderSingleton.GetInstance()).CreateField2(ElviZa.DAL.PrintJobMappingFieldIndex.ID); }
 		}
 
 		/// <summary>Creates a new PrintJobMappingFields.PrintJobDBID field instance</summary>
@@ -16,13 +16,13 @@ namespace ElviZa.DAL.HelperClasses
 		{
 			// PrintJobDBID points to PrintJobFields.ID. DBID holds the mapped record's database
 			// ID, and this class does not fix which entity that record belongs to.
-			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ElviZa.DAL.ModelInfoProviderSingleton.GetInstance()).CreateField2(ElviZa.DAL.PrintJobMappingFieldIndex.PrintJobDBID); }
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ElviZa.DAL.HelperClasses.ModelInfoProviderSingleton.GetInstance()).CreateField2(ElviZa.DAL.PrintJobMappingFieldIndex.PrintJobDBID); }
 		}
 
 		/// <summary>Creates a new PrintJobMappingFields.DBID field instance</summary>
 		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 DBID
 		{
-			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ElviZa.DAL.ModelInfoProviderSingleton.GetInstance()).CreateField2(ElviZa.DAL.PrintJobMappingFieldIndex.DBID); }
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ElviZa.DAL.HelperClasses.ModelInfoProviderSingleton.GetInstance()).CreateField2(ElviZa.DAL.PrintJobMappingFieldIndex.DBID); }
 		}
 
 

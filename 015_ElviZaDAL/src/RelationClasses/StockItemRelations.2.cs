@@ -248,12 +248,11 @@ namespace ElviZa.DAL.RelationClasses
 		}
 
 		/// <summary>Returns a new IEntityRelation object, between StockItemEntity and ItemsEntity over the m:1 relation they have, using the relation between the fields:
-		/// StockItem.TemplateID - Items.IID
+		/// StockItem.TemplateID - Items.ID
 		/// </summary>
 		public virtual IEntityRelation ItemsEntityUsingTemplateID
 		{
-			// This joins on Items.IID, not on an ID field, so TemplateID must hold IID values.
-			get { return ModelInfoProviderSingleton.GetInstance().CreateRelation<EntityField2>(RelationType.ManyToOne, "Items", false, new[] { ItemsFields.IID, StockItemFields.TemplateID }); }
+			get { return ModelInfoProviderSingleton.GetInstance().CreateRelation<EntityField2>(RelationType.ManyToOne, "Items", false, new[] { ItemsFields.ID, StockItemFields.TemplateID }); }
 		}
 
 		/// <summary>Returns a new IEntityRelation object, between StockItemEntity and ManufacturerEntity over the m:1 relation they have, using the relation between the fields:

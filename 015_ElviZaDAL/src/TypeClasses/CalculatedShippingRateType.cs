@@ -3,6 +3,7 @@ using ElviZa.DAL.EntityClasses;
 using eBay.Service.Core.Soap;
 
 namespace ElviZa.DAL.TypeClasses {
+	using Convert = System.Convert;
 	/// <summary>
 	/// Wraps a shipping entity, so reads and writes go straight to its stored calculated-rate
 	/// fields.

@@ -27,7 +27,7 @@ namespace ElviZa.DAL.TypeClasses
 		/// <summary>
 		/// eBayPaymentStatus gets set only if PaymentHoldStatus is ReleaseScheduled.
 		/// </summary>
-		public PaymentStatusCodeType eBayPaymentStatus
+		public eBay.Service.Core.Soap.PaymentStatusCodeType eBayPaymentStatus
 		{
 			get { return _Transaction.ST_eBayPaymentStatus; }
 			set { _Transaction.ST_eBayPaymentStatus = value; }
@@ -36,7 +36,7 @@ namespace ElviZa.DAL.TypeClasses
 		/// <summary>
 		/// eBay Checkout status of the order.
 		/// </summary>
-		public CheckoutStatusCodeType CheckoutStatus
+		public eBay.Service.Core.Soap.CheckoutStatusCodeType CheckoutStatus
 		{
 			get { return _Transaction.ST_CheckoutStatus; }
 			set { _Transaction.ST_CheckoutStatus = value; }

@@ -7,6 +7,7 @@ using ElviZa.DAL.HelperClasses;
 
 namespace ElviZa.DAL.TypedViewClasses
 {
+	using Convert = System.Convert;
 	/// <summary>Typed datarow for the typed view 'VwExtOrderList'.<br/><br/></summary>
 	public class VwExtOrderListRow : System.Data.DataRow
 	{

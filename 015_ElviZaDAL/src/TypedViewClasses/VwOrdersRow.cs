@@ -10,7 +10,6 @@ using System.Data;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 
 using ElviZa.DAL.HelperClasses;
-using ElviZa.DAL.DaoClasses;
 using ElviZa.DAL.RelationClasses;
 using ElviZa.DAL.FactoryClasses;
 

@@ -7,7 +7,7 @@ namespace ElviZa.DAL.TypedViewClasses {
 	using SD.LLBLGen.Pro.ORMSupportClasses;
 	using ElviZa.DAL.HelperClasses;
 	using ElviZa.DAL.FactoryClasses;
-	using ElviZa.DAL.CollectionClasses;
+	using ElviZa.DAL.HelperClasses;
 	using ElviZa.DAL.TypedListClasses;
 	using ElviZa.DAL.RelationClasses;
 

@@ -5,7 +5,6 @@ using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using System.Data;
 using SD.LLBLGen.Pro.ORMSupportClasses;
-using SD.LLBLGen.Pro.ORMSupportClasses.TypeConverters;
 using System.ComponentModel;
 using ElviZa.DAL.HelperClasses;
 using ElviZa.DAL.FactoryClasses;

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Data.SqlTypes;
 using ElviZa.DAL.HelperClasses;
-using ElviZa.DAL.DaoClasses;
 using ElviZa.DAL.FactoryClasses;
 
 namespace ElviZa.DAL.TypedViewClasses

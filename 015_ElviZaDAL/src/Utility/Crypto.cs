@@ -6,6 +6,7 @@ using System.Security.Cryptography;
 
 namespace ElviZa.DAL.Utility
 {
+	using Convert = System.Convert;
 	/// <summary>
 	/// Provides encryption/decrypton methods based on the Rijndael algorithm.
 	/// </summary>

@@ -328,7 +328,7 @@ namespace ElviZa.DAL.Utility {
 		public static Object ConvertToEnum(Object x_Value, Object x_DefaultValue) {
 			if (null == x_Value) return x_DefaultValue;
 			if (IsNumericType(x_Value)) {
-				return ConvertToEnum(Convert.ToInt32(x_Value), x_DefaultValue.GetType(), x_DefaultValue);
+				return ConvertToEnum(System.Convert.ToInt32(x_Value), x_DefaultValue.GetType(), x_DefaultValue);
 			}
 			return ConvertToEnum(x_Value.ToString(), x_DefaultValue.GetType(), x_DefaultValue);
 		}

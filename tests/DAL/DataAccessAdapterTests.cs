@@ -1,0 +1,176 @@
+using System;
+using System.IO;
+using System.Linq;
+using ElviZa.DAL;
+using ElviZa.DAL.DatabaseSpecific;
+using ElviZa.DAL.EntityClasses;
+using ElviZa.DAL.HelperClasses;
+using ElviZa.DAL.TypedViewClasses;
+using FirebirdSql.Data.FirebirdClient;
+using FirebirdSql.Data.Isql;
+using SD.LLBLGen.Pro.ORMSupportClasses;
+using Xunit;
+
+namespace ElviZa.Tests.DAL
+{
+	/// <summary>A new database made from the schema script on the local Firebird server (tests/DAL/start-firebird.sh).</summary>
+	public sealed class FirebirdDatabase : IDisposable
+	{
+		public string ConnectionString { get; }
+		private readonly string _file;
+
+		public FirebirdDatabase()
+		{
+			_file = Path.Combine(Path.GetTempPath(), "elviza-test-" + Guid.NewGuid().ToString("N") + ".fdb");
+			ConnectionString = new FbConnectionStringBuilder
+			{
+				DataSource = "127.0.0.1", Database = _file, UserID = "SYSDBA", Password = SysdbaPassword(), Charset = "UTF8", Pooling = false
+			}.ToString();
+			FbConnection.CreateDatabase(ConnectionString, 16384, true, true);
+			var script = new FbScript(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "sql", "ElviZa.Firebird.sql")));
+			script.Parse();
+			using (var c = new FbConnection(ConnectionString))
+			{
+				c.Open();
+				var batch = new FbBatchExecution(c);
+				batch.AppendSqlStatements(script);
+				batch.Execute(true);
+			}
+		}
+
+		private static string SysdbaPassword()
+		{
+			var pw = Environment.GetEnvironmentVariable("ELVIZA_FB_PASSWORD");
+			if (!string.IsNullOrEmpty(pw)) return pw;
+			var line = File.ReadAllLines("/etc/firebird/3.0/SYSDBA.password").First(l => l.StartsWith("ISC_PASSWORD"));
+			return line.Substring(line.IndexOf('=') + 1).Trim().Trim('"');
+		}
+
+		public void Dispose()
+		{
+			FbConnection.ClearAllPools();
+			try { FbConnection.DropDatabase(ConnectionString); } catch (FbException) { }
+		}
+	}
+
+	public class DataAccessAdapterTests : IClassFixture<FirebirdDatabase>
+	{
+		private readonly FirebirdDatabase _db;
+		public DataAccessAdapterTests(FirebirdDatabase db) { _db = db; }
+
+		private DataAccessAdapter Adapter() => new DataAccessAdapter(_db.ConnectionString);
+
+		private StockItemEntity NewItem(int env, string refCode, string title)
+			=> new StockItemEntity { EnvID = env, RefCode = refCode, Title = title, Stock = 3 };
+
+		private EntityCollection<StockItemEntity> FetchByEnv(DataAccessAdapter adapter, int env, IPrefetchPath2 path = null)
+		{
+			var items = new EntityCollection<StockItemEntity>(new ElviZa.DAL.FactoryClasses.StockItemEntityFactory());
+			var bucket = new RelationPredicateBucket(StockItemFields.EnvID == env);
+			adapter.FetchEntityCollection(items, bucket, 0, new SortExpression(StockItemFields.Title | SortOperator.Descending), path);
+			return items;
+		}
+
+		[Fact]
+		public void SavesWithGeneratorKeysAndFetchesBackFilteredAndSorted()
+		{
+			using (var adapter = Adapter())
+			{
+				var a = NewItem(11, "A-1", "Alpha");
+				var b = NewItem(11, "B-1", "Beta");
+				Assert.True(adapter.SaveEntity(a));
+				Assert.True(adapter.SaveEntity(b));
+				Assert.True(a.ID > 0 && b.ID > a.ID);
+				Assert.False(a.IsNew);
+				adapter.SaveEntity(NewItem(12, "C-1", "Other environment"));
+
+				var items = FetchByEnv(adapter, 11);
+				Assert.Equal(new[] { "Beta", "Alpha" }, items.Select(i => i.Title).ToArray());
+				Assert.Equal(a.ID, items[1].ID);
+				Assert.False(items[0].IsDirty);
+			}
+		}
+
+		[Fact]
+		public void PrefetchFillsTheRelatedCollection()
+		{
+			using (var adapter = Adapter())
+			{
+				var item = NewItem(21, "P-1", "With prices");
+				item.StockItemPrice.Add(new StockItemPriceEntity { MinQuantity = 1, Price = 9.5m });
+				item.StockItemPrice.Add(new StockItemPriceEntity { MinQuantity = 10, Price = 8m });
+				adapter.SaveEntity(item);
+				adapter.SaveEntity(NewItem(21, "P-2", "Without prices"));
+
+				var path = new PrefetchPath2(EntityType.StockItemEntity);
+				path.Add(StockItemEntity.PrefetchPathStockItemPrice);
+				var items = FetchByEnv(adapter, 21, path);
+				var fetched = items.Single(i => i.RefCode == "P-1");
+				Assert.Equal(new[] { 8m, 9.5m }, fetched.StockItemPrice.Select(p => p.Price).OrderBy(p => p).ToArray());
+				Assert.All(fetched.StockItemPrice, p => Assert.Equal(fetched.ID, p.StockItemDBID));
+				Assert.Empty(items.Single(i => i.RefCode == "P-2").StockItemPrice);
+			}
+		}
+
+		[Fact]
+		public void UpdateWritesOnlyTheChangedField()
+		{
+			using (var adapter = Adapter())
+			{
+				var item = NewItem(31, "U-1", "Before");
+				adapter.SaveEntity(item);
+				var loaded = new StockItemEntity(item.ID);
+				Assert.True(adapter.FetchEntity(loaded));
+
+				// another writer changes Stock meanwhile; saving Title alone must leave that change alone
+				var other = new StockItemEntity(item.ID);
+				adapter.FetchEntity(other);
+				other.Stock = 42;
+				adapter.SaveEntity(other);
+
+				loaded.Title = "After";
+				Assert.True(adapter.SaveEntity(loaded));
+				var check = new StockItemEntity(item.ID);
+				adapter.FetchEntity(check);
+				Assert.Equal("After", check.Title);
+				Assert.Equal(42, check.Stock);
+			}
+		}
+
+		[Fact]
+		public void DeleteRemovesOneRow()
+		{
+			using (var adapter = Adapter())
+			{
+				var a = NewItem(41, "D-1", "Keep");
+				var b = NewItem(41, "D-2", "Drop");
+				adapter.SaveEntity(a);
+				adapter.SaveEntity(b);
+				Assert.True(adapter.DeleteEntity(b));
+				Assert.Equal(new[] { a.ID }, FetchByEnv(adapter, 41).Select(i => i.ID).ToArray());
+			}
+		}
+
+		[Fact]
+		public void TypedViewReadsTheStockItems()
+		{
+			using (var adapter = Adapter())
+			{
+				adapter.SaveEntity(NewItem(51, "V-1", "In view"));
+				var view = new VwStockItemsTypedView();
+				adapter.FetchTypedView(view, new RelationPredicateBucket(VwStockItemsFields.EnvID == 51), 0, null, true);
+				Assert.Equal(1, view.Count);
+				Assert.Equal("V-1", view[0].RefCode);
+			}
+		}
+
+		[Fact]
+		public void FilterMatchingNothingGivesAnEmptyCollection()
+		{
+			using (var adapter = Adapter())
+			{
+				Assert.Empty(FetchByEnv(adapter, 99999));
+			}
+		}
+	}
+}
