@@ -19,5 +19,9 @@ namespace jallaTia.Licensing
 		ConfigInline,			// configuration setting is the stored license
 		/// <summary>A license in a serialized data format contained in a file reference by name from the App.Config</summary>
 		Config,					// read the contents of a license file defined in the config file
+		/// <summary>The same as Config: a license file named in the App.Config.</summary>
+		ConfigFile = Config,
+		/// <summary>The same as Registry: a license file named in the registry.</summary>
+		RegistryFile = Registry,
 	}
 }

@@ -22,5 +22,7 @@ namespace jallaTia.Licensing
 		Dsn			= 0x0010,
 		/// <summary>Sender stated a restriction for proxy support.</summary>
 		Proxy		= 0x0020,
+		/// <summary>Only e-mail provider specific support is restricted key.</summary>
+		ProviderSupport	= 0x0040,
 	}
 }

@@ -25,5 +25,15 @@ namespace jallaTia.Licensing
 		Enterprise		= 8,
 		/// <summary>The component will use the public key token only.</summary>
 		PublicKeyToken	= 9,
+		/// <summary>No licence: the free processing logic.</summary>
+		None			= Free,
+		/// <summary>No licence: the free processing logic.</summary>
+		Unlicensed		= Free,
+		/// <summary>An evaluation that ran out falls back to the free processing logic.</summary>
+		ExpireEval		= Free,
+		/// <summary>The trial processing logic.</summary>
+		Demo			= Trial,
+		/// <summary>The trial processing logic.</summary>
+		DemoMode		= Trial,
 	}
 }

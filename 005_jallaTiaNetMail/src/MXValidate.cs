@@ -47,6 +47,11 @@ namespace jallaTia.Net.Mail
 		/// UseStrongest lies far above the mechanism bits, so it can be combined with them without
 		/// clashing.
 		/// </summary>
+		/// <summary>
+		/// Use whatever the server offers instead of only the modes asked for.
+		/// </summary>
+		[Description("if-server-supports")]
+		IfServerSupports = 0x4000,
 		[Description("strongest")]
 		UseStrongest = 0x8000
 	}

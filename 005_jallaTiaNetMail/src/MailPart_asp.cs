@@ -2379,6 +2379,47 @@ devMail.Net is not the sender of this email nor responsible for the content.";
             
         }
 
+        /// <summary>
+        /// Reads back what SerializeAsXML writes: the headers, the transfer-encoded body (as
+        /// Body-Content or CDATA) and the sub-parts under Parts.
+        /// </summary>
+        protected virtual void DeSerializeXml(XmlElement xMime)
+        {
+            m_headers.DeSerializeXml(xMime);
+            this.ParseHeaders();
+            m_subParts.Clear();
+            m_bodyStream.SetLength(0);
+            XmlElement xBody = xMime["mime:BODY"];
+            if (xBody == null)
+                return;
+
+            string body = null;
+            if (xBody["Body-Content"] != null)
+                body = xBody["Body-Content"].InnerText;
+            else
+                foreach (XmlNode node in xBody.ChildNodes)
+                    if (node is XmlCDataSection)
+                    {
+                        body = node.Value.Replace("]_]>", "]]>");
+                        break;
+                    }
+            if (body != null)
+            {
+                Encoding enc = MailUtils.GetEncoding(m_charset);
+                LoadBodyFromReader(new MessageReader(new MemoryStream(enc.GetBytes(body)), enc));
+            }
+
+            XmlElement xParts = xBody["Parts"];
+            if (xParts != null)
+                foreach (XmlNode node in xParts.ChildNodes)
+                    if (node is XmlElement && node.Name == "MIME")
+                    {
+                        MailPart part = new MailPart(m_ownerMessage, this);
+                        part.DeSerializeXml((XmlElement)node);
+                        m_subParts.Add(part);
+                    }
+        }
+
         /// <summary>Serializes the MailPart object instance to an XML string.</summary>
         /// <value>
         /// Serialized XML representation of the MailPart object instance

@@ -15,9 +15,9 @@ namespace jallaTia.Net.Mail
 
 	using Net.Sockets;
 	using Security;
-	using Security.Authentication.SSPI;
-	using Security.Cryptography.Certificates;
-	using Security.Ssl;
+	using jallaTia.Security.Authentication.SSPI;
+	using jallaTia.Security.Cryptography.Certificates;
+	using jallaTia.Security.Ssl;
 	using Mail.Codecs;
 	using Mail.Parsing;
 	using Mail.Utils;
@@ -1027,7 +1027,7 @@ namespace jallaTia.Net.Mail
                 if(DemoMode && m_proxyType != ProxyType.None)
                     throw new LicenseException(typeof(POP3), this, "Your devMail.Net copy is either expired or not licensed. Proxy support is only available in Licensed mode. You can get a free trial license at http://www.vendor.example.");
 
-                m_popClient.ProxyType				= m_proxyType;
+                m_popClient.ProxyType				= (jallaTia.Net.Sockets.ProxyType)m_proxyType;
                 m_popClient.ProxyHost				= m_proxyHost;
                 m_popClient.ProxyPort				= m_proxyPort;
                 m_popClient.ProxyUsername			= m_proxyUsername;

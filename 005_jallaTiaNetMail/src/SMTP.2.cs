@@ -93,6 +93,11 @@ namespace jallaTia.Net.Mail
 		/// <summary>
 		/// strongest
 		/// </summary>
+		/// <summary>
+		/// Use whatever the server offers instead of only the modes asked for.
+		/// </summary>
+		[Description("specific")]
+		Specific = 0x4000,
 		[Description("strongest")]
 		UseStrongest = 0x8000,
 	}

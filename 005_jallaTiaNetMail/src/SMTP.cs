@@ -774,7 +774,7 @@ namespace jallaTia.Net.Mail
 				throw new System.ComponentModel.LicenseException(typeof(SMTP), this, "Your devMail.Net copy is either expired or not licensed. Proxy support is only available in Licensed mode. You can get a free trial license at http://licensing.example.");
 			}
 
-			m_smtpClient.ProxyType     = m_proxyType;
+			m_smtpClient.ProxyType     = (jallaTia.Net.Sockets.ProxyType)m_proxyType;
 			m_smtpClient.ProxyHost     = m_proxyHost;
 			m_smtpClient.ProxyPort     = m_proxyPort;
 			m_smtpClient.ProxyUsername = m_proxyUsername;
@@ -1110,7 +1110,7 @@ namespace jallaTia.Net.Mail
                     password, 
                     nonce, 
                     cnonce, 
-                    nonceCount, 
+                    (int)nonceCount, 
                     null, 
                     qop, 
                     digestUri, 

@@ -59,11 +59,6 @@ namespace jallaTia.Net.Mail
 	public delegate void FileMergeCompleteEventHandler(object sender, FileMergeCompleteEventArgs e);
 
 	/// <summary>
-	/// Remote download event
-	/// </summary>
-	public delegate void RemoteDownloadEventHandler(object sender, RemoteDownloadEventArgs e);
-
-	/// <summary>
 	/// SSL client certificate selection event
 	/// </summary>
 	public delegate void SslClientCertificateSelectEventHandler(object sender, SslClientCertificateSelectEventArgs e);
@@ -123,7 +118,30 @@ namespace jallaTia.Net.Mail
 		PostAssigningBody = 19,
 		ContentScanEnded = 20,
 		Ended = 21,
-		ErrorOccured = 22
+		ErrorOccured = 22,
+		// The names the download code of MailPart and MailMessage raises, on the stages above.
+		RequestCreating = Initializing,
+		ResponseReceiving = Initialized,
+		Started = DownloadingContentStarted,
+		ResponseReceived = DownloadingContentStarted,
+		Completed = DownloadingContentEnded,
+		ResponseParsing = AssigningBody,
+		PostProcessingCompleting = PostAssigningBody,
+		Failed = ErrorOccured,
+		StartDownload = Initializing,
+		EndDownload = DownloadingContentEnded,
+		TitleDetected = AssigningSubject,
+		ImageDetected = ImageFoundAtImgTag,
+		BackgroundImageDetected = ImageFoundAtBackgroundProperty,
+		ScriptDetected = ExternalScriptFound,
+		LinkDetected = ExternalResourceFound,
+		StartAttachmentDownload = DownloadingExternals,
+		StartSubResourceDownload = DownloadingExternal,
+		EndAttachmentDownload = ExternalsFinished,
+		ReWriteHTMLMessage = PostAssigningBody,
+		DownloadComplete = ContentScanEnded,
+		ReadyForNext = Ended,
+		ErrorOccurred = ErrorOccured
 	}
 
 	/// <summary>

@@ -34,7 +34,7 @@ namespace jallaTia.Net.Mail
 			if(m_chain != null)
 			{
 				// Only the untrusted-root flag counts here; other chain errors leave this true.
-				m_certificateIsFromTrustedRoot = (m_chain.ChainErrorStatus & CertChainErrorStatus.UntrustedRoot) == 0;
+				m_certificateIsFromTrustedRoot = (m_chain.ChainErrorStatus & CertificateChainErrorStatus.UntrustedRoot) == 0;
 			}
 			else
 			{

@@ -141,6 +141,18 @@ namespace jallaTia.Net.Mail.Codecs
 		/// <summary>
 		/// Concats bytes groups
 		/// </summary>
+		/// <summary>
+		/// The CRAM-MD5 answer (RFC 2195): the lower-case hex HMAC-MD5 of the challenge keyed
+		/// with the password.
+		/// </summary>
+		public static string ComputeCRAM_MD5_Digest(string password, string challenge)
+		{
+			using (System.Security.Cryptography.HMACMD5 hmac = new System.Security.Cryptography.HMACMD5(System.Text.Encoding.Default.GetBytes(password)))
+			{
+				return HexEncode(hmac.ComputeHash(System.Text.Encoding.Default.GetBytes(challenge)));
+			}
+		}
+
 		internal static byte[] ConcatBytes(params object[] bytes)
 		{
 			// Null entries are skipped, so ConcatBytes(a, null, b) equals ConcatBytes(a, b). Each

@@ -2,7 +2,6 @@ namespace jallaTia.Net.Mail.DSN
 {
     using jallaTia.Net.Mail;
     using jallaTia.Net.Mail.Codecs;
-    using jallaTia.Net.Mail.MIME;
     using jallaTia.Net.Mail.Parsing;
     using System;
     using System.IO;

@@ -12,6 +12,7 @@ namespace jallaTia.Security.Ssl
 		Default = unchecked((int)0xC0000000),
 		Ssl2	= 0x0000000C,
 		Ssl3	= 0x00000030,
+		Sslv3	= Ssl3,
 		Tls		= 0x000000C0
 	}
 }

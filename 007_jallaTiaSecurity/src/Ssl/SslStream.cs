@@ -115,6 +115,19 @@ namespace jallaTia.Security.Ssl
 			return localCertificates != null && localCertificates.Count > 0 ? localCertificates[0] : null;
 		}
 
+		/// <summary>
+		/// The negotiated protocol, cipher, hash and key exchange, for logging.
+		/// </summary>
+		public string ConnectionInfo
+		{
+			get
+			{
+				System.Net.Security.SslStream s = (System.Net.Security.SslStream)ActiveStream;
+				return string.Format("Protocol: {0}, Cipher: {1} ({2} bits), Hash: {3} ({4} bits), Key exchange: {5} ({6} bits)",
+					s.SslProtocol, s.CipherAlgorithm, s.CipherStrength, s.HashAlgorithm, s.HashStrength, s.KeyExchangeAlgorithm, s.KeyExchangeStrength);
+			}
+		}
+
 		internal Stream ActiveStream
 		{
 			get

@@ -6,7 +6,6 @@ using System.Security.Cryptography;
 
 using jallaTia.Net.Sockets;
 using jallaTia.Net.Mail.Security;
-using jallaTia.Net.Mail.Security.Cms;
 
 namespace jallaTia.Net.Mail.Security.Utils
 {
