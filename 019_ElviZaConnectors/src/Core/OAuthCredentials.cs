@@ -64,7 +64,7 @@ namespace ElviZa.Connectors.Core
         /// </summary>
         public bool IsAccessTokenExpired()
         {
-            return true;
+            return string.IsNullOrEmpty(AccessToken) || DateTime.Now >= AccessTokenExpiresAt;
         }
     }
 }

@@ -30,7 +30,9 @@ namespace ElviZa.Connectors.Misc
 
         public OAuth2ClientCredentialsHeaderAuthenticator(string x_Url, string x_ClientID, string x_ClientSecret)
         {
-          
+            _Url = x_Url;
+            _ClientID = x_ClientID;
+            _ClientSecret = x_ClientSecret;
         }
         #endregion
 
@@ -38,7 +40,11 @@ namespace ElviZa.Connectors.Misc
         #region Public Methods
         public void Authenticate(IRestClient client, IRestRequest request)
         {
-            
+            // A token is fetched on first use and again one minute before it expires.
+            if (string.IsNullOrEmpty(_Token) || DateTime.Now >= _TokenExpirationDate)
+                RefreshToken();
+
+            request.AddOrUpdateParameter("Authorization", $"{_TokenType} {_Token}", ParameterType.HttpHeader);
         }
         #endregion
 
@@ -48,8 +54,22 @@ namespace ElviZa.Connectors.Misc
 
         private void RefreshToken()
         {
-           
-            
+            // Client credentials grant; the client id and secret travel in the Basic header.
+            var tokenClient = new RestClient(_Url);
+            var tokenRequest = new RestRequest(Method.POST);
+            var basic = Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes($"{_ClientID}:{_ClientSecret}"));
+            tokenRequest.AddHeader("Authorization", "Basic " + basic);
+            tokenRequest.AddParameter("grant_type", "client_credentials");
+
+            var response = tokenClient.Execute(tokenRequest);
+            if (!response.IsSuccessful)
+                throw new HttpRequestException($"Token request to {_Url} failed: {(int)response.StatusCode} {response.ErrorMessage ?? response.Content}");
+
+            var token = Newtonsoft.Json.Linq.JObject.Parse(response.Content);
+            _Token = (string)token["access_token"];
+            _TokenType = (string)token["token_type"] ?? "Bearer";
+            var expiresIn = (int?)token["expires_in"] ?? 0;
+            _TokenExpirationDate = DateTime.Now.AddSeconds(expiresIn - 60);
         }
         #endregion
     }

@@ -32,6 +32,11 @@ namespace ElviZa.Connectors.Misc
         /// </summary>
         public OAuth2ResourceOwnerPasswordCredentialsAuthenticator(string tokenUrl, string clientId, string clientSecret, string username, string password) 
         {
+            _tokenUrl = tokenUrl;
+            _clientId = clientId;
+            _clientSecret = clientSecret;
+            _username = username;
+            _password = password;
         }
         #endregion
 
@@ -39,6 +44,10 @@ namespace ElviZa.Connectors.Misc
         #region Public Methods
         public void Authenticate(IRestClient client, IRestRequest request)
         {
+            if (TokenExpired())
+                GetToken();
+
+            request.AddOrUpdateParameter("Authorization", "Bearer " + _accessToken, ParameterType.HttpHeader);
         }
         #endregion
 
@@ -48,14 +57,30 @@ namespace ElviZa.Connectors.Misc
 
         private void GetToken()
         {
+            // Resource owner password credentials grant, all values as form fields.
+            var tokenClient = new RestClient(_tokenUrl);
+            var tokenRequest = new RestRequest(Method.POST);
+            tokenRequest.AddParameter("grant_type", "password");
+            tokenRequest.AddParameter("username", _username);
+            tokenRequest.AddParameter("password", _password);
+            tokenRequest.AddParameter("client_id", _clientId);
+            tokenRequest.AddParameter("client_secret", _clientSecret);
+
+            var response = tokenClient.Execute(tokenRequest);
+            if (!response.IsSuccessful)
+                throw new HttpRequestException($"Token request to {_tokenUrl} failed: {(int)response.StatusCode} {response.ErrorMessage ?? response.Content}");
+
+            var token = JsonConvert.DeserializeObject<TokenResponse>(response.Content);
+            _accessToken = token.access_token;
+            int.TryParse(token.expires_in, out var expiresIn);
+            _tokenExpiration = DateTime.Now.AddSeconds(expiresIn);
         }
 
         private bool TokenExpired()
         {
 
-            // Always reports the token as expired, so any caller that checks this will request a
-            // token every time.
-            return true;
+            // A token counts as expired one minute early, so it is not sent just as it runs out.
+            return string.IsNullOrEmpty(_accessToken) || DateTime.Now >= _tokenExpiration.AddMinutes(-1);
         }
         #endregion
 

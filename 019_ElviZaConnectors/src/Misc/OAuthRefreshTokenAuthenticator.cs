@@ -99,7 +99,20 @@ namespace ElviZa.Connectors.Misc
         #region Public Methods
         public void Authenticate(IRestClient client, IRestRequest request)
         {
-            
+            var credentials = _Credentials ?? _Config?.Credentials;
+
+            if (credentials != null && !string.IsNullOrEmpty(credentials.RefreshToken) && credentials.IsAccessTokenExpired())
+                RefreshToken();
+
+            if (!string.IsNullOrEmpty(credentials?.AccessToken))
+            {
+                request.AddOrUpdateParameter("Authorization", $"{(string.IsNullOrEmpty(_TokenType) ? "Bearer" : _TokenType)} {credentials.AccessToken}", ParameterType.HttpHeader);
+            }
+            else if (_FallbackToBasicAuth)
+            {
+                var basic = System.Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes($"{_ClientID ?? _Config?.ClientID}:{_ClientSecret ?? _Config?.ClientSecret}"));
+                request.AddOrUpdateParameter("Authorization", "Basic " + basic, ParameterType.HttpHeader);
+            }
         }
         #endregion Public Methods
 
@@ -109,12 +122,40 @@ namespace ElviZa.Connectors.Misc
         /// </summary>
         private void RefreshToken()
         {
-            
+            var credentials = _Credentials ?? _Config?.Credentials;
+
+            // Refresh token grant; the new tokens replace the old ones in the credentials.
+            var tokenClient = new RestClient(_Url);
+            var tokenRequest = new RestRequest(Method.POST);
+            tokenRequest.AddParameter("grant_type", "refresh_token");
+            tokenRequest.AddParameter("refresh_token", credentials.RefreshToken);
+            tokenRequest.AddParameter("client_id", _ClientID ?? _Config?.ClientID);
+            tokenRequest.AddParameter("client_secret", _ClientSecret ?? _Config?.ClientSecret);
+
+            var response = tokenClient.Execute(tokenRequest);
+            if (!response.IsSuccessful)
+            {
+                LogMessage($"OAuth token refresh at {_Url} failed: {(int)response.StatusCode} {response.ErrorMessage ?? response.Content}", StatusPublisherResult.AlnonoError);
+                return;
+            }
+
+            var token = Newtonsoft.Json.Linq.JObject.Parse(response.Content);
+            credentials.AccessToken = (string)token["access_token"];
+            credentials.AccessTokenExpiresAt = System.DateTime.Now.AddSeconds((int?)token["expires_in"] ?? 0);
+            if (token["refresh_token"] != null)
+            {
+                credentials.RefreshToken = (string)token["refresh_token"];
+                if (token["refresh_expires_in"] != null)
+                    credentials.RefreshTokenExpiresAt = System.DateTime.Now.AddSeconds((int)token["refresh_expires_in"]);
+            }
+            _TokenType = (string)token["token_type"];
+            _Config?.SaveOAuthCredentials();
+            LogMessage("OAuth token refreshed", StatusPublisherResult.Positive);
         }
 
         private void LogMessage(string message, StatusPublisherResult result)
         {
-            
+            _Sph?.UpdateStatus(message, result);
         }
         #endregion Private Methods
     }

@@ -250,25 +250,28 @@ namespace ElviZa.Connectors.Misc
 
       public override string ToString()
       {
-         // Returns null rather than a type name, so an empty container renders as nothing in
-         // templates.
-         return null;
+         // The text of the value rather than a type name, so an empty container renders as
+         // nothing in templates.
+         return ToString( null, null );
       }
 
       public string ToString( string x_Format )
       {
-         return null;
+         return ToString( x_Format, null );
       }
 
       public string ToString( IFormatProvider x_FormatProvider )
       {
-         return null;
+         return ToString( null, x_FormatProvider );
       }
 
       public string ToString( string x_Format,
          IFormatProvider x_FormatProvider )
       {
-         return null;
+         var formattable = Value as IFormattable;
+         return formattable != null
+            ? formattable.ToString( x_Format, x_FormatProvider )
+            : Convert.ToString( Value, x_FormatProvider ) ?? "";
       }
 
       public override bool Equals( object x_Object )

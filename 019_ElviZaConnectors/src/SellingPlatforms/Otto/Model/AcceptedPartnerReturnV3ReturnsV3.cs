@@ -37,7 +37,11 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
-            return null;
+            var sb = new System.Text.StringBuilder();
+            sb.Append("class AcceptedPartnerReturnV3ReturnsV3 {\n");
+            sb.Append("  PositionItems: ").Append(PositionItems).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
         }
 
         /// <summary>
@@ -46,7 +50,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>JSON string presentation of the object</returns>
         public virtual string ToJson()
         {
-            return null;
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
         }
 
         /// <summary>
@@ -56,7 +60,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            return true;
+            return this.Equals(input as AcceptedPartnerReturnV3ReturnsV3);
         }
 
         /// <summary>
@@ -66,7 +70,10 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>Boolean</returns>
         public bool Equals(AcceptedPartnerReturnV3ReturnsV3 input)
         {
-            return true;
+            if (input == null)
+                return false;
+
+            return (this.PositionItems == input.PositionItems || (this.PositionItems != null && input.PositionItems != null && System.Linq.Enumerable.SequenceEqual(this.PositionItems, input.PositionItems)));
         }
 
         /// <summary>
@@ -75,7 +82,13 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return 0;
+            unchecked
+            {
+                int hashCode = 41;
+                if (this.PositionItems != null)
+                    hashCode = hashCode * 59 + this.PositionItems.GetHashCode();
+                return hashCode;
+            }
         }
 
         /// <summary>

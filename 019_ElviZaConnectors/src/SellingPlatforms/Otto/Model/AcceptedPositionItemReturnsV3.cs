@@ -128,7 +128,14 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
-            return null;
+            var sb = new System.Text.StringBuilder();
+            sb.Append("class AcceptedPositionItemReturnsV3 {\n");
+            sb.Append("  Condition: ").Append(Condition).Append("\n");
+            sb.Append("  Reason: ").Append(Reason).Append("\n");
+            sb.Append("  PositionItemId: ").Append(PositionItemId).Append("\n");
+            sb.Append("  SalesOrderId: ").Append(SalesOrderId).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
         }
 
         /// <summary>
@@ -137,7 +144,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>JSON string presentation of the object</returns>
         public virtual string ToJson()
         {
-            return null;
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
         }
 
         /// <summary>
@@ -147,7 +154,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            return true;
+            return this.Equals(input as AcceptedPositionItemReturnsV3);
         }
 
         /// <summary>
@@ -157,7 +164,13 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>Boolean</returns>
         public bool Equals(AcceptedPositionItemReturnsV3 input)
         {
-            return true;
+            if (input == null)
+                return false;
+
+            return (this.Condition == input.Condition || (this.Condition != null && this.Condition.Equals(input.Condition)))
+                && (this.Reason == input.Reason || (this.Reason != null && this.Reason.Equals(input.Reason)))
+                && (this.PositionItemId == input.PositionItemId || (this.PositionItemId != null && this.PositionItemId.Equals(input.PositionItemId)))
+                && (this.SalesOrderId == input.SalesOrderId || (this.SalesOrderId != null && this.SalesOrderId.Equals(input.SalesOrderId)));
         }
 
         /// <summary>
@@ -166,7 +179,19 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return 0;
+            unchecked
+            {
+                int hashCode = 41;
+                if (this.Condition != null)
+                    hashCode = hashCode * 59 + this.Condition.GetHashCode();
+                if (this.Reason != null)
+                    hashCode = hashCode * 59 + this.Reason.GetHashCode();
+                if (this.PositionItemId != null)
+                    hashCode = hashCode * 59 + this.PositionItemId.GetHashCode();
+                if (this.SalesOrderId != null)
+                    hashCode = hashCode * 59 + this.SalesOrderId.GetHashCode();
+                return hashCode;
+            }
         }
 
         /// <summary>

@@ -34,7 +34,11 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
-            return null;
+            var sb = new System.Text.StringBuilder();
+            sb.Append("class AcceptedPriceReductionResponsePriceReductionsV1 {\n");
+            sb.Append("  Results: ").Append(Results).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
         }
 
         /// <summary>
@@ -43,7 +47,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>JSON string presentation of the object</returns>
         public virtual string ToJson()
         {
-            return null;
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
         }
 
         /// <summary>
@@ -53,7 +57,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            return true;
+            return this.Equals(input as AcceptedPriceReductionResponsePriceReductionsV1);
         }
 
         /// <summary>
@@ -63,7 +67,10 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>Boolean</returns>
         public bool Equals(AcceptedPriceReductionResponsePriceReductionsV1 input)
         {
-            return true;
+            if (input == null)
+                return false;
+
+            return (this.Results == input.Results || (this.Results != null && this.Results.Equals(input.Results)));
         }
 
         /// <summary>
@@ -72,7 +79,13 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return 0;
+            unchecked
+            {
+                int hashCode = 41;
+                if (this.Results != null)
+                    hashCode = hashCode * 59 + this.Results.GetHashCode();
+                return hashCode;
+            }
         }
 
         /// <summary>

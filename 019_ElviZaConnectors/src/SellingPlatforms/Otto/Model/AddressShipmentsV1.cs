@@ -46,7 +46,13 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
-            return null;
+            var sb = new System.Text.StringBuilder();
+            sb.Append("class AddressShipmentsV1 {\n");
+            sb.Append("  City: ").Append(City).Append("\n");
+            sb.Append("  CountryCode: ").Append(CountryCode).Append("\n");
+            sb.Append("  ZipCode: ").Append(ZipCode).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
         }
 
         /// <summary>
@@ -55,7 +61,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>JSON string presentation of the object</returns>
         public virtual string ToJson()
         {
-            return null;
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
         }
 
         /// <summary>
@@ -65,7 +71,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            return true;
+            return this.Equals(input as AddressShipmentsV1);
         }
 
         /// <summary>
@@ -75,7 +81,12 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>Boolean</returns>
         public bool Equals(AddressShipmentsV1 input)
         {
-            return true;
+            if (input == null)
+                return false;
+
+            return (this.City == input.City || (this.City != null && this.City.Equals(input.City)))
+                && (this.CountryCode == input.CountryCode || (this.CountryCode != null && this.CountryCode.Equals(input.CountryCode)))
+                && (this.ZipCode == input.ZipCode || (this.ZipCode != null && this.ZipCode.Equals(input.ZipCode)));
         }
 
         /// <summary>
@@ -84,7 +95,17 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return 0;
+            unchecked
+            {
+                int hashCode = 41;
+                if (this.City != null)
+                    hashCode = hashCode * 59 + this.City.GetHashCode();
+                if (this.CountryCode != null)
+                    hashCode = hashCode * 59 + this.CountryCode.GetHashCode();
+                if (this.ZipCode != null)
+                    hashCode = hashCode * 59 + this.ZipCode.GetHashCode();
+                return hashCode;
+            }
         }
 
         /// <summary>

@@ -20,6 +20,8 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <param name="currency">Currency of tax amount (optional).</param>
         public AllOfPriceReceiptsV3Tax(decimal? amount = default, string currency = default)
         {
+            this.Amount = amount;
+            this.Currency = currency;
         }
 
         /// <summary>
@@ -42,9 +44,12 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
-            // This returns null for every instance, so string concatenation or interpolation of
-            // this object adds no text for its amount or currency.
-            return null;
+            var sb = new System.Text.StringBuilder();
+            sb.Append("class AllOfPriceReceiptsV3Tax {\n");
+            sb.Append("  Amount: ").Append(Amount).Append("\n");
+            sb.Append("  Currency: ").Append(Currency).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
         }
 
         /// <summary>
@@ -53,9 +58,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>JSON string presentation of the object</returns>
         public virtual string ToJson()
         {
-            // This returns null whatever Amount and Currency hold, so callers receive no JSON text
-            // from this method.
-            return null;
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
         }
 
         /// <summary>
@@ -65,8 +68,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            // Every input, including null and objects of other types, compares equal here.
-            return true;
+            return this.Equals(input as AllOfPriceReceiptsV3Tax);
         }
 
         /// <summary>
@@ -76,8 +78,11 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>Boolean</returns>
         public bool Equals(AllOfPriceReceiptsV3Tax input)
         {
-            // Any two instances are equal here, even with different amounts or currencies.
-            return true;
+            if (input == null)
+                return false;
+
+            return (this.Amount == input.Amount || (this.Amount != null && this.Amount.Equals(input.Amount)))
+                && (this.Currency == input.Currency || (this.Currency != null && this.Currency.Equals(input.Currency)));
         }
 
         /// <summary>
@@ -86,9 +91,15 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // A constant hash agrees with Equals returning true for all inputs, but every instance
-            // shares one hash bucket in dictionaries and sets.
-            return 0;
+            unchecked
+            {
+                int hashCode = 41;
+                if (this.Amount != null)
+                    hashCode = hashCode * 59 + this.Amount.GetHashCode();
+                if (this.Currency != null)
+                    hashCode = hashCode * 59 + this.Currency.GetHashCode();
+                return hashCode;
+            }
         }
 
         /// <summary>

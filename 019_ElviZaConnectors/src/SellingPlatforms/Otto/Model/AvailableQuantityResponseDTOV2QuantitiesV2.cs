@@ -23,6 +23,10 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <param name="Links">Collection of links to view.</param>
         public AvailableQuantityResponseDTOV2QuantitiesV2(string lastModified = default, long? quantity = default, string sku = default, List<LinkQuantitiesV2> links = default)
         {
+            this.LastModified = lastModified;
+            this.Quantity = quantity;
+            this.Sku = sku;
+            this.Links = links;
         }
         
         /// <summary>
@@ -63,7 +67,14 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
-            return null;
+            var sb = new System.Text.StringBuilder();
+            sb.Append("class AvailableQuantityResponseDTOV2QuantitiesV2 {\n");
+            sb.Append("  LastModified: ").Append(LastModified).Append("\n");
+            sb.Append("  Quantity: ").Append(Quantity).Append("\n");
+            sb.Append("  Sku: ").Append(Sku).Append("\n");
+            sb.Append("  Links: ").Append(Links).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
         }
 
         /// <summary>
@@ -72,7 +83,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>JSON string presentation of the object</returns>
         public virtual string ToJson()
         {
-            return null;
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
         }
 
         /// <summary>
@@ -82,7 +93,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            return true;
+            return this.Equals(input as AvailableQuantityResponseDTOV2QuantitiesV2);
         }
 
         /// <summary>
@@ -92,7 +103,13 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>Boolean</returns>
         public bool Equals(AvailableQuantityResponseDTOV2QuantitiesV2 input)
         {
-            return true;
+            if (input == null)
+                return false;
+
+            return (this.LastModified == input.LastModified || (this.LastModified != null && this.LastModified.Equals(input.LastModified)))
+                && (this.Quantity == input.Quantity || (this.Quantity != null && this.Quantity.Equals(input.Quantity)))
+                && (this.Sku == input.Sku || (this.Sku != null && this.Sku.Equals(input.Sku)))
+                && (this.Links == input.Links || (this.Links != null && input.Links != null && System.Linq.Enumerable.SequenceEqual(this.Links, input.Links)));
         }
 
         /// <summary>
@@ -101,7 +118,19 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return 0;
+            unchecked
+            {
+                int hashCode = 41;
+                if (this.LastModified != null)
+                    hashCode = hashCode * 59 + this.LastModified.GetHashCode();
+                if (this.Quantity != null)
+                    hashCode = hashCode * 59 + this.Quantity.GetHashCode();
+                if (this.Sku != null)
+                    hashCode = hashCode * 59 + this.Sku.GetHashCode();
+                if (this.Links != null)
+                    hashCode = hashCode * 59 + this.Links.GetHashCode();
+                return hashCode;
+            }
         }
 
         /// <summary>

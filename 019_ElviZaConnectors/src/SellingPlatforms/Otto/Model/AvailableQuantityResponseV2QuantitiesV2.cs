@@ -21,6 +21,8 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <param name="Links">Collection of links to view.</param>
         public AvailableQuantityResponseV2QuantitiesV2(AvailableQuantityResponseV2QuantitiesV2Resources resources = default, List<LinkQuantitiesV2> links = default)
         {
+            this.Resources = resources;
+            this.Links = links;
         }
         
         /// <summary>
@@ -45,7 +47,12 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
-            return null;
+            var sb = new System.Text.StringBuilder();
+            sb.Append("class AvailableQuantityResponseV2QuantitiesV2 {\n");
+            sb.Append("  Resources: ").Append(Resources).Append("\n");
+            sb.Append("  Links: ").Append(Links).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
         }
 
         /// <summary>
@@ -54,7 +61,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>JSON string presentation of the object</returns>
         public virtual string ToJson()
         {
-            return null;
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
         }
 
         /// <summary>
@@ -64,7 +71,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            return true;
+            return this.Equals(input as AvailableQuantityResponseV2QuantitiesV2);
         }
 
         /// <summary>
@@ -74,7 +81,11 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>Boolean</returns>
         public bool Equals(AvailableQuantityResponseV2QuantitiesV2 input)
         {
-            return true;
+            if (input == null)
+                return false;
+
+            return (this.Resources == input.Resources || (this.Resources != null && this.Resources.Equals(input.Resources)))
+                && (this.Links == input.Links || (this.Links != null && input.Links != null && System.Linq.Enumerable.SequenceEqual(this.Links, input.Links)));
         }
 
         /// <summary>
@@ -83,7 +94,15 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return 0;
+            unchecked
+            {
+                int hashCode = 41;
+                if (this.Resources != null)
+                    hashCode = hashCode * 59 + this.Resources.GetHashCode();
+                if (this.Links != null)
+                    hashCode = hashCode * 59 + this.Links.GetHashCode();
+                return hashCode;
+            }
         }
 
         /// <summary>

@@ -20,6 +20,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <param name="Variations">Variations.</param>
         public AvailableQuantityResponseV2QuantitiesV2Resources(List<AvailableQuantityResponseDTOV2QuantitiesV2> variations = default)
         {
+            this.Variations = variations;
         }
         
         /// <summary>
@@ -36,7 +37,11 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
-            return null;
+            var sb = new System.Text.StringBuilder();
+            sb.Append("class AvailableQuantityResponseV2QuantitiesV2Resources {\n");
+            sb.Append("  Variations: ").Append(Variations).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
         }
 
         /// <summary>
@@ -45,7 +50,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>JSON string presentation of the object</returns>
         public virtual string ToJson()
         {
-            return null;
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
         }
 
         /// <summary>
@@ -55,7 +60,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            return true;
+            return this.Equals(input as AvailableQuantityResponseV2QuantitiesV2Resources);
         }
 
         /// <summary>
@@ -65,7 +70,10 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>Boolean</returns>
         public bool Equals(AvailableQuantityResponseV2QuantitiesV2Resources input)
         {
-            return true;
+            if (input == null)
+                return false;
+
+            return (this.Variations == input.Variations || (this.Variations != null && input.Variations != null && System.Linq.Enumerable.SequenceEqual(this.Variations, input.Variations)));
         }
 
         /// <summary>
@@ -74,7 +82,13 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return 0;
+            unchecked
+            {
+                int hashCode = 41;
+                if (this.Variations != null)
+                    hashCode = hashCode * 59 + this.Variations.GetHashCode();
+                return hashCode;
+            }
         }
 
         /// <summary>

@@ -85,7 +85,18 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
-            return null;
+            var sb = new System.Text.StringBuilder();
+            sb.Append("class CategoryGroupProductsV3 {\n");
+            sb.Append("  CategoryGroup: ").Append(CategoryGroup).Append("\n");
+            sb.Append("  Categories: ").Append(Categories).Append("\n");
+            sb.Append("  VariationThemes: ").Append(VariationThemes).Append("\n");
+            sb.Append("  Title: ").Append(Title).Append("\n");
+            sb.Append("  Attributes: ").Append(Attributes).Append("\n");
+            sb.Append("  CreatedAt: ").Append(CreatedAt).Append("\n");
+            sb.Append("  LastModified: ").Append(LastModified).Append("\n");
+            sb.Append("  AdditionalRequirements: ").Append(AdditionalRequirements).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
         }
 
         /// <summary>
@@ -94,7 +105,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>JSON string presentation of the object</returns>
         public virtual string ToJson()
         {
-            return null;
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
         }
 
         /// <summary>
@@ -104,7 +115,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            return true;
+            return this.Equals(input as CategoryGroupProductsV3);
         }
 
         /// <summary>
@@ -114,7 +125,17 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>Boolean</returns>
         public bool Equals(CategoryGroupProductsV3 input)
         {
-            return true;
+            if (input == null)
+                return false;
+
+            return (this.CategoryGroup == input.CategoryGroup || (this.CategoryGroup != null && this.CategoryGroup.Equals(input.CategoryGroup)))
+                && (this.Categories == input.Categories || (this.Categories != null && input.Categories != null && System.Linq.Enumerable.SequenceEqual(this.Categories, input.Categories)))
+                && (this.VariationThemes == input.VariationThemes || (this.VariationThemes != null && input.VariationThemes != null && System.Linq.Enumerable.SequenceEqual(this.VariationThemes, input.VariationThemes)))
+                && (this.Title == input.Title || (this.Title != null && this.Title.Equals(input.Title)))
+                && (this.Attributes == input.Attributes || (this.Attributes != null && input.Attributes != null && System.Linq.Enumerable.SequenceEqual(this.Attributes, input.Attributes)))
+                && (this.CreatedAt == input.CreatedAt || (this.CreatedAt != null && this.CreatedAt.Equals(input.CreatedAt)))
+                && (this.LastModified == input.LastModified || (this.LastModified != null && this.LastModified.Equals(input.LastModified)))
+                && (this.AdditionalRequirements == input.AdditionalRequirements || (this.AdditionalRequirements != null && input.AdditionalRequirements != null && System.Linq.Enumerable.SequenceEqual(this.AdditionalRequirements, input.AdditionalRequirements)));
         }
 
         /// <summary>
@@ -123,7 +144,27 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return 0;
+            unchecked
+            {
+                int hashCode = 41;
+                if (this.CategoryGroup != null)
+                    hashCode = hashCode * 59 + this.CategoryGroup.GetHashCode();
+                if (this.Categories != null)
+                    hashCode = hashCode * 59 + this.Categories.GetHashCode();
+                if (this.VariationThemes != null)
+                    hashCode = hashCode * 59 + this.VariationThemes.GetHashCode();
+                if (this.Title != null)
+                    hashCode = hashCode * 59 + this.Title.GetHashCode();
+                if (this.Attributes != null)
+                    hashCode = hashCode * 59 + this.Attributes.GetHashCode();
+                if (this.CreatedAt != null)
+                    hashCode = hashCode * 59 + this.CreatedAt.GetHashCode();
+                if (this.LastModified != null)
+                    hashCode = hashCode * 59 + this.LastModified.GetHashCode();
+                if (this.AdditionalRequirements != null)
+                    hashCode = hashCode * 59 + this.AdditionalRequirements.GetHashCode();
+                return hashCode;
+            }
         }
 
         /// <summary>

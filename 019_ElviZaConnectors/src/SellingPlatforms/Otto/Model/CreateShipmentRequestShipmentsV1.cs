@@ -69,7 +69,14 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
-            return null;
+            var sb = new System.Text.StringBuilder();
+            sb.Append("class CreateShipmentRequestShipmentsV1 {\n");
+            sb.Append("  TrackingKey: ").Append(TrackingKey).Append("\n");
+            sb.Append("  ShipDate: ").Append(ShipDate).Append("\n");
+            sb.Append("  ShipFromAddress: ").Append(ShipFromAddress).Append("\n");
+            sb.Append("  PositionItems: ").Append(PositionItems).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
         }
 
         /// <summary>
@@ -78,7 +85,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>JSON string presentation of the object</returns>
         public virtual string ToJson()
         {
-            return null;
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
         }
 
         /// <summary>
@@ -88,7 +95,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            return true;
+            return this.Equals(input as CreateShipmentRequestShipmentsV1);
         }
 
         /// <summary>
@@ -98,7 +105,13 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>Boolean</returns>
         public bool Equals(CreateShipmentRequestShipmentsV1 input)
         {
-            return true;
+            if (input == null)
+                return false;
+
+            return (this.TrackingKey == input.TrackingKey || (this.TrackingKey != null && this.TrackingKey.Equals(input.TrackingKey)))
+                && (this.ShipDate == input.ShipDate || (this.ShipDate != null && this.ShipDate.Equals(input.ShipDate)))
+                && (this.ShipFromAddress == input.ShipFromAddress || (this.ShipFromAddress != null && this.ShipFromAddress.Equals(input.ShipFromAddress)))
+                && (this.PositionItems == input.PositionItems || (this.PositionItems != null && input.PositionItems != null && System.Linq.Enumerable.SequenceEqual(this.PositionItems, input.PositionItems)));
         }
 
 
@@ -108,7 +121,19 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return 0;
+            unchecked
+            {
+                int hashCode = 41;
+                if (this.TrackingKey != null)
+                    hashCode = hashCode * 59 + this.TrackingKey.GetHashCode();
+                if (this.ShipDate != null)
+                    hashCode = hashCode * 59 + this.ShipDate.GetHashCode();
+                if (this.ShipFromAddress != null)
+                    hashCode = hashCode * 59 + this.ShipFromAddress.GetHashCode();
+                if (this.PositionItems != null)
+                    hashCode = hashCode * 59 + this.PositionItems.GetHashCode();
+                return hashCode;
+            }
         }
 
         /// <summary>

@@ -36,7 +36,11 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
-            return null;
+            var sb = new System.Text.StringBuilder();
+            sb.Append("class CreateShipmentResponseShipmentsV1 {\n");
+            sb.Append("  ShipmentId: ").Append(ShipmentId).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
         }
 
         /// <summary>
@@ -45,7 +49,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>JSON string presentation of the object</returns>
         public virtual string ToJson()
         {
-            return null;
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
         }
 
         /// <summary>
@@ -55,7 +59,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            return true;
+            return this.Equals(input as CreateShipmentResponseShipmentsV1);
         }
 
         /// <summary>
@@ -65,7 +69,10 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>Boolean</returns>
         public bool Equals(CreateShipmentResponseShipmentsV1 input)
         {
-            return true;
+            if (input == null)
+                return false;
+
+            return (this.ShipmentId == input.ShipmentId || (this.ShipmentId != null && this.ShipmentId.Equals(input.ShipmentId)));
         }
 
 
@@ -75,7 +82,13 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return 0;
+            unchecked
+            {
+                int hashCode = 41;
+                if (this.ShipmentId != null)
+                    hashCode = hashCode * 59 + this.ShipmentId.GetHashCode();
+                return hashCode;
+            }
         }
 
         /// <summary>

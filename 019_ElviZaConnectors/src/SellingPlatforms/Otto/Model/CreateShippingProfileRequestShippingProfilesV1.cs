@@ -118,7 +118,16 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
-            return null;
+            var sb = new System.Text.StringBuilder();
+            sb.Append("class CreateShippingProfileRequestShippingProfilesV1 {\n");
+            sb.Append("  DeliveryType: ").Append(DeliveryType).Append("\n");
+            sb.Append("  ShippingProfileName: ").Append(ShippingProfileName).Append("\n");
+            sb.Append("  WorkingDays: ").Append(WorkingDays).Append("\n");
+            sb.Append("  OrderCutoff: ").Append(OrderCutoff).Append("\n");
+            sb.Append("  DefaultProcessingTime: ").Append(DefaultProcessingTime).Append("\n");
+            sb.Append("  TransportTime: ").Append(TransportTime).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
         }
 
         /// <summary>
@@ -127,7 +136,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>JSON string presentation of the object</returns>
         public virtual string ToJson()
         {
-            return null;
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
         }
 
         /// <summary>
@@ -137,7 +146,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            return true;
+            return this.Equals(input as CreateShippingProfileRequestShippingProfilesV1);
         }
 
         /// <summary>
@@ -147,7 +156,15 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>Boolean</returns>
         public bool Equals(CreateShippingProfileRequestShippingProfilesV1 input)
         {
-            return true;
+            if (input == null)
+                return false;
+
+            return (this.DeliveryType == input.DeliveryType || (this.DeliveryType != null && this.DeliveryType.Equals(input.DeliveryType)))
+                && (this.ShippingProfileName == input.ShippingProfileName || (this.ShippingProfileName != null && this.ShippingProfileName.Equals(input.ShippingProfileName)))
+                && (this.WorkingDays == input.WorkingDays || (this.WorkingDays != null && input.WorkingDays != null && System.Linq.Enumerable.SequenceEqual(this.WorkingDays, input.WorkingDays)))
+                && (this.OrderCutoff == input.OrderCutoff || (this.OrderCutoff != null && this.OrderCutoff.Equals(input.OrderCutoff)))
+                && (this.DefaultProcessingTime == input.DefaultProcessingTime || (this.DefaultProcessingTime != null && this.DefaultProcessingTime.Equals(input.DefaultProcessingTime)))
+                && (this.TransportTime == input.TransportTime || (this.TransportTime != null && this.TransportTime.Equals(input.TransportTime)));
         }
 
 
@@ -157,7 +174,23 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return 0;
+            unchecked
+            {
+                int hashCode = 41;
+                if (this.DeliveryType != null)
+                    hashCode = hashCode * 59 + this.DeliveryType.GetHashCode();
+                if (this.ShippingProfileName != null)
+                    hashCode = hashCode * 59 + this.ShippingProfileName.GetHashCode();
+                if (this.WorkingDays != null)
+                    hashCode = hashCode * 59 + this.WorkingDays.GetHashCode();
+                if (this.OrderCutoff != null)
+                    hashCode = hashCode * 59 + this.OrderCutoff.GetHashCode();
+                if (this.DefaultProcessingTime != null)
+                    hashCode = hashCode * 59 + this.DefaultProcessingTime.GetHashCode();
+                if (this.TransportTime != null)
+                    hashCode = hashCode * 59 + this.TransportTime.GetHashCode();
+                return hashCode;
+            }
         }
 
         /// <summary>

@@ -46,7 +46,12 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
-            return null;
+            var sb = new System.Text.StringBuilder();
+            sb.Append("class CreateShippingProfileResponseShippingProfilesV1 {\n");
+            sb.Append("  ShippingProfileId: ").Append(ShippingProfileId).Append("\n");
+            sb.Append("  Message: ").Append(Message).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
         }
 
         /// <summary>
@@ -55,7 +60,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>JSON string presentation of the object</returns>
         public virtual string ToJson()
         {
-            return null;
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
         }
 
         /// <summary>
@@ -65,7 +70,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            return true;
+            return this.Equals(input as CreateShippingProfileResponseShippingProfilesV1);
         }
 
         /// <summary>
@@ -75,7 +80,11 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>Boolean</returns>
         public bool Equals(CreateShippingProfileResponseShippingProfilesV1 input)
         {
-            return true;
+            if (input == null)
+                return false;
+
+            return (this.ShippingProfileId == input.ShippingProfileId || (this.ShippingProfileId != null && this.ShippingProfileId.Equals(input.ShippingProfileId)))
+                && (this.Message == input.Message || (this.Message != null && this.Message.Equals(input.Message)));
         }
 
 
@@ -85,7 +94,15 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return 0;
+            unchecked
+            {
+                int hashCode = 41;
+                if (this.ShippingProfileId != null)
+                    hashCode = hashCode * 59 + this.ShippingProfileId.GetHashCode();
+                if (this.Message != null)
+                    hashCode = hashCode * 59 + this.Message.GetHashCode();
+                return hashCode;
+            }
         }
 
         /// <summary>

@@ -44,7 +44,12 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
-            return null;
+            var sb = new System.Text.StringBuilder();
+            sb.Append("class ErrorWithSuggestionsForConflictShippingProfilesV1 {\n");
+            sb.Append("  Detail: ").Append(Detail).Append("\n");
+            sb.Append("  Logref: ").Append(Logref).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
         }
 
         /// <summary>
@@ -53,7 +58,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>JSON string presentation of the object</returns>
         public virtual string ToJson()
         {
-            return null;
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
         }
 
         /// <summary>
@@ -63,7 +68,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            return true;
+            return this.Equals(input as ErrorWithSuggestionsForConflictShippingProfilesV1);
         }
 
         /// <summary>
@@ -73,7 +78,11 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>Boolean</returns>
         public bool Equals(ErrorWithSuggestionsForConflictShippingProfilesV1 input)
         {
-            return true;
+            if (input == null)
+                return false;
+
+            return (this.Detail == input.Detail || (this.Detail != null && this.Detail.Equals(input.Detail)))
+                && (this.Logref == input.Logref || (this.Logref != null && this.Logref.Equals(input.Logref)));
         }
 
         /// <summary>
@@ -82,7 +91,15 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return 0;
+            unchecked
+            {
+                int hashCode = 41;
+                if (this.Detail != null)
+                    hashCode = hashCode * 59 + this.Detail.GetHashCode();
+                if (this.Logref != null)
+                    hashCode = hashCode * 59 + this.Logref.GetHashCode();
+                return hashCode;
+            }
         }
 
         /// <summary>

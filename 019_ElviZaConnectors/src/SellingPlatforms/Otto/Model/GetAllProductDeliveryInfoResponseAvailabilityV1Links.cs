@@ -49,7 +49,12 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
-            return null;
+            var sb = new System.Text.StringBuilder();
+            sb.Append("class GetAllProductDeliveryInfoResponseAvailabilityV1Links {\n");
+            sb.Append("  Href: ").Append(Href).Append("\n");
+            sb.Append("  Rel: ").Append(Rel).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
         }
 
         /// <summary>
@@ -58,7 +63,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>JSON string presentation of the object</returns>
         public virtual string ToJson()
         {
-            return null;
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
         }
 
         /// <summary>
@@ -68,7 +73,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            return true;
+            return this.Equals(input as GetAllProductDeliveryInfoResponseAvailabilityV1Links);
         }
 
         /// <summary>
@@ -78,7 +83,11 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>Boolean</returns>
         public bool Equals(GetAllProductDeliveryInfoResponseAvailabilityV1Links input)
         {
-            return true;
+            if (input == null)
+                return false;
+
+            return (this.Href == input.Href || (this.Href != null && this.Href.Equals(input.Href)))
+                && (this.Rel == input.Rel || (this.Rel != null && this.Rel.Equals(input.Rel)));
         }
 
         /// <summary>

@@ -48,7 +48,12 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
-            return null;
+            var sb = new System.Text.StringBuilder();
+            sb.Append("class GetAllShippingProfilesResponseShippingProfilesV1 {\n");
+            sb.Append("  Results: ").Append(Results).Append("\n");
+            sb.Append("  Links: ").Append(Links).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
         }
 
         /// <summary>
@@ -57,7 +62,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>JSON string presentation of the object</returns>
         public virtual string ToJson()
         {
-            return null;
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
         }
 
         /// <summary>
@@ -67,7 +72,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            return true;
+            return this.Equals(input as GetAllShippingProfilesResponseShippingProfilesV1);
         }
 
         /// <summary>
@@ -77,7 +82,11 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>Boolean</returns>
         public bool Equals(GetAllShippingProfilesResponseShippingProfilesV1 input)
         {
-            return true;
+            if (input == null)
+                return false;
+
+            return (this.Results == input.Results || (this.Results != null && input.Results != null && System.Linq.Enumerable.SequenceEqual(this.Results, input.Results)))
+                && (this.Links == input.Links || (this.Links != null && this.Links.Equals(input.Links)));
         }
 
         /// <summary>

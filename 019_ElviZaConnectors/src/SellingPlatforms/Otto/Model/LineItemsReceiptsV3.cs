@@ -74,7 +74,16 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
-            return null;
+            var sb = new System.Text.StringBuilder();
+            sb.Append("class LineItemsReceiptsV3 {\n");
+            sb.Append("  ItemPositions: ").Append(ItemPositions).Append("\n");
+            sb.Append("  ItemPartialRefundPositions: ").Append(ItemPartialRefundPositions).Append("\n");
+            sb.Append("  ServicePositions: ").Append(ServicePositions).Append("\n");
+            sb.Append("  ServicePartialRefundPositions: ").Append(ServicePartialRefundPositions).Append("\n");
+            sb.Append("  DeliveryCosts: ").Append(DeliveryCosts).Append("\n");
+            sb.Append("  DeliveryFeePartialRefundPositions: ").Append(DeliveryFeePartialRefundPositions).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
         }
 
         /// <summary>
@@ -83,7 +92,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>JSON string presentation of the object</returns>
         public virtual string ToJson()
         {
-            return null;
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
         }
 
         /// <summary>
@@ -93,7 +102,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            return true;
+            return this.Equals(input as LineItemsReceiptsV3);
         }
 
         /// <summary>
@@ -103,7 +112,15 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>Boolean</returns>
         public bool Equals(LineItemsReceiptsV3 input)
         {
-            return true;
+            if (input == null)
+                return false;
+
+            return (this.ItemPositions == input.ItemPositions || (this.ItemPositions != null && input.ItemPositions != null && System.Linq.Enumerable.SequenceEqual(this.ItemPositions, input.ItemPositions)))
+                && (this.ItemPartialRefundPositions == input.ItemPartialRefundPositions || (this.ItemPartialRefundPositions != null && input.ItemPartialRefundPositions != null && System.Linq.Enumerable.SequenceEqual(this.ItemPartialRefundPositions, input.ItemPartialRefundPositions)))
+                && (this.ServicePositions == input.ServicePositions || (this.ServicePositions != null && input.ServicePositions != null && System.Linq.Enumerable.SequenceEqual(this.ServicePositions, input.ServicePositions)))
+                && (this.ServicePartialRefundPositions == input.ServicePartialRefundPositions || (this.ServicePartialRefundPositions != null && input.ServicePartialRefundPositions != null && System.Linq.Enumerable.SequenceEqual(this.ServicePartialRefundPositions, input.ServicePartialRefundPositions)))
+                && (this.DeliveryCosts == input.DeliveryCosts || (this.DeliveryCosts != null && input.DeliveryCosts != null && System.Linq.Enumerable.SequenceEqual(this.DeliveryCosts, input.DeliveryCosts)))
+                && (this.DeliveryFeePartialRefundPositions == input.DeliveryFeePartialRefundPositions || (this.DeliveryFeePartialRefundPositions != null && input.DeliveryFeePartialRefundPositions != null && System.Linq.Enumerable.SequenceEqual(this.DeliveryFeePartialRefundPositions, input.DeliveryFeePartialRefundPositions)));
         }
 
         /// <summary>
@@ -112,7 +129,23 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return 0;
+            unchecked
+            {
+                int hashCode = 41;
+                if (this.ItemPositions != null)
+                    hashCode = hashCode * 59 + this.ItemPositions.GetHashCode();
+                if (this.ItemPartialRefundPositions != null)
+                    hashCode = hashCode * 59 + this.ItemPartialRefundPositions.GetHashCode();
+                if (this.ServicePositions != null)
+                    hashCode = hashCode * 59 + this.ServicePositions.GetHashCode();
+                if (this.ServicePartialRefundPositions != null)
+                    hashCode = hashCode * 59 + this.ServicePartialRefundPositions.GetHashCode();
+                if (this.DeliveryCosts != null)
+                    hashCode = hashCode * 59 + this.DeliveryCosts.GetHashCode();
+                if (this.DeliveryFeePartialRefundPositions != null)
+                    hashCode = hashCode * 59 + this.DeliveryFeePartialRefundPositions.GetHashCode();
+                return hashCode;
+            }
         }
 
         /// <summary>

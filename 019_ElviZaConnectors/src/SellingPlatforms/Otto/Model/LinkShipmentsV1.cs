@@ -34,13 +34,18 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override string ToString()
         {
-          return default(string);
+            var sb = new System.Text.StringBuilder();
+            sb.Append("class LinkShipmentsV1 {\n");
+            sb.Append("  Href: ").Append(Href).Append("\n");
+            sb.Append("  Rel: ").Append(Rel).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual string ToJson()
         {
-          return default(string);
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
         }
 
         /// <summary>
@@ -51,7 +56,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override bool Equals(object input)
         {
-            return true;
+            return this.Equals(input as LinkShipmentsV1);
         }
 
         /// <summary>
@@ -62,7 +67,11 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool Equals(LinkShipmentsV1 input)
         {
-            return true;
+            if (input == null)
+                return false;
+
+            return (this.Href == input.Href || (this.Href != null && this.Href.Equals(input.Href)))
+                && (this.Rel == input.Rel || (this.Rel != null && this.Rel.Equals(input.Rel)));
         }
 
         /// <summary>
@@ -72,7 +81,15 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override int GetHashCode()
         {
-            return default(int);
+            unchecked
+            {
+                int hashCode = 41;
+                if (this.Href != null)
+                    hashCode = hashCode * 59 + this.Href.GetHashCode();
+                if (this.Rel != null)
+                    hashCode = hashCode * 59 + this.Rel.GetHashCode();
+                return hashCode;
+            }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

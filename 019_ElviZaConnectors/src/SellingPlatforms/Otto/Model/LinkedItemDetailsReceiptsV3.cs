@@ -76,7 +76,16 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
-            return null;
+            var sb = new System.Text.StringBuilder();
+            sb.Append("class LinkedItemDetailsReceiptsV3 {\n");
+            sb.Append("  ItemReceiptNumber: ").Append(ItemReceiptNumber).Append("\n");
+            sb.Append("  ItemPartnerName: ").Append(ItemPartnerName).Append("\n");
+            sb.Append("  Sku: ").Append(Sku).Append("\n");
+            sb.Append("  ArticleNumber: ").Append(ArticleNumber).Append("\n");
+            sb.Append("  ProductTitle: ").Append(ProductTitle).Append("\n");
+            sb.Append("  ServiceRelations: ").Append(ServiceRelations).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
         }
 
         /// <summary>
@@ -85,7 +94,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>JSON string presentation of the object</returns>
         public virtual string ToJson()
         {
-            return null;
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
         }
 
         /// <summary>
@@ -95,7 +104,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            return true;
+            return this.Equals(input as LinkedItemDetailsReceiptsV3);
         }
 
         /// <summary>
@@ -105,7 +114,15 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>Boolean</returns>
         public bool Equals(LinkedItemDetailsReceiptsV3 input)
         {
-            return true;
+            if (input == null)
+                return false;
+
+            return (this.ItemReceiptNumber == input.ItemReceiptNumber || (this.ItemReceiptNumber != null && this.ItemReceiptNumber.Equals(input.ItemReceiptNumber)))
+                && (this.ItemPartnerName == input.ItemPartnerName || (this.ItemPartnerName != null && this.ItemPartnerName.Equals(input.ItemPartnerName)))
+                && (this.Sku == input.Sku || (this.Sku != null && this.Sku.Equals(input.Sku)))
+                && (this.ArticleNumber == input.ArticleNumber || (this.ArticleNumber != null && this.ArticleNumber.Equals(input.ArticleNumber)))
+                && (this.ProductTitle == input.ProductTitle || (this.ProductTitle != null && this.ProductTitle.Equals(input.ProductTitle)))
+                && (this.ServiceRelations == input.ServiceRelations || (this.ServiceRelations != null && input.ServiceRelations != null && System.Linq.Enumerable.SequenceEqual(this.ServiceRelations, input.ServiceRelations)));
         }
 
         /// <summary>
@@ -114,7 +131,23 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return 0;
+            unchecked
+            {
+                int hashCode = 41;
+                if (this.ItemReceiptNumber != null)
+                    hashCode = hashCode * 59 + this.ItemReceiptNumber.GetHashCode();
+                if (this.ItemPartnerName != null)
+                    hashCode = hashCode * 59 + this.ItemPartnerName.GetHashCode();
+                if (this.Sku != null)
+                    hashCode = hashCode * 59 + this.Sku.GetHashCode();
+                if (this.ArticleNumber != null)
+                    hashCode = hashCode * 59 + this.ArticleNumber.GetHashCode();
+                if (this.ProductTitle != null)
+                    hashCode = hashCode * 59 + this.ProductTitle.GetHashCode();
+                if (this.ServiceRelations != null)
+                    hashCode = hashCode * 59 + this.ServiceRelations.GetHashCode();
+                return hashCode;
+            }
         }
 
         /// <summary>

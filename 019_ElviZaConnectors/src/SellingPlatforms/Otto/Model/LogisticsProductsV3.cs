@@ -35,13 +35,18 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override string ToString()
         {
-          return default(string);
+            var sb = new System.Text.StringBuilder();
+            sb.Append("class LogisticsProductsV3 {\n");
+            sb.Append("  PackingUnitCount: ").Append(PackingUnitCount).Append("\n");
+            sb.Append("  PackingUnits: ").Append(PackingUnits).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual string ToJson()
         {
-          return default(string);
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
         }
 
         /// <summary>
@@ -52,7 +57,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override bool Equals(object input)
         {
-            return true;
+            return this.Equals(input as LogisticsProductsV3);
         }
 
         /// <summary>
@@ -63,7 +68,11 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool Equals(LogisticsProductsV3 input)
         {
-            return true;
+            if (input == null)
+                return false;
+
+            return (this.PackingUnitCount == input.PackingUnitCount || (this.PackingUnitCount != null && this.PackingUnitCount.Equals(input.PackingUnitCount)))
+                && (this.PackingUnits == input.PackingUnits || (this.PackingUnits != null && input.PackingUnits != null && System.Linq.Enumerable.SequenceEqual(this.PackingUnits, input.PackingUnits)));
         }
 
         /// <summary>
@@ -73,7 +82,15 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override int GetHashCode()
         {
-            return default(int);
+            unchecked
+            {
+                int hashCode = 41;
+                if (this.PackingUnitCount != null)
+                    hashCode = hashCode * 59 + this.PackingUnitCount.GetHashCode();
+                if (this.PackingUnits != null)
+                    hashCode = hashCode * 59 + this.PackingUnits.GetHashCode();
+                return hashCode;
+            }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -78,7 +78,12 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
-            return null;
+            var sb = new System.Text.StringBuilder();
+            sb.Append("class MarketPlaceStatusApiLinkProductsV3 {\n");
+            sb.Append("  Rel: ").Append(Rel).Append("\n");
+            sb.Append("  Href: ").Append(Href).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
         }
 
         /// <summary>
@@ -87,7 +92,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>JSON string presentation of the object</returns>
         public virtual string ToJson()
         {
-            return null;
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
         }
 
         /// <summary>
@@ -97,7 +102,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            return true;
+            return this.Equals(input as MarketPlaceStatusApiLinkProductsV3);
         }
 
         /// <summary>
@@ -107,7 +112,11 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>Boolean</returns>
         public bool Equals(MarketPlaceStatusApiLinkProductsV3 input)
         {
-            return true;
+            if (input == null)
+                return false;
+
+            return (this.Rel == input.Rel || (this.Rel != null && this.Rel.Equals(input.Rel)))
+                && (this.Href == input.Href || (this.Href != null && this.Href.Equals(input.Href)));
         }
 
         /// <summary>
@@ -116,7 +125,15 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return 0;
+            unchecked
+            {
+                int hashCode = 41;
+                if (this.Rel != null)
+                    hashCode = hashCode * 59 + this.Rel.GetHashCode();
+                if (this.Href != null)
+                    hashCode = hashCode * 59 + this.Href.GetHashCode();
+                return hashCode;
+            }
         }
         
         /// <summary>

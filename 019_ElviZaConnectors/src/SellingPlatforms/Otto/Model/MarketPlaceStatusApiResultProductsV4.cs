@@ -53,7 +53,12 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
-            return null;
+            var sb = new System.Text.StringBuilder();
+            sb.Append("class MarketPlaceStatusApiResultProductsV4 {\n");
+            sb.Append("  MarketPlaceStatus: ").Append(MarketPlaceStatus).Append("\n");
+            sb.Append("  Links: ").Append(Links).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
         }
 
         /// <summary>
@@ -62,7 +67,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>JSON string presentation of the object</returns>
         public virtual string ToJson()
         {
-            return null;
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
         }
 
         /// <summary>
@@ -72,7 +77,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            return true;
+            return this.Equals(input as MarketPlaceStatusApiResultProductsV4);
         }
 
         /// <summary>
@@ -82,7 +87,11 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>Boolean</returns>
         public bool Equals(MarketPlaceStatusApiResultProductsV4 input)
         {
-            return true;
+            if (input == null)
+                return false;
+
+            return (this.MarketPlaceStatus == input.MarketPlaceStatus || (this.MarketPlaceStatus != null && input.MarketPlaceStatus != null && System.Linq.Enumerable.SequenceEqual(this.MarketPlaceStatus, input.MarketPlaceStatus)))
+                && (this.Links == input.Links || (this.Links != null && input.Links != null && System.Linq.Enumerable.SequenceEqual(this.Links, input.Links)));
         }
 
         /// <summary>
@@ -91,7 +100,15 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return 0;
+            unchecked
+            {
+                int hashCode = 41;
+                if (this.MarketPlaceStatus != null)
+                    hashCode = hashCode * 59 + this.MarketPlaceStatus.GetHashCode();
+                if (this.Links != null)
+                    hashCode = hashCode * 59 + this.Links.GetHashCode();
+                return hashCode;
+            }
         }
         
         /// <summary>

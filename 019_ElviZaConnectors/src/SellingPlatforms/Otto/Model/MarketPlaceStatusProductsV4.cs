@@ -129,7 +129,17 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
-            return null;
+            var sb = new System.Text.StringBuilder();
+            sb.Append("class MarketPlaceStatusProductsV4 {\n");
+            sb.Append("  Status: ").Append(Status).Append("\n");
+            sb.Append("  Sku: ").Append(Sku).Append("\n");
+            sb.Append("  Moin: ").Append(Moin).Append("\n");
+            sb.Append("  Errors: ").Append(Errors).Append("\n");
+            sb.Append("  Information: ").Append(Information).Append("\n");
+            sb.Append("  Links: ").Append(Links).Append("\n");
+            sb.Append("  LastModified: ").Append(LastModified).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
         }
 
         /// <summary>
@@ -138,7 +148,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>JSON string presentation of the object</returns>
         public virtual string ToJson()
         {
-            return null;
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
         }
 
         /// <summary>
@@ -148,7 +158,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            return true;
+            return this.Equals(input as MarketPlaceStatusProductsV4);
         }
 
         /// <summary>
@@ -158,7 +168,16 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>Boolean</returns>
         public bool Equals(MarketPlaceStatusProductsV4 input)
         {
-            return true;
+            if (input == null)
+                return false;
+
+            return (this.Status == input.Status || (this.Status != null && this.Status.Equals(input.Status)))
+                && (this.Sku == input.Sku || (this.Sku != null && this.Sku.Equals(input.Sku)))
+                && (this.Moin == input.Moin || (this.Moin != null && this.Moin.Equals(input.Moin)))
+                && (this.Errors == input.Errors || (this.Errors != null && input.Errors != null && System.Linq.Enumerable.SequenceEqual(this.Errors, input.Errors)))
+                && (this.Information == input.Information || (this.Information != null && input.Information != null && System.Linq.Enumerable.SequenceEqual(this.Information, input.Information)))
+                && (this.Links == input.Links || (this.Links != null && input.Links != null && System.Linq.Enumerable.SequenceEqual(this.Links, input.Links)))
+                && (this.LastModified == input.LastModified || (this.LastModified != null && this.LastModified.Equals(input.LastModified)));
         }
 
         /// <summary>
@@ -167,7 +186,25 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return 0;
+            unchecked
+            {
+                int hashCode = 41;
+                if (this.Status != null)
+                    hashCode = hashCode * 59 + this.Status.GetHashCode();
+                if (this.Sku != null)
+                    hashCode = hashCode * 59 + this.Sku.GetHashCode();
+                if (this.Moin != null)
+                    hashCode = hashCode * 59 + this.Moin.GetHashCode();
+                if (this.Errors != null)
+                    hashCode = hashCode * 59 + this.Errors.GetHashCode();
+                if (this.Information != null)
+                    hashCode = hashCode * 59 + this.Information.GetHashCode();
+                if (this.Links != null)
+                    hashCode = hashCode * 59 + this.Links.GetHashCode();
+                if (this.LastModified != null)
+                    hashCode = hashCode * 59 + this.LastModified.GetHashCode();
+                return hashCode;
+            }
         }
 
         /// <summary>

@@ -49,7 +49,12 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
-            return null;
+            var sb = new System.Text.StringBuilder();
+            sb.Append("class MaxOrderQuantityProductsV4 {\n");
+            sb.Append("  Quantity: ").Append(Quantity).Append("\n");
+            sb.Append("  PeriodInDays: ").Append(PeriodInDays).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
         }
 
         /// <summary>
@@ -58,7 +63,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>JSON string presentation of the object</returns>
         public virtual string ToJson()
         {
-            return null;
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
         }
 
         /// <summary>
@@ -68,7 +73,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            return true;
+            return this.Equals(input as MaxOrderQuantityProductsV4);
         }
 
         /// <summary>
@@ -78,7 +83,11 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>Boolean</returns>
         public bool Equals(MaxOrderQuantityProductsV4 input)
         {
-            return true;
+            if (input == null)
+                return false;
+
+            return (this.Quantity == input.Quantity || (this.Quantity != null && this.Quantity.Equals(input.Quantity)))
+                && (this.PeriodInDays == input.PeriodInDays || (this.PeriodInDays != null && this.PeriodInDays.Equals(input.PeriodInDays)));
         }
 
         /// <summary>
@@ -87,7 +96,15 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return 0;
+            unchecked
+            {
+                int hashCode = 41;
+                if (this.Quantity != null)
+                    hashCode = hashCode * 59 + this.Quantity.GetHashCode();
+                if (this.PeriodInDays != null)
+                    hashCode = hashCode * 59 + this.PeriodInDays.GetHashCode();
+                return hashCode;
+            }
         }
 
         /// <summary>

@@ -103,7 +103,12 @@ using System.ComponentModel.DataAnnotations;
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
-            return default(string);
+            var sb = new System.Text.StringBuilder();
+            sb.Append("class MediaAssetProductsV4 {\n");
+            sb.Append("  Type: ").Append(Type).Append("\n");
+            sb.Append("  Location: ").Append(Location).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
         }
 
         /// <summary>
@@ -112,7 +117,7 @@ using System.ComponentModel.DataAnnotations;
         /// <returns>JSON string presentation of the object</returns>
         public virtual string ToJson()
         {
-            return default(string);
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
         }
 
         /// <summary>
@@ -122,7 +127,7 @@ using System.ComponentModel.DataAnnotations;
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            return true;
+            return this.Equals(input as MediaAssetProductsV4);
         }
 
         /// <summary>
@@ -132,7 +137,11 @@ using System.ComponentModel.DataAnnotations;
         /// <returns>Boolean</returns>
         public bool Equals(MediaAssetProductsV4 input)
         {
-            return true;
+            if (input == null)
+                return false;
+
+            return (this.Type == input.Type || (this.Type != null && this.Type.Equals(input.Type)))
+                && (this.Location == input.Location || (this.Location != null && this.Location.Equals(input.Location)));
         }
 
         /// <summary>
@@ -141,7 +150,15 @@ using System.ComponentModel.DataAnnotations;
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return default(int);
+            unchecked
+            {
+                int hashCode = 41;
+                if (this.Type != null)
+                    hashCode = hashCode * 59 + this.Type.GetHashCode();
+                if (this.Location != null)
+                    hashCode = hashCode * 59 + this.Location.GetHashCode();
+                return hashCode;
+            }
         }
 
         

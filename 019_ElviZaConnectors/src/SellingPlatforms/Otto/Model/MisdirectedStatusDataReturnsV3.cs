@@ -39,7 +39,12 @@ using System.ComponentModel.DataAnnotations;
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
-            return default(string);
+            var sb = new System.Text.StringBuilder();
+            sb.Append("class MisdirectedStatusDataReturnsV3 {\n");
+            sb.Append("  OrderNumber: ").Append(OrderNumber).Append("\n");
+            sb.Append("  OttoWarehouseID: ").Append(OttoWarehouseID).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
         }
 
         /// <summary>
@@ -48,7 +53,7 @@ using System.ComponentModel.DataAnnotations;
         /// <returns>JSON string presentation of the object</returns>
         public virtual string ToJson()
         {
-            return default(string);
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
         }
 
         /// <summary>
@@ -58,7 +63,7 @@ using System.ComponentModel.DataAnnotations;
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            return true;
+            return this.Equals(input as MisdirectedStatusDataReturnsV3);
         }
 
         /// <summary>
@@ -68,7 +73,11 @@ using System.ComponentModel.DataAnnotations;
         /// <returns>Boolean</returns>
         public bool Equals(MisdirectedStatusDataReturnsV3 input)
         {
-            return true;
+            if (input == null)
+                return false;
+
+            return (this.OrderNumber == input.OrderNumber || (this.OrderNumber != null && this.OrderNumber.Equals(input.OrderNumber)))
+                && (this.OttoWarehouseID == input.OttoWarehouseID || (this.OttoWarehouseID != null && this.OttoWarehouseID.Equals(input.OttoWarehouseID)));
         }
 
         /// <summary>
@@ -77,7 +86,15 @@ using System.ComponentModel.DataAnnotations;
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return default(int);
+            unchecked
+            {
+                int hashCode = 41;
+                if (this.OrderNumber != null)
+                    hashCode = hashCode * 59 + this.OrderNumber.GetHashCode();
+                if (this.OttoWarehouseID != null)
+                    hashCode = hashCode * 59 + this.OttoWarehouseID.GetHashCode();
+                return hashCode;
+            }
         }
 
         

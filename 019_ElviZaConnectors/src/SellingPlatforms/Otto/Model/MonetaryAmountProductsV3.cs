@@ -41,7 +41,12 @@ using System.ComponentModel.DataAnnotations;
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
-            return default(string);
+            var sb = new System.Text.StringBuilder();
+            sb.Append("class MonetaryAmountProductsV3 {\n");
+            sb.Append("  Amount: ").Append(Amount).Append("\n");
+            sb.Append("  Currency: ").Append(Currency).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
         }
 
         /// <summary>
@@ -50,7 +55,7 @@ using System.ComponentModel.DataAnnotations;
         /// <returns>JSON string presentation of the object</returns>
         public virtual string ToJson()
         {
-            return default(string);
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
         }
 
         /// <summary>
@@ -60,7 +65,7 @@ using System.ComponentModel.DataAnnotations;
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            return true;
+            return this.Equals(input as MonetaryAmountProductsV3);
         }
 
         /// <summary>
@@ -70,7 +75,11 @@ using System.ComponentModel.DataAnnotations;
         /// <returns>Boolean</returns>
         public bool Equals(MonetaryAmountProductsV3 input)
         {
-            return true;
+            if (input == null)
+                return false;
+
+            return (this.Amount == input.Amount || (this.Amount != null && this.Amount.Equals(input.Amount)))
+                && (this.Currency == input.Currency || (this.Currency != null && this.Currency.Equals(input.Currency)));
         }
 
         /// <summary>
@@ -79,7 +88,15 @@ using System.ComponentModel.DataAnnotations;
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return default(int);
+            unchecked
+            {
+                int hashCode = 41;
+                if (this.Amount != null)
+                    hashCode = hashCode * 59 + this.Amount.GetHashCode();
+                if (this.Currency != null)
+                    hashCode = hashCode * 59 + this.Currency.GetHashCode();
+                return hashCode;
+            }
         }
 
         

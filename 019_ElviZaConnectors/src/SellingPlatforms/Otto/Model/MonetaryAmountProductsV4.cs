@@ -44,7 +44,12 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model {
         /// </summary>
         /// <returns>String presentation of the object</returns>
         public override string ToString() {
-            return null;
+            var sb = new System.Text.StringBuilder();
+            sb.Append("class MonetaryAmountProductsV4 {\n");
+            sb.Append("  Amount: ").Append(Amount).Append("\n");
+            sb.Append("  Currency: ").Append(Currency).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
         }
 
         /// <summary>
@@ -53,7 +58,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model {
         /// <returns>JSON string presentation of the object</returns>
         public virtual string ToJson()
         {
-            return null;
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
         }
 
         /// <summary>
@@ -63,7 +68,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model {
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            return true;
+            return this.Equals(input as MonetaryAmountProductsV4);
         }
 
         /// <summary>
@@ -73,7 +78,11 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model {
         /// <returns>Boolean</returns>
         public bool Equals(MonetaryAmountProductsV4 input)
         {
-            return true;
+            if (input == null)
+                return false;
+
+            return (this.Amount == input.Amount || (this.Amount != null && this.Amount.Equals(input.Amount)))
+                && (this.Currency == input.Currency || (this.Currency != null && this.Currency.Equals(input.Currency)));
         }
 
         /// <summary>
@@ -82,7 +91,15 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return 0;
+            unchecked
+            {
+                int hashCode = 41;
+                if (this.Amount != null)
+                    hashCode = hashCode * 59 + this.Amount.GetHashCode();
+                if (this.Currency != null)
+                    hashCode = hashCode * 59 + this.Currency.GetHashCode();
+                return hashCode;
+            }
         }
 
         /// <summary>

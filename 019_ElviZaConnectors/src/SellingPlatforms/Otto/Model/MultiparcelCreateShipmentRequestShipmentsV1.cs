@@ -65,7 +65,14 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model {
         /// </summary>
         /// <returns>String presentation of the object</returns>
         public override string ToString() {
-            return null;
+            var sb = new System.Text.StringBuilder();
+            sb.Append("class MultiparcelCreateShipmentRequestShipmentsV1 {\n");
+            sb.Append("  TrackingKey: ").Append(TrackingKey).Append("\n");
+            sb.Append("  ShipDate: ").Append(ShipDate).Append("\n");
+            sb.Append("  ShipFromAddress: ").Append(ShipFromAddress).Append("\n");
+            sb.Append("  PositionItems: ").Append(PositionItems).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
         }
 
         /// <summary>
@@ -74,7 +81,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model {
         /// <returns>JSON string presentation of the object</returns>
         public virtual string ToJson()
         {
-            return null;
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
         }
 
         /// <summary>
@@ -84,7 +91,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model {
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            return true;
+            return this.Equals(input as MultiparcelCreateShipmentRequestShipmentsV1);
         }
 
         /// <summary>
@@ -94,7 +101,13 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model {
         /// <returns>Boolean</returns>
         public bool Equals(MultiparcelCreateShipmentRequestShipmentsV1 input)
         {
-            return true;
+            if (input == null)
+                return false;
+
+            return (this.TrackingKey == input.TrackingKey || (this.TrackingKey != null && this.TrackingKey.Equals(input.TrackingKey)))
+                && (this.ShipDate == input.ShipDate || (this.ShipDate != null && this.ShipDate.Equals(input.ShipDate)))
+                && (this.ShipFromAddress == input.ShipFromAddress || (this.ShipFromAddress != null && this.ShipFromAddress.Equals(input.ShipFromAddress)))
+                && (this.PositionItems == input.PositionItems || (this.PositionItems != null && input.PositionItems != null && System.Linq.Enumerable.SequenceEqual(this.PositionItems, input.PositionItems)));
         }
 
         /// <summary>
@@ -103,7 +116,19 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return 0;
+            unchecked
+            {
+                int hashCode = 41;
+                if (this.TrackingKey != null)
+                    hashCode = hashCode * 59 + this.TrackingKey.GetHashCode();
+                if (this.ShipDate != null)
+                    hashCode = hashCode * 59 + this.ShipDate.GetHashCode();
+                if (this.ShipFromAddress != null)
+                    hashCode = hashCode * 59 + this.ShipFromAddress.GetHashCode();
+                if (this.PositionItems != null)
+                    hashCode = hashCode * 59 + this.PositionItems.GetHashCode();
+                return hashCode;
+            }
         }
 
         /// <summary>

@@ -54,7 +54,13 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model {
         /// </summary>
         /// <returns>String presentation of the object</returns>
         public override string ToString() {
-            return null;
+            var sb = new System.Text.StringBuilder();
+            sb.Append("class MultiparcelPositionItemShipmentsV1 {\n");
+            sb.Append("  PositionItemId: ").Append(PositionItemId).Append("\n");
+            sb.Append("  SalesOrderId: ").Append(SalesOrderId).Append("\n");
+            sb.Append("  ReturnTrackingKey: ").Append(ReturnTrackingKey).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
         }
 
         /// <summary>
@@ -63,7 +69,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model {
         /// <returns>JSON string presentation of the object</returns>
         public virtual string ToJson()
         {
-            return null;
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
         }
 
         /// <summary>
@@ -73,7 +79,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model {
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            return true;
+            return this.Equals(input as MultiparcelPositionItemShipmentsV1);
         }
 
         /// <summary>
@@ -83,7 +89,12 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model {
         /// <returns>Boolean</returns>
         public bool Equals(MultiparcelPositionItemShipmentsV1 input)
         {
-            return true;
+            if (input == null)
+                return false;
+
+            return (this.PositionItemId == input.PositionItemId || (this.PositionItemId != null && this.PositionItemId.Equals(input.PositionItemId)))
+                && (this.SalesOrderId == input.SalesOrderId || (this.SalesOrderId != null && this.SalesOrderId.Equals(input.SalesOrderId)))
+                && (this.ReturnTrackingKey == input.ReturnTrackingKey || (this.ReturnTrackingKey != null && this.ReturnTrackingKey.Equals(input.ReturnTrackingKey)));
         }
 
         /// <summary>
@@ -92,7 +103,17 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return 0;
+            unchecked
+            {
+                int hashCode = 41;
+                if (this.PositionItemId != null)
+                    hashCode = hashCode * 59 + this.PositionItemId.GetHashCode();
+                if (this.SalesOrderId != null)
+                    hashCode = hashCode * 59 + this.SalesOrderId.GetHashCode();
+                if (this.ReturnTrackingKey != null)
+                    hashCode = hashCode * 59 + this.ReturnTrackingKey.GetHashCode();
+                return hashCode;
+            }
         }
 
         /// <summary>

@@ -75,7 +75,12 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model {
         /// </summary>
         /// <returns>String presentation of the object</returns>
         public override string ToString() {
-            return null;
+            var sb = new System.Text.StringBuilder();
+            sb.Append("class MultiparcelReturnTrackingKeyShipmentsV1 {\n");
+            sb.Append("  Carrier: ").Append(Carrier).Append("\n");
+            sb.Append("  TrackingNumber: ").Append(TrackingNumber).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
         }
 
         /// <summary>
@@ -84,7 +89,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model {
         /// <returns>JSON string presentation of the object</returns>
         public virtual string ToJson()
         {
-            return null;
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
         }
 
         /// <summary>
@@ -94,7 +99,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model {
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            return true;
+            return this.Equals(input as MultiparcelReturnTrackingKeyShipmentsV1);
         }
 
         /// <summary>
@@ -104,7 +109,11 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model {
         /// <returns>Boolean</returns>
         public bool Equals(MultiparcelReturnTrackingKeyShipmentsV1 input)
         {
-            return true;
+            if (input == null)
+                return false;
+
+            return (this.Carrier == input.Carrier || (this.Carrier != null && this.Carrier.Equals(input.Carrier)))
+                && (this.TrackingNumber == input.TrackingNumber || (this.TrackingNumber != null && this.TrackingNumber.Equals(input.TrackingNumber)));
         }
 
         /// <summary>
@@ -113,7 +122,15 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return 0;
+            unchecked
+            {
+                int hashCode = 41;
+                if (this.Carrier != null)
+                    hashCode = hashCode * 59 + this.Carrier.GetHashCode();
+                if (this.TrackingNumber != null)
+                    hashCode = hashCode * 59 + this.TrackingNumber.GetHashCode();
+                return hashCode;
+            }
         }
 
         /// <summary>

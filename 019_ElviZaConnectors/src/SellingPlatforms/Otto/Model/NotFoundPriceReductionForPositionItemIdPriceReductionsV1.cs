@@ -32,8 +32,12 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model {
     /// <returns>String presentation of the object</returns>
     public override string ToString()
     {
-      return null;
-    }
+            var sb = new System.Text.StringBuilder();
+            sb.Append("class NotFoundPriceReductionForPositionItemIdPriceReductionsV1 {\n");
+            sb.Append("  Errors: ").Append(Errors).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
+        }
 
     /// <summary>
     /// Returns the JSON string presentation of the object
@@ -41,8 +45,8 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model {
     /// <returns>JSON string presentation of the object</returns>
     public virtual string ToJson()
     {
-      return null;
-    }
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
+        }
 
     /// <summary>
     /// Returns true if objects are equal
@@ -51,8 +55,8 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model {
     /// <returns>Boolean</returns>
     public override bool Equals(object input)
     {
-      return true;
-    }
+            return this.Equals(input as NotFoundPriceReductionForPositionItemIdPriceReductionsV1);
+        }
 
     /// <summary>
     /// Returns true if NotFoundPriceReductionForPositionItemIdPriceReductionsV1 instances are equal
@@ -61,8 +65,11 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model {
     /// <returns>Boolean</returns>
     public bool Equals(NotFoundPriceReductionForPositionItemIdPriceReductionsV1 input)
     {
-      return true;
-    }
+            if (input == null)
+                return false;
+
+            return (this.Errors == input.Errors || (this.Errors != null && this.Errors.Equals(input.Errors)));
+        }
 
     /// <summary>
     /// Gets the hash code
@@ -70,8 +77,14 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model {
     /// <returns>Hash code</returns>
     public override int GetHashCode()
     {
-      return 0;
-    }
+            unchecked
+            {
+                int hashCode = 41;
+                if (this.Errors != null)
+                    hashCode = hashCode * 59 + this.Errors.GetHashCode();
+                return hashCode;
+            }
+        }
 
     /// <summary>
     /// To validate all properties of the instance

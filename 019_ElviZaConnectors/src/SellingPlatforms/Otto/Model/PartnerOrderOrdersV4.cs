@@ -153,7 +153,23 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model {
         /// </summary>
         /// <returns>String presentation of the object</returns>
         public override string ToString() {
-            return null;
+            var sb = new System.Text.StringBuilder();
+            sb.Append("class PartnerOrderOrdersV4 {\n");
+            sb.Append("  DeliveryAddress: ").Append(DeliveryAddress).Append("\n");
+            sb.Append("  InitialDeliveryFees: ").Append(InitialDeliveryFees).Append("\n");
+            sb.Append("  InitialDiscounts: ").Append(InitialDiscounts).Append("\n");
+            sb.Append("  InvoiceAddress: ").Append(InvoiceAddress).Append("\n");
+            sb.Append("  LastModifiedDate: ").Append(LastModifiedDate).Append("\n");
+            sb.Append("  Links: ").Append(Links).Append("\n");
+            sb.Append("  OrderDate: ").Append(OrderDate).Append("\n");
+            sb.Append("  OrderLifecycleInformation: ").Append(OrderLifecycleInformation).Append("\n");
+            sb.Append("  OrderNumber: ").Append(OrderNumber).Append("\n");
+            sb.Append("  Payment: ").Append(Payment).Append("\n");
+            sb.Append("  PositionItems: ").Append(PositionItems).Append("\n");
+            sb.Append("  SalesOrderId: ").Append(SalesOrderId).Append("\n");
+            sb.Append("  SuspectedFraudCase: ").Append(SuspectedFraudCase).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
         }
 
         /// <summary>
@@ -180,7 +196,22 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model {
         /// <param name="input">Instance of PartnerOrderOrdersV4 to be compared</param>
         /// <returns>Boolean</returns>
         public bool Equals(PartnerOrderOrdersV4 input) {
-            return true;
+            if (input == null)
+                return false;
+
+            return (this.DeliveryAddress == input.DeliveryAddress || (this.DeliveryAddress != null && this.DeliveryAddress.Equals(input.DeliveryAddress)))
+                && (this.InitialDeliveryFees == input.InitialDeliveryFees || (this.InitialDeliveryFees != null && input.InitialDeliveryFees != null && System.Linq.Enumerable.SequenceEqual(this.InitialDeliveryFees, input.InitialDeliveryFees)))
+                && (this.InitialDiscounts == input.InitialDiscounts || (this.InitialDiscounts != null && input.InitialDiscounts != null && System.Linq.Enumerable.SequenceEqual(this.InitialDiscounts, input.InitialDiscounts)))
+                && (this.InvoiceAddress == input.InvoiceAddress || (this.InvoiceAddress != null && this.InvoiceAddress.Equals(input.InvoiceAddress)))
+                && (this.LastModifiedDate == input.LastModifiedDate || (this.LastModifiedDate != null && this.LastModifiedDate.Equals(input.LastModifiedDate)))
+                && (this.Links == input.Links || (this.Links != null && input.Links != null && System.Linq.Enumerable.SequenceEqual(this.Links, input.Links)))
+                && (this.OrderDate == input.OrderDate || (this.OrderDate != null && this.OrderDate.Equals(input.OrderDate)))
+                && (this.OrderLifecycleInformation == input.OrderLifecycleInformation || (this.OrderLifecycleInformation != null && this.OrderLifecycleInformation.Equals(input.OrderLifecycleInformation)))
+                && (this.OrderNumber == input.OrderNumber || (this.OrderNumber != null && this.OrderNumber.Equals(input.OrderNumber)))
+                && (this.Payment == input.Payment || (this.Payment != null && this.Payment.Equals(input.Payment)))
+                && (this.PositionItems == input.PositionItems || (this.PositionItems != null && input.PositionItems != null && System.Linq.Enumerable.SequenceEqual(this.PositionItems, input.PositionItems)))
+                && (this.SalesOrderId == input.SalesOrderId || (this.SalesOrderId != null && this.SalesOrderId.Equals(input.SalesOrderId)))
+                && (this.SuspectedFraudCase == input.SuspectedFraudCase || (this.SuspectedFraudCase != null && this.SuspectedFraudCase.Equals(input.SuspectedFraudCase)));
         }
 
         /// <summary>
@@ -188,7 +219,37 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            return 0;
+            unchecked
+            {
+                int hashCode = 41;
+                if (this.DeliveryAddress != null)
+                    hashCode = hashCode * 59 + this.DeliveryAddress.GetHashCode();
+                if (this.InitialDeliveryFees != null)
+                    hashCode = hashCode * 59 + this.InitialDeliveryFees.GetHashCode();
+                if (this.InitialDiscounts != null)
+                    hashCode = hashCode * 59 + this.InitialDiscounts.GetHashCode();
+                if (this.InvoiceAddress != null)
+                    hashCode = hashCode * 59 + this.InvoiceAddress.GetHashCode();
+                if (this.LastModifiedDate != null)
+                    hashCode = hashCode * 59 + this.LastModifiedDate.GetHashCode();
+                if (this.Links != null)
+                    hashCode = hashCode * 59 + this.Links.GetHashCode();
+                if (this.OrderDate != null)
+                    hashCode = hashCode * 59 + this.OrderDate.GetHashCode();
+                if (this.OrderLifecycleInformation != null)
+                    hashCode = hashCode * 59 + this.OrderLifecycleInformation.GetHashCode();
+                if (this.OrderNumber != null)
+                    hashCode = hashCode * 59 + this.OrderNumber.GetHashCode();
+                if (this.Payment != null)
+                    hashCode = hashCode * 59 + this.Payment.GetHashCode();
+                if (this.PositionItems != null)
+                    hashCode = hashCode * 59 + this.PositionItems.GetHashCode();
+                if (this.SalesOrderId != null)
+                    hashCode = hashCode * 59 + this.SalesOrderId.GetHashCode();
+                if (this.SuspectedFraudCase != null)
+                    hashCode = hashCode * 59 + this.SuspectedFraudCase.GetHashCode();
+                return hashCode;
+            }
         }
 
         /// <summary>

@@ -57,7 +57,13 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model {
         /// </summary>
         /// <returns>String presentation of the object</returns>
         public override string ToString() {
-            return null;
+            var sb = new System.Text.StringBuilder();
+            sb.Append("class PartnerPriceReductionRequestPriceReductionsV1 {\n");
+            sb.Append("  PositionItemId: ").Append(PositionItemId).Append("\n");
+            sb.Append("  SalesOrderId: ").Append(SalesOrderId).Append("\n");
+            sb.Append("  PriceReduction: ").Append(PriceReduction).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
         }
 
         /// <summary>
@@ -84,7 +90,12 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model {
         /// <param name="input">Instance of PartnerPriceReductionRequestPriceReductionsV1 to be compared</param>
         /// <returns>Boolean</returns>
         public bool Equals(PartnerPriceReductionRequestPriceReductionsV1 input) {
-            return true;
+            if (input == null)
+                return false;
+
+            return (this.PositionItemId == input.PositionItemId || (this.PositionItemId != null && this.PositionItemId.Equals(input.PositionItemId)))
+                && (this.SalesOrderId == input.SalesOrderId || (this.SalesOrderId != null && this.SalesOrderId.Equals(input.SalesOrderId)))
+                && (this.PriceReduction == input.PriceReduction || (this.PriceReduction != null && this.PriceReduction.Equals(input.PriceReduction)));
         }
 
         /// <summary>
@@ -92,7 +103,17 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            return 0;
+            unchecked
+            {
+                int hashCode = 41;
+                if (this.PositionItemId != null)
+                    hashCode = hashCode * 59 + this.PositionItemId.GetHashCode();
+                if (this.SalesOrderId != null)
+                    hashCode = hashCode * 59 + this.SalesOrderId.GetHashCode();
+                if (this.PriceReduction != null)
+                    hashCode = hashCode * 59 + this.PriceReduction.GetHashCode();
+                return hashCode;
+            }
         }
 
         /// <summary>

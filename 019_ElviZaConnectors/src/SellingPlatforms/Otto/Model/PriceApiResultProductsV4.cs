@@ -21,6 +21,8 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <param name="Links">Links.</param>
         public PriceApiResultProductsV4(List<SkuPricingProductsV4> variationPrices = default, List<PriceApiResultLinkProductsV4> links = default)
         {
+            this.VariationPrices = variationPrices;
+            this.Links = links;
         }
         
         /// <summary>
@@ -40,7 +42,12 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
-            return null;
+            var sb = new System.Text.StringBuilder();
+            sb.Append("class PriceApiResultProductsV4 {\n");
+            sb.Append("  VariationPrices: ").Append(VariationPrices).Append("\n");
+            sb.Append("  Links: ").Append(Links).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
         }
 
         /// <summary>
@@ -49,7 +56,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>JSON string presentation of the object</returns>
         public virtual string ToJson()
         {
-            return null;
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
         }
 
         /// <summary>
@@ -59,7 +66,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            return true;
+            return this.Equals(input as PriceApiResultProductsV4);
         }
 
         /// <summary>
@@ -69,7 +76,11 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>Boolean</returns>
         public bool Equals(PriceApiResultProductsV4 input)
         {
-            return true;
+            if (input == null)
+                return false;
+
+            return (this.VariationPrices == input.VariationPrices || (this.VariationPrices != null && input.VariationPrices != null && System.Linq.Enumerable.SequenceEqual(this.VariationPrices, input.VariationPrices)))
+                && (this.Links == input.Links || (this.Links != null && input.Links != null && System.Linq.Enumerable.SequenceEqual(this.Links, input.Links)));
         }
 
         /// <summary>
@@ -78,7 +89,15 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return default(int);
+            unchecked
+            {
+                int hashCode = 41;
+                if (this.VariationPrices != null)
+                    hashCode = hashCode * 59 + this.VariationPrices.GetHashCode();
+                if (this.Links != null)
+                    hashCode = hashCode * 59 + this.Links.GetHashCode();
+                return hashCode;
+            }
         }
 
         /// <summary>

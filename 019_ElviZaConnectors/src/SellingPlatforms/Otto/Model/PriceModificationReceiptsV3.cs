@@ -78,6 +78,10 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <param name="PriceModificationAmount">PriceModificationAmount.</param>
         public PriceModificationReceiptsV3(int? lineNumber = default, PriceModificationTypeEnum priceModificationType = default, DetailsReceiptsV3 details = default, PriceReceiptsV3 priceModificationAmount = default)
         {
+            this.LineNumber = lineNumber;
+            this.PriceModificationType = priceModificationType;
+            this.Details = details;
+            this.PriceModificationAmount = priceModificationAmount;
         }
         
         /// <summary>
@@ -103,7 +107,14 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
-            return null;
+            var sb = new System.Text.StringBuilder();
+            sb.Append("class PriceModificationReceiptsV3 {\n");
+            sb.Append("  PriceModificationType: ").Append(PriceModificationType).Append("\n");
+            sb.Append("  LineNumber: ").Append(LineNumber).Append("\n");
+            sb.Append("  Details: ").Append(Details).Append("\n");
+            sb.Append("  PriceModificationAmount: ").Append(PriceModificationAmount).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
         }
 
         /// <summary>
@@ -112,7 +123,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>JSON string presentation of the object</returns>
         public virtual string ToJson()
         {
-            return null;
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
         }
 
         /// <summary>
@@ -122,7 +133,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            return true;
+            return this.Equals(input as PriceModificationReceiptsV3);
         }
 
         /// <summary>
@@ -132,7 +143,13 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>Boolean</returns>
         public bool Equals(PriceModificationReceiptsV3 input)
         {
-            return true;
+            if (input == null)
+                return false;
+
+            return (this.PriceModificationType == input.PriceModificationType || (this.PriceModificationType != null && this.PriceModificationType.Equals(input.PriceModificationType)))
+                && (this.LineNumber == input.LineNumber || (this.LineNumber != null && this.LineNumber.Equals(input.LineNumber)))
+                && (this.Details == input.Details || (this.Details != null && this.Details.Equals(input.Details)))
+                && (this.PriceModificationAmount == input.PriceModificationAmount || (this.PriceModificationAmount != null && this.PriceModificationAmount.Equals(input.PriceModificationAmount)));
         }
 
         /// <summary>
@@ -141,7 +158,19 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return default(int);
+            unchecked
+            {
+                int hashCode = 41;
+                if (this.PriceModificationType != null)
+                    hashCode = hashCode * 59 + this.PriceModificationType.GetHashCode();
+                if (this.LineNumber != null)
+                    hashCode = hashCode * 59 + this.LineNumber.GetHashCode();
+                if (this.Details != null)
+                    hashCode = hashCode * 59 + this.Details.GetHashCode();
+                if (this.PriceModificationAmount != null)
+                    hashCode = hashCode * 59 + this.PriceModificationAmount.GetHashCode();
+                return hashCode;
+            }
         }
 
         /// <summary>

@@ -49,6 +49,11 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <param name="Tax">Tax.</param>
         public PriceReceiptsV3(TaxTypeEnum taxType = default, string taxRate = default, AllOfPriceReceiptsV3Gross gross = default, AllOfPriceReceiptsV3Net net = default, AllOfPriceReceiptsV3Tax tax = default)
         {
+            this.TaxType = taxType;
+            this.TaxRate = taxRate;
+            this.Gross = gross;
+            this.Net = net;
+            this.Tax = tax;
         }
         
         /// <summary>
@@ -80,7 +85,15 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
-            return null;
+            var sb = new System.Text.StringBuilder();
+            sb.Append("class PriceReceiptsV3 {\n");
+            sb.Append("  TaxType: ").Append(TaxType).Append("\n");
+            sb.Append("  TaxRate: ").Append(TaxRate).Append("\n");
+            sb.Append("  Gross: ").Append(Gross).Append("\n");
+            sb.Append("  Net: ").Append(Net).Append("\n");
+            sb.Append("  Tax: ").Append(Tax).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
         }
 
         /// <summary>
@@ -89,7 +102,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>JSON string presentation of the object</returns>
         public virtual string ToJson()
         {
-            return null;
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
         }
 
         /// <summary>
@@ -99,7 +112,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            return true;
+            return this.Equals(input as PriceReceiptsV3);
         }
 
         /// <summary>
@@ -109,7 +122,14 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>Boolean</returns>
         public bool Equals(PriceReceiptsV3 input)
         {
-            return true;
+            if (input == null)
+                return false;
+
+            return (this.TaxType == input.TaxType || (this.TaxType != null && this.TaxType.Equals(input.TaxType)))
+                && (this.TaxRate == input.TaxRate || (this.TaxRate != null && this.TaxRate.Equals(input.TaxRate)))
+                && (this.Gross == input.Gross || (this.Gross != null && this.Gross.Equals(input.Gross)))
+                && (this.Net == input.Net || (this.Net != null && this.Net.Equals(input.Net)))
+                && (this.Tax == input.Tax || (this.Tax != null && this.Tax.Equals(input.Tax)));
         }
 
         /// <summary>
@@ -118,7 +138,21 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return default(int);
+            unchecked
+            {
+                int hashCode = 41;
+                if (this.TaxType != null)
+                    hashCode = hashCode * 59 + this.TaxType.GetHashCode();
+                if (this.TaxRate != null)
+                    hashCode = hashCode * 59 + this.TaxRate.GetHashCode();
+                if (this.Gross != null)
+                    hashCode = hashCode * 59 + this.Gross.GetHashCode();
+                if (this.Net != null)
+                    hashCode = hashCode * 59 + this.Net.GetHashCode();
+                if (this.Tax != null)
+                    hashCode = hashCode * 59 + this.Tax.GetHashCode();
+                return hashCode;
+            }
         }
 
         /// <summary>

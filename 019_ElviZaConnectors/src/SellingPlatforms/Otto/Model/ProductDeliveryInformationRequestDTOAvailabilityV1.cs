@@ -23,6 +23,9 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <param name="sku">sku.</param>
         public ProductDeliveryInformationRequestDTOAvailabilityV1(string shippingProfileId = null, string processingTime = null, Sku sku = null)
         {
+            this.ShippingProfileId = shippingProfileId;
+            this.ProcessingTime = processingTime;
+            this.Sku = sku;
         }
 
         /// <summary>
@@ -49,9 +52,13 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
-            // Returns null rather than text, so callers that log or concatenate the result must
-            // handle null. A string.Format or interpolation turns it into an empty string.
-            return null;
+            var sb = new System.Text.StringBuilder();
+            sb.Append("class ProductDeliveryInformationRequestDTOAvailabilityV1 {\n");
+            sb.Append("  ShippingProfileId: ").Append(ShippingProfileId).Append("\n");
+            sb.Append("  ProcessingTime: ").Append(ProcessingTime).Append("\n");
+            sb.Append("  Sku: ").Append(Sku).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
         }
 
         /// <summary>
@@ -60,9 +67,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>JSON string presentation of the object</returns>
         public virtual string ToJson()
         {
-            // Returns null rather than JSON. A caller that posts this result as a request body
-            // sends no content, and JsonConvert.DeserializeObject cannot read it back.
-            return null;
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
         }
 
         /// <summary>
@@ -72,9 +77,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            // Every call returns true, even for null or an object of another type. A dictionary or
-            // Distinct therefore treats all instances as one.
-            return true;
+            return this.Equals(input as ProductDeliveryInformationRequestDTOAvailabilityV1);
         }
 
         /// <summary>
@@ -84,9 +87,12 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>Boolean</returns>
         public bool Equals(ProductDeliveryInformationRequestDTOAvailabilityV1 input)
         {
-            // Every call returns true whatever the three properties hold, matching the object
-            // overload so both paths agree.
-            return true;
+            if (input == null)
+                return false;
+
+            return (this.ShippingProfileId == input.ShippingProfileId || (this.ShippingProfileId != null && this.ShippingProfileId.Equals(input.ShippingProfileId)))
+                && (this.ProcessingTime == input.ProcessingTime || (this.ProcessingTime != null && this.ProcessingTime.Equals(input.ProcessingTime)))
+                && (this.Sku == input.Sku || (this.Sku != null && this.Sku.Equals(input.Sku)));
         }
 
         /// <summary>
@@ -95,9 +101,17 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The constant 0 keeps the hash consistent with equality that is always true. Hashed
-            // collections put every instance in one bucket.
-            return 0;
+            unchecked
+            {
+                int hashCode = 41;
+                if (this.ShippingProfileId != null)
+                    hashCode = hashCode * 59 + this.ShippingProfileId.GetHashCode();
+                if (this.ProcessingTime != null)
+                    hashCode = hashCode * 59 + this.ProcessingTime.GetHashCode();
+                if (this.Sku != null)
+                    hashCode = hashCode * 59 + this.Sku.GetHashCode();
+                return hashCode;
+            }
         }
 
         /// <summary>

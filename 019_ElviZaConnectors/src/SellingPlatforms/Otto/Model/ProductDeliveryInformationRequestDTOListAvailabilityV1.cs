@@ -22,6 +22,8 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <param name="links">links.</param>
         public ProductDeliveryInformationRequestDTOListAvailabilityV1(List<ProductDeliveryInformationRequestDTOAvailabilityV1> results = null, ProductDeliveryInformationRequestDTOListAvailabilityV1Links links = null)
         {
+            this.Results = results;
+            this.Links = links;
         }
 
         /// <summary>
@@ -42,9 +44,12 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
-            // Returns null, so printing the list shows neither the result count nor the links.
-            // Callers must guard against null before using string methods.
-            return null;
+            var sb = new System.Text.StringBuilder();
+            sb.Append("class ProductDeliveryInformationRequestDTOListAvailabilityV1 {\n");
+            sb.Append("  Results: ").Append(Results).Append("\n");
+            sb.Append("  Links: ").Append(Links).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
         }
 
         /// <summary>
@@ -53,9 +58,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>JSON string presentation of the object</returns>
         public virtual string ToJson()
         {
-            // Returns null rather than JSON, so serializing a page this way yields no body. An
-            // empty Results list and a null one look the same here.
-            return null;
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
         }
 
         /// <summary>
@@ -65,9 +68,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            // Every call returns true, including for null input. Two pages with different Results
-            // or Links compare equal.
-            return true;
+            return this.Equals(input as ProductDeliveryInformationRequestDTOListAvailabilityV1);
         }
 
         /// <summary>
@@ -77,9 +78,11 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>Boolean</returns>
         public bool Equals(ProductDeliveryInformationRequestDTOListAvailabilityV1 input)
         {
-            // Always true, so comparing a fetched page with an earlier one cannot detect a change
-            // in Results or Links.
-            return true;
+            if (input == null)
+                return false;
+
+            return (this.Results == input.Results || (this.Results != null && input.Results != null && System.Linq.Enumerable.SequenceEqual(this.Results, input.Results)))
+                && (this.Links == input.Links || (this.Links != null && this.Links.Equals(input.Links)));
         }
 
         /// <summary>
@@ -88,9 +91,15 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // A constant 0 agrees with equality that is always true. Any set of pages collapses to
-            // a single entry.
-            return 0;
+            unchecked
+            {
+                int hashCode = 41;
+                if (this.Results != null)
+                    hashCode = hashCode * 59 + this.Results.GetHashCode();
+                if (this.Links != null)
+                    hashCode = hashCode * 59 + this.Links.GetHashCode();
+                return hashCode;
+            }
         }
 
         /// <summary>

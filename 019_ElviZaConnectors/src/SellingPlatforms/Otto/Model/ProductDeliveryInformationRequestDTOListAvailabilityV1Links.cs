@@ -21,6 +21,8 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <param name="rel">rel.</param>
         public ProductDeliveryInformationRequestDTOListAvailabilityV1Links(string href = null, string rel = null)
         {
+            this.Href = href;
+            this.Rel = rel;
         }
 
         /// <summary>
@@ -41,9 +43,12 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
-            // Returns null, so a link cannot be printed through ToString. Guard before calling
-            // string members on the result.
-            return null;
+            var sb = new System.Text.StringBuilder();
+            sb.Append("class ProductDeliveryInformationRequestDTOListAvailabilityV1Links {\n");
+            sb.Append("  Href: ").Append(Href).Append("\n");
+            sb.Append("  Rel: ").Append(Rel).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
         }
 
         /// <summary>
@@ -52,8 +57,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>JSON string presentation of the object</returns>
         public virtual string ToJson()
         {
-            // Returns null rather than JSON, so Href and Rel are not written out by this method.
-            return null;
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
         }
 
         /// <summary>
@@ -63,9 +67,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            // Every call returns true whatever Href and Rel hold, so links to different pages
-            // compare equal.
-            return true;
+            return this.Equals(input as ProductDeliveryInformationRequestDTOListAvailabilityV1Links);
         }
 
         /// <summary>
@@ -75,8 +77,11 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>Boolean</returns>
         public bool Equals(ProductDeliveryInformationRequestDTOListAvailabilityV1Links input)
         {
-            // Always true, the same result as the object overload, including when input is null.
-            return true;
+            if (input == null)
+                return false;
+
+            return (this.Href == input.Href || (this.Href != null && this.Href.Equals(input.Href)))
+                && (this.Rel == input.Rel || (this.Rel != null && this.Rel.Equals(input.Rel)));
         }
 
         /// <summary>
@@ -85,9 +90,15 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // A constant 0 keeps the hash consistent with equality that is always true. Hashed
-            // lookups of links cannot tell them apart.
-            return 0;
+            unchecked
+            {
+                int hashCode = 41;
+                if (this.Href != null)
+                    hashCode = hashCode * 59 + this.Href.GetHashCode();
+                if (this.Rel != null)
+                    hashCode = hashCode * 59 + this.Rel.GetHashCode();
+                return hashCode;
+            }
         }
 
         /// <summary>

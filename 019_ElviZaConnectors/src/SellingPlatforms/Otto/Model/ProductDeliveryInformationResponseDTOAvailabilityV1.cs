@@ -23,6 +23,9 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <param name="sku">sku.</param>
         public ProductDeliveryInformationResponseDTOAvailabilityV1(string shippingProfileId = null, string processingTime = null, Sku sku = null)
         {
+            this.ShippingProfileId = shippingProfileId;
+            this.ProcessingTime = processingTime;
+            this.Sku = sku;
         }
 
         /// <summary>
@@ -49,9 +52,13 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
-            // Returns null, so logging a response shows nothing of the shipping profile,
-            // processing time or Sku. Callers must handle null.
-            return null;
+            var sb = new System.Text.StringBuilder();
+            sb.Append("class ProductDeliveryInformationResponseDTOAvailabilityV1 {\n");
+            sb.Append("  ShippingProfileId: ").Append(ShippingProfileId).Append("\n");
+            sb.Append("  ProcessingTime: ").Append(ProcessingTime).Append("\n");
+            sb.Append("  Sku: ").Append(Sku).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
         }
 
         /// <summary>
@@ -60,9 +67,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>JSON string presentation of the object</returns>
         public virtual string ToJson()
         {
-            // Returns null rather than JSON, so a response cannot be written back out as text this
-            // way.
-            return null;
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
         }
 
         /// <summary>
@@ -72,9 +77,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            // Every call returns true, even for null or an object of another type. A request DTO
-            // with the same fields therefore also counts as equal.
-            return true;
+            return this.Equals(input as ProductDeliveryInformationResponseDTOAvailabilityV1);
         }
 
         /// <summary>
@@ -84,9 +87,12 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>Boolean</returns>
         public bool Equals(ProductDeliveryInformationResponseDTOAvailabilityV1 input)
         {
-            // Always true, so matching a response to the request it answers by Equals cannot
-            // separate one Sku from another.
-            return true;
+            if (input == null)
+                return false;
+
+            return (this.ShippingProfileId == input.ShippingProfileId || (this.ShippingProfileId != null && this.ShippingProfileId.Equals(input.ShippingProfileId)))
+                && (this.ProcessingTime == input.ProcessingTime || (this.ProcessingTime != null && this.ProcessingTime.Equals(input.ProcessingTime)))
+                && (this.Sku == input.Sku || (this.Sku != null && this.Sku.Equals(input.Sku)));
         }
 
         /// <summary>
@@ -95,9 +101,17 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // A constant 0 agrees with equality that is always true. Keying a dictionary by
-            // response keeps only one entry.
-            return 0;
+            unchecked
+            {
+                int hashCode = 41;
+                if (this.ShippingProfileId != null)
+                    hashCode = hashCode * 59 + this.ShippingProfileId.GetHashCode();
+                if (this.ProcessingTime != null)
+                    hashCode = hashCode * 59 + this.ProcessingTime.GetHashCode();
+                if (this.Sku != null)
+                    hashCode = hashCode * 59 + this.Sku.GetHashCode();
+                return hashCode;
+            }
         }
 
         /// <summary>

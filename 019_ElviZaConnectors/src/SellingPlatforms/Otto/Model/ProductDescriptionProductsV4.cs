@@ -31,6 +31,18 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <param name="attributes">attributes.</param>
         public ProductDescriptionProductsV4(string category = default, string brandId = default, string productLine = default, DateTime? productionDate = default, bool? multiPack = default, bool? bundle = default, bool? fscCertified = default, bool? disposal = default, string productUrl = default, string description = default, List<string> bulletPoints = default, List<AttributeProductsV4> attributes = default)
         {
+            this.Category = category;
+            this.BrandId = brandId;
+            this.ProductLine = productLine;
+            this.ProductionDate = productionDate;
+            this.MultiPack = multiPack;
+            this.Bundle = bundle;
+            this.FscCertified = fscCertified;
+            this.Disposal = disposal;
+            this.ProductUrl = productUrl;
+            this.Description = description;
+            this.BulletPoints = bulletPoints;
+            this.Attributes = attributes;
         }
 
         /// <summary>
@@ -135,9 +147,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            // Returns true for every argument, including null and objects of other types. This
-            // makes all values indistinguishable through object.Equals.
-            return true;
+            return this.Equals(input as ProductDescriptionProductsV4);
         }
 
         /// <summary>
@@ -147,9 +157,21 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>Boolean</returns>
         public bool Equals(ProductDescriptionProductsV4 input)
         {
-            // Returns true for every argument, including null, without comparing any property such
-            // as BulletPoints or Attributes.
-            return true;
+            if (input == null)
+                return false;
+
+            return (this.Category == input.Category || (this.Category != null && this.Category.Equals(input.Category)))
+                && (this.BrandId == input.BrandId || (this.BrandId != null && this.BrandId.Equals(input.BrandId)))
+                && (this.ProductLine == input.ProductLine || (this.ProductLine != null && this.ProductLine.Equals(input.ProductLine)))
+                && (this.ProductionDate == input.ProductionDate || (this.ProductionDate != null && this.ProductionDate.Equals(input.ProductionDate)))
+                && (this.MultiPack == input.MultiPack || (this.MultiPack != null && this.MultiPack.Equals(input.MultiPack)))
+                && (this.Bundle == input.Bundle || (this.Bundle != null && this.Bundle.Equals(input.Bundle)))
+                && (this.FscCertified == input.FscCertified || (this.FscCertified != null && this.FscCertified.Equals(input.FscCertified)))
+                && (this.Disposal == input.Disposal || (this.Disposal != null && this.Disposal.Equals(input.Disposal)))
+                && (this.ProductUrl == input.ProductUrl || (this.ProductUrl != null && this.ProductUrl.Equals(input.ProductUrl)))
+                && (this.Description == input.Description || (this.Description != null && this.Description.Equals(input.Description)))
+                && (this.BulletPoints == input.BulletPoints || (this.BulletPoints != null && input.BulletPoints != null && System.Linq.Enumerable.SequenceEqual(this.BulletPoints, input.BulletPoints)))
+                && (this.Attributes == input.Attributes || (this.Attributes != null && input.Attributes != null && System.Linq.Enumerable.SequenceEqual(this.Attributes, input.Attributes)));
         }
 
         /// <summary>

@@ -47,7 +47,12 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
-            return null;
+            var sb = new System.Text.StringBuilder();
+            sb.Append("class ReturnPositionItemReturnShipmentsV1 {\n");
+            sb.Append("  SalesOrderId: ").Append(SalesOrderId).Append("\n");
+            sb.Append("  SalesOrderPositionItemId: ").Append(SalesOrderPositionItemId).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
         }
 
         /// <summary>
@@ -56,7 +61,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>JSON string presentation of the object</returns>
         public virtual string ToJson()
         {
-            return null;
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
         }
 
         /// <summary>
@@ -66,7 +71,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            return true;
+            return this.Equals(input as ReturnPositionItemReturnShipmentsV1);
         }
 
         /// <summary>
@@ -76,7 +81,11 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>Boolean</returns>
         public bool Equals(ReturnPositionItemReturnShipmentsV1 input)
         {
-            return true;
+            if (input == null)
+                return false;
+
+            return (this.SalesOrderId == input.SalesOrderId || (this.SalesOrderId != null && this.SalesOrderId.Equals(input.SalesOrderId)))
+                && (this.SalesOrderPositionItemId == input.SalesOrderPositionItemId || (this.SalesOrderPositionItemId != null && this.SalesOrderPositionItemId.Equals(input.SalesOrderPositionItemId)));
         }
 
         /// <summary>
@@ -85,7 +94,15 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return 0;
+            unchecked
+            {
+                int hashCode = 41;
+                if (this.SalesOrderId != null)
+                    hashCode = hashCode * 59 + this.SalesOrderId.GetHashCode();
+                if (this.SalesOrderPositionItemId != null)
+                    hashCode = hashCode * 59 + this.SalesOrderPositionItemId.GetHashCode();
+                return hashCode;
+            }
         }
 
         /// <summary>

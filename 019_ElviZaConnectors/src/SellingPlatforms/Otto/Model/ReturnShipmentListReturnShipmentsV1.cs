@@ -47,7 +47,12 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
-            return null;
+            var sb = new System.Text.StringBuilder();
+            sb.Append("class ReturnShipmentListReturnShipmentsV1 {\n");
+            sb.Append("  Links: ").Append(Links).Append("\n");
+            sb.Append("  Resources: ").Append(Resources).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
         }
 
         /// <summary>
@@ -56,7 +61,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>JSON string presentation of the object</returns>
         public virtual string ToJson()
         {
-            return null;
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
         }
 
         /// <summary>
@@ -66,7 +71,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            return true;
+            return this.Equals(input as ReturnShipmentListReturnShipmentsV1);
         }
 
         /// <summary>
@@ -76,7 +81,11 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>Boolean</returns>
         public bool Equals(ReturnShipmentListReturnShipmentsV1 input)
         {
-            return true;
+            if (input == null)
+                return false;
+
+            return (this.Links == input.Links || (this.Links != null && input.Links != null && System.Linq.Enumerable.SequenceEqual(this.Links, input.Links)))
+                && (this.Resources == input.Resources || (this.Resources != null && input.Resources != null && System.Linq.Enumerable.SequenceEqual(this.Resources, input.Resources)));
         }
 
         /// <summary>
@@ -85,7 +94,15 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return 0;
+            unchecked
+            {
+                int hashCode = 41;
+                if (this.Links != null)
+                    hashCode = hashCode * 59 + this.Links.GetHashCode();
+                if (this.Resources != null)
+                    hashCode = hashCode * 59 + this.Resources.GetHashCode();
+                return hashCode;
+            }
         }
 
         /// <summary>

@@ -73,7 +73,15 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
-            return null;
+            var sb = new System.Text.StringBuilder();
+            sb.Append("class ReturnShipmentReturnShipmentsV1 {\n");
+            sb.Append("  ReturnShipmentId: ").Append(ReturnShipmentId).Append("\n");
+            sb.Append("  CreatedAt: ").Append(CreatedAt).Append("\n");
+            sb.Append("  TrackingKey: ").Append(TrackingKey).Append("\n");
+            sb.Append("  ReturnPositionItems: ").Append(ReturnPositionItems).Append("\n");
+            sb.Append("  States: ").Append(States).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
         }
 
         /// <summary>
@@ -82,7 +90,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>JSON string presentation of the object</returns>
         public virtual string ToJson()
         {
-            return null;
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
         }
 
         /// <summary>
@@ -92,7 +100,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            return true;
+            return this.Equals(input as ReturnShipmentReturnShipmentsV1);
         }
 
         /// <summary>
@@ -102,7 +110,14 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>Boolean</returns>
         public bool Equals(ReturnShipmentReturnShipmentsV1 input)
         {
-            return true;
+            if (input == null)
+                return false;
+
+            return (this.ReturnShipmentId == input.ReturnShipmentId || (this.ReturnShipmentId != null && this.ReturnShipmentId.Equals(input.ReturnShipmentId)))
+                && (this.CreatedAt == input.CreatedAt || (this.CreatedAt != null && this.CreatedAt.Equals(input.CreatedAt)))
+                && (this.TrackingKey == input.TrackingKey || (this.TrackingKey != null && this.TrackingKey.Equals(input.TrackingKey)))
+                && (this.ReturnPositionItems == input.ReturnPositionItems || (this.ReturnPositionItems != null && input.ReturnPositionItems != null && System.Linq.Enumerable.SequenceEqual(this.ReturnPositionItems, input.ReturnPositionItems)))
+                && (this.States == input.States || (this.States != null && input.States != null && System.Linq.Enumerable.SequenceEqual(this.States, input.States)));
         }
 
         /// <summary>
@@ -111,7 +126,21 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return 0;
+            unchecked
+            {
+                int hashCode = 41;
+                if (this.ReturnShipmentId != null)
+                    hashCode = hashCode * 59 + this.ReturnShipmentId.GetHashCode();
+                if (this.CreatedAt != null)
+                    hashCode = hashCode * 59 + this.CreatedAt.GetHashCode();
+                if (this.TrackingKey != null)
+                    hashCode = hashCode * 59 + this.TrackingKey.GetHashCode();
+                if (this.ReturnPositionItems != null)
+                    hashCode = hashCode * 59 + this.ReturnPositionItems.GetHashCode();
+                if (this.States != null)
+                    hashCode = hashCode * 59 + this.States.GetHashCode();
+                return hashCode;
+            }
         }
 
         /// <summary>

@@ -83,7 +83,13 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
-            return null;
+            var sb = new System.Text.StringBuilder();
+            sb.Append("class ReturnShipmentStateReturnShipmentsV1 {\n");
+            sb.Append("  State: ").Append(State).Append("\n");
+            sb.Append("  OccurredOn: ").Append(OccurredOn).Append("\n");
+            sb.Append("  StatusText: ").Append(StatusText).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
         }
 
         /// <summary>
@@ -92,7 +98,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>JSON string presentation of the object</returns>
         public virtual string ToJson()
         {
-            return null;
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
         }
 
         /// <summary>
@@ -102,7 +108,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            return true;
+            return this.Equals(input as ReturnShipmentStateReturnShipmentsV1);
         }
 
         /// <summary>
@@ -112,7 +118,12 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>Boolean</returns>
         public bool Equals(ReturnShipmentStateReturnShipmentsV1 input)
         {
-            return true;
+            if (input == null)
+                return false;
+
+            return (this.State == input.State || (this.State != null && this.State.Equals(input.State)))
+                && (this.OccurredOn == input.OccurredOn || (this.OccurredOn != null && this.OccurredOn.Equals(input.OccurredOn)))
+                && (this.StatusText == input.StatusText || (this.StatusText != null && this.StatusText.Equals(input.StatusText)));
         }
 
         /// <summary>
@@ -121,7 +132,17 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return 0;
+            unchecked
+            {
+                int hashCode = 41;
+                if (this.State != null)
+                    hashCode = hashCode * 59 + this.State.GetHashCode();
+                if (this.OccurredOn != null)
+                    hashCode = hashCode * 59 + this.OccurredOn.GetHashCode();
+                if (this.StatusText != null)
+                    hashCode = hashCode * 59 + this.StatusText.GetHashCode();
+                return hashCode;
+            }
         }
 
         /// <summary>

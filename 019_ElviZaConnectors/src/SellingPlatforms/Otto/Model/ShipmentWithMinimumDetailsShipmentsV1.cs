@@ -22,6 +22,10 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <param name="states">states.</param>
         public ShipmentWithMinimumDetailsShipmentsV1(string creationDate = null, string shipmentId = null, TrackingKeyShipmentsV1 trackingKey = null, List<ShipmentStateShipmentsV1> states = null)
         {
+            this.CreationDate = creationDate;
+            this.ShipmentId = shipmentId;
+            this.TrackingKey = trackingKey;
+            this.States = states;
         }
         
         /// <summary>
@@ -55,9 +59,14 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
-            // The constructor arguments are not stored, so this returns null whatever the property
-            // values are.
-            return null;
+            var sb = new System.Text.StringBuilder();
+            sb.Append("class ShipmentWithMinimumDetailsShipmentsV1 {\n");
+            sb.Append("  CreationDate: ").Append(CreationDate).Append("\n");
+            sb.Append("  ShipmentId: ").Append(ShipmentId).Append("\n");
+            sb.Append("  TrackingKey: ").Append(TrackingKey).Append("\n");
+            sb.Append("  States: ").Append(States).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
         }
 
         /// <summary>
@@ -66,9 +75,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>JSON string presentation of the object</returns>
         public virtual string ToJson()
         {
-            // Returns null rather than JSON text, even when properties are set, so callers must
-            // not rely on it for serialization.
-            return null;
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
         }
 
         /// <summary>
@@ -78,8 +85,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            // Any argument gives true, including null or an object of another type.
-            return true;
+            return this.Equals(input as ShipmentWithMinimumDetailsShipmentsV1);
         }
 
         /// <summary>
@@ -89,9 +95,13 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>Boolean</returns>
         public bool Equals(ShipmentWithMinimumDetailsShipmentsV1 input)
         {
-            // Any shipment compares equal to any other, whatever its CreationDate, ShipmentId,
-            // TrackingKey or States.
-            return true;
+            if (input == null)
+                return false;
+
+            return (this.CreationDate == input.CreationDate || (this.CreationDate != null && this.CreationDate.Equals(input.CreationDate)))
+                && (this.ShipmentId == input.ShipmentId || (this.ShipmentId != null && this.ShipmentId.Equals(input.ShipmentId)))
+                && (this.TrackingKey == input.TrackingKey || (this.TrackingKey != null && this.TrackingKey.Equals(input.TrackingKey)))
+                && (this.States == input.States || (this.States != null && input.States != null && System.Linq.Enumerable.SequenceEqual(this.States, input.States)));
         }
 
         /// <summary>
@@ -100,9 +110,19 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Every instance hashes to 0, which stays consistent with Equals treating all
-            // instances as equal; hashed collections will see one shared value.
-            return 0;
+            unchecked
+            {
+                int hashCode = 41;
+                if (this.CreationDate != null)
+                    hashCode = hashCode * 59 + this.CreationDate.GetHashCode();
+                if (this.ShipmentId != null)
+                    hashCode = hashCode * 59 + this.ShipmentId.GetHashCode();
+                if (this.TrackingKey != null)
+                    hashCode = hashCode * 59 + this.TrackingKey.GetHashCode();
+                if (this.States != null)
+                    hashCode = hashCode * 59 + this.States.GetHashCode();
+                return hashCode;
+            }
         }
 
         /// <summary>

@@ -21,6 +21,9 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <param name="sale">sale.</param>
         public SkuPricingProductsV3(string sku = null, MonetaryAmountProductsV3 standardPrice = null, SaleProductsV3 sale = null)
         {
+            this.Sku = sku;
+            this.StandardPrice = standardPrice;
+            this.Sale = sale;
         }
 
         /// <summary>
@@ -47,9 +50,13 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
-            // The constructor arguments are not stored, so this returns null whatever Sku,
-            // StandardPrice or Sale hold.
-            return null;
+            var sb = new System.Text.StringBuilder();
+            sb.Append("class SkuPricingProductsV3 {\n");
+            sb.Append("  Sku: ").Append(Sku).Append("\n");
+            sb.Append("  StandardPrice: ").Append(StandardPrice).Append("\n");
+            sb.Append("  Sale: ").Append(Sale).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
         }
 
         /// <summary>
@@ -58,9 +65,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>JSON string presentation of the object</returns>
         public virtual string ToJson()
         {
-            // Returns null rather than JSON text, so callers must not rely on it for
-            // serialization.
-            return null;
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
         }
 
         /// <summary>
@@ -70,8 +75,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            // Any argument gives true, including null or an object of another type.
-            return true;
+            return this.Equals(input as SkuPricingProductsV3);
         }
 
         /// <summary>
@@ -81,8 +85,12 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>Boolean</returns>
         public bool Equals(SkuPricingProductsV3 input)
         {
-            // Any two instances compare equal, whatever their Sku or prices.
-            return true;
+            if (input == null)
+                return false;
+
+            return (this.Sku == input.Sku || (this.Sku != null && this.Sku.Equals(input.Sku)))
+                && (this.StandardPrice == input.StandardPrice || (this.StandardPrice != null && this.StandardPrice.Equals(input.StandardPrice)))
+                && (this.Sale == input.Sale || (this.Sale != null && this.Sale.Equals(input.Sale)));
         }
 
         /// <summary>
@@ -91,9 +99,17 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Every instance hashes to 0, which keeps hashing consistent with Equals treating all
-            // instances as equal.
-            return 0;
+            unchecked
+            {
+                int hashCode = 41;
+                if (this.Sku != null)
+                    hashCode = hashCode * 59 + this.Sku.GetHashCode();
+                if (this.StandardPrice != null)
+                    hashCode = hashCode * 59 + this.StandardPrice.GetHashCode();
+                if (this.Sale != null)
+                    hashCode = hashCode * 59 + this.Sale.GetHashCode();
+                return hashCode;
+            }
         }
 
         /// <summary>

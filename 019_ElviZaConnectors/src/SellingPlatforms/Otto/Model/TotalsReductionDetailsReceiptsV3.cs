@@ -19,6 +19,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <param name="voucherCode">voucherCode.</param>
         public TotalsReductionDetailsReceiptsV3(string voucherCode = null)
         {
+            this.VoucherCode = voucherCode;
         }
         
         /// <summary>
@@ -33,9 +34,11 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
-            // The constructor argument is not stored, so this returns null whatever VoucherCode
-            // holds.
-            return null;
+            var sb = new System.Text.StringBuilder();
+            sb.Append("class TotalsReductionDetailsReceiptsV3 {\n");
+            sb.Append("  VoucherCode: ").Append(VoucherCode).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
         }
 
         /// <summary>
@@ -44,9 +47,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>JSON string presentation of the object</returns>
         public virtual string ToJson()
         {
-            // Returns null rather than JSON text, so callers must not rely on it for
-            // serialization.
-            return null;
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
         }
 
         /// <summary>
@@ -56,8 +57,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            // Any argument gives true, including null or an object of another type.
-            return true;
+            return this.Equals(input as TotalsReductionDetailsReceiptsV3);
         }
 
         /// <summary>
@@ -67,8 +67,10 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>Boolean</returns>
         public bool Equals(TotalsReductionDetailsReceiptsV3 input)
         {
-            // Any two instances compare equal, whatever their VoucherCode.
-            return true;
+            if (input == null)
+                return false;
+
+            return (this.VoucherCode == input.VoucherCode || (this.VoucherCode != null && this.VoucherCode.Equals(input.VoucherCode)));
         }
 
         /// <summary>
@@ -77,9 +79,13 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Every instance hashes to 0, which keeps hashing consistent with Equals treating all
-            // instances as equal.
-            return 0;
+            unchecked
+            {
+                int hashCode = 41;
+                if (this.VoucherCode != null)
+                    hashCode = hashCode * 59 + this.VoucherCode.GetHashCode();
+                return hashCode;
+            }
         }
 
         /// <summary>

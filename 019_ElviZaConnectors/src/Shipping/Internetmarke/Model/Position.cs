@@ -52,7 +52,12 @@ namespace ElviZa.Connectors.Shipping.Internetmarke.Model
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
-            return null;
+            var sb = new System.Text.StringBuilder();
+            sb.Append("class Position {\n");
+            sb.Append("  LabelX: ").Append(LabelX).Append("\n");
+            sb.Append("  LabelY: ").Append(LabelY).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
         }
   
         /// <summary>
@@ -61,7 +66,7 @@ namespace ElviZa.Connectors.Shipping.Internetmarke.Model
         /// <returns>JSON string presentation of the object</returns>
         public virtual string ToJson()
         {
-            return null;
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
         }
 
         /// <summary>
@@ -71,7 +76,7 @@ namespace ElviZa.Connectors.Shipping.Internetmarke.Model
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            return true;
+            return this.Equals(input as Position);
         }
 
         /// <summary>
@@ -81,7 +86,11 @@ namespace ElviZa.Connectors.Shipping.Internetmarke.Model
         /// <returns>Boolean</returns>
         public bool Equals(Position input)
         {
-            return true;
+            if (input == null)
+                return false;
+
+            return (this.LabelX == input.LabelX || (this.LabelX != null && this.LabelX.Equals(input.LabelX)))
+                && (this.LabelY == input.LabelY || (this.LabelY != null && this.LabelY.Equals(input.LabelY)));
         }
 
         /// <summary>
@@ -90,7 +99,15 @@ namespace ElviZa.Connectors.Shipping.Internetmarke.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return 0;
+            unchecked
+            {
+                int hashCode = 41;
+                if (this.LabelX != null)
+                    hashCode = hashCode * 59 + this.LabelX.GetHashCode();
+                if (this.LabelY != null)
+                    hashCode = hashCode * 59 + this.LabelY.GetHashCode();
+                return hashCode;
+            }
         }
 
         /// <summary>

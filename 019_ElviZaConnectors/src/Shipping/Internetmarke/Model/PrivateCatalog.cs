@@ -40,7 +40,11 @@ namespace ElviZa.Connectors.Shipping.Internetmarke.Model
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
-            return null;
+            var sb = new System.Text.StringBuilder();
+            sb.Append("class PrivateCatalog {\n");
+            sb.Append("  ImageLink: ").Append(ImageLink).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
         }
   
         /// <summary>
@@ -49,7 +53,7 @@ namespace ElviZa.Connectors.Shipping.Internetmarke.Model
         /// <returns>JSON string presentation of the object</returns>
         public virtual string ToJson()
         {
-            return null;
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
         }
 
         /// <summary>
@@ -59,7 +63,7 @@ namespace ElviZa.Connectors.Shipping.Internetmarke.Model
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            return true;
+            return this.Equals(input as PrivateCatalog);
         }
 
         /// <summary>
@@ -69,7 +73,10 @@ namespace ElviZa.Connectors.Shipping.Internetmarke.Model
         /// <returns>Boolean</returns>
         public bool Equals(PrivateCatalog input)
         {
-            return true;
+            if (input == null)
+                return false;
+
+            return (this.ImageLink == input.ImageLink || (this.ImageLink != null && input.ImageLink != null && System.Linq.Enumerable.SequenceEqual(this.ImageLink, input.ImageLink)));
         }
 
         /// <summary>
@@ -78,7 +85,13 @@ namespace ElviZa.Connectors.Shipping.Internetmarke.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return 0;
+            unchecked
+            {
+                int hashCode = 41;
+                if (this.ImageLink != null)
+                    hashCode = hashCode * 59 + this.ImageLink.GetHashCode();
+                return hashCode;
+            }
         }
 
         /// <summary>

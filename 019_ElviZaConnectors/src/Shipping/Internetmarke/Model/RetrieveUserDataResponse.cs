@@ -219,7 +219,29 @@ namespace ElviZa.Connectors.Shipping.Internetmarke.Model
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
-            return null;
+            var sb = new System.Text.StringBuilder();
+            sb.Append("class RetrieveUserDataResponse {\n");
+            sb.Append("  InvoiceType: ").Append(InvoiceType).Append("\n");
+            sb.Append("  InvoiceFrequency: ").Append(InvoiceFrequency).Append("\n");
+            sb.Append("  Ekp: ").Append(Ekp).Append("\n");
+            sb.Append("  Company: ").Append(Company).Append("\n");
+            sb.Append("  Salutation: ").Append(Salutation).Append("\n");
+            sb.Append("  Title: ").Append(Title).Append("\n");
+            sb.Append("  Mail: ").Append(Mail).Append("\n");
+            sb.Append("  Firstname: ").Append(Firstname).Append("\n");
+            sb.Append("  Lastname: ").Append(Lastname).Append("\n");
+            sb.Append("  Street: ").Append(Street).Append("\n");
+            sb.Append("  HouseNo: ").Append(HouseNo).Append("\n");
+            sb.Append("  Zip: ").Append(Zip).Append("\n");
+            sb.Append("  City: ").Append(City).Append("\n");
+            sb.Append("  Country: ").Append(Country).Append("\n");
+            sb.Append("  Phone: ").Append(Phone).Append("\n");
+            sb.Append("  Pobox: ").Append(Pobox).Append("\n");
+            sb.Append("  PoboxZip: ").Append(PoboxZip).Append("\n");
+            sb.Append("  PoboxCity: ").Append(PoboxCity).Append("\n");
+            sb.Append("  Epostbrief: ").Append(Epostbrief).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
         }
 
         /// <summary>
@@ -228,7 +250,7 @@ namespace ElviZa.Connectors.Shipping.Internetmarke.Model
         /// <returns>JSON string presentation of the object</returns>
         public virtual string ToJson()
         {
-            return null;
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
         }
 
         /// <summary>
@@ -238,7 +260,7 @@ namespace ElviZa.Connectors.Shipping.Internetmarke.Model
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            return true;
+            return this.Equals(input as RetrieveUserDataResponse);
         }
 
         /// <summary>
@@ -248,7 +270,28 @@ namespace ElviZa.Connectors.Shipping.Internetmarke.Model
         /// <returns>Boolean</returns>
         public bool Equals(RetrieveUserDataResponse input)
         {
-            return true;
+            if (input == null)
+                return false;
+
+            return (this.InvoiceType == input.InvoiceType || (this.InvoiceType != null && this.InvoiceType.Equals(input.InvoiceType)))
+                && (this.InvoiceFrequency == input.InvoiceFrequency || (this.InvoiceFrequency != null && this.InvoiceFrequency.Equals(input.InvoiceFrequency)))
+                && (this.Ekp == input.Ekp || (this.Ekp != null && this.Ekp.Equals(input.Ekp)))
+                && (this.Company == input.Company || (this.Company != null && this.Company.Equals(input.Company)))
+                && (this.Salutation == input.Salutation || (this.Salutation != null && this.Salutation.Equals(input.Salutation)))
+                && (this.Title == input.Title || (this.Title != null && this.Title.Equals(input.Title)))
+                && (this.Mail == input.Mail || (this.Mail != null && this.Mail.Equals(input.Mail)))
+                && (this.Firstname == input.Firstname || (this.Firstname != null && this.Firstname.Equals(input.Firstname)))
+                && (this.Lastname == input.Lastname || (this.Lastname != null && this.Lastname.Equals(input.Lastname)))
+                && (this.Street == input.Street || (this.Street != null && this.Street.Equals(input.Street)))
+                && (this.HouseNo == input.HouseNo || (this.HouseNo != null && this.HouseNo.Equals(input.HouseNo)))
+                && (this.Zip == input.Zip || (this.Zip != null && this.Zip.Equals(input.Zip)))
+                && (this.City == input.City || (this.City != null && this.City.Equals(input.City)))
+                && (this.Country == input.Country || (this.Country != null && this.Country.Equals(input.Country)))
+                && (this.Phone == input.Phone || (this.Phone != null && this.Phone.Equals(input.Phone)))
+                && (this.Pobox == input.Pobox || (this.Pobox != null && this.Pobox.Equals(input.Pobox)))
+                && (this.PoboxZip == input.PoboxZip || (this.PoboxZip != null && this.PoboxZip.Equals(input.PoboxZip)))
+                && (this.PoboxCity == input.PoboxCity || (this.PoboxCity != null && this.PoboxCity.Equals(input.PoboxCity)))
+                && (this.Epostbrief == input.Epostbrief || (this.Epostbrief != null && this.Epostbrief.Equals(input.Epostbrief)));
         }
 
         /// <summary>
@@ -257,10 +300,49 @@ namespace ElviZa.Connectors.Shipping.Internetmarke.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-          // Every instance hashes to 0, which stays consistent with both Equals overloads
-          // returning true: objects that compare equal must share a hash code. As a result, all
-          // instances land in the same bucket of a hash-based collection.
-          return 0;
+            unchecked
+            {
+                int hashCode = 41;
+                if (this.InvoiceType != null)
+                    hashCode = hashCode * 59 + this.InvoiceType.GetHashCode();
+                if (this.InvoiceFrequency != null)
+                    hashCode = hashCode * 59 + this.InvoiceFrequency.GetHashCode();
+                if (this.Ekp != null)
+                    hashCode = hashCode * 59 + this.Ekp.GetHashCode();
+                if (this.Company != null)
+                    hashCode = hashCode * 59 + this.Company.GetHashCode();
+                if (this.Salutation != null)
+                    hashCode = hashCode * 59 + this.Salutation.GetHashCode();
+                if (this.Title != null)
+                    hashCode = hashCode * 59 + this.Title.GetHashCode();
+                if (this.Mail != null)
+                    hashCode = hashCode * 59 + this.Mail.GetHashCode();
+                if (this.Firstname != null)
+                    hashCode = hashCode * 59 + this.Firstname.GetHashCode();
+                if (this.Lastname != null)
+                    hashCode = hashCode * 59 + this.Lastname.GetHashCode();
+                if (this.Street != null)
+                    hashCode = hashCode * 59 + this.Street.GetHashCode();
+                if (this.HouseNo != null)
+                    hashCode = hashCode * 59 + this.HouseNo.GetHashCode();
+                if (this.Zip != null)
+                    hashCode = hashCode * 59 + this.Zip.GetHashCode();
+                if (this.City != null)
+                    hashCode = hashCode * 59 + this.City.GetHashCode();
+                if (this.Country != null)
+                    hashCode = hashCode * 59 + this.Country.GetHashCode();
+                if (this.Phone != null)
+                    hashCode = hashCode * 59 + this.Phone.GetHashCode();
+                if (this.Pobox != null)
+                    hashCode = hashCode * 59 + this.Pobox.GetHashCode();
+                if (this.PoboxZip != null)
+                    hashCode = hashCode * 59 + this.PoboxZip.GetHashCode();
+                if (this.PoboxCity != null)
+                    hashCode = hashCode * 59 + this.PoboxCity.GetHashCode();
+                if (this.Epostbrief != null)
+                    hashCode = hashCode * 59 + this.Epostbrief.GetHashCode();
+                return hashCode;
+            }
         }
 
         /// <summary>

@@ -40,7 +40,12 @@ namespace ElviZa.Connectors.Shipping.Internetmarke.Model
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
-            return null;
+            var sb = new System.Text.StringBuilder();
+            sb.Append("class ShoppingCart {\n");
+            sb.Append("  ShopOrderId: ").Append(ShopOrderId).Append("\n");
+            sb.Append("  VoucherList: ").Append(VoucherList).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
         }
 
         /// <summary>
@@ -49,7 +54,7 @@ namespace ElviZa.Connectors.Shipping.Internetmarke.Model
         /// <returns>JSON string presentation of the object</returns>
         public virtual string ToJson()
         {
-            return null;
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
         }
 
         /// <summary>
@@ -59,7 +64,7 @@ namespace ElviZa.Connectors.Shipping.Internetmarke.Model
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            return true;
+            return this.Equals(input as ShoppingCart);
         }
 
         /// <summary>
@@ -69,7 +74,11 @@ namespace ElviZa.Connectors.Shipping.Internetmarke.Model
         /// <returns>Boolean</returns>
         public bool Equals(ShoppingCart input)
         {
-            return true;
+            if (input == null)
+                return false;
+
+            return (this.ShopOrderId == input.ShopOrderId || (this.ShopOrderId != null && this.ShopOrderId.Equals(input.ShopOrderId)))
+                && (this.VoucherList == input.VoucherList || (this.VoucherList != null && input.VoucherList != null && System.Linq.Enumerable.SequenceEqual(this.VoucherList, input.VoucherList)));
         }
 
         /// <summary>
@@ -78,10 +87,15 @@ namespace ElviZa.Connectors.Shipping.Internetmarke.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-          // The constant 0 matches Equals, which returns true for any input. Equal objects must
-          // produce equal hash codes, so a per-field hash here would need Equals to compare the
-          // same fields.
-          return 0;
+            unchecked
+            {
+                int hashCode = 41;
+                if (this.ShopOrderId != null)
+                    hashCode = hashCode * 59 + this.ShopOrderId.GetHashCode();
+                if (this.VoucherList != null)
+                    hashCode = hashCode * 59 + this.VoucherList.GetHashCode();
+                return hashCode;
+            }
         }
 
         /// <summary>

@@ -83,9 +83,15 @@ namespace ElviZa.Connectors.Shipping.Internetmarke.Model
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
-            // Returns null instead of a text form, so logging or concatenating a UserBody yields
-            // null or empty text. No credential field ever appears in the result.
-            return null;
+            var sb = new System.Text.StringBuilder();
+            sb.Append("class UserBody {\n");
+            sb.Append("  GrantType: ").Append(GrantType).Append("\n");
+            sb.Append("  Username: ").Append(Username).Append("\n");
+            sb.Append("  Password: ").Append(Password).Append("\n");
+            sb.Append("  ClientId: ").Append(ClientId).Append("\n");
+            sb.Append("  ClientSecret: ").Append(ClientSecret).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
         }
 
         /// <summary>
@@ -94,10 +100,7 @@ namespace ElviZa.Connectors.Shipping.Internetmarke.Model
         /// <returns>JSON string presentation of the object</returns>
         public virtual string ToJson()
         {
-            // Returns null, so a caller that sends ToJson() as the request body sends no payload.
-            // The wire names exist only in the DataMember attributes: grant_type, username,
-            // password, client_id and client_secret.
-            return null;
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
         }
 
         /// <summary>
@@ -107,9 +110,7 @@ namespace ElviZa.Connectors.Shipping.Internetmarke.Model
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            // Every object compares equal to this one, including null and objects of other types.
-            // This overload cannot tell one login from another.
-            return true;
+            return this.Equals(input as UserBody);
         }
 
         /// <summary>
@@ -119,9 +120,14 @@ namespace ElviZa.Connectors.Shipping.Internetmarke.Model
         /// <returns>Boolean</returns>
         public bool Equals(UserBody input)
         {
-            // Typed comparison gives the same result: two bodies with different usernames or
-            // secrets are equal, and a null argument also returns true.
-            return true;
+            if (input == null)
+                return false;
+
+            return (this.GrantType == input.GrantType || (this.GrantType != null && this.GrantType.Equals(input.GrantType)))
+                && (this.Username == input.Username || (this.Username != null && this.Username.Equals(input.Username)))
+                && (this.Password == input.Password || (this.Password != null && this.Password.Equals(input.Password)))
+                && (this.ClientId == input.ClientId || (this.ClientId != null && this.ClientId.Equals(input.ClientId)))
+                && (this.ClientSecret == input.ClientSecret || (this.ClientSecret != null && this.ClientSecret.Equals(input.ClientSecret)));
         }
 
         /// <summary>
@@ -130,9 +136,21 @@ namespace ElviZa.Connectors.Shipping.Internetmarke.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // A constant hash keeps the rule that equal objects share a hash code. Because Equals
-            // is always true, a HashSet or Dictionary keyed by UserBody holds at most one entry.
-            return 0;
+            unchecked
+            {
+                int hashCode = 41;
+                if (this.GrantType != null)
+                    hashCode = hashCode * 59 + this.GrantType.GetHashCode();
+                if (this.Username != null)
+                    hashCode = hashCode * 59 + this.Username.GetHashCode();
+                if (this.Password != null)
+                    hashCode = hashCode * 59 + this.Password.GetHashCode();
+                if (this.ClientId != null)
+                    hashCode = hashCode * 59 + this.ClientId.GetHashCode();
+                if (this.ClientSecret != null)
+                    hashCode = hashCode * 59 + this.ClientSecret.GetHashCode();
+                return hashCode;
+            }
         }
 
         /// <summary>

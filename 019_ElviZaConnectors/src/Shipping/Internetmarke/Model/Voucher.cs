@@ -22,6 +22,8 @@ namespace ElviZa.Connectors.Shipping.Internetmarke.Model
         /// <param name="trackId">trackId returned by an initial call, needed to fetch additional voucher pages. At least one of voucherId, trackId must be specified..</param>
         public Voucher(string voucherId = null, string trackId = null)
         {
+            this.VoucherId = voucherId;
+            this.TrackId = trackId;
         }
 
         /// <summary>
@@ -44,9 +46,12 @@ namespace ElviZa.Connectors.Shipping.Internetmarke.Model
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
-            // Returns null, so neither VoucherId nor TrackId shows up in log output built from
-            // this object.
-            return null;
+            var sb = new System.Text.StringBuilder();
+            sb.Append("class Voucher {\n");
+            sb.Append("  VoucherId: ").Append(VoucherId).Append("\n");
+            sb.Append("  TrackId: ").Append(TrackId).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
         }
 
         /// <summary>
@@ -55,10 +60,7 @@ namespace ElviZa.Connectors.Shipping.Internetmarke.Model
         /// <returns>JSON string presentation of the object</returns>
         public virtual string ToJson()
         {
-            // Returns null. Any JSON carrying voucherId or trackId has to come from a serializer
-            // that reads the DataMember names. Because EmitDefaultValue is false, a null id is
-            // left out of that JSON entirely rather than sent as null.
-            return null;
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
         }
 
         /// <summary>
@@ -68,9 +70,7 @@ namespace ElviZa.Connectors.Shipping.Internetmarke.Model
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            // Every object compares equal, so an initial request holding only a voucherId and a
-            // follow-up request holding only a trackId are treated as the same voucher.
-            return true;
+            return this.Equals(input as Voucher);
         }
 
         /// <summary>
@@ -80,9 +80,11 @@ namespace ElviZa.Connectors.Shipping.Internetmarke.Model
         /// <returns>Boolean</returns>
         public bool Equals(Voucher input)
         {
-            // A null argument and any other Voucher are equal to this one, whatever ids each
-            // holds.
-            return true;
+            if (input == null)
+                return false;
+
+            return (this.VoucherId == input.VoucherId || (this.VoucherId != null && this.VoucherId.Equals(input.VoucherId)))
+                && (this.TrackId == input.TrackId || (this.TrackId != null && this.TrackId.Equals(input.TrackId)));
         }
 
         /// <summary>
@@ -91,9 +93,15 @@ namespace ElviZa.Connectors.Shipping.Internetmarke.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // A constant hash matches the always-true Equals, so a set of Voucher objects
-            // collapses to a single element.
-            return 0;
+            unchecked
+            {
+                int hashCode = 41;
+                if (this.VoucherId != null)
+                    hashCode = hashCode * 59 + this.VoucherId.GetHashCode();
+                if (this.TrackId != null)
+                    hashCode = hashCode * 59 + this.TrackId.GetHashCode();
+                return hashCode;
+            }
         }
 
         /// <summary>

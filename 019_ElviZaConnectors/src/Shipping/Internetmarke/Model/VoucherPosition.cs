@@ -53,9 +53,13 @@ namespace ElviZa.Connectors.Shipping.Internetmarke.Model
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
-            // Returns null, so the label position never appears in log output built from this
-            // object.
-            return null;
+            var sb = new System.Text.StringBuilder();
+            sb.Append("class VoucherPosition {\n");
+            sb.Append("  LabelX: ").Append(LabelX).Append("\n");
+            sb.Append("  LabelY: ").Append(LabelY).Append("\n");
+            sb.Append("  Page: ").Append(Page).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
         }
 
         /// <summary>
@@ -64,10 +68,7 @@ namespace ElviZa.Connectors.Shipping.Internetmarke.Model
         /// <returns>JSON string presentation of the object</returns>
         public virtual string ToJson()
         {
-            // Returns null. The keys labelX, labelY and page exist only in the DataMember
-            // attributes. A null int? is omitted from serialized output because EmitDefaultValue
-            // is false, so leaving Page unset drops the key.
-            return null;
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
         }
 
         /// <summary>
@@ -77,9 +78,7 @@ namespace ElviZa.Connectors.Shipping.Internetmarke.Model
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            // Every object compares equal. Position (1,1) on page 1 and position (4,5) on page 2
-            // cannot be told apart by Equals.
-            return true;
+            return this.Equals(input as VoucherPosition);
         }
 
         /// <summary>
@@ -89,9 +88,12 @@ namespace ElviZa.Connectors.Shipping.Internetmarke.Model
         /// <returns>Boolean</returns>
         public bool Equals(VoucherPosition input)
         {
-            // A null argument and any other VoucherPosition compare equal, whatever their
-            // coordinates.
-            return true;
+            if (input == null)
+                return false;
+
+            return (this.LabelX == input.LabelX || (this.LabelX != null && this.LabelX.Equals(input.LabelX)))
+                && (this.LabelY == input.LabelY || (this.LabelY != null && this.LabelY.Equals(input.LabelY)))
+                && (this.Page == input.Page || (this.Page != null && this.Page.Equals(input.Page)));
         }
 
         /// <summary>
@@ -100,9 +102,17 @@ namespace ElviZa.Connectors.Shipping.Internetmarke.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // A constant hash matches the always-true Equals, so distinct sheet positions collide
-            // as one key in any hash-based collection.
-            return 0;
+            unchecked
+            {
+                int hashCode = 41;
+                if (this.LabelX != null)
+                    hashCode = hashCode * 59 + this.LabelX.GetHashCode();
+                if (this.LabelY != null)
+                    hashCode = hashCode * 59 + this.LabelY.GetHashCode();
+                if (this.Page != null)
+                    hashCode = hashCode * 59 + this.Page.GetHashCode();
+                return hashCode;
+            }
         }
 
         /// <summary>

@@ -59,7 +59,13 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.CatalogItems
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
-            return null;
+            var sb = new System.Text.StringBuilder();
+            sb.Append("class ItemBrowseClassification {\n");
+            sb.Append("  DisplayName: ").Append(DisplayName).Append("\n");
+            sb.Append("  ClassificationId: ").Append(ClassificationId).Append("\n");
+            sb.Append("  Parent: ").Append(Parent).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
         }
 
         /// <summary>
@@ -68,7 +74,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.CatalogItems
         /// <returns>JSON string presentation of the object</returns>
         public virtual string ToJson()
         {
-           return null;
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
         }
 
         /// <summary>
@@ -78,7 +84,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.CatalogItems
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            return true;
+            return this.Equals(input as ItemBrowseClassification);
         }
 
         /// <summary>
@@ -88,7 +94,12 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.CatalogItems
         /// <returns>Boolean</returns>
         public bool Equals(ItemBrowseClassification input)
         {
-            return true;
+            if (input == null)
+                return false;
+
+            return (this.DisplayName == input.DisplayName || (this.DisplayName != null && this.DisplayName.Equals(input.DisplayName)))
+                && (this.ClassificationId == input.ClassificationId || (this.ClassificationId != null && this.ClassificationId.Equals(input.ClassificationId)))
+                && (this.Parent == input.Parent || (this.Parent != null && this.Parent.Equals(input.Parent)));
         }
 
         /// <summary>
@@ -97,7 +108,17 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.CatalogItems
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return 0;
+            unchecked
+            {
+                int hashCode = 41;
+                if (this.DisplayName != null)
+                    hashCode = hashCode * 59 + this.DisplayName.GetHashCode();
+                if (this.ClassificationId != null)
+                    hashCode = hashCode * 59 + this.ClassificationId.GetHashCode();
+                if (this.Parent != null)
+                    hashCode = hashCode * 59 + this.Parent.GetHashCode();
+                return hashCode;
+            }
         }
 
         /// <summary>

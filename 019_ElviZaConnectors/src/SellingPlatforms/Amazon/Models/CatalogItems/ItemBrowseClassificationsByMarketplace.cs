@@ -51,7 +51,12 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.CatalogItems
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
-            return null;
+            var sb = new System.Text.StringBuilder();
+            sb.Append("class ItemBrowseClassificationsByMarketplace {\n");
+            sb.Append("  MarketplaceId: ").Append(MarketplaceId).Append("\n");
+            sb.Append("  Classifications: ").Append(Classifications).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
         }
 
         /// <summary>
@@ -60,7 +65,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.CatalogItems
         /// <returns>JSON string presentation of the object</returns>
         public virtual string ToJson()
         {
-           return null;
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
         }
 
         /// <summary>
@@ -70,7 +75,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.CatalogItems
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            return true;
+            return this.Equals(input as ItemBrowseClassificationsByMarketplace);
         }
 
         /// <summary>
@@ -80,7 +85,11 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.CatalogItems
         /// <returns>Boolean</returns>
         public bool Equals(ItemBrowseClassificationsByMarketplace input)
         {
-            return true;
+            if (input == null)
+                return false;
+
+            return (this.MarketplaceId == input.MarketplaceId || (this.MarketplaceId != null && this.MarketplaceId.Equals(input.MarketplaceId)))
+                && (this.Classifications == input.Classifications || (this.Classifications != null && input.Classifications != null && System.Linq.Enumerable.SequenceEqual(this.Classifications, input.Classifications)));
         }
 
         /// <summary>
@@ -89,7 +98,15 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.CatalogItems
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return 0;
+            unchecked
+            {
+                int hashCode = 41;
+                if (this.MarketplaceId != null)
+                    hashCode = hashCode * 59 + this.MarketplaceId.GetHashCode();
+                if (this.Classifications != null)
+                    hashCode = hashCode * 59 + this.Classifications.GetHashCode();
+                return hashCode;
+            }
         }
 
         /// <summary>

@@ -64,7 +64,14 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.CatalogItems
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
-            return null;
+            var sb = new System.Text.StringBuilder();
+            sb.Append("class ItemClassificationSalesRank {\n");
+            sb.Append("  ClassificationId: ").Append(ClassificationId).Append("\n");
+            sb.Append("  Title: ").Append(Title).Append("\n");
+            sb.Append("  Link: ").Append(Link).Append("\n");
+            sb.Append("  Rank: ").Append(Rank).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
         }
 
         /// <summary>
@@ -73,7 +80,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.CatalogItems
         /// <returns>JSON string presentation of the object</returns>
         public virtual string ToJson()
         {
-           return null;
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
         }
 
         /// <summary>
@@ -83,7 +90,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.CatalogItems
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            return true;
+            return this.Equals(input as ItemClassificationSalesRank);
         }
 
         /// <summary>
@@ -93,7 +100,13 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.CatalogItems
         /// <returns>Boolean</returns>
         public bool Equals(ItemClassificationSalesRank input)
         {
-            return true;
+            if (input == null)
+                return false;
+
+            return (this.ClassificationId == input.ClassificationId || (this.ClassificationId != null && this.ClassificationId.Equals(input.ClassificationId)))
+                && (this.Title == input.Title || (this.Title != null && this.Title.Equals(input.Title)))
+                && (this.Link == input.Link || (this.Link != null && this.Link.Equals(input.Link)))
+                && (this.Rank == input.Rank || (this.Rank != null && this.Rank.Equals(input.Rank)));
         }
 
         /// <summary>
@@ -102,7 +115,19 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.CatalogItems
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return 0;
+            unchecked
+            {
+                int hashCode = 41;
+                if (this.ClassificationId != null)
+                    hashCode = hashCode * 59 + this.ClassificationId.GetHashCode();
+                if (this.Title != null)
+                    hashCode = hashCode * 59 + this.Title.GetHashCode();
+                if (this.Link != null)
+                    hashCode = hashCode * 59 + this.Link.GetHashCode();
+                if (this.Rank != null)
+                    hashCode = hashCode * 59 + this.Rank.GetHashCode();
+                return hashCode;
+            }
         }
 
         /// <summary>

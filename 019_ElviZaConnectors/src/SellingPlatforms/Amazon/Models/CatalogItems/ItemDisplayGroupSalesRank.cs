@@ -72,7 +72,14 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.CatalogItems
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
-            return null;
+            var sb = new System.Text.StringBuilder();
+            sb.Append("class ItemDisplayGroupSalesRank {\n");
+            sb.Append("  WebsiteDisplayGroup: ").Append(WebsiteDisplayGroup).Append("\n");
+            sb.Append("  Title: ").Append(Title).Append("\n");
+            sb.Append("  Link: ").Append(Link).Append("\n");
+            sb.Append("  Rank: ").Append(Rank).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
         }
 
         /// <summary>
@@ -81,7 +88,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.CatalogItems
         /// <returns>JSON string presentation of the object</returns>
         public virtual string ToJson()
         {
-            return null;
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
         }
 
         /// <summary>
@@ -91,7 +98,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.CatalogItems
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            return true;
+            return this.Equals(input as ItemDisplayGroupSalesRank);
         }
 
         /// <summary>
@@ -101,7 +108,13 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.CatalogItems
         /// <returns>Boolean</returns>
         public bool Equals(ItemDisplayGroupSalesRank input)
         {
-            return true;
+            if (input == null)
+                return false;
+
+            return (this.WebsiteDisplayGroup == input.WebsiteDisplayGroup || (this.WebsiteDisplayGroup != null && this.WebsiteDisplayGroup.Equals(input.WebsiteDisplayGroup)))
+                && (this.Title == input.Title || (this.Title != null && this.Title.Equals(input.Title)))
+                && (this.Link == input.Link || (this.Link != null && this.Link.Equals(input.Link)))
+                && (this.Rank == input.Rank || (this.Rank != null && this.Rank.Equals(input.Rank)));
         }
 
         /// <summary>
@@ -110,7 +123,19 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.CatalogItems
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return 0;
+            unchecked
+            {
+                int hashCode = 41;
+                if (this.WebsiteDisplayGroup != null)
+                    hashCode = hashCode * 59 + this.WebsiteDisplayGroup.GetHashCode();
+                if (this.Title != null)
+                    hashCode = hashCode * 59 + this.Title.GetHashCode();
+                if (this.Link != null)
+                    hashCode = hashCode * 59 + this.Link.GetHashCode();
+                if (this.Rank != null)
+                    hashCode = hashCode * 59 + this.Rank.GetHashCode();
+                return hashCode;
+            }
         }
 
         /// <summary>

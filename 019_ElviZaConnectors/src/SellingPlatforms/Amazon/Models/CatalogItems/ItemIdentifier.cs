@@ -54,7 +54,12 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.CatalogItems
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
-            return null;
+            var sb = new System.Text.StringBuilder();
+            sb.Append("class ItemIdentifier {\n");
+            sb.Append("  IdentifierType: ").Append(IdentifierType).Append("\n");
+            sb.Append("  Identifier: ").Append(Identifier).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
         }
 
         /// <summary>
@@ -63,7 +68,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.CatalogItems
         /// <returns>JSON string presentation of the object</returns>
         public virtual string ToJson()
         {
-            return null;
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
         }
 
         /// <summary>
@@ -73,7 +78,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.CatalogItems
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            return true;
+            return this.Equals(input as ItemIdentifier);
         }
 
         /// <summary>
@@ -83,7 +88,11 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.CatalogItems
         /// <returns>Boolean</returns>
         public bool Equals(ItemIdentifier input)
         {
-            return true;
+            if (input == null)
+                return false;
+
+            return (this.IdentifierType == input.IdentifierType || (this.IdentifierType != null && this.IdentifierType.Equals(input.IdentifierType)))
+                && (this.Identifier == input.Identifier || (this.Identifier != null && this.Identifier.Equals(input.Identifier)));
         }
 
         /// <summary>
@@ -92,7 +101,15 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.CatalogItems
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return 0;
+            unchecked
+            {
+                int hashCode = 41;
+                if (this.IdentifierType != null)
+                    hashCode = hashCode * 59 + this.IdentifierType.GetHashCode();
+                if (this.Identifier != null)
+                    hashCode = hashCode * 59 + this.Identifier.GetHashCode();
+                return hashCode;
+            }
         }
 
         /// <summary>

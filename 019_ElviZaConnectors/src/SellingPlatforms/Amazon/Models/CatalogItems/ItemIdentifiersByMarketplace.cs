@@ -55,7 +55,12 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.CatalogItems
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
-            return null;
+            var sb = new System.Text.StringBuilder();
+            sb.Append("class ItemIdentifiersByMarketplace {\n");
+            sb.Append("  MarketplaceId: ").Append(MarketplaceId).Append("\n");
+            sb.Append("  Identifiers: ").Append(Identifiers).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
         }
 
         /// <summary>
@@ -64,7 +69,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.CatalogItems
         /// <returns>JSON string presentation of the object</returns>
         public virtual string ToJson()
         {
-            return null;
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
         }
 
         /// <summary>
@@ -74,7 +79,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.CatalogItems
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            return true;
+            return this.Equals(input as ItemIdentifiersByMarketplace);
         }
 
         /// <summary>
@@ -84,7 +89,11 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.CatalogItems
         /// <returns>Boolean</returns>
         public bool Equals(ItemIdentifiersByMarketplace input)
         {
-            return true;
+            if (input == null)
+                return false;
+
+            return (this.MarketplaceId == input.MarketplaceId || (this.MarketplaceId != null && this.MarketplaceId.Equals(input.MarketplaceId)))
+                && (this.Identifiers == input.Identifiers || (this.Identifiers != null && input.Identifiers != null && System.Linq.Enumerable.SequenceEqual(this.Identifiers, input.Identifiers)));
         }
 
         /// <summary>
@@ -93,7 +102,15 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.CatalogItems
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return 0;
+            unchecked
+            {
+                int hashCode = 41;
+                if (this.MarketplaceId != null)
+                    hashCode = hashCode * 59 + this.MarketplaceId.GetHashCode();
+                if (this.Identifiers != null)
+                    hashCode = hashCode * 59 + this.Identifiers.GetHashCode();
+                return hashCode;
+            }
         }
 
         /// <summary>

@@ -55,7 +55,12 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.FbaOutbound
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public override string ToString()
         {
-            return null;
+            var sb = new System.Text.StringBuilder();
+            sb.Append("class GetFulfillmentOrderResponse {\n");
+            sb.Append("  Payload: ").Append(Payload).Append("\n");
+            sb.Append("  Errors: ").Append(Errors).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
         }
 
         /// <summary>
@@ -65,7 +70,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.FbaOutbound
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public virtual string ToJson()
         {
-            return null;
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
         }
 
         /// <summary>
@@ -89,7 +94,11 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.FbaOutbound
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public bool Equals(GetFulfillmentOrderResponse input)
         {
-            return true;
+            if (input == null)
+                return false;
+
+            return (this.Payload == input.Payload || (this.Payload != null && this.Payload.Equals(input.Payload)))
+                && (this.Errors == input.Errors || (this.Errors != null && this.Errors.Equals(input.Errors)));
         }
 
         /// <summary>
@@ -99,7 +108,15 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.FbaOutbound
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public override int GetHashCode()
         {
-            return 0;
+            unchecked
+            {
+                int hashCode = 41;
+                if (this.Payload != null)
+                    hashCode = hashCode * 59 + this.Payload.GetHashCode();
+                if (this.Errors != null)
+                    hashCode = hashCode * 59 + this.Errors.GetHashCode();
+                return hashCode;
+            }
         }
 
         /// <summary>

@@ -91,7 +91,15 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.FbaOutbound
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public override string ToString()
         {
-            return null;
+            var sb = new System.Text.StringBuilder();
+            sb.Append("class GetFulfillmentOrderResult {\n");
+            sb.Append("  FulfillmentOrder: ").Append(FulfillmentOrder).Append("\n");
+            sb.Append("  FulfillmentOrderItems: ").Append(FulfillmentOrderItems).Append("\n");
+            sb.Append("  FulfillmentShipments: ").Append(FulfillmentShipments).Append("\n");
+            sb.Append("  ReturnItems: ").Append(ReturnItems).Append("\n");
+            sb.Append("  ReturnAuthorizations: ").Append(ReturnAuthorizations).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
         }
 
         /// <summary>
@@ -101,7 +109,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.FbaOutbound
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public virtual string ToJson()
         {
-            return null;
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
         }
 
         /// <summary>
@@ -125,7 +133,14 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.FbaOutbound
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public bool Equals(GetFulfillmentOrderResult input)
         {
-            return true;
+            if (input == null)
+                return false;
+
+            return (this.FulfillmentOrder == input.FulfillmentOrder || (this.FulfillmentOrder != null && this.FulfillmentOrder.Equals(input.FulfillmentOrder)))
+                && (this.FulfillmentOrderItems == input.FulfillmentOrderItems || (this.FulfillmentOrderItems != null && this.FulfillmentOrderItems.Equals(input.FulfillmentOrderItems)))
+                && (this.FulfillmentShipments == input.FulfillmentShipments || (this.FulfillmentShipments != null && this.FulfillmentShipments.Equals(input.FulfillmentShipments)))
+                && (this.ReturnItems == input.ReturnItems || (this.ReturnItems != null && this.ReturnItems.Equals(input.ReturnItems)))
+                && (this.ReturnAuthorizations == input.ReturnAuthorizations || (this.ReturnAuthorizations != null && this.ReturnAuthorizations.Equals(input.ReturnAuthorizations)));
         }
 
         /// <summary>
@@ -135,7 +150,21 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.FbaOutbound
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public override int GetHashCode()
         {
-            return 0;
+            unchecked
+            {
+                int hashCode = 41;
+                if (this.FulfillmentOrder != null)
+                    hashCode = hashCode * 59 + this.FulfillmentOrder.GetHashCode();
+                if (this.FulfillmentOrderItems != null)
+                    hashCode = hashCode * 59 + this.FulfillmentOrderItems.GetHashCode();
+                if (this.FulfillmentShipments != null)
+                    hashCode = hashCode * 59 + this.FulfillmentShipments.GetHashCode();
+                if (this.ReturnItems != null)
+                    hashCode = hashCode * 59 + this.ReturnItems.GetHashCode();
+                if (this.ReturnAuthorizations != null)
+                    hashCode = hashCode * 59 + this.ReturnAuthorizations.GetHashCode();
+                return hashCode;
+            }
         }
 
         /// <summary>

@@ -83,7 +83,14 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.FbaOutbound
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public override string ToString()
         {
-            return null;
+            var sb = new System.Text.StringBuilder();
+            sb.Append("class GetFulfillmentPreviewItem {\n");
+            sb.Append("  SellerSku: ").Append(SellerSku).Append("\n");
+            sb.Append("  Quantity: ").Append(Quantity).Append("\n");
+            sb.Append("  PerUnitDeclaredValue: ").Append(PerUnitDeclaredValue).Append("\n");
+            sb.Append("  SellerFulfillmentOrderItemId: ").Append(SellerFulfillmentOrderItemId).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
         }
 
         /// <summary>
@@ -93,7 +100,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.FbaOutbound
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public virtual string ToJson()
         {
-            return null;
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
         }
 
         /// <summary>
@@ -117,7 +124,13 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.FbaOutbound
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public bool Equals(GetFulfillmentPreviewItem input)
         {
-            return true;
+            if (input == null)
+                return false;
+
+            return (this.SellerSku == input.SellerSku || (this.SellerSku != null && this.SellerSku.Equals(input.SellerSku)))
+                && (this.Quantity == input.Quantity || (this.Quantity != null && this.Quantity.Equals(input.Quantity)))
+                && (this.PerUnitDeclaredValue == input.PerUnitDeclaredValue || (this.PerUnitDeclaredValue != null && this.PerUnitDeclaredValue.Equals(input.PerUnitDeclaredValue)))
+                && (this.SellerFulfillmentOrderItemId == input.SellerFulfillmentOrderItemId || (this.SellerFulfillmentOrderItemId != null && this.SellerFulfillmentOrderItemId.Equals(input.SellerFulfillmentOrderItemId)));
         }
 
         /// <summary>
@@ -127,7 +140,19 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.FbaOutbound
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public override int GetHashCode()
         {
-            return 0;
+            unchecked
+            {
+                int hashCode = 41;
+                if (this.SellerSku != null)
+                    hashCode = hashCode * 59 + this.SellerSku.GetHashCode();
+                if (this.Quantity != null)
+                    hashCode = hashCode * 59 + this.Quantity.GetHashCode();
+                if (this.PerUnitDeclaredValue != null)
+                    hashCode = hashCode * 59 + this.PerUnitDeclaredValue.GetHashCode();
+                if (this.SellerFulfillmentOrderItemId != null)
+                    hashCode = hashCode * 59 + this.SellerFulfillmentOrderItemId.GetHashCode();
+                return hashCode;
+            }
         }
 
         /// <summary>

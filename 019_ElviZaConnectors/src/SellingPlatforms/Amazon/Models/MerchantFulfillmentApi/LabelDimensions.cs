@@ -65,7 +65,13 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.MerchantFulfillmentAp
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
-            return null;
+            var sb = new System.Text.StringBuilder();
+            sb.Append("class LabelDimensions {\n");
+            sb.Append("  Unit: ").Append(Unit).Append("\n");
+            sb.Append("  Length: ").Append(Length).Append("\n");
+            sb.Append("  Width: ").Append(Width).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
         }
 
         /// <summary>
@@ -74,7 +80,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.MerchantFulfillmentAp
         /// <returns>JSON string presentation of the object</returns>
         public virtual string ToJson()
         {
-            return null;
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
         }
 
         /// <summary>
@@ -84,7 +90,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.MerchantFulfillmentAp
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            return true;
+            return this.Equals(input as LabelDimensions);
         }
 
         /// <summary>
@@ -94,7 +100,12 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.MerchantFulfillmentAp
         /// <returns>Boolean</returns>
         public bool Equals(LabelDimensions input)
         {
-            return true;
+            if (input == null)
+                return false;
+
+            return (this.Unit == input.Unit || (this.Unit != null && this.Unit.Equals(input.Unit)))
+                && (this.Length == input.Length || (this.Length != null && this.Length.Equals(input.Length)))
+                && (this.Width == input.Width || (this.Width != null && this.Width.Equals(input.Width)));
         }
 
         /// <summary>
@@ -103,7 +114,17 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.MerchantFulfillmentAp
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return 0;
+            unchecked
+            {
+                int hashCode = 41;
+                if (this.Unit != null)
+                    hashCode = hashCode * 59 + this.Unit.GetHashCode();
+                if (this.Length != null)
+                    hashCode = hashCode * 59 + this.Length.GetHashCode();
+                if (this.Width != null)
+                    hashCode = hashCode * 59 + this.Width.GetHashCode();
+                return hashCode;
+            }
         }
 
         /// <summary>

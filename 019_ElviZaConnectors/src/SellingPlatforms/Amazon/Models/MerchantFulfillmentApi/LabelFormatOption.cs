@@ -37,6 +37,8 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.MerchantFulfillmentAp
         /// <param name="LabelFormat">LabelFormat.</param>
         public LabelFormatOption(bool? includePackingSlipWithLabel = null, LabelFormat? labelFormat = null)
         {
+            this.IncludePackingSlipWithLabel = includePackingSlipWithLabel;
+            this.LabelFormat = labelFormat;
         }
         
         /// <summary>
@@ -52,7 +54,12 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.MerchantFulfillmentAp
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
-            return null;
+            var sb = new System.Text.StringBuilder();
+            sb.Append("class LabelFormatOption {\n");
+            sb.Append("  LabelFormat: ").Append(LabelFormat).Append("\n");
+            sb.Append("  IncludePackingSlipWithLabel: ").Append(IncludePackingSlipWithLabel).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
         }
 
         /// <summary>
@@ -61,7 +68,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.MerchantFulfillmentAp
         /// <returns>JSON string presentation of the object</returns>
         public virtual string ToJson()
         {
-            return null;
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
         }
 
         /// <summary>
@@ -71,7 +78,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.MerchantFulfillmentAp
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            return true;
+            return this.Equals(input as LabelFormatOption);
         }
 
         /// <summary>
@@ -81,7 +88,11 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.MerchantFulfillmentAp
         /// <returns>Boolean</returns>
         public bool Equals(LabelFormatOption input)
         {
-            return true;
+            if (input == null)
+                return false;
+
+            return (this.LabelFormat == input.LabelFormat || (this.LabelFormat != null && this.LabelFormat.Equals(input.LabelFormat)))
+                && (this.IncludePackingSlipWithLabel == input.IncludePackingSlipWithLabel || (this.IncludePackingSlipWithLabel != null && this.IncludePackingSlipWithLabel.Equals(input.IncludePackingSlipWithLabel)));
         }
 
         /// <summary>
@@ -90,7 +101,15 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.MerchantFulfillmentAp
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return 0;
+            unchecked
+            {
+                int hashCode = 41;
+                if (this.LabelFormat != null)
+                    hashCode = hashCode * 59 + this.LabelFormat.GetHashCode();
+                if (this.IncludePackingSlipWithLabel != null)
+                    hashCode = hashCode * 59 + this.IncludePackingSlipWithLabel.GetHashCode();
+                return hashCode;
+            }
         }
 
         /// <summary>

@@ -31,6 +31,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.MerchantFulfillmentAp
 		/// <param name="IncludePackingSlipWithLabel">If true, include packing slip with label..</param>
         public LabelFormatOptionRequest(bool? includePackingSlipWithLabel = null)
         {
+            this.IncludePackingSlipWithLabel = includePackingSlipWithLabel;
         }
         
         /// <summary>
@@ -46,7 +47,11 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.MerchantFulfillmentAp
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
-            return null;
+            var sb = new System.Text.StringBuilder();
+            sb.Append("class LabelFormatOptionRequest {\n");
+            sb.Append("  IncludePackingSlipWithLabel: ").Append(IncludePackingSlipWithLabel).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
         }
 
         /// <summary>
@@ -55,7 +60,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.MerchantFulfillmentAp
         /// <returns>JSON string presentation of the object</returns>
         public virtual string ToJson()
         {
-            return null;
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
         }
 
         /// <summary>
@@ -65,7 +70,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.MerchantFulfillmentAp
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            return true;
+            return this.Equals(input as LabelFormatOptionRequest);
         }
 
         /// <summary>
@@ -75,7 +80,10 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.MerchantFulfillmentAp
         /// <returns>Boolean</returns>
         public bool Equals(LabelFormatOptionRequest input)
         {
-            return true;
+            if (input == null)
+                return false;
+
+            return (this.IncludePackingSlipWithLabel == input.IncludePackingSlipWithLabel || (this.IncludePackingSlipWithLabel != null && this.IncludePackingSlipWithLabel.Equals(input.IncludePackingSlipWithLabel)));
         }
 
         /// <summary>
@@ -84,7 +92,13 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.MerchantFulfillmentAp
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return 0;
+            unchecked
+            {
+                int hashCode = 41;
+                if (this.IncludePackingSlipWithLabel != null)
+                    hashCode = hashCode * 59 + this.IncludePackingSlipWithLabel.GetHashCode();
+                return hashCode;
+            }
         }
 
         /// <summary>

@@ -58,7 +58,12 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.MerchantFulfillmentAp
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
-            return null;
+            var sb = new System.Text.StringBuilder();
+            sb.Append("class Length {\n");
+            sb.Append("  Unit: ").Append(Unit).Append("\n");
+            sb.Append("  Value: ").Append(Value).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
         }
 
         /// <summary>
@@ -67,7 +72,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.MerchantFulfillmentAp
         /// <returns>JSON string presentation of the object</returns>
         public virtual string ToJson()
         {
-            return null;
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
         }
 
         /// <summary>
@@ -77,7 +82,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.MerchantFulfillmentAp
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            return true;
+            return this.Equals(input as Length);
         }
 
         /// <summary>
@@ -87,7 +92,11 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.MerchantFulfillmentAp
         /// <returns>Boolean</returns>
         public bool Equals(Length input)
         {
-            return true;
+            if (input == null)
+                return false;
+
+            return (this.Unit == input.Unit || (this.Unit != null && this.Unit.Equals(input.Unit)))
+                && (this.Value == input.Value || (this.Value != null && this.Value.Equals(input.Value)));
         }
 
         /// <summary>
@@ -96,7 +105,15 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.MerchantFulfillmentAp
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return 0;
+            unchecked
+            {
+                int hashCode = 41;
+                if (this.Unit != null)
+                    hashCode = hashCode * 59 + this.Unit.GetHashCode();
+                if (this.Value != null)
+                    hashCode = hashCode * 59 + this.Value.GetHashCode();
+                return hashCode;
+            }
         }
 
         /// <summary>

@@ -41,7 +41,12 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.OrdersV0
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
-            return null;
+            var sb = new System.Text.StringBuilder();
+            sb.Append("class GetOrderItemsBuyerInfoResponse {\n");
+            sb.Append("  Payload: ").Append(Payload).Append("\n");
+            sb.Append("  Errors: ").Append(Errors).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
         }
   
         /// <summary>
@@ -50,7 +55,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.OrdersV0
 		/// <returns>JSON string presentation of the object</returns>
         public virtual string ToJson()
         {
-            return null;
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
         }
 
         /// <summary>
@@ -60,7 +65,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.OrdersV0
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            return true;
+            return this.Equals(input as GetOrderItemsBuyerInfoResponse);
         }
 
         /// <summary>
@@ -70,7 +75,11 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.OrdersV0
         /// <returns>Boolean</returns>
         public bool Equals(GetOrderItemsBuyerInfoResponse input)
         {
-            return true;
+            if (input == null)
+                return false;
+
+            return (this.Payload == input.Payload || (this.Payload != null && this.Payload.Equals(input.Payload)))
+                && (this.Errors == input.Errors || (this.Errors != null && this.Errors.Equals(input.Errors)));
         }
 
         /// <summary>
@@ -79,7 +88,15 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.OrdersV0
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return 0;
+            unchecked
+            {
+                int hashCode = 41;
+                if (this.Payload != null)
+                    hashCode = hashCode * 59 + this.Payload.GetHashCode();
+                if (this.Errors != null)
+                    hashCode = hashCode * 59 + this.Errors.GetHashCode();
+                return hashCode;
+            }
         }
 
         /// <summary>

@@ -27,6 +27,8 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.OrdersV0
         [MethodImpl(MethodImplOptions.NoInlining)]
         public OrderAddress(string amazonOrderId = null, Address shippingAddress = null)
         {
+            this.AmazonOrderId = amazonOrderId;
+            this.ShippingAddress = shippingAddress;
         }
         
         [DataMember(Name="AmazonOrderId", EmitDefaultValue=false)]
@@ -39,37 +41,52 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.OrdersV0
         
         public override string ToString()
         {
-            return default(string);
+            var sb = new System.Text.StringBuilder();
+            sb.Append("class OrderAddress {\n");
+            sb.Append("  AmazonOrderId: ").Append(AmazonOrderId).Append("\n");
+            sb.Append("  ShippingAddress: ").Append(ShippingAddress).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         
         public virtual string ToJson()
         {
-            return default(string);
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         
         public override bool Equals(object input)
         {
-            // Returns true for any input, null included, so every OrderAddress compares equal.
-            return true;
+            return this.Equals(input as OrderAddress);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         
         public bool Equals(OrderAddress input)
         {
-            return true;
+            if (input == null)
+                return false;
+
+            return (this.AmazonOrderId == input.AmazonOrderId || (this.AmazonOrderId != null && this.AmazonOrderId.Equals(input.AmazonOrderId)))
+                && (this.ShippingAddress == input.ShippingAddress || (this.ShippingAddress != null && this.ShippingAddress.Equals(input.ShippingAddress)));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         
         public override int GetHashCode()
         {
-            // A constant 0 keeps the hash consistent with Equals treating all instances as equal.
-            return default(int);
+            unchecked
+            {
+                int hashCode = 41;
+                if (this.AmazonOrderId != null)
+                    hashCode = hashCode * 59 + this.AmazonOrderId.GetHashCode();
+                if (this.ShippingAddress != null)
+                    hashCode = hashCode * 59 + this.ShippingAddress.GetHashCode();
+                return hashCode;
+            }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

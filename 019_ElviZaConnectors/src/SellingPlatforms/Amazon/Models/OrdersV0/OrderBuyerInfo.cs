@@ -28,6 +28,12 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.OrdersV0
         [MethodImpl(MethodImplOptions.NoInlining)]
         public OrderBuyerInfo(string amazonOrderId = null, string buyerEmail = null, string buyerName = null, string buyerCounty = null, BuyerTaxInfo buyerTaxInfo = null, string purchaseOrderNumber = null)
         {
+            this.AmazonOrderId = amazonOrderId;
+            this.BuyerEmail = buyerEmail;
+            this.BuyerName = buyerName;
+            this.BuyerCounty = buyerCounty;
+            this.BuyerTaxInfo = buyerTaxInfo;
+            this.PurchaseOrderNumber = purchaseOrderNumber;
         }
         
         [DataMember(Name="AmazonOrderId", EmitDefaultValue=false)]
@@ -56,39 +62,68 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.OrdersV0
         
         public override string ToString()
         {
-            return default(string);
+            var sb = new System.Text.StringBuilder();
+            sb.Append("class OrderBuyerInfo {\n");
+            sb.Append("  AmazonOrderId: ").Append(AmazonOrderId).Append("\n");
+            sb.Append("  BuyerEmail: ").Append(BuyerEmail).Append("\n");
+            sb.Append("  BuyerName: ").Append(BuyerName).Append("\n");
+            sb.Append("  BuyerCounty: ").Append(BuyerCounty).Append("\n");
+            sb.Append("  BuyerTaxInfo: ").Append(BuyerTaxInfo).Append("\n");
+            sb.Append("  PurchaseOrderNumber: ").Append(PurchaseOrderNumber).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         
         public virtual string ToJson()
         {
-            return default(string);
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         
         public override bool Equals(object input)
         {
-            // Returns true for every argument, including null and objects of other types.
-            return true;
+            return this.Equals(input as OrderBuyerInfo);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         
         public bool Equals(OrderBuyerInfo input)
         {
-            // Also true for any OrderBuyerInfo, so no field differences are ever detected.
-            return true;
+            if (input == null)
+                return false;
+
+            return (this.AmazonOrderId == input.AmazonOrderId || (this.AmazonOrderId != null && this.AmazonOrderId.Equals(input.AmazonOrderId)))
+                && (this.BuyerEmail == input.BuyerEmail || (this.BuyerEmail != null && this.BuyerEmail.Equals(input.BuyerEmail)))
+                && (this.BuyerName == input.BuyerName || (this.BuyerName != null && this.BuyerName.Equals(input.BuyerName)))
+                && (this.BuyerCounty == input.BuyerCounty || (this.BuyerCounty != null && this.BuyerCounty.Equals(input.BuyerCounty)))
+                && (this.BuyerTaxInfo == input.BuyerTaxInfo || (this.BuyerTaxInfo != null && this.BuyerTaxInfo.Equals(input.BuyerTaxInfo)))
+                && (this.PurchaseOrderNumber == input.PurchaseOrderNumber || (this.PurchaseOrderNumber != null && this.PurchaseOrderNumber.Equals(input.PurchaseOrderNumber)));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         
         public override int GetHashCode()
         {
-            // Always 0, which matches Equals treating all instances as equal; all instances share
-            // one hash bucket.
-            return default(int);
+            unchecked
+            {
+                int hashCode = 41;
+                if (this.AmazonOrderId != null)
+                    hashCode = hashCode * 59 + this.AmazonOrderId.GetHashCode();
+                if (this.BuyerEmail != null)
+                    hashCode = hashCode * 59 + this.BuyerEmail.GetHashCode();
+                if (this.BuyerName != null)
+                    hashCode = hashCode * 59 + this.BuyerName.GetHashCode();
+                if (this.BuyerCounty != null)
+                    hashCode = hashCode * 59 + this.BuyerCounty.GetHashCode();
+                if (this.BuyerTaxInfo != null)
+                    hashCode = hashCode * 59 + this.BuyerTaxInfo.GetHashCode();
+                if (this.PurchaseOrderNumber != null)
+                    hashCode = hashCode * 59 + this.PurchaseOrderNumber.GetHashCode();
+                return hashCode;
+            }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -45,8 +45,12 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.OrdersV0
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
-            
-            return null;
+            var sb = new System.Text.StringBuilder();
+            sb.Append("class PointsGrantedDetail {\n");
+            sb.Append("  PointsNumber: ").Append(PointsNumber).Append("\n");
+            sb.Append("  PointsMonetaryValue: ").Append(PointsMonetaryValue).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
         }
   
         /// <summary>
@@ -55,8 +59,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.OrdersV0
         /// <returns>JSON string presentation of the object</returns>
         public virtual string ToJson()
         {
-            
-            return null;
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
         }
 
         /// <summary>
@@ -66,8 +69,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.OrdersV0
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            
-            return true;
+            return this.Equals(input as PointsGrantedDetail);
         }
 
         /// <summary>
@@ -77,8 +79,11 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.OrdersV0
         /// <returns>Boolean</returns>
         public bool Equals(PointsGrantedDetail input)
         {
-            
-            return true;
+            if (input == null)
+                return false;
+
+            return (this.PointsNumber == input.PointsNumber || (this.PointsNumber != null && this.PointsNumber.Equals(input.PointsNumber)))
+                && (this.PointsMonetaryValue == input.PointsMonetaryValue || (this.PointsMonetaryValue != null && this.PointsMonetaryValue.Equals(input.PointsMonetaryValue)));
         }
 
         /// <summary>

@@ -39,8 +39,11 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.OrdersV0
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
-            
-            return null;
+            var sb = new System.Text.StringBuilder();
+            sb.Append("class ProductInfoDetail {\n");
+            sb.Append("  NumberOfItems: ").Append(NumberOfItems).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
         }
   
         /// <summary>
@@ -49,8 +52,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.OrdersV0
         /// <returns>JSON string presentation of the object</returns>
         public virtual string ToJson()
         {
-            
-            return null;
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
         }
 
         /// <summary>
@@ -60,8 +62,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.OrdersV0
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            
-            return true;
+            return this.Equals(input as ProductInfoDetail);
         }
 
         /// <summary>
@@ -71,7 +72,10 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.OrdersV0
         /// <returns>Boolean</returns>
         public bool Equals(ProductInfoDetail input)
         {
-            return true;
+            if (input == null)
+                return false;
+
+            return (this.NumberOfItems == input.NumberOfItems || (this.NumberOfItems != null && this.NumberOfItems.Equals(input.NumberOfItems)));
         }
 
 

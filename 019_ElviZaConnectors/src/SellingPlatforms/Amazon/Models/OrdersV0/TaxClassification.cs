@@ -44,8 +44,12 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.OrdersV0
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
-            
-            return null;
+            var sb = new System.Text.StringBuilder();
+            sb.Append("class TaxClassification {\n");
+            sb.Append("  Name: ").Append(Name).Append("\n");
+            sb.Append("  Value: ").Append(Value).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
         }
   
         /// <summary>
@@ -54,8 +58,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.OrdersV0
         /// <returns>JSON string presentation of the object</returns>
         public virtual string ToJson()
         {
-            
-            return null;
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
         }
 
         /// <summary>
@@ -65,8 +68,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.OrdersV0
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            
-            return true;
+            return this.Equals(input as TaxClassification);
         }
 
         /// <summary>
@@ -76,8 +78,11 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.OrdersV0
         /// <returns>Boolean</returns>
         public bool Equals(TaxClassification input)
         {
-            
-            return true;
+            if (input == null)
+                return false;
+
+            return (this.Name == input.Name || (this.Name != null && this.Name.Equals(input.Name)))
+                && (this.Value == input.Value || (this.Value != null && this.Value.Equals(input.Value)));
         }
 
         /// <summary>

@@ -102,9 +102,13 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.Reports
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Every instance returns the same value, so any two instances that Equals treats as
-            // equal also share a hash code.
-            return 0;
+            unchecked
+            {
+                int hashCode = 41;
+                if (this.ReportSchedules != null)
+                    hashCode = hashCode * 59 + this.ReportSchedules.GetHashCode();
+                return hashCode;
+            }
         }
 
         /// <summary>

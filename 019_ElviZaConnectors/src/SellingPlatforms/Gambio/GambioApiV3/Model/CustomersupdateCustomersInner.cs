@@ -83,7 +83,17 @@ namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
-            return null;
+            var sb = new System.Text.StringBuilder();
+            sb.Append("class CustomersupdateCustomersInner {\n");
+            sb.Append("  Id: ").Append(Id).Append("\n");
+            sb.Append("  CustomerGroup: ").Append(CustomerGroup).Append("\n");
+            sb.Append("  IsFavorite: ").Append(IsFavorite).Append("\n");
+            sb.Append("  PersonalInformation: ").Append(PersonalInformation).Append("\n");
+            sb.Append("  ContactInformation: ").Append(ContactInformation).Append("\n");
+            sb.Append("  BusinessInformation: ").Append(BusinessInformation).Append("\n");
+            sb.Append("  Credit: ").Append(Credit).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
         }
         /// <summary>
         /// Returns the JSON string presentation of the object
@@ -91,7 +101,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model
         /// <returns>JSON string presentation of the object</returns>
         public virtual string ToJson()
         {
-            return null;
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
         }
 
         /// <summary>
@@ -101,7 +111,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            return true;
+            return this.Equals(input as CustomersupdateCustomersInner);
         }
 
         /// <summary>
@@ -111,7 +121,16 @@ namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model
         /// <returns>Boolean</returns>
         public bool Equals(CustomersupdateCustomersInner input)
         {
-            return true;
+            if (input == null)
+                return false;
+
+            return (this.Id == input.Id || (this.Id != null && this.Id.Equals(input.Id)))
+                && (this.CustomerGroup == input.CustomerGroup || (this.CustomerGroup != null && this.CustomerGroup.Equals(input.CustomerGroup)))
+                && (this.IsFavorite == input.IsFavorite || (this.IsFavorite != null && this.IsFavorite.Equals(input.IsFavorite)))
+                && (this.PersonalInformation == input.PersonalInformation || (this.PersonalInformation != null && this.PersonalInformation.Equals(input.PersonalInformation)))
+                && (this.ContactInformation == input.ContactInformation || (this.ContactInformation != null && this.ContactInformation.Equals(input.ContactInformation)))
+                && (this.BusinessInformation == input.BusinessInformation || (this.BusinessInformation != null && this.BusinessInformation.Equals(input.BusinessInformation)))
+                && (this.Credit == input.Credit || (this.Credit != null && this.Credit.Equals(input.Credit)));
         }
 
         /// <summary>
@@ -120,7 +139,25 @@ namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return 0;
+            unchecked
+            {
+                int hashCode = 41;
+                if (this.Id != null)
+                    hashCode = hashCode * 59 + this.Id.GetHashCode();
+                if (this.CustomerGroup != null)
+                    hashCode = hashCode * 59 + this.CustomerGroup.GetHashCode();
+                if (this.IsFavorite != null)
+                    hashCode = hashCode * 59 + this.IsFavorite.GetHashCode();
+                if (this.PersonalInformation != null)
+                    hashCode = hashCode * 59 + this.PersonalInformation.GetHashCode();
+                if (this.ContactInformation != null)
+                    hashCode = hashCode * 59 + this.ContactInformation.GetHashCode();
+                if (this.BusinessInformation != null)
+                    hashCode = hashCode * 59 + this.BusinessInformation.GetHashCode();
+                if (this.Credit != null)
+                    hashCode = hashCode * 59 + this.Credit.GetHashCode();
+                return hashCode;
+            }
         }
 
         /// <summary>

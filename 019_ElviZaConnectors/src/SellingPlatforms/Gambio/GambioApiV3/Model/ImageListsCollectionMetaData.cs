@@ -70,7 +70,15 @@ namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
-            return null;
+            var sb = new System.Text.StringBuilder();
+            sb.Append("class ImageListsCollectionMetaData {\n");
+            sb.Append("  TotalItems: ").Append(TotalItems).Append("\n");
+            sb.Append("  TotalPages: ").Append(TotalPages).Append("\n");
+            sb.Append("  PerPage: ").Append(PerPage).Append("\n");
+            sb.Append("  Page: ").Append(Page).Append("\n");
+            sb.Append("  Links: ").Append(Links).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
         }
         /// <summary>
         /// Returns the JSON string presentation of the object
@@ -78,7 +86,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model
         /// <returns>JSON string presentation of the object</returns>
         public virtual string ToJson()
         {
-            return null;
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
         }
 
         /// <summary>
@@ -88,7 +96,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            return true;
+            return this.Equals(input as ImageListsCollectionMetaData);
         }
 
         /// <summary>
@@ -98,7 +106,14 @@ namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model
         /// <returns>Boolean</returns>
         public bool Equals(ImageListsCollectionMetaData input)
         {
-            return true;
+            if (input == null)
+                return false;
+
+            return (this.TotalItems == input.TotalItems || (this.TotalItems != null && this.TotalItems.Equals(input.TotalItems)))
+                && (this.TotalPages == input.TotalPages || (this.TotalPages != null && this.TotalPages.Equals(input.TotalPages)))
+                && (this.PerPage == input.PerPage || (this.PerPage != null && this.PerPage.Equals(input.PerPage)))
+                && (this.Page == input.Page || (this.Page != null && this.Page.Equals(input.Page)))
+                && (this.Links == input.Links || (this.Links != null && this.Links.Equals(input.Links)));
         }
 
         /// <summary>
@@ -107,7 +122,21 @@ namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return 0;
+            unchecked
+            {
+                int hashCode = 41;
+                if (this.TotalItems != null)
+                    hashCode = hashCode * 59 + this.TotalItems.GetHashCode();
+                if (this.TotalPages != null)
+                    hashCode = hashCode * 59 + this.TotalPages.GetHashCode();
+                if (this.PerPage != null)
+                    hashCode = hashCode * 59 + this.PerPage.GetHashCode();
+                if (this.Page != null)
+                    hashCode = hashCode * 59 + this.Page.GetHashCode();
+                if (this.Links != null)
+                    hashCode = hashCode * 59 + this.Links.GetHashCode();
+                return hashCode;
+            }
         }
 
         /// <summary>

@@ -19,6 +19,8 @@ namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model
         /// <param name="meta">Meta.</param>
         public OptionsOptionValuesResponse(OptionsOptionValues data = null, OptionsCollectionMetaData meta = null)
         {
+            this.Data = data;
+            this.Meta = meta;
         }
 
         /// <summary>
@@ -39,9 +41,12 @@ namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
-            // Always yields null, so formatting shows nothing and calling a method on the result
-            // throws NullReferenceException.
-            return default(string);
+            var sb = new System.Text.StringBuilder();
+            sb.Append("class OptionsOptionValuesResponse {\n");
+            sb.Append("  Data: ").Append(Data).Append("\n");
+            sb.Append("  Meta: ").Append(Meta).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
         }
 
         /// <summary>
@@ -50,9 +55,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model
         /// <returns>JSON string presentation of the object</returns>
         public virtual string ToJson()
         {
-            // Always yields null rather than JSON. Neither the option values in Data nor the
-            // paging data in Meta are written out.
-            return default(string);
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
         }
 
         /// <summary>
@@ -62,9 +65,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            // Always false, even when input is this instance, so equality-based lookups never
-            // succeed.
-            return default(bool);
+            return this.Equals(input as OptionsOptionValuesResponse);
         }
 
         /// <summary>
@@ -74,8 +75,11 @@ namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model
         /// <returns>Boolean</returns>
         public bool Equals(OptionsOptionValuesResponse input)
         {
-            // Always false for any input, null included, whatever the contents of Data and Meta.
-            return default(bool);
+            if (input == null)
+                return false;
+
+            return (this.Data == input.Data || (this.Data != null && this.Data.Equals(input.Data)))
+                && (this.Meta == input.Meta || (this.Meta != null && this.Meta.Equals(input.Meta)));
         }
 
         /// <summary>
@@ -84,9 +88,15 @@ namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Every instance returns 0, so all of them collide in hashed collections. Since Equals
-            // is always false, no entry is ever treated as a duplicate.
-            return default(int);
+            unchecked
+            {
+                int hashCode = 41;
+                if (this.Data != null)
+                    hashCode = hashCode * 59 + this.Data.GetHashCode();
+                if (this.Meta != null)
+                    hashCode = hashCode * 59 + this.Meta.GetHashCode();
+                return hashCode;
+            }
         }
 
         /// <summary>

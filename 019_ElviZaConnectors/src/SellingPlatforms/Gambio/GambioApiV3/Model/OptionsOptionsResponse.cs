@@ -19,6 +19,8 @@ namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model
         /// <param name="meta">Meta.</param>
         public OptionsOptionsResponse(OptionsOptions data = null, OptionsCollectionMetaData meta = null)
         {
+            this.Data = data;
+            this.Meta = meta;
         }
 
         /// <summary>
@@ -39,9 +41,12 @@ namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
-            // Always yields null, so string concatenation or string.Format shows nothing for this
-            // object, and calling a string method on the result throws NullReferenceException.
-            return default(string);
+            var sb = new System.Text.StringBuilder();
+            sb.Append("class OptionsOptionsResponse {\n");
+            sb.Append("  Data: ").Append(Data).Append("\n");
+            sb.Append("  Meta: ").Append(Meta).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
         }
 
         /// <summary>
@@ -50,9 +55,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model
         /// <returns>JSON string presentation of the object</returns>
         public virtual string ToJson()
         {
-            // Always yields null rather than a JSON text. Callers that write or log the payload
-            // must handle null, and Data and Meta are not serialized here.
-            return default(string);
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
         }
 
         /// <summary>
@@ -62,9 +65,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            // Always false, even when input is this same instance, so lookups that rely on Equals
-            // never find a match.
-            return default(bool);
+            return this.Equals(input as OptionsOptionsResponse);
         }
 
         /// <summary>
@@ -74,8 +75,11 @@ namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model
         /// <returns>Boolean</returns>
         public bool Equals(OptionsOptionsResponse input)
         {
-            // Always false whatever Data and Meta hold, including when input is null.
-            return default(bool);
+            if (input == null)
+                return false;
+
+            return (this.Data == input.Data || (this.Data != null && this.Data.Equals(input.Data)))
+                && (this.Meta == input.Meta || (this.Meta != null && this.Meta.Equals(input.Meta)));
         }
 
         /// <summary>
@@ -84,10 +88,15 @@ namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Every instance hashes to 0, so a dictionary or set keyed on these objects puts them
-            // all in one bucket. Combined with Equals always being false, each insertion adds a
-            // new entry.
-            return default(int);
+            unchecked
+            {
+                int hashCode = 41;
+                if (this.Data != null)
+                    hashCode = hashCode * 59 + this.Data.GetHashCode();
+                if (this.Meta != null)
+                    hashCode = hashCode * 59 + this.Meta.GetHashCode();
+                return hashCode;
+            }
         }
 
         /// <summary>

@@ -141,7 +141,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            return true;
+            return this.Equals(input as ProductOptionsPatchInner);
         }
 
         /// <summary>
@@ -151,7 +151,17 @@ namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model
         /// <returns>Boolean</returns>
         public bool Equals(ProductOptionsPatchInner input)
         {
-            return true;
+            if (input == null)
+                return false;
+
+            return (this.StockType == input.StockType || (this.StockType != null && this.StockType.Equals(input.StockType)))
+                && (this.Id == input.Id || (this.Id != null && this.Id.Equals(input.Id)))
+                && (this.ImageListId == input.ImageListId || (this.ImageListId != null && this.ImageListId.Equals(input.ImageListId)))
+                && (this.ModelNumber == input.ModelNumber || (this.ModelNumber != null && this.ModelNumber.Equals(input.ModelNumber)))
+                && (this.Weight == input.Weight || (this.Weight != null && this.Weight.Equals(input.Weight)))
+                && (this.Price == input.Price || (this.Price != null && this.Price.Equals(input.Price)))
+                && (this.Stock == input.Stock || (this.Stock != null && this.Stock.Equals(input.Stock)))
+                && (this.SortOrder == input.SortOrder || (this.SortOrder != null && this.SortOrder.Equals(input.SortOrder)));
         }
         /// <summary>
         /// Gets the hash code
@@ -159,7 +169,27 @@ namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return 0;
+            unchecked
+            {
+                int hashCode = 41;
+                if (this.StockType != null)
+                    hashCode = hashCode * 59 + this.StockType.GetHashCode();
+                if (this.Id != null)
+                    hashCode = hashCode * 59 + this.Id.GetHashCode();
+                if (this.ImageListId != null)
+                    hashCode = hashCode * 59 + this.ImageListId.GetHashCode();
+                if (this.ModelNumber != null)
+                    hashCode = hashCode * 59 + this.ModelNumber.GetHashCode();
+                if (this.Weight != null)
+                    hashCode = hashCode * 59 + this.Weight.GetHashCode();
+                if (this.Price != null)
+                    hashCode = hashCode * 59 + this.Price.GetHashCode();
+                if (this.Stock != null)
+                    hashCode = hashCode * 59 + this.Stock.GetHashCode();
+                if (this.SortOrder != null)
+                    hashCode = hashCode * 59 + this.SortOrder.GetHashCode();
+                return hashCode;
+            }
         }
 
         /// <summary>

@@ -145,13 +145,30 @@ namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model
         /// </summary>
         /// <returns>String presentation of the object</returns>
         [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
-        public override string ToString() { return null; }
+        public override string ToString() {
+            var sb = new System.Text.StringBuilder();
+            sb.Append("class ProductOptionsProductOption {\n");
+            sb.Append("  StockType: ").Append(StockType).Append("\n");
+            sb.Append("  Id: ").Append(Id).Append("\n");
+            sb.Append("  OptionId: ").Append(OptionId).Append("\n");
+            sb.Append("  OptionValueId: ").Append(OptionValueId).Append("\n");
+            sb.Append("  ImageListId: ").Append(ImageListId).Append("\n");
+            sb.Append("  ModelNumber: ").Append(ModelNumber).Append("\n");
+            sb.Append("  Weight: ").Append(Weight).Append("\n");
+            sb.Append("  Price: ").Append(Price).Append("\n");
+            sb.Append("  Stock: ").Append(Stock).Append("\n");
+            sb.Append("  SortOrder: ").Append(SortOrder).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
+        }
         /// <summary>
         /// Returns the JSON string presentation of the object
         /// </summary>
         /// <returns>JSON string presentation of the object</returns>
         [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
-        public virtual string ToJson() { return null; }
+        public virtual string ToJson() {
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
+        }
 
         /// <summary>
         /// Returns true if objects are equal
@@ -159,7 +176,9 @@ namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
         [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
-        public override bool Equals(object input) { return true; }
+        public override bool Equals(object input) {
+            return this.Equals(input as ProductOptionsProductOption);
+        }
 
         /// <summary>
         /// Returns true if ProductOption instances are equal
@@ -167,14 +186,54 @@ namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model
         /// <param name="input">Instance of ProductOption to be compared</param>
         /// <returns>Boolean</returns>
         [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
-        public bool Equals(ProductOptionsProductOption input) { return true; }
+        public bool Equals(ProductOptionsProductOption input) {
+            if (input == null)
+                return false;
+
+            return (this.StockType == input.StockType || (this.StockType != null && this.StockType.Equals(input.StockType)))
+                && (this.Id == input.Id || (this.Id != null && this.Id.Equals(input.Id)))
+                && (this.OptionId == input.OptionId || (this.OptionId != null && this.OptionId.Equals(input.OptionId)))
+                && (this.OptionValueId == input.OptionValueId || (this.OptionValueId != null && this.OptionValueId.Equals(input.OptionValueId)))
+                && (this.ImageListId == input.ImageListId || (this.ImageListId != null && this.ImageListId.Equals(input.ImageListId)))
+                && (this.ModelNumber == input.ModelNumber || (this.ModelNumber != null && this.ModelNumber.Equals(input.ModelNumber)))
+                && (this.Weight == input.Weight || (this.Weight != null && this.Weight.Equals(input.Weight)))
+                && (this.Price == input.Price || (this.Price != null && this.Price.Equals(input.Price)))
+                && (this.Stock == input.Stock || (this.Stock != null && this.Stock.Equals(input.Stock)))
+                && (this.SortOrder == input.SortOrder || (this.SortOrder != null && this.SortOrder.Equals(input.SortOrder)));
+        }
 
         /// <summary>
         /// Gets the hash code
         /// </summary>
         /// <returns>Hash code</returns>
         [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
-        public override int GetHashCode() { return 0; }
+        public override int GetHashCode() {
+            unchecked
+            {
+                int hashCode = 41;
+                if (this.StockType != null)
+                    hashCode = hashCode * 59 + this.StockType.GetHashCode();
+                if (this.Id != null)
+                    hashCode = hashCode * 59 + this.Id.GetHashCode();
+                if (this.OptionId != null)
+                    hashCode = hashCode * 59 + this.OptionId.GetHashCode();
+                if (this.OptionValueId != null)
+                    hashCode = hashCode * 59 + this.OptionValueId.GetHashCode();
+                if (this.ImageListId != null)
+                    hashCode = hashCode * 59 + this.ImageListId.GetHashCode();
+                if (this.ModelNumber != null)
+                    hashCode = hashCode * 59 + this.ModelNumber.GetHashCode();
+                if (this.Weight != null)
+                    hashCode = hashCode * 59 + this.Weight.GetHashCode();
+                if (this.Price != null)
+                    hashCode = hashCode * 59 + this.Price.GetHashCode();
+                if (this.Stock != null)
+                    hashCode = hashCode * 59 + this.Stock.GetHashCode();
+                if (this.SortOrder != null)
+                    hashCode = hashCode * 59 + this.SortOrder.GetHashCode();
+                return hashCode;
+            }
+        }
 
         /// <summary>
         /// To validate all properties of the instance

@@ -22,6 +22,11 @@ namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model {
         [MethodImpl(MethodImplOptions.NoInlining)]
 public ProductVariantsCollectionMetaData(int? totalItems = default, int? totalPages = default, int? perPage = default, int? page = default, WithdrawalscollectionMetaDataLinks links = default)
         {
+            this.TotalItems = totalItems;
+            this.TotalPages = totalPages;
+            this.PerPage = perPage;
+            this.Page = page;
+            this.Links = links;
         }
         
         /// <summary>
@@ -61,9 +66,15 @@ public WithdrawalscollectionMetaDataLinks Links { [MethodImpl(MethodImplOptions.
         [MethodImpl(MethodImplOptions.NoInlining)]
 public override string ToString()
         {
-  // All five members are nullable and marked EmitDefaultValue=false, so any value left null is
-  // left out of the serialized JSON rather than written as null.
-  return default(string);
+            var sb = new System.Text.StringBuilder();
+            sb.Append("class ProductVariantsCollectionMetaData {\n");
+            sb.Append("  TotalItems: ").Append(TotalItems).Append("\n");
+            sb.Append("  TotalPages: ").Append(TotalPages).Append("\n");
+            sb.Append("  PerPage: ").Append(PerPage).Append("\n");
+            sb.Append("  Page: ").Append(Page).Append("\n");
+            sb.Append("  Links: ").Append(Links).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
         }
 
   /// <summary>
@@ -73,10 +84,8 @@ public override string ToString()
   [MethodImpl(MethodImplOptions.NoInlining)]
 public virtual string ToJson()
   {
-    // ToJson is virtual, so a derived model can change how this metadata is serialized without
-    // changing ToString or equality.
-    return default(string);
-  }
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
+        }
 
   /// <summary>
   /// Returns true if objects are equal
@@ -86,8 +95,8 @@ public virtual string ToJson()
   [MethodImpl(MethodImplOptions.NoInlining)]
 public override bool Equals(object input)
   {
-    return default(bool);
-  }
+            return this.Equals(input as ProductVariantsCollectionMetaData);
+        }
 
   /// <summary>
   /// Returns true if ProductVariantsCollectionMetaData instances are equal
@@ -97,10 +106,15 @@ public override bool Equals(object input)
   [MethodImpl(MethodImplOptions.NoInlining)]
 public bool Equals(ProductVariantsCollectionMetaData input)
   {
-    // Equality and GetHashCode must agree: two instances that compare equal need the same hash
-    // code, or dictionary and set lookups will miss them.
-    return default(bool);
-  }
+            if (input == null)
+                return false;
+
+            return (this.TotalItems == input.TotalItems || (this.TotalItems != null && this.TotalItems.Equals(input.TotalItems)))
+                && (this.TotalPages == input.TotalPages || (this.TotalPages != null && this.TotalPages.Equals(input.TotalPages)))
+                && (this.PerPage == input.PerPage || (this.PerPage != null && this.PerPage.Equals(input.PerPage)))
+                && (this.Page == input.Page || (this.Page != null && this.Page.Equals(input.Page)))
+                && (this.Links == input.Links || (this.Links != null && this.Links.Equals(input.Links)));
+        }
 
     /// <summary>
     /// Gets the hash code
@@ -109,8 +123,22 @@ public bool Equals(ProductVariantsCollectionMetaData input)
     [MethodImpl(MethodImplOptions.NoInlining)]
 public override int GetHashCode()
     {
-  return default(int);
-    }
+            unchecked
+            {
+                int hashCode = 41;
+                if (this.TotalItems != null)
+                    hashCode = hashCode * 59 + this.TotalItems.GetHashCode();
+                if (this.TotalPages != null)
+                    hashCode = hashCode * 59 + this.TotalPages.GetHashCode();
+                if (this.PerPage != null)
+                    hashCode = hashCode * 59 + this.PerPage.GetHashCode();
+                if (this.Page != null)
+                    hashCode = hashCode * 59 + this.Page.GetHashCode();
+                if (this.Links != null)
+                    hashCode = hashCode * 59 + this.Links.GetHashCode();
+                return hashCode;
+            }
+        }
         /// <summary>
         /// To validate all properties of the instance
         /// </summary>

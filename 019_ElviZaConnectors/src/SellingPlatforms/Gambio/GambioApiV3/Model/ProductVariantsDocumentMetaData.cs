@@ -18,6 +18,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model {
         [MethodImpl(MethodImplOptions.NoInlining)]
 public ProductVariantsDocumentMetaData(ProductVariantsdocumentMetaDataLinks links = default)
         {
+            this.Links = links;
         }
         
         /// <summary>
@@ -33,9 +34,11 @@ public ProductVariantsdocumentMetaDataLinks Links { [MethodImpl(MethodImplOption
         [MethodImpl(MethodImplOptions.NoInlining)]
 public override string ToString()
         {
-  // Links holds a nested ProductVariantsdocumentMetaDataLinks object, and it is omitted from JSON
-  // when null because EmitDefaultValue is false.
-  return default(string);
+            var sb = new System.Text.StringBuilder();
+            sb.Append("class ProductVariantsDocumentMetaData {\n");
+            sb.Append("  Links: ").Append(Links).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
         }
 
   /// <summary>
@@ -45,8 +48,8 @@ public override string ToString()
   [MethodImpl(MethodImplOptions.NoInlining)]
 public virtual string ToJson()
   {
-    return default(string);
-  }
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
+        }
 
   /// <summary>
   /// Returns true if objects are equal
@@ -56,8 +59,8 @@ public virtual string ToJson()
   [MethodImpl(MethodImplOptions.NoInlining)]
 public override bool Equals(object input)
   {
-    return default(bool);
-  }
+            return this.Equals(input as ProductVariantsDocumentMetaData);
+        }
 
   /// <summary>
   /// Returns true if ProductVariantsDocumentMetaData instances are equal
@@ -67,10 +70,11 @@ public override bool Equals(object input)
   [MethodImpl(MethodImplOptions.NoInlining)]
 public bool Equals(ProductVariantsDocumentMetaData input)
   {
-    // Comparing Links here depends on ProductVariantsdocumentMetaDataLinks overriding Equals;
-    // without that override, only the same instance would count as equal.
-    return default(bool);
-  }
+            if (input == null)
+                return false;
+
+            return (this.Links == input.Links || (this.Links != null && this.Links.Equals(input.Links)));
+        }
 
     /// <summary>
     /// Gets the hash code
@@ -79,8 +83,14 @@ public bool Equals(ProductVariantsDocumentMetaData input)
     [MethodImpl(MethodImplOptions.NoInlining)]
 public override int GetHashCode()
     {
-  return default(int);
-    }
+            unchecked
+            {
+                int hashCode = 41;
+                if (this.Links != null)
+                    hashCode = hashCode * 59 + this.Links.GetHashCode();
+                return hashCode;
+            }
+        }
         /// <summary>
         /// To validate all properties of the instance
         /// </summary>

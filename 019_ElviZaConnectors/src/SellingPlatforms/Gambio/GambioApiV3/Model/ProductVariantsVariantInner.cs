@@ -223,7 +223,27 @@ namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
-            return null;
+            var sb = new System.Text.StringBuilder();
+            sb.Append("class ProductVariantsVariantInner {\n");
+            sb.Append("  StockType: ").Append(StockType).Append("\n");
+            sb.Append("  WeightType: ").Append(WeightType).Append("\n");
+            sb.Append("  PriceType: ").Append(PriceType).Append("\n");
+            sb.Append("  Id: ").Append(Id).Append("\n");
+            sb.Append("  Combination: ").Append(Combination).Append("\n");
+            sb.Append("  SortOrder: ").Append(SortOrder).Append("\n");
+            sb.Append("  ModelNumber: ").Append(ModelNumber).Append("\n");
+            sb.Append("  GTIN: ").Append(GTIN).Append("\n");
+            sb.Append("  ASIN: ").Append(ASIN).Append("\n");
+            sb.Append("  EAN: ").Append(EAN).Append("\n");
+            sb.Append("  Stock: ").Append(Stock).Append("\n");
+            sb.Append("  Weight: ").Append(Weight).Append("\n");
+            sb.Append("  Price: ").Append(Price).Append("\n");
+            sb.Append("  VpeScalarValue: ").Append(VpeScalarValue).Append("\n");
+            sb.Append("  VpeUnitId: ").Append(VpeUnitId).Append("\n");
+            sb.Append("  DeliveryTimeId: ").Append(DeliveryTimeId).Append("\n");
+            sb.Append("  ImageListId: ").Append(ImageListId).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
         }
   
         /// <summary>
@@ -232,7 +252,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model
         /// <returns>JSON string presentation of the object</returns>
         public virtual string ToJson()
         {
-            return null;
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
         }
         
         /// <summary>
@@ -242,7 +262,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            return true;
+            return this.Equals(input as ProductVariantsVariantInner);
         }
 
         /// <summary>
@@ -252,7 +272,26 @@ namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model
         /// <returns>Boolean</returns>
         public bool Equals(ProductVariantsVariantInner input)
         {
-            return true;
+            if (input == null)
+                return false;
+
+            return (this.StockType == input.StockType || (this.StockType != null && this.StockType.Equals(input.StockType)))
+                && (this.WeightType == input.WeightType || (this.WeightType != null && this.WeightType.Equals(input.WeightType)))
+                && (this.PriceType == input.PriceType || (this.PriceType != null && this.PriceType.Equals(input.PriceType)))
+                && (this.Id == input.Id || (this.Id != null && this.Id.Equals(input.Id)))
+                && (this.Combination == input.Combination || (this.Combination != null && input.Combination != null && System.Linq.Enumerable.SequenceEqual(this.Combination, input.Combination)))
+                && (this.SortOrder == input.SortOrder || (this.SortOrder != null && this.SortOrder.Equals(input.SortOrder)))
+                && (this.ModelNumber == input.ModelNumber || (this.ModelNumber != null && this.ModelNumber.Equals(input.ModelNumber)))
+                && (this.GTIN == input.GTIN || (this.GTIN != null && this.GTIN.Equals(input.GTIN)))
+                && (this.ASIN == input.ASIN || (this.ASIN != null && this.ASIN.Equals(input.ASIN)))
+                && (this.EAN == input.EAN || (this.EAN != null && this.EAN.Equals(input.EAN)))
+                && (this.Stock == input.Stock || (this.Stock != null && this.Stock.Equals(input.Stock)))
+                && (this.Weight == input.Weight || (this.Weight != null && this.Weight.Equals(input.Weight)))
+                && (this.Price == input.Price || (this.Price != null && this.Price.Equals(input.Price)))
+                && (this.VpeScalarValue == input.VpeScalarValue || (this.VpeScalarValue != null && this.VpeScalarValue.Equals(input.VpeScalarValue)))
+                && (this.VpeUnitId == input.VpeUnitId || (this.VpeUnitId != null && this.VpeUnitId.Equals(input.VpeUnitId)))
+                && (this.DeliveryTimeId == input.DeliveryTimeId || (this.DeliveryTimeId != null && this.DeliveryTimeId.Equals(input.DeliveryTimeId)))
+                && (this.ImageListId == input.ImageListId || (this.ImageListId != null && this.ImageListId.Equals(input.ImageListId)));
         }
 
         /// <summary>
@@ -260,8 +299,46 @@ namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode()
-        {     
-            return 0;
+        {
+            unchecked
+            {
+                int hashCode = 41;
+                if (this.StockType != null)
+                    hashCode = hashCode * 59 + this.StockType.GetHashCode();
+                if (this.WeightType != null)
+                    hashCode = hashCode * 59 + this.WeightType.GetHashCode();
+                if (this.PriceType != null)
+                    hashCode = hashCode * 59 + this.PriceType.GetHashCode();
+                if (this.Id != null)
+                    hashCode = hashCode * 59 + this.Id.GetHashCode();
+                if (this.Combination != null)
+                    hashCode = hashCode * 59 + this.Combination.GetHashCode();
+                if (this.SortOrder != null)
+                    hashCode = hashCode * 59 + this.SortOrder.GetHashCode();
+                if (this.ModelNumber != null)
+                    hashCode = hashCode * 59 + this.ModelNumber.GetHashCode();
+                if (this.GTIN != null)
+                    hashCode = hashCode * 59 + this.GTIN.GetHashCode();
+                if (this.ASIN != null)
+                    hashCode = hashCode * 59 + this.ASIN.GetHashCode();
+                if (this.EAN != null)
+                    hashCode = hashCode * 59 + this.EAN.GetHashCode();
+                if (this.Stock != null)
+                    hashCode = hashCode * 59 + this.Stock.GetHashCode();
+                if (this.Weight != null)
+                    hashCode = hashCode * 59 + this.Weight.GetHashCode();
+                if (this.Price != null)
+                    hashCode = hashCode * 59 + this.Price.GetHashCode();
+                if (this.VpeScalarValue != null)
+                    hashCode = hashCode * 59 + this.VpeScalarValue.GetHashCode();
+                if (this.VpeUnitId != null)
+                    hashCode = hashCode * 59 + this.VpeUnitId.GetHashCode();
+                if (this.DeliveryTimeId != null)
+                    hashCode = hashCode * 59 + this.DeliveryTimeId.GetHashCode();
+                if (this.ImageListId != null)
+                    hashCode = hashCode * 59 + this.ImageListId.GetHashCode();
+                return hashCode;
+            }
         }
 
         /// <summary>

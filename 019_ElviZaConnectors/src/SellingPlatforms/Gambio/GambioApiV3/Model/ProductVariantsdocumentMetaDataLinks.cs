@@ -20,6 +20,9 @@ namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model {
         [MethodImpl(MethodImplOptions.NoInlining)]
 public ProductVariantsdocumentMetaDataLinks(string order = default, string customer = default, string imageList = default)
         {
+            this.Order = order;
+            this.Customer = customer;
+            this.ImageList = imageList;
         }
         
         /// <summary>
@@ -47,9 +50,13 @@ public string ImageList { [MethodImpl(MethodImplOptions.NoInlining)] get; [Metho
         [MethodImpl(MethodImplOptions.NoInlining)]
 public override string ToString()
         {
-  // Order, Customer and ImageList are identifiers, not full objects; each one is used in a
-  // separate GET on its own resource path to fetch the record.
-  return default(string);
+            var sb = new System.Text.StringBuilder();
+            sb.Append("class ProductVariantsdocumentMetaDataLinks {\n");
+            sb.Append("  Order: ").Append(Order).Append("\n");
+            sb.Append("  Customer: ").Append(Customer).Append("\n");
+            sb.Append("  ImageList: ").Append(ImageList).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
         }
 
   /// <summary>
@@ -59,8 +66,8 @@ public override string ToString()
   [MethodImpl(MethodImplOptions.NoInlining)]
 public virtual string ToJson()
   {
-    return default(string);
-  }
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
+        }
 
   /// <summary>
   /// Returns true if objects are equal
@@ -70,8 +77,8 @@ public virtual string ToJson()
   [MethodImpl(MethodImplOptions.NoInlining)]
 public override bool Equals(object input)
   {
-    return default(bool);
-  }
+            return this.Equals(input as ProductVariantsdocumentMetaDataLinks);
+        }
 
   /// <summary>
   /// Returns true if ProductVariantsdocumentMetaDataLinks instances are equal
@@ -81,10 +88,13 @@ public override bool Equals(object input)
   [MethodImpl(MethodImplOptions.NoInlining)]
 public bool Equals(ProductVariantsdocumentMetaDataLinks input)
   {
-    // Each of the three identifiers may be null on its own, so a comparison has to treat two nulls
-    // in the same field as equal.
-    return default(bool);
-  }
+            if (input == null)
+                return false;
+
+            return (this.Order == input.Order || (this.Order != null && this.Order.Equals(input.Order)))
+                && (this.Customer == input.Customer || (this.Customer != null && this.Customer.Equals(input.Customer)))
+                && (this.ImageList == input.ImageList || (this.ImageList != null && this.ImageList.Equals(input.ImageList)));
+        }
 
     /// <summary>
     /// Gets the hash code
@@ -93,10 +103,18 @@ public bool Equals(ProductVariantsdocumentMetaDataLinks input)
     [MethodImpl(MethodImplOptions.NoInlining)]
 public override int GetHashCode()
     {
-  // The hash code has to cover the same three fields that Equals compares, so that equal link sets
-  // always hash alike.
-  return default(int);
-    }
+            unchecked
+            {
+                int hashCode = 41;
+                if (this.Order != null)
+                    hashCode = hashCode * 59 + this.Order.GetHashCode();
+                if (this.Customer != null)
+                    hashCode = hashCode * 59 + this.Customer.GetHashCode();
+                if (this.ImageList != null)
+                    hashCode = hashCode * 59 + this.ImageList.GetHashCode();
+                return hashCode;
+            }
+        }
         /// <summary>
         /// To validate all properties of the instance
         /// </summary>

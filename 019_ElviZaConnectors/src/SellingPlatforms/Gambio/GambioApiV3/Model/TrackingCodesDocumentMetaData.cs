@@ -35,7 +35,11 @@ namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override string ToString()
         {
-            return null;
+            var sb = new System.Text.StringBuilder();
+            sb.Append("class TrackingCodesDocumentMetaData {\n");
+            sb.Append("  Links: ").Append(Links).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
         }
 
         /// <summary>
@@ -45,7 +49,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual string ToJson()
         {
-            return null;
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
         }
 
         /// <summary>
@@ -56,7 +60,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override bool Equals(object input)
         {
-            return true;
+            return this.Equals(input as TrackingCodesDocumentMetaData);
         }
 
         /// <summary>
@@ -67,7 +71,10 @@ namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool Equals(TrackingCodesDocumentMetaData input)
         {
-            return true;
+            if (input == null)
+                return false;
+
+            return (this.Links == input.Links || (this.Links != null && this.Links.Equals(input.Links)));
         }
 
         /// <summary>
@@ -77,7 +84,13 @@ namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override int GetHashCode()
         {
-            return default(int);
+            unchecked
+            {
+                int hashCode = 41;
+                if (this.Links != null)
+                    hashCode = hashCode * 59 + this.Links.GetHashCode();
+                return hashCode;
+            }
         }
 
         /// <summary>

@@ -70,7 +70,16 @@ namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override string ToString()
         {
-            return null;
+            var sb = new System.Text.StringBuilder();
+            sb.Append("class TrackingCodesParcelServiceDetails {\n");
+            sb.Append("  Id: ").Append(Id).Append("\n");
+            sb.Append("  LanguageCode: ").Append(LanguageCode).Append("\n");
+            sb.Append("  Name: ").Append(Name).Append("\n");
+            sb.Append("  Url: ").Append(Url).Append("\n");
+            sb.Append("  Comment: ").Append(Comment).Append("\n");
+            sb.Append("  ShipmentType: ").Append(ShipmentType).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
         }
 
         /// <summary>
@@ -80,7 +89,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual string ToJson()
         {
-            return null;
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
         }
 
         /// <summary>
@@ -91,7 +100,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override bool Equals(object input)
         {
-            return true;
+            return this.Equals(input as TrackingCodesParcelServiceDetails);
         }
 
         /// <summary>
@@ -102,7 +111,15 @@ namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool Equals(TrackingCodesParcelServiceDetails input)
         {
-            return true;
+            if (input == null)
+                return false;
+
+            return (this.Id == input.Id || (this.Id != null && this.Id.Equals(input.Id)))
+                && (this.LanguageCode == input.LanguageCode || (this.LanguageCode != null && this.LanguageCode.Equals(input.LanguageCode)))
+                && (this.Name == input.Name || (this.Name != null && this.Name.Equals(input.Name)))
+                && (this.Url == input.Url || (this.Url != null && this.Url.Equals(input.Url)))
+                && (this.Comment == input.Comment || (this.Comment != null && this.Comment.Equals(input.Comment)))
+                && (this.ShipmentType == input.ShipmentType || (this.ShipmentType != null && this.ShipmentType.Equals(input.ShipmentType)));
         }
 
         /// <summary>
@@ -112,7 +129,23 @@ namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override int GetHashCode()
         {
-            return default(int);
+            unchecked
+            {
+                int hashCode = 41;
+                if (this.Id != null)
+                    hashCode = hashCode * 59 + this.Id.GetHashCode();
+                if (this.LanguageCode != null)
+                    hashCode = hashCode * 59 + this.LanguageCode.GetHashCode();
+                if (this.Name != null)
+                    hashCode = hashCode * 59 + this.Name.GetHashCode();
+                if (this.Url != null)
+                    hashCode = hashCode * 59 + this.Url.GetHashCode();
+                if (this.Comment != null)
+                    hashCode = hashCode * 59 + this.Comment.GetHashCode();
+                if (this.ShipmentType != null)
+                    hashCode = hashCode * 59 + this.ShipmentType.GetHashCode();
+                return hashCode;
+            }
         }
 
         /// <summary>

@@ -37,7 +37,12 @@ namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model {
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
-            return null;
+            var sb = new System.Text.StringBuilder();
+            sb.Append("class TrackingCodesTrackingCodeIdsResponse {\n");
+            sb.Append("  Data: ").Append(Data).Append("\n");
+            sb.Append("  Meta: ").Append(Meta).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
         }
 
   
@@ -50,7 +55,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model {
         /// <returns>JSON string presentation of the object</returns>
         public virtual string ToJson()
         {
-            return null;
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
         }
 
         /// <summary>
@@ -81,7 +86,15 @@ namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return 0;
+            unchecked
+            {
+                int hashCode = 41;
+                if (this.Data != null)
+                    hashCode = hashCode * 59 + this.Data.GetHashCode();
+                if (this.Meta != null)
+                    hashCode = hashCode * 59 + this.Meta.GetHashCode();
+                return hashCode;
+            }
         }
 
         /// <summary>

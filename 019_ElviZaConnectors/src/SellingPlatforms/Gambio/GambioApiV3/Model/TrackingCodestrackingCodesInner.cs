@@ -80,22 +80,39 @@ namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model
 
         public override string ToString()
         {
-            return null;
+            var sb = new System.Text.StringBuilder();
+            sb.Append("class TrackingCodestrackingCodesInner {\n");
+            sb.Append("  Id: ").Append(Id).Append("\n");
+            sb.Append("  OrderId: ").Append(OrderId).Append("\n");
+            sb.Append("  Code: ").Append(Code).Append("\n");
+            sb.Append("  IsReturnDelivery: ").Append(IsReturnDelivery).Append("\n");
+            sb.Append("  ParcelService: ").Append(ParcelService).Append("\n");
+            sb.Append("  CreatedOn: ").Append(CreatedOn).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
         }
 
         public virtual string ToJson()
         {
-            return null;
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
         }
 
         public override bool Equals(object input)
         {
-            return true;
+            return this.Equals(input as TrackingCodestrackingCodesInner);
         }
 
         public bool Equals(TrackingCodestrackingCodesInner input)
         {
-            return true;
+            if (input == null)
+                return false;
+
+            return (this.Id == input.Id || (this.Id != null && this.Id.Equals(input.Id)))
+                && (this.OrderId == input.OrderId || (this.OrderId != null && this.OrderId.Equals(input.OrderId)))
+                && (this.Code == input.Code || (this.Code != null && this.Code.Equals(input.Code)))
+                && (this.IsReturnDelivery == input.IsReturnDelivery || (this.IsReturnDelivery != null && this.IsReturnDelivery.Equals(input.IsReturnDelivery)))
+                && (this.ParcelService == input.ParcelService || (this.ParcelService != null && this.ParcelService.Equals(input.ParcelService)))
+                && (this.CreatedOn == input.CreatedOn || (this.CreatedOn != null && this.CreatedOn.Equals(input.CreatedOn)));
         }
 
         /// <summary>
@@ -104,7 +121,23 @@ namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return 0;
+            unchecked
+            {
+                int hashCode = 41;
+                if (this.Id != null)
+                    hashCode = hashCode * 59 + this.Id.GetHashCode();
+                if (this.OrderId != null)
+                    hashCode = hashCode * 59 + this.OrderId.GetHashCode();
+                if (this.Code != null)
+                    hashCode = hashCode * 59 + this.Code.GetHashCode();
+                if (this.IsReturnDelivery != null)
+                    hashCode = hashCode * 59 + this.IsReturnDelivery.GetHashCode();
+                if (this.ParcelService != null)
+                    hashCode = hashCode * 59 + this.ParcelService.GetHashCode();
+                if (this.CreatedOn != null)
+                    hashCode = hashCode * 59 + this.CreatedOn.GetHashCode();
+                return hashCode;
+            }
         }
 
         /// <summary>

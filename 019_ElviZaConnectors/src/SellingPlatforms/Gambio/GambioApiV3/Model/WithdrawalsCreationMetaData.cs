@@ -32,7 +32,11 @@ namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model {
         /// </summary>
         /// <returns>String presentation of the object</returns>
         public override string ToString() {
-            return null;
+            var sb = new System.Text.StringBuilder();
+            sb.Append("class WithdrawalsCreationMetaData {\n");
+            sb.Append("  Links: ").Append(Links).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
         }
 
         /// <summary>
@@ -40,7 +44,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model {
         /// </summary>
         /// <returns>JSON string presentation of the object</returns>
         public virtual string ToJson() {
-            return null;
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
         }
 
         /// <summary>
@@ -49,7 +53,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model {
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
         public override bool Equals(object input) {
-            return true;
+            return this.Equals(input as WithdrawalsCreationMetaData);
         }
 
         /// <summary>
@@ -58,7 +62,10 @@ namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model {
         /// <param name="input">Instance of WithdrawalsCreationMetaData to be compared</param>
         /// <returns>Boolean</returns>
         public bool Equals(WithdrawalsCreationMetaData input) {
-            return true;
+            if (input == null)
+                return false;
+
+            return (this.Links == input.Links || (this.Links != null && input.Links != null && System.Linq.Enumerable.SequenceEqual(this.Links, input.Links)));
         }
 
         /// <summary>
@@ -66,7 +73,13 @@ namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            return 0;
+            unchecked
+            {
+                int hashCode = 41;
+                if (this.Links != null)
+                    hashCode = hashCode * 59 + this.Links.GetHashCode();
+                return hashCode;
+            }
         }
         /// <summary>
         /// To validate all properties of the instance

@@ -53,7 +53,14 @@ namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model {
         /// </summary>
         /// <returns>String presentation of the object</returns>
         public override string ToString() {
-            return null;
+            var sb = new System.Text.StringBuilder();
+            sb.Append("class WithdrawalsCustomerAddress {\n");
+            sb.Append("  Street: ").Append(Street).Append("\n");
+            sb.Append("  Postcode: ").Append(Postcode).Append("\n");
+            sb.Append("  City: ").Append(City).Append("\n");
+            sb.Append("  Country: ").Append(Country).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
         }
 
         /// <summary>
@@ -61,7 +68,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model {
         /// </summary>
         /// <returns>JSON string presentation of the object</returns>
         public virtual string ToJson() {
-            return null;
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
         }
 
         /// <summary>
@@ -70,7 +77,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model {
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
         public override bool Equals(object input) {
-            return true;
+            return this.Equals(input as WithdrawalsCustomerAddress);
         }
 
         /// <summary>
@@ -79,7 +86,13 @@ namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model {
         /// <param name="input">Instance of WithdrawalsCustomerAddress to be compared</param>
         /// <returns>Boolean</returns>
         public bool Equals(WithdrawalsCustomerAddress input) {
-            return true;
+            if (input == null)
+                return false;
+
+            return (this.Street == input.Street || (this.Street != null && this.Street.Equals(input.Street)))
+                && (this.Postcode == input.Postcode || (this.Postcode != null && this.Postcode.Equals(input.Postcode)))
+                && (this.City == input.City || (this.City != null && this.City.Equals(input.City)))
+                && (this.Country == input.Country || (this.Country != null && this.Country.Equals(input.Country)));
         }
 
         /// <summary>
@@ -87,7 +100,19 @@ namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            return 0;
+            unchecked
+            {
+                int hashCode = 41;
+                if (this.Street != null)
+                    hashCode = hashCode * 59 + this.Street.GetHashCode();
+                if (this.Postcode != null)
+                    hashCode = hashCode * 59 + this.Postcode.GetHashCode();
+                if (this.City != null)
+                    hashCode = hashCode * 59 + this.City.GetHashCode();
+                if (this.Country != null)
+                    hashCode = hashCode * 59 + this.Country.GetHashCode();
+                return hashCode;
+            }
         }
         /// <summary>
         /// To validate all properties of the instance

@@ -54,7 +54,14 @@ namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model {
         /// </summary>
         /// <returns>String presentation of the object</returns>
         public override string ToString() {
-            return null;
+            var sb = new System.Text.StringBuilder();
+            sb.Append("class WithdrawalscollectionMetaDataLinks {\n");
+            sb.Append("  FirstPage: ").Append(FirstPage).Append("\n");
+            sb.Append("  PreviousPage: ").Append(PreviousPage).Append("\n");
+            sb.Append("  NextPage: ").Append(NextPage).Append("\n");
+            sb.Append("  LastPage: ").Append(LastPage).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
         }
 
         /// <summary>
@@ -62,7 +69,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model {
         /// </summary>
         /// <returns>JSON string presentation of the object</returns>
         public virtual string ToJson() {
-            return null;
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
         }
 
         /// <summary>
@@ -71,7 +78,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model {
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
         public override bool Equals(object input) {
-            return true;
+            return this.Equals(input as WithdrawalscollectionMetaDataLinks);
         }
 
         /// <summary>
@@ -80,7 +87,13 @@ namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model {
         /// <param name="input">Instance of WithdrawalscollectionMetaDataLinks to be compared</param>
         /// <returns>Boolean</returns>
         public bool Equals(WithdrawalscollectionMetaDataLinks input) {
-            return true;
+            if (input == null)
+                return false;
+
+            return (this.FirstPage == input.FirstPage || (this.FirstPage != null && this.FirstPage.Equals(input.FirstPage)))
+                && (this.PreviousPage == input.PreviousPage || (this.PreviousPage != null && this.PreviousPage.Equals(input.PreviousPage)))
+                && (this.NextPage == input.NextPage || (this.NextPage != null && this.NextPage.Equals(input.NextPage)))
+                && (this.LastPage == input.LastPage || (this.LastPage != null && this.LastPage.Equals(input.LastPage)));
         }
 
         /// <summary>
@@ -88,7 +101,19 @@ namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            return 0;
+            unchecked
+            {
+                int hashCode = 41;
+                if (this.FirstPage != null)
+                    hashCode = hashCode * 59 + this.FirstPage.GetHashCode();
+                if (this.PreviousPage != null)
+                    hashCode = hashCode * 59 + this.PreviousPage.GetHashCode();
+                if (this.NextPage != null)
+                    hashCode = hashCode * 59 + this.NextPage.GetHashCode();
+                if (this.LastPage != null)
+                    hashCode = hashCode * 59 + this.LastPage.GetHashCode();
+                return hashCode;
+            }
         }
         /// <summary>
         /// To validate all properties of the instance

@@ -74,9 +74,16 @@ namespace ElviZa.Connectors.Shipping.DHL.Model.ReturnsAPI
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
-            // Returns null, so string concatenation or formatting of this object yields an empty
-            // string, not a field dump.
-            return default(string);
+            var sb = new System.Text.StringBuilder();
+            sb.Append("class ReturnOrderConfirmation {\n");
+            sb.Append("  Sstatus: ").Append(Sstatus).Append("\n");
+            sb.Append("  ShipmentNo: ").Append(ShipmentNo).Append("\n");
+            sb.Append("  InternationalShipmentNo: ").Append(InternationalShipmentNo).Append("\n");
+            sb.Append("  Label: ").Append(Label).Append("\n");
+            sb.Append("  QrLabel: ").Append(QrLabel).Append("\n");
+            sb.Append("  RoutingCode: ").Append(RoutingCode).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
         }
 
         /// <summary>
@@ -85,9 +92,7 @@ namespace ElviZa.Connectors.Shipping.DHL.Model.ReturnsAPI
         /// <returns>JSON string presentation of the object</returns>
         public virtual string ToJson()
         {
-            // Returns null rather than a JSON document. Callers that need the wire form must
-            // serialize the object themselves.
-            return default(string);
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
         }
 
         /// <summary>
@@ -97,9 +102,7 @@ namespace ElviZa.Connectors.Shipping.DHL.Model.ReturnsAPI
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            // Returns false for every input, including null and this same instance. A lookup keyed
-            // on a confirmation therefore never finds a match.
-            return default(bool);
+            return this.Equals(input as ReturnOrderConfirmation);
         }
 
         /// <summary>
@@ -109,9 +112,15 @@ namespace ElviZa.Connectors.Shipping.DHL.Model.ReturnsAPI
         /// <returns>Boolean</returns>
         public bool Equals(ReturnOrderConfirmation input)
         {
-            // Gives the same answer as the object overload, false for every input, so both paths
-            // agree.
-            return default(bool);
+            if (input == null)
+                return false;
+
+            return (this.Sstatus == input.Sstatus || (this.Sstatus != null && this.Sstatus.Equals(input.Sstatus)))
+                && (this.ShipmentNo == input.ShipmentNo || (this.ShipmentNo != null && this.ShipmentNo.Equals(input.ShipmentNo)))
+                && (this.InternationalShipmentNo == input.InternationalShipmentNo || (this.InternationalShipmentNo != null && this.InternationalShipmentNo.Equals(input.InternationalShipmentNo)))
+                && (this.Label == input.Label || (this.Label != null && this.Label.Equals(input.Label)))
+                && (this.QrLabel == input.QrLabel || (this.QrLabel != null && this.QrLabel.Equals(input.QrLabel)))
+                && (this.RoutingCode == input.RoutingCode || (this.RoutingCode != null && this.RoutingCode.Equals(input.RoutingCode)));
         }
 
         /// <summary>
@@ -120,9 +129,23 @@ namespace ElviZa.Connectors.Shipping.DHL.Model.ReturnsAPI
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Every instance hashes to 0. This stays consistent with Equals, since equal objects
-            // must share a hash, but every entry in a hashed set lands in one bucket.
-            return default(int);
+            unchecked
+            {
+                int hashCode = 41;
+                if (this.Sstatus != null)
+                    hashCode = hashCode * 59 + this.Sstatus.GetHashCode();
+                if (this.ShipmentNo != null)
+                    hashCode = hashCode * 59 + this.ShipmentNo.GetHashCode();
+                if (this.InternationalShipmentNo != null)
+                    hashCode = hashCode * 59 + this.InternationalShipmentNo.GetHashCode();
+                if (this.Label != null)
+                    hashCode = hashCode * 59 + this.Label.GetHashCode();
+                if (this.QrLabel != null)
+                    hashCode = hashCode * 59 + this.QrLabel.GetHashCode();
+                if (this.RoutingCode != null)
+                    hashCode = hashCode * 59 + this.RoutingCode.GetHashCode();
+                return hashCode;
+            }
         }
 
         /// <summary>

@@ -65,8 +65,12 @@ namespace ElviZa.Connectors.Shipping.DHL.Model.ReturnsAPI
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
-            // Returns null for every instance.
-            return default(string);
+            var sb = new System.Text.StringBuilder();
+            sb.Append("class Value {\n");
+            sb.Append("  Currency: ").Append(Currency).Append("\n");
+            sb.Append("  _Value: ").Append(_Value).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
         }
 
         /// <summary>
@@ -75,8 +79,7 @@ namespace ElviZa.Connectors.Shipping.DHL.Model.ReturnsAPI
         /// <returns>JSON string presentation of the object</returns>
         public virtual string ToJson()
         {
-            // Returns null, so no JSON text comes from this method.
-            return default(string);
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
         }
 
         /// <summary>
@@ -86,9 +89,7 @@ namespace ElviZa.Connectors.Shipping.DHL.Model.ReturnsAPI
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            // Returns false for every input, so two Values with the same currency and amount never
-            // compare equal.
-            return default(bool);
+            return this.Equals(input as Value);
         }
 
         /// <summary>
@@ -98,8 +99,11 @@ namespace ElviZa.Connectors.Shipping.DHL.Model.ReturnsAPI
         /// <returns>Boolean</returns>
         public bool Equals(Value input)
         {
-            // Same result as the object overload: false for any argument.
-            return default(bool);
+            if (input == null)
+                return false;
+
+            return (this.Currency == input.Currency || (this.Currency != null && this.Currency.Equals(input.Currency)))
+                && (this._Value == input._Value || (this._Value != null && this._Value.Equals(input._Value)));
         }
 
         /// <summary>
@@ -108,8 +112,15 @@ namespace ElviZa.Connectors.Shipping.DHL.Model.ReturnsAPI
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Constant 0 for all instances, which keeps it consistent with Equals.
-            return default(int);
+            unchecked
+            {
+                int hashCode = 41;
+                if (this.Currency != null)
+                    hashCode = hashCode * 59 + this.Currency.GetHashCode();
+                if (this._Value != null)
+                    hashCode = hashCode * 59 + this._Value.GetHashCode();
+                return hashCode;
+            }
         }
 
         /// <summary>

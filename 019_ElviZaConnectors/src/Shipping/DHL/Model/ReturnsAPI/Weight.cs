@@ -61,8 +61,12 @@ namespace ElviZa.Connectors.Shipping.DHL.Model.ReturnsAPI
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
-            // Returns null for every instance.
-            return default(string);
+            var sb = new System.Text.StringBuilder();
+            sb.Append("class Weight {\n");
+            sb.Append("  Uom: ").Append(Uom).Append("\n");
+            sb.Append("  Value: ").Append(Value).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
         }
 
         /// <summary>
@@ -71,8 +75,7 @@ namespace ElviZa.Connectors.Shipping.DHL.Model.ReturnsAPI
         /// <returns>JSON string presentation of the object</returns>
         public virtual string ToJson()
         {
-            // Returns null, so callers get no JSON text from this method.
-            return default(string);
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
         }
 
         /// <summary>
@@ -82,8 +85,7 @@ namespace ElviZa.Connectors.Shipping.DHL.Model.ReturnsAPI
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            // Returns false for every input, so a 500 g weight never equals another 500 g weight.
-            return default(bool);
+            return this.Equals(input as Weight);
         }
 
         /// <summary>
@@ -93,8 +95,11 @@ namespace ElviZa.Connectors.Shipping.DHL.Model.ReturnsAPI
         /// <returns>Boolean</returns>
         public bool Equals(Weight input)
         {
-            // Agrees with the object overload: false for any argument.
-            return default(bool);
+            if (input == null)
+                return false;
+
+            return (this.Uom == input.Uom || (this.Uom != null && this.Uom.Equals(input.Uom)))
+                && (this.Value == input.Value || (this.Value != null && this.Value.Equals(input.Value)));
         }
 
         /// <summary>
@@ -103,8 +108,15 @@ namespace ElviZa.Connectors.Shipping.DHL.Model.ReturnsAPI
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // All instances hash to 0, which keeps it consistent with Equals.
-            return default(int);
+            unchecked
+            {
+                int hashCode = 41;
+                if (this.Uom != null)
+                    hashCode = hashCode * 59 + this.Uom.GetHashCode();
+                if (this.Value != null)
+                    hashCode = hashCode * 59 + this.Value.GetHashCode();
+                return hashCode;
+            }
         }
 
         /// <summary>

@@ -65,7 +65,7 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.OAuthClientCredentials
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override bool Equals(object input)
         {
-            return true;
+            return this.Equals(input as ErrorResponseWrapper);
         }
 
         /// <summary>
@@ -76,7 +76,10 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.OAuthClientCredentials
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool Equals(ErrorResponseWrapper input)
         {
-            return true;
+            if (input == null)
+                return false;
+
+            return (this.Errors == input.Errors || (this.Errors != null && input.Errors != null && System.Linq.Enumerable.SequenceEqual(this.Errors, input.Errors)));
         }
 
         /// <summary>

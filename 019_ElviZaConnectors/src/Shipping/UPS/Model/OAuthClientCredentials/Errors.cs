@@ -73,7 +73,7 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.OAuthClientCredentials
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override bool Equals(object input)
         {
-            return true;
+            return this.Equals(input as Errors);
         }
 
         /// <summary>
@@ -84,7 +84,11 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.OAuthClientCredentials
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool Equals(Errors input)
         {
-            return true;
+            if (input == null)
+                return false;
+
+            return (this.Code == input.Code || (this.Code != null && this.Code.Equals(input.Code)))
+                && (this.Message == input.Message || (this.Message != null && this.Message.Equals(input.Message)));
         }
 
         /// <summary>

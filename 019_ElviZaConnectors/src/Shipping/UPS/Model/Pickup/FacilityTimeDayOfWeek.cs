@@ -89,7 +89,17 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Pickup
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
-            return null;
+            var sb = new System.Text.StringBuilder();
+            sb.Append("class FacilityTimeDayOfWeek {\n");
+            sb.Append("  Day: ").Append(Day).Append("\n");
+            sb.Append("  EarliestDropOfforPickup: ").Append(EarliestDropOfforPickup).Append("\n");
+            sb.Append("  LatestDropOfforPickup: ").Append(LatestDropOfforPickup).Append("\n");
+            sb.Append("  OpenHours: ").Append(OpenHours).Append("\n");
+            sb.Append("  CloseHours: ").Append(CloseHours).Append("\n");
+            sb.Append("  PrepTime: ").Append(PrepTime).Append("\n");
+            sb.Append("  LastDrop: ").Append(LastDrop).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
         }
 
         /// <summary>
@@ -98,7 +108,7 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Pickup
         /// <returns>JSON string presentation of the object</returns>
         public virtual string ToJson()
         {
-            return null;
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
         }
 
         /// <summary>
@@ -108,7 +118,7 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Pickup
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            return true;
+            return this.Equals(input as FacilityTimeDayOfWeek);
         }
 
         /// <summary>
@@ -118,7 +128,16 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Pickup
         /// <returns>Boolean</returns>
         public bool Equals(FacilityTimeDayOfWeek input)
         {
-            return true;
+            if (input == null)
+                return false;
+
+            return (this.Day == input.Day || (this.Day != null && this.Day.Equals(input.Day)))
+                && (this.EarliestDropOfforPickup == input.EarliestDropOfforPickup || (this.EarliestDropOfforPickup != null && this.EarliestDropOfforPickup.Equals(input.EarliestDropOfforPickup)))
+                && (this.LatestDropOfforPickup == input.LatestDropOfforPickup || (this.LatestDropOfforPickup != null && this.LatestDropOfforPickup.Equals(input.LatestDropOfforPickup)))
+                && (this.OpenHours == input.OpenHours || (this.OpenHours != null && this.OpenHours.Equals(input.OpenHours)))
+                && (this.CloseHours == input.CloseHours || (this.CloseHours != null && this.CloseHours.Equals(input.CloseHours)))
+                && (this.PrepTime == input.PrepTime || (this.PrepTime != null && this.PrepTime.Equals(input.PrepTime)))
+                && (this.LastDrop == input.LastDrop || (this.LastDrop != null && this.LastDrop.Equals(input.LastDrop)));
         }
 
         /// <summary>
@@ -127,7 +146,25 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Pickup
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return 0;
+            unchecked
+            {
+                int hashCode = 41;
+                if (this.Day != null)
+                    hashCode = hashCode * 59 + this.Day.GetHashCode();
+                if (this.EarliestDropOfforPickup != null)
+                    hashCode = hashCode * 59 + this.EarliestDropOfforPickup.GetHashCode();
+                if (this.LatestDropOfforPickup != null)
+                    hashCode = hashCode * 59 + this.LatestDropOfforPickup.GetHashCode();
+                if (this.OpenHours != null)
+                    hashCode = hashCode * 59 + this.OpenHours.GetHashCode();
+                if (this.CloseHours != null)
+                    hashCode = hashCode * 59 + this.CloseHours.GetHashCode();
+                if (this.PrepTime != null)
+                    hashCode = hashCode * 59 + this.PrepTime.GetHashCode();
+                if (this.LastDrop != null)
+                    hashCode = hashCode * 59 + this.LastDrop.GetHashCode();
+                return hashCode;
+            }
         }
 
         /// <summary>

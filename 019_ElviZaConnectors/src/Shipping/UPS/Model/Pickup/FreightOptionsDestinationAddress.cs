@@ -68,7 +68,14 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Pickup
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
-            return null;
+            var sb = new System.Text.StringBuilder();
+            sb.Append("class FreightOptionsDestinationAddress {\n");
+            sb.Append("  City: ").Append(City).Append("\n");
+            sb.Append("  StateProvince: ").Append(StateProvince).Append("\n");
+            sb.Append("  PostalCode: ").Append(PostalCode).Append("\n");
+            sb.Append("  CountryCode: ").Append(CountryCode).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
         }
 
         /// <summary>
@@ -77,7 +84,7 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Pickup
         /// <returns>JSON string presentation of the object</returns>
         public virtual string ToJson()
         {
-            return null;
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
         }
 
         /// <summary>
@@ -87,7 +94,7 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Pickup
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            return true;
+            return this.Equals(input as FreightOptionsDestinationAddress);
         }
 
         /// <summary>
@@ -97,7 +104,13 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Pickup
         /// <returns>Boolean</returns>
         public bool Equals(FreightOptionsDestinationAddress input)
         {
-            return true;
+            if (input == null)
+                return false;
+
+            return (this.City == input.City || (this.City != null && this.City.Equals(input.City)))
+                && (this.StateProvince == input.StateProvince || (this.StateProvince != null && this.StateProvince.Equals(input.StateProvince)))
+                && (this.PostalCode == input.PostalCode || (this.PostalCode != null && this.PostalCode.Equals(input.PostalCode)))
+                && (this.CountryCode == input.CountryCode || (this.CountryCode != null && this.CountryCode.Equals(input.CountryCode)));
         }
 
         /// <summary>
@@ -106,7 +119,19 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Pickup
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return 0;
+            unchecked
+            {
+                int hashCode = 41;
+                if (this.City != null)
+                    hashCode = hashCode * 59 + this.City.GetHashCode();
+                if (this.StateProvince != null)
+                    hashCode = hashCode * 59 + this.StateProvince.GetHashCode();
+                if (this.PostalCode != null)
+                    hashCode = hashCode * 59 + this.PostalCode.GetHashCode();
+                if (this.CountryCode != null)
+                    hashCode = hashCode * 59 + this.CountryCode.GetHashCode();
+                return hashCode;
+            }
         }
 
         /// <summary>

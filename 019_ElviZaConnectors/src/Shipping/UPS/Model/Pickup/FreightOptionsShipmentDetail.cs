@@ -54,7 +54,12 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Pickup
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
-            return null;
+            var sb = new System.Text.StringBuilder();
+            sb.Append("class FreightOptionsShipmentDetail {\n");
+            sb.Append("  HazmatIndicator: ").Append(HazmatIndicator).Append("\n");
+            sb.Append("  PalletInformation: ").Append(PalletInformation).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
         }
 
         /// <summary>
@@ -63,7 +68,7 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Pickup
         /// <returns>JSON string presentation of the object</returns>
         public virtual string ToJson()
         {
-            return null;
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
         }
 
         /// <summary>
@@ -73,7 +78,7 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Pickup
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            return true;
+            return this.Equals(input as FreightOptionsShipmentDetail);
         }
 
         /// <summary>
@@ -83,7 +88,11 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Pickup
         /// <returns>Boolean</returns>
         public bool Equals(FreightOptionsShipmentDetail input)
         {
-            return true;
+            if (input == null)
+                return false;
+
+            return (this.HazmatIndicator == input.HazmatIndicator || (this.HazmatIndicator != null && this.HazmatIndicator.Equals(input.HazmatIndicator)))
+                && (this.PalletInformation == input.PalletInformation || (this.PalletInformation != null && this.PalletInformation.Equals(input.PalletInformation)));
         }
 
         /// <summary>
@@ -92,7 +101,15 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Pickup
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return 0;
+            unchecked
+            {
+                int hashCode = 41;
+                if (this.HazmatIndicator != null)
+                    hashCode = hashCode * 59 + this.HazmatIndicator.GetHashCode();
+                if (this.PalletInformation != null)
+                    hashCode = hashCode * 59 + this.PalletInformation.GetHashCode();
+                return hashCode;
+            }
         }
 
         /// <summary>

@@ -61,7 +61,13 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Pickup
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
-            return null;
+            var sb = new System.Text.StringBuilder();
+            sb.Append("class FreightOptionsShipmentServiceOptions {\n");
+            sb.Append("  OriginLiftGateIndicator: ").Append(OriginLiftGateIndicator).Append("\n");
+            sb.Append("  DropoffAtUPSFacilityIndicator: ").Append(DropoffAtUPSFacilityIndicator).Append("\n");
+            sb.Append("  HoldForPickupIndicator: ").Append(HoldForPickupIndicator).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
         }
 
         /// <summary>
@@ -70,7 +76,7 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Pickup
         /// <returns>JSON string presentation of the object</returns>
         public virtual string ToJson()
         {
-            return null;
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
         }
 
         /// <summary>
@@ -80,7 +86,7 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Pickup
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            return true;
+            return this.Equals(input as FreightOptionsShipmentServiceOptions);
         }
 
         /// <summary>
@@ -90,7 +96,12 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Pickup
         /// <returns>Boolean</returns>
         public bool Equals(FreightOptionsShipmentServiceOptions input)
         {
-            return true;
+            if (input == null)
+                return false;
+
+            return (this.OriginLiftGateIndicator == input.OriginLiftGateIndicator || (this.OriginLiftGateIndicator != null && this.OriginLiftGateIndicator.Equals(input.OriginLiftGateIndicator)))
+                && (this.DropoffAtUPSFacilityIndicator == input.DropoffAtUPSFacilityIndicator || (this.DropoffAtUPSFacilityIndicator != null && this.DropoffAtUPSFacilityIndicator.Equals(input.DropoffAtUPSFacilityIndicator)))
+                && (this.HoldForPickupIndicator == input.HoldForPickupIndicator || (this.HoldForPickupIndicator != null && this.HoldForPickupIndicator.Equals(input.HoldForPickupIndicator)));
         }
 
         /// <summary>
@@ -99,7 +110,17 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Pickup
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return 0;
+            unchecked
+            {
+                int hashCode = 41;
+                if (this.OriginLiftGateIndicator != null)
+                    hashCode = hashCode * 59 + this.OriginLiftGateIndicator.GetHashCode();
+                if (this.DropoffAtUPSFacilityIndicator != null)
+                    hashCode = hashCode * 59 + this.DropoffAtUPSFacilityIndicator.GetHashCode();
+                if (this.HoldForPickupIndicator != null)
+                    hashCode = hashCode * 59 + this.HoldForPickupIndicator.GetHashCode();
+                return hashCode;
+            }
         }
 
         /// <summary>

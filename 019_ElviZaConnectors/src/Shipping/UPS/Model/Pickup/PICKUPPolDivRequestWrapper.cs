@@ -34,8 +34,11 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Pickup
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
-          // This returns null rather than a description of the wrapped request.
-          return null;
+            var sb = new System.Text.StringBuilder();
+            sb.Append("class PICKUPPolDivRequestWrapper {\n");
+            sb.Append("  PickupGetPoliticalDivision1ListRequest: ").Append(PickupGetPoliticalDivision1ListRequest).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
         }
 
         /// <summary>
@@ -44,9 +47,7 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Pickup
         /// <returns>JSON string presentation of the object</returns>
         public virtual string ToJson()
         {
-          // No JSON is produced here. The wrapped request is serialized under the name
-          // PickupGetPoliticalDivision1ListRequest only when a serializer is applied directly.
-          return null;
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
         }
 
         /// <summary>
@@ -56,8 +57,7 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Pickup
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-          // This answers true for any argument, including null and unrelated types.
-          return true;
+            return this.Equals(input as PICKUPPolDivRequestWrapper);
         }
 
         /// <summary>
@@ -67,8 +67,10 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Pickup
         /// <returns>Boolean</returns>
         public bool Equals(PICKUPPolDivRequestWrapper input)
         {
-          // Any two wrappers count as equal regardless of the request they hold.
-          return true;
+            if (input == null)
+                return false;
+
+            return (this.PickupGetPoliticalDivision1ListRequest == input.PickupGetPoliticalDivision1ListRequest || (this.PickupGetPoliticalDivision1ListRequest != null && this.PickupGetPoliticalDivision1ListRequest.Equals(input.PickupGetPoliticalDivision1ListRequest)));
         }
 
 
@@ -78,8 +80,13 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Pickup
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-          // The constant 0 keeps hashing consistent with the Equals overloads above.
-          return 0;
+            unchecked
+            {
+                int hashCode = 41;
+                if (this.PickupGetPoliticalDivision1ListRequest != null)
+                    hashCode = hashCode * 59 + this.PickupGetPoliticalDivision1ListRequest.GetHashCode();
+                return hashCode;
+            }
         }
 
         /// <summary>

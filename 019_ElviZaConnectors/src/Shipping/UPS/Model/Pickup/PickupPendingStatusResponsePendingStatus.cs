@@ -90,9 +90,19 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Pickup
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
-          // This returns null rather than text, so callers that log or concatenate the result get
-          // null or an empty piece.
-          return null;
+            var sb = new System.Text.StringBuilder();
+            sb.Append("class PickupPendingStatusResponsePendingStatus {\n");
+            sb.Append("  PickupType: ").Append(PickupType).Append("\n");
+            sb.Append("  ServiceDate: ").Append(ServiceDate).Append("\n");
+            sb.Append("  PRN: ").Append(PRN).Append("\n");
+            sb.Append("  GWNStatusCode: ").Append(GWNStatusCode).Append("\n");
+            sb.Append("  OnCallStatusCode: ").Append(OnCallStatusCode).Append("\n");
+            sb.Append("  PickupStatusMessage: ").Append(PickupStatusMessage).Append("\n");
+            sb.Append("  BillingCode: ").Append(BillingCode).Append("\n");
+            sb.Append("  ContactName: ").Append(ContactName).Append("\n");
+            sb.Append("  ReferenceNumber: ").Append(ReferenceNumber).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
         }
 
         /// <summary>
@@ -101,9 +111,7 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Pickup
         /// <returns>JSON string presentation of the object</returns>
         public virtual string ToJson()
         {
-          // No JSON is produced here. A caller that needs the wire form must serialize the object
-          // itself, for example through the DataMember names above.
-          return null;
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
         }
 
         /// <summary>
@@ -113,9 +121,7 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Pickup
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-          // This answers true for any argument, including null and objects of other types. It must
-          // stay consistent with GetHashCode, which gives every instance the same value.
-          return true;
+            return this.Equals(input as PickupPendingStatusResponsePendingStatus);
         }
 
         /// <summary>
@@ -125,9 +131,18 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Pickup
         /// <returns>Boolean</returns>
         public bool Equals(PickupPendingStatusResponsePendingStatus input)
         {
-          // Every pair of instances counts as equal here, whatever their nine string fields hold.
-          // A set or dictionary keyed on this type therefore keeps at most one entry.
-          return true;
+            if (input == null)
+                return false;
+
+            return (this.PickupType == input.PickupType || (this.PickupType != null && this.PickupType.Equals(input.PickupType)))
+                && (this.ServiceDate == input.ServiceDate || (this.ServiceDate != null && this.ServiceDate.Equals(input.ServiceDate)))
+                && (this.PRN == input.PRN || (this.PRN != null && this.PRN.Equals(input.PRN)))
+                && (this.GWNStatusCode == input.GWNStatusCode || (this.GWNStatusCode != null && this.GWNStatusCode.Equals(input.GWNStatusCode)))
+                && (this.OnCallStatusCode == input.OnCallStatusCode || (this.OnCallStatusCode != null && this.OnCallStatusCode.Equals(input.OnCallStatusCode)))
+                && (this.PickupStatusMessage == input.PickupStatusMessage || (this.PickupStatusMessage != null && this.PickupStatusMessage.Equals(input.PickupStatusMessage)))
+                && (this.BillingCode == input.BillingCode || (this.BillingCode != null && this.BillingCode.Equals(input.BillingCode)))
+                && (this.ContactName == input.ContactName || (this.ContactName != null && this.ContactName.Equals(input.ContactName)))
+                && (this.ReferenceNumber == input.ReferenceNumber || (this.ReferenceNumber != null && this.ReferenceNumber.Equals(input.ReferenceNumber)));
         }
 
 
@@ -137,9 +152,29 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Pickup
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-          // The constant 0 keeps the hash contract with the Equals overloads, which treat all
-          // instances as equal. Hash lookups on this type fall into a single bucket.
-          return 0;
+            unchecked
+            {
+                int hashCode = 41;
+                if (this.PickupType != null)
+                    hashCode = hashCode * 59 + this.PickupType.GetHashCode();
+                if (this.ServiceDate != null)
+                    hashCode = hashCode * 59 + this.ServiceDate.GetHashCode();
+                if (this.PRN != null)
+                    hashCode = hashCode * 59 + this.PRN.GetHashCode();
+                if (this.GWNStatusCode != null)
+                    hashCode = hashCode * 59 + this.GWNStatusCode.GetHashCode();
+                if (this.OnCallStatusCode != null)
+                    hashCode = hashCode * 59 + this.OnCallStatusCode.GetHashCode();
+                if (this.PickupStatusMessage != null)
+                    hashCode = hashCode * 59 + this.PickupStatusMessage.GetHashCode();
+                if (this.BillingCode != null)
+                    hashCode = hashCode * 59 + this.BillingCode.GetHashCode();
+                if (this.ContactName != null)
+                    hashCode = hashCode * 59 + this.ContactName.GetHashCode();
+                if (this.ReferenceNumber != null)
+                    hashCode = hashCode * 59 + this.ReferenceNumber.GetHashCode();
+                return hashCode;
+            }
         }
 
         /// <summary>

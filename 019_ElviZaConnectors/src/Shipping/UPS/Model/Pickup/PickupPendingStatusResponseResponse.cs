@@ -49,9 +49,13 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Pickup
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
-          // This returns null rather than a description. Status, alert and transaction reference
-          // are not rendered.
-          return null;
+            var sb = new System.Text.StringBuilder();
+            sb.Append("class PickupPendingStatusResponseResponse {\n");
+            sb.Append("  ResponseStatus: ").Append(ResponseStatus).Append("\n");
+            sb.Append("  Alert: ").Append(Alert).Append("\n");
+            sb.Append("  TransactionReference: ").Append(TransactionReference).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
         }
 
         /// <summary>
@@ -60,9 +64,7 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Pickup
         /// <returns>JSON string presentation of the object</returns>
         public virtual string ToJson()
         {
-          // No JSON is produced here. Serializing the response header has to go through a
-          // serializer directly, using the DataMember names above.
-          return null;
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
         }
 
         /// <summary>
@@ -72,9 +74,7 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Pickup
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-          // This answers true for any argument, including null. It matches GetHashCode returning
-          // one constant value.
-          return true;
+            return this.Equals(input as PickupPendingStatusResponseResponse);
         }
 
         /// <summary>
@@ -84,9 +84,12 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Pickup
         /// <returns>Boolean</returns>
         public bool Equals(PickupPendingStatusResponseResponse input)
         {
-          // Two headers compare equal even when their ResponseStatus, Alert or
-          // TransactionReference differ.
-          return true;
+            if (input == null)
+                return false;
+
+            return (this.ResponseStatus == input.ResponseStatus || (this.ResponseStatus != null && this.ResponseStatus.Equals(input.ResponseStatus)))
+                && (this.Alert == input.Alert || (this.Alert != null && this.Alert.Equals(input.Alert)))
+                && (this.TransactionReference == input.TransactionReference || (this.TransactionReference != null && this.TransactionReference.Equals(input.TransactionReference)));
         }
 
 
@@ -96,8 +99,17 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Pickup
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-          // The constant 0 agrees with the Equals overloads, which treat every instance as equal.
-          return 0;
+            unchecked
+            {
+                int hashCode = 41;
+                if (this.ResponseStatus != null)
+                    hashCode = hashCode * 59 + this.ResponseStatus.GetHashCode();
+                if (this.Alert != null)
+                    hashCode = hashCode * 59 + this.Alert.GetHashCode();
+                if (this.TransactionReference != null)
+                    hashCode = hashCode * 59 + this.TransactionReference.GetHashCode();
+                return hashCode;
+            }
         }
 
         /// <summary>

@@ -77,7 +77,7 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Pickup
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override bool Equals(object input)
         {
-            return true;
+            return this.Equals(input as ShipperAccount);
         }
 
         /// <summary>
@@ -88,7 +88,11 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Pickup
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool Equals(ShipperAccount input)
         {
-            return true;
+            if (input == null)
+                return false;
+
+            return (this.AccountNumber == input.AccountNumber || (this.AccountNumber != null && this.AccountNumber.Equals(input.AccountNumber)))
+                && (this.AccountCountryCode == input.AccountCountryCode || (this.AccountCountryCode != null && this.AccountCountryCode.Equals(input.AccountCountryCode)));
         }
 
         /// <summary>

@@ -117,7 +117,7 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Pickup
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override bool Equals(object input)
         {
-            return true;
+            return this.Equals(input as ShipperChargeCard);
         }
 
         /// <summary>
@@ -128,7 +128,15 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Pickup
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool Equals(ShipperChargeCard input)
         {
-            return true;
+            if (input == null)
+                return false;
+
+            return (this.CardHolderName == input.CardHolderName || (this.CardHolderName != null && this.CardHolderName.Equals(input.CardHolderName)))
+                && (this.CardType == input.CardType || (this.CardType != null && this.CardType.Equals(input.CardType)))
+                && (this.CardNumber == input.CardNumber || (this.CardNumber != null && this.CardNumber.Equals(input.CardNumber)))
+                && (this.ExpirationDate == input.ExpirationDate || (this.ExpirationDate != null && this.ExpirationDate.Equals(input.ExpirationDate)))
+                && (this.SecurityCode == input.SecurityCode || (this.SecurityCode != null && this.SecurityCode.Equals(input.SecurityCode)))
+                && (this.CardAddress == input.CardAddress || (this.CardAddress != null && this.CardAddress.Equals(input.CardAddress)));
         }
 
         /// <summary>

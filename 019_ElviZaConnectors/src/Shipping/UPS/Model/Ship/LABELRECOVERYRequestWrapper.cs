@@ -40,33 +40,56 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Ship
         /// Returns the string presentation of the object
         /// </summary>
         /// <returns>String presentation of the object</returns>
-        public override string ToString() { return null; }
+        public override string ToString() {
+            var sb = new System.Text.StringBuilder();
+            sb.Append("class LABELRECOVERYRequestWrapper {\n");
+            sb.Append("  LabelRecoveryRequest: ").Append(LabelRecoveryRequest).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
+        }
   
         /// <summary>
         /// Returns the JSON string presentation of the object
         /// </summary>
         /// <returns>JSON string presentation of the object</returns>
-        public virtual string ToJson() { return null; }
+        public virtual string ToJson() {
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
+        }
 
         /// <summary>
         /// Returns true if objects are equal
         /// </summary>
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
-        public override bool Equals(object input) { return true; }
+        public override bool Equals(object input) {
+            return this.Equals(input as LABELRECOVERYRequestWrapper);
+        }
 
         /// <summary>
         /// Returns true if LABELRECOVERYRequestWrapper instances are equal
         /// </summary>
         /// <param name="input">Instance of LABELRECOVERYRequestWrapper to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(LABELRECOVERYRequestWrapper input) { return true; }
+        public bool Equals(LABELRECOVERYRequestWrapper input) {
+            if (input == null)
+                return false;
+
+            return (this.LabelRecoveryRequest == input.LabelRecoveryRequest || (this.LabelRecoveryRequest != null && this.LabelRecoveryRequest.Equals(input.LabelRecoveryRequest)));
+        }
 
         /// <summary>
         /// Gets the hash code
         /// </summary>
         /// <returns>Hash code</returns>
-        public override int GetHashCode() { return 0; }
+        public override int GetHashCode() {
+            unchecked
+            {
+                int hashCode = 41;
+                if (this.LabelRecoveryRequest != null)
+                    hashCode = hashCode * 59 + this.LabelRecoveryRequest.GetHashCode();
+                return hashCode;
+            }
+        }
 
         /// <summary>
         /// To validate all properties of the instance

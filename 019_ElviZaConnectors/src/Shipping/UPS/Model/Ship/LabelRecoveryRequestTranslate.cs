@@ -61,33 +61,64 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Ship
         /// Returns the string presentation of the object
         /// </summary>
         /// <returns>String presentation of the object</returns>
-        public override string ToString() { return null; }
+        public override string ToString() {
+            var sb = new System.Text.StringBuilder();
+            sb.Append("class LabelRecoveryRequestTranslate {\n");
+            sb.Append("  LanguageCode: ").Append(LanguageCode).Append("\n");
+            sb.Append("  DialectCode: ").Append(DialectCode).Append("\n");
+            sb.Append("  Code: ").Append(Code).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
+        }
   
         /// <summary>
         /// Returns the JSON string presentation of the object
         /// </summary>
         /// <returns>JSON string presentation of the object</returns>
-        public virtual string ToJson() { return null; }
+        public virtual string ToJson() {
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
+        }
 
         /// <summary>
         /// Returns true if objects are equal
         /// </summary>
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
-        public override bool Equals(object input) { return true; }
+        public override bool Equals(object input) {
+            return this.Equals(input as LabelRecoveryRequestTranslate);
+        }
 
         /// <summary>
         /// Returns true if LabelRecoveryRequestTranslate instances are equal
         /// </summary>
         /// <param name="input">Instance of LabelRecoveryRequestTranslate to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(LabelRecoveryRequestTranslate input) { return true; }
+        public bool Equals(LabelRecoveryRequestTranslate input) {
+            if (input == null)
+                return false;
+
+            return (this.LanguageCode == input.LanguageCode || (this.LanguageCode != null && this.LanguageCode.Equals(input.LanguageCode)))
+                && (this.DialectCode == input.DialectCode || (this.DialectCode != null && this.DialectCode.Equals(input.DialectCode)))
+                && (this.Code == input.Code || (this.Code != null && this.Code.Equals(input.Code)));
+        }
 
         /// <summary>
         /// Gets the hash code
         /// </summary>
         /// <returns>Hash code</returns>
-        public override int GetHashCode() { return 0; }
+        public override int GetHashCode() {
+            unchecked
+            {
+                int hashCode = 41;
+                if (this.LanguageCode != null)
+                    hashCode = hashCode * 59 + this.LanguageCode.GetHashCode();
+                if (this.DialectCode != null)
+                    hashCode = hashCode * 59 + this.DialectCode.GetHashCode();
+                if (this.Code != null)
+                    hashCode = hashCode * 59 + this.Code.GetHashCode();
+                return hashCode;
+            }
+        }
 
         /// <summary>
         /// To validate all properties of the instance

@@ -51,33 +51,60 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Ship
         /// Returns the string presentation of the object
         /// </summary>
         /// <returns>String presentation of the object</returns>
-        public override string ToString() { return null; }
+        public override string ToString() {
+            var sb = new System.Text.StringBuilder();
+            sb.Append("class LabelRecoveryRequestUPSPremiumCareForm {\n");
+            sb.Append("  PageSize: ").Append(PageSize).Append("\n");
+            sb.Append("  PrintType: ").Append(PrintType).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
+        }
   
         /// <summary>
         /// Returns the JSON string presentation of the object
         /// </summary>
         /// <returns>JSON string presentation of the object</returns>
-        public virtual string ToJson() { return null; }
+        public virtual string ToJson() {
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
+        }
 
         /// <summary>
         /// Returns true if objects are equal
         /// </summary>
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
-        public override bool Equals(object input) { return true; }
+        public override bool Equals(object input) {
+            return this.Equals(input as LabelRecoveryRequestUPSPremiumCareForm);
+        }
 
         /// <summary>
         /// Returns true if LabelRecoveryRequestUPSPremiumCareForm instances are equal
         /// </summary>
         /// <param name="input">Instance of LabelRecoveryRequestUPSPremiumCareForm to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(LabelRecoveryRequestUPSPremiumCareForm input) { return true; }
+        public bool Equals(LabelRecoveryRequestUPSPremiumCareForm input) {
+            if (input == null)
+                return false;
+
+            return (this.PageSize == input.PageSize || (this.PageSize != null && this.PageSize.Equals(input.PageSize)))
+                && (this.PrintType == input.PrintType || (this.PrintType != null && this.PrintType.Equals(input.PrintType)));
+        }
 
         /// <summary>
         /// Gets the hash code
         /// </summary>
         /// <returns>Hash code</returns>
-        public override int GetHashCode() { return 0; }
+        public override int GetHashCode() {
+            unchecked
+            {
+                int hashCode = 41;
+                if (this.PageSize != null)
+                    hashCode = hashCode * 59 + this.PageSize.GetHashCode();
+                if (this.PrintType != null)
+                    hashCode = hashCode * 59 + this.PrintType.GetHashCode();
+                return hashCode;
+            }
+        }
 
         /// <summary>
         /// To validate all properties of the instance

@@ -102,33 +102,80 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Ship
         /// Returns the string presentation of the object
         /// </summary>
         /// <returns>String presentation of the object</returns>
-        public override string ToString() { return null; }
+        public override string ToString() {
+            var sb = new System.Text.StringBuilder();
+            sb.Append("class LabelRecoveryResponse {\n");
+            sb.Append("  Response: ").Append(Response).Append("\n");
+            sb.Append("  ShipmentIdentificationNumber: ").Append(ShipmentIdentificationNumber).Append("\n");
+            sb.Append("  LabelResults: ").Append(LabelResults).Append("\n");
+            sb.Append("  CODTurnInPage: ").Append(CODTurnInPage).Append("\n");
+            sb.Append("  Form: ").Append(Form).Append("\n");
+            sb.Append("  HighValueReport: ").Append(HighValueReport).Append("\n");
+            sb.Append("  TrackingCandidate: ").Append(TrackingCandidate).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
+        }
   
         /// <summary>
         /// Returns the JSON string presentation of the object
         /// </summary>
         /// <returns>JSON string presentation of the object</returns>
-        public virtual string ToJson() { return null; }
+        public virtual string ToJson() {
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
+        }
 
         /// <summary>
         /// Returns true if objects are equal
         /// </summary>
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
-        public override bool Equals(object input) { return true; }
+        public override bool Equals(object input) {
+            return this.Equals(input as LabelRecoveryResponse);
+        }
 
         /// <summary>
         /// Returns true if LabelRecoveryResponse instances are equal
         /// </summary>
         /// <param name="input">Instance of LabelRecoveryResponse to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(LabelRecoveryResponse input) { return true; }
+        public bool Equals(LabelRecoveryResponse input) {
+            if (input == null)
+                return false;
+
+            return (this.Response == input.Response || (this.Response != null && this.Response.Equals(input.Response)))
+                && (this.ShipmentIdentificationNumber == input.ShipmentIdentificationNumber || (this.ShipmentIdentificationNumber != null && this.ShipmentIdentificationNumber.Equals(input.ShipmentIdentificationNumber)))
+                && (this.LabelResults == input.LabelResults || (this.LabelResults != null && this.LabelResults.Equals(input.LabelResults)))
+                && (this.CODTurnInPage == input.CODTurnInPage || (this.CODTurnInPage != null && this.CODTurnInPage.Equals(input.CODTurnInPage)))
+                && (this.Form == input.Form || (this.Form != null && this.Form.Equals(input.Form)))
+                && (this.HighValueReport == input.HighValueReport || (this.HighValueReport != null && this.HighValueReport.Equals(input.HighValueReport)))
+                && (this.TrackingCandidate == input.TrackingCandidate || (this.TrackingCandidate != null && this.TrackingCandidate.Equals(input.TrackingCandidate)));
+        }
 
         /// <summary>
         /// Gets the hash code
         /// </summary>
         /// <returns>Hash code</returns>
-        public override int GetHashCode() { return 0; }
+        public override int GetHashCode() {
+            unchecked
+            {
+                int hashCode = 41;
+                if (this.Response != null)
+                    hashCode = hashCode * 59 + this.Response.GetHashCode();
+                if (this.ShipmentIdentificationNumber != null)
+                    hashCode = hashCode * 59 + this.ShipmentIdentificationNumber.GetHashCode();
+                if (this.LabelResults != null)
+                    hashCode = hashCode * 59 + this.LabelResults.GetHashCode();
+                if (this.CODTurnInPage != null)
+                    hashCode = hashCode * 59 + this.CODTurnInPage.GetHashCode();
+                if (this.Form != null)
+                    hashCode = hashCode * 59 + this.Form.GetHashCode();
+                if (this.HighValueReport != null)
+                    hashCode = hashCode * 59 + this.HighValueReport.GetHashCode();
+                if (this.TrackingCandidate != null)
+                    hashCode = hashCode * 59 + this.TrackingCandidate.GetHashCode();
+                return hashCode;
+            }
+        }
 
         /// <summary>
         /// To validate all properties of the instance

@@ -36,8 +36,14 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Ship {
 
             public override string ToString()
             {
-                return null;
-            }
+            var sb = new System.Text.StringBuilder();
+            sb.Append("class ShipmentReferenceNumber {\n");
+            sb.Append("  BarCodeIndicator: ").Append(BarCodeIndicator).Append("\n");
+            sb.Append("  Code: ").Append(Code).Append("\n");
+            sb.Append("  Value: ").Append(Value).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
+        }
 
             public virtual string ToJson()
             {
@@ -68,8 +74,18 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Ship {
             /// </summary>
             public override int GetHashCode()
             {
-                return default(int);
+            unchecked
+            {
+                int hashCode = 41;
+                if (this.BarCodeIndicator != null)
+                    hashCode = hashCode * 59 + this.BarCodeIndicator.GetHashCode();
+                if (this.Code != null)
+                    hashCode = hashCode * 59 + this.Code.GetHashCode();
+                if (this.Value != null)
+                    hashCode = hashCode * 59 + this.Value.GetHashCode();
+                return hashCode;
             }
+        }
 
           IEnumerable<ValidationResult> IValidatableObject.Validate(ValidationContext validationContext)
           {

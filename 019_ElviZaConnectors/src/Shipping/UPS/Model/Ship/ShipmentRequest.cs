@@ -41,8 +41,15 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Ship {
 
             public override string ToString()
             {
-                return null;
-            }
+            var sb = new System.Text.StringBuilder();
+            sb.Append("class ShipmentRequest {\n");
+            sb.Append("  Request: ").Append(Request).Append("\n");
+            sb.Append("  Shipment: ").Append(Shipment).Append("\n");
+            sb.Append("  LabelSpecification: ").Append(LabelSpecification).Append("\n");
+            sb.Append("  ReceiptSpecification: ").Append(ReceiptSpecification).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
+        }
 
             /// <summary>
             /// Indented output of the whole graph. Null sections are dropped because of
@@ -79,8 +86,20 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Ship {
             /// </summary>
             public override int GetHashCode()
             {
-                return default(int);
+            unchecked
+            {
+                int hashCode = 41;
+                if (this.Request != null)
+                    hashCode = hashCode * 59 + this.Request.GetHashCode();
+                if (this.Shipment != null)
+                    hashCode = hashCode * 59 + this.Shipment.GetHashCode();
+                if (this.LabelSpecification != null)
+                    hashCode = hashCode * 59 + this.LabelSpecification.GetHashCode();
+                if (this.ReceiptSpecification != null)
+                    hashCode = hashCode * 59 + this.ReceiptSpecification.GetHashCode();
+                return hashCode;
             }
+        }
 
           IEnumerable<ValidationResult> IValidatableObject.Validate(ValidationContext validationContext)
           {

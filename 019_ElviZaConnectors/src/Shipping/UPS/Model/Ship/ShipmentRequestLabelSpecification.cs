@@ -44,8 +44,16 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Ship {
 
             public override string ToString()
             {
-                return null;
-            }
+            var sb = new System.Text.StringBuilder();
+            sb.Append("class ShipmentRequestLabelSpecification {\n");
+            sb.Append("  LabelImageFormat: ").Append(LabelImageFormat).Append("\n");
+            sb.Append("  HTTPUserAgent: ").Append(HTTPUserAgent).Append("\n");
+            sb.Append("  LabelStockSize: ").Append(LabelStockSize).Append("\n");
+            sb.Append("  Instruction: ").Append(Instruction).Append("\n");
+            sb.Append("  CharacterSet: ").Append(CharacterSet).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
+        }
 
             public virtual string ToJson()
             {
@@ -80,8 +88,22 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Ship {
             /// </summary>
             public override int GetHashCode()
             {
-                return default(int);
+            unchecked
+            {
+                int hashCode = 41;
+                if (this.LabelImageFormat != null)
+                    hashCode = hashCode * 59 + this.LabelImageFormat.GetHashCode();
+                if (this.HTTPUserAgent != null)
+                    hashCode = hashCode * 59 + this.HTTPUserAgent.GetHashCode();
+                if (this.LabelStockSize != null)
+                    hashCode = hashCode * 59 + this.LabelStockSize.GetHashCode();
+                if (this.Instruction != null)
+                    hashCode = hashCode * 59 + this.Instruction.GetHashCode();
+                if (this.CharacterSet != null)
+                    hashCode = hashCode * 59 + this.CharacterSet.GetHashCode();
+                return hashCode;
             }
+        }
 
           /// <summary>
           /// No rules are checked here, so this object never adds validation errors.

@@ -23,8 +23,12 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Ship {
 
             public override string ToString()
             {
-                return null;
-            }
+            var sb = new System.Text.StringBuilder();
+            sb.Append("class ShipmentRequestReceiptSpecification {\n");
+            sb.Append("  ImageFormat: ").Append(ImageFormat).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
+        }
 
             public virtual string ToJson()
             {
@@ -53,8 +57,14 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Ship {
             /// </summary>
             public override int GetHashCode()
             {
-                return default(int);
+            unchecked
+            {
+                int hashCode = 41;
+                if (this.ImageFormat != null)
+                    hashCode = hashCode * 59 + this.ImageFormat.GetHashCode();
+                return hashCode;
             }
+        }
 
           IEnumerable<ValidationResult> IValidatableObject.Validate(ValidationContext validationContext)
           {

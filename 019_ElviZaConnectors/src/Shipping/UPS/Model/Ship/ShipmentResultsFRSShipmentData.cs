@@ -111,9 +111,17 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Ship
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The constant hash agrees with Equals for any pair of instances, including after a
-            // property changes. The cost is that all instances collide in hashed collections.
-            return 0;
+            unchecked
+            {
+                int hashCode = 41;
+                if (this.TransportationCharges != null)
+                    hashCode = hashCode * 59 + this.TransportationCharges.GetHashCode();
+                if (this.FreightDensityRate != null)
+                    hashCode = hashCode * 59 + this.FreightDensityRate.GetHashCode();
+                if (this.HandlingUnits != null)
+                    hashCode = hashCode * 59 + this.HandlingUnits.GetHashCode();
+                return hashCode;
+            }
         }
 
         /// <summary>

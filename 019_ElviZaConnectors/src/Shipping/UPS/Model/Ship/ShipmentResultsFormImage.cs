@@ -102,10 +102,15 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Ship
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Every instance returns the same hash, which stays consistent with Equals even when
-            // the settable properties change later. In a hash set or dictionary, all instances
-            // share one bucket.
-            return 0;
+            unchecked
+            {
+                int hashCode = 41;
+                if (this.ImageFormat != null)
+                    hashCode = hashCode * 59 + this.ImageFormat.GetHashCode();
+                if (this.GraphicImage != null)
+                    hashCode = hashCode * 59 + this.GraphicImage.GetHashCode();
+                return hashCode;
+            }
         }
 
         /// <summary>

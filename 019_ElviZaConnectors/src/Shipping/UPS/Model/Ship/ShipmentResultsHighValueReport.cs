@@ -91,9 +91,13 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Ship
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Returning a constant keeps hashing consistent with the value-based Equals while the
-            // properties stay mutable, but every instance hashes alike.
-            return 0;
+            unchecked
+            {
+                int hashCode = 41;
+                if (this.Image != null)
+                    hashCode = hashCode * 59 + this.Image.GetHashCode();
+                return hashCode;
+            }
         }
 
         /// <summary>

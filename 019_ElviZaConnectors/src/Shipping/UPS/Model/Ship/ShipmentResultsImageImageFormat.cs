@@ -102,9 +102,15 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Ship
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Equal instances always share this hash, but so do unequal ones, so hashed lookups
-            // fall back to Equals for every entry.
-            return 0;
+            unchecked
+            {
+                int hashCode = 41;
+                if (this.Code != null)
+                    hashCode = hashCode * 59 + this.Code.GetHashCode();
+                if (this.Description != null)
+                    hashCode = hashCode * 59 + this.Description.GetHashCode();
+                return hashCode;
+            }
         }
 
         /// <summary>

@@ -77,6 +77,14 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Ship
         /// <param name="totalChargesWithTaxes">totalChargesWithTaxes.</param>
         public ShipmentResultsShipmentCharges(string rateChart = null, ShipmentChargesBaseServiceCharge baseServiceCharge = null, ShipmentChargesTransportationCharges transportationCharges = null, List<ShipmentChargesItemizedCharges> itemizedCharges = null, ShipmentChargesServiceOptionsCharges serviceOptionsCharges = null, OneOfShipmentResultsShipmentChargesTaxCharges taxCharges = null, ShipmentChargesTotalCharges totalCharges = null, ShipmentChargesTotalChargesWithTaxes totalChargesWithTaxes = null)
         {
+            this.RateChart = rateChart;
+            this.BaseServiceCharge = baseServiceCharge;
+            this.TransportationCharges = transportationCharges;
+            this.ItemizedCharges = itemizedCharges;
+            this.ServiceOptionsCharges = serviceOptionsCharges;
+            this.TaxCharges = taxCharges;
+            this.TotalCharges = totalCharges;
+            this.TotalChargesWithTaxes = totalChargesWithTaxes;
         }
 
         /// <summary>
@@ -85,7 +93,18 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Ship
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
-            return null;
+            var sb = new System.Text.StringBuilder();
+            sb.Append("class ShipmentResultsShipmentCharges {\n");
+            sb.Append("  RateChart: ").Append(RateChart).Append("\n");
+            sb.Append("  BaseServiceCharge: ").Append(BaseServiceCharge).Append("\n");
+            sb.Append("  TransportationCharges: ").Append(TransportationCharges).Append("\n");
+            sb.Append("  ItemizedCharges: ").Append(ItemizedCharges).Append("\n");
+            sb.Append("  ServiceOptionsCharges: ").Append(ServiceOptionsCharges).Append("\n");
+            sb.Append("  TaxCharges: ").Append(TaxCharges).Append("\n");
+            sb.Append("  TotalCharges: ").Append(TotalCharges).Append("\n");
+            sb.Append("  TotalChargesWithTaxes: ").Append(TotalChargesWithTaxes).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
         }
 
         /// <summary>
@@ -94,7 +113,7 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Ship
         /// <returns>JSON string presentation of the current object</returns>
         public virtual string ToJson()
         {
-            return null;
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
         }
 
         /// <summary>

@@ -35,6 +35,8 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Ship
         /// <param name="description">Description of the Return Service.</param>
         public ShipmentReturnService(string code = null, string description = null)
         {
+            this.Code = code;
+            this.Description = description;
         }
 
         /// <summary>
@@ -43,7 +45,12 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Ship
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
-            return null;
+            var sb = new System.Text.StringBuilder();
+            sb.Append("class ShipmentReturnService {\n");
+            sb.Append("  Code: ").Append(Code).Append("\n");
+            sb.Append("  Description: ").Append(Description).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
         }
 
         /// <summary>
@@ -52,7 +59,7 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Ship
         /// <returns>JSON string presentation of the current object</returns>
         public virtual string ToJson()
         {
-            return null;
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
         }
 
         /// <summary>

@@ -33,6 +33,8 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Ship
         /// <param name="description">UPS Code/Service Code Description  * 01 &#x3D; UPS Next Day® * 02 &#x3D; UPS 2nd Day® * 03 &#x3D; UPS Ground * 07 &#x3D; UPS Worldwide Express® * 08 &#x3D; UPS Worldwide Expedited® * 11 &#x3D; UPS Standard® * 12 &#x3D; UPS 3 Day Select® * 13 &#x3D; UPS Next Day Air Saver® * 14 &#x3D; UPS Next Day Air® Early A.M.™ * 54 &#x3D; UPS Worldwide Express Plus® * 59 &#x3D; UPS 2nd Day Air A.M.® * 65 &#x3D; UPS Worldwide Saver® * M2 &#x3D; First-Class Mail * M3 &#x3D; Priority Mail * M4 &#x3D; Expedited Mail Innovations * M5 &#x3D; Priority Mail Innovations * M6 &#x3D; Economy Mail Innovations  * 92 &#x3D; UPS SurePost&amp;lt;sup&amp;gt;®&amp;lt;/sup&amp;gt; Lightweight **(Replaces Surepost &amp;lt;1lb) * 93 &#x3D; UPS SurePost&amp;lt;sup&amp;gt;®&amp;lt;/sup&amp;gt; ** (Parcel Post) * 94 &#x3D; UPS SurePost&amp;lt;sup&amp;gt;®&amp;lt;/sup&amp;gt; BPM ** (Bound Printed Matter) * 95 &#x3D; UPS SurePost&amp;lt;sup&amp;gt;®&amp;lt;/sup&amp;gt; Media ** (Media Mail) * 96 &#x3D; UPS SurePost&amp;lt;sup&amp;gt;®&amp;lt;/sup&amp;gt; 1lb+ **(Replaces Surepost 1 lb &amp; over).</param>
         public ShipmentService(string code = null, string description = null)
         {
+            this.Code = code;
+            this.Description = description;
         }
 
         /// <summary>
@@ -41,7 +43,12 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Ship
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
-            return null;
+            var sb = new System.Text.StringBuilder();
+            sb.Append("class ShipmentService {\n");
+            sb.Append("  Code: ").Append(Code).Append("\n");
+            sb.Append("  Description: ").Append(Description).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
         }
 
         /// <summary>
@@ -50,7 +57,7 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Ship
         /// <returns>JSON string presentation of the current object</returns>
         public virtual string ToJson()
         {
-            return null;
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
         }
 
         /// <summary>

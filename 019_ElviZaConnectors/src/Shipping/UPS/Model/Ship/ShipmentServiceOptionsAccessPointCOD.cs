@@ -33,6 +33,8 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Ship
         /// <param name="monetaryValue">Monetary Value.</param>
         public ShipmentServiceOptionsAccessPointCOD(string currencyCode = null, string monetaryValue = null)
         {
+            this.CurrencyCode = currencyCode;
+            this.MonetaryValue = monetaryValue;
         }
 
         /// <summary>
@@ -41,7 +43,12 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Ship
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
-            return null;
+            var sb = new System.Text.StringBuilder();
+            sb.Append("class ShipmentServiceOptionsAccessPointCOD {\n");
+            sb.Append("  CurrencyCode: ").Append(CurrencyCode).Append("\n");
+            sb.Append("  MonetaryValue: ").Append(MonetaryValue).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
         }
 
         /// <summary>
@@ -50,7 +57,7 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Ship
         /// <returns>JSON string presentation of the current object</returns>
         public virtual string ToJson()
         {
-            return null;
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
         }
 
         /// <summary>
