@@ -36,6 +36,21 @@ namespace Utils.Sys
         }
 
         /// <summary>
+        /// A helper for the messages of x_SourceType that has no publisher yet: PublishStatus
+        /// publishes nothing until StatusPublisher is set.
+        /// </summary>
+        public StatusPublisherHelper(Type x_SourceType)
+            : this((StatusPublisher)null)
+        {
+            SourceType = x_SourceType;
+        }
+
+        /// <summary>
+        /// The class whose work this helper reports, where it was given.
+        /// </summary>
+        public Type SourceType { get; private set; }
+
+        /// <summary>
         /// statuspublisher
         /// </summary>
         public StatusPublisher StatusPublisher
@@ -202,6 +217,15 @@ namespace Utils.Sys
             return l_ChildHelper;
         }
 
+        /// <summary>
+        /// Publishes a status text (x_Level, x_Context: what kind of text it is) with its progress.
+        /// </summary>
+        public void PublishStatus(string x_Message, enuBuildLevel x_Level, enuProgressContext x_Context, int x_Progress)
+        {
+            if (StatusPublisher != null)
+                StatusPublisher.UpdateStatus(x_Message, x_Progress, StatusPublisherResult.Info, LogId);
+        }
+
         public void CompleteProgress()
         {
             StatusPublisher.UpdateStatus(string.Empty, -1, null, LogId);
@@ -260,5 +284,21 @@ namespace Utils.Sys
         }
 
      
+    }
+
+    /// <summary>
+    /// Kind of a published text.
+    /// </summary>
+    public enum enuBuildLevel
+    {
+        BWStatusText
+    }
+
+    /// <summary>
+    /// What a published progress refers to.
+    /// </summary>
+    public enum enuProgressContext
+    {
+        nBWProgressContext
     }
 }
