@@ -337,6 +337,13 @@ namespace Infragistics.Win.UltraWinGrid
 		public object ValueBasedAppearance { get; set; }
 		public bool TabStop { get; set; } = true;
 		public void SetValueList(ValueList valueList) { ValueList = valueList; }
+		public void SetValue(UltraGridRow row, object value) { row.Cells[this].Value = value; }
+		public bool Wrap { get { return CellMultiLine == DefaultableBoolean.True; } set { CellMultiLine = value ? DefaultableBoolean.True : DefaultableBoolean.False; Changed(); } }
+		/// <summary>The left edge of the column: the widths of the shown columns before it.</summary>
+		public int FirstLayoutPosition
+		{
+			get { return Band == null ? 0 : Band.Columns.Where(c => !c.Hidden && c.Header.VisiblePosition < Header.VisiblePosition).Sum(c => c.Width); }
+		}
 		internal void Changed() { (Band?.Layout?.Grid as UltraGrid)?.ApplyColumn(this); }
 		public override string ToString() { return Key; }
 	}
@@ -506,6 +513,15 @@ namespace Infragistics.Win.UltraWinGrid
 			set { _Selected = value; if (ViewIndex >= 0) _Grid.View.Rows[ViewIndex].Selected = value; }
 		}
 		public bool HasChild(bool includeHidden) { return false; }
+		public bool IsNullRowInGridView { get; set; }
+		/// <summary>Moves the row's item to another place of a list the grid may reorder (not a DataView).</summary>
+		public void MoveToPosition(RowsCollection rows, int index, bool x)
+		{
+			var list = _Grid.List;
+			if (list == null || list.IsFixedSize || list.IsReadOnly || list is System.Data.DataView) return;
+			list.Remove(ListObject);
+			list.Insert(Math.Max(0, Math.Min(index, list.Count)), ListObject);
+		}
 		public void Activate() { _Grid.ActiveRow = this; }
 		/// <summary>Removes the item from the bound list.</summary>
 		public bool Delete(bool displayPrompt)

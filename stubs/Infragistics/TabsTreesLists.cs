@@ -195,6 +195,7 @@ namespace Infragistics.Win.UltraWinTree
 		public new UltraTreeNode Parent { get { return base.Parent as UltraTreeNode; } }
 		public UltraTreeOverride Override { get; } = new UltraTreeOverride();
 		public List<object> LeftImages { get; } = new List<object>();
+		public AppearanceBase Column0Appearance { get; } = new Appearance();
 		public CheckState CheckedState { get { return Checked ? CheckState.Checked : CheckState.Unchecked; } set { Checked = value == CheckState.Checked; } }
 		public bool Selected
 		{
@@ -517,6 +518,7 @@ namespace Infragistics.Win.UltraWinToolTip
 			_Infos[control] = info;
 			_Tip.SetToolTip(control, info?.Enabled == DefaultableBoolean.False ? null : info?.ToolTipText);
 		}
+		public void SetToolTipText(Control control, string text) { var info = GetUltraToolTip(control); info.ToolTipText = text; SetUltraToolTip(control, info); }
 		public void ShowToolTip(Control control)
 		{
 			var info = GetUltraToolTip(control);

@@ -5,7 +5,6 @@ using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
 using Infragistics.Win.Misc;
-using Utils.Extender.Forms.DragNDrop;
 using CommonControls.METAFunctions;
 using System.Drawing.Printing;
 #endregion //Using Directives
@@ -33,10 +32,14 @@ namespace CommonControls.Forms
 		private static TipOfTheDayDialog _LastInstance = null;
 
 		#region Constructor / Destructor
-		public TipOfTheDayDialog()
+		public TipOfTheDayDialog() : this(GetAppPath())
+		{
+		}
+
+		public TipOfTheDayDialog(string x_DataPath)
 		{
 			InitializeComponent();
-			_appPath = GetAppPath();
+			_appPath = x_DataPath;
 			ReadTipCountFile();
 			ReadTipsFile();
 		}
@@ -79,12 +82,12 @@ namespace CommonControls.Forms
 				// Records the startup number before showing, so a second call with the same number
 				// skips the dialog.
 				WinRegistry.Write(SectionName, "LastTipStartupNumber", WinRegistry.Read(SectionName, KeyName, 0));
-				TipOfTheDayDialog tipDialog		= new TipOfTheDayDialog(	);
+				TipOfTheDayDialog tipDialog		= new TipOfTheDayDialog(x_DataPath);
 				// The dialog is also shown when tips.txt is absent under DataPath, even if tips
 				// are switched off.
 				if (	(tipDialog != null)
 					&&	(	tipDialog.IsShowTipsOnStartUp()
-						||	File.Exists(tipDialog.DataPath + @"\tips.txt") == false
+						||	File.Exists(Path.Combine(tipDialog.DataPath, _tipFile)) == false
 						)
 					)
 				{
@@ -132,6 +135,7 @@ namespace CommonControls.Forms
 			_currentTip = _tips[iTipNumber];
 			// The counter is advanced and saved after the tip is chosen, so the next start reads
 			// the following index.
+			_tipCount = iTipNumber;
 			IncrementTipCount();
 			WriteCurrentTipCount();
 			// Unless the license subset names "metapack" or "templatefill", the checkbox is forced
@@ -153,8 +157,8 @@ namespace CommonControls.Forms
 		private static string GetAppPath()
 		{
 			string path = System.IO.Path.GetDirectoryName(Application.ExecutablePath);
-			if (!path.EndsWith(@"\"))
-				path += @"\";
+			if (!path.EndsWith(Path.DirectorySeparatorChar.ToString()))
+				path += Path.DirectorySeparatorChar;
 			return path;
 		}
 		#endregion GetAppPath
@@ -478,7 +482,7 @@ namespace CommonControls.Forms
 		#endregion TipOfTheDayDialog_Closing
 
 		/// <summary>
-		/// Defaults to the executable directory with a trailing backslash. Setting it moves both
+		/// Defaults to the executable directory with a trailing directory separator. Setting it moves both
 		/// tips.txt and tipcount.bin.
 		/// </summary>
 		public string DataPath
@@ -494,8 +498,8 @@ namespace CommonControls.Forms
 			// An empty or nonexistent DataPath falls back to the executable directory.
 			if (dataPath == null || dataPath.Length == 0 || Directory.Exists(dataPath) == false)
 				dataPath = GetAppPath();
-			if (!dataPath.EndsWith(@"\"))
-				dataPath += @"\";
+			if (!dataPath.EndsWith(Path.DirectorySeparatorChar.ToString()))
+				dataPath += Path.DirectorySeparatorChar;
 			return dataPath + _tipFile;
 		}
 		#endregion GetTipFile
@@ -506,8 +510,8 @@ namespace CommonControls.Forms
 			string dataPath = _appPath;
 			if (dataPath == null || dataPath.Length == 0 || Directory.Exists(dataPath) == false)
 				dataPath = GetAppPath();
-			if (!dataPath.EndsWith(@"\"))
-				dataPath += @"\";
+			if (!dataPath.EndsWith(Path.DirectorySeparatorChar.ToString()))
+				dataPath += Path.DirectorySeparatorChar;
 			return dataPath + _tipCountFile;
 		}
 		#endregion GetTipCountFile

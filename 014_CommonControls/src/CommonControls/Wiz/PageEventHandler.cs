@@ -1,6 +1,5 @@
 using System;
 
-using CommonControls.Wizards;
 
 namespace CommonControls.Wiz
 {
