@@ -1,3 +1,5 @@
+using System;
+using System.Linq;
 using ElviZa.Connectors.SellingPlatforms.Interfaces;
 
 namespace ElviZa.Connectors.SellingPlatforms
@@ -6,19 +8,22 @@ namespace ElviZa.Connectors.SellingPlatforms
     {
         #region Methods
         /// <summary>
-        /// Always returns the default SellingPlatformSite whatever locale is passed.
+        /// The site whose locale is the given one ("de-DE" and "de_DE" alike), or NONE.
         /// </summary>
         public static SellingPlatformSite MapFromLocale(string x_Locale)
         {
-            return default(SellingPlatformSite);
+            var locale = (x_Locale ?? "").Replace('_', '-');
+            return SellingPlatformSite.Sites.FirstOrDefault(s => string.Equals(s.Locale, locale, StringComparison.OrdinalIgnoreCase)) ?? SellingPlatformSite.NONE;
         }
 
         /// <summary>
-        /// Always returns the default SellingPlatformSite, ignoring the country code.
+        /// The site whose locale names the given country ("DE" gives the site of "de-DE"), or NONE.
         /// </summary>
         public static SellingPlatformSite MapFromCountryCode(string x_CountryCode)
         {
-            return default(SellingPlatformSite);
+            var country = (x_CountryCode ?? "").Trim();
+            if (string.Equals(country, "UK", StringComparison.OrdinalIgnoreCase)) country = "GB";
+            return SellingPlatformSite.Sites.FirstOrDefault(s => s.Locale != null && s.Locale.EndsWith("-" + country, StringComparison.OrdinalIgnoreCase)) ?? SellingPlatformSite.NONE;
         }
         #endregion
     }

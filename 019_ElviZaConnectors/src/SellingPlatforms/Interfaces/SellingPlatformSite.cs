@@ -27,6 +27,14 @@ namespace ElviZa.Connectors.SellingPlatforms.Interfaces
         public static readonly SellingPlatformSite GermanyAmazon = new SellingPlatformSite("GermanyAmazon", "Amazon.de", 1077, "de-DE", "A1PA6795UKMFR9");
         public static readonly SellingPlatformSite UsaAmazon = new SellingPlatformSite("UsaAmazon", "Amazon.com", 1000, "en-US", "ATVPDKIKX0DER");
 
+        /// <summary>
+        /// Every site made so far, the first one of each ID.
+        /// </summary>
+        internal static List<SellingPlatformSite> Sites
+        {
+            get { lock (_SitesByID) return new List<SellingPlatformSite>(_SitesByID.Values); }
+        }
+
         public SellingPlatformSite(string name, string displayName, int id, string locale, string marketPlaceId = null)
         {
             Name = name;
