@@ -76,7 +76,7 @@ namespace Utils.Controls
     private void InitializeComponent()
     {
       this.components = new System.ComponentModel.Container();
-      EditorButton editorButton1 = new EditorButton();
+      Infragistics.Win.UltraWinEditors.EditorButton editorButton1 = new Infragistics.Win.UltraWinEditors.EditorButton();
       this.txtFolder = new UltraTextEditor();
       ((ISupportInitialize) this.txtFolder).BeginInit();
       this.SuspendLayout();

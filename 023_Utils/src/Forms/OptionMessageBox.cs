@@ -355,7 +355,7 @@ namespace Utils.Forms
 			oMessBox.InitMessages(question, options);
 
 
-			oMessBox.picIcon.SizeMode = PictureBoxSizeMode.AutoSize;
+			oMessBox.picIcon.SizeMode = System.Windows.Forms.PictureBoxSizeMode.AutoSize;
 
 			if (sysIcon == null)
 			{
