@@ -285,6 +285,7 @@ namespace Infragistics.Win.UltraWinToolbars
 		{
 			foreach (var tool in tools)
 			{
+				if (tool.Manager == null) tool.Manager = this;
 				if (tool.InstanceProps.IsFirstInGroup && items.Count > 0) items.Add(new ToolStripSeparator());
 				ToolStripItem item;
 				if (tool is PopupMenuTool pm)
