@@ -1,0 +1,18 @@
+// Stand-in for the older eBay SDK: only the types and members this project calls.
+using System;
+using System.Collections.Generic;
+using eBay.SDK.Model;
+using eBay.SDK.Model.Item;
+using eBay.SDK.Model.Sale;
+using eBay.SDK.Model.User;
+using eBay.SDK.Model.Feedback;
+using eBay.SDK.Model.Catalog;
+using eBay.SDK.Model.Attributes;
+
+namespace eBay.SDK.Util
+{
+    public class DBUtil { }
+    public class XmlGetHelper { }
+    public class PreparedSqlCommand { }
+    public class Uuid { }
+}
