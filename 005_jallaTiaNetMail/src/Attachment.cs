@@ -301,8 +301,8 @@ namespace jallaTia.Net.Mail {
                 // Prefixing two backslashes makes the value look like a network path, so
                 // Path.GetFileName keeps only the last segment and drops any drive letter or
                 // directories. For example, "C:\dir\a.txt" gives "a.txt", and an empty value gives
-                // "".
-                return Path.GetFileName("\\\\"+value);
+                // "". Backslashes count as separators on every platform.
+                return Path.GetFileName(("\\\\"+value).Replace('\\', Path.DirectorySeparatorChar));
             }
             catch {
                 try {

@@ -139,8 +139,11 @@ namespace jallaTia.Net.Mail
 			// The reader and writer wrap the plain network stream; after SslAuthenticate they are
 			// replaced by ones over the encrypted stream, so call this only for unencrypted
 			// sessions or before upgrading.
-			m_reader = new MessageReader(m_stream,Encoding.Default,false,ReceiveBufferSize);
-			m_writer = new StreamWriter(m_stream,Encoding.Default,SendBufferSize);
+			// The wire text is ANSI with CR LF line ends on every platform: Encoding.Default and
+			// Environment.NewLine differ under Mono (UTF-8 with a byte order mark, LF).
+			m_reader = new MessageReader(m_stream,Utils.MailUtils.ANSIEncoding,false,ReceiveBufferSize);
+			m_writer = new StreamWriter(m_stream,Utils.MailUtils.ANSIEncoding,SendBufferSize);
+			m_writer.NewLine = "\r\n";
 		}
 
 		/// <summary>
@@ -163,8 +166,9 @@ namespace jallaTia.Net.Mail
 
 				// The old reader and writer are dropped without closing, because closing them
 				// would close the shared network stream under the new encrypted one.
-				m_reader = new MessageReader(m_sslStream,Encoding.Default,false,ReceiveBufferSize);
-				m_writer = new StreamWriter(m_sslStream,Encoding.Default,SendBufferSize);
+				m_reader = new MessageReader(m_sslStream,Utils.MailUtils.ANSIEncoding,false,ReceiveBufferSize);
+				m_writer = new StreamWriter(m_sslStream,Utils.MailUtils.ANSIEncoding,SendBufferSize);
+				m_writer.NewLine = "\r\n";
 
 				return m_sslStream;
 			}

@@ -1830,6 +1830,7 @@ namespace jallaTia.Net.Mail
 				mimeStream.Seek(0, SeekOrigin.Begin);
 				MessageReader reader = new MessageReader(mimeStream, m_readerEncoding);
 				StreamWriter writer = new StreamWriter(stream, m_readerEncoding);
+				writer.NewLine = "\r\n";
 				string tempString;
 
 				// write x-sender to file

@@ -227,6 +227,7 @@ namespace jallaTia.Net.Mail
                         if (value != null && value.Length > 0)
                         {
                             StreamWriter writer = new StreamWriter(myStream, this.m_readerEncoding);
+                            writer.NewLine = "\r\n";
                             writer.Write(value);
                             writer.Flush();
                         }
@@ -278,6 +279,7 @@ namespace jallaTia.Net.Mail
                 if (value != null && value.Length > 0)
                 {
                     StreamWriter writer = new StreamWriter(this.m_bodyStream, GetBodyEncoding());
+                    writer.NewLine = "\r\n";
                     writer.Write(value);
                     writer.Flush();
                 }
@@ -793,7 +795,6 @@ namespace jallaTia.Net.Mail
             if (charset.Length == 0)
             {
                 Charset = System.Text.Encoding.Default.BodyName;
-                return System.Text.Encoding.Default;
             }
 
             return BodyEncoding;
@@ -877,6 +878,7 @@ namespace jallaTia.Net.Mail
             m_bodyStream.Seek(0, SeekOrigin.Begin);
             MessageReader reader = new MessageReader(this.m_bodyStream, BodyEncoding);
             StringWriter writer = new StringWriter();
+            writer.NewLine = "\r\n";
             writer.WriteLine(@"<html>
 <head>
 <meta http-equiv=""Content-Type"" content=""text/html; charset={0}"">
@@ -1658,9 +1660,11 @@ namespace jallaTia.Net.Mail
             // The writers are flushed but never disposed, because disposing a StreamWriter closes
             // the shared target stream.
             StreamWriter wr = new StreamWriter(targetStream, stEnc);
+            wr.NewLine = "\r\n";
             WriteBodyTo(wr);
             wr.Flush();
             StreamWriter smWriter = new StreamWriter(targetStream, m_readerEncoding);
+            smWriter.NewLine = "\r\n";
             for (int i=0; i < m_subParts.Count; i++)
             {
                 // The body writer and this writer buffer separately over one stream. Each must be
@@ -1790,6 +1794,7 @@ devMail.Net is not the sender of this email nor responsible for the content.";
                         using (MessageStream tempStream = new MessageStream())
                         {
                             StreamWriter strWriter = new StreamWriter(tempStream);
+                            strWriter.NewLine = "\r\n";
                             strWriter.WriteLine();
                             strWriter.WriteLine("_______________________________________________________________________");
                             strWriter.WriteLine("Powered by devMail.Net (Free Version) - The Most Powerful .Net Email Component.");

@@ -1429,6 +1429,7 @@ namespace jallaTia.Net.Mail
 
             string line = null;
             StringWriter headersStr = new StringWriter();
+            headersStr.NewLine = "\r\n";
             StringCollection headersColl = new StringCollection();
             while (reader.Peek() > -1)
             {
@@ -1576,7 +1577,9 @@ namespace jallaTia.Net.Mail
         {
             // The StreamWriter is flushed by SaveToWriter but not disposed, so the caller's stream
             // stays open.
-            this.SaveToWriter(new System.IO.StreamWriter(stream), fold, appendCRLF, forSmtp);
+            System.IO.StreamWriter writer = new System.IO.StreamWriter(stream);
+            writer.NewLine = "\r\n";
+            this.SaveToWriter(writer, fold, appendCRLF, forSmtp);
         }
 
         #endregion
@@ -1665,6 +1668,7 @@ namespace jallaTia.Net.Mail
         public string GetHeaders(bool fold,bool appendCRLF)
         {
             StringWriter writer = new StringWriter();
+            writer.NewLine = "\r\n";
 
             SaveToWriter(writer, fold, appendCRLF);
 
@@ -1757,6 +1761,7 @@ namespace jallaTia.Net.Mail
         public string GetXML()
         {
             StringWriter writer = new StringWriter();
+            writer.NewLine = "\r\n";
             XmlTextWriter xmlWriter = new XmlTextWriter(writer);
             xmlWriter.Formatting = Formatting.Indented;
 

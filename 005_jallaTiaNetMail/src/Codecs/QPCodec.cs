@@ -380,6 +380,7 @@ namespace jallaTia.Net.Mail.Codecs
 			// into ms as raw bytes. Both share one stream, so multi-byte sequences split across
 			// escapes join up again.
 			StreamWriter writer = new StreamWriter(ms,encoding);
+			writer.NewLine = "\r\n";
 
 			int pos = 0;
 			int fromLastMatch = 0;

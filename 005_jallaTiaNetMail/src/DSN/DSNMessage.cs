@@ -238,6 +238,7 @@ namespace jallaTia.Net.Mail.DSN
 
             m_deliveryStatusPart.m_bodyStream.SetLength(0);
             StreamWriter sw = new StreamWriter(m_deliveryStatusPart.m_bodyStream, m_deliveryStatusPart.BodyEncoding);
+            sw.NewLine = "\r\n";
 
             // write main headers
             m_dsnHeaders.SaveToWriter(sw, true, true, false);

@@ -208,6 +208,7 @@ namespace jallaTia.Net.Mail.DSN
         public void SaveToStream(Stream stream, bool fold, bool appendCRLF)
         {
             StreamWriter writer = new StreamWriter(stream);
+            writer.NewLine = "\r\n";
             this.SaveToWriter(writer, fold, appendCRLF);
         }
 

@@ -349,6 +349,7 @@ namespace jallaTia.Net.Mail.MDN
       // regenerated part.
       m_dispositionPart.m_bodyStream.SetLength(0);
       StreamWriter sw = new StreamWriter( m_dispositionPart.m_bodyStream, m_dispositionPart.BodyEncoding );
+      sw.NewLine = "\r\n";
       m_mdnHeaders.SaveToWriter( sw, true, true, false );
       // Flush pushes the buffered text into the body stream; the writer is left open so the part
       // keeps its stream.

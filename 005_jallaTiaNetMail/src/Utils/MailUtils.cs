@@ -208,6 +208,11 @@ namespace jallaTia.Net.Mail.Utils
 
 				// Get encoding and store it in cache
 				retVal = Encoding.GetEncoding(charset);
+				// Mail text carries no byte order mark; without this a StreamWriter would write one
+				// into the body.
+				if(retVal.CodePage == 65001){
+					retVal = new UTF8Encoding(false);
+				}
 				// Hashtable.Add throws if another thread has added the same name in between. The
 				// catch then returns Encoding.Default for that call.
 				m_encodingsCache.Add(charset,retVal);

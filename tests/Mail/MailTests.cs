@@ -1,0 +1,133 @@
+using System;
+using System.ComponentModel;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using jallaTia.Net.Mail;
+using Xunit;
+
+namespace ElviZa.Tests.Mail
+{
+	/// <summary>
+	/// The mail library (005) against the SMTP and POP3 servers that tests/Mail/start-mail-servers.sh
+	/// starts on 127.0.0.1 (one mailbox for the user). No licence is installed, so everything
+	/// runs with the free licence the library's own check hands out.
+	/// </summary>
+	public class MailTests
+	{
+		static readonly string User = Environment.GetEnvironmentVariable("MAIL_TEST_USER") ?? "mailtest";
+		static readonly string Password = Environment.GetEnvironmentVariable("MAIL_TEST_PASSWORD") ?? "mailtest";
+
+		static MailMessage NewMessage(string subject, string body)
+		{
+			MailMessage message = new MailMessage();
+			message.From = new Address("Test Sender", "sender@localhost");
+			message.To.Add("Test Recipient", User + "@localhost");
+			message.Subject = subject;
+			message.Body = body;
+			return message;
+		}
+
+		static POP3 OpenMailbox()
+		{
+			POP3 pop3 = new POP3("127.0.0.1", 110, User, Password);
+			pop3.DisableExceptions = false;
+			Assert.True(pop3.Connect(), pop3.LastError);
+			return pop3;
+		}
+
+		[Fact]
+		public void SentMessageWithAttachmentIsListedAndDownloadedThroughPop3()
+		{
+			string subject = "Order confirmation " + Guid.NewGuid().ToString("N");
+			byte[] attachmentData = Encoding.ASCII.GetBytes("invoice line 1\r\ninvoice line 2\r\n");
+			MailMessage message = NewMessage(subject, "Thank you for your order.");
+			Attachment attachment = new Attachment(new MemoryStream(attachmentData));
+			attachment.FileName = "invoice.txt";
+			message.Attachments.Add(attachment);
+
+			SMTP smtp = new SMTP("127.0.0.1", 25);
+			smtp.DisableExceptions = false;
+			Assert.True(smtp.SendMessage(message), smtp.LastError);
+
+			// the message is fetched lazily, so everything is read while the session is open
+			string from = null, body = null, fileName = null;
+			int attachments = -1;
+			byte[] data = null;
+			for (int attempt = 0; attempt < 50 && from == null; attempt++)
+			{
+				using (POP3 pop3 = OpenMailbox())
+				{
+					for (int i = 0; i < pop3.Count; i++)
+					{
+						MailMessage received = pop3[i];
+						if (received.Subject == subject)
+						{
+							from = received.From.EMail;
+							body = received.Body;
+							attachments = received.Attachments.Count;
+							fileName = received.Attachments[0].FileName;
+							data = received.Attachments[0].GetBinaryData();
+						}
+					}
+					pop3.Disconnect();
+				}
+				if (from == null)
+				{
+					System.Threading.Thread.Sleep(200);
+				}
+			}
+
+			Assert.Equal("sender@localhost", from);
+			Assert.Equal("Thank you for your order.", body.Trim());
+			Assert.Equal(1, attachments);
+			Assert.Equal("invoice.txt", fileName);
+			Assert.Equal(attachmentData, data);
+		}
+
+		[Fact]
+		public void SendToPortWithoutServerFailsWithLibraryError()
+		{
+			// a port that was free a moment ago
+			TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+			listener.Start();
+			int port = ((IPEndPoint)listener.LocalEndpoint).Port;
+			listener.Stop();
+
+			SMTP smtp = new SMTP("127.0.0.1", port);
+			smtp.DisableExceptions = false;
+			Exception error = Record.Exception(() => smtp.SendMessage(NewMessage("unreachable", "body")));
+
+			Assert.NotNull(error);
+			Assert.Equal("jallaTia.Net.Mail", error.GetType().Assembly.GetName().Name);
+		}
+
+		[Fact]
+		public void NonAsciiSubjectAndQuotedPrintableBodySurviveMimeRoundTrip()
+		{
+			string subject = "Grüße aus Köln – Bestellung Nr. 42";
+			string body = "Sehr geehrte Kundin, Ihre Bestellung über 99 € ist unterwegs. Schöne Grüße!";
+			MailMessage message = NewMessage(subject, body);
+			message.PlainMessage.Charset = "utf-8";
+			message.PlainMessage.Encoding = MimeEncoding.QuotedPrintable;
+
+			byte[] mime = message.GetBinaryMime(true);
+			string text = Encoding.ASCII.GetString(mime);
+			Assert.DoesNotContain("Köln", text);
+			Assert.Contains("quoted-printable", text.ToLowerInvariant());
+
+			MailMessage parsed = new MailMessage();
+			parsed.SetBinaryMime(mime);
+			Assert.Equal(subject, parsed.Subject);
+			Assert.Equal(body, parsed.Body.TrimEnd('\r', '\n'));
+		}
+
+		[Fact]
+		public void SslAndDirectSendStayBehindTheLicenceCheck()
+		{
+			Assert.Throws<LicenseException>(() => new SMTP("127.0.0.1", 465, "", "", ConnectionSecurity.SslSocket));
+			Assert.Throws<LicenseException>(() => new DirectSmtp().SendMessage(NewMessage("direct", "body")));
+		}
+	}
+}
