@@ -318,6 +318,12 @@ namespace Infragistics.Win.Printing
 	}
 }
 
+namespace Infragistics.Win.SupportDialogs.RibbonCustomizationProvider
+{
+	/// <summary>Offers the ribbon's customize dialog for a toolbars manager.</summary>
+	public class UltraRibbonCustomizationProvider : Component { }
+}
+
 namespace Infragistics.Win.AppStyling
 {
 	public enum RoleState { Normal, Active, HotTracked, Pressed, Selected, Disabled }

@@ -90,8 +90,10 @@ namespace Infragistics.Win.UltraWinTabControl
 		public UltraTab Tab { get; }
 	}
 
+	public class UltraTabControlBase : Control { }
+
 	/// <summary>Tabs as a row of toggle buttons on top; the page of the selected tab fills the rest.</summary>
-	public class UltraTabControl : Control, ISupportInitialize
+	public class UltraTabControl : UltraTabControlBase, ISupportInitialize
 	{
 		readonly FlowLayoutPanel _Strip = new FlowLayoutPanel { Dock = DockStyle.Top, AutoSize = true, WrapContents = true };
 		UltraTab _Selected;
