@@ -97,10 +97,8 @@ namespace ElviZa.Tests.Mail
 
 			SMTP smtp = new SMTP("127.0.0.1", port);
 			smtp.DisableExceptions = false;
-			Exception error = Record.Exception(() => smtp.SendMessage(NewMessage("unreachable", "body")));
-
-			Assert.NotNull(error);
-			Assert.Equal("jallaTia.Net.Mail", error.GetType().Assembly.GetName().Name);
+			SMTPConnectionException error = Assert.Throws<SMTPConnectionException>(() => smtp.SendMessage(NewMessage("unreachable", "body")));
+			Assert.Contains(port.ToString(), error.Message);
 		}
 
 		[Fact]
@@ -127,7 +125,7 @@ namespace ElviZa.Tests.Mail
 		public void SslAndDirectSendStayBehindTheLicenceCheck()
 		{
 			Assert.Throws<LicenseException>(() => new SMTP("127.0.0.1", 465, "", "", ConnectionSecurity.SslSocket));
-			Assert.Throws<LicenseException>(() => new DirectSmtp().SendMessage(NewMessage("direct", "body")));
+			Assert.Throws<LicenseException>(() => NewMessage("direct", "body").DirectSend());
 		}
 	}
 }
