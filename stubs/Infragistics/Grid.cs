@@ -510,7 +510,7 @@ namespace Infragistics.Win.UltraWinGrid
 		public bool Selected
 		{
 			get { return ViewIndex >= 0 ? _Grid.View.Rows[ViewIndex].Selected || _Selected : _Selected; }
-			set { _Selected = value; if (ViewIndex >= 0) _Grid.View.Rows[ViewIndex].Selected = value; }
+			set { _Selected = value; if (value) _Grid.SelectRow?.Invoke(this); if (ViewIndex >= 0) _Grid.View.Rows[ViewIndex].Selected = value; }
 		}
 		public bool HasChild(bool includeHidden) { return false; }
 		public bool IsNullRowInGridView { get; set; }
@@ -960,6 +960,7 @@ namespace Infragistics.Win.UltraWinGrid
 		}
 
 		public bool IsMouseDown { get; private set; }
+		internal Action<UltraGridRow> SelectRow;
 		public RowsCollection Rows { get; }
 		public Selected Selected { get; }
 		public RowScrollRegion ActiveRowScrollRegion { get; }
@@ -1018,7 +1019,8 @@ namespace Infragistics.Win.UltraWinGrid
 			{
 				if (_Notifying != null) _Notifying.ListChanged -= List_ListChanged;
 				View.DataSource = null;
-				List = _DataSource == null ? null : ListBindingHelper.GetList(_DataSource, _DataMember) as IList;
+				if (_DataSource is System.Data.DataSet set && _DataMember == "" && set.Tables.Count > 0) List = set.Tables[0].DefaultView;
+				else List = _DataSource == null ? null : ListBindingHelper.GetList(_DataSource, _DataMember) as IList;
 				if (List == null && _DataSource is IEnumerable en && !(_DataSource is string)) List = en.Cast<object>().ToList();
 				_Notifying = List as IBindingList;
 				var band = DisplayLayout.Bands[0];
@@ -1340,24 +1342,33 @@ namespace Infragistics.Win.UltraWinGrid
 		public override void Refresh() { base.Refresh(); View.Invalidate(); }
 	}
 
-	/// <summary>A drop down of rows of a bound list.</summary>
-	public class UltraCombo : ComboBox
+	/// <summary>A drop down of the rows of a bound list; the rows are kept by a grid that is not shown.</summary>
+	public class UltraCombo : ComboBox, ISupportInitialize
 	{
-		public UltraCombo() { DisplayLayout = new UltraGridLayout(null); }
-		public UltraGridLayout DisplayLayout { get; }
+		readonly UltraGrid _Rows = new UltraGrid();
+		public UltraCombo()
+		{
+			_Rows.InitializeLayout += (s, e) => InitializeLayout?.Invoke(this, e);
+			_Rows.InitializeRow += (s, e) => InitializeRow?.Invoke(this, e);
+			_Rows.SelectRow = r => SelectedIndex = r.Index;
+		}
+		public UltraGridLayout DisplayLayout { get { return _Rows.DisplayLayout; } }
 		public bool IsInEditMode { get { return Focused; } }
-		public UltraGridRow[] Rows { get { return new UltraGridRow[0]; } }
+		public RowsCollection Rows { get { return _Rows.Rows; } }
 		public event InitializeLayoutEventHandler InitializeLayout;
 		public event InitializeRowEventHandler InitializeRow;
 		public event RowSelectedEventHandler RowSelected;
 		public event CancelEventHandler BeforeDropDown;
+		public void BeginInit() { }
+		public void EndInit() { }
 		protected override void OnDataSourceChanged(EventArgs e)
 		{
 			base.OnDataSourceChanged(e);
-			InitializeLayout?.Invoke(this, new InitializeLayoutEventArgs(DisplayLayout));
+			_Rows.DataSource = DataSource;
 		}
-		protected override void OnSelectedIndexChanged(EventArgs e) { base.OnSelectedIndexChanged(e); RowSelected?.Invoke(this, new RowSelectedEventArgs(null)); }
+		protected override void OnSelectedIndexChanged(EventArgs e) { base.OnSelectedIndexChanged(e); RowSelected?.Invoke(this, new RowSelectedEventArgs(Rows.ByView(SelectedIndex))); }
 		protected override void OnDropDown(EventArgs e) { BeforeDropDown?.Invoke(this, new CancelEventArgs()); base.OnDropDown(e); }
+		protected override void Dispose(bool disposing) { if (disposing) _Rows.Dispose(); base.Dispose(disposing); }
 	}
 }
 

@@ -41,8 +41,10 @@ namespace Infragistics.Win.Misc
 	}
 
 	/// <summary>A panel whose children sit in its ClientArea.</summary>
-	public class UltraPanel : Panel
+	public class UltraPanel : Panel, ISupportInitialize
 	{
+		public void BeginInit() { }
+		public void EndInit() { }
 		public UltraPanel()
 		{
 			ClientArea = new Panel { Dock = DockStyle.Fill, BackColor = Color.Transparent };
@@ -56,8 +58,10 @@ namespace Infragistics.Win.Misc
 		public override bool AutoScroll { get { return ClientArea != null && ClientArea.AutoScroll; } set { if (ClientArea != null) ClientArea.AutoScroll = value; } }
 	}
 
-	public class UltraGroupBox : GroupBox
+	public class UltraGroupBox : GroupBox, ISupportInitialize
 	{
+		public void BeginInit() { }
+		public void EndInit() { }
 		AppearanceBase _Appearance;
 		public AppearanceBase Appearance { get { return _Appearance ?? (_Appearance = AppearanceBase.Attach(this, new Appearance())); } set { _Appearance = AppearanceBase.Attach(this, value); } }
 		public AppearanceBase AppearanceAllStates { get { return Appearance; } set { Appearance = value; } }

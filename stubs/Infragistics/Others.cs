@@ -29,8 +29,10 @@ namespace Infragistics.Win.UltraWinForm
 	}
 
 	/// <summary>Draws a form's caption and borders in the suite's style; here the form keeps its own.</summary>
-	public class UltraFormManager : Component
+	public class UltraFormManager : Component, ISupportInitialize
 	{
+		public void BeginInit() { }
+		public void EndInit() { }
 		public UltraFormManager() { }
 		public UltraFormManager(IContainer container) { container?.Add(this); }
 		public Form Form { get; set; }

@@ -565,8 +565,10 @@ namespace Infragistics.Win.FormattedLinkLabel
 	public delegate void LinkClickedEventHandler(object sender, LinkClickedEventArgs e);
 
 	/// <summary>A label of formatted text: the tags are dropped for display, each &lt;a href&gt; becomes a link.</summary>
-	public class UltraFormattedLinkLabel : LinkLabel
+	public class UltraFormattedLinkLabel : LinkLabel, ISupportInitialize
 	{
+		public void BeginInit() { }
+		public void EndInit() { }
 		string _Value;
 		public UltraFormattedLinkLabel() { LinkBehavior = LinkBehavior.HoverUnderline; }
 		public event EventHandler ValueChanged;
