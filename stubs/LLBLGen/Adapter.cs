@@ -88,7 +88,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		public FirebirdCreator(IPersistenceInfoProvider pip, DbCommand command) { _pip = pip; _command = command; }
 		public IList<IDataParameter> Parameters { get; } = new List<IDataParameter>();
 
-		public static string Q(string identifier) => "\"" + identifier.Replace("\"", "\"\"") + "\"";
+		public static string Q(string identifier) => "\"" + identifier.ToUpperInvariant().Replace("\"", "\"\"") + "\"";
 
 		public IFieldPersistenceInfo Persistence(IEntityFieldCore f) => f == null ? null : _pip.GetFieldPersistenceInfo(f.ContainingObjectName, f.Name);
 
@@ -745,7 +745,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 
 		private bool SaveSingle(EntityBase2 e, IPredicateExpression updateRestriction, List<EntityBase2> saved)
 		{
-			if (!e.IsNew && !e.IsDirty) return true;
+			if (!e.IsDirty) return true;
 			e.CallOnBeforeEntitySave();
 			bool ok = e.IsNew ? Insert(e) : Update(e, updateRestriction);
 			if (ok) { e.AcceptChangesAfterSave(); saved.Add(e); }

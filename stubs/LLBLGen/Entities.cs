@@ -583,6 +583,36 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			OnListChanged(new ListChangedEventArgs(ListChangedType.Reset, -1));
 		}
 
+		/// <summary>Drops the entities that a delete marked as deleted.</summary>
+		public void RemoveDeletedEntitiesFromCollection()
+		{
+			foreach (var e in this.Where(e => e.IsDeleted).ToList()) Remove(e);
+		}
+
+		/// <summary>Index of an entity equal (on the sort fields) to the given one, in the collection sorted by the sorter; negative when absent.</summary>
+		public int BinarySearch(ISortExpression sorter, IEntity2 entityToFind)
+		{
+			int Compare(IEntity2 a, IEntity2 b)
+			{
+				for (int i = 0; i < sorter.Count; i++)
+				{
+					var name = sorter[i].FieldToSortCore.Name;
+					int c = Comparer<object>.Default.Compare(a.Fields[name]?.CurrentValue, b.Fields[name]?.CurrentValue);
+					if (c != 0) return sorter[i].SortOperatorToUse == SortOperator.Descending ? -c : c;
+				}
+				return 0;
+			}
+			int lo = 0, hi = Count - 1;
+			while (lo <= hi)
+			{
+				int mid = (lo + hi) / 2;
+				int c = Compare(this[mid], entityToFind);
+				if (c == 0) return mid;
+				if (c < 0) lo = mid + 1; else hi = mid - 1;
+			}
+			return ~lo;
+		}
+
 		public IEnumerable<TEntity> Where(Func<TEntity, bool> predicate) => Enumerable.Where(this, predicate);
 
 		public List<TEntity> ToList() => new List<TEntity>(this);

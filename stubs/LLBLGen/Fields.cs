@@ -171,7 +171,8 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		public Type DataType => _info.DataType;
 		public int FieldIndex => _info.FieldIndex;
 		public string ContainingObjectName => _info.ContainingObjectName;
-		public string ObjectAlias { get; set; }
+		private string _objectAlias;
+		public string ObjectAlias { get { return _objectAlias; } set { _objectAlias = string.IsNullOrEmpty(value) ? null : value; } }
 		public bool IsPrimaryKey => _info.IsPrimaryKey;
 		public bool IsForeignKey => _info.IsForeignKey;
 		public bool IsReadOnly => _info.IsReadOnly;

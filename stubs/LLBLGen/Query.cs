@@ -414,8 +414,9 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		public bool IsWeak { get; set; }
 		public int AmountFields => _pk.Count;
 		public JoinHint HintForJoins { get; set; }
-		public string AliasStartEntity { get; set; }
-		public string AliasEndEntity { get; set; }
+		private string _aliasStart, _aliasEnd;
+		public string AliasStartEntity { get { return _aliasStart; } set { _aliasStart = string.IsNullOrEmpty(value) ? null : value; } }
+		public string AliasEndEntity { get { return _aliasEnd; } set { _aliasEnd = string.IsNullOrEmpty(value) ? null : value; } }
 		public IPredicateExpression CustomFilter { get; set; }
 		public List<IEntityFieldCore> ForeignKeyFields => _fk;
 		public List<IEntityFieldCore> PrimaryKeyFields => _pk;
