@@ -14,7 +14,7 @@ namespace Utils.DataManipulation
         public XceedFileZipper(StatusPublisherHelper x_Sph)
         {
             InitXceedZipLibrary();
-            mStatusPublisherHelper = x_Sph;
+            _Sph = x_Sph;
         }
 
         private void InitXceedZipLibrary()
