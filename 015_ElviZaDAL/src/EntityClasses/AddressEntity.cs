@@ -676,6 +676,12 @@ namespace ElviZa.DAL.EntityClasses
 			}
 		}
 		
+		/// <summary>The two-letter country code (the CountryCodeType name, or the stored text when it is no known code).</summary>
+		public virtual string CountryCodeByTwoLetters
+		{
+			get { return this.Country == eBay.Service.Core.Soap.CountryCodeType.CustomCode ? this.CountryBasevalue : this.Country.ToString(); }
+		}
+
 		#endregion
 
 		#endregion

@@ -135,6 +135,12 @@ namespace ElviZa.DAL.EntityClasses
 			get { return (System.Double)GetValue((int)TaxClassFieldIndex.VatPercent, true); }
 			set	{ SetValue((int)TaxClassFieldIndex.VatPercent, value); }
 		}
+
+		/// <summary>The tax class as a TaxClassTypeEnum value: its database ID.</summary>
+		public virtual System.Int32 TaxClassType
+		{
+			get { return this.ID; }
+		}
 		#endregion
 		
 		/// <summary>

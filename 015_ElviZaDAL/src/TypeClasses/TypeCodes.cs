@@ -149,4 +149,18 @@ namespace ElviZa.DAL.TypeClasses
 		DoNotRelist,
 		Relist
 	}
+
+	/// <summary>A tax class by its database ID.</summary>
+	public enum TaxClassTypeEnum
+	{
+	}
+
+	public static class TaxClassTypeEnumExtensions
+	{
+		/// <summary>The database ID (TaxClasses.ID) of the tax class.</summary>
+		public static int GetDbId(this TaxClassTypeEnum taxClassType)
+		{
+			return (int)taxClassType;
+		}
+	}
 }
