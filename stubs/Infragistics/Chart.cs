@@ -144,7 +144,7 @@ namespace Infragistics.UltraChart.Resources.Appearance
 	public class Annotation { }
 	public class PointAnnotation : Annotation
 	{
-		public Image Icon { get; set; }
+		public object Icon { get; set; }
 	}
 }
 

@@ -111,6 +111,8 @@ namespace Infragistics.Win.UltraWinEditors
 		void OnButtonClick(EditorButtonBase b) { EditorButtonClick?.Invoke(this, new EditorButtonEventArgs(b, null)); }
 		public EditorButtonsCollection ButtonsRight { get; }
 		public EditorButtonsCollection ButtonsLeft { get; }
+		public new UIElementBorderStyle BorderStyle { get { return _BorderStyle; } set { _BorderStyle = value; base.BorderStyle = Borders.ToWinForms(value); } }
+		UIElementBorderStyle _BorderStyle;
 		public event EditorButtonEventHandler EditorButtonClick;
 		public event EventHandler ValueChanged;
 		public event EventHandler AfterEnterEditMode;
@@ -282,6 +284,8 @@ namespace Infragistics.Win.UltraWinEditors
 		public UltraOptionSet() { Items.Changed += delegate { Build(); }; }
 		public ValueListItemsCollection Items { get; } = new ValueListItemsCollection();
 		public event EventHandler ValueChanged;
+		public new UIElementBorderStyle BorderStyle { get { return _BorderStyle; } set { _BorderStyle = value; base.BorderStyle = Borders.ToWinForms(value); } }
+		UIElementBorderStyle _BorderStyle;
 		public int ItemSpacingVertical { get; set; }
 		public int ItemSpacingHorizontal { get; set; }
 		public RowLayoutStyle RowLayoutStyle { get; set; }
@@ -332,6 +336,9 @@ namespace Infragistics.Win.UltraWinEditors
 	public class UltraPictureBox : PictureBox
 	{
 		public Color BorderShadowColor { get; set; }
+		public new UIElementBorderStyle BorderStyle { get { return _BorderStyle; } set { _BorderStyle = value; base.BorderStyle = Borders.ToWinForms(value); } }
+		UIElementBorderStyle _BorderStyle;
+
 		public AppearanceBase Appearance { get; set; } = new Appearance();
 		public AppearanceBase BorderAppearance { get; set; } = new Appearance();
 		/// <summary>Always: the image is scaled to fit, keeping its proportions.</summary>

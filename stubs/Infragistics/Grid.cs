@@ -319,6 +319,7 @@ namespace Infragistics.Win.UltraWinGrid
 		public ValueList ValueList { get; set; }
 		public object DefaultCellValue { get; set; }
 		public SortIndicator SortIndicator { get; set; }
+		public SortIndicator SortDirection { get { return SortIndicator; } set { SortIndicator = value; } }
 		public ColumnStyle Style { get; set; }
 		public string ToolTipText { get; set; }
 		Type _DataType;

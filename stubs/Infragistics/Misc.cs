@@ -51,6 +51,9 @@ namespace Infragistics.Win.Misc
 			base.Controls.Add(ClientArea);
 		}
 		public Panel ClientArea { get; }
+		public new UIElementBorderStyle BorderStyle { get { return _BorderStyle; } set { _BorderStyle = value; base.BorderStyle = Borders.ToWinForms(value); } }
+		UIElementBorderStyle _BorderStyle;
+
 		AppearanceBase _Appearance;
 		public AppearanceBase Appearance { get { return _Appearance ?? (_Appearance = AppearanceBase.Attach(this, new Appearance())); } set { _Appearance = AppearanceBase.Attach(this, value); } }
 		public bool UseAppStyling { get; set; } = true;

@@ -229,6 +229,9 @@ namespace Infragistics.Win.UltraWinToolbars
 			set { _Manager?.Areas.Remove(this); _Manager = value; if (value != null) { value.Areas.Add(this); value.Rebuild(); } }
 		}
 		public int ItemDragLeaveWidth { get; set; }
+		public new UIElementBorderStyle BorderStyle { get { return _BorderStyle; } set { _BorderStyle = value; base.BorderStyle = Infragistics.Win.Borders.ToWinForms(value); } }
+		UIElementBorderStyle _BorderStyle;
+
 	}
 
 	/// <summary>Keeps the tools and toolbars of a form and shows them as ToolStrips in its dock areas.</summary>

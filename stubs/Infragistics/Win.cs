@@ -214,6 +214,16 @@ namespace Infragistics.Win
 		}
 	}
 
+	internal static class Borders
+	{
+		/// <summary>The WinForms border closest to a border style of the suite.</summary>
+		public static BorderStyle ToWinForms(UIElementBorderStyle s)
+		{
+			return s == UIElementBorderStyle.None || s == UIElementBorderStyle.Default ? BorderStyle.None
+				: s == UIElementBorderStyle.Inset || s == UIElementBorderStyle.InsetSoft || s == UIElementBorderStyle.Raised || s == UIElementBorderStyle.RaisedSoft ? BorderStyle.Fixed3D : BorderStyle.FixedSingle;
+		}
+	}
+
 	public class Appearance : AppearanceBase
 	{
 		public Appearance() { }

@@ -25,6 +25,9 @@ namespace CommonControls
 			set { _Checker = value; if (value != null) value.Changed += delegate { ShowRequiredState(); }; ShowRequiredState(); }
 		}
 
+		/// <summary>The text of the editor.</summary>
+		public new string Value { get { return Text; } set { Text = value; } }
+
 		public bool PelnolioStyleEnabled { get; set; } = true;
 
 		/// <summary>The appearance while the editor has the focus.</summary>
