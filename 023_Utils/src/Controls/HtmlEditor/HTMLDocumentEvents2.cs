@@ -1,4 +1,5 @@
 using System.Runtime.InteropServices;
+using mshtml;
 
 namespace Utils.Controls.HtmlEditor
 {
