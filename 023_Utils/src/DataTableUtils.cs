@@ -39,6 +39,33 @@ namespace Utils
             public bool EncodingHeader;
             public bool AlwaysUseQuoteChar;
             public bool ExportColumnCaptionsInFirstRow;
+            /// <summary>Only the rows the grid shows are exported.</summary>
+            public bool OnlyVisibleRows;
+            /// <summary>Characters removed from the exported texts.</summary>
+            public string ReplaceCharsInContent;
+
+            public DataTableExportOptions()
+            {
+            }
+
+            public DataTableExportOptions(string x_Columnseperator, string x_QuoteChar, string x_DecimalChar, string x_TrueString, string x_FalseString,
+                bool x_OnlyVisibleRows, string x_DateTimeFormat, string x_Encoding, string x_Country, bool x_EncodingHeader,
+                bool x_ExportColumnCaptionsInFirstRow, bool x_AlwaysUseQuoteChar, string x_ReplaceCharsInContent)
+            {
+                this.Columnseperator = x_Columnseperator;
+                this.QuoteChar = x_QuoteChar;
+                this.DecimalChar = x_DecimalChar;
+                this.TrueString = x_TrueString;
+                this.FalseString = x_FalseString;
+                this.OnlyVisibleRows = x_OnlyVisibleRows;
+                this.DateTimeFormat = x_DateTimeFormat;
+                this.Encoding = x_Encoding;
+                this.Country = x_Country;
+                this.EncodingHeader = x_EncodingHeader;
+                this.ExportColumnCaptionsInFirstRow = x_ExportColumnCaptionsInFirstRow;
+                this.AlwaysUseQuoteChar = x_AlwaysUseQuoteChar;
+                this.ReplaceCharsInContent = x_ReplaceCharsInContent;
+            }
  
             #region set standard / none operational formats
             /// <summary>Sets the CSV format.</summary>

@@ -229,6 +229,18 @@ namespace Utils
     [System.Reflection.Obfuscation(Feature = "renaming", Exclude = true, StripAfterObfuscation = true, ApplyToMembers = true)]
     public class LLBLGenFilterList : CollectionBase
     {
+        private RelationCollection _Relations = new RelationCollection();
+
+        /// <summary>
+        /// Joins (and prefetch paths) the query of these filters needs.
+        /// </summary>
+        [System.Xml.Serialization.XmlIgnore]
+        public RelationCollection Relations
+        {
+            get { return _Relations; }
+            set { _Relations = value; }
+        }
+
         #region Methods
 
         public static int CountAllFilterExpressions(LLBLGenFilterList x_Filter)
