@@ -271,8 +271,8 @@ namespace ElviZa.Connectors.Misc
                bool skip = false;
                if ( _SkipHeadersInLogging != null && _SkipHeadersInLogging.Count > 0 )
                {
-                  // A header is masked when any skip entry is a substring of its name, ignoring
-                  // case, so "auth" also hides "Authorization".
+                  // A header is masked when any skip entry contains its name, ignoring case, so
+                  // "Authorization" also hides "authorization".
                   skip = _SkipHeadersInLogging.Any( x => x.ContainsAsciiIgnoreCase( p.Name ) );
                }
                if ( skip )
