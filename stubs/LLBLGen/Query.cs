@@ -57,6 +57,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 	public interface IFieldPredicate : IPredicate
 	{
 		IEntityFieldCore FieldCore { get; }
+		IEntityField2 Field { get; }
 	}
 
 	[Serializable]
