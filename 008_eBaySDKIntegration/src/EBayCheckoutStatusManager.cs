@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Data.OleDb;
+using eBay.SDK.Model;
 using eBay.SDK.Model.Sale;
 using eBay.SDK.Util;
 

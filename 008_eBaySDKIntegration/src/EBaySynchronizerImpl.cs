@@ -20,6 +20,7 @@ using System.Xml.XPath;
 
 namespace eBay.SDK.Integration
 {
+    using Attributes = eBay.SDK.Model.Attributes.Attributes;
 	/// <summary>
 	/// Implementation of eBay SDK's Synchronizer
 /// </summary>

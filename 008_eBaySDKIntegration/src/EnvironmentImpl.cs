@@ -6,11 +6,7 @@ using System.Collections;
 using eBay.SDK.Model;
 using eBay.SDK.Model.Feedback;
 using eBay.SDK.Util;
-using eBay.SDK.QueryForIntl;
-using eBay.SDK.UserProfile;
 using eBay.SDK.API;
-using eBay.SDK.Integration.ApllicationSettingCenter;
-using eBay.SDK.Integration.Security;
 
 namespace eBay.SDK.Integration
 {

@@ -15,7 +15,7 @@ namespace eBay.SDK.Integration
 		/// Lightweight description of a saved listing template, with no database code of its own.
 		/// </summary>
 		private int					mAppItemId;
-		private Item.ItemTypes		mType;
+		private Model.Item.ItemTypes		mType;
 		private string				mTitle;
 		/// <summary>
 		/// Free slot for the caller's own object; it is never read or written inside this class.
@@ -28,7 +28,7 @@ namespace eBay.SDK.Integration
 			get {return mAppItemId;}
 			set {mAppItemId = value;}
 		}
-		public Item.ItemTypes Type {
+		public Model.Item.ItemTypes Type {
 			get {return mType;}
 			set {mType = value;}
 		}

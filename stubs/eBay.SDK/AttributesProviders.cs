@@ -8,6 +8,7 @@ using eBay.SDK.Model.User;
 using eBay.SDK.Model.Feedback;
 using eBay.SDK.Model.Catalog;
 using eBay.SDK.Model.Attributes;
+using eBay.SDK.Util;
 
 namespace eBay.SDK.Attributes
 {

@@ -8,31 +8,70 @@ using eBay.SDK.Model.User;
 using eBay.SDK.Model.Feedback;
 using eBay.SDK.Model.Catalog;
 using eBay.SDK.Model.Attributes;
+using eBay.SDK.Util;
 
 namespace eBay.SDK.Model.Catalog
 {
-    public interface IProduct { }
-    public class Product : IProduct { }
+    public interface IProduct
+    {
+        object AppData { get; set; }
+        string Id { get; set; }
+    }
+    public class Product : IProduct
+    {
+        public object AppData { get; set; }
+        public string Id { get; set; }
+    }
     public interface IProductCollection : System.Collections.IList
     {
+        new IProduct this[int index] { get; set; }
         IProduct ItemAt(int index);
         int ItemCount();
         int Add(IProduct value);
     }
     public class ProductCollection : SdkCollection<IProduct>, IProductCollection { }
-    public interface IProductSellingPage { }
-    public class ProductSellingPage : IProductSellingPage { }
+    public interface IProductSellingPage
+    {
+        int AppId { get; set; }
+        StringCollection CopyRights { get; set; }
+        int CSId { get; set; }
+        int CSVersion { get; set; }
+        string CSXml { get; set; }
+        string DetailsURL { get; set; }
+        string ProductId { get; set; }
+        string StockPhotoURL { get; set; }
+        string Title { get; set; }
+    }
+    public class ProductSellingPage : IProductSellingPage
+    {
+        public int AppId { get; set; }
+        public StringCollection CopyRights { get; set; }
+        public int CSId { get; set; }
+        public int CSVersion { get; set; }
+        public string CSXml { get; set; }
+        public string DetailsURL { get; set; }
+        public string ProductId { get; set; }
+        public string StockPhotoURL { get; set; }
+        public string Title { get; set; }
+    }
     public interface IProductSellingPageCollection : System.Collections.IList
     {
+        new IProductSellingPage this[int index] { get; set; }
         IProductSellingPage ItemAt(int index);
         int ItemCount();
         int Add(IProductSellingPage value);
     }
     public class ProductSellingPageCollection : SdkCollection<IProductSellingPage>, IProductSellingPageCollection { }
     public interface ISellingPageRequest { }
-    public class SellingPageRequest : ISellingPageRequest { }
+    public class SellingPageRequest : ISellingPageRequest
+    {
+        public int CSId { get; set; }
+        public int CSVersion { get; set; }
+        public string ProductId { get; set; }
+    }
     public interface ISellingPageRequestCollection : System.Collections.IList
     {
+        new ISellingPageRequest this[int index] { get; set; }
         ISellingPageRequest ItemAt(int index);
         int ItemCount();
         int Add(ISellingPageRequest value);

@@ -8,8 +8,10 @@ using eBay.SDK.Model.User;
 using eBay.SDK.Model.Feedback;
 using eBay.SDK.Model.Catalog;
 using eBay.SDK.Model.Attributes;
+using eBay.SDK.Util;
 
 namespace eBay.SDK
 {
-    public class SDKUtil { }
+    public partial class SDKUtil { }
+    public partial class XmlGetHelper { }
 }

@@ -8,11 +8,14 @@ using eBay.SDK.Model.User;
 using eBay.SDK.Model.Feedback;
 using eBay.SDK.Model.Catalog;
 using eBay.SDK.Model.Attributes;
+using eBay.SDK.Util;
 
 namespace eBay.SDK.Util
 {
-    public class DBUtil { }
-    public class XmlGetHelper { }
-    public class PreparedSqlCommand { }
-    public class Uuid { }
+    public class Uuid
+    {
+        public Uuid(string x_Value) { Value = x_Value; }
+        public string Value { get; }
+        public override string ToString() { return Value; }
+    }
 }

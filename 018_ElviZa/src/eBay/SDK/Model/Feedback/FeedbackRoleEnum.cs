@@ -9,6 +9,9 @@ namespace eBay.SDK.Model.Feedback
 	{
 		ToBuyer,
 		ToSeller,
+		ForBuyer = ToBuyer,
+		Recipient = ToSeller,
+		Commentor = ToBuyer,
 	}
 
 	#endregion

@@ -15,6 +15,10 @@ namespace eBay.SDK.Model.Item
 		StoresFixedPrice = 7,
 		PersonalOffer = 8,
 		BinOnly = 9,
+		Chinese = Auction,
+		FixedPriceItem = BinOnly,
+		FixedPriceStoreFixedPrice = StoresFixedPrice,
+		SecondChanceOffer = PersonalOffer,
 	}
 
 	/// <summary>

@@ -14,6 +14,9 @@ namespace eBay.SDK.Model.Sale
 		Inactive = 2,
 		Completed = 3,
 		Cancelled = 4,
+		Successful = Completed,
+		PendingAdd = Pending,
+		NotConfirmed = Saved,
 	}
 
 	public enum OrderRoles

@@ -1,0 +1,21 @@
+// Stand-in for the older eBay SDK: only the types and members this project calls.
+using System;
+using System.Xml;
+
+namespace eBay.SDK.Model
+{
+    public partial class Notification
+    {
+        /// <summary>Reads the kind (NotificationEventName) and the seller (RecipientUserID) of a platform notification.</summary>
+        public static Notification Parse(string x_Xml)
+        {
+            XmlDocument d = new XmlDocument();
+            d.LoadXml(x_Xml);
+            string name = d.SelectSingleNode("//*[local-name()='NotificationEventName']")?.InnerText;
+            NotificationTypes type;
+            if (name == null || !Enum.TryParse(name, true, out type))
+                throw new eBay.SDK.API.PlatformNotificationException("Unknown notification: " + name);
+            return new Notification { Type = type, SellerUserId = d.SelectSingleNode("//*[local-name()='RecipientUserID']")?.InnerText };
+        }
+    }
+}
