@@ -35,6 +35,20 @@ namespace ElviZa.Connectors.SellingPlatforms
         public ISellingPlatformConnectorSettingManager SettingManager { get; set; } = null;
         public string AdditionalSettings { get; set; } = "";
         public System.Collections.Generic.Dictionary<string, string> AccessData { get; set; } = new System.Collections.Generic.Dictionary<string, string>();
+        public string Url { get; set; } = "";
+        public string Format { get; set; } = "";
+        public string FormatResolvedForLogging { get; set; } = "";
+        public string Data { get; set; } = "";
+        public Utils.LLBLGenFilterList FilterList { get; set; }
+        public Utils.LLBLGenFilterList FilterListStockUpload { get; set; }
+        public int DBUserID { get; set; }
+        public bool ObeyLastOrderNr { get; set; }
+        public bool SkipExistingOrders { get; set; }
+        public System.DateTime LastSyncDate { get; set; }
+        public string ApiId { get; set; } = "";
+        public string ApiPasswordEnc { get; set; } = "";
+        public bool MarkOrdersAsApproved { get; set; }
+        public bool TestEnvironment { get; set; }
         #endregion
 
         /// <summary>
@@ -63,6 +77,15 @@ namespace ElviZa.Connectors.SellingPlatforms
         public void SetAdditionalSetting(string x_Key, string x_Value, bool x_DontOverwrite = false)
         {
             this.AdditionalSettings = ConnectorUtils.WriteSetting(this.AdditionalSettings, x_Key, x_Value, x_DontOverwrite);
+        }
+
+        /// <summary>
+        /// Stores a setting of any type (bool, number, enum, text) in AdditionalSettings, in
+        /// invariant notation, overwriting an existing value.
+        /// </summary>
+        public void UpdateSetting(string x_Key, object x_Value)
+        {
+            SetAdditionalSetting(x_Key, System.Convert.ToString(x_Value, System.Globalization.CultureInfo.InvariantCulture));
         }
     }
 }
