@@ -36,7 +36,11 @@ namespace Utils
 		private static DotNetFrameworkInstallState _FrameworkInstallState = 0;
 		private static bool fi;
 
-		public static bool OutOfMemoryExceptionDetected { [MethodImpl(MethodImplOptions.NoInlining)] get { return true; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+		private static bool _OutOfMemoryExceptionDetected;
+		[ThreadStatic]
+		private static bool _InHandleException;
+
+		public static bool OutOfMemoryExceptionDetected { [MethodImpl(MethodImplOptions.NoInlining)] get { return _OutOfMemoryExceptionDetected; } [MethodImpl(MethodImplOptions.NoInlining)] set { _OutOfMemoryExceptionDetected = value; } }
 
 		#region Event ErrorMsg
 
@@ -47,17 +51,20 @@ namespace Utils
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			add
 			{
+				ErrorMsgEventHandlerDelegate += value;
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			remove
 			{
+				ErrorMsgEventHandlerDelegate -= value;
 			}
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected virtual void OnErrorMsg(ErrorMsgEventArgs e)
 		{
+			ErrorMsgEventHandlerDelegate?.Invoke(this, e);
 		}
 
 		#endregion
@@ -67,7 +74,7 @@ namespace Utils
 		{
 		}
 
-		public static Error Instance { [MethodImpl(MethodImplOptions.NoInlining)] get { return _Instance; } }
+		public static Error Instance { [MethodImpl(MethodImplOptions.NoInlining)] get { return _Instance ?? (_Instance = new Error()); } }
 		public static DotNetFrameworkInstallState NetFrameworkInstallState { [MethodImpl(MethodImplOptions.NoInlining)] get { return _FrameworkInstallState; } }
 
 		/// <summary>
@@ -105,36 +112,50 @@ namespace Utils
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static void LogMessage(BooleanSwitch x_TraceSwitch, string x_Heading, string x_Text)
 		{
+			LogMessage(x_TraceSwitch.Enabled, x_Heading, x_Text);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static void LogMessage(bool x_Condition, string x_Heading, string x_Text)
 		{
+			if (x_Condition)
+				LogMessage(x_Heading, x_Text);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static void LogMessage(bool x_Condition, string x_Heading)
 		{
+			LogMessage(x_Condition, x_Heading, "");
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static void LogMessage(string x_Heading)
 		{
+			LogMessage(x_Heading, "");
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static void LogMessage(string x_Heading, string x_Text)
 		{
+			Trace.WriteLine(FormatLogEntry(x_Heading, x_Text));
+		}
+
+		private static string FormatLogEntry(string x_Heading, string x_Text)
+		{
+			return DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + " " + x_Heading + (string.IsNullOrEmpty(x_Text) ? "" : ": " + x_Text) + Environment.NewLine;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static void LogMessageToFile(string x_File, string x_Heading, string x_Text = "")
 		{
+			WriteLogFile(x_File, FormatLogEntry(x_Heading, x_Text), true);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static void LogMessageToFile(bool x_bLog, string x_File, string x_Heading, string x_Text)
 		{
+			if (x_bLog)
+				LogMessageToFile(x_File, x_Heading, x_Text);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -188,6 +209,17 @@ namespace Utils
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static void LogErrorToFilePath(Exception x_ex, string x_sDescription, string x_LogFile)
 		{
+			StringBuilder _Text = new StringBuilder(FormatLogEntry("ERROR", x_sDescription));
+			if (x_ex != null)
+			{
+				_Text.AppendLine(GetExceptionTypeString(x_ex) + x_ex.Message);
+				string _WebExceptionResponse = GetWebExceptionResponse(x_ex);
+				if (!string.IsNullOrEmpty(_WebExceptionResponse))
+					_Text.AppendLine("Webserver's Error Response: " + _WebExceptionResponse);
+				_Text.AppendLine(x_ex.ToString());
+			}
+			_Text.AppendLine("Application Version: " + GetAppVersion());
+			WriteLogFile(x_LogFile, _Text.ToString(), true);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -204,17 +236,40 @@ namespace Utils
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static bool HandleException(Exception x_Ex, string x_sDescription, bool HandleAsTopLevelHandler)
 		{
-			return true;
+			// Logs the error and reports it through ErrorMsg (error level 1 for a top-level error,
+			// which the application shows, 0 otherwise). A thread abort is no error. An error
+			// while handling an error is not handled again.
+			if (x_Ex == null || IsThreadAbortException(x_Ex) || _InHandleException)
+				return false;
+
+			_InHandleException = true;
+			try
+			{
+				if (IsExceptionFromType(x_Ex, typeof(OutOfMemoryException)))
+					OutOfMemoryExceptionDetected = true;
+
+				string _Message = (string.IsNullOrEmpty(x_sDescription) ? "" : x_sDescription + Environment.NewLine) + GetExceptionTypeString(x_Ex) + x_Ex.Message;
+				Sys.Logging.Log.Error(_Message, x_Ex);
+				LogErrorToFilePath(x_Ex, x_sDescription, Default.LogFile);
+				Instance.OnErrorMsg(new ErrorMsgEventArgs(_Message, HandleAsTopLevelHandler ? 1 : 0));
+				return true;
+			}
+			finally
+			{
+				_InHandleException = false;
+			}
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static void ShowError(string x_ErrorMsg, Form x_Owner = null)
 		{
+			MessageBox.Show(x_Owner, x_ErrorMsg, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static void ShowError(string x_sDescr, Exception ex, Form x_Owner = null)
 		{
+			ShowError(x_sDescr + (ex == null ? "" : Environment.NewLine + GetExceptionTypeString(ex) + ex.Message), x_Owner);
 		}
 
 		/// <exclude />
@@ -244,13 +299,21 @@ namespace Utils
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static bool IsSSLWinUpdateNeededException(Exception x_Ex)
 		{
-			return true;
+			// The secure channel could not be set up: the system lacks the TLS version the server
+			// asks for.
+			for (Exception _Ex = x_Ex; _Ex != null; _Ex = _Ex.InnerException)
+			{
+				var _WebEx = _Ex as System.Net.WebException;
+				if (_WebEx != null && _WebEx.Status == System.Net.WebExceptionStatus.SecureChannelFailure)
+					return true;
+			}
+			return false;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static bool IsThreadAbortException(Exception x_Ex)
 		{
-			return true;
+			return IsExceptionFromType(x_Ex, typeof(System.Threading.ThreadAbortException));
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

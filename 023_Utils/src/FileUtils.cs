@@ -198,7 +198,7 @@ namespace Utils
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static string GetParentDirectoryPathFromPath(string x_Path)
 		{
-			return null;
+			return System.IO.Path.GetDirectoryName(System.IO.Path.GetFullPath(x_Path));
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -497,7 +497,8 @@ namespace Utils
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static string AppPath()
 		{
-			return null;
+			// The program's folder, ending with the directory separator.
+			return AppEnvironment.ExecutablePath + System.IO.Path.DirectorySeparatorChar;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
