@@ -32,6 +32,18 @@ namespace NVelocity.App
     {
     }
 
+    /// <summary>
+    /// Sets up the reference-insertion handler for the file the output goes to: values inserted
+    /// into .xml, .htm and .html output are XML-escaped, others are written as they are.
+    /// </summary>
+    public void InitEventCartridge(string outputFile)
+    {
+      var ext = Path.GetExtension(outputFile ?? "").ToLowerInvariant();
+      _EscapeReferences = ext == ".xml" || ext == ".htm" || ext == ".html";
+    }
+
+    private bool _EscapeReferences;
+
     public bool Evaluate(IContext context, TextWriter writer, string logTag, string templateContent)
     {
       List<Node> nodes;
@@ -42,7 +54,7 @@ namespace NVelocity.App
       }
       catch (VelocityException) { throw; }
       catch (System.Exception ex) { throw new VelocityException($"{logTag}: {ex.Message}", ex); }
-      new Renderer(context, writer).Render(nodes);
+      new Renderer(context, writer, _EscapeReferences).Render(nodes);
       return true;
     }
 
@@ -454,11 +466,13 @@ namespace NVelocity.App
     {
       private readonly IContext _Context;
       private readonly TextWriter _Writer;
+      private readonly bool _Escape;
 
-      public Renderer(IContext context, TextWriter writer)
+      public Renderer(IContext context, TextWriter writer, bool escape = false)
       {
         _Context = context ?? new VelocityContext();
         _Writer = writer;
+        _Escape = escape;
       }
 
       public void Render(List<Node> nodes)
@@ -473,7 +487,7 @@ namespace NVelocity.App
             case RefNode r:
               {
                 var v = Eval(r.Ref);
-                if (v != null) _Writer.Write(ToText(v));
+                if (v != null) _Writer.Write(_Escape ? System.Security.SecurityElement.Escape(ToText(v)) : ToText(v));
                 else if (!r.Quiet) _Writer.Write(r.Source);
                 break;
               }
