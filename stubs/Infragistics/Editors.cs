@@ -177,6 +177,11 @@ namespace Infragistics.Win.UltraWinEditors
 		public new UltraComboAutoSizeMode AutoSizeMode { get; set; }
 		public EmbeddableElementDisplayStyle DisplayStyle { get; set; }
 		public bool ShowImageInItem { get; set; }
+		public new AutoCompleteMode AutoCompleteMode
+		{
+			get { return (AutoCompleteMode)base.AutoCompleteMode + 1; }
+			set { base.AutoCompleteMode = value == AutoCompleteMode.Default ? System.Windows.Forms.AutoCompleteMode.None : (System.Windows.Forms.AutoCompleteMode)(value - 1); if (base.AutoCompleteMode != System.Windows.Forms.AutoCompleteMode.None) AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.ListItems; }
+		}
 		public int NonAutoSizeHeight { get; set; }
 		public bool ReadOnly { get { return !Enabled; } set { Enabled = !value; } }
 		public ValueListSortStyle SortStyle { get { return Sorted ? ValueListSortStyle.Ascending : ValueListSortStyle.None; } set { Sorted = value != ValueListSortStyle.None; } }

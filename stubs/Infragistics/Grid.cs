@@ -553,7 +553,8 @@ namespace Infragistics.Win.UltraWinGrid
 
 	public class UltraGridGroupByRow : UltraGridRow
 	{
-		internal UltraGridGroupByRow(UltraGrid grid, UltraGridBand band) : base(grid, null, band) { }
+		internal UltraGridGroupByRow(UltraGrid grid, UltraGridBand band) : base(grid, null, band) { Rows = new RowsCollection(grid); }
+		public RowsCollection Rows { get; }
 		public object Value { get; set; }
 	}
 

@@ -14,13 +14,13 @@ namespace Infragistics.Win.UltraWinForm
 
 	public class FormManagerToolbarSettings
 	{
-		public DefaultableBoolean ActiveAutoHideOnDeactivate { get; set; }
-		public DefaultableBoolean HorizontalFixedBorders { get; set; }
-		public DefaultableBoolean VerticalFixedBorders { get; set; }
+		public bool ActiveAutoHideOnDeactivate { get; set; }
+		public object HorizontalFixedBorders { get; set; }
+		public object VerticalFixedBorders { get; set; }
 	}
 	public class TabbedMdiTabSettings
 	{
-		public DefaultableBoolean ShowTabGroupHeaderAreaButton { get; set; }
+		public bool ShowTabGroupHeaderAreaButton { get; set; }
 		public bool Visible { get; set; }
 	}
 	public class FormManagerUIElement : UIElement
@@ -39,7 +39,7 @@ namespace Infragistics.Win.UltraWinForm
 		public Control DockWithinContainer { get; set; }
 		public bool ShowPinButton { get; set; }
 		public string StyleSetName { get; set; }
-		public bool TypingTokensForTabbedMdiWindows { get; set; }
+		public string TypingTokensForTabbedMdiWindows { get; set; }
 		public FormManagerToolbarSettings ToolbarSettings { get; } = new FormManagerToolbarSettings();
 		public TabbedMdiTabSettings TabbedMdiTabSettings { get; } = new TabbedMdiTabSettings();
 		public FormManagerUIElement UIElement { get; } = new FormManagerUIElement();

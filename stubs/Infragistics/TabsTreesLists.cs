@@ -273,7 +273,7 @@ namespace Infragistics.Win.UltraWinTree
 		public bool HideVerticalScrollBar { get; set; }
 		public Color ImageTransparentColor { get; set; }
 		public LoadOnDemand LoadOnDemand { get; set; }
-		public bool PopulateOnDemand { get; set; }
+		public DefaultableBoolean PopulateOnDemand { get; set; }
 		public int MaxExpandableLevels { get; set; }
 		public Color NodeConnectorColor { get { return LineColor; } set { LineColor = value; } }
 		public NodeConnectorStyle NodeConnectorStyle { get { return ShowLines ? NodeConnectorStyle.Solid : NodeConnectorStyle.None; } set { ShowLines = value != NodeConnectorStyle.None; } }
@@ -594,7 +594,7 @@ namespace Infragistics.Win.FormattedLinkLabel
 		public DefaultableBoolean UseHotTracking { get; set; }
 		public int MaxTextWidth { get; set; }
 		public TextAlignment TextAlignment { get; set; }
-		public DefaultableBoolean TrackActiveLinkFont { get; set; }
+		public Font TrackActiveLinkFont { get; set; }
 		public UnderlineStyle TrackActiveLinkUnderline { get; set; }
 
 		static readonly Regex Anchor = new Regex("<a\\s+[^>]*href\\s*=\\s*[\"']([^\"']*)[\"'][^>]*>(.*?)</a>", RegexOptions.IgnoreCase | RegexOptions.Singleline);

@@ -11,7 +11,14 @@ using System.Windows.Forms;
 namespace Infragistics.Win.UltraWinToolbars
 {
 	public enum DockedPosition { Left, Right, Top, Bottom }
-	public enum DockedLocation { DockedLeft, DockedRight, DockedTop, DockedBottom, Floating }
+	/// <summary>Docking sides named as the dock areas' older designer code names them.</summary>
+	public static class DockedLocation
+	{
+		public const DockedPosition DockedLeft = DockedPosition.Left;
+		public const DockedPosition DockedRight = DockedPosition.Right;
+		public const DockedPosition DockedTop = DockedPosition.Top;
+		public const DockedPosition DockedBottom = DockedPosition.Bottom;
+	}
 	public enum ToolDisplayStyle { Default, TextOnlyAlways, TextOnlyInMenus, ImageOnlyOnToolbars, ImageAndText }
 	[Flags] public enum RuntimeCustomizationOptions { None = 0, HideMenus = 1, HideContextMenus = 2, HideFloating = 4, HideChevrons = 8, HideShortcuts = 16, HideDocking = 32, HideHorizontalDocking = 64 }
 
@@ -118,6 +125,7 @@ namespace Infragistics.Win.UltraWinToolbars
 			return t;
 		}
 		public void AddToolRange(string[] keys) { foreach (var k in keys) AddTool(k); }
+		public void AddToolRange(ToolBase[] tools) { AddRange(tools); }
 	}
 
 	public class ToolbarSettings

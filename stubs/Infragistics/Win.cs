@@ -57,7 +57,7 @@ namespace Infragistics.Win
 	public enum ValueListSortStyle { None, Ascending, Descending }
 	public enum ValueListDisplayStyle { Default, DisplayText, DataValue, Picture, DisplayTextAndPicture, DataValueAndPicture }
 	public enum UnderlineStyle { Default, Always, Never, HotTrack, HotTrackDynamic }
-	public enum AutoCompleteMode { Default, None, Append, Suggest, SuggestAppend }
+	public enum AutoCompleteMode { Default, None, Suggest, Append, SuggestAppend }
 	public enum EmbeddableElementDisplayStyle { Default, Standard, Office2000, OfficeXP, Office2003, VisualStudio2005, Office2007, WindowsVista }
 	public enum BorderPosition { Left, Top, Right, Bottom }
 	[Flags] public enum AppearancePropFlags : long { None = 0, BackColor = 1, ForeColor = 2, BorderColor = 4, Image = 8, FontData = 16, AllRender = 0xFFFF }
@@ -251,7 +251,7 @@ namespace Infragistics.Win
 		public object DataValue { get; set; }
 		public string DisplayText { get { return _DisplayText ?? (DataValue == null ? "" : DataValue.ToString()); } set { _DisplayText = value; } }
 		public string Text { get { return DisplayText; } set { DisplayText = value; } }
-		public string ValueListItemText { get { return DisplayText; } }
+		public string ValueListItemText { get { return DisplayText; } set { DisplayText = value; } }
 		public CheckState CheckState { get; set; }
 		public object Tag { get; set; }
 		public AppearanceBase Appearance { get; set; } = new Appearance();
@@ -271,6 +271,8 @@ namespace Infragistics.Win
 		public ValueListItem Add(object dataValue) { return Add(new ValueListItem(dataValue)); }
 		public ValueListItem Add(object dataValue, string displayText) { return Add(new ValueListItem(dataValue, displayText)); }
 		public void AddRange(ValueListItem[] items) { _Items.AddRange(items); Raise(); }
+		/// <summary>Adds values: items as they are, anything else as the value of a new item.</summary>
+		public void AddRange(object[] values) { foreach (var v in values) _Items.Add(v as ValueListItem ?? new ValueListItem(v)); Raise(); }
 		/// <summary>One item per enum member: the member as value, its name as text.</summary>
 		public void AddEnum(Type enumType, object unused)
 		{
@@ -282,6 +284,8 @@ namespace Infragistics.Win
 		public void RemoveAt(int index) { _Items.RemoveAt(index); Raise(); }
 		public void Clear() { _Items.Clear(); Raise(); }
 		public bool Contains(ValueListItem item) { return _Items.Contains(item); }
+		/// <summary>Whether an item, or an item holding this value, is in the list.</summary>
+		public bool Contains(object value) { return value is ValueListItem i ? _Items.Contains(i) : _Items.Exists(x => Equals(x.DataValue, value)); }
 		public int IndexOf(ValueListItem item) { return _Items.IndexOf(item); }
 		public ValueListItem[] All { get { return _Items.ToArray(); } }
 		public IEnumerator<ValueListItem> GetEnumerator() { return _Items.GetEnumerator(); }
@@ -352,6 +356,7 @@ namespace Infragistics.Win
 		public UIElement Parent { get; set; }
 		public UIElementsCollection ChildElements { get; } = new UIElementsCollection();
 		public Rectangle Rect { get; set; }
+		public string Key { get; set; }
 		public bool Dirty { get; set; }
 		public UIElement ControlElement { get { var e = this; while (e.Parent != null) e = e.Parent; return e; } }
 		public object GetContext(Type type) { return GetContext(type, false); }
