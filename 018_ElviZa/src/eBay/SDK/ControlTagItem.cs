@@ -19,33 +19,41 @@ namespace eBay.SDK
         [MethodImpl(MethodImplOptions.NoInlining)]
         public ControlTagItem(string text, object tag)
         {
+            mText = text;
+            mTag = tag;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override string ToString()
         {
-            return null;
+            return mText;
         }
 
         /// <summary>
         /// Tag is typed object, so callers must cast it back to the type they stored.
         /// </summary>
+        /// <summary>The entry a combo box shows as selected (its text, value and list item) and the number the entry stands for.</summary>
+        public string SelectedText { get; set; }
+        public string SelectedValue { get; set; }
+        public object SelectedItem { get; set; }
+        public int TagValue { get; set; }
+
         public object Tag
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
-            get { return null; }
+            get { return mTag; }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set { }
+            set { mTag = value; }
         }
 
         public string Text
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
-            get { return null; }
+            get { return mText; }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set { }
+            set { mText = value; }
         }
     }
 }

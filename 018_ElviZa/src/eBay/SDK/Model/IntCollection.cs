@@ -20,12 +20,14 @@ namespace eBay.SDK.Model
         public IntCollection(int[] value)
             : this()
         {
+            AddRange(value);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public IntCollection(IIntCollection value)
             : this()
         {
+            AddRange(value);
         }
         #endregion
 
@@ -33,34 +35,37 @@ namespace eBay.SDK.Model
         [MethodImpl(MethodImplOptions.NoInlining)]
         public int Add(int value)
         {
-            return 0;
+            return List.Add(value);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void AddRange(int[] items)
         {
+            foreach (int i in items) List.Add(i);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void AddRange(IIntCollection items)
         {
+            foreach (int i in items) List.Add(i);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool Contains(int value)
         {
-            return false;
+            return List.Contains(value);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void CopyTo(int[] array, int index)
         {
+            List.CopyTo(array, index);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public int IndexOf(int value)
         {
-            return 0;
+            return List.IndexOf(value);
         }
 
         /// <summary>
@@ -69,18 +74,19 @@ namespace eBay.SDK.Model
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void Insert(int index, int value)
         {
+            List.Insert(index, value);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public int ItemAt(int index)
         {
-            return 0;
+            return (int)List[index];
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public int ItemCount()
         {
-            return 0;
+            return List.Count;
         }
 
         /// <summary>
@@ -90,6 +96,7 @@ namespace eBay.SDK.Model
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void Remove(int value)
         {
+            List.Remove(value);
         }
 
         /// <summary>
@@ -98,11 +105,12 @@ namespace eBay.SDK.Model
         public int this[int index]
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
-            get { return 0; }
+            get { return (int)List[index]; }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                List[index] = value;
             }
         }
         #endregion

@@ -12,6 +12,8 @@ namespace eBay.SDK.Util
         [MethodImpl(MethodImplOptions.NoInlining)]
         public DBParam(System.Data.OleDb.OleDbType type, object obj)
         {
+            Type = type;
+            Value = obj;
         }
 
         public System.Data.OleDb.OleDbType Type;
