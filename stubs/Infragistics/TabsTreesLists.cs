@@ -274,6 +274,7 @@ namespace Infragistics.Win.UltraWinTree
 		public Color ImageTransparentColor { get; set; }
 		public LoadOnDemand LoadOnDemand { get; set; }
 		public DefaultableBoolean PopulateOnDemand { get; set; }
+		public new DefaultableBoolean LabelEdit { get { return base.LabelEdit ? DefaultableBoolean.True : DefaultableBoolean.False; } set { base.LabelEdit = value == DefaultableBoolean.True; } }
 		public int MaxExpandableLevels { get; set; }
 		public Color NodeConnectorColor { get { return LineColor; } set { LineColor = value; } }
 		public NodeConnectorStyle NodeConnectorStyle { get { return ShowLines ? NodeConnectorStyle.Solid : NodeConnectorStyle.None; } set { ShowLines = value != NodeConnectorStyle.None; } }
@@ -300,7 +301,7 @@ namespace Infragistics.Win.UltraWinTree
 		{
 			var n = SelectedNode;
 			if (n == null) return false;
-			if (command == UltraTreeCommand.EnterEditMode) { LabelEdit = true; n.BeginEdit(); }
+			if (command == UltraTreeCommand.EnterEditMode) { base.LabelEdit = true; n.BeginEdit(); }
 			else n.EndEdit(command == UltraTreeCommand.ExitEditModeCancel);
 			return true;
 		}
