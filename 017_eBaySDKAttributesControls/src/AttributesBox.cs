@@ -559,6 +559,21 @@ namespace eBay.SDK.Attributes.Controls
 			return true;
 		}
 
+		/// <summary>
+		/// Once the attributes form has loaded, a read-only box disables every field of it.
+		/// </summary>
+		private void axWebBrowser_DocumentComplete(object sender, AxSHDocVw.DWebBrowserEvents2_DocumentCompleteEvent e)
+		{
+			if( !mReadOnly )
+				return;
+			lock( this )
+			{
+				IHTMLDocument2 doc = (IHTMLDocument2)this.axWebBrowser.Document;
+				if( doc != null && doc.body != null )
+					ParseHTMLNode((IHTMLDOMNode)doc.body, null, new HandleEditNodeDelegate(SRM_HandleEditNode));
+			}
+		}
+
 		private void Navigate(string url)
 		{
 			object o1 = 0;

@@ -12,7 +12,7 @@ using eBay.SDK.Util;
 
 namespace eBay.SDK.Model.Attributes
 {
-    public interface IAttributeSet
+    public interface IAttributeSet : System.Collections.IEnumerable
     {
         int CategoryId { get; set; }
         int Count { get; }
@@ -42,10 +42,6 @@ namespace eBay.SDK.Model.Attributes
     }
     public enum ValueTypes { Literal }
     public enum AttributeTypes { Text }
-    public interface IErrorSetCollection
-    {
-        int Count { get; }
-    }
     public interface IAttributes
     {
         IAttributeSetCollection AttributeSets { get; set; }

@@ -12,7 +12,16 @@ using eBay.SDK.Util;
 
 namespace eBay.SDK.Attributes
 {
-    public interface IAttributesMaster { }
+    public interface IErrorSetCollection
+    {
+        int Count { get; }
+    }
+    public interface IAttributesMaster
+    {
+        IAttributeSetCollection NameValuesToAttributeSets(IKeyValueCollection request);
+        string RenderHtml(IAttributeSetCollection attrSets, IErrorSetCollection errList);
+        IErrorSetCollection Validate(IAttributeSetCollection attrSets);
+    }
     public interface ICategoryCSProvider { }
     public interface IAttributesXslProvider { }
     public interface IAttributesXmlProvider { }

@@ -120,17 +120,23 @@ namespace eBay.SDK.Model
     }
     public class KeyValue : IKeyValue
     {
+        public KeyValue() { }
+        public KeyValue(string x_Key, string x_Value) { Key = x_Key; Value = x_Value; }
         public string Key { get; set; }
         public string Value { get; set; }
     }
     public interface IKeyValueCollection : System.Collections.IList
     {
+        IKeyValue Find(string key);
         new IKeyValue this[int index] { get; set; }
         IKeyValue ItemAt(int index);
         int ItemCount();
         int Add(IKeyValue value);
     }
-    public class KeyValueCollection : SdkCollection<IKeyValue>, IKeyValueCollection { }
+    public class KeyValueCollection : SdkCollection<IKeyValue>, IKeyValueCollection
+    {
+        public IKeyValue Find(string key) { foreach (IKeyValue kv in List) if (kv.Key == key) return kv; return null; }
+    }
     public interface IDateRange
     {
         DateTime From { get; set; }
