@@ -70,6 +70,14 @@ namespace ElviZa.Connectors
         }
 
         /// <summary>
+        /// The JSON as an XML document under the given root element.
+        /// </summary>
+        public static System.Xml.XmlDocument DeserializeToXmlNode(this string x_Text, string x_Json, string x_RootName)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeXmlNode(x_Json, x_RootName);
+        }
+
+        /// <summary>
         /// True if the text holds more than white space.
         /// </summary>
         public static bool HasValue(this string x_Text)

@@ -39,6 +39,15 @@ namespace ElviZa.Connectors.Misc
    /// 
    /// 3. An exception
    /// </summary>
+   /// <summary>
+   /// The format a REST service answers in.
+   /// </summary>
+   public enum FormatType
+   {
+      Json,
+      Xml
+   }
+
    public class RestClientEx : RestClient
    {
       #region Logging
@@ -133,6 +142,40 @@ namespace ElviZa.Connectors.Misc
          }
       }
 
+      /// <summary>
+      /// A client for one REST service: requests ask for the given format, the log goes to
+      /// x_LogFile when x_Log is set, and every non-empty property of x_DefaultParameters is sent
+      /// as a query parameter with each request. x_Environment names the service stage ("prd").
+      /// </summary>
+      public RestClientEx( string url, FormatType x_Format, bool x_Log, string x_LogFile, bool x_TrustAllCertificates, string x_Environment, object x_DefaultParameters )
+         : base( url )
+      {
+         LogFile = x_LogFile;
+         LogIntoFile = x_Log;
+         Environment = x_Environment;
+         this.AddDefaultHeader( "Accept", x_Format == FormatType.Xml ? "application/xml" : "application/json" );
+         if ( x_TrustAllCertificates )
+         {
+            RemoteCertificateValidationCallback = ( sender, certificate, chain, errors ) => true;
+         }
+         if ( x_DefaultParameters != null )
+         {
+            foreach ( var prop in x_DefaultParameters.GetType().GetProperties() )
+            {
+               var value = prop.GetValue( x_DefaultParameters, null );
+               if ( value != null && value.ToString().Length > 0 )
+               {
+                  this.AddDefaultParameter( prop.Name, value, ParameterType.QueryString );
+               }
+            }
+         }
+      }
+
+      /// <summary>
+      /// The service stage the client talks to ("prd" for production).
+      /// </summary>
+      public string Environment { get; private set; }
+
       public RestClientEx( Uri url, string x_LogFile )
          : base( url )
       {
@@ -177,6 +220,22 @@ namespace ElviZa.Connectors.Misc
 
 
 
+
+      /// <summary>
+      /// Appends one line to the log file when logging is on.
+      /// </summary>
+      public void LogLine( string x_Line )
+      {
+         if ( !LogIntoFile )
+            return;
+         try
+         {
+            File.AppendAllText( LogFile, x_Line + System.Environment.NewLine );
+         }
+         catch ( IOException )
+         {
+         }
+      }
 
       #region Private
 

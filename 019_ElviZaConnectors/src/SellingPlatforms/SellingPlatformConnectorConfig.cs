@@ -49,6 +49,10 @@ namespace ElviZa.Connectors.SellingPlatforms
         public string ApiPasswordEnc { get; set; } = "";
         public bool MarkOrdersAsApproved { get; set; }
         public bool TestEnvironment { get; set; }
+        /// <summary>
+        /// Folder for the connector's own files (logs, caches).
+        /// </summary>
+        public string ConnectorDataPath { get; set; } = "";
         #endregion
 
         /// <summary>
@@ -83,6 +87,19 @@ namespace ElviZa.Connectors.SellingPlatforms
         /// Stores a setting of any type (bool, number, enum, text) in AdditionalSettings, in
         /// invariant notation, overwriting an existing value.
         /// </summary>
+        /// <summary>
+        /// A setting of a section ("KauflandAPI", "Url") from AdditionalSettings, stored as "Section.Key".
+        /// </summary>
+        public string GetValue(string x_Section, string x_Key, string x_Default)
+        {
+            return GetAdditionalSetting(x_Section + "." + x_Key, x_Default);
+        }
+
+        public bool GetValueBool(string x_Section, string x_Key, bool x_Default)
+        {
+            return GetAdditionalSetting(x_Section + "." + x_Key, x_Default);
+        }
+
         public void UpdateSetting(string x_Key, object x_Value)
         {
             SetAdditionalSetting(x_Key, System.Convert.ToString(x_Value, System.Globalization.CultureInfo.InvariantCulture));

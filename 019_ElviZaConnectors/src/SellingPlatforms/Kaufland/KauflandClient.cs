@@ -165,33 +165,13 @@ namespace ElviZa.Connectors.SellingPlatforms.Kaufland
 			request.Method = Method.GET;
 
 			//APIs
-			request.Parameters.Add(new Parameter()
-			{
-				Name = "created_gte",
-				Value = createdFrom,
-				Type = ParameterType.QueryString
-			});
+			request.Parameters.Add(new Parameter("created_gte", createdFrom, ParameterType.QueryString));
 
-			request.Parameters.Add(new Parameter()
-			{
-				Name = "fulfillment__type",
-				Value = fulfillmentType,
-				Type = ParameterType.QueryString
-			});
+			request.Parameters.Add(new Parameter("fulfillment__type", fulfillmentType, ParameterType.QueryString));
 
-			request.Parameters.Add(new Parameter()
-			{
-				Name = "limit",
-				Value = limit,
-				Type = ParameterType.QueryString
-			});
+			request.Parameters.Add(new Parameter("limit", limit, ParameterType.QueryString));
 
-			request.Parameters.Add(new Parameter()
-			{
-				Name = "offset",
-				Value = offset,
-				Type = ParameterType.QueryString
-			});
+			request.Parameters.Add(new Parameter("offset", offset, ParameterType.QueryString));
 
 			var timeStamp = ((long)(DateTime.UtcNow - new DateTime(1970, 1, 1)).TotalSeconds).ToString();
 			request.AddHeader("Auth-Timestamp", timeStamp);
@@ -263,12 +243,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Kaufland
 			// Storefront data is embedded only when a storefront is configured.
 			if (!String.IsNullOrEmpty(this.GetStorefrontResolved(true)))
 			{
-				request.Parameters.Add(new Parameter()
-				{
-					Name = "embedded",
-					Value = "storefronts",
-					Type = ParameterType.QueryString
-				});
+				request.Parameters.Add(new Parameter("embedded", "storefronts", ParameterType.QueryString));
 			}
 
 			var timeStamp = ((long)(DateTime.UtcNow - new DateTime(1970, 1, 1)).TotalSeconds).ToString();
@@ -336,18 +311,8 @@ namespace ElviZa.Connectors.SellingPlatforms.Kaufland
 
 
 			request.Method = Method.GET;
-			request.Parameters.Add(new Parameter()
-			{
-				Name = "storefront",
-				Value = storefront,
-				Type = ParameterType.QueryString
-			});
-			request.Parameters.Add(new Parameter()
-			{
-				Name = "unit_seller_code",
-				Value = sku,
-				Type = ParameterType.QueryString
-			});
+			request.Parameters.Add(new Parameter("storefront", storefront, ParameterType.QueryString));
+			request.Parameters.Add(new Parameter("unit_seller_code", sku, ParameterType.QueryString));
 
 			var timeStamp = ((long)(DateTime.UtcNow - new DateTime(1970, 1, 1)).TotalSeconds).ToString();
 			request.AddHeader("Auth-Timestamp", timeStamp);
