@@ -30,14 +30,14 @@ namespace ElviZa.Tests.Infragistics
 		[Fact]
 		public void ShowFormIfNecessary_ShowsTheFirstTipOfTheDataPath()
 		{
-			Utils.GlobalSettings.EnableTipOfTheDaySetting = true;
+			global::Utils.GlobalSettings.EnableTipOfTheDaySetting = true;
 			Assert.Equal("First tip", ShowAndReadTip(DataPathWithTwoTips()));
 		}
 
 		[Fact]
 		public void TheNextStartShowsTheNextTip()
 		{
-			Utils.GlobalSettings.EnableTipOfTheDaySetting = true;
+			global::Utils.GlobalSettings.EnableTipOfTheDaySetting = true;
 			string dataPath = DataPathWithTwoTips();
 			ShowAndReadTip(dataPath);
 			Assert.Equal("Second tip", ShowAndReadTip(dataPath));
