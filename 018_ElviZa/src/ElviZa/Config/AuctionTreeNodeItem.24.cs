@@ -1,11 +1,9 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
 using SD.LLBLGen.Pro.ORMSupportClasses;
-using ElviZa.DAL.CollectionClasses;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.FactoryClasses;
 using ElviZa.DAL.HelperClasses;
-using ElviZa.DAL.TypeConverters;
 using ElviZa.DAL.DatabaseSpecific;
 using ElviZa.DAL;
 

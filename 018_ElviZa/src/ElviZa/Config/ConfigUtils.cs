@@ -2,9 +2,7 @@ using System;
 using System.Timers;
 using System.Windows.Forms;
 using System.IO;
-using Utils.File;
 using ElviZa.Config;
-using ElviZa.Config.Properties;
 
 namespace ElviZa.Config
 {

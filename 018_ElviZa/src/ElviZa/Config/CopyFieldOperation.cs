@@ -16,3 +16,15 @@ namespace ElviZa.Config
         SearchReplace = 8
     }
 }
+
+namespace ElviZa.Config
+{
+    /// <summary>
+    /// How a copy field setting treats the target field; Overwrite replaces its value.
+    /// </summary>
+    public enum CopyFieldSettingSetting
+    {
+        None = 0,
+        Overwrite = 1
+    }
+}

@@ -3,9 +3,8 @@ using System.Linq;
 using System.Xml.Serialization;
 using ElviZa.DAL;
 using ElviZa.DAL.FactoryClasses;
-using ElviZa.DAL.CollectionClasses;
+using ElviZa.DAL.HelperClasses;
 using ElviZa.Config;
-using Utils.ExceptionExtensions;
 using Infragistics.Win.UltraWinGrid;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 
@@ -20,6 +19,11 @@ namespace ElviZa.Config
         /// The operation defines the copy processing instructions. Each different operation do different copying logic.
         /// </summary>
         public CopyFieldOperation Operation { get; set; }
+
+        /// <summary>
+        /// Whether the copy overwrites the target field of the edited records.
+        /// </summary>
+        public CopyFieldSettingSetting Settings { get; set; }
 
         /// <summary>
         /// Active copy settings are copied during the daily processing. Inactive setting are only copied when the daily processing is done manually.

@@ -1,6 +1,6 @@
 using System;
 using System.Data.SqlClient;
-using ElviZa.DAL.DBSpecific;
+using ElviZa.DAL.DatabaseSpecific;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 
 

@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using ElviZa.Connectors;
-using ElviZa.DAL.CollectionClasses;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.FactoryClasses;
 using ElviZa.DAL.HelperClasses;

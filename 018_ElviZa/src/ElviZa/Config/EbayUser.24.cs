@@ -2,13 +2,10 @@ using System;
 using System.Collections;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using System.Security.Cryptography;
-using AuctionStudio.ClassLibraries.Utils;
 using ElviZa.DAL;
-using ElviZa.DAL.CollectionClasses;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.FactoryClasses;
 using ElviZa.DAL.HelperClasses;
-using ElviZa.DAL.TypeConverters;
 using ElviZa.DAL.DatabaseSpecific;
 
 namespace ElviZa.Config

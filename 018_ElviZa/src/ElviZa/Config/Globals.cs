@@ -3,12 +3,9 @@ using System.Windows.Forms;
 using System.Configuration;
 using System.Net;
 using Utils;
-using Utils.WindowsForm;
 using eBay.SDK.Model;
 using eBay.SDK.Integration;
 using eBay.Service.Util;
-using ElviZa.DAL.Classes;
-using ElviZa.DAL.CollectionClasses;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.FactoryClasses;
 using ElviZa.DAL.HelperClasses;
@@ -18,7 +15,6 @@ using System.Xml.Serialization;
 using System.Windows;
 using System.Reflection;
 using ElviZa.DAL;
-using Utils.WindowsForm.Controls;
 
 using static eBay.SDK.Integration.EnvironmentEnum;
 using SiteIdCode = eBay.SDK.Model.SiteIdEnum;
@@ -119,7 +115,7 @@ namespace ElviZa.Config
         private int _AppServerCallbackPort = (int)DefaultPorts.AppServerCallback;
         private int _AppServerPort = (int)DefaultPorts.AppServer;
         private string _DbServerUsername = "sysdba";
-        private int _DbServerPort = (int)FirebirdSql.Data.FirebirdClient.FbConnectionString.DefaultPort;
+        private int _DbServerPort = new FirebirdSql.Data.FirebirdClient.FbConnectionStringBuilder().Port;
         /// <summary>
         /// Left null unless set, so connecting without a configured file fails with a clear message
         /// instead of quietly opening some default path.
@@ -162,12 +158,12 @@ namespace ElviZa.Config
         #endregion
 
         /// <summary>
-        /// Builds a local Firebird connection string from the resolved file path;
-        /// CustomConnectionString, the server address and the port are not used here.
+        /// Builds the Firebird connection string from the resolved file path, the server address
+        /// and port, user and password; CustomConnectionString is not used here.
         /// </summary>
         public string GetResolvedConnectionString()
         {
-            return Config.AdoConnectionString.GetFirebirdLocal(DatabaseFileResolved);
+            return Config.AdoConnectionString.GetFirebirdLocal(DatabaseFileResolved, DbServerAddress, DbServerPort, DbServerUsername, DbServerPassword);
         }
 
         #endregion
@@ -309,6 +305,7 @@ namespace ElviZa.Config
     /// </summary>
     public class KeysConfig
     {
+        public static string LogEbayApiFilename ;
         public static string UrlAuctionStudioDesignElements ;
         public static string UrlGarmenix ;
         public static string GarmenixBackupUrl ;

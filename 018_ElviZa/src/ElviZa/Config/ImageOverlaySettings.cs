@@ -1,8 +1,6 @@
 using System.Xml.Serialization;
-using Utils.ExceptionExtensions;
 using Utils.DataManipulation;
 using eBay.Service.Core.Soap;
-using Utils.Imaging;
 using Utils;
 
 namespace ElviZa.Config

@@ -1,11 +1,3 @@
-using AuctionStudio.Base;
-using AuctionStudio.Base.Definitions;
-using AuctionStudio.BusinessLogic;
-using ElviZa.Config.Editors;
-using AuctionStudio.Core;
-using ElviZa.Data;
-using AuctionStudio.Log;
-using AuctionStudio.Misc;
 using System.Runtime.CompilerServices;
 using System.Security.Cryptography;
 using System.Windows.Forms;

@@ -5,14 +5,11 @@ using System.Collections.Generic;
 using System.Net.Mail;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using ElviZa.DAL;
-using ElviZa.DAL.DataClasses;
 using ElviZa.DAL.HelperClasses;
 using ElviZa.DAL.FactoryClasses;
-using ElviZa.DAL.CollectionClasses;
 using ElviZa.DAL.RelationClasses;
 using ElviZa.DAL.TypedViewClasses;
 using ElviZa.DAL.TypeClasses;
-using ElviZa.Config.Properties;
 
 namespace ElviZa.Config
 {

@@ -1,4 +1,3 @@
-using ElviZa.Config.Properties;
 
 namespace ElviZa.Config
 {

@@ -1,6 +1,3 @@
-using AuctionStudio.BusinessLogic;
-using AuctionStudio.Core;
-using ElviZa.Data;
 using System.Runtime.CompilerServices;
 
 namespace ElviZa.Config

@@ -1,5 +1,3 @@
-using AuctionStudio.Core;
-using ElviZa.Data;
 using System.Runtime.CompilerServices;
 
 namespace ElviZa.Config

@@ -1,5 +1,3 @@
-using AuctionStudio.Core;
-using ElviZa.Data;
 using System;
 using System.Runtime.CompilerServices;
 using System.Security.Cryptography;

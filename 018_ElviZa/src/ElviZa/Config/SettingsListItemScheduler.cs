@@ -1,7 +1,3 @@
-using AuctionStudio.BusinessLogic;
-using AuctionStudio.Core;
-using ElviZa.Data;
-using AuctionStudio.Misc;
 using System.Runtime.CompilerServices;
 
 namespace ElviZa.Config

@@ -1,4 +1,3 @@
-using AuctionStudio.Converters.Connectors.DataContracts;
 using System.Xml.Serialization;
 using Utils.DataManipulation;
 

@@ -4,12 +4,10 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using eBay.SDK.Model;
-using Infra = Utils.Win;
+using Infra = System.Windows.Forms;
 using Utils.Sys;
 using System.Xml;
-using INT = Utils.GlobalProperties.InternalProperties;
 using OPP = Utils.GlobalProperties.OperationalProperties;
-using ElviZa.Data;
 using System.Collections.Generic;
 
 namespace ElviZa.Config

@@ -1,13 +1,8 @@
 using System;
 using System.Drawing;
-using Infra = Utils.Win;
 using System.Windows;
 using System.Windows.Forms;
 using ElviZa.Connectors;
-using TASK = Utils.TaskHelpers;
-using Infra_FS = Utils.Win.FormsSweets;
-using M = Utils.GlobalProperties.InternalProperties;
-using OPP = Utils.GlobalProperties.OperationalProperties;
 using eBay.SDK.Model;
 
 namespace ElviZa.Config

@@ -5,8 +5,8 @@ namespace ElviZa.Config.Data
     /// </summary>
     public enum EBayShippingRateTableCategory
     {
-        Economy = 0,
-        Standard = 1,
-        Express = 2
+        ShipEconomics = 0,
+        ShipStandard = 1,
+        ShipExpress = 2
     }
 }

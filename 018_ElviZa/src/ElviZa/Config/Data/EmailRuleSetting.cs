@@ -6,7 +6,6 @@ using System.Drawing;
 using eBay.Service.Core.Soap;
 using System.Xml.Serialization;
 using Utils.DataManipulation;
-using Utils.Tools;
 
 namespace ElviZa.Config.Data {
   /// <summary>

@@ -133,7 +133,7 @@ namespace ElviZa.Config.Data
         {
             get
             {
-                return Utils.DataManipulation.Generic.GetXmlFromListEntry(DisplayTexts.Keys.ToList(), "DisplayText", DisplayTexts.Values.ToList(), "ShippingCostCategoryID", true);
+                return Utils.DataManipulation.Generic.GetXmlFromListEntry(DisplayTexts.Values.ToList(), "DisplayText", DisplayTexts.Keys.ToList(), "ShippingCostCategoryID", true);
             }
             set
             {

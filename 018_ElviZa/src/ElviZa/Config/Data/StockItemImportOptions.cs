@@ -1,6 +1,5 @@
 using System.Xml.Serialization;
 using eBay.Service.Core.Soap;
-using eBay.Service.CoreFramework;
 using Utils.DataManipulation;
 
 namespace ElviZa.Config.Data

@@ -8,7 +8,6 @@ using System.Security.Cryptography;
 using Utils.Controls;
 using ElviZa.DAL;
 using ElviZa.Connectors.SellingPlatforms;
-using ElviZa.Connectors.ShopSystems;
 using System.Data.SqlClient;
 
 namespace ElviZa.Config.Data {

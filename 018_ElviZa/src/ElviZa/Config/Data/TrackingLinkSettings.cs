@@ -2,7 +2,6 @@ using System;
 using Utils.DataManipulation;
 using System.Xml.Serialization;
 using eBay.Service.Core.Soap;
-using eBay.Service.CoreFramework;
 using Utils.Controls;
 namespace ElviZa.Config.Data
 {

@@ -2,9 +2,9 @@ using System;
 using System.Text;
 
 using Utils ;
-using Utils.UGrid ;
+using static Utils.UGrid ;
 using Utils.DataManipulation ;
-using Utils.DataTableUtils ;
+using static Utils.DataTableUtils ;
 
 namespace ElviZa.Config.Data
 {

@@ -4,7 +4,6 @@ using eBay.Service.Core.Soap;
 using ElviZa.DAL;
 using ElviZa.DAL.FactoryClasses;
 using ElviZa.DAL.TypeClasses;
-using ElviZa.DAL.DBSpecific.StockItemRelations;
 
 namespace ElviZa.Config.Res
 {

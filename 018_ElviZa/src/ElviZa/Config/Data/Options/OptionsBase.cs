@@ -1,4 +1,3 @@
-using ElviZa.Connectors.Data;
 
 namespace ElviZa.Config.Data.Options
 {

@@ -1,6 +1,6 @@
 using System.Xml.Serialization;
 using Utils.DataManipulation;
-using ElviZa.DAL.DatabaseSpecific.EntityClasses;
+using ElviZa.DAL.EntityClasses;
 
 namespace ElviZa.Config.Data.AutoExport.Plugins
 {

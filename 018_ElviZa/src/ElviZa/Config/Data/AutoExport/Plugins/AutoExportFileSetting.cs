@@ -1,7 +1,7 @@
 using Utils;
 using Utils.DataManipulation;
 using System.Xml.Serialization;
-using Utils.Logging;
+using Utils.Sys;
 
 namespace ElviZa.Config.Data.AutoExport.Plugins
 {

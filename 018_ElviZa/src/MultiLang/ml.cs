@@ -1,0 +1,26 @@
+using System.Reflection;
+using System.Resources;
+namespace MultiLang;
+
+/// <summary>
+/// Supplies localized strings from this assembly's embedded StringTable resources.
+/// </summary>
+internal class ml
+{
+    private static ResourceManager ResMgr;
+
+    static ml()
+    {
+        ml.ResMgr = new ResourceManager(ml.GetNamespace() + "StringTable", Assembly.GetExecutingAssembly());
+    }
+
+    public static string ml_string(int StringID, string Text)
+    {
+        return null;
+    }
+
+    private static string GetNamespace()
+    {
+        return null;
+    }
+}
