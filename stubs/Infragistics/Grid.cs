@@ -1195,8 +1195,12 @@ namespace Infragistics.Win.UltraWinGrid
 		{
 			var c = CellAt(e.RowIndex, e.ColumnIndex);
 			if (c == null) return;
-			if (!c.Column.IsBound && c.Row.Unbound.TryGetValue(c.Column.Key, out var uv)) { e.Value = uv; e.FormattingApplied = !(View.Columns[e.ColumnIndex] is DataGridViewTextBoxColumn) || uv == null; }
-			if (c.Column.ValueList != null && e.Value != null && !(e.Value is DBNull))
+			if (!c.Column.IsBound && c.Row.Unbound.TryGetValue(c.Column.Key, out var uv))
+			{
+				e.Value = View.Columns[e.ColumnIndex] is DataGridViewTextBoxColumn ? c.Text : uv;
+				e.FormattingApplied = true;
+			}
+			else if (c.Column.ValueList != null && e.Value != null && !(e.Value is DBNull))
 			{
 				var t = c.Column.ValueList.GetText(e.Value);
 				if (t != null) { e.Value = t; e.FormattingApplied = true; }
