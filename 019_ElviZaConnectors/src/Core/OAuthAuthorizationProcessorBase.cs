@@ -3,7 +3,6 @@ using ElviZa.Connectors.Misc;
 using Newtonsoft.Json;
 using RestSharp;
 
-//TMPMISC
 
 namespace ElviZa.Connectors.Core
 {
