@@ -52,7 +52,6 @@ namespace Infragistics.UltraChart.Resources
 		public SeriesDataAppearance(IChartComponent chartComponent) { ChartComponent = chartComponent; }
 		public IChartComponent ChartComponent { get; set; }
 		public object DataSource { get; set; }
-		public string LabelColumn { get; set; }
 	}
 }
 
@@ -77,21 +76,15 @@ namespace Infragistics.UltraChart.Resources.Appearance
 	public class DataPointBase
 	{
 		public bool DataBound { get; set; }
-		public string Label { get; set; }
 	}
 
 	public class XYDataPoint : DataPointBase
 	{
-		public XYDataPoint() { }
-		public XYDataPoint(double x, double y, string label, bool empty) { ValueX = x; ValueY = y; Label = label; }
-		public double ValueX { get; set; }
-		public double ValueY { get; set; }
 		public XYDataPoint Clone() { return (XYDataPoint)MemberwiseClone(); }
 	}
 
 	public class XYZDataPoint : XYDataPoint
 	{
-		public double ValueZ { get; set; }
 		public new XYZDataPoint Clone() { return (XYZDataPoint)MemberwiseClone(); }
 	}
 

@@ -442,7 +442,6 @@ namespace Infragistics.Win.UltraWinGrid
 		public string DisplayFormat { get; set; }
 		public AppearanceBase Appearance { get; } = new Appearance();
 		public SummaryPosition SummaryPosition { get; set; }
-		public ICustomSummaryCalculator CustomSummaryCalculator { get; set; }
 	}
 
 	public class SummarySettingsCollection : List<SummarySettings>
@@ -457,7 +456,6 @@ namespace Infragistics.Win.UltraWinGrid
 		public SummarySettings Add(string key, SummaryType type, ICustomSummaryCalculator calculator, UltraGridColumn column, SummaryPosition position, UltraGridColumn positionColumn)
 		{
 			var s = Add(key, type, column);
-			s.CustomSummaryCalculator = calculator;
 			s.SummaryPosition = position;
 			return s;
 		}
@@ -497,7 +495,6 @@ namespace Infragistics.Win.UltraWinGrid
 		public bool IsAddRow { get { return false; } }
 		public bool IsDataRow { get { return true; } }
 		public bool IsFilteredOut { get { return false; } }
-		public bool IsActiveRow { get { return _Grid.ActiveRow == this; } }
 		public bool Hidden
 		{
 			get { return _Hidden; }
@@ -543,13 +540,7 @@ namespace Infragistics.Win.UltraWinGrid
 		}
 		public void Refresh() { if (ViewIndex >= 0) _Grid.View.InvalidateRow(ViewIndex); }
 		public void Refresh(RefreshRow action) { if (action == RefreshRow.FireInitializeRow) _Grid.FireInitializeRow(this, true); Refresh(); }
-		public UltraGridRow GetSibling(SiblingRow sibling)
-		{
-			int i = sibling == SiblingRow.First ? 0 : sibling == SiblingRow.Last ? _Grid.Rows.Count - 1 : sibling == SiblingRow.Next ? Index + 1 : Index - 1;
-			return i >= 0 && i < _Grid.Rows.Count ? _Grid.Rows[i] : null;
-		}
 	}
-	public enum SiblingRow { First, Last, Next, Previous }
 
 	public class UltraGridGroupByRow : UltraGridRow
 	{
@@ -636,8 +627,6 @@ namespace Infragistics.Win.UltraWinGrid
 		public UltraGridRow this[int index] { get { return Items[index]; } }
 		internal UltraGridRow ByView(int viewIndex) { return viewIndex >= 0 && viewIndex < Items.Count ? Items[viewIndex] : null; }
 		public UltraGridRow[] All { get { return Items.ToArray(); } }
-		public UltraGridRow[] GetAllNonGroupByRows() { return Items.ToArray(); }
-		public UltraGridBand Band { get { return _Grid.DisplayLayout.Bands[0]; } }
 		public void Refresh(RefreshRow action)
 		{
 			if (action == RefreshRow.ReloadData) _Grid.ReloadRows();

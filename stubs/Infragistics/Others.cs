@@ -79,9 +79,6 @@ namespace Infragistics.Win.UltraWinDock
 	/// <summary>Keeps dockable panes; the panes stay where the designer put them.</summary>
 	public class UltraDockManager : Component
 	{
-		public UltraDockManager() { }
-		public UltraDockManager(IContainer container) { container?.Add(this); }
-		public Control HostControl { get; set; }
 	}
 	public class DockableWindow : Panel { }
 	public class WindowDockingArea : Panel { }
@@ -223,20 +220,11 @@ namespace Infragistics.Win.UltraWinStatusBar
 		public PanelClickEventArgs(UltraStatusPanel panel) { Panel = panel; }
 		public UltraStatusPanel Panel { get; }
 	}
-	public delegate void PanelClickEventHandler(object sender, PanelClickEventArgs e);
 
 	public class UltraStatusBar : StatusStrip
 	{
 		public UltraStatusBar() { Panels = new StatusPanelsCollection(this); }
 		public StatusPanelsCollection Panels { get; }
-		public event PanelClickEventHandler PanelDoubleClick;
-		protected override void OnItemClicked(ToolStripItemClickedEventArgs e) { base.OnItemClicked(e); }
-		protected override void OnMouseDoubleClick(MouseEventArgs e)
-		{
-			base.OnMouseDoubleClick(e);
-			var p = Panels.Find(x => x.Label.Bounds.Contains(e.Location));
-			if (p != null) PanelDoubleClick?.Invoke(this, new PanelClickEventArgs(p));
-		}
 	}
 }
 
@@ -253,7 +241,6 @@ namespace Infragistics.Win.UltraWinSchedule
 	public class UltraCalendarCombo : DateTimePicker
 	{
 		public DateTime DateTime { get { return Value; } set { Value = value < MinDate ? MinDate : value > MaxDate ? MaxDate : value; } }
-		public UltraCalendarInfo CalendarInfo { get; set; }
 	}
 }
 

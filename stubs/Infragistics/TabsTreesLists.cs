@@ -632,7 +632,7 @@ namespace Infragistics.Win.FormattedLinkLabel
 			string href = e.Link.LinkData as string;
 			SelectedLinkRegion.Tag = href;
 			SelectedLinkRegion.Selected = true;
-			var args = new LinkClickedEventArgs(href, new Links.CommandLink(href, base.Text.Substring(e.Link.Start, Math.Min(e.Link.Length, base.Text.Length - e.Link.Start))));
+			var args = new LinkClickedEventArgs(href, new Links.CommandLink(base.Text.Substring(e.Link.Start, Math.Min(e.Link.Length, base.Text.Length - e.Link.Start))));
 			LinkClicked?.Invoke(this, args);
 			if (args.OpenLink && href != null && (href.StartsWith("http", StringComparison.OrdinalIgnoreCase) || href.StartsWith("mailto:", StringComparison.OrdinalIgnoreCase)))
 				System.Diagnostics.Process.Start(href);
@@ -650,8 +650,7 @@ namespace Infragistics.Win.FormattedLinkLabel.Links
 {
 	public class CommandLink
 	{
-		internal CommandLink(string href, string text) { Href = href; Text = text; }
-		public string Href { get; }
+		internal CommandLink(string text) { Text = text; }
 		public string Text { get; }
 	}
 }

@@ -10,13 +10,7 @@ using System.Windows.Forms;
 namespace Infragistics.Shared
 {
 	/// <summary>Replacement texts for the suite's own strings, by resource name.</summary>
-	public class ResourceCustomizer
-	{
-		readonly Dictionary<string, string> _Strings = new Dictionary<string, string>();
-		public void SetCustomizedString(string name, string value) { _Strings[name] = value; }
-		public string GetCustomizedString(string name) { return _Strings.TryGetValue(name, out var s) ? s : null; }
-		public void ResetAllCustomizedStrings() { _Strings.Clear(); }
-	}
+	public class ResourceCustomizer { }
 
 	/// <summary>The licensed subset of the suite; none is licensed here.</summary>
 	public static class LicenseData
@@ -79,26 +73,24 @@ namespace Infragistics.Win
 	public class FontData
 	{
 		internal event EventHandler Changed;
-		DefaultableBoolean _Bold, _Italic, _Underline, _Strikeout;
+		DefaultableBoolean _Bold, _Italic, _Underline;
 		string _Name;
 		float _SizeInPoints;
 		void Raise() { Changed?.Invoke(this, EventArgs.Empty); }
 		public DefaultableBoolean Bold { get { return _Bold; } set { _Bold = value; Raise(); } }
 		public DefaultableBoolean Italic { get { return _Italic; } set { _Italic = value; Raise(); } }
 		public DefaultableBoolean Underline { get { return _Underline; } set { _Underline = value; Raise(); } }
-		public DefaultableBoolean Strikeout { get { return _Strikeout; } set { _Strikeout = value; Raise(); } }
 		public string Name { get { return _Name; } set { _Name = value; Raise(); } }
 		public float SizeInPoints { get { return _SizeInPoints; } set { _SizeInPoints = value; Raise(); } }
 		public string BoldAsString { get { return _Bold.ToString(); } set { Bold = ParseBool(value); } }
 		public string ItalicAsString { get { return _Italic.ToString(); } set { Italic = ParseBool(value); } }
-		public string UnderlineAsString { get { return _Underline.ToString(); } set { Underline = ParseBool(value); } }
 		static DefaultableBoolean ParseBool(string s)
 		{
 			return string.IsNullOrEmpty(s) ? DefaultableBoolean.Default : (DefaultableBoolean)Enum.Parse(typeof(DefaultableBoolean), s, true);
 		}
 		internal bool IsSet
 		{
-			get { return _Bold != 0 || _Italic != 0 || _Underline != 0 || _Strikeout != 0 || !string.IsNullOrEmpty(_Name) || _SizeInPoints > 0; }
+			get { return _Bold != 0 || _Italic != 0 || _Underline != 0 || !string.IsNullOrEmpty(_Name) || _SizeInPoints > 0; }
 		}
 		/// <summary>The given font changed by the settings made here.</summary>
 		public Font Apply(Font baseFont)
@@ -108,7 +100,6 @@ namespace Infragistics.Win
 			style = Set(style, FontStyle.Bold, _Bold);
 			style = Set(style, FontStyle.Italic, _Italic);
 			style = Set(style, FontStyle.Underline, _Underline);
-			style = Set(style, FontStyle.Strikeout, _Strikeout);
 			return new Font(string.IsNullOrEmpty(_Name) ? baseFont.FontFamily.Name : _Name, _SizeInPoints > 0 ? _SizeInPoints : baseFont.SizeInPoints, style, GraphicsUnit.Point);
 		}
 		static FontStyle Set(FontStyle style, FontStyle flag, DefaultableBoolean value)
@@ -311,17 +302,10 @@ namespace Infragistics.Win
 		public string Key { get; set; }
 		public ValueListItemsCollection ValueListItems { get; } = new ValueListItemsCollection();
 		public ValueListDisplayStyle DisplayStyle { get; set; }
-		public ValueListSortStyle SortStyle { get; set; }
-		public AppearanceBase Appearance { get; set; } = new Appearance();
 		/// <summary>The text shown for a value: the text of the item holding it, else null.</summary>
 		public string GetText(object dataValue)
 		{
 			foreach (var i in ValueListItems) if (Equals(i.DataValue, dataValue) || (i.DataValue != null && dataValue != null && i.DataValue.ToString() == dataValue.ToString())) return i.DisplayText;
-			return null;
-		}
-		public ValueListItem FindByDataValue(object dataValue)
-		{
-			foreach (var i in ValueListItems) if (Equals(i.DataValue, dataValue)) return i;
 			return null;
 		}
 	}
@@ -460,11 +444,9 @@ namespace Infragistics.Win
 	/// <summary>The suite's own texts: the ones a customizer set, else none (the string tables are not shipped).</summary>
 	public static class Resources
 	{
-		public static Infragistics.Shared.ResourceCustomizer Customizer { get; } = new Infragistics.Shared.ResourceCustomizer();
 		public static string GetString(string name, params object[] args)
 		{
-			string s = Customizer.GetCustomizedString(name);
-			return s == null || args == null || args.Length == 0 ? s : string.Format(s, args);
+			return null;
 		}
 	}
 
