@@ -506,7 +506,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		IEntityFactory2 EntityFactoryToUse { get; set; }
 		bool RemovedEntitiesTracker { get; }
 		void RemoveRoutedToParent(IEntity2 entity);
-		int SaveMulti();
 		void AddRange(IEnumerable entities);
 		Type EntityType { get; }
 	}
@@ -566,7 +565,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		void IEntityCollection2.AddRange(IEnumerable entities) { if (entities != null) foreach (var e in entities.Cast<TEntity>().ToList()) Add(e); }
 		public void RemoveRange(IEnumerable<TEntity> entities) { foreach (var e in entities.ToList()) Remove(e); }
 		public void RemoveRoutedToParent(IEntity2 entity) => Remove((TEntity)entity);
-		public int SaveMulti() => 0;
 
 		public TEntity AddNew()
 		{
@@ -652,11 +650,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		public new Type EntityType => EntityFactoryToUse?.ForEntityType ?? typeof(EntityBase2);
 	}
 
-	/// <summary>Base collection class with small helpers used on it directly.</summary>
-	public static class EntityCollectionBase
-	{
-		public static void Clean<T>() { }
-	}
 }
 
 namespace SD.LLBLGen.Pro.ORMSupportClasses
