@@ -62,7 +62,7 @@ namespace ElviZa.Tests.Utils
             var publisher = new StatusPublisher();
             string received = null;
             int progress = 0;
-            StatusPublisherResult result = null;
+            StatusPublisherResult? result = null;
             int threadId = Thread.CurrentThread.ManagedThreadId, workerThreadId = threadId;
             publisher.AddCallBack((x_Status, x_Progress, x_LogId, x_Result) =>
             {
@@ -85,7 +85,7 @@ namespace ElviZa.Tests.Utils
             Assert.True(worker.IsFinished);
             Assert.Equal("3 items imported", received);
             Assert.Equal(40, progress);
-            Assert.Same(StatusPublisherResult.Positive, result);
+            Assert.Equal(StatusPublisherResult.Positive, result);
             Assert.NotEqual(threadId, workerThreadId);
         }
     }

@@ -7,12 +7,12 @@ namespace Utils.Sys
     /// <summary>
     /// Callback of a publisher: message, progress (-1 for none), result (null for none), log id.
     /// </summary>
-    public delegate void StatusPublisherDelegate(string x_Msg, int x_Progress, StatusPublisherResult x_Result, int x_LogId);
+    public delegate void StatusPublisherDelegate(string x_Msg, int x_Progress, StatusPublisherResult? x_Result, int x_LogId);
 
     /// <summary>
     /// Callback registered through AddCallBack; the same values in the order its callers use.
     /// </summary>
-    public delegate void StatusPublisherCallBack(string x_Status, int x_Progress, int x_LogId, StatusPublisherResult x_Result);
+    public delegate void StatusPublisherCallBack(string x_Status, int x_Progress, int x_LogId, StatusPublisherResult? x_Result);
 
     public delegate void StatusChangedEventHandler(StatusMessage x_Msg);
 
@@ -51,7 +51,7 @@ namespace Utils.Sys
             _LogId = x_LogId;
         }
 
-        public StatusPublisherResult Status { get; set; }
+        public StatusPublisherResult? Status { get; set; }
 
         public bool StopProcessing { get; set; }
 
@@ -95,16 +95,7 @@ namespace Utils.Sys
             UpdateStatus(x_Msg, x_Progress, null, _LogId);
         }
 
-        /// <summary>
-        /// A result that carries its own text and percent (see StatusPublisherResult's
-        /// constructors) is published with them.
-        /// </summary>
-        public void UpdateStatus(StatusPublisherResult x_Result)
-        {
-            UpdateStatus(x_Result.Text, x_Result.Percent, x_Result, _LogId);
-        }
-
-        public void UpdateStatus(string x_Msg, int x_Progress, StatusPublisherResult x_Result, int x_LogId)
+        public void UpdateStatus(string x_Msg, int x_Progress, StatusPublisherResult? x_Result, int x_LogId)
         {
             if (x_Progress > _EndProgress)
                 x_Progress = _EndProgress;
@@ -135,7 +126,7 @@ namespace Utils.Sys
             UpdateStatus(x_Msg, x_Progress, null, _LogId);
         }
 
-        public void Fire(string x_Msg, int x_Progress, StatusPublisherResult x_Result, int x_LogId)
+        public void Fire(string x_Msg, int x_Progress, StatusPublisherResult? x_Result, int x_LogId)
         {
             UpdateStatus(x_Msg, x_Progress, x_Result, x_LogId);
         }
@@ -174,54 +165,21 @@ namespace Utils.Sys
     }
 
     /// <summary>
-    /// Outcome of a status message. The named values are shared instances (compare with ==); a
-    /// result can also carry its own text and percent for StatusPublisher.UpdateStatus(result).
+    /// Outcome of a status message.
     /// </summary>
-    public class StatusPublisherResult
+    public enum StatusPublisherResult
     {
-        public static readonly StatusPublisherResult Ok = new StatusPublisherResult("Ok");
-        public static readonly StatusPublisherResult Positive = new StatusPublisherResult("Positive");
-        public static readonly StatusPublisherResult Negative = new StatusPublisherResult("Negative");
-        public static readonly StatusPublisherResult Error = new StatusPublisherResult("Error");
-        public static readonly StatusPublisherResult AlnonoError = Error;
-        public static readonly StatusPublisherResult Information = new StatusPublisherResult("Information");
-        public static readonly StatusPublisherResult Info = Information;
-        public static readonly StatusPublisherResult INFORMATION = Information;
-        public static readonly StatusPublisherResult Running = new StatusPublisherResult("Running");
-        public static readonly StatusPublisherResult Cancel = new StatusPublisherResult("Cancel");
-        public static readonly StatusPublisherResult Aborting = new StatusPublisherResult("Aborting");
-
-        private StatusPublisherResult(string x_Name)
-        {
-            Name = x_Name;
-            Percent = -1;
-        }
-
-        public StatusPublisherResult(string x_Text, int x_Percent)
-            : this(x_Text, x_Percent, 0)
-        {
-        }
-
-        /// <summary>
-        /// x_Count: how many items this message stands for (e.g. files handled).
-        /// </summary>
-        public StatusPublisherResult(string x_Text, int x_Percent, int x_Count)
-        {
-            Name = "Information";
-            Text = x_Text;
-            Percent = x_Percent;
-            Count = x_Count;
-        }
-
-        public string Name { get; private set; }
-        public string Text { get; private set; }
-        public int Percent { get; private set; }
-        public int Count { get; private set; }
-
-        public override string ToString()
-        {
-            return Text ?? Name;
-        }
+        Ok,
+        Positive,
+        Negative,
+        Error,
+        AlnonoError = Error,
+        Information,
+        Info = Information,
+        INFORMATION = Information,
+        Running,
+        Cancel,
+        Aborting
     }
 
     /// <summary>
@@ -259,17 +217,17 @@ namespace Utils.Sys
             Progress = -1;
         }
 
-        public StatusMessage(string x_Text, int x_LogId, StatusPublisherResult x_Result)
+        public StatusMessage(string x_Text, int x_LogId, StatusPublisherResult? x_Result)
             : this(x_Text, -1, x_Result, x_LogId, 0)
         {
         }
 
-        public StatusMessage(string x_Text, StatusPublisherResult x_Result, int x_LogId)
+        public StatusMessage(string x_Text, StatusPublisherResult? x_Result, int x_LogId)
             : this(x_Text, -1, x_Result, x_LogId, 0)
         {
         }
 
-        public StatusMessage(string x_Text, int x_Percent, StatusPublisherResult x_Result, int x_Id, int x_MessageID)
+        public StatusMessage(string x_Text, int x_Percent, StatusPublisherResult? x_Result, int x_Id, int x_MessageID)
             : this()
         {
             Message = x_Text;
@@ -289,7 +247,7 @@ namespace Utils.Sys
         public string Progressdesc { get; set; }
 
         [System.ComponentModel.Browsable(false)]
-        public StatusPublisherResult Result { get; set; }
+        public StatusPublisherResult? Result { get; set; }
         /// <summary>Log id of the message.</summary>
         [System.ComponentModel.Browsable(false)]
         public int ID { get; set; }

@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Threading;
 
 namespace Utils.Sys
 {
@@ -141,7 +143,7 @@ namespace Utils.Sys
             UpdateStatus(x_Message, x_Progress, null);
         }
 
-        public void UpdateStatus(string x_Message, int x_Progress, StatusPublisherResult x_Result)
+        public void UpdateStatus(string x_Message, int x_Progress, StatusPublisherResult? x_Result)
         {
             x_Progress.IsPositive();
     
@@ -151,7 +153,7 @@ namespace Utils.Sys
             StatusPublisher.UpdateStatus(x_Message, iCurProgress, x_Result, LogId);            
         }
         
-        public void UpdateStatus(string x_Message, StatusPublisherResult x_Result)
+        public void UpdateStatus(string x_Message, StatusPublisherResult? x_Result)
         {
             UpdateStatus(x_Message, -1, x_Result);
         }
@@ -215,6 +217,128 @@ namespace Utils.Sys
             l_ChildHelper.EndProgress = x_EndProgress;
             l_ChildHelper._LastProgress = x_EndProgress;
             return l_ChildHelper;
+        }
+
+        /// <summary>
+        /// Result of the work so far; UpdateStatus() publishes it with StatusMessage.
+        /// </summary>
+        public StatusPublisherResult Result { get; set; }
+
+        /// <summary>
+        /// Text UpdateStatus() publishes.
+        /// </summary>
+        public string StatusMessage { get; set; }
+
+        public StatusPublisherBarStyle BarStyle { get; set; }
+
+        /// <summary>
+        /// Steps done of BarMax; UpdateStatus() publishes them as a percentage.
+        /// </summary>
+        public int BarStatus { get; set; }
+
+        public int BarMax { get; set; }
+
+        /// <summary>
+        /// Publishes StatusMessage and Result, with BarStatus of BarMax as progress.
+        /// </summary>
+        public void UpdateStatus()
+        {
+            UpdateStatus(StatusMessage ?? string.Empty, BarMax > 0 ? Math.Min(100, BarStatus * 100 / BarMax) : -1, Result);
+        }
+
+        /// <summary>
+        /// Runs x_Action at once, one at a time with the other actions of this helper, so workers
+        /// can change shared things through it.
+        /// </summary>
+        public void MethodSync(Action x_Action)
+        {
+            lock (_LockObject)
+            {
+                x_Action();
+            }
+        }
+
+        private readonly Dictionary<int, Queue<Action>> _AsyncQueues = new Dictionary<int, Queue<Action>>();
+
+        /// <summary>
+        /// Runs x_Action later on a pool thread (one at a time, like MethodSync). Actions given
+        /// the same x_QueueId run in the order they were given.
+        /// </summary>
+        public void MethodAsync(Action x_Action, int x_QueueId)
+        {
+            lock (_AsyncQueues)
+            {
+                Queue<Action> queue;
+                if (_AsyncQueues.TryGetValue(x_QueueId, out queue))
+                {
+                    queue.Enqueue(x_Action);
+                    return;
+                }
+                queue = new Queue<Action>();
+                queue.Enqueue(x_Action);
+                _AsyncQueues[x_QueueId] = queue;
+            }
+            ThreadPool.QueueUserWorkItem(_ => RunQueue(x_QueueId));
+        }
+
+        private void RunQueue(int x_QueueId)
+        {
+            while (true)
+            {
+                Action action;
+                lock (_AsyncQueues)
+                {
+                    Queue<Action> queue = _AsyncQueues[x_QueueId];
+                    if (queue.Count == 0)
+                    {
+                        _AsyncQueues.Remove(x_QueueId);
+                        return;
+                    }
+                    action = queue.Dequeue();
+                }
+                try
+                {
+                    MethodSync(action);
+                }
+                catch (Exception ex)
+                {
+                    Logging.Log.Error("StatusPublisherHelper.MethodAsync", ex);
+                }
+            }
+        }
+
+        public void StatusBarUpdate(string x_Message)
+        {
+            UpdateStatus(x_Message, StatusPublisherResult.Information);
+        }
+
+        /// <summary>
+        /// Like StatusBarUpdate; the text is published at once as well.
+        /// </summary>
+        public void StatusBarUpdateNoTimer(string x_Message)
+        {
+            UpdateStatus(x_Message, StatusPublisherResult.Information);
+        }
+
+        public void StatusBarWarning(string x_Message)
+        {
+            UpdateStatus(x_Message, StatusPublisherResult.Negative);
+        }
+
+        /// <summary>
+        /// Adds a line to the message list, without progress.
+        /// </summary>
+        public void InsertStatusMessage(string x_Message)
+        {
+            UpdateStatus(x_Message, StatusPublisherResult.Information);
+        }
+
+        public void InsertStatusMessage(List<string> x_Messages)
+        {
+            if (x_Messages == null)
+                return;
+            foreach (string message in x_Messages)
+                InsertStatusMessage(message);
         }
 
         /// <summary>
@@ -284,6 +408,14 @@ namespace Utils.Sys
         }
 
      
+    }
+
+    /// <summary>
+    /// How a progress bar shows BarStatus.
+    /// </summary>
+    public enum StatusPublisherBarStyle
+    {
+        Continuous
     }
 
     /// <summary>
