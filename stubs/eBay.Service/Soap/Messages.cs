@@ -10,6 +10,38 @@ namespace eBay.Service.Core.Soap
         public DetailLevelCodeTypeCollection DetailLevel { get; set; }
         public StringCollection OutputSelector { get; set; }
     }
+    public class AddItemRequestType : AbstractRequestType
+    {
+        public ItemType Item { get; set; }
+    }
+    public class AddFixedPriceItemRequestType : AbstractRequestType
+    {
+        public ItemType Item { get; set; }
+    }
+    public class RelistItemRequestType : AbstractRequestType
+    {
+        public ItemType Item { get; set; }
+        public StringCollection DeletedField { get; set; }
+    }
+    public class RelistFixedPriceItemRequestType : AbstractRequestType
+    {
+        public ItemType Item { get; set; }
+        public StringCollection DeletedField { get; set; }
+    }
+    public class GetSellerListRequestType : AbstractRequestType
+    {
+        public string UserID { get; set; }
+        public DateTime StartTimeFrom { get; set; }
+        public DateTime StartTimeTo { get; set; }
+        public DateTime EndTimeFrom { get; set; }
+        public DateTime EndTimeTo { get; set; }
+        public PaginationType Pagination { get; set; }
+    }
+    public class PaginationType
+    {
+        public int EntriesPerPage { get; set; }
+        public int PageNumber { get; set; }
+    }
     public class AbstractResponseType
     {
         public AckCodeType Ack { get; set; }
@@ -34,6 +66,28 @@ namespace eBay.Service.Core.Soap
     public class UploadSiteHostedPicturesRequestType : AbstractRequestType
     {
         public string ExternalPictureURL { get; set; }
+    }
+    public class ListingResponseType : AbstractResponseType
+    {
+        public string ItemID { get; set; }
+        public DateTime StartTime { get; set; }
+        public DateTime EndTime { get; set; }
+        public FeeTypeCollection Fees { get; set; }
+    }
+    public class AddItemResponseType : ListingResponseType { }
+    public class AddFixedPriceItemResponseType : ListingResponseType { }
+    public class RelistItemResponseType : ListingResponseType { }
+    public class RelistFixedPriceItemResponseType : ListingResponseType { }
+    public class GetSellerListResponseType : AbstractResponseType
+    {
+        public ItemTypeCollection ItemArray { get; set; }
+        public PaginationResultType PaginationResult { get; set; }
+        public bool HasMoreItems { get; set; }
+    }
+    public class PaginationResultType
+    {
+        public int TotalNumberOfPages { get; set; }
+        public int TotalNumberOfEntries { get; set; }
     }
     public class UploadSiteHostedPicturesResponseType : AbstractResponseType
     {

@@ -191,6 +191,13 @@ namespace eBay.Service.Core.Soap
     public class ItemSpecificDetailsType { }
     public class ItemType
     {
+        public string ItemID { get; set; }
+        public CategoryType PrimaryCategory { get; set; }
+        public CategoryType SecondaryCategory { get; set; }
+        public DateTime StartTime { get; set; }
+        public bool StartTimeSpecified { get; set; }
+        public DateTime EndTime { get; set; }
+        public bool EndTimeSpecified { get; set; }
         public string ApplicationData { get; set; }
         public bool ApplyShippingDiscount { get; set; }
         public bool ApplyShippingDiscountSpecified { get; set; }

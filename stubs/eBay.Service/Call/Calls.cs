@@ -1,0 +1,55 @@
+// Stand-in for the eBay .NET SDK (Trading API): only the types and members this project calls.
+using eBay.Service.Core.Sdk;
+using eBay.Service.Core.Soap;
+
+namespace eBay.Service.Call
+{
+    /// <summary>Lists an item (auction or fixed price); the answer holds its ItemID, times and fees.</summary>
+    public class AddItemCall : ApiCall
+    {
+        public AddItemCall(ApiContext ApiContext) : base(ApiContext) { AbstractRequest = new AddItemRequestType(); }
+        public AddItemRequestType ApiRequest { get { return (AddItemRequestType)AbstractRequest; } }
+        public AddItemResponseType ApiResponse { get { return (AddItemResponseType)AbstractResponse; } }
+        public ItemType Item { get { return ApiRequest.Item; } set { ApiRequest.Item = value; } }
+        public FeeTypeCollection AddItem(ItemType Item) { this.Item = Item; Execute(); return ApiResponse.Fees; }
+    }
+
+    public class AddFixedPriceItemCall : ApiCall
+    {
+        public AddFixedPriceItemCall(ApiContext ApiContext) : base(ApiContext) { AbstractRequest = new AddFixedPriceItemRequestType(); }
+        public AddFixedPriceItemRequestType ApiRequest { get { return (AddFixedPriceItemRequestType)AbstractRequest; } }
+        public AddFixedPriceItemResponseType ApiResponse { get { return (AddFixedPriceItemResponseType)AbstractResponse; } }
+        public ItemType Item { get { return ApiRequest.Item; } set { ApiRequest.Item = value; } }
+        public FeeTypeCollection AddFixedPriceItem(ItemType Item) { this.Item = Item; Execute(); return ApiResponse.Fees; }
+    }
+
+    /// <summary>Lists an ended item again; DeletedFieldList names the fields to clear.</summary>
+    public class RelistItemCall : ApiCall
+    {
+        public RelistItemCall(ApiContext ApiContext) : base(ApiContext) { AbstractRequest = new RelistItemRequestType(); }
+        public RelistItemRequestType ApiRequest { get { return (RelistItemRequestType)AbstractRequest; } }
+        public RelistItemResponseType ApiResponse { get { return (RelistItemResponseType)AbstractResponse; } }
+        public ItemType Item { get { return ApiRequest.Item; } set { ApiRequest.Item = value; } }
+        public StringCollection DeletedFieldList { get { return ApiRequest.DeletedField; } set { ApiRequest.DeletedField = value; } }
+        public FeeTypeCollection RelistItem(ItemType Item) { this.Item = Item; Execute(); return ApiResponse.Fees; }
+    }
+
+    public class RelistFixedPriceItemCall : ApiCall
+    {
+        public RelistFixedPriceItemCall(ApiContext ApiContext) : base(ApiContext) { AbstractRequest = new RelistFixedPriceItemRequestType(); }
+        public RelistFixedPriceItemRequestType ApiRequest { get { return (RelistFixedPriceItemRequestType)AbstractRequest; } }
+        public RelistFixedPriceItemResponseType ApiResponse { get { return (RelistFixedPriceItemResponseType)AbstractResponse; } }
+        public ItemType Item { get { return ApiRequest.Item; } set { ApiRequest.Item = value; } }
+        public StringCollection DeletedFieldList { get { return ApiRequest.DeletedField; } set { ApiRequest.DeletedField = value; } }
+        public FeeTypeCollection RelistFixedPriceItem(ItemType Item) { this.Item = Item; Execute(); return ApiResponse.Fees; }
+    }
+
+    /// <summary>The seller's items of a time window, page by page.</summary>
+    public class GetSellerListCall : ApiCall
+    {
+        public GetSellerListCall(ApiContext ApiContext) : base(ApiContext) { AbstractRequest = new GetSellerListRequestType(); }
+        public GetSellerListRequestType ApiRequest { get { return (GetSellerListRequestType)AbstractRequest; } }
+        public GetSellerListResponseType ApiResponse { get { return (GetSellerListResponseType)AbstractResponse; } }
+        public ItemTypeCollection GetSellerList() { Execute(); return ApiResponse.ItemArray; }
+    }
+}
