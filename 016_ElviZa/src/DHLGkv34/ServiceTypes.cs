@@ -7,18 +7,26 @@ namespace ElviZa.DHLGkv34 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0")]
+    public partial class BulkFreightOrderDetailType {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0")]
     public partial class CreateShipmentOrderRequest {
         
-        private string OrderField;
+        private CreateShipmentOrderRequestOrder[] OrderField;
         
-        private string SignatureField;
+        private CreateShipmentOrderRequestSignature SignatureField;
         
-        private string ValidationOnlyField;
+        private CreateShipmentOrderRequestValidationOnly ValidationOnlyField;
         
         private object VersionField;
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string Order {
+        public CreateShipmentOrderRequestOrder[] Order {
             get {
                 return this.OrderField;
             }
@@ -28,7 +36,7 @@ namespace ElviZa.DHLGkv34 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string Signature {
+        public CreateShipmentOrderRequestSignature Signature {
             get {
                 return this.SignatureField;
             }
@@ -38,7 +46,7 @@ namespace ElviZa.DHLGkv34 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string ValidationOnly {
+        public CreateShipmentOrderRequestValidationOnly ValidationOnly {
             get {
                 return this.ValidationOnlyField;
             }
@@ -63,16 +71,200 @@ namespace ElviZa.DHLGkv34 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0")]
-    public partial class CreateShipmentOrderResponse {
+    public partial class CreateShipmentOrderRequestOrder {
         
-        private string CreationStateField;
+        private string CustomerReferenceField;
         
-        private string SignatureField;
+        private CreateShipmentOrderRequestOrderECommerceOptions ECommerceOptionsField;
         
-        private string StatusField;
+        private object ExportDocumentField;
+        
+        private CreateShipmentOrderRequestOrderPiece PieceField;
+        
+        private object ReceiverField;
+        
+        private string ReferenceNumberField;
+        
+        private object ReturnReceiverField;
+        
+        private string SalesOrderIDField;
+        
+        private object ShipmentDetailsField;
+        
+        private object ShipperField;
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string CreationState {
+        public string CustomerReference {
+            get {
+                return this.CustomerReferenceField;
+            }
+            set {
+                this.CustomerReferenceField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public CreateShipmentOrderRequestOrderECommerceOptions ECommerceOptions {
+            get {
+                return this.ECommerceOptionsField;
+            }
+            set {
+                this.ECommerceOptionsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public object ExportDocument {
+            get {
+                return this.ExportDocumentField;
+            }
+            set {
+                this.ExportDocumentField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public CreateShipmentOrderRequestOrderPiece Piece {
+            get {
+                return this.PieceField;
+            }
+            set {
+                this.PieceField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public object Receiver {
+            get {
+                return this.ReceiverField;
+            }
+            set {
+                this.ReceiverField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string ReferenceNumber {
+            get {
+                return this.ReferenceNumberField;
+            }
+            set {
+                this.ReferenceNumberField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public object ReturnReceiver {
+            get {
+                return this.ReturnReceiverField;
+            }
+            set {
+                this.ReturnReceiverField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string SalesOrderID {
+            get {
+                return this.SalesOrderIDField;
+            }
+            set {
+                this.SalesOrderIDField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public object ShipmentDetails {
+            get {
+                return this.ShipmentDetailsField;
+            }
+            set {
+                this.ShipmentDetailsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public object Shipper {
+            get {
+                return this.ShipperField;
+            }
+            set {
+                this.ShipperField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0")]
+    public partial class CreateShipmentOrderRequestOrderECommerceOptions {
+        
+        private object ShopField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public object Shop {
+            get {
+                return this.ShopField;
+            }
+            set {
+                this.ShopField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0")]
+    public partial class CreateShipmentOrderRequestOrderPiece {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0")]
+    public partial class CreateShipmentOrderRequestSignature {
+        
+        private System.DateTime TimestampField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public System.DateTime Timestamp {
+            get {
+                return this.TimestampField;
+            }
+            set {
+                this.TimestampField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0")]
+    public partial class CreateShipmentOrderRequestValidationOnly {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0")]
+    public partial class CreateShipmentOrderResponse {
+        
+        private CreateShipmentOrderResponseCreationState CreationStateField;
+        
+        private CreateShipmentOrderResponseSignature SignatureField;
+        
+        private CreateShipmentOrderResponseStatus StatusField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public CreateShipmentOrderResponseCreationState CreationState {
             get {
                 return this.CreationStateField;
             }
@@ -82,7 +274,7 @@ namespace ElviZa.DHLGkv34 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string Signature {
+        public CreateShipmentOrderResponseSignature Signature {
             get {
                 return this.SignatureField;
             }
@@ -92,12 +284,292 @@ namespace ElviZa.DHLGkv34 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string Status {
+        public CreateShipmentOrderResponseStatus Status {
             get {
                 return this.StatusField;
             }
             set {
                 this.StatusField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0")]
+    public partial class CreateShipmentOrderResponseCreationState {
+        
+        private CreateShipmentOrderResponseCreationStateLabelData LabelDataField;
+        
+        private string SequenceNumberField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public CreateShipmentOrderResponseCreationStateLabelData LabelData {
+            get {
+                return this.LabelDataField;
+            }
+            set {
+                this.LabelDataField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string SequenceNumber {
+            get {
+                return this.SequenceNumberField;
+            }
+            set {
+                this.SequenceNumberField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0")]
+    public partial class CreateShipmentOrderResponseCreationStateLabelData {
+        
+        private CreateShipmentOrderResponseCreationStateLabelDatalabelTexts labelTextsField;
+        
+        private byte[] ManifestData_J_PDFField;
+        
+        private CreateShipmentOrderResponseCreationStateLabelDatapieceInformation[] pieceInformationField;
+        
+        private string shipmentNumberField;
+        
+        private CreateShipmentOrderResponseCreationStateLabelDataStatus StatusField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public CreateShipmentOrderResponseCreationStateLabelDatalabelTexts labelTexts {
+            get {
+                return this.labelTextsField;
+            }
+            set {
+                this.labelTextsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public byte[] ManifestData_J_PDF {
+            get {
+                return this.ManifestData_J_PDFField;
+            }
+            set {
+                this.ManifestData_J_PDFField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public CreateShipmentOrderResponseCreationStateLabelDatapieceInformation[] pieceInformation {
+            get {
+                return this.pieceInformationField;
+            }
+            set {
+                this.pieceInformationField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string shipmentNumber {
+            get {
+                return this.shipmentNumberField;
+            }
+            set {
+                this.shipmentNumberField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public CreateShipmentOrderResponseCreationStateLabelDataStatus Status {
+            get {
+                return this.StatusField;
+            }
+            set {
+                this.StatusField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0")]
+    public partial class CreateShipmentOrderResponseCreationStateLabelDataStatus {
+        
+        private int statusCodeField;
+        
+        private string[] statusMessageField;
+        
+        private string statusTextField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int statusCode {
+            get {
+                return this.statusCodeField;
+            }
+            set {
+                this.statusCodeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string[] statusMessage {
+            get {
+                return this.statusMessageField;
+            }
+            set {
+                this.statusMessageField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string statusText {
+            get {
+                return this.statusTextField;
+            }
+            set {
+                this.statusTextField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0")]
+    public partial class CreateShipmentOrderResponseCreationStateLabelDatalabelTexts {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0")]
+    public partial class CreateShipmentOrderResponseCreationStateLabelDatapieceInformation {
+        
+        private CreateShipmentOrderResponseCreationStateLabelDatapieceInformationpiece[] pieceField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public CreateShipmentOrderResponseCreationStateLabelDatapieceInformationpiece[] piece {
+            get {
+                return this.pieceField;
+            }
+            set {
+                this.pieceField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0")]
+    public partial class CreateShipmentOrderResponseCreationStateLabelDatapieceInformationpiece {
+        
+        private string labelIdField;
+        
+        private string labelUrlField;
+        
+        private string returnLabelUrlField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string labelId {
+            get {
+                return this.labelIdField;
+            }
+            set {
+                this.labelIdField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string labelUrl {
+            get {
+                return this.labelUrlField;
+            }
+            set {
+                this.labelUrlField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string returnLabelUrl {
+            get {
+                return this.returnLabelUrlField;
+            }
+            set {
+                this.returnLabelUrlField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0")]
+    public partial class CreateShipmentOrderResponseSignature {
+        
+        private System.DateTime TimestampField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public System.DateTime Timestamp {
+            get {
+                return this.TimestampField;
+            }
+            set {
+                this.TimestampField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0")]
+    public partial class CreateShipmentOrderResponseStatus {
+        
+        private int statusCodeField;
+        
+        private string[] statusMessageField;
+        
+        private string statusTextField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int statusCode {
+            get {
+                return this.statusCodeField;
+            }
+            set {
+                this.statusCodeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string[] statusMessage {
+            get {
+                return this.statusMessageField;
+            }
+            set {
+                this.statusMessageField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string statusText {
+            get {
+                return this.statusTextField;
+            }
+            set {
+                this.statusTextField = value;
             }
         }
     }
@@ -213,10 +685,10 @@ namespace ElviZa.DHLGkv34 {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0")]
     public partial class ECommerceOptionsType {
         
-        private string ShopField;
+        private ShopType ShopField;
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string Shop {
+        public ShopType Shop {
             get {
                 return this.ShopField;
             }
@@ -263,7 +735,7 @@ namespace ElviZa.DHLGkv34 {
         
         private string ShipperCustomsRefField;
         
-        private string TermsOfTradeCodeField;
+        private TermsOfTradeCodeType TermsOfTradeCodeField;
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string DeliveryComment {
@@ -336,7 +808,7 @@ namespace ElviZa.DHLGkv34 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string TermsOfTradeCode {
+        public TermsOfTradeCodeType TermsOfTradeCode {
             get {
                 return this.TermsOfTradeCodeField;
             }
@@ -495,15 +967,15 @@ namespace ElviZa.DHLGkv34 {
         
         private CommunicationType CommunicationField;
         
-        private string CountryField;
+        private CountryType CountryField;
         
-        private string OriginField;
+        private OriginType OriginField;
         
         private string StreetnameField;
         
         private string StreetNumberField;
         
-        private string ZipField;
+        private ZipType ZipField;
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string AddressAddition {
@@ -536,7 +1008,7 @@ namespace ElviZa.DHLGkv34 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string Country {
+        public CountryType Country {
             get {
                 return this.CountryField;
             }
@@ -546,7 +1018,7 @@ namespace ElviZa.DHLGkv34 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string Origin {
+        public OriginType Origin {
             get {
                 return this.OriginField;
             }
@@ -576,12 +1048,56 @@ namespace ElviZa.DHLGkv34 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string Zip {
+        public ZipType Zip {
             get {
                 return this.ZipField;
             }
             set {
                 this.ZipField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0")]
+    public partial class OriginType {
+        
+        private bool isMainRegionField;
+        
+        private bool isMainRegionSpecifiedField;
+        
+        private string ItemField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public bool isMainRegion {
+            get {
+                return this.isMainRegionField;
+            }
+            set {
+                this.isMainRegionField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public bool isMainRegionSpecified {
+            get {
+                return this.isMainRegionSpecifiedField;
+            }
+            set {
+                this.isMainRegionSpecifiedField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string Item {
+            get {
+                return this.ItemField;
+            }
+            set {
+                this.ItemField = value;
             }
         }
     }
@@ -624,6 +1140,50 @@ namespace ElviZa.DHLGkv34 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0")]
     public partial class ReceiverNameType {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0")]
+    public partial class ReceiverType {
+        
+        private NativeAddressType AddressField;
+        
+        private NameType NameField;
+        
+        private NativeAddressType ReturnAddressField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public NativeAddressType Address {
+            get {
+                return this.AddressField;
+            }
+            set {
+                this.AddressField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public NameType Name {
+            get {
+                return this.NameField;
+            }
+            set {
+                this.NameField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public NativeAddressType ReturnAddress {
+            get {
+                return this.ReturnAddressField;
+            }
+            set {
+                this.ReturnAddressField = value;
+            }
+        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
@@ -703,7 +1263,563 @@ namespace ElviZa.DHLGkv34 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0")]
+    public partial class ShipmentDetailsTypeType {
+        
+        private string AdditionalFeeField;
+        
+        private BulkFreightOrderDetailType BulkFreightOptionsField;
+        
+        private decimal? CODAmountValueField;
+        
+        private bool CODAmountValueSpecifiedField;
+        
+        private DimensionType[] DimensionField;
+        
+        private decimal InsuranceValueField;
+        
+        private bool InsuranceValueSpecifiedField;
+        
+        private ShipmentDetailsTypeTypePackageTypeQName PackageTypeField;
+        
+        private System.DateTime shipmentDateField;
+        
+        private ShipmentItemTypeType[] ShipmentItemField;
+        
+        private WeightDetailType WeightField;
+        
+        private decimal WeightValueField;
+        
+        private bool WeightValueSpecifiedField;
+        
+        private string GlobalProductCodeField;
+        
+        private string LocalProductCodeField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string AdditionalFee {
+            get {
+                return this.AdditionalFeeField;
+            }
+            set {
+                this.AdditionalFeeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public BulkFreightOrderDetailType BulkFreightOptions {
+            get {
+                return this.BulkFreightOptionsField;
+            }
+            set {
+                this.BulkFreightOptionsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public decimal? CODAmountValue {
+            get {
+                return this.CODAmountValueField;
+            }
+            set {
+                this.CODAmountValueField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public bool CODAmountValueSpecified {
+            get {
+                return this.CODAmountValueSpecifiedField;
+            }
+            set {
+                this.CODAmountValueSpecifiedField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public DimensionType[] Dimension {
+            get {
+                return this.DimensionField;
+            }
+            set {
+                this.DimensionField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public decimal InsuranceValue {
+            get {
+                return this.InsuranceValueField;
+            }
+            set {
+                this.InsuranceValueField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public bool InsuranceValueSpecified {
+            get {
+                return this.InsuranceValueSpecifiedField;
+            }
+            set {
+                this.InsuranceValueSpecifiedField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public ShipmentDetailsTypeTypePackageTypeQName PackageType {
+            get {
+                return this.PackageTypeField;
+            }
+            set {
+                this.PackageTypeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public System.DateTime shipmentDate {
+            get {
+                return this.shipmentDateField;
+            }
+            set {
+                this.shipmentDateField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public ShipmentItemTypeType[] ShipmentItem {
+            get {
+                return this.ShipmentItemField;
+            }
+            set {
+                this.ShipmentItemField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public WeightDetailType Weight {
+            get {
+                return this.WeightField;
+            }
+            set {
+                this.WeightField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public decimal WeightValue {
+            get {
+                return this.WeightValueField;
+            }
+            set {
+                this.WeightValueField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public bool WeightValueSpecified {
+            get {
+                return this.WeightValueSpecifiedField;
+            }
+            set {
+                this.WeightValueSpecifiedField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string GlobalProductCode {
+            get {
+                return this.GlobalProductCodeField;
+            }
+            set {
+                this.GlobalProductCodeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string LocalProductCode {
+            get {
+                return this.LocalProductCodeField;
+            }
+            set {
+                this.LocalProductCodeField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0")]
+    public partial class ShipmentDetailsTypeTypePackageTypeQName {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0")]
+    public partial class ShipmentItemType {
+        
+        private string ItemIDField;
+        
+        private ShipmentItemTypeWeight WeightField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string ItemID {
+            get {
+                return this.ItemIDField;
+            }
+            set {
+                this.ItemIDField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public ShipmentItemTypeWeight Weight {
+            get {
+                return this.WeightField;
+            }
+            set {
+                this.WeightField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0")]
+    public partial class ShipmentItemTypeType {
+        
+        private decimal? WeightValueField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public decimal? WeightValue {
+            get {
+                return this.WeightValueField;
+            }
+            set {
+                this.WeightValueField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0")]
+    public partial class ShipmentItemTypeWeight {
+        
+        private string UOMField;
+        
+        private string ValueField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string UOM {
+            get {
+                return this.UOMField;
+            }
+            set {
+                this.UOMField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string Value {
+            get {
+                return this.ValueField;
+            }
+            set {
+                this.ValueField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0")]
+    public partial class ShipmentOrderType {
+        
+        private string LabelFormatField;
+        
+        private bool LabelFormatSpecifiedField;
+        
+        private string ReferenceNumberField;
+        
+        private ECommerceOptionsType ECommerceOptionsField;
+        
+        private ExportDocumentType ExportDocumentField;
+        
+        private ShipmentOrderTypePiece PieceField;
+        
+        private ReceiverType ReceiverField;
+        
+        private object ReturnReceiverField;
+        
+        private string SalesOrderIDField;
+        
+        private ShipmentOrderTypeShipment ShipmentField;
+        
+        private ShipmentDetailsTypeType ShipmentDetailsField;
+        
+        private ShipperType ShipperField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string LabelFormat {
+            get {
+                return this.LabelFormatField;
+            }
+            set {
+                this.LabelFormatField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public bool LabelFormatSpecified {
+            get {
+                return this.LabelFormatSpecifiedField;
+            }
+            set {
+                this.LabelFormatSpecifiedField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string ReferenceNumber {
+            get {
+                return this.ReferenceNumberField;
+            }
+            set {
+                this.ReferenceNumberField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public ECommerceOptionsType ECommerceOptions {
+            get {
+                return this.ECommerceOptionsField;
+            }
+            set {
+                this.ECommerceOptionsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public ExportDocumentType ExportDocument {
+            get {
+                return this.ExportDocumentField;
+            }
+            set {
+                this.ExportDocumentField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public ShipmentOrderTypePiece Piece {
+            get {
+                return this.PieceField;
+            }
+            set {
+                this.PieceField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public ReceiverType Receiver {
+            get {
+                return this.ReceiverField;
+            }
+            set {
+                this.ReceiverField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public object ReturnReceiver {
+            get {
+                return this.ReturnReceiverField;
+            }
+            set {
+                this.ReturnReceiverField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string SalesOrderID {
+            get {
+                return this.SalesOrderIDField;
+            }
+            set {
+                this.SalesOrderIDField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public ShipmentOrderTypeShipment Shipment {
+            get {
+                return this.ShipmentField;
+            }
+            set {
+                this.ShipmentField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public ShipmentDetailsTypeType ShipmentDetails {
+            get {
+                return this.ShipmentDetailsField;
+            }
+            set {
+                this.ShipmentDetailsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public ShipperType Shipper {
+            get {
+                return this.ShipperField;
+            }
+            set {
+                this.ShipperField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0")]
+    public partial class ShipmentOrderTypePiece {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0")]
+    public partial class ShipmentOrderTypeShipment {
+        
+        private ShipmentOrderTypeShipmentshipmentReference shipmentReferenceField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public ShipmentOrderTypeShipmentshipmentReference shipmentReference {
+            get {
+                return this.shipmentReferenceField;
+            }
+            set {
+                this.shipmentReferenceField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0")]
+    public partial class ShipmentOrderTypeShipmentshipmentReference {
+        
+        private string feederSystemField;
+        
+        private string senderSystemField;
+        
+        private string senderSystemVersionField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string feederSystem {
+            get {
+                return this.feederSystemField;
+            }
+            set {
+                this.feederSystemField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string senderSystem {
+            get {
+                return this.senderSystemField;
+            }
+            set {
+                this.senderSystemField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string senderSystemVersion {
+            get {
+                return this.senderSystemVersionField;
+            }
+            set {
+                this.senderSystemVersionField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0")]
+    public partial class ShipperType {
+        
+        private NativeAddressType AddressField;
+        
+        private NameType NameField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public NativeAddressType Address {
+            get {
+                return this.AddressField;
+            }
+            set {
+                this.AddressField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public NameType Name {
+            get {
+                return this.NameField;
+            }
+            set {
+                this.NameField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0")]
     public partial class ShipperTypeType {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0")]
+    public partial class ShopType {
+        
+        private string Name3Field;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string Name3 {
+            get {
+                return this.Name3Field;
+            }
+            set {
+                this.Name3Field = value;
+            }
+        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
@@ -737,14 +1853,14 @@ namespace ElviZa.DHLGkv34 {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0")]
     public partial class ValidateShipmentOrderRequest {
         
-        private string OrderField;
+        private ShipmentOrderType[] OrderField;
         
-        private string SignatureField;
+        private ValidateShipmentOrderRequestSignature SignatureField;
         
         private object VersionField;
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string Order {
+        public ShipmentOrderType[] Order {
             get {
                 return this.OrderField;
             }
@@ -754,7 +1870,7 @@ namespace ElviZa.DHLGkv34 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string Signature {
+        public ValidateShipmentOrderRequestSignature Signature {
             get {
                 return this.SignatureField;
             }
@@ -779,14 +1895,34 @@ namespace ElviZa.DHLGkv34 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0")]
-    public partial class ValidateShipmentResponse {
+    public partial class ValidateShipmentOrderRequestSignature {
         
-        private string SignatureField;
-        
-        private string StatusField;
+        private System.DateTime TimestampField;
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string Signature {
+        public System.DateTime Timestamp {
+            get {
+                return this.TimestampField;
+            }
+            set {
+                this.TimestampField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0")]
+    public partial class ValidateShipmentResponse {
+        
+        private ValidateShipmentResponseSignature SignatureField;
+        
+        private ValidateShipmentResponseStatus StatusField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public ValidateShipmentResponseSignature Signature {
             get {
                 return this.SignatureField;
             }
@@ -796,12 +1932,76 @@ namespace ElviZa.DHLGkv34 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string Status {
+        public ValidateShipmentResponseStatus Status {
             get {
                 return this.StatusField;
             }
             set {
                 this.StatusField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0")]
+    public partial class ValidateShipmentResponseSignature {
+        
+        private System.DateTime TimestampField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public System.DateTime Timestamp {
+            get {
+                return this.TimestampField;
+            }
+            set {
+                this.TimestampField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0")]
+    public partial class ValidateShipmentResponseStatus {
+        
+        private int statusCodeField;
+        
+        private string[] statusMessageField;
+        
+        private string statusTextField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int statusCode {
+            get {
+                return this.statusCodeField;
+            }
+            set {
+                this.statusCodeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string[] statusMessage {
+            get {
+                return this.statusMessageField;
+            }
+            set {
+                this.statusMessageField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string statusText {
+            get {
+                return this.statusTextField;
+            }
+            set {
+                this.statusTextField = value;
             }
         }
     }
@@ -846,6 +2046,58 @@ namespace ElviZa.DHLGkv34 {
             }
             set {
                 this.minorReleaseField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0")]
+    public partial class WeightDetailType {
+        
+        private string UOMField;
+        
+        private decimal ValueField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string UOM {
+            get {
+                return this.UOMField;
+            }
+            set {
+                this.UOMField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public decimal Value {
+            get {
+                return this.ValueField;
+            }
+            set {
+                this.ValueField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0")]
+    public partial class ZipType {
+        
+        private string ItemField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string Item {
+            get {
+                return this.ItemField;
+            }
+            set {
+                this.ItemField = value;
             }
         }
     }
