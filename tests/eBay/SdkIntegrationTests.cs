@@ -1,5 +1,7 @@
 using System;
+using System.Xml;
 using eBay.SDK.Integration;
+using eBay.SDK.Model;
 using Xunit;
 
 namespace ElviZa.Tests.eBay
@@ -27,6 +29,20 @@ namespace ElviZa.Tests.eBay
             Assert.Contains("Data Source=/data/eBaySales.mdb;", none.ConnectionString);
             Assert.True(none.IsAccessDatabase());
             Assert.True(new DBKit(null, "/data").IsAccessDatabase());
+        }
+
+        [Fact]
+        public void StoreCategoriesSurviveTheirXmlColumn()
+        {
+            var cats = new CustomCategoryCollection();
+            cats.Add(new CustomCategory { Id = 3, Name = "Lampen" });
+            cats.Add(new CustomCategory { Id = 9, Name = "Spiegel" });
+            var doc = new XmlDocument();
+            doc.LoadXml(CustomCategoryCollection.ToXml(cats, "CustomCategories"));
+            var back = CustomCategoryCollection.ParseXml(doc.CreateNavigator(), "/CustomCategories");
+            Assert.Equal(2, back.Count);
+            Assert.Equal("Spiegel", back.ItemAt(1).Name);
+            Assert.Equal(9, back.ItemAt(1).Id);
         }
     }
 }

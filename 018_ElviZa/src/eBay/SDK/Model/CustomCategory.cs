@@ -19,13 +19,21 @@ namespace eBay.SDK.Model
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static ICustomCategory ParseXml(XPathNavigator nav)
         {
-            return null;
+            CustomCategory cat = new CustomCategory();
+            XPathNavigator id = nav.SelectSingleNode("Id");
+            XPathNavigator name = nav.SelectSingleNode("Name");
+            if (id != null) cat.Id = id.ValueAsInt;
+            if (name != null) cat.Name = name.Value;
+            return cat;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static System.Xml.XmlNode ToXmlNode(System.Xml.XmlDocument xml, ICustomCategory cat)
         {
-            return null;
+            System.Xml.XmlElement node = xml.CreateElement("CustomCategory");
+            node.AppendChild(xml.CreateElement("Id")).InnerText = cat.Id.ToString();
+            node.AppendChild(xml.CreateElement("Name")).InnerText = cat.Name ?? "";
+            return node;
         }
 
         /// <summary>

@@ -60,13 +60,20 @@ namespace eBay.SDK.Model
 
         public static string ToXml(ICustomCategoryCollection cats, string nodeName)
         {
-            return null;
+            if (cats == null) return null;
+            System.Xml.XmlDocument xml = new System.Xml.XmlDocument();
+            System.Xml.XmlElement root = xml.CreateElement(nodeName);
+            xml.AppendChild(root);
+            foreach (ICustomCategory cat in cats) root.AppendChild(CustomCategory.ToXmlNode(xml, cat));
+            return xml.OuterXml;
         }
 
         public static ICustomCategoryCollection ParseXml(XPathNavigator nav, string nodePath)
         {
-            return null;
-
+            CustomCategoryCollection cats = new CustomCategoryCollection();
+            foreach (XPathNavigator node in nav.Select(nodePath + "/CustomCategory"))
+                cats.Add(CustomCategory.ParseXml(node));
+            return cats;
         }
         public void CopyTo(ICustomCategory[] array, int index)
         {
