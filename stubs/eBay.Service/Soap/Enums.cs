@@ -5,51 +5,51 @@ using System.Collections.Generic;
 namespace eBay.Service.Core.Soap
 {
     public enum AddressOwnerCodeType { CustomCode, eBay }
-    public enum AddressSourceCodeType {  }
+    public enum AddressSourceCodeType { CustomCode }
     public enum AddressStatusCodeType { CustomCode }
-    public enum AutoRelistCodeType {  }
+    public enum AutoRelistCodeType { CustomCode }
     public enum BuyerPaymentMethodCodeType { AmEx, CashOnPickup, CCAccepted, COD, CODPrePayDelivery, CustomCode, Discover, Escrow, MOCC, MoneyXferAccepted, MoneyXferAcceptedInCheckout, None, Other, OtherOnlinePayments, PaisaPayAccepted, PaymentSeeDescription, PayPal, PersonalCheck, PostalTransfer, PrePayDelivery, VisaMC }
     public enum BuyerProtectionCodeType { CustomCode }
-    public enum CheckoutStatusCodeType {  }
-    public enum CombinedPaymentPeriodCodeType {  }
+    public enum CheckoutStatusCodeType { CustomCode }
+    public enum CombinedPaymentPeriodCodeType { CustomCode }
     public enum CommentTypeCodeType { FollowUp, Negative, Neutral, None, Positive }
     public enum CompleteStatusCodeType { CustomCode }
-    public enum ConditionEnabledCodeType {  }
+    public enum ConditionEnabledCodeType { CustomCode }
     public enum CountryCodeType { AE, AT, AU, BE, BG, BR, CA, CH, CN, CustomCode, CY, CZ, DE, DK, EE, EG, ES, FI, FR, GB, GR, HK, HR, HU, IE, IE2, IN, IT, JP, KR, LT, LU, LV, MT, MX, MY, NL, NO, NO2, NO3, PH, PL, PL2, PT, RO, SA, SE, SE2, SG, SI, SK, TR, TW, US }
     public enum CurrencyCodeType { AED, AUD, BGN, BRL, CAD, CHF, CNY, Custom, CustomCode, CZK, DKK, EGP, EUR, GBP, HKD, HRK, HUF, INR, ISK, JPY, MXN, MYR, NOK, PHP, PLN, RON, SAR, SEK, SGD, TRY, TWD, USD }
     public enum DepositTypeCodeType { CustomCode }
-    public enum DisputeExplanationCodeType {  }
-    public enum DisputeReasonCodeType {  }
-    public enum EndReasonCodeType {  }
+    public enum DisputeExplanationCodeType { CustomCode }
+    public enum DisputeReasonCodeType { CustomCode }
+    public enum EndReasonCodeType { CustomCode }
     public enum EscrowCodeType { CustomCode }
     public enum ExternalProductCodeType { CustomCode, EAN }
     public enum FeedbackRatingStarCodeType { CustomCode }
     public enum GalleryTypeCodeType { Gallery, None, Plus }
-    public enum GetAllBiddersModeCodeType {  }
-    public enum GiftServicesCodeType {  }
-    public enum HitCounterCodeType {  }
-    public enum InsuranceOptionCodeType {  }
-    public enum ItemCompatibilityEnabledCodeType {  }
+    public enum GetAllBiddersModeCodeType { CustomCode }
+    public enum GiftServicesCodeType { CustomCode }
+    public enum HitCounterCodeType { CustomCode }
+    public enum InsuranceOptionCodeType { CustomCode }
+    public enum ItemCompatibilityEnabledCodeType { CustomCode }
     public enum ListingDurationCodeType { Days_14 }
     public enum ListingEnhancementsCodeType { BoldTitle, Border, CustomCode, Featured, Gift, Highlight, HomePageFeatured, ProPackBundle }
     public enum ListingTypeCodeType { Chinese, CustomCode, FixedPriceItem, StoreFixedPrice, StoresFixedPrice }
     public enum MerchandizingPrefCodeType { CustomCode }
-    public enum MessageStatusTypeCodeType {  }
-    public enum MessageTypeCodeType {  }
+    public enum MessageStatusTypeCodeType { CustomCode }
+    public enum MessageTypeCodeType { CustomCode }
     public enum NameValueListSourceCodeType { ItemSpecific }
-    public enum OrderStatusCodeType {  }
+    public enum OrderStatusCodeType { CustomCode }
     public enum PaymentStatusCodeType { CustomCode }
-    public enum PhotoDisplayCodeType {  }
+    public enum PhotoDisplayCodeType { CustomCode }
     public enum SellerBusinessCodeType { Undefined }
     public enum SellerGuaranteeLevelCodeType { CustomCode }
     public enum SellerLevelCodeType { CustomCode, None }
     public enum ShippingOptionCodeType { CustomCode, None }
-    public enum ShippingPackageCodeType {  }
-    public enum ShippingRateTypeCodeType {  }
+    public enum ShippingPackageCodeType { CustomCode }
+    public enum ShippingRateTypeCodeType { CustomCode }
     public enum ShippingRegionCodeType { Africa, Asia, Caribbean, CustomCode, Europe, LatinAmerica, MiddleEast, NorthAmerica, Oceania, SouthAmerica }
-    public enum ShippingServiceCodeType {  }
+    public enum ShippingServiceCodeType { CustomCode }
     public enum ShippingTermsCodeType { CustomCode }
-    public enum ShippingTypeCodeType {  }
+    public enum ShippingTypeCodeType { CustomCode }
     public enum SiteCodeType { Australia, Austria, Belgium_Dutch, Belgium_French, BelgiumDutch, BelgiumFrench, Canada, CanadaFrench, China, CustomCode, eBayMotors, France, FranceAutos, Germany, GermanyAutos, HongKong, IncludeGlobalIDs, India, Ireland, Italy, KoreaSouth, Malaysia, Netherlands, Philippines, Poland, Singapore, Spain, Sweden, Switzerland, Taiwan, UK, US }
     public enum SortOrderCodeType { Ascending, Descending }
     public enum TradingRoleCodeType { Buyer, Seller }

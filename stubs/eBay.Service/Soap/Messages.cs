@@ -54,13 +54,13 @@ namespace eBay.Service.Core.Soap
         public CalculatedHandlingDiscountType CalculatedHandlingDiscount { get; set; }
         public CalculatedShippingDiscountType CalculatedShippingDiscount { get; set; }
         public CombinedPaymentPeriodCodeType CombinedDuration { get; set; }
-        public bool CombinedDurationSpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool CombinedDurationSpecified { get; set; }
         public CurrencyCodeType CurrencyID { get; set; }
-        public bool CurrencyIDSpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool CurrencyIDSpecified { get; set; }
         public FlatShippingDiscountType FlatShippingDiscount { get; set; }
         public bool PromotionalShippingDiscount { get; set; }
         public PromotionalShippingDiscountDetailsType PromotionalShippingDiscountDetails { get; set; }
-        public bool PromotionalShippingDiscountSpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool PromotionalShippingDiscountSpecified { get; set; }
     }
     public class GeteBayDetailsResponseType : AbstractResponseType { }
     public class UploadSiteHostedPicturesRequestType : AbstractRequestType

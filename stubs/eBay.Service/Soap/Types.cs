@@ -17,11 +17,11 @@ namespace eBay.Service.Core.Soap
         public string Street1 { get; set; }
         public string Street2 { get; set; }
         public string AddressID { get; set; }
-        public bool AddressOwnerSpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool AddressOwnerSpecified { get; set; }
         public AddressStatusCodeType AddressStatus { get; set; }
-        public bool AddressStatusSpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool AddressStatusSpecified { get; set; }
         public CountryCodeType Country { get; set; }
-        public bool CountrySpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool CountrySpecified { get; set; }
         public string ExternalAddressID { get; set; }
         public string InternationalName { get; set; }
         public string InternationalStateAndCity { get; set; }
@@ -32,18 +32,18 @@ namespace eBay.Service.Core.Soap
     {
         public CurrencyCodeType currencyID { get; set; }
         public double Value { get; set; }
-        public bool currencyIDSpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool currencyIDSpecified { get; set; }
     }
     public class BiddingDetailsType
     {
         public AmountType ConvertedMaxBid { get; set; }
         public AmountType MaxBid { get; set; }
         public int QuantityBid { get; set; }
-        public bool QuantityBidSpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool QuantityBidSpecified { get; set; }
         public int QuantityWon { get; set; }
-        public bool QuantityWonSpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool QuantityWonSpecified { get; set; }
         public bool Winning { get; set; }
-        public bool WinningSpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool WinningSpecified { get; set; }
     }
     public class CalculatedHandlingDiscountType { }
     public class CalculatedShippingDiscountType { }
@@ -55,9 +55,9 @@ namespace eBay.Service.Core.Soap
         public MeasureType PackageWidth { get; set; }
         public AmountType PackagingHandlingCosts { get; set; }
         public bool ShippingIrregular { get; set; }
-        public bool ShippingIrregularSpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool ShippingIrregularSpecified { get; set; }
         public ShippingPackageCodeType ShippingPackage { get; set; }
-        public bool ShippingPackageSpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool ShippingPackageSpecified { get; set; }
         public MeasureType WeightMajor { get; set; }
         public MeasureType WeightMinor { get; set; }
     }
@@ -73,52 +73,52 @@ namespace eBay.Service.Core.Soap
     public class CategoryType
     {
         public bool AutoPayEnabled { get; set; }
-        public bool AutoPayEnabledSpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool AutoPayEnabledSpecified { get; set; }
         public bool B2BVATEnabled { get; set; }
-        public bool B2BVATEnabledSpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool B2BVATEnabledSpecified { get; set; }
         public bool CatalogEnabled { get; set; }
-        public bool CatalogEnabledSpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool CatalogEnabledSpecified { get; set; }
         public string CategoryID { get; set; }
         public int CategoryLevel { get; set; }
-        public bool CategoryLevelSpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool CategoryLevelSpecified { get; set; }
         public string CategoryName { get; set; }
         public StringCollection CategoryParentID { get; set; }
         public StringCollection CategoryParentName { get; set; }
         public CharacteristicsSetTypeCollection CharacteristicsSets { get; set; }
         public bool Expired { get; set; }
-        public bool ExpiredSpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool ExpiredSpecified { get; set; }
         public bool IntlAutosFixedCat { get; set; }
-        public bool IntlAutosFixedCatSpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool IntlAutosFixedCatSpecified { get; set; }
         public bool LeafCategory { get; set; }
-        public bool LeafCategorySpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool LeafCategorySpecified { get; set; }
         public bool LSD { get; set; }
-        public bool LSDSpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool LSDSpecified { get; set; }
         public int NumOfItems { get; set; }
-        public bool NumOfItemsSpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool NumOfItemsSpecified { get; set; }
         public bool ORPA { get; set; }
-        public bool ORPASpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool ORPASpecified { get; set; }
         public bool ORRA { get; set; }
-        public bool ORRASpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool ORRASpecified { get; set; }
         public bool ProductFinderAvailable { get; set; }
-        public bool ProductFinderAvailableSpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool ProductFinderAvailableSpecified { get; set; }
         public string ProductFinderID { get; set; }
         public ExtendedProductFinderIDTypeCollection ProductFinderIDs { get; set; }
-        public bool ProductFinderIDSpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool ProductFinderIDSpecified { get; set; }
         public bool ProductSearchPageAvailable { get; set; }
-        public bool ProductSearchPageAvailableSpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool ProductSearchPageAvailableSpecified { get; set; }
         public bool SellerGuaranteeEligible { get; set; }
-        public bool SellerGuaranteeEligibleSpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool SellerGuaranteeEligibleSpecified { get; set; }
         public bool Virtual { get; set; }
-        public bool VirtualSpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool VirtualSpecified { get; set; }
     }
     public class CharacteristicType { }
     public class CharityType
     {
         public string CharityName { get; set; }
         public int CharityNumber { get; set; }
-        public bool CharityNumberSpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool CharityNumberSpecified { get; set; }
         public float DonationPercent { get; set; }
-        public bool DonationPercentSpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool DonationPercentSpecified { get; set; }
     }
     public class ConditionValuesType { }
     public class CrossPromotionsType { }
@@ -158,7 +158,7 @@ namespace eBay.Service.Core.Soap
     public class FeedbackInfoType
     {
         public CommentTypeCodeType CommentType { get; set; }
-        public bool CommentTypeSpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool CommentTypeSpecified { get; set; }
     }
     public class FinanceOfferType
     {
@@ -181,7 +181,7 @@ namespace eBay.Service.Core.Soap
         public AmountType ShippingServiceAdditionalCost { get; set; }
         public AmountType ShippingServiceCost { get; set; }
         public StringCollection ShipToLocation { get; set; }
-        public bool ShippingServiceSpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool ShippingServiceSpecified { get; set; }
     }
     public class InventoryStatusType
     {
@@ -195,75 +195,75 @@ namespace eBay.Service.Core.Soap
         public CategoryType PrimaryCategory { get; set; }
         public CategoryType SecondaryCategory { get; set; }
         public DateTime StartTime { get; set; }
-        public bool StartTimeSpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool StartTimeSpecified { get; set; }
         public DateTime EndTime { get; set; }
-        public bool EndTimeSpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool EndTimeSpecified { get; set; }
         public string ApplicationData { get; set; }
         public bool ApplyShippingDiscount { get; set; }
-        public bool ApplyShippingDiscountSpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool ApplyShippingDiscountSpecified { get; set; }
         public AttributeSetTypeCollection AttributeSetArray { get; set; }
         public bool AutoPay { get; set; }
-        public bool AutoPaySpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool AutoPaySpecified { get; set; }
         public BiddingDetailsType BiddingDetails { get; set; }
         public BuyerProtectionCodeType BuyerProtection { get; set; }
-        public bool BuyerProtectionSpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool BuyerProtectionSpecified { get; set; }
         public AmountType BuyItNowPrice { get; set; }
         public bool CategoryMappingAllowed { get; set; }
         public CharityType Charity { get; set; }
         public CountryCodeType Country { get; set; }
-        public bool CountrySpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool CountrySpecified { get; set; }
         public CrossPromotionsType CrossPromotion { get; set; }
         public CurrencyCodeType Currency { get; set; }
-        public bool CurrencySpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool CurrencySpecified { get; set; }
         public string Description { get; set; }
         public DistanceType Distance { get; set; }
         public EscrowCodeType Escrow { get; set; }
-        public bool EscrowSpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool EscrowSpecified { get; set; }
         public string FinanceOfferID { get; set; }
         public int GiftIcon { get; set; }
-        public bool GiftIconSpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool GiftIconSpecified { get; set; }
         public GiftServicesCodeTypeCollection GiftServices { get; set; }
         public HitCounterCodeType HitCounter { get; set; }
-        public bool HitCounterSpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool HitCounterSpecified { get; set; }
         public ListingDesignerType ListingDesigner { get; set; }
         public ListingDetailsType ListingDetails { get; set; }
         public ListingDurationCodeType ListingDuration { get; set; }
-        public bool ListingDurationSpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool ListingDurationSpecified { get; set; }
         public ListingEnhancementsCodeTypeCollection ListingEnhancement { get; set; }
         public ListingTypeCodeType ListingType { get; set; }
-        public bool ListingTypeSpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool ListingTypeSpecified { get; set; }
         public string Location { get; set; }
         public LookupAttributeTypeCollection LookupAttributeArray { get; set; }
         public int LotSize { get; set; }
-        public bool LotSizeSpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool LotSizeSpecified { get; set; }
         public bool MotorsGermanySearchable { get; set; }
-        public bool MotorsGermanySearchableSpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool MotorsGermanySearchableSpecified { get; set; }
         public bool NowAndNew { get; set; }
-        public bool NowAndNewSpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool NowAndNewSpecified { get; set; }
         public string PartnerCode { get; set; }
         public string PartnerName { get; set; }
         public BuyerPaymentMethodCodeTypeCollection PaymentMethods { get; set; }
         public string PayPalEmailAddress { get; set; }
         public bool PrivateListing { get; set; }
-        public bool PrivateListingSpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool PrivateListingSpecified { get; set; }
         public ProductListingDetailsType ProductListingDetails { get; set; }
         public ProximitySearchDetailsType ProximitySearchDetails { get; set; }
         public int Quantity { get; set; }
-        public bool QuantitySpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool QuantitySpecified { get; set; }
         public string RegionID { get; set; }
         public bool RelistLink { get; set; }
-        public bool RelistLinkSpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool RelistLinkSpecified { get; set; }
         public AmountType ReservePrice { get; set; }
         public ReviseStatusType ReviseStatus { get; set; }
         public DateTime ScheduleTime { get; set; }
-        public bool ScheduleTimeSpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool ScheduleTimeSpecified { get; set; }
         public string SellerVacationNote { get; set; }
         public SellingStatusType SellingStatus { get; set; }
         public ShippingDetailsType ShippingDetails { get; set; }
         public ShippingOptionCodeType ShippingOption { get; set; }
         public ShippingRegionCodeTypeCollection ShippingRegions { get; set; }
         public ShippingTermsCodeType ShippingTerms { get; set; }
-        public bool ShippingTermsSpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool ShippingTermsSpecified { get; set; }
         public StringCollection ShipToLocations { get; set; }
         public SiteHostedPictureType SiteHostedPicture { get; set; }
         public AmountType StartPrice { get; set; }
@@ -278,36 +278,36 @@ namespace eBay.Service.Core.Soap
     public class ListingDesignerType
     {
         public int LayoutID { get; set; }
-        public bool LayoutIDSpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool LayoutIDSpecified { get; set; }
         public bool OptimalPictureSize { get; set; }
-        public bool OptimalPictureSizeSpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool OptimalPictureSizeSpecified { get; set; }
         public int ThemeID { get; set; }
-        public bool ThemeIDSpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool ThemeIDSpecified { get; set; }
     }
     public class ListingDetailsType
     {
         public bool Adult { get; set; }
-        public bool AdultSpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool AdultSpecified { get; set; }
         public bool BindingAuction { get; set; }
-        public bool BindingAuctionSpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool BindingAuctionSpecified { get; set; }
         public bool CheckoutEnabled { get; set; }
-        public bool CheckoutEnabledSpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool CheckoutEnabledSpecified { get; set; }
         public AmountType ConvertedBuyItNowPrice { get; set; }
         public AmountType ConvertedReservePrice { get; set; }
         public AmountType ConvertedStartPrice { get; set; }
         public DateTime EndTime { get; set; }
-        public bool EndTimeSpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool EndTimeSpecified { get; set; }
         public bool HasPublicMessages { get; set; }
-        public bool HasPublicMessagesSpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool HasPublicMessagesSpecified { get; set; }
         public bool HasReservePrice { get; set; }
-        public bool HasReservePriceSpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool HasReservePriceSpecified { get; set; }
         public bool HasUnansweredQuestions { get; set; }
-        public bool HasUnansweredQuestionsSpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool HasUnansweredQuestionsSpecified { get; set; }
         public string RegionName { get; set; }
         public string RelistedItemID { get; set; }
         public string SecondChanceOriginalItemID { get; set; }
         public DateTime StartTime { get; set; }
-        public bool StartTimeSpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool StartTimeSpecified { get; set; }
         public string ViewItemURL { get; set; }
     }
     public class ListingDurationDefinitionsType { }
@@ -339,13 +339,13 @@ namespace eBay.Service.Core.Soap
         public AmountType AmountSaved { get; set; }
         public CheckoutStatusType CheckoutStatus { get; set; }
         public DateTime CreatedTime { get; set; }
-        public bool CreatedTimeSpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool CreatedTimeSpecified { get; set; }
         public TradingRoleCodeType CreatingUserRole { get; set; }
-        public bool CreatingUserRoleSpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool CreatingUserRoleSpecified { get; set; }
         public string FinanceOfferID { get; set; }
         public string OrderID { get; set; }
         public OrderStatusCodeType OrderStatus { get; set; }
-        public bool OrderStatusSpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool OrderStatusSpecified { get; set; }
         public BuyerPaymentMethodCodeTypeCollection PaymentMethods { get; set; }
         public string SellerEmail { get; set; }
         public ShippingServiceOptionsType ShippingServiceSelected { get; set; }
@@ -360,19 +360,19 @@ namespace eBay.Service.Core.Soap
     {
         public StringCollection Copyright { get; set; }
         public bool IncludePrefilledItemInformation { get; set; }
-        public bool IncludePrefilledItemInformationSpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool IncludePrefilledItemInformationSpecified { get; set; }
         public bool IncludeStockPhotoURL { get; set; }
-        public bool IncludeStockPhotoURLSpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool IncludeStockPhotoURLSpecified { get; set; }
         public string ProductID { get; set; }
         public string StockPhotoURL { get; set; }
         public bool UseStockPhotoURLAsGallery { get; set; }
-        public bool UseStockPhotoURLAsGallerySpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool UseStockPhotoURLAsGallerySpecified { get; set; }
     }
     public class PromotionalShippingDiscountDetailsType { }
     public class ProximitySearchDetailsType
     {
         public bool IncludeInProximitySearch { get; set; }
-        public bool IncludeInProximitySearchSpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool IncludeInProximitySearchSpecified { get; set; }
         public string PostalCode { get; set; }
     }
     public class RecommendationValidationRulesType
@@ -407,56 +407,56 @@ namespace eBay.Service.Core.Soap
     {
         public AmountType SalesTaxAmount { get; set; }
         public float SalesTaxPercent { get; set; }
-        public bool SalesTaxPercentSpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool SalesTaxPercentSpecified { get; set; }
         public string SalesTaxState { get; set; }
         public bool ShippingIncludedInTax { get; set; }
-        public bool ShippingIncludedInTaxSpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool ShippingIncludedInTaxSpecified { get; set; }
     }
     public class SchedulingInfoType
     {
         public int MaxScheduledItems { get; set; }
-        public bool MaxScheduledItemsSpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool MaxScheduledItemsSpecified { get; set; }
         public int MaxScheduledMinutes { get; set; }
-        public bool MaxScheduledMinutesSpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool MaxScheduledMinutesSpecified { get; set; }
         public int MinScheduledMinutes { get; set; }
-        public bool MinScheduledMinutesSpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool MinScheduledMinutesSpecified { get; set; }
     }
     public class SellerType
     {
         public bool AllowPaymentEdit { get; set; }
         public CurrencyCodeType BillingCurrency { get; set; }
-        public bool BillingCurrencySpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool BillingCurrencySpecified { get; set; }
         public bool CheckoutEnabled { get; set; }
         public bool CIPBankAccountStored { get; set; }
         public bool GoodStanding { get; set; }
         public bool LiveAuctionAuthorized { get; set; }
         public MerchandizingPrefCodeType MerchandizingPref { get; set; }
-        public bool MerchandizingPrefSpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool MerchandizingPrefSpecified { get; set; }
         public bool QualifiesForB2BVAT { get; set; }
         public SchedulingInfoType SchedulingInfo { get; set; }
         public SellerGuaranteeLevelCodeType SellerGuaranteeLevel { get; set; }
-        public bool SellerGuaranteeLevelSpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool SellerGuaranteeLevelSpecified { get; set; }
         public SellerLevelCodeType SellerLevel { get; set; }
         public bool StoreOwner { get; set; }
         public string StoreURL { get; set; }
-        public bool StoreURLSpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool StoreURLSpecified { get; set; }
     }
     public class SellingStatusType
     {
         public int BidCount { get; set; }
-        public bool BidCountSpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool BidCountSpecified { get; set; }
         public AmountType BidIncrement { get; set; }
         public AmountType ConvertedCurrentPrice { get; set; }
         public AmountType CurrentPrice { get; set; }
         public int LeadCount { get; set; }
-        public bool LeadCountSpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool LeadCountSpecified { get; set; }
         public AmountType MinimumToBid { get; set; }
         public int QuantitySold { get; set; }
-        public bool QuantitySoldSpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool QuantitySoldSpecified { get; set; }
         public bool ReserveMet { get; set; }
-        public bool ReserveMetSpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool ReserveMetSpecified { get; set; }
         public bool SecondChanceEligible { get; set; }
-        public bool SecondChanceEligibleSpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool SecondChanceEligibleSpecified { get; set; }
     }
     public class ShipPackageDetailsType { }
     public class ShipmentType { }
@@ -464,30 +464,30 @@ namespace eBay.Service.Core.Soap
     public class ShippingDetailsType
     {
         public bool AllowPaymentEdit { get; set; }
-        public bool AllowPaymentEditSpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool AllowPaymentEditSpecified { get; set; }
         public bool ApplyShippingDiscount { get; set; }
-        public bool ApplyShippingDiscountSpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool ApplyShippingDiscountSpecified { get; set; }
         public CalculatedShippingRateType CalculatedShippingRate { get; set; }
         public AmountType CarrierShippingFee { get; set; }
         public bool ChangePaymentInstructions { get; set; }
-        public bool ChangePaymentInstructionsSpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool ChangePaymentInstructionsSpecified { get; set; }
         public StringCollection ExcludeShipToLocation { get; set; }
         public AmountType InsuranceFee { get; set; }
         public InsuranceOptionCodeType InsuranceOption { get; set; }
-        public bool InsuranceOptionSpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool InsuranceOptionSpecified { get; set; }
         public AmountType InsuranceTotal { get; set; }
         public bool InsuranceWanted { get; set; }
-        public bool InsuranceWantedSpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool InsuranceWantedSpecified { get; set; }
         public InternationalShippingServiceOptionsTypeCollection InternationalShippingServiceOption { get; set; }
         public string PaymentInstructions { get; set; }
         public SalesTaxType SalesTax { get; set; }
         public string SellerPostalCode { get; set; }
         public string ShippingRateErrorMessage { get; set; }
         public ShippingRateTypeCodeType ShippingRateType { get; set; }
-        public bool ShippingRateTypeSpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool ShippingRateTypeSpecified { get; set; }
         public ShippingServiceOptionsTypeCollection ShippingServiceOptions { get; set; }
         public ShippingTypeCodeType ShippingType { get; set; }
-        public bool ShippingTypeSpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool ShippingTypeSpecified { get; set; }
     }
     public class ShippingLocationDetailsType { }
     public class ShippingServiceDetailsType { }
@@ -499,15 +499,15 @@ namespace eBay.Service.Core.Soap
         public ShippingServiceCodeType ShippingService { get; set; }
         public AmountType ShippingServiceAdditionalCost { get; set; }
         public AmountType ShippingServiceCost { get; set; }
-        public bool ShippingServiceSpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool ShippingServiceSpecified { get; set; }
     }
     public class SiteDefaultsType { }
     public class SiteHostedPictureType
     {
         public GalleryTypeCodeType GalleryType { get; set; }
-        public bool GalleryTypeSpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool GalleryTypeSpecified { get; set; }
         public PhotoDisplayCodeType PhotoDisplay { get; set; }
-        public bool PhotoDisplaySpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool PhotoDisplaySpecified { get; set; }
         public StringCollection PictureURL { get; set; }
     }
     public class StoreType { }
@@ -520,15 +520,15 @@ namespace eBay.Service.Core.Soap
     public class TransactionStatusType
     {
         public CheckoutStatusCodeType CheckoutStatus { get; set; }
-        public bool CheckoutStatusSpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool CheckoutStatusSpecified { get; set; }
         public CompleteStatusCodeType CompleteStatus { get; set; }
-        public bool CompleteStatusSpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool CompleteStatusSpecified { get; set; }
         public PaymentStatusCodeType eBayPaymentStatus { get; set; }
-        public bool eBayPaymentStatusSpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool eBayPaymentStatusSpecified { get; set; }
         public DateTime LastTimeModified { get; set; }
-        public bool LastTimeModifiedSpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool LastTimeModifiedSpecified { get; set; }
         public BuyerPaymentMethodCodeType PaymentMethodUsed { get; set; }
-        public bool PaymentMethodUsedSpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool PaymentMethodUsedSpecified { get; set; }
     }
     public class TransactionType
     {
@@ -539,19 +539,19 @@ namespace eBay.Service.Core.Soap
         public AmountType ConvertedAmountPaid { get; set; }
         public AmountType ConvertedTransactionPrice { get; set; }
         public DateTime CreatedDate { get; set; }
-        public bool CreatedDateSpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool CreatedDateSpecified { get; set; }
         public DepositTypeCodeType DepositType { get; set; }
-        public bool DepositTypeSpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool DepositTypeSpecified { get; set; }
         public ItemType Item { get; set; }
         public MonetaryDetailsType MonetaryDetails { get; set; }
         public int QuantityPurchased { get; set; }
-        public bool QuantityPurchasedSpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool QuantityPurchasedSpecified { get; set; }
         public ShippingDetailsType ShippingDetails { get; set; }
         public TransactionStatusType Status { get; set; }
         public string TransactionID { get; set; }
         public AmountType TransactionPrice { get; set; }
         public int VATPercent { get; set; }
-        public bool VATPercentSpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool VATPercentSpecified { get; set; }
     }
     // C# lets no member share its class name, so UserType gets its UserType from a base class.
     public class UserTypeBase
@@ -561,71 +561,71 @@ namespace eBay.Service.Core.Soap
     public class UserType : UserTypeBase
     {
         public bool AboutMePage { get; set; }
-        public bool AboutMePageSpecified { get; set; }
-        public bool BillingAddressSpecified { get; set; }
-        public bool BillingContactSpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool AboutMePageSpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool BillingAddressSpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool BillingContactSpecified { get; set; }
         public string BillingEmail { get; set; }
-        public bool BillingEmailSpecified { get; set; }
-        public bool BusinessRoleSpecified { get; set; }
-        public bool BuyerInfoSpecified { get; set; }
-        public bool BuyerProtectionSpecified { get; set; }
-        public bool CountrySpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool BillingEmailSpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool BusinessRoleSpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool BuyerInfoSpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool BuyerProtectionSpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool CountrySpecified { get; set; }
         public bool eBayGoodStanding { get; set; }
         public bool EBayGoodStanding { get; set; }
-        public bool eBayGoodStandingSpecified { get; set; }
-        public bool EBayGoodStandingSpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool eBayGoodStandingSpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool EBayGoodStandingSpecified { get; set; }
         public string EIASToken { get; set; }
-        public bool EIASTokenSpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool EIASTokenSpecified { get; set; }
         public string Email { get; set; }
         public bool EnterpriseSeller { get; set; }
-        public bool EnterpriseSellerSpecified { get; set; }
-        public bool FeedbackDetailsSpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool EnterpriseSellerSpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool FeedbackDetailsSpecified { get; set; }
         public bool FeedbackPrivate { get; set; }
-        public bool FeedbackPrivateSpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool FeedbackPrivateSpecified { get; set; }
         public FeedbackRatingStarCodeType FeedbackRatingStar { get; set; }
-        public bool FeedbackRatingStarSpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool FeedbackRatingStarSpecified { get; set; }
         public int FeedbackScore { get; set; }
-        public bool FeedbackScoreSpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool FeedbackScoreSpecified { get; set; }
         public bool IDVerified { get; set; }
-        public bool IDVerifiedSpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool IDVerifiedSpecified { get; set; }
         public bool MotorsDealer { get; set; }
-        public bool MotorsDealerSpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool MotorsDealerSpecified { get; set; }
         public bool NewUser { get; set; }
-        public bool NewUserSpecified { get; set; }
-        public bool PositiveFeedbackPercentSpecified { get; set; }
-        public bool ProStoresStoreStatusSpecified { get; set; }
-        public bool RegistrationAddressSpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool NewUserSpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool PositiveFeedbackPercentSpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool ProStoresStoreStatusSpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool RegistrationAddressSpecified { get; set; }
         public DateTime RegistrationDate { get; set; }
-        public bool RegistrationDateSpecified { get; set; }
-        public bool RiskWatchListSpecified { get; set; }
-        public bool SchedulingInfoSpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool RegistrationDateSpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool RiskWatchListSpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool SchedulingInfoSpecified { get; set; }
         public SellerType SellerInfo { get; set; }
-        public bool SellerInfoSpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool SellerInfoSpecified { get; set; }
         public UserStatusCodeType Status { get; set; }
-        public bool StatusSpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool StatusSpecified { get; set; }
         public bool StoreOwner { get; set; }
-        public bool StoreOwnerSpecified { get; set; }
-        public bool StoreSpecified { get; set; }
-        public bool SuspensionInfoSpecified { get; set; }
-        public bool SuspensionReasonSpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool StoreOwnerSpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool StoreSpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool SuspensionInfoSpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool SuspensionReasonSpecified { get; set; }
         public UserAnonymizationSettingCodeType UserAnonymizationSetting { get; set; }
         public string UserID { get; set; }
         public bool UserIDChanged { get; set; }
-        public bool UserIDChangedSpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool UserIDChangedSpecified { get; set; }
         public DateTime UserIDLastChanged { get; set; }
-        public bool UserIDLastChangedSpecified { get; set; }
-        public bool UserIDSpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool UserIDLastChangedSpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool UserIDSpecified { get; set; }
         public VATStatusCodeType VATStatus { get; set; }
-        public bool VATStatusSpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool VATStatusSpecified { get; set; }
     }
     public class VATDetailsType
     {
         public bool BusinessSeller { get; set; }
-        public bool BusinessSellerSpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool BusinessSellerSpecified { get; set; }
         public bool RestrictedToBusiness { get; set; }
-        public bool RestrictedToBusinessSpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool RestrictedToBusinessSpecified { get; set; }
         public float VATPercent { get; set; }
-        public bool VATPercentSpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool VATPercentSpecified { get; set; }
     }
     public class ValueRecommendationType
     {
@@ -645,7 +645,7 @@ namespace eBay.Service.Core.Soap
     public class VendorHostedPictureType
     {
         public GalleryTypeCodeType GalleryType { get; set; }
-        public bool GalleryTypeSpecified { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool GalleryTypeSpecified { get; set; }
         public string GalleryURL { get; set; }
         public string PictureURL { get; set; }
     }
@@ -654,7 +654,7 @@ namespace eBay.Service.Core.Soap
     public class AttributeSetType { }
     public class CharacteristicsSetType { }
     public class ConditionType { }
-    public enum DetailNameCodeType {  }
+    public enum DetailNameCodeType { CustomCode }
     public enum AckCodeType { Success, Failure, Warning, PartialFailure }
     public enum DetailLevelCodeType { ReturnAll, ItemReturnDescription, ItemReturnAttributes, ReturnHeaders, ReturnMessages, ReturnSummary }
     public class DetailLevelCodeTypeCollection : List<DetailLevelCodeType> { public DetailLevelCodeTypeCollection() { } public DetailLevelCodeTypeCollection(IEnumerable<DetailLevelCodeType> items) : base(items) { } }
