@@ -16,6 +16,8 @@ namespace ElviZa.DHLGkv34 {
         
         private string signatureField;
         
+        private string typeField;
+        
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public string user {
             get {
@@ -35,6 +37,17 @@ namespace ElviZa.DHLGkv34 {
             set {
                 this.signatureField = value;
                 this.RaisePropertyChanged("signature");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public string type {
+            get {
+                return this.typeField;
+            }
+            set {
+                this.typeField = value;
+                this.RaisePropertyChanged("type");
             }
         }
         
