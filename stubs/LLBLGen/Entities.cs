@@ -523,7 +523,18 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		public EntityCollectionBase2(IEnumerable<TEntity> initialContents) { if (initialContents != null) foreach (var e in initialContents) Add(e); }
 		protected EntityCollectionBase2(SerializationInfo info, StreamingContext context) { }
 
-		public IEntityFactory2 EntityFactoryToUse { get; set; }
+		private IEntityFactory2 _factory;
+		/// <summary>The factory of the collection's entities; without one given, the entity type's own factory.</summary>
+		public IEntityFactory2 EntityFactoryToUse
+		{
+			get
+			{
+				if (_factory == null && !typeof(TEntity).IsAbstract && typeof(TEntity).GetConstructor(Type.EmptyTypes) != null)
+					_factory = ((EntityBase2)Activator.CreateInstance(typeof(TEntity))).GetEntityFactory();
+				return _factory;
+			}
+			set { _factory = value; }
+		}
 		public bool IsForMN { get; set; }
 		public Context ActiveContext { get; set; }
 		public bool RemovedEntitiesTracker => false;
