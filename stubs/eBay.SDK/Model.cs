@@ -212,7 +212,7 @@ namespace eBay.SDK.Model
         NotificationTypes Type { get; set; }
     }
     public enum NotificationTypes { AuctionCheckoutComplete, AuctionEndOfAuction, CheckoutBuyerRequestsTotal, FeedbackForSeller, FixedPriceEndOfTransaction, FixedPriceTransaction }
-    public partial class Notification : INotification
+    public partial class PlatformNotification : INotification
     {
         public IFeedback Feedback { get; set; }
         public IItem Item { get; set; }
@@ -222,7 +222,7 @@ namespace eBay.SDK.Model
     }
     public class NotificationHelper
     {
-        public INotification ParseNotificationXml(string x_Xml) { return Notification.Parse(x_Xml); }
+        public INotification ParseNotificationXml(string x_Xml) { return PlatformNotification.Parse(x_Xml); }
     }
     public class ApiToken : IApiToken
     {

@@ -4,10 +4,10 @@ using System.Xml;
 
 namespace eBay.SDK.Model
 {
-    public partial class Notification
+    public partial class PlatformNotification
     {
         /// <summary>Reads the kind (NotificationEventName) and the seller (RecipientUserID) of a platform notification.</summary>
-        public static Notification Parse(string x_Xml)
+        public static PlatformNotification Parse(string x_Xml)
         {
             XmlDocument d = new XmlDocument();
             d.LoadXml(x_Xml);
@@ -15,7 +15,7 @@ namespace eBay.SDK.Model
             NotificationTypes type;
             if (name == null || !Enum.TryParse(name, true, out type))
                 throw new eBay.SDK.API.PlatformNotificationException("Unknown notification: " + name);
-            return new Notification { Type = type, SellerUserId = d.SelectSingleNode("//*[local-name()='RecipientUserID']")?.InnerText };
+            return new PlatformNotification { Type = type, SellerUserId = d.SelectSingleNode("//*[local-name()='RecipientUserID']")?.InnerText };
         }
     }
 }
