@@ -13,7 +13,6 @@ using Microsoft.VisualBasic;
 
 using SD.LLBLGen.Pro.ORMSupportClasses;
 
-using JallaTia.Net.Mail;
 
 using ElviZa;
 
@@ -28,12 +27,6 @@ using ElviZa.BLL.Misc;
 using ElviZa.Data;
 using ElviZa.BLL.Managers;
 using Utils.Sys;
-using ElviZa.BLL.eBay;
-using ElviZa.BLL.Factory;
-using ElviZa.BLL.Auctions;
-using ElviZa.BLL.Auctions.Fees;
-using ElviZa.BLL.Inventory;
-using ElviZa.BLL.Orders;
 
 namespace ElviZa.BLL
 {

@@ -14,13 +14,12 @@ using PaxBLM = ElviZa.BLL.Managers;
 
 using PaxCFG = ElviZa.Config;
 using PaxDAL = ElviZa.DAL;
-using PaxDBSpecDAL = ElviZa.DAL.DBSpecific;
+using PaxDBSpecDAL = ElviZa.DAL.DatabaseSpecific;
 using PaxTypeClasses = ElviZa.DAL.TypeClasses;
 
 using Utils.Sys;
 using Utils.DataTypes;
 using SD.LLBLGen.Pro.ORMSupportClasses;
-using Utils.LogHelper;
 using System.Net.Sockets;
 
 namespace ElviZa.BLL

@@ -1,4 +1,4 @@
-using AuctionStudio.Utils;
+using Utils;
 using System.IdentityModel.Selectors;
 using ElviZa.BLL.Managers;
 using EvretroApiErrors = ElviZa.BLL.Api.V1.EvretroApiException.EvretroApiErrors;

@@ -3,14 +3,9 @@ using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.HelperClasses;
 using System.Data;
 using System;
-using ElviZa.BLL.Shops;
-using ElviZa.BLL.Connectors.eBay;
-using ElviZa.DataClasses.DataSets.CreditNotes;
 using Utils.Sys;
-using ElviZa.BLL.ReportFiles;
 using ElviZa.DAL.TypeClasses;
 using ElviZa.BLL.Managers;
-using Utils.Drawing;
 using ElviZa.DAL;
 
 namespace ElviZa.BLL.ImportExport

@@ -1,16 +1,9 @@
 using ElviZa.Config;
-using ElviZa.DAL.DAO;
-using ElviZa.DAL.DataAccess;
-using ElviZa.DAL.DataInformation;
-using ElviZa.DAL.DataTable.Import.EbayFeedback;
-using ElviZa.DAL.DataTable.Import.OrderUpdate;
-using ElviZa.DAL.DBSpecific;
+using ElviZa.DAL.DatabaseSpecific;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.HelperClasses;
-using ElviZa.DAL.Managers.OrderUpdate;
 using ElviZa.DAL.TypeClasses;
 using ElviZa.BLL.Managers;
-using CommonControls.Sys.ExceptionHandling;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using System;
 using System.Data;
@@ -21,13 +14,8 @@ using System.Text;
 using System.Windows.Forms;
 using System.Xml;
 using System.Xml.Xsl;
-using Utils.CheckAndConvert;
 using Utils.DataMapping;
 using Utils.DataMapping.Mapping;
-using Utils.DataMapping.Mapping.Export.Text;
-using Utils.DataMapping.Mapping.Export.Text.TextFileTypes;
-using Utils.Encoding;
-using Utils.Io;
 using Utils.Sys;
 
 namespace ElviZa.BLL.ImportExport

@@ -8,7 +8,6 @@ using System.Runtime.CompilerServices;
 
 using Microsoft.VisualBasic;
 
-using SD.LLBLGen.Pro.DQE.SqlServer;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 
 using eBay.Service.Core.Soap;
@@ -18,85 +17,33 @@ using SD.LLBLGen.Pro.LinqSupportClasses;
 using SD.LLBLGen.Pro.QuerySpec;
 using SD.LLBLGen.Pro.QuerySpec.Adapter;
 
-using FENDELIO.GUI.ListBoxEx;
 
 using Utils;
-using Utils.Core.ObjectExtension;
-using Utils.Core.ThreadSafeServices;
-using Utils.Core.CurrencyExtension;
-using Utils.Core.DateTimeExtension;
-using Utils.Core.ListExtension;
-using Utils.Core.TimeSpanExtension;
-using Utils.Core.DecimalExtension;
-using Utils.Core.DoubleExtension;
-using Utils.Core.TypeExtension;
-using Utils.Core.IntegerExtension;
-using Utils.Core.StringExtension;
-using Utils.Core.XmlNodeExtension;
-using Utils.Core.XmlDocumentExtension;
-using Utils.Core.FileInfoExtension;
-using Utils.Core.DbExtensions;
-using Utils.Core.ConfigExtension;
-using Utils.Core.TraceExtension;
-using Utils.Core.FormExtension;
-using Utils.Core.UltraGridExtension;
-using Utils.Core.DataGridExtension;
-using Utils.Core.ToolStripExtension;
-using Utils.Core.ConsoleExtension;
-using Utils.Core.RegistryExtension;
-using Utils.Core.ExceptionExtension;
-using Utils.Core.HttpWebRequestExtensions;
-using Utils.Core.DataSetExtension;
-using Utils.Core.DataTableExtension;
-using Utils.Core.DataRowExtension;
-using Utils.Core.SqlParameterCollectionExtension;
-using Utils.Core.DataGridViewExtension;
-using Utils.Core.TemplateNameValueEnumerator;
-using Utils.Core.NameValueEnumerator;
-using Utils.Core.ImageExtension;
-using Utils.Core.CultureInfoExtension;
 
-using ElviZa.DAL.DBSpecific;
 using ElviZa.DAL;
-using ElviZa.DAL.CollectionClasses;
-using ElviZa.DAL.DaoClasses;
 using ElviZa.DAL.DatabaseSpecific;
 using ElviZa.DAL.EntityClasses;
-using ElviZa.DAL.EntityTypes;
 using ElviZa.DAL.FactoryClasses;
 using ElviZa.DAL.HelperClasses;
-using ElviZa.DAL.LinqSupportClasses;
+using ElviZa.DAL.Linq;
 using ElviZa.DAL.RelationClasses;
 using ElviZa.DAL.TypedListClasses;
 using ElviZa.DAL.TypedViewClasses;
 using ElviZa.DAL.TypeClasses;
 
-using eBay.SDK.Api;
-using eBay.SDK.Api.Call.AsyncData.Feedback;
 using eBay.SDK.Model;
 using eBay.SDK.Util;
 
 using eBay.Migration;
-using eBay.Migration.Requests;
-using eBay.Migration.Responses;
 
 using ElviZa.Config;
 using ElviZa.Config.Data;
-using ElviZa.Config.Data.AdditionalHost;
 using ElviZa.Config.Data.Item;
-using ElviZa.Config.Data.Member;
 using ElviZa.BLL.Managers;
 using ElviZa.BLL.Misc;
-using ElviZa.BLL.Misc.DbUtilFb;
 using ElviZa.BLL.Misc.Helpers;
-using ElviZa.BLL.IntegrationLibrary.ApiCalls;
-using ElviZa.BLL.BidManagement;
-using ElviZa.BLL.BidManagement.ItemProcessors;
 
-using ElviZa.BLL.Receivers;
 using System.ServiceModel;
-using Utils.Core.ClassExtension;
-using eBay.Migration.Model;
 
 namespace ElviZa.BLL.IntegrationLibrary
 {

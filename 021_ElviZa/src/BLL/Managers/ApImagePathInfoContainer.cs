@@ -1,7 +1,6 @@
 using System.Runtime.CompilerServices;
 using System.Collections.Generic;
 using eBay.Service.Core.Soap;
-using Utils.Images;
 
 namespace ElviZa.BLL.Managers
 {

@@ -4,13 +4,12 @@ using ElviZa.DAL;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.HelperClasses;
 using ElviZa.DAL.FactoryClasses;
-using AuctionStudio.Utils;
-using AuctionStudio.Utils.DataTypes;
-using AuctionStudio.Utils.DataManipulation;
-using AuctionStudio.Utils.Logging;
+using Utils;
+using Utils.DataTypes;
+using Utils.DataManipulation;
+using Utils.Sys;
 using ElviZa.Config;
 using ElviZa.BLL.Misc;
-using ElviZa.BLL.Settings;
 
 namespace ElviZa.BLL.Managers
 {

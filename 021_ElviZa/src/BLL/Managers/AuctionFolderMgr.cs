@@ -6,13 +6,11 @@ using ElviZa.DAL;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.FactoryClasses;
 using ElviZa.DAL.HelperClasses;
-using AuctionStudio.Utils;
-using AuctionStudio.Utils.DataManipulation;
-using AuctionStudio.Utils.Logging;
+using Utils;
+using Utils.DataManipulation;
+using Utils.Sys;
 using ElviZa.Config;
 using ElviZa.BLL.Misc;
-using ElviZa.BLL.Managers.Shipping;
-using ElviZa.BLL.eBayAPI;
 
 namespace ElviZa.BLL.Managers
 {

@@ -4,8 +4,8 @@ using SD.LLBLGen.Pro.ORMSupportClasses;
 using ElviZa.DAL.FactoryClasses;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.HelperClasses;
-using AuctionStudio.Utils;
-using AuctionStudio.Utils.Logging;
+using Utils;
+using Utils.Sys;
 using ElviZa.Config;
 
 namespace ElviZa.BLL.Managers

@@ -1,4 +1,3 @@
-using ElviZa.BLL.Jobs;
 using ElviZa.Config;
 using ElviZa.DAL;
 using ElviZa.DAL.EntityClasses;

@@ -2,17 +2,15 @@ using System;
 using System.Collections.Generic;
 using eBay.Service.Core.Soap;
 using eBay.Service.SDK.Integration;
-using eBay.SDK.Model;
 using System.Collections;
 using Utils.Sys;
-using ElviZa.DAL.CollectionClasses;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.RelationClasses;
 using ElviZa.DAL.FactoryClasses;
 using ElviZa.DAL.HelperClasses;
 using ElviZa.Config;
 using ElviZa.Config.Data;
-using ElviZa.DAL.DaoClasses;
+using ElviZa.DAL.DatabaseSpecific;
 using ElviZa.BLL.SdkUtils;
 
 namespace ElviZa.BLL.Managers

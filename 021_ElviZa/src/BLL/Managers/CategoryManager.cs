@@ -1,13 +1,10 @@
 using System.Collections.Generic;
 using eBay.Service.Core.Soap;
-using ElviZa.DAL.CollectionClasses;
 using System.Collections;
 using eBay.Service.SDK.Integration;
-using eBay.SDK.Model;
 using Utils.DataTypes;
-using Utils.Logfile;
 using ElviZa.DAL.EntityClasses;
-using ElviZa.DAL.DaoClasses;
+using ElviZa.DAL.DatabaseSpecific;
 using ElviZa.DAL.HelperClasses;
 using ElviZa.DAL.RelationClasses;
 using SD.LLBLGen.Pro.ORMSupportClasses;

@@ -6,8 +6,7 @@ using System.Runtime.CompilerServices;
 using ElviZa.Config;
 using ElviZa.Config.Data;
 using ElviZa.DAL;
-using AuctionStudio.Utils;
-using AuctionStudio.Utils.Xml;
+using Utils;
 
 using log4net;
 

@@ -14,7 +14,6 @@ namespace ElviZa.BLL.Managers
     using Infragistics.Win.UltraWinEditors;
     using System.Collections.Generic;
     using System.Drawing;
-    using ElviZa.DAL.DBSpecific.MSSQL;
     using ElviZa.DAL.TypeClasses;
     using Utils;
 

@@ -7,15 +7,9 @@ using eBay.Service.Core.Soap;
 using eBay.Service.Core.Sdk;
 using Newtonsoft.Json;
 
-using AuctionStudio.Context;
-using ElviZa.Config.ConfigClasses;
-using AuctionStudio.Utilities.DBUtils;
-using AuctionStudio.Utilities.EBayUtils;
-using AuctionStudio.Utilities.LogUtils;
 
 using SD.LLBLGen.Pro.ORMSupportClasses;
 
-using SolHelpers = ElviZa.BLL.Helpers.Helpers;
 
 namespace ElviZa.BLL.Managers
 {

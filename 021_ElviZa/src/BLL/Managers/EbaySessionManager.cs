@@ -9,18 +9,12 @@ using SD.LLBLGen.Pro.ORMSupportClasses;
 using ElviZa.Config;
 using ElviZa.BLL.Managers;
 using ElviZa.BLL.Engines;
-using ElviZa.BLL.Caching;
-using ElviZa.BLL.Util;
 using ElviZa.DAL.HelperClasses;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.FactoryClasses;
 using ElviZa.DAL.TypedViewClasses;
 using ElviZa.DAL.TypeClasses;
-using ElviZa.DAL.DBSpecific;
-using ElviZa.DAL.NonAbstracts;
-using ElviZa.BLL.Util.Logging;
-using IMAPI.IntegrationLibrary;
-using eBay.SDK.Call;
+using ElviZa.DAL.DatabaseSpecific;
 
 namespace ElviZa.BLL.Managers
 {

@@ -8,10 +8,8 @@ using eBay.Service.Core.Soap;
 using eBay.Service;
 
 using eBay.SDK.Model;
-using eBay.SDK.Call;
 
 using ElviZa.Config;
-using ElviZa.BLL.Properties;
 
 using ElviZa.DAL.HelperClasses;
 using ElviZa.DAL.TypedListClasses;

@@ -11,10 +11,8 @@ using eBay.Service.Call;
 using eBay.Service.Core.Sdk;
 using eBay.Service.Core.Soap;
 
-using Utils.Str;
 using Utils.Sys;
-using Utils.Data;
-using Utils.Types;
+using static Utils.Data;
 
 using ElviZa.DAL;
 using ElviZa.DAL.EntityClasses;

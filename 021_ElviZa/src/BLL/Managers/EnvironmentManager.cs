@@ -4,7 +4,6 @@ using System.Linq;
 using eBay.Service.Call;
 using eBay.Service.Core.Soap;
 
-using Utils.Str;
 
 using SD.LLBLGen.Pro.ORMSupportClasses;
 

@@ -12,10 +12,8 @@ using eBay.Service.Call;
 using eBay.SDK.Model.Feedback;
 using eBay.Service.Core.Soap;
 
-using Utils.Str;
 using Utils.Sys;
-using Utils.Data;
-using Utils.Types;
+using static Utils.Data;
 
 using ElviZa.DAL;
 using ElviZa.DAL.EntityClasses;

@@ -1,15 +1,12 @@
 using System;
 using System.Linq;
 
-using Utils.System.ComponentModel;
-using Utils.Types;
 using Utils;
 
 using SD.LLBLGen.Pro.ORMSupportClasses;
 
 using eBay.Service.Core.Soap;
 using eBay.Service.Call;
-using eBay.SDK.Query;
 
 using ElviZa.DAL;
 using ElviZa.DAL.EntityClasses;

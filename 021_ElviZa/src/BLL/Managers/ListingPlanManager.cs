@@ -8,11 +8,8 @@ using eBay.Service.Core.Soap;
 using eBay.SDK.Model;
 using SD.LLBLGen.Pro.LinqSupportClasses;
 using DynamicOrderingParameter = ElviZa.BLL.BulkMessages.ListingPlanProcessDetails.DynamicOrderingParameter;
-using ElviZa.BLL.BulkMessages;
-using ElviZa.BLL.WebAPI;
 using ElviZa.DAL.HelperClasses;
 using ElviZa.DAL.FactoryClasses;
-using ElviZa.DAL.CollectionClasses;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL;
 using ElviZa.DAL.DatabaseSpecific;
@@ -20,7 +17,6 @@ using ElviZa.DAL.RelationClasses;
 using Utils;
 using System.Data;
 using Utils.Sys;
-using Utils.Language;
 
 namespace ElviZa.BLL.Managers
 {

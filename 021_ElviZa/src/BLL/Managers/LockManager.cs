@@ -2,7 +2,6 @@ using System;
 using System.Runtime.CompilerServices;
 using System.Collections.Generic;
 using Utils;
-using Utils.Language;
 
 namespace ElviZa.BLL.Managers
 {

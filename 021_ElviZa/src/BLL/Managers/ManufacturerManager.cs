@@ -5,7 +5,6 @@ using ElviZa.DAL.HelperClasses;
 using ElviZa.DAL.FactoryClasses;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL;
-using ElviZa.DAL.CollectionClasses;
 using ElviZa.DAL.TypeClasses;
 using Utils;
 using Infragistics.Win.UltraWinGrid;

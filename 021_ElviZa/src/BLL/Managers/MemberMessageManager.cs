@@ -10,23 +10,18 @@ using System.Drawing.Drawing2D;
 using System.Drawing.Imaging;
 using System.Resources;
 using System.Xml.Serialization;
-using Utils.Text;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
 using System.ServiceModel.Description;
-using ElviZa.BLL.UIControls;
-using ElviZa.BLL.MailSystem;
 using System.Data.SqlClient;
 using System.Runtime.CompilerServices;
 using log4net;
 using eBay.Service.Call;
 using eBay.Service.Core.Soap;
 using Utils;
-using Utils.Language;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using SD.LLBLGen.Pro.LinqSupportClasses;
 using ElviZa.DAL;
-using ElviZa.DAL.CollectionClasses;
 using ElviZa.DAL.FactoryClasses;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.HelperClasses;
@@ -34,7 +29,6 @@ using ElviZa.DAL.TypeClasses;
 using ElviZa.DAL.DatabaseSpecific;
 using ElviZa.DAL.RelationClasses;
 using ElviZa.Config;
-using AuctionStudio.Messages;
 
 namespace ElviZa.BLL.Managers
 {

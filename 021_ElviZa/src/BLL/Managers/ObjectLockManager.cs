@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 
 using System.Windows.Forms;
-using ElviZa.Common;
 using ElviZa.Config;
 
 

@@ -1,12 +1,11 @@
 using ElviZa.DAL;
 using ElviZa.Config;
 using ElviZa.Config.Data;
-using ElviZa.DAL.DBSpecific;
+using ElviZa.DAL.DatabaseSpecific;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.FactoryClasses;
 using ElviZa.DAL.HelperClasses;
 using ElviZa.DAL.TypedViewClasses;
-using eBay.SDK.Model;
 using eBay.Service.Core.Soap;
 using System;
 using System.Collections;

@@ -9,7 +9,6 @@ using ElviZa.DAL.HelperClasses;
 using ElviZa.DAL.TypedListClasses;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using ElviZa.Config;
-using ElviZa.BLL.Extensions;
 
 namespace ElviZa.BLL.Managers
 {
@@ -35,7 +34,7 @@ namespace ElviZa.BLL.Managers
             PrefetchPath2 prefetchParcels = new PrefetchPath2(EntityType.ParcelEntity);
             prefetchParcels.Add(ParcelEntity.PrefetchPathParcelTransactionMapping);
 
-            using (ElviZa.DAL.DataAccessAdapter adapter = new ElviZa.DAL.DataAccessAdapter())
+            using (ElviZa.DAL.DatabaseSpecific.DataAccessAdapter adapter = new ElviZa.DAL.DatabaseSpecific.DataAccessAdapter())
             {
                 return adapter.FetchEntityCollection<ParcelEntity>(relations,
                                                                    parcelFilter,
@@ -73,7 +72,7 @@ namespace ElviZa.BLL.Managers
             // stock item from a parcel without further queries.
             pathPMApping.SubPath.Add(ParcelTransactionMappingEntity.PrefetchPathTransaction).SubPath.Add(TransactionsEntity.PrefetchPathStockItem);
 
-            using (ElviZa.DAL.DataAccessAdapter adapter = new ElviZa.DAL.DataAccessAdapter())
+            using (ElviZa.DAL.DatabaseSpecific.DataAccessAdapter adapter = new ElviZa.DAL.DatabaseSpecific.DataAccessAdapter())
             {
                 return adapter.FetchEntityCollection<ParcelEntity>(new RelationCollection(),
                                                                    parcelFilter,
@@ -134,7 +133,7 @@ namespace ElviZa.BLL.Managers
 
         public static List<int> GetParcelDBIDs(RelationPredicateBucket x_Filter)
         {
-            using (ElviZa.DAL.DataAccessAdapter adapter = new ElviZa.DAL.DataAccessAdapter())
+            using (ElviZa.DAL.DatabaseSpecific.DataAccessAdapter adapter = new ElviZa.DAL.DatabaseSpecific.DataAccessAdapter())
             {
                 DataTable dataTable = new DataTable();
                 ResultsetFields fields = new ResultsetFields(1);
@@ -154,7 +153,7 @@ namespace ElviZa.BLL.Managers
         /// </summary>
         public static Dictionary<int, int> GetOrderDBIDByParcelDBID(List<int> x_ParcelDBIDs)
         {
-            using (ElviZa.DAL.DataAccessAdapter adapter = new ElviZa.DAL.DataAccessAdapter())
+            using (ElviZa.DAL.DatabaseSpecific.DataAccessAdapter adapter = new ElviZa.DAL.DatabaseSpecific.DataAccessAdapter())
             {
                 DataTable dataTable = new DataTable();
 

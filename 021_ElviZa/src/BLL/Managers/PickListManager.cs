@@ -8,9 +8,7 @@ using ElviZa.DAL.HelperClasses;
 using ElviZa.DAL.TypedListClasses;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using ElviZa.Config;
-using ElviZa.DAL.DBSpecific;
-using Utils.Types;
-using ElviZa.BLL.Extensions;
+using ElviZa.DAL.DatabaseSpecific;
 using System.Data;
 using System.Threading.Tasks;
 using ElviZa.DAL;
@@ -299,7 +297,7 @@ namespace ElviZa.BLL.Managers
             relations.Add(TransactionsEntity.Relations.StockItemEntityUsingStockItemDBID);
             relations.Add(StockItemEntity.Relations.StockItemStockMappingEntityUsingStockItemDBID);
 
-            using (ElviZa.DAL.DataAccessAdapter adapter = new ElviZa.DAL.DataAccessAdapter())
+            using (ElviZa.DAL.DatabaseSpecific.DataAccessAdapter adapter = new ElviZa.DAL.DatabaseSpecific.DataAccessAdapter())
             {
                 return adapter.FetchEntityCollection<TransactionsEntity>(relations, filter, sort, prefetch);
             }
@@ -334,7 +332,7 @@ namespace ElviZa.BLL.Managers
             SortExpression sort = new SortExpression(new SortClause(PickItemFields.StockLocationDBID, SortOperator.Ascending));
             sort.Add(new SortClause(PickItemFields.DBID, SortOperator.Ascending));
 
-            using (ElviZa.DAL.DataAccessAdapter adapter = new ElviZa.DAL.DataAccessAdapter())
+            using (ElviZa.DAL.DatabaseSpecific.DataAccessAdapter adapter = new ElviZa.DAL.DatabaseSpecific.DataAccessAdapter())
             {
                 return adapter.FetchEntityCollection<PickItemEntity>(relations, bucketFilter, sort, prefetch);
             }
@@ -458,7 +456,7 @@ namespace ElviZa.BLL.Managers
             PrefetchPath2 prefetch = new PrefetchPath2(EntityType.PickListEntity);
             prefetch.Add(PickListEntity.PrefetchPathPickItem, 0).SubPath.Add(PickItemEntity.PrefetchPathStockLocation);
 
-            using (ElviZa.DAL.DataAccessAdapter adapter = new ElviZa.DAL.DataAccessAdapter())
+            using (ElviZa.DAL.DatabaseSpecific.DataAccessAdapter adapter = new ElviZa.DAL.DatabaseSpecific.DataAccessAdapter())
             {
                 return adapter.FetchFirst<PickListEntity>(PickListFields.DBID.ToEntityField(),
                                                           bucketFilter,
@@ -522,7 +520,7 @@ namespace ElviZa.BLL.Managers
             //Sort
             SortExpression sort = new SortExpression(new SortClause(PickItemFields.DBID, SortOperator.Ascending));
 
-            using (ElviZa.DAL.DataAccessAdapter adapter = new ElviZa.DAL.DataAccessAdapter())
+            using (ElviZa.DAL.DatabaseSpecific.DataAccessAdapter adapter = new ElviZa.DAL.DatabaseSpecific.DataAccessAdapter())
             {
                 return adapter.FetchEntityCollection<PickItemEntity>(new RelationCollection(),
                                                                      bucketFilter,
@@ -669,7 +667,7 @@ namespace ElviZa.BLL.Managers
                             .Add(StockItemEsmEntity.PrefetchPathEsmStatus);
 
 
-            using (ElviZa.DAL.DataAccessAdapter adapter = new ElviZa.DAL.DataAccessAdapter())
+            using (ElviZa.DAL.DatabaseSpecific.DataAccessAdapter adapter = new ElviZa.DAL.DatabaseSpecific.DataAccessAdapter())
             {
                 return adapter.FetchEntityCollection<PickItemEntity>(relations, bucketFilter, new SortExpression(new SortClause(PickItemFields.StockLocationDBID, SortOperator.Ascending)), prefetch);
             }
@@ -683,7 +681,7 @@ namespace ElviZa.BLL.Managers
             prefetch.Add(ApOrdersEntity.PrefetchPathApOrdersAddresses, 0).SubPath
                     .Add(ApOrdersAddressesEntity.PrefetchPathCountries);
 
-            using (ElviZa.DAL.DataAccessAdapter adapter = new ElviZa.DAL.DataAccessAdapter())
+            using (ElviZa.DAL.DatabaseSpecific.DataAccessAdapter adapter = new ElviZa.DAL.DatabaseSpecific.DataAccessAdapter())
             {
                 return adapter.FetchNewEntity<ApOrdersEntity>(new RelationPredicateBucket(ApOrdersFields.DBID == x_PickItem.OrderDBID), prefetch);
             }
@@ -706,7 +704,7 @@ namespace ElviZa.BLL.Managers
 
 
 
-            using (ElviZa.DAL.DataAccessAdapter adapter = new ElviZa.DAL.DataAccessAdapter())
+            using (ElviZa.DAL.DatabaseSpecific.DataAccessAdapter adapter = new ElviZa.DAL.DatabaseSpecific.DataAccessAdapter())
             {
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.Relations.Add(ApOrdersEntity.Relations.PickItemEntityUsingOrderDBID, JoinHint.Left);
@@ -749,7 +747,7 @@ namespace ElviZa.BLL.Managers
                     partFilter.PredicateExpression.Add(ConfigPartsFields.DBID == -1);
                 }
 
-                using (ElviZa.DAL.DataAccessAdapter adapter = new ElviZa.DAL.DataAccessAdapter())
+                using (ElviZa.DAL.DatabaseSpecific.DataAccessAdapter adapter = new ElviZa.DAL.DatabaseSpecific.DataAccessAdapter())
                 {
                     DataTable dtResult = new DataTable();
 
@@ -836,7 +834,7 @@ namespace ElviZa.BLL.Managers
 
             if (temp.Count > 0)
             {
-                using (ElviZa.DAL.DataAccessAdapter adapter = BLHelper.GetSqlDataAdapter())
+                using (ElviZa.DAL.DatabaseSpecific.DataAccessAdapter adapter = BLHelper.GetSqlDataAdapter())
                 {
                     uow.Commit(adapter, true);
                 }
@@ -949,7 +947,7 @@ namespace ElviZa.BLL.Managers
                 // Save StockLocation to get its DBID
                 Manager.StockLocationManager.Save(location);
 
-                using (ElviZa.DAL.DataAccessAdapter adapter = BLHelper.GetSqlDataAdapter())
+                using (ElviZa.DAL.DatabaseSpecific.DataAccessAdapter adapter = BLHelper.GetSqlDataAdapter())
                 {
                     adapter.StartTransaction(IsolationLevel.ReadCommitted, "CreateNextPickLists");
 
@@ -1028,7 +1026,7 @@ namespace ElviZa.BLL.Managers
 
         public EntityCollection<PickListEntity> LoadPickListsForDocument(int x_DocumentDBID)
         {
-            using (ElviZa.DAL.DataAccessAdapter adapter = new ElviZa.DAL.DataAccessAdapter())
+            using (ElviZa.DAL.DatabaseSpecific.DataAccessAdapter adapter = new ElviZa.DAL.DatabaseSpecific.DataAccessAdapter())
             {
                 // Filter
                 RelationPredicateBucket filter = new RelationPredicateBucket();
@@ -1108,7 +1106,7 @@ namespace ElviZa.BLL.Managers
                     break;
             }
 
-            using (ElviZa.DAL.DataAccessAdapter adapter = new ElviZa.DAL.DataAccessAdapter())
+            using (ElviZa.DAL.DatabaseSpecific.DataAccessAdapter adapter = new ElviZa.DAL.DatabaseSpecific.DataAccessAdapter())
             {
                 return adapter.FetchEntityCollection<PickListEntity>(new RelationCollection(),
                                                                      filter,
@@ -1159,7 +1157,7 @@ namespace ElviZa.BLL.Managers
 
             if ((x_Workflows.Count > 0))
             {
-                using (ElviZa.DAL.DataAccessAdapter adapter = BLHelper.GetSqlDataAdapter())
+                using (ElviZa.DAL.DatabaseSpecific.DataAccessAdapter adapter = BLHelper.GetSqlDataAdapter())
                 {
                     // Delete delivery deliveryAppointments
                     EntityCollection<DeliveryTerminEntity> deliveryAppointments = new EntityCollection<DeliveryTerminEntity>();
@@ -1186,7 +1184,7 @@ namespace ElviZa.BLL.Managers
 
         public PickListWorkflowEntity LoadWorkflow(int x_WorkflowDBID)
         {
-            using (ElviZa.DAL.DataAccessAdapter adapter = new ElviZa.DAL.DataAccessAdapter())
+            using (ElviZa.DAL.DatabaseSpecific.DataAccessAdapter adapter = new ElviZa.DAL.DatabaseSpecific.DataAccessAdapter())
             {
                 return adapter.FetchNewEntity<PickListWorkflowEntity>(new RelationPredicateBucket(PickListWorkflowFields.DBID == x_WorkflowDBID));
             }
@@ -1212,7 +1210,7 @@ namespace ElviZa.BLL.Managers
             // Sort
             SortExpression sort = new SortExpression(PickListWorkflowFields.Name | SortOperator.Ascending);
 
-            using (ElviZa.DAL.DataAccessAdapter adapter = new ElviZa.DAL.DataAccessAdapter())
+            using (ElviZa.DAL.DatabaseSpecific.DataAccessAdapter adapter = new ElviZa.DAL.DatabaseSpecific.DataAccessAdapter())
             {
                 return adapter.FetchEntityCollection<PickListWorkflowEntity>(new RelationCollection(), filter, sort, prefetchPath);
             }
@@ -1220,7 +1218,7 @@ namespace ElviZa.BLL.Managers
 
         public void SaveWorkflow(PickListWorkflowEntity x_Workflow)
         {
-            using (ElviZa.DAL.DataAccessAdapter adapter = BLHelper.GetSqlDataAdapter())
+            using (ElviZa.DAL.DatabaseSpecific.DataAccessAdapter adapter = BLHelper.GetSqlDataAdapter())
             {
                 adapter.SaveEntity(x_Workflow, true);
             }
@@ -1228,7 +1226,7 @@ namespace ElviZa.BLL.Managers
 
         public void SaveWorkflows(IList x_Workflows)
         {
-            using (ElviZa.DAL.DataAccessAdapter adapter = BLHelper.GetSqlDataAdapter())
+            using (ElviZa.DAL.DatabaseSpecific.DataAccessAdapter adapter = BLHelper.GetSqlDataAdapter())
             {
                 foreach (IEntity2 workflow in x_Workflows)
                 {
@@ -1243,7 +1241,7 @@ namespace ElviZa.BLL.Managers
             // Uses local time for the completion time.
             x_PickList.CompletionTime = DateTime.Now;
 
-            using (ElviZa.DAL.DataAccessAdapter adapter = BLHelper.GetSqlDataAdapter())
+            using (ElviZa.DAL.DatabaseSpecific.DataAccessAdapter adapter = BLHelper.GetSqlDataAdapter())
             {
                 adapter.SaveEntity(x_PickList);
             }

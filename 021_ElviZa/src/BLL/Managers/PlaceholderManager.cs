@@ -21,7 +21,7 @@ namespace ElviZa.BLL.Managers
 
         public EntityCollection<PlaceholderEntity> LoadPlaceholders(int x_PlaceholderGroupID)
         {
-            using (ElviZa.DAL.DataAccessAdapter adapter = new ElviZa.DAL.DataAccessAdapter())
+            using (ElviZa.DAL.DatabaseSpecific.DataAccessAdapter adapter = new ElviZa.DAL.DatabaseSpecific.DataAccessAdapter())
             {
                 return adapter.FetchEntityCollection<PlaceholderEntity>(new RelationCollection(), new RelationPredicateBucket(PlaceholderFields.PlaceholderGroupDBID == x_PlaceholderGroupID), new SortExpression(new SortClause(PlaceholderFields.DBID, SortOperator.Ascending)), new PrefetchPath2(EntityType.PlaceholderEntity));
             }
@@ -29,7 +29,7 @@ namespace ElviZa.BLL.Managers
 
         public void Save(SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection2 x_Placeholders, bool x_Refetch)
         {
-            using (ElviZa.DAL.DataAccessAdapter adapter = BLHelper.GetSqlDataAdapter())
+            using (ElviZa.DAL.DatabaseSpecific.DataAccessAdapter adapter = BLHelper.GetSqlDataAdapter())
             {
                 // Saves the collection non-recursively, so related entities are not saved with it.
                 adapter.SaveEntityCollection(x_Placeholders, x_Refetch, false);

@@ -9,11 +9,10 @@ using eBay.Service.Call;
 
 using ElviZa.DAL;
 using ElviZa.DAL.FactoryClasses;
-using ElviZa.DAL.DaoClasses;
+using ElviZa.DAL.DatabaseSpecific;
 using ElviZa.DAL.HelperClasses;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.TypeClasses;
-using AS_DALHelper = ElviZa.DAL.Helper;
 
 
 namespace ElviZa.BLL.Managers

@@ -4,7 +4,7 @@ using System.Data;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 
 using ElviZa.DAL;
-using ElviZa.DAL.DaoClasses;
+using ElviZa.DAL.DatabaseSpecific;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.HelperClasses;
 

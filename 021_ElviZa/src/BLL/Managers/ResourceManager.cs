@@ -7,17 +7,14 @@ using System.IO;
 using ElviZa.Config;
 using eBay.Service.Core.Soap;
 using eBay.SDK.Integration;
-using eBay.SDK.Resource.XmlSerializer;
 using eBay.SDK.Model;
-using eBay.SDK.Dispatch;
 
 using ElviZa.BLL.Managers;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using ElviZa.DAL;
 using ElviZa.DAL.EntityClasses;
-using ElviZa.DAL.DaoClasses;
+using ElviZa.DAL.DatabaseSpecific;
 using ElviZa.DAL.HelperClasses;
-using AS_DALHelper = ElviZa.DAL.Helper;
 
 namespace ElviZa.BLL.Managers
 {

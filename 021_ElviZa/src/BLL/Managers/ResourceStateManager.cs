@@ -5,7 +5,7 @@ using eBay.Service.Core.Soap;
 using ElviZa.DAL;
 using ElviZa.DAL.FactoryClasses;
 using ElviZa.DAL.HelperClasses;
-using ElviZa.DAL.DaoClasses;
+using ElviZa.DAL.DatabaseSpecific;
 using ElviZa.BLL.Managers;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.Config;

@@ -2,31 +2,18 @@ using System.Collections.Generic;
 using ElviZa.DAL;
 using ElviZa.DAL.DatabaseSpecific;
 using ElviZa.DAL.EntityClasses;
-using ElviZa.DAL.EntityCollections;
 using ElviZa.DAL.FactoryClasses;
 using ElviZa.DAL.HelperClasses;
-using ElviZa.DAL.InformixSpecific;
-using ElviZa.DAL.MysqlSpecific;
 using ElviZa.DAL.RelationClasses;
-using ElviZa.DAL.TypedLists;
 using ElviZa.DAL.TypedViewClasses;
-using ElviZa.Properties;
-using AuctionStudio.RIM;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 
-using AuctionStudio.eMailContentEngine;
-using AuctionStudio.Files;
 using ElviZa.BLL.Data;
 using Utils;
 using Utils.DataManipulation;
 using Utils.DataTypes;
 using Utils.Sys;
-using Utils.ExceptionClasses;
-using ElviZa.DAL.HelperClasses.Informix;
 using eBay.Service.Core.Sdk;
-using ElviZa.BLL.Properties;
-using ElviZa.BLL.Enums;
-using AuctionStudio.GlobalRiskManagementSystem;
 
 namespace ElviZa.BLL.Managers
 {

@@ -1,18 +1,13 @@
 using System.Collections.Generic;
 using ElviZa.DAL;
-using TP.AuctionStudio;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.RelationClasses;
 using ElviZa.DAL.FactoryClasses;
-using ElviZa.DAL.InformixSpecific;
-using ElviZa.DAL.MysqlSpecific;
 using Utils.DataManipulation;
 using ElviZa.DAL.HelperClasses;
 using Utils.Sys;
 using Utils;
-using Utils.Sys.Logging;
-using ElviZa.DAL.HelperClasses.Informix;
 
 
 namespace ElviZa.BLL.Managers

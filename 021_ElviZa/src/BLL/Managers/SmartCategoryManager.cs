@@ -6,19 +6,12 @@ using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.FactoryClasses;
 using ElviZa.DAL.HelperClasses;
 using ElviZa.DAL.RelationClasses;
-using ElviZa.DAL.InformixSpecific;
-using ElviZa.DAL.MysqlSpecific;
 using eBay.Service.Call;
 using eBay.Service.Core.Soap;
-using AuctionStudio.Customization;
-using ElviZa.Properties;
-using TP.AuctionStudio;
 using eBay.Service.Util;
 using Utils.Sys;
 using Utils.DataTypes;
 using Utils.DataManipulation;
-using Utils.ExceptionClasses;
-using Utils.Sys.Logging;
 
 namespace ElviZa.BLL.Managers
 {

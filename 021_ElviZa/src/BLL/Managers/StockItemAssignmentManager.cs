@@ -6,7 +6,6 @@ using ElviZa.BLL.Data.DataClasses;
 using ElviZa.DAL.FactoryClasses;
 using ElviZa.DAL.HelperClasses;
 using System.Diagnostics;
-using TP.AuctionStudio;
 using eBay.Service.Core.Soap;
 using Utils.DataTypes;
 using Utils.DataManipulation;
@@ -14,8 +13,6 @@ using ElviZa.DAL.RelationClasses;
 using Utils.Sys;
 using Utils;
 using ElviZa.DAL.TypedViewClasses;
-using ElviZa.DAL.InformixSpecific;
-using ElviZa.DAL.MysqlSpecific;
 
 namespace ElviZa.BLL.Managers
 {

@@ -9,7 +9,6 @@ using System.Windows.Forms;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using eBay.Service.Call;
 using eBay.Service.Core.Soap;
-using Utils.Currencies;
 using Infragistics.Win.UltraWinGrid;
 using static ElviZa.BLL.Managers.StockItemManager;
 

@@ -7,7 +7,6 @@ using SD.LLBLGen.Pro.QuerySpec;
 using SD.LLBLGen.Pro.QuerySpec.Adapter;
 
 using ElviZa.BLL.Shared;
-using ElviZa.BLL.Shared.Helpers;
 using ElviZa.DAL;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.FactoryClasses;
@@ -18,8 +17,6 @@ using ElviZa.DAL.TypedListClasses;
 using ElviZa.Config;
 using eBay.Service.Core.Soap;
 using Utils.Sys;
-using Utils.Tracer;
-using ElviZa.BLL.Shared.Extensions;
 using System.Runtime.CompilerServices;
 
 namespace ElviZa.BLL.Managers

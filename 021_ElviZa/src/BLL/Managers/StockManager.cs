@@ -8,7 +8,6 @@ using SD.LLBLGen.Pro.ORMSupportClasses;
 using ElviZa.DAL.HelperClasses;
 using log4net;
 using System.Windows.Forms;
-using Utils.Currencies;
 using System.Linq;
 
 namespace ElviZa.BLL.Managers

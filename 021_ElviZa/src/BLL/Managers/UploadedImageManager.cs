@@ -2,7 +2,6 @@ using System.Collections.Generic;
 
 using log4net;
 using Utils.Web;
-using Utils.Threading;
 
 using ElviZa.DAL.EntityClasses;
 using SD.LLBLGen.Pro.ORMSupportClasses;

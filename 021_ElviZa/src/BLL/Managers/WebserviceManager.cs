@@ -7,7 +7,6 @@ using ElviZa.Config;
 using ElviZa.DAL.EntityClasses;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using ElviZa.DAL.HelperClasses;
-using Utils.Soap;
 
 namespace ElviZa.BLL.Managers
 {

@@ -5,7 +5,6 @@ using SD.LLBLGen.Pro.ORMSupportClasses;
 
 using ElviZa.DAL;
 using ElviZa.DAL.HelperClasses;
-using ElviZa.DAL.CollectionClasses;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.Config;
 

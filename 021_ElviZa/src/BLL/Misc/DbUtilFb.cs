@@ -2,9 +2,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using Utils;
-using Utils.ProcessHelpers;
 using SD.LLBLGen.Pro.ORMSupportClasses;
-using Utils.TypeExtensions;
 
 using ElviZa.DAL;
 using ElviZa.DAL.DatabaseSpecific;
@@ -12,17 +10,10 @@ using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.FactoryClasses;
 using ElviZa.DAL.HelperClasses;
 
-using ElviZa.Applic;
 using ElviZa.Config;
-using ElviZa.Misc;
 
 using ElviZa.BLL;
-using ElviZa.BLL.UserSettings.AppConfig;
-using ElviZa.BLL.UserSettings.VolatileStatusIcons;
-using ElviZa.Applic.TraderOffice.Windows;
 using log4net;
-using ElviZa.BLL.TableObjects.ADO_NET;
-using ElviZa.BLL.TypeClasses;
 
 namespace ElviZa.BLL.Misc
 {

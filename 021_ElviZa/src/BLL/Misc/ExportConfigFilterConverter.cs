@@ -5,10 +5,9 @@ using SD.LLBLGen.Pro.ORMSupportClasses;
 using SD.LLBLGen.Pro.QuerySpec;
 using ElviZa.DAL;
 using ElviZa.Config;
-using ElviZa.DAL.DaoClasses;
+using ElviZa.DAL.DatabaseSpecific;
 using ElviZa.DAL.HelperClasses;
 using ElviZa.DAL.EntityClasses;
-using ElviZa.DAL.DalUtils;
 
 namespace ElviZa.BLL.Misc
 {

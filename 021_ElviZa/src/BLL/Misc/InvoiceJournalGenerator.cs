@@ -7,7 +7,6 @@ using System.Linq;
 using System.Reflection;
 using System.Collections.Generic;
 using System.Threading.Tasks;
-using ElviZa.BLL.EntityClasses;
 using ElviZa.DAL;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.HelperClasses;
@@ -16,8 +15,6 @@ using Spire.Pdf;
 using Spire.Pdf.Security;
 using Spire.Pdf.Grid;
 using Spire.Pdf.Graphics;
-using Utils.Core;
-using Utils.Core.Extensions;
 using Utils.DataTypes;
 using Utils.Sys;
 

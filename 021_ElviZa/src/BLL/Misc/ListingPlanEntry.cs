@@ -9,7 +9,6 @@ using Utils.DataManipulation;
 using ElviZa;
 using ElviZa.BLL;
 using System.Reflection;
-using Utils.eBayTools;
 
 namespace ElviZa.BLL.Misc
 {

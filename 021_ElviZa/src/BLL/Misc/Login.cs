@@ -2,7 +2,6 @@ using System;
 using ElviZa.DAL;
 using ElviZa.DAL.HelperClasses;
 using SD.LLBLGen.Pro.ORMSupportClasses;
-using Utils.Core;
 using Utils.Sys;
 
 namespace ElviZa.BLL.Misc

@@ -10,16 +10,12 @@ using ElviZa.DAL.HelperClasses;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.HelperClasses;
 using ElviZa.DAL.FactoryClasses;
-using ElviZa.DAL.DaoClasses;
+using ElviZa.DAL.DatabaseSpecific;
 
 using System.Data.OleDb;
 using ADOX;
-using PCM_DTM;
 using Utils;
 using ElviZa.BLL.Managers;
-using ElviZa.BLL.DAOManagers;
-using ElviZa.DAL.TaskClasses;
-using ElviZa.DAL.DAOClasses;
 using ElviZa.BLL.Misc;
 
 namespace ElviZa.BLL.Misc

@@ -2,10 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 
-using ElviZa.BLL.DAOManagers;
 using ElviZa.BLL.Managers;
 using ElviZa.DAL;
-using DBAccess;
 using System.Web;
 using System.Windows.Forms;
 using System.Diagnostics;
@@ -14,7 +12,6 @@ using System.Text;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using Utils;
 using Utils.DataTypes;
-using Utils.Helper;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.FactoryClasses;
 using ElviZa.DAL.HelperClasses;

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Linq;
-using Utils.Helper;
 
 namespace ElviZa.BLL.Misc
 {

@@ -9,16 +9,10 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 
 using ElviZa.Config.Data;
-using ElviZa.Common;
 using ElviZa.DAL;
-using ElviZa.DAL.DBSpecific;
+using ElviZa.DAL.DatabaseSpecific;
 using ElviZa.DAL.HelperClasses;
 using SD.LLBLGen.Pro.ORMSupportClasses;
-using ElviZa.Misc;
-using ElviZa.Exceptions;
-using ElviZa.HelperClasses;
-using ElviZa.Linq;
-using ElviZa.Web.Configuration;
 using log4net;
 
 

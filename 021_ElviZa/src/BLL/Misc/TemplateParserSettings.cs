@@ -5,10 +5,7 @@ using System.Drawing.Drawing2D;
 using System.Text.RegularExpressions;
 
 using ElviZa.Config.Data;
-using ElviZa.Common;
-using ElviZa.HelperClasses;
 using ElviZa.DAL;
-using ElviZa.Web.Configuration;
 
 namespace ElviZa.BLL.Misc
 {

@@ -1,7 +1,6 @@
 namespace ElviZa.BLL.SdkUtils
 {
     using System;
-    using EnterpriseDT.Util.Debug;
 
     /// <summary>
     /// Writes FTP library log output to the shared writer from StreamWriterHelper.

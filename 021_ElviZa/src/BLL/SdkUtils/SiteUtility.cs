@@ -5,7 +5,6 @@ using System.Runtime.InteropServices;
 using eBay.Service.Core.Soap;
 using eBay.SDK.Model;
 using System.Globalization;
-using ElviZa.BLL.Language;
 using System.Reflection;
 
 namespace ElviZa.BLL.SdkUtils

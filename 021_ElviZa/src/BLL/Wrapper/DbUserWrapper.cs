@@ -1,8 +1,8 @@
 using System;
-using AuctionStudio.Utils.Logger;
+using Utils.Sys;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.TypeClasses;
-using AuctionStudio.Utils.DataManipulation;
+using Utils.DataManipulation;
 
 namespace ElviZa.BLL.Wrapper {
 	public partial class DbUserWrapper : EntityWrapperBase {

@@ -2,13 +2,12 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using ElviZa.DAL.EntityClasses;
-using AuctionStudio.Utils.DataManipulation;
-using AuctionStudio.Utils.DataTypes;
+using Utils.DataManipulation;
+using Utils.DataTypes;
 using ElviZa.DAL;
 using ElviZa.Config;
 using ElviZa.DAL.HelperClasses;
-using ElviZa.BLL.Document;
-using AuctionStudio.Utils.Logger;
+using Utils.Sys;
 using System.Runtime.InteropServices.ComTypes;
 using ElviZa.Config.Data;
 

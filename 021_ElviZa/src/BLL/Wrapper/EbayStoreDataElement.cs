@@ -1,21 +1,16 @@
 using System;
 
 using ElviZa.Config;
-using ElviZa.DAL.CollectionClasses;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.FactoryClasses;
 using ElviZa.DAL.HelperClasses;
-using ElviZa.DAL.SqlServerSpecific;
 using ElviZa.DAL.TypedListClasses;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 
-using ElviZa.Ebay;
 
-using ElviZa.BLL.Helper;
-using ElviZa.BLL.Helper.APIManagement;
 
 using Utils.DataManipulation;
-using Utils.Misc;
+using static Utils.Misc;
 
 namespace ElviZa.BLL.Wrapper
 {

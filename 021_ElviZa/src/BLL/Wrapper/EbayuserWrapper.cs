@@ -1,12 +1,11 @@
 using System;
-using AuctionStudio.Utils.Logger;
+using Utils.Sys;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.HelperClasses;
 using ElviZa.Config;
-using AuctionStudio.Utils.DataManipulation;
-using ElviZa.DAL.DBSpecific;
+using Utils.DataManipulation;
+using ElviZa.DAL.DatabaseSpecific;
 using System.Xml.Serialization;
-using ElviZa.BLL.ShopConnector.Core.MWS;
 
 namespace ElviZa.BLL.Wrapper {
 	public partial class EbayuserWrapper : EntityWrapperBase {

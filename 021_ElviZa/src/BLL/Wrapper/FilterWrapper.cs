@@ -1,12 +1,11 @@
 using System;
 using ElviZa.DAL.EntityClasses;
-using AuctionStudio.Utils.DataManipulation;
+using Utils.DataManipulation;
 using ElviZa.DAL.TypeClasses;
 using ElviZa.BLL.Data.DataClasses;
-using ElviZa.BLL.View;
-using ElviZa.DAL.DBSpecific;
+using ElviZa.DAL.DatabaseSpecific;
 using ElviZa.Config;
-using AuctionStudio.Utils.Logger;
+using Utils.Sys;
 
 namespace ElviZa.BLL.Wrapper {
 	public partial class FilterWrapper : EntityWrapperBase {

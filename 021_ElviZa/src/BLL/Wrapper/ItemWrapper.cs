@@ -1,10 +1,10 @@
 using System;
-using AuctionStudio.Utils.DataManipulation;
+using Utils.DataManipulation;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.HelperClasses;
 using ElviZa.Config;
 using ElviZa.DAL.TypeClasses;
-using AuctionStudio.Utils.Logger;
+using Utils.Sys;
 using ElviZa.Config.Data.Item;
 
 namespace ElviZa.BLL.Wrapper {

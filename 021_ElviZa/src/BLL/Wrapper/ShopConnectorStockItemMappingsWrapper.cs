@@ -2,8 +2,8 @@ using System;
 using ElviZa.DAL.EntityClasses;
 using System.Collections.Generic;
 using ElviZa.Config;
-using AuctionStudio.Utils.DataManipulation;
-using AuctionStudio.Utils.Logger;
+using Utils.DataManipulation;
+using Utils.Sys;
 
 namespace ElviZa.BLL.Wrapper {
 	public partial class ShopConnectorStockItemMappingsWrapper : EntityWrapperBase {

@@ -2,9 +2,9 @@ using System;
 using System.Collections.Generic;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.Config;
-using AuctionStudio.Utils.DataManipulation;
-using ElviZa.DAL.DBSpecific;
-using AuctionStudio.Utils.Logger;
+using Utils.DataManipulation;
+using ElviZa.DAL.DatabaseSpecific;
+using Utils.Sys;
 
 
 namespace ElviZa.BLL.Wrapper {

@@ -1,5 +1,5 @@
 using ElviZa.DAL.EntityClasses;
-using AuctionStudio.Utils.DataManipulation;
+using Utils.DataManipulation;
 using ElviZa.Config;
 
 namespace ElviZa.BLL.Wrapper {

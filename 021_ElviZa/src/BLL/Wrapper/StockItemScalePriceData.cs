@@ -2,11 +2,9 @@ using System;
 using System.Collections.Generic;
 
 using ElviZa.Config;
-using ElviZa.DAL.CollectionClasses;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.FactoryClasses;
 using ElviZa.DAL.HelperClasses;
-using ElviZa.DAL.SqlServerSpecific;
 using ElviZa.DAL.TypedListClasses;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 

@@ -4,7 +4,6 @@ using ElviZa.Config;
 using ElviZa.DAL.EntityClasses;
 
 using Utils.DataManipulation;
-using Utils.Document;
 
 namespace ElviZa.BLL.Wrapper {
   public class StockWrapper : EntityWrapperBase {

@@ -4,14 +4,11 @@ using System.Xml;
 using ElviZa.Config;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.HelperClasses;
-using ElviZa.BLL.WrapperFactory;
 using SD.LLBLGen.Pro.ORMSupportClasses;
-using ElviZa.DAL.CollectionClasses;
 using ElviZa.BLL.Data.DataClasses;
 
-using Utils.Data;
+using static Utils.Data;
 using Utils.DataManipulation;
-using ElviZa.BLL.Helper;
 
 namespace ElviZa.BLL.Wrapper {
   public class TicketWrapper : EntityWrapperBase {

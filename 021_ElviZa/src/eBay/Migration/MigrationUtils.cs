@@ -1,7 +1,6 @@
 using eBay.Service;
 using eBay.Service.Core;
 using eBay.Service.Core.Soap;
-using eBay.Service.Message;
 using eBay.Service.Util;
 using eBay.SDK.Model;
 using eBay.SDK.Model.Sale;

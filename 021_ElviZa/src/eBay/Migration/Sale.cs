@@ -2,7 +2,6 @@ using System;
 using eBay.Service;
 using eBay.Service.Core;
 using eBay.Service.Core.Soap;
-using eBay.Service.Message;
 using eBay.Service.Util;
 using eBay.SDK.Model.Sale;
 using ElviZa.DAL.EntityClasses;

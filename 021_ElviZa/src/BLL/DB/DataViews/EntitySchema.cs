@@ -1,7 +1,6 @@
 using System;
 using ElviZa.BLL.DB;
 using ElviZa.DAL;
-using ElviZa.DAL.DB.FactoryClasses;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 
 

@@ -2,12 +2,8 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 
 using ElviZa.BLL.Managers;
-using ElviZa.DataClasses.Collections;
-using ElviZa.DataClasses.DataSets;
-using ElviZa.Common.GlobalConstants;
 
 using ElviZa.DAL;
-using ElviZa.DAL.CollectionClasses;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.DatabaseSpecific;
 using ElviZa.DAL.FactoryClasses;

@@ -1,21 +1,12 @@
 using System.Collections.Generic;
 
 using ElviZa.BLL.Managers;
-using ElviZa.Common.Data;
-using ElviZa.Common.Data.DHL;
-using ElviZa.Common.Data.Hermes;
-using ElviZa.Common.Data.BRIRODOR;
-using ElviZa.Common.Data.LDG;
-using ElviZa.Common.Data.UPS;
 
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.HelperClasses;
-using ElviZa.DAL.CollectionClasses;
-using AuctionStudio.Base.DataManagement;
 
 using eBay.Service.Core.Soap;
 
-using ElviZa.Common.Data.LDM;
 
 namespace ElviZa.BLL.Data.DataClasses
 {

@@ -3,16 +3,10 @@ using System.Collections.Generic;
 using eBay.Service.Core.Soap;
 
 using ElviZa.BLL.Managers;
-using ElviZa.DataClasses.DataSets;
-using ElviZa.DataClasses.DataSets.Transactions;
-using ElviZa.DataClasses.DataSets.CreditNotes;
 using ElviZa.DAL;
-using ElviZa.DAL.Util;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.HelperClasses;
-using ElviZa.DAL.CollectionClasses;
 using ElviZa.DAL.FactoryClasses;
-using AuctionStudio.Base.DataManagement;
 
 namespace ElviZa.BLL.Data.DataClasses
 {

@@ -1,5 +1,4 @@
-using ElviZa.Config.Constants;
-using Utils.Misc;
+using static Utils.Misc;
 
 namespace ElviZa.BLL.Misc.Helpers
 {

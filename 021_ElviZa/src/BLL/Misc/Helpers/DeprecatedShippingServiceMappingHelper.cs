@@ -8,8 +8,7 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using System.Collections.Generic;
-using Utils.Misc;
-using Utils.UI.Forms;
+using static Utils.Misc;
 namespace ElviZa.BLL.Misc.Helpers
 {
 	/// <summary>

@@ -9,7 +9,6 @@ using System.Linq;
 using System.Text;
 using Utils.Sys;
 
-using static ElviZa.Misc.Consts;
 
 namespace ElviZa.BLL.Misc.Helpers
 {

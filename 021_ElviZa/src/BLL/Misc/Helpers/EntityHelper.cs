@@ -1,6 +1,6 @@
 using ElviZa.Config;
 using ElviZa.DAL.EntityClasses;
-using Utils.Data;
+using static Utils.Data;
 namespace ElviZa.BLL.Misc.Helpers
 {
 	/// <summary>

@@ -16,11 +16,10 @@ using ElviZa.DAL.HelperClasses;
 
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using System.Drawing;
-using ElviZa.DAL.DBSpecific;
+using ElviZa.DAL.DatabaseSpecific;
 using ElviZa.BLL.Managers;
 
 using Utils;
-using Utils.FileProc;
 using Utils.Sys;
 using Utils.Web;
 using Utils.DataTypes;

@@ -2,11 +2,9 @@ using System;
 using System.Collections.Generic;
 using ElviZa.Config.Data;
 using ElviZa.DAL;
-using Utils.Misc;
+using static Utils.Misc;
 using Utils.Misc.Serialization;
-using Utils.UI.Forms;
-using Utils.UI.MenuUtils;
-using Utils.Logging;
+using Utils.Sys;
 
 namespace ElviZa.BLL.Misc.Helpers
 {

@@ -10,10 +10,9 @@ using SD.LLBLGen.Pro.ORMSupportClasses;
 
 using Utils;
 using Utils.DataTypes;
-using Utils.FileProc;
 using Utils.Sys;
-using Utils.Misc;
-using ElviZa.DAL.DBSpecific;
+using static Utils.Misc;
+using ElviZa.DAL.DatabaseSpecific;
 
 namespace ElviZa.BLL.Misc.Helpers
 {

@@ -3,11 +3,10 @@ using System.Collections.Generic;
 using System.Threading;
 using System.Windows.Forms;
 using ElviZa.Config;
-using Utils.Misc;
+using static Utils.Misc;
 using Utils.Sys;
 using System.Timers;
 using Timer = System.Timers.Timer;
-using Utils.Logging;
 namespace ElviZa.BLL.Misc.Helpers
 {
 	/// <summary>

@@ -4,7 +4,7 @@ using System.Web;
 using ElviZa.Config.Data;
 using ElviZa.DAL;
 using ElviZa.DAL.EntityClasses;
-using Utils.Misc;
+using static Utils.Misc;
 
 namespace ElviZa.BLL.Misc.Helpers
 {

@@ -6,7 +6,7 @@ using ElviZa.DAL.EntityClasses;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 
 using ElviZa.DAL.HelperClasses;
-using ElviZa.DAL.DBSpecific;
+using ElviZa.DAL.DatabaseSpecific;
 using ElviZa.DAL.TypeClasses;
 
 namespace ElviZa.BLL.Misc.Helpers

@@ -1,6 +1,6 @@
 using ElviZa.DAL.EntityClasses;
 using eBay.Service.Core.Soap;
-using ElviZa.DAL.CollectionClasses;
+using ElviZa.DAL.HelperClasses;
 using ElviZa.DAL;
 using ElviZa.BLL.Shared;
 

@@ -1,6 +1,5 @@
 using eBay.Service.Core.Soap;
 using eBay.Service.SDK.Integration;
-using eBay.SDK.Model;
 
 using ElviZa.DAL;
 using ElviZa.DAL.EntityClasses;

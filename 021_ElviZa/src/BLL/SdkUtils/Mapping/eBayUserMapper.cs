@@ -1,5 +1,4 @@
 using eBay.Service.SDK.Integration;
-using eBay.Service.SDK.Integration.Mapper;
 using log4net;
 using log4net.Appender;
 using log4net.Repository;

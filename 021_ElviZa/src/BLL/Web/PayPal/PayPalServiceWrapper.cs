@@ -10,7 +10,7 @@ using System.Net;
 using System.ServiceModel;
 using System.Security.Cryptography.X509Certificates;
 using ElviZa.BLL.Web.PayPal;
-using AuctionStudio.Utils;
+using Utils;
 
 #endregion
 

@@ -5,18 +5,14 @@ using System.Windows.Forms;
 using Infragistics.Win.UltraWinTree;
 
 using ElviZa.Config;
-using ElviZa.DAL.CollectionClasses;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.FactoryClasses;
 using ElviZa.DAL.HelperClasses;
-using ElviZa.DAL.SqlServerSpecific;
 using ElviZa.DAL.TypedListClasses;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 
 using Utils.DataManipulation;
 using ElviZa.BLL.Wrapper.TreeNodeWrapper;
-using ElviZa.BLL.Helper;
-using ElviZa.BLL.Helper.BackgroundDispatcher;
 
 namespace ElviZa.BLL.Wrapper.DragDropWrapper {
     public class MsgTreeViewDragDropWrapper : UltraTreeViewDragDropWrapperBase {

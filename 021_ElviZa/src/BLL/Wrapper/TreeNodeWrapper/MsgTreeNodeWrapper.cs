@@ -4,11 +4,9 @@ using System.Windows.Forms;
 using Infragistics.Win.UltraWinTree;
 
 using ElviZa.Config;
-using ElviZa.DAL.CollectionClasses;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.FactoryClasses;
 using ElviZa.DAL.HelperClasses;
-using ElviZa.DAL.SqlServerSpecific;
 using ElviZa.DAL.TypedListClasses;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 

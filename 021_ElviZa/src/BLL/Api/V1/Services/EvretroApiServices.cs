@@ -1,8 +1,7 @@
 using ElviZa.BLL.Api.V1.Model;
 using ElviZa.BLL.Managers;
 using ElviZa.Config.Data;
-using ElviZa.DAL.CollectionClasses;
-using ElviZa.DAL.DaoClasses;
+using ElviZa.DAL.DatabaseSpecific;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.FactoryClasses;
 using ElviZa.DAL.HelperClasses;
