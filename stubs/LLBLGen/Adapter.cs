@@ -397,7 +397,10 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			var cmd = NewCommand();
 			var c = Creator(cmd);
 			var sb = new StringBuilder("SELECT ").Append(Paging(maxItems, pageNumber, pageSize));
-			if (filter != null && filter.Relations.Count > 0) sb.Append("DISTINCT ");
+			bool joined = filter != null && filter.Relations.Count > 0;
+			// Firebird wants DISTINCT's ORDER BY fields in the select list: otherwise duplicates go after reading
+			bool sortsOnSelected = sort == null || Enumerable.Range(0, sort.Count).All(i => string.IsNullOrEmpty(sort[i].ObjectAlias) && selected.Any(f => f.Name == sort[i].FieldToSortCore.Name && f.ContainingObjectName == sort[i].FieldToSortCore.ContainingObjectName && string.IsNullOrEmpty(sort[i].FieldToSortCore.ObjectAlias)));
+			if (joined && sortsOnSelected) sb.Append("DISTINCT ");
 			sb.Append(SelectList(c, selected)).Append(" FROM ").Append(QuerySql.FromClause(c, template.LLBLGenProEntityName, null, filter?.Relations));
 			sb.Append(Where(c, filter?.PredicateExpression, factory.GetEntityTypeFilter(false), extra));
 			sb.Append(OrderBy(c, sort));
@@ -407,6 +410,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			var result = Run(cmd, () =>
 			{
 				var list = new List<EntityBase2>();
+				var seen = new HashSet<string>();
 				using (var reader = cmd.ExecuteReader())
 				{
 					while (reader.Read())
@@ -420,6 +424,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 						foreach (IEntityField2 f in entity.Fields)
 							if (byName.TryGetValue(f.Name, out var v)) ((EntityFieldCore)f).ForcedCurrentValueWrite(v, v);
 						entity.MarkFetched();
+						if (joined && !seen.Add(string.Join("|", entity.PrimaryKeyFields.Select(f => Convert.ToString(f.CurrentValue))))) continue;
 						list.Add(entity);
 					}
 				}
