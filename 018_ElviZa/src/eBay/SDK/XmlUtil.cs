@@ -28,7 +28,7 @@ namespace eBay.SDK
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static XmlNode AddChild(XmlDocument doc, XmlNode parent, string nodeName)
         {
-            return null;
+            return parent.AppendChild(doc.CreateElement(nodeName));
         }
 
         /// <summary>
