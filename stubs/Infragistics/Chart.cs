@@ -178,7 +178,6 @@ namespace Infragistics.UltraChart.Shared.Events
 		public ChartDataInvalidEventArgs(string text) { Text = text; }
 		public string Text { get; }
 	}
-	public delegate void ChartDataInvalidEventHandler(object sender, ChartDataInvalidEventArgs e);
 }
 
 namespace Infragistics.Win.UltraWinChart
@@ -259,7 +258,6 @@ namespace Infragistics.Win.UltraWinChart
 		public ArrayList Annotations { get; } = new ArrayList();
 		public ChartType ChartType { get; set; }
 		public event ChartDrawItemEventHandler ChartDrawItem;
-		public event ChartDataInvalidEventHandler InvalidDataReceived;
 		public object DataSource { get { return _DataSource; } set { _DataSource = value; Invalidate(); } }
 		public void BeginInit() { }
 		public void EndInit() { }
@@ -293,11 +291,7 @@ namespace Infragistics.Win.UltraWinChart
 				if (t == typeof(string) || t == typeof(DateTime)) { if (labelCol < 0) labelCol = c.Ordinal; }
 				else if (t.IsPrimitive || t == typeof(decimal)) series.Add(c);
 			}
-			if (series.Count == 0)
-			{
-				InvalidDataReceived?.Invoke(this, new ChartDataInvalidEventArgs("No numeric data"));
-				return;
-			}
+			if (series.Count == 0) return;
 			Color[] colors = { Color.SteelBlue, Color.IndianRed, Color.SeaGreen, Color.Goldenrod, Color.MediumPurple, Color.Gray };
 			int n = table.Rows.Count;
 			if (ChartType == ChartType.DoughnutChart || ChartType == ChartType.PieChart)

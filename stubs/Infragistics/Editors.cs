@@ -311,10 +311,9 @@ namespace Infragistics.Win.UltraWinEditors
 				ValueChanged?.Invoke(this, EventArgs.Empty);
 			}
 		}
-		public ValueListItem CheckedItem { get { return _CheckedIndex >= 0 && _CheckedIndex < Items.Count ? Items[_CheckedIndex] : null; } set { CheckedIndex = Items.IndexOf(value); } }
 		public object Value
 		{
-			get { return CheckedItem?.DataValue; }
+			get { return _CheckedIndex >= 0 && _CheckedIndex < Items.Count ? Items[_CheckedIndex].DataValue : null; }
 			set
 			{
 				for (int i = 0; i < Items.Count; i++) if (Equals(Items[i].DataValue, value)) { CheckedIndex = i; return; }

@@ -307,7 +307,7 @@ namespace Infragistics.Win.UltraWinGrid
 		public string Key { get; }
 		public UltraGridBand Band { get; internal set; }
 		public ColumnHeader Header { get; }
-		public bool IsBound { get { return Property != null; } }
+		internal bool IsBound { get { return Property != null; } }
 		public int Index { get { return Band == null ? -1 : Band.Columns.IndexOf(this); } }
 		public bool Hidden { get { return _Hidden; } set { _Hidden = value; Changed(); } }
 		public int Width { get { return _Width; } set { _Width = value; Changed(); } }
@@ -689,9 +689,8 @@ namespace Infragistics.Win.UltraWinGrid
 	public delegate void InitializeLayoutEventHandler(object sender, InitializeLayoutEventArgs e);
 	public class InitializeRowEventArgs : EventArgs
 	{
-		public InitializeRowEventArgs(UltraGridRow row, bool reInitialize) { Row = row; ReInitialize = reInitialize; }
+		public InitializeRowEventArgs(UltraGridRow row, bool reInitialize) { Row = row; }
 		public UltraGridRow Row { get; }
-		public bool ReInitialize { get; }
 	}
 	public delegate void InitializeRowEventHandler(object sender, InitializeRowEventArgs e);
 	public class InitializeGroupByRowEventArgs : EventArgs
@@ -771,9 +770,7 @@ namespace Infragistics.Win.UltraWinGrid
 	public delegate void BeforeCellUpdateEventHandler(object sender, BeforeCellUpdateEventArgs e);
 	public class BeforeExitEditModeEventArgs : CancelEventArgs
 	{
-		public BeforeExitEditModeEventArgs(bool forceExit, bool cancellingEditOperation) { ForceExit = forceExit; CancellingEditOperation = cancellingEditOperation; }
-		public bool ForceExit { get; }
-		public bool CancellingEditOperation { get; }
+		public BeforeExitEditModeEventArgs() { }
 	}
 	public delegate void BeforeExitEditModeEventHandler(object sender, BeforeExitEditModeEventArgs e);
 	public class ErrorEventArgs : EventArgs
@@ -786,8 +783,7 @@ namespace Infragistics.Win.UltraWinGrid
 	public delegate void ErrorEventHandler(object sender, ErrorEventArgs e);
 	public class CellDataErrorEventArgs : CancelEventArgs
 	{
-		public CellDataErrorEventArgs(bool forceExit) { ForceExit = forceExit; }
-		public bool ForceExit { get; }
+		public CellDataErrorEventArgs() { }
 		public bool RaiseErrorEvent { get; set; } = true;
 		public bool RestoreOriginalValue { get; set; } = true;
 		public bool StayInEditMode { get; set; }
@@ -808,9 +804,8 @@ namespace Infragistics.Win.UltraWinGrid
 	public delegate void AfterRowFilterChangedEventHandler(object sender, AfterRowFilterChangedEventArgs e);
 	public class FilterRowEventArgs : EventArgs
 	{
-		public FilterRowEventArgs(UltraGridRow row, bool passed) { Row = row; RowPassedFilters = passed; }
+		public FilterRowEventArgs(UltraGridRow row) { Row = row; }
 		public UltraGridRow Row { get; }
-		public bool RowPassedFilters { get; set; }
 	}
 	public delegate void FilterRowEventHandler(object sender, FilterRowEventArgs e);
 	public class BeforeRowFilterDropDownEventArgs : CancelEventArgs
@@ -847,7 +842,6 @@ namespace Infragistics.Win.UltraWinGrid
 		public UltraGridLayout DisplayLayout { get; }
 		public bool UseAppStyling { get; set; } = true;
 		public IUIElementDrawFilter DrawFilter { get; set; }
-		public IUIElementCreationFilter CreationFilter { get; set; }
 	}
 
 	/// <summary>The grid: a DataGridView showing band 0 of the bound list, driven through the layout objects.</summary>
@@ -887,7 +881,6 @@ namespace Infragistics.Win.UltraWinGrid
 				if (_Binding) return;
 				int now = View.CurrentCell == null ? -1 : View.CurrentCell.RowIndex;
 				if (now != _LastActiveRow) { _LastActiveRow = now; AfterRowActivate?.Invoke(this, EventArgs.Empty); }
-				AfterCellActivate?.Invoke(this, EventArgs.Empty);
 			};
 			View.CellBeginEdit += (s, e) =>
 			{
@@ -900,7 +893,7 @@ namespace Infragistics.Win.UltraWinGrid
 				if (!View.IsCurrentCellInEditMode) return;
 				var c = CellAt(e.RowIndex, e.ColumnIndex);
 				if (c == null) return;
-				var be = new BeforeExitEditModeEventArgs(false, false);
+				var be = new BeforeExitEditModeEventArgs();
 				BeforeExitEditMode?.Invoke(this, be);
 				if (be.Cancel) { e.Cancel = true; return; }
 				if (!Equals(Convert.ToString(c.Text), Convert.ToString(e.FormattedValue)))
@@ -928,7 +921,7 @@ namespace Infragistics.Win.UltraWinGrid
 			View.DataError += (s, e) =>
 			{
 				e.ThrowException = false;
-				var cde = new CellDataErrorEventArgs(false);
+				var cde = new CellDataErrorEventArgs();
 				CellDataError?.Invoke(this, cde);
 				if (cde.RaiseErrorEvent) Error?.Invoke(this, new ErrorEventArgs(e.Exception?.Message, e.Exception));
 				if (!cde.RestoreOriginalValue && !cde.StayInEditMode) e.Cancel = false;
@@ -976,7 +969,6 @@ namespace Infragistics.Win.UltraWinGrid
 		public event AfterSelectChangeEventHandler AfterSelectChange;
 		public event BeforeSelectChangeEventHandler BeforeSelectChange;
 		public event EventHandler AfterRowActivate;
-		public event EventHandler AfterCellActivate;
 		public event RowEventHandler BeforeRowActivate;
 		public event CancelEventHandler BeforeRowDeactivate;
 		public event CancelEventHandler BeforeCellDeactivate;

@@ -60,8 +60,7 @@ namespace Infragistics.Win.UltraWinTabControl
 
 	public class SelectedTabChangedEventArgs : EventArgs
 	{
-		public SelectedTabChangedEventArgs(UltraTab previous, UltraTab tab) { PreviousSelectedTab = previous; Tab = tab; }
-		public UltraTab PreviousSelectedTab { get; }
+		public SelectedTabChangedEventArgs(UltraTab tab) { Tab = tab; }
 		public UltraTab Tab { get; }
 	}
 	public delegate void SelectedTabChangedEventHandler(object sender, SelectedTabChangedEventArgs e);
@@ -73,8 +72,7 @@ namespace Infragistics.Win.UltraWinTabControl
 	public delegate void SelectedTabChangingEventHandler(object sender, SelectedTabChangingEventArgs e);
 	public class ActiveTabChangedEventArgs : EventArgs
 	{
-		public ActiveTabChangedEventArgs(UltraTab previous, UltraTab tab) { PreviousActiveTab = previous; Tab = tab; }
-		public UltraTab PreviousActiveTab { get; }
+		public ActiveTabChangedEventArgs(UltraTab tab) { Tab = tab; }
 		public UltraTab Tab { get; }
 	}
 	public delegate void ActiveTabChangedEventHandler(object sender, ActiveTabChangedEventArgs e);
@@ -126,11 +124,10 @@ namespace Infragistics.Win.UltraWinTabControl
 				var sc = new SelectedTabChangingEventArgs(value);
 				if (!ac.Cancel) SelectedTabChanging?.Invoke(this, sc);
 				if (ac.Cancel || sc.Cancel) { SyncHeaders(); return; }
-				var previous = _Selected;
 				_Selected = value;
 				ShowPage();
-				ActiveTabChanged?.Invoke(this, new ActiveTabChangedEventArgs(previous, value));
-				SelectedTabChanged?.Invoke(this, new SelectedTabChangedEventArgs(previous, value));
+				ActiveTabChanged?.Invoke(this, new ActiveTabChangedEventArgs(value));
+				SelectedTabChanged?.Invoke(this, new SelectedTabChangedEventArgs(value));
 			}
 		}
 		internal void BuildHeaders()
@@ -256,8 +253,7 @@ namespace Infragistics.Win.UltraWinTree
 	public delegate void BeforeNodeChangedEventHandler(object sender, CancelableNodeEventArgs e);
 	public class SelectEventArgs : EventArgs
 	{
-		public SelectEventArgs(SelectedNodesCollection newSelections) { NewSelections = newSelections; }
-		public SelectedNodesCollection NewSelections { get; }
+		public SelectEventArgs() { }
 	}
 	public delegate void AfterNodeSelectEventHandler(object sender, SelectEventArgs e);
 
@@ -282,10 +278,7 @@ namespace Infragistics.Win.UltraWinTree
 		public new event AfterNodeSelectEventHandler AfterSelect;
 		public event AfterNodeChangedEventHandler AfterActivate;
 		public new event AfterNodeChangedEventHandler AfterCheck;
-		public new event AfterNodeChangedEventHandler AfterExpand;
 		public new event BeforeNodeChangedEventHandler BeforeExpand;
-		public new event BeforeNodeChangedEventHandler BeforeCollapse;
-		public event BeforeNodeChangedEventHandler BeforeActivate;
 		public new event NodeEventHandler AfterLabelEdit;
 		public void BeginInit() { }
 		public void EndInit() { }
@@ -315,36 +308,21 @@ namespace Infragistics.Win.UltraWinTree
 			else n.Toggle();
 			return true;
 		}
-		protected override void OnBeforeSelect(TreeViewCancelEventArgs e)
-		{
-			var c = new CancelableNodeEventArgs(e.Node as UltraTreeNode);
-			BeforeActivate?.Invoke(this, c);
-			e.Cancel = c.Cancel;
-			base.OnBeforeSelect(e);
-		}
 		protected override void OnAfterSelect(TreeViewEventArgs e)
 		{
 			base.OnAfterSelect(e);
 			SelectedNodes.Items.Clear();
 			if (e.Node is UltraTreeNode n) SelectedNodes.Items.Add(n);
 			AfterActivate?.Invoke(this, new NodeEventArgs(e.Node as UltraTreeNode));
-			AfterSelect?.Invoke(this, new SelectEventArgs(SelectedNodes));
+			AfterSelect?.Invoke(this, new SelectEventArgs());
 		}
 		protected override void OnAfterCheck(TreeViewEventArgs e) { base.OnAfterCheck(e); AfterCheck?.Invoke(this, new NodeEventArgs(e.Node as UltraTreeNode)); }
-		protected override void OnAfterExpand(TreeViewEventArgs e) { base.OnAfterExpand(e); AfterExpand?.Invoke(this, new NodeEventArgs(e.Node as UltraTreeNode)); }
 		protected override void OnBeforeExpand(TreeViewCancelEventArgs e)
 		{
 			var c = new CancelableNodeEventArgs(e.Node as UltraTreeNode);
 			BeforeExpand?.Invoke(this, c);
 			e.Cancel = c.Cancel;
 			base.OnBeforeExpand(e);
-		}
-		protected override void OnBeforeCollapse(TreeViewCancelEventArgs e)
-		{
-			var c = new CancelableNodeEventArgs(e.Node as UltraTreeNode);
-			BeforeCollapse?.Invoke(this, c);
-			e.Cancel = c.Cancel;
-			base.OnBeforeCollapse(e);
 		}
 		protected override void OnAfterLabelEdit(NodeLabelEditEventArgs e)
 		{
@@ -538,10 +516,7 @@ namespace Infragistics.Win.FormattedLinkLabel
 
 	public class FormattedLink
 	{
-		public FormattedLink(string linkId, int start, int length, int state) { LinkId = linkId; Start = start; Length = length; }
-		public string LinkId { get; }
-		public int Start { get; }
-		public int Length { get; }
+		public FormattedLink(string linkId, int start, int length, int state) { }
 	}
 	public class FormattedLinkCollection : List<FormattedLink>
 	{

@@ -197,9 +197,8 @@ namespace Infragistics.Win.UltraWinToolbars
 
 	public class ToolClickEventArgs : EventArgs
 	{
-		public ToolClickEventArgs(ToolBase tool, object listToolItem) { Tool = tool; ListToolItem = listToolItem; }
+		public ToolClickEventArgs(ToolBase tool) { Tool = tool; }
 		public ToolBase Tool { get; }
-		public object ListToolItem { get; }
 	}
 	public delegate void ToolClickEventHandler(object sender, ToolClickEventArgs e);
 	public class ToolEventArgs : EventArgs
@@ -315,7 +314,7 @@ namespace Infragistics.Win.UltraWinToolbars
 					{
 						var clicked = Tools[tool.Key] ?? tool;
 						if (clicked is StateButtonTool st) st.Checked = !st.Checked;
-						ToolClick?.Invoke(this, new ToolClickEventArgs(clicked, null));
+						ToolClick?.Invoke(this, new ToolClickEventArgs(clicked));
 					};
 					item = b;
 				}

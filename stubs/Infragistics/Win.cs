@@ -29,7 +29,6 @@ namespace Infragistics.Shared
 	public class PropChangeInfo
 	{
 		public object Source { get; set; }
-		public object PropId { get; set; }
 	}
 }
 
@@ -460,7 +459,6 @@ namespace Infragistics.Win
 	public class UltraControlContainerEditor : EmbeddableEditorBase
 	{
 		public Control RenderingControl { get; set; }
-		public Control EditingControl { get; set; }
 	}
 
 	/// <summary>Colours the suite's Office look is drawn with.</summary>
