@@ -7,6 +7,38 @@ namespace ElviZa.DHLGkv34 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0")]
+    public partial class BulkFreightOrderDetailType {
+        
+        private ElviZa.Config.BulkFreightCode CodeField;
+        
+        private bool SeparatCommodityGroupSheetField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public ElviZa.Config.BulkFreightCode Code {
+            get {
+                return this.CodeField;
+            }
+            set {
+                this.CodeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public bool SeparatCommodityGroupSheet {
+            get {
+                return this.SeparatCommodityGroupSheetField;
+            }
+            set {
+                this.SeparatCommodityGroupSheetField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0")]
     public partial class CreateShipmentOrderRequest {
         
         private CreateShipmentOrderRequestOrder[] OrderField;
