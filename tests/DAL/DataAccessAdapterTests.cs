@@ -165,6 +165,23 @@ namespace ElviZa.Tests.DAL
 		}
 
 		[Fact]
+		public void DocumentsComeBackAsTheirSubtype()
+		{
+			using (var adapter = Adapter())
+			{
+				adapter.SaveEntity(new ApOrdersEntity { OrderId = "O-1", EnvID = 61, BuyerDbID = 1, DbUserID = 1 });
+				adapter.SaveEntity(new VendorOrderEntity { OrderId = "V-1", EnvID = 61, BuyerDbID = 1, DbUserID = 1 });
+				var documents = new EntityCollection<DocumentEntity>();
+				adapter.FetchEntityCollection(documents, new RelationPredicateBucket(DocumentFields.EnvID == 61), 0, new SortExpression(DocumentFields.OrderId | SortOperator.Ascending));
+				Assert.IsType<ApOrdersEntity>(documents[0]);
+				Assert.IsType<VendorOrderEntity>(documents[1]);
+				var orders = new EntityCollection<ApOrdersEntity>();
+				adapter.FetchEntityCollection(orders, new RelationPredicateBucket(DocumentFields.EnvID == 61));
+				Assert.Equal("O-1", orders.Single().OrderId);
+			}
+		}
+
+		[Fact]
 		public void FilterMatchingNothingGivesAnEmptyCollection()
 		{
 			using (var adapter = Adapter())
