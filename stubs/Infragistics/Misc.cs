@@ -115,7 +115,7 @@ namespace Infragistics.Win.Misc
 	{
 		public PopupItemsCollection PopupItems { get; } = new PopupItemsCollection();
 		public string PopupItemKey { get; set; }
-		public bool ShowDropDownArrow { get; set; } = true;
+		public DefaultableBoolean ShowDropDownArrow { get; set; }
 	}
 
 	public class UltraSplitter : Splitter

@@ -197,7 +197,7 @@ namespace Infragistics.Win.UltraWinToolbars
 
 	public class ToolClickEventArgs : EventArgs
 	{
-		public ToolClickEventArgs(ToolBase tool) { Tool = tool; }
+		public ToolClickEventArgs(ToolBase tool, object listToolItem) { Tool = tool; }
 		public ToolBase Tool { get; }
 	}
 	public delegate void ToolClickEventHandler(object sender, ToolClickEventArgs e);
@@ -314,7 +314,7 @@ namespace Infragistics.Win.UltraWinToolbars
 					{
 						var clicked = Tools[tool.Key] ?? tool;
 						if (clicked is StateButtonTool st) st.Checked = !st.Checked;
-						ToolClick?.Invoke(this, new ToolClickEventArgs(clicked));
+						ToolClick?.Invoke(this, new ToolClickEventArgs(clicked, null));
 					};
 					item = b;
 				}
