@@ -616,8 +616,9 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			var cmd = NewCommand();
 			var c = Creator(cmd);
 			string element = field.ContainingObjectName;
-			if (string.IsNullOrEmpty(element) && relations != null && relations.Count > 0) element = null;
-			cmd.CommandText = "SELECT " + c.CreateFieldName(f, false) + " FROM " + QuerySql.FromClause(c, element, field.ObjectAlias, relations) + Where(c, filter);
+			if (string.IsNullOrEmpty(element)) element = null;
+			string from = element == null && (relations == null || relations.Count == 0) ? "RDB$DATABASE" : QuerySql.FromClause(c, element, field.ObjectAlias, relations);
+			cmd.CommandText = "SELECT " + c.CreateFieldName(f, false) + " FROM " + from + Where(c, filter);
 			return Run(cmd, () => { var v = cmd.ExecuteScalar(); return v == DBNull.Value ? null : v; });
 		}
 
