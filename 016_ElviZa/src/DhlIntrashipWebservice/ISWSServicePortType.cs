@@ -1,6 +1,7 @@
 namespace ElviZa.DHLIntrashipWebservice {
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.ServiceContractAttribute(Namespace="http://de.ws.intraship", ConfigurationName="DHLIntrashipWebservice.ISWSServicePortType")]
     public interface ISWSServicePortType
     {
         

@@ -265,12 +265,11 @@ namespace ElviZa.DHLIntrashipWebservice {
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://dhl.de/webservice/cisbase")]
         public AuthentificationType Authentification;
         
-        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://de.ws.intraship")]
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://de.ws.intraship", Order=0)]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://de.ws.intraship")]
         public DeveloperAuthentification DeveloperAuthentification;
         
         [System.Xml.Serialization.XmlElementAttribute(Namespace="http://de.ws.intraship")]
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://de.ws.intraship", Order=1)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://de.ws.intraship", Order=0)]
         public CreateShipmentDDRequest CreateShipmentDDRequest;
         
         public createShipmentDDRequest1() {
@@ -306,12 +305,11 @@ namespace ElviZa.DHLIntrashipWebservice {
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://dhl.de/webservice/cisbase")]
         public AuthentificationType Authentification;
         
-        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://de.ws.intraship")]
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://de.ws.intraship", Order=0)]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://de.ws.intraship")]
         public DeveloperAuthentification DeveloperAuthentification;
         
         [System.Xml.Serialization.XmlElementAttribute(Namespace="http://de.ws.intraship")]
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://de.ws.intraship", Order=1)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://de.ws.intraship", Order=0)]
         public CreateShipmentTDRequest CreateShipmentTDRequest;
         
         public createShipmentTDRequest1() {
@@ -347,12 +345,11 @@ namespace ElviZa.DHLIntrashipWebservice {
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://dhl.de/webservice/cisbase")]
         public AuthentificationType Authentification;
         
-        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://de.ws.intraship")]
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://de.ws.intraship", Order=0)]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://de.ws.intraship")]
         public DeveloperAuthentification DeveloperAuthentification;
         
         [System.Xml.Serialization.XmlElementAttribute(Namespace="http://de.ws.intraship")]
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://de.ws.intraship", Order=1)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://de.ws.intraship", Order=0)]
         public DeleteShipmentDDRequest DeleteShipmentDDRequest;
         
         public deleteShipmentDDRequest1() {
@@ -388,12 +385,11 @@ namespace ElviZa.DHLIntrashipWebservice {
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://dhl.de/webservice/cisbase")]
         public AuthentificationType Authentification;
         
-        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://de.ws.intraship")]
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://de.ws.intraship", Order=0)]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://de.ws.intraship")]
         public DeveloperAuthentification DeveloperAuthentification;
         
         [System.Xml.Serialization.XmlElementAttribute(Namespace="http://de.ws.intraship")]
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://de.ws.intraship", Order=1)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://de.ws.intraship", Order=0)]
         public DeleteShipmentTDRequest DeleteShipmentTDRequest;
         
         public deleteShipmentTDRequest1() {
@@ -429,12 +425,11 @@ namespace ElviZa.DHLIntrashipWebservice {
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://dhl.de/webservice/cisbase")]
         public AuthentificationType Authentification;
         
-        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://de.ws.intraship")]
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://de.ws.intraship", Order=0)]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://de.ws.intraship")]
         public DeveloperAuthentification DeveloperAuthentification;
         
         [System.Xml.Serialization.XmlElementAttribute(Namespace="http://de.ws.intraship")]
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://de.ws.intraship", Order=1)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://de.ws.intraship", Order=0)]
         public GetExportDocDDRequest GetExportDocDDRequest;
         
         public getExportDocDDRequest1() {
@@ -470,12 +465,11 @@ namespace ElviZa.DHLIntrashipWebservice {
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://dhl.de/webservice/cisbase")]
         public AuthentificationType Authentification;
         
-        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://de.ws.intraship")]
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://de.ws.intraship", Order=0)]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://de.ws.intraship")]
         public DeveloperAuthentification DeveloperAuthentification;
         
         [System.Xml.Serialization.XmlElementAttribute(Namespace="http://de.ws.intraship")]
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://de.ws.intraship", Order=1)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://de.ws.intraship", Order=0)]
         public GetManifestDDRequest GetManifestDDRequest;
         
         public getManifestDDRequest1() {
@@ -511,12 +505,11 @@ namespace ElviZa.DHLIntrashipWebservice {
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://dhl.de/webservice/cisbase")]
         public AuthentificationType Authentification;
         
-        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://de.ws.intraship")]
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://de.ws.intraship", Order=0)]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://de.ws.intraship")]
         public DeveloperAuthentification DeveloperAuthentification;
         
         [System.Xml.Serialization.XmlElementAttribute(Namespace="http://de.ws.intraship")]
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://de.ws.intraship", Order=1)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://de.ws.intraship", Order=0)]
         public UpdateShipmentDDRequest UpdateShipmentDDRequest;
         
         public updateShipmentDDRequest1() {

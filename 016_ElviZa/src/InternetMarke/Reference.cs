@@ -431,6 +431,7 @@ namespace ElviZa.InternetMarke {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.ServiceContractAttribute(Namespace="http://oneclickforapp.dpag.de/V3", ConfigurationName="InternetMarke.OneClickForAppPortTypeV3")]
     public interface OneClickForAppPortTypeV3 {
 
         [System.ServiceModel.OperationContractAttribute(Action="urn:retrieveContractProductsAction", ReplyAction="urn:retrieveContractProductsActionResponse")]
