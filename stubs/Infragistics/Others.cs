@@ -45,8 +45,10 @@ namespace Infragistics.Win.UltraWinForm
 		public FormManagerUIElement UIElement { get; } = new FormManagerUIElement();
 	}
 
+	/// <summary>Where the form manager draws caption and borders; the form keeps its own, so the area stays hidden.</summary>
 	public class UltraFormDockArea : Panel
 	{
+		public UltraFormDockArea() { Visible = false; }
 		public DockedPosition DockedPosition { get; set; }
 		public UltraFormManager FormManager { get; set; }
 	}
