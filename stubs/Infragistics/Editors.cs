@@ -282,8 +282,10 @@ namespace Infragistics.Win.UltraWinEditors
 	}
 
 	/// <summary>Radio buttons, one per item; the checked one gives the value.</summary>
-	public class UltraOptionSet : Panel
+	public class UltraOptionSet : Panel, ISupportInitialize
 	{
+		public void BeginInit() { }
+		public void EndInit() { }
 		readonly List<RadioButton> _Buttons = new List<RadioButton>();
 		int _CheckedIndex = -1;
 		public UltraOptionSet() { Items.Changed += delegate { Build(); }; }

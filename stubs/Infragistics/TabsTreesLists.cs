@@ -598,6 +598,10 @@ namespace Infragistics.Win.FormattedLinkLabel
 			foreach (var l in links) base.Links.Add(l.Item1, l.Item2, l.Item3);
 			ValueChanged?.Invoke(this, EventArgs.Empty);
 		}
+		// Mono's LinkLabel fails on mouse input over a text without links, so such a label skips it.
+		protected override void OnMouseMove(MouseEventArgs e) { if (base.Links.Count > 0) base.OnMouseMove(e); }
+		protected override void OnMouseDown(MouseEventArgs e) { if (base.Links.Count > 0) base.OnMouseDown(e); }
+		protected override void OnMouseUp(MouseEventArgs e) { if (base.Links.Count > 0) base.OnMouseUp(e); }
 		static string Plain(string s) { return System.Net.WebUtility.HtmlDecode(Tag.Replace(Break.Replace(s, "\n"), "")); }
 
 		/// <summary>Raises LinkClicked with the link's href; an http or mailto link still set to open is opened.</summary>

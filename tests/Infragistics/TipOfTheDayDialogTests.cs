@@ -35,6 +35,14 @@ namespace ElviZa.Tests.Infragistics
 		}
 
 		[Fact]
+		public void ADataPathWithoutTipsStillOpensTheDialog()
+		{
+			string dir = Path.Combine(Path.GetTempPath(), "notips_" + Guid.NewGuid().ToString("N"));
+			Directory.CreateDirectory(dir);
+			Assert.Equal("", ShowAndReadTip(dir));
+		}
+
+		[Fact]
 		public void TheNextStartShowsTheNextTip()
 		{
 			global::Utils.GlobalSettings.EnableTipOfTheDaySetting = true;

@@ -129,6 +129,9 @@ namespace CommonControls.Forms
 		#region InitForm
 		private void InitForm()
 		{
+			// Without a readable tips file the only tip is the "no tips" text, which UpdateTip
+			// recognises to disable Next.
+			if (_tips == null) _tips = new string[] { Infragistics.Win.Resources.GetString("TipOfTheDayDialog_Load_4", "Text") };
 			int		iTipNumber = ReadTipIndex();
 			// A stored index past the last tip wraps to 0.
 			if (iTipNumber > _tips.Length-1) iTipNumber=0;
