@@ -10,6 +10,7 @@ namespace ElviZa.DHLGkv34 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://dhl.de/webservice/cisbase")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://dhl.de/webservice/cisbase")]
     public class AuthentificationType : object, System.ComponentModel.INotifyPropertyChanged {
         
         private string userField;
@@ -19,6 +20,7 @@ namespace ElviZa.DHLGkv34 {
         private string typeField;
         
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
         public string user {
             get {
                 return this.userField;
@@ -30,6 +32,7 @@ namespace ElviZa.DHLGkv34 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        [System.Runtime.Serialization.DataMemberAttribute(Order=1)]
         public string signature {
             get {
                 return this.signatureField;
@@ -41,6 +44,7 @@ namespace ElviZa.DHLGkv34 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        [System.Runtime.Serialization.DataMemberAttribute(Order=2)]
         public string type {
             get {
                 return this.typeField;

@@ -41,16 +41,16 @@ namespace ElviZa.DHLGkv34 {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0")]
     public partial class CreateShipmentOrderRequest {
         
-        private CreateShipmentOrderRequestOrder[] OrderField;
+        private ShipmentOrderType[] OrderField;
         
         private CreateShipmentOrderRequestSignature SignatureField;
         
         private CreateShipmentOrderRequestValidationOnly ValidationOnlyField;
         
-        private object VersionField;
+        private Version VersionField;
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public CreateShipmentOrderRequestOrder[] Order {
+        public ShipmentOrderType[] Order {
             get {
                 return this.OrderField;
             }
@@ -80,160 +80,12 @@ namespace ElviZa.DHLGkv34 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public object Version {
+        public Version Version {
             get {
                 return this.VersionField;
             }
             set {
                 this.VersionField = value;
-            }
-        }
-    }
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0")]
-    public partial class CreateShipmentOrderRequestOrder {
-        
-        private string CustomerReferenceField;
-        
-        private CreateShipmentOrderRequestOrderECommerceOptions ECommerceOptionsField;
-        
-        private object ExportDocumentField;
-        
-        private CreateShipmentOrderRequestOrderPiece PieceField;
-        
-        private object ReceiverField;
-        
-        private string ReferenceNumberField;
-        
-        private object ReturnReceiverField;
-        
-        private string SalesOrderIDField;
-        
-        private object ShipmentDetailsField;
-        
-        private object ShipperField;
-        
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string CustomerReference {
-            get {
-                return this.CustomerReferenceField;
-            }
-            set {
-                this.CustomerReferenceField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public CreateShipmentOrderRequestOrderECommerceOptions ECommerceOptions {
-            get {
-                return this.ECommerceOptionsField;
-            }
-            set {
-                this.ECommerceOptionsField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public object ExportDocument {
-            get {
-                return this.ExportDocumentField;
-            }
-            set {
-                this.ExportDocumentField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public CreateShipmentOrderRequestOrderPiece Piece {
-            get {
-                return this.PieceField;
-            }
-            set {
-                this.PieceField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public object Receiver {
-            get {
-                return this.ReceiverField;
-            }
-            set {
-                this.ReceiverField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string ReferenceNumber {
-            get {
-                return this.ReferenceNumberField;
-            }
-            set {
-                this.ReferenceNumberField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public object ReturnReceiver {
-            get {
-                return this.ReturnReceiverField;
-            }
-            set {
-                this.ReturnReceiverField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string SalesOrderID {
-            get {
-                return this.SalesOrderIDField;
-            }
-            set {
-                this.SalesOrderIDField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public object ShipmentDetails {
-            get {
-                return this.ShipmentDetailsField;
-            }
-            set {
-                this.ShipmentDetailsField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public object Shipper {
-            get {
-                return this.ShipperField;
-            }
-            set {
-                this.ShipperField = value;
-            }
-        }
-    }
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0")]
-    public partial class CreateShipmentOrderRequestOrderECommerceOptions {
-        
-        private object ShopField;
-        
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public object Shop {
-            get {
-                return this.ShopField;
-            }
-            set {
-                this.ShopField = value;
             }
         }
     }
@@ -641,7 +493,7 @@ namespace ElviZa.DHLGkv34 {
         
         private decimal LengthField;
         
-        private string UOMField;
+        private DimensionUOMType UOMField;
         
         private decimal WidthField;
         
@@ -666,7 +518,7 @@ namespace ElviZa.DHLGkv34 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string UOM {
+        public DimensionUOMType UOM {
             get {
                 return this.UOMField;
             }
@@ -684,6 +536,14 @@ namespace ElviZa.DHLGkv34 {
                 this.WidthField = value;
             }
         }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0")]
+    public enum DimensionUOMType {
+        
+        cm,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
@@ -920,6 +780,14 @@ namespace ElviZa.DHLGkv34 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0")]
     public partial class IdentityDataIdentityCard {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0")]
+    public enum LabelFormatType {
+        
+        LabelData,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
@@ -1474,6 +1342,8 @@ namespace ElviZa.DHLGkv34 {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0")]
     public enum ShipmentDetailsTypeTypePackageTypeQName {
+        
+        PKT,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
@@ -1485,7 +1355,7 @@ namespace ElviZa.DHLGkv34 {
         
         private string ItemIDField;
         
-        private ShipmentItemTypeWeight WeightField;
+        private WeightDetailType WeightField;
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string ItemID {
@@ -1498,7 +1368,7 @@ namespace ElviZa.DHLGkv34 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public ShipmentItemTypeWeight Weight {
+        public WeightDetailType Weight {
             get {
                 return this.WeightField;
             }
@@ -1533,41 +1403,9 @@ namespace ElviZa.DHLGkv34 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0")]
-    public partial class ShipmentItemTypeWeight {
-        
-        private string UOMField;
-        
-        private string ValueField;
-        
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string UOM {
-            get {
-                return this.UOMField;
-            }
-            set {
-                this.UOMField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string Value {
-            get {
-                return this.ValueField;
-            }
-            set {
-                this.ValueField = value;
-            }
-        }
-    }
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0")]
     public partial class ShipmentOrderType {
         
-        private string LabelFormatField;
+        private LabelFormatType LabelFormatField;
         
         private bool LabelFormatSpecifiedField;
         
@@ -1581,7 +1419,7 @@ namespace ElviZa.DHLGkv34 {
         
         private ReceiverType ReceiverField;
         
-        private object ReturnReceiverField;
+        private string ReturnReceiverField;
         
         private string SalesOrderIDField;
         
@@ -1591,8 +1429,10 @@ namespace ElviZa.DHLGkv34 {
         
         private ShipperType ShipperField;
         
+        private string CustomerReferenceField;
+        
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string LabelFormat {
+        public LabelFormatType LabelFormat {
             get {
                 return this.LabelFormatField;
             }
@@ -1662,7 +1502,7 @@ namespace ElviZa.DHLGkv34 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public object ReturnReceiver {
+        public string ReturnReceiver {
             get {
                 return this.ReturnReceiverField;
             }
@@ -1708,6 +1548,16 @@ namespace ElviZa.DHLGkv34 {
             }
             set {
                 this.ShipperField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string CustomerReference {
+            get {
+                return this.CustomerReferenceField;
+            }
+            set {
+                this.CustomerReferenceField = value;
             }
         }
     }
@@ -1879,7 +1729,7 @@ namespace ElviZa.DHLGkv34 {
         
         private ValidateShipmentOrderRequestSignature SignatureField;
         
-        private object VersionField;
+        private Version VersionField;
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public ShipmentOrderType[] Order {
@@ -1902,7 +1752,7 @@ namespace ElviZa.DHLGkv34 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public object Version {
+        public Version Version {
             get {
                 return this.VersionField;
             }
@@ -2079,12 +1929,12 @@ namespace ElviZa.DHLGkv34 {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0")]
     public partial class WeightDetailType {
         
-        private string UOMField;
+        private WeightUOMType UOMField;
         
         private decimal ValueField;
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string UOM {
+        public WeightUOMType UOM {
             get {
                 return this.UOMField;
             }
@@ -2102,6 +1952,14 @@ namespace ElviZa.DHLGkv34 {
                 this.ValueField = value;
             }
         }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0")]
+    public enum WeightUOMType {
+        
+        kg,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
@@ -2124,147 +1982,323 @@ namespace ElviZa.DHLGkv34 {
         }
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0")]
-    public partial class createShipmentOrderRequest1 {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class createShipmentOrderRequest1 {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://dhl.de/webservice/cisbase")]
+        public AuthentificationType Authentification;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0")]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0", Order=0)]
+        public CreateShipmentOrderRequest CreateShipmentOrderRequest;
+        
+        public createShipmentOrderRequest1() {
+        }
+        
+        public createShipmentOrderRequest1(AuthentificationType Authentification, CreateShipmentOrderRequest CreateShipmentOrderRequest) {
+            this.Authentification = Authentification;
+            this.CreateShipmentOrderRequest = CreateShipmentOrderRequest;
+        }
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0")]
-    public partial class createShipmentOrderResponse1 {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class createShipmentOrderResponse1 {
+        
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0")]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0", Order=0)]
+        public CreateShipmentOrderResponse createShipmentOrderResponse;
+        
+        public createShipmentOrderResponse1() {
+        }
+        
+        public createShipmentOrderResponse1(CreateShipmentOrderResponse createShipmentOrderResponse) {
+            this.createShipmentOrderResponse = createShipmentOrderResponse;
+        }
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0")]
-    public partial class deleteShipmentOrderRequest1 {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class deleteShipmentOrderRequest1 {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://dhl.de/webservice/cisbase")]
+        public AuthentificationType Authentification;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0")]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0", Order=0)]
+        public DeleteShipmentOrderRequest DeleteShipmentOrderRequest;
+        
+        public deleteShipmentOrderRequest1() {
+        }
+        
+        public deleteShipmentOrderRequest1(AuthentificationType Authentification, DeleteShipmentOrderRequest DeleteShipmentOrderRequest) {
+            this.Authentification = Authentification;
+            this.DeleteShipmentOrderRequest = DeleteShipmentOrderRequest;
+        }
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0")]
-    public partial class deleteShipmentOrderResponse1 {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class deleteShipmentOrderResponse1 {
+        
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0")]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0", Order=0)]
+        public DeleteShipmentOrderResponse deleteShipmentOrderResponse;
+        
+        public deleteShipmentOrderResponse1() {
+        }
+        
+        public deleteShipmentOrderResponse1(DeleteShipmentOrderResponse deleteShipmentOrderResponse) {
+            this.deleteShipmentOrderResponse = deleteShipmentOrderResponse;
+        }
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0")]
-    public partial class doManifestRequest1 {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class doManifestRequest1 {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://dhl.de/webservice/cisbase")]
+        public AuthentificationType Authentification;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0")]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0", Order=0)]
+        public DoManifestRequest DoManifestRequest;
+        
+        public doManifestRequest1() {
+        }
+        
+        public doManifestRequest1(AuthentificationType Authentification, DoManifestRequest DoManifestRequest) {
+            this.Authentification = Authentification;
+            this.DoManifestRequest = DoManifestRequest;
+        }
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0")]
-    public partial class doManifestResponse1 {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class doManifestResponse1 {
+        
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0")]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0", Order=0)]
+        public DoManifestResponse doManifestResponse;
+        
+        public doManifestResponse1() {
+        }
+        
+        public doManifestResponse1(DoManifestResponse doManifestResponse) {
+            this.doManifestResponse = doManifestResponse;
+        }
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0")]
-    public partial class getExportDocRequest1 {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class getExportDocRequest1 {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://dhl.de/webservice/cisbase")]
+        public AuthentificationType Authentification;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0")]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0", Order=0)]
+        public GetExportDocRequest GetExportDocRequest;
+        
+        public getExportDocRequest1() {
+        }
+        
+        public getExportDocRequest1(AuthentificationType Authentification, GetExportDocRequest GetExportDocRequest) {
+            this.Authentification = Authentification;
+            this.GetExportDocRequest = GetExportDocRequest;
+        }
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0")]
-    public partial class getExportDocResponse1 {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class getExportDocResponse1 {
+        
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0")]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0", Order=0)]
+        public GetExportDocResponse getExportDocResponse;
+        
+        public getExportDocResponse1() {
+        }
+        
+        public getExportDocResponse1(GetExportDocResponse getExportDocResponse) {
+            this.getExportDocResponse = getExportDocResponse;
+        }
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0")]
-    public partial class getLabelRequest1 {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class getLabelRequest1 {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://dhl.de/webservice/cisbase")]
+        public AuthentificationType Authentification;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0")]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0", Order=0)]
+        public GetLabelRequest GetLabelRequest;
+        
+        public getLabelRequest1() {
+        }
+        
+        public getLabelRequest1(AuthentificationType Authentification, GetLabelRequest GetLabelRequest) {
+            this.Authentification = Authentification;
+            this.GetLabelRequest = GetLabelRequest;
+        }
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0")]
-    public partial class getLabelResponse1 {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class getLabelResponse1 {
+        
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0")]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0", Order=0)]
+        public GetLabelResponse getLabelResponse;
+        
+        public getLabelResponse1() {
+        }
+        
+        public getLabelResponse1(GetLabelResponse getLabelResponse) {
+            this.getLabelResponse = getLabelResponse;
+        }
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0")]
-    public partial class getManifestRequest1 {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class getManifestRequest1 {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://dhl.de/webservice/cisbase")]
+        public AuthentificationType Authentification;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0")]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0", Order=0)]
+        public GetManifestRequest GetManifestRequest;
+        
+        public getManifestRequest1() {
+        }
+        
+        public getManifestRequest1(AuthentificationType Authentification, GetManifestRequest GetManifestRequest) {
+            this.Authentification = Authentification;
+            this.GetManifestRequest = GetManifestRequest;
+        }
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0")]
-    public partial class getManifestResponse1 {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class getManifestResponse1 {
+        
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0")]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0", Order=0)]
+        public GetManifestResponse getManifestResponse;
+        
+        public getManifestResponse1() {
+        }
+        
+        public getManifestResponse1(GetManifestResponse getManifestResponse) {
+            this.getManifestResponse = getManifestResponse;
+        }
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0")]
-    public partial class getVersionRequest {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class getVersionRequest {
+        
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0")]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0", Order=0)]
+        public Version Version;
+        
+        public getVersionRequest() {
+        }
+        
+        public getVersionRequest(Version Version) {
+            this.Version = Version;
+        }
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0")]
-    public partial class getVersionResponse1 {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class getVersionResponse1 {
+        
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0")]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0", Order=0)]
+        public GetVersionResponse getVersionResponse;
+        
+        public getVersionResponse1() {
+        }
+        
+        public getVersionResponse1(GetVersionResponse getVersionResponse) {
+            this.getVersionResponse = getVersionResponse;
+        }
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0")]
-    public partial class updateShipmentOrderRequest1 {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class updateShipmentOrderRequest1 {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://dhl.de/webservice/cisbase")]
+        public AuthentificationType Authentification;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0")]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0", Order=0)]
+        public UpdateShipmentOrderRequest UpdateShipmentOrderRequest;
+        
+        public updateShipmentOrderRequest1() {
+        }
+        
+        public updateShipmentOrderRequest1(AuthentificationType Authentification, UpdateShipmentOrderRequest UpdateShipmentOrderRequest) {
+            this.Authentification = Authentification;
+            this.UpdateShipmentOrderRequest = UpdateShipmentOrderRequest;
+        }
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0")]
-    public partial class updateShipmentOrderResponse1 {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class updateShipmentOrderResponse1 {
+        
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0")]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0", Order=0)]
+        public UpdateShipmentOrderResponse updateShipmentOrderResponse;
+        
+        public updateShipmentOrderResponse1() {
+        }
+        
+        public updateShipmentOrderResponse1(UpdateShipmentOrderResponse updateShipmentOrderResponse) {
+            this.updateShipmentOrderResponse = updateShipmentOrderResponse;
+        }
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0")]
-    public partial class validateShipmentRequest {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class validateShipmentRequest {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://dhl.de/webservice/cisbase")]
+        public AuthentificationType Authentification;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0")]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0", Order=0)]
+        public ValidateShipmentOrderRequest ValidateShipmentOrderRequest;
+        
+        public validateShipmentRequest() {
+        }
+        
+        public validateShipmentRequest(AuthentificationType Authentification, ValidateShipmentOrderRequest ValidateShipmentOrderRequest) {
+            this.Authentification = Authentification;
+            this.ValidateShipmentOrderRequest = ValidateShipmentOrderRequest;
+        }
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0")]
-    public partial class validateShipmentResponse1 {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class validateShipmentResponse1 {
+        
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0")]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0", Order=0)]
+        public ValidateShipmentResponse validateShipmentResponse;
+        
+        public validateShipmentResponse1() {
+        }
+        
+        public validateShipmentResponse1(ValidateShipmentResponse validateShipmentResponse) {
+            this.validateShipmentResponse = validateShipmentResponse;
+        }
     }
 }
