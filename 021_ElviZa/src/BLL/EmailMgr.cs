@@ -24,7 +24,6 @@ using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.TypedListClasses;
 using ElviZa.BLL.Misc;
 
-using ElviZa.Data;
 using ElviZa.BLL.Managers;
 using Utils.Sys;
 

@@ -516,15 +516,15 @@ namespace ElviZa.BLL.IntegrationLibrary
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public IdenticalFixedPriceItemsByHash GetIdenticalFixedPriceItemsByHashAsync(GetIdenticalFixedPriceItemsOptions x_SearchOptions)
+        public DbUtilFb.IdenticalFixedPriceItemsByHash GetIdenticalFixedPriceItemsByHashAsync(DbUtilFb.GetIdenticalFixedPriceItemsOptions x_SearchOptions)
         {
-            return default(IdenticalFixedPriceItemsByHash);
+            return default(DbUtilFb.IdenticalFixedPriceItemsByHash);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public IdenticalFixedPriceItemsByHash GetIdenticalFixedPriceItemsByHash(GetIdenticalFixedPriceItemsOptions x_SearchOptions)
+        public DbUtilFb.IdenticalFixedPriceItemsByHash GetIdenticalFixedPriceItemsByHash(DbUtilFb.GetIdenticalFixedPriceItemsOptions x_SearchOptions)
         {
-            return default(IdenticalFixedPriceItemsByHash);
+            return default(DbUtilFb.IdenticalFixedPriceItemsByHash);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -816,9 +816,9 @@ namespace ElviZa.BLL.IntegrationLibrary
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public ITemplateCollection LoadItemTemplates()
+        public eBay.SDK.Integration.ITemplateCollection LoadItemTemplates()
         {
-            return default(ITemplateCollection);
+            return default(eBay.SDK.Integration.ITemplateCollection);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

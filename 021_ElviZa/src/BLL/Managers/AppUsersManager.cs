@@ -21,7 +21,7 @@ namespace ElviZa.BLL.Managers
     {
     }
 
-    public class AppUsersAdditionalData : ElviZa.Utils.DataManipulation.SerializeableObject
+    public class AppUsersAdditionalData : Utils.DataManipulation.SerializeableObject
     {
       public AppUsersAdditionalData()
         : base()

@@ -20,7 +20,6 @@ namespace ElviZa.BLL.Managers
 
     EbaySessionManager _EbaySessionMgr;
 
-    private ElviZa.Config.EbayDataTypes _Datatypes;
     private PaymentManager _PaymentMgr;
     bool _bOrdersMustBeApproved = false;
 
@@ -32,7 +31,6 @@ namespace ElviZa.BLL.Managers
     {
       _EbaySessionMgr = x_EbaySessionMgr;
 
-      _Datatypes = ElviZa.Config.EbayDataTypes.Instance;
       _PaymentMgr = new PaymentManager(x_EbaySessionMgr);
     }
 

@@ -12,6 +12,9 @@ using ElviZa.Config;
 using ElviZa.Config.Data;
 using ElviZa.DAL.DatabaseSpecific;
 using ElviZa.BLL.SdkUtils;
+using eBay.SDK.Model;
+using Category = eBay.Service.SDK.Integration.Category;
+using StringCollection = eBay.Service.Core.Soap.StringCollection;
 
 namespace ElviZa.BLL.Managers
 {

@@ -11,6 +11,9 @@ using SD.LLBLGen.Pro.ORMSupportClasses;
 using ElviZa.Config.Data;
 using ElviZa.Config;
 using ElviZa.BLL.SdkUtils;
+using eBay.SDK.Model;
+using Category = eBay.Service.SDK.Integration.Category;
+using CategoryCollection = ElviZa.BLL.SdkUtils.CategoryCollection;
 
 namespace ElviZa.BLL.Managers
 {

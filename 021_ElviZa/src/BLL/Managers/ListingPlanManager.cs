@@ -7,7 +7,6 @@ using log4net;
 using eBay.Service.Core.Soap;
 using eBay.SDK.Model;
 using SD.LLBLGen.Pro.LinqSupportClasses;
-using DynamicOrderingParameter = ElviZa.BLL.BulkMessages.ListingPlanProcessDetails.DynamicOrderingParameter;
 using ElviZa.DAL.HelperClasses;
 using ElviZa.DAL.FactoryClasses;
 using ElviZa.DAL.EntityClasses;

@@ -21,6 +21,8 @@ using Utils;
 using ElviZa.DAL.TypeClasses;
 using Utils.Sys;
 using ElviZa.BLL.Managers;
+using eBay.SDK.Model;
+using StringCollection = eBay.Service.Core.Soap.StringCollection;
 
 namespace ElviZa.BLL.Managers
 {

@@ -189,7 +189,7 @@ namespace ElviZa.BLL.Managers
         /// <param name="x_Ids">identifies transactions to be deleted</param>
         /// <returns>number of delete transactions</returns>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public int DeleteTransactions(IntCollection x_Ids, StatusPublisherHelper x_StatusHelper)
+        public int DeleteTransactions(eBay.SDK.Model.IntCollection x_Ids, StatusPublisherHelper x_StatusHelper)
         {
             return 0;
         }

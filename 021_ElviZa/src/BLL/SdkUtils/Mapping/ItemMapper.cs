@@ -8,6 +8,8 @@ using ElviZa.BLL.Shared;
 using eBay.SDK.Util;
 using ElviZa.DAL.TypeClasses;
 using System.Web;
+using eBay.SDK.Model;
+using StringCollection = eBay.Service.Core.Soap.StringCollection;
 
 namespace ElviZa.BLL.SdkUtils.Mapping
 {

@@ -1,0 +1,15 @@
+namespace ElviZa.BLL.Managers
+{
+	/// <summary>
+	/// The session's ImageManager (EbaySessionManager.ImageMgr).
+	/// </summary>
+	public class ImageManager
+	{
+		private EbaySessionManager _EbaySessionMgr;
+
+		public ImageManager(EbaySessionManager x_EbaySessionMgr)
+		{
+			_EbaySessionMgr = x_EbaySessionMgr;
+		}
+	}
+}
