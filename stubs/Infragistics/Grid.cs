@@ -1007,7 +1007,7 @@ namespace Infragistics.Win.UltraWinGrid
 				if (List == null && _DataSource is IEnumerable en && !(_DataSource is string)) List = en.Cast<object>().ToList();
 				_Notifying = List as IBindingList;
 				var band = DisplayLayout.Bands[0];
-				if (List != null) band.Columns.Bind(ListBindingHelper.GetListItemProperties(List));
+				if (List != null) BindBands(band);
 				ReloadRows(false);
 				InitializeLayout?.Invoke(this, new InitializeLayoutEventArgs(DisplayLayout));
 				BuildViewColumns();
@@ -1018,6 +1018,21 @@ namespace Infragistics.Win.UltraWinGrid
 			finally { _Binding = false; }
 			foreach (var r in Rows.Items.ToArray()) FireInitializeRow(r, false);
 			SyncRowStates();
+		}
+
+		/// <summary>Band 0 takes the item fields; each child list of the items (a relation) gives the next band its columns.</summary>
+		void BindBands(UltraGridBand band)
+		{
+			var props = ListBindingHelper.GetListItemProperties(List);
+			band.Columns.Bind(props);
+			int index = 1;
+			foreach (PropertyDescriptor p in props)
+			{
+				if (!typeof(IList).IsAssignableFrom(p.PropertyType) || p.PropertyType == typeof(byte[])) continue;
+				var child = DisplayLayout.Bands[index++];
+				child.Key = p.Name;
+				child.Columns.Bind(ListBindingHelper.GetListItemProperties(List, new[] { p }));
+			}
 		}
 
 		void List_ListChanged(object sender, ListChangedEventArgs e)
