@@ -49,7 +49,7 @@ namespace ElviZa.DHLGkv34 {
         
         private Version VersionField;
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute("Order", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public ShipmentOrderType[] Order {
             get {
                 return this.OrderField;
@@ -239,7 +239,7 @@ namespace ElviZa.DHLGkv34 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute("pieceInformation", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public CreateShipmentOrderResponseCreationStateLabelDatapieceInformation[] pieceInformation {
             get {
                 return this.pieceInformationField;
@@ -293,7 +293,7 @@ namespace ElviZa.DHLGkv34 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute("statusMessage", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string[] statusMessage {
             get {
                 return this.statusMessageField;
@@ -331,7 +331,7 @@ namespace ElviZa.DHLGkv34 {
         
         private CreateShipmentOrderResponseCreationStateLabelDatapieceInformationpiece[] pieceField;
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute("piece", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public CreateShipmentOrderResponseCreationStateLabelDatapieceInformationpiece[] piece {
             get {
                 return this.pieceField;
@@ -429,7 +429,7 @@ namespace ElviZa.DHLGkv34 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute("statusMessage", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string[] statusMessage {
             get {
                 return this.statusMessageField;
@@ -641,7 +641,7 @@ namespace ElviZa.DHLGkv34 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute("ExportDocPosition", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public ExportDocPositionType[] ExportDocPosition {
             get {
                 return this.ExportDocPositionField;
@@ -1227,7 +1227,7 @@ namespace ElviZa.DHLGkv34 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute("Dimension", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public DimensionType[] Dimension {
             get {
                 return this.DimensionField;
@@ -1277,7 +1277,7 @@ namespace ElviZa.DHLGkv34 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute("ShipmentItem", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public ShipmentItemTypeType[] ShipmentItem {
             get {
                 return this.ShipmentItemField;
@@ -1731,7 +1731,7 @@ namespace ElviZa.DHLGkv34 {
         
         private Version VersionField;
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute("Order", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public ShipmentOrderType[] Order {
             get {
                 return this.OrderField;
@@ -1857,7 +1857,7 @@ namespace ElviZa.DHLGkv34 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute("statusMessage", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string[] statusMessage {
             get {
                 return this.statusMessageField;

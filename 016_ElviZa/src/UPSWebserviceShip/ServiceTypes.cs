@@ -385,6 +385,7 @@ namespace ElviZa.UPSWebserviceShip {
         
         private string[] RequestOptionField;
         
+        [System.Xml.Serialization.XmlElementAttribute("RequestOption")]
         public string[] RequestOption {
             get {
                 return this.RequestOptionField;
@@ -410,6 +411,7 @@ namespace ElviZa.UPSWebserviceShip {
         
         private string PostalCodeField;
         
+        [System.Xml.Serialization.XmlElementAttribute("AddressLine")]
         public string[] AddressLine {
             get {
                 return this.AddressLineField;
@@ -646,6 +648,7 @@ namespace ElviZa.UPSWebserviceShip {
         
         private string ShipmentIdentificationNumberField;
         
+        [System.Xml.Serialization.XmlElementAttribute("PackageResults")]
         public PackageResultsType[] PackageResults {
             get {
                 return this.PackageResultsField;
@@ -701,6 +704,7 @@ namespace ElviZa.UPSWebserviceShip {
         
         private string PostalCodeField;
         
+        [System.Xml.Serialization.XmlElementAttribute("AddressLine")]
         public string[] AddressLine {
             get {
                 return this.AddressLineField;
@@ -958,7 +962,7 @@ namespace ElviZa.UPSWebserviceShip {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ups.com/XMLSchema/XOLTWS/Ship/v1.0")]
-    public partial class UPSSecurity {
+    public partial class UPSSecurity : System.Web.Services.Protocols.SoapHeader {
         
         private UPSSecurityServiceAccessToken ServiceAccessTokenField;
         
