@@ -941,7 +941,15 @@ namespace Infragistics.Win.UltraWinGrid
 			View.DoubleClick += (s, e) => OnDoubleClick(e);
 			View.Click += (s, e) => OnClick(e);
 			View.ColumnHeaderMouseClick += (s, e) => ApplySortFromView();
+			View.DragDrop += (s, e) => OnDragDrop(e);
+			View.DragOver += (s, e) => OnDragOver(e);
+			View.DragEnter += (s, e) => OnDragEnter(e);
+			View.DragLeave += (s, e) => OnDragLeave(e);
+			View.QueryContinueDrag += (s, e) => OnQueryContinueDrag(e);
 		}
+
+		public override bool AllowDrop { get { return base.AllowDrop; } set { base.AllowDrop = value; if (View != null) View.AllowDrop = value; } }
+		protected override void OnContextMenuStripChanged(EventArgs e) { base.OnContextMenuStripChanged(e); if (View != null) View.ContextMenuStrip = ContextMenuStrip; }
 
 		public bool IsMouseDown { get; private set; }
 		internal Action<UltraGridRow> SelectRow;
