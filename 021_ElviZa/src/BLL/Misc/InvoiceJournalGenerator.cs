@@ -12,7 +12,6 @@ using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.HelperClasses;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using Spire.Pdf;
-using Spire.Pdf.Security;
 using Spire.Pdf.Grid;
 using Spire.Pdf.Graphics;
 using Utils.DataTypes;
