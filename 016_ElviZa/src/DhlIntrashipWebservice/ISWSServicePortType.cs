@@ -7,6 +7,7 @@ namespace ElviZa.DHLIntrashipWebservice {
         
         // CODEGEN: Parameter 'createShipmentTDRequest' requires additional schema information that cannot be captured using the parameter mode. The specific attribute is 'System.Xml.Serialization.XmlElementAttribute'.
         [System.ServiceModel.OperationContractAttribute(Action="urn:createShipmentTD", ReplyAction="urn:createShipmentTDResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         [System.ServiceModel.FaultContractAttribute(typeof(cis.AuthentificationFaultMessage), Action="fehlerhafte_Anmeldung", Name="AuthentificationFaultMessage")]
         [System.ServiceModel.FaultContractAttribute(typeof(cis.ApplicationFaultMessage), Action="Anwendungsfehler", Name="ApplicationFaultMessage")]
         [System.ServiceModel.FaultContractAttribute(typeof(cis.DataValidationFaultMessage), Action="Validierungsfehler", Name="DataValidationFaultMessage")]
@@ -27,6 +28,7 @@ namespace ElviZa.DHLIntrashipWebservice {
         
         // CODEGEN: Parameter 'createShipmentDDRequest' requires additional schema information that cannot be captured using the parameter mode. The specific attribute is 'System.Xml.Serialization.XmlElementAttribute'.
         [System.ServiceModel.OperationContractAttribute(Action="urn:createShipmentDD", ReplyAction="urn:createShipmentDDResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         [System.ServiceModel.FaultContractAttribute(typeof(cis.AuthentificationFaultMessage), Action="fehlerhafte_Anmeldung", Name="AuthentificationFaultMessage")]
         [System.ServiceModel.FaultContractAttribute(typeof(cis.ApplicationFaultMessage), Action="Anwendungsfehler", Name="ApplicationFaultMessage")]
         [System.ServiceModel.FaultContractAttribute(typeof(cis.DataValidationFaultMessage), Action="Validierungsfehler", Name="DataValidationFaultMessage")]
@@ -47,6 +49,7 @@ namespace ElviZa.DHLIntrashipWebservice {
         
         // CODEGEN: Parameter 'deleteShipmentTDRequest' requires additional schema information that cannot be captured using the parameter mode. The specific attribute is 'System.Xml.Serialization.XmlElementAttribute'.
         [System.ServiceModel.OperationContractAttribute(Action="urn:deleteShipmentTD", ReplyAction="urn:deleteShipmentTDResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         [System.ServiceModel.FaultContractAttribute(typeof(cis.AuthentificationFaultMessage), Action="fehlerhafte_Anmeldung", Name="AuthentificationFaultMessage")]
         [System.ServiceModel.FaultContractAttribute(typeof(cis.ApplicationFaultMessage), Action="Anwendungsfehler", Name="ApplicationFaultMessage")]
         [System.ServiceModel.FaultContractAttribute(typeof(cis.DataValidationFaultMessage), Action="Validierungsfehler", Name="DataValidationFaultMessage")]
@@ -67,6 +70,7 @@ namespace ElviZa.DHLIntrashipWebservice {
         
         // CODEGEN: Parameter 'deleteShipmentDDRequest' requires additional schema information that cannot be captured using the parameter mode. The specific attribute is 'System.Xml.Serialization.XmlElementAttribute'.
         [System.ServiceModel.OperationContractAttribute(Action="urn:deleteShipmentDD", ReplyAction="urn:deleteShipmentDDResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         [System.ServiceModel.FaultContractAttribute(typeof(cis.AuthentificationFaultMessage), Action="fehlerhafte_Anmeldung", Name="AuthentificationFaultMessage")]
         [System.ServiceModel.FaultContractAttribute(typeof(cis.ApplicationFaultMessage), Action="Anwendungsfehler", Name="ApplicationFaultMessage")]
         [System.ServiceModel.FaultContractAttribute(typeof(cis.DataValidationFaultMessage), Action="Validierungsfehler", Name="DataValidationFaultMessage")]
@@ -87,6 +91,7 @@ namespace ElviZa.DHLIntrashipWebservice {
         
         // CODEGEN: Parameter 'doManifestTDRequest' requires additional schema information that cannot be captured using the parameter mode. The specific attribute is 'System.Xml.Serialization.XmlElementAttribute'.
         [System.ServiceModel.OperationContractAttribute(Action="urn:doManifestTD", ReplyAction="urn:doManifestTDResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         [System.ServiceModel.FaultContractAttribute(typeof(cis.AuthentificationFaultMessage), Action="fehlerhafte_Anmeldung", Name="AuthentificationFaultMessage")]
         [System.ServiceModel.FaultContractAttribute(typeof(cis.ApplicationFaultMessage), Action="Anwendungsfehler", Name="ApplicationFaultMessage")]
         [System.ServiceModel.FaultContractAttribute(typeof(cis.DataValidationFaultMessage), Action="Validierungsfehler", Name="DataValidationFaultMessage")]
@@ -107,6 +112,7 @@ namespace ElviZa.DHLIntrashipWebservice {
         
         // CODEGEN: Parameter 'doManifestDDRequest' requires additional schema information that cannot be captured using the parameter mode. The specific attribute is 'System.Xml.Serialization.XmlElementAttribute'.
         [System.ServiceModel.OperationContractAttribute(Action="urn:doManifestDD", ReplyAction="urn:doManifestDDResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         [System.ServiceModel.FaultContractAttribute(typeof(cis.AuthentificationFaultMessage), Action="fehlerhafte_Anmeldung", Name="AuthentificationFaultMessage")]
         [System.ServiceModel.FaultContractAttribute(typeof(cis.ApplicationFaultMessage), Action="Anwendungsfehler", Name="ApplicationFaultMessage")]
         [System.ServiceModel.FaultContractAttribute(typeof(cis.DataValidationFaultMessage), Action="Validierungsfehler", Name="DataValidationFaultMessage")]
@@ -127,6 +133,7 @@ namespace ElviZa.DHLIntrashipWebservice {
         
         // CODEGEN: Parameter 'getLabelTDRequest' requires additional schema information that cannot be captured using the parameter mode. The specific attribute is 'System.Xml.Serialization.XmlElementAttribute'.
         [System.ServiceModel.OperationContractAttribute(Action="urn:getLabelTD", ReplyAction="urn:getLabelTDResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         [System.ServiceModel.FaultContractAttribute(typeof(cis.AuthentificationFaultMessage), Action="fehlerhafte_Anmeldung", Name="AuthentificationFaultMessage")]
         [System.ServiceModel.FaultContractAttribute(typeof(cis.ApplicationFaultMessage), Action="Anwendungsfehler", Name="ApplicationFaultMessage")]
         [System.ServiceModel.FaultContractAttribute(typeof(cis.DataValidationFaultMessage), Action="Validierungsfehler", Name="DataValidationFaultMessage")]
@@ -147,6 +154,7 @@ namespace ElviZa.DHLIntrashipWebservice {
         
         // CODEGEN: Parameter 'getLabelDDRequest' requires additional schema information that cannot be captured using the parameter mode. The specific attribute is 'System.Xml.Serialization.XmlElementAttribute'.
         [System.ServiceModel.OperationContractAttribute(Action="urn:getLabelDD", ReplyAction="urn:getLabelDDResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         [System.ServiceModel.FaultContractAttribute(typeof(cis.AuthentificationFaultMessage), Action="fehlerhafte_Anmeldung", Name="AuthentificationFaultMessage")]
         [System.ServiceModel.FaultContractAttribute(typeof(cis.ApplicationFaultMessage), Action="Anwendungsfehler", Name="ApplicationFaultMessage")]
         [System.ServiceModel.FaultContractAttribute(typeof(cis.DataValidationFaultMessage), Action="Validierungsfehler", Name="DataValidationFaultMessage")]
@@ -167,6 +175,7 @@ namespace ElviZa.DHLIntrashipWebservice {
         
         // CODEGEN: Parameter 'bookPickupRequest' requires additional schema information that cannot be captured using the parameter mode. The specific attribute is 'System.Xml.Serialization.XmlElementAttribute'.
         [System.ServiceModel.OperationContractAttribute(Action="urn:bookPickup", ReplyAction="urn:bookPickupResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         [System.ServiceModel.FaultContractAttribute(typeof(cis.AuthentificationFaultMessage), Action="fehlerhafte_Anmeldung", Name="AuthentificationFaultMessage")]
         [System.ServiceModel.FaultContractAttribute(typeof(cis.ApplicationFaultMessage), Action="Anwendungsfehler", Name="ApplicationFaultMessage")]
         [System.ServiceModel.FaultContractAttribute(typeof(cis.DataValidationFaultMessage), Action="Validierungsfehler", Name="DataValidationFaultMessage")]
@@ -183,6 +192,7 @@ namespace ElviZa.DHLIntrashipWebservice {
         
         // CODEGEN: Parameter 'cancelPickupRequest' requires additional schema information that cannot be captured using the parameter mode. The specific attribute is 'System.Xml.Serialization.XmlElementAttribute'.
         [System.ServiceModel.OperationContractAttribute(Action="urn:cancelPickup", ReplyAction="urn:cancelPickupResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         [System.ServiceModel.FaultContractAttribute(typeof(cis.AuthentificationFaultMessage), Action="fehlerhafte_Anmeldung", Name="AuthentificationFaultMessage")]
         [System.ServiceModel.FaultContractAttribute(typeof(cis.ApplicationFaultMessage), Action="Anwendungsfehler", Name="ApplicationFaultMessage")]
         [System.ServiceModel.FaultContractAttribute(typeof(cis.DataValidationFaultMessage), Action="Validierungsfehler", Name="DataValidationFaultMessage")]
@@ -199,6 +209,7 @@ namespace ElviZa.DHLIntrashipWebservice {
         
         // CODEGEN: Parameter 'getVersionRequest' requires additional schema information that cannot be captured using the parameter mode. The specific attribute is 'System.Xml.Serialization.XmlElementAttribute'.
         [System.ServiceModel.OperationContractAttribute(Action="urn:getVersion", ReplyAction="urn:getVersionResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         [System.ServiceModel.FaultContractAttribute(typeof(cis.AuthentificationFaultMessage), Action="fehlerhafte_Anmeldung", Name="AuthentificationFaultMessage")]
         [System.ServiceModel.FaultContractAttribute(typeof(cis.DataValidationFaultMessage), Action="Validierungsfehler", Name="DataValidationFaultMessage")]
         [System.ServiceModel.FaultContractAttribute(typeof(cis.CisFaultMessage), Action="CIS_Service_Problem", Name="CisFaultMessage")]
@@ -213,6 +224,7 @@ namespace ElviZa.DHLIntrashipWebservice {
         
         // CODEGEN: Parameter 'getExportDocTDRequest' requires additional schema information that cannot be captured using the parameter mode. The specific attribute is 'System.Xml.Serialization.XmlElementAttribute'.
         [System.ServiceModel.OperationContractAttribute(Action="urn:getExportDocTD", ReplyAction="urn:getExportDocTDResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         [System.ServiceModel.FaultContractAttribute(typeof(cis.AuthentificationFaultMessage), Action="fehlerhafte_Anmeldung", Name="AuthentificationFaultMessage")]
         [System.ServiceModel.FaultContractAttribute(typeof(cis.ApplicationFaultMessage), Action="Anwendungsfehler", Name="ApplicationFaultMessage")]
         [System.ServiceModel.FaultContractAttribute(typeof(cis.DataValidationFaultMessage), Action="Validierungsfehler", Name="DataValidationFaultMessage")]
@@ -233,6 +245,7 @@ namespace ElviZa.DHLIntrashipWebservice {
         
         // CODEGEN: Parameter 'getExportDocDDRequest' requires additional schema information that cannot be captured using the parameter mode. The specific attribute is 'System.Xml.Serialization.XmlElementAttribute'.
         [System.ServiceModel.OperationContractAttribute(Action="urn:getExportDocDD", ReplyAction="urn:getExportDocDDResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         [System.ServiceModel.FaultContractAttribute(typeof(cis.AuthentificationFaultMessage), Action="fehlerhafte_Anmeldung", Name="AuthentificationFaultMessage")]
         [System.ServiceModel.FaultContractAttribute(typeof(cis.ApplicationFaultMessage), Action="Anwendungsfehler", Name="ApplicationFaultMessage")]
         [System.ServiceModel.FaultContractAttribute(typeof(cis.DataValidationFaultMessage), Action="Validierungsfehler", Name="DataValidationFaultMessage")]
@@ -253,6 +266,7 @@ namespace ElviZa.DHLIntrashipWebservice {
         
         // CODEGEN: Parameter 'getManifestDDRequest' requires additional schema information that cannot be captured using the parameter mode. The specific attribute is 'System.Xml.Serialization.XmlElementAttribute'.
         [System.ServiceModel.OperationContractAttribute(Action="urn:getManifestDD", ReplyAction="urn:getManifestDDResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         [System.ServiceModel.FaultContractAttribute(typeof(cis.AuthentificationFaultMessage), Action="fehlerhafte_Anmeldung", Name="AuthentificationFaultMessage")]
         [System.ServiceModel.FaultContractAttribute(typeof(cis.ApplicationFaultMessage), Action="Anwendungsfehler", Name="ApplicationFaultMessage")]
         [System.ServiceModel.FaultContractAttribute(typeof(cis.DataValidationFaultMessage), Action="Validierungsfehler", Name="DataValidationFaultMessage")]
@@ -273,6 +287,7 @@ namespace ElviZa.DHLIntrashipWebservice {
         
         // CODEGEN: Parameter 'updateShipmentDDRequest' requires additional schema information that cannot be captured using the parameter mode. The specific attribute is 'System.Xml.Serialization.XmlElementAttribute'.
         [System.ServiceModel.OperationContractAttribute(Action="urn:updateShipmentDD", ReplyAction="urn:updateShipmentDDResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         [System.ServiceModel.FaultContractAttribute(typeof(cis.AuthentificationFaultMessage), Action="fehlerhafte_Anmeldung", Name="AuthentificationFaultMessage")]
         [System.ServiceModel.FaultContractAttribute(typeof(cis.ApplicationFaultMessage), Action="Anwendungsfehler", Name="ApplicationFaultMessage")]
         [System.ServiceModel.FaultContractAttribute(typeof(cis.DataValidationFaultMessage), Action="Validierungsfehler", Name="DataValidationFaultMessage")]
