@@ -606,6 +606,12 @@ namespace ElviZa.DAL
 		FailedLoginCount,
 		///<summary>Comment</summary>
 		Comment,
+		///<summary>AutoLoggedIn. </summary>
+		AutoLoggedIn,
+		///<summary>SuperAdmin. </summary>
+		SuperAdmin,
+		///<summary>UseMultifactorAuthentication. </summary>
+		UseMultifactorAuthentication,
 		/// <summary>This is not a real field. It is only used to identify the amount of fields. This isn't supposed to be used together with the I***** classes</summary>
 		AmountOfFields,
 	}

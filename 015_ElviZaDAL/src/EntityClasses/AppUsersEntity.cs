@@ -311,6 +311,28 @@ namespace ElviZa.DAL.EntityClasses
 			get	{ return GetOrCreateEntityCollection<NewsletterProjectEntity, NewsletterProjectEntityFactory>("", false, false, ref _newsletterProject); }
 		}
 
+
+		/// <summary>The AutoLoggedIn property of the Entity AppUsers</summary>
+		public virtual System.Boolean AutoLoggedIn
+		{
+			get { return (System.Boolean)GetValue((int)AppUsersFieldIndex.AutoLoggedIn, true); }
+			set { SetValue((int)AppUsersFieldIndex.AutoLoggedIn, value); }
+		}
+
+		/// <summary>The SuperAdmin property of the Entity AppUsers</summary>
+		public virtual System.Boolean SuperAdmin
+		{
+			get { return (System.Boolean)GetValue((int)AppUsersFieldIndex.SuperAdmin, true); }
+			set { SetValue((int)AppUsersFieldIndex.SuperAdmin, value); }
+		}
+
+		/// <summary>The UseMultifactorAuthentication property of the Entity AppUsers</summary>
+		public virtual System.Boolean UseMultifactorAuthentication
+		{
+			get { return (System.Boolean)GetValue((int)AppUsersFieldIndex.UseMultifactorAuthentication, true); }
+			set { SetValue((int)AppUsersFieldIndex.UseMultifactorAuthentication, value); }
+		}
+
 		/// <summary>Represents the static meta data for the entity/</summary>
 		protected class AppUsersEntityStaticMetaData : EntityStaticMetaDataBase
 		{

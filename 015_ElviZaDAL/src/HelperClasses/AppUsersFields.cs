@@ -31,5 +31,23 @@ namespace ElviZa.DAL.HelperClasses
 		public static EntityField2 FailedLoginCount { get { return ((IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(AppUsersFieldIndex.FailedLoginCount); } }
 		/// <summary>Creates a new AppUsersEntity.Comment field instance</summary>
 		public static EntityField2 Comment { get { return ((IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(AppUsersFieldIndex.Comment); } }
+		/// <summary>Creates a new AppUsersEntity.AutoLoggedIn field instance</summary>
+		public static EntityField2 AutoLoggedIn
+		{
+			get { return ((IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(AppUsersFieldIndex.AutoLoggedIn); }
+		}
+
+		/// <summary>Creates a new AppUsersEntity.SuperAdmin field instance</summary>
+		public static EntityField2 SuperAdmin
+		{
+			get { return ((IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(AppUsersFieldIndex.SuperAdmin); }
+		}
+
+		/// <summary>Creates a new AppUsersEntity.UseMultifactorAuthentication field instance</summary>
+		public static EntityField2 UseMultifactorAuthentication
+		{
+			get { return ((IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(AppUsersFieldIndex.UseMultifactorAuthentication); }
+		}
+
 	}
 }

@@ -411,6 +411,9 @@ namespace ElviZa.DAL.HelperClasses
 			// 32767 unless it is reset or capped.
 			base.AddElementFieldInfo("AppUsersEntity", "FailedLoginCount", typeof(System.Int16), false, false, false, true, (int)AppUsersFieldIndex.FailedLoginCount, 0, 0, 0);
 			base.AddElementFieldInfo("AppUsersEntity", "Comment", typeof(System.String), false, false, false, true, (int)AppUsersFieldIndex.Comment, int.MaxValue, 0, 0);
+			base.AddElementFieldInfo("AppUsersEntity", "AutoLoggedIn", typeof(System.Boolean), false, false, false, true, (int)AppUsersFieldIndex.AutoLoggedIn, 1, 0, 0);
+			base.AddElementFieldInfo("AppUsersEntity", "SuperAdmin", typeof(System.Boolean), false, false, false, true, (int)AppUsersFieldIndex.SuperAdmin, 1, 0, 0);
+			base.AddElementFieldInfo("AppUsersEntity", "UseMultifactorAuthentication", typeof(System.Boolean), false, false, false, true, (int)AppUsersFieldIndex.UseMultifactorAuthentication, 1, 0, 0);
 		}
 		/// <summary> Inits ApUploadedImageEntity's FieldInfo objects</summary>
 		private void InitApUploadedImageEntityInfo()
