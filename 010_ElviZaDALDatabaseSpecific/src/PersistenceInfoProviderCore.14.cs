@@ -51,13 +51,16 @@ namespace ElviZa.DAL.DatabaseSpecific
 		/// <summary>Initializes the datasource with the mappings between fields and columns for the set of .NET types supplied.</summary>
 		private void InitStockLocationEntityMappings()
 		{
-			this.AddElementMapping("StockLocationEntity", @"AUCTIONSTUDIO", @"Default", "StockLocation", 6, 0);
+			this.AddElementMapping("StockLocationEntity", @"AUCTIONSTUDIO", @"Default", "StockLocation", 9, 0);
 			this.AddElementFieldMapping("StockLocationEntity", "ID", "ID", false, "Integer", 0, 0, 0, false, "STOCKLOCATION_ID_GEN", null, typeof(System.Int32), 0);
 			this.AddElementFieldMapping("StockLocationEntity", "EnvID", "EnvID", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 1);
 			this.AddElementFieldMapping("StockLocationEntity", "StockDBID", "StockDBID", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 2);
 			this.AddElementFieldMapping("StockLocationEntity", "Caption", "Caption", true, "VarChar", 50, 0, 0, false, "", null, typeof(System.String), 3);
 			this.AddElementFieldMapping("StockLocationEntity", "SortOrder", "SortOrder", true, "SmallInt", 0, 0, 0, false, "", null, typeof(System.Int16), 4);
 			this.AddElementFieldMapping("StockLocationEntity", "Key", "Key", true, "VarChar", 100, 0, 0, false, "", null, typeof(System.String), 5);
+			this.AddElementFieldMapping("StockLocationEntity", "Prefix", "Prefix", true, "VarChar", 50, 0, 0, false, "", null, typeof(System.String), 6);
+			this.AddElementFieldMapping("StockLocationEntity", "IsDefault", "IsDefault", true, "Char", 1, 0, 0, false, "", new ElviZa.DAL.TypeClasses.TypeConverters.BooleanStringConverter(), typeof(System.String), 7);
+			this.AddElementFieldMapping("StockLocationEntity", "ShowSerialNumberInStockingDialog", "ShowSerialNrInStockingDialog", true, "Char", 1, 0, 0, false, "", new ElviZa.DAL.TypeClasses.TypeConverters.BooleanStringConverter(), typeof(System.String), 8);
 		}
 
 		/// <summary>Initializes the datasource with the mappings between fields and columns for the set of .NET types supplied.</summary>

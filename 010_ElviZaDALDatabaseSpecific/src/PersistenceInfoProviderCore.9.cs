@@ -171,12 +171,12 @@ namespace ElviZa.DAL.DatabaseSpecific
 		}
 		
 		/// <summary>
-		/// Registers the PickItem table with 9 fields. Its key and PickListID are Int64, while the
+		/// Registers the PickItem table with 18 fields. Its key and PickListID are Int64, while the
 		/// stock and transaction references are Int32.
 		/// </summary>
 		private void InitPickItemEntityMappings()
 		{
-			this.AddElementMapping("PickItemEntity", @"AUCTIONSTUDIO", @"Default", @"PickItem", 9, 0);
+			this.AddElementMapping("PickItemEntity", @"AUCTIONSTUDIO", @"Default", @"PickItem", 18, 0);
 			this.AddElementFieldMapping("PickItemEntity", "ID", "ID", false, "BigInt", 0, 0, 0, false, "PICKITEM_ID_GEN", null, typeof(System.Int64), (int)PickItemFieldIndex.ID);
 			// BigInt, matching the Int64 key of PickList. Narrowing either side breaks the link.
 			this.AddElementFieldMapping("PickItemEntity", "PickListID", "PickListID", true, "BigInt", 0, 0, 0, false, "", null, typeof(System.Int64), (int)PickItemFieldIndex.PickListID);
@@ -190,6 +190,15 @@ namespace ElviZa.DAL.DatabaseSpecific
 			// Comment is VarChar(255) here, whereas Comment in the newsletter and placeholder
 			// tables is unbounded Text.
 			this.AddElementFieldMapping("PickItemEntity", "Comment", "Comment", true, "VarChar", 255, 0, 0, false, "", null, typeof(System.String), (int)PickItemFieldIndex.Comment);
+			this.AddElementFieldMapping("PickItemEntity", "QuantityPreset", "QuantityPreset", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), (int)PickItemFieldIndex.QuantityPreset);
+			this.AddElementFieldMapping("PickItemEntity", "QuantityPicked", "QuantityPicked", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), (int)PickItemFieldIndex.QuantityPicked);
+			this.AddElementFieldMapping("PickItemEntity", "CompletedDate", "CompletedDate", true, "TimeStamp", 8, 0, 0, false, "", null, typeof(System.DateTime), (int)PickItemFieldIndex.CompletedDate);
+			this.AddElementFieldMapping("PickItemEntity", "Created", "Created", true, "TimeStamp", 8, 0, 0, false, "", null, typeof(System.DateTime), (int)PickItemFieldIndex.Created);
+			this.AddElementFieldMapping("PickItemEntity", "CreatedBy", "CreatedBy", true, "VarChar", 100, 0, 0, false, "", null, typeof(System.String), (int)PickItemFieldIndex.CreatedBy);
+			this.AddElementFieldMapping("PickItemEntity", "LastModified", "LastModified", true, "TimeStamp", 8, 0, 0, false, "", null, typeof(System.DateTime), (int)PickItemFieldIndex.LastModified);
+			this.AddElementFieldMapping("PickItemEntity", "ModifiedBy", "ModifiedBy", true, "VarChar", 100, 0, 0, false, "", null, typeof(System.String), (int)PickItemFieldIndex.ModifiedBy);
+			this.AddElementFieldMapping("PickItemEntity", "SequenceValue", "SequenceValue", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), (int)PickItemFieldIndex.SequenceValue);
+			this.AddElementFieldMapping("PickItemEntity", "OrderDBID", "OrderDBID", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), (int)PickItemFieldIndex.OrderDBID);
 		}
 		
 		/// <summary>
@@ -216,11 +225,11 @@ namespace ElviZa.DAL.DatabaseSpecific
 		}
 		
 		/// <summary>
-		/// Registers the PickListWorkflow table with 9 fields.
+		/// Registers the PickListWorkflow table with 17 fields.
 		/// </summary>
 		private void InitPickListWorkflowEntityMappings()
 		{
-			this.AddElementMapping("PickListWorkflowEntity", @"AUCTIONSTUDIO", @"Default", @"PickListWorkflow", 9, 0);
+			this.AddElementMapping("PickListWorkflowEntity", @"AUCTIONSTUDIO", @"Default", @"PickListWorkflow", 17, 0);
 			// The key sequence is named PLWORKFLOW_ID_GEN, which is not the table name.
 			this.AddElementFieldMapping("PickListWorkflowEntity", "ID", "ID", false, "Integer", 0, 0, 0, false, "PLWORKFLOW_ID_GEN", null, typeof(System.Int32), (int)PickListWorkflowFieldIndex.ID);
 			this.AddElementFieldMapping("PickListWorkflowEntity", "TypeID", "TypeID", true, "SmallInt", 0, 0, 0, false, "", null, typeof(System.Int16), (int)PickListWorkflowFieldIndex.TypeID);
@@ -238,6 +247,14 @@ namespace ElviZa.DAL.DatabaseSpecific
 			// Windows MAX_PATH length. Longer paths cannot be stored.
 			this.AddElementFieldMapping("PickListWorkflowEntity", "LabelPrintTemplatePath", "LabelPrintTemplatePath", true, "VarChar", 260, 0, 0, false, "", null, typeof(System.String), (int)PickListWorkflowFieldIndex.LabelPrintTemplatePath);
 			this.AddElementFieldMapping("PickListWorkflowEntity", "AdditionalInformationsTemplate", "AdditionalInformationsTemplate", true, "Text", 2147483647, 0, 0, false, "", null, typeof(System.String), (int)PickListWorkflowFieldIndex.AdditionalInformationsTemplate);
+			this.AddElementFieldMapping("PickListWorkflowEntity", "Algorithm", "Algorithm", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), (int)PickListWorkflowFieldIndex.Algorithm);
+			this.AddElementFieldMapping("PickListWorkflowEntity", "OrderOption", "OrderOption", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), (int)PickListWorkflowFieldIndex.OrderOption);
+			this.AddElementFieldMapping("PickListWorkflowEntity", "OrderSorting", "OrderSorting", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), (int)PickListWorkflowFieldIndex.OrderSorting);
+			this.AddElementFieldMapping("PickListWorkflowEntity", "ParcelOption", "ParcelOption", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), (int)PickListWorkflowFieldIndex.ParcelOption);
+			this.AddElementFieldMapping("PickListWorkflowEntity", "PickingStyle", "PickingStyle", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), (int)PickListWorkflowFieldIndex.PickingStyle);
+			this.AddElementFieldMapping("PickListWorkflowEntity", "IgnoredCarriers", "IgnoredCarriers", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), (int)PickListWorkflowFieldIndex.IgnoredCarriers);
+			this.AddElementFieldMapping("PickListWorkflowEntity", "IncludeParts", "IncludeParts", true, "Char", 1, 0, 0, false, "", new ElviZa.DAL.TypeClasses.TypeConverters.BooleanStringConverter(), typeof(System.String), (int)PickListWorkflowFieldIndex.IncludeParts);
+			this.AddElementFieldMapping("PickListWorkflowEntity", "PartDBID", "PartDBID", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), (int)PickListWorkflowFieldIndex.PartDBID);
 		}
 		
 		/// <summary>

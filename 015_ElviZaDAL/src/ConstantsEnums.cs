@@ -160,6 +160,12 @@ namespace ElviZa.DAL
 		Caption,
 		SortOrder,
 		Key,
+		///<summary>Prefix. </summary>
+		Prefix,
+		///<summary>IsDefault. </summary>
+		IsDefault,
+		///<summary>ShowSerialNumberInStockingDialog. </summary>
+		ShowSerialNumberInStockingDialog,
 		AmountOfFields
 	}
 

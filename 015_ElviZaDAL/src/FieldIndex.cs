@@ -1242,6 +1242,24 @@ namespace ElviZa.DAL
 		Comment,
 		/// <summary>
 		/// Amount of enum elements
+		///<summary>QuantityPreset. </summary>
+		QuantityPreset,
+		///<summary>QuantityPicked. </summary>
+		QuantityPicked,
+		///<summary>CompletedDate. </summary>
+		CompletedDate,
+		///<summary>Created. </summary>
+		Created,
+		///<summary>CreatedBy. </summary>
+		CreatedBy,
+		///<summary>LastModified. </summary>
+		LastModified,
+		///<summary>ModifiedBy. </summary>
+		ModifiedBy,
+		///<summary>SequenceValue. </summary>
+		SequenceValue,
+		///<summary>OrderDBID. </summary>
+		OrderDBID,
 		/// </summary>
 		AmountOfFields
 	}
@@ -1304,6 +1322,22 @@ namespace ElviZa.DAL
 		AdditionalInformationsTemplate,
 		/// <summary>
 		/// Amount of enum elements
+		///<summary>Algorithm. </summary>
+		Algorithm,
+		///<summary>OrderOption. </summary>
+		OrderOption,
+		///<summary>OrderSorting. </summary>
+		OrderSorting,
+		///<summary>ParcelOption. </summary>
+		ParcelOption,
+		///<summary>PickingStyle. </summary>
+		PickingStyle,
+		///<summary>IgnoredCarriers. </summary>
+		IgnoredCarriers,
+		///<summary>IncludeParts. </summary>
+		IncludeParts,
+		///<summary>PartDBID. </summary>
+		PartDBID,
 		/// </summary>
 		AmountOfFields
 	}

@@ -291,6 +291,70 @@ namespace ElviZa.DAL.EntityClasses
 			set	{ SetValue((int)PickItemFieldIndex.Comment, value); }
 		}
 
+
+		/// <summary>The QuantityPreset property of the Entity PickItem</summary>
+		public virtual System.Int32 QuantityPreset
+		{
+			get { return (System.Int32)GetValue((int)PickItemFieldIndex.QuantityPreset, true); }
+			set { SetValue((int)PickItemFieldIndex.QuantityPreset, value); }
+		}
+
+		/// <summary>The QuantityPicked property of the Entity PickItem</summary>
+		public virtual System.Int32 QuantityPicked
+		{
+			get { return (System.Int32)GetValue((int)PickItemFieldIndex.QuantityPicked, true); }
+			set { SetValue((int)PickItemFieldIndex.QuantityPicked, value); }
+		}
+
+		/// <summary>The CompletedDate property of the Entity PickItem</summary>
+		public virtual System.DateTime CompletedDate
+		{
+			get { return (System.DateTime)GetValue((int)PickItemFieldIndex.CompletedDate, true); }
+			set { SetValue((int)PickItemFieldIndex.CompletedDate, value); }
+		}
+
+		/// <summary>The Created property of the Entity PickItem</summary>
+		public virtual System.DateTime Created
+		{
+			get { return (System.DateTime)GetValue((int)PickItemFieldIndex.Created, true); }
+			set { SetValue((int)PickItemFieldIndex.Created, value); }
+		}
+
+		/// <summary>The CreatedBy property of the Entity PickItem</summary>
+		public virtual System.String CreatedBy
+		{
+			get { return (System.String)GetValue((int)PickItemFieldIndex.CreatedBy, true); }
+			set { SetValue((int)PickItemFieldIndex.CreatedBy, value); }
+		}
+
+		/// <summary>The LastModified property of the Entity PickItem</summary>
+		public virtual System.DateTime LastModified
+		{
+			get { return (System.DateTime)GetValue((int)PickItemFieldIndex.LastModified, true); }
+			set { SetValue((int)PickItemFieldIndex.LastModified, value); }
+		}
+
+		/// <summary>The ModifiedBy property of the Entity PickItem</summary>
+		public virtual System.String ModifiedBy
+		{
+			get { return (System.String)GetValue((int)PickItemFieldIndex.ModifiedBy, true); }
+			set { SetValue((int)PickItemFieldIndex.ModifiedBy, value); }
+		}
+
+		/// <summary>The SequenceValue property of the Entity PickItem</summary>
+		public virtual System.Int32 SequenceValue
+		{
+			get { return (System.Int32)GetValue((int)PickItemFieldIndex.SequenceValue, true); }
+			set { SetValue((int)PickItemFieldIndex.SequenceValue, value); }
+		}
+
+		/// <summary>The OrderDBID property of the Entity PickItem</summary>
+		public virtual System.Int32 OrderDBID
+		{
+			get { return (System.Int32)GetValue((int)PickItemFieldIndex.OrderDBID, true); }
+			set { SetValue((int)PickItemFieldIndex.OrderDBID, value); }
+		}
+
 		/// <summary>Models the structure of the Entity meta-data, for the self-servicing/inheritance framework.</summary>
 		protected class PickItemEntityStaticMetaData : global::SD.LLBLGen.Pro.ORMSupportClasses.EntityCore<global::SD.LLBLGen.Pro.ORMSupportClasses.IEntityFields2>.EntityStaticMetaDataBase
 		{

@@ -25,6 +25,63 @@ namespace ElviZa.DAL.EntityClasses
 		private static PickListWorkflowEntityStaticMetaData _staticMetaData = new PickListWorkflowEntityStaticMetaData();
 		private static ElviZa.DAL.RelationClasses.PickListWorkflowRelations _relationsFactory = new ElviZa.DAL.RelationClasses.PickListWorkflowRelations();
 
+
+		/// <summary>The Algorithm property of the Entity PickListWorkflow</summary>
+		public virtual System.Int32 Algorithm
+		{
+			get { return (System.Int32)GetValue((int)PickListWorkflowFieldIndex.Algorithm, true); }
+			set { SetValue((int)PickListWorkflowFieldIndex.Algorithm, value); }
+		}
+
+		/// <summary>The OrderOption property of the Entity PickListWorkflow</summary>
+		public virtual System.Int32 OrderOption
+		{
+			get { return (System.Int32)GetValue((int)PickListWorkflowFieldIndex.OrderOption, true); }
+			set { SetValue((int)PickListWorkflowFieldIndex.OrderOption, value); }
+		}
+
+		/// <summary>The OrderSorting property of the Entity PickListWorkflow</summary>
+		public virtual System.Int32 OrderSorting
+		{
+			get { return (System.Int32)GetValue((int)PickListWorkflowFieldIndex.OrderSorting, true); }
+			set { SetValue((int)PickListWorkflowFieldIndex.OrderSorting, value); }
+		}
+
+		/// <summary>The ParcelOption property of the Entity PickListWorkflow</summary>
+		public virtual System.Int32 ParcelOption
+		{
+			get { return (System.Int32)GetValue((int)PickListWorkflowFieldIndex.ParcelOption, true); }
+			set { SetValue((int)PickListWorkflowFieldIndex.ParcelOption, value); }
+		}
+
+		/// <summary>The PickingStyle property of the Entity PickListWorkflow</summary>
+		public virtual System.Int32 PickingStyle
+		{
+			get { return (System.Int32)GetValue((int)PickListWorkflowFieldIndex.PickingStyle, true); }
+			set { SetValue((int)PickListWorkflowFieldIndex.PickingStyle, value); }
+		}
+
+		/// <summary>The IgnoredCarriers property of the Entity PickListWorkflow</summary>
+		public virtual System.Int32 IgnoredCarriers
+		{
+			get { return (System.Int32)GetValue((int)PickListWorkflowFieldIndex.IgnoredCarriers, true); }
+			set { SetValue((int)PickListWorkflowFieldIndex.IgnoredCarriers, value); }
+		}
+
+		/// <summary>The IncludeParts property of the Entity PickListWorkflow</summary>
+		public virtual System.Boolean IncludeParts
+		{
+			get { return (System.Boolean)GetValue((int)PickListWorkflowFieldIndex.IncludeParts, true); }
+			set { SetValue((int)PickListWorkflowFieldIndex.IncludeParts, value); }
+		}
+
+		/// <summary>The PartDBID property of the Entity PickListWorkflow</summary>
+		public virtual System.Int32 PartDBID
+		{
+			get { return (System.Int32)GetValue((int)PickListWorkflowFieldIndex.PartDBID, true); }
+			set { SetValue((int)PickListWorkflowFieldIndex.PartDBID, value); }
+		}
+
 		/// <summary>Static meta-data storage for navigator related information</summary>
 		protected class PickListWorkflowEntityStaticMetaData : EntityStaticMetaDataBase
 		{

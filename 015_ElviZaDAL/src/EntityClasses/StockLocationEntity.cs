@@ -367,6 +367,28 @@ namespace ElviZa.DAL.EntityClasses
 		private static StockLocationEntityStaticMetaData _staticMetaData = null;
 		private static StockLocationRelations _relationsFactory = null;
 
+
+		/// <summary>The Prefix property of the Entity StockLocation</summary>
+		public virtual System.String Prefix
+		{
+			get { return (System.String)GetValue((int)StockLocationFieldIndex.Prefix, true); }
+			set { SetValue((int)StockLocationFieldIndex.Prefix, value); }
+		}
+
+		/// <summary>The IsDefault property of the Entity StockLocation</summary>
+		public virtual System.Boolean IsDefault
+		{
+			get { return (System.Boolean)GetValue((int)StockLocationFieldIndex.IsDefault, true); }
+			set { SetValue((int)StockLocationFieldIndex.IsDefault, value); }
+		}
+
+		/// <summary>The ShowSerialNumberInStockingDialog property of the Entity StockLocation</summary>
+		public virtual System.Boolean ShowSerialNumberInStockingDialog
+		{
+			get { return (System.Boolean)GetValue((int)StockLocationFieldIndex.ShowSerialNumberInStockingDialog, true); }
+			set { SetValue((int)StockLocationFieldIndex.ShowSerialNumberInStockingDialog, value); }
+		}
+
 		/// <summary>Contains the static meta-data of this entity.</summary>
 		protected class StockLocationEntityStaticMetaData : EntityStaticMetaDataBase
 		{

@@ -308,6 +308,15 @@ namespace ElviZa.DAL.HelperClasses
 			AddElementFieldInfo("PickItemEntity", "StockLocationToDBID", typeof(System.Int32), false, true, false, true,  6, 0, 0, 0);
 			AddElementFieldInfo("PickItemEntity", "Quantity", typeof(System.Int32), false, false, false, true,  7, 0, 0, 0);
 			AddElementFieldInfo("PickItemEntity", "Comment", typeof(System.String), false, false, false, true,  8, 255, 0, 0);
+			AddElementFieldInfo("PickItemEntity", "QuantityPreset", typeof(System.Int32), false, false, false, true, (int)PickItemFieldIndex.QuantityPreset, 0, 0, 0);
+			AddElementFieldInfo("PickItemEntity", "QuantityPicked", typeof(System.Int32), false, false, false, true, (int)PickItemFieldIndex.QuantityPicked, 0, 0, 0);
+			AddElementFieldInfo("PickItemEntity", "CompletedDate", typeof(System.DateTime), false, false, false, true, (int)PickItemFieldIndex.CompletedDate, 8, 0, 0);
+			AddElementFieldInfo("PickItemEntity", "Created", typeof(System.DateTime), false, false, false, true, (int)PickItemFieldIndex.Created, 8, 0, 0);
+			AddElementFieldInfo("PickItemEntity", "CreatedBy", typeof(System.String), false, false, false, true, (int)PickItemFieldIndex.CreatedBy, 100, 0, 0);
+			AddElementFieldInfo("PickItemEntity", "LastModified", typeof(System.DateTime), false, false, false, true, (int)PickItemFieldIndex.LastModified, 8, 0, 0);
+			AddElementFieldInfo("PickItemEntity", "ModifiedBy", typeof(System.String), false, false, false, true, (int)PickItemFieldIndex.ModifiedBy, 100, 0, 0);
+			AddElementFieldInfo("PickItemEntity", "SequenceValue", typeof(System.Int32), false, false, false, true, (int)PickItemFieldIndex.SequenceValue, 0, 0, 0);
+			AddElementFieldInfo("PickItemEntity", "OrderDBID", typeof(System.Int32), false, false, false, true, (int)PickItemFieldIndex.OrderDBID, 0, 0, 0);
 		}
 
 		/// <summary>
@@ -352,6 +361,14 @@ namespace ElviZa.DAL.HelperClasses
 			// MAX_PATH length.
 			AddElementFieldInfo("PickListWorkflowEntity", "LabelPrintTemplatePath", typeof(System.String), false, false, false, true,  7, 260, 0, 0);
 			AddElementFieldInfo("PickListWorkflowEntity", "AdditionalInformationsTemplate", typeof(System.String), false, false, false, true,  8, 2147483647, 0, 0);
+			AddElementFieldInfo("PickListWorkflowEntity", "Algorithm", typeof(System.Int32), false, false, false, true, (int)PickListWorkflowFieldIndex.Algorithm, 0, 0, 0);
+			AddElementFieldInfo("PickListWorkflowEntity", "OrderOption", typeof(System.Int32), false, false, false, true, (int)PickListWorkflowFieldIndex.OrderOption, 0, 0, 0);
+			AddElementFieldInfo("PickListWorkflowEntity", "OrderSorting", typeof(System.Int32), false, false, false, true, (int)PickListWorkflowFieldIndex.OrderSorting, 0, 0, 0);
+			AddElementFieldInfo("PickListWorkflowEntity", "ParcelOption", typeof(System.Int32), false, false, false, true, (int)PickListWorkflowFieldIndex.ParcelOption, 0, 0, 0);
+			AddElementFieldInfo("PickListWorkflowEntity", "PickingStyle", typeof(System.Int32), false, false, false, true, (int)PickListWorkflowFieldIndex.PickingStyle, 0, 0, 0);
+			AddElementFieldInfo("PickListWorkflowEntity", "IgnoredCarriers", typeof(System.Int32), false, false, false, true, (int)PickListWorkflowFieldIndex.IgnoredCarriers, 0, 0, 0);
+			AddElementFieldInfo("PickListWorkflowEntity", "IncludeParts", typeof(System.Boolean), false, false, false, true, (int)PickListWorkflowFieldIndex.IncludeParts, 1, 0, 0);
+			AddElementFieldInfo("PickListWorkflowEntity", "PartDBID", typeof(System.Int32), false, false, false, true, (int)PickListWorkflowFieldIndex.PartDBID, 0, 0, 0);
 		}
 
 		/// <summary>

@@ -301,6 +301,9 @@ namespace ElviZa.DAL.HelperClasses
             base.AddElementFieldInfo("StockLocationEntity", "Caption", typeof(System.String), false, false, false, true, (int)StockLocationFieldIndex.Caption, 50, 0, 0);
             base.AddElementFieldInfo("StockLocationEntity", "SortOrder", typeof(System.Int16), false, false, false, true, (int)StockLocationFieldIndex.SortOrder, 0, 0, 0);
             base.AddElementFieldInfo("StockLocationEntity", "Key", typeof(System.String), false, false, false, true, (int)StockLocationFieldIndex.Key, 100, 0, 0);
+            base.AddElementFieldInfo("StockLocationEntity", "Prefix", typeof(System.String), false, false, false, true, (int)StockLocationFieldIndex.Prefix, 50, 0, 0);
+            base.AddElementFieldInfo("StockLocationEntity", "IsDefault", typeof(System.Boolean), false, false, false, true, (int)StockLocationFieldIndex.IsDefault, 1, 0, 0);
+            base.AddElementFieldInfo("StockLocationEntity", "ShowSerialNumberInStockingDialog", typeof(System.Boolean), false, false, false, true, (int)StockLocationFieldIndex.ShowSerialNumberInStockingDialog, 1, 0, 0);
         }
 
         /// <summary>

@@ -67,5 +67,59 @@ namespace ElviZa.DAL.HelperClasses
 		{
 			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((Enum)PickItemFieldIndex.Comment); }
 		}
+		/// <summary>Creates a new PickItemEntity.QuantityPreset field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 QuantityPreset
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(PickItemFieldIndex.QuantityPreset); }
+		}
+
+		/// <summary>Creates a new PickItemEntity.QuantityPicked field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 QuantityPicked
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(PickItemFieldIndex.QuantityPicked); }
+		}
+
+		/// <summary>Creates a new PickItemEntity.CompletedDate field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 CompletedDate
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(PickItemFieldIndex.CompletedDate); }
+		}
+
+		/// <summary>Creates a new PickItemEntity.Created field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 Created
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(PickItemFieldIndex.Created); }
+		}
+
+		/// <summary>Creates a new PickItemEntity.CreatedBy field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 CreatedBy
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(PickItemFieldIndex.CreatedBy); }
+		}
+
+		/// <summary>Creates a new PickItemEntity.LastModified field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 LastModified
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(PickItemFieldIndex.LastModified); }
+		}
+
+		/// <summary>Creates a new PickItemEntity.ModifiedBy field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 ModifiedBy
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(PickItemFieldIndex.ModifiedBy); }
+		}
+
+		/// <summary>Creates a new PickItemEntity.SequenceValue field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 SequenceValue
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(PickItemFieldIndex.SequenceValue); }
+		}
+
+		/// <summary>Creates a new PickItemEntity.OrderDBID field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 OrderDBID
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(PickItemFieldIndex.OrderDBID); }
+		}
+
 	}
 }

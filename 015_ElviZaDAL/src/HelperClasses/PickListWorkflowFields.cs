@@ -72,5 +72,53 @@ namespace ElviZa.DAL.HelperClasses
 		public PickListWorkflowFields()
 		{
 		}
+		/// <summary>Creates a new PickListWorkflowEntity.Algorithm field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 Algorithm
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(PickListWorkflowFieldIndex.Algorithm); }
+		}
+
+		/// <summary>Creates a new PickListWorkflowEntity.OrderOption field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 OrderOption
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(PickListWorkflowFieldIndex.OrderOption); }
+		}
+
+		/// <summary>Creates a new PickListWorkflowEntity.OrderSorting field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 OrderSorting
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(PickListWorkflowFieldIndex.OrderSorting); }
+		}
+
+		/// <summary>Creates a new PickListWorkflowEntity.ParcelOption field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 ParcelOption
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(PickListWorkflowFieldIndex.ParcelOption); }
+		}
+
+		/// <summary>Creates a new PickListWorkflowEntity.PickingStyle field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 PickingStyle
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(PickListWorkflowFieldIndex.PickingStyle); }
+		}
+
+		/// <summary>Creates a new PickListWorkflowEntity.IgnoredCarriers field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 IgnoredCarriers
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(PickListWorkflowFieldIndex.IgnoredCarriers); }
+		}
+
+		/// <summary>Creates a new PickListWorkflowEntity.IncludeParts field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 IncludeParts
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(PickListWorkflowFieldIndex.IncludeParts); }
+		}
+
+		/// <summary>Creates a new PickListWorkflowEntity.PartDBID field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 PartDBID
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(PickListWorkflowFieldIndex.PartDBID); }
+		}
+
 	}
 }

@@ -38,5 +38,23 @@ namespace ElviZa.DAL.HelperClasses
 		{ 
 			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)StockLocationFieldIndex.Key); }
 		}
+		/// <summary>Creates a new StockLocationEntity.Prefix field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 Prefix
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(StockLocationFieldIndex.Prefix); }
+		}
+
+		/// <summary>Creates a new StockLocationEntity.IsDefault field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 IsDefault
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(StockLocationFieldIndex.IsDefault); }
+		}
+
+		/// <summary>Creates a new StockLocationEntity.ShowSerialNumberInStockingDialog field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 ShowSerialNumberInStockingDialog
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(StockLocationFieldIndex.ShowSerialNumberInStockingDialog); }
+		}
+
 	}
 }
