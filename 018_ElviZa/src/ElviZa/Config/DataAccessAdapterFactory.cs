@@ -42,6 +42,11 @@ namespace ElviZa.Config
             return new DataAccessAdapter(keepConnectionOpen);
         }
 
+        public static DataAccessAdapterBase GetDataAccessAdapter(bool keepConnectionOpen)
+        {
+            return Create(keepConnectionOpen);
+        }
+
         public static DataAccessAdapterBase Create(String x_ConnectionString)
         {
             return new DataAccessAdapter(x_ConnectionString);

@@ -16,3 +16,17 @@ namespace ElviZa.Config
         Review = 4
     }
 }
+
+namespace ElviZa.Config
+{
+    /// <summary>
+    /// The state flag of an order: New and Paid share OrderProcessingState's values; NonShipping
+    /// marks orders that are not shipped (they stay off pick lists).
+    /// </summary>
+    public enum OrderState
+    {
+        New = 0,
+        Paid = 2,
+        NonShipping = 5
+    }
+}

@@ -42,6 +42,36 @@ namespace ElviZa.Config.Data
     }
 
     /// <summary>
+    /// A number range of the given type for a user (-1: every user) and country.
+    /// </summary>
+    public NumberRangeSetting(int x_DBUserID, eBay.Service.Core.Soap.CountryCodeType x_Country, string x_Prefix, string x_Postfix, int x_Width,
+                              NumberRangeType x_Type, bool x_UseYearMonth, int x_LastSerialNumber)
+    {
+      DBUserID = x_DBUserID;
+      Country = x_Country;
+      Prefix = x_Prefix;
+      Postfix = x_Postfix;
+      Width = x_Width;
+      Type = x_Type;
+      UseYearMonth = x_UseYearMonth;
+      LastSerialNumber = x_LastSerialNumber;
+    }
+
+    public int DBUserID { get; set; }
+
+    public eBay.Service.Core.Soap.CountryCodeType Country { get; set; }
+
+    /// <summary>
+    /// Number of digits of the serial number.
+    /// </summary>
+    public int Width { get; set; }
+
+    /// <summary>
+    /// Whether year and month are part of the number.
+    /// </summary>
+    public bool UseYearMonth { get; set; }
+
+    /// <summary>
     /// This copies settings into this instance rather than replacing the reference, so anyone
     /// already holding this object sees the new values.
     /// </summary>

@@ -6,12 +6,14 @@ namespace ElviZa.Config.Data
     public enum NumberRangeType
     {
         OrderNr = 0,
-        InvoiceNr = 1,
+        Invoice = 1,
         CustomerNr = 2,
         CreditNoteNr = 3,
         SupplierOrderNr = 4,
         OfferNr = 5,
         ReturnedOrderNr = 6,
-        ShippingNote = 7
+        ShippingNote = 7,
+        Document = 8,
+        CollectionList = 9
     }
 }
