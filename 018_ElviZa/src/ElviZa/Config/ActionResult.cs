@@ -80,6 +80,21 @@ namespace ElviZa.Config
 
         #endregion
 
+        /// <summary>
+        /// Extra result data the action hands back to its caller (for example the saved object).
+        /// </summary>
+        public object AdditionalData { get; set; }
+
+        private readonly List<string> _ExceptionMessages = new List<string>();
+
+        /// <summary>
+        /// Records an exception under a short description of the step that failed.
+        /// </summary>
+        public void AddException(string x_Description, Exception x_Ex)
+        {
+            _ExceptionMessages.Add(string.IsNullOrEmpty(x_Description) ? x_Ex.Message : x_Description + ": " + x_Ex.Message);
+        }
+
         #region Formatierungen
 
         public override string ToString()

@@ -19,6 +19,10 @@ namespace ElviZa.Config
         Payments = 11,
         Refunds = 12,
         CreditNotes = 13,
-        ShippingNotes = 14
+        ShippingNotes = 14,
+        /// <summary>
+        /// Names the business layer uses; values follow on from the ones above.
+        /// </summary>
+        Sales = 15
     }
 }

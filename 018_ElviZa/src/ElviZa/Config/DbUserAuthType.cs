@@ -6,6 +6,10 @@ namespace ElviZa.Config
     public enum DbUserAuthType
     {
         AuthNAuth = 0,
-        OAuth = 1
+        OAuth = 1,
+        /// <summary>
+        /// Names the business layer uses; values follow on from the ones above.
+        /// </summary>
+        Expired = 2
     }
 }

@@ -10,6 +10,29 @@ namespace ElviZa.Config
         SupplierOrder = 3,
         Offer = 4,
         ReturnedOrder = 5,
-        ShippingNote = 6
+        ShippingNote = 6,
+        /// <summary>
+        /// Names the business layer uses; values follow on from the ones above.
+        /// </summary>
+        RETURN = 7,
+        CREDITNOTE = 8,
+        CONSIGNMENT_REFUND = 9,
+        DELIVERYNOTE = 10,
+        STOCKCHANGE = 11,
+        DELIVERY_NOTICE = 12,
+        FORM_CHECK_LETTER = 13,
+        FORM_INVOICE_PURCHASE = 14,
+        FORM_INVOICE_PURCHASE_SP = 15,
+        FORM_INVOICE_PURCHASE_VAT = 16,
+        FORM_INVOICE_PURCHASE_WITHHOLDING_TAX = 17,
+        FORM_INVOICE_SALE = 18,
+        FORM_PASSENGERLIST_SALE = 19,
+        FORM_SALE_LETTER = 20,
+        INVOICE_CREDIT_LETTER = 21,
+        INVOICE_LETTER = 22,
+        INVOICE_OWN_CREDIT_LETTER = 23,
+        PICK_NOTE_LETTER = 24,
+        PURCHASE_NOTE_LETTER = 25,
+        SHIP_NOTE_LETTER = 26
     }
 }

@@ -54,6 +54,14 @@ namespace ElviZa.Config
             set { _Caption = value; }
         }
 
+        /// <summary>
+        /// The eBay site id as a number.
+        /// </summary>
+        public int EbayId
+        {
+            get { return (int)_SiteId; }
+        }
+
         public eBay.SDK.Model.SiteIdEnum SiteId
         {
             get { return _SiteId; }

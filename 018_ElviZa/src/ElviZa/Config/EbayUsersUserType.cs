@@ -6,6 +6,13 @@ namespace ElviZa.Config
     public enum EbayUsersUserType
     {
         Customer = 0,
-        Supplier = 1
+        Supplier = 1,
+        /// <summary>
+        /// Names the business layer uses; values follow on from the ones above.
+        /// </summary>
+        Customs = 2,
+        Freight = 3,
+        Seller = 4,
+        Undefined = 5
     }
 }

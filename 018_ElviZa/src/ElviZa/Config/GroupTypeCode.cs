@@ -15,6 +15,12 @@ namespace ElviZa.Config
         Item_TemplateGroup = 4,
         Item_Group1 = 5,
         Item_Group2 = 6,
-        Item_StockItemTemplateGroup = 7
+        Item_StockItemTemplateGroup = 7,
+        /// <summary>
+        /// Names the business layer uses; values follow on from the ones above.
+        /// </summary>
+        GR_FIN = 8,
+        GR_FORM = 9,
+        GR_STATISTIK = 10
     }
 }

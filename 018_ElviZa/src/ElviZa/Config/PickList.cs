@@ -8,7 +8,13 @@ namespace ElviZa.Config
         None = 0,
         Prepared = 1,
         PickingStarted = 2,
-        Complete = 3
+        Complete = 3,
+        /// <summary>
+        /// Names the business layer uses; values follow on from the ones above.
+        /// </summary>
+        Pending = 4,
+        InProcess = 5,
+        Completed = 6
     }
 
     /// <summary>

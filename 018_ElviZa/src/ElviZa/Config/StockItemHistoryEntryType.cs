@@ -17,6 +17,10 @@ namespace ElviZa.Config
         ManualChange = 6,
         InitialStock = 7,
         Canceled = 8,
-        Inventory = 9
+        Inventory = 9,
+        /// <summary>
+        /// Names the business layer uses; values follow on from the ones above.
+        /// </summary>
+        NOT_DEFINED = 10
     }
 }
