@@ -22,10 +22,12 @@ using ElviZa.DAL.FactoryClasses;
 using ElviZa.DAL.HelperClasses;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.TypedListClasses;
+using ElviZa.DAL.DatabaseSpecific;
 using ElviZa.BLL.Misc;
 
 using ElviZa.BLL.Managers;
 using Utils.Sys;
+using jallaTia.Net.Mail;
 
 namespace ElviZa.BLL
 {

@@ -1,7 +1,6 @@
 using Utils;
 using System.IdentityModel.Selectors;
 using ElviZa.BLL.Managers;
-using EvretroApiErrors = ElviZa.BLL.Api.V1.EvretroApiException.EvretroApiErrors;
 
 namespace ElviZa.BLL.Api
 {

@@ -4,7 +4,6 @@ using System.ServiceModel.Description;
 using System.ServiceModel.Dispatcher;
 using System.ServiceModel.Channels;
 using ElviZa.BLL.Managers;
-using EvretroApiErrors = ElviZa.BLL.Api.V1.EvretroApiException.EvretroApiErrors;
 
 namespace ElviZa.BLL.Api
 {

@@ -330,6 +330,22 @@ namespace ElviZa.BLL.Managers
       return IsUserAuthorizedToDo(_CurrentUser, x_Permission, x_NeededAccessRight);
     }
 
+    /// <summary>
+    /// Admins may do everything; any other user needs all of the needed rights in his permission list.
+    /// </summary>
+    public bool IsUserAuthorizedToDo(AppUsersEntity x_User, AppUsersPermissions x_Permission, AppUsersAccessRight x_NeededAccessRight)
+    {
+      if (x_User == null)
+        return false;
+      if (IsAdmin(x_User))
+        return true;
+      AppUsersAdditionalData i_Data = GetAdditionalData(x_User);
+      AppUsersAccessRight i_Right;
+      if ((i_Data == null) || (i_Data.Permissions == null) || (!i_Data.Permissions.TryGetValue(x_Permission, out i_Right)))
+        return x_NeededAccessRight == AppUsersAccessRight.None;
+      return (i_Right & x_NeededAccessRight) == x_NeededAccessRight;
+    }
+
     public AppUsersPermissions GetPermissionByLoadOptions(DbLoadOptions x_Options)
     {
       switch (x_Options.FolderLevel1)

@@ -11,6 +11,7 @@ using Utils.DataManipulation;
 using Utils.Sys;
 using ElviZa.Config;
 using ElviZa.BLL.Misc;
+using Convert = System.Convert;
 
 namespace ElviZa.BLL.Managers
 {

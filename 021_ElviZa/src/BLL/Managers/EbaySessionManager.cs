@@ -58,6 +58,7 @@ namespace ElviZa.BLL.Managers
 		private EbayConfiguration _EbayConfig;
 
 		private string _strConnectionString;
+		private DBConnector _DBConnector;
 		private eBay.SDK.Integration.IEBaySession _EbaySession;
 		private EmailMgr _EmailMgr;
 		private AddressManager _AddressMgr;
@@ -209,6 +210,18 @@ namespace ElviZa.BLL.Managers
 		/// The connection string is stored as given and not checked here; an empty or null value is
 		/// only noticed by code that opens a connection with it.
 		/// </summary>
+		/// <summary>
+		/// Made on first use from the session's connection string.
+		/// </summary>
+		public DBConnector DBConnector
+		{
+			get
+			{
+				if (this._DBConnector == null)
+					this._DBConnector = new DBConnector(this._strConnectionString);
+				return this._DBConnector;
+			}
+		}
 		public string ConnectionString
 		{
 			get

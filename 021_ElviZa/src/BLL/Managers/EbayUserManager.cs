@@ -21,8 +21,10 @@ using ElviZa.DAL.HelperClasses;
 using ElviZa.DAL.RelationClasses;
 using ElviZa.DAL.TypeClasses;
 using ElviZa.DAL.TypedViewClasses;
+using ElviZa.DAL.DatabaseSpecific;
 
 using ElviZa.Config;
+using Convert = System.Convert;
 
 namespace ElviZa.BLL.Managers
 {

@@ -13,6 +13,7 @@ using ElviZa.DAL.FactoryClasses;
 using ElviZa.DAL.HelperClasses;
 using ElviZa.DAL.RelationClasses;
 using ElviZa.DAL.TypeClasses;
+using ElviZa.DAL.DatabaseSpecific;
 
 using ElviZa.Config;
 

@@ -22,9 +22,11 @@ using ElviZa.DAL.HelperClasses;
 using ElviZa.DAL.RelationClasses;
 using ElviZa.DAL.TypeClasses;
 using ElviZa.DAL.TypedViewClasses;
+using ElviZa.DAL.DatabaseSpecific;
 
 using ElviZa.Config;
 using System.Diagnostics;
+using Convert = System.Convert;
 
 namespace ElviZa.BLL.Managers
 {

@@ -15,6 +15,7 @@ using ElviZa.DAL.HelperClasses;
 using ElviZa.DAL.RelationClasses;
 using ElviZa.DAL.TypeClasses;
 using ElviZa.DAL.TypedViewClasses;
+using ElviZa.DAL.DatabaseSpecific;
 
 using ElviZa.Config;
 

@@ -9,7 +9,9 @@ using ElviZa.Config;
 using ElviZa.DAL.TypedViewClasses;
 using ElviZa.DAL.HelperClasses;
 using ElviZa.DAL.FactoryClasses;
+using ElviZa.DAL.DatabaseSpecific;
 using System.Collections;
+using Convert = System.Convert;
 
 namespace ElviZa.BLL.Managers
 {

@@ -12,6 +12,7 @@ using ElviZa.DAL.DatabaseSpecific;
 using System.Data;
 using System.Threading.Tasks;
 using ElviZa.DAL;
+using Convert = System.Convert;
 
 namespace ElviZa.BLL.Managers
 {
@@ -353,7 +354,7 @@ namespace ElviZa.BLL.Managers
             fields.Add(StockLocationFields.Caption);
             fields.Add(StockLocationFields.DBID);
 
-            using (DAL.DataAccessAdapter adapter = new DAL.DataAccessAdapter())
+            using (DAL.DatabaseSpecific.DataAccessAdapter adapter = new DAL.DatabaseSpecific.DataAccessAdapter())
             {
                 return adapter.FetchFirst<StockLocationEntity>(StockLocationFields.DBID.ToEntityField(),
                                                                bucketFilter,

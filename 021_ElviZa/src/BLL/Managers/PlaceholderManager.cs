@@ -3,6 +3,7 @@ using ElviZa.DAL;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.FactoryClasses;
 using ElviZa.DAL.HelperClasses;
+using ElviZa.DAL.DatabaseSpecific;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 
 namespace ElviZa.BLL.Managers

@@ -6,6 +6,7 @@ using ElviZa.Config;
 using ElviZa.DAL.EntityClasses;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using ElviZa.DAL.HelperClasses;
+using ElviZa.DAL.DatabaseSpecific;
 using log4net;
 using System.Windows.Forms;
 using System.Linq;

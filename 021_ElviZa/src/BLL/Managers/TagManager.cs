@@ -5,6 +5,7 @@ using SD.LLBLGen.Pro.ORMSupportClasses;
 using ElviZa.DAL;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.HelperClasses;
+using ElviZa.DAL.DatabaseSpecific;
 
 
 namespace ElviZa.BLL.Managers {

@@ -1,6 +1,7 @@
 namespace ElviZa.BLL.SdkUtils
 {
     using System;
+    using EnterpriseDT.Util.Debug;
 
     /// <summary>
     /// Writes FTP library log output to the shared writer from StreamWriterHelper.

@@ -3,6 +3,7 @@ using System.Drawing.Imaging;
 using System.Reflection;
 using System.Runtime.InteropServices;
 using System.Security.Cryptography;
+using eBay.SDK.Integration;
 
 namespace eBay.Migration;
 

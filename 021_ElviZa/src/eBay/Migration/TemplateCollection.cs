@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Reflection;
 using System.Runtime.InteropServices;
+using eBay.SDK.Integration;
 
 namespace eBay.Migration;
 

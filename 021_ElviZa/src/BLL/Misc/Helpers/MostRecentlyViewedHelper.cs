@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using ElviZa.Config.Data;
 using ElviZa.DAL;
 using static Utils.Misc;
-using Utils.Misc.Serialization;
 using Utils.Sys;
 
 namespace ElviZa.BLL.Misc.Helpers
