@@ -138,6 +138,7 @@ namespace ElviZa.DPDCloudService {
             }
         }
     }
+    
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.ServiceContractAttribute(Namespace="https://cloud.dpd.com/", ConfigurationName="DPDCloudService.DPDCloudService_v1Soap")]
     public interface DPDCloudService_v1Soap {
@@ -151,7 +152,6 @@ namespace ElviZa.DPDCloudService {
                 base(binding, remoteAddress) {
         }
     }
-    
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
     [System.SerializableAttribute()]

@@ -1,6 +1,7 @@
 namespace ElviZa.DPDWebserviceShip {
     using System.Xml.Serialization;
     
+    
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.ServiceContractAttribute(Namespace="http://dpd.com/common/service/ShipmentService/3.2", ConfigurationName="DPDWebserviceShip.ShipmentService_3_2")]
     public interface ShipmentService_3_2 {
@@ -14,7 +15,6 @@ namespace ElviZa.DPDWebserviceShip {
                 base(binding, remoteAddress) {
         }
     }
-    
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
     [System.SerializableAttribute()]

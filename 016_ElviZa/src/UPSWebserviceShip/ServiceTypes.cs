@@ -603,6 +603,7 @@ namespace ElviZa.UPSWebserviceShip {
             }
         }
     }
+    
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -623,7 +624,6 @@ namespace ElviZa.UPSWebserviceShip {
             return ((ShipResponse)(results[0]));
         }
     }
-    
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
     [System.SerializableAttribute()]

@@ -183,6 +183,7 @@ namespace ElviZa.UPSWebserviceVoid {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ups.com/XMLSchema/XOLTWS/Void/v1.0")]
     public partial class VoidResponseResponseResponseStatusCode {
     }
+    
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -203,5 +204,4 @@ namespace ElviZa.UPSWebserviceVoid {
             return ((VoidResponse)(results[0]));
         }
     }
-    
 }
