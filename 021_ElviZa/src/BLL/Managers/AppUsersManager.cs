@@ -100,7 +100,7 @@ namespace ElviZa.BLL.Managers
     {
       get
       {
-        return CurrentUser != null ? CurrentUser.AppUserId : DBConstants.C_INT_NULL;
+        return CurrentUser != null ? CurrentUser.ID : DBConstants.C_INT_NULL;
       }
     }
 
@@ -185,8 +185,8 @@ namespace ElviZa.BLL.Managers
         AppUsersEntity i_User = LoadUserByUsername(x_Username, false);
         if (i_User == null)
           return false;
-        if ((i_User.PasswordEnc.IsEmptyString()) ||
-            ((!x_PasswordEnc.IsEmptyString()) && (DecryptPasswort(i_User.PasswordEnc) == DecryptPasswort(x_PasswordEnc))))
+        if ((i_User.Password.IsEmptyString()) ||
+            ((!x_PasswordEnc.IsEmptyString()) && (DecryptPasswort(i_User.Password) == DecryptPasswort(x_PasswordEnc))))
         {
           OnCurrentUserDBIDChanged(new CurrentUserDBIDChangedEventArgs(_CurrentUser, i_User));
           _CurrentUser = i_User;
@@ -259,11 +259,11 @@ namespace ElviZa.BLL.Managers
 
     public AppUsersAdditionalData GetAdditionalData(AppUsersEntity x_User)
     {
-      if ((x_User != null) && (!x_User.AdditionalData.IsEmptyString()))
+      if ((x_User != null) && (!x_User.Data.IsEmptyString()))
       {
         try
         {
-          return  SerializeUtils.XmlStrToObject(x_User.AdditionalData, typeof(AppUsersAdditionalData)) as AppUsersAdditionalData;
+          return  SerializeUtils.XmlStrToObject(x_User.Data, typeof(AppUsersAdditionalData)) as AppUsersAdditionalData;
         }
         catch (Exception exc)
         {
@@ -276,17 +276,17 @@ namespace ElviZa.BLL.Managers
     public void SetAdditionalData(AppUsersEntity x_Users, AppUsersAdditionalData x_Data)
     {
       if (x_Users != null)
-        x_Users.AdditionalData = x_Data.ObjectToXmlStr();
+        x_Users.Data = x_Data.ObjectToXmlStr();
     }
 
     public bool IsAdmin(AppUsersEntity x_User)
     {
-      return ((x_User != null) && ((x_User.Username.ToUpper() == MasterAdminUserName.ToUpper()) || (x_User.Active && x_User.Admin)));
+      return ((x_User != null) && ((x_User.Username.ToUpper() == MasterAdminUserName.ToUpper()) || (x_User.IsActive && x_User.IsAdmin)));
     }
 
     public bool IsSuperAdmin(AppUsersEntity x_User)
     {
-      return ((x_User != null) && ((x_User.Active && x_User.Admin && x_User.SuperAdmin) || (x_User.Username.ToUpper() == MasterAdminUserName.ToUpper())));
+      return ((x_User != null) && ((x_User.IsActive && x_User.IsAdmin && x_User.SuperAdmin) || (x_User.Username.ToUpper() == MasterAdminUserName.ToUpper())));
     }
 
     public bool IsAutoLoggedIn(AppUsersEntity x_User)
@@ -296,7 +296,7 @@ namespace ElviZa.BLL.Managers
 
     public bool IsPasswordEmpty(AppUsersEntity x_User)
     {
-      return ((x_User != null) && x_User.PasswordEnc.IsEmptyString());
+      return ((x_User != null) && x_User.Password.IsEmptyString());
     }
 
     public void SetAutoLoggedInUser(AppUsersEntity x_User)
@@ -317,7 +317,7 @@ namespace ElviZa.BLL.Managers
         if (i_Users.Count > 0)
         {
           foreach (AppUsersEntity i_User in i_Users)
-            i_User.AutoLoggedIn = (i_User.AppUserId == x_User.AppUserId);
+            i_User.AutoLoggedIn = (i_User.ID == x_User.ID);
           SaveUsers(i_Users);
         }
         x_User.AutoLoggedIn = true;

@@ -285,7 +285,7 @@ namespace ElviZa.BLL.Managers
 
             foreach (var item in modifiedFields)
             {
-                var entry = this.CreateHistoryEntity(this.CreateHistoryDescrLong(item.EntityField, this.GetSeperatedFieldCaption(item.EntityField.ContainingObjectName, item.EntityField.Name)), "", 0, TypeOfChange.AppUser, Importance.Normal, 0, 0, x_ModifiedAppUser.AppUsersID);
+                var entry = this.CreateHistoryEntity(this.CreateHistoryDescrLong(item.EntityField, this.GetSeperatedFieldCaption(item.EntityField.ContainingObjectName, item.EntityField.Name)), "", 0, TypeOfChange.AppUser, Importance.Normal, 0, 0, x_ModifiedAppUser.ID);
                 x_Adapter.SaveEntity(entry);
             }
 

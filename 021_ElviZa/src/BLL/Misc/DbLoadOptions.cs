@@ -65,6 +65,21 @@ namespace ElviZa.BLL.Misc
 			}
 		}
 
+		/// <summary>
+		/// First level of the folder the list is loaded for (orders, stock items, contacts, ...).
+		/// </summary>
+		public FolderTypes FolderLevel1 { get; set; }
+
+		/// <summary>
+		/// Folder inside FolderLevel1 (e.g. Sell_Payed under orders).
+		/// </summary>
+		public ElviZa.Config.AuctionFolders FolderLevel2 { get; set; }
+
+		/// <summary>
+		/// Whether the list is loaded as typed rows or with each entity's details.
+		/// </summary>
+		public PresentationAs Presentation { get; set; }
+
 		public ElviZa.Config.AuctionFolders AuctionFolder
 		{
 			get
