@@ -87,11 +87,11 @@ namespace ElviZa.DAL.DatabaseSpecific
 		}
 		
 		/// <summary>
-		/// Registers the History table with 12 fields, numbered 0 to 11.
+		/// Registers the History table with 14 fields, numbered 0 to 13.
 		/// </summary>
 		private void InitHistoryEntityMappings()
 		{
-			this.AddElementMapping("HistoryEntity", @"AUCTIONSTUDIO", @"Default", "History", 12, 0);
+			this.AddElementMapping("HistoryEntity", @"AUCTIONSTUDIO", @"Default", "History", 14, 0);
 			// This BigInt key is typed Int64, while the other entities use Int32 keys. It also has
 			// no sequence name, so the value has to be supplied on insert.
 			this.AddElementFieldMapping("HistoryEntity", "ID", @"ID", false, "BigInt", 0, 0, 0, false, "", null, typeof(System.Int64), 0);
@@ -108,6 +108,8 @@ namespace ElviZa.DAL.DatabaseSpecific
 			// declared size in this mapping.
 			this.AddElementFieldMapping("HistoryEntity", "DescrShort", @"DescrShort", true, "Text", int.MaxValue, 0, 0, false, "", null, typeof(System.String), 10);
 			this.AddElementFieldMapping("HistoryEntity", "DescrLong", @"DescrLong", true, "Text", int.MaxValue, 0, 0, false, "", null, typeof(System.String), 11);		
+			this.AddElementFieldMapping("HistoryEntity", "OldData", "OldData", true, "Text", 2147483647, 0, 0, false, "", null, typeof(System.String), 12);
+			this.AddElementFieldMapping("HistoryEntity", "NewData", "NewData", true, "Text", 2147483647, 0, 0, false, "", null, typeof(System.String), 13);
 		}
 		
 		/// <summary>

@@ -1741,6 +1741,10 @@ namespace ElviZa.DAL
 		DescrShort,
 		///<summary>DescrLong</summary>
 		DescrLong,
+		///<summary>OldData. </summary>
+		OldData,
+		///<summary>NewData. </summary>
+		NewData,
 		/// <summary>This is not a real field. It is only used to identify the amount of fields. This isn't supposed to be used together with the I***** classes</summary>
 		AmountOfFields,
 	}

@@ -59,6 +59,21 @@ namespace ElviZa.DAL.EntityClasses
 			public static readonly string StockItem = "StockItem";
 		}
 
+
+		/// <summary>The OldData property of the Entity History</summary>
+		public virtual System.String OldData
+		{
+			get { return (System.String)GetValue((int)HistoryFieldIndex.OldData, true); }
+			set { SetValue((int)HistoryFieldIndex.OldData, value); }
+		}
+
+		/// <summary>The NewData property of the Entity History</summary>
+		public virtual System.String NewData
+		{
+			get { return (System.String)GetValue((int)HistoryFieldIndex.NewData, true); }
+			set { SetValue((int)HistoryFieldIndex.NewData, value); }
+		}
+
 		/// <summary>Static meta-data storage for navigator related information</summary>
 		protected class HistoryEntityStaticMetaData : EntityStaticMetaDataBase
 		{

@@ -78,5 +78,17 @@ namespace ElviZa.DAL.HelperClasses
 			// property here.
 			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)(ModelInfoProviderSingleton.GetInstance())).CreateField2((Enum)HistoryFieldIndex.DescrLong); }
 		}
+		/// <summary>Creates a new HistoryEntity.OldData field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 OldData
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(HistoryFieldIndex.OldData); }
+		}
+
+		/// <summary>Creates a new HistoryEntity.NewData field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 NewData
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(HistoryFieldIndex.NewData); }
+		}
+
 	}
 }

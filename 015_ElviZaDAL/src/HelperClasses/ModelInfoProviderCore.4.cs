@@ -270,6 +270,8 @@ namespace ElviZa.DAL.HelperClasses
 			// either.
 			AddElementFieldInfo("HistoryEntity", "DescrShort", typeof(System.String), false, false, false, true,  (int)HistoryFieldIndex.DescrShort, 2147483647, 0, 0);
 			AddElementFieldInfo("HistoryEntity", "DescrLong", typeof(System.String), false, false, false, true,  (int)HistoryFieldIndex.DescrLong, 2147483647, 0, 0);
+			AddElementFieldInfo("HistoryEntity", "OldData", typeof(System.String), false, false, false, true, (int)HistoryFieldIndex.OldData, 2147483647, 0, 0);
+			AddElementFieldInfo("HistoryEntity", "NewData", typeof(System.String), false, false, false, true, (int)HistoryFieldIndex.NewData, 2147483647, 0, 0);
 		}
 
 		/// <summary>Adds the field infos for entity ItemImagesEntity.</summary>
