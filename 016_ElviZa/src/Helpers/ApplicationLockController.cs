@@ -6,8 +6,6 @@ using System.Threading;
 using System.Windows.Forms;
 using ElviZa.BLL;
 using ElviZa.BLL.Managers;
-using AuctionStudio.DbHelpers.Implementation;
-using Utils.Diagnostics;
 
 namespace ElviZa.Helpers
 {

@@ -1,6 +1,5 @@
 using System;
 using Utils.Sys;
-using Utils.Core;
 using System.Runtime.CompilerServices;
 
 namespace ElviZa.Helpers

@@ -11,13 +11,11 @@ using ElviZa.DAL;
 using FirebirdSql.Data.FirebirdClient;
 using Utils;
 using Utils.DataManipulation;
-using Utils.Printing;
 using Utils.Sys;
 using System.Windows.Forms;
 using System.Xml;
 using ElviZa.Config.Data;
 using ElviZa.DAL.EntityClasses;
-using AuctionStudio.Enums;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using Infragistics.Win;
 

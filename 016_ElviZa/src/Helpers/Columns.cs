@@ -5,7 +5,7 @@ using ElviZa.DAL;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using ElviZa.BLL;
 using ElviZa.Helpers;
-using ElviZa.DAL.CollectionClasses;
+using ElviZa.DAL.HelperClasses;
 
 namespace ElviZa.Helpers
 {

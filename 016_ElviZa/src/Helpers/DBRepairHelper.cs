@@ -1,4 +1,3 @@
-using ElviZa.Structure.ViewModels;
 using FirebirdSql.Data.FirebirdClient;
 using FirebirdSql.Data.Isql;
 using FirebirdSql.Data.Services;
@@ -6,8 +5,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using Utils;
-using Utils.Interaction;
-using Utils.Logging;
+using Utils.Sys;
 using Utils.Sys;
 
 namespace ElviZa.Helpers

@@ -4,7 +4,7 @@ using eBay.Service.Call;
 using eBay.Service.Core.Sdk;
 using eBay.Service.Core.Soap;
 using ElviZa.BLL.Misc;
-using Utils.Logging;
+using Utils.Sys;
 using Utils.Sys;
 
 namespace ElviZa.Helpers

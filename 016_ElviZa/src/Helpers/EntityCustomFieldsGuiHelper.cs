@@ -12,14 +12,11 @@ using ElviZa.DAL.FactoryClasses;
 using ElviZa.Helpers;
 using ElviZa.Helpers.Connectors;
 using ElviZa.Config;
-using ElviZa.Helpers.Connectors.Abstract;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinToolbars;
-using Utils.Images;
-using Utils.Json;
 
 namespace ElviZa.Helpers
 {

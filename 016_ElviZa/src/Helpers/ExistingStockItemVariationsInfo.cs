@@ -1,7 +1,5 @@
 using ElviZa.BLL.Data;
-using ElviZa.BLL.Rules;
 using ElviZa.BLL.Shared;
-using ElviZa.Constants;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.HelperClasses;
 using SD.LLBLGen.Pro.ORMSupportClasses;

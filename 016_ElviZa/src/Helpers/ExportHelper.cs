@@ -4,16 +4,12 @@ using System.Data;
 using System.Windows.Forms;
 using Infragistics.Documents.Excel;
 using Infragistics.Win;
-using ElviZa.AuctionSoftwareConnectors;
 using ElviZa.BLL.Data;
 using ElviZa.BLL.Misc;
 using ElviZa.BLL.Shared;
 using ElviZa.Config;
-using ElviZa.Constants;
 using ElviZa.Helpers;
-using ElviZa.StockItemVariation;
-using ElviZa.Structure.Ui;
-using ElviZa.DAL.CollectionClasses;
+using ElviZa.DAL.HelperClasses;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.FactoryClasses;
 using ElviZa.DAL.HelperClasses;
@@ -23,11 +19,8 @@ using Infragistics.Win.UltraWinGrid;
 using Utils;
 using System.Web;
 using System.Data.OleDb;
-using ElviZa.BLL.Rules;
 using CommonResources = ElviZa.Constants.CommonResources;
-using Utils.UI;
 using Utils.Sys;
-using ElviZa.Structure.Enums;
 
 namespace ElviZa.Helpers
 {

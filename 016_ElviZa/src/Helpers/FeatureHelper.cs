@@ -10,12 +10,8 @@ using Infragistics.Win.UltraWinToolbars;
 
 using ElviZa.Config;
 using ElviZa.Forms;
-using AuctionStudio.License;
 
 using Utils.Sys;
-using Utils.Diagnostic;
-using Utils.Windows;
-using Utils.Legacy;
 using System.ServiceModel.Channels;
 
 namespace ElviZa.Helpers

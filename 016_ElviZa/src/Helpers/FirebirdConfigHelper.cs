@@ -10,17 +10,11 @@ using FirebirdSql.Data.Isql;
 using FirebirdSql.Data.Services;
 using FirebirdSql.Data.FirebirdClient;
 
-using Utils.Security;
-using Utils.Files;
-using Utils.Windows;
 using Utils.Sys;
-using Utils.Db;
-using Utils.Db.LLBLGenPro;
 
 using ElviZa.Config;
 using ElviZa.Forms;
 using ElviZa.Forms.NonMDI;
-using AuctionStudio.License;
 
 using Version = Utils.Sys.ProductVersion;
 

@@ -1,4 +1,3 @@
-using ElviZa.BLL.Managers.Traders;
 using ElviZa.Config;
 using ElviZa.Connectors;
 using ElviZa.DAL.EntityClasses;

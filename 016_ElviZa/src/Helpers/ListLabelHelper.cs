@@ -4,12 +4,10 @@ using System.Windows.Forms;
 using combit.Reporting;
 
 using Utils;
-using Utils.Files;
 using Utils.Forms;
 using Utils.Sys;
 
 using ElviZa.Config;
-using ElviZa.Connectors.Auction;
 using ElviZa.Forms;
 using ElviZa.Connectors;
 

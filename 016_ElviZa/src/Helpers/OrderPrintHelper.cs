@@ -4,31 +4,24 @@ using System.Collections.Generic;
 using System.Drawing.Printing;
 using System.Linq;
 using System.Runtime.CompilerServices;
-using AuctionStudio.Base;
 using ElviZa.BLL;
 using ElviZa.BLL.Managers;
 using ElviZa.Config;
 using ElviZa.Controls;
-using ElviZa.DAL.CollectionClasses;
+using ElviZa.DAL.HelperClasses;
 using ElviZa.DAL.DatabaseSpecific;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.FactoryClasses;
 using ElviZa.DAL.HelperClasses;
 using ElviZa.DAL.RelationClasses;
 using ElviZa.DAL.TypedListClasses;
-using AuctionStudio.DbHelpers.Implementation;
 using ElviZa.Forms;
 using ElviZa.Forms.NonMDI;
 using ElviZa.Forms.NonMDI.Misc;
-using ElviZa.Forms.NonMDI.Print;
-using ElviZa.Helpers.Connectors.Abstract;
 using ElviZa.Helpers.PrintJobs;
 using log4net;
 using SD.LLBLGen.Pro.ORMSupportClasses;
-using Utils.Converter;
-using Utils.Json;
 using Utils.Sys;
-using Utils.Validators;
 
 namespace ElviZa.Helpers
 {

@@ -16,7 +16,6 @@ using iTextSharp.text;
 using PdfReader = iTextSharp.text.pdf.PdfReader;
 
 using Utils;
-using Utils.Printing;
 using Utils.Sys;
 using System.Drawing;
 using System.Drawing.Printing;

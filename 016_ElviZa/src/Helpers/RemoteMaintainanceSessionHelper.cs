@@ -9,8 +9,7 @@ using ElviZa.BLL;
 using ElviZa.BLL.Managers;
 using ElviZa.Config;
 using Newtonsoft.Json.Linq;
-using Utils.Collections;
-using Utils.Logging;
+using Utils.Sys;
 using Utils.Sys;
 
 namespace ElviZa.Helpers

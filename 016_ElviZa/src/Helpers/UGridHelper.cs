@@ -15,14 +15,10 @@ using System.Data;
 
 
 using ElviZa.AppStyle;
-using MarketplaceWebServiceSellers.Model;
 using Utils.Sys;
 using System.Linq.Expressions;
 using System.Runtime.CompilerServices;
-using Utils.Core;
-using Utils.Db;
-using Utils.BaseClasses;
-using Utils.Misc;
+using static Utils.Misc;
 
 namespace ElviZa.Helpers
 {

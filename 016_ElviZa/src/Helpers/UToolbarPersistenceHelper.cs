@@ -6,7 +6,6 @@ using Infragistics.Win.UltraWinToolbars;
 using System.Resources;
 using Infragistics.Win.SupportDialogs.RibbonCustomizationProvider;
 using log4net;
-using ElviZa.BLL.CoreConfig;
 
 namespace ElviZa.Helpers
 {

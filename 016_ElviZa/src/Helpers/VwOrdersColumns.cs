@@ -1,4 +1,3 @@
-using AuctionStudio.AppLogic.App;
 using ElviZa.DAL;
 
 namespace ElviZa.Helpers

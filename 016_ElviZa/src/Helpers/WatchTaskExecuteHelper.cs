@@ -11,7 +11,6 @@ using Spire.Pdf.General;
 using Spire.Pdf.Print;
 
 using Utils;
-using Utils.Printing;
 using Utils.Sys;
 using log4net;
 using Utils.DataManipulation;

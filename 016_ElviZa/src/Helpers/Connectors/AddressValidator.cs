@@ -4,10 +4,7 @@ using System.Collections.Generic;
 using ElviZa.DAL;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.Config;
-using AuctionStudio.Globals;
-using Utilities;
 using ElviZa.BLL.DB;
-using MarketPlaceLib;
 
 #pragma warning disable CS0618
 namespace ElviZa.Helpers.Connectors

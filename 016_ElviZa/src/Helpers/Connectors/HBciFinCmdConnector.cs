@@ -12,15 +12,12 @@ using System.Diagnostics;
 using System.IO;
 using Utils.Sys;
 using Utils.DataManipulation;
-using Utils.Windows.Forms;
-using ElviZa.DAL.CollectionClasses;
+using ElviZa.DAL.HelperClasses;
 using System.Windows.Forms;
-using Utils.FileIO;
 using ElviZa;
 using ElviZa.Properties;
 using System.Text.RegularExpressions;
 using Utils;
-using ElviZa.Helpers.DataManipulation;
 using ElviZa.Helpers;
 using ElviZa.BLL.Managers;
 

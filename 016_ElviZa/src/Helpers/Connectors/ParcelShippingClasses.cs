@@ -4,10 +4,8 @@ using System.Linq;
 
 using ElviZa.DAL;
 using ElviZa.DAL.EntityClasses;
-using ElviZa.DAL.ProjectClasses;
 using ElviZa.DAL.HelperClasses;
 using SD.LLBLGen.Pro.ORMSupportClasses;
-using ElviZa.BLL.Helpers;
 using eBay.Service.Core.Soap;
 
 

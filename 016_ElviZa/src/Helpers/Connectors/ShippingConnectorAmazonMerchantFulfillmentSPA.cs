@@ -9,7 +9,6 @@ using System.Text.RegularExpressions;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.Web;
-using Utils.Internet;
 using Utils.DataTypes;
 using Utils.Sys;
 

@@ -6,9 +6,8 @@ using SD.LLBLGen.Pro.ORMSupportClasses;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.FactoryClasses;
 using ElviZa.DAL.HelperClasses;
-using ElviZa.DAL.CollectionClasses;
+using ElviZa.DAL.HelperClasses;
 using ElviZa.DAL.TypedListClasses;
-using Utils.Api.Connectors;
 
 using XmlCoreMisc = Utils.DataManagement.XmlCore.XmlCoreMisc;
 using ElviZa.Config;
@@ -17,7 +16,6 @@ using System.Net;
 using System.Net.Cache;
 using System.Windows.Forms;
 using System.Xml.Serialization;
-using ElviZa.DAL.FactoryClasses.FactoryClassLookups;
 using Newtonsoft.Json;
 
 namespace ElviZa.Helpers.Connectors

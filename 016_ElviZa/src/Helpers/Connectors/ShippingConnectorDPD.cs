@@ -9,7 +9,6 @@ using Utils.DataTypes;
 using ElviZa.Connectors;
 using ElviZa.DPDWebserviceShip;
 using ElviZa.DAL.EntityClasses;
-using ElviZa.Helpers.Files;
 
 namespace ElviZa.Helpers.Connectors
 {

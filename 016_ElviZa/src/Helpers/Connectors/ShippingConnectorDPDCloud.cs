@@ -9,9 +9,9 @@ using System.Xml.Serialization;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DPDCloudService;
 using Utils;
-using Utils.Data;
+using static Utils.Data;
 using Utils.DataManipulation;
-using Utils.Misc;
+using static Utils.Misc;
 using Utils.Sys;
 
 namespace ElviZa.Helpers.Connectors

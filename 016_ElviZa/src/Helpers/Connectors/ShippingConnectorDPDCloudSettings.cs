@@ -1,6 +1,4 @@
 using ElviZa.DPDCloudService;
-using ElviZa.Helpers.DataManagement;
-using Utils.Utils;
 using System.Security;
 using Utils.DataManipulation;
 using System.Xml.Serialization;

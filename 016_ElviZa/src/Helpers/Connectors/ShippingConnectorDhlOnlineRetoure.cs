@@ -1,8 +1,8 @@
 using System.Collections.Generic;
-using Utils.Data;
+using static Utils.Data;
 using Utils.DataManipulation;
 using Utils.DataTypes;
-using Utils.Misc;
+using static Utils.Misc;
 using Utils.Sys;
 
 namespace ElviZa.Helpers.Connectors

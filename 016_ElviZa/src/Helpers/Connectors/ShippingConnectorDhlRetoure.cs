@@ -4,7 +4,7 @@ using ElviZa.DAL.EntityClasses;
 using Utils.DataTypes;
 using Utils.Sys;
 using System.Net;
-using Utils.Data;
+using static Utils.Data;
 
 namespace ElviZa.Helpers.Connectors
 {

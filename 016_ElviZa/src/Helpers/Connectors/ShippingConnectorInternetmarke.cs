@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using ElviZa.Config.Data;
-using ElviZa.Data.Classes;
 using Utils;
 using Utils.DataManipulation;
 using Utils.DataTypes;

@@ -5,7 +5,6 @@ using ElviZa.DAL.FactoryClasses;
 using ElviZa.DAL.HelperClasses;
 using ElviZa.DAL.TypedListClasses;
 using Utils.DataTypes;
-using Utils.Shipping;
 using Utils.Sys;
 
 namespace ElviZa.Helpers.Connectors

@@ -6,7 +6,6 @@ using System.Globalization;
 using System.Linq;
 using System.Web.Services.Protocols;
 using System.Windows.Forms;
-using ElviZa.Helpers.Tools;
 using ElviZa.Properties;
 using ElviZa.UPSWebserviceShip;
 using Utils.DataManipulation;
@@ -15,23 +14,15 @@ using Utils.Sys;
 using Utils.DataTypes;
 using ElviZa.Config.Data;
 using ElviZa.DAL;
-using AuctionStudio.AppBLL;
-using ElviZa.Helpers.Connectors.Postal;
 using ElviZa.BLL;
 using ElviZa.Helpers.Connectors.Payment;
 using ElviZa.BLL.Managers;
 using ElviZa.BLL.Misc;
 using log4net;
 
-using ElviZa.Helpers.Connectors.Shipping;
-using ElviZa.Helpers.Connectors.Tax.USSalesTax;
-using ElviZa.Helpers.DataManipulation;
 using ElviZa.Helpers.Misc;
-using ElviZa.Helpers.ZugFerd;
-using AuctionStudio.UIHelpers;
 using ElviZa.DAL.HelperClasses;
 using ElviZa.DAL.EntityClasses;
-using ElviZa.BLL.XML;
 
 #endregion Using
 

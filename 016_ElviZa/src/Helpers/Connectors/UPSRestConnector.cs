@@ -7,8 +7,7 @@ using ElviZa.Connectors.Shipping.UPS.Model;
 using ElviZa.DAL.DatabaseSpecific;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.TypedListClasses;
-using AuctionStudio.Localization;
-using AuctionStudio.UPSWebserviceVoid;
+using ElviZa.UPSWebserviceVoid;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using System;
 using System.Collections.Generic;
@@ -21,7 +20,6 @@ using Object = System.Object;
 using ElviZa.DAL.HelperClasses;
 using System.Drawing;
 using ElviZa;
-using Utils.IO;
 
 namespace ElviZa.Helpers.Connectors
 {

@@ -1,5 +1,4 @@
 using Infragistics.Win.UltraWinGrid;
-using ElviZa.BLL.TypeClasses;
 using System.Runtime.CompilerServices;
 
 namespace ElviZa.Helpers.GridFormatters;

@@ -1,7 +1,6 @@
 using System.Drawing;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
-using ElviZa.BLL.TypeClasses;
 using System.Runtime.CompilerServices;
 using HELPER = Utils.Helper;
 

@@ -7,7 +7,6 @@ using System.Linq;
 using System.Windows.Forms;
 using ElviZa.BLL;
 using ElviZa.BLL.Managers;
-using ElviZa.Data.CustomerImport;
 using ElviZa.DAL;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.FactoryClasses;

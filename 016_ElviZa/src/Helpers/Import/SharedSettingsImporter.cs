@@ -1,4 +1,3 @@
-using ElviZa.Connectors.Data;
 using ElviZa.DAL.EntityClasses;
 
 namespace ElviZa.Helpers.Import

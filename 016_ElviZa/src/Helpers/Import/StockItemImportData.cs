@@ -1,22 +1,14 @@
 using System;
 using System.Collections.Generic;
-using ElviZa.BLL.Caching;
-using ElviZa.BLL.Client.eBay.Api;
 using ElviZa.BLL.Managers;
 using ElviZa.BLL.Shared;
 using ElviZa.Config.Data;
 using ElviZa.Config;
-using ElviZa.Controls.Admin.Mapping;
-using ElviZa.DAL.CollectionClasses;
-using ElviZa.DAL.DaosHelpers;
-using ElviZa.DAL.Dtos;
+using ElviZa.DAL.HelperClasses;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.HelperClasses;
 using ElviZa.DAL.RelationClasses;
 using ElviZa.DAL.TypeClasses;
-using ElviZa.Data.StockItemImport;
-using ElviZa.Data.StockItemImport.Import;
-using ElviZa.Helpers.Export;
 using FirebirdSql.Data.FirebirdClient;
 using SD.LLBLGen.Pro.LinqSupportClasses;
 using SD.LLBLGen.Pro.ORMSupportClasses;
@@ -24,7 +16,6 @@ using Utils.Sys;
 using EbayAspects = ElviZa.DAL.TypeClasses.EbayAspects;
 using StockItemVariationDefinition = ElviZa.DAL.TypeClasses.StockItemVariationDefinition;
 using Utils.DataTypes;
-using ElviZa.BLL.Managers.StockItem;
 
 namespace ElviZa.Helpers.Import
 {

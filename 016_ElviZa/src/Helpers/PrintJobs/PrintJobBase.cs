@@ -1,7 +1,6 @@
 using ElviZa.DAL.TypeClasses;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.HelperClasses;
-using AS_ORDERS;
 using System;
 using System.Collections;
 using System.Collections.Generic;

@@ -8,10 +8,6 @@ using System.Collections;
 
 using Utils;
 using Utils.Sys;
-using Utils.Odbc;
-using Utils.IO;
-using Utils.Extensions;
-using Utils.Extensions.SqlClient;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 
 using NVelocity;
@@ -23,14 +19,7 @@ using ElviZa.BLL;
 using ElviZa.Config;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.HelperClasses;
-using ElviZa.DAL.DaoClasses;
-using AuctionStudio.Core;
-using ElviZa.Helpers.StribStockConnector;
-using ElviZa.Helpers.DBFunctions;
-using ElviZa.Helpers.Dialogs;
-using ElviZa.Helpers.AuctionStudioEbayHelper;
-using AuctionStudio.Core.Types.Config;
-using AuctionStudio.Core.Types.Dhl;
+using ElviZa.DAL.DatabaseSpecific;
 
 namespace ElviZa.Helpers.StockConnectors
 {

@@ -1,4 +1,3 @@
-using AuctionStudio.Core;
 using ElviZa.Config;
 
 namespace ElviZa.Helpers.StockConnectors

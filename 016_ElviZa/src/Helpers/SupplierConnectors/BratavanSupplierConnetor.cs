@@ -9,17 +9,14 @@ using System.IO;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 
 using Utils;
-using Utils.Extensions;
 using Utils.Sys;
 using ElviZa.Config;
 using ElviZa.BLL;
-using AuctionStudio.Core;
 using ElviZa.DAL.EntityClasses;
-using ElviZa.DAL.CollectionClasses;
+using ElviZa.DAL.HelperClasses;
 using ElviZa.DAL.FactoryClasses;
 using ElviZa.DAL.HelperClasses;
-using ElviZa.DAL.DaoClasses;
-using ElviZa.Helpers.DBFunctions;
+using ElviZa.DAL.DatabaseSpecific;
 using ElviZa.Helpers.StockConnectors;
 
 namespace ElviZa.Helpers.SupplierConnectors

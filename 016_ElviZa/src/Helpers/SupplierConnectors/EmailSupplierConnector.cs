@@ -4,19 +4,13 @@ using System.Data.SqlClient;
 
 using Utils;
 using Utils.Sys;
-using Utils.IO;
-using Utils.Extensions.SqlClient;
 using ElviZa.BLL;
 using ElviZa.Helpers.SupplierConnectors;
-using ElviZa.Helpers.StribStockConnector;
 
 using ElviZa.Config;
 using ElviZa.DAL.HelperClasses;
 using ElviZa.DAL.EntityClasses;
-using AuctionStudio.Core.Types;
-using ElviZa.Helpers.AuctionStudioEbayHelper;
 
-using AuctionStudio.Core;
 
 namespace ElviZa.Helpers.SupplierConnectors
 {

@@ -2,7 +2,7 @@ using System.Linq;
 using Utils.Sys;
 using ElviZa.Config;
 using ElviZa.DAL.EntityClasses;
-using ElviZa.DAL.DaoClasses;
+using ElviZa.DAL.DatabaseSpecific;
 
 namespace ElviZa.Helpers.SupplierConnectors
 {

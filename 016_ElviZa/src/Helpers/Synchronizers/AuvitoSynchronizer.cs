@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using ElviZa.Config.Data;
 using Utils.Net;
-using AuctionStudio.Error;
 using Utils.Sys;
 using System.Windows.Forms;
 using ElviZa.DAL.HelperClasses;
@@ -10,9 +9,7 @@ using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.FactoryClasses;
 using ElviZa.BLL.ImportExport;
 using ElviZa.Config;
-using ServiceExecutable.WebServices;
 using ElviZa.Helpers.Misc;
-using ElviZa.Helpers.Sys;
 using ElviZa.BLL.Managers;
 
 namespace ElviZa.Helpers.Synchronizers

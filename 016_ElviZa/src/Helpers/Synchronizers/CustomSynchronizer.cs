@@ -2,13 +2,11 @@ using System;
 using ElviZa.Config.Data;
 using ElviZa.DAL;
 using ElviZa.DAL.HelperClasses;
-using ElviZa.DAL.CollectionClasses;
+using ElviZa.DAL.HelperClasses;
 using ElviZa.DAL.EntityClasses;
-using Utils.Fonts;
 using Utils.Sys;
 using ElviZa.BLL.Managers;
 using ElviZa.Config;
-using ElviZa.BLL.Main;
 using System.Web;
 
 namespace ElviZa.Helpers.Synchronizers

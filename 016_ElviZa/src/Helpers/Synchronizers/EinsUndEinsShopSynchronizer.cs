@@ -2,17 +2,14 @@ using System;
 using System.Collections.Generic;
 using ElviZa.Config.Data;
 using Utils.Net;
-using AuctionStudio.Error;
 using Utils.Sys;
 using System.Windows.Forms;
-using Utils.Xml;
 using ElviZa.BLL.ImportExport;
 using ElviZa.DAL.HelperClasses;
-using ElviZa.DAL.CollectionClasses;
+using ElviZa.DAL.HelperClasses;
 using ElviZa.DAL.DatabaseSpecific;
 using ElviZa.DAL.FactoryClasses;
 using ElviZa.DAL.EntityClasses;
-using ElviZa.BLL.Enums;
 using ElviZa.BLL.Managers;
 
 namespace ElviZa.Helpers.Synchronizers

@@ -5,7 +5,7 @@ using System.Text;
 
 using ElviZa.Helpers.Synchronizers.GPSR;
 using CommonControls;
-using Utils.Misc;
+using static Utils.Misc;
 using System.Windows.Forms;
 
 namespace ElviZa.Helpers.Synchronizers

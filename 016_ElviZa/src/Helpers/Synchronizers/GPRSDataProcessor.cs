@@ -8,13 +8,12 @@ using System.Linq;
 using System.Text;
 using System.Threading;
 using System.Windows.Forms;
-using ElviZa.Config.Settings;
 using ElviZa.DAL.HelperClasses;
 using ElviZa.Helpers.Misc;
 using ElviZa.Helpers.Synchronizers.GPSR;
 using CommonControls;
 using Utils.DataTypes;
-using Utils.Misc;
+using static Utils.Misc;
 using Utils.Sys;
 
 namespace ElviZa.Helpers.Synchronizers

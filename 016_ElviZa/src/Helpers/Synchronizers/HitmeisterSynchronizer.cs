@@ -1,14 +1,13 @@
 using System;
 using ElviZa.Config.Data;
 using ElviZa.DAL.HelperClasses;
-using ElviZa.DAL.CollectionClasses;
+using ElviZa.DAL.HelperClasses;
 using ElviZa.DAL.EntityClasses;
-using Utils.Misc;
+using static Utils.Misc;
 using System.Net;
 using ElviZa.BLL.Managers;
 using ElviZa.Config;
 using System.Security.Cryptography;
-using ElviZa.Helpers.Products;
 using ElviZa.BLL.ImportExport;
 using Utils.DataTypes;
 using Utils.Sys;

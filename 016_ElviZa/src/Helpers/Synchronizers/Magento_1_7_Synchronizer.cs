@@ -3,7 +3,7 @@ using ElviZa.BLL;
 using ElviZa.Config;
 using ElviZa.Config.Data;
 using ElviZa.DAL;
-using ElviZa.DAL.CollectionClasses;
+using ElviZa.DAL.HelperClasses;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.FactoryClasses;
 using ElviZa.DAL.HelperClasses;

@@ -7,7 +7,6 @@ using System.Text;
 using System.Threading;
 using System.Xml;
 using System.Collections.Generic;
-using ElviZa.Connectors.Shopware.Magento2.XML;
 using ElviZa.DAL.EntityClasses;
 using Newtonsoft.Json;
 

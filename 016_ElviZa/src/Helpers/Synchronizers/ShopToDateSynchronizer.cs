@@ -1,16 +1,13 @@
 using System;
 using ElviZa.Config.Data;
 using Utils.Net;
-using AuctionStudio.Error;
 using Utils.Sys;
 using System.Windows.Forms;
 using ElviZa.BLL;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.BLL.ImportExport;
 using ElviZa.Helpers.Misc;
-using ElviZa.BLL.Enums;
 using ElviZa.BLL.Managers;
-using ElviZa.Helpers.Misc.Extension;
 using log4net;
 
 namespace ElviZa.Helpers.Synchronizers

@@ -5,35 +5,16 @@ using System.Linq;
 using System.Text;
 
 using Utils.Sys;
-using Utils.Tools;
-using Utils.Tools.Generic;
-using Utils.Windows.Security.Mail;
 using Utils.Web;
 
-using ElviZa.BLL.Helpers;
 using ElviZa.BLL.ImportExport;
-using ElviZa.BLL.Info;
 using ElviZa.BLL.Managers;
-using AuctionStudio.Evretro.BLL;
-using AuctionStudio.Evretro.BLL.Info;
-using AuctionStudio.CFL.CDDBCompilations.SubCompilation11.Imports;
-using AuctionStudio.CFL.CDDBCompilations.SubCompilation11.Imports.CollectionClasses;
 using ElviZa.Config;
 using ElviZa.Config.Data;
-using ElviZa.DAL.BH;
-using ElviZa.DAL.CollectionClasses;
+using ElviZa.DAL.HelperClasses;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.TypedListClasses;
-using ElviZa.Helpers.ApApi;
-using ElviZa.Helpers.ApApi.Xml;
 using ElviZa.Helpers.Synchronizers.Commands;
-using AuctionStudio.Lng;
-using AuctionStudio.PL.Dialogs;
-using AuctionStudio.PL.Execution.Stock;
-using AuctionStudio.PL.Execution.UploadConfig;
-using AuctionStudio.PL.Misc;
-using AuctionStudio.Store.DTO.Xml;
-using AuctionStudio.Store.DTO.Xml.DeliveryNoteTypes;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 
 namespace ElviZa.Helpers.Synchronizers

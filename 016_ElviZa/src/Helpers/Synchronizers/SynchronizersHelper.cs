@@ -7,20 +7,15 @@ using System.Text;
 
 using eBay.Service.Core.Soap;
 
-using ElviZa.BLL.CommonEnums;
-using ElviZa.BLL.Info;
 using ElviZa.Config;
 using ElviZa.Config.Data;
 using ElviZa.DAL;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.FactoryClasses;
 using ElviZa.DAL.HelperClasses;
-using ElviZa.Helpers.ApApi;
-using AuctionStudio.Lng;
 
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using Utils;
-using Utils.Tools;
 using Utils.Web;
 
 namespace ElviZa.Helpers.Synchronizers

@@ -5,7 +5,6 @@ using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.HelperClasses;
 using System.Web;
 using Utils.Net;
-using ElviZa.Helpers.Product;
 using ElviZa.BLL.ImportExport;
 using ElviZa.BLL.Managers;
 using Utils.DataTypes;

@@ -3,7 +3,7 @@ using ElviZa.Helpers.Synchronizers;
 using ElviZa.Helpers.Synchronizers.Xtc;
 using ElviZa.Config.Data;
 using ElviZa.DAL.HelperClasses;
-using ElviZa.DAL.CollectionClasses;
+using ElviZa.DAL.HelperClasses;
 using Utils.Sys;
 using System.Windows.Forms;
 using ElviZa.BLL;
@@ -11,8 +11,6 @@ using ElviZa.DAL.FactoryClasses;
 using ElviZa.DAL.DatabaseSpecific;
 using ElviZa.BLL.ImportExport;
 using ElviZa.BLL.Managers;
-using ElviZa.BLL.Main;
-using Utils.ADO.VS;
 using ElviZa.Helpers.Misc;
 namespace ElviZa.Helpers.Synchronizers
 {

@@ -10,18 +10,14 @@ using System.Text.RegularExpressions;
 using System.Linq;
 
 using Utils;
-using BarcodeLib;
 using ElviZa.Config;
 using ElviZa.BLL;
-using ElviZa.BLL.Caching;
 using ElviZa.DAL;
 using ElviZa.DAL.DatabaseSpecific;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.HelperClasses;
 using ElviZa.DAL.FactoryClasses;
-using ElviZa.BLL.Exchange.CrossBorder;
 using SD.LLBLGen.Pro.ORMSupportClasses;
-using AuctionStudio.Localization;
 
 namespace ElviZa.Helpers.TemplateEngine
 {

@@ -1,21 +1,16 @@
 using System;
 using System.Data.SqlClient;
 using ElviZa.Config;
-using ElviZa.Config.DataController;
-using ElviZa.Config.Structs;
 using ElviZa.DAL;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.HelperClasses;
 using SD.LLBLGen.Pro.ORMSupportClasses;
-using ElviZa.BLL.StockController.Masterdata;
 using ElviZa.Properties;
 using System.ComponentModel;
 using ElviZa.Helpers;
-using ElviZa.BLL.StockController.ReportHelpers;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;
 using System.Data.OleDb;
-using ElviZa.BLL.SequenceController;
 using ElviZa.BLL.Misc.Helpers;
 
 namespace ElviZa.Helpers.TemplateEngine

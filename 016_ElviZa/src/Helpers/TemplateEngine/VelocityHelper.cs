@@ -8,7 +8,6 @@ using SD.LLBLGen.Pro.ORMSupportClasses;
 using ElviZa.DAL.FactoryClasses;
 using ElviZa.DAL.HelperClasses;
 using ElviZa.DAL.EntityClasses;
-using AuctionStudio.Localization;
 using NVelocity;
 
 namespace ElviZa.Helpers.TemplateEngine

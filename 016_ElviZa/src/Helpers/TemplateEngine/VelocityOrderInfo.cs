@@ -2,7 +2,6 @@ using System;
 using System.Globalization;
 
 using ElviZa.DAL.EntityClasses;
-using AuctionStudio.Localization;
 
 using NVelocity;
 using Utils;

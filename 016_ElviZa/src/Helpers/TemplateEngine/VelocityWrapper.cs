@@ -8,7 +8,6 @@ using ElviZa.BLL;
 using ElviZa.BLL.Data.DataClasses;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.TypeClasses;
-using ElviZa.Helpers.Converters;
 using NVelocity;
 using NVelocity.App;
 using NVelocity.Runtime;

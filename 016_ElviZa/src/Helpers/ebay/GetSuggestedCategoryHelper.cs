@@ -1,5 +1,5 @@
 using ElviZa.Common;
-using ElviZa.DAL.CollectionClasses;
+using ElviZa.DAL.HelperClasses;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.FactoryClasses;
 using ElviZa.DAL.HelperClasses;

@@ -12,7 +12,6 @@ using ElviZa.Helpers.Connectors.BRIRODORShipmentApi;
 using ElviZa.Helpers.Synchronizers;
 using Newtonsoft.Json.Linq;
 using SD.LLBLGen.Pro.ORMSupportClasses;
-using Utils.Common;
 using Utils.DataTypes;
 using Utils.Sys;
 using Utils.Web;

@@ -25,7 +25,6 @@ using System.IO;
 using System.Security.Cryptography;
 using System.Xml.Serialization;
 
-using Utils.Security.String;
 using XSys = Utils.Sys;
 using Utils.Sys;
 using ElviZa.Config;
@@ -38,7 +37,6 @@ using ElviZa.Connectors.Shipping.DHL.Client;
 using ElviZa.Connectors.Shipping.DHL.Model.ShippingAPI;
 using ShippingAPI = ElviZa.Connectors.Shipping.DHL.Model.ShippingAPI;
 using ReturnsAPI = ElviZa.Connectors.Shipping.DHL.Model.ReturnsAPI;
-using ElviZa.Connectors.Shipping.DHL.CommonModel;
 using ElviZa.Connectors;
 
 namespace ElviZa.Helpers.Connectors.DhlRest

@@ -3,7 +3,6 @@
 using System;
 using System.Windows.Forms;
 using ElviZa.Forms;
-using AuctionStudio.UIHelpers;
 using Utils.DataManipulation;
 using ElviZa.Properties;
 using System.Security.Cryptography;
@@ -11,8 +10,6 @@ using ElviZa.Helpers.Connectors;
 using Utils.Forms;
 using ElviZa.BLL;
 using ElviZa.Config.Data;
-using ElviZa.BLL.Core;
-using ElviZa.Helpers.DataManipulation;
 using ElviZa.BLL.Managers;
 using ElviZa.DAL.EntityClasses;
 

@@ -1,4 +1,3 @@
-using Utils.Extension;
 
 namespace ElviZa.Helpers.Connectors.Payment
 {

@@ -3,10 +3,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using ElviZa.Helpers;
 using ElviZa.Helpers.Synchronizers.Commands;
-using AuctionStudio.Synchronizers;
 using Utils.DataTypes;
-using Utils.DiagnosticsAndExceptions;
-using Utils.Helpers;
 using Utils.Sys;
 
 namespace ElviZa.Helpers.Synchronizers.Amazon

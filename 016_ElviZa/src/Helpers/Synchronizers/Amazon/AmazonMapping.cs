@@ -1,13 +1,9 @@
 using ElviZa.BLL.Data.DataClasses.Amazon;
-using ElviZa.BLL.Data.DataClasses.Amazon.ProductFields;
-using ElviZa.BLL.DALManager.HelperClasses;
-using ElviZa.Connectors.Amazon;
-using ElviZa.DAL.CollectionClasses;
+using ElviZa.DAL.HelperClasses;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.FactoryClasses;
 using ElviZa.DAL.HelperClasses;
 using ElviZa.Helpers.Synchronizers.Commands;
-using AuctionStudio.Synchronizers;
 using Utils.Sys;
 using EnumConverter = ElviZa.Connectors.Amazon.EnumConverter;
 

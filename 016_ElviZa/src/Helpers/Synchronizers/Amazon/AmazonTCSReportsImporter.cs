@@ -1,8 +1,5 @@
 using System;
 using System.Data;
-using AuctionStudio.Appl.SynchronizerManagement;
-using AuctionStudio.Appl.SynchronizerManagement.DataClasses;
-using ElviZa.BLL.DALManager.HelperClasses;
 using ElviZa.BLL.Managers;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.FactoryClasses;

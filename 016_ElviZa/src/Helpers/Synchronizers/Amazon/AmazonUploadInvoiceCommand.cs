@@ -1,8 +1,5 @@
-using AmazonMarketplaceWebServiceOrders.Model;
-using ElviZa.Connectors.Amazon;
 using ElviZa.Helpers.Synchronizers.Commands;
 using ElviZa.Properties;
-using AuctionStudio.Synchronizers;
 using MarketplaceWebService;
 using MarketplaceWebService.Model;
 using Utils.DataTypes;

@@ -6,14 +6,10 @@ using ElviZa.Helpers.Synchronizers.Commands;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using Utils;
 using Utils.DataTypes;
-using Utils.DataTypes.CollectionUtils;
 using Utils.Sys;
 using ElviZa.BLL.Data.DataClasses.Amazon;
 using MarketplaceWebService;
 using MarketplaceWebService.Model;
-using Syncronizer.Amazon.Feed.Fulfillment;
-using ElviZa.Helpers.Synchronizers.Interfaces;
-using ElviZa.Helpers.Synchronizers.Localization;
 
 namespace ElviZa.Helpers.Synchronizers.Amazon
 {

@@ -6,21 +6,12 @@ using ElviZa.DAL;
 using ElviZa.DAL.FactoryClasses;
 using ElviZa.DAL.HelperClasses;
 using ElviZa.Helpers.Synchronizers.Commands;
-using ElviZa.Helpers.Synchronizers.Enums;
-using AuctionStudio.Resources.Graphics;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using Utils;
-using Utils.Collections;
 using Utils.DataTypes;
-using Utils.DataTypes.CollectionUtils;
 using Utils.Sys;
 using ElviZa.BLL.Data.DataClasses.Amazon;
-using AuctionStudio.Miscelaneous;
-using ElviZa.Helpers.Synchronizers.Localization;
-using ElviZa.BLL.Data.DataClasses.Amazon.FulfillmentDataDTO;
 using Newtonsoft.Json;
-using Syncronizer.Helpers;
-using ElviZa.Helpers.Synchronizers.Infrastructure;
 
 namespace ElviZa.Helpers.Synchronizers.Amazon
 {

@@ -4,16 +4,11 @@ using ElviZa.DAL;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.HelperClasses;
 using ElviZa.Helpers.Synchronizers.Commands;
-using ElviZa.Helpers.Synchronizers.Utils;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using Utils;
 using Utils.DataTypes;
-using Utils.DataTypes.CollectionUtils;
 using Utils.Sys;
 using ElviZa.BLL.Data.DataClasses.Amazon;
-using MarketplaceWebServiceOrders.Model;
-using ElviZa.Helpers.Synchronizers.Localization;
-using Syncronizer.Helpers;
 
 namespace ElviZa.Helpers.Synchronizers.Amazon
 {

@@ -5,7 +5,6 @@ using System.Net;
 using System.Reflection;
 using System.Xml.Serialization;
 using MarketplaceWebService.Model;
-using Utils.Extension;
 
 namespace ElviZa.Helpers.Synchronizers.Amazon
 {

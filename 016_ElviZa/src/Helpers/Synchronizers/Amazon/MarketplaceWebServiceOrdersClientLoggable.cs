@@ -5,7 +5,6 @@ using System.Reflection;
 using System.Threading;
 using System.Xml.Serialization;
 using MarketplaceWebServiceOrders;
-using Utils.Extension;
 using HttpWebRequest = System.Net.HttpWebRequest;
 using HttpWebResponse = System.Net.HttpWebResponse;
 using HttpStatusCode = System.Net.HttpStatusCode;

@@ -1,8 +1,5 @@
-using ElviZa.Connectors.EBay.BLL;
-using ElviZa.Connectors.ShopConnector;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.Helpers.Synchronizers.Commands;
-using ElviZa.Helpers.Synchronizers.GeneralClasses;
 using System;
 using System.Collections;
 using System.Collections.Generic;

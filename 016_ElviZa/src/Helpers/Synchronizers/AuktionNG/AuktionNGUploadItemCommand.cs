@@ -5,7 +5,6 @@ using ElviZa.DAL.HelperClasses;
 using ElviZa.Helpers.Synchronizers;
 using ElviZa.Helpers.Synchronizers.Commands;
 using eBay.Service.Core.Soap;
-using Utils.Comm;
 using Utils.DataTypes;
 using Utils.Sys;
 using ElviZa.Helpers.Synchronizers.AuktionNG;

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using ElviZa.Helpers.Synchronizers.Commands;
 using ElviZa.Helpers.Synchronizers;
 using Utils.Sys;
-using Utils.Extenders;
 using Utils.DataTypes;
 using ElviZa.Helpers.Synchronizers.AuktionNG;
 

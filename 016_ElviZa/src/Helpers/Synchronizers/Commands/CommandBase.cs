@@ -1,12 +1,10 @@
 using Utils.Sys;
-using Utils.Crypto;
 using Utils.DataTypes;
 
 using ElviZa.DAL;
-using AuctionStudio.Configuration;
 using ElviZa.DAL.TypeClasses;
 using ElviZa.BLL.Managers;
-using AuctionStudio.Managers;
+using ElviZa.BLL.Managers;
 using ElviZa.Connectors;
 
 namespace ElviZa.Helpers.Synchronizers.Commands

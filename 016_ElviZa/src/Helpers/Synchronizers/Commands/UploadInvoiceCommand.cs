@@ -7,9 +7,7 @@ using Utils.DataTypes;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.HelperClasses;
 using SD.LLBLGen.Pro.ORMSupportClasses;
-using Utils.Debugging;
-using AuctionStudio.SQLExpressions;
-using AuctionStudio.Managers;
+using ElviZa.BLL.Managers;
 
 namespace ElviZa.Helpers.Synchronizers.Commands
 {

@@ -1,13 +1,11 @@
 using ElviZa.BLL;
-using ElviZa.BLL.Base;
-using ElviZa.BLL.Caching;
 using ElviZa.BLL.Managers;
 using ElviZa.BLL.Shared;
 using ElviZa.BLL.Wrapper;
 using ElviZa.Config;
 using ElviZa.Config.Data;
 using ElviZa.DAL;
-using ElviZa.DAL.CollectionClasses;
+using ElviZa.DAL.HelperClasses;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.HelperClasses;
 using ElviZa.DAL.TypeClasses;

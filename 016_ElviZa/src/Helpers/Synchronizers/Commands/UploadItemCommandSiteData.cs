@@ -1,8 +1,6 @@
 using eBay.Service.Core.Soap;
 using System.Collections.Generic;
-using ElviZa.Connectors.eBay.API.ConnectorExtentions;
 using ElviZa.DAL.EntityClasses;
-using ElviZa.Helpers.Sys;
 using ElviZa.Config.Data;
 using Utils.Sys;
 using ElviZa.DAL;

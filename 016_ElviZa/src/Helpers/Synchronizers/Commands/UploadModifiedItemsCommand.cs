@@ -12,10 +12,7 @@ using ElviZa.Config.Data;
 using ElviZa.BLL.Managers;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL;
-using ElviZa.Helpers.Sys;
 using Utils.Sys;
-using ElviZa.Connectors.eBay.API.ConnectorExtentions;
-using ElviZa.Config.Sys;
 using Utils.DataTypes;
 using System.Linq;
 

@@ -3,10 +3,8 @@ using SD.LLBLGen.Pro.ORMSupportClasses;
 using ElviZa.DAL;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.DatabaseSpecific;
-using AuctionStudio.Base;
 using ElviZa.DAL.HelperClasses;
 using ElviZa.BLL.Managers;
-using ElviZa.BLL.Notification;
 using ElviZa.DAL.FactoryClasses;
 
 namespace ElviZa.Helpers.Synchronizers.Commands

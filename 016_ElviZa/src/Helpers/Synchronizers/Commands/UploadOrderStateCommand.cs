@@ -1,16 +1,12 @@
 using System.Collections.Generic;
 using ElviZa.DAL.EntityClasses;
 using SD.LLBLGen.Pro.ORMSupportClasses;
-using AuctionStudio.Base;
-using ElviZa.BLL.Statistics;
 using ElviZa.DAL;
 using ElviZa.DAL.HelperClasses;
 using ElviZa.BLL.Managers;
-using ElviZa.BLL.Notification;
 using ElviZa.Connectors;
 using ElviZa.DAL.DatabaseSpecific;
 using ElviZa.DAL.FactoryClasses;
-using ElviZa.BLL.Shop;
 
 namespace ElviZa.Helpers.Synchronizers.Commands
 {

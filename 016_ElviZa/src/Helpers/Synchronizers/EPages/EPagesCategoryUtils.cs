@@ -1,9 +1,6 @@
 using System.Xml;
-using AuctionStudio.Auctions.ConfigSync;
 using ElviZa.Helpers.Synchronizers.SynchronizerUtils;
-using ElviZa.Data.UploadCategoryCommandFields;
 using Newtonsoft.Json.Linq;
-using Utils.Data.Strings;
 
 namespace ElviZa.Helpers.Synchronizers.EPages
 {

@@ -3,14 +3,13 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Net;
 using System.Xml;
-using ElviZa.DAL.DBSpecificCode;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.Helpers.Synchronizers.Commands;
 using ElviZa.Helpers.Synchronizers.SynchronizerUtils;
 using ICSharpCode.SharpZipLib.Zip;
 using Newtonsoft.Json.Linq;
 using Utils;
-using Utils.Logging;
+using Utils.Sys;
 using Utils.Web;
 
 namespace ElviZa.Helpers.Synchronizers.EPages

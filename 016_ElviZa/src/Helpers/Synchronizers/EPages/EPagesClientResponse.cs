@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Xml;
-using AuctionStudio.Auctions.ConfigSync;
 using Utils;
 
 namespace ElviZa.Helpers.Synchronizers.EPages

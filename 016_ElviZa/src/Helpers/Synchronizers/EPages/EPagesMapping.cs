@@ -2,16 +2,12 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Xml;
-using AuctionStudio.Auctions.ConfigSync;
 using ElviZa.Helpers.Synchronizers.Commands;
 using ElviZa.Helpers.Synchronizers.SynchronizerUtils;
-using Utils.Data.Strings;
-using ElviZa.Data.UploadCategoryCommandFields;
 using ICSharpCode.SharpZipLib.Zip;
 using Newtonsoft.Json.Linq;
 using Utils;
-using Utils.Data.Extensions;
-using Utils.Logging;
+using Utils.Sys;
 
 namespace ElviZa.Helpers.Synchronizers.EPages
 {

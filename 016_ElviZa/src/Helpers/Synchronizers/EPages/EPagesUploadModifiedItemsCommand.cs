@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 
 using Utils.Sys;
-using Utils.Crypto;
 using Utils.DataTypes;
 
 using ElviZa.DAL;
@@ -11,8 +10,6 @@ using ElviZa.DAL.HelperClasses;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.TypeClasses;
 using Newtonsoft.Json;
-using ElviZa.Connectors.ShopSystemApi.EPages;
-using ElviZa.Connectors.ShopSystemApi.ESiteDotCom;
 using System.Drawing.Imaging;
 
 namespace ElviZa.Helpers.Synchronizers.EPages

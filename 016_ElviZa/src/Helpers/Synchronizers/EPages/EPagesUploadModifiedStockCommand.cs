@@ -3,10 +3,8 @@ using System.Collections.Generic;
 using ElviZa.Helpers.Synchronizers.Commands;
 
 using Utils.Sys;
-using ElviZa.Connectors.ShopSystemApi.ESiteDotCom;
 using Utils.DataTypes;
 using ElviZa.DAL.EntityClasses;
-using ElviZa.Connectors.ShopSystemApi.EPages;
 using ElviZa.DAL.TypeClasses;
 
 namespace ElviZa.Helpers.Synchronizers.EPages

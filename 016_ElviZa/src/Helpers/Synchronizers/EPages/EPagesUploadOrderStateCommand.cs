@@ -3,9 +3,7 @@ using System.Collections.Generic;
 using ElviZa.Helpers.Synchronizers.Commands;
 
 using Utils.Sys;
-using ElviZa.Connectors.ShopSystemApi.ESiteDotCom;
 using Utils.DataTypes;
-using ElviZa.Connectors.ShopSystemApi.EPages;
 
 namespace ElviZa.Helpers.Synchronizers.EPages
 {

@@ -6,10 +6,9 @@ namespace ElviZa.Helpers.Synchronizers.GPSR
 	using System.Linq;
 
 	using ElviZa.DAL.EntityClasses;
-	using AuctionStudio.Managers;
+	using ElviZa.BLL.Managers;
 
 	using Utils;
-	using Utils.Extensions;
 
 	/// <summary>
 	/// Keeps the uploaded documents of one platform and seller, indexed by Url; each Url appears at

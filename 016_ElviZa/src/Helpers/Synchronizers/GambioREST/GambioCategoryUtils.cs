@@ -7,7 +7,6 @@ namespace ElviZa.Helpers.Synchronizers.GambioREST
 
 	using ElviZa.Helpers.Synchronizers.SynchronizerUtils;
 
-	using Utils.Extensions;
 
 	using CategoryData = SynchronizerUtils.CategoryMappingUtil.CategoryData;
 

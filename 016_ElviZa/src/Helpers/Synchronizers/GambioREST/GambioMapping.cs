@@ -5,12 +5,10 @@ using System.Text;
 
 using Newtonsoft.Json.Linq;
 
-using AuctionStudio.Definitions;
 using ElviZa.Helpers.Synchronizers.Commands;
 
 using ElviZa.Helpers.Synchronizers.SynchronizerUtils;
 using System.Runtime.CompilerServices;
-using Connectors.Gambio.Synchronization;
 
 namespace ElviZa.Helpers.Synchronizers.GambioREST
 {

@@ -1,4 +1,3 @@
-using ElviZa.DAL.Resources.Languages;
 using log4net;
 using Newtonsoft.Json;
 using System;

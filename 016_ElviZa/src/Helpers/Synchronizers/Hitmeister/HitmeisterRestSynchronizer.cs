@@ -2,10 +2,8 @@ using ElviZa.Helpers.Synchronizers.Commands;
 using log4net;
 using System.Windows.Forms;
 using ElviZa.DAL.EntityClasses;
-using ElviZa.DAL.Resources.Languages;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using Utils.Sys;
-using ElviZa.Helpers.FileProcessing.Export;
 
 namespace ElviZa.Helpers.Synchronizers.Hitmeister
 {

@@ -13,14 +13,12 @@ namespace ElviZa.Helpers.Synchronizers.Hitmeister
     using ElviZa.DAL.FactoryClasses;
     using ElviZa.DAL.HelperClasses;
     using ElviZa.Helpers.Synchronizers.Commands;
-    using AuctionStudio.Managers;
+    using ElviZa.BLL.Managers;
 
     using Newtonsoft.Json;
 
     using Utils;
-    using Utils.Collections;
     using Utils.DataTypes;
-    using Utils.Extensions;
     using Utils.Sys;
     using Utils.Web;
 

@@ -3,10 +3,9 @@ namespace ElviZa.Helpers.Synchronizers.Hitmeister
     using ElviZa.DAL.EntityClasses;
     using ElviZa.DAL.HelperClasses;
     using ElviZa.Helpers.Synchronizers.Commands;
-    using AuctionStudio.Managers;
+    using ElviZa.BLL.Managers;
 
     using Utils;
-    using Utils.Collections;
     using Utils.DataTypes;
     using Utils.Sys;
     using Utils.Web;

@@ -5,7 +5,6 @@ namespace ElviZa.Helpers.Synchronizers.Hitmeister
     using ElviZa.Helpers.Synchronizers.Commands;
 
     using Utils;
-    using Utils.Collections;
     using Utils.DataTypes;
     using Utils.Sys;
     using Utils.Web;

@@ -9,7 +9,6 @@ using ElviZa.DAL.HelperClasses;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL;
 using SD.LLBLGen.Pro.ORMSupportClasses;
-using ElviZa.BLL.Helpers;
 
 namespace ElviZa.Helpers.Synchronizers.Hood
 {

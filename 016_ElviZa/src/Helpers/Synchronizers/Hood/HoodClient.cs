@@ -5,13 +5,11 @@ using System.Web;
 using System.Collections.Specialized;
 
 using Utils.DataTypes;
-using Utils.Text;
 using Utils.Sys;
 using ElviZa.Helpers.Synchronizers.Commands;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.HelperClasses;
 using SD.LLBLGen.Pro.ORMSupportClasses;
-using ElviZa.BLL.Helpers;
 using System.Linq;
 using static ElviZa.BLL.Helpers.SystemHelper;
 

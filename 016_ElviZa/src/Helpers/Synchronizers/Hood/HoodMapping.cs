@@ -2,13 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Xml;
-using ElviZa.Connectors.ShopConnector;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.Helpers.Synchronizers.Commands;
-using ElviZa.Helpers.Synchronizers.GeneralClasses;
 using ElviZa.DAL.HelperClasses;
 using ElviZa.DAL.TypeClasses;
-using ElviZa.Helpers.Synchronizers.TypeClasses;
 using ElviZa.Config.Data;
 using Utils.Sys;
 

@@ -1,19 +1,12 @@
 using System.Collections.Generic;
 using ElviZa.Connectors;
-using ElviZa.Connector.Magento;
-using ElviZa.Connector.Magento2;
 using ElviZa.DAL.EntityClasses;
-using ElviZa.DAL.EntityClasses.HelperClasses;
 using ElviZa.DAL.HelperClasses;
 using ElviZa.DAL.TypedViewClasses;
-using ElviZa.DAL.TypedViewClasses.HelperClasses;
-using ElviZa.Enums;
 using ElviZa.Helpers.Synchronizers;
 using ElviZa.Helpers.Synchronizers.Commands;
-using ElviZa.Helpers.Logging;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using ElviZa.Properties;
-using Utils.Collections;
 using Utils.DataTypes;
 using Utils.Sys;
 

@@ -1,10 +1,8 @@
-using AuctionStudio.DataAccess;
 using ElviZa.Helpers.Synchronizers.SynchronizerUtils;
 using System.Collections.Generic;
 using Utils.DataTypes;
 using Utils.Sys;
 using System.Xml;
-using ElviZa.Connectors.EBay;
 using Utils;
 
 namespace ElviZa.Helpers.Synchronizers.MagentoREST

@@ -1,11 +1,8 @@
 using System.Collections.Generic;
 using Newtonsoft.Json;
-using AuctionStudio.DataAccess;
 using System.Windows.Forms;
 using Utils.Sys;
-using AuctionStudio.ShopBO;
 using System.Web;
-using Utils.Data.ORM.Core;
 using System.Diagnostics.CodeAnalysis;
 using ElviZa.Helpers.Synchronizers.Magento;
 

@@ -1,6 +1,4 @@
 using System.Xml.XPath;
-using ElviZa.BLL.Classes;
-using ElviZa.BLL.Synchronizer;
 using ElviZa.DAL.DatabaseSpecific;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.FactoryClasses;

@@ -7,7 +7,6 @@ using ElviZa.DAL.HelperClasses;
 using Utils.DataTypes;
 using Utils.Sys;
 using Utils.Web;
-using ElviZa.DAL.EntityFactories;
 
 namespace ElviZa.Helpers.Synchronizers.MagentoREST
 {

@@ -1,15 +1,11 @@
 using ElviZa.Helpers.Synchronizers.Commands;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using System.Collections.Generic;
-using AuctionStudio.DataAccess;
 using Utils.Sys;
 using Utils.DataTypes;
 using System.Linq;
 using Utils;
-using Utils.Data.ORM.Core;
 using System;
-using ElviZa.Connectors.Magento;
-using AuctionStudio.DataAccess.Extensions;
 using System.Diagnostics.CodeAnalysis;
 
 namespace ElviZa.Helpers.Synchronizers.MagentoREST

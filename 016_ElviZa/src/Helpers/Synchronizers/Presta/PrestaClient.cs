@@ -2,8 +2,7 @@ using ElviZa.DAL.EntityClasses;
 using ElviZa.Helpers.Synchronizers;
 using ElviZa.Helpers.Synchronizers.Commands;
 using ElviZa.Helpers.Synchronizers.SynchronizerUtils;
-using AuctionStudio.Managers;
-using AuctionStudio.Tools.ImrpovedAChecker;
+using ElviZa.BLL.Managers;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -12,7 +11,6 @@ using System.Web;
 using System.Xml;
 using Utils.Sys;
 using Utils.Web;
-using Utils.Xml;
 using static ElviZa.Helpers.Synchronizers.Presta.PrestaHelper;
 
 namespace ElviZa.Helpers.Synchronizers.Presta

@@ -1,4 +1,3 @@
-using AuctionStudio.Tools.ImrpovedAChecker;
 using System;
 using System.Text.RegularExpressions;
 

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using ElviZa.Domain.Helpers;
 using ElviZa.DAL.EntityClasses;
 using Utils.DataTypes;
 using ElviZa.Helpers.Synchronizers.Commands;

@@ -7,12 +7,9 @@ using System.Net;
 using System.Text;
 using System.Windows.Forms;
 using ElviZa.Connectors;
-using ElviZa.Connector.Magento;
 using ElviZa.Helpers;
-using ElviZa.Helpers.Logging;
 using ElviZa.Properties;
 using Utils.Sys;
-using ElviZa.Enums;
 using log4net;
 
 #endregion

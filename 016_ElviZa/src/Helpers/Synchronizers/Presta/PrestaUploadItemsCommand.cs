@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.HelperClasses;
-using ElviZa.Enums;
-using ElviZa.Helpers.Logging;
 using ElviZa.Helpers.Synchronizers.Commands;
 using ElviZa.Helpers.Synchronizers.Magento;
 using log4net;

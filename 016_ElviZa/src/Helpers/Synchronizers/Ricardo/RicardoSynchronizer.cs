@@ -1,4 +1,3 @@
-using ElviZa.Domain.Helpers;
 using System.Web.Services.Protocols;
 using System.Windows.Forms;
 using System.Web;

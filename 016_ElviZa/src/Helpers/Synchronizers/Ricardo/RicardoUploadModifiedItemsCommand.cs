@@ -2,16 +2,9 @@ using System.Collections.Generic;
 using ElviZa.Helpers.Synchronizers.Commands;
 using ElviZa.DAL.HelperClasses;
 using Utils.Sys;
-using ElviZa.Domain.Helpers;
 using ElviZa.DAL.EntityClasses;
 using System.Windows.Forms;
-using ElviZa.Helpers.Attributes;
-using ElviZa.Processes;
-using ElviZa.Helpers.Pictures;
-using ElviZa.Helpers.Loggers;
-using ElviZa.Helpers.Reporters;
 using ElviZa.Helpers.Synchronizers.SynchronizerUtils;
-using ElviZa.Helpers.Ebay.ItemValidation;
 
 namespace ElviZa.Helpers.Synchronizers.Ricardo
 {

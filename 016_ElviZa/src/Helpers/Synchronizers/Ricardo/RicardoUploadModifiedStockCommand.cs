@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using ElviZa.Helpers.Synchronizers.Commands;
 using Utils.Sys;
 using Utils.DataTypes;
-using ElviZa.Helpers.Ebay.ItemValidation;
 
 namespace ElviZa.Helpers.Synchronizers.Ricardo
 {

@@ -1,8 +1,6 @@
 using System.Text;
 using ElviZa.Connectors.SellingPlatforms.Interfaces;
 using ElviZa.BLL.ImportExport;
-using Utils.Exceptions;
-using Utils.Std;
 using ElviZa.Config;
 using Utils;
 

@@ -2,9 +2,7 @@ using System;
 using System.Linq;
 
 using Utils.Sys;
-using Utils.Xml;
 using Utils.DataTypes;
-using Utils.Collections;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using ElviZa.Config;
 using ElviZa.Config.Data;
@@ -12,11 +10,10 @@ using ElviZa.BLL.Managers;
 using ElviZa.DAL.HelperClasses;
 using ElviZa.DAL.FactoryClasses;
 using ElviZa.DAL.EntityClasses;
-using ElviZa.DAL.DaoClasses;
+using ElviZa.DAL.DatabaseSpecific;
 using ElviZa.DAL;
 using ElviZa.Helpers.Import;
 using ElviZa.Connectors.SellingPlatforms.Interfaces;
-using ElviZa.Connectors.SellingPlatforms.CsvImport;
 using ElviZa.Connectors.Models;
 using ElviZa.Connectors.SellingPlatforms;
 

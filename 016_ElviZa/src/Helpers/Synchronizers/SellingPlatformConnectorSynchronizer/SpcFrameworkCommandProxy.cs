@@ -10,11 +10,8 @@ using Utils.DataTypes;
 using Utils.Sys;
 using Utils.Web;
 using System.Net.Mime;
-using Utils.IO;
-using Utils.Xml;
 using ElviZa.Helpers.Import;
 using ElviZa.Connectors.SellingPlatforms;
-using ElviZa.Connectors.SellingPlatforms.CsvImport;
 
 namespace ElviZa.Helpers.Synchronizers.SellingPlatformConnectorSynchronizer
 {

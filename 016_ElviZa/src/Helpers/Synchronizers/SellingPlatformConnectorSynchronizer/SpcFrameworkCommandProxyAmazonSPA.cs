@@ -4,30 +4,23 @@ using System.Collections.Generic;
 using System.Collections.Concurrent;
 using System.Linq;
 using System.Text;
-using Utils.Exceptions;
 using System.Windows.Forms;
 using ElviZa.BLL;
 using ElviZa.BLL.ImportExport;
-using ElviZa.BLL.Sys;
 using ElviZa.Connectors.SellingPlatforms.Interfaces;
-using AuctionStudio.Basics.Exceptions;
-using Utils.Std;
 using Utils.Sys;
 using Utils.DataTypes;
 using ElviZa.Connectors.Models;
 using ElviZa.BLL.Managers;
-using ElviZa.BLL.TypeClasses;
 using ElviZa.Config.Data;
 using ElviZa.DAL.FactoryClasses;
-using ElviZa.DAL.CollectionClasses;
+using ElviZa.DAL.HelperClasses;
 using ElviZa.DAL;
-using ElviZa.DAL.DaoClasses;
-using ElviZa.DAL.DaoClasses.MySql;
+using ElviZa.DAL.DatabaseSpecific;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.HelperClasses;
 using ElviZa.DAL.TypeClasses;
 using Utils;
-using AuctionStudio.Mappers;
 
 namespace ElviZa.Helpers.Synchronizers.SellingPlatformConnectorSynchronizer
 {

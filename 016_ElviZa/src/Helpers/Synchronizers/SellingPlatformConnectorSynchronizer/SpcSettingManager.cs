@@ -1,9 +1,8 @@
 using ElviZa.BLL.ImportExport;
 using ElviZa.BLL.Managers;
-using ElviZa.BLL.TypeClasses;
 using ElviZa.Config;
 using ElviZa.Connectors.SellingPlatforms.Interfaces;
-using ElviZa.DAL.DaoClasses;
+using ElviZa.DAL.DatabaseSpecific;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.FactoryClasses;
 using System;
@@ -12,9 +11,7 @@ using System.IO;
 using System.Linq;
 using System.Text;
 using Utils;
-using Utils.Exceptions;
 using Utils.Sys;
-using Utils.Std;
 
 namespace ElviZa.Helpers.Synchronizers.SellingPlatformConnectorSynchronizer
 {

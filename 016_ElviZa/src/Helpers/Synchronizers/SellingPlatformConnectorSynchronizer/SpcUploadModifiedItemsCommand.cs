@@ -5,7 +5,6 @@ using System.Threading;
 using ElviZa.Helpers.Synchronizers.Commands;
 using ElviZa.DAL.HelperClasses;
 using ElviZa.DAL.EntityClasses;
-using ElviZa.BLL.Synchronizers.Commands;
 using ADC = AuctionStudio.DataAccessHelper.DataConversionHelper;
 using ElviZa.Connectors.SellingPlatforms.Interfaces;
 using ElviZa.Connectors.SellingPlatforms;
@@ -13,25 +12,12 @@ using ElviZa.Config;
 using Utils.DataTypes;
 using System.Data.SqlClient;
 using System.Data;
-using ElviZa.Helpers.Synchronizers.Ordering;
 using Utils.Sys;
 using ElviZa.DAL.TypeClasses;
-using ElviZa.Helpers.Synchronizers.Statistics;
-using AuctionStudio.DataAccessHelper.SynchronizerHelper;
 using ElviZa.DAL;
-using AuctionStudio.DataAccessHelper.BusinessLogic;
-using ElviZa.Helpers.Synchronizers.OrderStateMachine.FileMachine;
 using System.IO;
-using ElviZa.Helpers.Synchronizers.OrderStateMachine;
-using ElviZa.Helpers.Synchronizers.OrderStateMachine.Dto;
-using AuctionStudio.DataAccessHelper.EssentialClasses;
-using ElviZa.Helpers.Synchronizers.Common;
-using AuctionStudio.DataAccessHelper.EssentialClasses.Collections;
 using log4net;
-using ElviZa.Helpers.Synchronizers.OrderStateMachine.Exports;
 using System.Data.Common;
-using ElviZa.DAL.ExtensionClasses;
-using AuctionStudio.DataAccessHelper.Misc;
 
 namespace ElviZa.Helpers.Synchronizers.SellingPlatformConnectorSynchronizer
 {

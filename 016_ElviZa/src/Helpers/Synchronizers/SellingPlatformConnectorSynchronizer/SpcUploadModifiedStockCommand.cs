@@ -1,17 +1,12 @@
 using System.Linq;
 using Utils.Sys;
-using Utils.ObjectQuery;
 using Utils.DataTypes;
 using Utils;
 using System.Collections.Generic;
-using AuctionStudio.Basic;
 using ElviZa.Connectors.SellingPlatforms.Interfaces;
 using ElviZa.Connectors.SellingPlatforms;
 
 using ElviZa.Helpers.Synchronizers.Commands;
-using ElviZa.Helpers.SellingPlatformInterface.Implementations;
-using AuctionStudio.Matching;
-using ElviZa.Helpers.Synchronizers.SellingPlatformConnectorSynchronizer.Explosion;
 namespace ElviZa.Helpers.Synchronizers.SellingPlatformConnectorSynchronizer {
     /// <summary>
     /// Adapts the synchronizer's stock upload to a marketplace connector, rebuilding parent and

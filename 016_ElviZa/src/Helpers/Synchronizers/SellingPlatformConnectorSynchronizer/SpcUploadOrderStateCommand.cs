@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using ElviZa.Connectors.SellingPlatforms.Interfaces;
 using ElviZa.Helpers.Synchronizers.Commands;
-using ElviZa.Helpers.Synchronizers.Synchronizer2;
 using Utils.Sys;
 
 namespace ElviZa.Helpers.Synchronizers.SellingPlatformConnectorSynchronizer

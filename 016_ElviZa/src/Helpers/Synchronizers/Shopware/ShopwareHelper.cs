@@ -1,9 +1,7 @@
 using log4net;
-using AuctionStudio.My.Resources;
 using Newtonsoft.Json;
 using System;
 using System.Xml;
-using Utils.Xml;
 using XmlWriter = Utils.Xml.XmlWriter;
 
 namespace ElviZa.Helpers.Synchronizers.Shopware

@@ -7,8 +7,6 @@ using System;
 using System.Linq;
 using System.Text;
 using System.Xml;
-using Utils.Strings;
-using Utils.Xml;
 using XmlWriter = Utils.Xml.XmlWriter;
 
 namespace ElviZa.Helpers.Synchronizers.Shopware

@@ -3,7 +3,6 @@ using System.Web.Services;
 
 using Utils.DataTypes;
 using Utils.Sys;
-using Utils.Text;
 
 namespace ElviZa.Helpers.Synchronizers.Shopware
 {

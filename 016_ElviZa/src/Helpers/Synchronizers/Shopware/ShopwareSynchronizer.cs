@@ -1,15 +1,13 @@
 using ElviZa.BLL.Managers;
 using ElviZa.Config.Data;
-using ElviZa.DAL.CollectionClasses;
-using ElviZa.DAL.DaoClasses;
+using ElviZa.DAL.HelperClasses;
+using ElviZa.DAL.DatabaseSpecific;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.FactoryClasses;
 using ElviZa.DAL.HelperClasses;
 using ElviZa.DAL.TypeClasses;
 using ElviZa.Helpers.Synchronizers.Commands;
 using ElviZa.Helpers.Synchronizers.SynchronizerUtils;
-using ElviZa.Helpers.Synchronizers.second;
-using AuctionStudio.My.Resources;
 using Newtonsoft.Json;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using System;
@@ -17,7 +15,6 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Xml;
 using Utils.DataTypes;
-using Utils.Xml;
 using static ElviZa.Helpers.Synchronizers.Shopware.ShopwareClient;
 
 namespace ElviZa.Helpers.Synchronizers.Shopware

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 
 using Utils.DataTypes;
 using Utils.Sys;
-using Utils.Text;
 using Utils.Forms;
 using ElviZa.Helpers.Synchronizers.Commands;
 

@@ -8,19 +8,14 @@ using System.Text;
 using System.Xml;
 
 using ElviZa.Config;
-using ElviZa.Config.EffectivePropertyFinders;
 using ElviZa.DAL;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.FactoryClasses;
 using ElviZa.Helpers.Synchronizers.Commands;
-using AuctionStudio.TypeClasses;
 
 using SD.LLBLGen.Pro.ORMSupportClasses;
 
-using Utils.Data.Types;
 using Utils.Sys;
-using Utils.Text;
-using Utils.Xml;
 
 namespace ElviZa.Helpers.Synchronizers.TradoriaShoppingApi
 {

@@ -3,7 +3,6 @@ using ElviZa.Helpers.Synchronizers.SynchronizerUtils;
 using ElviZa.Virtuemart_Categories;
 using System.Collections.Generic;
 using System.Linq;
-using Utils.Extensions;
 
 namespace ElviZa.Helpers.Synchronizers.Virtuemart {
   public class VirtuemartCategoryUtil:CategoryMappingUtil {

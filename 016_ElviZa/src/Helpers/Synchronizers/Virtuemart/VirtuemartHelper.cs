@@ -9,7 +9,6 @@ using eBay.Service.Core.Soap;
 using ElviZa.Helpers.Synchronizers.Commands;
 using ElviZa.DAL.EntityClasses;
 using Utils.Sys;
-using AuctionStudio.Errors;
 
 namespace ElviZa.Helpers.Synchronizers.Virtuemart
 {

@@ -1,8 +1,6 @@
-using ElviZa.DAL.CollectionClasses;
+using ElviZa.DAL.HelperClasses;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.HelperClasses;
-using AuctionStudio.DataManagement;
-using AuctionStudio.Errors;
 using ElviZa.Helpers.Synchronizers.Commands;
 using ElviZa.Helpers.Synchronizers.SynchronizerUtils;
 using ElviZa.Virtuemart_Categories;

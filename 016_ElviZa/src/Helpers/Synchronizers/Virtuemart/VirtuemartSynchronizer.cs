@@ -1,5 +1,4 @@
 using ElviZa.DAL.HelperClasses;
-using AuctionStudio.Errors;
 using ElviZa.Helpers.Synchronizers.Commands;
 using ElviZa.Virtuemart_Orders;
 using ElviZa.Virtuemart_Products;
@@ -14,8 +13,6 @@ using Utils.DataManipulation;
 using CancelableObject = Utils.DataTypes.CancelableObject;
 using ElviZa.Helpers.Synchronizers.Virtuemart;
 using ElviZa.DAL.EntityClasses;
-using AuctionStudio.DataManagement;
-using AuctionStudio.Utils;
 
 namespace ElviZa.Helpers.Synchronizers.Virtuemart
 {

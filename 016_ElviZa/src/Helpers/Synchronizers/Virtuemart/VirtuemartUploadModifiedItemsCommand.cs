@@ -4,7 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 using eBay.Service.Core.Soap;
 using ElviZa.Helpers.Synchronizers.Commands;
-using ElviZa.DAL.CollectionClasses;
+using ElviZa.DAL.HelperClasses;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.HelperClasses;
 using ElviZa.Virtuemart_Categories;
@@ -13,7 +13,6 @@ using PredicateExpressionBuilder = ElviZa.DAL.HelperClasses.PredicateExpressionB
 using SortExpression = ElviZa.DAL.HelperClasses.SortExpression;
 using CancelableObject = Utils.DataTypes.CancelableObject;
 using Utils.Sys;
-using AuctionStudio.Errors;
 
 namespace ElviZa.Helpers.Synchronizers.Virtuemart
 {

@@ -7,7 +7,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using ElviZa.Virtuemart_Orders;
 using ElviZa.Virtuemart_Users;
-using AuctionStudio.Utils;
 using CancelableObject = Utils.DataTypes.CancelableObject;
 using Utils.Sys;
 

@@ -2,7 +2,6 @@ using ElviZa.DAL;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.HelperClasses;
 using ElviZa.Helpers.Synchronizers.SynchronizerUtils;
-using AuctionStudio.Resources.Texts;
 using Utils.Sys;
 using System.Xml;
 using SD.LLBLGen.Pro.ORMSupportClasses;

@@ -3,13 +3,10 @@ using ElviZa.DAL.HelperClasses;
 using ElviZa.Helpers.Synchronizers.Commands;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using Utils.Comm;
-using Utils.Extenders;
 using ElviZa.Helpers.Synchronizers.AuktionNG;
 using ElviZa.Helpers.Synchronizers;
 using Newtonsoft.Json.Serialization;
 using ElviZa.Helpers.Synchronizers.SynchronizerUtils;
-using AuctionStudio.Utils.Stock;
 
 namespace ElviZa.Helpers.Synchronizers.WooCommerce
 {

@@ -4,10 +4,8 @@ using System.Xml;
 using System.Security.Cryptography.X509Certificates;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using ElviZa.Connectors.ShopConnector;
 using ElviZa.Helpers.Synchronizers.Commands;
 using ElviZa.Helpers.Synchronizers.SynchronizerUtils;
-using Utils.Extensions;
 
 namespace ElviZa.Helpers.Synchronizers.WooCommerce
 {

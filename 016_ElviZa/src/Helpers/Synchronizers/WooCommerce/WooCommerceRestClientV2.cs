@@ -7,11 +7,8 @@ using ElviZa.Helpers.Synchronizers.SynchronizerUtils;
 using ElviZa.DAL;
 using ElviZa.DAL.HelperClasses;
 using SD.LLBLGen.Pro.ORMSupportClasses;
-using ElviZa.Helpers.Matching.Articles;
 using ElviZa.Helpers.Synchronizers.AuktionNG;
-using Utils.Extenders;
 using Utils.Sys;
-using AuctionStudio.Utils.Stock;
 
 namespace ElviZa.Helpers.Synchronizers.WooCommerce
 {

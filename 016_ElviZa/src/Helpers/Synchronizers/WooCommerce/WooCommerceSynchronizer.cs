@@ -2,20 +2,16 @@ using System;
 using ElviZa;
 using ElviZa.BLL;
 using ElviZa.Connectors;
-using ElviZa.Connectors.ShopConnector;
-using ElviZa.Connectors.ShopConnector.Cs_Cart;
 using ElviZa.DAL;
-using ElviZa.DAL.DaoClasses;
+using ElviZa.DAL.DatabaseSpecific;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.HelperClasses;
 using ElviZa.Helpers.Synchronizers.Commands;
 using ElviZa.Helpers.Synchronizers.SynchronizerUtils;
 using ElviZa.Helpers.Synchronizers.Virtuemart;
 using ElviZa.Helpers.Synchronizers.WooCommerce;
-using AuctionStudio.Interfaces;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using Utils;
-using Utils.Extensions;
 using Utils.Sys;
 
 namespace ElviZa.Helpers.Synchronizers.WooCommerce

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using ElviZa;
-using ElviZa.Connectors.ShopConnector;
 using ElviZa.DAL;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.HelperClasses;
@@ -8,13 +7,10 @@ using Utils;
 using System.Windows.Forms;
 using ElviZa.Connectors;
 using ElviZa.Helpers.Synchronizers.Commands;
-using AuctionStudio.Attributes;
 using ElviZa.Helpers.Synchronizers.SynchronizerUtils;
 using ElviZa.Helpers.Synchronizers.Virtuemart;
 using Utils.DataTypes;
-using Utils.Extensions;
 using Utils.Sys;
-using ElviZa.Helpers.Synchronizers.Prestashop;
 using System.Security.Cryptography.X509Certificates;
 
 namespace ElviZa.Helpers.Synchronizers.WooCommerce

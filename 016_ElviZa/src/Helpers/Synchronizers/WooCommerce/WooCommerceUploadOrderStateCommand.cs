@@ -1,14 +1,11 @@
 using System.Collections.Generic;
 using ElviZa;
 using ElviZa.Connectors;
-using ElviZa.Connectors.ShopConnector;
 using ElviZa.Helpers.Synchronizers.Commands;
 using ElviZa.Helpers.Synchronizers.SynchronizerUtils;
 using ElviZa.Helpers.Synchronizers.Virtuemart;
 using Utils.DataTypes;
 using Utils.Sys;
-using Utils.Extensions;
-using ElviZa.Helpers.Synchronizers.Prestashop;
 
 namespace ElviZa.Helpers.Synchronizers.WooCommerce
 {

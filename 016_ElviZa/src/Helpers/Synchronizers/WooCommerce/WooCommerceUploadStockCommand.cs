@@ -3,9 +3,7 @@ using ElviZa.Helpers.Synchronizers.Commands;
 using Utils.Sys;
 using Utils.DataTypes;
 using System.Windows.Forms;
-using AuctionStudio.Galleries;
 using ElviZa.Helpers.Synchronizers.SynchronizerUtils;
-using AuctionStudio.Attributes;
 
 namespace ElviZa.Helpers.Synchronizers.WooCommerce
 {

@@ -6,7 +6,6 @@ using System.Web;
 
 using System.Collections.Specialized;
 using Utils.Sys;
-using ElviZa.Config.Data.Enums;
 using Utils.Web;
 using Utils;
 using ElviZa.Helpers.Synchronizers.Commands;
@@ -17,7 +16,6 @@ using ElviZa.BLL;
 using System.Web.Hosting;
 using ElviZa.Config;
 using ElviZa.Config.Data;
-using ElviZa.Connectors.Shopsystem;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 
 namespace ElviZa.Helpers.Synchronizers.Xtc

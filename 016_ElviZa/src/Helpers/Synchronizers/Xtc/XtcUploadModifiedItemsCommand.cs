@@ -8,7 +8,6 @@ using Utils;
 using ElviZa.Helpers.Synchronizers.Commands;
 using Utils.DataManipulation;
 using Utils.Web;
-using ElviZa.Connectors.Shopsystem;
 using ElviZa.BLL;
 using System.Web;
 

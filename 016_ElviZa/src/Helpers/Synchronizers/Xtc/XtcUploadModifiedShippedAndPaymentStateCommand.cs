@@ -6,7 +6,6 @@ using ElviZa.Helpers.Synchronizers.Commands;
 using Utils.DataManipulation;
 using ElviZa.DAL.HelperClasses;
 using ElviZa.DAL.EntityClasses;
-using ElviZa.Connectors.Shopsystem;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using ElviZa.DAL.TypeClasses;
 using ElviZa.BLL;
