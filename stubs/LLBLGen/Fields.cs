@@ -231,7 +231,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		public Predicate Equal(object value) => this == value;
 		public Predicate NotEqual(object value) => this != value;
 		public Predicate IsNotNull() => new FieldCompareNullPredicate(this, null, true);
-		public Predicate IsNull() => new FieldCompareNullPredicate(this, null);
 		public Predicate In<T>(IEnumerable<T> values) => new FieldCompareRangePredicate(this, null, values.Cast<object>().ToArray());
 
 		public static Predicate operator ==(EntityField2 field, object value)
