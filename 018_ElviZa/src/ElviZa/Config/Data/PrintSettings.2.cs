@@ -8,7 +8,11 @@ namespace ElviZa.Config.Data
         FitSize = 0,
         ActualSize = 1,
         ShrinkOversized = 2,
-        MultiPage = 3
+        MultiPage = 3,
+        /// <summary>
+        /// The whole page as it is (name the API's print options use).
+        /// </summary>
+        Whole = 4
     }
 
     /// <summary>
