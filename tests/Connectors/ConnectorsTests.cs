@@ -95,6 +95,7 @@ namespace ElviZa.Tests.Connectors
                 var bytes = Encoding.UTF8.GetBytes(x_Json);
                 ctx.Response.ContentType = "application/json";
                 ctx.Response.ContentLength64 = bytes.Length;
+                ctx.Response.KeepAlive = false;
                 ctx.Response.OutputStream.Write(bytes, 0, bytes.Length);
                 ctx.Response.Close();
                 listener.Stop();
