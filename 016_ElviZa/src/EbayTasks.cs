@@ -7,7 +7,6 @@ using System.Windows;
 
 using ListLabel = AuctionStudio.Utilities.ListLabel;
 
-using ebay;
 using Utils;
 
 namespace ElviZa {

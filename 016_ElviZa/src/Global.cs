@@ -20,7 +20,6 @@ using FirebirdSql.Data.FirebirdClient;
 using ElviZa.Config;
 using ElviZa.Common;
 using ElviZa.DAL;
-using ElviZa.BLL.Globalization;
 using ElviZa.DAL.TypeClasses;
 using ElviZa.Properties;
 using Infragistics.Win;

@@ -59,20 +59,20 @@ namespace ElviZa.AppStyle
             // the whole type unusable.
             try
             {
-                ElviZa.Utils.Forms.InputBox.BeforeShowInputBox += new EventHandler<ElviZa.Utils.Forms.InputBox.BeforeShowInputBoxEventArgs>(InputBox_BeforeShowInputBox);
-                ElviZa.Utils.Forms.OptionMessageBox.BeforeShowOptionMessageBox += new EventHandler<ElviZa.Utils.Forms.OptionMessageBox.BeforeShowOptionMessageBoxEventArgs>(OptionMessageBox_BeforeShowOptionMessageBox);
+                Utils.Forms.InputBox.BeforeShowInputBox += new EventHandler<Utils.Forms.InputBox.BeforeShowInputBoxEventArgs>(InputBox_BeforeShowInputBox);
+                Utils.Forms.OptionMessageBox.BeforeShowOptionMessageBox += new EventHandler<Utils.Forms.OptionMessageBox.BeforeShowOptionMessageBoxEventArgs>(OptionMessageBox_BeforeShowOptionMessageBox);
             }
             catch (Exception exc)
             {
-                ElviZa.Utils.Error.HandleException(exc, "", true);
+                Utils.Error.HandleException(exc, "", true);
             }
         }
 
-        static void OptionMessageBox_BeforeShowOptionMessageBox(object sender, ElviZa.Utils.Forms.OptionMessageBox.BeforeShowOptionMessageBoxEventArgs e)
+        static void OptionMessageBox_BeforeShowOptionMessageBox(object sender, Utils.Forms.OptionMessageBox.BeforeShowOptionMessageBoxEventArgs e)
         {
         }
 
-        static void InputBox_BeforeShowInputBox(object sender, ElviZa.Utils.Forms.InputBox.BeforeShowInputBoxEventArgs e)
+        static void InputBox_BeforeShowInputBox(object sender, Utils.Forms.InputBox.BeforeShowInputBoxEventArgs e)
         {
         }
         #endregion

@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Collections.Specialized;
 using System.Diagnostics;
 using System.Linq;
 using System.Threading;
@@ -10,14 +11,12 @@ using ElviZa.BLL;
 using ElviZa.BLL.Exceptions;
 using ElviZa.Config;
 using ElviZa.Connectors;
-using ElviZa.Connectors.FenneRo;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.HelperClasses;
 using ElviZa.DAL.TypeClasses;
 using CommonControls;
 using Utils;
 using Utils.DataTypes;
-using Utils.Exceptions;
 
 namespace ElviZa.BLL
 {

@@ -19,4 +19,7 @@ namespace ElviZa.BLL
         }
     }
 
+    public delegate void StartTaskEventHandler(object source, TaskEventArgs e);
+    public delegate void StopTaskEventHandler(object source, TaskEventArgs e);
+    public delegate void TaskErrorEventHandler(object source, TaskEventArgs e);
 }

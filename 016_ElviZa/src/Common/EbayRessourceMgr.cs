@@ -6,6 +6,7 @@ using Infragistics.Win;
 using eBay.Service.Core.Soap;
 using eBay.SDK.Model;
 using eBay.Service.SDK.Integration;
+using ICategory = eBay.Service.SDK.Integration.ICategory;
 using System.Web.UI;
 
 namespace ElviZa.Common

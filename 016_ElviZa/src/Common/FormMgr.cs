@@ -11,7 +11,6 @@ using ElviZa.Properties;
 using Utils;
 using Windows = System.Windows;
 using WpfControls = System.Windows.Controls;
-using ElviZa.BLL.Utils;
 using ElviZa.BLL.Managers;
 
 namespace ElviZa.Common

@@ -6,21 +6,16 @@ using System.Windows.Forms;
 using Infragistics.Win.UltraWinSchedule;
 using ElviZa.BLL;
 using ElviZa.BLL.Data.DataClasses;
-using ElviZa.BLL.Utils;
-using ElviZa.Common.eBayIntegration;
 
 using ElviZa.Config;
 using ElviZa.Config.Data;
 using ElviZa.Controls;
-using ElviZa.Controls.UserControls;
 using ElviZa.Controls.Misc;
-using ElviZa.Controls.Dialogs;
 using System.Threading;
 
 using ElviZa.DAL;
 using System.Data.Common;
 
-using ElviZa.DAL.AdapterClasses;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.HelperClasses;
 using ElviZa.DAL.TypeClasses;

@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
 using ElviZa.BLL;
-using ElviZa.Common.Enums;
 using ElviZa.Config;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.Helpers.TemplateEngine;

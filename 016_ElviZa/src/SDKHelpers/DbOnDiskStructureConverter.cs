@@ -1,9 +1,5 @@
 namespace ElviZa.SDKHelpers
 {
-    using DevExpress.LookAndFeel;
-    using DevExpress.Skins;
-    using DevExpress.XtraEditors;
-    using DevExpress.XtraEditors.Controls;
     using FirebirdSql.Data.FirebirdClient;
     using FirebirdSql.Data.Services;
     using System;

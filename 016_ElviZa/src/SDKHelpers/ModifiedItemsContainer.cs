@@ -1,11 +1,8 @@
 using System;
 using System.Collections.Generic;
-using ElviZa.BLL.CollectionClasses;
-using ElviZa.BLL.FactoryClasses;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.HelperClasses;
 using ElviZa.DAL.TypeClasses;
-using AuctionStudioConfig;
 using eBay.Service.Core.Soap;
 using eBay.Service.Core.Sdk;
 using System.Linq;

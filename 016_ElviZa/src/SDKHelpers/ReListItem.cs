@@ -1,6 +1,5 @@
 using System;
 using ElviZa.DAL.EntityClasses;
-using AuctionStudioConfig;
 using eBay.Service.Call;
 using eBay.Service.Core.Soap;
 using Utils;

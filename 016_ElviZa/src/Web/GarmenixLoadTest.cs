@@ -5,15 +5,12 @@ using System.Data;
 using System.Diagnostics;
 using System.Linq;
 using System.Threading;
-using AuctionStudio.Classes;
 using ElviZa.Config;
 using ElviZa.DAL;
-using ElviZa.DAL.CollectionClasses;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.HelperClasses;
 using ElviZa.DAL.TypeClasses;
 using Utils;
-using Utils.Exceptions;
 
 namespace ElviZa.Web
 {

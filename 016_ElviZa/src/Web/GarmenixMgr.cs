@@ -19,7 +19,6 @@ using eBay.Service.SDK.Integration;
 using ElviZa.BLL;
 using Utils.Web;
 using Utils.Data.Ex;
-using Utils.Vb;
 using Utils.Sys;
 
 

@@ -6,7 +6,6 @@ using ElviZa.Properties;
 using System.Runtime.CompilerServices;
 using Utils;
 using log4net;
-using Utils.Remoting.PartnerServices;
 
 namespace ElviZa.Web {
   [Remotesoft.Obfuscator(Obfuscate = false)]

@@ -2,7 +2,6 @@ using System.Reflection;
 using System.Xml.Serialization;
 using System.Runtime.CompilerServices;
 using Utils;
-using Utils.Remoting.CommonServices;
 
 namespace ElviZa.Web {
   [XmlType(Namespace = "http://www.calretec.de/ws/")]

@@ -5,7 +5,6 @@ using System.Security.Permissions;
 using System.Xml.Serialization;
 using System.Runtime.CompilerServices;
 using Utils;
-using Utils.Remoting.PartnerServices;
 
 namespace ElviZa.Web {
   /// <summary>

@@ -3,7 +3,6 @@ using System.Reflection;
 using System.Xml.Serialization;
 using System.Runtime.CompilerServices;
 using Utils;
-using Utils.Remoting.PartnerServices;
 
 namespace ElviZa.Web {
   /// <summary>

@@ -6,7 +6,6 @@ using System.Xml;
 using System.Xml.Serialization;
 using System.Runtime.CompilerServices;
 using Utils;
-using Utils.Remoting.PartnerServices;
 
 namespace ElviZa.Web {
   /// <summary>

@@ -2,7 +2,6 @@
 using ElviZa.AppStyle;
 using System.Drawing;
 #else
-using AppStyle;
 #endif
 
 namespace ElviZa.AppStyle.Design

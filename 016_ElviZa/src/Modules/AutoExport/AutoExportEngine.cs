@@ -1,9 +1,6 @@
 using ElviZa;
 using ElviZa.BLL.Misc;
-using ElviZa.BLL.Misc.Data;
 using ElviZa.BLL.Misc.Helpers;
-using ElviZa.BLL.Misc.InterProcessCommunicationEngine;
-using ElviZa.BLL.Orders;
 using ElviZa.Config.Data.AutoExport;
 using ElviZa.DAL.DatabaseSpecific;
 using ElviZa.DAL.EntityClasses;
@@ -11,7 +8,6 @@ using ElviZa.DAL.FactoryClasses;
 using ElviZa.DAL.HelperClasses;
 using ElviZa.DAL.TypedViewClasses;
 using ElviZa.Modules.AutoExport.Plugins;
-using AuctionStudio.UI.LogCenter;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using System;
 using System.Collections.Generic;

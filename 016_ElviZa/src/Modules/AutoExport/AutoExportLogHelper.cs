@@ -1,6 +1,5 @@
 using ElviZa.Config.Data.AutoExport;
 using System;
-using Utils.Gui;
 using Utils.Sys;
 
 namespace ElviZa.Modules.AutoExport {

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
-using AuctionStudio.Export.ExportFields;
 
 namespace ElviZa.Modules.AutoExport    // Namespace has to be AuctionStudio.Modules.AutoExport
 {

@@ -5,18 +5,12 @@ using ElviZa.Config.Data;
 using Utils.Sys;
 using ElviZa.BLL;
 using System.IO;
-using ElviZa.Config.Data.Utils;
 using Utils;
 using System.Threading;
 using ElviZa.BLL.ImportExport;
 using System.Linq;
 using Utils.Data.Sql;
-using ElviZa.BLL.Misc.InterProcessCommunicationEngine;
-using ElviZa.BLL.mail;
 using Utils.Net;
-using ElviZa.BLL.Web;
-using Utils.DbComparison;
-using Utils.Diagnostics;
 
 namespace ElviZa.Modules.AutoImport
 {

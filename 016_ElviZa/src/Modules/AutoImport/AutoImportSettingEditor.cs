@@ -6,10 +6,8 @@ using System.IO;
 using System.Windows.Forms;
 using ElviZa.Config.Data;
 using Infragistics.Win.UltraWinEditors;
-using Utils.Gui;
 using Utils.Misc.IMAP;
 using Utils.Misc.POP3;
-using Utils.Mail;
 
 namespace ElviZa.Modules.AutoImport {
     public partial class AutoImportSettingEditor : UserControl {

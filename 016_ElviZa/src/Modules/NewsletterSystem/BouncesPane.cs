@@ -1,8 +1,6 @@
-using Infragistics.UltraWinGridDirect;
 using System.Windows.Forms;
 using Infragistics.Win.FormattedLinkLabel;
 using Infragistics.Win.UltraWinGrid;
-using ElviZa.DAL.DaoClasses;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.FactoryClasses;
 using Utils;

@@ -1,5 +1,4 @@
 using ElviZa.DAL.EntityClasses;
-using AuctionStudio.UI;
 using Infragistics.Win;
 using System;
 using System.ComponentModel;

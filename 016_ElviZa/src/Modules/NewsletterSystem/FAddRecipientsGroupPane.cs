@@ -1,4 +1,3 @@
-using Infragistics.UltraWinGridDirect;
 using System;
 using System.Windows.Forms;
 using Infragistics.Win.FormattedLinkLabel;

@@ -1,8 +1,6 @@
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.HelperClasses;
 using ElviZa.DAL.TypedListClasses;
-using AuctionStudio.T;
-using AuctionStudio.UI;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using System;

@@ -1,10 +1,8 @@
 using ElviZa.DAL;
-using ElviZa.DAL.DaoClasses;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.FactoryClasses;
 using ElviZa.DAL.HelperClasses;
 using Utils;
-using Utils.Db.Helper;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using Utils.DB;
 using System.Windows.Forms;

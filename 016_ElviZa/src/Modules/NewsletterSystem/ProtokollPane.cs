@@ -1,8 +1,6 @@
 using ElviZa.Config;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.HelperClasses;
-using AuctionStudio.Managers;
-using DevExpress.XtraEditors.Controls;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using System;
@@ -10,11 +8,8 @@ using System.ComponentModel;
 using System.Diagnostics;
 using System.Drawing;
 using System.Windows.Forms;
-using AuctionStudio.UI;
-using AuctionStudio.T;
 using ElviZa.DAL.TypedListClasses;
 using ElviZa.BLL.Managers;
-using ElviZa.BLL.Helpers;
 
 namespace ElviZa.Modules.NewsletterSystem
 {

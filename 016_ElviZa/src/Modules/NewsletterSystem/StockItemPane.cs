@@ -1,17 +1,13 @@
 using ElviZa.DAL.EntityClasses;
-using AuctionStudio.T;
 using Infragistics.Win;
 using System.ComponentModel;
 using System.Drawing;
 using System.Data;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
-using AuctionStudio.UI;
 using Utils;
 using ElviZa.DAL.TypedListClasses;
-using AuctionStudio.Base;
 using ElviZa.Controls.Misc;
-using ElviZa.Controls.ActionControl;
 
 namespace ElviZa.Modules.NewsletterSystem
 {

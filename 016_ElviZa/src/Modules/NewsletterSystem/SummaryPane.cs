@@ -1,4 +1,3 @@
-using ElviZa.BLL.Helpers;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.HelperClasses;
 using ElviZa.DAL.TypedListClasses;

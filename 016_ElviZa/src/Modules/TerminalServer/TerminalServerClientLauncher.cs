@@ -1,4 +1,3 @@
-using ElviZa.BLL.DataSources;
 using ElviZa.Forms.NonMDI;
 using System.Linq.Expressions;
 using System.Runtime.Serialization.Json;

@@ -1,4 +1,3 @@
-using ElviZa.BLL.DaoClasses;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.Connectors;
 using ElviZa.Remoting.Shared;

@@ -3,12 +3,10 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Runtime.Remoting;
 using System.Runtime.Remoting.Lifetime;
-using ElviZa.BLL.Controller;
 using ElviZa.Config;
 using ElviZa.DAL.HelperClasses;
 using ElviZa.DAL.TypeClasses;
 using ElviZa.Remoting.Shared;
-using AuctionStudio.Security;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using Utils;
 

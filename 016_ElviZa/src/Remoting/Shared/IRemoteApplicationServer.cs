@@ -6,16 +6,10 @@ using System.Runtime.Remoting;
 using System.Runtime.Remoting.Services;
 using System.ServiceProcess;
 using System.Web;
-using AuctionStudio.DBUtils;
-using AuctionStudio.Database;
-using Utilities.Configuration;
 using log4net;
 using ElviZa.Connectors;
 using System.Windows.Forms;
 using ElviZa.Config;
-using AuctionStudio.Definition;
-using AuctionStudio.Exceptions;
-using AuctionStudio.Export;
 
 namespace ElviZa.Remoting.Shared
 {

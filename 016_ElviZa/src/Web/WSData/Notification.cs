@@ -1,7 +1,6 @@
 using System.Xml.Serialization;
 using System.Runtime.CompilerServices;
 using Utils;
-using Utils.Remoting.PartnerServices;
 
 namespace ElviZa.Web.WSData {
   /// <summary>

@@ -1,6 +1,5 @@
 using ElviZa.Helpers;
 using ElviZa.Helpers.Misc;
-using ElviZa.Web.eBayOrdersAPI;
 using log4net;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;

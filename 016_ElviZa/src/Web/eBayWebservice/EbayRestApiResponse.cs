@@ -6,7 +6,6 @@ using Newtonsoft.Json;
 
 using ElviZa.Helpers;
 using ElviZa.Helpers.Synchronizers;
-using AuctionStudio.Extensions;
 
 namespace ElviZa.Web.eBayWebservice
 {

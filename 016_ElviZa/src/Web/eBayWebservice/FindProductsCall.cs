@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using ElviZa.LowLevelApi;
 using ElviZa.eBayProductService;
 using System.Runtime.CompilerServices;
 

@@ -1,4 +1,3 @@
-using ElviZa.LowLevelApi;
 
 using ElviZa.eBayProductService;
 using ElviZa.Helpers;

@@ -11,9 +11,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using System.Xml;
-using Utils.Gui;
 using Utils.Sys;
-using Utils.Transforms;
 using ElviZa.Modules.AutoExport;
 using ElviZa.DAL;
 

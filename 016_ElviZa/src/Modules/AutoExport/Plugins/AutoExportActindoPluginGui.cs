@@ -5,8 +5,6 @@ using System.Data.SqlClient;
 using System.IO.Compression;
 using System.Windows.Forms;
 using Utils.Misc.Excel;
-using Utils.Gui;
-using Utils.Dialogs;
 using ElviZa.Modules.AutoExport;
 using static Utils.Gui.GUIHelper;
 

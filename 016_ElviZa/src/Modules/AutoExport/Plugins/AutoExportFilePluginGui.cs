@@ -2,7 +2,6 @@ using ElviZa.Controls.Misc;
 using ElviZa.Controls.Selectors;
 using ElviZa.Forms;
 using ElviZa.Forms.NonMDI.Misc;
-using AuctionStudio.Localization;
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;

@@ -4,7 +4,6 @@ using System.Resources;
 using System.Windows.Forms;
 using ElviZa.DAL.EntityClasses;
 using eBay.SDK.Integration;
-using eBay.SDK.ItemCategory;
 using eBay.SDK.Model;
 
 namespace eBay.SDK.Tool

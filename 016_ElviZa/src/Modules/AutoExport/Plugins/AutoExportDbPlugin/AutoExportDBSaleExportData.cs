@@ -11,7 +11,6 @@ using Utils.DB;
 using ElviZa.Controls.Misc;
 using ElviZa.DAL.HelperClasses;
 using SD.LLBLGen.Pro.ORMSupportClasses;
-using Utils.Extensions;
 
 namespace ElviZa.Modules.AutoExport.Plugins.AutoExportDbPlugin
 {

@@ -12,7 +12,6 @@ using Infragistics.Win;
 using Infragistics.Win.FormattedLinkLabel;
 using Utils;
 using Utils.DB;
-using Utils.Extensions;
 using Utils.Sys;
 
 namespace ElviZa.Modules.AutoExport.Plugins.AutoExportDbPlugin

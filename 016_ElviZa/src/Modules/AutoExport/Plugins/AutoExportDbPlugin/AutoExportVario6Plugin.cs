@@ -7,7 +7,6 @@ using ElviZa.DAL.HelperClasses;
 using ElviZa.Properties;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using Utils.DB;
-using Utils.Extensions;
 
 namespace ElviZa.Modules.AutoExport.Plugins.AutoExportDbPlugin
 {

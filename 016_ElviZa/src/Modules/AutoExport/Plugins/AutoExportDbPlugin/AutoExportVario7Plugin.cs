@@ -8,7 +8,6 @@ using System.Collections.Generic;
 using System.Data.Common;
 using System.Windows.Forms;
 using Utils.DB;
-using Utils.Extensions;
 
 namespace ElviZa.Modules.AutoExport.Plugins.AutoExportDbPlugin
 {

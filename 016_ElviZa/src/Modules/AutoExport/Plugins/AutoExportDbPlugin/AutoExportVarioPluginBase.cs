@@ -9,7 +9,6 @@ using ElviZa.DAL.HelperClasses;
 using ElviZa.Properties;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using Utils.DB;
-using Utils.Extensions;
 using Utils.Sys;
 
 namespace ElviZa.Modules.AutoExport.Plugins.AutoExportDbPlugin

@@ -1,7 +1,6 @@
 using System;
 using System.Data.Common;
 using Utils.DB;
-using Utils.Extensions;
 
 namespace ElviZa.Modules.AutoExport.Plugins.AutoExportDbPlugin.DbAdapter
 {

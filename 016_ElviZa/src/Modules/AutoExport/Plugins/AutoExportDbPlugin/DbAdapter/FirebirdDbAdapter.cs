@@ -3,7 +3,6 @@ using System.Data.Common;
 using ElviZa.Properties;
 using FirebirdSql.Data.FirebirdClient;
 using Utils.DB;
-using Utils.Extensions;
 
 namespace ElviZa.Modules.AutoExport.Plugins.AutoExportDbPlugin.DbAdapter
 {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data.Common;
 using Utils.DB;
-using Utils.Extensions;
 
 namespace ElviZa.Modules.AutoExport.Plugins.AutoExportDbPlugin.DbAdapter
 {

@@ -2,7 +2,6 @@ using System.Data.Common;
 using ElviZa.Config;
 using Utils;
 using Utils.DB;
-using Utils.DB.MySql;
 
 namespace ElviZa.Modules.AutoExport.Plugins.AutoExportDbPlugin.DbAdapter
 {
