@@ -36,7 +36,6 @@ namespace ElviZa.SDKHelpers
 		/// <summary>
 		/// Constructor
 		/// </summary>
-		[System.Reflection.Obfuscation( Feature="renaming", Exclude=true, StripAfterObfuscation=true, ApplyToMembers=true)]
 		public DbUpgradeBase( string x_ConnectionString )
 		{
 			// The string is stored as given, with no check for null or empty.
@@ -994,6 +993,8 @@ namespace ElviZa.SDKHelpers
             DB_1_1_31 = 112,
        }
 
+		protected delegate bool UpgradeDelegate();
+
 		/// <summary>
 		/// One row of the upgrade table. It pairs an enum version with its string form and the step
 		/// that leaves that version.
@@ -1010,7 +1011,6 @@ namespace ElviZa.SDKHelpers
 			/// stopping.
 			/// </summary>
 			public UpgradeDelegate Entry;
-			[System.Reflection.Obfuscation( Feature="renaming", Exclude=true, StripAfterObfuscation=true, ApplyToMembers=true)]
 			public UPGRADE_PATH( DbUpgradeBase.DBSchemaVersion dbv, string verStr, UpgradeDelegate entry )
 			{
 				DbVersion = dbv;

@@ -18,7 +18,6 @@ using eBay.Service.SDK;
 using eBay.Service.SDK.Integration;
 using ElviZa.BLL;
 using Utils.Web;
-using Utils.Data.Ex;
 using Utils.Sys;
 
 

@@ -6,6 +6,13 @@ using System.Reflection;
 namespace Interop.mshtml
 {
     /// <summary>
+    /// Base of <see cref="IHTMLDocument2"/>; it declares no members of its own here.
+    /// </summary>
+    public interface IHTMLDocument
+    {
+    }
+
+    /// <summary>
     /// COM interop view of a DOM node; only the members declared here are callable, and each DispId
     /// must match the MSHTML type library or late-bound calls reach the wrong member.
     /// </summary>

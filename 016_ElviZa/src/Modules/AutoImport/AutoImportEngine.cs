@@ -9,7 +9,6 @@ using Utils;
 using System.Threading;
 using ElviZa.BLL.ImportExport;
 using System.Linq;
-using Utils.Data.Sql;
 using Utils.Net;
 
 namespace ElviZa.Modules.AutoImport

@@ -3,7 +3,6 @@ using System.Linq.Expressions;
 using System.Runtime.Serialization.Json;
 using System.Text;
 using Utils;
-using CoreData = Utils.Core.Data;
 
 namespace ElviZa.Modules.TerminalServer
 {

@@ -22,6 +22,11 @@ namespace ElviZa.Remoting.Client
 	public partial class RemotingClient : RemotingClientBase
 	{
 		/// <summary>
+		/// Receives the outcome of <see cref="LockObjectAsync"/>.
+		/// </summary>
+		public delegate void LockObjectCallbackDelegate(bool x_SuccessfullyLocked, string x_ObjectName, string x_Source, int x_Id, string x_LockedByMachineName, string x_LockedByClientUID);
+
+		/// <summary>
 		/// The callback port is separate from the server port because the server calls back to the
 		/// client for events.
 		/// </summary>
