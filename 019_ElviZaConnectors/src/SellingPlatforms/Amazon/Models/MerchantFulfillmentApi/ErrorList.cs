@@ -3,7 +3,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.MerchantFulfillmentAp
     /// <summary>
     /// A list of error responses returned when a request is unsuccessful.
     /// </summary>
-    public class ErrorList : System.Collections.Generic.List<Error>
+    public class ErrorList : System.Collections.Generic.List<ElviZa.Connectors.SellingPlatforms.Amazon.Models.Shared.Error>
     {
     }
 }
