@@ -18,6 +18,10 @@ namespace ElviZa.SDKHelpers
     /// </summary>
     public class DbUpgradeFirebird : DbUpgradeBase
     {
+        public DbUpgradeFirebird(string x_ConnectionString) : base(x_ConnectionString)
+        {
+        }
+
         /// <summary>
         /// Describes one index to create: the table, the single column it covers and the name the
         /// index is given. Values are stored exactly as passed.
