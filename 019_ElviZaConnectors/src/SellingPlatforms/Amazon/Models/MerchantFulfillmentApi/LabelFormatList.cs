@@ -15,7 +15,6 @@ using System.Runtime.Serialization;
 using System.ComponentModel.DataAnnotations;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
-using Newtonsoft.Json.Schema;
 
 namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.MerchantFulfillmentApi
 {
