@@ -35,7 +35,7 @@ namespace ElviZa
             // Handlers are attached before anything else runs, so failures during startup also
             // reach them.
             AppDomain.CurrentDomain.UnhandledException += CurrentDomain_UnhandledException;
-            Dispatcher.CurrentDispatcher.UnhandledException += CurrentDispatcher_UnhandledException;
+            RunWpf(() => Dispatcher.CurrentDispatcher.UnhandledException += CurrentDispatcher_UnhandledException);
             Application.ThreadException += Application_ThreadException;
             ApplicationLockController lockController = new ApplicationLockController();
             try
@@ -70,7 +70,7 @@ namespace ElviZa
                 SetupThridPartyLicenses();
                 // The WPF application object is created before any WPF window is shown, so shared
                 // WPF resources exist for the forms that follow.
-                new WpfApp();
+                RunWpf(() => new WpfApp());
 
                 // Terminal-client update and launch modes return before the single-instance lock
                 // is taken, so they can run beside a running main copy.
@@ -174,7 +174,7 @@ namespace ElviZa
                 Global.ApplicationOnTerminate();
                 // The WPF application is shut down after the WinForms loop ends, as both were
                 // started in this process.
-                System.Windows.Application.Current.Shutdown();
+                RunWpf(() => System.Windows.Application.Current.Shutdown());
                 Application.Exit();
                 LogClearConnectionPool(true);
                 // Pooled Firebird connections are closed before the lock is released, so a
@@ -239,6 +239,22 @@ namespace ElviZa
 
         private static void LogClearConnectionPool(bool x_Before)
         {
+        }
+
+        /// <summary>
+        /// Runs a WPF step in a method of its own, so that Main compiles where WPF is missing (Mono) and
+        /// the WinForms start goes on without it.
+        /// </summary>
+        private static void RunWpf(Action x_WpfStep)
+        {
+            try
+            {
+                x_WpfStep();
+            }
+            catch (Exception ex)
+            {
+                LogUnhandledException(ex);
+            }
         }
 
         private static void SetupThridPartyLicenses()
