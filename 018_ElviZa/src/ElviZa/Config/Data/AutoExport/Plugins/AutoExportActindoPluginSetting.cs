@@ -184,12 +184,12 @@ namespace ElviZa.Config.Data.AutoExport.Plugins
                 if (_DefaultFilter == null)
                 {
                     _DefaultFilter = new Utils.LLBLGenFilterList();
-                    // Adds the join from auction header to item that the default export query
+                    // Adds the join from sale (transaction) to item that the default export query
                     // relies on.
-                    _DefaultFilter.Relations.Add(AuctionHeaderEntity.Relations.ItemEntityUsingItemID);
+                    _DefaultFilter.Relations.Add(TransactionsEntity.Relations.ItemsEntityUsingDbItemID);
                     // Also adds the item pictures prefetch path, which the database export's
                     // default filter leaves out.
-                    _DefaultFilter.Relations.Add(ItemEntity.PrefetchPathItemPictures);
+                    _DefaultFilter.Relations.Add(ItemsEntity.PrefetchPathApItemImagesMapping);
                 }
 
                 return _DefaultFilter;

@@ -46,9 +46,9 @@ namespace ElviZa.Config.Data.AutoExport.Plugins
                 if(_DefaultFilter == null)
                 {
                     _DefaultFilter = new Utils.LLBLGenFilterList();
-                    // Only the header-to-item join is added here; item pictures are not
+                    // Only the sale-to-item join is added here; item pictures are not
                     // prefetched, unlike the ERP export's default filter.
-                    _DefaultFilter.Relations.Add(AuctionHeaderEntity.Relations.ItemEntityUsingItemID);
+                    _DefaultFilter.Relations.Add(TransactionsEntity.Relations.ItemsEntityUsingDbItemID);
                 }
                 
                 return _DefaultFilter;
