@@ -57,12 +57,14 @@ namespace eBay.Service.Core.Sdk
                 req.Headers.Add("SOAPAction", "");
                 req.Timeout = Timeout > 0 ? Timeout : ApiContext.Timeout;
                 using (Stream s = req.GetRequestStream()) s.Write(body, 0, body.Length);
+                ApiContext.ApiLogManager?.RecordMessage(Encoding.UTF8.GetString(body), eBay.Service.Util.MessageSeverity.Informational);
                 using (WebResponse resp = req.GetResponse())
                 using (Stream s = resp.GetResponseStream())
                     AbstractResponse = (AbstractResponseType)eBay.Service.Call.SerializationCodec.DecodeEnvelope(s, respType, respName);
             }
             catch (WebException ex)
             {
+                ApiContext.ApiLogManager?.RecordMessage(ex.Message, eBay.Service.Util.MessageSeverity.Error);
                 ApiException = new ApiException(ex.Message, ex);
                 throw ApiException;
             }

@@ -80,6 +80,12 @@ namespace eBay.Service.Core.Sdk
     {
         public System.Collections.Generic.List<eBay.Service.Util.ApiLogger> ApiLoggerList { get; } = new System.Collections.Generic.List<eBay.Service.Util.ApiLogger>();
         public bool EnableLogging { get; set; }
+
+        public void RecordMessage(string x_Message, eBay.Service.Util.MessageSeverity x_Severity)
+        {
+            if (!EnableLogging) return;
+            foreach (eBay.Service.Util.ApiLogger l in ApiLoggerList) l.RecordMessage(x_Message, x_Severity);
+        }
     }
 
     /// <summary>A failed call: the errors the server returned, or the transport fault.</summary>

@@ -3,10 +3,12 @@ using System.Collections.Generic;
 
 namespace eBay.Service.Util
 {
-    /// <summary>Receives the messages of the calls.</summary>
+    public enum MessageSeverity { Informational, Warning, Error }
+
+    /// <summary>Receives the messages of the calls (the SOAP request and answer, errors).</summary>
     public abstract class ApiLogger
     {
-        public abstract void RecordMessage(string x_Message);
+        public abstract void RecordMessage(string Message, MessageSeverity Severity);
     }
 
     /// <summary>A SOAP envelope kept as objects: the header and the items of its body.</summary>
