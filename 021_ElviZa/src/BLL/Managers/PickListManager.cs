@@ -93,7 +93,7 @@ namespace ElviZa.BLL.Managers
                         {
                             StockItemDBID = transaction.StockItemDBID,
                             StockLocationDBID = x_StockLocationIDForCart,
-                            Quantity1 = transaction.Quantity
+                            Stock = transaction.Quantity
                         }
                         };
                     }
@@ -105,7 +105,7 @@ namespace ElviZa.BLL.Managers
                     foreach (StockItemStockMappingEntity mappingEntity in mappingEntities)
                     {
 
-                        int iQuantityToBook = mappingEntity.Quantity1;
+                        int iQuantityToBook = mappingEntity.Stock;
 
                         while (iQuantityToBook > 0)
                         {
@@ -124,9 +124,9 @@ namespace ElviZa.BLL.Managers
                             // Reuses the pick item of this transaction and location if the current
                             // list already has one, so repeated passes add to it instead of
                             // creating duplicates.
-                            PickItemEntity itemEntity = (from item in picklist.PickItem // foreach our transaction we are working with
+                            PickItemEntity itemEntity = (from item in picklist.PickItems // foreach our transaction we are working with
                                                          where item.TransactionDBID == transaction.DBID // first look for existing item with this source transaction  
-                                                               && item.StockLocationDBID == mappingEntity.StockLocationDBID
+                                                               && item.StockLocationFromDBID == mappingEntity.StockLocationDBID
                                                          orderby item.Created descending // can be that there are multiple stock items at one location so pick the one where we have already picked from
                                                          select item).FirstOrDefault();
 
@@ -135,15 +135,15 @@ namespace ElviZa.BLL.Managers
                                 itemEntity = new PickItemEntity();
                                 itemEntity.Order = transaction.Order;
                                 itemEntity.TransactionDBID = transaction.DBID;
-                                itemEntity.StockLocationDBID = mappingEntity.StockLocationDBID;
+                                itemEntity.StockLocationFromDBID = mappingEntity.StockLocationDBID;
                                 itemEntity.StockItem = mappingEntity.StockItem;
-                                picklist.PickItem.Add(itemEntity);
+                                picklist.PickItems.Add(itemEntity);
                             }
 
                             // Space is the mapping quantity minus what is already preset. If that
                             // covers the rest, only the remainder is booked. Example: quantity 5,
                             // preset 0, to book 5: space 5, to book 0, book 5.
-                            int iSpaceLeft = Convert.ToInt32(mappingEntity.Quantity1 - itemEntity.QuantityPreset);
+                            int iSpaceLeft = Convert.ToInt32(mappingEntity.Stock - itemEntity.QuantityPreset);
                             iQuantityToBook -= iSpaceLeft;
                             if (iQuantityToBook >= 0)
                             {
@@ -152,7 +152,7 @@ namespace ElviZa.BLL.Managers
 
                             // The new item was already added above, so existing is never empty
                             // here and the else branch is not reached.
-                            var existing = picklist.PickItem.Where(a => a.TransactionDBID == transaction.DBID).ToList();
+                            var existing = picklist.PickItems.Where(a => a.TransactionDBID == transaction.DBID).ToList();
                             if (existing.Count > 0)
                             {
                                 itemEntity.QuantityPreset += iSpaceLeft;
@@ -238,13 +238,13 @@ namespace ElviZa.BLL.Managers
 
                     foreach (PickListEntity currentPickList in picklists)
                     {
-                        currentPickList.StockLocationDBID = cartLocationEntity.DBID;
+                        currentPickList.StockLocationDBID = cartLocationEntity.ID;
                     }
 
                     //last one is never added in the foreach because of limits
-                    if (picklist.PickItem.Count > 0)
+                    if (picklist.PickItems.Count > 0)
                     {
-                        picklist.StockLocationDBID = cartLocationEntity.DBID;
+                        picklist.StockLocationDBID = cartLocationEntity.ID;
                         picklists.Add(picklist);
                     }
 
@@ -252,14 +252,14 @@ namespace ElviZa.BLL.Managers
                     {
                         // Every list gets the same name, made of the cart prefix and the cart
                         // location DBID.
-                        currentPickList.Name = GetLocationKeyForCart(cartLocationEntity.DBID);
-                        currentPickList.Title = currentPickList.Name;
+                        currentPickList.Title = GetLocationKeyForCart(cartLocationEntity.ID);
+                        currentPickList.Title = currentPickList.Title;
                     }
                 }
                 else
                 {
                     //last one is never added in the foreach because of limits
-                    if (picklist.PickItem.Count > 0)
+                    if (picklist.PickItems.Count > 0)
                         picklists.Add(picklist);
                 }
 
@@ -312,10 +312,10 @@ namespace ElviZa.BLL.Managers
 
             // Filter
             RelationPredicateBucket bucketFilter = new RelationPredicateBucket();
-            bucketFilter.PredicateExpression.Add(PickListFields.DBID == x_PickListID);
+            bucketFilter.PredicateExpression.Add(PickListFields.ID == x_PickListID);
             // Only pending items are returned, ordered by location and then by DBID, which gives
             // the walking order.
-            bucketFilter.PredicateExpression.AddWithAnd(PickItemFields.State == (int)PickItemState.Pending);
+            bucketFilter.PredicateExpression.AddWithAnd(PickItemFields.StatusID == (int)PickItemState.Pending);
 
             // Prefetch
             PrefetchPath2 prefetch = new PrefetchPath2(EntityType.PickItemEntity);
@@ -330,8 +330,8 @@ namespace ElviZa.BLL.Managers
                             .Add(StockItemImagesEntity.PrefetchPathImage);
 
             // Sort
-            SortExpression sort = new SortExpression(new SortClause(PickItemFields.StockLocationDBID, SortOperator.Ascending));
-            sort.Add(new SortClause(PickItemFields.DBID, SortOperator.Ascending));
+            SortExpression sort = new SortExpression(new SortClause(PickItemFields.StockLocationFromDBID, SortOperator.Ascending));
+            sort.Add(new SortClause(PickItemFields.ID, SortOperator.Ascending));
 
             using (ElviZa.DAL.DatabaseSpecific.DataAccessAdapter adapter = new ElviZa.DAL.DatabaseSpecific.DataAccessAdapter())
             {
@@ -347,16 +347,16 @@ namespace ElviZa.BLL.Managers
 
             // Filter
             RelationPredicateBucket bucketFilter = new RelationPredicateBucket();
-            bucketFilter.PredicateExpression.Add(PickListFields.DBID == x_PickListID);
+            bucketFilter.PredicateExpression.Add(PickListFields.ID == x_PickListID);
 
             // Field
             ExcludeIncludeFieldsList fields = new ExcludeIncludeFieldsList(false);
             fields.Add(StockLocationFields.Caption);
-            fields.Add(StockLocationFields.DBID);
+            fields.Add(StockLocationFields.ID);
 
             using (DAL.DatabaseSpecific.DataAccessAdapter adapter = new DAL.DatabaseSpecific.DataAccessAdapter())
             {
-                return adapter.FetchFirst<StockLocationEntity>(StockLocationFields.DBID.ToEntityField(),
+                return adapter.FetchFirst<StockLocationEntity>(StockLocationFields.ID.ToEntityField(),
                                                                bucketFilter,
                                                                new SortExpression(),
                                                                EntityType.StockLocationEntity,
@@ -377,16 +377,16 @@ namespace ElviZa.BLL.Managers
 
             newEntity.CompletedDate = x_PickItemToClone.CompletedDate;
             newEntity.Created = x_PickItemToClone.Created;
-            newEntity.PickListDBID = x_PickItemToClone.PickListDBID;
+            newEntity.PickListID = x_PickItemToClone.PickListID;
             newEntity.CreatedBy = x_PickItemToClone.CreatedBy;
             newEntity.LastModified = x_PickItemToClone.LastModified;
             newEntity.ModifiedBy = x_PickItemToClone.ModifiedBy;
             newEntity.QuantityPicked = x_PickItemToClone.QuantityPicked;
             newEntity.QuantityPreset = x_PickItemToClone.QuantityPreset;
             newEntity.SequenceValue = x_PickItemToClone.SequenceValue;
-            newEntity.State = x_PickItemToClone.State;
+            newEntity.StatusID = x_PickItemToClone.StatusID;
             newEntity.StockItemDBID = x_PickItemToClone.StockItemDBID;
-            newEntity.StockLocationDBID = x_PickItemToClone.StockLocationDBID;
+            newEntity.StockLocationFromDBID = x_PickItemToClone.StockLocationFromDBID;
             newEntity.TransactionDBID = x_PickItemToClone.TransactionDBID;
             newEntity.OrderDBID = x_PickItemToClone.OrderDBID;
 
@@ -400,7 +400,7 @@ namespace ElviZa.BLL.Managers
                 using (DataAccessAdapter adapter = BLHelper.GetSqlDataAdapter())
                 {
                     RelationPredicateBucket bucket = new RelationPredicateBucket();
-                    bucket.PredicateExpression.Add(PickListFields.DBID.In(x_PickListIDs));
+                    bucket.PredicateExpression.Add(PickListFields.ID.In(x_PickListIDs));
 
                     // Deletes directly in the database without loading the rows. The returned
                     // value is the number of rows removed. An empty list skips the query and
@@ -418,7 +418,7 @@ namespace ElviZa.BLL.Managers
                 using (DataAccessAdapter adapter = BLHelper.GetSqlDataAdapter())
                 {
                     RelationPredicateBucket bucket = new RelationPredicateBucket();
-                    bucket.PredicateExpression.Add(PickItemFields.DBID.In(x_PickItemIDs));
+                    bucket.PredicateExpression.Add(PickItemFields.ID.In(x_PickItemIDs));
 
                     return adapter.DeleteEntitiesDirectly(typeof(PickItemEntity), bucket);
                 }
@@ -434,7 +434,7 @@ namespace ElviZa.BLL.Managers
                 {
                     RelationPredicateBucket filter = new RelationPredicateBucket();
                     filter.Relations.Add(PickListEntity.Relations.StockLocationEntityUsingStockLocationDBID);
-                    filter.PredicateExpression.Add(PickListFields.DBID.In(x_PickListDBIDs));
+                    filter.PredicateExpression.Add(PickListFields.ID.In(x_PickListDBIDs));
 
                     // Deletes the stock locations that are joined to the given pick lists.
                     return adapter.DeleteEntitiesDirectly(typeof(StockLocationEntity), filter);
@@ -451,17 +451,17 @@ namespace ElviZa.BLL.Managers
 
             // Filter
             RelationPredicateBucket bucketFilter = new RelationPredicateBucket();
-            bucketFilter.PredicateExpression.Add(PickItemFields.DBID == x_PickItemDBID);
+            bucketFilter.PredicateExpression.Add(PickItemFields.ID == x_PickItemDBID);
 
             // Prefetch
             PrefetchPath2 prefetch = new PrefetchPath2(EntityType.PickListEntity);
-            prefetch.Add(PickListEntity.PrefetchPathPickItem, 0).SubPath.Add(PickItemEntity.PrefetchPathStockLocation);
+            prefetch.Add(PickListEntity.PrefetchPathPickItems, 0).SubPath.Add(PickItemEntity.PrefetchPathStockLocation);
 
             using (ElviZa.DAL.DatabaseSpecific.DataAccessAdapter adapter = new ElviZa.DAL.DatabaseSpecific.DataAccessAdapter())
             {
-                return adapter.FetchFirst<PickListEntity>(PickListFields.DBID.ToEntityField(),
+                return adapter.FetchFirst<PickListEntity>(PickListFields.ID.ToEntityField(),
                                                           bucketFilter,
-                                                          new SortExpression(new SortClause(PickListFields.DBID, SortOperator.Ascending)),
+                                                          new SortExpression(new SortClause(PickListFields.ID, SortOperator.Ascending)),
                                                           EntityType.PickListEntity,
                                                           relations,
                                                           prefetch);
@@ -472,7 +472,7 @@ namespace ElviZa.BLL.Managers
         {
             using (DataAccessAdapter adapter = BLHelper.GetSqlDataAdapter())
             {
-                return adapter.FetchNewEntity<PickListEntity>(new RelationPredicateBucket(PickListFields.DBID == x_ID));
+                return adapter.FetchNewEntity<PickListEntity>(new RelationPredicateBucket(PickListFields.ID == x_ID));
             }
         }
 
@@ -481,10 +481,10 @@ namespace ElviZa.BLL.Managers
             using (DataAccessAdapter adapter = BLHelper.GetSqlDataAdapter())
             {
                 RelationPredicateBucket filter = new RelationPredicateBucket();
-                filter.PredicateExpression.Add(PickListFields.DBID == x_PickListID);
+                filter.PredicateExpression.Add(PickListFields.ID == x_PickListID);
 
                 PickListEntity entity = new PickListEntity();
-                entity.State = (int)x_State;
+                entity.StatusID = (int)x_State;
 
                 // Only the State field is set, so only State is updated, and no entity is loaded
                 // first.
@@ -497,10 +497,10 @@ namespace ElviZa.BLL.Managers
             using (DataAccessAdapter adapter = BLHelper.GetSqlDataAdapter())
             {
                 RelationPredicateBucket filter = new RelationPredicateBucket();
-                filter.PredicateExpression.Add(PickItemFields.DBID == x_PickItemID);
+                filter.PredicateExpression.Add(PickItemFields.ID == x_PickItemID);
 
                 PickItemEntity entity = new PickItemEntity();
-                entity.State = (int)x_State;
+                entity.StatusID = (int)x_State;
 
                 return adapter.UpdateEntitiesDirectly(entity, filter);
             }
@@ -516,10 +516,10 @@ namespace ElviZa.BLL.Managers
 
             // Filter
             RelationPredicateBucket bucketFilter = new RelationPredicateBucket();
-            bucketFilter.PredicateExpression.Add(PickItemFields.DBID.In(x_PickItemIDs));
+            bucketFilter.PredicateExpression.Add(PickItemFields.ID.In(x_PickItemIDs));
 
             //Sort
-            SortExpression sort = new SortExpression(new SortClause(PickItemFields.DBID, SortOperator.Ascending));
+            SortExpression sort = new SortExpression(new SortClause(PickItemFields.ID, SortOperator.Ascending));
 
             using (ElviZa.DAL.DatabaseSpecific.DataAccessAdapter adapter = new ElviZa.DAL.DatabaseSpecific.DataAccessAdapter())
             {
@@ -559,7 +559,7 @@ namespace ElviZa.BLL.Managers
                         break;
                 }
 
-                TransactionsEntity entity = itemEntity.Transactions;
+                TransactionsEntity entity = itemEntity.Transaction;
 
                 int iStockItemId = entity.StockItemDBID;
                 decimal dNetPPU = entity.NetPerPiece;
@@ -590,7 +590,7 @@ namespace ElviZa.BLL.Managers
                             // Stock is booked only when the item moves from Pending or Problem to
                             // Picked: a Sales entry and then a reserved entry of the same
                             // quantity. An item that is already Picked books nothing again.
-                            switch (itemEntity.State)
+                            switch (itemEntity.StatusID)
                             {
                                 case (int)PickItemState.Pending:
                                 case (int)PickItemState.Problem:
@@ -631,10 +631,10 @@ namespace ElviZa.BLL.Managers
             using (DataAccessAdapter adapter = BLHelper.GetSqlDataAdapter())
             {
                 PickItemEntity itemEntity = new PickItemEntity();
-                itemEntity.StockLocationDBID = x_StockLocationID;
+                itemEntity.StockLocationFromDBID = x_StockLocationID;
 
                 RelationPredicateBucket filter = new RelationPredicateBucket();
-                filter.PredicateExpression.Add(PickItemFields.DBID.In(x_PickItemIDs));
+                filter.PredicateExpression.Add(PickItemFields.ID.In(x_PickItemIDs));
 
                 adapter.UpdateEntitiesDirectly(itemEntity, filter);
             }
@@ -647,7 +647,7 @@ namespace ElviZa.BLL.Managers
 
             // Filter
             RelationPredicateBucket bucketFilter = new RelationPredicateBucket();
-            bucketFilter.PredicateExpression.Add(PickItemFields.PickListDBID == x_PickListID);
+            bucketFilter.PredicateExpression.Add(PickItemFields.PickListID == x_PickListID);
 
             // Prefetch
             PrefetchPath2 prefetch = new PrefetchPath2(EntityType.PickItemEntity);
@@ -670,7 +670,7 @@ namespace ElviZa.BLL.Managers
 
             using (ElviZa.DAL.DatabaseSpecific.DataAccessAdapter adapter = new ElviZa.DAL.DatabaseSpecific.DataAccessAdapter())
             {
-                return adapter.FetchEntityCollection<PickItemEntity>(relations, bucketFilter, new SortExpression(new SortClause(PickItemFields.StockLocationDBID, SortOperator.Ascending)), prefetch);
+                return adapter.FetchEntityCollection<PickItemEntity>(relations, bucketFilter, new SortExpression(new SortClause(PickItemFields.StockLocationFromDBID, SortOperator.Ascending)), prefetch);
             }
 
         }
@@ -692,8 +692,8 @@ namespace ElviZa.BLL.Managers
         {
             // Prefetches
             PrefetchPath2 prefetch = new PrefetchPath2(EntityType.ApOrdersEntity);
-            IPrefetchPathElement2 pickItems = prefetch.Add(ApOrdersEntity.PrefetchPathPickItem, 0, new PredicateExpression(PickItemFields.PickListDBID == x_PickList.DBID));
-            pickItems.SubPath.Add(PickItemEntity.PrefetchPathStockItem, 0, new PredicateExpression(StockItemFields.DBID == x_StockItemDBID));
+            IPrefetchPathElement2 pickItems = prefetch.Add(ApOrdersEntity.PrefetchPathPickItem, 0, new PredicateExpression(PickItemFields.PickListID == x_PickList.ID));
+            pickItems.SubPath.Add(PickItemEntity.PrefetchPathStockItem, 0, new PredicateExpression(StockItemFields.ID == x_StockItemDBID));
 
             IPrefetchPathElement2 trans = prefetch.Add(ApOrdersEntity.PrefetchPathTransactions, 0, new PredicateExpression(
                             new FieldCompareRangePredicate(TransactionsFields.StockItemDBID, null, x_StockItemDBID)));
@@ -713,8 +713,8 @@ namespace ElviZa.BLL.Managers
                 filter.Relations.Add(ApOrdersEntity.Relations.TransactionsEntityUsingOrderDBID, JoinHint.Left);
                 // These conditions sit in the WHERE clause, so the left joins behave like inner
                 // joins and only orders that have this item on this list are returned.
-                filter.PredicateExpression.Add(PickItemFields.PickListDBID == x_PickList.DBID);
-                filter.PredicateExpression.AddWithAnd(StockItemFields.DBID == x_StockItemDBID);
+                filter.PredicateExpression.Add(PickItemFields.PickListID == x_PickList.ID);
+                filter.PredicateExpression.AddWithAnd(StockItemFields.ID == x_StockItemDBID);
                 filter.PredicateExpression.AddWithAnd(TransactionsFields.StockItemDBID == x_StockItemDBID);
 
                 return adapter.FetchEntityCollection<ApOrdersEntity>(new RelationCollection(), filter, new SortExpression(ApOrdersFields.Number | SortOperator.Descending), prefetch);
@@ -935,7 +935,7 @@ namespace ElviZa.BLL.Managers
                 }
             }
 
-            if (picklist.PickItem.Count > 0)
+            if (picklist.PickItems.Count > 0)
             {
                 picklists.Add(picklist);
             }
@@ -943,7 +943,7 @@ namespace ElviZa.BLL.Managers
             if (picklists.Count > 0)
             {
                 // Create StockLocation for the the Name and Caption of the Picklist.
-                StockLocationEntity location = this.CreateNewStockLocationForPicklist(picklist.Name);
+                StockLocationEntity location = this.CreateNewStockLocationForPicklist(picklist.Title);
 
                 // Save StockLocation to get its DBID
                 Manager.StockLocationManager.Save(location);
@@ -957,14 +957,14 @@ namespace ElviZa.BLL.Managers
                         foreach (PickListEntity currentPickList in picklists)
                         {
                             // Reset Title as its name has changed because of PickItems added to it's collection 
-                            currentPickList.Name += location.DBID;
-                            currentPickList.Title = currentPickList.Name;
+                            currentPickList.Title += location.ID;
+                            currentPickList.Title = currentPickList.Title;
 
                             // Set StockLocation to PickList
-                            currentPickList.StockLocationDBID = location.DBID;
+                            currentPickList.StockLocationDBID = location.ID;
 
                             // Set the State Field of the PickList Element to Started
-                            currentPickList.State = (int)PickListState.InProcess;
+                            currentPickList.StatusID = (int)PickListState.InProcess;
 
                             foreach (DocumentEntity shippNotesOrders in currentPickList.Document)
                             {
@@ -972,9 +972,9 @@ namespace ElviZa.BLL.Managers
                                 shippNotesOrders.StorageLocation = location.Caption;
                             }
 
-                            foreach (PickItemEntity pickItem in currentPickList.PickItem)
+                            foreach (PickItemEntity pickItem in currentPickList.PickItems)
                             {
-                                pickItem.StockLocationDBID = location.DBID;
+                                pickItem.StockLocationFromDBID = location.ID;
                             }
 
                             // Save the pick list with its pick items and documents
@@ -1036,7 +1036,7 @@ namespace ElviZa.BLL.Managers
 
                 // Prefetch with filter
                 PrefetchPath2 prefetchPath = new PrefetchPath2(EntityType.PickListEntity);
-                prefetchPath.Add(PickListEntity.PrefetchPathPickItem, 0).SubPath
+                prefetchPath.Add(PickListEntity.PrefetchPathPickItems, 0).SubPath
                                 .Add(PickItemEntity.PrefetchPathStockLocation);
 
 
@@ -1062,11 +1062,11 @@ namespace ElviZa.BLL.Managers
             filter.Relations.Add(PickListEntity.Relations.PickItemEntityUsingPickListDBID);
             filter.Relations.Add(PickItemEntity.Relations.ApOrdersEntityUsingOrderDBID);
 
-            filter.PredicateExpression.Add(PickListFields.WorkFlowDBID == x_WorkflowDBID);
-            filter.PredicateExpression.Add(PickListFields.State.In((int)PickListState.Pending, (int)PickListState.InProcess));
+            filter.PredicateExpression.Add(PickListFields.WorkflowDBID == x_WorkflowDBID);
+            filter.PredicateExpression.Add(PickListFields.StatusID.In((int)PickListState.Pending, (int)PickListState.InProcess));
             filter.PredicateExpression.Add(ApOrdersFields.ProcessingStatus.In((int)SalesProcessState.PickingRequired, (int)SalesProcessState.PicklistProcessing));
 
-            IPrefetchPathElement2 pickItems = prefetch.Add(PickListEntity.PrefetchPathPickItem, 0);
+            IPrefetchPathElement2 pickItems = prefetch.Add(PickListEntity.PrefetchPathPickItems, 0);
             pickItems.SubPath.Add(PickItemEntity.PrefetchPathStockLocation, 0);
             pickItems.SubPath.Add(PickItemEntity.PrefetchPathStockItem, 0);
 
@@ -1111,7 +1111,7 @@ namespace ElviZa.BLL.Managers
             {
                 return adapter.FetchEntityCollection<PickListEntity>(new RelationCollection(),
                                                                      filter,
-                                                                     new SortExpression(new SortClause(PickListFields.DBID, SortOperator.Ascending)),
+                                                                     new SortExpression(new SortClause(PickListFields.ID, SortOperator.Ascending)),
                                                                      prefetch,
                                                                      x_MaxPickLists == 0 ? 0 : (iMax * x_MaxPickLists));
             }
@@ -1137,8 +1137,8 @@ namespace ElviZa.BLL.Managers
         {
             var workflow = new PickListWorkflowEntity();
 
-            workflow.Name = x_Caption;
-            workflow.Type = (int)x_Type;
+            workflow.Caption = x_Caption;
+            workflow.TypeID = (int)x_Type;
 
             workflow.OrderOption = (int)PicklistOrderOption.AllOrders;
             workflow.OrderSorting = (int)PicklistOrderSorting.OrderNumber;
@@ -1187,13 +1187,13 @@ namespace ElviZa.BLL.Managers
         {
             using (ElviZa.DAL.DatabaseSpecific.DataAccessAdapter adapter = new ElviZa.DAL.DatabaseSpecific.DataAccessAdapter())
             {
-                return adapter.FetchNewEntity<PickListWorkflowEntity>(new RelationPredicateBucket(PickListWorkflowFields.DBID == x_WorkflowDBID));
+                return adapter.FetchNewEntity<PickListWorkflowEntity>(new RelationPredicateBucket(PickListWorkflowFields.ID == x_WorkflowDBID));
             }
         }
 
         public PickListWorkflowEntity LoadWorkflow(int x_WorkflowDBID, SD.LLBLGen.Pro.ORMSupportClasses.DataAccessAdapterBase x_Adapter)
         {
-            return x_Adapter.FetchNewEntity<PickListWorkflowEntity>(new RelationPredicateBucket(PickListWorkflowFields.DBID == x_WorkflowDBID));
+            return x_Adapter.FetchNewEntity<PickListWorkflowEntity>(new RelationPredicateBucket(PickListWorkflowFields.ID == x_WorkflowDBID));
         }
 
         public EntityCollection<PickListWorkflowEntity> LoadWorkflows(PickListType? x_PickListType = null)
@@ -1206,10 +1206,10 @@ namespace ElviZa.BLL.Managers
             RelationPredicateBucket filter = new RelationPredicateBucket();
 
             if (x_PickListType != null)
-                filter.PredicateExpression.Add(PickListWorkflowFields.Type == (int)x_PickListType.Value);
+                filter.PredicateExpression.Add(PickListWorkflowFields.TypeID == (int)x_PickListType.Value);
 
             // Sort
-            SortExpression sort = new SortExpression(PickListWorkflowFields.Name | SortOperator.Ascending);
+            SortExpression sort = new SortExpression(PickListWorkflowFields.Caption | SortOperator.Ascending);
 
             using (ElviZa.DAL.DatabaseSpecific.DataAccessAdapter adapter = new ElviZa.DAL.DatabaseSpecific.DataAccessAdapter())
             {
@@ -1238,9 +1238,9 @@ namespace ElviZa.BLL.Managers
 
         public void CompletePickList(ElviZa.DAL.EntityClasses.PickListEntity x_PickList)
         {
-            x_PickList.State = (int)ElviZa.Config.PickListState.Completed;
+            x_PickList.StatusID = (int)ElviZa.Config.PickListState.Completed;
             // Uses local time for the completion time.
-            x_PickList.CompletionTime = DateTime.Now;
+            x_PickList.FinishedDate = DateTime.Now;
 
             using (ElviZa.DAL.DatabaseSpecific.DataAccessAdapter adapter = BLHelper.GetSqlDataAdapter())
             {

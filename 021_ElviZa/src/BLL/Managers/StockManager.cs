@@ -183,25 +183,25 @@ namespace ElviZa.BLL.Managers
             StockLocationEntity result = null;
 
             //Lagerplätze im Lager
-            if (x_Stock.StockLocationCollection == null || x_Stock.StockLocationCollection.Count <= 0) { return result; }
+            if (x_Stock.StockLocation == null || x_Stock.StockLocation.Count <= 0) { return result; }
 
             //Standard-Lagerplatz aus den Lagerplätzen bestimmen
-            if (this.MultibleStockLocationsExists(x_Stock.StockID)) {
+            if (this.MultibleStockLocationsExists(x_Stock.ID)) {
                 //Mit mehreren Lagerplätzen ist der Standardlagerplatz der Lagerplatz mit dem Name 'Standard'
-                int foundIndex = x_Stock.StockLocationCollection.ToList().FindIndex(
+                int foundIndex = x_Stock.StockLocation.ToList().FindIndex(
                     delegate (StockLocationEntity loc) {
-                        return (loc.Name == StockLocationEntity.DefaultStockLocationName);
+                        return (loc.Caption == StockLocationEntity.DefaultStockLocationName);
                     }
                 );
 
                 // With several locations and none named
                 // StockLocationEntity.DefaultStockLocationName, the result stays null.
-                if (foundIndex >= 0) { result = x_Stock.StockLocationCollection[foundIndex]; }
+                if (foundIndex >= 0) { result = x_Stock.StockLocation[foundIndex]; }
 
 
             } else {
                 //Als Standard ist der einzige Lagerplatz zu verwenden
-                result = x_Stock.StockLocationCollection[0];
+                result = x_Stock.StockLocation[0];
             }
 
             return result;
@@ -318,7 +318,7 @@ namespace ElviZa.BLL.Managers
             #region Filter
 
             //StockItem 
-            pred.Add(StockItemStockMappingFields.StockItemID == x_StockItemDBID);
+            pred.Add(StockItemStockMappingFields.StockItemDBID == x_StockItemDBID);
 
             //Stock
             if (x_StockName != null) {
@@ -350,8 +350,8 @@ namespace ElviZa.BLL.Managers
             StockItemStockMappingEntity manager = null;
 
             RelationPredicateBucket filter = new RelationPredicateBucket();
-            filter.PredicateExpression.Add(StockItemStockMappingFields.StockLocationID == x_StockLocationDBID);
-            filter.PredicateExpression.Add(StockItemStockMappingFields.StockItemID == x_StockItemDBID);
+            filter.PredicateExpression.Add(StockItemStockMappingFields.StockLocationDBID == x_StockLocationDBID);
+            filter.PredicateExpression.Add(StockItemStockMappingFields.StockItemDBID == x_StockItemDBID);
 
             bool saveItem = false;
             DataAccessAdapter adapter = null;
@@ -380,8 +380,8 @@ namespace ElviZa.BLL.Managers
             } else if (managers.Count < 1 && x_CreateAndSaveIfNotExists == true) {
                 //nicht vorhanden -> erstellen und ggf. speichern
                 manager = new StockItemStockMappingEntity();
-                manager.StockLocationID = x_StockLocationDBID;
-                manager.StockItemID = x_StockItemDBID;
+                manager.StockLocationDBID = x_StockLocationDBID;
+                manager.StockItemDBID = x_StockItemDBID;
 
                 // StockName is filled in on a best-effort basis. Any lookup failure leaves it null
                 // and the mapping is still returned or saved.
@@ -392,7 +392,7 @@ namespace ElviZa.BLL.Managers
                     // LoadStockLocation(int) returns an entity even for an unknown ID. The stock
                     // lookup by its StockID then yields null and throws on .Name, which the catch
                     // swallows.
-                    sStockName = this.LoadStock(stockLocation.StockID, x_Adapter).Name;
+                    sStockName = this.LoadStock(stockLocation.StockDBID, x_Adapter).Name;
 
                     manager.StockName = sStockName;
 
@@ -455,7 +455,7 @@ namespace ElviZa.BLL.Managers
 
             //Prüfen
             if (locs.Count == 1) {
-                result = locs[0].LocationID;
+                result = locs[0].Key;
             } else if (locs.Count < 1) {
                 LogEntry logEntry;
                 {
@@ -493,7 +493,7 @@ namespace ElviZa.BLL.Managers
 
             RelationPredicateBucket filter = new RelationPredicateBucket();
             if (x_StockDBID > 0) {
-                filter.PredicateExpression.Add(StockLocationFields.StockID == x_StockDBID);
+                filter.PredicateExpression.Add(StockLocationFields.StockDBID == x_StockDBID);
             }
 
 
@@ -546,8 +546,8 @@ namespace ElviZa.BLL.Managers
                 Adapter.FetchEntityCollection(Mappings, RPB);
 
                 for (int i = 0; i < Mappings.Count; i++) {
-                    uint itemsPurchased = CMGR.GetSumPurchasedRemainingStockInCache(Mappings[i].StockItemID, iStockDBID);
-                    uint itemsManual = CMGR.GetSumRemainingStockInCache(Mappings[i].StockItemID, iStockDBID);
+                    uint itemsPurchased = CMGR.GetSumPurchasedRemainingStockInCache(Mappings[i].StockItemDBID, iStockDBID);
+                    uint itemsManual = CMGR.GetSumRemainingStockInCache(Mappings[i].StockItemDBID, iStockDBID);
 
                     if (itemsPurchased > 0 || itemsManual > 0) {
                         bReturn = true;
@@ -641,7 +641,7 @@ namespace ElviZa.BLL.Managers
 
             #region Mit Best. verknüpft
 
-            if (this.HasResrevedStock(x_Stock.StockID)) {
+            if (this.HasResrevedStock(x_Stock.ID)) {
                 result.AddException("Löschungsfehler", new AuctionStudioException("Das Lager kann nicht gelöscht werden. Im Lager befinden sich noch reservierte Bestände."));
                 return result;
             }
@@ -722,11 +722,11 @@ namespace ElviZa.BLL.Managers
 
             //Lagerplätze in aufspaltung -> Anhand '-' suchen
             RelationPredicateBucket filter = new RelationPredicateBucket();
-            filter.PredicateExpression.Add(StockLocationFields.StockID == x_StockDBID);
+            filter.PredicateExpression.Add(StockLocationFields.StockDBID == x_StockDBID);
             // The LIKE filter uses the parent as a prefix. Parent "A" also matches "AB-1", so the
             // result can include "AB-1" as well.
             if (x_ParentPath != StockLocationEntity.DefaultStockLocationName) {
-                filter.PredicateExpression.Add(StockLocationFields.Name % (x_ParentPath + "%"));
+                filter.PredicateExpression.Add(StockLocationFields.Caption % (x_ParentPath + "%"));
             }
 
             EntityCollection<StockLocationEntity> locations = new EntityCollection<StockLocationEntity>();
@@ -770,7 +770,7 @@ namespace ElviZa.BLL.Managers
             EntityCollection<StockLocationEntity> locs = new EntityCollection<StockLocationEntity>();
 
             RelationPredicateBucket filter = new RelationPredicateBucket();
-            filter.PredicateExpression.Add(StockLocationFields.StockID == x_StockDBID);
+            filter.PredicateExpression.Add(StockLocationFields.StockDBID == x_StockDBID);
 
             #region Alle Lagerplätze erstellen die fehlen
             if (x_StockLocationKeys != null && x_StockLocationKeys.Count > 0) {
@@ -791,9 +791,9 @@ namespace ElviZa.BLL.Managers
                         //erzeuge StockLocationEntity anhand StockLocationKey   
                         StockLocationEntity NewStockLocation = new StockLocationEntity();
                         NewStockLocation.ShowSerialNumberInStockingDialog = true;
-                        NewStockLocation.Name = StockLocationKey;
+                        NewStockLocation.Caption = StockLocationKey;
                         NewStockLocation.Key = StockLocationKey;
-                        NewStockLocation.StockID = x_StockDBID;
+                        NewStockLocation.StockDBID = x_StockDBID;
                         NewStockLocation.IsDefault = false;
 
                         using (DataAccessAdapter adapter = new DataAccessAdapter()) {
@@ -855,8 +855,8 @@ namespace ElviZa.BLL.Managers
             if (this.MultibleStockLocationsExists(x_StockDBID)) {
                 if (stockLocDefault != null) {
                     RelationPredicateBucket filter = new RelationPredicateBucket();
-                    filter.PredicateExpression.Add(StockLocationFields.StockID == x_StockDBID);
-                    filter.PredicateExpression.Add(StockLocationFields.LocationID != stockLocDefault.LocationID);
+                    filter.PredicateExpression.Add(StockLocationFields.StockDBID == x_StockDBID);
+                    filter.PredicateExpression.Add(StockLocationFields.Key != stockLocDefault.Key);
 
                     locs = LLBLGenHelper.GetCollectionWithPredicates<StockLocationEntity>(filter, false);
                 }
@@ -895,10 +895,10 @@ namespace ElviZa.BLL.Managers
 
             //Parameter bauen
             RelationPredicateBucket filter = new RelationPredicateBucket();
-            filter.PredicateExpression.Add(StockLocationFields.StockID == x_StockDBID);
+            filter.PredicateExpression.Add(StockLocationFields.StockDBID == x_StockDBID);
             // Without a default location the filter does not exclude any location, so all of the
             // stock's locations become deletion candidates.
-            if (stockLocDefault != null) { filter.PredicateExpression.Add(StockLocationFields.LocationID != stockLocDefault.LocationID); }
+            if (stockLocDefault != null) { filter.PredicateExpression.Add(StockLocationFields.Key != stockLocDefault.Key); }
 
             #region Alle alte Lagerplätze löschen die nicht angegeben sind
             using (DataAccessAdapter adapter = new DataAccessAdapter()) {
@@ -919,7 +919,7 @@ namespace ElviZa.BLL.Managers
                             //Standard
                             if (bMultipleStockLocations && loc.IsDefault) { RemoveStatistic.SkippedInUseByOrder++; continue; }
 
-                            this.LogData(LogMessageType.Debug, "Remove StockLocation for Stock '" + stock.Name + "', Location '" + (loc.Name ?? "") + "'.", loc);
+                            this.LogData(LogMessageType.Debug, "Remove StockLocation for Stock '" + stock.Name + "', Location '" + (loc.Caption ?? "") + "'.", loc);
                             adapter.DeleteEntity(loc);
                             RemoveStatistic.Removed++;
                         }
