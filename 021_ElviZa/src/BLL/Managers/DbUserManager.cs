@@ -9,6 +9,7 @@ using Newtonsoft.Json;
 
 
 using SD.LLBLGen.Pro.ORMSupportClasses;
+using ElviZa.Config;
 
 
 namespace ElviZa.BLL.Managers
