@@ -33,6 +33,16 @@ namespace ElviZa.Config
         INVOICE_OWN_CREDIT_LETTER = 23,
         PICK_NOTE_LETTER = 24,
         PURCHASE_NOTE_LETTER = 25,
-        SHIP_NOTE_LETTER = 26
+        SHIP_NOTE_LETTER = 26,
+        /// <summary>
+        /// Document types the template table names; Creditnote and Shippingnote are the credit
+        /// and shipping notes above.
+        /// </summary>
+        Creditnote = CreditNote,
+        Shippingnote = ShippingNote,
+        POS = 27,
+        PurchaseOrder = 28,
+        IOPurchaseOrder = 29,
+        EbayOrder = 30
     }
 }

@@ -9,8 +9,9 @@ namespace ElviZa.Config
     [Remotesoft.ObfuscatorAttribute(Obfuscate = false)]
     public enum MailAttachmentFormat
     {
-        pdf = 0,
-        rtf = 1
+        PDF = 0,
+        rtf = 1,
+        HTML = 2
     }
 
     /// <summary>

@@ -8,6 +8,10 @@ namespace ElviZa.Config
         None = 0,
         ListLabel = 1,
         Static = 2,
-        Export = 3
+        Export = 3,
+        /// <summary>
+        /// The order document made from the entry's own print template.
+        /// </summary>
+        OrderTemplate = 4
     }
 }

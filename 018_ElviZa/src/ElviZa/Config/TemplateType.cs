@@ -53,5 +53,28 @@ namespace ElviZa.Config
         /// Appended last as 35; add new types after it.
         /// </summary>
         PackingInitiated = 35,
+        /// <summary>
+        /// Templates the template table sets up: documents, exports and accounting exports.
+        /// </summary>
+        WelcomeMail = 36,
+        POS = 37,
+        PurchaseOrder = 38,
+        IOPurchaseOrder = 39,
+        CsvDetails = 40,
+        CsvCustomer = 41,
+        CsvFixedit = 42,
+        ProductCatalogXML = 43,
+        ClassicAccountingItemized = 44,
+        ClassicAccountingItemizedTaxes = 45,
+        ClassicAccountingSum = 46,
+        ClassicAccountingSumTaxes = 47,
+        /// <summary>
+        /// First of the custom document templates, one per document type (CustomOrder + n); the
+        /// invoice and mail templates of the same document follow at the same offset from
+        /// CustomOrderInvoice and CustomOrderMail.
+        /// </summary>
+        CustomOrder = 100,
+        CustomOrderInvoice = 200,
+        CustomOrderMail = 300,
     }
 }
