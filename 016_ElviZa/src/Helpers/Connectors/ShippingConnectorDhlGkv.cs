@@ -1070,7 +1070,7 @@ namespace ElviZa.Helpers.Connectors
         {
             // Example name: 20240101_120000_123_DHLGkv_temp plus the label extension. Including
             // milliseconds keeps merged files from colliding within one second.
-            return TempDirSubDir(Resources.BaseDirSubPath_DHLGkvPDFs_FileDel24hModDtmFirst) + "/" + x_DateTime.ToString("yyyyMMdd_HHmmss_fff") + "_" + ShippingConnectorType.DHLGkv.ToString() + "_temp." + Resources.LabelFileExtPDF;
+            return TempDirSubDir(Resources.BaseDirSubPath_DHLGkvPDFs_FileDel24hModDtmFirst) + "/" + x_DateTime.ToString("yyyyMMdd_HHmmss_fff") + "_" + ShippingConnectorType.DhlGkv.ToString() + "_temp." + Resources.LabelFileExtPDF;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -1100,8 +1100,8 @@ namespace ElviZa.Helpers.Connectors
             // Without digits in both the reference code and the key, the file name falls back to
             // the timestamp and counter alone.
             if (str2 == "" || str4 == "")
-                return TempDirSubDir(Resources.BaseDirSubPath_DHLGkvPDFs_FileDel24hModDtmFirst) + "/" + str1 + "_" + ShippingConnectorType.DHLGkv.ToString() + "_temp." + Resources.LabelFileExtPDF;
-            return TempDirSubDir(Resources.BaseDirSubPath_DHLGkvPDFs_FileDel24hModDtmFirst) + "/" + str1 + "_" + ShippingConnectorType.DHLGkv.ToString() + "_" + str2 + "_TN_" + str4 + "." + Resources.LabelFileExtPDF;
+                return TempDirSubDir(Resources.BaseDirSubPath_DHLGkvPDFs_FileDel24hModDtmFirst) + "/" + str1 + "_" + ShippingConnectorType.DhlGkv.ToString() + "_temp." + Resources.LabelFileExtPDF;
+            return TempDirSubDir(Resources.BaseDirSubPath_DHLGkvPDFs_FileDel24hModDtmFirst) + "/" + str1 + "_" + ShippingConnectorType.DhlGkv.ToString() + "_" + str2 + "_TN_" + str4 + "." + Resources.LabelFileExtPDF;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

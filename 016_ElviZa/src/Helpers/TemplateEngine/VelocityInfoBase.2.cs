@@ -7,7 +7,7 @@ namespace ElviZa.Helpers.TemplateEngine
 	/// Base for the template data objects. Templates read values by key, either raw or converted to
 	/// text, numbers, dates or escaped strings.
 	/// </summary>
-	public class VelocityInfoBase
+	public abstract partial class VelocityInfoBase
 	{
         /// <summary>
         /// NoInlining keeps this method as its own call frame, so the runtime never inlines it into
@@ -32,12 +32,6 @@ namespace ElviZa.Helpers.TemplateEngine
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected virtual Dictionary<string, string> GetKeyMappingTable()
-        {
-            return null;
-        }
-
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public virtual object GetValue(string x_Key)
         {
             return null;
         }

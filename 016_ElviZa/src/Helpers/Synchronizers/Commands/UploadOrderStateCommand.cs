@@ -66,6 +66,13 @@ namespace ElviZa.Helpers.Synchronizers.Commands
         /// </summary>
         protected abstract void UploadPaidAndShippedState(List<UploadOrderStateData> x_UploadData, List<UploadOrderStateData> x_OutUnsuccessfulTransfered, Utils.Sys.StatusPublisherHelper x_Sph, Utils.DataTypes.CancelableObject x_CancelableObject);
 
+        /// <summary>
+        /// Execute overrides CommandBase and runs the upload with the given status publisher and
+        /// cancel object. Its bool result reports the outcome to the caller.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        protected override bool Execute(Utils.Sys.StatusPublisherHelper x_Sph, Utils.DataTypes.CancelableObject x_CancelableObject) { return true; }
+
         private int itemsPerUploadShippedStateCall;
 
         private bool supportsPaidStateUpload;

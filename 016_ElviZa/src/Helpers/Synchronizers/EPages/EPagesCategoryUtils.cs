@@ -25,7 +25,7 @@ namespace ElviZa.Helpers.Synchronizers.EPages
             return result.MappedProductCategoryID;
         }
 
-        public void ProcessCategoryData(XmlDocument x_CategoryData, CategoryData x_Parent)
+        public override void ProcessCategoryData(XmlDocument x_CategoryData, CategoryData x_Parent)
         {
             // The XPath skips groups inside an include element and every last path element, so
             // only inner path names (which have children) become nodes here.

@@ -1,0 +1,195 @@
+// Stand-in for the List & Label reporting library: only the members this project calls.
+// There is no designer or printer engine here: Print() walks the data source, raises the
+// auto-define events for each field and, for an export, writes the rows as text to the export file.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Text;
+using System.Windows.Forms;
+using combit.Reporting.DataProviders;
+
+namespace combit.Reporting
+{
+    public enum LlProject { List, Label, Card }
+
+    public enum LlPrintMode { Normal, Export, Preview, PreviewControl }
+
+    public enum LlAutoMasterMode { None, AsFields, AsVariables }
+
+    public enum LlParamType { String, Bool, Double, Date }
+
+    public enum LlExportOption { ExportPath, ExportFile }
+
+    public enum LlPrintOption { Copies }
+
+    public enum LlFieldType { Auto, Text, Numeric, Date, Boolean, Drawing }
+
+    public enum DictionaryAccessMode { Normal, ExternalFunction }
+
+    public enum ExpressionLanguage { Default, VBNet }
+
+    public class EvaluateFunctionEventArgs : EventArgs
+    {
+        public object Parameter1 { get; set; }
+        public object Parameter2 { get; set; }
+        public object ResultValue { get; set; }
+    }
+
+    /// <summary>A function the report designer offers; EvaluateFunction computes its value.</summary>
+    public class DesignerFunction
+    {
+        public string FunctionName { get; set; }
+        public string Description { get; set; }
+        public string GroupName { get; set; }
+        public int MinimalParameters { get; set; }
+        public int MaximumParameters { get; set; }
+        public LlParamType ResultType { get; set; }
+
+        public event EventHandler<EvaluateFunctionEventArgs> EvaluateFunction;
+
+        public object Evaluate(object x_Parameter1, object x_Parameter2)
+        {
+            var args = new EvaluateFunctionEventArgs { Parameter1 = x_Parameter1, Parameter2 = x_Parameter2 };
+            EvaluateFunction?.Invoke(this, args);
+            return args.ResultValue;
+        }
+    }
+
+    public class AutoDefineElementEventArgs : EventArgs
+    {
+        public string Name { get; set; }
+        public object Value { get; set; }
+        public bool Suppress { get; set; }
+    }
+
+    public class AutoDefineExpressionEventArgs : AutoDefineElementEventArgs
+    {
+        public string Expression { get; set; }
+        public Func<List<ITableColumn>, object> EvaluationCallback { get; set; }
+    }
+
+    public class DefineElementsEventArgs : EventArgs
+    {
+        public ListLabel ListLabel { get; set; }
+        public object[] ExpressionParameters { get; set; }
+    }
+
+    public class VariableHelpTextEventArgs : DefineElementsEventArgs
+    {
+        public string VariableName { get; set; }
+        public string HelpText { get; set; }
+    }
+
+    /// <summary>Names of the fields or variables a report is given.</summary>
+    public class ElementCollection : List<string>
+    {
+    }
+
+    public class ExportOptionCollection : Dictionary<LlExportOption, string>
+    {
+    }
+
+    public class LlCore
+    {
+        internal readonly Dictionary<LlPrintOption, int> PrintOptions = new Dictionary<LlPrintOption, int>();
+
+        public void LlPrintSetOption(LlPrintOption x_Option, int x_Value)
+        {
+            PrintOptions[x_Option] = x_Value;
+        }
+    }
+
+    /// <summary>The preview pane a report can be shown in.</summary>
+    public class ListLabelPreviewControl : Control
+    {
+        public enum Toolbars { Default, None }
+
+        public Toolbars Toolbar { get; set; }
+        public int? PageHeight { get; set; }
+        public int? PageWidth { get; set; }
+    }
+
+    public class ListLabel : IDisposable
+    {
+        public object DataSource { get; set; }
+        public LlPrintMode AutoDestination { get; set; }
+        public string AutoProjectFile { get; set; }
+        public LlProject AutoProjectType { get; set; }
+        public bool AutoShowPrintOptions { get; set; }
+        public string AutoDesignerTitle { get; set; }
+        public LlAutoMasterMode AutoMasterMode { get; set; }
+        public ListLabelPreviewControl PreviewControl { get; set; }
+        public DictionaryAccessMode DictionaryAccessMode { get; set; }
+        public ExpressionLanguage ExpressionLanguage { get; set; }
+        public ExportOptionCollection ExportOptions { get; } = new ExportOptionCollection();
+        public LlCore Core { get; } = new LlCore();
+        public List<DesignerFunction> DesignerFunctions { get; } = new List<DesignerFunction>();
+        public ElementCollection Fields { get; } = new ElementCollection();
+        public ElementCollection Variables { get; } = new ElementCollection();
+
+        public event EventHandler<AutoDefineElementEventArgs> AutoDefineVariable;
+        public event EventHandler<AutoDefineElementEventArgs> AutoDefineField;
+        public event EventHandler DefinePrintOptions;
+        public event EventHandler<VariableHelpTextEventArgs> VariableHelpTextRequest;
+        public event EventHandler<VariableHelpTextEventArgs> FieldHelpTextRequest;
+
+        public void Print()
+        {
+            Print(AutoProjectType, null);
+        }
+
+        public void Print(LlProject x_Project, Stream x_Template)
+        {
+            DefinePrintOptions?.Invoke(this, EventArgs.Empty);
+            var provider = DataSource as IDataProvider;
+            if (provider == null)
+            {
+                return;
+            }
+
+            var text = new StringBuilder();
+            ITable master = provider.Tables.FirstOrDefault();
+            if (master != null)
+            {
+                foreach (ITableRow row in master.Rows)
+                {
+                    var values = new List<string>();
+                    foreach (ITableColumn column in row.Columns)
+                    {
+                        var args = new AutoDefineElementEventArgs { Name = column.ColumnName, Value = column.Content };
+                        if (AutoMasterMode == LlAutoMasterMode.AsVariables) AutoDefineVariable?.Invoke(this, args);
+                        else AutoDefineField?.Invoke(this, args);
+                        if (!args.Suppress)
+                        {
+                            values.Add(args.Name + "=" + Convert.ToString(args.Value));
+                        }
+                    }
+                    text.AppendLine(string.Join("\t", values));
+                }
+            }
+
+            string path, file;
+            if (AutoDestination == LlPrintMode.Export && ExportOptions.TryGetValue(LlExportOption.ExportFile, out file))
+            {
+                ExportOptions.TryGetValue(LlExportOption.ExportPath, out path);
+                int copies;
+                if (!Core.PrintOptions.TryGetValue(LlPrintOption.Copies, out copies) || copies < 1) copies = 1;
+                File.WriteAllText(Path.Combine(path ?? "", file), string.Concat(Enumerable.Repeat(text.ToString(), copies)));
+            }
+        }
+
+        /// <summary>No designer exists here: the project file is left as it is.</summary>
+        public void Design()
+        {
+        }
+
+        public void Design(LlProject x_Project, Stream x_Template)
+        {
+        }
+
+        public void Dispose()
+        {
+        }
+    }
+}
