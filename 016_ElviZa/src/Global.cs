@@ -519,6 +519,11 @@ namespace ElviZa
 
 		#endregion
 
+		/// <summary>
+		/// One schema fix step, like FixCreateAdminUserAndAutoLogin: true when it succeeded.
+		/// </summary>
+		private delegate bool FixFirebirdSchmaBugDelegate();
+
 		#region FixFirebirdSchemaBug_WithPanel
 		/// <summary>
 		/// x_IsLongRunning defaults to false, so existing callers that pass only five arguments
