@@ -6,8 +6,6 @@ using System.IO;
 using System.Windows.Forms;
 using ElviZa.Config.Data;
 using Infragistics.Win.UltraWinEditors;
-using Utils.Misc.IMAP;
-using Utils.Misc.POP3;
 
 namespace ElviZa.Modules.AutoImport {
     public partial class AutoImportSettingEditor : UserControl {
