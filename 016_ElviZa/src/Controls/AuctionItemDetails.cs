@@ -4,11 +4,9 @@ using Infragistics.Win;
 using Infragistics.Win.Misc;
 using ElviZa;
 using ElviZa.BLL;
-using ElviZa.BLL.AppItems;
 using CommonControls;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using ElviZa.DAL.EntityClasses;
-using Utils.Core.Miscellaneous;
 
 namespace ElviZa.Controls
 {

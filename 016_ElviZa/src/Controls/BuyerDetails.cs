@@ -3,9 +3,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using ElviZa;
 using ElviZa.BLL;
-using ElviZa.BLL.Connectors;
 using ElviZa.BLL.Managers;
-using ElviZa.DAL.CollectionClasses;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.HelperClasses;
 using ElviZa.Helpers;
@@ -13,7 +11,6 @@ using CommonControls;
 using Infragistics.Win;
 using Newtonsoft.Json;
 using SD.LLBLGen.Pro.ORMSupportClasses;
-using ElviZa.BLL.Connectors.Bratavan;
 using ElviZa.Config;
 
 namespace ElviZa.Controls

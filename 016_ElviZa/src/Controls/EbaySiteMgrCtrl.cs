@@ -1,9 +1,7 @@
 using System.ComponentModel ;
 using System.Data;
 using ElviZa;
-using Utils.Core.Logging ;
 using SD.LLBLGen.Pro.ORMSupportClasses;
-using ElviZa.DAL.CollectionClasses;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.TypedListClasses;
 using ElviZa.DAL.TypedViewClasses;  

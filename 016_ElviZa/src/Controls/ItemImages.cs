@@ -9,10 +9,8 @@ namespace ElviZa.Controls
 	using System.Windows.Forms;
 	using System.Web;
 	using Config.Data;
-	using Util;
 	using Utils;
 	using Controls;
-	using DataBinding;
 	using BLL.Managers;
 	using ElviZa.DAL;
 	using DAL.TypedViewClasses;

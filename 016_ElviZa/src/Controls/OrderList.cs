@@ -1,6 +1,5 @@
 using ElviZa.AppStyle;
 using ElviZa.DAL;
-using ElviZa.DAL.AdapterClasses;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.FactoryClasses;
 using ElviZa.DAL.HelperClasses;

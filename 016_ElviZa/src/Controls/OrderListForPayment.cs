@@ -1,6 +1,3 @@
-using AuctionStudio.Base;
-using AuctionStudio.Clients;
-using ElviZa.DAL.AdapterClasses;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.FactoryClasses;
 using ElviZa.DAL.HelperClasses;

@@ -1,14 +1,10 @@
 using ElviZa.AppStyle;
-using AuctionStudio.AspectProgrammingFlags;
-using AuctionStudio.Auctions;
 using ElviZa.DAL;
-using ElviZa.DAL.AdapterClasses;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.FactoryClasses;
 using ElviZa.DAL.HelperClasses;
 using ElviZa.DAL.TypedViewClasses;
 using ElviZa.Forms.NonMDI;
-using ElviZa.Forms.NonMDI.FTransactionEditor;
 using ElviZa.Helpers;
 using Infragistics.Win;
 using Infragistics.Win.Misc;

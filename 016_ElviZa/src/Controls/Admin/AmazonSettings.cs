@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using ElviZa.Connectors.Ebay;
 using System.Web.Security;
 using ElviZa.DAL.HelperClasses;
 using Infragistics.Win.UltraWinListView;
@@ -10,9 +9,7 @@ using ElviZa.Connectors;
 using Infragistics.Win.UltraWinGrid;
 using ElviZa.BLL;
 using ElviZa.Config;
-using AuctionStudio.Security;
 using Microsoft.Win32;
-using ElviZa.Connectors.AmazonUtils;
 
 namespace ElviZa.Controls.Admin
 {

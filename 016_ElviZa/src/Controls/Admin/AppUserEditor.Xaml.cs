@@ -10,15 +10,13 @@ using System.Windows.Forms.Integration;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.HelperClasses;
 using ElviZa.DAL.FactoryClasses;
-using ElviZa.DAL.CollectionClasses;
 
 
 using ElviZa.Controls.Lists;
-using AuctionStudio.Definitions;
 using ElviZa.Forms;
 
 using Utils;
-using Utils.Logging;
+using Utils.Sys;
 using Utils.DataTypes;
 
 using ElviZa.BLL.Managers;

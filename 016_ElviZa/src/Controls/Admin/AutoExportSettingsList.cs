@@ -5,17 +5,10 @@ using System.Data;
 using System.Windows.Forms;
 using ElviZa.Config;
 using ElviZa.Forms;
-using ElviZa.Connectors.BLL.StateManager;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.HelperClasses;
 using ElviZa.BLL;
-using AuctionStudio.Base;
 using ElviZa.Config.Data;
-using AuctionStudio.Export;
-using AuctionStudio.Base.EventArguments;
-using AuctionStudio.Base.Util;
-using AuctionStudio.Control.Misc;
-using AuctionStudio.Base.Adapters;
 
 namespace ElviZa.Controls.Admin
 {

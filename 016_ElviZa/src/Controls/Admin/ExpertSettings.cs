@@ -4,9 +4,6 @@ using System.Text;
 using System.Windows.Forms;
 using ElviZa.Config;
 using ElviZa.Forms.WPFBase;
-using AuctionStudio.Control.Misc;
-using AuctionStudio.Base.Util;
-using ElviZa.BLL.Connector;
 
 namespace ElviZa.Controls.Admin
 {

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using ElviZa.BLL;
 using ElviZa.Config;
-using ElviZa.Controls.Panes.FeedbackStringGenerator;
 
 namespace ElviZa.Controls.Admin
 {

@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
-using AuctionStudio.Security;
 using ElviZa.Config;
-using AuctionStudio.GUIBase;
 using ElviZa.Forms;
 
 namespace ElviZa.Controls.Admin

@@ -1,10 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Utils.Controls.SettingListEditor;
 using Utils;
 using ElviZa.Config.Data;
-using ElviZa.Config.Admin;
 
 namespace ElviZa.Controls.Admin {
 	/// <summary>

@@ -4,16 +4,9 @@ using System.Text;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
 using ElviZa.BLL;
-using ElviZa.Config.BLL;
 using ElviZa.Config;
 using Infragistics.Win;
-using AuctionStudio.Control.Misc;
 using ElviZa.Config.Data;
-using AuctionStudio.Base.InfragisticsExtension.Win.UltraWinGrid;
-using AuctionStudio.Control;
-using AuctionStudio.Base.Util;
-using AuctionStudio.Base.ControlUtil;
-using AuctionStudio.Base;
 
 namespace ElviZa.Controls.Admin
 {

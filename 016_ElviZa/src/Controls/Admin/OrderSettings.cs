@@ -1,20 +1,13 @@
 using System;
 using Utils;
-using Utils.Data;
-using Utils.Output.Reports;
+using static Utils.Data;
 using Utils.Forms;
 using System.Windows.Forms;
 using ElviZa.Config.Data;
-using ElviZa.Config.Admin;
 using Infragistics.Shared;
 using Infragistics.Win.UltraWinToolTip;
 using ElviZa.BLL.Managers;
-using ElviZa.BLL.Setters;
-using ResLocalizer;
-using AuctionStudio.Log;
 using Infragistics.Win.FormattedLinkLabel;
-using ElviZa.Controls.StockItems;
-using CommonControls.VatIDControl;
 using System.ComponentModel;
 using ElviZa.Controls.SaleHandling;
 

@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using ElviZa.Config.Admin;
 using ElviZa.Config.Data;
 
 namespace ElviZa.Controls.Admin {

@@ -4,11 +4,9 @@ using System.Drawing;
 using System.Windows.Forms;
 using ElviZa.Config;
 using ElviZa.Forms;
-using ElviZa.Connectors.BLL.StateManager;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.HelperClasses;
 using ElviZa.BLL;
-using AuctionStudio.Base;
 using ElviZa.Config.Data;
 using ElviZa.Connectors;
 

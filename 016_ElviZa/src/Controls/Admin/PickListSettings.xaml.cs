@@ -5,12 +5,8 @@ using System.Windows.Controls;
 using System.Windows.Data;
 using System.Windows.Input;
 using ElviZa.DAL.EntityClasses;
-using ElviZa.Forms.WPF;
-using AuctionStudio.Control.Misc;
 using ElviZa;
 using ElviZa.Config;
-using AuctionStudio.Control.BLL.Misc;
-using ElviZa.Forms.WPF.PickListGeneratorSetup;
 
 namespace ElviZa.Controls.Admin
 {

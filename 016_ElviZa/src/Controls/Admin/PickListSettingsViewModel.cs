@@ -4,8 +4,6 @@ using System.Linq;
 using ElviZa.Forms.WPFBase;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.HelperClasses;
-using ElviZa.Connectors.BLL.StateManager;
-using ElviZa.Connectors.BLL;
 using System.Collections.ObjectModel;
 using ElviZa.Config;
 using System.Windows;

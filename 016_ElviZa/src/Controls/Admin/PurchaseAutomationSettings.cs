@@ -2,9 +2,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using ElviZa.BLL;
-using AuctionStudio.Control;
-using AuctionStudio.Base.Data;
-using AuctionStudio.Control.Misc;
 
 namespace ElviZa.Controls.Admin
 {

@@ -2,7 +2,6 @@ using ElviZa.BLL;
 using ElviZa.Config;
 using ElviZa.Connectors;
 using ElviZa.DAL.HelperClasses;
-using HelperLib.Comparers;
 using Infragistics.Win.UltraWinListView;
 using System;
 using System.ComponentModel;

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using ElviZa.Config.Data;
 using ElviZa.BLL.Managers;
 using ElviZa.Controls.SaleHandling;
-using AuctionStudio.Log;
 using Infragistics.Win.FormattedLinkLabel;
 
 namespace ElviZa.Controls.Admin {

@@ -1,12 +1,8 @@
-using Utils.Controls.SettingListEditor;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using ElviZa.Config.Admin;
 using ElviZa.Config.Data;
-using ElviZa.Config.DevelopSettings;
 using ElviZa.BLL.Managers;
-using AuctionStudio.Log;
 
 namespace ElviZa.Controls.Admin {
 	/// <summary>

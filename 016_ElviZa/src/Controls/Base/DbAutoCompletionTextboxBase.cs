@@ -4,7 +4,6 @@ namespace ElviZa.Controls.Base
 	using System;
 	using System.Collections.Generic;
 	using Infragistics.Win.UltraWinEditors;
-	using ElviZa.Forms.Foundation;
 	#endregion Using Directives
 
 

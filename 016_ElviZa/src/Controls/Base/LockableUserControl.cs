@@ -2,8 +2,6 @@ namespace ElviZa.Controls.Base
 {
 	#region Using Directives
 	using System;
-	using AuctionStudio.BL;
-	using AuctionStudio.BL.SessionHandling;
 	#endregion Using Directives
 
 

@@ -5,16 +5,11 @@ using System.Windows;
 using System.Windows.Markup;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.HelperClasses;
-using ElviZa.BLL.Helper;
 using System.Drawing;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.Misc;
-using Infragistics.Controls;
 using System.Windows.Controls;
 using System.Reflection;
-using ElviZa.BLL.Helper.TypeClasses;
-using Utils.WPFUtils;
-using Utils.DevUtils;
 using Utils;
 
 namespace ElviZa.Controls.Editors

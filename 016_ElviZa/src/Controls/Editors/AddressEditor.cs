@@ -7,10 +7,8 @@ using ElviZa.AppStyle;
 using Utils;
 using ElviZa.BLL.Managers;
 using System.Linq;
-using AuctionStudio.Core;
 using System;
 using CommandManager = ElviZa.Helpers.CommandManager;
-using ElviZa.Controls.DataListControl.Cells;
 using System.Collections.Generic;
 
 

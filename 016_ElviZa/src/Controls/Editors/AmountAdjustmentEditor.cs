@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using Utils;
-using ElviZa.BLL.Managers.Attributes;
 using ElviZa.BLL.Managers;
 
 namespace ElviZa.Controls.Editors

@@ -5,14 +5,8 @@ using System.Windows.Forms;
 using ElviZa.DAL;
 using ElviZa.BLL.Engines;
 using ElviZa.Config;
-using Utils.DevUtils;
-using ElviZa.Config.Data.Dynamic;
-using ElviZa.BLL.Helper;
-using ElviZa.Languages;
-using ElviZa.BLL.Connectors;
 using Utils;
 using ElviZa.Config.Data;
-using ElviZa.BLL.Helper.TypeClasses;
 using Infragistics.Win;
 using System.Collections;
 

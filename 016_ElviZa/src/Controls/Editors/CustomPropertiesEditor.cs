@@ -12,7 +12,6 @@ using ElviZa.AppStyle;
 using ElviZa.BLL;
 using ElviZa.Config;
 using ElviZa.Helpers;
-using ElviZa.Helpers.Localization;
 
 namespace ElviZa.Controls.Editors
 {

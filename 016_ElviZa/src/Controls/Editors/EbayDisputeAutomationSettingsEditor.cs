@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using ElviZa.Config;
-using ElviZa.Config.Behaviour.EbayDisputeAutomationSettings;
 using ElviZa.BLL.Managers;
 using ElviZa.DAL;
 

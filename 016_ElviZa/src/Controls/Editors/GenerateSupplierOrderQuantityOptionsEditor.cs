@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using ElviZa.Helpers;
-using ElviZa.Helpers.Localization;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
@@ -14,13 +13,10 @@ using ElviZa.Config.Data;
 using ElviZa.DAL.FactoryClasses;
 using ElviZa.DAL.HelperClasses;
 using ElviZa.DAL.EntityClasses;
-using ElviZa.BLL.Search;
-using ElviZa.Helpers.Reporting;
 using ElviZa.Helpers.Misc;
 using ElviZa.BLL;
 using ElviZa.Connectors.Shipping;
 using ElviZa.Controls.Misc;
-using ElviZa.Helpers.Validators;
 
 namespace ElviZa.Controls.Editors
 {

@@ -1,6 +1,5 @@
 using ElviZa.DAL.EntityClasses;
 using ElviZa.Common;
-using AuctionStudio.UserSettings;
 
 namespace ElviZa.Controls.Editors
 {

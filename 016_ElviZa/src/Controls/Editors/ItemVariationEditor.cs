@@ -3,7 +3,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using eBay.Service.Core.Soap;
 using Infragistics.Win.UltraWinGrid;
-using ElviZa.DAL.CollectionClasses;
+using ElviZa.DAL.HelperClasses;
 using Utils;
 using Utils.DataManipulation;
 

@@ -6,7 +6,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using ElviZa.Helpers;
-using ElviZa.Helpers.Localization;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.FormattedLinkLabel;
@@ -17,13 +16,10 @@ using ElviZa.Config;
 using ElviZa.DAL.FactoryClasses;
 using ElviZa.DAL.HelperClasses;
 using ElviZa.DAL.EntityClasses;
-using ElviZa.BLL.Search;
-using ElviZa.Helpers.Reporting;
 using ElviZa.Helpers.Misc;
 using ElviZa.BLL;
 using ElviZa.Connectors.Shipping;
 using ElviZa.Controls.Misc;
-using ElviZa.Helpers.Validators;
 using ElviZa.Connectors;
 
 namespace ElviZa.Controls.Editors

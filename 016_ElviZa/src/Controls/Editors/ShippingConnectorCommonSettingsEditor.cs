@@ -1,5 +1,4 @@
 using ElviZa.DAL.EntityClasses;
-using ElviZa.Helpers.Localization;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;

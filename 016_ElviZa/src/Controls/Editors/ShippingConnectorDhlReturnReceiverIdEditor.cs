@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Globalization;
-using AuctionStudio.Core;
 using ElviZa.BLL.Managers;
 using System.Windows.Forms;
 using Infragistics.Win.FormattedLinkLabel;
@@ -10,7 +9,6 @@ using eBay.Service.Core.Soap;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Utils;
-using ElviZa.Controls.DataListControl.Cells;
 
 
 namespace ElviZa.Controls.Editors

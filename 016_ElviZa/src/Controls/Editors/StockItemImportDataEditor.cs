@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using Infragistics.Win.FormattedLinkLabel;
-using AuctionStudio.Services;
 using ElviZa.Config.Data;
 
 namespace ElviZa.Controls.Editors

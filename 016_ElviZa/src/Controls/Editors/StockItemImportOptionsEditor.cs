@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using eBay.Service.Core.Soap;
 using Infragistics.Win.UltraWinEditors;
 using ElviZa.Controls;
-using AuctionStudio.Services;
 using ElviZa.DAL.TypeClasses;
 using Utils;
 using ElviZa.Config;

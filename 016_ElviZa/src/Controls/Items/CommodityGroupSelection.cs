@@ -3,13 +3,11 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using Infragistics.Win.UltraWinTree;
-using ElviZa.DAL.CollectionClasses;
 using ElviZa.DAL.TypedListClasses;
 using ElviZa.DAL.HelperClasses;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.FactoryClasses;
 using Utils.Sys;
-using AuctionStudio.Misc.DP;
 using Utils;
 using ElviZa.BLL;
 

@@ -8,30 +8,18 @@ using Infragistics.Win.FormattedLinkLabel;
 using Infragistics.Win;
 
 using Utils;
-using Utils.UI;
 
 using ElviZa;
 using ElviZa.Config;
 using ElviZa.Config.Data;
-using ElviZa.Config.Data.Outputs;
-using ElviZa.DAL.DatasetClasses;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.TypeClasses;
-using ElviZa.Controls.Common;
-using ElviZa.Controls.Items.Dialogs;
-using ElviZa.Controls.Stock.Dialogs;
-using ElviZa.Controls.Types;
-using ElviZa.Controls.UberLister;
-using ElviZa.Controls.UberLister.Dialogs;
 using ElviZa.BLL.Engines;
-using ElviZa.Controls.Loaders.DataLoader;
 using ElviZa.Data;
-using ElviZa.Controls.Common.Dialogs;
 using eBay.Service.Core.Soap;
 
 using Validator = Utils.UI.Validator;
 using DAL_Upload = ElviZa.DAL.EntityClasses.Upload;
-using ElviZa.Controls.Loaders;
 
 namespace ElviZa.Controls.Items
 {

@@ -7,15 +7,9 @@ using Infragistics.Win;
 
 using Utils;
 using Utils.Data.SqlClient;
-using Utils.UI;
 
 using ElviZa.Config;
 using ElviZa.Config.Data;
-using ElviZa.Controls.Common;
-using ElviZa.Controls.Common.Dialogs;
-using ElviZa.Controls.Loaders.DataLoader;
-using ElviZa.Controls.UberLister.Dialogs;
-using ElviZa.DAL.DatasetClasses;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.Data;
 using ElviZa.BLL.Engines;
@@ -23,7 +17,6 @@ using ElviZa.BLL.Engines;
 using ValidationSequencer = Utils.UI.ValidationSequencer;
 using ValidationTreePathComponent = Utils.UI.ValidationTreePathComponent;
 using Validator = Utils.UI.Validator;
-using ElviZa.Localization;
 using System.Runtime.CompilerServices;
 using ElviZa.DAL.RelationClasses;
 

@@ -3,31 +3,19 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using ElviZa.Config.Data;
 using ElviZa.BLL.Misc;
-using ElviZa.Config.Settings;
-using ElviZa.DAL.CollectionClasses;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.FactoryClasses;
 using ElviZa.DAL.HelperClasses;
 using ElviZa.DAL.TypedViewClasses;
-using AuctionStudio.Misc;
-using AuctionStudio.Misc.Ebay;
-using AuctionStudio.UI;
-using AuctionStudio.Utils;
-using AuctionStudio.ImportExport;
 using Infragistics.Win.UltraWinListView;
 using Infragistics.Win.UltraWinStatusBar;
 using System.Data.SqlClient;
 using Infragistics.Win.UltraWinGrid;
 
 using ElviZa.DAL.TypeClasses;
-using AuctionStudio.UI.Forms;
-using AuctionStudio.UI.Lists;
 using ElviZa.BLL.Misc.Helpers;
 using ElviZa.BLL;
-using AuctionStudio.Misc.MdiController;
 using Infragistics.Win.UltraWinToolbars;
-using ElviZa.BLL.Misc.Ebay;
-using ElviZa.BLL.Settings.Import;
 
 namespace ElviZa.Controls.Items
 {

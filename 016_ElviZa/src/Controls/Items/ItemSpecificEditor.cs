@@ -9,7 +9,6 @@ using Infragistics.Win.Misc;
 using Infragistics.Win.FormattedLinkLabel;
 using Infragistics.Win.UltraWinEditors;
 using eBay.Service.Core.Soap;
-using eBayUtil;
 
 namespace ElviZa.Controls.Items
 {

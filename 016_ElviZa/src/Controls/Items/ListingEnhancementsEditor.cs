@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using eBayUtil;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.Common;
 using eBay.Service.Core.Soap;

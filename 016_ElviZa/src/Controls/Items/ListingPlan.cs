@@ -4,13 +4,8 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using Infragistics.Win;
 using ElviZa.BLL;
-using ElviZa.BLL.ScheduledListingEvents;
-using ElviZa.BLL.ExternalLinkPopups;
 using ElviZa.BLL.Misc;
 using Utils;
-using Utils.UI;
-using eBay.Connectors;
-using Utils.UI.Settings;
 using System.Collections.ObjectModel;
 
 namespace ElviZa.Controls.Items

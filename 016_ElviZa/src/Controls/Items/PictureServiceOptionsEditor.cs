@@ -12,10 +12,7 @@ using ElviZa.DAL.TypeClasses;
 
 using Spire.Pdf;
 using Spire.Pdf.Graphics;
-using eBay.Connectors;
 using Utils;
-using Utils.UI;
-using AuctionStudio.Comp.CC;
 using eBay.Service.Core.Soap;
 
 namespace ElviZa.Controls.Items

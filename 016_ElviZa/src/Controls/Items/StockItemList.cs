@@ -8,11 +8,9 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.HelperClasses;
-using renneLin.Utils;
 using ElviZa.BLL;
 using Message = ElviZa.Controls.CommonDialogs.Message;
 using System.Drawing.Imaging;
-using AuctionStudio.AxUtils;
 namespace ElviZa.Controls.Items
 {
 	public class StockItemList : ControlBase

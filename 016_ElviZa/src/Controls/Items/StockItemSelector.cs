@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.BLL;
-using AuctionStudio.GUI.CSW;
 using Utils.Sys;
 
 namespace ElviZa.Controls.Items

@@ -6,9 +6,6 @@ using Infragistics.Win.UltraWinGrid;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.HelperClasses;
 using ElviZa.BLL;
-using renneLin.Utils;
-using renneLin.Collections;
-using AuctionStudio.LanguageSupport;
 
 namespace ElviZa.Controls.Items
 {

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using ElviZa.Controls.Editors.DocumentEditorGuiBehaviour;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.HelperClasses;
-using ElviZa.Forms.NonMDI.FTransactionEditor;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinToolbars;

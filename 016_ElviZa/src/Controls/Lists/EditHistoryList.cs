@@ -7,7 +7,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
-using ElviZa.Base.ObjectHelpers;
 using ElviZa.Data;
 
 namespace ElviZa.Controls.Lists

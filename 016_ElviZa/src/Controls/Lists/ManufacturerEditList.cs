@@ -5,13 +5,12 @@ using System.Drawing;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinTabControl;
-using ElviZa.DAL.LinqSupportClasses;
+using ElviZa.DAL.Linq;
 
-using ElviZa.DAL.DaoClasses;
+using ElviZa.DAL.DatabaseSpecific;
 using ElviZa.DAL;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.HelperClasses;
-using ElviZa.DAL.CollectionClasses;
 using ElviZa.DAL.TypedListClasses;
 
 namespace ElviZa.Controls.Lists

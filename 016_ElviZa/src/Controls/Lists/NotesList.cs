@@ -4,12 +4,11 @@ using System.Windows.Forms;
 using System.Drawing;
 
 using ElviZa;
-using AuctionStudio.General;
 using ElviZa.DAL;
 using ElviZa.DAL.FactoryClasses;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.HelperClasses;
-using ElviZa.DAL.LinqSupportClasses;
+using ElviZa.DAL.Linq;
 
 namespace ElviZa.Controls.Lists
 {

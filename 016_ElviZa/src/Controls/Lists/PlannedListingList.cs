@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using ElviZa.Controls.Other;
 using ElviZa.DAL.TypeClasses;
 using Infragistics.Win.UltraWinGrid;
 using Utils;

@@ -8,11 +8,7 @@ using Utils;
 using Utils.IG;
 using ElviZa;
 using ElviZa.Config.Data;
-using ElviZa.Forms.NonMDI.Search;
-using AuctionStudio.Windows.NonMDI;
 using ElviZa.Helpers.Connectors;
-using ElviZa.Forms.NonMDI.Messaging;
-using Utils.Layout;
 
 namespace ElviZa.Controls.Lists
 {

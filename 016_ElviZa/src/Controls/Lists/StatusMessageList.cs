@@ -7,7 +7,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 
-using Utils.Drawing;
 
 using ElviZa.Config;
 using Utils;
@@ -20,7 +19,6 @@ using Infragistics.Win.UltraWinProgressBar;
 using Infragistics.Win.UltraWinToolbars;
 
 using MessageBox = Utils.Win.Dlg.MessageBox;
-using Utils.Win;
 
 #endregion // Using Directives
 

@@ -6,27 +6,18 @@ using Utils.IG;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinToolbars;
-using Utils.Data;
-using AuctionStudio.Windows.NonMDI;
-using AuctionStudio.Reports;
-using ElviZa.Forms.NonMDI.Editors;
+using static Utils.Data;
 using ElviZa.DAL;
 using ElviZa.DAL.TypedListClasses;
 using ElviZa.DAL.HelperClasses;
-using ElviZa.Forms.NonMDI.Display;
 using ElviZa.Helpers.Connectors;
 using Infragistics.Win.Misc;
 using ElviZa.Config.Data;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using ElviZa.Config;
-using AuctionStudio.Misc;
 using Utils;
-using Utils.Layout;
-using ElviZa.Forms.NonMDI.Messaging;
-using ElviZa.Config.Mail;
 using ElviZa.DAL.FactoryClasses;
 using ElviZa.DAL.EntityClasses;
-using ElviZa.Forms.NonMDI.Editors.StockDepots;
 
 namespace ElviZa.Controls.Lists
 {

@@ -4,18 +4,13 @@ using System.ComponentModel;
 using System.Data;
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using AuctionStudio.Misc;
-using AuctionStudio.UI;
-using AuctionStudio.Utils;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using ElviZa;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinToolbars;
-using AuctionStudio.Misc.Ebay;
 using eBay.Service.Core.Soap;
 using eBay.Service.Call;
 using ElviZa.Config.Data;
-using AuctionStudio.UI.Lists;
 
 namespace ElviZa.Controls.Lists
 {

@@ -11,9 +11,7 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinToolbars;
 using Utils.DataTypes;
 using ElviZa.Data;
-using ElviZa.Base.ObjectHelpers;
 using ElviZa.BLL.Managers;
-using ElviZa.Base;
 
 namespace ElviZa.Controls.Lists
 {

@@ -4,7 +4,6 @@ using System.Drawing;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL;
 using ElviZa.BLL;
-using AuctionStudio.General;
 
 namespace ElviZa.Controls.Lists
 {

@@ -3,12 +3,9 @@ using System.Linq;
 using System.Windows.Forms;
 using Infragistics.Win.Misc;
 
-using Infinity.Management;
-using AuctionStudio.Management.Framework;
 
 using ElviZa.DAL.TypeClasses;
 using System.ComponentModel;
-using AuctionStudio.Management;
 
 namespace ElviZa.Controls.Panes {
     public partial class Dashboard : UserControl {

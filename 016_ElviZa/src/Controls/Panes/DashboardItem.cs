@@ -6,7 +6,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using ElviZa.Controls.Misc;
-using AuctionStudio.Resources;
 using Infragistics.Shared;
 using Infragistics.UltraChart.Resources.Appearance;
 using Infragistics.Win;

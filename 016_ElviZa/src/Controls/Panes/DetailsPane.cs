@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.ComponentModel;
 
-using Utils.Drawing;
 using Utils.Imaging;
 using Utils.Controls.PhotoListViewCtrl;
 

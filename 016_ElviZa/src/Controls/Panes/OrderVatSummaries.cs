@@ -1,9 +1,7 @@
 using System.Linq;
 using System.Windows.Forms;
-using ElviZa.BLL.Data.DataHelpClasses;
 using ElviZa.DAL.EntityClasses;
 using Infragistics.Win.UltraWinGrid;
-using ElviZa.BLL.Util;
 
 namespace ElviZa.Controls.Panes
 {

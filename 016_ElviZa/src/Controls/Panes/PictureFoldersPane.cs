@@ -12,7 +12,6 @@ using System.Resources;
 using Infragistics.Win.UltraWinTree;
 using Infragistics.Win.UltraWinToolbars;
 using log4net;
-using drametia.Utils;
 using ElviZa.BLL;
 using ElviZa.BLL.Managers;
 using ElviZa.Config;
@@ -24,8 +23,6 @@ using ElviZa.DAL.HelperClasses;
 using ElviZa.DAL.RelationClasses;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using ElviZa.Connectors;
-using ElviZa.Connectors.Files;
-using ElviZa.Connectors.MxAPI;
 
 namespace ElviZa.Controls.Panes
 {

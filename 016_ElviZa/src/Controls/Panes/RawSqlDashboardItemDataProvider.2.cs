@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using AuctionStudio.Shared.Data.DataProvider;
 
 namespace ElviZa.Controls.Panes
 {

@@ -3,7 +3,6 @@ using System.Linq;
 using System.Text;
 using System.Data;
 using Infragistics.Win.UltraWinGrid;
-using AuctionStudio.Resources;
 
 namespace ElviZa.Controls.Panes
 {

@@ -17,24 +17,15 @@ using Infragistics.Win.UltraWinTree;
 using ElviZa.BLL.Wrapper;
 using ElviZa.Controls;
 using ElviZa.Controls.Misc;
-using ElviZa.Controls.Wizards.Shared;
-using ElviZa.Forms.Dialogs;
-using ElviZa.Forms.Dialogs.EbayCache;
 using ElviZa.Forms.NonMDI.Item;
 using ElviZa.Forms.NonMDI;
-using ElviZa.DAL.DaoClasses;
+using ElviZa.DAL.DatabaseSpecific;
 using ElviZa.DAL.FactoryClasses;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.HelperClasses;
 using ElviZa.DAL.TypeClasses;
-using AuctionStudio.Components.Shipping;
 
 
-using MarketplaceWebServiceOrders;
-using Amazon.XmlDocuments;
-using AmazonAdder;
-using AmazonAdder.Helper;
-using MarketplaceWebService.Model;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 
 namespace ElviZa.Controls.Panes

@@ -16,24 +16,20 @@ using Infragistics.Win.UltraWinTree;
 using Infragistics.Win.FormattedLinkLabel;
 using Infragistics.Win.UltraWinSchedule;
 
-using ElviZa.BLL.Implementations;
 using ElviZa.BLL.Wrapper;
-using AuctionStudio.Components.Shipping;
 using ElviZa.Controls.Editors;
 using ElviZa.Controls.Items;
 using ElviZa.Controls.Misc;
 using ElviZa.DAL.FactoryClasses;
-using ElviZa.DAL.DaoClasses;
+using ElviZa.DAL.DatabaseSpecific;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.HelperClasses;
-using ElviZa.Forms.Dialogs;
 using ElviZa.Forms.NonMDI.Item;
 using ElviZa.Forms.NonMDI;
 using CommonControls;
 using eBay.Service;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 
-using ElviZa.Connectors.ChannelTranslation;
 
 namespace ElviZa.Controls.Panes
 	{

@@ -14,11 +14,7 @@ namespace ElviZa.Controls.SaleHandling
 	using ElviZa.DAL.EntityClasses;
 	using ElviZa.DAL.HelperClasses;
 	using ElviZa.DAL.FactoryClasses;
-	using AuctionStudio.BL;
-	using AuctionStudio.BL.SaleHandling;
 	using ElviZa.Helpers;
-	using ElviZa.Forms.Windowless;
-	using ElviZa.Forms.Foundation;
 	#endregion Using Directives
 
 

@@ -1,7 +1,6 @@
 using ElviZa.DAL.EntityClasses;
 using System.Windows.Forms;
 using Infragistics.Win.FormattedLinkLabel;
-using ElviZa.Controls.Forms;
 using ElviZa.Helpers;
 using System.Linq;
 using System.Text;

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Windows.Forms;
 using Infragistics.Win;
 using ElviZa.BLL.Misc;
-using ElviZa.Controls.Forms;
 using ElviZa.Helpers;
 
 namespace ElviZa.Controls.Selectors

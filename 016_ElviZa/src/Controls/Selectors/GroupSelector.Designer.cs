@@ -10,7 +10,7 @@ namespace ElviZa.Controls.Selectors
   using ElviZa.BLL;
   using ElviZa.BLL.Managers;
   using ElviZa.Config;
-  using ElviZa.DAL.CollectionClasses;
+  using ElviZa.DAL.HelperClasses;
   using ElviZa.DAL.EntityClasses;
   using ElviZa.Helpers;
   using Utils;

@@ -5,13 +5,9 @@ using System.Drawing;
 
 using Infragistics.Win.UltraWinEditors;
 
-using AuctionStudio.AppFramework;
-using ElviZa.BLL.CollectionClasses;
 using ElviZa.BLL;
 using ElviZa.Config;
-using ElviZa.Config.Utils;
 using ElviZa.Connectors;
-using ElviZa.DAL.Entities;
 using ElviZa.DAL.HelperClasses;
 using ElviZa.DAL.TypedViewClasses;
 using ElviZa.DAL;

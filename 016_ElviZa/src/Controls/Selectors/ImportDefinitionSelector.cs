@@ -13,16 +13,7 @@ using Infragistics.Win.UltraWinEditors;
 using Utils;
 using Utils.Sys;
 
-using ElviZa.DAL.Factories;
-using AuctionStudio.AppFramework;
-using ElviZa.BLL.Forms.Dialogs;
 using ElviZa.Config;
-using ElviZa.Config.Resources;
-using ElviZa.Config.Utils;
-using ElviZa.Controls.Admin.Import;
-using ElviZa.Controls.Admin.Mapping;
-using ElviZa.Controls.Admin.Mapping.Developer;
-using ElviZa.DAL.Entities;
 using ElviZa.DAL.HelperClasses;
 using ElviZa.DAL.TypedViewClasses;
 using ElviZa.DAL;

@@ -1,11 +1,9 @@
-using ElviZa.Controls.Forms;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.Helpers;
 using System;
 using System.Windows.Forms;
 using eBay.Service.Core.Soap;
 using Infragistics.Win.FormattedLinkLabel;
-using ElviZa.BLL.DB.DataViews.Misc;
 using System.Linq;
 
 namespace ElviZa.Controls.Selectors

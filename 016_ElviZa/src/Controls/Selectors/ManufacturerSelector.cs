@@ -1,12 +1,10 @@
 using System;
 using System.Windows.Forms;
 using ElviZa.DAL.TypeClasses;
-using ElviZa.Controls.Forms;
 using ElviZa.Helpers;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using System.ComponentModel;
-using AuctionStudio.Base;
 
 namespace ElviZa.Controls.Selectors
 {

@@ -5,7 +5,6 @@ namespace ElviZa.Controls.Selectors
 	using System.Linq;
 	using System.Collections.Generic;
 	using Infragistics.Win.UltraWinEditors;
-	using AuctionStudio.BL.EntityInfo;
 	using ElviZa.DAL.EntityClasses;
 	using ElviZa.Helpers;
 	using ElviZa.Config;

@@ -3,7 +3,6 @@ namespace ElviZa.Controls.Selectors
 	#region Using Directives
 	using System;
 	using Infragistics.Win.UltraWinEditors;
-	using AuctionStudio.Docucom.Printer;
 	using ElviZa.Config.Data;
 	#endregion Using Directives
 

@@ -7,8 +7,6 @@ using ElviZa.DAL;
 using ElviZa.DAL.EntityClasses;
 using System.Linq;
 using System.Collections.Generic;
-using ElviZa.BLL.DB.DataViews.Misc;
-using ElviZa.BLL.DB.DataViews.Stock;
 
 namespace ElviZa.Controls.Selectors
 {

@@ -3,9 +3,7 @@ namespace ElviZa.Controls.Selectors
 	#region Using Directives
 	using System;
 	using Infragistics.Win.UltraWinEditors;
-	using AuctionStudio.BL.SaleHandling;
 	using ElviZa.DAL;
-	using ElviZa.Forms.Foundation;
 	#endregion Using Directives
 
 

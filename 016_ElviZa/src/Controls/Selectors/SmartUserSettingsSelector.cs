@@ -8,13 +8,9 @@ using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 
-using AuctionStudio.AppFramework;
 using ElviZa.AppStyle;
 using ElviZa.BLL;
 using ElviZa.Config;
-using ElviZa.Config.Resources;
-using ElviZa.Config.Utils;
-using ElviZa.Connectors.ExcludeList;
 using ElviZa.DAL;
 using ElviZa.DAL.HelperClasses;
 

@@ -12,9 +12,7 @@ namespace ElviZa.Controls.Selectors
 	using ElviZa.DAL.FactoryClasses;
 	using Infragistics.Win.UltraWinTree;
 	using ElviZa.Helpers;
-	using AuctionStudio.BL.LocationHandler;
 	using log4net;
-	using ElviZa.Forms.Foundation;
 	using SD.LLBLGen.Pro.QuerySpec;
 	using SD.LLBLGen.Pro.QuerySpec.Adapter;
 

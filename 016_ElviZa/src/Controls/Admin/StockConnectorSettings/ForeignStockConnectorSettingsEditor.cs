@@ -10,7 +10,6 @@ using ElviZa.Controls.Misc;
 using ElviZa.Controls.Selectors;
 using Infragistics.Win;
 using ElviZa.Helpers.Misc;
-using ElviZa.Helpers.StockConnectors.Search;
 
 namespace ElviZa.Controls.Admin.StockConnectorSettings
 {

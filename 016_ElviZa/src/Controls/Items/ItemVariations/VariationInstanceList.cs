@@ -15,7 +15,6 @@ using ElviZa.DAL.HelperClasses;
 using ElviZa.DAL.EntityClasses;
 using System.Drawing.Imaging;
 using ElviZa.DAL.TypeClasses;
-using renneLin.Utils;
 using ElviZa.BLL;
 namespace ElviZa.Controls.Items.ItemVariations
 {

@@ -12,7 +12,6 @@ using ElviZa.DAL.TypeClasses;
 using ElviZa.DAL.HelperClasses;
 using ElviZa.Helpers;
 using ElviZa.Controls;
-using ElviZa.Controls.CommonDialogs;
 namespace ElviZa.Controls.Items.ItemVariations
 {
 	public partial class VariationSpecEditor : UserControl
