@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using AuctionStudio.Base;
 using CommonControls;
 using Infragistics.Win;
 using Infragistics.Win.Misc;

@@ -6,7 +6,6 @@ using Infragistics.Win.UltraWinDock;
 using CommonControls;
 
 using ElviZa.Common;
-using AuctionStudio.Components;
 using ElviZa.DAL;
 
 namespace ElviZa.Forms

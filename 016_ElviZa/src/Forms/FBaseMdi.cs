@@ -1,9 +1,6 @@
 using System;
 using System.Windows.Forms;
-using AuctionStudio.Base;
 using ElviZa.Controls;
-using AuctionStudio.Events;
-using AuctionStudio.Functions;
 using Utils;
 
 namespace ElviZa.Forms

@@ -23,20 +23,12 @@ using ElviZa.Forms;
 using Utils;
 using Utils.Sys;
 using Utils.IG;
-using Utils.IG.Search;
 using ElviZa.DAL.EntityClasses;
-using ElviZa.DAL.TypelessDatasetClasses;
 using ElviZa.Config;
 using ElviZa.Controls;
 using ElviZa.Controls.Selectors;
-using ElviZa.Controls.FormattingProviderControls;
-using ElviZa.Controls.Selectors.AddressSelector;
-using AuctionStudio.ClassExtensions;
-using AuctionStudio.Handlers;
 using ElviZa.Helpers;
-using ElviZa.Helpers.Debug;
 using ElviZa.Forms.NonMDI;
-using ElviZa.Forms.SearchForms;
 
 
 namespace ElviZa.Forms

@@ -8,14 +8,12 @@ using System.Windows.Forms;
 using ElviZa.BLL;
 using ElviZa.DAL.EntityClasses;
 using eBay.SDK.Model;
-using ElviZa.Connectors.eBay;
 using log4net;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinTabbedMdi;
 using Infragistics.Win.UltraWinDock;
 using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.UltraWinTree;
-using ElviZa.BLL.Enums;
 using CommonControls;
 using Infragistics.Win.UltraWinToolTip;
 

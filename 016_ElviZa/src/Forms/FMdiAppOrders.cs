@@ -7,41 +7,29 @@ using System.Windows.Forms;
 using System.Diagnostics;
 
 using Utils;
-using Utils.Misc;
+using static Utils.Misc;
 using Utils.Controls;
 using Utils.Sys;
 
 using ElviZa.Config;
 
 using ElviZa.BLL;
-using ElviZa.BLL.Filters;
 using ElviZa.BLL.Misc;
-using ElviZa.BLL.Authenticate;
-using ElviZa.BLL.Collections;
-using ElviZa.BLL.LLBLGenExtensions;
-using ElviZa.BLL.Misc.OrderDetails;
 using ElviZa.BLL.Data.DataClasses;
 
 using ElviZa.DAL;
-using ElviZa.DAL.CollectionClasses;
 using ElviZa.DAL.FactoryClasses;
 using ElviZa.DAL.HelperClasses;
 using ElviZa.DAL.TypedListClasses;
 using ElviZa.DAL.EntityClasses;
 
 using ElviZa.Helpers;
-using ElviZa.Helpers.Ebay;
-using ElviZa.Helpers.Ebay.DAL_Wrapper;
 using ElviZa.Helpers.GridFormatters;
 using ElviZa.Forms.NonMDI;
 using ElviZa.Controls;
 using ElviZa.Controls.Items;
-using ElviZa.Config.Connectors;
-using ElviZa.Helpers.FilterMenus;
-using ElviZa.Forms.Baseforms;
 using ElviZa.Helpers.Connectors;
 using ElviZa.Forms.NonMDI.Misc;
-using ElviZa.Controls.UI.Dashboards;
 using ElviZa.AppStyle;
 
 using Infragistics.Win;
@@ -51,10 +39,6 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.UltraWinTabControl;
 using System.Linq;
-using ElviZa.Connectors.Crif;
-using ElviZa.Controls.Label;
-using ElviZa.Controls.UI;
-using ElviZa.Forms.NonMDI.PrinterSettings;
 
 namespace ElviZa.Forms
 {

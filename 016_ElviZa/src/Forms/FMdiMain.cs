@@ -1,7 +1,6 @@
 #region using
 using ElviZa.Config;
 using ElviZa.Controls;
-using ElviZa.Controls.App;
 using ElviZa.Controls.Selectors;
 using ElviZa.ControlsSDK;
 using ElviZa.BLL.Managers;
@@ -15,8 +14,6 @@ using ElviZa.DAL.TypeClasses;
 using ElviZa.Helpers;
 using ElviZa.Helpers.Connectors;
 using ElviZa.Helpers.Automation;
-using ElviZa.BLL.Data.FactoryClasses;
-using ElviZa.BLL.Data.RelationClasses;
 
 using MenuItem = System.Windows.Forms.MenuItem;
 
@@ -40,10 +37,7 @@ using System.Windows.Forms;
 using System.Xml.Xsl;
 
 using CommonControls;
-using CommonControls.Colors;
-using CommonControls.FileAccess;
 using CommonControls.Misc;
-using CommonControls.PlugIns;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 
@@ -55,7 +49,7 @@ using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.UltraWinToolTip;
 using Infragistics.Win.UltraWinTree;
 using Utils;
-using Utils.Error;
+using static Utils.Error;
 using Utils.Sys;
 using eBay.Service.Core.Soap;
 using Newtonsoft.Json;

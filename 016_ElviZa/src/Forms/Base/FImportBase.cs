@@ -5,18 +5,13 @@ namespace ElviZa.Forms.Base {
     using Infragistics.Win.UltraWinEditors;
     using Infragistics.Win.UltraWinTabControl;
     using Utils.Sys;
-    using ElviZa.Connectors.CRMImport;
-    using Utils.Logic;
     using BLL;
     using AppStyle;
     using Controls.Selectors;
     using Controls.Lists;
-    using AuctionStudio.Base;
     using Utils;
     using ElviZa.Connectors;
-    using ElviZa.Connectors.ShippingConnectors.DPDdeAdress;
     using DAL.HelperClasses;
-    using ElviZa.Forms.Import;
 
     #region public class FImportBase : FBaseDialogWithTab
 

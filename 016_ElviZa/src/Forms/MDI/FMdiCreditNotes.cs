@@ -3,22 +3,18 @@ namespace ElviZa.Forms.MDI {
     using ElviZa.BLL;
     using ElviZa.BLL.Misc;
     using ElviZa.Config;
-    using ElviZa.Controls.Dialogs.Uploader;
     using ElviZa.DAL;
     using ElviZa.DAL.EntityClasses;
     using ElviZa.DAL.HelperClasses;
-    using ElviZa.Forms.Document;
     using ElviZa.Helpers;
     using ElviZa.Helpers.ListLabelDataBindingWrapper;
-    using AuctionStudio.ServiceLogic;
     using CommonControls;
     using Infragistics.Win.UltraWinGrid;
     using Infragistics.Win.UltraWinToolbars;
     using SD.LLBLGen.Pro.ORMSupportClasses;
-    using System.Collections.Generic.Extended;
     using System.ComponentModel;
     using System.Windows.Forms;
-    using Utils.Data;
+    using static Utils.Data;
     using static ElviZa.DAL.EntityClasses.CreditNoteEntity;
 
     /// <summary>

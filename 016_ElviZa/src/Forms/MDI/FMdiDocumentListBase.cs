@@ -9,13 +9,10 @@ namespace ElviZa.Forms.MDI {
     using Base;
     using BLL;
     using BLL.Data.DataClasses;
-    using BLL.DataClasses;
     using BLL.Misc;
-    using BLL.Misc.SQL;
     using CommonControls;
     using Config;
     using Controls.Editors;
-    using Controls.Editors.ToolbarBase;
     using DAL;
     using DAL.EntityClasses;
     using DAL.HelperClasses;
@@ -24,25 +21,13 @@ namespace ElviZa.Forms.MDI {
     using Helpers.Connectors;
     using Helpers.ListLabelDataBindingWrapper;
     using Infragistics.Win.UltraWinGrid;
-    using Infragistics.Win.UltraWinPrintPreviewDialog;
     using Infragistics.Win.UltraWinToolbars;
-    using ServiceLogic;
-    using Utils.Data;
-    using Utils.Logic;
+    using static Utils.Data;
     using Utils.Sys;
     using Utils;
     using static ElviZa.BLL.AuctionStudioJtlHandler;
     using static ElviZa.DAL.EntityClasses.CreditNoteEntity;
-    using Controls.Dialogs;
     using SD.LLBLGen.Pro.ORMSupportClasses;
-    using ElviZa.Controls.Dialogs.Uploader;
-    using ElviZa.Helpers.Connectors.PaymentProviders;
-    using Controls.Dialogs.CreditNote;
-    using ElviZa.Forms.Import;
-    using ElviZa.Connectors.ShippingConnectors.DPDdeAdress;
-    using ElviZa.BLL.ServiceLogic.Jtl;
-    using ElviZa.Connectors.PaymentConnectors;
-    using ElviZa.BLL.Export;
     using static ElviZa.Helpers.AppUserPermissionControlHelper;
 
     #region public class FMdiDocumentListBase : FBaseMdiList

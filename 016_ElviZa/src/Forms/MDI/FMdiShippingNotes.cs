@@ -4,16 +4,12 @@ namespace ElviZa.Forms.MDI {
     using ElviZa.BLL.Misc;
     using ElviZa.Config;
     using ElviZa.Connectors;
-    using ElviZa.Controls.Dialogs;
-    using ElviZa.Controls.Dialogs.Trackage;
     using ElviZa.DAL;
     using ElviZa.DAL.EntityClasses;
     using ElviZa.DAL.HelperClasses;
     using ElviZa.Helpers;
     using ElviZa.Helpers.Connectors;
-    using ElviZa.Helpers.Connectors.EDocument;
     using ElviZa.Helpers.ListLabelDataBindingWrapper;
-    using AuctionStudio.ServiceLogic;
     using CommonControls;
     using Infragistics.Win.UltraWinGrid;
     using Infragistics.Win.UltraWinToolbars;
@@ -22,9 +18,8 @@ namespace ElviZa.Forms.MDI {
     using System.ComponentModel;
     using System.Windows.Forms;
     using Utils;
-    using Utils.Data;
+    using static Utils.Data;
     using Utils.Data.LLBLGen;
-    using Utils.Logic;
     using Utils.Sys;
 
     #region public class FMdiShippingNotes : FMdiDocumentListBase

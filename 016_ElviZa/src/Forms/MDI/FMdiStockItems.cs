@@ -13,25 +13,15 @@ using ElviZa.Connectors;
 
 using ElviZa.BLL;
 using ElviZa.BLL.Misc;
-using ElviZa.BLL.StockItems;
-using AuctionStudio.Dialogs;
-using AuctionStudio.Dialogs.Edit;
-using AuctionStudio.Dialogs.Selectlists;
-using AuctionStudio.Dialogs.Selectlists.StockItems;
 using ElviZa.DAL.EntityClasses;
 
 using ElviZa.DAL.TypedViewClasses;
-using ElviZa.DAL.ExtensionMethods;
 
 using ElviZa.Helpers;
-using AuctionStudio.Dialogs.Reporting;
 using ElviZa.Connectors;
 
-using AuctionStudio.Dialogs.Edit.StockItems;
 
 using Utils.Sys;
-using Utils.Crozilla;
-using Utils.ValidationHelpers;
 
 using Infragistics.Win.UltraWinMaskedEdit;
 
@@ -39,13 +29,8 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinToolTip;
 using Infragistics.Win.UltraWinToolbars;
-using AuctionStudio.PictureMartManager;
 
 using CommonControls;
-using ElviZa.Helpers.UsedItems.Core;
-using AuctionStudio.Dialogs.ChangeNotifications;
-using Utils.DbLoadHelpers;
-using Utils.Languages;
 
 using SD.LLBLGen.Pro.ORMSupportClasses;
 

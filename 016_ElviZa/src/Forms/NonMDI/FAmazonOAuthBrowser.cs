@@ -6,13 +6,12 @@ using Infragistics.Win.UltraWinToolbars;
 using HtmlAgilityPack;
 using Microsoft.Web.WebView2.WinForms;
 using Microsoft.Web.WebView2.Core;
-using AuctionStudio.Base;
 using System.Diagnostics;
 using System.Threading.Tasks;
 
 namespace ElviZa.Forms.NonMDI
 {
-    public class FAmazonOAuthBrowser : ElviZa.Forms.NonMDI.FBase
+    public class FAmazonOAuthBrowser : ElviZa.Forms.FBase
     {
         string _sCurrentUrl;
         string _LastNavigatedUrl;

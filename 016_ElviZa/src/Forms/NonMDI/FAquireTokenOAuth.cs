@@ -2,7 +2,6 @@ using Infragistics.Win.UltraWinToolbars;
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using AuctionStudio.Base;
 using ElviZa.Web.eBayWebservice;
 using System.Diagnostics;
 using System.Threading.Tasks;

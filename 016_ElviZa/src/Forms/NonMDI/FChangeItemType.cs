@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using eBay.Service.Core.Soap;
-using AuctionStudio.Base;
 
 namespace ElviZa.Forms.NonMDI
 {

@@ -2,10 +2,6 @@ using System;
 using System.Windows.Forms;
 
 using ElviZa.BLL.IntegrationLibrary;
-using ElviZa.BLL.IntegrationLibrary.Items;
-using ElviZa.BLL.IntegrationLibrary.Items.Status;
-using AuctionStudio.Base;
-using ElviZa.BLL.IntegrationLibrary.ItemManager;
 
 using ElviZa.Config.Data;
 using ElviZa.Controls.Lists;

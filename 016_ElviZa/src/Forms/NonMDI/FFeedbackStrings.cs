@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using ElviZa.Config;
-using AuctionStudio.DE;
 using eBay.SDK.Model;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;

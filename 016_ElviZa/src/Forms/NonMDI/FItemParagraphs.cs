@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using ElviZa.Config.Data;
 using ElviZa.Controls.Editors;
-using ElviZa.Forms.Base.Dependend;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinTree;
 using Infragistics.Win.UltraWinToolbars;

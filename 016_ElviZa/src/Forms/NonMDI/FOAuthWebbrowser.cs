@@ -12,7 +12,6 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Windows;
 using System.Windows.Forms;
-using WebBrowserTest;
 using WUIB = ElviZa.Connectors.Core.WebUIBehavior;
 
 namespace ElviZa.Forms.NonMDI

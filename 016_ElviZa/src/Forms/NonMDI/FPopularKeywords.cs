@@ -4,7 +4,6 @@ using ElviZa.Connectors;
 using eBay.Service.Core.Sdk;
 using eBay.Service.Core.Soap;
 
-using AuctionStudio.Base;
 using ElviZa.Forms.Base;
 
 namespace ElviZa.Forms.NonMDI

@@ -4,23 +4,17 @@ using System.ComponentModel;
 using System.Windows.Forms;
 
 using ElviZa.Forms.Base;
-using AuctionStudio.Settings;
 using ElviZa.BLL;
 using ElviZa.BLL.Managers;
 using ElviZa.Common;
 using ElviZa.Forms.MDI;
 
-using Utils.Logic;
 using Utils.Sys;
 
 using eBay.Service.Core.Soap;
 using Infragistics.Win.Misc;
 using SD.LLBLGen.Pro.ORMSupportClasses;
-using Utils.UI.Helpers.Licence;
 using Hyperlink = CommonControls.Hyperlink;
-using ElviZa.Connectors.Common.Services;
-using ElviZa.BLL.CrossCapabilites.VariantItems;
-using ElviZa.Common.EbaySynchronizer;
 using ElviZa.Controls.Panes;
 using ElviZa.DAL;
 

@@ -1,11 +1,9 @@
 using System;
 using System.Windows.Forms;
-using MELVONOR.Utilities;
 using System.Data;
 using ElviZa.Common;
 using Infragistics.Win.UltraWinGrid;
 using ElviZa.Forms.Base;
-using Utils.UI;
 using ElviZa.DAL.HelperClasses;
 using System.ComponentModel;
 namespace ElviZa.Forms.NonMDI

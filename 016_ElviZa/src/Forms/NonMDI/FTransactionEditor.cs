@@ -6,7 +6,6 @@ using ElviZa.Common;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.HelperClasses;
 using ElviZa.Forms.Base;
-using ElviZa.Forms.NonMDI.TransactionItemEditorFields;
 
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using SqExpression = SD.LLBLGen.Pro.ORMSupportClasses.Expression;
@@ -17,28 +16,12 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinTabControl;
 
 
-using Spire.Pdf.Exporting.XPS.Schema;
 
-using Utils.Logic;
-using Utils.UI;
-using Utils.UI.Helpers.Licence;
-using AuctionStudio.Settings;
-using Utils.UI.Helpers.Infragistics;
-using MELVONOR.Utilities;
 using Utils.Sys;
-using Sylalio;
-using AuctionStudio.ModuleManagers;
 
 using ElviZa;
 using ElviZa.Forms.MDI;
-using ElviZa.Controls.Regions.Assistens;
-using ElviZa.Connectors.Common.Model.MarketplaceWebServiceOrders;
-using AuctionStudio.Enumerations;
-using ElviZa.Connectors.Common.Manager;
-using ElviZa.Common.EbaySynchronizer;
 
-using AuctionStudio.Output;
-using Utils.UI.DataBinding;
 
 namespace ElviZa.Forms.NonMDI
 {

@@ -5,16 +5,8 @@ using log4net;
 using ElviZa.Config;
 using ElviZa.Config.Data;
 using ElviZa.Forms.Base;
-using ElviZa.Connectors.Amazon;
 using ElviZa.BLL.Managers;
-using ElviZa.BLL.Connectors.Ebay.Utils;
-using ElviZa.Connectors.Amazon.Core;
-using ElviZa.Connectors.Amazon.OrderFulfillment;
-using ElviZa.Connectors.Amazon.Utils;
-using ElviZa.Connectors.Core.Exceptions;
 using Utils.Sys;
-using Utils.UI.WinForms;
-using ApplicationMessageBox = ElviZa.Forms.Base.ApplicationMessageBox;
 using MessageBoxButtons = System.Windows.Forms.MessageBoxButtons;
 using MessageBoxIcon = System.Windows.Forms.MessageBoxIcon;
 
@@ -106,7 +98,7 @@ namespace ElviZa.Forms.NonMDI.Admin
 			return default;
         }
 
-		private void lnkBrowser_LinkClicked(object sender, LinkClickedEventArgs e)
+		private void lnkBrowser_LinkClicked(object sender, Infragistics.Win.FormattedLinkLabel.LinkClickedEventArgs e)
         {
         }
 
@@ -114,7 +106,7 @@ namespace ElviZa.Forms.NonMDI.Admin
         {
         }
 
-        private void lnkValidate_LinkClicked(object sender, LinkClickedEventArgs e)
+        private void lnkValidate_LinkClicked(object sender, Infragistics.Win.FormattedLinkLabel.LinkClickedEventArgs e)
         {
         }
 

@@ -1,7 +1,5 @@
-using AuctionStudio.BusinessLayer;
 using ElviZa.Controls.Admin;
 using ElviZa.DAL.TypedListClasses;
-using AuctionStudio.EntityClasses;
 using ElviZa.Forms.WPFBase;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using System;

@@ -5,7 +5,6 @@ using ElviZa.Forms.WPFBase;
 using ElviZa.Controls.Admin;
 using ElviZa.DAL.TypeClasses;
 using System.ComponentModel;
-using AuctionStudio.Client.Access;
 using ElviZa.BLL.Managers;
 using ElviZa.DAL.EntityClasses;
 using SD.LLBLGen.Pro.ORMSupportClasses;

@@ -1,10 +1,8 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using AuctionStudio.BusinessLayer;
 using ElviZa.Config.Data;
 using ElviZa.Controls;
-using AuctionStudio.Core.Shell;
 using ElviZa.Forms;
 using ElviZa.Helpers.Misc;
 using Infragistics.Shared;

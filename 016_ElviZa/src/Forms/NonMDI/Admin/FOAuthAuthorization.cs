@@ -3,14 +3,10 @@ using System.Windows.Forms;
 using Infragistics.Win.FormattedLinkLabel;
 using log4net;
 using ElviZa.Connectors.Core;
-using ElviZa.Connectors.Enums;
 using ElviZa.Forms.Base;
 using Utils;
 using ElviZa.BLL.Managers;
-using ElviZa.Connectors.Core.Exceptions;
 using Utils.Sys;
-using Utils.UI.WinForms;
-using ApplicationMessageBox = ElviZa.Forms.Base.ApplicationMessageBox;
 using MessageBoxButtons = System.Windows.Forms.MessageBoxButtons;
 using MessageBoxIcon = System.Windows.Forms.MessageBoxIcon;
 
@@ -76,7 +72,7 @@ namespace ElviZa.Forms.NonMDI.Admin
 			return true;
 		}
 
-		private void lnkBrowser_LinkClicked(object sender, LinkClickedEventArgs e)
+		private void lnkBrowser_LinkClicked(object sender, Infragistics.Win.FormattedLinkLabel.LinkClickedEventArgs e)
         {
         }
 
@@ -93,7 +89,7 @@ namespace ElviZa.Forms.NonMDI.Admin
         {
         }
 
-        private void lnkValidate_LinkClicked(object sender, LinkClickedEventArgs e)
+        private void lnkValidate_LinkClicked(object sender, Infragistics.Win.FormattedLinkLabel.LinkClickedEventArgs e)
         {
         }
 

@@ -7,23 +7,16 @@ using Infragistics.Win;
 
 using ElviZa.Forms.Base;
 using ElviZa.Controls.Base;
-using ElviZa.Controls.Orders.Items;
-using ElviZa.Controls.Orders;
-using ElviZa.Controls.Orders.Addresses;
 
 using ElviZa.Config;
-using ElviZa.Config.Rights;
 
-using AuctionStudio.Batch.Orders.Transfer;
-using ElviZa.DAL.DaoClasses;
+using ElviZa.DAL.DatabaseSpecific;
 using ElviZa.DAL.HelperClasses;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.FactoryClasses;
 using ElviZa.BLL;
-using ElviZa.BLL.Base;
 
 using Utils.Forms;
-using Utils.Globalization;
 
 namespace ElviZa.Forms.NonMDI.AuctionHandling
 {

@@ -12,36 +12,19 @@ using Infragistics.Win;
 
 using ElviZa.Controls.Base;
 
-using Utils.Excel;
-using Utils.Files;
-using Utils.Forms.UltraGridPrinter;
 
-using ElviZa.Connectors.Dao;
-using ElviZa.Data.DataManager;
 using ElviZa.DAL;
-using ElviZa.DAL.CollectionClasses;
-using ElviZa.DAL.DaoClasses;
+using ElviZa.DAL.DatabaseSpecific;
 using ElviZa.DAL.HelperClasses;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.FactoryClasses;
 using ElviZa.DAL.TypedListClasses;
-using AuctionStudio.Dalc;
-using ElviZa.BLL.Base;
 using ElviZa.BLL;
-using ElviZa.BLL.Filters;
-using AuctionStudio.Printing;
 using ElviZa.Properties;
-using AuctionStudio.Reports;
-using AuctionStudio.Utilities;
-using AuctionStudio.Selection;
 
 using ElviZa.Config;
-using ElviZa.Config.Rights;
 using ElviZa.Config.Data;
-using ElviZa.Config.Data.Masks;
 
-using AuctionStudio.Auctions;
-using ElviZa.Connectors.EBay;
 
 namespace ElviZa.Forms.NonMDI.AuctionHandling
 {

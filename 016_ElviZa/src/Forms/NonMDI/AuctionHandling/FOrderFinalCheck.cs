@@ -5,7 +5,6 @@ using System.Data;
 using System.Windows.Forms;
 using System.Linq;
 
-using AuctionStudio.Utils;
 using ElviZa.BLL;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
@@ -18,20 +17,13 @@ using ElviZa.Connectors;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.FactoryClasses;
 using ElviZa.DAL.HelperClasses;
-using ElviZa.DAL.InheritanceInfoProviderClasses;
 using ElviZa.DAL.Linq;
 using ElviZa.DAL.RelationClasses;
 using SD.LLBLGen.Pro.ORMSupportClasses;
-using AuctionStudio.Languages.Classes;
 using ElviZa.Forms.Base;
-using ElviZa.Forms.Util;
-using AuctionStudio.Customizing;
 using ElviZa.DAL.TypeClasses;
-using ElviZa.Connectors.Model;
-using ElviZa.Forms.NonMDI.Stock;
 using System.Drawing.Printing;
 
-using ElviZa.Connectors.CustLib;
 using InvoiceFunctions = ElviZa.Connectors.WebServices.InvoiceFunctions;
 
 

@@ -2,13 +2,11 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 
-using ElviZa.Common.TypedLists;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.HelperClasses;
-using ElviZa.DAL.HelperClasses.Connectors;
 using ElviZa.Helpers;
 using ElviZa.Helpers.Connectors;
-using AuctionStudio.Misc;
+using ElviZa.BLL.Misc;
 
 namespace ElviZa.Forms.NonMDI.Connectors
 {

@@ -7,7 +7,6 @@ using Infragistics.Win.Misc;
 using ElviZa.Helpers.Connectors;
 using System.ComponentModel;
 using ElviZa.Config;
-using Spire.License;
 
 namespace ElviZa.Forms.NonMDI.Connectors
 {

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
-using AuctionStudio.Misc.CountryCodes;
 using ElviZa.Helpers.Connectors;
 using ElviZa.Controls.Editors;
 

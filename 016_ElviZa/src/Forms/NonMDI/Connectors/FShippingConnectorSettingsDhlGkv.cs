@@ -7,16 +7,10 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 
-using ElviZa.Common.Extensions;
-using ElviZa.Common.TypedLists;
 using ElviZa.DAL.EntityClasses;
-using ElviZa.DAL.EntityClasses.Connectors;
 using ElviZa.DAL.HelperClasses;
-using ElviZa.DAL.HelperClasses.Connectors;
 using ElviZa.DAL.TypedListClasses;
-using ElviZa.Helpers.Connectors.Shipping;
-using AuctionStudio.Internals.ProcessFlow;
-using AuctionStudio.Misc;
+using ElviZa.BLL.Misc;
 
 using Infragistics.Win;
 using Infragistics.Win.Misc;
@@ -25,19 +19,14 @@ using Infragistics.Win.UltraWinGrid;
 
 using SD.LLBLGen.Pro.ORMSupportClasses;
 
-using ElviZa.Controls.ArtDecoCOM;
 using ElviZa.Controls.Misc;
-using ElviZa.DAL.HelperClasses.Extensions.Templates;
 using ElviZa.Forms.NonMDI.Misc;
 using ElviZa.Helpers;
 using ElviZa.Helpers.Connectors;
 using CommonControls;
-using CommonControls.Dialogs;
 using DlgResult = CommonControls.Dialogs.DlgResult;
 
-using Misc;
 
-using Shipping.Connectors.DhlGkv_2;
 
 namespace ElviZa.Forms.NonMDI.Connectors
 {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
 using System.Runtime.Serialization.Json;
-using AuctionStudio.Processes.Mail;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinToolTip;
 using ElviZa.Helpers.Connectors;

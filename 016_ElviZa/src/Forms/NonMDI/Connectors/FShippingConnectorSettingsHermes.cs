@@ -3,11 +3,9 @@ using Infragistics.Win.FormattedLinkLabel;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinToolTip;
-using AuctionStudio.Misc.CountryCodes;
 using ElviZa.Helpers.Connectors;
 using ElviZa.Controls.Editors;
 using Utils;
-using AuctionStudio.UserControls.Connectors.MyHermes;
 
 namespace ElviZa.Forms.NonMDI.Connectors
 {

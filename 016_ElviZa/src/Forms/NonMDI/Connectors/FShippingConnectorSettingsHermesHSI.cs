@@ -4,8 +4,6 @@ using ElviZa.Controls.Editors;
 using ElviZa.Controls.Misc;
 using ElviZa.Helpers;
 using ElviZa.Helpers.Connectors;
-using ElviZa.Helpers.Extensions;
-using AuctionStudio.Shipping.Hermes;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;

@@ -1,16 +1,12 @@
 using System.Windows.Forms;
-using ElviZa.BLL.AppData;
 using ElviZa.BLL.Managers;
 using ElviZa.Config;
 using ElviZa.Config.Data;
 using ElviZa.Forms.Base;
-using ElviZa.Forms.Base.Cmp;
 using ElviZa.Helpers.Connectors;
-using ElviZa.Helpers.Sys;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinToolbars;
-using Utils.Interfaces;
 using Utils.Sys;
 
 namespace ElviZa.Forms.NonMDI.Connectors

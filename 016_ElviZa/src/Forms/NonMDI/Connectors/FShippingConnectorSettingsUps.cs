@@ -8,7 +8,6 @@ using ElviZa.Helpers.Misc;
 using Newtonsoft.Json;
 using System.Drawing.Imaging;
 using ElviZa.Config;
-using AuctionStudio.Misc.CountryCodes;
 using ElviZa.Controls.Editors;
 using ElviZa.Helpers.Connectors;
 

@@ -3,8 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using ElviZa.Controls.SaleHandling;
-using ElviZa.DataClasses.DataSets.Member;
-using AuctionStudio.Email;
 
 namespace ElviZa.Forms.NonMDI.Details
 {
@@ -12,7 +10,7 @@ namespace ElviZa.Forms.NonMDI.Details
     /// Window that hosts one buyer message control, filled to the form and docked inside its
     /// padding.
     /// </summary>
-    public class FMemberMessageDetails : ElviZa.Forms.Base.FBase
+    public class FMemberMessageDetails : ElviZa.Forms.FBase
     {
         /// <summary> 
         /// Required designer variable.

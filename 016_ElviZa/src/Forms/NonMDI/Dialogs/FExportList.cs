@@ -7,7 +7,6 @@ namespace ElviZa.Forms.NonMDI.Dialogs
 	using System.Windows.Forms;
 
 	using CommonControls.Misc.PlainForms;
-	using ElviZa.Controls.Handlers;
 	using Misc;
 
 	using SD.LLBLGen.Pro.ORMSupportClasses;

@@ -12,10 +12,7 @@ using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.HelperClasses;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
-using ElviZa.BLL.Business;
-using ElviZa.Controls.Common;
 using ElviZa.Controls.Lists;
-using ElviZa.Controls.Settings.Supports;
 using ElviZa.DAL;
 using ElviZa.DAL.FactoryClasses;
 using ElviZa.DAL.RelationClasses;
@@ -26,7 +23,6 @@ using ElviZa.DAL.DatabaseSpecific;
 using ElviZa.Common;
 using ElviZa.Config;
 using ElviZa.Config.Data;
-using Infragistics.Documents.Excel;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
 
 #endregion

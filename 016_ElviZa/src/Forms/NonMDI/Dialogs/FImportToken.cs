@@ -6,7 +6,6 @@ using CommonControls.Misc.PlainForms;
 namespace ElviZa.Forms.NonMDI.Dialogs
 {
 	using Utils;
-  using Utils.Net.Mail;
   using System.ComponentModel;
 
   public class FImportToken : FBaseDialog

@@ -3,34 +3,23 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using ElviZa.BLL.Businesslayer;
 using ElviZa.BLL.Managers;
 using ElviZa.Common;
-using ElviZa.Controls.Common;
 using ElviZa.Controls.Selectors;
 using ElviZa.DAL;
 using ElviZa.Forms.Base;
 using ElviZa.Helpers;
 using ElviZa.DAL.EntityClasses;
-using ElviZa.Forms.MDI.DockForms;
-using ElviZa.BLL.Connectors.eBay;
-using ElviZa.BLL.Info.eBay;
-using ElviZa.BLL.Preset;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinGrid;
 using ElviZa.BLL;
-using ElviZa.BLL.Content;
 using ElviZa.DAL.DatabaseSpecific;
 using ElviZa.DAL.FactoryClasses;
 using ElviZa.DAL.HelperClasses;
 using ElviZa.DAL.RelationClasses;
-using ElviZa.Forms.MDI.Filter;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using System.Linq;
-using ElviZa.BLL.Connectors;
-using ElviZa.BLL.Connectors.eBay.Info;
-using ElviZa.Controls.Settings.Supports;
 
 #endregion
 

@@ -7,7 +7,6 @@ namespace ElviZa.Forms.NonMDI.Dialogs
 	using Infragistics.Win.UltraWinEditors;
 
 	using CommonControls.Misc.PlainForms;
-	using ElviZa.Controls.Handlers;
 	using ElviZa.DAL.EntityClasses;
 	using ElviZa.DAL.TypeClasses;
 	using ElviZa.Config;

@@ -8,15 +8,10 @@ using System.ComponentModel;
 
 using ElviZa.BLL;
 using ElviZa.Common;
-using ElviZa.Controls.Common;
-using ElviZa.BLL.Businesslayer;
 using ElviZa.Controls.Editors;
-using ElviZa.Controls.Filters;
 using ElviZa.Forms.Base;
 using ElviZa.Controls.Lists;
-using ElviZa.BLL.Business;
 using ElviZa.BLL.Misc;
-using ElviZa.Controls.Grid;
 using ElviZa.DAL;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.HelperClasses;
@@ -25,17 +20,11 @@ using ElviZa.Controls.Selectors;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using ElviZa.DAL.RelationClasses;
 using ElviZa.Helpers.ListLabelDataBindingWrapper;
-using ElviZa.BLL.Misc.Logging;
 using ElviZa.BLL.Managers;
-using ElviZa.BLL.Info;
 using Microsoft.CSharp;
-using ElviZa.Controls.Settings.Supports;
 using System.Data.SqlClient;
-using ElviZa.BLL.Connectors;
-using AuctionStudio.Skinning.UserInterface;
 using ElviZa.Forms.NonMDI.Dialogs;
 using Infragistics.Win.UltraWinMaskedEdit;
-using Infragistics.Win.UltraWinScheduleSchema;
 using ElviZa.DAL.TypeClasses;
 
 #endregion

@@ -4,7 +4,6 @@ using System.Windows.Controls;
 using Infragistics.Win.UltraWinStatusBar;
 using Utils;
 using ElviZa.DAL.EntityClasses;
-using ElviZa.DAL.CollectionClasses;
 using ElviZa.DAL.HelperClasses;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using ElviZa.Forms.WPFBase;

@@ -7,7 +7,6 @@ using System.Collections.ObjectModel;
 using ElviZa.DAL;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.HelperClasses;
-using ElviZa.DAL.CollectionClasses;
 using ElviZa.DAL.RelationClasses;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 

@@ -10,11 +10,8 @@ using ElviZa.BLL;
 using ElviZa.DAL.DatabaseSpecific;
 using ElviZa.DAL.FactoryClasses;
 using ElviZa.DAL.RelationClasses;
-using ElviZa.Forms.MDI.DockForms;
 using Infragistics.Win.UltraWinGrid;
-using ElviZa.BLL.Business;
 using ElviZa.BLL.Misc;
-using ElviZa.BLL.Threads;
 using ElviZa.BLL.Managers;
 
 #endregion Using Directives

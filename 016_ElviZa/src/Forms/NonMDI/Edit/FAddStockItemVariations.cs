@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Alsavex.Public;
-using ElviZa.BLL.DB.ORM.TypedViewClasses;
 using ElviZa.BLL.Managers;
 using ElviZa.BLL.Wrapper;
 using ElviZa.Controls.Items.ItemVariations;
@@ -12,8 +10,7 @@ using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.HelperClasses;
 using ElviZa.DAL.TypeClasses;
 using ElviZa.Controls.Panes;
-using ElviZa.BLL.LayerDependencies;
-using AuctionStudio.Misc;
+using ElviZa.BLL.Misc;
 
 namespace ElviZa.Forms.NonMDI.Edit
 {

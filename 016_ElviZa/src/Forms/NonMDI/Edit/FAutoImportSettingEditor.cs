@@ -2,16 +2,13 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using ElviZa.BLL.DB.Entities.Helper;
 using ElviZa.BLL.Managers;
 using ElviZa.BLL.Misc;
-using ElviZa.BLL.DB.EntityNames;
 using ElviZa.Config.Data;
 using ElviZa.Controls.Editors;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.HelperClasses;
 using ElviZa.Modules.AutoImport;
-using Alsavex.Public;
 
 namespace ElviZa.Forms.NonMDI.Edit
 {

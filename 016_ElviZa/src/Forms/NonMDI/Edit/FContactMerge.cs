@@ -7,22 +7,14 @@ using System.Linq;
 using System.Windows.Forms;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
-using ElviZa.BLL.DB.Actions;
-using ElviZa.BLL.DB.Entities;
-using ElviZa.BLL.DB.Entities.Helper;
 using ElviZa.BLL.Managers;
 using ElviZa.BLL.Misc;
-using ElviZa.BLL.Misc.Db;
 using ElviZa.DAL;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.FactoryClasses;
 using ElviZa.DAL.HelperClasses;
-using AuctionStudio.Misc.Threading.Async;
 using Infragistics.Win.FormattedLinkLabel;
-using AuctionStudio.Misc;
 using ElviZa.Config;
-using Alsavex.Public;
-using ElviZa.BLL.Misc.Assistance;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 namespace ElviZa.Forms.NonMDI.Edit
 {

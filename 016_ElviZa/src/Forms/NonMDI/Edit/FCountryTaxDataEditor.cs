@@ -1,4 +1,3 @@
-using ElviZa.Base;
 using ElviZa.Config.Data;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.FactoryClasses;

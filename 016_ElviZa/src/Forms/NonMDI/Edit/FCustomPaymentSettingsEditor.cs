@@ -1,7 +1,4 @@
-using ElviZa.Base;
-using ElviZa.BLL.Base;
 using ElviZa.DAL;
-using ElviZa.DAL.ClientSettings;
 using ElviZa.DAL.DatabaseSpecific;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.FactoryClasses;

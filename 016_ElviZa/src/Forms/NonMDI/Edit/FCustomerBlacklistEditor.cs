@@ -1,7 +1,6 @@
 using ElviZa.Config;
 using ElviZa.Config.Data;
 using ElviZa.Forms.Base;
-using AuctionStudio.GlobalUtils;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using System;

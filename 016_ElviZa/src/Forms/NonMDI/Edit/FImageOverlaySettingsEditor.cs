@@ -1,6 +1,5 @@
 using ElviZa.Config;
 using ElviZa.Controls;
-using ElviZa.Config.Helpers;
 using ElviZa.Forms.Base;
 using System;
 using System.ComponentModel;

@@ -1,4 +1,3 @@
-using ElviZa.BLL.Entity;
 using ElviZa.DAL.EntityClasses;
 using System;
 using System.Windows.Forms;

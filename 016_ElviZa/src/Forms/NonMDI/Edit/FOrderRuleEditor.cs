@@ -2,25 +2,16 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Alsavex.Public;
-using ElviZa.BLL.DB.Entities;
-using ElviZa.BLL.DB.Entities.Helper;
-using ElviZa.BLL.DB.Actions;
 using ElviZa.BLL.DB.DataViews;
-using ElviZa.BLL.DB.ORM.TypedViewClasses;
 using ElviZa.BLL.Misc;
-using ElviZa.BLL.Misc.OrderRule;
 using ElviZa.Config.Data;
 using ElviZa.DAL;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.FactoryClasses;
 using ElviZa.DAL.HelperClasses;
 using ElviZa.DAL.TypedListClasses;
-using ElviZa.Forms.NonMDI.Search;
-using ElviZa.BLL.Managers.OrderManagement;
 using Infragistics.Win.UltraWinSchedule;
 using ElviZa.Controls.Panes;
-using ElviZa.DAL.CollectionClasses;
 using ElviZa.BLL.Wrapper;
 
 namespace ElviZa.Forms.NonMDI.Edit

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 
 using ElviZa.Config.Data;
 using ElviZa.Forms.Base;
-using AuctionStudio.GlobalUtils.Localization;
 
 namespace ElviZa.Forms.NonMDI.Edit
 {

@@ -1,7 +1,5 @@
 using ElviZa.BLL.Wrapper;
 using ElviZa.DAL.EntityClasses;
-using AuctionStudio.GlobalUtils;
-using AuctionStudio.GlobalUtils.Localization;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using SD.LLBLGen.Pro.ORMSupportClasses;
@@ -10,10 +8,7 @@ using System.ComponentModel;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using ElviZa.Forms.Wrapper;
 using ElviZa.Config;
-using ElviZa.Forms.Controls.XtraGrid.Columns;
-using ElviZa.DAL.EntityClasses.HelperClasses;
 
 namespace ElviZa.Forms.NonMDI.Edit
 {

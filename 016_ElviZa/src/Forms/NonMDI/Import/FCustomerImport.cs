@@ -3,10 +3,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-using PeltaTia.Helpers.Generic;
 using ElviZa.Helpers.Import;
-using ElviZa.Helpers.IO;
-using ElviZa.Helpers.Shared;
 
 using c = Utils.Constants;
 using lc = AuctionStudio.Constants.ConstGeneral;
@@ -23,7 +20,7 @@ namespace ElviZa.Forms.NonMDI.Import
     /// Dialog that imports customers from a file using a selectable import format file, with update
     /// and skip options.
     /// </summary>
-    public class FCustomerImport : ElviZa.Forms.Base.FBaseDialog
+    public class FCustomerImport : ElviZa.Forms.FBaseDialog
     {
         private StatusPublisherHelper _StatusPublisherHelper;
         private StatusPublisher _StatusPublisher;

@@ -4,20 +4,12 @@ using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
 
 using ElviZa.Controls.Lists;
-using ElviZa.DataClasses.DataSets.CreditNotes;
-using ElviZa.DataClasses.Specialized;
-using AuctionStudio.DetailInformations;
-using ElviZa.Forms.Standard.Details;
-using ElviZa.Helpers.Constraints;
-using ElviZa.Helpers.IO;
-using ElviZa.Helpers.Shared;
 
 using c = Utils.Constants;
 using lc = AuctionStudio.Constants.ConstGeneral;
 using lcdt = AuctionStudio.Constants.ConstDetailType;
 using lcic = AuctionStudio.Constants.ConstImportCodes;
 
-using AuctionStudio.Constants;
 using Utils.Sys;
 using System.Drawing;
 

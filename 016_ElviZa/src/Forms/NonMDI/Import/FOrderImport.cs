@@ -12,21 +12,15 @@ using log4net;
 
 using ElviZa.Controls.Base;
 
-using AuctionStudio.FTPaccess;
 using ElviZa.Data.ShopImport;
 using ElviZa.Web;
-using ElviZa.DAL.CollectionClasses;
 using ElviZa.DAL;
-using ElviZa.DAL.DaoClasses;
+using ElviZa.DAL.DatabaseSpecific;
 using ElviZa.DAL.TypedListClasses;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.HelperClasses;
 using ElviZa.BLL;
-using AuctionStudio.Utilities;
-using AuctionStudio.Batch.Orders.Import;
 using Utils.Forms;
-using Utils.Files;
-using Utils.Asnyc;
 using Utils.Sys;
 using Utils.Web;
 

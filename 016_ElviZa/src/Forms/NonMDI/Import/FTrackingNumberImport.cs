@@ -3,20 +3,14 @@ using System.Data;
 using System.Windows.Forms;
 
 using ElviZa.Helpers.Import;
-using ElviZa.Helpers.IO;
-using ElviZa.Helpers.Shared;
 
 using c = Utils.Constants;
 using lc = AuctionStudio.Constants.ConstGeneral;
 using lcs = AuctionStudio.Constants.ConstSetting;
 using lcst = AuctionStudio.Constants.ConstSettingKeyNames;
-using AuctionStudio.Constants;
 
 using Utils.Sys;
-using ElviZa.Helpers.Constraints;
 using ElviZa.Controls.Lists;
-using ElviZa.DataClasses.Specialized;
-using ElviZa.DataClasses.DataSets.Order;
 
 namespace ElviZa.Forms.NonMDI.Import
 {

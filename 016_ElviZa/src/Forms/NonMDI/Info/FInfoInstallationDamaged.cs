@@ -11,7 +11,7 @@ namespace ElviZa.Forms.NonMDI.Info
     /// Dialog shown when the installation is found damaged; its message comes from the HTML
     /// resource of the link label.
     /// </summary>
-    public class FInfoInstallationDamaged : ElviZa.Forms.Base.FBaseDialog
+    public class FInfoInstallationDamaged : ElviZa.Forms.FBaseDialog
     {
         /// <summary>
         /// Static, so it is shared by every instance of this dialog for the whole process, not held

@@ -5,14 +5,13 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using Infragistics.Win.Misc;
-using ElviZa.Helpers.Shared;
 
 namespace ElviZa.Forms.NonMDI.Info
 {
 	/// <summary>
 	/// Summary description for FProgressListLabel.
 	/// </summary>
-	public class FProgressListLabel : ElviZa.Forms.Base.FBase
+	public class FProgressListLabel : ElviZa.Forms.FBase
 	{
 		/// <summary> 
 		/// Required designer variable.

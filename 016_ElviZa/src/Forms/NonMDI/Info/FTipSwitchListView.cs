@@ -4,14 +4,13 @@ using System.Data;
 using System.Text;
 using System.Windows.Forms;
 
-using ElviZa.Helpers.Shared;
 
 namespace ElviZa.Forms.NonMDI.Info
 {
     /// <summary>
     /// Tip dialog about switching list views; its text, images and button come from resources.
     /// </summary>
-    public class FTipSwitchListView : ElviZa.Forms.Base.FBase
+    public class FTipSwitchListView : ElviZa.Forms.FBase
     {
         /// <summary> 
         /// Required designer variable.

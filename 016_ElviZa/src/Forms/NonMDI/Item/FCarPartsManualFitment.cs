@@ -22,18 +22,10 @@ using ElviZa.DAL.EntityClasses;
 using Infragistics.Win.UltraWinToolbars;
 using ElviZa.Config;
 using Utils.Controls;
-using Utils.XmlConfig;
 using ElviZa.BLL.Wrapper;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using ElviZa.DAL.FactoryClasses;
 using System.IO;
-using ElviZa.Controls.MessageBoxes;
-using Fds.GpfCatalogs;
-using Utils.GpfCatalogs;
-using Utils.CsvTool;
-using ElviZa.Connectors.GpfLicence;
-using Utils.Helpers.IoHelper;
-using Utils.Helpers.MailHelperClasses;
 using System.Text.RegularExpressions;
 namespace ElviZa.Forms.NonMDI.Item
 {

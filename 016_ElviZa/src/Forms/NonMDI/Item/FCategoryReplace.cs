@@ -9,7 +9,6 @@ using System.Data.SqlClient;
 using System.Windows.Forms;
 using Utils.Sys;
 using ElviZa.Data;
-using AuctionStudio.Base;
 using ElviZa.Controls.Lists;
 using ElviZa.DAL;
 using ElviZa.DAL.HelperClasses;

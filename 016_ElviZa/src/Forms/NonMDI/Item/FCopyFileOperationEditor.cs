@@ -7,8 +7,6 @@ namespace ElviZa.Forms.NonMDI.Item {
     using Infragistics.Win;
     using Infragistics.Win.UltraWinEditors;
     using Utils;
-    using AuctionStudio.Ebay;
-    using AuctionStudio.BL;
     using ElviZa.Config;
     using eBay.SDK.Model;
 
@@ -445,9 +443,6 @@ namespace ElviZa.Forms.NonMDI.Item {
     using Utils.Sys;
     using System.Windows.Forms;
     using ElviZa.Forms.Base;
-    using AuctionStudio.BL;
-    using AuctionStudio.BL.Ebay;
-    using ElviZa.Common.EbaySynchronizer;
     using eBay.Service.Core.Soap;
 
     /// <summary>

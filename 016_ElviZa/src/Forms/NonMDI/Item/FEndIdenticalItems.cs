@@ -15,15 +15,12 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinTabControl;
 
-using ElviZa.BLL.Item;
 using ElviZa.DAL;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.FactoryClasses;
 using ElviZa.DAL.HelperClasses;
 
-using Log4NetHelper;
 using Utils.Sys;
-using Utils.Winforms;
 using UserControl = System.Windows.Forms.UserControl;
 
 #endregion

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Text;
 using System.Windows.Forms;
 using eBay.Service.Core.Soap;
-using ElviZa.Data.Definitions;
 using Infragistics.Win.UltraWinToolbars;
 using ElviZa.BLL.Engines;
 using ElviZa.DAL.EntityClasses;
@@ -12,8 +11,6 @@ using ElviZa.BLL;
 using Utils.Sys;
 using ElviZa.Config;
 using ElviZa.Controls.Lists;
-using ElviZa.Forms.Enums;
-using ElviZa.Data.IDDescriptions;
 using ElviZa.DAL;
 
 using Factory=ElviZa.DAL.FactoryClasses;

@@ -9,7 +9,6 @@ namespace ElviZa.Forms.NonMDI.Item {
     using ElviZa.DAL.HelperClasses;
     using ElviZa.DAL.FactoryClasses;
     using ElviZa.DAL;
-    using AuctionStudio.BL.Atomic.ListLabel;
     using SD.LLBLGen.Pro.ORMSupportClasses;
 
     /// <summary>

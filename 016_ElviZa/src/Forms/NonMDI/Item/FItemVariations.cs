@@ -14,8 +14,6 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinTabControl;
 using Microsoft.Win32;
 
-using ElviZa.BLL.Item;
-using ElviZa.BLL.Listing;
 using ElviZa.DAL;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.FactoryClasses;
@@ -25,10 +23,7 @@ using eBay.Service.Call;
 using eBay.Service.Core.Soap;
 using eBay.Service.Util;
 
-using Log4NetHelper;
-using Utils.IO;
 using Utils.Sys;
-using Utils.Winforms;
 
 #endregion
 

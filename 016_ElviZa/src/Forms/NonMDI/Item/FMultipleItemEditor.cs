@@ -7,38 +7,23 @@ using eBay.Service.Call;
 using eBay.Service.Util;
 
 using Utils;
-using Utils.Local;
 using Utils.Sys;
-using Utils.Data;
-using Utils.Crypt;
+using static Utils.Data;
 using Utils.Controls;
 
-using AuctionStudio.Globals;
-using AuctionStudio.App;
 using ElviZa.Config;
 using ElviZa.Common;
-using AuctionStudio.Resources;
+using Utils.Resources;
 using ElviZa.Controls.Editors;
-using ElviZa.Controls.Properties;
-using ElviZa.Controls.Shipping;
 using ElviZa.Controls.Lists;
 
 using ElviZa.DAL;
 using ElviZa.DAL.TypeClasses;
-using ElviZa.DAL.CollectionClasses;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.HelperClasses;
 
-using AuctionStudio.Client.Commands;
-using AuctionStudio.Client.Commands.StockItems;
-using AuctionStudio.Client.Commands.Items;
-using ElviZa.Forms.Modal.Items;
-using ElviZa.Forms.Modal.Warehouse;
-using ElviZa.Forms.Modal.Properties;
-using ElviZa.Forms.NonMDI.Apps;
 using ElviZa.Controls.Items;
 using Infragistics.Win.UltraWinTabControl;
-using ElviZa.Controls.Marketplaces;
 using ElviZa.Controls.Selectors;
 using static ElviZa.Forms.NonMDI.Apps.FAmazonMWSValues;
 

@@ -5,9 +5,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 
 using ElviZa.Connectors;
-using ElviZa.Connectors.Ebay;
-using AuctionStudio.Bll.SharedLists;
-using AuctionStudio.Bll.Sys;
 using ElviZa.Controls;
 using ElviZa.Forms.Base;
 using ElviZa.DAL.EntityClasses;

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using ElviZa.BLL;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.Data;
-using ElviZa.Data.Definitions;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using Factory=ElviZa.DAL.FactoryClasses;
 using Entity=ElviZa.DAL.EntityClasses;

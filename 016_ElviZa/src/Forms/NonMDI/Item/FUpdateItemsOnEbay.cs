@@ -11,22 +11,13 @@ using Infragistics.Win.UltraWinToolTip;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinTabControl;
 
-using ElviZa.BLL.Sys;
-using AuctionStudio.Bll.Sys;
-using AuctionStudio.Bll.Repositories;
-using AuctionStudio.Bll.DataContainers;
 using ElviZa.Forms.NonMDI.Item;
 using Utils.Sys;
-using Utils.Win;
-using AuctionStudio.Bll;
 using ElviZa.BLL;
-using ElviZa.BLL.Items;
-using ElviZa.Connectors.Ebay;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.TypeClasses;
 using ElviZa.Connectors;
 using ElviZa.Forms.Base;
-using ElviZa.BLL.Utils.TemplateEngines.ItemTemplates;
 
 using ElviZa.Config;
 

@@ -5,16 +5,14 @@ using System.Windows.Forms;
 
 
 using ElviZa.DAL;
-using ElviZa.DAL.CollectionClasses;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using ElviZa.DAL.DatabaseSpecific;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.FactoryClasses;
 using ElviZa.DAL.HelperClasses;
 using ElviZa.DAL.RelationClasses;
-using ElviZa.DAL.LinqSupportClasses;
+using ElviZa.DAL.Linq;
 using ElviZa.DAL.TypedViewClasses;
-using AuctionStudio.Display;
 using ElviZa.Controls;
 using ElviZa.Config.Data;
 

@@ -2,9 +2,6 @@ namespace ElviZa.Forms.NonMDI.Misc
 {
 	using Infragistics.Win.UltraWinChart;
 	using System.Windows.Forms;
-	using AuctionStudio.Base;
-	using AuctionStudio.Base.MessageStuff;
-	using AuctionStudio.Base.Resources;
 	using ElviZa.Config;
 
 

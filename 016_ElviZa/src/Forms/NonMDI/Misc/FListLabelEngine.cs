@@ -5,25 +5,18 @@ using log4net;
 
 using cl = ElviZa.BLL.Client;
 
-using Projektlistenverwaltung;
 
-using ElviZa.HelperClasses;
-using ElviZa.Resources;
 using ElviZa.Controls;
 
-using Utils.Security;
-using Utils.Misc;
+using static Utils.Misc;
 
 using cmn = ElviZa.Common;
 
-using ElviZa.DeploymentSync;
 
 
-using Projektlistenverwaltung.Server;
 
 using cm = ElviZa.Misc.Config;
 
-using Spire.License;
 
 namespace ElviZa.Forms.NonMDI.Misc
 {

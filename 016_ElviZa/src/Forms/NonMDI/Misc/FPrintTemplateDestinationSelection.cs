@@ -3,8 +3,6 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 
-using Projektlistenverwaltung;
-using Projektlistenverwaltung.Server;
 
 namespace ElviZa.Forms.NonMDI.Misc
 {

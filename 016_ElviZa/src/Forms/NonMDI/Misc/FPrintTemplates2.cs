@@ -9,17 +9,11 @@ using System.IO;
 using System.Runtime.Remoting.Messaging;
 
 using Utils;
-using Utils.IO;
-using Utils.Wait;
-using Utils.Misc;
-using Utils.Async;
-using Utils.Threading;
+using static Utils.Misc;
 
 using Utils.DataTypes;
 
-using Projektlistenverwaltung;
 
-using ElviZa.Resources;
 
 namespace ElviZa.Forms.NonMDI.Misc
 {

@@ -4,9 +4,6 @@ namespace ElviZa.Forms.NonMDI.Misc
 	using System.ComponentModel;
 	using System.Windows.Forms;
 	using Infragistics.Win.Misc;
-	using AuctionStudio.Base;
-	using AuctionStudio.Base.MessageStuff;
-	using AuctionStudio.Base.Resources;
 
 
 	public class FTransferStock : FBaseDialog

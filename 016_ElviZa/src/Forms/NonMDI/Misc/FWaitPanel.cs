@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using Utils.DataTypes;
-using Utils.Threading;
 
 namespace ElviZa.Forms.NonMDI.Misc
 {

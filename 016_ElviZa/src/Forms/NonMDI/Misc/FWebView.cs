@@ -6,12 +6,6 @@ namespace ElviZa.Forms.NonMDI.Misc
 	using System.Windows.Forms;
 	using Infragistics.Win.Misc;
 	using Infragistics.Win.UltraWinTabControl;
-	using AuctionStudio.Base;
-	using AuctionStudio.Base.MessageStuff;
-	using AuctionStudio.Base.Resources;
-	using ElviZa.Forms.Misc;
-	using AuctionStudio.Sessions;
-	using AuctionStudio.Webservices.eBayAPI;
 
 
 	public class FWebView : FBase

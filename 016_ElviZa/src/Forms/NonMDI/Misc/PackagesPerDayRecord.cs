@@ -1,10 +1,7 @@
 namespace ElviZa.Forms.NonMDI.Misc
 {
 	using System;
-	using AuctionStudio.Base;
 	using ElviZa.Config;
-	using ElviZa.Forms.Misc;
-	using AuctionStudio.Webservices.eBayAPI;
 
 
 	/// <summary>

@@ -2,10 +2,8 @@ namespace ElviZa.Forms.NonMDI.Misc
 {
 	using System.Drawing;
 	using System.Runtime.CompilerServices;
-	using AuctionStudio.Base;
 	using ElviZa.Config;
 	
-	using AuctionStudio.Webservices.eBayAPI;
 
 
 	/// <summary>

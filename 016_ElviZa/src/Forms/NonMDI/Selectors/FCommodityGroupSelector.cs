@@ -8,7 +8,7 @@ namespace ElviZa.Forms.NonMDI.Selectors
 	/// <summary>
 	/// Summary description for FCommodityGroupSelector.
 	/// </summary>
-	public class FCommodityGroupSelector : Forms.NonMDI.FBaseDialog
+	public class FCommodityGroupSelector : Forms.FBaseDialog
     {
         private System.ComponentModel.IContainer components;
         /// <summary>

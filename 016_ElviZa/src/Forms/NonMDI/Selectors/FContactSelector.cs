@@ -4,12 +4,10 @@ using System.Windows.Forms;
 
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.FactoryClasses;
-using ElviZa.DAL.DaoClasses;
+using ElviZa.DAL.DatabaseSpecific;
 using Infragistics.Win.UltraWinGrid;
 using ElviZa.BLL;
-using ElviZa.BLL.Contacts;
 
-using AuctionStudio.Log_System;
 
 namespace ElviZa.Forms.NonMDI.Selectors
 {
@@ -17,7 +15,7 @@ namespace ElviZa.Forms.NonMDI.Selectors
 	/// Summary description for FContactSelector.
 	/// </summary>
 
-	public class FContactSelector : ElviZa.Forms.NonMDI.FBase
+	public class FContactSelector : ElviZa.Forms.FBase
 	{
         /// <summary>
         /// Stored as the configuration-level user type, separate from the private UserType enum

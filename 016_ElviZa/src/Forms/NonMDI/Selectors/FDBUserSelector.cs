@@ -12,7 +12,7 @@ namespace ElviZa.Forms.NonMDI.Selectors
 	/// <summary>
 	/// Summary description for FDBUserSelector.
 	/// </summary>
-	public class FDBUserSelector : ElviZa.Forms.NonMDI.FBaseDialog
+	public class FDBUserSelector : ElviZa.Forms.FBaseDialog
 	{
 		private System.Collections.Generic.List<FDBUserSelector.DbUserRow> _DataSource;
 

@@ -8,7 +8,7 @@ namespace ElviZa.Forms.NonMDI.Selectors
 	/// <summary>
 	/// Summary description for FQuickFilterColumnSelector.
 	/// </summary>
-	public class FQuickFilterColumnSelector : ElviZa.Forms.NonMDI.FBase
+	public class FQuickFilterColumnSelector : ElviZa.Forms.FBase
 	{
         private System.ComponentModel.IContainer components;
         private ElviZa.Controls.Selectors.QuickFilterColumnSelector quickFilterColumnSelector1;

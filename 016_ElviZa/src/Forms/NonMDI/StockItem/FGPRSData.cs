@@ -4,16 +4,12 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using Infragistics.Win.FormattedLinkLabel;
-using ElviZa.BLL.Config;
-using ElviZa.DAL.CollectionClasses;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.HelperClasses;
 using ElviZa.DAL.TypeClasses;
 using ElviZa.Helpers;
 using ElviZa.Helpers.Synchronizers;
-using ElviZa.Web.eBay;
 using ElviZa.Web.eBayWebservice;
-using ebaySDK.eBayDataTypes;
 using w = ElviZa.Forms.NonMDI;
 using ElviZa.DAL.RelationClasses;
 

@@ -1,4 +1,3 @@
-using ElviZa.Forms.Results;
 using ElviZa.Forms.WPFBase;
 using Utils.DataBinding;
 using System;

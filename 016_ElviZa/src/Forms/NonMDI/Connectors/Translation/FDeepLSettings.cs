@@ -2,11 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using Utils.Sys;
-using Utils.UI.WinForms;
 using ElviZa.BLL.Managers;
 using ElviZa.Forms.Base;
 using ElviZa.Helpers.Translation;
-using ApplicationMessageBox = ElviZa.Forms.Base.ApplicationMessageBox;
 using MessageBoxButtons = System.Windows.Forms.MessageBoxButtons;
 using MessageBoxIcon = System.Windows.Forms.MessageBoxIcon;
 
