@@ -1,0 +1,59 @@
+using System;
+using System.Diagnostics;
+using System.Linq;
+using System.Security.Principal;
+using System.Windows.Forms;
+
+namespace ElviZa.Helpers
+{
+	/// <summary>
+	/// Process and window rules of the application.
+	/// </summary>
+	public static class ApplicationHelper
+	{
+		public static bool IsCurrentProcessStartedAsAdmin()
+		{
+			using (WindowsIdentity identity = WindowsIdentity.GetCurrent())
+				return new WindowsPrincipal(identity).IsInRole(WindowsBuiltInRole.Administrator);
+		}
+
+		/// <summary>
+		/// Starts the program of x_Process again, with this process's arguments, asking for
+		/// administrator rights. Returns the new process, or null when it was not started.
+		/// </summary>
+		public static Process StartCopyOfProcessAsAdmin(Process x_Process)
+		{
+			var args = Environment.GetCommandLineArgs().Skip(1).Select(a => "\"" + a + "\"");
+			var info = new ProcessStartInfo(x_Process.MainModule.FileName, string.Join(" ", args))
+			{
+				UseShellExecute = true,
+				Verb = "runas"
+			};
+			try
+			{
+				return Process.Start(info);
+			}
+			catch (System.ComponentModel.Win32Exception)
+			{
+				// the user declined the elevation
+				return null;
+			}
+		}
+
+		/// <summary>
+		/// A form type is shown once: when one is open already (among all open forms, or among the
+		/// owner's forms), it is brought to the front and false is returned.
+		/// </summary>
+		public static bool IsOKToShowForm(Type x_FormType, Form x_Owner, bool x_SearchAllForms)
+		{
+			var forms = x_SearchAllForms || x_Owner == null ? Application.OpenForms.Cast<Form>() : x_Owner.OwnedForms;
+			Form open = forms.FirstOrDefault(f => f.GetType() == x_FormType && !f.IsDisposed);
+			if (open == null)
+				return true;
+			if (open.WindowState == FormWindowState.Minimized)
+				open.WindowState = FormWindowState.Normal;
+			open.Activate();
+			return false;
+		}
+	}
+}
