@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.ServiceProcess;
 using System.Windows;
 
-using ListLabel = AuctionStudio.Utilities.ListLabel;
 
 using Utils;
 
