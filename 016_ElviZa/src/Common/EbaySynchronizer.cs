@@ -1346,7 +1346,7 @@ namespace ElviZa.Common
 
         #region Content Checks
 
-        private static bool IsEmpty(ProductListingDetailsType x_Pld)
+        private static bool IsEmpty(eBay.Service.Core.Soap.ProductListingDetailsType x_Pld)
         {
             return true;
         }
@@ -1487,7 +1487,7 @@ namespace ElviZa.Common
             return null;
         }      
         
-        private bool? CreateAndSavePayment(OrderType order)
+        private bool? CreateAndSavePayment(eBay.Service.Core.Soap.OrderType order)
         {
             return null;
         }
