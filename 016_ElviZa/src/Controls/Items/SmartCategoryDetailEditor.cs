@@ -37,7 +37,7 @@ namespace ElviZa.Controls.Items
         private BindingList<ElviZa.BLL.Managers.SmartCategoryManager.SmartCategoryMarketplaceEntry> _ugBindingList;
 
         private UltraTextEditor _uteColumnEditor;
-        private EditorButton _btnColumnEditor;
+        private Infragistics.Win.UltraWinEditors.EditorButton _btnColumnEditor;
 
         /// <summary>
         /// Category whose marketplace entries are being edited; the read-only flag sits next to it.

@@ -77,14 +77,14 @@ namespace ElviZa.Controls.Panes
         public class TextOptions
         {
             private string _textOptions_formatString;
-            private Appearance _textOptions_appearance;
+            private Infragistics.Win.Appearance _textOptions_appearance;
 
-            public TextOptions(string x_FormatString = "{0}", Appearance x_Appearance = null)
+            public TextOptions(string x_FormatString = "{0}", Infragistics.Win.Appearance x_Appearance = null)
             {
                 // A null format falls back to "{0}", which shows only the first column of the
                 // first row.
                 _textOptions_formatString = x_FormatString ?? "{0}";
-                _textOptions_appearance = x_Appearance ?? new Appearance();
+                _textOptions_appearance = x_Appearance ?? new Infragistics.Win.Appearance();
             }
 
             public string FormatString
@@ -94,10 +94,10 @@ namespace ElviZa.Controls.Panes
                 // whitespace-only format as it is.
                 set { _textOptions_formatString = string.IsNullOrWhiteSpace(value) ? "{0}" : value; }
             }
-            public Appearance Appearance
+            public Infragistics.Win.Appearance Appearance
             {
                 get { return _textOptions_appearance; }
-                set { _textOptions_appearance = value ?? new Appearance(); }
+                set { _textOptions_appearance = value ?? new Infragistics.Win.Appearance(); }
             }
         }
 
