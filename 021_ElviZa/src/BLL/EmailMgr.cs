@@ -58,8 +58,8 @@ namespace ElviZa.BLL
 		public bool CreateNewFolder(long x_lParentId, ref string x_sCaption)
 		{
 			MailFoldersEntity oNewFolder = new MailFoldersEntity();
-			oNewFolder.Caption = x_sCaption;
-			oNewFolder.ParentId = x_lParentId;
+			oNewFolder.Folder = x_sCaption;
+			oNewFolder.Parent = x_lParentId;
 			DataAccessAdapter oAdapter = new DataAccessAdapter();
 			bool bResult = oAdapter.SaveEntity(oNewFolder, false);
 			EntityCollection oFolders = LoadFolders();
@@ -74,12 +74,12 @@ namespace ElviZa.BLL
 					// For example, a base caption "Orders" gives "Orders (2)" on the first retry.
 					// The caller gets back the caption that was used through the ref parameter.
 					x_sCaption = string.Concat(sTestBase, " (", i, ")");
-					oNewFolder.Caption = x_sCaption;
-					EntityCollectionSorter oSort = new EntityCollectionSorter(oFolders, new SortExpression(MailFoldersFields.Caption | SortOperator.Ascending));
+					oNewFolder.Folder = x_sCaption;
+					EntityCollectionSorter oSort = new EntityCollectionSorter(oFolders, new SortExpression(MailFoldersFields.Folder | SortOperator.Ascending));
 					oSort.QuickSortByField("Caption", EntityCollectionSorter.SortDirection.Ascending);
 					// BinarySearch needs the collection sorted by Caption, which is why it is
 					// sorted again just before.
-					int index = oFolders.BinarySearch(new SortExpression(MailFoldersFields.Caption | SortOperator.Ascending), new MailFoldersEntity(x_lParentId, sTestBase));
+					int index = oFolders.BinarySearch(new SortExpression(MailFoldersFields.Folder | SortOperator.Ascending), new MailFoldersEntity(x_lParentId, sTestBase));
 					if (index == -1)
 					{
 						bResult = oAdapter.SaveEntity(oNewFolder, false);
@@ -111,7 +111,7 @@ namespace ElviZa.BLL
                 if (x_IncludeCurrentFolder)
                     lst.Add(x_FolderId);
 
-                foreach (KeyValuePair<int, MailFoldersEntity> childFolder in x_Folders.Where(p => p.Value.ParentId == x_FolderId))
+                foreach (KeyValuePair<int, MailFoldersEntity> childFolder in x_Folders.Where(p => p.Value.Parent == x_FolderId))
                 {
                     if (x_Recursive)
                         lst.AddRange(GetChildFolderIds(x_Folders, childFolder.Key, true, true));
@@ -133,7 +133,7 @@ namespace ElviZa.BLL
 		{
             // The dictionary keys are the folder IDs cast to int, so this depends on folder IDs
             // fitting in an int.
-            Dictionary<int, MailFoldersEntity> folders = (new EmailMgr()).LoadFolders().OfType<MailFoldersEntity>().ToDictionary(p => (int)p.FolderId);
+            Dictionary<int, MailFoldersEntity> folders = (new EmailMgr()).LoadFolders().OfType<MailFoldersEntity>().ToDictionary(p => (int)p.Id);
 
             // The list includes the folder itself, so mail in the folder and in every subfolder is
             // removed before the folder row.
@@ -167,7 +167,7 @@ namespace ElviZa.BLL
 		public bool RenameFolder(long x_lFolderId, string x_NewName)
 		{
 			MailFoldersEntity oRen_Entity = new MailFoldersEntity(x_lFolderId);
-			oRen_Entity.Caption = x_NewName;
+			oRen_Entity.Folder = x_NewName;
 			DataAccessAdapter oAdapter = new DataAccessAdapter();
 			bool bResult = oAdapter.SaveEntity(oRen_Entity, false);
 			return bResult;
@@ -176,7 +176,7 @@ namespace ElviZa.BLL
 		public void MarkMailAsAnswered(Guid x_Mid)
 		{
 			MailInboxEntity oMarkMail = new MailInboxEntity(x_Mid);
-			oMarkMail.IsAnswered = true;
+			oMarkMail.Answered = true;
 			DataAccessAdapter oAdapter = new DataAccessAdapter();
 			oAdapter.SaveEntity(oMarkMail, false);
 		}
@@ -198,7 +198,7 @@ namespace ElviZa.BLL
 		{
             Boolean bExists = false;
             EntityCollection oMailCol = new EntityCollection(new MailInboxEntityFactory());
-            RelationPredicateBucket oFilter = new RelationPredicateBucket(MailInboxFields.MailUid == x_sMailUId);
+            RelationPredicateBucket oFilter = new RelationPredicateBucket(MailInboxFields.UID == x_sMailUId);
             DataAccessAdapter oAdapter = new DataAccessAdapter();
             oAdapter.FetchEntityCollection(oMailCol, oFilter);
             if (oMailCol.Count > 0)
@@ -210,7 +210,7 @@ namespace ElviZa.BLL
 		{
             MailInboxEntity oMail = null;
             EntityCollection oMailCol = new EntityCollection(new MailInboxEntityFactory());
-            RelationPredicateBucket oFilter = new RelationPredicateBucket(MailInboxFields.MailUid == x_sMailUId);
+            RelationPredicateBucket oFilter = new RelationPredicateBucket(MailInboxFields.UID == x_sMailUId);
             DataAccessAdapter oAdapter = new DataAccessAdapter();
             oAdapter.FetchEntityCollection(oMailCol, oFilter);
             if (oMailCol.Count > 0)
@@ -233,15 +233,15 @@ namespace ElviZa.BLL
 				// tick would get the same name.
 				string sAttFilename = System.IO.Path.Combine(Path.GetAttachmentDirectory(), string.Concat("attach_", x_destMOID, "_", DateTime.Now.Ticks, ".srv"));
 				MailAttachmentsEntity oCloneAttachment = (MailAttachmentsEntity)oAttachment.Clone();
-				oCloneAttachment.MailOutboxId = x_destMOID;
+				oCloneAttachment.MOID = x_destMOID;
 				// Marking the clone as new and resetting its ID makes the save insert a new row
 				// instead of updating the source attachment.
 				oCloneAttachment.IsNew = true;
-                oCloneAttachment.AttachmentId = 0;
+                oCloneAttachment.AID = 0;
 				SaveAttachment(oCloneAttachment, sAttFilename);
 				// AttachmentId is read after SaveAttachment, so it carries the ID given to the new
 				// row.
-				lstAttachment.Add(new MailAttachmentInfo((int)oCloneAttachment.AttachmentId, oCloneAttachment.AttachmentName));
+				lstAttachment.Add(new MailAttachmentInfo((int)oCloneAttachment.AID, oCloneAttachment.Filename));
 
 			}
 			return lstAttachment;
@@ -260,10 +260,10 @@ namespace ElviZa.BLL
 			{
                 string sAttFilename = System.IO.Path.Combine(Path.GetAttachmentDirectory(), string.Concat("attach_", x_destMOID, "_", DateTime.Now.Ticks, ".srv"));
 				MailAttachmentsEntity oCloneAttachment = (MailAttachmentsEntity)oAttachment.Clone();
-				oCloneAttachment.MailOutboxId = x_destMOID;
+				oCloneAttachment.MOID = x_destMOID;
 				oCloneAttachment.IsNew = true;
 				SaveAttachment(oCloneAttachment, sAttFilename);
-				lstAttachment.Add(new MailAttachmentInfo((int)oCloneAttachment.AttachmentId, oCloneAttachment.AttachmentName));
+				lstAttachment.Add(new MailAttachmentInfo((int)oCloneAttachment.AID, oCloneAttachment.Filename));
 			}
 			return lstAttachment;
 		}
@@ -271,11 +271,11 @@ namespace ElviZa.BLL
 		public int AddAttachment(int x_MOID, string x_sFile, string x_AttachmentName = "")
 		{
 			MailAttachmentsEntity oAttachEntity = new MailAttachmentsEntity();
-			oAttachEntity.MailOutboxId = x_MOID;
+			oAttachEntity.MOID = x_MOID;
             if (String.IsNullOrEmpty(x_AttachmentName))
-    			oAttachEntity.AttachmentName = System.IO.Path.GetFileName(x_sFile);
+    			oAttachEntity.Filename = System.IO.Path.GetFileName(x_sFile);
             else
-                oAttachEntity.AttachmentName = x_AttachmentName;
+                oAttachEntity.Filename = x_AttachmentName;
 			return oAttachEntity.AddAsNewAttachment(x_sFile);
 		}
 
@@ -290,7 +290,7 @@ namespace ElviZa.BLL
                     x_Attachment.Fetch();
                     // The file data is set between two fetches so that it is written out through
                     // the entity; the second fetch reloads the entity's state afterwards.
-                    x_Attachment.AttachmentData = oAttachmentFile.Data;       // dirty trick to get attachment uploaded in file system
+                    x_Attachment.Filedata = oAttachmentFile.Data;       // dirty trick to get attachment uploaded in file system
                     x_Attachment.Fetch();
                 }
                 // True whenever the file exists, even if UpdateAsNewAttachment reported failure.
@@ -312,7 +312,7 @@ namespace ElviZa.BLL
                 {
                     // we need to refetch the entity to update the file data
                     oAttachment.Fetch();
-                    oAttachment.AttachmentData = oAttachmentFile.Data;          // dirty hack to save attachment in the file system
+                    oAttachment.Filedata = oAttachmentFile.Data;          // dirty hack to save attachment in the file system
                     oAttachment.Fetch();
                 }
 				
@@ -329,7 +329,7 @@ namespace ElviZa.BLL
 			MailAttachmentsEntity oAttachment;
 			if ((LoadAttachment(x_AttachmentId, out oAttachment) == true))
 			{
-				oAttachment.AttachmentData.OpenWithApp();
+				oAttachment.Filedata.OpenWithApp();
 				bResult = true;
 			}
 			return bResult;
@@ -342,7 +342,7 @@ namespace ElviZa.BLL
                 try
                 {
                     oAdapter.OpenConnection();
-                    int cnt = oAdapter.DeleteEntitiesDirectly(typeof(MailAttachmentsEntity), new RelationPredicateBucket(MailAttachmentsFields.InputMailId == x_MID));
+                    int cnt = oAdapter.DeleteEntitiesDirectly(typeof(MailAttachmentsEntity), new RelationPredicateBucket(MailAttachmentsFields.MessageId == x_MID));
                     if (cnt > 0)
                         Debug.WriteLine(cnt + " email attachments deleted successfully.");
                 }
@@ -361,7 +361,7 @@ namespace ElviZa.BLL
                 try
                 {
                     oAdapter.OpenConnection();
-                    lResult = oAdapter.DeleteEntitiesDirectly(typeof(MailAttachmentsEntity), new RelationPredicateBucket(MailAttachmentsFields.AttachmentId.In(x_AttatchmentIDs)));
+                    lResult = oAdapter.DeleteEntitiesDirectly(typeof(MailAttachmentsEntity), new RelationPredicateBucket(MailAttachmentsFields.AID.In(x_AttatchmentIDs)));
                 }
                 finally
                 {
@@ -377,7 +377,7 @@ namespace ElviZa.BLL
 			using (DataAccessAdapter oAdapter = new DataAccessAdapter())
 			{
                 oAdapter.OpenConnection();
-                int lResult = oAdapter.DeleteEntitiesDirectly(typeof(MailAttachmentsEntity), new RelationPredicateBucket(MailAttachmentsFields.AttachmentId == x_ID));
+                int lResult = oAdapter.DeleteEntitiesDirectly(typeof(MailAttachmentsEntity), new RelationPredicateBucket(MailAttachmentsFields.AID == x_ID));
                 oAdapter.CloseConnection();
                 if (lResult > 0)
                     bRet = true;
@@ -392,7 +392,7 @@ namespace ElviZa.BLL
                 try
                 {
                     oAdapter.OpenConnection();
-                    int cnt = oAdapter.DeleteEntitiesDirectly(typeof(MailAttachmentsEntity), new RelationPredicateBucket(MailAttachmentsFields.MailOutboxId == x_MOID));
+                    int cnt = oAdapter.DeleteEntitiesDirectly(typeof(MailAttachmentsEntity), new RelationPredicateBucket(MailAttachmentsFields.MOID == x_MOID));
 
                     if (cnt > 0)
                         Debug.WriteLine("Deleting " + cnt + " attachments, successful.");
@@ -530,12 +530,12 @@ namespace ElviZa.BLL
                 if ((x_Options & DbLoadOptions.HideSent) == DbLoadOptions.HideSent)
                 {
                     oBucket = new RelationPredicateBucket(MailInboxFields.FolderId == x_iFolderId);
-                    oBucket.PredicateExpression.AddWithAnd(MailInboxFields.IsAnswered == false);
+                    oBucket.PredicateExpression.AddWithAnd(MailInboxFields.Answered == false);
                 }
                 else if ((x_Options & DbLoadOptions.HideNotSent) == DbLoadOptions.HideNotSent)
                 {
                     oBucket = new RelationPredicateBucket(MailInboxFields.FolderId == x_iFolderId);
-                    oBucket.PredicateExpression.AddWithAnd(MailInboxFields.IsAnswered == true);
+                    oBucket.PredicateExpression.AddWithAnd(MailInboxFields.Answered == true);
                 }
                 else
                 {
@@ -608,7 +608,7 @@ namespace ElviZa.BLL
 
 			// All conditions are joined with OR, so mail matching any address, item ID or user is
 			// returned.
-			RelationPredicateBucket oBucket = new RelationPredicateBucket(MailInboxFields.MailTo.In(x_EmailAddresses));
+			RelationPredicateBucket oBucket = new RelationPredicateBucket(MailInboxFields.ToAddress.In(x_EmailAddresses));
 			oBucket.PredicateExpression.AddWithOr(MailInboxFields.MailCc.In(x_EmailAddresses));
 			oBucket.PredicateExpression.AddWithOr(MailInboxFields.MailBcc.In(x_EmailAddresses));
 			
@@ -622,7 +622,7 @@ namespace ElviZa.BLL
 			if (!string.IsNullOrEmpty(x_EbayUser))
 			{
 				RelationPredicateBucket oEbayUserBuc = new RelationPredicateBucket(MailInboxFields.FromAddress == x_EbayUser);
-				oEbayUserBuc.PredicateExpression.AddWithOr(MailInboxFields.MailTo == x_EbayUser);
+				oEbayUserBuc.PredicateExpression.AddWithOr(MailInboxFields.ToAddress == x_EbayUser);
 				oEbayUserBuc.PredicateExpression.AddWithOr(MailInboxFields.MailCc == x_EbayUser);
 				oEbayUserBuc.PredicateExpression.AddWithOr(MailInboxFields.MailBcc == x_EbayUser);
 
@@ -642,13 +642,13 @@ namespace ElviZa.BLL
 		public MailInboxEntity LoadMail(Guid x_MailInboxId)
 		{
 			MailInboxCollection oCol = new MailInboxCollection();
-			return oCol.GetSingle(new RelationPredicateBucket(MailInboxFields.MailInboxId == x_MailInboxId));
+			return oCol.GetSingle(new RelationPredicateBucket(MailInboxFields.MID == x_MailInboxId));
 		}
 
 		public MailOutboxEntity LoadMail(int x_MailOutboxId)
 		{
 			MailOutboxCollection oCol = new MailOutboxCollection();
-			return oCol.GetSingle(new RelationPredicateBucket(MailOutboxFields.MailOutboxId == x_MailOutboxId));
+			return oCol.GetSingle(new RelationPredicateBucket(MailOutboxFields.MOID == x_MailOutboxId));
 		}
 
 		public bool SaveMail(MailOutboxEntity x_Mail)
@@ -732,7 +732,7 @@ namespace ElviZa.BLL
 
                 RelationPredicateBucket buc = new RelationPredicateBucket();
 
-                buc.PredicateExpression.AddWithAnd(MailOutboxFields.InsertDate < x_OlderThan);
+                buc.PredicateExpression.AddWithAnd(MailOutboxFields.DateCreated < x_OlderThan);
                 // The count is taken once before the loop and decides how many passes run: with
                 // 1000 per batch, it is sum divided by 1000, rounded up.
                 int sum = (int)oAdapter.GetDbCount(new MailOutboxEntity(), buc);
@@ -747,7 +747,7 @@ namespace ElviZa.BLL
                     // pass gets are up to the database.
                     EntityCollection oCol = oAdapter.FetchEntityCollection(new SqlServerEntityFactory((int)EntityType.AttachmentToDeleteEntity), buc, cntForUse, null,
                                                                             new System.Collections.Generic.List<SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore>() {
-                                                                                new EntityField2("MoAttId", MailOutboxFields.MailOutboxId.TargetFieldName, MailOutboxFields.MailOutboxId.ContainingObjectName, false, false, System.Data.SqlDbType.BigInt),
+                                                                                new EntityField2("MoAttId", MailOutboxFields.MOID.TargetFieldName, MailOutboxFields.MOID.ContainingObjectName, false, false, System.Data.SqlDbType.BigInt),
                                                                                 new EntityField2("Aid", MailOutboxFields.AttachmentId.TargetFieldName, MailOutboxFields.AttachmentId.ContainingObjectName, false, false, System.Data.SqlDbType.BigInt)
                                                     });
 
@@ -818,7 +818,7 @@ namespace ElviZa.BLL
 
                 RelationPredicateBucket buc = new RelationPredicateBucket();
 
-                buc.PredicateExpression.AddWithAnd(MailInboxFields.InsertDate < x_OlderThan);
+                buc.PredicateExpression.AddWithAnd(MailInboxFields.DateReceived < x_OlderThan);
                 int sum = (int)oAdapter.GetDbCount(new MailInboxEntity(), buc);
 
                 while (sum > 0)
@@ -827,7 +827,7 @@ namespace ElviZa.BLL
 
                     EntityCollection oCol = oAdapter.FetchEntityCollection(new SqlServerEntityFactory((int)EntityType.AttachmentToDeleteEntity), buc, cntForUse, null,
                                                                             new System.Collections.Generic.List<SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore>() {
-                                                                                new EntityField2("MoAttId", MailInboxFields.MailInboxId.TargetFieldName, MailInboxFields.MailInboxId.ContainingObjectName, false, false, System.Data.SqlDbType.BigInt),
+                                                                                new EntityField2("MoAttId", MailInboxFields.MID.TargetFieldName, MailInboxFields.MID.ContainingObjectName, false, false, System.Data.SqlDbType.BigInt),
                                                                                 new EntityField2("Aid", MailInboxFields.AttachmentId.TargetFieldName, MailInboxFields.AttachmentId.ContainingObjectName, false, false, System.Data.SqlDbType.BigInt)
                                                     });
 
@@ -885,11 +885,11 @@ namespace ElviZa.BLL
                     continue;
                 // The file name comes only from the prefix and the attachment ID, so writing the
                 // same attachment again overwrites the same file.
-                string sAttFilename = System.IO.Path.Combine(x_Folder, x_FilenamePrefix + "_" + oAttachmentEntity.AttachmentId + ".srv");
+                string sAttFilename = System.IO.Path.Combine(x_Folder, x_FilenamePrefix + "_" + oAttachmentEntity.AID + ".srv");
 
                 oAttachmentEntity.WriteAttachmentToFilesystem(sAttFilename);
 
-                retList.Add(new MovedAttachmentInfo() { ID = oAttachmentEntity.AttachmentId, OriginalFilename = oAttachmentEntity.AttachmentName, Filename = sAttFilename });
+                retList.Add(new MovedAttachmentInfo() { ID = oAttachmentEntity.AID, OriginalFilename = oAttachmentEntity.Filename, Filename = sAttFilename });
             }
 
             return retList;

@@ -56,7 +56,7 @@ namespace ElviZa.BLL.Managers
 			// never count as a valid login.
 			this.AssignValuesToUser(user, x_UserName, false, true, "", ElviZa.Config.DbUserAuthType.Expired);
 
-			user.DefaultEnvId = x_EnvId;
+			user.EnvironmentID = x_EnvId;
 			user.SearchSiteId = x_SiteId;
 
 			return user;
@@ -322,15 +322,15 @@ namespace ElviZa.BLL.Managers
 
 				// Names that differ only by case share one cache slot, and the last one saved
 				// wins.
-				if (x_DbUser.Username != "")
+				if (x_DbUser.EBayUser != "")
 				{
-					if (_htDbUsers.ContainsKey(x_DbUser.Username.ToLower()))
+					if (_htDbUsers.ContainsKey(x_DbUser.EBayUser.ToLower()))
 					{
-						_htDbUsers[x_DbUser.Username.ToLower()] = x_DbUser;
+						_htDbUsers[x_DbUser.EBayUser.ToLower()] = x_DbUser;
 					}
 					else
 					{
-						_htDbUsers.Add(x_DbUser.Username.ToLower(), x_DbUser);
+						_htDbUsers.Add(x_DbUser.EBayUser.ToLower(), x_DbUser);
 					}
 				}
 			}
@@ -368,7 +368,7 @@ namespace ElviZa.BLL.Managers
 						ApiCredential = new ApiCredential
 						{
 							eBayToken = x_Token,
-							eBayAccount = new eBayAccount { UserName = user.Username }
+							eBayAccount = new eBayAccount { UserName = user.EBayUser }
 						}
 					};
 
@@ -376,7 +376,7 @@ namespace ElviZa.BLL.Managers
 						APIContextUpdated(apiContextNew);
 				}
 
-				return user.DbuserId;
+				return user.ID;
 			}
 
 			// -1 means the save failed; RefreshUser relies on this.
@@ -472,11 +472,11 @@ namespace ElviZa.BLL.Managers
 
 							// Added to the hash so later roles in the loop see the new user.
 							this.SaveUser(newUser, false, false, adapter);
-							userHash.Add(newUser.DbuserId, newUser);
+							userHash.Add(newUser.ID, newUser);
 
 							// Usually returns false here, because placeholder accounts are not
 							// refreshed.
-							this.RefreshUser(newUser.DbuserId);
+							this.RefreshUser(newUser.ID);
 						}
 					}
 
@@ -544,7 +544,7 @@ namespace ElviZa.BLL.Managers
 						    x_NewName += configEntity.DbconfigId.ToString();
 					}
 
-					DbUser.Username = x_NewName;
+					DbUser.EBayUser = x_NewName;
 
 				    DAL.EntityClasses.DbconfigEntity configuration = this.GetDbConfigByIndex(0) ?? new DAL.EntityClasses.DbconfigEntity();
 
@@ -631,7 +631,7 @@ namespace ElviZa.BLL.Managers
 			if (appUser.ApiEnabled == false)
 				return true;
 
-			Logger.Log(LogLevel.DEBUG, "DbUserManager.RefreshUser: Refreshing ebayUser '" + appUser.Username + "'.");
+			Logger.Log(LogLevel.DEBUG, "DbUserManager.RefreshUser: Refreshing ebayUser '" + appUser.EBayUser + "'.");
 
 			//New data:
 			var responseUserInfo = Utilities.EBayUtils.EbayAPIWrapper.Instance.GetUserInfo(_EbaySessionMgr.ActiveRequester.UserID);
@@ -644,18 +644,18 @@ namespace ElviZa.BLL.Managers
 			}
             else
             {
-				Logger.Log(LogLevel.DEBUG, "DbUserManager.RefreshUser: Remember user token expires on: " + appUser.TokenExpirationTime.ToString());
+				Logger.Log(LogLevel.DEBUG, "DbUserManager.RefreshUser: Remember user token expires on: " + appUser.TokenExpirationDate.ToString());
 
 				using (var adapter = DataAccessAdapterFactory.CreateAdapter())
 				{
 					// Keeps the stored token and dates, and updates only the profile fields taken
 					// from the eBay reply.
 					bNewUser = SaveUserToken(responseUserInfo.User,
-											 appUser.Token,
+											 appUser.ApiTokenBasevalue,
 											 appUser.AuthType,
-											 appUser.TokenExpirationTime,
-											 appUser.TokenCreationTime,
-											 appUser.DbuserId,
+											 appUser.TokenExpirationDate,
+											 appUser.TokenCreateDate,
+											 appUser.ID,
 											 adapter) >= 0;
 				}
 			}
@@ -681,7 +681,7 @@ namespace ElviZa.BLL.Managers
 			}
 			else
             {
-                return ((DAL.EntityClasses.DbuserEntity)_htDbUsers[x_sEbayUsername.ToLower()]).DbuserId;
+                return ((DAL.EntityClasses.DbuserEntity)_htDbUsers[x_sEbayUsername.ToLower()]).ID;
             }
         }
 
@@ -697,7 +697,7 @@ namespace ElviZa.BLL.Managers
             if (_htAppUsers != null)
             {
                 if (_htAppUsers[x_DBUserId] != null)
-                    return (((DAL.EntityClasses.DbuserEntity)_htAppUsers[x_DBUserId]).Username);
+                    return (((DAL.EntityClasses.DbuserEntity)_htAppUsers[x_DBUserId]).EBayUser);
 
             }
 

@@ -33,7 +33,7 @@ namespace ElviZa.BLL.Managers
 		public EnvironmentEntity LoadEnvironment(int x_Id)
 		{
 			// Loads every environment and filters in memory. Returns null if the ID is absent.
-			return (EnvironmentEntity)(LoadEnvironments().Cast<EnvironmentEntity>().FirstOrDefault(x => x.Id == x_Id));
+			return (EnvironmentEntity)(LoadEnvironments().Cast<EnvironmentEntity>().FirstOrDefault(x => x.ID == x_Id));
 		}
 
 		/// <summary>Loads the EnvironmentCollection.</summary>
@@ -50,11 +50,11 @@ namespace ElviZa.BLL.Managers
 		/// <summary>Loads the default environment.</summary>
 		public EnvironmentEntity LoadDefaultEnvironment()
 		{
-			var filter = new PredicateExpression(EnvironmentFields.Environmenttype == (int)EnvironmentTypeTypeCode.Ebay);
+			var filter = new PredicateExpression(EnvironmentFields.EnvironmentType == (int)EnvironmentTypeTypeCode.Ebay);
 			// Matches production environments only when the trading session targets Live.
 			// Otherwise it matches non-production ones.
 			filter.Add(EnvironmentFields.Production == (Globals.Init.gApplicationManager.Trading.EnvironmentSettings.Environment == ESignInEnvironment.Live));
-			filter.Add(EnvironmentFields.Signdefault == 1);
+			filter.Add(EnvironmentFields.IsDefaultEnvironment == 1);
 			IPrefetchPath2 pp = new PrefetchPath2((int)EntityType.EnvironmentEntity);
 			pp.Add(EnvironmentEntity.PrefetchPathSite);
 
@@ -79,29 +79,29 @@ namespace ElviZa.BLL.Managers
 		{
 			// Existing records are checked by type 0. The new record created below uses the Ebay
 			// type code.
-			PredicateExpression pred = new PredicateExpression(EnvironmentFields.Environmenttype == 0);
+			PredicateExpression pred = new PredicateExpression(EnvironmentFields.EnvironmentType == 0);
 			EntityCollection<EnvironmentEntity> e = new EntityCollection<EnvironmentEntity>();
 			new DataAccessAdapter().FetchEntityCollection(e, new RelationPredicateBucket(pred));
 			if (e.Count == 0)
 			{
 				EnvironmentEntity uEnv = new EnvironmentEntity()
 				{
-					Environmenttype = (int)EnvironmentTypeTypeCode.Ebay,
-					Apiurl = @"https://api.ebay.com/wsapi",
-					Runame = "",
-					Applicationid = "",
-					Certificateid = "",
-					Devid = "",
-					Defaultsiteid = (int)EnvironmentDefaultsiteid.UnitedStates,
-					Signinurl = @"https://signin.ebay.com/ws/eBayISAPI.dll?SignIn&RUName={0}&SessID={1}",
-					Signdefault = 1,
+					EnvironmentType = (int)EnvironmentTypeTypeCode.Ebay,
+					ApiServerUrl = @"https://api.ebay.com/wsapi",
+					RuName = "",
+					ApiApplication = "",
+					ApiCertificate = "",
+					ApiDeveloper = "",
+					HomeSiteId = (int)EnvironmentDefaultsiteid.UnitedStates,
+					SigInUrl = @"https://signin.ebay.com/ws/eBayISAPI.dll?SignIn&RUName={0}&SessID={1}",
+					IsDefaultEnvironment = 1,
 					Production = false,
 				};
 
 				// Saved with refetch so uEnv.Id is set before it is stored in configuration.
 				Save(uEnv, true);
 
-				DefaultConfiguration.DefaultEbayEnvironmentId = uEnv.Id;
+				DefaultConfiguration.DefaultEbayEnvironmentId = uEnv.ID;
 
 				return uEnv;
 			}
@@ -110,12 +110,12 @@ namespace ElviZa.BLL.Managers
 				// Only the first environment found gets its site list filled or topped up.
 				if (e[0].Sites.Count == 0)
 				{
-					e[0].Sites.AddRange(LoadNewSites((EnvironmentTypeTypeCode)e[0].Environmenttype));
+					e[0].Sites.AddRange(LoadNewSites((EnvironmentTypeTypeCode)e[0].EnvironmentType));
 					new DataAccessAdapter().SaveEntityCollection(e[0].Sites);
 				}
 				else
 				{
-					foreach (SiteEntity uSite in LoadNewSites((EnvironmentTypeTypeCode)e[0].Environmenttype))
+					foreach (SiteEntity uSite in LoadNewSites((EnvironmentTypeTypeCode)e[0].EnvironmentType))
 					{
 						// Adds only sites whose SiteId is not present yet, so repeated calls do
 						// not duplicate sites.
@@ -136,7 +136,7 @@ namespace ElviZa.BLL.Managers
 						// The US site's auction start time is set to 18 for every site-enabled
 						// environment.
 						HelpClass.FunctionalUpdateObject<EnvironmentsiteEntity>(uSite.Environmentsite, x => { x.EbayAuctionStartTime = 18; });
-						iFirstEbayEnvironmentDBID = uEnvironment.Id;
+						iFirstEbayEnvironmentDBID = uEnvironment.ID;
 					}
 				}
 
@@ -161,18 +161,18 @@ namespace ElviZa.BLL.Managers
 			{
 				GroupsaleTitle = Config.DefaultConfiguration.EnvironmentDefaultGroupsaleTitle,
 				GroupsaleDescription = Config.DefaultConfiguration.EnvironmentDefaultGroupsaleDescription,
-				Environmenttype = (int)x_EnvType,
+				EnvironmentType = (int)x_EnvType,
 				Lastupdate = DateTime.Now,
-				Runame = "",
-				Apiurl = "",
+				RuName = "",
+				ApiServerUrl = "",
 				Offerapiurl = "",
-				Applicationid = "",
-				Certificateid = "",
-				Devid = "",
-				Signinurl = "",
-				Signdefault = 0,
+				ApiApplication = "",
+				ApiCertificate = "",
+				ApiDeveloper = "",
+				SigInUrl = "",
+				IsDefaultEnvironment = 0,
 				Production = false,
-				Defaultsiteid = x_EnvType == EnvironmentTypeTypeCode.Ebay ? (int)EnvironmentDefaultsiteid.Germany : (int)EnvironmentDefaultsiteid.None
+				HomeSiteId = x_EnvType == EnvironmentTypeTypeCode.Ebay ? (int)EnvironmentDefaultsiteid.Germany : (int)EnvironmentDefaultsiteid.None
 			};
 		}
 
@@ -181,7 +181,7 @@ namespace ElviZa.BLL.Managers
 		{
 			// Updates the column directly in the database without loading the entity. Returns the
 			// affected row count, 0 if the ID is unknown.
-			return new DataAccessAdapter().UpdateEntitiesDirectly(new EnvironmentEntity() { Runame = x_Runame }, new RelationPredicateBucket(EnvironmentFields.Id == x_EnvId));
+			return new DataAccessAdapter().UpdateEntitiesDirectly(new EnvironmentEntity() { RuName = x_Runame }, new RelationPredicateBucket(EnvironmentFields.ID == x_EnvId));
 		}
 	}
 }

@@ -62,7 +62,7 @@ namespace ElviZa.BLL.Managers
 		/// <summary>Replaces the existing FeedbackEntity in the cache.</summary>
 		public void SaveFeedback(FeedbacksEntity x_Feedback)
 		{
-			int iSaleID = x_Feedback.SaleID;
+			int iSaleID = x_Feedback.AppSaleId;
 
 			// Overwrites any cached value for the sale, including a placeholder collection.
 			if (_htFeedbacks.ContainsKey(iSaleID.ToString()))
@@ -77,18 +77,18 @@ namespace ElviZa.BLL.Managers
 		public EntityCollection LoadBothFeedbacks(int x_SaleId)
 		{
 			EntityCollection e = new EntityCollection(new FeedbacksEntityFactory());
-			new DataAccessAdapter().FetchEntityCollection(e, new RelationPredicateBucket(FeedbacksFields.SaleID == x_SaleId));
+			new DataAccessAdapter().FetchEntityCollection(e, new RelationPredicateBucket(FeedbacksFields.AppSaleId == x_SaleId));
 
 			// Placeholders are created only when the database has none and the sale is not cached
 			// yet. On a repeat call for such a sale an empty collection is returned.
 			if (e.Count == 0 && !_htFeedbacks.ContainsKey(x_SaleId.ToString()))
 			{
 				FeedbacksEntity uFeedback = new FeedbacksEntity();
-				uFeedback.SaleID = x_SaleId;
+				uFeedback.AppSaleId = x_SaleId;
 				uFeedback.FeedbackRole = (int)FeedbackRoleEnum.Buyer;
 				e.Add(uFeedback);
 				uFeedback = new FeedbacksEntity();
-				uFeedback.SaleID = x_SaleId;
+				uFeedback.AppSaleId = x_SaleId;
 				uFeedback.FeedbackRole = (int)FeedbackRoleEnum.Seller;
 				e.Add(uFeedback);
 
@@ -204,7 +204,7 @@ namespace ElviZa.BLL.Managers
 		{
 			int iReturnValue = 0;
 
-			PredicateExpression filter = new PredicateExpression(FeedbacksFields.Id.In(x_Ids));
+			PredicateExpression filter = new PredicateExpression(FeedbacksFields.AppFeedbackId.In(x_Ids));
 
 			EntityCollection<FeedbacksEntity> eFeedbacks = new EntityCollection<FeedbacksEntity>();
 			// The fetch uses a fresh adapter, while the saves use x_Adapter.
@@ -213,7 +213,7 @@ namespace ElviZa.BLL.Managers
 			{
 				// One template entity is re-keyed and saved per row as an update. IsNew is reset
 				// to true after each save, so callers still see a new entity.
-				x_UpdateFeedback.Id = uFeedback.Id;
+				x_UpdateFeedback.AppFeedbackId = uFeedback.AppFeedbackId;
 				x_UpdateFeedback.SetWithoutSizeDescriptors = true;
 
 				x_UpdateFeedback.IsNew = false;
@@ -232,12 +232,12 @@ namespace ElviZa.BLL.Managers
 		/// <summary>Checks if the EbayUser already has given feedback, or not. The EbayUser must be saved already.</summary>
 		public bool FeedbackToBuyerExists(int x_iAppSaleId, DataAccessAdapterBase x_Adapter)
 		{
-			var filter = new PredicateExpression(FeedbacksFields.SaleID == x_iAppSaleId);
+			var filter = new PredicateExpression(FeedbacksFields.AppSaleId == x_iAppSaleId);
 			// Seller-role rows with LeavecommentForBuyer set count as feedback given to the buyer.
 			filter.Add(FeedbacksFields.FeedbackRole == (int)TradingRoleCodeType.Seller);
 			filter.Add(FeedbacksFields.LeavecommentForBuyer == true);
 
-			return Convert.ToInt32(x_Adapter.GetScalar(FeedbacksFields.Id, null, AggregateFunction.CountBig, filter)) > 0;
+			return Convert.ToInt32(x_Adapter.GetScalar(FeedbacksFields.AppFeedbackId, null, AggregateFunction.CountBig, filter)) > 0;
 		}
 
 
@@ -247,7 +247,7 @@ namespace ElviZa.BLL.Managers
 		/// <summary>Deletes the given feedback.</summary>
 		public void DeleteFeedbackToBuyerByTransactionId(int x_iTransactionId)
 		{
-			var filter = new PredicateExpression(FeedbacksFields.SaleID == x_iTransactionId);
+			var filter = new PredicateExpression(FeedbacksFields.AppSaleId == x_iTransactionId);
 			filter.Add(FeedbacksFields.FeedbackRole == (int)TradingRoleCodeType.Seller);
 			new DataAccessAdapter().DeleteEntitiesDirectly(typeof(FeedbacksEntity), new RelationPredicateBucket(filter));
 		}
@@ -258,7 +258,7 @@ namespace ElviZa.BLL.Managers
 		/// <summary>Removes feedbacks with the given Ids.</summary>
 		public int Delete(List<int> x_Ids)
 		{
-			var filter = new PredicateExpression(FeedbacksFields.Id.In(x_Ids));
+			var filter = new PredicateExpression(FeedbacksFields.AppFeedbackId.In(x_Ids));
 			return new DataAccessAdapter().DeleteEntitiesDirectly(typeof(FeedbacksEntity), new RelationPredicateBucket(filter));
 		}
 

@@ -51,7 +51,7 @@ namespace ElviZa.BLL.Managers
 		public FilterEntity LoadFilter(int x_FilterDBID)
 		{
 			// Loads all filters and searches in memory. Returns null if not found.
-			return LoadFilters().FirstOrDefault(x => x.Id == x_FilterDBID);
+			return LoadFilters().FirstOrDefault(x => x.ID == x_FilterDBID);
 		}
 
 
@@ -75,7 +75,7 @@ namespace ElviZa.BLL.Managers
 		public int DeleteFilter(int x_FilterDBID)
 		{
 			// Deletes directly in the database. Returns 0 when the ID is unknown.
-			int iDeleted = new DataAccessAdapter().DeleteEntitiesDirectly(typeof(FilterEntity), new RelationPredicateBucket(FilterFields.Id == x_FilterDBID));
+			int iDeleted = new DataAccessAdapter().DeleteEntitiesDirectly(typeof(FilterEntity), new RelationPredicateBucket(FilterFields.ID == x_FilterDBID));
 
 			return iDeleted;
 		}

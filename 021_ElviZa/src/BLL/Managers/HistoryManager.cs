@@ -518,8 +518,8 @@ namespace ElviZa.BLL.Managers
             entry.NewData = x_AddedTransactions.Value.ToString();
 
             //Set another Priority for this
-            if (string.IsNullOrEmpty(entry.Descr) == false && GlobalSmallStuff.It.StartsWithTrimmed(entry.Descr, "Add Position", StringComparison.InvariantCulture))
-                entry.Priority = Convert.ToInt16(Importance.High);
+            if (string.IsNullOrEmpty(entry.DescrShort) == false && GlobalSmallStuff.It.StartsWithTrimmed(entry.DescrShort, "Add Position", StringComparison.InvariantCulture))
+                entry.Importance = Convert.ToInt16(Importance.High);
 
             x_Adapter.SaveEntity(entry);
 
@@ -542,8 +542,8 @@ namespace ElviZa.BLL.Managers
             entry.NewData = x_AddedTransactions.Value.ToString();
 
             //Set another Priority for this
-            if (string.IsNullOrEmpty(entry.Descr) == false && GlobalSmallStuff.It.StartsWithTrimmed(entry.Descr, "Add Position", StringComparison.InvariantCulture))
-                entry.Priority = Convert.ToInt16(Importance.High);
+            if (string.IsNullOrEmpty(entry.DescrShort) == false && GlobalSmallStuff.It.StartsWithTrimmed(entry.DescrShort, "Add Position", StringComparison.InvariantCulture))
+                entry.Importance = Convert.ToInt16(Importance.High);
 
             x_Adapter.SaveEntity(entry);
 
@@ -586,8 +586,8 @@ namespace ElviZa.BLL.Managers
             entry.NewData = x_AddedTransactions.Value.ToString();
 
             //Set another Priority for this
-            if (string.IsNullOrEmpty(entry.Descr) == false && GlobalSmallStuff.It.StartsWithTrimmed(entry.Descr, "Add Position", StringComparison.InvariantCulture))
-                entry.Priority = Convert.ToInt16(Importance.High);
+            if (string.IsNullOrEmpty(entry.DescrShort) == false && GlobalSmallStuff.It.StartsWithTrimmed(entry.DescrShort, "Add Position", StringComparison.InvariantCulture))
+                entry.Importance = Convert.ToInt16(Importance.High);
 
             x_Adapter.SaveEntity(entry);
 
@@ -615,8 +615,8 @@ namespace ElviZa.BLL.Managers
             entry.NewData = "";
 
             //Set another Priority for this
-            if (string.IsNullOrEmpty(entry.Descr) == false && GlobalSmallStuff.It.StartsWithTrimmed(entry.Descr, "Add Position", StringComparison.InvariantCulture))
-                entry.Priority = Convert.ToInt16(Importance.High);
+            if (string.IsNullOrEmpty(entry.DescrShort) == false && GlobalSmallStuff.It.StartsWithTrimmed(entry.DescrShort, "Add Position", StringComparison.InvariantCulture))
+                entry.Importance = Convert.ToInt16(Importance.High);
 
             x_Adapter.SaveEntity(entry);
 
@@ -706,38 +706,38 @@ namespace ElviZa.BLL.Managers
                 {
                     #region in case the current type of change is the same as the parameter one, we do not add a new entry, but add the text to the existing one
 
-                    if (entity.TypeOfChange == currentTypeOfChange)
+                    if (entity.Type == currentTypeOfChange)
                     {
                         if (entityCollection.Count > 0)
                         {
                             // Adds a newline separator only when the appended text does not
                             // already begin with one.
-                            entityCollection.LastOrDefault().Descr += entity.Descr.StartsWith("\n") == false ? "\n" + entity.Descr : entity.Descr;
+                            entityCollection.LastOrDefault().DescrShort += entity.DescrShort.StartsWith("\n") == false ? "\n" + entity.DescrShort : entity.DescrShort;
                         }
                         else
                         {
                             HistoryEntity mergeEntity = new HistoryEntity();
-                            mergeEntity.Descr = entity.Descr;
+                            mergeEntity.DescrShort = entity.DescrShort;
                             mergeEntity.AppUserDBID = entity.AppUserDBID;
-                            mergeEntity.Date = entity.Date;
+                            mergeEntity.DateCreated = entity.DateCreated;
                             mergeEntity.OrderDBID = entity.OrderDBID;
-                            mergeEntity.Priority = entity.Priority;
-                            mergeEntity.TypeOfChange = entity.TypeOfChange;
+                            mergeEntity.Importance = entity.Importance;
+                            mergeEntity.Type = entity.Type;
                             entityCollection.Add(mergeEntity);
                         }
                     }
                     else
                     {
                         HistoryEntity mergeEntity = new HistoryEntity();
-                        mergeEntity.Descr = entity.Descr;
+                        mergeEntity.DescrShort = entity.DescrShort;
                         mergeEntity.AppUserDBID = entity.AppUserDBID;
-                        mergeEntity.Date = entity.Date;
+                        mergeEntity.DateCreated = entity.DateCreated;
                         mergeEntity.OrderDBID = entity.OrderDBID;
-                        mergeEntity.Priority = entity.Priority;
-                        mergeEntity.TypeOfChange = entity.TypeOfChange;
+                        mergeEntity.Importance = entity.Importance;
+                        mergeEntity.Type = entity.Type;
 
                         entityCollection.Add(mergeEntity);
-                        currentTypeOfChange = entity.TypeOfChange;
+                        currentTypeOfChange = entity.Type;
                     }
 
                     #endregion
@@ -745,15 +745,15 @@ namespace ElviZa.BLL.Managers
                 else
                 {
                     HistoryEntity mergeEntity = new HistoryEntity();
-                    mergeEntity.Descr = entity.Descr;
+                    mergeEntity.DescrShort = entity.DescrShort;
                     mergeEntity.AppUserDBID = entity.AppUserDBID;
-                    mergeEntity.Date = entity.Date;
+                    mergeEntity.DateCreated = entity.DateCreated;
                     mergeEntity.OrderDBID = entity.OrderDBID;
-                    mergeEntity.Priority = entity.Priority;
-                    mergeEntity.TypeOfChange = entity.TypeOfChange;
+                    mergeEntity.Importance = entity.Importance;
+                    mergeEntity.Type = entity.Type;
 
                     entityCollection.Add(mergeEntity);
-                    currentTypeOfChange = entity.TypeOfChange;
+                    currentTypeOfChange = entity.Type;
                 }
 
                 #endregion
@@ -846,12 +846,12 @@ namespace ElviZa.BLL.Managers
         public HistoryEntity CreateHistoryEntity(string x_DescrLong, string x_DescrShort, int x_OrderDBID, HistoryManager.TypeOfChange x_TypeOfChange, HistoryManager.Importance x_Importance, int x_DbUserID, int x_EbayUserDBID, int x_AppUserDBID)
         {
             var entity = new HistoryEntity();
-            entity.Date = DateTime.Now;
+            entity.DateCreated = DateTime.Now;
             // Enum values are stored as plain integers. Renumbering TypeOfChange or Importance
             // would change the meaning of entries already saved.
-            entity.TypeOfChange = Convert.ToInt32(x_TypeOfChange);
-            entity.DbUserID = x_DbUserID;
-            entity.Priority = Convert.ToInt32(x_Importance);
+            entity.Type = Convert.ToInt32(x_TypeOfChange);
+            entity.DBUserDBID = x_DbUserID;
+            entity.Importance = Convert.ToInt32(x_Importance);
             entity.AppUserDBID = x_AppUserDBID;
             entity.EbayUserDBID = x_EbayUserDBID;
 
@@ -870,7 +870,7 @@ namespace ElviZa.BLL.Managers
 
             // The short description sits before the newline. Callers that pass "" therefore get a
             // Descr that starts with the newline.
-            entity.Descr = x_DescrShort + Environment.NewLine + shortString;
+            entity.DescrShort = x_DescrShort + Environment.NewLine + shortString;
             entity.OrderDBID = x_OrderDBID;
 
             return entity;

@@ -202,22 +202,22 @@ namespace ElviZa.BLL.Managers {
             EntityCollection<TagEntity> tags;
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(TagFields.Name == x_Tag);
-            filter.PredicateExpression.Add(TagFields.TagGroupType == (byte)x_Group);
+            filter.PredicateExpression.Add(TagFields.GroupID == (byte)x_Group);
 
             tags = LLBLGenHelper.GetCollectionWithPredicates<TagEntity>(x_Adapter, filter, true);
 
             if (tags.Count == 1) {
-                result = tags[0].TagID;
+                result = tags[0].ID;
             } else if (tags.Count < 1 && x_CreateIfNotExsits != true) {
                 result = -1;
             } else if (tags.Count < 1 && x_CreateIfNotExsits == true) {
 
                 TagEntity tag = new TagEntity();
                 tag.Name = x_Tag;
-                tag.TagGroupType = (byte)x_Group;
+                tag.GroupID = (byte)x_Group;
                 LLBLGenHelper.SaveEntity(x_Adapter, tag, true);
 
-                result = tag.TagID;
+                result = tag.ID;
             } else if (tags.Count > 1) {
 
                 throw new AuctionStudioException("Es wurde mehr als ein Tag gefunden.");
