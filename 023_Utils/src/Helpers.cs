@@ -84,6 +84,14 @@ namespace Utils
         }
 
         /// <summary>
+        /// True when the string is null or empty.
+        /// </summary>
+        public static bool IsEmpty(this string x_Value)
+        {
+            return string.IsNullOrEmpty(x_Value);
+        }
+
+        /// <summary>
         /// The first x_Length characters (all of a shorter string).
         /// </summary>
         public static string Left(this string x_Value, int x_Length)
