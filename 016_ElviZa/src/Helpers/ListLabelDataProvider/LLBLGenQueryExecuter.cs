@@ -39,7 +39,7 @@ namespace ElviZa.Helpers.ListLabelDataProvider
 
         private void LoadDataReader()
         {
-            DataAccessAdapterBase adapter = new Data.DataAccessAdapter();
+            DataAccessAdapterBase adapter = new ElviZa.DAL.DatabaseSpecific.DataAccessAdapter();
             ElviZa.DAL.HelperClasses.ResultsetFields resultsetFields = CreateFieldsList();
 
             // Arguments: 0 means no row limit; the final true allows duplicate rows.
@@ -52,7 +52,7 @@ namespace ElviZa.Helpers.ListLabelDataProvider
         /// </summary>
         public int GetDbCount()
         {
-            using (DataAccessAdapterBase adapter = new Data.DataAccessAdapter())
+            using (DataAccessAdapterBase adapter = new ElviZa.DAL.DatabaseSpecific.DataAccessAdapter())
             {
                 ElviZa.DAL.HelperClasses.ResultsetFields resultsetFields = CreateFieldsList();
 

@@ -47,12 +47,12 @@ namespace ElviZa.Helpers.ListLabelDataProvider
 
         private void AddTypedViewFields(TypedViewType x_TypedViewType, string x_FieldAliasPrefix, string x_AliasRelationEndEntity)
         {
-            AddEntityFields(ElviZa.DAL.HelperClasses.EntityFieldsFactory.CreateTypedViewEntityFieldsObject(x_TypedViewType), x_FieldAliasPrefix, x_AliasRelationEndEntity);
+            AddEntityFields(ElviZa.DAL.FactoryClasses.EntityFieldsFactory.CreateTypedViewEntityFieldsObject(x_TypedViewType), x_FieldAliasPrefix, x_AliasRelationEndEntity);
         }
 
         private void AddEntityFields(EntityType x_EntityType, string x_FieldAliasPrefix, string x_AliasRelationEndEntity)
         {
-            IEntityFields2 entFields2 = ElviZa.DAL.HelperClasses.EntityFieldsFactory.CreateEntityFieldsObject(x_EntityType);
+            IEntityFields2 entFields2 = ElviZa.DAL.FactoryClasses.EntityFieldsFactory.CreateEntityFieldsObject(x_EntityType);
             AddEntityFields(entFields2, x_FieldAliasPrefix, x_AliasRelationEndEntity);
         }
 

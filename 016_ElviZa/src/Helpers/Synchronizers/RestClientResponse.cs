@@ -15,7 +15,7 @@ namespace ElviZa.Helpers.Synchronizers
         #region Additional response tags from http
         private NameValueCollection _Headers;
         private System.Net.HttpStatusCode _StatusCode;
-        private XmlDocument _XmlResponse;
+        protected XmlDocument _XmlResponse;
         private string _ErrorMessage;
         private string _JsonResponse;
 

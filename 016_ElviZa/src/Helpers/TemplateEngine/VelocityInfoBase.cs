@@ -232,6 +232,14 @@ namespace ElviZa.Helpers.TemplateEngine
 			return GetKeyValue(x_Key);
 		}
 
+		/// <summary>
+		/// The value stored under the key among the additional values (null if none).
+		/// </summary>
+		protected virtual object GetKeyValue(string x_Key)
+		{
+			return _HtAdditionalValues[x_Key];
+		}
+
 		public virtual Hashtable GetAdditionalValues()
 		{
 			return _HtAdditionalValues;
