@@ -9,7 +9,7 @@ namespace ElviZa.Controls.Base
 	/// Base for editors that lock a record through LockManager while it is open. The name, source
 	/// and id of the current lock are kept so it can be released later.
 	/// </summary>
-	public class LockableUserControl : ElviZa.Controls.Base.ControlBase
+	public class LockableUserControl : ElviZa.Controls.ControlBase
 	{
 		#region Class Members
 

@@ -144,6 +144,8 @@ namespace ElviZa.Controls.Items
             }
         }
 
+        public delegate void SelectingNewCategoryEventHandler(object sender, SelectingNewCategoryEventArgs args);
+
 
 
         /// <summary>

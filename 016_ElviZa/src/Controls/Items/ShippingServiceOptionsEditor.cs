@@ -314,7 +314,7 @@ namespace ElviZa.Controls.Items
 		/// <summary>
 		/// Intended to compare two string collections by content rather than by reference.
 		/// </summary>
-		private bool ContainsSameElements(StringCollection x_Strings1, StringCollection x_Strings2)
+		private bool ContainsSameElements(eBay.Service.Core.Soap.StringCollection x_Strings1, eBay.Service.Core.Soap.StringCollection x_Strings2)
 		{
 			return true;
 		}

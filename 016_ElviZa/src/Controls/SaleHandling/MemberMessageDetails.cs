@@ -22,7 +22,7 @@ namespace ElviZa.Controls.SaleHandling
 	/// Shows one buyer message with a reply box. Raises ButtonClicked with the link key of the
 	/// status icon the user clicks.
 	/// </summary>
-	public class MemberMessageDetails : ElviZa.Controls.Base.ControlBase
+	public class MemberMessageDetails : ElviZa.Controls.ControlBase
 	{
 		#region Inner Classes
 

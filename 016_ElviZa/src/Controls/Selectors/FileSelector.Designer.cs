@@ -91,6 +91,8 @@ namespace ElviZa.Controls.Selectors
 
         #region ---------- [ SelectionChangedEvent ] -----------------------------
 
+        public delegate void SelectedFileChangedEventHandler(object sender, EventArgs args);
+
         public event SelectedFileChangedEventHandler SelectedFileChanged
         {
             add
