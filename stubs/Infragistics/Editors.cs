@@ -342,6 +342,8 @@ namespace Infragistics.Win.UltraWinEditors
 	public class UltraPictureBox : PictureBox
 	{
 		public Color BorderShadowColor { get; set; }
+		/// <summary>The image shown; designer code assigns it as an object.</summary>
+		public new object Image { get { return base.Image; } set { base.Image = value as Image; } }
 		public new UIElementBorderStyle BorderStyle { get { return _BorderStyle; } set { _BorderStyle = value; base.BorderStyle = Borders.ToWinForms(value); } }
 		UIElementBorderStyle _BorderStyle;
 
