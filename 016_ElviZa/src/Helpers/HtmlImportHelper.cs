@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using HtmlAgilityPack;
 using Utils.DataTypes;
+using System.Collections.Specialized;
 
 
 namespace ElviZa.Helpers

@@ -1,0 +1,19 @@
+// Stand-in for the ZUGFeRD-csharp library: only the members this project calls.
+using System.Xml;
+
+namespace s2industries.ZUGFeRD
+{
+    /// <summary>The version of the electronic invoice format.</summary>
+    public enum ZUGFeRDVersion
+    {
+        Version1,
+        Version20,
+        Version23,
+    }
+
+    /// <summary>An electronic invoice, held as its XML document.</summary>
+    public class InvoiceDescriptor
+    {
+        public XmlDocument XMLContent { get; set; } = new XmlDocument();
+    }
+}
