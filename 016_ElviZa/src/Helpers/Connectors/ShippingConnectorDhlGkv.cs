@@ -1478,7 +1478,7 @@ namespace ElviZa.Helpers.Connectors
                     isMainRegionSpecified = true
                 },
                 Country = null,
-                Communication = new CommunicationType() { Email = this._DhlSettings.Email, Phone = this._DhlSettings.Phone }
+                Communication = new CommunicationType() { email = this._DhlSettings.Email, phone = this._DhlSettings.Phone }
             };
         }
 
@@ -1546,8 +1546,8 @@ namespace ElviZa.Helpers.Connectors
                 Country = null,
                 Communication = new CommunicationType()
                 {
-                    Email = use.SafeEmailNotEmpty(shippingAddress1.Email, Resources.My_x20_AS_x20_eMail_x20_always_x20_required_x20_by_x20_DHL),
-                    Phone = shippingAddress1.Phone
+                    email = use.SafeEmailNotEmpty(shippingAddress1.Email, Resources.My_x20_AS_x20_eMail_x20_always_x20_required_x20_by_x20_DHL),
+                    phone = shippingAddress1.Phone
                 }
             };
             // A return address is set only when the shipment has a release address, and it goes
@@ -1578,8 +1578,8 @@ namespace ElviZa.Helpers.Connectors
                     Country = null,
                     Communication = new CommunicationType()
                     {
-                        Email = use.SafeEmailNotEmpty(releaseAddress.Email, Resources.My_x20_AS_x20_eMail_x20_always_x20_required_x20_by_x20_DHL),
-                        Phone = releaseAddress.Phone
+                        email = use.SafeEmailNotEmpty(releaseAddress.Email, Resources.My_x20_AS_x20_eMail_x20_always_x20_required_x20_by_x20_DHL),
+                        phone = releaseAddress.Phone
                     }
                 };
             }
@@ -1625,8 +1625,8 @@ namespace ElviZa.Helpers.Connectors
                 Country = null,
                 Communication = new CommunicationType()
                 {
-                    Email = use.SafeEmailNotEmpty(x_Address.Email, Resources.My_x20_AS_x20_eMail_x20_always_x20_required_x20_by_x20_DHL),
-                    Phone = x_Address.Phone
+                    email = use.SafeEmailNotEmpty(x_Address.Email, Resources.My_x20_AS_x20_eMail_x20_always_x20_required_x20_by_x20_DHL),
+                    phone = x_Address.Phone
                 }
             };
         }
