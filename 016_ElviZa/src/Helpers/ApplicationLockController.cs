@@ -28,6 +28,7 @@ namespace ElviZa.Helpers
 
 		private string _LockFilePath;
 		private bool _LockOwned;
+		private FileStream _LockStream;
 
 		/// <summary>
 		/// Initializes a new instance of the <see cref="ApplicationLockController"/> class.
@@ -60,6 +61,7 @@ namespace ElviZa.Helpers
 				byte[] buffer = BitConverter.GetBytes(Process.GetCurrentProcess().Id);
 				fs.Write(buffer, 0, buffer.Length);
 				fs.SetLength(buffer.Length);
+				_LockStream = fs;
 				_LockOwned = true;
 
 				return LockState.Success;
@@ -97,6 +99,8 @@ namespace ElviZa.Helpers
 			// nur wenn lokal gelockt, auch freigeben
 			if (_LockOwned)
 			{
+				_LockStream?.Dispose();
+				_LockStream = null;
 				_LockOwned = false;
 				return true;
 			}
