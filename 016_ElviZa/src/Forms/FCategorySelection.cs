@@ -48,7 +48,6 @@ namespace ElviZa.Forms {
 		/// <summary>
 		/// Initializes the <see cref="FCategorySelection"/> class.
 		/// </summary>
-		[System.Reflection.Obfuscation(Feature = "renaming")]
 		static FCategorySelection() {
 			// The cache is static, so it is shared by every instance of this dialog for the
 			// lifetime of the process and is created once, before the first instance.

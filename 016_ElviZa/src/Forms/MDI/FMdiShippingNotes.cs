@@ -19,7 +19,6 @@ namespace ElviZa.Forms.MDI {
     using System.Windows.Forms;
     using Utils;
     using static Utils.Data;
-    using Utils.Data.LLBLGen;
     using Utils.Sys;
 
     #region public class FMdiShippingNotes : FMdiDocumentListBase

@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.HelperClasses;
+using ElviZa.Web;
 using Infragistics.Win.UltraWinGrid;
 using Utils;
 

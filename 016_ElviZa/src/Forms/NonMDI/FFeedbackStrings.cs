@@ -5,7 +5,6 @@ using ElviZa.Config;
 using eBay.SDK.Model;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
-using SiteCodeType = AuctionStudio.eBay.CallWrapper.SiteCodeType;
 
 namespace ElviZa.Forms.NonMDI
 {

@@ -19,7 +19,7 @@ namespace ElviZa.Forms.NonMDI.Edit
     /// Dialog that sets, per payment type, whether orders ship only after payment and after how
     /// many days the first payment reminder goes out.
     /// </summary>
-    public class FCustomPaymentSettingsEditor : Forms.Base.FBaseDialog
+    public class FCustomPaymentSettingsEditor : Forms.FBaseDialog
     {
         /// <summary>
         /// One grid row per PaymentType entity. Edits stay in this object and are copied to the
