@@ -7,6 +7,12 @@ namespace ElviZa.BLL.Misc
 {
     public class TimeIntervalRequestData
     {
+        public TimeIntervalRequestData(DateTime x_From, DateTime x_To)
+        {
+            _From = x_From;
+            _To = x_To;
+        }
+
         DateTime _From;
         public DateTime From
         {
