@@ -13,6 +13,9 @@ namespace ElviZa.BLL.Wrapper {
 	}
 
 	public partial class StockItemHistoryWrapper : EntityWrapperBase {
+		public StockItemHistoryWrapper(StockItemHistoryEntity x_Entity) : base(x_Entity) {
+		}
+
 
 		public StockItemHistoryEntity StockItemHistory
 		{
@@ -24,7 +27,7 @@ namespace ElviZa.BLL.Wrapper {
 		/// </summary>
 		public StockItemHistoryEntryType EntryType {
 			get { return (StockItemHistoryEntryType) StockItemHistory.EntryType; }
-			set { StockItemHistory.EntryType = (int) value; }
+			set { StockItemHistory.EntryType = (short) value; }
 		}
 	}
 }

@@ -4,6 +4,9 @@ using ElviZa.Config;
 
 namespace ElviZa.BLL.Wrapper {
 	public partial class StockItemRelationWrapper : EntityWrapperBase {
+		public StockItemRelationWrapper(StockItemRelationEntity x_Entity) : base(x_Entity) {
+		}
+
 
 		private StockItemRelationEntity _ResolvedEntity => _Entity as StockItemRelationEntity;
 
@@ -13,7 +16,7 @@ namespace ElviZa.BLL.Wrapper {
 		/// </summary>
 		public StockItemRelationType ResolvedRelationType {
 			get => (StockItemRelationType)_ResolvedEntity.RelationType;
-			set => _ResolvedEntity.RelationType = (int)value;
+			set => _ResolvedEntity.RelationType = (short)value;
 		}
 	}
 
