@@ -425,6 +425,12 @@ namespace ElviZa.Controls.Panes
             BeginInvoke(new Action(() => RefreshContent(x_ForceReload)));
         }
 
+        /// <summary>Loads the data anew from its provider (the group's reload timer).</summary>
+        public void ReloadContent()
+        {
+            RefreshContent(true);
+        }
+
         /// <summary>
         /// Loads the data synchronously and binds it. Any exception is turned into the error view,
         /// and the finally block always hides the loading panel.
