@@ -123,5 +123,21 @@ namespace ElviZa.BLL.Managers
         }
 
         #endregion
+
+        private enum LogSection
+        {
+            Locking
+        }
+
+        /// <summary>
+        /// Writes the locking messages to the application log (log4net), under a logger named after the section.
+        /// </summary>
+        private static class LogManager
+        {
+            public static void LogMessage(LogSection x_Section, string x_Text)
+            {
+                log4net.LogManager.GetLogger(typeof(ObjectLockManager).FullName + "." + x_Section).Debug(x_Text);
+            }
+        }
     }
 }
