@@ -79,6 +79,16 @@ namespace Utils
             return ICT.Configuration.AppSettings<string>.Get(x_Key, x_Default);
         }
 
+        /// <summary>
+        /// Runs x_Action in a release build of Utils; a debug build skips it.
+        /// </summary>
+        public static void ExecuteOnlyInRelease( Action x_Action )
+        {
+#if !DEBUG
+            x_Action();
+#endif
+        }
+
         [MethodImpl( MethodImplOptions.NoInlining )]
         public static bool SettingOverrideExists( string x_Key )
         {

@@ -6,7 +6,7 @@ namespace Utils.DataTypes
     /// <summary>
     /// Base class implementing ICancelableObject.
     /// </summary>
-    public class CancelableObject : ICancelableObject
+    public class CancelableObject : ICancelableObject, IDisposable
     {
         /// <summary>
         /// Set by callers to ask for a stop. Nothing in this class checks it, so the working loop
@@ -82,6 +82,14 @@ namespace Utils.DataTypes
             // Clears only the flag. Handlers subscribed to Canceled stay attached.
             Cancel = false;
             return;
+        }
+
+        /// <summary>
+        /// Detaches all Canceled handlers, so a finished operation keeps no subscriber alive.
+        /// </summary>
+        public void Dispose()
+        {
+            _CanceledEventHandlerDelegate = null;
         }
     }
 }

@@ -28,6 +28,21 @@ namespace System.Windows.Forms
     [MethodImpl(MethodImplOptions.NoInlining)]
     public static void Close(this Form x_Form, DialogResult x_Dialogresult)
     {
+      x_Form.DialogResult = x_Dialogresult;
+      x_Form.Close();
+    }
+
+    /// <summary>
+    /// Shows x_Title as the caption of the form (an MDI parent shows its active child's text).
+    /// </summary>
+    public static void SetTitle(this Form x_Form, string x_Title)
+    {
+      x_Form.Text = x_Title;
+    }
+
+    public static void ShowError(this Form x_Form, string x_ErrorMsg)
+    {
+      Utils.Error.ShowError(x_ErrorMsg, x_Form);
     }
   }
 }
