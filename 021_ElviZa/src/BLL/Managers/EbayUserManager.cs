@@ -39,6 +39,9 @@ namespace ElviZa.BLL.Managers
 			_EbaySessionMgr = x_EbaySessionManager;
 		}
 
+		/// <summary>The eBay user the session works for (EbaySessionManager.EbayUserID reads it).</summary>
+		public EbayuserEntity ActiveUserItem { get; set; }
+
 		/// <summary>Gets the EbayUser of the POS buyer, or creates it if not existing.</summary>
 		public EbayuserEntity GetOrCreatePOSBuyer()
 		{

@@ -27,6 +27,9 @@ namespace ElviZa.BLL.Managers
 		/// <summary>Ctor</summary>
 		public EnvironmentManager() { }
 
+		/// <summary>The environment the session works in (EbaySessionManager.EnvId reads it).</summary>
+		public EnvironmentEntity EnvironmentItem { get; set; }
+
 
 
 		/// <summary>Loads the given Environment.</summary>
