@@ -92,14 +92,6 @@ namespace Utils
         }
 
         /// <summary>
-        /// The first x_Length characters (all of a shorter string).
-        /// </summary>
-        public static string Left(this string x_Value, int x_Length)
-        {
-            return x_Value.Length <= x_Length ? x_Value : x_Value.Substring(0, x_Length);
-        }
-
-        /// <summary>
         /// The string with every character that a file name may not hold replaced by '_'.
         /// </summary>
         public static string GetFilenameSafeString(this string x_Value)
