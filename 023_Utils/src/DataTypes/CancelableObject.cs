@@ -50,6 +50,14 @@ namespace Utils.DataTypes
             }
         }
 
+        /// <summary>
+        /// Same as Cancel (read only).
+        /// </summary>
+        public bool cancel
+        {
+            get { return Cancel; }
+        }
+
         public bool IsCanceled()
         {
             return Cancel;

@@ -350,6 +350,50 @@ namespace Utils.Sys
                 StatusPublisher.UpdateStatus(x_Message, x_Progress, StatusPublisherResult.Info, LogId);
         }
 
+        /// <summary>
+        /// File name (under the application folder) that AddStatus also writes each status line to;
+        /// null or empty writes none.
+        /// </summary>
+        public string ExclusiveSubProcess { get; set; }
+
+        /// <summary>
+        /// Publishes the progress (0..100 of this helper's range) with no text.
+        /// </summary>
+        public int Progress
+        {
+            get { return _Progress; }
+            set
+            {
+                _Progress = value;
+                UpdateStatus(string.Empty, value);
+            }
+        }
+
+        private int _Progress;
+
+        public void AddStatus(StatusPublisherResult x_Result, string x_Message)
+        {
+            UpdateStatus(x_Message, x_Result);
+            if (!string.IsNullOrEmpty(ExclusiveSubProcess))
+                Error.WriteLogFile(FileUtils.AppPath() + ExclusiveSubProcess, x_Message + Environment.NewLine, true);
+        }
+
+        public void AddStatus(Exception x_Ex, string x_Header)
+        {
+            AddStatus(StatusPublisherResult.Error, x_Header + x_Ex.Message);
+        }
+
+        /// <summary>
+        /// Publishes x_Message, followed by x_Details when there are any, with the result matching x_Severity.
+        /// </summary>
+        public void AppendMessage(string x_Message, StatusMessageSeverities x_Severity, string x_Details)
+        {
+            StatusPublisherResult result = x_Severity == StatusMessageSeverities.Error ? StatusPublisherResult.Error
+                : x_Severity == StatusMessageSeverities.Warning ? StatusPublisherResult.Negative
+                : StatusPublisherResult.Information;
+            UpdateStatus(string.IsNullOrEmpty(x_Details) ? x_Message : x_Message + Environment.NewLine + x_Details, result);
+        }
+
         public void CompleteProgress()
         {
             StatusPublisher.UpdateStatus(string.Empty, -1, null, LogId);
@@ -421,6 +465,13 @@ namespace Utils.Sys
     /// <summary>
     /// Kind of a published text.
     /// </summary>
+    public enum StatusMessageSeverities
+    {
+        Information,
+        Warning,
+        Error
+    }
+
     public enum enuBuildLevel
     {
         BWStatusText

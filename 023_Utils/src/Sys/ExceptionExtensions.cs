@@ -1,0 +1,17 @@
+using System;
+using System.Collections.Generic;
+
+namespace Utils.Sys
+{
+    public static class ExceptionExtensions
+    {
+        /// <summary>
+        /// The exception and then each inner exception, outermost first.
+        /// </summary>
+        public static IEnumerable<Exception> FollowExceptionTree(this Exception x_Ex)
+        {
+            for (Exception ex = x_Ex; ex != null; ex = ex.InnerException)
+                yield return ex;
+        }
+    }
+}
