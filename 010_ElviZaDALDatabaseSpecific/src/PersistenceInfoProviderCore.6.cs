@@ -17,7 +17,7 @@ namespace ElviZa.DAL.DatabaseSpecific
 			// run from 0 to 205. Adding or removing a column means changing this count together
 			// with the mappings. The two names before the table name are the catalog and schema
 			// the runtime resolves the table under.
-			base.AddElementMapping("ItemsEntity", @"AUCTIONSTUDIO", @"Default", "items", 206, 0);
+			base.AddElementMapping("ItemsEntity", @"AUCTIONSTUDIO", @"Default", "items", 208, 0);
 			// The primary key is the only field tied to a sequence. Its value comes from the
 			// Firebird generator named here, not from an identity column, which is why the
 			// identity flag stays false. The generator name has to match the one in the database
@@ -288,6 +288,8 @@ namespace ElviZa.DAL.DatabaseSpecific
 			// This is the last mapping. Its index of 205 is one less than the field count of 206
 			// declared for the element, so a new column takes index 206 and the count becomes 207.
 			base.AddElementFieldMapping("ItemsEntity", "MobileShortDescr", "MobileShortDescr", true, "Text", 2147483647, 0, 0, false, "", null, typeof(System.String), 205);
+			base.AddElementFieldMapping("ItemsEntity", "State", "State", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 206);
+			base.AddElementFieldMapping("ItemsEntity", "Folder", "Folder", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 207);
 		}
 	}
 }

@@ -420,6 +420,10 @@ namespace ElviZa.DAL
 		MobileShortDescr,
 		/// <summary>
 		/// Amount of enum elements
+		///<summary>State. </summary>
+		State,
+		///<summary>Folder. </summary>
+		Folder,
 		/// </summary>
 		AmountOfFields
 	}

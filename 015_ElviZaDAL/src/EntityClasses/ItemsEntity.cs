@@ -627,5 +627,19 @@ namespace ElviZa.DAL.EntityClasses
 			// This hook runs last, after all other member setup in this method.
 			OnInitClassMembersComplete();
 		}
+		/// <summary>The State property of the Entity Items</summary>
+		public virtual System.Int32 State
+		{
+			get { return (System.Int32)GetValue((int)ItemsFieldIndex.State, true); }
+			set { SetValue((int)ItemsFieldIndex.State, value); }
+		}
+
+		/// <summary>The Folder property of the Entity Items</summary>
+		public virtual System.Int32 Folder
+		{
+			get { return (System.Int32)GetValue((int)ItemsFieldIndex.Folder, true); }
+			set { SetValue((int)ItemsFieldIndex.Folder, value); }
+		}
+
 	}
 }

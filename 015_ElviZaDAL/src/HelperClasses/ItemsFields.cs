@@ -1283,5 +1283,17 @@ namespace ElviZa.DAL.HelperClasses
 			// property, which keeps the two lists in step.
 			get { return (EntityField2)ModelInfoProviderSingleton.GetInstance().CreateField2(ItemsFieldIndex.MobileShortDescr); }
 		}
+		/// <summary>Creates a new ItemsEntity.State field instance</summary>
+		public static EntityField2 State
+		{
+			get { return ((IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(ItemsFieldIndex.State); }
+		}
+
+		/// <summary>Creates a new ItemsEntity.Folder field instance</summary>
+		public static EntityField2 Folder
+		{
+			get { return ((IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(ItemsFieldIndex.Folder); }
+		}
+
 	}
 }

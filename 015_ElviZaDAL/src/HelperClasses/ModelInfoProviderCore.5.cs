@@ -288,6 +288,8 @@ namespace ElviZa.DAL.HelperClasses
 			this.AddElementFieldInfo("ItemsEntity", "SIT_TransferUVP", typeof(System.Boolean), false, false, false, true, (int)ItemsFieldIndex.SIT_TransferUVP, 1, 0, 0);
 			this.AddElementFieldInfo("ItemsEntity", "IsEbayPlus", typeof(System.Boolean), false, false, false, true, (int)ItemsFieldIndex.IsEbayPlus, 1, 0, 0);
 			this.AddElementFieldInfo("ItemsEntity", "MobileShortDescr", typeof(System.String), false, false, false, true, (int)ItemsFieldIndex.MobileShortDescr, 2147483647, 0, 0);
+			this.AddElementFieldInfo("ItemsEntity", "State", typeof(System.Int32), false, false, false, true, (int)ItemsFieldIndex.State, 0, 0, 0);
+			this.AddElementFieldInfo("ItemsEntity", "Folder", typeof(System.Int32), false, false, false, true, (int)ItemsFieldIndex.Folder, 0, 0, 0);
 		}
 	}
 }
