@@ -490,7 +490,7 @@ namespace ElviZa.BLL.Managers
 				// EnvironmentMgr has to be assigned before this property is read, because its
 				// EnvironmentItem is read without a null check on the manager itself.
 				if(this._EnvironmentMgr.EnvironmentItem!=null)
-					return this._EnvironmentMgr.EnvironmentItem.DBID;
+					return this._EnvironmentMgr.EnvironmentItem.ID;
 				else 
 					return -1;
 			}
@@ -506,7 +506,7 @@ namespace ElviZa.BLL.Managers
 				// EbayUserMgr has to be assigned before this property is read, because its
 				// ActiveUserItem is read without a null check on the manager itself.
 				if(this._EbayUserMgr.ActiveUserItem!=null)
-					return this._EbayUserMgr.ActiveUserItem.Id;
+					return this._EbayUserMgr.ActiveUserItem.UserID;
 				else
 					return "";
 			}
