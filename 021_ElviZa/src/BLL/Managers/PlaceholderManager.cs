@@ -24,7 +24,7 @@ namespace ElviZa.BLL.Managers
         {
             using (ElviZa.DAL.DatabaseSpecific.DataAccessAdapter adapter = new ElviZa.DAL.DatabaseSpecific.DataAccessAdapter())
             {
-                return adapter.FetchEntityCollection<PlaceholderEntity>(new RelationCollection(), new RelationPredicateBucket(PlaceholderFields.PlaceholderGroupDBID == x_PlaceholderGroupID), new SortExpression(new SortClause(PlaceholderFields.DBID, SortOperator.Ascending)), new PrefetchPath2(EntityType.PlaceholderEntity));
+                return adapter.FetchEntityCollection<PlaceholderEntity>(new RelationCollection(), new RelationPredicateBucket(PlaceholderFields.ParentID == x_PlaceholderGroupID), new SortExpression(new SortClause(PlaceholderFields.ID, SortOperator.Ascending)), new PrefetchPath2(EntityType.PlaceholderEntity));
             }
         }
 
@@ -43,7 +43,7 @@ namespace ElviZa.BLL.Managers
             {
                 // Deletes by ID directly in the database, without loading the placeholders first.
                 adapter.DeleteEntitiesDirectly(typeof(PlaceholderEntity),
-                                               new RelationPredicateBucket(PlaceholderFields.DBID.In(x_PlaceholderIDs)));
+                                               new RelationPredicateBucket(PlaceholderFields.ID.In(x_PlaceholderIDs)));
             }
         }
     }
