@@ -51,7 +51,7 @@ namespace ElviZa.BLL.Managers {
             EntityCollection<TagOrderMappingEntity> result;
 
             RelationPredicateBucket filter = new RelationPredicateBucket();
-            filter.PredicateExpression.Add(TagOrderMappingFields.TagID == x_TagID);
+            filter.PredicateExpression.Add(TagOrderMappingFields.TagDBID == x_TagID);
 
             PredicateExpression orderDBIDs = new PredicateExpression();
             foreach (int orderDBID in x_OrderDBIDs) {
@@ -139,7 +139,7 @@ namespace ElviZa.BLL.Managers {
                     TagOrderMappingEntity mapping = new TagOrderMappingEntity();
 
                     mapping.OrderDBID = orderDBID;
-                    mapping.TagID = tagID;
+                    mapping.TagDBID = tagID;
 
                     LLBLGenHelper.SaveEntity(x_Adapter, mapping, false);
                 }
