@@ -143,7 +143,7 @@ namespace Utils.DB
         /// <summary>
         /// Initalize instance variables like MinDateTime.
         /// </summary>
-        private SqlQueryBuilder()
+        protected SqlQueryBuilder()
         {
             MinDateTime = DateTime.MinValue;
         }
