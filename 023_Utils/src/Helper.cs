@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Globalization;
+using System.IO;
 
 namespace Utils
 {
@@ -17,6 +18,24 @@ namespace Utils
             if (x_Value is T)
                 return (T)x_Value;
             return (T)Convert.ChangeType(x_Value, typeof(T), CultureInfo.InvariantCulture);
+        }
+
+        /// <summary>
+        /// The folder part of x_Path with a trailing separator: x_Path itself if it is an existing
+        /// folder or ends with a separator, else the folder of the file it names.
+        /// </summary>
+        public static string GetOnlyPath(string x_Path)
+        {
+            string path = x_Path.EndsWith("\\") || x_Path.EndsWith("/") || Directory.Exists(x_Path) ? x_Path : Path.GetDirectoryName(x_Path);
+            return path.TrimEnd('\\', '/') + Path.DirectorySeparatorChar;
+        }
+
+        /// <summary>
+        /// x_Path with backslashes only and no trailing one (callers append @"\" and a file name).
+        /// </summary>
+        public static string GetRelativPathWithCorrectSlash(string x_Path)
+        {
+            return x_Path.Replace('/', '\\').TrimEnd('\\');
         }
 
         /// <summary>
