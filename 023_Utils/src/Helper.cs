@@ -22,12 +22,12 @@ namespace Utils
 
         /// <summary>
         /// The folder part of x_Path with a trailing separator: x_Path itself if it is an existing
-        /// folder or ends with a separator, else the folder of the file it names.
+        /// folder or ends with a separator, else the folder of the file it names ("" for a bare file name).
         /// </summary>
         public static string GetOnlyPath(string x_Path)
         {
             string path = x_Path.EndsWith("\\") || x_Path.EndsWith("/") || Directory.Exists(x_Path) ? x_Path : Path.GetDirectoryName(x_Path);
-            return path.TrimEnd('\\', '/') + Path.DirectorySeparatorChar;
+            return string.IsNullOrEmpty(path) ? "" : path.TrimEnd('\\', '/') + Path.DirectorySeparatorChar;
         }
 
         /// <summary>
