@@ -113,6 +113,23 @@ namespace ElviZa.AppStyle
         }
         #endregion
 
+        #region Properties
+        /// <summary>
+        /// Style settings the designer sets on the manager of a form; the form's look is taken from them.
+        /// </summary>
+        public Infragistics.Win.Appearance Appearance { get; set; }
+        public System.Drawing.Image BackgroundImage { get; set; }
+        public ImageLayout BackgroundImageLayout { get; set; }
+        public object DefaultAppearanceSet { get; set; }
+        public bool EnableThemeMdiTabbedMdiWindowsAreaImage { get; set; }
+        public object GradientProvider { get; set; }
+        public string SchemeName { get; set; }
+        public object Styles { get; set; }
+        public object Themes { get; set; }
+        public string ThemesPath { get; set; }
+        public Infragistics.Win.UltraWinForm.UltraFormManager UltraFormManager { get; set; }
+        #endregion
+
         #region ISupportInitialize Members
         public void BeginInit()
         {
