@@ -1,5 +1,7 @@
 using System.Windows.Forms;
+using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
+using Infragistics.Win.UltraWinGrid;
 
 using System.Runtime.CompilerServices;
 
@@ -15,6 +17,37 @@ namespace System.Windows.Forms
     [MethodImpl(MethodImplOptions.NoInlining)]
     public static void EnableMouseWheelScrolling(this UltraComboEditor x_ComboBox)
     {
+    }
+
+    /// <summary>
+    /// Adds an item for x_Value that carries x_Tag and shows x_Tag's text.
+    /// </summary>
+    public static ValueListItem ItemTag(this UltraComboEditor x_ComboBox, object x_Value, object x_Tag)
+    {
+      return x_ComboBox.Items.Add(new ValueListItem(x_Value, x_Tag == null ? null : x_Tag.ToString()) { Tag = x_Tag });
+    }
+
+    /// <summary>
+    /// The Tag of the selected item (null if none is selected).
+    /// </summary>
+    public static object SelectedItemTag(this UltraComboEditor x_ComboBox)
+    {
+      return x_ComboBox.SelectedItem == null ? null : x_ComboBox.SelectedItem.Tag;
+    }
+
+    /// <summary>
+    /// Selects the first item whose Tag equals x_Tag; the selection stays if there is none.
+    /// </summary>
+    public static void SelectedItemTag(this UltraComboEditor x_ComboBox, object x_Tag)
+    {
+      foreach (ValueListItem item in x_ComboBox.Items)
+      {
+        if (Equals(item.Tag, x_Tag))
+        {
+          x_ComboBox.SelectedItem = item;
+          return;
+        }
+      }
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -43,6 +76,40 @@ namespace System.Windows.Forms
     public static void ShowError(this Form x_Form, string x_ErrorMsg)
     {
       Utils.Error.ShowError(x_ErrorMsg, x_Form);
+    }
+  }
+
+  public static class UltraGridExtensions
+  {
+    /// <summary>
+    /// The Delete key deletes the selected rows (or the active row) unless a cell is being edited.
+    /// Calling it again does not add a second handler.
+    /// </summary>
+    public static void HandleDeleteKey(this UltraGrid x_Grid)
+    {
+      x_Grid.KeyDown -= Grid_DeleteKeyDown;
+      x_Grid.KeyDown += Grid_DeleteKeyDown;
+    }
+
+    private static void Grid_DeleteKeyDown(object sender, KeyEventArgs e)
+    {
+      UltraGrid grid = (UltraGrid)sender;
+      if (e.KeyCode != Keys.Delete || (grid.ActiveCell != null && grid.ActiveCell.IsInEditMode))
+        return;
+      grid.DeleteSelectedRows();
+      e.Handled = true;
+    }
+
+    /// <summary>
+    /// Shows the grid caption as "x_Caption (row count)", kept up to date when rows are bound or deleted.
+    /// </summary>
+    public static void SetRowCountHeader(this UltraGrid x_Grid, string x_Caption)
+    {
+      Action update = () => x_Grid.Text = x_Caption + " (" + x_Grid.Rows.Count + ")";
+      x_Grid.DisplayLayout.CaptionVisible = DefaultableBoolean.True;
+      x_Grid.InitializeLayout += (s, e) => update();
+      x_Grid.AfterRowsDeleted += (s, e) => update();
+      update();
     }
   }
 }
