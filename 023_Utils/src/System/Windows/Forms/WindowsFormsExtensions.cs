@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Windows.Forms;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
@@ -79,8 +80,50 @@ namespace System.Windows.Forms
     }
   }
 
+  public static class EditorBindingExtensions
+  {
+    /// <summary>
+    /// Binds Checked to the property x_PropertyName of x_Source, written back on each change.
+    /// </summary>
+    public static void CheckedBind(this UltraCheckEditor x_Editor, object x_Source, string x_PropertyName)
+    {
+      x_Editor.DataBindings.Add("Checked", x_Source, x_PropertyName, false, DataSourceUpdateMode.OnPropertyChanged);
+    }
+
+    /// <summary>
+    /// Binds Value to the property x_PropertyName of x_Source, written back on each change.
+    /// </summary>
+    public static void DateBind(this UltraDateTimeEditor x_Editor, object x_Source, string x_PropertyName)
+    {
+      x_Editor.DataBindings.Add("Value", x_Source, x_PropertyName, true, DataSourceUpdateMode.OnPropertyChanged);
+    }
+
+    /// <summary>
+    /// All controls below x_Control, depth first.
+    /// </summary>
+    public static IEnumerable<Control> EnumerateAllControls(this Control x_Control)
+    {
+      foreach (Control child in x_Control.Controls)
+      {
+        yield return child;
+        foreach (Control grandChild in child.EnumerateAllControls())
+          yield return grandChild;
+      }
+    }
+  }
+
   public static class UltraGridExtensions
   {
+    public static bool GotoNextRow(this UltraGrid x_Grid)
+    {
+      return x_Grid.PerformAction(UltraGridAction.NextRow);
+    }
+
+    public static bool GotoPrevRow(this UltraGrid x_Grid)
+    {
+      return x_Grid.PerformAction(UltraGridAction.PrevRow);
+    }
+
     /// <summary>
     /// The Delete key deletes the selected rows (or the active row) unless a cell is being edited.
     /// Calling it again does not add a second handler.
