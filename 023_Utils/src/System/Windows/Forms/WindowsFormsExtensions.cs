@@ -114,6 +114,41 @@ namespace System.Windows.Forms
 
   public static class UltraGridExtensions
   {
+    /// <summary>
+    /// The row itself if it is a data row; null for a group-by row.
+    /// </summary>
+    public static UltraGridRow GetUltraGridRow(this UltraGridRow x_Row)
+    {
+      return x_Row != null && x_Row.IsDataRow ? x_Row : null;
+    }
+
+    /// <summary>
+    /// Deletes x_Row without asking.
+    /// </summary>
+    public static bool DeleteRow(this UltraGrid x_Grid, UltraGridRow x_Row)
+    {
+      return x_Row.Delete(false);
+    }
+
+    /// <summary>
+    /// Makes the grid row showing x_DataRow the active and only selected row; false if no row shows it.
+    /// </summary>
+    public static bool SetSelectedRow(this UltraGrid x_Grid, System.Data.DataRow x_DataRow)
+    {
+      foreach (UltraGridRow row in x_Grid.Rows)
+      {
+        System.Data.DataRowView view = row.ListObject as System.Data.DataRowView;
+        if (row.ListObject == x_DataRow || (view != null && view.Row == x_DataRow))
+        {
+          x_Grid.Selected.Rows.Clear();
+          x_Grid.ActiveRow = row;
+          row.Selected = true;
+          return true;
+        }
+      }
+      return false;
+    }
+
     public static bool GotoNextRow(this UltraGrid x_Grid)
     {
       return x_Grid.PerformAction(UltraGridAction.NextRow);
