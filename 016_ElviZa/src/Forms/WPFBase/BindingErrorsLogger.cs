@@ -6,6 +6,7 @@ using System.Diagnostics;
 
 using System.Windows;
 using System.Windows.Markup;
+using Utils;
 
 namespace ElviZa.Forms.WPFBase
 {
