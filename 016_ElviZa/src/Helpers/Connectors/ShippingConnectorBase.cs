@@ -9,7 +9,6 @@ using ElviZa.DAL.HelperClasses;
 using ElviZa.DAL.HelperClasses;
 using ElviZa.DAL.TypedListClasses;
 
-using XmlCoreMisc = Utils.DataManagement.XmlCore.XmlCoreMisc;
 using ElviZa.Config;
 using System.Threading.Tasks;
 using System.Net;
