@@ -63,7 +63,7 @@ namespace ElviZa.Forms.NonMDI.Misc
             // * ABORT OPERATION
             if( this.CancelObject!=null)
             {
-                this.CancelObject.Cancel();
+                this.CancelObject.Cancel = true;
             }
         }
 
