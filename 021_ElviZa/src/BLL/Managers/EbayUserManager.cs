@@ -52,7 +52,7 @@ namespace ElviZa.BLL.Managers
 
 			// Null and empty Userid are treated alike via the ?? "" guard, so a partly saved POS
 			// buyer never blocks creation.
-			if (uPOSBuyer == null || (uPOSBuyer.Userid ?? "").Length == 0)
+			if (uPOSBuyer == null || (uPOSBuyer.UserID ?? "").Length == 0)
 			{
 				// The session's eBay user is used as a template. Every optional block is marked
 				// unspecified, so the converted entity carries only the fields set below.
@@ -107,7 +107,7 @@ namespace ElviZa.BLL.Managers
 				// The eBay-side ID comes from configuration, not from the template user, so every
 				// POS buyer record shares the same configured ID.
 				uPOSBuyer.EbayUserId = Config.DefaultConfiguration.POSBuyerEbayId;
-				uPOSBuyer.Lastupdate = DateTime.Now;
+				uPOSBuyer.LastUpdate = DateTime.Now;
 
 				// Save must run before Id is read; Id is taken as the database key assigned by
 				// this save.
@@ -115,7 +115,7 @@ namespace ElviZa.BLL.Managers
 
 				// The new key is written back to configuration so later lookups can reference this
 				// record directly.
-				DefaultConfiguration.POSBuyerEbayUserId = uPOSBuyer.Id;
+				DefaultConfiguration.POSBuyerEbayUserId = uPOSBuyer.ID;
 			}
 
 			return uPOSBuyer;
@@ -155,7 +155,7 @@ namespace ElviZa.BLL.Managers
 			var ebayUser = LoadEbayUser(x_EbayUserDBID);
 			// The user is loaded first and its Id is put into the SQL text. If no row matches,
 			// ebayUser is null and this line throws.
-			var sql = $"SELECT (dbo.BuildDisplayNameForEbayUserShippingAddress({ebayUser.Id})) as DisplayAddress";
+			var sql = $"SELECT (dbo.BuildDisplayNameForEbayUserShippingAddress({ebayUser.ID})) as DisplayAddress";
 			var tableName = "Temp";
 
 			return (string)adapter.FetchScalar(sql, tableName);
@@ -185,7 +185,7 @@ namespace ElviZa.BLL.Managers
 		{
 			EbayuserEntity uEbayUser = LoadEbayUserByEmail(x_Email, x_DbUserDBID, null, false);
 			// Returns -1 when no matching user is found.
-			return uEbayUser == null ? -1 : uEbayUser.Id;
+			return uEbayUser == null ? -1 : uEbayUser.ID;
 		}
 
 		public EbayuserEntity LoadEbayUserByEmail(string x_Email, int x_DbUserId, LoadEbayUserOptions x_Options, bool x_AllowOtherDbuserOwner)
@@ -193,7 +193,7 @@ namespace ElviZa.BLL.Managers
 			EntityCollection<EbayuserEntity> ebayUsers = LoadEbayUsersByEmail(new List<string>(new[] { x_Email }), x_Options);
 			// The highest Id wins when several records share an email, so the newest record is
 			// returned. Owner filtering is skipped when x_AllowOtherDbuserOwner is true.
-			return ebayUsers.OrderByDescending(v => v.Id).FirstOrDefault(v => (x_AllowOtherDbuserOwner || v.DbuserID == x_DbUserId));
+			return ebayUsers.OrderByDescending(v => v.ID).FirstOrDefault(v => (x_AllowOtherDbuserOwner || v.DbUserID == x_DbUserId));
 
 		}
 
@@ -202,7 +202,7 @@ namespace ElviZa.BLL.Managers
 		/// <summary>Loads the given EbayUser.</summary>
 		public EntityCollection<EbayuserEntity> LoadEbayUsers(List<int> x_Ids, LoadEbayUserOptions x_Options)
 		{
-			PredicateExpression filter = new PredicateExpression(EbayuserFields.Id.In(x_Ids));
+			PredicateExpression filter = new PredicateExpression(EbayuserFields.ID.In(x_Ids));
 			// Passing true lets the options decide whether addresses are prefetched.
 			IPrefetchPath2 prefetch = GetPrefetchPath(x_Options, true);
 			var users = new EntityCollection<EbayuserEntity>();
@@ -247,7 +247,7 @@ namespace ElviZa.BLL.Managers
 			IPrefetchPath2 prefetch = GetPrefetchPath(x_Options, true);
 			var ebayUsers = new EntityCollection<EbayuserEntity>();
 			// Matches Userid against any of the keys. Duplicate keys do not duplicate rows.
-			var filter = new PredicateExpression(new FieldCompareRangePredicate(EbayuserFields.Userid, null, x_Keys));
+			var filter = new PredicateExpression(new FieldCompareRangePredicate(EbayuserFields.UserID, null, x_Keys));
 			new DataAccessAdapter().FetchEntityCollection(ebayUsers, new RelationPredicateBucket(filter), 0, null, prefetch, ParseManager.EbayUserHashQueryFieldList);
 
 			return ebayUsers;
@@ -302,7 +302,7 @@ namespace ElviZa.BLL.Managers
 		public EbayuserEntity LoadEbayUserByEais(string x_EaisToken)
 		{
 			var pred = new PredicateExpression();
-			pred.Add(EbayuserFields.EaisToken == x_EaisToken);
+			pred.Add(EbayuserFields.EAISToken == x_EaisToken);
 			var bucket = new RelationPredicateBucket(pred);
 
 			var ebayUsers = new EntityCollection<EbayuserEntity>();
@@ -380,7 +380,7 @@ namespace ElviZa.BLL.Managers
 
 			x_Adapter.SaveEntity(uEbayUser);
 
-			return uEbayUser.Id;
+			return uEbayUser.ID;
 		}
 
 		/// <summary>Sets the Archived flag.</summary>
@@ -390,7 +390,7 @@ namespace ElviZa.BLL.Managers
 			if (x_Ids == null || x_Ids.Count == 0)
 				return;
 
-			var filter = new PredicateExpression(EbayuserFields.Id.In(x_Ids));
+			var filter = new PredicateExpression(EbayuserFields.ID.In(x_Ids));
 			var ebayUsers = new EntityCollection<EbayuserEntity>();
 			var adapter = new DataAccessAdapter();
 			adapter.FetchEntityCollection(ebayUsers, new RelationPredicateBucket(filter));
@@ -440,13 +440,13 @@ namespace ElviZa.BLL.Managers
 
 			bool? lastBillingAddressSave = bUserIsSeller ? Globals.Init.gApplicationManager.ApplicationSettings.LastBillingAddressSave : (bool?)null;
 
-			SortExpression se = new SortExpression(new SortClause(EbayuserFields.Id, null, SortOperator.Descending));
+			SortExpression se = new SortExpression(new SortClause(EbayuserFields.ID, null, SortOperator.Descending));
 			EntityCollection<EbayuserEntity> ebayUsers = new EntityCollection<EbayuserEntity>();
 
 			// Existing records are searched only when fan information is used. The search covers
 			// this UserID and the logged-on owner, newest first.
 			if (Globals.Init.gApplicationManager.ApplicationSettings.UseFanInformation)
-				new DataAccessAdapter().FetchEntityCollection(ebayUsers, new RelationPredicateBucket(new PredicateExpression(EbayuserFields.Userid == userType.UserID & EbayuserFields.DbuserID == Globals.Init.gApplicationManager.LoggedOnUserId)), 0, se, GetPrefetchPath(), ParseManager.EbayUserHashQueryFieldList);
+				new DataAccessAdapter().FetchEntityCollection(ebayUsers, new RelationPredicateBucket(new PredicateExpression(EbayuserFields.UserID == userType.UserID & EbayuserFields.DbUserID == Globals.Init.gApplicationManager.LoggedOnUserId)), 0, se, GetPrefetchPath(), ParseManager.EbayUserHashQueryFieldList);
 
 			// The connection must be opened before the flag read on the next line.
 			Sqs.gSistSqsConnect_Full().SqsConnection();
@@ -457,7 +457,7 @@ namespace ElviZa.BLL.Managers
 			// null.
 			if (ebayUsers.Count > 0 || (!Globals.Init.gApplicationManager.ApplicationSettings.UseFanInformation && x_EbayUserDBID == int.MinValue))
 			{
-				uEbayUser = ebayUsers.FirstOrDefault(v => v.Userid == userType.UserID);
+				uEbayUser = ebayUsers.FirstOrDefault(v => v.UserID == userType.UserID);
 				ConvertUserToEbayUserConverter.TransferApiUserToExistingEbayUser(userType, uEbayUser, x_Adapter, null, new EbayuserEntity(), false);
 
 				object overrideUpdateDate = null;
@@ -553,7 +553,7 @@ namespace ElviZa.BLL.Managers
 						// The first billing address becomes an Offer unless this user already has
 						// an Offer billing address in settings, in which case it becomes
 						// Replyable.
-						var bOfferExists = Globals.Init.gApplicationManager.ApplicationSettings.BillingAddresses.Any(x => x.EbayUserDBID == uEbayUser.Id && x.AddressesStructure == (int)EbayuserAddressStructure.Offer);
+						var bOfferExists = Globals.Init.gApplicationManager.ApplicationSettings.BillingAddresses.Any(x => x.EbayUserDBID == uEbayUser.ID && x.AddressesStructure == (int)EbayuserAddressStructure.Offer);
 						newBilling.Structure = bOfferExists ? (int)EbayuserAddressStructure.Replyable : (int)EbayuserAddressStructure.Offer;
 					}
 				}
@@ -572,7 +572,7 @@ namespace ElviZa.BLL.Managers
 				Globals.Init.gApplicationManager.SaveEntityCollection(uEbayUser.Addresses, true, true, false, null, x_Adapter, new List<int> { 0 });
 			}
 
-			int iEbayUserDBID = uEbayUser.Id;
+			int iEbayUserDBID = uEbayUser.ID;
 
 			return iEbayUserDBID;
 		}
@@ -638,10 +638,10 @@ namespace ElviZa.BLL.Managers
 		/// <summary>Checks if the given EbayUser has the given userType.</summary>
 		public bool CheckUserType(int x_EbayUserDBID, EbayUsersUserType x_UserType)
 		{
-			var filter = new PredicateExpression(EbayuserFields.Id == x_EbayUserDBID);
+			var filter = new PredicateExpression(EbayuserFields.ID == x_EbayUserDBID);
 			var adapter = new DataAccessAdapter();
 			// Counts rows with this ID. x_UserType does not take part in the filter.
-			int ebayUsers = Convert.ToInt32(adapter.GetScalar(EbayuserFields.Id, null, AggregateFunction.CountBig, new RelationPredicateBucket(filter).PredicateExpression));
+			int ebayUsers = Convert.ToInt32(adapter.GetScalar(EbayuserFields.ID, null, AggregateFunction.CountBig, new RelationPredicateBucket(filter).PredicateExpression));
 
 			return ebayUsers > 0;
 		}
@@ -651,8 +651,8 @@ namespace ElviZa.BLL.Managers
 		{
 			EntityCollection<EbayuserEntity> ebayUsers = new EntityCollection<EbayuserEntity>();
 			// Only the Id field is fetched, to keep the query light.
-			new DataAccessAdapter().FetchEntityCollection(ebayUsers, x_Filter, 0, null, null, new IncludeFieldsList(EbayuserFields.Id));
-			return ebayUsers.Select(u => u.Id).ToList();
+			new DataAccessAdapter().FetchEntityCollection(ebayUsers, x_Filter, 0, null, null, new IncludeFieldsList(EbayuserFields.ID));
+			return ebayUsers.Select(u => u.ID).ToList();
 		}
 
 
@@ -703,7 +703,7 @@ namespace ElviZa.BLL.Managers
 			e.Name1 = string.Empty;
 			e.Companyname = string.Empty;
 			e.Taxidentifier = string.Empty;
-			e.Lastupdate = DateTime.Now;
+			e.LastUpdate = DateTime.Now;
 			SetProperNextBidOfferAndBillingAddress(e);
 			return e;
 		}

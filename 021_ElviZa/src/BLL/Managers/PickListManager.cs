@@ -125,7 +125,7 @@ namespace ElviZa.BLL.Managers
                             // list already has one, so repeated passes add to it instead of
                             // creating duplicates.
                             PickItemEntity itemEntity = (from item in picklist.PickItems // foreach our transaction we are working with
-                                                         where item.TransactionDBID == transaction.DBID // first look for existing item with this source transaction  
+                                                         where item.TransactionDBID == transaction.ID // first look for existing item with this source transaction  
                                                                && item.StockLocationFromDBID == mappingEntity.StockLocationDBID
                                                          orderby item.Created descending // can be that there are multiple stock items at one location so pick the one where we have already picked from
                                                          select item).FirstOrDefault();
@@ -134,7 +134,7 @@ namespace ElviZa.BLL.Managers
                             {
                                 itemEntity = new PickItemEntity();
                                 itemEntity.Order = transaction.Order;
-                                itemEntity.TransactionDBID = transaction.DBID;
+                                itemEntity.TransactionDBID = transaction.ID;
                                 itemEntity.StockLocationFromDBID = mappingEntity.StockLocationDBID;
                                 itemEntity.StockItem = mappingEntity.StockItem;
                                 picklist.PickItems.Add(itemEntity);
@@ -152,7 +152,7 @@ namespace ElviZa.BLL.Managers
 
                             // The new item was already added above, so existing is never empty
                             // here and the else branch is not reached.
-                            var existing = picklist.PickItems.Where(a => a.TransactionDBID == transaction.DBID).ToList();
+                            var existing = picklist.PickItems.Where(a => a.TransactionDBID == transaction.ID).ToList();
                             if (existing.Count > 0)
                             {
                                 itemEntity.QuantityPreset += iSpaceLeft;
