@@ -50,6 +50,13 @@ namespace ElviZa.BLL.Wrapper.TreeNodeWrapper {
 
     #region Properties
 
+    /// <summary>
+    /// The folder data kept on the tree node (its Tag), by the keys above; null when none is attached.
+    /// </summary>
+    System.Collections.Hashtable dataKeyValue2Data {
+      get { return _Node?.Tag as System.Collections.Hashtable; }
+    }
+
     public bool IsEbayMemberMessageFolder {
       // Returns false when no data is attached, unlike the other getters, which throw on a missing
       // key or null data.
