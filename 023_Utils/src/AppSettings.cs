@@ -89,6 +89,15 @@ namespace Utils
 #endif
         }
 
+        /// <summary>
+        /// Runs the action only when the code runs inside a designer.
+        /// </summary>
+        public static void ExecuteInDesignMode( Action x_Action )
+        {
+            if (System.ComponentModel.LicenseManager.UsageMode == System.ComponentModel.LicenseUsageMode.Designtime)
+                x_Action();
+        }
+
         [MethodImpl( MethodImplOptions.NoInlining )]
         public static bool SettingOverrideExists( string x_Key )
         {

@@ -63,5 +63,21 @@ namespace Utils.DataManipulation
             object obj = Deserialize(x_Xml, typeof(T), x_HandleException);
             return obj == null ? default(T) : (T)obj;
         }
+
+        /// <summary>
+        /// The same for settings values of one type (ElviZa.Config's ShippingCostCategoryData).
+        /// </summary>
+        public static class Value<T>
+        {
+            public static string SerializeObject(T x_Object)
+            {
+                return Serialize(x_Object);
+            }
+
+            public static T DeSerializeObject(string x_Xml)
+            {
+                return Deserialize<T>(x_Xml);
+            }
+        }
     }
 }

@@ -351,6 +351,14 @@ namespace Utils.Sys
         }
 
         /// <summary>
+        /// Publishes a status text with its result.
+        /// </summary>
+        public void PublishStatus(string x_Message, StatusPublisherResult x_Result)
+        {
+            UpdateStatus(x_Message, x_Result);
+        }
+
+        /// <summary>
         /// File name (under the application folder) that AddStatus also writes each status line to;
         /// null or empty writes none.
         /// </summary>

@@ -44,28 +44,6 @@ namespace ElviZa.Config
         }
     }
 
-    /// <summary>
-    /// XML text of settings objects that are stored as a string value.
-    /// </summary>
-    public static class Serializer
-    {
-        public static class Value<T>
-        {
-            public static string SerializeObject(T x_Object)
-            {
-                return x_Object == null ? null : XmlHelper.XmlSerializeToString(x_Object);
-            }
-
-            public static T DeSerializeObject(string x_Xml)
-            {
-                if (string.IsNullOrEmpty(x_Xml))
-                    return default(T);
-                using (StringReader reader = new StringReader(x_Xml))
-                    return (T)new XmlSerializer(typeof(T)).Deserialize(reader);
-            }
-        }
-    }
-
     public static class XmlHelper
     {
         public static string XmlSerializeToString(object x_Object)

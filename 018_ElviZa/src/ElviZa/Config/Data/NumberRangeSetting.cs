@@ -78,6 +78,19 @@ namespace ElviZa.Config.Data
     [MethodImpl(MethodImplOptions.NoInlining)]
     public void CopyFrom(NumberRangeSetting x_NumberRange)
     {
+      _Uid = x_NumberRange._Uid;
+      _DisplayText = x_NumberRange._DisplayText;
+      _Prefix = x_NumberRange._Prefix;
+      _Postfix = x_NumberRange._Postfix;
+      _IsDefault = x_NumberRange._IsDefault;
+      _DependsOnCountry = x_NumberRange._DependsOnCountry;
+      _AssignedUsersWithCountries = x_NumberRange._AssignedUsersWithCountries;
+      _Type = x_NumberRange._Type;
+      _LastSerialNumber = x_NumberRange._LastSerialNumber;
+      DBUserID = x_NumberRange.DBUserID;
+      Country = x_NumberRange.Country;
+      Width = x_NumberRange.Width;
+      UseYearMonth = x_NumberRange.UseYearMonth;
     }
 
     public Guid Uid
@@ -85,11 +98,12 @@ namespace ElviZa.Config.Data
       [MethodImpl(MethodImplOptions.NoInlining)]
       get
       {
-        return default(Guid);
+        return _Uid;
       }
       [MethodImpl(MethodImplOptions.NoInlining)]
       set
       {
+        _Uid = value;
       }
     }
 
@@ -98,11 +112,12 @@ namespace ElviZa.Config.Data
       [MethodImpl(MethodImplOptions.NoInlining)]
       get
       {
-        return null;
+        return _DisplayText;
       }
       [MethodImpl(MethodImplOptions.NoInlining)]
       set
       {
+        _DisplayText = value;
       }
     }
 
@@ -111,11 +126,12 @@ namespace ElviZa.Config.Data
       [MethodImpl(MethodImplOptions.NoInlining)]
       get
       {
-        return null;
+        return _Prefix;
       }
       [MethodImpl(MethodImplOptions.NoInlining)]
       set
       {
+        _Prefix = value;
       }
     }
 
@@ -124,11 +140,12 @@ namespace ElviZa.Config.Data
       [MethodImpl(MethodImplOptions.NoInlining)]
       get
       {
-        return null;
+        return _Postfix;
       }
       [MethodImpl(MethodImplOptions.NoInlining)]
       set
       {
+        _Postfix = value;
       }
     }
 
@@ -137,11 +154,12 @@ namespace ElviZa.Config.Data
       [MethodImpl(MethodImplOptions.NoInlining)]
       get
       {
-        return true;
+        return _IsDefault;
       }
       [MethodImpl(MethodImplOptions.NoInlining)]
       set
       {
+        _IsDefault = value;
       }
     }
 
@@ -150,11 +168,12 @@ namespace ElviZa.Config.Data
       [MethodImpl(MethodImplOptions.NoInlining)]
       get
       {
-        return true;
+        return _DependsOnCountry;
       }
       [MethodImpl(MethodImplOptions.NoInlining)]
       set
       {
+        _DependsOnCountry = value;
       }
     }
 
@@ -163,11 +182,12 @@ namespace ElviZa.Config.Data
       [MethodImpl(MethodImplOptions.NoInlining)]
       get
       {
-        return null;
+        return _AssignedUsersWithCountries;
       }
       [MethodImpl(MethodImplOptions.NoInlining)]
       set
       {
+        _AssignedUsersWithCountries = value;
       }
     }
 
@@ -176,11 +196,12 @@ namespace ElviZa.Config.Data
       [MethodImpl(MethodImplOptions.NoInlining)]
       get
       {
-        return default(NumberRangeType);
+        return _Type;
       }
       [MethodImpl(MethodImplOptions.NoInlining)]
       set
       {
+        _Type = value;
       }
     }
 
@@ -194,11 +215,12 @@ namespace ElviZa.Config.Data
       [MethodImpl(MethodImplOptions.NoInlining)]
       get
       {
-        return 0;
+        return _LastSerialNumber;
       }
       [MethodImpl(MethodImplOptions.NoInlining)]
       set
       {
+        _LastSerialNumber = value;
       }
     }
 
@@ -212,11 +234,12 @@ namespace ElviZa.Config.Data
       [MethodImpl(MethodImplOptions.NoInlining)]
       get
       {
-        return 0;
+        return _LastSerialNumber + 1;
       }
       [MethodImpl(MethodImplOptions.NoInlining)]
       set
       {
+        _LastSerialNumber = value - 1;
       }
     }
   }

@@ -5,6 +5,7 @@ using System.Linq;
 using eBay.Service.Core.Soap;
 
 using Utils.DataTypes;
+using Utils.DataManipulation;
 
 using ElviZa.DAL.TypeClasses;
 
