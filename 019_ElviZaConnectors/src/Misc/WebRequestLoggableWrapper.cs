@@ -85,6 +85,113 @@ namespace ElviZa.Connectors.Misc
 			_Request = rq;
 		}
 
+		private readonly List<string> _FormFields = new List<string>();
+		private bool _RequestLogged = false;
+
+		public static WebRequestLoggableWrapper Create(string x_Url)
+		{
+			return new WebRequestLoggableWrapper(WebRequest.Create(x_Url));
+		}
+
+		public string ContentType
+		{
+			get { return Request.ContentType; }
+			set { Request.ContentType = value; }
+		}
+
+		public string Method
+		{
+			get { return Request.Method; }
+			set { Request.Method = value; }
+		}
+
+		public WebHeaderCollection Headers
+		{
+			get { return Request.Headers; }
+		}
+
+		/// <summary>
+		/// Response body of GetHttpResponse.
+		/// </summary>
+		public string WebResponseDataAsStr { get; private set; }
+
+		/// <summary>
+		/// Logs verb, URI and headers with x_Body in place of the real body (which may hold secrets);
+		/// GetHttpResponse then logs no request of its own.
+		/// </summary>
+		public void WebLogRequestOnly(string x_Body)
+		{
+			var log = new StringBuilder();
+			log.AppendLine(@"WebRequest >>>>>>>>>>>>>>>>>>>>>>>>>>>>>>>>>>>>>");
+			log.AppendLine($@"Verb = {Request.Method}");
+			log.AppendLine($@"URI = {Request.RequestUri}");
+			LogToStringBuilder(Request.Headers, log);
+			log.AppendLine(x_Body);
+			log.AppendLine(@"<<<<<<<<<<<<<<<<<<<<<<<<<<<<<<<<<<<<< WebRequest");
+			if (MaskOutInLogs != null && MaskOutInLogs.Count > 0)
+				MaskOutInLogs.ForEach(s => log.Replace(s, "######"));
+			Debug.Spam(log.ToString());
+			_RequestLogged = true;
+		}
+
+		public void WriteGrantType(string x_GrantType)
+		{
+			_FormFields.Add("grant_type=" + Uri.EscapeDataString(x_GrantType ?? ""));
+		}
+
+		public void WriteRefreshtoken(string x_RefreshToken)
+		{
+			_FormFields.Add("refresh_token=" + Uri.EscapeDataString(x_RefreshToken ?? ""));
+		}
+
+		/// <summary>
+		/// Headers of the request by name (a header given more than once keeps its last value).
+		/// </summary>
+		public Dictionary<string, string> RequestParamsAsDictionary()
+		{
+			var result = new Dictionary<string, string>();
+			foreach (string key in Request.Headers.AllKeys)
+				result[key] = Request.Headers[key];
+			return result;
+		}
+
+		/// <summary>
+		/// Sends the form fields written so far as the body, reads the whole response into
+		/// WebResponseDataAsStr and logs it. An error status throws WebException.
+		/// </summary>
+		public void GetHttpResponse()
+		{
+			if (!_RequestLogged)
+				WebLogRequestOnly(string.Join("&", _FormFields));
+			if (_FormFields.Count > 0)
+			{
+				var data = Encoding.UTF8.GetBytes(string.Join("&", _FormFields));
+				using (var rqs = Request.GetRequestStream())
+					rqs.Write(data, 0, data.Length);
+			}
+			try
+			{
+				using (var response = Request.GetResponse())
+				using (var reader = new StreamReader(response.GetResponseStream(), Encoding.UTF8))
+				{
+					WebResponseDataAsStr = reader.ReadToEnd();
+					var log = new StringBuilder();
+					log.AppendLine("WebResponse >>>>>>>>>>>>>>>>>>>>>>>>>>>>>>>>>>>>>");
+					LogToStringBuilder(response.Headers, log);
+					log.AppendLine(WebResponseDataAsStr);
+					log.AppendLine(@"<<<<<<<<<<<<<<<<<<<<<<<<<<<<<<<<<<<<< WebResponse");
+					if (MaskOutInLogs != null && MaskOutInLogs.Count > 0)
+						MaskOutInLogs.ForEach(s => log.Replace(s, "######"));
+					Debug.Spam(log.ToString());
+				}
+			}
+			catch (Exception x)
+			{
+				LogException(x);
+				throw;
+			}
+		}
+
 		public IAsyncResult BeginGetResponse()
 		{
 			LogRequest();

@@ -53,6 +53,10 @@ namespace ElviZa.Connectors.SellingPlatforms
         /// Folder for the connector's own files (logs, caches).
         /// </summary>
         public string ConnectorDataPath { get; set; } = "";
+        /// <summary>
+        /// Platform-specific access data (eBay: SellingPlatformConnectorConfig_eBay).
+        /// </summary>
+        public object KeysHader { get; set; }
         #endregion
 
         /// <summary>

@@ -84,7 +84,7 @@ namespace ElviZa.Connectors.SellingPlatforms.eBay
                 throw new Exception("eBayUrl not initialized");
             }
 
-            _Client = new RestClientEx("X-EBAY-API-KEY", RestSharp.Serializers.ContentType.Json);
+            _Client = new RestClientEx("X-EBAY-API-KEY", RestSharp.Serialization.ContentType.Json);
 
             SigningUrl = GetSigningUrl();
             SoapAPIUrl = GetSOAPUrl();
@@ -254,7 +254,7 @@ namespace ElviZa.Connectors.SellingPlatforms.eBay
             // them in its logs.
             List<string> MaskOutInLogsList = new List<string>();
             AddToMaskOutInLogsList(MaskOutInLogsList, request.Resource);
-            (x_RestClient ?? _Client).MaskOutInLogsList = MaskOutInLogsList;
+            (x_RestClient ?? _Client).MaskOutInLogs = MaskOutInLogsList;
 
             PrepareRequestCore(signRequest);
             var headers = GetHeaders(
@@ -276,13 +276,13 @@ namespace ElviZa.Connectors.SellingPlatforms.eBay
             var headers = GetHeaders(
                 requestWrapper.RequestParamsAsDictionary(),
                 content,
-                requestWrapper.Request.Method,
+                (Method)Enum.Parse(typeof(Method), requestWrapper.Request.Method, true),
                 requestWrapper.Request.RequestUri
             );
 
             List<string> MaskOutInLogsList = new List<string>();
-            AddToMaskOutInLogsList(MaskOutInLogsList, requestWrapper.Request.AbsoluteUri);
-            requestWrapper.MaskOutInLogsList = MaskOutInLogsList;
+            AddToMaskOutInLogsList(MaskOutInLogsList, requestWrapper.Request.RequestUri.AbsoluteUri);
+            requestWrapper.MaskOutInLogs = MaskOutInLogsList;
 
             // Clears every existing header, including any Authorization set before this call, then
             // adds the generated set.
@@ -548,9 +548,11 @@ namespace ElviZa.Connectors.SellingPlatforms.eBay
 
         private string ToXML(object param)
         {
-            var res = StandardCoreFramework.XmlSerializationHelper.Serialize(param);
-
-            return res;
+            using (var writer = new Utf8StringWriter())
+            {
+                new System.Xml.Serialization.XmlSerializer(param.GetType()).Serialize(writer, param);
+                return writer.ToString();
+            }
         }
         #endregion
 
