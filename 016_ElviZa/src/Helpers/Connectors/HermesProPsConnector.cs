@@ -18,8 +18,6 @@ using Utils.DataManipulation;
 using Utils.DataTypes;
 using Utils.Sys;
 using ElviZa.Config.Data;
-using DevExpress.XtraEditors.Filtering;
-using Infragistics.Shared.Serialization;
 using System.Net.Mail;
 using System.Windows.Forms;
 using System.Drawing.Printing;

@@ -33,7 +33,7 @@ namespace ElviZa.Helpers.Connectors
 		/// Option set stored through SerializeHelper; the DefaultValue attributes mark the values
 		/// treated as defaults during XML serialization.
 		/// </summary>
-		[XmlInclude(typeof (ShippingConnectorBase.ShipmentOptions))]
+		[XmlInclude(typeof (ShippingConnectorOptions))]
 		public class AMFOptions : SerializeHelper
 		{
 			[DefaultValue(true)]
@@ -61,7 +61,7 @@ namespace ElviZa.Helpers.Connectors
 			public PrintSettings PrinterSettingCurrentMachine {get; set;}
 		}
 
-		[XmlInclude(typeof (ShippingConnectorBase.ShippingConnectorSettings))]
+		[XmlInclude(typeof (ShippingConnectorSettings))]
 		public class AMFSettings : SerializeHelper
 		{
 			// Ship from address

@@ -27,6 +27,7 @@ using Utils.DataManipulation;
 using Utils.DataTypes;
 using Utils.Sys;
 using Utils.Web;
+using static Utils.Web.WebUtils;
 using static ElviZa.Helpers.Export;
 using static Utils.Dev.DeveloperUtils;
 using static Utils.Dev.TracerHelper;

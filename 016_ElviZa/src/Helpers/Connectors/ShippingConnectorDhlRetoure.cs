@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 
 using ElviZa.DAL.EntityClasses;
+using Utils.DataManipulation;
 using Utils.DataTypes;
 using Utils.Sys;
 using System.Net;

@@ -15,7 +15,6 @@ using Utils.DataTypes;
 using ElviZa.Config.Data;
 using ElviZa.DAL;
 using ElviZa.BLL;
-using ElviZa.Helpers.Connectors.Payment;
 using ElviZa.BLL.Managers;
 using ElviZa.BLL.Misc;
 using log4net;
