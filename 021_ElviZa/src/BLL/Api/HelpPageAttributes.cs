@@ -33,6 +33,15 @@ namespace ElviZa.BLL.Api
   public class HelpPageDescriptionAttribute : System.ComponentModel.DescriptionAttribute
   {
     /// <summary>
+    /// Creates a new attribute instance with the given short and long description.
+    /// </summary>
+    public HelpPageDescriptionAttribute(string x_ShortDescription, string x_Description)
+      : base(x_Description)
+    {
+      ShortDescription = x_ShortDescription;
+    }
+
+    /// <summary>
     /// Shorter version of DescriptionAttribute.Description.
     /// </summary>
     public string ShortDescription { get; set; }
@@ -215,6 +224,22 @@ namespace ElviZa.BLL.Api
   /// </summary>
   [AttributeUsage(AttributeTargets.Method)]
   public class HelpPageIgnoreAttribute : Attribute
+  {
+  }
+
+  /// <summary>
+  /// Marks the method parameter that carries the request body; the help page shows its type as the content.
+  /// </summary>
+  [AttributeUsage(AttributeTargets.Parameter)]
+  public class HelpPageContentBodyAttribute : Attribute
+  {
+  }
+
+  /// <summary>
+  /// Marks a type the help page describes when a method returns it.
+  /// </summary>
+  [AttributeUsage(AttributeTargets.Class)]
+  public class HelpPageReturnTypeAttribute : Attribute
   {
   }
 }

@@ -35,6 +35,11 @@ namespace ElviZa.DAL.TypeClasses
 
 		public bool IsDefaultSpecForPictures { get; set; }
 
+		/// <summary>
+		/// Most values a listing may pick for this variation (eBay's MaximumValues); 0 when not set.
+		/// </summary>
+		public int MaxValues { get; set; }
+
 		public override string ToString()
 		{
 			// Returns null when VariationName is unset, so display code that shows this object may

@@ -47,7 +47,7 @@ namespace ElviZa.DAL.TypeClasses
 			vVariationSpec = new ItemVariationSpec()
 			{
 				VariationName = x_VariationName,
-				VariationValues = new List<string>()
+				Values = new List<ItemVariationSpecValue>()
 			};
 
 			// Throws when VariationSpecs is null; the list must be assigned first.
@@ -162,7 +162,7 @@ namespace ElviZa.DAL.TypeClasses
 				vNVLT.Source = eBay.Service.Core.Soap.NameValueListSourceCodeType.ItemSpecific;
 				// Throws when a spec's value list is null; specs built by AddVariationSpec always
 				// have one.
-				vNVLT.Value = vVariationSpec.VariationValues.ToArray();
+				vNVLT.Value = new eBay.Service.Core.Soap.StringCollection(vVariationSpec.Values.Select(x_Value => x_Value.ValueName));
 
 				vNVLTCollection.Add(vNVLT);
 			}
