@@ -36,7 +36,7 @@ namespace ElviZa.Helpers.Synchronizers.Amazon
                 LogRequest(parameters, clazz);
 
             var url = this.serviceURL + "?" + GetParametersAsString(parameters);
-            var conn = this.WebProxy == null ? (HttpWebRequest)WebRequest.Create(url) : (HttpWebRequest)WebRequest.Create(url, this.WebProxy);
+            var conn = (HttpWebRequest)WebRequest.Create(url);
             
             // Config.UseHttp100 is applied to the shared ServicePoint, so it affects other
             // requests to the same host too.

@@ -45,7 +45,7 @@ namespace ElviZa.Helpers.Synchronizers.Amazon
                 LogRequest(x_Parameters);
 
             var url = this.serviceURL + "?" + GetParametersAsString(x_Parameters);
-            var conn = this.WebProxy == null ? (HttpWebRequest)WebRequest.Create(url) : (HttpWebRequest)WebRequest.Create(url, this.WebProxy);
+            var conn = (HttpWebRequest)WebRequest.Create(url);
 
             conn.ServicePoint.Expect100Continue = Config.UseHttp100;
             conn.Proxy = WebProxy;
