@@ -15,6 +15,9 @@ namespace ElviZa.Tests.App
             var first = new ApplicationLockController();
             var second = new ApplicationLockController();
             Assert.Equal(ApplicationLockController.LockState.Success, first.Lock());
+            // The lock must hold while the first holder lives, also after a collection.
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
 
             // The second Lock tells the user about the running copy in a message box: close it.
             var closer = new Thread(() =>

@@ -20,7 +20,7 @@ namespace ElviZa.AppStyle.Design
 
         public System.Drawing.Image GetImage(object x_ImageKey)
         {
-            return AppStyleLoader.Instance.GetImage(x_ImageKey);
+            return AppStyleLoader.GetImage((ImageKeys)x_ImageKey);
         }
     }
 }

@@ -21,6 +21,11 @@ namespace ElviZa.Modules.AutoExport.Plugins.AutoExportDbPlugin.DbAdapter
 
         #endregion
 
+        public MySqlDbAdapter(string x_Path, string x_Username, string x_Password)
+            : base(x_Path, x_Username, x_Password)
+        {
+        }
+
         #region Init
 
         /// <summary>
