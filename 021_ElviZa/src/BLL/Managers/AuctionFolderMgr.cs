@@ -649,7 +649,7 @@ namespace ElviZa.BLL.Managers
     {
       get
       {
-        return _EbaySessionMgr.CurrentEnvironment.EnvId;
+        return _EbaySessionMgr.EnvId;
       }
     }
 

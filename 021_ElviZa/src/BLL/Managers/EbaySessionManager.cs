@@ -729,6 +729,28 @@ namespace ElviZa.BLL.Managers
 				this._customerBlacklistManager = value;
 			}
 		}
+		/// <summary>
+		/// Db-ID of the DbUser the session works for; 0 until one is set.
+		/// </summary>
+		public int ActiveDBUserID { get; set; }
+		/// <summary>
+		/// The eBay session of the given DbUser.
+		/// </summary>
+		public EbayUserSession GetEbaySession(int x_DbUserID)
+		{
+			return new EbayUserSession(x_DbUserID);
+		}
+		/// <summary>
+		/// The kind of the session's environment (production or sandbox); EnvironmentMgr and its
+		/// EnvironmentItem have to be assigned before this property is read.
+		/// </summary>
+		public EnvironmentTypeTypeCode Env
+		{
+			get
+			{
+				return (EnvironmentTypeTypeCode)this._EnvironmentMgr.EnvironmentItem.EnvironmentType;
+			}
+		}
 		#endregion
 	}
 }

@@ -97,14 +97,14 @@ namespace ElviZa.BLL.Managers
 					ApiDeveloper = "",
 					HomeSiteId = (int)EnvironmentDefaultsiteid.UnitedStates,
 					SigInUrl = @"https://signin.ebay.com/ws/eBayISAPI.dll?SignIn&RUName={0}&SessID={1}",
-					IsDefaultEnvironment = 1,
+					IsDefaultEnvironment = true,
 					Production = false,
 				};
 
 				// Saved with refetch so uEnv.Id is set before it is stored in configuration.
 				Save(uEnv, true);
 
-				DefaultConfiguration.DefaultEbayEnvironmentId = uEnv.ID;
+				Config.DefaultConfiguration.DefaultEbayEnvironmentId = uEnv.ID;
 
 				return uEnv;
 			}
@@ -134,7 +134,7 @@ namespace ElviZa.BLL.Managers
 
 				foreach (EnvironmentEntity uEnvironment in e.Where(delegate (EnvironmentEntity x) { return x.IsEnvironmentSite; }))
 				{
-					foreach (SiteEntity uSite in uEnvironment.Sites.Where(delegate (SiteEntity x) { return x.SiteId == (int)SiteIdTypeCode.UnitedStates; }))
+					foreach (SiteEntity uSite in uEnvironment.Sites.Where(delegate (SiteEntity x) { return x.SiteId == (int)EnvironmentDefaultsiteid.UnitedStates; }))
 					{
 						// The US site's auction start time is set to 18 for every site-enabled
 						// environment.
@@ -165,7 +165,7 @@ namespace ElviZa.BLL.Managers
 				GroupsaleTitle = Config.DefaultConfiguration.EnvironmentDefaultGroupsaleTitle,
 				GroupsaleDescription = Config.DefaultConfiguration.EnvironmentDefaultGroupsaleDescription,
 				EnvironmentType = (int)x_EnvType,
-				Lastupdate = DateTime.Now,
+				LastUpdate = DateTime.Now,
 				RuName = "",
 				ApiServerUrl = "",
 				Offerapiurl = "",
@@ -173,7 +173,7 @@ namespace ElviZa.BLL.Managers
 				ApiCertificate = "",
 				ApiDeveloper = "",
 				SigInUrl = "",
-				IsDefaultEnvironment = 0,
+				IsDefaultEnvironment = false,
 				Production = false,
 				HomeSiteId = x_EnvType == EnvironmentTypeTypeCode.Ebay ? (int)EnvironmentDefaultsiteid.Germany : (int)EnvironmentDefaultsiteid.None
 			};

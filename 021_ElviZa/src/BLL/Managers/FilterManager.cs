@@ -67,7 +67,7 @@ namespace ElviZa.BLL.Managers
 		{
 			// The timestamp is refreshed on every save of a single filter. The collection overload
 			// does not set it.
-			x_Filter.Lastupdate = DateTime.Now;
+			x_Filter.LastUpdate = DateTime.Now;
 			Globals.Init.gApplicationManager.SaveEntity(x_Filter, false);
 		}
 
@@ -92,7 +92,7 @@ namespace ElviZa.BLL.Managers
 				Groupsale = false,
 				Posbuyer = false,
 				Winningtype = (int)DataAuctionsWinningType.All,
-				Lastupdate = DateTime.Now,
+				LastUpdate = DateTime.Now,
 				Usenextbidandbillingaddress = false,
 				Viewtype = (int)DataViewsViewType.Sales
 			};

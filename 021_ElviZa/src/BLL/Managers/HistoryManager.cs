@@ -353,7 +353,7 @@ namespace ElviZa.BLL.Managers
 
             #region get the document fields directly
 
-            RelationPredicateBucket bucket = new RelationPredicateBucket(DocumentFields.DocumentDBID == x_DocumentDBIDs);
+            RelationPredicateBucket bucket = new RelationPredicateBucket(DocumentFields.ApAppId == x_DocumentDBIDs);
             var documents = new EntityCollection<DocumentEntity>();
             x_Adapter.FetchEntityCollection(documents, bucket);
 
@@ -381,7 +381,7 @@ namespace ElviZa.BLL.Managers
                     }
                 }
 
-                this.CreateAndSaveHistoryEntries(document.DocumentDBID, 0, 0, changedFields, x_Adapter);
+                this.CreateAndSaveHistoryEntries(document.ApAppId, 0, 0, changedFields, x_Adapter);
             }
 
             #endregion
@@ -408,7 +408,7 @@ namespace ElviZa.BLL.Managers
             #region create history entries
 
             var changedFields = this.GetChangedFields(x_ModifiedDocument.Fields, this._ListIgnoreFields);
-            this.CreateAndSaveHistoryEntries(x_ModifiedDocument.DocumentDBID, 0, 0, changedFields, x_Adapter);
+            this.CreateAndSaveHistoryEntries(x_ModifiedDocument.ApAppId, 0, 0, changedFields, x_Adapter);
 
             #endregion
 
@@ -431,7 +431,7 @@ namespace ElviZa.BLL.Managers
             #region create history entries
 
             var changedFields = this.GetChangedFields(x_ModifiedDocument.Fields, this._ListIgnoreFields);
-            this.CreateAndSaveHistoryEntries(x_ModifiedDocument.DocumentDBID, 0, 0, changedFields, x_Adapter);
+            this.CreateAndSaveHistoryEntries(x_ModifiedDocument.ApAppId, 0, 0, changedFields, x_Adapter);
 
             #endregion
 
@@ -454,7 +454,7 @@ namespace ElviZa.BLL.Managers
 
             #region create history entries
 
-            var entry = this.CreateHistoryEntity("", string.Format("POS;{0}", x_RemovedTransaction.OrderPos), x_Document.DocumentDBID, TypeOfChange.PositionDeletet, Importance.Normal, 0, 0, 0);
+            var entry = this.CreateHistoryEntity("", string.Format("POS;{0}", x_RemovedTransaction.OrderPos), x_Document.ApAppId, TypeOfChange.PositionDeletet, Importance.Normal, 0, 0, 0);
             // The removed position's value is kept as the old data, so the entry still shows what
             // was deleted.
             entry.OldData = x_RemovedTransaction.Value.ToString();
@@ -512,7 +512,7 @@ namespace ElviZa.BLL.Managers
 
             #region create history entries
 
-            var entry = this.CreateHistoryEntity("", string.Format("POS;{0}", x_AddedTransactions.OrderPos), x_Document.DocumentDBID, TypeOfChange.PositionAdded, Importance.Normal, 0, 0, 0);
+            var entry = this.CreateHistoryEntity("", string.Format("POS;{0}", x_AddedTransactions.OrderPos), x_Document.ApAppId, TypeOfChange.PositionAdded, Importance.Normal, 0, 0, 0);
             // The added position's value is stored as the new data, and the position number goes
             // into the short description as "POS;<n>".
             entry.NewData = x_AddedTransactions.Value.ToString();
@@ -538,7 +538,7 @@ namespace ElviZa.BLL.Managers
         {
             #region create history entries
 
-            var entry = this.CreateHistoryEntity("", string.Format("POS;{0}", x_AddedTransactions.OrderPos) + x_AppendToLongDescription, x_Document.DocumentDBID, TypeOfChange.PositionAdded, Importance.Normal, 0, 0, 0);
+            var entry = this.CreateHistoryEntity("", string.Format("POS;{0}", x_AddedTransactions.OrderPos) + x_AppendToLongDescription, x_Document.ApAppId, TypeOfChange.PositionAdded, Importance.Normal, 0, 0, 0);
             entry.NewData = x_AddedTransactions.Value.ToString();
 
             //Set another Priority for this
@@ -566,7 +566,7 @@ namespace ElviZa.BLL.Managers
             if (x_AddedTransactions != null && x_AddedTransactions["TransNr"] == DBNull.Value)
             {
                 var shortDoc = new DocumentEntity();
-                shortDoc.DocumentDBID = x_Document.DocumentDBID;
+                shortDoc.ApAppId = x_Document.ApAppId;
                 shortDoc.IsNew = false;
 
                 this.CreateAndSaveHistoryEntryForAddedTransaction(shortDoc, x_AddedTransactions["Descr"].ToString(), x_Adapter);
@@ -582,7 +582,7 @@ namespace ElviZa.BLL.Managers
 
             #region create history entries
 
-            var entry = this.CreateHistoryEntity("", string.Format("POS;{0}", x_AddedTransactions.OrderPos), x_Document.DocumentDBID, TypeOfChange.PositionAdded, Importance.Normal, 0, 0, 0);
+            var entry = this.CreateHistoryEntity("", string.Format("POS;{0}", x_AddedTransactions.OrderPos), x_Document.ApAppId, TypeOfChange.PositionAdded, Importance.Normal, 0, 0, 0);
             entry.NewData = x_AddedTransactions.Value.ToString();
 
             //Set another Priority for this
@@ -611,7 +611,7 @@ namespace ElviZa.BLL.Managers
 
             #region create history entries
 
-            var entry = this.CreateHistoryEntity(x_LongDescription, "", x_Document.DocumentDBID, TypeOfChange.PositionAdded, Importance.Normal, 0, 0, 0);
+            var entry = this.CreateHistoryEntity(x_LongDescription, "", x_Document.ApAppId, TypeOfChange.PositionAdded, Importance.Normal, 0, 0, 0);
             entry.NewData = "";
 
             //Set another Priority for this
@@ -849,9 +849,9 @@ namespace ElviZa.BLL.Managers
             entity.DateCreated = DateTime.Now;
             // Enum values are stored as plain integers. Renumbering TypeOfChange or Importance
             // would change the meaning of entries already saved.
-            entity.Type = Convert.ToInt32(x_TypeOfChange);
+            entity.Type = Convert.ToInt16(x_TypeOfChange);
             entity.DBUserDBID = x_DbUserID;
-            entity.Importance = Convert.ToInt32(x_Importance);
+            entity.Importance = Convert.ToInt16(x_Importance);
             entity.AppUserDBID = x_AppUserDBID;
             entity.EbayUserDBID = x_EbayUserDBID;
 
@@ -881,11 +881,39 @@ namespace ElviZa.BLL.Managers
         /// Produces text such as "City is now $Berlin". Null, DBNull or a value whose text is empty
         /// all give "&lt;caption&gt; is now empty". A null field gives "".
         /// </summary>
+        /// <summary>
+        /// The changed fields of an entity, less the ignored ones; null when none changed.
+        /// </summary>
+        private List<ChangedFieldInfo> GetChangedFields(IEntityFields2 x_Fields, List<string> x_IgnoreFields)
+        {
+            var changedFields = new List<ChangedFieldInfo>();
+
+            foreach (EntityField2 field in x_Fields)
+            {
+                if (field.IsChanged && (x_IgnoreFields == null || !x_IgnoreFields.Contains(field.Name)))
+                    changedFields.Add(new ChangedFieldInfo(field));
+            }
+
+            return changedFields.Count > 0 ? changedFields : null;
+        }
+
+        /// <summary>
+        /// Caption of a field for the history text: the entity's name without "Entity", a dot and
+        /// the field's name, e.g. "AppUsers.Password".
+        /// </summary>
+        private string GetSeperatedFieldCaption(string x_ContainingObjectName, string x_FieldName)
+        {
+            string sObject = (x_ContainingObjectName ?? "");
+            if (sObject.EndsWith("Entity"))
+                sObject = sObject.Substring(0, sObject.Length - "Entity".Length);
+            return sObject.Length > 0 ? sObject + "." + x_FieldName : x_FieldName;
+        }
+
         private string CreateHistoryDescrLong(EntityField2 x_Field, string x_FieldCaption)
         {
             #region check
 
-            if (x_Field == null)
+            if (x_Field is null)
                 return "";
 
             #endregion

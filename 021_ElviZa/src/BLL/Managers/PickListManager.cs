@@ -93,7 +93,7 @@ namespace ElviZa.BLL.Managers
                         {
                             StockItemDBID = transaction.StockItemDBID,
                             StockLocationDBID = x_StockLocationIDForCart,
-                            Stock = transaction.Quantity
+                            Stock = transaction.QuantityPurchased
                         }
                         };
                     }
@@ -684,7 +684,7 @@ namespace ElviZa.BLL.Managers
 
             using (ElviZa.DAL.DatabaseSpecific.DataAccessAdapter adapter = new ElviZa.DAL.DatabaseSpecific.DataAccessAdapter())
             {
-                return adapter.FetchNewEntity<ApOrdersEntity>(new RelationPredicateBucket(ApOrdersFields.DBID == x_PickItem.OrderDBID), prefetch);
+                return adapter.FetchNewEntity<ApOrdersEntity>(new RelationPredicateBucket(ApOrdersFields.ApAppId == x_PickItem.OrderDBID), prefetch);
             }
         }
 
@@ -717,7 +717,7 @@ namespace ElviZa.BLL.Managers
                 filter.PredicateExpression.AddWithAnd(StockItemFields.ID == x_StockItemDBID);
                 filter.PredicateExpression.AddWithAnd(TransactionsFields.StockItemDBID == x_StockItemDBID);
 
-                return adapter.FetchEntityCollection<ApOrdersEntity>(new RelationCollection(), filter, new SortExpression(ApOrdersFields.Number | SortOperator.Descending), prefetch);
+                return adapter.FetchEntityCollection<ApOrdersEntity>(new RelationCollection(), filter, new SortExpression(ApOrdersFields.OrderNr | SortOperator.Descending), prefetch);
             }
         }
 
@@ -1032,7 +1032,7 @@ namespace ElviZa.BLL.Managers
                 // Filter
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 filter.Relations.Add(PickListEntity.Relations.DocumentEntityUsingDBID);
-                filter.PredicateExpression.Add(DocumentFields.DBID == x_DocumentDBID);
+                filter.PredicateExpression.Add(DocumentFields.ApAppId == x_DocumentDBID);
 
                 // Prefetch with filter
                 PrefetchPath2 prefetchPath = new PrefetchPath2(EntityType.PickListEntity);

@@ -32,8 +32,22 @@ namespace ElviZa.BLL.Managers
         /// </summary>
         public const string GroupSeperator = "-";
         private EbaySessionManager _EbaySessionMgr;
+        private static readonly ILog _Log = LogManager.GetLogger(typeof(StockManager));
 
         #endregion
+
+        /// <summary>
+        /// Writes the message with the entity it concerns (type and key) to the log.
+        /// </summary>
+        private void LogData(LogMessageType x_Type, string x_Message, IEntity2 x_Entity) {
+            string sMessage = x_Message + (x_Entity == null ? "" : " (" + x_Entity.GetType().Name + " " + string.Join(",", x_Entity.PrimaryKeyFields.Select(f => System.Convert.ToString(f.CurrentValue))) + ")");
+            if (x_Type == LogMessageType.Error)
+                _Log.Error(sMessage);
+            else if (x_Type == LogMessageType.Warning)
+                _Log.Warn(sMessage);
+            else
+                _Log.Debug(sMessage);
+        }
 
         #region Constructors
 
@@ -431,8 +445,8 @@ namespace ElviZa.BLL.Managers
 
             StockEntity stock = this.LoadStock(x_StockDBID);
 
-            if (stock.AddressSupplierID != null) {
-                SupplierAddressDBID = (int)stock.AddressSupplierID;
+            if (stock.SupplierDBID != null) {
+                SupplierAddressDBID = (int)stock.SupplierDBID;
             }
 
             return SupplierAddressDBID;
@@ -455,7 +469,7 @@ namespace ElviZa.BLL.Managers
 
             //Prüfen
             if (locs.Count == 1) {
-                result = locs[0].Key;
+                result = locs[0].ID;
             } else if (locs.Count < 1) {
                 LogEntry logEntry;
                 {
@@ -582,7 +596,7 @@ namespace ElviZa.BLL.Managers
             try {
                 //Fremd-Lagerverwaltung benötigt Lieferantennummer
                 if (x_Stock.ForeignStock == true) {
-                    if (x_Stock.AddressSupplierID == null || x_Stock.AddressSupplierID < 0) {
+                    if (x_Stock.SupplierDBID == null || x_Stock.SupplierDBID < 0) {
                         throw new AuctionStudioException_OperationCancelledForSecurity("Lieferant muss für das Lager angegeben werden, falls eine Fremd-Lagerverwaltung verwendet wird. ");
                     }
                 }
