@@ -50,13 +50,13 @@ namespace ElviZa.Helpers
         /// </summary>
         bool ShouldCalculateOrderCount(AuctionTreeNodeItem x_Item, AuctionFolders? x_FolderToRefresh)
         {
-            if (_SkipAuctionFolders != null && _SkipAuctionFolders.Contains(x_Item.AuctionFolder))
+            if (_SkipAuctionFolders != null && _SkipAuctionFolders.Contains(x_Item.Folder))
                 return false;
 
             if (x_FolderToRefresh == null)
                 return true;
 
-            return x_FolderToRefresh == x_Item.AuctionFolder;
+            return x_FolderToRefresh == x_Item.Folder;
         }
         #region CountQueryHandling
 

@@ -1,4 +1,5 @@
 using ElviZa.DPDCloudService;
+using System;
 using System.Security;
 using Utils.DataManipulation;
 using System.Xml.Serialization;
