@@ -9,6 +9,10 @@ namespace ElviZa.BLL.Wrapper {
   public class StockWrapper : EntityWrapperBase {
     public StockEntity ResolvedEntity { get; }
 
+    public StockWrapper(StockEntity x_Entity) : base(x_Entity) {
+      ResolvedEntity = x_Entity;
+    }
+
     #region Inner Classes
 
     /// <summary>
@@ -32,6 +36,16 @@ namespace ElviZa.BLL.Wrapper {
 
     #region Methods
 
+    /// <summary>
+    /// Reads the entity's additional-data string (Data) as the given type; blank data gives a new instance.
+    /// </summary>
+    private object GetAdditionalDataOutOfString(Type x_Type) {
+      return Serializer.Deserialize(this.ResolvedEntity.Data, x_Type) ?? Activator.CreateInstance(x_Type);
+    }
+    private void SetAdditionalDataOutOfObject(object x_AdditionalData) {
+      this.ResolvedEntity.Data = Serializer.Serialize(x_AdditionalData);
+    }
+
     private StockAdditionalData GetAdditionalData() {
       return (StockAdditionalData)this.GetAdditionalDataOutOfString(typeof(StockAdditionalData));
     }
@@ -44,8 +58,8 @@ namespace ElviZa.BLL.Wrapper {
     #region Properties
 
     public StockType StockTypeResolved {
-      // Parsing ignores case. Text that names no member throws, and so does a null.
-      get { return _StockType.HasValue ? (StockType)_StockType : (StockType)Enum.Parse(typeof(StockType), this.ResolvedEntity.StockType, true); }
+      // The entity stores the type's number.
+      get { return _StockType.HasValue ? (StockType)_StockType : (StockType)this.ResolvedEntity.StockType; }
       set { _StockType = value; }
     }
 
