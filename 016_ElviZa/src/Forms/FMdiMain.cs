@@ -17,9 +17,7 @@ using ElviZa.Helpers.Automation;
 
 using MenuItem = System.Windows.Forms.MenuItem;
 
-using OrderSyncResultCode = ElviZa.DAL.TypeClasses.OrderSyncResultCode;
 
-using ApiLogEntryEntity = ElviZa.DAL.EntityClasses.ApiLogEntryEntity;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

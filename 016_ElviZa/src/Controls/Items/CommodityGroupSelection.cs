@@ -185,7 +185,7 @@ namespace ElviZa.Controls.Items
             this.tvwGroups.Size = new System.Drawing.Size(194, 66);
             this.tvwGroups.TabIndex = 70;
             this.tvwGroups.TabStop = true;
-            this.tvwGroups.AfterActivate += new Infragistics.Win.UltraWinTree.NodeEventHandler(this.tvwGroups_AfterActivate);
+            this.tvwGroups.AfterActivate += new Infragistics.Win.UltraWinTree.AfterNodeChangedEventHandler(this.tvwGroups_AfterActivate);
             // 
             // CommodityGroupSelection
             // 

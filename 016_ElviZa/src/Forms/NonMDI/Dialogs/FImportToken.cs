@@ -8,7 +8,7 @@ namespace ElviZa.Forms.NonMDI.Dialogs
 	using Utils;
   using System.ComponentModel;
 
-  public class FImportToken : FBaseDialog
+  public class FImportToken : CommonControls.Misc.PlainForms.FBaseDialog
 	{
 		private System.ComponentModel.Container components = null;
 		private CommonControls.UltraTextEditorEx txtEBayUserId;

@@ -391,8 +391,8 @@ namespace ElviZa.Forms.NonMDI.StockItem
 		{
 			Infragistics.Win.Appearance appearance29 = new Infragistics.Win.Appearance();
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FGPRSData));
-			this.btnCancel = new Infragistics.Win.Misc.UltraButton();
-			this.btnOk = new Infragistics.Win.Misc.UltraButton();
+			this.btnCancel = new CommonControls.UltraButtonEx();
+			this.btnOk = new CommonControls.UltraButtonEx();
 			this.lnkGPRS = new Infragistics.Win.FormattedLinkLabel.UltraFormattedLinkLabel();
 			this.statusMessageList1 = new Utils.Sys.StatusMessageList();
 			((System.ComponentModel.ISupportInitialize)(this.errorProvider)).BeginInit();

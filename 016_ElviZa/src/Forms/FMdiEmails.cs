@@ -1,0 +1,60 @@
+using System.Windows.Forms;
+
+namespace ElviZa.Forms
+{
+    /// <summary>
+    /// MDI window of the e-mail folders (FMdiMain's e-mail list): the folder's mails in the list
+    /// area, the selected mail below it.
+    /// </summary>
+    public class FMdiEmails : FBaseMdi
+    {
+        private System.Windows.Forms.Panel pnlList;
+        private System.Windows.Forms.Splitter splitter1;
+        private System.Windows.Forms.Panel pnlDetailArea;
+
+        public FMdiEmails()
+        {
+            InitializeComponent();
+        }
+
+        public override System.Windows.Forms.Panel ContentPanel
+        {
+            get { return this.pnlList; }
+        }
+
+        #region Windows Form Designer generated code
+        private void InitializeComponent()
+        {
+            this.pnlList = new System.Windows.Forms.Panel();
+            this.splitter1 = new System.Windows.Forms.Splitter();
+            this.pnlDetailArea = new System.Windows.Forms.Panel();
+            this.SuspendLayout();
+            // 
+            // pnlList
+            // 
+            this.pnlList.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.pnlList.Name = "pnlList";
+            // 
+            // splitter1
+            // 
+            this.splitter1.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.splitter1.Name = "splitter1";
+            // 
+            // pnlDetailArea
+            // 
+            this.pnlDetailArea.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.pnlDetailArea.Name = "pnlDetailArea";
+            this.pnlDetailArea.Size = new System.Drawing.Size(800, 240);
+            // 
+            // FMdiEmails
+            // 
+            this.ClientSize = new System.Drawing.Size(800, 600);
+            this.Controls.Add(this.pnlList);
+            this.Controls.Add(this.splitter1);
+            this.Controls.Add(this.pnlDetailArea);
+            this.Name = "FMdiEmails";
+            this.ResumeLayout(false);
+        }
+        #endregion
+    }
+}
