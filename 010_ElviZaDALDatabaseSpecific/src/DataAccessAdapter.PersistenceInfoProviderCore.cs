@@ -25,7 +25,7 @@ namespace ElviZa.DAL.DatabaseSpecific
 		/// </summary>
 		private void InitFeedbacksEntityMappings()
 		{
-			this.AddElementMapping("FeedbacksEntity", @"AUCTIONSTUDIO", @"Default", "Feedbacks", 19, 0);
+			this.AddElementMapping("FeedbacksEntity", @"AUCTIONSTUDIO", @"Default", "Feedbacks", 20, 0);
 			this.AddElementFieldMapping("FeedbacksEntity", "CommentText", @"CommentText", true, "VarChar", 255, 0, 0, false, "", null, typeof(System.String), 0);
 			// The property is named CommentTypeBaseValue but the column is CommentType. Queries go
 			// through the field name and SQL goes through the column name, so renaming one of them
@@ -54,14 +54,15 @@ namespace ElviZa.DAL.DatabaseSpecific
 			this.AddElementFieldMapping("FeedbacksEntity", "FeedbackID", @"FeedbackID", true, "VarChar", 50, 0, 0, false, "", null, typeof(System.String), 15);
 			this.AddElementFieldMapping("FeedbacksEntity", "SiteID", @"SiteID", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 16);
 			this.AddElementFieldMapping("FeedbacksEntity", "TargetUser", @"TargetUser", true, "VarChar", 70, 0, 0, false, "", null, typeof(System.String), 17);
-			this.AddElementFieldMapping("FeedbacksEntity", "Tries", @"Tries", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 18);		
+			this.AddElementFieldMapping("FeedbacksEntity", "Tries", @"Tries", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 18);
+			this.AddElementFieldMapping("FeedbacksEntity", "LeavecommentForBuyer", "LeavecommentForBuyer", true, "Char", 1, 0, 0, false, "", new ElviZa.DAL.TypeClasses.TypeConverters.BooleanStringConverter(), typeof(System.String), 19);		
 		}
 		
 		private void InitFilterEntityMappings()
 		{
 			// Registers the Filter table with 17 fields, numbered 0 to 16. When a column is added,
 			// the count here has to go up and the new index has to follow on.
-			this.AddElementMapping("FilterEntity", @"AUCTIONSTUDIO", @"Default", "Filter", 17, 0);
+			this.AddElementMapping("FilterEntity", @"AUCTIONSTUDIO", @"Default", "Filter", 25, 0);
 			// ID is non-nullable, but unlike the other entities it has no sequence name. The key
 			// is not filled from a generator on insert and has to be supplied.
 			this.AddElementFieldMapping("FilterEntity", "ID", @"ID", false, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 0);
@@ -83,7 +84,15 @@ namespace ElviZa.DAL.DatabaseSpecific
 			this.AddElementFieldMapping("FilterEntity", "ShowRowsForCurrentUserOnly", @"ShowRowsForCurrentUserOnly", true, "Char", 1, 0, 0, false, "", new BooleanStringConverter(), typeof(System.String), 13);
 			this.AddElementFieldMapping("FilterEntity", "IncludeInFolderList", @"IncludeInFolderList", true, "Char", 1, 0, 0, false, "", new BooleanStringConverter(), typeof(System.String), 14);
 			this.AddElementFieldMapping("FilterEntity", "ParentFolderKey", @"ParentFolderKey", true, "VarChar", 99, 0, 0, false, "", null, typeof(System.String), 15);
-			this.AddElementFieldMapping("FilterEntity", "IncludeParentFilter", @"IncludeParentFilter", true, "Char", 1, 0, 0, false, "", new BooleanStringConverter(), typeof(System.String), 16);		
+			this.AddElementFieldMapping("FilterEntity", "IncludeParentFilter", @"IncludeParentFilter", true, "Char", 1, 0, 0, false, "", new BooleanStringConverter(), typeof(System.String), 16);
+			this.AddElementFieldMapping("FilterEntity", "Axcdembranches", "Axcdembranches", true, "Char", 1, 0, 0, false, "", new ElviZa.DAL.TypeClasses.TypeConverters.BooleanStringConverter(), typeof(System.String), 17);
+			this.AddElementFieldMapping("FilterEntity", "Bulkoffer", "Bulkoffer", true, "Char", 1, 0, 0, false, "", new ElviZa.DAL.TypeClasses.TypeConverters.BooleanStringConverter(), typeof(System.String), 18);
+			this.AddElementFieldMapping("FilterEntity", "Groupsale", "Groupsale", true, "Char", 1, 0, 0, false, "", new ElviZa.DAL.TypeClasses.TypeConverters.BooleanStringConverter(), typeof(System.String), 19);
+			this.AddElementFieldMapping("FilterEntity", "Posbuyer", "Posbuyer", true, "Char", 1, 0, 0, false, "", new ElviZa.DAL.TypeClasses.TypeConverters.BooleanStringConverter(), typeof(System.String), 20);
+			this.AddElementFieldMapping("FilterEntity", "Winningtype", "Winningtype", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 21);
+			this.AddElementFieldMapping("FilterEntity", "Usenextbidandbillingaddress", "Usenextbidandbillingaddress", true, "Char", 1, 0, 0, false, "", new ElviZa.DAL.TypeClasses.TypeConverters.BooleanStringConverter(), typeof(System.String), 22);
+			this.AddElementFieldMapping("FilterEntity", "Viewtype", "Viewtype", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 23);
+			this.AddElementFieldMapping("FilterEntity", "LastUpdate", "LastUpdate", true, "TimeStamp", 0, 0, 0, false, "", null, typeof(System.DateTime), 24);		
 		}
 		
 		/// <summary>

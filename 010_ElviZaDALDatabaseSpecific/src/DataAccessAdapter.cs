@@ -68,6 +68,18 @@ namespace ElviZa.DAL.DatabaseSpecific
 				SD.LLBLGen.Pro.ORMSupportClasses.SchemaNameUsage.Default, string.Empty, string.Empty, catalogNameOverwrites, schemaNameOverwrites);
 		}
 		
+		/// <summary>Fetches the entities of type TEntity that match the filter, joined over the given relations, sorted and with the prefetch path.</summary>
+		public ElviZa.DAL.HelperClasses.EntityCollection<TEntity> FetchEntityCollection<TEntity>(SD.LLBLGen.Pro.ORMSupportClasses.RelationCollection relations,
+			SD.LLBLGen.Pro.ORMSupportClasses.IRelationPredicateBucket filter, SD.LLBLGen.Pro.ORMSupportClasses.ISortExpression sort, SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPath2 prefetch)
+			where TEntity : SD.LLBLGen.Pro.ORMSupportClasses.EntityBase2, SD.LLBLGen.Pro.ORMSupportClasses.IEntity2
+		{
+			var collection = new ElviZa.DAL.HelperClasses.EntityCollection<TEntity>();
+			filter = filter ?? new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
+			if (relations != null) foreach (SD.LLBLGen.Pro.ORMSupportClasses.IRelation relation in relations) filter.Relations.Add(relation);
+			FetchEntityCollection(collection, filter, 0, sort, prefetch);
+			return collection;
+		}
+
 		/// <summary>Creates a new DynamicQuery engine instance</summary>
 		/// <returns>Ready to use DynamicQueryEngine instance.</returns>
 		protected override SD.LLBLGen.Pro.ORMSupportClasses.DynamicQueryEngineBase CreateDynamicQueryEngine()

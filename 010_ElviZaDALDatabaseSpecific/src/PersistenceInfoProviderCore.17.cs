@@ -179,5 +179,46 @@ namespace ElviZa.DAL.DatabaseSpecific
 		}
 
 		#endregion
+		/// <summary>Inits EnvironmentsiteEntity's mappings</summary>
+		private void InitEnvironmentsiteEntityMappings()
+		{
+			this.AddElementMapping("EnvironmentsiteEntity", @"AUCTIONSTUDIO", @"Default", "EnvironmentSite", 4, 0);
+			this.AddElementFieldMapping("EnvironmentsiteEntity", "ID", "ID", false, "Integer", 0, 0, 0, false, "G_ENVIRONMENTSITEIDGEN", null, typeof(System.Int32), 0);
+			this.AddElementFieldMapping("EnvironmentsiteEntity", "EnvironmentID", "EnvironmentID", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 1);
+			this.AddElementFieldMapping("EnvironmentsiteEntity", "SiteId", "SiteId", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 2);
+			this.AddElementFieldMapping("EnvironmentsiteEntity", "EbayAuctionStartTime", "EbayAuctionStartTime", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 3);
+		}
+
+		/// <summary>Inits SiteEntity's mappings</summary>
+		private void InitSiteEntityMappings()
+		{
+			this.AddElementMapping("SiteEntity", @"AUCTIONSTUDIO", @"Default", "Site", 5, 0);
+			this.AddElementFieldMapping("SiteEntity", "ID", "ID", false, "Integer", 0, 0, 0, false, "G_SITEIDGEN", null, typeof(System.Int32), 0);
+			this.AddElementFieldMapping("SiteEntity", "EnvironmentID", "EnvironmentID", false, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 1);
+			this.AddElementFieldMapping("SiteEntity", "SiteId", "SiteId", false, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 2);
+			this.AddElementFieldMapping("SiteEntity", "Name", "Name", true, "VarChar", 100, 0, 0, false, "", null, typeof(System.String), 3);
+			this.AddElementFieldMapping("SiteEntity", "EnvironmentsiteDBID", "EnvironmentsiteDBID", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 4);
+		}
+
+		/// <summary>Inits ResourcetranslationtypesEntity's mappings</summary>
+		private void InitResourcetranslationtypesEntityMappings()
+		{
+			this.AddElementMapping("ResourcetranslationtypesEntity", @"AUCTIONSTUDIO", @"Default", "ResourceTranslationTypes", 2, 0);
+			this.AddElementFieldMapping("ResourcetranslationtypesEntity", "ResourceTranslationTypeId", "ResourceTranslationTypeId", false, "Integer", 0, 0, 0, false, "G_RESOURCETRANSLATIONTYPIDGEN", null, typeof(System.Int32), 0);
+			this.AddElementFieldMapping("ResourcetranslationtypesEntity", "Translationtype", "Translationtype", true, "VarChar", 50, 0, 0, false, "", null, typeof(System.String), 1);
+		}
+
+		/// <summary>Inits ResourcetranslationsEntity's mappings</summary>
+		private void InitResourcetranslationsEntityMappings()
+		{
+			this.AddElementMapping("ResourcetranslationsEntity", @"AUCTIONSTUDIO", @"Default", "ResourceTranslations", 6, 0);
+			this.AddElementFieldMapping("ResourcetranslationsEntity", "ID", "ID", false, "Integer", 0, 0, 0, false, "G_RESOURCETRANSLATIONSIDGEN", null, typeof(System.Int32), 0);
+			this.AddElementFieldMapping("ResourcetranslationsEntity", "ResourceId", "ResourceId", false, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 1);
+			this.AddElementFieldMapping("ResourcetranslationsEntity", "SiteId", "SiteId", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 2);
+			this.AddElementFieldMapping("ResourcetranslationsEntity", "EnvironmentId", "EnvironmentId", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 3);
+			this.AddElementFieldMapping("ResourcetranslationsEntity", "ResourceTranslationTypeId", "ResourceTranslationTypeId", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 4);
+			this.AddElementFieldMapping("ResourcetranslationsEntity", "Value", "Value", true, "VarChar", 4000, 0, 0, false, "", null, typeof(System.String), 5);
+		}
+
 	}
 }

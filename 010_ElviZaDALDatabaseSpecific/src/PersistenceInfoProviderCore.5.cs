@@ -14,7 +14,7 @@ namespace ElviZa.DAL.DatabaseSpecific
 			// the field count and must equal the number of field mappings below. Their indices run
 			// 0 to 98, so adding or removing a column means updating this count and renumbering
 			// the indices.
-			this.AddElementMapping("EbayuserEntity", @"AUCTIONSTUDIO", @"Default", "ebayuser", 99, 0);
+			this.AddElementMapping("EbayuserEntity", @"AUCTIONSTUDIO", @"Default", "ebayuser", 102, 0);
 			// The key is not flagged as identity, yet the Firebird generator G_EBAYUSERIDGEN17 is
 			// named. The runtime takes the new ID from that sequence on insert, so the generator
 			// must exist in the database under exactly this name.
@@ -151,6 +151,9 @@ namespace ElviZa.DAL.DatabaseSpecific
 			// This is the last ebayuser field, at index 98. It must stay one below the count
 			// passed to AddElementMapping.
 			this.AddElementFieldMapping("EbayuserEntity", "OAuthApiToken", "OAuthApiToken", true, "Text", 2147483647, 0, 0, false, "", null, typeof(System.String), 98);
+			this.AddElementFieldMapping("EbayuserEntity", "Amazon", "Amazon", true, "Char", 1, 0, 0, false, "", new ElviZa.DAL.TypeClasses.TypeConverters.BooleanStringConverter(), typeof(System.String), 99);
+			this.AddElementFieldMapping("EbayuserEntity", "AmazonMarketPlaceCode", "AmazonMarketPlaceCode", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 100);
+			this.AddElementFieldMapping("EbayuserEntity", "MarketPlaceCode", "MarketPlaceCode", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 101);
 		}
 		
 		
@@ -159,7 +162,7 @@ namespace ElviZa.DAL.DatabaseSpecific
 		{
 			// Registers the environment table with 16 fields. The count must match the indices 0
 			// to 15 used by the field mappings below.
-			this.AddElementMapping("EnvironmentEntity", @"AUCTIONSTUDIO", @"Default", "environment", 16, 0);
+			this.AddElementMapping("EnvironmentEntity", @"AUCTIONSTUDIO", @"Default", "environment", 22, 0);
 			// As with ebayuser, the ID is drawn from the Firebird generator G_ENVIRONMENTIDGEN18
 			// on insert. Renaming the generator in the database breaks inserts.
 			this.AddElementFieldMapping("EnvironmentEntity", "ID", "ID", false, "Integer", 0, 0, 0, false, "G_ENVIRONMENTIDGEN18", null, typeof(System.Int32), 0);
@@ -188,6 +191,12 @@ namespace ElviZa.DAL.DatabaseSpecific
 			this.AddElementFieldMapping("EnvironmentEntity", "ErrorLanguage", "ErrorLanguage", true, "VarChar", 50, 0, 0, false, "", null, typeof(System.String), 14);
 			// This is the last environment field, at index 15, matching the count of 16.
 			this.AddElementFieldMapping("EnvironmentEntity", "RuName", "RuName", true, "VarChar", 255, 0, 0, false, "", null, typeof(System.String), 15);
+			this.AddElementFieldMapping("EnvironmentEntity", "Production", "Production", true, "Char", 1, 0, 0, false, "", new ElviZa.DAL.TypeClasses.TypeConverters.BooleanStringConverter(), typeof(System.String), 16);
+			this.AddElementFieldMapping("EnvironmentEntity", "IsEnvironmentSite", "IsEnvironmentSite", true, "Char", 1, 0, 0, false, "", new ElviZa.DAL.TypeClasses.TypeConverters.BooleanStringConverter(), typeof(System.String), 17);
+			this.AddElementFieldMapping("EnvironmentEntity", "GroupsaleTitle", "GroupsaleTitle", true, "VarChar", 255, 0, 0, false, "", null, typeof(System.String), 18);
+			this.AddElementFieldMapping("EnvironmentEntity", "GroupsaleDescription", "GroupsaleDescription", true, "VarChar", 4000, 0, 0, false, "", null, typeof(System.String), 19);
+			this.AddElementFieldMapping("EnvironmentEntity", "Offerapiurl", "Offerapiurl", true, "VarChar", 255, 0, 0, false, "", null, typeof(System.String), 20);
+			this.AddElementFieldMapping("EnvironmentEntity", "LastUpdate", "LastUpdate", true, "TimeStamp", 0, 0, 0, false, "", null, typeof(System.DateTime), 21);
 		}
 	}
 }

@@ -155,7 +155,7 @@ namespace ElviZa.DAL.DatabaseSpecific
 		{
 			// The count of 46 has to equal the 46 field mappings in this method, from ID through
 			// HasNotes.
-			base.AddElementMapping("MemberMessageEntity", @"AUCTIONSTUDIO", @"Default", "MemberMessage", 46, 0);
+			base.AddElementMapping("MemberMessageEntity", @"AUCTIONSTUDIO", @"Default", "MemberMessage", 47, 0);
 			// The key comes from the Firebird generator G_MEMBERMESSAGEIDGEN26, and the verbatim
 			// string holds the generator name exactly as written.
 			base.AddElementFieldMapping("MemberMessageEntity", "ID", "ID", false, "Integer", 0, 0, 0, false, @"G_MEMBERMESSAGEIDGEN26", null, typeof(System.Int32), (int)MemberMessageFieldIndex.ID);
@@ -216,6 +216,7 @@ namespace ElviZa.DAL.DatabaseSpecific
 			base.AddElementFieldMapping("MemberMessageEntity", "DueDate", "DueDate", true, "TimeStamp", 8, 0, 0, false, "", null, typeof(System.DateTime), (int)MemberMessageFieldIndex.DueDate);
 			base.AddElementFieldMapping("MemberMessageEntity", "Notes", "Notes", true, "Text", 2147483647, 0, 0, false, "", null, typeof(System.String), (int)MemberMessageFieldIndex.Notes);
 			base.AddElementFieldMapping("MemberMessageEntity", "HasNotes", "HasNotes", true, "Char", 1, 0, 0, false, "", new ElviZa.DAL.TypeClasses.TypeConverters.BooleanStringConverter(), typeof(System.String), (int)MemberMessageFieldIndex.HasNotes);
+			base.AddElementFieldMapping("MemberMessageEntity", "Folder", "Folder", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), (int)MemberMessageFieldIndex.Folder);
 		}
 		
 		/// <summary>

@@ -105,6 +105,10 @@ namespace ElviZa.DAL.DatabaseSpecific
 			InitTransactionBookStatusEntityMappings();
 			InitTransactionsEntityMappings();
 			InitVendorOrderEntityMappings();
+			InitResourcetranslationsEntityMappings();
+			InitResourcetranslationtypesEntityMappings();
+			InitSiteEntityMappings();
+			InitEnvironmentsiteEntityMappings();
 			// Typed views are registered after all entities. They map read-only view results in
 			// the same way entities map tables.
 			InitVwDocumentVATTypedViewMappings();
@@ -254,7 +258,7 @@ namespace ElviZa.DAL.DatabaseSpecific
 		{
 			// The field count of 10 matches the ten field mappings below, indexed 0 through 9.
 			// Index 0 here is a flag column and not a generator-backed key.
-			this.AddElementMapping("ApOrdersEntity", @"AUCTIONSTUDIO", @"Default", "apOrders", 10, 0);
+			this.AddElementMapping("ApOrdersEntity", @"AUCTIONSTUDIO", @"Default", "apOrders", 14, 0);
 			this.AddElementFieldMapping("ApOrdersEntity", "DontSendAutoEmails", "DontSendAutoEmails", true, "Char", 1, 0, 0, false, "", new ElviZa.DAL.TypeClasses.TypeConverters.BooleanStringConverter(), typeof(System.String), 0);
 			this.AddElementFieldMapping("ApOrdersEntity", "HasBuyerMessage", "HasBuyerMessage", true, "Char", 1, 0, 0, false, "", new ElviZa.DAL.TypeClasses.TypeConverters.BooleanStringConverter(), typeof(System.String), 1);
 			this.AddElementFieldMapping("ApOrdersEntity", "IsCustomerActionAwaiting", "IsCustomerActionAwaiting", true, "Char", 1, 0, 0, false, "", new ElviZa.DAL.TypeClasses.TypeConverters.BooleanStringConverter(), typeof(System.String), 2);
@@ -268,6 +272,10 @@ namespace ElviZa.DAL.DatabaseSpecific
 			this.AddElementFieldMapping("ApOrdersEntity", "ExternalOrderID", "ExternalOrderID", true, "VarChar", 255, 0, 0, false, "", null, typeof(System.String), 7);
 			this.AddElementFieldMapping("ApOrdersEntity", "InvoiceUploadedState", "InvoiceUploadedState", true, "SmallInt", 0, 0, 0, false, "", null, typeof(System.Int16), 8);
 			this.AddElementFieldMapping("ApOrdersEntity", "LastInvoiceDataModified", "LastInvoiceDataModified", true, "TimeStamp", 8, 0, 0, false, "", null, typeof(System.DateTime), 9);
+			this.AddElementFieldMapping("ApOrdersEntity", "State", "State", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 10);
+			this.AddElementFieldMapping("ApOrdersEntity", "Folder", "Folder", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 11);
+			this.AddElementFieldMapping("ApOrdersEntity", "OrganisationIdentifiedTransactionId", "OrgIdentifiedTransactionId", true, "VarChar", 64, 0, 0, false, "", null, typeof(System.String), 12);
+			this.AddElementFieldMapping("ApOrdersEntity", "MarketPlaceCode", "MarketPlaceCode", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 13);
 		}
 
 		/// <summary>Inits ApOrderSalesMappingEntity's mappings</summary>

@@ -436,6 +436,14 @@ namespace ElviZa.DAL
 		InvoiceUploadedState,
 		///<summary>LastInvoiceDataModified</summary>
 		LastInvoiceDataModified,
+		///<summary>State. </summary>
+		State,
+		///<summary>Folder. </summary>
+		Folder,
+		///<summary>OrganisationIdentifiedTransactionId. </summary>
+		OrganisationIdentifiedTransactionId,
+		///<summary>MarketPlaceCode. </summary>
+		MarketPlaceCode,
 		/// <summary>This is not a real field. It is only used to identify the amount of fields. This isn't supposed to be used together with the I***** classes</summary>
 		AmountOfFields,
 	}
@@ -953,6 +961,10 @@ namespace ElviZa.DAL
 		EBayPaymentProcessEnabled,
 		///<summary>EBayPaymentProcessData</summary>
 		EBayPaymentProcessData,
+		///<summary>PreferencesFlags. </summary>
+		PreferencesFlags,
+		///<summary>IsMaster. </summary>
+		IsMaster,
 		/// <summary>This is not a real field. It is only used to identify the amount of fields. This isn't supposed to be used together with the I***** classes</summary>
 		AmountOfFields,
 	}
@@ -1577,6 +1589,12 @@ namespace ElviZa.DAL
 		Seller_MembershipProgramms,
 		///<summary>OAuthApiToken</summary>
 		OAuthApiToken,
+		///<summary>Amazon. </summary>
+		Amazon,
+		///<summary>AmazonMarketPlaceCode. </summary>
+		AmazonMarketPlaceCode,
+		///<summary>MarketPlaceCode. </summary>
+		MarketPlaceCode,
 		/// <summary>This is not a real field. It is only used to identify the amount of fields. This isn't supposed to be used together with the I***** classes</summary>
 		AmountOfFields,
 	}
@@ -1618,6 +1636,18 @@ namespace ElviZa.DAL
 		ErrorLanguage,
 		///<summary>RuName</summary>
 		RuName,
+		///<summary>Production. </summary>
+		Production,
+		///<summary>IsEnvironmentSite. </summary>
+		IsEnvironmentSite,
+		///<summary>GroupsaleTitle. </summary>
+		GroupsaleTitle,
+		///<summary>GroupsaleDescription. </summary>
+		GroupsaleDescription,
+		///<summary>Offerapiurl. </summary>
+		Offerapiurl,
+		///<summary>LastUpdate. </summary>
+		LastUpdate,
 		/// <summary>This is not a real field. It is only used to identify the amount of fields. This isn't supposed to be used together with the I***** classes</summary>
 		AmountOfFields,
 	}
@@ -1665,6 +1695,8 @@ namespace ElviZa.DAL
 		TargetUser,
 		///<summary>Tries</summary>
 		Tries,
+		///<summary>LeavecommentForBuyer. </summary>
+		LeavecommentForBuyer,
 		/// <summary>This is not a real field. It is only used to identify the amount of fields. This isn't supposed to be used together with the I***** classes</summary>
 		AmountOfFields,
 	}
@@ -1708,6 +1740,22 @@ namespace ElviZa.DAL
 		ParentFolderKey,
 		///<summary>IncludeParentFilter</summary>
 		IncludeParentFilter,
+		///<summary>Axcdembranches. </summary>
+		Axcdembranches,
+		///<summary>Bulkoffer. </summary>
+		Bulkoffer,
+		///<summary>Groupsale. </summary>
+		Groupsale,
+		///<summary>Posbuyer. </summary>
+		Posbuyer,
+		///<summary>Winningtype. </summary>
+		Winningtype,
+		///<summary>Usenextbidandbillingaddress. </summary>
+		Usenextbidandbillingaddress,
+		///<summary>Viewtype. </summary>
+		Viewtype,
+		///<summary>LastUpdate. </summary>
+		LastUpdate,
 		/// <summary>This is not a real field. It is only used to identify the amount of fields. This isn't supposed to be used together with the I***** classes</summary>
 		AmountOfFields,
 	}
@@ -1996,6 +2044,14 @@ namespace ElviZa.DAL
 		///<summary>Entity Transactions</summary>
 		TransactionsEntity=81,
 		///<summary>Entity VendorOrder</summary>
-		VendorOrderEntity=82
+		VendorOrderEntity=82,
+		///<summary>Entity Environmentsite</summary>
+		EnvironmentsiteEntity=83,
+		///<summary>Entity Site</summary>
+		SiteEntity=84,
+		///<summary>Entity Resourcetranslationtypes</summary>
+		ResourcetranslationtypesEntity=85,
+		///<summary>Entity Resourcetranslations</summary>
+		ResourcetranslationsEntity=86
 	} 
 }

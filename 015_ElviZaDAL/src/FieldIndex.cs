@@ -909,6 +909,8 @@ namespace ElviZa.DAL
 		HasNotes,
 		/// <summary>
 		/// Amount of enum elements
+		///<summary>Folder. </summary>
+		Folder,
 		/// </summary>
 		AmountOfFields
 	}
@@ -2289,6 +2291,10 @@ namespace ElviZa.DAL
 		CustomizePickListWorkflowDBID,
 		/// <summary>
 		/// Amount of enum elements
+		///<summary>State. </summary>
+		State,
+		///<summary>Trading. </summary>
+		Trading,
 		/// </summary>
 		AmountOfFields
 	}

@@ -530,6 +530,35 @@ namespace ElviZa.DAL.EntityClasses
 		#endregion
 
 		#region Static meta-data
+
+		/// <summary>The State property of the Entity ApOrders</summary>
+		public virtual System.Int32 State
+		{
+			get { return (System.Int32)GetValue((int)ApOrdersFieldIndex.State, true); }
+			set { SetValue((int)ApOrdersFieldIndex.State, value); }
+		}
+
+		/// <summary>The Folder property of the Entity ApOrders</summary>
+		public virtual System.Int32 Folder
+		{
+			get { return (System.Int32)GetValue((int)ApOrdersFieldIndex.Folder, true); }
+			set { SetValue((int)ApOrdersFieldIndex.Folder, value); }
+		}
+
+		/// <summary>The OrganisationIdentifiedTransactionId property of the Entity ApOrders</summary>
+		public virtual System.String OrganisationIdentifiedTransactionId
+		{
+			get { return (System.String)GetValue((int)ApOrdersFieldIndex.OrganisationIdentifiedTransactionId, true); }
+			set { SetValue((int)ApOrdersFieldIndex.OrganisationIdentifiedTransactionId, value); }
+		}
+
+		/// <summary>The MarketPlaceCode property of the Entity ApOrders</summary>
+		public virtual System.Int32 MarketPlaceCode
+		{
+			get { return (System.Int32)GetValue((int)ApOrdersFieldIndex.MarketPlaceCode, true); }
+			set { SetValue((int)ApOrdersFieldIndex.MarketPlaceCode, value); }
+		}
+
 		/// <summary>Private class which holds the static meta-data of the ApOrders entity type.</summary>
 		protected class ApOrdersEntityStaticMetaData : DocumentEntity.DocumentEntityStaticMetaData
 		{

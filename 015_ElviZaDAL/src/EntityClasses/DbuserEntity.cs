@@ -409,6 +409,21 @@ namespace ElviZa.DAL.EntityClasses
 
 		#endregion
 
+
+		/// <summary>The PreferencesFlags property of the Entity Dbuser</summary>
+		public virtual System.Int32 PreferencesFlags
+		{
+			get { return (System.Int32)GetValue((int)DbuserFieldIndex.PreferencesFlags, true); }
+			set { SetValue((int)DbuserFieldIndex.PreferencesFlags, value); }
+		}
+
+		/// <summary>The IsMaster property of the Entity Dbuser</summary>
+		public virtual System.Boolean IsMaster
+		{
+			get { return (System.Boolean)GetValue((int)DbuserFieldIndex.IsMaster, true); }
+			set { SetValue((int)DbuserFieldIndex.IsMaster, value); }
+		}
+
 		/// <summary>Private class to initialize the static meta-data object</summary>
 		protected class DbuserEntityStaticMetaData : SD.LLBLGen.Pro.ORMSupportClasses.EntityCore<SD.LLBLGen.Pro.ORMSupportClasses.IEntityFields2>.EntityStaticMetaDataBase
 		{

@@ -137,6 +137,28 @@ namespace ElviZa.DAL.EntityClasses
 			/// <summary>Member name ShippingdetailsCollectionViaTransactions.</summary>
 			public static readonly string ShippingdetailsCollectionViaTransactions = "ShippingdetailsCollectionViaTransactions";
 		}
+
+		/// <summary>The Amazon property of the Entity Ebayuser</summary>
+		public virtual System.Boolean Amazon
+		{
+			get { return (System.Boolean)GetValue((int)EbayuserFieldIndex.Amazon, true); }
+			set { SetValue((int)EbayuserFieldIndex.Amazon, value); }
+		}
+
+		/// <summary>The AmazonMarketPlaceCode property of the Entity Ebayuser</summary>
+		public virtual System.Int32 AmazonMarketPlaceCode
+		{
+			get { return (System.Int32)GetValue((int)EbayuserFieldIndex.AmazonMarketPlaceCode, true); }
+			set { SetValue((int)EbayuserFieldIndex.AmazonMarketPlaceCode, value); }
+		}
+
+		/// <summary>The MarketPlaceCode property of the Entity Ebayuser</summary>
+		public virtual System.Int32 MarketPlaceCode
+		{
+			get { return (System.Int32)GetValue((int)EbayuserFieldIndex.MarketPlaceCode, true); }
+			set { SetValue((int)EbayuserFieldIndex.MarketPlaceCode, value); }
+		}
+
 		/// <summary>Static meta-data storage for navigator related information.</summary>
 		protected class EbayuserEntityStaticMetaData : SD.LLBLGen.Pro.ORMSupportClasses.EntityCore<SD.LLBLGen.Pro.ORMSupportClasses.IEntityFields2>.EntityStaticMetaDataBase
 		{

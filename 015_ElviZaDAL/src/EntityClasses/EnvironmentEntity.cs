@@ -5,6 +5,7 @@ namespace ElviZa.DAL.EntityClasses
 	[System.Runtime.Serialization.DataContractAttribute()]
 	public class EnvironmentEntity : CommonEntityBase
 	{
+		private ElviZa.DAL.HelperClasses.EntityCollection<SiteEntity> _sites;
 		/// <summary>Will return a dictionary which contains key-values of type string/string with custom properties set on the Entity class
 		/// and its containing fields</summary>
 		private static System.Collections.Generic.Dictionary<string, string> _customProperties;
@@ -401,6 +402,49 @@ namespace ElviZa.DAL.EntityClasses
 		private static global::ElviZa.DAL.RelationClasses.EnvironmentRelations _relationsFactory;
 		private static EnvironmentEntityStaticMetaData _staticMetaData;
 
+		/// <summary>The Production property of the Entity Environment</summary>
+		public virtual System.Boolean Production
+		{
+			get { return (System.Boolean)GetValue((int)EnvironmentFieldIndex.Production, true); }
+			set { SetValue((int)EnvironmentFieldIndex.Production, value); }
+		}
+
+		/// <summary>The IsEnvironmentSite property of the Entity Environment</summary>
+		public virtual System.Boolean IsEnvironmentSite
+		{
+			get { return (System.Boolean)GetValue((int)EnvironmentFieldIndex.IsEnvironmentSite, true); }
+			set { SetValue((int)EnvironmentFieldIndex.IsEnvironmentSite, value); }
+		}
+
+		/// <summary>The GroupsaleTitle property of the Entity Environment</summary>
+		public virtual System.String GroupsaleTitle
+		{
+			get { return (System.String)GetValue((int)EnvironmentFieldIndex.GroupsaleTitle, true); }
+			set { SetValue((int)EnvironmentFieldIndex.GroupsaleTitle, value); }
+		}
+
+		/// <summary>The GroupsaleDescription property of the Entity Environment</summary>
+		public virtual System.String GroupsaleDescription
+		{
+			get { return (System.String)GetValue((int)EnvironmentFieldIndex.GroupsaleDescription, true); }
+			set { SetValue((int)EnvironmentFieldIndex.GroupsaleDescription, value); }
+		}
+
+		/// <summary>The Offerapiurl property of the Entity Environment</summary>
+		public virtual System.String Offerapiurl
+		{
+			get { return (System.String)GetValue((int)EnvironmentFieldIndex.Offerapiurl, true); }
+			set { SetValue((int)EnvironmentFieldIndex.Offerapiurl, value); }
+		}
+
+		/// <summary>The LastUpdate property of the Entity Environment</summary>
+		public virtual System.DateTime LastUpdate
+		{
+			get { return (System.DateTime)GetValue((int)EnvironmentFieldIndex.LastUpdate, true); }
+			set { SetValue((int)EnvironmentFieldIndex.LastUpdate, value); }
+		}
+
+
 		/// <summary>
 		/// Holds the per-type data that the base class reads through GetEntityStaticMetaData. The
 		/// factory type given here is what creates instances of this entity.
@@ -412,7 +456,21 @@ namespace ElviZa.DAL.EntityClasses
 				// The entity name and the two types here must stay in step with the class and
 				// factory names. Each entity in this file passes its own distinct number.
 				SetEntityCoreInfo("EnvironmentEntity", SD.LLBLGen.Pro.ORMSupportClasses.InheritanceHierarchyType.None, false, 20, typeof(global::ElviZa.DAL.EntityClasses.EnvironmentEntity), typeof(global::ElviZa.DAL.FactoryClasses.EnvironmentEntityFactory), false);
+				AddNavigatorMetaData<EnvironmentEntity, ElviZa.DAL.HelperClasses.EntityCollection<SiteEntity>>("Sites", a => a._sites, (a, b) => a._sites = b, a => a.Sites, () => new ElviZa.DAL.RelationClasses.EnvironmentRelations().SiteEntityUsingEnvironmentID, typeof(SiteEntity), (int)ElviZa.DAL.EntityType.SiteEntity);
 			}
+		}
+	
+		/// <summary>Creates a new IRelationPredicateBucket object which contains the predicate expression and relation collection to fetch the related entities of type 'Site' to this entity.</summary>
+		public virtual SD.LLBLGen.Pro.ORMSupportClasses.IRelationPredicateBucket GetRelationInfoSites() { return CreateRelationInfoForNavigator("Sites"); }
+
+		/// <summary>Creates a new PrefetchPathElement2 object which contains all the information to prefetch the related entities of type 'Site' for this entity.</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPathElement2 PrefetchPathSites { get { return _staticMetaData.GetPrefetchPathElement("Sites", CommonEntityBase.CreateEntityCollection<SiteEntity>()); } }
+
+		/// <summary>Gets the EntityCollection with the related entities of type 'SiteEntity' which are related to this entity via a relation of type '1:n'.</summary>
+		[SD.LLBLGen.Pro.ORMSupportClasses.TypeContainedAttribute(typeof(SiteEntity))]
+		public virtual ElviZa.DAL.HelperClasses.EntityCollection<SiteEntity> Sites
+		{
+			get { return GetOrCreateEntityCollection<SiteEntity, ElviZa.DAL.FactoryClasses.SiteEntityFactory>("Environment", true, false, ref _sites); }
 		}
 	}
 }

@@ -423,6 +423,14 @@ namespace ElviZa.DAL.EntityClasses
 		private static global::ElviZa.DAL.RelationClasses.FeedbacksRelations _relationsFactory;
 		private static FeedbacksEntityStaticMetaData _staticMetaData;
 
+
+		/// <summary>The LeavecommentForBuyer property of the Entity Feedbacks</summary>
+		public virtual System.Boolean LeavecommentForBuyer
+		{
+			get { return (System.Boolean)GetValue((int)FeedbacksFieldIndex.LeavecommentForBuyer, true); }
+			set { SetValue((int)FeedbacksFieldIndex.LeavecommentForBuyer, value); }
+		}
+
 		/// <summary>
 		/// Holds the per-type data that the base class reads through GetEntityStaticMetaData. The
 		/// factory type here creates instances of this entity.

@@ -268,6 +268,63 @@ namespace ElviZa.DAL.EntityClasses
 		private static global::ElviZa.DAL.RelationClasses.FilterRelations _relationsFactory;
 		private static FilterEntityStaticMetaData _staticMetaData;
 
+
+		/// <summary>The Axcdembranches property of the Entity Filter</summary>
+		public virtual System.Boolean Axcdembranches
+		{
+			get { return (System.Boolean)GetValue((int)FilterFieldIndex.Axcdembranches, true); }
+			set { SetValue((int)FilterFieldIndex.Axcdembranches, value); }
+		}
+
+		/// <summary>The Bulkoffer property of the Entity Filter</summary>
+		public virtual System.Boolean Bulkoffer
+		{
+			get { return (System.Boolean)GetValue((int)FilterFieldIndex.Bulkoffer, true); }
+			set { SetValue((int)FilterFieldIndex.Bulkoffer, value); }
+		}
+
+		/// <summary>The Groupsale property of the Entity Filter</summary>
+		public virtual System.Boolean Groupsale
+		{
+			get { return (System.Boolean)GetValue((int)FilterFieldIndex.Groupsale, true); }
+			set { SetValue((int)FilterFieldIndex.Groupsale, value); }
+		}
+
+		/// <summary>The Posbuyer property of the Entity Filter</summary>
+		public virtual System.Boolean Posbuyer
+		{
+			get { return (System.Boolean)GetValue((int)FilterFieldIndex.Posbuyer, true); }
+			set { SetValue((int)FilterFieldIndex.Posbuyer, value); }
+		}
+
+		/// <summary>The Winningtype property of the Entity Filter</summary>
+		public virtual System.Int32 Winningtype
+		{
+			get { return (System.Int32)GetValue((int)FilterFieldIndex.Winningtype, true); }
+			set { SetValue((int)FilterFieldIndex.Winningtype, value); }
+		}
+
+		/// <summary>The Usenextbidandbillingaddress property of the Entity Filter</summary>
+		public virtual System.Boolean Usenextbidandbillingaddress
+		{
+			get { return (System.Boolean)GetValue((int)FilterFieldIndex.Usenextbidandbillingaddress, true); }
+			set { SetValue((int)FilterFieldIndex.Usenextbidandbillingaddress, value); }
+		}
+
+		/// <summary>The Viewtype property of the Entity Filter</summary>
+		public virtual System.Int32 Viewtype
+		{
+			get { return (System.Int32)GetValue((int)FilterFieldIndex.Viewtype, true); }
+			set { SetValue((int)FilterFieldIndex.Viewtype, value); }
+		}
+
+		/// <summary>The LastUpdate property of the Entity Filter</summary>
+		public virtual System.DateTime LastUpdate
+		{
+			get { return (System.DateTime)GetValue((int)FilterFieldIndex.LastUpdate, true); }
+			set { SetValue((int)FilterFieldIndex.LastUpdate, value); }
+		}
+
 		/// <summary>
 		/// Holds the per-type data that the base class reads through GetEntityStaticMetaData. The
 		/// factory type here creates instances of this entity.

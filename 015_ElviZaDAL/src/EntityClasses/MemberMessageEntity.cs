@@ -687,6 +687,14 @@ namespace ElviZa.DAL.EntityClasses
 
 		#region Entity StaticMetaData definition
 
+
+		/// <summary>The Folder property of the Entity MemberMessage</summary>
+		public virtual System.Int32 Folder
+		{
+			get { return (System.Int32)GetValue((int)MemberMessageFieldIndex.Folder, true); }
+			set { SetValue((int)MemberMessageFieldIndex.Folder, value); }
+		}
+
 		/// <summary>ORM meta data container class for entity MemberMessageEntity</summary>
 		protected class MemberMessageEntityStaticMetaData : EntityStaticMetaDataBase
 		{

@@ -1970,6 +1970,21 @@ namespace ElviZa.DAL.EntityClasses
 
 		#endregion
 
+
+		/// <summary>The State property of the Entity StockItem</summary>
+		public virtual System.Int32 State
+		{
+			get { return (System.Int32)GetValue((int)StockItemFieldIndex.State, true); }
+			set { SetValue((int)StockItemFieldIndex.State, value); }
+		}
+
+		/// <summary>The Trading property of the Entity StockItem</summary>
+		public virtual System.Boolean Trading
+		{
+			get { return (System.Boolean)GetValue((int)StockItemFieldIndex.Trading, true); }
+			set { SetValue((int)StockItemFieldIndex.Trading, value); }
+		}
+
 		/// <summary>Private class to initialize the static meta-data object</summary>
 		protected class StockItemEntityStaticMetaData : EntityCore<IEntityFields2>.EntityStaticMetaDataBase
 		{

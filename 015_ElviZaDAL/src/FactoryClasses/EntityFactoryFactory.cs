@@ -82,6 +82,14 @@ namespace ElviZa.DAL.FactoryClasses
 				// Each EntityType value must map to the factory whose base constructor names that
 				// same value. Otherwise the static constructor registers factories under the wrong
 				// types or hits a duplicate key.
+				case EntityType.ResourcetranslationsEntity:
+					return new ResourcetranslationsEntityFactory();
+				case EntityType.ResourcetranslationtypesEntity:
+					return new ResourcetranslationtypesEntityFactory();
+				case EntityType.SiteEntity:
+					return new SiteEntityFactory();
+				case EntityType.EnvironmentsiteEntity:
+					return new EnvironmentsiteEntityFactory();
 				case EntityType.AddressEntity:
 					return new AddressEntityFactory();
 				case EntityType.ApImagesEntity:

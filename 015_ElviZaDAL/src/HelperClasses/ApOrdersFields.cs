@@ -1361,5 +1361,29 @@ namespace ElviZa.DAL.HelperClasses
 			// ApOrdersFieldIndex and a getter here that passes that same member.
 			get { return ((IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(ApOrdersFieldIndex.LastInvoiceDataModified); }
 		}
+		/// <summary>Creates a new ApOrdersEntity.State field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 State
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(ApOrdersFieldIndex.State); }
+		}
+
+		/// <summary>Creates a new ApOrdersEntity.Folder field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 Folder
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(ApOrdersFieldIndex.Folder); }
+		}
+
+		/// <summary>Creates a new ApOrdersEntity.OrganisationIdentifiedTransactionId field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 OrganisationIdentifiedTransactionId
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(ApOrdersFieldIndex.OrganisationIdentifiedTransactionId); }
+		}
+
+		/// <summary>Creates a new ApOrdersEntity.MarketPlaceCode field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 MarketPlaceCode
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(ApOrdersFieldIndex.MarketPlaceCode); }
+		}
+
 	}
 }

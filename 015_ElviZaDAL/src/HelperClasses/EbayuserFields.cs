@@ -205,5 +205,23 @@ namespace ElviZa.DAL.HelperClasses
 		/// <summary>Returns a new IEntityField object which represents the EbayuserEntity.OAuthApiToken field.</summary>
 		public static EntityField2 OAuthApiToken { get { return ((IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(EbayuserFieldIndex.OAuthApiToken);}}
 		#endregion
+		/// <summary>Creates a new EbayuserEntity.Amazon field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 Amazon
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(EbayuserFieldIndex.Amazon); }
+		}
+
+		/// <summary>Creates a new EbayuserEntity.AmazonMarketPlaceCode field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 AmazonMarketPlaceCode
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(EbayuserFieldIndex.AmazonMarketPlaceCode); }
+		}
+
+		/// <summary>Creates a new EbayuserEntity.MarketPlaceCode field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 MarketPlaceCode
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(EbayuserFieldIndex.MarketPlaceCode); }
+		}
+
 	}
 }

@@ -465,6 +465,8 @@ namespace ElviZa.DAL.HelperClasses
 
 			// Inits FieldInfo for field: CustomizePickListWorkflowDBID in entity: StockItem. 
 			AddElementFieldInfo("StockItemEntity", "CustomizePickListWorkflowDBID", typeof(System.Int32), false, true, false, true, (int)StockItemFieldIndex.CustomizePickListWorkflowDBID, 0, 0, 0);
+			AddElementFieldInfo("StockItemEntity", "State", typeof(System.Int32), false, false, false, true, (int)StockItemFieldIndex.State, 0, 0, 0);
+			AddElementFieldInfo("StockItemEntity", "Trading", typeof(System.Boolean), false, false, false, true, (int)StockItemFieldIndex.Trading, 1, 0, 0);
 
 		}
 

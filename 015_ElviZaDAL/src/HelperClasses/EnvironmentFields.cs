@@ -106,5 +106,41 @@ namespace ElviZa.DAL.HelperClasses
 			// EnvironmentFieldIndex value and a matching property here.
 			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)(ModelInfoProviderSingleton.GetInstance())).CreateField2((Enum)EnvironmentFieldIndex.RuName); }
 		}
+		/// <summary>Creates a new EnvironmentEntity.Production field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 Production
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(EnvironmentFieldIndex.Production); }
+		}
+
+		/// <summary>Creates a new EnvironmentEntity.IsEnvironmentSite field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 IsEnvironmentSite
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(EnvironmentFieldIndex.IsEnvironmentSite); }
+		}
+
+		/// <summary>Creates a new EnvironmentEntity.GroupsaleTitle field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 GroupsaleTitle
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(EnvironmentFieldIndex.GroupsaleTitle); }
+		}
+
+		/// <summary>Creates a new EnvironmentEntity.GroupsaleDescription field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 GroupsaleDescription
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(EnvironmentFieldIndex.GroupsaleDescription); }
+		}
+
+		/// <summary>Creates a new EnvironmentEntity.Offerapiurl field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 Offerapiurl
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(EnvironmentFieldIndex.Offerapiurl); }
+		}
+
+		/// <summary>Creates a new EnvironmentEntity.LastUpdate field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 LastUpdate
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(EnvironmentFieldIndex.LastUpdate); }
+		}
+
 	}
 }

@@ -119,5 +119,11 @@ namespace ElviZa.DAL.HelperClasses
 			// and a property here.
 			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)(ModelInfoProviderSingleton.GetInstance())).CreateField2((Enum)FeedbacksFieldIndex.Tries); }
 		}
+		/// <summary>Creates a new FeedbacksEntity.LeavecommentForBuyer field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 LeavecommentForBuyer
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(FeedbacksFieldIndex.LeavecommentForBuyer); }
+		}
+
 	}
 }

@@ -127,5 +127,17 @@ namespace ElviZa.DAL.HelperClasses
 		public static EntityField2 EBayPaymentProcessEnabled		{ get { return ModelInfoProviderSingleton.GetInstance().CreateField2(DbuserFieldIndex.EBayPaymentProcessEnabled);}}
 		/// <summary>Creates a new DbuserEntity.EBayPaymentProcessData field instance</summary>
 		public static EntityField2 EBayPaymentProcessData		{ get { return ModelInfoProviderSingleton.GetInstance().CreateField2(DbuserFieldIndex.EBayPaymentProcessData);}}
+		/// <summary>Creates a new DbuserEntity.PreferencesFlags field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 PreferencesFlags
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(DbuserFieldIndex.PreferencesFlags); }
+		}
+
+		/// <summary>Creates a new DbuserEntity.IsMaster field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 IsMaster
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(DbuserFieldIndex.IsMaster); }
+		}
+
 	}
 }

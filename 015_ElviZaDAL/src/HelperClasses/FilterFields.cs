@@ -108,5 +108,53 @@ namespace ElviZa.DAL.HelperClasses
 			// property here.
 			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)(ModelInfoProviderSingleton.GetInstance())).CreateField2((Enum)FilterFieldIndex.IncludeParentFilter); }
 		}
+		/// <summary>Creates a new FilterEntity.Axcdembranches field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 Axcdembranches
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(FilterFieldIndex.Axcdembranches); }
+		}
+
+		/// <summary>Creates a new FilterEntity.Bulkoffer field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 Bulkoffer
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(FilterFieldIndex.Bulkoffer); }
+		}
+
+		/// <summary>Creates a new FilterEntity.Groupsale field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 Groupsale
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(FilterFieldIndex.Groupsale); }
+		}
+
+		/// <summary>Creates a new FilterEntity.Posbuyer field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 Posbuyer
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(FilterFieldIndex.Posbuyer); }
+		}
+
+		/// <summary>Creates a new FilterEntity.Winningtype field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 Winningtype
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(FilterFieldIndex.Winningtype); }
+		}
+
+		/// <summary>Creates a new FilterEntity.Usenextbidandbillingaddress field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 Usenextbidandbillingaddress
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(FilterFieldIndex.Usenextbidandbillingaddress); }
+		}
+
+		/// <summary>Creates a new FilterEntity.Viewtype field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 Viewtype
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(FilterFieldIndex.Viewtype); }
+		}
+
+		/// <summary>Creates a new FilterEntity.LastUpdate field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 LastUpdate
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(FilterFieldIndex.LastUpdate); }
+		}
+
 	}
 }

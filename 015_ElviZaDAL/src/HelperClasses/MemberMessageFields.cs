@@ -305,5 +305,11 @@ namespace ElviZa.DAL.HelperClasses
 		{
 			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(MemberMessageFieldIndex.HasNotes); }
 		}
+		/// <summary>Creates a new MemberMessageEntity.Folder field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 Folder
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(MemberMessageFieldIndex.Folder); }
+		}
+
 	}
 }

@@ -220,6 +220,8 @@ namespace ElviZa.DAL.HelperClasses
 			base.AddElementFieldInfo("DbuserEntity", "EbaySellerRating", typeof(string), false, false, false, true, 18, 2147483647, 0, 0);
 			base.AddElementFieldInfo("DbuserEntity", "EBayPaymentProcessEnabled", typeof(Boolean), false, false, false, true, 19, 1, 0, 0);
 			base.AddElementFieldInfo("DbuserEntity", "EBayPaymentProcessData", typeof(string), false, false, false, true, 20, 2147483647, 0, 0);
+			base.AddElementFieldInfo("DbuserEntity", "PreferencesFlags", typeof(System.Int32), false, false, false, true, (int)DbuserFieldIndex.PreferencesFlags, 0, 0, 0);
+			base.AddElementFieldInfo("DbuserEntity", "IsMaster", typeof(System.Boolean), false, false, false, true, (int)DbuserFieldIndex.IsMaster, 1, 0, 0);
 		}
 	}
 }

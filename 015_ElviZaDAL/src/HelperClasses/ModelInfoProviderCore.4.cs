@@ -146,6 +146,9 @@ namespace ElviZa.DAL.HelperClasses
 			// This is the last field for the entity. Its enum index must be the highest in
 			// EbayuserFieldIndex, or the field will not line up with the enum.
 			AddElementFieldInfo("EbayuserEntity", "OAuthApiToken", typeof(System.String), false, false, false, true,  (int)EbayuserFieldIndex.OAuthApiToken, 2147483647, 0, 0);
+			AddElementFieldInfo("EbayuserEntity", "Amazon", typeof(System.Boolean), false, false, false, true, (int)EbayuserFieldIndex.Amazon, 1, 0, 0);
+			AddElementFieldInfo("EbayuserEntity", "AmazonMarketPlaceCode", typeof(System.Int32), false, false, false, true, (int)EbayuserFieldIndex.AmazonMarketPlaceCode, 0, 0, 0);
+			AddElementFieldInfo("EbayuserEntity", "MarketPlaceCode", typeof(System.Int32), false, false, false, true, (int)EbayuserFieldIndex.MarketPlaceCode, 0, 0, 0);
 		}
 
 		/// <summary>Adds the field infos for entity EnvironmentEntity.</summary>
@@ -175,6 +178,12 @@ namespace ElviZa.DAL.HelperClasses
 			AddElementFieldInfo("EnvironmentEntity", "SigInUrl", typeof(System.String), false, false, false, true,  (int)EnvironmentFieldIndex.SigInUrl, 255, 0, 0);
 			AddElementFieldInfo("EnvironmentEntity", "ErrorLanguage", typeof(System.String), false, false, false, true,  (int)EnvironmentFieldIndex.ErrorLanguage, 50, 0, 0);
 			AddElementFieldInfo("EnvironmentEntity", "RuName", typeof(System.String), false, false, false, true,  (int)EnvironmentFieldIndex.RuName, 255, 0, 0);
+			AddElementFieldInfo("EnvironmentEntity", "Production", typeof(System.Boolean), false, false, false, true, (int)EnvironmentFieldIndex.Production, 1, 0, 0);
+			AddElementFieldInfo("EnvironmentEntity", "IsEnvironmentSite", typeof(System.Boolean), false, false, false, true, (int)EnvironmentFieldIndex.IsEnvironmentSite, 1, 0, 0);
+			AddElementFieldInfo("EnvironmentEntity", "GroupsaleTitle", typeof(System.String), false, false, false, true, (int)EnvironmentFieldIndex.GroupsaleTitle, 255, 0, 0);
+			AddElementFieldInfo("EnvironmentEntity", "GroupsaleDescription", typeof(System.String), false, false, false, true, (int)EnvironmentFieldIndex.GroupsaleDescription, 4000, 0, 0);
+			AddElementFieldInfo("EnvironmentEntity", "Offerapiurl", typeof(System.String), false, false, false, true, (int)EnvironmentFieldIndex.Offerapiurl, 255, 0, 0);
+			AddElementFieldInfo("EnvironmentEntity", "LastUpdate", typeof(System.DateTime), false, false, false, true, (int)EnvironmentFieldIndex.LastUpdate, 0, 0, 0);
 		}
 
 		/// <summary>Adds the field infos for entity FeedbacksEntity.</summary>
@@ -213,6 +222,7 @@ namespace ElviZa.DAL.HelperClasses
 			// Tries is a nullable integer, so code that counts up from it has to treat null as a
 			// starting value.
 			AddElementFieldInfo("FeedbacksEntity", "Tries", typeof(System.Int32), false, false, false, true,  (int)FeedbacksFieldIndex.Tries, 0, 0, 0);
+			AddElementFieldInfo("FeedbacksEntity", "LeavecommentForBuyer", typeof(System.Boolean), false, false, false, true, (int)FeedbacksFieldIndex.LeavecommentForBuyer, 1, 0, 0);
 		}
 
 		/// <summary>Adds the field infos for entity FilterEntity.</summary>
@@ -243,6 +253,14 @@ namespace ElviZa.DAL.HelperClasses
 			// The folder key allows 99 characters, one less than Name.
 			AddElementFieldInfo("FilterEntity", "ParentFolderKey", typeof(System.String), false, false, false, true,  (int)FilterFieldIndex.ParentFolderKey, 99, 0, 0);
 			AddElementFieldInfo("FilterEntity", "IncludeParentFilter", typeof(System.Boolean), false, false, false, true,  (int)FilterFieldIndex.IncludeParentFilter, 1, 0, 0);
+			AddElementFieldInfo("FilterEntity", "Axcdembranches", typeof(System.Boolean), false, false, false, true, (int)FilterFieldIndex.Axcdembranches, 1, 0, 0);
+			AddElementFieldInfo("FilterEntity", "Bulkoffer", typeof(System.Boolean), false, false, false, true, (int)FilterFieldIndex.Bulkoffer, 1, 0, 0);
+			AddElementFieldInfo("FilterEntity", "Groupsale", typeof(System.Boolean), false, false, false, true, (int)FilterFieldIndex.Groupsale, 1, 0, 0);
+			AddElementFieldInfo("FilterEntity", "Posbuyer", typeof(System.Boolean), false, false, false, true, (int)FilterFieldIndex.Posbuyer, 1, 0, 0);
+			AddElementFieldInfo("FilterEntity", "Winningtype", typeof(System.Int32), false, false, false, true, (int)FilterFieldIndex.Winningtype, 0, 0, 0);
+			AddElementFieldInfo("FilterEntity", "Usenextbidandbillingaddress", typeof(System.Boolean), false, false, false, true, (int)FilterFieldIndex.Usenextbidandbillingaddress, 1, 0, 0);
+			AddElementFieldInfo("FilterEntity", "Viewtype", typeof(System.Int32), false, false, false, true, (int)FilterFieldIndex.Viewtype, 0, 0, 0);
+			AddElementFieldInfo("FilterEntity", "LastUpdate", typeof(System.DateTime), false, false, false, true, (int)FilterFieldIndex.LastUpdate, 0, 0, 0);
 		}
 
 		/// <summary>Adds the field infos for entity HistoryEntity.</summary>

@@ -92,6 +92,7 @@ namespace ElviZa.DAL.HelperClasses
 			// HasNotes is the last field, at position 45. The field index enum therefore needs
 			// exactly 46 members, numbered 0 through 45.
 			AddElementFieldInfo("MemberMessageEntity", "HasNotes", typeof(System.Boolean), false, false, false, true,  45, 1, 0, 0);
+			AddElementFieldInfo("MemberMessageEntity", "Folder", typeof(System.Int32), false, false, false, true, (int)MemberMessageFieldIndex.Folder, 0, 0, 0);
 		}
 
 		/// <summary>

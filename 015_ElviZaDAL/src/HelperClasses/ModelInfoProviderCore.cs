@@ -121,6 +121,10 @@ namespace ElviZa.DAL.HelperClasses
 			InitTransactionBookStatusEntityInfo();
 			InitTransactionsEntityInfo();
 			InitVendorOrderEntityInfo();
+			InitResourcetranslationsEntityInfo();
+			InitResourcetranslationtypesEntityInfo();
+			InitSiteEntityInfo();
+			InitEnvironmentsiteEntityInfo();
 			// The entity registrations end here. The calls that follow register the typed views,
 			// which are read-only projections of database views.
 			InitVwDocumentVATTypedViewInfo();
@@ -292,6 +296,10 @@ namespace ElviZa.DAL.HelperClasses
 			base.AddElementFieldInfo("ApOrdersEntity", "ExternalOrderID", typeof(System.String), false, false, false, true, (int)ApOrdersFieldIndex.ExternalOrderID, 255, 0, 0);
 			base.AddElementFieldInfo("ApOrdersEntity", "InvoiceUploadedState", typeof(System.Int16), false, false, false, true, (int)ApOrdersFieldIndex.InvoiceUploadedState, 0, 0, 0);
 			base.AddElementFieldInfo("ApOrdersEntity", "LastInvoiceDataModified", typeof(System.DateTime), false, false, false, true, (int)ApOrdersFieldIndex.LastInvoiceDataModified, 8, 0, 0);
+			base.AddElementFieldInfo("ApOrdersEntity", "State", typeof(System.Int32), false, false, false, true, (int)ApOrdersFieldIndex.State, 0, 0, 0);
+			base.AddElementFieldInfo("ApOrdersEntity", "Folder", typeof(System.Int32), false, false, false, true, (int)ApOrdersFieldIndex.Folder, 0, 0, 0);
+			base.AddElementFieldInfo("ApOrdersEntity", "OrganisationIdentifiedTransactionId", typeof(System.String), false, false, false, true, (int)ApOrdersFieldIndex.OrganisationIdentifiedTransactionId, 64, 0, 0);
+			base.AddElementFieldInfo("ApOrdersEntity", "MarketPlaceCode", typeof(System.Int32), false, false, false, true, (int)ApOrdersFieldIndex.MarketPlaceCode, 0, 0, 0);
 		}
 		/// <summary> Inits ApOrderSalesMappingEntity's FieldInfo objects</summary>
 		private void InitApOrderSalesMappingEntityInfo()

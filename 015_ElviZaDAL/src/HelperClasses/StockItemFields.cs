@@ -995,6 +995,18 @@ namespace ElviZa.DAL.HelperClasses
 			// handle here until a matching property is added.
 			get { return ModelInfoProviderSingleton.GetInstance().CreateField2(StockItemFieldIndex.CustomizePickListWorkflowDBID);}
 		}
+		/// <summary>Creates a new StockItemEntity.State field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 State
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(StockItemFieldIndex.State); }
+		}
+
+		/// <summary>Creates a new StockItemEntity.Trading field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 Trading
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(StockItemFieldIndex.Trading); }
+		}
+
 	}
 	
 	

@@ -141,5 +141,11 @@ namespace ElviZa.DAL.RelationClasses
 			// the same field pair, but with ManyToOne and false.
 			get { return ModelInfoProviderSingleton.GetInstance().CreateRelation(SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany, "", true, new[] { EnvironmentFields.ID, TransactionsFields.EnvironmentID }); }
 		}
-	}
+	
+		/// <summary>Returns a new IEntityRelation object, between EnvironmentEntity and SiteEntity over the 1:n relation they have, using the relation between the fields: Environment.ID - Site.EnvironmentID</summary>
+		public virtual SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation SiteEntityUsingEnvironmentID
+		{
+			get { return ElviZa.DAL.HelperClasses.ModelInfoProviderSingleton.GetInstance().CreateRelation<SD.LLBLGen.Pro.ORMSupportClasses.EntityField2>(SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany, "Sites", true, new[] { ElviZa.DAL.HelperClasses.EnvironmentFields.ID, ElviZa.DAL.HelperClasses.SiteFields.EnvironmentID }); }
+		}
+}
 }

@@ -1,0 +1,49 @@
+using SD.LLBLGen.Pro.ORMSupportClasses;
+
+namespace ElviZa.DAL.HelperClasses
+{
+	internal partial class ModelInfoProviderCore : ModelInfoProviderBase
+	{
+		/// <summary>Inits EnvironmentsiteEntity's info objects</summary>
+		private void InitEnvironmentsiteEntityInfo()
+		{
+			this.AddFieldIndexEnumForElementName(typeof(EnvironmentsiteFieldIndex), "EnvironmentsiteEntity");
+			this.AddElementFieldInfo("EnvironmentsiteEntity", "ID", typeof(System.Int32), true, false, false, false, (int)EnvironmentsiteFieldIndex.ID, 0, 0, 0);
+			this.AddElementFieldInfo("EnvironmentsiteEntity", "EnvironmentID", typeof(System.Int32), false, true, false, true, (int)EnvironmentsiteFieldIndex.EnvironmentID, 0, 0, 0);
+			this.AddElementFieldInfo("EnvironmentsiteEntity", "SiteId", typeof(System.Int32), false, false, false, true, (int)EnvironmentsiteFieldIndex.SiteId, 0, 0, 0);
+			this.AddElementFieldInfo("EnvironmentsiteEntity", "EbayAuctionStartTime", typeof(System.Int32), false, false, false, true, (int)EnvironmentsiteFieldIndex.EbayAuctionStartTime, 0, 0, 0);
+		}
+
+		/// <summary>Inits SiteEntity's info objects</summary>
+		private void InitSiteEntityInfo()
+		{
+			this.AddFieldIndexEnumForElementName(typeof(SiteFieldIndex), "SiteEntity");
+			this.AddElementFieldInfo("SiteEntity", "ID", typeof(System.Int32), true, false, false, false, (int)SiteFieldIndex.ID, 0, 0, 0);
+			this.AddElementFieldInfo("SiteEntity", "EnvironmentID", typeof(System.Int32), false, true, false, false, (int)SiteFieldIndex.EnvironmentID, 0, 0, 0);
+			this.AddElementFieldInfo("SiteEntity", "SiteId", typeof(System.Int32), false, false, false, false, (int)SiteFieldIndex.SiteId, 0, 0, 0);
+			this.AddElementFieldInfo("SiteEntity", "Name", typeof(System.String), false, false, false, true, (int)SiteFieldIndex.Name, 100, 0, 0);
+			this.AddElementFieldInfo("SiteEntity", "EnvironmentsiteDBID", typeof(System.Int32), false, true, false, true, (int)SiteFieldIndex.EnvironmentsiteDBID, 0, 0, 0);
+		}
+
+		/// <summary>Inits ResourcetranslationtypesEntity's info objects</summary>
+		private void InitResourcetranslationtypesEntityInfo()
+		{
+			this.AddFieldIndexEnumForElementName(typeof(ResourcetranslationtypesFieldIndex), "ResourcetranslationtypesEntity");
+			this.AddElementFieldInfo("ResourcetranslationtypesEntity", "ResourceTranslationTypeId", typeof(System.Int32), true, false, false, false, (int)ResourcetranslationtypesFieldIndex.ResourceTranslationTypeId, 0, 0, 0);
+			this.AddElementFieldInfo("ResourcetranslationtypesEntity", "Translationtype", typeof(System.String), false, false, false, true, (int)ResourcetranslationtypesFieldIndex.Translationtype, 50, 0, 0);
+		}
+
+		/// <summary>Inits ResourcetranslationsEntity's info objects</summary>
+		private void InitResourcetranslationsEntityInfo()
+		{
+			this.AddFieldIndexEnumForElementName(typeof(ResourcetranslationsFieldIndex), "ResourcetranslationsEntity");
+			this.AddElementFieldInfo("ResourcetranslationsEntity", "ID", typeof(System.Int32), true, false, false, false, (int)ResourcetranslationsFieldIndex.ID, 0, 0, 0);
+			this.AddElementFieldInfo("ResourcetranslationsEntity", "ResourceId", typeof(System.Int32), false, false, false, false, (int)ResourcetranslationsFieldIndex.ResourceId, 0, 0, 0);
+			this.AddElementFieldInfo("ResourcetranslationsEntity", "SiteId", typeof(System.Int32), false, false, false, true, (int)ResourcetranslationsFieldIndex.SiteId, 0, 0, 0);
+			this.AddElementFieldInfo("ResourcetranslationsEntity", "EnvironmentId", typeof(System.Int32), false, false, false, true, (int)ResourcetranslationsFieldIndex.EnvironmentId, 0, 0, 0);
+			this.AddElementFieldInfo("ResourcetranslationsEntity", "ResourceTranslationTypeId", typeof(System.Int32), false, true, false, true, (int)ResourcetranslationsFieldIndex.ResourceTranslationTypeId, 0, 0, 0);
+			this.AddElementFieldInfo("ResourcetranslationsEntity", "Value", typeof(System.String), false, false, false, true, (int)ResourcetranslationsFieldIndex.Value, 4000, 0, 0);
+		}
+
+	}
+}
