@@ -92,6 +92,31 @@ namespace Utils
         }
 
         /// <summary>
+        /// The string, or x_Default when it is null.
+        /// </summary>
+        public static string GetValueOrDefault(this string x_Value, string x_Default)
+        {
+            return x_Value ?? x_Default;
+        }
+
+        /// <summary>
+        /// The string without x_Suffix at its end; x_Repeat takes off every repeat of it.
+        /// </summary>
+        public static string RemoveSuffix(this string x_Value, string x_Suffix, bool x_IgnoreCase, bool x_Repeat)
+        {
+            if (string.IsNullOrEmpty(x_Value) || string.IsNullOrEmpty(x_Suffix))
+                return x_Value;
+            StringComparison comparison = x_IgnoreCase ? StringComparison.OrdinalIgnoreCase : StringComparison.Ordinal;
+            while (x_Value.EndsWith(x_Suffix, comparison))
+            {
+                x_Value = x_Value.Substring(0, x_Value.Length - x_Suffix.Length);
+                if (!x_Repeat)
+                    break;
+            }
+            return x_Value;
+        }
+
+        /// <summary>
         /// The string with every character that a file name may not hold replaced by '_'.
         /// </summary>
         public static string GetFilenameSafeString(this string x_Value)

@@ -394,7 +394,7 @@ namespace Utils.Sys
         /// <summary>
         /// Publishes x_Message, followed by x_Details when there are any, with the result matching x_Severity.
         /// </summary>
-        public void AppendMessage(string x_Message, StatusMessageSeverities x_Severity, string x_Details)
+        public void AppendMessage(string x_Message, StatusMessageSeverities x_Severity, string x_Details = "")
         {
             StatusPublisherResult result = x_Severity == StatusMessageSeverities.Error ? StatusPublisherResult.Error
                 : x_Severity == StatusMessageSeverities.Warning ? StatusPublisherResult.Negative

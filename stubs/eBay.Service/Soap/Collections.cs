@@ -43,7 +43,7 @@ namespace eBay.Service.Core.Soap
         public static SiteCodeTypeCollection Instance { get { return new SiteCodeTypeCollection((SiteCodeType[])Enum.GetValues(typeof(SiteCodeType))); } }
     }
     public class StoreCustomCategoryTypeCollection : List<StoreCustomCategoryType> { public StoreCustomCategoryTypeCollection() { } public StoreCustomCategoryTypeCollection(IEnumerable<StoreCustomCategoryType> items) : base(items) { } }
-    public class StringCollection : List<string> { public StringCollection() { } public StringCollection(IEnumerable<string> items) : base(items) { } }
+    public class StringCollection : List<string> { public StringCollection() { } public StringCollection(IEnumerable<string> items) : base(items) { } public static implicit operator StringCollection(string[] items) { return items == null ? null : new StringCollection(items); } }
     public class SuggestedCategoryTypeCollection : List<SuggestedCategoryType> { public SuggestedCategoryTypeCollection() { } public SuggestedCategoryTypeCollection(IEnumerable<SuggestedCategoryType> items) : base(items) { } }
     public class TransactionTypeCollection : List<TransactionType> { public TransactionTypeCollection() { } public TransactionTypeCollection(IEnumerable<TransactionType> items) : base(items) { } }
     public class ValueRecommendationTypeCollection : List<ValueRecommendationType> { public ValueRecommendationTypeCollection() { } public ValueRecommendationTypeCollection(IEnumerable<ValueRecommendationType> items) : base(items) { } }

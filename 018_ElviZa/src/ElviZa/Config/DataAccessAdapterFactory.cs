@@ -47,6 +47,11 @@ namespace ElviZa.Config
             return Create(keepConnectionOpen);
         }
 
+        public static DataAccessAdapterBase CreateAdapter()
+        {
+            return Create();
+        }
+
         public static DataAccessAdapterBase Create(String x_ConnectionString)
         {
             return new DataAccessAdapter(x_ConnectionString);

@@ -12,6 +12,8 @@ namespace eBay.SDK.Model.Feedback
 		ForBuyer = ToBuyer,
 		Recipient = ToSeller,
 		Commentor = ToBuyer,
+		Buyer = ToBuyer,
+		Seller = ToSeller,
 	}
 
 	#endregion
