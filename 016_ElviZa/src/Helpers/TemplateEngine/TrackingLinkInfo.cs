@@ -23,10 +23,10 @@ namespace ElviZa.Helpers.TemplateEngine
 		{
 			_ht = new Hashtable();
 			// The URL and name are put into the tag exactly as given, without HTML escaping.
-			string link = "<a target=\"_blank\" href=\"" + x_UrlData.UrlString + "\">" + x_UrlData.UrlName + "</a>";
+			string link = "<a target=\"_blank\" href=\"" + x_UrlData.Url + "\">" + x_UrlData.TrackingNumber + "</a>";
 
 			_ht.Add("TrackingLink_Link", link);
-			_ht.Add("TrackingLink_Url", x_UrlData.UrlString);
+			_ht.Add("TrackingLink_Url", x_UrlData.Url);
 		}
 
 		/// <summary>
