@@ -25,6 +25,9 @@ namespace ElviZa.Helpers.Synchronizers.SynchronizerUtils
             public int InternalID;
             public int Level;
             public bool HasChildren;
+            public string IdExternal;
+            public string ParentIdExternal;
+            public int DBID;
             public Dictionary<string, CategoryData> Children = new Dictionary<string, CategoryData>();
 
             public void AddChild(string x_Name, CategoryData x_Child)
@@ -33,6 +36,11 @@ namespace ElviZa.Helpers.Synchronizers.SynchronizerUtils
                 HasChildren = true;
             }
         }
+
+        /// <summary>
+        /// The shop's categories as a flat list, for the utilities that collect them before mapping.
+        /// </summary>
+        protected List<CategoryData> KnownCategoriesData = new List<CategoryData>();
 
         public class CategoryMappingUtilResult
         {
