@@ -90,7 +90,7 @@ namespace ElviZa.DAL.DatabaseSpecific
 		{
 			// Stock has 16 fields with indexes 0 to 15. The count and the indexes must stay in
 			// step.
-			this.AddElementMapping("StockEntity", @"AUCTIONSTUDIO", @"Default", @"Stock", 16, 0);
+			this.AddElementMapping("StockEntity", @"AUCTIONSTUDIO", @"Default", @"Stock", 17, 0);
 			// The ID comes from the Stock_ID_GEN sequence. Its name differs in case from
 			// STATUS_ID_GEN and must match the database generator as written.
 			this.AddElementFieldMapping("StockEntity", "ID", "ID", false, "Integer", 0, 0, 0, false, "Stock_ID_GEN", null, typeof(System.Int32), 0);
@@ -114,6 +114,7 @@ namespace ElviZa.DAL.DatabaseSpecific
 			this.AddElementFieldMapping("StockEntity", "SupplierDBID", "SupplierDBID", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 13);
 			this.AddElementFieldMapping("StockEntity", "ConnectorSettings", "ConnectorSettings", true, "Text", 2147483647, 0, 0, false, "", null, typeof(System.String), 14);
 			this.AddElementFieldMapping("StockEntity", "MinShippingPriorityClass", "MinShippingPriorityClass", true, "SmallInt", 0, 0, 0, false, "", null, typeof(System.Int16), 15);
+			this.AddElementFieldMapping("StockEntity", "IsSystemStock", "IsSystemStock", true, "Char", 1, 0, 0, false, "", new ElviZa.DAL.TypeClasses.TypeConverters.BooleanStringConverter(), typeof(System.String), 16);
 		}
 	}
 }

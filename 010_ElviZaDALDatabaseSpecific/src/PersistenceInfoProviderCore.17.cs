@@ -220,5 +220,20 @@ namespace ElviZa.DAL.DatabaseSpecific
 			this.AddElementFieldMapping("ResourcetranslationsEntity", "Value", "Value", true, "VarChar", 4000, 0, 0, false, "", null, typeof(System.String), 5);
 		}
 
+		/// <summary>Inits NumberRangeIntermediateEntity's mappings</summary>
+		private void InitNumberRangeIntermediateEntityMappings()
+		{
+			this.AddElementMapping("NumberRangeIntermediateEntity", @"AUCTIONSTUDIO", @"Default", "NumberRangeIntermediate", 9, 0);
+			this.AddElementFieldMapping("NumberRangeIntermediateEntity", "ID", "ID", false, "Integer", 0, 0, 0, false, "G_NUMBERRANGEINTERMEDIATIDGEN", null, typeof(System.Int32), 0);
+			this.AddElementFieldMapping("NumberRangeIntermediateEntity", "DBUserID", "DBUserID", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 1);
+			this.AddElementFieldMapping("NumberRangeIntermediateEntity", "Country", "Country", true, "VarChar", 10, 0, 0, false, "", null, typeof(System.String), 2);
+			this.AddElementFieldMapping("NumberRangeIntermediateEntity", "Prefix", "Prefix", true, "VarChar", 50, 0, 0, false, "", null, typeof(System.String), 3);
+			this.AddElementFieldMapping("NumberRangeIntermediateEntity", "Postfix", "Postfix", true, "VarChar", 50, 0, 0, false, "", null, typeof(System.String), 4);
+			this.AddElementFieldMapping("NumberRangeIntermediateEntity", "Borders", "Borders", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 5);
+			this.AddElementFieldMapping("NumberRangeIntermediateEntity", "Type", "Type", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 6);
+			this.AddElementFieldMapping("NumberRangeIntermediateEntity", "UseYearMonth", "UseYearMonth", true, "Char", 1, 0, 0, false, "", new ElviZa.DAL.TypeClasses.TypeConverters.BooleanStringConverter(), typeof(System.String), 7);
+			this.AddElementFieldMapping("NumberRangeIntermediateEntity", "LastSerialNumber", "LastSerialNumber", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 8);
+		}
+
 	}
 }

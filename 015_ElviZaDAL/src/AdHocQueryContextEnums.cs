@@ -2052,6 +2052,8 @@ namespace ElviZa.DAL
 		///<summary>Entity Resourcetranslationtypes</summary>
 		ResourcetranslationtypesEntity=85,
 		///<summary>Entity Resourcetranslations</summary>
-		ResourcetranslationsEntity=86
+		ResourcetranslationsEntity=86,
+		///<summary>Entity NumberRangeIntermediate</summary>
+		NumberRangeIntermediateEntity=87
 	} 
 }

@@ -1827,6 +1827,8 @@ namespace ElviZa.DAL
 		MinShippingPriorityClass,
 		/// <summary>
 		/// Amount of enum elements
+		///<summary>IsSystemStock. </summary>
+		IsSystemStock,
 		/// </summary>
 		AmountOfFields
 	}

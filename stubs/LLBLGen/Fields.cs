@@ -232,6 +232,11 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		public Predicate NotEqual(object value) => this != value;
 		public Predicate IsNotNull() => new FieldCompareNullPredicate(this, null, true);
 		public Predicate In<T>(IEnumerable<T> values) => new FieldCompareRangePredicate(this, null, values.Cast<object>().ToArray());
+		public Predicate In(IEnumerable values) => new FieldCompareRangePredicate(this, null, values.Cast<object>().ToArray());
+		public Predicate In(params object[] values) => new FieldCompareRangePredicate(this, null, values);
+		public Predicate GreaterThan(object value) => this > value;
+		/// <summary>A copy of the field that reads (field AND value) bitwise.</summary>
+		public EntityField2 BitwiseAnd(object value) { var f = (EntityField2)Clone(); f.ExpressionToApply = new Expression(this, ExpressionOperator.BitwiseAnd, value); return f; }
 
 		public static Predicate operator ==(EntityField2 field, object value)
 		{

@@ -330,6 +330,8 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		{
 			string l = Operand(c, _left, inHavingClause);
 			if (_right == null && _op == ExpressionOperator.Add && !(_left is IExpression) && _left is IEntityFieldCore) return l;
+			if (_op == ExpressionOperator.BitwiseAnd || _op == ExpressionOperator.BitwiseOr)
+				return (_op == ExpressionOperator.BitwiseAnd ? "BIN_AND(" : "BIN_OR(") + l + ", " + Operand(c, _right, inHavingClause) + ")";
 			string o;
 			switch (_op)
 			{

@@ -595,6 +595,14 @@ namespace ElviZa.DAL.EntityClasses
 			set	{ SetValue((int)StockFieldIndex.StockType, value); }
 		}
 
+		/// <summary> Represents the field which maps onto the property 'IsSystemStock'. </summary>
+		[global::System.Runtime.Serialization.DataMemberAttribute()]
+		public virtual System.Boolean IsSystemStock
+		{
+			get { return (System.Boolean)GetValue((int)StockFieldIndex.IsSystemStock, true); }
+			set	{ SetValue((int)StockFieldIndex.IsSystemStock, value); }
+		}
+
 		/// <summary> Represents the field which maps onto the property 'StockIsNotAvailableForSale'. </summary>
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public virtual System.Boolean StockIsNotAvailableForSale

@@ -175,6 +175,9 @@ namespace ElviZa.DAL.EntityClasses
 		/// <summary>The relations object holding all relations of this entity with other entity classes.</summary>
 		public static StockLocationRelations Relations { get { return _relationsFactory; } }
 
+		/// <summary>Caption of the default stock location of a stock (the one taken when a stock has several locations).</summary>
+		public const string DefaultStockLocationName = "Standard";
+
 		/// <summary>Creates a new IPrefetchPathElement2 object which contains all the relations available for this entity, with the intent to be used in a fetch action.</summary>
 		/// <remarks>See remarks on IEntity.GetAllRelations() for more information.</remarks>
 		/// <returns>Create a new prefetch path element which contains all possible relations for this entity.</returns>

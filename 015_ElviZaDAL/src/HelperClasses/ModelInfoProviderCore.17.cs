@@ -45,5 +45,20 @@ namespace ElviZa.DAL.HelperClasses
 			this.AddElementFieldInfo("ResourcetranslationsEntity", "Value", typeof(System.String), false, false, false, true, (int)ResourcetranslationsFieldIndex.Value, 4000, 0, 0);
 		}
 
+		/// <summary>Inits NumberRangeIntermediateEntity's info objects</summary>
+		private void InitNumberRangeIntermediateEntityInfo()
+		{
+			this.AddFieldIndexEnumForElementName(typeof(NumberRangeIntermediateFieldIndex), "NumberRangeIntermediateEntity");
+			this.AddElementFieldInfo("NumberRangeIntermediateEntity", "ID", typeof(System.Int32), true, false, false, false, (int)NumberRangeIntermediateFieldIndex.ID, 0, 0, 0);
+			this.AddElementFieldInfo("NumberRangeIntermediateEntity", "DBUserID", typeof(System.Int32), false, false, false, true, (int)NumberRangeIntermediateFieldIndex.DBUserID, 0, 0, 0);
+			this.AddElementFieldInfo("NumberRangeIntermediateEntity", "Country", typeof(System.String), false, false, false, true, (int)NumberRangeIntermediateFieldIndex.Country, 10, 0, 0);
+			this.AddElementFieldInfo("NumberRangeIntermediateEntity", "Prefix", typeof(System.String), false, false, false, true, (int)NumberRangeIntermediateFieldIndex.Prefix, 50, 0, 0);
+			this.AddElementFieldInfo("NumberRangeIntermediateEntity", "Postfix", typeof(System.String), false, false, false, true, (int)NumberRangeIntermediateFieldIndex.Postfix, 50, 0, 0);
+			this.AddElementFieldInfo("NumberRangeIntermediateEntity", "Borders", typeof(System.Int32), false, false, false, true, (int)NumberRangeIntermediateFieldIndex.Borders, 0, 0, 0);
+			this.AddElementFieldInfo("NumberRangeIntermediateEntity", "Type", typeof(System.Int32), false, false, false, true, (int)NumberRangeIntermediateFieldIndex.Type, 0, 0, 0);
+			this.AddElementFieldInfo("NumberRangeIntermediateEntity", "UseYearMonth", typeof(System.Boolean), false, false, false, true, (int)NumberRangeIntermediateFieldIndex.UseYearMonth, 0, 0, 0);
+			this.AddElementFieldInfo("NumberRangeIntermediateEntity", "LastSerialNumber", typeof(System.Int32), false, false, false, true, (int)NumberRangeIntermediateFieldIndex.LastSerialNumber, 0, 0, 0);
+		}
+
 	}
 }

@@ -316,6 +316,7 @@ namespace ElviZa.DAL.HelperClasses
 			this.AddElementFieldInfo("StockEntity", "SupplierDBID", typeof(System.Int32), false, true, false, true,  (int)StockFieldIndex.SupplierDBID, 0, 0, 0);
 			this.AddElementFieldInfo("StockEntity", "ConnectorSettings", typeof(System.String), false, false, false, true,  (int)StockFieldIndex.ConnectorSettings, 2147483647, 0, 0);
 			this.AddElementFieldInfo("StockEntity", "MinShippingPriorityClass", typeof(System.Int16), false, false, false, true,  (int)StockFieldIndex.MinShippingPriorityClass, 0, 0, 0);
+			this.AddElementFieldInfo("StockEntity", "IsSystemStock", typeof(System.Boolean), false, false, false, true, (int)StockFieldIndex.IsSystemStock, 1, 0, 0);
 		}
 	}
 }

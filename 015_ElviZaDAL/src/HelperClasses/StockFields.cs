@@ -8,6 +8,8 @@ namespace ElviZa.DAL.HelperClasses {
 		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 EnvID { get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)StockFieldIndex.EnvID); }}
 		/// <summary>Creates a new StockEntity.AddressDBID field instance</summary>
 		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 AddressDBID { get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)StockFieldIndex.AddressDBID); }}
+		/// <summary>Creates a new StockEntity.IsSystemStock field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 IsSystemStock { get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)StockFieldIndex.IsSystemStock); }}
 		/// <summary>Creates a new StockEntity.Name field instance</summary>
 		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 Name { get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)StockFieldIndex.Name); }}
 		/// <summary>Creates a new StockEntity.Email field instance</summary>
