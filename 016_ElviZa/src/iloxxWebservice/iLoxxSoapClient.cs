@@ -50,6 +50,9 @@ namespace ElviZa.iloxxWebservice
         
         /// <remarks/>
         dpdRetourePickup,
+        
+        /// <remarks/>
+        NONE,
     }
 
     /// <remarks/>
@@ -63,5 +66,122 @@ namespace ElviZa.iloxxWebservice
         
         /// <remarks/>
         ZipCodeInlineCityName,
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.233")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://iloxx.de/")]
+    public enum DeliveryTimeType {
+        
+        /// <remarks/>
+        Before9,
+        
+        /// <remarks/>
+        Before12,
+        
+        /// <remarks/>
+        DeliverySaturday,
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.233")]
+    [System.Web.Services.WebServiceBindingAttribute(Name="ppvapiSoap", Namespace="http://iloxx.de/")]
+    public partial class ppvapi : System.Web.Services.Protocols.SoapHttpClientProtocol {
+        
+        /// <remarks/>
+        public ppvapi() {
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.233")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://iloxx.de/")]
+    public partial class ppvOrderRequest {
+        
+        /// <remarks/>
+        public ppvOrderRequestUser User { get; set; }
+        
+        /// <remarks/>
+        public string Token { get; set; }
+        
+        /// <remarks/>
+        public string StandardPackageCode { get; set; }
+        
+        /// <remarks/>
+        public ppvOrderData[] Data { get; set; }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.233")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://iloxx.de/")]
+    public partial class ppvOrderRequestUser {
+        
+        /// <remarks/>
+        public int UserId { get; set; }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.233")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://iloxx.de/")]
+    public partial class ppvOrderData {
+        
+        public string OrderNo { get; set; }
+        public string ReceiverCompanyName { get; set; }
+        public string ReceiverFirstName { get; set; }
+        public string ReceiverLastName { get; set; }
+        public string ReceiverDisplayName { get; set; }
+        public string ReceiverDisplayName2 { get; set; }
+        public string ReceiverDisplayName3 { get; set; }
+        public string ReceiverName1 { get; set; }
+        public string ReceiverName2 { get; set; }
+        public string ReceiverName3 { get; set; }
+        public string ReceiverName4 { get; set; }
+        public string ReceiverName5 { get; set; }
+        public string ReceiverAddressLine1 { get; set; }
+        public string ReceiverAddressLine2 { get; set; }
+        public string ReceiverAddressLine3 { get; set; }
+        public string ReceiverAddressLine4 { get; set; }
+        public string ReceiverCity { get; set; }
+        public string ReceiverDistrict { get; set; }
+        public string ReceiverZipCode { get; set; }
+        public string ReceiverCountry { get; set; }
+        public string ReceiverCountryCode { get; set; }
+        public string ReceiverPhone { get; set; }
+        public string ReceiverEmail { get; set; }
+        /// <remarks>The weight in grams.</remarks>
+        public decimal Amount { get; set; }
+        public decimal GoodsValue { get; set; }
+        public string GoodsCurrencyCode { get; set; }
+        public bool IsCompany { get; set; }
+        public string CodAmount { get; set; }
+        public string PreferredDeliveryTime { get; set; }
+        public string PreferredDeliveryDate { get; set; }
+        public ppvOrderShipmentInformation ShipmentInformation { get; set; }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.233")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://iloxx.de/")]
+    public partial class ppvOrderShipmentInformation {
+        
+        public string Ref1 { get; set; }
+        public string Ref2 { get; set; }
+        public string Ref3 { get; set; }
+        public string Ref4 { get; set; }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.233")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://iloxx.de/")]
+    public partial class ppvOrderResponse {
+        
+        public string ClientOrderNo { get; set; }
+        public string StandardPackageCode { get; set; }
     }
 }
