@@ -189,5 +189,126 @@ namespace System.Windows.Forms
       x_Grid.AfterRowsDeleted += (s, e) => update();
       update();
     }
+
+    /// <summary>
+    /// Binds the grid to x_DataSource after writing a cell still being edited into the list bound so far.
+    /// </summary>
+    public static void BindToDataSourceHandlingSavingState(this UltraGrid x_Grid, object x_DataSource)
+    {
+      if (x_Grid.DataSource != null)
+        x_Grid.UpdateData();
+      x_Grid.DataSource = x_DataSource;
+    }
+
+    /// <summary>
+    /// Runs x_Action (it gets the grid) with the grid's BeforeExitEditMode handlers taken off, so
+    /// leaving the current cell runs none of them; they are put back afterwards, also on an error.
+    /// </summary>
+    public static void RemoveBeforeExitEditModeHandlerAndRunActionsSafe(this UltraGrid x_Grid, Action<UltraGrid> x_Action)
+    {
+      Reflection.FieldInfo field = typeof(UltraGrid).GetField("BeforeExitEditMode", Reflection.BindingFlags.Instance | Reflection.BindingFlags.NonPublic);
+      object handlers = field == null ? null : field.GetValue(x_Grid);
+      if (handlers != null)
+        field.SetValue(x_Grid, null);
+      try
+      {
+        x_Action(x_Grid);
+      }
+      finally
+      {
+        if (handlers != null)
+          field.SetValue(x_Grid, Delegate.Combine((Delegate)handlers, (Delegate)field.GetValue(x_Grid)));
+      }
+    }
+
+    /// <summary>
+    /// The first row of x_Band whose cell in column x_ColumnKey holds x_Value; null if none does.
+    /// </summary>
+    public static UltraGridRow FindRowByCellEntry(this UltraGrid x_Grid, UltraGridBand x_Band, string x_ColumnKey, object x_Value)
+    {
+      foreach (UltraGridRow row in x_Grid.Rows)
+      {
+        if (row.Band == x_Band && row.IsDataRow && Equals(row.Cells[x_ColumnKey].Value, x_Value))
+          return row;
+      }
+      return null;
+    }
+
+    /// <summary>
+    /// Clears the row and cell selection and makes x_Row the active row.
+    /// </summary>
+    public static void UnselectAllRowsAndCellsAndSetActiveTo(this UltraGrid x_Grid, UltraGridRow x_Row)
+    {
+      x_Grid.Selected.Rows.Clear();
+      x_Grid.Selected.Cells.Clear();
+      x_Grid.ActiveRow = x_Row;
+    }
+
+    /// <summary>
+    /// Switches the given behaviours on: Editing lets the user change cell values.
+    /// </summary>
+    public static void BehaviorEnabled(this UltraGrid x_Grid, EnabledBehaviors x_Behaviors)
+    {
+      if ((x_Behaviors & EnabledBehaviors.Editing) != 0)
+      {
+        x_Grid.DisplayLayout.Override.AllowUpdate = DefaultableBoolean.True;
+        x_Grid.DisplayLayout.Override.CellClickAction = CellClickAction.EditAndSelectText;
+      }
+    }
+
+    /// <summary>
+    /// Writes a cell still being edited into the bound list, so the list holds what the user typed.
+    /// </summary>
+    public static void AcceptAllChanges(this UltraGrid x_Grid)
+    {
+      x_Grid.PerformAction(UltraGridAction.ExitEditMode);
+      x_Grid.UpdateData();
+    }
+
+    /// <summary>
+    /// The data rows of the selection: a group-by row stands for the data rows under it.
+    /// </summary>
+    public static Utils.IG.WinGrid.RowsCollection GetResolvedRows(this SelectedRowsCollection x_Rows)
+    {
+      return x_Rows.All.GetResolvedRows();
+    }
+
+    public static Utils.IG.WinGrid.RowsCollection GetResolvedRows(this UltraGridRow[] x_Rows)
+    {
+      Utils.IG.WinGrid.RowsCollection result = new Utils.IG.WinGrid.RowsCollection();
+      AddResolvedRows(result, x_Rows);
+      return result;
+    }
+
+    private static void AddResolvedRows(Utils.IG.WinGrid.RowsCollection x_Result, IEnumerable<UltraGridRow> x_Rows)
+    {
+      foreach (UltraGridRow row in x_Rows)
+      {
+        UltraGridGroupByRow groupByRow = row as UltraGridGroupByRow;
+        if (groupByRow != null)
+          AddResolvedRows(x_Result, groupByRow.Rows);
+        else if (!x_Result.Contains(row))
+          x_Result.Add(row);
+      }
+    }
+
+    /// <summary>
+    /// Cells of the column hold values of type T: with a nullable T an emptied cell holds null,
+    /// with a plain value type it must hold a number.
+    /// </summary>
+    public static void SpecifyNullableValueProvider<T>(this UltraGridColumn x_Column)
+    {
+      x_Column.DataType = typeof(T);
+    }
+  }
+
+  /// <summary>
+  /// Grid behaviours that UltraGridExtensions.BehaviorEnabled switches on.
+  /// </summary>
+  [Flags]
+  public enum EnabledBehaviors
+  {
+    None = 0,
+    Editing = 1
   }
 }
