@@ -162,6 +162,11 @@ namespace ElviZa.BLL.Misc
             set { _sOptions = value; }
         }
 
+        /// <summary>
+        /// The key the field is found by in ExportFields (GetByKey, IndexOfKey).
+        /// </summary>
+        public object Tag { get; set; }
+
 
         public override string ToString()
         {

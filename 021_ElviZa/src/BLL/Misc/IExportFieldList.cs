@@ -1,11 +1,9 @@
 namespace ElviZa.BLL.Misc
 {
 	/// <summary>A strongly typed enumerator over ExportField items (ExportFields.GetEnumerator).</summary>
-	public interface IExportFieldEnumerator
+	public interface IExportFieldEnumerator : System.Collections.IEnumerator
 	{
-		ExportField Current { get; }
-		bool MoveNext();
-		void Reset();
+		new ExportField Current { get; }
 	}
 
 	/// <summary>A strongly typed collection of ExportField items.</summary>
