@@ -372,6 +372,21 @@ namespace ElviZa.Forms
     }
     #endregion
 
+    /// <summary>
+    /// The main window the form was opened from (FTableViewer sets it to its owner).
+    /// </summary>
+    public Form MainForm { get; set; }
+
+    /// <summary>
+    /// Creates a form of the given type and shows it without an owner.
+    /// </summary>
+    protected static Form StartFormStandard(Type x_FormType)
+    {
+      Form form = (Form)Activator.CreateInstance(x_FormType);
+      form.Show();
+      return form;
+    }
+
 
 
     protected void ShowTooltip(Control x_Control, string x_Text)

@@ -6,6 +6,7 @@ using Infragistics.Win.UltraWinGrid;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.HelperClasses;
 using ElviZa.BLL;
+using ElviZa.DAL;
 
 namespace ElviZa.Controls.Items
 {

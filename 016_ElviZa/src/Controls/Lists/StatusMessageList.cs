@@ -18,7 +18,6 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinProgressBar;
 using Infragistics.Win.UltraWinToolbars;
 
-using MessageBox = Utils.Win.Dlg.MessageBox;
 
 #endregion // Using Directives
 

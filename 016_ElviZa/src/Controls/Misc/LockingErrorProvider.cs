@@ -73,4 +73,17 @@ namespace ElviZa.Controls.Misc
             _ErrorProvider.Clear();
         }
     }
+
+    /// <summary>
+    /// ErrorProvider.SetIcon: WinForms' provider has one icon for all its controls, so the icon given
+    /// for a control becomes the provider's icon (LockingErrorProvider gives every control the same one).
+    /// </summary>
+    internal static class ErrorProviderIconExtensions
+    {
+        public static void SetIcon(this ErrorProvider x_Provider, Control x_Control, Icon x_Icon)
+        {
+            if (x_Icon != null)
+                x_Provider.Icon = x_Icon;
+        }
+    }
 }

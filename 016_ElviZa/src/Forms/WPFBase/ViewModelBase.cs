@@ -21,6 +21,14 @@ namespace ElviZa.Forms.WPFBase
 
     #endregion
 
+    /// <summary>
+    /// The name the view models of the dialogs use for RaisePropertyChanged.
+    /// </summary>
+    protected void OnPropertyChanged(string x_PropertyName)
+    {
+      this.RaisePropertyChanged(x_PropertyName);
+    }
+
     #region Public Properties
 
     public IViewModelValidation Validation
