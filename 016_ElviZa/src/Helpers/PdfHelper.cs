@@ -4,12 +4,6 @@ using System.Windows;
 using System.IO;
 using System.Runtime.CompilerServices;
 
-using Spire.Pdf;
-using Spire.Pdf.Fields;
-using Spire.Pdf.Graphics;
-using Spire.Pdf.General;
-using Spire.Pdf.Print;
-using Spire.Pdf.Exporting.Text;
 
 using iTextSharp.text.pdf;
 using iTextSharp.text;

@@ -4,11 +4,6 @@ using System.Windows.Forms;
 using System.Threading;
 using System.Runtime.CompilerServices;
 
-using Spire.Pdf;
-using Spire.Pdf.Fields;
-using Spire.Pdf.Graphics;
-using Spire.Pdf.General;
-using Spire.Pdf.Print;
 
 using Utils;
 using Utils.Sys;
