@@ -9,7 +9,6 @@ using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Text;
 using System.Threading;
-using WG = Utils.WinGui;
 using HELPER = Utils.Helper;
 using AC = ElviZa.Config;
 using ElviZa.Helpers.TemplateEngine;
