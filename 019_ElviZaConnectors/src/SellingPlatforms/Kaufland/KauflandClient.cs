@@ -621,8 +621,8 @@ namespace ElviZa.Connectors.SellingPlatforms.Kaufland
 		}
 
 		/// <summary>
-		/// Strips everything but digits, signs, commas and dots, then parses as int. A result such
-		/// as "12.50" makes int.Parse throw FormatException.
+		/// The price in whole cents, as Kaufland takes it (12.50 gives 1250): the converted text is
+		/// stripped of everything but digits, signs, commas and dots, then parsed as int.
 		/// </summary>
 		public static int ConvertToKauflandPrice(decimal price)
 		{
