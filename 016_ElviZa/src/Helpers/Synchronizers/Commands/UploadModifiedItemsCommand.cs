@@ -1,7 +1,6 @@
 using System;
 using eBay.Service.Core.Soap;
 using eBay.Service.Call;
-using eBay.Service.Details;
 using System.Runtime;
 using System.Runtime.CompilerServices;
 using System.Collections.Generic;

@@ -5,7 +5,6 @@ using System.Threading;
 using ElviZa.Helpers.Synchronizers.Commands;
 using ElviZa.DAL.HelperClasses;
 using ElviZa.DAL.EntityClasses;
-using ADC = AuctionStudio.DataAccessHelper.DataConversionHelper;
 using ElviZa.Connectors.SellingPlatforms.Interfaces;
 using ElviZa.Connectors.SellingPlatforms;
 using ElviZa.Config;

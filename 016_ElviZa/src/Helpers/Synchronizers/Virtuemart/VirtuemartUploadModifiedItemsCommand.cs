@@ -9,8 +9,6 @@ using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.HelperClasses;
 using ElviZa.Virtuemart_Categories;
 using ElviZa.Virtuemart_Products;
-using PredicateExpressionBuilder = ElviZa.DAL.HelperClasses.PredicateExpressionBuilder;
-using SortExpression = ElviZa.DAL.HelperClasses.SortExpression;
 using CancelableObject = Utils.DataTypes.CancelableObject;
 using Utils.Sys;
 
