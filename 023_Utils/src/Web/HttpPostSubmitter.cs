@@ -37,6 +37,23 @@ namespace Utils.Web
 
 		public string LogFile { get { return _LogFile; } set { _LogFile = value;  } }
 
+		/// <summary>
+		/// False writes no log file entry.
+		/// </summary>
+		public bool Log { get; set; } = true;
+
+		/// <summary>
+		/// Host, protocol and port that replace those of the url posted to (when set).
+		/// </summary>
+		public string Host { get; set; }
+		public HttpProtocol ForceProtocol { get; set; }
+		public int Port { get; set; }
+
+		/// <summary>
+		/// The caller's IP address for the log; when empty it is read from the current HTTP request.
+		/// </summary>
+		public string ClientIpAddress { get; set; }
+
 		
 		#region Constructors (4)
 
@@ -250,7 +267,7 @@ namespace Utils.Web
 
 			try
 			{
-				webRequest = (HttpWebRequest)WebRequest.Create(url);
+				webRequest = (HttpWebRequest)WebRequest.Create(this.ApplyHostProtocolPort(url));
 
 				if (this._PreAuthenticate == true)
 				{
@@ -316,7 +333,8 @@ namespace Utils.Web
 				// Logging runs in finally, so failed requests are logged too. It records the Url
 				// property, which differs from the address used when Post(url) is given another
 				// one.
-				this.Log("HttpPostSubmitter", this.Url, sLog);
+				if (this.Log)
+					this.WriteLog("HttpPostSubmitter", this.Url, sLog);
 
 				if (webResponse != null)
 				{
@@ -359,23 +377,23 @@ namespace Utils.Web
 		/// Returns at once when LogFile is empty. Otherwise it needs a current HTTP request,
 		/// because HttpContext.Current is read without a null check.
 		/// </summary>
-		private void Log(string x_Heading, string x_Url, string x_Content)
+		private void WriteLog(string x_Heading, string x_Url, string x_Content)
 		{
 			if (_LogFile == "")
 				return;
 
 			DateTime dNow = DateTime.Now;
 
-			string sIP = "";
+			string sIP = this.ClientIpAddress ?? "";
 
-			if (HttpContext.Current.Request.ServerVariables["HTTP_X_FORWARDED_FOR"] != null)
+			if (sIP == "" && HttpContext.Current.Request.ServerVariables["HTTP_X_FORWARDED_FOR"] != null)
 			{
 				sIP = HttpContext.Current.Request.ServerVariables["HTTP_X_FORWARDED_FOR"].ToString();
 			}
 
 			// X-Forwarded-For is used only when present and not a local-network address; otherwise
 			// the direct REMOTE_ADDR is logged.
-			if ((sIP == "") || (Utils.Net.IPAdress.IsLocalNetwork(sIP)))
+			if (this.ClientIpAddress == null && ((sIP == "") || (Utils.Net.IPAdress.IsLocalNetwork(sIP))))
 			{
 				sIP = HttpContext.Current.Request.ServerVariables["REMOTE_ADDR"].ToString();
 			}
@@ -404,6 +422,23 @@ namespace Utils.Web
 			txt += Environment.NewLine;
 
 			Utils.VirtualFileSystem.FileHelper.AppendAllText(this._LogFile, txt);
+		}
+
+		private string ApplyHostProtocolPort(string x_Url)
+		{
+			if (string.IsNullOrEmpty(this.Host) && this.ForceProtocol == HttpProtocol.Default && this.Port <= 0)
+				return x_Url;
+			UriBuilder builder = new UriBuilder(x_Url);
+			if (!string.IsNullOrEmpty(this.Host))
+				builder.Host = this.Host;
+			if (this.ForceProtocol != HttpProtocol.Default)
+			{
+				builder.Scheme = this.ForceProtocol == HttpProtocol.HTTPS ? Uri.UriSchemeHttps : Uri.UriSchemeHttp;
+				builder.Port = -1;
+			}
+			if (this.Port > 0)
+				builder.Port = this.Port;
+			return builder.Uri.ToString();
 		}
 
 		private void AddPreAuthenticateHeader(HttpWebRequest x_Request)
@@ -482,6 +517,13 @@ namespace Utils.Web
 
 
 			#endregion Public Properties
+		}
+
+		public enum HttpProtocol
+		{
+			Default,
+			HTTP,
+			HTTPS
 		}
 
 		public enum PostTypeEnum
