@@ -15,6 +15,10 @@ namespace ElviZa.Web.eBayWebservice
     /// </summary>
     public class EbayRestApiResponse : RestClientResponse
     {
+        public short ApiErrorCode { get; private set; }
+        public string ApiShortMessage { get; private set; }
+        public string ApiLongMessage { get; private set; }
+
         /// <summary>
         /// Fills the error properties only when the reply carries a nonzero error code. Otherwise
         /// they are left as they are.
