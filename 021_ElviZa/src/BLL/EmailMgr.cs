@@ -50,6 +50,19 @@ namespace ElviZa.BLL
             public string Filename { get; set; }
         }
 
+        /// <summary>
+        /// Which mails of a folder GetMailsForFolder leaves out; the flags combine.
+        /// </summary>
+        [Flags]
+        public enum DbLoadOptions
+        {
+            Default = 0,
+            HideSent = 1,
+            HideNotSent = 2,
+            HideRead = 4,
+            HideNotRead = 8
+        }
+
 		public EmailMgr()
 		{
 			
