@@ -1067,5 +1067,17 @@ namespace ElviZa.Properties {
                 this["HtmlEditor_UseWebResources"] = value;
             }
         }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("True")]
+        public bool Setting_UpgradeRequired {
+            get {
+                return ((bool)(this["Setting_UpgradeRequired"]));
+            }
+            set {
+                this["Setting_UpgradeRequired"] = value;
+            }
+        }
     }
 }
