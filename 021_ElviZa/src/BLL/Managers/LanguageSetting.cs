@@ -12,5 +12,14 @@ namespace ElviZa.BLL.Managers
 		{
 			get { return "Cart"; }
 		}
+
+		/// <summary>
+		/// Caption prefix of a pick list run's stock location and title of its pick lists; the
+		/// location's Db-ID follows it.
+		/// </summary>
+		public static string PickListLocationPrefix
+		{
+			get { return "PickList"; }
+		}
 	}
 }

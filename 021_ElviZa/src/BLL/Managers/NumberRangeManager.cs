@@ -118,7 +118,7 @@ namespace ElviZa.BLL.Managers
 
             eBayCountry = (eBay.Service.Core.Soap.CountryCodeType)Enum.Parse(typeof(eBay.Service.Core.Soap.CountryCodeType), selectedNumberRangeIntermediate[0].Country);
 
-            newNumberRangeSettings = new NumberRangeSetting(x_NumberRange.DBUserID, eBayCountry, selectedNumberRangeIntermediate[0].Prefix, selectedNumberRangeIntermediate[0].Postfix, selectedNumberRangeIntermediate[0].Borders, selectedNumberRangeIntermediate[0].Type, selectedNumberRangeIntermediate[0].UseYearMonth, selectedNumberRangeIntermediate[0].LastSerialNumber);
+            newNumberRangeSettings = new NumberRangeSetting(x_NumberRange.DBUserID, eBayCountry, selectedNumberRangeIntermediate[0].Prefix, selectedNumberRangeIntermediate[0].Postfix, selectedNumberRangeIntermediate[0].Borders, (NumberRangeType)selectedNumberRangeIntermediate[0].Type, selectedNumberRangeIntermediate[0].UseYearMonth, selectedNumberRangeIntermediate[0].LastSerialNumber);
 
             iLastSerialNumber = newNumberRangeSettings.LastSerialNumber;
             }

@@ -308,7 +308,7 @@ namespace ElviZa.BLL.Managers
         {
             // Relations
             RelationCollection relations = new RelationCollection();
-            relations.Add(PickListEntity.Relations.PickItemEntityUsingPickListDBID);
+            relations.Add(PickListEntity.Relations.PickItemEntityUsingPickListID);
 
             // Filter
             RelationPredicateBucket bucketFilter = new RelationPredicateBucket();
@@ -320,7 +320,7 @@ namespace ElviZa.BLL.Managers
             // Prefetch
             PrefetchPath2 prefetch = new PrefetchPath2(EntityType.PickItemEntity);
 
-            prefetch.Add(PickItemEntity.PrefetchPathTransactions, 0).SubPath
+            prefetch.Add(PickItemEntity.PrefetchPathTransaction, 0).SubPath
                             .Add(TransactionsEntity.PrefetchPathOrder, 0).SubPath
                             .Add(ApOrdersEntity.PrefetchPathApOrdersAddresses, 0).SubPath
                             .Add(ApOrdersAddressesEntity.PrefetchPathCountries, 0);
@@ -447,7 +447,7 @@ namespace ElviZa.BLL.Managers
         {
             // Relations
             RelationCollection relations = new RelationCollection();
-            relations.Add(PickListEntity.Relations.PickItemEntityUsingPickListDBID);
+            relations.Add(PickListEntity.Relations.PickItemEntityUsingPickListID);
 
             // Filter
             RelationPredicateBucket bucketFilter = new RelationPredicateBucket();
@@ -455,7 +455,7 @@ namespace ElviZa.BLL.Managers
 
             // Prefetch
             PrefetchPath2 prefetch = new PrefetchPath2(EntityType.PickListEntity);
-            prefetch.Add(PickListEntity.PrefetchPathPickItems, 0).SubPath.Add(PickItemEntity.PrefetchPathStockLocation);
+            prefetch.Add(PickListEntity.PrefetchPathPickItems, 0).SubPath.Add(PickItemEntity.PrefetchPathStockLocationFrom);
 
             using (ElviZa.DAL.DatabaseSpecific.DataAccessAdapter adapter = new ElviZa.DAL.DatabaseSpecific.DataAccessAdapter())
             {
@@ -484,7 +484,7 @@ namespace ElviZa.BLL.Managers
                 filter.PredicateExpression.Add(PickListFields.ID == x_PickListID);
 
                 PickListEntity entity = new PickListEntity();
-                entity.StatusID = (int)x_State;
+                entity.StatusID = (short)x_State;
 
                 // Only the State field is set, so only State is updated, and no entity is loaded
                 // first.
@@ -500,7 +500,7 @@ namespace ElviZa.BLL.Managers
                 filter.PredicateExpression.Add(PickItemFields.ID == x_PickItemID);
 
                 PickItemEntity entity = new PickItemEntity();
-                entity.StatusID = (int)x_State;
+                entity.StatusID = (short)x_State;
 
                 return adapter.UpdateEntitiesDirectly(entity, filter);
             }
@@ -511,7 +511,7 @@ namespace ElviZa.BLL.Managers
         {
             // PrefetchPath
             PrefetchPath2 prefetch = new PrefetchPath2(EntityType.PickItemEntity);
-            prefetch.Add(PickItemEntity.PrefetchPathTransactions, 0).SubPath
+            prefetch.Add(PickItemEntity.PrefetchPathTransaction, 0).SubPath
                                     .Add(TransactionsEntity.PrefetchPathStockItem, 0);
 
             // Filter
@@ -652,7 +652,7 @@ namespace ElviZa.BLL.Managers
             // Prefetch
             PrefetchPath2 prefetch = new PrefetchPath2(EntityType.PickItemEntity);
 
-            prefetch.Add(PickItemEntity.PrefetchPathTransactions, 0).SubPath
+            prefetch.Add(PickItemEntity.PrefetchPathTransaction, 0).SubPath
                             .Add(TransactionsEntity.PrefetchPathOrder, 0).SubPath
                             .Add(ApOrdersEntity.PrefetchPathApOrdersAddresses, 0).SubPath
                             .Add(ApOrdersAddressesEntity.PrefetchPathCountries, 0);
@@ -1037,7 +1037,7 @@ namespace ElviZa.BLL.Managers
                 // Prefetch with filter
                 PrefetchPath2 prefetchPath = new PrefetchPath2(EntityType.PickListEntity);
                 prefetchPath.Add(PickListEntity.PrefetchPathPickItems, 0).SubPath
-                                .Add(PickItemEntity.PrefetchPathStockLocation);
+                                .Add(PickItemEntity.PrefetchPathStockLocationFrom);
 
 
                 return adapter.FetchEntityCollection<PickListEntity>(new RelationCollection(),
@@ -1059,7 +1059,7 @@ namespace ElviZa.BLL.Managers
             var filter = new RelationPredicateBucket();
 
             // PL : PI = 1 : n, PI : OS = 1 : 1
-            filter.Relations.Add(PickListEntity.Relations.PickItemEntityUsingPickListDBID);
+            filter.Relations.Add(PickListEntity.Relations.PickItemEntityUsingPickListID);
             filter.Relations.Add(PickItemEntity.Relations.ApOrdersEntityUsingOrderDBID);
 
             filter.PredicateExpression.Add(PickListFields.WorkflowDBID == x_WorkflowDBID);
@@ -1067,7 +1067,7 @@ namespace ElviZa.BLL.Managers
             filter.PredicateExpression.Add(ApOrdersFields.ProcessingStatus.In((int)SalesProcessState.PickingRequired, (int)SalesProcessState.PicklistProcessing));
 
             IPrefetchPathElement2 pickItems = prefetch.Add(PickListEntity.PrefetchPathPickItems, 0);
-            pickItems.SubPath.Add(PickItemEntity.PrefetchPathStockLocation, 0);
+            pickItems.SubPath.Add(PickItemEntity.PrefetchPathStockLocationFrom, 0);
             pickItems.SubPath.Add(PickItemEntity.PrefetchPathStockItem, 0);
 
             IPrefetchPathElement2 orders = pickItems.SubPath.Add(PickItemEntity.PrefetchPathOrderByOrderDBID, 0);
@@ -1133,12 +1133,38 @@ namespace ElviZa.BLL.Managers
             return location;
         }
 
+        /// <summary>
+        /// A new stock location for a pick list run, captioned with the pick list's title; the
+        /// Db-ID it gets on saving is appended to the pick lists' titles.
+        /// </summary>
+        public StockLocationEntity CreateNewStockLocationForPicklist(string x_Title)
+        {
+            StockLocationEntity location = new StockLocationEntity();
+            location.Caption = x_Title;
+            return location;
+        }
+
+        /// <summary>
+        /// A new, unsaved pick list in state Pending, titled with the pick list prefix; sets the
+        /// caller's quantity counter of the current list back to 0.
+        /// </summary>
+        private PickListEntity CreatePickList(ref int x_QuantityCurrentItem)
+        {
+            x_QuantityCurrentItem = 0;
+
+            PickListEntity picklist = new PickListEntity();
+            picklist.StatusID = (short)PickListState.Pending;
+            picklist.CreatedDate = DateTime.Now;
+            picklist.Title = LanguageSetting.PickListLocationPrefix;
+            return picklist;
+        }
+
         public PickListWorkflowEntity CreateWorkflow(PickListType x_Type, string x_Caption, bool x_Save)
         {
             var workflow = new PickListWorkflowEntity();
 
             workflow.Caption = x_Caption;
-            workflow.TypeID = (int)x_Type;
+            workflow.TypeID = (short)x_Type;
 
             workflow.OrderOption = (int)PicklistOrderOption.AllOrders;
             workflow.OrderSorting = (int)PicklistOrderSorting.OrderNumber;
