@@ -242,5 +242,33 @@ namespace ElviZa.Forms
         this.Cursor = Cursors.Default;
     }
 
+    /// <summary>
+    /// The OK button under the name the designer code of many dialogs uses.
+    /// </summary>
+    protected UltraButtonEx btnOK
+    {
+      get { return this.btnOk; }
+    }
+
+    protected void CloseDialogAndSetDialogResultOK()
+    {
+      this.CloseForm(DialogResult.OK);
+    }
+
+    protected void CloseDialogAndSetDialogResultCancel()
+    {
+      this.CloseForm(DialogResult.Cancel);
+    }
+
+    protected void CloseOK()
+    {
+      this.CloseForm(DialogResult.OK);
+    }
+
+    protected void CloseCancel()
+    {
+      this.CloseForm(DialogResult.Cancel);
+    }
+
   }
 }

@@ -60,7 +60,7 @@ namespace ElviZa.Forms {
 	/// <summary>
 	///    Das MDI-Parent-Form
 	/// </summary>
-	public class FMdiMain : Form {
+	public class FMdiMain : FMain {
 		#region MdiTabMdiChildInfos
 
 		/// <summary>

@@ -4,7 +4,6 @@ using System.Collections.ObjectModel;
 using System.Linq;
 
 
-using ES = AuctionStudio.Definitions;
 using ElviZa.DAL.EntityClasses;
 using Utils.DataTypes;
 using WPFBase = ElviZa.Forms.WPFBase;

@@ -9,7 +9,6 @@ using Infragistics.Win.UltraWinGrid;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.HelperClasses;
 using ElviZa.BLL;
-using Message = ElviZa.Controls.CommonDialogs.Message;
 using System.Drawing.Imaging;
 namespace ElviZa.Controls.Items
 {

@@ -2,11 +2,9 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using ElviZa.Config;
-using Authentication = AuctionStudio.EMail.Authentication;
 using ElviZa.Controls;
 using CommonControls;
 using Infragistics.Win;
-using SslProtocols = AuctionStudio.EMail.SslProtocols;
 
 namespace ElviZa.Forms.NonMDI
 {

@@ -6,10 +6,6 @@ using System.Windows.Forms;
 using ElviZa.Helpers.Import;
 
 using c = Utils.Constants;
-using lc = AuctionStudio.Constants.ConstGeneral;
-using lcsec = AuctionStudio.Constants.ConstSections;
-using lcs = AuctionStudio.Constants.ConstSetting;
-using lcst = AuctionStudio.Constants.ConstSettingKeyNames;
 
 using Utils.DataTypes;
 using Utils.Sys;

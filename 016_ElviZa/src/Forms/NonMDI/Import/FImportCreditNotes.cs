@@ -6,9 +6,6 @@ using Infragistics.Win.UltraWinGrid;
 using ElviZa.Controls.Lists;
 
 using c = Utils.Constants;
-using lc = AuctionStudio.Constants.ConstGeneral;
-using lcdt = AuctionStudio.Constants.ConstDetailType;
-using lcic = AuctionStudio.Constants.ConstImportCodes;
 
 using Utils.Sys;
 using System.Drawing;

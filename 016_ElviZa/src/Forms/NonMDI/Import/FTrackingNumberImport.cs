@@ -5,9 +5,6 @@ using System.Windows.Forms;
 using ElviZa.Helpers.Import;
 
 using c = Utils.Constants;
-using lc = AuctionStudio.Constants.ConstGeneral;
-using lcs = AuctionStudio.Constants.ConstSetting;
-using lcst = AuctionStudio.Constants.ConstSettingKeyNames;
 
 using Utils.Sys;
 using ElviZa.Controls.Lists;

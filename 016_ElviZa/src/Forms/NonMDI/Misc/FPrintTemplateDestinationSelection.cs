@@ -9,7 +9,7 @@ namespace ElviZa.Forms.NonMDI.Misc
     /// <summary>
     /// Dialog for selecting the destination folder and file name of a print template.
     /// </summary>
-    public class FPrintTemplateDestinationSelection : ElviZa.FBaseDialog
+    public class FPrintTemplateDestinationSelection : ElviZa.Forms.FBaseDialog
     {
         private System.Windows.Forms.Panel panel1;
         private ElviZa.Controls.Admin.ListLabelTemplateFolders lstFolders;

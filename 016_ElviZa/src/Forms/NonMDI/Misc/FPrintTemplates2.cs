@@ -20,7 +20,7 @@ namespace ElviZa.Forms.NonMDI.Misc
     /// <summary>
     /// Zusammenfassung für FPrintTemplates2.
     /// </summary>
-    public class FPrintTemplates2 : ElviZa.FBase
+    public class FPrintTemplates2 : ElviZa.Forms.FBase
     {
         private Infragistics.Win.UltraWinToolbars.UltraToolbarsManager tb;
         private Infragistics.Win.UltraWinEditors.UltraComboEditor cboSites;
