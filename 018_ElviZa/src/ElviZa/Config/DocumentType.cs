@@ -43,6 +43,15 @@ namespace ElviZa.Config
         POS = 27,
         PurchaseOrder = 28,
         IOPurchaseOrder = 29,
-        EbayOrder = 30
+        EbayOrder = 30,
+        /// <summary>
+        /// The document slots of the custom captions (CustomCaptionManager: _Doc1 to _Doc6).
+        /// </summary>
+        TOTAL = 31,
+        ITEM = 32,
+        PICK = 33,
+        COLLECT = 34,
+        DELIVERY = 35,
+        INVOICE = 36
     }
 }

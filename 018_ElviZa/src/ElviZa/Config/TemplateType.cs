@@ -76,5 +76,14 @@ namespace ElviZa.Config
         CustomOrder = 100,
         CustomOrderInvoice = 200,
         CustomOrderMail = 300,
+        /// <summary>
+        /// The transaction kinds of the custom captions (CustomCaptionManager's key prefixes).
+        /// </summary>
+        ADDORDER = 400,
+        ADDOFFER = 401,
+        RETURNEDORDER = 402,
+        CREDITNOTE = 403,
+        SUPPLIERORDER = 404,
+        SHIPPINGNOTE = 405,
     }
 }

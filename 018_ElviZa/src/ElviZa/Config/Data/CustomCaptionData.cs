@@ -24,6 +24,14 @@ namespace ElviZa.Config.Data
 		}
 
 		/// <summary>
+		/// A caption the user has not overridden yet (empty CustomCaption, Hint, GroupText, OptionList).
+		/// </summary>
+		public CustomCaptionData(string x_Key, string x_CustomizerLabel, string x_DefaultCaption)
+			: this(x_Key, x_CustomizerLabel, x_DefaultCaption, string.Empty, string.Empty, string.Empty, string.Empty)
+		{
+		}
+
+		/// <summary>
 		/// Arguments are stored as passed; a null here replaces the empty-string default.
 		/// </summary>
 		public CustomCaptionData(string x_Key, string x_CustomizerLabel, string x_DefaultCaption, 
