@@ -206,7 +206,7 @@ namespace ElviZa.DAL.DatabaseSpecific
 		/// </summary>
 		private void InitPickListEntityMappings()
 		{
-			this.AddElementMapping("PickListEntity", @"AUCTIONSTUDIO", @"Default", @"PickList", 11, 0);
+			this.AddElementMapping("PickListEntity", @"AUCTIONSTUDIO", @"Default", @"PickList", 12, 0);
 			this.AddElementFieldMapping("PickListEntity", "ID", "ID", false, "BigInt", 0, 0, 0, false, "PICKLIST_ID_GEN", null, typeof(System.Int64), (int)PickListFieldIndex.ID);
 			this.AddElementFieldMapping("PickListEntity", "TypeID", "TypeID", true, "SmallInt", 0, 0, 0, false, "", null, typeof(System.Int16), (int)PickListFieldIndex.TypeID);
 			this.AddElementFieldMapping("PickListEntity", "StatusID", "StatusID", true, "SmallInt", 0, 0, 0, false, "", null, typeof(System.Int16), (int)PickListFieldIndex.StatusID);
@@ -222,6 +222,7 @@ namespace ElviZa.DAL.DatabaseSpecific
 			// by PickList itself.
 			this.AddElementFieldMapping("PickListEntity", "WorkflowDBID", "WorkflowDBID", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), (int)PickListFieldIndex.WorkflowDBID);
 			this.AddElementFieldMapping("PickListEntity", "StockFromDBID", "StockFromDBID", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), (int)PickListFieldIndex.StockFromDBID);
+			this.AddElementFieldMapping("PickListEntity", "StockLocationDBID", "StockLocationDBID", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), (int)PickListFieldIndex.StockLocationDBID);
 		}
 		
 		/// <summary>

@@ -1299,6 +1299,8 @@ namespace ElviZa.DAL
 		StockFromDBID,
 		/// <summary>
 		/// Amount of enum elements
+		///<summary>StockLocationDBID. </summary>
+		StockLocationDBID,
 		/// </summary>
 		AmountOfFields
 	}

@@ -113,6 +113,27 @@ namespace ElviZa.Tests.DAL
 		}
 
 		[Fact]
+		public void FetchesOverJoinedRelationsWithTheSitesOfEachEnvironment()
+		{
+			using (var adapter = Adapter())
+			{
+				var env = new EnvironmentEntity { Name = "With sites", ApiServerUrl = "", EnvironmentType = 0, Production = true };
+				env.Sites.Add(new SiteEntity { SiteId = 77 });
+				env.Sites.Add(new SiteEntity { SiteId = 16 });
+				Assert.True(adapter.SaveEntity(env));
+				adapter.SaveEntity(new EnvironmentEntity { Name = "Without sites", ApiServerUrl = "", EnvironmentType = 0 });
+
+				var path = new PrefetchPath2(EntityType.EnvironmentEntity);
+				path.Add(EnvironmentEntity.PrefetchPathSites);
+				var found = adapter.FetchEntityCollection<EnvironmentEntity>(new RelationCollection(EnvironmentEntity.Relations.SiteEntityUsingEnvironmentID),
+					new RelationPredicateBucket(SiteFields.SiteId == 77), null, path);
+				var fetched = Assert.Single(found);
+				Assert.True(fetched.Production);
+				Assert.Equal(new[] { 16, 77 }, fetched.Sites.Select(s => s.SiteId).OrderBy(i => i).ToArray());
+			}
+		}
+
+		[Fact]
 		public void UpdateWritesOnlyTheChangedField()
 		{
 			using (var adapter = Adapter())

@@ -11,6 +11,7 @@ namespace ElviZa.DAL.EntityClasses
 	[System.Runtime.Serialization.DataContractAttribute()]
 	public class ApOrdersEntity : DocumentEntity
 	{
+		private ElviZa.DAL.HelperClasses.EntityCollection<PickItemEntity> _pickItem;
 		private ElviZa.DAL.HelperClasses.EntityCollection<HistoryEntity> _history;
 		private static System.Collections.Generic.Dictionary<string, System.Collections.Generic.Dictionary<string, string>> _fieldsCustomProperties;
 
@@ -568,6 +569,7 @@ namespace ElviZa.DAL.EntityClasses
 				// The entity is registered as a subtype of DocumentEntity with target-per-entity
 				// inheritance, so its fields span the document table and the ApOrders table.
 				SetEntityCoreInfo("ApOrdersEntity", SD.LLBLGen.Pro.ORMSupportClasses.InheritanceHierarchyType.TargetPerEntity, true, (int)ElviZa.DAL.EntityType.ApOrdersEntity, typeof(ApOrdersEntity), typeof(ElviZa.DAL.FactoryClasses.ApOrdersEntityFactory), false);
+				AddNavigatorMetaData<ApOrdersEntity, ElviZa.DAL.HelperClasses.EntityCollection<PickItemEntity>>("PickItem", a => a._pickItem, (a, b) => a._pickItem = b, a => a.PickItem, () => new ElviZa.DAL.RelationClasses.ApOrdersRelations().PickItemEntityUsingOrderDBID, typeof(PickItemEntity), (int)ElviZa.DAL.EntityType.PickItemEntity);
 				// This registers the "History" navigator. GetRelationInfoHistory and
 				// PrefetchPathHistory refer to it by this exact string, so all three names must
 				// stay the same.
@@ -575,5 +577,18 @@ namespace ElviZa.DAL.EntityClasses
 			}
 		}
 		#endregion
+	
+		/// <summary>Creates a new IRelationPredicateBucket object which contains the predicate expression and relation collection to fetch the related entities of type 'PickItem' to this entity.</summary>
+		public virtual SD.LLBLGen.Pro.ORMSupportClasses.IRelationPredicateBucket GetRelationInfoPickItem() { return CreateRelationInfoForNavigator("PickItem"); }
+
+		/// <summary>Creates a new PrefetchPathElement2 object which contains all the information to prefetch the related entities of type 'PickItem' for this entity.</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPathElement2 PrefetchPathPickItem { get { return _staticMetaData.GetPrefetchPathElement("PickItem", CommonEntityBase.CreateEntityCollection<PickItemEntity>()); } }
+
+		/// <summary>Gets the EntityCollection with the related entities of type 'PickItemEntity' which are related to this entity via a relation of type '1:n'.</summary>
+		[SD.LLBLGen.Pro.ORMSupportClasses.TypeContainedAttribute(typeof(PickItemEntity))]
+		public virtual ElviZa.DAL.HelperClasses.EntityCollection<PickItemEntity> PickItem
+		{
+			get { return GetOrCreateEntityCollection<PickItemEntity, ElviZa.DAL.FactoryClasses.PickItemEntityFactory>("Order", true, false, ref _pickItem); }
+		}
 	}
 }

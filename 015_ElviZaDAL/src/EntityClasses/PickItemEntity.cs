@@ -5,6 +5,7 @@ namespace ElviZa.DAL.EntityClasses
 	[global::System.Runtime.Serialization.DataContractAttribute]
 	public class PickItemEntity : CommonEntityBase
 	{
+		private ApOrdersEntity _order;
 		#region Class Member Declarations
 		private PickListEntity _pickList;
 		private StockItemEntity _stockItem;
@@ -361,12 +362,26 @@ namespace ElviZa.DAL.EntityClasses
 			public PickItemEntityStaticMetaData()
 			{
 				SetEntityCoreInfo("PickItemEntity", global::SD.LLBLGen.Pro.ORMSupportClasses.InheritanceHierarchyType.None, false, (int)ElviZa.DAL.EntityType.PickItemEntity, typeof(PickItemEntity), typeof(ElviZa.DAL.FactoryClasses.PickItemEntityFactory), false);
+				AddNavigatorMetaData<PickItemEntity, ApOrdersEntity>("Order", "PickItem", (a, b) => a._order = b, a => a._order, (a, b) => a.Order = b, ElviZa.DAL.RelationClasses.StaticPickItemRelations.ApOrdersEntityUsingOrderDBIDStatic, () => new ElviZa.DAL.RelationClasses.PickItemRelations().ApOrdersEntityUsingOrderDBID, null, new int[] { (int)PickItemFieldIndex.OrderDBID }, null, true, (int)ElviZa.DAL.EntityType.ApOrdersEntity);
 				AddNavigatorMetaData<PickItemEntity, PickListEntity>("PickList", "PickItems", (a, b) => { a._pickList = b; }, (a) => a._pickList, (a, b) => a.PickList = b, DAL.RelationClasses.StaticPickItemRelations.PickListEntityUsingPickListIDStatic, () => new RelationClasses.PickItemRelations().PickListEntityUsingPickListID, null, new int[] { (int)PickItemFieldIndex.PickListID }, null, true, (int)ElviZa.DAL.EntityType.PickListEntity);
 				AddNavigatorMetaData<PickItemEntity, StockItemEntity>("StockItem", "PickItem", (a, b) => { a._stockItem = b; }, (a) => a._stockItem, (a, b) => a.StockItem = b, DAL.RelationClasses.StaticPickItemRelations.StockItemEntityUsingStockItemDBIDStatic, () => new RelationClasses.PickItemRelations().StockItemEntityUsingStockItemDBID, null, new int[] { (int)PickItemFieldIndex.StockItemDBID }, null, true, (int)ElviZa.DAL.EntityType.StockItemEntity);
 				AddNavigatorMetaData<PickItemEntity, StockLocationEntity>("StockLocationFrom", "PickItemFrom", (a, b) => { a._stockLocationFrom = b; }, (a) => a._stockLocationFrom, (a, b) => a.StockLocationFrom = b, DAL.RelationClasses.StaticPickItemRelations.StockLocationEntityUsingStockLocationFromDBIDStatic, () => new RelationClasses.PickItemRelations().StockLocationEntityUsingStockLocationFromDBID, null, new int[] { (int)PickItemFieldIndex.StockLocationFromDBID }, null, true, (int)ElviZa.DAL.EntityType.StockLocationEntity);
 				AddNavigatorMetaData<PickItemEntity, StockLocationEntity>("StockLocationTo", "PickItemTo", (a, b) => { a._stockLocationTo = b; }, (a) => a._stockLocationTo, (a, b) => a.StockLocationTo = b, DAL.RelationClasses.StaticPickItemRelations.StockLocationEntityUsingStockLocationToDBIDStatic, () => new RelationClasses.PickItemRelations().StockLocationEntityUsingStockLocationToDBID, null, new int[] { (int)PickItemFieldIndex.StockLocationToDBID }, null, true, (int)ElviZa.DAL.EntityType.StockLocationEntity);
 				AddNavigatorMetaData<PickItemEntity, TransactionsEntity>("Transaction", "PickItems", (a, b) => { a._transaction = b; }, (a) => a._transaction, (a, b) => a.Transaction = b, DAL.RelationClasses.StaticPickItemRelations.TransactionsEntityUsingTransactionDBIDStatic, () => new RelationClasses.PickItemRelations().TransactionsEntityUsingTransactionDBID, null, new int[] { (int)PickItemFieldIndex.TransactionDBID }, null, true, (int)ElviZa.DAL.EntityType.TransactionsEntity);
 			}
+		}
+	
+		/// <summary>Creates a new IRelationPredicateBucket object which contains the predicate expression and relation collection to fetch the related entity of type 'ApOrders' to this entity.</summary>
+		public virtual SD.LLBLGen.Pro.ORMSupportClasses.IRelationPredicateBucket GetRelationInfoOrder() { return CreateRelationInfoForNavigator("Order"); }
+
+		/// <summary>Creates a new PrefetchPathElement2 object which contains all the information to prefetch the related entities of type 'ApOrders' for this entity.</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPathElement2 PrefetchPathOrder { get { return _staticMetaData.GetPrefetchPathElement("Order", CommonEntityBase.CreateEntityCollection<ApOrdersEntity>()); } }
+
+		/// <summary>Gets / sets related entity of type 'ApOrdersEntity' which has to be set using a fetch action earlier.</summary>
+		public virtual ApOrdersEntity Order
+		{
+			get { return _order; }
+			set { SetSingleRelatedEntityNavigator(value, "Order"); }
 		}
 	}
 }

@@ -18,6 +18,7 @@ namespace ElviZa.DAL.EntityClasses
 	[System.Runtime.Serialization.DataContractAttribute]
 	public class PickListEntity : CommonEntityBase
 	{
+		private StockLocationEntity _stockLocation;
 		/// <summary>
 		/// Holds the workflow entity the PickListWorkflow navigator returns; it is written only
 		/// through the metadata setter, so assigning the field directly would bypass the
@@ -59,6 +60,14 @@ namespace ElviZa.DAL.EntityClasses
 			public static readonly string PickItems = "PickItems";
 		}
 
+
+		/// <summary>The StockLocationDBID property of the Entity PickList</summary>
+		public virtual System.Int32 StockLocationDBID
+		{
+			get { return (System.Int32)GetValue((int)PickListFieldIndex.StockLocationDBID, true); }
+			set { SetValue((int)PickListFieldIndex.StockLocationDBID, value); }
+		}
+
 		/// <summary>Static meta-data storage for navigator related information</summary>
 		protected class PickListEntityStaticMetaData : EntityStaticMetaDataBase
 		{
@@ -72,6 +81,7 @@ namespace ElviZa.DAL.EntityClasses
 				// Registers this type with no inheritance hierarchy and ties the entity type
 				// number to the factory used to create fetched instances.
 				SetEntityCoreInfo("PickListEntity", InheritanceHierarchyType.None, false, (int)ElviZa.DAL.EntityType.PickListEntity, typeof(PickListEntity), typeof(ElviZa.DAL.FactoryClasses.PickListEntityFactory), false);
+				AddNavigatorMetaData<PickListEntity, StockLocationEntity>("StockLocation", "", (a, b) => a._stockLocation = b, a => a._stockLocation, (a, b) => a.StockLocation = b, ElviZa.DAL.RelationClasses.StaticPickListRelations.StockLocationEntityUsingStockLocationDBIDStatic, () => new ElviZa.DAL.RelationClasses.PickListRelations().StockLocationEntityUsingStockLocationDBID, null, new int[] { (int)PickListFieldIndex.StockLocationDBID }, null, true, (int)ElviZa.DAL.EntityType.StockLocationEntity);
 				// One-to-many side: PickItems is linked through PickItem.PickListID, and the
 				// collection is created lazily through the PickItems getter.
 				AddNavigatorMetaData<PickListEntity, EntityCollection<PickItemEntity>>("PickItems", a => a._pickItems, (a, b) => a._pickItems = b, a => a.PickItems, () => new PickListRelations().PickItemEntityUsingPickListID, typeof(PickItemEntity), (int)ElviZa.DAL.EntityType.PickItemEntity);
@@ -360,5 +370,18 @@ namespace ElviZa.DAL.EntityClasses
 
 		// __LLBLGENPRO_USER_CODE_REGION_START AdditionalEntityMethods
 		// __LLBLGENPRO_USER_CODE_REGION_END
+	
+		/// <summary>Creates a new IRelationPredicateBucket object which contains the predicate expression and relation collection to fetch the related entity of type 'StockLocation' to this entity.</summary>
+		public virtual SD.LLBLGen.Pro.ORMSupportClasses.IRelationPredicateBucket GetRelationInfoStockLocation() { return CreateRelationInfoForNavigator("StockLocation"); }
+
+		/// <summary>Creates a new PrefetchPathElement2 object which contains all the information to prefetch the related entities of type 'StockLocation' for this entity.</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPathElement2 PrefetchPathStockLocation { get { return _staticMetaData.GetPrefetchPathElement("StockLocation", CommonEntityBase.CreateEntityCollection<StockLocationEntity>()); } }
+
+		/// <summary>Gets / sets related entity of type 'StockLocationEntity' which has to be set using a fetch action earlier.</summary>
+		public virtual StockLocationEntity StockLocation
+		{
+			get { return _stockLocation; }
+			set { SetSingleRelatedEntityNavigator(value, "StockLocation"); }
+		}
 	}
 }

@@ -21,6 +21,7 @@ namespace ElviZa.DAL.EntityClasses
 	[DataContract]
 	public class TransactionsEntity : CommonEntityBase
 	{
+		private ApOrdersEntity _order;
 		#region Class Member Declarations
 		private EntityCollection<ApOrderSalesMappingEntity> _apOrderSalesMapping;
 		private EntityCollection<ParcelSNTransMappingEntity> _parcelSNTransMapping;
@@ -1655,6 +1656,7 @@ namespace ElviZa.DAL.EntityClasses
 				// The entity type id and factory registered here must match the EntityType enum
 				// entry, because the ORM uses them to create instances when fetching.
 				SetEntityCoreInfo("TransactionsEntity", InheritanceHierarchyType.None, false, (int)ElviZa.DAL.EntityType.TransactionsEntity, typeof(TransactionsEntity), typeof(TransactionsEntityFactory), false);
+				AddNavigatorMetaData<TransactionsEntity, ApOrdersEntity>("Order", "", (a, b) => a._order = b, a => a._order, (a, b) => a.Order = b, ElviZa.DAL.RelationClasses.StaticTransactionsRelations.ApOrdersEntityUsingOrderDBIDStatic, () => new ElviZa.DAL.RelationClasses.TransactionsRelations().ApOrdersEntityUsingOrderDBID, null, new int[] { (int)TransactionsFieldIndex.OrderDBID }, null, true, (int)ElviZa.DAL.EntityType.ApOrdersEntity);
 				AddNavigatorMetaData<TransactionsEntity, EntityCollection<ApOrderSalesMappingEntity>>("ApOrderSalesMapping", a => a._apOrderSalesMapping, (a, b) => a._apOrderSalesMapping = b, a => a.ApOrderSalesMapping, () => new TransactionsRelations().ApOrderSalesMappingEntityUsingAppSaleId, typeof(ApOrderSalesMappingEntity), (int)ElviZa.DAL.EntityType.ApOrderSalesMappingEntity);
 				AddNavigatorMetaData<TransactionsEntity, EntityCollection<ParcelSNTransMappingEntity>>("ParcelSNTransMapping", a => a._parcelSNTransMapping, (a, b) => a._parcelSNTransMapping = b, a => a.ParcelSNTransMapping, () => new TransactionsRelations().ParcelSNTransMappingEntityUsingTransactionDBID, typeof(ParcelSNTransMappingEntity), (int)ElviZa.DAL.EntityType.ParcelSNTransMappingEntity);
 				AddNavigatorMetaData<TransactionsEntity, EntityCollection<PickItemEntity>>("PickItems", a => a._pickItems, (a, b) => a._pickItems = b, a => a.PickItems, () => new TransactionsRelations().PickItemEntityUsingTransactionDBID, typeof(PickItemEntity), (int)ElviZa.DAL.EntityType.PickItemEntity);
@@ -1680,5 +1682,18 @@ namespace ElviZa.DAL.EntityClasses
 			}
 		}
 		#endregion
+	
+		/// <summary>Creates a new IRelationPredicateBucket object which contains the predicate expression and relation collection to fetch the related entity of type 'ApOrders' to this entity.</summary>
+		public virtual SD.LLBLGen.Pro.ORMSupportClasses.IRelationPredicateBucket GetRelationInfoOrder() { return CreateRelationInfoForNavigator("Order"); }
+
+		/// <summary>Creates a new PrefetchPathElement2 object which contains all the information to prefetch the related entities of type 'ApOrders' for this entity.</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPathElement2 PrefetchPathOrder { get { return _staticMetaData.GetPrefetchPathElement("Order", CommonEntityBase.CreateEntityCollection<ApOrdersEntity>()); } }
+
+		/// <summary>Gets / sets related entity of type 'ApOrdersEntity' which has to be set using a fetch action earlier.</summary>
+		public virtual ApOrdersEntity Order
+		{
+			get { return _order; }
+			set { SetSingleRelatedEntityNavigator(value, "Order"); }
+		}
 	}
 }

@@ -341,6 +341,7 @@ namespace ElviZa.DAL.HelperClasses
 			AddElementFieldInfo("PickListEntity", "AgentName", typeof(System.String), false, false, false, true,  8, 150, 0, 0);
 			AddElementFieldInfo("PickListEntity", "WorkflowDBID", typeof(System.Int32), false, true, false, true,  9, 0, 0, 0);
 			AddElementFieldInfo("PickListEntity", "StockFromDBID", typeof(System.Int32), false, true, false, true,  10, 0, 0, 0);
+			AddElementFieldInfo("PickListEntity", "StockLocationDBID", typeof(System.Int32), false, false, false, true, (int)PickListFieldIndex.StockLocationDBID, 0, 0, 0);
 		}
 
 		/// <summary>

@@ -85,5 +85,11 @@ namespace ElviZa.DAL.HelperClasses
 		public PickListFields()
 		{
 		}
+		/// <summary>Creates a new PickListEntity.StockLocationDBID field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 StockLocationDBID
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(PickListFieldIndex.StockLocationDBID); }
+		}
+
 	}
 }

@@ -41,7 +41,13 @@ namespace ElviZa.DAL.RelationClasses
 			// TransactionsEntity. Prefetch code must use this exact name.
 			get { return ModelInfoProviderSingleton.GetInstance().CreateRelation<EntityField2>(RelationType.ManyToOne, "Transaction", false, new[]{ TransactionsFields.ID, PickItemFields.TransactionDBID }); }
 		}
-	}
+	
+		/// <summary>Returns a new IEntityRelation object, between PickItemEntity and ApOrdersEntity over the m:1 relation they have, using the relation between the fields: PickItem.OrderDBID - ApOrders.ApAppId</summary>
+		public virtual SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation ApOrdersEntityUsingOrderDBID
+		{
+			get { return ElviZa.DAL.HelperClasses.ModelInfoProviderSingleton.GetInstance().CreateRelation<SD.LLBLGen.Pro.ORMSupportClasses.EntityField2>(SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne, "Order", false, new[] { ElviZa.DAL.HelperClasses.ApOrdersFields.ApAppId, ElviZa.DAL.HelperClasses.PickItemFields.OrderDBID }); }
+		}
+}
 	
 	/// <summary>Static class which is used for providing relationship instances which are re-useable statically.</summary>
 	internal static class StaticPickItemRelations
@@ -60,5 +66,6 @@ namespace ElviZa.DAL.RelationClasses
 		static StaticPickItemRelations()
 		{
 		}
-	}
+			internal static readonly SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation ApOrdersEntityUsingOrderDBIDStatic = new PickItemRelations().ApOrdersEntityUsingOrderDBID;
+}
 }

@@ -27,7 +27,13 @@ namespace ElviZa.DAL.RelationClasses
 			// stock relation on PickList.
 			get { return ModelInfoProviderSingleton.GetInstance().CreateRelation<EntityField2>(RelationType.ManyToOne, "StockFrom", false, new[]{ StockFields.ID, PickListFields.StockFromDBID }); }
 		}
-	}
+	
+		/// <summary>Returns a new IEntityRelation object, between PickListEntity and StockLocationEntity over the m:1 relation they have, using the relation between the fields: PickList.StockLocationDBID - StockLocation.ID</summary>
+		public virtual SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation StockLocationEntityUsingStockLocationDBID
+		{
+			get { return ElviZa.DAL.HelperClasses.ModelInfoProviderSingleton.GetInstance().CreateRelation<SD.LLBLGen.Pro.ORMSupportClasses.EntityField2>(SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne, "StockLocation", false, new[] { ElviZa.DAL.HelperClasses.StockLocationFields.ID, ElviZa.DAL.HelperClasses.PickListFields.StockLocationDBID }); }
+		}
+}
 	
 	/// <summary>Static class which is used for providing relationship instances which are re-useable statically.</summary>
 	internal static class StaticPickListRelations
@@ -43,5 +49,6 @@ namespace ElviZa.DAL.RelationClasses
 		static StaticPickListRelations()
 		{
 		}
-	}
+			internal static readonly SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation StockLocationEntityUsingStockLocationDBIDStatic = new PickListRelations().StockLocationEntityUsingStockLocationDBID;
+}
 }

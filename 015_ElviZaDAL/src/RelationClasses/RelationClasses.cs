@@ -329,7 +329,13 @@ namespace ElviZa.DAL.RelationClasses
 				return ModelInfoProviderSingleton.GetInstance().CreateRelation<SD.LLBLGen.Pro.ORMSupportClasses.EntityField2>(SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne, "Stock", false, new SD.LLBLGen.Pro.ORMSupportClasses.EntityField2[] { HelperClasses.StockFields.ID, HelperClasses.ApOrdersFields.SN_StockDBID } );
 			}
 		}
-	}
+	
+		/// <summary>Returns a new IEntityRelation object, between ApOrdersEntity and PickItemEntity over the 1:n relation they have, using the relation between the fields: ApOrders.ApAppId - PickItem.OrderDBID</summary>
+		public virtual SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation PickItemEntityUsingOrderDBID
+		{
+			get { return ElviZa.DAL.HelperClasses.ModelInfoProviderSingleton.GetInstance().CreateRelation<SD.LLBLGen.Pro.ORMSupportClasses.EntityField2>(SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany, "PickItem", true, new[] { ElviZa.DAL.HelperClasses.ApOrdersFields.ApAppId, ElviZa.DAL.HelperClasses.PickItemFields.OrderDBID }); }
+		}
+}
 	
 	/// <summary>Static class which is used for providing relationship instances which are re-used internally for syncing</summary>
 	internal static class StaticApOrdersRelations

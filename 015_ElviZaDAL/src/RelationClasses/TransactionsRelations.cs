@@ -196,7 +196,13 @@ namespace ElviZa.DAL.RelationClasses
 				return ModelInfoProviderSingleton.GetInstance().CreateRelation<EntityField2>(RelationType.ManyToOne, "Transactions", false, new[] { TransactionsFields.ID, TransactionsFields.RelatedTransactionDBID });
 			}
 		}
-	}
+	
+		/// <summary>Returns a new IEntityRelation object, between TransactionsEntity and ApOrdersEntity over the m:1 relation they have, using the relation between the fields: Transactions.OrderDBID - ApOrders.ApAppId</summary>
+		public virtual SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation ApOrdersEntityUsingOrderDBID
+		{
+			get { return ElviZa.DAL.HelperClasses.ModelInfoProviderSingleton.GetInstance().CreateRelation<SD.LLBLGen.Pro.ORMSupportClasses.EntityField2>(SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne, "Order", false, new[] { ElviZa.DAL.HelperClasses.ApOrdersFields.ApAppId, ElviZa.DAL.HelperClasses.TransactionsFields.OrderDBID }); }
+		}
+}
 
 	/// <summary>Static class which is used for providing relationship instances which are re-used internally for syncing</summary>
 	internal static class StaticTransactionsRelations 
@@ -227,5 +233,6 @@ namespace ElviZa.DAL.RelationClasses
 		internal static readonly IEntityRelation ShippingdetailsEntityUsingShippingDetailsDBIDStatic = new TransactionsRelations().ShippingdetailsEntityUsingShippingDetailsDBID;
 		internal static readonly IEntityRelation StockItemEntityUsingStockItemDBIDStatic = new TransactionsRelations().StockItemEntityUsingStockItemDBID;
 		internal static readonly IEntityRelation TransactionsEntityUsingIDRelatedTransactionDBIDStatic = new TransactionsRelations().TransactionsEntityUsingIDRelatedTransactionDBID;
-	}
+			internal static readonly SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation ApOrdersEntityUsingOrderDBIDStatic = new TransactionsRelations().ApOrdersEntityUsingOrderDBID;
+}
 }
