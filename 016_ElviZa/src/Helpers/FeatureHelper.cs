@@ -1,5 +1,4 @@
 using System;
-using System.Sql;
 using System.Runtime;
 using System.Collections.Generic;
 using System.Windows;
