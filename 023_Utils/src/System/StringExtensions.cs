@@ -47,5 +47,49 @@ namespace System
         {
             return string.IsNullOrEmpty(x_Value) ? x_Value : Encoding.UTF8.GetString(Convert.FromBase64String(x_Value));
         }
+
+        /// <summary>
+        /// The trimmed text; null stays null.
+        /// </summary>
+        public static string TrimSafe(this string x_Value)
+        {
+            return x_Value == null ? null : x_Value.Trim();
+        }
+
+        /// <summary>
+        /// The text without white space (also non-breaking spaces) at either end; null gives "".
+        /// </summary>
+        public static string EbTrim(this string x_Value)
+        {
+            return x_Value == null ? string.Empty : x_Value.Trim().Trim('\u00A0').Trim();
+        }
+
+        /// <summary>
+        /// The text as a whole number; 0 when it is none.
+        /// </summary>
+        public static int ToIntSafe(this string x_Value)
+        {
+            int result;
+            return int.TryParse(x_Value, Globalization.NumberStyles.Integer, Globalization.CultureInfo.CurrentCulture, out result) ? result : 0;
+        }
+
+        /// <summary>
+        /// The value as a date; DateTime.MinValue when it is null, DBNull or no date.
+        /// </summary>
+        public static DateTime ToDateTimeSafeNoNull(this object x_Value)
+        {
+            if (x_Value is DateTime)
+                return (DateTime)x_Value;
+            DateTime result;
+            return x_Value != null && !(x_Value is DBNull) && DateTime.TryParse(Convert.ToString(x_Value), out result) ? result : DateTime.MinValue;
+        }
+
+        /// <summary>
+        /// The value cast to T (null when it is no T).
+        /// </summary>
+        public static T ToType<T>(this object x_Value) where T : class
+        {
+            return x_Value as T;
+        }
     }
 }

@@ -134,5 +134,41 @@ namespace ElviZa.Config
         {
             get { return GetText("Application_InAbsTestMode") == bool.TrueString; }
         }
+
+        /// <summary>
+        /// The account settings that panes bind to by property name (PayPal API access).
+        /// </summary>
+        public ManagementSettings Management
+        {
+            get { return new ManagementSettings(this); }
+        }
+
+        public class ManagementSettings
+        {
+            private readonly Settings _Settings;
+
+            internal ManagementSettings(Settings x_Settings)
+            {
+                _Settings = x_Settings;
+            }
+
+            public string PayPal_ApiUsername
+            {
+                get { return _Settings.GetText("PayPal_ApiUsername"); }
+                set { _Settings.SetValue("PayPal_ApiUsername", value); }
+            }
+
+            public string PayPal_ApiPassword
+            {
+                get { return _Settings.GetText("PayPal_ApiPassword"); }
+                set { _Settings.SetValue("PayPal_ApiPassword", value); }
+            }
+
+            public string PayPal_ApiSignature
+            {
+                get { return _Settings.GetText("PayPal_ApiSignature"); }
+                set { _Settings.SetValue("PayPal_ApiSignature", value); }
+            }
+        }
     }
 }

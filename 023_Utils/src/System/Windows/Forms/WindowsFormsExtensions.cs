@@ -302,6 +302,57 @@ namespace System.Windows.Forms
     }
   }
 
+  public static class BindingExtensions
+  {
+    /// <summary>
+    /// The binding managers the context holds (currency and property managers).
+    /// </summary>
+    public static IEnumerable<BindingManagerBase> GetAllBindings(this BindingContext x_Context)
+    {
+      List<BindingManagerBase> result = new List<BindingManagerBase>();
+      foreach (object entry in (Collections.IEnumerable)x_Context)
+      {
+        object value = entry is Collections.DictionaryEntry ? ((Collections.DictionaryEntry)entry).Value : entry;
+        if (value is WeakReference)
+          value = ((WeakReference)value).Target;
+        BindingManagerBase manager = value as BindingManagerBase;
+        if (manager != null && !result.Contains(manager))
+          result.Add(manager);
+      }
+      return result;
+    }
+
+    public static void Suspend(this BindingManagerBase x_Manager)
+    {
+      x_Manager.SuspendBinding();
+    }
+
+    public static void Resume(this BindingManagerBase x_Manager)
+    {
+      x_Manager.ResumeBinding();
+    }
+
+    public static void AddRangeEx(this CheckedListBox.ObjectCollection x_Items, Collections.IEnumerable x_NewItems)
+    {
+      foreach (object item in x_NewItems)
+        x_Items.Add(item);
+    }
+
+    /// <summary>
+    /// Calls the form's method named x_Message with x_Args (public or not); false if the form has
+    /// no such method.
+    /// </summary>
+    public static bool SendMessageToForm(this Form x_Form, string x_Message, object[] x_Args)
+    {
+      Reflection.MethodInfo method = x_Form.GetType().GetMethod(x_Message,
+        Reflection.BindingFlags.Instance | Reflection.BindingFlags.Public | Reflection.BindingFlags.NonPublic);
+      if (method == null)
+        return false;
+      method.Invoke(x_Form, x_Args);
+      return true;
+    }
+  }
+
   /// <summary>
   /// Grid behaviours that UltraGridExtensions.BehaviorEnabled switches on.
   /// </summary>
