@@ -13,12 +13,27 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.JsonListingFeed
     public partial class JsonFeedProcessingReport : IEquatable<JsonFeedProcessingReport>
     {
         /// <summary>
+        /// Initializes a new instance of the <see cref="JsonFeedProcessingReport" /> class.
+        /// </summary>
+        public JsonFeedProcessingReport(List<JsonFeedProcessingReportIssue> issues = default(List<JsonFeedProcessingReportIssue>))
+        {
+            this.Issues = issues;
+        }
+
+        /// <summary>
+        /// The issues of the feed's messages, each naming its message by messageId.
+        /// </summary>
+        [DataMember(Name="issues", EmitDefaultValue=false)]
+        public List<JsonFeedProcessingReportIssue> Issues { get; set; }
+
+        /// <summary>
         /// Returns the string presentation of the object
         /// </summary>
         public override string ToString()
         {
             var sb = new StringBuilder();
             sb.Append("class JsonFeedProcessingReport {\n");
+            sb.Append("  Issues: ").Append(Issues).Append("\n");
             sb.Append("}\n");
             return sb.ToString();
         }
@@ -41,7 +56,8 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.JsonListingFeed
             if (input == null)
                 return false;
 
-            return true;
+            return true
+                && (this.Issues == input.Issues || (this.Issues != null && input.Issues != null && this.Issues.SequenceEqual(input.Issues)));
         }
 
         public override int GetHashCode()
@@ -49,6 +65,8 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.JsonListingFeed
             unchecked
             {
                 int hashCode = 41;
+                if (this.Issues != null)
+                    hashCode = hashCode * 59 + this.Issues.GetHashCode();
                 return hashCode;
             }
         }

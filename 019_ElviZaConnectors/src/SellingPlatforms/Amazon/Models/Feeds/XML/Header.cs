@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.Serialization;
 using System.Text;
+using System.Xml.Serialization;
 using Newtonsoft.Json;
 namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.Feeds.XML
 {
@@ -12,6 +13,12 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.Feeds.XML
     [DataContract]
     public partial class Header : IEquatable<Header>
     {
+        [XmlElement(ElementName = "DocumentVersion")]
+        public string DocumentVersion { get; set; }
+
+        [XmlElement(ElementName = "MerchantIdentifier")]
+        public string MerchantIdentifier { get; set; }
+
         /// <summary>
         /// Returns the string presentation of the object
         /// </summary>
@@ -19,6 +26,8 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.Feeds.XML
         {
             var sb = new StringBuilder();
             sb.Append("class Header {\n");
+            sb.Append("  DocumentVersion: ").Append(DocumentVersion).Append("\n");
+            sb.Append("  MerchantIdentifier: ").Append(MerchantIdentifier).Append("\n");
             sb.Append("}\n");
             return sb.ToString();
         }
@@ -41,7 +50,9 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.Feeds.XML
             if (input == null)
                 return false;
 
-            return true;
+            return true
+                && (this.DocumentVersion == input.DocumentVersion || (this.DocumentVersion != null && this.DocumentVersion.Equals(input.DocumentVersion)))
+                && (this.MerchantIdentifier == input.MerchantIdentifier || (this.MerchantIdentifier != null && this.MerchantIdentifier.Equals(input.MerchantIdentifier)));
         }
 
         public override int GetHashCode()
@@ -49,6 +60,10 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.Feeds.XML
             unchecked
             {
                 int hashCode = 41;
+                if (this.DocumentVersion != null)
+                    hashCode = hashCode * 59 + this.DocumentVersion.GetHashCode();
+                if (this.MerchantIdentifier != null)
+                    hashCode = hashCode * 59 + this.MerchantIdentifier.GetHashCode();
                 return hashCode;
             }
         }
