@@ -3,6 +3,7 @@ using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.HelperClasses;
 using System.Data;
 using System;
+using ElviZa.DataClasses.DataSets.CreditNotes;
 using Utils.Sys;
 using ElviZa.DAL.TypeClasses;
 using ElviZa.BLL.Managers;

@@ -4,6 +4,7 @@ using System.Data;
 using System.Runtime.CompilerServices;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.HelperClasses;
+using ElviZa.DataClasses.DataSets.Transactions;
 using ElviZa.BLL.Managers;
 using ElviZa.DAL.TypeClasses;
 using eBay.Service.Core.Soap;
