@@ -32,7 +32,7 @@ namespace ElviZa.Config
         /// <summary>
         /// Each call returns a new adapter; the caller owns it and must dispose it.
         /// </summary>
-        public static DataAccessAdapterBase Create()
+        public static DataAccessAdapterBase CreateAdapter()
         {
             return new DataAccessAdapter();
         }
@@ -45,11 +45,6 @@ namespace ElviZa.Config
         public static DataAccessAdapterBase GetDataAccessAdapter(bool keepConnectionOpen)
         {
             return Create(keepConnectionOpen);
-        }
-
-        public static DataAccessAdapterBase CreateAdapter()
-        {
-            return Create();
         }
 
         public static DataAccessAdapterBase Create(String x_ConnectionString)
