@@ -1,3 +1,4 @@
+using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
 using Utils.IG.WinGrid;
 
