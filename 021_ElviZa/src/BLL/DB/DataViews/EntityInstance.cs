@@ -176,7 +176,7 @@ namespace ElviZa.BLL.DB.DataViews
             foreach (EntityRelationDefinition loEntityRelation in this.mRelations)
             {
                 // Get relation object
-                IRelation loRelation = loEntityRelation.Relation.LLBLGenRelation;
+                IRelation loRelation = loEntityRelation.Relation.Relation;
 
                 // Add relation
                 x_TargetRelations.Add(loRelation);

@@ -49,6 +49,17 @@ namespace ElviZa.BLL.DB.DataViews
             }
         }
 
+        /// <summary>
+        /// The key FieldDefinitionList files the definition under: the field's name, unique within one entity type.
+        /// </summary>
+        public string Key
+        {
+            get
+            {
+                return this.m_Field.Name;
+            }
+        }
+
         public IExpression ExpressionToApply
         {
             get

@@ -46,6 +46,14 @@ namespace ElviZa.BLL.DB.DataViews
         }
 
         /// <summary>
+        /// Return a field definition by the field's name, which is its key
+        /// </summary>
+        public FieldDefinition GetByFieldName(string x_FieldName)
+        {
+            return GetByKey(x_FieldName);
+        }
+
+        /// <summary>
         /// This is a linear scan by caption. If two definitions share a caption, whichever comes
         /// first in dictionary enumeration order wins, and no match returns null.
         /// </summary>
