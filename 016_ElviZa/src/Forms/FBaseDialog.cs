@@ -243,6 +243,15 @@ namespace ElviZa.Forms
     }
 
     /// <summary>
+    /// Shows the wait cursor while the dialog loads or works (SetWaitState).
+    /// </summary>
+    public bool ShowBusyIndicator
+    {
+      get { return this.Cursor == Cursors.WaitCursor; }
+      set { this.SetWaitState(value); }
+    }
+
+    /// <summary>
     /// The OK button under the name the designer code of many dialogs uses.
     /// </summary>
     protected UltraButtonEx btnOK

@@ -148,7 +148,7 @@ namespace ElviZa.Controls.Panes
         private Infragistics.Win.UltraWinEditors.UltraCheckEditor chkUpdateVatPercentForShippingCosts;
         private Infragistics.Win.UltraWinEditors.UltraCheckEditor chkUpdateVatPercentInOrderDetails;
         private Infragistics.Win.UltraWinTabControl.UltraTabPageControl tabPageStatus;
-        private ElviZa.Controls.Lists.StatusMessageList msgStatusList;
+        private Utils.Sys.StatusMessageList msgStatusList;
         private Infragistics.Win.UltraWinTabControl.UltraTabPageControl tabPageCopyField;
         private ElviZa.Controls.Lists.CopyFieldSettingEditorsList copyFieldSettingEditorsList1;
         private ElviZa.Controls.Misc.DynamicCheckedGroupBox grpAddTransaction;
@@ -247,7 +247,7 @@ namespace ElviZa.Controls.Panes
             this.lblVatPercentShippingCosts = new Infragistics.Win.Misc.UltraLabel();
             this.chkDontUpdateShippingCostAndAdjustmentAmountVatPercentByHauptleistung = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
             this.chkUpdateVatPercentByTaxSettings = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
-            this.msgStatusList = new ElviZa.Controls.Lists.StatusMessageList();
+            this.msgStatusList = new Utils.Sys.StatusMessageList();
             this.copyFieldSettingEditorsList1 = new ElviZa.Controls.Lists.CopyFieldSettingEditorsList();
             this.ultraToolTipManager1 = new Infragistics.Win.UltraWinToolTip.UltraToolTipManager(this.components);
             this.bs = new System.Windows.Forms.BindingSource(this.components);

@@ -33,7 +33,7 @@ namespace ElviZa.Forms.Base {
         private IContainer components;
         protected UltraTabPageControl tabPageImport;
         protected UltraTabPageControl tabPageResult;
-        protected ElviZa.Controls.Lists.StatusMessageList statusMessageList1;
+        protected Utils.Sys.StatusMessageList statusMessageList1;
         protected ImportDefinitionSelector importDefinitionSelector1;
         protected Panel pnlMainContent;
         protected Panel pnlContentHeader;

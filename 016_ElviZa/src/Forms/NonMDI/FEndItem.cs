@@ -43,7 +43,7 @@ namespace ElviZa.Forms.NonMDI
 		private Infragistics.Win.UltraWinTabControl.UltraTabPageControl tabPageDetails;
 		private Infragistics.Win.UltraWinTabControl.UltraTabPageControl tabPageMisc;
 		private Infragistics.Win.UltraWinTabControl.UltraTabPageControl tabPageResult;
-		private ElviZa.Controls.Lists.StatusMessageList statusMessageList1;
+		private Utils.Sys.StatusMessageList statusMessageList1;
 		private Infragistics.Win.UltraWinGrid.UltraGrid ug;
 		private System.Windows.Forms.Panel panel1;
 		private Infragistics.Win.FormattedLinkLabel.UltraFormattedLinkLabel ultraFormattedLinkLabel1;

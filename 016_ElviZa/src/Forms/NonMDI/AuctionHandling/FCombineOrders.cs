@@ -76,7 +76,7 @@ namespace ElviZa.Forms.NonMDI.AuctionHandling
     private System.ComponentModel.IContainer components;
     private Infragistics.Win.UltraWinTabControl.UltraTabPageControl tabPageDetails;
     private Infragistics.Win.UltraWinTabControl.UltraTabPageControl ultraTabPageControl2;
-    private ElviZa.Controls.Lists.StatusMessageList statusMessageList1;
+    private Utils.Sys.StatusMessageList statusMessageList1;
     private Infragistics.Win.Misc.UltraLabel lblSubFormErrors;
     private Infragistics.Win.Misc.UltraLabel lblMainFormErrors;
     private Infragistics.Win.Misc.UltraGroupBox grpOrderToAdd;

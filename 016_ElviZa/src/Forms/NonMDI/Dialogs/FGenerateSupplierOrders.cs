@@ -104,7 +104,7 @@ namespace ElviZa.Forms.NonMDI.Dialogs
 		private Infragistics.Win.Misc.UltraLabel lblHintNoStockUnderrun;
 		private Infragistics.Win.Misc.UltraGroupBox ultraGroupBox1;
 		private Infragistics.Win.UltraWinTabControl.UltraTabPageControl tabPageStatus;
-		private ElviZa.Controls.Lists.StatusMessageList statusMessageList1;
+		private Utils.Sys.StatusMessageList statusMessageList1;
 		private Infragistics.Win.FormattedLinkLabel.UltraFormattedLinkLabel lnkRefresh;
 		private ElviZa.Controls.Editors.GenerateSupplierOrderQuantityOptionsEditor generateSupplierOrderQuantityOptionsEditor1;
 		private Infragistics.Win.FormattedLinkLabel.UltraFormattedLinkLabel ultraFormattedLinkLabel1;
@@ -525,7 +525,7 @@ namespace ElviZa.Forms.NonMDI.Dialogs
 			this.ultraFormattedLinkLabel1 = new Infragistics.Win.FormattedLinkLabel.UltraFormattedLinkLabel();
 			this.pnlSpacer = new System.Windows.Forms.Panel();
 			this.tabPageStatus = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
-			this.statusMessageList1 = new ElviZa.Controls.Lists.StatusMessageList();
+			this.statusMessageList1 = new Utils.Sys.StatusMessageList();
 			this.ultraToolTipManager1 = new Infragistics.Win.UltraWinToolTip.UltraToolTipManager(this.components);
 			//
 			// ug

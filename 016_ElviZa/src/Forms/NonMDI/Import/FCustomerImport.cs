@@ -201,7 +201,7 @@ namespace ElviZa.Forms.NonMDI.Import
             this.chkUpdateExistingCustomersByEmail = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
             this.panel1 = new System.Windows.Forms.Panel();
             this.panel2 = new System.Windows.Forms.Panel();
-            this.statusMessageList1 = new ElviZa.Controls.Lists.StatusMessageList();
+            this.statusMessageList1 = new Utils.Sys.StatusMessageList();
             ((System.ComponentModel.ISupportInitialize)(this.txtImportFormatFile)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtImportFile)).BeginInit();
             this.ultraExpandableGroupBoxPanel1.SuspendLayout();
@@ -351,7 +351,7 @@ namespace ElviZa.Forms.NonMDI.Import
         private System.Windows.Forms.Panel panel2;
         private Infragistics.Win.UltraWinEditors.UltraCheckEditor chkUpdateExistingCustomersByEmail;
         private Infragistics.Win.UltraWinEditors.UltraCheckEditor chkSkipRowsWithoutEmail;
-        private ElviZa.Controls.Lists.StatusMessageList statusMessageList1;
+        private Utils.Sys.StatusMessageList statusMessageList1;
         private Infragistics.Win.UltraWinEditors.UltraCheckEditor chkUpdateExistingCustomersByCustomerNumber;
     }
 }

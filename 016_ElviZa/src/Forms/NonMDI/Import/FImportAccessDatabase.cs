@@ -21,7 +21,7 @@ namespace ElviZa.Forms.NonMDI.Import
 		private Infragistics.Win.UltraWinTabControl.UltraTabPageControl ultraTabPageControl1;
 		private Infragistics.Win.FormattedLinkLabel.UltraFormattedLinkLabel ultraFormattedLinkLabel1;
 		private Infragistics.Win.UltraWinTabControl.UltraTabPageControl ultraTabPageControl2;
-		private ElviZa.Controls.Lists.StatusMessageList statusMessageList1;
+		private Utils.Sys.StatusMessageList statusMessageList1;
 		private Infragistics.Win.UltraWinProgressBar.UltraProgressBar progressBar1;
 
 		private bool _AutoStart;
@@ -259,7 +259,7 @@ namespace ElviZa.Forms.NonMDI.Import
 			this.ultraTabPageControl1 = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
 			this.ultraFormattedLinkLabel1 = new Infragistics.Win.FormattedLinkLabel.UltraFormattedLinkLabel();
 			this.ultraTabPageControl2 = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
-			this.statusMessageList1 = new ElviZa.Controls.Lists.StatusMessageList();
+			this.statusMessageList1 = new Utils.Sys.StatusMessageList();
 			this.progressBar1 = new Infragistics.Win.UltraWinProgressBar.UltraProgressBar();
 			this.ultraTabPageControl1.SuspendLayout();
 			this.ultraTabPageControl2.SuspendLayout();

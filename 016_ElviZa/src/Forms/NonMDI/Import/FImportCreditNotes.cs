@@ -122,7 +122,7 @@ namespace ElviZa.Forms.NonMDI.Import
             this.fileSelector = new ElviZa.Controls.Selectors.FileSelector();
             this.ultraLabel4 = new Infragistics.Win.Misc.UltraLabel();
             this.tabPageStatus = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
-            this.statusMessageList1 = new ElviZa.Controls.Lists.StatusMessageList();
+            this.statusMessageList1 = new Utils.Sys.StatusMessageList();
             this.importDefinitionSelector1 = new ElviZa.Controls.Selectors.ImportDefinitionSelector();
             this.ultraTabPageControl1.SuspendLayout();
             this.pnlFormat.ClientArea.SuspendLayout();
@@ -307,7 +307,7 @@ namespace ElviZa.Forms.NonMDI.Import
         }
         #endregion
 
-        private ElviZa.Controls.Lists.StatusMessageList statusMessageList1;
+        private Utils.Sys.StatusMessageList statusMessageList1;
         private Infragistics.Win.Misc.UltraPanel pnlSynchronizerSelector;
         private Infragistics.Win.UltraWinEditors.UltraComboEditor cboSynchronizer;
         private Infragistics.Win.Misc.UltraLabel lblSynchronizer;

@@ -245,7 +245,7 @@ namespace ElviZa.Forms.NonMDI.Import
             this.chkSetAllImportedOrdersToShipped = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
             this.chkSetImportedOrdersWithTrackingNumberToShipped = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
             this.tabPageResult = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
-            this.statusMessageList1 = new ElviZa.Controls.Lists.StatusMessageList();
+            this.statusMessageList1 = new Utils.Sys.StatusMessageList();
             this.tabPageImport.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.txtImportFormatFile)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtImportFile)).BeginInit();
@@ -398,7 +398,7 @@ namespace ElviZa.Forms.NonMDI.Import
         private Infragistics.Win.Misc.UltraLabel lblFormatFile;
         private Infragistics.Win.UltraWinTabControl.UltraTabPageControl tabPageImport;
         private Infragistics.Win.UltraWinTabControl.UltraTabPageControl tabPageResult;
-        private ElviZa.Controls.Lists.StatusMessageList statusMessageList1;
+        private Utils.Sys.StatusMessageList statusMessageList1;
         private Infragistics.Win.UltraWinEditors.UltraTextEditor txtShippingType;
         private Infragistics.Win.Misc.UltraLabel ultraLabel2;
         private Infragistics.Win.UltraWinEditors.UltraTextEditor txtShippingServiceDescr;

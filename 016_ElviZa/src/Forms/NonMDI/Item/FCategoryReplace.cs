@@ -44,7 +44,7 @@ namespace ElviZa.Forms.NonMDI.Item
         private Infragistics.Win.UltraWinTabControl.UltraTabPageControl tabPageResult;
         private Infragistics.Win.UltraWinGrid.UltraGrid ug;
         private Infragistics.Win.Misc.UltraLabel ultraLabel2;
-        private ElviZa.Controls.Lists.StatusMessageList statusMessageList1;
+        private Utils.Sys.StatusMessageList statusMessageList1;
         private Infragistics.Win.FormattedLinkLabel.UltraFormattedLinkLabel lnkCmd;
         private Infragistics.Win.Misc.UltraLabel ultraLabel3;
 
@@ -400,7 +400,7 @@ namespace ElviZa.Forms.NonMDI.Item
             this.tabPageResult = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
             this.ug = new Infragistics.Win.UltraWinGrid.UltraGrid();
             this.ultraLabel2 = new Infragistics.Win.Misc.UltraLabel();
-            this.statusMessageList1 = new ElviZa.Controls.Lists.StatusMessageList();
+            this.statusMessageList1 = new Utils.Sys.StatusMessageList();
             this.lnkCmd = new Infragistics.Win.FormattedLinkLabel.UltraFormattedLinkLabel();
             this.ultraLabel3 = new Infragistics.Win.Misc.UltraLabel();
             this.tabPageDetails.SuspendLayout();

@@ -471,7 +471,7 @@ namespace ElviZa.Forms.NonMDI.Item {
         private System.ComponentModel.IContainer components;
         private Infragistics.Win.UltraWinTabControl.UltraTabPageControl tabPageDetails;
         private Infragistics.Win.UltraWinTabControl.UltraTabPageControl tabPageInfo;
-        private ElviZa.Controls.Lists.StatusMessageList statusMessageList1;
+        private Utils.Sys.StatusMessageList statusMessageList1;
         private Infragistics.Win.UltraWinEditors.UltraCheckEditor chkDetailedStatusOutput;
         private Infragistics.Win.UltraWinEditors.UltraCheckEditor chkRemoveEPIDFromFailedStockItems;
         private Infragistics.Win.UltraWinEditors.UltraCheckEditor chkSkipStockItemsWithValidEPID;
@@ -605,7 +605,7 @@ namespace ElviZa.Forms.NonMDI.Item {
             this.ultraLabel1 = new Infragistics.Win.Misc.UltraLabel();
             this.cboSite = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
             this.tabPageInfo = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
-            this.statusMessageList1 = new ElviZa.Controls.Lists.StatusMessageList();
+            this.statusMessageList1 = new Utils.Sys.StatusMessageList();
             this.chkDetailedStatusOutput = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
             this.chkRemoveEPIDFromFailedStockItems = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
             this.chkSkipStockItemsWithValidEPID = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();

@@ -65,7 +65,7 @@ namespace ElviZa.Forms.NonMDI.Item
         private System.ComponentModel.IContainer components;
         private Infragistics.Win.UltraWinTabControl.UltraTabPageControl tabPageOptions;
         private Infragistics.Win.UltraWinTabControl.UltraTabPageControl tabPageStatus;
-        private ElviZa.Controls.Lists.StatusMessageList statusMessageList1;
+        private Utils.Sys.StatusMessageList statusMessageList1;
         private Infragistics.Win.UltraWinTabControl.UltraTabPageControl tabPageSelection;
         private Infragistics.Win.FormattedLinkLabel.UltraFormattedLinkLabel ultraFormattedLinkLabel1;
         private Infragistics.Win.FormattedLinkLabel.UltraFormattedLinkLabel lnkCmd;
@@ -864,7 +864,7 @@ namespace ElviZa.Forms.NonMDI.Item
             this.ug = new Infragistics.Win.UltraWinGrid.UltraGrid();
             this.lnkCmd = new Infragistics.Win.FormattedLinkLabel.UltraFormattedLinkLabel();
             this.tabPageStatus = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
-            this.statusMessageList1 = new ElviZa.Controls.Lists.StatusMessageList();
+            this.statusMessageList1 = new Utils.Sys.StatusMessageList();
             this.ultraFormattedLinkLabel1 = new Infragistics.Win.FormattedLinkLabel.UltraFormattedLinkLabel();
             this.tabPageOptions.SuspendLayout();
             this.tabPageSelection.SuspendLayout();

@@ -42,7 +42,7 @@ namespace ElviZa.Forms.NonMDI.Item
 		private Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea _FBaseDialogWithTab_Toolbars_Dock_Area_Right;
 		private Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea _FBaseDialogWithTab_Toolbars_Dock_Area_Top;
 		private Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea _FBaseDialogWithTab_Toolbars_Dock_Area_Bottom;
-		private ElviZa.Controls.Lists.StatusMessageList statusMessageList1;
+		private Utils.Sys.StatusMessageList statusMessageList1;
 		/// <summary>
 		/// Generation options, read together when the options for a run are built.
 		/// </summary>

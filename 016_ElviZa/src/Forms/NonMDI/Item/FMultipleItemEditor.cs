@@ -932,7 +932,7 @@ private void InitializeComponent()
 		private CommonControls.UltraTextEditorEx txtHeight;
 		private System.Windows.Forms.Label lblWidth;
 		private Infragistics.Win.UltraWinTabControl.UltraTabPageControl tabPageResult;
-		private ElviZa.Controls.Lists.StatusMessageList statusMessageList1;
+		private Utils.Sys.StatusMessageList statusMessageList1;
 		private Infragistics.Win.UltraWinEditors.UltraCheckEditor chkChangeActive;
 		private Infragistics.Win.UltraWinEditors.UltraCheckEditor chkActive;
 		private Infragistics.Win.Misc.UltraPanel pnlContainerCommon;

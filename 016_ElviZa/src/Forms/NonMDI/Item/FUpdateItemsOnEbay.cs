@@ -46,7 +46,7 @@ namespace ElviZa.Forms.NonMDI.Item
     private Infragistics.Win.UltraWinEditors.UltraCheckEditor chkUpdateBinPrice;
     private Infragistics.Win.UltraWinEditors.UltraCheckEditor chkUpdateStartPrice;
     private Infragistics.Win.FormattedLinkLabel.UltraFormattedLinkLabel lnkHint;
-    private ElviZa.Controls.Lists.StatusMessageList statusMessageList1;
+    private Utils.Sys.StatusMessageList statusMessageList1;
     private Infragistics.Win.UltraWinEditors.UltraCheckEditor chkSkipItemsWithBids;
     private Infragistics.Win.Misc.UltraGroupBox ultraGroupBox2;
     private Infragistics.Win.Misc.UltraGroupBox ultraGroupBox1;
@@ -120,7 +120,7 @@ namespace ElviZa.Forms.NonMDI.Item
       this.ultraPanel1 = new Infragistics.Win.Misc.UltraPanel();
       this.pnlSpacerFooter2 = new System.Windows.Forms.Panel();
       this.btnSimulate = new Infragistics.Win.Misc.UltraButton();
-      this.statusMessageList1 = new ElviZa.Controls.Lists.StatusMessageList();
+      this.statusMessageList1 = new Utils.Sys.StatusMessageList();
       this.chkUpateVatPercent = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
       this.chkUpdateStartPrice = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
       this.chkUpdateBinPrice = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
