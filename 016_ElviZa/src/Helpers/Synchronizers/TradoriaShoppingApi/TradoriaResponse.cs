@@ -106,6 +106,13 @@ namespace ElviZa.Helpers.Synchronizers.TradoriaShoppingApi
         public List<long> ImageIds { get; set; }
     }
 
+    /// <summary>
+    /// One variant of a Tradoria product (TradoriaProduct.Variants).
+    /// </summary>
+    public class TradoriaVariant
+    {
+    }
+
     public class TradoriaVariants : List<TradoriaVariant>
     {
         public TradoriaVariants(XmlDocument x_Doc) : base() { }
