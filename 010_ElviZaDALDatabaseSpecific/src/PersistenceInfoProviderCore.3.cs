@@ -147,7 +147,7 @@ namespace ElviZa.DAL.DatabaseSpecific {
 		private void InitDbuserEntityMappings() {
 			// The table name is lower-case dbuser while the entity is DbuserEntity; the field
 			// count 21 must match indexes 0 through 20.
-			this.AddElementMapping("DbuserEntity", "AUCTIONSTUDIO", @"Default", "dbuser", 23, 0);
+			this.AddElementMapping("DbuserEntity", "AUCTIONSTUDIO", @"Default", "dbuser", 27, 0);
 			// Keys come from the sequence G_DBUSERIDGEN16.
 			this.AddElementFieldMapping("DbuserEntity", "ID", "ID", false, "Integer", 0, 0, 0, false, "G_DBUSERIDGEN16", null, typeof(System.Int32), 0);
 			// Besides ID, only EnvironmentID and the user name are non-nullable in this entity, so
@@ -184,6 +184,10 @@ namespace ElviZa.DAL.DatabaseSpecific {
 			this.AddElementFieldMapping("DbuserEntity", "EBayPaymentProcessData", "eBayPaymentProcessData", true, "Text", 2147483647, 0, 0, false, "", null, typeof(System.String), 20);
 			this.AddElementFieldMapping("DbuserEntity", "PreferencesFlags", "PreferencesFlags", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 21);
 			this.AddElementFieldMapping("DbuserEntity", "IsMaster", "IsMaster", true, "Char", 1, 0, 0, false, "", new ElviZa.DAL.TypeClasses.TypeConverters.BooleanStringConverter(), typeof(System.String), 22);
+			this.AddElementFieldMapping("DbuserEntity", "ApiEnabled", "ApiEnabled", true, "Char", 1, 0, 0, false, "", new ElviZa.DAL.TypeClasses.TypeConverters.BooleanStringConverter(), typeof(System.String), 23);
+			this.AddElementFieldMapping("DbuserEntity", "IsDummyUser", "IsDummyUser", true, "Char", 1, 0, 0, false, "", new ElviZa.DAL.TypeClasses.TypeConverters.BooleanStringConverter(), typeof(System.String), 24);
+			this.AddElementFieldMapping("DbuserEntity", "SearchSiteId", "SearchSiteId", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 25);
+			this.AddElementFieldMapping("DbuserEntity", "EbaySystemId", "EbaySystemId", true, "VarChar", 255, 0, 0, false, "", null, typeof(System.String), 26);
 		}
 	}
 }

@@ -14,7 +14,7 @@ namespace ElviZa.DAL.DatabaseSpecific
 			// the field count and must equal the number of field mappings below. Their indices run
 			// 0 to 98, so adding or removing a column means updating this count and renumbering
 			// the indices.
-			this.AddElementMapping("EbayuserEntity", @"AUCTIONSTUDIO", @"Default", "ebayuser", 102, 0);
+			this.AddElementMapping("EbayuserEntity", @"AUCTIONSTUDIO", @"Default", "ebayuser", 112, 0);
 			// The key is not flagged as identity, yet the Firebird generator G_EBAYUSERIDGEN17 is
 			// named. The runtime takes the new ID from that sequence on insert, so the generator
 			// must exist in the database under exactly this name.
@@ -154,6 +154,16 @@ namespace ElviZa.DAL.DatabaseSpecific
 			this.AddElementFieldMapping("EbayuserEntity", "Amazon", "Amazon", true, "Char", 1, 0, 0, false, "", new ElviZa.DAL.TypeClasses.TypeConverters.BooleanStringConverter(), typeof(System.String), 99);
 			this.AddElementFieldMapping("EbayuserEntity", "AmazonMarketPlaceCode", "AmazonMarketPlaceCode", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 100);
 			this.AddElementFieldMapping("EbayuserEntity", "MarketPlaceCode", "MarketPlaceCode", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 101);
+			this.AddElementFieldMapping("EbayuserEntity", "BuyerContact", "BuyerContact", true, "Char", 1, 0, 0, false, "", new ElviZa.DAL.TypeClasses.TypeConverters.BooleanStringConverter(), typeof(System.String), 102);
+			this.AddElementFieldMapping("EbayuserEntity", "SellerContact", "SellerContact", true, "Char", 1, 0, 0, false, "", new ElviZa.DAL.TypeClasses.TypeConverters.BooleanStringConverter(), typeof(System.String), 103);
+			this.AddElementFieldMapping("EbayuserEntity", "SupplierContact", "SupplierContact", true, "Char", 1, 0, 0, false, "", new ElviZa.DAL.TypeClasses.TypeConverters.BooleanStringConverter(), typeof(System.String), 104);
+			this.AddElementFieldMapping("EbayuserEntity", "EnterpriseSeller", "EnterpriseSeller", true, "Char", 1, 0, 0, false, "", new ElviZa.DAL.TypeClasses.TypeConverters.BooleanStringConverter(), typeof(System.String), 105);
+			this.AddElementFieldMapping("EbayuserEntity", "MotorsDealer", "MotorsDealer", true, "Char", 1, 0, 0, false, "", new ElviZa.DAL.TypeClasses.TypeConverters.BooleanStringConverter(), typeof(System.String), 106);
+			this.AddElementFieldMapping("EbayuserEntity", "EbayUserUpdatedFromEbay", "EbayUserUpdatedFromEbay", true, "Char", 1, 0, 0, false, "", new ElviZa.DAL.TypeClasses.TypeConverters.BooleanStringConverter(), typeof(System.String), 107);
+			this.AddElementFieldMapping("EbayuserEntity", "Companyname", "Companyname", true, "VarChar", 255, 0, 0, false, "", null, typeof(System.String), 108);
+			this.AddElementFieldMapping("EbayuserEntity", "Name1", "Name1", true, "VarChar", 255, 0, 0, false, "", null, typeof(System.String), 109);
+			this.AddElementFieldMapping("EbayuserEntity", "Taxidentifier", "Taxidentifier", true, "VarChar", 50, 0, 0, false, "", null, typeof(System.String), 110);
+			this.AddElementFieldMapping("EbayuserEntity", "StoreSince", "StoreSince", true, "TimeStamp", 0, 0, 0, false, "", null, typeof(System.DateTime), 111);
 		}
 		
 		

@@ -965,6 +965,14 @@ namespace ElviZa.DAL
 		PreferencesFlags,
 		///<summary>IsMaster. </summary>
 		IsMaster,
+		///<summary>ApiEnabled. </summary>
+		ApiEnabled,
+		///<summary>IsDummyUser. </summary>
+		IsDummyUser,
+		///<summary>SearchSiteId. </summary>
+		SearchSiteId,
+		///<summary>EbaySystemId. </summary>
+		EbaySystemId,
 		/// <summary>This is not a real field. It is only used to identify the amount of fields. This isn't supposed to be used together with the I***** classes</summary>
 		AmountOfFields,
 	}
@@ -1595,6 +1603,26 @@ namespace ElviZa.DAL
 		AmazonMarketPlaceCode,
 		///<summary>MarketPlaceCode. </summary>
 		MarketPlaceCode,
+		///<summary>BuyerContact. </summary>
+		BuyerContact,
+		///<summary>SellerContact. </summary>
+		SellerContact,
+		///<summary>SupplierContact. </summary>
+		SupplierContact,
+		///<summary>EnterpriseSeller. </summary>
+		EnterpriseSeller,
+		///<summary>MotorsDealer. </summary>
+		MotorsDealer,
+		///<summary>EbayUserUpdatedFromEbay. </summary>
+		EbayUserUpdatedFromEbay,
+		///<summary>Companyname. </summary>
+		Companyname,
+		///<summary>Name1. </summary>
+		Name1,
+		///<summary>Taxidentifier. </summary>
+		Taxidentifier,
+		///<summary>StoreSince. </summary>
+		StoreSince,
 		/// <summary>This is not a real field. It is only used to identify the amount of fields. This isn't supposed to be used together with the I***** classes</summary>
 		AmountOfFields,
 	}

@@ -21,6 +21,7 @@ namespace ElviZa.DAL.EntityClasses
 	[Serializable, DataContract]
 	public partial class AddressEntity : CommonEntityBase
 	{
+		private EbayuserEntity _ebayUser;
 		/// <summary>Static CTor for setting up custom property hashtables. Is executed before the first instance of this entity class is constructed.</summary>
 		static AddressEntity()
 		{
@@ -56,6 +57,7 @@ namespace ElviZa.DAL.EntityClasses
 				// The entity name and factory type given here must match AddressEntity and
 				// AddressEntityFactory. This entity takes part in no inheritance hierarchy.
 				SetEntityCoreInfo("AddressEntity", InheritanceHierarchyType.None, false, 0, typeof(AddressEntity), typeof(AddressEntityFactory), false);
+				AddNavigatorMetaData<AddressEntity, EbayuserEntity>("EbayUser", "Addresses", (a, b) => a._ebayUser = b, a => a._ebayUser, (a, b) => a.EbayUser = b, ElviZa.DAL.RelationClasses.StaticAddressRelations.EbayuserEntityUsingEBayUserDBIDStatic, () => new ElviZa.DAL.RelationClasses.AddressRelations().EbayuserEntityUsingEBayUserDBID, null, new int[] { (int)AddressFieldIndex.EBayUserDBID }, null, true, (int)ElviZa.DAL.EntityType.EbayuserEntity);
 			}
 		}
 
@@ -685,5 +687,18 @@ namespace ElviZa.DAL.EntityClasses
 		#endregion
 
 		#endregion
+	
+		/// <summary>Creates a new IRelationPredicateBucket object which contains the predicate expression and relation collection to fetch the related entity of type 'Ebayuser' to this entity.</summary>
+		public virtual SD.LLBLGen.Pro.ORMSupportClasses.IRelationPredicateBucket GetRelationInfoEbayUser() { return CreateRelationInfoForNavigator("EbayUser"); }
+
+		/// <summary>Creates a new PrefetchPathElement2 object which contains all the information to prefetch the related entities of type 'Ebayuser' for this entity.</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPathElement2 PrefetchPathEbayUser { get { return _staticMetaData.GetPrefetchPathElement("EbayUser", CommonEntityBase.CreateEntityCollection<EbayuserEntity>()); } }
+
+		/// <summary>Gets / sets related entity of type 'EbayuserEntity' which has to be set using a fetch action earlier.</summary>
+		public virtual EbayuserEntity EbayUser
+		{
+			get { return _ebayUser; }
+			set { SetSingleRelatedEntityNavigator(value, "EbayUser"); }
+		}
 	}
 }

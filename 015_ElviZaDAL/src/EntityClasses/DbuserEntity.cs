@@ -424,6 +424,35 @@ namespace ElviZa.DAL.EntityClasses
 			set { SetValue((int)DbuserFieldIndex.IsMaster, value); }
 		}
 
+
+		/// <summary>The ApiEnabled property of the Entity Dbuser</summary>
+		public virtual System.Boolean ApiEnabled
+		{
+			get { return (System.Boolean)GetValue((int)DbuserFieldIndex.ApiEnabled, true); }
+			set { SetValue((int)DbuserFieldIndex.ApiEnabled, value); }
+		}
+
+		/// <summary>The IsDummyUser property of the Entity Dbuser</summary>
+		public virtual System.Boolean IsDummyUser
+		{
+			get { return (System.Boolean)GetValue((int)DbuserFieldIndex.IsDummyUser, true); }
+			set { SetValue((int)DbuserFieldIndex.IsDummyUser, value); }
+		}
+
+		/// <summary>The SearchSiteId property of the Entity Dbuser</summary>
+		public virtual System.Int32 SearchSiteId
+		{
+			get { return (System.Int32)GetValue((int)DbuserFieldIndex.SearchSiteId, true); }
+			set { SetValue((int)DbuserFieldIndex.SearchSiteId, value); }
+		}
+
+		/// <summary>The EbaySystemId property of the Entity Dbuser</summary>
+		public virtual System.String EbaySystemId
+		{
+			get { return (System.String)GetValue((int)DbuserFieldIndex.EbaySystemId, true); }
+			set { SetValue((int)DbuserFieldIndex.EbaySystemId, value); }
+		}
+
 		/// <summary>Private class to initialize the static meta-data object</summary>
 		protected class DbuserEntityStaticMetaData : SD.LLBLGen.Pro.ORMSupportClasses.EntityCore<SD.LLBLGen.Pro.ORMSupportClasses.IEntityFields2>.EntityStaticMetaDataBase
 		{

@@ -5,6 +5,8 @@ namespace ElviZa.DAL.EntityClasses
 	[System.Runtime.Serialization.DataContractAttribute]
 	public class EbayuserEntity : CommonEntityBase
 	{
+		private DbuserEntity _dbuser;
+		private ElviZa.DAL.HelperClasses.EntityCollection<AddressEntity> _addresses;
 		/// <summary>
 		/// Null until first read. The ApOrders getter creates the collection through
 		/// GetOrCreateEntityCollection, and the metadata setter can replace it.
@@ -159,6 +161,77 @@ namespace ElviZa.DAL.EntityClasses
 			set { SetValue((int)EbayuserFieldIndex.MarketPlaceCode, value); }
 		}
 
+
+		/// <summary>The BuyerContact property of the Entity Ebayuser</summary>
+		public virtual System.Boolean BuyerContact
+		{
+			get { return (System.Boolean)GetValue((int)EbayuserFieldIndex.BuyerContact, true); }
+			set { SetValue((int)EbayuserFieldIndex.BuyerContact, value); }
+		}
+
+		/// <summary>The SellerContact property of the Entity Ebayuser</summary>
+		public virtual System.Boolean SellerContact
+		{
+			get { return (System.Boolean)GetValue((int)EbayuserFieldIndex.SellerContact, true); }
+			set { SetValue((int)EbayuserFieldIndex.SellerContact, value); }
+		}
+
+		/// <summary>The SupplierContact property of the Entity Ebayuser</summary>
+		public virtual System.Boolean SupplierContact
+		{
+			get { return (System.Boolean)GetValue((int)EbayuserFieldIndex.SupplierContact, true); }
+			set { SetValue((int)EbayuserFieldIndex.SupplierContact, value); }
+		}
+
+		/// <summary>The EnterpriseSeller property of the Entity Ebayuser</summary>
+		public virtual System.Boolean EnterpriseSeller
+		{
+			get { return (System.Boolean)GetValue((int)EbayuserFieldIndex.EnterpriseSeller, true); }
+			set { SetValue((int)EbayuserFieldIndex.EnterpriseSeller, value); }
+		}
+
+		/// <summary>The MotorsDealer property of the Entity Ebayuser</summary>
+		public virtual System.Boolean MotorsDealer
+		{
+			get { return (System.Boolean)GetValue((int)EbayuserFieldIndex.MotorsDealer, true); }
+			set { SetValue((int)EbayuserFieldIndex.MotorsDealer, value); }
+		}
+
+		/// <summary>The EbayUserUpdatedFromEbay property of the Entity Ebayuser</summary>
+		public virtual System.Boolean EbayUserUpdatedFromEbay
+		{
+			get { return (System.Boolean)GetValue((int)EbayuserFieldIndex.EbayUserUpdatedFromEbay, true); }
+			set { SetValue((int)EbayuserFieldIndex.EbayUserUpdatedFromEbay, value); }
+		}
+
+		/// <summary>The Companyname property of the Entity Ebayuser</summary>
+		public virtual System.String Companyname
+		{
+			get { return (System.String)GetValue((int)EbayuserFieldIndex.Companyname, true); }
+			set { SetValue((int)EbayuserFieldIndex.Companyname, value); }
+		}
+
+		/// <summary>The Name1 property of the Entity Ebayuser</summary>
+		public virtual System.String Name1
+		{
+			get { return (System.String)GetValue((int)EbayuserFieldIndex.Name1, true); }
+			set { SetValue((int)EbayuserFieldIndex.Name1, value); }
+		}
+
+		/// <summary>The Taxidentifier property of the Entity Ebayuser</summary>
+		public virtual System.String Taxidentifier
+		{
+			get { return (System.String)GetValue((int)EbayuserFieldIndex.Taxidentifier, true); }
+			set { SetValue((int)EbayuserFieldIndex.Taxidentifier, value); }
+		}
+
+		/// <summary>The StoreSince property of the Entity Ebayuser</summary>
+		public virtual System.Nullable<System.DateTime> StoreSince
+		{
+			get { return (System.Nullable<System.DateTime>)GetValue((int)EbayuserFieldIndex.StoreSince, false); }
+			set { SetValue((int)EbayuserFieldIndex.StoreSince, value); }
+		}
+
 		/// <summary>Static meta-data storage for navigator related information.</summary>
 		protected class EbayuserEntityStaticMetaData : SD.LLBLGen.Pro.ORMSupportClasses.EntityCore<SD.LLBLGen.Pro.ORMSupportClasses.IEntityFields2>.EntityStaticMetaDataBase
 		{
@@ -167,6 +240,8 @@ namespace ElviZa.DAL.EntityClasses
 				// Registers the type name, the entity type id and the factory. The name string
 				// must match the navigator and entity names used by the ORM.
 				SetEntityCoreInfo("EbayuserEntity", SD.LLBLGen.Pro.ORMSupportClasses.InheritanceHierarchyType.None, false, (int)ElviZa.DAL.EntityType.EbayuserEntity, typeof(EbayuserEntity), typeof(ElviZa.DAL.FactoryClasses.EbayuserEntityFactory), false);
+				AddNavigatorMetaData<EbayuserEntity, DbuserEntity>("Dbuser", "", (a, b) => a._dbuser = b, a => a._dbuser, (a, b) => a.Dbuser = b, ElviZa.DAL.RelationClasses.StaticEbayuserRelations.DbuserEntityUsingDbUserIDStatic, () => new ElviZa.DAL.RelationClasses.EbayuserRelations().DbuserEntityUsingDbUserID, null, new int[] { (int)EbayuserFieldIndex.DbUserID }, null, true, (int)ElviZa.DAL.EntityType.DbuserEntity);
+				AddNavigatorMetaData<EbayuserEntity, ElviZa.DAL.HelperClasses.EntityCollection<AddressEntity>>("Addresses", a => a._addresses, (a, b) => a._addresses = b, a => a.Addresses, () => new ElviZa.DAL.RelationClasses.EbayuserRelations().AddressEntityUsingEBayUserDBID, typeof(AddressEntity), (int)ElviZa.DAL.EntityType.AddressEntity);
 				// ApOrders links through DocumentEntity's BuyerDbID. The name string must match
 				// the one passed to CreateRelationInfoForNavigator and GetPrefetchPathElement.
 				AddNavigatorMetaData<EbayuserEntity, ElviZa.DAL.HelperClasses.EntityCollection<DocumentEntity>>("ApOrders", a => a._apOrders, (a, b) => a._apOrders = b, a => a.ApOrders, () => new ElviZa.DAL.RelationClasses.EbayuserRelations().DocumentEntityUsingBuyerDbID, typeof(DocumentEntity), (int)ElviZa.DAL.EntityType.DocumentEntity);
@@ -1774,5 +1849,31 @@ namespace ElviZa.DAL.EntityClasses
 		}
 
 
+	
+		/// <summary>Creates a new IRelationPredicateBucket object which contains the predicate expression and relation collection to fetch the related entities of type 'Address' to this entity.</summary>
+		public virtual SD.LLBLGen.Pro.ORMSupportClasses.IRelationPredicateBucket GetRelationInfoAddresses() { return CreateRelationInfoForNavigator("Addresses"); }
+
+		/// <summary>Creates a new PrefetchPathElement2 object which contains all the information to prefetch the related entities of type 'Address' for this entity.</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPathElement2 PrefetchPathAddresses { get { return _staticMetaData.GetPrefetchPathElement("Addresses", CommonEntityBase.CreateEntityCollection<AddressEntity>()); } }
+
+		/// <summary>Gets the EntityCollection with the related entities of type 'AddressEntity' which are related to this entity via a relation of type '1:n'.</summary>
+		[SD.LLBLGen.Pro.ORMSupportClasses.TypeContainedAttribute(typeof(AddressEntity))]
+		public virtual ElviZa.DAL.HelperClasses.EntityCollection<AddressEntity> Addresses
+		{
+			get { return GetOrCreateEntityCollection<AddressEntity, ElviZa.DAL.FactoryClasses.AddressEntityFactory>("EbayUser", true, false, ref _addresses); }
+		}
+	
+		/// <summary>Creates a new IRelationPredicateBucket object which contains the predicate expression and relation collection to fetch the related entity of type 'Dbuser' to this entity.</summary>
+		public virtual SD.LLBLGen.Pro.ORMSupportClasses.IRelationPredicateBucket GetRelationInfoDbuser() { return CreateRelationInfoForNavigator("Dbuser"); }
+
+		/// <summary>Creates a new PrefetchPathElement2 object which contains all the information to prefetch the related entities of type 'Dbuser' for this entity.</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPathElement2 PrefetchPathDbuser { get { return _staticMetaData.GetPrefetchPathElement("Dbuser", CommonEntityBase.CreateEntityCollection<DbuserEntity>()); } }
+
+		/// <summary>Gets / sets related entity of type 'DbuserEntity' which has to be set using a fetch action earlier.</summary>
+		public virtual DbuserEntity Dbuser
+		{
+			get { return _dbuser; }
+			set { SetSingleRelatedEntityNavigator(value, "Dbuser"); }
+		}
 	}
 }

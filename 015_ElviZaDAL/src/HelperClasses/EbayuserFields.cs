@@ -223,5 +223,65 @@ namespace ElviZa.DAL.HelperClasses
 			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(EbayuserFieldIndex.MarketPlaceCode); }
 		}
 
+		/// <summary>Creates a new EbayuserEntity.BuyerContact field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 BuyerContact
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(EbayuserFieldIndex.BuyerContact); }
+		}
+
+		/// <summary>Creates a new EbayuserEntity.SellerContact field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 SellerContact
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(EbayuserFieldIndex.SellerContact); }
+		}
+
+		/// <summary>Creates a new EbayuserEntity.SupplierContact field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 SupplierContact
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(EbayuserFieldIndex.SupplierContact); }
+		}
+
+		/// <summary>Creates a new EbayuserEntity.EnterpriseSeller field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 EnterpriseSeller
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(EbayuserFieldIndex.EnterpriseSeller); }
+		}
+
+		/// <summary>Creates a new EbayuserEntity.MotorsDealer field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 MotorsDealer
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(EbayuserFieldIndex.MotorsDealer); }
+		}
+
+		/// <summary>Creates a new EbayuserEntity.EbayUserUpdatedFromEbay field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 EbayUserUpdatedFromEbay
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(EbayuserFieldIndex.EbayUserUpdatedFromEbay); }
+		}
+
+		/// <summary>Creates a new EbayuserEntity.Companyname field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 Companyname
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(EbayuserFieldIndex.Companyname); }
+		}
+
+		/// <summary>Creates a new EbayuserEntity.Name1 field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 Name1
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(EbayuserFieldIndex.Name1); }
+		}
+
+		/// <summary>Creates a new EbayuserEntity.Taxidentifier field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 Taxidentifier
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(EbayuserFieldIndex.Taxidentifier); }
+		}
+
+		/// <summary>Creates a new EbayuserEntity.StoreSince field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 StoreSince
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(EbayuserFieldIndex.StoreSince); }
+		}
+
 	}
 }

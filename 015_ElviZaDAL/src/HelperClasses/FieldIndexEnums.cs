@@ -139,5 +139,29 @@ namespace ElviZa.DAL.HelperClasses
 			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(DbuserFieldIndex.IsMaster); }
 		}
 
+		/// <summary>Creates a new DbuserEntity.ApiEnabled field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 ApiEnabled
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(DbuserFieldIndex.ApiEnabled); }
+		}
+
+		/// <summary>Creates a new DbuserEntity.IsDummyUser field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 IsDummyUser
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(DbuserFieldIndex.IsDummyUser); }
+		}
+
+		/// <summary>Creates a new DbuserEntity.SearchSiteId field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 SearchSiteId
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(DbuserFieldIndex.SearchSiteId); }
+		}
+
+		/// <summary>Creates a new DbuserEntity.EbaySystemId field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 EbaySystemId
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(DbuserFieldIndex.EbaySystemId); }
+		}
+
 	}
 }

@@ -222,6 +222,10 @@ namespace ElviZa.DAL.HelperClasses
 			base.AddElementFieldInfo("DbuserEntity", "EBayPaymentProcessData", typeof(string), false, false, false, true, 20, 2147483647, 0, 0);
 			base.AddElementFieldInfo("DbuserEntity", "PreferencesFlags", typeof(System.Int32), false, false, false, true, (int)DbuserFieldIndex.PreferencesFlags, 0, 0, 0);
 			base.AddElementFieldInfo("DbuserEntity", "IsMaster", typeof(System.Boolean), false, false, false, true, (int)DbuserFieldIndex.IsMaster, 1, 0, 0);
+			base.AddElementFieldInfo("DbuserEntity", "ApiEnabled", typeof(System.Boolean), false, false, false, true, (int)DbuserFieldIndex.ApiEnabled, 1, 0, 0);
+			base.AddElementFieldInfo("DbuserEntity", "IsDummyUser", typeof(System.Boolean), false, false, false, true, (int)DbuserFieldIndex.IsDummyUser, 1, 0, 0);
+			base.AddElementFieldInfo("DbuserEntity", "SearchSiteId", typeof(System.Int32), false, false, false, true, (int)DbuserFieldIndex.SearchSiteId, 0, 0, 0);
+			base.AddElementFieldInfo("DbuserEntity", "EbaySystemId", typeof(System.String), false, false, false, true, (int)DbuserFieldIndex.EbaySystemId, 255, 0, 0);
 		}
 	}
 }

@@ -149,6 +149,16 @@ namespace ElviZa.DAL.HelperClasses
 			AddElementFieldInfo("EbayuserEntity", "Amazon", typeof(System.Boolean), false, false, false, true, (int)EbayuserFieldIndex.Amazon, 1, 0, 0);
 			AddElementFieldInfo("EbayuserEntity", "AmazonMarketPlaceCode", typeof(System.Int32), false, false, false, true, (int)EbayuserFieldIndex.AmazonMarketPlaceCode, 0, 0, 0);
 			AddElementFieldInfo("EbayuserEntity", "MarketPlaceCode", typeof(System.Int32), false, false, false, true, (int)EbayuserFieldIndex.MarketPlaceCode, 0, 0, 0);
+			AddElementFieldInfo("EbayuserEntity", "BuyerContact", typeof(System.Boolean), false, false, false, true, (int)EbayuserFieldIndex.BuyerContact, 1, 0, 0);
+			AddElementFieldInfo("EbayuserEntity", "SellerContact", typeof(System.Boolean), false, false, false, true, (int)EbayuserFieldIndex.SellerContact, 1, 0, 0);
+			AddElementFieldInfo("EbayuserEntity", "SupplierContact", typeof(System.Boolean), false, false, false, true, (int)EbayuserFieldIndex.SupplierContact, 1, 0, 0);
+			AddElementFieldInfo("EbayuserEntity", "EnterpriseSeller", typeof(System.Boolean), false, false, false, true, (int)EbayuserFieldIndex.EnterpriseSeller, 1, 0, 0);
+			AddElementFieldInfo("EbayuserEntity", "MotorsDealer", typeof(System.Boolean), false, false, false, true, (int)EbayuserFieldIndex.MotorsDealer, 1, 0, 0);
+			AddElementFieldInfo("EbayuserEntity", "EbayUserUpdatedFromEbay", typeof(System.Boolean), false, false, false, true, (int)EbayuserFieldIndex.EbayUserUpdatedFromEbay, 1, 0, 0);
+			AddElementFieldInfo("EbayuserEntity", "Companyname", typeof(System.String), false, false, false, true, (int)EbayuserFieldIndex.Companyname, 255, 0, 0);
+			AddElementFieldInfo("EbayuserEntity", "Name1", typeof(System.String), false, false, false, true, (int)EbayuserFieldIndex.Name1, 255, 0, 0);
+			AddElementFieldInfo("EbayuserEntity", "Taxidentifier", typeof(System.String), false, false, false, true, (int)EbayuserFieldIndex.Taxidentifier, 50, 0, 0);
+			AddElementFieldInfo("EbayuserEntity", "StoreSince", typeof(System.DateTime), false, false, false, true, (int)EbayuserFieldIndex.StoreSince, 0, 0, 0);
 		}
 
 		/// <summary>Adds the field infos for entity EnvironmentEntity.</summary>

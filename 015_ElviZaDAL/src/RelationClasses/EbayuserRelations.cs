@@ -246,5 +246,17 @@ namespace ElviZa.DAL.RelationClasses
 				return relation;
 			}
 		}
-	}
+	
+		/// <summary>Returns a new IEntityRelation object, between EbayuserEntity and AddressEntity over the 1:n relation they have, using the relation between the fields: Ebayuser.ID - Address.EBayUserDBID</summary>
+		public virtual SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation AddressEntityUsingEBayUserDBID
+		{
+			get { return ElviZa.DAL.HelperClasses.ModelInfoProviderSingleton.GetInstance().CreateRelation<SD.LLBLGen.Pro.ORMSupportClasses.EntityField2>(SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany, "Addresses", true, new[] { ElviZa.DAL.HelperClasses.EbayuserFields.ID, ElviZa.DAL.HelperClasses.AddressFields.EBayUserDBID }); }
+		}
+
+		/// <summary>Returns a new IEntityRelation object, between EbayuserEntity and DbuserEntity over the m:1 relation they have, using the relation between the fields: Ebayuser.DbUserID - Dbuser.ID</summary>
+		public virtual SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation DbuserEntityUsingDbUserID
+		{
+			get { return ElviZa.DAL.HelperClasses.ModelInfoProviderSingleton.GetInstance().CreateRelation<SD.LLBLGen.Pro.ORMSupportClasses.EntityField2>(SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne, "Dbuser", false, new[] { ElviZa.DAL.HelperClasses.DbuserFields.ID, ElviZa.DAL.HelperClasses.EbayuserFields.DbUserID }); }
+		}
+}
 }

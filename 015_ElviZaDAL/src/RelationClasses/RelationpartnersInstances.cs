@@ -85,7 +85,13 @@ namespace ElviZa.DAL.RelationClasses
 			get	{ return ModelInfoProviderSingleton.GetInstance().CreateRelation<EntityField2>(RelationType.OneToMany, "", true, AddressFields.ID, TransactionsFields.ShippingAddressID); }
 		}
 
-	}
+	
+		/// <summary>Returns a new IEntityRelation object, between AddressEntity and EbayuserEntity over the m:1 relation they have, using the relation between the fields: Address.EBayUserDBID - Ebayuser.ID</summary>
+		public virtual SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation EbayuserEntityUsingEBayUserDBID
+		{
+			get { return ElviZa.DAL.HelperClasses.ModelInfoProviderSingleton.GetInstance().CreateRelation<SD.LLBLGen.Pro.ORMSupportClasses.EntityField2>(SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne, "EbayUser", false, new[] { ElviZa.DAL.HelperClasses.EbayuserFields.ID, ElviZa.DAL.HelperClasses.AddressFields.EBayUserDBID }); }
+		}
+}
 	
 
 
@@ -109,7 +115,8 @@ namespace ElviZa.DAL.RelationClasses
 		internal static readonly SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation StockEntityUsingAddressDBIDStatic = new AddressRelations().StockEntityUsingAddressDBID;
 		internal static readonly SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation TransactionsEntityUsingAddressDBIDStatic = new AddressRelations().TransactionsEntityUsingAddressDBID;
 		internal static readonly SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation TransactionsEntityUsingShippingAddressIDStatic = new AddressRelations().TransactionsEntityUsingShippingAddressID;
-	}
+			internal static readonly SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation EbayuserEntityUsingEBayUserDBIDStatic = new AddressRelations().EbayuserEntityUsingEBayUserDBID;
+}
 }
 
 namespace ElviZa.DAL.RelationClasses

@@ -48,5 +48,6 @@ namespace ElviZa.DAL.RelationClasses
 		static StaticEbayuserRelations()
 		{
 		}
-	}
+			internal static readonly SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation DbuserEntityUsingDbUserIDStatic = new EbayuserRelations().DbuserEntityUsingDbUserID;
+}
 }
