@@ -84,7 +84,7 @@ namespace ElviZa.Connectors.SellingPlatforms.eBay
                 throw new Exception("eBayUrl not initialized");
             }
 
-            _Client = new RestClientEx("X-EBAY-API-KEY", RestSharp.Serialization.ContentType.Json);
+            _Client = new RestClientEx(GetSigningUrl(), LogFile);
 
             SigningUrl = GetSigningUrl();
             SoapAPIUrl = GetSOAPUrl();
