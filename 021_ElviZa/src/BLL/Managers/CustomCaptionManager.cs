@@ -103,7 +103,7 @@ namespace ElviZa.BLL.Managers
         private void AddCustomCaption(CustomCaptionData x_CaptionData)
         {
             _CaptionData.Add(x_CaptionData);
-            _htCaptionDataByKey.Add(x_CaptionData.KeyName, x_CaptionData);
+            _htCaptionDataByKey.Add(x_CaptionData.Key, x_CaptionData);
         }
 
         /// <summary>
@@ -205,9 +205,9 @@ namespace ElviZa.BLL.Managers
             {
                 // An empty Caption means the user has not overridden the name, so the default is
                 // shown instead.
-                if (_htCaptionDataByKey[x_Key].Caption.Length > 0)
+                if (_htCaptionDataByKey[x_Key].CustomCaption.Length > 0)
                 {
-                    return _htCaptionDataByKey[x_Key].Caption;
+                    return _htCaptionDataByKey[x_Key].CustomCaption;
                 }
                 else
                 {
@@ -252,7 +252,7 @@ namespace ElviZa.BLL.Managers
             _htCaptionDataByKey.Clear();
             foreach (var oCaptionData in _CaptionData)
             {
-                _htCaptionDataByKey.Add(oCaptionData.KeyName, oCaptionData);
+                _htCaptionDataByKey.Add(oCaptionData.Key, oCaptionData);
             }
 
             // Refreshed only after both collections are rebuilt, so the cache gets the loaded

@@ -47,11 +47,10 @@ namespace ElviZa.BLL.Managers
 		  private ListingPlanManager(EbaySessionManager x_EbaySessionManager)
 		  {
 			  this._EbaySessionManager = x_EbaySessionManager;
-			  // Registers for SaveItemData change notifications and routes each one to
-			  // ProcessChangeNotification. The listener is kept in a field so it lives as long as
-			  // this manager.
-			  this._ChangeNotificationListener = new ChangeNotificationListener(ChangeNotificationListenerId.SaveItemData,
-				  new ChangeNotificationListener.MessageListener(this.ProcessChangeNotification));
+			  // Routes each change notification to ProcessChangeNotification. The listener is kept
+			  // in a field so it lives as long as this manager.
+			  this._ChangeNotificationListener = new ChangeNotificationListener();
+			  this._ChangeNotificationListener.RegisterStatusUpdate(this.ProcessChangeNotification);
 		  }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -21,18 +21,18 @@ namespace ElviZa.BLL.Managers
         public static EntityCollection<ParcelEntity> LoadParcels(int x_ShippingNoteDBID)
         {
             // Filter
-            RelationPredicateBucket parcelFilter = new RelationPredicateBucket(ParcelFields.DocumentDBID == x_ShippingNoteDBID);
+            RelationPredicateBucket parcelFilter = new RelationPredicateBucket(ParcelFields.ShippingNoteDBID == x_ShippingNoteDBID);
 
             // Sort
-            SortExpression parcelSort = new SortExpression(ParcelFields.DBID | SortOperator.Ascending);
+            SortExpression parcelSort = new SortExpression(ParcelFields.ID | SortOperator.Ascending);
 
             // Prefetch
             RelationCollection relations = new RelationCollection();
             // Left join, so parcels that have no transaction mapping yet are still returned.
-            relations.Add(ParcelEntity.Relations.ParcelTransactionMappingEntityUsingParcelDBID, JoinHint.Left);
+            relations.Add(ParcelEntity.Relations.ParcelSNTransMappingEntityUsingParcelDBID, JoinHint.Left);
 
             PrefetchPath2 prefetchParcels = new PrefetchPath2(EntityType.ParcelEntity);
-            prefetchParcels.Add(ParcelEntity.PrefetchPathParcelTransactionMapping);
+            prefetchParcels.Add(ParcelEntity.PrefetchPathParcelSNTransMapping);
 
             using (ElviZa.DAL.DatabaseSpecific.DataAccessAdapter adapter = new ElviZa.DAL.DatabaseSpecific.DataAccessAdapter())
             {
@@ -53,24 +53,24 @@ namespace ElviZa.BLL.Managers
             RelationPredicateBucket parcelFilter = new RelationPredicateBucket(TransactionsFields.OrderDBID == x_OrderDBID);
             // The filter runs over parcel, mapping and transaction, so a parcel that maps several
             // transactions of the same order can match once per row.
-            parcelFilter.Relations.Add(ParcelEntity.Relations.ParcelTransactionMappingEntityUsingParcelDBID);
-            parcelFilter.Relations.Add(ParcelTransactionMappingEntity.Relations.TransactionsEntityUsingTransactionDBID);
+            parcelFilter.Relations.Add(ParcelEntity.Relations.ParcelSNTransMappingEntityUsingParcelDBID);
+            parcelFilter.Relations.Add(ParcelSNTransMappingEntity.Relations.TransactionsEntityUsingTransactionDBID);
             if (x_WithStates != null)
             {
                 // States are stored as integers, so the enum values are converted before the IN
                 // comparison.
-                parcelFilter.PredicateExpression.Add(ParcelFields.Status.In(x_WithStates.Select(a => Convert.ToInt32(a)).ToArray()));
+                parcelFilter.PredicateExpression.Add(ParcelFields.State.In(x_WithStates.Select(a => System.Convert.ToInt32(a)).ToArray()));
             }
 
             // Sort
-            SortExpression parcelSort = new SortExpression(ParcelFields.DBID | SortOperator.Ascending);
+            SortExpression parcelSort = new SortExpression(ParcelFields.ID | SortOperator.Ascending);
 
             // Prefetch
             PrefetchPath2 prefetch = new PrefetchPath2(EntityType.ParcelEntity);
-            IPrefetchPathElement2 pathPMApping = prefetch.Add(ParcelEntity.PrefetchPathParcelTransactionMapping, 0);
+            IPrefetchPathElement2 pathPMApping = prefetch.Add(ParcelEntity.PrefetchPathParcelSNTransMapping, 0);
             // Mapping, then transaction, then stock item are prefetched, so callers can reach the
             // stock item from a parcel without further queries.
-            pathPMApping.SubPath.Add(ParcelTransactionMappingEntity.PrefetchPathTransaction).SubPath.Add(TransactionsEntity.PrefetchPathStockItem);
+            pathPMApping.SubPath.Add(ParcelSNTransMappingEntity.PrefetchPathTransactions).SubPath.Add(TransactionsEntity.PrefetchPathStockItem);
 
             using (ElviZa.DAL.DatabaseSpecific.DataAccessAdapter adapter = new ElviZa.DAL.DatabaseSpecific.DataAccessAdapter())
             {
@@ -90,7 +90,7 @@ namespace ElviZa.BLL.Managers
             ParcelEntity parcel = new ParcelEntity();
             parcel.IsNew = true;
             parcel.BarCode = "";
-            parcel.Document = x_ShippingNote;
+            parcel.ShippingNote = x_ShippingNote;
             parcel.ProcessorCalc = 0;
             return parcel;
         }
@@ -101,11 +101,11 @@ namespace ElviZa.BLL.Managers
         /// </summary>
         public static void AddTransactionMapping(ParcelEntity x_Parcel, int x_TransactionDBID, int x_Quantity)
         {
-            ParcelTransactionMappingEntity mapping = new ParcelTransactionMappingEntity();
+            ParcelSNTransMappingEntity mapping = new ParcelSNTransMappingEntity();
             mapping.TransactionDBID = x_TransactionDBID;
             mapping.Quantity = x_Quantity;
 
-            x_Parcel.ParcelTransactionMapping.Add(mapping);
+            x_Parcel.ParcelSNTransMapping.Add(mapping);
         }
 
         /// <summary>
@@ -137,7 +137,7 @@ namespace ElviZa.BLL.Managers
             {
                 DataTable dataTable = new DataTable();
                 ResultsetFields fields = new ResultsetFields(1);
-                fields.DefineField(ParcelFields.DBID, 0);
+                fields.DefineField(ParcelFields.ID, 0);
 
                 // The true argument asks for distinct rows, so each parcel DBID appears only once.
                 adapter.FetchTypedList(fields, dataTable, x_Filter, 0, null, true);
@@ -158,12 +158,12 @@ namespace ElviZa.BLL.Managers
                 DataTable dataTable = new DataTable();
 
                 ResultsetFields fields = new ResultsetFields(2);
-                fields.DefineField(ParcelTransactionMappingFields.ParcelDBID, 0);
+                fields.DefineField(ParcelSNTransMappingFields.ParcelDBID, 0);
                 fields.DefineField(TransactionsFields.OrderDBID, 1);
 
                 RelationPredicateBucket filter = new RelationPredicateBucket();
-                filter.Relations.Add(ParcelTransactionMappingEntity.Relations.TransactionsEntityUsingTransactionDBID);
-                filter.PredicateExpression.Add(ParcelTransactionMappingFields.ParcelDBID.In(x_ParcelDBIDs));
+                filter.Relations.Add(ParcelSNTransMappingEntity.Relations.TransactionsEntityUsingTransactionDBID);
+                filter.PredicateExpression.Add(ParcelSNTransMappingFields.ParcelDBID.In(x_ParcelDBIDs));
                 filter.PredicateExpression.AddWithAnd(TransactionsFields.OrderDBID.IsNotNull());
 
                 adapter.FetchTypedList(fields, dataTable, filter, 0, null, false);
@@ -171,7 +171,7 @@ namespace ElviZa.BLL.Managers
                 // ToDictionary throws if one parcel maps transactions of two orders, or if the
                 // same parcel and order come back on two rows, since the fetch does not ask for
                 // distinct rows.
-                return dataTable.AsEnumerable().ToDictionary(k => k.Field<int>(ParcelTransactionMappingFields.ParcelDBID.Name), v => v.Field<int>(TransactionsFields.OrderDBID.Name));
+                return dataTable.AsEnumerable().ToDictionary(k => k.Field<int>(ParcelSNTransMappingFields.ParcelDBID.Name), v => v.Field<int>(TransactionsFields.OrderDBID.Name));
             }
         }
     }

@@ -700,7 +700,7 @@ namespace ElviZa.BLL.Managers
             trans.SubPath.Add(TransactionsEntity.PrefetchPathParts);
 
             IPrefetchPathElement2 parcels = prefetch.Add(ApOrdersEntity.PrefetchPathParcelRecipientOrders);
-            parcels.SubPath.Add(ParcelEntity.PrefetchPathParcelTransactionMapping).SubPath.Add(ParcelTransactionMappingEntity.PrefetchPathTransaction);
+            parcels.SubPath.Add(ParcelEntity.PrefetchPathParcelSNTransMapping).SubPath.Add(ParcelSNTransMappingEntity.PrefetchPathTransactions);
 
 
 
@@ -1085,7 +1085,7 @@ namespace ElviZa.BLL.Managers
             }
 
             IPrefetchPathElement2 parcels = orders.SubPath.Add(ApOrdersEntity.PrefetchPathParcelRecipientOrders);
-            parcels.SubPath.Add(ParcelEntity.PrefetchPathParcelTransactionMapping).SubPath.Add(ParcelTransactionMappingEntity.PrefetchPathTransaction);
+            parcels.SubPath.Add(ParcelEntity.PrefetchPathParcelSNTransMapping).SubPath.Add(ParcelSNTransMappingEntity.PrefetchPathTransactions);
 
             int iMax = 0;
 
