@@ -115,7 +115,7 @@ namespace ElviZa.BLL.Managers
 
 				// The new key is written back to configuration so later lookups can reference this
 				// record directly.
-				DefaultConfiguration.POSBuyerEbayUserId = uPOSBuyer.ID;
+				Config.DefaultConfiguration.POSBuyerEbayUserId = uPOSBuyer.ID;
 			}
 
 			return uPOSBuyer;
