@@ -2299,6 +2299,8 @@ namespace ElviZa.DAL
 		State,
 		///<summary>Trading. </summary>
 		Trading,
+		///<summary>CountryOfOrigin. </summary>
+		CountryOfOrigin,
 		/// </summary>
 		AmountOfFields
 	}

@@ -1985,6 +1985,14 @@ namespace ElviZa.DAL.EntityClasses
 			set { SetValue((int)StockItemFieldIndex.Trading, value); }
 		}
 
+
+		/// <summary>The CountryOfOrigin property of the Entity StockItem</summary>
+		public virtual System.String CountryOfOrigin
+		{
+			get { return (System.String)GetValue((int)StockItemFieldIndex.CountryOfOrigin, true); }
+			set { SetValue((int)StockItemFieldIndex.CountryOfOrigin, value); }
+		}
+
 		/// <summary>Private class to initialize the static meta-data object</summary>
 		protected class StockItemEntityStaticMetaData : EntityCore<IEntityFields2>.EntityStaticMetaDataBase
 		{

@@ -1007,6 +1007,12 @@ namespace ElviZa.DAL.HelperClasses
 			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(StockItemFieldIndex.Trading); }
 		}
 
+		/// <summary>Creates a new StockItemEntity.CountryOfOrigin field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 CountryOfOrigin
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(StockItemFieldIndex.CountryOfOrigin); }
+		}
+
 	}
 	
 	
