@@ -19,6 +19,19 @@ namespace ElviZa.Web {
 
     }
 
+    /// <summary>
+    /// The XML form of x_Obj, in the form the vendor service exchanges.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    protected string Serialize(object x_Obj) {
+      return Utils.DataManipulation.SerializeHelper.ToString(x_Obj);
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    protected object Deserialize(System.Type x_Type, string x_Xml) {
+      return Utils.DataManipulation.SerializeHelper.FromString(x_Xml, x_Type);
+    }
+
     [XmlAnyElement] public XmlElementCollection Any { [MethodImpl(MethodImplOptions.NoInlining)] get => mAny; [MethodImpl(MethodImplOptions.NoInlining)] set => mAny = value; }
   }
 }
