@@ -16,6 +16,14 @@ namespace Utils.Sys
             _Log = LogManager.GetLogger(x_Source == null ? typeof(Logger) : x_Source.GetType());
         }
 
+        /// <summary>
+        /// A message without an error is logged as a warning.
+        /// </summary>
+        public void Write(string x_Message)
+        {
+            _Log.Warn(x_Message);
+        }
+
         public void Write(string x_Message, Exception x_Exception)
         {
             _Log.Error(x_Message, x_Exception);
