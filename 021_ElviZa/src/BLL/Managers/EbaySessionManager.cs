@@ -734,6 +734,11 @@ namespace ElviZa.BLL.Managers
 		/// </summary>
 		public int ActiveDBUserID { get; set; }
 		/// <summary>
+		/// The session's own eBay user as eBay describes it (set when the session signs in); null
+		/// before.
+		/// </summary>
+		public eBay.Service.Core.Soap.UserType EbayUser { get; set; }
+		/// <summary>
 		/// The eBay session of the given DbUser.
 		/// </summary>
 		public EbayUserSession GetEbaySession(int x_DbUserID)
