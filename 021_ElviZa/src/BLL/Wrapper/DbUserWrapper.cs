@@ -6,6 +6,9 @@ using Utils.DataManipulation;
 
 namespace ElviZa.BLL.Wrapper {
 	public partial class DbUserWrapper : EntityWrapperBase {
+		public DbUserWrapper(DbuserEntity x_Entity) : base(x_Entity) {
+		}
+
 		/// <summary>
 		/// Typed view of the wrapped record. It is null when the wrapper holds another entity type.
 		/// </summary>

@@ -7,6 +7,9 @@ using Utils.Sys;
 
 namespace ElviZa.BLL.Wrapper {
 	public partial class ShopConnectorStockItemMappingsWrapper : EntityWrapperBase {
+		public ShopConnectorStockItemMappingsWrapper(ShopConnectorStockItemMappingsEntity x_Entity) : base(x_Entity) {
+		}
+
 		public ShopConnectorStockItemMappingsEntity Mapping
 		{
 			get { return _Entity as ShopConnectorStockItemMappingsEntity; }
@@ -18,7 +21,7 @@ namespace ElviZa.BLL.Wrapper {
 		/// </summary>
 		public List<StockItemListingError> GetStockItemListingErrors() {
 			try {
-				if (Mapping.StockItemListingErrors.Trim() == "") {
+				if (Mapping.ListingError_Data.Trim() == "") {
 					return new List<StockItemListingError>();
 				}
 			} catch (NullReferenceException) {
@@ -28,7 +31,7 @@ namespace ElviZa.BLL.Wrapper {
          // Deserialization errors go to the handler, which logs them. The method then falls back
          // to an empty list, so it never returns null.
          var s = Serializer.Deserialize<List<StockItemListingError>>(
-            Mapping.StockItemListingErrors, x_HandleException: x_Ex =>
+            Mapping.ListingError_Data, x_HandleException: x_Ex =>
             new Logger(this).Write(Severity.DbWriteOrRetrievalError,
                $@"Error deserializing from ShopConnectorStockItemMappingsEntity.StockItemListingErrors: []"));
 
@@ -38,7 +41,7 @@ namespace ElviZa.BLL.Wrapper {
       public void SetStockItemListingErrors(List<StockItemListingError> x_StockItemListingErrors) {
 			// Unlike the getter, a serialization failure is rethrown, which prevents a partial or
 			// empty value from overwriting the stored errors.
-			Mapping.StockItemListingErrors = Serializer.Serialize(x_StockItemListingErrors, x_HandleException: x_Ex =>
+			Mapping.ListingError_Data = Serializer.Serialize(x_StockItemListingErrors, x_HandleException: x_Ex =>
             { throw new Exception("Error serializing StockItemListingErrors", x_Ex); });
       }
    }

@@ -10,6 +10,9 @@ using Utils.Sys;
 namespace ElviZa.BLL.Wrapper {
 
 	public partial class StockItemDetailWrapper : EntityWrapperBase {
+		public StockItemDetailWrapper(StockItemDetailEntity x_Entity) : base(x_Entity) {
+		}
+
 
 		/// <summary>
 		/// delivery instructions etc
@@ -23,20 +26,20 @@ namespace ElviZa.BLL.Wrapper {
 		/// callers must handle both cases.
 		/// </summary>
 		public Dictionary<string, object> GetAdditionalAmazonData() {
-			if (string.IsNullOrWhiteSpace(StockItemDetail.AmazonDataOverrides)) {
+			if (string.IsNullOrWhiteSpace(StockItemDetail.AmazonAdditionalData)) {
 				return new Dictionary<string, object>();
 			}
 			Dictionary<string, object> d = null;
 			try {
-				d = Serializer.Deserialize(StockItemDetail.AmazonDataOverrides, typeof(Dictionary<string, object>)) as Dictionary<string, object>;
+				d = Serializer.Deserialize(StockItemDetail.AmazonAdditionalData, typeof(Dictionary<string, object>)) as Dictionary<string, object>;
 			} catch (Exception ex) {
-				new Logger(this).Write("Error deserializing AmazonOverrideData: " + StockItemDetail.AmazonDataOverrides, ex);
+				new Logger(this).Write("Error deserializing AmazonOverrideData: " + StockItemDetail.AmazonAdditionalData, ex);
 			}
 			return d;
 		}
 
 		public void SetAdditionalAmazonData(Dictionary<string, object> x_AdditionalAmazonData) {
-			StockItemDetail.AmazonDataOverrides = Serializer.Serialize(x_AdditionalAmazonData);
+			StockItemDetail.AmazonAdditionalData = Serializer.Serialize(x_AdditionalAmazonData);
 		}
 
 		/// <summary>
