@@ -13,6 +13,9 @@ using ElviZa.Config.Data;
 
 namespace ElviZa.BLL.Wrapper {
 	public partial class DocumentWrapper : EntityWrapperBase {
+		public DocumentWrapper(DocumentEntity x_Entity) : base(x_Entity) {
+		}
+
 
 		#region Inner Classes
 

@@ -9,6 +9,9 @@ using System.Xml.Serialization;
 
 namespace ElviZa.BLL.Wrapper {
 	public partial class EbayuserWrapper : EntityWrapperBase {
+		public EbayuserWrapper(EbayuserEntity x_Entity) : base(x_Entity) {
+		}
+
 
 		/// <summary>
 		/// XmlElement maps the base-typed settings to the element name "BratavanSettings". Only the

@@ -9,6 +9,9 @@ using Utils.Sys;
 
 namespace ElviZa.BLL.Wrapper {
 	public partial class FilterWrapper : EntityWrapperBase {
+		public FilterWrapper(FilterEntity x_Entity) : base(x_Entity) {
+		}
+
 
 		public FilterEntity Filter
 		{

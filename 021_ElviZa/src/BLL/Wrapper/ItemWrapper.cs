@@ -9,6 +9,9 @@ using ElviZa.Config.Data.Item;
 
 namespace ElviZa.BLL.Wrapper {
 	public partial class ItemWrapper : EntityWrapperBase {
+		public ItemWrapper(ItemsEntity x_Entity) : base(x_Entity) {
+		}
+
 		public ItemsEntity Item { get { return _Entity as ItemsEntity; } }
 
 

@@ -97,6 +97,9 @@ namespace ElviZa.BLL.Wrapper {
 	/// delivers bussiness objects
 	/// </summary>
 	public partial class StockItemWrapper : EntityWrapperBase {
+		public StockItemWrapper(StockItemEntity x_Entity) : base(x_Entity) {
+		}
+
 
 		/// <summary>
 		/// NEW unified data model

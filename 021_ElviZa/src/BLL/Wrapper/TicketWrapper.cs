@@ -12,6 +12,10 @@ using Utils.DataManipulation;
 
 namespace ElviZa.BLL.Wrapper {
   public class TicketWrapper : EntityWrapperBase {
+    public TicketWrapper(TicketEntity x_Entity) : base(x_Entity) {
+      Ticket = x_Entity;
+    }
+
     public TicketEntity Ticket { get; }
 
     #region Methods

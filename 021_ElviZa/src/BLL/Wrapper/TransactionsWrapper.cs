@@ -6,7 +6,10 @@ using ElviZa.DAL.TypedListClasses;
 
 namespace ElviZa.BLL.Wrapper {
   public class TransactionsWrapper : EntityWrapperBase {
-    private TransactionsEntity EntityResolved => Entity as TransactionsEntity;
+    public TransactionsWrapper(TransactionsEntity x_Entity) : base(x_Entity) {
+    }
+
+    private TransactionsEntity EntityResolved => _Entity as TransactionsEntity;
 
     DocumentType? _DocumentType = null;
 
