@@ -44,14 +44,51 @@ namespace Utils.DataTypes
         /// <param name="reader">The instance of XmlReader class.</param>
         public void ReadXml(XmlReader reader)
         {
+            XmlSerializer keySerializer = new XmlSerializer(typeof(TKey));
+            XmlSerializer valueSerializer = new XmlSerializer(typeof(TValue));
+
+            bool isEmpty = reader.IsEmptyElement;
+            reader.Read();
+            if (isEmpty)
+                return;
+
+            reader.MoveToContent();
+            while (reader.NodeType != XmlNodeType.EndElement && reader.NodeType != XmlNodeType.None)
+            {
+                reader.ReadStartElement("item");
+                reader.ReadStartElement("key");
+                TKey key = (TKey)keySerializer.Deserialize(reader);
+                reader.ReadEndElement();
+                reader.ReadStartElement("value");
+                TValue value = (TValue)valueSerializer.Deserialize(reader);
+                reader.ReadEndElement();
+                reader.ReadEndElement();
+                this[key] = value;
+                reader.MoveToContent();
+            }
+            reader.ReadEndElement();
         }
 
         /// <summary>
-        /// For IXmlSerializable. Read all key and value pairs of the instance.
+        /// For IXmlSerializable. Write all key and value pairs of the instance.
         /// </summary>
         /// <param name="writer">The instance of XmlWriter class.</param>
         public void WriteXml(XmlWriter writer)
         {
+            XmlSerializer keySerializer = new XmlSerializer(typeof(TKey));
+            XmlSerializer valueSerializer = new XmlSerializer(typeof(TValue));
+
+            foreach (KeyValuePair<TKey, TValue> pair in this)
+            {
+                writer.WriteStartElement("item");
+                writer.WriteStartElement("key");
+                keySerializer.Serialize(writer, pair.Key);
+                writer.WriteEndElement();
+                writer.WriteStartElement("value");
+                valueSerializer.Serialize(writer, pair.Value);
+                writer.WriteEndElement();
+                writer.WriteEndElement();
+            }
         }
     }
 }

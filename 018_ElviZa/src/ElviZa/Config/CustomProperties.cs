@@ -15,6 +15,14 @@ namespace ElviZa.Config
         public CustomPropertyCollection(IEnumerable<CustomProperty> x_Collection) : base(x_Collection) { }
 
         /// <summary>
+        /// The collection stored as XML text; null for null or empty text.
+        /// </summary>
+        public static CustomPropertyCollection Deserialize(string x_Xml)
+        {
+            return Serializer.Deserialize<CustomPropertyCollection>(x_Xml);
+        }
+
+        /// <summary>
         /// Shortcut that wraps the three strings in a new CustomProperty; duplicate group and key
         /// pairs are not checked and are simply added again.
         /// </summary>

@@ -10,6 +10,30 @@ namespace ElviZa.Config.Data.Item
     /// </summary>
     public class CarPartsCompatibilityData : SerializeableObject
     {
+        public CarPartsCompatibilityData()
+        {
+        }
+
+        /// <summary>
+        /// The data stored as XML text (GetXml); null or empty text gives empty data.
+        /// </summary>
+        public CarPartsCompatibilityData(string x_Xml)
+        {
+            CarPartsCompatibilityData stored = Serializer.Deserialize<CarPartsCompatibilityData>(x_Xml);
+            if (stored == null)
+                return;
+            _CompatibleKTypNumbers = stored._CompatibleKTypNumbers;
+            _CompatibleVehiclesData = stored._CompatibleVehiclesData;
+            _CompatibelEPIDs = stored._CompatibelEPIDs;
+            _NotesByKTypNumber = stored._NotesByKTypNumber;
+            Any = stored.Any;
+        }
+
+        public string GetXml()
+        {
+            return Serializer.Serialize(this);
+        }
+
         /// <summary>
         /// Starts as an empty list, but the setter accepts null, so consumers cannot assume
         /// non-null after deserialization.
