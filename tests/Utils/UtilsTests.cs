@@ -14,8 +14,28 @@ namespace ElviZa.Tests.Utils
         public int Port;
     }
 
+    public class NotesFile : SerializeableObject
+    {
+        public global::Utils.DataTypes.SerializableDictionary<long, string> Notes = new global::Utils.DataTypes.SerializableDictionary<long, string>();
+        public string After;
+    }
+
     public class UtilsTests
     {
+        [Fact]
+        public void SerializableDictionaryKeepsItsPairsInTheXmlText()
+        {
+            NotesFile file = new NotesFile { After = "end" };
+            file.Notes[1001] = "front axle";
+            file.Notes[1002] = "rear axle";
+
+            NotesFile loaded = SerializeHelper.FromString<NotesFile>(SerializeHelper.ToString(file));
+
+            Assert.Equal(2, loaded.Notes.Count);
+            Assert.Equal("rear axle", loaded.Notes[1002]);
+            Assert.Equal("end", loaded.After);
+        }
+
         [Fact]
         public void SettingsObjectIsSavedAndLoadedBack()
         {
