@@ -106,7 +106,7 @@ namespace ElviZa.Controls.Items
                 if (_StockItem == null)
                     return -1;
 
-                return _StockItem.StockItemDBID;
+                return _StockItem.ID;
             }
         }
 

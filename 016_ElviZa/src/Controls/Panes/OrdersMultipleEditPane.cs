@@ -49,7 +49,7 @@ namespace ElviZa.Controls.Panes
         /// </summary>
         private void stockItemSelector1_SelectionChanged(object sender, EventArgs args)
         {
-            stockItemSelector1.CurrentItem = null;
+            stockItemSelector1.StockItem = null;
         }
 
 
@@ -419,7 +419,7 @@ namespace ElviZa.Controls.Panes
             this.stockItemSelector1.Name = "stockItemSelector1";
             this.stockItemSelector1.Size = new System.Drawing.Size(420, 22);
             this.stockItemSelector1.TabIndex = 3;
-            this.stockItemSelector1.SelectionChanged += new System.EventHandler(this.stockItemSelector1_SelectionChanged);
+            this.stockItemSelector1.SelectionChanged += new ElviZa.Controls.Items.StockItemSelector.SelectionChangedEventHandler(this.stockItemSelector1_SelectionChanged);
             // 
             // lblAddTransactionPrice
             // 

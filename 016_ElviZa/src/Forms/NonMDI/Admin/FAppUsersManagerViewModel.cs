@@ -118,17 +118,17 @@ namespace ElviZa.Forms.NonMDI.Admin
         #endregion
 		#region SELECTED USER
 		/// <summary>
-		/// Alias for the base SelectedItem. Setting the same user again is skipped, so no change is
+		/// Alias for the base SelectedDetail. Setting the same user again is skipped, so no change is
 		/// raised.
 		/// </summary>
 		public AppUserEditorViewModel SelectedUser
 		{
-			get { return this.SelectedItem; }
+			get { return this.SelectedDetail; }
 			set
 			{
-				if (this.SelectedItem != value)
+				if (this.SelectedDetail != value)
 				{
-					this.SelectedItem = value;
+					this.SelectedDetail = value;
 				}
 			}
 		}
