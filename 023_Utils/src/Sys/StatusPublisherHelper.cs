@@ -351,6 +351,52 @@ namespace Utils.Sys
         }
 
         /// <summary>
+        /// The last status text set; setting it publishes it.
+        /// </summary>
+        public string Status
+        {
+            get { return _Status; }
+            set
+            {
+                _Status = value;
+                Publish(value);
+            }
+        }
+
+        private string _Status;
+
+        /// <summary>
+        /// Publishes a text as information (nothing without a publisher).
+        /// </summary>
+        public void Publish(string x_Message)
+        {
+            if (StatusPublisher != null)
+                UpdateStatus(x_Message, StatusPublisherResult.Information);
+        }
+
+        /// <summary>
+        /// Publishes the error's message as an error (nothing without a publisher).
+        /// </summary>
+        public void Publish(Exception x_Exception)
+        {
+            if (StatusPublisher != null)
+                UpdateStatus(x_Exception.Message, StatusPublisherResult.Error);
+        }
+
+        /// <summary>
+        /// Publishes a text with the result its event type gives: an error, a warning (negative)
+        /// or information. x_Id is not shown.
+        /// </summary>
+        public void SendStatus(TraceEventType x_Type, int x_Id, string x_Message)
+        {
+            if (StatusPublisher == null)
+                return;
+            UpdateStatus(x_Message, x_Type == TraceEventType.Error ? StatusPublisherResult.Error
+                : x_Type == TraceEventType.Warning ? StatusPublisherResult.Negative
+                : StatusPublisherResult.Information);
+        }
+
+        /// <summary>
         /// Publishes a status text with its result.
         /// </summary>
         public void PublishStatus(string x_Message, StatusPublisherResult x_Result)
@@ -465,6 +511,13 @@ namespace Utils.Sys
     /// <summary>
     /// How a progress bar shows BarStatus.
     /// </summary>
+    public enum TraceEventType
+    {
+        Error,
+        Warning,
+        Information
+    }
+
     public enum StatusPublisherBarStyle
     {
         Continuous
