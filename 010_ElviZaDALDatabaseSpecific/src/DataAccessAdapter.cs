@@ -72,11 +72,18 @@ namespace ElviZa.DAL.DatabaseSpecific
 		public ElviZa.DAL.HelperClasses.EntityCollection<TEntity> FetchEntityCollection<TEntity>(SD.LLBLGen.Pro.ORMSupportClasses.RelationCollection relations,
 			SD.LLBLGen.Pro.ORMSupportClasses.IRelationPredicateBucket filter, SD.LLBLGen.Pro.ORMSupportClasses.ISortExpression sort, SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPath2 prefetch)
 			where TEntity : SD.LLBLGen.Pro.ORMSupportClasses.EntityBase2, SD.LLBLGen.Pro.ORMSupportClasses.IEntity2
+			=> FetchEntityCollection<TEntity>(relations, filter, sort, prefetch, 0);
+
+		/// <summary>As above, returning at most maxNumberOfItemsToReturn entities unless 0.</summary>
+		public ElviZa.DAL.HelperClasses.EntityCollection<TEntity> FetchEntityCollection<TEntity>(SD.LLBLGen.Pro.ORMSupportClasses.RelationCollection relations,
+			SD.LLBLGen.Pro.ORMSupportClasses.IRelationPredicateBucket filter, SD.LLBLGen.Pro.ORMSupportClasses.ISortExpression sort, SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPath2 prefetch,
+			int maxNumberOfItemsToReturn)
+			where TEntity : SD.LLBLGen.Pro.ORMSupportClasses.EntityBase2, SD.LLBLGen.Pro.ORMSupportClasses.IEntity2
 		{
 			var collection = new ElviZa.DAL.HelperClasses.EntityCollection<TEntity>();
 			filter = filter ?? new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 			if (relations != null) foreach (SD.LLBLGen.Pro.ORMSupportClasses.IRelation relation in relations) filter.Relations.Add(relation);
-			FetchEntityCollection(collection, filter, 0, sort, prefetch);
+			FetchEntityCollection(collection, filter, maxNumberOfItemsToReturn, sort, prefetch);
 			return collection;
 		}
 

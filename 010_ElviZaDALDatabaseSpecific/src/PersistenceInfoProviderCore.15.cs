@@ -18,7 +18,7 @@ namespace ElviZa.DAL.DatabaseSpecific
 			// The field count 95 must equal the number of field mappings below, and each field
 			// index (the last argument) must run 0 to 94 without gaps or repeats; an added or
 			// removed column means changing this count and renumbering the indexes.
-			AddElementMapping("TransactionsEntity", @"AUCTIONSTUDIO", @"Default", "transactions", 95, 0);
+			AddElementMapping("TransactionsEntity", @"AUCTIONSTUDIO", @"Default", "transactions", 98, 0);
 			// ID is the only non-nullable key here and is filled from the generator
 			// G_TRANSACTIONSIDGEN35 on insert, so new rows must not set it by hand; renaming the
 			// generator in the database breaks inserts.
@@ -143,6 +143,9 @@ namespace ElviZa.DAL.DatabaseSpecific
 			AddElementFieldMapping("TransactionsEntity", "DiscountedAmount", "DiscountedAmount", true, "Decimal", 0, 18, 4, false, "", null, typeof(System.Decimal), 92);
 			AddElementFieldMapping("TransactionsEntity", "SN_TotalPrice", "SN_TotalPrice", true, "Decimal", 0, 18, 4, false, "", null, typeof(System.Decimal), 93);
 			AddElementFieldMapping("TransactionsEntity", "CustomizeResultSku", "CustomizeResultSku", true, "VarChar", 255, 0, 0, false, "", null, typeof(System.String), 94);
+			AddElementFieldMapping("TransactionsEntity", "OrderPos", "OrderPos", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 95);
+			AddElementFieldMapping("TransactionsEntity", "Value", "Value", true, "Decimal", 0, 18, 4, false, "", null, typeof(System.Decimal), 96);
+			AddElementFieldMapping("TransactionsEntity", "TransNr", "TransNr", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 97);
 		}
 
 		/// <summary>This method will initialize the mapping between entity type: VendorOrderEntity and table 'apOrders'.</summary>

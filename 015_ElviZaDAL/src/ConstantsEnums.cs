@@ -395,6 +395,12 @@ namespace ElviZa.DAL
 		/// CustomizeResultSku is the last field, so AmountOfFields equals its index plus one.
 		/// </summary>
 		CustomizeResultSku,
+		///<summary>OrderPos. </summary>
+		OrderPos,
+		///<summary>Value. </summary>
+		Value,
+		///<summary>TransNr. </summary>
+		TransNr,
 		AmountOfFields
 	}
 

@@ -1647,6 +1647,28 @@ namespace ElviZa.DAL.EntityClasses
 		#endregion
 		
 		#region StaticMetaData
+
+		/// <summary>The OrderPos property of the Entity Transactions</summary>
+		public virtual System.Int32 OrderPos
+		{
+			get { return (System.Int32)GetValue((int)TransactionsFieldIndex.OrderPos, true); }
+			set { SetValue((int)TransactionsFieldIndex.OrderPos, value); }
+		}
+
+		/// <summary>The Value property of the Entity Transactions</summary>
+		public virtual System.Decimal Value
+		{
+			get { return (System.Decimal)GetValue((int)TransactionsFieldIndex.Value, true); }
+			set { SetValue((int)TransactionsFieldIndex.Value, value); }
+		}
+
+		/// <summary>The TransNr property of the Entity Transactions</summary>
+		public virtual System.Nullable<System.Int32> TransNr
+		{
+			get { return (System.Nullable<System.Int32>)GetValue((int)TransactionsFieldIndex.TransNr, false); }
+			set { SetValue((int)TransactionsFieldIndex.TransNr, value); }
+		}
+
 		/// <summary>EntityStaticMetaData for this entity</summary>
 		protected class TransactionsEntityStaticMetaData : EntityStaticMetaDataBase
 		{

@@ -160,6 +160,9 @@ namespace ElviZa.DAL.HelperClasses
 			// Same 18,4 limits as the other money columns: 14 integer digits and 4 decimals.
 			this.AddElementFieldInfo("TransactionsEntity", "SN_TotalPrice", typeof(System.Decimal), false, false, false, true,  (int)TransactionsFieldIndex.SN_TotalPrice, 0, 4, 18);
 			this.AddElementFieldInfo("TransactionsEntity", "CustomizeResultSku", typeof(System.String), false, false, false, true,  (int)TransactionsFieldIndex.CustomizeResultSku, 255, 0, 0);
+			this.AddElementFieldInfo("TransactionsEntity", "OrderPos", typeof(System.Int32), false, false, false, true, (int)TransactionsFieldIndex.OrderPos, 0, 0, 0);
+			this.AddElementFieldInfo("TransactionsEntity", "Value", typeof(System.Decimal), false, false, false, true, (int)TransactionsFieldIndex.Value, 0, 0, 0);
+			this.AddElementFieldInfo("TransactionsEntity", "TransNr", typeof(System.Int32), false, false, false, true, (int)TransactionsFieldIndex.TransNr, 0, 0, 0);
 		}
 
 		/// <summary>Inits VendorOrderEntity's FieldInfo objects</summary>

@@ -500,5 +500,23 @@ namespace ElviZa.DAL.HelperClasses
 
 		// __LLBLGENPRO_USER_CODE_REGION_START AdditionalFieldFactoryMethods
 		// __LLBLGENPRO_USER_CODE_REGION_END
+		/// <summary>Creates a new TransactionsEntity.OrderPos field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 OrderPos
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(TransactionsFieldIndex.OrderPos); }
+		}
+
+		/// <summary>Creates a new TransactionsEntity.Value field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 Value
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(TransactionsFieldIndex.Value); }
+		}
+
+		/// <summary>Creates a new TransactionsEntity.TransNr field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 TransNr
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(TransactionsFieldIndex.TransNr); }
+		}
+
 	}
 }
