@@ -366,6 +366,15 @@ namespace Utils.Sys
         private string _Status;
 
         /// <summary>
+        /// Publishes the current status text again (after a series of calls), if there is one.
+        /// </summary>
+        public void IntervalCheck()
+        {
+            if (!string.IsNullOrEmpty(_Status))
+                Publish(_Status);
+        }
+
+        /// <summary>
         /// Publishes a text as information (nothing without a publisher).
         /// </summary>
         public void Publish(string x_Message)

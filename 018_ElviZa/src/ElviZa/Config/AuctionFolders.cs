@@ -139,6 +139,12 @@ namespace ElviZa.Config
         StockItem_Archived = 2038,
         Supplier = 2039,
         TradingCards = 2040,
-        Trading_Items = 2041
+        Trading_Items = 2041,
+        /// <summary>
+        /// The folders of the business layer's item state machine.
+        /// </summary>
+        Active = 2042,
+        New = 2043,
+        Closed = 2044
     }
 }

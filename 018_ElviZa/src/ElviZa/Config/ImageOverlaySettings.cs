@@ -21,6 +21,11 @@ namespace ElviZa.Config
         public PhotoHelper.InsertOverlayImageOptions Options { get; set; }
 
         /// <summary>
+        /// The image generation settings as XML text; empty when there are none (then nothing is stored).
+        /// </summary>
+        public string IatImageGenerationSettingsXml { get; set; }
+
+        /// <summary>
         /// Clones the current object.
         /// </summary>
         /// <returns></returns>
