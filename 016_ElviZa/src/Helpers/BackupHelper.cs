@@ -12,6 +12,7 @@ using FirebirdSql.Data.FirebirdClient;
 using Utils;
 using Utils.DataManipulation;
 using Utils.Sys;
+using ProcessCaller = Utils.Sys.ProcessCaller;
 using System.Windows.Forms;
 using System.Xml;
 using ElviZa.Config.Data;
