@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 
 using eBay.Service.Call;
@@ -59,7 +60,7 @@ namespace ElviZa.BLL.Managers
 			filter.Add(EnvironmentFields.Production == (Globals.Init.gApplicationManager.Trading.EnvironmentSettings.Environment == ESignInEnvironment.Live));
 			filter.Add(EnvironmentFields.IsDefaultEnvironment == 1);
 			IPrefetchPath2 pp = new PrefetchPath2((int)EntityType.EnvironmentEntity);
-			pp.Add(EnvironmentEntity.PrefetchPathSite);
+			pp.Add(EnvironmentEntity.PrefetchPathSites);
 
 			EntityCollection<EnvironmentEntity> colEnvironments = new EntityCollection<EnvironmentEntity>();
 			new DataAccessAdapter().FetchEntityCollection(colEnvironments, new RelationPredicateBucket(filter), 0, null, pp);
@@ -147,7 +148,7 @@ namespace ElviZa.BLL.Managers
 				{
 					// Saves only if at least one US site was updated. The save goes through e[0]
 					// even when the update touched another environment.
-					e[0].SaveWithPrefetch();
+					new DataAccessAdapter().SaveEntity(e[0], false, true);
 				}
 
 				return e[0];
@@ -156,6 +157,25 @@ namespace ElviZa.BLL.Managers
 
 		#endregion
 
+
+		/// <summary>
+		/// A new, unsaved site with its site settings for every eBay site (SiteIdEnum, as eBay
+		/// numbers them); the environment type does not narrow the list.
+		/// </summary>
+		private List<SiteEntity> LoadNewSites(EnvironmentTypeTypeCode x_EnvType)
+		{
+			var sites = new List<SiteEntity>();
+			foreach (int iSiteId in Enum.GetValues(typeof(eBay.SDK.Model.SiteIdEnum)).Cast<int>().Distinct().Where(i => i >= 0))
+			{
+				sites.Add(new SiteEntity()
+				{
+					SiteId = iSiteId,
+					Name = Enum.GetName(typeof(eBay.SDK.Model.SiteIdEnum), iSiteId),
+					Environmentsite = new EnvironmentsiteEntity() { SiteId = iSiteId }
+				});
+			}
+			return sites;
+		}
 
 		/// <summary>Creates a new Environment with initial values</summary>
 		public EnvironmentEntity CreateNeweEnvironment(EnvironmentTypeTypeCode x_EnvType)

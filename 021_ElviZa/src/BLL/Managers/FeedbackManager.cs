@@ -169,23 +169,7 @@ namespace ElviZa.BLL.Managers
 		{
 			bool r;
 
-			//INFO Set the context (VersionChangedByUserId)
-			int nVersionChangedByUserId;
-			// Same pattern as the EbayUser save: the context user is set for this save only, then
-			// restored.
-			using (var context = FeedbacksEntity.ObtainContext())
-			{
-				nVersionChangedByUserId = (int)context["VersionChangedByUserId"];
-				context["VersionChangedByUserId"] = Globals.Init.gApplicationManager.LoggedOnUserId;
-			}
-
 			r = x_Adapter.SaveEntity(x_Feedback, false);
-
-			//INFO End the context
-			using (var context = FeedbacksEntity.ObtainContext())
-			{
-				context["VersionChangedByUserId"] = nVersionChangedByUserId;
-			}
 
 			return r;
 		}
@@ -214,7 +198,6 @@ namespace ElviZa.BLL.Managers
 				// One template entity is re-keyed and saved per row as an update. IsNew is reset
 				// to true after each save, so callers still see a new entity.
 				x_UpdateFeedback.AppFeedbackId = uFeedback.AppFeedbackId;
-				x_UpdateFeedback.SetWithoutSizeDescriptors = true;
 
 				x_UpdateFeedback.IsNew = false;
 				// Counts only successful saves.
@@ -270,8 +253,8 @@ namespace ElviZa.BLL.Managers
 		/// <summary>Loads a feedback for the given item by the given feedback role with the given transaction ID.</summary>
 		public FeedbacksEntity LoadFeedback(string x_ItemId, string x_TransactionId, TradingRoleCodeType x_Role)
 		{
-			var filter = new PredicateExpression(FeedbacksFields.FeedbackitemId == x_ItemId);
-			filter.Add(FeedbacksFields.FeedbackorderlineitemId == x_TransactionId);
+			var filter = new PredicateExpression(FeedbacksFields.ItemId == x_ItemId);
+			filter.Add(FeedbacksFields.TransactionId == x_TransactionId);
 			// The role is inverted: a Buyer role looks up the Seller feedback record and vice
 			// versa.
 			filter.Add(FeedbacksFields.FeedbackRole == (int)(x_Role == TradingRoleCodeType.Buyer ? FeedbackRoleEnum.Seller : FeedbackRoleEnum.Buyer));

@@ -583,7 +583,7 @@ namespace ElviZa.BLL.Managers
             #region create history entries
 
             var entry = this.CreateHistoryEntity("", string.Format("POS;{0}", x_AddedTransactions.OrderPos), x_Document.ApAppId, TypeOfChange.PositionAdded, Importance.Normal, 0, 0, 0);
-            entry.NewData = x_AddedTransactions.Value.ToString();
+            entry.NewData = x_AddedTransactions.TransactionPrice.ToString();
 
             //Set another Priority for this
             if (string.IsNullOrEmpty(entry.DescrShort) == false && GlobalSmallStuff.It.StartsWithTrimmed(entry.DescrShort, "Add Position", StringComparison.InvariantCulture))

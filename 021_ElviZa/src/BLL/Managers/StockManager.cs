@@ -138,7 +138,7 @@ namespace ElviZa.BLL.Managers
             DataAccessAdapter adapter = null;
             StockEntity stock = new StockEntity(x_StockDBID);
             PrefetchPath2 prefetch = new PrefetchPath2((int)EntityType.StockEntity);
-            prefetch.Add(StockEntity.PrefetchPathStockLocationCollection);
+            prefetch.Add(StockEntity.PrefetchPathStockLocation);
             bool found;
 
             if (x_Adapter == null) {
@@ -336,7 +336,9 @@ namespace ElviZa.BLL.Managers
 
             //Stock
             if (x_StockName != null) {
-                pred.Add(StockItemStockMappingFields.StockName == x_StockName);
+                filter.Relations.Add(StockItemStockMappingEntity.Relations.StockLocationEntityUsingStockLocationDBID);
+                filter.Relations.Add(StockLocationEntity.Relations.StockEntityUsingStockDBID);
+                pred.Add(StockFields.Name == x_StockName);
             }
 
             //Filter
@@ -407,8 +409,6 @@ namespace ElviZa.BLL.Managers
                     // lookup by its StockID then yields null and throws on .Name, which the catch
                     // swallows.
                     sStockName = this.LoadStock(stockLocation.StockDBID, x_Adapter).Name;
-
-                    manager.StockName = sStockName;
 
                 } catch (Exception) {
 
@@ -531,7 +531,7 @@ namespace ElviZa.BLL.Managers
 
             EntityCollection<StockEntity> stock;
             RelationPredicateBucket sfilter = new RelationPredicateBucket();
-            sfilter.PredicateExpression.Add(StockFields.ForeignStock == true);
+            sfilter.PredicateExpression.Add(StockFields.StockType == (short)StockType.Foreign);
             stock = LLBLGenHelper.GetCollectionWithPredicates<StockEntity>(sfilter, false);
 
             result = stock.Count > 0;
@@ -554,7 +554,8 @@ namespace ElviZa.BLL.Managers
 
                 EntityCollection<StockItemStockMappingEntity> Mappings = new EntityCollection<StockItemStockMappingEntity>();
                 RelationPredicateBucket RPB = new RelationPredicateBucket();
-                RPB.PredicateExpression.Add(StockItemStockMappingFields.StockID == iStockDBID);
+                RPB.Relations.Add(StockItemStockMappingEntity.Relations.StockLocationEntityUsingStockLocationDBID);
+                RPB.PredicateExpression.Add(StockLocationFields.StockDBID == iStockDBID);
                 CMGR.ClearCacheItems(DatabaseLockType.StockItem);
 
                 Adapter.FetchEntityCollection(Mappings, RPB);
@@ -595,7 +596,7 @@ namespace ElviZa.BLL.Managers
 
             try {
                 //Fremd-Lagerverwaltung benötigt Lieferantennummer
-                if (x_Stock.ForeignStock == true) {
+                if (x_Stock.StockType == (short)StockType.Foreign) {
                     if (x_Stock.SupplierDBID == null || x_Stock.SupplierDBID < 0) {
                         throw new AuctionStudioException_OperationCancelledForSecurity("Lieferant muss für das Lager angegeben werden, falls eine Fremd-Lagerverwaltung verwendet wird. ");
                     }

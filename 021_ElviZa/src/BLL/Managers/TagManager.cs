@@ -254,9 +254,9 @@ namespace ElviZa.BLL.Managers {
 
             return x_DocumentDBIDs.Where(c => {
                 RelationPredicateBucket filter = new RelationPredicateBucket();
-                filter.PredicateExpression.Add(DocumentTagMappingFields.DocumentID == c);
-                filter.PredicateExpression.Add(DocumentTagMappingFields.DocumentTagID == x_TagDBID);
-                int posResult = x_Adapter.GetDbCount(new EntityCollection<DocumentTagMappingEntity>(), filter);
+                filter.PredicateExpression.Add(TagOrderMappingFields.OrderDBID == c);
+                filter.PredicateExpression.Add(TagOrderMappingFields.TagDBID == x_TagDBID);
+                int posResult = x_Adapter.GetDbCount(new EntityCollection<TagOrderMappingEntity>(), filter);
                 return posResult == 0;
             }).ToList();
         }
