@@ -134,6 +134,30 @@ namespace ElviZa.Tests.DAL
 		}
 
 		[Fact]
+		public void FiltersOnABitOfTheOwningDbusersFlags()
+		{
+			using (var adapter = Adapter())
+			{
+				var owners = new[] { new DbuserEntity { EnvironmentID = 51, EBayUser = "flag-on", PreferencesFlags = 6, IsMaster = true },
+					new DbuserEntity { EnvironmentID = 51, EBayUser = "flag-off", PreferencesFlags = 1, IsMaster = true },
+					new DbuserEntity { EnvironmentID = 51, EBayUser = "no-master", PreferencesFlags = 4, IsMaster = false } };
+				foreach (var owner in owners)
+				{
+					adapter.SaveEntity(owner);
+					adapter.SaveEntity(new EbayuserEntity { EnvironmentID = 51, SiteID = 77, UserID = "of " + owner.EBayUser, DbUserID = owner.ID });
+				}
+
+				var bucket = new RelationPredicateBucket(EbayuserFields.EnvironmentID == 51);
+				bucket.Relations.Add(EbayuserEntity.Relations.DbuserEntityUsingDbUserID);
+				bucket.PredicateExpression.Add(DbuserFields.PreferencesFlags.BitwiseAnd(4).GreaterThan(0));
+				bucket.PredicateExpression.Add(DbuserFields.IsMaster == true);
+				var users = new EntityCollection<EbayuserEntity>();
+				adapter.FetchEntityCollection(users, bucket);
+				Assert.Equal("of flag-on", Assert.Single(users).UserID);
+			}
+		}
+
+		[Fact]
 		public void UpdateWritesOnlyTheChangedField()
 		{
 			using (var adapter = Adapter())
