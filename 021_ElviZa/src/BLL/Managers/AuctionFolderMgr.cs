@@ -190,10 +190,10 @@ namespace ElviZa.BLL.Managers
       try
       {
         ResultsetFields i_Fields = new ResultsetFields(1);
-        i_Fields.DefineField(ApOrderTypedViewFields.AuctionId, 0);
+        i_Fields.DefineField(ApOrdersFields.ApAppId, 0);
         DataTable i_Table = new DataTable();
         _EbaySessionMgr.DBConnector.Adapter.FetchTypedList(i_Fields, i_Table, GetFilterForApOrderTypedView(x_Folder, DBConstants.C_INT_NULL), 0,
-          new SortExpression(ApOrderTypedViewFields.AuctionId | SortOperator.Descending), false);
+          new SortExpression(ApOrdersFields.ApAppId | SortOperator.Descending), false);
         List<int> i_Ids = new List<int>();
         foreach (DataRow i_Row in i_Table.Rows)
           i_Ids.Add(Convert.ToInt32(i_Row[0]));
@@ -352,30 +352,30 @@ namespace ElviZa.BLL.Managers
       {
         case AuctionFolders.Sell_Unpayed_Amazon:
         case AuctionFolders.Sold_Amazon_Orders:
-          return new RelationPredicateBucket(new PredicateExpression(ApOrderTypedViewFields.State == AmazonStates.Amazon_Unpaid));
+          return new RelationPredicateBucket(new PredicateExpression(ApOrdersFields.State == AmazonStates.Amazon_Unpaid));
         case AuctionFolders.Buy_NotPayed_Amazon:
         case AuctionFolders.Bought_Amazon_Orders:
-          return new RelationPredicateBucket(new PredicateExpression(ApOrderTypedViewFields.State == AmazonStates.Amazon_Unfilled));
+          return new RelationPredicateBucket(new PredicateExpression(ApOrdersFields.State == AmazonStates.Amazon_Unfilled));
         case AuctionFolders.Sell_Payed_Amazon:
-          return new RelationPredicateBucket(new PredicateExpression(ApOrderTypedViewFields.State == AmazonStates.Amazon_Paid));
+          return new RelationPredicateBucket(new PredicateExpression(ApOrdersFields.State == AmazonStates.Amazon_Paid));
         case AuctionFolders.Sell_Shipped_Amazon:
-          return new RelationPredicateBucket(new PredicateExpression(ApOrderTypedViewFields.State == AmazonStates.Amazon_Shipped));
+          return new RelationPredicateBucket(new PredicateExpression(ApOrdersFields.State == AmazonStates.Amazon_Shipped));
         case AuctionFolders.Buy_PayedWaitFilter_Amazon:
-          return new RelationPredicateBucket(new PredicateExpression((ApOrderTypedViewFields.OrganisationIdentifiedTransactionId != string.Empty) 
-            & (ApOrderTypedViewFields.MarketPlaceCode == AmazonMarketPlaces.Global_Europe)
-            & ((ApOrderTypedViewFields.State == AmazonStates.Amazon_Paid) | (ApOrderTypedViewFields.State == AmazonStates.Amazon_ShippedPartially))));
+          return new RelationPredicateBucket(new PredicateExpression((ApOrdersFields.OrganisationIdentifiedTransactionId != string.Empty) 
+            & (ApOrdersFields.MarketPlaceCode == AmazonMarketPlaces.Global_Europe)
+            & ((ApOrdersFields.State == AmazonStates.Amazon_Paid) | (ApOrdersFields.State == AmazonStates.Amazon_ShippedPartially))));
         case AuctionFolders.Buy_PayedWaitForShipping_Amazon:
-          return new RelationPredicateBucket(new PredicateExpression(ApOrderTypedViewFields.State == AmazonStates.Amazon_Paid));
+          return new RelationPredicateBucket(new PredicateExpression(ApOrdersFields.State == AmazonStates.Amazon_Paid));
         case AuctionFolders.Buy_Shipped_Amazon:
         case AuctionFolders.Buy_ShippedSelfShipped_Amazon:
         case AuctionFolders.Bought_Amazon_Orders_Shipped:
-          return new RelationPredicateBucket(new PredicateExpression(ApOrderTypedViewFields.State == AmazonStates.Amazon_Shipped));
+          return new RelationPredicateBucket(new PredicateExpression(ApOrdersFields.State == AmazonStates.Amazon_Shipped));
         default:
-          PredicateExpression i_Filter = new PredicateExpression(ApOrderTypedViewFields.Folder == x_AuctionFolder);
+          PredicateExpression i_Filter = new PredicateExpression(ApOrdersFields.Folder == x_AuctionFolder);
           if (x_State != DBConstants.C_INT_NULL)
-            i_Filter.AddWithAnd(ApOrderTypedViewFields.State == x_State);
+            i_Filter.AddWithAnd(ApOrdersFields.State == x_State);
           if (_bOrdersMustBeApproved)
-            i_Filter.AddWithAnd(ApOrderTypedViewFields.OrderApproved == true);
+            i_Filter.AddWithAnd(ApOrdersFields.Approved == true);
           return new RelationPredicateBucket(i_Filter);
       }
     }
@@ -456,13 +456,13 @@ namespace ElviZa.BLL.Managers
       switch (x_Options.FolderLevel2)
       {
         case AuctionFolders.SaleMsgSent:
-          i_Filter.Add(MemberMessageExchangeFields.Folder == AuctionFolders.SaleMsgSent);
+          i_Filter.Add(MemberMessageFields.Folder == AuctionFolders.SaleMsgSent);
           break;
         case AuctionFolders.SaleMsgReceived:
-          i_Filter.Add(MemberMessageExchangeFields.Folder == AuctionFolders.SaleMsgReceived);
+          i_Filter.Add(MemberMessageFields.Folder == AuctionFolders.SaleMsgReceived);
           break;
         case AuctionFolders.Feedback:
-          i_Filter.Add(MemberMessageExchangeFields.Folder == AuctionFolders.Feedback);
+          i_Filter.Add(MemberMessageFields.Folder == AuctionFolders.Feedback);
           break;
       }
       return new RelationPredicateBucket(i_Filter);
@@ -474,13 +474,13 @@ namespace ElviZa.BLL.Managers
       switch (x_Options.FolderLevel2)
       {
         case AuctionFolders.StockItem:
-          i_Filter.Add(StockItemsFields.State == (int)AuctionStates.StockItem);
+          i_Filter.Add(StockItemFields.State == (int)AuctionStates.StockItem);
           break;
         case AuctionFolders.StockItem_Archived:
-          i_Filter.Add(StockItemsFields.State == (int)AuctionStates.StockItemArchived);
+          i_Filter.Add(StockItemFields.State == (int)AuctionStates.StockItemArchived);
           break;
         case AuctionFolders.Sold_Stock:
-          i_Filter.Add(StockItemsFields.State == (int)AuctionStates.SoldStockItem);
+          i_Filter.Add(StockItemFields.State == (int)AuctionStates.SoldStockItem);
           break;
         case AuctionFolders.Home_Electronics:
           break;
@@ -491,7 +491,7 @@ namespace ElviZa.BLL.Managers
         case AuctionFolders.Home_SmartHome:
           break;
         case AuctionFolders.Trading_Items:
-          i_Filter.Add(StockItemsFields.Trading == true);
+          i_Filter.Add(StockItemFields.Trading == true);
           break;
       }
       return new RelationPredicateBucket(i_Filter);
@@ -524,35 +524,35 @@ namespace ElviZa.BLL.Managers
       switch (x_AuctionFolder)
       {
         case AuctionFolders.Customer:
-          return new RelationPredicateBucket(new PredicateExpression((EbayUsersFields.UserType == (int)EbayUsersUserType.Customer) &
-            (EbayUsersFields.MarketPlaceCode == (int)MarketplaceUtils.GetActiveMarketplace(_EbaySessionMgr))));
+          return new RelationPredicateBucket(new PredicateExpression((EbayuserFields.UserType == (int)EbayUsersUserType.Customer) &
+            (EbayuserFields.MarketPlaceCode == (int)MarketplaceUtils.GetActiveMarketplace(_EbaySessionMgr))));
         case AuctionFolders.Supplier:
-          return new RelationPredicateBucket(new PredicateExpression(EbayUsersFields.UserType == (int)EbayUsersUserType.Supplier));
+          return new RelationPredicateBucket(new PredicateExpression(EbayuserFields.UserType == (int)EbayUsersUserType.Supplier));
         case AuctionFolders.Customs:
-          return new RelationPredicateBucket(new PredicateExpression(EbayUsersFields.UserType == (int)EbayUsersUserType.Customs));
+          return new RelationPredicateBucket(new PredicateExpression(EbayuserFields.UserType == (int)EbayUsersUserType.Customs));
         case AuctionFolders.Freight:
-          return new RelationPredicateBucket(new PredicateExpression(EbayUsersFields.UserType == (int)EbayUsersUserType.Freight));
+          return new RelationPredicateBucket(new PredicateExpression(EbayuserFields.UserType == (int)EbayUsersUserType.Freight));
       }
       if (x_AuctionFolder == AuctionFolders.Amazon_Customer)
       {
-        PredicateExpression i_AmazonUserFilter = new PredicateExpression(EbayUsersFields.Amazon == true);
-        i_AmazonUserFilter.Add(EbayUsersFields.UserType == (int)EbayUsersUserType.Customer); // Amazon Kunden sind immer Typ Kunde (da es keinen Amazon Lieferanten gibt)
+        PredicateExpression i_AmazonUserFilter = new PredicateExpression(EbayuserFields.Amazon == true);
+        i_AmazonUserFilter.Add(EbayuserFields.UserType == (int)EbayUsersUserType.Customer); // Amazon Kunden sind immer Typ Kunde (da es keinen Amazon Lieferanten gibt)
         if (MarketPlaces.IsEuMarketplace((int)MarketplaceUtils.GetActiveAmazonMarketplace(_EbaySessionMgr)))
-          i_AmazonUserFilter.Add(EbayUsersFields.AmazonMarketPlaceCode == (int)MarketplaceUtils.GetActiveAmazonMarketplace(_EbaySessionMgr));
+          i_AmazonUserFilter.Add(EbayuserFields.AmazonMarketPlaceCode == (int)MarketplaceUtils.GetActiveAmazonMarketplace(_EbaySessionMgr));
         else
-          i_AmazonUserFilter.Add(EbayUsersFields.MarketPlaceCode == (int)MarketplaceUtils.GetActiveAmazonMarketplace(_EbaySessionMgr));
+          i_AmazonUserFilter.Add(EbayuserFields.MarketPlaceCode == (int)MarketplaceUtils.GetActiveAmazonMarketplace(_EbaySessionMgr));
         return new RelationPredicateBucket(i_AmazonUserFilter);
       }
       if (x_AuctionFolder == AuctionFolders.AmazonBuyer)
       {
-        PredicateExpression i_AmazonUserFilter = new PredicateExpression(EbayUsersFields.Amazon == true);
+        PredicateExpression i_AmazonUserFilter = new PredicateExpression(EbayuserFields.Amazon == true);
         if (MarketPlaces.IsEuMarketplace((int)MarketplaceUtils.GetActiveAmazonMarketplace(_EbaySessionMgr)))
-          i_AmazonUserFilter.Add(EbayUsersFields.AmazonMarketPlaceCode == (int)MarketplaceUtils.GetActiveAmazonMarketplace(_EbaySessionMgr));
+          i_AmazonUserFilter.Add(EbayuserFields.AmazonMarketPlaceCode == (int)MarketplaceUtils.GetActiveAmazonMarketplace(_EbaySessionMgr));
         else
-          i_AmazonUserFilter.Add(EbayUsersFields.MarketPlaceCode == (int)MarketplaceUtils.GetActiveAmazonMarketplace(_EbaySessionMgr));
+          i_AmazonUserFilter.Add(EbayuserFields.MarketPlaceCode == (int)MarketplaceUtils.GetActiveAmazonMarketplace(_EbaySessionMgr));
         return new RelationPredicateBucket(i_AmazonUserFilter);
       }
-      return new RelationPredicateBucket(new PredicateExpression(EbayUsersFields.UserType == (int)EbayUsersUserType.Customer));
+      return new RelationPredicateBucket(new PredicateExpression(EbayuserFields.UserType == (int)EbayUsersUserType.Customer));
     }
 
     private RelationPredicateBucket GetSalesFilter(AuctionFolders x_AuctionFolder, int x_DbUser, int x_EnvId)
@@ -565,15 +565,15 @@ namespace ElviZa.BLL.Managers
       switch (x_AuctionFolder)
       {
         case AuctionFolders.Feedback:
-          return new RelationPredicateBucket(new PredicateExpression(MemberMessageExchangeFields.Folder == AuctionFolders.Feedback));
+          return new RelationPredicateBucket(new PredicateExpression(MemberMessageFields.Folder == AuctionFolders.Feedback));
       }
-      return new RelationPredicateBucket(new PredicateExpression(MemberMessageExchangeFields.Folder == AuctionFolders.Feedback));
+      return new RelationPredicateBucket(new PredicateExpression(MemberMessageFields.Folder == AuctionFolders.Feedback));
     }
 
     public DataTable GetOrdersDynamicList(RelationPredicateBucket x_Filter, ISortExpression x_SortClauses, int x_PageNumber, int x_PageSize)
     {
       DataTable i_Table = new DataTable();
-      _EbaySessionMgr.DBConnector.Adapter.FetchTypedList(new ApOrderTypedViewEntityFactory().CreateFields(), i_Table, x_Filter, 0, x_SortClauses, true, null, x_PageNumber, x_PageSize);
+      _EbaySessionMgr.DBConnector.Adapter.FetchTypedList(new ApOrdersEntityFactory().CreateFields(), i_Table, x_Filter, 0, x_SortClauses, true, null, x_PageNumber, x_PageSize);
       if (AmazonUtils.IsAmazonItem(i_Table))
         RemoveAmazonPIIFromOrdersTable(i_Table);
 
@@ -583,21 +583,21 @@ namespace ElviZa.BLL.Managers
     public DataTable GetStockItemsDynamicList(RelationPredicateBucket x_Filter, ISortExpression x_SortClauses, int x_PageNumber, int x_PageSize)
     {
       DataTable i_Table = new DataTable();
-      _EbaySessionMgr.DBConnector.Adapter.FetchTypedList(new StockItemsEntityFactory().CreateFields(), i_Table, x_Filter, 0, x_SortClauses, true, null, x_PageNumber, x_PageSize);
+      _EbaySessionMgr.DBConnector.Adapter.FetchTypedList(new StockItemEntityFactory().CreateFields(), i_Table, x_Filter, 0, x_SortClauses, true, null, x_PageNumber, x_PageSize);
       return i_Table;
     }
 
     public DataTable GetMemberMessageDynamicList(RelationPredicateBucket x_Filter, ISortExpression x_SortClauses, int x_PageNumber, int x_PageSize)
     {
       DataTable i_Table = new DataTable();
-      _EbaySessionMgr.DBConnector.Adapter.FetchTypedList(new MemberMessageExchangeEntityFactory().CreateFields(), i_Table, x_Filter, 0, x_SortClauses, true, null, x_PageNumber, x_PageSize);
+      _EbaySessionMgr.DBConnector.Adapter.FetchTypedList(new MemberMessageEntityFactory().CreateFields(), i_Table, x_Filter, 0, x_SortClauses, true, null, x_PageNumber, x_PageSize);
       return i_Table;
     }
 
     public DataTable GetContactsDynamicList(RelationPredicateBucket x_Filter, ISortExpression x_SortClauses, int x_PageNumber, int x_PageSize)
     {
       DataTable i_Table = new DataTable();
-      _EbaySessionMgr.DBConnector.Adapter.FetchTypedList(new EbayUsersEntityFactory().CreateFields(), i_Table, x_Filter, 0, x_SortClauses, true, null, x_PageNumber, x_PageSize);
+      _EbaySessionMgr.DBConnector.Adapter.FetchTypedList(new EbayuserEntityFactory().CreateFields(), i_Table, x_Filter, 0, x_SortClauses, true, null, x_PageNumber, x_PageSize);
       return i_Table;
     }
 

@@ -106,7 +106,7 @@ namespace ElviZa.BLL.Managers
 
                     var prefetch = this.GetDbUserPrefetchPath();
 
-                    if (adapter.FetchEntity(dbUser, new RelationPredicateBucket(DAL.EntityFields.DbuserId == x_Id), prefetch))
+                    if (adapter.FetchEntity(dbUser, new RelationPredicateBucket(DAL.HelperClasses.DbuserFields.ID == x_Id), prefetch))
                         this.OnUserRetrieved(dbUser, adapter);
                     else
                         dbUser = null;
@@ -134,7 +134,7 @@ namespace ElviZa.BLL.Managers
 
 			// Unlike the lookup by id, this does not call OnUserRetrieved and does not filter by
 			// environment.
-			if (adapter.FetchEntity(dbUser, new RelationPredicateBucket(DAL.EntityFields.EbaySystemId == x_Eais), prefetch))
+			if (adapter.FetchEntity(dbUser, new RelationPredicateBucket(DAL.HelperClasses.DbuserFields.EbaySystemId == x_Eais), prefetch))
 				return dbUser;
 
 			return null;
@@ -171,10 +171,10 @@ namespace ElviZa.BLL.Managers
 			{
 				// The % operator is a LIKE match, so wildcard characters in the name are applied
 				// as patterns; only the first match is loaded, by id.
-				RelationPredicateBucket rPred = new RelationPredicateBucket(DAL.EntityFields.Username % x_sEbayUsername);
+				RelationPredicateBucket rPred = new RelationPredicateBucket(DAL.HelperClasses.DbuserFields.EBayUser % x_sEbayUsername);
 				this.AddEnvironmentFilter(rPred);
 
-				DAL.TypedListClasses.ArrayListTypedList alUsers = new DAL.TypedListClasses.ArrayListTypedList(DAL.EntityFields.DbuserId);
+				DAL.TypedListClasses.ArrayListTypedList alUsers = new DAL.TypedListClasses.ArrayListTypedList(DAL.HelperClasses.DbuserFields.ID);
 
 				x_Adapter.FetchTypedList(alUsers, rPred);
 
@@ -192,7 +192,7 @@ namespace ElviZa.BLL.Managers
 
 			bool bUserFound = false;
 
-			RelationPredicateBucket oFilter = new RelationPredicateBucket(DAL.EntityFields.Username == x_sEbayUsername);
+			RelationPredicateBucket oFilter = new RelationPredicateBucket(DAL.HelperClasses.DbuserFields.EBayUser == x_sEbayUsername);
 
 			// The join to the default-environment config makes this exact-name lookup find only
 			// users that have such a config row.
@@ -219,7 +219,7 @@ namespace ElviZa.BLL.Managers
 
 				// Returns whichever matching row the database yields first; no ordering is
 				// applied.
-				if (adapter.FetchEntity(dbUser, new RelationPredicateBucket(DAL.EntityFields.DefaultEnvId == x_EnvId), prefetch))
+				if (adapter.FetchEntity(dbUser, new RelationPredicateBucket(DAL.HelperClasses.DbuserFields.EnvironmentID == x_EnvId), prefetch))
 					return dbUser;
 			}
 
@@ -254,13 +254,13 @@ namespace ElviZa.BLL.Managers
 			this.AddEnvironmentFilter(rPred);
 
 			if (x_ExcludeDummyUsers)
-				rPred.PredicateExpression.Add(DAL.EntityFields.Token != DbUserManager.DummyUserToken);
+				rPred.PredicateExpression.Add(DAL.HelperClasses.DbuserFields.ApiTokenBasevalue != DbUserManager.DummyUserToken);
 
 			// Always leaves out rows named "undefined" and rows with an empty token, even when
 			// placeholder accounts are included.
-			rPred.PredicateExpression.Add(DAL.EntityFields.Username != "undefined");
+			rPred.PredicateExpression.Add(DAL.HelperClasses.DbuserFields.EBayUser != "undefined");
 
-			rPred.PredicateExpression.Add(DAL.EntityFields.Token != "");
+			rPred.PredicateExpression.Add(DAL.HelperClasses.DbuserFields.ApiTokenBasevalue != "");
 
 			x_Adapter.FetchEntityCollection(col, rPred, prefetch);
 
@@ -280,10 +280,10 @@ namespace ElviZa.BLL.Managers
             {
                 // Uses the IsDummyUser flag here, whereas LoadUsers uses the token marker, so the
                 // two lists can differ.
-                var _rPred = new RelationPredicateBucket(DAL.EntityFields.IsDummyUser == false);
+                var _rPred = new RelationPredicateBucket(DAL.HelperClasses.DbuserFields.IsDummyUser == false);
                 this.AddEnvironmentFilter(_rPred);
 
-                DAL.TypedListClasses.ArrayListTypedList typedList = new DAL.TypedListClasses.ArrayListTypedList(DAL.EntityFields.Username);
+                DAL.TypedListClasses.ArrayListTypedList typedList = new DAL.TypedListClasses.ArrayListTypedList(DAL.HelperClasses.DbuserFields.EBayUser);
 
                 adapter.FetchTypedList(typedList, _rPred);
 
@@ -353,7 +353,7 @@ namespace ElviZa.BLL.Managers
 			var user = new DAL.EntityClasses.DbuserEntity();
 			// The result of the fetch is ignored; if no row matches, a new entity is filled and
 			// saved as a new row.
-			x_Adapter.FetchEntity(user, new RelationPredicateBucket(DAL.EntityFields.DbuserId == x_EbayUserDBID));
+			x_Adapter.FetchEntity(user, new RelationPredicateBucket(DAL.HelperClasses.DbuserFields.ID == x_EbayUserDBID));
 
 			this.AssignValuesToUser(user, x_EbayUserType, x_Token, x_AuthType, x_ExpirationDate, x_CreationDate); 
 
@@ -497,7 +497,7 @@ namespace ElviZa.BLL.Managers
 			DAL.EntityClasses.DbuserEntity DbUser = new DAL.EntityClasses.DbuserEntity();
 			using (var adapter = DataAccessAdapterFactory.CreateAdapter())
 			{
-				if (adapter.FetchEntity(DbUser, new RelationPredicateBucket(DAL.EntityFields.DbuserId == x_DBUserDBID), this.GetDbUserPrefetchPath()))
+				if (adapter.FetchEntity(DbUser, new RelationPredicateBucket(DAL.HelperClasses.DbuserFields.ID == x_DBUserDBID), this.GetDbUserPrefetchPath()))
 				{
 					int olddbconfigid = -1;
 
@@ -565,7 +565,7 @@ namespace ElviZa.BLL.Managers
 		public bool UserExists(string x_sEbayUsername)
         {
 
-					RelationPredicateBucket _rPred = new RelationPredicateBucket(DAL.EntityFields.Username % x_sEbayUsername);
+					RelationPredicateBucket _rPred = new RelationPredicateBucket(DAL.HelperClasses.DbuserFields.EBayUser % x_sEbayUsername);
 
 					this.AddEnvironmentFilter(_rPred);
 
@@ -585,7 +585,7 @@ namespace ElviZa.BLL.Managers
         public bool UserExists(int x_DbUserId)
         {
 
-					RelationPredicateBucket _rPred = new RelationPredicateBucket(DAL.EntityFields.DbuserId == x_DbUserId);
+					RelationPredicateBucket _rPred = new RelationPredicateBucket(DAL.HelperClasses.DbuserFields.ID == x_DbUserId);
 
 					this.AddEnvironmentFilter(_rPred);
 
@@ -722,10 +722,10 @@ namespace ElviZa.BLL.Managers
 		/// <returns></returns>
 		public string GetEbayUsernameFromAppUserId(int x_AppUserId, DataAccessAdapterBase x_Adapter)
 		{
-			RelationPredicateBucket _rPred = new RelationPredicateBucket(DAL.EntityFields.DbuserId == x_AppUserId);
+			RelationPredicateBucket _rPred = new RelationPredicateBucket(DAL.HelperClasses.DbuserFields.ID == x_AppUserId);
 
 			AddEnvironmentFilter(_rPred);
-			DAL.TypedListClasses.ArrayListTypedList typedList = new DAL.TypedListClasses.ArrayListTypedList(DAL.EntityFields.Username);
+			DAL.TypedListClasses.ArrayListTypedList typedList = new DAL.TypedListClasses.ArrayListTypedList(DAL.HelperClasses.DbuserFields.EBayUser);
 
 			x_Adapter.FetchTypedList(typedList, _rPred);
 
@@ -799,7 +799,7 @@ namespace ElviZa.BLL.Managers
                 // stored category.
                 RelationPredicateBucket filterBucket = new RelationPredicateBucket(DAL.EntityFields.StorecategoryId == (int)x_StoreCategoryID);
                 filterBucket.Relations.Add(DAL.RelationClasses.StaticEbaystorecategoryRelations.DbuserEbaystoreCategoryUsingStorecategoryIdDbuserIdStatic);
-                filterBucket.PredicateExpression.Add(DAL.EntityFields.DbuserId == x_UserDBID);
+                filterBucket.PredicateExpression.Add(DAL.HelperClasses.DbuserFields.ID == x_UserDBID);
 
                 using (var adapter = DataAccessAdapterFactory.CreateAdapter())
                 {
@@ -850,7 +850,7 @@ namespace ElviZa.BLL.Managers
 
         private RelationPredicateBucket CreateEnvironmentFilter()
         {
-            return new RelationPredicateBucket(DAL.EntityFields.DefaultEnvId == (int)_EbaySessionMgr.Env);
+            return new RelationPredicateBucket(DAL.HelperClasses.DbuserFields.EnvironmentID == (int)_EbaySessionMgr.Env);
         }
 
 

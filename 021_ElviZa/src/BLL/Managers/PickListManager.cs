@@ -273,7 +273,7 @@ namespace ElviZa.BLL.Managers
         {
             // Prefetch
             PrefetchPath2 prefetch = new PrefetchPath2(EntityType.TransactionsEntity);
-            prefetch.Add(TransactionsEntity.PrefetchPathOrder, 0).SubPath.Add(ApOrdersEntity.PrefetchPathApOrdersParts);
+            prefetch.Add(TransactionsEntity.PrefetchPathOrder, 0);
             prefetch.Add(TransactionsEntity.PrefetchPathStockItem, 0).SubPath.Add(StockItemEntity.PrefetchPathStockItemStockMapping);
 
             // Filter
@@ -281,13 +281,13 @@ namespace ElviZa.BLL.Managers
             RelationPredicateBucket filter = new RelationPredicateBucket();
             // Only New or Paid orders that are not NonShipping are loaded. Sorting by stock item
             // keeps transactions of the same item next to each other.
-            filter.PredicateExpression.Add(ApOrdersFields.StateFlag.In(new int[2]
+            filter.PredicateExpression.Add(ApOrdersFields.Flag.In(new int[2]
                                                                          {
                                                                          Convert.ToInt32(ElviZa.Config.OrderState.New),
                                                                          Convert.ToInt32(ElviZa.Config.OrderState.Paid)
                                                                          }));
             filter.PredicateExpression.AddWithAnd(TransactionsFields.OrderDBID.In(x_OrderDBIDs));
-            filter.PredicateExpression.AddWithAnd(ApOrdersFields.StateFlag != (int)OrderState.NonShipping);
+            filter.PredicateExpression.AddWithAnd(ApOrdersFields.Flag != (int)OrderState.NonShipping);
 
             // Sort
             SortExpression sort = new SortExpression(TransactionsFields.StockItemDBID | SortOperator.Ascending);
@@ -322,12 +322,11 @@ namespace ElviZa.BLL.Managers
 
             prefetch.Add(PickItemEntity.PrefetchPathTransaction, 0).SubPath
                             .Add(TransactionsEntity.PrefetchPathOrder, 0).SubPath
-                            .Add(ApOrdersEntity.PrefetchPathApOrdersAddresses, 0).SubPath
-                            .Add(ApOrdersAddressesEntity.PrefetchPathCountries, 0);
+                            .Add(ApOrdersEntity.PrefetchPathShippingAddress, 0);
 
             prefetch.Add(PickItemEntity.PrefetchPathStockItem, 0).SubPath
-                            .Add(StockItemEntity.PrefetchPathStockItemImages, 0).SubPath
-                            .Add(StockItemImagesEntity.PrefetchPathImage);
+                            .Add(StockItemEntity.PrefetchPathStockItemImagesMapping, 0).SubPath
+                            .Add(StockItemImagesMappingEntity.PrefetchPathApImages);
 
             // Sort
             SortExpression sort = new SortExpression(new SortClause(PickItemFields.StockLocationFromDBID, SortOperator.Ascending));
@@ -562,7 +561,7 @@ namespace ElviZa.BLL.Managers
                 TransactionsEntity entity = itemEntity.Transaction;
 
                 int iStockItemId = entity.StockItemDBID;
-                decimal dNetPPU = entity.NetPerPiece;
+                decimal dNetPPU = entity.TransactionPrice;
                 int iSourceDocID = (int)WarehouseMovementType.docType_PickList;
                 int iSourceDocPosID = 0;
                 int iToDocID = (int)WarehouseMovementType.docType_PickList;
@@ -654,18 +653,14 @@ namespace ElviZa.BLL.Managers
 
             prefetch.Add(PickItemEntity.PrefetchPathTransaction, 0).SubPath
                             .Add(TransactionsEntity.PrefetchPathOrder, 0).SubPath
-                            .Add(ApOrdersEntity.PrefetchPathApOrdersAddresses, 0).SubPath
-                            .Add(ApOrdersAddressesEntity.PrefetchPathCountries, 0);
+                            .Add(ApOrdersEntity.PrefetchPathShippingAddress, 0);
 
             IPrefetchPathElement2 stockItemPath = prefetch.Add(PickItemEntity.PrefetchPathStockItem, 0);
 
             stockItemPath.SubPath
-                            .Add(StockItemEntity.PrefetchPathStockItemImages, 0).SubPath
-                            .Add(StockItemImagesEntity.PrefetchPathImage);
+                            .Add(StockItemEntity.PrefetchPathStockItemImagesMapping, 0).SubPath
+                            .Add(StockItemImagesMappingEntity.PrefetchPathApImages);
 
-            stockItemPath.SubPath
-                            .Add(StockItemEntity.PrefetchPathStockItemEsm, 0).SubPath
-                            .Add(StockItemEsmEntity.PrefetchPathEsmStatus);
 
 
             using (ElviZa.DAL.DatabaseSpecific.DataAccessAdapter adapter = new ElviZa.DAL.DatabaseSpecific.DataAccessAdapter())
@@ -679,8 +674,7 @@ namespace ElviZa.BLL.Managers
         {
             // Prefetch
             PrefetchPath2 prefetch = new PrefetchPath2(EntityType.ApOrdersEntity);
-            prefetch.Add(ApOrdersEntity.PrefetchPathApOrdersAddresses, 0).SubPath
-                    .Add(ApOrdersAddressesEntity.PrefetchPathCountries);
+            prefetch.Add(ApOrdersEntity.PrefetchPathShippingAddress, 0);
 
             using (ElviZa.DAL.DatabaseSpecific.DataAccessAdapter adapter = new ElviZa.DAL.DatabaseSpecific.DataAccessAdapter())
             {
@@ -697,9 +691,8 @@ namespace ElviZa.BLL.Managers
 
             IPrefetchPathElement2 trans = prefetch.Add(ApOrdersEntity.PrefetchPathTransactions, 0, new PredicateExpression(
                             new FieldCompareRangePredicate(TransactionsFields.StockItemDBID, null, x_StockItemDBID)));
-            trans.SubPath.Add(TransactionsEntity.PrefetchPathParts);
 
-            IPrefetchPathElement2 parcels = prefetch.Add(ApOrdersEntity.PrefetchPathParcelRecipientOrders);
+            IPrefetchPathElement2 parcels = prefetch.Add(ApOrdersEntity.PrefetchPathParcels);
             parcels.SubPath.Add(ParcelEntity.PrefetchPathParcelSNTransMapping).SubPath.Add(ParcelSNTransMappingEntity.PrefetchPathTransactions);
 
 
@@ -755,7 +748,7 @@ namespace ElviZa.BLL.Managers
                     // Build filter and load
                     RelationPredicateBucket filter = new RelationPredicateBucket();
                     filter.PredicateExpression.Add(ApOrdersFields.State == (int)OrderState.Paid);
-                    filter.PredicateExpression.AddWithAnd(ApOrdersFields.StateFlag != (int)OrderState.NonShipping);
+                    filter.PredicateExpression.AddWithAnd(ApOrdersFields.Flag != (int)OrderState.NonShipping);
 
                     SetPicklistFilterFromSalesOrderRelevantEntities(workflow, filter);
 
@@ -805,7 +798,7 @@ namespace ElviZa.BLL.Managers
             // Build filter
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(ApOrdersFields.State == (int)OrderState.Paid);
-            filter.PredicateExpression.AddWithAnd(ApOrdersFields.StateFlag != (int)OrderState.NonShipping);
+            filter.PredicateExpression.AddWithAnd(ApOrdersFields.Flag != (int)OrderState.NonShipping);
             RelationPredicateBucket partFilter = new RelationPredicateBucket();
 
             if (x_Workflow.IncludeParts)
@@ -829,7 +822,7 @@ namespace ElviZa.BLL.Managers
             // other runs can see that they are in progress.
             foreach (ApOrdersEntity ord in temp)
             {
-                ord.ProcessingStatus = (int)SalesProcessState.PicklistProcessing;
+                ord.AppOrderProcessingState = (int)SalesProcessState.PicklistProcessing;
                 uow.AddForSave(ord);
             }
 
@@ -905,7 +898,7 @@ namespace ElviZa.BLL.Managers
 
                 foreach (DataRow transaction in transactionsByOrder[OrderDBIDvalue])
                 {
-                    AddTransactionToPicklist(x_StockDBID, transaction, ref create, ref picklist, ref picklists, TransactionsFields.StockItemDBID.Name, TransactionsFields.NetPerPiece.Name, ref iQuantityCurrentItem);
+                    AddTransactionToPicklist(x_StockDBID, transaction, ref create, ref picklist, ref picklists, TransactionsFields.StockItemDBID.Name, TransactionsFields.TransactionPrice.Name, ref iQuantityCurrentItem);
                 }
 
                 // All transactions of the order are on the pick list now
@@ -1064,16 +1057,15 @@ namespace ElviZa.BLL.Managers
 
             filter.PredicateExpression.Add(PickListFields.WorkflowDBID == x_WorkflowDBID);
             filter.PredicateExpression.Add(PickListFields.StatusID.In((int)PickListState.Pending, (int)PickListState.InProcess));
-            filter.PredicateExpression.Add(ApOrdersFields.ProcessingStatus.In((int)SalesProcessState.PickingRequired, (int)SalesProcessState.PicklistProcessing));
+            filter.PredicateExpression.Add(ApOrdersFields.AppOrderProcessingState.In((int)SalesProcessState.PickingRequired, (int)SalesProcessState.PicklistProcessing));
 
             IPrefetchPathElement2 pickItems = prefetch.Add(PickListEntity.PrefetchPathPickItems, 0);
             pickItems.SubPath.Add(PickItemEntity.PrefetchPathStockLocationFrom, 0);
             pickItems.SubPath.Add(PickItemEntity.PrefetchPathStockItem, 0);
 
-            IPrefetchPathElement2 orders = pickItems.SubPath.Add(PickItemEntity.PrefetchPathOrderByOrderDBID, 0);
+            IPrefetchPathElement2 orders = pickItems.SubPath.Add(PickItemEntity.PrefetchPathOrder, 0);
 
             IPrefetchPathElement2 trans = orders.SubPath.Add(ApOrdersEntity.PrefetchPathTransactions, 0);
-            trans.SubPath.Add(TransactionsEntity.PrefetchPathParts);
 
             // With a stock DBID, the pick items and transactions are restricted to that stock item
             // DBID.
@@ -1084,7 +1076,7 @@ namespace ElviZa.BLL.Managers
                 trans.Filter = new PredicateExpression(new FieldCompareRangePredicate(TransactionsFields.StockItemDBID, null, x_StockDBID));
             }
 
-            IPrefetchPathElement2 parcels = orders.SubPath.Add(ApOrdersEntity.PrefetchPathParcelRecipientOrders);
+            IPrefetchPathElement2 parcels = orders.SubPath.Add(ApOrdersEntity.PrefetchPathParcels);
             parcels.SubPath.Add(ParcelEntity.PrefetchPathParcelSNTransMapping).SubPath.Add(ParcelSNTransMappingEntity.PrefetchPathTransactions);
 
             int iMax = 0;
