@@ -45,3 +45,18 @@ namespace ElviZa.Tests.Connectors
         }
     }
 }
+
+namespace ElviZa.Tests.Connectors
+{
+    public class AmazonConfigurationTests
+    {
+        [Fact]
+        public void GetMarketplaceIDByBuyerEmail_TakesTheMailDomainsMarketplaceElseTheDefault()
+        {
+            var config = new ElviZa.Connectors.SellingPlatforms.Amazon.AmazonConfiguration();
+
+            Assert.Equal("A13V1IB3VIYZZH", config.GetMarketplaceIDByBuyerEmail("buyer@marketplace.amazon.fr"));
+            Assert.Equal("X", config.GetMarketplaceIDByBuyerEmail("buyer@example.invalid", "X"));
+        }
+    }
+}

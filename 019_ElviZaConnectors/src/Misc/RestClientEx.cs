@@ -131,6 +131,17 @@ namespace ElviZa.Connectors.Misc
       {
       }
 
+      /// <summary>
+      /// A client for url; with null the base URL is left for the caller to set.
+      /// </summary>
+      public RestClientEx( string url )
+      {
+         if ( url != null )
+         {
+            BaseUrl = new Uri( url );
+         }
+      }
+
       public RestClientEx( string url, string x_LogFile )
          : base( url )
       {

@@ -57,6 +57,15 @@ namespace ElviZa.Connectors.SellingPlatforms
         /// Platform-specific access data (eBay: SellingPlatformConnectorConfig_eBay).
         /// </summary>
         public object KeysHader { get; set; }
+        public string LogDirectory { get; set; } = "";
+        public string ConnectorConfigKey { get; set; } = "";
+        public string SellerID { get; set; } = "";
+        public int SiteID { get; set; }
+        public SellingPlatformConnectorType ConnectorType { get; set; }
+        public bool ReadSettingsFromFile { get; set; }
+        public string SettingsFile { get; set; } = "";
+        public SellingPlatform SellingPlatformID { get; set; }
+        public string AuthenticationToken { get; set; } = "";
         #endregion
 
         /// <summary>
@@ -108,5 +117,15 @@ namespace ElviZa.Connectors.SellingPlatforms
         {
             SetAdditionalSetting(x_Key, System.Convert.ToString(x_Value, System.Globalization.CultureInfo.InvariantCulture));
         }
+    }
+
+    public enum SellingPlatformConnectorType
+    {
+        SellingPlatform
+    }
+
+    public enum SellingPlatform
+    {
+        Amazon_Marketplace
     }
 }

@@ -19,6 +19,7 @@ using Amazon;
 using Amazon.Runtime;
 using Utils.DataManipulation;
 using ElviZa.Connectors.SellingPlatforms.Amazon.Models.Feeds;
+using ElviZa.Connectors.SellingPlatforms.Amazon.Models.Feeds.XML;
 using ElviZa.Connectors.SellingPlatforms.Amazon.Helper;
 using Utils.Sys;
 
@@ -27,7 +28,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon
     ///
     /// API client is mainly responible for making the HTTP call to the API backend.
     ///
-    public class AmazonClient
+    public partial class AmazonClient
     {
         #region Fields
         private JsonSerializerSettings serializerSettings;
@@ -451,7 +452,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon
                             || (response.ContentType != null && response.Content.StartsWith("["))
                             || (response.ContentType != null && response.Content.StartsWith("{")))
                         {
-                            result = DeserializeJson(response, null);
+                            result = Deserialize(response, null);
                             if (result == null)
                             {
                                 // Valid result comes in as a Jobject normally.
@@ -620,7 +621,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon
         {
             if (obj is DateTime)
             {
-                return ((DateTime)obj).ToString(Configuration.DateTime, CultureInfo.InvariantCulture);
+                return ((DateTime)obj).ToString(Configuration.DateTimeFormat, CultureInfo.InvariantCulture);
             }
             else if (obj is Enum)
             {
@@ -687,7 +688,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon
         /// HTTP body of response.
         /// Model type.
         /// Object.
-        public dynamic DeserializeJson(IRestResponse response, Type type, FeedDocument.CompressionAlgorithmEnum? compressionAlgorithm = null)
+        public dynamic Deserialize(IRestResponse response, Type type, FeedDocument.CompressionAlgorithmEnum? compressionAlgorithm = null)
         {
             if (response.Content == null)
             {

@@ -11,6 +11,7 @@ using ElviZa.Connectors.SellingPlatforms.Amazon.Signer;
 using ElviZa.Connectors.SellingPlatforms.Amazon.Utilities;
 using RestSharp;
 using Utils;
+using ElviZa.Connectors.SellingPlatforms.Interfaces;
 
 
 namespace ElviZa.Connectors.SellingPlatforms.Amazon
@@ -18,7 +19,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon
     /// <summary>
     /// Configuration
     /// </summary>
-    public class AmazonConfiguration
+    public partial class AmazonConfiguration
     {
         #region static properties
 
@@ -215,9 +216,9 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon
                 SettingsFile = "1V-AmazonConnectorConfig.xml",
                 SellingPlatformID = SellingPlatform.Amazon_Marketplace,
                 SiteID = SellingPlatformSite.GermanyAmazon.ID,
-                UserName = "seller@shop.example",
+                Username = "seller@shop.example",
                 Password = "YOUR_PASSWORD",
-                ApiID = "YOUR_API_ID",
+                ApiId = "YOUR_API_ID",
                 AuthenticationToken = "PartnerId=YOUR_PARTNER_ID"
             };
 
@@ -275,7 +276,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon
         {
             // Zero means "not set" and defers to the client's timeout, which requires
             // CreateApiClient to have run first or ApiClient is null.
-            get => _timeout != 0 ? _timeout : ApiClient.RestClient.Timeout;
+            get => _timeout != 0 ? _timeout : ApiClient.Client.Timeout;
             set => _timeout = value;
         }
 
@@ -315,9 +316,8 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon
 
         public AmazonClient CreateApiClient()
         {
-            // AmazonCredentials must be set before this call; each call replaces the cached client
-            // returned by ApiClient.
-            this._apiClient = new AmazonClient(this, SignatureCredentials.BuildFrom(AmazonCredentials));
+            // Each call replaces the cached client returned by ApiClient.
+            this._apiClient = new AmazonClient(this);
 
             return this._apiClient;
         }
@@ -351,8 +351,8 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon
             return new List<string>
             {
                 Config.SellerID,
-                Config.ApiID,
-                Config.UserName, Config.Password, // i don't think we use it any longer, but still leave it here for being on the safe side
+                Config.ApiId,
+                Config.Username, Config.Password, // i don't think we use it any longer, but still leave it here for being on the safe side
                 Config.AuthenticationToken
             };
         }

@@ -42,7 +42,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Apis
         public String GetBasePath()
         {
             // Throws a NullReferenceException if Configuration or its ApiClient is null.
-            return this.Configuration.ApiClient.RestClient.BaseUrl.ToString();
+            return this.Configuration.ApiClient.Client.BaseUrl.ToString();
         }
     }
 }

@@ -15,6 +15,14 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Apis
     public class FbaOutboundApi : ApiBase, IFbaOutboundApi, IApiAccessor
     {
         /// <summary>
+        /// Initializes a new instance of the <see cref="FbaOutboundApi"/> class.
+        /// </summary>
+        /// <param name="configuration">An instance of the Configuration</param>
+        public FbaOutboundApi(AmazonConfiguration configuration) : base(configuration)
+        {
+        }
+
+        /// <summary>
         /// Deletes the specified fulfillment order.
         /// </summary>
         /// <exception cref="ElviZa.Connectors.Common.Exception.GeneralException">Thrown when fails to make API call</exception>

@@ -16,6 +16,14 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Apis
     /// </summary>
     public class FeedsApi : ApiBase, IFeedsApi, IApiAccessor
     {
+        /// <summary>
+        /// Initializes a new instance of the <see cref="FeedsApi"/> class.
+        /// </summary>
+        /// <param name="configuration">An instance of the Configuration</param>
+        public FeedsApi(AmazonConfiguration configuration) : base(configuration)
+        {
+        }
+
         #region XmlType
         /// <summary>
         /// These are readonly, so they can be set only here or in a constructor. The Get…FeedType

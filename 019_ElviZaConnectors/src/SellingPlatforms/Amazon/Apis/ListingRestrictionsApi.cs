@@ -12,6 +12,14 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Apis
     public class ListingRestrictionsApi : ApiBase
     {
         /// <summary>
+        /// Initializes a new instance of the <see cref="ListingRestrictionsApi"/> class.
+        /// </summary>
+        /// <param name="configuration">An instance of the Configuration</param>
+        public ListingRestrictionsApi(AmazonConfiguration configuration) : base(configuration)
+        {
+        }
+
+        /// <summary>
         /// Gets default header.
         /// </summary>
         /// <exception cref="ElviZa.Connectors.Common.Exception.GeneralException">Thrown when fails to make API call</exception>

@@ -12,6 +12,14 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Apis
     public class MerchantFulfillmentApi : ApiBase, IMerchantFulfillmentApi, ElviZa.Connectors.SellingPlatforms.Amazon.Interfaces.Apis.IApiAccessor
     {
         /// <summary>
+        /// Initializes a new instance of the <see cref="MerchantFulfillmentApi"/> class.
+        /// </summary>
+        /// <param name="configuration">An instance of the Configuration</param>
+        public MerchantFulfillmentApi(AmazonConfiguration configuration) : base(configuration)
+        {
+        }
+
+        /// <summary>
         /// The service cancels a shipment. Cancelling the shipment indicates that you will not ship the item and the Amazon Buy Shipping service refunds the cost of the shipment to the buyer. Before you purchase a shipment, you can check the characteristics of the shipment, including any Amazon Buy Shipping service restrictions, by calling the getEligibleShipmentServices operation. For more information about using the getEligibleShipmentServices operation, consult the Amazon Buy Shipping API Guide.  Usage Plans:  | Plan type | Rate (requests per second) | Burst |  | ---- | ---- | ---- |  |Default| 10 | 15 |   
         /// </summary>
         /// <exception cref="AuctionStudio.Connectors.SellingPlatforms.Amazon.Interfaces.Apis.ApiException">Thrown when fails to make API call</exception>

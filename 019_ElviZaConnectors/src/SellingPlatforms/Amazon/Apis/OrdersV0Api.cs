@@ -14,6 +14,14 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Apis
     /// </summary>
     public class OrdersV0Api : ApiBase, IOrdersV0Api
     {
+        /// <summary>
+        /// Initializes a new instance of the <see cref="OrdersV0Api"/> class.
+        /// </summary>
+        /// <param name="configuration">An instance of the Configuration</param>
+        public OrdersV0Api(AmazonConfiguration configuration) : base(configuration)
+        {
+        }
+
 
         /// <summary>
         /// Returns the order that you specify.

@@ -19,6 +19,14 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Apis
     public class ReportsApi : ApiBase, ElviZa.Connectors.SellingPlatforms.Amazon.Interfaces.Apis.IReportsApi, ElviZa.Connectors.SellingPlatforms.Amazon.Interfaces.Apis.IApiAccessor
     {
         /// <summary>
+        /// Initializes a new instance of the <see cref="ReportsApi"/> class.
+        /// </summary>
+        /// <param name="configuration">An instance of the Configuration</param>
+        public ReportsApi(AmazonConfiguration configuration) : base(configuration)
+        {
+        }
+
+        /// <summary>
         /// Cancels the report that you specify. Only reports with processingStatus&#x3D;IN_QUEUE can be cancelled. Cancelled reports are returned in subsequent calls to the getReports operation if the processingStatuses parameter is set to CANCELLED. 
         /// </summary>
         /// <exception cref="AuctionStudio.Connectors.SellingPlatforms.Amazon.Interfaces.Apis.ApiException">Thrown when fails to make API call</exception>

@@ -13,6 +13,14 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Apis
     public class TokensApi : ApiBase, ElviZa.Connectors.SellingPlatforms.Amazon.Interfaces.Apis.ITokensApi, ElviZa.Connectors.SellingPlatforms.Amazon.Interfaces.Apis.IApiAccessor
     {
         /// <summary>
+        /// Initializes a new instance of the <see cref="TokensApi"/> class.
+        /// </summary>
+        /// <param name="configuration">An instance of the Configuration</param>
+        public TokensApi(AmazonConfiguration configuration) : base(configuration)
+        {
+        }
+
+        /// <summary>
         /// Unlike the other APIs here, this has only one variant, and it returns the ApiResponse
         /// wrapper directly. Callers get the status and headers along with the restricted data
         /// token response.

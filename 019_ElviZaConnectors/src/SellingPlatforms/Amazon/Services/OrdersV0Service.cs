@@ -24,17 +24,17 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Services
 
         public GetOrderResponse GetOrder(string orderId)
         {
-            return OrderV0Api.GetOrder(orderId);
+            return OrderV0Api.GetOrder(orderId)?.Data;
         }
 
         public GetOrderAddressResponse GetOrderAddress(string orderId)
         {
-            return OrderV0Api.GetOrderAddress(orderId);
+            return OrderV0Api.GetOrderAddress(orderId)?.Data;
         }
 
         public GetOrderBuyerInfoResponse GetOrderBuyerInfo(string orderId)
         {
-            return OrderV0Api.GetOrderBuyerInfo(orderId);
+            return OrderV0Api.GetOrderBuyerInfo(orderId)?.Data;
         }
 
         /// <summary>
@@ -43,12 +43,12 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Services
         /// </summary>
         public GetOrderItemsResponse GetOrderItems(string orderId, string nextToken = null)
         {
-            return OrderV0Api.GetOrderItems(orderId, nextToken);
+            return OrderV0Api.GetOrderItems(orderId, nextToken)?.Data;
         }
 
         public GetOrderItemsBuyerInfoResponse GetOrderItemsBuyerInfo(string orderId, string nextToken = null)
         {
-            return OrderV0Api.GetOrderItemsBuyerInfo(orderId, nextToken);
+            return OrderV0Api.GetOrderItemsBuyerInfo(orderId, nextToken)?.Data;
         }
 
         /// <summary>
@@ -57,7 +57,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Services
         /// </summary>
         public GetOrdersResponse GetOrders(List<string> marketplaceIds, string createdAfter = null, string createdBefore = null, string lastUpdatedAfter = null, string lastUpdatedBefore = null, List<string> orderStatuses = null, List<string> fulfillmentChannels = null, List<string> paymentMethods = null, string buyerEmail = null, string sellerOrderId = null, int? maxResultsPerPage = null, List<string> easyShipShipmentStatuses = null, string nextToken = null, List<string> amazonOrderIds = null, string actualFulfillmentSupplySourceId = null, bool? isISPU = null, string storeChainStoreId = null)
         {
-            return OrderV0Api.GetOrders(marketplaceIds, createdAfter, createdBefore, lastUpdatedAfter, lastUpdatedBefore, orderStatuses, fulfillmentChannels, paymentMethods, buyerEmail, sellerOrderId, maxResultsPerPage, easyShipShipmentStatuses, nextToken, amazonOrderIds, actualFulfillmentSupplySourceId, isISPU, storeChainStoreId);
+            return OrderV0Api.GetOrders(marketplaceIds, createdAfter, createdBefore, lastUpdatedAfter, lastUpdatedBefore, orderStatuses, fulfillmentChannels, paymentMethods, buyerEmail, sellerOrderId, maxResultsPerPage, easyShipShipmentStatuses, nextToken, amazonOrderIds, actualFulfillmentSupplySourceId, isISPU, storeChainStoreId)?.Data;
         }
     }
 }

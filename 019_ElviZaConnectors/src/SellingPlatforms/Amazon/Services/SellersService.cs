@@ -22,6 +22,11 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Services
         public SellersApi SellersAPI { get => sellersApi; set => sellersApi = value; }
 
         /// <summary>
+        /// Marketplaces the seller takes part in, once loaded.
+        /// </summary>
+        private List<string> _marketplaceParticipations;
+
+        /// <summary>
         /// Seller Service Constructor
         /// </summary>
         /// <param name="configuration"></param>

@@ -7,11 +7,22 @@ using Newtonsoft.Json;
 namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.Sellers
 {
     /// <summary>
-    /// GetMarketplaceParticipationsResponse
+    /// The response of getMarketplaceParticipations.
     /// </summary>
     [DataContract]
     public partial class GetMarketplaceParticipationsResponse : IEquatable<GetMarketplaceParticipationsResponse>
     {
+        /// <summary>
+        /// Initializes a new instance of the <see cref="GetMarketplaceParticipationsResponse" /> class.
+        /// </summary>
+        public GetMarketplaceParticipationsResponse(List<MarketplaceParticipationEntry> payload = default(List<MarketplaceParticipationEntry>))
+        {
+            this.Payload = payload;
+        }
+
+        [DataMember(Name="payload", EmitDefaultValue=false)]
+        public List<MarketplaceParticipationEntry> Payload { get; set; }
+
         /// <summary>
         /// Returns the string presentation of the object
         /// </summary>
@@ -19,6 +30,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.Sellers
         {
             var sb = new StringBuilder();
             sb.Append("class GetMarketplaceParticipationsResponse {\n");
+            sb.Append("  Payload: ").Append(Payload).Append("\n");
             sb.Append("}\n");
             return sb.ToString();
         }
@@ -41,7 +53,8 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.Sellers
             if (input == null)
                 return false;
 
-            return true;
+            return true
+                && (this.Payload == input.Payload || (this.Payload != null && input.Payload != null && this.Payload.SequenceEqual(input.Payload)));
         }
 
         public override int GetHashCode()
@@ -49,6 +62,8 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.Sellers
             unchecked
             {
                 int hashCode = 41;
+                if (this.Payload != null)
+                    hashCode = hashCode * 59 + this.Payload.GetHashCode();
                 return hashCode;
             }
         }
