@@ -127,6 +127,19 @@ namespace ElviZa.Helpers.Synchronizers
         }
         #endregion
 
+        /// <summary>
+        /// The key GPRSData.DocumentsBySkuLanguage holds this document under.
+        /// </summary>
+        public String SkuLanguageKey
+        {
+            get { return GenerateSkuLanguageKey(SKU, Language); }
+        }
+
+        public static String GenerateSkuLanguageKey(String x_SKU, String x_Language)
+        {
+            return ((x_SKU ?? "").Trim() + "|" + (x_Language ?? "").Trim()).ToLowerInvariant();
+        }
+
         #region Methods
         public GPRSDownload GetDownload(String docType)
         {
