@@ -37,7 +37,7 @@ namespace ElviZa.BLL.Managers
 
     public int GetCountForFolder(AuctionFolders x_Folder)
     {
-      return GetCountForFolder(new DbLoadOptions(x_Folder));
+      return GetCountForFolder(new DbLoadOptions() { AuctionFolder = x_Folder });
     }
 
     public int GetCountForFolder(DbLoadOptions x_Options, bool x_ThrowException = false)
@@ -577,6 +577,13 @@ namespace ElviZa.BLL.Managers
       if (AmazonUtils.IsAmazonItem(i_Table))
         RemoveAmazonPIIFromOrdersTable(i_Table);
 
+      return i_Table;
+    }
+
+    public DataTable GetItemsDynamicList(RelationPredicateBucket x_Filter, ISortExpression x_SortClauses, int x_PageNumber, int x_PageSize)
+    {
+      DataTable i_Table = new DataTable();
+      _EbaySessionMgr.DBConnector.Adapter.FetchTypedList(new ItemsEntityFactory().CreateFields(), i_Table, x_Filter, 0, x_SortClauses, true, null, x_PageNumber, x_PageSize);
       return i_Table;
     }
 
