@@ -32,20 +32,20 @@ namespace ElviZa.BLL.Wrapper {
 		/// default object here.
 		/// </summary>
 		public ItemVariations GetItemVariationSpec() {
-			if (string.IsNullOrWhiteSpace(Item.ItemVariationSpec)) {
+			if (string.IsNullOrWhiteSpace(Item.VariationSpecs)) {
 				return null;
 			}
 			ItemVariations d = null;
 			try {
-				d = (ItemVariations)Utils.DataManipulation.Serializer.Deserialize(Item.ItemVariationSpec, typeof(ItemVariations));
+				d = (ItemVariations)Utils.DataManipulation.Serializer.Deserialize(Item.VariationSpecs, typeof(ItemVariations));
 			} catch (Exception ex) {
-				new Logger(this).Write("Error deserializing ItemVariations: " + Item.ItemVariationSpec, ex);
+				new Logger(this).Write("Error deserializing ItemVariations: " + Item.VariationSpecs, ex);
 			}
 			return d;
 		}
 
 		public void SetItemVariationSpec(ItemVariations x_ItemVariations) {
-			Item.ItemVariationSpec = Utils.DataManipulation.Serializer.Serialize(x_ItemVariations);
+			Item.VariationSpecs = Utils.DataManipulation.Serializer.Serialize(x_ItemVariations);
 		}
 
 
