@@ -75,7 +75,7 @@ namespace ElviZa.DAL.DatabaseSpecific
 		/// </summary>
 		private void InitVwTransactionsTypedViewMappings()
 		{
-			this.AddElementMapping("VwTransactionsTypedView", @"AUCTIONSTUDIO", @"Default", @"Vw_Transactions", 29);
+			this.AddElementMapping("VwTransactionsTypedView", @"AUCTIONSTUDIO", @"Default", @"Vw_Transactions", 30);
 			this.AddElementFieldMapping("VwTransactionsTypedView", "ID", "ID", false, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 0);
 			this.AddElementFieldMapping("VwTransactionsTypedView", "DbItemID", "DbItemID", false, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 1);
 			this.AddElementFieldMapping("VwTransactionsTypedView", "TransactionID", "TransactionID", false, "VarChar", 48, 0, 0, false, "", null, typeof(System.String), 2);
@@ -114,6 +114,7 @@ namespace ElviZa.DAL.DatabaseSpecific
 			this.AddElementFieldMapping("VwTransactionsTypedView", "VatPercent", "VATPercent", false, "Double", 0, 0, 0, false, "", null, typeof(System.Double), 26);
 			this.AddElementFieldMapping("VwTransactionsTypedView", "Variant", "Variant", false, "VarChar", 255, 0, 0, false, "", null, typeof(System.String), 27);
 			this.AddElementFieldMapping("VwTransactionsTypedView", "Sku", "Sku", false, "VarChar", 255, 0, 0, false, "", null, typeof(System.String), 28);
+			this.AddElementFieldMapping("VwTransactionsTypedView", "OrderPos", "OrderPos", false, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 29);
 		}
 
 		/// <summary>

@@ -62,8 +62,10 @@ namespace ElviZa.DAL
 		Variant,
 		///<summary>Sku. </summary>
 		Sku,
+		///<summary>OrderPos. </summary>
+		OrderPos,
 		/// <summary>
-		/// Holds the field count, 29, with Sku at 28. Keep it last. Inserting a field shifts money
+		/// Holds the field count, 30, with OrderPos at 29. Keep it last. Inserting a field shifts money
 		/// columns such as AmountPaid at 7 and TransactionPrice at 14.
 		/// </summary>
 		AmountOfFields

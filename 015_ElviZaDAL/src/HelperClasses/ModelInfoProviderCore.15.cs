@@ -305,6 +305,7 @@ namespace ElviZa.DAL.HelperClasses{
 			base.AddElementFieldInfo("VwTransactionsTypedView", "VatPercent", typeof(System.Double), false, false, true, false, (int)VwTransactionsFieldIndex.VatPercent, 0, (System.Byte)DefaultPrecision, (System.Byte)DefaultScale);
 			base.AddElementFieldInfo("VwTransactionsTypedView", "Variant", typeof(System.String), false, false, true, false, (int)VwTransactionsFieldIndex.Variant, 255, (System.Byte)DefaultPrecision, (System.Byte)DefaultScale);
 			base.AddElementFieldInfo("VwTransactionsTypedView", "Sku", typeof(System.String), false, false, true, false, (int)VwTransactionsFieldIndex.Sku, 255, (System.Byte)DefaultPrecision, (System.Byte)DefaultScale);
+			base.AddElementFieldInfo("VwTransactionsTypedView", "OrderPos", typeof(System.Int32), false, false, true, false, (int)VwTransactionsFieldIndex.OrderPos, 0, (System.Byte)DefaultPrecision, (System.Byte)DefaultScale);
 		}
 	}
 }

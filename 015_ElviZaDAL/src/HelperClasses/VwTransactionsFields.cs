@@ -170,5 +170,11 @@ namespace ElviZa.DAL.HelperClasses
 			get	{ return ModelInfoProviderSingleton.GetInstance().CreateField2(VwTransactionsFieldIndex.Sku); }
 		}
 
+		/// <summary>Creates a new VwTransactionsEntity.OrderPos field instance</summary>
+		public static EntityField2 OrderPos
+		{
+			get	{ return ModelInfoProviderSingleton.GetInstance().CreateField2(VwTransactionsFieldIndex.OrderPos); }
+		}
+
 	}
 }

@@ -854,5 +854,34 @@ namespace ElviZa.DAL.TypedViewClasses
 		{
 			this[_parent.SkuColumn] = System.Convert.DBNull;
 		}
+
+		/// <summary>Represents the property which maps onto view field 'OrderPos'. </summary>
+		public System.Int32 OrderPos
+		{
+		    get 
+		    { 
+				if(IsOrderPosNull())
+				{
+					return (System.Int32)ElviZa.DAL.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.Int32));
+				}
+				else
+				{
+					return (System.Int32)this[_parent.OrderPosColumn];
+				}
+		    }
+		    set { this[_parent.OrderPosColumn] = value; }
+		}
+
+		/// <summary>Returns true if the value in field 'OrderPos' is NULL, false otherwise.</summary>
+		public bool IsOrderPosNull()
+		{
+			return IsNull(_parent.OrderPosColumn);
+		}
+
+		/// <summary>Sets the value of field 'OrderPos' to NULL.</summary>
+		public void SetOrderPosNull()
+		{
+			this[_parent.OrderPosColumn] = System.Convert.DBNull;
+		}
 	}
 }

@@ -56,6 +56,7 @@ namespace ElviZa.DAL.TypedViewClasses
 		private DataColumn _columnVatPercent;
 		private DataColumn _columnVariant;
 		private DataColumn _columnSku;
+		private DataColumn _columnOrderPos;
 		
 		/// <summary>
 		/// This holds the field metadata for the view. It is fetched again in `InitClass` and
@@ -75,10 +76,10 @@ namespace ElviZa.DAL.TypedViewClasses
 
 		#region Class Constants
 		/// <summary>
-		/// This count equals the number of columns created in `InitClass` (29) and has to be kept
+		/// This count equals the number of columns created in `InitClass` (30) and has to be kept
 		/// in step with it.
 		/// </summary>
-		private const int AmountOfFields = 29;
+		private const int AmountOfFields = 30;
 		#endregion
 		
 
@@ -235,12 +236,14 @@ namespace ElviZa.DAL.TypedViewClasses
 			_fieldsCustomProperties.Add("Variant", fieldHashtable);
 			fieldHashtable = new Hashtable();
 			_fieldsCustomProperties.Add("Sku", fieldHashtable);
+			fieldHashtable = new Hashtable();
+			_fieldsCustomProperties.Add("OrderPos", fieldHashtable);
 		}
 
 		/// <summary>Initializes the type by setting up the table adapter, table and fields.</summary>
  		protected override void InitClass()
 		{
-			// The order of the 29 columns below is the column order of the table, and it matches
+			// The order of the 30 columns below is the column order of the table, and it matches
 			// `AmountOfFields`. Adding or removing a column means changing the constant,
 			// `InitMembers`, the custom property setup and the column properties together.
 			TableName = "VwTransactions";		
@@ -277,6 +280,7 @@ namespace ElviZa.DAL.TypedViewClasses
 			_columnVatPercent = GeneralUtils.CreateTypedDataTableColumn("VatPercent", @"VatPercent", typeof(System.Double), base.Columns);
 			_columnVariant = GeneralUtils.CreateTypedDataTableColumn("Variant", @"Variant", typeof(System.String), base.Columns);
 			_columnSku = GeneralUtils.CreateTypedDataTableColumn("Sku", @"Sku", typeof(System.String), base.Columns);
+			_columnOrderPos = GeneralUtils.CreateTypedDataTableColumn("OrderPos", @"OrderPos", typeof(System.Int32), base.Columns);
 			
 			// The field metadata is looked up by the typed view name, not by `TableName`. Renaming
 			// the class or the view requires both names to stay in step with the provider.
@@ -322,6 +326,7 @@ namespace ElviZa.DAL.TypedViewClasses
 			_columnVatPercent = base.Columns["VatPercent"];
 			_columnVariant = base.Columns["Variant"];
 			_columnSku = base.Columns["Sku"];
+			_columnOrderPos = base.Columns["OrderPos"];
 			
 			// This key must match the typed view name registered with the model info provider, the
 			// same key `InitClass` uses.
@@ -561,6 +566,12 @@ namespace ElviZa.DAL.TypedViewClasses
 		internal DataColumn SkuColumn
 		{
 			get { return _columnSku; }
+		}
+
+		/// <summary>Represents the column OrderPos in the typed view.</summary>
+		internal DataColumn OrderPosColumn
+		{
+			get { return _columnOrderPos; }
 		}
 		
 		/// <summary>
