@@ -8,6 +8,10 @@ namespace ElviZa.Config
         None = 0,
         Accessories = 1,
         CustomersWhoBuyThisArtikel = 2,
-        SimilarArtikel = 3
+        SimilarArtikel = 3,
+        /// <summary>
+        /// A relation the user adds by hand (016 StockItemRelationsList).
+        /// </summary>
+        Other = 4
     }
 }
