@@ -42,5 +42,38 @@ namespace ElviZa.Connectors.Shipping.UPS.Client
         {
             DefaultHeader[key] = value;
         }
+
+        /// <summary>
+        /// Whether calls are answered by canned test data instead of UPS.
+        /// </summary>
+        public MockingMode MockingMode { get; set; }
+
+        public string Client_Id { get; set; }
+
+        public string Client_Secret { get; set; }
+
+        /// <summary>
+        /// Base address of the UPS REST services.
+        /// </summary>
+        public string RestServicesUrl { get; set; }
+
+        public WorkflowLocationID? WorkflowLocationID { get; set; }
+
+        /// <summary>
+        /// The token the calls are made with.
+        /// </summary>
+        public ElviZa.Connectors.Shipping.UPS.Model.OAuthClientCredentials.TokenSuccessResponse OAuthResponse { get; set; }
+    }
+
+    public enum MockingMode
+    {
+        Never
+    }
+
+    /// <summary>
+    /// The UPS location a shipment workflow runs at; its values come from the settings as numbers.
+    /// </summary>
+    public enum WorkflowLocationID
+    {
     }
 }
