@@ -130,7 +130,7 @@ namespace ElviZa.DAL.DatabaseSpecific
 		/// </summary>
 		private void InitParcelEntityMappings()
 		{
-			this.AddElementMapping("ParcelEntity", @"AUCTIONSTUDIO", @"Default", @"Parcels", 12, 0);
+			this.AddElementMapping("ParcelEntity", @"AUCTIONSTUDIO", @"Default", @"Parcels", 13, 0);
 			// Int32 key from PARCELS_ID_GEN. ParcelSNTransMappings.ParcelDBID uses the same Int32
 			// type.
 			this.AddElementFieldMapping("ParcelEntity", "ID", "ID", false, "Integer", 0, 0, 0, false, "PARCELS_ID_GEN", null, typeof(System.Int32), (int)ParcelFieldIndex.ID);
@@ -151,6 +151,7 @@ namespace ElviZa.DAL.DatabaseSpecific
 			this.AddElementFieldMapping("ParcelEntity", "Weight", "Weight", true, "Decimal", 0, 18, 4, false, "", null, typeof(System.Decimal), (int)ParcelFieldIndex.Weight);
 			// BulkFreightCode is limited to 10 characters.
 			this.AddElementFieldMapping("ParcelEntity", "BulkFreightCode", "BulkFreightCode", true, "VarChar", 10, 0, 0, false, "", null, typeof(System.String), (int)ParcelFieldIndex.BulkFreightCode);
+			this.AddElementFieldMapping("ParcelEntity", "ProcessorCalc", "ProcessorCalc", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), (int)ParcelFieldIndex.ProcessorCalc);
 		}
 		
 		/// <summary>

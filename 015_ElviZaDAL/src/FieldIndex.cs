@@ -1200,6 +1200,8 @@ namespace ElviZa.DAL
 		BulkFreightCode,
 		/// <summary>
 		/// Amount of enum elements
+		///<summary>ProcessorCalc. </summary>
+		ProcessorCalc,
 		/// </summary>
 		AmountOfFields
 	}

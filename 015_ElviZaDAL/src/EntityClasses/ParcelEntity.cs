@@ -40,6 +40,14 @@ namespace ElviZa.DAL.EntityClasses
 
 		}
 
+
+		/// <summary>The ProcessorCalc property of the Entity Parcel</summary>
+		public virtual System.Int32 ProcessorCalc
+		{
+			get { return (System.Int32)GetValue((int)ParcelFieldIndex.ProcessorCalc, true); }
+			set { SetValue((int)ParcelFieldIndex.ProcessorCalc, value); }
+		}
+
 		/// <summary>Static meta-data storage for navigator related information</summary>
 		protected class ParcelEntityStaticMetaData : SD.LLBLGen.Pro.ORMSupportClasses.EntityCore<SD.LLBLGen.Pro.ORMSupportClasses.IEntityFields2>.EntityStaticMetaDataBase
 		{

@@ -84,5 +84,11 @@ namespace ElviZa.DAL.HelperClasses
 		{
 			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((Enum)ParcelFieldIndex.BulkFreightCode); }
 		}
+		/// <summary>Creates a new ParcelEntity.ProcessorCalc field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 ProcessorCalc
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(ParcelFieldIndex.ProcessorCalc); }
+		}
+
 	}
 }
