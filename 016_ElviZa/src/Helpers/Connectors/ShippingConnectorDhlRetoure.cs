@@ -23,9 +23,9 @@ namespace ElviZa.Helpers.Connectors
     public class ShippingConnectorDhlRetoure : ShippingConnectorBase
     {
         /// <summary>
-        /// This cast throws if Settings is not a ShippingConnectorDhlRetoureSettings.
+        /// The DHL Retoure part of the connector's setting.
         /// </summary>
-        private ShippingConnectorDhlRetoureSettings _DhlRetoureSettings =>(ShippingConnectorDhlRetoureSettings)this.Settings; // Quasi-Setting-Property for cast       
+        private ShippingConnectorDhlRetoureSettings _DhlRetoureSettings => this.Settings.DhlRetoureSettings; // Quasi-Setting-Property       
             
         public override void SendShipmentsInternal(
             List<Shipment> x_Shipments,
