@@ -89,7 +89,7 @@ namespace ElviZa.BLL.Managers
         {
             ParcelEntity parcel = new ParcelEntity();
             parcel.IsNew = true;
-            parcel.BarCode = "";
+            parcel.TrackingNumber = "";
             parcel.ShippingNote = x_ShippingNote;
             parcel.ProcessorCalc = 0;
             return parcel;
