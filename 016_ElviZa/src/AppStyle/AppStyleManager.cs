@@ -128,6 +128,61 @@ namespace ElviZa.AppStyle
         public object Themes { get; set; }
         public string ThemesPath { get; set; }
         public Infragistics.Win.UltraWinForm.UltraFormManager UltraFormManager { get; set; }
+
+        /// <summary>
+        /// The control and form the manager styles (the designer sets them).
+        /// </summary>
+        public Control Parent { get; set; }
+        public Form OwnerForm { get; set; }
+        public ProductColor ProductColorTheme { get; set; }
+
+        /// <summary>
+        /// Appearances of the styles that controls are put into with Style or SetControlStyleType.
+        /// </summary>
+        public DisabledAppearanceSettings DisabledAppearance { get; } = new DisabledAppearanceSettings();
+        public Infragistics.Win.Appearance DefaultWinExplorerBarAppearance { get; } = new Infragistics.Win.Appearance();
+        public Infragistics.Win.Appearance GrayedOutHyperLink { get; } = new Infragistics.Win.Appearance() { ForeColor = System.Drawing.SystemColors.GrayText };
+        public Infragistics.Win.Appearance GrayedOutComboEditor { get; } = new Infragistics.Win.Appearance() { ForeColor = System.Drawing.SystemColors.GrayText };
+
+        /// <summary>
+        /// The appearance of disabled controls; with AlwaysUseAppearance it is used instead of the
+        /// control's own disabled look.
+        /// </summary>
+        public class DisabledAppearanceSettings : Infragistics.Win.Appearance
+        {
+            public bool AlwaysUseAppearance { get; set; }
+        }
+        #endregion
+
+        #region Control styles
+        /// <summary>
+        /// Puts the control into the appearance of the given style.
+        /// </summary>
+        public void SetControlStyleType(Control x_Control, AppStyleType x_Type)
+        {
+            switch (x_Type)
+            {
+                case AppStyleType.GrayedOutHyperlink:
+                    this.Style(x_Control, this.GrayedOutHyperLink, ControlState.Normal);
+                    break;
+            }
+        }
+
+        public void Style(Control x_Control, Infragistics.Win.AppearanceBase x_Appearance, ControlState x_State)
+        {
+            if (x_Appearance == null) return;
+            x_Appearance.ApplyTo(x_Control);
+        }
+
+        /// <summary>
+        /// Sets the control's text from the caption resource of the key; without one the text stays.
+        /// </summary>
+        public void SetCaption(Control x_Control, string x_CaptionKey)
+        {
+            string caption = ElviZa.Properties.Resources.ResourceManager?.GetString(x_CaptionKey);
+            if (caption != null)
+                x_Control.Text = caption;
+        }
         #endregion
 
         #region ISupportInitialize Members

@@ -697,6 +697,7 @@ namespace ElviZa.AppStyle
         General_User,
         General_Users,
         General_WaitIndicator,
+        General_WindowHelp,
         HtmlEditor_btnAlignCenter,
         HtmlEditor_btnAlignJustify,
         HtmlEditor_btnAlignLeft,

@@ -39,5 +39,38 @@ namespace ElviZa.BLL
             : base(name)
         {
         }
+
+        /// <summary>
+        /// When the task last started; null while it never has.
+        /// </summary>
+        public DateTime? LastRun
+        {
+            get { return LastRunTime == DateTime.MinValue ? (DateTime?)null : LastRunTime; }
+        }
+
+        /// <summary>
+        /// The next daily start at the schedule's time of day; null while the task is disabled or
+        /// has no schedule.
+        /// </summary>
+        public DateTime? NextScheduled
+        {
+            get
+            {
+                if (!Enabled || Schedule == null || Schedule.Type != ScheduleTypeEnum.Daily)
+                    return null;
+                DateTime next = DateTime.Today + Schedule.StartTime.TimeOfDay;
+                return next > DateTime.Now ? next : next.AddDays(1);
+            }
+        }
+
+        /// <summary>
+        /// Stores the task's settings through SchedulerConfig. The flag tells whether the caller wants
+        /// the configuration saved too; that is the caller's to do (SchedulerSettings passes false and
+        /// saves it once after its loop).
+        /// </summary>
+        public void Save(bool x_SaveConfiguration)
+        {
+            SchedulerConfig.Save(this);
+        }
     }
 }
