@@ -174,13 +174,15 @@ namespace ElviZa.BLL.Managers
 				RelationPredicateBucket rPred = new RelationPredicateBucket(DAL.HelperClasses.DbuserFields.EBayUser % x_sEbayUsername);
 				this.AddEnvironmentFilter(rPred);
 
-				DAL.TypedListClasses.ArrayListTypedList alUsers = new DAL.TypedListClasses.ArrayListTypedList(DAL.HelperClasses.DbuserFields.ID);
+				DAL.HelperClasses.ResultsetFields alFields = new DAL.HelperClasses.ResultsetFields(1);
+				alFields.DefineField(DAL.HelperClasses.DbuserFields.ID, 0);
+				System.Data.DataTable alUsers = new System.Data.DataTable();
 
-				x_Adapter.FetchTypedList(alUsers, rPred);
+				x_Adapter.FetchTypedList(alFields, alUsers, rPred);
 
-				if (alUsers.Count > 0)
+				if (alUsers.Rows.Count > 0)
 				{
-					int iDBUserID = (int)alUsers[0].DbuserId;
+					int iDBUserID = Convert.ToInt32(alUsers.Rows[0][0]);
 
 					return LoadDbUser(iDBUserID);
 				}
@@ -249,7 +251,7 @@ namespace ElviZa.BLL.Managers
 		{
 			var rPred = new RelationPredicateBucket();
 			var prefetch = this.GetDbUserPrefetchPath();
-			var col = new DAL.HelperClasses.DbuserCollection();
+			var col = new DAL.HelperClasses.EntityCollection(new DAL.FactoryClasses.DbuserEntityFactory());
 
 			this.AddEnvironmentFilter(rPred);
 
@@ -283,13 +285,15 @@ namespace ElviZa.BLL.Managers
                 var _rPred = new RelationPredicateBucket(DAL.HelperClasses.DbuserFields.IsDummyUser == false);
                 this.AddEnvironmentFilter(_rPred);
 
-                DAL.TypedListClasses.ArrayListTypedList typedList = new DAL.TypedListClasses.ArrayListTypedList(DAL.HelperClasses.DbuserFields.EBayUser);
+                DAL.HelperClasses.ResultsetFields typedListFields = new DAL.HelperClasses.ResultsetFields(1);
+                typedListFields.DefineField(DAL.HelperClasses.DbuserFields.EBayUser, 0);
+                System.Data.DataTable typedList = new System.Data.DataTable();
 
-                adapter.FetchTypedList(typedList, _rPred);
+                adapter.FetchTypedList(typedListFields, typedList, _rPred);
 
-                foreach (DAL.TypedListClasses.ArrayListItem currentItem in typedList)
+                foreach (System.Data.DataRow currentItem in typedList.Rows)
                 {
-                    alUserNames.Add(currentItem.Username);
+                    alUserNames.Add(currentItem[0]);
                 }
 
             }
@@ -725,12 +729,14 @@ namespace ElviZa.BLL.Managers
 			RelationPredicateBucket _rPred = new RelationPredicateBucket(DAL.HelperClasses.DbuserFields.ID == x_AppUserId);
 
 			AddEnvironmentFilter(_rPred);
-			DAL.TypedListClasses.ArrayListTypedList typedList = new DAL.TypedListClasses.ArrayListTypedList(DAL.HelperClasses.DbuserFields.EBayUser);
+			DAL.HelperClasses.ResultsetFields typedListFields = new DAL.HelperClasses.ResultsetFields(1);
+			typedListFields.DefineField(DAL.HelperClasses.DbuserFields.EBayUser, 0);
+			System.Data.DataTable typedList = new System.Data.DataTable();
 
-			x_Adapter.FetchTypedList(typedList, _rPred);
+			x_Adapter.FetchTypedList(typedListFields, typedList, _rPred);
 
-			if (typedList.Count > 0)
-				return ((DAL.TypedListClasses.ArrayListItem)(typedList[0])).Username;
+			if (typedList.Rows.Count > 0)
+				return Convert.ToString(typedList.Rows[0][0]);
 
 			return "";
 		}

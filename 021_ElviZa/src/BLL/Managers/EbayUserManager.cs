@@ -106,7 +106,7 @@ namespace ElviZa.BLL.Managers
 				uPOSBuyer = ConvertUserToEbayUserConverter.ConvertApiUserToEbayUserEntity(typeEbayUser);
 				// The eBay-side ID comes from configuration, not from the template user, so every
 				// POS buyer record shares the same configured ID.
-				uPOSBuyer.EbayUserId = Config.DefaultConfiguration.POSBuyerEbayId;
+				uPOSBuyer.UserID = Config.DefaultConfiguration.POSBuyerEbayId;
 				uPOSBuyer.LastUpdate = DateTime.Now;
 
 				// Save must run before Id is read; Id is taken as the database key assigned by
@@ -138,7 +138,7 @@ namespace ElviZa.BLL.Managers
 			var flags = (int)EbayuserOptions.AutoSendOrderStatus;
 			var ebayUsers = new EntityCollection<EbayuserEntity>();
 			var bucket = new RelationPredicateBucket();
-			bucket.Relations.Add(EbayuserEntity.Relations.DbuserEntityUsingOptions);
+			bucket.Relations.Add(EbayuserEntity.Relations.DbuserEntityUsingDbUserID);
 
 			bucket.PredicateExpression.Add(DbuserFields.PreferencesFlags.BitwiseAnd(flags).GreaterThan(0));
 			// Only master Dbusers qualify, so the same flag on other Dbusers is ignored.
@@ -436,7 +436,7 @@ namespace ElviZa.BLL.Managers
 
 			// The user is the seller when the API UserID equals the logged-on user's eBay ID. Only
 			// then does the billing-address setting apply; otherwise it is null.
-			bool bUserIsSeller = Globals.Init.gApplicationManager.LoggedOnUser.EbayUserId == userType.UserID;
+			bool bUserIsSeller = Globals.Init.gApplicationManager.LoggedOnUser.EBayUser == userType.UserID;
 
 			bool? lastBillingAddressSave = bUserIsSeller ? Globals.Init.gApplicationManager.ApplicationSettings.LastBillingAddressSave : (bool?)null;
 
@@ -499,7 +499,7 @@ namespace ElviZa.BLL.Managers
 				uEbayUser.MotorsDealer = userType.MotorsDealer;
 
 				UpdateEbayUserEmailsClass updateEmailClass = null;
-				if (uEbayUser.EbayUserDBID > 0)
+				if (uEbayUser.ID > 0)
 				{
 					// A new entity gets email-update data with only the new ID. An existing,
 					// non-copy entity with a plain Id2 records its old and new IDs for re-keying.
@@ -668,7 +668,7 @@ namespace ElviZa.BLL.Managers
 
 		public VwEbayUsersTypedView LoadEbayUserRows(List<int> x_EbayUserDBIDs)
 		{
-			var filter = new PredicateExpression(VwEbayusersFields.Id.In(x_EbayUserDBIDs));
+			var filter = new PredicateExpression(VwEbayUsersFields.ID.In(x_EbayUserDBIDs));
 			var ds = new VwEbayUsersTypedView();
 			new DataAccessAdapter().FetchTypedView(ds, new RelationPredicateBucket(filter));
 
