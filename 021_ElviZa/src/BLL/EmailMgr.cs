@@ -104,7 +104,7 @@ namespace ElviZa.BLL
 
 		public EntityCollection LoadFolders()
 		{
-			MailFoldersCollection oFolders = new MailFoldersCollection();
+			EntityCollection oFolders = new EntityCollection(new MailFoldersEntityFactory());
 			DataAccessAdapter oAdapter = new DataAccessAdapter();			
 			oAdapter.FetchEntityCollection(oFolders, null);
 			return oFolders;
@@ -486,14 +486,14 @@ namespace ElviZa.BLL
             long cnt = 0;
             if (IsMailOutboxFolder(x_iFolderId) == true)
             {
-                EntityCollection oMailsFromFolder = new EntityCollection(MailOutboxEntity.Fields, new MailOutboxEntityFactory());
+                EntityCollection oMailsFromFolder = new EntityCollection(new MailOutboxEntityFactory());
                 RelationPredicateBucket oBucket = CreateFilterForMailOutbox(x_iFolderId, x_Options);
                 DataAccessAdapter oAdapter = new DataAccessAdapter();
                 cnt = oAdapter.GetDbCount(oMailsFromFolder, oBucket);
             }
             else
             {
-                EntityCollection oMailsFromFolder = new EntityCollection(MailInboxEntity.Fields, new MailInboxEntityFactory());
+                EntityCollection oMailsFromFolder = new EntityCollection(new MailInboxEntityFactory());
                 RelationPredicateBucket oBucket = CreateFilterForMailInbox(x_iFolderId, x_Options);
                 DataAccessAdapter oAdapter = new DataAccessAdapter();
                 cnt = oAdapter.GetDbCount(oMailsFromFolder, oBucket);
@@ -522,7 +522,7 @@ namespace ElviZa.BLL
         /// </summary>
         public EntityCollection GetMailsFromInboxForFolder(int x_iFolderId, DbLoadOptions x_Options)
         {
-            EntityCollection oMailsInFromFolder = new EntityCollection(MailInboxEntity.Fields, new MailInboxEntityFactory());
+            EntityCollection oMailsInFromFolder = new EntityCollection(new MailInboxEntityFactory());
             RelationPredicateBucket oBucket = CreateFilterForMailInbox(x_iFolderId, x_Options);
             DataAccessAdapter oAdapter = new DataAccessAdapter();
             oAdapter.FetchEntityCollection(oMailsInFromFolder, oBucket);
@@ -583,12 +583,12 @@ namespace ElviZa.BLL
                 if ((x_Options & DbLoadOptions.HideSent) == DbLoadOptions.HideSent)
                 {
                     oBucket = new RelationPredicateBucket(MailOutboxFields.FolderId == x_iFolderId);
-                    oBucket.PredicateExpression.AddWithAnd(MailOutboxFields.Sent == false);
+                    oBucket.PredicateExpression.AddWithAnd(MailOutboxFields.DateSent == DBNull.Value);
                 }
                 else if ((x_Options & DbLoadOptions.HideNotSent) == DbLoadOptions.HideNotSent)
                 {
                     oBucket = new RelationPredicateBucket(MailOutboxFields.FolderId == x_iFolderId);
-                    oBucket.PredicateExpression.AddWithAnd(MailOutboxFields.Sent == true);
+                    oBucket.PredicateExpression.AddWithAnd(MailOutboxFields.DateSent != DBNull.Value);
                 }
                 else
                 {
@@ -607,7 +607,7 @@ namespace ElviZa.BLL
         /// </summary>
 		public EntityCollection GetMailsFromOutboxForFolder(int x_iFolderId, DbLoadOptions x_Options)
 		{
-			EntityCollection oMailsOutFromFolder = new EntityCollection(MailOutboxEntity.Fields, new MailOutboxEntityFactory());
+			EntityCollection oMailsOutFromFolder = new EntityCollection(new MailOutboxEntityFactory());
             RelationPredicateBucket oBucket = CreateFilterForMailOutbox(x_iFolderId, x_Options);
             
 			DataAccessAdapter oAdapter = new DataAccessAdapter();
@@ -617,7 +617,7 @@ namespace ElviZa.BLL
 
 		public EntityCollection LoadInboxMails(List<string> x_EmailAddresses, List<string> x_EbayItemIds, string x_EbayUser)
 		{
-			MailInboxCollection oCol = new MailInboxCollection();
+			EntityCollection oCol = new EntityCollection(new MailInboxEntityFactory());
 
 			// All conditions are joined with OR, so mail matching any address, item ID or user is
 			// returned.
@@ -643,7 +643,7 @@ namespace ElviZa.BLL
 			}
 
 
-			oCol.GetMulti(oBucket);
+			new DataAccessAdapter().FetchEntityCollection(oCol, oBucket);
 			return oCol;
 		}
 
@@ -654,14 +654,12 @@ namespace ElviZa.BLL
 
 		public MailInboxEntity LoadMail(Guid x_MailInboxId)
 		{
-			MailInboxCollection oCol = new MailInboxCollection();
-			return oCol.GetSingle(new RelationPredicateBucket(MailInboxFields.MID == x_MailInboxId));
+			return new DataAccessAdapter().FetchNewEntity<MailInboxEntity>(new RelationPredicateBucket(MailInboxFields.MID == x_MailInboxId));
 		}
 
 		public MailOutboxEntity LoadMail(int x_MailOutboxId)
 		{
-			MailOutboxCollection oCol = new MailOutboxCollection();
-			return oCol.GetSingle(new RelationPredicateBucket(MailOutboxFields.MOID == x_MailOutboxId));
+			return new DataAccessAdapter().FetchNewEntity<MailOutboxEntity>(new RelationPredicateBucket(MailOutboxFields.MOID == x_MailOutboxId));
 		}
 
 		public bool SaveMail(MailOutboxEntity x_Mail)
@@ -887,7 +885,7 @@ namespace ElviZa.BLL
         {
             var retList = new List<MovedAttachmentInfo>();
 
-            MailAttachmentsCollection oCol = new MailAttachmentsCollection();
+            EntityCollection<MailAttachmentsEntity> oCol = new EntityCollection<MailAttachmentsEntity>();
             x_Adapter.FetchEntityCollection(oCol, x_Filter);
 
             foreach (MailAttachmentsEntity oAttachmentEntity in oCol)
