@@ -41,12 +41,16 @@ namespace ElviZa.AppStyle
         ApOrderHandling_tabOrder,
         ApOrderHandling_tabPayment,
         ApOrderHandling_tabSales,
+        Attention,
         BuyerDetails_tabBuyer,
         BuyerDetails_tabContact,
         BuyerDetails_tabInfo,
         BuyerDetails_tabNotes,
         BuyerDetails_tabOrders,
         BuyerDetails_tabSupplier,
+        Chat,
+        ChatOk,
+        Clock,
         /// <summary>
         /// Common_ keys are shared by controls on many screens. Changing one of them affects every
         /// screen that uses it, unlike the screen-specific keys.
@@ -124,6 +128,7 @@ namespace ElviZa.AppStyle
         DocumentType_ReturnedOrder,
         DocumentType_ShippingNote,
         DocumentType_SupplierOrder,
+        Duration,
         EbayListingType_Auction,
         EbayListingType_Chinese,
         EbayListingType_Dutch,
@@ -162,6 +167,7 @@ namespace ElviZa.AppStyle
         ExtensibleFields_SendEmail,
         FAddStockItemVariations_tabInstances,
         FAddStockItemVariations_tabSpecs,
+        False,
         FAppUserManager_tabDetails,
         FAppUserManager_tabPermissions,
         FAutoExportSettingsEditor_tabAdvancedOptions,
@@ -224,6 +230,11 @@ namespace ElviZa.AppStyle
         FItemVariations_tabItemSpecifics,
         FItemVariations_tabQuantityAndPrices,
         FItemVariations_tabVariationSpecs,
+        flag1_16,
+        flag2_16,
+        flag3_16,
+        flag4_16,
+        flag5_16,
         /// <summary>
         /// Flags_ keys end in a two-letter code and are listed alphabetically by that code. A new
         /// flag belongs at its alphabetical position, which renumbers every key that follows.
@@ -698,6 +709,8 @@ namespace ElviZa.AppStyle
         General_Users,
         General_WaitIndicator,
         General_WindowHelp,
+        GroupItem,
+        HasNote,
         HtmlEditor_btnAlignCenter,
         HtmlEditor_btnAlignJustify,
         HtmlEditor_btnAlignLeft,
@@ -728,6 +741,7 @@ namespace ElviZa.AppStyle
         HtmlEditor_tabCode,
         HtmlEditor_tabEditor,
         HtmlEditor_tabPreview,
+        InpaymentType,
         ItemDetails_tabDescr,
         ItemDetails_tabDetails,
         ItemDetails_tabPayment,
@@ -746,6 +760,7 @@ namespace ElviZa.AppStyle
         ItemStatus_Scheduled,
         ItemStatus_StockItemAssigned,
         ItemStatus_StockItemNotAssigned,
+        ListingType,
         LockedErrorProvider_Locked,
         MailFolder_Archiv,
         MailFolder_Inbox,
@@ -879,6 +894,7 @@ namespace ElviZa.AppStyle
         MsgBox_Information,
         MsgBox_Question,
         MsgBox_Warning,
+        New,
         /// <summary>
         /// OrderList_ keys come in pairs for each document type and state: the state and its Not
         /// form. Each flag on a row therefore needs both images.
@@ -941,12 +957,14 @@ namespace ElviZa.AppStyle
         /// </summary>
         Overlay_Error,
         Overlay_Warning,
+        PaymentMorality,
         PaymentMorality_High,
         PaymentMorality_Low,
         PaymentMorality_Middle,
         PaymentStatus_Completed,
         PaymentStatus_Incoming,
         PaymentStatus_Outgoing,
+        PaymentType,
         PaymentType_Amazon,
         PaymentType_Bank,
         PaymentType_COD,
@@ -1019,6 +1037,7 @@ namespace ElviZa.AppStyle
         ShippingPriorityClass_Premium3Days,
         ShippingPriorityClass_PremiumDefault,
         ShippingPriorityClass_PremiumSameDay,
+        Site,
         StatusMessageList_mnuFilter,
         StatusMessageList_mnuFilterFiltered,
         StockItemDetails_tabAssignment,
@@ -1036,6 +1055,7 @@ namespace ElviZa.AppStyle
         StockItemPartsList_btnRemove,
         StockItemPartsList_btnSearch,
         StockItemPartsList_btnShowStockItem,
+        StockItemReductionType,
         StockItemRelationsList_btnRemove,
         StockItemRelationsList_btnShowStockItem,
         /// <summary>
@@ -1049,6 +1069,7 @@ namespace ElviZa.AppStyle
         StockItemType_Variation_Large,
         StockItemType_VariationParent,
         StockItemType_VariationParent_Large,
+        StockItemUnderRun,
         SupplierOrderTransactionsList_btnEditSale,
         SupplierOrderTransactionsList_btnSetNotShipped,
         SupplierOrderTransactionsList_btnSetShipped,
@@ -1056,6 +1077,9 @@ namespace ElviZa.AppStyle
         ToolTip_Information,
         ToolTip_Warning,
         TransactionType_Sale,
+        True,
+        UserSettingMadeSharedFolder,
+        UserSettingMadeSharedVariant,
         /// <summary>
         /// This is the last member and so holds the highest value. Appending keys here changes no
         /// existing value, but it breaks the alphabetical order the rest of the enum follows.
