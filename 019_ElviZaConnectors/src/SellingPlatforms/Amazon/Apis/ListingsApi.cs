@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using RestSharp;
 using ElviZa.Connectors.SellingPlatforms.Amazon.Client;
 using ElviZa.Connectors.SellingPlatforms.Amazon.Helper;
@@ -13,6 +14,13 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Apis
     /// </summary>
     public partial class ListingsApi : ApiBase
     {
+        /// <summary>
+        /// Initializes a new instance of the <see cref="ListingsApi"/> class.
+        /// </summary>
+        /// <param name="configuration">An instance of the Configuration</param>
+        public ListingsApi(AmazonConfiguration configuration) : base(configuration)
+        {
+        }
 
         /// <summary>
         /// Gets the default header.
@@ -174,6 +182,177 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Apis
             // Only the deserialized body is returned; status code and headers from the response
             // are dropped, so callers needing them must use the WithHttpInfo variant directly.
             return localVarResponse.Data;
+        }
+        /// <summary>
+        /// Delete a listings item for a selling partner.
+        /// </summary>
+        /// <returns>ApiResponse of ListingsItemSubmissionResponse</returns>
+        public ApiResponse<ListingsItemSubmissionResponse> DeleteListingsItemWithHttpInfo(string sellerId, string sku, List<string> marketplaceIds, string issueLocale = default(string))
+        {
+            var localVarPathParams = ItemPathParams("DeleteListingsItem", sellerId, sku, marketplaceIds);
+            var localVarQueryParams = new List<KeyValuePair<String, String>>();
+            localVarQueryParams.Add(new KeyValuePair<String, String>("marketplaceIds", Configuration.ApiClient.ParameterToString(marketplaceIds))); // query parameter
+            if (issueLocale != null) localVarQueryParams.Add(new KeyValuePair<String, String>("issueLocale", Configuration.ApiClient.ParameterToString(issueLocale))); // query parameter
+            return CallListingsApi<ListingsItemSubmissionResponse>("DeleteListingsItem", "/listings/2021-08-01/items/{sellerId}/{sku}", Method.DELETE, localVarPathParams, localVarQueryParams, null);
+        }
+
+        /// <summary>
+        /// Returns details about a listings item for a selling partner.
+        /// </summary>
+        /// <returns>ApiResponse of Item</returns>
+        public ApiResponse<Item> GetListingsItemWithHttpInfo(string sellerId, string sku, List<string> marketplaceIds, string issueLocale = default(string), List<string> includedData = default(List<string>))
+        {
+            var localVarPathParams = ItemPathParams("GetListingsItem", sellerId, sku, marketplaceIds);
+            var localVarQueryParams = new List<KeyValuePair<String, String>>();
+            localVarQueryParams.Add(new KeyValuePair<String, String>("marketplaceIds", Configuration.ApiClient.ParameterToString(marketplaceIds))); // query parameter
+            if (issueLocale != null) localVarQueryParams.Add(new KeyValuePair<String, String>("issueLocale", Configuration.ApiClient.ParameterToString(issueLocale))); // query parameter
+            if (includedData != null) localVarQueryParams.Add(new KeyValuePair<String, String>("includedData", Configuration.ApiClient.ParameterToString(includedData))); // query parameter
+            return CallListingsApi<Item>("GetListingsItem", "/listings/2021-08-01/items/{sellerId}/{sku}", Method.GET, localVarPathParams, localVarQueryParams, null);
+        }
+
+        /// <summary>
+        /// Partially update (patch) a listings item for a selling partner.
+        /// </summary>
+        /// <returns>ApiResponse of ListingsItemSubmissionResponse</returns>
+        public ApiResponse<ListingsItemSubmissionResponse> PatchListingsItemWithHttpInfo(string sellerId, string sku, List<string> marketplaceIds, ListingsItemPatchRequest body, List<string> includedData = default(List<string>), string mode = default(string), string issueLocale = default(string))
+        {
+            // verify the required parameter 'body' is set
+            if (body == null)
+                throw new AmazonApiException(400, "Missing required parameter 'body' when calling ListingsApi->PatchListingsItem");
+            var localVarPathParams = ItemPathParams("PatchListingsItem", sellerId, sku, marketplaceIds);
+            var localVarQueryParams = SubmissionQueryParams(marketplaceIds, includedData, mode, issueLocale);
+            return CallListingsApi<ListingsItemSubmissionResponse>("PatchListingsItem", "/listings/2021-08-01/items/{sellerId}/{sku}", Method.PATCH, localVarPathParams, localVarQueryParams, body);
+        }
+
+        /// <summary>
+        /// Creates a new or fully-updates an existing listings item for a selling partner.
+        /// </summary>
+        /// <returns>ApiResponse of ListingsItemSubmissionResponse</returns>
+        public ApiResponse<ListingsItemSubmissionResponse> PutListingsItemWithHttpInfo(string sellerId, string sku, List<string> marketplaceIds, ListingsItemPutRequest body, List<string> includedData = default(List<string>), string mode = default(string), string issueLocale = default(string))
+        {
+            // verify the required parameter 'body' is set
+            if (body == null)
+                throw new AmazonApiException(400, "Missing required parameter 'body' when calling ListingsApi->PutListingsItem");
+            var localVarPathParams = ItemPathParams("PutListingsItem", sellerId, sku, marketplaceIds);
+            var localVarQueryParams = SubmissionQueryParams(marketplaceIds, includedData, mode, issueLocale);
+            return CallListingsApi<ListingsItemSubmissionResponse>("PutListingsItem", "/listings/2021-08-01/items/{sellerId}/{sku}", Method.PUT, localVarPathParams, localVarQueryParams, body);
+        }
+
+        /// <summary>
+        /// Search for and return a list of Amazon listings items and their respective details.
+        /// </summary>
+        /// <returns>ApiResponse of ItemSearchResults</returns>
+        public ApiResponse<ItemSearchResults> SearchListingsItemsWithHttpInfo(string sellerId, List<string> marketplaceIds, string issueLocale = default(string), List<string> includedData = default(List<string>), List<string> identifiers = default(List<string>), string identifiersType = default(string), DateTime? createdAfter = default(DateTime?), DateTime? createdBefore = default(DateTime?), DateTime? lastUpdatedAfter = default(DateTime?), DateTime? lastUpdatedBefore = default(DateTime?), int? pageSize = default(int?), string pageToken = default(string), List<string> withIssueSeverity = default(List<string>), List<string> withStatus = default(List<string>), List<string> withoutStatus = default(List<string>), string sortBy = default(string), string sortOrder = default(string), string packageHierarchySku = default(string), string variationParentSku = default(string), AmazonCallOptions callOptions = default(AmazonCallOptions))
+        {
+            // verify the required parameters 'sellerId' and 'marketplaceIds' are set
+            if (sellerId == null)
+                throw new AmazonApiException(400, "Missing required parameter 'sellerId' when calling ListingsApi->SearchListingsItems");
+            if (marketplaceIds == null)
+                throw new AmazonApiException(400, "Missing required parameter 'marketplaceIds' when calling ListingsApi->SearchListingsItems");
+            var localVarPathParams = new Dictionary<String, String>();
+            localVarPathParams.Add("sellerId", Configuration.ApiClient.ParameterToString(sellerId)); // path parameter
+            var localVarQueryParams = new List<KeyValuePair<String, String>>();
+            // Query entries in the order of the parameters; each is sent only when set.
+            var localVarQuery = new List<KeyValuePair<String, Object>>() {
+                new KeyValuePair<String, Object>("marketplaceIds", marketplaceIds),
+                new KeyValuePair<String, Object>("issueLocale", issueLocale),
+                new KeyValuePair<String, Object>("includedData", includedData),
+                new KeyValuePair<String, Object>("identifiers", identifiers),
+                new KeyValuePair<String, Object>("identifiersType", identifiersType),
+                new KeyValuePair<String, Object>("variationParentSku", variationParentSku),
+                new KeyValuePair<String, Object>("packageHierarchySku", packageHierarchySku),
+                new KeyValuePair<String, Object>("createdAfter", createdAfter),
+                new KeyValuePair<String, Object>("createdBefore", createdBefore),
+                new KeyValuePair<String, Object>("lastUpdatedAfter", lastUpdatedAfter),
+                new KeyValuePair<String, Object>("lastUpdatedBefore", lastUpdatedBefore),
+                new KeyValuePair<String, Object>("withIssueSeverity", withIssueSeverity),
+                new KeyValuePair<String, Object>("withStatus", withStatus),
+                new KeyValuePair<String, Object>("withoutStatus", withoutStatus),
+                new KeyValuePair<String, Object>("sortBy", sortBy),
+                new KeyValuePair<String, Object>("sortOrder", sortOrder),
+                new KeyValuePair<String, Object>("pageSize", pageSize),
+                new KeyValuePair<String, Object>("pageToken", pageToken),
+            };
+            foreach (var param in localVarQuery)
+                if (param.Value != null) localVarQueryParams.Add(new KeyValuePair<String, String>(param.Key, Configuration.ApiClient.ParameterToString(param.Value))); // query parameter
+            return CallListingsApi<ItemSearchResults>("SearchListingsItems", "/listings/2021-08-01/items/{sellerId}", Method.GET, localVarPathParams, localVarQueryParams, null, callOptions);
+        }
+
+        /// <summary>
+        /// Checks the parameters every call on a single listings item requires and returns its path parameters.
+        /// </summary>
+        private Dictionary<String, String> ItemPathParams(string operation, string sellerId, string sku, List<string> marketplaceIds)
+        {
+            if (sellerId == null)
+                throw new AmazonApiException(400, "Missing required parameter 'sellerId' when calling ListingsApi->" + operation);
+            if (sku == null)
+                throw new AmazonApiException(400, "Missing required parameter 'sku' when calling ListingsApi->" + operation);
+            if (marketplaceIds == null)
+                throw new AmazonApiException(400, "Missing required parameter 'marketplaceIds' when calling ListingsApi->" + operation);
+            var localVarPathParams = new Dictionary<String, String>();
+            localVarPathParams.Add("sellerId", Configuration.ApiClient.ParameterToString(sellerId)); // path parameter
+            localVarPathParams.Add("sku", Configuration.ApiClient.ParameterToString(sku)); // path parameter
+            return localVarPathParams;
+        }
+
+        /// <summary>
+        /// Query parameters of the put and patch calls.
+        /// </summary>
+        private List<KeyValuePair<String, String>> SubmissionQueryParams(List<string> marketplaceIds, List<string> includedData, string mode, string issueLocale)
+        {
+            var localVarQueryParams = new List<KeyValuePair<String, String>>();
+            localVarQueryParams.Add(new KeyValuePair<String, String>("marketplaceIds", Configuration.ApiClient.ParameterToString(marketplaceIds))); // query parameter
+            if (includedData != null) localVarQueryParams.Add(new KeyValuePair<String, String>("includedData", Configuration.ApiClient.ParameterToString(includedData))); // query parameter
+            if (mode != null) localVarQueryParams.Add(new KeyValuePair<String, String>("mode", Configuration.ApiClient.ParameterToString(mode))); // query parameter
+            if (issueLocale != null) localVarQueryParams.Add(new KeyValuePair<String, String>("issueLocale", Configuration.ApiClient.ParameterToString(issueLocale))); // query parameter
+            return localVarQueryParams;
+        }
+
+        /// <summary>
+        /// Sends one listings call as the generated APIs beside do: JSON in and out, the access token header, the exception factory.
+        /// </summary>
+        private ApiResponse<T> CallListingsApi<T>(string operation, string localVarPath, Method method, Dictionary<String, String> localVarPathParams, List<KeyValuePair<String, String>> localVarQueryParams, Object localVarPostBody, AmazonCallOptions callOptions = null)
+        {
+            var localVarHeaderParams = new Dictionary<String, String>(Configuration.DefaultHeader);
+            var localVarFormParams = new Dictionary<String, String>();
+            var localVarFileParams = new Dictionary<String, FileParameter>();
+
+            // to determine the Content-Type header
+            String[] localVarHttpContentTypes = new String[] {
+                "application/json"
+            };
+            String localVarHttpContentType = Configuration.ApiClient.SelectHeaderContentType(localVarHttpContentTypes);
+
+            // to determine the Accept header
+            String[] localVarHttpHeaderAccepts = new String[] {
+                "application/json"
+            };
+            String localVarHttpHeaderAccept = Configuration.ApiClient.SelectHeaderAccept(localVarHttpHeaderAccepts);
+            if (localVarHttpHeaderAccept != null)
+                localVarHeaderParams.Add("Accept", localVarHttpHeaderAccept);
+
+            // authentication (AWSAuthentication) required
+            if (!String.IsNullOrEmpty(Configuration.AWSAccessKey))
+            {
+                localVarHeaderParams["x-amz-access-token"] = Configuration.AWSAccessKey;
+            }
+
+            // make the HTTP request
+            IRestResponse localVarResponse = (IRestResponse)Configuration.ApiClient.CallApi(localVarPath,
+                method, localVarQueryParams, localVarPostBody, localVarHeaderParams, localVarFormParams, localVarFileParams,
+                localVarPathParams, localVarHttpContentType, calloptions: callOptions);
+
+            int localVarStatusCode = (int)localVarResponse.StatusCode;
+
+            if (ExceptionFactory != null)
+            {
+                Exception exception = ExceptionFactory(operation, localVarResponse);
+                if (exception != null) throw exception;
+            }
+
+            return new ApiResponse<T>(localVarStatusCode,
+                localVarResponse.Headers.ToDictionary(x => x.Name, x => string.Join(",", x.Value)),
+                (T)Configuration.ApiClient.Deserialize(localVarResponse, typeof(T)));
         }
     }
 }
