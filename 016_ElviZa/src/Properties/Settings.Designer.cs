@@ -1079,5 +1079,109 @@ namespace ElviZa.Properties {
                 this["Setting_UpgradeRequired"] = value;
             }
         }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("Microsoft Sans Serif")]
+        public string ApplicationFontName {
+            get {
+                return ((string)(this["ApplicationFontName"]));
+            }
+            set {
+                this["ApplicationFontName"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("8.25")]
+        public float ApplicationFontSize {
+            get {
+                return ((float)(this["ApplicationFontSize"]));
+            }
+            set {
+                this["ApplicationFontSize"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        public string ChmHelpFileName {
+            get {
+                return ((string)(this["ChmHelpFileName"]));
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        public string DefaultLastSyncDate {
+            get {
+                return ((string)(this["DefaultLastSyncDate"]));
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        public string DefaultLastSyncDateFormat {
+            get {
+                return ((string)(this["DefaultLastSyncDateFormat"]));
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        public string EmbeddedFinAdmin {
+            get {
+                return ((string)(this["EmbeddedFinAdmin"]));
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        public string FinToolsData {
+            get {
+                return ((string)(this["FinToolsData"]));
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        public string HbciFileLocation {
+            get {
+                return ((string)(this["HbciFileLocation"]));
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        public string HbciProcessorDefaultProfile {
+            get {
+                return ((string)(this["HbciProcessorDefaultProfile"]));
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        public string SubsemblyBankingBackend {
+            get {
+                return ((string)(this["SubsemblyBankingBackend"]));
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        public string UPSShippingWebserviceUrl {
+            get {
+                return ((string)(this["UPSShippingWebserviceUrl"]));
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        public string UPSVoidWebserviceUrl {
+            get {
+                return ((string)(this["UPSVoidWebserviceUrl"]));
+            }
+        }
     }
 }
