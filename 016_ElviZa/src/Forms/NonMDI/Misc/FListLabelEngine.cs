@@ -3,7 +3,6 @@ using System.Windows.Forms;
 
 using log4net;
 
-using cl = ElviZa.BLL.Client;
 
 
 using ElviZa.Controls;
@@ -15,7 +14,6 @@ using cmn = ElviZa.Common;
 
 
 
-using cm = ElviZa.Misc.Config;
 
 
 namespace ElviZa.Forms.NonMDI.Misc
