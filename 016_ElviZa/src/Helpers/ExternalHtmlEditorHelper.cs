@@ -111,6 +111,11 @@ namespace ElviZa.Helpers
       }
     }
 
+    private void _FWaitForExternalHtmlEditor_CancelClicked()
+    {
+      this.HideWaitForm();
+    }
+
     private string _LastHash;
 
    

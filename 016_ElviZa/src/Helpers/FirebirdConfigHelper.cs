@@ -146,6 +146,8 @@ namespace ElviZa.Helpers
         #endregion
 
         #region Statics
+        public static readonly Utils.Sys.ProductVersion MinFirebirdProductVersion;
+
         /// <summary>
         /// A static constructor runs once per AppDomain, before the first access to any static
         /// member or the first instance.

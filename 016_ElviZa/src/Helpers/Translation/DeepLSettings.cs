@@ -31,12 +31,12 @@ namespace ElviZa.Helpers.Translation
       get
       {
         // Only the encrypted value is serialized; the plain key exists only through this property.
-        var result = ElviZa.Helpers.CryptorHelper.AES256DecryptToString(AuthKeyEnc);
+        var result = Utils.Strings.PwDecrypt(AuthKeyEnc);
         return result;
       }
       set 
       { 
-        AuthKeyEnc = ElviZa.Helpers.CryptorHelper.AES256EncryptString(value);
+        AuthKeyEnc = Utils.Strings.PwEncrypt(value);
       }
     }
 
@@ -165,7 +165,7 @@ namespace ElviZa.Helpers.Translation
     {
       var list = new List<TranslationFieldInfo>();
 
-      Type objType = typeof(DAL.FactoryClasses.StockItemDetailFields);
+      Type objType = typeof(DAL.HelperClasses.StockItemDetailFields);
 
       // Get properties of object
       PropertyInfo[] pis = objType.GetProperties(BindingFlags.Static | BindingFlags.Public);
