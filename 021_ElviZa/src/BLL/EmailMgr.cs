@@ -72,7 +72,7 @@ namespace ElviZa.BLL
 		{
 			MailFoldersEntity oNewFolder = new MailFoldersEntity();
 			oNewFolder.Folder = x_sCaption;
-			oNewFolder.Parent = x_lParentId;
+			oNewFolder.Parent = (int)x_lParentId;
 			DataAccessAdapter oAdapter = new DataAccessAdapter();
 			bool bResult = oAdapter.SaveEntity(oNewFolder, false);
 			EntityCollection oFolders = LoadFolders();
@@ -88,11 +88,10 @@ namespace ElviZa.BLL
 					// The caller gets back the caption that was used through the ref parameter.
 					x_sCaption = string.Concat(sTestBase, " (", i, ")");
 					oNewFolder.Folder = x_sCaption;
-					EntityCollectionSorter oSort = new EntityCollectionSorter(oFolders, new SortExpression(MailFoldersFields.Folder | SortOperator.Ascending));
-					oSort.QuickSortByField("Caption", EntityCollectionSorter.SortDirection.Ascending);
+					oFolders.Sort((int)ElviZa.DAL.MailFoldersFieldIndex.Folder, System.ComponentModel.ListSortDirection.Ascending);
 					// BinarySearch needs the collection sorted by Caption, which is why it is
 					// sorted again just before.
-					int index = oFolders.BinarySearch(new SortExpression(MailFoldersFields.Folder | SortOperator.Ascending), new MailFoldersEntity(x_lParentId, sTestBase));
+					int index = oFolders.BinarySearch(new SortExpression(MailFoldersFields.Folder | SortOperator.Ascending), new MailFoldersEntity { Parent = (int)x_lParentId, Folder = sTestBase });
 					if (index == -1)
 					{
 						bResult = oAdapter.SaveEntity(oNewFolder, false);
@@ -164,7 +163,7 @@ namespace ElviZa.BLL
                     int cnt = oAdapter.DeleteEntitiesDirectly(typeof(MailOutboxEntity), new RelationPredicateBucket(MailOutboxFields.FolderId.In(lstFolders)));
                     cnt = oAdapter.DeleteEntitiesDirectly(typeof(MailInboxEntity), new RelationPredicateBucket(MailInboxFields.FolderId.In(lstFolders)));
                 }
-                MailFoldersEntity Del_Entity = new MailFoldersEntity(x_lFolderId);				
+                MailFoldersEntity Del_Entity = new MailFoldersEntity((int)x_lFolderId);				
 				
 				if (bResult)	
 					bResult = oAdapter.DeleteEntity(Del_Entity);
@@ -179,7 +178,7 @@ namespace ElviZa.BLL
 
 		public bool RenameFolder(long x_lFolderId, string x_NewName)
 		{
-			MailFoldersEntity oRen_Entity = new MailFoldersEntity(x_lFolderId);
+			MailFoldersEntity oRen_Entity = new MailFoldersEntity((int)x_lFolderId);
 			oRen_Entity.Folder = x_NewName;
 			DataAccessAdapter oAdapter = new DataAccessAdapter();
 			bool bResult = oAdapter.SaveEntity(oRen_Entity, false);
@@ -244,7 +243,7 @@ namespace ElviZa.BLL
 			{
 				// The tick count makes the file name unique per copy; two copies made in the same
 				// tick would get the same name.
-				string sAttFilename = System.IO.Path.Combine(Path.GetAttachmentDirectory(), string.Concat("attach_", x_destMOID, "_", DateTime.Now.Ticks, ".srv"));
+				string sAttFilename = System.IO.Path.Combine(GetAttachmentDirectory(), string.Concat("attach_", x_destMOID, "_", DateTime.Now.Ticks, ".srv"));
 				MailAttachmentsEntity oCloneAttachment = (MailAttachmentsEntity)oAttachment.Clone();
 				oCloneAttachment.MOID = x_destMOID;
 				// Marking the clone as new and resetting its ID makes the save insert a new row
@@ -271,7 +270,7 @@ namespace ElviZa.BLL
 			EntityCollection oInputMailAttachments = LoadAttachmentCollection(x_srcMID);
 			foreach (MailAttachmentsEntity oAttachment in oInputMailAttachments)
 			{
-                string sAttFilename = System.IO.Path.Combine(Path.GetAttachmentDirectory(), string.Concat("attach_", x_destMOID, "_", DateTime.Now.Ticks, ".srv"));
+                string sAttFilename = System.IO.Path.Combine(GetAttachmentDirectory(), string.Concat("attach_", x_destMOID, "_", DateTime.Now.Ticks, ".srv"));
 				MailAttachmentsEntity oCloneAttachment = (MailAttachmentsEntity)oAttachment.Clone();
 				oCloneAttachment.MOID = x_destMOID;
 				oCloneAttachment.IsNew = true;
@@ -300,11 +299,11 @@ namespace ElviZa.BLL
 				CFile oAttachmentFile = new CFile(x_File);
                 if (x_Attachment.UpdateAsNewAttachment(oAttachmentFile) != false)
                 {
-                    x_Attachment.Fetch();
+                    new DataAccessAdapter().FetchEntity(x_Attachment);
                     // The file data is set between two fetches so that it is written out through
                     // the entity; the second fetch reloads the entity's state afterwards.
                     x_Attachment.Filedata = oAttachmentFile.Data;       // dirty trick to get attachment uploaded in file system
-                    x_Attachment.Fetch();
+                    new DataAccessAdapter().FetchEntity(x_Attachment);
                 }
                 // True whenever the file exists, even if UpdateAsNewAttachment reported failure.
                 return true;
@@ -324,9 +323,9 @@ namespace ElviZa.BLL
                 if (oAttachment.UpdateAsNewAttachment(oAttachmentFile) != false)
                 {
                     // we need to refetch the entity to update the file data
-                    oAttachment.Fetch();
+                    new DataAccessAdapter().FetchEntity(oAttachment);
                     oAttachment.Filedata = oAttachmentFile.Data;          // dirty hack to save attachment in the file system
-                    oAttachment.Fetch();
+                    new DataAccessAdapter().FetchEntity(oAttachment);
                 }
 				
 
@@ -433,7 +432,7 @@ namespace ElviZa.BLL
                     MailInboxEntity nMail = new MailInboxEntity(id);
                     // lResult holds only the result of the last delete, not a total. Any exception
                     // stops the loop and is swallowed, so earlier deletes stay done.
-                    lResult = nMail.Delete();
+                    lResult = oAdapter.DeleteEntity(nMail) ? 1 : 0;
                 }
 
                 oAdapter.Dispose();
@@ -456,7 +455,7 @@ namespace ElviZa.BLL
 
 				MailOutboxEntity nMail = new MailOutboxEntity(id);
 				// As with the inbox variant, only the last delete's result is returned.
-				lResult = nMail.Delete();
+				lResult = new DataAccessAdapter().DeleteEntity(nMail) ? 1 : 0;
 			}
 
 			return lResult;
@@ -681,11 +680,13 @@ namespace ElviZa.BLL
 			foreach (System.Guid sMID in x_AsMID)
 			{
 				MailInboxEntity oTemp = new MailInboxEntity(sMID);
+				DataAccessAdapter oAdapter = new DataAccessAdapter();
+				oAdapter.FetchEntity(oTemp);
                 // Only mail that actually changes folder is saved and counted.
                 if (oTemp.FolderId != x_DestFolderId)
                 {
                     oTemp.FolderId = x_DestFolderId;
-                    oTemp.Save();
+                    oAdapter.SaveEntity(oTemp);
                     lRet++;
                 }
 			}
@@ -697,9 +698,11 @@ namespace ElviZa.BLL
 			int lRet = 0;
 			foreach (string sMID in x_asMID)
 			{
-				MailInboxEntity oTemp = new MailInboxEntity(sMID);
+				MailInboxEntity oTemp = new MailInboxEntity(new Guid(sMID));
+				DataAccessAdapter oAdapter = new DataAccessAdapter();
+				oAdapter.FetchEntity(oTemp);
 				oTemp.FolderId = x_DestFolderId;
-				oTemp.Save();
+				oAdapter.SaveEntity(oTemp);
                 // Unlike the Guid overload, every ID is saved and counted, even when the mail is
                 // already in that folder.
                 lRet++;
@@ -735,7 +738,7 @@ namespace ElviZa.BLL
             int pgCnt = 1;
 
             int allCnt = 0;
-            string sAttFilesPath = System.IO.Path.Combine(Path.GetAttachmentDirectory(), "move");
+            string sAttFilesPath = System.IO.Path.Combine(GetAttachmentDirectory(), "move");
             using (DataAccessAdapter oAdapter = new DataAccessAdapter())
             {
                 stopWatch.Reset();
@@ -756,22 +759,21 @@ namespace ElviZa.BLL
                     // only the row ID and attachment ID are projected into
                     // AttachmentToDeleteEntity; there is no sort and no offset, so the rows each
                     // pass gets are up to the database.
-                    EntityCollection oCol = oAdapter.FetchEntityCollection(new SqlServerEntityFactory((int)EntityType.AttachmentToDeleteEntity), buc, cntForUse, null,
-                                                                            new System.Collections.Generic.List<SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore>() {
-                                                                                new EntityField2("MoAttId", MailOutboxFields.MOID.TargetFieldName, MailOutboxFields.MOID.ContainingObjectName, false, false, System.Data.SqlDbType.BigInt),
-                                                                                new EntityField2("Aid", MailOutboxFields.AttachmentId.TargetFieldName, MailOutboxFields.AttachmentId.ContainingObjectName, false, false, System.Data.SqlDbType.BigInt)
-                                                    });
+                    ResultsetFields oFields = new ResultsetFields(1);
+                    oFields.DefineField(MailOutboxFields.MOID, 0, "MoAttId");
+                    DataTable oCol = new DataTable();
+                    oAdapter.FetchTypedList(oFields, oCol, buc, cntForUse, null, true);
 
-                    List<int> lAttachmentIds = oCol.OfType<AttachmentToDeleteEntity>().Select(p => p.Aid).ToList();
+                    List<int> lMailIds = oCol.AsEnumerable().Select(p => p.Field<int>(0)).ToList();
 
-                    List<MovedAttachmentInfo> lMovedAttachments = WriteAttachmentsToHdd(sAttFilesPath, "mo", new RelationPredicateBucket(MailOutboxFields.AttachmentId.In(lAttachmentIds)), oAdapter);
+                    List<MovedAttachmentInfo> lMovedAttachments = WriteAttachmentsToHdd(sAttFilesPath, "mo", new RelationPredicateBucket(MailAttachmentsFields.MOID.In(lMailIds)), oAdapter);
 
                     // Only attachments that were actually written to disk have their payload
                     // cleared, so a row that was skipped keeps its database data.
                     AttachmentClearFileData(lMovedAttachments.Select(att => att.ID).ToList(), oAdapter);
 
                     if (x_Sph != null)
-                        x_Sph.UpdateProgress(pgCnt, 0, String.Empty);
+                        x_Sph.UpdateProgress(pgCnt);
                     // The progress value grows by 10 per batch with no upper bound: 1, 11, 21, and
                     // so on.
                     pgCnt += 10;
@@ -792,7 +794,7 @@ namespace ElviZa.BLL
 
                 if ((x_Sph != null) && (allCnt > 0))
                 {
-                    x_Sph.UpdateProgress(0, sum, String.Format(LocRm.GetString("Messages", "MoveAttachmentEnd"), allCnt, elapsedTime));
+                    x_Sph.UpdateStatus(String.Format(LocRm.GetString("Messages", "MoveAttachmentEnd"), allCnt, elapsedTime), 0);
                     // Keeps the final status message up for two seconds before the method returns.
                     System.Threading.Thread.Sleep(2000);
                 }
@@ -821,7 +823,7 @@ namespace ElviZa.BLL
             int pgCnt = 1;
 
             int allCnt = 0;
-            string sAttFilesPath = System.IO.Path.Combine(Path.GetAttachmentDirectory(), "move");
+            string sAttFilesPath = System.IO.Path.Combine(GetAttachmentDirectory(), "move");
             using (DataAccessAdapter oAdapter = new DataAccessAdapter())
             {
                 stopWatch.Reset();
@@ -836,22 +838,21 @@ namespace ElviZa.BLL
                 {
                     Debug.WriteLine("Writing attachment chunk to disk:" + allCnt + " of " + sum);
 
-                    EntityCollection oCol = oAdapter.FetchEntityCollection(new SqlServerEntityFactory((int)EntityType.AttachmentToDeleteEntity), buc, cntForUse, null,
-                                                                            new System.Collections.Generic.List<SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore>() {
-                                                                                new EntityField2("MoAttId", MailInboxFields.MID.TargetFieldName, MailInboxFields.MID.ContainingObjectName, false, false, System.Data.SqlDbType.BigInt),
-                                                                                new EntityField2("Aid", MailInboxFields.AttachmentId.TargetFieldName, MailInboxFields.AttachmentId.ContainingObjectName, false, false, System.Data.SqlDbType.BigInt)
-                                                    });
+                    ResultsetFields oFields = new ResultsetFields(1);
+                    oFields.DefineField(MailInboxFields.MID, 0, "MoAttId");
+                    DataTable oCol = new DataTable();
+                    oAdapter.FetchTypedList(oFields, oCol, buc, cntForUse, null, true);
 
-                    List<int> lAttachmentIds = oCol.OfType<AttachmentToDeleteEntity>().Select(p => p.Aid).ToList();
+                    List<Guid> lMailIds = oCol.AsEnumerable().Select(p => p.Field<Guid>(0)).ToList();
 
                     // The "mi" prefix keeps inbox file names apart from outbox ones in the same
                     // folder, since a file is named prefix_AttachmentId.srv.
-                    List<MovedAttachmentInfo> lMovedAttachments = WriteAttachmentsToHdd(sAttFilesPath, "mi", new RelationPredicateBucket(MailInboxFields.AttachmentId.In(lAttachmentIds)), oAdapter);
+                    List<MovedAttachmentInfo> lMovedAttachments = WriteAttachmentsToHdd(sAttFilesPath, "mi", new RelationPredicateBucket(MailAttachmentsFields.MessageId.In(lMailIds)), oAdapter);
 
                     AttachmentClearFileData(lMovedAttachments.Select(att => att.ID).ToList(), oAdapter);
 
                     if (x_Sph != null)
-                        x_Sph.UpdateProgress(pgCnt, 0,String.Empty);
+                        x_Sph.UpdateProgress(pgCnt);
                     pgCnt += 10;
 
                     // Same rule as the outbox loop: the counts move by the full batch size, so the
@@ -867,7 +868,7 @@ namespace ElviZa.BLL
 
                 if ((x_Sph != null) && (allCnt > 0))
                 {
-                    x_Sph.UpdateProgress(0, sum, String.Format(LocRm.GetString("Messages", "MoveAttachmentEnd"), allCnt, elapsedTime));
+                    x_Sph.UpdateStatus(String.Format(LocRm.GetString("Messages", "MoveAttachmentEnd"), allCnt, elapsedTime), 0);
                     System.Threading.Thread.Sleep(2000);
                 }
                 return allCnt;
@@ -892,7 +893,7 @@ namespace ElviZa.BLL
             {
                 // Rows whose payload has already been cleared are skipped, so a row written out
                 // once is never written out again in a later batch or a later run.
-                if (oAttachmentEntity.AttachmentData1.Length == 0)
+                if (oAttachmentEntity.Filedata.Length == 0)
                     continue;
                 // The file name comes only from the prefix and the attachment ID, so writing the
                 // same attachment again overwrites the same file.
