@@ -755,10 +755,9 @@ namespace ElviZa.BLL
                 {
                     Debug.WriteLine("Writing attachment chunk to disk:" + allCnt + " of " + sum);
 
-                    // At most cntForUse rows are fetched, with the same filter as the count, and
-                    // only the row ID and attachment ID are projected into
-                    // AttachmentToDeleteEntity; there is no sort and no offset, so the rows each
-                    // pass gets are up to the database.
+                    // At most cntForUse mail IDs are fetched, with the same filter as the count;
+                    // there is no sort and no offset, so the rows each pass gets are up to the
+                    // database. The attachments of those mails are written out.
                     ResultsetFields oFields = new ResultsetFields(1);
                     oFields.DefineField(MailOutboxFields.MOID, 0, "MoAttId");
                     DataTable oCol = new DataTable();
