@@ -4,6 +4,7 @@ using System.Linq;
 using RestSharp;
 using ElviZa.Connectors.SellingPlatforms.Amazon.Interfaces.Apis;
 using ElviZa.Connectors.SellingPlatforms.Amazon.Models.CatalogItems;
+using ElviZa.Connectors.SellingPlatforms.Amazon.Models.Shared;
 
 namespace ElviZa.Connectors.SellingPlatforms.Amazon.Apis
 {
@@ -159,8 +160,28 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Apis
             // options must not be null: its members are read here, so null throws a
             // NullReferenceException before any request. Example: CreateDefault() sends images,
             // identifiers, summaries, salesRanks and relationships as includedData.
-            ApiResponse<ItemSearchResults> localVarResponse = SearchCatalogItemsWithHttpInfo(marketplaceIds, identifiers, identifiersType, options.IncludedData, options.Locale, options.SellerId, options.Keywords, options.BrandNames, options.ClassificationIds, pageSize, pageToken, options.KeywordsLocale);
+            ApiResponse<ItemSearchResults> localVarResponse = SearchCatalogItemsWithHttpInfo(marketplaceIds, identifiers, identifiersType, options.IncludedData, options.Locale, options.SellerId, options.Keywords, options.BrandNames, options.ClassificationIds, pageSize, pageToken ?? options.PageToken, options.KeywordsLocale);
             return localVarResponse.Data;
+        }
+
+        /// <summary>
+        /// Search the catalog for a seller by identifiers of one type; the page comes from options.PageToken.
+        /// </summary>
+        public ItemSearchResults SearchCatalogItems(string sellerId, List<string> marketplaceIds, List<string> identifiers, IdentifiersType identifiersType, SearchCatalogOptions options)
+        {
+            options = options ?? new SearchCatalogOptions();
+            options.SellerId = sellerId;
+            return SearchCatalogItems(marketplaceIds, options, identifiers, identifiersType.ToString());
+        }
+
+        /// <summary>
+        /// Search the catalog for a seller with the options' filters; the page comes from options.PageToken.
+        /// </summary>
+        public ItemSearchResults SearchCatalogItems(string sellerId, List<string> marketplaceIds, SearchCatalogOptions options)
+        {
+            options = options ?? new SearchCatalogOptions();
+            options.SellerId = sellerId;
+            return SearchCatalogItems(marketplaceIds, options);
         }
 
         /// <summary>
@@ -339,6 +360,11 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Apis
             /// </summary>
             /// <value>Keyword locale for localization, example: en_US.</value>
             public string KeywordsLocale { get; set; }
+
+            /// <summary>
+            /// The page to fetch; set by the paging callers from the previous result.
+            /// </summary>
+            public string PageToken { get; set; }
 
             //<summary>
             // Search Options constructor 

@@ -5,6 +5,7 @@ using RestSharp;
 using ElviZa.Connectors.SellingPlatforms.Amazon.Client;
 using ElviZa.Connectors.SellingPlatforms.Amazon.Helper;
 using ElviZa.Connectors.SellingPlatforms.Amazon.Models.Listing;
+using ElviZa.Connectors.SellingPlatforms.Amazon.Models.Shared;
 using Newtonsoft.Json;
 
 namespace ElviZa.Connectors.SellingPlatforms.Amazon.Apis
@@ -168,7 +169,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Apis
                     lastUpdatedAfter: options.LastUpdatedAfter,
                     lastUpdatedBefore: options.LastUpdatedBefore,
                     pageSize: pageSize,
-                    pageToken: pageToken,
+                    pageToken: pageToken ?? options.PageToken,
                     withIssueSeverity: options.WithIssueSeverity,
                     withStatus: options.WithStatus,
                     withoutStatus: options.WithoutStatus,
@@ -183,6 +184,22 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Apis
             // are dropped, so callers needing them must use the WithHttpInfo variant directly.
             return localVarResponse.Data;
         }
+        /// <summary>
+        /// Search listings items by identifiers of one type; the page comes from options.PageToken.
+        /// </summary>
+        public ItemSearchResults SearchListingsItems(string sellerId, List<string> marketplaceIds, List<string> identifiers, IdentifiersType identifiersType, SearchListingItemsOptions options)
+        {
+            return SearchListingsItems(sellerId, marketplaceIds, identifiers, identifiersType.ToString(), options);
+        }
+
+        /// <summary>
+        /// Search all listings items of the seller; the page comes from options.PageToken.
+        /// </summary>
+        public ItemSearchResults SearchListingsItems(string sellerId, List<string> marketplaceIds, SearchListingItemsOptions options)
+        {
+            return SearchListingsItems(sellerId, marketplaceIds, identifiers: null, options: options);
+        }
+
         /// <summary>
         /// Delete a listings item for a selling partner.
         /// </summary>

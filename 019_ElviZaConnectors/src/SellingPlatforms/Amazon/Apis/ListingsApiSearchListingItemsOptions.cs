@@ -57,6 +57,10 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Apis
             public List<string> WithoutStatus { get => withoutStatus; set => withoutStatus = value; }
             public string SortBy { get => sortBy; set => sortBy = value; }
             public string SortOrder { get => sortOrder; set => sortOrder = value; }
+            /// <summary>
+            /// The page to fetch; set by the paging callers from the previous result.
+            /// </summary>
+            public string PageToken { get; set; }
 
 
             /// <summary>

@@ -47,7 +47,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Services
             var groups = listUploadDatas.Where(ud => !string.IsNullOrWhiteSpace(ud.UPC)).GroupBy(ud => ud.UPC);
             // Stock-code groups are built up front from the whole input. Groups whose code was
             // already filled by the barcode pass are skipped later.
-            var groupedyBySku = listUploadDatas.Where(ud => !string.IsNullOrWhiteSpace(ud.SKU)).GroupBy(ud => ud.SKU);
+            var groupedyBySku = listUploadDatas.Where(ud => !string.IsNullOrWhiteSpace(ud.Sku)).GroupBy(ud => ud.Sku);
 
             // Holds every key (stock code or item code) that a barcode search returned a result
             // for. Only the barcode pass adds to it.
@@ -65,7 +65,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Services
                     var result = SearchCatalogItems(sellerid, marketplaceIds, new List<string> { group.Key }, IdentifiersType.UPC);
                     foreach (var item in result.Items)
                     {
-                        var skus = group.Select(g => g.SKU).Distinct();
+                        var skus = group.Select(g => g.Sku).Distinct();
                         foreach (var sku in skus)
                         {
                             // First match wins, so a later barcode group or a later page never
@@ -107,7 +107,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Services
                     var result = SearchCatalogItems(sellerid, marketplaceIds, new List<string> { group.Key }, IdentifiersType.SKU);
                     foreach (var item in result.Items)
                     {
-                        var skus = group.Select(g => g.SKU).Distinct();
+                        var skus = group.Select(g => g.Sku).Distinct();
                         foreach (var sku in skus)
                         {
                             if (!catatlogItems.ContainsKey(sku))

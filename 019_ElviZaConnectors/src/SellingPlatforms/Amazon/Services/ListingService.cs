@@ -59,7 +59,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Services
                             resultsource = ListingAPI.SearchListingsItems(sellerId, marketplaceIds, options);
                             break;
                         }
-                        catch (ElviZa.Connectors.SellingPlatforms.Amazon.Client.ApiException apiex)
+                        catch (ElviZa.Connectors.SellingPlatforms.Amazon.ApiException apiex)
                         {
                           // ErrorCode is cast to int and compared against HTTP 429, Too Many
                           // Requests.
@@ -145,6 +145,19 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Services
                 }
             }
             return resulttarget;
+        }
+
+        /// <summary>
+        /// Appends the items of a later page to the first page's result.
+        /// </summary>
+        private static void MergeResults(ItemSearchResults resultsSource, ItemSearchResults resultsTarget)
+        {
+            if (resultsSource?.Items == null || resultsTarget == null)
+                return;
+            if (resultsTarget.Items == null)
+                resultsTarget.Items = new List<Item>();
+            resultsTarget.Items.AddRange(resultsSource.Items);
+            resultsTarget.Pagination = resultsSource.Pagination;
         }
     }
 }

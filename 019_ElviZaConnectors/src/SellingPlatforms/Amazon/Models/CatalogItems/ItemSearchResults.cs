@@ -12,6 +12,18 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.CatalogItems
     [DataContract]
     public partial class ItemSearchResults : IEquatable<ItemSearchResults>
     {
+        [DataMember(Name="numberOfResults", EmitDefaultValue=false)]
+        public int NumberOfResults { get; set; }
+
+        [DataMember(Name="pagination", EmitDefaultValue=false)]
+        public ElviZa.Connectors.SellingPlatforms.Amazon.Models.Shared.Pagination Pagination { get; set; }
+
+        [DataMember(Name="items", EmitDefaultValue=false)]
+        public List<Item> Items { get; set; }
+
+        [DataMember(Name="identifiers", EmitDefaultValue=false)]
+        public List<ItemIdentifiers> Identifiers { get; set; }
+
         /// <summary>
         /// Returns the string presentation of the object
         /// </summary>

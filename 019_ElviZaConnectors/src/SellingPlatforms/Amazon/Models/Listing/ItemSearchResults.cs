@@ -12,6 +12,20 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.Listing
     [DataContract]
     public partial class ItemSearchResults : IEquatable<ItemSearchResults>
     {
+        [DataMember(Name="numberOfResults", EmitDefaultValue=false)]
+        public int NumberOfResults { get; set; }
+
+        [DataMember(Name="pagination", EmitDefaultValue=false)]
+        public ElviZa.Connectors.SellingPlatforms.Amazon.Models.Shared.Pagination Pagination { get; set; }
+
+        [DataMember(Name="items", EmitDefaultValue=false)]
+        public List<Item> Items { get; set; }
+
+        /// <summary>
+        /// The token of the next page; null on the last page.
+        /// </summary>
+        public string PageToken => Pagination?.NextToken;
+
         /// <summary>
         /// Returns the string presentation of the object
         /// </summary>
