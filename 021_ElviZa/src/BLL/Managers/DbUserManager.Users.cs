@@ -67,3 +67,20 @@ namespace ElviZa.BLL.Managers
 		}
 	}
 }
+
+namespace ElviZa.BLL.Managers
+{
+	public partial class DbUserManager
+	{
+		/// <summary>The configuration row at the given position (in the order of their ids), or null.</summary>
+		private DAL.EntityClasses.DbconfigEntity GetDbConfigByIndex(int x_Index)
+		{
+			var configs = new DAL.HelperClasses.EntityCollection<DAL.EntityClasses.DbconfigEntity>();
+			using (var adapter = DataAccessAdapterFactory.CreateAdapter())
+			{
+				adapter.FetchEntityCollection(configs, null, 0, new SortExpression(DAL.HelperClasses.DbconfigFields.DbconfigId | SortOperator.Ascending));
+			}
+			return x_Index < configs.Count ? configs[x_Index] : null;
+		}
+	}
+}

@@ -799,12 +799,12 @@ namespace ElviZa.BLL.Managers
             if (x_StoreCategoryID != 0)
             {
 
-                DAL.EntityClasses.EbaystorecategoryCollection ebayCategoryCollection = new DAL.EntityClasses.EbaystorecategoryCollection();
+                DAL.HelperClasses.EntityCollection<DAL.EntityClasses.EbaystorecategoryEntity> ebayCategoryCollection = new DAL.HelperClasses.EntityCollection<DAL.EntityClasses.EbaystorecategoryEntity>();
 
                 // The id is narrowed to int, so a value outside the int range does not match the
                 // stored category.
-                RelationPredicateBucket filterBucket = new RelationPredicateBucket(DAL.EntityFields.StorecategoryId == (int)x_StoreCategoryID);
-                filterBucket.Relations.Add(DAL.RelationClasses.StaticEbaystorecategoryRelations.DbuserEbaystoreCategoryUsingStorecategoryIdDbuserIdStatic);
+                RelationPredicateBucket filterBucket = new RelationPredicateBucket(DAL.HelperClasses.EbaystorecategoryFields.StorecategoryId == (int)x_StoreCategoryID);
+                filterBucket.Relations.Add(DAL.EntityClasses.EbaystorecategoryEntity.Relations.DbuserEntityUsingDbuserId);
                 filterBucket.PredicateExpression.Add(DAL.HelperClasses.DbuserFields.ID == x_UserDBID);
 
                 using (var adapter = DataAccessAdapterFactory.CreateAdapter())

@@ -739,6 +739,14 @@ namespace ElviZa.BLL.Managers
 		/// </summary>
 		public eBay.Service.Core.Soap.UserType EbayUser { get; set; }
 		/// <summary>
+		/// The eBay user the session's API requests go out as: its own eBay user, with the API
+		/// context of the signed-in session.
+		/// </summary>
+		public EbayRequester ActiveRequester
+		{
+			get { return new EbayRequester(this.EbayUser?.UserID, Utilities.EBayUtils.EbayAPIWrapper.Instance.ApiContext); }
+		}
+		/// <summary>
 		/// The eBay session of the given DbUser.
 		/// </summary>
 		public EbayUserSession GetEbaySession(int x_DbUserID)

@@ -855,22 +855,22 @@ namespace ElviZa.BLL.Managers
                     break;
                 case PicklistOrderSorting.PostalCode:
                     orderNumbers = unprocessedOrders.AsEnumerable()
-                                     .OrderBy(n => n.Field<string>(ApOrdersFields.ShippingZip.Name))
+                                     .OrderBy(n => n.Field<string>(AddressFields.PostalCode.Name))
                                              .ThenBy(n => n.Field<int>(TransactionsFields.StockItemDBID.Name))
                                              .Select(n => n.Field<object>(TransactionsFields.OrderDBID.Name)).Distinct().ToList();
                     break;
                 case PicklistOrderSorting.CountryCounty:
                     orderNumbers = unprocessedOrders.AsEnumerable()
-                                     .OrderBy(n => n.Field<string>(ApOrdersFields.ShippingCountryCountry.Name))
-                                             .ThenBy(n => n.Field<string>(ApOrdersFields.ShippingCountry.Name))
+                                     .OrderBy(n => n.Field<string>(AddressFields.CountryBasevalue.Name))
+                                             .ThenBy(n => n.Field<string>(AddressFields.CountryName.Name))
                                              .ThenBy(n => n.Field<int>(TransactionsFields.StockItemDBID.Name))
                                              .Select(n => n.Field<object>(TransactionsFields.OrderDBID.Name)).Distinct().ToList();
                     break;
                 case PicklistOrderSorting.CountryCountyPostalCode:
                     orderNumbers = unprocessedOrders.AsEnumerable()
-                                     .OrderBy(n => n.Field<string>(ApOrdersFields.ShippingCountryCountry.Name))
-                                             .ThenBy(n => n.Field<string>(ApOrdersFields.ShippingCountry.Name))
-                                             .ThenBy(n => n.Field<string>(ApOrdersFields.ShippingZip.Name))
+                                     .OrderBy(n => n.Field<string>(AddressFields.CountryBasevalue.Name))
+                                             .ThenBy(n => n.Field<string>(AddressFields.CountryName.Name))
+                                             .ThenBy(n => n.Field<string>(AddressFields.PostalCode.Name))
                                              .ThenBy(n => n.Field<int>(TransactionsFields.StockItemDBID.Name))
                                              .Select(n => n.Field<object>(TransactionsFields.OrderDBID.Name)).Distinct().ToList();
                     break;
