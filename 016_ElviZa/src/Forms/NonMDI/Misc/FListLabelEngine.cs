@@ -1,3 +1,4 @@
+using System;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -45,7 +46,7 @@ namespace ElviZa.Forms.NonMDI.Misc
         #region BEGIN auto generated code
 
 
-        private ElviZa.Controls.ListLabelWrapper listLabelWrapper1;
+        internal ElviZa.Controls.ListLabelWrapper listLabelWrapper1;
 
         /// <summary>
         /// Lazily creates one shared form under a lock, so concurrent first calls still get the
@@ -76,6 +77,15 @@ namespace ElviZa.Forms.NonMDI.Misc
             {
                 return this.listLabelWrapper1;
             }
+        }
+
+        /// <summary>
+        /// Readies the engine form (OrderPrintHelper, once, before it hides the form): its window
+        /// handle is made here, so the print engine it hosts runs on the thread that created it.
+        /// </summary>
+        public void InitEngine()
+        {
+            IntPtr handle = this.Handle;
         }
 
         static object Dummy;
