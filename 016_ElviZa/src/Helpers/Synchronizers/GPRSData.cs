@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
+using ElviZa.Base.ObjectHelpers;
 
 using ElviZa.Helpers.Synchronizers.GPSR;
 using CommonControls;
