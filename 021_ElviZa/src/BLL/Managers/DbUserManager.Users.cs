@@ -6,6 +6,7 @@ using eBay.Service.Core.Soap;
 using eBay.Service.Core.Sdk;
 
 using SD.LLBLGen.Pro.ORMSupportClasses;
+using ElviZa.Config;
 
 namespace ElviZa.BLL.Managers
 {
@@ -59,6 +60,16 @@ namespace ElviZa.BLL.Managers
 		private DAL.EntityClasses.DbuserEntity LoadUserByEaisFromUserHash(Dictionary<int, DAL.EntityClasses.DbuserEntity> x_UserHash, string x_Eais)
 		{
 			return x_UserHash.Values.FirstOrDefault(u => u.EbaySystemId == x_Eais);
+		}
+
+		/// <summary>Saves a token fetched for the eBay user x_EbayUserId (an Auth'n'Auth token) on that user's DbUser.</summary>
+		public int SaveUserToken(string x_Token, string x_EbayUserId, UserType x_EbayUserType, DateTime x_ExpirationDate)
+		{
+			using (var adapter = DataAccessAdapterFactory.CreateAdapter())
+			{
+				var user = this.LoadDbUser(x_EbayUserId, true, adapter);
+				return this.SaveUserToken(x_EbayUserType, x_Token, DbUserAuthType.AuthNAuth, x_ExpirationDate, DateTime.Now, user != null ? user.ID : 0, adapter);
+			}
 		}
 
 		private void SaveUser(DAL.EntityClasses.DbuserEntity x_User, bool x_bRefetch, bool x_bRecurse, DataAccessAdapterBase x_Adapter)

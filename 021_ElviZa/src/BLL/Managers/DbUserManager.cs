@@ -656,7 +656,7 @@ namespace ElviZa.BLL.Managers
 					// from the eBay reply.
 					bNewUser = SaveUserToken(responseUserInfo.User,
 											 appUser.ApiTokenBasevalue,
-											 appUser.AuthType,
+											 (ElviZa.Config.DbUserAuthType)appUser.AuthType,
 											 appUser.TokenExpirationDate,
 											 appUser.TokenCreateDate,
 											 appUser.ID,

@@ -216,7 +216,7 @@ namespace ElviZa.BLL.Managers
 		{
 			IPrefetchPath2 prefetch = GetPrefetchPath(x_Options, true);
 			//INFO hier sollen ebayusers mit anonymized Email auch geladen werden (suche nach Email)
-			return LoadEbayUsersByEmail(x_Keys.ToCustom(x => EbayuserEntity.EncryptEmail(x)).ToList(), prefetch);
+			return LoadEbayUsersByEmail(x_Keys.ToCustom(x => EbayUserMathClass.EncryptEmail(x)).ToList(), prefetch);
 		}
 
 		/// <summary>Loads EbayUsers by keys.</summary>
@@ -315,14 +315,8 @@ namespace ElviZa.BLL.Managers
 		/// <summary>Saves the given EbayUser.</summary>
 		public void Save(EbayuserEntity x_EbayUser)
 		{
-			// The entity context is captured before saving and restored afterwards, because Save
-			// below changes the VersionChangedByUserId context value.
-			var ctx = EbayuserEntity.ReadContext();
-
 			var adapter = new DataAccessAdapter();
 			Save(x_EbayUser, false, adapter);
-
-			EbayuserEntity.WriteContext(ctx);
 		}
 
 		/// <summary>Saves the given EbayUser.</summary>
@@ -334,26 +328,8 @@ namespace ElviZa.BLL.Managers
 			//INFO Setting x_bRefetch to True seems to cause in a strange occasion
 			//INFO that two new entries with the same data are created, when there was perviously an offline change
 
-			//INFO Set the context (VersionChangedByUserId)
-			int nVersionChangedByUserId;
-			// VersionChangedByUserId is set to the current user only for the duration of this
-			// save. The previous value is kept so it can be restored afterwards.
-			using (var context = EbayuserEntity.ObtainContext())
-			{
-				nVersionChangedByUserId = (int)context["VersionChangedByUserId"];
-				context["VersionChangedByUserId"] = Globals.Init.gApplicationManager.LoggedOnUserId;
-			}
-
 			// Refetch is always false here regardless of x_bRefetch, per the note above.
 			x_Adapter.SaveEntity(x_EbayUser, false);
-
-			//INFO End the context
-			using (var context = EbayuserEntity.ObtainContext())
-			{
-				// Restores the previous context value so later saves by other code are not
-				// attributed to this user.
-				context["VersionChangedByUserId"] = nVersionChangedByUserId;
-			}
 		}
 
 		/// <summary>Saves the given EbayUser.</summary>
@@ -401,7 +377,6 @@ namespace ElviZa.BLL.Managers
 			foreach (var u in us.Where(v => v.Archived != x_Archived))
 			{
 				u.Archived = x_Archived;
-				u.SetWithPrefetch = true;
 			}
 
 			adapter.SaveEntityCollection(ebayUsers);
@@ -460,8 +435,6 @@ namespace ElviZa.BLL.Managers
 				uEbayUser = ebayUsers.FirstOrDefault(v => v.UserID == userType.UserID);
 				ConvertUserToEbayUserConverter.TransferApiUserToExistingEbayUser(userType, uEbayUser, x_Adapter, null, new EbayuserEntity(), false);
 
-				object overrideUpdateDate = null;
-
 				bool bIsOrdersParser = Config.Config.Instance.ConfigByKey(Config.Config.BLL.gbIsOrderParser).GetBoolValue(false);
 
 				// The flag is cleared only when this process is not the orders parser and the
@@ -489,7 +462,7 @@ namespace ElviZa.BLL.Managers
 
 				//INFO this strange situation occured ... for an ebayuser a list of 3 adr. was returned
 				//INFO one of these adr. had no ebayuser fk ... that caused the save to fail => hence the exclude here as a workaround
-				uEbayUser.Addresses.RemoveWhere(x => x.EbayUserId == 0);
+				uEbayUser.Addresses.RemoveWhere(x => x.EBayUserDBID == 0);
 
 				//INFO fix found when imp the offers .. if there already was a billing address select its structure as response (like in eIS)
 				if (lastBillingAddressSave.HasValue && lastBillingAddressSave.Value)
@@ -525,14 +498,13 @@ namespace ElviZa.BLL.Managers
 					// Related collections are saved only when email data was prepared, so
 					// dependent rows pick up the changed key.
 					x_Adapter.SaveFetchedEntityCollection(uEbayUser.Addresses);
-					x_Adapter.SaveFetchedEntityCollection(uEbayUser.CommunicationsCollectionViaEbayuser);
-					x_Adapter.SaveFetchedEntityCollection(uEbayUser.Sales);
-					x_Adapter.SaveFetchedEntityCollection(uEbayUser.AuctionChangesCollectionViaEbayuser);
+					x_Adapter.SaveFetchedEntityCollection(uEbayUser.MailInbox);
+					x_Adapter.SaveFetchedEntityCollection(uEbayUser.ApOrders);
+					x_Adapter.SaveFetchedEntityCollection(uEbayUser.History);
 					x_Adapter.SaveFetchedEntityCollection(uEbayUser.Transactions);
-					x_Adapter.SaveFetchedEntityCollection(uEbayUser.Transactions1);
+					x_Adapter.SaveFetchedEntityCollection(uEbayUser.MailOutbox);
 				}
 
-				uEbayUser.OverrideUpdateDate = overrideUpdateDate;
 			}
 			else
 			{
@@ -569,7 +541,8 @@ namespace ElviZa.BLL.Managers
 
 				//INFO this strange situation occured ... for an ebayuser a list of 3 adr. was returned
 				//INFO one of these adr. had no ebayuser fk ... that caused the save to fail => hence the exclude here as a workaround
-				Globals.Init.gApplicationManager.SaveEntityCollection(uEbayUser.Addresses, true, true, false, null, x_Adapter, new List<int> { 0 });
+				uEbayUser.Addresses.RemoveWhere(x => x.EBayUserDBID == 0);
+				x_Adapter.SaveEntityCollection(uEbayUser.Addresses, true, true);
 			}
 
 			int iEbayUserDBID = uEbayUser.ID;
