@@ -28,6 +28,7 @@ namespace combit.Reporting.DataProviders
         IEnumerable<ITableRow> Rows { get; }
         ReadOnlyCollection<string> SortDescriptions { get; }
         ITableRow SchemaRow { get; }
+        ReadOnlyCollection<ITableColumn> Columns { get; }
     }
 
     public interface ITableRow
@@ -54,5 +55,29 @@ namespace combit.Reporting.DataProviders
         string ParentColumnName { get; }
         string ParentTableName { get; }
         string RelationName { get; }
+    }
+
+    /// <summary>
+    /// A relation between two tables by pairs of columns: ParentColumns[i] matches ChildColumns[i].
+    /// The single column names are those of the first pair (empty without columns).
+    /// </summary>
+    public class TableRelation : ITableRelation
+    {
+        public TableRelation(string relationName, string parentTableName, string childTableName, ITableColumn[] parentColumns, ITableColumn[] childColumns)
+        {
+            RelationName = relationName;
+            ParentTableName = parentTableName;
+            ChildTableName = childTableName;
+            ParentColumns = new ReadOnlyCollection<ITableColumn>(parentColumns ?? new ITableColumn[0]);
+            ChildColumns = new ReadOnlyCollection<ITableColumn>(childColumns ?? new ITableColumn[0]);
+        }
+
+        public string RelationName { get; }
+        public string ParentTableName { get; }
+        public string ChildTableName { get; }
+        public ReadOnlyCollection<ITableColumn> ParentColumns { get; }
+        public ReadOnlyCollection<ITableColumn> ChildColumns { get; }
+        public string ParentColumnName { get { return ParentColumns.Count > 0 ? ParentColumns[0].ColumnName : string.Empty; } }
+        public string ChildColumnName { get { return ChildColumns.Count > 0 ? ChildColumns[0].ColumnName : string.Empty; } }
     }
 }

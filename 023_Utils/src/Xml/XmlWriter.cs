@@ -14,6 +14,19 @@ namespace Utils.Xml
         }
 
         /// <summary>
+        /// The first child node of x_Node named x_Name; null if there is none (or x_Node is null).
+        /// </summary>
+        public static XmlNode GetNode(ref XmlNode x_Node, string x_Name)
+        {
+            if (x_Node == null)
+                return null;
+            foreach (XmlNode child in x_Node.ChildNodes)
+                if (child.Name == x_Name)
+                    return child;
+            return null;
+        }
+
+        /// <summary>
         /// Replaces the element by one named x_NewName with the same attributes and children;
         /// x_Node then refers to the new element.
         /// </summary>

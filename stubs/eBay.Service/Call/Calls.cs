@@ -1,4 +1,5 @@
 // Stand-in for the eBay .NET SDK (Trading API): only the types and members this project calls.
+using System;
 using eBay.Service.Core.Sdk;
 using eBay.Service.Core.Soap;
 
@@ -51,5 +52,27 @@ namespace eBay.Service.Call
         public GetSellerListRequestType ApiRequest { get { return (GetSellerListRequestType)AbstractRequest; } }
         public GetSellerListResponseType ApiResponse { get { return (GetSellerListResponseType)AbstractResponse; } }
         public ItemTypeCollection GetSellerList() { Execute(); return ApiResponse.ItemArray; }
+    }
+
+    /// <summary>The data eBay holds about a user (UserID, or the token's own user when empty).</summary>
+    public class GetUserCall : ApiCall
+    {
+        public GetUserCall(ApiContext ApiContext) : base(ApiContext) { AbstractRequest = new GetUserRequestType(); }
+        public GetUserRequestType ApiRequest { get { return (GetUserRequestType)AbstractRequest; } }
+        public GetUserResponseType ApiResponse { get { return (GetUserResponseType)AbstractResponse; } }
+        public string UserID { get { return ApiRequest.UserID; } set { ApiRequest.UserID = value; } }
+        public UserType User { get { return ApiResponse == null ? null : ApiResponse.User; } }
+        public UserType GetUser() { Execute(); return ApiResponse.User; }
+    }
+
+    /// <summary>The user token of a sign-in session (SessionID); HardExpirationTime after the call.</summary>
+    public class FetchTokenCall : ApiCall
+    {
+        public FetchTokenCall(ApiContext ApiContext) : base(ApiContext) { AbstractRequest = new FetchTokenRequestType(); }
+        public FetchTokenRequestType ApiRequest { get { return (FetchTokenRequestType)AbstractRequest; } }
+        public FetchTokenResponseType ApiResponse { get { return (FetchTokenResponseType)AbstractResponse; } }
+        public string SessionID { get { return ApiRequest.SessionID; } set { ApiRequest.SessionID = value; } }
+        public DateTime HardExpirationTime { get { return ApiResponse == null ? DateTime.MinValue : ApiResponse.HardExpirationTime; } }
+        public string FetchToken() { Execute(); return ApiResponse.eBayAuthToken; }
     }
 }

@@ -48,7 +48,23 @@ namespace eBay.Service.Core.Soap
         public ErrorTypeCollection Errors { get; set; }
         public DateTime Timestamp { get; set; }
     }
-    public class FetchTokenResponseType : AbstractResponseType { }
+    public class FetchTokenRequestType : AbstractRequestType
+    {
+        public string SessionID { get; set; }
+    }
+    public class FetchTokenResponseType : AbstractResponseType
+    {
+        public string eBayAuthToken { get; set; }
+        public DateTime HardExpirationTime { get; set; }
+    }
+    public class GetUserRequestType : AbstractRequestType
+    {
+        public string UserID { get; set; }
+    }
+    public class GetUserResponseType : AbstractResponseType
+    {
+        public UserType User { get; set; }
+    }
     public class GetShippingDiscountProfilesResponseType : AbstractResponseType
     {
         public CalculatedHandlingDiscountType CalculatedHandlingDiscount { get; set; }
