@@ -25,6 +25,8 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		public Query(DbCommand command) { Command = command; _sql = command?.CommandText; }
 		public Query(string sql) { _sql = sql; }
 		public DbCommand Command { get; }
+		/// <summary>The statement text alone, without the parameter listing ToString() adds.</summary>
+		internal string Sql => Command?.CommandText ?? _sql;
 		public override string ToString()
 		{
 			var sb = new StringBuilder(Command?.CommandText ?? _sql);

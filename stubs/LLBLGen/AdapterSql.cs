@@ -74,13 +74,13 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 
 		public void FetchDataSet(IRetrievalQuery query, DataSet dataSetToFill, string[] tableNames, params object[] parameters)
 		{
-			var cmd = CommandFor(query.ToString().Split('\n')[0], parameters);
+			var cmd = CommandFor((query as Query)?.Sql ?? query.ToString(), parameters);
 			RunSql(cmd, () => { using (var r = cmd.ExecuteReader()) dataSetToFill.Load(r, LoadOption.OverwriteChanges, tableNames); return 0; });
 		}
 
 		public int ExecuteQuery(IRetrievalQuery query, params object[] parameters)
 		{
-			var cmd = CommandFor(query.ToString().Split('\n')[0], parameters);
+			var cmd = CommandFor((query as Query)?.Sql ?? query.ToString(), parameters);
 			return RunSql(cmd, () => cmd.ExecuteNonQuery());
 		}
 
