@@ -54,6 +54,10 @@ namespace ElviZa.Helpers.Synchronizers
 
         #region constructor
 
+        protected RestClientBase()
+        {
+        }
+
         protected RestClientBase(
             bool x_Log,
             string x_LogFile,
@@ -375,10 +379,10 @@ namespace ElviZa.Helpers.Synchronizers
             var result = new T();
             try
             {
-                string filename = Tools.FileUtil.SanitizeFileName(x_Image.Name);
-                filename = StringTools.SanitizeFilenameForWeb(filename);
-                var mimeType = Tools.WinFormsTools.GetMimeTypeByFileExtension(x_Image.Extension);
-                result = SendFile(x_Url, x_PostVarName, filename, mimeType, x_Image.Data, x_AdditionalValues);
+                string filename = Tools.FileUtil.SanitizeFileName(x_Image.Filename);
+                filename = Utils.Web.HtmlUtils.RemoveInvalidUrlCharsFromFilename(filename);
+                var mimeType = Tools.WinFormsTools.GetMimeTypeByFileExtension(Path.GetExtension(x_Image.Filename));
+                result = SendFile(x_Url, x_PostVarName, filename, mimeType, x_Image.ImageData, x_AdditionalValues);
             }
             catch (Exception)
             {
