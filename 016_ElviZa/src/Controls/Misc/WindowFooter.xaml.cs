@@ -39,7 +39,7 @@ namespace ElviZa.Controls.Misc
         {
             InitializeComponent();
             // Wraps the image source in a BitmapFrame before using it as the button content.
-            this.ibHelp.Content = System.Windows.Media.Imaging.BitmapFrame.Create(AppStyleLoader.GetImageSource(ImageKeys.General_WindowHelp));
+            this.ibHelp.Content = System.Windows.Media.Imaging.BitmapFrame.Create((System.Windows.Media.Imaging.BitmapSource)AppStyleLoader.GetImageSource(ImageKeys.General_WindowHelp));
         }
     }
 }
