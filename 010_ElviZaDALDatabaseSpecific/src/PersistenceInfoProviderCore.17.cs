@@ -235,5 +235,36 @@ namespace ElviZa.DAL.DatabaseSpecific
 			this.AddElementFieldMapping("NumberRangeIntermediateEntity", "LastSerialNumber", "LastSerialNumber", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 8);
 		}
 
+		/// <summary>Inits EbayuserOptionsEntity's mappings</summary>
+		private void InitEbayuserOptionsEntityMappings()
+		{
+			this.AddElementMapping("EbayuserOptionsEntity", @"AUCTIONSTUDIO", @"Default", "EbayuserOptions", 2, 0);
+			this.AddElementFieldMapping("EbayuserOptionsEntity", "ID", "ID", false, "Integer", 0, 0, 0, false, "G_EBAYUSEROPTIONSIDGEN", null, typeof(System.Int32), 0);
+			this.AddElementFieldMapping("EbayuserOptionsEntity", "AutoSendOrderStatus", "AutoSendOrderStatus", true, "Char", 1, 0, 0, false, "", new ElviZa.DAL.TypeClasses.TypeConverters.BooleanStringConverter(), typeof(System.String), 1);
+		}
+
+		/// <summary>Inits DbconfigEntity's mappings</summary>
+		private void InitDbconfigEntityMappings()
+		{
+			this.AddElementMapping("DbconfigEntity", @"AUCTIONSTUDIO", @"Default", "Dbconfig", 8, 0);
+			this.AddElementFieldMapping("DbconfigEntity", "DbconfigId", "DbconfigId", false, "Integer", 0, 0, 0, false, "G_DBCONFIGIDGEN", null, typeof(System.Int32), 0);
+			this.AddElementFieldMapping("DbconfigEntity", "Sitename", "Sitename", true, "VarChar", 255, 0, 0, false, "", null, typeof(System.String), 1);
+			this.AddElementFieldMapping("DbconfigEntity", "PrintTemplateId", "PrintTemplateId", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 2);
+			this.AddElementFieldMapping("DbconfigEntity", "DbuserIdDefaultEnv", "DbuserIdDefaultEnv", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 3);
+			this.AddElementFieldMapping("DbconfigEntity", "DbuserId", "DbuserId", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 4);
+			this.AddElementFieldMapping("DbconfigEntity", "UsingDefaultEnv", "UsingDefaultEnv", true, "Char", 1, 0, 0, false, "", new ElviZa.DAL.TypeClasses.TypeConverters.BooleanStringConverter(), typeof(System.String), 5);
+			this.AddElementFieldMapping("DbconfigEntity", "CultureName", "CultureName", true, "VarChar", 20, 0, 0, false, "", null, typeof(System.String), 6);
+			this.AddElementFieldMapping("DbconfigEntity", "ExternalCartId", "ExternalCartId", true, "VarChar", 255, 0, 0, false, "", null, typeof(System.String), 7);
+		}
+
+		/// <summary>Inits EbaystorecategoryEntity's mappings</summary>
+		private void InitEbaystorecategoryEntityMappings()
+		{
+			this.AddElementMapping("EbaystorecategoryEntity", @"AUCTIONSTUDIO", @"Default", "EbayStoreCategory", 3, 0);
+			this.AddElementFieldMapping("EbaystorecategoryEntity", "StorecategoryId", "StorecategoryId", false, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 0);
+			this.AddElementFieldMapping("EbaystorecategoryEntity", "DbuserId", "DbuserId", false, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 1);
+			this.AddElementFieldMapping("EbaystorecategoryEntity", "Name", "Name", true, "VarChar", 255, 0, 0, false, "", null, typeof(System.String), 2);
+		}
+
 	}
 }

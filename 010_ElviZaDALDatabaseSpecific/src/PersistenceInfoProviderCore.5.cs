@@ -14,7 +14,7 @@ namespace ElviZa.DAL.DatabaseSpecific
 			// the field count and must equal the number of field mappings below. Their indices run
 			// 0 to 98, so adding or removing a column means updating this count and renumbering
 			// the indices.
-			this.AddElementMapping("EbayuserEntity", @"AUCTIONSTUDIO", @"Default", "ebayuser", 112, 0);
+			this.AddElementMapping("EbayuserEntity", @"AUCTIONSTUDIO", @"Default", "ebayuser", 120, 0);
 			// The key is not flagged as identity, yet the Firebird generator G_EBAYUSERIDGEN17 is
 			// named. The runtime takes the new ID from that sequence on insert, so the generator
 			// must exist in the database under exactly this name.
@@ -164,6 +164,14 @@ namespace ElviZa.DAL.DatabaseSpecific
 			this.AddElementFieldMapping("EbayuserEntity", "Name1", "Name1", true, "VarChar", 255, 0, 0, false, "", null, typeof(System.String), 109);
 			this.AddElementFieldMapping("EbayuserEntity", "Taxidentifier", "Taxidentifier", true, "VarChar", 50, 0, 0, false, "", null, typeof(System.String), 110);
 			this.AddElementFieldMapping("EbayuserEntity", "StoreSince", "StoreSince", true, "TimeStamp", 0, 0, 0, false, "", null, typeof(System.DateTime), 111);
+			this.AddElementFieldMapping("EbayuserEntity", "Id2", "Id2", true, "VarChar", 255, 0, 0, false, "", null, typeof(System.String), 112);
+			this.AddElementFieldMapping("EbayuserEntity", "Id2Encrypted", "Id2Encrypted", true, "Char", 1, 0, 0, false, "", new ElviZa.DAL.TypeClasses.TypeConverters.BooleanStringConverter(), typeof(System.String), 113);
+			this.AddElementFieldMapping("EbayuserEntity", "Id2Old", "Id2Old", true, "VarChar", 255, 0, 0, false, "", null, typeof(System.String), 114);
+			this.AddElementFieldMapping("EbayuserEntity", "Id2OldEncrypted", "Id2OldEncrypted", true, "VarChar", 255, 0, 0, false, "", null, typeof(System.String), 115);
+			this.AddElementFieldMapping("EbayuserEntity", "IsCopy", "IsCopy", true, "Char", 1, 0, 0, false, "", new ElviZa.DAL.TypeClasses.TypeConverters.BooleanStringConverter(), typeof(System.String), 116);
+			this.AddElementFieldMapping("EbayuserEntity", "SensitiveData", "SensitiveData", true, "Binary", 0, 0, 0, false, "", null, typeof(System.Byte[]), 117);
+			this.AddElementFieldMapping("EbayuserEntity", "BillingEmail", "BillingEmail", true, "VarChar", 255, 0, 0, false, "", null, typeof(System.String), 118);
+			this.AddElementFieldMapping("EbayuserEntity", "EbayuserOptionsID", "EbayuserOptionsID", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 119);
 		}
 		
 		

@@ -162,7 +162,7 @@ namespace ElviZa.DAL.DatabaseSpecific
 		{
 			// 35 fields, indexes 0 to 34. Adding a column means raising this count and appending
 			// the next index.
-			this.AddElementMapping("MailInboxEntity", @"AUCTIONSTUDIO", @"Default", @"MailInbox", 35, 0);
+			this.AddElementMapping("MailInboxEntity", @"AUCTIONSTUDIO", @"Default", @"MailInbox", 38, 0);
 			// The key MID is a Char(38) GUID with no sequence, so the caller must set it before
 			// the row is inserted.
 			this.AddElementFieldMapping("MailInboxEntity", "MID", "MID", false, "Char", 38, 0, 0, false, "", new ElviZa.DAL.TypeClasses.TypeConverters.GuidStringConverter(), typeof(System.String), 0);
@@ -205,6 +205,9 @@ namespace ElviZa.DAL.DatabaseSpecific
 			// Deleted is a one-character flag like Read and Answered, so rows marked this way stay
 			// in the table.
 			this.AddElementFieldMapping("MailInboxEntity", "Deleted", "Deleted", true, "Char", 1, 0, 0, false, "", new ElviZa.DAL.TypeClasses.TypeConverters.BooleanStringConverter(), typeof(System.String), 34);
+			this.AddElementFieldMapping("MailInboxEntity", "MailCc", "MailCc", true, "VarChar", 1000, 0, 0, false, "", null, typeof(System.String), 35);
+			this.AddElementFieldMapping("MailInboxEntity", "MailBcc", "MailBcc", true, "VarChar", 1000, 0, 0, false, "", null, typeof(System.String), 36);
+			this.AddElementFieldMapping("MailInboxEntity", "EbayItemid", "EbayItemid", true, "VarChar", 50, 0, 0, false, "", null, typeof(System.String), 37);
 		}
 
 		#endregion

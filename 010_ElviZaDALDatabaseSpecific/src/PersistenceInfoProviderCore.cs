@@ -105,6 +105,9 @@ namespace ElviZa.DAL.DatabaseSpecific
 			InitTransactionBookStatusEntityMappings();
 			InitTransactionsEntityMappings();
 			InitVendorOrderEntityMappings();
+			InitEbaystorecategoryEntityMappings();
+			InitDbconfigEntityMappings();
+			InitEbayuserOptionsEntityMappings();
 			InitNumberRangeIntermediateEntityMappings();
 			InitResourcetranslationsEntityMappings();
 			InitResourcetranslationtypesEntityMappings();
@@ -143,7 +146,7 @@ namespace ElviZa.DAL.DatabaseSpecific
 			// Registers AddressEntity against the "address" table; 29 is the field count, and it
 			// must equal the number of field mappings that follow, whose indexes run 0 through 28
 			// with no gaps.
-			this.AddElementMapping("AddressEntity", @"AUCTIONSTUDIO", @"Default", "address", 29, 0);
+			this.AddElementMapping("AddressEntity", @"AUCTIONSTUDIO", @"Default", "address", 31, 0);
 			// The key column is not nullable and takes its value from the Firebird generator
 			// G_ADDRESSIDGEN0. The generator name must match the database object exactly, so use
 			// it as it stands.
@@ -187,6 +190,8 @@ namespace ElviZa.DAL.DatabaseSpecific
 			this.AddElementFieldMapping("AddressEntity", "IsValid", "IsValid", true, "Char", 1, 0, 0, false, "", new ElviZa.DAL.TypeClasses.TypeConverters.BooleanStringConverter(), typeof(System.String), 26);
 			this.AddElementFieldMapping("AddressEntity", "EncryptionType", "EncryptionType", true, "SmallInt", 0, 0, 0, false, "", null, typeof(System.Int16), 27);
 			this.AddElementFieldMapping("AddressEntity", "IsColdArchived", "IsColdArchived", true, "Char", 1, 0, 0, false, "", new ElviZa.DAL.TypeClasses.TypeConverters.BooleanStringConverter(), typeof(System.String), 28);
+			this.AddElementFieldMapping("AddressEntity", "Addresstype", "Addresstype", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 29);
+			this.AddElementFieldMapping("AddressEntity", "Structure", "Structure", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 30);
 		}
 
 		/// <summary>Inits ApImagesEntity's mappings</summary>

@@ -1623,6 +1623,22 @@ namespace ElviZa.DAL
 		Taxidentifier,
 		///<summary>StoreSince. </summary>
 		StoreSince,
+		///<summary>Id2. </summary>
+		Id2,
+		///<summary>Id2Encrypted. </summary>
+		Id2Encrypted,
+		///<summary>Id2Old. </summary>
+		Id2Old,
+		///<summary>Id2OldEncrypted. </summary>
+		Id2OldEncrypted,
+		///<summary>IsCopy. </summary>
+		IsCopy,
+		///<summary>SensitiveData. </summary>
+		SensitiveData,
+		///<summary>BillingEmail. </summary>
+		BillingEmail,
+		///<summary>EbayuserOptionsID. </summary>
+		EbayuserOptionsID,
 		/// <summary>This is not a real field. It is only used to identify the amount of fields. This isn't supposed to be used together with the I***** classes</summary>
 		AmountOfFields,
 	}
@@ -2082,6 +2098,12 @@ namespace ElviZa.DAL
 		///<summary>Entity Resourcetranslations</summary>
 		ResourcetranslationsEntity=86,
 		///<summary>Entity NumberRangeIntermediate</summary>
-		NumberRangeIntermediateEntity=87
+		NumberRangeIntermediateEntity=87,
+		///<summary>Entity EbayuserOptions</summary>
+		EbayuserOptionsEntity=88,
+		///<summary>Entity Dbconfig</summary>
+		DbconfigEntity=89,
+		///<summary>Entity Ebaystorecategory</summary>
+		EbaystorecategoryEntity=90
 	} 
 }

@@ -61,6 +61,10 @@ namespace ElviZa.DAL
 		EncryptionType,
 		/// <summary>IsColdArchived. </summary>
 		IsColdArchived,
+		///<summary>Addresstype. </summary>
+		Addresstype,
+		///<summary>Structure. </summary>
+		Structure,
 		/// <summary>Number of fields in Address. </summary>
 		AmountOfFields
 	}

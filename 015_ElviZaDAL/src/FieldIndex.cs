@@ -645,6 +645,12 @@ namespace ElviZa.DAL
 		Deleted,
 		/// <summary>
 		/// Amount of enum elements
+		///<summary>MailCc. </summary>
+		MailCc,
+		///<summary>MailBcc. </summary>
+		MailBcc,
+		///<summary>EbayItemid. </summary>
+		EbayItemid,
 		/// </summary>
 		AmountOfFields
 	}

@@ -49,6 +49,21 @@ namespace ElviZa.DAL.EntityClasses
 		/// </summary>
 		private static AddressRelations _relationsFactory = new AddressRelations();
 
+
+		/// <summary>The Addresstype property of the Entity Address</summary>
+		public virtual System.Int32 Addresstype
+		{
+			get { return (System.Int32)GetValue((int)AddressFieldIndex.Addresstype, true); }
+			set { SetValue((int)AddressFieldIndex.Addresstype, value); }
+		}
+
+		/// <summary>The Structure property of the Entity Address</summary>
+		public virtual System.Int32 Structure
+		{
+			get { return (System.Int32)GetValue((int)AddressFieldIndex.Structure, true); }
+			set { SetValue((int)AddressFieldIndex.Structure, value); }
+		}
+
 		/// <summary>Static meta-data storage for navigator related information</summary>
 		protected class AddressEntityStaticMetaData : EntityStaticMetaDataBase
 		{

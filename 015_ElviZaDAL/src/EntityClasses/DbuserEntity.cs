@@ -12,6 +12,7 @@ namespace ElviZa.DAL.EntityClasses
 	[System.Runtime.Serialization.DataContractAttribute()]
 	public class DbuserEntity : CommonEntityBase
 	{
+		private ElviZa.DAL.HelperClasses.EntityCollection<DbconfigEntity> _dbconfigCollectionViaDbuserDefaultEnv;
 		#region Private Members
 
 		private ElviZa.DAL.HelperClasses.EntityCollection<CompanyInfoEntity> _companyInfo;
@@ -460,6 +461,7 @@ namespace ElviZa.DAL.EntityClasses
 			public DbuserEntityStaticMetaData()
 			{
 				SetEntityCoreInfo("DbuserEntity", SD.LLBLGen.Pro.ORMSupportClasses.InheritanceHierarchyType.None, false, (int)ElviZa.DAL.EntityType.DbuserEntity, typeof(DbuserEntity), typeof(ElviZa.DAL.FactoryClasses.DbuserEntityFactory), false);
+				AddNavigatorMetaData<DbuserEntity, ElviZa.DAL.HelperClasses.EntityCollection<DbconfigEntity>>("DbconfigCollectionViaDbuserDefaultEnv", a => a._dbconfigCollectionViaDbuserDefaultEnv, (a, b) => a._dbconfigCollectionViaDbuserDefaultEnv = b, a => a.DbconfigCollectionViaDbuserDefaultEnv, () => new ElviZa.DAL.RelationClasses.DbuserRelations().DbconfigEntityUsingDbuserIdDefaultEnv, typeof(DbconfigEntity), (int)ElviZa.DAL.EntityType.DbconfigEntity);
 				// The navigator name "CompanyInfo" must match the strings used by
 				// GetRelationInfoCompanyInfo, PrefetchPathCompanyInfo and MemberNames.CompanyInfo.
 				// A mismatch breaks lookups by name at runtime, not at compile time.
@@ -471,6 +473,19 @@ namespace ElviZa.DAL.EntityClasses
 				// foreign key field stay tied together instead of being assigned separately.
 				AddNavigatorMetaData<DbuserEntity, EbayuserEntity>("EbayuserAccount", "", (a, b) => a._ebayuserAccount = b, a => a._ebayuserAccount, (a, b) => a.EbayuserAccount = b, ElviZa.DAL.RelationClasses.StaticDbuserRelations.EbayuserEntityUsingEBayUserDBIDStatic, () => new ElviZa.DAL.RelationClasses.DbuserRelations().EbayuserEntityUsingEBayUserDBID, null, new int[] { (int)DbuserFieldIndex.EBayUserDBID }, null, true, (int)ElviZa.DAL.EntityType.EbayuserEntity);
 			}
+		}
+	
+		/// <summary>Creates a new IRelationPredicateBucket object which contains the predicate expression and relation collection to fetch the related entities of type 'Dbconfig' to this entity.</summary>
+		public virtual SD.LLBLGen.Pro.ORMSupportClasses.IRelationPredicateBucket GetRelationInfoDbconfigCollectionViaDbuserDefaultEnv() { return CreateRelationInfoForNavigator("DbconfigCollectionViaDbuserDefaultEnv"); }
+
+		/// <summary>Creates a new PrefetchPathElement2 object which contains all the information to prefetch the related entities of type 'Dbconfig' for this entity.</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPathElement2 PrefetchPathDbconfigCollectionViaDbuserDefaultEnv { get { return _staticMetaData.GetPrefetchPathElement("DbconfigCollectionViaDbuserDefaultEnv", CommonEntityBase.CreateEntityCollection<DbconfigEntity>()); } }
+
+		/// <summary>Gets the EntityCollection with the related entities of type 'DbconfigEntity' which are related to this entity via a relation of type '1:n'.</summary>
+		[SD.LLBLGen.Pro.ORMSupportClasses.TypeContainedAttribute(typeof(DbconfigEntity))]
+		public virtual ElviZa.DAL.HelperClasses.EntityCollection<DbconfigEntity> DbconfigCollectionViaDbuserDefaultEnv
+		{
+			get { return GetOrCreateEntityCollection<DbconfigEntity, ElviZa.DAL.FactoryClasses.DbconfigEntityFactory>("DbuserDefaultEnv", true, false, ref _dbconfigCollectionViaDbuserDefaultEnv); }
 		}
 	}
 }

@@ -5,6 +5,7 @@ namespace ElviZa.DAL.EntityClasses
 	[System.Runtime.Serialization.DataContractAttribute]
 	public class EbayuserEntity : CommonEntityBase
 	{
+		private EbayuserOptionsEntity _ebayuserOptions;
 		private DbuserEntity _dbuser;
 		private ElviZa.DAL.HelperClasses.EntityCollection<AddressEntity> _addresses;
 		/// <summary>
@@ -232,6 +233,63 @@ namespace ElviZa.DAL.EntityClasses
 			set { SetValue((int)EbayuserFieldIndex.StoreSince, value); }
 		}
 
+
+		/// <summary>The Id2 property of the Entity Ebayuser</summary>
+		public virtual System.String Id2
+		{
+			get { return (System.String)GetValue((int)EbayuserFieldIndex.Id2, true); }
+			set { SetValue((int)EbayuserFieldIndex.Id2, value); }
+		}
+
+		/// <summary>The Id2Encrypted property of the Entity Ebayuser</summary>
+		public virtual System.Boolean Id2Encrypted
+		{
+			get { return (System.Boolean)GetValue((int)EbayuserFieldIndex.Id2Encrypted, true); }
+			set { SetValue((int)EbayuserFieldIndex.Id2Encrypted, value); }
+		}
+
+		/// <summary>The Id2Old property of the Entity Ebayuser</summary>
+		public virtual System.String Id2Old
+		{
+			get { return (System.String)GetValue((int)EbayuserFieldIndex.Id2Old, true); }
+			set { SetValue((int)EbayuserFieldIndex.Id2Old, value); }
+		}
+
+		/// <summary>The Id2OldEncrypted property of the Entity Ebayuser</summary>
+		public virtual System.String Id2OldEncrypted
+		{
+			get { return (System.String)GetValue((int)EbayuserFieldIndex.Id2OldEncrypted, true); }
+			set { SetValue((int)EbayuserFieldIndex.Id2OldEncrypted, value); }
+		}
+
+		/// <summary>The IsCopy property of the Entity Ebayuser</summary>
+		public virtual System.Boolean IsCopy
+		{
+			get { return (System.Boolean)GetValue((int)EbayuserFieldIndex.IsCopy, true); }
+			set { SetValue((int)EbayuserFieldIndex.IsCopy, value); }
+		}
+
+		/// <summary>The SensitiveData property of the Entity Ebayuser</summary>
+		public virtual System.Byte[] SensitiveData
+		{
+			get { return (System.Byte[])GetValue((int)EbayuserFieldIndex.SensitiveData, true); }
+			set { SetValue((int)EbayuserFieldIndex.SensitiveData, value); }
+		}
+
+		/// <summary>The BillingEmail property of the Entity Ebayuser</summary>
+		public virtual System.String BillingEmail
+		{
+			get { return (System.String)GetValue((int)EbayuserFieldIndex.BillingEmail, true); }
+			set { SetValue((int)EbayuserFieldIndex.BillingEmail, value); }
+		}
+
+		/// <summary>The EbayuserOptionsID property of the Entity Ebayuser</summary>
+		public virtual System.Nullable<System.Int32> EbayuserOptionsID
+		{
+			get { return (System.Nullable<System.Int32>)GetValue((int)EbayuserFieldIndex.EbayuserOptionsID, false); }
+			set { SetValue((int)EbayuserFieldIndex.EbayuserOptionsID, value); }
+		}
+
 		/// <summary>Static meta-data storage for navigator related information.</summary>
 		protected class EbayuserEntityStaticMetaData : SD.LLBLGen.Pro.ORMSupportClasses.EntityCore<SD.LLBLGen.Pro.ORMSupportClasses.IEntityFields2>.EntityStaticMetaDataBase
 		{
@@ -240,6 +298,7 @@ namespace ElviZa.DAL.EntityClasses
 				// Registers the type name, the entity type id and the factory. The name string
 				// must match the navigator and entity names used by the ORM.
 				SetEntityCoreInfo("EbayuserEntity", SD.LLBLGen.Pro.ORMSupportClasses.InheritanceHierarchyType.None, false, (int)ElviZa.DAL.EntityType.EbayuserEntity, typeof(EbayuserEntity), typeof(ElviZa.DAL.FactoryClasses.EbayuserEntityFactory), false);
+				AddNavigatorMetaData<EbayuserEntity, EbayuserOptionsEntity>("EbayuserOptions", "", (a, b) => a._ebayuserOptions = b, a => a._ebayuserOptions, (a, b) => a.EbayuserOptions = b, ElviZa.DAL.RelationClasses.StaticEbayuserRelations.EbayuserOptionsEntityUsingEbayuserOptionsIDStatic, () => new ElviZa.DAL.RelationClasses.EbayuserRelations().EbayuserOptionsEntityUsingEbayuserOptionsID, null, new int[] { (int)EbayuserFieldIndex.EbayuserOptionsID }, null, true, (int)ElviZa.DAL.EntityType.EbayuserOptionsEntity);
 				AddNavigatorMetaData<EbayuserEntity, DbuserEntity>("Dbuser", "", (a, b) => a._dbuser = b, a => a._dbuser, (a, b) => a.Dbuser = b, ElviZa.DAL.RelationClasses.StaticEbayuserRelations.DbuserEntityUsingDbUserIDStatic, () => new ElviZa.DAL.RelationClasses.EbayuserRelations().DbuserEntityUsingDbUserID, null, new int[] { (int)EbayuserFieldIndex.DbUserID }, null, true, (int)ElviZa.DAL.EntityType.DbuserEntity);
 				AddNavigatorMetaData<EbayuserEntity, ElviZa.DAL.HelperClasses.EntityCollection<AddressEntity>>("Addresses", a => a._addresses, (a, b) => a._addresses = b, a => a.Addresses, () => new ElviZa.DAL.RelationClasses.EbayuserRelations().AddressEntityUsingEBayUserDBID, typeof(AddressEntity), (int)ElviZa.DAL.EntityType.AddressEntity);
 				// ApOrders links through DocumentEntity's BuyerDbID. The name string must match
@@ -1874,6 +1933,19 @@ namespace ElviZa.DAL.EntityClasses
 		{
 			get { return _dbuser; }
 			set { SetSingleRelatedEntityNavigator(value, "Dbuser"); }
+		}
+	
+		/// <summary>Creates a new IRelationPredicateBucket object which contains the predicate expression and relation collection to fetch the related entity of type 'EbayuserOptions' to this entity.</summary>
+		public virtual SD.LLBLGen.Pro.ORMSupportClasses.IRelationPredicateBucket GetRelationInfoEbayuserOptions() { return CreateRelationInfoForNavigator("EbayuserOptions"); }
+
+		/// <summary>Creates a new PrefetchPathElement2 object which contains all the information to prefetch the related entities of type 'EbayuserOptions' for this entity.</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPathElement2 PrefetchPathEbayuserOptions { get { return _staticMetaData.GetPrefetchPathElement("EbayuserOptions", CommonEntityBase.CreateEntityCollection<EbayuserOptionsEntity>()); } }
+
+		/// <summary>Gets / sets related entity of type 'EbayuserOptionsEntity' which has to be set using a fetch action earlier.</summary>
+		public virtual EbayuserOptionsEntity EbayuserOptions
+		{
+			get { return _ebayuserOptions; }
+			set { SetSingleRelatedEntityNavigator(value, "EbayuserOptions"); }
 		}
 	}
 }

@@ -33,6 +33,28 @@ namespace ElviZa.DAL.EntityClasses
 			public static readonly string MailOutbox = "MailOutbox";
 		}
 
+
+		/// <summary>The MailCc property of the Entity MailInbox</summary>
+		public virtual System.String MailCc
+		{
+			get { return (System.String)GetValue((int)MailInboxFieldIndex.MailCc, true); }
+			set { SetValue((int)MailInboxFieldIndex.MailCc, value); }
+		}
+
+		/// <summary>The MailBcc property of the Entity MailInbox</summary>
+		public virtual System.String MailBcc
+		{
+			get { return (System.String)GetValue((int)MailInboxFieldIndex.MailBcc, true); }
+			set { SetValue((int)MailInboxFieldIndex.MailBcc, value); }
+		}
+
+		/// <summary>The EbayItemid property of the Entity MailInbox</summary>
+		public virtual System.String EbayItemid
+		{
+			get { return (System.String)GetValue((int)MailInboxFieldIndex.EbayItemid, true); }
+			set { SetValue((int)MailInboxFieldIndex.EbayItemid, value); }
+		}
+
 		/// <summary>Static meta-data storage for navigator related information</summary>
 		protected class MailInboxEntityStaticMetaData : EntityStaticMetaDataBase
 		{

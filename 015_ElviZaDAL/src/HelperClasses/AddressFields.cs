@@ -198,5 +198,17 @@ namespace ElviZa.DAL.HelperClasses
 			// automatically, so queries that should skip archived rows must include it themselves.
 			get { return ((IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(AddressFieldIndex.IsColdArchived); }
 		}
+		/// <summary>Creates a new AddressEntity.Addresstype field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 Addresstype
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(AddressFieldIndex.Addresstype); }
+		}
+
+		/// <summary>Creates a new AddressEntity.Structure field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 Structure
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(AddressFieldIndex.Structure); }
+		}
+
 	}
 }

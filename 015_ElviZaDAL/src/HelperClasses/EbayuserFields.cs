@@ -283,5 +283,53 @@ namespace ElviZa.DAL.HelperClasses
 			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(EbayuserFieldIndex.StoreSince); }
 		}
 
+		/// <summary>Creates a new EbayuserEntity.Id2 field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 Id2
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(EbayuserFieldIndex.Id2); }
+		}
+
+		/// <summary>Creates a new EbayuserEntity.Id2Encrypted field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 Id2Encrypted
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(EbayuserFieldIndex.Id2Encrypted); }
+		}
+
+		/// <summary>Creates a new EbayuserEntity.Id2Old field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 Id2Old
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(EbayuserFieldIndex.Id2Old); }
+		}
+
+		/// <summary>Creates a new EbayuserEntity.Id2OldEncrypted field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 Id2OldEncrypted
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(EbayuserFieldIndex.Id2OldEncrypted); }
+		}
+
+		/// <summary>Creates a new EbayuserEntity.IsCopy field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 IsCopy
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(EbayuserFieldIndex.IsCopy); }
+		}
+
+		/// <summary>Creates a new EbayuserEntity.SensitiveData field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 SensitiveData
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(EbayuserFieldIndex.SensitiveData); }
+		}
+
+		/// <summary>Creates a new EbayuserEntity.BillingEmail field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 BillingEmail
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(EbayuserFieldIndex.BillingEmail); }
+		}
+
+		/// <summary>Creates a new EbayuserEntity.EbayuserOptionsID field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 EbayuserOptionsID
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(EbayuserFieldIndex.EbayuserOptionsID); }
+		}
+
 	}
 }

@@ -73,6 +73,24 @@ namespace ElviZa.DAL.HelperClasses
 		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 HasNotes { get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)ElviZa.DAL.MailInboxFieldIndex.HasNotes); } }
 		/// <summary>Creates a new MailInboxEntity.Deleted field instance</summary>
 		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 Deleted { get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)ElviZa.DAL.MailInboxFieldIndex.Deleted); } }
+		/// <summary>Creates a new MailInboxEntity.MailCc field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 MailCc
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(MailInboxFieldIndex.MailCc); }
+		}
+
+		/// <summary>Creates a new MailInboxEntity.MailBcc field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 MailBcc
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(MailInboxFieldIndex.MailBcc); }
+		}
+
+		/// <summary>Creates a new MailInboxEntity.EbayItemid field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 EbayItemid
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(MailInboxFieldIndex.EbayItemid); }
+		}
+
 	}
 	/// <summary>Field Creation Class for entity MailOutboxEntity</summary>
 	public class MailOutboxFields

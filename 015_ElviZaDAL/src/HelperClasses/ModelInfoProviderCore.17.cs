@@ -60,5 +60,36 @@ namespace ElviZa.DAL.HelperClasses
 			this.AddElementFieldInfo("NumberRangeIntermediateEntity", "LastSerialNumber", typeof(System.Int32), false, false, false, true, (int)NumberRangeIntermediateFieldIndex.LastSerialNumber, 0, 0, 0);
 		}
 
+		/// <summary>Inits EbayuserOptionsEntity's info objects</summary>
+		private void InitEbayuserOptionsEntityInfo()
+		{
+			this.AddFieldIndexEnumForElementName(typeof(EbayuserOptionsFieldIndex), "EbayuserOptionsEntity");
+			this.AddElementFieldInfo("EbayuserOptionsEntity", "ID", typeof(System.Int32), true, false, false, false, (int)EbayuserOptionsFieldIndex.ID, 0, 0, 0);
+			this.AddElementFieldInfo("EbayuserOptionsEntity", "AutoSendOrderStatus", typeof(System.Boolean), false, false, false, true, (int)EbayuserOptionsFieldIndex.AutoSendOrderStatus, 0, 0, 0);
+		}
+
+		/// <summary>Inits DbconfigEntity's info objects</summary>
+		private void InitDbconfigEntityInfo()
+		{
+			this.AddFieldIndexEnumForElementName(typeof(DbconfigFieldIndex), "DbconfigEntity");
+			this.AddElementFieldInfo("DbconfigEntity", "DbconfigId", typeof(System.Int32), true, false, false, false, (int)DbconfigFieldIndex.DbconfigId, 0, 0, 0);
+			this.AddElementFieldInfo("DbconfigEntity", "Sitename", typeof(System.String), false, false, false, true, (int)DbconfigFieldIndex.Sitename, 255, 0, 0);
+			this.AddElementFieldInfo("DbconfigEntity", "PrintTemplateId", typeof(System.Int32), false, false, false, true, (int)DbconfigFieldIndex.PrintTemplateId, 0, 0, 0);
+			this.AddElementFieldInfo("DbconfigEntity", "DbuserIdDefaultEnv", typeof(System.Int32), false, true, false, true, (int)DbconfigFieldIndex.DbuserIdDefaultEnv, 0, 0, 0);
+			this.AddElementFieldInfo("DbconfigEntity", "DbuserId", typeof(System.Int32), false, false, false, true, (int)DbconfigFieldIndex.DbuserId, 0, 0, 0);
+			this.AddElementFieldInfo("DbconfigEntity", "UsingDefaultEnv", typeof(System.Boolean), false, false, false, true, (int)DbconfigFieldIndex.UsingDefaultEnv, 0, 0, 0);
+			this.AddElementFieldInfo("DbconfigEntity", "CultureName", typeof(System.String), false, false, false, true, (int)DbconfigFieldIndex.CultureName, 20, 0, 0);
+			this.AddElementFieldInfo("DbconfigEntity", "ExternalCartId", typeof(System.String), false, false, false, true, (int)DbconfigFieldIndex.ExternalCartId, 255, 0, 0);
+		}
+
+		/// <summary>Inits EbaystorecategoryEntity's info objects</summary>
+		private void InitEbaystorecategoryEntityInfo()
+		{
+			this.AddFieldIndexEnumForElementName(typeof(EbaystorecategoryFieldIndex), "EbaystorecategoryEntity");
+			this.AddElementFieldInfo("EbaystorecategoryEntity", "StorecategoryId", typeof(System.Int32), true, false, false, false, (int)EbaystorecategoryFieldIndex.StorecategoryId, 0, 0, 0);
+			this.AddElementFieldInfo("EbaystorecategoryEntity", "DbuserId", typeof(System.Int32), true, true, false, false, (int)EbaystorecategoryFieldIndex.DbuserId, 0, 0, 0);
+			this.AddElementFieldInfo("EbaystorecategoryEntity", "Name", typeof(System.String), false, false, false, true, (int)EbaystorecategoryFieldIndex.Name, 255, 0, 0);
+		}
+
 	}
 }

@@ -159,6 +159,14 @@ namespace ElviZa.DAL.HelperClasses
 			AddElementFieldInfo("EbayuserEntity", "Name1", typeof(System.String), false, false, false, true, (int)EbayuserFieldIndex.Name1, 255, 0, 0);
 			AddElementFieldInfo("EbayuserEntity", "Taxidentifier", typeof(System.String), false, false, false, true, (int)EbayuserFieldIndex.Taxidentifier, 50, 0, 0);
 			AddElementFieldInfo("EbayuserEntity", "StoreSince", typeof(System.DateTime), false, false, false, true, (int)EbayuserFieldIndex.StoreSince, 0, 0, 0);
+			AddElementFieldInfo("EbayuserEntity", "Id2", typeof(System.String), false, false, false, true, (int)EbayuserFieldIndex.Id2, 255, 0, 0);
+			AddElementFieldInfo("EbayuserEntity", "Id2Encrypted", typeof(System.Boolean), false, false, false, true, (int)EbayuserFieldIndex.Id2Encrypted, 1, 0, 0);
+			AddElementFieldInfo("EbayuserEntity", "Id2Old", typeof(System.String), false, false, false, true, (int)EbayuserFieldIndex.Id2Old, 255, 0, 0);
+			AddElementFieldInfo("EbayuserEntity", "Id2OldEncrypted", typeof(System.String), false, false, false, true, (int)EbayuserFieldIndex.Id2OldEncrypted, 255, 0, 0);
+			AddElementFieldInfo("EbayuserEntity", "IsCopy", typeof(System.Boolean), false, false, false, true, (int)EbayuserFieldIndex.IsCopy, 1, 0, 0);
+			AddElementFieldInfo("EbayuserEntity", "SensitiveData", typeof(System.Byte[]), false, false, false, true, (int)EbayuserFieldIndex.SensitiveData, 0, 0, 0);
+			AddElementFieldInfo("EbayuserEntity", "BillingEmail", typeof(System.String), false, false, false, true, (int)EbayuserFieldIndex.BillingEmail, 255, 0, 0);
+			AddElementFieldInfo("EbayuserEntity", "EbayuserOptionsID", typeof(System.Int32), false, false, false, true, (int)EbayuserFieldIndex.EbayuserOptionsID, 0, 0, 0);
 		}
 
 		/// <summary>Adds the field infos for entity EnvironmentEntity.</summary>

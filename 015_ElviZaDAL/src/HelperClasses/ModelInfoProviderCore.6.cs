@@ -197,6 +197,9 @@ namespace ElviZa.DAL.HelperClasses
 			this.AddElementFieldInfo("MailInboxEntity", "Notes", typeof(System.String), false, false, false, true, (int)MailInboxFieldIndex.Notes, 2147483647, 0, 0);
 			this.AddElementFieldInfo("MailInboxEntity", "HasNotes", typeof(System.Boolean), false, false, false, true, (int)MailInboxFieldIndex.HasNotes, 1, 0, 0);
 			this.AddElementFieldInfo("MailInboxEntity", "Deleted", typeof(System.Boolean), false, false, false, true, (int)MailInboxFieldIndex.Deleted, 1, 0, 0);
+			this.AddElementFieldInfo("MailInboxEntity", "MailCc", typeof(System.String), false, false, false, true, (int)MailInboxFieldIndex.MailCc, 1000, 0, 0);
+			this.AddElementFieldInfo("MailInboxEntity", "MailBcc", typeof(System.String), false, false, false, true, (int)MailInboxFieldIndex.MailBcc, 1000, 0, 0);
+			this.AddElementFieldInfo("MailInboxEntity", "EbayItemid", typeof(System.String), false, false, false, true, (int)MailInboxFieldIndex.EbayItemid, 50, 0, 0);
 		}
 		/// <summary>Private method which initializes the meta-data for InitMailOutboxEntityInfo</summary>
 		private void InitMailOutboxEntityInfo()

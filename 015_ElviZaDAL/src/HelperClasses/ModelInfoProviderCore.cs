@@ -121,6 +121,9 @@ namespace ElviZa.DAL.HelperClasses
 			InitTransactionBookStatusEntityInfo();
 			InitTransactionsEntityInfo();
 			InitVendorOrderEntityInfo();
+			InitEbaystorecategoryEntityInfo();
+			InitDbconfigEntityInfo();
+			InitEbayuserOptionsEntityInfo();
 			InitNumberRangeIntermediateEntityInfo();
 			InitResourcetranslationsEntityInfo();
 			InitResourcetranslationtypesEntityInfo();
@@ -211,6 +214,8 @@ namespace ElviZa.DAL.HelperClasses
 			// 32767.
 			base.AddElementFieldInfo("AddressEntity", "EncryptionType", typeof(System.Int16), false, false, false, true, (int)AddressFieldIndex.EncryptionType, 0, 0, 0);
 			base.AddElementFieldInfo("AddressEntity", "IsColdArchived", typeof(System.Boolean), false, false, false, true, (int)AddressFieldIndex.IsColdArchived, 1, 0, 0);
+			base.AddElementFieldInfo("AddressEntity", "Addresstype", typeof(System.Int32), false, false, false, true, (int)AddressFieldIndex.Addresstype, 0, 0, 0);
+			base.AddElementFieldInfo("AddressEntity", "Structure", typeof(System.Int32), false, false, false, true, (int)AddressFieldIndex.Structure, 0, 0, 0);
 		}
 		/// <summary> Inits ApImagesEntity's FieldInfo objects</summary>
 		private void InitApImagesEntityInfo()

@@ -103,7 +103,13 @@ namespace ElviZa.DAL.RelationClasses
 		public DbuserRelations()
 		{
 		}
-	}
+	
+		/// <summary>Returns a new IEntityRelation object, between DbuserEntity and DbconfigEntity over the 1:n relation they have, using the relation between the fields: Dbuser.ID - Dbconfig.DbuserIdDefaultEnv</summary>
+		public virtual SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation DbconfigEntityUsingDbuserIdDefaultEnv
+		{
+			get { return ElviZa.DAL.HelperClasses.ModelInfoProviderSingleton.GetInstance().CreateRelation<SD.LLBLGen.Pro.ORMSupportClasses.EntityField2>(SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany, "DbconfigCollectionViaDbuserDefaultEnv", true, new[] { ElviZa.DAL.HelperClasses.DbuserFields.ID, ElviZa.DAL.HelperClasses.DbconfigFields.DbuserIdDefaultEnv }); }
+		}
+}
 
 	/// <summary>Static class which is used for providing relationship instances which are re-used internally for syncing</summary>
 	internal static class StaticDbuserRelations
@@ -130,5 +136,6 @@ namespace ElviZa.DAL.RelationClasses
 		static StaticDbuserRelations()
 		{
 		}
+			internal static readonly SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation DbconfigEntityUsingDbuserIdDefaultEnvIdStatic = new DbuserRelations().DbconfigEntityUsingDbuserIdDefaultEnv;
 	}
 }

@@ -258,5 +258,11 @@ namespace ElviZa.DAL.RelationClasses
 		{
 			get { return ElviZa.DAL.HelperClasses.ModelInfoProviderSingleton.GetInstance().CreateRelation<SD.LLBLGen.Pro.ORMSupportClasses.EntityField2>(SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne, "Dbuser", false, new[] { ElviZa.DAL.HelperClasses.DbuserFields.ID, ElviZa.DAL.HelperClasses.EbayuserFields.DbUserID }); }
 		}
+
+		/// <summary>Returns a new IEntityRelation object, between EbayuserEntity and EbayuserOptionsEntity over the m:1 relation they have, using the relation between the fields: Ebayuser.EbayuserOptionsID - EbayuserOptions.ID</summary>
+		public virtual SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation EbayuserOptionsEntityUsingEbayuserOptionsID
+		{
+			get { return ElviZa.DAL.HelperClasses.ModelInfoProviderSingleton.GetInstance().CreateRelation<SD.LLBLGen.Pro.ORMSupportClasses.EntityField2>(SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne, "EbayuserOptions", false, new[] { ElviZa.DAL.HelperClasses.EbayuserOptionsFields.ID, ElviZa.DAL.HelperClasses.EbayuserFields.EbayuserOptionsID }); }
+		}
 }
 }

@@ -49,5 +49,6 @@ namespace ElviZa.DAL.RelationClasses
 		{
 		}
 			internal static readonly SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation DbuserEntityUsingDbUserIDStatic = new EbayuserRelations().DbuserEntityUsingDbUserID;
+		internal static readonly SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation EbayuserOptionsEntityUsingEbayuserOptionsIDStatic = new EbayuserRelations().EbayuserOptionsEntityUsingEbayuserOptionsID;
 }
 }
