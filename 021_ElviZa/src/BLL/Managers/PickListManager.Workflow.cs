@@ -70,8 +70,8 @@ namespace ElviZa.BLL.Managers
 
         /// <summary>
         /// The orders filter and the part filter over the transactions joined to their orders
-        /// (x_Relation), to the orders' shipping addresses, and to the locations of the stock
-        /// x_StockDBID that hold the items; only orders in the processing state x_State.
+        /// (x_Relation), the orders' config parts and shipping addresses, and the locations of the
+        /// stock x_StockDBID that hold the items; only orders in the processing state x_State.
         /// </summary>
         private RelationPredicateBucket GetUnprocessedOrdersFilter(int x_StockDBID, RelationPredicateBucket x_Filter, IEntityRelation x_Relation, RelationPredicateBucket x_PartFilter, SalesProcessState x_State)
         {
@@ -81,6 +81,10 @@ namespace ElviZa.BLL.Managers
             bucket.Relations.Add(TransactionsEntity.Relations.StockItemEntityUsingStockItemDBID);
             bucket.Relations.Add(StockItemEntity.Relations.StockItemStockMappingEntityUsingStockItemDBID);
             bucket.Relations.Add(StockItemStockMappingEntity.Relations.StockLocationEntityUsingStockLocationDBID);
+
+            // Every order names its config part (-1: none), so the part filter always joins it.
+            if (x_PartFilter.Relations.Count == 0)
+                bucket.Relations.Add(ApOrdersEntity.Relations.ConfigPartsEntityUsingOrdersConfigParts);
 
             foreach (RelationPredicateBucket part in new[] { x_Filter, x_PartFilter })
             {
