@@ -139,16 +139,24 @@ namespace ElviZa.AppStyle
         /// <summary>
         /// Appearances of the styles that controls are put into with Style or SetControlStyleType.
         /// </summary>
-        public DisabledAppearanceSettings DisabledAppearance { get; } = new DisabledAppearanceSettings();
+        public ManagedAppearance DisabledAppearance { get; } = new ManagedAppearance();
+        public ManagedAppearance EditorAppearance { get; } = new ManagedAppearance();
         public Infragistics.Win.Appearance DefaultWinExplorerBarAppearance { get; } = new Infragistics.Win.Appearance();
         public Infragistics.Win.Appearance GrayedOutHyperLink { get; } = new Infragistics.Win.Appearance() { ForeColor = System.Drawing.SystemColors.GrayText };
         public Infragistics.Win.Appearance GrayedOutComboEditor { get; } = new Infragistics.Win.Appearance() { ForeColor = System.Drawing.SystemColors.GrayText };
 
+        public PanelDefaultAppearanceApplyStyle PanelDefaultAppearanceApplyStyle { get; set; }
+
         /// <summary>
-        /// The appearance of disabled controls; with AlwaysUseAppearance it is used instead of the
-        /// control's own disabled look.
+        /// The 16x16 images of the manager's image sets, for toolbars and lists.
         /// </summary>
-        public class DisabledAppearanceSettings : Infragistics.Win.Appearance
+        public ImageList Images16 { get; } = new ImageList() { ImageSize = new System.Drawing.Size(16, 16), ColorDepth = ColorDepth.Depth32Bit };
+
+        /// <summary>
+        /// An appearance the manager puts on controls; with AlwaysUseAppearance it is used instead
+        /// of the control's own look.
+        /// </summary>
+        public class ManagedAppearance : Infragistics.Win.Appearance
         {
             public bool AlwaysUseAppearance { get; set; }
         }
@@ -173,6 +181,24 @@ namespace ElviZa.AppStyle
             if (x_Appearance == null) return;
             x_Appearance.ApplyTo(x_Control);
         }
+
+        /// <summary>
+        /// A styled control follows EditorAppearance (also when it is changed later).
+        /// </summary>
+        public void SetStyled(Control x_Control, bool x_Styled)
+        {
+            if (x_Styled)
+                Infragistics.Win.AppearanceBase.Attach(x_Control, this.EditorAppearance);
+        }
+
+        /// <summary>
+        /// Whether the control shows its own prompt text instead of one the manager would give it.
+        /// </summary>
+        public void SetPromptBySelf(Control x_Control, bool x_PromptBySelf)
+        {
+            _PromptBySelf[x_Control] = x_PromptBySelf;
+        }
+        private readonly Dictionary<Control, bool> _PromptBySelf = new Dictionary<Control, bool>();
 
         /// <summary>
         /// Sets the control's text from the caption resource of the key; without one the text stays.

@@ -23,4 +23,12 @@ namespace ElviZa.AppStyle
     {
         Blue,
     }
+
+    /// <summary>
+    /// The look the manager gives panels by default.
+    /// </summary>
+    public enum PanelDefaultAppearanceApplyStyle
+    {
+        Gradient75AnthraciteGreyGradient,
+    }
 }
