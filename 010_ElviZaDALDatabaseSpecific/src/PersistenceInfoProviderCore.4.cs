@@ -15,7 +15,7 @@ namespace ElviZa.DAL.DatabaseSpecific
 		private void InitDocumentEntityMappings()
 		{
 			// Create elements to map.
-			this.AddElementMapping("DocumentEntity", @"AUCTIONSTUDIO", @"Default", "apOrders", 204, 0);
+			this.AddElementMapping("DocumentEntity", @"AUCTIONSTUDIO", @"Default", "apOrders", 208, 0);
 			// The 204 passed to AddElementMapping is the field count, and it must equal the number
 			// of field mappings below, indexed 0 to 203. The last argument on every line is that
 			// field's index. It must match the field's position in the entity's field list and
@@ -315,6 +315,10 @@ namespace ElviZa.DAL.DatabaseSpecific
 			this.AddElementFieldMapping("DocumentEntity", "IsColdArchived", "IsColdArchived", true, "Char", 1, (byte)0, (byte)0, false, "", new global::ElviZa.DAL.TypeClasses.TypeConverters.BooleanStringConverter(), typeof(global::System.String), 201);
 			this.AddElementFieldMapping("DocumentEntity", "DontAssignInvoiceNr", "DontAssignInvoiceNr", true, "Char", 1, (byte)0, (byte)0, false, "", new global::ElviZa.DAL.TypeClasses.TypeConverters.BooleanStringConverter(), typeof(global::System.String), 202);
 			this.AddElementFieldMapping("DocumentEntity", "ExternalInvoiceUrl", "ExternalInvoiceUrl", true, "Text", 2147483647, (byte)0, (byte)0, false, "", null, typeof(global::System.String), 203);
+			this.AddElementFieldMapping("DocumentEntity", "StorageLocation", "StorageLocation", true, "VarChar", 100, 0, 0, false, "", null, typeof(System.String), 204);
+			this.AddElementFieldMapping("DocumentEntity", "StorageLocationPrefix", "StorageLocationPrefix", true, "VarChar", 20, 0, 0, false, "", null, typeof(System.String), 205);
+			this.AddElementFieldMapping("DocumentEntity", "PickListDBID", "PickListDBID", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 206);
+			this.AddElementFieldMapping("DocumentEntity", "Status", "Status", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 207);
 		}
 	}
 }

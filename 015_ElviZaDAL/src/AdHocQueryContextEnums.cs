@@ -416,6 +416,14 @@ namespace ElviZa.DAL
 		DontAssignInvoiceNr,
 		///<summary>ExternalInvoiceUrl</summary>
 		ExternalInvoiceUrl,
+		///<summary>StorageLocation</summary>
+		StorageLocation,
+		///<summary>StorageLocationPrefix</summary>
+		StorageLocationPrefix,
+		///<summary>PickListDBID</summary>
+		PickListDBID,
+		///<summary>Status</summary>
+		Status,
 		///<summary>DontSendAutoEmails</summary>
 		DontSendAutoEmails,
 		///<summary>HasBuyerMessage</summary>
@@ -1390,6 +1398,14 @@ namespace ElviZa.DAL
 		DontAssignInvoiceNr,
 		///<summary>ExternalInvoiceUrl</summary>
 		ExternalInvoiceUrl,
+		///<summary>StorageLocation. </summary>
+		StorageLocation,
+		///<summary>StorageLocationPrefix. </summary>
+		StorageLocationPrefix,
+		///<summary>PickListDBID. </summary>
+		PickListDBID,
+		///<summary>Status. </summary>
+		Status,
 		/// <summary>This is not a real field. It is only used to identify the amount of fields. This isn't supposed to be used together with the I***** classes</summary>
 		AmountOfFields,
 	}

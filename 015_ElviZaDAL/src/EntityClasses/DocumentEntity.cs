@@ -2173,6 +2173,35 @@ namespace ElviZa.DAL.EntityClasses
 			public static readonly string TransactionsCollectionViaApOrderSalesMapping = "TransactionsCollectionViaApOrderSalesMapping";
 		}
 
+
+		/// <summary>The StorageLocation property of the Entity Document</summary>
+		public virtual System.String StorageLocation
+		{
+			get { return (System.String)GetValue((int)DocumentFieldIndex.StorageLocation, true); }
+			set { SetValue((int)DocumentFieldIndex.StorageLocation, value); }
+		}
+
+		/// <summary>The StorageLocationPrefix property of the Entity Document</summary>
+		public virtual System.String StorageLocationPrefix
+		{
+			get { return (System.String)GetValue((int)DocumentFieldIndex.StorageLocationPrefix, true); }
+			set { SetValue((int)DocumentFieldIndex.StorageLocationPrefix, value); }
+		}
+
+		/// <summary>The PickListDBID property of the Entity Document</summary>
+		public virtual System.Nullable<System.Int32> PickListDBID
+		{
+			get { return (System.Nullable<System.Int32>)GetValue((int)DocumentFieldIndex.PickListDBID, false); }
+			set { SetValue((int)DocumentFieldIndex.PickListDBID, value); }
+		}
+
+		/// <summary>The Status property of the Entity Document</summary>
+		public virtual System.Int32 Status
+		{
+			get { return (System.Int32)GetValue((int)DocumentFieldIndex.Status, true); }
+			set { SetValue((int)DocumentFieldIndex.Status, value); }
+		}
+
 		/// <summary>Static meta-data storage for navigator related information</summary>
 		protected class DocumentEntityStaticMetaData : EntityStaticMetaDataBase
 		{

@@ -1385,5 +1385,29 @@ namespace ElviZa.DAL.HelperClasses
 			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(ApOrdersFieldIndex.MarketPlaceCode); }
 		}
 
+		/// <summary>Creates a new ApOrdersEntity.StorageLocation field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 StorageLocation
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(ApOrdersFieldIndex.StorageLocation); }
+		}
+
+		/// <summary>Creates a new ApOrdersEntity.StorageLocationPrefix field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 StorageLocationPrefix
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(ApOrdersFieldIndex.StorageLocationPrefix); }
+		}
+
+		/// <summary>Creates a new ApOrdersEntity.PickListDBID field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 PickListDBID
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(ApOrdersFieldIndex.PickListDBID); }
+		}
+
+		/// <summary>Creates a new ApOrdersEntity.Status field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 Status
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(ApOrdersFieldIndex.Status); }
+		}
+
 	}
 }

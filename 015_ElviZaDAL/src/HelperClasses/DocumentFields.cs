@@ -413,5 +413,29 @@ namespace ElviZa.DAL.HelperClasses
 		/// <summary>Gets a new EntityField2 object that represents the entity field with fieldindex DocumentFieldIndex.ExternalInvoiceUrl. </summary>
 		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 ExternalInvoiceUrl { get { return ModelInfoProviderSingleton.GetInstance().CreateField2(DocumentFieldIndex.ExternalInvoiceUrl); } }
 		#endregion
+		/// <summary>Creates a new DocumentEntity.StorageLocation field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 StorageLocation
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(DocumentFieldIndex.StorageLocation); }
+		}
+
+		/// <summary>Creates a new DocumentEntity.StorageLocationPrefix field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 StorageLocationPrefix
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(DocumentFieldIndex.StorageLocationPrefix); }
+		}
+
+		/// <summary>Creates a new DocumentEntity.PickListDBID field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 PickListDBID
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(DocumentFieldIndex.PickListDBID); }
+		}
+
+		/// <summary>Creates a new DocumentEntity.Status field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 Status
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(DocumentFieldIndex.Status); }
+		}
+
 	}
 }

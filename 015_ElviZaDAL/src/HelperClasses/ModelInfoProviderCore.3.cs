@@ -290,6 +290,10 @@ namespace ElviZa.DAL.HelperClasses
 			// both here and to DocumentFieldIndex under the same name, or the lookup by index
 			// falls out of step.
 			base.AddElementFieldInfo("DocumentEntity", "ExternalInvoiceUrl", typeof(System.String), false, false, false, true,  (int)DocumentFieldIndex.ExternalInvoiceUrl, 2147483647, 0, 0);
+			base.AddElementFieldInfo("DocumentEntity", "StorageLocation", typeof(System.String), false, false, false, true, (int)DocumentFieldIndex.StorageLocation, 100, 0, 0);
+			base.AddElementFieldInfo("DocumentEntity", "StorageLocationPrefix", typeof(System.String), false, false, false, true, (int)DocumentFieldIndex.StorageLocationPrefix, 20, 0, 0);
+			base.AddElementFieldInfo("DocumentEntity", "PickListDBID", typeof(System.Int32), false, false, false, true, (int)DocumentFieldIndex.PickListDBID, 0, 0, 0);
+			base.AddElementFieldInfo("DocumentEntity", "Status", typeof(System.Int32), false, false, false, true, (int)DocumentFieldIndex.Status, 0, 0, 0);
 		}
 	}
 }

@@ -1380,5 +1380,29 @@ namespace ElviZa.DAL.HelperClasses
 			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VendorOrderFieldIndex.TriggerExecuted_OrderShipped); }
 		}
 		#endregion
-    }
+    
+		/// <summary>Creates a new VendorOrderEntity.StorageLocation field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 StorageLocation
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(VendorOrderFieldIndex.StorageLocation); }
+		}
+
+		/// <summary>Creates a new VendorOrderEntity.StorageLocationPrefix field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 StorageLocationPrefix
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(VendorOrderFieldIndex.StorageLocationPrefix); }
+		}
+
+		/// <summary>Creates a new VendorOrderEntity.PickListDBID field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 PickListDBID
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(VendorOrderFieldIndex.PickListDBID); }
+		}
+
+		/// <summary>Creates a new VendorOrderEntity.Status field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 Status
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(VendorOrderFieldIndex.Status); }
+		}
+	}
 }
