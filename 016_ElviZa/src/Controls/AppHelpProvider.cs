@@ -8,6 +8,12 @@ namespace ElviZa.Controls
     {
     }
 
+    /// <summary>The application's help file, beside the program under the program's name (FMdiAuctionList's help button).</summary>
+    public static class AuctionStudioHelpFile
+    {
+        public static readonly string HelpFileNameExtension = System.IO.Path.ChangeExtension(Application.ExecutablePath, ".chm");
+    }
+
     /// <summary>Button that opens the help file it is given.</summary>
     public class AppHelpButton : Infragistics.Win.Misc.UltraButton
     {

@@ -31,6 +31,8 @@ using ListingTypeCodeType = eBay.Service.Core.Soap.ListingTypeCodeType;
 using ListingDurationCodeType = eBay.Service.Core.Soap.ListingDurationCodeType;
 using eBay.SDK.Model;
 using StringCollection = eBay.Service.Core.Soap.StringCollection;
+using Item = eBay.Migration.Item;
+using ICategory = eBay.Service.SDK.Integration.ICategory;
 
 namespace ElviZa.Forms {
 	#region FNewItem Class 
@@ -66,7 +68,7 @@ namespace ElviZa.Forms {
 		/// <summary>
 		/// None, with a group id of 0, is the state when the item belongs to no group.
 		/// </summary>
-		private GroupTypeCode              _GroupType                = GroupTypeCode.None;
+		private GroupTypeCode              _GroupType                = GroupTypeCode.NotSpecified;
 		private int                        _GroupDBID                = 0;
 
 		private DbuserEntity               _DbUser                   = null;
