@@ -26,6 +26,7 @@ using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinToolbars;
 using Utils;
 using Utils.Sys;
+using CloneItemOptions = ElviZa.BLL.IntegrationLibrary.ItemManager.CloneItemOptions;
 
 namespace ElviZa.Forms
 {

@@ -81,7 +81,7 @@ namespace ElviZa.Controls.Editors
 
 			foreach (StockItemAlternateDataEntity data in _StockItem.StockItemAlternateData)
 			{
-				if (string.IsNullOrEmpty(data.Asin))
+				if (string.IsNullOrEmpty(data.ASIN))
 				{
 					returnValue = true;
 				}

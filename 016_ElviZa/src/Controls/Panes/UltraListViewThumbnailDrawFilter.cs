@@ -57,7 +57,7 @@ namespace ElviZa.Controls.Panes
               _RedrawHelper.AddPhotoForRedrawing(l_CardUIElement.ListViewItem);
             }
 
-            if (l_Photo != null && l_Photo.Path.Contains("?width="))
+            if (l_Photo != null && l_Photo.FilePath.Contains("?width="))
               drawParams.Graphics.DrawRectangle(System.Drawing.Pens.Black, l_ImageUIElement.Rect);
           }
         }
