@@ -36,6 +36,15 @@ namespace Utils
         /// The settings file Settings looks for in each settings folder.
         /// </summary>
         public const string FN_SETTINGS_FILE = "settings.conf";
+
+        /// <summary>
+        /// Pages of the HTML help: the file ending of a topic page and the main index page.
+        /// </summary>
+        public static class ConstData
+        {
+            public const string FILE_HTML = ".html";
+            public const string MAIN_INDEX_HTML = "index.html";
+        }
     }
 
     /// <summary>

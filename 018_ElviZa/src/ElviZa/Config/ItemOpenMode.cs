@@ -12,6 +12,7 @@ namespace ElviZa.Config
         NewItem = 0,
         NewTemplate = 1,
         NewStockItemTemplate = 2,
-        EditExisting = 3
+        EditExisting = 3,
+        EditTemplate = 4
     }
 }
