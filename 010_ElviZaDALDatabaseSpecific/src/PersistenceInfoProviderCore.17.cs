@@ -266,5 +266,29 @@ namespace ElviZa.DAL.DatabaseSpecific
 			this.AddElementFieldMapping("EbaystorecategoryEntity", "Name", "Name", true, "VarChar", 255, 0, 0, false, "", null, typeof(System.String), 2);
 		}
 
+		/// <summary>Inits ConfigPartsEntity's mappings</summary>
+		private void InitConfigPartsEntityMappings()
+		{
+			this.AddElementMapping("ConfigPartsEntity", @"AUCTIONSTUDIO", @"Default", "ConfigParts", 1, 0);
+			this.AddElementFieldMapping("ConfigPartsEntity", "DBID", "DBID", false, "Integer", 0, 0, 0, false, "G_CONFIGPARTSIDGEN", null, typeof(System.Int32), 0);
+		}
+
+		/// <summary>Inits TimeSlotEntity's mappings</summary>
+		private void InitTimeSlotEntityMappings()
+		{
+			this.AddElementMapping("TimeSlotEntity", @"AUCTIONSTUDIO", @"Default", "TimeSlot", 2, 0);
+			this.AddElementFieldMapping("TimeSlotEntity", "DBID", "DBID", false, "Integer", 0, 0, 0, false, "G_TIMESLOTIDGEN", null, typeof(System.Int32), 0);
+			this.AddElementFieldMapping("TimeSlotEntity", "Caption", "Caption", true, "VarChar", 100, 0, 0, false, "", null, typeof(System.String), 1);
+		}
+
+		/// <summary>Inits DeliveryTerminEntity's mappings</summary>
+		private void InitDeliveryTerminEntityMappings()
+		{
+			this.AddElementMapping("DeliveryTerminEntity", @"AUCTIONSTUDIO", @"Default", "DeliveryTermin", 3, 0);
+			this.AddElementFieldMapping("DeliveryTerminEntity", "DBID", "DBID", false, "Integer", 0, 0, 0, false, "G_DELIVERYTERMINIDGEN", null, typeof(System.Int32), 0);
+			this.AddElementFieldMapping("DeliveryTerminEntity", "PickListWorkflowDBID", "PickListWorkflowDBID", false, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 1);
+			this.AddElementFieldMapping("DeliveryTerminEntity", "TimeSlotDBID", "TimeSlotDBID", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 2);
+		}
+
 	}
 }

@@ -105,6 +105,9 @@ namespace ElviZa.DAL.DatabaseSpecific
 			InitTransactionBookStatusEntityMappings();
 			InitTransactionsEntityMappings();
 			InitVendorOrderEntityMappings();
+			InitDeliveryTerminEntityMappings();
+			InitTimeSlotEntityMappings();
+			InitConfigPartsEntityMappings();
 			InitEbaystorecategoryEntityMappings();
 			InitDbconfigEntityMappings();
 			InitEbayuserOptionsEntityMappings();
@@ -264,7 +267,7 @@ namespace ElviZa.DAL.DatabaseSpecific
 		{
 			// The field count of 10 matches the ten field mappings below, indexed 0 through 9.
 			// Index 0 here is a flag column and not a generator-backed key.
-			this.AddElementMapping("ApOrdersEntity", @"AUCTIONSTUDIO", @"Default", "apOrders", 14, 0);
+			this.AddElementMapping("ApOrdersEntity", @"AUCTIONSTUDIO", @"Default", "apOrders", 16, 0);
 			this.AddElementFieldMapping("ApOrdersEntity", "DontSendAutoEmails", "DontSendAutoEmails", true, "Char", 1, 0, 0, false, "", new ElviZa.DAL.TypeClasses.TypeConverters.BooleanStringConverter(), typeof(System.String), 0);
 			this.AddElementFieldMapping("ApOrdersEntity", "HasBuyerMessage", "HasBuyerMessage", true, "Char", 1, 0, 0, false, "", new ElviZa.DAL.TypeClasses.TypeConverters.BooleanStringConverter(), typeof(System.String), 1);
 			this.AddElementFieldMapping("ApOrdersEntity", "IsCustomerActionAwaiting", "IsCustomerActionAwaiting", true, "Char", 1, 0, 0, false, "", new ElviZa.DAL.TypeClasses.TypeConverters.BooleanStringConverter(), typeof(System.String), 2);
@@ -282,6 +285,8 @@ namespace ElviZa.DAL.DatabaseSpecific
 			this.AddElementFieldMapping("ApOrdersEntity", "Folder", "Folder", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 11);
 			this.AddElementFieldMapping("ApOrdersEntity", "OrganisationIdentifiedTransactionId", "OrgIdentifiedTransactionId", true, "VarChar", 64, 0, 0, false, "", null, typeof(System.String), 12);
 			this.AddElementFieldMapping("ApOrdersEntity", "MarketPlaceCode", "MarketPlaceCode", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 13);
+			this.AddElementFieldMapping("ApOrdersEntity", "OrdersConfigParts", "OrdersConfigParts", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 14);
+			this.AddElementFieldMapping("ApOrdersEntity", "IncludeParcelBuilder", "IncludeParcelBuilder", true, "Char", 1, 0, 0, false, "", new ElviZa.DAL.TypeClasses.TypeConverters.BooleanStringConverter(), typeof(System.String), 15);
 		}
 
 		/// <summary>Inits ApOrderSalesMappingEntity's mappings</summary>

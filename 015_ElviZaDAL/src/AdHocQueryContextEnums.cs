@@ -452,6 +452,10 @@ namespace ElviZa.DAL
 		OrganisationIdentifiedTransactionId,
 		///<summary>MarketPlaceCode. </summary>
 		MarketPlaceCode,
+		///<summary>OrdersConfigParts. </summary>
+		OrdersConfigParts,
+		///<summary>IncludeParcelBuilder. </summary>
+		IncludeParcelBuilder,
 		/// <summary>This is not a real field. It is only used to identify the amount of fields. This isn't supposed to be used together with the I***** classes</summary>
 		AmountOfFields,
 	}
@@ -2120,6 +2124,12 @@ namespace ElviZa.DAL
 		///<summary>Entity Dbconfig</summary>
 		DbconfigEntity=89,
 		///<summary>Entity Ebaystorecategory</summary>
-		EbaystorecategoryEntity=90
+		EbaystorecategoryEntity=90,
+		///<summary>Entity ConfigParts</summary>
+		ConfigPartsEntity=91,
+		///<summary>Entity TimeSlot</summary>
+		TimeSlotEntity=92,
+		///<summary>Entity DeliveryTermin</summary>
+		DeliveryTerminEntity=93
 	} 
 }

@@ -529,10 +529,10 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 						if (el.FilterRelations != null) bucket.Relations.AddRange(el.FilterRelations);
 						fetched.AddRange(FetchEntities(factory, bucket, 0, el.Sorter, el.ExcludedIncludedFields, 0, 0, null, null));
 					}
-					var byKey = fetched.GroupBy(f => f.Fields[relatedField.Name]?.CurrentValue).Where(g => g.Key != null).ToDictionary(g => g.Key, g => g.ToList());
+					var byKey = fetched.GroupBy(f => KeyOf(f.Fields[relatedField.Name]?.CurrentValue)).Where(g => g.Key != null).ToDictionary(g => g.Key, g => g.ToList());
 					foreach (var root in roots)
 					{
-						var k = root.Fields[rootField.Name]?.CurrentValue;
+						var k = KeyOf(root.Fields[rootField.Name]?.CurrentValue);
 						if (k == null || !byKey.TryGetValue(k, out var related)) continue;
 						if (nav.IsCollection)
 						{
@@ -548,6 +548,10 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 				if (el.SubPath != null && el.SubPath.Count > 0) FetchPrefetchPath(fetched.Distinct().ToList(), el.SubPath);
 			}
 		}
+
+		/// <summary>Key of a related row: whole numbers compare by value, so an Int32 foreign key meets an Int64 primary key.</summary>
+		private static object KeyOf(object value)
+			=> value is int || value is long || value is short || value is byte ? (object)Convert.ToInt64(value) : value;
 
 		private List<EntityBase2> PrefetchManyToMany(List<EntityBase2> roots, PrefetchPathElement2 el, IEntityFactory2 factory)
 		{

@@ -11,6 +11,7 @@ namespace ElviZa.DAL.EntityClasses
 	[System.Runtime.Serialization.DataContractAttribute()]
 	public class ApOrdersEntity : DocumentEntity
 	{
+		private ConfigPartsEntity _configParts;
 		private ElviZa.DAL.HelperClasses.EntityCollection<PickItemEntity> _pickItem;
 		private ElviZa.DAL.HelperClasses.EntityCollection<HistoryEntity> _history;
 		private static System.Collections.Generic.Dictionary<string, System.Collections.Generic.Dictionary<string, string>> _fieldsCustomProperties;
@@ -560,6 +561,21 @@ namespace ElviZa.DAL.EntityClasses
 			set { SetValue((int)ApOrdersFieldIndex.MarketPlaceCode, value); }
 		}
 
+
+		/// <summary>The OrdersConfigParts property of the Entity ApOrders</summary>
+		public virtual System.Nullable<System.Int32> OrdersConfigParts
+		{
+			get { return (System.Nullable<System.Int32>)GetValue((int)ApOrdersFieldIndex.OrdersConfigParts, false); }
+			set { SetValue((int)ApOrdersFieldIndex.OrdersConfigParts, value); }
+		}
+
+		/// <summary>The IncludeParcelBuilder property of the Entity ApOrders</summary>
+		public virtual System.Boolean IncludeParcelBuilder
+		{
+			get { return (System.Boolean)GetValue((int)ApOrdersFieldIndex.IncludeParcelBuilder, true); }
+			set { SetValue((int)ApOrdersFieldIndex.IncludeParcelBuilder, value); }
+		}
+
 		/// <summary>Private class which holds the static meta-data of the ApOrders entity type.</summary>
 		protected class ApOrdersEntityStaticMetaData : DocumentEntity.DocumentEntityStaticMetaData
 		{
@@ -569,6 +585,7 @@ namespace ElviZa.DAL.EntityClasses
 				// The entity is registered as a subtype of DocumentEntity with target-per-entity
 				// inheritance, so its fields span the document table and the ApOrders table.
 				SetEntityCoreInfo("ApOrdersEntity", SD.LLBLGen.Pro.ORMSupportClasses.InheritanceHierarchyType.TargetPerEntity, true, (int)ElviZa.DAL.EntityType.ApOrdersEntity, typeof(ApOrdersEntity), typeof(ElviZa.DAL.FactoryClasses.ApOrdersEntityFactory), false);
+				AddNavigatorMetaData<ApOrdersEntity, ConfigPartsEntity>("ConfigParts", "", (a, b) => a._configParts = b, a => a._configParts, (a, b) => a.ConfigParts = b, ElviZa.DAL.RelationClasses.StaticApOrdersRelations.ConfigPartsEntityUsingOrdersConfigPartsStatic, () => new ElviZa.DAL.RelationClasses.ApOrdersRelations().ConfigPartsEntityUsingOrdersConfigParts, null, new int[] { (int)ApOrdersFieldIndex.OrdersConfigParts }, null, true, (int)ElviZa.DAL.EntityType.ConfigPartsEntity);
 				AddNavigatorMetaData<ApOrdersEntity, ElviZa.DAL.HelperClasses.EntityCollection<PickItemEntity>>("PickItem", a => a._pickItem, (a, b) => a._pickItem = b, a => a.PickItem, () => new ElviZa.DAL.RelationClasses.ApOrdersRelations().PickItemEntityUsingOrderDBID, typeof(PickItemEntity), (int)ElviZa.DAL.EntityType.PickItemEntity);
 				// This registers the "History" navigator. GetRelationInfoHistory and
 				// PrefetchPathHistory refer to it by this exact string, so all three names must
@@ -589,6 +606,19 @@ namespace ElviZa.DAL.EntityClasses
 		public virtual ElviZa.DAL.HelperClasses.EntityCollection<PickItemEntity> PickItem
 		{
 			get { return GetOrCreateEntityCollection<PickItemEntity, ElviZa.DAL.FactoryClasses.PickItemEntityFactory>("Order", true, false, ref _pickItem); }
+		}
+	
+		/// <summary>Creates a new IRelationPredicateBucket object which contains the predicate expression and relation collection to fetch the related entity of type 'ConfigParts' to this entity.</summary>
+		public virtual SD.LLBLGen.Pro.ORMSupportClasses.IRelationPredicateBucket GetRelationInfoConfigParts() { return CreateRelationInfoForNavigator("ConfigParts"); }
+
+		/// <summary>Creates a new PrefetchPathElement2 object which contains all the information to prefetch the related entities of type 'ConfigParts' for this entity.</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPathElement2 PrefetchPathConfigParts { get { return _staticMetaData.GetPrefetchPathElement("ConfigParts", CommonEntityBase.CreateEntityCollection<ConfigPartsEntity>()); } }
+
+		/// <summary>Gets / sets related entity of type 'ConfigPartsEntity' which has to be set using a fetch action earlier.</summary>
+		public virtual ConfigPartsEntity ConfigParts
+		{
+			get { return _configParts; }
+			set { SetSingleRelatedEntityNavigator(value, "ConfigParts"); }
 		}
 	}
 }

@@ -18,6 +18,7 @@ namespace ElviZa.DAL.EntityClasses
 	[DataContract()]
 	public class DocumentEntity : CommonEntityBase
 	{
+		private PickListEntity _pickList;
 		private EntityCollection<ApOrderRelationEntity> _apOrderRelation;
 		private EntityCollection<ApOrderRelationEntity> _apOrderParentRelation;
 		private EntityCollection<ApOrderSalesMappingEntity> _apOrderSalesMapping;
@@ -2210,6 +2211,7 @@ namespace ElviZa.DAL.EntityClasses
 				// This registers the entity core info with TargetPerEntityHierarchy. DocType,
 				// written in InitClassEmpty, is the column the hierarchy is read from.
 				SetEntityCoreInfo("DocumentEntity", InheritanceHierarchyType.TargetPerEntityHierarchy, false, (int)EntityType.DocumentEntity, typeof(DocumentEntity), typeof(DocumentEntityFactory), false);
+				AddNavigatorMetaData<DocumentEntity, PickListEntity>("PickList", "Document", (a, b) => a._pickList = b, a => a._pickList, (a, b) => a.PickList = b, ElviZa.DAL.RelationClasses.StaticDocumentRelations.PickListEntityUsingPickListDBIDStatic, () => new ElviZa.DAL.RelationClasses.DocumentRelations().PickListEntityUsingPickListDBID, null, new int[] { (int)DocumentFieldIndex.PickListDBID }, null, true, (int)ElviZa.DAL.EntityType.PickListEntity);
 				// Each navigator name registered here must equal the string used in the matching
 				// GetRelationInfo, PrefetchPath and MemberNames entries, because those look the
 				// metadata up by name.
@@ -2249,6 +2251,19 @@ namespace ElviZa.DAL.EntityClasses
 				// on AppSaleId.
 				AddNavigatorMetaData<DocumentEntity, EntityCollection<TransactionsEntity>>("TransactionsCollectionViaApOrderSalesMapping", a => a._transactionsCollectionViaApOrderSalesMapping, (a, b) => a._transactionsCollectionViaApOrderSalesMapping = b, a => a.TransactionsCollectionViaApOrderSalesMapping, () => new DocumentRelations().ApOrderSalesMappingEntityUsingApAppOrderId, () => new ApOrderSalesMappingRelations().TransactionsEntityUsingAppSaleId, "DocumentEntity__", "ApOrderSalesMapping_", typeof(TransactionsEntity), (int)EntityType.TransactionsEntity);
 			}
+		}
+	
+		/// <summary>Creates a new IRelationPredicateBucket object which contains the predicate expression and relation collection to fetch the related entity of type 'PickList' to this entity.</summary>
+		public virtual SD.LLBLGen.Pro.ORMSupportClasses.IRelationPredicateBucket GetRelationInfoPickList() { return CreateRelationInfoForNavigator("PickList"); }
+
+		/// <summary>Creates a new PrefetchPathElement2 object which contains all the information to prefetch the related entities of type 'PickList' for this entity.</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPathElement2 PrefetchPathPickList { get { return _staticMetaData.GetPrefetchPathElement("PickList", CommonEntityBase.CreateEntityCollection<PickListEntity>()); } }
+
+		/// <summary>Gets / sets related entity of type 'PickListEntity' which has to be set using a fetch action earlier.</summary>
+		public virtual PickListEntity PickList
+		{
+			get { return _pickList; }
+			set { SetSingleRelatedEntityNavigator(value, "PickList"); }
 		}
 	}
 }

@@ -18,6 +18,8 @@ namespace ElviZa.DAL.EntityClasses
 	[System.Runtime.Serialization.DataContractAttribute]
 	public class PickListEntity : CommonEntityBase
 	{
+		private ElviZa.DAL.HelperClasses.EntityCollection<ApOrdersEntity> _salesOrder;
+		private ElviZa.DAL.HelperClasses.EntityCollection<DocumentEntity> _document;
 		private StockLocationEntity _stockLocation;
 		/// <summary>
 		/// Holds the workflow entity the PickListWorkflow navigator returns; it is written only
@@ -81,6 +83,8 @@ namespace ElviZa.DAL.EntityClasses
 				// Registers this type with no inheritance hierarchy and ties the entity type
 				// number to the factory used to create fetched instances.
 				SetEntityCoreInfo("PickListEntity", InheritanceHierarchyType.None, false, (int)ElviZa.DAL.EntityType.PickListEntity, typeof(PickListEntity), typeof(ElviZa.DAL.FactoryClasses.PickListEntityFactory), false);
+				AddNavigatorMetaData<PickListEntity, ElviZa.DAL.HelperClasses.EntityCollection<ApOrdersEntity>>("SalesOrder", a => a._salesOrder, (a, b) => a._salesOrder = b, a => a.SalesOrder, () => new ElviZa.DAL.RelationClasses.PickListRelations().ApOrdersEntityUsingPickListDBID, typeof(ApOrdersEntity), (int)ElviZa.DAL.EntityType.ApOrdersEntity);
+				AddNavigatorMetaData<PickListEntity, ElviZa.DAL.HelperClasses.EntityCollection<DocumentEntity>>("Document", a => a._document, (a, b) => a._document = b, a => a.Document, () => new ElviZa.DAL.RelationClasses.PickListRelations().DocumentEntityUsingPickListDBID, typeof(DocumentEntity), (int)ElviZa.DAL.EntityType.DocumentEntity);
 				AddNavigatorMetaData<PickListEntity, StockLocationEntity>("StockLocation", "", (a, b) => a._stockLocation = b, a => a._stockLocation, (a, b) => a.StockLocation = b, ElviZa.DAL.RelationClasses.StaticPickListRelations.StockLocationEntityUsingStockLocationDBIDStatic, () => new ElviZa.DAL.RelationClasses.PickListRelations().StockLocationEntityUsingStockLocationDBID, null, new int[] { (int)PickListFieldIndex.StockLocationDBID }, null, true, (int)ElviZa.DAL.EntityType.StockLocationEntity);
 				// One-to-many side: PickItems is linked through PickItem.PickListID, and the
 				// collection is created lazily through the PickItems getter.
@@ -382,6 +386,29 @@ namespace ElviZa.DAL.EntityClasses
 		{
 			get { return _stockLocation; }
 			set { SetSingleRelatedEntityNavigator(value, "StockLocation"); }
+		}
+	
+		/// <summary>Creates a new IRelationPredicateBucket object which contains the predicate expression and relation collection to fetch the related entities of type 'Document' to this entity.</summary>
+		public virtual SD.LLBLGen.Pro.ORMSupportClasses.IRelationPredicateBucket GetRelationInfoDocument() { return CreateRelationInfoForNavigator("Document"); }
+
+		/// <summary>Creates a new PrefetchPathElement2 object which contains all the information to prefetch the related entities of type 'Document' for this entity.</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPathElement2 PrefetchPathDocument { get { return _staticMetaData.GetPrefetchPathElement("Document", CommonEntityBase.CreateEntityCollection<DocumentEntity>()); } }
+
+		/// <summary>Gets the EntityCollection with the related entities of type 'DocumentEntity' which are related to this entity via a relation of type '1:n'.</summary>
+		[SD.LLBLGen.Pro.ORMSupportClasses.TypeContainedAttribute(typeof(DocumentEntity))]
+		public virtual ElviZa.DAL.HelperClasses.EntityCollection<DocumentEntity> Document
+		{
+			get { return GetOrCreateEntityCollection<DocumentEntity, ElviZa.DAL.FactoryClasses.DocumentEntityFactory>("PickList", true, false, ref _document); }
+		}
+	
+		/// <summary>Creates a new PrefetchPathElement2 object which contains all the information to prefetch the related entities of type 'ApOrders' for this entity.</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPathElement2 PrefetchPathSalesOrder { get { return _staticMetaData.GetPrefetchPathElement("SalesOrder", CommonEntityBase.CreateEntityCollection<ApOrdersEntity>()); } }
+
+		/// <summary>Gets the EntityCollection with the related entities of type 'ApOrdersEntity' (the orders of this pick list) which are related to this entity via a relation of type '1:n'.</summary>
+		[SD.LLBLGen.Pro.ORMSupportClasses.TypeContainedAttribute(typeof(ApOrdersEntity))]
+		public virtual ElviZa.DAL.HelperClasses.EntityCollection<ApOrdersEntity> SalesOrder
+		{
+			get { return GetOrCreateEntityCollection<ApOrdersEntity, ElviZa.DAL.FactoryClasses.ApOrdersEntityFactory>("", false, false, ref _salesOrder); }
 		}
 	}
 }

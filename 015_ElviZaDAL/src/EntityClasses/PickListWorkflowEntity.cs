@@ -18,6 +18,7 @@ namespace ElviZa.DAL.EntityClasses
 	[System.Runtime.Serialization.DataContractAttribute]
 	public class PickListWorkflowEntity : CommonEntityBase
 	{
+		private ElviZa.DAL.HelperClasses.EntityCollection<DeliveryTerminEntity> _deliveryTerminPickListWorkflow;
 		/// <summary>
 		/// Registers only core info because this entity declares no navigators; pick lists point to
 		/// a workflow, but the workflow has no collection pointing back.
@@ -92,6 +93,7 @@ namespace ElviZa.DAL.EntityClasses
 			public PickListWorkflowEntityStaticMetaData()
 			{
 				SetEntityCoreInfo("PickListWorkflowEntity", InheritanceHierarchyType.None, false, (int)ElviZa.DAL.EntityType.PickListWorkflowEntity, typeof(PickListWorkflowEntity), typeof(ElviZa.DAL.FactoryClasses.PickListWorkflowEntityFactory), false);
+				AddNavigatorMetaData<PickListWorkflowEntity, ElviZa.DAL.HelperClasses.EntityCollection<DeliveryTerminEntity>>("DeliveryTerminPickListWorkflow", a => a._deliveryTerminPickListWorkflow, (a, b) => a._deliveryTerminPickListWorkflow = b, a => a.DeliveryTerminPickListWorkflow, () => new ElviZa.DAL.RelationClasses.PickListWorkflowRelations().DeliveryTerminEntityUsingPickListWorkflowDBID, typeof(DeliveryTerminEntity), (int)ElviZa.DAL.EntityType.DeliveryTerminEntity);
 			}
 		}
 		
@@ -268,5 +270,18 @@ namespace ElviZa.DAL.EntityClasses
 
 		// __LLBLGENPRO_USER_CODE_REGION_START AdditionalEntityMethods
 		// __LLBLGENPRO_USER_CODE_REGION_END
+	
+		/// <summary>Creates a new IRelationPredicateBucket object which contains the predicate expression and relation collection to fetch the related entities of type 'DeliveryTermin' to this entity.</summary>
+		public virtual SD.LLBLGen.Pro.ORMSupportClasses.IRelationPredicateBucket GetRelationInfoDeliveryTerminPickListWorkflow() { return CreateRelationInfoForNavigator("DeliveryTerminPickListWorkflow"); }
+
+		/// <summary>Creates a new PrefetchPathElement2 object which contains all the information to prefetch the related entities of type 'DeliveryTermin' for this entity.</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPathElement2 PrefetchPathDeliveryTerminPickListWorkflow { get { return _staticMetaData.GetPrefetchPathElement("DeliveryTerminPickListWorkflow", CommonEntityBase.CreateEntityCollection<DeliveryTerminEntity>()); } }
+
+		/// <summary>Gets the EntityCollection with the related entities of type 'DeliveryTerminEntity' which are related to this entity via a relation of type '1:n'.</summary>
+		[SD.LLBLGen.Pro.ORMSupportClasses.TypeContainedAttribute(typeof(DeliveryTerminEntity))]
+		public virtual ElviZa.DAL.HelperClasses.EntityCollection<DeliveryTerminEntity> DeliveryTerminPickListWorkflow
+		{
+			get { return GetOrCreateEntityCollection<DeliveryTerminEntity, ElviZa.DAL.FactoryClasses.DeliveryTerminEntityFactory>("PickListWorkflow", true, false, ref _deliveryTerminPickListWorkflow); }
+		}
 	}
 }

@@ -82,6 +82,12 @@ namespace ElviZa.DAL.FactoryClasses
 				// Each EntityType value must map to the factory whose base constructor names that
 				// same value. Otherwise the static constructor registers factories under the wrong
 				// types or hits a duplicate key.
+				case EntityType.DeliveryTerminEntity:
+					return new DeliveryTerminEntityFactory();
+				case EntityType.TimeSlotEntity:
+					return new TimeSlotEntityFactory();
+				case EntityType.ConfigPartsEntity:
+					return new ConfigPartsEntityFactory();
 				case EntityType.EbaystorecategoryEntity:
 					return new EbaystorecategoryEntityFactory();
 				case EntityType.DbconfigEntity:

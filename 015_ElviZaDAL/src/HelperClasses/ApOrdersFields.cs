@@ -1409,5 +1409,17 @@ namespace ElviZa.DAL.HelperClasses
 			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(ApOrdersFieldIndex.Status); }
 		}
 
+		/// <summary>Creates a new ApOrdersEntity.OrdersConfigParts field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 OrdersConfigParts
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(ApOrdersFieldIndex.OrdersConfigParts); }
+		}
+
+		/// <summary>Creates a new ApOrdersEntity.IncludeParcelBuilder field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 IncludeParcelBuilder
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(ApOrdersFieldIndex.IncludeParcelBuilder); }
+		}
+
 	}
 }

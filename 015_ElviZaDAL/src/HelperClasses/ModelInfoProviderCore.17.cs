@@ -91,5 +91,29 @@ namespace ElviZa.DAL.HelperClasses
 			this.AddElementFieldInfo("EbaystorecategoryEntity", "Name", typeof(System.String), false, false, false, true, (int)EbaystorecategoryFieldIndex.Name, 255, 0, 0);
 		}
 
+		/// <summary>Inits ConfigPartsEntity's info objects</summary>
+		private void InitConfigPartsEntityInfo()
+		{
+			this.AddFieldIndexEnumForElementName(typeof(ConfigPartsFieldIndex), "ConfigPartsEntity");
+			this.AddElementFieldInfo("ConfigPartsEntity", "DBID", typeof(System.Int32), true, false, false, false, (int)ConfigPartsFieldIndex.DBID, 0, 0, 0);
+		}
+
+		/// <summary>Inits TimeSlotEntity's info objects</summary>
+		private void InitTimeSlotEntityInfo()
+		{
+			this.AddFieldIndexEnumForElementName(typeof(TimeSlotFieldIndex), "TimeSlotEntity");
+			this.AddElementFieldInfo("TimeSlotEntity", "DBID", typeof(System.Int32), true, false, false, false, (int)TimeSlotFieldIndex.DBID, 0, 0, 0);
+			this.AddElementFieldInfo("TimeSlotEntity", "Caption", typeof(System.String), false, false, false, true, (int)TimeSlotFieldIndex.Caption, 100, 0, 0);
+		}
+
+		/// <summary>Inits DeliveryTerminEntity's info objects</summary>
+		private void InitDeliveryTerminEntityInfo()
+		{
+			this.AddFieldIndexEnumForElementName(typeof(DeliveryTerminFieldIndex), "DeliveryTerminEntity");
+			this.AddElementFieldInfo("DeliveryTerminEntity", "DBID", typeof(System.Int32), true, false, false, false, (int)DeliveryTerminFieldIndex.DBID, 0, 0, 0);
+			this.AddElementFieldInfo("DeliveryTerminEntity", "PickListWorkflowDBID", typeof(System.Int32), false, true, false, false, (int)DeliveryTerminFieldIndex.PickListWorkflowDBID, 0, 0, 0);
+			this.AddElementFieldInfo("DeliveryTerminEntity", "TimeSlotDBID", typeof(System.Int32), false, true, false, true, (int)DeliveryTerminFieldIndex.TimeSlotDBID, 0, 0, 0);
+		}
+
 	}
 }

@@ -121,6 +121,9 @@ namespace ElviZa.DAL.HelperClasses
 			InitTransactionBookStatusEntityInfo();
 			InitTransactionsEntityInfo();
 			InitVendorOrderEntityInfo();
+			InitDeliveryTerminEntityInfo();
+			InitTimeSlotEntityInfo();
+			InitConfigPartsEntityInfo();
 			InitEbaystorecategoryEntityInfo();
 			InitDbconfigEntityInfo();
 			InitEbayuserOptionsEntityInfo();
@@ -306,6 +309,8 @@ namespace ElviZa.DAL.HelperClasses
 			base.AddElementFieldInfo("ApOrdersEntity", "Folder", typeof(System.Int32), false, false, false, true, (int)ApOrdersFieldIndex.Folder, 0, 0, 0);
 			base.AddElementFieldInfo("ApOrdersEntity", "OrganisationIdentifiedTransactionId", typeof(System.String), false, false, false, true, (int)ApOrdersFieldIndex.OrganisationIdentifiedTransactionId, 64, 0, 0);
 			base.AddElementFieldInfo("ApOrdersEntity", "MarketPlaceCode", typeof(System.Int32), false, false, false, true, (int)ApOrdersFieldIndex.MarketPlaceCode, 0, 0, 0);
+			base.AddElementFieldInfo("ApOrdersEntity", "OrdersConfigParts", typeof(System.Int32), false, false, false, true, (int)ApOrdersFieldIndex.OrdersConfigParts, 0, 0, 0);
+			base.AddElementFieldInfo("ApOrdersEntity", "IncludeParcelBuilder", typeof(System.Boolean), false, false, false, true, (int)ApOrdersFieldIndex.IncludeParcelBuilder, 1, 0, 0);
 		}
 		/// <summary> Inits ApOrderSalesMappingEntity's FieldInfo objects</summary>
 		private void InitApOrderSalesMappingEntityInfo()

@@ -217,5 +217,11 @@ namespace ElviZa.DAL.RelationClasses
 				return relation;
 			}
 		}
-	}
+	
+		/// <summary>Returns a new IEntityRelation object, between DocumentEntity and PickListEntity over the m:1 relation they have, using the relation between the fields: Document.PickListDBID - PickList.ID</summary>
+		public virtual SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation PickListEntityUsingPickListDBID
+		{
+			get { return ElviZa.DAL.HelperClasses.ModelInfoProviderSingleton.GetInstance().CreateRelation<SD.LLBLGen.Pro.ORMSupportClasses.EntityField2>(SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne, "PickList", false, new[] { ElviZa.DAL.HelperClasses.PickListFields.ID, ElviZa.DAL.HelperClasses.DocumentFields.PickListDBID }); }
+		}
+}
 }

@@ -33,6 +33,18 @@ namespace ElviZa.DAL.RelationClasses
 		{
 			get { return ElviZa.DAL.HelperClasses.ModelInfoProviderSingleton.GetInstance().CreateRelation<SD.LLBLGen.Pro.ORMSupportClasses.EntityField2>(SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne, "StockLocation", false, new[] { ElviZa.DAL.HelperClasses.StockLocationFields.ID, ElviZa.DAL.HelperClasses.PickListFields.StockLocationDBID }); }
 		}
+
+		/// <summary>Returns a new IEntityRelation object, between PickListEntity and DocumentEntity over the 1:n relation they have, using the relation between the fields: PickList.ID - Document.PickListDBID</summary>
+		public virtual SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation DocumentEntityUsingPickListDBID
+		{
+			get { return ElviZa.DAL.HelperClasses.ModelInfoProviderSingleton.GetInstance().CreateRelation<SD.LLBLGen.Pro.ORMSupportClasses.EntityField2>(SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany, "Document", true, new[] { ElviZa.DAL.HelperClasses.PickListFields.ID, ElviZa.DAL.HelperClasses.DocumentFields.PickListDBID }); }
+		}
+
+		/// <summary>Returns a new IEntityRelation object, between PickListEntity and ApOrdersEntity over the 1:n relation they have, using the relation between the fields: PickList.ID - ApOrders.PickListDBID</summary>
+		public virtual SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation ApOrdersEntityUsingPickListDBID
+		{
+			get { return ElviZa.DAL.HelperClasses.ModelInfoProviderSingleton.GetInstance().CreateRelation<SD.LLBLGen.Pro.ORMSupportClasses.EntityField2>(SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany, "SalesOrder", true, new[] { ElviZa.DAL.HelperClasses.PickListFields.ID, ElviZa.DAL.HelperClasses.ApOrdersFields.PickListDBID }); }
+		}
 }
 	
 	/// <summary>Static class which is used for providing relationship instances which are re-useable statically.</summary>

@@ -20,7 +20,13 @@ namespace ElviZa.DAL.RelationClasses
 			// also has no navigator name.
 			get { return ModelInfoProviderSingleton.GetInstance().CreateRelation<EntityField2>(RelationType.OneToMany, "", true, new[]{ PickListWorkflowFields.ID, StockItemFields.CustomizePickListWorkflowDBID }); }
 		}
-	}
+	
+		/// <summary>Returns a new IEntityRelation object, between PickListWorkflowEntity and DeliveryTerminEntity over the 1:n relation they have, using the relation between the fields: PickListWorkflow.ID - DeliveryTermin.PickListWorkflowDBID</summary>
+		public virtual SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation DeliveryTerminEntityUsingPickListWorkflowDBID
+		{
+			get { return ElviZa.DAL.HelperClasses.ModelInfoProviderSingleton.GetInstance().CreateRelation<SD.LLBLGen.Pro.ORMSupportClasses.EntityField2>(SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany, "DeliveryTerminPickListWorkflow", true, new[] { ElviZa.DAL.HelperClasses.PickListWorkflowFields.ID, ElviZa.DAL.HelperClasses.DeliveryTerminFields.PickListWorkflowDBID }); }
+		}
+}
 	
 	/// <summary>Static class which is used for providing relationship instances which are re-useable statically.</summary>
 	internal static class StaticPickListWorkflowRelations

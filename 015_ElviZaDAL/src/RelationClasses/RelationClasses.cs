@@ -335,6 +335,12 @@ namespace ElviZa.DAL.RelationClasses
 		{
 			get { return ElviZa.DAL.HelperClasses.ModelInfoProviderSingleton.GetInstance().CreateRelation<SD.LLBLGen.Pro.ORMSupportClasses.EntityField2>(SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany, "PickItem", true, new[] { ElviZa.DAL.HelperClasses.ApOrdersFields.ApAppId, ElviZa.DAL.HelperClasses.PickItemFields.OrderDBID }); }
 		}
+
+		/// <summary>Returns a new IEntityRelation object, between ApOrdersEntity and ConfigPartsEntity over the m:1 relation they have, using the relation between the fields: ApOrders.OrdersConfigParts - ConfigParts.DBID</summary>
+		public virtual SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation ConfigPartsEntityUsingOrdersConfigParts
+		{
+			get { return ElviZa.DAL.HelperClasses.ModelInfoProviderSingleton.GetInstance().CreateRelation<SD.LLBLGen.Pro.ORMSupportClasses.EntityField2>(SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne, "ConfigParts", false, new[] { ElviZa.DAL.HelperClasses.ConfigPartsFields.DBID, ElviZa.DAL.HelperClasses.ApOrdersFields.OrdersConfigParts }); }
+		}
 }
 	
 	/// <summary>Static class which is used for providing relationship instances which are re-used internally for syncing</summary>
@@ -367,7 +373,8 @@ namespace ElviZa.DAL.RelationClasses
 		internal static readonly SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation EbayuserEntityUsingBuyerDbIDStatic = new ApOrdersRelations().EbayuserEntityUsingBuyerDbID;
 		internal static readonly SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation ShippingdetailsEntityUsingShippingDetailsIdStatic = new ApOrdersRelations().ShippingdetailsEntityUsingShippingDetailsId;
 		internal static readonly SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation StockEntityUsingSN_StockDBIDStatic = new ApOrdersRelations().StockEntityUsingSN_StockDBID;
-	}
+			internal static readonly SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation ConfigPartsEntityUsingOrdersConfigPartsStatic = new ApOrdersRelations().ConfigPartsEntityUsingOrdersConfigParts;
+}
 
 	/// <summary>Implements the relations factory for the entity: ApPaymentOrderMapping.</summary>
 	public class ApPaymentOrderMappingRelations: SD.LLBLGen.Pro.ORMSupportClasses.RelationFactory

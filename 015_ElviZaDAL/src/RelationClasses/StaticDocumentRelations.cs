@@ -57,5 +57,6 @@ namespace ElviZa.DAL.RelationClasses
 			ShippingdetailsEntityUsingShippingDetailsIdStatic = new DocumentRelations().ShippingdetailsEntityUsingShippingDetailsId;
 			StockEntityUsingSN_StockDBIDStatic = new DocumentRelations().StockEntityUsingSN_StockDBID;
 		}
-	}
+			internal static readonly SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation PickListEntityUsingPickListDBIDStatic = new DocumentRelations().PickListEntityUsingPickListDBID;
+}
 }
