@@ -67,7 +67,7 @@ namespace ElviZa.BLL.Managers
         return false;
       if (x_Item.AmazonItemTypeECIN)
         return true;
-      if (x_Item.ListinFormat != (int)ListingTypeCode.Chinese)
+      if (x_Item.ListinFormat != (int)eBay.Service.Core.Soap.ListingTypeCodeType.Chinese)
         return false;
       //AutoRelist überprüfen
       if (x_Item.NumberAutoStarts <= 0)
@@ -90,7 +90,7 @@ namespace ElviZa.BLL.Managers
       if (x_Force)
       {
         if (!x_OrgItem.AmazonItemTypeECIN)
-          if (x_OrgItem.ListinFormat != (int)ListingTypeCode.Chinese)
+          if (x_OrgItem.ListinFormat != (int)eBay.Service.Core.Soap.ListingTypeCodeType.Chinese)
             return null;
       }
       else
@@ -98,7 +98,7 @@ namespace ElviZa.BLL.Managers
         if (!MustAutoRelistItem(x_OrgItem))
           return null;
         //jeden AutoRelist in x_Log melden
-        UpdateStatus(x_OrgItem.ItemDBID, x_OrgItem.ItemId, x_OrgItem.Title, DBConstants.C_INT_NULL);
+        UpdateStatus(x_OrgItem.ID, x_OrgItem.ItemID, x_OrgItem.Title, DBConstants.C_INT_NULL);
       }
       //StartZeit updaten
       DateTime i_DateStartOrg = x_OrgItem.DateStart.Value;
@@ -112,7 +112,7 @@ namespace ElviZa.BLL.Managers
       //EndZeit updaten
       DateTime i_DateOrgEnd = x_OrgItem.DateEnd.Value;
       x_OrgItem.DateEnd = i_DateOrgEnd.Add(x_OrgItem.DateStart.Value.TimeOfDay);
-      if ((x_OrgItem.DateEnd.HasValue) && (x_OrgItem.Duration == (int)DurationCode.BisZuEinemBestimmtenZeitpunkt))
+      if ((x_OrgItem.DateEnd.HasValue) && ((int)x_OrgItem.Duration == (int)DurationCode.BisZuEinemBestimmtenZeitpunkt))
       {
         DateTime i_DateEnd = x_OrgItem.DateEnd.Value;
         while (i_DateEnd.AddDays(25) < DateTime.Now)
@@ -143,22 +143,19 @@ namespace ElviZa.BLL.Managers
       {
         x_OrgItem.AuthorizedStart = x_OrgItem.DateStart;
       }
-      x_OrgItem.ItemAuctionDataPack.SoldAmountAgainstBuyingPrice = 0;
+      x_OrgItem.SoldAmountAgainstBuyingPrice = 0;
       //neue ItemID und neue DBID erzeugen
-      x_OrgItem.ItemId = Guid.NewGuid().ToString();
-      x_OrgItem.ItemDBID = DBConstants.C_INT_NULL;
+      x_OrgItem.ItemID = Guid.NewGuid().ToString();
+      x_OrgItem.IsNew = true;
       x_OrgItem.State = (int)AuctionStates.Sells;
       //abspeichern
-      _EbaySessionMgr.UserItemsMgr.SaveItem(x_OrgItem);
+      _EbaySessionMgr.ItemMgr.SaveItem(x_OrgItem);
       //speichern der DBIDs von original und kopie in Liste, die bei der letzten AutoRelistId zurückgegeben wird
       lock (_LockObj)
       {
-        AutoRelistedItemDBIDs.Add(x_OrgItem.ItemDBID);
+        AutoRelistedItemDBIDs.Add(x_OrgItem.ID);
         AutoRelistedOrgItemDBIDs.Add(x_OrgItem.OrgItemDBID);
       }
-      //letzte ItemId im DataMgr merken...
-      if (_EbaySessionMgr.UserItemsMgr.IRFMgr != null)
-        _EbaySessionMgr.UserItemsMgr.IRFMgr.LastItemId = x_OrgItem.ItemId;
       return x_OrgItem;
     }
 
@@ -169,7 +166,7 @@ namespace ElviZa.BLL.Managers
       string strNewDescr = string.Format(_EbaySessionMgr.GetResourceString("L_AUTOSTARTSTATUS"), x_OrgItemID, x_OrgItemTitle, x_OrgItemDBID, x_NewItemDBID);
       if (_LogId == DBConstants.C_INT_NULL)
       {
-        LogUtils.LogAutoRelistItem(strNewDescr, _EbaySessionMgr);
+        Logger.Log(LogLevel.DEBUG, strNewDescr);
       }
       else
       {

@@ -739,6 +739,13 @@ namespace ElviZa.BLL.Managers
 		/// </summary>
 		public eBay.Service.Core.Soap.UserType EbayUser { get; set; }
 		/// <summary>
+		/// A text of the business layer's resources by its name (the tree holds no .resx: null).
+		/// </summary>
+		public string GetResourceString(string x_Name)
+		{
+			return LocRm.GetString("Resources", x_Name);
+		}
+		/// <summary>
 		/// The eBay user the session's API requests go out as: its own eBay user, with the API
 		/// context of the signed-in session.
 		/// </summary>

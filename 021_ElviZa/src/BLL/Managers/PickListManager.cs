@@ -982,7 +982,7 @@ namespace ElviZa.BLL.Managers
                                 case PicklistParcelOption.AlwaysCreate:
                                     if (currentPickList.Document.Count > 0)
                                     {
-                                        DocumentEntity shippNotes = DocumentManager.LoadShippingNote(currentPickList.Document.Last().DBID, adapter);
+                                        DocumentEntity shippNotes = DocumentManager.LoadShippingNote(currentPickList.Document.Last().ApAppId, adapter);
                                         // The parcels are created inside the same transaction, so
                                         // a failure rolls back the lists as well.
                                         this.CreateParcelForShippingNote(adapter, shippNotes);
@@ -1024,7 +1024,7 @@ namespace ElviZa.BLL.Managers
             {
                 // Filter
                 RelationPredicateBucket filter = new RelationPredicateBucket();
-                filter.Relations.Add(PickListEntity.Relations.DocumentEntityUsingDBID);
+                filter.Relations.Add(PickListEntity.Relations.DocumentEntityUsingPickListDBID);
                 filter.PredicateExpression.Add(DocumentFields.ApAppId == x_DocumentDBID);
 
                 // Prefetch with filter
