@@ -28,7 +28,7 @@ namespace ElviZa.Forms.NonMDI.Misc
 		{
 			FPlaceholderEditor f = new FPlaceholderEditor();
 
-			f.Init(x_Title, x_Text, x_Multiline, x_placeholderHelper.TextPlaceholders);
+			f.Init(x_Title, x_Text, x_Multiline, new List<PlaceholderTextHelper.TextPlaceholder>(x_placeholderHelper));
 
 			if (f.ShowDialog(x_Owner) == DialogResult.OK) {
 				x_Text = f.txt.Text;
