@@ -158,6 +158,23 @@ namespace ElviZa.Tests.DAL
 		}
 
 		[Fact]
+		public void PrefetchMatchesAnIntForeignKeyToALongPrimaryKey()
+		{
+			using (var adapter = Adapter())
+			{
+				var pickList = new PickListEntity { Title = "Shipping notes", TypeID = 1, StatusID = 1 };
+				adapter.SaveEntity(pickList);
+				adapter.SaveEntity(new ApOrdersEntity { OrderId = "PL-1", EnvID = 81, BuyerDbID = 1, DbUserID = 1, PickListDBID = (int)pickList.ID });
+				adapter.SaveEntity(new VendorOrderEntity { OrderId = "PL-2", EnvID = 81, BuyerDbID = 1, DbUserID = 1, PickListDBID = (int)pickList.ID });
+
+				var path = new PrefetchPath2(EntityType.PickListEntity);
+				path.Add(PickListEntity.PrefetchPathDocument);
+				var fetched = adapter.FetchEntityCollection<PickListEntity>(new RelationCollection(), new RelationPredicateBucket(PickListFields.ID == pickList.ID), null, path).Single();
+				Assert.Equal(new[] { "PL-1", "PL-2" }, fetched.Document.Select(d => d.OrderId).OrderBy(o => o).ToArray());
+			}
+		}
+
+		[Fact]
 		public void UpdateWritesOnlyTheChangedField()
 		{
 			using (var adapter = Adapter())
