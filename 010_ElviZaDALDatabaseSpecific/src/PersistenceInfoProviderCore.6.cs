@@ -17,7 +17,7 @@ namespace ElviZa.DAL.DatabaseSpecific
 			// run from 0 to 205. Adding or removing a column means changing this count together
 			// with the mappings. The two names before the table name are the catalog and schema
 			// the runtime resolves the table under.
-			base.AddElementMapping("ItemsEntity", @"AUCTIONSTUDIO", @"Default", "items", 208, 0);
+			base.AddElementMapping("ItemsEntity", @"AUCTIONSTUDIO", @"Default", "items", 226, 0);
 			// The primary key is the only field tied to a sequence. Its value comes from the
 			// Firebird generator named here, not from an identity column, which is why the
 			// identity flag stays false. The generator name has to match the one in the database
@@ -290,6 +290,24 @@ namespace ElviZa.DAL.DatabaseSpecific
 			base.AddElementFieldMapping("ItemsEntity", "MobileShortDescr", "MobileShortDescr", true, "Text", 2147483647, 0, 0, false, "", null, typeof(System.String), 205);
 			base.AddElementFieldMapping("ItemsEntity", "State", "State", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 206);
 			base.AddElementFieldMapping("ItemsEntity", "Folder", "Folder", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 207);
+			base.AddElementFieldMapping("ItemsEntity", "AmazonItemTypeECIN", "AmazonItemTypeECIN", true, "Char", 1, 0, 0, false, "", new ElviZa.DAL.TypeClasses.TypeConverters.BooleanStringConverter(), typeof(System.String), 208);
+			base.AddElementFieldMapping("ItemsEntity", "ListinFormat", "ListinFormat", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 209);
+			base.AddElementFieldMapping("ItemsEntity", "NumberAutoStarts", "NumberAutoStarts", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 210);
+			base.AddElementFieldMapping("ItemsEntity", "NumberStarts", "NumberStarts", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 211);
+			base.AddElementFieldMapping("ItemsEntity", "AutoStartNow", "AutoStartNow", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 212);
+			base.AddElementFieldMapping("ItemsEntity", "BiddingNum", "BiddingNum", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 213);
+			base.AddElementFieldMapping("ItemsEntity", "DateStart", "DateStart", true, "TimeStamp", 0, 0, 0, false, "", null, typeof(System.DateTime), 214);
+			base.AddElementFieldMapping("ItemsEntity", "DateBidStart", "DateBidStart", true, "TimeStamp", 0, 0, 0, false, "", null, typeof(System.DateTime), 215);
+			base.AddElementFieldMapping("ItemsEntity", "DateStartLocal", "DateStartLocal", true, "TimeStamp", 0, 0, 0, false, "", null, typeof(System.DateTime), 216);
+			base.AddElementFieldMapping("ItemsEntity", "DateEnd", "DateEnd", true, "TimeStamp", 0, 0, 0, false, "", null, typeof(System.DateTime), 217);
+			base.AddElementFieldMapping("ItemsEntity", "DateEndLocal", "DateEndLocal", true, "TimeStamp", 0, 0, 0, false, "", null, typeof(System.DateTime), 218);
+			base.AddElementFieldMapping("ItemsEntity", "DateClassfiedBooking", "DateClassfiedBooking", true, "TimeStamp", 0, 0, 0, false, "", null, typeof(System.DateTime), 219);
+			base.AddElementFieldMapping("ItemsEntity", "AuthorizedStart", "AuthorizedStart", true, "TimeStamp", 0, 0, 0, false, "", null, typeof(System.DateTime), 220);
+			base.AddElementFieldMapping("ItemsEntity", "AuthorizeSendingResult", "AuthorizeSendingResult", true, "VarChar", 4000, 0, 0, false, "", null, typeof(System.String), 221);
+			base.AddElementFieldMapping("ItemsEntity", "IsAlreadyCreated", "IsAlreadyCreated", true, "Char", 1, 0, 0, false, "", new ElviZa.DAL.TypeClasses.TypeConverters.BooleanStringConverter(), typeof(System.String), 222);
+			base.AddElementFieldMapping("ItemsEntity", "IntervalStartCheck", "IntervalStartCheck", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 223);
+			base.AddElementFieldMapping("ItemsEntity", "OrgItemDBID", "OrgItemDBID", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 224);
+			base.AddElementFieldMapping("ItemsEntity", "SoldAmountAgainstBuyingPrice", "SoldAmountAgainstBuyingPrice", true, "Decimal", 0, 18, 4, false, "", null, typeof(System.Decimal), 225);
 		}
 	}
 }

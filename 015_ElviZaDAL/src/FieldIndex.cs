@@ -424,6 +424,42 @@ namespace ElviZa.DAL
 		State,
 		///<summary>Folder. </summary>
 		Folder,
+		///<summary>AmazonItemTypeECIN. </summary>
+		AmazonItemTypeECIN,
+		///<summary>ListinFormat. </summary>
+		ListinFormat,
+		///<summary>NumberAutoStarts. </summary>
+		NumberAutoStarts,
+		///<summary>NumberStarts. </summary>
+		NumberStarts,
+		///<summary>AutoStartNow. </summary>
+		AutoStartNow,
+		///<summary>BiddingNum. </summary>
+		BiddingNum,
+		///<summary>DateStart. </summary>
+		DateStart,
+		///<summary>DateBidStart. </summary>
+		DateBidStart,
+		///<summary>DateStartLocal. </summary>
+		DateStartLocal,
+		///<summary>DateEnd. </summary>
+		DateEnd,
+		///<summary>DateEndLocal. </summary>
+		DateEndLocal,
+		///<summary>DateClassfiedBooking. </summary>
+		DateClassfiedBooking,
+		///<summary>AuthorizedStart. </summary>
+		AuthorizedStart,
+		///<summary>AuthorizeSendingResult. </summary>
+		AuthorizeSendingResult,
+		///<summary>IsAlreadyCreated. </summary>
+		IsAlreadyCreated,
+		///<summary>IntervalStartCheck. </summary>
+		IntervalStartCheck,
+		///<summary>OrgItemDBID. </summary>
+		OrgItemDBID,
+		///<summary>SoldAmountAgainstBuyingPrice. </summary>
+		SoldAmountAgainstBuyingPrice,
 		/// </summary>
 		AmountOfFields
 	}

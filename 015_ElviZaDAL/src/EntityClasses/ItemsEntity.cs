@@ -641,5 +641,132 @@ namespace ElviZa.DAL.EntityClasses
 			set { SetValue((int)ItemsFieldIndex.Folder, value); }
 		}
 
+		/// <summary>The AmazonItemTypeECIN property of the Entity Items</summary>
+		public virtual System.Boolean AmazonItemTypeECIN
+		{
+			get { return (System.Boolean)GetValue((int)ItemsFieldIndex.AmazonItemTypeECIN, true); }
+			set { SetValue((int)ItemsFieldIndex.AmazonItemTypeECIN, value); }
+		}
+
+		/// <summary>The ListinFormat property of the Entity Items</summary>
+		public virtual System.Int32 ListinFormat
+		{
+			get { return (System.Int32)GetValue((int)ItemsFieldIndex.ListinFormat, true); }
+			set { SetValue((int)ItemsFieldIndex.ListinFormat, value); }
+		}
+
+		/// <summary>The NumberAutoStarts property of the Entity Items</summary>
+		public virtual System.Int32 NumberAutoStarts
+		{
+			get { return (System.Int32)GetValue((int)ItemsFieldIndex.NumberAutoStarts, true); }
+			set { SetValue((int)ItemsFieldIndex.NumberAutoStarts, value); }
+		}
+
+		/// <summary>The NumberStarts property of the Entity Items</summary>
+		public virtual System.Int32 NumberStarts
+		{
+			get { return (System.Int32)GetValue((int)ItemsFieldIndex.NumberStarts, true); }
+			set { SetValue((int)ItemsFieldIndex.NumberStarts, value); }
+		}
+
+		/// <summary>The AutoStartNow property of the Entity Items</summary>
+		public virtual System.Int32 AutoStartNow
+		{
+			get { return (System.Int32)GetValue((int)ItemsFieldIndex.AutoStartNow, true); }
+			set { SetValue((int)ItemsFieldIndex.AutoStartNow, value); }
+		}
+
+		/// <summary>The BiddingNum property of the Entity Items</summary>
+		public virtual System.Int32 BiddingNum
+		{
+			get { return (System.Int32)GetValue((int)ItemsFieldIndex.BiddingNum, true); }
+			set { SetValue((int)ItemsFieldIndex.BiddingNum, value); }
+		}
+
+		/// <summary>The DateStart property of the Entity Items</summary>
+		public virtual System.Nullable<System.DateTime> DateStart
+		{
+			get { return (System.Nullable<System.DateTime>)GetValue((int)ItemsFieldIndex.DateStart, false); }
+			set { SetValue((int)ItemsFieldIndex.DateStart, value); }
+		}
+
+		/// <summary>The DateBidStart property of the Entity Items</summary>
+		public virtual System.Nullable<System.DateTime> DateBidStart
+		{
+			get { return (System.Nullable<System.DateTime>)GetValue((int)ItemsFieldIndex.DateBidStart, false); }
+			set { SetValue((int)ItemsFieldIndex.DateBidStart, value); }
+		}
+
+		/// <summary>The DateStartLocal property of the Entity Items</summary>
+		public virtual System.Nullable<System.DateTime> DateStartLocal
+		{
+			get { return (System.Nullable<System.DateTime>)GetValue((int)ItemsFieldIndex.DateStartLocal, false); }
+			set { SetValue((int)ItemsFieldIndex.DateStartLocal, value); }
+		}
+
+		/// <summary>The DateEnd property of the Entity Items</summary>
+		public virtual System.Nullable<System.DateTime> DateEnd
+		{
+			get { return (System.Nullable<System.DateTime>)GetValue((int)ItemsFieldIndex.DateEnd, false); }
+			set { SetValue((int)ItemsFieldIndex.DateEnd, value); }
+		}
+
+		/// <summary>The DateEndLocal property of the Entity Items</summary>
+		public virtual System.Nullable<System.DateTime> DateEndLocal
+		{
+			get { return (System.Nullable<System.DateTime>)GetValue((int)ItemsFieldIndex.DateEndLocal, false); }
+			set { SetValue((int)ItemsFieldIndex.DateEndLocal, value); }
+		}
+
+		/// <summary>The DateClassfiedBooking property of the Entity Items</summary>
+		public virtual System.Nullable<System.DateTime> DateClassfiedBooking
+		{
+			get { return (System.Nullable<System.DateTime>)GetValue((int)ItemsFieldIndex.DateClassfiedBooking, false); }
+			set { SetValue((int)ItemsFieldIndex.DateClassfiedBooking, value); }
+		}
+
+		/// <summary>The AuthorizedStart property of the Entity Items</summary>
+		public virtual System.Nullable<System.DateTime> AuthorizedStart
+		{
+			get { return (System.Nullable<System.DateTime>)GetValue((int)ItemsFieldIndex.AuthorizedStart, false); }
+			set { SetValue((int)ItemsFieldIndex.AuthorizedStart, value); }
+		}
+
+		/// <summary>The AuthorizeSendingResult property of the Entity Items</summary>
+		public virtual System.String AuthorizeSendingResult
+		{
+			get { return (System.String)GetValue((int)ItemsFieldIndex.AuthorizeSendingResult, true); }
+			set { SetValue((int)ItemsFieldIndex.AuthorizeSendingResult, value); }
+		}
+
+		/// <summary>The IsAlreadyCreated property of the Entity Items</summary>
+		public virtual System.Boolean IsAlreadyCreated
+		{
+			get { return (System.Boolean)GetValue((int)ItemsFieldIndex.IsAlreadyCreated, true); }
+			set { SetValue((int)ItemsFieldIndex.IsAlreadyCreated, value); }
+		}
+
+		/// <summary>The IntervalStartCheck property of the Entity Items</summary>
+		public virtual System.Int32 IntervalStartCheck
+		{
+			get { return (System.Int32)GetValue((int)ItemsFieldIndex.IntervalStartCheck, true); }
+			set { SetValue((int)ItemsFieldIndex.IntervalStartCheck, value); }
+		}
+
+		/// <summary>The OrgItemDBID property of the Entity Items</summary>
+		public virtual System.Int32 OrgItemDBID
+		{
+			get { return (System.Int32)GetValue((int)ItemsFieldIndex.OrgItemDBID, true); }
+			set { SetValue((int)ItemsFieldIndex.OrgItemDBID, value); }
+		}
+
+		/// <summary>The SoldAmountAgainstBuyingPrice property of the Entity Items</summary>
+		public virtual System.Decimal SoldAmountAgainstBuyingPrice
+		{
+			get { return (System.Decimal)GetValue((int)ItemsFieldIndex.SoldAmountAgainstBuyingPrice, true); }
+			set { SetValue((int)ItemsFieldIndex.SoldAmountAgainstBuyingPrice, value); }
+		}
+
 	}
+
 }

@@ -1295,5 +1295,113 @@ namespace ElviZa.DAL.HelperClasses
 			get { return ((IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(ItemsFieldIndex.Folder); }
 		}
 
+		/// <summary>Creates a new ItemsEntity.AmazonItemTypeECIN field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 AmazonItemTypeECIN
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(ItemsFieldIndex.AmazonItemTypeECIN); }
+		}
+
+		/// <summary>Creates a new ItemsEntity.ListinFormat field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 ListinFormat
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(ItemsFieldIndex.ListinFormat); }
+		}
+
+		/// <summary>Creates a new ItemsEntity.NumberAutoStarts field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 NumberAutoStarts
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(ItemsFieldIndex.NumberAutoStarts); }
+		}
+
+		/// <summary>Creates a new ItemsEntity.NumberStarts field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 NumberStarts
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(ItemsFieldIndex.NumberStarts); }
+		}
+
+		/// <summary>Creates a new ItemsEntity.AutoStartNow field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 AutoStartNow
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(ItemsFieldIndex.AutoStartNow); }
+		}
+
+		/// <summary>Creates a new ItemsEntity.BiddingNum field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 BiddingNum
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(ItemsFieldIndex.BiddingNum); }
+		}
+
+		/// <summary>Creates a new ItemsEntity.DateStart field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 DateStart
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(ItemsFieldIndex.DateStart); }
+		}
+
+		/// <summary>Creates a new ItemsEntity.DateBidStart field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 DateBidStart
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(ItemsFieldIndex.DateBidStart); }
+		}
+
+		/// <summary>Creates a new ItemsEntity.DateStartLocal field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 DateStartLocal
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(ItemsFieldIndex.DateStartLocal); }
+		}
+
+		/// <summary>Creates a new ItemsEntity.DateEnd field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 DateEnd
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(ItemsFieldIndex.DateEnd); }
+		}
+
+		/// <summary>Creates a new ItemsEntity.DateEndLocal field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 DateEndLocal
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(ItemsFieldIndex.DateEndLocal); }
+		}
+
+		/// <summary>Creates a new ItemsEntity.DateClassfiedBooking field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 DateClassfiedBooking
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(ItemsFieldIndex.DateClassfiedBooking); }
+		}
+
+		/// <summary>Creates a new ItemsEntity.AuthorizedStart field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 AuthorizedStart
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(ItemsFieldIndex.AuthorizedStart); }
+		}
+
+		/// <summary>Creates a new ItemsEntity.AuthorizeSendingResult field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 AuthorizeSendingResult
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(ItemsFieldIndex.AuthorizeSendingResult); }
+		}
+
+		/// <summary>Creates a new ItemsEntity.IsAlreadyCreated field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 IsAlreadyCreated
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(ItemsFieldIndex.IsAlreadyCreated); }
+		}
+
+		/// <summary>Creates a new ItemsEntity.IntervalStartCheck field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 IntervalStartCheck
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(ItemsFieldIndex.IntervalStartCheck); }
+		}
+
+		/// <summary>Creates a new ItemsEntity.OrgItemDBID field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 OrgItemDBID
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(ItemsFieldIndex.OrgItemDBID); }
+		}
+
+		/// <summary>Creates a new ItemsEntity.SoldAmountAgainstBuyingPrice field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 SoldAmountAgainstBuyingPrice
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(ItemsFieldIndex.SoldAmountAgainstBuyingPrice); }
+		}
+
 	}
 }

@@ -290,6 +290,24 @@ namespace ElviZa.DAL.HelperClasses
 			this.AddElementFieldInfo("ItemsEntity", "MobileShortDescr", typeof(System.String), false, false, false, true, (int)ItemsFieldIndex.MobileShortDescr, 2147483647, 0, 0);
 			this.AddElementFieldInfo("ItemsEntity", "State", typeof(System.Int32), false, false, false, true, (int)ItemsFieldIndex.State, 0, 0, 0);
 			this.AddElementFieldInfo("ItemsEntity", "Folder", typeof(System.Int32), false, false, false, true, (int)ItemsFieldIndex.Folder, 0, 0, 0);
+			this.AddElementFieldInfo("ItemsEntity", "AmazonItemTypeECIN", typeof(System.Boolean), false, false, false, true, (int)ItemsFieldIndex.AmazonItemTypeECIN, 1, 0, 0);
+			this.AddElementFieldInfo("ItemsEntity", "ListinFormat", typeof(System.Int32), false, false, false, true, (int)ItemsFieldIndex.ListinFormat, 0, 0, 0);
+			this.AddElementFieldInfo("ItemsEntity", "NumberAutoStarts", typeof(System.Int32), false, false, false, true, (int)ItemsFieldIndex.NumberAutoStarts, 0, 0, 0);
+			this.AddElementFieldInfo("ItemsEntity", "NumberStarts", typeof(System.Int32), false, false, false, true, (int)ItemsFieldIndex.NumberStarts, 0, 0, 0);
+			this.AddElementFieldInfo("ItemsEntity", "AutoStartNow", typeof(System.Int32), false, false, false, true, (int)ItemsFieldIndex.AutoStartNow, 0, 0, 0);
+			this.AddElementFieldInfo("ItemsEntity", "BiddingNum", typeof(System.Int32), false, false, false, true, (int)ItemsFieldIndex.BiddingNum, 0, 0, 0);
+			this.AddElementFieldInfo("ItemsEntity", "DateStart", typeof(System.DateTime), false, false, false, true, (int)ItemsFieldIndex.DateStart, 0, 0, 0);
+			this.AddElementFieldInfo("ItemsEntity", "DateBidStart", typeof(System.DateTime), false, false, false, true, (int)ItemsFieldIndex.DateBidStart, 0, 0, 0);
+			this.AddElementFieldInfo("ItemsEntity", "DateStartLocal", typeof(System.DateTime), false, false, false, true, (int)ItemsFieldIndex.DateStartLocal, 0, 0, 0);
+			this.AddElementFieldInfo("ItemsEntity", "DateEnd", typeof(System.DateTime), false, false, false, true, (int)ItemsFieldIndex.DateEnd, 0, 0, 0);
+			this.AddElementFieldInfo("ItemsEntity", "DateEndLocal", typeof(System.DateTime), false, false, false, true, (int)ItemsFieldIndex.DateEndLocal, 0, 0, 0);
+			this.AddElementFieldInfo("ItemsEntity", "DateClassfiedBooking", typeof(System.DateTime), false, false, false, true, (int)ItemsFieldIndex.DateClassfiedBooking, 0, 0, 0);
+			this.AddElementFieldInfo("ItemsEntity", "AuthorizedStart", typeof(System.DateTime), false, false, false, true, (int)ItemsFieldIndex.AuthorizedStart, 0, 0, 0);
+			this.AddElementFieldInfo("ItemsEntity", "AuthorizeSendingResult", typeof(System.String), false, false, false, true, (int)ItemsFieldIndex.AuthorizeSendingResult, 4000, 0, 0);
+			this.AddElementFieldInfo("ItemsEntity", "IsAlreadyCreated", typeof(System.Boolean), false, false, false, true, (int)ItemsFieldIndex.IsAlreadyCreated, 1, 0, 0);
+			this.AddElementFieldInfo("ItemsEntity", "IntervalStartCheck", typeof(System.Int32), false, false, false, true, (int)ItemsFieldIndex.IntervalStartCheck, 0, 0, 0);
+			this.AddElementFieldInfo("ItemsEntity", "OrgItemDBID", typeof(System.Int32), false, false, false, true, (int)ItemsFieldIndex.OrgItemDBID, 0, 0, 0);
+			this.AddElementFieldInfo("ItemsEntity", "SoldAmountAgainstBuyingPrice", typeof(System.Decimal), false, false, false, true, (int)ItemsFieldIndex.SoldAmountAgainstBuyingPrice, 0, 0, 0);
 		}
 	}
 }
