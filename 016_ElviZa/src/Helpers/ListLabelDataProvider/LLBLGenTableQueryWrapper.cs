@@ -184,6 +184,14 @@ namespace ElviZa.Helpers.ListLabelDataProvider
             }
         }
 
+        /// <summary>
+        /// The columns of the schema row: the query fields, then the computed fields.
+        /// </summary>
+        public ReadOnlyCollection<ITableColumn> Columns
+        {
+            get { return SchemaRow.Columns; }
+        }
+
         public ReadOnlyCollection<string> SortDescriptions
         {
             get

@@ -19,5 +19,9 @@ namespace ElviZa.Helpers.ListLabelDataProvider {
         public string ParentTableName { get; private set; }
 
         public string RelationName { get; private set; }
+
+        public System.Collections.ObjectModel.ReadOnlyCollection<combit.Reporting.DataProviders.ITableColumn> ParentColumns { get; private set; }
+
+        public System.Collections.ObjectModel.ReadOnlyCollection<combit.Reporting.DataProviders.ITableColumn> ChildColumns { get; private set; }
     }
 }

@@ -57,8 +57,8 @@ namespace ElviZa.Helpers.Misc
 			}
 			catch (Exception ex)
 			{
-				Utils.Sys.StatusPublisherHelper sph = new Utils.Sys.StatusPublisherHelper(false);
-				sph.Status(1, "Opening local CHM help failed. Opening online help. " + ex.Message, 4);
+				Utils.Sys.StatusPublisherHelper sph = new Utils.Sys.StatusPublisherHelper();
+				sph.Publish("Opening local CHM help failed. Opening online help. " + ex.Message);
 			}
 
 			string key = this.GetHtmlHelpKey(x_Owner);
