@@ -290,5 +290,15 @@ namespace ElviZa.DAL.DatabaseSpecific
 			this.AddElementFieldMapping("DeliveryTerminEntity", "TimeSlotDBID", "TimeSlotDBID", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 2);
 		}
 
+		/// <summary>Inits CustomPropertyEntity's mappings</summary>
+		private void InitCustomPropertyEntityMappings()
+		{
+			this.AddElementMapping("CustomPropertyEntity", @"AUCTIONSTUDIO", @"Default", "CustomProperty", 4, 0);
+			this.AddElementFieldMapping("CustomPropertyEntity", "ID", "ID", false, "Integer", 0, 0, 0, false, "G_CUSTOMPROPERTYIDGEN", null, typeof(System.Int32), 0);
+			this.AddElementFieldMapping("CustomPropertyEntity", "StockItemDBID", "StockItemDBID", false, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 1);
+			this.AddElementFieldMapping("CustomPropertyEntity", "Fieldname", "Fieldname", true, "VarChar", 100, 0, 0, false, "", null, typeof(System.String), 2);
+			this.AddElementFieldMapping("CustomPropertyEntity", "Value", "Value", true, "VarChar", 4000, 0, 0, false, "", null, typeof(System.String), 3);
+		}
+
 	}
 }

@@ -2130,6 +2130,8 @@ namespace ElviZa.DAL
 		///<summary>Entity TimeSlot</summary>
 		TimeSlotEntity=92,
 		///<summary>Entity DeliveryTermin</summary>
-		DeliveryTerminEntity=93
+		DeliveryTerminEntity=93,
+		///<summary>Entity CustomProperty</summary>
+		CustomPropertyEntity=94
 	} 
 }

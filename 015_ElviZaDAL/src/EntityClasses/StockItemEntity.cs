@@ -20,6 +20,7 @@ namespace ElviZa.DAL.EntityClasses
 	[DataContractAttribute]
 	public class StockItemEntity : CommonEntityBase
 	{
+		private ElviZa.DAL.HelperClasses.EntityCollection<CustomPropertyEntity> _customPropertyCollection;
 		private EntityCollection<HistoryEntity>	_history;
 		private EntityCollection<ItemsEntity>	_items;
 		private EntityCollection<ItemVariationEntity>	_itemVariation;
@@ -2002,6 +2003,7 @@ namespace ElviZa.DAL.EntityClasses
 				// factory. The count must match the number of fields created for this entity, or
 				// field-index based access goes out of range.
 				SetEntityCoreInfo("StockItemEntity", InheritanceHierarchyType.None, false, 58, typeof(StockItemEntity), typeof(StockItemEntityFactory), false);
+				AddNavigatorMetaData<StockItemEntity, ElviZa.DAL.HelperClasses.EntityCollection<CustomPropertyEntity>>("CustomPropertyCollection", a => a._customPropertyCollection, (a, b) => a._customPropertyCollection = b, a => a.CustomPropertyCollection, () => new ElviZa.DAL.RelationClasses.StockItemRelations().CustomPropertyEntityUsingStockItemDBID, typeof(CustomPropertyEntity), (int)ElviZa.DAL.EntityType.CustomPropertyEntity);
 				// Each collection navigator ties a name to its backing field, getter and relation.
 				// The trailing number is the related entity's type id, so it must stay in step
 				// with the generated entity type list.
@@ -2071,5 +2073,18 @@ namespace ElviZa.DAL.EntityClasses
 				AddNavigatorMetaData<StockItemEntity, EntityCollection<StockLocationEntity>>("StockLocationCollectionViaStockItemStockMapping", a => a._stockLocationCollectionViaStockItemStockMapping, (a, b) => a._stockLocationCollectionViaStockItemStockMapping = b, a => a.StockLocationCollectionViaStockItemStockMapping, () => new StockItemRelations().StockItemStockMappingEntityUsingStockItemDBID, () => new StockItemStockMappingRelations().StockLocationEntityUsingStockLocationDBID, "StockItemEntity__", "StockItemStockMapping_", typeof(StockLocationEntity), 71);
 			}
 		}
-    }
+    
+		/// <summary>Creates a new IRelationPredicateBucket object which contains the predicate expression and relation collection to fetch the related entities of type 'CustomProperty' to this entity.</summary>
+		public virtual SD.LLBLGen.Pro.ORMSupportClasses.IRelationPredicateBucket GetRelationInfoCustomPropertyCollection() { return CreateRelationInfoForNavigator("CustomPropertyCollection"); }
+
+		/// <summary>Creates a new PrefetchPathElement2 object which contains all the information to prefetch the related entities of type 'CustomProperty' for this entity.</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPathElement2 PrefetchPathCustomPropertyCollection { get { return _staticMetaData.GetPrefetchPathElement("CustomPropertyCollection", CommonEntityBase.CreateEntityCollection<CustomPropertyEntity>()); } }
+
+		/// <summary>Gets the EntityCollection with the related entities of type 'CustomPropertyEntity' which are related to this entity via a relation of type '1:n'.</summary>
+		[SD.LLBLGen.Pro.ORMSupportClasses.TypeContainedAttribute(typeof(CustomPropertyEntity))]
+		public virtual ElviZa.DAL.HelperClasses.EntityCollection<CustomPropertyEntity> CustomPropertyCollection
+		{
+			get { return GetOrCreateEntityCollection<CustomPropertyEntity, ElviZa.DAL.FactoryClasses.CustomPropertyEntityFactory>("StockItem", true, false, ref _customPropertyCollection); }
+		}
+	}
 }

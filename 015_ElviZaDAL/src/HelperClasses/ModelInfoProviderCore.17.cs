@@ -115,5 +115,15 @@ namespace ElviZa.DAL.HelperClasses
 			this.AddElementFieldInfo("DeliveryTerminEntity", "TimeSlotDBID", typeof(System.Int32), false, true, false, true, (int)DeliveryTerminFieldIndex.TimeSlotDBID, 0, 0, 0);
 		}
 
+		/// <summary>Inits CustomPropertyEntity's info objects</summary>
+		private void InitCustomPropertyEntityInfo()
+		{
+			this.AddFieldIndexEnumForElementName(typeof(CustomPropertyFieldIndex), "CustomPropertyEntity");
+			this.AddElementFieldInfo("CustomPropertyEntity", "ID", typeof(System.Int32), true, false, false, false, (int)CustomPropertyFieldIndex.ID, 0, 0, 0);
+			this.AddElementFieldInfo("CustomPropertyEntity", "StockItemDBID", typeof(System.Int32), false, true, false, false, (int)CustomPropertyFieldIndex.StockItemDBID, 0, 0, 0);
+			this.AddElementFieldInfo("CustomPropertyEntity", "Fieldname", typeof(System.String), false, false, false, true, (int)CustomPropertyFieldIndex.Fieldname, 100, 0, 0);
+			this.AddElementFieldInfo("CustomPropertyEntity", "Value", typeof(System.String), false, false, false, true, (int)CustomPropertyFieldIndex.Value, 4000, 0, 0);
+		}
+
 	}
 }

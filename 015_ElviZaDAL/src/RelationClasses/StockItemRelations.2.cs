@@ -319,7 +319,13 @@ namespace ElviZa.DAL.RelationClasses
 		
 		// __LLBLGENPRO_USER_CODE_REGION_START CustomRelations
 		// __LLBLGENPRO_USER_CODE_REGION_END
-	}
+	
+		/// <summary>Returns a new IEntityRelation object, between StockItemEntity and CustomPropertyEntity over the 1:n relation they have, using the relation between the fields: StockItem.ID - CustomProperty.StockItemDBID</summary>
+		public virtual SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation CustomPropertyEntityUsingStockItemDBID
+		{
+			get { return ElviZa.DAL.HelperClasses.ModelInfoProviderSingleton.GetInstance().CreateRelation<SD.LLBLGen.Pro.ORMSupportClasses.EntityField2>(SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany, "CustomPropertyCollection", true, new[] { ElviZa.DAL.HelperClasses.StockItemFields.ID, ElviZa.DAL.HelperClasses.CustomPropertyFields.StockItemDBID }); }
+		}
+}
 	
 	/// <summary>Static class which is used for providing relationship instances which are re-used internally for syncing</summary>
 	internal static class StaticStockItemRelations
