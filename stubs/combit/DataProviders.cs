@@ -55,6 +55,8 @@ namespace combit.Reporting.DataProviders
         string ParentColumnName { get; }
         string ParentTableName { get; }
         string RelationName { get; }
+        ReadOnlyCollection<ITableColumn> ParentColumns { get; }
+        ReadOnlyCollection<ITableColumn> ChildColumns { get; }
     }
 
     /// <summary>
