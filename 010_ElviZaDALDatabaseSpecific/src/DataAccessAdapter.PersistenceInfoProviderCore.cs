@@ -65,7 +65,7 @@ namespace ElviZa.DAL.DatabaseSpecific
 			this.AddElementMapping("FilterEntity", @"AUCTIONSTUDIO", @"Default", "Filter", 25, 0);
 			// ID is non-nullable, but unlike the other entities it has no sequence name. The key
 			// is not filled from a generator on insert and has to be supplied.
-			this.AddElementFieldMapping("FilterEntity", "ID", @"ID", false, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 0);
+			this.AddElementFieldMapping("FilterEntity", "ID", @"ID", false, "Integer", 0, 0, 0, false, "G_FILTERIDGEN", null, typeof(System.Int32), 0);
 			this.AddElementFieldMapping("FilterEntity", "EnvID", @"EnvID", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 1);
 			this.AddElementFieldMapping("FilterEntity", "DBUserID", @"DBUserID", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 2);
 			this.AddElementFieldMapping("FilterEntity", "Name", @"Name", true, "VarChar", 100, 0, 0, false, "", null, typeof(System.String), 3);
@@ -103,7 +103,7 @@ namespace ElviZa.DAL.DatabaseSpecific
 			this.AddElementMapping("HistoryEntity", @"AUCTIONSTUDIO", @"Default", "History", 14, 0);
 			// This BigInt key is typed Int64, while the other entities use Int32 keys. It also has
 			// no sequence name, so the value has to be supplied on insert.
-			this.AddElementFieldMapping("HistoryEntity", "ID", @"ID", false, "BigInt", 0, 0, 0, false, "", null, typeof(System.Int64), 0);
+			this.AddElementFieldMapping("HistoryEntity", "ID", @"ID", false, "BigInt", 0, 0, 0, false, "G_HISTORYIDGEN", null, typeof(System.Int64), 0);
 			this.AddElementFieldMapping("HistoryEntity", "EnvID", @"EnvID", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 1);
 			this.AddElementFieldMapping("HistoryEntity", "AppUserDBID", @"AppUserDBID", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 2);
 			this.AddElementFieldMapping("HistoryEntity", "DBUserDBID", @"DBUserDBID", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 3);

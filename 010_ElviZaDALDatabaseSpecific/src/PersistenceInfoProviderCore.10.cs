@@ -49,7 +49,7 @@ namespace ElviZa.DAL.DatabaseSpecific
 			this.AddElementMapping("PromotionalSaleEntity", @"AUCTIONSTUDIO", @"Default", "PromotionalSale", 13, 0);
 			// No generator name is given for this key, so the ORM does not produce its value. The
 			// caller must set ID before the row is saved.
-			this.AddElementFieldMapping("PromotionalSaleEntity", "ID", "ID", false, "Integer", 0, 0, 0, false, "", null, typeof(int), 0);
+			this.AddElementFieldMapping("PromotionalSaleEntity", "ID", "ID", false, "Integer", 0, 0, 0, false, "G_PROMOTIONALSALEIDGEN", null, typeof(int), 0);
 			this.AddElementFieldMapping("PromotionalSaleEntity", "EnvID", "EnvID", true, "Integer", 0, 0, 0, false, "", null, typeof(int), 1);
 			this.AddElementFieldMapping("PromotionalSaleEntity", "DbUserID", "DbUserID", true, "Integer", 0, 0, 0, false, "", null, typeof(int), 2);
 			this.AddElementFieldMapping("PromotionalSaleEntity", "PromotionalSaleName", "PromotionalSaleName", true, "VarChar", 500, 0, 0, false, "", null, typeof(string), 3);
@@ -203,7 +203,7 @@ namespace ElviZa.DAL.DatabaseSpecific
 			this.AddElementMapping("ShopConnectorStockItemMappingsEntity", @"AUCTIONSTUDIO", @"Default", "ShopConnectorStockItemMappings", 23, 0);
 			// This BigInt key has no generator name, so the caller must assign ID before the row
 			// is inserted.
-			this.AddElementFieldMapping("ShopConnectorStockItemMappingsEntity", "ID", "ID", false, "BigInt", 0, 0, 0, false, "", null, typeof(long), 0);
+			this.AddElementFieldMapping("ShopConnectorStockItemMappingsEntity", "ID", "ID", false, "BigInt", 0, 0, 0, false, "G_SHOPCONNECTORSTOCKITEMIDGEN", null, typeof(long), 0);
 			this.AddElementFieldMapping("ShopConnectorStockItemMappingsEntity", "EnvironmentID", "EnvironmentID", true, "Integer", 0, 0, 0, false, "", null, typeof(int), 1);
 			this.AddElementFieldMapping("ShopConnectorStockItemMappingsEntity", "DbUserDBID", "DbUserDBID", true, "Integer", 0, 0, 0, false, "", null, typeof(int), 2);
 			this.AddElementFieldMapping("ShopConnectorStockItemMappingsEntity", "ConnectorID", "ConnectorID", true, "Integer", 0, 0, 0, false, "", null, typeof(int), 3);

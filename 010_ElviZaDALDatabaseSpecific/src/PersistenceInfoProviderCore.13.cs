@@ -22,7 +22,7 @@ namespace ElviZa.DAL.DatabaseSpecific
 			// This ID has no generator name, unlike the other key fields in this class. So no
 			// Firebird generator supplies its value on insert, and the value written is whatever
 			// the entity holds when it is saved.
-			this.AddElementFieldMapping("StockItemAlternateDataEntity", "ID", "ID", false, "BigInt", 0, 0, 0, false, "", null, typeof(System.Int64), 0);
+			this.AddElementFieldMapping("StockItemAlternateDataEntity", "ID", "ID", false, "BigInt", 0, 0, 0, false, "G_STOCKITEMALTERNATEDATAIDGEN", null, typeof(System.Int64), 0);
 			this.AddElementFieldMapping("StockItemAlternateDataEntity", "StockItemDBID", "StockItemDBID", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 1);
 			this.AddElementFieldMapping("StockItemAlternateDataEntity", "Sku", "Sku", true, "VarChar", 255, 0, 0, false, "", null, typeof(System.String), 2);
 			this.AddElementFieldMapping("StockItemAlternateDataEntity", "ASIN", "ASIN", true, "VarChar", 25, 0, 0, false, "", null, typeof(System.String), 3);

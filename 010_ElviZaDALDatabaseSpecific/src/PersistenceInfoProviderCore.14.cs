@@ -80,7 +80,7 @@ namespace ElviZa.DAL.DatabaseSpecific
 		private void InitTagItemMappingEntityMappings()
 		{
 			this.AddElementMapping("TagItemMappingEntity", @"AUCTIONSTUDIO", @"Default", "TagItemMapping", 4, 0);
-			this.AddElementFieldMapping("TagItemMappingEntity", "ID", "ID", false, "BigInt", 0, 0, 0, false, "", null, typeof(System.Int64), 0);
+			this.AddElementFieldMapping("TagItemMappingEntity", "ID", "ID", false, "BigInt", 0, 0, 0, false, "G_TAGITEMMAPPINGIDGEN", null, typeof(System.Int64), 0);
 			this.AddElementFieldMapping("TagItemMappingEntity", "TagDBID", "TagDBID", false, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 1);
 			this.AddElementFieldMapping("TagItemMappingEntity", "Count", "Count", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 2);
 			this.AddElementFieldMapping("TagItemMappingEntity", "ItemDBID", "ItemDBID", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 3);
@@ -90,7 +90,7 @@ namespace ElviZa.DAL.DatabaseSpecific
 		private void InitTagOrderMappingEntityMappings()
 		{
 			this.AddElementMapping("TagOrderMappingEntity", @"AUCTIONSTUDIO", @"Default", "TagOrderMapping", 4, 0);
-			this.AddElementFieldMapping("TagOrderMappingEntity", "ID", "ID", false, "BigInt", 0, 0, 0, false, "", null, typeof(System.Int64), 0);
+			this.AddElementFieldMapping("TagOrderMappingEntity", "ID", "ID", false, "BigInt", 0, 0, 0, false, "G_TAGORDERMAPPINGIDGEN", null, typeof(System.Int64), 0);
 			this.AddElementFieldMapping("TagOrderMappingEntity", "TagDBID", "TagDBID", false, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 1);
 			this.AddElementFieldMapping("TagOrderMappingEntity", "Count", "Count", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 2);
 			this.AddElementFieldMapping("TagOrderMappingEntity", "OrderDBID", "OrderDBID", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 3);
@@ -100,7 +100,7 @@ namespace ElviZa.DAL.DatabaseSpecific
 		private void InitTagStockItemMappingEntityMappings()
 		{
 			this.AddElementMapping("TagStockItemMappingEntity", @"AUCTIONSTUDIO", @"Default", "TagStockItemMapping", 4, 0);
-			this.AddElementFieldMapping("TagStockItemMappingEntity", "ID", "ID", false, "BigInt", 0, 0, 0, false, "", null, typeof(System.Int64), 0);
+			this.AddElementFieldMapping("TagStockItemMappingEntity", "ID", "ID", false, "BigInt", 0, 0, 0, false, "G_TAGSTOCKITEMMAPPINGIDGEN", null, typeof(System.Int64), 0);
 			this.AddElementFieldMapping("TagStockItemMappingEntity", "TagDBID", "TagDBID", false, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 1);
 			this.AddElementFieldMapping("TagStockItemMappingEntity", "Count", "Count", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 2);
 			this.AddElementFieldMapping("TagStockItemMappingEntity", "StockItemDBID", "StockItemDBID", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 3);
@@ -110,7 +110,7 @@ namespace ElviZa.DAL.DatabaseSpecific
 		private void InitTagTransactionMappingEntityMappings()
 		{
 			this.AddElementMapping("TagTransactionMappingEntity", @"AUCTIONSTUDIO", @"Default", "TagTransactionMapping", 4, 0);
-			this.AddElementFieldMapping("TagTransactionMappingEntity", "ID", "ID", false, "BigInt", 0, 0, 0, false, "", null, typeof(System.Int64), 0);
+			this.AddElementFieldMapping("TagTransactionMappingEntity", "ID", "ID", false, "BigInt", 0, 0, 0, false, "G_TAGTRANSACTIONMAPPINGIDGEN", null, typeof(System.Int64), 0);
 			this.AddElementFieldMapping("TagTransactionMappingEntity", "TagDBID", "TagDBID", false, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 1);
 			this.AddElementFieldMapping("TagTransactionMappingEntity", "Count", "Count", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 2);
 			this.AddElementFieldMapping("TagTransactionMappingEntity", "TransactionDBID", "TransactionDBID", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 3);
@@ -120,7 +120,7 @@ namespace ElviZa.DAL.DatabaseSpecific
 		private void InitTagUserMappingEntityMappings()
 		{
 			this.AddElementMapping("TagUserMappingEntity", @"AUCTIONSTUDIO", @"Default", "TagUserMapping", 4, 0);
-			this.AddElementFieldMapping("TagUserMappingEntity", "ID", "ID", false, "BigInt", 0, 0, 0, false, "", null, typeof(System.Int64), 0);
+			this.AddElementFieldMapping("TagUserMappingEntity", "ID", "ID", false, "BigInt", 0, 0, 0, false, "G_TAGUSERMAPPINGIDGEN", null, typeof(System.Int64), 0);
 			this.AddElementFieldMapping("TagUserMappingEntity", "TagDBID", "TagDBID", false, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 1);
 			this.AddElementFieldMapping("TagUserMappingEntity", "Count", "Count", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 2);
 			this.AddElementFieldMapping("TagUserMappingEntity", "EBayUserDBID", "EBayUserDBID", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 3);

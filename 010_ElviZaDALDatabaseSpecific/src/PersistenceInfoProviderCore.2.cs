@@ -110,7 +110,7 @@ namespace ElviZa.DAL.DatabaseSpecific
 			this.AddElementMapping("AppUsersEntity", @"AUCTIONSTUDIO", @"Default", "AppUsers", 16, 0);
 			// No sequence name is given for ID, so its value must be set before an insert rather
 			// than drawn from a generator.
-			this.AddElementFieldMapping("AppUsersEntity", "ID", "ID", false, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 0);
+			this.AddElementFieldMapping("AppUsersEntity", "ID", "ID", false, "Integer", 0, 0, 0, false, "G_APPUSERSIDGEN", null, typeof(System.Int32), 0);
 			this.AddElementFieldMapping("AppUsersEntity", "Username", "Username", true, "VarChar", 60, 0, 0, false, "", null, typeof(System.String), 1);
 			// The column holds at most 100 characters. Whatever is stored here must fit that size.
 			this.AddElementFieldMapping("AppUsersEntity", "Password", "Password", true, "VarChar", 100, 0, 0, false, "", null, typeof(System.String), 2);

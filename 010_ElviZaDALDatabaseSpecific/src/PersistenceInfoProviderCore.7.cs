@@ -103,7 +103,7 @@ namespace ElviZa.DAL.DatabaseSpecific
 			this.AddElementMapping("LogActEntity", @"AUCTIONSTUDIO", @"Default", "LogAct", 11, 0);
 			// Unlike the other keys in this file, ID names no sequence. The row gets no generated
 			// key from this mapping, so the value must already be set when the row is saved.
-			this.AddElementFieldMapping("LogActEntity", "ID", "ID", false, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 0);
+			this.AddElementFieldMapping("LogActEntity", "ID", "ID", false, "Integer", 0, 0, 0, false, "G_LOGACTIDGEN", null, typeof(System.Int32), 0);
 			this.AddElementFieldMapping("LogActEntity", "Date", "Date", true, "TimeStamp", 8, 0, 0, false, "", null, typeof(System.DateTime), 1);
 			this.AddElementFieldMapping("LogActEntity", "EUID", "EUID", true, "VarChar", 64, 0, 0, false, "", null, typeof(System.String), 2);
 			// The names EUID, EAIST, EIID, ETID and ESID are used as the column names stand. Only

@@ -229,7 +229,7 @@ namespace ElviZa.DAL.DatabaseSpecific
 			// Unlike the other identity columns in this file, this ID names no generator, so the
 			// caller has to set the ID before saving a new folder. EnvID is also not nullable and
 			// has to be filled in.
-			base.AddElementFieldMapping("MemberMessageFolderEntity", "ID", "ID", false, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), (int)MemberMessageFolderFieldIndex.ID);
+			base.AddElementFieldMapping("MemberMessageFolderEntity", "ID", "ID", false, "Integer", 0, 0, 0, false, "G_MEMBERMESSAGEFOLDERIDGEN", null, typeof(System.Int32), (int)MemberMessageFolderFieldIndex.ID);
 			base.AddElementFieldMapping("MemberMessageFolderEntity", "EnvID", "EnvID", false, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), (int)MemberMessageFolderFieldIndex.EnvID);
 			base.AddElementFieldMapping("MemberMessageFolderEntity", "DBUserID", "DBUserID", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), (int)MemberMessageFolderFieldIndex.DBUserID);
 			// FolderID is a separate BigInt value from the Integer ID key. Messages store a
