@@ -157,7 +157,7 @@ namespace ElviZa.DAL.DatabaseSpecific
 		/// <summary> Inits StockItemIdentifierEntity's mappings</summary>
 		void InitStockItemIdentifierEntityMappings()
 		{
-			this.AddElementMapping("StockItemIdentifierEntity", @"AUCTIONSTUDIO", @"Default", "StockItemIdentifier", 5, 0);
+			this.AddElementMapping("StockItemIdentifierEntity", @"AUCTIONSTUDIO", @"Default", "StockItemIdentifier", 6, 0);
 			// This ID comes from the generator G_STOCKITEMIDENTIFIERIDGEN33. EnvID on the next
 			// line is not nullable.
 			this.AddElementFieldMapping("StockItemIdentifierEntity", "ID", "ID", false, "Integer", 0, 0, 0, false, "G_STOCKITEMIDENTIFIERIDGEN33", null, typeof(System.Int32), 0);
@@ -171,6 +171,7 @@ namespace ElviZa.DAL.DatabaseSpecific
 			// rather than the type the entity exposes. Other Char(1) flags should use the same
 			// converter so that all flags are stored the same way.
 			this.AddElementFieldMapping("StockItemIdentifierEntity", "UseWildcards", "UseWildcards", true, "Char", 1, 0, 0, false, "", new BooleanStringConverter(), typeof(System.String), 4);
+			this.AddElementFieldMapping("StockItemIdentifierEntity", "IdentifierType", "IdentifierType", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 5);
 		}
 		
 		/// <summary> Inits StockItemImagesMappingEntity's mappings</summary>

@@ -231,7 +231,7 @@ namespace ElviZa.DAL.DatabaseSpecific
 		/// </summary>
 		private void InitPickListWorkflowEntityMappings()
 		{
-			this.AddElementMapping("PickListWorkflowEntity", @"AUCTIONSTUDIO", @"Default", @"PickListWorkflow", 17, 0);
+			this.AddElementMapping("PickListWorkflowEntity", @"AUCTIONSTUDIO", @"Default", @"PickListWorkflow", 20, 0);
 			// The key sequence is named PLWORKFLOW_ID_GEN, which is not the table name.
 			this.AddElementFieldMapping("PickListWorkflowEntity", "ID", "ID", false, "Integer", 0, 0, 0, false, "PLWORKFLOW_ID_GEN", null, typeof(System.Int32), (int)PickListWorkflowFieldIndex.ID);
 			this.AddElementFieldMapping("PickListWorkflowEntity", "TypeID", "TypeID", true, "SmallInt", 0, 0, 0, false, "", null, typeof(System.Int16), (int)PickListWorkflowFieldIndex.TypeID);
@@ -257,6 +257,9 @@ namespace ElviZa.DAL.DatabaseSpecific
 			this.AddElementFieldMapping("PickListWorkflowEntity", "IgnoredCarriers", "IgnoredCarriers", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), (int)PickListWorkflowFieldIndex.IgnoredCarriers);
 			this.AddElementFieldMapping("PickListWorkflowEntity", "IncludeParts", "IncludeParts", true, "Char", 1, 0, 0, false, "", new ElviZa.DAL.TypeClasses.TypeConverters.BooleanStringConverter(), typeof(System.String), (int)PickListWorkflowFieldIndex.IncludeParts);
 			this.AddElementFieldMapping("PickListWorkflowEntity", "PartDBID", "PartDBID", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), (int)PickListWorkflowFieldIndex.PartDBID);
+			this.AddElementFieldMapping("PickListWorkflowEntity", "UsedForAutomation", "UsedForAutomation", true, "Char", 1, 0, 0, false, "", new ElviZa.DAL.TypeClasses.TypeConverters.BooleanStringConverter(), typeof(System.String), (int)PickListWorkflowFieldIndex.UsedForAutomation);
+			this.AddElementFieldMapping("PickListWorkflowEntity", "PickListWorkflowUid", "PickListWorkflowUid", true, "Char", 38, 0, 0, false, "", new ElviZa.DAL.TypeClasses.TypeConverters.GuidStringConverter(), typeof(System.String), (int)PickListWorkflowFieldIndex.PickListWorkflowUid);
+			this.AddElementFieldMapping("PickListWorkflowEntity", "WorkflowStateControlUid", "WorkflowStateControlUid", true, "Char", 38, 0, 0, false, "", new ElviZa.DAL.TypeClasses.TypeConverters.GuidStringConverter(), typeof(System.String), (int)PickListWorkflowFieldIndex.WorkflowStateControlUid);
 		}
 		
 		/// <summary>

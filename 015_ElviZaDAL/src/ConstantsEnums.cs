@@ -46,6 +46,8 @@ namespace ElviZa.DAL
 		/// AmountOfFields is the count of fields only because it stays the last member: here ID
 		/// through UseWildcards take 0 to 4, so it equals 5. Anything added after it is not
 		/// counted.
+		///<summary>IdentifierType. </summary>
+		IdentifierType,
 		/// </summary>
 		AmountOfFields
 	}

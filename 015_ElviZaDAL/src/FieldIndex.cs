@@ -1390,6 +1390,12 @@ namespace ElviZa.DAL
 		IncludeParts,
 		///<summary>PartDBID. </summary>
 		PartDBID,
+		///<summary>UsedForAutomation. </summary>
+		UsedForAutomation,
+		///<summary>PickListWorkflowUid. </summary>
+		PickListWorkflowUid,
+		///<summary>WorkflowStateControlUid. </summary>
+		WorkflowStateControlUid,
 		/// </summary>
 		AmountOfFields
 	}
@@ -2345,6 +2351,8 @@ namespace ElviZa.DAL
 		Trading,
 		///<summary>CountryOfOrigin. </summary>
 		CountryOfOrigin,
+		///<summary>VisibleFlag. </summary>
+		VisibleFlag,
 		/// </summary>
 		AmountOfFields
 	}

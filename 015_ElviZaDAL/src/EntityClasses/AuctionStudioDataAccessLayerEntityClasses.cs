@@ -278,6 +278,13 @@ namespace ElviZa.DAL.EntityClasses
 			_fieldsCustomProperties.Add("UseWildcards", fieldHashtable);
 		}
 		#endregion
+	
+		/// <summary>The IdentifierType property of the Entity StockItemIdentifier</summary>
+		public virtual System.Int32 IdentifierType
+		{
+			get { return (System.Int32)GetValue((int)StockItemIdentifierFieldIndex.IdentifierType, true); }
+			set { SetValue((int)StockItemIdentifierFieldIndex.IdentifierType, value); }
+		}
 	}
 
 

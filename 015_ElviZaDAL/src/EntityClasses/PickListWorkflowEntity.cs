@@ -83,6 +83,28 @@ namespace ElviZa.DAL.EntityClasses
 			set { SetValue((int)PickListWorkflowFieldIndex.PartDBID, value); }
 		}
 
+
+		/// <summary>The UsedForAutomation property of the Entity PickListWorkflow</summary>
+		public virtual System.Boolean UsedForAutomation
+		{
+			get { return (System.Boolean)GetValue((int)PickListWorkflowFieldIndex.UsedForAutomation, true); }
+			set { SetValue((int)PickListWorkflowFieldIndex.UsedForAutomation, value); }
+		}
+
+		/// <summary>The PickListWorkflowUid property of the Entity PickListWorkflow</summary>
+		public virtual System.Guid PickListWorkflowUid
+		{
+			get { return (System.Guid)GetValue((int)PickListWorkflowFieldIndex.PickListWorkflowUid, true); }
+			set { SetValue((int)PickListWorkflowFieldIndex.PickListWorkflowUid, value); }
+		}
+
+		/// <summary>The WorkflowStateControlUid property of the Entity PickListWorkflow</summary>
+		public virtual System.Guid WorkflowStateControlUid
+		{
+			get { return (System.Guid)GetValue((int)PickListWorkflowFieldIndex.WorkflowStateControlUid, true); }
+			set { SetValue((int)PickListWorkflowFieldIndex.WorkflowStateControlUid, value); }
+		}
+
 		/// <summary>Static meta-data storage for navigator related information</summary>
 		protected class PickListWorkflowEntityStaticMetaData : EntityStaticMetaDataBase
 		{

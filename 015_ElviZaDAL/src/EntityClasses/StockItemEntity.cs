@@ -1994,6 +1994,14 @@ namespace ElviZa.DAL.EntityClasses
 			set { SetValue((int)StockItemFieldIndex.CountryOfOrigin, value); }
 		}
 
+
+		/// <summary>The VisibleFlag property of the Entity StockItem</summary>
+		public virtual System.Boolean VisibleFlag
+		{
+			get { return (System.Boolean)GetValue((int)StockItemFieldIndex.VisibleFlag, true); }
+			set { SetValue((int)StockItemFieldIndex.VisibleFlag, value); }
+		}
+
 		/// <summary>Private class to initialize the static meta-data object</summary>
 		protected class StockItemEntityStaticMetaData : EntityCore<IEntityFields2>.EntityStaticMetaDataBase
 		{

@@ -468,6 +468,7 @@ namespace ElviZa.DAL.HelperClasses
 			AddElementFieldInfo("StockItemEntity", "State", typeof(System.Int32), false, false, false, true, (int)StockItemFieldIndex.State, 0, 0, 0);
 			AddElementFieldInfo("StockItemEntity", "Trading", typeof(System.Boolean), false, false, false, true, (int)StockItemFieldIndex.Trading, 1, 0, 0);
 			AddElementFieldInfo("StockItemEntity", "CountryOfOrigin", typeof(System.String), false, false, false, true, (int)StockItemFieldIndex.CountryOfOrigin, 50, 0, 0);
+			AddElementFieldInfo("StockItemEntity", "VisibleFlag", typeof(System.Boolean), false, false, false, true, (int)StockItemFieldIndex.VisibleFlag, 1, 0, 0);
 
 		}
 

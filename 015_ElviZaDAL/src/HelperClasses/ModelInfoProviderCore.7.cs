@@ -372,6 +372,9 @@ namespace ElviZa.DAL.HelperClasses
 			AddElementFieldInfo("PickListWorkflowEntity", "IgnoredCarriers", typeof(System.Int32), false, false, false, true, (int)PickListWorkflowFieldIndex.IgnoredCarriers, 0, 0, 0);
 			AddElementFieldInfo("PickListWorkflowEntity", "IncludeParts", typeof(System.Boolean), false, false, false, true, (int)PickListWorkflowFieldIndex.IncludeParts, 1, 0, 0);
 			AddElementFieldInfo("PickListWorkflowEntity", "PartDBID", typeof(System.Int32), false, false, false, true, (int)PickListWorkflowFieldIndex.PartDBID, 0, 0, 0);
+			AddElementFieldInfo("PickListWorkflowEntity", "UsedForAutomation", typeof(System.Boolean), false, false, false, true, (int)PickListWorkflowFieldIndex.UsedForAutomation, 1, 0, 0);
+			AddElementFieldInfo("PickListWorkflowEntity", "PickListWorkflowUid", typeof(System.Guid), false, false, false, true, (int)PickListWorkflowFieldIndex.PickListWorkflowUid, 38, 0, 0);
+			AddElementFieldInfo("PickListWorkflowEntity", "WorkflowStateControlUid", typeof(System.Guid), false, false, false, true, (int)PickListWorkflowFieldIndex.WorkflowStateControlUid, 38, 0, 0);
 		}
 
 		/// <summary>

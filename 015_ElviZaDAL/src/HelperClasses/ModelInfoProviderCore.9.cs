@@ -143,6 +143,7 @@ namespace ElviZa.DAL.HelperClasses
             base.AddElementFieldInfo("StockItemIdentifierEntity", "ItemTitle", typeof(System.String), false, false, false, true, (int)StockItemIdentifierFieldIndex.ItemTitle, 255, 0, 0);
             // For booleans the length argument is 1.
             base.AddElementFieldInfo("StockItemIdentifierEntity", "UseWildcards", typeof(System.Boolean), false, false, false, true, (int)StockItemIdentifierFieldIndex.UseWildcards, 1, 0, 0);
+            base.AddElementFieldInfo("StockItemIdentifierEntity", "IdentifierType", typeof(System.Int32), false, false, false, true, (int)StockItemIdentifierFieldIndex.IdentifierType, 0, 0, 0);
         }
 
         /// <summary>

@@ -120,5 +120,23 @@ namespace ElviZa.DAL.HelperClasses
 			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(PickListWorkflowFieldIndex.PartDBID); }
 		}
 
+		/// <summary>Creates a new PickListWorkflowEntity.UsedForAutomation field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 UsedForAutomation
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(PickListWorkflowFieldIndex.UsedForAutomation); }
+		}
+
+		/// <summary>Creates a new PickListWorkflowEntity.PickListWorkflowUid field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 PickListWorkflowUid
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(PickListWorkflowFieldIndex.PickListWorkflowUid); }
+		}
+
+		/// <summary>Creates a new PickListWorkflowEntity.WorkflowStateControlUid field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 WorkflowStateControlUid
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(PickListWorkflowFieldIndex.WorkflowStateControlUid); }
+		}
+
 	}
 }

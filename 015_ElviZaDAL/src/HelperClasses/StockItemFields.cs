@@ -1013,6 +1013,12 @@ namespace ElviZa.DAL.HelperClasses
 			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(StockItemFieldIndex.CountryOfOrigin); }
 		}
 
+		/// <summary>Creates a new StockItemEntity.VisibleFlag field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 VisibleFlag
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(StockItemFieldIndex.VisibleFlag); }
+		}
+
 	}
 	
 	

@@ -18,5 +18,11 @@ namespace ElviZa.DAL.HelperClasses
 
 		/// <summary>Creates a new StockItemIdentifier.UseWildcards field instance</summary>
 		public static EntityField2 UseWildcards { get { return ModelInfoProviderSingleton.GetInstance().CreateField2(StockItemIdentifierFieldIndex.UseWildcards);}}
+	
+		/// <summary>Creates a new StockItemIdentifierEntity.IdentifierType field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 IdentifierType
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)StockItemIdentifierFieldIndex.IdentifierType); }
+		}
 	}
 }
