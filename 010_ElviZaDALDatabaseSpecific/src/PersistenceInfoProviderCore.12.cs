@@ -17,7 +17,7 @@ namespace ElviZa.DAL.DatabaseSpecific
 			// duplicates. Adding, removing or reordering a column means changing this count and
 			// renumbering every following index so they stay in step with the entity's field
 			// order.
-			this.AddElementMapping("StockItemEntity", @"AUCTIONSTUDIO", @"Default", "StockItem", 156, 0);
+			this.AddElementMapping("StockItemEntity", @"AUCTIONSTUDIO", @"Default", "StockItem", 158, 0);
 			// ID is the only non-nullable column with a key generator. Its value comes from the
 			// Firebird generator G_STOCKITEMIDGEN31, not from an identity column, which is why the
 			// identity flag is false while a generator name is given. Renaming or dropping that
@@ -226,6 +226,8 @@ namespace ElviZa.DAL.DatabaseSpecific
 			this.AddElementFieldMapping("StockItemEntity", "Trading", "Trading", true, "Char", 1, 0, 0, false, "", new ElviZa.DAL.TypeClasses.TypeConverters.BooleanStringConverter(), typeof(System.String), 153);
 			this.AddElementFieldMapping("StockItemEntity", "CountryOfOrigin", "CountryOfOrigin", true, "VarChar", 50, 0, 0, false, "", null, typeof(System.String), 154);
 			this.AddElementFieldMapping("StockItemEntity", "VisibleFlag", "VisibleFlag", true, "Char", 1, 0, 0, false, "", new ElviZa.DAL.TypeClasses.TypeConverters.BooleanStringConverter(), typeof(System.String), 155);
+			this.AddElementFieldMapping("StockItemEntity", "StockSold", "StockSold", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 156);
+			this.AddElementFieldMapping("StockItemEntity", "AuctionEndTime", "AuctionEndTime", true, "TimeStamp", 0, 0, 0, false, "", null, typeof(System.DateTime), 157);
 		}
 	}
 }

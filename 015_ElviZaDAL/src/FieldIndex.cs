@@ -2353,6 +2353,10 @@ namespace ElviZa.DAL
 		CountryOfOrigin,
 		///<summary>VisibleFlag. </summary>
 		VisibleFlag,
+		///<summary>StockSold. </summary>
+		StockSold,
+		///<summary>AuctionEndTime. </summary>
+		AuctionEndTime,
 		/// </summary>
 		AmountOfFields
 	}

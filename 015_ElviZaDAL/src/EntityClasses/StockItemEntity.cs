@@ -2002,6 +2002,21 @@ namespace ElviZa.DAL.EntityClasses
 			set { SetValue((int)StockItemFieldIndex.VisibleFlag, value); }
 		}
 
+
+		/// <summary>The StockSold property of the Entity StockItem</summary>
+		public virtual System.Int32 StockSold
+		{
+			get { return (System.Int32)GetValue((int)StockItemFieldIndex.StockSold, true); }
+			set { SetValue((int)StockItemFieldIndex.StockSold, value); }
+		}
+
+		/// <summary>The AuctionEndTime property of the Entity StockItem</summary>
+		public virtual System.Nullable<System.DateTime> AuctionEndTime
+		{
+			get { return (System.Nullable<System.DateTime>)GetValue((int)StockItemFieldIndex.AuctionEndTime, false); }
+			set { SetValue((int)StockItemFieldIndex.AuctionEndTime, value); }
+		}
+
 		/// <summary>Private class to initialize the static meta-data object</summary>
 		protected class StockItemEntityStaticMetaData : EntityCore<IEntityFields2>.EntityStaticMetaDataBase
 		{

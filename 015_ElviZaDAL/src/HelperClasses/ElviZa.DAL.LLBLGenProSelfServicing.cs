@@ -469,6 +469,8 @@ namespace ElviZa.DAL.HelperClasses
 			AddElementFieldInfo("StockItemEntity", "Trading", typeof(System.Boolean), false, false, false, true, (int)StockItemFieldIndex.Trading, 1, 0, 0);
 			AddElementFieldInfo("StockItemEntity", "CountryOfOrigin", typeof(System.String), false, false, false, true, (int)StockItemFieldIndex.CountryOfOrigin, 50, 0, 0);
 			AddElementFieldInfo("StockItemEntity", "VisibleFlag", typeof(System.Boolean), false, false, false, true, (int)StockItemFieldIndex.VisibleFlag, 1, 0, 0);
+			AddElementFieldInfo("StockItemEntity", "StockSold", typeof(System.Int32), false, false, false, true, (int)StockItemFieldIndex.StockSold, 0, 0, 0);
+			AddElementFieldInfo("StockItemEntity", "AuctionEndTime", typeof(System.DateTime), false, false, false, true, (int)StockItemFieldIndex.AuctionEndTime, 0, 0, 0);
 
 		}
 

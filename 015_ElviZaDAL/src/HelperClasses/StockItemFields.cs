@@ -1019,6 +1019,18 @@ namespace ElviZa.DAL.HelperClasses
 			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(StockItemFieldIndex.VisibleFlag); }
 		}
 
+		/// <summary>Creates a new StockItemEntity.StockSold field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 StockSold
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(StockItemFieldIndex.StockSold); }
+		}
+
+		/// <summary>Creates a new StockItemEntity.AuctionEndTime field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 AuctionEndTime
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(StockItemFieldIndex.AuctionEndTime); }
+		}
+
 	}
 	
 	
