@@ -18,6 +18,7 @@ namespace ElviZa.DAL.EntityClasses
 	[DataContract()]
 	public class DocumentEntity : CommonEntityBase
 	{
+		private DbuserEntity _dbUser;
 		private PickListEntity _pickList;
 		private EntityCollection<ApOrderRelationEntity> _apOrderRelation;
 		private EntityCollection<ApOrderRelationEntity> _apOrderParentRelation;
@@ -2211,6 +2212,7 @@ namespace ElviZa.DAL.EntityClasses
 				// This registers the entity core info with TargetPerEntityHierarchy. DocType,
 				// written in InitClassEmpty, is the column the hierarchy is read from.
 				SetEntityCoreInfo("DocumentEntity", InheritanceHierarchyType.TargetPerEntityHierarchy, false, (int)EntityType.DocumentEntity, typeof(DocumentEntity), typeof(DocumentEntityFactory), false);
+				AddNavigatorMetaData<DocumentEntity, DbuserEntity>("DbUser", "", (a, b) => a._dbUser = b, a => a._dbUser, (a, b) => a.DbUser = b, ElviZa.DAL.RelationClasses.StaticDocumentRelations.DbuserEntityUsingDbUserIDStatic, () => new ElviZa.DAL.RelationClasses.DocumentRelations().DbuserEntityUsingDbUserID, null, new int[] { (int)DocumentFieldIndex.DbUserID }, null, true, (int)ElviZa.DAL.EntityType.DbuserEntity);
 				AddNavigatorMetaData<DocumentEntity, PickListEntity>("PickList", "Document", (a, b) => a._pickList = b, a => a._pickList, (a, b) => a.PickList = b, ElviZa.DAL.RelationClasses.StaticDocumentRelations.PickListEntityUsingPickListDBIDStatic, () => new ElviZa.DAL.RelationClasses.DocumentRelations().PickListEntityUsingPickListDBID, null, new int[] { (int)DocumentFieldIndex.PickListDBID }, null, true, (int)ElviZa.DAL.EntityType.PickListEntity);
 				// Each navigator name registered here must equal the string used in the matching
 				// GetRelationInfo, PrefetchPath and MemberNames entries, because those look the
@@ -2264,6 +2266,19 @@ namespace ElviZa.DAL.EntityClasses
 		{
 			get { return _pickList; }
 			set { SetSingleRelatedEntityNavigator(value, "PickList"); }
+		}
+	
+		/// <summary>Creates a new IRelationPredicateBucket object which contains the predicate expression and relation collection to fetch the related entity of type 'Dbuser' to this entity.</summary>
+		public virtual SD.LLBLGen.Pro.ORMSupportClasses.IRelationPredicateBucket GetRelationInfoDbUser() { return CreateRelationInfoForNavigator("DbUser"); }
+
+		/// <summary>Creates a new PrefetchPathElement2 object which contains all the information to prefetch the related entities of type 'Dbuser' for this entity.</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPathElement2 PrefetchPathDbUser { get { return _staticMetaData.GetPrefetchPathElement("DbUser", CommonEntityBase.CreateEntityCollection<DbuserEntity>()); } }
+
+		/// <summary>Gets / sets related entity of type 'DbuserEntity' which has to be set using a fetch action earlier.</summary>
+		public virtual DbuserEntity DbUser
+		{
+			get { return _dbUser; }
+			set { SetSingleRelatedEntityNavigator(value, "DbUser"); }
 		}
 	}
 }

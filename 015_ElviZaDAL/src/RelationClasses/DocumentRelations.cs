@@ -223,5 +223,11 @@ namespace ElviZa.DAL.RelationClasses
 		{
 			get { return ElviZa.DAL.HelperClasses.ModelInfoProviderSingleton.GetInstance().CreateRelation<SD.LLBLGen.Pro.ORMSupportClasses.EntityField2>(SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne, "PickList", false, new[] { ElviZa.DAL.HelperClasses.PickListFields.ID, ElviZa.DAL.HelperClasses.DocumentFields.PickListDBID }); }
 		}
+
+		/// <summary>Returns a new IEntityRelation object, between DocumentEntity and DbuserEntity over the m:1 relation they have, using the relation between the fields: Document.DbUserID - Dbuser.ID</summary>
+		public virtual SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation DbuserEntityUsingDbUserID
+		{
+			get { return ElviZa.DAL.HelperClasses.ModelInfoProviderSingleton.GetInstance().CreateRelation<SD.LLBLGen.Pro.ORMSupportClasses.EntityField2>(SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne, "DbUser", false, new[] { ElviZa.DAL.HelperClasses.DbuserFields.ID, ElviZa.DAL.HelperClasses.DocumentFields.DbUserID }); }
+		}
 }
 }

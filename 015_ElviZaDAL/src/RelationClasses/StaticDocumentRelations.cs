@@ -58,5 +58,6 @@ namespace ElviZa.DAL.RelationClasses
 			StockEntityUsingSN_StockDBIDStatic = new DocumentRelations().StockEntityUsingSN_StockDBID;
 		}
 			internal static readonly SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation PickListEntityUsingPickListDBIDStatic = new DocumentRelations().PickListEntityUsingPickListDBID;
+		internal static readonly SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation DbuserEntityUsingDbUserIDStatic = new DocumentRelations().DbuserEntityUsingDbUserID;
 }
 }
