@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using Utils;
 using ElviZa.Config.Data;
+using static Utils.Controls.SettingListEditor;
 
 namespace ElviZa.Controls.Admin {
 	/// <summary>

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using ElviZa.Config.Data;
 using ElviZa.BLL.Managers;
+using static Utils.Controls.SettingListEditor;
 
 namespace ElviZa.Controls.Admin {
 	/// <summary>
