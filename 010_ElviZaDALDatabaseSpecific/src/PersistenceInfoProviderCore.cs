@@ -268,7 +268,7 @@ namespace ElviZa.DAL.DatabaseSpecific
 		{
 			// The field count of 10 matches the ten field mappings below, indexed 0 through 9.
 			// Index 0 here is a flag column and not a generator-backed key.
-			this.AddElementMapping("ApOrdersEntity", @"AUCTIONSTUDIO", @"Default", "apOrders", 16, 0);
+			this.AddElementMapping("ApOrdersEntity", @"AUCTIONSTUDIO", @"Default", "apOrders", 17, 0);
 			this.AddElementFieldMapping("ApOrdersEntity", "DontSendAutoEmails", "DontSendAutoEmails", true, "Char", 1, 0, 0, false, "", new ElviZa.DAL.TypeClasses.TypeConverters.BooleanStringConverter(), typeof(System.String), 0);
 			this.AddElementFieldMapping("ApOrdersEntity", "HasBuyerMessage", "HasBuyerMessage", true, "Char", 1, 0, 0, false, "", new ElviZa.DAL.TypeClasses.TypeConverters.BooleanStringConverter(), typeof(System.String), 1);
 			this.AddElementFieldMapping("ApOrdersEntity", "IsCustomerActionAwaiting", "IsCustomerActionAwaiting", true, "Char", 1, 0, 0, false, "", new ElviZa.DAL.TypeClasses.TypeConverters.BooleanStringConverter(), typeof(System.String), 2);
@@ -288,6 +288,7 @@ namespace ElviZa.DAL.DatabaseSpecific
 			this.AddElementFieldMapping("ApOrdersEntity", "MarketPlaceCode", "MarketPlaceCode", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 13);
 			this.AddElementFieldMapping("ApOrdersEntity", "OrdersConfigParts", "OrdersConfigParts", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 14);
 			this.AddElementFieldMapping("ApOrdersEntity", "IncludeParcelBuilder", "IncludeParcelBuilder", true, "Char", 1, 0, 0, false, "", new ElviZa.DAL.TypeClasses.TypeConverters.BooleanStringConverter(), typeof(System.String), 15);
+			this.AddElementFieldMapping("ApOrdersEntity", "OrderInvoiceUploadedDuration", "OrderInvoiceUploadedDuration", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 16);
 		}
 
 		/// <summary>Inits ApOrderSalesMappingEntity's mappings</summary>

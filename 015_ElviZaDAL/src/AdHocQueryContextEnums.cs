@@ -456,6 +456,8 @@ namespace ElviZa.DAL
 		OrdersConfigParts,
 		///<summary>IncludeParcelBuilder. </summary>
 		IncludeParcelBuilder,
+		///<summary>OrderInvoiceUploadedDuration. </summary>
+		OrderInvoiceUploadedDuration,
 		/// <summary>This is not a real field. It is only used to identify the amount of fields. This isn't supposed to be used together with the I***** classes</summary>
 		AmountOfFields,
 	}

@@ -576,6 +576,14 @@ namespace ElviZa.DAL.EntityClasses
 			set { SetValue((int)ApOrdersFieldIndex.IncludeParcelBuilder, value); }
 		}
 
+
+		/// <summary>The OrderInvoiceUploadedDuration property of the Entity ApOrders</summary>
+		public virtual System.Nullable<System.Int32> OrderInvoiceUploadedDuration
+		{
+			get { return (System.Nullable<System.Int32>)GetValue((int)ApOrdersFieldIndex.OrderInvoiceUploadedDuration, false); }
+			set { SetValue((int)ApOrdersFieldIndex.OrderInvoiceUploadedDuration, value); }
+		}
+
 		/// <summary>Private class which holds the static meta-data of the ApOrders entity type.</summary>
 		protected class ApOrdersEntityStaticMetaData : DocumentEntity.DocumentEntityStaticMetaData
 		{

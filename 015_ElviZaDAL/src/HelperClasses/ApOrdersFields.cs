@@ -1421,5 +1421,11 @@ namespace ElviZa.DAL.HelperClasses
 			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(ApOrdersFieldIndex.IncludeParcelBuilder); }
 		}
 
+		/// <summary>Creates a new ApOrdersEntity.OrderInvoiceUploadedDuration field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 OrderInvoiceUploadedDuration
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(ApOrdersFieldIndex.OrderInvoiceUploadedDuration); }
+		}
+
 	}
 }

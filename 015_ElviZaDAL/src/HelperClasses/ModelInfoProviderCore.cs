@@ -312,6 +312,7 @@ namespace ElviZa.DAL.HelperClasses
 			base.AddElementFieldInfo("ApOrdersEntity", "MarketPlaceCode", typeof(System.Int32), false, false, false, true, (int)ApOrdersFieldIndex.MarketPlaceCode, 0, 0, 0);
 			base.AddElementFieldInfo("ApOrdersEntity", "OrdersConfigParts", typeof(System.Int32), false, false, false, true, (int)ApOrdersFieldIndex.OrdersConfigParts, 0, 0, 0);
 			base.AddElementFieldInfo("ApOrdersEntity", "IncludeParcelBuilder", typeof(System.Boolean), false, false, false, true, (int)ApOrdersFieldIndex.IncludeParcelBuilder, 1, 0, 0);
+			base.AddElementFieldInfo("ApOrdersEntity", "OrderInvoiceUploadedDuration", typeof(System.Int32), false, false, false, true, (int)ApOrdersFieldIndex.OrderInvoiceUploadedDuration, 0, 0, 0);
 		}
 		/// <summary> Inits ApOrderSalesMappingEntity's FieldInfo objects</summary>
 		private void InitApOrderSalesMappingEntityInfo()
