@@ -236,8 +236,8 @@ namespace ElviZa.Forms {
 			// a sign that construction began.
 			Trace.TraceInformation("AuctionStudio.Forms.BaseMdiFrame.constructor");
 			
-			// The window starts on the registerings folder until the user picks another one.
-			_CurrentFolder = AuctionFolders.Registerings;
+			// The window starts on the start page folder until the user picks another one.
+			_CurrentFolder = AuctionFolders.StartPage;
 			// The form stays hidden while the designer builds its controls, so a half-built window
 			// is never painted.
 			this.Visible = false;
