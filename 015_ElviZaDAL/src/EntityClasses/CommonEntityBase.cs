@@ -34,6 +34,29 @@ namespace ElviZa.DAL.EntityClasses
 
 		#region Methods
 
+		private static readonly System.Collections.Generic.Dictionary<string, object> _Context = new System.Collections.Generic.Dictionary<string, object> { { "VersionChangedByUserId", 0 } };
+
+		/// <summary>Gives the context values the code sets around a save (e.g. VersionChangedByUserId).</summary>
+		public static EntityContext ObtainContext()
+		{
+			return new EntityContext(_Context);
+		}
+
+		/// <summary>Copy of the context values, to be put back with WriteContext.</summary>
+		public static System.Collections.Generic.Dictionary<string, object> ReadContext()
+		{
+			lock (_Context)
+				return new System.Collections.Generic.Dictionary<string, object>(_Context);
+		}
+
+		/// <summary>Puts back context values read with ReadContext.</summary>
+		public static void WriteContext(System.Collections.Generic.Dictionary<string, object> x_Context)
+		{
+			lock (_Context)
+				foreach (var pair in x_Context)
+					_Context[pair.Key] = pair.Value;
+		}
+
 		/// <summary>Gets or creates and initializes an EntityCollection of the type specified.</summary>
         /// <typeparam name="T">Type of the EntityCollection's ItemType</typeparam>
         /// <typeparam name="TFactory">Type of the item's factory.</typeparam>
@@ -115,5 +138,28 @@ namespace ElviZa.DAL.EntityClasses
 		}
 
 		#endregion
+	}
+
+	/// <summary>Access to the context values of CommonEntityBase for one using block.</summary>
+	public sealed class EntityContext : IDisposable
+	{
+		private readonly System.Collections.Generic.Dictionary<string, object> _Values;
+
+		internal EntityContext(System.Collections.Generic.Dictionary<string, object> x_Values)
+		{
+			_Values = x_Values;
+			System.Threading.Monitor.Enter(_Values);
+		}
+
+		public object this[string x_Key]
+		{
+			get { object value; return _Values.TryGetValue(x_Key, out value) ? value : null; }
+			set { _Values[x_Key] = value; }
+		}
+
+		public void Dispose()
+		{
+			System.Threading.Monitor.Exit(_Values);
+		}
 	}
 }

@@ -315,8 +315,14 @@ namespace ElviZa.BLL.Managers
 		/// <summary>Saves the given EbayUser.</summary>
 		public void Save(EbayuserEntity x_EbayUser)
 		{
+			// The entity context is captured before saving and restored afterwards, because Save
+			// below changes the VersionChangedByUserId context value.
+			var ctx = EbayuserEntity.ReadContext();
+
 			var adapter = new DataAccessAdapter();
 			Save(x_EbayUser, false, adapter);
+
+			EbayuserEntity.WriteContext(ctx);
 		}
 
 		/// <summary>Saves the given EbayUser.</summary>
@@ -328,8 +334,26 @@ namespace ElviZa.BLL.Managers
 			//INFO Setting x_bRefetch to True seems to cause in a strange occasion
 			//INFO that two new entries with the same data are created, when there was perviously an offline change
 
+			//INFO Set the context (VersionChangedByUserId)
+			int nVersionChangedByUserId;
+			// VersionChangedByUserId is set to the current user only for the duration of this
+			// save. The previous value is kept so it can be restored afterwards.
+			using (var context = EbayuserEntity.ObtainContext())
+			{
+				nVersionChangedByUserId = (int)context["VersionChangedByUserId"];
+				context["VersionChangedByUserId"] = Globals.Init.gApplicationManager.LoggedOnUserId;
+			}
+
 			// Refetch is always false here regardless of x_bRefetch, per the note above.
 			x_Adapter.SaveEntity(x_EbayUser, false);
+
+			//INFO End the context
+			using (var context = EbayuserEntity.ObtainContext())
+			{
+				// Restores the previous context value so later saves by other code are not
+				// attributed to this user.
+				context["VersionChangedByUserId"] = nVersionChangedByUserId;
+			}
 		}
 
 		/// <summary>Saves the given EbayUser.</summary>

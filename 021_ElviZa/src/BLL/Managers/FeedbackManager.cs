@@ -169,7 +169,23 @@ namespace ElviZa.BLL.Managers
 		{
 			bool r;
 
+			//INFO Set the context (VersionChangedByUserId)
+			int nVersionChangedByUserId;
+			// Same pattern as the EbayUser save: the context user is set for this save only, then
+			// restored.
+			using (var context = FeedbacksEntity.ObtainContext())
+			{
+				nVersionChangedByUserId = (int)context["VersionChangedByUserId"];
+				context["VersionChangedByUserId"] = Globals.Init.gApplicationManager.LoggedOnUserId;
+			}
+
 			r = x_Adapter.SaveEntity(x_Feedback, false);
+
+			//INFO End the context
+			using (var context = FeedbacksEntity.ObtainContext())
+			{
+				context["VersionChangedByUserId"] = nVersionChangedByUserId;
+			}
 
 			return r;
 		}
