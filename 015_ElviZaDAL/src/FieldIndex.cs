@@ -460,6 +460,10 @@ namespace ElviZa.DAL
 		OrgItemDBID,
 		///<summary>SoldAmountAgainstBuyingPrice. </summary>
 		SoldAmountAgainstBuyingPrice,
+		///<summary>CarPartsComptibilityData. </summary>
+		CarPartsComptibilityData,
+		///<summary>StockItemTemplateData. </summary>
+		StockItemTemplateData,
 		/// </summary>
 		AmountOfFields
 	}

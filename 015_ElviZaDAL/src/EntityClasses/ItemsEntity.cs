@@ -767,6 +767,21 @@ namespace ElviZa.DAL.EntityClasses
 			set { SetValue((int)ItemsFieldIndex.SoldAmountAgainstBuyingPrice, value); }
 		}
 
+
+		/// <summary>The CarPartsComptibilityData property of the Entity Items</summary>
+		public virtual System.String CarPartsComptibilityData
+		{
+			get { return (System.String)GetValue((int)ItemsFieldIndex.CarPartsComptibilityData, true); }
+			set { SetValue((int)ItemsFieldIndex.CarPartsComptibilityData, value); }
+		}
+
+		/// <summary>The StockItemTemplateData property of the Entity Items</summary>
+		public virtual System.String StockItemTemplateData
+		{
+			get { return (System.String)GetValue((int)ItemsFieldIndex.StockItemTemplateData, true); }
+			set { SetValue((int)ItemsFieldIndex.StockItemTemplateData, value); }
+		}
+
 	}
 
 }

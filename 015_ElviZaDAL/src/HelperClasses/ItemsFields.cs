@@ -1403,5 +1403,17 @@ namespace ElviZa.DAL.HelperClasses
 			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(ItemsFieldIndex.SoldAmountAgainstBuyingPrice); }
 		}
 
+		/// <summary>Creates a new ItemsEntity.CarPartsComptibilityData field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 CarPartsComptibilityData
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(ItemsFieldIndex.CarPartsComptibilityData); }
+		}
+
+		/// <summary>Creates a new ItemsEntity.StockItemTemplateData field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 StockItemTemplateData
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(ItemsFieldIndex.StockItemTemplateData); }
+		}
+
 	}
 }
