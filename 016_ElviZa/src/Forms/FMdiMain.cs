@@ -1664,6 +1664,518 @@ namespace ElviZa.Forms {
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void InitializeComponent() {
+			this.components = new System.ComponentModel.Container();
+			Infragistics.Win.UltraWinTabControl.UltraTab ultraTab1 = new Infragistics.Win.UltraWinTabControl.UltraTab();
+			Infragistics.Win.UltraWinTabControl.UltraTab ultraTab2 = new Infragistics.Win.UltraWinTabControl.UltraTab();
+			Infragistics.Win.UltraWinTabControl.UltraTab ultraTab3 = new Infragistics.Win.UltraWinTabControl.UltraTab();
+			Infragistics.Win.UltraWinTabControl.UltraTab ultraTab4 = new Infragistics.Win.UltraWinTabControl.UltraTab();
+			Infragistics.Win.UltraWinTabControl.UltraTab ultraTab5 = new Infragistics.Win.UltraWinTabControl.UltraTab();
+			Infragistics.Win.UltraWinTabControl.UltraTab ultraTab6 = new Infragistics.Win.UltraWinTabControl.UltraTab();
+			Infragistics.Win.UltraWinTabControl.UltraTab ultraTab7 = new Infragistics.Win.UltraWinTabControl.UltraTab();
+			this.appStyleManager1 = new ElviZa.AppStyle.AppStyleManager(this.components);
+			this.appStylistRuntime1 = new Infragistics.Win.AppStyling.Runtime.AppStylistRuntime(this.components);
+			this.helpProviderEx1 = new ElviZa.Controls.AppHelpProvider();
+			this.notifyIcon1 = new System.Windows.Forms.NotifyIcon(this.components);
+			this.ultraToolTipManager1 = new Infragistics.Win.UltraWinToolTip.UltraToolTipManager(this.components);
+			this.ultraRibbonCustomizationProvider1 = new Infragistics.Win.SupportDialogs.RibbonCustomizationProvider.UltraRibbonCustomizationProvider();
+			this.utbMgr = new Infragistics.Win.UltraWinToolbars.UltraToolbarsManager(this.components);
+			this._FMdiMain_Toolbars_Dock_Area_Left = new Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea();
+			this._FMdiMain_Toolbars_Dock_Area_Right = new Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea();
+			this._FMdiMain_Toolbars_Dock_Area_Bottom = new Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea();
+			this._FMdiMain_Toolbars_Dock_Area_Top = new Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea();
+			this.sb = new Infragistics.Win.UltraWinStatusBar.UltraStatusBar();
+			this._FMdiMain_Fill_Panel = new System.Windows.Forms.Panel();
+			this.tabMainMenu = new Infragistics.Win.UltraWinTabControl.UltraTabControl();
+			this.ultraTabSharedControlsPage2 = new Infragistics.Win.UltraWinTabControl.UltraTabSharedControlsPage();
+			this.ultraTabPageControl1 = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
+			this.lblMainMenuHeadline = new Infragistics.Win.Misc.UltraLabel();
+			this.horizontalLine1 = new CommonControls.Misc.HorizontalLine();
+			this.tvDashboard = new Infragistics.Win.UltraWinTree.UltraTree();
+			this.ultraTabPageControl2 = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
+			this.ultraLabel1 = new Infragistics.Win.Misc.UltraLabel();
+			this.horizontalLine2 = new CommonControls.Misc.HorizontalLine();
+			this.tvEbay = new ElviZa.Controls.Misc.AutoSizeableUltraTreeView();
+			this.groupSelectorListerTemplates = new ElviZa.Controls.Selectors.GroupSelector();
+			this.ultraTabPageControl3 = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
+			this.ultraLabel2 = new Infragistics.Win.Misc.UltraLabel();
+			this.horizontalLine3 = new CommonControls.Misc.HorizontalLine();
+			this.tvOrders = new Infragistics.Win.UltraWinTree.UltraTree();
+			this.ultraTabPageControl4 = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
+			this.ultraLabel3 = new Infragistics.Win.Misc.UltraLabel();
+			this.horizontalLine4 = new CommonControls.Misc.HorizontalLine();
+			this.tvEmails = new Infragistics.Win.UltraWinTree.UltraTree();
+			this.ultraTabPageControl5 = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
+			this.ultraLabel4 = new Infragistics.Win.Misc.UltraLabel();
+			this.horizontalLine5 = new CommonControls.Misc.HorizontalLine();
+			this.groupSelectorStockItems = new ElviZa.Controls.Selectors.GroupSelector();
+			this.tvPurchasing = new Infragistics.Win.UltraWinTree.UltraTree();
+			this.ultraTabPageControl6 = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
+			this.ultraLabel5 = new Infragistics.Win.Misc.UltraLabel();
+			this.horizontalLine6 = new CommonControls.Misc.HorizontalLine();
+			this.tvCustomers = new ElviZa.Controls.Misc.AutoSizeableUltraTreeView();
+			this.ultraTabPageControl9 = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
+			this.ultraLabel6 = new Infragistics.Win.Misc.UltraLabel();
+			this.horizontalLine7 = new CommonControls.Misc.HorizontalLine();
+			this.tvArchive = new Infragistics.Win.UltraWinTree.UltraTree();
+			this.ucEbaySync = new ElviZa.ControlsSDK.SyncSelection();
+			this.mainMenuSplitter = new Infragistics.Win.Misc.UltraSplitter();
+			this.pnlContainer = new System.Windows.Forms.Panel();
+			this.tabMdiChilds = new Infragistics.Win.UltraWinTabControl.UltraTabStripControl();
+			this.ultraTabSharedControlsPage1 = new Infragistics.Win.UltraWinTabControl.UltraTabSharedControlsPage();
+			this.lnkBanner = new Infragistics.Win.FormattedLinkLabel.UltraFormattedLinkLabel();
+			((System.ComponentModel.ISupportInitialize)(this.utbMgr)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.tabMainMenu)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.tabMdiChilds)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.tvDashboard)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.tvEbay)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.tvOrders)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.tvEmails)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.tvPurchasing)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.tvCustomers)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.tvArchive)).BeginInit();
+			this._FMdiMain_Fill_Panel.SuspendLayout();
+			this.tabMainMenu.SuspendLayout();
+			this.ultraTabPageControl1.SuspendLayout();
+			this.ultraTabPageControl2.SuspendLayout();
+			this.ultraTabPageControl3.SuspendLayout();
+			this.ultraTabPageControl4.SuspendLayout();
+			this.ultraTabPageControl5.SuspendLayout();
+			this.ultraTabPageControl6.SuspendLayout();
+			this.ultraTabPageControl9.SuspendLayout();
+			this.pnlContainer.SuspendLayout();
+			this.SuspendLayout();
+			// 
+			// tvDashboard
+			// 
+			this.tvDashboard.AllowDrop = true;
+			this.tvDashboard.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.tvDashboard.HideSelection = false;
+			this.tvDashboard.Name = "tvDashboard";
+			this.tvDashboard.DragDrop += new System.Windows.Forms.DragEventHandler(this.Folders_HandleDragDrop);
+			this.tvDashboard.DragOver += new System.Windows.Forms.DragEventHandler(this.Folders_HandleDragOver);
+			this.tvDashboard.MouseDown += new System.Windows.Forms.MouseEventHandler(this.Folders_HandleTreeviewMouseDown);
+			// 
+			// lblMainMenuHeadline
+			// 
+			this.lblMainMenuHeadline.Dock = System.Windows.Forms.DockStyle.Top;
+			this.lblMainMenuHeadline.Name = "lblMainMenuHeadline";
+			this.lblMainMenuHeadline.Size = new System.Drawing.Size(226, 24);
+			// 
+			// horizontalLine1
+			// 
+			this.horizontalLine1.Dock = System.Windows.Forms.DockStyle.Top;
+			this.horizontalLine1.Name = "horizontalLine1";
+			this.horizontalLine1.Size = new System.Drawing.Size(226, 2);
+			// 
+			// ultraTabPageControl1
+			// 
+			this.ultraTabPageControl1.Controls.Add(this.tvDashboard);
+			this.ultraTabPageControl1.Controls.Add(this.horizontalLine1);
+			this.ultraTabPageControl1.Controls.Add(this.lblMainMenuHeadline);
+			this.ultraTabPageControl1.Location = new System.Drawing.Point(0, 0);
+			this.ultraTabPageControl1.Name = "ultraTabPageControl1";
+			this.ultraTabPageControl1.Size = new System.Drawing.Size(226, 560);
+			// 
+			// tvEbay
+			// 
+			this.tvEbay.AllowDrop = true;
+			this.tvEbay.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.tvEbay.HideSelection = false;
+			this.tvEbay.Name = "tvEbay";
+			this.tvEbay.DragDrop += new System.Windows.Forms.DragEventHandler(this.Folders_HandleDragDrop);
+			this.tvEbay.DragOver += new System.Windows.Forms.DragEventHandler(this.Folders_HandleDragOver);
+			this.tvEbay.MouseDown += new System.Windows.Forms.MouseEventHandler(this.Folders_HandleTreeviewMouseDown);
+			// 
+			// groupSelectorListerTemplates
+			// 
+			this.groupSelectorListerTemplates.Dock = System.Windows.Forms.DockStyle.Bottom;
+			this.groupSelectorListerTemplates.Name = "groupSelectorListerTemplates";
+			this.groupSelectorListerTemplates.Size = new System.Drawing.Size(226, 180);
+			this.groupSelectorListerTemplates.InitCompleted += new System.EventHandler<System.EventArgs>(this.groupSelectorListerTemplates_InitCompleted);
+			this.groupSelectorListerTemplates.SelectedGroupChanged += new ElviZa.Controls.Selectors.GroupSelector.SelectedGroupChangedEventHandler(this.groupSelectorListerTemplates_SelectedGroupChanged);
+			this.groupSelectorListerTemplates.GroupAssignmentChanged += new System.EventHandler<ElviZa.Controls.Selectors.GroupSelector.GroupAssignmentChangedEventArgs>(this.groupSelectorListerTemplates_GroupAssignmentChanged);
+			this.groupSelectorListerTemplates.DragOverItem += new System.EventHandler<ElviZa.Controls.Selectors.GroupSelector.DragOverItemEventArgs>(this.groupSelectorListerTemplates_DragOverItem);
+			// 
+			// ultraLabel1
+			// 
+			this.ultraLabel1.Dock = System.Windows.Forms.DockStyle.Top;
+			this.ultraLabel1.Name = "ultraLabel1";
+			this.ultraLabel1.Size = new System.Drawing.Size(226, 24);
+			// 
+			// horizontalLine2
+			// 
+			this.horizontalLine2.Dock = System.Windows.Forms.DockStyle.Top;
+			this.horizontalLine2.Name = "horizontalLine2";
+			this.horizontalLine2.Size = new System.Drawing.Size(226, 2);
+			// 
+			// ultraTabPageControl2
+			// 
+			this.ultraTabPageControl2.Controls.Add(this.groupSelectorListerTemplates);
+			this.ultraTabPageControl2.Controls.Add(this.tvEbay);
+			this.ultraTabPageControl2.Controls.Add(this.horizontalLine2);
+			this.ultraTabPageControl2.Controls.Add(this.ultraLabel1);
+			this.ultraTabPageControl2.Location = new System.Drawing.Point(0, 0);
+			this.ultraTabPageControl2.Name = "ultraTabPageControl2";
+			this.ultraTabPageControl2.Size = new System.Drawing.Size(226, 560);
+			// 
+			// tvOrders
+			// 
+			this.tvOrders.AllowDrop = true;
+			this.tvOrders.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.tvOrders.HideSelection = false;
+			this.tvOrders.Name = "tvOrders";
+			this.tvOrders.DragDrop += new System.Windows.Forms.DragEventHandler(this.Folders_HandleDragDrop);
+			this.tvOrders.DragOver += new System.Windows.Forms.DragEventHandler(this.Folders_HandleDragOver);
+			this.tvOrders.MouseDown += new System.Windows.Forms.MouseEventHandler(this.Folders_HandleTreeviewMouseDown);
+			// 
+			// ultraLabel2
+			// 
+			this.ultraLabel2.Dock = System.Windows.Forms.DockStyle.Top;
+			this.ultraLabel2.Name = "ultraLabel2";
+			this.ultraLabel2.Size = new System.Drawing.Size(226, 24);
+			// 
+			// horizontalLine3
+			// 
+			this.horizontalLine3.Dock = System.Windows.Forms.DockStyle.Top;
+			this.horizontalLine3.Name = "horizontalLine3";
+			this.horizontalLine3.Size = new System.Drawing.Size(226, 2);
+			// 
+			// ultraTabPageControl3
+			// 
+			this.ultraTabPageControl3.Controls.Add(this.tvOrders);
+			this.ultraTabPageControl3.Controls.Add(this.horizontalLine3);
+			this.ultraTabPageControl3.Controls.Add(this.ultraLabel2);
+			this.ultraTabPageControl3.Location = new System.Drawing.Point(0, 0);
+			this.ultraTabPageControl3.Name = "ultraTabPageControl3";
+			this.ultraTabPageControl3.Size = new System.Drawing.Size(226, 560);
+			// 
+			// tvEmails
+			// 
+			this.tvEmails.AllowDrop = true;
+			this.tvEmails.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.tvEmails.HideSelection = false;
+			this.tvEmails.Name = "tvEmails";
+			this.tvEmails.DragDrop += new System.Windows.Forms.DragEventHandler(this.tvEmails_DragDrop);
+			this.tvEmails.DragOver += new System.Windows.Forms.DragEventHandler(this.tvEmails_DragOver);
+			this.tvEmails.MouseUp += new System.Windows.Forms.MouseEventHandler(this.tvEmails_MouseUp);
+			// 
+			// ultraLabel3
+			// 
+			this.ultraLabel3.Dock = System.Windows.Forms.DockStyle.Top;
+			this.ultraLabel3.Name = "ultraLabel3";
+			this.ultraLabel3.Size = new System.Drawing.Size(226, 24);
+			// 
+			// horizontalLine4
+			// 
+			this.horizontalLine4.Dock = System.Windows.Forms.DockStyle.Top;
+			this.horizontalLine4.Name = "horizontalLine4";
+			this.horizontalLine4.Size = new System.Drawing.Size(226, 2);
+			// 
+			// ultraTabPageControl4
+			// 
+			this.ultraTabPageControl4.Controls.Add(this.tvEmails);
+			this.ultraTabPageControl4.Controls.Add(this.horizontalLine4);
+			this.ultraTabPageControl4.Controls.Add(this.ultraLabel3);
+			this.ultraTabPageControl4.Location = new System.Drawing.Point(0, 0);
+			this.ultraTabPageControl4.Name = "ultraTabPageControl4";
+			this.ultraTabPageControl4.Size = new System.Drawing.Size(226, 560);
+			// 
+			// groupSelectorStockItems
+			// 
+			this.groupSelectorStockItems.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.groupSelectorStockItems.Name = "groupSelectorStockItems";
+			this.groupSelectorStockItems.InitCompleted += new System.EventHandler<System.EventArgs>(this.groupSelectorStockItems_InitCompleted);
+			this.groupSelectorStockItems.SelectedGroupChanged += new ElviZa.Controls.Selectors.GroupSelector.SelectedGroupChangedEventHandler(this.groupSelectorStockItems_SelectedGroupChanged);
+			this.groupSelectorStockItems.GroupAssignmentChanged += new System.EventHandler<ElviZa.Controls.Selectors.GroupSelector.GroupAssignmentChangedEventArgs>(this.groupSelectorStockItems_GroupAssignmentChanged);
+			// 
+			// tvPurchasing
+			// 
+			this.tvPurchasing.AllowDrop = true;
+			this.tvPurchasing.Dock = System.Windows.Forms.DockStyle.Bottom;
+			this.tvPurchasing.HideSelection = false;
+			this.tvPurchasing.Name = "tvPurchasing";
+			this.tvPurchasing.Size = new System.Drawing.Size(226, 180);
+			this.tvPurchasing.DragDrop += new System.Windows.Forms.DragEventHandler(this.Folders_HandleDragDrop);
+			this.tvPurchasing.DragOver += new System.Windows.Forms.DragEventHandler(this.Folders_HandleDragOver);
+			this.tvPurchasing.MouseDown += new System.Windows.Forms.MouseEventHandler(this.Folders_HandleTreeviewMouseDown);
+			// 
+			// ultraLabel4
+			// 
+			this.ultraLabel4.Dock = System.Windows.Forms.DockStyle.Top;
+			this.ultraLabel4.Name = "ultraLabel4";
+			this.ultraLabel4.Size = new System.Drawing.Size(226, 24);
+			// 
+			// horizontalLine5
+			// 
+			this.horizontalLine5.Dock = System.Windows.Forms.DockStyle.Top;
+			this.horizontalLine5.Name = "horizontalLine5";
+			this.horizontalLine5.Size = new System.Drawing.Size(226, 2);
+			// 
+			// ultraTabPageControl5
+			// 
+			this.ultraTabPageControl5.Controls.Add(this.tvPurchasing);
+			this.ultraTabPageControl5.Controls.Add(this.groupSelectorStockItems);
+			this.ultraTabPageControl5.Controls.Add(this.horizontalLine5);
+			this.ultraTabPageControl5.Controls.Add(this.ultraLabel4);
+			this.ultraTabPageControl5.Location = new System.Drawing.Point(0, 0);
+			this.ultraTabPageControl5.Name = "ultraTabPageControl5";
+			this.ultraTabPageControl5.Size = new System.Drawing.Size(226, 560);
+			// 
+			// tvCustomers
+			// 
+			this.tvCustomers.AllowDrop = true;
+			this.tvCustomers.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.tvCustomers.HideSelection = false;
+			this.tvCustomers.Name = "tvCustomers";
+			this.tvCustomers.DragDrop += new System.Windows.Forms.DragEventHandler(this.Folders_HandleDragDrop);
+			this.tvCustomers.DragOver += new System.Windows.Forms.DragEventHandler(this.Folders_HandleDragOver);
+			this.tvCustomers.MouseDown += new System.Windows.Forms.MouseEventHandler(this.Folders_HandleTreeviewMouseDown);
+			// 
+			// ultraLabel5
+			// 
+			this.ultraLabel5.Dock = System.Windows.Forms.DockStyle.Top;
+			this.ultraLabel5.Name = "ultraLabel5";
+			this.ultraLabel5.Size = new System.Drawing.Size(226, 24);
+			// 
+			// horizontalLine6
+			// 
+			this.horizontalLine6.Dock = System.Windows.Forms.DockStyle.Top;
+			this.horizontalLine6.Name = "horizontalLine6";
+			this.horizontalLine6.Size = new System.Drawing.Size(226, 2);
+			// 
+			// ultraTabPageControl6
+			// 
+			this.ultraTabPageControl6.Controls.Add(this.tvCustomers);
+			this.ultraTabPageControl6.Controls.Add(this.horizontalLine6);
+			this.ultraTabPageControl6.Controls.Add(this.ultraLabel5);
+			this.ultraTabPageControl6.Location = new System.Drawing.Point(0, 0);
+			this.ultraTabPageControl6.Name = "ultraTabPageControl6";
+			this.ultraTabPageControl6.Size = new System.Drawing.Size(226, 560);
+			// 
+			// tvArchive
+			// 
+			this.tvArchive.AllowDrop = true;
+			this.tvArchive.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.tvArchive.HideSelection = false;
+			this.tvArchive.Name = "tvArchive";
+			this.tvArchive.DragDrop += new System.Windows.Forms.DragEventHandler(this.Folders_HandleDragDrop);
+			this.tvArchive.DragOver += new System.Windows.Forms.DragEventHandler(this.Folders_HandleDragOver);
+			this.tvArchive.MouseDown += new System.Windows.Forms.MouseEventHandler(this.Folders_HandleTreeviewMouseDown);
+			// 
+			// ultraLabel6
+			// 
+			this.ultraLabel6.Dock = System.Windows.Forms.DockStyle.Top;
+			this.ultraLabel6.Name = "ultraLabel6";
+			this.ultraLabel6.Size = new System.Drawing.Size(226, 24);
+			// 
+			// horizontalLine7
+			// 
+			this.horizontalLine7.Dock = System.Windows.Forms.DockStyle.Top;
+			this.horizontalLine7.Name = "horizontalLine7";
+			this.horizontalLine7.Size = new System.Drawing.Size(226, 2);
+			// 
+			// ultraTabPageControl9
+			// 
+			this.ultraTabPageControl9.Controls.Add(this.tvArchive);
+			this.ultraTabPageControl9.Controls.Add(this.horizontalLine7);
+			this.ultraTabPageControl9.Controls.Add(this.ultraLabel6);
+			this.ultraTabPageControl9.Location = new System.Drawing.Point(0, 0);
+			this.ultraTabPageControl9.Name = "ultraTabPageControl9";
+			this.ultraTabPageControl9.Size = new System.Drawing.Size(226, 560);
+			// 
+			// ultraTabSharedControlsPage2
+			// 
+			this.ultraTabSharedControlsPage2.Location = new System.Drawing.Point(0, 0);
+			this.ultraTabSharedControlsPage2.Name = "ultraTabSharedControlsPage2";
+			this.ultraTabSharedControlsPage2.Size = new System.Drawing.Size(226, 560);
+			// 
+			// tabMainMenu
+			// 
+			this.tabMainMenu.Controls.Add(this.ultraTabSharedControlsPage2);
+			this.tabMainMenu.Controls.Add(this.ultraTabPageControl1);
+			this.tabMainMenu.Controls.Add(this.ultraTabPageControl2);
+			this.tabMainMenu.Controls.Add(this.ultraTabPageControl3);
+			this.tabMainMenu.Controls.Add(this.ultraTabPageControl4);
+			this.tabMainMenu.Controls.Add(this.ultraTabPageControl5);
+			this.tabMainMenu.Controls.Add(this.ultraTabPageControl6);
+			this.tabMainMenu.Controls.Add(this.ultraTabPageControl9);
+			this.tabMainMenu.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.tabMainMenu.Location = new System.Drawing.Point(0, 0);
+			this.tabMainMenu.Name = "tabMainMenu";
+			this.tabMainMenu.SharedControlsPage = this.ultraTabSharedControlsPage2;
+			this.tabMainMenu.Size = new System.Drawing.Size(230, 586);
+			this.tabMainMenu.TabIndex = 0;
+			ultraTab1.Key = "MainMenu";
+			ultraTab1.TabPage = this.ultraTabPageControl1;
+			ultraTab1.Text = "MainMenu";
+			ultraTab2.Key = "Listings";
+			ultraTab2.TabPage = this.ultraTabPageControl2;
+			ultraTab2.Text = "Listings";
+			ultraTab3.Key = "Orders";
+			ultraTab3.TabPage = this.ultraTabPageControl3;
+			ultraTab3.Text = "Orders";
+			ultraTab4.Key = "Emails";
+			ultraTab4.TabPage = this.ultraTabPageControl4;
+			ultraTab4.Text = "Emails";
+			ultraTab5.Key = "StockItems";
+			ultraTab5.TabPage = this.ultraTabPageControl5;
+			ultraTab5.Text = "StockItems";
+			ultraTab6.Key = "Customers";
+			ultraTab6.TabPage = this.ultraTabPageControl6;
+			ultraTab6.Text = "Customers";
+			ultraTab7.Key = "Archive";
+			ultraTab7.TabPage = this.ultraTabPageControl9;
+			ultraTab7.Text = "Archive";
+			this.tabMainMenu.Tabs.AddRange(new Infragistics.Win.UltraWinTabControl.UltraTab[] {
+			ultraTab1,
+			ultraTab2,
+			ultraTab3,
+			ultraTab4,
+			ultraTab5,
+			ultraTab6,
+			ultraTab7});
+			this.tabMainMenu.SelectedTabChanged += new Infragistics.Win.UltraWinTabControl.SelectedTabChangedEventHandler(this.tabMainMenu_SelectedTabChanged);
+			this.tabMainMenu.SizeChanged += new System.EventHandler(this.tabMainMenu_SizeChanged);
+			// 
+			// ucEbaySync
+			// 
+			this.ucEbaySync.Dock = System.Windows.Forms.DockStyle.Bottom;
+			this.ucEbaySync.Name = "ucEbaySync";
+			// 
+			// _FMdiMain_Fill_Panel
+			// 
+			this._FMdiMain_Fill_Panel.Controls.Add(this.tabMainMenu);
+			this._FMdiMain_Fill_Panel.Controls.Add(this.ucEbaySync);
+			this._FMdiMain_Fill_Panel.Dock = System.Windows.Forms.DockStyle.Left;
+			this._FMdiMain_Fill_Panel.Name = "_FMdiMain_Fill_Panel";
+			this._FMdiMain_Fill_Panel.Size = new System.Drawing.Size(230, 640);
+			this._FMdiMain_Fill_Panel.TabIndex = 0;
+			// 
+			// mainMenuSplitter
+			// 
+			this.mainMenuSplitter.Dock = System.Windows.Forms.DockStyle.Left;
+			this.mainMenuSplitter.Name = "mainMenuSplitter";
+			this.mainMenuSplitter.Size = new System.Drawing.Size(6, 640);
+			// 
+			// ultraTabSharedControlsPage1
+			// 
+			this.ultraTabSharedControlsPage1.Location = new System.Drawing.Point(0, 0);
+			this.ultraTabSharedControlsPage1.Name = "ultraTabSharedControlsPage1";
+			this.ultraTabSharedControlsPage1.Size = new System.Drawing.Size(0, 0);
+			// 
+			// tabMdiChilds
+			// 
+			this.tabMdiChilds.Controls.Add(this.ultraTabSharedControlsPage1);
+			this.tabMdiChilds.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.tabMdiChilds.Name = "tabMdiChilds";
+			this.tabMdiChilds.SharedControlsPage = this.ultraTabSharedControlsPage1;
+			this.tabMdiChilds.TabIndex = 1;
+			this.tabMdiChilds.SelectedTabChanged += new Infragistics.Win.UltraWinTabControl.SelectedTabChangedEventHandler(this.tabMdiChilds_SelectedTabChanged);
+			// 
+			// lnkBanner
+			// 
+			this.lnkBanner.Dock = System.Windows.Forms.DockStyle.Right;
+			this.lnkBanner.Name = "lnkBanner";
+			this.lnkBanner.Size = new System.Drawing.Size(300, 26);
+			this.lnkBanner.Visible = false;
+			// 
+			// pnlContainer
+			// 
+			this.pnlContainer.Controls.Add(this.tabMdiChilds);
+			this.pnlContainer.Controls.Add(this.lnkBanner);
+			this.pnlContainer.Dock = System.Windows.Forms.DockStyle.Top;
+			this.pnlContainer.Name = "pnlContainer";
+			this.pnlContainer.Size = new System.Drawing.Size(788, 26);
+			this.pnlContainer.TabIndex = 1;
+			// 
+			// sb
+			// 
+			this.sb.Dock = System.Windows.Forms.DockStyle.Bottom;
+			this.sb.Name = "sb";
+			this.sb.Size = new System.Drawing.Size(1024, 23);
+			// 
+			// utbMgr
+			// 
+			this.utbMgr.DockWithinContainer = this;
+			this.utbMgr.DockWithinContainerBaseType = typeof(System.Windows.Forms.Form);
+			this.utbMgr.ShowFullMenusDelay = 500;
+			this.utbMgr.AfterToolCloseup += new Infragistics.Win.UltraWinToolbars.ToolDropdownEventHandler(this.utbMgr_AfterToolCloseup);
+			this.utbMgr.BeforeToolDropdown += new Infragistics.Win.UltraWinToolbars.BeforeToolDropdownEventHandler(this.utbMgr_BeforeToolDropdown);
+			this.utbMgr.ToolClick += new Infragistics.Win.UltraWinToolbars.ToolClickEventHandler(this.utbMgr_ToolClick);
+			this.utbMgr.PropertyChanged += new Infragistics.Win.PropertyChangedEventHandler(this.utbMgr_PropertyChanged);
+			// 
+			// _FMdiMain_Toolbars_Dock_Area_Left
+			// 
+			this._FMdiMain_Toolbars_Dock_Area_Left.DockedPosition = Infragistics.Win.UltraWinToolbars.DockedPosition.Left;
+			this._FMdiMain_Toolbars_Dock_Area_Left.Name = "_FMdiMain_Toolbars_Dock_Area_Left";
+			this._FMdiMain_Toolbars_Dock_Area_Left.ToolbarsManager = this.utbMgr;
+			// 
+			// _FMdiMain_Toolbars_Dock_Area_Right
+			// 
+			this._FMdiMain_Toolbars_Dock_Area_Right.DockedPosition = Infragistics.Win.UltraWinToolbars.DockedPosition.Right;
+			this._FMdiMain_Toolbars_Dock_Area_Right.Name = "_FMdiMain_Toolbars_Dock_Area_Right";
+			this._FMdiMain_Toolbars_Dock_Area_Right.ToolbarsManager = this.utbMgr;
+			// 
+			// _FMdiMain_Toolbars_Dock_Area_Bottom
+			// 
+			this._FMdiMain_Toolbars_Dock_Area_Bottom.DockedPosition = Infragistics.Win.UltraWinToolbars.DockedPosition.Bottom;
+			this._FMdiMain_Toolbars_Dock_Area_Bottom.Name = "_FMdiMain_Toolbars_Dock_Area_Bottom";
+			this._FMdiMain_Toolbars_Dock_Area_Bottom.ToolbarsManager = this.utbMgr;
+			// 
+			// _FMdiMain_Toolbars_Dock_Area_Top
+			// 
+			this._FMdiMain_Toolbars_Dock_Area_Top.DockedPosition = Infragistics.Win.UltraWinToolbars.DockedPosition.Top;
+			this._FMdiMain_Toolbars_Dock_Area_Top.Name = "_FMdiMain_Toolbars_Dock_Area_Top";
+			this._FMdiMain_Toolbars_Dock_Area_Top.ToolbarsManager = this.utbMgr;
+			// 
+			// notifyIcon1
+			// 
+			this.notifyIcon1.DoubleClick += new System.EventHandler(this.notifyIcon1_DoubleClick);
+			// 
+			// FMdiMain
+			// 
+			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Dpi;
+			this.ClientSize = new System.Drawing.Size(1024, 700);
+			this.Controls.Add(this.pnlContainer);
+			this.Controls.Add(this.mainMenuSplitter);
+			this.Controls.Add(this._FMdiMain_Fill_Panel);
+			this.Controls.Add(this.sb);
+			this.Controls.Add(this._FMdiMain_Toolbars_Dock_Area_Left);
+			this.Controls.Add(this._FMdiMain_Toolbars_Dock_Area_Right);
+			this.Controls.Add(this._FMdiMain_Toolbars_Dock_Area_Bottom);
+			this.Controls.Add(this._FMdiMain_Toolbars_Dock_Area_Top);
+			this.IsMdiContainer = true;
+			this.Name = "FMdiMain";
+			this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
+			this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FMdiMain_FormClosing);
+			this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.FMdiMain_FormClosed);
+			this.Load += new System.EventHandler(this.fMdiMain_Load);
+			this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.FMdiMain_KeyDown);
+			this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.FMdiMain_KeyPress);
+			this.KeyUp += new System.Windows.Forms.KeyEventHandler(this.FMdiMain_KeyUp);
+			this.Layout += new System.Windows.Forms.LayoutEventHandler(this.FMdiMain_Layout);
+			((System.ComponentModel.ISupportInitialize)(this.tvDashboard)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.tvEbay)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.tvOrders)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.tvEmails)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.tvPurchasing)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.tvCustomers)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.tvArchive)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.tabMdiChilds)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.tabMainMenu)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.utbMgr)).EndInit();
+			this.ultraTabPageControl1.ResumeLayout(false);
+			this.ultraTabPageControl2.ResumeLayout(false);
+			this.ultraTabPageControl3.ResumeLayout(false);
+			this.ultraTabPageControl4.ResumeLayout(false);
+			this.ultraTabPageControl5.ResumeLayout(false);
+			this.ultraTabPageControl6.ResumeLayout(false);
+			this.ultraTabPageControl9.ResumeLayout(false);
+			this.tabMainMenu.ResumeLayout(false);
+			this._FMdiMain_Fill_Panel.ResumeLayout(false);
+			this.pnlContainer.ResumeLayout(false);
+			this.ResumeLayout(false);
+			this.PerformLayout();
 		}
 		#endregion
 		
