@@ -34,12 +34,11 @@ using Infragistics.Win;
 using Newtonsoft.Json.Linq;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using Utils.Sys;
-using TypeConverter = ElviZa.DAL.TypeClasses.TypeConverter;
+using TypeConverter = ElviZa.DAL.TypeClasses.TypeConverters;
 
 namespace ElviZa.Common
 {
-    using Settings = ElviZa.Config.Data.Settings;
-    using Util = ElviZa.DAL.TypeClasses.Util;
+    using Settings = ElviZa.Config.Settings;
 
     /// <summary>
     /// Wrapper Class for all EBAY SDK Calls.
@@ -2148,6 +2147,16 @@ namespace ElviZa.Common
         }
 
         #region internal classes
+        private delegate bool ProcessMyEbaySellingsDelegate(OrderTransactionTypeCollection sellings, bool x_ProcessPaidState,
+            bool x_ProcessShippedState, ref string sErrorMsg, int x_DbUserID, int id, int x_StartProgress, int x_EndProgress);
+
+        private delegate int ProccessRetrievedTransactionsDelegate(eBay.Service.Core.Sdk.ApiContext x_ApiContext, TransactionTypeCollection transTypes,
+            CallGetSellerTransactionData x_Options, int x_ProgressStart, int x_ProgressEnd, int id);
+
+        private delegate bool ProcessImportedItemsDelegate(ItemTypeCollection retItemTypes, CallGetSellerListData x_Options, int id, int x_StartProgress, int x_EndProgress);
+
+        private delegate void ProcessImportedOrdersDelegate(OrderTypeCollection x_Orders, CallGetOrdersData x_Options, int id, int x_StartProgress, int x_EndProgress);
+
         /// <summary>
         /// Carries the per-run state for transaction import: seller, buyers, items needing listing
         /// fee fixes and the processing callback.

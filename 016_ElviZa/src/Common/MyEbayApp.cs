@@ -49,6 +49,8 @@ using ElviZa.BLL.Managers;
 
 namespace ElviZa.Common
 {
+	public delegate void AppUsersChangedEventHandler(object sender, EventArgs e);
+
 	/// <summary>
 	/// Summary description for MyEbayApp.
 	/// </summary>
