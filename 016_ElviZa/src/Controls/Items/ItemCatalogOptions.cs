@@ -18,8 +18,6 @@ using ElviZa.BLL.Engines;
 using ElviZa.Data;
 using eBay.Service.Core.Soap;
 
-using Validator = Utils.UI.Validator;
-using DAL_Upload = ElviZa.DAL.EntityClasses.Upload;
 
 namespace ElviZa.Controls.Items
 {
@@ -285,8 +283,8 @@ namespace ElviZa.Controls.Items
 			// Link clicks need Ctrl held, so a plain click reaches the Click handler instead of
 			// following the link.
 			lnkCatalog.LinkClickAction = LinkClickActivation.RequiresCtrlKey;
-			// Loading text shows until an Init call fills in the real text.
-			lnkCatalog.Text = ReplaceListTokenCollectionRenderer.LoadingMessage;
+			// The text stays empty until an Init call fills in the real text.
+			lnkCatalog.Text = String.Empty;
 		}
 
 		#region Initialisation
@@ -410,8 +408,8 @@ namespace ElviZa.Controls.Items
 			// 
 			// ItemCatalogOptions
 			// 
-			this.AutoScaleDimensions = new System.Drawing.SizeF(AppDefaults.Data.MainApplicationScaling, AppDefaults.Data.MainApplicationScaling);
-			this.AutoScaleMode = ElviZa_AutoScaleMode.Font;
+			this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
 			this.Controls.Add(this.lnkCatalog);
 			this.Margin = new System.Windows.Forms.Padding(0);
 			this.Name = "ItemCatalogOptions";
