@@ -11,6 +11,7 @@ using ElviZa.DPDCloudService;
 using Utils;
 using static Utils.Data;
 using Utils.DataManipulation;
+using Utils.DataTypes;
 using static Utils.Misc;
 using Utils.Sys;
 

@@ -1941,7 +1941,7 @@ namespace ElviZa.Helpers.Connectors
             {
                 try
                 {
-                    GKV3XAPIServicePortTypeClient service = new GKV3XAPIServicePortTypeClient(CreateWcfBinding(WcfWebServiceAuthSecurityMode.Soap_UsernamePassword, 1000, true), new EndpointAddress("https://cig.dhl.de/cgi-bin/GKVAPISERVER.wsdl"));
+                    GKV3XAPIServicePortTypeClient service = new GKV3XAPIServicePortTypeClient(CreateWcfBinding(WcfWebServiceAuthSecurityMode.WsSecurity, 1000, true), new EndpointAddress("https://cig.dhl.de/cgi-bin/GKVAPISERVER.wsdl"));
                     // Credentials are set only when a username is present, so an anonymous client
                     // is created otherwise.
                     if (this._DhlSettings.Username.Trim().Length > 0)
@@ -2018,7 +2018,7 @@ namespace ElviZa.Helpers.Connectors
         [MethodImpl(MethodImplOptions.NoInlining)]
         private GKV3XAPIServicePortTypeClient CreateWebservice_Test(
           string x_Url,
-          WcfWebServiceAuthSecurityMode x_AuthSecurityMode = WcfWebServiceAuthSecurityMode.Soap_UsernamePassword,
+          WcfWebServiceAuthSecurityMode x_AuthSecurityMode = WcfWebServiceAuthSecurityMode.WsSecurity,
           bool x_KeepAlive = true)
         {
             Binding wcfBinding;
