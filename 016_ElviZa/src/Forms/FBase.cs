@@ -109,6 +109,14 @@ namespace ElviZa.Forms
       ElviZa.Base.Setup.Functions.DateTimeMapper.AdjustOutputFormat(this.Controls);
     }
 
+    /// <summary>
+    /// Brings the form to the front while something is dragged over it, so the drop lands on it.
+    /// </summary>
+    protected void FBase_DragEnter(object sender, DragEventArgs e)
+    {
+      this.Activate();
+    }
+
     private void FBase_ControlAdded(object sender, ControlEventArgs e)
     {
       ElviZa.Base.Setup.Functions.DateTimeMapper.AdjustOutputFormat(this.Controls);
@@ -309,6 +317,15 @@ namespace ElviZa.Forms
             break;
         }
       }
+    }
+
+    /// <summary>
+    /// The form's title (the header text its designer or owner gives).
+    /// </summary>
+    public string Title
+    {
+      get { return _Title; }
+      set { _Title = value; }
     }
 
     /// <summary>

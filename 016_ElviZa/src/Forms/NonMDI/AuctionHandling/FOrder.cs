@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
+using Utils;
 
 namespace ElviZa.Forms.NonMDI.AuctionHandling
 {
@@ -114,18 +115,18 @@ namespace ElviZa.Forms.NonMDI.AuctionHandling
                 {
                     // Cache mode stops here; layout, grid settings and the payment connection are
                     // only written back for a real order window.
-                    ElviZa.Management.Backgroundprocess.InitOrderCompletedInCacheDone();
+                    System.Diagnostics.Trace.TraceInformation("FOrder: order form cache initialized");
                 }
                 else
                 {
-                    apOrderHandling1.WriteFormLayout(Config.FormHandling.FormsWithGridsAndDocks.Form, Name);
+                    apOrderHandling1.WriteFormLayout(Config.FormType.Order, Name);
                     apOrderHandling1.SaveBKPPUGridSettings();
                     apOrderHandling1.DisConnectPaypalInstance();
 
                     // The folder count refresh runs asynchronously on the background process and
                     // is only done when a new order was saved in this window.
                     if (_IsRefreshFolderCountRequired)
-                        ElviZa.Management.OrderFolder.InitOrderFolderCountCollectionAsync(ElviZa.Management.Backgroundprocess.BGP.Instance, null);
+                        FMdiMain.GetInstance(true)?.RefreshFolderCount();
                 }
             }
         }
@@ -194,7 +195,7 @@ namespace ElviZa.Forms.NonMDI.AuctionHandling
                 // and trigger the seller prompt.
                 int r_SellerDBUserID = 0;
                 if (x_CopyOrderDBID > 0)
-                    r_SellerDBUserID = ElviZa.Management.Order.LoadSellingUserDBIDFromOrder(x_CopyOrderDBID);
+                    r_SellerDBUserID = LoadSellingUserDBIDFromOrder(x_CopyOrderDBID);
 
                 if (r_SellerDBUserID < 0)
                 {
@@ -209,10 +210,9 @@ namespace ElviZa.Forms.NonMDI.AuctionHandling
             }
             catch (Exception er)
             {
-                Utils.MessageHandling.ShowError(er);
+                Utils.Error.ShowError(er.Message);
 
-                ElviZa.Management.ErrorLog.Instance_Management.WriteErrorLog("FOrder", "FOrder::ShowNewOrderForm",
-                    Utils.MessageHandling.GetErrorMessage(er), Config.LogType.Error, er.StackTrace);
+                Utils.Error.LogError(er, "FOrder::ShowNewOrderForm");
             }
         }
 
@@ -293,27 +293,26 @@ namespace ElviZa.Forms.NonMDI.AuctionHandling
         {
             if (!_IsNewOrder)
             {
-                int r_IsFlag = apOrderHandling1.Order.Fields[ElviZa.DAL.EntityClasses.OrderFields.Flag.Name].CurrentValue.ObjectToInt();
+                int r_IsFlag = apOrderHandling1.Order.Fields[ElviZa.DAL.HelperClasses.ApOrdersFields.Flag.Name].CurrentValue.ToInt32();
                 DataSet r_Form = HelperBLL.Forms.ShowOrderFlagForm(r_IsFlag, x_FlagNr);
                 // Changes are applied only when the flag dialog returns a result above Cancel.
-                if ((int)r_Form.Tables[ElviZa.Db.Common.StructClasses.Constants.FORM].Rows[0][ElviZa.Db.Common.StructClasses.Constants.BOOL_RESULT] > (int)Config.DialogResultType.Cancel)
+                if ((int)r_Form.Tables[ElviZa.Db.Common.StructClasses.Constants.FORM].Rows[0][ElviZa.Db.Common.StructClasses.Constants.BOOL_RESULT] > (int)HelperBLL.DialogResultType.Cancel)
                 {
-                    apOrderHandling1.Order.Fields[ElviZa.DAL.EntityClasses.OrderFields.Flag.Name].CurrentValue = (int)r_Form.Tables[ElviZa.Db.Common.StructClasses.Constants.FORM].Rows[0]["Flag"];
+                    apOrderHandling1.Order.Fields[ElviZa.DAL.HelperClasses.ApOrdersFields.Flag.Name].CurrentValue = (int)r_Form.Tables[ElviZa.Db.Common.StructClasses.Constants.FORM].Rows[0]["Flag"];
 
                     // The dialog returns 0 or 1 integers, and each becomes a bool field of the
                     // order.
-                    apOrderHandling1.Order.Fields[ElviZa.DAL.EntityClasses.OrderFields.Brief.Name].CurrentValue = (int)r_Form.Tables[ElviZa.Db.Common.StructClasses.Constants.FORM].Rows[0]["ToDo"] == 0 ? false : true;
-                    apOrderHandling1.Order.Fields[ElviZa.DAL.EntityClasses.OrderFields.ExtInfo.Name].CurrentValue = (int)r_Form.Tables[ElviZa.Db.Common.StructClasses.Constants.FORM].Rows[0]["Call"] == 0 ? false : true;
-                    apOrderHandling1.Order.Fields[ElviZa.DAL.EntityClasses.OrderFields.Payed.Name].CurrentValue = (int)r_Form.Tables[ElviZa.Db.Common.StructClasses.Constants.FORM].Rows[0]["Money"] == 0 ? false : true;
-                    apOrderHandling1.Order.Fields[ElviZa.DAL.EntityClasses.OrderFields.Mahnung.Name].CurrentValue = (int)r_Form.Tables[ElviZa.Db.Common.StructClasses.Constants.FORM].Rows[0]["Important"] == 0 ? false : true;
+                    apOrderHandling1.Order.Fields[ElviZa.DAL.HelperClasses.ApOrdersFields.AppReview.Name].CurrentValue = (int)r_Form.Tables[ElviZa.Db.Common.StructClasses.Constants.FORM].Rows[0]["ToDo"] == 0 ? false : true;
+                    apOrderHandling1.Order.Fields[ElviZa.DAL.HelperClasses.ApOrdersFields.IsCustomerActionAwaiting.Name].CurrentValue = (int)r_Form.Tables[ElviZa.Db.Common.StructClasses.Constants.FORM].Rows[0]["Call"] == 0 ? false : true;
+                    apOrderHandling1.Order.Fields[ElviZa.DAL.HelperClasses.ApOrdersFields.AppPaid.Name].CurrentValue = (int)r_Form.Tables[ElviZa.Db.Common.StructClasses.Constants.FORM].Rows[0]["Money"] == 0 ? false : true;
                     // The chosen icon set is also stored as the user's default, not just for this
                     // order.
-                    ElviZa.Management.UserConfig.UC.DefaultOrderIconSet = r_Form.Tables[ElviZa.Db.Common.StructClasses.Constants.FORM].Rows[0]["OrderIconSet"].ObjectToInt();
+                    HelperBLL.Results.DefaultOrderIconSet = r_Form.Tables[ElviZa.Db.Common.StructClasses.Constants.FORM].Rows[0]["OrderIconSet"].ToInt32();
 
-                    HelperBLL.Results.ExchangeOrderIconSetWithCustomizedImage(ref this.apOrderHandling1.ucIconChooser1, ElviZa.Management.UserConfig.UC.DefaultOrderIconSet);
+                    HelperBLL.Results.ExchangeOrderIconSetWithCustomizedImage(ref this.apOrderHandling1.ucIconChooser1, HelperBLL.Results.DefaultOrderIconSet);
 
                     // Saves immediately, independent of OK/Apply.
-                    apOrderHandling1.Order.Save();
+                    new ElviZa.DAL.DatabaseSpecific.DataAccessAdapter().SaveEntity(apOrderHandling1.Order);
                 }
             }
         }
@@ -336,7 +335,7 @@ namespace ElviZa.Forms.NonMDI.AuctionHandling
             }
             catch (Exception er)
             {
-                Utils.MessageHandling.ShowError(er);
+                Utils.Error.ShowError(er.Message);
             }
         }
 
@@ -351,6 +350,40 @@ namespace ElviZa.Forms.NonMDI.AuctionHandling
         public void PrintOrder(Config.TemplateType x_TemplateType, Config.TemplateOutput x_TemplateOutput, int x_LogId)
         {
             apOrderHandling1.PrintOrder(x_TemplateType, x_TemplateOutput, x_LogId);
+        }
+
+        /// <summary>
+        /// The seller of the order, or -1 when the order names none (the caller then asks for one).
+        /// </summary>
+        private static int LoadSellingUserDBIDFromOrder(int x_OrderDBID)
+        {
+            ElviZa.DAL.EntityClasses.ApOrdersEntity order = new ElviZa.DAL.EntityClasses.ApOrdersEntity(x_OrderDBID);
+            using (ElviZa.DAL.DatabaseSpecific.DataAccessAdapter adapter = new ElviZa.DAL.DatabaseSpecific.DataAccessAdapter())
+                adapter.FetchEntity(order);
+            return (order.DbUserID > 0) ? order.DbUserID : -1;
+        }
+
+        /// <summary>Loads the order given into the form, as Load does for the first one.</summary>
+        private void LoadData(int x_OrderDBID, bool x_IsNewOrder)
+        {
+            _ActiveOrderDBID = x_OrderDBID;
+            _IsNewOrder = x_IsNewOrder;
+            tbFormID.Text = _IsNewOrder ? "FNEWORDER" : "FORDER";
+            apOrderHandling1.OrderDBID = x_OrderDBID;
+            apOrderHandling1.Init();
+            UpdateForm();
+        }
+
+        /// <summary>The options menu (edit, new, print, email) serves a saved order only.</summary>
+        private void UpdateForm()
+        {
+            btnOptions.Enabled = !_IsNewOrder && !_CacheMode;
+        }
+
+        /// <summary>Puts the focus into the order area once an order is loaded.</summary>
+        private void SetEntryForm()
+        {
+            apOrderHandling1.Select();
         }
 
         #region Dispose
@@ -376,7 +409,11 @@ namespace ElviZa.Forms.NonMDI.AuctionHandling
             Infragistics.Win.Misc.PopupItem popupMenuItem2 = new Infragistics.Win.Misc.PopupItem();
             Infragistics.Win.Misc.PopupItem popupMenuItem3 = new Infragistics.Win.Misc.PopupItem();
             Infragistics.Win.Misc.PopupItem popupMenuItem4 = new Infragistics.Win.Misc.PopupItem();
+            this.components = new System.ComponentModel.Container();
             this.apOrderHandling1 = new ElviZa.Controls.ApOrderHandling();
+            this.lTitle = new Infragistics.Win.Misc.UltraLabel();
+            this.tbFormID = new System.Windows.Forms.TextBox();
+            this.ultraTooltipManager = new Infragistics.Win.UltraWinToolTip.UltraToolTipManager(this.components);
             this.pnlFooter = new System.Windows.Forms.Panel();
             this.btnCancel = new CommonControls.UltraButtonEx();
             this.btnOK = new CommonControls.UltraButtonEx();
@@ -395,8 +432,25 @@ namespace ElviZa.Forms.NonMDI.AuctionHandling
             this.apOrderHandling1.TabIndex = 14;
             this.apOrderHandling1.Title = "KÄUFER";
             // 
+            // lTitle
+            // 
+            this.lTitle.Dock = System.Windows.Forms.DockStyle.Top;
+            this.lTitle.Location = new System.Drawing.Point(0, 0);
+            this.lTitle.Name = "lTitle";
+            this.lTitle.Size = new System.Drawing.Size(1191, 24);
+            this.lTitle.TabIndex = 15;
+            // 
+            // tbFormID
+            // 
+            this.tbFormID.Location = new System.Drawing.Point(60, 10);
+            this.tbFormID.Name = "tbFormID";
+            this.tbFormID.Size = new System.Drawing.Size(80, 20);
+            this.tbFormID.TabIndex = 4;
+            this.tbFormID.Visible = false;
+            // 
             // pnlFooter
             // 
+            this.pnlFooter.Controls.Add(this.tbFormID);
             this.pnlFooter.Controls.Add(this.btnOptions);
             this.pnlFooter.Controls.Add(this.btnCancel);
             this.pnlFooter.Controls.Add(this.btnOK);
@@ -446,7 +500,7 @@ namespace ElviZa.Forms.NonMDI.AuctionHandling
             // 
             // btnOptions
             // 
-            appearance1.Image = global::AuctionStudio_unp_supp.Properties.Resources._24_Menu;
+            appearance1.Image = global::ElviZa.Properties.Resources._24_Menu;
             this.btnOptions.Appearance = appearance1;
             this.btnOptions.Location = new System.Drawing.Point(15, 8);
             this.btnOptions.Name = "btnOptions";
@@ -468,6 +522,7 @@ namespace ElviZa.Forms.NonMDI.AuctionHandling
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Dpi;
             this.ClientSize = new System.Drawing.Size(1191, 852);
             this.Controls.Add(this.apOrderHandling1);
+            this.Controls.Add(this.lTitle);
             this.Controls.Add(this.pnlFooter);
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.Name = "FOrder";
@@ -489,5 +544,8 @@ namespace ElviZa.Forms.NonMDI.AuctionHandling
         private CommonControls.UltraButtonEx btnOK;
         private CommonControls.UltraButtonEx btnApply;
         private Infragistics.Win.Misc.UltraDropDownButton btnOptions;
+        private Infragistics.Win.Misc.UltraLabel lTitle;
+        private System.Windows.Forms.TextBox tbFormID;
+        private Infragistics.Win.UltraWinToolTip.UltraToolTipManager ultraTooltipManager;
     }
 }
