@@ -108,8 +108,8 @@ namespace ElviZa.Helpers.StockConnectors
 			return (StockConnectorSettingsBase)Activator.CreateInstance(t);
 		}
 		/// <summary>
-		/// Unknown or Default stock types fall back to StockConnectorSettings, so Create and
-		/// Deserialize always get a type.
+		/// Stock types without settings of their own fall back to StockConnectorSettingsBase, so
+		/// Create and Deserialize always get a type.
 		/// </summary>
 		private static Type GetSettingType(StockType x_StockType)
 		{
@@ -117,36 +117,20 @@ namespace ElviZa.Helpers.StockConnectors
 
 			switch (x_StockType)
 			{
-				case StockType.File:
+				case StockType.Foreign:
 					{
-						t = typeof(FileStockConnectorSettings);
+						t = typeof(ForeignStockConnectorSettings);
 					}
 					break;
-				case StockType.eBay:
+				case StockType.AutoStore:
 					{
-						t = typeof(eBayStockConnectorSettings);
+						t = typeof(AutoStoreStockConnectorSettings);
 					}
 					break;
-				case StockType.WooCommerce:
-					{
-						t = typeof(WooCommerceStockConnectorSettings);
-					}
-					break;
-				case StockType.BigCommerce:
-					{
-						t = typeof(BigCommerceStockConnectorSettings);
-					}
-					break;
-				case StockType.eBayFile:
-					{
-						t = typeof(eBayFileStockConnectorSettings);
-					}
-					break;
-				// Default and any unlisted value share this branch on purpose.
-				case StockType.Default:
+				// Local, FBA and any unlisted value share this branch on purpose.
 				default:
 					{
-						t = typeof(StockConnectorSettings);
+						t = typeof(StockConnectorSettingsBase);
 					}
 					break;
 			}
