@@ -17,7 +17,7 @@ namespace ElviZa.Tests.BLL
 		public PickListManagerTests(FirebirdDatabase db) { _db = db; BllTestDatabase.Use(db); }
 
 		[Fact]
-		public void PutsTheTransactionsOfTwoOrdersOnOneListFromTheItemsLocation()
+		public void PutsTheTransactionsOfTwoOrdersOnOneListFromTheItemsLocationOrOnOneListEachAtAMaximumOfOne()
 		{
 			int orderA, orderB, location;
 			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
@@ -47,6 +47,10 @@ namespace ElviZa.Tests.BLL
 			Assert.Equal(new[] { orderA, orderB }, list.PickItems.Select(i => i.Order.ApAppId).OrderBy(i => i));
 			Assert.All(list.PickItems, i => Assert.Equal(location, i.StockLocationFromDBID));
 			Assert.Equal((short)PickListState.Pending, list.StatusID);
+
+			// A maximum of one item per list puts each order on a list of its own.
+			var single = manager.CreatePickListForOrderDBIDs(new List<int> { orderA, orderB }, new PickListManager.PickOptions(1));
+			Assert.Equal(new[] { 1, 1 }, single.Select(l => l.PickItems.Count));
 		}
 	}
 }

@@ -41,7 +41,9 @@ namespace ElviZa.BLL.ImportExport
             /// <summary>
             ///  La Cash Order
             /// </summary>
-            LaCash
+            LaCash,
+
+            Products
         }
 
         private EbaySessionManager _EbaySessionManager;

@@ -11,5 +11,7 @@ namespace ElviZa.BLL.Managers
 		{
 			_EbaySessionMgr = x_EbaySessionMgr;
 		}
+
+		public class CommodityGroupSummary { }
 	}
 }

@@ -7,6 +7,8 @@ namespace ElviZa.BLL.Managers
 	{
 		private EbaySessionManager _EbaySessionMgr;
 
+		public ImageManager() { }
+
 		public ImageManager(EbaySessionManager x_EbaySessionMgr)
 		{
 			_EbaySessionMgr = x_EbaySessionMgr;

@@ -58,8 +58,8 @@ namespace ElviZa.BLL.Managers
         }
 
         /// <summary>
-        /// Splits the order transactions over pick lists. i counts transactions on the current
-        /// list, and iQuantityCurrentItem is the quantity booked on it. With
+        /// Splits the order transactions over pick lists. i counts the transactions, and a list
+        /// closes at each multiple of the maximum; iQuantityCurrentItem is the quantity booked on it. With
         /// x_StockLocationIDForCart above 0, all quantity is taken from that one cart location
         /// instead of the item's stock mappings.
         /// </summary>
@@ -171,14 +171,10 @@ namespace ElviZa.BLL.Managers
                                 // A maximum of 1 or below puts every transaction on its own list.
                                 if (x_Options.MaxStockItemsPerPickList <= 1)
                                 {
-                                    i = 0;
-                                    iQuantityCurrentItem = 0;
                                     break;
                                 }
                                 else if ((x_Options.MaxStockItemsPerPickList - 1) == (i % x_Options.MaxStockItemsPerPickList))
                                 {
-                                    i = 0;
-                                    iQuantityCurrentItem = 0;
                                     create = true;
                                     break;
                                 }
@@ -191,14 +187,10 @@ namespace ElviZa.BLL.Managers
                         {
                             if (x_Options.MaxStockItemsPerPickList <= 1)
                             {
-                                i = 0;
-                                iQuantityCurrentItem = 0;
                                 break;
                             }
                             else if ((x_Options.MaxStockItemsPerPickList - 1) == (i % x_Options.MaxStockItemsPerPickList))
                             {
-                                i = 0;
-                                iQuantityCurrentItem = 0;
                                 create = false;
                                 break;
                             }
@@ -212,14 +204,10 @@ namespace ElviZa.BLL.Managers
                     {
                         if (x_Options.MaxStockItemsPerPickList <= 1)
                         {
-                            i = 0;
-                            iQuantityCurrentItem = 0;
                             create = false;
                         }
                         else if ((x_Options.MaxStockItemsPerPickList - 1) == (i % x_Options.MaxStockItemsPerPickList))
                         {
-                            i = 0;
-                            iQuantityCurrentItem = 0;
                             create = false;
                         }
                     }

@@ -70,7 +70,7 @@ namespace ElviZa.BLL.Misc
             while (Handle != IntPtr.Zero && !_AbortMessageLoop)
             {
                 Application.DoEvents();
-                Threading.Smart.SleepRandomTime(3, 5);
+                Thread.Sleep(3);
             }
         }
 
@@ -93,7 +93,7 @@ namespace ElviZa.BLL.Misc
 
                         // If deserialization yields no IPCRequest, the empty default request is
                         // kept, and HandleIPCRequest ignores it.
-                        IPCRequest deserializedRequest = Misc.Serializer.DeserializeDataContract(tmpArray, TMPIPCRequest.GetType()) as IPCRequest;
+                        IPCRequest deserializedRequest = Utils.DataManipulation.Serializer.Deserialize(System.Text.Encoding.UTF8.GetString(tmpArray), TMPIPCRequest.GetType()) as IPCRequest;
                         if (deserializedRequest != null)
                         {
                             TMPIPCRequest = deserializedRequest;
@@ -163,14 +163,13 @@ namespace ElviZa.BLL.Misc
 
         private bool SendRequest(IPCRequestType x_Type, object x_Data)
         {
-            LanguageManager.SetSplitterCharInBuildName();
                         
             IntPtr ptr = new IntPtr(0);
             
             // The target window is found by class name and by a title built from the app name and
             // version name. A running copy with a different title is not found, and the method
             // returns false.
-            ptr = Interop.FindWindow(EVRETRO_IPC_BLL.NativeInterop.BLL.ClassName, LanguageManager.AppNameVariable + " " + Options.current.VersionName.Strip_USCentricUSEtermPhrase());
+            ptr = Interop.FindWindow(null, App.TitleBuildVersion);
 
             if (ptr == IntPtr.Zero)
             {
@@ -192,7 +191,7 @@ namespace ElviZa.BLL.Misc
                 IPCRequest TMPIPCRequest = new IPCRequest(x_Type, x_Data);
                 // The request is serialized as a data contract; the receiver deserializes it back
                 // to IPCRequest.
-                byte[] arr = Misc.Serializer.SerializeDataContract(TMPIPCRequest);
+                byte[] arr = System.Text.Encoding.UTF8.GetBytes(Utils.DataManipulation.Serializer.Serialize(TMPIPCRequest));
 
                 IntPtr iPtr = Marshal.AllocHGlobal(arr.Length);
                 Marshal.Copy(arr, 0, iPtr, arr.Length);
@@ -215,8 +214,6 @@ namespace ElviZa.BLL.Misc
                     Marshal.StructureToPtr(data, pLParam, false);
                 }
 
-
-                LanguageManager.SetSplitterCharInBuildName();
 
                 // SendMessage blocks until the receiver's WndProc returns, so the buffers can only
                 // be freed after this call.
@@ -449,6 +446,16 @@ namespace ElviZa.BLL.Misc
             public IntPtr dwData;
             public int cbData;
             public IntPtr lpData;
+        }
+
+        private static class Interop
+        {
+            [DllImport("user32.dll", EntryPoint = "RegisterWindowMessage", CharSet = CharSet.Auto)]
+            public static extern IntPtr RegisterMessage(string lpString);
+            [DllImport("user32.dll", CharSet = CharSet.Auto)]
+            public static extern IntPtr FindWindow(string lpClassName, string lpWindowName);
+            [DllImport("user32.dll", CharSet = CharSet.Auto)]
+            public static extern IntPtr SendMessage(IntPtr hWnd, int Msg, IntPtr wParam, IntPtr lParam);
         }
 
         private class HandelIPCRequestResult
