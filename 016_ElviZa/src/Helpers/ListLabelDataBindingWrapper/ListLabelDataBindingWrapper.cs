@@ -20,7 +20,6 @@ using ElviZa.DAL.EntityClasses;
 using ElviZa.BLL.DB;
 using ElviZa.Properties;
 using combit.Reporting.Dom;
-using combit.Reporting.Rendering;
 using Screen = System.Windows.SystemParameters;
 
 #pragma warning disable CS0618
