@@ -71,6 +71,11 @@ namespace ElviZa
 		public static Hashtable OpenOrders = new Hashtable();
 
 		/// <summary>
+		/// The settings of this computer (database and app server), as LoadConfigFile read them.
+		/// </summary>
+		private static GlobalSettings _GlobalSettings = new GlobalSettings();
+
+		/// <summary>
 		/// These are get-only static auto-properties, so only a static initializer or static
 		/// constructor of Global can assign them. Until that happens they hold their defaults: null
 		/// for references, 0 for EnvId and DbUserId, and the zero member for SiteId.
@@ -121,6 +126,36 @@ namespace ElviZa
         #region ApplicationOnStart
         public static void ApplicationOnStart(string[] args)
         {
+            MainThread = Thread.CurrentThread;
+            LogStartupOrEnd(true, _RunBackupTool, _RunNetworkConfig, _RunDBMonitor);
+
+            Forms.NonMDI.FSplash splash = new Forms.NonMDI.FSplash();
+            splash.Show();
+            System.Windows.Forms.Application.DoEvents();
+            try
+            {
+                if (!LoadConfigFile(new Files().GlobalSettings))
+                {
+                    ForceTerminateApplication("");
+                    return;
+                }
+
+                bool dbOk = false;
+                bool appServerOk = false;
+                string sMsg = "";
+                GlobalDbSettings dbSettings = _GlobalSettings.DbSettings;
+                if (!CheckDbServer(splash) || !CheckDb(dbSettings, true, dbSettings.InstallType == NetworkInstallType.NetworkClient, ref dbOk, ref appServerOk, ref sMsg))
+                {
+                    ForceTerminateApplication(sMsg);
+                    return;
+                }
+
+                LoadSettings(0);
+            }
+            finally
+            {
+                splash.Close();
+            }
         }
         #endregion
 
@@ -162,6 +197,8 @@ namespace ElviZa
 
         private static void CheckGlobalSettings(GlobalSettings x_Settings)
         {
+            if (x_Settings.DbSettings == null)
+                x_Settings.DbSettings = new GlobalDbSettings();
         }
 
         public static void SaveGlobalSettings()
@@ -191,12 +228,29 @@ namespace ElviZa
         /// </summary>
         public static bool LoadConfigFile(string x_sFile)
         {
-            return true;
+            return LoadConfigFile(x_sFile, ElviZa.Config.Settings.Default);
         }
 
+        /// <summary>
+        /// Reads the settings of this computer from the file (a missing file gives the defaults)
+        /// and notes the file as the settings location of x_Settings. False when the file cannot
+        /// be read.
+        /// </summary>
         public static bool LoadConfigFile(string x_sFile, ElviZa.Config.Settings x_Settings)
         {
-            return true;
+            try
+            {
+                GlobalSettings settings = System.IO.File.Exists(x_sFile) ? Utils.DataManipulation.SerializeHelper.FromFile<GlobalSettings>(x_sFile) : new GlobalSettings();
+                CheckGlobalSettings(settings);
+                _GlobalSettings = settings;
+                x_Settings.SmartSettings = x_sFile;
+                return true;
+            }
+            catch (Exception ex)
+            {
+                log.Error(x_sFile, ex);
+                return false;
+            }
         }
 
         public static void SaveConfigFile(string x_sFile)
@@ -1021,9 +1075,25 @@ namespace ElviZa
 		#endregion
 
 		#region CheckDbServer
+		/// <summary>
+		/// True when the database server of the settings accepts connections on its port.
+		/// </summary>
 		private static bool CheckDbServer(Form x_Splash)
 		{
-			return true;
+			GlobalDbSettings dbSettings = _GlobalSettings.DbSettings;
+			string server = string.IsNullOrEmpty(dbSettings.DbServerAddress) || dbSettings.DbServerAddress == System.Net.IPAddress.Any.ToString() ? "localhost" : dbSettings.DbServerAddress;
+			try
+			{
+				using (System.Net.Sockets.TcpClient client = new System.Net.Sockets.TcpClient())
+				{
+					return client.ConnectAsync(server, dbSettings.DbServerPort).Wait(5000) && client.Connected;
+				}
+			}
+			catch (Exception ex)
+			{
+				log.Error(server, ex);
+				return false;
+			}
 		}
 		#endregion
 
@@ -1035,7 +1105,38 @@ namespace ElviZa
 		private static bool CheckDb( GlobalDbSettings x_DbSettings, bool x_OpenTestConnection, bool x_AppServerConnectionRequired, ref bool x_DbOk, ref bool x_AppServerOk,
 										ref string x_sMsg)
 		{
-			return true;
+			x_DbOk = !x_OpenTestConnection;
+			if (x_OpenTestConnection)
+			{
+				try
+				{
+					using (FbConnection connection = new FbConnection(x_DbSettings.GetResolvedConnectionString()))
+					{
+						connection.Open();
+						x_DbOk = true;
+					}
+				}
+				catch (Exception ex)
+				{
+					x_sMsg = ex.Message;
+				}
+			}
+			x_AppServerOk = !x_AppServerConnectionRequired;
+			if (x_AppServerConnectionRequired)
+			{
+				try
+				{
+					using (System.Net.Sockets.TcpClient client = new System.Net.Sockets.TcpClient())
+					{
+						x_AppServerOk = client.ConnectAsync(x_DbSettings.AppServerAddress, x_DbSettings.AppServerPort).Wait(5000) && client.Connected;
+					}
+				}
+				catch (Exception ex)
+				{
+					x_sMsg = ex.Message;
+				}
+			}
+			return x_DbOk && x_AppServerOk;
 		}
         #endregion
 
@@ -1124,6 +1225,10 @@ namespace ElviZa
         /// </summary>
         public static void ForceTerminateApplication(string x_Message)
 		{
+			IsAppShuttingDown = true;
+			log.Error(x_Message);
+			MessageBox.Show(x_Message, Config.Vars.MsgboxTitle, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+			Environment.Exit(1);
 		}
         #endregion
 
