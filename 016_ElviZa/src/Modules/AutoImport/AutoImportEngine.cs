@@ -10,6 +10,10 @@ using System.Threading;
 using ElviZa.BLL.ImportExport;
 using System.Linq;
 using Utils.Net;
+using ElviZa.BLL.Managers;
+using eBay.Service.Core.Soap;
+using ElviZa.BLL.Misc;
+using static ElviZa.BLL.Misc.InterProcessCommunicationEngine;
 
 namespace ElviZa.Modules.AutoImport
 {
@@ -47,12 +51,14 @@ namespace ElviZa.Modules.AutoImport
         public void Init(StatusPublisher x_StatusPublisher, int x_InitLogID, int x_WaitMinutesBeforeStartIntervalExecutionTimer)
         {
             _StatusPublisher = x_StatusPublisher;
+            InterProcessCommunicationEngine.Instance.AutoImportRequestReceived += Instance_AutoImportRequestReceived;
             _FileSystemWatchers = new List<AutoImportFileSystemWatcher>();
 
             _FirstTimeExecutionDone = false;
             _IntervalExecutionTimer = new ThreadedIntervalExecutionTimer<AutoImportSetting>(this);
+            _IntervalExecutionTimer.Init(x_WaitMinutesBeforeStartIntervalExecutionTimer, x_StatusPublisher);
 
-            DBConfig.Instance.AutoImportSettings.ToList().ForEach(s => Log("Auto-Import target folder detected (" + _Instance.GetImportTypeCaption(s.ImportType) + ": " + s.FileImportFilterPath + ")", s, false));
+            DBConfig.Instance.AutoImportSettings.ToList().ForEach(s => Log("Auto-Import target folder detected (" + _Instance.GetImportTypeCaption(s.ImportType) + ": " + FileImportFilterPath(s) + ")", s, false));
 
             this.InitFileSystemWatchers(x_InitLogID);
 #if DEBUG
@@ -64,10 +70,15 @@ namespace ElviZa.Modules.AutoImport
         {
             if (x_IsError)
             {
-                Utils.Sys.Log.Instance.Write(log4net.Core.Level.Error, "Auto-Import engine error: " + x_Msg);
+                ElviZa.BLL.Managers.Log.InternalError.WriteLine(null, "Auto-Import engine error: " + x_Msg);
             }
             else
-                Utils.Sys.Log.Instance.Write(log4net.Core.Level.Info, x_Msg);
+                ElviZa.BLL.Managers.Log.Debug.WriteLine(null, x_Msg);
+        }
+
+        private static string FileImportFilterPath(AutoImportSetting x_Setting)
+        {
+            return Path.Combine(x_Setting.FileLocalPath.GetValueOrDefault(""), x_Setting.FileLocalPattern.IsEmpty() ? "*.*" : x_Setting.FileLocalPattern);
         }
 
         public void RemoveFileSystemWatchers(AutoImportSetting x_Setting)
@@ -88,7 +99,7 @@ namespace ElviZa.Modules.AutoImport
 
         private AutoImportFileSystemWatcher GetFileSystemWatcherBySetting(AutoImportSetting x_Setting)
         {
-            return _FileSystemWatchers.FirstOrDefault(item => item.Setting.Id == x_Setting.Id);
+            return _FileSystemWatchers.FirstOrDefault(item => item.Setting.UniqueID == x_Setting.UniqueID);
         }
 
         public void UpdateFileSystemWatcher(AutoImportSetting x_Setting)
@@ -111,7 +122,7 @@ namespace ElviZa.Modules.AutoImport
 
         private void AppendNewFileSystemWatcher(AutoImportSetting x_Setting)
         {
-            if (!x_Setting.FileImportFilterPath.IsEmpty())
+            if (!x_Setting.FileLocalPath.IsEmpty())
             {
                 var fsw = new AutoImportFileSystemWatcher();
                 fsw.Init(x_Setting);
@@ -126,7 +137,7 @@ namespace ElviZa.Modules.AutoImport
 
         private void Instance_AutoImportRequestReceived(object sender, AutoImportRequestReceivedEventArgs e)
         {
-            var setting = DBConfig.Instance.AutoImportSettings.FirstOrDefault(item => item.Id == e.AutoImportSettingID);
+            var setting = DBConfig.Instance.AutoImportSettings.FirstOrDefault(item => item.Key == e.Data.SettingName);
 
             if (setting != null)
             {
@@ -136,7 +147,7 @@ namespace ElviZa.Modules.AutoImport
 
         public List<AutoImportSetting> GetSettingsForTimeIntervalExecution()
         {
-            return DBConfig.Instance.AutoImportSettings.Where(item => item.RepeatIntervalSeconds > 0).ToList();
+            return DBConfig.Instance.AutoImportSettings.Where(item => item.Intervall > 0).ToList();
         }
 
         public void DoExecuteAsync(AutoImportSetting x_Setting, StatusPublisherHelper x_Sph)
@@ -164,13 +175,12 @@ namespace ElviZa.Modules.AutoImport
 
         private List<string> GetFilesToImport(AutoImportSetting x_Setting, StatusPublisherHelper x_Sph)
         {
-            var connector = new FileSystemConnector(x_Setting.FileImportFilterPath);
-            connector.DoAfterProcessingAction = x_Setting.DoAfterProcessingAction;
-            connector.ProcessedFileTargetPath = x_Setting.ProcessedFileTargetPath;
+            var connector = new FileSystemConnector(FileImportFilterPath(x_Setting));
+            connector.RenameAfterProcessing = x_Setting.PostAction_RenameAfterProcessing;
+            connector.DeleteAfterProcessing = x_Setting.PostAction_DeleteAfterProcessing;
             connector.SetStatusPublisher(x_Sph);
-            connector.MoveProcessedFile = x_Setting.MoveProcessedFile ?? false;
             
-            var path = x_Setting.FileImportFilterPath.GetValueOrDefault("");
+            var path = FileImportFilterPath(x_Setting);
             if (path.EndsWith("\\"))
                 path = path.RemoveSuffix("\\", true, true) + "\\*.*";
             
@@ -224,7 +234,7 @@ namespace ElviZa.Modules.AutoImport
         {
             foreach (var setting in this.GetSettingsForTimeIntervalExecution())
             {
-                if (!setting.ExecuteBeforeStockSync) continue;
+                if (setting.Mode != AutoImportSetting.AutoImportMode.BeforeStockSync) continue;
 
                 this.DoExecute(setting, x_Sp.CreateStatusPublisherHelper());
             }
@@ -234,8 +244,8 @@ namespace ElviZa.Modules.AutoImport
         {
             foreach (var setting in this.GetSettingsForTimeIntervalExecution())
             {
-                if (setting.UseMailInbox)
-                    this.DoImportFiles(x_NewInboxMailsIDs.Select(id => MailInboxEntryWrapper.CreateTempFileForMailAttachment(id, setting.FileImportFilterPath)).ToList(), setting, _StatusPublisher.CreateStatusPublisherHelper());
+                if (setting.Mode == AutoImportSetting.AutoImportMode.MailInbox)
+                    this.DoImportFiles(x_NewInboxMailsIDs.Select(id => MailInboxEntryWrapper.CreateTempFileForMailAttachment(id, FileImportFilterPath(setting))).ToList(), setting, _StatusPublisher.CreateStatusPublisherHelper());
             }
         }
         
@@ -250,9 +260,8 @@ namespace ElviZa.Modules.AutoImport
         private void DoAfterProcessingAction(string x_File, AutoImportSetting x_Setting, StatusPublisherHelper x_Sph)
         {
             var connector = new FileSystemConnector(x_File);
-            connector.DoAfterProcessingAction = x_Setting.DoAfterProcessingAction;
-            connector.ProcessedFileTargetPath = x_Setting.ProcessedFileTargetPath;
-            connector.MoveProcessedFile = x_Setting.MoveProcessedFile ?? false;
+            connector.RenameAfterProcessing = x_Setting.PostAction_RenameAfterProcessing;
+            connector.DeleteAfterProcessing = x_Setting.PostAction_DeleteAfterProcessing;
 
             connector.SetStatusPublisher(x_Sph);
 
@@ -271,14 +280,14 @@ namespace ElviZa.Modules.AutoImport
 
                 EbayManagedImporter ebayImporter = null;
 
-                if (x_Setting.ImportType == AutoImportSetting.ImportTypes.CSV_GeneratedProduct || x_Setting.ImportType == AutoImportSetting.ImportTypes.CSV_EditorOrderImport)
+                if (x_Setting.ImportType == AutoImportSetting.ImportTypes.StockItems || x_Setting.ImportType == AutoImportSetting.ImportTypes.Orders)
                 {
-                    var wasProductImport = x_Setting.ImportType == AutoImportSetting.ImportTypes.CSV_GeneratedProduct;
+                    var wasProductImport = x_Setting.ImportType == AutoImportSetting.ImportTypes.StockItems;
                     OrderCsvImporter.Mode iMode;
                     if (wasProductImport)
                         iMode = OrderCsvImporter.Mode.Products;
                     else
-                        iMode = this.GetOrderCsvImportModeByImportFormatFile(x_Setting.ImportFormatFile);
+                        iMode = this.GetOrderCsvImportModeByImportFormatFile(x_Setting.ImportFormat);
 
                     try
                     {
@@ -293,9 +302,9 @@ namespace ElviZa.Modules.AutoImport
                         }
                         else
                         {
-                            using (var csvImporter = new OrderCsvImporter(x_File, iMode, x_StatusPublisher: x_Sph.StatusPublisher))
+                            var csvImporter = new OrderCsvImporter(new EbaySessionManager());
                             {
-                                csvImporter.Import();
+                                csvImporter.ImportOrders(iMode, File.ReadAllText(x_File), File.ReadAllText(x_Setting.ImportFormat), null, null, CurrencyCodeType.EUR, true, new ImportOrdersOptions(), x_Sph, "");
                             }
                         }
                     }
@@ -320,9 +329,8 @@ namespace ElviZa.Modules.AutoImport
                     if (x_Setting.ImportType != AutoImportSetting.ImportTypes.BillsDatev)
                         connector.OrderFileNameActionPathMustExistOnSourceSide = false;
 
-                    connector.DoAfterProcessingAction = x_Setting.DoAfterProcessingAction;
-                    connector.ProcessedFileTargetPath = x_Setting.ProcessedFileTargetPath;
-                    connector.MoveProcessedFile = x_Setting.MoveProcessedFile ?? false;
+                    connector.RenameAfterProcessing = x_Setting.PostAction_RenameAfterProcessing;
+                    connector.DeleteAfterProcessing = x_Setting.PostAction_DeleteAfterProcessing;
 
                     connector.SetStatusPublisher(x_Sph);
                     connector.OrdersFileNameActionPathAvailableImportType = fileNameActionPath;
@@ -346,10 +354,10 @@ namespace ElviZa.Modules.AutoImport
 
                     if (x_Setting.ImportType == ElviZa.Config.Data.AutoImportSetting.ImportTypes.Outlook)
                     {
-                        x_Sph.SetDetailedStatusText("Order -> Task: " + iAffectedOrdersAndTasks.ToString() + " item(s) affected.");
+                        x_Sph.UpdateStatus("Order -> Task: " + iAffectedOrdersAndTasks.ToString() + " item(s) affected.");
                     }
                     else
-                        x_Sph.SetDetailedStatusText("Affected orders: " + iAffectedOrdersAndTasks.ToString());
+                        x_Sph.UpdateStatus("Affected orders: " + iAffectedOrdersAndTasks.ToString());
 
                 }
 
@@ -377,12 +385,12 @@ namespace ElviZa.Modules.AutoImport
 
         private string ResolveLockFile(string x_FileToImport, AutoImportSetting x_Settings)
         {
-            if (!x_Settings.DoAfterProcessingAction.HasValue)
+            if (!x_Settings.PostAction_RenameAfterProcessing && !x_Settings.PostAction_DeleteAfterProcessing)
                 return null;
 
-            if (x_Settings.DoAfterProcessingAction.Value == (int)AutoImportSetting.AfterProcessingAction.MoveFile)
+            if (x_Settings.PostAction_RenameAfterProcessing)
             {
-                var targetPath = Path.Combine(x_Settings.ProcessedFileTargetPath, Path.GetFileName(x_FileToImport));
+                var targetPath = Path.Combine(Path.GetDirectoryName(x_FileToImport), Path.GetFileName(x_FileToImport));
                 var targetDir = new DirectoryInfo(Path.GetDirectoryName(targetPath));
                 var targetNewPath = targetPath + ".new";
 
@@ -390,7 +398,7 @@ namespace ElviZa.Modules.AutoImport
                     return targetNewPath;
             }
 
-            if (x_Settings.DoAfterProcessingAction.Value == (int)AutoImportSetting.AfterProcessingAction.MoveToTempPathAndFinallyDelete &&
+            if (x_Settings.PostAction_DeleteAfterProcessing &&
                 x_FileToImport.ToLower().Contains(@"auctionstudio\auctionstudio\Templates\temp".ToLower()))
             {
                 var targetPath = x_FileToImport;
@@ -440,7 +448,7 @@ namespace ElviZa.Modules.AutoImport
 
         private string GetImportTypeCaption(AutoImportSetting.ImportTypes x_Type)
         {
-            foreach (AutoImportSetting.ImportTypes type in FormControlHelpers.GetEnumItemList(typeof(AutoImportSetting.ImportTypes)))
+            foreach (AutoImportSetting.ImportTypes type in Enum.GetValues(typeof(AutoImportSetting.ImportTypes)))
             {
                 if (type == x_Type)
                     return type.ToString();
@@ -451,13 +459,12 @@ namespace ElviZa.Modules.AutoImport
 
         private OrderCsvImporter.Mode GetOrderCsvImportModeByImportFormatFile(string x_ImportFormatFile)
         {
-            var ifpath = new PathListSplitter(x_ImportFormatFile);
-            var fname = ifpath.GetFirstFilenameWithoutExtension();
+            var fname = Path.GetFileNameWithoutExtension(x_ImportFormatFile.GetValueOrDefault(""));
 
             if (fname.ToLower().Contains("artikeln"))
                 return OrderCsvImporter.Mode.Products;
 
-            return OrderCsvImporter.Mode.ToDBOrders;
+            return OrderCsvImporter.Mode.Edit;
         }
         
         private bool IsAutoImportAllowed( StatusPublisherHelper x_Sph)
@@ -469,10 +476,10 @@ namespace ElviZa.Modules.AutoImport
         {
             var res = new EdtFtpWrapper();
 
-            res.Connect(x_Setting.Host, x_Setting.Port.GetValueOrDefault(), User.FromBlobStoreValue(x_Setting.User.UserValue, false));
+            res.Connect(x_Setting.FtpHost, x_Setting.FtpPort, x_Setting.FtpUsername, x_Setting.FtpPassword);
             res.MoveToRootFolder();
 
-            var remoteDir = Path.GetDirectoryName(x_Setting.FileImportFilterPath);
+            var remoteDir = Path.GetDirectoryName(FileImportFilterPath(x_Setting));
 
             res.SetAsCurrentDirectory(remoteDir);
 
@@ -501,8 +508,8 @@ namespace ElviZa.Modules.AutoImport
 
                 try
                 {
-                    var path = x_Setting.FileImportFilterPath.GetValueOrDefault("");
-                    if (path.IsEmpty()) return;
+                    if (x_Setting.FileLocalPath.IsEmpty()) return;
+                    var path = FileImportFilterPath(x_Setting);
 
                     if (path.EndsWith("\\"))
                         path = path.RemoveSuffix("\\", true, true) + "\\*.*";
