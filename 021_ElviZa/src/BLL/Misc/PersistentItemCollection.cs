@@ -1,0 +1,24 @@
+using System;
+using System.Collections.Generic;
+
+namespace ElviZa.BLL.Misc
+{
+    /// <summary>
+    /// The items PersistentItemManager loads from its custom and system files, custom items first.
+    /// </summary>
+    public class PersistentItemCollection : List<PersistentItem>
+    {
+        public PersistentItemCollection() { }
+
+        public PersistentItemCollection(PersistentItem[] x_Items) : base(x_Items) { }
+
+        /// <summary>
+        /// Drops the empty slots a file may leave.
+        /// </summary>
+        public void Trimm()
+        {
+            RemoveAll(item => item == null);
+            TrimExcess();
+        }
+    }
+}
