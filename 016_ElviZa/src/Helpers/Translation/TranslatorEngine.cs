@@ -67,11 +67,11 @@ namespace ElviZa.Helpers.Translation
               try
               {
                 countTranslations++;
-                x_Sph.ProcessedUnits = countTranslations;
+                x_Sph.BarStatus = countTranslations;
                 // Total is set inside the loop so the publisher gets it only once something has
                 // been translated.
-                x_Sph.TotalUnitsToProcess = stockItems.Count;
-                x_Sph.OnStatus(Status.Working);
+                x_Sph.BarMax = stockItems.Count;
+                x_Sph.UpdateStatus();
                 // Each translated item is saved at once, so items saved before a cancel or an
                 // exception stay saved.
                 StockItemHelper.UpdateStockItem(stockitem);
@@ -83,7 +83,7 @@ namespace ElviZa.Helpers.Translation
               }
             }
             // Cancellation is checked after each item, so the current item always finishes first.
-            if (x_CancelableObject?.Canceled == true)
+            if (x_CancelableObject?.Cancel == true)
             {
               // Cancel requested
               break; // <-- jump out of loop
@@ -123,7 +123,7 @@ namespace ElviZa.Helpers.Translation
             // it.
             if (TranslateStockItemDetails(x_SiteIdSource, x_SiteIdTarget, x_Sph, fieldsToTranslate, x_StockItem, textTranslateOptions, translator))
             {
-              x_Sph.OnStatus(Status.Working);
+              x_Sph.UpdateStatus();
               result = true;
             }
           }
@@ -158,8 +158,8 @@ namespace ElviZa.Helpers.Translation
       var result = false;
       try
       {
-        // Each entity's ContentVersion is published as the current process value.
-        x_Sph.Process = stockitem.ContentVersion;
+        // Each item's reference code is published as the current status text.
+        x_Sph.StatusMessage = stockitem.RefCode;
 
         var stockitemdetail = StockItemHelper.GetSingleStockItemDetailByTargetLanguageID(x_SiteIdTarget, stockitem);
         // The detail holding the texts of the source language
@@ -167,17 +167,12 @@ namespace ElviZa.Helpers.Translation
         // Both language details must exist; otherwise the item is skipped and false is returned.
         if (stockitemdetail != null && sourcestockitemdetail != null)
         {
-          // patch stockitemdetail source and target
-          stockitemdetail.SourceSi = x_SiteIdSource.ToString();
-          stockitemdetail.TargetSi = x_SiteIdTarget.ToString();
-          stockitemdetail.UseFlag = true;
-
           foreach (var field in x_FieldsToTranslate.Where(f => f.Selected))
           {
             var s = field.FieldKey;
 
-            var val = (string)stockitemdetail.GetAdditionalMetadataField(s, "String", false);
-            var sourceval = (string)sourcestockitemdetail.GetAdditionalMetadataField(s, "String", false);
+            var val = (string)stockitemdetail.Fields[s]?.CurrentValue;
+            var sourceval = (string)sourcestockitemdetail.Fields[s]?.CurrentValue;
 
             // Translate only if there is a source text and, if requested, only into an empty target
             if (!string.IsNullOrEmpty(sourceval) && (!field.OnlyIfTargetIsEmpty || string.IsNullOrEmpty(val)))
@@ -196,19 +191,19 @@ namespace ElviZa.Helpers.Translation
                   // One more processing required - replace encoded & entities back with "&"
                   translation = translation.Replace("&amp;", "&");
                 }
-                stockitemdetail.SetAdditionalMetadataField(s, "String", translation);
+                stockitemdetail.SetNewFieldValue(s, translation);
               }
               catch (FormatException)
               {
                 // Happens if filling customstyle tag e.g. with ""
               }
             }
-            x_Sph.OnStatus(Status.Working);
+            x_Sph.UpdateStatus();
           } // foreach
 
           // The target detail is added back to the item's detail collection so a later save
           // includes it.
-          stockitem.StockItemDetail.Add(stockitemdetail);
+          stockitem.StockItemDetails.Add(stockitemdetail);
           result = true;
         }
       }
@@ -254,10 +249,9 @@ namespace ElviZa.Helpers.Translation
     /// </summary>
     public void LoadSettings()
     {
-      // The file lives in the user data directory; a null load result causes the defaults below to
-      // be created.
-      Settings = (DeepLSettings)DeepLSettings.LoadFileSerialized(Config.Directories.UserDataDirectory
-        + "\\" + "DeepL_Settings.xml", typeof(DeepLSettings));
+      // The file lives in the user data directory; without it the defaults below are created.
+      Settings = SerializeHelper.FromFile<DeepLSettings>(new Config.Files().DirAppData
+        + "\\" + "DeepL_Settings.xml", false);
       if (Settings == null)
       {
         //Instantiate and set to some defaults
@@ -279,8 +273,8 @@ namespace ElviZa.Helpers.Translation
     /// </summary>
     public void SaveSettings()
     {
-      Settings.SaveFileSerialized((Config.Directories.UserDataDirectory
-        + "\\" + "DeepL_Settings.xml"));
+      SerializeHelper.Save((new Config.Files().DirAppData
+        + "\\" + "DeepL_Settings.xml"), Settings);
     }
 
     #endregion
@@ -307,7 +301,7 @@ namespace ElviZa.Helpers.Translation
           // British).
           result = (x_IsSource) ? LanguageCode.English : LanguageCode.EnglishAmerican;
           break;
-        case SiteIdEnum.GB:
+        case SiteIdEnum.UK:
           result = (x_IsSource) ? LanguageCode.English : LanguageCode.EnglishBritish;
           break;
         case SiteIdEnum.Netherlands:
