@@ -110,9 +110,14 @@ namespace ElviZa
                     return;
                 }
 
-                Thread.CurrentThread.ApartmentState = ApartmentState.STA;
+                // Main runs as STA already ([STAThread]); setting the state of the running thread
+                // again throws where the runtime is strict about it (Mono).
+                if (Thread.CurrentThread.GetApartmentState() != ApartmentState.STA)
+                    Thread.CurrentThread.ApartmentState = ApartmentState.STA;
                 Config.Settings.IsAppRunning = true;
-                AppStyleLoader.LoadSelectedApplicationViewStyle();
+                // The style loader keeps WPF image sources: where WPF is missing the start goes on
+                // unstyled.
+                RunWpf(() => AppStyleLoader.LoadSelectedApplicationViewStyle());
 
                 // The single-instance check applies only when none of these command options is
                 // given; those runs skip locking entirely.
