@@ -144,6 +144,19 @@ namespace ElviZa.Forms.NonMDI
             internal const string Type = "Type";
         }
 
+        /// <summary>
+        /// Wires the form's and the grid's events to their handlers.
+        /// </summary>
+        private void Subscribe()
+        {
+            this.Load += FAddressSelection_Load;
+            this.btnOk.Click += btnOk_Click;
+            this.btnCancel.Click += btnCancel_Click;
+            this.ugAddresses.InitializeLayout += ugAddresses_InitializeLayout;
+            this.ugAddresses.AfterSelectChange += ugAddresses_AfterSelectChange;
+            this.ugAddresses.AfterRowActivate += ugAddresses_AfterRowActivate;
+        }
+
         #region Event Handlers
 
         private void FAddressSelection_Load(object sender, EventArgs e)

@@ -125,6 +125,19 @@ namespace ElviZa.Forms.NonMDI
             return null;
         }
 
+        /// <summary>
+        /// Wires the search fields, the buttons and the order grid to their handlers.
+        /// </summary>
+        private void Subscribe()
+        {
+            this.chkShowArchivedOrders.CheckedChanged += chkShowArchivedOrders_CheckedChanged;
+            this.chkShowPaidOrders.CheckedChanged += chkShowPaidOrders_CheckedChanged;
+            this.lnkCommands.LinkClicked += lnkCommands_LinkClicked;
+            this.btnSearch.Click += btnSearch_Click;
+            this.btnOk.Click += btnOk_Click;
+            this.orderList1.Grid.AfterSelectChange += Grid_AfterSelectChange;
+        }
+
         #region Eventhandler
 
         private void btnSearch_Click(object sender, EventArgs e)
