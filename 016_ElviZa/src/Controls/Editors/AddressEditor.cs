@@ -8,7 +8,6 @@ using Utils;
 using ElviZa.BLL.Managers;
 using System.Linq;
 using System;
-using CommandManager = ElviZa.Helpers.CommandManager;
 using System.Collections.Generic;
 
 

@@ -2,6 +2,8 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using ElviZa.Config;
+using static ElviZa.Config.Behaviour;
+using static ElviZa.Config.Behaviour.EbayDisputeAutomationSettings;
 using ElviZa.BLL.Managers;
 using ElviZa.DAL;
 

@@ -5,7 +5,6 @@ using System.ComponentModel;
 using Infragistics.Win.UltraWinEditors;
 using System.Windows.Forms;
 using Utils;
-using CommandManager = ElviZa.Helpers.CommandManager;
 using ElviZa.AppStyle;
 using System.IO;
 

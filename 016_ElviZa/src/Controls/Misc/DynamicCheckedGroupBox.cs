@@ -26,6 +26,9 @@ namespace ElviZa.Controls.Misc
 
         public bool Checked { get { return chkCaption.Checked; } set { chkCaption.Checked = value; } }
 
+        /// <summary>Caption of the check box.</summary>
+        public string CheckBoxText { get { return chkCaption.Text; } set { chkCaption.Text = value; } }
+
         /// <summary>Check state the box starts with.</summary>
         public bool DefaultValue { get { return _DefaultValue; } set { _DefaultValue = value; chkCaption.Checked = value; } }
 
