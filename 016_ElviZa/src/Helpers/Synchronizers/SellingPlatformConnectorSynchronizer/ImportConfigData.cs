@@ -23,7 +23,7 @@ namespace ElviZa.Helpers.Synchronizers.SellingPlatformConnectorSynchronizer
 
         public Encoding Encoding
         {
-            get { return Platform.GetEncodingByName(EncodingString); }
+            get { return Encoding.GetEncoding(EncodingString); }
         }
 
         public OrderCsvImporter.Mode OrderCsvImportMode { get; set; }
