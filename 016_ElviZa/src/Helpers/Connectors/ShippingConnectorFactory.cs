@@ -44,9 +44,9 @@ namespace ElviZa.Helpers.Connectors
                     // to keep them apart from same-named types here.
                     return new ElviZa.Helpers.Connectors.HermesHSI.HermesHSIConnector(x_Settings);
                 case ShippingConnectorType.BRIRODOR:
-                    return new ElviZa.Helpers.Connectors.BRIRODORShipmentApi.BRIRODORConnector(x_Settings);
+                    return new ElviZa.Helpers.Connectors.BRIRODORShipmentApi.ShippingConnectorBRIRODOR(x_Settings);
                 case ShippingConnectorType.DPIntl:
-                    return new ElviZa.Helpers.Connectors.DPInternational.DPIntlConnector(x_Settings);
+                    return new ElviZa.Helpers.Connectors.DPInternational.ShippingConnectorDPInternational(x_Settings);
                 case ShippingConnectorType.DhlOnlineRetoure:
                     return new ShippingConnectorDhlOnlineRetoure(x_Settings);
                 // A new ShippingConnectorType value gets no connector until a case is added here.
