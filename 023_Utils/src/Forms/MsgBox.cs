@@ -36,6 +36,14 @@ namespace Utils.Forms
 			return MessageBox.Show(_Parent, text, caption, buttons, icon);
 		}
 
+		/// <summary>
+		/// A count for a message text: empty when it is zero, so the message names only what is there.
+		/// </summary>
+		public static string AssignEmptyStringIfZero(int x_Value)
+		{
+			return x_Value == 0 ? string.Empty : x_Value.ToString();
+		}
+
 		public static string DefaultCaption
 		{
 			get
