@@ -14,6 +14,7 @@ using ElviZa.Controls.Misc;
 using System.Threading;
 
 using ElviZa.DAL;
+using ElviZa.DAL.DatabaseSpecific;
 using System.Data.Common;
 
 using ElviZa.DAL.EntityClasses;
@@ -280,7 +281,7 @@ namespace ElviZa.Common
 				adapter.EnableConcurrency = true;
 
 				x_EbayConfig = new EbayConfiguration();
-				if (x_EbayConfig.LoadBasicConfiguration(x_Env.EnvironmentId, adapter) == false)
+				if (x_EbayConfig.LoadBasicConfiguration(x_Env.ID, adapter) == false)
 					return false;
 
 				// Automatic order generation is only set up after the basic configuration loaded
@@ -314,7 +315,7 @@ namespace ElviZa.Common
 			RelationPredicateBucket filterDbUser = new RelationPredicateBucket();
 			// Only non-deleted users of the current environment are loaded; the result replaces
 			// EbayConfig.UserList.
-			filterDbUser.PredicateExpression.Add(DbuserFields.EnvironmentId == EbayConfig.EnvironmentID);
+			filterDbUser.PredicateExpression.Add(DbuserFields.EnvironmentID == EbayConfig.EnvironmentID);
 			filterDbUser.PredicateExpression.Add(DbuserFields.IsDeleted == false);
 			DbUserList = AE.GetEntityCollection<EntityCollection>(filterDbUser, FMain.GetInstance());
 		}
@@ -360,8 +361,8 @@ namespace ElviZa.Common
 		{
 			EnvironmentEntity env = DBUtils.LoadLastUsedEnviornment(false);
 			// save last used environment
-			AppSettings.Default.PreviousEnvironmentId = env.EnvironmentId;
-			AppSettings.Default.CurrentEnvironmentId = env.EnvironmentId;
+			AppSettings.Default.PreviousEnvironmentId = env.ID;
+			AppSettings.Default.CurrentEnvironmentId = env.ID;
 			AppSettings.Default.Save();
 
 			return env;
@@ -462,11 +463,11 @@ namespace ElviZa.Common
 		{
 			foreach (DbuserEntity user in EbayConfig.UserList)
 			{
-				if (user.UserId == x_DBUserDBID)
+				if (user.ID == x_DBUserDBID)
 				{
 					// Returns 0 both for an unknown database user and for a user without a linked
 					// eBay user.
-					return (user.FkEbayUserId != null) ? (int)user.FkEbayUserId : 0;
+					return (user.EBayUserDBID != null) ? (int)user.EBayUserDBID : 0;
 				}
 			}
 
@@ -480,9 +481,9 @@ namespace ElviZa.Common
 		{
 			foreach (DbuserEntity user in EbayConfig.UserList)
 			{
-				if (user.UserId == x_DBUserDBID)
+				if (user.ID == x_DBUserDBID)
 				{
-					return user.Username;
+					return user.EBayUser;
 				}
 			}
 
@@ -496,7 +497,7 @@ namespace ElviZa.Common
 			foreach (DbuserEntity user in EbayConfig.UserList)
 			{
 				// Usernames are compared case-insensitively; the first match in UserList wins.
-				if (String.Compare(user.Username, x_EbayUserID, true) == 0)
+				if (String.Compare(user.EBayUser, x_EbayUserID, true) == 0)
 				{
 					return user;
 				}
@@ -508,7 +509,7 @@ namespace ElviZa.Common
 		{
 			foreach (DbuserEntity user in EbayConfig.UserList)
 			{
-				if (user.UserId == x_DbUserID)
+				if (user.ID == x_DbUserID)
 				{
 					return user;
 				}
@@ -520,8 +521,8 @@ namespace ElviZa.Common
 		{
 			foreach (DbuserEntity user in EbayConfig.UserList)
 			{
-				// Users without a linked eBay user have a null FkEbayUserId and never match.
-				if (user.FkEbayUserId == x_EbayUserDBID)
+				// Users without a linked eBay user have a null EBayUserDBID and never match.
+				if (user.EBayUserDBID == x_EbayUserDBID)
 				{
 					return user;
 				}
@@ -693,18 +694,18 @@ namespace ElviZa.Common
 				{
 					// ok, it is realy empty, perhaps the client is new or the database not filled, try set it from last known appOrder
 					RelationPredicateBucket filter = new RelationPredicateBucket();
-					filter.PredicateExpression.Add(ApOrdersFields.DbuserId == x_UserId);
+					filter.PredicateExpression.Add(ApOrdersFields.DbUserID == x_UserId);
 					filter.PredicateExpression.Add(ApOrdersFields.PathName != DBNull.Value);
-					filter.PredicateExpression.Add(ApOrdersFields.CreatedDate >= x_MinDate);
+					filter.PredicateExpression.Add(ApOrdersFields.DateCreated >= x_MinDate);
 
 					SortExpression sort = new SortExpression();
-					sort.Add(ApOrdersFields.CreatedDate | SortOperator.Descending);
+					sort.Add(ApOrdersFields.DateCreated | SortOperator.Descending);
 
 					PrefetchPath prefetch = new PrefetchPath((int)EntityType.ApOrdersEntity);
 					prefetch.Add(ApOrdersEntityBase.PrefetchPathAppOrderFullFillmentDetails);
 
 
-					using (EntityCollection<ApOrdersEntity> orders = AE.GetEntityCollection<ApOrdersEntity>(filter, new AppSettingEntity(), null, prefetch, sort))
+					using (EntityCollection<ApOrdersEntity> orders = AE.GetEntityCollection<ApOrdersEntity>(filter, new AppsettingsEntity(), null, prefetch, sort))
 					{
 						if (orders != null && orders.Count > 0)
 						{
@@ -725,7 +726,7 @@ namespace ElviZa.Common
 							if (String.IsNullOrEmpty(value))
 								value = AppConstants.AskForTrackingNumberDefault;
 
-							AppSettingEntity appSetting = AE.CreateNewUserAppSetting(x_sKey, value, x_UserId);
+							AppsettingsEntity appSetting = AE.CreateNewUserAppSetting(x_sKey, value, x_UserId);
 							appSetting.Save();
 							return;
 						}
@@ -765,7 +766,7 @@ namespace ElviZa.Common
 		internal static ApiContext CreateNewApiContext(EnvironmentEntity x_Env)
 		{
 			// Switches the active environment as a side effect before building the context.
-			AE.SetEnvironment(x_Env.EnvironmentId);
+			AE.SetEnvironment(x_Env.ID);
 			return EBayUtils.CreateNewApiContext(x_Env, AE.EbayConfig.DbUser, AE.EbayConfig.EbayUser);
 		}
 
