@@ -138,8 +138,10 @@ namespace ElviZa.Common
 			// are ignored.
 			if (RemotingClient == null)
 			{
-				RemotingClient = new RemotingClient(x_ServerAddress, x_Port, x_CallbackPort, x_ConnectToLocalServer);
+				RemotingClient = new RemotingClient(x_ServerAddress, x_Port, x_CallbackPort);
 				RemotingClient.ConnectionStatusChanged += RemotingClient_ConnectionStatusChanged;
+				if (x_ConnectToLocalServer)
+					RemotingClient.ConnectToLocalServer();
 			}
 		}
 
@@ -164,7 +166,7 @@ namespace ElviZa.Common
 		private void RemotingClient_ConnectionStatusChanged(object sender, RemotingClientBase.ConnectionStatusChangedEventArgs args)
 		{
 			// hook up event handler if RemotingClient connects
-			if (args.EventType == RemotingClientBase.ConnectionStatusChangedEventType.Connected)
+			if (args.Status == RemotingClientBase.ConnectionStatus.Connected)
 			{
 				// The status listener only exists once connected, so the handler is attached on
 				// each Connected event and removed on Disconnected to avoid duplicate
@@ -174,7 +176,7 @@ namespace ElviZa.Common
 			}
 
 			// unhook event handler if RemotingClient disconnects
-			if (args.EventType == RemotingClientBase.ConnectionStatusChangedEventType.Disconnected)
+			if (args.Status == RemotingClientBase.ConnectionStatus.Disconnected)
 			{
 				// StatusListenerLogger can already be gone on disconnect, hence the null check
 				// before unhooking.
@@ -206,7 +208,7 @@ namespace ElviZa.Common
 		private void LogStatusToRemotingClients(string strMessage, int percent, StatusPublisherResult result, int id)
 		{
 			// log it to RemotingClients
-			LogStatusToRemotingClients(new StatusMessage(strMessage, percent, result, id));
+			LogStatusToRemotingClients(new StatusMessage(strMessage, percent, result, id, 0));
 		}
 
 		private void SystemEvents_PowerModeChanged(object sender, PowerModeChangedEventArgs e)
@@ -225,11 +227,11 @@ namespace ElviZa.Common
 		private void ChangeNotification(ChangeNotification x_ChangeNotification)
 		{
 			if (_TraceChangeNotification.TraceInfo)
-				Console.Out.WriteLine("---[AdminClient.ChangeNotification] " + x_ChangeNotification.ChangeType + ", thread: " + Thread.CurrentThread.GetHashCode());
+				Console.Out.WriteLine("---[AdminClient.ChangeNotification] " + x_ChangeNotification.ChangedObject + ", thread: " + Thread.CurrentThread.GetHashCode());
 
 			// Called both from remoting threads and from the power event, so the listener must
 			// tolerate calls from any thread.
-			_ChangeNotificationListener.IncomingChangeMessage(x_ChangeNotification);
+			_ChangeNotificationListener.Notify(x_ChangeNotification);
 		}
 
 		/// <summary>
@@ -239,12 +241,12 @@ namespace ElviZa.Common
 		{
 			if (RemotingClient != null)
 			{
-				RemotingClient.Close();
+				RemotingClient.Disconnect();
 			}
 
 			if (RemotingServer != null)
 			{
-				RemotingServer.StopServer();
+				RemotingServer.StopListening();
 			}
 
 		}
