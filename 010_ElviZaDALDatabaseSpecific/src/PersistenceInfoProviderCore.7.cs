@@ -15,9 +15,9 @@ namespace ElviZa.DAL.DatabaseSpecific
 		#region Methods
 		private void InitItemVariationEntityMappings()
 		{
-			// The field count of 15 must equal the number of field mappings below, and their
-			// indexes must run 0 to 14 without gaps, or field lookups by index will not line up.
-			this.AddElementMapping("ItemVariationEntity", @"AUCTIONSTUDIO", @"Default", "ItemVariation", 15, 0);
+			// The field count of 16 must equal the number of field mappings below, and their
+			// indexes must run 0 to 15 without gaps, or field lookups by index will not line up.
+			this.AddElementMapping("ItemVariationEntity", @"AUCTIONSTUDIO", @"Default", "ItemVariation", 16, 0);
 			// The key column is not nullable and names the sequence ItemVariation_ID_GEN. Changing
 			// that name here without changing the database leaves new rows without a key value.
 			this.AddElementFieldMapping("ItemVariationEntity", "ID", "ID", false, "Integer", 0, 0, 0, false, "ItemVariation_ID_GEN", null, typeof(System.Int32), 0);
@@ -41,6 +41,7 @@ namespace ElviZa.DAL.DatabaseSpecific
 			this.AddElementFieldMapping("ItemVariationEntity", "QuantitySold", "QuantitySold", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 12);
 			this.AddElementFieldMapping("ItemVariationEntity", "Key", "Key", true, "VarChar", 200, 0, 0, false, "", null, typeof(System.String), 13);
 			this.AddElementFieldMapping("ItemVariationEntity", "QuantityAvailable", "QuantityAvailable", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 14);
+			this.AddElementFieldMapping("ItemVariationEntity", "Status", "Status", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 15);
 
 		}
 		

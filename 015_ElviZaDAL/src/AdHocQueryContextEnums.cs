@@ -1921,6 +1921,8 @@ namespace ElviZa.DAL
 		Key,
 		///<summary>QuantityAvailable</summary>
 		QuantityAvailable,
+		///<summary>Status. </summary>
+		Status,
 		/// <summary>This is not a real field. It is only used to identify the amount of fields. This isn't supposed to be used together with the I***** classes</summary>
 		AmountOfFields,
 	}

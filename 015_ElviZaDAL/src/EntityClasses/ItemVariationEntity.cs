@@ -47,6 +47,14 @@ namespace ElviZa.DAL.EntityClasses
 			public static readonly string ApImagesCollectionViaItemVariationImagesMapping = "ApImagesCollectionViaItemVariationImagesMapping";
 		}
 
+
+		/// <summary>The Status property of the Entity ItemVariation</summary>
+		public virtual ElviZa.DAL.TypeClasses.ItemStatus Status
+		{
+			get { return (ElviZa.DAL.TypeClasses.ItemStatus)GetValue((int)ItemVariationFieldIndex.Status, true); }
+			set { SetValue((int)ItemVariationFieldIndex.Status, value); }
+		}
+
 		/// <summary>Static meta-data storage for navigator related information</summary>
 		protected class ItemVariationEntityStaticMetaData : EntityStaticMetaDataBase
 		{

@@ -104,6 +104,12 @@ namespace ElviZa.DAL.HelperClasses
 		{
 			get { return ((IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(ItemVariationFieldIndex.QuantityAvailable);}
 		}
+		/// <summary>Creates a new ItemVariationEntity.Status field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 Status
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(ItemVariationFieldIndex.Status); }
+		}
+
 	}
 
 	/// <summary>Field Creation Class for entity ItemVariationImagesMappingEntity</summary>

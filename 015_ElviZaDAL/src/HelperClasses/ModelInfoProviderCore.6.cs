@@ -38,6 +38,7 @@ namespace ElviZa.DAL.HelperClasses
 			this.AddElementFieldInfo("ItemVariationEntity", "QuantitySold", typeof(System.Int32), false, false, false, true, (int)ItemVariationFieldIndex.QuantitySold, 0, 0, 0);
 			this.AddElementFieldInfo("ItemVariationEntity", "Key", typeof(System.String), false, false, false, true, (int)ItemVariationFieldIndex.Key, 200, 0, 0);
 			this.AddElementFieldInfo("ItemVariationEntity", "QuantityAvailable", typeof(System.Int32), false, false, false, true, (int)ItemVariationFieldIndex.QuantityAvailable, 0, 0, 0);
+			this.AddElementFieldInfo("ItemVariationEntity", "Status", typeof(ElviZa.DAL.TypeClasses.ItemStatus), false, false, false, true, (int)ItemVariationFieldIndex.Status, 0, 0, 0);
 		}
 		/// <summary>Private method which initializes the meta-data for InitItemVariationImagesMappingEntityInfo</summary>
 		private void InitItemVariationImagesMappingEntityInfo()

@@ -102,6 +102,13 @@ namespace ElviZa.DAL.TypeClasses
 		TemplateAllways
 	}
 
+	/// <summary>State of an item variation (ItemVariation.Status).</summary>
+	public enum ItemStatus
+	{
+		Active = 0,
+		Deleted
+	}
+
 	/// <summary>When an item is listed (ScheduleType).</summary>
 	public enum ItemScheduleType
 	{
