@@ -49,5 +49,47 @@ namespace ElviZa.Tests.Modules
 				Directory.Delete(dir, true);
 			}
 		}
+
+		[Fact]
+		public void ImportBeforeStockSyncRunsOnlyTheSettingsMarkedForIt()
+		{
+			var dir = Path.Combine(Path.GetTempPath(), "autoimport_" + Guid.NewGuid().ToString("N"));
+			var before = NewSetting(Path.Combine(dir, "before"), AutoImportSetting.AutoImportMode.BeforeStockSync);
+			var timer = NewSetting(Path.Combine(dir, "timer"), AutoImportSetting.AutoImportMode.Timer);
+			DBConfig.Instance.AutoImportSettings.Add(before);
+			DBConfig.Instance.AutoImportSettings.Add(timer);
+			try
+			{
+				var beforeFile = Path.Combine(before.FileLocalPath, "orders.csv");
+				var timerFile = Path.Combine(timer.FileLocalPath, "orders.csv");
+				File.WriteAllText(beforeFile, "OrderNr\n1\n");
+				File.WriteAllText(timerFile, "OrderNr\n1\n");
+
+				AutoImportEngine.Instance.ExecuteAutoImport_BeforeStockSync(new StatusPublisher());
+
+				Assert.False(File.Exists(beforeFile));
+				Assert.True(File.Exists(timerFile));
+			}
+			finally
+			{
+				DBConfig.Instance.AutoImportSettings.Remove(before);
+				DBConfig.Instance.AutoImportSettings.Remove(timer);
+				Directory.Delete(dir, true);
+			}
+		}
+
+		private static AutoImportSetting NewSetting(string x_Dir, AutoImportSetting.AutoImportMode x_Mode)
+		{
+			Directory.CreateDirectory(x_Dir);
+			return new AutoImportSetting(x_Mode.ToString(), x_Mode.ToString())
+			{
+				Mode = x_Mode,
+				ImportType = AutoImportSetting.ImportTypes.Orders,
+				FileLocalPath = x_Dir,
+				FileLocalPattern = "*.csv",
+				Intervall = 5,
+				PostAction_DeleteAfterProcessing = true,
+			};
+		}
 	}
 }
