@@ -1,5 +1,6 @@
 using ElviZa;
 using ElviZa.BLL.Misc;
+using static ElviZa.BLL.Misc.InterProcessCommunicationEngine;
 using ElviZa.BLL.Misc.Helpers;
 using ElviZa.Config.Data.AutoExport;
 using ElviZa.DAL.DatabaseSpecific;

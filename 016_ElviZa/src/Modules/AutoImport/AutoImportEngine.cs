@@ -390,7 +390,7 @@ namespace ElviZa.Modules.AutoImport
 
             if (x_Settings.PostAction_RenameAfterProcessing)
             {
-                var targetPath = Path.Combine(Path.GetDirectoryName(x_FileToImport), Path.GetFileName(x_FileToImport));
+                var targetPath = x_FileToImport;
                 var targetDir = new DirectoryInfo(Path.GetDirectoryName(targetPath));
                 var targetNewPath = targetPath + ".new";
 
