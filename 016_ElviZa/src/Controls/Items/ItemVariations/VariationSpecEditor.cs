@@ -20,7 +20,7 @@ namespace ElviZa.Controls.Items.ItemVariations
 		/// <summary>
 		/// Each editor owns its own selection helper instance.
 		/// </summary>
-		protected UGridSelectionHelper _GridSelection = new UGridSelectionHelper();
+		protected UGridSelectionHelper _GridSelection = new UGridSelectionHelper(null);
 		private ItemSpecificDetailsType _ItemSpecificDetails = new ItemSpecificDetailsType();
 		private int _ValueMaxChars = 0;
 		private string _HeaderCaption = string.Empty;
@@ -48,6 +48,8 @@ namespace ElviZa.Controls.Items.ItemVariations
 			}
 
 		}
+		public delegate void ChangedDefaultSpecForPicturesEventHandler(object sender, EventArgs e);
+
 		private EventHandler<RemoveEventArgs> RemoveEventHandlerDelegate;
 		private ChangedDefaultSpecForPicturesEventHandler ChangedDefaultSpecForPicturesEventHandlerDelegate;
 
