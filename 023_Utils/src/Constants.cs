@@ -28,7 +28,7 @@ namespace Utils
 namespace Utils
 {
     /// <summary>
-    /// File names Utils reads.
+    /// File names Utils reads, page names of the help and keys of the stored eBay metadata mappings.
     /// </summary>
     public static class Constants
     {
@@ -44,6 +44,31 @@ namespace Utils
         {
             public const string FILE_HTML = ".html";
             public const string MAIN_INDEX_HTML = "index.html";
+        }
+
+        /// <summary>
+        /// Keys of the eBay metadata value mappings: the settings key the container is stored
+        /// under, its group keys (one per metadata list) and the languages a group is kept in.
+        /// </summary>
+        public static class EBayConstants
+        {
+            public const string MetadataValueMappingsKey = "eBay_Metadata_ValueMappings";
+
+            public static class Container_Shortcuts
+            {
+                public const string CONTAINER_EBAY_METADATA = "Container_Ebay_Metadata";
+                public const string EBAY_METADATAAPI_PRODUCTSAFETYLABELS_STATEMENTS = "eBay_Metadataapi_Productsafetylabels_Statements";
+                public const string EBAY_METADATAAPI_PRODUCTSAFETYLABELS_PICTOGRAMS = "eBay_Metadataapi_Productsafetylabels_Pictograms";
+                public const string EBAY_METADATAAPI_HARARDOUSLABELS_SIGNALWORDS = "eBay_Metadataapi_Harardouslabels_SignalWords";
+                public const string EBAY_METADATAAPI_HARARDOUSLABELS_STATEMENTS = "eBay_Metadataapi_Harardouslabels_Statements";
+                public const string EBAY_METADATAAPI_HARARDOUSLABELS_PICTOGRAMS = "eBay_Metadataapi_Harardouslabels_Pictograms";
+            }
+
+            public static class Languages_Codes
+            {
+                public const string UNITEDSTATES_ENGLISH = "en_US";
+                public const string UNITEDKINGDOM_ENGLISH = "en_GB";
+            }
         }
     }
 
