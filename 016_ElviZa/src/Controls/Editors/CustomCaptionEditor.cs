@@ -42,7 +42,8 @@ namespace ElviZa.Controls.Editors
 		private void LoadDataSource()
 		{
 			// Replaces the whole list, so any caption edits not yet saved are lost.
-			_DataSource = CustomCaptionManager.LoadCustomCaptions();
+			CustomCaptionManager.Current.Load();
+			_DataSource = CustomCaptionManager.Current.CaptionData;
 		}
 		/// <summary>
 		/// Resets to defaults.

@@ -29,7 +29,7 @@ namespace ElviZa.Controls.Items
         /// The clipboard key includes the application's short name, so copied entries are kept
         /// apart per application.
         /// </summary>
-        readonly string _ClipboardFormatKey = "_smartCat_" + AuctionStudioClient.AppMeta.ShortName;
+        readonly string _ClipboardFormatKey = "_smartCat_" + App.TitleShort;
 
         /// <summary>
         /// Binding list behind the grid; each row is one marketplace entry of the current category.
