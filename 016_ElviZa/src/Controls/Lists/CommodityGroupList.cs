@@ -1,6 +1,7 @@
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using System.Windows.Forms;
 using ElviZa.Config;
+using ElviZa.DAL.DatabaseSpecific;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.HelperClasses;
 using ElviZa.DAL.FactoryClasses;
@@ -42,7 +43,7 @@ namespace ElviZa.Controls.Lists
 			foreach (Infragistics.Win.UltraWinGrid.UltraGridRow oRow in e.Rows)
 			{
 				CommodityGroupEntity oGroup = (CommodityGroupEntity) oRow.ListObject;
-				oGroup.Delete();
+				using (DataAccessAdapter adapter = new DataAccessAdapter()) adapter.DeleteEntity(oGroup);
 			}
 		}
 
@@ -66,7 +67,8 @@ namespace ElviZa.Controls.Lists
 
 		public void Init()
 		{
-			_Groups = DALUtils.RetrieveEntityCollection(new CommodityGroupCollection(), null, null);
+			_Groups = new EntityCollection(new CommodityGroupEntityFactory());
+			using (DataAccessAdapter adapter = new DataAccessAdapter()) adapter.FetchEntityCollection(_Groups, null);
 			bs.DataSource = _Groups;
 		}
 
@@ -78,7 +80,7 @@ namespace ElviZa.Controls.Lists
 		{
 			int iRowsAffectedTotal = 0;
 			int iRowsAffected = 0;
-			_Groups.SaveMulti(out iRowsAffected); iRowsAffectedTotal += iRowsAffected;
+			using (DataAccessAdapter adapter = new DataAccessAdapter()) iRowsAffected = adapter.SaveEntityCollection(_Groups); iRowsAffectedTotal += iRowsAffected;
 			_Groups.RemoveDeletedEntitiesFromCollection();
 			bs.ResetBindings(false);
 			_bIsDirty = false;
