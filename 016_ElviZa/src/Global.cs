@@ -76,15 +76,15 @@ namespace ElviZa
 		private static GlobalSettings _GlobalSettings = new GlobalSettings();
 
 		/// <summary>
-		/// These are get-only static auto-properties, so only a static initializer or static
-		/// constructor of Global can assign them. Until that happens they hold their defaults: null
-		/// for references, 0 for EnvId and DbUserId, and the zero member for SiteId.
+		/// EbayApp, EbaySessionMgr and EbayConfig are set by ApplicationOnStart once the database
+		/// answers; the others are get-only and hold their defaults: null for references, 0 for
+		/// EnvId and DbUserId, and the zero member for SiteId.
 		/// </summary>
-		public static MyEbayApp EbayApp { get; }
+		public static MyEbayApp EbayApp { get; private set; }
 		public static AppServerManager AppServerMgr { get; }
 	    public static FeatureHelper FeatureManager { get; }
-	    public static EbaySessionManager EbaySessionMgr { get; }
-	    public static EbayConfiguration EbayConfig { get; }
+	    public static EbaySessionManager EbaySessionMgr { get; private set; }
+	    public static EbayConfiguration EbayConfig { get; private set; }
 		public static int EnvId { get; }
 		public static string EbayUserID { get; }
 		public static SiteIdEnum SiteId { get; }
@@ -150,6 +150,15 @@ namespace ElviZa
                     return;
                 }
 
+                string connectionString = dbSettings.GetResolvedConnectionString();
+                SetAdapterConnectionString(connectionString);
+                EbayApp = new MyEbayApp();
+                EbayApp.Init();
+                EbayConfig = new EbayConfiguration();
+                EbaySessionMgr = new EbaySessionManager(null, connectionString, EbayConfig, EbayApp.StatusPublisher);
+                AppUserPermissionIdentifiersHelper.AppUsersMgr = EbaySessionMgr.AppUsersMgr;
+                Modules.AutoImport.AutoImportEngine.Instance.Init(EbayApp.StatusPublisher, -1, 1);
+
                 LoadSettings(0);
             }
             finally
@@ -158,6 +167,21 @@ namespace ElviZa
             }
         }
         #endregion
+
+        /// <summary>
+        /// Hands the connection string to the adapters, which read it from the configuration under
+        /// DataAccessAdapter.ConnectionStringKeyName; it is kept in memory only, so the password is
+        /// written to no file.
+        /// </summary>
+        private static void SetAdapterConnectionString(string x_ConnectionString)
+        {
+            System.Configuration.ConnectionStringSettingsCollection settings = System.Configuration.ConfigurationManager.ConnectionStrings;
+            System.Reflection.FieldInfo readOnly = typeof(System.Configuration.ConfigurationElement).GetField("readOnly", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                ?? typeof(System.Configuration.ConfigurationElementCollection).GetField("bReadOnly", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+            readOnly.SetValue(settings, false);
+            settings.Remove(DAL.DatabaseSpecific.DataAccessAdapter.ConnectionStringKeyName);
+            settings.Add(new System.Configuration.ConnectionStringSettings(DAL.DatabaseSpecific.DataAccessAdapter.ConnectionStringKeyName, x_ConnectionString));
+        }
 
         #region CheckPIIEncryption
 
