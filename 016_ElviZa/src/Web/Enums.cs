@@ -34,7 +34,8 @@ namespace ElviZa.Web {
         
         /// <summary>
         /// The codes after Unkown count up from 10. UnkownException is 11,
-        /// InvalidPasswordOrUsername is 12, and WebException ends the run at 31.
+        /// InvalidPasswordOrUsername is 12, WebException is 31, and the client's own codes
+        /// for GarmenixMgr follow it (32 to 35).
         /// </summary>
         UnkownException,
         
@@ -81,6 +82,14 @@ namespace ElviZa.Web {
         LoginError_FeatureNotSupportedInTariff,
         
         WebException,
+        
+        EBAY_OFFICIAL_TIME_IN_PAST,
+        
+        EIAS_TOKEN_HAS_EXPIRED,
+        
+        NETWORK_ERROR,
+        
+        UNREGISTERED_DEVELOPER,
         
         /// <summary>
         /// EM_Mode has a fixed value of 999, so it stays clear of the counted range even when codes
@@ -360,6 +369,8 @@ namespace ElviZa.Web {
         SupplierOrders,
         
         Offer,
+        
+        EbayXXX,
     }
     
     [System.Reflection.ObfuscationAttribute(Feature="renaming", Exclude=true, StripAfterObfuscation=true, ApplyToMembers=true)]

@@ -23,10 +23,19 @@ using Utils.Sys;
 
 namespace ElviZa.Web
 {
+    using Vars = GarmenixVars;
+    using Common = GarmenixCommon;
+    using Reporting = GarmenixCommon.Reporting;
+    using Convert = System.Convert;
+
     public sealed partial class GarmenixMgr : GarmenixMgrBase
 	{
         protected static bool _IsAppUpdateAvailable = false;
         private static LoginActionCache _loginActionActionCache = new LoginActionCache();
+
+        public GarmenixMgr() : base((int)Vars.GetEnvType(), Vars.GarmenixAccounts.GarmenixUsername, Vars.GarmenixAccounts.GarmenixPassword, Vars.GarmenixAccounts.GarmenixComData, null)
+        {
+        }
 
          protected override void RetrieveWebserviceMetaData(bool x_bForce)
         {
@@ -36,7 +45,7 @@ namespace ElviZa.Web
         {
             get
             {
-                return App.NeedUrlRedirectionToBackupServer;
+                return Vars.NeedUrlRedirectionToBackupServer;
             }
         }
 
@@ -49,12 +58,12 @@ namespace ElviZa.Web
 
         protected override string GetGarmenixServerUrl()
         {
-            return Vars.GarmenixServerUrl(GlobalApp.MainForm.CurrentEnvironment.EnvironmentTypeCode);
+            return Vars.GarmenixServerUrl(Vars.GetEnvType());
         }
 
         protected override string GetGarmenixServerBackupUrl()
         {
-            return Vars.GarmenixServerBackupUrl(GlobalApp.MainForm.CurrentEnvironment.EnvironmentTypeCode);
+            return Vars.GarmenixServerBackupUrl(Vars.GetEnvType());
         }
 
         protected override System.Net.ICredentials GetProxyCredentials()
@@ -75,25 +84,14 @@ namespace ElviZa.Web
 
             EbayUser clsNewUser = new EbayUser();
 
-            clsNewUser.UserId = x_EbayUser.UserId;
-            clsNewUser.UserEmail = x_EbayUser.UserEmail;
-            clsNewUser.UserRegistrationNumber = x_EbayUser.IdentityNumber;
-            clsNewUser.EiasToken = x_EbayUser.IdentityToken;
-            clsNewUser.UserEiasTokenExpiration = (DateTime)x_EbayUser.IdentityTokenExpiration.Inner;
-            clsNewUser.UserPhone = x_EbayUser.PhoneNumber;
-            clsNewUser.AddressInformation = ConvertToAddress(x_EbayUser.Address);
-            clsNewUser.UserRegistrationDate = (DateTime)x_EbayUser.RegisterDate.Inner;
+            UserType clsInfo = x_EbayUser.eBayUserInfo ?? new UserType();
 
-            clsNewUser.UserLastLogin = (DateTime)x_EbayUser.LastLoginDate.Inner;
-            clsNewUser.UserFirstName = x_EbayUser.FirstName;
-            clsNewUser.UserLastname = x_EbayUser.LastName;
-            clsNewUser.UserLastUpdate = (DateTime)x_EbayUser.LastUpdateDate.Inner;
-            clsNewUser.UserLocked = x_EbayUser.IsLocked;
-            clsNewUser.UserStatus = (int)x_EbayUser.Status;
-            clsNewUser.IsDeleted = x_EbayUser.IsDeleted;
-            clsNewUser.UserEbayPartnerToken = x_EbayUser.UserPartnerToken;
-            clsNewUser.UserEbayPartnerTokenExpiration = (DateTime)x_EbayUser.UserPartnerTokenExpiration;
-            clsNewUser.DatabaseID = x_EbayUser.Id;     
+            clsNewUser.EbayUsername = clsInfo.UserID;
+            clsNewUser.Email = clsInfo.Email;
+            clsNewUser.EIAS = clsInfo.EIASToken;
+            clsNewUser.SiteId = x_EbayUser.SiteID;
+            clsNewUser.RegDate = clsInfo.RegistrationDate;
+            clsNewUser.UserStatus = (int)clsInfo.Status;
 
             return clsNewUser;
         }
@@ -104,16 +102,16 @@ namespace ElviZa.Web
 
             var clsAdress = new Address();
 
-            clsAdress.Name = x_Address.Name;
-            clsAdress.Street = x_Address.Street;
-            clsAdress.Zip = x_Address.Zip;
-            clsAdress.City = x_Address.City;
-            clsAdress.State = x_Address.State;
-            clsAdress.Country = x_Address.Country;
-            clsAdress.IsAddressDirty = x_Address.IsAddressDirty;
-            clsAdress.AddressDataSource = x_Address.AddressDataSource;
-            clsAdress.Suite = x_Address.Suite;
-            clsAdress.Hometown = x_Address.Hometown;
+            clsAdress.Firstname = x_Address.Firstname;
+            clsAdress.Lastname = x_Address.Name;
+            clsAdress.Company = x_Address.Company;
+            clsAdress.Address1 = x_Address.Street1;
+            clsAdress.Zip = x_Address.PostalCode;
+            clsAdress.City = x_Address.CityName;
+            clsAdress.State = x_Address.StateOrProvince;
+            clsAdress.Country = x_Address.CountryName;
+            clsAdress.Address2 = x_Address.Street2;
+            clsAdress.Phone = x_Address.Phone;
 
             return clsAdress;
         }
@@ -124,16 +122,14 @@ namespace ElviZa.Web
 
             var clsAdress = new Address();
 
-            clsAdress.Name = x_Address.Name;
-            clsAdress.Street = x_Address.Street1;
+            clsAdress.Lastname = x_Address.Name;
+            clsAdress.Address1 = x_Address.Street1;
             clsAdress.Zip = x_Address.PostalCode;
             clsAdress.City = x_Address.CityName;
             clsAdress.State = x_Address.StateOrProvince;
             clsAdress.Country = x_Address.CountryName;
-            clsAdress.IsAddressDirty = x_Address.AddressOwner == eBayCodeSetUtils.GetValue<AddressOwnerCodeType>(AddressOwnerCodeType.eBay);
-            clsAdress.AddressDataSource = (int)eBayCodeSetUtils.GetValue<AddressSourceCodeType>(x_Address.AddressSource);
-            clsAdress.Suite = x_Address.Street2;
-            clsAdress.Hometown = x_Address.Hometown;
+            clsAdress.Address2 = x_Address.Street2;
+            clsAdress.Phone = x_Address.Phone;
 
             return clsAdress;
         }
@@ -157,7 +153,7 @@ namespace ElviZa.Web
             // Both eBay username and password must be set. If either is missing, no request is
             // made and the code EBAY_OFFICIAL_TIME_IN_PAST is returned together with the
             // UsernameIsEmpty message.
-            if (String.IsNullOrEmpty(Vars.EbayCredentials.eBayUsername) || String.IsNullOrEmpty(Vars.EbayCredentials.eBayPassword))
+            if (String.IsNullOrEmpty(Vars.GarmenixAccounts.EbayUsername) || String.IsNullOrEmpty(Vars.GarmenixAccounts.EbayPassword))
             {
                 x_Error = Common.Exception.UsernameIsEmpty;
                 return ErrorCodes.EBAY_OFFICIAL_TIME_IN_PAST;
@@ -176,7 +172,7 @@ namespace ElviZa.Web
                 var sRuname = string.Empty;
                 int iErrorCode = 0;
 
-                if (this.Login(Vars.GetEnvType(), LoginAction.MsgSystem, LoginAction2.None, ref sDID, ref sAID, ref sCID, ref sRuname, ref x_Error, ref iErrorCode))
+                if (this.Login(Vars.GetEnvType(), LoginAction.MsgSystem, LoginAction2.Default, ref sDID, ref sAID, ref sCID, ref sRuname, ref x_Error, ref iErrorCode))
                 {
                     ecRet = ErrorCodes.None;
                 }
@@ -196,15 +192,15 @@ namespace ElviZa.Web
                 {
                     // The web call succeeded, so the body is taken to be a
                     // VerifyCurrentAccountResult with an error code set.
-                    ecRet = (ErrorCodes)((VerifyCurrentAccountResult)rspmsg.Body).ErrorCode.Value;
+                    ecRet = (ErrorCodes)rspmsg.WebObjectContainer.ErrorCode;
                     // The outcome is cached before the token-expiry check below. That check only
                     // rewrites ecRet, so a later cached answer reads as success even when the
                     // token is near expiry.
-                    _loginActionActionCache.UpdateCachedItem(Vars.GetEnvType(), LoginAction.MsgSystem, LoginAction2.None, ecRet == ErrorCodes.None, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, (int)ecRet);
+                    _loginActionActionCache.UpdateCachedItem(Vars.GetEnvType(), LoginAction.MsgSystem, LoginAction2.Default, ecRet == ErrorCodes.None, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, (int)ecRet);
 
                     if (ecRet == ErrorCodes.None)
                     {
-                        DateTime dtExpire = Vars.GarmenixAccounts.GetCurrentAccount().EbayUser.UserEiasTokenExpiration;
+                        DateTime dtExpire = Vars.GarmenixAccounts.EbayUser.TokenExpiration;
 
                         // Example: with a token expiry of 20:00 and a current time of 12:01, 20:00
                         // minus 8 hours is 12:00, which is earlier than now, so
@@ -219,13 +215,13 @@ namespace ElviZa.Web
                         x_Error = ecRet.ToString();
                     }
                 }
-                else if (rspmsg?.Body is VerifyCurrentAccountResult)
+                else if (rspmsg?.WebObjectContainer != null)
                 {
-                    VerifyCurrentAccountResult res = (VerifyCurrentAccountResult)rspmsg.Body;
+                    WebObjectContainer res = rspmsg.WebObjectContainer;
 
-                    if (res.ErrorCode != null)
+                    if (res.ErrorCode != 0)
                     {
-                        ecRet = (ErrorCodes)res.ErrorCode.Value;
+                        ecRet = (ErrorCodes)res.ErrorCode;
                         x_Error = ecRet.ToString();
                     }
                     else
@@ -235,7 +231,7 @@ namespace ElviZa.Web
                         ecRet = ErrorCodes.NETWORK_ERROR;
                     }
 
-                    _loginActionActionCache.UpdateCachedItem(Vars.GetEnvType(), LoginAction.MsgSystem, LoginAction2.None, ecRet == ErrorCodes.None, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, (int)ecRet);
+                    _loginActionActionCache.UpdateCachedItem(Vars.GetEnvType(), LoginAction.MsgSystem, LoginAction2.Default, ecRet == ErrorCodes.None, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, (int)ecRet);
                 }
                 else
                 {
@@ -319,12 +315,12 @@ namespace ElviZa.Web
                 // For an action with no cache entry yet, the cache's Login falls through to a
                 // fresh GarmenixMgr.Login. That call goes to the server because a missing entry counts
                 // as expired.
-                _loginActionActionCache.Login(Vars.GetEnvType(), action, LoginAction2.None, ref did, ref aid, ref cid, ref runame, ref error, ref errcode);
+                _loginActionActionCache.Login(Vars.GetEnvType(), action, LoginAction2.Default, ref did, ref aid, ref cid, ref runame, ref error, ref errcode);
             }
 
             // After the loop, MsgSystem is recorded as a success with error code 0, whatever the
             // loop returned.
-            _loginActionActionCache.UpdateCachedItem(Vars.GetEnvType(), LoginAction.MsgSystem, LoginAction2.None, true, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, 0);
+            _loginActionActionCache.UpdateCachedItem(Vars.GetEnvType(), LoginAction.MsgSystem, LoginAction2.Default, true, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, 0);
 
             return true;
         }
@@ -392,38 +388,34 @@ namespace ElviZa.Web
             // use cached EbaySessionManager object rather than allocating memory and network bandwidth all the time
             EbaySessionManager esm = null;
 
-            if (GlobalApp.MainForm.Dispatcher != null)
+            if (GlobalApp.SessionManager != null)
             {
-                esm = GlobalApp.MainForm.Dispatcher.SessionManager;
+                esm = GlobalApp.SessionManager;
             }
 
             // The environment is inferred from the URL. Only the exact Firstnet URL means
             // Production; any other URL, including the backup URL, means Sandbox.
-            var et = Config.Vars.GarmenixServerFirstnetUrl == sGarmenixUrl ? EnvironmentTypeTypeCode.Production : EnvironmentTypeTypeCode.Sandbox;
-            if (esm == null) esm = BLL.Managers.EbaySessionManager.GetEaysSessionManager(et);
+            var et = Vars.GarmenixServerFirstnetUrl == sGarmenixUrl ? EnvironmentTypeTypeCode.Production : EnvironmentTypeTypeCode.Sandbox;
+            if (esm == null) esm = new EbaySessionManager();
 
-            IEbayMessageResponseReceiver response;
+            GetUserResponseType response;
             IeBayUser user;
-            eBay.Service.Util.EbayRequest request = new eBay.Service.Util.EbayRequest();
 
             switch (x_LoginAction)
             {
                 case LoginAction.EbayXXX:
-                    request.ApiCall = "GetUser";
-                    esm.JobId = "Login";
+                    response = ElviZa.BLL.Utilities.EBayUtils.EbayAPIWrapper.Instance.GetUserInfo(esm.EbayUserID);
+                    user = new eBayUser() { eBayUserInfo = response.User };
 
-                    esm.MakeRequest(request, out response);
-                    user = (IeBayUser)response.UserObjectResponse;
-
-                    x_sError = response.ErrorMessage;
-                    x_ErrorCode = (int)response.ErrorCode;
+                    x_sError = response.Errors != null && response.Errors.Count > 0 ? response.Errors[0].LongMessage : string.Empty;
+                    x_ErrorCode = response.Ack == AckCodeType.Success ? (int)ErrorCodes.None : (int)ErrorCodes.Unkown;
 
                     if (x_ErrorCode == (int)ErrorCodes.None)
                     {
                         // On success the eBay user is registered with the service using the token
                         // from the response. The result of that registration does not change the
                         // return value, but it may overwrite x_sError.
-                        RegisterEbayUser(user, response.EiasToken, (DateTime)user.IdentityTokenExpiration.Inner, ref x_sError);
+                        RegisterEbayUser(user, response.User.EIASToken, Vars.GarmenixAccounts.EbayUser?.TokenExpiration ?? Vars.NullDate, ref x_sError);
                         return true;
                     }
                     else
@@ -440,7 +432,6 @@ namespace ElviZa.Web
                     x_CID = Vars.GarmenixAccounts.GarmenixCID;
                     x_Runame = Vars.GarmenixAccounts.GarmenixRUname;
 
-                    esm.JobId ="Login";
                     var bResult = WebserviceLogin(out sDID, out sAID, out sCID, out sRuname, out string error, out ErrorCodes ec);
 
                     // A login that reports UNREGISTERED_DEVELOPER still returns bResult. In that
@@ -484,9 +475,6 @@ namespace ElviZa.Web
         internal bool StartupCheck(ref StartupCheck x_StartupCheck, ref string x_sError)
         {
             WebMessage reqmsg = this.CreateWebMessage("StartupCheck");
-            var reqbody = new StartupCheckParameters();
-
-            reqmsg.Body = reqbody;
             WebMessage rspmsg;
 
             if (this.MakeRequest(false, reqmsg, out rspmsg, ref x_sError))
@@ -494,15 +482,15 @@ namespace ElviZa.Web
                 // We take the results as they are, even if they are valid only in exceptional cases.
                 // The request was processed correctly, the users' account status was found to be insufficient,
                 // and that is the result of this request. It is not an error in the web message processing.
-                x_StartupCheck = (StartupCheck)((StartupCheckResult)rspmsg.Body).StartupCheck.Value;
+                x_StartupCheck = rspmsg.WebObjectContainer.StartupCheck;
                 return true;
             }
             else
             {
-                if (rspmsg?.Body is StartupCheckResult)
+                if (rspmsg?.WebObjectContainer != null)
                 {
                     x_sError = Common.Exception.AuctionStudioConnectWebMethodFailed;
-                    x_StartupCheck = AuctionStudioWeb.StartupCheck.Unavailable;
+                    x_StartupCheck = null;
 
                     // The server answered but reported a failure. The check is marked Unavailable,
                     // the connect-failed message is set, and true is still returned.
@@ -512,7 +500,7 @@ namespace ElviZa.Web
                 {
                     // This is a result of an error in the request processing and
                     // not to be confused with the normal bad StartupCheck.
-                    x_StartupCheck = AuctionStudioWeb.StartupCheck.Unavailable;
+                    x_StartupCheck = null;
                     return false;
                 }
             }
@@ -525,11 +513,7 @@ namespace ElviZa.Web
         internal bool LogActions(string x_EbayUsername, string x_EbayEISA, ArrayList x_Actions, ref string x_sError)
         {
             WebMessage reqmsg = CreateWebMessage(x_EbayUsername, x_EbayEISA, "LogActions");
-            var reqbody = new LogActionsParameters();
-
-            reqbody.Actions = x_Actions;
-
-            reqmsg.Body = reqbody;
+            reqmsg.Add(new LogActionCollection((LogAction[])x_Actions.ToArray(typeof(LogAction))));
             WebMessage rspmsg;
 
             if (this.MakeRequest(x_EbayUsername, false, reqmsg, out rspmsg, ref x_sError))
@@ -580,8 +564,8 @@ namespace ElviZa.Web
             EbayUser AppUser = ConvertToEbayUser(x_AppUser);
             // The token and expiry passed in replace the identity token fields copied from
             // x_AppUser.
-            AppUser.EiasToken = x_sApiToken;
-            AppUser.UserEiasTokenExpiration = x_TokenExpirationDate;
+            AppUser.Token = x_sApiToken;
+            AppUser.TokenExpiration = x_TokenExpirationDate;
 
             return RegisterEbayUser(AppUser, ref x_sError);
         }
@@ -592,16 +576,11 @@ namespace ElviZa.Web
         private bool RegisterEbayUser(EbayUser x_AppUser, ref string x_sError)
         {
             WebMessage reqmsg = CreateWebMessage("RegisterEbayUser");
-            var reqbody = new RegisterEbayUserParameters();
-
-            reqbody.AppUser = x_AppUser;
+            reqmsg.Add(x_AppUser);
 
             // We must do this for RegisterEbayUser because then (the currently) 
             // default user is not known by the dispatcher. 
-            reqbody.Password = reqbody.AppUser.EiasToken;
-            reqbody.EncryptedOrHashedPassword = reqbody.Password;
-
-            reqmsg.Body = reqbody;
+            reqmsg.GetCredentials().Password = x_AppUser.Token;
             WebMessage rspmsg;
 
             if (this.MakeRequest(true, reqmsg, out rspmsg, ref x_sError))
@@ -618,11 +597,7 @@ namespace ElviZa.Web
         internal bool UnregisterEbayUser(string x_sEbayUsername, ref string x_sError)
         {
             WebMessage reqmsg = this.CreateWebMessage("UnregisterEbayUser");
-            var reqbody = new UnregisterEbayUserParameters();
-
-            reqbody.EbayUsername = x_sEbayUsername;
-
-            reqmsg.Body = reqbody;
+            reqmsg.WebObjectContainer.EbayUsername = x_sEbayUsername;
             WebMessage rspmsg;
 
             if (this.MakeRequest(false, reqmsg, out rspmsg, ref x_sError))
@@ -655,29 +630,22 @@ namespace ElviZa.Web
             if (ReReg)
             {
                 // ReReg selects the CreateALTAccount command. The body is the same in both cases.
-                reqmsg = this.CreateWebMessage(UserAcount.Username, UserAcount.EncryptedPassword, "CreateALTAccount");
+                reqmsg = this.CreateWebMessage(UserAcount.Username, UserAcount.Password, "CreateALTAccount");
             }
             else
             {
-                reqmsg = this.CreateWebMessage(UserAcount.Username, UserAcount.EncryptedPassword, "CreateAccount");
+                reqmsg = this.CreateWebMessage(UserAcount.Username, UserAcount.Password, "CreateAccount");
             }
 
-            var reqbody = new CreateAccountParameters();
-            reqbody.UserAccount = UserAcount;
-            reqmsg.Body = reqbody;
+            reqmsg.Add(UserAcount);
             WebMessage rspmsg;
 
             // Account creation is sent anonymously, because the account does not exist yet.
             if (this.MakeRequest(true, reqmsg, out rspmsg, ref x_sError) == false)
             {
-                if (rspmsg?.Body is CreateAccountResult)
+                if (rspmsg?.WebObjectContainer != null)
                 {
-                    CreateAccountResult res = (CreateAccountResult)rspmsg.Body;
-
-                    if (res.UsernameAvailable != null)
-                    {
-                        UsernameAvailable = res.UsernameAvailable.Value;
-                    }
+                    UsernameAvailable = rspmsg.WebObjectContainer.UsernameAvailable;
                 }
                 else
                 {
@@ -698,7 +666,7 @@ namespace ElviZa.Web
             }
             else
             {
-                if (UserAcount.Username == Vars.EbayCredentials.eBayUsername)
+                if (UserAcount.Username == Vars.GarmenixAccounts.EbayUsername)
                 {
                     // Only do this if it is the current account.
                     this.SaveGarmenixAccountData(UserAcount);
@@ -711,10 +679,8 @@ namespace ElviZa.Web
 
         internal bool UpdateAccount(GarmenixAccount UserAcount, ref string x_sError)
         {
-            WebMessage reqmsg = this.CreateWebMessage(UserAcount.Username, UserAcount.EncryptedPassword, "UpdateAccount");
-            var reqbody = new UpdateAccountParameters();
-            reqbody.UserAccount = UserAcount;
-            reqmsg.Body = reqbody;
+            WebMessage reqmsg = this.CreateWebMessage(UserAcount.Username, UserAcount.Password, "UpdateAccount");
+            reqmsg.Add(UserAcount);
             WebMessage rspmsg;
 
             // The local account data is kept only when the server accepted the update.
@@ -730,11 +696,7 @@ namespace ElviZa.Web
         private bool LockGarmenixAccount(Guid x_GarmenixAccountId, ref string x_sError)
         {
             WebMessage reqmsg = this.CreateWebMessage("LockGarmenixAccount");
-            var reqbody = new LockGarmenixAccountParameters();
-
-            reqbody.GarmenixAccountId = x_GarmenixAccountId;
-
-            reqmsg.Body = reqbody;
+            reqmsg.WebObjectContainer.ExtendedCommand = new ExtendedCommand() { Cmd = ExtendedCmd.LockGarmenixAcount.ToString(), ID = x_GarmenixAccountId };
             WebMessage rspmsg;
 
             if (this.MakeRequest(false, reqmsg, out rspmsg, ref x_sError))
@@ -751,11 +713,7 @@ namespace ElviZa.Web
         private bool LockEbayAccount(string x_sEbayUserId, ref string x_sError)
         {
             WebMessage reqmsg = this.CreateWebMessage("LockEbayAccount");
-            var reqbody = new LockEbayAccountParameters();
-
-            reqbody.EbayUserId = x_sEbayUserId;
-
-            reqmsg.Body = reqbody;
+            reqmsg.WebObjectContainer.ExtendedCommand = new ExtendedCommand() { Cmd = ExtendedCmd.LockEbayAccount.ToString(), EbayUserId = x_sEbayUserId };
             WebMessage rspmsg;
 
             if (this.MakeRequest(false, reqmsg, out rspmsg, ref x_sError))
@@ -782,8 +740,7 @@ namespace ElviZa.Web
 
             try
             {
-                var con = GlobalApp.Connection;
-                con?.ExecuteSQL("UPDATE APSACCOUNT SET APSCOMDATA = NULL");
+                GlobalApp.ExecuteSQL("UPDATE APSACCOUNT SET APSCOMDATA = NULL");
                 // The three check timestamps are reset to now only after the database update. If
                 // the update throws, they keep their old values.
                 Vars.GarmeNixEspCheck1 = Vars.CurrentTime;
@@ -888,7 +845,8 @@ namespace ElviZa.Web
 
         private void SaveGarmenixAccountData(GarmenixAccount x_AccountData)
         {
-            //Normally no need to Save it as the object is owned by GarmenixMgr so any updates inside the object will be reflected in the instance of the GarmenixMgr...
+            //Only kept in memory: the account data as last sent to the service, which a re-registration reuses
+            Vars.GarmenixAccounts.Account = x_AccountData;
         }
 
         /// <summary>
@@ -899,17 +857,16 @@ namespace ElviZa.Web
         {
             // An existing server account is reused with the current eBay login. If there is none,
             // a clone of the current account with empty ComData is created.
-            var NewUser = GarmenixAccount.FetchAccount(Vars.GarmenixAccounts.GarmenixUsername);
+            var NewUser = Vars.GarmenixAccounts.Account;
 
             if (NewUser != null)
             {
-                NewUser.EbayUsername = Vars.GarmenixAccounts.EbayUsername;
-                NewUser.EbayPassword = Vars.GarmenixAccounts.EbayPassword;
+                NewUser.Username = Vars.GarmenixAccounts.EbayUsername;
+                NewUser.Password = Vars.GarmenixAccounts.EbayPassword;
             }
             else
             {
                 NewUser = Vars.GarmenixAccounts.GetNewAccountClone();
-                NewUser.GarmenixComData = string.Empty;
             }
 
             var UsernameAvailable = false;
@@ -949,7 +906,7 @@ namespace ElviZa.Web
             if (Vars.GarmenixAccounts.GarmenixUsername == Vars.GarmenixAccounts.EbayUsername)        //if current one, we even re-register further
             {
                 sError = null;
-                if (this.RegisterEbayUser(GlobalApp.LoggedInUser.AppUser, GlobalApp.LoggedInUser.ApiToken, GlobalApp.LoggedInUser.ApiTokenExpiration, ref sError) == false)
+                if (this.RegisterEbayUser(Vars.GarmenixAccounts.EbayUser, ref sError) == false)
                 {
                     if (!string.IsNullOrEmpty(sError))
                     {
@@ -965,7 +922,7 @@ namespace ElviZa.Web
                     return false;
                 }
 
-                Vars.GarmenixAccounts.EbayPassword = GlobalApp.LoggedInUser.ApiToken;
+                Vars.GarmenixAccounts.EbayPassword = Vars.GarmenixAccounts.EbayUser.Token;
             }
             else
             {
@@ -992,27 +949,21 @@ namespace ElviZa.Web
             // We switched account, but GARMENIX was not able to do so.
 
             var NewUser = Vars.GarmenixAccounts.GetNewAccountClone();
-            // The default currency is captured before any lookups, so the account is reset to the
-            // currency of the selected country.
-            Currency startDefaultCurrency = GlobalApp.SelectedAccount.Country.DefaultCurrency;
 
-            if (!string.IsNullOrEmpty(GlobalApp.Countries.SyncStatus.eBaySeller))
+            if (!string.IsNullOrEmpty(GlobalApp.EbaySeller))
             {
-                NewUser.EbayUsername = GlobalApp.Countries.SyncStatus.eBaySeller;
+                NewUser.Username = GlobalApp.EbaySeller;
             }
             else
             {
                 string sErr = "";
-                // GetUser is expected to fill SyncStatus.eBaySeller. If it is still empty
+                // eBay's record of the seller is asked for; if the session still names no seller
                 // afterwards, the clone keeps its existing username.
-                if (GlobalApp.eBayService.GetUser(ref sErr) != null)
+                if (GlobalApp.GetEbayUser(ref sErr) != null)
                 {
-                    NewUser.EbayUsername = GlobalApp.Countries.SyncStatus.eBaySeller;
+                    NewUser.Username = GlobalApp.EbaySeller;
                 }
             }
-
-            NewUser.EbayXml.HasDoneVersionCheck = false;    //must request version again
-            NewUser.ViewDefaultCurrencyID = startDefaultCurrency.CurrencyId;  //reset Usercurrency so that new countries table is loaded on next run
 
             bool UsernameAvailable = false;
 
@@ -1038,9 +989,7 @@ namespace ElviZa.Web
 
             sError = null;
             if (RegisterEbayUser(
-                                    GlobalApp.LoggedInUser.AppUser, 
-                                    GlobalApp.LoggedInUser.ApiToken, 
-                                    GlobalApp.LoggedInUser.ApiTokenExpiration, 
+                                    Vars.GarmenixAccounts.EbayUser, 
                                     ref sError) == false)
             {
                 if (!string.IsNullOrEmpty(sError))
@@ -1060,7 +1009,6 @@ namespace ElviZa.Web
             Vars.GarmenixErrorsOccurred = false;
             GlobalApp.ProcessPendingGarmenixActions();
 
-            NewUser.CloseConnection();
             this.RequestDeveloperDataToken(true);
         }
 
@@ -1076,7 +1024,7 @@ namespace ElviZa.Web
             try
             {
                 string sSeperator = $"\n{new string('\u2014', 30)} {DateTime.Now.ToString(Vars.DateTimeFormatDateTimeLong)} {new string('\u2014', 30)}\n";
-                var sLatestNews = GlobalApp.GetCommonUrl("dispatcher").GetContent(Common.Url.Targets.Dispatcher_LatestNews);
+                var sLatestNews = GlobalApp.GetLatestNews();
                 // The comparison is against _GeneralInfo, which already includes the separator. A
                 // prefixed value never equals the raw news, so any non-empty news replaces it.
                 var bNeedToDisplay = (sLatestNews != _GeneralInfo) && (sLatestNews.Length > 0);
@@ -1086,7 +1034,7 @@ namespace ElviZa.Web
                     _GeneralInfo = sSeperator + sLatestNews;
                 }
             }
-            catch (Utils.Web.ConnectionFailedException)
+            catch (System.Net.Sockets.SocketException)
             {
                 return;
             }
@@ -1118,7 +1066,7 @@ namespace ElviZa.Web
                 // failure path.
                 if (ErrorMsg.Length > 0)
                 {
-                    MsgBox.Show(x_MsgBoxOwner, ErrorMsg, 
+                    MessageBox.Show(x_MsgBoxOwner, ErrorMsg, 
                         "Auction Studio", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
                 }
                 return false;
@@ -1135,7 +1083,7 @@ namespace ElviZa.Web
             {
                 if (ErrorMsg.Length > 0)
                 {
-                    x_Sph.AddWarn(ErrorMsg);
+                    x_Sph.AppendMessage(ErrorMsg, StatusMessageSeverities.Warning);
                 }
                 return false;
             }
@@ -1186,7 +1134,7 @@ namespace ElviZa.Web
                 // This webservice call cost something every time and thats why we have to be very
                 // carefull about its usage. We use the results for every webservice call from now on
                 // so we do not have loose data if we do unneccessary Garmenix logins, we just renew identical data.
-                if (!GlobalApp.GarmenixMgr.Login(GlobalApp.MainForm.CurrentEnvironment.EnvironmentTypeCode, x_Action, LoginAction2.None, ref sDID, ref sAID, ref sCID, ref sRunameTemp, ref sError, ref iErrorCode))
+                if (!GlobalApp.GarmenixMgr.Login(Vars.GetEnvType(), x_Action, LoginAction2.Default, ref sDID, ref sAID, ref sCID, ref sRunameTemp, ref sError, ref iErrorCode))
                 {
                     x_Error = sError;
                     return false;
@@ -1330,7 +1278,7 @@ namespace ElviZa.Web
 
     public abstract class GarmenixMgrBase
     {
-        private log4net.ILog log = LogHelper.GetLogger();
+        private log4net.ILog log = LogManager.GetLogger(typeof(GarmenixMgrBase));
 
         protected System.Diagnostics.BooleanSwitch _TraceGarmenixResponse;
         private string _sGuestAccount;
@@ -1339,6 +1287,7 @@ namespace ElviZa.Web
 
         private string _sGarmenixUrl;
         private string _sGarmenixBackupUrl;
+        private string _sEncryptionPassword;
 
         /// <summary>
         /// Static, so the choice between primary and backup is shared by all instances. It is
@@ -1462,11 +1411,11 @@ namespace ElviZa.Web
 
         private bool CheckWebService(string x_Url)
         {
-            var bSuccess = FraNetUtils.InspectUrl(x_Url, Vars.Url_AppAvailabilityMonitorCheckResponseExpectedResult, Vars.WebserviceAvailabilityTimeout);
+            var bSuccess = Common.FraNetUtils.InspectUrl(x_Url, Vars.Url_AppAvailabilityMonitorCheckResponseExpectedResult, Vars.WebserviceAvailabilityTimeout);
 
-            KeyValuePair<FraNetUtils.ConnectState, string> nv = bSuccess.Value;
+            KeyValuePair<Common.FraNetUtils.ConnectState, string> nv = bSuccess.Value;
 
-            if (nv.Key == FraNetUtils.ConnectState.InspectionSuccessful)
+            if (nv.Key == Common.FraNetUtils.ConnectState.InspectionSuccessful)
             {
                 // The service returns "True" or "False" as text. Convert.ToBoolean throws on any
                 // other text, and UpdateUrlStatus catches that.
@@ -1529,27 +1478,25 @@ namespace ElviZa.Web
                 sEncryptionPassword = Vars.DefaultEncryptionPassword;
             }
 
-            wm = WebMessage.CreateUpstreamMessage(Vars.ApplicationID, x_sCommand, "1.0");
-            wm.Auth = new AuthModule("", "");
-            wm.Auth.Username = x_sUsername;
-            wm.Auth.Password = x_sPassword;
+            wm = new WebMessage() { WebObjectContainer = new WebObjectContainer() };
+            wm.Add(new Credentials(x_sUsername, x_sPassword, x_sCommand));
 
             // When ComData exists, it identifies the session, and the password below is left
             // unencrypted.
             if (string.IsNullOrEmpty(Vars.GarmenixAccounts.GarmenixComData) == false)
             {
-                wm.Auth.ComData = Vars.GarmenixAccounts.GarmenixComData;
+                wm.WebObjectContainer.ComData = Vars.GarmenixAccounts.GarmenixComData;
             }
 
             // Encryption is applied only when automatic backup switching is off. With switching
             // on, the password is sent exactly as passed.
             if (AutoswitchToBackupServer == false)
             {
-                wm.Auth.EncryptionPassword = sEncryptionPassword;
+                _sEncryptionPassword = sEncryptionPassword;
 
                 if (string.IsNullOrEmpty(Vars.GarmenixAccounts.GarmenixComData))
                 {
-                    wm.Auth.Password = Vars.Encrypt(x_sPassword, sEncryptionPassword);
+                    wm.GetCredentials().Password = Vars.Encrypt(x_sPassword, sEncryptionPassword);
                 }
             }
 
@@ -1561,7 +1508,7 @@ namespace ElviZa.Web
         /// </summary>
         internal virtual bool MakeRequest(bool x_bAnonymousRequest, WebMessage x_RequestMessage, out WebMessage x_ResponseMessage, ref string Error)
         {
-            return MakeRequest(x_RequestMessage.Name, x_bAnonymousRequest, x_RequestMessage, out x_ResponseMessage, ref Error);
+            return MakeRequest(x_RequestMessage.GetCredentials().Command, x_bAnonymousRequest, x_RequestMessage, out x_ResponseMessage, ref Error);
         }
 
         /// <summary>
@@ -1570,10 +1517,6 @@ namespace ElviZa.Web
         /// </summary>
         internal virtual bool MakeRequest(string x_CallName, bool x_bAnonymousRequest, WebMessage x_RequestMessage, out WebMessage x_ResponseMessage, ref string Error)
         {
-            // With this key Garmenix can reject the request if there are too many request from the same user under
-            // this Ebay id. I decided not to use this key, but left it here.
-            x_RequestMessage.AppKey = "";
-
             // This base method should not be called directly, but rather through the MakeRequest method of
             // the derived class. That method can do some additional work, like error notification e.g
 
@@ -1588,21 +1531,25 @@ namespace ElviZa.Web
                 try
                 {
                     bool bMethodSucceed;
+                    string sResponseXml = null;
+                    string sError = null;
 
                     proxy = CreateServiceProxy();
 
                     if (x_bAnonymousRequest)
                     {
-                        bMethodSucceed = proxy.RequestAnonymous(x_RequestMessage.Name, x_RequestMessage, out x_ResponseMessage);
+                        bMethodSucceed = proxy.ProcessRequest(null, x_RequestMessage.GetEncryptedXml(_sEncryptionPassword), ref sResponseXml, ref sError);
                     }
                     else
                     {
-                        bMethodSucceed = proxy.Request(x_RequestMessage.Name, x_RequestMessage, out x_ResponseMessage);
+                        bMethodSucceed = proxy.ProcessRequest(x_RequestMessage.GetCredentials().Username, x_RequestMessage.GetEncryptedXml(_sEncryptionPassword), ref sResponseXml, ref sError);
                     }
 
-                    // A missing response is thrown so that it goes through the same retry and
+                    x_ResponseMessage = string.IsNullOrEmpty(sResponseXml) ? null : new WebMessage(sResponseXml, _sEncryptionPassword, x_CallName);
+
+                    // A missing or unreadable response is thrown so that it goes through the same retry and
                     // error handling as a transport failure.
-                    if (x_ResponseMessage is null)
+                    if (x_ResponseMessage?.WebObjectContainer is null)
                     {
                         throw new NullReferenceException();
                     }
@@ -1622,11 +1569,11 @@ namespace ElviZa.Web
                         // The message sending has succeeded normally, but the message body might contain
                         // an error message. In this case the returned message body type should of course
                         // be one of the ...Result types.
-                        if (x_ResponseMessage.Body is CommonResult)
+                        if (x_ResponseMessage.WebObjectContainer.ErrorCode != 0 || !string.IsNullOrEmpty(x_ResponseMessage.WebObjectContainer.ErrorLog))
                         {
-                            Error = ((CommonResult)x_ResponseMessage.Body).ErrorMessage;
+                            Error = x_ResponseMessage.WebObjectContainer.ErrorLog;
 
-                            var ret = ((CommonResult)x_ResponseMessage.Body).ErrorCode;
+                            int? ret = x_ResponseMessage.WebObjectContainer.ErrorCode;
 
                             if (ret != null)
                             {
@@ -1706,7 +1653,7 @@ namespace ElviZa.Web
                 return false;
             }
 
-            if (ex is ConnectionFailedException)
+            if (ex is System.Net.Sockets.SocketException)
             {
                 //one more retry; then check for the primary url status again...
                 UpdateUrlStatus();
@@ -1729,7 +1676,7 @@ namespace ElviZa.Web
             {
                 // In AlwaysBackup mode, web errors re-probe the server instead of waiting. In
                 // other modes they wait _CallRetryDelay seconds before retrying.
-                if (Configuration.Config.GarmenixServerMode == GarmenixServerModes.AlwaysBackup)
+                if (Vars.GarmenixServerMode == GarmenixServerModes.AlwaysBackup)
                 {
                     UpdateUrlStatus();
 
@@ -1758,7 +1705,7 @@ namespace ElviZa.Web
             {
                 string errStr;
 
-                if (ex is ConnectionFailedException)
+                if (ex is System.Net.Sockets.SocketException)
                 {
                     errStr = Common.Exception.WarningNetworkIsDownOrNoDataServerResponse;
                 }
@@ -1808,7 +1755,7 @@ namespace ElviZa.Web
                         {
                             errStr = Common.Exception.WarningAppServerXmlExceptionNotReadable + Environment.NewLine + ex.Message;
                         }
-                        else if (ex is NoBodyException)
+                        else if (ex is NullReferenceException)
                         {
                             errStr = Common.Exception.WarningAppServerNoBodyException;
                         }
@@ -1937,10 +1884,10 @@ namespace ElviZa.Web
                 return;
             }
 
-            if ((x_Ex is System.Net.WebException) || (x_Ex is ConnectionFailedException))
+            if ((x_Ex is System.Net.WebException) || (x_Ex is System.Net.Sockets.SocketException))
             {
                 // In AlwaysBackup mode, network failures are expected and are not counted.
-                if (Configuration.Config.GarmenixServerMode == GarmenixServerModes.AlwaysBackup)
+                if (Vars.GarmenixServerMode == GarmenixServerModes.AlwaysBackup)
                 {
                     return;
                 }
