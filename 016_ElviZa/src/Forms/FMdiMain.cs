@@ -762,17 +762,21 @@ namespace ElviZa.Forms {
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected override bool ProcessCmdKey(ref Message msg, Keys keyData){
-			return true;
+			return base.ProcessCmdKey(ref msg, keyData);
 		}
 		#endregion
 		
 		#region WndProc
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected override void WndProc(ref Message m){
+			base.WndProc(ref m);
 		}
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected override void Dispose(bool disposing){
+			if (disposing && (components != null))
+				components.Dispose();
+			base.Dispose(disposing);
 		}
 		#endregion
 		#endregion
