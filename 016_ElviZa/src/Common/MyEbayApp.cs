@@ -66,6 +66,8 @@ namespace ElviZa.Common
 
 		private EbayConfiguration _EbayConfig;
 
+		private EntityCollection _DbUserList;
+
 		private static MyEbayApp _Instance;
 
 		private StatusPublisher _StatusPublisher;
@@ -300,9 +302,10 @@ namespace ElviZa.Common
 		/// </summary>
 		public bool UpdateConfig()
 		{
-			using (DataAccessAdapter adapter = AE.CreateNewAdapter() as DataAccessAdapter)
+			using (DataAccessAdapter adapter = new DataAccessAdapter())
 			{
-				EnvironmentEntity env = new EnvironmentEntity(this.EbayConfig.EnvironmentID, adapter);
+				EnvironmentEntity env = new EnvironmentEntity(EbaySessionMgr.EnvId);
+				adapter.FetchEntity(env);
 				// If the current environment no longer exists in the database, this falls back to
 				// the last used environment.
 				if (env.IsNew)
@@ -316,10 +319,13 @@ namespace ElviZa.Common
 		{
 			RelationPredicateBucket filterDbUser = new RelationPredicateBucket();
 			// Only non-deleted users of the current environment are loaded; the result replaces
-			// EbayConfig.UserList.
-			filterDbUser.PredicateExpression.Add(DbuserFields.EnvironmentID == EbayConfig.EnvironmentID);
+			// DbUserList.
+			filterDbUser.PredicateExpression.Add(DbuserFields.EnvironmentID == EbaySessionMgr.EnvId);
 			filterDbUser.PredicateExpression.Add(DbuserFields.IsDeleted == false);
-			DbUserList = AE.GetEntityCollection<EntityCollection>(filterDbUser, FMain.GetInstance());
+			EntityCollection users = new EntityCollection(new ElviZa.DAL.FactoryClasses.DbuserEntityFactory());
+			using (DataAccessAdapter adapter = new DataAccessAdapter())
+				adapter.FetchEntityCollection(users, filterDbUser);
+			DbUserList = users;
 		}
 
 		/// <summary>
@@ -361,11 +367,11 @@ namespace ElviZa.Common
 
 		private static EnvironmentEntity LoadLastEnviornment()
 		{
-			EnvironmentEntity env = DBUtils.LoadLastUsedEnviornment(false);
+			EnvironmentEntity env = Global.EbaySessionMgr.EnvironmentMgr.LoadDefaultEnvironment();
 			// save last used environment
-			AppSettings.Default.PreviousEnvironmentId = env.ID;
-			AppSettings.Default.CurrentEnvironmentId = env.ID;
-			AppSettings.Default.Save();
+			Properties.Settings.Default.PreviousEnvironmentId = env.ID;
+			Properties.Settings.Default.CurrentEnvironmentId = env.ID;
+			Properties.Settings.Default.Save();
 
 			return env;
 
@@ -394,19 +400,19 @@ namespace ElviZa.Common
 		public void SwitchUser(int appUserId)
 		{
 			// save last used user id
-			AppSettings.Default.PreviousUserId = MyEbayApp.Instance.EbayConfig.EbayUser.UserId;
-			AppSettings.Default.Save();
+			Properties.Settings.Default.PreviousUserId = EbaySessionMgr.ActiveDBUserID;
+			Properties.Settings.Default.Save();
 
 			// and save current: user id AND environment
-			AppSettings.Default.CurrentUserId = appUserId;
+			Properties.Settings.Default.CurrentUserId = appUserId;
 			// Keeps the stored environment in step with the configuration, so the next start
 			// restores this user in the right environment.
-			if (AppSettings.Default.CurrentEnvironmentId != EbayConfig.EnvironmentEnvironmentId)
-				AppSettings.Default.CurrentEnvironmentId = EbayConfig.EnvironmentEnvironmentId;
+			if (Properties.Settings.Default.CurrentEnvironmentId != EbaySessionMgr.EnvId)
+				Properties.Settings.Default.CurrentEnvironmentId = EbaySessionMgr.EnvId;
 
-			AppSettings.Default.Save();
+			Properties.Settings.Default.Save();
 
-			EbayConfig.SetCurrentUserID(appUserId);
+			EbaySessionMgr.SwitchUser(appUserId);
 		}
 
 		/// <summary>
@@ -420,13 +426,13 @@ namespace ElviZa.Common
 			// environment's configuration replaces them.
 			MyEbayApp.Instance.SaveCurrentSettings();
 
-			EnvironmentEntity env = DBUtils.LoadEnviornment(x_EnvId);
+			EnvironmentEntity env = EbaySessionMgr.EnvironmentMgr.LoadEnvironment(x_EnvId);
 
 			if (MyEbayApp.LoadConfig(env))
 			{
 				MyEbayApp.Instance.EbayConfig.UpdateAppSettings();
 				StatusPanel.GetInstance().SetActiveLocation();
-				AE.Instance.OnRefresh();
+				OnRefresh();
 
 				result = true;
 			}
@@ -436,7 +442,7 @@ namespace ElviZa.Common
 				// so callers should treat the app state as uncertain.
 				string sMsg = "Failed loading environment '" + env.Description + "'.";
 				MessageBox.Show(sMsg);
-				AE.AppStatusUpdate(sMsg);
+				UpdateStatus(sMsg, 0);
 			}
 
 			return result;
@@ -445,13 +451,13 @@ namespace ElviZa.Common
 		public void SwitchSite(SiteIdEnum siteId)
 		{
 			// save last used user id
-			AppSettings.Default.PreviousUserId = MyEbayApp.Instance.EbayConfig.EbayUser.UserId;
-			AppSettings.Default.Save();
+			Properties.Settings.Default.PreviousUserId = EbaySessionMgr.ActiveDBUserID;
+			Properties.Settings.Default.Save();
 
 			// and save current: user id AND environment
-			AppSettings.Default.CurrentUserId = MyEbayApp.Instance.EbayConfig.CurrentUserId;
-			AppSettings.Default.CurrentSiteId = siteId;
-			AppSettings.Default.Save();
+			Properties.Settings.Default.CurrentUserId = EbaySessionMgr.ActiveDBUserID;
+			Properties.Settings.Default.CurrentSiteId = siteId;
+			Properties.Settings.Default.Save();
 
 			EbayConfig.SetCurrentSite(siteId);
 		}
@@ -463,7 +469,7 @@ namespace ElviZa.Common
 		/// <returns></returns>
 		public int GetEbayUserDBID(int x_DBUserDBID)
 		{
-			foreach (DbuserEntity user in EbayConfig.UserList)
+			foreach (DbuserEntity user in DbUserList)
 			{
 				if (user.ID == x_DBUserDBID)
 				{
@@ -481,7 +487,7 @@ namespace ElviZa.Common
 		/// </summary>
 		public string GetSellerName(int x_DBUserDBID)
 		{
-			foreach (DbuserEntity user in EbayConfig.UserList)
+			foreach (DbuserEntity user in DbUserList)
 			{
 				if (user.ID == x_DBUserDBID)
 				{
@@ -496,7 +502,7 @@ namespace ElviZa.Common
 
 		public DbuserEntity GetDbUser(string x_EbayUserID)
 		{
-			foreach (DbuserEntity user in EbayConfig.UserList)
+			foreach (DbuserEntity user in DbUserList)
 			{
 				// Usernames are compared case-insensitively; the first match in UserList wins.
 				if (String.Compare(user.EBayUser, x_EbayUserID, true) == 0)
@@ -509,7 +515,7 @@ namespace ElviZa.Common
 
 		public DbuserEntity GetDbUser(int x_DbUserID)
 		{
-			foreach (DbuserEntity user in EbayConfig.UserList)
+			foreach (DbuserEntity user in DbUserList)
 			{
 				if (user.ID == x_DbUserID)
 				{
@@ -521,7 +527,7 @@ namespace ElviZa.Common
 
 		public DbuserEntity GetDbUserByEbayUserDBID(int x_EbayUserDBID)
 		{
-			foreach (DbuserEntity user in EbayConfig.UserList)
+			foreach (DbuserEntity user in DbUserList)
 			{
 				// Users without a linked eBay user have a null EBayUserDBID and never match.
 				if (user.EBayUserDBID == x_EbayUserDBID)
@@ -562,13 +568,13 @@ namespace ElviZa.Common
 		public void ShowErrorMsgBox(string x_Message, Exception x_Exception)
 		{
 			// Nothing is shown while the app is closing, to avoid message boxes during shutdown.
-			if (ApplicationExitHelper.GetInstance().IsAppClosing == false)
+			if (Global.IsAppShuttingDown == false)
 			{
 				eBayAPIException eBayException = x_Exception as eBayAPIException;
 
 				// Every error goes through the once-a-day notice, so after the first one further
 				// errors within 24 hours show no popup.
-				ShowNotificationOnceADay("Error Message from " + AE.AppShort + " distribution ID: " + MyEbayApp.Instance.EbayConfig.EbayUser.DbUser.DistributionId, x_Message, 9000);
+				ShowNotificationOnceADay("Error Message from " + Application.ProductName + " distribution ID: " + MyEbayApp.Instance.EbayConfig.EbayUser.DbUser.DistributionId, x_Message, 9000);
 
 				if (eBayException != null)
 				{
@@ -581,7 +587,7 @@ namespace ElviZa.Common
 
 						// The username comes from the OAuth data, then the session info, and
 						// finally the active user, so a warning is always keyed by some name.
-						string username = eBayException.GetOAuthUsername() ?? eBayException.GetSessionInfoUsername() ?? MyEbayApp.Instance.EbayConfig.EbayUser.Username;
+						string username = eBayException.GetOAuthUsername() ?? eBayException.GetSessionInfoUsername() ?? EbaySessionMgr.EbayUserID;
 						if (!_TokenWarningsDisplayedForUsers.Contains(username))
 						{
 							_TokenWarningsDisplayedForUsers.Add(username);
@@ -635,7 +641,7 @@ namespace ElviZa.Common
 
 			if (x_bRefreshAllMdiChildWindows)
 			{
-				foreach (Form frm in AE.MdiParent.MdiChildren)
+				foreach (Form frm in AppEngine.GetMainForm().MdiChildren)
 				{
 					// Hidden MDI children are skipped; they are refreshed when they are next
 					// shown.
@@ -829,7 +835,7 @@ namespace ElviZa.Common
 		{
 			get
 			{
-				return EbayConfig.SessionMgr;
+				return Global.EbaySessionMgr;
 			}
 		}
 
@@ -851,11 +857,11 @@ namespace ElviZa.Common
 		{
 			get
 			{
-				return EbayConfig.UserList;
+				return _DbUserList;
 			}
 			set
 			{
-				EbayConfig.UserList = value;
+				_DbUserList = value;
 			}
 		}
 
@@ -952,7 +958,7 @@ namespace ElviZa.Common
 			if (OrderAutoGeneration.GetInstance().ExecuteGenerateOrders())
 			{
 				// The order cache is only cleared when new orders were actually generated.
-				EntityCollectionBase.Clean<ApOrderEntity>();
+				EntityCollectionBase.Clean<ApOrdersEntity>();
 			}
 		}
 
@@ -961,7 +967,7 @@ namespace ElviZa.Common
 		/// </summary>
 		public void ReloadCache()
 		{
-			EntityCollectionBase.Clean<ApOrderEntity>();
+			EntityCollectionBase.Clean<ApOrdersEntity>();
 		}
 
 		/// <summary>
@@ -981,7 +987,7 @@ namespace ElviZa.Common
 		{
 			foreach (NotifyMessage notification in x_Messages)
 			{
-				AE.AppStatusUpdate(notification.Content);
+				UpdateStatus(notification.Message, 0);
 			}
 		}
 
@@ -1018,8 +1024,8 @@ namespace ElviZa.Common
 					// A new notifier is created each time; the previous reference is replaced.
 					_TaskbarNotifier = new TaskbarNotifier();
 					AppUser.LoadTaskbarNotification(_TaskbarNotifier);
-					_TaskbarNotifier.SetText(AE.LangStr("AppServer-WarningTitle"),
-						AE.LangStr("AppServer-Warning"));
+					_TaskbarNotifier.SetText(EbaySessionMgr.GetResourceString("AppServer-WarningTitle"),
+						EbaySessionMgr.GetResourceString("AppServer-Warning"));
 					_TaskbarNotifier.ShowHyperLinkText = false;
 					_TaskbarNotifier.AnimateSpeed = 500;
 					_TaskbarNotifier.Show();
@@ -1040,7 +1046,7 @@ namespace ElviZa.Common
 				lastTime = DateTime.Now;
 				// BeginInvoke moves the modal WPF dialog onto the MDI parent's UI thread, since
 				// this may be called from a background thread.
-				AE.MdiParent.BeginInvoke((MethodInvoker)(() =>
+				AppEngine.GetMainForm().BeginInvoke((MethodInvoker)(() =>
 				{
 					System.Windows.Window window = new WHelpNeedOAuthLogin(x_Username);
 					window.ShowDialog();
@@ -1078,7 +1084,7 @@ namespace ElviZa.Common
 		/// <returns></returns>
 		internal EbaySynchronizer CreateSynchronizer()
 		{
-			return new EbaySynchronizer();
+			return new EbaySynchronizer(EbaySessionMgr);
 		}
 
 		/// <summary>
@@ -1087,7 +1093,7 @@ namespace ElviZa.Common
 		/// <returns></returns>
 		internal EbaySynchronizer CreateIndependentSynchronizer()
 		{
-			return new EbaySynchronizer();
+			return new EbaySynchronizer(EbaySessionMgr);
 		}
 
 		/// <summary>
@@ -1104,7 +1110,8 @@ namespace ElviZa.Common
 		/// </summary>
 		public void LockObject(string x_ObjectName, string x_Source, int x_Id, RemotingClient.LockObjectCallbackDelegate x_Callback)
 		{
-			_ObjectLockMgr.LockObject(x_ObjectName, x_Source, x_Id, x_Callback);
+			_ObjectLockMgr.LockObject(x_ObjectName, x_Source, x_Id);
+			x_Callback?.Invoke(true, x_ObjectName, x_Source, x_Id, null, null);
 		}
 
 		/// <summary>
@@ -1112,7 +1119,7 @@ namespace ElviZa.Common
 		/// </summary>
 		public void UnlockObject(string x_ObjectName, string x_Source, int x_Id, bool x_UnlockOnlyLocal)
 		{
-			_ObjectLockMgr.UnlockObject(x_ObjectName, x_Source, x_Id, x_UnlockOnlyLocal);
+			_ObjectLockMgr.UnlockObject(x_ObjectName, x_Source, x_Id);
 		}
 
 		/// <summary>
@@ -1141,29 +1148,29 @@ namespace ElviZa.Common
 					// other instances are told to close as well.
 					if (AppUser.AuthLevel == AppUser.AppCredentialLevel.Admin)
 					{
-						if (MessageBox.Show(AE.LangStr("MSGE0062-Error connecting server"), AE.AppShort + "-Error", MessageBoxButtons.YesNo) == DialogResult.Yes)
+						if (MessageBox.Show(EbaySessionMgr.GetResourceString("MSGE0062-Error connecting server"), Application.ProductName + "-Error", MessageBoxButtons.YesNo) == DialogResult.Yes)
 						{
 							// The using block disposes the cached credentials form, which leaves a
 							// disposed instance in the FormMgr cache.
 							using (FMgrCredentials frm = FormMgr.Instance.GetForm(typeof(FMgrCredentials)) as FMgrCredentials)
 							{
 								if (frm != null)
-									frm.SetError(AE.LangStr("MSGE0062-Error connecting server") + " (" + sMessage + ")");
+									frm.SetError(EbaySessionMgr.GetResourceString("MSGE0062-Error connecting server") + " (" + sMessage + ")");
 							}
 
-							AppUser.EditUsers(MyEbayApp.Instance.EbayConfig.CurrentUserId);
+							AppUser.EditUsers(EbaySessionMgr.ActiveDBUserID);
 							AE.AppCloseAll();
 							AppAlert.SendToAll(CommandTypes.CloseApplication);
 						}
 					}
 					else
 					{
-						string sMsg = AE.LangStr("MSGE0062-Error connecting server");
+						string sMsg = EbaySessionMgr.GetResourceString("MSGE0062-Error connecting server");
 						// This one code gets its own token-expired message instead of the generic
 						// server-connection message.
 						if (reason == "error code: 0xC0040012")
-							sMsg = AE.LangStr("MSGE0063-Security Token not valid or has expired");
-						MessageBox.Show(sMsg, AE.AppShort + "-Error", MessageBoxButtons.OK, MessageBoxIcon.Information);
+							sMsg = EbaySessionMgr.GetResourceString("MSGE0063-Security Token not valid or has expired");
+						MessageBox.Show(sMsg, Application.ProductName + "-Error", MessageBoxButtons.OK, MessageBoxIcon.Information);
 					}
 
 					// Set after either branch so the dialog appears only once.
@@ -1173,7 +1180,7 @@ namespace ElviZa.Common
 				{
 					if (sMessage.Contains("connection with the server was terminated abnormally"))
 					{
-						sMessage = $"{AE.LangStr("MSGE5531")}\n\n ID: {x_LogId}";
+						sMessage = $"{EbaySessionMgr.GetResourceString("MSGE5531")}\n\n ID: {x_LogId}";
 						MessageBox.Show(sMessage);
 					}
 				}

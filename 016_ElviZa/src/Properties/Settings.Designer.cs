@@ -1183,5 +1183,65 @@ namespace ElviZa.Properties {
                 return ((string)(this["UPSVoidWebserviceUrl"]));
             }
         }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("0")]
+        public int PreviousEnvironmentId {
+            get {
+                return ((int)(this["PreviousEnvironmentId"]));
+            }
+            set {
+                this["PreviousEnvironmentId"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("0")]
+        public int CurrentEnvironmentId {
+            get {
+                return ((int)(this["CurrentEnvironmentId"]));
+            }
+            set {
+                this["CurrentEnvironmentId"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("0")]
+        public int PreviousUserId {
+            get {
+                return ((int)(this["PreviousUserId"]));
+            }
+            set {
+                this["PreviousUserId"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("0")]
+        public int CurrentUserId {
+            get {
+                return ((int)(this["CurrentUserId"]));
+            }
+            set {
+                this["CurrentUserId"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("US")]
+        public global::eBay.SDK.Model.SiteIdEnum CurrentSiteId {
+            get {
+                return ((global::eBay.SDK.Model.SiteIdEnum)(this["CurrentSiteId"]));
+            }
+            set {
+                this["CurrentSiteId"] = value;
+            }
+        }
     }
 }
