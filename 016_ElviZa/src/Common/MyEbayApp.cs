@@ -213,6 +213,14 @@ namespace ElviZa.Common
 			LogStatusToRemotingClients(new StatusMessage(strMessage, percent, result, id, 0));
 		}
 
+		/// <summary>
+		/// Status handler of the remoting client's status listener: publishes the server's status message here.
+		/// </summary>
+		private void LogStatus(StatusMessage x_Msg)
+		{
+			UpdateStatus(x_Msg.Text, x_Msg.Percent, x_Msg.Result ?? StatusPublisherResult.Ok, x_Msg.ID);
+		}
+
 		private void SystemEvents_PowerModeChanged(object sender, PowerModeChangedEventArgs e)
 		{
 			// After the machine wakes, a synthetic "SystemOnResume" change is pushed through the
@@ -545,7 +553,7 @@ namespace ElviZa.Common
 		/// <returns></returns>
 		public DbUserAdditionalData GetDbUserAdditionalData(int x_DbUserID)
 		{
-			return DbUserAdditionalData.GetFromDb(x_DbUserID);
+			return EbaySessionMgr.DbUserMgr.LoadDbUser(x_DbUserID).GetDbUserAdditionalData();
 		}
 
 		#region Convert Stuff
@@ -754,7 +762,7 @@ namespace ElviZa.Common
 
 				try
 				{
-					string fName = AE.BuildPath(AppConstants.FolderLog, FileUtils.ExtractFileName(data.Filename));
+					string fName = AE.BuildPath(AppConstants.FolderLog, Path.GetFileName(data.Filename));
 					// FileMode.CreateNew fails if the file already exists; the empty catch then
 					// leaves it and does not open it.
 					FileStream stream = new FileStream(fName, FileMode.CreateNew, FileAccess.ReadWrite);
