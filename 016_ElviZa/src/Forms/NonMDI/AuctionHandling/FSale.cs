@@ -22,7 +22,7 @@ namespace ElviZa.Forms.NonMDI.AuctionHandling
         {
             // Cleared so a later ShowSale never hands back the closing form.
             _Instance = null;
-            this.saleDetails1.WriteFormLayout(Config.FormHandling.FormsWithGridsAndDocks.Form, this.Name);
+            this.saleDetails1.WriteFormLayout(Config.FormType.Sale, this.Name);
         }
 
         #endregion
