@@ -42,7 +42,8 @@ namespace ElviZa.Controls.Items
 
             // The listener refills the tree whenever commodity group entities change, so the list
             // stays current without a manual refresh.
-            _ChangeNotificationListener = new ChangeNotificationListener(ChangeNotification, ElviZa.Misc.DP.EntityType.CommodityGroupEntity);
+            _ChangeNotificationListener = new ChangeNotificationListener();
+            _ChangeNotificationListener.RegisterStatusUpdate(ChangeNotification);
 
         }
 
@@ -72,7 +73,7 @@ namespace ElviZa.Controls.Items
                 if (n == null || !(n.Tag is CommodityGroupEntity))
                     return -1;
 
-                return ((CommodityGroupEntity)n.Tag).CommodityGroupDBID;
+                return ((CommodityGroupEntity)n.Tag).ID;
             }
             set
             {
@@ -86,7 +87,7 @@ namespace ElviZa.Controls.Items
                 {
                     // This cast throws if a child node's Tag is not a CommodityGroupEntity.
                     CommodityGroupEntity cg = (CommodityGroupEntity)n.Tag;
-                    if (cg.CommodityGroupDBID == value)
+                    if (cg.ID == value)
                     {
                         tvwGroups.SelectedNodes.Clear();
                         // The active node is cleared before the new one is set, so the old
@@ -116,7 +117,7 @@ namespace ElviZa.Controls.Items
             // and with them the active node.
             int iCommodityGroupDBID = SelectedCommodityGroupDBID;
 
-            GUI.TVU.TreeViewUtils.FillTreeView(tvwGroups, EntityType.CommodityGroupEntity, "CommodityGroupName", "CommodityGroupDBID", CommodityGroupFields.DisplayOrder, AscDesc.Ascending);
+            GUI.TVU.TreeViewUtils.FillTreeView(tvwGroups, ElviZa.DAL.EntityType.CommodityGroupEntity, "Groupname", "ID", CommodityGroupFields.SortOrder, SortOperator.Ascending);
             tvwGroups.ExpandAll();
 
             // Restores the earlier selection; if that group no longer exists, no node becomes
@@ -144,7 +145,7 @@ namespace ElviZa.Controls.Items
                 {
                     // The listener is disposed so that change notifications stop reaching a
                     // control that is gone.
-                    _ChangeNotificationListener.Dispose();
+                    _ChangeNotificationListener.UnregisterStatusUpdate(ChangeNotification);
                     _ChangeNotificationListener = null;
                 }
 
