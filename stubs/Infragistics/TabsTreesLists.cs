@@ -264,6 +264,8 @@ namespace Infragistics.Win.UltraWinTree
 		public new TreeNodesCollection Nodes { get; }
 		public SelectedNodesCollection SelectedNodes { get; }
 		public UltraTreeOverride Override { get; } = new UltraTreeOverride();
+		/// <summary>Space around the nodes, as width and height (the designer writes a Size).</summary>
+		public new System.Drawing.Size Padding { get { return new System.Drawing.Size(base.Padding.Left, base.Padding.Top); } set { base.Padding = new Padding(value.Width, value.Height, value.Width, value.Height); } }
 		public TreeControlStyle ControlStyle { get; set; }
 		public UltraTreeDisplayStyle DisplayStyle { get; set; }
 		public bool HideVerticalScrollBar { get; set; }

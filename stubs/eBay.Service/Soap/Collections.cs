@@ -31,6 +31,8 @@ namespace eBay.Service.Core.Soap
         public NameValueListType ItemAt(int x_Index) { return this[x_Index]; }
         /// <summary>Reads a collection written as XML; an empty text gives an empty collection.</summary>
         public static NameValueListTypeCollection FromString(string x_Xml) { return string.IsNullOrEmpty(x_Xml) ? new NameValueListTypeCollection() : (NameValueListTypeCollection)new System.Xml.Serialization.XmlSerializer(typeof(NameValueListTypeCollection)).Deserialize(new System.IO.StringReader(x_Xml)); }
+        /// <summary>The collection as the XML text FromString reads back.</summary>
+        public override string ToString() { var writer = new System.IO.StringWriter(); new System.Xml.Serialization.XmlSerializer(typeof(NameValueListTypeCollection)).Serialize(writer, this); return writer.ToString(); }
     }
     public class OfferTypeCollection : List<OfferType> { public OfferTypeCollection() { } public OfferTypeCollection(IEnumerable<OfferType> items) : base(items) { } }
     public class OrderTransactionTypeCollection : List<OrderTransactionType> { public OrderTransactionTypeCollection() { } public OrderTransactionTypeCollection(IEnumerable<OrderTransactionType> items) : base(items) { } }
