@@ -44,12 +44,12 @@ namespace ElviZa.Controls.Panes
 
         public void Init(DocumentEntity x_Document)
         {
-            // Each VAT rate becomes one row holding ItemPrice * Quantity + ShippingCost summed
+            // Each VAT rate becomes one row holding TransactionPrice * QuantityPurchased + ShippingHandlingCosts summed
             // over its lines. For example, at rate 19, lines (10 x 2 + 5) and (4 x 1 + 0) give 29.
             // GroupBy makes the keys unique, so ToDictionary cannot throw on duplicates. ToList
             // then hands the grid a list of key/value pairs.
             ug.DataSource = x_Document.Transactions.GroupBy(t => t.VATPercent)
-                .ToDictionary(grp => grp.Key, grp => grp.Sum(t => t.ItemPrice * t.Quantity + t.ShippingCost))
+                .ToDictionary(grp => grp.Key, grp => grp.Sum(t => t.TransactionPrice * t.QuantityPurchased + t.ShippingHandlingCosts))
                 .ToList();
 
         }
