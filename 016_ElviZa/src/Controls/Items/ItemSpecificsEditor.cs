@@ -250,6 +250,14 @@ namespace ElviZa.Controls.Items
         }
 
         /// <summary>
+        /// Removes every item specific editor, so that Init can build them again.
+        /// </summary>
+        public void Clear()
+        {
+            RemoveEditors(new List<string>(_ItemSpecificEditors.Keys), false);
+        }
+
+        /// <summary>
         /// Löscht einen Wert
         /// </summary>
         /// <param name="x_ItemSpecificCaption"></param>
