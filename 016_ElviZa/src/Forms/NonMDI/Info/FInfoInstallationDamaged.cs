@@ -83,18 +83,21 @@ namespace ElviZa.Forms.NonMDI.Info
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FInfoInstallationDamaged));
             this.ultraFormattedLinkLabel1 = new Infragistics.Win.FormattedLinkLabel.UltraFormattedLinkLabel();
+            this.panel1 = new System.Windows.Forms.Panel();
             this.panel1.SuspendLayout();
-            this.panel2.SuspendLayout();
+            this.pnlFooter.SuspendLayout();
             this.SuspendLayout();
             // 
             // panel1
             // 
             this.panel1.Controls.Add(this.ultraFormattedLinkLabel1);
+            this.panel1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panel1.Name = "panel1";
             this.panel1.Size = new System.Drawing.Size(731, 315);
             // 
             // panel2
             // 
-            this.panel2.Top = 315;
+            this.pnlFooter.Top = 315;
             // 
             // ultraFormattedLinkLabel1
             // 
@@ -111,14 +114,17 @@ namespace ElviZa.Forms.NonMDI.Info
             this.ClientSize = new System.Drawing.Size(731, 375);
             this.MaximumSize = new System.Drawing.Size(1400, 500);
             this.MinimumSize = new System.Drawing.Size(600, 500);
+            this.Controls.Add(this.panel1);
             this.Name = "FInfoInstallationDamaged";
+            this.Controls.SetChildIndex(this.panel1, 0);
             this.panel1.ResumeLayout(false);
-            this.panel2.ResumeLayout(false);
+            this.pnlFooter.ResumeLayout(false);
             this.ResumeLayout(false);
         }
         #endregion
 
         private Infragistics.Win.FormattedLinkLabel.UltraFormattedLinkLabel ultraFormattedLinkLabel1;
+        private System.Windows.Forms.Panel panel1;
 
 
         #region Properties
