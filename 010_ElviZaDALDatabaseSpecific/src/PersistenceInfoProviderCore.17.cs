@@ -300,5 +300,38 @@ namespace ElviZa.DAL.DatabaseSpecific
 			this.AddElementFieldMapping("CustomPropertyEntity", "Value", "Value", true, "VarChar", 4000, 0, 0, false, "", null, typeof(System.String), 3);
 		}
 
+		/// <summary>Inits TemplateMapsEntity's mappings</summary>
+		private void InitTemplateMapsEntityMappings()
+		{
+			this.AddElementMapping("TemplateMapsEntity", @"AUCTIONSTUDIO", @"Default", "TemplateMaps", 15, 0);
+			this.AddElementFieldMapping("TemplateMapsEntity", "ID", "ID", false, "Integer", 0, 0, 0, false, "G_TEMPLATEMAPSIDGEN", null, typeof(System.Int32), 0);
+			this.AddElementFieldMapping("TemplateMapsEntity", "TemplateNumber", "TemplateNumber", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 1);
+			this.AddElementFieldMapping("TemplateMapsEntity", "MappedTemplateNumber", "MappedTemplateNumber", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 2);
+			this.AddElementFieldMapping("TemplateMapsEntity", "OrderBy", "OrderBy", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 3);
+			this.AddElementFieldMapping("TemplateMapsEntity", "ActionTypeApplied", "ActionTypeApplied", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 4);
+			this.AddElementFieldMapping("TemplateMapsEntity", "MinPagesCount", "MinPagesCount", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 5);
+			this.AddElementFieldMapping("TemplateMapsEntity", "MaxPagesCount", "MaxPagesCount", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 6);
+			this.AddElementFieldMapping("TemplateMapsEntity", "MinAmount", "MinAmount", true, "Double", 0, 0, 0, false, "", null, typeof(System.Double), 7);
+			this.AddElementFieldMapping("TemplateMapsEntity", "MaxAmount", "MaxAmount", true, "Double", 0, 0, 0, false, "", null, typeof(System.Double), 8);
+			this.AddElementFieldMapping("TemplateMapsEntity", "CostPerStampUsd", "CostPerStampUsd", true, "Double", 0, 0, 0, false, "", null, typeof(System.Double), 9);
+			this.AddElementFieldMapping("TemplateMapsEntity", "CostPerStampUkl", "CostPerStampUkl", true, "Double", 0, 0, 0, false, "", null, typeof(System.Double), 10);
+			this.AddElementFieldMapping("TemplateMapsEntity", "CostPerStampUd", "CostPerStampUd", true, "Double", 0, 0, 0, false, "", null, typeof(System.Double), 11);
+			this.AddElementFieldMapping("TemplateMapsEntity", "TemplateActionType", "TemplateActionType", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 12);
+			this.AddElementFieldMapping("TemplateMapsEntity", "IsDeleted", "IsDeleted", true, "Char", 1, 0, 0, false, "", new ElviZa.DAL.TypeClasses.TypeConverters.BooleanStringConverter(), typeof(System.String), 13);
+			this.AddElementFieldMapping("TemplateMapsEntity", "IsAuctionStudioData", "IsAuctionStudioData", true, "Char", 1, 0, 0, false, "", new ElviZa.DAL.TypeClasses.TypeConverters.BooleanStringConverter(), typeof(System.String), 14);
+		}
+
+		/// <summary>Inits ApOrderFullFillmentDetailsEntity's mappings</summary>
+		private void InitApOrderFullFillmentDetailsEntityMappings()
+		{
+			this.AddElementMapping("ApOrderFullFillmentDetailsEntity", @"AUCTIONSTUDIO", @"Default", "ApOrderFullFillmentDetails", 6, 0);
+			this.AddElementFieldMapping("ApOrderFullFillmentDetailsEntity", "ApOrderId", "ApOrderId", false, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 0);
+			this.AddElementFieldMapping("ApOrderFullFillmentDetailsEntity", "TemplateUsed", "TemplateUsed", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 1);
+			this.AddElementFieldMapping("ApOrderFullFillmentDetailsEntity", "FileUsed", "FileUsed", true, "VarChar", 255, 0, 0, false, "", null, typeof(System.String), 2);
+			this.AddElementFieldMapping("ApOrderFullFillmentDetailsEntity", "PagesPrinted", "PagesPrinted", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 3);
+			this.AddElementFieldMapping("ApOrderFullFillmentDetailsEntity", "PostalCode", "PostalCode", true, "VarChar", 255, 0, 0, false, "", null, typeof(System.String), 4);
+			this.AddElementFieldMapping("ApOrderFullFillmentDetailsEntity", "FFCity", "FFCity", true, "VarChar", 255, 0, 0, false, "", null, typeof(System.String), 5);
+		}
+
 	}
 }

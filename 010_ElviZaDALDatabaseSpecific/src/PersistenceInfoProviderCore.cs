@@ -105,6 +105,8 @@ namespace ElviZa.DAL.DatabaseSpecific
 			InitTransactionBookStatusEntityMappings();
 			InitTransactionsEntityMappings();
 			InitVendorOrderEntityMappings();
+			InitApOrderFullFillmentDetailsEntityMappings();
+			InitTemplateMapsEntityMappings();
 			InitCustomPropertyEntityMappings();
 			InitDeliveryTerminEntityMappings();
 			InitTimeSlotEntityMappings();
@@ -147,8 +149,8 @@ namespace ElviZa.DAL.DatabaseSpecific
 		/// <summary>Inits AddressEntity's mappings</summary>
 		private void InitAddressEntityMappings()
 		{
-			// Registers AddressEntity against the "address" table; 29 is the field count, and it
-			// must equal the number of field mappings that follow, whose indexes run 0 through 28
+			// Registers AddressEntity against the "address" table; 31 is the field count, and it
+			// must equal the number of field mappings that follow, whose indexes run 0 through 30
 			// with no gaps.
 			this.AddElementMapping("AddressEntity", @"AUCTIONSTUDIO", @"Default", "address", 31, 0);
 			// The key column is not nullable and takes its value from the Firebird generator
@@ -266,9 +268,9 @@ namespace ElviZa.DAL.DatabaseSpecific
 		/// <summary>Inits ApOrdersEntity's mappings</summary>
 		private void InitApOrdersEntityMappings()
 		{
-			// The field count of 10 matches the ten field mappings below, indexed 0 through 9.
+			// The field count of 18 matches the eighteen field mappings below, indexed 0 through 17.
 			// Index 0 here is a flag column and not a generator-backed key.
-			this.AddElementMapping("ApOrdersEntity", @"AUCTIONSTUDIO", @"Default", "apOrders", 17, 0);
+			this.AddElementMapping("ApOrdersEntity", @"AUCTIONSTUDIO", @"Default", "apOrders", 18, 0);
 			this.AddElementFieldMapping("ApOrdersEntity", "DontSendAutoEmails", "DontSendAutoEmails", true, "Char", 1, 0, 0, false, "", new ElviZa.DAL.TypeClasses.TypeConverters.BooleanStringConverter(), typeof(System.String), 0);
 			this.AddElementFieldMapping("ApOrdersEntity", "HasBuyerMessage", "HasBuyerMessage", true, "Char", 1, 0, 0, false, "", new ElviZa.DAL.TypeClasses.TypeConverters.BooleanStringConverter(), typeof(System.String), 1);
 			this.AddElementFieldMapping("ApOrdersEntity", "IsCustomerActionAwaiting", "IsCustomerActionAwaiting", true, "Char", 1, 0, 0, false, "", new ElviZa.DAL.TypeClasses.TypeConverters.BooleanStringConverter(), typeof(System.String), 2);
@@ -289,6 +291,7 @@ namespace ElviZa.DAL.DatabaseSpecific
 			this.AddElementFieldMapping("ApOrdersEntity", "OrdersConfigParts", "OrdersConfigParts", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 14);
 			this.AddElementFieldMapping("ApOrdersEntity", "IncludeParcelBuilder", "IncludeParcelBuilder", true, "Char", 1, 0, 0, false, "", new ElviZa.DAL.TypeClasses.TypeConverters.BooleanStringConverter(), typeof(System.String), 15);
 			this.AddElementFieldMapping("ApOrdersEntity", "OrderInvoiceUploadedDuration", "OrderInvoiceUploadedDuration", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 16);
+			this.AddElementFieldMapping("ApOrdersEntity", "PathName", "PathName", true, "VarChar", 255, 0, 0, false, "", null, typeof(System.String), 17);
 		}
 
 		/// <summary>Inits ApOrderSalesMappingEntity's mappings</summary>

@@ -458,6 +458,8 @@ namespace ElviZa.DAL
 		IncludeParcelBuilder,
 		///<summary>OrderInvoiceUploadedDuration. </summary>
 		OrderInvoiceUploadedDuration,
+		///<summary>PathName. </summary>
+		PathName,
 		/// <summary>This is not a real field. It is only used to identify the amount of fields. This isn't supposed to be used together with the I***** classes</summary>
 		AmountOfFields,
 	}
@@ -2136,6 +2138,10 @@ namespace ElviZa.DAL
 		///<summary>Entity DeliveryTermin</summary>
 		DeliveryTerminEntity=93,
 		///<summary>Entity CustomProperty</summary>
-		CustomPropertyEntity=94
+		CustomPropertyEntity=94,
+		///<summary>Entity TemplateMaps</summary>
+		TemplateMapsEntity=95,
+		///<summary>Entity ApOrderFullFillmentDetails</summary>
+		ApOrderFullFillmentDetailsEntity=96
 	} 
 }

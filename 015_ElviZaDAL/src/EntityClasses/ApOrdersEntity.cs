@@ -12,6 +12,7 @@ namespace ElviZa.DAL.EntityClasses
 	public class ApOrdersEntity : DocumentEntity
 	{
 		private ConfigPartsEntity _configParts;
+		private ApOrderFullFillmentDetailsEntity _apOrderFullFillmentDetails;
 		private ElviZa.DAL.HelperClasses.EntityCollection<PickItemEntity> _pickItem;
 		private ElviZa.DAL.HelperClasses.EntityCollection<HistoryEntity> _history;
 		private static System.Collections.Generic.Dictionary<string, System.Collections.Generic.Dictionary<string, string>> _fieldsCustomProperties;
@@ -584,6 +585,14 @@ namespace ElviZa.DAL.EntityClasses
 			set { SetValue((int)ApOrdersFieldIndex.OrderInvoiceUploadedDuration, value); }
 		}
 
+
+		/// <summary>The PathName property of the Entity ApOrders</summary>
+		public virtual System.String PathName
+		{
+			get { return (System.String)GetValue((int)ApOrdersFieldIndex.PathName, true); }
+			set { SetValue((int)ApOrdersFieldIndex.PathName, value); }
+		}
+
 		/// <summary>Private class which holds the static meta-data of the ApOrders entity type.</summary>
 		protected class ApOrdersEntityStaticMetaData : DocumentEntity.DocumentEntityStaticMetaData
 		{
@@ -594,6 +603,7 @@ namespace ElviZa.DAL.EntityClasses
 				// inheritance, so its fields span the document table and the ApOrders table.
 				SetEntityCoreInfo("ApOrdersEntity", SD.LLBLGen.Pro.ORMSupportClasses.InheritanceHierarchyType.TargetPerEntity, true, (int)ElviZa.DAL.EntityType.ApOrdersEntity, typeof(ApOrdersEntity), typeof(ElviZa.DAL.FactoryClasses.ApOrdersEntityFactory), false);
 				AddNavigatorMetaData<ApOrdersEntity, ConfigPartsEntity>("ConfigParts", "", (a, b) => a._configParts = b, a => a._configParts, (a, b) => a.ConfigParts = b, ElviZa.DAL.RelationClasses.StaticApOrdersRelations.ConfigPartsEntityUsingOrdersConfigPartsStatic, () => new ElviZa.DAL.RelationClasses.ApOrdersRelations().ConfigPartsEntityUsingOrdersConfigParts, null, new int[] { (int)ApOrdersFieldIndex.OrdersConfigParts }, null, true, (int)ElviZa.DAL.EntityType.ConfigPartsEntity);
+				AddNavigatorMetaData<ApOrdersEntity, ApOrderFullFillmentDetailsEntity>("ApOrderFullFillmentDetails", "", (a, b) => a._apOrderFullFillmentDetails = b, a => a._apOrderFullFillmentDetails, (a, b) => a.ApOrderFullFillmentDetails = b, ElviZa.DAL.RelationClasses.StaticApOrdersRelations.ApOrderFullFillmentDetailsEntityUsingApOrderIdStatic, () => new ElviZa.DAL.RelationClasses.ApOrdersRelations().ApOrderFullFillmentDetailsEntityUsingApOrderId, null, null, null, true, (int)ElviZa.DAL.EntityType.ApOrderFullFillmentDetailsEntity);
 				AddNavigatorMetaData<ApOrdersEntity, ElviZa.DAL.HelperClasses.EntityCollection<PickItemEntity>>("PickItem", a => a._pickItem, (a, b) => a._pickItem = b, a => a.PickItem, () => new ElviZa.DAL.RelationClasses.ApOrdersRelations().PickItemEntityUsingOrderDBID, typeof(PickItemEntity), (int)ElviZa.DAL.EntityType.PickItemEntity);
 				// This registers the "History" navigator. GetRelationInfoHistory and
 				// PrefetchPathHistory refer to it by this exact string, so all three names must
@@ -627,6 +637,19 @@ namespace ElviZa.DAL.EntityClasses
 		{
 			get { return _configParts; }
 			set { SetSingleRelatedEntityNavigator(value, "ConfigParts"); }
+		}
+	
+		/// <summary>Creates a new IRelationPredicateBucket object which contains the predicate expression and relation collection to fetch the related entity of type 'ApOrderFullFillmentDetails' to this entity.</summary>
+		public virtual SD.LLBLGen.Pro.ORMSupportClasses.IRelationPredicateBucket GetRelationInfoApOrderFullFillmentDetails() { return CreateRelationInfoForNavigator("ApOrderFullFillmentDetails"); }
+
+		/// <summary>Creates a new PrefetchPathElement2 object which contains all the information to prefetch the related entities of type 'ApOrderFullFillmentDetails' for this entity.</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPathElement2 PrefetchPathApOrderFullFillmentDetails { get { return _staticMetaData.GetPrefetchPathElement("ApOrderFullFillmentDetails", CommonEntityBase.CreateEntityCollection<ApOrderFullFillmentDetailsEntity>()); } }
+
+		/// <summary>Gets / sets related entity of type 'ApOrderFullFillmentDetailsEntity' (1:1 over ApOrderFullFillmentDetails.ApOrderId) which has to be set using a fetch action earlier.</summary>
+		public virtual ApOrderFullFillmentDetailsEntity ApOrderFullFillmentDetails
+		{
+			get { return _apOrderFullFillmentDetails; }
+			set { SetSingleRelatedEntityNavigator(value, "ApOrderFullFillmentDetails"); }
 		}
 	}
 }

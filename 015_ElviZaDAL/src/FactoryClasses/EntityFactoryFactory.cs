@@ -82,6 +82,10 @@ namespace ElviZa.DAL.FactoryClasses
 				// Each EntityType value must map to the factory whose base constructor names that
 				// same value. Otherwise the static constructor registers factories under the wrong
 				// types or hits a duplicate key.
+				case EntityType.ApOrderFullFillmentDetailsEntity:
+					return new ApOrderFullFillmentDetailsEntityFactory();
+				case EntityType.TemplateMapsEntity:
+					return new TemplateMapsEntityFactory();
 				case EntityType.CustomPropertyEntity:
 					return new CustomPropertyEntityFactory();
 				case EntityType.DeliveryTerminEntity:

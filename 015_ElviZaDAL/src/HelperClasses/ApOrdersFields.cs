@@ -1427,5 +1427,11 @@ namespace ElviZa.DAL.HelperClasses
 			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(ApOrdersFieldIndex.OrderInvoiceUploadedDuration); }
 		}
 
+		/// <summary>Creates a new ApOrdersEntity.PathName field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 PathName
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(ApOrdersFieldIndex.PathName); }
+		}
+
 	}
 }

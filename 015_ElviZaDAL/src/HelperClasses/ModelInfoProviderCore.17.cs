@@ -125,5 +125,38 @@ namespace ElviZa.DAL.HelperClasses
 			this.AddElementFieldInfo("CustomPropertyEntity", "Value", typeof(System.String), false, false, false, true, (int)CustomPropertyFieldIndex.Value, 4000, 0, 0);
 		}
 
+		/// <summary>Inits TemplateMapsEntity's info objects</summary>
+		private void InitTemplateMapsEntityInfo()
+		{
+			this.AddFieldIndexEnumForElementName(typeof(TemplateMapsFieldIndex), "TemplateMapsEntity");
+			this.AddElementFieldInfo("TemplateMapsEntity", "ID", typeof(System.Int32), true, false, false, false, (int)TemplateMapsFieldIndex.ID, 0, 0, 0);
+			this.AddElementFieldInfo("TemplateMapsEntity", "TemplateNumber", typeof(System.Int32), false, false, false, true, (int)TemplateMapsFieldIndex.TemplateNumber, 0, 0, 0);
+			this.AddElementFieldInfo("TemplateMapsEntity", "MappedTemplateNumber", typeof(System.Int32), false, false, false, true, (int)TemplateMapsFieldIndex.MappedTemplateNumber, 0, 0, 0);
+			this.AddElementFieldInfo("TemplateMapsEntity", "OrderBy", typeof(System.Int32), false, false, false, true, (int)TemplateMapsFieldIndex.OrderBy, 0, 0, 0);
+			this.AddElementFieldInfo("TemplateMapsEntity", "ActionTypeApplied", typeof(System.Int32), false, false, false, true, (int)TemplateMapsFieldIndex.ActionTypeApplied, 0, 0, 0);
+			this.AddElementFieldInfo("TemplateMapsEntity", "MinPagesCount", typeof(System.Int32), false, false, false, true, (int)TemplateMapsFieldIndex.MinPagesCount, 0, 0, 0);
+			this.AddElementFieldInfo("TemplateMapsEntity", "MaxPagesCount", typeof(System.Int32), false, false, false, true, (int)TemplateMapsFieldIndex.MaxPagesCount, 0, 0, 0);
+			this.AddElementFieldInfo("TemplateMapsEntity", "MinAmount", typeof(System.Double), false, false, false, true, (int)TemplateMapsFieldIndex.MinAmount, 0, 0, 0);
+			this.AddElementFieldInfo("TemplateMapsEntity", "MaxAmount", typeof(System.Double), false, false, false, true, (int)TemplateMapsFieldIndex.MaxAmount, 0, 0, 0);
+			this.AddElementFieldInfo("TemplateMapsEntity", "CostPerStampUsd", typeof(System.Double), false, false, false, true, (int)TemplateMapsFieldIndex.CostPerStampUsd, 0, 0, 0);
+			this.AddElementFieldInfo("TemplateMapsEntity", "CostPerStampUkl", typeof(System.Double), false, false, false, true, (int)TemplateMapsFieldIndex.CostPerStampUkl, 0, 0, 0);
+			this.AddElementFieldInfo("TemplateMapsEntity", "CostPerStampUd", typeof(System.Double), false, false, false, true, (int)TemplateMapsFieldIndex.CostPerStampUd, 0, 0, 0);
+			this.AddElementFieldInfo("TemplateMapsEntity", "TemplateActionType", typeof(System.Int32), false, false, false, true, (int)TemplateMapsFieldIndex.TemplateActionType, 0, 0, 0);
+			this.AddElementFieldInfo("TemplateMapsEntity", "IsDeleted", typeof(System.Boolean), false, false, false, true, (int)TemplateMapsFieldIndex.IsDeleted, 0, 0, 0);
+			this.AddElementFieldInfo("TemplateMapsEntity", "IsAuctionStudioData", typeof(System.Boolean), false, false, false, true, (int)TemplateMapsFieldIndex.IsAuctionStudioData, 0, 0, 0);
+		}
+
+		/// <summary>Inits ApOrderFullFillmentDetailsEntity's info objects</summary>
+		private void InitApOrderFullFillmentDetailsEntityInfo()
+		{
+			this.AddFieldIndexEnumForElementName(typeof(ApOrderFullFillmentDetailsFieldIndex), "ApOrderFullFillmentDetailsEntity");
+			this.AddElementFieldInfo("ApOrderFullFillmentDetailsEntity", "ApOrderId", typeof(System.Int32), true, false, false, false, (int)ApOrderFullFillmentDetailsFieldIndex.ApOrderId, 0, 0, 0);
+			this.AddElementFieldInfo("ApOrderFullFillmentDetailsEntity", "TemplateUsed", typeof(System.Int32), false, false, false, true, (int)ApOrderFullFillmentDetailsFieldIndex.TemplateUsed, 0, 0, 0);
+			this.AddElementFieldInfo("ApOrderFullFillmentDetailsEntity", "FileUsed", typeof(System.String), false, false, false, true, (int)ApOrderFullFillmentDetailsFieldIndex.FileUsed, 255, 0, 0);
+			this.AddElementFieldInfo("ApOrderFullFillmentDetailsEntity", "PagesPrinted", typeof(System.Int32), false, false, false, true, (int)ApOrderFullFillmentDetailsFieldIndex.PagesPrinted, 0, 0, 0);
+			this.AddElementFieldInfo("ApOrderFullFillmentDetailsEntity", "PostalCode", typeof(System.String), false, false, false, true, (int)ApOrderFullFillmentDetailsFieldIndex.PostalCode, 255, 0, 0);
+			this.AddElementFieldInfo("ApOrderFullFillmentDetailsEntity", "FFCity", typeof(System.String), false, false, false, true, (int)ApOrderFullFillmentDetailsFieldIndex.FFCity, 255, 0, 0);
+		}
+
 	}
 }

@@ -336,6 +336,12 @@ namespace ElviZa.DAL.RelationClasses
 			get { return ElviZa.DAL.HelperClasses.ModelInfoProviderSingleton.GetInstance().CreateRelation<SD.LLBLGen.Pro.ORMSupportClasses.EntityField2>(SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany, "PickItem", true, new[] { ElviZa.DAL.HelperClasses.ApOrdersFields.ApAppId, ElviZa.DAL.HelperClasses.PickItemFields.OrderDBID }); }
 		}
 
+		/// <summary>Returns a new IEntityRelation object, between ApOrdersEntity and ApOrderFullFillmentDetailsEntity over the 1:1 relation they have, using the relation between the fields: ApOrders.ApAppId - ApOrderFullFillmentDetails.ApOrderId</summary>
+		public virtual SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation ApOrderFullFillmentDetailsEntityUsingApOrderId
+		{
+			get { return ElviZa.DAL.HelperClasses.ModelInfoProviderSingleton.GetInstance().CreateRelation<SD.LLBLGen.Pro.ORMSupportClasses.EntityField2>(SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToOne, "ApOrderFullFillmentDetails", true, new[] { ElviZa.DAL.HelperClasses.ApOrdersFields.ApAppId, ElviZa.DAL.HelperClasses.ApOrderFullFillmentDetailsFields.ApOrderId }); }
+		}
+
 		/// <summary>Returns a new IEntityRelation object, between ApOrdersEntity and ConfigPartsEntity over the m:1 relation they have, using the relation between the fields: ApOrders.OrdersConfigParts - ConfigParts.DBID</summary>
 		public virtual SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation ConfigPartsEntityUsingOrdersConfigParts
 		{
@@ -374,6 +380,7 @@ namespace ElviZa.DAL.RelationClasses
 		internal static readonly SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation ShippingdetailsEntityUsingShippingDetailsIdStatic = new ApOrdersRelations().ShippingdetailsEntityUsingShippingDetailsId;
 		internal static readonly SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation StockEntityUsingSN_StockDBIDStatic = new ApOrdersRelations().StockEntityUsingSN_StockDBID;
 			internal static readonly SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation ConfigPartsEntityUsingOrdersConfigPartsStatic = new ApOrdersRelations().ConfigPartsEntityUsingOrdersConfigParts;
+		internal static readonly SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation ApOrderFullFillmentDetailsEntityUsingApOrderIdStatic = new ApOrdersRelations().ApOrderFullFillmentDetailsEntityUsingApOrderId;
 }
 
 	/// <summary>Implements the relations factory for the entity: ApPaymentOrderMapping.</summary>
