@@ -48,6 +48,12 @@ namespace ElviZa.Helpers
 		/// <returns><see cref="LockState"/>.</returns>
 		public LockState Lock()
 		{
+			// A lock this controller already holds is held.
+			if (_LockOwned)
+			{
+				return LockState.Success;
+			}
+
 			try
 			{
 				// open file with exclusive lock

@@ -62,6 +62,19 @@ namespace ElviZa.Helpers.Misc
 			}
 			return key;
 		}
+		/// <summary>
+		/// The container stored under the key in the settings store, or null.
+		/// </summary>
+		public static ValueMappingsContainer LoadValueMappingsContainerFromDB(string key)
+		{
+			string xml = (string)ElviZa.Config.Settings.Instance.GetValue(key);
+			return xml == null ? null : Utils.DataManipulation.SerializeHelper.FromString<ValueMappingsContainer>(xml);
+		}
+
+		public static void SaveValueMappingsContainerToDB(ValueMappingsContainer container)
+		{
+			ElviZa.Config.Settings.Instance.SetValue(container.Key, Utils.DataManipulation.SerializeHelper.ToString(container));
+		}
 		public static ValueMappingsContainer CreateeBayMetadataValueMappingsContainer()
 		{
 			ValueMappingHelper.ValueMappingGroupNameCode groupNameCode = ValueMappingHelper.ValueMappingGroupNameCode.Container_Ebay_Metadata;

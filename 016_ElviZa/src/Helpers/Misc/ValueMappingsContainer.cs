@@ -88,14 +88,14 @@ namespace ElviZa.Helpers.Misc
 		}
 		public static ValueMappingsContainer LoadFromDB(string key)
 		{
-			var result = ValueMappingHelpers.LoadValueMappingsContainerFromDB(key);
+			var result = ValueMappingHelper.LoadValueMappingsContainerFromDB(key);
 			return result;
 		}
 
 		// Save the customized Container to DB
 		public void SaveToDB()
 		{
-			ValueMappingHelpers.SaveValueMappingsContainerToDB(this);
+			ValueMappingHelper.SaveValueMappingsContainerToDB(this);
 		}
 		public bool ExportToCSVFile(string file)
 		{

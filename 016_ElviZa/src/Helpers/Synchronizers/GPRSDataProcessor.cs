@@ -8,13 +8,16 @@ using System.Linq;
 using System.Text;
 using System.Threading;
 using System.Windows.Forms;
+using ElviZa.Base.ObjectHelpers;
 using ElviZa.DAL.HelperClasses;
 using ElviZa.Helpers.Misc;
 using ElviZa.Helpers.Synchronizers.GPSR;
 using CommonControls;
 using Utils.DataTypes;
 using static Utils.Misc;
+using Utils.DataManipulation;
 using Utils.Sys;
+using DockableTabControl = System.Windows.Forms.TabControl;
 
 namespace ElviZa.Helpers.Synchronizers
 {
@@ -90,11 +93,11 @@ namespace ElviZa.Helpers.Synchronizers
                 if (_EbayMetadataContainer == null)
                 {
                     String file = Path.Combine(ConfigPaths.GetSettingsPath("Synchronizer"), "EBayMetaData.xml");
-                    _EbayMetadataContainer = ConfigLoaderSaver.LoadSetting<ValueMappingsContainer>(file);
+                    _EbayMetadataContainer = SerializeHelper.FromFile<ValueMappingsContainer>(file, false);
                     if (_EbayMetadataContainer == null)
                     {
                         _EbayMetadataContainer = new ValueMappingsContainer();
-                        ConfigLoaderSaver.SaveSetting(file, _EbayMetadataContainer);
+                        SerializeHelper.Save(file, _EbayMetadataContainer);
                     }
                 }
                 return _EbayMetadataContainer;
@@ -104,44 +107,12 @@ namespace ElviZa.Helpers.Synchronizers
 
         #region API
         /// <summary>
-        /// Makes up to two load attempts per seller file and falls back to an empty container, so
-        /// callers never receive null from this method.
+        /// The container of the seller's uploaded eBay documents; it loads them from the settings
+        /// store itself.
         /// </summary>
         public UploadedDocumentContainer GetUploadedDocumentContainer(String sellerID)
         {
-            String uploadedFilesFile = Path.Combine(ConfigPaths.GetSettingsPath("Synchronizer"), String.Format("EBay-DocumentFiles-{0}.xml", sellerID));
-            // Backup is taken before loading so that RollBackOnError has a copy to restore when
-            // the file turns out to be unreadable.
-            ConfigLoaderSaver.CreateBackupFile(uploadedFilesFile, 5);
-
-            try
-            {
-                _UploadedDocuments = ConfigLoaderSaver.LoadSetting<UploadedDocumentContainer>(uploadedFilesFile);
-                ConfigLoaderSaver.RollBackOnError(uploadedFilesFile);
-            }
-            catch
-            {
-                //No access on file.
-                if (!File.Exists(uploadedFilesFile))
-                {
-                    _UploadedDocuments = new UploadedDocumentContainer();
-                    ConfigLoaderSaver.SaveSettingAsync(uploadedFilesFile, _UploadedDocuments);
-                }
-                else
-                {
-                    //try again...
-                    try
-                    {
-                        _UploadedDocuments = ConfigLoaderSaver.LoadSetting<UploadedDocumentContainer>(uploadedFilesFile);
-                        ConfigLoaderSaver.RollBackOnError(uploadedFilesFile);
-                    }
-                    catch
-                    {
-                        //give up...
-                        _UploadedDocuments = new UploadedDocumentContainer();
-                    }
-                }
-            }
+            _UploadedDocuments = new UploadedDocumentContainer("EBay", sellerID);
             return _UploadedDocuments;
         }
 
@@ -150,7 +121,7 @@ namespace ElviZa.Helpers.Synchronizers
             String templateFile = TemplateFile;
             if (!File.Exists(templateFile))
             {
-                UI.MessageReturn r = UI.ShowMessageDialog(x_Parent, String.Format("Template file not found.\r\n\r\nExpected:\r\n{0}", templateFile), "Information...", UI.MessageButton.OK, UI.MessageIcon.Information, UI.MessageDialogDefaultButton.Button1, false, "");
+                DialogResult r = MessageBox.Show(x_Parent, String.Format("Template file not found.\r\n\r\nExpected:\r\n{0}", templateFile), "Information...", MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1);
                 return;
             }
 
@@ -172,8 +143,8 @@ namespace ElviZa.Helpers.Synchronizers
                         //extracts complete archive into given directory           
                         archive.ExtractToDirectory(dir);
                     }
-                    UI.MessageReturn r = UI.ShowMessageDialog(x_Parent, String.Format("Template file extracted in directory:\r\n{0}\r\n\r\nOpen this directory now?", dir), "Information...", UI.MessageButton.YesNo, UI.MessageIcon.Information, UI.MessageDialogDefaultButton.Button1, false, "");
-                    if (r == UI.MessageReturn.Yes)
+                    DialogResult r = MessageBox.Show(x_Parent, String.Format("Template file extracted in directory:\r\n{0}\r\n\r\nOpen this directory now?", dir), "Information...", MessageBoxButtons.YesNo, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1);
+                    if (r == DialogResult.Yes)
                     {
                         System.Diagnostics.Process.Start(dir);
                     }
@@ -279,8 +250,8 @@ namespace ElviZa.Helpers.Synchronizers
                             }
                     }
 
-                    UI.MessageReturn r = UI.ShowMessageDialog(x_Parent, String.Format("CSV export done.\r\n\r\nGenerated file:\r\n{0}\r\n\r\nOpen file now?", filename), "Information", UI.MessageButton.YesNo, UI.MessageIcon.Information, UI.MessageDialogDefaultButton.Button1, false, "");
-                    if (r == UI.MessageReturn.Yes)
+                    DialogResult r = MessageBox.Show(x_Parent, String.Format("CSV export done.\r\n\r\nGenerated file:\r\n{0}\r\n\r\nOpen file now?", filename), "Information", MessageBoxButtons.YesNo, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1);
+                    if (r == DialogResult.Yes)
                     {
                         System.Diagnostics.Process.Start(filename);
                     }
@@ -311,11 +282,11 @@ namespace ElviZa.Helpers.Synchronizers
                 if (filename.Length > 0)
                 {
                     UpdateStatusMessage(String.Format("Exporting {0} data to file...", gprsType));
-                    DataTable dt = EbayMetadataContainer.ToDataTable();
+                    DataTable dt = EbayMetadataContainer.ExportToDataTable();
                     ExportCSVFile(dt, filename);
 
-                    UI.MessageReturn r = UI.ShowMessageDialog(x_Parent, String.Format("CSV export done.\r\n\r\nGenerated file:\r\n{0}\r\n\r\nOpen file now?", filename), "Information", UI.MessageButton.YesNo, UI.MessageIcon.Information, UI.MessageDialogDefaultButton.Button1, false, "");
-                    if (r == UI.MessageReturn.Yes)
+                    DialogResult r = MessageBox.Show(x_Parent, String.Format("CSV export done.\r\n\r\nGenerated file:\r\n{0}\r\n\r\nOpen file now?", filename), "Information", MessageBoxButtons.YesNo, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1);
+                    if (r == DialogResult.Yes)
                     {
                         System.Diagnostics.Process.Start(filename);
                     }
@@ -696,7 +667,7 @@ namespace ElviZa.Helpers.Synchronizers
                     else sb.Append(" ");
                 }
 
-                String image = BarCodeHelper.GetHtmlCode(new BarcodeContainer { Barcode = imagecode, BarcodeType = BarcodeEncodingType.QR, NarrowBarWidth = 0.03f, BarcodeHeight = 0.24f, DrawBoundary = false, CorrectionLevel = CorrectionLevel.L }, new Size(500, 500));
+                String image = String.Format("<img src=\"data:image/png;base64,{0}\" />", Convert.ToBase64String(QrCodeHelper.Generate(imagecode, 500, 500)));
                 if (!x_FormatAsHtml) sb.Append(image);
                 else sb.Append(image);
             }
@@ -1239,9 +1210,9 @@ namespace ElviZa.Helpers.Synchronizers
                 {
                     foreach (var uploaded in _UploadedDocuments.UploadedDocuments)
                     {
-                        if (uploaded.Urls != null)
+                        if (uploaded.Url != null)
                         {
-                            foreach (String url in uploaded.Urls)
+                            foreach (String url in new List<String> { uploaded.Url })
                             {
                                 // Copied into a local so that each delegate captures its own URL.
                                 // The check compares the URL against manufacturer names.

@@ -8,6 +8,7 @@ namespace ElviZa.Helpers.Synchronizers
     /// </summary>
     public class GPRSManufacturer
     {
+        public int ID { get; set; }
         public string Name { get; set; }
         public string Brand { get; set; }
         public string Address { get; set; }

@@ -3,12 +3,10 @@ namespace ElviZa.Helpers.Synchronizers.GPSR
 	using System;
 	using System.Collections.Generic;
 	using System.Data;
+	using System.IO;
 	using System.Linq;
 
-	using ElviZa.DAL.EntityClasses;
-	using ElviZa.BLL.Managers;
-
-	using Utils;
+	using Utils.Sys;
 
 	/// <summary>
 	/// Keeps the uploaded documents of one platform and seller, indexed by Url; each Url appears at
@@ -28,6 +26,8 @@ namespace ElviZa.Helpers.Synchronizers.GPSR
 			this.Init(plattform, sellerID, loaddata);
 		}
 
+		private const string FieldDelimiter = "|";
+
 		public string Plattform { get; private set; }
 
 		public string SellerID { get; private set; }
@@ -42,6 +42,11 @@ namespace ElviZa.Helpers.Synchronizers.GPSR
 			{
 				Load();
 			}
+		}
+
+		public List<UploadedDocument> UploadedDocuments
+		{
+			get { return (from DataRow row in _dtUploadedDocuments.Rows select UploadedDocument.CreateFromDataRow(row)).ToList(); }
 		}
 
 		public bool IsEmpty
@@ -117,49 +122,35 @@ namespace ElviZa.Helpers.Synchronizers.GPSR
 
 			InitDataTableAndIndex(_dtUploadedDocuments);
 
-			TransactionalIo transaction = new TransactionalIo();
-			bool transactionOpen = transaction.BeginTransaction();
-			if (!transactionOpen)
-			{
-				LogManager.Instance.AddLog("Fehler beim öffnen der Transaktion", LogTypes.GPSR);
-				return;
-			}
 			try
 			{
-				// The config key joins platform, delimiter and seller, and must match the key used
-				// in Load.
-				ConfigurationValueEntity configVal = CommonSelects.GetConfigurationRow(string.Format("{0}{1}{2}_UploadedDocuments", Plattform, CommonParameters.FieldDelimiter, SellerID), true);
+				// The key joins platform, delimiter and seller, and must match the key used in
+				// Load.
 				// The whole table is stored, not just the unsaved documents.
-				configVal.ConfValue = _dtUploadedDocuments.ToXmlString();
-				if (!transaction.SaveEntity(configVal, true, false))
-				{
-					throw new Exception("Speichern der hochgeladenen Dokumente fehlgeschlagen.");
-				}
+				StringWriter xml = new StringWriter();
+				_dtUploadedDocuments.WriteXml(xml, XmlWriteMode.WriteSchema);
+				ElviZa.Config.Settings.Instance.SetValue(string.Format("{0}{1}{2}_UploadedDocuments", Plattform, FieldDelimiter, SellerID), xml.ToString());
 			}
 			catch (Exception ex)
 			{
 				// On failure the unsaved list is kept, so the next Save tries again.
-				transaction.Dispose();
-				LogManager.Instance.AddLog(ex, LogTypes.GPSR);
+				Logging.Log.Error("UploadedDocumentContainer.Save", ex);
 				return;
 			}
 
-			transaction.Commit();
-			transaction.Dispose();
-			// The unsaved list is cleared only after the commit.
 			_unsavedDocuments.Clear();
 		}
 
 		public void Load()
 		{
-			// Without the second argument, a missing row returns null here and the container stays
-			// as it is.
-			ConfigurationValueEntity configVal = CommonSelects.GetConfigurationRow(string.Format("{0}{1}{2}_UploadedDocuments", Plattform, CommonParameters.FieldDelimiter, SellerID));
-			if (configVal == null)
+			// A missing value leaves the container as it is.
+			string xml = (string)ElviZa.Config.Settings.Instance.GetValue(string.Format("{0}{1}{2}_UploadedDocuments", Plattform, FieldDelimiter, SellerID));
+			if (xml == null)
 			{
 				return;
 			}
-			DataTable dt = configVal.ConfValue.ConvertToDataTable();
+			DataTable dt = new DataTable();
+			dt.ReadXml(new StringReader(xml));
 			_unsavedDocuments.Clear();
 			// Loaded rows are merged into the current contents; existing Urls are not overwritten.
 			AddRange((from DataRow row in dt.Rows select UploadedDocument.CreateFromDataRow(row)).ToList<UploadedDocument>(), false);
