@@ -21,7 +21,7 @@ namespace ElviZa.Controls.Selectors
   using System.Collections.Generic;
   public class GroupSelector : UserControl
   {
-    private static bool _GeneralDisableFolderCounts = AppSettings.Get("App-Main-Options-DisplayFolderCount", false);
+    private static bool _GeneralDisableFolderCounts = Utils.AppSettings.Get("App-Main-Options-DisplayFolderCount", false);
 
     private bool _AllowEdit;
     private List<SpezialGroupFolder> _SpezialFolders;
