@@ -717,12 +717,14 @@ namespace ElviZa.Common
 					SortExpression sort = new SortExpression();
 					sort.Add(ApOrdersFields.DateCreated | SortOperator.Descending);
 
-					PrefetchPath prefetch = new PrefetchPath((int)EntityType.ApOrdersEntity);
-					prefetch.Add(ApOrdersEntityBase.PrefetchPathAppOrderFullFillmentDetails);
+					PrefetchPath2 prefetch = new PrefetchPath2((int)EntityType.ApOrdersEntity);
+					prefetch.Add(ApOrdersEntity.PrefetchPathApOrderFullFillmentDetails);
 
 
-					using (EntityCollection<ApOrdersEntity> orders = AE.GetEntityCollection<ApOrdersEntity>(filter, new AppsettingsEntity(), null, prefetch, sort))
+					EntityCollection<ApOrdersEntity> orders = new EntityCollection<ApOrdersEntity>();
+					using (DataAccessAdapter adapter = new DataAccessAdapter())
 					{
+						adapter.FetchEntityCollection(orders, filter, 0, sort, prefetch);
 						if (orders != null && orders.Count > 0)
 						{
 							// Sorted by creation date descending, so index 0 is the newest order.
@@ -743,7 +745,7 @@ namespace ElviZa.Common
 								value = AppConstants.AskForTrackingNumberDefault;
 
 							AppsettingsEntity appSetting = AE.CreateNewUserAppSetting(x_sKey, value, x_UserId);
-							appSetting.Save();
+							adapter.SaveEntity(appSetting);
 							return;
 						}
 					}
@@ -1207,14 +1209,17 @@ namespace ElviZa.Common
 			filter.PredicateExpression.Add(TemplateMapsFields.TemplateNumber != DBNull.Value);
 			// Only mappings not yet redirected to an output template are processed.
 			filter.PredicateExpression.Add(TemplateMapsFields.MappedTemplateNumber == (int)TemplateType.CombitNone);
-			using (TemplateMapsCollection maps = AE.GetEntityCollection<TemplateMapsCollection>(filter, FMain.GetInstance()))
+			EntityCollection<TemplateMapsEntity> maps = new EntityCollection<TemplateMapsEntity>();
+			using (DataAccessAdapter adapter = new DataAccessAdapter())
 			{
+				adapter.FetchEntityCollection(maps, filter);
 				foreach (TemplateMapsEntity map in maps)
 				{
 					filter = new RelationPredicateBucket();
 					filter.PredicateExpression.Add(ApOrderFullFillmentDetailsFields.TemplateUsed == map.TemplateNumber);
 
-					ApOrderFullFillmentDetailsCollection fd = AE.GetEntityCollection<ApOrderFullFillmentDetailsCollection>(filter, FMain.GetInstance());
+					EntityCollection<ApOrderFullFillmentDetailsEntity> fd = new EntityCollection<ApOrderFullFillmentDetailsEntity>();
+					adapter.FetchEntityCollection(fd, filter);
 					if (fd != null)
 					{
 						foreach (ApOrderFullFillmentDetailsEntity field in fd)
@@ -1241,7 +1246,7 @@ namespace ElviZa.Common
 								// The row count of the rendered first table is stored as the
 								// number of pages printed.
 								field.PagesPrinted = listLabel.Tables[0].RowCount;
-								field.Save();
+								adapter.SaveEntity(field);
 							}
 						}
 					}
@@ -1253,13 +1258,13 @@ namespace ElviZa.Common
 					filter.PredicateExpression.Add(TemplateMapsFields.MaxPagesCount == map.MaxPagesCount);
 					filter.PredicateExpression.Add(TemplateMapsFields.MinAmount == map.MinAmount);
 					filter.PredicateExpression.Add(TemplateMapsFields.MaxAmount == map.MaxAmount);
-					filter.PredicateExpression.Add(TemplateMapsFields.CostPerStampUSD == map.CostPerStampUsd);
-					filter.PredicateExpression.Add(TemplateMapsFields.CostPerStampUKL == map.CostPerStampUkl);
-					filter.PredicateExpression.Add(TemplateMapsFields.CostPerStampUD == map.CostPerStampUd);
+					filter.PredicateExpression.Add(TemplateMapsFields.CostPerStampUsd == map.CostPerStampUsd);
+					filter.PredicateExpression.Add(TemplateMapsFields.CostPerStampUkl == map.CostPerStampUkl);
+					filter.PredicateExpression.Add(TemplateMapsFields.CostPerStampUd == map.CostPerStampUd);
 					filter.PredicateExpression.Add(TemplateMapsFields.TemplateNumber == DBNull.Value);
 					// A mapping without a template number and equal rules already exists, so none
 					// is added; this makes repeated runs idempotent for these rules.
-					if (AE.GetEntityCount<TemplateMapsEntity>(filter, null) > 0)
+					if (adapter.GetDbCount(new EntityCollection<TemplateMapsEntity>(), filter) > 0)
 						continue;
 					TemplateMapsEntity mapNew = new TemplateMapsEntity();
 					switch (map.MappedTemplateNumber)
@@ -1284,7 +1289,7 @@ namespace ElviZa.Common
 							mapNew.IsDeleted = false;
 							mapNew.IsAuctionStudioData = false;
 
-							mapNew.Save();
+							adapter.SaveEntity(mapNew);
 							break;
 						case (int)TemplateType.BestLetterA5: //add output destination
 							mapNew = new TemplateMapsEntity()
@@ -1308,7 +1313,7 @@ namespace ElviZa.Common
 							mapNew.IsDeleted = false;
 							mapNew.IsAuctionStudioData = false;
 
-							mapNew.Save();
+							adapter.SaveEntity(mapNew);
 							break;
 						case (int)TemplateType.BestLetterA5_NoLogo: //add output destination
 							mapNew = new TemplateMapsEntity()
@@ -1330,7 +1335,7 @@ namespace ElviZa.Common
 							mapNew.IsDeleted = false;
 							mapNew.IsAuctionStudioData = false;
 
-							mapNew.Save();
+							adapter.SaveEntity(mapNew);
 							break;
 						case (int)TemplateType.BestLetter_NoLogo: //add output destination
 							mapNew = new TemplateMapsEntity()
@@ -1352,7 +1357,7 @@ namespace ElviZa.Common
 							mapNew.IsDeleted = false;
 							mapNew.IsAuctionStudioData = false;
 
-							mapNew.Save();
+							adapter.SaveEntity(mapNew);
 							break;
 						case (int)TemplateType.BFN0035_5164360_Mp_J1: //add output destination
 							mapNew = new TemplateMapsEntity()
@@ -1374,7 +1379,7 @@ namespace ElviZa.Common
 							mapNew.IsDeleted = false;
 							mapNew.IsAuctionStudioData = false;
 
-							mapNew.Save();
+							adapter.SaveEntity(mapNew);
 							break;
 						case (int)TemplateType.BFN0035_5164360_Mp_J4: //add output destination
 							mapNew = new TemplateMapsEntity()
@@ -1396,7 +1401,7 @@ namespace ElviZa.Common
 							mapNew.IsDeleted = false;
 							mapNew.IsAuctionStudioData = false;
 
-							mapNew.Save();
+							adapter.SaveEntity(mapNew);
 							break;
 						case (int)TemplateType.BFN0035_5539475_Mp_J0: //add output destination
 							mapNew = new TemplateMapsEntity()
@@ -1418,7 +1423,7 @@ namespace ElviZa.Common
 							mapNew.IsDeleted = false;
 							mapNew.IsAuctionStudioData = false;
 
-							mapNew.Save();
+							adapter.SaveEntity(mapNew);
 							break;
 						case (int)TemplateType.BFN0035_5539475_Mp_J1: //add output destination
 							mapNew = new TemplateMapsEntity()
@@ -1440,7 +1445,7 @@ namespace ElviZa.Common
 							mapNew.IsDeleted = false;
 							mapNew.IsAuctionStudioData = false;
 
-							mapNew.Save();
+							adapter.SaveEntity(mapNew);
 							break;
 						case (int)TemplateType.BFN0035_5539475_Mp_J4: //add output destination
 							mapNew = new TemplateMapsEntity()
@@ -1462,7 +1467,7 @@ namespace ElviZa.Common
 							mapNew.IsDeleted = false;
 							mapNew.IsAuctionStudioData = false;
 
-							mapNew.Save();
+							adapter.SaveEntity(mapNew);
 							break;
 						case (int)TemplateType.CombitAU5164_Monarch: //add output destination
 							mapNew = new TemplateMapsEntity()
@@ -1489,7 +1494,7 @@ namespace ElviZa.Common
 							mapNew.IsDeleted = false;
 							mapNew.IsAuctionStudioData = false;
 
-							mapNew.Save();
+							adapter.SaveEntity(mapNew);
 							break;
 						// For the numeric cases the existing mapping is changed in place rather
 						// than a new one added; map.Save after the switch persists it.
@@ -1604,7 +1609,7 @@ namespace ElviZa.Common
 							mapNew.IsDeleted = false;
 							mapNew.IsAuctionStudioData = false;
 
-							mapNew.Save();
+							adapter.SaveEntity(mapNew);
 							break;
 						case (int)TemplateType.BFNB0132_B2144386_Mp_B1: //add output destination
 							mapNew = new TemplateMapsEntity()
@@ -1626,7 +1631,7 @@ namespace ElviZa.Common
 							mapNew.IsDeleted = false;
 							mapNew.IsAuctionStudioData = false;
 
-							mapNew.Save();
+							adapter.SaveEntity(mapNew);
 							break;
 						case (int)TemplateType.BFNB0132_A2144303_Mp_J0: //add output destination
 							mapNew = new TemplateMapsEntity()
@@ -1648,7 +1653,7 @@ namespace ElviZa.Common
 							mapNew.IsDeleted = false;
 							mapNew.IsAuctionStudioData = false;
 
-							mapNew.Save();
+							adapter.SaveEntity(mapNew);
 							break;
 						case 1008:  //PostcardCombitDL
 							if (map.CostPerStampUd != 0)
@@ -1673,7 +1678,7 @@ namespace ElviZa.Common
 					}
 					// Saves the source mapping in every case, even when the switch did not change
 					// it.
-					map.Save();
+					adapter.SaveEntity(map);
 				}
 			}
 		}
