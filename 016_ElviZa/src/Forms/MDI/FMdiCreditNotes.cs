@@ -15,7 +15,6 @@ namespace ElviZa.Forms.MDI {
     using System.ComponentModel;
     using System.Windows.Forms;
     using static Utils.Data;
-    using static ElviZa.DAL.EntityClasses.CreditNoteEntity;
 
     /// <summary>
     /// Credit note list. It adds credit-note toolbar actions through the base class's virtual

@@ -25,8 +25,6 @@ namespace ElviZa.Forms.MDI {
     using static Utils.Data;
     using Utils.Sys;
     using Utils;
-    using static ElviZa.BLL.AuctionStudioJtlHandler;
-    using static ElviZa.DAL.EntityClasses.CreditNoteEntity;
     using SD.LLBLGen.Pro.ORMSupportClasses;
     using static ElviZa.Helpers.AppUserPermissionControlHelper;
 
