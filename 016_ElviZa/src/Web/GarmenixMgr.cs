@@ -318,9 +318,10 @@ namespace ElviZa.Web
                 _loginActionActionCache.Login(Vars.GetEnvType(), action, LoginAction2.Default, ref did, ref aid, ref cid, ref runame, ref error, ref errcode);
             }
 
-            // After the loop, MsgSystem is recorded as a success with error code 0, whatever the
-            // loop returned.
-            _loginActionActionCache.UpdateCachedItem(Vars.GetEnvType(), LoginAction.MsgSystem, LoginAction2.Default, true, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, 0);
+            // After the loop, MsgSystem is asked of the service, which records its verdict in the
+            // cache; no answer records nothing.
+            string sVerifyError = string.Empty;
+            am.VerifyCurrentAccount(ref sVerifyError, false);
 
             return true;
         }
