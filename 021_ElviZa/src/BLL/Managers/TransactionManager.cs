@@ -506,7 +506,7 @@ namespace ElviZa.BLL.Managers
         {
             #region CustomizeResultSku
             // When the setting is missing, the prefix falls back to "CUST".
-            CustomizeResultSkuPrefix = AppSettings.Get("AuctionPlaner.eBaySettings.NewTransactionCustomizeResultSkuPrefix", "CUST");
+            CustomizeResultSkuPrefix = Utils.AppSettings.Get("AuctionPlaner.eBaySettings.NewTransactionCustomizeResultSkuPrefix", "CUST");
             #endregion
         }
         #endregion
