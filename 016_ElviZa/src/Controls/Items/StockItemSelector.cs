@@ -39,7 +39,7 @@ namespace ElviZa.Controls.Items
             // The editor starts from the current item. A null result is replaced below with a new,
             // unsaved entity.
             _StockItem =
-                App.MainForm.EditStockItemWithMdiForm(StockItem);
+                FMain.Instance.EditStockItemWithMdiForm(StockItem);
 
             if (_StockItem == null)
             {
