@@ -150,6 +150,8 @@ namespace ElviZa.Forms.NonMDI.Info
             this.lblStatus = new Infragistics.Win.Misc.UltraLabel();
             this.progressBar1 = new System.Windows.Forms.ProgressBar();
             this.chkShow = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
+            this.panel1 = new System.Windows.Forms.Panel();
+            this.panel2 = new System.Windows.Forms.Panel();
             this.panel1.SuspendLayout();
             this.panel2.SuspendLayout();
             this.SuspendLayout();
@@ -158,11 +160,16 @@ namespace ElviZa.Forms.NonMDI.Info
             // 
             this.panel1.Controls.Add(this.progressBar1);
             this.panel1.Controls.Add(this.lblStatus);
+            this.panel1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panel1.Name = "panel1";
             this.panel1.Size = new System.Drawing.Size(576, 150);
             // 
             // panel2
             // 
             this.panel2.Controls.Add(this.chkShow);
+            this.panel2.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.panel2.Name = "panel2";
+            this.panel2.Size = new System.Drawing.Size(576, 20);
             this.panel2.Top = 150;
             this.panel2.Visible = false;
             // 
@@ -201,6 +208,8 @@ namespace ElviZa.Forms.NonMDI.Info
             this.Icon = global::ElviZa.Properties.Resources.AuctionStudioIcon;
             this.MaximumSize = new System.Drawing.Size(1000, 200);
             this.MinimumSize = new System.Drawing.Size(300, 170);
+            this.Controls.Add(this.panel1);
+            this.Controls.Add(this.panel2);
             this.Name = "FProgressListLabel";
             this.Text = "Auction Studio";
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FProgressListLabel_FormClosing);
@@ -213,6 +222,8 @@ namespace ElviZa.Forms.NonMDI.Info
         private Infragistics.Win.Misc.UltraLabel lblStatus;
         private System.Windows.Forms.ProgressBar progressBar1;
         private Infragistics.Win.UltraWinEditors.UltraCheckEditor chkShow;
+        private System.Windows.Forms.Panel panel1;
+        private System.Windows.Forms.Panel panel2;
 
         #region Eventhandlers - UI
         private void chkShow_CheckedChanged(object sender, EventArgs e)
