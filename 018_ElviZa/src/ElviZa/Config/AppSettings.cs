@@ -1,0 +1,71 @@
+using System.ComponentModel;
+using ElviZa.Config.Data;
+using Utils.DataManipulation;
+
+namespace ElviZa.Config
+{
+    /// <summary>
+    /// Program-wide settings the screens edit as objects, kept as text in the settings store
+    /// (Settings.Instance): each read gives a fresh object, each set stores it.
+    /// </summary>
+    public class AppSettings
+    {
+        private static readonly AppSettings _Instance = new AppSettings();
+
+        public static AppSettings Instance
+        {
+            get { return _Instance; }
+        }
+
+        /// <summary>
+        /// The blacklisted customer addresses; empty while none is stored.
+        /// </summary>
+        public CustomerBlacklist CustomerBlacklist
+        {
+            get
+            {
+                string xml = Settings.Instance.GetValue("CustomerBlacklist") as string;
+                return string.IsNullOrEmpty(xml) ? new CustomerBlacklist() : SerializeHelper.FromString<CustomerBlacklist>(xml);
+            }
+            set { Settings.Instance.SetValue("CustomerBlacklist", value == null ? null : SerializeHelper.ToString(value)); }
+        }
+
+        public VatSettingsData VatSettings
+        {
+            get { return new VatSettingsData(); }
+        }
+
+        /// <summary>
+        /// VAT defaults for new prices.
+        /// </summary>
+        public class VatSettingsData
+        {
+            /// <summary>
+            /// Whether a new price includes VAT; false while not set.
+            /// </summary>
+            public bool VatIncludedDefault
+            {
+                get { return Settings.Instance.GetValue("VatIncludedDefault") as string == bool.TrueString; }
+                set { Settings.Instance.SetValue("VatIncludedDefault", value.ToString()); }
+            }
+        }
+    }
+
+    /// <summary>
+    /// The customer blacklist as a list the grids bind to.
+    /// </summary>
+    public class CustomerBlacklist : BindingList<CustomerBlacklistEntry>
+    {
+        public CustomerBlacklist()
+        {
+        }
+
+        /// <summary>
+        /// A list of its own holding copies of the entries, so edits to it leave this list as it is.
+        /// </summary>
+        public CustomerBlacklist Clone()
+        {
+            return SerializeHelper.FromString<CustomerBlacklist>(SerializeHelper.ToString(this));
+        }
+    }
+}
