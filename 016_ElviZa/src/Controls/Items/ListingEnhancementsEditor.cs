@@ -48,12 +48,12 @@ namespace ElviZa.Controls.Items
 
             // Auction listings, the Chinese listing type, ask for their own set of available
             // upgrades.
-            listingfeatures = x_Item.Site.GetListingEnhancementInfo(x_Item.ListingType == ListingTypeCodeType.Chinese);
+            listingfeatures = ListingSite.Of(x_Item).GetListingEnhancementInfo(x_Item.ListingType == ListingTypeCodeType.Chinese);
             
             List<ListingEnhancementInfo> infos = new List<ListingEnhancementInfo>();
             if (listingfeatures != null)
             {
-                Dictionary<ListingEnhancementsCodeType, bool> isexpensivelookup = AuctionHelper.GetListingEnhancementIsExpensiveLookup(x_Item.Site.SiteId);
+                Dictionary<ListingEnhancementsCodeType, bool> isexpensivelookup = ListingSite.GetListingEnhancementIsExpensiveLookup(x_Item.SiteID);
 
                 Func<ListingEnhancementsCodeType, bool> isexpensive =
                     code => isexpensivelookup.ContainsKey(code) && isexpensivelookup[code];
@@ -112,11 +112,11 @@ namespace ElviZa.Controls.Items
                     continue;
                 }
 
-                string caption = MLUtils.MLTranslation(listingenhancement.Caption);
+                string caption = listingenhancement.Caption;
                 node.DataKey = listingenhancement.ListingEnhancement;
                 // Expensive upgrades drop the numeric code and get a leading asterisk; for example
                 // code 3 costing 2.50 shows as "(3) Bold (\$2.50)" when not expensive.
-                node.Text = string.Format(listingenhancement.IsExpensive? "*{1} (${2})" : "({0}) {1} (${2})",(int)listingenhancement.ListingEnhancement, caption,  _Item.Site.GetListingEnhancementPrice(listingenhancement.ListingEnhancement));
+                node.Text = string.Format(listingenhancement.IsExpensive? "*{1} (${2})" : "({0}) {1} (${2})",(int)listingenhancement.ListingEnhancement, caption,  ListingSite.Of(_Item).GetListingEnhancementPrice(listingenhancement.ListingEnhancement));
 
                 node.Tag = listingenhancement;
 
@@ -167,7 +167,7 @@ namespace ElviZa.Controls.Items
                 {
                     // Clicktip is never set by either constructor, so this tip only shows if
                     // something else sets it.
-                    ShowTip(tvwOptions, e.Location, MLUtils.MLTranslation(listinginfo.Caption)+": "+MLUtils.MLTranslation("BN_13","Anschaffungskosten: {0}", _Item.Site.GetListingEnhancementPrice(listinginfo.ListingEnhancement)), listinginfo.Clicktip);
+                    ShowTip(tvwOptions, e.Location, listinginfo.Caption+": "+string.Format("Anschaffungskosten: {0}", ListingSite.Of(_Item).GetListingEnhancementPrice(listinginfo.ListingEnhancement)), listinginfo.Clicktip);
                 }
             }
         }
