@@ -773,6 +773,26 @@ namespace ElviZa.Config
 		[Obfuscation(Exclude=true)]
 		public class EbayDisputeAutomationSettings : SerializeableObject
 		{
+			/// <summary>
+			/// The explanations the automation can report a dispute with, by the names the
+			/// settings editor lists; None means no automation.
+			/// </summary>
+			public enum AutomationExplanations
+			{
+				None,
+				BuyerHasNotPaidAfterDeadline,
+				BuyerCancelledOrder,
+			}
+
+			/// <summary>
+			/// The reasons the automation can open a dispute for; None means no automation.
+			/// </summary>
+			public enum AutomationReasons
+			{
+				None,
+				ItemNotPaid,
+			}
+
 			[Obfuscation(Exclude=true)]
 			public class EbayDisputeAutomationSettingsEntry : SerializeableObject
 			{
