@@ -5,6 +5,8 @@ namespace ElviZa.BLL.Data.DataClasses
 {
     public class  CustomUserInputSetting
     {
+        public const string COL_NAME = nameof(Name);
+
         public CustomUserInputSetting()
         {
 
@@ -19,5 +21,8 @@ namespace ElviZa.BLL.Data.DataClasses
         public string      Description { get; set; }
         public object      DefaultValue { get; set; }
         public List<object>     AvailableValues { get; set; }
+        public object      MinValue { get; set; }
+        public object      MaxValue { get; set; }
+        public string      EbayUpdateField { get; set; }
     }
 }
