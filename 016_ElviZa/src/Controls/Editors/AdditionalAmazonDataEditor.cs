@@ -47,7 +47,7 @@ namespace ElviZa.Controls.Editors
 
             // Only a real change of main category rebuilds the category form. Reselecting the
             // stored category does nothing.
-            if (_StockItem.AmazonMainCategory != cboAmazonMainCategory.Value.ToString())
+            if (_StockItemDetails.AmazonMainCategory != cboAmazonMainCategory.Value.ToString())
             {
                 // On the first selection there is no host content yet, so the wrapper is created
                 // and the stock item's category is set here.
@@ -62,7 +62,7 @@ namespace ElviZa.Controls.Editors
                     wpfControl.Loaded += WpfControl_Loaded;
                     // The category is written to the stock item only on this first-time path. The
                     // branch below changes only the form.
-                    _StockItem.AmazonMainCategory = cboAmazonMainCategory.Value.ToString();
+                    _StockItemDetails.AmazonMainCategory = cboAmazonMainCategory.Value.ToString();
                     universalXAMLControlHost1.WpfElement = wpfControl;
                 }
                 else
@@ -116,7 +116,7 @@ namespace ElviZa.Controls.Editors
         {
 			// Parses the stored XML into name/value pairs and replaces whatever the editor held
 			// before.
-			Dictionary<string, object> list = XMLSerializationHelper.XMLStringToDictionary(_StockItem.AmazonCategoryAdditionalXmlData);
+			Dictionary<string, object> list = Utils.DataManipulation.Serializer.Deserialize<Dictionary<string, object>>(_StockItemDetails.AmazonAdditionalData) ?? new Dictionary<string, object>();
 			this._HtAdditionalAmazonData = list;
 
 			this.FillAmazonMainCategoryComboBox();
@@ -154,10 +154,10 @@ namespace ElviZa.Controls.Editors
             foreach (AmazonMainCategoryEnum myEnum in Enum.GetValues(typeof(AmazonMainCategoryEnum)))
             {
                 cboAmazonMainCategory.Items.Add(myEnum, EnumUtils.GetEnumDescription(myEnum));
-                if ((!string.IsNullOrEmpty(_StockItem.AmazonMainCategory)) && (myEnum.ToString() == _StockItem.AmazonMainCategory))
+                if ((!string.IsNullOrEmpty(_StockItemDetails.AmazonMainCategory)) && (myEnum.ToString() == _StockItemDetails.AmazonMainCategory))
                 {
                     selectedIndex = cboAmazonMainCategory.Items.Count - 1;
-                    _OldSelectedAmazonMainCategory = _StockItem.AmazonMainCategory;
+                    _OldSelectedAmazonMainCategory = _StockItemDetails.AmazonMainCategory;
                 }                
             }
             cboAmazonMainCategory.SelectedIndex = selectedIndex;
@@ -180,11 +180,9 @@ namespace ElviZa.Controls.Editors
 
 		public void Save()
 		{
-			XmlObject xmlObjectAmazonCategoryAdditionalXmlData = new XmlObject();
 			// Saves the dictionary as last collected from a form, which is not necessarily what
 			// the visible controls hold now.
-			xmlObjectAmazonCategoryAdditionalXmlData.List = _HtAdditionalAmazonData;
-			_StockItem.AmazonCategoryAdditionalXmlData = xmlObjectAmazonCategoryAdditionalXmlData.ToXmlDataString();
+			_StockItemDetails.AmazonAdditionalData = Utils.DataManipulation.Serializer.Serialize(_HtAdditionalAmazonData);
 		}
 	
         #region Dispose
