@@ -136,6 +136,55 @@ namespace ElviZa.Config
         }
 
         /// <summary>
+        /// The seller's general e-mail address (a new item's PayPal address starts with it).
+        /// </summary>
+        public string GeneralEmailAddress
+        {
+            get { return GetText("GeneralEmailAddress"); }
+            set { SetValue("GeneralEmailAddress", value); }
+        }
+
+        /// <summary>
+        /// Size of the image thumbnails in pixels; 100 while not set.
+        /// </summary>
+        public int ThumbWidth
+        {
+            get { return GetNumber("ThumbWidth", 100); }
+            set { SetValue("ThumbWidth", value.ToString()); }
+        }
+
+        public int ThumbHeight
+        {
+            get { return GetNumber("ThumbHeight", 100); }
+            set { SetValue("ThumbHeight", value.ToString()); }
+        }
+
+        /// <summary>
+        /// Folder the program keeps its images in, relative to its data folder; "Images" while not
+        /// set.
+        /// </summary>
+        public string ImageRelativePath
+        {
+            get { return GetText("ImageRelativePath") ?? "Images"; }
+            set { SetValue("ImageRelativePath", value); }
+        }
+
+        /// <summary>
+        /// How many image files one sub-folder of the image folder takes; 1000 while not set.
+        /// </summary>
+        public int ImageDirectoryEntries
+        {
+            get { return GetNumber("ImageDirectoryEntries", 1000); }
+            set { SetValue("ImageDirectoryEntries", value.ToString()); }
+        }
+
+        private int GetNumber(string x_Key, int x_Default)
+        {
+            int value;
+            return int.TryParse(GetText(x_Key), out value) ? value : x_Default;
+        }
+
+        /// <summary>
         /// The account settings that panes bind to by property name (PayPal API access).
         /// </summary>
         public ManagementSettings Management
