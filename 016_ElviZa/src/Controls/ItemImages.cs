@@ -16,6 +16,7 @@ namespace ElviZa.Controls
 	using DAL.TypedViewClasses;
 	using DAL.EntityClasses;
 	using DAL.HelperClasses;
+	using DAL.DatabaseSpecific;
 	using Infragistics.Win.UltraWinEditors;
 	using SD.LLBLGen.Pro.ORMSupportClasses;
 
@@ -27,7 +28,7 @@ namespace ElviZa.Controls
 	/// is null counts as empty, and list order is the picture order used for mappings and
 	/// positions.
 	/// </summary>
-	public class ItemImages : System.Windows.Forms.UserControl
+	public partial class ItemImages : System.Windows.Forms.UserControl
 	{
 		#region class Consts
 
@@ -450,9 +451,6 @@ namespace ElviZa.Controls
 
 		private void AddImages(Config.Data.ImageMetaDataCollection images)
 		{
-			// Called before the mode check, so images is prepared even when nothing is added.
-			images.ReDim();
-
 			if (_ImageMode == ImageRelation.None)
 				return;
 
@@ -507,7 +505,7 @@ namespace ElviZa.Controls
 					oActBox = oPicBox;
 				}
 
-				Image thumbnailBitmap = ImageUtils.OpenImage(key.File) as Image;
+				Image thumbnailBitmap = Image.FromFile(key.Path);
 
 				// The opened bitmap is copied so the original can be disposed; the copy stays with
 				// the box.
@@ -589,20 +587,19 @@ namespace ElviZa.Controls
 
 		private void SaveImageStockItemMappings()
 		{
-			ImageStockItemCollection Mappings = new ImageStockItemCollection();
+			EntityCollection<StockItemImagesMappingEntity> Mappings = new EntityCollection<StockItemImagesMappingEntity>();
 
 			bool primaryImageSet = false;
 			foreach (UltraPictureBox thmbPic in _Thumbnails)
 			{
 				if (thmbPic.Tag != null && ((ClassDataBinder)thmbPic.Tag).DataObject != null)
 				{
-					ImageStockItemEntity mapping = new ImageStockItemEntity();
+					StockItemImagesMappingEntity mapping = new StockItemImagesMappingEntity();
 
-					mapping.ImageID = ((tblImageData)((ClassDataBinder)thmbPic.Tag).DataObject).AppImageID;
-					mapping.StockitemID = _iAppItemId;
-					// Only the first bound thumbnail in list order becomes the primary image, so
-					// reordering the list changes which image is primary.
-					mapping.IsPrimary = !primaryImageSet;
+					mapping.ApImageDBID = ((ApImagesEntity)((ClassDataBinder)thmbPic.Tag).DataObject).ApImageId;
+					mapping.StockItemDBID = _iAppItemId;
+					// This data layer keeps no primary flag: the first mapping saved (list order) is the
+					// primary image, so reordering the list changes which image is primary.
 
 					primaryImageSet = true;
 
@@ -611,31 +608,30 @@ namespace ElviZa.Controls
 			}
 
 			// delete old relations
-			ImageStockItemCollection OldMappings = new ImageStockItemCollection();
-			OldMappings.GetMulti(ImageStockItemFields.StockitemID == _iAppItemId);
+			EntityCollection<StockItemImagesMappingEntity> OldMappings = new EntityCollection<StockItemImagesMappingEntity>();
+			using (DataAccessAdapter adapter = new DataAccessAdapter()) adapter.FetchEntityCollection(OldMappings, new RelationPredicateBucket(StockItemImagesMappingFields.StockItemDBID == _iAppItemId));
 			// Deletion uses the item id filter, so the first pass removes every old row; later
 			// passes find nothing to delete.
 			for (int i = 0; i < OldMappings.Count; i++)
-				OldMappings.DeleteMulti(ImageStockItemFields.StockitemID == _iAppItemId);
+				using (DataAccessAdapter adapter = new DataAccessAdapter()) adapter.DeleteEntitiesDirectly(typeof(StockItemImagesMappingEntity), new RelationPredicateBucket(StockItemImagesMappingFields.StockItemDBID == _iAppItemId));
 
 			// save new relations
-			Mappings.SaveMulti();
+			using (DataAccessAdapter adapter = new DataAccessAdapter()) adapter.SaveEntityCollection(Mappings);
 		}
 
 		private void SaveImageItemVariationMappings()
 		{
-			ImageItemVariationCollection Mapping = new ImageItemVariationCollection();
+			EntityCollection<ItemVariationImagesMappingEntity> Mapping = new EntityCollection<ItemVariationImagesMappingEntity>();
 
 			bool primaryImageSet = false;
 			foreach (UltraPictureBox thmbPic in _Thumbnails)
 			{
 				if (thmbPic.Tag != null && ((ClassDataBinder)thmbPic.Tag).DataObject != null)
 				{
-					ImageItemVariationEntity Id = new ImageItemVariationEntity();
+					ItemVariationImagesMappingEntity Id = new ItemVariationImagesMappingEntity();
 
-					Id.ImageID = ((tblImageData)((ClassDataBinder)thmbPic.Tag).DataObject).AppImageID;
-					Id.ItemVariationID = _iAppItemId;
-					Id.IsPrimary = !primaryImageSet;
+					Id.ImageDBID = ((ApImagesEntity)((ClassDataBinder)thmbPic.Tag).DataObject).ApImageId;
+					Id.ItemVariationDBID = _iAppItemId;
 
 					primaryImageSet = true;
 
@@ -644,13 +640,13 @@ namespace ElviZa.Controls
 			}
 
 			// delete old relations
-			ImageItemVariationCollection ImageItemVariationColl = new ImageItemVariationCollection();
-			ImageItemVariationColl.GetMulti(ImageItemVariationFields.ItemVariationID == _iAppItemId);
+			EntityCollection<ItemVariationImagesMappingEntity> ImageItemVariationColl = new EntityCollection<ItemVariationImagesMappingEntity>();
+			using (DataAccessAdapter adapter = new DataAccessAdapter()) adapter.FetchEntityCollection(ImageItemVariationColl, new RelationPredicateBucket(ItemVariationImagesMappingFields.ItemVariationDBID == _iAppItemId));
 			for (int i = 0; i < ImageItemVariationColl.Count; i++)
-				ImageItemVariationColl.DeleteMulti(ImageItemVariationFields.ItemVariationID == _iAppItemId);
+				using (DataAccessAdapter adapter = new DataAccessAdapter()) adapter.DeleteEntitiesDirectly(typeof(ItemVariationImagesMappingEntity), new RelationPredicateBucket(ItemVariationImagesMappingFields.ItemVariationDBID == _iAppItemId));
 
 			// save new relations
-			Mapping.SaveMulti();
+			using (DataAccessAdapter adapter = new DataAccessAdapter()) adapter.SaveEntityCollection(Mapping);
 		}
 
 		public ArrayList GetSelectedImageDBIDs()
@@ -661,7 +657,7 @@ namespace ElviZa.Controls
 			{
 				if (pic.Tag != null && ((TypedDataBinderEx)pic.Tag).DataObject != null)
 				{
-					retVal.Add(((ElviZa.DAL.TypedViewClasses.VwImageInfoWithThumbnailsRow)((TypedDataBinderEx)pic.Tag).DataObject).AppImageID);
+					retVal.Add(((ElviZa.DAL.TypedViewClasses.VwImageInfoWithThumbnailsRow)((TypedDataBinderEx)pic.Tag).DataObject).ApImageId);
 				}
 			}
 
@@ -711,9 +707,9 @@ namespace ElviZa.Controls
 						picBox = pic;
 						picBox.Tag = new ClassDataBinder(img, picBox, "ImageUrl");
 
-						Image thumbnailBitmap = ImageUtils.OpenImage(((ClassDataBinder)picBox.Tag).DataValue("Path").ToString()) as Image;
+						Image thumbnailBitmap = Image.FromFile(Path.Combine(ImageFolder, ((ClassDataBinder)picBox.Tag).DataValue("RelativePath").ToString()));
 						// resize the image
-						thumbnailBitmap = thumbnailBitmap.GetThumbnailImage(Convert.ToInt32(Startup.Instance.Config.THUMBHEIGTH), Convert.ToInt32(Startup.Instance.Config.THUMBWIDTH), null, new System.IntPtr());
+						thumbnailBitmap = thumbnailBitmap.GetThumbnailImage(ThumbHeight, ThumbWidth, null, new System.IntPtr());
 
 						picBox.Image = new Bitmap(thumbnailBitmap);
 						thumbnailBitmap.Dispose();
@@ -741,13 +737,15 @@ namespace ElviZa.Controls
 		private void LoadImageItemVariationMapping()
 		{
 			VwImageInfoWithThumbnailsTypedView imgInfo = new VwImageInfoWithThumbnailsTypedView();
-			imgInfo.ParameterCollection.Add(new Parameter("appItemID", _iAppItemId));
-			imgInfo.ParameterCollection.Add(new Parameter("Width", Startup.Instance.Config.THUMBWIDTH));
-			imgInfo.ParameterCollection.Add(new Parameter("Height", Startup.Instance.Config.THUMBHEIGTH));
-			imgInfo.ParameterCollection.Add(new Parameter("ThumbnailTypeId", 0 /*GDI+*/));
-			imgInfo.Fill(0);
+			// The view takes no parameters in this data layer: its rows are those of the images mapped to the variation.
+			EntityCollection<ItemVariationImagesMappingEntity> mappings = new EntityCollection<ItemVariationImagesMappingEntity>();
+			using (DataAccessAdapter adapter = new DataAccessAdapter()) adapter.FetchEntityCollection(mappings, new RelationPredicateBucket(ItemVariationImagesMappingFields.ItemVariationDBID == _iAppItemId));
+			List<int> imageIds = new List<int>();
+			foreach (ItemVariationImagesMappingEntity mapping in mappings) imageIds.Add(mapping.ImageDBID);
+			if (imageIds.Count > 0)
+				using (DataAccessAdapter adapter = new DataAccessAdapter()) adapter.FetchTypedView(imgInfo, new RelationPredicateBucket(VwImageInfoWithThumbnailsFields.ApImageId == imageIds));
 
-			if (imgInfo.Count > 0)
+			if (imgInfo.Rows.Count > 0)
 				InitInternal(imgInfo);
 			else
 				_ImagesCount = 0;
@@ -755,12 +753,12 @@ namespace ElviZa.Controls
 
 		private void LoadImageStockItemMappings()
 		{
-			ImageCollection Images = new ImageCollection();
-			PredicateExpression pe = new PredicateExpression();
-			pe.Add(ImageFields.AppImageID == ImageStockItemFields.ImageID);
-			pe.Add(ImageStockItemFields.StockitemID == _iAppItemId);
+			EntityCollection<ApImagesEntity> Images = new EntityCollection<ApImagesEntity>();
+			RelationPredicateBucket pe = new RelationPredicateBucket();
+			pe.Relations.Add(StockItemImagesMappingEntity.Relations.ApImagesEntityUsingApImageDBID);
+			pe.PredicateExpression.Add(StockItemImagesMappingFields.StockItemDBID == _iAppItemId);
 
-			Images.GetMulti(pe); 
+			using (DataAccessAdapter adapter = new DataAccessAdapter()) adapter.FetchEntityCollection(Images, pe);
 
 			if (Images.Count > 0)
 				InitInternal(Images);
@@ -778,29 +776,29 @@ namespace ElviZa.Controls
 
 					if (picDataSource != null)
 					{
-						var entity = (ImageEntity)(picDataSource.DataObject as IEntity2);
+						var entity = (ApImagesEntity)(picDataSource.DataObject as IEntity2);
 						
 						try
 						{
 							var imgFile = new ImageFile();
-							imgFile.Load(new FileInfo((string)picDataSource.DataValue("Path")));
+							imgFile.Load(new FileInfo((string)picDataSource.DataValue("RelativePath")));
 						}
 						catch (Exception )
 						{	
 							
 							picDataSource.FromGui();
-							entity.Save();
+							using (DataAccessAdapter adapter = new DataAccessAdapter()) adapter.SaveEntity(entity, true);
 							
 							// save the image to the default image directory
 							var imgFile = new ImageFile();
-							imgFile.Load(new FileInfo((string)picDataSource.DataValue("Path")));
-							using (var img = ImageUtils.OpenImage(imgFile.ImgPath) as Image)
+							imgFile.Load(new FileInfo((string)picDataSource.DataValue("RelativePath")));
+							using (var img = Image.FromFile(imgFile.ImgPath))
 							{
 								imgFile.Width = img.Width;
 								imgFile.Height = img.Height;
 							}
-							imgFile.Save(Startup.Instance.Config.IMAGERELATIVEPATH, entity.AppImageID.ToString(), 
-								Startup.Instance.Config.IMAGEDIRECTORYENTRIES);
+							imgFile.Save(ImageFolder, entity.ApImageId.ToString(), 
+								ImageDirectoryEntries);
 						}
 					}
 				}
@@ -840,7 +838,7 @@ namespace ElviZa.Controls
 						try
 						{
 							Image previewBitmap = _ImageMgr.LoadImage(iDBID, ThumbnailType.ThumbnailsPreview);
-							previewBitmap = ImageUtils.ToSameRatioRend(previewBitmap, imgPreview.ClientRectangle.Width, imgPreview.ClientRectangle.Height);
+							previewBitmap = ItemImagesData.ToSameRatio(previewBitmap, imgPreview.ClientRectangle.Width, imgPreview.ClientRectangle.Height);
 							imgPreview.Image = new Bitmap(previewBitmap);
 							previewBitmap.Dispose();
 
@@ -869,10 +867,10 @@ namespace ElviZa.Controls
 						// here we overwrite the images in pnlThumbnails regarding the order of the mappings!
 						if (_ImageMode == ImageRelation.Items)
 						{
-							if (ImageStockItemDAC.Instance != null)
+							using (DataAccessAdapter adapter = new DataAccessAdapter())
 							{
-								var imgColl =
-									ImageStockItemDAC.Instance.GetByItemID(this._iAppItemId);
+								var imgColl = new EntityCollection<StockItemImagesMappingEntity>();
+								adapter.FetchEntityCollection(imgColl, new RelationPredicateBucket(StockItemImagesMappingFields.StockItemDBID == this._iAppItemId), 0, new SortExpression(StockItemImagesMappingFields.ID | SortOperator.Ascending));
 								if (imgColl != null)
 								{
 									// Puts the images in mapping order: the image of mapping i is
@@ -885,7 +883,7 @@ namespace ElviZa.Controls
 											var imgData = _ImageMgr.GetImageFileData(id);
 											if (imgData != null)
 											{
-												if (imgData.AppImageId == imgColl[i].ImageID)
+												if (imgData.Id == imgColl[i].ApImageDBID)
 												{
 													this.SetThumbnailData(imgpos, imgData, _ImageMgr.LoadImage(id, ThumbnailType.Thumbnails));
 												}
@@ -971,7 +969,7 @@ namespace ElviZa.Controls
 				{
 					ImageMetaData data = GetImageMetaData(pic);
 					if (data != null)
-						retVal.Add(data.File);
+						retVal.Add(data.RelPath);
 				}
 
 				return retVal;
@@ -987,11 +985,11 @@ namespace ElviZa.Controls
 			if (dataBinder == null)
 				return null;
 
-			var image = dataBinder.DataObject as tblImageData;
+			var image = dataBinder.DataObject as ApImagesEntity;
 			if (image == null || _ImageMgr == null)
 				return null;
 
-			return _ImageMgr.GetImageFileData(image.AppImageID);
+			return _ImageMgr.GetImageFileData(image.ApImageId);
 		}
 
 		#endregion Public Properties
@@ -1138,17 +1136,14 @@ namespace ElviZa.Controls
 
 				// create Image entity
 				var image =
-					new tblImageData
+					new ApImagesEntity
 					{
-					 AppImageID = x_Data.AppImageId,
-					 ColorDepth = x_Data.ImageColorDepth,
-					 Filename = x_Data.Name,
-					 Height = x_Data.ImageHeight,
-					 Width = x_Data.ImageWidth,
-					 IsParentDeleted = false,
-					 LastImportedDate = x_Data.LastUpdateDate,
-					 Path = x_Data.File,
-					 TypeExtension = x_Data.FileExtension,
+					 ApImageId = x_Data.Id,
+					 Filename = Path.GetFileName(x_Data.Path),
+					 Height = x_Data.Size.Height,
+					 Width = x_Data.Size.Width,
+					 Size = (int)x_Data.FileSize,
+					 RelativePath = x_Data.Path,
 					 Url = x_Data.Url
 					};
 

@@ -131,18 +131,12 @@ namespace ElviZa.Controls
 			
 			this.PaymentMethods = paymentMethods;
 
-			if (MarketPlaceConfiguration.CurrentMarketPlace != null)
-			{
-				_Items = ElviZa.BLL.Managers.DbResourceItemCollection.GetEbayBuyerPaymentMethods(MarketPlaceConfiguration.CurrentMarketPlace.DefaultLanguage);
-			}
-			else
-			{
-				_Items = ElviZa.BLL.Managers.DbResourceItemCollection.GetGenericBuyerPaymentMethods();
-			}
-			foreach (ElviZa.BLL.Managers.DbResourceItem oDbri in this._Items.Values)
+			// A market place's own list (by its language) stands in no generation of this tree: the generic list.
+			_Items = GetGenericBuyerPaymentMethods();
+			foreach (ElviZa.BLL.Managers.DbResourceItem oDbri in this._Items)
 			{
 				var oLvi = new Infragistics.Win.UltraWinListView.UltraListViewItem(oDbri, null);
-				oLvi.Key = oDbri.Key;
+				oLvi.Key = oDbri.ResourceId;
 
 				lstPaymentTypes.View = Infragistics.Win.UltraWinListView.UltraListViewStyle.List;
 				lstPaymentTypes.Items.Add(oLvi);
@@ -169,25 +163,26 @@ namespace ElviZa.Controls
 
             // The e-mail field and its label show only while a PayPal method is checked; an
             // unknown key hides both.
-            if (_Items.ContainsKey(e.Item.Key))
+            if (FindItem(e.Item.Key) != null)
             {
                 this.txtPayPalEmail.AppRequiredFieldChecker.RequiredFieldType = ElviZa.RequiredFieldType.ControlOnly;
 
-                ElviZa.BLL.Managers.DbResourceItem pm = _Items[e.Item.Key];
+                ElviZa.BLL.Managers.DbResourceItem pm = FindItem(e.Item.Key);
 
                 // The field's required-field checker is changed before any null test, so a field
                 // created with a null checker cannot reach this line.
-                this.txtPayPalEmail.Enabled = (CheckState.Checked == e.Item.CheckState && pm.IsPayPal);
+                this.txtPayPalEmail.Enabled = (CheckState.Checked == e.Item.CheckState && IsPayPal(pm));
 
-                this.txtPayPalEmail.Visible = (CheckState.Checked == e.Item.CheckState && pm.IsPayPal);
-                this.ultraLabel1.Visible = (CheckState.Checked == e.Item.CheckState && pm.IsPayPal);
+                this.txtPayPalEmail.Visible = (CheckState.Checked == e.Item.CheckState && IsPayPal(pm));
+                this.ultraLabel1.Visible = (CheckState.Checked == e.Item.CheckState && IsPayPal(pm));
 
                 if (CheckState.Checked == e.Item.CheckState)
                 {
-                    // An empty e-mail field is prefilled with the general address once PayPal is
+                    // An empty e-mail field is prefilled with the general address (app setting
+                    // GENERAL_EMAIL_ADDRESS) once PayPal is
                     // checked.
-                    if (pm.IsPayPal && string.Empty == this.txtPayPalEmail.Text)
-                        this.txtPayPalEmail.Text = Startup.Instance.Config.GENERAL_EMAIL_ADDRESS;
+                    if (IsPayPal(pm) && string.Empty == this.txtPayPalEmail.Text)
+                        this.txtPayPalEmail.Text = global::Utils.AppSettings.Get("GENERAL_EMAIL_ADDRESS", "");
                 }
             }
             else
@@ -198,6 +193,34 @@ namespace ElviZa.Controls
             }
         }
         
+        /// <summary>
+        /// One item per eBay buyer payment method: ResourceId and DisplayName are its name, Value the method.
+        /// </summary>
+        private static ElviZa.BLL.Managers.DbResourceItemCollection GetGenericBuyerPaymentMethods()
+        {
+            var items = new ElviZa.BLL.Managers.DbResourceItemCollection();
+            foreach (eBay.Service.Core.Soap.BuyerPaymentMethodCodeType method in Enum.GetValues(typeof(eBay.Service.Core.Soap.BuyerPaymentMethodCodeType)))
+                if (method != eBay.Service.Core.Soap.BuyerPaymentMethodCodeType.CustomCode)
+                    items.Add(new ElviZa.BLL.Managers.DbResourceItem("BuyerPaymentMethods", method.ToString(), method.ToString(), method.ToString(), method, 0, items.Count));
+            return items;
+        }
+
+        /// <summary>
+        /// The loaded item with this key (ResourceId), or null.
+        /// </summary>
+        private ElviZa.BLL.Managers.DbResourceItem FindItem(string x_Key)
+        {
+            foreach (ElviZa.BLL.Managers.DbResourceItem item in _Items)
+                if (item.ResourceId == x_Key)
+                    return item;
+            return null;
+        }
+
+        private static bool IsPayPal(ElviZa.BLL.Managers.DbResourceItem x_Item)
+        {
+            return (eBay.Service.Core.Soap.BuyerPaymentMethodCodeType)x_Item.Value == eBay.Service.Core.Soap.BuyerPaymentMethodCodeType.PayPal;
+        }
+
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public eBay.Service.Core.Soap.BuyerPaymentMethodCodeTypeCollection PaymentMethods
 		{
@@ -214,7 +237,7 @@ namespace ElviZa.Controls
                         ElviZa.BLL.Managers.DbResourceItem oDbri
                            = (ElviZa.BLL.Managers.DbResourceItem)oLvi.Value;
 
-                        Result.Add((eBay.Service.Core.Soap.BuyerPaymentMethodCodeType)oDbri.Tag);
+                        Result.Add((eBay.Service.Core.Soap.BuyerPaymentMethodCodeType)oDbri.Value);
                     }
                 }
 
@@ -233,7 +256,7 @@ namespace ElviZa.Controls
 					ElviZa.BLL.Managers.DbResourceItem oDbri
 						= (ElviZa.BLL.Managers.DbResourceItem)oLvi.Value;
 
-                    if (this._PaymentMethodsAdapter.Contains((eBay.Service.Core.Soap.BuyerPaymentMethodCodeType)oDbri.Tag))
+                    if (this._PaymentMethodsAdapter.PaymentMethodsCollection.Contains((eBay.Service.Core.Soap.BuyerPaymentMethodCodeType)oDbri.Value))
                     {
                         oLvi.CheckState = CheckState.Checked;
                         oLvi.Selected = true;
