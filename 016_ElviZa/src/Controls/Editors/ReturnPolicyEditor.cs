@@ -3,6 +3,7 @@ using System.Linq;
 using System.Windows.Forms;
 using eBay.Service.Core.Soap;
 using ElviZa.DAL.EntityClasses;
+using ElviZa.BLL.IntegrationLibrary;
 
 namespace ElviZa.Controls.Editors
 {
@@ -57,7 +58,7 @@ namespace ElviZa.Controls.Editors
             _Site = x_Site;
             // The policy is read from serialized setting data and may be null. FillValues then
             // leaves the controls empty.
-            ReturnPolicyType rp = ((ReturnPolicyType)ElviZa.Config.Global.ConfigurationManager.ReadSetting(x_ReturnPolicyTypeData, typeof(ReturnPolicyType)));
+            ReturnPolicyType rp = ((ReturnPolicyType)Utils.DataManipulation.Serializer.Deserialize(x_ReturnPolicyTypeData, typeof(ReturnPolicyType)));
 
 
             InitGui(x_Site, rp, x_ReadOnly);
@@ -118,7 +119,7 @@ namespace ElviZa.Controls.Editors
                 if (x_ReturnPolicy.ShippingCostPaidByOption == null)
                     x_ReturnPolicy.ShippingCostPaidByOption = (string)cboReturnShippingCostsPaidBy.Items[0].DataValue;
                 if (x_ReturnPolicy.ReturnsAcceptedOption == null)
-                    x_ReturnPolicy.ReturnsAcceptedOption = ReturnPolicyTypeClassReturnsAccepted.ReturnsAccepted;
+                    x_ReturnPolicy.ReturnsAcceptedOption = ItemManager.Consts.ReturnPolicyOptionString_ReturnsAccepted;
             }
 
             // A second pass is needed because the defaults above are set after the first
@@ -138,7 +139,7 @@ namespace ElviZa.Controls.Editors
             if (cboReturnTimeframe.Items.Cast<Infragistics.Win.ValueListItem>().Any(i => Equals(i.DataValue, rp.ReturnsWithinOption)))
                 cboReturnTimeframe.Value = rp.ReturnsWithinOption;
 
-            if (rp.ReturnsAcceptedOption == ReturnPolicyTypeClassReturnsAccepted.ReturnsAccepted)
+            if (rp.ReturnsAcceptedOption == ItemManager.Consts.ReturnPolicyOptionString_ReturnsAccepted)
                 rbtnReturnsAccepted.Checked = true;
             else
                 rbtnReturnsNotAccepted.Checked = true;
@@ -147,7 +148,7 @@ namespace ElviZa.Controls.Editors
             // already set above.
             if (_Site == SiteCodeType.US)
             {
-                if (rp.ReturnsAcceptedOption == ReturnPolicyTypeClassReturnsAccepted.ReturnsAccepted)
+                if (rp.ReturnsAcceptedOption == ItemManager.Consts.ReturnPolicyOptionString_ReturnsAccepted)
                 {
                     if (rp.RefundOption == null)
                         rp.RefundOption = (string)cboRefundAs.Items[0].DataValue;
@@ -163,7 +164,7 @@ namespace ElviZa.Controls.Editors
         public void Save(ItemsEntity x_Item)
         {
             ReturnPolicyType rp = GetReturnPolicy();
-            x_Item.ReturnPolicy = ElviZa.Config.Data.TypeConverter.ToString(rp);
+            x_Item.ReturnPolicy = Utils.DataManipulation.Serializer.Serialize(rp);
         }
 
 
@@ -178,7 +179,7 @@ namespace ElviZa.Controls.Editors
 
             if (rbtnReturnsAccepted.Checked == true)
             {
-                rp.ReturnsAcceptedOption = ReturnPolicyTypeClassReturnsAccepted.ReturnsAccepted;
+                rp.ReturnsAcceptedOption = ItemManager.Consts.ReturnPolicyOptionString_ReturnsAccepted;
                 if (cboReturnTimeframe.SelectedItem != null)
                     rp.ReturnsWithinOption = (string)cboReturnTimeframe.SelectedItem.DataValue;
                 if (cboRefundAs.SelectedItem != null)
@@ -188,7 +189,7 @@ namespace ElviZa.Controls.Editors
             }
             else
             {
-                rp.ReturnsAcceptedOption = ReturnPolicyTypeClassReturnsAccepted.ReturnsNotAccepted;
+                rp.ReturnsAcceptedOption = ItemManager.Consts.ReturnPolicyOptionString_ReturnsNotAccepted;
             }
             return rp;
         }
