@@ -193,28 +193,29 @@ namespace ElviZa.Controls
 
 	/// <summary>
 	/// The settings ItemImages read from an older config object (Startup.Instance.Config: IMAGERELATIVEPATH,
-	/// IMAGEDIRECTORYENTRIES, THUMBWIDTH, THUMBHEIGTH), taken from the program's app settings under those keys.
+	/// IMAGEDIRECTORYENTRIES, THUMBWIDTH, THUMBHEIGTH): ElviZa.Config.Settings' image settings; the image folder is
+	/// relative to the program's data folder.
 	/// </summary>
 	public partial class ItemImages
 	{
 		internal static string ImageFolder
 		{
-			get { return global::Utils.AppSettings.Get("IMAGERELATIVEPATH", Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Images")); }
+			get { return Path.Combine(new Config.Files().DirAppData, Config.Settings.Instance.ImageRelativePath); }
 		}
 
 		internal static int ImageDirectoryEntries
 		{
-			get { return global::Utils.AppSettings.Get("IMAGEDIRECTORYENTRIES", 1000); }
+			get { return Config.Settings.Instance.ImageDirectoryEntries; }
 		}
 
 		internal static int ThumbWidth
 		{
-			get { return global::Utils.AppSettings.Get("THUMBWIDTH", 80); }
+			get { return Config.Settings.Instance.ThumbWidth; }
 		}
 
 		internal static int ThumbHeight
 		{
-			get { return global::Utils.AppSettings.Get("THUMBHEIGTH", 80); }
+			get { return Config.Settings.Instance.ThumbHeight; }
 		}
 	}
 

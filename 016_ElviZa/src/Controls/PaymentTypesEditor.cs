@@ -178,11 +178,10 @@ namespace ElviZa.Controls
 
                 if (CheckState.Checked == e.Item.CheckState)
                 {
-                    // An empty e-mail field is prefilled with the general address (app setting
-                    // GENERAL_EMAIL_ADDRESS) once PayPal is
+                    // An empty e-mail field is prefilled with the general address once PayPal is
                     // checked.
                     if (IsPayPal(pm) && string.Empty == this.txtPayPalEmail.Text)
-                        this.txtPayPalEmail.Text = global::Utils.AppSettings.Get("GENERAL_EMAIL_ADDRESS", "");
+                        this.txtPayPalEmail.Text = ElviZa.Config.Settings.Instance.GeneralEmailAddress;
                 }
             }
             else
