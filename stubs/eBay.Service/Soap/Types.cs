@@ -387,7 +387,16 @@ namespace eBay.Service.Core.Soap
     }
     public class RegionDetailsType { }
     public class RegulatoryType { }
-    public class ReturnPolicyDetailsType { }
+    /// <summary>The return options of a site (refund kinds, return periods, who pays the return shipping).</summary>
+    public class ReturnPolicyDetailsType
+    {
+        public RefundDetailsType[] Refund { get; set; }
+        public ReturnsWithinDetailsType[] ReturnsWithin { get; set; }
+        public ShippingCostPaidByDetailsType[] ShippingCostPaidBy { get; set; }
+    }
+    public class RefundDetailsType { public string RefundOption { get; set; } public string Description { get; set; } }
+    public class ReturnsWithinDetailsType { public string ReturnsWithinOption { get; set; } public string Description { get; set; } }
+    public class ShippingCostPaidByDetailsType { public string ShippingCostPaidByOption { get; set; } public string Description { get; set; } }
     public class ReturnPolicyType
     {
         public string RefundOption { get; set; }
