@@ -744,7 +744,7 @@ namespace ElviZa.Common
 							if (String.IsNullOrEmpty(value))
 								value = AppConstants.AskForTrackingNumberDefault;
 
-							AppsettingsEntity appSetting = AE.CreateNewUserAppSetting(x_sKey, value, x_UserId);
+							AppsettingsEntity appSetting = new AppsettingsEntity { DataKey = x_sKey, DataValue = value, DbUserID = x_UserId, EnvironmentID = x_iEnvId, SiteID = (int)x_SiteId };
 							adapter.SaveEntity(appSetting);
 							return;
 						}
