@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
+using ElviZa.BLL;
 using ElviZa.BLL.Managers;
 using ElviZa.Config;
 using ElviZa.DAL.EntityClasses;
@@ -28,6 +29,10 @@ namespace ElviZa.Tests.Jobs
 			mgr.CreateStockLocations(stock.ID, new List<string> { StockLocationEntity.DefaultStockLocationName, "A-01-1", "A-01-2", "B-02-1", "A-01-1" });
 
 			Assert.Equal(stock.ID, mgr.LoadStock("Lager 2").ID);
+			// A name no stock has, or one two stocks share, is refused.
+			Assert.Throws<AuctionStudioException_NoStock>(() => mgr.LoadStock("Lager 9"));
+			mgr.SaveStock(new StockEntity { Name = "Lager 2", StockType = (short)StockType.Local }, false);
+			Assert.IsType<AuctionStudioException>(Record.Exception(() => mgr.LoadStock("Lager 2")));
 			Assert.Equal(4, mgr.LoadStock(stock.ID).StockLocation.Count);
 			Assert.Equal(new[] { "A-01" }, mgr.LoadStockLocationParts(stock.ID, "A"));
 			Assert.Equal(StockLocationEntity.DefaultStockLocationName, mgr.LoadDefaultStockLocation(stock.ID, null).Key);
