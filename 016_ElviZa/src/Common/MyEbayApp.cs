@@ -1152,11 +1152,11 @@ namespace ElviZa.Common
 					string reason = "error code: 0x" + sReason.Substring(codeIndex + 2, Math.Min(8, sReason.Length - codeIndex - 2));
 
 					// HACK for test system f.e.
-					AppUser.Login(AppConstants.UserNameAdmin, AppConstants.Password000);
+					EbaySessionMgr.AppUsersMgr.Login(AppConstants.UserNameAdmin, AppConstants.Password000);
 
 					// Admins may open the credentials editor; afterwards all windows close and
 					// other instances are told to close as well.
-					if (AppUser.AuthLevel == AppUser.AppCredentialLevel.Admin)
+					if (EbaySessionMgr.AppUsersMgr.IsAdmin(EbaySessionMgr.AppUsersMgr.CurrentUser))
 					{
 						if (MessageBox.Show(EbaySessionMgr.GetResourceString("MSGE0062-Error connecting server"), Application.ProductName + "-Error", MessageBoxButtons.YesNo) == DialogResult.Yes)
 						{

@@ -4,6 +4,7 @@ using System.Runtime.Remoting.Channels;
 using System.Runtime.Remoting.Channels.Tcp;
 using System.Windows.Forms;
 using ElviZa.Remoting.Shared;
+using Utils.Sys;
 
 namespace ElviZa.Remoting.Server
 {
@@ -31,6 +32,30 @@ namespace ElviZa.Remoting.Server
 		/// </summary>
 		private RemotingServer()
 		{
+		}
+
+		/// <summary>
+		/// Creates a server that listens on x_ServerPort.
+		/// </summary>
+		public RemotingServer(int x_ServerPort)
+		{
+			StartListening(x_ServerPort);
+		}
+
+		/// <summary>
+		/// Raised for change notifications that clients send to this server.
+		/// </summary>
+		public event ChangeNotificationListener.ChangeNotificationDelegate ChangeNotificationRaised;
+
+		/// <summary>
+		/// Publishes x_Msg to the connected clients through the event sink; without a sink it is
+		/// dropped.
+		/// </summary>
+		public void SendToClients(StatusMessage x_Msg)
+		{
+			ApplicationEventsSink sink = AppEventSink;
+			if (sink != null)
+				sink.OnStatusMessage(new StatusMessageEventArgs(x_Msg.Text, x_Msg.Percent, (int)(x_Msg.Result ?? 0), x_Msg.GroupID, x_Msg.DateCreated, x_Msg.Daemon));
 		}
 		/// <summary>
 		/// Returns null here, so callers must check the result before starting the listener.
