@@ -25,6 +25,12 @@ namespace ElviZa.Config
         /// <param name="x_WarningMsg">Warnungen</param>
         public ActionResult(string x_ErrorMsg = "", string x_WarningMsg = "")
         {
+            Errors = new List<string>();
+            Warnings = new List<string>();
+            if (!string.IsNullOrEmpty(x_ErrorMsg))
+                Errors.Add(x_ErrorMsg);
+            if (!string.IsNullOrEmpty(x_WarningMsg))
+                Warnings.Add(x_WarningMsg);
         }
 
         /// <summary>
@@ -33,18 +39,23 @@ namespace ElviZa.Config
         /// <param name="x_Ex">eine Exception die aufgrund des Ausführens
         /// der Action</param>
         public ActionResult(Exception x_Ex, string x_Description = "")
+            : this(string.Empty, string.Empty)
         {
+            AddException(x_Description, x_Ex);
         }
 
         #endregion
 
         #region Eigenschaften
 
+        /// <summary>
+        /// True while no error is recorded; warnings do not count.
+        /// </summary>
         public bool Success
         {
             get
             {
-                return true;
+                return Errors.Count == 0;
             }
         }
 
@@ -52,31 +63,13 @@ namespace ElviZa.Config
         {
             get
             {
-                return true;
+                return Errors.Count > 0 || Warnings.Count > 0;
             }
         }
 
-        public List<string> Errors
-        {
-            get
-            {
-                return null;
-            }
-            private set
-            {
-            }
-        }
+        public List<string> Errors { get; private set; }
 
-        public List<string> Warnings
-        {
-            get
-            {
-                return null;
-            }
-            private set
-            {
-            }
-        }
+        public List<string> Warnings { get; private set; }
 
         #endregion
 
@@ -85,14 +78,12 @@ namespace ElviZa.Config
         /// </summary>
         public object AdditionalData { get; set; }
 
-        private readonly List<string> _ExceptionMessages = new List<string>();
-
         /// <summary>
-        /// Records an exception under a short description of the step that failed.
+        /// Records an exception as an error, under a short description of the step that failed.
         /// </summary>
         public void AddException(string x_Description, Exception x_Ex)
         {
-            _ExceptionMessages.Add(string.IsNullOrEmpty(x_Description) ? x_Ex.Message : x_Description + ": " + x_Ex.Message);
+            Errors.Add(string.IsNullOrEmpty(x_Description) ? x_Ex.Message : x_Description + ": " + x_Ex.Message);
         }
 
         #region Formatierungen
@@ -103,7 +94,7 @@ namespace ElviZa.Config
             // own guard.
             try
             {
-                return null;
+                return GetMessage(false);
             }
             catch (Exception)
             {
@@ -116,7 +107,9 @@ namespace ElviZa.Config
         /// </summary>
         public string GetMessage(bool x_Multiline = true)
         {
-            return "";
+            List<string> messages = new List<string>(Errors);
+            messages.AddRange(Warnings);
+            return string.Join(x_Multiline ? Environment.NewLine : " ", messages);
         }
 
         #endregion
