@@ -47,6 +47,7 @@ using ElviZa.Web;
 using ElviZa.Web.WSData;
 using ElviZa.Web.eBayWebservice;
 using ElviZa.BLL.Managers;
+using AE = ElviZa.AppEngine;
 
 namespace ElviZa.Common
 {
