@@ -43,6 +43,13 @@ namespace ElviZa.Tests.Jobs
 			Assert.Equal(0, mgr.GetCountForMailFolder(yearId, EmailMgr.DbLoadOptions.HideNotRead));
 			Assert.True(mgr.ExistsMail("u-1"));
 
+			// The outbox folder reads the outbox table, where "sent" is the send date.
+			int outboxId = ElviZa.BLL.Models.Globals.System_Defaults.OutboxId;
+			Assert.True(mgr.SaveMail(new MailOutboxEntity { Subject = "Rechnung 1001", FolderId = outboxId }));
+			Assert.IsType<MailOutboxEntity>(Assert.Single(mgr.GetMailsForFolder(outboxId, EmailMgr.DbLoadOptions.Default)));
+			Assert.Equal(1, mgr.GetCountForMailFolder(outboxId, EmailMgr.DbLoadOptions.HideSent));
+			Assert.Equal(0, mgr.GetCountForMailFolder(outboxId, EmailMgr.DbLoadOptions.HideNotSent));
+
 			Assert.True(mgr.DeleteFolder(ordersId, false));
 
 			Assert.False(mgr.ExistsMail("u-1"));
