@@ -612,7 +612,7 @@ namespace ElviZa.Common
 		/// </summary>
 		public void ShowHelp(AppHelpTopics x_Topic)
 		{
-			AppHelp.ShowHelp(x_Topic);
+			Helpers.Misc.HelpLauncher.Instance.LaunchHelp(null, x_Topic.ToString());
 		}
 
 		/// <summary>

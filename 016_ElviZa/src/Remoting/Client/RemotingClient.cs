@@ -34,6 +34,11 @@ namespace ElviZa.Remoting.Client
 		{
 		}
 
+		/// <summary>
+		/// The server's status messages for this client; null while not connected.
+		/// </summary>
+		public StatusListenerLogger StatusListenerLogger { get; protected set; }
+
 		public static RemotingClient GetExistingInstance()
 		{
             return null;
