@@ -157,6 +157,7 @@ namespace ElviZa
                 EbayConfig = new EbayConfiguration();
                 EbaySessionMgr = new EbaySessionManager(null, connectionString, EbayConfig, EbayApp.StatusPublisher);
                 AppUserPermissionIdentifiersHelper.AppUsersMgr = EbaySessionMgr.AppUsersMgr;
+                Web.GlobalApp.SessionManager = EbaySessionMgr;
                 Modules.AutoImport.AutoImportEngine.Instance.Init(EbayApp.StatusPublisher, -1, 1);
 
                 LoadSettings(0);
