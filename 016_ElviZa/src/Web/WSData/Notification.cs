@@ -11,12 +11,14 @@ namespace ElviZa.Web.WSData {
     #region fields
 
     private string _id;
+    private string _subject;
     private string _content;
     private int _neededEvretroCompatibilityLevel;
     private int _displayModeBaseValue;
     #endregion
 
     public string ID { [MethodImpl(MethodImplOptions.NoInlining)] get => _id; [MethodImpl(MethodImplOptions.NoInlining)] set => _id = value; }
+    public string Subject { [MethodImpl(MethodImplOptions.NoInlining)] get => _subject; [MethodImpl(MethodImplOptions.NoInlining)] set => _subject = value; }
     public string Content { [MethodImpl(MethodImplOptions.NoInlining)] get => _content; [MethodImpl(MethodImplOptions.NoInlining)] set => _content = value; }
     public int NeededEvretroCompatibilityLevel { [MethodImpl(MethodImplOptions.NoInlining)] get => _neededEvretroCompatibilityLevel; [MethodImpl(MethodImplOptions.NoInlining)] set => _neededEvretroCompatibilityLevel = value; }
     public int DisplayModeBaseValue { [MethodImpl(MethodImplOptions.NoInlining)] get => _displayModeBaseValue; [MethodImpl(MethodImplOptions.NoInlining)] set => _displayModeBaseValue = value; }
