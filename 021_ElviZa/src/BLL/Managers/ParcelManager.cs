@@ -143,7 +143,7 @@ namespace ElviZa.BLL.Managers
                 adapter.FetchTypedList(fields, dataTable, x_Filter, 0, null, true);
 
                 return (from DataRow row in dataTable.Rows
-                        select (int)row["DBID"]).ToList();
+                        select (int)row[ParcelFields.ID.Name]).ToList();
             }
         }
 
