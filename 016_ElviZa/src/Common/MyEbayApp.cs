@@ -785,7 +785,7 @@ namespace ElviZa.Common
 		internal static ApiContext CreateNewApiContext(EnvironmentEntity x_Env)
 		{
 			// Switches the active environment as a side effect before building the context.
-			AE.SetEnvironment(x_Env.ID);
+			Instance.SwitchEnviornment(x_Env.ID);
 			return EBayUtils.CreateNewApiContext(x_Env, AE.EbayConfig.DbUser, AE.EbayConfig.EbayUser);
 		}
 
@@ -990,7 +990,7 @@ namespace ElviZa.Common
 		{
 			foreach (Notification notification in x_Notifications)
 			{
-				AE.AppStatusUpdate(notification.Subject + ":" + notification.Content);
+				UpdateStatus(notification.Subject + ":" + notification.Content, 0);
 			}
 		}
 
