@@ -637,7 +637,7 @@ namespace ElviZa.Common
 		/// </summary>
 		public void OnRefresh(bool x_bRefreshAllMdiChildWindows)
 		{
-			AE.BCHelper.CurrDbUser = AE.EbayConfig.DbUser;
+			AE.BCHelper.CurrDbUser = EbayConfig.DbUser;
 			AE.MessageCountUpdate(false);
 			AE.StatusPanelsImageStatesUpdate();
 
@@ -786,7 +786,7 @@ namespace ElviZa.Common
 		{
 			// Switches the active environment as a side effect before building the context.
 			Instance.SwitchEnviornment(x_Env.ID);
-			return EBayUtils.CreateNewApiContext(x_Env, AE.EbayConfig.DbUser, AE.EbayConfig.EbayUser);
+			return EBayUtils.CreateNewApiContext(x_Env, Instance.EbayConfig.DbUser, Instance.EbayConfig.EbayUser);
 		}
 
 		/// <summary>
