@@ -4,8 +4,10 @@ using ElviZa.BLL.Managers;
 using ElviZa.Config;
 using ElviZa.DAL.DatabaseSpecific;
 using ElviZa.DAL.EntityClasses;
+using ElviZa.DAL.HelperClasses;
 using ElviZa.Tests.BLL;
 using ElviZa.Tests.DAL;
+using SD.LLBLGen.Pro.ORMSupportClasses;
 using Xunit;
 
 namespace ElviZa.Tests.Jobs
@@ -50,6 +52,7 @@ namespace ElviZa.Tests.Jobs
 			Assert.Equal(new[] { 1, 2 }, byNote.ParcelSNTransMapping.Select(m => m.Quantity).OrderBy(q => q));
 			Assert.Equal(parcel.ID, Assert.Single(ParcelManager.LoadParcelsFromOrder(orderId, new[] { ParcelState.New })).ID);
 			Assert.Empty(ParcelManager.LoadParcelsFromOrder(orderId, new[] { ParcelState.Shipped }));
+			Assert.Equal(new List<int> { parcel.ID }, ParcelManager.GetParcelDBIDs(new RelationPredicateBucket(ParcelFields.ShippingNoteDBID == note.ApAppId)));
 			Assert.Equal(orderId, ParcelManager.GetOrderDBIDByParcelDBID(new List<int> { parcel.ID })[parcel.ID]);
 		}
 	}

@@ -23,7 +23,9 @@ namespace ElviZa.Tests.Jobs
 			var mgr = new StockManager(new EbaySessionManager(null, _db.ConnectionString, null, null));
 
 			// A foreign stock without a supplier is refused before anything is saved.
-			Assert.Null(mgr.SaveStock(new StockEntity { Name = "Fremd", StockType = (short)StockType.Foreign, SupplierDBID = -1 }, true).AdditionalData);
+			var refused = mgr.SaveStock(new StockEntity { Name = "Fremd", StockType = (short)StockType.Foreign, SupplierDBID = -1 }, true);
+			Assert.False(refused.Success);
+			Assert.Null(refused.AdditionalData);
 
 			var stock = (StockEntity)mgr.SaveStock(new StockEntity { Name = "Lager 2", StockType = (short)StockType.Local }, true).AdditionalData;
 			mgr.CreateStockLocations(stock.ID, new List<string> { StockLocationEntity.DefaultStockLocationName, "A-01-1", "A-01-2", "B-02-1", "A-01-1" });
