@@ -44,7 +44,7 @@ namespace ElviZa.Connectors.Shipping.DHL
             request.AddQueryParameter("code", x_AuthCode);
             request.AddHeader("Accept", "application/json");
 
-            var response = new ElviZa.Connectors.Shipping.DHL.Client.ApiClient(_Config.OAuthHost).CallApi("oauth/access_token", RestSharp.Method.GET);
+            var response = new ElviZa.Connectors.Shipping.DHL.Client.ApiClient(_Config.OAuthHost).RestClient.Execute(request);
 
             // An empty response leaves AccessToken, RefreshToken and TokenExpiration untouched and
             // reports failure with false.
