@@ -161,6 +161,8 @@ namespace ElviZa
                 Modules.AutoImport.AutoImportEngine.Instance.Init(EbayApp.StatusPublisher, -1, 1);
 
                 LoadSettings(0);
+                // The main window is made while the splash shows; StartUp then runs it (GetInstance(true)).
+                Forms.FMdiMain.GetInstance(false);
             }
             finally
             {

@@ -573,7 +573,14 @@ namespace ElviZa.Forms {
         #region GetInstance
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static FMdiMain GetInstance(bool x_bOnlyExistingInstance) {
-			return null;
+			// With x_bOnlyExistingInstance true this returns null until the start has created the main window.
+			if (_Instance == null && !x_bOnlyExistingInstance) {
+				lock (_InstanceLockObject) {
+					if (_Instance == null)
+						_Instance = new FMdiMain();
+				}
+			}
+			return _Instance;
 		}
 		#endregion
 
@@ -581,7 +588,7 @@ namespace ElviZa.Forms {
 		public static FMdiMain Instance {
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get {
-				return null;
+				return GetInstance(true);
 			}
 		}
 		#endregion
