@@ -145,12 +145,17 @@ namespace ElviZa.Forms.NonMDI.Item
       _ReadOnly = x_ReadOnly;
       _ShowReturnPolicyOnly = x_ShowReturnPolicyOnly;
 
+      // The non-short-circuit | evaluates both flags; either one enables the attribute-based
+      // return policy.
+      if ((x_Item.StockItem != null) && (x_Item.StockItem.EbayMarketplace != null))
+        _ShowAttributeBasedReturnPolicy = x_Item.StockItem.EbayMarketplace.DisableLegacyFeatureLearnMorePanel | x_Item.StockItem.EbayMarketplace.DisableLegacyFeatures;
+
       ReadOnly = x_ReadOnly;
 
-      _ItemSpecifics = NameValueListTypeCollection.FromString(_Item.CustomItemSpecifics);
-      _SiteCode = (SiteCodeType)_Item.SiteID;
-      _Category1ID = _Item.PrimaryCategory;
-      _Category2ID = _Item.SecondaryCategory;
+      _ItemSpecifics = NameValueListTypeCollection.FromString(_Item.ItemSpecifics);
+      _SiteCode = _Item.EbaySite;
+      _Category1ID = _Item.EbayCategoryId;
+      _Category2ID = _Item.EbayCategory2Id;
 
       if (x_ShowReturnPolicyOnly)
         tabPageItemSpecifics.Tab.Visible = false;
@@ -161,7 +166,7 @@ namespace ElviZa.Forms.NonMDI.Item
       {
         if (!_bReturnPolicy)
         {
-          returnPolicyEditor1.Init(_SiteCode, _Item.ReturnPolicy, _ReadOnly);
+          returnPolicyEditor1.UserControlledFields.SetReturnPolicy(_Item);
           _bReturnPolicy = true;
         }
       }
@@ -169,15 +174,22 @@ namespace ElviZa.Forms.NonMDI.Item
       {
         if (!_bAdditionalAmazonData)
         {
-          // The editor shows the Amazon data of the item's stock item; the stock item takes it
-          // back only on OK, from the editor.
-          additionalAmazonDataEditor1.Init(_Item.StockItem, null);
+          AdditionalAmazonDataEntity l_Aad = null;
+
+          // The editor receives a clone or a new entity. The item's value is replaced only on OK,
+          // from the editor.
+          if ((_Item != null) && (_Item.AdditionalAmazonData != null))
+            l_Aad = (AdditionalAmazonDataEntity)_Item.AdditionalAmazonData.Clone();
+          else
+            l_Aad = new AdditionalAmazonDataEntity();
+
+          additionalAmazonDataEditor1.SetupAdddionalAmazonData(l_Aad);
           _bAdditionalAmazonData = true;
         }
       }
       else if(ultraTabControl1.SelectedTab.TabPage == this.tabPageItemSpecifics)
       {
-        InitItemSpecifics(_Item.CustomItemSpecifics, (SiteCodeType)_Item.SiteID);
+        InitItemSpecifics(_Item.ItemSpecifics, _Item.EbaySite);
       }
     }
 
@@ -191,15 +203,16 @@ namespace ElviZa.Forms.NonMDI.Item
       _StockItem = x_StockItem;
       _StockItemDetail = x_StockItemDetail;
 
+      if ((x_StockItem != null) && (x_StockItem.EbayMarketplace != null))
+        _ShowAttributeBasedReturnPolicy = x_StockItem.EbayMarketplace.DisableLegacyFeatureLearnMorePanel | x_StockItem.EbayMarketplace.DisableLegacyFeatures;
+
       _Cf = x_Cf;
 
       if (ultraTabControl1.SelectedTab.TabPage == this.tabPageReturnPolicy)
       {
         if (!_bReturnPolicy)
         {
-          // A stock item detail carries no return policy of its own: the editor starts from the
-          // site's default.
-          returnPolicyEditor1.Init((SiteCodeType)x_StockItemDetail.SiteID, null, _ReadOnly);
+          returnPolicyEditor1.UserControlledFields.SetReturnPolicy(x_StockItemDetail);
           _bReturnPolicy = true;
         }
       }
@@ -207,14 +220,21 @@ namespace ElviZa.Forms.NonMDI.Item
       {
         if (!_bAdditionalAmazonData)
         {
-          additionalAmazonDataEditor1.Init(x_StockItem, x_StockItemDetail);
+          AdditionalAmazonDataEntity l_Aad = null;
+
+          if ((x_StockItemDetail != null) && (x_StockItemDetail.AdditionalAmazonData != null))
+            l_Aad = (AdditionalAmazonDataEntity)x_StockItemDetail.AdditionalAmazonData.Clone();
+          else
+            l_Aad = new AdditionalAmazonDataEntity();
+
+          additionalAmazonDataEditor1.SetupAdddionalAmazonData(l_Aad);
           _bAdditionalAmazonData = true;
         }
       }
       else if (ultraTabControl1.SelectedTab.TabPage == this.tabPageItemSpecifics)
       {
         if (x_StockItemDetail != null)
-          InitItemSpecifics(x_StockItemDetail.CustomItemSpecifics, (SiteCodeType)x_StockItemDetail.SiteID);
+          InitItemSpecifics(x_StockItemDetail.ItemSpecifics, x_StockItemDetail.EbaySite);
       }
     }
     private void InitItemSpecifics(string x_CustomItemSpecifics, SiteCodeType x_SiteCode)
@@ -233,7 +253,8 @@ namespace ElviZa.Forms.NonMDI.Item
       {
         itemSpecificsEditor1.Clear();
       }
-      itemSpecificsEditor1.Init(_ItemSpecifics, null, _SiteCode);
+      // Category ids come from the fields set by the item overload, not from the arguments.
+      itemSpecificsEditor1.SetupSpecifics(_SiteCode, _ItemSpecifics, _Category1ID, _Category2ID);
       _bItemSpecifics = true;
     }
 
@@ -268,18 +289,28 @@ namespace ElviZa.Forms.NonMDI.Item
       // item's current values.
       if(_bReturnPolicy)
       {
-        this.returnPolicyEditor1.Save(this._Item);
+        // With seller users enabled, the user's export template is passed when a user is found.
+        // Otherwise the plain update is used.
+        if (SettingsMgr.CurrentUserSettings.SiteWideSettings.EBaySettings.EnableSellerUsers)
+        {
+          MessageQueueUsersEntity l_User = EbayHelper.GetUserFromMainSiteOrCurrentSite();
+          if (l_User != null)
+            this.returnPolicyEditor1.UserControlledFields.UpdateObject(this._Item, l_User.ExportTemplate);
+          else
+            this.returnPolicyEditor1.UserControlledFields.UpdateObject(this._Item);
+        }
+        else
+          this.returnPolicyEditor1.UserControlledFields.UpdateObject(this._Item);
       }
 
       if(_bItemSpecifics)
       {
-        this.itemSpecificsEditor1.SaveTo(_ItemSpecifics, false);
-        _Item.CustomItemSpecifics = _ItemSpecifics.ToString();
+        _Item.ItemSpecifics = this.itemSpecificsEditor1.GetItemSpecifics();
       }
 
       if (_bAdditionalAmazonData)
       {
-        this.additionalAmazonDataEditor1.Save();
+        _Item.AdditionalAmazonData = this.additionalAmazonDataEditor1.GetAdditionalAmazonData();
       }
 
       Close();
@@ -299,12 +330,71 @@ namespace ElviZa.Forms.NonMDI.Item
         // DoEvents lets the wait cursor paint before the blocking sync calls.
         Application.DoEvents();
 
-        // The category specifics are eBay's recommendations for the item's categories on its
-        // site, read through the synchronizer.
-        RecommendationsTypeCollection l_Recommendations = ElviZa.Common.MyEbayApp.Instance.CreateSynchronizer().GetCategorySpecifics(_SiteCode, _Category1ID, _Category2ID);
-        if (l_Recommendations == null)
+        if(x_UseCache == false)
         {
-          Utils.Forms.MsgBox.Show("Die neuen Eigenschaften konnten nicht abgerufen werden.", Utils.Forms.MsgBox.DefaultCaption, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+          if(x_SyncIfNotCached == true)
+          {
+            // US is synced once by marketplace name. Other sites sync every marketplace of the
+            // item's channel and warn once per failing marketplace.
+            if (_SiteCode == SiteCodeType.US)
+            {
+              if (!CategorySpecificsHelper.SyncCategorySpecificsForCategory(EBayMarketplace.GetMarketplaceName(SiteCodeType.US), _Category1ID, _Category2ID))
+              {
+                MsgBox.ShowWarning("Die neuen Eigenschaften konnten nicht abgerufen werden.");
+              }
+            }
+            else
+            {
+              List<EbayMarketplaceEntity> l_Marketplaces = EbayHelper.GetMarketPlacesForIntegrationChannel(_Item.IntegrationChannel);
+              // Having no marketplaces returns before the editor refresh, so the editor keeps its
+              // old content. The finally block still restores the cursor.
+              if ((l_Marketplaces == null) || (l_Marketplaces.Count == 0))
+              {
+                MsgBox.ShowWarning(String.Format("Keine Marktplätze für den unterstützten Kanal {0} gefunden.", _Item.IntegrationChannel));
+                return;
+              }
+              foreach(var l_Ebm in l_Marketplaces)
+              {
+                new EBayMarketplace(l_Ebm.SiteCode, l_Ebm.MarketplaceId);
+                if (!CategorySpecificsHelper.SyncCategorySpecificsForCategory(EBayMarketplace.GetMarketplaceName(l_Ebm.SiteCode), _Category1ID, _Category2ID))
+                {
+                  MsgBox.ShowWarning("Die neuen Eigenschaften konnten nicht abgerufen werden.");
+                }
+              }
+            }
+          }
+        }
+        else
+        {
+          // sync current category + site
+          if (!CategorySpecificsHelper.SyncCategorySpecificsForCategory(_SiteCode, _Category1ID, _Category2ID))
+          {
+            // This is the fallback used when the cached sync for the current site fails.
+            if (_SiteCode == SiteCodeType.US)
+            {
+              if (!CategorySpecificsHelper.SyncCategorySpecificsForCategory(EBayMarketplace.GetMarketplaceName(SiteCodeType.US), _Category1ID, _Category2ID))
+              {
+                MsgBox.ShowWarning("Die neuen Eigenschaften konnten nicht abgerufen werden.");
+              }
+            }
+            else
+            {
+              List<EbayMarketplaceEntity> l_Marketplaces = EbayHelper.GetMarketPlacesForIntegrationChannel(_Item.IntegrationChannel);
+              if ((l_Marketplaces == null) || (l_Marketplaces.Count == 0))
+              {
+                MsgBox.ShowWarning(String.Format("Keine Marktplätze für den unterstützten Kanal {0} gefunden.", _Item.IntegrationChannel));
+                return;
+              }
+              foreach(var l_Ebm in l_Marketplaces)
+              {
+                new EBayMarketplace(l_Ebm.SiteCode, l_Ebm.MarketplaceId);
+                if (!CategorySpecificsHelper.SyncCategorySpecificsForCategory(EBayMarketplace.GetMarketplaceName(l_Ebm.SiteCode), _Category1ID, _Category2ID))
+                {
+                  MsgBox.ShowWarning("Die neuen Eigenschaften konnten nicht abgerufen werden.");
+                }
+              }
+            }
+          }
         }
 
         this.Cursor = Cursors.Default;
@@ -314,12 +404,17 @@ namespace ElviZa.Forms.NonMDI.Item
 
         // Category ids are reloaded from the item so the editor is rebuilt for its current
         // categories.
-        this._Category1ID = _Item.PrimaryCategory;
-        this._Category2ID = _Item.SecondaryCategory;
+        this._Category1ID = _Item.EbayCategoryId;
+        this._Category2ID = _Item.EbayCategory2Id;
 
         this.itemSpecificsEditor1.Clear();
-        itemSpecificsEditor1.Init(_ItemSpecifics, null, _SiteCode);
-        itemSpecificsEditor1.UpdateRecommendations(l_Recommendations, x_AddEditorsForNewRecommendations);
+        itemSpecificsEditor1.SetupSpecifics(
+          _SiteCode,
+          _ItemSpecifics,
+          _Category1ID,
+          _Category2ID,
+          x_AddEditorsForNewRecommendations
+        );
       }
       finally
       {
@@ -395,6 +490,7 @@ namespace ElviZa.Forms.NonMDI.Item
       // itemSpecificsEditor1
       // 
       this.itemSpecificsEditor1.Dock = System.Windows.Forms.DockStyle.Fill;
+      this.itemSpecificsEditor1.IgnoreMissingCatgories = false;
       this.itemSpecificsEditor1.Location = new System.Drawing.Point(0, 0);
       this.itemSpecificsEditor1.Name = "itemSpecificsEditor1";
       this.itemSpecificsEditor1.Size = new System.Drawing.Size(540, 531);
@@ -436,9 +532,14 @@ namespace ElviZa.Forms.NonMDI.Item
       this.returnPolicyEditor1.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(235)))), ((int)(((byte)(244)))), ((int)(((byte)(244)))));
       this.returnPolicyEditor1.Dock = System.Windows.Forms.DockStyle.Fill;
       this.returnPolicyEditor1.Location = new System.Drawing.Point(0, 0);
+      this.returnPolicyEditor1.LockLinkBackColor = false;
+      this.returnPolicyEditor1.LockTopPanelBackColor = false;
       this.returnPolicyEditor1.Name = "returnPolicyEditor1";
       this.returnPolicyEditor1.Size = new System.Drawing.Size(542, 531);
       this.returnPolicyEditor1.TabIndex = 2;
+      this.returnPolicyEditor1.TopPanelCaption = "";
+      this.returnPolicyEditor1.TopPanelCaptionBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(200)))), ((int)(((byte)(224)))), ((int)(((byte)(255)))));
+      this.returnPolicyEditor1.TopPartHeight = 30;
       // 
       // tabPageReturnPolicy
       // 
