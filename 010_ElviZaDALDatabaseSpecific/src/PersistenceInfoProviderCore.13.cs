@@ -47,9 +47,9 @@ namespace ElviZa.DAL.DatabaseSpecific
 		/// <summary> Inits StockItemDetailEntity's mappings</summary>
 		void InitStockItemDetailEntityMappings()
 		{
-			// This entity has 49 fields, indexed 0 to 48. A new column goes at index 49, and the
-			// count here must be raised to 50.
-			this.AddElementMapping("StockItemDetailEntity", @"AUCTIONSTUDIO", @"Default", "StockItemDetail", 49, 0);
+			// This entity has 52 fields, indexed 0 to 51. A new column goes at index 52, and the
+			// count here must be raised to 53.
+			this.AddElementMapping("StockItemDetailEntity", @"AUCTIONSTUDIO", @"Default", "StockItemDetail", 52, 0);
 			// This ID comes from the generator G_STOCKITEMDETAILIDGEN32. The generator name must
 			// match the database object exactly.
 			this.AddElementFieldMapping("StockItemDetailEntity", "ID", "ID", false, "Integer", 0, 0, 0, false, "G_STOCKITEMDETAILIDGEN32", null, typeof(System.Int32), 0);
@@ -118,6 +118,9 @@ namespace ElviZa.DAL.DatabaseSpecific
 			this.AddElementFieldMapping("StockItemDetailEntity", "Field12", "Field12", true, "Text", 2147483647, 0, 0, false, "", null, typeof(System.String), 46);
 			this.AddElementFieldMapping("StockItemDetailEntity", "AmazonMainCategory", "AmazonMainCategory", true, "VarChar", 50, 0, 0, false, "", null, typeof(System.String), 47);
 			this.AddElementFieldMapping("StockItemDetailEntity", "AmazonAdditionalData", "AmazonAdditionalData", true, "Text", 2147483647, 0, 0, false, "", null, typeof(System.String), 48);
+			this.AddElementFieldMapping("StockItemDetailEntity", "SourceSi", "SourceSi", true, "VarChar", 10, 0, 0, false, "", null, typeof(System.String), 49);
+			this.AddElementFieldMapping("StockItemDetailEntity", "TargetSi", "TargetSi", true, "VarChar", 10, 0, 0, false, "", null, typeof(System.String), 50);
+			this.AddElementFieldMapping("StockItemDetailEntity", "UseFlag", "UseFlag", true, "Char", 1, 0, 0, false, "", new ElviZa.DAL.TypeClasses.TypeConverters.BooleanStringConverter(), typeof(System.String), 51);
 		}
 		
 		/// <summary> Inits StockItemHistoryEntity's mappings</summary>

@@ -2034,6 +2034,12 @@ namespace ElviZa.DAL
 		AmazonAdditionalData,
 		/// <summary>
 		/// Amount of enum elements
+		///<summary>SourceSi. </summary>
+		SourceSi,
+		///<summary>TargetSi. </summary>
+		TargetSi,
+		///<summary>UseFlag. </summary>
+		UseFlag,
 		/// </summary>
 		AmountOfFields
 	}

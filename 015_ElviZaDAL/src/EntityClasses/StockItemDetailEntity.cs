@@ -36,6 +36,28 @@ namespace ElviZa.DAL.EntityClasses
 			public static readonly string StockItem = "StockItem";
 		}
 
+
+		/// <summary>The SourceSi property of the Entity StockItemDetail</summary>
+		public virtual System.String SourceSi
+		{
+			get { return (System.String)GetValue((int)StockItemDetailFieldIndex.SourceSi, true); }
+			set { SetValue((int)StockItemDetailFieldIndex.SourceSi, value); }
+		}
+
+		/// <summary>The TargetSi property of the Entity StockItemDetail</summary>
+		public virtual System.String TargetSi
+		{
+			get { return (System.String)GetValue((int)StockItemDetailFieldIndex.TargetSi, true); }
+			set { SetValue((int)StockItemDetailFieldIndex.TargetSi, value); }
+		}
+
+		/// <summary>The UseFlag property of the Entity StockItemDetail</summary>
+		public virtual System.Boolean UseFlag
+		{
+			get { return (System.Boolean)GetValue((int)StockItemDetailFieldIndex.UseFlag, true); }
+			set { SetValue((int)StockItemDetailFieldIndex.UseFlag, value); }
+		}
+
 		/// <summary>Static meta-data storage for navigator related information</summary>
 		protected class StockItemDetailEntityStaticMetaData : EntityStaticMetaDataBase
 		{

@@ -87,6 +87,9 @@ namespace ElviZa.DAL.HelperClasses
             // unbounded.
             base.AddElementFieldInfo("StockItemDetailEntity", "AmazonMainCategory", typeof(System.String), false, false, false, true, (int)StockItemDetailFieldIndex.AmazonMainCategory, 50, 0, 0);
             base.AddElementFieldInfo("StockItemDetailEntity", "AmazonAdditionalData", typeof(System.String), false, false, false, true, (int)StockItemDetailFieldIndex.AmazonAdditionalData, int.MaxValue, 0, 0);
+            base.AddElementFieldInfo("StockItemDetailEntity", "SourceSi", typeof(System.String), false, false, false, true, (int)StockItemDetailFieldIndex.SourceSi, 10, 0, 0);
+            base.AddElementFieldInfo("StockItemDetailEntity", "TargetSi", typeof(System.String), false, false, false, true, (int)StockItemDetailFieldIndex.TargetSi, 10, 0, 0);
+            base.AddElementFieldInfo("StockItemDetailEntity", "UseFlag", typeof(System.Boolean), false, false, false, true, (int)StockItemDetailFieldIndex.UseFlag, 1, 0, 0);
         }
 
         /// <summary>

@@ -150,5 +150,23 @@ namespace ElviZa.DAL.HelperClasses
 
 		/// <summary>Creates a new StockItemDetail.AmazonAdditionalData field instance</summary>
 		public static EntityField2 AmazonAdditionalData { get { return ModelInfoProviderSingleton.GetInstance().CreateField2(StockItemDetailFieldIndex.AmazonAdditionalData);}}
+		/// <summary>Creates a new StockItemDetailEntity.SourceSi field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 SourceSi
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(StockItemDetailFieldIndex.SourceSi); }
+		}
+
+		/// <summary>Creates a new StockItemDetailEntity.TargetSi field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 TargetSi
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(StockItemDetailFieldIndex.TargetSi); }
+		}
+
+		/// <summary>Creates a new StockItemDetailEntity.UseFlag field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 UseFlag
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(StockItemDetailFieldIndex.UseFlag); }
+		}
+
 	}
 }

@@ -167,6 +167,11 @@ namespace ElviZa.Helpers.Translation
         // Both language details must exist; otherwise the item is skipped and false is returned.
         if (stockitemdetail != null && sourcestockitemdetail != null)
         {
+          // patch stockitemdetail source and target
+          stockitemdetail.SourceSi = x_SiteIdSource.ToString();
+          stockitemdetail.TargetSi = x_SiteIdTarget.ToString();
+          stockitemdetail.UseFlag = true;
+
           foreach (var field in x_FieldsToTranslate.Where(f => f.Selected))
           {
             var s = field.FieldKey;
