@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using eBay.SDK.Model;
+using ElviZa.DAL.EntityClasses;
 
 namespace ElviZa.Config
 {
@@ -33,6 +34,35 @@ namespace ElviZa.Config
 		public static string GetDefaultMailBodyPlaintextTemplateForTmplKey(TemplateType x_Key)
 		{
 			return new TemplateInfoEntry(x_Key, "", SiteIdEnum.US).MailBodyPlaintextTemplate;
+		}
+
+		/// <summary>
+		/// The template type as its number (the number template mappings and fulfilment records
+		/// keep).
+		/// </summary>
+		public int TemplateTypeId
+		{
+			get { return (int)Key; }
+			set { Key = (TemplateType)value; }
+		}
+
+		/// <summary>
+		/// Print values of the position-moveable label types: the reference number printed as the
+		/// bill-to reference, and whether the send-to address takes the moved position.
+		/// </summary>
+		public int BillToRefNo { get; set; }
+		public bool SendToPos { get; set; }
+
+		/// <summary>
+		/// The entry an order's fulfilment record was printed with: its template type and file; the
+		/// bill-to reference is the order printed.
+		/// </summary>
+		public static TemplateInfoEntry LoadFromApOrderFulfillment(ApOrderFullFillmentDetailsEntity x_Detail)
+		{
+			TemplateInfoEntry entry = new TemplateInfoEntry(x_Detail.FileUsed, "", "", SiteIdEnum.US);
+			entry.TemplateTypeId = x_Detail.TemplateUsed;
+			entry.BillToRefNo = x_Detail.ApOrderId;
+			return entry;
 		}
 	}
 }

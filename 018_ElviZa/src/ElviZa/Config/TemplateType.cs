@@ -85,5 +85,31 @@ namespace ElviZa.Config
         CREDITNOTE = 403,
         SUPPLIERORDER = 404,
         SHIPPINGNOTE = 405,
+        /// <summary>
+        /// Label print templates of the template mappings (TemplateMaps.MappedTemplateNumber);
+        /// CombitNone marks a mapping that has no output template yet.
+        /// </summary>
+        CombitNone = 2000,
+        CombitUsRecomLetter_20GM = 2001,
+        CombitUsLetterA4 = 2002,
+        CombitLetterA4 = 2003,
+        CombitLetterA5 = 2004,
+        CombitAU5164_Monarch = 2005,
+        CombitAU5164_A5 = 2006,
+        BestLetterA4 = 2007,
+        BestLetterA5 = 2008,
+        BestLetterA5_NoLogo = 2009,
+        BestLetter_NoLogo = 2010,
+        BFN0035_5164360_Mp_J0 = 2011,
+        BFN0035_5164360_Mp_J1 = 2012,
+        BFN0035_5164360_Mp_J4 = 2013,
+        BFN0035_5539475_Mp_J0 = 2014,
+        BFN0035_5539475_Mp_J1 = 2015,
+        BFN0035_5539475_Mp_J4 = 2016,
+        BFNB0132_A2144360_Mp_J0 = 2017,
+        BFNB0132_A2144360_Mp_J1 = 2018,
+        BFNB0132_A2144303_Mp_J0 = 2019,
+        BFNB0132_A2144303_Mp_J1 = 2020,
+        BFNB0132_B2144386_Mp_B1 = 2021,
     }
 }
