@@ -18,11 +18,24 @@ namespace Infragistics.Shared
 		public static string Subset { get { return ""; } }
 	}
 
-	/// <summary>A sort key made of several strings.</summary>
+	/// <summary>
+	/// A sort key of a text: its parts (the runs of letters and digits, in order); a key that is not
+	/// case-sensitive keeps them upper-cased, so texts differing only in case sort alike.
+	/// </summary>
 	public class HashSortKey
 	{
 		readonly string[] _Strings;
-		public HashSortKey(params string[] strings) { _Strings = strings ?? new string[0]; }
+		public HashSortKey(string x_Value, bool x_CaseSensitive)
+		{
+			var parts = new List<string>();
+			var part = new System.Text.StringBuilder();
+			foreach (char c in (x_Value ?? "") + " ")
+			{
+				if (char.IsLetterOrDigit(c)) { part.Append(x_CaseSensitive ? c : char.ToUpperInvariant(c)); continue; }
+				if (part.Length > 0) { parts.Add(part.ToString()); part.Clear(); }
+			}
+			_Strings = parts.ToArray();
+		}
 		public string[] GetStrings() { return _Strings; }
 	}
 
