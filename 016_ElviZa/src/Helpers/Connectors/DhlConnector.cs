@@ -52,6 +52,11 @@ namespace ElviZa.Helpers.Connectors
 {
     public class DhlConnector : ShippingConnectorBase
     {
+        public DhlConnector(ShippingConnectorSetting x_Settings)
+            : base(x_Settings, Web.LoginAction.DhlIntrashipApi, "DHL")
+        {
+        }
+
         readonly string _BaseUrl = "https://api-eu.dhl.com";
         //https://developer.dhl.com/api-reference/dhl-parcel-germany/dhl-parcel-germany
 

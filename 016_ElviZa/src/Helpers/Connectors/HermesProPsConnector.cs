@@ -51,6 +51,11 @@ namespace ElviZa.Helpers.Connectors
 {
     public class HermesProPsConnector : ShippingConnectorBase
     {
+        public HermesProPsConnector(ShippingConnectorSetting x_Settings)
+            : base(x_Settings, Web.LoginAction.HermesProfiApi, "Hermes")
+        {
+        }
+
         public class HermesProPsOptions : SerializeHelper
         {
             public bool DeleteOldShipmentsFromIntraship { get; set; } = true;

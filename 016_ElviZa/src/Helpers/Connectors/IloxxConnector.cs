@@ -11,6 +11,11 @@ namespace ElviZa.Helpers.Connectors
 {
     public class IloxxConnector : ShippingConnectorBase
     {
+        public IloxxConnector(ShippingConnectorSetting x_Settings)
+            : base(x_Settings, Web.LoginAction.ShippingServiceApi, "Iloxx")
+        {
+        }
+
         /// <summary>
         /// This cast throws InvalidCastException if the base Settings is not an IloxxSettings
         /// instance.

@@ -64,9 +64,53 @@ namespace ElviZa.Helpers.Connectors
 
         public bool Success { get; set; }
 
-        public string TrackingNumber { get; private set; }
+        public string TrackingNumber { get; protected set; }
         public string ShipmentCarrierRefCode { get; private set; }
         public string ShippingLabelPath { get; private set; }
+
+        #region Receiver, documents and shipping state (as the connectors and the subclasses use them)
+        public string ResolvedEmailAddress { get; protected set; }
+        public int PackagePositionInGroup { get; protected set; }
+        public int PackageCountInGroup { get; protected set; }
+        public string TargetUserID { get; protected set; }
+        public string TargetUserPlatform { get; protected set; }
+        public int TargetPriority { get; protected set; }
+        public List<InventoryData> OrderInventory { get; protected set; }
+        public string ShippingConnectorID { get; protected set; }
+        public string Carrier { get; protected set; }
+        public string RecommendedCarrierRefID { get; protected set; }
+        public decimal? ShippingCosts { get; protected set; }
+        public string ShippingCostsCurrency { get; protected set; }
+        public string ErrorText { get; set; }
+
+        /// <summary>
+        /// The documents this shipment covers (the order, or the shipping note).
+        /// </summary>
+        public List<DocumentEntity> Documents { get; protected set; } = new List<DocumentEntity>();
+        public string OrderNumber => this.Documents.Select(l_Doc => l_Doc.OrderNr).FirstOrDefault(l_Nr => !string.IsNullOrWhiteSpace(l_Nr)) ?? this.DocumentNr;
+        public string DocumentNumber => this.DocumentNr;
+        public decimal? CodAmount => this.UseCOD ? this.TotalAmount : (decimal?)null;
+        public int WeightGrams => (int)Math.Round(this.Weight * 1000m);
+
+        public string ReceiverFirstName => this.ShippingAddress?.Firstname?.Trim() ?? "";
+        public string ReceiverLastName => this.ShippingAddress?.Name?.Trim() ?? "";
+        public string ReceiverCompanyLine => this.ShippingAddress?.Company?.Trim() ?? "";
+        public string ReceiverStreetLine => string.Join(" ", this.ReceiverAddressLines);
+        public string ReceiverCity => this.ShippingAddress?.CityName?.Trim() ?? "";
+        public string ReceiverPostalCode => this.ShippingAddress?.PostalCode?.Trim() ?? "";
+        public string ReceiverRegion => this.ShippingAddress?.StateOrProvince?.Trim() ?? "";
+        public string ReceiverCountryCode => this.ShippingAddress?.CountryCodeByTwoLetters ?? "";
+        public string ReceiverPhone1 => this.ShippingAddress?.Phone?.Trim() ?? "";
+        public List<string> ReceiverNameLines => NonEmptyLines($"{this.ReceiverFirstName} {this.ReceiverLastName}");
+        public List<string> ReceiverCompanyLines => NonEmptyLines(this.ReceiverCompanyLine);
+        public List<string> ReceiverAddressLines => NonEmptyLines(this.ShippingAddress?.Street1, this.ShippingAddress?.Street2);
+        public List<string> ReceiverAddressLinesWithName => this.ReceiverNameLines.Concat(this.ReceiverCompanyLines).Concat(this.ReceiverAddressLines).ToList();
+
+        private static List<string> NonEmptyLines(params string[] x_Lines)
+        {
+            return x_Lines.Where(l_Line => !string.IsNullOrWhiteSpace(l_Line)).Select(l_Line => l_Line.Trim()).ToList();
+        }
+        #endregion
 
         public abstract void MarkAsShipped(DateTime x_AppShippingDate);
         /// <summary>

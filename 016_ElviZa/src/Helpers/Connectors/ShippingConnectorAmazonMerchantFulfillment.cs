@@ -27,6 +27,11 @@ namespace ElviZa.Helpers.Connectors
 {
 	public class ShippingConnectorAmazonMerchantFulfillment : ShippingConnectorBase
 	{
+		public ShippingConnectorAmazonMerchantFulfillment(ShippingConnectorSetting x_Settings)
+			: base(x_Settings, Web.LoginAction.ShippingServiceApi, "Amazon")
+		{
+		}
+
 		#region Structures
 
 		/// <summary>

@@ -18,6 +18,11 @@ namespace ElviZa.Helpers.Connectors
 /// </summary>
 public class ShippingConnectorDPD : ShippingConnectorBase
 {
+	public ShippingConnectorDPD(ShippingConnectorSetting x_Settings)
+		: base(x_Settings, Web.LoginAction.ShippingServiceApi, "DPD")
+	{
+	}
+
 	// OPTIONS
 	private int _MaxShipments = 1;
 

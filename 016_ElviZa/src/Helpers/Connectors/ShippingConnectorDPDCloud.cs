@@ -19,6 +19,11 @@ namespace ElviZa.Helpers.Connectors
 {
 	public partial class ShippingConnectorDPDCloud : ShippingConnectorBase
 	{
+		public ShippingConnectorDPDCloud(ShippingConnectorSetting x_Settings)
+			: base(x_Settings, Web.LoginAction.ShippingServiceApi, "DPD")
+		{
+		}
+
 		private string _PartnerName;
 		private string _PartnerToken;
 		private List<int> _FatalErrorIDs;

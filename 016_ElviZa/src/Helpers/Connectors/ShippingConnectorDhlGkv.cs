@@ -37,6 +37,11 @@ namespace ElviZa.Helpers.Connectors
 {
     public class ShippingConnectorDhlGkv : ShippingConnectorBase
     {
+        public ShippingConnectorDhlGkv(ShippingConnectorSetting x_Settings)
+            : base(x_Settings, Web.LoginAction.DhlIntrashipApi, "DHL")
+        {
+        }
+
         public class DhlGkvSender : SerializeableObject
         {
             private string _Username = "";

@@ -9,6 +9,11 @@ namespace ElviZa.Helpers.Connectors
 {
 	public class ShippingConnectorDhlOnlineRetoure : ShippingConnectorBase
 	{
+		public ShippingConnectorDhlOnlineRetoure(ShippingConnectorSetting x_Settings)
+			: base(x_Settings, Web.LoginAction.DhlIntrashipApi, "DHL")
+		{
+		}
+
 		#region Shipping
 
 		public override void SendShipmentsInternal(

@@ -22,6 +22,11 @@ namespace ElviZa.Helpers.Connectors
 
     public class ShippingConnectorDhlRetoure : ShippingConnectorBase
     {
+        public ShippingConnectorDhlRetoure(ShippingConnectorSetting x_Settings)
+            : base(x_Settings, Web.LoginAction.DhlIntrashipApi, "DHL")
+        {
+        }
+
         /// <summary>
         /// The DHL Retoure part of the connector's setting.
         /// </summary>

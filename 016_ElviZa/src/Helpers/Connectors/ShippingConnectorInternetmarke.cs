@@ -15,6 +15,11 @@ namespace ElviZa.Helpers.Connectors
 {
     public class ShippingConnectorInternetmarke : ShippingConnectorBase
     {
+        public ShippingConnectorInternetmarke(ShippingConnectorSetting x_Settings)
+            : base(x_Settings, Web.LoginAction.ShippingServiceApi, "Deutsche Post")
+        {
+        }
+
 
         #region IShippingConnector Members
 

@@ -15,6 +15,11 @@ namespace ElviZa.Helpers.Connectors
     /// </summary>
     public class ShippingConnectorRules : ShippingConnectorBase
     {
+        public ShippingConnectorRules(ShippingConnectorSetting x_Settings)
+            : base(x_Settings, Web.LoginAction.ShippingServiceApi, "")
+        {
+        }
+
         private List<ShippingConnectorRuleSetting> _Rules;
 
         public override void SendShipmentsInternal(List<Shipment> x_Shipments, ShippingConnectorOptions x_Options, CancelableObject x_CancelObj, StatusPublisherHelper x_Sph)

@@ -30,6 +30,11 @@ namespace ElviZa.Helpers.Connectors {
     /// UPS Connector.
     /// </summary>
     public class UPSConnector : ShippingConnectorBase {
+        public UPSConnector(ShippingConnectorSetting x_Settings)
+            : base(x_Settings, Web.LoginAction.ShippingServiceApi, "UPS")
+        {
+        }
+
 
         #region Members
 

@@ -21,6 +21,11 @@ namespace ElviZa.Helpers.Connectors.BRIRODORShipmentApi
 {
     public class ShippingConnectorBRIRODOR : ShippingConnectorBase
     {
+        public ShippingConnectorBRIRODOR(ShippingConnectorSetting x_Settings)
+            : base(x_Settings, Web.LoginAction.ShippingServiceApi, "BRIRODOR")
+        {
+        }
+
         public override void DeleteShipmentsInternal(List<ExistingShipment> x_Shipments, CancelableObject x_CancelObj, StatusPublisherHelper x_Sph)
         {
         }

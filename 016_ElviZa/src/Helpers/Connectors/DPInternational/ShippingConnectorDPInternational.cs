@@ -9,6 +9,11 @@ namespace ElviZa.Helpers.Connectors.DPInternational
 {
 	public class ShippingConnectorDPInternational : ShippingConnectorBase
 	{
+		public ShippingConnectorDPInternational(ShippingConnectorSetting x_Settings)
+			: base(x_Settings, Web.LoginAction.ShippingServiceApi, "Deutsche Post")
+		{
+		}
+
 		#region properties
 
 		/// <summary>
