@@ -18,6 +18,9 @@ using eBay.Service.Core.Soap;
 using ElviZa.Config;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.TypeClasses;
+using System.Linq;
+using ElviZa.BLL.Managers;
+using ElviZa.BLL.SdkUtils;
 
 namespace ElviZa.Forms.NonMDI.Item
 {
@@ -53,6 +56,8 @@ namespace ElviZa.Forms.NonMDI.Item
 
     private bool _ShowReturnPolicyOnly = false;
     private bool _ShowAttributeBasedReturnPolicy = false;
+    private StockItemDetailEntity _AmazonDataDetail;
+    private RecommendationsTypeCollection _Recommendations;
 
     private void tabAttributes_ActiveTabChanged(object sender, ActiveTabChangedEventArgs e)
     {
@@ -145,17 +150,17 @@ namespace ElviZa.Forms.NonMDI.Item
       _ReadOnly = x_ReadOnly;
       _ShowReturnPolicyOnly = x_ShowReturnPolicyOnly;
 
-      // The non-short-circuit | evaluates both flags; either one enables the attribute-based
-      // return policy.
-      if ((x_Item.StockItem != null) && (x_Item.StockItem.EbayMarketplace != null))
-        _ShowAttributeBasedReturnPolicy = x_Item.StockItem.EbayMarketplace.DisableLegacyFeatureLearnMorePanel | x_Item.StockItem.EbayMarketplace.DisableLegacyFeatures;
+      // The item's marketplace is its eBay site. The sites know only the attribute-based return
+      // policy (the return policy editor has no legacy text policy), so a known site enables it.
+      if ((x_Item.StockItem != null) && (GetEbayMarketplace((SiteCodeType)x_Item.SiteID) != null))
+        _ShowAttributeBasedReturnPolicy = true;
 
       ReadOnly = x_ReadOnly;
 
-      _ItemSpecifics = NameValueListTypeCollection.FromString(_Item.ItemSpecifics);
-      _SiteCode = _Item.EbaySite;
-      _Category1ID = _Item.EbayCategoryId;
-      _Category2ID = _Item.EbayCategory2Id;
+      _ItemSpecifics = NameValueListTypeCollection.FromString(_Item.CustomItemSpecifics);
+      _SiteCode = (SiteCodeType)_Item.SiteID;
+      _Category1ID = _Item.PrimaryCategory;
+      _Category2ID = _Item.SecondaryCategory;
 
       if (x_ShowReturnPolicyOnly)
         tabPageItemSpecifics.Tab.Visible = false;
@@ -166,7 +171,7 @@ namespace ElviZa.Forms.NonMDI.Item
       {
         if (!_bReturnPolicy)
         {
-          returnPolicyEditor1.UserControlledFields.SetReturnPolicy(_Item);
+          returnPolicyEditor1.Init(_SiteCode, _Item.ReturnPolicy, _ReadOnly);
           _bReturnPolicy = true;
         }
       }
@@ -174,22 +179,23 @@ namespace ElviZa.Forms.NonMDI.Item
       {
         if (!_bAdditionalAmazonData)
         {
-          AdditionalAmazonDataEntity l_Aad = null;
+          StockItemDetailEntity l_Aad = null;
 
-          // The editor receives a clone or a new entity. The item's value is replaced only on OK,
-          // from the editor.
-          if ((_Item != null) && (_Item.AdditionalAmazonData != null))
-            l_Aad = (AdditionalAmazonDataEntity)_Item.AdditionalAmazonData.Clone();
-          else
-            l_Aad = new AdditionalAmazonDataEntity();
+          // The Amazon data sits on the stock item detail of the item's site; the editor works on
+          // its own copy of it. The detail's value is replaced only on OK, from the editor.
+          if ((_Item != null) && (_Item.StockItem != null))
+            l_Aad = _Item.StockItem.StockItemDetails.FirstOrDefault(d => d.SiteID == _Item.SiteID);
+          if (l_Aad == null)
+            l_Aad = new StockItemDetailEntity();
 
-          additionalAmazonDataEditor1.SetupAdddionalAmazonData(l_Aad);
+          _AmazonDataDetail = l_Aad;
+          additionalAmazonDataEditor1.Init(_Item.StockItem, l_Aad);
           _bAdditionalAmazonData = true;
         }
       }
       else if(ultraTabControl1.SelectedTab.TabPage == this.tabPageItemSpecifics)
       {
-        InitItemSpecifics(_Item.ItemSpecifics, _Item.EbaySite);
+        InitItemSpecifics(_Item.CustomItemSpecifics, (SiteCodeType)_Item.SiteID);
       }
     }
 
@@ -203,8 +209,8 @@ namespace ElviZa.Forms.NonMDI.Item
       _StockItem = x_StockItem;
       _StockItemDetail = x_StockItemDetail;
 
-      if ((x_StockItem != null) && (x_StockItem.EbayMarketplace != null))
-        _ShowAttributeBasedReturnPolicy = x_StockItem.EbayMarketplace.DisableLegacyFeatureLearnMorePanel | x_StockItem.EbayMarketplace.DisableLegacyFeatures;
+      if ((x_StockItem != null) && (x_StockItemDetail != null) && (GetEbayMarketplace((SiteCodeType)x_StockItemDetail.SiteID) != null))
+        _ShowAttributeBasedReturnPolicy = true;
 
       _Cf = x_Cf;
 
@@ -212,7 +218,9 @@ namespace ElviZa.Forms.NonMDI.Item
       {
         if (!_bReturnPolicy)
         {
-          returnPolicyEditor1.UserControlledFields.SetReturnPolicy(x_StockItemDetail);
+          // A stock item detail carries no return policy of its own: the editor starts from the
+          // site's default.
+          returnPolicyEditor1.Init((SiteCodeType)x_StockItemDetail.SiteID, null, _ReadOnly);
           _bReturnPolicy = true;
         }
       }
@@ -220,21 +228,22 @@ namespace ElviZa.Forms.NonMDI.Item
       {
         if (!_bAdditionalAmazonData)
         {
-          AdditionalAmazonDataEntity l_Aad = null;
+          StockItemDetailEntity l_Aad = null;
 
-          if ((x_StockItemDetail != null) && (x_StockItemDetail.AdditionalAmazonData != null))
-            l_Aad = (AdditionalAmazonDataEntity)x_StockItemDetail.AdditionalAmazonData.Clone();
+          if (x_StockItemDetail != null)
+            l_Aad = x_StockItemDetail;
           else
-            l_Aad = new AdditionalAmazonDataEntity();
+            l_Aad = new StockItemDetailEntity();
 
-          additionalAmazonDataEditor1.SetupAdddionalAmazonData(l_Aad);
+          _AmazonDataDetail = l_Aad;
+          additionalAmazonDataEditor1.Init(x_StockItem, l_Aad);
           _bAdditionalAmazonData = true;
         }
       }
       else if (ultraTabControl1.SelectedTab.TabPage == this.tabPageItemSpecifics)
       {
         if (x_StockItemDetail != null)
-          InitItemSpecifics(x_StockItemDetail.ItemSpecifics, x_StockItemDetail.EbaySite);
+          InitItemSpecifics(x_StockItemDetail.CustomItemSpecifics, (SiteCodeType)x_StockItemDetail.SiteID);
       }
     }
     private void InitItemSpecifics(string x_CustomItemSpecifics, SiteCodeType x_SiteCode)
@@ -253,8 +262,9 @@ namespace ElviZa.Forms.NonMDI.Item
       {
         itemSpecificsEditor1.Clear();
       }
-      // Category ids come from the fields set by the item overload, not from the arguments.
-      itemSpecificsEditor1.SetupSpecifics(_SiteCode, _ItemSpecifics, _Category1ID, _Category2ID);
+      // Category ids come from the fields set by the item overload, not from the arguments; the
+      // editor takes the category recommendations once they are synced (SyncCategorySpecifics).
+      itemSpecificsEditor1.Init(_ItemSpecifics, null, _SiteCode);
       _bItemSpecifics = true;
     }
 
@@ -289,28 +299,35 @@ namespace ElviZa.Forms.NonMDI.Item
       // item's current values.
       if(_bReturnPolicy)
       {
-        // With seller users enabled, the user's export template is passed when a user is found.
-        // Otherwise the plain update is used.
-        if (SettingsMgr.CurrentUserSettings.SiteWideSettings.EBaySettings.EnableSellerUsers)
+        // With seller users (more than one eBay account), the policy is saved for the item's own
+        // account when it is found; the accounts keep no return policy template of their own, so
+        // both ways store the editor's policy on the item. Otherwise the plain update is used.
+        if (EnableSellerUsers())
         {
-          MessageQueueUsersEntity l_User = EbayHelper.GetUserFromMainSiteOrCurrentSite();
+          DbuserEntity l_User = GetUserFromMainSiteOrCurrentSite();
           if (l_User != null)
-            this.returnPolicyEditor1.UserControlledFields.UpdateObject(this._Item, l_User.ExportTemplate);
+            this.returnPolicyEditor1.Save(this._Item);
           else
-            this.returnPolicyEditor1.UserControlledFields.UpdateObject(this._Item);
+            this.returnPolicyEditor1.Save(this._Item);
         }
         else
-          this.returnPolicyEditor1.UserControlledFields.UpdateObject(this._Item);
+          this.returnPolicyEditor1.Save(this._Item);
       }
 
       if(_bItemSpecifics)
       {
-        _Item.ItemSpecifics = this.itemSpecificsEditor1.GetItemSpecifics();
+        this.itemSpecificsEditor1.SaveTo(_ItemSpecifics, false);
+        _Item.CustomItemSpecifics = _ItemSpecifics.ToString();
       }
 
       if (_bAdditionalAmazonData)
       {
-        _Item.AdditionalAmazonData = this.additionalAmazonDataEditor1.GetAdditionalAmazonData();
+        this.additionalAmazonDataEditor1.Save();
+        if ((_Item != null) && (_Item.StockItem != null) && _AmazonDataDetail.IsNew && !_Item.StockItem.StockItemDetails.Contains(_AmazonDataDetail))
+        {
+          _AmazonDataDetail.SiteID = _Item.SiteID;
+          _Item.StockItem.StockItemDetails.Add(_AmazonDataDetail);
+        }
       }
 
       Close();
@@ -324,6 +341,7 @@ namespace ElviZa.Forms.NonMDI.Item
     private void SyncCategorySpecifics(bool x_UseCache, bool x_SyncIfNotCached, bool x_AddEditorsForNewRecommendations)
     {
       Cursor c = this.Cursor;
+      _Recommendations = new RecommendationsTypeCollection();
       try
       {
         this.Cursor = Cursors.WaitCursor;
@@ -338,25 +356,25 @@ namespace ElviZa.Forms.NonMDI.Item
             // item's channel and warn once per failing marketplace.
             if (_SiteCode == SiteCodeType.US)
             {
-              if (!CategorySpecificsHelper.SyncCategorySpecificsForCategory(EBayMarketplace.GetMarketplaceName(SiteCodeType.US), _Category1ID, _Category2ID))
+              if (!SyncCategorySpecificsForCategory(SiteCodeType.US, _Category1ID, _Category2ID))
               {
                 MsgBox.ShowWarning("Die neuen Eigenschaften konnten nicht abgerufen werden.");
               }
             }
             else
             {
-              List<EbayMarketplaceEntity> l_Marketplaces = EbayHelper.GetMarketPlacesForIntegrationChannel(_Item.IntegrationChannel);
+              List<EbaySiteItem> l_Marketplaces = GetMarketPlacesForIntegrationChannel(_Item.DbUserID);
               // Having no marketplaces returns before the editor refresh, so the editor keeps its
               // old content. The finally block still restores the cursor.
               if ((l_Marketplaces == null) || (l_Marketplaces.Count == 0))
               {
-                MsgBox.ShowWarning(String.Format("Keine Marktplätze für den unterstützten Kanal {0} gefunden.", _Item.IntegrationChannel));
+                MsgBox.ShowWarning(String.Format("Keine Marktplätze für den unterstützten Kanal {0} gefunden.", _Item.DbUserID));
                 return;
               }
               foreach(var l_Ebm in l_Marketplaces)
               {
-                new EBayMarketplace(l_Ebm.SiteCode, l_Ebm.MarketplaceId);
-                if (!CategorySpecificsHelper.SyncCategorySpecificsForCategory(EBayMarketplace.GetMarketplaceName(l_Ebm.SiteCode), _Category1ID, _Category2ID))
+                SiteCodeType l_EbmSite = SiteUtility.GetSiteCodeType(l_Ebm.SiteId);
+                if (!SyncCategorySpecificsForCategory(l_EbmSite, _Category1ID, _Category2ID))
                 {
                   MsgBox.ShowWarning("Die neuen Eigenschaften konnten nicht abgerufen werden.");
                 }
@@ -367,28 +385,28 @@ namespace ElviZa.Forms.NonMDI.Item
         else
         {
           // sync current category + site
-          if (!CategorySpecificsHelper.SyncCategorySpecificsForCategory(_SiteCode, _Category1ID, _Category2ID))
+          if (!SyncCategorySpecificsForCategory(_SiteCode, _Category1ID, _Category2ID))
           {
             // This is the fallback used when the cached sync for the current site fails.
             if (_SiteCode == SiteCodeType.US)
             {
-              if (!CategorySpecificsHelper.SyncCategorySpecificsForCategory(EBayMarketplace.GetMarketplaceName(SiteCodeType.US), _Category1ID, _Category2ID))
+              if (!SyncCategorySpecificsForCategory(SiteCodeType.US, _Category1ID, _Category2ID))
               {
                 MsgBox.ShowWarning("Die neuen Eigenschaften konnten nicht abgerufen werden.");
               }
             }
             else
             {
-              List<EbayMarketplaceEntity> l_Marketplaces = EbayHelper.GetMarketPlacesForIntegrationChannel(_Item.IntegrationChannel);
+              List<EbaySiteItem> l_Marketplaces = GetMarketPlacesForIntegrationChannel(_Item.DbUserID);
               if ((l_Marketplaces == null) || (l_Marketplaces.Count == 0))
               {
-                MsgBox.ShowWarning(String.Format("Keine Marktplätze für den unterstützten Kanal {0} gefunden.", _Item.IntegrationChannel));
+                MsgBox.ShowWarning(String.Format("Keine Marktplätze für den unterstützten Kanal {0} gefunden.", _Item.DbUserID));
                 return;
               }
               foreach(var l_Ebm in l_Marketplaces)
               {
-                new EBayMarketplace(l_Ebm.SiteCode, l_Ebm.MarketplaceId);
-                if (!CategorySpecificsHelper.SyncCategorySpecificsForCategory(EBayMarketplace.GetMarketplaceName(l_Ebm.SiteCode), _Category1ID, _Category2ID))
+                SiteCodeType l_EbmSite = SiteUtility.GetSiteCodeType(l_Ebm.SiteId);
+                if (!SyncCategorySpecificsForCategory(l_EbmSite, _Category1ID, _Category2ID))
                 {
                   MsgBox.ShowWarning("Die neuen Eigenschaften konnten nicht abgerufen werden.");
                 }
@@ -404,15 +422,13 @@ namespace ElviZa.Forms.NonMDI.Item
 
         // Category ids are reloaded from the item so the editor is rebuilt for its current
         // categories.
-        this._Category1ID = _Item.EbayCategoryId;
-        this._Category2ID = _Item.EbayCategory2Id;
+        this._Category1ID = _Item.PrimaryCategory;
+        this._Category2ID = _Item.SecondaryCategory;
 
         this.itemSpecificsEditor1.Clear();
-        itemSpecificsEditor1.SetupSpecifics(
-          _SiteCode,
-          _ItemSpecifics,
-          _Category1ID,
-          _Category2ID,
+        itemSpecificsEditor1.Init(_ItemSpecifics, null, _SiteCode);
+        itemSpecificsEditor1.UpdateRecommendations(
+          _Recommendations,
           x_AddEditorsForNewRecommendations
         );
       }
@@ -425,6 +441,72 @@ namespace ElviZa.Forms.NonMDI.Item
 
     private void Trace(string x_Message)
     {
+    }
+
+    /// <summary>
+    /// Reads eBay's category specifics (recommendations) for the categories on one site through
+    /// the synchronizer and keeps them for the editor. False when none could be read.
+    /// </summary>
+    private bool SyncCategorySpecificsForCategory(SiteCodeType x_Site, string x_Category1ID, string x_Category2ID)
+    {
+      RecommendationsTypeCollection l_Recommendations = ElviZa.Common.MyEbayApp.Instance.CreateSynchronizer().GetCategorySpecifics(x_Site, x_Category1ID, x_Category2ID);
+      if (l_Recommendations == null)
+        return false;
+      _Recommendations.AddRange(l_Recommendations);
+      return true;
+    }
+
+    /// <summary>
+    /// The eBay marketplaces an item's eBay account lists on: the eBay sites selected in the session.
+    /// </summary>
+    private static List<EbaySiteItem> GetMarketPlacesForIntegrationChannel(int x_DbUserID)
+    {
+      EbaySessionManager l_Esm = ElviZa.Web.GlobalApp.SessionManager;
+      if ((l_Esm == null) || (l_Esm.SiteMgr == null) || (l_Esm.SiteMgr.SelectedSites == null))
+        return null;
+      return l_Esm.SiteMgr.SelectedSites.Cast<EbaySiteItem>().ToList();
+    }
+
+    /// <summary>
+    /// The eBay marketplace of a site: the session's site item, null when the session has none for it.
+    /// </summary>
+    private static EbaySiteItem GetEbayMarketplace(SiteCodeType x_Site)
+    {
+      EbaySessionManager l_Esm = ElviZa.Web.GlobalApp.SessionManager;
+      if ((l_Esm == null) || (l_Esm.SiteMgr == null))
+        return null;
+      return l_Esm.SiteMgr.GetSiteItem(x_Site);
+    }
+
+    /// <summary>
+    /// Seller users: the session holds more than one eBay account.
+    /// </summary>
+    private static bool EnableSellerUsers()
+    {
+      EbaySessionManager l_Esm = ElviZa.Web.GlobalApp.SessionManager;
+      return (l_Esm != null) && (l_Esm.DbUserMgr.LoadUsers(true).Count > 1);
+    }
+
+    /// <summary>
+    /// The eBay account of the item (the session's own account when the item names none).
+    /// </summary>
+    private DbuserEntity GetUserFromMainSiteOrCurrentSite()
+    {
+      EbaySessionManager l_Esm = ElviZa.Web.GlobalApp.SessionManager;
+      if (l_Esm == null)
+        return null;
+      return l_Esm.DbUserMgr.LoadDbUser((_Item != null) && (_Item.DbUserID > 0) ? _Item.DbUserID : l_Esm.ActiveDBUserID);
+    }
+
+    /// <summary>
+    /// Warnings of this dialog, in the application's message box.
+    /// </summary>
+    private static class MsgBox
+    {
+      public static void ShowWarning(string x_Text)
+      {
+        Utils.Forms.MsgBox.Show(x_Text, Utils.Forms.MsgBox.DefaultCaption, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+      }
     }
 
     protected override void Dispose(bool disposing)
