@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
-using Infragistics.Documents.Excel;
 using Infragistics.Win;
 using ElviZa.BLL.Data;
 using ElviZa.BLL.Misc;
@@ -19,7 +18,6 @@ using Infragistics.Win.UltraWinGrid;
 using Utils;
 using System.Web;
 using System.Data.OleDb;
-using CommonResources = ElviZa.Constants.CommonResources;
 using Utils.Sys;
 
 namespace ElviZa.Helpers
