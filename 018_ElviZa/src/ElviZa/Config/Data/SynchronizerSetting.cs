@@ -297,6 +297,15 @@ namespace ElviZa.Config.Data {
             // has no overlay either.
             set.ImageOverlay = ImageOverlay != null ? (ImageOverlaySettings)ImageOverlay.Clone() : null;
             set.UploadPics = UploadPics;
+            set.UploadType = UploadType;
+            set.Site = Site;
+            set.ImportEmail = ImportEmail;
+            set.ImportAdditionalText = ImportAdditionalText;
+            set.ImportAdditionalInfoTemplate = ImportAdditionalInfoTemplate;
+            set.OrderImportStatusId = OrderImportStatusId;
+            set.ArticleImportStatusId = ArticleImportStatusId;
+            set.ImportZeroOrderPositions = ImportZeroOrderPositions;
+            set.RetrievedOrderNrPrefix = RetrievedOrderNrPrefix;
 
             //Config
             set.DisplayText = DisplayText + " Copy";
