@@ -44,7 +44,7 @@ namespace ElviZa.Controls.Admin
 		/// </summary>
 		private void lnkEditFeedbackStrings_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
 		{
-			FeedbackStringsGeneratorDialog dlg = new FeedbackStringsGeneratorDialog();
+			ElviZa.Forms.NonMDI.FFeedbackGen dlg = new ElviZa.Forms.NonMDI.FFeedbackGen();
 			dlg.ShowDialog();
 		}
 

@@ -5,6 +5,10 @@ using System.Windows.Forms;
 using eBay.Service.Core.Soap;
 using Infragistics.Win.FormattedLinkLabel;
 using System.Linq;
+using Utils.Controls;
+using Utils.Forms;
+using ElviZa.Forms.NonMDI.Item;
+using ElviZa.DAL.TypeClasses;
 
 namespace ElviZa.Controls.Selectors
 {
@@ -25,9 +29,9 @@ namespace ElviZa.Controls.Selectors
       // In read-only mode the link is inert and the editor never opens.
       if(ReadOnly==false)
       {
-        using(VariationEditorForm f=new VariationEditorForm())
+        using(FItemVariations f=new FItemVariations())
         {
-          f.Init(_Item);
+          f.Init(_Item,_Cf,false);
           if(f.ShowDialog(this)==DialogResult.OK)
           {
             UpdateLinkCaption();
@@ -50,7 +54,7 @@ namespace ElviZa.Controls.Selectors
       if(ReadOnly==false)
       {
         // Variations count here includes deleted ones, unlike the check in UpdateOptions.
-        if(_Item.ItemVariationCollection.Count==0)
+        if(_Item.VariationEntities.Count==0)
           lnkCaption.Text="<APPEARANCE effect=\"underline;action\">"+Resources.Main.Strings.AddVariations+"</APPEARANCE>";
         else
           lnkCaption.Text="<APPEARANCE effect=\"underline;action\">"+Resources.Main.Strings.EditVariations+"</APPEARANCE>";
@@ -63,9 +67,9 @@ namespace ElviZa.Controls.Selectors
       {
         // Read-only shows a plain status text without link markup: none, one, or several
         // variations.
-        if(_Item.ItemVariationCollection.Count==0)
+        if(_Item.VariationEntities.Count==0)
           lnkCaption.Text=Resources.Main.Strings.NoVariations;
-        else if(_Item.ItemVariationCollection.Count==1)
+        else if(_Item.VariationEntities.Count==1)
           lnkCaption.Text=Resources.Main.Strings.Variated;
         else
           lnkCaption.Text=Resources.Main.Strings.VariatedWithVariations;
@@ -75,7 +79,7 @@ namespace ElviZa.Controls.Selectors
     public void UpdateOptions(CategoryFeatureType x_Cf)
     {
       //Wrong category selected?
-      if(_Item.ItemVariationCollection.Any(item => item.Status!=ElviZa.DAL.TypeClasses.ItemStatus.Deleted)==true)
+      if(_Item.VariationEntities.Any(item => item.Status!=ElviZa.DAL.TypeClasses.ItemStatus.Deleted)==true)
       {
         var v=new ItemVariations(_Item);
 
@@ -88,9 +92,9 @@ namespace ElviZa.Controls.Selectors
         // Only Yes deletes all variations; No and Cancel leave them unchanged.
         if(dialogResult==DialogResult.Yes)
         {
-          using(VariationEditorForm f=new VariationEditorForm())
+          using(FItemVariations f=new FItemVariations())
           {
-            f.Init(_Item);
+            f.Init(_Item,_Cf,false);
             f.DeleteAll();
 
             //Done
