@@ -8,6 +8,25 @@ namespace ElviZa.BLL.Utilities
 	public static partial class EBayUtils
 	{
 		/// <summary>
+		/// A new API context for the environment's Trading API (server, application keys, home site) that calls as
+		/// the given DbUser (its token and eBay user name; without one, the eBay user's DbUser).
+		/// </summary>
+		public static ApiContext CreateNewApiContext(ElviZa.DAL.EntityClasses.EnvironmentEntity x_Env, ElviZa.BLL.Wrapper.DbUserWrapper x_DbUser, ElviZa.BLL.Managers.EbayUserSession x_EbayUser)
+		{
+			ApiContext context = new ApiContext();
+			context.SoapApiServerUrl = x_Env.ApiServerUrl;
+			context.Site = x_Env.HomeSiteCode;
+			context.ApiCredential.ApiAccount = new ApiAccount { Application = x_Env.ApiApplication, Developer = x_Env.ApiDeveloper, Certificate = x_Env.ApiCertificate };
+			ElviZa.BLL.Wrapper.DbUserWrapper user = x_DbUser ?? (x_EbayUser == null ? null : x_EbayUser.DbUser);
+			if (user != null)
+			{
+				context.ApiCredential.eBayToken = user.User.ApiToken;
+				context.ApiCredential.eBayAccount = new eBayAccount { UserName = user.User.EBayUser };
+			}
+			return context;
+		}
+
+		/// <summary>
 		/// The eBay Trading API calls the managers make, through the API context of the signed-in
 		/// session (ApiContext; set when the session signs in).
 		/// </summary>

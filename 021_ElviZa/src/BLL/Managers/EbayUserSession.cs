@@ -18,6 +18,9 @@ namespace ElviZa.BLL.Managers
 
 		public int DbUserID { get; private set; }
 
+		/// <summary>The DbUser itself, where the session was made from it (EbayConfiguration); null otherwise.</summary>
+		public ElviZa.BLL.Wrapper.DbUserWrapper DbUser { get; set; }
+
 		public EbaySessionEnums Enums { get; private set; }
 	}
 

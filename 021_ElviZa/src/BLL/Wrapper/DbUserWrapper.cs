@@ -40,5 +40,39 @@ namespace ElviZa.BLL.Wrapper {
 		public void SetAdditionalData(DbUserAdditionalData x_Data) {
 			User.AdditionalData = Serializer.Serialize(x_Data);
 		}
+
+		/// <summary>
+		/// The distribution id the user's installation was handed out under, as the user's settings hold it
+		/// (ElviZa.Config.Settings, key "DistributionId"); null when unset.
+		/// </summary>
+		public string DistributionId {
+			get { return (string)ElviZa.Config.Settings.Instance.GetValue("DistributionId", User.ID); }
+		}
+
+		/// <summary>
+		/// The most eBay API calls the user's settings allow (key "ApiNclLimit"); null when unset or not a number.
+		/// </summary>
+		public int? ApiNclLimit {
+			get {
+				int limit;
+				return int.TryParse((string)ElviZa.Config.Settings.Instance.GetValue("ApiNclLimit", User.ID), out limit) ? limit : (int?)null;
+			}
+		}
+
+		/// <summary>
+		/// The user's rights on eBay's REST API: its token with the RuName, client id (application) and client
+		/// secret (certificate) of its environment.
+		/// </summary>
+		public ElviZa.BLL.Managers.SellerPermissions EbayPermissions {
+			get {
+				EnvironmentEntity env = new ElviZa.BLL.Managers.EnvironmentManager().LoadEnvironment(User.EnvironmentID);
+				return new ElviZa.BLL.Managers.SellerPermissions {
+					AuthToken = User.ApiToken,
+					RuName = env == null ? null : env.RuName,
+					ClientId = env == null ? null : env.ApiApplication,
+					ClientSecret = env == null ? null : env.ApiCertificate
+				};
+			}
+		}
 	}
 }
