@@ -114,12 +114,12 @@ namespace ElviZa.SDKHelpers
             // Find out how many items belong to each category
             foreach (ItemsEntity itemEntity in x_Items)
             {
-                if (itemEntity.StockItemID != x_StockItemDBID)
+                if (itemEntity.StockItemDBID != x_StockItemDBID)
                     continue;
 
-                if (itemEntity.IsMultiVariationItem)
+                if (itemEntity.IsMultiVariationItem())
                 {
-                    if (!itemEntity.ItemVariations.HasAnySkus())
+                    if (!itemEntity.ItemVariationsAsType().HasAnySkus())
                         ++cntVariationItemsWithoutSku;
                     continue;
                 }
@@ -138,11 +138,11 @@ namespace ElviZa.SDKHelpers
         {
             // The stock item ID in the context name is null-guarded, but the body dereferences
             // x_StockItem, so a null stock item still throws inside the transaction.
-            using (ApplicationContext appContext = ApplHelper.AcquireDbConnection(true, "ModifiedStockDataContainer.SetAvailableStockItemQuantityForItems(" + (x_StockItem != null ? x_StockItem.StockItemID.ToString() : "null") + ")"))
+            using (ApplicationContext appContext = ApplHelper.AcquireDbConnection(true, "ModifiedStockDataContainer.SetAvailableStockItemQuantityForItems(" + (x_StockItem != null ? x_StockItem.ID.ToString() : "null") + ")"))
             {
                 ApplHelper.SetConnection(appContext);
 
-                using (TransactionController transactionScoper = new TransactionController(appContext, "ModifiedStockDataContainer.SetAvailableStockItemQuantityForItems(" + (x_StockItem != null ? x_StockItem.StockItemID.ToString() : "null") + ")"))
+                using (TransactionController transactionScoper = new TransactionController(appContext, "ModifiedStockDataContainer.SetAvailableStockItemQuantityForItems(" + (x_StockItem != null ? x_StockItem.ID.ToString() : "null") + ")"))
                 {
                     // Auto commit is off so all quantity changes are committed together at the
                     // end.
@@ -153,7 +153,7 @@ namespace ElviZa.SDKHelpers
                     int cntAuctionFormat;
 
                     int iQuantityAvailable = x_StockItem.GetCurrentWarehouseQuantity();
-                    GetActiveItemsStatistic(x_ItemsThatShareStockItemStock, x_StockItem.StockItemID, out cntVariationItemsWithoutSku, out cntFixedPriceFormatItems, out cntAuctionFormat, x_Sph);
+                    GetActiveItemsStatistic(x_ItemsThatShareStockItemStock, x_StockItem.ID, out cntVariationItemsWithoutSku, out cntFixedPriceFormatItems, out cntAuctionFormat, x_Sph);
 
                     // Give priority to variation itemwith items without sku
                     if (cntVariationItemsWithoutSku > 0)
@@ -164,16 +164,16 @@ namespace ElviZa.SDKHelpers
                         foreach (ItemsEntity itemEntity in x_ItemsThatShareStockItemStock)
                         {
                             // Does the item belong to this stockitem
-                            if (itemEntity.StockItemID != x_StockItem.StockItemID)
+                            if (itemEntity.StockItemDBID != x_StockItem.ID)
                                 continue;
                             // Given priority to a multivariation item "old" or with sku number
-                            if (itemEntity.IsMultiVariationItem && itemEntity.ItemVariations.HasAnySkus())
+                            if (itemEntity.IsMultiVariationItem() && itemEntity.ItemVariationsAsType().HasAnySkus())
                                 continue;
 
                             // Set item quantity
-                            if (itemEntity.IsMultiVariationItem)
+                            if (itemEntity.IsMultiVariationItem())
                             {
-                                ItemVariations itemVariations = itemEntity.ItemVariationsAsType;
+                                ItemVariations itemVariations = itemEntity.ItemVariationsAsType();
                                 int quantityForItemVariation = quantityForItemVariationWithoutSku;
                                 itemVariations.SetQuantityAvailableForVariationItem(quantityForItemVariation);
                             }
@@ -192,14 +192,14 @@ namespace ElviZa.SDKHelpers
                         foreach (ItemsEntity itemEntity in x_ItemsThatShareStockItemStock)
                         {
                             // Only handle non-variation items here
-                            if (itemEntity.IsMultiVariationItem)
+                            if (itemEntity.IsMultiVariationItem())
                                 continue;
 
                             // Does the item belong to this stockitem
-                            if (itemEntity.StockItemID != x_StockItem.StockItemID)
+                            if (itemEntity.StockItemDBID != x_StockItem.ID)
                                 continue;
                             // Set item quantity
-                            ItemSimple itemFixedPriceFormat = itemEntity.ItemSimpleAsType;
+                            ItemSimple itemFixedPriceFormat = itemEntity.ItemSimpleAsType();
                             itemFixedPriceFormat.SetQuantityAvailableForSingleVariationItem(quantityFixedPriceItem, x_Sph);
                         }
                     }
@@ -210,12 +210,12 @@ namespace ElviZa.SDKHelpers
                         foreach (ItemsEntity itemEntity in x_ItemsThatShareStockItemStock)
                         {
                             // Does the item belong to this stockitem
-                            if (itemEntity.StockItemID != x_StockItem.StockItemID)
+                            if (itemEntity.StockItemDBID != x_StockItem.ID)
                                 continue;
                             // Given priority to a multivariation item "old" or with sku number
-                            if (itemEntity.IsMultiVariationItem)
+                            if (itemEntity.IsMultiVariationItem())
                             {
-                                ItemVariations itemVariations = itemEntity.ItemVariationsAsType;
+                                ItemVariations itemVariations = itemEntity.ItemVariationsAsType();
                                 itemVariations.SetQuantityAvailableForVariationItem(0);
                             }
                         }
@@ -228,7 +228,7 @@ namespace ElviZa.SDKHelpers
                     }
                     catch (Exception e)
                     {
-                        Log.Write("SetAvailableStockItemQuantityForItems error: " + x_StockItem.StockItemName + ":" + e, x_Sph: x_Sph);
+                        Log.Write("SetAvailableStockItemQuantityForItems error: " + x_StockItem.Title + ":" + e, x_Sph: x_Sph);
                     }
                 }
             }
@@ -244,30 +244,30 @@ namespace ElviZa.SDKHelpers
             foreach (ItemsEntity itemEntity in x_Items)
             {
                 // Items with no linked user stock item are skipped and never tracked.
-                if (itemEntity.UserStockItemID == 0)
+                if (itemEntity.StockItemDBID == 0)
                     continue;
 
                 if (!_UpdateDataByItemID.ContainsKey(itemEntity.ItemID))
                 {
                     // In case the item has variations, then set the new values to them instead of the fake itemvariation
-                    if (itemEntity.IsMultiVariationItem)
+                    if (itemEntity.IsMultiVariationItem())
                     {
-                        ModifiedStockDataBase modifiedStockData = new ModifiedStockDataVariations(itemEntity.ItemVariationsAsType);
+                        ModifiedStockDataBase modifiedStockData = new ModifiedStockDataVariations(itemEntity.ItemVariationsAsType());
                         modifiedStockData.ItemID = itemEntity.ItemID;
-                        modifiedStockData.DbUserID = itemEntity.UserID;
+                        modifiedStockData.DbUserID = itemEntity.DbUserID;
                         // Enum.Parse throws when ItemDurationAsString does not name a
                         // ListingDurationCodeType value, which stops the rest of the batch.
-                        modifiedStockData.ListingDuration = (ListingDurationCodeType)Enum.Parse(typeof(ListingDurationCodeType), itemEntity.ItemDurationAsString);
+                        modifiedStockData.ListingDuration = (ListingDurationCodeType)Enum.Parse(typeof(ListingDurationCodeType), itemEntity.DurationBasevalue);
                         modifiedStockData.ListOnEbay = x_ListOnEbay;
                         listLogPrices.Add(modifiedStockData);
                         _UpdateDataByItemID.Add(itemEntity.ItemID, modifiedStockData);
                     }
                     else
                     {
-                        ModifiedStockDataBase modifiedStockData = new ModifiedStockDataItem(itemEntity.ItemSimpleAsType.QuantityAvailable);
+                        ModifiedStockDataBase modifiedStockData = new ModifiedStockDataItem(itemEntity.ItemSimpleAsType().QuantityAvailable);
                         modifiedStockData.ItemID = itemEntity.ItemID;
-                        modifiedStockData.DbUserID = itemEntity.UserID;
-                        modifiedStockData.ListingDuration = (ListingDurationCodeType)Enum.Parse(typeof(ListingDurationCodeType), itemEntity.ItemDurationAsString);
+                        modifiedStockData.DbUserID = itemEntity.DbUserID;
+                        modifiedStockData.ListingDuration = (ListingDurationCodeType)Enum.Parse(typeof(ListingDurationCodeType), itemEntity.DurationBasevalue);
                         modifiedStockData.ListOnEbay = x_ListOnEbay;
                         listLogPrices.Add(modifiedStockData);
                         _UpdateDataByItemID.Add(itemEntity.ItemID, modifiedStockData);
@@ -283,7 +283,7 @@ namespace ElviZa.SDKHelpers
                         data.ListOnEbay = data.ListOnEbay && x_ListOnEbay; // So that a non-listed item is not listed if at least one other item should not be listed too.
                         // The duration is overwritten each time, so the last call for an item
                         // wins.
-                        data.ListingDuration = (ListingDurationCodeType)Enum.Parse(typeof(ListingDurationCodeType), itemEntity.ItemDurationAsString);
+                        data.ListingDuration = (ListingDurationCodeType)Enum.Parse(typeof(ListingDurationCodeType), itemEntity.DurationBasevalue);
                     }
                 }
             }
@@ -393,7 +393,7 @@ namespace ElviZa.SDKHelpers
         public ModifiedStockDataVariations(ItemVariations x_Variations)
         {
             _Variations = x_Variations;
-            foreach (VariationType variation in _Variations.ItemVariation.Variations)
+            foreach (VariationType variation in _Variations.ItemVariation().Variations)
             {
                 if (String.IsNullOrEmpty(variation.SKU))
                     continue;
@@ -432,11 +432,11 @@ namespace ElviZa.SDKHelpers
         public override InventoryStatusTypeCollection GetInventoryStatusToUpdate()
         {
             InventoryStatusTypeCollection coll = null;
-            foreach (StringValue entry in _Variations.ItemVariationOptionGroup.Variations)
+            foreach (StringValue entry in _Variations.ItemVariationOptionGroup().Variations)
             {
                 if (_OrgQuantityBySku.ContainsKey((string)entry.Value))
                 {
-                    int iQuantityNew = _Variations.ItemVariation.GetVariationBySku((string)entry.Value).Quantity;
+                    int iQuantityNew = _Variations.ItemVariation().GetVariationBySku((string)entry.Value).Quantity;
                     // The remaining quantity to set on eBay is the new quantity minus the quantity
                     // originally stored for the option; all items are ended anyway, so no
                     // diminishing function is necessary.
@@ -447,7 +447,7 @@ namespace ElviZa.SDKHelpers
                     if (iQuantityToUpdateRemainingOnEbay <= 0)
                         continue;
 
-                    foreach (VariationSpecificPictureType pic in _Variations.PictureInformation.VariationSpecificPictureList)
+                    foreach (VariationSpecificPictureType pic in _Variations.PictureInformation().VariationSpecificPictureList)
                     {
                         if (pic.VariationSpecificValue == (string)entry.Value)
                         {
@@ -471,11 +471,11 @@ namespace ElviZa.SDKHelpers
         public override ItemVariations GetVariationsToRevise()
         {
             Boolean bChanged = false;
-            foreach (StringValue entry in _Variations.ItemVariationOptionGroup.Variations)
+            foreach (StringValue entry in _Variations.ItemVariationOptionGroup().Variations)
             {
                 if (_OrgQuantityBySku.ContainsKey((string)entry.Value))
                 {
-                    if (_Variations.ItemVariation.GetVariationBySku((string)entry.Value).Quantity != _OrgQuantityBySku[(string)entry.Value])
+                    if (_Variations.ItemVariation().GetVariationBySku((string)entry.Value).Quantity != _OrgQuantityBySku[(string)entry.Value])
                         bChanged = true;
                 }
             }

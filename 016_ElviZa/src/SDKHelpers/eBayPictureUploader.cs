@@ -125,7 +125,7 @@ namespace ElviZa.SDKHelpers
             string sAdditionalLogText = sRequestedApiName + x_AdditionalLogText;
             // The endpoint is chosen on every call, so switching the active account between
             // uploads takes effect with no new uploader.
-            if (AccountHelper.IsActiveAccountTest)
+            if (AccountHelper.IsTestAccount(ApiContext))
             {
                 _Url = _UrlSandbox;
             }
