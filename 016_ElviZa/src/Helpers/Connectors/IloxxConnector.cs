@@ -17,10 +17,9 @@ namespace ElviZa.Helpers.Connectors
         }
 
         /// <summary>
-        /// This cast throws InvalidCastException if the base Settings is not an IloxxSettings
-        /// instance.
+        /// The Iloxx part of the connector's setting (null when the setting carries none).
         /// </summary>
-        private IloxxSettings _IloxxSettings => (IloxxSettings)this.Settings; // Quasi-Setting-Property for cast
+        private IloxxSettings _IloxxSettings => this.Settings.IloxxSettings; // Quasi-Setting-Property for cast
 
         #region Inner Classes
         public class IloxxSettings : SerializeableObject
@@ -192,7 +191,7 @@ namespace ElviZa.Helpers.Connectors
             // Amount carries the weight in grams, not money; the money value goes to GoodsValue.
             orderInfo.Amount = x_Shipment.WeightGrams;
 
-            orderInfo.GoodsValue = x_Shipment.Amount;
+            orderInfo.GoodsValue = x_Shipment.TotalAmount;
             orderInfo.GoodsCurrencyCode = x_Shipment.Documents.First().CurrencyCode;
 
 
@@ -232,9 +231,9 @@ namespace ElviZa.Helpers.Connectors
             }
 
             orderInfo.ShipmentInformation = new ppvOrderShipmentInformation();
-            orderInfo.ShipmentInformation.Ref1 = x_Shipment.Documents.First().Trade.RemoteID;
+            orderInfo.ShipmentInformation.Ref1 = x_Shipment.Documents.First().OrderId;
             orderInfo.ShipmentInformation.Ref2 = x_Shipment.OrderNumber;
-            orderInfo.ShipmentInformation.Ref3 = x_Shipment.Documents.First().InvoiceOrderNumber;
+            orderInfo.ShipmentInformation.Ref3 = x_Shipment.Documents.First().InvoiceNr;
             orderInfo.ShipmentInformation.Ref4 = x_Shipment.DocumentNumber;
 
             return orderInfo;

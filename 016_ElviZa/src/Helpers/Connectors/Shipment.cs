@@ -157,8 +157,8 @@ namespace ElviZa.Helpers.Connectors
         {
             // An empty code is rejected, but a code with no match in the configured countries
             // falls through to the exception after the loop.
-            var v_CountryISO2 = x_Document.ShAddress.AddressCountryNameCode;
-            if (v_CountryISO2 == "") throw new Exception("Error: Please define ISO2CountryCode for country: " + x_Document.ShAddress.AddressCountry);
+            var v_CountryISO2 = x_Document.ShippingAddress.CountryCodeByTwoLetters;
+            if (v_CountryISO2 == "") throw new Exception("Error: Please define ISO2CountryCode for country: " + x_Document.ShippingAddress.CountryName);
 
             // The first configured country whose ISO2 code equals the shipping address code
             // decides the result. The comparison is exact and case-sensitive. The returned

@@ -167,13 +167,13 @@ namespace ElviZa.Helpers.Connectors
 		#region Helpers
 
 		/// <summary>
-		/// Null when the base settings object is not an AMFSettings instance.
+		/// The AMF part of the connector's setting (null when the setting carries none).
 		/// </summary>
 		private AMFSettings amfSettings
 		{
 			get
 			{
-				return base.Settings as AMFSettings;
+				return base.Settings.AmfSettings;
 			}
 
 		}

@@ -39,7 +39,7 @@ namespace ElviZa.Helpers.Connectors
 		{
 			get
 			{
-				ShippingConnectorDPDCloudSettings settings = base.Settings as ShippingConnectorDPDCloudSettings;
+				ShippingConnectorDPDCloudSettings settings = base.Settings.DpdCloudSettings;
 
 				return settings;
 			}
@@ -212,7 +212,7 @@ namespace ElviZa.Helpers.Connectors
 		private void Log(Exception x_Ex, string x_Description)
 		{
 			// Exceptions are logged only when debug logging is switched on.
-			if (this.Settings.DebugLogEnabled == true)
+			if (this.Settings.SaveLogs == true)
 			{
 				x_Ex.Log($"{x_Ex.GetType().ToString()} while executing {x_Description}.");
 			}
@@ -220,7 +220,7 @@ namespace ElviZa.Helpers.Connectors
 
 		private void Log(setOrderRequestType x_Request, string x_UserToken)
 		{
-			if (this.Settings.DebugLogEnabled == false)
+			if (this.Settings.SaveLogs == false)
 			{
 				return;
 			}
@@ -229,7 +229,7 @@ namespace ElviZa.Helpers.Connectors
 
 		private void Log(setOrderResponseType x_Response)
 		{
-			if (this.Settings.DebugLogEnabled == false)
+			if (this.Settings.SaveLogs == false)
 			{
 				return;
 			}

@@ -81,7 +81,7 @@ namespace ElviZa.Helpers.Connectors
                         url += "&city=" + WebUtility.UrlEncode(s.ReceiverCity);
                         // The buyer email is encrypted before being URL-encoded, not sent in plain
                         // text.
-                        url += "&email=" + WebUtility.UrlEncode(EncryptionTools.EncryptToString(d.Trade.Orders.ctx_BuyerEmail));
+                        url += "&email=" + WebUtility.UrlEncode(EncryptionTools.EncryptToString(d.Email));
                         url += "&ref=" + WebUtility.UrlEncode(s.OrderNumber);
 
                         count++;

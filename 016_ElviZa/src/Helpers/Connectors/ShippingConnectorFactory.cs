@@ -22,11 +22,11 @@ namespace ElviZa.Helpers.Connectors
                 case ShippingConnectorType.HermesProPsRetoure:
                     return new HermesProPsConnector(x_Settings);
                 case ShippingConnectorType.BrirodorLabelApi:
-                    return new BRIRODORLabelApiConnector(x_Settings);
+                    return new ElviZa.Helpers.Connectors.BRIRODORShipmentApi.ShippingConnectorBRIRODOR(x_Settings);
                 case ShippingConnectorType.UPS:
                     return new UPSConnector(x_Settings);
                 case ShippingConnectorType.DhlShipmentApiEuTom:
-                    return new DhlShipmentApiEuTomConnector(x_Settings);
+                    return new ElviZa.Helpers.Connectors.DhlRest.ShippingConnectorDhlREST(x_Settings);
                 case ShippingConnectorType.Iloxx:
                     return new IloxxConnector(x_Settings);
                 case ShippingConnectorType.DPD:

@@ -43,6 +43,11 @@ namespace ElviZa.Helpers.Connectors.DhlRest
 {
     public partial class ShippingConnectorDhlREST : ShippingConnectorBase
     {
+        public ShippingConnectorDhlREST(ShippingConnectorSetting x_Settings)
+            : base(x_Settings, Web.LoginAction.DhlIntrashipApi, "DHL")
+        {
+        }
+
         #region Members
         /// <summary>
         /// Read on every access, so changes to the user settings are picked up without recreating
