@@ -20,7 +20,7 @@ using Utils.Web;
 
 namespace ElviZa.Helpers.Synchronizers
 {
-    internal class SynchronizersHelper
+    internal partial class SynchronizersHelper
     {
         #region Vordefinierte Values für das Text-Template
         public class TextTemplateParameters
@@ -114,13 +114,6 @@ namespace ElviZa.Helpers.Synchronizers
             byte[] bytes = InputEncoding.GetBytes(result);
             result = OutputEncoding.GetString(bytes);
             return result;
-        }
-
-        public static string HtmlEncodeString(string x_Content)
-        {
-            if (x_Content == null) return null;
-            x_Content = System.Net.WebUtility.HtmlEncode(x_Content);
-            return x_Content;
         }
 
         #region NetworkCredentials
