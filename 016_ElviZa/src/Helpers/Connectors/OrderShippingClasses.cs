@@ -94,12 +94,11 @@ namespace ElviZa.Helpers.Connectors
             this.PackageCountInGroup = x_PackageCount;
 
             //if order is sold on ebay, use the buyer's userid as shipping target user
-            if (x_Order.SalesChannel.ToUpper().Contains("EBAY") && (x_Order.Customer != null) && (x_Order.Customer.OnlineShopName != String.Empty))
+            if (x_Order.OrderSourceText.ToUpper().Contains("EBAY") && (x_Order.Buyer != null) && (x_Order.Buyer.UserID != String.Empty))
             {
-                // Only an eBay order with a customer whose OnlineShopName is not empty gets a
-                // target user. A null OnlineShopName also passes this check, and a null
-                // SalesChannel throws on ToUpper.
-                this.TargetUserID = x_Order.Customer.OnlineShopName;
+                // Only an eBay order with a buyer whose UserID is not empty gets a target user. A
+                // null UserID also passes this check, and a null OrderSourceText throws on ToUpper.
+                this.TargetUserID = x_Order.Buyer.UserID;
                 this.TargetUserPlatform = Info.AppLink.Name;
             }
 
@@ -217,9 +216,9 @@ namespace ElviZa.Helpers.Connectors
         {
             // An existing shipping date is kept, so marking as shipped more than once leaves the
             // first date in place.
-            if (this.Order.ShippingDate == null)
+            if (this.Order.AppShippingDate == default(DateTime))
             {
-                this.Order.ShippingDate = x_AppShippingDate;
+                this.Order.AppShippingDate = x_AppShippingDate;
             }
         }
 
@@ -269,7 +268,7 @@ namespace ElviZa.Helpers.Connectors
             // changes to it.
             this._Order = x_Order;
 
-            this.DocumentNr = x_Order.DocumentNr;
+            this.DocumentNr = x_Order.OrderNr;
             this.TrackingNumber = x_TrackingNumber;
             this.ShipmentCarrierRefCode = x_ShipmentCarrierRefCode;
         }

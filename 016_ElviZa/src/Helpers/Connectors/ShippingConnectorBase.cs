@@ -133,7 +133,7 @@ namespace ElviZa.Helpers.Connectors
 
             // When the user cancels, the send may already have run for some shipments, but nothing
             // is saved.
-            if (x_CancelObj.Aborted)
+            if (x_CancelObj.IsCanceled())
             {
                 Utils.Dialogs.ErrorMessage.ShowInformation("Processing was cancelled.");
                 return "Cancelled.";
@@ -179,7 +179,7 @@ namespace ElviZa.Helpers.Connectors
             {
                 List<ExistingShipment> l_ExistingShipments;
 
-                using (CSFDocumentEntity rollupEntity = GeneralHelper.DAL.Get_RollupDocumentWithShippingStructure(x_Documents.Cast<DocumentEntity>().Select(o => o.DBID).ToArray()))
+                using (CSFDocumentEntity rollupEntity = GeneralHelper.DAL.Get_RollupDocumentWithShippingStructure(x_Documents.Cast<DocumentEntity>().Select(o => o.ApAppId).ToArray()))
                 {
                     if (rollupEntity != null)
                     {

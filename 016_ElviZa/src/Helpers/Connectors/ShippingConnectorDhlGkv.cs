@@ -1301,7 +1301,7 @@ namespace ElviZa.Helpers.Connectors
             shipmentOrderType.Shipper = new ShipperType();
             this.MapShipmentFeederSystem(x_Shipment, shipmentOrderType.Shipment);
             // A per-shipment product type overrides the product chosen by destination country.
-            shipmentOrderType.ShipmentDetails.GlobalProductCode = x_Shipment.ConnectorSetting.GetSettingValueString("DHLProductType", this._DhlSettings.GetProductData(x_Shipment.ShippingAddress.CountryCode).Type);
+            shipmentOrderType.ShipmentDetails.GlobalProductCode = x_Shipment.ConnectorSetting.GetSettingValueString("DHLProductType", this._DhlSettings.GetProductData(x_Shipment.ShippingAddress.CountryCodeByTwoLetters).Type);
             shipmentOrderType.ShipmentDetails.LocalProductCode = "";
             Dictionary<string, string> shopParameters = new Dictionary<string, string>();
             shopParameters.Add("ShipmentRefID", x_Shipment.ShipmentRefID.ToString());
@@ -1317,7 +1317,7 @@ namespace ElviZa.Helpers.Connectors
             this.MapReceiver(x_Shipment, shipmentOrderType.Receiver);
             this.MapShipmentDetails(x_Shipment, shipmentOrderType.ShipmentDetails);
             ElviZa.DHLGkv34.ExportDocumentType x_ExportDocument = new ElviZa.DHLGkv34.ExportDocumentType();
-            this.MapExportDocument(x_Shipment, x_ExportDocument, shipmentOrderType.Shipper, this._DhlSettings.GetProductData(x_Shipment.ShippingAddress.CountryCode));
+            this.MapExportDocument(x_Shipment, x_ExportDocument, shipmentOrderType.Shipper, this._DhlSettings.GetProductData(x_Shipment.ShippingAddress.CountryCodeByTwoLetters));
             shipmentOrderType.ExportDocument = x_ExportDocument;
             return shipmentOrderType;
         }
@@ -1354,7 +1354,7 @@ namespace ElviZa.Helpers.Connectors
             // The export reason is set only for foreign destinations. Its first character becomes
             // the reason code and everything from index 2 on becomes the free text, so a value
             // shorter than two characters throws.
-            if (x_Shipment.ShippingAddress.CountryCode.ToUpper() != this._DhlSettings.CountryCode.ToUpper())
+            if (x_Shipment.ShippingAddress.CountryCodeByTwoLetters.ToUpper() != this._DhlSettings.CountryCode.ToUpper())
             {
                 if (this._DhlSettings.ExportTypeOfGoods != "")
                     x_ExportDocument.ExportReason = this._DhlSettings.ExportTypeOfGoods.Trim().Substring(0, 1);
@@ -1511,7 +1511,7 @@ namespace ElviZa.Helpers.Connectors
                 x_Receiver.Name.Name3 = shippingAddress1.Company;
             // Only plain Shipment instances with no country code are filled in. They take the
             // country of the first company address of type 3 in the owning user database.
-            if (x_Shipment.GetType().Name == typeof(Shipment).Name && shippingAddress1.CountryCode == "" && x_Shipment.OrderKeys != null && x_Shipment.OrderKeys.Length != 0)
+            if (x_Shipment.GetType().Name == typeof(Shipment).Name && shippingAddress1.CountryCodeByTwoLetters == "" && x_Shipment.OrderKeys != null && x_Shipment.OrderKeys.Length != 0)
             {
                 // A user DB ID that cannot be converted becomes -1 before the lookup.
                 Utils.DataAccess.DatabaseInformation dbInfoById = Utils.DataAccess.UserManager.GetDBInfoById(Utilities.SafeConvertToInt32(x_Shipment.OrderKeys[0].UserDbID, -1));
@@ -1529,7 +1529,7 @@ namespace ElviZa.Helpers.Connectors
             string x_AdditionalAddressInfo1;
             // The street split uses German rules only for country code "DE", compared after
             // trimming and upper-casing.
-            string x_Street1 = TextParser.SeperateStreetAndAdditionalAddress(str1, shippingAddress1.CountryCode.Trim().ToUpper() == "DE", out x_StreetNumber1, out x_AdditionalAddressInfo1);
+            string x_Street1 = TextParser.SeperateStreetAndAdditionalAddress(str1, shippingAddress1.CountryCodeByTwoLetters.Trim().ToUpper() == "DE", out x_StreetNumber1, out x_AdditionalAddressInfo1);
             // Fields are cut to the lengths used here: 50 for street and additional info, 10 for
             // house number. Longer text is dropped, not wrapped.
             if (x_AdditionalAddressInfo1.Length > 50)
@@ -1545,9 +1545,9 @@ namespace ElviZa.Helpers.Connectors
                 AddressAddition = x_AdditionalAddressInfo1,
                 Zip = new ZipType()
                 {
-                    Item = ShippingConnectorDhlGkv.GetDHLFormatedZipCode(shippingAddress1.Zip, shippingAddress1.CountryCode)
+                    Item = ShippingConnectorDhlGkv.GetDHLFormatedZipCode(shippingAddress1.PostalCode, shippingAddress1.CountryCodeByTwoLetters)
                 },
-                City = shippingAddress1.City,
+                City = shippingAddress1.CityName,
                 Origin = new OriginType() { Item = "", isMainRegion = true, isMainRegionSpecified = true },
                 Country = null,
                 Communication = new CommunicationType()
@@ -1605,7 +1605,7 @@ namespace ElviZa.Helpers.Connectors
                 x_Receiver.Name.Name3 = x_Address.Company;
             string x_StreetNumber;
             string x_AdditionalAddressInfo;
-            string x_Street = TextParser.SeperateStreetAndAdditionalAddress(Export.GetStreetLine(x_Address), x_Address.CountryCode.Trim().ToUpper() == "DE", out x_StreetNumber, out x_AdditionalAddressInfo);
+            string x_Street = TextParser.SeperateStreetAndAdditionalAddress(Export.GetStreetLine(x_Address), x_Address.CountryCodeByTwoLetters.Trim().ToUpper() == "DE", out x_StreetNumber, out x_AdditionalAddressInfo);
             if (x_AdditionalAddressInfo.Length > 50)
                 x_AdditionalAddressInfo = x_AdditionalAddressInfo.Substring(0, 50);
             if (x_Street.Length > 50)
@@ -1619,12 +1619,12 @@ namespace ElviZa.Helpers.Connectors
                 AddressAddition = x_AdditionalAddressInfo,
                 Zip = new ZipType()
                 {
-                    Item = ShippingConnectorDhlGkv.GetDHLFormatedZipCode(x_Address.Zip, x_Address.CountryCode)
+                    Item = ShippingConnectorDhlGkv.GetDHLFormatedZipCode(x_Address.PostalCode, x_Address.CountryCodeByTwoLetters)
                 },
-                City = x_Address.City,
+                City = x_Address.CityName,
                 Origin = new OriginType()
                 {
-                    Item = x_Address.CountryCode,
+                    Item = x_Address.CountryCodeByTwoLetters,
                     isMainRegion = false,
                     isMainRegionSpecified = false
                 },
@@ -1842,7 +1842,7 @@ namespace ElviZa.Helpers.Connectors
         {
             // A case-insensitive comparison against the sender country, so an empty destination
             // code counts as international when the sender has one.
-            return x_Address.CountryCode.ToUpper() != this._DhlSettings.CountryCode.ToUpper();
+            return x_Address.CountryCodeByTwoLetters.ToUpper() != this._DhlSettings.CountryCode.ToUpper();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -2090,6 +2090,6 @@ namespace ElviZa.Helpers.Connectors
         /// Re-reads the sender settings object from the connector settings on every access; nothing
         /// here caches it between calls.
         /// </summary>
-        private DhlGkvSender _DhlSettings => this.ConnectorSetting.GetSettingValueObject<DhlGkvSender>(ElviZa.Config.Data.ConnectorSetting.SettingName_ShipperCarrierAccountSettings);
+        private DhlGkvSender _DhlSettings => this.Settings.DhlGkvSettings;
     }
 }
