@@ -105,6 +105,19 @@ namespace ElviZa.Helpers.TemplateEngine
 		public OrderInfo() {
 		}
 
+        /// <summary>
+        /// The value stored under a field key (null when there is none), as the Velocity rows read it.
+        /// </summary>
+        public object this[string x_Key]
+        {
+            get { return _htOrder[x_Key]; }
+        }
+
+        public bool ContainsKey(string x_Key)
+        {
+            return _htOrder.ContainsKey(x_Key);
+        }
+
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public Hashtable GetValuesByKey()
 		{

@@ -75,6 +75,19 @@ namespace ElviZa.Helpers.TemplateEngine.ListLabelDataProvider
         public string ParentColumnName { get => _ParentColumnName; set => _ParentColumnName = value; }
         public string ParentTableName { get => _ParentTableName; set => _ParentTableName = value; }
         public string RelationName { get => _RelationName; set => _RelationName = value; }
+
+        /// <summary>
+        /// The relation joins one column pair, given by name only.
+        /// </summary>
+        public ReadOnlyCollection<combit.Reporting.DataProviders.ITableColumn> ParentColumns
+        {
+            get { return new List<combit.Reporting.DataProviders.ITableColumn> { new ListLabelDataTableColumn(_ParentColumnName, typeof(object), null) }.AsReadOnly(); }
+        }
+
+        public ReadOnlyCollection<combit.Reporting.DataProviders.ITableColumn> ChildColumns
+        {
+            get { return new List<combit.Reporting.DataProviders.ITableColumn> { new ListLabelDataTableColumn(_ChildColumnName, typeof(object), null) }.AsReadOnly(); }
+        }
     }
 
     /// <summary>
@@ -148,6 +161,14 @@ namespace ElviZa.Helpers.TemplateEngine.ListLabelDataProvider
         public combit.Reporting.DataProviders.ITableRow SchemaRow
         {
             get { return null; }
+        }
+
+        /// <summary>
+        /// The columns of the first item's row; a table without items has none.
+        /// </summary>
+        public ReadOnlyCollection<combit.Reporting.DataProviders.ITableColumn> Columns
+        {
+            get { return _DataList.Count > 0 ? new ListLabelDataTableRow(_TableName, _DataList[0]).Columns : new List<combit.Reporting.DataProviders.ITableColumn>().AsReadOnly(); }
         }
 
         public IEnumerator<combit.Reporting.DataProviders.ITableRow> GetEnumerator()
