@@ -25,6 +25,41 @@ namespace ElviZa.Controls.Editors
             }
         }
         private bool _ReadOnly;
+
+        /// <summary>
+        /// Caption of the hint panel at the top.
+        /// </summary>
+        public string TopPanelCaption
+        {
+            get { return lnkTopHint.Text; }
+            set { lnkTopHint.Text = value; }
+        }
+
+        /// <summary>
+        /// Back colour of the top panel and of its link; a locked one keeps its colour.
+        /// </summary>
+        public System.Drawing.Color TopPanelCaptionBackColor
+        {
+            get { return pnlTopHint.BackColor; }
+            set
+            {
+                if (LockTopPanelBackColor == false)
+                    pnlTopHint.BackColor = value;
+                if (LockLinkBackColor == false)
+                    lnkTopHint.BackColor = value;
+            }
+        }
+
+        public bool LockTopPanelBackColor { get; set; }
+
+        public bool LockLinkBackColor { get; set; }
+
+        public int TopPartHeight
+        {
+            get { return pnlTopHint.Height; }
+            set { pnlTopHint.Height = value; }
+        }
+
         private System.ComponentModel.IContainer components = null;
         private System.Windows.Forms.Panel pnlTopHint;
         private System.Windows.Forms.Panel panel2;

@@ -26,6 +26,13 @@ namespace ElviZa.Controls.Items
         List<String> _NotAllowedNames;
         #endregion
 
+        private bool _IgnoreMissingCatgories = false;
+        public bool IgnoreMissingCatgories
+        {
+            get { return _IgnoreMissingCatgories; }
+            set { _IgnoreMissingCatgories = value; }
+        }
+
         public ItemSpecificsEditor()
         {
             InitializeComponent();
