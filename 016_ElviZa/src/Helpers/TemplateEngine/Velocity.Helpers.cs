@@ -18,6 +18,7 @@ using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.HelperClasses;
 using ElviZa.DAL.FactoryClasses;
 using SD.LLBLGen.Pro.ORMSupportClasses;
+using Convert = System.Convert;
 
 namespace ElviZa.Helpers.TemplateEngine
 {
@@ -955,6 +956,7 @@ namespace ElviZa.Helpers.TemplateEngine
 	public class TemplateProcessingInfo
 	{
 		#region Members
+		private static readonly log4net.ILog Logger = log4net.LogManager.GetLogger(typeof(TemplateProcessingInfo));
 		private bool _HasValidTemplateInfos = false;
 		private string _OutputFolder = null;
 

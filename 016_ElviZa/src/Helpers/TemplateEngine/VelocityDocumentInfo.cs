@@ -9,6 +9,7 @@ using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.HelperClasses;
 using ElviZa.Helpers;
 using SD.LLBLGen.Pro.ORMSupportClasses;
+using Convert = System.Convert;
 
 using System.Text.RegularExpressions;
 using System.Collections;
@@ -65,7 +66,7 @@ namespace ElviZa.Helpers.TemplateEngine
 			}
 
 			// store ID
-			_DBID = x_Document.ID;
+			_DBID = x_Document.ApAppId;
 
 			// Initialisiere Positionen.
 			_Positions = new List<VelocityTransactionInfo>();
@@ -395,13 +396,13 @@ namespace ElviZa.Helpers.TemplateEngine
 			}
 
 			PredicateExpression docPredicate = new PredicateExpression();
-			docPredicate.Add(DocumentFields.ID == x_DBIDs);
+			docPredicate.Add(DocumentFields.ApAppId == x_DBIDs);
 
 			PrefetchPath2 documentPrefetchPath = new PrefetchPath2(EntityType.DocumentEntity);
 
 			documentPrefetchPath.Add(DocumentEntity.PrefetchPathTransactions);
 
-			SortExpression sortExpression = new SortExpression(new SortClause(DocumentFields.ID, SortOperator.Ascending));
+			SortExpression sortExpression = new SortExpression(new SortClause(DocumentFields.ApAppId, SortOperator.Ascending));
 
 			// Documents are fetched together with their transactions.
 			return VelocityDataController.Instance.LoadEntityCollection
@@ -483,7 +484,7 @@ namespace ElviZa.Helpers.TemplateEngine
 		public VelocityPaymentInfo(ApPaymentsEntity x_Payment)
 			:base (x_Payment)
 		{
-			_DBID = x_Payment.ID;
+			_DBID = x_Payment.PaymentId;
 		}
 
 		public int ID 
@@ -570,6 +571,7 @@ namespace ElviZa.Helpers.TemplateEngine
     {
         #region Variables
 
+		private static readonly log4net.ILog Logger = log4net.LogManager.GetLogger(typeof(VelocityInfoEntityBase));
 		/// <summary>
 		/// Entity whose fields are exposed by name. It is null when the object was built without an
 		/// entity or with a null one.
