@@ -82,6 +82,11 @@ namespace ElviZa.Helpers.Connectors
         public decimal? ShippingCosts { get; protected set; }
         public string ShippingCostsCurrency { get; protected set; }
         public string ErrorText { get; set; }
+        /// <summary>
+        /// Named values for this shipment only (e.g. "DHLProductType"); unset keys give the
+        /// connector's defaults.
+        /// </summary>
+        public ConnectorSetting ConnectorSetting { get; } = new ConnectorSetting();
 
         /// <summary>
         /// The documents this shipment covers (the order, or the shipping note).
@@ -105,6 +110,17 @@ namespace ElviZa.Helpers.Connectors
         public List<string> ReceiverCompanyLines => NonEmptyLines(this.ReceiverCompanyLine);
         public List<string> ReceiverAddressLines => NonEmptyLines(this.ShippingAddress?.Street1, this.ShippingAddress?.Street2);
         public List<string> ReceiverAddressLinesWithName => this.ReceiverNameLines.Concat(this.ReceiverCompanyLines).Concat(this.ReceiverAddressLines).ToList();
+
+        /// <summary>
+        /// The shipment weight in kg, at least x_MinWeight, rounded as the carrier asks.
+        /// </summary>
+        public decimal getWeight(ShipmentWeightRounding x_Rounding, decimal x_MinWeight)
+        {
+            decimal l_Weight = Math.Max(this.Weight, x_MinWeight);
+            if (x_Rounding == ShipmentWeightRounding.CeilToKG0_5)
+                return Math.Ceiling(l_Weight * 2m) / 2m;
+            return l_Weight;
+        }
 
         private static List<string> NonEmptyLines(params string[] x_Lines)
         {

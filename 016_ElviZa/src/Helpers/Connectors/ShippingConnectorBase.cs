@@ -50,6 +50,7 @@ namespace ElviZa.Helpers.Connectors
             protected internal string CarrierName { get; set; }
 
             public string DisplayName => GeneralHelper.ShippingConnector.Get_DisplayName(this.Settings);
+            protected internal ConnectorSetting ConnectorSetting => this.Settings.ConnectorSetting ?? (this.Settings.ConnectorSetting = new ConnectorSetting());
         #endregion Props
 
         #region Constructor

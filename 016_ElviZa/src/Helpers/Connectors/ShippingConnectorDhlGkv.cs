@@ -1368,7 +1368,7 @@ namespace ElviZa.Helpers.Connectors
                 x_ExportDocument.TermsOfTradeCode = MapEnumType<DhlTermsOfTrade, ElviZa.DHLGkv34.TermsOfTradeCodeType>.Get_Value(x_Shipment.ConnectorSetting.GetSettingValueEnum<DhlTermsOfTrade>("TradeCodeType#", x_ProductData.TermsOfTrade));
             x_ExportDocument.DeliveryComment = "";
             x_ExportDocument.DeliveryDescription = "";
-            ElviZa.DHLGkv34.ExportDocPositionType[] exportDocPosition = ExportDocPosition.GetExportDocPosition(x_Shipment, x_Shipment.Country, this.GetResolvedCurrencyRateToEUR(x_Shipment.Amount.Currency), true, Export.DefaultExportDocPositionOptions);
+            ElviZa.DHLGkv34.ExportDocPositionType[] exportDocPosition = ExportDocPosition.GetExportDocPosition(x_Shipment, x_Shipment.Country, this.GetResolvedCurrencyRateToEUR(x_Shipment.CurrencyCode), true, Export.DefaultExportDocPositionOptions);
             // The document always carries at least one position; an empty result is replaced by a
             // single blank one.
             x_ExportDocument.ExportDocPosition = exportDocPosition.Length == 0 ? new ElviZa.DHLGkv34.ExportDocPositionType[1] { new ElviZa.DHLGkv34.ExportDocPositionType() } : exportDocPosition;
@@ -1641,7 +1641,7 @@ namespace ElviZa.Helpers.Connectors
         public void MapShipmentDetails(Shipment x_Shipment, ShipmentDetailsTypeType x_ShipmentDetails)
         {
             Decimal resolvedOrderWeight = this.GetResolvedOrderWeight(x_Shipment);
-            x_ShipmentDetails.ShipmentItem = x_Shipment.Items.ToEntityCollection<ShipmentItemCollection>().ConvertToItemType(this.GetResolvedCurrencyRateToEUR(x_Shipment.Amount.Currency));
+            x_ShipmentDetails.ShipmentItem = x_Shipment.Items.ToEntityCollection<ShipmentItemCollection>().ConvertToItemType(this.GetResolvedCurrencyRateToEUR(x_Shipment.CurrencyCode));
             ShipmentItemTypeType[] source = null;
             Decimal num = Decimal.Zero;
             try
@@ -2091,5 +2091,14 @@ namespace ElviZa.Helpers.Connectors
         /// here caches it between calls.
         /// </summary>
         private DhlGkvSender _DhlSettings => this.Settings.DhlGkvSettings;
+
+        // Keys of the values this connector reads from ConnectorSetting.
+        private const string SettingName_DhlWebserviceType = "DhlWebserviceType";
+        private const string SettingName_DhlTestWebserviceUrl = "DhlTestWebserviceUrl";
+        private const string SettingName_DefaultPackageType = "DefaultPackageType";
+        private const string SettingName_PackageType = "PackageType";
+        private const string SettingName_DefaultPackageWeight = "DefaultPackageWeight";
+        private const string SettingName_DhlTermsOfTradeForNational = "DhlTermsOfTradeForNational";
+        private const string SettingName_DhlIntlRetoureType = "DhlIntlRetoureType";
     }
 }

@@ -60,6 +60,10 @@ namespace ElviZa.Helpers.Connectors
         /// </summary>
         public SerializableDictionary<string, PrintSettings> PrinterSettingsByMachineName { get; set; }
         public bool SaveLogs { get; set; }
+        /// <summary>
+        /// Named extra values the connectors read by key (e.g. the DHL GKV live/test choice).
+        /// </summary>
+        public ConnectorSetting ConnectorSetting { get; set; } = new ConnectorSetting();
         #endregion
         #region Properties (hidden from serializer)
         /// <summary>
