@@ -199,8 +199,8 @@ namespace ElviZa.DAL.DatabaseSpecific
 		/// <summary>InitShopConnectorStockItemMappingsEntityMappings</summary>
 		private void InitShopConnectorStockItemMappingsEntityMappings()
 		{
-			// There are 23 fields, with indexes 0 to 22.
-			this.AddElementMapping("ShopConnectorStockItemMappingsEntity", @"AUCTIONSTUDIO", @"Default", "ShopConnectorStockItemMappings", 23, 0);
+			// There are 25 fields, with indexes 0 to 24.
+			this.AddElementMapping("ShopConnectorStockItemMappingsEntity", @"AUCTIONSTUDIO", @"Default", "ShopConnectorStockItemMappings", 25, 0);
 			// This BigInt key has no generator name, so the caller must assign ID before the row
 			// is inserted.
 			this.AddElementFieldMapping("ShopConnectorStockItemMappingsEntity", "ID", "ID", false, "BigInt", 0, 0, 0, false, "G_SHOPCONNECTORSTOCKITEMIDGEN", null, typeof(long), 0);
@@ -237,6 +237,8 @@ namespace ElviZa.DAL.DatabaseSpecific
 			// The spelling "Conector" is the actual field name and column name. Any code or SQL
 			// that uses this column must spell it the same way.
 			this.AddElementFieldMapping("ShopConnectorStockItemMappingsEntity", "ConectorSpecificData", "ConectorSpecificData", true, "Text", 2147483647, 0, 0, false, "", null, typeof(string), 22);
+			this.AddElementFieldMapping("ShopConnectorStockItemMappingsEntity", "ManufacturerCustomFieldNo", "ManufacturerCustomFieldNo", true, "VarChar", 100, 0, 0, false, "", null, typeof(System.String), 23);
+			this.AddElementFieldMapping("ShopConnectorStockItemMappingsEntity", "SiteID", "SiteID", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 24);
 		}
 	}
 }

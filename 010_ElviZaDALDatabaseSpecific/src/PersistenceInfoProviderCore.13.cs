@@ -15,10 +15,10 @@ namespace ElviZa.DAL.DatabaseSpecific
 		/// <summary> Inits StockItemAlternateDataEntity's mappings</summary>
 		void InitStockItemAlternateDataEntityMappings()
 		{
-			// The field count of 6 must equal the number of AddElementFieldMapping calls below.
-			// The field indexes must run from 0 to 5 with no gaps. If a column is added, both the
+			// The field count of 23 must equal the number of AddElementFieldMapping calls below.
+			// The field indexes must run from 0 to 22 with no gaps. If a column is added, both the
 			// count and the new index must change.
-			this.AddElementMapping("StockItemAlternateDataEntity", @"AUCTIONSTUDIO", @"Default", "StockItemAlternateData", 6, 0);
+			this.AddElementMapping("StockItemAlternateDataEntity", @"AUCTIONSTUDIO", @"Default", "StockItemAlternateData", 23, 0);
 			// This ID has no generator name, unlike the other key fields in this class. So no
 			// Firebird generator supplies its value on insert, and the value written is whatever
 			// the entity holds when it is saved.
@@ -28,6 +28,23 @@ namespace ElviZa.DAL.DatabaseSpecific
 			this.AddElementFieldMapping("StockItemAlternateDataEntity", "ASIN", "ASIN", true, "VarChar", 25, 0, 0, false, "", null, typeof(System.String), 3);
 			this.AddElementFieldMapping("StockItemAlternateDataEntity", "Title", "Title", true, "VarChar", 255, 0, 0, false, "", null, typeof(System.String), 4);
 			this.AddElementFieldMapping("StockItemAlternateDataEntity", "Type", "Type", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 5);
+			this.AddElementFieldMapping("StockItemAlternateDataEntity", "IsActive", "IsActive", true, "Char", 1, 0, 0, false, "", new ElviZa.DAL.TypeClasses.TypeConverters.BooleanStringConverter(), typeof(System.String), 6);
+			this.AddElementFieldMapping("StockItemAlternateDataEntity", "IsCopyWithAlternateData", "IsCopyWithAlternateData", true, "Char", 1, 0, 0, false, "", new ElviZa.DAL.TypeClasses.TypeConverters.BooleanStringConverter(), typeof(System.String), 7);
+			this.AddElementFieldMapping("StockItemAlternateDataEntity", "IsVariation", "IsVariation", true, "Char", 1, 0, 0, false, "", new ElviZa.DAL.TypeClasses.TypeConverters.BooleanStringConverter(), typeof(System.String), 8);
+			this.AddElementFieldMapping("StockItemAlternateDataEntity", "Stock", "Stock", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 9);
+			this.AddElementFieldMapping("StockItemAlternateDataEntity", "EAN", "EAN", true, "VarChar", 15, 0, 0, false, "", null, typeof(System.String), 10);
+			this.AddElementFieldMapping("StockItemAlternateDataEntity", "UPC", "UPC", true, "VarChar", 15, 0, 0, false, "", null, typeof(System.String), 11);
+			this.AddElementFieldMapping("StockItemAlternateDataEntity", "ISBN", "ISBN", true, "VarChar", 30, 0, 0, false, "", null, typeof(System.String), 12);
+			this.AddElementFieldMapping("StockItemAlternateDataEntity", "ExternalUrl", "ExternalUrl", true, "VarChar", 255, 0, 0, false, "", null, typeof(System.String), 13);
+			this.AddElementFieldMapping("StockItemAlternateDataEntity", "ManufacturerItemRefCode", "ManufacturerItemRefCode", true, "VarChar", 100, 0, 0, false, "", null, typeof(System.String), 14);
+			this.AddElementFieldMapping("StockItemAlternateDataEntity", "CostPrice", "CostPrice", true, "Decimal", 0, 18, 4, false, "", null, typeof(System.Decimal), 15);
+			this.AddElementFieldMapping("StockItemAlternateDataEntity", "NotDiscountable", "NotDiscountable", true, "Char", 1, 0, 0, false, "", new ElviZa.DAL.TypeClasses.TypeConverters.BooleanStringConverter(), typeof(System.String), 16);
+			this.AddElementFieldMapping("StockItemAlternateDataEntity", "VatPercentExtern4Amazon", "VatPercentExtern4Amazon", true, "Double", 0, 0, 0, false, "", null, typeof(System.Double), 17);
+			this.AddElementFieldMapping("StockItemAlternateDataEntity", "SmartCategoryID", "SmartCategoryID", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 18);
+			this.AddElementFieldMapping("StockItemAlternateDataEntity", "ShippingCategoryID", "ShippingCategoryID", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 19);
+			this.AddElementFieldMapping("StockItemAlternateDataEntity", "DeliveryTime", "DeliveryTime", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 20);
+			this.AddElementFieldMapping("StockItemAlternateDataEntity", "GroupDBID", "GroupDBID", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 21);
+			this.AddElementFieldMapping("StockItemAlternateDataEntity", "Group2DBID", "Group2DBID", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 22);
 		}
 		
 		/// <summary> Inits StockItemCommodityGroupMappingEntity's mappings</summary>
@@ -214,9 +231,10 @@ namespace ElviZa.DAL.DatabaseSpecific
 		/// <summary> Inits StockItemPriceEntity's mappings</summary>
 		void InitStockItemPriceEntityMappings()
 		{
-			// This entity has 7 fields, indexed 0 to 6. That count covers the key, two foreign
-			// keys, the quantity range, the price and the currency.
-			this.AddElementMapping("StockItemPriceEntity", @"AUCTIONSTUDIO", @"Default", "StockItemPrice", 7, 0);
+			// This entity has 13 fields, indexed 0 to 12. That count covers the key, two foreign
+			// keys, the quantity range, the price and the currency, the site, the basic price data
+			// and the pictures' last update.
+			this.AddElementMapping("StockItemPriceEntity", @"AUCTIONSTUDIO", @"Default", "StockItemPrice", 13, 0);
 			// This key is an Int64 filled from the generator STCKITMPRICE_ID_GEN.
 			this.AddElementFieldMapping("StockItemPriceEntity", "ID", "ID", false, "BigInt", 0, 0, 0, false, "STCKITMPRICE_ID_GEN", null, typeof(System.Int64), 0);
 			this.AddElementFieldMapping("StockItemPriceEntity", "StockItemDBID", "StockItemDBID", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 1);
@@ -229,6 +247,12 @@ namespace ElviZa.DAL.DatabaseSpecific
 			// This currency code allows 3 characters, fewer than the 5 that StockItemDetail
 			// allows.
 			this.AddElementFieldMapping("StockItemPriceEntity", "CurrencyCode", "CurrencyCode", true, "VarChar", 3, 0, 0, false, "", null, typeof(System.String), 6);
+			this.AddElementFieldMapping("StockItemPriceEntity", "SiteID", "SiteID", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 7);
+			this.AddElementFieldMapping("StockItemPriceEntity", "BasicPrice_BasePriceAmount", "BasicPrice_BasePriceAmount", true, "Decimal", 0, 18, 4, false, "", null, typeof(System.Decimal), 8);
+			this.AddElementFieldMapping("StockItemPriceEntity", "BasicPrice_Unit", "BasicPrice_Unit", true, "VarChar", 50, 0, 0, false, "", null, typeof(System.String), 9);
+			this.AddElementFieldMapping("StockItemPriceEntity", "BasicPrice_BasePriceUnit", "BasicPrice_BasePriceUnit", true, "VarChar", 50, 0, 0, false, "", null, typeof(System.String), 10);
+			this.AddElementFieldMapping("StockItemPriceEntity", "BasicPrice_UnitsPerSoldItem", "BasicPrice_UnitsPerSoldItem", true, "Decimal", 0, 18, 4, false, "", null, typeof(System.Decimal), 11);
+			this.AddElementFieldMapping("StockItemPriceEntity", "LastPicturesUpdate", "LastPicturesUpdate", true, "TimeStamp", 0, 0, 0, false, "", null, typeof(System.DateTime), 12);
 		}
 		
 		/// <summary> Inits StockItemPriceGroupEntity's mappings</summary>

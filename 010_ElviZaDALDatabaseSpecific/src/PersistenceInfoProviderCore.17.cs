@@ -333,5 +333,16 @@ namespace ElviZa.DAL.DatabaseSpecific
 			this.AddElementFieldMapping("ApOrderFullFillmentDetailsEntity", "FFCity", "FFCity", true, "VarChar", 255, 0, 0, false, "", null, typeof(System.String), 5);
 		}
 
+		/// <summary>Inits SynchronizersSyncDataEntity's mappings</summary>
+		private void InitSynchronizersSyncDataEntityMappings()
+		{
+			this.AddElementMapping("SynchronizersSyncDataEntity", @"AUCTIONSTUDIO", @"Default", "SynchronizersSyncData", 5, 0);
+			this.AddElementFieldMapping("SynchronizersSyncDataEntity", "ID", "ID", false, "Integer", 0, 0, 0, false, "G_SYNCHRONIZERSSYNCDATAIDGEN", null, typeof(System.Int32), 0);
+			this.AddElementFieldMapping("SynchronizersSyncDataEntity", "SynchronizerId", "SynchronizerId", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 1);
+			this.AddElementFieldMapping("SynchronizersSyncDataEntity", "LastRetrievedOrderNr", "LastRetrievedOrderNr", true, "VarChar", 100, 0, 0, false, "", null, typeof(System.String), 2);
+			this.AddElementFieldMapping("SynchronizersSyncDataEntity", "LastSyncDate", "LastSyncDate", true, "TimeStamp", 0, 0, 0, false, "", null, typeof(System.DateTime), 3);
+			this.AddElementFieldMapping("SynchronizersSyncDataEntity", "Data", "Data", true, "Text", 2147483647, 0, 0, false, "", null, typeof(System.String), 4);
+		}
+
 	}
 }

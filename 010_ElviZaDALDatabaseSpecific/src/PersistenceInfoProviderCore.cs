@@ -105,6 +105,7 @@ namespace ElviZa.DAL.DatabaseSpecific
 			InitTransactionBookStatusEntityMappings();
 			InitTransactionsEntityMappings();
 			InitVendorOrderEntityMappings();
+			InitSynchronizersSyncDataEntityMappings();
 			InitApOrderFullFillmentDetailsEntityMappings();
 			InitTemplateMapsEntityMappings();
 			InitCustomPropertyEntityMappings();

@@ -2142,6 +2142,8 @@ namespace ElviZa.DAL
 		///<summary>Entity TemplateMaps</summary>
 		TemplateMapsEntity=95,
 		///<summary>Entity ApOrderFullFillmentDetails</summary>
-		ApOrderFullFillmentDetailsEntity=96
+		ApOrderFullFillmentDetailsEntity=96,
+		///<summary>Entity SynchronizersSyncData</summary>
+		SynchronizersSyncDataEntity=97
 	} 
 }

@@ -87,6 +87,18 @@ namespace ElviZa.DAL
 		MaxQuantity,
 		Price,
 		CurrencyCode,
+		///<summary>SiteID. </summary>
+		SiteID,
+		///<summary>BasicPrice_BasePriceAmount. </summary>
+		BasicPrice_BasePriceAmount,
+		///<summary>BasicPrice_Unit. </summary>
+		BasicPrice_Unit,
+		///<summary>BasicPrice_BasePriceUnit. </summary>
+		BasicPrice_BasePriceUnit,
+		///<summary>BasicPrice_UnitsPerSoldItem. </summary>
+		BasicPrice_UnitsPerSoldItem,
+		///<summary>LastPicturesUpdate. </summary>
+		LastPicturesUpdate,
 		AmountOfFields
 	}
 

@@ -1738,6 +1738,10 @@ namespace ElviZa.DAL
 		ConectorSpecificData,
 		/// <summary>
 		/// Amount of enum elements
+		///<summary>ManufacturerCustomFieldNo. </summary>
+		ManufacturerCustomFieldNo,
+		///<summary>SiteID. </summary>
+		SiteID,
 		/// </summary>
 		AmountOfFields
 	}
@@ -1908,6 +1912,40 @@ namespace ElviZa.DAL
 		Type,
 		/// <summary>
 		/// Amount of enum elements
+		///<summary>IsActive. </summary>
+		IsActive,
+		///<summary>IsCopyWithAlternateData. </summary>
+		IsCopyWithAlternateData,
+		///<summary>IsVariation. </summary>
+		IsVariation,
+		///<summary>Stock. </summary>
+		Stock,
+		///<summary>EAN. </summary>
+		EAN,
+		///<summary>UPC. </summary>
+		UPC,
+		///<summary>ISBN. </summary>
+		ISBN,
+		///<summary>ExternalUrl. </summary>
+		ExternalUrl,
+		///<summary>ManufacturerItemRefCode. </summary>
+		ManufacturerItemRefCode,
+		///<summary>CostPrice. </summary>
+		CostPrice,
+		///<summary>NotDiscountable. </summary>
+		NotDiscountable,
+		///<summary>VatPercentExtern4Amazon. </summary>
+		VatPercentExtern4Amazon,
+		///<summary>SmartCategoryID. </summary>
+		SmartCategoryID,
+		///<summary>ShippingCategoryID. </summary>
+		ShippingCategoryID,
+		///<summary>DeliveryTime. </summary>
+		DeliveryTime,
+		///<summary>GroupDBID. </summary>
+		GroupDBID,
+		///<summary>Group2DBID. </summary>
+		Group2DBID,
 		/// </summary>
 		AmountOfFields
 	}
@@ -2367,6 +2405,10 @@ namespace ElviZa.DAL
 		StockSold,
 		///<summary>AuctionEndTime. </summary>
 		AuctionEndTime,
+		///<summary>IsCopyWithAlternateData. </summary>
+		IsCopyWithAlternateData,
+		///<summary>VatPercentExtern4Amazon. </summary>
+		VatPercentExtern4Amazon,
 		/// </summary>
 		AmountOfFields
 	}

@@ -270,6 +270,21 @@ namespace ElviZa.DAL.EntityClasses
 			set { SetSingleRelatedEntityNavigator(value, "StockItem"); }
 		}
 
+
+		/// <summary>The ManufacturerCustomFieldNo property of the Entity ShopConnectorStockItemMappings</summary>
+		public virtual System.String ManufacturerCustomFieldNo
+		{
+			get { return (System.String)GetValue((int)ShopConnectorStockItemMappingsFieldIndex.ManufacturerCustomFieldNo, true); }
+			set { SetValue((int)ShopConnectorStockItemMappingsFieldIndex.ManufacturerCustomFieldNo, value); }
+		}
+
+		/// <summary>The SiteID property of the Entity ShopConnectorStockItemMappings</summary>
+		public virtual System.Int32 SiteID
+		{
+			get { return (System.Int32)GetValue((int)ShopConnectorStockItemMappingsFieldIndex.SiteID, true); }
+			set { SetValue((int)ShopConnectorStockItemMappingsFieldIndex.SiteID, value); }
+		}
+
 		/// <summary>Private class to initialize the static meta-data object</summary>
 		protected class ShopConnectorStockItemMappingsEntityStaticMetaData : EntityStaticMetaDataBase
 		{

@@ -224,6 +224,126 @@ namespace ElviZa.DAL.EntityClasses
 			public static readonly string StockItem = "StockItem";
 		}
 
+
+		/// <summary>The IsActive property of the Entity StockItemAlternateData</summary>
+		public virtual System.Boolean IsActive
+		{
+			get { return (System.Boolean)GetValue((int)StockItemAlternateDataFieldIndex.IsActive, true); }
+			set { SetValue((int)StockItemAlternateDataFieldIndex.IsActive, value); }
+		}
+
+		/// <summary>The IsCopyWithAlternateData property of the Entity StockItemAlternateData</summary>
+		public virtual System.Boolean IsCopyWithAlternateData
+		{
+			get { return (System.Boolean)GetValue((int)StockItemAlternateDataFieldIndex.IsCopyWithAlternateData, true); }
+			set { SetValue((int)StockItemAlternateDataFieldIndex.IsCopyWithAlternateData, value); }
+		}
+
+		/// <summary>The IsVariation property of the Entity StockItemAlternateData</summary>
+		public virtual System.Boolean IsVariation
+		{
+			get { return (System.Boolean)GetValue((int)StockItemAlternateDataFieldIndex.IsVariation, true); }
+			set { SetValue((int)StockItemAlternateDataFieldIndex.IsVariation, value); }
+		}
+
+		/// <summary>The Stock property of the Entity StockItemAlternateData</summary>
+		public virtual System.Int32 Stock
+		{
+			get { return (System.Int32)GetValue((int)StockItemAlternateDataFieldIndex.Stock, true); }
+			set { SetValue((int)StockItemAlternateDataFieldIndex.Stock, value); }
+		}
+
+		/// <summary>The EAN property of the Entity StockItemAlternateData</summary>
+		public virtual System.String EAN
+		{
+			get { return (System.String)GetValue((int)StockItemAlternateDataFieldIndex.EAN, true); }
+			set { SetValue((int)StockItemAlternateDataFieldIndex.EAN, value); }
+		}
+
+		/// <summary>The UPC property of the Entity StockItemAlternateData</summary>
+		public virtual System.String UPC
+		{
+			get { return (System.String)GetValue((int)StockItemAlternateDataFieldIndex.UPC, true); }
+			set { SetValue((int)StockItemAlternateDataFieldIndex.UPC, value); }
+		}
+
+		/// <summary>The ISBN property of the Entity StockItemAlternateData</summary>
+		public virtual System.String ISBN
+		{
+			get { return (System.String)GetValue((int)StockItemAlternateDataFieldIndex.ISBN, true); }
+			set { SetValue((int)StockItemAlternateDataFieldIndex.ISBN, value); }
+		}
+
+		/// <summary>The ExternalUrl property of the Entity StockItemAlternateData</summary>
+		public virtual System.String ExternalUrl
+		{
+			get { return (System.String)GetValue((int)StockItemAlternateDataFieldIndex.ExternalUrl, true); }
+			set { SetValue((int)StockItemAlternateDataFieldIndex.ExternalUrl, value); }
+		}
+
+		/// <summary>The ManufacturerItemRefCode property of the Entity StockItemAlternateData</summary>
+		public virtual System.String ManufacturerItemRefCode
+		{
+			get { return (System.String)GetValue((int)StockItemAlternateDataFieldIndex.ManufacturerItemRefCode, true); }
+			set { SetValue((int)StockItemAlternateDataFieldIndex.ManufacturerItemRefCode, value); }
+		}
+
+		/// <summary>The CostPrice property of the Entity StockItemAlternateData</summary>
+		public virtual System.Decimal CostPrice
+		{
+			get { return (System.Decimal)GetValue((int)StockItemAlternateDataFieldIndex.CostPrice, true); }
+			set { SetValue((int)StockItemAlternateDataFieldIndex.CostPrice, value); }
+		}
+
+		/// <summary>The NotDiscountable property of the Entity StockItemAlternateData</summary>
+		public virtual System.Boolean NotDiscountable
+		{
+			get { return (System.Boolean)GetValue((int)StockItemAlternateDataFieldIndex.NotDiscountable, true); }
+			set { SetValue((int)StockItemAlternateDataFieldIndex.NotDiscountable, value); }
+		}
+
+		/// <summary>The VatPercentExtern4Amazon property of the Entity StockItemAlternateData</summary>
+		public virtual System.Nullable<System.Double> VatPercentExtern4Amazon
+		{
+			get { return (System.Nullable<System.Double>)GetValue((int)StockItemAlternateDataFieldIndex.VatPercentExtern4Amazon, true); }
+			set { SetValue((int)StockItemAlternateDataFieldIndex.VatPercentExtern4Amazon, value); }
+		}
+
+		/// <summary>The SmartCategoryID property of the Entity StockItemAlternateData</summary>
+		public virtual System.Int32 SmartCategoryID
+		{
+			get { return (System.Int32)GetValue((int)StockItemAlternateDataFieldIndex.SmartCategoryID, true); }
+			set { SetValue((int)StockItemAlternateDataFieldIndex.SmartCategoryID, value); }
+		}
+
+		/// <summary>The ShippingCategoryID property of the Entity StockItemAlternateData</summary>
+		public virtual System.Int32 ShippingCategoryID
+		{
+			get { return (System.Int32)GetValue((int)StockItemAlternateDataFieldIndex.ShippingCategoryID, true); }
+			set { SetValue((int)StockItemAlternateDataFieldIndex.ShippingCategoryID, value); }
+		}
+
+		/// <summary>The DeliveryTime property of the Entity StockItemAlternateData</summary>
+		public virtual System.Int32 DeliveryTime
+		{
+			get { return (System.Int32)GetValue((int)StockItemAlternateDataFieldIndex.DeliveryTime, true); }
+			set { SetValue((int)StockItemAlternateDataFieldIndex.DeliveryTime, value); }
+		}
+
+		/// <summary>The GroupDBID property of the Entity StockItemAlternateData</summary>
+		public virtual System.Int32 GroupDBID
+		{
+			get { return (System.Int32)GetValue((int)StockItemAlternateDataFieldIndex.GroupDBID, true); }
+			set { SetValue((int)StockItemAlternateDataFieldIndex.GroupDBID, value); }
+		}
+
+		/// <summary>The Group2DBID property of the Entity StockItemAlternateData</summary>
+		public virtual System.Int32 Group2DBID
+		{
+			get { return (System.Int32)GetValue((int)StockItemAlternateDataFieldIndex.Group2DBID, true); }
+			set { SetValue((int)StockItemAlternateDataFieldIndex.Group2DBID, value); }
+		}
+
 		/// <summary>Class which holds the static meta-data of this entity.</summary>
 		protected class StockItemAlternateDataEntityStaticMetaData : EntityStaticMetaDataBase
 		{

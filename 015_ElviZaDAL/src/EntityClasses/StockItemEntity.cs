@@ -2017,6 +2017,21 @@ namespace ElviZa.DAL.EntityClasses
 			set { SetValue((int)StockItemFieldIndex.AuctionEndTime, value); }
 		}
 
+
+		/// <summary>The IsCopyWithAlternateData property of the Entity StockItem</summary>
+		public virtual System.Boolean IsCopyWithAlternateData
+		{
+			get { return (System.Boolean)GetValue((int)StockItemFieldIndex.IsCopyWithAlternateData, true); }
+			set { SetValue((int)StockItemFieldIndex.IsCopyWithAlternateData, value); }
+		}
+
+		/// <summary>The VatPercentExtern4Amazon property of the Entity StockItem</summary>
+		public virtual System.Nullable<System.Double> VatPercentExtern4Amazon
+		{
+			get { return (System.Nullable<System.Double>)GetValue((int)StockItemFieldIndex.VatPercentExtern4Amazon, true); }
+			set { SetValue((int)StockItemFieldIndex.VatPercentExtern4Amazon, value); }
+		}
+
 		/// <summary>Private class to initialize the static meta-data object</summary>
 		protected class StockItemEntityStaticMetaData : EntityCore<IEntityFields2>.EntityStaticMetaDataBase
 		{

@@ -261,6 +261,49 @@ namespace ElviZa.DAL.EntityClasses
 			public static readonly string StockItemPriceGroup = "StockItemPriceGroup";
 		}
 
+
+		/// <summary>The SiteID property of the Entity StockItemPrice</summary>
+		public virtual System.Int32 SiteID
+		{
+			get { return (System.Int32)GetValue((int)StockItemPriceFieldIndex.SiteID, true); }
+			set { SetValue((int)StockItemPriceFieldIndex.SiteID, value); }
+		}
+
+		/// <summary>The BasicPrice_BasePriceAmount property of the Entity StockItemPrice</summary>
+		public virtual System.Decimal BasicPrice_BasePriceAmount
+		{
+			get { return (System.Decimal)GetValue((int)StockItemPriceFieldIndex.BasicPrice_BasePriceAmount, true); }
+			set { SetValue((int)StockItemPriceFieldIndex.BasicPrice_BasePriceAmount, value); }
+		}
+
+		/// <summary>The BasicPrice_Unit property of the Entity StockItemPrice</summary>
+		public virtual System.String BasicPrice_Unit
+		{
+			get { return (System.String)GetValue((int)StockItemPriceFieldIndex.BasicPrice_Unit, true); }
+			set { SetValue((int)StockItemPriceFieldIndex.BasicPrice_Unit, value); }
+		}
+
+		/// <summary>The BasicPrice_BasePriceUnit property of the Entity StockItemPrice</summary>
+		public virtual System.String BasicPrice_BasePriceUnit
+		{
+			get { return (System.String)GetValue((int)StockItemPriceFieldIndex.BasicPrice_BasePriceUnit, true); }
+			set { SetValue((int)StockItemPriceFieldIndex.BasicPrice_BasePriceUnit, value); }
+		}
+
+		/// <summary>The BasicPrice_UnitsPerSoldItem property of the Entity StockItemPrice</summary>
+		public virtual System.Decimal BasicPrice_UnitsPerSoldItem
+		{
+			get { return (System.Decimal)GetValue((int)StockItemPriceFieldIndex.BasicPrice_UnitsPerSoldItem, true); }
+			set { SetValue((int)StockItemPriceFieldIndex.BasicPrice_UnitsPerSoldItem, value); }
+		}
+
+		/// <summary>The LastPicturesUpdate property of the Entity StockItemPrice</summary>
+		public virtual System.DateTime LastPicturesUpdate
+		{
+			get { return (System.DateTime)GetValue((int)StockItemPriceFieldIndex.LastPicturesUpdate, true); }
+			set { SetValue((int)StockItemPriceFieldIndex.LastPicturesUpdate, value); }
+		}
+
 		/// <summary>Static entity meta data which contains mappings between fieldnames and actual propertynames in the entity, plus string lists with property names, et cetera. Used by base classes.</summary>
 		protected class StockItemPriceEntityStaticMetaData : global::SD.LLBLGen.Pro.ORMSupportClasses.EntityCore<global::SD.LLBLGen.Pro.ORMSupportClasses.IEntityFields2>.EntityStaticMetaDataBase
 		{

@@ -471,6 +471,8 @@ namespace ElviZa.DAL.HelperClasses
 			AddElementFieldInfo("StockItemEntity", "VisibleFlag", typeof(System.Boolean), false, false, false, true, (int)StockItemFieldIndex.VisibleFlag, 1, 0, 0);
 			AddElementFieldInfo("StockItemEntity", "StockSold", typeof(System.Int32), false, false, false, true, (int)StockItemFieldIndex.StockSold, 0, 0, 0);
 			AddElementFieldInfo("StockItemEntity", "AuctionEndTime", typeof(System.DateTime), false, false, false, true, (int)StockItemFieldIndex.AuctionEndTime, 0, 0, 0);
+			AddElementFieldInfo("StockItemEntity", "IsCopyWithAlternateData", typeof(System.Boolean), false, false, false, true, (int)StockItemFieldIndex.IsCopyWithAlternateData, 1, 0, 0);
+			AddElementFieldInfo("StockItemEntity", "VatPercentExtern4Amazon", typeof(System.Nullable<System.Double>), false, false, false, true, (int)StockItemFieldIndex.VatPercentExtern4Amazon, 0, 0, 0);
 
 		}
 
@@ -505,6 +507,23 @@ namespace ElviZa.DAL.HelperClasses
 
 			// Inits FieldInfo for field: Type in entity: StockItemAlternateData. 
 			AddElementFieldInfo("StockItemAlternateDataEntity", "Type", typeof(System.Int32), false, false, false, true, (int)StockItemAlternateDataFieldIndex.Type, 0, 0, 0);
+			AddElementFieldInfo("StockItemAlternateDataEntity", "IsActive", typeof(System.Boolean), false, false, false, true, (int)StockItemAlternateDataFieldIndex.IsActive, 1, 0, 0);
+			AddElementFieldInfo("StockItemAlternateDataEntity", "IsCopyWithAlternateData", typeof(System.Boolean), false, false, false, true, (int)StockItemAlternateDataFieldIndex.IsCopyWithAlternateData, 1, 0, 0);
+			AddElementFieldInfo("StockItemAlternateDataEntity", "IsVariation", typeof(System.Boolean), false, false, false, true, (int)StockItemAlternateDataFieldIndex.IsVariation, 1, 0, 0);
+			AddElementFieldInfo("StockItemAlternateDataEntity", "Stock", typeof(System.Int32), false, false, false, true, (int)StockItemAlternateDataFieldIndex.Stock, 0, 0, 0);
+			AddElementFieldInfo("StockItemAlternateDataEntity", "EAN", typeof(System.String), false, false, false, true, (int)StockItemAlternateDataFieldIndex.EAN, 15, 0, 0);
+			AddElementFieldInfo("StockItemAlternateDataEntity", "UPC", typeof(System.String), false, false, false, true, (int)StockItemAlternateDataFieldIndex.UPC, 15, 0, 0);
+			AddElementFieldInfo("StockItemAlternateDataEntity", "ISBN", typeof(System.String), false, false, false, true, (int)StockItemAlternateDataFieldIndex.ISBN, 30, 0, 0);
+			AddElementFieldInfo("StockItemAlternateDataEntity", "ExternalUrl", typeof(System.String), false, false, false, true, (int)StockItemAlternateDataFieldIndex.ExternalUrl, 255, 0, 0);
+			AddElementFieldInfo("StockItemAlternateDataEntity", "ManufacturerItemRefCode", typeof(System.String), false, false, false, true, (int)StockItemAlternateDataFieldIndex.ManufacturerItemRefCode, 100, 0, 0);
+			AddElementFieldInfo("StockItemAlternateDataEntity", "CostPrice", typeof(System.Decimal), false, false, false, true, (int)StockItemAlternateDataFieldIndex.CostPrice, 0, 0, 0);
+			AddElementFieldInfo("StockItemAlternateDataEntity", "NotDiscountable", typeof(System.Boolean), false, false, false, true, (int)StockItemAlternateDataFieldIndex.NotDiscountable, 1, 0, 0);
+			AddElementFieldInfo("StockItemAlternateDataEntity", "VatPercentExtern4Amazon", typeof(System.Nullable<System.Double>), false, false, false, true, (int)StockItemAlternateDataFieldIndex.VatPercentExtern4Amazon, 0, 0, 0);
+			AddElementFieldInfo("StockItemAlternateDataEntity", "SmartCategoryID", typeof(System.Int32), false, false, false, true, (int)StockItemAlternateDataFieldIndex.SmartCategoryID, 0, 0, 0);
+			AddElementFieldInfo("StockItemAlternateDataEntity", "ShippingCategoryID", typeof(System.Int32), false, false, false, true, (int)StockItemAlternateDataFieldIndex.ShippingCategoryID, 0, 0, 0);
+			AddElementFieldInfo("StockItemAlternateDataEntity", "DeliveryTime", typeof(System.Int32), false, false, false, true, (int)StockItemAlternateDataFieldIndex.DeliveryTime, 0, 0, 0);
+			AddElementFieldInfo("StockItemAlternateDataEntity", "GroupDBID", typeof(System.Int32), false, false, false, true, (int)StockItemAlternateDataFieldIndex.GroupDBID, 0, 0, 0);
+			AddElementFieldInfo("StockItemAlternateDataEntity", "Group2DBID", typeof(System.Int32), false, false, false, true, (int)StockItemAlternateDataFieldIndex.Group2DBID, 0, 0, 0);
 
 		}
 

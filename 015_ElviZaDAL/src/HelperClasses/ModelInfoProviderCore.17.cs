@@ -158,5 +158,16 @@ namespace ElviZa.DAL.HelperClasses
 			this.AddElementFieldInfo("ApOrderFullFillmentDetailsEntity", "FFCity", typeof(System.String), false, false, false, true, (int)ApOrderFullFillmentDetailsFieldIndex.FFCity, 255, 0, 0);
 		}
 
+		/// <summary>Inits SynchronizersSyncDataEntity's info objects</summary>
+		private void InitSynchronizersSyncDataEntityInfo()
+		{
+			this.AddFieldIndexEnumForElementName(typeof(SynchronizersSyncDataFieldIndex), "SynchronizersSyncDataEntity");
+			this.AddElementFieldInfo("SynchronizersSyncDataEntity", "ID", typeof(System.Int32), true, false, false, false, (int)SynchronizersSyncDataFieldIndex.ID, 0, 0, 0);
+			this.AddElementFieldInfo("SynchronizersSyncDataEntity", "SynchronizerId", typeof(System.Int32), false, false, false, true, (int)SynchronizersSyncDataFieldIndex.SynchronizerId, 0, 0, 0);
+			this.AddElementFieldInfo("SynchronizersSyncDataEntity", "LastRetrievedOrderNr", typeof(System.String), false, false, false, true, (int)SynchronizersSyncDataFieldIndex.LastRetrievedOrderNr, 100, 0, 0);
+			this.AddElementFieldInfo("SynchronizersSyncDataEntity", "LastSyncDate", typeof(System.DateTime), false, false, false, true, (int)SynchronizersSyncDataFieldIndex.LastSyncDate, 0, 0, 0);
+			this.AddElementFieldInfo("SynchronizersSyncDataEntity", "Data", typeof(System.String), false, false, false, true, (int)SynchronizersSyncDataFieldIndex.Data, 2147483647, 0, 0);
+		}
+
 	}
 }

@@ -221,6 +221,8 @@ namespace ElviZa.DAL.HelperClasses
 			// The field name is spelled "ConectorSpecificData" and has to be used exactly so for
 			// lookups by name.
 			this.AddElementFieldInfo("ShopConnectorStockItemMappingsEntity", "ConectorSpecificData", typeof(System.String), false, false, false, true,  (int)ShopConnectorStockItemMappingsFieldIndex.ConectorSpecificData, 2147483647, 0, 0);
+			this.AddElementFieldInfo("ShopConnectorStockItemMappingsEntity", "ManufacturerCustomFieldNo", typeof(System.String), false, false, false, true, (int)ShopConnectorStockItemMappingsFieldIndex.ManufacturerCustomFieldNo, 100, 0, 0);
+			this.AddElementFieldInfo("ShopConnectorStockItemMappingsEntity", "SiteID", typeof(System.Int32), false, false, false, true, (int)ShopConnectorStockItemMappingsFieldIndex.SiteID, 0, 0, 0);
 		}
 		/// <summary> Initializes the ModelInfoProvider for the StatisticTransactionEntity 'StatisticTransactionEntity'.</summary>
 		private void InitStatisticTransactionEntityInfo()

@@ -204,6 +204,12 @@ namespace ElviZa.DAL.HelperClasses
             // CurrencyCode is limited to 3 characters, fewer than the 5 allowed on
             // StockItemDetailEntity.
             base.AddElementFieldInfo("StockItemPriceEntity", "CurrencyCode", typeof(System.String), false, false, false, true, (int)StockItemPriceFieldIndex.CurrencyCode, 3, 0, 0);
+            base.AddElementFieldInfo("StockItemPriceEntity", "SiteID", typeof(System.Int32), false, false, false, true, (int)StockItemPriceFieldIndex.SiteID, 0, 0, 0);
+            base.AddElementFieldInfo("StockItemPriceEntity", "BasicPrice_BasePriceAmount", typeof(System.Decimal), false, false, false, true, (int)StockItemPriceFieldIndex.BasicPrice_BasePriceAmount, 0, 0, 0);
+            base.AddElementFieldInfo("StockItemPriceEntity", "BasicPrice_Unit", typeof(System.String), false, false, false, true, (int)StockItemPriceFieldIndex.BasicPrice_Unit, 50, 0, 0);
+            base.AddElementFieldInfo("StockItemPriceEntity", "BasicPrice_BasePriceUnit", typeof(System.String), false, false, false, true, (int)StockItemPriceFieldIndex.BasicPrice_BasePriceUnit, 50, 0, 0);
+            base.AddElementFieldInfo("StockItemPriceEntity", "BasicPrice_UnitsPerSoldItem", typeof(System.Decimal), false, false, false, true, (int)StockItemPriceFieldIndex.BasicPrice_UnitsPerSoldItem, 0, 0, 0);
+            base.AddElementFieldInfo("StockItemPriceEntity", "LastPicturesUpdate", typeof(System.DateTime), false, false, false, true, (int)StockItemPriceFieldIndex.LastPicturesUpdate, 0, 0, 0);
         }
 
         /// <summary>

@@ -166,5 +166,17 @@ namespace ElviZa.DAL.HelperClasses
 			get { return ModelInfoProviderSingleton.GetInstance().CreateField2(ShopConnectorStockItemMappingsFieldIndex.ConectorSpecificData); }
 		}
 
+		/// <summary>Creates a new ShopConnectorStockItemMappingsEntity.ManufacturerCustomFieldNo field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 ManufacturerCustomFieldNo
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(ShopConnectorStockItemMappingsFieldIndex.ManufacturerCustomFieldNo); }
+		}
+
+		/// <summary>Creates a new ShopConnectorStockItemMappingsEntity.SiteID field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 SiteID
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(ShopConnectorStockItemMappingsFieldIndex.SiteID); }
+		}
+
 	}
 }

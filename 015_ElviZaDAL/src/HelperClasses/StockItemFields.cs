@@ -1031,6 +1031,18 @@ namespace ElviZa.DAL.HelperClasses
 			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(StockItemFieldIndex.AuctionEndTime); }
 		}
 
+		/// <summary>Creates a new StockItemEntity.IsCopyWithAlternateData field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 IsCopyWithAlternateData
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(StockItemFieldIndex.IsCopyWithAlternateData); }
+		}
+
+		/// <summary>Creates a new StockItemEntity.VatPercentExtern4Amazon field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 VatPercentExtern4Amazon
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(StockItemFieldIndex.VatPercentExtern4Amazon); }
+		}
+
 	}
 	
 	

@@ -42,5 +42,41 @@ namespace ElviZa.DAL.HelperClasses
 		{ 
 			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)StockItemPriceFieldIndex.CurrencyCode); }
 		}
+		/// <summary>Creates a new StockItemPriceEntity.SiteID field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 SiteID
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(StockItemPriceFieldIndex.SiteID); }
+		}
+
+		/// <summary>Creates a new StockItemPriceEntity.BasicPrice_BasePriceAmount field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 BasicPrice_BasePriceAmount
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(StockItemPriceFieldIndex.BasicPrice_BasePriceAmount); }
+		}
+
+		/// <summary>Creates a new StockItemPriceEntity.BasicPrice_Unit field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 BasicPrice_Unit
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(StockItemPriceFieldIndex.BasicPrice_Unit); }
+		}
+
+		/// <summary>Creates a new StockItemPriceEntity.BasicPrice_BasePriceUnit field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 BasicPrice_BasePriceUnit
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(StockItemPriceFieldIndex.BasicPrice_BasePriceUnit); }
+		}
+
+		/// <summary>Creates a new StockItemPriceEntity.BasicPrice_UnitsPerSoldItem field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 BasicPrice_UnitsPerSoldItem
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(StockItemPriceFieldIndex.BasicPrice_UnitsPerSoldItem); }
+		}
+
+		/// <summary>Creates a new StockItemPriceEntity.LastPicturesUpdate field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 LastPicturesUpdate
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(StockItemPriceFieldIndex.LastPicturesUpdate); }
+		}
+
 	}
 }
