@@ -43,6 +43,59 @@ namespace ElviZa
             return Path.Combine(folder, x_FileName);
         }
 
+        /// <summary>
+        /// The current database user of the business-component helpers.
+        /// </summary>
+        public static class BCHelper
+        {
+            public static ElviZa.BLL.Wrapper.DbUserWrapper CurrDbUser { get; set; }
+        }
+
+        /// <summary>
+        /// Count of unread member messages of the session's environment, read again by
+        /// MessageCountUpdate; MessageCountChanged tells the status bar.
+        /// </summary>
+        public static int MessageCount { get; private set; }
+
+        public static event System.EventHandler MessageCountChanged;
+
+        /// <summary>
+        /// Reads the unread-message count again; the change is told only when it changed or x_Force.
+        /// </summary>
+        public static void MessageCountUpdate(bool x_Force)
+        {
+            int count = 0;
+            if (Web.GlobalApp.SessionManager != null)
+            {
+                RelationPredicateBucket bucket = new RelationPredicateBucket();
+                bucket.PredicateExpression.Add(MemberMessageFields.Read == false);
+                bucket.PredicateExpression.Add(MemberMessageFields.EnvID == Web.GlobalApp.SessionManager.EnvId);
+                using (DataAccessAdapter adapter = new DataAccessAdapter())
+                    count = adapter.GetDbCount(new MemberMessageEntity(), bucket);
+            }
+            if (x_Force || count != MessageCount)
+            {
+                MessageCount = count;
+                MessageCountChanged?.Invoke(null, System.EventArgs.Empty);
+            }
+        }
+
+        /// <summary>
+        /// Tells the status bar to show its panels' images (connection, user, location) anew.
+        /// </summary>
+        public static event System.EventHandler StatusPanelsImageStatesChanged;
+
+        public static void StatusPanelsImageStatesUpdate()
+        {
+            StatusPanelsImageStatesChanged?.Invoke(null, System.EventArgs.Empty);
+        }
+
+        /// <summary>
+        /// Number of updates that came in (from other clients or tasks) since the caches were last
+        /// read; the caller reloads them when it is above 0.
+        /// </summary>
+        public static int MakeUpToDateCount { get; set; }
+
         public static class FileManager
         {
             /// <summary>

@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using Infragistics.Win.UltraWinSchedule;
 using ElviZa.BLL;
 using ElviZa.BLL.Data.DataClasses;
+using ElviZa.BLL.Utilities;
 
 using ElviZa.Config;
 using ElviZa.Config.Data;
@@ -47,6 +48,7 @@ using ElviZa.Web;
 using ElviZa.Web.WSData;
 using ElviZa.Web.eBayWebservice;
 using ElviZa.BLL.Managers;
+using combit.Reporting;
 using AE = ElviZa.AppEngine;
 
 namespace ElviZa.Common
@@ -579,7 +581,7 @@ namespace ElviZa.Common
 			// Nothing is shown while the app is closing, to avoid message boxes during shutdown.
 			if (Global.IsAppShuttingDown == false)
 			{
-				eBayAPIException eBayException = x_Exception as eBayAPIException;
+				ApiException eBayException = x_Exception as ApiException;
 
 				// Every error goes through the once-a-day notice, so after the first one further
 				// errors within 24 hours show no popup.
@@ -857,7 +859,7 @@ namespace ElviZa.Common
 		{
 			get
 			{
-				return ListLabelHandler._ListLabelStatusListener;
+				return CLR_Interface.ListLabelHandler._ListLabelStatusListener;
 			}
 		}
 
