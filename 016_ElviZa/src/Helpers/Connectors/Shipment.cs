@@ -94,6 +94,20 @@ namespace ElviZa.Helpers.Connectors
         public List<DocumentEntity> Documents { get; protected set; } = new List<DocumentEntity>();
         public string OrderNumber => this.Documents.Select(l_Doc => l_Doc.OrderNr).FirstOrDefault(l_Nr => !string.IsNullOrWhiteSpace(l_Nr)) ?? this.DocumentNr;
         public string DocumentNumber => this.DocumentNr;
+        /// <summary>
+        /// The shipment's first document (the order), null without one.
+        /// </summary>
+        public DocumentEntity Order => this.Documents.FirstOrDefault();
+        public decimal OrderGrandTotal => this.Order?.TotalCost ?? this.TotalAmount;
+        public int OrderPaymentMethod => this.Order?.PaymentMethodUsedBaseValue ?? 0;
+        /// <summary>
+        /// When the shipment's first document was last changed (DateTime.MinValue without one).
+        /// </summary>
+        public DateTime ShipmentRefTimeStamp => this.Documents.Select(l_Doc => l_Doc.LastModified).FirstOrDefault();
+        /// <summary>
+        /// The source the order came in from (the first document's order source, e.g. "eBay").
+        /// </summary>
+        public string SynchronizerFormat => this.Documents.Select(l_Doc => l_Doc.OrderSourceText).FirstOrDefault() ?? "";
         public decimal? CodAmount => this.UseCOD ? this.TotalAmount : (decimal?)null;
         public int WeightGrams => (int)Math.Round(this.Weight * 1000m);
 

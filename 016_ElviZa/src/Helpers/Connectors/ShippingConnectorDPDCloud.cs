@@ -87,7 +87,7 @@ namespace ElviZa.Helpers.Connectors
 							product = new ProductAndServiceDataType {
 									productCode = GeneralUtils.ResolveString(
 											x_Shipment.OrderPaymentMethod ==
-											(int) PaymentMethodEnum.COD
+											(int) eBay.Service.Core.Soap.BuyerPaymentMethodCodeType.COD
 													? x_DPDSettings.ShippingCODParcelTypeCode
 													: x_DPDSettings.ShippingParcelTypeCode,
 											EService.PARCEL.ToCustomTypeCodeString())
@@ -104,16 +104,16 @@ namespace ElviZa.Helpers.Connectors
 							},
 							recipient = new RecipientAddressType {
 									name1 = x_Shipment.ShippingAddress.Company,
-									name2 = x_Shipment.ShippingAddress.FullName,
-									name3 = x_Shipment.ShippingAddress.FullNameWithPrefix,
-									street = x_Shipment.ShippingAddress.Street,
+									name2 = x_Shipment.ReceiverNameLines.FirstOrDefault(),
+									name3 = $"{x_Shipment.ShippingAddress.Salutation} {x_Shipment.ReceiverNameLines.FirstOrDefault()}".Trim(),
+									street = x_Shipment.ShippingAddress.Street1,
 									houseNo = x_Shipment.ShippingAddress.StreetNo,
-									country = x_Shipment.ShippingAddress.CountryCode,
-									zipCode = x_Shipment.ShippingAddress.Zipcode,
-									city = x_Shipment.ShippingAddress.City,
+									country = x_Shipment.ShippingAddress.CountryCodeByTwoLetters,
+									zipCode = x_Shipment.ShippingAddress.PostalCode,
+									city = x_Shipment.ShippingAddress.CityName,
 									phone = x_Shipment.ShippingAddress.Phone,
 									email = x_Shipment.ShippingAddress.EMail,
-									internet = x_Shipment.Order.OrderEbayUserID,
+									internet = x_Shipment.Order.BuyerUserId,
 
 									customerID = string.Empty,
 							},
@@ -139,7 +139,7 @@ namespace ElviZa.Helpers.Connectors
 
 			// For COD the collection amount is set in cents and reference 2 is replaced by the
 			// order number, overriding the value mapped above.
-			if (x_Shipment.OrderPaymentMethod == (int) PaymentMethodEnum.COD)
+			if (x_Shipment.OrderPaymentMethod == (int) eBay.Service.Core.Soap.BuyerPaymentMethodCodeType.COD)
 			{
 				result.generalShipmentData.services.cashOnDelivery = new CashOnDeliveryDataType
 				{
@@ -166,15 +166,15 @@ namespace ElviZa.Helpers.Connectors
 			// precedence.
 			if (_DpdSettings.SaveEBayUsernameInReference1)
 			{
-				return x_Document.EBayUserId;
+				return x_Document.BuyerUserId;
 			}
 			else if (_DpdSettings.SaveShopOrderIdInReference2)
 			{
-				return x_Document.EBayUserId;
+				return x_Document.BuyerUserId;
 			}
 			else
 			{
-				return x_Document.EBayTransactionId;
+				return x_Document.Transactions.Select(l_Trans => l_Trans.TransactionID).FirstOrDefault();
 			}
 		}
 
@@ -242,7 +242,7 @@ namespace ElviZa.Helpers.Connectors
 			// accumulate in the same file.
 			return Path.Combine(
 					LogHelper.Instance.LogDirectory,
-					$"ShippingConnector_{base.GUID}_{DateTime.Now.ToString("yyyy-MM-dd")}_AnyLog.xml");
+					$"ShippingConnector_{base.Settings.ID}_{DateTime.Now.ToString("yyyy-MM-dd")}_AnyLog.xml");
 		}
 		#endregion
 

@@ -69,5 +69,25 @@ namespace ElviZa.Helpers.Connectors
             get { return referenceFields; }
             set { referenceFields = value; }
         }
+
+        // What the DPD Cloud connector maps into each order (ShippingConnectorDPDCloud.MapToOrderDataType).
+        public bool IncludeSKUWithQuantityOfR1Reference { get; set; }
+        public bool IncludeSKUWithQuantityOfR2Reference { get; set; }
+        public bool SaveEBayUsernameInReference1 { get; set; }
+        public bool SaveShopOrderIdInReference2 { get; set; }
+        public string UseSendingDepot { get; set; }
+        public string ShippingParcelTypeCode { get; set; }
+        public string ShippingCODParcelTypeCode { get; set; }
+        public string IdentifierDistributionModeElementValue { get; set; }
+
+        // The sender (ship-from / payer) address.
+        public string ShipPay_Name1 { get; set; }
+        public string ShipPay_Name2 { get; set; }
+        public string ShipPay_Name3 { get; set; }
+        public string ShipPay_Street { get; set; }
+        public string ShipPay_HouseNo { get; set; }
+        public string ShipPay_Country { get; set; }
+        public string ShipPay_ZipCode { get; set; }
+        public string ShipPay_City { get; set; }
     }
 }

@@ -1296,7 +1296,7 @@ namespace ElviZa.Helpers.Connectors
             // The reference is the sender reference setting (or master prefix plus shipment code)
             // followed by an underscore and the current date-time text. Repeated sends therefore
             // get distinct references.
-            string str1 = this._DhlSettings.UseSpecificSenderAddress ? x_Shipment.ConnectorSetting.GetSettingValueString("SenderReference#", this._DhlSettings.MasterReferenceNumber + x_Shipment.ShipmentRefCode) + "_" + SandDInt.GetSAndDDateTimeString(DateTime.Now) : this._DhlSettings.MasterReferenceNumber + x_Shipment.ShipmentRefCode + "_" + SandDInt.GetSAndDDateTimeString(DateTime.Now);
+            string str1 = this._DhlSettings.UseSpecificSenderAddress ? x_Shipment.ConnectorSetting.GetSettingValueString("SenderReference#", this._DhlSettings.MasterReferenceNumber + x_Shipment.RefCode) + "_" + SandDInt.GetSAndDDateTimeString(DateTime.Now) : this._DhlSettings.MasterReferenceNumber + x_Shipment.RefCode + "_" + SandDInt.GetSAndDDateTimeString(DateTime.Now);
             ShipmentOrderType shipmentOrderType = new ShipmentOrderType() { ReferenceNumber = str1, LabelFormat = LabelFormatType.LabelData, LabelFormatSpecified = true };
             shipmentOrderType.Shipper = new ShipperType();
             this.MapShipmentFeederSystem(x_Shipment, shipmentOrderType.Shipment);
@@ -1304,11 +1304,11 @@ namespace ElviZa.Helpers.Connectors
             shipmentOrderType.ShipmentDetails.GlobalProductCode = x_Shipment.ConnectorSetting.GetSettingValueString("DHLProductType", this._DhlSettings.GetProductData(x_Shipment.ShippingAddress.CountryCodeByTwoLetters).Type);
             shipmentOrderType.ShipmentDetails.LocalProductCode = "";
             Dictionary<string, string> shopParameters = new Dictionary<string, string>();
-            shopParameters.Add("ShipmentRefID", x_Shipment.ShipmentRefID.ToString());
+            shopParameters.Add("ShipmentRefID", x_Shipment.DocumentID.ToString());
             shopParameters.Add("ShipmentRefTimeStamp", x_Shipment.ShipmentRefTimeStamp.ToString(Utilities.UsCulture));
             // Only the reference code is URL-encoded, since it may contain characters that would
             // break the key=value format.
-            shopParameters.Add("ShipmentRefCode", HttpUtility.UrlEncode(x_Shipment.ShipmentRefCode, Encoding.UTF8));
+            shopParameters.Add("ShipmentRefCode", HttpUtility.UrlEncode(x_Shipment.RefCode, Encoding.UTF8));
             // The shop setting is Base64-decoded, and invalid Base64 throws here. The decoded text
             // plus URL-style key=value pairs, joined by "&", go into Name3. Only the
             // non-specific-sender variant adds a "|" after the prefix.
