@@ -100,6 +100,7 @@ namespace ElviZa.BLL.Managers
 
         public Cache(EbaySessionManager x_Esm)
         {
+            _Esm = x_Esm;
         }
 
         /// <summary>
@@ -108,7 +109,12 @@ namespace ElviZa.BLL.Managers
         /// </summary>
         public static Cache GetInstance(EbaySessionManager x_Esm)
         {
-            return null;
+            lock (_LockObj)
+            {
+                if (_Instance == null)
+                    _Instance = new Cache(x_Esm);
+                return _Instance;
+            }
         }
 
         #endregion
@@ -246,16 +252,31 @@ namespace ElviZa.BLL.Managers
 
         private void LoadEbayDetailsCache()
         {
-
+            _CacheEbayDetails = new Dictionary<SiteCodeType, EbayDetailsData>();
         }
 
+        /// <summary>
+        /// The details of the site that SaveEbayDetailsData stored; null when none are stored.
+        /// </summary>
         public EbayDetailsData GetEbayDetailsData(SiteCodeType x_SiteCode)
         {
-            return null;
+            lock (_LockObj)
+            {
+                if (_CacheEbayDetails == null)
+                    LoadEbayDetailsCache();
+                EbayDetailsData details;
+                return _CacheEbayDetails.TryGetValue(x_SiteCode, out details) ? details : null;
+            }
         }
 
         public void SaveEbayDetailsData(EbayDetailsData x_EbayDetailsData)
         {
+            lock (_LockObj)
+            {
+                if (_CacheEbayDetails == null)
+                    LoadEbayDetailsCache();
+                _CacheEbayDetails[x_EbayDetailsData.SiteCode] = x_EbayDetailsData;
+            }
         }
 
         #endregion

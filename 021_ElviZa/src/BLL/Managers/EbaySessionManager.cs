@@ -133,6 +133,55 @@ namespace ElviZa.BLL.Managers
 		#region Misc. Methods
 		private void Init()
 		{
+			// The environment and DbUser of the configuration (when it is loaded) are the session's.
+			this._EnvironmentMgr = new EnvironmentManager();
+			if (this._EbayConfig != null)
+			{
+				this._EnvironmentMgr.EnvironmentItem = this._EbayConfig.Environment;
+				if (this._EbayConfig.DbUser != null)
+					this.ActiveDBUserID = this._EbayConfig.DbUser.User.ID;
+			}
+
+			// One of each manager for the session; ShopConnectorMgr is assigned by other code.
+			this._AppSettingsMgr = new AppSettingsManager(this);
+			this._DbUserMgr = new DbUserManager(this);
+			this._EbayUserMgr = new EbayUserManager(this);
+			this._AppUsersManager = new AppUsersManager(this);
+			this._SiteMgr = new EbaySiteManager(new System.Collections.ArrayList(), this);
+			this._DbResourceMgr = new DbResourceManager(this);
+			this._CategoryMgr = new CategoryManager(this);
+			this._CategoryFeatureManager = new CategoryFeatureManager(this);
+			this._SmartCategorieManager = new SmartCategoryManager(this);
+			this._CommodityGroupManager = new CommodityGroupManager(this);
+			this._ManufacturerManager = new ManufacturerManager(this);
+			this._ImageMgr = new ImageManager(this);
+			this._UploadedImageMgr = new UploadedImageManager();
+			this._ItemMgr = new ElviZa.BLL.IntegrationLibrary.ItemManager(this);
+			this._StockItemMgr = new StockItemManager(this);
+			this._StockItemAssignmentMgr = new StockItemAssignmentManager(this);
+			this._StockMgr = new StockManager(this);
+			this._BookStockMgr = new BookStockManager(this);
+			this._ListingPlanManager = ListingPlanManager.GetInstance(this);
+			this._PlaceholderMgr = new PlaceholderManager(this);
+			this._TransactionMgr = new TransactionManager(this);
+			this._OrderMgr = new OrderManager(this);
+			this._PaymentMgr = new PaymentManager(this);
+			this._PaymentImportMgr = new PaymentImportManager(this);
+			this._AddressMgr = new AddressManager(this);
+			this._customerBlacklistManager = new CustomerBlacklistManager(this);
+			this._taxMgr = new TaxManager(this);
+			this._CompanyInfoMgr = new CompanyInfoManager(this);
+			this._NumberRangeManager = new NumberRangeManager(this);
+			this._PickListMgr = new PickListManager(this);
+			this._FeedbackMgr = new FeedbackManager(this);
+			this._MemberMsgMgr = new MemberMessageManager(this);
+			this._TicketManager = new TicketManager(this);
+			this._HistoryMgr = new HistoryManager(this);
+			this._TagMgr = new TagManager(this);
+			this.FilterManager = new FilterManager(this);
+			this._EmailMgr = new EmailMgr();
+			this._EmailRuleEngine = new EmailRuleEngine(this);
+			this._FolderMgr = new AuctionFolderMgr(this, this.DBConnector.Adapter);
 		}
 
 		/// <summary>

@@ -66,7 +66,9 @@ namespace ElviZa.BLL.Managers
 		  [MethodImpl(MethodImplOptions.NoInlining)]
 		  public static ListingPlanManager GetInstance(EbaySessionManager x_EbaySessionManager)
 		  {
-			  return null;
+			  if (_Instance == null)
+				  _Instance = new ListingPlanManager(x_EbaySessionManager);
+			  return _Instance;
 		  }
 
 		  /// <summary>
