@@ -77,7 +77,7 @@ namespace ElviZa.Forms.NonMDI.Misc
 				{
 					// The list of numbers gives an IN predicate; numbers with no matching order
 					// are left out without any message.
-					adapter.FetchEntityCollection(orders, new RelationPredicateBucket(ApOrdersFields.AmazonOrderNumber == orderNumberList));
+					adapter.FetchEntityCollection(orders, new RelationPredicateBucket(ApOrdersFields.ExternalOrderID == orderNumberList));
 				}
 
 				// Replaces the current list, even when no order matched, so the grid can end up
@@ -105,7 +105,7 @@ namespace ElviZa.Forms.NonMDI.Misc
 			EntityCollection<ApOrdersEntity> orders = new EntityCollection<ApOrdersEntity>();
 			using (DataAccessAdapter adapter = new DataAccessAdapter())
 			{
-				adapter.FetchEntityCollection(orders, new RelationPredicateBucket(ApOrdersFields.OrderDBID == orderDBIDs));
+				adapter.FetchEntityCollection(orders, new RelationPredicateBucket(ApOrdersFields.ApAppId == orderDBIDs));
 
 				foreach (ApOrdersEntity order in orders)
 				{
@@ -190,10 +190,10 @@ namespace ElviZa.Forms.NonMDI.Misc
 			//---------------------------------------------------------------------------------------------------------------------------------------------
 			public AmazonOrderRow(ApOrdersEntity x_Order)
 			{
-				_orderDBID = x_Order.OrderDBID;
+				_orderDBID = x_Order.ApAppId;
 				_orderTime = x_Order.OrderTime;
 				_externalRefCode = x_Order.ExternalRefCode;
-				_buyerName = x_Order.BuyerName;
+				_buyerName = x_Order.BuyerUserId;
 			}
 
 			//---------------------------------------------------------------------------------------------------------------------------------------------
