@@ -1560,6 +1560,18 @@ namespace ElviZa.DHLGkv34 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0")]
     public partial class ShipmentOrderTypePiece {
+        
+        private object itemField;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public object Item {
+            get {
+                return this.itemField;
+            }
+            set {
+                this.itemField = value;
+            }
+        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]

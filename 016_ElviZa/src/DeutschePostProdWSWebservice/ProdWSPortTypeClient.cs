@@ -125,6 +125,14 @@ namespace ElviZa.DeutschePostProdWSWebservice {
             return null;
         }
         
+        public getProductListResponse1 getProductList() {
+            return ((ProdWSPortType)(this)).getProductList(new getProductListRequest());
+        }
+        
+        public System.Threading.Tasks.Task<getProductListResponse1> getProductListAsync() {
+            return ((ProdWSPortType)(this)).getProductListAsync(new getProductListRequest());
+        }
+        
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<getProductListResponse1> ProdWSPortType.getProductListAsync(getProductListRequest request) {
