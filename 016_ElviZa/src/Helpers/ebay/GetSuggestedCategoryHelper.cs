@@ -24,7 +24,7 @@ namespace ElviZa.Helpers.ebay
         internal GetSuggestedCategoryHelper(EbaySynchronizer x_Es, int x_LogId)
         {
             _Es = x_Es;
-            _Ctx = (ApiContext)x_Es._Ctx;
+            _Ctx = (ApiContext)x_Es.ApiContext;
             _LogId = x_LogId;
             _htSuggestedCategories = new Dictionary<string, string>();
         }
