@@ -12,12 +12,12 @@ namespace ElviZa.DAL.DatabaseSpecific
 		private void InitStockItemEntityMappings()
 		{
 			// Registers the StockItem table under the AUCTIONSTUDIO catalog and Default schema.
-			// The 160 must equal the number of field mappings that follow. Each field mapping's
-			// last argument is its index, and the indexes must run from 0 to 159 without gaps or
+			// The 161 must equal the number of field mappings that follow. Each field mapping's
+			// last argument is its index, and the indexes must run from 0 to 160 without gaps or
 			// duplicates. Adding, removing or reordering a column means changing this count and
 			// renumbering every following index so they stay in step with the entity's field
 			// order.
-			this.AddElementMapping("StockItemEntity", @"AUCTIONSTUDIO", @"Default", "StockItem", 160, 0);
+			this.AddElementMapping("StockItemEntity", @"AUCTIONSTUDIO", @"Default", "StockItem", 161, 0);
 			// ID is the only non-nullable column with a key generator. Its value comes from the
 			// Firebird generator G_STOCKITEMIDGEN31, not from an identity column, which is why the
 			// identity flag is false while a generator name is given. Renaming or dropping that
@@ -230,6 +230,7 @@ namespace ElviZa.DAL.DatabaseSpecific
 			this.AddElementFieldMapping("StockItemEntity", "AuctionEndTime", "AuctionEndTime", true, "TimeStamp", 0, 0, 0, false, "", null, typeof(System.DateTime), 157);
 			this.AddElementFieldMapping("StockItemEntity", "IsCopyWithAlternateData", "IsCopyWithAlternateData", true, "Char", 1, 0, 0, false, "", new ElviZa.DAL.TypeClasses.TypeConverters.BooleanStringConverter(), typeof(System.String), 158);
 			this.AddElementFieldMapping("StockItemEntity", "VatPercentExtern4Amazon", "VatPercentExtern4Amazon", true, "Double", 0, 0, 0, false, "", null, typeof(System.Double), 159);
+			this.AddElementFieldMapping("StockItemEntity", "CarPartsComptibilityData", "CarPartsComptibilityData", true, "Text", 2147483647, 0, 0, false, "", null, typeof(System.String), 160);
 		}
 	}
 }

@@ -460,6 +460,8 @@ namespace ElviZa.DAL
 		OrderInvoiceUploadedDuration,
 		///<summary>PathName. </summary>
 		PathName,
+		///<summary>StateRemarksServerForceUpload. </summary>
+		StateRemarksServerForceUpload,
 		/// <summary>This is not a real field. It is only used to identify the amount of fields. This isn't supposed to be used together with the I***** classes</summary>
 		AmountOfFields,
 	}

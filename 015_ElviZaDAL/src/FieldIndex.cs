@@ -2409,6 +2409,8 @@ namespace ElviZa.DAL
 		IsCopyWithAlternateData,
 		///<summary>VatPercentExtern4Amazon. </summary>
 		VatPercentExtern4Amazon,
+		///<summary>CarPartsComptibilityData. </summary>
+		CarPartsComptibilityData,
 		/// </summary>
 		AmountOfFields
 	}

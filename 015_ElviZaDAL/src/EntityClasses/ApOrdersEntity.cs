@@ -593,6 +593,14 @@ namespace ElviZa.DAL.EntityClasses
 			set { SetValue((int)ApOrdersFieldIndex.PathName, value); }
 		}
 
+
+		/// <summary>The StateRemarksServerForceUpload property of the Entity ApOrders</summary>
+		public virtual System.Boolean StateRemarksServerForceUpload
+		{
+			get { return (System.Boolean)GetValue((int)ApOrdersFieldIndex.StateRemarksServerForceUpload, true); }
+			set { SetValue((int)ApOrdersFieldIndex.StateRemarksServerForceUpload, value); }
+		}
+
 		/// <summary>Private class which holds the static meta-data of the ApOrders entity type.</summary>
 		protected class ApOrdersEntityStaticMetaData : DocumentEntity.DocumentEntityStaticMetaData
 		{

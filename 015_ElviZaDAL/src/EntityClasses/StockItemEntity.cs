@@ -2032,6 +2032,14 @@ namespace ElviZa.DAL.EntityClasses
 			set { SetValue((int)StockItemFieldIndex.VatPercentExtern4Amazon, value); }
 		}
 
+
+		/// <summary>The CarPartsComptibilityData property of the Entity StockItem</summary>
+		public virtual System.String CarPartsComptibilityData
+		{
+			get { return (System.String)GetValue((int)StockItemFieldIndex.CarPartsComptibilityData, true); }
+			set { SetValue((int)StockItemFieldIndex.CarPartsComptibilityData, value); }
+		}
+
 		/// <summary>Private class to initialize the static meta-data object</summary>
 		protected class StockItemEntityStaticMetaData : EntityCore<IEntityFields2>.EntityStaticMetaDataBase
 		{

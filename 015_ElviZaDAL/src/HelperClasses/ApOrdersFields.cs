@@ -1433,5 +1433,11 @@ namespace ElviZa.DAL.HelperClasses
 			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(ApOrdersFieldIndex.PathName); }
 		}
 
+		/// <summary>Creates a new ApOrdersEntity.StateRemarksServerForceUpload field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 StateRemarksServerForceUpload
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(ApOrdersFieldIndex.StateRemarksServerForceUpload); }
+		}
+
 	}
 }

@@ -473,6 +473,7 @@ namespace ElviZa.DAL.HelperClasses
 			AddElementFieldInfo("StockItemEntity", "AuctionEndTime", typeof(System.DateTime), false, false, false, true, (int)StockItemFieldIndex.AuctionEndTime, 0, 0, 0);
 			AddElementFieldInfo("StockItemEntity", "IsCopyWithAlternateData", typeof(System.Boolean), false, false, false, true, (int)StockItemFieldIndex.IsCopyWithAlternateData, 1, 0, 0);
 			AddElementFieldInfo("StockItemEntity", "VatPercentExtern4Amazon", typeof(System.Nullable<System.Double>), false, false, false, true, (int)StockItemFieldIndex.VatPercentExtern4Amazon, 0, 0, 0);
+			AddElementFieldInfo("StockItemEntity", "CarPartsComptibilityData", typeof(System.String), false, false, false, true, (int)StockItemFieldIndex.CarPartsComptibilityData, 2147483647, 0, 0);
 
 		}
 

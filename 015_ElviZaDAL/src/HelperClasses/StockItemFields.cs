@@ -1043,6 +1043,12 @@ namespace ElviZa.DAL.HelperClasses
 			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(StockItemFieldIndex.VatPercentExtern4Amazon); }
 		}
 
+		/// <summary>Creates a new StockItemEntity.CarPartsComptibilityData field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 CarPartsComptibilityData
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(StockItemFieldIndex.CarPartsComptibilityData); }
+		}
+
 	}
 	
 	
