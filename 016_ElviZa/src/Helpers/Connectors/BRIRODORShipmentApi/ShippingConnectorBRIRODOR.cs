@@ -26,6 +26,11 @@ namespace ElviZa.Helpers.Connectors.BRIRODORShipmentApi
         {
         }
 
+        /// <summary>
+        /// The BRIRODOR part of the connector's setting, which this connector reads as its settings.
+        /// </summary>
+        private new BRIRODORSettings Settings => base.Settings.BRIRODORSettings;
+
         public override void DeleteShipmentsInternal(List<ExistingShipment> x_Shipments, CancelableObject x_CancelObj, StatusPublisherHelper x_Sph)
         {
         }
