@@ -135,6 +135,22 @@ namespace ElviZa.Forms.NonMDI.Item
             this.SyncCategorySpecifics(true, false, false);
         }
 
+        /// <summary>
+        /// Marks every variation of the bound item deleted and empties the specs and instances the
+        /// dialog shows (the variation selector calls it when the item's category changes).
+        /// </summary>
+        public void DeleteAll()
+        {
+            foreach (ItemVariationEntity lVariation in this._Item.VariationEntities)
+                lVariation.Status = ItemStatus.Deleted;
+
+            if (this._ItemVariations != null)
+            {
+                this._ItemVariations.VariationSpecs?.Clear();
+                this._ItemVariations.VariationInstances?.Clear();
+            }
+        }
+
         #endregion
 
         #region  ---  Constructors  ---
