@@ -42,6 +42,14 @@ namespace ElviZa.Helpers.Connectors
         {
         }
 
+        /// <summary>
+        /// A connector without a stored setting (CheckAddressesAreCodeable's address check).
+        /// </summary>
+        public ShippingConnectorDhlGkv()
+            : this(new ShippingConnectorSetting() { Type = ShippingConnectorType.DhlGkv })
+        {
+        }
+
         public class DhlGkvSender : SerializeableObject
         {
             private string _Username = "";

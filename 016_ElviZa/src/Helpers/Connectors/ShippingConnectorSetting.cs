@@ -73,9 +73,17 @@ namespace ElviZa.Helpers.Connectors
         [XmlIgnore]
         public PrintSettings PrinterSettingCurrentMachine
         {
-            get { return default(PrintSettings); }
+            get
+            {
+                if (this.PrinterSettingsByMachineName != null && this.PrinterSettingsByMachineName.TryGetValue(Environment.MachineName, out PrintSettings l_Settings))
+                    return l_Settings;
+                return default(PrintSettings);
+            }
             set
             {
+                if (this.PrinterSettingsByMachineName == null)
+                    this.PrinterSettingsByMachineName = new SerializableDictionary<string, PrintSettings>();
+                this.PrinterSettingsByMachineName[Environment.MachineName] = value;
             }
         }
         #endregion

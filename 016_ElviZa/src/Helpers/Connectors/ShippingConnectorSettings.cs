@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using Utils.DataManipulation;
 
 namespace ElviZa.Helpers.Connectors
@@ -24,9 +25,18 @@ namespace ElviZa.Helpers.Connectors
         #endregion
 
         #region Public Functions
+        /// <summary>
+        /// The connector with this ID; when there is none and a default type is given, a new
+        /// setting of that type under the same ID; otherwise null.
+        /// </summary>
         public ShippingConnectorSetting GetShippingConnector(Guid x_ShippingConnectorID, ShippingConnectorType? x_DefaultConnectorType)
         {
-            return null;
+            ShippingConnectorSetting l_Setting = this.ShippingConnectors?.FirstOrDefault(l_Item => l_Item.ID == x_ShippingConnectorID);
+
+            if (l_Setting == null && x_DefaultConnectorType != null)
+                l_Setting = new ShippingConnectorSetting() { Type = x_DefaultConnectorType.Value, ID = x_ShippingConnectorID };
+
+            return l_Setting;
         }
         #endregion
     }
