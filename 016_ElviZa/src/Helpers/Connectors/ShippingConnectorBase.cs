@@ -302,11 +302,12 @@ namespace ElviZa.Helpers.Connectors
         }
         protected Dictionary<int, CompanyInfoEntity> LoadAllCompanyInfosByUserDBIDs()
         {
-            CompanyInfoCollection companyInfoEntities = new CompanyInfoCollection();
-            companyInfoEntities.GetMulti(null);
+            EntityCollection<CompanyInfoEntity> companyInfoEntities = new EntityCollection<CompanyInfoEntity>();
+            using (ElviZa.DAL.DatabaseSpecific.DataAccessAdapter adapter = new ElviZa.DAL.DatabaseSpecific.DataAccessAdapter())
+                adapter.FetchEntityCollection(companyInfoEntities, null);
             
             // Keys are company DBIDs. ToDictionary throws on a duplicate DBID.
-            return companyInfoEntities.ToDictionary(k => k.DBID, f => f);
+            return companyInfoEntities.ToDictionary(k => k.ID, f => f);
         }
         protected Dictionary<eBay.Service.Core.Soap.CurrencyCodeType, decimal> DownloadZollCurrencyRatesToEUR()
         {

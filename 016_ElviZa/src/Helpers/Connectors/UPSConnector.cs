@@ -39,10 +39,9 @@ namespace ElviZa.Helpers.Connectors {
         #region Members
 
         /// <summary>
-        /// The base class holds the account settings untyped. Every access casts them to UPSSender,
-        /// so a different settings type makes the first member read throw InvalidCastException.
+        /// The UPS part of the connector's setting (null when the setting carries none).
         /// </summary>
-        UPSSender _UpsSettings { get { return (UPSSender)base._ShippingAccountSettings; } }
+        UPSSender _UpsSettings { get { return base.Settings.UpsSettings; } }
 
         #endregion Members
 
