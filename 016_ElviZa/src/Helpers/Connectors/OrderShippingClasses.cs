@@ -59,6 +59,21 @@ namespace ElviZa.Helpers.Connectors
         /// </summary>
         public bool Success { get; set; } = true;
 
+        /// <summary>
+        /// Why removing failed; empty while it did not.
+        /// </summary>
+        public string ErrorText { get; set; }
+
+        /// <summary>
+        /// The carrier's identification of the shipment: the tracking number it answered with.
+        /// </summary>
+        public string ShipmentID => this.TrackingNumber;
+
+        /// <summary>
+        /// DBIDs of the documents this shipment was found on.
+        /// </summary>
+        public List<int> DocumentDBIDsWithMatch { get; protected set; } = new List<int>();
+
 
         /// <summary>
         /// Removes this shipment from the order's shipping information.
@@ -267,6 +282,7 @@ namespace ElviZa.Helpers.Connectors
             // DocumentNr is copied from the order at construction and does not follow later
             // changes to it.
             this._Order = x_Order;
+            this.DocumentDBIDsWithMatch.Add(x_Order.ApAppId);
 
             this.DocumentNr = x_Order.OrderNr;
             this.TrackingNumber = x_TrackingNumber;

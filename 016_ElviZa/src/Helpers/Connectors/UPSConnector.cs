@@ -43,6 +43,16 @@ namespace ElviZa.Helpers.Connectors {
         /// </summary>
         UPSSender _UpsSettings { get { return base.Settings.UpsSettings; } }
 
+        /// <summary>
+        /// The options of the running send (UPSOptions), set by the caller.
+        /// </summary>
+        public Utils.DataManipulation.SerializeHelper Options { get; set; }
+
+        /// <summary>
+        /// The text of the last failed send.
+        /// </summary>
+        private string _LastShippingErrorMessage;
+
         #endregion Members
 
         #region Delete shipments
