@@ -69,61 +69,23 @@ namespace ElviZa.BLL.Wrapper {
 		/// </summary>
 		public DocumentType DocumentTypeResolved {
 			get { return (DocumentType)_EntityResolved.DocumentType; }
-			set { _EntityResolved.DocumentType = (int)value; }
+			set { _EntityResolved.DocumentType = (short)value; }
 		}
 
 
 		public string GetDocumentTypeCaption(bool x_Plural = false) {
-			return Translator.GetDocumentTypeCaption(DocumentTypeResolved, x_Plural);
-		}
-
-		/// <summary>
-		/// Throws when DocumentCorporationData is null, because there is no null guard on that
-		/// path.
-		/// </summary>
-		public string GetNumberRangeNr(NumberRangeType x_NumberRangeType) {
-			return _EntityResolved.DocumentCorporationData.NumberRangeNrs.GetNumberRangeTypeNr(x_NumberRangeType);
+			return ElviZa.BLL.Managers.OrderManager.GetDocumentTypeCaption(DocumentTypeResolved, x_Plural);
 		}
 
 		public ReturnedOrderReason ReturnedOrderReason {
 			get { return (ReturnedOrderReason)_EntityResolved.ReturnedOrderReason; }
-			set { _EntityResolved.ReturnedOrderReason = (int)value; }
+			set { _EntityResolved.ReturnedOrderReason = (short)value; }
 		}
 		public ReturnedOrderIntent ReturnedOrderIntent {
 			get { return (ReturnedOrderIntent)_EntityResolved.ReturnedOrderIntent; }
-			set { _EntityResolved.ReturnedOrderIntent = (int)value; }
+			set { _EntityResolved.ReturnedOrderIntent = (short)value; }
 		}
 		
-
-		/// <summary>
-		/// may be order shipments even in amazon eDE
-		/// </summary>
-		public bool IsAmazonOrder
-		{
-			get
-			{
-				return !string.IsNullOrWhiteSpace(_EntityResolved.MPOrderId)
-				       && _EntityResolved.ShopConnector != null
-				       && _EntityResolved.ShopConnector.ConnectorType == (int)ShopConnectorType.AmazonMWS;
-			}
-		}
-
-
-		/// <summary>
-		/// Any one condition locks the invoice, so only non-merchant-fulfilled Orders from
-		/// non-Amazon sources stay editable. The parent-document check compares against 0 when
-		/// there is no parent, so a missing parent never locks.
-		/// </summary>
-		public bool IsInvoiceLocked {
-			get {
-				return
-					IsMerchantFulfilledOrder ||
-					DocumentTypeResolved != DocumentType.Order ||
-					IsAmazonOrder ||
-					(int)PartnerMarketPlace.Amazon == (_EntityResolved.ParentDocument?.FirstOrDefault()?.MarketPlace ?? 0);
-			}
-
-		}
 
 		/// <summary>
 		/// Never returns null. Parse failures are logged and replaced by an empty object that has
@@ -154,11 +116,11 @@ namespace ElviZa.BLL.Wrapper {
 		public DocumentShippingTerms GetShippingTerms() {
 			DocumentShippingTerms t = null;
 			try {
-				t = (DocumentShippingTerms)Serializer.Deserialize(_EntityResolved.ShippingTerms, typeof(DocumentShippingTerms));
+				t = (DocumentShippingTerms)Serializer.Deserialize(_EntityResolved.ShippingTermsData, typeof(DocumentShippingTerms));
 			} catch (InvalidCastException ) {
 				//old deprecated structure DocumentShippingTerms
 			} catch (Exception ex) {
-				new Logger(this).Write("Error deserializing Document ShippingTerms: " + _EntityResolved.ShippingTerms, ex);
+				new Logger(this).Write("Error deserializing Document ShippingTerms: " + _EntityResolved.ShippingTermsData, ex);
 			}
 			if (t == null) {
 				t = new DocumentShippingTerms();
@@ -167,7 +129,7 @@ namespace ElviZa.BLL.Wrapper {
 		}
 
 		public void SetShippingTerms(DocumentShippingTerms x_Terms) {
-			_EntityResolved.ShippingTerms = Serializer.Serialize(x_Terms);
+			_EntityResolved.ShippingTermsData = Serializer.Serialize(x_Terms);
 		}
 	}
 }
