@@ -49,24 +49,36 @@ namespace eBay.Service.Core.Sdk
             Type respType = AbstractRequest.GetType().Assembly.GetType(typeof(AbstractResponseType).Namespace + "." + CallName + "ResponseType") ?? typeof(AbstractResponseType);
             byte[] body = eBay.Service.Call.SerializationCodec.EncodeEnvelope(GetSecurityHeader(), AbstractRequest, reqName);
             string url = ApiContext.SoapApiServerUrl + (ApiContext.SoapApiServerUrl.Contains("?") ? "&" : "?") + "callname=" + CallName + "&siteid=" + (int)Site + "&version=" + ApiContext.Version;
-            try
+            // A CallRetry on the context posts again after a failed connection, up to its
+            // MaximumRetries times with DelayTime ms between tries; the last failure is thrown.
+            CallRetry retry = ApiContext.CallRetry;
+            for (int attempt = 0; ; attempt++)
             {
-                HttpWebRequest req = (HttpWebRequest)WebRequest.Create(url);
-                req.Method = "POST";
-                req.ContentType = "text/xml; charset=utf-8";
-                req.Headers.Add("SOAPAction", "");
-                req.Timeout = Timeout > 0 ? Timeout : ApiContext.Timeout;
-                using (Stream s = req.GetRequestStream()) s.Write(body, 0, body.Length);
-                ApiContext.ApiLogManager?.RecordMessage(Encoding.UTF8.GetString(body), eBay.Service.Util.MessageSeverity.Informational);
-                using (WebResponse resp = req.GetResponse())
-                using (Stream s = resp.GetResponseStream())
-                    AbstractResponse = (AbstractResponseType)eBay.Service.Call.SerializationCodec.DecodeEnvelope(s, respType, respName);
-            }
-            catch (WebException ex)
-            {
-                ApiContext.ApiLogManager?.RecordMessage(ex.Message, eBay.Service.Util.MessageSeverity.Error);
-                ApiException = new ApiException(ex.Message, ex);
-                throw ApiException;
+                try
+                {
+                    HttpWebRequest req = (HttpWebRequest)WebRequest.Create(url);
+                    req.Method = "POST";
+                    req.ContentType = "text/xml; charset=utf-8";
+                    req.Headers.Add("SOAPAction", "");
+                    req.Timeout = Timeout > 0 ? Timeout : ApiContext.Timeout;
+                    using (Stream s = req.GetRequestStream()) s.Write(body, 0, body.Length);
+                    ApiContext.ApiLogManager?.RecordMessage(Encoding.UTF8.GetString(body), eBay.Service.Util.MessageSeverity.Informational);
+                    using (WebResponse resp = req.GetResponse())
+                    using (Stream s = resp.GetResponseStream())
+                        AbstractResponse = (AbstractResponseType)eBay.Service.Call.SerializationCodec.DecodeEnvelope(s, respType, respName);
+                    break;
+                }
+                catch (WebException ex)
+                {
+                    ApiContext.ApiLogManager?.RecordMessage(ex.Message, eBay.Service.Util.MessageSeverity.Error);
+                    if (retry != null && attempt < retry.MaximumRetries)
+                    {
+                        System.Threading.Thread.Sleep(Math.Max(0, retry.DelayTime));
+                        continue;
+                    }
+                    ApiException = new ApiException(ex.Message, ex);
+                    throw ApiException;
+                }
             }
             if (AbstractResponse.Ack == AckCodeType.Failure)
             {

@@ -13,6 +13,8 @@ namespace eBay.Service.Core.Sdk
         public int Timeout { get; set; } = 100000;
         public ApiCredential ApiCredential { get; set; } = new ApiCredential();
         public ApiLogManager ApiLogManager { get; set; }
+        /// <summary>How often a call whose connection fails is posted again; null: not at all.</summary>
+        public CallRetry CallRetry { get; set; }
         public Operation Operation { get { return new Operation(this); } }
 
         /// <summary>The RequesterCredentials header sent with each call.</summary>
@@ -32,6 +34,13 @@ namespace eBay.Service.Core.Sdk
                 };
             }
         }
+    }
+
+    public class CallRetry
+    {
+        public int MaximumRetries { get; set; }
+        /// <summary>Wait between two tries, in milliseconds.</summary>
+        public int DelayTime { get; set; }
     }
 
     /// <summary>Fetches files that the server keeps, e.g. the log file of a call.</summary>
