@@ -37,7 +37,7 @@ namespace ElviZa.Helpers.Synchronizers
         public bool IsBeta
         {
             get => m_IsBeta;
-            set => m_IsBeta = true;
+            set => m_IsBeta = value;
         }
 
         bool m_UseAlternateData = true;
@@ -45,7 +45,7 @@ namespace ElviZa.Helpers.Synchronizers
         public bool UseAlternateData
         {
             get => m_UseAlternateData;
-            protected set => m_UseAlternateData = true;
+            protected set => m_UseAlternateData = value;
         }
 
         bool m_EvretroTariffNeeded = true;
@@ -53,7 +53,7 @@ namespace ElviZa.Helpers.Synchronizers
         public bool EvretroTariffNeeded
         {
             get => m_EvretroTariffNeeded;
-            protected set => m_EvretroTariffNeeded = true;
+            protected set => m_EvretroTariffNeeded = value;
         }
 
         // ==================================================
@@ -84,6 +84,10 @@ namespace ElviZa.Helpers.Synchronizers
         // ==================================================
         public virtual void Init(SynchronizerSetting x_Settings, EbaySessionManager x_Esm)
         {            
+            if (Core == null)
+                Core = new SynchronizerCore(this);
+            Core.Init(x_Settings);
+            m_EbayMgr = x_Esm;
         }
 
         // ==================================================
@@ -95,12 +99,17 @@ namespace ElviZa.Helpers.Synchronizers
         // ==================================================
         protected void InitSettings(string x_LogActionPrefix, bool x_UrlRequired, bool x_IsEvretroTariffNeeded = true)
         {
+            Core.InitSettings(x_LogActionPrefix, x_UrlRequired);
+            EvretroTariffNeeded = x_IsEvretroTariffNeeded;
         }
 
 
         // ==================================================
         public void UploadInvoices(bool x_RunAsync, StatusPublisherHelper x_Sph, CancelableObject x_CancelableObject)
         {
+            if (CommandUploadInvoice == null || !Core.IsActionAllowed(x_Sph)) return;
+            if (x_RunAsync) CommandUploadInvoice.ExecuteAsync(x_Sph, x_CancelableObject);
+            else CommandUploadInvoice.Execute(x_Sph);
         }
 
         // ==================================================
@@ -112,6 +121,9 @@ namespace ElviZa.Helpers.Synchronizers
         // ==================================================
         public void UploadModifiedStocks(bool x_RunAsync, StatusPublisherHelper x_Sph, CancelableObject x_CancableObject)
         {           
+            if (CommandUploadModifiedStock == null || !Core.IsStockUploadAllowed(x_Sph)) return;
+            if (x_RunAsync) CommandUploadModifiedStock.ExecuteAsync(x_Sph, x_CancableObject);
+            else CommandUploadModifiedStock.Execute(x_Sph);
         }
 
         // ==================================================
@@ -123,6 +135,9 @@ namespace ElviZa.Helpers.Synchronizers
         // ==================================================
         public void UploadModifiedItems(bool x_RunAsync, StatusPublisherHelper x_Sph, CancelableObject x_CancelableObject)
         {
+            if (CommandUploadModifiedItems == null || !Core.IsUploadAllowed(x_Sph)) return;
+            if (x_RunAsync) CommandUploadModifiedItems.ExecuteAsync(x_Sph, x_CancelableObject);
+            else CommandUploadModifiedItems.Execute(x_Sph);
         }
 
         // ==================================================
@@ -134,12 +149,15 @@ namespace ElviZa.Helpers.Synchronizers
         // ==================================================
         public void UploadModifiedShippedState(bool x_Async, StatusPublisherHelper x_Sph, CancelableObject x_CancelableObject)
         {
+            if (CommandUploadModifiedShippedState == null || !Core.IsShippedStateUploadAllowed(x_Sph)) return;
+            if (x_Async) CommandUploadModifiedShippedState.ExecuteAsync(x_Sph, x_CancelableObject);
+            else CommandUploadModifiedShippedState.Execute(x_Sph);
         }
 
         // ==================================================
         public int RetrieveProductsAsync(StockItemImportOptions x_ImportOptions, bool x_ImportCategoriesAsCommodityGroups, CancelableObject x_CancelObject, StatusPublisherHelper x_StatusHelper)
         {
-            return 0;
+            return RetrieveProducts(x_ImportOptions, x_ImportCategoriesAsCommodityGroups, x_CancelObject, x_StatusHelper);
         }
 
         // ==================================================
@@ -151,7 +169,7 @@ namespace ElviZa.Helpers.Synchronizers
         // ==================================================
         public int RetrieveSalesAsync(StatusPublisherHelper x_StatusHelper)
         {
-            return 0;
+            return RetrieveSales(x_StatusHelper);
         }
 
         // ==================================================
@@ -163,7 +181,7 @@ namespace ElviZa.Helpers.Synchronizers
         // ==================================================
         public int PostProcessSalesAsync(StatusPublisherHelper x_StatusHelper)
         {
-            return 0;
+            return PostProcessSales(x_StatusHelper);
         }
 
         // ==================================================
@@ -186,7 +204,7 @@ namespace ElviZa.Helpers.Synchronizers
         public UploadModifiedStockCommand CommandUploadModifiedStock
         {
             get => m_CommandUploadModifiedStock;
-            set => m_CommandUploadModifiedStock = null;
+            set => m_CommandUploadModifiedStock = value;
         }
 
         UploadOrderStateCommand m_CommandUploadModifiedShippedState;
@@ -194,7 +212,7 @@ namespace ElviZa.Helpers.Synchronizers
         protected UploadOrderStateCommand CommandUploadModifiedShippedState
         {
             get => m_CommandUploadModifiedShippedState;
-            set => m_CommandUploadModifiedShippedState = null;
+            set => m_CommandUploadModifiedShippedState = value;
         }
 
         UploadModifiedItemsCommand m_CommandUploadModifiedItems;
@@ -202,7 +220,7 @@ namespace ElviZa.Helpers.Synchronizers
         protected UploadModifiedItemsCommand CommandUploadModifiedItems
         {
             get => m_CommandUploadModifiedItems;
-            set => m_CommandUploadModifiedItems = null;
+            set => m_CommandUploadModifiedItems = value;
         }
 
         UploadInvoiceCommand m_CommandUploadInvoice;
@@ -210,7 +228,16 @@ namespace ElviZa.Helpers.Synchronizers
         protected UploadInvoiceCommand CommandUploadInvoice
         {
             get => m_CommandUploadInvoice;
-            set => m_CommandUploadInvoice = null;
+            set => m_CommandUploadInvoice = value;
+        }
+
+        /// <summary>
+        /// Id and name of this synchronizer, taken from its setting (SynchronizerCore logs them
+        /// and keys the sync data by the id).
+        /// </summary>
+        public SynchronizerInfo Info
+        {
+            get { return new SynchronizerInfo(Core?.Settings); }
         }
 
         SynchronizerCore m_Core;
@@ -218,7 +245,7 @@ namespace ElviZa.Helpers.Synchronizers
         public SynchronizerCore Core
         {
             get => m_Core;
-            set => m_Core = null;
+            set => m_Core = value;
         }
 
         bool m_MustPostProcessSales = true;
@@ -226,7 +253,7 @@ namespace ElviZa.Helpers.Synchronizers
         public bool MustPostProcessSales
         {
             get => m_MustPostProcessSales;
-            set => m_MustPostProcessSales = true;
+            set => m_MustPostProcessSales = value;
         }
         
         /// <summary>
@@ -282,7 +309,7 @@ namespace ElviZa.Helpers.Synchronizers
         public bool SupportsItemImport
         {
             get => m_SupportsItemImport;
-            set => m_SupportsItemImport = true;
+            set => m_SupportsItemImport = value;
         }
 
         bool m_SupportsStockUpdate = true;
@@ -303,7 +330,7 @@ namespace ElviZa.Helpers.Synchronizers
         public bool SupportsStockUpdateWithoutExistingMapping
         {
             get => m_SupportsStockUpdateWithoutExistingMapping;
-            protected set => m_SupportsStockUpdateWithoutExistingMapping = true;
+            protected set => m_SupportsStockUpdateWithoutExistingMapping = value;
         }
 
         bool m_SupportsUploadShippedState = true;
@@ -354,7 +381,7 @@ namespace ElviZa.Helpers.Synchronizers
         public List<int> SupportedSiteIds
         {
             get => _SupportedSiteIds;
-            set => _SupportedSiteIds = null;
+            set => _SupportedSiteIds = value;
         }
 
         /// <summary>
@@ -363,6 +390,9 @@ namespace ElviZa.Helpers.Synchronizers
         // ==================================================
         public void InitializeSupportedSiteIds(StatusPublisherHelper x_Sph)
         {
+            if (_SupportedSiteIdsInitializingOrInitialized) return;
+            _SupportedSiteIdsInitializingOrInitialized = true;
+            InitializeSupportedSiteIdsInternal(x_Sph);
         }
 
         // ==================================================

@@ -6,6 +6,7 @@ using System.Text;
 
 using Utils.Sys;
 using Utils.Web;
+using Tools;
 
 using ElviZa.BLL.ImportExport;
 using ElviZa.BLL.Managers;
@@ -128,7 +129,7 @@ namespace ElviZa.Helpers.Synchronizers
         {
             HttpPostSubmitter post = new HttpPostSubmitter();
             post.InputEncoding = _HttpPostSubmitterDefaultInputEncoding;
-            post.OutPutEncoding = _HttpPostSubmitterDefaultOutputEncoding;
+            post.OutputEncoding = _HttpPostSubmitterDefaultOutputEncoding;
             return post;
         }
         public HttpPostSubmitter CreateHttpPostSubmitter(HttpPostSubmitter.PostTypeEnum x_Type)
@@ -151,18 +152,18 @@ namespace ElviZa.Helpers.Synchronizers
             string descr = "";
             if (x_StockItem != null)
             {
-                descr = string.Concat(EnumHelpers.GetLocalizedEnumString(x_StockItem.LinkedArticle.ProductGroupTyp, StringTranslation.TypeGroup),
+                descr = string.Concat(EnumHelpers.GetLocalizedEnumString(x_StockItem.CommodityGroup?.Groupname, StringTranslation.TypeGroup),
                                       Environment.NewLine,
-                                      Language.GetString(1714665), " ", x_StockItem.StartDate.ToString(), Environment.NewLine,
-                                      Language.GetString(1714666), " ", x_StockItem.EndDate.ToString());
+                                      Language.GetString(1714665), " ", x_StockItem.SaleStart.ToString(), Environment.NewLine,
+                                      Language.GetString(1714666), " ", x_StockItem.SaleEnd.ToString());
             }
 
             StockActionLog.Log(_Synchronizer.Info.Name,
-                               x_StockItem?.LinkedArticle.RefCode,
-                               x_StockItem?.LinkedArticle.Title,
+                               x_StockItem?.RefCode,
+                               x_StockItem?.Title,
                                _LogActionPrefix + x_Action,
                                x_StockItem?.ID.ToString(),
-                               x_Mapping?.ExternalItemId + " " + descr,
+                               x_Mapping?.ExternalItemID + " " + descr,
                                _LogActionPrefix + x_Text,
                                x_Error);
         }
@@ -182,9 +183,9 @@ namespace ElviZa.Helpers.Synchronizers
                 {
                     // The weight is in grams and logged in kilograms with three decimals, e.g.
                     // 1250 gives "(1.25 Kg)".
-                    if ((x_UploadData.StockItem.PackageWeight > 0))
+                    if ((x_UploadData.StockItem.Weight > 0))
                     {
-                        double temp = (double)x_UploadData.StockItem.PackageWeight;
+                        double temp = (double)x_UploadData.StockItem.Weight;
                         temp = temp / 1000;
                         descr = "(" + Math.Round(temp, 3) + " Kg)";
                     }
@@ -192,8 +193,8 @@ namespace ElviZa.Helpers.Synchronizers
 
                 sid = x_UploadData.StockItemDBID.ToString();
                 refcode = x_UploadData.RefCode;
-                name = x_UploadData.Title;
-                if (x_UploadData.Mapping != null) externalID = x_UploadData.Mapping.ExternalItemId;
+                name = x_UploadData.TitleForLogging;
+                if (x_UploadData.Mapping != null) externalID = x_UploadData.Mapping.ExternalItemID;
             }
 
             StockActionLog.Log(_Synchronizer.Info.Name, refcode, name, _LogActionPrefix + x_Action, sid, externalID + descr, _LogActionPrefix + x_Text, x_Error);
@@ -363,7 +364,7 @@ namespace ElviZa.Helpers.Synchronizers
 
         public bool IsShippedStateUploadAllowed(StatusPublisherHelper x_Sph)
         {
-            return IsActionAllowed(x_Sph) && (_Settings == null || _Settings.UploadShippingState == true);
+            return IsActionAllowed(x_Sph) && (_Settings == null || _Settings.TransfereShippingStateAfterUpdateExternalSales == true);
         }
 
 
@@ -401,9 +402,9 @@ namespace ElviZa.Helpers.Synchronizers
             // they are. Always returns true.
             foreach (var eo in orders)
             {
-                if (eo is EbayOrdersEntity)
+                if (eo is ApOrdersEntity)
                 {
-                    var testEo = eo as EbayOrdersEntity;
+                    var testEo = eo as ApOrdersEntity;
                     testEo.StateRemarksServerForceUpload = false;
                 }
             }

@@ -38,6 +38,19 @@ namespace ElviZa.Helpers.Synchronizers.Commands
         }
 
         /// <summary>
+        /// The synchronizers create their commands without arguments and set Synchronizer.
+        /// </summary>
+        public CommandBase()
+        {
+        }
+
+        public SynchronizerBase Synchronizer
+        {
+            get { return _Synchronizer; }
+            set { _Synchronizer = value; }
+        }
+
+        /// <summary>
         /// Executes the command with cancellation support
 	    /// </summary>
 	    /// <returns></returns>
@@ -61,11 +74,11 @@ namespace ElviZa.Helpers.Synchronizers.Commands
         }
 
         /// <summary>
-        /// The cast throws InvalidCastException when the synchronizer is not an EbaySynchronizer,
-        /// and a NullReferenceException when it is null.
+        /// The session manager of the eBay back sync, which SynchronizerBase holds; a
+        /// NullReferenceException when the synchronizer is null.
         /// </summary>
         public EbaySessionManager EbaySessionMgr
-        { get { return ((EbaySynchronizer)_Synchronizer).EbaySessionMgr; } }
+        { get { return _Synchronizer.EbaySessionMgr; } }
     } // CommandBase
 
 } // AuctionStudio

@@ -6,6 +6,7 @@ using ElviZa.Config;
 using ElviZa.Config.Data;
 using ElviZa.DAL;
 using ElviZa.DAL.HelperClasses;
+using ElviZa.DAL.DatabaseSpecific;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.HelperClasses;
 using ElviZa.DAL.TypeClasses;
@@ -47,14 +48,14 @@ namespace ElviZa.Helpers.Synchronizers.Commands
             // separate command built from the same stock item.
             if (x_MapAlternateData)
             {
-                var allAlternateData = new StockItemAlternateDataCollection();
+                var allAlternateData = new EntityCollection<StockItemAlternateDataEntity>();
                 var predicateContainer = new RelationPredicateBucket();
 
-                predicateContainer.PredicateExpression.Add(StockItemAlternateDataFields.StockItemDBID == x_StockItem.StockItemDBID);
+                predicateContainer.PredicateExpression.Add(StockItemAlternateDataFields.StockItemDBID == x_StockItem.ID);
                 predicateContainer.PredicateExpression.Add(StockItemAlternateDataFields.IsActive == true);
                 predicateContainer.PredicateExpression.Add(StockItemAlternateDataFields.IsCopyWithAlternateData == true);
 
-                allAlternateData.GetMulti(predicateContainer.PredicateExpression);
+                using (var adapter = new DataAccessAdapter()) adapter.FetchEntityCollection(allAlternateData, predicateContainer);
 
                 foreach (var alternateData in allAlternateData)
                 {
@@ -73,11 +74,13 @@ namespace ElviZa.Helpers.Synchronizers.Commands
             var res = new UploadItemCommandData();
             // Stored inverted behind AmazonFullItemUpload.
             res._HasStockDataOnly = x_MapStockDataOnly;
-            res.StockItemDBID = x_StockItem.StockItemDBID;
+            res.StockItemDBID = x_StockItem.ID;
+            res.StockItem = x_StockItem;
+            res.Mapping = x_Map;
             res.RefCode = x_StockItem.RefCode;
-            res.Stock = Convert.ToInt32(x_StockItem.Stock);
+            res.Stock = System.Convert.ToInt32(x_StockItem.Stock);
             res.EAN = x_StockItem.EAN;
-            res.ASIN = x_StockItem.ASIN;
+            res.ASIN = x_StockItem.Amazon_ASIN;
             res.UPC = x_StockItem.UPC;
             res.ISBN = x_StockItem.ISBN;
             res.CostPrice = x_StockItem.CostPrice;
@@ -85,17 +88,17 @@ namespace ElviZa.Helpers.Synchronizers.Commands
             res.IsVariation = x_StockItem.IsVariation;
             res.ParentStockItemDBID = x_StockItem.ParentStockItemDBID;
             res.SortOrder = x_StockItem.SortOrder;
-            res.SortOrderOnStartPage = x_StockItem.SortOrderOnStartPage;
-            res.ShowOnStartPage = x_StockItem.ShowOnStartPage;
+            res.SortOrderOnStartPage = x_StockItem.ShopStartPageSortOrder;
+            res.ShowOnStartPage = x_StockItem.ShowOnShopStartPage;
             res.FSKAge = x_StockItem.FSKAge;
             res.NotDiscountable = x_StockItem.NotDiscountable;
             res.NoStockAdjustment = x_StockItem.NoStockAdjustment;
             res.ExternalUrl = x_StockItem.ExternalUrl;
 
             // VAT is taken from the Amazon-specific external VAT field, not from a general rate.
-            res.VatPercent = Convert.ToDouble(x_StockItem.VatPercentExtern4Amazon);
+            res.VatPercent = System.Convert.ToDouble(x_StockItem.VatPercentExtern4Amazon);
             res.SmartCategoryID = x_StockItem.SmartCategoryID;
-            res.ShippingCategoryID = x_StockItem.ShippingCategoryID;
+            res.ShippingCategoryID = x_StockItem.ShippingCostsCategoryID;
             res.ManufacturerItemRefCode = x_StockItem.ManufacturerItemRefCode;
             res.DeliveryTime = x_StockItem.DeliveryTime;
             res.GroupDBID = x_StockItem.GroupDBID;
@@ -107,9 +110,9 @@ namespace ElviZa.Helpers.Synchronizers.Commands
             // adjustment and the parent link still come from the stock item.
             if (x_AlternateData != null)
             {
-                res.RefCode = x_AlternateData.RefCode;
+                res.RefCode = x_AlternateData.Sku;
                 res.IsVariation = x_AlternateData.IsVariation;
-                res.Stock = Convert.ToInt32(x_AlternateData.Stock);
+                res.Stock = System.Convert.ToInt32(x_AlternateData.Stock);
                 res.EAN = x_AlternateData.EAN;
                 res.ASIN = x_AlternateData.ASIN;
                 res.UPC = x_AlternateData.UPC;
@@ -118,7 +121,7 @@ namespace ElviZa.Helpers.Synchronizers.Commands
                 res.NotDiscountable = x_AlternateData.NotDiscountable;
                 res.ExternalUrl = x_AlternateData.ExternalUrl;
 
-                res.VatPercent = Convert.ToDouble(x_AlternateData.VatPercentExtern4Amazon);
+                res.VatPercent = System.Convert.ToDouble(x_AlternateData.VatPercentExtern4Amazon);
                 res.SmartCategoryID = x_AlternateData.SmartCategoryID;
                 res.ShippingCategoryID = x_AlternateData.ShippingCategoryID;
                 res.ManufacturerItemRefCode = x_AlternateData.ManufacturerItemRefCode;
@@ -142,9 +145,9 @@ namespace ElviZa.Helpers.Synchronizers.Commands
             {
                 // A missing manufacturer id, or an id the cache does not return, also leaves
                 // Manufacturer null.
-                if (x_StockItem.ManufacturerDBID.HasValue)
+                if (x_StockItem.ManufacturerDBID > 0)
                 {
-                    var manu = x_ManufacturerCache.Get(x_StockItem.ManufacturerDBID.Value);
+                    var manu = x_ManufacturerCache.Get(x_StockItem.ManufacturerDBID);
                     if (manu != null)
                     {
                         res.Manufacturer = manu.Name;
@@ -155,14 +158,14 @@ namespace ElviZa.Helpers.Synchronizers.Commands
             // The lookup always uses the stock item's shipping category with a second argument of
             // 1, even when an alternate copy set a different ShippingCategoryID. If the category
             // has no mapped name, its plain name is used.
-            var shippingCategory = ShippingCategoriesManager.Get(x_StockItem.ShippingCategoryID, 1);
+            var shippingCategory = ShippingCategoriesManager.Get(x_StockItem.ShippingCostsCategoryID, 1);
             if (shippingCategory != null)
             {
                 res.ShippingCategoryNameMapped = (string.IsNullOrWhiteSpace(shippingCategory.ShippingCategoryNameMapped) ?
                                                             shippingCategory.Name : shippingCategory.ShippingCategoryNameMapped);
             }
 
-            foreach (var itm in x_StockItem.StockItemTitleDescriptionData)
+            foreach (var itm in x_StockItem.StockItemDetails)
             {
                 // A null site list means every site is mapped. A non-null list keeps only the
                 // sites it contains.
@@ -176,11 +179,11 @@ namespace ElviZa.Helpers.Synchronizers.Commands
 
                 // Dictionary.Add throws on a duplicate SiteID, so each site may have at most one
                 // title and description row.
-                res.SiteData.Add(itm.SiteID, new UploadItemCommandSiteData(itm, x_Settings.Site));
+                res.SiteData.Add(itm.SiteID, UploadItemCommandSiteData.Create(x_StockItem, itm, x_Settings, x_GPRS));
             }
 
             var varIx = 0;
-            foreach (var itm in x_StockItem.StockItemPriceData)
+            foreach (var itm in x_StockItem.StockItemPrice)
             {
                 if (x_SiteIdsToMap != null)
                 {
@@ -208,7 +211,7 @@ namespace ElviZa.Helpers.Synchronizers.Commands
             }
 
             // Package size and weight come from the bundle data. Without it they stay 0.
-            var packetData = StockItemBundleManager.GetBundlePackageData(x_StockItem.StockItemDBID);
+            var packetData = StockItemBundleManager.GetBundlePackageData(x_StockItem.ID);
             if (packetData != null)
             {
                 res.Width = packetData.PackageWidth;
@@ -218,21 +221,21 @@ namespace ElviZa.Helpers.Synchronizers.Commands
             }
 
             // The item's own picture stamp is the starting value for the change check below.
-            res.LastPicturesUpdate = x_StockItem.LastPicturesUpdate;
+            res.LastPicturesUpdate = x_StockItem.PicturesLastModified;
 
-            if (x_Map.UseMainItem == false)
+            if (x_Map.IsParentStockItem == false)
             {
                 // Images count as changed unless the stored stamp sorts at or after the current
                 // stamp in the ddMMyyyyHHmmss text form. A null stored stamp sorts before any
                 // string, so an item that was never mapped always counts as changed.
-                res.IsImagesChanged = !(string.Compare(x_Map.LastPicturesUpdate, res.LastPicturesUpdate.ToString("ddMMyyyyHHmmss")) >= 0);
+                res.IsImagesChanged = !(string.Compare(x_Map.LastPicturesUpdate.ToString("ddMMyyyyHHmmss"), res.LastPicturesUpdate.ToString("ddMMyyyyHHmmss")) >= 0);
             }
             else
             {
                 // With UseMainItem, the newest picture stamp among the item and its mapped price
                 // rows wins. For example, an item stamp of 10:00 and a site stamp of 11:00 give
                 // 11:00.
-                foreach (var itm in x_StockItem.StockItemPriceData)
+                foreach (var itm in x_StockItem.StockItemPrice)
                 {
                     if (x_SiteIdsToMap != null)
                     {
@@ -250,16 +253,16 @@ namespace ElviZa.Helpers.Synchronizers.Commands
 
                 // Same check as the non-main-item branch, but made against the latest of the
                 // item's stamp and the mapped sites' price-row stamps.
-                res.IsImagesChanged = !(string.Compare(x_Map.LastPicturesUpdate, res.LastPicturesUpdate.ToString("ddMMyyyyHHmmss")) >= 0);
+                res.IsImagesChanged = !(string.Compare(x_Map.LastPicturesUpdate.ToString("ddMMyyyyHHmmss"), res.LastPicturesUpdate.ToString("ddMMyyyyHHmmss")) >= 0);
             }
 
             // Images are collected only when uploading is enabled and image data was passed in.
             // The site for the lookup is the map's SiteID cast to the SDK site code.
-            if (x_Settings.UplodImages && (x_ImageData != null))
+            if ((x_Settings.UploadPics != SynchronizerSetting.PictureFlags.None) && (x_ImageData != null))
             {
                 var site = (SiteCodeType)x_Map.SiteID;
 
-                var imageData = StockItemPhotoLineManager.GetImagePathDataForAuctionPlatform(x_ImageData, x_StockItem.StockItemDBID, site, x_Settings.Site, x_Settings.PictureSet, true);
+                var imageData = StockItemPhotoLineManager.GetImagePathDataForAuctionPlatform(x_ImageData, x_StockItem.ID, site, x_Settings.Site, (int)x_Settings.UploadPics, true);
 
                 foreach (var itm in imageData)
                 {
@@ -276,7 +279,7 @@ namespace ElviZa.Helpers.Synchronizers.Commands
             // alternate copy.
             res.IsChanged = false;
 
-            if (res.IsImagesChanged && x_Settings.UplodImages)
+            if (res.IsImagesChanged && (x_Settings.UploadPics != SynchronizerSetting.PictureFlags.None))
             {
                 res.IsChanged = true;
             }
@@ -313,7 +316,7 @@ namespace ElviZa.Helpers.Synchronizers.Commands
             test.Stock = stock;
 
             var siteData = new UploadItemCommandSiteData();
-            siteData.TitlePart1 = title;
+            siteData.Title = title;
 
             test.SiteData.Add((int)x_Site, siteData);
 
@@ -361,6 +364,13 @@ namespace ElviZa.Helpers.Synchronizers.Commands
 
             ScalePriceData = new StockItemScalePriceData();
         }
+
+        /// <summary>
+        /// The stock item and the shop mapping the data was built from (SynchronizerCore.LogAction logs them).
+        /// </summary>
+        public StockItemEntity StockItem { get; set; }
+
+        public ShopConnectorStockItemMappingsEntity Mapping { get; set; }
 
         public int StockItemDBID
         {
@@ -785,19 +795,19 @@ namespace ElviZa.Helpers.Synchronizers.Commands
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void AddListingError(string x_Message, StockItemDetailFieldIndex x_Field, int x_SiteID = -1, string x_SerializedDataInnerFieldKey = "", bool x_IsError = true)
         {
-            this.ListingErrors.Add(new StockItemListingError(x_Message, x_Field, x_SiteID, x_SerializedDataInnerFieldKey, x_IsError));
+            this.ListingErrors.Add(new StockItemListingError(x_Message, DateTime.Now, x_Field.ToString(), x_SiteID, x_SerializedDataInnerFieldKey, x_IsError));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void AddListingError(string x_Message, StockItemFieldIndex x_Field, int x_SiteID = -1, string x_SerializedDataInnerFieldKey = "", bool x_IsError = true)
         {
-            this.ListingErrors.Add(new StockItemListingError(x_Message, x_Field, x_SiteID, x_SerializedDataInnerFieldKey, x_IsError));
+            this.ListingErrors.Add(new StockItemListingError(x_Message, DateTime.Now, x_Field.ToString(), x_SiteID, x_SerializedDataInnerFieldKey, x_IsError));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void AddGeneralListingError(string x_Message, int x_SiteID = -1, string x_SerializedDataInnerFieldKey = "", bool x_IsError = true)
         {
-            this.ListingErrors.Add(new StockItemListingError(x_Message, x_SiteID, x_SerializedDataInnerFieldKey, x_IsError));
+            this.ListingErrors.Add(new StockItemListingError(x_Message, DateTime.Now, "", x_SiteID, x_SerializedDataInnerFieldKey, x_IsError));
         }
         #endregion
 

@@ -1,0 +1,71 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using ElviZa.Config.Data;
+using ElviZa.Tests.BLL;
+using ElviZa.Tests.DAL;
+using Xunit;
+
+namespace ElviZa.Tests.Sync
+{
+    /// <summary>
+    /// Job 18 (shop synchronizers): the core every synchronizer runs on (016 SynchronizerCore, in the program
+    /// assembly, loaded by path): which uploads a setting allows, and the last retrieved order number kept per
+    /// synchronizer in the database.
+    /// </summary>
+    [Collection(BllTestDatabase.Collection)]
+    public class SynchronizerCoreTests : IClassFixture<FirebirdDatabase>
+    {
+        private readonly FirebirdDatabase _db;
+        public SynchronizerCoreTests(FirebirdDatabase db) { _db = db; }
+
+        private static Assembly LoadProgram()
+        {
+            string dll = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ElviZa.dll");
+            return Assembly.LoadFrom(File.Exists(dll) ? dll : Path.ChangeExtension(dll, ".exe"));
+        }
+
+        private static object Call(object x_Target, string x_Method, params object[] x_Args)
+        {
+            return x_Target.GetType().GetMethods().Single(m => m.Name == x_Method && m.GetParameters().Length == x_Args.Length).Invoke(x_Target, x_Args);
+        }
+
+        [Fact]
+        public void FtpUploadNeedsFtpCredentialsAndTheShippedStateFollowsTheSetting()
+        {
+            Type coreType = LoadProgram().GetType("ElviZa.Helpers.Synchronizers.SynchronizerCore");
+            object core = Activator.CreateInstance(coreType, new object[] { null });
+            var setting = new SynchronizerSetting { UploadType = UploadType.FTP, TransfereShippingStateAfterUpdateExternalSales = false };
+            Call(core, "Init", setting);
+
+            Assert.False((bool)Call(core, "IsUploadAllowed", new object[] { null }));
+            Assert.False((bool)Call(core, "IsShippedStateUploadAllowed", new object[] { null }));
+
+            setting.UploadType = UploadType.AbsoluteStock;
+            setting.TransfereShippingStateAfterUpdateExternalSales = true;
+            Assert.True((bool)Call(core, "IsStockUploadAllowed", new object[] { null }));
+            Assert.True((bool)Call(core, "IsShippedStateUploadAllowed", new object[] { null }));
+        }
+
+        [Fact]
+        public void TheLastRetrievedOrderNumberIsKeptOncePerSynchronizer()
+        {
+            BllTestDatabase.Use(_db);
+            Type syncType = LoadProgram().GetType("ElviZa.Helpers.Synchronizers.WooCommerce.WooCommerceSynchronizer");
+            object shop = Activator.CreateInstance(syncType);
+            object other = Activator.CreateInstance(syncType);
+            Call(shop, "Init", new SynchronizerSetting { ConnectorID = 7, DisplayText = "Shop" }, null);
+            Call(other, "Init", new SynchronizerSetting { ConnectorID = 8, DisplayText = "Other" }, null);
+            object core = syncType.GetProperty("Core").GetValue(shop);
+            object otherCore = syncType.GetProperty("Core").GetValue(other);
+
+            Call(core, "SaveLastOrderNr", "1001");
+            Call(core, "SaveLastOrderNr", "1002");
+            Call(otherCore, "SaveLastOrderNr", "5");
+
+            Assert.Equal("1002", Call(core, "GetLastOrderNr"));
+            Assert.Equal("5", Call(otherCore, "GetLastOrderNr"));
+        }
+    }
+}
