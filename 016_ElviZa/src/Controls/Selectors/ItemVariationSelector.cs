@@ -8,7 +8,6 @@ using System.Linq;
 using Utils.Controls;
 using Utils.Forms;
 using ElviZa.Forms.NonMDI.Item;
-using ElviZa.DAL.TypeClasses;
 
 namespace ElviZa.Controls.Selectors
 {
