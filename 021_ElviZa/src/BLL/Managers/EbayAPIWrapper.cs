@@ -27,6 +27,23 @@ namespace ElviZa.BLL.Utilities
 		}
 
 		/// <summary>
+		/// Lets the context's calls be posted again after a failed connection: up to 10 times, 10 s apart.
+		/// </summary>
+		public static void InitApiCallRetry(ApiContext x_ApiContext)
+		{
+			InitApiCallRetry(x_ApiContext, 10, 10000);
+		}
+
+		/// <summary>
+		/// Lets the context's calls be posted again after a failed connection, up to x_MaxRetries times,
+		/// x_DelayMs milliseconds apart.
+		/// </summary>
+		public static void InitApiCallRetry(ApiContext x_ApiContext, int x_MaxRetries, int x_DelayMs)
+		{
+			x_ApiContext.CallRetry = new CallRetry { MaximumRetries = x_MaxRetries, DelayTime = x_DelayMs };
+		}
+
+		/// <summary>
 		/// The eBay Trading API calls the managers make, through the API context of the signed-in
 		/// session (ApiContext; set when the session signs in).
 		/// </summary>
