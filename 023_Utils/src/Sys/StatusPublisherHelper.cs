@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Threading;
 
 namespace Utils.Sys
@@ -455,6 +456,86 @@ namespace Utils.Sys
                 : x_Severity == StatusMessageSeverities.Warning ? StatusPublisherResult.Negative
                 : StatusPublisherResult.Information;
             UpdateStatus(string.IsNullOrEmpty(x_Details) ? x_Message : x_Message + Environment.NewLine + x_Details, result);
+        }
+
+        /// <summary>
+        /// True when the user has aborted the work through the publisher (false without one).
+        /// </summary>
+        public bool IsAbortedCheckViaException()
+        {
+            return StatusPublisher != null && StatusPublisher.IsCanceled;
+        }
+
+        /// <summary>
+        /// Counts the progress in x_Maximum steps from here on (the "Maybe" members act only when
+        /// there is a publisher).
+        /// </summary>
+        public void SetMaximumMaybe(int x_Maximum)
+        {
+            if (StatusPublisher == null)
+                return;
+            lock (_LockObject)
+            {
+                ProgressTotalCount = x_Maximum;
+                _iCurrentCount = 0;
+            }
+        }
+
+        /// <summary>
+        /// One step further, with the status text of that step.
+        /// </summary>
+        public void IncreaseMaybe(string status)
+        {
+            if (StatusPublisher == null)
+                return;
+            IncreaseProgress(1);
+            if (!string.IsNullOrEmpty(status))
+                UpdateStatus(status);
+        }
+
+        /// <summary>
+        /// An item the connector could not finish: counts it among the errors and publishes its
+        /// message as a warning.
+        /// </summary>
+        public void SetConnectorCurrentDoneMaximumOrWarnIfErrorLimitMaybe(string x_ErrorMsg)
+        {
+            if (StatusPublisher == null)
+                return;
+            ErrorCount++;
+            UpdateStatus(x_ErrorMsg, StatusPublisherResult.Negative);
+        }
+
+        /// <summary>
+        /// Number of items reported through SetConnectorCurrentDoneMaximumOrWarnIfErrorLimitMaybe.
+        /// </summary>
+        public int ErrorCount { get; private set; }
+
+        public void InfoMaybe(string x_Message)
+        {
+            Publish(x_Message);
+        }
+
+        /// <summary>
+        /// Publishes the task now being done (the two further values are not shown).
+        /// </summary>
+        public void SetCurrentTask(string x_Task, object x_Value1, object x_Value2)
+        {
+            Publish(x_Task);
+        }
+
+        public enum PublisherLoggingAction { ALL }
+
+        public enum PublisherLoggingLevel { LOG_WARN }
+
+        /// <summary>
+        /// Publishes a log line of an item: "title: reference: message", a warning for LOG_WARN.
+        /// </summary>
+        public void UpdateLogAction(PublisherLoggingAction x_Action, string x_RefNr, PublisherLoggingLevel x_Level, string x_Message, string x_Title)
+        {
+            if (StatusPublisher == null)
+                return;
+            string text = string.Join(": ", new[] { x_Title, x_RefNr, x_Message }.Where(t => !string.IsNullOrEmpty(t)));
+            UpdateStatus(text, x_Level == PublisherLoggingLevel.LOG_WARN ? StatusPublisherResult.Negative : StatusPublisherResult.Information);
         }
 
         public void CompleteProgress()

@@ -91,5 +91,52 @@ namespace System
         {
             return x_Value as T;
         }
+
+        /// <summary>
+        /// string.Format with the invariant culture.
+        /// </summary>
+        public static string Fi(this string x_Format, params object[] x_Args)
+        {
+            return string.Format(Globalization.CultureInfo.InvariantCulture, x_Format, x_Args);
+        }
+
+        /// <summary>
+        /// The text repeated x_Count times ("" for none).
+        /// </summary>
+        public static string CreateString(this string x_Value, int x_Count)
+        {
+            var sb = new StringBuilder();
+            for (int i = 0; i < x_Count; i++)
+                sb.Append(x_Value);
+            return sb.ToString();
+        }
+
+        /// <summary>
+        /// The translation of a text built at run time, from Utils' translation resource (keyed by
+        /// the text itself); the text as it is when the resource holds none.
+        /// </summary>
+        public static string MLDynamicTranslate(this string x_Text)
+        {
+            if (string.IsNullOrEmpty(x_Text))
+                return x_Text;
+            try
+            {
+                return new Resources.ResourceManager("Utils.CommonTranslations", typeof(SystemStringExtensions).Assembly).GetString(x_Text) ?? x_Text;
+            }
+            catch (Resources.MissingManifestResourceException)
+            {
+                return x_Text;
+            }
+        }
+
+        /// <summary>
+        /// The name a web-service enum value is sent as (its XmlEnum name), else its own name.
+        /// </summary>
+        public static string GetStringValue(this Enum x_Value)
+        {
+            Reflection.FieldInfo field = x_Value.GetType().GetField(x_Value.ToString());
+            var attr = field == null ? null : (Xml.Serialization.XmlEnumAttribute)Attribute.GetCustomAttribute(field, typeof(Xml.Serialization.XmlEnumAttribute));
+            return attr?.Name ?? x_Value.ToString();
+        }
     }
 }
