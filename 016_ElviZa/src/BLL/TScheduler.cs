@@ -242,7 +242,7 @@ namespace ElviZa.BLL
         {
             foreach (TaskInstance inst in mInstances)
             {
-                if (inst.task.TaskName == taskName)
+                if (inst.Task.TaskName == taskName)
                 {
                     return inst;
                 }
@@ -254,7 +254,7 @@ namespace ElviZa.BLL
         {
             foreach (TaskInstance inst in mInstances)
             {
-                if (inst.task.TaskName == taskName)
+                if (inst.Task.TaskName == taskName)
                 {
                     return true;
                 }
@@ -285,7 +285,7 @@ namespace ElviZa.BLL
             // normally, so an exception leaves it in mInstances until a timeout or cancel removes
             // it.
             TaskInstance inst = (TaskInstance)refConst;
-            inst.task.Run();
+            inst.Task.Run();
             mInstances.Remove(inst);
         }
 
@@ -308,7 +308,7 @@ namespace ElviZa.BLL
             // yet.
             for (int i = mInstances.Count - 1; i >= 0; i--)
             {
-                if ((((TaskInstance)mInstances[i]).task.HasName(x_Taskname)))
+                if ((((TaskInstance)mInstances[i]).Task.HasName(x_Taskname)))
                 {
                     mInstances.RemoveAt(i);
                 }
@@ -324,7 +324,7 @@ namespace ElviZa.BLL
         {
             foreach (TaskInstance t in mInstances)
             {
-                if (t.task.HasName(x_Taskname))
+                if (t.Task.HasName(x_Taskname))
                 {
                     return t;
                 }
@@ -344,9 +344,9 @@ namespace ElviZa.BLL
                 // Copies the instances into a list first, because pool threads remove entries from
                 // mInstances while this loop runs.
                 List<TaskInstance> list = new List<TaskInstance>(mInstances.OfType<TaskInstance>());
-                foreach (TaskInstance inst in list.Where(x => x.task.HasName(taskName)))
+                foreach (TaskInstance inst in list.Where(x => x.Task.HasName(taskName)))
                 {
-                    inst.task.CancelTask();
+                    inst.Task.CancelTask();
                 }
 
                 return true;
@@ -425,7 +425,7 @@ namespace ElviZa.BLL
             // Counts over a snapshot, because pool threads can change mInstances during the loop.
             foreach (TaskInstance t in (TaskInstance[])mInstances.ToArray(typeof(TaskInstance)))
             {
-                if (IsEbayTask(t.task.Name))
+                if (IsEbayTask(t.Task.Name))
                     iRunningEbayThreads++;
             }
             return iRunningEbayThreads;
@@ -491,7 +491,7 @@ namespace ElviZa.BLL
                 for (int i = mInstances.Count - 1; i >= 0; i--)
                 {
                     inst = (TaskInstance)mInstances[i];
-                    switch (inst.task.Request)
+                    switch (inst.Task.Request)
                     {
                         case TaskBase.RequestType.CancelTask:
                             AbortTask(inst);
@@ -1007,7 +1007,7 @@ namespace ElviZa.BLL
 
             foreach (TaskInstance t in (TaskInstance[])mInstances.ToArray(typeof(TaskInstance)))
             {
-                list.Add(t.task);
+                list.Add(t.Task);
             }
             return list;
         }
@@ -1018,7 +1018,7 @@ namespace ElviZa.BLL
 
             foreach (TaskInstance t in (TaskInstance[])mInstances.ToArray(typeof(TaskInstance)))
             {
-                taskNames.Add(t.task.Name);
+                taskNames.Add(t.Task.Name);
             }
             return taskNames;
         }

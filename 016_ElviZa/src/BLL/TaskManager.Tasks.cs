@@ -74,3 +74,147 @@ namespace ElviZa.BLL
         }
     }
 }
+
+namespace ElviZa.BLL
+{
+    // What TScheduler asks of its tasks (own code of 016, written from TScheduler's calls).
+    public partial class TaskBase
+    {
+        public enum RequestType
+        {
+            None,
+            StartTask,
+            CancelTask
+        }
+
+        public enum SingleUserMode
+        {
+            None,
+            /// <summary>Starts only while no other task runs.</summary>
+            AloneWithNothing,
+            /// <summary>Starts only while no other task runs or is queued.</summary>
+            ExclusivlyOne
+        }
+
+        /// <summary>
+        /// What is asked of the task: StartTask (a scheduled task to run now), CancelTask (the
+        /// scheduler aborts it on its next tick).
+        /// </summary>
+        public RequestType Request { get; set; }
+
+        public SingleUserMode eSingleUserMode { get; set; }
+
+        /// <summary>
+        /// The task runs on the scheduler's own (timer) thread, not on a pool thread.
+        /// </summary>
+        public bool bRunInMainThread { get; set; }
+
+        /// <summary>
+        /// The task's entry is running.
+        /// </summary>
+        public bool IsRunning { get; private set; }
+
+        public string TaskName
+        {
+            get { return Name; }
+        }
+
+        public bool HasName(string x_Name)
+        {
+            return Name == x_Name;
+        }
+
+        /// <summary>
+        /// Asks the running task to stop: its cancel object is set, and the scheduler aborts it on its
+        /// next tick.
+        /// </summary>
+        public void CancelTask()
+        {
+            Request = RequestType.CancelTask;
+            if (CancelObject != null)
+                CancelObject.Cancel = true;
+        }
+
+        /// <summary>
+        /// Runs the task's entry on the calling thread with the task's RefConst; an error of the entry
+        /// is kept in LastError and thrown on.
+        /// </summary>
+        public void Run()
+        {
+            IsRunning = true;
+            LastRunTime = DateTime.Now;
+            if (Request == RequestType.StartTask)
+                Request = RequestType.None;
+            try
+            {
+                if (Entry != null)
+                {
+                    ThreadWithParameter td = new ThreadWithParameter { RefConst = RefConst };
+                    Entry(ref td);
+                }
+            }
+            catch (Exception e)
+            {
+                LastError = e.Message;
+                throw;
+            }
+            finally
+            {
+                IsRunning = false;
+            }
+        }
+    }
+
+    public partial class TaskInstance
+    {
+        public TaskInstance(TaskBase tb)
+            : this(tb, null)
+        {
+        }
+
+        /// <summary>
+        /// The instance was started (on the calling thread).
+        /// </summary>
+        public bool bRunning { get; set; }
+    }
+
+    public partial class ScheduleTask
+    {
+        public enum ScheduleTimes
+        {
+            Never,
+            Daily
+        }
+
+        /// <summary>
+        /// The task was asked to start (Request is StartTask).
+        /// </summary>
+        public bool HasRequest
+        {
+            get { return Request == RequestType.StartTask; }
+        }
+
+        /// <summary>
+        /// Never while the task has no schedule, else the schedule's kind.
+        /// </summary>
+        public ScheduleTimes Times
+        {
+            get { return Schedule == null ? ScheduleTimes.Never : ScheduleTimes.Daily; }
+        }
+
+        /// <summary>
+        /// The next start after now at the schedule's time of day, as the time since 1 January of
+        /// year 1 (the form TScheduler compares the last run with).
+        /// </summary>
+        public TimeSpan GetAbsoluteNextRunTime
+        {
+            get
+            {
+                DateTime next = DateTime.Today + Schedule.StartTime.TimeOfDay;
+                if (next <= DateTime.Now)
+                    next = next.AddDays(1);
+                return next - new DateTime(1, 1, 1);
+            }
+        }
+    }
+}

@@ -7,7 +7,7 @@ namespace ElviZa.BLL
     /// <summary>
     /// represent a task.
     /// </summary>
-    public class TaskBase
+    public partial class TaskBase
     {
         /// <summary>
         /// indicate the setting of the Task
@@ -172,7 +172,7 @@ namespace ElviZa.BLL
     /// <summary>
     /// Task instance
     /// </summary>
-    public class TaskInstance
+    public partial class TaskInstance
     {
         //thread executing
         private Thread mThread = null;
