@@ -22,6 +22,10 @@ namespace ElviZa.Helpers.Connectors.Payment {
 	public class FMoneyBookersSettings : FBaseDialog{
 		PayPalApiSetting _PaymentSettings;
 		PaymentConnectorBase _Connector;
+		/// <summary>
+		/// Set by Init, so the e-mail field is not checked while the form is filled.
+		/// </summary>
+		bool PreventEmailCheck;
 
 		#region Constructor
 		/// <summary>
