@@ -67,6 +67,14 @@ namespace ElviZa.Helpers.Synchronizers
     }
 
     /// <summary>
+    /// The XML order importer a synchronizer holds (EinsUndEinsShopSynchronizer keeps one in a field;
+    /// no member of it is called).
+    /// </summary>
+    public class OrderXmlImporter
+    {
+    }
+
+    /// <summary>
     /// Kinds of localized texts.
     /// </summary>
     public enum StringTranslation
