@@ -136,20 +136,20 @@ namespace ElviZa.Controls.Selectors
 
 			_DataSource = new List<PickListWorkflowEntity>();
 
-			PickListWorkflowHandler wfHandler = new PickListWorkflowHandler();
+			ElviZa.BLL.Managers.PickListManager wfHandler = new ElviZa.BLL.Managers.PickListManager(null);
 			
 
 			Infragistics.Win.ValueListItem item = null;
 
 			this.cbo.ValueList.ValueListItems.Clear();
 
-			foreach (PickListWorkflowEntity n in wfHandler.GetPickListWorkflows(x_PickListType))
+			foreach (PickListWorkflowEntity n in wfHandler.LoadWorkflows(x_PickListType))
 			{
 				_DataSource.Add(n);
 
 				item = new Infragistics.Win.ValueListItem();
-				item.DataValue = n.DBID;
-				item.DisplayText = n.Name;
+				item.DataValue = n.ID;
+				item.DisplayText = n.Caption;
 
 				this.cbo.ValueList.ValueListItems.Add(item);
 			}
@@ -179,11 +179,11 @@ namespace ElviZa.Controls.Selectors
 			{
 				if ( _DataSource != null )
 				{
-					var workflow = _DataSource.Where(x => x.DBID == value).FirstOrDefault();
+					var workflow = _DataSource.Where(x => x.ID == value).FirstOrDefault();
 					
 					if ( workflow != null )
 					{
-						cbo.Value = workflow.DBID;
+						cbo.Value = workflow.ID;
 					}
 				}
 			}
