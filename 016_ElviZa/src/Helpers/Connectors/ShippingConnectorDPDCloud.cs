@@ -112,7 +112,7 @@ namespace ElviZa.Helpers.Connectors
 									zipCode = x_Shipment.ShippingAddress.PostalCode,
 									city = x_Shipment.ShippingAddress.CityName,
 									phone = x_Shipment.ShippingAddress.Phone,
-									email = x_Shipment.ShippingAddress.EMail,
+									email = x_Shipment.ShippingAddress.Email,
 									internet = x_Shipment.Order.BuyerUserId,
 
 									customerID = string.Empty,
