@@ -46,13 +46,11 @@ namespace ElviZa.Helpers.Synchronizers.Magento
         public void AddMagentoChildCategories(catalogCategoryEntity x_MagentoChildCategory)
         {
             MagentoCategory magentoChildCat = new MagentoCategory();
-            // int.Parse throws on a non-numeric id, level or parent id from the service, and that
-            // stops the rest of the load.
-            magentoChildCat.ID = int.Parse(x_MagentoChildCategory.category_id);
-            magentoChildCat.Is_Active = x_MagentoChildCategory.is_active ? 1 : 0;
-            magentoChildCat.Level = int.Parse(x_MagentoChildCategory.level);
+            magentoChildCat.ID = x_MagentoChildCategory.category_id;
+            magentoChildCat.Is_Active = x_MagentoChildCategory.is_active != 0 ? 1 : 0;
+            magentoChildCat.Level = x_MagentoChildCategory.level;
             magentoChildCat.Name = x_MagentoChildCategory.name;
-            magentoChildCat.ParentID = int.Parse(x_MagentoChildCategory.parent_id);
+            magentoChildCat.ParentID = x_MagentoChildCategory.parent_id;
             magentoChildCat.Position = x_MagentoChildCategory.position;
 
             _MagentoCategories.Add(magentoChildCat);
