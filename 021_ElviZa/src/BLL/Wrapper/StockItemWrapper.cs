@@ -93,29 +93,7 @@ namespace ElviZa.BLL.Wrapper {
 
 
 
-	/// <summary>
-	/// delivers bussiness objects
-	/// </summary>
-	public partial class StockItemWrapper : EntityWrapperBase {
-		public StockItemWrapper(StockItemEntity x_Entity) : base(x_Entity) {
-		}
-
-
-		/// <summary>
-		/// NEW unified data model
-		/// </summary>
-		public StockItemEntity StockItem
-		{
-			get { return _Entity as StockItemEntity; }
-		}
-
-
-		public CarPartsCompatibilityData CarPartsComptibilityData
-		{
-			get { return new CarPartsCompatibilityData(StockItem.CarPartsComptibilityData); }
-			set { StockItem.CarPartsComptibilityData = value.GetXml(); }
-		}
-
+	public partial class StockItemWrapper {
 		#region Variation Specifications
 
 		/// <summary>
