@@ -91,8 +91,8 @@ namespace ElviZa.DAL.DatabaseSpecific {
 		
 		/// <summary>Inits CompanyInfoEntity's mappings</summary>
 		private void InitCompanyInfoEntityMappings() {
-			// The count 29 must match the field indexes 0 through 28 below.
-			this.AddElementMapping("CompanyInfoEntity", "AUCTIONSTUDIO", @"Default", "CompanyInfo", 29, 0);
+			// The count 30 must match the field indexes 0 through 29 below.
+			this.AddElementMapping("CompanyInfoEntity", "AUCTIONSTUDIO", @"Default", "CompanyInfo", 30, 0);
 			// This table's generator follows a different naming scheme, COMPANYINFO_ID_GEN, so the
 			// name has to be kept exactly as it exists in the database.
 			this.AddElementFieldMapping("CompanyInfoEntity", "ID", "ID", false, "Integer", 0, 0, 0, false, "COMPANYINFO_ID_GEN", null, typeof(System.Int32), 0);
@@ -127,6 +127,7 @@ namespace ElviZa.DAL.DatabaseSpecific {
 			this.AddElementFieldMapping("CompanyInfoEntity", "SalesTaxAccountNr", "SalesTaxAccountNr", true, "VarChar", 50, 0, 0, false, "", null, typeof(System.String), 26);
 			this.AddElementFieldMapping("CompanyInfoEntity", "CommercialRegisterNr", "CommercialRegisterNr", true, "VarChar", 50, 0, 0, false, "", null, typeof(System.String), 27);
 			this.AddElementFieldMapping("CompanyInfoEntity", "LogoImageDBID", "LogoImageDBID", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 28);
+			this.AddElementFieldMapping("CompanyInfoEntity", "ERPCode", "ERPCode", true, "VarChar", 50, 0, 0, false, "", null, typeof(System.String), 29);
 		}
 		
 		/// <summary>Inits CurrencyExchangeRateEntity's mappings</summary>

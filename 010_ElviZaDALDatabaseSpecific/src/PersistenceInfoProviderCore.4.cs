@@ -15,7 +15,7 @@ namespace ElviZa.DAL.DatabaseSpecific
 		private void InitDocumentEntityMappings()
 		{
 			// Create elements to map.
-			this.AddElementMapping("DocumentEntity", @"AUCTIONSTUDIO", @"Default", "apOrders", 208, 0);
+			this.AddElementMapping("DocumentEntity", @"AUCTIONSTUDIO", @"Default", "apOrders", 209, 0);
 			// The 204 passed to AddElementMapping is the field count, and it must equal the number
 			// of field mappings below, indexed 0 to 203. The last argument on every line is that
 			// field's index. It must match the field's position in the entity's field list and
@@ -319,6 +319,7 @@ namespace ElviZa.DAL.DatabaseSpecific
 			this.AddElementFieldMapping("DocumentEntity", "StorageLocationPrefix", "StorageLocationPrefix", true, "VarChar", 20, 0, 0, false, "", null, typeof(System.String), 205);
 			this.AddElementFieldMapping("DocumentEntity", "PickListDBID", "PickListDBID", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 206);
 			this.AddElementFieldMapping("DocumentEntity", "Status", "Status", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 207);
+			this.AddElementFieldMapping("DocumentEntity", "ShippingOption", "ShippingOption", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 208);
 		}
 	}
 }

@@ -125,12 +125,12 @@ namespace ElviZa.DAL.DatabaseSpecific
 		}
 		
 		/// <summary>
-		/// Registers the Parcels table with 12 fields. Unlike the newsletter tables, its key is a
+		/// Registers the Parcels table with 14 fields. Unlike the newsletter tables, its key is a
 		/// 32-bit Integer.
 		/// </summary>
 		private void InitParcelEntityMappings()
 		{
-			this.AddElementMapping("ParcelEntity", @"AUCTIONSTUDIO", @"Default", @"Parcels", 13, 0);
+			this.AddElementMapping("ParcelEntity", @"AUCTIONSTUDIO", @"Default", @"Parcels", 14, 0);
 			// Int32 key from PARCELS_ID_GEN. ParcelSNTransMappings.ParcelDBID uses the same Int32
 			// type.
 			this.AddElementFieldMapping("ParcelEntity", "ID", "ID", false, "Integer", 0, 0, 0, false, "PARCELS_ID_GEN", null, typeof(System.Int32), (int)ParcelFieldIndex.ID);
@@ -152,6 +152,7 @@ namespace ElviZa.DAL.DatabaseSpecific
 			// BulkFreightCode is limited to 10 characters.
 			this.AddElementFieldMapping("ParcelEntity", "BulkFreightCode", "BulkFreightCode", true, "VarChar", 10, 0, 0, false, "", null, typeof(System.String), (int)ParcelFieldIndex.BulkFreightCode);
 			this.AddElementFieldMapping("ParcelEntity", "ProcessorCalc", "ProcessorCalc", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), (int)ParcelFieldIndex.ProcessorCalc);
+			this.AddElementFieldMapping("ParcelEntity", "ShippingDate", "ShippingDate", true, "TimeStamp", 0, 0, 0, false, "", null, typeof(System.DateTime), (int)ParcelFieldIndex.ShippingDate);
 		}
 		
 		/// <summary>

@@ -424,6 +424,8 @@ namespace ElviZa.DAL
 		PickListDBID,
 		///<summary>Status</summary>
 		Status,
+		///<summary>ShippingOption</summary>
+		ShippingOption,
 		///<summary>DontSendAutoEmails</summary>
 		DontSendAutoEmails,
 		///<summary>HasBuyerMessage</summary>
@@ -911,6 +913,8 @@ namespace ElviZa.DAL
 		CommercialRegisterNr,
 		///<summary>LogoImageDBID</summary>
 		LogoImageDBID,
+		///<summary>ERPCode. </summary>
+		ERPCode,
 		/// <summary>This is not a real field. It is only used to identify the amount of fields. This isn't supposed to be used together with the I***** classes</summary>
 		AmountOfFields,
 	}
@@ -1416,6 +1420,8 @@ namespace ElviZa.DAL
 		PickListDBID,
 		///<summary>Status. </summary>
 		Status,
+		///<summary>ShippingOption. </summary>
+		ShippingOption,
 		/// <summary>This is not a real field. It is only used to identify the amount of fields. This isn't supposed to be used together with the I***** classes</summary>
 		AmountOfFields,
 	}

@@ -668,6 +668,7 @@ namespace ElviZa.DAL
 		StorageLocationPrefix,
 		PickListDBID,
 		Status,
+		ShippingOption,
 		TriggerExecuted_Custom1,
 		TriggerExecuted_Custom2,
 		TriggerExecuted_Custom3,

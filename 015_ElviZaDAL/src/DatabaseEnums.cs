@@ -65,6 +65,10 @@ namespace ElviZa.DAL
 		Addresstype,
 		///<summary>Structure. </summary>
 		Structure,
+		///<summary>Email. </summary>
+		Email,
+		///<summary>Name2. </summary>
+		Name2,
 		/// <summary>Number of fields in Address. </summary>
 		AmountOfFields
 	}

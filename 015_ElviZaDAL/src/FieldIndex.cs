@@ -1248,6 +1248,8 @@ namespace ElviZa.DAL
 		/// Amount of enum elements
 		///<summary>ProcessorCalc. </summary>
 		ProcessorCalc,
+		///<summary>ShippingDate. </summary>
+		ShippingDate,
 		/// </summary>
 		AmountOfFields
 	}

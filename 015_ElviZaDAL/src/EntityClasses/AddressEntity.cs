@@ -64,6 +64,21 @@ namespace ElviZa.DAL.EntityClasses
 			set { SetValue((int)AddressFieldIndex.Structure, value); }
 		}
 
+
+		/// <summary>The Email property of the Entity Address</summary>
+		public virtual System.String Email
+		{
+			get { return (System.String)GetValue((int)AddressFieldIndex.Email, true); }
+			set { SetValue((int)AddressFieldIndex.Email, value); }
+		}
+
+		/// <summary>The Name2 property of the Entity Address</summary>
+		public virtual System.String Name2
+		{
+			get { return (System.String)GetValue((int)AddressFieldIndex.Name2, true); }
+			set { SetValue((int)AddressFieldIndex.Name2, value); }
+		}
+
 		/// <summary>Static meta-data storage for navigator related information</summary>
 		protected class AddressEntityStaticMetaData : EntityStaticMetaDataBase
 		{

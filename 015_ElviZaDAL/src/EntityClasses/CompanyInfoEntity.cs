@@ -38,6 +38,14 @@ namespace ElviZa.DAL.EntityClasses
 			public static readonly string Dbuser = "Dbuser";
 		}
 
+
+		/// <summary>The ERPCode property of the Entity CompanyInfo</summary>
+		public virtual System.String ERPCode
+		{
+			get { return (System.String)GetValue((int)CompanyInfoFieldIndex.ERPCode, true); }
+			set { SetValue((int)CompanyInfoFieldIndex.ERPCode, value); }
+		}
+
 		/// <summary>Static meta-data storage for navigator related information</summary>
 		protected class CompanyInfoEntityStaticMetaData : EntityStaticMetaDataBase
 		{

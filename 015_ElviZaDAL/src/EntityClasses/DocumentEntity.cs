@@ -2204,6 +2204,13 @@ namespace ElviZa.DAL.EntityClasses
 			set { SetValue((int)DocumentFieldIndex.Status, value); }
 		}
 
+		/// <summary>The ShippingOption property of the Entity Document</summary>
+		public virtual ElviZa.DAL.TypeClasses.ShippingOption ShippingOption
+		{
+			get { return (ElviZa.DAL.TypeClasses.ShippingOption)GetValue((int)DocumentFieldIndex.ShippingOption, true); }
+			set { SetValue((int)DocumentFieldIndex.ShippingOption, value); }
+		}
+
 		/// <summary>Static meta-data storage for navigator related information</summary>
 		protected class DocumentEntityStaticMetaData : EntityStaticMetaDataBase
 		{

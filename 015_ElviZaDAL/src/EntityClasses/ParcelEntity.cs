@@ -48,6 +48,14 @@ namespace ElviZa.DAL.EntityClasses
 			set { SetValue((int)ParcelFieldIndex.ProcessorCalc, value); }
 		}
 
+
+		/// <summary>The ShippingDate property of the Entity Parcel</summary>
+		public virtual System.Nullable<System.DateTime> ShippingDate
+		{
+			get { return (System.Nullable<System.DateTime>)GetValue((int)ParcelFieldIndex.ShippingDate, false); }
+			set { SetValue((int)ParcelFieldIndex.ShippingDate, value); }
+		}
+
 		/// <summary>Static meta-data storage for navigator related information</summary>
 		protected class ParcelEntityStaticMetaData : SD.LLBLGen.Pro.ORMSupportClasses.EntityCore<SD.LLBLGen.Pro.ORMSupportClasses.IEntityFields2>.EntityStaticMetaDataBase
 		{

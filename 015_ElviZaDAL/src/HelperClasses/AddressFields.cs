@@ -210,5 +210,17 @@ namespace ElviZa.DAL.HelperClasses
 			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(AddressFieldIndex.Structure); }
 		}
 
+		/// <summary>Creates a new AddressEntity.Email field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 Email
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(AddressFieldIndex.Email); }
+		}
+
+		/// <summary>Creates a new AddressEntity.Name2 field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 Name2
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(AddressFieldIndex.Name2); }
+		}
+
 	}
 }

@@ -1409,6 +1409,12 @@ namespace ElviZa.DAL.HelperClasses
 			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(ApOrdersFieldIndex.Status); }
 		}
 
+		/// <summary>Creates a new ApOrdersEntity.ShippingOption field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 ShippingOption
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(ApOrdersFieldIndex.ShippingOption); }
+		}
+
 		/// <summary>Creates a new ApOrdersEntity.OrdersConfigParts field instance</summary>
 		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 OrdersConfigParts
 		{

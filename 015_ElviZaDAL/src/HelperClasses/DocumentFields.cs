@@ -437,5 +437,11 @@ namespace ElviZa.DAL.HelperClasses
 			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(DocumentFieldIndex.Status); }
 		}
 
+		/// <summary>Creates a new DocumentEntity.ShippingOption field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 ShippingOption
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(DocumentFieldIndex.ShippingOption); }
+		}
+
 	}
 }

@@ -65,6 +65,12 @@ namespace ElviZa.DAL.HelperClasses
 		public static EntityField2 CommercialRegisterNr		{ get { return ModelInfoProviderSingleton.GetInstance().CreateField2(CompanyInfoFieldIndex.CommercialRegisterNr);}}
 		/// <summary>Creates a new CompanyInfoEntity.LogoImageDBID field instance</summary>
 		public static EntityField2 LogoImageDBID		{ get { return ModelInfoProviderSingleton.GetInstance().CreateField2(CompanyInfoFieldIndex.LogoImageDBID);}}
+		/// <summary>Creates a new CompanyInfoEntity.ERPCode field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 ERPCode
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(CompanyInfoFieldIndex.ERPCode); }
+		}
+
 	}
 	
 	

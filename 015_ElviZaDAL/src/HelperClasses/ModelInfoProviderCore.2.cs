@@ -169,6 +169,7 @@ namespace ElviZa.DAL.HelperClasses
 			base.AddElementFieldInfo("CompanyInfoEntity", "CommercialRegisterNr", typeof(string), false, false, false, true, 27, 50, 0, 0);
 			// The logo is referenced by a nullable foreign key rather than being stored inline.
 			base.AddElementFieldInfo("CompanyInfoEntity", "LogoImageDBID", typeof(int), false, true, false, true, 28, 0, 0, 0);
+			base.AddElementFieldInfo("CompanyInfoEntity", "ERPCode", typeof(System.String), false, false, false, true, (int)CompanyInfoFieldIndex.ERPCode, 50, 0, 0);
 		}
 		/// <summary>Initializes the provider's type info list.</summary>
 		private void InitCurrencyExchangeRateEntityInfo()

@@ -294,6 +294,7 @@ namespace ElviZa.DAL.HelperClasses
 			base.AddElementFieldInfo("DocumentEntity", "StorageLocationPrefix", typeof(System.String), false, false, false, true, (int)DocumentFieldIndex.StorageLocationPrefix, 20, 0, 0);
 			base.AddElementFieldInfo("DocumentEntity", "PickListDBID", typeof(System.Int32), false, false, false, true, (int)DocumentFieldIndex.PickListDBID, 0, 0, 0);
 			base.AddElementFieldInfo("DocumentEntity", "Status", typeof(System.Int32), false, false, false, true, (int)DocumentFieldIndex.Status, 0, 0, 0);
+			base.AddElementFieldInfo("DocumentEntity", "ShippingOption", typeof(ElviZa.DAL.TypeClasses.ShippingOption), false, false, false, true, (int)DocumentFieldIndex.ShippingOption, 0, 0, 0);
 		}
 	}
 }

@@ -272,6 +272,7 @@ namespace ElviZa.DAL.HelperClasses
 			AddElementFieldInfo("ParcelEntity", "Weight", typeof(System.Decimal), false, false, false, true,  10, 0, 4, 18);
 			AddElementFieldInfo("ParcelEntity", "BulkFreightCode", typeof(System.String), false, false, false, true,  11, 10, 0, 0);
 			AddElementFieldInfo("ParcelEntity", "ProcessorCalc", typeof(System.Int32), false, false, false, true, (int)ParcelFieldIndex.ProcessorCalc, 0, 0, 0);
+			AddElementFieldInfo("ParcelEntity", "ShippingDate", typeof(System.Nullable<System.DateTime>), false, false, false, true, (int)ParcelFieldIndex.ShippingDate, 0, 0, 0);
 		}
 
 		/// <summary>

@@ -90,5 +90,11 @@ namespace ElviZa.DAL.HelperClasses
 			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(ParcelFieldIndex.ProcessorCalc); }
 		}
 
+		/// <summary>Creates a new ParcelEntity.ShippingDate field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 ShippingDate
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(ParcelFieldIndex.ShippingDate); }
+		}
+
 	}
 }

@@ -1404,5 +1404,11 @@ namespace ElviZa.DAL.HelperClasses
 		{
 			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(VendorOrderFieldIndex.Status); }
 		}
+
+		/// <summary>Creates a new VendorOrderEntity.ShippingOption field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 ShippingOption
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(VendorOrderFieldIndex.ShippingOption); }
+		}
 	}
 }

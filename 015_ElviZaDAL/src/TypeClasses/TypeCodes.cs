@@ -109,6 +109,15 @@ namespace ElviZa.DAL.TypeClasses
 		Deleted
 	}
 
+	/// <summary>Delivery option of an order (Document.ShippingOption).</summary>
+	public enum ShippingOption
+	{
+		Default = 0,
+		Night,
+		Saturday,
+		NextMorning
+	}
+
 	/// <summary>When an item is listed (ScheduleType).</summary>
 	public enum ItemScheduleType
 	{
