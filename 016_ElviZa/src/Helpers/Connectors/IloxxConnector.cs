@@ -5,6 +5,7 @@ using System.Text;
 
 using ElviZa.iloxxWebservice;
 using ElviZa.DAL.EntityClasses;
+using ElviZa.DAL.TypeClasses;
 using Utils.DataManipulation;
 
 namespace ElviZa.Helpers.Connectors
