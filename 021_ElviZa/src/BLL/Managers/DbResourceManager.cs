@@ -41,29 +41,6 @@ namespace ElviZa.BLL.Managers
         public DbResourceManager(EbaySessionManager x_EbaySessionManager)
         {
         }
-
-        private string _ResourceGroup;
-
-        /// <summary>
-        /// The resources of one group (e.g. a control's full type name), read with GetResString.
-        /// </summary>
-        public DbResourceManager(string x_ResourceGroup)
-        {
-            _ResourceGroup = x_ResourceGroup;
-        }
-
-        /// <summary>
-        /// The display text of the group's resource named x_Key (all sites: 0); x_Default when the group holds none.
-        /// </summary>
-        public string GetResString(string x_Key, string x_Default)
-        {
-            DbResourceItemCollection items = GetResources(_ResourceGroup, 0);
-            if (items != null)
-                foreach (DbResourceItem item in items)
-                    if (item.ResourceName == x_Key)
-                        return item.DisplayName;
-            return x_Default;
-        }
         #endregion
 
         #region GetResources
