@@ -47,6 +47,24 @@ namespace ElviZa.Config.Data
     [MethodImpl(MethodImplOptions.NoInlining)]
     public EbayDetailsData(SiteCodeType x_Site, ShippingLocationDetailsType[] x_ShippingLocations, ShippingServiceDetailsType[] x_ShippingServices, PaymentOptionDetailsType[] x_PaymentOptions, ShippingCarrierDetailsType[] x_ShippingCarrierDetails, ReturnPolicyDetailsType x_ReturnPolicyDetails, RegionDetailsType[] x_RegionDetails, ListingStartPriceDetailsType[] x_ListingStartPriceDetails, ItemSpecificDetailsType[] x_ItemSpecificDetails, VariationDetailsType x_VariationDetails)
     {
+      _SiteCode = x_Site;
+      _ShippingLocationDetails = ToList(x_ShippingLocations);
+      _ShippingServiceDetails = ToList(x_ShippingServices);
+      _PaymentOptionDeatils = ToList(x_PaymentOptions);
+      _ShippingCarrierDetails = ToList(x_ShippingCarrierDetails);
+      _ReturnPolicyDetails = x_ReturnPolicyDetails;
+      _RegionDetails = ToList(x_RegionDetails);
+      _ListingStartPriceDetails = ToList(x_ListingStartPriceDetails);
+      _ItemSpecificDetails = ToList(x_ItemSpecificDetails);
+      _VariationDetails = x_VariationDetails;
+    }
+
+    /// <summary>
+    /// A list of the array's entries; null stays null.
+    /// </summary>
+    private static List<T> ToList<T>(T[] x_Array)
+    {
+      return x_Array == null ? null : new List<T>(x_Array);
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -60,11 +78,12 @@ namespace ElviZa.Config.Data
       [MethodImpl(MethodImplOptions.NoInlining)]
       get
       {
-        return null;
+        return _ShippingLocationDetails;
       }
       [MethodImpl(MethodImplOptions.NoInlining)]
       set
       {
+        _ShippingLocationDetails = value;
       }
     }
 
@@ -73,11 +92,12 @@ namespace ElviZa.Config.Data
       [MethodImpl(MethodImplOptions.NoInlining)]
       get
       {
-        return null;
+        return _ShippingServiceDetails;
       }
       [MethodImpl(MethodImplOptions.NoInlining)]
       set
       {
+        _ShippingServiceDetails = value;
       }
     }
 
@@ -90,11 +110,12 @@ namespace ElviZa.Config.Data
       [MethodImpl(MethodImplOptions.NoInlining)]
       get
       {
-        return null;
+        return _PaymentOptionDeatils;
       }
       [MethodImpl(MethodImplOptions.NoInlining)]
       set
       {
+        _PaymentOptionDeatils = value;
       }
     }
 
@@ -103,11 +124,12 @@ namespace ElviZa.Config.Data
       [MethodImpl(MethodImplOptions.NoInlining)]
       get
       {
-        return null;
+        return _ShippingCarrierDetails;
       }
       [MethodImpl(MethodImplOptions.NoInlining)]
       set
       {
+        _ShippingCarrierDetails = value;
       }
     }
 
@@ -116,11 +138,12 @@ namespace ElviZa.Config.Data
       [MethodImpl(MethodImplOptions.NoInlining)]
       get
       {
-        return null;
+        return _ReturnPolicyDetails;
       }
       [MethodImpl(MethodImplOptions.NoInlining)]
       set
       {
+        _ReturnPolicyDetails = value;
       }
     }
 
@@ -129,11 +152,12 @@ namespace ElviZa.Config.Data
       [MethodImpl(MethodImplOptions.NoInlining)]
       get
       {
-        return null;
+        return _RegionDetails;
       }
       [MethodImpl(MethodImplOptions.NoInlining)]
       set
       {
+        _RegionDetails = value;
       }
     }
 
@@ -142,11 +166,12 @@ namespace ElviZa.Config.Data
       [MethodImpl(MethodImplOptions.NoInlining)]
       get
       {
-        return null;
+        return _ListingStartPriceDetails;
       }
       [MethodImpl(MethodImplOptions.NoInlining)]
       set
       {
+        _ListingStartPriceDetails = value;
       }
     }
 
@@ -155,11 +180,12 @@ namespace ElviZa.Config.Data
       [MethodImpl(MethodImplOptions.NoInlining)]
       get
       {
-        return null;
+        return _ItemSpecificDetails;
       }
       [MethodImpl(MethodImplOptions.NoInlining)]
       set
       {
+        _ItemSpecificDetails = value;
       }
     }
 
@@ -168,11 +194,12 @@ namespace ElviZa.Config.Data
       [MethodImpl(MethodImplOptions.NoInlining)]
       get
       {
-        return null;
+        return _VariationDetails;
       }
       [MethodImpl(MethodImplOptions.NoInlining)]
       set
       {
+        _VariationDetails = value;
       }
     }
 
@@ -185,11 +212,12 @@ namespace ElviZa.Config.Data
       [MethodImpl(MethodImplOptions.NoInlining)]
       get
       {
-        return default(SiteCodeType);
+        return _SiteCode;
       }
       [MethodImpl(MethodImplOptions.NoInlining)]
       set
       {
+        _SiteCode = value;
       }
     }
 
@@ -201,11 +229,12 @@ namespace ElviZa.Config.Data
       [MethodImpl(MethodImplOptions.NoInlining)]
       get
       {
-        return null;
+        return _ListingFeatures;
       }
       [MethodImpl(MethodImplOptions.NoInlining)]
       set
       {
+        _ListingFeatures = value;
       }
     }
   }

@@ -213,12 +213,12 @@ namespace ElviZa.Config.Data
         /// Plain double with no range check; zero, negative and fractional values are all stored
         /// unchanged.
         /// </summary>
-        public double IncreaseSalePrices
+        public decimal IncreaseSalePrices
         {
             get; set;
         }
 
-        public double IncreaseCostPrices
+        public decimal IncreaseCostPrices
         {
             get; set;
         }
@@ -260,7 +260,15 @@ namespace ElviZa.Config.Data
         /// Defaults to the null character when not set; callers should not assume a usable
         /// separator.
         /// </summary>
-        public char CommodityGroupSeperator
+        public string CommodityGroupSeperator
+        {
+            get; set;
+        }
+
+        /// <summary>
+        /// Folder the import reads the pictures of the stock items from.
+        /// </summary>
+        public string ImageLocation
         {
             get; set;
         }
