@@ -55,8 +55,8 @@ namespace ElviZa.Controls.Selectors
 			{
 				_NullText = "Status";
 
-				this.cbo.ValueMember = "DBID";
-				this.cbo.DisplayMember = "Name";
+				this.cbo.ValueMember = "ID";
+				this.cbo.DisplayMember = "Caption";
 				this.cbo.NullText = _NullText;
 
 				cbo.DataSource = _DataSource;
