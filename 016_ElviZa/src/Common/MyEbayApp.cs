@@ -658,9 +658,9 @@ namespace ElviZa.Common
 					// shown.
 					if (frm.Visible)
 					{
-						if (frm is IDataViewsBase)
+						if (frm is IRefreshContent)
 						{
-							(frm as IDataViewsBase).EntityView.RefreshView();
+							(frm as IRefreshContent).RefreshContent(false);
 						}
 						if (frm is FMdiAppOrders)
 						{
