@@ -3,6 +3,8 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using ElviZa.Config.Data;
+using ElviZa.DAL.DatabaseSpecific;
+using ElviZa.DAL.EntityClasses;
 using ElviZa.Tests.BLL;
 using ElviZa.Tests.DAL;
 using Xunit;
@@ -66,6 +68,30 @@ namespace ElviZa.Tests.Sync
 
             Assert.Equal("1002", Call(core, "GetLastOrderNr"));
             Assert.Equal("5", Call(otherCore, "GetLastOrderNr"));
+        }
+
+        [Fact]
+        public void TheUploadDataOfAStockItemCarriesItsPackageAndItsTextsAndPricePerSite()
+        {
+            BllTestDatabase.Use(_db);
+            var item = new StockItemEntity { EnvID = 1, RefCode = "SKU-18", Title = "Lamp", Stock = 4, Width = 20, Weight = 750 };
+            using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+                adapter.SaveEntity(item, true);
+            item.StockItemDetails.Add(new StockItemDetailEntity { SiteID = 77, Title = "Lampe", SalesPriceGross = 19.90m });
+
+            Assembly program = LoadProgram();
+            Type dataType = program.GetType("ElviZa.Helpers.Synchronizers.Commands.UploadItemCommandData");
+            object cache = Activator.CreateInstance(program.GetType("ElviZa.Helpers.ManufacturersCache"));
+            var commands = (System.Collections.IList)dataType.GetMethod("Create").Invoke(null, new object[]
+                { item, new ShopConnectorStockItemMappingsEntity(), null, new SynchronizerSetting(), cache, null, false, false, null });
+
+            object data = Assert.Single(commands.Cast<object>());
+            Assert.Equal("SKU-18", dataType.GetProperty("RefCode").GetValue(data));
+            Assert.Equal(4, dataType.GetProperty("Stock").GetValue(data));
+            Assert.Equal(750.0, dataType.GetProperty("Weight").GetValue(data));
+            object site = Call(data, "GetSiteData", 77);
+            Assert.Equal("Lampe", site.GetType().GetProperty("Title").GetValue(site));
+            Assert.Equal(19.90m, site.GetType().GetProperty("Price").GetValue(site));
         }
     }
 }

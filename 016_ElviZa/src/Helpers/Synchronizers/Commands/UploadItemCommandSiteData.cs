@@ -114,7 +114,24 @@ namespace ElviZa.Helpers.Synchronizers.Commands
         /// <returns></returns>
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public static UploadItemCommandSiteData Create(StockItemEntity x_Si, StockItemDetailEntity x_Sid, SynchronizerSetting x_Settings, GPRSDataProcessor x_GPRS) { return default(UploadItemCommandSiteData); }
+        public static UploadItemCommandSiteData Create(StockItemEntity x_Si, StockItemDetailEntity x_Sid, SynchronizerSetting x_Settings, GPRSDataProcessor x_GPRS)
+        {
+            // The texts and the price of the stock item's detail row of one site.
+            var res = new UploadItemCommandSiteData();
+            res.Title = x_Sid.Title;
+            res.ShortDescr = x_Sid.DescrShort;
+            res.Descr = x_Sid.Descr;
+            res.Price = x_Sid.SalesPriceGross;
+            res.Currency = x_Sid.Currency;
+            res.B2BPrice = x_Si.BusinessPrice;
+            res.B2BCurrency = x_Sid.Currency;
+            res.MetaTitle = x_Sid.MetaTitle;
+            res.MetaDescr = x_Sid.MetaDescr;
+            res.MetaKeywords = x_Sid.MetaKeywords;
+            res.Keywords = x_Sid.Keywords;
+            res.AmazonMainCategory = x_Sid.AmazonMainCategory;
+            return res;
+        }
 
         /// <summary>
         /// The parameterless constructor leaves every field at its default: decimals at zero,
@@ -141,11 +158,12 @@ namespace ElviZa.Helpers.Synchronizers.Commands
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return default(decimal);
+                return _Price;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
+                _Price = value;
             }
         }
 
@@ -162,11 +180,12 @@ namespace ElviZa.Helpers.Synchronizers.Commands
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return default(decimal);
+                return _B2BPrice;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
+                _B2BPrice = value;
             }
         }
 
@@ -183,11 +202,12 @@ namespace ElviZa.Helpers.Synchronizers.Commands
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return default(CurrencyCodeType);
+                return _B2BCurrency;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
+                _B2BCurrency = value;
             }
         }
         /// <summary>
@@ -198,11 +218,12 @@ namespace ElviZa.Helpers.Synchronizers.Commands
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return default(string);
+                return _Title;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
+                _Title = value;
             }
         }
         /// <summary>
@@ -214,11 +235,12 @@ namespace ElviZa.Helpers.Synchronizers.Commands
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return default(string);
+                return _ShortDescr;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
+                _ShortDescr = value;
             }
         }
         /// <summary>
@@ -229,11 +251,12 @@ namespace ElviZa.Helpers.Synchronizers.Commands
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return default(string);
+                return _Descr;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
+                _Descr = value;
             }
         }
 
@@ -249,11 +272,12 @@ namespace ElviZa.Helpers.Synchronizers.Commands
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return default(CurrencyCodeType);
+                return _Currency;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
+                _Currency = value;
             }
         }
         /// <summary>
@@ -267,11 +291,12 @@ namespace ElviZa.Helpers.Synchronizers.Commands
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return default(string);
+                return _MetaTitle;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
+                _MetaTitle = value;
             }
         }
         /// <summary>
@@ -283,11 +308,12 @@ namespace ElviZa.Helpers.Synchronizers.Commands
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return default(string);
+                return _MetaDescr;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
+                _MetaDescr = value;
             }
         }
         /// <summary>
@@ -299,11 +325,12 @@ namespace ElviZa.Helpers.Synchronizers.Commands
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return default(string);
+                return _MetaKeywords;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
+                _MetaKeywords = value;
             }
         }
         /// <summary>
@@ -315,11 +342,12 @@ namespace ElviZa.Helpers.Synchronizers.Commands
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return default(string);
+                return _Keywords;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
+                _Keywords = value;
             }
         }
         /// <summary>
@@ -333,11 +361,12 @@ namespace ElviZa.Helpers.Synchronizers.Commands
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return default(string);
+                return _AmazonMainCategory;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
+                _AmazonMainCategory = value;
             }
         }
         /// <summary>
@@ -351,11 +380,12 @@ namespace ElviZa.Helpers.Synchronizers.Commands
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return default(Dictionary<string, object>);
+                return _AdditionalAmazonData;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
+                _AdditionalAmazonData = value;
             }
         }
         /// <summary>
@@ -369,11 +399,12 @@ namespace ElviZa.Helpers.Synchronizers.Commands
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return default(NameValueListCollection<string>);
+                return _CustomItemSpecifics;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
+                _CustomItemSpecifics = value;
             }
         }
         #endregion
