@@ -384,6 +384,11 @@ namespace ElviZa.Helpers.TemplateEngine
 
 		#endregion // Klassenvariablen
 
+		public VelocityExportDocumentsContainer(List<int> x_DBIDsToExport)
+			: base(x_DBIDsToExport)
+		{
+		}
+
 		/// <summary>
 		/// An empty ID list returns null, which LoadNextBlock treats as no rows. Rows come back
 		/// ordered by ID ascending, not in the order of x_DBIDs.
@@ -427,6 +432,11 @@ namespace ElviZa.Helpers.TemplateEngine
 
 	public partial class VelocityExportStockItemsContainer : VelocityExportDataContainerBase<VelocityStockRowInfo>
 	{
+		public VelocityExportStockItemsContainer(List<int> x_DBIDsToExport)
+			: base(x_DBIDsToExport)
+		{
+		}
+
 		#region methods
 
 		protected override List<VelocityStockRowInfo> LoadBlock(List<int> x_DBIDs)

@@ -11,6 +11,11 @@ namespace ElviZa.Helpers.TemplateEngine
 {
 	public partial class VelocityExportOrdersContainer : VelocityExportDataContainerBase<VelocityOrderInfo>
 	{
+		public VelocityExportOrdersContainer(List<int> x_DBIDsToExport)
+			: base(x_DBIDsToExport)
+		{
+		}
+
 		/// <summary>
 		/// Count of all order rows in the table, independent of the IDs being exported.
 		/// </summary>
