@@ -153,6 +153,18 @@ namespace Infragistics.Win.UltraWinEditors
 			ButtonsLeft = new EditorButtonsCollection(null, DockStyle.Left, null);
 			base.DropDownStyle = ComboBoxStyle.DropDown;
 		}
+		// The editor takes a transparent back colour (the designer sets one), as the suite's editors
+		// do; the combo box underneath shows its parent's colour then.
+		System.Drawing.Color _BackColor = System.Drawing.Color.Empty;
+		public override System.Drawing.Color BackColor
+		{
+			get { return !_BackColor.IsEmpty && _BackColor.A < 255 ? _BackColor : base.BackColor; }
+			set
+			{
+				_BackColor = value;
+				base.BackColor = !value.IsEmpty && value.A < 255 ? (Parent != null && Parent.BackColor.A == 255 ? Parent.BackColor : System.Drawing.SystemColors.Window) : value;
+			}
+		}
 		void SyncItems()
 		{
 			if (DataSource != null) return;
