@@ -1027,7 +1027,7 @@ namespace ElviZa.Helpers.TemplateEngine
 		/// <param name="x_OutputFolder"></param>
 		public TemplateProcessingInfo(TemplateInfoEntry x_TemplateInfoEntry, string x_OutputFolder) {
 
-			this.TemplateType = x_TemplateInfoEntry.TemplateType;
+			this.TemplateType = x_TemplateInfoEntry.Key;
 
 			string templateFile = x_TemplateInfoEntry.TemplateFile;
 			string ifInvoiceTemplateFile = x_TemplateInfoEntry.IfInvoiceTemplateFile;
@@ -1059,8 +1059,8 @@ namespace ElviZa.Helpers.TemplateEngine
 			// Attachment file name and format are only taken over when an attachment template
 			// resolves to a non-empty path. Otherwise the format keeps its default, Pdf.
 			if(this.MailAttachmentTemplateFile != null && this.MailAttachmentTemplateFile.Length > 0) {
-				this.MailAttachmentFilename = x_TemplateInfoEntry.MailAttachmentFilename;
-				this.MailAttachmentFormat = x_TemplateInfoEntry.MailAttachmentFormat;
+				this.MailAttachmentFilename = x_TemplateInfoEntry.MailAttachmentName;
+				this.MailAttachmentFormat = (Controls.ListLabelWrapper.ExportType)x_TemplateInfoEntry.AttachmentFormat;
 			}
 			this.AdditionalMailAttachments = x_TemplateInfoEntry.AdditionalMailAttachments;
 			this.PrintTemplateFile = GetTemplateFilePath(x_TemplateInfoEntry.PrintTemplate, "Print");
@@ -1169,7 +1169,7 @@ namespace ElviZa.Helpers.TemplateEngine
 				case TemplateOutput.Export:
 					exportTemplateFile = GetExportTemplateFileResolved();
 					break;
-				case TemplateOutput.Print:
+				case TemplateOutput.Printer:
 					exportTemplateFile = GetTemplateFileResolved();
 					break;
                 case TemplateOutput.Zugferd:
