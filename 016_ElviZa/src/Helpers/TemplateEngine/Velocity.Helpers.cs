@@ -381,7 +381,7 @@ namespace ElviZa.Helpers.TemplateEngine
 		/// <param name="x_2LetterCode"></param>
 		/// <returns></returns>
 		public string Convert2LetterIsoCountryCodeTo3LetterCode(string x_2LetterCode) {
-			return _CountryCodeHelper.Convert2LetterIsoCountryCodeTo3LetterCode(x_2LetterCode);
+			return _CountryCodeHelper.Convert2LetterCodeTo3LetterCode(x_2LetterCode);
 		}
 
 		/// <summary>
@@ -390,7 +390,7 @@ namespace ElviZa.Helpers.TemplateEngine
 		/// <param name="x_2LetterCode"></param>
 		/// <returns></returns>
 		public string Convert2LetterIsoCountryCodeToNumericCode(string x_2LetterCode) {
-			return _CountryCodeHelper.Convert2LetterIsoCountryCodeToNumericCode(x_2LetterCode);
+			return _CountryCodeHelper.Convert2LetterCodeToNumericCode(x_2LetterCode);
 		}
 
 
@@ -796,7 +796,7 @@ namespace ElviZa.Helpers.TemplateEngine
 		/// Returns the MD5 Hash value for the given string
 		/// </summary>
 		public static string MD5(string x_Text) {
-            return Utils.Password.GenerateMD5Hash(x_Text);
+            return Utils.DataManipulation.Hash.ComputeMD5Hash(x_Text);
 		}
 
 		/// <summary>
