@@ -412,7 +412,7 @@ namespace ElviZa.Helpers.TemplateEngine
 			// Documents are fetched together with their transactions.
 			return VelocityDataController.Instance.LoadEntityCollection
 				<VelocityDocumentInfo,
-				DocumentCollection,
+				EntityCollection<DocumentEntity>,
 				DocumentEntity,
 				DocumentFields>(docPredicate, documentPrefetchPath, sortExpression);
 		}
@@ -458,7 +458,7 @@ namespace ElviZa.Helpers.TemplateEngine
 
 			return VelocityDataController.Instance.LoadEntityCollection
 				<VelocityStockRowInfo,
-				StockItemCollection,
+				EntityCollection<StockItemEntity>,
 				StockItemEntity,
 				StockItemFields>(StockPredicate, stockItemPrefetchPath, sortExpression);
 		}
