@@ -101,6 +101,14 @@ namespace System
         }
 
         /// <summary>
+        /// The text with a line break ("\r\n") after it.
+        /// </summary>
+        public static string AppendCarriageReturn(this string x_Value)
+        {
+            return x_Value + "\r\n";
+        }
+
+        /// <summary>
         /// The text repeated x_Count times ("" for none).
         /// </summary>
         public static string CreateString(this string x_Value, int x_Count)
