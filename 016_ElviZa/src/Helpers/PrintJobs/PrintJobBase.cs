@@ -246,7 +246,7 @@ public class PrintJobBase
             {
                 message.AppendLine(_TemplateInfo.TemplateOutput switch
                 {
-                    AC.TemplateOutput.Email => $"    Order {((ListLabelOrderInfo)(dataContainer)).OrderID}: {dataContainer.SendError}",
+                    AC.TemplateOutput.Email => $"    Order {((ListLabelOrderInfo)(dataContainer)).ID}: {dataContainer.SendError}",
                     AC.TemplateOutput.Fax => $"    Fax #{((ListLabelFaxInfo)(dataContainer)).FaxNrInCommunication}: {dataContainer.SendError}",
                     _ => $":( {dataContainer.SendError}"
                 });
@@ -290,13 +290,13 @@ public class PrintJobBase
             }
             list = list.Where(x => {
                 var _IsExportElseEmail = _TemplateInfo.NotificationIncludeInvoice;
-                var hasInvoice = OrdersAccess.HasInvoiceFile(((ListLabelOrderInfo)x).OrderID);
+                var hasInvoice = OrdersAccess.HasInvoiceFile(((ListLabelOrderInfo)x).ID);
                 // Keeps orders whose invoice file existence matches NotificationIncludeInvoice.
                 return hasInvoice == _IsExportElseEmail;
             }).ToList();
         }
 
-        var idList = list.Select(x => ((ListLabelOrderInfo)x).OrderID);
+        var idList = list.Select(x => ((ListLabelOrderInfo)x).ID);
         return new ArrayList(idList.ToArray());
     }
 
@@ -340,7 +340,7 @@ public class PrintJobBase
         {
             long x_ViHistId = 0;
             OrdersAccess.InsertOrderHistoryEntry(Database.AgentID, Database.UserID, true, ref x_ViHistId, Database.LangId1, Database.PosId1
-                                          , Database.MarketplaceID, x_OrderInfo.OrderID,
+                                          , Database.MarketplaceID, x_OrderInfo.ID,
                 DateTime.Now, x_Status, 1, x_OrderInfo.Comment, DateTime.Now, DateTime.Now, Database.UserID, Database.UserID);
         }
     }
@@ -361,7 +361,7 @@ public class PrintJobBase
                 {
                     foreach (ListLabelOrderInfo x_OrderInfo in GetOrderInfoList())
                     {
-                        ViaOrdersEntity x_ViaOrdersEntity = OrdersAccess.GetEntity(x_OrderInfo.OrderID);
+                        ViaOrdersEntity x_ViaOrdersEntity = OrdersAccess.GetEntity(x_OrderInfo.ID);
                         x_ViaOrdersEntity.ViaAuStO1555Sent = (short)(-1);
                         OrdersAccess.SaveEntity(x_ViaOrdersEntity);
                     }
@@ -380,7 +380,7 @@ public class PrintJobBase
 
 
 
-                        ViaOrdersEntity x_ViaOrdersEntity = OrdersAccess.GetEntity(x_OrderInfo.OrderID);
+                        ViaOrdersEntity x_ViaOrdersEntity = OrdersAccess.GetEntity(x_OrderInfo.ID);
                         x_ViaOrdersEntity.ViaAuStO1556Sent = (short)(-1);
                         OrdersAccess.SaveEntity(x_ViaOrdersEntity);
                     }

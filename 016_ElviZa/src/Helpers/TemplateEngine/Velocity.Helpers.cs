@@ -972,6 +972,12 @@ namespace ElviZa.Helpers.TemplateEngine
 		public string PrintTemplateFile = null;
 		public TemplateType TemplateType;
 		public bool IsInvoiceAttached = false;
+		/// <summary>
+		/// Where a print job sends the output of this template, and for e-mail jobs whether the
+		/// orders with an invoice file are the ones to take (PrintJobBase).
+		/// </summary>
+		public TemplateOutput TemplateOutput;
+		public bool NotificationIncludeInvoice;
 
 		private TemplateIsInvoiceChecker _IsInvoiceChecker = null;
 		#endregion
