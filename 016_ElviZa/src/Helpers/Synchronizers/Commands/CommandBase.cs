@@ -19,8 +19,8 @@ namespace ElviZa.Helpers.Synchronizers.Commands
         public bool IsBeta
         {
             get { return _IsBeta; }
-            // Only the class and its subclasses can set the flag.
-            protected set { _IsBeta = value; }
+            // The synchronizer that creates the command sets it (YategoSynchronizer).
+            set { _IsBeta = value; }
         }
         protected SynchronizerBase _Synchronizer;
         /// <summary>
