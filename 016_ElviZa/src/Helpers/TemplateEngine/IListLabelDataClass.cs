@@ -1,3 +1,4 @@
+using System.Collections;
 using combit.Reporting;
 
 namespace ElviZa.Helpers.TemplateEngine
@@ -17,5 +18,15 @@ namespace ElviZa.Helpers.TemplateEngine
         void FillDictionary(ListLabel x_LL);
 
         void Reset();
+
+        /// <summary>
+        /// The container's values by key; List &amp; Label's fields and variables are its keys.
+        /// </summary>
+        Hashtable GetDictionary();
+
+        /// <summary>
+        /// Why sending this container failed (e-mail, fax), for the job's result message.
+        /// </summary>
+        string SendError { get; set; }
     }
 }

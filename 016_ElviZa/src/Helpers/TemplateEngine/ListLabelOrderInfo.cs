@@ -91,6 +91,13 @@ namespace ElviZa.Helpers.TemplateEngine
         {
         }
 
+        public System.Collections.Hashtable GetDictionary()
+        {
+            return _htOrder;
+        }
+
+        public string SendError { get; set; }
+
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void Reset()
         {
