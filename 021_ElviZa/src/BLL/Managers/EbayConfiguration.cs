@@ -47,10 +47,10 @@ namespace ElviZa.BLL.Managers
 			this.CurrentSite = env.LastSiteIdEnum;
 
 			EntityCollection<DbuserEntity> users = new EntityCollection<DbuserEntity>();
-			RelationPredicateBucket filter = new RelationPredicateBucket(DbuserFields.EnvironmentID == x_EnvId);
-			filter.PredicateExpression.Add(DbuserFields.IsDeleted == false);
-			x_Adapter.FetchEntityCollection(users, filter, 0, new SortExpression(DbuserFields.ID | SortOperator.Ascending));
-			DbuserEntity user = users.FirstOrDefault(u => u.ID == env.LastDbUserId) ?? users.FirstOrDefault();
+			x_Adapter.FetchEntityCollection(users, new RelationPredicateBucket(DbuserFields.EnvironmentID == x_EnvId), 0, new SortExpression(DbuserFields.ID | SortOperator.Ascending));
+			// IsDeleted is unset (NULL) on users made without it: only a set flag leaves a user out.
+			DbuserEntity[] active = users.Where(u => !u.IsDeleted).ToArray();
+			DbuserEntity user = active.FirstOrDefault(u => u.ID == env.LastDbUserId) ?? active.FirstOrDefault();
 			this.EbayUser = user == null ? null : new EbayUserSession(user.ID) { DbUser = new DbUserWrapper(user) };
 			return true;
 		}
