@@ -67,7 +67,7 @@ namespace ElviZa.Helpers.TemplateEngine
 			// The tax rate is converted to an integer first, so a fractional rate is rounded by
 			// Convert.ToInt32 (banker's rounding: 7.5 becomes 8, 6.5 becomes 6). Every overload
 			// below also takes whole percents only.
-			int iTaxPercent = Convert.ToInt32(x_TaxPercent, MainForm.BackendCulture);
+			int iTaxPercent = Convert.ToInt32(x_TaxPercent, ElviZa.Config.AppHelper.CurrentCulture);
 			// Dispatch on the runtime type so a string goes through currency parsing and a decimal
 			// keeps its own overload. Anything else, including a boxed int, is converted to double
 			// with the backend culture.
@@ -76,7 +76,7 @@ namespace ElviZa.Helpers.TemplateEngine
 			} else if(x_Amount is decimal) {
 				return GetNetto((decimal) x_Amount, iTaxPercent);
 			} else {
-				return GetNetto(Convert.ToDouble(x_Amount, MainForm.BackendCulture), iTaxPercent);
+				return GetNetto(Convert.ToDouble(x_Amount, ElviZa.Config.AppHelper.CurrentCulture), iTaxPercent);
 			}
 		}
 
@@ -97,7 +97,7 @@ namespace ElviZa.Helpers.TemplateEngine
 		/// <param name="x_TaxPercent"></param>
 		/// <returns></returns>
 		public double GetNetto(object x_Amount, int x_TaxPercent) {
-			return Utils.Conversion.GetNettoValue(Convert.ToDouble(x_Amount, MainForm.BackendCulture), x_TaxPercent);
+			return Utils.Conversion.GetNettoValue(Convert.ToDouble(x_Amount, ElviZa.Config.AppHelper.CurrentCulture), x_TaxPercent);
 		}
 
 		/// <summary>
@@ -120,7 +120,7 @@ namespace ElviZa.Helpers.TemplateEngine
 			// NumberStyles.Currency accepts the backend culture's currency symbol, group
 			// separators and parentheses for negatives. A string formatted in another culture can
 			// parse to a wrong magnitude or throw FormatException.
-			double amount = double.Parse(x_Amount, NumberStyles.Currency, MainForm.BackendCulture);
+			double amount = double.Parse(x_Amount, NumberStyles.Currency, ElviZa.Config.AppHelper.CurrentCulture);
 			return Utils.Conversion.GetNettoValue(amount, x_TaxPercent);
 		}
 
@@ -425,7 +425,7 @@ namespace ElviZa.Helpers.TemplateEngine
 		/// <returns></returns>
 		public double Divide(object op1, object op2) {
 			// Double division: a zero divisor gives Infinity or NaN rather than an exception.
-			return Convert.ToDouble(op1, MainForm.BackendCulture) / Convert.ToDouble(op2, MainForm.BackendCulture);
+			return Convert.ToDouble(op1, ElviZa.Config.AppHelper.CurrentCulture) / Convert.ToDouble(op2, ElviZa.Config.AppHelper.CurrentCulture);
 		}
 
 		/// <summary>
@@ -435,7 +435,7 @@ namespace ElviZa.Helpers.TemplateEngine
 		/// <param name="op2"></param>
 		/// <returns></returns>
 		public double Multp(object op1, object op2) {
-			return Convert.ToDouble(op1, MainForm.BackendCulture) * Convert.ToDouble(op2, MainForm.BackendCulture);
+			return Convert.ToDouble(op1, ElviZa.Config.AppHelper.CurrentCulture) * Convert.ToDouble(op2, ElviZa.Config.AppHelper.CurrentCulture);
 		}
 
 		/// <summary>
@@ -801,7 +801,7 @@ namespace ElviZa.Helpers.TemplateEngine
 
 		/// <summary>
 		/// Converts a given value to a CSV string. If the culture name is CultureInfo.CurrentCulture or the thread culture decimal separator is used.
-		/// If the decimal separator is empty, MainForm.BackendCulture is used.
+		/// If the decimal separator is empty, ElviZa.Config.AppHelper.CurrentCulture is used.
 		/// </summary>
 		public static string EscapeCsvString(object x_Value) {
 			return EscapeCsvString(x_Value, null);
@@ -809,7 +809,7 @@ namespace ElviZa.Helpers.TemplateEngine
 
 		/// <summary>
 		/// Converts a given value to a CSV string. If the culture name is CultureInfo.CurrentCulture or the thread culture decimal separator is used.
-		/// If the decimal separator is empty, MainForm.BackendCulture is used.
+		/// If the decimal separator is empty, ElviZa.Config.AppHelper.CurrentCulture is used.
 		/// </summary>
 		public static string EscapeCsvString(object x_Value, string x_DecimalSeparator) {
 			return Utils.CsvTools.QuoteValue(x_Value, x_DecimalSeparator);
@@ -1095,7 +1095,7 @@ namespace ElviZa.Helpers.TemplateEngine
 				if(sTemplate.ToUpper().IndexOf("EXPORTTEMPLATES") > -1) { // New File Locator  
 					res = Config.FileLocator.GetFileFromPath(sTemplate);
 				} else { // Old and wrong way 
-					res = Config.FileLocator.GetFileFromPath(WinAppSettings.Get(WinApp.TemplateFolder), sTemplate);
+					res = Config.FileLocator.GetFileFromPath(ElviZa.Config.Vars.PathDocTemplates, sTemplate);
 				}
 				Logger.Debug(x_DebugInfo + " - Template Resolved from '" + sTemplate + "' to '" + res + "'");
 			} else {
