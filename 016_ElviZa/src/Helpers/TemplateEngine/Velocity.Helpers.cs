@@ -657,21 +657,22 @@ namespace ElviZa.Helpers.TemplateEngine
 		public static List<VelocityPaymentInfo> GetAssignedPaymentsForOrder(VelocityOrderInfo x_Order) {
 			List<VelocityPaymentInfo> res = new List<VelocityPaymentInfo>();
 
-			//Only use the order and use the relations beneath
-			PrefetchPath path = new PrefetchPath(EntityType.CbOrdersEntity);
-			// Prefetching the payments loads them together with the order, so the loop below
-			// causes no per-payment query.
-			path.Add(CbOrdersEntity.PrefetchPathApPayments);
+			//Only use the order and use the relations beneath: the payments its payment mappings name
+			EntityCollection<ApPaymentOrderMappingEntity> mappings = new EntityCollection<ApPaymentOrderMappingEntity>();
+			EntityCollection<ApPaymentsEntity> payments = new EntityCollection<ApPaymentsEntity>();
             IPredicateExpression filter = new PredicateExpression();
-            filter.Add(CbOrdersFields.Id==x_Order.Id);
-            CbOrdersCollection col = DatabaseOperationsFactory.GetCollection(filter, path, 0, null, true) as CbOrdersCollection;
-            // No order found gives an empty list, never null.
-            if (col != null && col.Count >= 1)
+            filter.Add(ApPaymentOrderMappingFields.ApOrderId==x_Order.ID);
+            using (DataAccessAdapter adapter = new DataAccessAdapter())
             {
-                foreach (ApPaymentsEntity pmt in col[0].ApPayments)
-                {
-                    res.Add(new VelocityPaymentInfo(pmt));
-                }
+                adapter.FetchEntityCollection(mappings, new RelationPredicateBucket(filter));
+                // Both payment queries run once for the order, not once per payment.
+                if (mappings.Count >= 1)
+                    adapter.FetchEntityCollection(payments, new RelationPredicateBucket(ApPaymentsFields.PaymentId == mappings.Select(m => m.ApPaymentId).ToList()));
+            }
+            // No order found gives an empty list, never null.
+            foreach (ApPaymentsEntity pmt in payments)
+            {
+                res.Add(new VelocityPaymentInfo(pmt));
             }
 
 			return res;
