@@ -589,15 +589,14 @@ namespace ElviZa.Helpers.TemplateEngine
 		/// <param name="x_GroupDBID"></param>
 		/// <returns></returns>
 		public ArrayList GetCommdityGroupHierarchy(int x_GroupDBID) {
-			CommodityGroupsCache groupsCache = new CommodityGroupsCache();
-
+			// The groups come from the program's commodity group cache.
 			ArrayList groups = new ArrayList();
-			CommodityGroupEntity currGroup = groupsCache.GetEntity(x_GroupDBID) as CommodityGroupEntity;
+			CommodityGroupEntity currGroup = ElviZa.BLL.Managers.Cache.GetCommodityGroup(x_GroupDBID);
 			// Walk from the group up to the root. Inserting at index 0 leaves the list ordered
 			// root first. An unknown id gives an empty list.
 			while(currGroup != null) {
 				groups.Insert(0, currGroup);
-				currGroup = currGroup.ParentGroupEntity;
+				currGroup = ElviZa.BLL.Managers.Cache.GetCommodityGroup(currGroup.ParentID);
 			}
 
 			return groups;
@@ -619,13 +618,12 @@ namespace ElviZa.Helpers.TemplateEngine
 		/// <param name="x_Seperator"></param>
 		/// <returns></returns>
 		public string GetCommodityGroupPath(int x_GroupDBID, string x_Seperator) {
-			CommodityGroupsCache groupsCache = new CommodityGroupsCache();
-
+			// The groups come from the program's commodity group cache.
 			ArrayList groups = new ArrayList();
-			CommodityGroupEntity currGroup = groupsCache.GetEntity(x_GroupDBID) as CommodityGroupEntity;
+			CommodityGroupEntity currGroup = ElviZa.BLL.Managers.Cache.GetCommodityGroup(x_GroupDBID);
 			while(currGroup != null) {
-				groups.Insert(0, currGroup.Description);
-				currGroup = currGroup.ParentGroupEntity;
+				groups.Insert(0, currGroup.Groupname);
+				currGroup = ElviZa.BLL.Managers.Cache.GetCommodityGroup(currGroup.ParentID);
 			}
 
 			// With groups Root > Parent > Child and "/", the path is "Root/Parent/Child". An
