@@ -329,10 +329,10 @@ namespace ElviZa.Common
 		public void RefreshDbUserList()
 		{
 			RelationPredicateBucket filterDbUser = new RelationPredicateBucket();
-			// Only non-deleted users of the current environment are loaded; the result replaces
-			// DbUserList.
+			// Only non-deleted users of the current environment are loaded (a user whose flag was never
+			// set counts as not deleted); the result replaces DbUserList.
 			filterDbUser.PredicateExpression.Add(DbuserFields.EnvironmentID == EbaySessionMgr.EnvId);
-			filterDbUser.PredicateExpression.Add(DbuserFields.IsDeleted == false);
+			filterDbUser.PredicateExpression.Add(DbuserFields.IsDeleted == false | DbuserFields.IsDeleted == DBNull.Value);
 			EntityCollection users = new EntityCollection(new ElviZa.DAL.FactoryClasses.DbuserEntityFactory());
 			using (DataAccessAdapter adapter = new DataAccessAdapter())
 				adapter.FetchEntityCollection(users, filterDbUser);
