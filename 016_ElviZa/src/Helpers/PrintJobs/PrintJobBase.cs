@@ -361,9 +361,12 @@ public class PrintJobBase
                 {
                     foreach (ListLabelOrderInfo x_OrderInfo in GetOrderInfoList())
                     {
-                        ViaOrdersEntity x_ViaOrdersEntity = OrdersAccess.GetEntity(x_OrderInfo.ID);
-                        x_ViaOrdersEntity.ViaAuStO1555Sent = (short)(-1);
-                        OrdersAccess.SaveEntity(x_ViaOrdersEntity);
+                        using DataAccessAdapter x_Adapter = new DataAccessAdapter();
+                        DocumentEntity x_ViaOrdersEntity = new DocumentEntity(x_OrderInfo.ID);
+                        x_Adapter.FetchEntity(x_ViaOrdersEntity);
+                        // The Access flag's -1 is true.
+                        x_ViaOrdersEntity.AppOrderConfirmationSent = true;
+                        x_Adapter.SaveEntity(x_ViaOrdersEntity);
                     }
                 }
                 break;
@@ -380,9 +383,12 @@ public class PrintJobBase
 
 
 
-                        ViaOrdersEntity x_ViaOrdersEntity = OrdersAccess.GetEntity(x_OrderInfo.ID);
-                        x_ViaOrdersEntity.ViaAuStO1556Sent = (short)(-1);
-                        OrdersAccess.SaveEntity(x_ViaOrdersEntity);
+                        using DataAccessAdapter x_Adapter = new DataAccessAdapter();
+                        DocumentEntity x_ViaOrdersEntity = new DocumentEntity(x_OrderInfo.ID);
+                        x_Adapter.FetchEntity(x_ViaOrdersEntity);
+                        // The Access flag's -1 is true.
+                        x_ViaOrdersEntity.AppFeedbackReminderSent = true;
+                        x_Adapter.SaveEntity(x_ViaOrdersEntity);
                     }
                 }
                 break;
