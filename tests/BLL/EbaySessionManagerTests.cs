@@ -17,12 +17,14 @@ namespace ElviZa.Tests.BLL
 		[Fact]
 		public void SessionWorksInTheLoadedEnvironmentAsItsLastUserAndKeepsTheSiteForTheNextStart()
 		{
-			int envId, lastUser;
+			int envId, lastUser, firstUser;
 			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
 			{
 				var env = new EnvironmentEntity { Name = "Production", ApiServerUrl = "http://127.0.0.1/api", LastSiteId = 77 };
 				adapter.SaveEntity(env, true);
-				adapter.SaveEntity(new DbuserEntity { EnvironmentID = env.ID, EBayUser = "first" });
+				var first = new DbuserEntity { EnvironmentID = env.ID, EBayUser = "first" };
+				adapter.SaveEntity(first, true);
+				firstUser = first.ID;
 				var user = new DbuserEntity { EnvironmentID = env.ID, EBayUser = "last" };
 				adapter.SaveEntity(user, true);
 				env.LastDbUserId = user.ID;
@@ -38,6 +40,11 @@ namespace ElviZa.Tests.BLL
 			Assert.Equal(lastUser, esm.ActiveDBUserID);
 			Assert.Equal(SiteIdEnum.Germany, config.CurrentSite);
 			Assert.NotNull(esm.AppUsersMgr);
+
+			// The session switches to a DbUser that exists and keeps its user for one that does not.
+			Assert.True(esm.SwitchUser(firstUser));
+			Assert.False(esm.SwitchUser(firstUser + 100));
+			Assert.Equal(firstUser, esm.ActiveDBUserID);
 
 			config.SetCurrentSite(SiteIdEnum.Austria);
 			config.UpdateAppSettings();

@@ -208,7 +208,7 @@ namespace ElviZa.BLL.Managers
 		/// <param name="x_DbUserDBID"></param>
 		public bool SwitchUser(int x_DbUserDBID)
 		{
-			return true;
+			return this.SwitchUser(this.DbUserMgr.LoadDbUser(x_DbUserDBID));
 		}
 
 
@@ -218,7 +218,7 @@ namespace ElviZa.BLL.Managers
 		/// <param name="x_EbayUser"></param>
 		public bool SwitchUser(string x_EbayUser)
 		{
-			return true;
+			return this.SwitchUser(this.DbUserMgr.LoadDbUser(x_EbayUser, true));
 		}
 
 		/// <summary>
@@ -227,6 +227,10 @@ namespace ElviZa.BLL.Managers
 		/// <param name="x_DbUser"></param>
 		public bool SwitchUser(DbuserEntity x_DbUser)
 		{
+			// False when there is no such DbUser; the current one stays then.
+			if (x_DbUser == null)
+				return false;
+			this.ActiveDBUserID = x_DbUser.ID;
 			return true;
 		}
 
