@@ -652,8 +652,8 @@ namespace ElviZa.Forms.NonMDI.Item
       this.Name = "FItemAttributes";
       this.Text = " {0} Eigenschaften";
       this.Controls.SetChildIndex(this.ultraTabControl1, 0);
-      this.Controls.SetChildIndex(this.btnOk, 0);
-      this.Controls.SetChildIndex(this.btnCancel, 0);
+      this.pnlFooter.Controls.SetChildIndex(this.btnOk, 0);
+      this.pnlFooter.Controls.SetChildIndex(this.btnCancel, 0);
       this.tabPageItemSpecifics.ResumeLayout(false);
       this.ResumeLayout(false);
 

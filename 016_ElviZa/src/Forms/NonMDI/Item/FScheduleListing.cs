@@ -346,8 +346,8 @@ namespace ElviZa.Forms.NonMDI.Item
       this.Controls.SetChildIndex(this.ultraLabel2, 0);
       this.Controls.SetChildIndex(this.dtpSchedule, 0);
       this.Controls.SetChildIndex(this.optScheduleType, 0);
-      this.Controls.SetChildIndex(this.btnCancel, 0);
-      this.Controls.SetChildIndex(this.btnOk, 0);
+      this.pnlFooter.Controls.SetChildIndex(this.btnCancel, 0);
+      this.pnlFooter.Controls.SetChildIndex(this.btnOk, 0);
       ((System.ComponentModel.ISupportInitialize)(this.optScheduleType)).EndInit();
       this.ResumeLayout(false);
 
