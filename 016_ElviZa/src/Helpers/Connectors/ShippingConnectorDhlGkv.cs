@@ -31,7 +31,6 @@ using static Utils.Web.WebUtils;
 using static ElviZa.Helpers.Export;
 using static Utils.Dev.DeveloperUtils;
 using static Utils.Dev.TracerHelper;
-using DataManagement = Utils.ImageManipulation.DataManagement;
 
 namespace ElviZa.Helpers.Connectors
 {
@@ -760,20 +759,19 @@ namespace ElviZa.Helpers.Connectors
             }
 
             /// <summary>
-            /// Excluded from XML so that only the encrypted form is ever serialised. Both getter
-            /// and setter go through the same XOR routine with the same key, so one call reverses
-            /// the other.
+            /// Excluded from XML so that only the encrypted form is ever serialised; kept encrypted
+            /// as the other settings keep passwords (Utils.Strings.PwEncrypt / PwDecrypt).
             /// </summary>
             [XmlIgnore]
             public string Password
             {
                 get
                 {
-                    return DataManagement.xorSimpleDecAndDec(this._PasswordEnc, Resources.ThirdPartyApiKeysEncText, true);
+                    return Utils.Strings.PwDecrypt(this._PasswordEnc);
                 }
                 set
                 {
-                    this._PasswordEnc = DataManagement.xorSimpleDecAndDec(value, Resources.ThirdPartyApiKeysEncText, true);
+                    this._PasswordEnc = Utils.Strings.PwEncrypt(value);
                 }
             }
 
