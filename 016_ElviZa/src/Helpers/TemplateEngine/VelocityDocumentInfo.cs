@@ -451,8 +451,8 @@ namespace ElviZa.Helpers.TemplateEngine
 
 			PrefetchPath2 stockItemPrefetchPath = new PrefetchPath2(EntityType.StockItemEntity);
 			// Prefetches stock item details and master stock items along with each stock item.
-			stockItemPrefetchPath.Add(StockItemEntity.PrefetchPathStockItemDetail);
-			stockItemPrefetchPath.Add(StockItemEntity.PrefetchPathMasterStockItems);
+			stockItemPrefetchPath.Add(StockItemEntity.PrefetchPathStockItemDetails);
+			stockItemPrefetchPath.Add(StockItemEntity.PrefetchPathParentStockItem);
 
 			SortExpression sortExpression = new SortExpression(new SortClause(StockItemFields.ID, SortOperator.Ascending));
 
@@ -996,21 +996,21 @@ namespace ElviZa.Helpers.TemplateEngine
 		public VelocityStockRowInfo GetParent()
 		{
 			// The parent is built from its ID only, with transaction ID 0.
-			return new VelocityStockRowInfo(((StockItemEntity)_Entity).MasterStockItemID, 0);
+			return new VelocityStockRowInfo(((StockItemEntity)_Entity).ParentStockItemDBID, 0);
 		}
 
 
      /// <summary>
-     /// Fetches the direct children, the stock items whose MasterStockItemID is this item's ID, and
+     /// Fetches the direct children, the stock items whose ParentStockItemDBID is this item's ID, and
      /// returns them as ID-only rows that carry this row's transaction ID.
      /// </summary>
      public List<VelocityStockRowInfo> GetStockItemChildsList()
 		{
 			List<VelocityStockRowInfo> LStockVariants = new List<VelocityStockRowInfo>();
 			PrefetchPath2 prefetchPath = new PrefetchPath2(EntityType.StockItemEntity);
-			prefetchPath.Add(StockItemEntity.PrefetchPathStockItemDetail);
+			prefetchPath.Add(StockItemEntity.PrefetchPathStockItemDetails);
 			RelationPredicateBucket relationPredicate = new RelationPredicateBucket();
-			relationPredicate.PredicateExpression.Add(StockItemFields.MasterStockItemID == ((StockItemEntity)_Entity).ID);
+			relationPredicate.PredicateExpression.Add(StockItemFields.ParentStockItemDBID == ((StockItemEntity)_Entity).ID);
 			EntityCollection<StockItemEntity> ChildStockItems = new EntityCollection<StockItemEntity>();
 			using (DataAccessAdapter adapter = new DataAccessAdapter())
 			{
