@@ -79,8 +79,8 @@ namespace ElviZa.Helpers.TemplateEngine
 				// buyer and buyer currencies, so templates can walk these relations without
 				// further queries.
 				PrefetchPath2 prefetchPath = new PrefetchPath2(EntityType.TransactionsEntity);
-				prefetchPath.Add(TransactionsEntity.PrefetchPathItemsEntity).SubPath.Add(ItemsEntity.PrefetchPathStockItemsEntity)
-					.SubPath.Add(StockItemEntity.PrefetchPathStockItemDetailEntity);
+				prefetchPath.Add(TransactionsEntity.PrefetchPathItem).SubPath.Add(ItemsEntity.PrefetchPathStockItem)
+					.SubPath.Add(StockItemEntity.PrefetchPathStockItemDetails);
 
 				prefetchPath.Add(TransactionsEntity.PrefetchPathTransactionDetailsEntity).SubPath.Add(TransactionDetailsEntity.PrefetchPathOrdersEntity)
 					   .SubPath.Add(OrdersEntity.PrefetchPathBuyerEntity)
