@@ -69,5 +69,13 @@ namespace Tools
             lock (_Random)
                 return _Random.Next(x_Min, x_Max);
         }
+
+        /// <summary>
+        /// The digits of the text, in order ("" for none).
+        /// </summary>
+        public static string FilterDigits(string x_Text)
+        {
+            return new string((x_Text ?? "").Where(char.IsDigit).ToArray());
+        }
     }
 }

@@ -15,6 +15,20 @@ namespace Utils
         }
 
         /// <summary>
+        /// The en-US culture (numbers and dates written in the US way).
+        /// </summary>
+        public static readonly System.Globalization.CultureInfo UsCulture = System.Globalization.CultureInfo.GetCultureInfo("en-US");
+
+        /// <summary>
+        /// The value as a number; x_Fallback when it is none.
+        /// </summary>
+        public static int SafeConvertToInt32(object x_Value, int x_Fallback)
+        {
+            int value;
+            return x_Value != null && x_Value != DBNull.Value && int.TryParse(Convert.ToString(x_Value, System.Globalization.CultureInfo.InvariantCulture).Trim(), out value) ? value : x_Fallback;
+        }
+
+        /// <summary>
         /// Folder of the running program.
         /// </summary>
         public string ApplicationFolder

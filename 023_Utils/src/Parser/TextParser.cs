@@ -97,5 +97,36 @@ namespace Utils.Parser
                 return x_sText.Replace(x_sSearch, x_sReplace);
             }
         }
+
+        /// <summary>
+        /// Splits an address line into street, house number and the rest (e.g. "Hauptstr. 12a,
+        /// Hinterhaus" gives "Hauptstr.", "12a" and "Hinterhaus"). German lines carry the number
+        /// after the street; other lines may carry it first ("12 Main Street"). A line without a
+        /// number is all street.
+        /// </summary>
+        public static string SeperateStreetAndAdditionalAddress(string x_Line, bool x_IsGerman, out string x_Number, out string x_Addition)
+        {
+            string line = (x_Line ?? "").Trim();
+            // What follows the first comma is the addition.
+            int comma = line.IndexOf(',');
+            string main = comma < 0 ? line : line.Substring(0, comma).Trim();
+            x_Addition = comma < 0 ? "" : line.Substring(comma + 1).Trim();
+            const string number = @"(?<num>\d+\s*[a-zA-Z]?(?:\s*[-/]\s*\d+\s*[a-zA-Z]?)?)";
+            System.Text.RegularExpressions.Match m = System.Text.RegularExpressions.Regex.Match(main, "^" + number + @"\s+(?<street>\D.*)$");
+            if (x_IsGerman || !m.Success)
+                m = System.Text.RegularExpressions.Regex.Match(main, @"^(?<street>.*[^\d\s/-])\s*" + number + "$");
+            if (!m.Success)
+                m = System.Text.RegularExpressions.Regex.Match(main, @"^(?<street>.*?[^\d\s/-])\s*" + number + @"(?!\d)\s+(?<add>.*)$");
+            if (!m.Success)
+            {
+                x_Number = "";
+                return main;
+            }
+            x_Number = m.Groups["num"].Value.Trim();
+            string rest = m.Groups["add"].Value.Trim();
+            if (rest.Length > 0)
+                x_Addition = x_Addition.Length > 0 ? rest + ", " + x_Addition : rest;
+            return m.Groups["street"].Value.Trim();
+        }
     }
 }

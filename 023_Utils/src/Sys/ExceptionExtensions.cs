@@ -13,5 +13,13 @@ namespace Utils.Sys
             for (Exception ex = x_Ex; ex != null; ex = ex.InnerException)
                 yield return ex;
         }
+
+        /// <summary>
+        /// The exception's message only, for a status line (it is not logged).
+        /// </summary>
+        public static string ExToStringOnlyMessageDoNotLogEx(this Exception x_Ex)
+        {
+            return x_Ex == null ? "" : x_Ex.Message;
+        }
     }
 }

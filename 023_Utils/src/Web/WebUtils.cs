@@ -25,14 +25,10 @@ namespace Utils.Web
         }
 
         /// <summary>
-        /// Helper method to build a complete binding and endpoint configuration for a WCF webservice client
+        /// The binding of a WCF web service client: HTTPS with the given authentication, WS-Security
+        /// where asked; x_TimeoutSec (when above 0) is its send/receive/open timeout.
         /// </summary>
-        /// <typeparam name="T"></typeparam>
-        /// <param name="x_Url"></param>
-        /// <param name="x_AuthSecurityMode"></param>
-        /// <param name="x_KeepAlive"></param>
-        /// <returns></returns>
-        public static T CreateWCFWebService<T>(string x_Url, WcfWebServiceAuthSecurityMode x_AuthSecurityMode = WcfWebServiceAuthSecurityMode.None, bool x_KeepAlive = true)
+        public static Binding CreateWcfBinding(WcfWebServiceAuthSecurityMode x_AuthSecurityMode, int x_TimeoutSec, bool x_KeepAlive)
         {
             // Basic config
             HttpsTransportBindingElement transport = new HttpsTransportBindingElement();
@@ -97,6 +93,23 @@ namespace Utils.Web
                     security, new System.ServiceModel.Channels.TextMessageEncodingBindingElement(System.ServiceModel.Channels.MessageVersion.Soap11, System.Text.Encoding.UTF8),
                     new HttpsTransportBindingElement());
             }
+
+            if (x_TimeoutSec > 0)
+                binding.SendTimeout = binding.ReceiveTimeout = binding.OpenTimeout = TimeSpan.FromSeconds(x_TimeoutSec);
+            return binding;
+        }
+
+        /// <summary>
+        /// Helper method to build a complete binding and endpoint configuration for a WCF webservice client
+        /// </summary>
+        /// <typeparam name="T"></typeparam>
+        /// <param name="x_Url"></param>
+        /// <param name="x_AuthSecurityMode"></param>
+        /// <param name="x_KeepAlive"></param>
+        /// <returns></returns>
+        public static T CreateWCFWebService<T>(string x_Url, WcfWebServiceAuthSecurityMode x_AuthSecurityMode = WcfWebServiceAuthSecurityMode.None, bool x_KeepAlive = true)
+        {
+            Binding binding = CreateWcfBinding(x_AuthSecurityMode, 0, x_KeepAlive);
 
             // save self-signed certificates
             System.Net.ServicePointManager.CertificatePolicy =
