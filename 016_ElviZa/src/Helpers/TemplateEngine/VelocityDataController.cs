@@ -77,5 +77,18 @@ namespace ElviZa.Helpers.TemplateEngine
 			}
 			return details.FirstOrDefault();
 		}
+
+		/// <summary>
+		/// The stock bookings of the stock item (one per TransactionBookStatus row) for the templates.
+		/// </summary>
+		public List<BookStockInfo> GetBookStockInfoForStockItem(int x_StockItemDBID)
+		{
+			EntityCollection<TransactionBookStatusEntity> bookings = new EntityCollection<TransactionBookStatusEntity>();
+			using (DataAccessAdapter adapter = new DataAccessAdapter())
+			{
+				adapter.FetchEntityCollection(bookings, new RelationPredicateBucket(TransactionBookStatusFields.StockItemDBID == x_StockItemDBID));
+			}
+			return bookings.Select(b => new BookStockInfo(b)).ToList();
+		}
 	}
 }
