@@ -221,7 +221,7 @@ namespace Infragistics.Win.UltraWinEditors
 			}
 			set
 			{
-				if (DataSource != null) { if (value == null) SelectedIndex = -1; else SelectedValue = value; return; }
+				if (DataSource != null) { _ValueSetSinceBinding = true; if (value == null) ClearSelection(); else SelectedValue = value; return; }
 				ValueListItem found = null;
 				foreach (var i in Items) if (Equals(i.DataValue, value)) { found = i; break; }
 				if (found == null && value != null)
@@ -229,6 +229,26 @@ namespace Infragistics.Win.UltraWinEditors
 				if (found != null) base.SelectedItem = found;
 				else { SelectedIndex = -1; if (base.DropDownStyle == ComboBoxStyle.DropDown) Text = value == null ? "" : value.ToString(); }
 			}
+		}
+		// A bound editor selects nothing until its Value is set (the combo box's binding would
+		// select the first row).
+		bool _ValueSetSinceBinding;
+		protected override void OnDataSourceChanged(EventArgs e)
+		{
+			base.OnDataSourceChanged(e);
+			_ValueSetSinceBinding = false;
+			if (DataSource != null) ClearSelection();
+		}
+		protected override void OnBindingContextChanged(EventArgs e)
+		{
+			base.OnBindingContextChanged(e);
+			if (DataSource != null && !_ValueSetSinceBinding) ClearSelection();
+		}
+		// A bound combo box takes -1 only when it is set twice (the first moves the list position).
+		void ClearSelection()
+		{
+			SelectedIndex = -1;
+			SelectedIndex = -1;
 		}
 		public void BeginInit() { }
 		public void EndInit() { }
