@@ -12,6 +12,8 @@ using ElviZa.Config;
 using ElviZa.Config.Data;
 using ElviZa.Controls;
 using ElviZa.Controls.Misc;
+using ElviZa.Forms.NonMDI.Admin;
+using ElviZa.Forms.WPFBase;
 using System.Threading;
 
 using ElviZa.DAL;
@@ -564,8 +566,8 @@ namespace ElviZa.Common
 		public SearchResultFilterData GetSearchResultFilterDataFromEntityFilter(RelationPredicateBucket x_EntityFilter, Form _DataSourceForm, ref string x_HintMessage)
 		{
 			var bucket = x_EntityFilter;
-			var borderFormItem = _DataSourceForm as DataViewsBase;
-			// Assumes the form is a DataViewsBase; any other form gives a NullReferenceException
+			var borderFormItem = _DataSourceForm as ElviZa.Forms.FBaseMdiList;
+			// Assumes the form is an FBaseMdiList (the data view base of this generation); any other form gives a NullReferenceException
 			// here.
 			return borderFormItem.CreateSearchResultFilterDataFromEntityFilter(bucket, out x_HintMessage);
 

@@ -92,7 +92,7 @@ namespace ElviZa.Common
         }
     }
 
-    public static class AppUser
+    public static partial class AppUser
     {
         /// <summary>
         /// Makes x_Notifier a notice of the application's main window (shown over it, closed with it).

@@ -40,6 +40,12 @@ namespace ElviZa {
             }
         }
 
+        internal static string HelpNeedOAuthLogin {
+            get {
+                return null;
+            }
+        }
+
         internal static string Cancel {
             get {
                 return null;

@@ -1,12 +1,9 @@
-using _lib = ElviZa.BLL.Misc.Helpers._Lib;
 using ElviZa.Config.Data.AutoExport;
 using ElviZa.Config.Data.AutoExport.Plugins;
 using System.Data.SqlClient;
 using System.IO.Compression;
 using System.Windows.Forms;
-using Utils.Misc.Excel;
 using ElviZa.Modules.AutoExport;
-using static Utils.Gui.GUIHelper;
 
 namespace ElviZa.Modules.AutoExport.Plugins {
     public partial class AutoExportActindoPluginGui : UserControl {
