@@ -49,7 +49,7 @@ namespace ElviZa.Helpers.Connectors
             public bool LogIloxxTransfers { get; set; } = true;
             public bool MarkAsShipped { get; set; } = true;
             public bool SetShippingDateToTomorrowAfterEnabled { get; set; } = true;
-            public DateTime SetShippingDateToTomorrowAfterTime { get; set; } = MagicValueNew.CustomDate;
+            public DateTime SetShippingDateToTomorrowAfterTime { get; set; } = Utils.Default.NullDate;
 
             public Config.Data.PrintSettings PrinterSettingCurrentMachine { get; set; }
         }
