@@ -198,7 +198,7 @@ namespace ElviZa.Helpers.Connectors
 				{
 					// Only orders whose carrier string equals the configured carrier exactly are
 					// sent through this connector; all others are left untouched.
-					if (shipment.Order.ShippingCarrier == amfSettings.ShippingCarrierToUser)
+					if (shipment.Order.ShippingCarrierUsed == amfSettings.ShippingCarrierToUser)
 					{
 						if (!this.CheckOrder(shipment, x_Sph))
 						{
@@ -263,7 +263,7 @@ namespace ElviZa.Helpers.Connectors
 						{
 							shipment.Log(
 									LogMessageTypeEnum.Warning,
-									$" > Skipping Amazon (AMF) export for the order EBayUserId '{shipment.Order.EBayUserId}', " +
+									$" > Skipping Amazon (AMF) export for the order EBayUserId '{shipment.Order.BuyerUserId}', " +
 									$"because the is no shipping service which matches the user settings criteria " +
 									$"'{this.amfSettings.ShippingCarrierToUser}'.",
 									sendNotification: shipment.Order.EbayUserIsMyAmazonBayerId());

@@ -12,5 +12,9 @@ namespace ElviZa.Helpers.Connectors
         /// DateTime.MinValue.
         /// </summary>
         public DateTime OverrideASOrderShippingDate { get; set; }
+
+        // Label printing of the Amazon MFN connector.
+        public bool AmfPrintLabels { get; set; }
+        public ElviZa.Config.Data.PrintSettings AmfPrintSettingCurrentMachine { get; set; }
     }
 }
