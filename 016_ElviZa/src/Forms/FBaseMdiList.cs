@@ -806,6 +806,19 @@ namespace ElviZa.Forms
          return null;
       }
 
+      /// <summary>
+      /// The search filter of this list for an entity filter (MyEbayApp turns an entity filter into
+      /// a list search with it): the list's data source is the one named after its form. No hint.
+      /// </summary>
+      public SearchResultFilterData CreateSearchResultFilterDataFromEntityFilter(RelationPredicateBucket x_Bucket, out string x_HintMessage)
+      {
+         x_HintMessage = null;
+         SearchResultFilterData.DataSourceType l_Type;
+         if (!Enum.TryParse(this.GetType().Name, true, out l_Type))
+            l_Type = SearchResultFilterData.DataSourceType.Unknown;
+         return new SearchResultFilterData(ElviZa.Web.GlobalApp.SessionManager, l_Type, x_Bucket);
+      }
+
       #endregion
      
       #region ResetThreadHelperRefreshContent

@@ -343,6 +343,25 @@ namespace ElviZa.Forms
 		}
 
 		/// <summary>
+		/// The list's selection handler; MyEbayApp calls it after a refresh, so the selection's
+		/// listeners and the details follow the selected order.
+		/// </summary>
+		public void FMdiAppOrders_SelectionChanged(object sender, EventArgs e)
+		{
+			OnSelectionChanged(EventArgs.Empty);
+			RefreshDetails();
+		}
+
+		/// <summary>
+		/// Brings the list's tools in line after MyEbayApp refreshed it: the base list updates them
+		/// on its content-refreshed notification.
+		/// </summary>
+		public void UpdateToolsForActiveForm(bool x_Refreshed)
+		{
+			OnContentRefreshed(EventArgs.Empty);
+		}
+
+		/// <summary>
 		/// Refreshes the a single could with the specified order ID
 		/// </summary>
 		/// <since>2.5.2</since>
