@@ -523,6 +523,42 @@ namespace Utils.Sys
             Publish(x_Task);
         }
 
+        /// <summary>
+        /// True when the work reports to a publisher (a run a user watches).
+        /// </summary>
+        public bool PostStatus
+        {
+            get { return StatusPublisher != null; }
+        }
+
+        /// <summary>
+        /// A finished background task to report: its title, state, caption and text, two values
+        /// of its own, the error it ended with and what kind of detail it carries.
+        /// </summary>
+        public class RecordBackgroundTask
+        {
+            public RecordBackgroundTask(string x_Title, BackgroundTaskDetails.BackgroundTaskStatus x_Status, string x_Caption, string x_Text, object x_Value1, object x_Value2, Exception x_Exception, BackgroundTaskDetails.DetailTypes x_DetailType)
+            {
+                Title = x_Title;
+                Status = x_Status;
+                Caption = x_Caption;
+                Text = x_Text;
+                Value1 = x_Value1;
+                Value2 = x_Value2;
+                Exception = x_Exception;
+                DetailType = x_DetailType;
+            }
+
+            public string Title { get; }
+            public BackgroundTaskDetails.BackgroundTaskStatus Status { get; }
+            public string Caption { get; }
+            public string Text { get; }
+            public object Value1 { get; }
+            public object Value2 { get; }
+            public Exception Exception { get; }
+            public BackgroundTaskDetails.DetailTypes DetailType { get; }
+        }
+
         public enum PublisherLoggingAction { ALL }
 
         public enum PublisherLoggingLevel { LOG_WARN }
@@ -601,6 +637,30 @@ namespace Utils.Sys
     /// <summary>
     /// How a progress bar shows BarStatus.
     /// </summary>
+    /// <summary>
+    /// The kinds a recorded background task is described by.
+    /// </summary>
+    public class BackgroundTaskDetails
+    {
+        public enum BackgroundTaskStatus { Error }
+
+        public enum DetailTypes { Exception }
+    }
+
+    public static class StatusPublisherHelperExtensions
+    {
+        /// <summary>
+        /// Publishes a recorded background task: "title: text", an error line for an error task.
+        /// </summary>
+        public static void RecordBackgroundTask(this StatusPublisherHelper x_Sph, StatusPublisherHelper.RecordBackgroundTask x_Task)
+        {
+            if (x_Sph.StatusPublisher == null || x_Task == null)
+                return;
+            string text = string.Join(": ", new[] { x_Task.Title, x_Task.Text }.Where(t => !string.IsNullOrEmpty(t)));
+            x_Sph.UpdateStatus(text, x_Task.Status == BackgroundTaskDetails.BackgroundTaskStatus.Error ? StatusPublisherResult.Error : StatusPublisherResult.Information);
+        }
+    }
+
     public enum TraceEventType
     {
         Error,
