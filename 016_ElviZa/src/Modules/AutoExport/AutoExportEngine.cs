@@ -75,7 +75,7 @@ namespace ElviZa.Modules.AutoExport {
             InitializePlugins();
 
             this._IntervalExecutionTimer = new ThreadedIntervalExecutionTimer<AutoExportSetting>(this);
-            this._IntervalExecutionTimer.Start(x_InitLogID, x_WaitMinutesBeforeStartIntervalExecutionTimer);
+            this._IntervalExecutionTimer.Init(x_WaitMinutesBeforeStartIntervalExecutionTimer, x_StatusPublisher);
         }
 
         /// <summary>

@@ -15,6 +15,7 @@ using Utils.Sys;
 using ElviZa.Modules.AutoExport;
 using ElviZa.DAL;
 
+using Convert = System.Convert;
 namespace ElviZa.Modules.AutoExport.Plugins {
     /// <summary>
     /// Sends each filtered order to the web service as one bill. Each bill has an article position
