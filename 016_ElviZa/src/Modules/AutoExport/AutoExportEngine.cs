@@ -79,13 +79,14 @@ namespace ElviZa.Modules.AutoExport {
         }
 
         /// <summary>
-        /// The text after "doexportasync:" names a setting Key. If no setting matches, First()
+        /// The request's SettingName names a setting Key. If no setting matches, First()
         /// throws, and the empty catch drops the request without a status entry.
         /// </summary>
         private void Instance_AutoExportRequestReceived(object sender, AutoExportRequestReceivedEventArgs e) {
             try {
-                var x_Command = (InterProcessCommands.DoExportAsync.ToString() + ":").ToLower();
-                var x_Request = InterProcessCommunicationEngine.GetInfo(e.Request, x_Command);
+                // The request comes typed (IPCRequestType.AutoExport, in place of the older "doexportasync:" text
+                // command); its data names the setting Key.
+                var x_Request = e.Data.SettingName;
                 var x_ExportSetting = AppSettingsHelper.GetSettings().ApplicationSettings.AutoExportSettings.Where(p => p.Key == x_Request).First();
                 if (x_ExportSetting != null) {
                     var x_Sph = new StatusPublisherHelper(this._StatusPublisher, 99);
@@ -147,8 +148,8 @@ namespace ElviZa.Modules.AutoExport {
             }
 
             try {
-                string x_PluginKey = null;
-                var x_Helper = new AutoExportLogHelper(x_Sph, x_PluginKey, x_Setting.DisplayName);
+                string x_PluginKey = x_Setting.Type;
+                var x_Helper = new AutoExportLogHelper(x_Sph, x_PluginKey, x_Setting.DisplayText);
                 x_Sph.AddStatus(StatusPublisherResult.Information, "Process started.");
 
                 IAutoExportPlugin x_Plugin = this._Plugins[x_PluginKey];
@@ -158,7 +159,7 @@ namespace ElviZa.Modules.AutoExport {
             } catch (ThreadAbortException) {
                 throw;
             } catch (Exception ex) {
-                x_Sph.AddStatus(ex);
+                x_Sph.AddStatus(ex, string.Empty);
             }
         }
         /// <summary>
