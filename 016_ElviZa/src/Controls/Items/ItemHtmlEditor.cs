@@ -150,6 +150,28 @@ namespace ElviZa.Controls.Items
 
     private void InitializeComponent()
     {
+        this.components = new System.ComponentModel.Container();
+        this.appStyleManager1 = new ElviZa.AppStyle.AppStyleManager();
+        this.lvInsertDescrParameter = new Infragistics.Win.UltraWinListView.UltraListView();
+        ((System.ComponentModel.ISupportInitialize)(this.lvInsertDescrParameter)).BeginInit();
+        this.SuspendLayout();
+        // 
+        // lvInsertDescrParameter
+        // 
+        this.lvInsertDescrParameter.Dock = System.Windows.Forms.DockStyle.Right;
+        this.lvInsertDescrParameter.Location = new System.Drawing.Point(420, 0);
+        this.lvInsertDescrParameter.Name = "lvInsertDescrParameter";
+        this.lvInsertDescrParameter.Size = new System.Drawing.Size(180, 400);
+        this.lvInsertDescrParameter.TabIndex = 0;
+        this.lvInsertDescrParameter.View = Infragistics.Win.UltraWinListView.UltraListViewStyle.List;
+        // 
+        // ItemHtmlEditor
+        // 
+        this.Controls.Add(this.lvInsertDescrParameter);
+        this.Name = "ItemHtmlEditor";
+        this.Size = new System.Drawing.Size(600, 400);
+        ((System.ComponentModel.ISupportInitialize)(this.lvInsertDescrParameter)).EndInit();
+        this.ResumeLayout(false);
     }
 
 }
