@@ -33,7 +33,6 @@ using Utils.Web;
 using static Utils.Web.WebUtils;
 using static ElviZa.Helpers.Export;
 using static Utils.Dev.DeveloperUtils;
-using static Utils.Dev.TracerHelper;
 
 namespace ElviZa.Helpers.Connectors
 {
