@@ -81,6 +81,14 @@ namespace combit.Reporting
         public string HelpText { get; set; }
     }
 
+    /// <summary>A function the report calls by name; a handler that knows it sets Result.</summary>
+    public class ExternalFunctionEventArgs : EventArgs
+    {
+        public string FunctionName { get; set; }
+        public object[] Parameters { get; set; }
+        public object Result { get; set; }
+    }
+
     /// <summary>Names of the fields or variables a report is given.</summary>
     public class ElementCollection : List<string>
     {
@@ -133,6 +141,15 @@ namespace combit.Reporting
         public event EventHandler DefinePrintOptions;
         public event EventHandler<VariableHelpTextEventArgs> VariableHelpTextRequest;
         public event EventHandler<VariableHelpTextEventArgs> FieldHelpTextRequest;
+        /// <summary>Raised for the report's calls of functions the program provides (no report here calls one).</summary>
+        public event EventHandler<ExternalFunctionEventArgs> ExternalFunctions;
+
+        /// <summary>The first data set registered is the data source (the name a report would give it is not used here).</summary>
+        public void RegisterData(System.Data.DataSet x_Data, string x_Name)
+        {
+            if (DataSource == null)
+                DataSource = x_Data;
+        }
 
         public void Print()
         {
@@ -143,30 +160,24 @@ namespace combit.Reporting
         {
             DefinePrintOptions?.Invoke(this, EventArgs.Empty);
             var provider = DataSource as IDataProvider;
-            if (provider == null)
+            var dataSet = DataSource as System.Data.DataSet;
+            if (provider == null && (dataSet == null || dataSet.Tables.Count == 0))
             {
                 return;
             }
 
             var text = new StringBuilder();
-            ITable master = provider.Tables.FirstOrDefault();
+            ITable master = provider?.Tables.FirstOrDefault();
             if (master != null)
             {
                 foreach (ITableRow row in master.Rows)
-                {
-                    var values = new List<string>();
-                    foreach (ITableColumn column in row.Columns)
-                    {
-                        var args = new AutoDefineElementEventArgs { Name = column.ColumnName, Value = column.Content };
-                        if (AutoMasterMode == LlAutoMasterMode.AsVariables) AutoDefineVariable?.Invoke(this, args);
-                        else AutoDefineField?.Invoke(this, args);
-                        if (!args.Suppress)
-                        {
-                            values.Add(args.Name + "=" + Convert.ToString(args.Value));
-                        }
-                    }
-                    text.AppendLine(string.Join("\t", values));
-                }
+                    AppendRow(text, row.Columns.Select(c => new KeyValuePair<string, object>(c.ColumnName, c.Content)));
+            }
+            else if (dataSet != null)
+            {
+                // A registered data set: the rows of its first table.
+                foreach (System.Data.DataRow row in dataSet.Tables[0].Rows)
+                    AppendRow(text, dataSet.Tables[0].Columns.Cast<System.Data.DataColumn>().Select(c => new KeyValuePair<string, object>(c.ColumnName, row[c])));
             }
 
             string path, file;
@@ -177,6 +188,23 @@ namespace combit.Reporting
                 if (!Core.PrintOptions.TryGetValue(LlPrintOption.Copies, out copies) || copies < 1) copies = 1;
                 File.WriteAllText(Path.Combine(path ?? "", file), string.Concat(Enumerable.Repeat(text.ToString(), copies)));
             }
+        }
+
+        /// <summary>Raises the auto-define event for each cell of a row and writes the row's values as a line.</summary>
+        void AppendRow(StringBuilder x_Text, IEnumerable<KeyValuePair<string, object>> x_Cells)
+        {
+            var values = new List<string>();
+            foreach (var cell in x_Cells)
+            {
+                var args = new AutoDefineElementEventArgs { Name = cell.Key, Value = cell.Value };
+                if (AutoMasterMode == LlAutoMasterMode.AsVariables) AutoDefineVariable?.Invoke(this, args);
+                else AutoDefineField?.Invoke(this, args);
+                if (!args.Suppress)
+                {
+                    values.Add(args.Name + "=" + Convert.ToString(args.Value));
+                }
+            }
+            x_Text.AppendLine(string.Join("\t", values));
         }
 
         /// <summary>No designer exists here: the project file is left as it is.</summary>
