@@ -12,6 +12,7 @@ using Infragistics.Win.UltraWinEditors;
 
 using Utils;
 using Utils.Sys;
+using Utils.DataMapping.Mapping;
 
 using ElviZa.Config;
 using ElviZa.DAL.HelperClasses;

@@ -8,7 +8,7 @@ using ElviZa.DAL.HelperClasses;
 using ElviZa.Properties;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinToolbars;
-using Application = ElviZa.DAL.EntityClasses.Application;
+using Application = global::App;
 
 namespace ElviZa.Controls.Editors.DocumentEditorGuiBehaviour
 {
@@ -244,7 +244,7 @@ namespace ElviZa.Controls.Editors.DocumentEditorGuiBehaviour
             // with OK, and Cancel aborts it.
             if ((x_Document.Supplier == null) || (x_Document.Supplier.IsNewRecord))
             {
-                if (MessageBox.Show(Resources.NoCustomerSelectedOkQuestion, Application.Tradename, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.Cancel)
+                if (MessageBox.Show(Resources.NoCustomerSelectedOkQuestion, Application.TitleShort, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.Cancel)
                     return false;
             }
 
