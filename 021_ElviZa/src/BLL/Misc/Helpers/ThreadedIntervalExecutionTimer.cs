@@ -67,11 +67,12 @@ namespace ElviZa.BLL.Misc.Helpers
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				return _StatusPublisher;
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set
 			{
+				_StatusPublisher = value;
 			}
 		}
 		/// <summary>
@@ -81,6 +82,12 @@ namespace ElviZa.BLL.Misc.Helpers
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public ThreadedIntervalExecutionTimer(IThreadedIntervalExecutionEngine<T> x_ExecutionEngine, bool x_ExecutionOnlyOnServer=true)
 		{
+			_ExecutionEngine = x_ExecutionEngine;
+			_ExecutionOnlyOnServer = x_ExecutionOnlyOnServer;
+			_LastHandledMinuteLockObject = new object();
+			_WorkerQueue = new List<ISettingWithTimeIntervalData>();
+			// Several ticks a minute, so that no minute is missed; each minute is handled once.
+			_GeneralTimerInterval = 10000;
 		}
 
 		/// <summary>
@@ -89,6 +96,13 @@ namespace ElviZa.BLL.Misc.Helpers
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public void Init(int x_WaitBeforeStartInMinutes, StatusPublisher x_StatusPublisher)
 		{
+			_StatusPublisher = x_StatusPublisher;
+			// A terminal client is no server: it leaves the timed runs to the server.
+			if (_ExecutionOnlyOnServer && ElviZa.BLL.Config.Config.Instance.InstallType == ElviZa.BLL.Config.Config.InstallTypes.TerminalClient)
+				return;
+			_tmrExecute = new Timer(x_WaitBeforeStartInMinutes > 0 ? x_WaitBeforeStartInMinutes * 60000 : _GeneralTimerInterval);
+			_tmrExecute.Elapsed += _tmrExecute_Elapsed;
+			_tmrExecute.Start();
 		}
 		/// <summary>
 		/// Timer tick of the general timer that schedules and checks execution times of the settings
@@ -98,6 +112,47 @@ namespace ElviZa.BLL.Misc.Helpers
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		void _tmrExecute_Elapsed(object sender, ElapsedEventArgs e)
 		{
+			_tmrExecute.Interval = _GeneralTimerInterval;
+			lock (_LastHandledMinuteLockObject)
+			{
+				if (_LastHandledMinute == e.SignalTime.Minute)
+					return;
+				_LastHandledMinute = e.SignalTime.Minute;
+			}
+
+			foreach (T setting in _ExecutionEngine.GetSettingsForTimeIntervalExecution())
+			{
+				lock (_WorkerQueue)
+				{
+					if (IsInWorkerQueue(setting))
+						continue;
+					_WorkerQueue.Add(setting);
+					_WorkerQueueIsProcessed = true;
+				}
+				T x_Setting = setting;
+				Thread worker = new Thread(() =>
+				{
+					try
+					{
+						_ExecutionEngine.DoExecute(x_Setting, new StatusPublisherHelper(_StatusPublisher));
+					}
+					catch (Exception ex)
+					{
+						// A failed run must not end the program; the next due time runs the setting again.
+						ElviZa.BLL.Managers.Log.InternalError.WriteLine(null, "Timed execution failed: " + ex);
+					}
+					finally
+					{
+						lock (_WorkerQueue)
+						{
+							_WorkerQueue.Remove(x_Setting);
+							_WorkerQueueIsProcessed = _WorkerQueue.Count > 0;
+						}
+					}
+				});
+				worker.IsBackground = true;
+				worker.Start();
+			}
 		}
 		/// <summary>
 		/// Returns true if the setting with the name is still waiting in the worker queue to be processed. 
@@ -113,7 +168,8 @@ namespace ElviZa.BLL.Misc.Helpers
 public bool IsInWorkerQueue(T x_Setting)
 {
 	// Matching is done per setting, as described in the summary above.
-	return default(bool);
+	lock (_WorkerQueue)
+		return _WorkerQueue.Contains(x_Setting);
 }
 	}
 }
