@@ -6,7 +6,7 @@ using System.Linq;
 
 namespace ElviZa.Helpers.Connectors.BRIRODORShipmentApi
 {
-    public class BRIRODORShipmentApiClient : RestClientBase<BRIRODORShipmentApiClientResponse>
+    public partial class BRIRODORShipmentApiClient : RestClientBase<BRIRODORShipmentApiClientResponse>
     {
         string _CustomerID;
 
@@ -22,7 +22,7 @@ namespace ElviZa.Helpers.Connectors.BRIRODORShipmentApi
             JObject parcel = MapToParcel(x_Shipment, x_Options);
             parcel["Addresses"] = new JArray()
             {
-                MapToAddress(x_Shipment.Address),
+                MapToAddress(x_Shipment.ShippingAddress),
                 MapToAddress(x_SenderAddress),
             };
 
@@ -51,10 +51,10 @@ namespace ElviZa.Helpers.Connectors.BRIRODORShipmentApi
             {
                 ["CustomerId"] = this._CustomerID,
                 ["ContactId"] = this._ContactID,
-                ["Reference"] = x_Shipment.UserReference,
+                ["Reference"] = x_Shipment.RefCode,
                 ["IncoTerm"] = (int)x_Options.IncoTerm,
                 ["ParcelCount"] = 1,
-                ["ParcelData"] = new JArray() { JObject.FromObject(new { Weight = x_Shipment.Weight, Content = x_Shipment.Content }) }
+                ["ParcelData"] = new JArray() { JObject.FromObject(new { Weight = x_Shipment.Weight, Content = string.Join(", ", x_Shipment.Items.Select(l_Item => l_Item.Title)) }) }
             };
 
             // A service key is added only when its option is true. An unselected service is left
@@ -87,12 +87,12 @@ namespace ElviZa.Helpers.Connectors.BRIRODORShipmentApi
         {
             return new JObject()
             {
-                ["Name1"] = x_Address.Name1,
-                ["Name2"] = x_Address.Name2,
-                ["Street1"] = x_Address.Street,
-                ["CountryIsoCode"] = x_Address.CountryCode,
-                ["Zipcode"] = x_Address.Zip,
-                ["City"] = x_Address.City,
+                ["Name1"] = Export.GetFullName(x_Address, false),
+                ["Name2"] = x_Address.Company,
+                ["Street1"] = x_Address.Street1,
+                ["CountryIsoCode"] = x_Address.CountryCodeByTwoLetters,
+                ["Zipcode"] = x_Address.PostalCode,
+                ["City"] = x_Address.CityName,
                 ["Contact"] = new JObject()
                 {
                     ["ContactEmail"] = x_Address.Email,
@@ -108,9 +108,9 @@ namespace ElviZa.Helpers.Connectors.BRIRODORShipmentApi
         {
             return new JObject()
             {
-                ["Name1"] = x_Address.Name1,
-                ["Name2"] = x_Address.Name2,
-                ["Street1"] = x_Address.Street,
+                ["Name1"] = (x_Address.Firstname + " " + x_Address.Lastname).Trim(),
+                ["Name2"] = x_Address.Company,
+                ["Street1"] = (x_Address.Street + " " + x_Address.StreetNr).Trim(),
                 ["CountryIsoCode"] = x_Address.CountryCode,
                 ["Zipcode"] = x_Address.Zip,
                 ["City"] = x_Address.City,

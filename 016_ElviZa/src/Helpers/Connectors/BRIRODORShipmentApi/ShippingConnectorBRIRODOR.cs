@@ -19,7 +19,7 @@ using Utils.Web;
 
 namespace ElviZa.Helpers.Connectors.BRIRODORShipmentApi
 {
-    public class ShippingConnectorBRIRODOR : ShippingConnectorBase
+    public partial class ShippingConnectorBRIRODOR : ShippingConnectorBase
     {
         public ShippingConnectorBRIRODOR(ShippingConnectorSetting x_Settings)
             : base(x_Settings, Web.LoginAction.ShippingServiceApi, "BRIRODOR")
@@ -75,7 +75,7 @@ namespace ElviZa.Helpers.Connectors.BRIRODORShipmentApi
                  
                     // Dereferences ShipmentResponse. If it is null, this throws and the shipment
                     // is reported as an error with result code 1000.
-                    currentShipment.TrackingNr = response.ShipmentResponse.TrackingNr;
+                    currentShipment.AssignShipmentData(base.Settings.ID, response.ShipmentResponse.TrackingNr, CarrierName);
 
                     string label = SaveLabelToPdf(response.ShipmentResponse, shipmentStarted);
 
@@ -133,9 +133,11 @@ namespace ElviZa.Helpers.Connectors.BRIRODORShipmentApi
             // start time. Shipments with the same tracking number and start second get the same
             // name.
             string fileName = "BRIRODOR_" +
-                StringUtil.GetHashOfString(x_LabelData.TrackingNr) + "_" +
+                Utils.DataManipulation.Hash.ComputeMD5Hash(x_LabelData.TrackingNr) + "_" +
                 x_SendShipmentsStarted.ToString("yyyyMMdd_HHmmss") + ".pdf";
 
+
+            PdfFileDownloader.Store(fileName, pdfStream);
 
             // This flag is appended only when GlobalItems.FreeLabelServer is true.
             string pruefzifferZero = GlobalItems.FreeLabelServer ? "&PruefzifferZero" : "";
