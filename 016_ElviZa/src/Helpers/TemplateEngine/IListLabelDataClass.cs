@@ -28,5 +28,10 @@ namespace ElviZa.Helpers.TemplateEngine
         /// Why sending this container failed (e-mail, fax), for the job's result message.
         /// </summary>
         string SendError { get; set; }
+
+        /// <summary>
+        /// The container's values as a data set that List &amp; Label registers as its data source.
+        /// </summary>
+        System.Data.DataSet GetDataSetWithChildTables(string x_TableName);
     }
 }

@@ -98,6 +98,47 @@ namespace ElviZa.Helpers.TemplateEngine
 
         public string SendError { get; set; }
 
+        /// <summary>
+        /// The order's values as one row of a table (named x_TableName, else ORDERS) in a data set,
+        /// as List &amp; Label registers its data source.
+        /// </summary>
+        public System.Data.DataSet GetDataSetWithChildTables(string x_TableName)
+        {
+            System.Data.DataTable table = new System.Data.DataTable(string.IsNullOrEmpty(x_TableName) ? "ORDERS" : x_TableName);
+            System.Data.DataRow row = table.NewRow();
+            foreach (System.Collections.DictionaryEntry entry in GetDictionary())
+            {
+                table.Columns.Add((string)entry.Key, typeof(object));
+                row[(string)entry.Key] = entry.Value ?? System.DBNull.Value;
+            }
+            table.Rows.Add(row);
+            System.Data.DataSet ds = new System.Data.DataSet();
+            ds.Tables.Add(table);
+            return ds;
+        }
+
+        /// <summary>
+        /// The order's notes, for its history entry.
+        /// </summary>
+        public string Comment => ElviZa.Helpers.PrintJobs.OrdersAccess.GetOrder(ID)?.AppNotes ?? "";
+
+        /// <summary>
+        /// The carrier the order is shipped with, null when it names none.
+        /// </summary>
+        internal ElviZa.Helpers.PrintJobs.ShippingProvidersEntity ShippingProviderId
+        {
+            get
+            {
+                string carrier = ElviZa.Helpers.PrintJobs.OrdersAccess.GetOrder(ID)?.ShippingCarrierUsed;
+                return string.IsNullOrEmpty(carrier) ? null : new ElviZa.Helpers.PrintJobs.ShippingProvidersEntity { SppShortcut = carrier };
+            }
+        }
+
+        /// <summary>
+        /// The eBay item of the order (its first position).
+        /// </summary>
+        public string AuctionID => ElviZa.Helpers.PrintJobs.OrdersAccess.GetFirstItemID(ID);
+
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void Reset()
         {

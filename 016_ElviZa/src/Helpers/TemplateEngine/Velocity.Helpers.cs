@@ -977,6 +977,11 @@ namespace ElviZa.Helpers.TemplateEngine
 		/// </summary>
 		public TemplateOutput TemplateOutput;
 		public bool NotificationIncludeInvoice;
+		/// <summary>
+		/// The kind of notification mail the job sends (PrintJobBase's history status, sent marks
+		/// and data sources depend on it).
+		/// </summary>
+		public EmailCategory NotificationEmailCategory;
 
 		private TemplateIsInvoiceChecker _IsInvoiceChecker = null;
 		#endregion
@@ -1111,7 +1116,7 @@ namespace ElviZa.Helpers.TemplateEngine
 		/// </summary>
 		/// <returns></returns>
 		public string GetMailBodyHtmlTemplateFileResolved() {
-			return MainForm.Instance.TemplateManager.GetAbsoluteTemplateFile(this.MailBodyTemplateFile, this.OutputFolder);
+			return VelocityTemplateManager.GetInstance().GetAbsoluteTemplateFile(this.MailBodyTemplateFile, this.OutputFolder);
 		}
 
 		/// <summary>
@@ -1119,7 +1124,7 @@ namespace ElviZa.Helpers.TemplateEngine
 		/// </summary>
 		/// <returns></returns>
 		public string GetMailBodyPlainTemplateFileResolved() {
-			return MainForm.Instance.TemplateManager.GetAbsoluteTemplateFile(this.MailBodyPlaintextTemplateFile, this.OutputFolder);
+			return VelocityTemplateManager.GetInstance().GetAbsoluteTemplateFile(this.MailBodyPlaintextTemplateFile, this.OutputFolder);
 		}
 
 
@@ -1128,7 +1133,7 @@ namespace ElviZa.Helpers.TemplateEngine
 		/// </summary>
 		/// <returns></returns>
 		public string GetPrintTemplateFileResolved() {
-			return MainForm.Instance.TemplateManager.GetAbsoluteTemplateFile(this.PrintTemplateFile);
+			return VelocityTemplateManager.GetInstance().GetAbsoluteTemplateFile(this.PrintTemplateFile);
 		}
 
 
@@ -1137,7 +1142,7 @@ namespace ElviZa.Helpers.TemplateEngine
 		/// </summary>
 		/// <returns></returns>
 		public string GetTemplateFileResolved() {
-			return MainForm.Instance.TemplateManager.GetAbsoluteTemplateFile(this.TemplateFile, this.OutputFolder);
+			return VelocityTemplateManager.GetInstance().GetAbsoluteTemplateFile(this.TemplateFile, this.OutputFolder);
 		}
 
 		/// <summary>
@@ -1145,7 +1150,7 @@ namespace ElviZa.Helpers.TemplateEngine
 		/// </summary>
 		/// <returns></returns>
 		public string GetPreviewTemplateFileResolved() {
-			return MainForm.Instance.TemplateManager.GetAbsoluteTemplateFile(this.TemplateFileForDesignerAndPreview, this.OutputFolder);
+			return VelocityTemplateManager.GetInstance().GetAbsoluteTemplateFile(this.TemplateFileForDesignerAndPreview, this.OutputFolder);
 		}
 
 
@@ -1156,7 +1161,7 @@ namespace ElviZa.Helpers.TemplateEngine
 		public string GetExportTemplateFileResolved() {
 			// This resolves PrintTemplateFile without the output folder, so export, mail and
 			// attachment outputs all read the print template path.
-			return MainForm.Instance.TemplateManager.GetAbsoluteTemplateFile(this.PrintTemplateFile);
+			return VelocityTemplateManager.GetInstance().GetAbsoluteTemplateFile(this.PrintTemplateFile);
 		}
 
 

@@ -70,10 +70,10 @@ namespace ElviZa.Helpers.TemplateEngine
 
 			// Initialisiere Positionen.
 			_Positions = new List<VelocityTransactionInfo>();
-			int TransactionID = x_Document.TransactionID;
+			int TransactionID = VelocityDataController.Instance.GetDocumentTransactionID(x_Document);
 
 			// start select if called from printing
-			if (x_Document.TransactionID > 0)
+			if (TransactionID > 0)
 			{
 				// Prefetches items with their stock items and details, and order details with
 				// buyer and buyer currencies, so templates can walk these relations without
@@ -82,9 +82,9 @@ namespace ElviZa.Helpers.TemplateEngine
 				prefetchPath.Add(TransactionsEntity.PrefetchPathItem).SubPath.Add(ItemsEntity.PrefetchPathStockItem)
 					.SubPath.Add(StockItemEntity.PrefetchPathStockItemDetails);
 
-				prefetchPath.Add(TransactionsEntity.PrefetchPathTransactionDetailsEntity).SubPath.Add(TransactionDetailsEntity.PrefetchPathOrdersEntity)
-					   .SubPath.Add(OrdersEntity.PrefetchPathBuyerEntity)
-					   .SubPath.Add(BuyerEntity.PrefetchPathBuyerCurrenciesEntity);
+				// The position's order details with its buyer: this DAL holds the buyer on the
+				// position; the buyer's currencies are the order's own currency columns.
+				prefetchPath.Add(TransactionsEntity.PrefetchPathBuyer);
 
 				RelationPredicateBucket relationPredicate = new RelationPredicateBucket();
 				relationPredicate.PredicateExpression.Add(TransactionsFields.ID == TransactionID);
@@ -775,6 +775,25 @@ namespace ElviZa.Helpers.TemplateEngine
 			return b;
 		}
 
+		/// <summary>
+		/// The value type of each entry key; an entry without a registered type takes any type.
+		/// </summary>
+		protected Hashtable _HtKeyTypes = new Hashtable();
+
+		protected static bool IsType(object x_KeyType, Type x_Type)
+		{
+			return x_KeyType is not Type keyType || x_Type == null || x_Type.IsAssignableFrom(keyType);
+		}
+
+		/// <summary>
+		/// The field as this client (Mandant) names it; this generation has no client-specific
+		/// field names, so the field stays as it is.
+		/// </summary>
+		protected IEntityField2 CheckMandantFieldName(IEntityField2 x_Field)
+		{
+			return x_Field;
+		}
+
         #endregion // Properties/Methods
     }
 
@@ -955,7 +974,7 @@ namespace ElviZa.Helpers.TemplateEngine
 			// Enum.Parse throws when x_Marketplace is not a PlatformTypes name. The SmartLinkID
 			// cast throws when that field holds null.
 			return VelocityDataController.Instance.GetMarketplaceCatIdFromSmartLink(
-				(int)Enum.Parse(typeof(ElviZa.BLL.ETViewErgebnisseHelpers.PlatformTypes), x_Marketplace),
+				(int)Enum.Parse(typeof(ElviZa.BLL.Managers.SmartCategoryManager.SmartCategoryMarketplaceType), x_Marketplace),
 				(int)_Entity.Fields["SmartLinkID"].CurrentValue
 			);
         }

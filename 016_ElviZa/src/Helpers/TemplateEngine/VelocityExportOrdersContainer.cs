@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 
 using ElviZa.DAL;
+using ElviZa.DAL.FactoryClasses;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.HelperClasses;
 using SD.LLBLGen.Pro.ORMSupportClasses;
@@ -23,7 +24,7 @@ namespace ElviZa.Helpers.TemplateEngine
 		{
 			get
 			{
-				return VelocityDataController.Instance.GetEntityCollectionCount<OrdersEntity>();
+				return VelocityDataController.Instance.GetEntityCollectionCount<DocumentEntity>();
 			}
 		}
 
@@ -39,20 +40,21 @@ namespace ElviZa.Helpers.TemplateEngine
 			}
 
 			PredicateExpression orderPredicate = new PredicateExpression();
-			orderPredicate.Add(OrdersFields.ID == x_DBIDs);
+			orderPredicate.Add(DocumentFields.ApAppId == x_DBIDs);
 
-			PrefetchPath2 orderPrefetchPath = new PrefetchPath2(EntityType.OrdersEntity);
-			orderPrefetchPath.Add(OrdersEntity.PrefetchPathBuyerEntity)
-				.SubPath.Add(BuyerEntity.PrefetchPathBuyerCurrenciesEntity);
-			orderPrefetchPath.Add(OrdersEntity.PrefetchPathSellerEntity);
+			// The orders are the order documents; the buyer's currencies are the document's own
+			// currency columns (CurrencyCode, CurrencyRate_Home...), fetched with it.
+			PrefetchPath2 orderPrefetchPath = new PrefetchPath2(EntityType.DocumentEntity);
+			orderPrefetchPath.Add(DocumentEntity.PrefetchPathBuyer);
+			orderPrefetchPath.Add(DocumentEntity.PrefetchPathSellerAddress);
 
-			SortExpression sortExpression = new SortExpression(new SortClause(OrdersFields.ID, SortOperator.Ascending));
+			SortExpression sortExpression = new SortExpression(new SortClause(DocumentFields.ApAppId, SortOperator.Ascending));
 
 			return VelocityDataController.Instance.LoadEntityCollection
 				<Helpers.TemplateEngine.VelocityOrderInfo,
-				OrdersCollection,
-				OrdersEntity,
-				OrdersFields>(orderPredicate, orderPrefetchPath, sortExpression);
+				EntityCollection<DocumentEntity>,
+				DocumentEntity,
+				DocumentFields>(orderPredicate, orderPrefetchPath, sortExpression);
 		}
 	}
 }

@@ -23,6 +23,15 @@ namespace ElviZa.Helpers.TemplateEngine
 
 
 		/// <summary>
+		/// An order document's row of an export (VelocityExportOrdersContainer).
+		/// </summary>
+		public VelocityOrderInfo(ElviZa.DAL.EntityClasses.DocumentEntity x_Order)
+		{
+			Init(x_Order, null);
+		}
+
+
+		/// <summary>
 		/// Constructor
 		/// </summary>
 		/// <param name="x_OrderInfo"></param>
@@ -30,6 +39,12 @@ namespace ElviZa.Helpers.TemplateEngine
 		{
 
 		}
+
+
+		/// <summary>
+		/// The order a credit note was written for, 0 when there is none.
+		/// </summary>
+		public int OriginalInvoiceDbId => DatabaseOperationsFactory.GetOriginalInvoiceDBID(this.ID);
 
 
 		#region Check
