@@ -13,9 +13,17 @@ namespace Utils
             return x_Amount * 100 / (100 + x_TaxPercent);
         }
 
-        public static decimal GetNettoValue(decimal x_Amount, int x_TaxPercent)
+        public static double GetNettoValue(decimal x_Amount, int x_TaxPercent)
         {
-            return x_Amount * 100 / (100 + x_TaxPercent);
+            return (double)(x_Amount * 100 / (100 + x_TaxPercent));
+        }
+
+        /// <summary>
+        /// A value as CSV text (quoted where needed).
+        /// </summary>
+        public static string StringToCSV(object x_Value)
+        {
+            return CsvTools.QuoteValue(x_Value);
         }
 
         /// <summary>
