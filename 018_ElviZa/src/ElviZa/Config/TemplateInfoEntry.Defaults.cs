@@ -54,6 +54,14 @@ namespace ElviZa.Config
 		public bool SendToPos { get; set; }
 
 		/// <summary>
+		/// The invoice template of the entry (its document is attached as the invoice) and the
+		/// export template with the file name it writes to.
+		/// </summary>
+		public string IfInvoiceTemplateFile { get; set; }
+		public string ExportTemplateFile { get; set; }
+		public string ExportFilename { get; set; }
+
+		/// <summary>
 		/// The entry an order's fulfilment record was printed with: its template type and file; the
 		/// bill-to reference is the order printed.
 		/// </summary>

@@ -15,6 +15,16 @@ namespace ElviZa.Config
         File = 3,
         Dialog = 4,
         Designer = 5,
-        SaveAsPdfToFolder = 6
+        SaveAsPdfToFolder = 6,
+        /// <summary>
+        /// The parts a template is used for in the template engine (mail body, attachment, export,
+        /// the ZUGFeRD invoice) and the fax output of the print jobs.
+        /// </summary>
+        MailBodyHtml = 7,
+        MailAttachment = 8,
+        MailBodyPlaintext = 9,
+        Export = 10,
+        Zugferd = 11,
+        Fax = 12
     }
 }

@@ -10,6 +10,10 @@ namespace ElviZa.Config
     [Obfuscation(Feature = "renaming", Exclude = true, StripAfterObfuscation = true, ApplyToMembers = true)]
     public enum TemplateType
     {
+        /// <summary>
+        /// No known template type.
+        /// </summary>
+        Unknown = -1,
         EndOfAuction = 0,
         Reminder = 1,
         PaymentReceived = 2,
