@@ -232,7 +232,7 @@ namespace ElviZa.Helpers.Connectors {
                                 // CompleteSale, so it exists even if that call throws. In that
                                 // case the catch below marks the shipment as failed although UPS
                                 // has already created it.
-                                if (x_Options.ShippingOptions.MarkAsShipped) {
+                                if (base.Settings.MarkAsShipped) {
                                     Tracking tracking = new Tracking(_Shipment.Order, trackingNumber);
                                     tracking.Save();
 
@@ -255,7 +255,7 @@ namespace ElviZa.Helpers.Connectors {
                                 PackageResultsType[] y_PackageRes = response.ShipmentResults.PackageResults;
                                 for (var i_Count = 0; i_Count < y_PackageRes.Length; i_Count++) {
                                     _LabelText += "\r\n" +
-                                        Utils.DataManipulation.GeneralUtils.ToXML(y_PackageRes[i_Count]);
+                                        Utils.DataManipulation.SerializeHelper.ToString(y_PackageRes[i_Count]);
                                 }
 
 
@@ -281,7 +281,7 @@ namespace ElviZa.Helpers.Connectors {
                                         fileName + ".txt");
 
                                     _LabelText += "\r\n\r\n\r\n\r\n\r\n" +
-                                        Utils.DataManipulation.GeneralUtils.ToXML(_Shipment);
+                                        Utils.DataManipulation.SerializeHelper.ToString(_Shipment);
 
                                     System.IO.File.WriteAllText(ff, _LabelText);
 
@@ -297,7 +297,7 @@ namespace ElviZa.Helpers.Connectors {
                                     }
 
                                     // move files to windows clipboard
-                                    Coding4Fun.Windows.Interop.ClipboardEx.SetClipboardFiles(new string[] { fileName, ff });
+                                    Clipboard.SetFileDropList(new System.Collections.Specialized.StringCollection { fileName, ff });
 
                                     // Viewer errors are swallowed so a display problem cannot mark
                                     // a created shipment as failed. DoEvents pumps pending window
@@ -339,7 +339,7 @@ namespace ElviZa.Helpers.Connectors {
                                     y_PaketData.SocurityCode = _Returndata.SocurityCode;
                                     y_PaketData.OrderNumber = trackingNumber;
 
-                                    y_PaketData.Customer.CompanyName = _Shipment.ShipTo.CompanyName;
+                                    y_PaketData.Customer.CompanyName = _Shipment.ShippingAddress.Company;
 
                                     // The address fields start as "" so the appends below never
                                     // start from null. Street joins both address lines with a
@@ -350,16 +350,16 @@ namespace ElviZa.Helpers.Connectors {
                                     y_PaketData.Customer.Postcode = "";
                                     y_PaketData.Customer.City = "";
 
-                                    if (!String.IsNullOrEmpty(_Shipment.ShipTo.AddressLine1))
-                                        y_PaketData.Customer.StreeName += _Shipment.ShipTo.AddressLine1;
-                                    if (!String.IsNullOrEmpty(_Shipment.ShipTo.AddressLine2))
-                                        y_PaketData.Customer.StreeName += " " + _Shipment.ShipTo.AddressLine2;
+                                    if (!String.IsNullOrEmpty(_Shipment.ShippingAddress.Street1))
+                                        y_PaketData.Customer.StreeName += _Shipment.ShippingAddress.Street1;
+                                    if (!String.IsNullOrEmpty(_Shipment.ShippingAddress.Street2))
+                                        y_PaketData.Customer.StreeName += " " + _Shipment.ShippingAddress.Street2;
 
-                                    y_PaketData.Customer.Postcode += _Shipment.ShipTo.PostalCode;
-                                    y_PaketData.Customer.City += _Shipment.ShipTo.City;
-                                    y_PaketData.Customer.CountryCode = _Shipment.ShipTo.CountryCode;
+                                    y_PaketData.Customer.Postcode += _Shipment.ShippingAddress.PostalCode;
+                                    y_PaketData.Customer.City += _Shipment.ShippingAddress.CityName;
+                                    y_PaketData.Customer.CountryCode = _Shipment.ShippingAddress.CountryCodeByTwoLetters;
 
-                                    y_PaketData.Sender.CountryCode = _Shipment.ShipTo.CountryCode;
+                                    y_PaketData.Sender.CountryCode = _Shipment.ShippingAddress.CountryCodeByTwoLetters;
 
                                     _Data = y_PaketData.XMLSerialize();
                                     _File = result.TrackingNumber + ".ret";
@@ -530,7 +530,7 @@ namespace ElviZa.Helpers.Connectors {
 
             service.Url = AppTools.GetStringFromSystemSettingsCache(
                 AppTools.CacheGlobal.Register("UPSConnector", "ShipServiceUrl"),
-                delegate () { return Settings.Default.UPSShippingWebserviceUrl; });
+                delegate () { return ElviZa.Properties.Settings.Default.UPSShippingWebserviceUrl; });
 
             ElviZa.UPSWebserviceShip.UPSSecurity upss = new ElviZa.UPSWebserviceShip.UPSSecurity();
 
@@ -563,7 +563,7 @@ namespace ElviZa.Helpers.Connectors {
 
             service.Url = AppTools.GetStringFromSystemSettingsCache(
                 AppTools.CacheGlobal.Register("UPSConnector", "VoidServiceUrl"),
-                delegate () { return Settings.Default.UPSVoidWebserviceUrl; });
+                delegate () { return ElviZa.Properties.Settings.Default.UPSVoidWebserviceUrl; });
 
             ElviZa.UPSWebserviceVoid.UPSSecurityServiceAccessToken upssSvcAccessToken = new ElviZa.UPSWebserviceVoid.UPSSecurityServiceAccessToken();
             upssSvcAccessToken.AccessLicenseNumber = _UpsSettings.ApiKey;
@@ -591,7 +591,7 @@ namespace ElviZa.Helpers.Connectors {
 
             // Only the first package of the order goes into the request. An order without packages
             // sends no Package element at all.
-            var _Package = x_Shipment.Order.Packages.FirstOrDefault();
+            var _Package = x_Shipment.Order.Parcels.FirstOrDefault();
             var y_ActiveOrder = x_Shipment.Order;
 
             if (_Package != null) {
@@ -626,23 +626,23 @@ namespace ElviZa.Helpers.Connectors {
             x_ShipmentOrder.ShipFrom.ShipperNumber = _UpsSettings.AccountNumber;
 
             // The buyer's username travels as the second shipment reference.
-            x_ShipmentOrder.ShippingReference2 = y_ActiveOrder.Username;
+            x_ShipmentOrder.ShippingReference2 = y_ActiveOrder.BuyerUserId;
 
             x_ShipmentOrder.ShipTo = new ShipToType();
             x_ShipmentOrder.ShipTo.Address = new ShipToAddressType();
 
-            var y_Recipient = Order.GetRecipientFrom(y_ActiveOrder);
+            var y_Recipient = x_Shipment.ShippingAddress;
 
-            x_ShipmentOrder.ShipTo.Address.AddressLine = new String[1] { y_Recipient.Street };
-            x_ShipmentOrder.ShipTo.Address.City = y_Recipient.City;
-            x_ShipmentOrder.ShipTo.Address.PostalCode = y_Recipient.Postalcode;
+            x_ShipmentOrder.ShipTo.Address.AddressLine = new String[1] { y_Recipient.Street1 };
+            x_ShipmentOrder.ShipTo.Address.City = y_Recipient.CityName;
+            x_ShipmentOrder.ShipTo.Address.PostalCode = y_Recipient.PostalCode;
             // Appending "" turns a null Country into an empty code, so ToUpper never sees null.
-            x_ShipmentOrder.ShipTo.Address.CountryCode = (y_Recipient.Country + "").ToUpper();
+            x_ShipmentOrder.ShipTo.Address.CountryCode = (y_Recipient.CountryCodeByTwoLetters + "").ToUpper();
 
             // For orders with a tax rate of exactly 0, the sender address is replaced by the mail
             // address mapped to BaseCountryCode, if there is one. Street, city and postal code are
             // replaced even when that entry has no code; the country code then stays unset.
-            if (y_ActiveOrder.TurnoverTaxRate == 0) {
+            if (y_ActiveOrder.VatPercentHauptleistung == 0) {
                 var y_MailAddress = ElviZa.BLL.Misc.CountryCodesMap.GetMailAddress(SystemSettings.Default.BaseCountryCode);
 
                 if (y_MailAddress != null) {
@@ -658,7 +658,7 @@ namespace ElviZa.Helpers.Connectors {
             }
 
             x_ShipmentOrder.ShipTo.CompanyName = y_Recipient.Company;
-            x_ShipmentOrder.ShipTo.EMailAddress = y_Recipient.Mail;
+            x_ShipmentOrder.ShipTo.EMailAddress = y_Recipient.Email;
             x_ShipmentOrder.ShipTo.Name = y_Recipient.Firstname + " " + y_Recipient.Name;
             x_ShipmentOrder.ShipTo.PhoneNumber = y_Recipient.Phone;
         }
@@ -698,7 +698,7 @@ namespace ElviZa.Helpers.Connectors {
                 File.AppendAllText(
                     LogFile,
                     DateTime.Now.ToString(CultureInfo.InvariantCulture) + " " + x_Description + "\r\n" +
-                    Utils.DataManipulation.GeneralUtils.ToXML(x_RequestOrResponse) + "\r\n");
+                    Utils.DataManipulation.SerializeHelper.ToString(x_RequestOrResponse) + "\r\n");
             } catch { }
         }
 
@@ -739,6 +739,8 @@ namespace ElviZa.Helpers.Connectors {
             public string PackageCode { get; set; }
             public double MinWidth { get; set; }
             public string Service { get; set; }
+            public string UPSClient_Id { get; set; }
+            public string UPSClient_Secret { get; set; }
 
             public UPSSender() {
             }
