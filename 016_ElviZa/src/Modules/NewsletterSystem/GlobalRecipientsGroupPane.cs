@@ -1,3 +1,4 @@
+using ElviZa.Controls;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.HelperClasses;
 using ElviZa.DAL.TypedListClasses;

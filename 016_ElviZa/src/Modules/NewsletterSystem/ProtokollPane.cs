@@ -1,4 +1,5 @@
 using ElviZa.Config;
+using ElviZa.Controls;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.HelperClasses;
 using Infragistics.Win;

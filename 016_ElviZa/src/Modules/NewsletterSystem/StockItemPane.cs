@@ -1,3 +1,4 @@
+using ElviZa.Controls;
 using ElviZa.DAL.EntityClasses;
 using Infragistics.Win;
 using System.ComponentModel;
