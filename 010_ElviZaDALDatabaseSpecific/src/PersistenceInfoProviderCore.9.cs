@@ -125,12 +125,12 @@ namespace ElviZa.DAL.DatabaseSpecific
 		}
 		
 		/// <summary>
-		/// Registers the Parcels table with 14 fields. Unlike the newsletter tables, its key is a
+		/// Registers the Parcels table with 17 fields. Unlike the newsletter tables, its key is a
 		/// 32-bit Integer.
 		/// </summary>
 		private void InitParcelEntityMappings()
 		{
-			this.AddElementMapping("ParcelEntity", @"AUCTIONSTUDIO", @"Default", @"Parcels", 14, 0);
+			this.AddElementMapping("ParcelEntity", @"AUCTIONSTUDIO", @"Default", @"Parcels", 17, 0);
 			// Int32 key from PARCELS_ID_GEN. ParcelSNTransMappings.ParcelDBID uses the same Int32
 			// type.
 			this.AddElementFieldMapping("ParcelEntity", "ID", "ID", false, "Integer", 0, 0, 0, false, "PARCELS_ID_GEN", null, typeof(System.Int32), (int)ParcelFieldIndex.ID);
@@ -153,6 +153,9 @@ namespace ElviZa.DAL.DatabaseSpecific
 			this.AddElementFieldMapping("ParcelEntity", "BulkFreightCode", "BulkFreightCode", true, "VarChar", 10, 0, 0, false, "", null, typeof(System.String), (int)ParcelFieldIndex.BulkFreightCode);
 			this.AddElementFieldMapping("ParcelEntity", "ProcessorCalc", "ProcessorCalc", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), (int)ParcelFieldIndex.ProcessorCalc);
 			this.AddElementFieldMapping("ParcelEntity", "ShippingDate", "ShippingDate", true, "TimeStamp", 0, 0, 0, false, "", null, typeof(System.DateTime), (int)ParcelFieldIndex.ShippingDate);
+			this.AddElementFieldMapping("ParcelEntity", "Height", "Height", true, "Decimal", 0, 18, 4, false, "", null, typeof(System.Decimal), (int)ParcelFieldIndex.Height);
+			this.AddElementFieldMapping("ParcelEntity", "Length", "Length", true, "Decimal", 0, 18, 4, false, "", null, typeof(System.Decimal), (int)ParcelFieldIndex.Length);
+			this.AddElementFieldMapping("ParcelEntity", "Width", "Width", true, "Decimal", 0, 18, 4, false, "", null, typeof(System.Decimal), (int)ParcelFieldIndex.Width);
 		}
 		
 		/// <summary>

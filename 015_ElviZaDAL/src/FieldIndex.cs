@@ -1250,6 +1250,12 @@ namespace ElviZa.DAL
 		ProcessorCalc,
 		///<summary>ShippingDate. </summary>
 		ShippingDate,
+		///<summary>Height. </summary>
+		Height,
+		///<summary>Length. </summary>
+		Length,
+		///<summary>Width. </summary>
+		Width,
 		/// </summary>
 		AmountOfFields
 	}

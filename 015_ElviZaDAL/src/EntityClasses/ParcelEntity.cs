@@ -56,6 +56,28 @@ namespace ElviZa.DAL.EntityClasses
 			set { SetValue((int)ParcelFieldIndex.ShippingDate, value); }
 		}
 
+
+		/// <summary>The Height property of the Entity Parcel</summary>
+		public virtual System.Decimal Height
+		{
+			get { return (System.Decimal)GetValue((int)ParcelFieldIndex.Height, true); }
+			set { SetValue((int)ParcelFieldIndex.Height, value); }
+		}
+
+		/// <summary>The Length property of the Entity Parcel</summary>
+		public virtual System.Decimal Length
+		{
+			get { return (System.Decimal)GetValue((int)ParcelFieldIndex.Length, true); }
+			set { SetValue((int)ParcelFieldIndex.Length, value); }
+		}
+
+		/// <summary>The Width property of the Entity Parcel</summary>
+		public virtual System.Decimal Width
+		{
+			get { return (System.Decimal)GetValue((int)ParcelFieldIndex.Width, true); }
+			set { SetValue((int)ParcelFieldIndex.Width, value); }
+		}
+
 		/// <summary>Static meta-data storage for navigator related information</summary>
 		protected class ParcelEntityStaticMetaData : SD.LLBLGen.Pro.ORMSupportClasses.EntityCore<SD.LLBLGen.Pro.ORMSupportClasses.IEntityFields2>.EntityStaticMetaDataBase
 		{

@@ -273,6 +273,9 @@ namespace ElviZa.DAL.HelperClasses
 			AddElementFieldInfo("ParcelEntity", "BulkFreightCode", typeof(System.String), false, false, false, true,  11, 10, 0, 0);
 			AddElementFieldInfo("ParcelEntity", "ProcessorCalc", typeof(System.Int32), false, false, false, true, (int)ParcelFieldIndex.ProcessorCalc, 0, 0, 0);
 			AddElementFieldInfo("ParcelEntity", "ShippingDate", typeof(System.Nullable<System.DateTime>), false, false, false, true, (int)ParcelFieldIndex.ShippingDate, 0, 0, 0);
+			AddElementFieldInfo("ParcelEntity", "Height", typeof(System.Decimal), false, false, false, true, (int)ParcelFieldIndex.Height, 0, 0, 0);
+			AddElementFieldInfo("ParcelEntity", "Length", typeof(System.Decimal), false, false, false, true, (int)ParcelFieldIndex.Length, 0, 0, 0);
+			AddElementFieldInfo("ParcelEntity", "Width", typeof(System.Decimal), false, false, false, true, (int)ParcelFieldIndex.Width, 0, 0, 0);
 		}
 
 		/// <summary>

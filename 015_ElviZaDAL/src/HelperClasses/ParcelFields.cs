@@ -96,5 +96,23 @@ namespace ElviZa.DAL.HelperClasses
 			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(ParcelFieldIndex.ShippingDate); }
 		}
 
+		/// <summary>Creates a new ParcelEntity.Height field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 Height
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(ParcelFieldIndex.Height); }
+		}
+
+		/// <summary>Creates a new ParcelEntity.Length field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 Length
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(ParcelFieldIndex.Length); }
+		}
+
+		/// <summary>Creates a new ParcelEntity.Width field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 Width
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(ParcelFieldIndex.Width); }
+		}
+
 	}
 }
