@@ -17,5 +17,10 @@ namespace Utils.Sys
             File.WriteAllText(path, x_Content);
             return new FileInfo(path);
         }
+
+        public static byte[] ReadAllBytes(string x_Path)
+        {
+            return File.ReadAllBytes(x_Path);
+        }
     }
 }

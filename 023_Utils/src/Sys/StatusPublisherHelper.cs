@@ -559,6 +559,34 @@ namespace Utils.Sys
             public BackgroundTaskDetails.DetailTypes DetailType { get; }
         }
 
+        /// <summary>
+        /// A progress value that shows no percentage.
+        /// </summary>
+        public const int PERCENTAGE_UNDEFINED = -1;
+
+        /// <summary>
+        /// When the running send began (the helper's creation unless set).
+        /// </summary>
+        public DateTime SendStart { get; set; } = DateTime.Now;
+
+        public void ReportProgress(string status)
+        {
+            UpdateStatus(status);
+        }
+
+        /// <summary>
+        /// Publishes the progress in percent of this helper's range (PERCENTAGE_UNDEFINED: none).
+        /// </summary>
+        public void ReportProgress(int x_Percent)
+        {
+            UpdateStatus(string.Empty, x_Percent);
+        }
+
+        public void ReportStatus(string x_Text, bool x_IsError)
+        {
+            UpdateStatus(x_Text, x_IsError ? StatusPublisherResult.Error : StatusPublisherResult.Information);
+        }
+
         public enum PublisherLoggingAction { ALL }
 
         public enum PublisherLoggingLevel { LOG_WARN }
