@@ -221,9 +221,9 @@ public class PrintJobBase
         var message = new StringBuilder();
         switch (_TemplateInfo.TemplateOutput)
         {
-            case AC.TemplateOutput.Screen:
+            case AC.TemplateOutput.Preview:
             case AC.TemplateOutput.Printer:
-            case AC.TemplateOutput.Pdf:
+            case AC.TemplateOutput.SaveAsPdfToFolder:
                 break;
 
             case AC.TemplateOutput.Email:

@@ -1039,7 +1039,7 @@ namespace ElviZa.Helpers.TemplateEngine
 
 			this.TemplateType = x_TemplateInfoEntry.Key;
 
-			string templateFile = x_TemplateInfoEntry.TemplateFile;
+			string templateFile = x_TemplateInfoEntry.PrintTemplate;
 			string ifInvoiceTemplateFile = x_TemplateInfoEntry.IfInvoiceTemplateFile;
 			string exportTemplateFile = x_TemplateInfoEntry.ExportTemplateFile;
 			string exportFilename = x_TemplateInfoEntry.ExportFilename;
