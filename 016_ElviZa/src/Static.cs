@@ -1,0 +1,13 @@
+namespace ElviZa
+{
+    /// <summary>
+    /// Program-wide switches. Written from its caller (FCategorySelection).
+    /// </summary>
+    public static class Static
+    {
+        /// <summary>
+        /// Whether the category dialog shows the item-specifics platform banner; off unless set.
+        /// </summary>
+        public static bool fShowAttributePlatformBanner;
+    }
+}
