@@ -111,6 +111,8 @@ namespace ElviZa.Common
 		/// </summary>
 		public MyEbayApp()
 		{
+			// The single instance Instance hands out (Global makes it once at the start).
+			_Instance = this;
 			_AppServerLogId = 0;
 			// Starting one hour in the past makes the first app-server warning eligible
 			// immediately.
