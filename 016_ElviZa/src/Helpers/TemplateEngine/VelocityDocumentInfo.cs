@@ -82,8 +82,9 @@ namespace ElviZa.Helpers.TemplateEngine
 				prefetchPath.Add(TransactionsEntity.PrefetchPathItem).SubPath.Add(ItemsEntity.PrefetchPathStockItem)
 					.SubPath.Add(StockItemEntity.PrefetchPathStockItemDetails);
 
-				// The position's order details with its buyer: this DAL holds the buyer on the
+				// The position's order with its buyer: this DAL holds the order and the buyer on the
 				// position; the buyer's currencies are the order's own currency columns.
+				prefetchPath.Add(TransactionsEntity.PrefetchPathOrder);
 				prefetchPath.Add(TransactionsEntity.PrefetchPathBuyer);
 
 				RelationPredicateBucket relationPredicate = new RelationPredicateBucket();
