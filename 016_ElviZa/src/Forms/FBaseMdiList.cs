@@ -225,6 +225,317 @@ namespace ElviZa.Forms
 
       private void InitializeComponent()
       {
+         this.components = new System.ComponentModel.Container();
+         this.appStyleManager1 = new ElviZa.AppStyle.AppStyleManager(this.components);
+         this.helpProviderEx1 = new ElviZa.Controls.AppHelpProvider();
+         this.tb = new Infragistics.Win.UltraWinToolbars.UltraToolbarsManager(this.components);
+         this.pnlDetailArea = new System.Windows.Forms.Panel();
+         this.pnlLeftOuter = new System.Windows.Forms.Panel();
+         this.pnlLeft = new System.Windows.Forms.Panel();
+         this.ugLeft = new Infragistics.Win.UltraWinGrid.UltraGrid();
+         this.splitterLeftGridHeader = new System.Windows.Forms.Splitter();
+         this.pnlLeftHeader = new System.Windows.Forms.Panel();
+         this.quickFilterSelector1 = new ElviZa.Controls.Selectors.QuickFilterSelector();
+         this.pager1 = new ElviZa.Controls.Misc.Pager();
+         this.pnlFilterBox = new System.Windows.Forms.Panel();
+         this.pnlFilterOptions = new System.Windows.Forms.Panel();
+         this.lblFilter = new System.Windows.Forms.Label();
+         this.cbFilterField = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
+         this.cbFilterComparisionOperator = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
+         this.txtFilterText = new CommonControls.UltraTextEditorEx();
+         this.btnFilter = new CommonControls.UltraButtonEx();
+         this.btnRemoveFilters = new CommonControls.UltraButtonEx();
+         this._pnlLeftOuter_Toolbars_Dock_Area_Left = new Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea();
+         this._pnlLeftOuter_Toolbars_Dock_Area_Right = new Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea();
+         this._pnlLeftOuter_Toolbars_Dock_Area_Bottom = new Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea();
+         this._pnlLeftOuter_Toolbars_Dock_Area_Top = new Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea();
+         this.splitterV = new Infragistics.Win.Misc.UltraSplitter();
+         this.pnlRightOuter = new System.Windows.Forms.Panel();
+         this.pnlRight = new Infragistics.Win.Misc.UltraPanel();
+         ((System.ComponentModel.ISupportInitialize)(this.tb)).BeginInit();
+         ((System.ComponentModel.ISupportInitialize)(this.ugLeft)).BeginInit();
+         ((System.ComponentModel.ISupportInitialize)(this.cbFilterField)).BeginInit();
+         ((System.ComponentModel.ISupportInitialize)(this.cbFilterComparisionOperator)).BeginInit();
+         ((System.ComponentModel.ISupportInitialize)(this.txtFilterText)).BeginInit();
+         this.pnlDetailArea.SuspendLayout();
+         this.pnlLeftOuter.SuspendLayout();
+         this.pnlLeft.SuspendLayout();
+         this.pnlLeftHeader.SuspendLayout();
+         this.pnlFilterBox.SuspendLayout();
+         this.pnlFilterOptions.SuspendLayout();
+         this.pnlRightOuter.SuspendLayout();
+         this.pnlRight.SuspendLayout();
+         this.SuspendLayout();
+         // 
+         // tb
+         // 
+         this.tb.DesignerFlags = 1;
+         this.tb.DockWithinContainer = this.pnlLeftOuter;
+         this.tb.ToolClick += new Infragistics.Win.UltraWinToolbars.ToolClickEventHandler(this.tb_ToolClick);
+         this.tb.AfterToolCloseup += new Infragistics.Win.UltraWinToolbars.ToolDropdownEventHandler(this.tb_AfterToolCloseup);
+         this.tb.BeforeToolDropdown += new Infragistics.Win.UltraWinToolbars.BeforeToolDropdownEventHandler(this.tb_BeforeToolDropdown);
+         // 
+         // pnlDetailArea
+         // 
+         this.pnlDetailArea.Controls.Add(this.pnlRightOuter);
+         this.pnlDetailArea.Controls.Add(this.splitterV);
+         this.pnlDetailArea.Controls.Add(this.pnlLeftOuter);
+         this.pnlDetailArea.Dock = System.Windows.Forms.DockStyle.Fill;
+         this.pnlDetailArea.Location = new System.Drawing.Point(0, 0);
+         this.pnlDetailArea.Name = "pnlDetailArea";
+         this.pnlDetailArea.Size = new System.Drawing.Size(900, 600);
+         this.pnlDetailArea.TabIndex = 0;
+         this.pnlDetailArea.ParentChanged += new System.EventHandler(this.pnlDetailArea_ParentChanged);
+         this.pnlDetailArea.Resize += new System.EventHandler(this.pnlDetailArea_Resize);
+         this.pnlDetailArea.SizeChanged += new System.EventHandler(this.pnlDetailArea_SizeChanged);
+         // 
+         // pnlLeftOuter
+         // 
+         this.pnlLeftOuter.Controls.Add(this.pnlLeft);
+         this.pnlLeftOuter.Controls.Add(this.pnlFilterBox);
+         this.pnlLeftOuter.Controls.Add(this._pnlLeftOuter_Toolbars_Dock_Area_Left);
+         this.pnlLeftOuter.Controls.Add(this._pnlLeftOuter_Toolbars_Dock_Area_Right);
+         this.pnlLeftOuter.Controls.Add(this._pnlLeftOuter_Toolbars_Dock_Area_Bottom);
+         this.pnlLeftOuter.Controls.Add(this._pnlLeftOuter_Toolbars_Dock_Area_Top);
+         this.pnlLeftOuter.Dock = System.Windows.Forms.DockStyle.Left;
+         this.pnlLeftOuter.Location = new System.Drawing.Point(0, 0);
+         this.pnlLeftOuter.Name = "pnlLeftOuter";
+         this.pnlLeftOuter.Size = new System.Drawing.Size(500, 600);
+         this.pnlLeftOuter.TabIndex = 0;
+         // 
+         // pnlLeft
+         // 
+         this.pnlLeft.Controls.Add(this.ugLeft);
+         this.pnlLeft.Controls.Add(this.splitterLeftGridHeader);
+         this.pnlLeft.Controls.Add(this.pnlLeftHeader);
+         this.pnlLeft.Controls.Add(this.pager1);
+         this.pnlLeft.Dock = System.Windows.Forms.DockStyle.Fill;
+         this.pnlLeft.Location = new System.Drawing.Point(0, 30);
+         this.pnlLeft.Name = "pnlLeft";
+         this.pnlLeft.Size = new System.Drawing.Size(500, 570);
+         this.pnlLeft.TabIndex = 1;
+         // 
+         // ugLeft
+         // 
+         this.ugLeft.Dock = System.Windows.Forms.DockStyle.Fill;
+         this.ugLeft.Location = new System.Drawing.Point(0, 33);
+         this.ugLeft.Name = "ugLeft";
+         this.ugLeft.Size = new System.Drawing.Size(500, 509);
+         this.ugLeft.TabIndex = 2;
+         this.ugLeft.InitializeLayout += new Infragistics.Win.UltraWinGrid.InitializeLayoutEventHandler(this.ugLeft_InitializeLayout);
+         this.ugLeft.InitializeGroupByRow += new Infragistics.Win.UltraWinGrid.InitializeGroupByRowEventHandler(this.ugLeft_InitializeGroupByRow);
+         this.ugLeft.AfterRowActivate += new System.EventHandler(this.ugLeft_AfterRowActivate);
+         this.ugLeft.AfterSelectChange += new Infragistics.Win.UltraWinGrid.AfterSelectChangeEventHandler(this.ugLeft_AfterSelectChange);
+         this.ugLeft.BeforeSortChange += new Infragistics.Win.UltraWinGrid.BeforeSortChangeEventHandler(this.ugLeft_BeforeSortChange);
+         this.ugLeft.Error += new Infragistics.Win.UltraWinGrid.ErrorEventHandler(this.ugLeft_Error);
+         this.ugLeft.MouseEnterElement += new Infragistics.Win.UIElementEventHandler(this.ugLeft_MouseEnterElement);
+         this.ugLeft.MouseLeaveElement += new Infragistics.Win.UIElementEventHandler(this.ugLeft_MouseLeaveElement);
+         this.ugLeft.DragDrop += new System.Windows.Forms.DragEventHandler(this.ugLeft_DragDrop);
+         this.ugLeft.DragEnter += new System.Windows.Forms.DragEventHandler(this.ugLeft_DragEnter);
+         this.ugLeft.DragOver += new System.Windows.Forms.DragEventHandler(this.ugLeft_DragOver);
+         this.ugLeft.DoubleClick += new System.EventHandler(this.ugLeft_DoubleClick);
+         this.ugLeft.KeyUp += new System.Windows.Forms.KeyEventHandler(this.ugLeft_KeyUp);
+         this.ugLeft.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ugLeft_MouseDown);
+         this.ugLeft.MouseMove += new System.Windows.Forms.MouseEventHandler(this.ugLeft_MouseMove);
+         this.ugLeft.MouseUp += new System.Windows.Forms.MouseEventHandler(this.ugLeft_MouseUp);
+         this.ugLeft.SizeChanged += new System.EventHandler(this.ugLeft_SizeChanged);
+         // 
+         // splitterLeftGridHeader
+         // 
+         this.splitterLeftGridHeader.Dock = System.Windows.Forms.DockStyle.Top;
+         this.splitterLeftGridHeader.Location = new System.Drawing.Point(0, 30);
+         this.splitterLeftGridHeader.Name = "splitterLeftGridHeader";
+         this.splitterLeftGridHeader.Size = new System.Drawing.Size(500, 3);
+         this.splitterLeftGridHeader.TabIndex = 1;
+         this.splitterLeftGridHeader.TabStop = false;
+         // 
+         // pnlLeftHeader
+         // 
+         this.pnlLeftHeader.Controls.Add(this.quickFilterSelector1);
+         this.pnlLeftHeader.Dock = System.Windows.Forms.DockStyle.Top;
+         this.pnlLeftHeader.Location = new System.Drawing.Point(0, 0);
+         this.pnlLeftHeader.Name = "pnlLeftHeader";
+         this.pnlLeftHeader.Size = new System.Drawing.Size(500, 30);
+         this.pnlLeftHeader.TabIndex = 0;
+         // 
+         // quickFilterSelector1
+         // 
+         this.quickFilterSelector1.Dock = System.Windows.Forms.DockStyle.Fill;
+         this.quickFilterSelector1.Location = new System.Drawing.Point(0, 0);
+         this.quickFilterSelector1.Name = "quickFilterSelector1";
+         this.quickFilterSelector1.Size = new System.Drawing.Size(500, 30);
+         this.quickFilterSelector1.TabIndex = 0;
+         this.quickFilterSelector1.SelectionChanged += new System.EventHandler<ElviZa.Controls.Selectors.QuickFilterSelector.SelectionChangedEventArgs>(this.quickFilterSelector1_SelectionChanged);
+         // 
+         // pager1
+         // 
+         this.pager1.Dock = System.Windows.Forms.DockStyle.Bottom;
+         this.pager1.Location = new System.Drawing.Point(0, 542);
+         this.pager1.Name = "pager1";
+         this.pager1.Size = new System.Drawing.Size(500, 28);
+         this.pager1.TabIndex = 3;
+         this.pager1.PagerItemClicked += new ElviZa.Controls.Misc.PagerItemClickedEventHandler(this.pager1_PagerItemClicked);
+         // 
+         // pnlFilterBox
+         // 
+         this.pnlFilterBox.Controls.Add(this.pnlFilterOptions);
+         this.pnlFilterBox.Dock = System.Windows.Forms.DockStyle.Top;
+         this.pnlFilterBox.Location = new System.Drawing.Point(0, 0);
+         this.pnlFilterBox.Name = "pnlFilterBox";
+         this.pnlFilterBox.Size = new System.Drawing.Size(500, 30);
+         this.pnlFilterBox.TabIndex = 0;
+         // 
+         // pnlFilterOptions
+         // 
+         this.pnlFilterOptions.Controls.Add(this.btnRemoveFilters);
+         this.pnlFilterOptions.Controls.Add(this.btnFilter);
+         this.pnlFilterOptions.Controls.Add(this.txtFilterText);
+         this.pnlFilterOptions.Controls.Add(this.cbFilterComparisionOperator);
+         this.pnlFilterOptions.Controls.Add(this.cbFilterField);
+         this.pnlFilterOptions.Controls.Add(this.lblFilter);
+         this.pnlFilterOptions.Dock = System.Windows.Forms.DockStyle.Fill;
+         this.pnlFilterOptions.Location = new System.Drawing.Point(0, 0);
+         this.pnlFilterOptions.Name = "pnlFilterOptions";
+         this.pnlFilterOptions.Size = new System.Drawing.Size(500, 30);
+         this.pnlFilterOptions.TabIndex = 0;
+         // 
+         // lblFilter
+         // 
+         this.lblFilter.AutoSize = true;
+         this.lblFilter.Location = new System.Drawing.Point(4, 8);
+         this.lblFilter.Name = "lblFilter";
+         this.lblFilter.Size = new System.Drawing.Size(0, 13);
+         this.lblFilter.TabIndex = 0;
+         // 
+         // cbFilterField
+         // 
+         this.cbFilterField.DropDownStyle = Infragistics.Win.DropDownStyle.DropDownList;
+         this.cbFilterField.Location = new System.Drawing.Point(50, 4);
+         this.cbFilterField.Name = "cbFilterField";
+         this.cbFilterField.Size = new System.Drawing.Size(140, 21);
+         this.cbFilterField.TabIndex = 1;
+         // 
+         // cbFilterComparisionOperator
+         // 
+         this.cbFilterComparisionOperator.DropDownStyle = Infragistics.Win.DropDownStyle.DropDownList;
+         this.cbFilterComparisionOperator.Location = new System.Drawing.Point(196, 4);
+         this.cbFilterComparisionOperator.Name = "cbFilterComparisionOperator";
+         this.cbFilterComparisionOperator.Size = new System.Drawing.Size(100, 21);
+         this.cbFilterComparisionOperator.TabIndex = 2;
+         // 
+         // txtFilterText
+         // 
+         this.txtFilterText.Location = new System.Drawing.Point(302, 4);
+         this.txtFilterText.Name = "txtFilterText";
+         this.txtFilterText.Size = new System.Drawing.Size(100, 21);
+         this.txtFilterText.TabIndex = 3;
+         this.txtFilterText.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtFilterText_KeyPress);
+         // 
+         // btnFilter
+         // 
+         this.btnFilter.Location = new System.Drawing.Point(408, 3);
+         this.btnFilter.Name = "btnFilter";
+         this.btnFilter.Size = new System.Drawing.Size(40, 23);
+         this.btnFilter.TabIndex = 4;
+         this.btnFilter.Click += new System.EventHandler(this.btnFilter_Click);
+         // 
+         // btnRemoveFilters
+         // 
+         this.btnRemoveFilters.Enabled = false;
+         this.btnRemoveFilters.Location = new System.Drawing.Point(454, 3);
+         this.btnRemoveFilters.Name = "btnRemoveFilters";
+         this.btnRemoveFilters.Size = new System.Drawing.Size(40, 23);
+         this.btnRemoveFilters.TabIndex = 5;
+         this.btnRemoveFilters.Click += new System.EventHandler(this.btnRemoveFilters_Click);
+         // 
+         // _pnlLeftOuter_Toolbars_Dock_Area_Left
+         // 
+         this._pnlLeftOuter_Toolbars_Dock_Area_Left.AccessibleRole = System.Windows.Forms.AccessibleRole.Grouping;
+         this._pnlLeftOuter_Toolbars_Dock_Area_Left.DockedPosition = Infragistics.Win.UltraWinToolbars.DockedPosition.Left;
+         this._pnlLeftOuter_Toolbars_Dock_Area_Left.Location = new System.Drawing.Point(0, 0);
+         this._pnlLeftOuter_Toolbars_Dock_Area_Left.Name = "_pnlLeftOuter_Toolbars_Dock_Area_Left";
+         this._pnlLeftOuter_Toolbars_Dock_Area_Left.ToolbarsManager = this.tb;
+         // 
+         // _pnlLeftOuter_Toolbars_Dock_Area_Right
+         // 
+         this._pnlLeftOuter_Toolbars_Dock_Area_Right.AccessibleRole = System.Windows.Forms.AccessibleRole.Grouping;
+         this._pnlLeftOuter_Toolbars_Dock_Area_Right.DockedPosition = Infragistics.Win.UltraWinToolbars.DockedPosition.Right;
+         this._pnlLeftOuter_Toolbars_Dock_Area_Right.Location = new System.Drawing.Point(500, 0);
+         this._pnlLeftOuter_Toolbars_Dock_Area_Right.Name = "_pnlLeftOuter_Toolbars_Dock_Area_Right";
+         this._pnlLeftOuter_Toolbars_Dock_Area_Right.ToolbarsManager = this.tb;
+         // 
+         // _pnlLeftOuter_Toolbars_Dock_Area_Bottom
+         // 
+         this._pnlLeftOuter_Toolbars_Dock_Area_Bottom.AccessibleRole = System.Windows.Forms.AccessibleRole.Grouping;
+         this._pnlLeftOuter_Toolbars_Dock_Area_Bottom.DockedPosition = Infragistics.Win.UltraWinToolbars.DockedPosition.Bottom;
+         this._pnlLeftOuter_Toolbars_Dock_Area_Bottom.Location = new System.Drawing.Point(0, 600);
+         this._pnlLeftOuter_Toolbars_Dock_Area_Bottom.Name = "_pnlLeftOuter_Toolbars_Dock_Area_Bottom";
+         this._pnlLeftOuter_Toolbars_Dock_Area_Bottom.ToolbarsManager = this.tb;
+         // 
+         // _pnlLeftOuter_Toolbars_Dock_Area_Top
+         // 
+         this._pnlLeftOuter_Toolbars_Dock_Area_Top.AccessibleRole = System.Windows.Forms.AccessibleRole.Grouping;
+         this._pnlLeftOuter_Toolbars_Dock_Area_Top.DockedPosition = Infragistics.Win.UltraWinToolbars.DockedPosition.Top;
+         this._pnlLeftOuter_Toolbars_Dock_Area_Top.Location = new System.Drawing.Point(0, 0);
+         this._pnlLeftOuter_Toolbars_Dock_Area_Top.Name = "_pnlLeftOuter_Toolbars_Dock_Area_Top";
+         this._pnlLeftOuter_Toolbars_Dock_Area_Top.ToolbarsManager = this.tb;
+         // 
+         // splitterV
+         // 
+         this.splitterV.BackColor = System.Drawing.SystemColors.Control;
+         this.splitterV.Location = new System.Drawing.Point(500, 0);
+         this.splitterV.Name = "splitterV";
+         this.splitterV.RestoreExtent = 500;
+         this.splitterV.Size = new System.Drawing.Size(6, 600);
+         this.splitterV.TabIndex = 1;
+         this.splitterV.CollapsedChanged += new System.EventHandler(this.splitterV_CollapsedChanged);
+         this.splitterV.DoubleClick += new System.EventHandler(this.splitterV_DoubleClick);
+         // 
+         // pnlRightOuter
+         // 
+         this.pnlRightOuter.Controls.Add(this.pnlRight);
+         this.pnlRightOuter.Dock = System.Windows.Forms.DockStyle.Fill;
+         this.pnlRightOuter.Location = new System.Drawing.Point(506, 0);
+         this.pnlRightOuter.Name = "pnlRightOuter";
+         this.pnlRightOuter.Size = new System.Drawing.Size(394, 600);
+         this.pnlRightOuter.TabIndex = 2;
+         // 
+         // pnlRight
+         // 
+         this.pnlRight.Dock = System.Windows.Forms.DockStyle.Fill;
+         this.pnlRight.Location = new System.Drawing.Point(0, 0);
+         this.pnlRight.Name = "pnlRight";
+         this.pnlRight.Size = new System.Drawing.Size(394, 600);
+         this.pnlRight.TabIndex = 0;
+         // 
+         // FBaseMdiList
+         // 
+         this.ClientSize = new System.Drawing.Size(900, 600);
+         this.Controls.Add(this.pnlDetailArea);
+         this.Name = "FBaseMdiList";
+         this.Activated += new System.EventHandler(this.FBaseMdiList_Activated);
+         this.Closing += new System.ComponentModel.CancelEventHandler(this.FBaseMdiList_Closing);
+         this.Load += new System.EventHandler(this.FBaseMdiList_Load);
+         this.VisibleChanged += new System.EventHandler(this.FBaseMdiList_VisibleChanged);
+         this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.FBaseMdiList_KeyPress);
+         this.KeyUp += new System.Windows.Forms.KeyEventHandler(this.FBaseMdiList_KeyUp);
+         this.Resize += new System.EventHandler(this.FBaseMdiList_Resize);
+         ((System.ComponentModel.ISupportInitialize)(this.tb)).EndInit();
+         ((System.ComponentModel.ISupportInitialize)(this.ugLeft)).EndInit();
+         ((System.ComponentModel.ISupportInitialize)(this.cbFilterField)).EndInit();
+         ((System.ComponentModel.ISupportInitialize)(this.cbFilterComparisionOperator)).EndInit();
+         ((System.ComponentModel.ISupportInitialize)(this.txtFilterText)).EndInit();
+         this.pnlDetailArea.ResumeLayout(false);
+         this.pnlLeftOuter.ResumeLayout(false);
+         this.pnlLeft.ResumeLayout(false);
+         this.pnlLeftHeader.ResumeLayout(false);
+         this.pnlFilterBox.ResumeLayout(false);
+         this.pnlFilterOptions.ResumeLayout(false);
+         this.pnlFilterOptions.PerformLayout();
+         this.pnlRightOuter.ResumeLayout(false);
+         this.pnlRight.ResumeLayout(false);
+         this.ResumeLayout(false);
+
       }
       #endregion
       #region Handlers

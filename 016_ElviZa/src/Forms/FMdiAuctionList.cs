@@ -139,6 +139,133 @@ namespace ElviZa.Forms
 
     private void InitializeComponent()
     {
+      this.components = new System.ComponentModel.Container();
+      this.appStyleManager1 = new ElviZa.AppStyle.AppStyleManager(this.components);
+      this.itemDetails1 = new ElviZa.Controls.ItemDetails();
+      this.pnlCmdButtons = new System.Windows.Forms.Panel();
+      this.btnListOnEbay = new CommonControls.UltraButtonEx();
+      this.btnSave = new CommonControls.UltraButtonEx();
+      this.btnOptions = new Infragistics.Win.Misc.UltraDropDownButton();
+      this.ultraPopupControlContainer1 = new Infragistics.Win.Misc.UltraPopupControlContainer();
+      this.hlpButton = new ElviZa.Controls.AppHelpButton();
+      this.pnlCommodityGroups = new System.Windows.Forms.Panel();
+      this.ultraTabPageControl3 = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
+      this.pnlRight.ClientArea.SuspendLayout();
+      this.pnlRight.SuspendLayout();
+      this.pnlLeft.SuspendLayout();
+      this.pnlCmdButtons.SuspendLayout();
+      this.SuspendLayout();
+      // 
+      // itemDetails1
+      // 
+      this.itemDetails1.Dock = System.Windows.Forms.DockStyle.Fill;
+      this.itemDetails1.Location = new System.Drawing.Point(0, 0);
+      this.itemDetails1.Name = "itemDetails1";
+      this.itemDetails1.Size = new System.Drawing.Size(394, 556);
+      this.itemDetails1.TabIndex = 0;
+      // 
+      // pnlCmdButtons
+      // 
+      this.pnlCmdButtons.Controls.Add(this.hlpButton);
+      this.pnlCmdButtons.Controls.Add(this.btnOptions);
+      this.pnlCmdButtons.Controls.Add(this.btnSave);
+      this.pnlCmdButtons.Controls.Add(this.btnListOnEbay);
+      this.pnlCmdButtons.Dock = System.Windows.Forms.DockStyle.Bottom;
+      this.pnlCmdButtons.Location = new System.Drawing.Point(0, 556);
+      this.pnlCmdButtons.Name = "pnlCmdButtons";
+      this.pnlCmdButtons.Size = new System.Drawing.Size(394, 44);
+      this.pnlCmdButtons.TabIndex = 1;
+      // 
+      // btnListOnEbay
+      // 
+      this.btnListOnEbay.Location = new System.Drawing.Point(6, 6);
+      this.btnListOnEbay.Name = "btnListOnEbay";
+      this.btnListOnEbay.Size = new System.Drawing.Size(110, 32);
+      this.btnListOnEbay.TabIndex = 0;
+      // 
+      // btnSave
+      // 
+      this.btnSave.Location = new System.Drawing.Point(122, 6);
+      this.btnSave.Name = "btnSave";
+      this.btnSave.Size = new System.Drawing.Size(110, 32);
+      this.btnSave.TabIndex = 1;
+      this.btnSave.Click += new System.EventHandler(this.btnSave_Click);
+      // 
+      // btnOptions
+      // 
+      this.btnOptions.Location = new System.Drawing.Point(238, 6);
+      this.btnOptions.Name = "btnOptions";
+      this.btnOptions.Size = new System.Drawing.Size(110, 32);
+      this.btnOptions.TabIndex = 2;
+      this.btnOptions.Click += new System.EventHandler(this.btnOptions_Click);
+      // 
+      // hlpButton
+      // 
+      this.hlpButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+      this.hlpButton.Location = new System.Drawing.Point(356, 6);
+      this.hlpButton.Name = "hlpButton";
+      this.hlpButton.Size = new System.Drawing.Size(32, 32);
+      this.hlpButton.TabIndex = 3;
+      // 
+      // pnlCommodityGroups
+      // 
+      this.pnlCommodityGroups.Dock = System.Windows.Forms.DockStyle.Top;
+      this.pnlCommodityGroups.Location = new System.Drawing.Point(0, 0);
+      this.pnlCommodityGroups.Name = "pnlCommodityGroups";
+      this.pnlCommodityGroups.Size = new System.Drawing.Size(500, 0);
+      this.pnlCommodityGroups.TabIndex = 4;
+      this.pnlCommodityGroups.Visible = false;
+      // 
+      // ultraTabPageControl3
+      // 
+      this.ultraTabPageControl3.Location = new System.Drawing.Point(0, 0);
+      this.ultraTabPageControl3.Name = "ultraTabPageControl3";
+      this.ultraTabPageControl3.Size = new System.Drawing.Size(394, 556);
+      // 
+      // pnlRight.ClientArea
+      // 
+      this.pnlRight.ClientArea.Controls.Add(this.itemDetails1);
+      this.pnlRight.ClientArea.Controls.Add(this.pnlCmdButtons);
+      // 
+      // pnlLeft
+      // 
+      this.pnlLeft.Controls.Add(this.pnlCommodityGroups);
+      // 
+      // tb
+      // 
+      this.tb.ToolClick += new Infragistics.Win.UltraWinToolbars.ToolClickEventHandler(this.tb_ToolClick);
+      this.tb.BeforeToolDropdown += new Infragistics.Win.UltraWinToolbars.BeforeToolDropdownEventHandler(this.tb_BeforeToolDropdown);
+      // 
+      // ugLeft
+      // 
+      this.ugLeft.InitializeLayout += new Infragistics.Win.UltraWinGrid.InitializeLayoutEventHandler(this.ugLeft_InitializeLayout);
+      this.ugLeft.InitializeRow += new Infragistics.Win.UltraWinGrid.InitializeRowEventHandler(this.ugLeft_InitializeRow);
+      this.ugLeft.AfterRowActivate += new System.EventHandler(this.ugLeft_AfterRowActivate);
+      this.ugLeft.AfterSelectChange += new Infragistics.Win.UltraWinGrid.AfterSelectChangeEventHandler(this.ugLeft_AfterSelectChange);
+      this.ugLeft.BeforeRowDeactivate += new System.ComponentModel.CancelEventHandler(this.ugLeft_BeforeRowDeactivate);
+      this.ugLeft.BeforeRowsDeleted += new Infragistics.Win.UltraWinGrid.BeforeRowsDeletedEventHandler(this.ugLeft_BeforeRowsDeleted);
+      this.ugLeft.BeforeSortChange += new Infragistics.Win.UltraWinGrid.BeforeSortChangeEventHandler(this.ugLeft_BeforeSortChange);
+      this.ugLeft.DoubleClickCell += new Infragistics.Win.UltraWinGrid.DoubleClickCellEventHandler(this.ugLeft_DoubleClickCell);
+      this.ugLeft.MouseEnterElement += new Infragistics.Win.UIElementEventHandler(this.ugLeft_MouseEnterElement);
+      this.ugLeft.MouseLeaveElement += new Infragistics.Win.UIElementEventHandler(this.ugLeft_MouseLeaveElement);
+      this.ugLeft.DoubleClick += new System.EventHandler(this.ugLeft_DoubleClick);
+      this.ugLeft.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.ugLeft_MouseDoubleClick);
+      this.ugLeft.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ugLeft_MouseDown);
+      this.ugLeft.MouseMove += new System.Windows.Forms.MouseEventHandler(this.ugLeft_MouseMove);
+      this.ugLeft.MouseUp += new System.Windows.Forms.MouseEventHandler(this.ugLeft_MouseUp);
+      // 
+      // FMdiAuctionList
+      // 
+      this.ClientSize = new System.Drawing.Size(900, 600);
+      this.Name = "FMdiAuctionList";
+      this.Load += new System.EventHandler(this.FMdiAuctionList_Load);
+      this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.FMdiAuctionList_FormClosed);
+      this.pnlRight.ClientArea.ResumeLayout(false);
+      this.pnlRight.ResumeLayout(false);
+      this.pnlLeft.ResumeLayout(false);
+      this.pnlCmdButtons.ResumeLayout(false);
+      this.ResumeLayout(false);
+
     }
 
     protected override void RefreshDetails()
