@@ -640,17 +640,17 @@ namespace ElviZa.Helpers.Connectors {
             x_ShipmentOrder.ShipTo.Address.CountryCode = (y_Recipient.CountryCodeByTwoLetters + "").ToUpper();
 
             // For orders with a tax rate of exactly 0, the sender address is replaced by the mail
-            // address mapped to BaseCountryCode, if there is one. Street, city and postal code are
+            // company address (CompanyInfo) in BaseCountryCode, if there is one. Street, city and postal code are
             // replaced even when that entry has no code; the country code then stays unset.
             if (y_ActiveOrder.VatPercentHauptleistung == 0) {
-                var y_MailAddress = ElviZa.BLL.Misc.CountryCodesMap.GetMailAddress(SystemSettings.Default.BaseCountryCode);
+                var y_MailAddress = LoadAllCompanyInfosByUserDBIDs().Values.FirstOrDefault(l_Info => String.Equals(l_Info.CountryBaseValue, SystemSettings.Default.BaseCountryCode, StringComparison.OrdinalIgnoreCase));
 
                 if (y_MailAddress != null) {
-                    x_ShipmentOrder.ShipFrom.Address.AddressLine = new String[1] { y_MailAddress.Street };
-                    x_ShipmentOrder.ShipFrom.Address.City = y_MailAddress.City;
-                    x_ShipmentOrder.ShipFrom.Address.PostalCode = y_MailAddress.Postalcode;
-                    if (!String.IsNullOrWhiteSpace(y_MailAddress.Code)) {
-                        x_ShipmentOrder.ShipFrom.Address.CountryCode = (y_MailAddress.Code + "").ToUpper();
+                    x_ShipmentOrder.ShipFrom.Address.AddressLine = new String[1] { y_MailAddress.Street1 };
+                    x_ShipmentOrder.ShipFrom.Address.City = y_MailAddress.CityName;
+                    x_ShipmentOrder.ShipFrom.Address.PostalCode = y_MailAddress.PostalCode;
+                    if (!String.IsNullOrWhiteSpace(y_MailAddress.CountryBaseValue)) {
+                        x_ShipmentOrder.ShipFrom.Address.CountryCode = (y_MailAddress.CountryBaseValue + "").ToUpper();
                         x_ShipmentOrder.ShipperNumber = _UpsSettings.AccountNumber;
                         x_ShipmentOrder.ShipFrom.ShipperNumber = _UpsSettings.AccountNumber;
                     }
