@@ -166,7 +166,7 @@ namespace ElviZa.Controls.Lists
 
                 if (!string.IsNullOrEmpty(x_UnresolveableCountryCodes))
                 {
-                    x_UnresolveableCountryCodes = Base.Localization.Translate("UserCountryCodesAreInvalid") + "\n\n" + x_UnresolveableCountryCodes;
+                    x_UnresolveableCountryCodes = global::ElviZa.Base.Localization.Translate("UserCountryCodesAreInvalid") + "\n\n" + x_UnresolveableCountryCodes;
 
                     // No is the default button, so pressing Enter keeps the current entries
                     // without agreeing to the update.

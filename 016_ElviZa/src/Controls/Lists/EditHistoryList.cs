@@ -519,7 +519,7 @@ namespace ElviZa.Controls.Lists
                     }
 
                     _FTextEditor.Text = "";
-                    _FTextEditor.StatusText = Base.Localization.Translate("EditHistoryText");
+                    _FTextEditor.StatusText = global::ElviZa.Base.Localization.Translate("EditHistoryText");
                     _FTextEditor.TextBoxReadOnly = true;
 
                     Infragistics.Win.UltraWinGrid.UltraGridRow x_Row = this.ug.ActiveRow;
@@ -657,7 +657,7 @@ namespace ElviZa.Controls.Lists
 
             e.Layout.Bands[0].Columns[DAL.HistoryFields.DocumentDisplayValue.Name].MinWidth = 100;
 
-            e.Layout.Bands[0].Columns[DAL.HistoryFields.Notes.Name].Header.Caption = Base.Localization.Translate("EditHistorNotes");
+            e.Layout.Bands[0].Columns[DAL.HistoryFields.Notes.Name].Header.Caption = global::ElviZa.Base.Localization.Translate("EditHistorNotes");
 
             // Registers a newest-first sort on HistoryEntity when the layout is initialized; it
             // goes through a static call, not a grid setting.

@@ -172,7 +172,7 @@ namespace ElviZa.Controls.Lists
                       
                         if (x_History.StockSkipped.HasValue == true)
                         {
-                            x_HistoryRow.AddHint(Base.Localization.Translate("StockMovementSkipIndicator", x_History.StockSkipped));
+                            x_HistoryRow.AddHint(global::ElviZa.Base.Localization.Translate("StockMovementSkipIndicator", x_History.StockSkipped));
                         }
 
                         if (x_History.NewStockState.HasValue == true)
@@ -181,11 +181,11 @@ namespace ElviZa.Controls.Lists
                             {
                                 // Defined moves also show the delta, with a missing side counted
                                 // as 0. Example: before 12, new 9 gives "12 → 9 (Δ -3)".
-                                x_HistoryRow.AddHint(Base.Localization.Translate("StockState"), String.Format("{0} → {1} (\u0394 {2})",x_History.StockStateBefore, x_History.NewStockState, (x_History.NewStockState ?? 0) - (x_History.StockStateBefore ?? 0)));
+                                x_HistoryRow.AddHint(global::ElviZa.Base.Localization.Translate("StockState"), String.Format("{0} → {1} (\u0394 {2})",x_History.StockStateBefore, x_History.NewStockState, (x_History.NewStockState ?? 0) - (x_History.StockStateBefore ?? 0)));
                             }
                             else
                             {
-                                x_HistoryRow.AddHint(Base.Localization.Translate("StockState"), String.Format("{0} → {1}", x_History.StockStateBefore, x_History.NewStockState));
+                                x_HistoryRow.AddHint(global::ElviZa.Base.Localization.Translate("StockState"), String.Format("{0} → {1}", x_History.StockStateBefore, x_History.NewStockState));
                             }
                         }
 
@@ -194,33 +194,33 @@ namespace ElviZa.Controls.Lists
                             // The previous value is derived as current minus delta. Example:
                             // reserved 5, delta 2 gives "3 → 5 (Δ 2)". A value of 0 skips the
                             // hint, but a null does not.
-                            x_HistoryRow.AddHint(Base.Localization.Translate("StockReserved"), String.Format("{0} → {1} (\u0394 {2})", x_History.StockReserved - x_History.StockReservedDelta, x_History.StockReserved, x_History.StockReservedDelta));
+                            x_HistoryRow.AddHint(global::ElviZa.Base.Localization.Translate("StockReserved"), String.Format("{0} → {1} (\u0394 {2})", x_History.StockReserved - x_History.StockReservedDelta, x_History.StockReserved, x_History.StockReservedDelta));
                         }
 
                         if (x_History.StockPotential != 0)
                         {
 
-                            x_HistoryRow.AddHint(Base.Localization.Translate("StockPotential"), String.Format("{0} → {1} (\u0394 {2})", x_History.StockPotential - x_History.StockPotentialDelta, x_History.StockPotential, x_History.StockPotentialDelta));
+                            x_HistoryRow.AddHint(global::ElviZa.Base.Localization.Translate("StockPotential"), String.Format("{0} → {1} (\u0394 {2})", x_History.StockPotential - x_History.StockPotentialDelta, x_History.StockPotential, x_History.StockPotentialDelta));
                         }
 
                         if (x_History.ResultingStock != 0)
                         {
-                            x_HistoryRow.AddHint(Base.Localization.Translate("StockResult"), x_History.ResultingStock.ToString());
+                            x_HistoryRow.AddHint(global::ElviZa.Base.Localization.Translate("StockResult"), x_History.ResultingStock.ToString());
                         }
 
                         if (x_History.StockChange.HasValue == true)
                         {
-                            x_HistoryRow.AddHint(Base.Localization.Translate("StockChange"), x_History.StockChange.ToString());
+                            x_HistoryRow.AddHint(global::ElviZa.Base.Localization.Translate("StockChange"), x_History.StockChange.ToString());
                         }
 
                         if (Convert.ToBoolean(x_History.DeletionFlag) == true)
                         {
-                            x_HistoryRow.AddHint(Base.Localization.Translate("HistoryDeletionIndicator"), "");
+                            x_HistoryRow.AddHint(global::ElviZa.Base.Localization.Translate("HistoryDeletionIndicator"), "");
                         }
 
                         if (x_History.ParentHistoryDBID.HasValue == true)
                         {
-                            x_HistoryRow.AddHint(Base.Localization.Translate("ParentDocumentHistoryDBID"), x_History.ParentHistoryDBID.ToString());
+                            x_HistoryRow.AddHint(global::ElviZa.Base.Localization.Translate("ParentDocumentHistoryDBID"), x_History.ParentHistoryDBID.ToString());
                         }
 
                         // Only the stock-movement branch copies ResultingStock and StockSkipped
@@ -242,35 +242,35 @@ namespace ElviZa.Controls.Lists
                             {
                                 if (x_History.ResultingStock.HasValue == true)
                                 {
-                                    x_HistoryRow.AddHint(Base.Localization.Translate("StockResult"), x_History.ResultingStock.ToString());
+                                    x_HistoryRow.AddHint(global::ElviZa.Base.Localization.Translate("StockResult"), x_History.ResultingStock.ToString());
                                     x_HistoryRow.ResultingStock = x_History.ResultingStock;
 
                                     if (x_History.StockSkipped.HasValue == true)
                                     {
-                                        x_HistoryRow.AddHint(Base.Localization.Translate("StockMovementSkipIndicator"), x_History.StockSkipped.ToString());
+                                        x_HistoryRow.AddHint(global::ElviZa.Base.Localization.Translate("StockMovementSkipIndicator"), x_History.StockSkipped.ToString());
                                         x_HistoryRow.StockSkipped = x_History.StockSkipped;
                                     }
 
                                     if (x_History.StockChange.HasValue == true)
                                     {
-                                        x_HistoryRow.AddHint(Base.Localization.Translate("StockChange"), x_History.StockChange.ToString());
+                                        x_HistoryRow.AddHint(global::ElviZa.Base.Localization.Translate("StockChange"), x_History.StockChange.ToString());
                                         x_HistoryRow.StockChange = x_History.StockChange;
                                     }
 
                                     if (x_History.StockReserved.HasValue == true)
                                     {
-                                        x_HistoryRow.AddHint(Base.Localization.Translate("StockReserved"), x_History.StockReserved.ToString());
+                                        x_HistoryRow.AddHint(global::ElviZa.Base.Localization.Translate("StockReserved"), x_History.StockReserved.ToString());
                                         x_HistoryRow.StockReserved = x_History.StockReserved;
                                     }
 
                                     if (Convert.ToBoolean(x_History.DeletionFlag) == true)
                                     {
-                                        x_HistoryRow.AddHint(Base.Localization.Translate("HistoryDeletionIndicator"), "");
+                                        x_HistoryRow.AddHint(global::ElviZa.Base.Localization.Translate("HistoryDeletionIndicator"), "");
                                     }
 
                                     if (x_History.ParentHistoryDBID.HasValue == true)
                                     {
-                                        x_HistoryRow.AddHint(Base.Localization.Translate("ParentDocumentHistoryDBID"), x_History.ParentHistoryDBID.ToString());
+                                        x_HistoryRow.AddHint(global::ElviZa.Base.Localization.Translate("ParentDocumentHistoryDBID"), x_History.ParentHistoryDBID.ToString());
                                     }
                                 }
                             }
