@@ -143,6 +143,7 @@ namespace ElviZa.Forms
 		/// -------------------------------------------------------------------------------
 		public FMdiAppOrders()
 		{
+			InitializeComponent();
 		}
 			
 
@@ -267,6 +268,119 @@ namespace ElviZa.Forms
 		/// </summary>
 		private void InitializeComponent()
 		{
+			this.components = new System.ComponentModel.Container();
+			this.appStyleManager1 = new ElviZa.AppStyle.AppStyleManager(this.components);
+			this.apOrderHandling1 = new ElviZa.Controls.ApOrderHandling();
+			this.pnlCmdButtons = new Infragistics.Win.Misc.UltraPanel();
+			this.btnSave = new CommonControls.UltraButtonEx();
+			this.btnReset = new CommonControls.UltraButtonEx();
+			this.btnOptions = new Infragistics.Win.Misc.UltraDropDownButton();
+			this.commodityGroupSelection1 = new ElviZa.Controls.Items.CommodityGroupSelection();
+			this.pnlRight.ClientArea.SuspendLayout();
+			this.pnlRight.SuspendLayout();
+			this.pnlLeft.SuspendLayout();
+			this.pnlCmdButtons.ClientArea.SuspendLayout();
+			this.pnlCmdButtons.SuspendLayout();
+			this.SuspendLayout();
+			// 
+			// apOrderHandling1
+			// 
+			this.apOrderHandling1.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.apOrderHandling1.Location = new System.Drawing.Point(0, 0);
+			this.apOrderHandling1.Name = "apOrderHandling1";
+			this.apOrderHandling1.Size = new System.Drawing.Size(394, 556);
+			this.apOrderHandling1.TabIndex = 0;
+			this.apOrderHandling1.OrderChanged += new System.EventHandler(this.apOrderHandling1_OrderChanged);
+			this.apOrderHandling1.LoadOrderDone += new System.EventHandler(this.apOrderHandling1_LoadOrderDone);
+			// 
+			// pnlCmdButtons
+			// 
+			// 
+			// pnlCmdButtons.ClientArea
+			// 
+			this.pnlCmdButtons.ClientArea.Controls.Add(this.btnOptions);
+			this.pnlCmdButtons.ClientArea.Controls.Add(this.btnReset);
+			this.pnlCmdButtons.ClientArea.Controls.Add(this.btnSave);
+			this.pnlCmdButtons.Dock = System.Windows.Forms.DockStyle.Bottom;
+			this.pnlCmdButtons.Location = new System.Drawing.Point(0, 556);
+			this.pnlCmdButtons.Name = "pnlCmdButtons";
+			this.pnlCmdButtons.Size = new System.Drawing.Size(394, 44);
+			this.pnlCmdButtons.TabIndex = 1;
+			// 
+			// btnSave
+			// 
+			this.btnSave.Location = new System.Drawing.Point(6, 6);
+			this.btnSave.Name = "btnSave";
+			this.btnSave.Size = new System.Drawing.Size(110, 32);
+			this.btnSave.TabIndex = 0;
+			this.btnSave.Click += new System.EventHandler(this.btnSave_Click);
+			// 
+			// btnReset
+			// 
+			this.btnReset.Location = new System.Drawing.Point(122, 6);
+			this.btnReset.Name = "btnReset";
+			this.btnReset.Size = new System.Drawing.Size(110, 32);
+			this.btnReset.TabIndex = 1;
+			this.btnReset.Click += new System.EventHandler(this.btnReset_Click);
+			// 
+			// btnOptions
+			// 
+			this.btnOptions.Location = new System.Drawing.Point(238, 6);
+			this.btnOptions.Name = "btnOptions";
+			this.btnOptions.Size = new System.Drawing.Size(110, 32);
+			this.btnOptions.TabIndex = 2;
+			// 
+			// commodityGroupSelection1
+			// 
+			this.commodityGroupSelection1.Dock = System.Windows.Forms.DockStyle.Top;
+			this.commodityGroupSelection1.Location = new System.Drawing.Point(0, 0);
+			this.commodityGroupSelection1.Name = "commodityGroupSelection1";
+			this.commodityGroupSelection1.Size = new System.Drawing.Size(500, 120);
+			this.commodityGroupSelection1.TabIndex = 4;
+			this.commodityGroupSelection1.Visible = false;
+			// 
+			// pnlRight.ClientArea
+			// 
+			this.pnlRight.ClientArea.Controls.Add(this.apOrderHandling1);
+			this.pnlRight.ClientArea.Controls.Add(this.pnlCmdButtons);
+			// 
+			// pnlLeft
+			// 
+			this.pnlLeft.Controls.Add(this.commodityGroupSelection1);
+			// 
+			// pnlDetailArea
+			// 
+			this.pnlDetailArea.VisibleChanged += new System.EventHandler(this.pnlDetailArea_VisibleChanged);
+			// 
+			// tb
+			// 
+			this.tb.ToolClick += new Infragistics.Win.UltraWinToolbars.ToolClickEventHandler(this.tb_ToolClick);
+			this.tb.BeforeToolDropdown += new Infragistics.Win.UltraWinToolbars.BeforeToolDropdownEventHandler(this.tb_BeforeToolDropdown);
+			this.tb.AfterToolCloseup += new Infragistics.Win.UltraWinToolbars.ToolDropdownEventHandler(this.tb_AfterToolCloseup);
+			// 
+			// ugLeft
+			// 
+			this.ugLeft.InitializeLayout += new Infragistics.Win.UltraWinGrid.InitializeLayoutEventHandler(this.ugLeft_InitializeLayout);
+			this.ugLeft.InitializeRow += new Infragistics.Win.UltraWinGrid.InitializeRowEventHandler(this.ugLeft_InitializeRow);
+			this.ugLeft.AfterSelectChange += new Infragistics.Win.UltraWinGrid.AfterSelectChangeEventHandler(this.ugLeft_AfterSelectChange);
+			this.ugLeft.BeforeRowDeactivate += new System.ComponentModel.CancelEventHandler(this.ugLeft_BeforeRowDeactivate);
+			this.ugLeft.BeforeRowsDeleted += new Infragistics.Win.UltraWinGrid.BeforeRowsDeletedEventHandler(this.ugLeft_BeforeRowsDeleted);
+			this.ugLeft.BeforeSortChange += new Infragistics.Win.UltraWinGrid.BeforeSortChangeEventHandler(this.ugLeft_BeforeSortChange);
+			this.ugLeft.DoubleClick += new System.EventHandler(this.ugLeft_DoubleClick);
+			// 
+			// FMdiAppOrders
+			// 
+			this.ClientSize = new System.Drawing.Size(900, 600);
+			this.Name = "FMdiAppOrders";
+			this.Load += new System.EventHandler(this.FMdiAppOrders_Load);
+			this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.FMdiAppOrders_FormClosed);
+			this.pnlRight.ClientArea.ResumeLayout(false);
+			this.pnlRight.ResumeLayout(false);
+			this.pnlLeft.ResumeLayout(false);
+			this.pnlCmdButtons.ClientArea.ResumeLayout(false);
+			this.pnlCmdButtons.ResumeLayout(false);
+			this.ResumeLayout(false);
+
 		}
 
 
