@@ -219,6 +219,9 @@ namespace ElviZa.Forms
       #region Dispose
       protected override void Dispose( bool disposing )
       {
+         if (disposing && (components != null))
+            components.Dispose();
+         base.Dispose(disposing);
       }
       #endregion
       #region Private methods

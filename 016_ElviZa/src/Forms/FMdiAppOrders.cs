@@ -258,6 +258,9 @@ namespace ElviZa.Forms
 		/// </summary>
 		protected override void Dispose(bool disposing)
 		{
+			if (disposing && (components != null))
+				components.Dispose();
+			base.Dispose(disposing);
 		}
 
 		#region Windows Form Designer generated code

@@ -135,6 +135,9 @@ namespace ElviZa.Forms
     /// </summary>
     protected override void Dispose(bool disposing)
     {
+      if (disposing && (components != null))
+        components.Dispose();
+      base.Dispose(disposing);
     }
 
     private void InitializeComponent()
