@@ -218,6 +218,11 @@ namespace Infragistics.Win.UltraWinToolbars
 	public class ToolKeyPressEventArgs : ToolEventArgs { public ToolKeyPressEventArgs(ToolBase tool) : base(tool) { } }
 	public class AfterToolEnterEditModeEventArgs : ToolEventArgs { public AfterToolEnterEditModeEventArgs(ToolBase tool) : base(tool) { } }
 	public class BeforeShortcutKeyProcessedEventArgs : CancelEventArgs { }
+	public delegate void ToolEventHandler(object sender, ToolEventArgs e);
+	public delegate void ToolKeyEventHandler(object sender, ToolKeyEventArgs e);
+	public delegate void ToolKeyPressEventHandler(object sender, ToolKeyPressEventArgs e);
+	public delegate void AfterToolEnterEditModeEventHandler(object sender, AfterToolEnterEditModeEventArgs e);
+	public delegate void BeforeShortcutKeyProcessedEventHandler(object sender, BeforeShortcutKeyProcessedEventArgs e);
 
 	/// <summary>A docking area at one side of the container; the manager puts its toolbars there.</summary>
 	public class UltraToolbarsDockArea : Panel
@@ -256,6 +261,14 @@ namespace Infragistics.Win.UltraWinToolbars
 		public event ToolClickEventHandler ToolClick;
 		public event ToolDropdownEventHandler AfterToolCloseup;
 		public event BeforeToolDropdownEventHandler BeforeToolDropdown;
+		public event ToolDropdownEventHandler AfterToolDropdown;
+		// The tools here have no edit mode, key handling or values of their own: these are
+		// accepted and not raised.
+		public event BeforeShortcutKeyProcessedEventHandler BeforeShortcutKeyProcessed;
+		public event AfterToolEnterEditModeEventHandler AfterToolEnterEditMode;
+		public event ToolKeyPressEventHandler ToolKeyPress;
+		public event ToolKeyEventHandler ToolKeyUp;
+		public event ToolEventHandler ToolValueChanged;
 		public event PropertyChangedEventHandler PropertyChanged;
 		public int DesignerFlags { get; set; }
 		public int ShowFullMenusDelay { get; set; }
@@ -304,6 +317,7 @@ namespace Infragistics.Win.UltraWinToolbars
 					var root = Tools[tool.Key] as PopupMenuTool ?? pm;
 					AddItems(dd.DropDownItems, root.Tools.Count > 0 ? root.Tools : pm.Tools, true);
 					dd.DropDownOpening += delegate { BeforeToolDropdown?.Invoke(this, new BeforeToolDropdownEventArgs(Tools[tool.Key] ?? tool)); };
+					dd.DropDownOpened += delegate { AfterToolDropdown?.Invoke(this, new ToolDropdownEventArgs(Tools[tool.Key] ?? tool)); };
 					dd.DropDownClosed += delegate { AfterToolCloseup?.Invoke(this, new ToolDropdownEventArgs(Tools[tool.Key] ?? tool)); };
 					item = dd;
 				}
