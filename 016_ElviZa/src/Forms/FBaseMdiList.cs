@@ -274,9 +274,14 @@ namespace ElviZa.Forms
          // 
          this.tb.DesignerFlags = 1;
          this.tb.DockWithinContainer = this.pnlLeftOuter;
+         this.tb.BeforeShortcutKeyProcessed += new Infragistics.Win.UltraWinToolbars.BeforeShortcutKeyProcessedEventHandler(this.tb_BeforeShortcutKeyProcessed);
          this.tb.ToolClick += new Infragistics.Win.UltraWinToolbars.ToolClickEventHandler(this.tb_ToolClick);
          this.tb.AfterToolCloseup += new Infragistics.Win.UltraWinToolbars.ToolDropdownEventHandler(this.tb_AfterToolCloseup);
          this.tb.BeforeToolDropdown += new Infragistics.Win.UltraWinToolbars.BeforeToolDropdownEventHandler(this.tb_BeforeToolDropdown);
+         this.tb.AfterToolEnterEditMode += new Infragistics.Win.UltraWinToolbars.AfterToolEnterEditModeEventHandler(this.tb_AfterToolEnterEditMode);
+         this.tb.ToolKeyPress += new Infragistics.Win.UltraWinToolbars.ToolKeyPressEventHandler(this.tb_ToolKeyPress);
+         this.tb.ToolKeyUp += new Infragistics.Win.UltraWinToolbars.ToolKeyEventHandler(this.tb_ToolKeyUp);
+         this.tb.ToolValueChanged += new Infragistics.Win.UltraWinToolbars.ToolEventHandler(this.tb_ToolValueChanged);
          // 
          // pnlDetailArea
          // 
