@@ -17,6 +17,8 @@ namespace ElviZa.Helpers.Connectors
         private string _Zip;
         private string _City;
         private string _CountryCode;
+        private string _Email;
+        private string _Phone;
 
         /// <summary>
         /// Every field starts as an empty string, so a freshly built address never has a null
@@ -33,6 +35,8 @@ namespace ElviZa.Helpers.Connectors
             this.Zip = string.Empty;
             this.City = string.Empty;
             this.CountryCode = string.Empty;
+            this.Email = string.Empty;
+            this.Phone = string.Empty;
         }
         public ShippingConnectorSenderAddress(CompanyInfoEntity x_CompanyInfo)
         {
@@ -97,6 +101,18 @@ namespace ElviZa.Helpers.Connectors
         {
             get { return this._CountryCode; }
             set { this._CountryCode = value; }
+        }
+
+        public string Email
+        {
+            get { return this._Email; }
+            set { this._Email = value; }
+        }
+
+        public string Phone
+        {
+            get { return this._Phone; }
+            set { this._Phone = value; }
         }
     }
 }
