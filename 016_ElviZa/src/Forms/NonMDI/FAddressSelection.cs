@@ -47,11 +47,35 @@ namespace ElviZa.Forms.NonMDI
         /// </summary>
         protected override void Dispose(bool disposing)
         {
+            if (disposing && (components != null))
+                components.Dispose();
+            base.Dispose(disposing);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
+            this.ugAddresses = new Infragistics.Win.UltraWinGrid.UltraGrid();
+            ((System.ComponentModel.ISupportInitialize)(this.ugAddresses)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // ugAddresses
+            // 
+            this.ugAddresses.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.ugAddresses.Location = new System.Drawing.Point(0, 0);
+            this.ugAddresses.Name = "ugAddresses";
+            this.ugAddresses.Size = new System.Drawing.Size(584, 311);
+            this.ugAddresses.TabIndex = 0;
+            // 
+            // FAddressSelection
+            // 
+            this.ClientSize = new System.Drawing.Size(584, 351);
+            this.Controls.Add(this.ugAddresses);
+            this.Name = "FAddressSelection";
+            this.Controls.SetChildIndex(this.ugAddresses, 0);
+            ((System.ComponentModel.ISupportInitialize)(this.ugAddresses)).EndInit();
+            this.ResumeLayout(false);
         }
 
         #endregion
