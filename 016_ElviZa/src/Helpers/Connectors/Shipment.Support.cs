@@ -1,0 +1,51 @@
+using System;
+using System.Linq;
+
+using ElviZa.DAL.EntityClasses;
+
+namespace ElviZa.Helpers.Connectors
+{
+    /// <summary>
+    /// The status events the shipments record on their documents (OrderShipment/ParcelShipment AssignError and
+    /// ClearShippingErrors).
+    /// </summary>
+    internal static class StatusDataInfo
+    {
+        internal enum StatusEventIconCodes
+        {
+            Info,
+            Warning,
+            Error
+        }
+
+        internal enum StatusEventID
+        {
+            Error,
+            Labels
+        }
+    }
+
+    /// <summary>
+    /// A document keeps its status events as lines of its AppError text.
+    /// </summary>
+    internal static class StatusDataInfoExtensions
+    {
+        internal static void SetEvent(this DocumentEntity x_Document, string x_Message, StatusDataInfo.StatusEventIconCodes x_IconCode)
+        {
+            x_Document.AppError = string.IsNullOrEmpty(x_Document.AppError) ? x_Message : x_Document.AppError + Environment.NewLine + x_Message;
+        }
+
+        /// <summary>
+        /// Drops the document's event lines that start with errorMessageFilter (all of them without a filter).
+        /// </summary>
+        internal static void ClearState(this DocumentEntity x_Document, StatusDataInfo.StatusEventID x_EventID, string errorMessageFilter = null)
+        {
+            if (string.IsNullOrEmpty(x_Document.AppError))
+                return;
+
+            x_Document.AppError = string.Join(Environment.NewLine, x_Document.AppError
+                .Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries)
+                .Where(l_Line => !string.IsNullOrEmpty(errorMessageFilter) && !l_Line.StartsWith(errorMessageFilter)));
+        }
+    }
+}
