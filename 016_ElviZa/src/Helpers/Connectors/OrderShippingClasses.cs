@@ -120,31 +120,31 @@ namespace ElviZa.Helpers.Connectors
             #region Gather Inventory infos
             //get ebay inventory details of the order
             this.OrderInventory = new List<InventoryData>();
-            // Lines with ARTICLE_ID 0 are skipped. Each remaining article gives one entry, and its
-            // quantity is the number of stock item details for it, so three details for article 12
-            // give Quantity 3.
-            if (this.Order.StockItemDetails.Count > 0)
+            // Lines with no stock item (StockItemDBID 0) are skipped. Each remaining stock item gives one
+            // entry, and its quantity is the sum of its lines' purchased quantities, so lines of 1 and 2
+            // for stock item 12 give Quantity 3.
+            if (this.Order.Transactions.Count > 0)
             {
-                IEnumerable<IGrouping<int, StockItemDetailEntity>> grp = from sid in Order.StockItemDetails where (sid.ARTICLE_ID != 0) group sid by sid.ARTICLE_ID;
+                IEnumerable<IGrouping<int, TransactionsEntity>> grp = from sid in Order.Transactions where (sid.StockItemDBID != 0) group sid by sid.StockItemDBID;
                 foreach (var grItem in grp)
                 {
-                    IGrouping<int, StockItemDetailEntity> thisGroup = grItem;
+                    IGrouping<int, TransactionsEntity> thisGroup = grItem;
                     int articleID = thisGroup.Key;
-                    // Any detail in the group that has a loaded article is enough. A group where
+                    // Any line in the group that has a loaded stock item is enough. A group where
                     // none has one adds nothing to the inventory.
-                    StockItemDetailEntity sidWithArtEntity = thisGroup.FirstOrDefault(sid => sid.ArticleEntity != null);
-                    ArticleEntity articleEntity = sidWithArtEntity?.ArticleEntity;
+                    TransactionsEntity sidWithArtEntity = thisGroup.FirstOrDefault(sid => sid.StockItem != null);
+                    StockItemEntity articleEntity = sidWithArtEntity?.StockItem;
 
                     if (articleEntity != null)
                     {
-                        // The first eBay attribute that has an item ID is used. Without one,
+                        // The first line of the stock item that has an eBay item ID is used. Without one,
                         // EBayArticleID stays null and the article is still added.
-                        EbayArticleAttributeEntity eaae = articleEntity.EbayArticleAttributes.FirstOrDefault(ia => ia.EbayItemID != null);
+                        TransactionsEntity eaae = thisGroup.FirstOrDefault(ia => ulong.TryParse(ia.ItemID, out _));
 
                         ulong? ebayArticleID = null;
                         if (eaae != null)
                         {
-                            ebayArticleID = eaae.EbayItemID;
+                            ebayArticleID = ulong.Parse(eaae.ItemID);
                         }
 
                         //add article as order detail object
@@ -155,9 +155,9 @@ namespace ElviZa.Helpers.Connectors
                                 ,
                                 EBayArticleID = ebayArticleID
                                 ,
-                                AmazonArticleID = articleEntity.AmazonID
+                                AmazonArticleID = articleEntity.Amazon_ASIN
                                 ,
-                                Quantity = thisGroup.Count()
+                                Quantity = thisGroup.Sum(sid => sid.QuantityPurchased)
                             }
                         );
 
@@ -293,30 +293,30 @@ namespace ElviZa.Helpers.Connectors
         {
             // The loop stops after the first match, so at most one clearing call is made for each
             // Remove.
-            var shippingShipments = this.Order.ShippingShipments;
+            var shippingShipments = this.Order.Parcels;
             foreach (var shipment in shippingShipments)
             {
                 DocumentWrapper.OrderShipmentApiData.OrderParcel p = null;
                 // A parcel matches on the exact tracking number and a case-insensitive carrier
                 // compared with ShipmentCarrierRefCode. A null ShipmentCarrierRefCode or parcel
                 // carrier throws here.
-                if (this._Order.Parcels.Any(parcel => parcel.TrackingNumber == this.TrackingNumber && parcel.Carrier.ToUpper() == this.ShipmentCarrierRefCode.ToUpper()))
+                if (new DocumentWrapper(this._Order).GetShippingApiData().Parcels.Any(parcel => parcel.TrackingNr == this.TrackingNumber && parcel.Carrier.ToUpper() == this.ShipmentCarrierRefCode.ToUpper()))
                 {
-                    p = this._Order.Parcels.First(parcel => parcel.TrackingNumber == this.TrackingNumber && parcel.Carrier.ToUpper() == this.ShipmentCarrierRefCode.ToUpper());
+                    p = new DocumentWrapper(this._Order).GetShippingApiData().Parcels.First(parcel => parcel.TrackingNr == this.TrackingNumber && parcel.Carrier.ToUpper() == this.ShipmentCarrierRefCode.ToUpper());
                 }
 
-                // The shipment is removed when either its JSON data matches Carrier and the
+                // The shipment is removed when either its parcel row matches Carrier and the
                 // tracking number, ignoring spaces and case, or the parcel found above matches.
                 // The parcel check does not depend on the current shipment, so if a parcel
                 // matched, the first shipment in the loop triggers the clearing call.
                 if ((shipment != null
-                     && shipment.JSON_Data != null
-                     && shipment.JSON_Data.Carrier.Replace(" ", "").ToUpper() == Carrier.Replace(" ", "").ToUpper()
-                     && shipment.JSON_Data.TrackingNumber == TrackingNumber)
+                     && shipment.Carrier != null
+                     && shipment.Carrier.Replace(" ", "").ToUpper() == Carrier.Replace(" ", "").ToUpper()
+                     && shipment.TrackingNumber == TrackingNumber)
                     ||
                     (p != null
                      && p.Carrier.Replace(" ", "").ToUpper() == this.ShipmentCarrierRefCode.Replace(" ", "").ToUpper()
-                     && p.TrackingNumber == this.TrackingNumber)
+                     && p.TrackingNr == this.TrackingNumber)
                 )
                 {
                     this.Order.ClearShippingShipmentData(StatusDataInfo.StatusEventID.Labels, this.Carrier, this.ShipmentCarrierRefCode, this.TrackingNumber);

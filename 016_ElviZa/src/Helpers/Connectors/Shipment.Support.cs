@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 
 using ElviZa.DAL.EntityClasses;
+using ElviZa.BLL.Wrapper;
 
 namespace ElviZa.Helpers.Connectors
 {
@@ -46,6 +47,21 @@ namespace ElviZa.Helpers.Connectors
             x_Document.AppError = string.Join(Environment.NewLine, x_Document.AppError
                 .Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries)
                 .Where(l_Line => !string.IsNullOrEmpty(errorMessageFilter) && !l_Line.StartsWith(errorMessageFilter)));
+        }
+
+        /// <summary>
+        /// Drops a removed shipment's label data from the order: its parcel in the shipping API data (same tracking
+        /// number and carrier or carrier code) and the order's API tracking number when it is that one.
+        /// </summary>
+        internal static void ClearShippingShipmentData(this DocumentEntity x_Document, StatusDataInfo.StatusEventID x_EventID, string x_Carrier, string x_CarrierRefCode, string x_TrackingNumber)
+        {
+            DocumentWrapper wrapper = new DocumentWrapper(x_Document);
+            DocumentWrapper.OrderShipmentApiData data = wrapper.GetShippingApiData();
+            data.Parcels.RemoveAll(l_Parcel => l_Parcel.TrackingNr == x_TrackingNumber && (l_Parcel.Carrier == x_Carrier || l_Parcel.CarrierRefCode == x_CarrierRefCode));
+            wrapper.SetShippingApiData(data);
+
+            if (x_Document.ShippingApiTrackingNr == x_TrackingNumber)
+                x_Document.ShippingApiTrackingNr = string.Empty;
         }
     }
 }
