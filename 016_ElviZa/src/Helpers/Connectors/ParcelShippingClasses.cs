@@ -91,28 +91,28 @@ namespace ElviZa.Helpers.Connectors
             }
 
             #region Gather Inventory infos
-            // Each transaction mapped to the parcel adds one unit, but only if the transaction
-            // belongs to this shipping note's source orders and has an article with an ID other
+            // Each transaction mapped to the parcel adds the mapped quantity, but only if the transaction
+            // belongs to this shipping note's source orders and has a stock item with an ID other
             // than 0.
             this.OrderInventory = new List<InventoryData>();
             //look for parcel subnotes mapping to stockitemdetail entities using transaction entities as mapping tunnel
-            foreach (ParcelSNTransMappingEntity psnMapping in x_Parcel.ParcelSNTransMappings)
+            foreach (ParcelSNTransMappingEntity psnMapping in x_Parcel.ParcelSNTransMapping)
             {
                 //check whether transaction is assigned to order
-                if (x_ShippingNote.SourceOrdersDetails.Any(p => p.TransactionID == psnMapping.TransID) == true)
+                if (x_ShippingNote.GetSourceOrdersDetails().Any(p => p.ID == psnMapping.TransactionDBID) == true)
                 {
-                    TransactionsEntity trans = x_ShippingNote.SourceOrdersDetails.First(tr => tr.TransactionID == psnMapping.TransID);
+                    TransactionsEntity trans = x_ShippingNote.GetSourceOrdersDetails().First(tr => tr.ID == psnMapping.TransactionDBID);
 
-                    if (trans.StockItemDetail != null && trans.StockItemDetail.ARTICLE_ID != 0 && trans.StockItemDetail.ArticleEntity != null)
+                    if (trans.StockItem != null && trans.StockItemDBID != 0 && trans.StockItem.ID != 0)
                     {
-                        ArticleEntity articleEntity = trans.StockItemDetail.ArticleEntity;
+                        StockItemEntity articleEntity = trans.StockItem;
 
-                        EbayArticleAttributeEntity eaae = articleEntity.EbayArticleAttributes.FirstOrDefault(ia => ia.EbayItemID != null);
+                        TransactionsEntity eaae = ulong.TryParse(trans.ItemID, out _) ? trans : null;
 
                         ulong? ebayArticleID = null;
                         if (eaae != null)
                         {
-                            ebayArticleID = eaae.EbayItemID;
+                            ebayArticleID = ulong.Parse(eaae.ItemID);
                         }
 
                         //add article as parcel detail object
@@ -123,9 +123,9 @@ namespace ElviZa.Helpers.Connectors
                                 ,
                                 EBayArticleID = ebayArticleID
                                 ,
-                                AmazonArticleID = articleEntity.AmazonID
+                                AmazonArticleID = articleEntity.Amazon_ASIN
                                 ,
-                                Quantity = 1
+                                Quantity = psnMapping.Quantity
                             }
                         );
                     }

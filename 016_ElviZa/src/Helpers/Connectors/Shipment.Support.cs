@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Collections.Generic;
 
 using ElviZa.DAL.EntityClasses;
 using ElviZa.BLL.Wrapper;
@@ -47,6 +48,17 @@ namespace ElviZa.Helpers.Connectors
             x_Document.AppError = string.Join(Environment.NewLine, x_Document.AppError
                 .Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries)
                 .Where(l_Line => !string.IsNullOrEmpty(errorMessageFilter) && !l_Line.StartsWith(errorMessageFilter)));
+        }
+
+        /// <summary>
+        /// The order lines of a shipping note's source orders (the orders its ShippingNote relations point to).
+        /// </summary>
+        internal static List<TransactionsEntity> GetSourceOrdersDetails(this DocumentEntity x_ShippingNote)
+        {
+            return x_ShippingNote.ApOrderRelation.Cast<ApOrderRelationEntity>()
+                .Where(l_Relation => l_Relation.RelationType == (int)Config.DocumentsRelationType.ShippingNote && l_Relation.DocumentParent != null)
+                .SelectMany(l_Relation => l_Relation.DocumentParent.Transactions.Cast<TransactionsEntity>())
+                .ToList();
         }
 
         /// <summary>
