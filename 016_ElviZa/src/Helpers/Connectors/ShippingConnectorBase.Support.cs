@@ -70,4 +70,19 @@ namespace ElviZa.Helpers.Connectors
             }
         }
     }
+
+    /// <summary>
+    /// Text limits for the carriers' fields (ShippingConnectorBase.GetResolvedEmailAddress).
+    /// </summary>
+    internal static class ShippingConnectorStringExtensions
+    {
+        /// <summary>
+        /// The text cut to x_MaxLength characters (0: no limit), trimmed first when trim is set.
+        /// </summary>
+        internal static string LimitString(this string x_Text, int x_MaxLength, bool trim)
+        {
+            string text = trim ? x_Text.Trim() : x_Text;
+            return x_MaxLength > 0 && text.Length > x_MaxLength ? text.Substring(0, x_MaxLength) : text;
+        }
+    }
 }

@@ -243,15 +243,15 @@ namespace ElviZa.Helpers.Connectors
         }
 
         /// <summary>
-        /// ShippingEmail takes priority over the buyer email. When both are blank, x_EmptyValue is
+        /// The shipping address email takes priority over the buyer email. When both are blank, x_EmptyValue is
         /// returned. x_MaxLength is passed to LimitString without trimming.
         /// </summary>
         protected string GetResolvedEmailAddress(DocumentEntity x_Document, int x_MaxLength = 0, string x_EmptyValue = null)
         {
-            if (string.IsNullOrWhiteSpace(x_Document.Trade.Orders.ShippingEmail))
-                return string.IsNullOrWhiteSpace(x_Document.Trade.Orders.ctx_BuyerEmail) ? x_EmptyValue : x_Document.Trade.Orders.ctx_BuyerEmail.LimitString(x_MaxLength, trim: false);
+            if (string.IsNullOrWhiteSpace(x_Document.ShippingAddress?.Email))
+                return string.IsNullOrWhiteSpace(x_Document.Email) ? x_EmptyValue : x_Document.Email.LimitString(x_MaxLength, trim: false);
             else
-                return x_Document.Trade.Orders.ShippingEmail.LimitString(x_MaxLength, trim: false);
+                return x_Document.ShippingAddress.Email.LimitString(x_MaxLength, trim: false);
         }
         #endregion Parcel & Document
 
