@@ -69,7 +69,7 @@ namespace ElviZa.Helpers.Connectors
                     // This is a 0-based index within this note. The position adds the order-wide
                     // position and the parcel counts of the documents that share the note's first
                     // order document. For example, index 1, position 2 and compensation 3 give 6.
-                    int thisShippingDocParcelNo = ShippingNote.DocumentParcels.Select(p => p.ID).ToList().IndexOf(x_Parcel.ID);
+                    int thisShippingDocParcelNo = ShippingNote.Parcels.Select(p => p.ID).ToList().IndexOf(x_Parcel.ID);
                     var sameShippingNosDocs = order.ShippingNoteDocumentOrders.Where(p => p.OrderDocument.OrderDocumentType == (int)OrderDocTypes.OrderParcel && p.ShippingNoteDocument.ShippingNoteDocumentOrders.Any(p2 => p2.OrderDocument.ID == ShippingNote.ShippingNoteDocumentOrders.First().OrderDocument.ID));
                     int compensation = sameShippingNosDocs.Select(p => p.OrderDocument.DocumentParcels.Count()).Sum();
                     this.PackagePositionInGroup = thisShippingDocParcelNo + orderPackageNoOfDocs + compensation;
