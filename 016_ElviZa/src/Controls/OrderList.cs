@@ -85,6 +85,7 @@ namespace ElviZa.Controls
 
     public OrderList()
     {
+      InitializeComponent();
     }
 
     private void ug_InitializeGroupByRow(object sender, InitializeGroupByRowEventArgs e)
@@ -118,13 +119,37 @@ namespace ElviZa.Controls
 
     private void InitializeComponent()
     {
+      this.ug = new Infragistics.Win.UltraWinGrid.UltraGrid();
+      ((System.ComponentModel.ISupportInitialize)(this.ug)).BeginInit();
+      this.SuspendLayout();
+      // 
+      // ug
+      // 
+      this.ug.Dock = System.Windows.Forms.DockStyle.Fill;
+      this.ug.Location = new System.Drawing.Point(0, 0);
+      this.ug.Name = "ug";
+      this.ug.Size = new System.Drawing.Size(600, 300);
+      this.ug.TabIndex = 0;
+      this.ug.InitializeLayout += new Infragistics.Win.UltraWinGrid.InitializeLayoutEventHandler(this.ug_InitializeLayout);
+      this.ug.InitializeRow += new Infragistics.Win.UltraWinGrid.InitializeRowEventHandler(this.ug_InitializeRow);
+      this.ug.InitializeGroupByRow += new Infragistics.Win.UltraWinGrid.InitializeGroupByRowEventHandler(this.ug_InitializeGroupByRow);
+      this.ug.DoubleClickRow += new Infragistics.Win.UltraWinGrid.DoubleClickRowEventHandler(this.ug_DoubleClickRow);
+      // 
+      // OrderList
+      // 
+      this.Controls.Add(this.ug);
+      this.Name = "OrderList";
+      this.Size = new System.Drawing.Size(600, 300);
+      this.Load += new System.EventHandler(this.OrderList_Load);
+      ((System.ComponentModel.ISupportInitialize)(this.ug)).EndInit();
+      this.ResumeLayout(false);
     }
 
     public Infragistics.Win.UltraWinGrid.UltraGrid Grid
     {
       get
       {
-        return null;
+        return this.ug;
       }
     }
 
