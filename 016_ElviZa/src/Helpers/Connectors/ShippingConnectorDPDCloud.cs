@@ -35,6 +35,41 @@ namespace ElviZa.Helpers.Connectors
 			return this.CreateWebservice(true);
 		}
 
+		/// <summary>
+		/// A client of the cloud service (SOAP 1.1 over HTTPS) at the host its contract names.
+		/// </summary>
+		private DPDCloudService_v1SoapClient CreateWebservice(bool x_KeepAlive)
+		{
+			return new DPDCloudService_v1SoapClient(
+					Utils.Web.WebUtils.CreateWcfBinding(Utils.Web.WebUtils.WcfWebServiceAuthSecurityMode.None, 0, x_KeepAlive),
+					new System.ServiceModel.EndpointAddress(DPD_CLOUD_SERVICE_URL));
+		}
+
+		private const string DPD_CLOUD_SERVICE_URL = "https://cloud.dpd.com/";
+
+		/// <summary>
+		/// The product and endorsement codes the order data names.
+		/// </summary>
+		private enum EService
+		{
+			PARCEL
+		}
+
+		private enum EndorsementEnum
+		{
+			SHIPPER
+		}
+
+		/// <summary>
+		/// The house number of the address's first street line ("" when it holds none).
+		/// </summary>
+		private static string StreetNo(AddressEntity x_Address)
+		{
+			string number, addition;
+			Utils.Parser.TextParser.SeperateStreetAndAdditionalAddress(x_Address.Street1, x_Address.CountryCodeByTwoLetters == "DE", out number, out addition);
+			return number;
+		}
+
 		private ShippingConnectorDPDCloudSettings _DpdSettings
 		{
 			get
@@ -83,13 +118,13 @@ namespace ElviZa.Helpers.Connectors
 							mpsCustomerReferenceNumber2 = this.GetReferenceFieldSkuList(
 									x_Shipment,
 									x_DPDSettings.IncludeSKUWithQuantityOfR2Reference),
-							sendingDepot = GeneralUtils.ResolveString(x_DPDSettings.UseSendingDepot, "0990"),
+							sendingDepot = x_DPDSettings.UseSendingDepot.IfNullOrEmpty("0990"),
 							product = new ProductAndServiceDataType {
-									productCode = GeneralUtils.ResolveString(
+									productCode = (
 											x_Shipment.OrderPaymentMethod ==
 											(int) eBay.Service.Core.Soap.BuyerPaymentMethodCodeType.COD
 													? x_DPDSettings.ShippingCODParcelTypeCode
-													: x_DPDSettings.ShippingParcelTypeCode,
+													: x_DPDSettings.ShippingParcelTypeCode).IfNullOrEmpty(
 											EService.PARCEL.ToCustomTypeCodeString())
 							},
 							sender = new AddressType {
@@ -107,7 +142,7 @@ namespace ElviZa.Helpers.Connectors
 									name2 = x_Shipment.ReceiverNameLines.FirstOrDefault(),
 									name3 = $"{x_Shipment.ShippingAddress.Salutation} {x_Shipment.ReceiverNameLines.FirstOrDefault()}".Trim(),
 									street = x_Shipment.ShippingAddress.Street1,
-									houseNo = x_Shipment.ShippingAddress.StreetNo,
+									houseNo = StreetNo(x_Shipment.ShippingAddress),
 									country = x_Shipment.ShippingAddress.CountryCodeByTwoLetters,
 									zipCode = x_Shipment.ShippingAddress.PostalCode,
 									city = x_Shipment.ShippingAddress.CityName,
@@ -129,8 +164,7 @@ namespace ElviZa.Helpers.Connectors
 									ID = this.GetReferenceFieldSkuList(
 											x_Shipment,
 											x_DPDSettings.IncludeSKUWithQuantityOfR2Reference),
-									idfyDistributionmode = GeneralUtils.ResolveString(
-											x_DPDSettings.IdentifierDistributionModeElementValue,
+									idfyDistributionmode = x_DPDSettings.IdentifierDistributionModeElementValue.IfNullOrEmpty(
 											"U")
 							}
 					}
@@ -214,7 +248,7 @@ namespace ElviZa.Helpers.Connectors
 			// Exceptions are logged only when debug logging is switched on.
 			if (this.Settings.SaveLogs == true)
 			{
-				x_Ex.Log($"{x_Ex.GetType().ToString()} while executing {x_Description}.");
+				Error.LogErrorToFilePath(x_Ex, $"{x_Ex.GetType().ToString()} while executing {x_Description}.", Default.LogFile);
 			}
 		}
 
@@ -224,7 +258,7 @@ namespace ElviZa.Helpers.Connectors
 			{
 				return;
 			}
-			SerializeHelper.Serialize(x_Request, this.GetLogFilePath(), "Setting up order");
+			Error.LogMessageToFile(this.GetLogFilePath(), "Setting up order", SerializeHelper.ToString(x_Request));
 		}
 
 		private void Log(setOrderResponseType x_Response)
@@ -233,7 +267,7 @@ namespace ElviZa.Helpers.Connectors
 			{
 				return;
 			}
-			SerializeHelper.Serialize(x_Response, this.GetLogFilePath(), "Order has been setup");
+			Error.LogMessageToFile(this.GetLogFilePath(), "Order has been setup", SerializeHelper.ToString(x_Response));
 		}
 
 		private string GetLogFilePath()
@@ -241,7 +275,7 @@ namespace ElviZa.Helpers.Connectors
 			// One log file per connector and calendar day, so all requests and responses of a day
 			// accumulate in the same file.
 			return Path.Combine(
-					LogHelper.Instance.LogDirectory,
+					Default.LogFolder,
 					$"ShippingConnector_{base.Settings.ID}_{DateTime.Now.ToString("yyyy-MM-dd")}_AnyLog.xml");
 		}
 		#endregion
@@ -266,5 +300,19 @@ namespace ElviZa.Helpers.Connectors
 		}
 
 		#endregion
+	}
+}
+
+namespace ElviZa.Helpers.Connectors
+{
+	internal static class ShippingConnectorDPDCloudTypeCodes
+	{
+		/// <summary>
+		/// The code the cloud service takes for a product or endorsement value: its name.
+		/// </summary>
+		public static string ToCustomTypeCodeString(this Enum x_Value)
+		{
+			return x_Value.ToString();
+		}
 	}
 }
