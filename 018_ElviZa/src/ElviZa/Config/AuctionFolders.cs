@@ -145,6 +145,19 @@ namespace ElviZa.Config
         /// </summary>
         Active = 2042,
         New = 2043,
-        Closed = 2044
+        Closed = 2044,
+        /// <summary>
+        /// The folders the data views (FormMgr) name; they follow on in the same block.
+        /// </summary>
+        BuyOrders = 2045,
+        Failed = 2046,
+        Frozen = 2047,
+        GTC = 2048,
+        Idle = 2049,
+        LowStock = 2050,
+        OutOfStock = 2051,
+        OverView = 2052,
+        Processed = 2053,
+        WatchList = 2054
     }
 }
