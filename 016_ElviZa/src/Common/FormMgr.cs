@@ -171,13 +171,13 @@ namespace ElviZa.Common
 				case AuctionFolders.Processed:
 					view = DataViewsViewType.Orders_ProcessedOrders;
 					break;
-				case AuctionFolders.Scheduled:
+				case AuctionFolders.Items_Scheduled:
 					view = DataViewsViewType.Items_Scheduled;
 					break;
-				case AuctionFolders.Sold:
+				case AuctionFolders.Items_Sold:
 					view = DataViewsViewType.Items_Sold;
 					break;
-				case AuctionFolders.Unsold:
+				case AuctionFolders.Items_Unsold:
 					view = DataViewsViewType.Items_Unsold;
 					break;
 				case AuctionFolders.WatchList:
@@ -393,7 +393,7 @@ namespace ElviZa.Common
 					// Restricts the grid to the single sale so that Current points at that sale
 					// before the editable view is opened.
 					SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket filter = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
-					filter.PredicateExpression.Add(ElviZa.DAL.HelperClasses.SalesFields.SaleId == saleId);
+					filter.PredicateExpression.Add(ElviZa.DAL.HelperClasses.TransactionsFields.ID == saleId);
 
 					act.EntityView.FilterGridData(filter);
 

@@ -13,6 +13,7 @@ using ElviZa.Config.Data;
 using ElviZa.Controls;
 using ElviZa.Controls.Misc;
 using ElviZa.Forms.NonMDI.Admin;
+using ElviZa.Forms;
 using ElviZa.Forms.WPFBase;
 using System.Threading;
 

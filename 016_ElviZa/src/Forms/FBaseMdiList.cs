@@ -36,7 +36,7 @@ namespace ElviZa.Forms
    /// <summary>
    /// Base class for mdi list forms.
    /// </summary>
-   public class FBaseMdiList: FBaseMdi, IRefreshContent, IMergeableForm
+   public partial class FBaseMdiList: FBaseMdi, IRefreshContent, IMergeableForm
    {
       #region Class Member Declarations
 

@@ -403,6 +403,14 @@ namespace ElviZa.Forms
 		{
 		}
 
+		/// <summary>
+		/// The key of the listed orders (FormMgr.ShowOrderForm filters by it).
+		/// </summary>
+		protected override SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 EntityIDField
+		{
+			get { return ApOrdersFields.ApAppId; }
+		}
+
 
 		/// <summary>
 		/// Initializes the help provider.

@@ -376,6 +376,14 @@ namespace ElviZa.Forms
     {
     }
 
+    /// <summary>
+    /// The key of the listed items (FormMgr.ShowItemForm filters by it).
+    /// </summary>
+    protected override SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 EntityIDField
+    {
+      get { return ElviZa.DAL.HelperClasses.ItemsFields.ID; }
+    }
+
     public int LastGroupDBID
     {
       get
