@@ -49,9 +49,9 @@ namespace ElviZa.Controls.Admin
             if (setting != null)
             {
                 // Set only when it differs, so an unchanged row is not marked dirty.
-                if (setting.Disabled != _LastNumbersByNumberRangeUid.ContainsKey(setting.UidGuid))
+                if (setting.Disabled != _LastNumbersByNumberRangeUid.ContainsKey(setting.Uid))
                 {
-                    setting.Disabled = _LastNumbersByNumberRangeUid.ContainsKey(setting.UidGuid);
+                    setting.Disabled = _LastNumbersByNumberRangeUid.ContainsKey(setting.Uid);
                 }
                 // New rows and unused ranges may be edited. A used range keeps the grid's default
                 // activation, and the column tooltip explains why its first number is locked.
@@ -59,7 +59,7 @@ namespace ElviZa.Controls.Admin
                 {
                     row.Activation = Activation.AllowEdit;
                 }
-                else if (_LastNumbersByNumberRangeUid.ContainsKey(setting.UidGuid))
+                else if (_LastNumbersByNumberRangeUid.ContainsKey(setting.Uid))
                 {
                     ugrid.DisplayLayout.Bands[0].Columns["FirstNumber"].ToolTipText =
                         LocalizationManager.GetString(LocalizationKey.Forms_MainOverviewForm_MainOverviewFormBaseSettings_NumberRangeLayoutControl_ControlUgrid_FirstNumber_ColumnToolTip);
@@ -97,7 +97,7 @@ namespace ElviZa.Controls.Admin
         public void Init()
         {
             _LastNumbersByNumberRangeUid = BL_AuctionStudioBase.GetUsedNumberRangeTypeLatestNumbers();
-            _Settings = BL_Config.GetNumberRangeSettings(true);
+            _Settings = ElviZa.Web.GlobalApp.SessionManager.NumberRangeMgr.LoadNumberRanges();
             _NumberRangeSettingsToDelete = new List<NumberRangeSetting>();
 
             // Clearing first makes the grid rebind even when the same list instance is assigned
@@ -110,7 +110,7 @@ namespace ElviZa.Controls.Admin
         {
             foreach (NumberRangeSetting setting in _NumberRangeSettingsToDelete)
             {
-                BL_NumberRanges.DeleteNumberRangeSetting(setting);
+                ElviZa.Web.GlobalApp.SessionManager.NumberRangeMgr.DeleteLastSerialNumber(new List<NumberRangeSetting> { setting });
             }
             // Cleared so a second Save does not delete the same settings again.
             _NumberRangeSettingsToDelete.Clear();
@@ -118,7 +118,8 @@ namespace ElviZa.Controls.Admin
             // Every setting is saved, changed or not; the method always returns true.
             foreach (NumberRangeSetting setting in _Settings)
             {
-                BL_NumberRanges.SaveNumberRangeSetting(setting);
+                string sError;
+                ElviZa.Web.GlobalApp.SessionManager.NumberRangeMgr.SaveNumberRanges(new List<NumberRangeSetting> { setting }, out sError);
             }
             return true;
         }

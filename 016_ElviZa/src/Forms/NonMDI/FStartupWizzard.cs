@@ -118,6 +118,15 @@ namespace ElviZa.Forms.NonMDI
         }
 
         /// <summary>
+        /// The form FormMgr.CreateStartupWizzardForm makes: the designer's controls, then Init with
+        /// the session manager it is handed.
+        /// </summary>
+        public FStartupWizzard(EbaySessionManager x_EbaySessionMgr) : this()
+        {
+            Init(x_EbaySessionMgr);
+        }
+
+        /// <summary>
         /// Runs when the user leaves the sync settings page with Next; PageEventArgs lets the
         /// handler choose the page that follows.
         /// </summary>

@@ -1,0 +1,39 @@
+using System.Windows.Forms;
+
+namespace ElviZa.Controls.Admin
+{
+	/// <summary>
+	/// Pane of the startup wizard's company data page (FStartupWizzard.wpCompanyInfo). No member of it is called yet.
+	/// </summary>
+	public class CompanyInfo : UserControl
+	{
+		private System.ComponentModel.IContainer components = null;
+
+		public CompanyInfo()
+		{
+			InitializeComponent();
+		}
+
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing && (components != null))
+			{
+				components.Dispose();
+			}
+			base.Dispose(disposing);
+		}
+
+		private void InitializeComponent()
+		{
+			this.SuspendLayout();
+			// 
+			// CompanyInfo
+			// 
+			this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+			this.Name = "CompanyInfo";
+			this.Size = new System.Drawing.Size(500, 300);
+			this.ResumeLayout(false);
+		}
+	}
+}
