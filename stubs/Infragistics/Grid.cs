@@ -737,6 +737,7 @@ namespace Infragistics.Win.UltraWinGrid
 		public CancelableRowEventArgs(UltraGridRow row) { Row = row; }
 		public UltraGridRow Row { get; }
 	}
+	public delegate void CancelableRowEventHandler(object sender, CancelableRowEventArgs e);
 	public class BeforeRowInsertEventArgs : CancelEventArgs
 	{
 		public BeforeRowInsertEventArgs(UltraGridBand band) { Band = band; }
@@ -991,6 +992,8 @@ namespace Infragistics.Win.UltraWinGrid
 		public event BeforeRowFilterDropDownEventHandler BeforeRowFilterDropDown;
 		public event UIElementEventHandler MouseEnterElement;
 		public event UIElementEventHandler MouseLeaveElement;
+		// The grid shows one band flat (no child rows to expand), so this is accepted and not raised.
+		public event CancelableRowEventHandler BeforeRowExpanded;
 
 		// ---- binding ----
 		public object DataSource { get { return _DataSource; } set { SetDataBinding(value, _DataMember); } }
