@@ -24,6 +24,8 @@ using eBay.Service.Core.Soap;
 using eBay.Service.Util;
 
 using Utils.Sys;
+using ElviZa.BLL.Wrapper;
+using ElviZa.Config;
 
 #endregion
 
@@ -35,7 +37,7 @@ namespace ElviZa.Forms.NonMDI.Item
     /// Editor for an item's variation specifics, its variation instances and its item specifics.
     /// Tab state and the bottom link are restored from the registry.
     /// </summary>
-    public class FItemVariations : FBase
+    public partial class FItemVariations : FBase
     {
         #region ---  Members  ---------------------------------------------------
 
@@ -126,9 +128,9 @@ namespace ElviZa.Forms.NonMDI.Item
             this._ReadOnly = x_ReadOnly;
 
             // The shared ItemVariations has to be assigned to both controls before the sync,
-            // because the sync reads _ItemVariations.Specs.
+            // because the sync reads _ItemVariations.VariationSpecs.
             this._ItemVariations = this.variationSpecsPanel1.ItemVariations;
-            this.variationInstanceList1.ItemVariations = this._ItemVariations;
+            this.variationInstanceList1.Init(this._Item, this._ItemVariations, this._ReadOnly);
 
             // Uses cached specs only. It neither syncs missing ones nor adds editors for new
             // recommendations.
@@ -248,7 +250,7 @@ namespace ElviZa.Forms.NonMDI.Item
             }
             catch (Exception ex)
             {
-                Nethelp.TraceLine(string.Format("=============> {0}", ex.Message), LogEventLevel.Error);
+                new Logger(this).Write(string.Format("=============> {0}", ex.Message), ex);
             }
         }
 
@@ -275,7 +277,7 @@ namespace ElviZa.Forms.NonMDI.Item
                 }
 
                 SyncCategorySpecifics(true, false, false);
-                this.variationInstanceList1.ItemVariations = this._ItemVariations = this.variationSpecsPanel1.ItemVariations;
+                this.variationInstanceList1.Init(this._Item, this._ItemVariations = this.variationSpecsPanel1.ItemVariations, this._ReadOnly);
                 // The instance list and detail tabs are shown only for the eBay Large Merchant
                 // Service variations provider.
                 this.tabPageVariationInstanceList.Tab.Visible =
@@ -284,7 +286,8 @@ namespace ElviZa.Forms.NonMDI.Item
             }
             else if (e.Tab.Index == tabItemVariations.ActiveTab.Index + 2) // Item Specifics Editor
             {
-                if (this.variationInstanceList1.ValidateSpecs() == false)
+                string lsError = null;
+                if (this.variationInstanceList1.CheckInput(ref lsError, true) == false)
                 {
                     e.Cancel = true;
                     return;
@@ -298,19 +301,19 @@ namespace ElviZa.Forms.NonMDI.Item
 
         private bool CheckVariationInstanceListInput()
         {
-            bool lbInputOk = this.variationInstanceList1.ValidateSpecs();
+            string lsError = null;
+            bool lbInputOk = this.variationInstanceList1.CheckInput(ref lsError, true);
 
             if (lbInputOk)
             {
-                // On success, _ItemVariations is rebuilt from the instance keys, replacing the
-                // shared panel instance.
-                this._ItemVariations = ItemVariations.FromStrings(this.variationInstanceList1.VariationKeys);
+                // On success, the instance list writes its instances back into _ItemVariations.
+                this.variationInstanceList1.SaveTo(this._ItemVariations);
             }
             else
             {
                 // Shows the validation error and switches to the instance tab so the user sees
                 // where it is.
-                this.lnkErrorTop.Text = "<span style=\"color: Red;\">" + this.variationInstanceList1.LastError +
+                this.lnkErrorTop.Text = "<span style=\"color: Red;\">" + lsError +
                                         "</span>";
                 this.tabItemVariations.ActiveTab = this.tabPageVariationInstanceList.Tab;
             }
@@ -364,7 +367,7 @@ namespace ElviZa.Forms.NonMDI.Item
                     {
                         ItemVariationSpec lVariationSpecGet = null;
 
-                        var loVariationEntity = this._Item.VariationEntityToReference;
+                        var loVariationEntity = new ItemWrapper(this._Item).GetItemVariationSpec();
 
                         IEnumerable<ItemVariationSpec> lSpecs;
                         if (this._ReadOnly)
@@ -373,13 +376,13 @@ namespace ElviZa.Forms.NonMDI.Item
                         }
                         else
                         {
-                            lSpecs = this._ItemVariations.Specs;
+                            lSpecs = this._ItemVariations.VariationSpecs;
                         }
 
 						// String firstly projected from Category Specific Information, based on provider type
                         foreach (var lVs in lSpecs)
                         {
-                            if (lVs.Name.Equals(vs.Name, StringComparison.OrdinalIgnoreCase))
+                            if (lVs.VariationName.Equals(vs.Name, StringComparison.OrdinalIgnoreCase))
                             {
                                 lVariationSpecGet = lVs;
                                 break;
@@ -393,7 +396,7 @@ namespace ElviZa.Forms.NonMDI.Item
                             {
                                 if (lVs != null && lVs.Name.Equals(vs.Name, StringComparison.OrdinalIgnoreCase))
                                 {
-                                    lVariationSpecGet = lVs.ToItemVariationSpec();
+                                    lVariationSpecGet = new ItemVariationSpec { VariationName = lVs.Name, Values = lVs.Value.Select(x_Value => new ItemVariationSpecValue(x_Value)).ToList() };
                                     break;
                                 }
                             }
@@ -422,7 +425,7 @@ namespace ElviZa.Forms.NonMDI.Item
 
                 // Note there are many instances when Item.Variation is null.  However, the VariationSpecs is always
                 // safe and updated whenever there is a change made
-                bool lbValidItemVariation = this._Item.ProviderTypeId.HasValue;
+                bool lbValidItemVariation = new ItemWrapper(this._Item).GetItemVariationSpec() != null;
                 if (lbValidItemVariation == true)
                 {
                     // Rebuilt on every sync, so the lookup above always sees the specifics from
@@ -430,11 +433,11 @@ namespace ElviZa.Forms.NonMDI.Item
                     this._ItemSpecifics = new NameValueListTypeCollection();
 
                     // Collect the item specifics and put them to itemSpecificsEditor1
-                    var loVariationEntity = this._Item.VariationEntityToReference;
+                    var loVariationEntity = new ItemWrapper(this._Item).GetItemVariationSpec();
                     foreach (ItemVariationSpec lSpec in loVariationEntity.VariationSpecs)
                     {
                         this.itemSpecificsEditor1.InitAsync(lSpec);
-                        this._ItemSpecifics.Add(eBayUtil.EbayVariationSpec(lSpec.Name, lSpec.Specify));
+                        this._ItemSpecifics.Add(new NameValueListType { Name = lSpec.VariationName, Value = new StringCollection(lSpec.Values.Select(x_Value => x_Value.ValueName)) });
                     }
                 }
                 else
@@ -465,9 +468,9 @@ namespace ElviZa.Forms.NonMDI.Item
             StringBuilder laMsg = new StringBuilder();
 
             // Total variation specifics and those without any value
-            int liSpecCount = this._ItemVariations != null ? this._ItemVariations.Specs.Count() : 0;
+            int liSpecCount = this._ItemVariations != null ? this._ItemVariations.VariationSpecs.Count() : 0;
             // Counts specs flagged NoValue. With no variations both counts are 0.
-            int liNoValueCount = this._ItemVariations != null ? this._ItemVariations.Specs.Count(spec => spec.NoValue) : 0;
+            int liNoValueCount = this._ItemVariations != null ? this._ItemVariations.VariationSpecs.Count(spec => spec.Values == null || spec.Values.Count == 0) : 0;
             laMsg.Append(liSpecCount);
             laMsg.Append(" Variation Specifics");
             if (liNoValueCount > 0)
@@ -484,7 +487,7 @@ namespace ElviZa.Forms.NonMDI.Item
 
             // Adds the "none detected" note only when the item has no Variation text and there are
             // no specs.
-            if (string.IsNullOrEmpty(this._Item.Variation)
+            if (string.IsNullOrEmpty(this._Item.VariationSpecs)
                 && liSpecCount == 0)
             {
                 laMsg.Append("No variation information detected.");
@@ -510,18 +513,18 @@ namespace ElviZa.Forms.NonMDI.Item
 
         private void ExportVariant()
         {
-            var lsPath = ConfigUtil.GetExportPath();
+            var lsPath = ConfigUtils.GetExportPath();
 
             // A null export path cancels the action silently.
             if (lsPath == null) return;
 
             // The path is joined by plain concatenation, so the export path must end with a
             // separator. Example: item 42 gives "VariationSpecs-42.vss".
-            var lsFilePath = lsPath + @"VariationSpecs-" + this._Item.Id + ".vss";
+            var lsFilePath = lsPath + @"VariationSpecs-" + this._Item.ID + ".vss";
 
             // Writes one spec per line, each followed by a newline. With no specs the file is
             // empty.
-            var lsVariationSpecs = this._ItemVariations.Specs.Select(spec => spec.ToString()).Aggregate("", (current, next) => current + next + Environment.NewLine);
+            var lsVariationSpecs = this._ItemVariations.VariationSpecs.Select(spec => spec.ToString()).Aggregate("", (current, next) => current + next + Environment.NewLine);
 
             File.WriteAllText(lsFilePath, lsVariationSpecs);
             MessageBox.Show("The Variation Specs have been exported to: \n\r" + lsFilePath);
@@ -529,12 +532,12 @@ namespace ElviZa.Forms.NonMDI.Item
 
         private void ImportVariant()
         {
-            var lsPath = ConfigUtil.GetExportPath();
+            var lsPath = ConfigUtils.GetExportPath();
 
             if (lsPath == null) return;
 
             // Must build the same name as ExportVariant, or saved specs are not found.
-            var lsFilePath = lsPath + @"VariationSpecs-" + this._Item.Id + ".vss";
+            var lsFilePath = lsPath + @"VariationSpecs-" + this._Item.ID + ".vss";
 
             if (File.Exists(lsFilePath) == false)
             {
@@ -548,7 +551,7 @@ namespace ElviZa.Forms.NonMDI.Item
             // pieces between them, including blank lines.
             var lsDirtySpecs = lsFileContent.Split(Environment.NewLine.ToCharArray(), StringSplitOptions.RemoveEmptyEntries);
 
-            var loOldSpecs = this._ItemVariations.Specs;
+            var loOldSpecs = this._ItemVariations.VariationSpecs;
             // Asks for confirmation only when there are existing specs to overwrite.
             if (loOldSpecs.Count > 0)
             {
@@ -562,17 +565,18 @@ namespace ElviZa.Forms.NonMDI.Item
 
             // Existing specs are cleared before the imported ones are added, so the import
             // replaces them instead of merging.
-            this._ItemVariations.Clear();
+            this._ItemVariations.VariationSpecs.Clear();
 
             foreach (var lsDirtySpec in lsDirtySpecs)
             {
-                this._ItemVariations.Add(ItemVariationSpec.FromString(lsDirtySpec));
+                // A line holds what the spec's ToString gives: its name.
+                this._ItemVariations.AddVariationSpec(lsDirtySpec);
             }
 
             // Both controls are given the instance again so they pick up the new content before
             // the resync.
             this.variationSpecsPanel1.ItemVariations = this._ItemVariations;
-            this.variationInstanceList1.ItemVariations = this._ItemVariations;
+            this.variationInstanceList1.Init(this._Item, this._ItemVariations, this._ReadOnly);
             this.SyncCategorySpecifics(true, false, false);
         }
 
