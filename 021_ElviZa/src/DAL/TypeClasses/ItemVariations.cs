@@ -56,6 +56,41 @@ namespace ElviZa.DAL.TypeClasses
 			return (vVariationSpec);
 		}
 
+		/// <summary>
+		/// Builds the variations from instance keys, one key per instance in the form
+		/// "Name=Value|Name=Value": each pair adds its value to the spec of that name and to the instance.
+		/// </summary>
+		public static ItemVariations FromStrings(IEnumerable<string> x_VariationKeys)
+		{
+			ItemVariations vVariations = new ItemVariations()
+			{
+				VariationSpecs = new List<ItemVariationSpec>(),
+				VariationInstances = new List<ItemVariationInstance>()
+			};
+
+			foreach (string vKey in x_VariationKeys ?? Enumerable.Empty<string>())
+			{
+				ItemVariationInstance vInstance = new ItemVariationInstance() { Values = new List<ItemVariationInstanceValue>() };
+
+				foreach (string vPair in (vKey ?? "").Split(new[] { '|' }, StringSplitOptions.RemoveEmptyEntries))
+				{
+					int vIndex = vPair.IndexOf('=');
+					string vName = vIndex < 0 ? vPair : vPair.Substring(0, vIndex);
+					string vValue = vIndex < 0 ? "" : vPair.Substring(vIndex + 1);
+
+					ItemVariationSpec vSpec = vVariations.AddVariationSpec(vName);
+					if (vSpec.Values.All(x_Value => x_Value.ValueName != vValue))
+						vSpec.Values.Add(new ItemVariationSpecValue(vValue));
+
+					vInstance.Values.Add(new ItemVariationInstanceValue() { Key = vName, Value = vValue });
+				}
+
+				vVariations.VariationInstances.Add(vInstance);
+			}
+
+			return (vVariations);
+		}
+
 		public ItemVariationSpec GetVariationSpec(string x_VariationName)
 		{
 			foreach (ItemVariationSpec vVariationSpec in this.VariationSpecs)

@@ -130,7 +130,7 @@ namespace ElviZa.Forms.NonMDI.Item
             // The shared ItemVariations has to be assigned to both controls before the sync,
             // because the sync reads _ItemVariations.VariationSpecs.
             this._ItemVariations = this.variationSpecsPanel1.ItemVariations;
-            this.variationInstanceList1.Init(this._Item, this._ItemVariations, this._ReadOnly);
+            this.variationInstanceList1.ItemVariations = this._ItemVariations;
 
             // Uses cached specs only. It neither syncs missing ones nor adds editors for new
             // recommendations.
@@ -277,7 +277,7 @@ namespace ElviZa.Forms.NonMDI.Item
                 }
 
                 SyncCategorySpecifics(true, false, false);
-                this.variationInstanceList1.Init(this._Item, this._ItemVariations = this.variationSpecsPanel1.ItemVariations, this._ReadOnly);
+                this.variationInstanceList1.ItemVariations = this._ItemVariations = this.variationSpecsPanel1.ItemVariations;
                 // The instance list and detail tabs are shown only for the eBay Large Merchant
                 // Service variations provider.
                 this.tabPageVariationInstanceList.Tab.Visible =
@@ -286,8 +286,7 @@ namespace ElviZa.Forms.NonMDI.Item
             }
             else if (e.Tab.Index == tabItemVariations.ActiveTab.Index + 2) // Item Specifics Editor
             {
-                string lsError = null;
-                if (this.variationInstanceList1.CheckInput(ref lsError, true) == false)
+                if (this.variationInstanceList1.ValidateSpecs() == false)
                 {
                     e.Cancel = true;
                     return;
@@ -301,19 +300,19 @@ namespace ElviZa.Forms.NonMDI.Item
 
         private bool CheckVariationInstanceListInput()
         {
-            string lsError = null;
-            bool lbInputOk = this.variationInstanceList1.CheckInput(ref lsError, true);
+            bool lbInputOk = this.variationInstanceList1.ValidateSpecs();
 
             if (lbInputOk)
             {
-                // On success, the instance list writes its instances back into _ItemVariations.
-                this.variationInstanceList1.SaveTo(this._ItemVariations);
+                // On success, _ItemVariations is rebuilt from the instance keys, replacing the
+                // shared panel instance.
+                this._ItemVariations = ItemVariations.FromStrings(this.variationInstanceList1.VariationKeys);
             }
             else
             {
                 // Shows the validation error and switches to the instance tab so the user sees
                 // where it is.
-                this.lnkErrorTop.Text = "<span style=\"color: Red;\">" + lsError +
+                this.lnkErrorTop.Text = "<span style=\"color: Red;\">" + this.variationInstanceList1.LastError +
                                         "</span>";
                 this.tabItemVariations.ActiveTab = this.tabPageVariationInstanceList.Tab;
             }
@@ -382,7 +381,7 @@ namespace ElviZa.Forms.NonMDI.Item
 						// String firstly projected from Category Specific Information, based on provider type
                         foreach (var lVs in lSpecs)
                         {
-                            if (lVs.VariationName.Equals(vs.Name, StringComparison.OrdinalIgnoreCase))
+                            if (lVs.VariationName.Equals(vs.VariationName, StringComparison.OrdinalIgnoreCase))
                             {
                                 lVariationSpecGet = lVs;
                                 break;
@@ -394,7 +393,7 @@ namespace ElviZa.Forms.NonMDI.Item
                         {
                             foreach (var lVs in this._ItemSpecifics)
                             {
-                                if (lVs != null && lVs.Name.Equals(vs.Name, StringComparison.OrdinalIgnoreCase))
+                                if (lVs != null && lVs.Name.Equals(vs.VariationName, StringComparison.OrdinalIgnoreCase))
                                 {
                                     lVariationSpecGet = new ItemVariationSpec { VariationName = lVs.Name, Values = lVs.Value.Select(x_Value => new ItemVariationSpecValue(x_Value)).ToList() };
                                     break;
@@ -576,7 +575,7 @@ namespace ElviZa.Forms.NonMDI.Item
             // Both controls are given the instance again so they pick up the new content before
             // the resync.
             this.variationSpecsPanel1.ItemVariations = this._ItemVariations;
-            this.variationInstanceList1.Init(this._Item, this._ItemVariations, this._ReadOnly);
+            this.variationInstanceList1.ItemVariations = this._ItemVariations;
             this.SyncCategorySpecifics(true, false, false);
         }
 
