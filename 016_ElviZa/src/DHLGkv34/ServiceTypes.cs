@@ -201,7 +201,7 @@ namespace ElviZa.DHLGkv34 {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0")]
     public partial class CreateShipmentOrderResponseCreationStateLabelData {
         
-        private CreateShipmentOrderResponseCreationStateLabelDatalabelTexts labelTextsField;
+        private string[] labelTextsField;
         
         private byte[] ManifestData_J_PDFField;
         
@@ -211,8 +211,9 @@ namespace ElviZa.DHLGkv34 {
         
         private CreateShipmentOrderResponseCreationStateLabelDataStatus StatusField;
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public CreateShipmentOrderResponseCreationStateLabelDatalabelTexts labelTexts {
+        [System.Xml.Serialization.XmlArrayAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlArrayItemAttribute("text", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=false)]
+        public string[] labelTexts {
             get {
                 return this.labelTextsField;
             }
@@ -304,14 +305,6 @@ namespace ElviZa.DHLGkv34 {
                 this.statusTextField = value;
             }
         }
-    }
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0")]
-    public partial class CreateShipmentOrderResponseCreationStateLabelDatalabelTexts {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
@@ -588,6 +581,78 @@ namespace ElviZa.DHLGkv34 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0")]
     public partial class ExportDocPositionType {
+        
+        private string descriptionField;
+        
+        private string countryCodeOriginField;
+        
+        private string customsTariffNumberField;
+        
+        private int amountField;
+        
+        private decimal netWeightInKGField;
+        
+        private decimal customsValueField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string description {
+            get {
+                return this.descriptionField;
+            }
+            set {
+                this.descriptionField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string countryCodeOrigin {
+            get {
+                return this.countryCodeOriginField;
+            }
+            set {
+                this.countryCodeOriginField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string customsTariffNumber {
+            get {
+                return this.customsTariffNumberField;
+            }
+            set {
+                this.customsTariffNumberField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int amount {
+            get {
+                return this.amountField;
+            }
+            set {
+                this.amountField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public decimal netWeightInKG {
+            get {
+                return this.netWeightInKGField;
+            }
+            set {
+                this.netWeightInKGField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public decimal customsValue {
+            get {
+                return this.customsValueField;
+            }
+            set {
+                this.customsValueField = value;
+            }
+        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]

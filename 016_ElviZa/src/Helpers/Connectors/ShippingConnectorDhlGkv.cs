@@ -36,7 +36,7 @@ using static Utils.Dev.DeveloperUtils;
 
 namespace ElviZa.Helpers.Connectors
 {
-    public class ShippingConnectorDhlGkv : ShippingConnectorBase
+    public partial class ShippingConnectorDhlGkv : ShippingConnectorBase
     {
         public ShippingConnectorDhlGkv(ShippingConnectorSetting x_Settings)
             : base(x_Settings, Web.LoginAction.DhlIntrashipApi, "DHL")
@@ -1376,7 +1376,7 @@ namespace ElviZa.Helpers.Connectors
                 x_ExportDocument.TermsOfTradeCode = MapEnumType<DhlTermsOfTrade, ElviZa.DHLGkv34.TermsOfTradeCodeType>.Get_Value(x_Shipment.ConnectorSetting.GetSettingValueEnum<DhlTermsOfTrade>("TradeCodeType#", x_ProductData.TermsOfTrade));
             x_ExportDocument.DeliveryComment = "";
             x_ExportDocument.DeliveryDescription = "";
-            ElviZa.DHLGkv34.ExportDocPositionType[] exportDocPosition = ExportDocPosition.GetExportDocPosition(x_Shipment, x_Shipment.Country, this.GetResolvedCurrencyRateToEUR(x_Shipment.CurrencyCode), true, Export.DefaultExportDocPositionOptions);
+            ElviZa.DHLGkv34.ExportDocPositionType[] exportDocPosition = ExportDocPosition.GetExportDocPosition(x_Shipment, x_Shipment.ReceiverCountryCode, this.GetResolvedCurrencyRateToEUR(x_Shipment.CurrencyCode), true, ExportDocPosition.DefaultExportDocPositionOptions);
             // The document always carries at least one position; an empty result is replaced by a
             // single blank one.
             x_ExportDocument.ExportDocPosition = exportDocPosition.Length == 0 ? new ElviZa.DHLGkv34.ExportDocPositionType[1] { new ElviZa.DHLGkv34.ExportDocPositionType() } : exportDocPosition;
@@ -1519,18 +1519,18 @@ namespace ElviZa.Helpers.Connectors
                 x_Receiver.Name.Name3 = shippingAddress1.Company;
             // Only plain Shipment instances with no country code are filled in. They take the
             // country of the first company address of type 3 in the owning user database.
-            if (x_Shipment.GetType().Name == typeof(Shipment).Name && shippingAddress1.CountryCodeByTwoLetters == "" && x_Shipment.OrderKeys != null && x_Shipment.OrderKeys.Length != 0)
+            if (x_Shipment.GetType().Name == typeof(Shipment).Name && shippingAddress1.CountryCodeByTwoLetters == "" && x_Shipment.Documents != null && x_Shipment.Documents.Count != 0)
             {
                 // A user DB ID that cannot be converted becomes -1 before the lookup.
-                Utils.DataAccess.DatabaseInformation dbInfoById = Utils.DataAccess.UserManager.GetDBInfoById(Utilities.SafeConvertToInt32(x_Shipment.OrderKeys[0].UserDbID, -1));
-                AddressCollection instance = new CompanyInfoService(ADFS_OperationalUserContext.GetUserContext(dbInfoById)).ReadCompanyInfo(true).Addresses.Where<AddressEntity>(z => z.Type == 3).ToCollection<AddressCollection>();
+                CompanyInfoEntity dbInfoById = CompanyInfoService.GetDBInfoById(Utilities.SafeConvertToInt32(x_Shipment.Documents[0].DbUserID, -1));
+                AddressCollection instance = new CompanyInfoService(ADFS_OperationalUserContext.GetUserContext(dbInfoById)).ReadCompanyInfo(true).GetAddresses().Where<AddressEntity>(z => z.Addresstype == 3).ToCollection<AddressCollection>();
                 this.CheckAddressesAreCodeable(new ShippingConnectorDhlGkv.DhlGkvSender()
                 {
                     Company = dbInfoById.Company,
-                    CountryCode = dbInfoById.CountryCode
+                    CountryCode = dbInfoById.CountryBaseValue
                 }, instance);
-                if (instance.Count > 0 && instance[0].CountryCode != "")
-                    shippingAddress1.CountryCode = instance[0].CountryCode;
+                if (instance.Count > 0 && instance[0].CountryCodeByTwoLetters != "")
+                    shippingAddress1.CountryBasevalue = instance[0].CountryCodeByTwoLetters;
             }
             string str1 = Export.GetStreetLine(shippingAddress1);
             string x_StreetNumber1;
@@ -1701,15 +1701,14 @@ namespace ElviZa.Helpers.Connectors
             x_ShipmentDetails.WeightValue = resolvedOrderWeight;
             decimal? nullable = null;
             // Cash on delivery is set only when an additional charge is configured. The amount is
-            // the sum of the shipment totals whose Type equals the text "DhlGkvSender", plus that
-            // charge.
+            // the sum of the COD amounts of the shipment's documents, plus that charge.
             if (this._DhlSettings.CODAdditionalCharge > Decimal.Zero)
-                nullable = x_Shipment.Totals.Where(z => z.Type == typeof(DhlGkvSender).Name).Sum(z => z.Value) + this._DhlSettings.CODAdditionalCharge;
+                nullable = x_Shipment.Documents.Sum(z => z.COD_Amount) + this._DhlSettings.CODAdditionalCharge;
             // Marked as specified even when the amount is null, in which case no COD value is
             // given.
             x_ShipmentDetails.CODAmountValueSpecified = true;
             x_ShipmentDetails.CODAmountValue = nullable;
-            ShippingConnectorDhlGkv_PackageType defaultPackageType = App.GetEnvironment().GetSettingValueEnum<ShippingConnectorDhlGkv_PackageType>(SettingName_DefaultPackageType, ShippingConnectorDhlGkv_PackageType.PKT);
+            ShippingConnectorDhlGkv_PackageType defaultPackageType = this.ConnectorSetting.GetSettingValueEnum<ShippingConnectorDhlGkv_PackageType>(SettingName_DefaultPackageType, ShippingConnectorDhlGkv_PackageType.PKT);
             x_ShipmentDetails.PackageType = (ShipmentDetailsTypeTypePackageTypeQName)x_Shipment.ConnectorSetting.GetSettingValueEnum<ShippingConnectorDhlGkv_PackageType>(SettingName_PackageType, defaultPackageType);
             AdditionalFeeItemCollection additionalFee = x_Shipment.GetAdditionalFee();
             if (this._DhlSettings.VisualCheckOfAge != ShippingConnectorDhlGkv.DhlGkvVisualCheckOfAgeType.NoCheck)
@@ -1779,33 +1778,33 @@ namespace ElviZa.Helpers.Connectors
                 {
                     try
                     {
-                        // Only the first order key's user database is used. An empty key list, or
-                        // an ID that does not parse, throws and is caught below as a warning, and
-                        // the shipment is skipped for the setup step.
-                        Export.VALUE valUserDatenbankInformation = Export.GetVAL_UserDatenbankInformation(long.Parse(shipment.OrderKeys.First().UserDbID));
+                        // Only the first document's user database is used. An empty document list,
+                        // or a DbUser that does not exist, throws and is caught below as a warning,
+                        // and the shipment is skipped for the setup step.
+                        DbuserEntity valUserDatenbankInformation = ElviZa.BLL.Managers.BllCache.Instance.GetDbUser(shipment.Documents.First().DbUserID, true);
                         CompanyInfoEntity companyInfo;
-                        // Keyed by UserMgrId, so shipments from the same user database share one
+                        // Keyed by the DbUser's ID, so shipments from the same user database share one
                         // company-info read. A null result is cached too.
-                        if (this._CompanyInfoByUserDbIDs.ContainsKey((int)valUserDatenbankInformation.UserMgrId))
+                        if (this._CompanyInfoByUserDbIDs.ContainsKey((int)valUserDatenbankInformation.ID))
                         {
-                            companyInfo = this._CompanyInfoByUserDbIDs[(int)valUserDatenbankInformation.UserMgrId];
+                            companyInfo = this._CompanyInfoByUserDbIDs[(int)valUserDatenbankInformation.ID];
                         }
                         else
                         {
-                            Utils.DataAccess.DatabaseInformation dbInfoById = Utils.DataAccess.UserManager.GetDBInfoById((int)valUserDatenbankInformation.UserMgrId);
+                            CompanyInfoEntity dbInfoById = CompanyInfoService.GetDBInfoById((int)valUserDatenbankInformation.ID);
                             companyInfo = new CompanyInfoService(ADFS_OperationalUserContext.GetUserContext(dbInfoById)).ReadCompanyInfo(false);
-                            this._CompanyInfoByUserDbIDs.Add((int)valUserDatenbankInformation.UserMgrId, companyInfo);
+                            this._CompanyInfoByUserDbIDs.Add((int)valUserDatenbankInformation.ID, companyInfo);
                         }
                         if (companyInfo == null)
                         {
-                            x_Sph.UpdateLogAction(StatusPublisherHelper.PublisherLoggingAction.ALL, shipment.ExportNr, StatusPublisherHelper.PublisherLoggingLevel.LOG_WARN, string.Format(Resources.DhlConnector_ErrorMissingCompanyInfoForShipmentExportNr, shipment.ExportNr), Resources.DHL_Auslands_Retoure);
+                            x_Sph.UpdateLogAction(StatusPublisherHelper.PublisherLoggingAction.ALL, shipment.RefCode, StatusPublisherHelper.PublisherLoggingLevel.LOG_WARN, string.Format(Resources.DhlConnector_ErrorMissingCompanyInfoForShipmentExportNr, shipment.RefCode), Resources.DHL_Auslands_Retoure);
                             continue;
                         }
                         shipment.ConnectorSetting.SetupDefaultSettingByFixedRecipient(companyInfo, ShippingProviderType.DHL);
                     }
                     catch (Exception ex)
                     {
-                        x_Sph.UpdateLogAction(StatusPublisherHelper.PublisherLoggingAction.ALL, shipment.ExportNr, StatusPublisherHelper.PublisherLoggingLevel.LOG_WARN, ex.ExToStringOnlyMessageDoNotLogEx(), Resources.DHL_Auslands_Retoure);
+                        x_Sph.UpdateLogAction(StatusPublisherHelper.PublisherLoggingAction.ALL, shipment.RefCode, StatusPublisherHelper.PublisherLoggingLevel.LOG_WARN, ex.ExToStringOnlyMessageDoNotLogEx(), Resources.DHL_Auslands_Retoure);
                         continue;
                     }
                 }
