@@ -72,6 +72,17 @@ namespace ElviZa.Config.Data
     public bool UseYearMonth { get; set; }
 
     /// <summary>
+    /// A range the user has just added in the number range list; not stored.
+    /// </summary>
+    [XmlIgnore]
+    public bool IsNew { get; set; }
+
+    /// <summary>
+    /// Documents already use the range (the number range list sets it on load).
+    /// </summary>
+    public bool Disabled { get; set; }
+
+    /// <summary>
     /// This copies settings into this instance rather than replacing the reference, so anyone
     /// already holding this object sees the new values.
     /// </summary>
@@ -91,6 +102,7 @@ namespace ElviZa.Config.Data
       Country = x_NumberRange.Country;
       Width = x_NumberRange.Width;
       UseYearMonth = x_NumberRange.UseYearMonth;
+      Disabled = x_NumberRange.Disabled;
     }
 
     public Guid Uid
