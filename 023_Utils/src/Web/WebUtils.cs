@@ -20,6 +20,17 @@ namespace Utils.Web
             WsSecruityWithoutTimestamp
         };
 
+        /// <summary>
+        /// The currency of an online exchange rate feed, named as eBay's CurrencyCodeType names it;
+        /// Unbekannt: no feed for the currency.
+        /// </summary>
+        public enum CurrencyRateFeedType
+        {
+            Unbekannt = 0,
+            USD, GBP, CHF, PLN, CZK, SEK, DKK, NOK, HUF, CAD, AUD, JPY, CNY, HKD, SGD, NZD,
+            AED, BGN, BRL, EGP, HRK, INR, ISK, MXN, MYR, PHP, RON, SAR, TRY, TWD
+        }
+
         public WebUtils()
         {
         }
