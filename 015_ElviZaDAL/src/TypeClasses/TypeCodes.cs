@@ -109,6 +109,13 @@ namespace ElviZa.DAL.TypeClasses
 		Deleted
 	}
 
+	/// <summary>Stock state of a stock item: whether it has pieces in stock.</summary>
+	public enum StockStatus
+	{
+		NotInStock = 0,
+		InStock
+	}
+
 	/// <summary>Delivery option of an order (Document.ShippingOption).</summary>
 	public enum ShippingOption
 	{
