@@ -43,6 +43,23 @@ namespace ElviZa.Config
         }
 
         /// <summary>
+        /// The folder exports are written to (Exports under the program folder, as the print
+        /// template export uses it), ending with a directory separator; made when missing, null
+        /// when it cannot be made.
+        /// </summary>
+        public static string GetExportPath()
+        {
+            try
+            {
+                return Directory.CreateDirectory(Path.Combine(Files.ApplicationRootPath, "Exports")).FullName + Path.DirectorySeparatorChar;
+            }
+            catch (Exception)
+            {
+                return null;
+            }
+        }
+
+        /// <summary>
         /// One is not supposed to specify a image full path in database. Rather relative image path from app_data (like ../Images/None.png)
         /// this function completes such relative paths into full url.
         /// </summary>
