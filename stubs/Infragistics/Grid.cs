@@ -521,6 +521,8 @@ namespace Infragistics.Win.UltraWinGrid
 			list.Insert(Math.Max(0, Math.Min(index, list.Count)), ListObject);
 		}
 		public void Activate() { _Grid.ActiveRow = this; }
+		/// <summary>The row is the grid's active row; setting true activates it, false leaves no active row.</summary>
+		public bool Activated { get { return _Grid.ActiveRow == this; } set { if (value) Activate(); else if (Activated) _Grid.ActiveRow = null; } }
 		/// <summary>Removes the item from the bound list.</summary>
 		public bool Delete(bool displayPrompt)
 		{
@@ -616,6 +618,8 @@ namespace Infragistics.Win.UltraWinGrid
 		}
 		public bool IsInEditMode { get { return Row.Grid.View.IsCurrentCellInEditMode && Row.Grid.ActiveCell == this; } }
 		public void Activate() { Row.Grid.ActiveCell = this; }
+		/// <summary>The cell is the grid's active cell; setting true activates it, false leaves no active cell.</summary>
+		public bool Activated { get { return Row.Grid.ActiveCell == this; } set { if (value) Activate(); else if (Activated) Row.Grid.ActiveCell = null; } }
 	}
 
 	public class RowsCollection : IEnumerable<UltraGridRow>
