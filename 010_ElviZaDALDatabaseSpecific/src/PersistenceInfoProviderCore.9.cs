@@ -125,12 +125,12 @@ namespace ElviZa.DAL.DatabaseSpecific
 		}
 		
 		/// <summary>
-		/// Registers the Parcels table with 17 fields. Unlike the newsletter tables, its key is a
+		/// Registers the Parcels table with 18 fields. Unlike the newsletter tables, its key is a
 		/// 32-bit Integer.
 		/// </summary>
 		private void InitParcelEntityMappings()
 		{
-			this.AddElementMapping("ParcelEntity", @"AUCTIONSTUDIO", @"Default", @"Parcels", 17, 0);
+			this.AddElementMapping("ParcelEntity", @"AUCTIONSTUDIO", @"Default", @"Parcels", 18, 0);
 			// Int32 key from PARCELS_ID_GEN. ParcelSNTransMappings.ParcelDBID uses the same Int32
 			// type.
 			this.AddElementFieldMapping("ParcelEntity", "ID", "ID", false, "Integer", 0, 0, 0, false, "PARCELS_ID_GEN", null, typeof(System.Int32), (int)ParcelFieldIndex.ID);
@@ -156,6 +156,7 @@ namespace ElviZa.DAL.DatabaseSpecific
 			this.AddElementFieldMapping("ParcelEntity", "Height", "Height", true, "Decimal", 0, 18, 4, false, "", null, typeof(System.Decimal), (int)ParcelFieldIndex.Height);
 			this.AddElementFieldMapping("ParcelEntity", "Length", "Length", true, "Decimal", 0, 18, 4, false, "", null, typeof(System.Decimal), (int)ParcelFieldIndex.Length);
 			this.AddElementFieldMapping("ParcelEntity", "Width", "Width", true, "Decimal", 0, 18, 4, false, "", null, typeof(System.Decimal), (int)ParcelFieldIndex.Width);
+			this.AddElementFieldMapping("ParcelEntity", "AppError", "AppError", true, "Text", 2147483647, 0, 0, false, "", null, typeof(System.String), (int)ParcelFieldIndex.AppError);
 		}
 		
 		/// <summary>

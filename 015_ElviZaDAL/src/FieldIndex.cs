@@ -1256,6 +1256,8 @@ namespace ElviZa.DAL
 		Length,
 		///<summary>Width. </summary>
 		Width,
+		///<summary>AppError. </summary>
+		AppError,
 		/// </summary>
 		AmountOfFields
 	}

@@ -78,6 +78,14 @@ namespace ElviZa.DAL.EntityClasses
 			set { SetValue((int)ParcelFieldIndex.Width, value); }
 		}
 
+
+		/// <summary>The AppError property of the Entity Parcel</summary>
+		public virtual System.String AppError
+		{
+			get { return (System.String)GetValue((int)ParcelFieldIndex.AppError, true); }
+			set { SetValue((int)ParcelFieldIndex.AppError, value); }
+		}
+
 		/// <summary>Static meta-data storage for navigator related information</summary>
 		protected class ParcelEntityStaticMetaData : SD.LLBLGen.Pro.ORMSupportClasses.EntityCore<SD.LLBLGen.Pro.ORMSupportClasses.IEntityFields2>.EntityStaticMetaDataBase
 		{

@@ -276,6 +276,7 @@ namespace ElviZa.DAL.HelperClasses
 			AddElementFieldInfo("ParcelEntity", "Height", typeof(System.Decimal), false, false, false, true, (int)ParcelFieldIndex.Height, 0, 0, 0);
 			AddElementFieldInfo("ParcelEntity", "Length", typeof(System.Decimal), false, false, false, true, (int)ParcelFieldIndex.Length, 0, 0, 0);
 			AddElementFieldInfo("ParcelEntity", "Width", typeof(System.Decimal), false, false, false, true, (int)ParcelFieldIndex.Width, 0, 0, 0);
+			AddElementFieldInfo("ParcelEntity", "AppError", typeof(System.String), false, false, false, true, (int)ParcelFieldIndex.AppError, 2147483647, 0, 0);
 		}
 
 		/// <summary>

@@ -114,5 +114,11 @@ namespace ElviZa.DAL.HelperClasses
 			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(ParcelFieldIndex.Width); }
 		}
 
+		/// <summary>Creates a new ParcelEntity.AppError field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 AppError
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(ParcelFieldIndex.AppError); }
+		}
+
 	}
 }
