@@ -111,7 +111,7 @@ namespace ElviZa.Forms.NonMDI.Item
             lnkCmd.LinkClicked += lnkCmd_LinkClicked;
             this.Load += FCarPartsManualFitment_Load;
             this.Size = new Size(714, 400);
-            TabControl = UltraTabControl;
+            TabControl = ultraTabControl1;
 
             ug.DoubleClickCell += ug_DoubleClickCell;
             ug.InitializeLayout += ug_InitializeLayout;
@@ -167,7 +167,7 @@ namespace ElviZa.Forms.NonMDI.Item
         #region Private Events
         private void quickSearchEditor1_ExecuteSearch(object sender, ElviZa.Controls.Editors.QuickSearchEditor.ExecuteSearchEventArgs e)
         {
-            DoQuickSearch(e.QuickSearchText);
+            DoQuickSearch(e.SearchText);
         }
         private void FCarPartsManualFitment_FormClosing(object sender, FormClosingEventArgs e)
         {
@@ -183,13 +183,13 @@ namespace ElviZa.Forms.NonMDI.Item
             if (_StockItem != null)
             {
                 _StockItemWrapper = new StockItemWrapper(_StockItem);
-                return _StockItemWrapper.GetCarPartsCompatibilityData();
+                return _StockItemWrapper.CarPartsComptibilityData;
             }
 
             if (_Item != null)
             {
                 _ItemWrapper = new ItemWrapper(_Item);
-                return _ItemWrapper.GetCarPartsCompatibilityData();
+                return _ItemWrapper.CarPartsComptibilityData;
             }
 
             throw new InvalidOperationException("_StockItem and _Item is null.");
@@ -203,11 +203,11 @@ namespace ElviZa.Forms.NonMDI.Item
         {
             if (_StockItem != null)
             {
-                _StockItemWrapper.SetCarPartsCompatibilityData(x_Data);
+                _StockItemWrapper.CarPartsComptibilityData = x_Data;
             }
             else if (_Item != null)
             {
-                _ItemWrapper.SetCarPartsCompatibilityData(x_Data);
+                _ItemWrapper.CarPartsComptibilityData = x_Data;
             }
             else
             {
@@ -228,17 +228,17 @@ namespace ElviZa.Forms.NonMDI.Item
                 SaveCarPartsComptibilityData(_SelectedVehiclesData);
                 if (_StockItem != null)
                 {
-                    DAL.DatabaseSpecific.DataAccessAdapter.SaveEntity(_StockItem);
-                    // _ParentControl is only assigned by the ShowForm overloads that take an
-                    // entity, and this line is reached only when an entity is present.
-                    _ParentControl.UpdateContent();
+                    using (var adapter = new DAL.DatabaseSpecific.DataAccessAdapter()) adapter.SaveEntity(_StockItem);
+                    // _ParentControl is null when the dialog was opened without a parent control
+                    // (CarPartsHelper); the caller then re-reads the data itself.
+                    _ParentControl?.UpdateContent();
                     DialogResult = DialogResult.OK;
                 }
 
                 if (_Item != null)
                 {
-                    DAL.DatabaseSpecific.DataAccessAdapter.SaveEntity(_Item);
-                    _ParentControl.UpdateContent();
+                    using (var adapter = new DAL.DatabaseSpecific.DataAccessAdapter()) adapter.SaveEntity(_Item);
+                    _ParentControl?.UpdateContent();
                     DialogResult = DialogResult.OK;
                 }
             }
@@ -296,7 +296,7 @@ namespace ElviZa.Forms.NonMDI.Item
         private void DoQuickSearch(string sText)
         {
             SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket filter = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
-            filter.PredicateExpression.Add(new SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate(MasterVehicleEntity.Fields["Manufacturer"], "%" + sText + "%"));
+            filter.PredicateExpression.Add(new SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate(GetField("Manufacturer"), "%" + sText + "%"));
             ((BindingList<MasterVehicleEntity>)ug.DataSource).Clear();
             var data = LoadMasterVehicles(filter);
             foreach (MasterVehicleEntity mvItem in data)
@@ -462,7 +462,7 @@ namespace ElviZa.Forms.NonMDI.Item
         {
             ug.DisplayLayout.Bands[0].Summaries.Clear();
 
-            var summarySetting = ug.DisplayLayout.Bands[0].Summaries.Add("RowCount", SummaryType.Count, e.Layout.Bands[0].Columns[0]);
+            var summarySetting = ug.DisplayLayout.Bands[0].Summaries.Add("RowCount", Infragistics.Win.UltraWinGrid.SummaryType.Count, e.Layout.Bands[0].Columns[0]);
             summarySetting.DisplayFormat = "Rows: {0}";
             summarySetting.Appearance.TextHAlign = Infragistics.Win.HAlign.Left;
             summarySetting.SummaryPosition = SummaryPosition.UseSummaryPositionColumn;
@@ -791,19 +791,19 @@ namespace ElviZa.Forms.NonMDI.Item
                         tecdocModelIds = tecdocModelIds.Distinct().ToList();
                         tecdocTypeIds = tecdocTypeIds.Distinct().ToList();
 
-                        filterElement.AddWithOr(new CollectionPredicateFieldIn<long>(MasterVehicleEntity.Fields["TecDoc100ManufacturerId"], tecdocManuIds));
-                        filterElement.AddWithOr(new CollectionPredicateFieldIn<long>(MasterVehicleEntity.Fields["TecDoc100ModelId"], tecdocModelIds));
+                        filterElement.AddWithOr(new FieldCompareRangePredicate(GetField("TecDoc100ManufacturerId"), null, tecdocManuIds));
+                        filterElement.AddWithOr(new FieldCompareRangePredicate(GetField("TecDoc100ModelId"), null, tecdocModelIds));
                         // Type ids are compared against TecDoc100ModelSeriesId, not a type column.
-                        filterElement.AddWithOr(new CollectionPredicateFieldIn<long>(MasterVehicleEntity.Fields["TecDoc100ModelSeriesId"], tecdocTypeIds));
+                        filterElement.AddWithOr(new FieldCompareRangePredicate(GetField("TecDoc100ModelSeriesId"), null, tecdocTypeIds));
                     }
                     break;
                 default:
                     if (x_KTypeNumbers.Count > 0)
-                        filterElement.AddWithAnd(new CollectionPredicateFieldIn<long>(MasterVehicleEntity.Fields["SubId"], x_KTypeNumbers));
+                        filterElement.AddWithAnd(new FieldCompareRangePredicate(GetField("SubId"), null, x_KTypeNumbers));
                     break;
             }
             filter.PredicateExpression.Add(filterElement);
-            DAL.DatabaseSpecific.DataAccessAdapter.FetchEntityCollection(collection, filter, "");
+            using (var adapter = new DAL.DatabaseSpecific.DataAccessAdapter()) adapter.FetchEntityCollection(collection, filter);
             return collection;
         }
 
@@ -820,9 +820,9 @@ namespace ElviZa.Forms.NonMDI.Item
 
 
             if (x_EPIDs.Count > 0)
-                filterElement.AddWithAnd(new CollectionPredicateFieldIn<long>(MasterVehicleEntity.Fields["SubId"], x_EPIDs));
+                filterElement.AddWithAnd(new FieldCompareRangePredicate(GetField("SubId"), null, x_EPIDs));
             filter.PredicateExpression.Add(filterElement);
-            DAL.DatabaseSpecific.DataAccessAdapter.FetchEntityCollection(collection, filter, "");
+            using (var adapter = new DAL.DatabaseSpecific.DataAccessAdapter()) adapter.FetchEntityCollection(collection, filter);
             return collection;
         }
 
@@ -833,7 +833,7 @@ namespace ElviZa.Forms.NonMDI.Item
         private EntityCollection<MasterVehicleEntity> LoadMasterVehicles(RelationPredicateBucket x_Filter)
         {
             var collection = new EntityCollection<MasterVehicleEntity>();
-            DAL.DatabaseSpecific.DataAccessAdapter.FetchEntityCollection(collection, x_Filter, "");
+            using (var adapter = new DAL.DatabaseSpecific.DataAccessAdapter()) adapter.FetchEntityCollection(collection, x_Filter);
             if ((collection.Count == 25) && (x_Filter.PredicateExpression.Count > 0))
                 ConfirmationBox.Show(this,
                                      LocaleHelper.GetCaption("FCarPartsManualFitment.MaxRecords",
@@ -924,7 +924,7 @@ namespace ElviZa.Forms.NonMDI.Item
             var fields = new ResultsetFields(1);
             fields.DefineField(entityField, 0);
             var table = new DataTable();
-            DAL.DatabaseSpecific.DataAccessAdapter.FetchTypedList(fields, table, x_Filter, 0, null, x_AllowDuplicates);
+            using (var adapter = new DAL.DatabaseSpecific.DataAccessAdapter()) adapter.FetchTypedList(fields, table, x_Filter, 0, null, x_AllowDuplicates);
 
             foreach (DataRow row in table.Rows)
                 try
@@ -946,7 +946,7 @@ namespace ElviZa.Forms.NonMDI.Item
                         T   t;
                         
                         if (input is IConvertible)
-                            t = (T) Convert.ChangeType(input, typeof(T));
+                            t = (T) System.Convert.ChangeType(input, typeof(T));
                         else
                             t = input == DBNull.Value ? default(T) : (T) input;
                         
@@ -963,7 +963,7 @@ namespace ElviZa.Forms.NonMDI.Item
 
         private static EntityField2 GetField(string x_ColumnKey)
         {
-            return EntityFieldFactory.Create(x_ColumnKey);
+            return (EntityField2)EntityFieldFactory.Create("MasterVehicleEntity", x_ColumnKey);
         }
 
         /// <summary>
@@ -1089,7 +1089,7 @@ namespace ElviZa.Forms.NonMDI.Item
                     continue;
                 // Values already of type T are cast directly. Others go through
                 // Convert.ChangeType, which throws for values that cannot be converted.
-                var t = value is T ? (T) value : (T) Convert.ChangeType(value, typeof(T));
+                var t = value is T ? (T) value : (T) System.Convert.ChangeType(value, typeof(T));
                 if (x_AllowDuplicates || data.IndexOf(t) < 0)
                     data.Add(t);
             }
@@ -1111,14 +1111,14 @@ namespace ElviZa.Forms.NonMDI.Item
             if (x_ProductionPeriode != null)
             {
                 if (!String.IsNullOrEmpty(_SelectedVehiclesData.PeriodPrefix))
-                    x_PredicateExpression.Add(new FieldLikePredicate(EntityFieldFactory.Create(_SelectedVehiclesData.PeriodPrefix + "From"), "%" + GetPeriodeString(x_ProductionPeriode.From, x_ProductionPeriode.To) + "%"));
+                    x_PredicateExpression.Add(new FieldLikePredicate(GetField(_SelectedVehiclesData.PeriodPrefix + "From"), "%" + GetPeriodeString(x_ProductionPeriode.From, x_ProductionPeriode.To) + "%"));
             }
         }
         private void AddFilterForColumn(IPredicateExpression x_PredicateExpression, string x_ColumnKey, string x_Value)
         {
             if ((x_ColumnKey != null) && ((x_Value != null) && (x_Value.Trim().Length > 0)))
             {
-                x_PredicateExpression.Add(new FieldEqualPredicate(EntityFieldFactory.Create(x_ColumnKey), x_Value));
+                x_PredicateExpression.Add(new FieldCompareValuePredicate(GetField(x_ColumnKey), null, ComparisonOperator.Equal, x_Value));
             }
         }
 
@@ -1647,9 +1647,9 @@ namespace ElviZa.Forms.NonMDI.Item
             tabCompatibleVehicles.Key = "CV";
             tabCompatibleVehicles.TabPage = this.ultraTabPageControl1;
             tabCompatibleVehicles.Text = "Compatible Vehicles";
-            this.UltraTabControl.Controls.Add(this.tabPageDetails);
-            this.UltraTabControl.Controls.Add(this.ultraTabPageControl1);
-            this.UltraTabControl.Tabs.AddRange(new Infragistics.Win.UltraWinTabControl.UltraTab[] { tabDetails, tabCompatibleVehicles });
+            this.ultraTabControl1.Controls.Add(this.tabPageDetails);
+            this.ultraTabControl1.Controls.Add(this.ultraTabPageControl1);
+            this.ultraTabControl1.Tabs.AddRange(new Infragistics.Win.UltraWinTabControl.UltraTab[] { tabDetails, tabCompatibleVehicles });
             // 
             // FCarPartsManualFitment
             // 
