@@ -19,5 +19,38 @@ namespace ElviZa.Helpers
                 return string.IsNullOrWhiteSpace(x_Setting.DisplayName) ? ShippingConnectorSetting.GetCaption(x_Setting.Type) : x_Setting.DisplayName;
             }
         }
+
+        /// <summary>
+        /// The database part of GeneralHelper the shipping connectors use.
+        /// </summary>
+        public static class DAL
+        {
+            /// <summary>
+            /// The documents with the given DBIDs with their shipping structure (ShippingNote relations, the notes and
+            /// their parcels); null when none of them stands.
+            /// </summary>
+            internal static CSFDocumentEntity Get_RollupDocumentWithShippingStructure(int[] x_DocumentDBIDs)
+            {
+                if (x_DocumentDBIDs == null || x_DocumentDBIDs.Length == 0)
+                    return null;
+
+                CSFDocumentEntity rollup = new CSFDocumentEntity();
+                global::SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPath2 prefetch = new global::SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPath2(global::ElviZa.DAL.EntityType.DocumentEntity);
+                prefetch.Add(global::ElviZa.DAL.EntityClasses.DocumentEntity.PrefetchPathParcels);
+                prefetch.Add(global::ElviZa.DAL.EntityClasses.DocumentEntity.PrefetchPathApOrderParentRelation)
+                    .SubPath.Add(global::ElviZa.DAL.EntityClasses.ApOrderRelationEntity.PrefetchPathDocument)
+                    .SubPath.Add(global::ElviZa.DAL.EntityClasses.DocumentEntity.PrefetchPathParcels);
+                using (global::ElviZa.DAL.DatabaseSpecific.DataAccessAdapter adapter = new global::ElviZa.DAL.DatabaseSpecific.DataAccessAdapter())
+                {
+                    adapter.FetchEntityCollection(rollup.Documents, new global::SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket(global::ElviZa.DAL.HelperClasses.DocumentFields.ApAppId.In(x_DocumentDBIDs)), prefetch);
+                }
+                if (rollup.Documents.Count == 0)
+                {
+                    rollup.Dispose();
+                    return null;
+                }
+                return rollup;
+            }
+        }
     }
 }

@@ -48,18 +48,18 @@ namespace ElviZa.Helpers.Connectors
             if (x_PrintCountInPackageXofYText)
             {
                 //look for package number of parcel within series of parcels within shipping universe (for instance multiple parcels in one shipping note or multiple shipments in one order)
-                var order = ShippingNote.Orders.FirstOrDefault();
+                var order = ShippingNote.GetSourceOrders().FirstOrDefault();
                 // Only order documents of type OrderParcel count, and their parcels together make
                 // the "of Y" total.
-                var sameOrderNosDocs = order.ShippingNoteDocumentOrders.Where(p => p.OrderDocument.OrderDocumentType == (int)OrderDocTypes.OrderParcel);
-                int packagesCountOfSameOrderNoDocs = sameOrderNosDocs.SelectMany(p => p.OrderDocument.DocumentParcels).Count();
+                var sameOrderNosDocs = order.GetShippingNoteDocumentOrders().Where(p => p.Document.DocType == (short)Config.DocumentType.ShippingNote);
+                int packagesCountOfSameOrderNoDocs = sameOrderNosDocs.SelectMany(p => p.Document.Parcels).Count();
 
                 // This is a 1-based position of the parcel among all parcels of those documents.
                 // It is 0 when the parcel is not among them, because IndexOf returns -1.
-                int orderPackageNoOfDocs = sameOrderNosDocs.SelectMany(p => p.OrderDocument.DocumentParcels).Select(p => p.ID).ToList().IndexOf(x_Parcel.ID) + 1;
+                int orderPackageNoOfDocs = sameOrderNosDocs.SelectMany(p => p.Document.Parcels).Select(p => p.ID).ToList().IndexOf(x_Parcel.ID) + 1;
                 // When the note covers one order document, the position and count come straight
                 // from the order-wide list.
-                if (ShippingNote.ShippingNoteDocumentOrders.Count == 1)
+                if (ShippingNote.GetShippingNoteDocumentOrders().Count == 1)
                 {
                     this.PackagePositionInGroup = orderPackageNoOfDocs;
                     this.PackageCountInGroup = packagesCountOfSameOrderNoDocs;
@@ -70,23 +70,23 @@ namespace ElviZa.Helpers.Connectors
                     // position and the parcel counts of the documents that share the note's first
                     // order document. For example, index 1, position 2 and compensation 3 give 6.
                     int thisShippingDocParcelNo = ShippingNote.Parcels.Select(p => p.ID).ToList().IndexOf(x_Parcel.ID);
-                    var sameShippingNosDocs = order.ShippingNoteDocumentOrders.Where(p => p.OrderDocument.OrderDocumentType == (int)OrderDocTypes.OrderParcel && p.ShippingNoteDocument.ShippingNoteDocumentOrders.Any(p2 => p2.OrderDocument.ID == ShippingNote.ShippingNoteDocumentOrders.First().OrderDocument.ID));
-                    int compensation = sameShippingNosDocs.Select(p => p.OrderDocument.DocumentParcels.Count()).Sum();
+                    var sameShippingNosDocs = order.GetShippingNoteDocumentOrders().Where(p => p.Document.DocType == (short)Config.DocumentType.ShippingNote && p.Document.GetShippingNoteDocumentOrders().Any(p2 => p2.Document.ApAppId == ShippingNote.GetShippingNoteDocumentOrders().First().Document.ApAppId));
+                    int compensation = sameShippingNosDocs.Select(p => p.Document.Parcels.Count()).Sum();
                     this.PackagePositionInGroup = thisShippingDocParcelNo + orderPackageNoOfDocs + compensation;
-                    this.PackageCountInGroup = sameOrderNosDocs.SelectMany(p => p.OrderDocument.DocumentParcels).Count();
+                    this.PackageCountInGroup = sameOrderNosDocs.SelectMany(p => p.Document.Parcels).Count();
                 }
                 
             }
 
             // Only eBay orders from source "eBay" with a customer shop name that is not empty
             // qualify. The first one found supplies the target user.
-            var eBayShippings = x_ShippingNote.Orders.Where(p => String.IsNullOrWhiteSpace(p.SalesChannel) == false && p.SalesChannel.ToUpper().Contains("EBAY"));
-            eBayShippings = eBayShippings.Where(p => p.Customer != null && p.Customer.OnlineShopName != String.Empty && p.Source == "eBay");
+            var eBayShippings = x_ShippingNote.GetSourceOrders().Where(p => String.IsNullOrWhiteSpace(p.OrderSourceText) == false && p.OrderSourceText.ToUpper().Contains("EBAY"));
+            eBayShippings = eBayShippings.Where(p => p.Buyer != null && p.Buyer.UserID != String.Empty && p.OrderSourceText == "eBay");
 
             //if this shipment is sold on ebay, use the buyer's userid as shipping target user
             if (eBayShippings.Any())
             {
-                this.TargetUserID = eBayShippings.First().Customer.OnlineShopName;
+                this.TargetUserID = eBayShippings.First().Buyer.UserID;
                 this.TargetUserPlatform = Info.AppLink.Name;
             }
 
@@ -231,12 +231,12 @@ namespace ElviZa.Helpers.Connectors
             this.Parcel.ClearState(StatusDataInfo.StatusEventID.Error, errorMessageFilter: x_ErrorPrefix);
 
             //mark shipping note as shipped, if all connected parcels are shipped and all sequential package no document are shipped too.
-            var parcels = this.ShippingNote.DocumentParcels.Where(p => p.State_Error == true);
+            var parcels = this.ShippingNote.Parcels.Where(p => p.State_Error() == true);
             // The note's error is cleared only when no parcel of this note and no parcel of the
             // first source order's documents is still in error. SourceOrders.First throws when the
             // note has no source orders.
-            var packageGroups = this.ShippingNote.SourceOrders.First().ShippingNoteDocumentOrders.Select(p => p.OrderDocument);
-            var packageGroupParcels = packageGroups.SelectMany(p => p.DocumentParcels.Where(p2 => p2.State_Error == true));
+            var packageGroups = this.ShippingNote.GetSourceOrders().First().GetShippingNoteDocumentOrders().Select(p => p.Document);
+            var packageGroupParcels = packageGroups.SelectMany(p => p.Parcels.Where(p2 => p2.State_Error() == true));
             if (parcels.Any() == false && packageGroupParcels.Any() == false)
             {
                 this.ShippingNote.ClearState(StatusDataInfo.StatusEventID.Error, errorMessageFilter: x_ErrorPrefix);
@@ -275,4 +275,27 @@ namespace ElviZa.Helpers.Connectors
         }
     }
 
+    /// <summary>
+    /// A parcel keeps its status events as lines of its AppError text, as its shipping note does (StatusDataInfoExtensions).
+    /// </summary>
+    internal static class ParcelStatusDataInfoExtensions
+    {
+        internal static void SetEvent(this ParcelEntity x_Parcel, string x_Message, StatusDataInfo.StatusEventIconCodes x_IconCode)
+        {
+            x_Parcel.AppError = StatusDataInfoExtensions.AddEventLine(x_Parcel.AppError, x_Message);
+        }
+
+        internal static void ClearState(this ParcelEntity x_Parcel, StatusDataInfo.StatusEventID x_EventID, string errorMessageFilter = null)
+        {
+            x_Parcel.AppError = StatusDataInfoExtensions.RemoveEventLines(x_Parcel.AppError, errorMessageFilter);
+        }
+
+        /// <summary>
+        /// Whether the parcel still holds an error event.
+        /// </summary>
+        internal static bool State_Error(this ParcelEntity x_Parcel)
+        {
+            return !string.IsNullOrEmpty(x_Parcel.AppError);
+        }
+    }
 }

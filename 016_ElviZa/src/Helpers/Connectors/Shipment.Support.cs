@@ -34,7 +34,7 @@ namespace ElviZa.Helpers.Connectors
     {
         internal static void SetEvent(this DocumentEntity x_Document, string x_Message, StatusDataInfo.StatusEventIconCodes x_IconCode)
         {
-            x_Document.AppError = string.IsNullOrEmpty(x_Document.AppError) ? x_Message : x_Document.AppError + Environment.NewLine + x_Message;
+            x_Document.AppError = AddEventLine(x_Document.AppError, x_Message);
         }
 
         /// <summary>
@@ -42,12 +42,64 @@ namespace ElviZa.Helpers.Connectors
         /// </summary>
         internal static void ClearState(this DocumentEntity x_Document, StatusDataInfo.StatusEventID x_EventID, string errorMessageFilter = null)
         {
-            if (string.IsNullOrEmpty(x_Document.AppError))
-                return;
+            x_Document.AppError = RemoveEventLines(x_Document.AppError, errorMessageFilter);
+        }
 
-            x_Document.AppError = string.Join(Environment.NewLine, x_Document.AppError
+        internal static string AddEventLine(string x_Events, string x_Message)
+        {
+            return string.IsNullOrEmpty(x_Events) ? x_Message : x_Events + Environment.NewLine + x_Message;
+        }
+
+        internal static string RemoveEventLines(string x_Events, string errorMessageFilter)
+        {
+            if (string.IsNullOrEmpty(x_Events))
+                return x_Events;
+
+            return string.Join(Environment.NewLine, x_Events
                 .Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries)
                 .Where(l_Line => !string.IsNullOrEmpty(errorMessageFilter) && !l_Line.StartsWith(errorMessageFilter)));
+        }
+
+        /// <summary>
+        /// The order a document belongs to: a shipping note's source order (the parent of its ShippingNote relation),
+        /// else the document itself.
+        /// </summary>
+        internal static long GetParentOrderDBID(this DocumentEntity x_Document)
+        {
+            ApOrderRelationEntity relation = x_Document.ApOrderRelation.Cast<ApOrderRelationEntity>()
+                .FirstOrDefault(l_Relation => l_Relation.RelationType == (int)Config.DocumentsRelationType.ShippingNote);
+            return relation != null ? relation.ParentOrderDBID : x_Document.ApAppId;
+        }
+
+        /// <summary>
+        /// Saves the document with what hangs on it.
+        /// </summary>
+        internal static void UpdateToView(this DocumentEntity x_Document)
+        {
+            using (DAL.DatabaseSpecific.DataAccessAdapter adapter = new DAL.DatabaseSpecific.DataAccessAdapter())
+                adapter.SaveEntity(x_Document, false, true);
+        }
+
+        /// <summary>
+        /// The orders a shipping note was made from (the parents of its ShippingNote relations).
+        /// </summary>
+        internal static List<DocumentEntity> GetSourceOrders(this DocumentEntity x_ShippingNote)
+        {
+            return x_ShippingNote.ApOrderRelation.Cast<ApOrderRelationEntity>()
+                .Where(l_Relation => l_Relation.RelationType == (int)Config.DocumentsRelationType.ShippingNote && l_Relation.DocumentParent != null)
+                .Select(l_Relation => l_Relation.DocumentParent)
+                .ToList();
+        }
+
+        /// <summary>
+        /// The ShippingNote relations of an order (to its shipping notes) or of a shipping note (to its orders): each
+        /// relation's Document is the note, which holds the parcels, its DocumentParent the order.
+        /// </summary>
+        internal static List<ApOrderRelationEntity> GetShippingNoteDocumentOrders(this DocumentEntity x_Document)
+        {
+            return x_Document.ApOrderRelation.Cast<ApOrderRelationEntity>().Concat(x_Document.ApOrderParentRelation.Cast<ApOrderRelationEntity>())
+                .Where(l_Relation => l_Relation.RelationType == (int)Config.DocumentsRelationType.ShippingNote && l_Relation.Document != null)
+                .ToList();
         }
 
         /// <summary>

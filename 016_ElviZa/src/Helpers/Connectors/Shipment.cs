@@ -98,6 +98,10 @@ namespace ElviZa.Helpers.Connectors
         /// The shipment's first document (the order), null without one.
         /// </summary>
         public DocumentEntity Order => this.Documents.FirstOrDefault();
+        /// <summary>
+        /// The shop (seller account) the shipment's documents belong to; one label batch serves one shop.
+        /// </summary>
+        public int ShopInfo => this.Documents.Select(l_Doc => l_Doc.DbUserID).FirstOrDefault();
         public decimal OrderGrandTotal => this.Order?.TotalCost ?? this.TotalAmount;
         public int OrderPaymentMethod => this.Order?.PaymentMethodUsedBaseValue ?? 0;
         /// <summary>
@@ -143,6 +147,14 @@ namespace ElviZa.Helpers.Connectors
         #endregion
 
         public abstract void MarkAsShipped(DateTime x_AppShippingDate);
+
+        /// <summary>
+        /// Saves what a label run wrote into the shipment's documents (and what hangs on them, e.g. the note's parcels).
+        /// </summary>
+        public void AddToView()
+        {
+            this.Documents.ForEach(l_Document => l_Document.UpdateToView());
+        }
         /// <summary>
         /// The carrier, shipping cost and currency arguments are ignored here. Derived classes that
         /// override this method must call the base method to set the tracking data.
@@ -195,7 +207,7 @@ namespace ElviZa.Helpers.Connectors
             // VatRegNr may itself be empty.
             foreach (var v_Country in Config.User.CfCountry)
             {
-                if (v_Country.CountryOrRegionISO2code == v_CountryISO2) return v_Country.VatRegNr;
+                if (v_Country.Country.ToString() == v_CountryISO2) return v_Country.SellerVatID;
             }
             throw new Exception("Error: Product countries have to match synchronizer product countries.");
         }

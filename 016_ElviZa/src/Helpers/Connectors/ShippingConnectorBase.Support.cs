@@ -72,6 +72,39 @@ namespace ElviZa.Helpers.Connectors
     }
 
     /// <summary>
+    /// Documents fetched with their shipping structure (their ShippingNote relations, the notes and the notes' parcels)
+    /// for ShippingConnectorBase.GetExistingShipments; disposing drops the fetched graph.
+    /// </summary>
+    internal sealed class CSFDocumentEntity : IDisposable
+    {
+        internal EntityCollection<DocumentEntity> Documents { get; } = new EntityCollection<DocumentEntity>(new DocumentEntityFactory());
+
+        public void Dispose()
+        {
+            this.Documents.Clear();
+        }
+    }
+
+    internal static class CSFDocumentExtensions
+    {
+        /// <summary>
+        /// The shipping notes of the given orders (the documents of the orders' ShippingNote relations).
+        /// </summary>
+        internal static EntityCollection Get_CSFDocumentsCollectionByParentOrderDBIDs(this List<long> x_ParentOrderDBIDs)
+        {
+            EntityCollection documents = new EntityCollection(new DocumentEntityFactory());
+            RelationPredicateBucket filter = new RelationPredicateBucket(ApOrderRelationFields.ParentOrderDBID.In(x_ParentOrderDBIDs.ConvertAll(l_ID => (int)l_ID)));
+            filter.PredicateExpression.AddWithAnd(ApOrderRelationFields.RelationType == (int)Config.DocumentsRelationType.ShippingNote);
+            filter.Relations.Add(DocumentEntity.Relations.ApOrderRelationEntityUsingOrderDBID);
+            using (DAL.DatabaseSpecific.DataAccessAdapter adapter = new DAL.DatabaseSpecific.DataAccessAdapter())
+            {
+                adapter.FetchEntityCollection(documents, filter);
+            }
+            return documents;
+        }
+    }
+
+    /// <summary>
     /// Text limits for the carriers' fields (ShippingConnectorBase.GetResolvedEmailAddress).
     /// </summary>
     internal static class ShippingConnectorStringExtensions

@@ -159,7 +159,7 @@ namespace ElviZa.Helpers.Connectors
             {
                 // Each shipment is keyed by its first document's parent order; duplicates are
                 // removed before the lookup.
-                List<long> orderDBIDs = x_ShipmentsToSend.Select(s => s.Documents[0].ParentOrderDBID).Distinct().ToList();
+                List<long> orderDBIDs = x_ShipmentsToSend.Select(s => s.Documents[0].GetParentOrderDBID()).Distinct().ToList();
 
                 var existingShipments = this.GetExistingShipments(orderDBIDs.Get_CSFDocumentsCollectionByParentOrderDBIDs());
 
@@ -208,10 +208,11 @@ namespace ElviZa.Helpers.Connectors
             // different pairs can join to the same key. The first parcel's document stands for the
             // whole group.
             return (from _ShippingGroup in this.GetShippableParcels(x_Documents)
-                        .GroupBy((v_Parcel) => v_Parcel.ShopInfo.Name + v_Parcel.ReceiverEmail)
-                    select new Shipment(
+                        .GroupBy((v_Parcel) => v_Parcel.Document.DbUserID + this.GetResolvedEmailAddress(v_Parcel.Document))
+                    select (Shipment)new OrderShipment(
                             _ShippingGroup.First().Document,
-                            _ShippingGroup.ToList()
+                            _ShippingGroup.ToList(),
+                            this.GetResolvedEmailAddress(_ShippingGroup.First().Document)
                         )).ToList();
         }
 
@@ -219,17 +220,22 @@ namespace ElviZa.Helpers.Connectors
         {
             // Only open, purchased orders whose payment status is past AwaitingPayment and that
             // are not Provision payments can be shipped.
+            // This DAL: an order's shipping notes are its ShippingNote relations (the note is the relation's Document, the
+            // order its DocumentParent); a note is completed once shipped, an order is purchased once approved and past
+            // awaiting payment once paid; its payment option is its payment method's name.
             List<ApOrderRelationEntity> l_Relations = x_Documents.Cast<DocumentEntity>()
-                .SelectMany(l_Item => l_Item.Trade.Orders.OrderRelations.Cast<ApOrderRelationEntity>())
+                .SelectMany(l_Item => l_Item.GetShippingNoteDocumentOrders())
                 .Distinct()
-                .Where(l_Item => l_Item.IsCompleted == false
-                    && l_Item.Document.Trade.Orders.PaymentOption != PaymentOption.Provision
-                    && l_Item.Document.Trade.Orders.OrderStatus == OrderStatus.Purchased
-                    && l_Item.Document.Trade.Orders.PaymentStatus > PaymentStatus.AwaitingPayment)
+                .Where(l_Item => l_Item.Document.AppShipped == false
+                    && l_Item.DocumentParent != null
+                    && l_Item.DocumentParent.PaymentMethod != "Provision"
+                    && l_Item.DocumentParent.Approved == true
+                    && l_Item.DocumentParent.AppPaid == true)
                 .ToList();
 
+            // A note marked ready for shipping is the one "selected as parcel document".
             List<ApOrderRelationEntity> l_ParcelsWithParcelSetup = l_Relations
-                .Where(l_Item => l_Item.SelectedAsParcelDocument == true && l_Item.ShippingAddressDBID > 0)
+                .Where(l_Item => l_Item.Document.IsReadyForShipping == true && l_Item.Document.ShippingAddressID > 0)
                 .ToList();
 
             // First try to return parcels with the parcel setup, which are marked as "parcel document" in the ui
@@ -238,7 +244,7 @@ namespace ElviZa.Helpers.Connectors
             
             // Second try to return all possbile ones, as the setup might be wrongly used.
             return l_Relations
-                .Where(l_Item => l_Item.Document.Trade.Orders.OrderRelations.Cast<ApOrderRelationEntity>().Any(l_SubItem => l_SubItem.ShippingAddressDBID > 0))
+                .Where(l_Item => l_Item.DocumentParent.GetShippingNoteDocumentOrders().Any(l_SubItem => l_SubItem.Document.ShippingAddressID > 0))
                 .ToList();
         }
 

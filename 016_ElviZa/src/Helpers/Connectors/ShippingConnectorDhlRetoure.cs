@@ -21,11 +21,28 @@ namespace ElviZa.Helpers.Connectors
         public int MaxUrls { get { return this._MaxUrls; } set { this._MaxUrls = value; } }
     }
 
+    /// <summary>
+    /// The cipher of the buyer's email in the return links: Utils.Crypto under the key the connector's
+    /// setting holds (its ConnectorSetting value KeySettingName). Without a key nothing is encrypted and the
+    /// link goes out with an empty email.
+    /// </summary>
+    internal static class EncryptionTools
+    {
+        internal const string KeySettingName = "EmailEncryptionKey";
+        internal static string Key;
+
+        internal static string EncryptToString(string x_ClearText)
+        {
+            return string.IsNullOrEmpty(Key) || string.IsNullOrEmpty(x_ClearText) ? "" : Utils.Crypto.Encrypt(x_ClearText, Key);
+        }
+    }
+
     public class ShippingConnectorDhlRetoure : ShippingConnectorBase
     {
         public ShippingConnectorDhlRetoure(ShippingConnectorSetting x_Settings)
             : base(x_Settings, Web.LoginAction.DhlIntrashipApi, "DHL")
         {
+            EncryptionTools.Key = this.ConnectorSetting.GetSettingValueString(EncryptionTools.KeySettingName, null);
         }
 
         /// <summary>

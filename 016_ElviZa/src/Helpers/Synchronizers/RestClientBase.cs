@@ -379,9 +379,9 @@ namespace ElviZa.Helpers.Synchronizers
             var result = new T();
             try
             {
-                string filename = Tools.FileUtil.SanitizeFileName(x_Image.Filename);
+                string filename = global::Tools.FileUtil.SanitizeFileName(x_Image.Filename);
                 filename = Utils.Web.HtmlUtils.RemoveInvalidUrlCharsFromFilename(filename);
-                var mimeType = Tools.WinFormsTools.GetMimeTypeByFileExtension(Path.GetExtension(x_Image.Filename));
+                var mimeType = global::Tools.WinFormsTools.GetMimeTypeByFileExtension(Path.GetExtension(x_Image.Filename));
                 result = SendFile(x_Url, x_PostVarName, filename, mimeType, x_Image.ImageData, x_AdditionalValues);
             }
             catch (Exception)
@@ -582,11 +582,11 @@ namespace ElviZa.Helpers.Synchronizers
                 var logFile = LogFile;
                 StringBuilder log = new StringBuilder();
                 log.AppendLine("rest client response exception:");
-                log.Append(Tools.ExceptionTools.GetExceptionInformation(x_Exception));
+                log.Append(global::Tools.ExceptionTools.GetExceptionInformation(x_Exception));
                 log.AppendLine();
                 Utils.Sys.IO.LogToFile(LogFile, log.ToString());
                 // A random suffix keeps repeated exception dumps from overwriting each other.
-                Magento2Tools.LogContentInTempFolder(ref logFile, x_Exception.ToString(), $"exception_{Tools.NumberTools.GetRandom(0, 1000000)}");
+                Magento2Tools.LogContentInTempFolder(ref logFile, x_Exception.ToString(), $"exception_{(global::Tools.NumberTools.GetRandom(0, 1000000))}");
             }
         }
         #endregion
@@ -604,9 +604,9 @@ namespace ElviZa.Helpers.Synchronizers
             var replace = new string[] { "%7e", "%2d", "%2f", "%5f", "%2e", "%3d" };
             var with = new string[] { "~", "-", "/", "_", ".", "=" };
 
-            var result = Utils.StringUtils.StringReplace(x_EncodedValue, replace, with, Tools.StringTools.StringComparisonUsedInReplace.CaseInsensitive);
+            var result = Utils.StringUtils.StringReplace(x_EncodedValue, replace, with, global::Tools.StringTools.StringComparisonUsedInReplace.CaseInsensitive);
             result = result.ToUpperInvariant();
-            return Utils.StringUtils.StringReplace(result, with, replace, Tools.StringTools.StringComparisonUsedInReplace.CaseInsensitive);
+            return Utils.StringUtils.StringReplace(result, with, replace, global::Tools.StringTools.StringComparisonUsedInReplace.CaseInsensitive);
         }
 
         /// <summary>
