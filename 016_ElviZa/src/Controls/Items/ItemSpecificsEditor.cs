@@ -7,6 +7,7 @@ using Infragistics.Win.Misc;
 using Infragistics.Win.FormattedLinkLabel;
 using eBay.Service.Core.Soap;
 using ElviZa.Common;
+using ElviZa.DAL.TypeClasses;
 
 namespace ElviZa.Controls.Items
 {
@@ -31,6 +32,41 @@ namespace ElviZa.Controls.Items
         {
             get { return _IgnoreMissingCatgories; }
             set { _IgnoreMissingCatgories = value; }
+        }
+
+        private bool _ShowCheckboxColumn = true;
+        /// <summary>
+        /// Whether a checkbox column is shown beside the editors; this editor lays out no such
+        /// column, so the flag is only kept for the hosts that set it.
+        /// </summary>
+        public bool ShowCheckboxColumn
+        {
+            get { return _ShowCheckboxColumn; }
+            set { _ShowCheckboxColumn = value; }
+        }
+
+        private bool _AllowDeletion = true;
+        /// <summary>
+        /// When false, an editor's delete button removes nothing.
+        /// </summary>
+        public bool AllowDeletion
+        {
+            get { return _AllowDeletion; }
+            set { _AllowDeletion = value; }
+        }
+
+        private int _EditPanelMinWidth = 0;
+        /// <summary>
+        /// Editors are laid out at least this wide; the panel scrolls when it is narrower.
+        /// </summary>
+        public int EditPanelMinWidth
+        {
+            get { return _EditPanelMinWidth; }
+            set
+            {
+                _EditPanelMinWidth = value;
+                AutoOrderControls();
+            }
         }
 
         public ItemSpecificsEditor()
@@ -230,8 +266,64 @@ namespace ElviZa.Controls.Items
                 _ItemSpecificDetails, x_ValidationRules ?? new RecommendationValidationRulesType());
         }
 
+        /// <summary>
+        /// Shows one variation spec as an item specific: its values are the selected ones.
+        /// A null spec removes every editor (there is nothing to edit). Safe to call from a
+        /// worker thread: the update is posted to the control's thread.
+        /// </summary>
+        public void InitAsync(ItemVariationSpec x_Spec)
+        {
+            if (this.InvokeRequired)
+            {
+                this.BeginInvoke(new Action<ItemVariationSpec>(InitAsync), x_Spec);
+                return;
+            }
+
+            if (x_Spec == null)
+            {
+                Clear();
+                return;
+            }
+
+            UpdateOrCreateItemSpecificEditor(x_Spec.VariationName, GetValueNames(x_Spec), null, null, true);
+            AutoOrderControls();
+        }
+
+        /// <summary>
+        /// Shows a category's variation spec: its values are offered, those of x_SelectedValues
+        /// (null: none) are selected.
+        /// </summary>
+        public void InitAsync(ItemVariationSpec x_CategorySpec, ItemVariationSpec x_SelectedValues, RecommendationValidationRulesType x_ValidationRules)
+        {
+            if (this.InvokeRequired)
+            {
+                this.BeginInvoke(new Action<ItemVariationSpec, ItemVariationSpec, RecommendationValidationRulesType>(InitAsync), x_CategorySpec, x_SelectedValues, x_ValidationRules);
+                return;
+            }
+
+            if (x_CategorySpec == null)
+                return;
+
+            UpdateOrCreateItemSpecificEditor(x_CategorySpec.VariationName, GetValueNames(x_SelectedValues), GetValueNames(x_CategorySpec), x_ValidationRules, true);
+            AutoOrderControls();
+        }
+
+        private static List<string> GetValueNames(ItemVariationSpec x_Spec)
+        {
+            if (x_Spec == null || x_Spec.Values == null)
+                return null;
+
+            List<string> values = new List<string>();
+            foreach (ItemVariationSpecValue value in x_Spec.Values)
+                values.Add(value.ValueName);
+            return values;
+        }
+
         private void editor_Remove(object sender, ItemSpecificEditor.RemoveEventArgs e)
         {
+            if (!AllowDeletion)
+                return;
+
             ItemSpecificEditor editor = (ItemSpecificEditor)sender;
             foreach (KeyValuePair<string, ItemSpecificEditor> pair in _ItemSpecificEditors)
             {
@@ -288,7 +380,7 @@ namespace ElviZa.Controls.Items
             {
                 editor.Left = x;
                 editor.Top = y;
-                editor.Width = pnlEditors.Width;
+                editor.Width = Math.Max(pnlEditors.Width, EditPanelMinWidth);
                 editor.AutoResize();
                 editor.Anchor = AnchorStyles.Left | AnchorStyles.Right;
                 // Editors stack in dictionary enumeration order, each below the last by its height

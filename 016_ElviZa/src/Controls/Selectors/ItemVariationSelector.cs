@@ -1,6 +1,7 @@
 using ElviZa.DAL.EntityClasses;
 using ElviZa.Helpers;
 using System;
+using System.Collections.Generic;
 using System.Windows.Forms;
 using eBay.Service.Core.Soap;
 using Infragistics.Win.FormattedLinkLabel;
@@ -101,6 +102,52 @@ namespace ElviZa.Controls.Selectors
           }
         }
       }
+    }
+
+    /// <summary>
+    /// The item's variations (those not deleted) as the category-change question counts them: the
+    /// stock state of each one's stock item and whether it is listed.
+    /// </summary>
+    private class ItemVariations
+    {
+      public ItemVariations(ItemsEntity x_Item)
+      {
+        DataView=x_Item.VariationEntities.Where(item => item.Status!=ElviZa.DAL.TypeClasses.ItemStatus.Deleted)
+          .Select(item => new VariationRow(x_Item,item)).ToList();
+      }
+
+      public List<VariationRow> DataView { get; private set; }
+    }
+
+    private class VariationRow
+    {
+      public VariationRow(ItemsEntity x_Item,ItemVariationEntity x_Variation)
+      {
+        StockItem=new StockItemRow(x_Variation.StockItem);
+        // Listed: the item is on the platform and the variation still has pieces to sell.
+        Listed=x_Item.ItemStatus==ElviZa.DAL.TypeClasses.ItemStatusTypeCode.ItemListed && x_Variation.QuantityAvailable>0;
+      }
+
+      public StockItemRow StockItem { get; private set; }
+      public bool Listed { get; private set; }
+    }
+
+    private class StockItemRow
+    {
+      public StockItemRow(StockItemEntity x_StockItem)
+      {
+        // A variation without a stock item counts as not in stock.
+        Stock=new StockRow(x_StockItem!=null && x_StockItem.Stock>0 ? ElviZa.DAL.TypeClasses.StockStatus.InStock : ElviZa.DAL.TypeClasses.StockStatus.NotInStock);
+      }
+
+      public StockRow Stock { get; private set; }
+    }
+
+    private class StockRow
+    {
+      public StockRow(ElviZa.DAL.TypeClasses.StockStatus x_Status) { Status=x_Status; }
+
+      public ElviZa.DAL.TypeClasses.StockStatus Status { get; private set; }
     }
 
     public Boolean ReadOnly

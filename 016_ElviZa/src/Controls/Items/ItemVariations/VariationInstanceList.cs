@@ -45,10 +45,11 @@ namespace ElviZa.Controls.Items.ItemVariations
 		public VariationInstanceList()
 		{
 			InitializeComponent();
-			itemImages1.StyrungDropdownCaption = Module.GetTerm("Zusatz");
+			itemImages1.StyrungDropdownCaption = Translator.GetText("Zusatz");
 			// The details panel stays visible unless the setting HideVariationInstanceListDetails
-			// parses as true; a missing or unparseable value falls back to false, which shows it.
-			ShowDetailsPanel = !DbHelper.GetExtendendAppSettings("HideVariationInstanceListDetails").ParseBool(false);
+			// (an app setting) parses as true; a missing or unparseable value falls back to false, which shows it.
+			bool lHideDetails;
+			ShowDetailsPanel = !(bool.TryParse(ElviZa.Config.Settings.Instance.GetValue("HideVariationInstanceListDetails") as string, out lHideDetails) && lHideDetails);
 		}
 
 		/// <summary>
@@ -174,6 +175,98 @@ namespace ElviZa.Controls.Items.ItemVariations
 
 		private void EditStockItemAssignment(Infragistics.Win.UltraWinGrid.UltraGridRow x_Row)
 		{
+		}
+
+		/// <summary>
+		/// The variations the list works on; the specs panel of the same dialog shares the instance.
+		/// </summary>
+		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+		public DAL.TypeClasses.ItemVariations ItemVariations
+		{
+			get { return _ItemVariations; }
+			set { _ItemVariations = value; }
+		}
+
+		/// <summary>
+		/// The variations provider the list is shown for; null until the host sets it.
+		/// </summary>
+		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+		public int? CurrentProvider { get; set; }
+
+		/// <summary>
+		/// Why the last ValidateSpecs failed; null after a successful one.
+		/// </summary>
+		public string LastError { get; private set; }
+
+		/// <summary>
+		/// One key per variation instance: its values in the order of the variation specs,
+		/// "Name=Value" joined by "|" (e.g. "Color=Red|Size=M").
+		/// </summary>
+		public List<string> VariationKeys
+		{
+			get
+			{
+				List<string> keys = new List<string>();
+				if (_ItemVariations == null || _ItemVariations.VariationInstances == null)
+					return keys;
+
+				foreach (ItemVariationInstance instance in _ItemVariations.VariationInstances)
+					keys.Add(GetVariationKey(instance));
+				return keys;
+			}
+		}
+
+		private string GetVariationKey(ItemVariationInstance x_Instance)
+		{
+			List<string> parts = new List<string>();
+			foreach (ItemVariationSpec spec in _ItemVariations.VariationSpecs ?? new List<ItemVariationSpec>())
+			{
+				ItemVariationInstanceValue value = x_Instance.Values == null ? null : x_Instance.Values.FirstOrDefault(v => v.Key == spec.VariationName);
+				parts.Add(spec.VariationName + "=" + (value == null ? "" : value.Value));
+			}
+			return string.Join("|", parts);
+		}
+
+		/// <summary>
+		/// Checks the variation instances against the variation specs: every instance needs a
+		/// value of each spec, taken from the spec's values, and no two instances may have the same
+		/// values. On failure LastError tells why.
+		/// </summary>
+		public bool ValidateSpecs()
+		{
+			LastError = null;
+			if (_ItemVariations == null || _ItemVariations.VariationInstances == null)
+				return true;
+
+			List<ItemVariationSpec> specs = _ItemVariations.VariationSpecs ?? new List<ItemVariationSpec>();
+			HashSet<string> keys = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+			int number = 0;
+			foreach (ItemVariationInstance instance in _ItemVariations.VariationInstances)
+			{
+				number++;
+				foreach (ItemVariationSpec spec in specs)
+				{
+					ItemVariationInstanceValue value = instance.Values == null ? null : instance.Values.FirstOrDefault(v => v.Key == spec.VariationName);
+					if (value == null || string.IsNullOrEmpty(value.Value))
+					{
+						LastError = string.Format("Variation {0}: no value for '{1}'.", number, spec.VariationName);
+						return false;
+					}
+					if (spec.Values != null && spec.Values.Count > 0 && !spec.Values.Any(v => string.Equals(v.ValueName, value.Value, StringComparison.OrdinalIgnoreCase)))
+					{
+						LastError = string.Format("Variation {0}: '{1}' is no value of '{2}'.", number, value.Value, spec.VariationName);
+						return false;
+					}
+				}
+
+				string key = GetVariationKey(instance);
+				if (!keys.Add(key))
+				{
+					LastError = string.Format("Variation {0}: the variation '{1}' is listed twice.", number, key);
+					return false;
+				}
+			}
+			return true;
 		}
 
 		public bool ShowDetailsPanel
