@@ -177,6 +177,18 @@ namespace ElviZa.Helpers.Connectors
 			}
 
 		}
+
+		/// <summary>
+		/// The Amazon marketplace of the shop this connector ships for: the synchronizers of that
+		/// marketplace hold its MWS account.
+		/// </summary>
+		private string ShopAmazonMarketplaceId
+		{
+			get
+			{
+				return base.Settings.ConnectorSetting.GetSettingValueString("ShopAmazonMarketplaceId", null);
+			}
+		}
 		#endregion
 		#region Shipping
 
@@ -190,9 +202,9 @@ namespace ElviZa.Helpers.Connectors
 			// shipment loop, so two matching settings request labels twice for the same shipments.
 			foreach (SynchronizerSetting s in
 				AppendSynchLog.Instance.SynchronizerSettings
-					.Where(s => s.Enabled)
-					.Where(s => s.SynchronizerType == SynchronizerTypeEnum.AmazonMws)
-					.Where(s => s.AmazonMarketplaceId == this.ShopAmazonMarketplaceId))
+					.Where(s => s.IsActive)
+					.Where(s => s.Format == SynchronizerSettingFormatKeys.AmazonMws)
+					.Where(s => s.Marketplace == this.ShopAmazonMarketplaceId))
 			{
 				foreach (Shipment shipment in x_Shipments)
 				{
@@ -208,14 +220,14 @@ namespace ElviZa.Helpers.Connectors
 						#region Create CreateShippingLabel Request
 
 						ShippingService shippingService = this.FindBestMatchingShippingService(
-								s.MwsConnectionInfo,
+								new AmazonMWSConnectionInfo(s),
 								shipment,
 								this.amfSettings);
 
 						if (shippingService != null)
 						{
 							AmfShipment resultShipment = this.RequestShippingLabel(
-									s.MwsConnectionInfo,
+									new AmazonMWSConnectionInfo(s),
 									shipment,
 									shippingService,
 									this.amfSettings);
@@ -252,10 +264,10 @@ namespace ElviZa.Helpers.Connectors
 								{
 									x_Sph.ReportProgress("Printing shipping label");
 
-									PrintingHelper.PrintLabel(
+									if (!x_CancelObj.IsCanceled())
+										PdfHelper.PrintPdfFile(
 											labelFilename,
-											x_Options.AmfPrintSettingCurrentMachine,
-											x_CancelObj);
+											x_Options.AmfPrintSettingCurrentMachine);
 								}
 							}
 						}
@@ -291,16 +303,16 @@ namespace ElviZa.Helpers.Connectors
 		{
 			foreach (SynchronizerSetting s in
 				AppendSynchLog.Instance.SynchronizerSettings
-					.Where(s => s.Enabled)
-					.Where(s => s.SynchronizerType == SynchronizerTypeEnum.AmazonMws)
-					.Where(s => s.AmazonMarketplaceId == this.ShopAmazonMarketplaceId)) 
+					.Where(s => s.IsActive)
+					.Where(s => s.Format == SynchronizerSettingFormatKeys.AmazonMws)
+					.Where(s => s.Marketplace == this.ShopAmazonMarketplaceId)) 
 			{
-				if (s.SynchronizerType == SynchronizerTypeEnum.AmazonMws)
+				if (s.Format == SynchronizerSettingFormatKeys.AmazonMws)
 				{
 					foreach (ExistingShipment shipment in x_Shipments)
 					{
-						this.CancelShipment(s.MwsConnectionInfo,
-							shipment.ShipmentId,
+						this.CancelShipment(new AmazonMWSConnectionInfo(s),
+							shipment.ShipmentCarrierRefCode,
 							x_Sph);
 					}
 				}
