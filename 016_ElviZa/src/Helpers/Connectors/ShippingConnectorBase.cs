@@ -315,7 +315,7 @@ namespace ElviZa.Helpers.Connectors
             // Keys are company DBIDs. ToDictionary throws on a duplicate DBID.
             return companyInfoEntities.ToDictionary(k => k.ID, f => f);
         }
-        protected Dictionary<eBay.Service.Core.Soap.CurrencyCodeType, decimal> DownloadZollCurrencyRatesToEUR()
+        protected static Dictionary<eBay.Service.Core.Soap.CurrencyCodeType, decimal> DownloadZollCurrencyRatesToEUR()
         {
             using (WebClient webClient = new WebClient())
             {
