@@ -471,13 +471,13 @@ namespace ElviZa.Helpers.Connectors
 					ShipDate = DateTime.Now.ToUniversalTime().AddMinutes(1),
 
 					ItemList = new ItemList {
-							Item = x_Shipment.OrderItemList.Select(
+							Item = x_Shipment.Items.Select(
 									i =>
 											new MWSMerchantFulfillmentService.Model.Item {
-													ItemBarcode = GeneralUtils.ResolveWalCode(i.LocalItem.ItemWal,i.LocalItem.ItemSku),
-													OrderItemId = i.OrderItemId,
+													ItemBarcode = i.Ean.IfNullOrEmpty(i.Sku),
+													OrderItemId = i.TransactionID,
 													Quantity = "1",
-													Condition = i.LocalItem.ItemConditionDescription
+													Condition = i.ConditionDescription
 											}).ToList()
 					},
 
