@@ -61,6 +61,7 @@ namespace ElviZa.Controls.Items.ItemVariations
 			public const string Aktiv = "Aktiv";
 			public const string Menge = "Menge";
 			public const string HasError = "HasError";
+			public const string Instance = "Instance";
 		}
 
 		/// <summary>
@@ -91,12 +92,81 @@ namespace ElviZa.Controls.Items.ItemVariations
 			Debug.Assert(e.Rows[0] == ug.ActiveRow);			
 		}
 
+		/// <summary>
+		/// Writes the grid's rows into the variation instances. A row keeps the instance it was
+		/// loaded from, so its price, SKU, images and catalog data stay; a deleted row drops it.
+		/// </summary>
 		public void SaveTo(DAL.TypeClasses.ItemVariations x_ItemVariations)
 		{
+			if (_Table == null || x_ItemVariations == null)
+				return;
+
+			List<ItemVariationInstance> instances = new List<ItemVariationInstance>();
+			foreach (DataRow row in _Table.Rows)
+			{
+				if (row.RowState == DataRowState.Deleted)
+					continue;
+
+				ItemVariationInstance instance = row[Cols.Instance] as ItemVariationInstance ?? new ItemVariationInstance();
+				instance.IsActive = row[Cols.Aktiv] as bool? ?? true;
+				instance.Quantity = row[Cols.Menge] as int? ?? 0;
+				instance.Values = _ListVariationInputColumnNames
+					.Select(name => new ItemVariationInstanceValue { Key = name, Value = row[name] as string ?? "" })
+					.ToList();
+				row[Cols.Instance] = instance;
+				instances.Add(instance);
+			}
+			x_ItemVariations.VariationInstances = instances;
 		}
 
+		/// <summary>
+		/// Shows one row per variation instance: its active flag, a column per variation spec
+		/// (choices: the spec's values) and its quantity.
+		/// </summary>
 		public void Init(ItemsEntity x_Item, DAL.TypeClasses.ItemVariations x_ItemVariations, bool x_ReadOnly)
 		{
+			_Item = x_Item;
+			_ItemVariations = x_ItemVariations;
+			_ReadOnly = x_ReadOnly;
+
+			_ListVariationInputColumnNames = new List<string>();
+			_Table = new DataTable("VariationInstances");
+			_Table.Columns.Add(Cols.Aktiv, typeof(bool));
+			if (x_ItemVariations != null && x_ItemVariations.VariationSpecs != null)
+			{
+				foreach (ItemVariationSpec spec in x_ItemVariations.VariationSpecs)
+				{
+					// Names are unique (the specs panel checks it); an empty or taken name gets no column.
+					if (string.IsNullOrEmpty(spec.VariationName) || _Table.Columns.Contains(spec.VariationName) ||
+						spec.VariationName == Cols.Menge || spec.VariationName == Cols.HasError || spec.VariationName == Cols.Instance)
+						continue;
+					_Table.Columns.Add(spec.VariationName, typeof(string));
+					_ListVariationInputColumnNames.Add(spec.VariationName);
+				}
+			}
+			_Table.Columns.Add(Cols.Menge, typeof(int));
+			_Table.Columns.Add(Cols.HasError, typeof(bool));
+			_Table.Columns.Add(Cols.Instance, typeof(object));
+
+			if (x_ItemVariations != null && x_ItemVariations.VariationInstances != null)
+			{
+				foreach (ItemVariationInstance instance in x_ItemVariations.VariationInstances)
+				{
+					DataRow row = _Table.NewRow();
+					row[Cols.Aktiv] = instance.IsActive;
+					foreach (string name in _ListVariationInputColumnNames)
+					{
+						ItemVariationInstanceValue value = instance.Values == null ? null : instance.Values.FirstOrDefault(v => v.Key == name);
+						row[name] = value == null ? "" : value.Value;
+					}
+					row[Cols.Menge] = instance.Quantity;
+					row[Cols.HasError] = false;
+					row[Cols.Instance] = instance;
+					_Table.Rows.Add(row);
+				}
+			}
+
+			ug.DataSource = _Table;
 		}
 
 		private void UpdateStockItemCaptions()
@@ -123,6 +193,13 @@ namespace ElviZa.Controls.Items.ItemVariations
 
 		private static void SetValueListForVariationSpec(UltraGridLayout x_Layout, ItemVariationSpec x_VariationSpec)
 		{
+			if (x_VariationSpec.VariationName == null || !x_Layout.Bands[0].Columns.Exists(x_VariationSpec.VariationName))
+				return;
+
+			ValueList valueList = new ValueList();
+			foreach (ItemVariationSpecValue value in x_VariationSpec.Values ?? new List<ItemVariationSpecValue>())
+				valueList.ValueListItems.Add(value.ValueName, value.ValueName);
+			x_Layout.Bands[0].Columns[x_VariationSpec.VariationName].ValueList = valueList;
 		}
 
 		/// <summary>
@@ -149,6 +226,16 @@ namespace ElviZa.Controls.Items.ItemVariations
 		#region Grid events
 		private void ug_InitializeLayout(object sender, InitializeLayoutEventArgs e)
 		{
+			if (!e.Layout.Bands[0].Columns.Exists(Cols.Instance))
+				return;
+
+			e.Layout.Bands[0].Columns[Cols.Instance].Hidden = true;
+			e.Layout.Bands[0].Columns[Cols.HasError].Hidden = true;
+			if (_ItemVariations != null && _ItemVariations.VariationSpecs != null)
+			{
+				foreach (ItemVariationSpec spec in _ItemVariations.VariationSpecs)
+					SetValueListForVariationSpec(e.Layout, spec);
+			}
 		}
 
 		private void ug_InitializeRow(object sender, InitializeRowEventArgs e)
@@ -179,12 +266,21 @@ namespace ElviZa.Controls.Items.ItemVariations
 
 		/// <summary>
 		/// The variations the list works on; the specs panel of the same dialog shares the instance.
+		/// Setting it first writes the grid into the variations shown so far, then shows the new ones.
 		/// </summary>
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public DAL.TypeClasses.ItemVariations ItemVariations
 		{
-			get { return _ItemVariations; }
-			set { _ItemVariations = value; }
+			get
+			{
+				SaveTo(_ItemVariations);
+				return _ItemVariations;
+			}
+			set
+			{
+				SaveTo(_ItemVariations);
+				Init(_Item, value, _ReadOnly);
+			}
 		}
 
 		/// <summary>
@@ -206,6 +302,7 @@ namespace ElviZa.Controls.Items.ItemVariations
 		{
 			get
 			{
+				SaveTo(_ItemVariations);
 				List<string> keys = new List<string>();
 				if (_ItemVariations == null || _ItemVariations.VariationInstances == null)
 					return keys;
@@ -235,6 +332,7 @@ namespace ElviZa.Controls.Items.ItemVariations
 		public bool ValidateSpecs()
 		{
 			LastError = null;
+			SaveTo(_ItemVariations);
 			if (_ItemVariations == null || _ItemVariations.VariationInstances == null)
 				return true;
 
