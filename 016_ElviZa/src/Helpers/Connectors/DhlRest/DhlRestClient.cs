@@ -21,6 +21,49 @@ namespace ElviZa.Helpers.Connectors.DhlRest
         private string _PartnerUsername;
         private string _PartnerPassword;
 
+        /// <summary>
+        /// The key of the application at the DHL API gateway (sent as the dhl-api-key header).
+        /// </summary>
+        public string ApiKey { get; set; }
+
+        /// <summary>
+        /// The gateway's address; each call sets its own path on it.
+        /// </summary>
+        public Uri BaseUri { get; set; }
+
+        /// <summary>
+        /// One call: its address, JSON body and method.
+        /// </summary>
+        private class DhlRestRequest
+        {
+            public string Url;
+            public JObject Body;
+            public RestClientMethod Method;
+        }
+
+        private DhlRestRequest CreateRequest(string x_Url, JObject x_Body, RestClientMethod x_Method)
+        {
+            return new DhlRestRequest { Url = x_Url, Body = x_Body, Method = x_Method };
+        }
+
+        /// <summary>
+        /// Sends the request and waits for its response.
+        /// </summary>
+        private DhlRestClientResponse GetSyncRundeResponse(DhlRestRequest x_Request)
+        {
+            return SubmitContent(x_Request.Url, x_Request.Body?.ToString(), x_Request.Method);
+        }
+
+        /// <summary>
+        /// The house number of the address's first street line ("" when it holds none).
+        /// </summary>
+        private static string StreetNo(ElviZa.DAL.EntityClasses.AddressEntity x_Address)
+        {
+            string number, addition;
+            Utils.Parser.TextParser.SeperateStreetAndAdditionalAddress(x_Address.Street1, x_Address.Country == CountryCodeType.DE, out number, out addition);
+            return number;
+        }
+
 
 
         /// <summary>
@@ -89,16 +132,16 @@ namespace ElviZa.Helpers.Connectors.DhlRest
 
             json["receiverId"] = x_ReceiverId;
 
-            json["refNo"] = returngoShipment.InvoiceNumber;
+            json["refNo"] = returngoShipment.InvoiceNr;
             CountryCodeType[] supportedCountryCodes = DhlRestClient.RetoureSupportedCountryCodes;
             // The carrier expects "UK" rather than the ISO code "GB" for Great Britain.
-            String countryCode = returngoShipment.ShippingAddress.CountryCode == CountryCodeType.GB ? "UK" : returngoShipment.ShippingAddress.CountryCode.ToString();
+            String countryCode = returngoShipment.ShippingAddress.Country == CountryCodeType.GB ? "UK" : returngoShipment.ShippingAddress.Country.ToString();
             // Any country outside RetoureSupportedCountryCodes is sent as "DE", so a GB address
             // ends up as "DE" too, because DE is the only supported entry.
-            if (!supportedCountryCodes.Contains(returngoShipment.ShippingAddress.CountryCode))
+            if (!supportedCountryCodes.Contains(returngoShipment.ShippingAddress.Country))
                 countryCode = "DE";
             // standard is standardRetoureDe.
-            if (returngoShipment.ShippingAddress.CountryCode != CountryCodeType.DE)
+            if (returngoShipment.ShippingAddress.Country != CountryCodeType.DE)
                 json["product"] = "standardRetoureEu";
 
             JObject details = new JObject();
@@ -108,10 +151,10 @@ namespace ElviZa.Helpers.Connectors.DhlRest
 
             // Line breaks in the street are replaced by spaces so that a multi-line street reaches
             // the service as one line.
-            senderparsedAddressObj["streetName"] = (new Regex(@"\r\n?|\n")).Replace(returngoShipment.ShippingAddress.Street, " ");
+            senderparsedAddressObj["streetName"] = (new Regex(@"\r\n?|\n")).Replace(returngoShipment.ShippingAddress.Street1, " ");
             // Only German addresses send the separate house number. Every other country sends the
             // literal "Empty", which presumes the number is part of the street text.
-            senderparsedAddressObj["streetNumber"] = returngoShipment.ShippingAddress.CountryCode == CountryCodeType.DE ? returngoShipment.ShippingAddress.StreetNo : "Empty";
+            senderparsedAddressObj["streetNumber"] = returngoShipment.ShippingAddress.Country == CountryCodeType.DE ? StreetNo(returngoShipment.ShippingAddress) : "Empty";
             // A null second address line is sent as the literal "Empty" rather than omitted.
             senderparsedAddressObj["addressAddition"] = returngoShipment.ShippingAddress.Street2 ?? "Empty";
             senderparsedAddressObj["zip"] = returngoShipment.ShippingAddress.PostalCode;
@@ -172,7 +215,7 @@ namespace ElviZa.Helpers.Connectors.DhlRest
 
             // Non-German returns overwrite the item count with -1 and add a fixed billing number
             // and the shipment's service type. German returns leave the product object empty.
-            if (returngoShipment.ShippingAddress.CountryCode != CountryCodeType.DE)
+            if (returngoShipment.ShippingAddress.Country != CountryCodeType.DE)
             {
                 shipmentObj["unitOfMeasurement"] = "KG";
                 shipmentObj["value"] = x_Weight;
