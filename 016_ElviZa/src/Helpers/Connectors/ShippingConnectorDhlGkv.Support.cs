@@ -60,8 +60,8 @@ namespace ElviZa.Helpers.Connectors
 
         /// <summary>
         /// The DHL GKV test endpoints CreateWebservice picks from by the DhlTestWebserviceUrl setting.
-        /// DHL publishes one developer sandbox for the GKV SOAP interface; the other test systems are
-        /// reached through it as well (their own addresses are not in this tree).
+        /// Only the GKV developer sandbox's address is known here; the other test systems' addresses are
+        /// not in this tree, so they use the sandbox's.
         /// </summary>
         private static class NetWorkTools
         {
