@@ -97,7 +97,7 @@ namespace ElviZa.Controls.Admin
         public void Init()
         {
             _LastNumbersByNumberRangeUid = BL_AuctionStudioBase.GetUsedNumberRangeTypeLatestNumbers();
-            _Settings = ElviZa.Web.GlobalApp.SessionManager.NumberRangeMgr.LoadNumberRanges();
+            _Settings = BL_Config.GetNumberRangeSettings(true);
             _NumberRangeSettingsToDelete = new List<NumberRangeSetting>();
 
             // Clearing first makes the grid rebind even when the same list instance is assigned
@@ -110,7 +110,7 @@ namespace ElviZa.Controls.Admin
         {
             foreach (NumberRangeSetting setting in _NumberRangeSettingsToDelete)
             {
-                ElviZa.Web.GlobalApp.SessionManager.NumberRangeMgr.DeleteLastSerialNumber(new List<NumberRangeSetting> { setting });
+                BL_NumberRanges.DeleteNumberRangeSetting(setting);
             }
             // Cleared so a second Save does not delete the same settings again.
             _NumberRangeSettingsToDelete.Clear();
@@ -118,8 +118,7 @@ namespace ElviZa.Controls.Admin
             // Every setting is saved, changed or not; the method always returns true.
             foreach (NumberRangeSetting setting in _Settings)
             {
-                string sError;
-                ElviZa.Web.GlobalApp.SessionManager.NumberRangeMgr.SaveNumberRanges(new List<NumberRangeSetting> { setting }, out sError);
+                BL_NumberRanges.SaveNumberRangeSetting(setting);
             }
             return true;
         }
