@@ -503,7 +503,7 @@ namespace ElviZa.Forms.NonMDI.Item
         private void lnkEditNote_LinkClicked(object sender, Infragistics.Win.FormattedLinkLabel.LinkClickedEventArgs e)
         {
             _Notes = _SelectedVehiclesData.Notes;
-            FNoteEditDialog.ShowForm(this, this.Caption, _Notes);
+            FNoteEditDialog.ShowForm(this, this.Text, _Notes);
 
             if (this.DialogResult == DialogResult.OK)
             {
