@@ -105,11 +105,21 @@ namespace ElviZa.Config.Data
       Disabled = x_NumberRange.Disabled;
     }
 
+    /// <summary>
+    /// A range that was given no Uid (the restored defaults, a row just added) has the one made from
+    /// its type, user and country, the identity its last number is kept by, so it is the same on
+    /// every load and differs between ranges.
+    /// </summary>
     public Guid Uid
     {
       [MethodImpl(MethodImplOptions.NoInlining)]
       get
       {
+        if (_Uid == Guid.Empty)
+        {
+          using (var md5 = System.Security.Cryptography.MD5.Create())
+            return new Guid(md5.ComputeHash(System.Text.Encoding.UTF8.GetBytes(Type + "|" + DBUserID + "|" + Country)));
+        }
         return _Uid;
       }
       [MethodImpl(MethodImplOptions.NoInlining)]
