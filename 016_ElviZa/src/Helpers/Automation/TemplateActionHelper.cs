@@ -22,7 +22,7 @@ namespace ElviZa.Helpers.Automation
     /// points go through one static lock, so at most one batch of actions runs at a time across the
     /// whole process.
     /// </summary>
-    public class TemplateActionHelper
+    public partial class TemplateActionHelper
     {
         /// <summary>
         /// Shared by every caller of ExecuteAutoActions. Two batches fired close together run one
@@ -30,39 +30,6 @@ namespace ElviZa.Helpers.Automation
         /// </summary>
         private static readonly object _LockObject = new object();
 
-        #region ShowCustomerShippingConnectorSelection business
-
-        /// <summary>
-        /// Carries the connector picked by whoever handles ShowShippingConnectorSelection.
-        /// ShippingConnectorToUse stays null if no handler sets it.
-        /// </summary>
-        public class ShowShippingConnectorSelectionEventArs : EventArgs
-        {
-            public ShippingConnectorSetting ShippingConnectorToUse;
-        }
-
-        /// <summary>
-        /// Static event with a null sender. A subscriber stays referenced for the life of the
-        /// process unless it unsubscribes.
-        /// </summary>
-        public static event EventHandler<ShowShippingConnectorSelectionEventArs> ShowShippingConnectorSelection;
-
-        /// <summary>
-        /// Raises the selection event and returns the handler's choice. With no subscriber, or a
-        /// subscriber that leaves the field unset, the result is null, so callers must handle null.
-        /// </summary>
-        private static ShippingConnectorSetting OnShowShippingConnectorSelection()
-        {
-            ShowShippingConnectorSelectionEventArs e = new ShowShippingConnectorSelectionEventArs();
-            // Copying the delegate to a local first means a subscriber removed on another thread
-            // between the null check and the call cannot cause a NullReferenceException.
-            System.EventHandler<TemplateActionHelper.ShowShippingConnectorSelectionEventArs> handler = ShowShippingConnectorSelection;
-            if (handler != null)
-                handler(null, e);
-            return e.ShippingConnectorToUse;
-        }
-
-        #endregion
 
         #region ExecuteAutoActions
         public static void ExecuteAutoActions(TemplateActionInfo.EventType x_Event, List<int> x_IDs)
