@@ -18,6 +18,14 @@ namespace ElviZa.Helpers.Connectors
     /// <summary>
     /// A base class that stores the data of a shipment.
     /// </summary>
+    /// <summary>
+    /// The kinds of line Shipment.Log writes.
+    /// </summary>
+    public enum LogMessageTypeEnum
+    {
+        Warning
+    }
+
     public abstract class Shipment
     {
         public string RefCode { get; protected set; }
@@ -154,6 +162,19 @@ namespace ElviZa.Helpers.Connectors
         public void AddToView()
         {
             this.Documents.ForEach(l_Document => l_Document.UpdateToView());
+        }
+
+        /// <summary>
+        /// A line about this shipment in the program's log; with sendNotification it also goes into the shipment's
+        /// ErrorText, which the connector reports to the user.
+        /// </summary>
+        public void Log(LogMessageTypeEnum x_Type, string x_Text, bool sendNotification = false)
+        {
+            if (x_Type == LogMessageTypeEnum.Warning)
+                log4net.LogManager.GetLogger(typeof(Shipment)).Warn($"{this.OrderNumber}: {x_Text}");
+
+            if (sendNotification)
+                this.ErrorText = string.IsNullOrEmpty(this.ErrorText) ? x_Text.Trim() : this.ErrorText + Environment.NewLine + x_Text.Trim();
         }
         /// <summary>
         /// The carrier, shipping cost and currency arguments are ignored here. Derived classes that

@@ -31,5 +31,10 @@ namespace ElviZa.Helpers.Connectors
         /// </summary>
         public decimal UnitValue { get; set; }
         public string CountryOfOrigin { get; set; }
+        /// <summary>
+        /// The item's EAN (bar code) and condition text, as the marketplace's label service asks for them.
+        /// </summary>
+        public string Ean { get; set; }
+        public string ConditionDescription { get; set; }
     }
 }
