@@ -110,6 +110,7 @@ namespace ElviZa.Helpers.Connectors
             // Order is the entity that MarkAsShipped, AssignError and ClearShippingErrors write to
             // later, so it has to be set before any of them is called.
             this.Order = x_Order;
+            this.Documents = new List<DocumentEntity> { x_Order };
 
             //look for resolved email address
             this.ResolvedEmailAddress = x_ResolvedEmailAddress;

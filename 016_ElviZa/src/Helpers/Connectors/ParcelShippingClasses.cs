@@ -39,6 +39,7 @@ namespace ElviZa.Helpers.Connectors
             // errors.
             this.ShippingNote = x_ShippingNote;
             this.Parcel = x_Parcel;
+            this.Documents = new List<DocumentEntity> { x_ShippingNote };
 
             //look for resolved email address
             this.ResolvedEmailAddress = x_ResolvedEmailAddress;
