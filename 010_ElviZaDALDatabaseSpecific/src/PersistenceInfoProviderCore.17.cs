@@ -344,5 +344,17 @@ namespace ElviZa.DAL.DatabaseSpecific
 			this.AddElementFieldMapping("SynchronizersSyncDataEntity", "Data", "Data", true, "Text", 2147483647, 0, 0, false, "", null, typeof(System.String), 4);
 		}
 
+		/// <summary>Inits DocumentStatusEntity's mappings</summary>
+		private void InitDocumentStatusEntityMappings()
+		{
+			this.AddElementMapping("DocumentStatusEntity", @"AUCTIONSTUDIO", @"Default", "DocumentStatus", 6, 0);
+			this.AddElementFieldMapping("DocumentStatusEntity", "ID", "ID", false, "Integer", 0, 0, 0, false, "G_DOCUMENTSTATUSIDGEN", null, typeof(System.Int32), 0);
+			this.AddElementFieldMapping("DocumentStatusEntity", "DocumentDBID", "DocumentDBID", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 1);
+			this.AddElementFieldMapping("DocumentStatusEntity", "DocumentStatusTypeID", "DocumentStatusTypeID", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 2);
+			this.AddElementFieldMapping("DocumentStatusEntity", "RefCode", "RefCode", true, "VarChar", 150, 0, 0, false, "", null, typeof(System.String), 3);
+			this.AddElementFieldMapping("DocumentStatusEntity", "DocStatTxtField2", "DocStatTxtField2", true, "Binary", 2147483647, 0, 0, false, "", null, typeof(System.Byte[]), 4);
+			this.AddElementFieldMapping("DocumentStatusEntity", "DocStatDateField2", "DocStatDateField2", true, "TimeStamp", 0, 0, 0, false, "", null, typeof(System.DateTime), 5);
+		}
+
 	}
 }

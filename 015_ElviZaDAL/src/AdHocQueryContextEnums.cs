@@ -2152,6 +2152,8 @@ namespace ElviZa.DAL
 		///<summary>Entity ApOrderFullFillmentDetails</summary>
 		ApOrderFullFillmentDetailsEntity=96,
 		///<summary>Entity SynchronizersSyncData</summary>
-		SynchronizersSyncDataEntity=97
+		SynchronizersSyncDataEntity=97,
+		///<summary>Entity DocumentStatus</summary>
+		DocumentStatusEntity=98
 	} 
 }

@@ -18,6 +18,7 @@ namespace ElviZa.DAL.EntityClasses
 	[DataContract()]
 	public class DocumentEntity : CommonEntityBase
 	{
+		private ElviZa.DAL.HelperClasses.EntityCollection<DocumentStatusEntity> _documentStatus;
 		private DbuserEntity _dbUser;
 		private PickListEntity _pickList;
 		private EntityCollection<ApOrderRelationEntity> _apOrderRelation;
@@ -336,6 +337,15 @@ namespace ElviZa.DAL.EntityClasses
 		#endregion
 
 		#region Custom Entity code
+
+		/// <summary>
+		/// The document's buyer (Buyer, fetched with it) is an Amazon customer (the Amazon flag the
+		/// Amazon buyer folders filter on); false while the buyer is not fetched.
+		/// </summary>
+		public bool EbayUserIsMyAmazonBayerId()
+		{
+			return this.Buyer != null && this.Buyer.Amazon;
+		}
 
 		public OrderShippingDiscountOptionTypeCode AppShippingDiscountOption
 		{
@@ -2219,6 +2229,7 @@ namespace ElviZa.DAL.EntityClasses
 				// This registers the entity core info with TargetPerEntityHierarchy. DocType,
 				// written in InitClassEmpty, is the column the hierarchy is read from.
 				SetEntityCoreInfo("DocumentEntity", InheritanceHierarchyType.TargetPerEntityHierarchy, false, (int)EntityType.DocumentEntity, typeof(DocumentEntity), typeof(DocumentEntityFactory), false);
+				AddNavigatorMetaData<DocumentEntity, ElviZa.DAL.HelperClasses.EntityCollection<DocumentStatusEntity>>("DocumentStatus", a => a._documentStatus, (a, b) => a._documentStatus = b, a => a.DocumentStatus, () => new ElviZa.DAL.RelationClasses.DocumentRelations().DocumentStatusEntityUsingDocumentDBID, typeof(DocumentStatusEntity), (int)ElviZa.DAL.EntityType.DocumentStatusEntity);
 				AddNavigatorMetaData<DocumentEntity, DbuserEntity>("DbUser", "", (a, b) => a._dbUser = b, a => a._dbUser, (a, b) => a.DbUser = b, ElviZa.DAL.RelationClasses.StaticDocumentRelations.DbuserEntityUsingDbUserIDStatic, () => new ElviZa.DAL.RelationClasses.DocumentRelations().DbuserEntityUsingDbUserID, null, new int[] { (int)DocumentFieldIndex.DbUserID }, null, true, (int)ElviZa.DAL.EntityType.DbuserEntity);
 				AddNavigatorMetaData<DocumentEntity, PickListEntity>("PickList", "Document", (a, b) => a._pickList = b, a => a._pickList, (a, b) => a.PickList = b, ElviZa.DAL.RelationClasses.StaticDocumentRelations.PickListEntityUsingPickListDBIDStatic, () => new ElviZa.DAL.RelationClasses.DocumentRelations().PickListEntityUsingPickListDBID, null, new int[] { (int)DocumentFieldIndex.PickListDBID }, null, true, (int)ElviZa.DAL.EntityType.PickListEntity);
 				// Each navigator name registered here must equal the string used in the matching
@@ -2286,6 +2297,19 @@ namespace ElviZa.DAL.EntityClasses
 		{
 			get { return _dbUser; }
 			set { SetSingleRelatedEntityNavigator(value, "DbUser"); }
+		}
+	
+		/// <summary>Creates a new IRelationPredicateBucket object which contains the predicate expression and relation collection to fetch the related entities of type 'DocumentStatus' to this entity.</summary>
+		public virtual SD.LLBLGen.Pro.ORMSupportClasses.IRelationPredicateBucket GetRelationInfoDocumentStatus() { return CreateRelationInfoForNavigator("DocumentStatus"); }
+
+		/// <summary>Creates a new PrefetchPathElement2 object which contains all the information to prefetch the related entities of type 'DocumentStatus' for this entity.</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPathElement2 PrefetchPathDocumentStatus { get { return _staticMetaData.GetPrefetchPathElement("DocumentStatus", CommonEntityBase.CreateEntityCollection<DocumentStatusEntity>()); } }
+
+		/// <summary>Gets the EntityCollection with the related entities of type 'DocumentStatusEntity' which are related to this entity via a relation of type '1:n'.</summary>
+		[SD.LLBLGen.Pro.ORMSupportClasses.TypeContainedAttribute(typeof(DocumentStatusEntity))]
+		public virtual ElviZa.DAL.HelperClasses.EntityCollection<DocumentStatusEntity> DocumentStatus
+		{
+			get { return GetOrCreateEntityCollection<DocumentStatusEntity, ElviZa.DAL.FactoryClasses.DocumentStatusEntityFactory>("Document", true, false, ref _documentStatus); }
 		}
 	}
 }

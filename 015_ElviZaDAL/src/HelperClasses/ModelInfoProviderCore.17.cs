@@ -169,5 +169,17 @@ namespace ElviZa.DAL.HelperClasses
 			this.AddElementFieldInfo("SynchronizersSyncDataEntity", "Data", typeof(System.String), false, false, false, true, (int)SynchronizersSyncDataFieldIndex.Data, 2147483647, 0, 0);
 		}
 
+		/// <summary>Inits DocumentStatusEntity's info objects</summary>
+		private void InitDocumentStatusEntityInfo()
+		{
+			this.AddFieldIndexEnumForElementName(typeof(DocumentStatusFieldIndex), "DocumentStatusEntity");
+			this.AddElementFieldInfo("DocumentStatusEntity", "ID", typeof(System.Int32), true, false, false, false, (int)DocumentStatusFieldIndex.ID, 0, 0, 0);
+			this.AddElementFieldInfo("DocumentStatusEntity", "DocumentDBID", typeof(System.Int32), false, false, false, true, (int)DocumentStatusFieldIndex.DocumentDBID, 0, 0, 0);
+			this.AddElementFieldInfo("DocumentStatusEntity", "DocumentStatusTypeID", typeof(System.Int32), false, false, false, true, (int)DocumentStatusFieldIndex.DocumentStatusTypeID, 0, 0, 0);
+			this.AddElementFieldInfo("DocumentStatusEntity", "RefCode", typeof(System.String), false, false, false, true, (int)DocumentStatusFieldIndex.RefCode, 150, 0, 0);
+			this.AddElementFieldInfo("DocumentStatusEntity", "DocStatTxtField2", typeof(System.Byte[]), false, false, false, true, (int)DocumentStatusFieldIndex.DocStatTxtField2, 2147483647, 0, 0);
+			this.AddElementFieldInfo("DocumentStatusEntity", "DocStatDateField2", typeof(System.DateTime), false, false, false, true, (int)DocumentStatusFieldIndex.DocStatDateField2, 0, 0, 0);
+		}
+
 	}
 }

@@ -229,5 +229,11 @@ namespace ElviZa.DAL.RelationClasses
 		{
 			get { return ElviZa.DAL.HelperClasses.ModelInfoProviderSingleton.GetInstance().CreateRelation<SD.LLBLGen.Pro.ORMSupportClasses.EntityField2>(SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne, "DbUser", false, new[] { ElviZa.DAL.HelperClasses.DbuserFields.ID, ElviZa.DAL.HelperClasses.DocumentFields.DbUserID }); }
 		}
+
+		/// <summary>Returns a new IEntityRelation object, between DocumentEntity and DocumentStatusEntity over the 1:n relation they have, using the relation between the fields: Document.ApAppId - DocumentStatus.DocumentDBID</summary>
+		public virtual SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation DocumentStatusEntityUsingDocumentDBID
+		{
+			get { return ElviZa.DAL.HelperClasses.ModelInfoProviderSingleton.GetInstance().CreateRelation<SD.LLBLGen.Pro.ORMSupportClasses.EntityField2>(SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany, "DocumentStatus", true, new[] { ElviZa.DAL.HelperClasses.DocumentFields.ApAppId, ElviZa.DAL.HelperClasses.DocumentStatusFields.DocumentDBID }); }
+		}
 }
 }
