@@ -32,14 +32,14 @@ namespace ElviZa.BLL
 	public static partial class BL_NumberRanges
 	{
 		/// <summary>
-		/// Stores the range in place of its stored one (IndexOf), or adds it; a range without a Uid gets one.
+		/// Stores the range in place of the stored one with its Uid, or adds it.
 		/// </summary>
 		public static void SaveNumberRangeSetting(NumberRangeSetting x_Setting)
 		{
 			List<NumberRangeSetting> l_Settings = ElviZa.Web.GlobalApp.SessionManager.NumberRangeMgr.LoadNumberRanges();
-			int l_Index = IndexOf(l_Settings, x_Setting);
-			if (x_Setting.Uid == Guid.Empty)
-				x_Setting.Uid = Guid.NewGuid();
+			int l_Index = l_Settings.FindIndex(s => s.Uid == x_Setting.Uid);
+			// Freezes the Uid (made from type, user and country while none is set), so later edits keep it.
+			x_Setting.Uid = x_Setting.Uid;
 			if (l_Index >= 0)
 				l_Settings[l_Index] = x_Setting;
 			else
@@ -55,22 +55,9 @@ namespace ElviZa.BLL
 		{
 			NumberRangeManager l_Mgr = ElviZa.Web.GlobalApp.SessionManager.NumberRangeMgr;
 			List<NumberRangeSetting> l_Settings = l_Mgr.LoadNumberRanges();
-			int l_Index = IndexOf(l_Settings, x_Setting);
-			if (l_Index >= 0)
-				l_Settings.RemoveAt(l_Index);
+			l_Settings.RemoveAll(s => s.Uid == x_Setting.Uid);
 			Store(l_Settings);
 			l_Mgr.DeleteLastSerialNumber(new List<NumberRangeSetting> { x_Setting });
-		}
-
-		/// <summary>
-		/// The stored range with the setting's Uid; for one without a Uid (the older settings' ranges) the one
-		/// of its type, user and country, the identity NumberRangeManager keeps the last number by.
-		/// </summary>
-		private static int IndexOf(List<NumberRangeSetting> x_Settings, NumberRangeSetting x_Setting)
-		{
-			if (x_Setting.Uid != Guid.Empty)
-				return x_Settings.FindIndex(s => s.Uid == x_Setting.Uid);
-			return x_Settings.FindIndex(s => s.Type == x_Setting.Type && s.DBUserID == x_Setting.DBUserID && s.Country == x_Setting.Country);
 		}
 
 		private static void Store(List<NumberRangeSetting> x_Settings)
