@@ -1024,7 +1024,8 @@ namespace Infragistics.Win.UltraWinGrid
 				var band = DisplayLayout.Bands[0];
 				if (List != null) BindBands(band);
 				ReloadRows(false);
-				InitializeLayout?.Invoke(this, new InitializeLayoutEventArgs(DisplayLayout));
+				// Raised when the grid is bound to a data source, not when it is cleared.
+				if (List != null) InitializeLayout?.Invoke(this, new InitializeLayoutEventArgs(DisplayLayout));
 				BuildViewColumns();
 				View.DataSource = List;
 				ApplyLayout();
