@@ -83,6 +83,26 @@ namespace ElviZa.Config.Data
     public bool Disabled { get; set; }
 
     /// <summary>
+    /// The text after the number, as the number range list names it: the Postfix (stored once, as Postfix).
+    /// </summary>
+    [XmlIgnore]
+    public string Suffix
+    {
+      get { return Postfix; }
+      set { Postfix = value; }
+    }
+
+    /// <summary>
+    /// The first number the range hands out (locked in the list once documents used the range).
+    /// </summary>
+    public int FirstNumber { get; set; }
+
+    /// <summary>
+    /// The highest number the range may hand out; null: no limit.
+    /// </summary>
+    public int? MaximumNumber { get; set; }
+
+    /// <summary>
     /// This copies settings into this instance rather than replacing the reference, so anyone
     /// already holding this object sees the new values.
     /// </summary>
@@ -103,6 +123,8 @@ namespace ElviZa.Config.Data
       Width = x_NumberRange.Width;
       UseYearMonth = x_NumberRange.UseYearMonth;
       Disabled = x_NumberRange.Disabled;
+      FirstNumber = x_NumberRange.FirstNumber;
+      MaximumNumber = x_NumberRange.MaximumNumber;
     }
 
     /// <summary>
