@@ -55,6 +55,18 @@ namespace ElviZa.Helpers.Connectors.DhlRest
         }
 
         /// <summary>
+        /// The seller's own company data (name and address) of the shipment's user database: its
+        /// CompanyInfo row, the one with UseDefault first; null when it has none.
+        /// </summary>
+        private static ElviZa.DAL.EntityClasses.CompanyInfoEntity GetMainProfile(Shipment x_Shipment)
+        {
+            var infos = new ElviZa.DAL.HelperClasses.EntityCollection<ElviZa.DAL.EntityClasses.CompanyInfoEntity>(new ElviZa.DAL.FactoryClasses.CompanyInfoEntityFactory());
+            using (var adapter = new ElviZa.DAL.DatabaseSpecific.DataAccessAdapter())
+                adapter.FetchEntityCollection(infos, new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket(ElviZa.DAL.HelperClasses.CompanyInfoFields.DbUserDBID == x_Shipment.DbUserID));
+            return infos.OrderByDescending(l_Info => l_Info.UseDefault).ThenBy(l_Info => l_Info.ID).FirstOrDefault();
+        }
+
+        /// <summary>
         /// The house number of the address's first street line ("" when it holds none).
         /// </summary>
         private static string StreetNo(ElviZa.DAL.EntityClasses.AddressEntity x_Address)
@@ -170,9 +182,10 @@ namespace ElviZa.Helpers.Connectors.DhlRest
             JObject contactAddressReturneeObj = new JObject();
             JObject returneeparsedAddressObj = new JObject();
 
-            // The seller's return address always comes from the first entry of the main profile's
-            // address list. An empty list throws here.
-            String street = Settings.GetInstance().MainProfile.MainProfileSettings.AddressList[0].Street;
+            // The seller's return address always comes from the company data of the shipment's user
+            // database (its default row first). A user database without company data throws here.
+            ElviZa.DAL.EntityClasses.CompanyInfoEntity mainProfile = GetMainProfile(x_Shipment);
+            String street = mainProfile.Street1;
             // The last space-separated token is taken as the house number and the rest as the
             // street name. For example, "Main Street 12" gives name "Main Street" and number "12".
             // A street with no space gives an empty name and the whole text as the number.
@@ -182,11 +195,11 @@ namespace ElviZa.Helpers.Connectors.DhlRest
 
             returneeparsedAddressObj["streetName"] = recieverstreetname;
             returneeparsedAddressObj["streetNumber"] = recieverstreets;
-            returneeparsedAddressObj["zip"] = Settings.GetInstance().MainProfile.MainProfileSettings.AddressList[0].PostalCode;
-            returneeparsedAddressObj["city"] = Settings.GetInstance().MainProfile.MainProfileSettings.AddressList[0].CityName;
+            returneeparsedAddressObj["zip"] = mainProfile.PostalCode;
+            returneeparsedAddressObj["city"] = mainProfile.CityName;
             // The returnee country is fixed to Germany no matter what the stored address says.
             returneeparsedAddressObj["country"] = "DE";
-            contactAddressReturneeObj["name1"] = Settings.GetInstance().MainProfile.MainProfileSettings.FirstName + " " + Settings.GetInstance().MainProfile.MainProfileSettings.LastName; ;
+            contactAddressReturneeObj["name1"] = mainProfile.Name; ;
             contactAddressReturneeObj["parsedAddress"] = returneeparsedAddressObj;
             contactAddressReturneeObj["type"] = "businessType";
 
@@ -221,7 +234,7 @@ namespace ElviZa.Helpers.Connectors.DhlRest
                 shipmentObj["value"] = x_Weight;
                 shipmentObj["itemsQuantity"] = -1;
                 product["billingNumber"] = "33333333330101";
-                product["serviceName"] = returngoShipment.TypeShipment;
+                product["serviceName"] = returngoShipment.ConnectorSetting.GetSettingValueString("DHLProductType", "");
             }
 
             // Product in standard types are generated automatically and are depends on shipment request
