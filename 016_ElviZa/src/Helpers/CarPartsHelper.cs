@@ -1,7 +1,6 @@
 using ElviZa.BLL.Wrapper;
 using ElviZa.Config.Data.Item;
 using ElviZa.DAL.EntityClasses;
-using ElviZa.Forms.NonMDI.Item;
 
 namespace ElviZa.Helpers
 {
@@ -29,14 +28,20 @@ namespace ElviZa.Helpers
             return (x_Data.CompatibleKTypNumbers?.Count ?? 0) + (x_Data.CompatibelEPIDs?.Count ?? 0);
         }
 
+        /// <summary>
+        /// Opens the fitment dialog, Forms/NonMDI/Item/FCarPartsManualFitment (job 5:
+        /// `FCarPartsManualFitment.ShowForm(AppEngine.GetMainForm(), x_Item, null)`), which is off the build (written on
+        /// another vehicle model); until it comes in the call fails rather than pass silently. CarPartsSelector calls it only
+        /// behind the full-licence check, which stays closed.
+        /// </summary>
         public static void EditCompatibleVehicles(ItemsEntity x_Item)
         {
-            FCarPartsManualFitment.ShowForm(AppEngine.GetMainForm(), x_Item, null);
+            throw new System.NotSupportedException("FCarPartsManualFitment (job 5) is off the build");
         }
 
         public static void EditCompatibleVehicles(StockItemEntity x_StockItem)
         {
-            FCarPartsManualFitment.ShowForm(AppEngine.GetMainForm(), x_StockItem, null);
+            throw new System.NotSupportedException("FCarPartsManualFitment (job 5) is off the build");
         }
     }
 }
