@@ -367,17 +367,24 @@ namespace ElviZa.Controls.Items.ItemVariations
 			return true;
 		}
 
+		/// <summary>
+		/// Whether the details panel (the selected variation's images and product ID) shows beside
+		/// the grid.
+		/// </summary>
 		public bool ShowDetailsPanel
 		{
 			get
 			{
-				return false;
+				return _ShowDetailsPanel;
 			}
 			set
 			{
-				
+				_ShowDetailsPanel = value;
+				pnlDetails.Visible = value;
+				ultraSplitter1.Visible = value;
 			}
 		}
+		private bool _ShowDetailsPanel;
 
 		protected override void Dispose(bool disposing)
 		{
