@@ -119,7 +119,7 @@ namespace ElviZa.Forms.NonMDI.Item
             // Assigning any other type of source would make those casts throw.
             ug.DataSource = new BindingList<MasterVehicleEntity>();
             ug.DisplayLayout.Override.AllowRowFiltering = DefaultableBoolean.True;
-            lnkEditNote.Text = LocaleHelper.GetCaption("FCarPartsManualFitment", lnkEditNote.Name, "Edit");
+            lnkEditNote.Text = ElviZa.Controls.Translator.GetText("FCarPartsManualFitment." + lnkEditNote.Name) ?? "Edit";
         }
 
         #endregion
@@ -318,9 +318,9 @@ namespace ElviZa.Forms.NonMDI.Item
                 // Dots are removed from the MVL name to form the resource key. For example, a
                 // mapping "MVL2.0" gives the key suffix "MVL20".
                 var key = "ArcGpfCatalogs.CarParts.Vehicle" + liste[liste.Count - 1].Replace(".", "");
-                if (ConfigManager.Locale.Resource(key) != null)
+                if (ElviZa.Controls.Translator.GetText(key) != null)
                 {
-                    KeyColumnNames = ConfigManager.Locale.Resource(key).ToString();
+                    KeyColumnNames = ElviZa.Controls.Translator.GetText(key).ToString();
                 }
             }
             // This second lookup runs after the first one, so when both find a resource the MVL30
@@ -329,13 +329,13 @@ namespace ElviZa.Forms.NonMDI.Item
             if (liste.Count > 0)
             {
                 var key = "Fds.GpfCatalogs.CarParts.Vehicle" + liste[liste.Count - 1].Replace(".", "");
-                if (ConfigManager.Locale.Resource(key) != null)
+                if (ElviZa.Controls.Translator.GetText(key) != null)
                 {
-                    KeyColumnNames = ConfigManager.Locale.Resource(key).ToString();
+                    KeyColumnNames = ElviZa.Controls.Translator.GetText(key).ToString();
                 }
             }
 
-            lnkImportMvl.Text = LocaleHelper.GetCaption("ImportModelnameList", "Import carpart compatibility list");
+            lnkImportMvl.Text = ElviZa.Controls.Translator.GetText("ImportModelnameList") ?? "Import carpart compatibility list";
 
             // liste now holds only the MVL30 entries, so this age check runs only when none are
             // configured.
@@ -391,7 +391,7 @@ namespace ElviZa.Forms.NonMDI.Item
                 _ListCombos[i].Tag = keyColumnNames[i];
                 _ListCombos[i].Items.Clear();
                 var sColumnKey = keyColumnNames[i];
-                string caption = ConfigManager.Locale.Resource("AuctionStudio.DAL.EntityClasses.MasterVehicleEntity." + sColumnKey + ".Name", sColumnKey);
+                string caption = ElviZa.Controls.Translator.GetText("AuctionStudio.DAL.EntityClasses.MasterVehicleEntity." + sColumnKey + ".Name") ?? sColumnKey;
                 // Finds the label by its name, so the designer names lbl0..lbl6 must match the
                 // index used here.
                 var label = Controls.Find("lbl" + i.ToString(), true).FirstOrDefault();
@@ -503,7 +503,7 @@ namespace ElviZa.Forms.NonMDI.Item
         private void lnkEditNote_LinkClicked(object sender, Infragistics.Win.FormattedLinkLabel.LinkClickedEventArgs e)
         {
             _Notes = _SelectedVehiclesData.Notes;
-            FNoteEditDialog.ShowForm(this, this.Text, _Notes);
+            Utils.Forms.FTextEditor.ShowForm(this, _Notes, this.Text);
 
             if (this.DialogResult == DialogResult.OK)
             {
@@ -835,10 +835,10 @@ namespace ElviZa.Forms.NonMDI.Item
             var collection = new EntityCollection<MasterVehicleEntity>();
             using (var adapter = new DAL.DatabaseSpecific.DataAccessAdapter()) adapter.FetchEntityCollection(collection, x_Filter);
             if ((collection.Count == 25) && (x_Filter.PredicateExpression.Count > 0))
-                ConfirmationBox.Show(this,
-                                     LocaleHelper.GetCaption("FCarPartsManualFitment.MaxRecords",
-                                                             "More than 25 data sets were found are refresh the car import list? More precise filtering may be necessary."),
-                                     MessageBoxButtons.OK);
+                MessageBox.Show(this,
+                                     ElviZa.Controls.Translator.GetText("FCarPartsManualFitment.MaxRecords") ??
+                                                             "More than 25 data sets were found are refresh the car import list? More precise filtering may be necessary.",
+                                     this.Text, MessageBoxButtons.OK);
             return collection;
         }
 
