@@ -101,22 +101,42 @@ namespace ElviZa.Controls.Items.ItemVariations
 			if (_Table == null || x_ItemVariations == null)
 				return;
 
-			List<ItemVariationInstance> instances = new List<ItemVariationInstance>();
-			foreach (DataRow row in _Table.Rows)
+			_SavingTable = true;
+			try
 			{
-				if (row.RowState == DataRowState.Deleted)
-					continue;
+				List<ItemVariationInstance> instances = new List<ItemVariationInstance>();
+				foreach (DataRow row in _Table.Rows)
+				{
+					if (row.RowState == DataRowState.Deleted)
+						continue;
 
-				ItemVariationInstance instance = row[Cols.Instance] as ItemVariationInstance ?? new ItemVariationInstance();
-				instance.IsActive = row[Cols.Aktiv] as bool? ?? true;
-				instance.Quantity = row[Cols.Menge] as int? ?? 0;
-				instance.Values = _ListVariationInputColumnNames
-					.Select(name => new ItemVariationInstanceValue { Key = name, Value = row[name] as string ?? "" })
-					.ToList();
-				row[Cols.Instance] = instance;
-				instances.Add(instance);
+					ItemVariationInstance instance = row[Cols.Instance] as ItemVariationInstance ?? new ItemVariationInstance();
+					instance.IsActive = row[Cols.Aktiv] as bool? ?? true;
+					instance.Quantity = row[Cols.Menge] as int? ?? 0;
+					instance.Values = _ListVariationInputColumnNames
+						.Select(name => new ItemVariationInstanceValue { Key = name, Value = row[name] as string ?? "" })
+						.ToList();
+					row[Cols.Instance] = instance;
+					instances.Add(instance);
+				}
+				x_ItemVariations.VariationInstances = instances;
 			}
-			x_ItemVariations.VariationInstances = instances;
+			finally
+			{
+				_SavingTable = false;
+			}
+		}
+
+		private bool _SavingTable;
+
+		/// <summary>
+		/// Every committed change of the grid goes into the variation instances at once, so the
+		/// variations the dialog shares always hold what the grid shows.
+		/// </summary>
+		private void Table_Changed(object sender, DataRowChangeEventArgs e)
+		{
+			if (!_SavingTable)
+				SaveTo(_ItemVariations);
 		}
 
 		/// <summary>
@@ -166,6 +186,8 @@ namespace ElviZa.Controls.Items.ItemVariations
 				}
 			}
 
+			_Table.RowChanged += Table_Changed;
+			_Table.RowDeleted += Table_Changed;
 			ug.DataSource = _Table;
 		}
 
@@ -266,21 +288,13 @@ namespace ElviZa.Controls.Items.ItemVariations
 
 		/// <summary>
 		/// The variations the list works on; the specs panel of the same dialog shares the instance.
-		/// Setting it first writes the grid into the variations shown so far, then shows the new ones.
+		/// Setting it shows them in the grid (again: the same variations set anew show their current specs).
 		/// </summary>
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public DAL.TypeClasses.ItemVariations ItemVariations
 		{
-			get
-			{
-				SaveTo(_ItemVariations);
-				return _ItemVariations;
-			}
-			set
-			{
-				SaveTo(_ItemVariations);
-				Init(_Item, value, _ReadOnly);
-			}
+			get { return _ItemVariations; }
+			set { Init(_Item, value, _ReadOnly); }
 		}
 
 		/// <summary>
@@ -302,7 +316,6 @@ namespace ElviZa.Controls.Items.ItemVariations
 		{
 			get
 			{
-				SaveTo(_ItemVariations);
 				List<string> keys = new List<string>();
 				if (_ItemVariations == null || _ItemVariations.VariationInstances == null)
 					return keys;
@@ -332,7 +345,6 @@ namespace ElviZa.Controls.Items.ItemVariations
 		public bool ValidateSpecs()
 		{
 			LastError = null;
-			SaveTo(_ItemVariations);
 			if (_ItemVariations == null || _ItemVariations.VariationInstances == null)
 				return true;
 
