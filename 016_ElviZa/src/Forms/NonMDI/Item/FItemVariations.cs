@@ -366,7 +366,7 @@ namespace ElviZa.Forms.NonMDI.Item
                     {
                         ItemVariationSpec lVariationSpecGet = null;
 
-                        var loVariationEntity = new ItemWrapper(this._Item).GetItemVariationSpec();
+                        var loVariationEntity = new ItemWrapper(this._Item).GetItemVariationSpec() ?? new ItemVariations { VariationSpecs = new List<ItemVariationSpec>() };
 
                         IEnumerable<ItemVariationSpec> lSpecs;
                         if (this._ReadOnly)
