@@ -345,9 +345,9 @@ namespace ElviZa.DeutschePostProdWSWebservice {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:www-deutschepost-de:Product/ProductInformation/1.1/common")]
     public partial class getProductListResponse1 {
         
-        private string ProductListField;
+        private ElviZa.Helpers.Connectors.ShippingConnectorInternetmarke.InternetMarkeProductInfo[] ProductListField;
         
-        public string ProductList {
+        public ElviZa.Helpers.Connectors.ShippingConnectorInternetmarke.InternetMarkeProductInfo[] ProductList {
             get {
                 return this.ProductListField;
             }

@@ -1,0 +1,82 @@
+using System;
+using System.Collections;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using ElviZa.DAL;
+using ElviZa.DAL.DatabaseSpecific;
+using ElviZa.DAL.EntityClasses;
+using ElviZa.DAL.FactoryClasses;
+using ElviZa.DAL.HelperClasses;
+using ElviZa.Tests.BLL;
+using ElviZa.Tests.DAL;
+using SD.LLBLGen.Pro.ORMSupportClasses;
+using Xunit;
+
+namespace ElviZa.Tests.Shipping
+{
+    /// <summary>
+    /// Jobs 11-16 (shipping labels), the shared core (016 Helpers/Connectors, in the program assembly, loaded by path):
+    /// the factory makes the connector of the setting's type, and that connector ships the unshipped, ready shipping
+    /// note of a paid, approved order read from the database, once.
+    /// </summary>
+    [Collection(BllTestDatabase.Collection)]
+    public class ShippingCoreTests : IClassFixture<FirebirdDatabase>
+    {
+        private readonly FirebirdDatabase _db;
+        public ShippingCoreTests(FirebirdDatabase db) { _db = db; }
+
+        private static Assembly LoadProgram()
+        {
+            string dll = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ElviZa.dll");
+            return Assembly.LoadFrom(File.Exists(dll) ? dll : Path.ChangeExtension(dll, ".exe"));
+        }
+
+        [Fact]
+        public void TheConnectorOfTheSettingsTypeShipsTheReadyNoteOfAPaidApprovedOrder()
+        {
+            BllTestDatabase.Use(_db);
+            Assembly program = LoadProgram();
+            Type settingType = program.GetType("ElviZa.Helpers.Connectors.ShippingConnectorSetting");
+            object setting = Activator.CreateInstance(settingType);
+            settingType.GetProperty("Type").SetValue(setting, Enum.Parse(program.GetType("ElviZa.Helpers.Connectors.ShippingConnectorType"), "DPD"));
+            object connector = program.GetType("ElviZa.Helpers.Connectors.ShippingConnectorFactory").GetMethod("Create").Invoke(null, new[] { setting });
+            Assert.Equal("ElviZa.Helpers.Connectors.ShippingConnectorDPD", connector.GetType().FullName);
+
+            int orderID, noteID;
+            using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+            {
+                var order = new ApOrdersEntity { OrderNr = "S-1", OrderSourceText = "Shop", PaymentMethod = "PayPal", Approved = true, AppPaid = true, BuyerDbID = 1, DbUserID = 1, EnvID = 1 };
+                adapter.SaveEntity(order, true);
+                var note = new ApOrdersEntity { OrderNr = "S-1-1", OrderSourceText = "Shop", Email = "buyer@example.org", IsReadyForShipping = true, ShippingAddressID = 3, BuyerDbID = 1, DbUserID = 1, EnvID = 1 };
+                adapter.SaveEntity(note, true);
+                adapter.SaveEntity(new ApOrderRelationEntity { OrderDBID = note.ApAppId, ParentOrderDBID = order.ApAppId, RelationType = (int)ElviZa.Config.DocumentsRelationType.ShippingNote });
+                orderID = order.ApAppId;
+                noteID = note.ApAppId;
+            }
+
+            IList shipments = GetShipmentsToSend(connector, orderID);
+            object shipment = Assert.Single(shipments.Cast<object>());
+            var documents = (IList)shipment.GetType().GetProperty("Documents").GetValue(shipment);
+            Assert.Equal(noteID, Assert.IsAssignableFrom<DocumentEntity>(Assert.Single(documents.Cast<object>())).ApAppId);
+
+            using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+                adapter.UpdateEntitiesDirectly(new ApOrdersEntity { AppShipped = true }, new RelationPredicateBucket(DocumentFields.ApAppId == noteID));
+            Assert.Empty(GetShipmentsToSend(connector, orderID));
+        }
+
+        /// <summary>
+        /// The order with its shipping-note relations (each relation's order is the fetched order itself) and their notes.
+        /// </summary>
+        private static IList GetShipmentsToSend(object x_Connector, int x_OrderID)
+        {
+            var documents = new EntityCollection<DocumentEntity>(new DocumentEntityFactory());
+            var path = new PrefetchPath2(EntityType.DocumentEntity);
+            IPrefetchPathElement2 relations = path.Add(DocumentEntity.PrefetchPathApOrderParentRelation);
+            relations.SubPath.Add(ApOrderRelationEntity.PrefetchPathDocument);
+            using (var adapter = new DataAccessAdapter())
+                adapter.FetchEntityCollection(documents, new RelationPredicateBucket(DocumentFields.ApAppId == x_OrderID), path);
+            return (IList)x_Connector.GetType().GetMethod("GetShipmentsToSend").Invoke(x_Connector, new object[] { documents });
+        }
+    }
+}
