@@ -111,6 +111,7 @@ namespace ElviZa.Helpers.Connectors
             // later, so it has to be set before any of them is called.
             this.Order = x_Order;
             this.Documents = new List<DocumentEntity> { x_Order };
+            this.SetDocumentData(x_Order);
 
             //look for resolved email address
             this.ResolvedEmailAddress = x_ResolvedEmailAddress;

@@ -40,6 +40,9 @@ namespace ElviZa.Helpers.Connectors
             this.ShippingNote = x_ShippingNote;
             this.Parcel = x_Parcel;
             this.Documents = new List<DocumentEntity> { x_ShippingNote };
+            this.SetDocumentData(x_ShippingNote);
+            this.Weight = x_Parcel.Weight;
+            this.BulkFreightCode = x_Parcel.BulkFreightCode;
 
             //look for resolved email address
             this.ResolvedEmailAddress = x_ResolvedEmailAddress;

@@ -157,6 +157,27 @@ namespace ElviZa.Helpers.Connectors
         public abstract void MarkAsShipped(DateTime x_AppShippingDate);
 
         /// <summary>
+        /// Takes the shipment's receiver, identifiers, amounts and lines from its document.
+        /// </summary>
+        protected void SetDocumentData(DocumentEntity x_Document)
+        {
+            this.DbUserID = x_Document.DbUserID;
+            this.DocumentID = x_Document.ApAppId;
+            this.DocumentNr = x_Document.OrderNr;
+            this.InvoiceNr = x_Document.InvoiceNr;
+            this.CustomerNr = x_Document.ExternalCustomerNr;
+            this.ExternalRefCode = x_Document.ExternalRefCode;
+            this.Email = x_Document.Email;
+            this.ShippingAddress = x_Document.ShippingAddress;
+            this.Weight = (decimal)x_Document.Weight;
+            this.TotalAmount = x_Document.TotalCost;
+            this.CurrencyCode = x_Document.CurrencyCode;
+            this.UseCOD = x_Document.COD_Amount > 0;
+            this.OrderType = x_Document.OrderType;
+            this.Items = x_Document.Transactions.Select(l_Trans => new ShipmentItem(l_Trans)).ToList();
+        }
+
+        /// <summary>
         /// Saves what a label run wrote into the shipment's documents (and what hangs on them, e.g. the note's parcels).
         /// </summary>
         public void AddToView()

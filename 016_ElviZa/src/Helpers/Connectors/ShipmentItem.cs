@@ -10,11 +10,17 @@ namespace ElviZa.Helpers.Connectors
         }
 
         /// <summary>
-        /// The transaction argument is not read, so every field starts at its default until
-        /// assigned.
+        /// A line of the shipment as the order line holds it.
         /// </summary>
         public ShipmentItem(TransactionsEntity x_Trans)
         {
+            this.Sku = x_Trans.Sku;
+            this.Quantity = x_Trans.QuantityPurchased;
+            this.Title = x_Trans.ItemTitle;
+            this.CustomsTariffNr = x_Trans.CustomsTariffNr;
+            this.TransactionID = x_Trans.TransactionID;
+            this.ItemID = x_Trans.ItemID;
+            this.UnitValue = x_Trans.TransactionPrice;
         }
 
         public string Sku { get; set; }
