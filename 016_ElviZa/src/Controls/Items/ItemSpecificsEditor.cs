@@ -285,7 +285,8 @@ namespace ElviZa.Controls.Items
                 return;
             }
 
-            UpdateOrCreateItemSpecificEditor(x_Spec.VariationName, GetValueNames(x_Spec), null, null, true);
+            List<string> values = GetValueNames(x_Spec);
+            UpdateOrCreateItemSpecificEditor(x_Spec.VariationName, values, null, GetVariationRules(values), true);
             AutoOrderControls();
         }
 
@@ -304,8 +305,20 @@ namespace ElviZa.Controls.Items
             if (x_CategorySpec == null)
                 return;
 
-            UpdateOrCreateItemSpecificEditor(x_CategorySpec.VariationName, GetValueNames(x_SelectedValues), GetValueNames(x_CategorySpec), x_ValidationRules, true);
+            List<string> values = GetValueNames(x_SelectedValues);
+            UpdateOrCreateItemSpecificEditor(x_CategorySpec.VariationName, values, GetValueNames(x_CategorySpec), x_ValidationRules ?? GetVariationRules(values), true);
             AutoOrderControls();
+        }
+
+        /// <summary>
+        /// Rules for a variation spec shown without rules of its own: one value (or none) is picked
+        /// from a list, several are shown as a multi-value list (no rules needed).
+        /// </summary>
+        private static RecommendationValidationRulesType GetVariationRules(List<string> x_Values)
+        {
+            if (x_Values != null && x_Values.Count > 1)
+                return null;
+            return new RecommendationValidationRulesType { VariationSpecifics = "Enabled" };
         }
 
         private static List<string> GetValueNames(ItemVariationSpec x_Spec)
