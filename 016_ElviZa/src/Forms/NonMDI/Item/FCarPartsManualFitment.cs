@@ -265,7 +265,7 @@ namespace ElviZa.Forms.NonMDI.Item
             _CompatibleVehicles = new BindingList<MasterVehicleEntity>();
 
             //Find compatibility for all cars based on kType
-            var kTypes = _SelectedVehiclesData.Cars.Select(o => ((long)o.Ktype)).ToList();
+            var kTypes = _SelectedVehiclesData.CompatibleKTypNumbers.Select(o => ((long)o)).ToList();
             var vehicles = LoadCarsMasterVehicles(kTypes);
 
             foreach (var mv in vehicles)
@@ -275,7 +275,7 @@ namespace ElviZa.Forms.NonMDI.Item
             }
 
             //Find compatibility for all motorcycles based on EPID
-            var epids = _SelectedVehiclesData.MotorCycles.Select(o => o.ID).ToList();
+            var epids = _SelectedVehiclesData.CompatibelEPIDs.Select(o => o).ToList();
             vehicles = LoadMotocycleMasterVehicles(epids);
             foreach (var mv in vehicles)
             {
