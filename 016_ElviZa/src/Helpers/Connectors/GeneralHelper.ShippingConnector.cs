@@ -26,8 +26,8 @@ namespace ElviZa.Helpers
         public static class DAL
         {
             /// <summary>
-            /// The documents with the given DBIDs with their shipping structure (ShippingNote relations, the notes and
-            /// their parcels); null when none of them stands.
+            /// The documents with the given DBIDs with their shipping structure (ShippingNote relations, the notes with
+            /// their parcels, a note's order); null when none of them stands.
             /// </summary>
             internal static CSFDocumentEntity Get_RollupDocumentWithShippingStructure(int[] x_DocumentDBIDs)
             {
@@ -40,6 +40,8 @@ namespace ElviZa.Helpers
                 prefetch.Add(global::ElviZa.DAL.EntityClasses.DocumentEntity.PrefetchPathApOrderParentRelation)
                     .SubPath.Add(global::ElviZa.DAL.EntityClasses.ApOrderRelationEntity.PrefetchPathDocument)
                     .SubPath.Add(global::ElviZa.DAL.EntityClasses.DocumentEntity.PrefetchPathParcels);
+                prefetch.Add(global::ElviZa.DAL.EntityClasses.DocumentEntity.PrefetchPathApOrderRelation)
+                    .SubPath.Add(global::ElviZa.DAL.EntityClasses.ApOrderRelationEntity.PrefetchPathDocumentParent);
                 using (global::ElviZa.DAL.DatabaseSpecific.DataAccessAdapter adapter = new global::ElviZa.DAL.DatabaseSpecific.DataAccessAdapter())
                 {
                     adapter.FetchEntityCollection(rollup.Documents, new global::SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket(global::ElviZa.DAL.HelperClasses.DocumentFields.ApAppId.In(x_DocumentDBIDs)), prefetch);

@@ -72,12 +72,12 @@ namespace ElviZa.Helpers.Connectors
     }
 
     /// <summary>
-    /// Documents fetched with their shipping structure (their ShippingNote relations, the notes and the notes' parcels)
-    /// for ShippingConnectorBase.GetExistingShipments; disposing drops the fetched graph.
+    /// Documents fetched with their shipping structure (their ShippingNote relations, the notes, the notes' parcels and
+    /// orders) for ShippingConnectorBase.SendShipments and GetExistingShipments; disposing drops the fetched graph.
     /// </summary>
     internal sealed class CSFDocumentEntity : IDisposable
     {
-        internal EntityCollection<DocumentEntity> Documents { get; } = new EntityCollection<DocumentEntity>(new DocumentEntityFactory());
+        internal EntityCollection Documents { get; } = new EntityCollection(new DocumentEntityFactory());
 
         public void Dispose()
         {

@@ -78,6 +78,12 @@ namespace ElviZa.Helpers.Connectors
             Utils.Sys.StatusPublisherHelper x_Sph
         )
             {
+            // The documents with their shipping-note relations, notes and orders; none of the IDs standing sends nothing.
+            using (CSFDocumentEntity documents = GeneralHelper.DAL.Get_RollupDocumentWithShippingStructure(x_IDs.ToArray()))
+            {
+                if (documents != null)
+                    this.SendShipments(documents.Documents, x_Options, x_CancelObj, x_Sph);
+            }
         }
         public string SendShipments(EntityCollection x_Documents, ShippingConnectorOptions x_Options, Utils.DataTypes.CancelableObject x_CancelObj, Utils.Sys.StatusPublisherHelper x_Sph)
         {
