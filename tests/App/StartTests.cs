@@ -1,0 +1,85 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using ElviZa.Config;
+using ElviZa.DAL.DatabaseSpecific;
+using ElviZa.DAL.EntityClasses;
+using ElviZa.Tests.BLL;
+using ElviZa.Tests.DAL;
+using FirebirdSql.Data.FirebirdClient;
+using Infragistics.Win.UltraWinTabControl;
+using Utils.DataManipulation;
+using Xunit;
+
+namespace ElviZa.Tests.App
+{
+	/// <summary>
+	/// The start (StartUp.Main's path): Global.ApplicationOnStart reads this computer's settings file, checks the
+	/// database, makes the session in the last (default) environment as its DbUser, and builds the main window,
+	/// which StartUp then runs.
+	/// </summary>
+	[Collection(BllTestDatabase.Collection)]
+	public class StartTests : IClassFixture<FirebirdDatabase>
+	{
+		private readonly FirebirdDatabase _db;
+		public StartTests(FirebirdDatabase db) { _db = db; }
+
+		[Fact]
+		public void TheStartMakesTheSessionInTheDefaultEnvironmentAndBuildsTheMainWindow()
+		{
+			int envId, userId;
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+			{
+				var env = new EnvironmentEntity { Name = "Shop", ApiServerUrl = "", EnvironmentType = 0, Production = false, IsDefaultEnvironment = true };
+				adapter.SaveEntity(env, true);
+				envId = env.ID;
+				var user = new DbuserEntity { EBayUser = "anna", ApiTokenBasevalue = "t1", EnvironmentID = envId };
+				adapter.SaveEntity(user, true);
+				userId = user.ID;
+			}
+
+			string home = Path.Combine(Path.GetTempPath(), "elviza-start-" + Guid.NewGuid().ToString("N"));
+			string oldConfig = Environment.GetEnvironmentVariable("XDG_CONFIG_HOME"), oldData = Environment.GetEnvironmentVariable("XDG_DATA_HOME");
+			Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Path.Combine(home, "config"));
+			Environment.SetEnvironmentVariable("XDG_DATA_HOME", Path.Combine(home, "data"));
+			try
+			{
+				var cs = new FbConnectionStringBuilder(_db.ConnectionString);
+				var settings = new GlobalSettings();
+				settings.DbSettings.DatabaseFile = cs.Database;
+				settings.DbSettings.DbServerAddress = "127.0.0.1";
+				settings.DbSettings.DbServerPort = 3050;
+				settings.DbSettings.DbServerUsername = cs.UserID;
+				settings.DbSettings.DbServerPassword = cs.Password;
+				string file = new Files().GlobalSettings;
+				Directory.CreateDirectory(Path.GetDirectoryName(file));
+				SerializeHelper.Save(file, settings);
+
+				string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ElviZa.exe");
+				Assembly program = Assembly.LoadFrom(File.Exists(exe) ? exe : Path.ChangeExtension(exe, ".dll"));
+				Type global = program.GetType("ElviZa.Global");
+				global.GetMethod("ApplicationOnStart").Invoke(null, new object[] { new string[0] });
+
+				var session = (ElviZa.BLL.Managers.EbaySessionManager)global.GetProperty("EbaySessionMgr").GetValue(null);
+				Assert.Equal(envId, session.EnvId);
+				Assert.Equal(userId, session.ActiveDBUserID);
+
+				var main = (Form)program.GetType("ElviZa.Forms.FMdiMain").GetMethod("GetInstance", new[] { typeof(bool) }).Invoke(null, new object[] { true });
+				Assert.NotNull(main);
+				Assert.True(main.IsMdiContainer);
+				var tabs = (UltraTabControl)main.Controls.Find("tabMainMenu", true).Single();
+				Assert.Equal("MainMenu", tabs.SelectedTab.Key);
+				main.Close();
+			}
+			finally
+			{
+				Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", oldConfig);
+				Environment.SetEnvironmentVariable("XDG_DATA_HOME", oldData);
+				try { Directory.Delete(home, true); } catch (IOException) { }
+				FbConnection.ClearAllPools();
+			}
+		}
+	}
+}
