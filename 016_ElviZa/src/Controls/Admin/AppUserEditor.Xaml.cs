@@ -131,10 +131,10 @@ namespace ElviZa.Controls.Admin
 			switch (i)
 			{
 				case 0:
-					AuctionStudioMessageBox.Show("No edit history exists for this specific dataset.", "No Edit History Found");
+					ElviZa.Forms.WPFBase.WpfMessageBox.Show(this, "No edit history exists for this specific dataset.", "No Edit History Found");
 					break;
 				case -1:
-					AuctionStudioMessageBox.Show("No edit history is available for this type of dataset.", "No Edit History Available");
+					ElviZa.Forms.WPFBase.WpfMessageBox.Show(this, "No edit history is available for this type of dataset.", "No Edit History Available");
 					break;
 				default:
 					break;

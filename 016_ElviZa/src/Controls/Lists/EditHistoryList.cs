@@ -140,6 +140,20 @@ namespace ElviZa.Controls.Lists
 
         #endregion
 
+        /// <summary>
+        /// Shows the edit history of x_Entity (an app user: his activity). Returns the number of entries shown, 0 when there
+        /// are none, -1 when the list keeps no history for the entity's type. Written from its caller (AppUserEditor).
+        /// </summary>
+        public int Load(SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 x_Entity)
+        {
+            ElviZa.DAL.EntityClasses.AppUsersEntity x_AppUser = x_Entity as ElviZa.DAL.EntityClasses.AppUsersEntity;
+            if (x_AppUser == null)
+                return -1;
+            InitAppUserActivityHistory(x_AppUser.ID, false);
+            DataTable x_Table = ug.DataSource as DataTable;
+            return x_Table == null ? 0 : x_Table.Rows.Count;
+        }
+
         DataTable LoadGridContentAsync()
         {
             return LoadGridContent();
@@ -162,15 +176,15 @@ namespace ElviZa.Controls.Lists
             {
                 case ViewMode.DocumentEditHistory:
                     x_Filter.Add(HistoryProvider.KEY_DOCUMENT_DBID, _DocumentDBID);
-                    x_HistoryTable = BLL.HistoryManager.Instance.GetDataTableForNotesView(x_Filter);
+                    x_HistoryTable = Global.EbaySessionMgr.HistoryMgr.GetDataTableForNotesView(x_Filter);
                     break;
                 case ViewMode.AppUserActivityHistory:
                     x_Filter.Add(HistoryProvider.KEY_APPUSER_DBID, _AppUserDBID);
-                    x_HistoryTable = BLL.HistoryManager.Instance.GetDataTableForAppUserActivityView(x_Filter);
+                    x_HistoryTable = Global.EbaySessionMgr.HistoryMgr.GetDataTableForAppUserActivityView(x_Filter);
                     break;
                 case ViewMode.AppUserSecurityHistory:
                     x_Filter.Add(HistoryProvider.KEY_APPUSER_DBID, _AppUserDBID);
-                    x_HistoryTable = BLL.HistoryManager.Instance.GetDataTableForAppUserSecurityView(x_Filter);
+                    x_HistoryTable = Global.EbaySessionMgr.HistoryMgr.GetDataTableForAppUserSecurityView(x_Filter);
                     break;
             }
             return x_HistoryTable;
@@ -186,14 +200,14 @@ namespace ElviZa.Controls.Lists
             switch (_Mode)
             {
                 case ViewMode.DocumentEditHistory:
-                    x_Filter.PredicateExpression.Add(DAL.FactoryClasses.HistoryFields.DocumentDBID == _DocumentDBID);
+                    x_Filter.PredicateExpression.Add(DAL.HelperClasses.HistoryFields.OrderDBID == _DocumentDBID);
                     break;
                 case ViewMode.AppUserActivityHistory:
-                    x_Filter.PredicateExpression.Add(DAL.FactoryClasses.HistoryFields.AppUserDBID == _AppUserDBID);
+                    x_Filter.PredicateExpression.Add(DAL.HelperClasses.HistoryFields.AppUserDBID == _AppUserDBID);
                     break;
                 case ViewMode.AppUserSecurityHistory:
-                    x_Filter.PredicateExpression.Add(DAL.FactoryClasses.HistoryFields.IsSecurityRelated == 1);
-                    x_Filter.PredicateExpression.AddWithAnd(DAL.FactoryClasses.HistoryFields.AppUserDBID == _AppUserDBID);
+                    x_Filter.PredicateExpression.Add(DAL.HelperClasses.HistoryFields.IsSecurityRelated == 1);
+                    x_Filter.PredicateExpression.AddWithAnd(DAL.HelperClasses.HistoryFields.AppUserDBID == _AppUserDBID);
                     break;
             }
         }
@@ -206,11 +220,11 @@ namespace ElviZa.Controls.Lists
         {
             int x_PageCount = 0;
 
-            SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket x_Filter = DAL.HistoryStore.Instance.GetDefaultView();
+            SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket x_Filter = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 
             this.AddViewModeFilter(x_Filter);
 
-            x_PageCount = DAL.HistoryStore.Instance.GetPageCount(x_Filter, _PageSize);
+            x_PageCount = (Global.EbaySessionMgr.DBConnector.Adapter.GetDbCount(new DAL.FactoryClasses.HistoryEntityFactory().CreateFields(), x_Filter) + _PageSize - 1) / _PageSize;
            
             return x_PageCount;
         }
@@ -219,11 +233,11 @@ namespace ElviZa.Controls.Lists
         {
             int x_PageCount = 0;
 
-            SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket x_Filter = DAL.HistoryStore.Instance.GetDefaultView();
+            SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket x_Filter = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 
             AddViewModeFilter(x_Filter);
 
-            x_PageCount = DAL.HistoryStore.Instance.GetPageCount(x_Filter, _PageSize);
+            x_PageCount = (Global.EbaySessionMgr.DBConnector.Adapter.GetDbCount(new DAL.FactoryClasses.HistoryEntityFactory().CreateFields(), x_Filter) + _PageSize - 1) / _PageSize;
      
 
             return x_PageCount;
@@ -489,7 +503,7 @@ namespace ElviZa.Controls.Lists
                 if (_Mode != ViewMode.AppUserSecurityHistory)
                 {
 
-                    ElviZa.DAL.HistoryEntity x_History = this.ug.ActiveRow.ListObject as DAL.HistoryEntity;
+                    ElviZa.DAL.EntityClasses.HistoryEntity x_History = this.ug.ActiveRow.ListObject as DAL.EntityClasses.HistoryEntity;
 
                     if (x_History != null)
                     {
@@ -553,9 +567,9 @@ namespace ElviZa.Controls.Lists
             switch (_Mode)
             {
                 case ViewMode.DocumentEditHistory:
-                    ElviZa.DAL.HistoryEntity x_History = row.ListObject as DAL.HistoryEntity;
+                    ElviZa.DAL.EntityClasses.HistoryEntity x_History = row.ListObject as DAL.EntityClasses.HistoryEntity;
                     if(x_History != null)
-                    { x_result = x_History.DescriptionFull; }
+                    { x_result = x_History.DescrLong; }
                    
                     break;
 
@@ -563,10 +577,10 @@ namespace ElviZa.Controls.Lists
                 // InitializeRow, so it is compared with translated strings, not enum names.
                 case ViewMode.AppUserActivityHistory:
                     {
-                        string x_LoginTime = row.Cells[DAL.HistoryFields.DateCreated.ToString()].Value as string;
+                        string x_LoginTime = row.Cells[DAL.HistoryFieldIndex.DateCreated.ToString()].Value as string;
                         string x_ActivName = row.Cells["Type"].Value.ToString();
-                        string x_Activity = row.Cells[DAL.HistoryFields.DescriptionFull.ToString()].Value as string;
-                        string x_LogoutTime = row.Cells[DAL.HistoryFields.Notes.ToString()].Value as string;
+                        string x_Activity = row.Cells[DAL.HistoryFieldIndex.DescrLong.ToString()].Value as string;
+                        string x_LogoutTime = row.Cells[DAL.HistoryFieldIndex.Notes.ToString()].Value as string;
 
                         // This value is always overwritten by the if/else chain below.
                         if (x_LoginTime != null)
@@ -592,7 +606,7 @@ namespace ElviZa.Controls.Lists
 
                 case ViewMode.AppUserSecurityHistory:
                     {
-                        string x_LogoutTime = row.Cells[DAL.HistoryFields.Notes.ToString()].Value as string;
+                        string x_LogoutTime = row.Cells[DAL.HistoryFieldIndex.Notes.ToString()].Value as string;
 
                         if (x_LogoutTime != null && x_LogoutTime != "")
                         { x_LogoutTime = ElviZa.Base.Localization.Translate("LogoutTime") + x_LogoutTime; }
@@ -651,18 +665,18 @@ namespace ElviZa.Controls.Lists
             e.Layout.Override.RowSizing = RowSizing.AutoFree;
             e.Layout.Override.MinRowHeight = 16; 
 
-            e.Layout.Bands[0].Columns[DAL.HistoryFields.DescriptionShort.Name].CellMultiLine = DefaultableBoolean.True;
+            e.Layout.Bands[0].Columns[DAL.HelperClasses.HistoryFields.DescrShort.Name].CellMultiLine = DefaultableBoolean.True;
 
-            e.Layout.Bands[0].Columns[DAL.HistoryFields.DescriptionFull.Name].Hidden = true;
+            e.Layout.Bands[0].Columns[DAL.HelperClasses.HistoryFields.DescrLong.Name].Hidden = true;
 
-            e.Layout.Bands[0].Columns[DAL.HistoryFields.DocumentDisplayValue.Name].MinWidth = 100;
+            e.Layout.Bands[0].Columns[DAL.HelperClasses.HistoryFields.DocumentDisplayValue.Name].MinWidth = 100;
 
-            e.Layout.Bands[0].Columns[DAL.HistoryFields.Notes.Name].Header.Caption = global::ElviZa.Base.Localization.Translate("EditHistorNotes");
+            e.Layout.Bands[0].Columns[DAL.HelperClasses.HistoryFields.Notes.Name].Header.Caption = global::ElviZa.Base.Localization.Translate("EditHistorNotes");
 
             // Registers a newest-first sort on HistoryEntity when the layout is initialized; it
             // goes through a static call, not a grid setting.
             SD.LLBLGen.Pro.ORMSupportClasses.SortExpression x_Sorter = new SD.LLBLGen.Pro.ORMSupportClasses.SortExpression();
-            x_Sorter.Add(DAL.FactoryClasses.HistoryFields.DateCreated | SD.LLBLGen.Pro.ORMSupportClasses.SortOperator.Descending);
+            x_Sorter.Add(DAL.HelperClasses.HistoryFields.DateCreated | SD.LLBLGen.Pro.ORMSupportClasses.SortOperator.Descending);
             DAL.HistoryEntity.AddSortExpression(x_Sorter);
 
 
@@ -670,8 +684,8 @@ namespace ElviZa.Controls.Lists
             // columns get fixed headers.
             if (_Mode != ViewMode.AppUserSecurityHistory)
             {
-                e.Layout.Bands[0].Columns[DAL.HistoryFields.Importance.Name].MinWidth = 90;
-                e.Layout.Bands[0].Columns[DAL.HistoryFields.DocumentDisplayValue.Name].MinWidth = 100;
+                e.Layout.Bands[0].Columns[DAL.HelperClasses.HistoryFields.Importance.Name].MinWidth = 90;
+                e.Layout.Bands[0].Columns[DAL.HelperClasses.HistoryFields.DocumentDisplayValue.Name].MinWidth = 100;
 
                 ValueList x_ValueList = new ValueList(UltraGridHelper.ColorCodeForGrid);
 
@@ -681,12 +695,12 @@ namespace ElviZa.Controls.Lists
             }
             else
             {
-                e.Layout.Bands[0].Columns[DAL.HistoryFields.Context.Name].Hidden = true;
-                e.Layout.Bands[0].Columns[DAL.HistoryFields.Importance.Name].Hidden = true;
-                e.Layout.Bands[0].Columns[DAL.HistoryFields.Type.Name].Hidden = true;
+                e.Layout.Bands[0].Columns[DAL.HelperClasses.HistoryFields.Context.Name].Hidden = true;
+                e.Layout.Bands[0].Columns[DAL.HelperClasses.HistoryFields.Importance.Name].Hidden = true;
+                e.Layout.Bands[0].Columns[DAL.HelperClasses.HistoryFields.Type.Name].Hidden = true;
 
-                e.Layout.Bands[0].Columns[DAL.HistoryFields.DocumentDisplayValue.Name].Header.Caption = "DateTime";
-                e.Layout.Bands[0].Columns[DAL.HistoryFields.Notes.Name].Header.Caption = "TimeLogOut";
+                e.Layout.Bands[0].Columns[DAL.HelperClasses.HistoryFields.DocumentDisplayValue.Name].Header.Caption = "DateTime";
+                e.Layout.Bands[0].Columns[DAL.HelperClasses.HistoryFields.Notes.Name].Header.Caption = "TimeLogOut";
             }
         }
 
