@@ -65,25 +65,25 @@ namespace ElviZa.Controls.Admin
 			public bool IsReadGranted
 			{
 				get { return _IsReadGranted; }
-				set { SetPropertyIfChanged(ref _IsReadGranted, value); }
+				set { SetField(ref _IsReadGranted, value); }
 			}
 
 			public bool IsWriteGranted
 			{
 				get { return _IsWriteGranted; }
-				set { SetPropertyIfChanged(ref _IsWriteGranted, value); }
+				set { SetField(ref _IsWriteGranted, value); }
 			}
 
 			public bool IsDeleteGranted
 			{
 				get { return _IsDeleteGranted; }
-				set { SetPropertyIfChanged(ref _IsDeleteGranted, value); }
+				set { SetField(ref _IsDeleteGranted, value); }
 			}
 
 			public bool IsMultiEditGranted
 			{
 				get { return _IsMultiEditGranted; }
-				set { SetPropertyIfChanged(ref _IsMultiEditGranted, value); }
+				set { SetField(ref _IsMultiEditGranted, value); }
 			}
 
 			#endregion Properties
@@ -151,7 +151,7 @@ namespace ElviZa.Controls.Admin
 			public bool IsGranted
 			{
 				get { return _IsGranted; }
-				set { SetPropertyIfChanged(ref _IsGranted, value); }
+				set { SetField(ref _IsGranted, value); }
 			}
 
 			#endregion Properties
@@ -201,19 +201,19 @@ namespace ElviZa.Controls.Admin
 			public string DisplayText
 			{
 				get { return _DisplayText; }
-				protected set { SetPropertyIfChanged(ref _DisplayText, value); }
+				protected set { SetField(ref _DisplayText, value); }
 			}
 
 			public BLL.Managers.AppUsersPermissions Permission
 			{
 				get { return _Permission; }
-				protected set { SetPropertyIfChanged(ref _Permission, value); }
+				protected set { SetField(ref _Permission, value); }
 			}
 
 			public string GroupName
 			{
 				get { return _GroupName; }
-				protected set { SetPropertyIfChanged(ref _GroupName, value); }
+				protected set { SetField(ref _GroupName, value); }
 			}
 
 			#endregion Properties
@@ -299,7 +299,7 @@ namespace ElviZa.Controls.Admin
 			this.LastLogin = x_AppUser.LastLogin;
 			this.IsAdmin = x_AppUser.IsAdmin;
 			this.IsMasterAdmin = BLL.Auth.GetIsMasterAdmin(x_AppUser);
-			this.IsCurrentLoggedInUser = (x_AppUser.Idappuser == BLL.Auth.LoggedInUser.Idappuser);
+			this.IsCurrentLoggedInUser = (x_AppUser.ID == BLL.Auth.LoggedInUser.ID);
 			var isLastAdmin = BLL.Auth.GetIsUserLastAdmin(x_AppUser);
 			this.IsChangingAdminFlagAllowed = IsMasterAdmin ? !IsCurrentLoggedInUser //master: change all but not current user
 															: !IsCurrentLoggedInUser && !isLastAdmin; // not master, not current user, not last admin
@@ -321,7 +321,7 @@ namespace ElviZa.Controls.Admin
 		public AppUsersEntity Entity
 		{
 			get { return _Entity; }
-			private set { SetPropertyIfChanged(ref _Entity, value); }
+			private set { SetField(ref _Entity, value); }
 		}
 
 
@@ -330,7 +330,7 @@ namespace ElviZa.Controls.Admin
 			get { return _IsActive; }
 			set
 			{
-				SetPropertyIfChanged(ref _IsActive, value);
+				SetField(ref _IsActive, value);
 				RaisePermissionAutoSet(null, BLL.Managers.AppUsersAccessRight.isActive);
 			}
 		}
@@ -340,7 +340,7 @@ namespace ElviZa.Controls.Admin
 			get { return _Username; }
 			set
 			{
-				SetPropertyIfChanged(ref _Username, value);
+				SetField(ref _Username, value);
 				RaisePermissionAutoSet(null, BLL.Managers.AppUsersAccessRight.isActive);
 			}
 		}
@@ -350,7 +350,7 @@ namespace ElviZa.Controls.Admin
 			get { return _Fullname; }
 			set
 			{
-				SetPropertyIfChanged(ref _Fullname, value);
+				SetField(ref _Fullname, value);
 				RaisePermissionAutoSet(null, BLL.Managers.AppUsersAccessRight.isActive);
 			}
 		}
@@ -360,7 +360,7 @@ namespace ElviZa.Controls.Admin
 			get { return _Email; }
 			set
 			{
-				SetPropertyIfChanged(ref _Email, value);
+				SetField(ref _Email, value);
 				RaisePermissionAutoSet(null, BLL.Managers.AppUsersAccessRight.isActive);
 			}
 		}
@@ -368,7 +368,7 @@ namespace ElviZa.Controls.Admin
 		public DateTime LastLogin
 		{
 			get { return _LastLogin; }
-			private set { SetPropertyIfChanged(ref _LastLogin, value); }
+			private set { SetField(ref _LastLogin, value); }
 		}
 
 		public bool IsAdmin
@@ -376,7 +376,7 @@ namespace ElviZa.Controls.Admin
 			get { return _IsAdmin; }
 			set
 			{
-				SetPropertyIfChanged(ref _IsAdmin, value || IsMasterAdmin);
+				SetField(ref _IsAdmin, value || IsMasterAdmin);
 				RaisePermissionAutoSet(null, BLL.Managers.AppUsersAccessRight.isActive);
 			}
 		}
@@ -386,7 +386,7 @@ namespace ElviZa.Controls.Admin
 			get { return _IsMasterAdmin; }
 			private set
 			{
-				SetPropertyIfChanged(ref _IsMasterAdmin, value);
+				SetField(ref _IsMasterAdmin, value);
 				RaisePermissionAutoSet(null, BLL.Managers.AppUsersAccessRight.isActive);
 			}
 		}
@@ -394,7 +394,7 @@ namespace ElviZa.Controls.Admin
 		public bool IsCurrentLoggedInUser
 		{
 			get { return _IsCurrentLoggedInUser; }
-			private set { SetPropertyIfChanged(ref _IsCurrentLoggedInUser, value); }
+			private set { SetField(ref _IsCurrentLoggedInUser, value); }
 		}
 
 		public bool IsChangingAdminFlagAllowed
@@ -402,7 +402,7 @@ namespace ElviZa.Controls.Admin
 			get { return _IsChangingAdminFlagAllowed; }
 			set
 			{
-				SetPropertyIfChanged(ref _IsChangingAdminFlagAllowed, value);
+				SetField(ref _IsChangingAdminFlagAllowed, value);
 				RaisePermissionAutoSet(null, BLL.Managers.AppUsersAccessRight.isActive);
 			}
 		}
@@ -412,7 +412,7 @@ namespace ElviZa.Controls.Admin
 			get { return _IsChangingUsernameAllowed; }
 			set
 			{
-				SetPropertyIfChanged(ref _IsChangingUsernameAllowed, value);
+				SetField(ref _IsChangingUsernameAllowed, value);
 				RaisePermissionAutoSet(null, BLL.Managers.AppUsersAccessRight.isActive);
 			}
 		}
@@ -422,7 +422,7 @@ namespace ElviZa.Controls.Admin
 			get { return _ShouldChangePassword; }
 			set
 			{
-				SetPropertyIfChanged(ref _ShouldChangePassword, value);
+				SetField(ref _ShouldChangePassword, value);
 				RaisePermissionAutoSet(null, BLL.Managers.AppUsersAccessRight.isActive);
 			}
 		}
@@ -432,7 +432,7 @@ namespace ElviZa.Controls.Admin
 			get { return _HasPassword; }
 			set
 			{
-				SetPropertyIfChanged(ref _HasPassword, value);
+				SetField(ref _HasPassword, value);
 				RaisePermissionAutoSet(null, BLL.Managers.AppUsersAccessRight.isActive);
 			}
 		}
@@ -442,7 +442,7 @@ namespace ElviZa.Controls.Admin
 			get { return _NewPassword; }
 			set
 			{
-				SetPropertyIfChanged(ref _NewPassword, value);
+				SetField(ref _NewPassword, value);
 				RaisePermissionAutoSet(null, BLL.Managers.AppUsersAccessRight.isActive);
 			}
 		}
@@ -452,7 +452,7 @@ namespace ElviZa.Controls.Admin
 			get { return _NewPassword2; }
 			set
 			{
-				SetPropertyIfChanged(ref _NewPassword2, value);
+				SetField(ref _NewPassword2, value);
 				RaisePermissionAutoSet(null, BLL.Managers.AppUsersAccessRight.isActive);
 			}
 		}
@@ -462,7 +462,7 @@ namespace ElviZa.Controls.Admin
 			get { return _IsAutoLoggedIn; }
 			set
 			{
-				SetPropertyIfChanged(ref _IsAutoLoggedIn, value);
+				SetField(ref _IsAutoLoggedIn, value);
 				RaisePermissionAutoSet(null, BLL.Managers.AppUsersAccessRight.isActive);
 			}
 		}

@@ -29,6 +29,14 @@ namespace ElviZa.Forms.WPFBase
       this.RaisePropertyChanged(x_PropertyName);
     }
 
+    /// <summary>
+    /// True while a designer builds the view model (the view models load preview data then, nothing from the database).
+    /// </summary>
+    protected bool IsInDesignMode
+    {
+      get { return System.ComponentModel.LicenseManager.UsageMode == System.ComponentModel.LicenseUsageMode.Designtime; }
+    }
+
     #region Public Properties
 
     public IViewModelValidation Validation
