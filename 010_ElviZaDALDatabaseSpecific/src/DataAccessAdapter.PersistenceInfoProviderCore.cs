@@ -96,11 +96,11 @@ namespace ElviZa.DAL.DatabaseSpecific
 		}
 		
 		/// <summary>
-		/// Registers the History table with 14 fields, numbered 0 to 13.
+		/// Registers the History table with 18 fields, numbered 0 to 17.
 		/// </summary>
 		private void InitHistoryEntityMappings()
 		{
-			this.AddElementMapping("HistoryEntity", @"AUCTIONSTUDIO", @"Default", "History", 14, 0);
+			this.AddElementMapping("HistoryEntity", @"AUCTIONSTUDIO", @"Default", "History", 18, 0);
 			// This BigInt key is typed Int64, while the other entities use Int32 keys. It also has
 			// no sequence name, so the value has to be supplied on insert.
 			this.AddElementFieldMapping("HistoryEntity", "ID", @"ID", false, "BigInt", 0, 0, 0, false, "G_HISTORYIDGEN", null, typeof(System.Int64), 0);
@@ -119,6 +119,10 @@ namespace ElviZa.DAL.DatabaseSpecific
 			this.AddElementFieldMapping("HistoryEntity", "DescrLong", @"DescrLong", true, "Text", int.MaxValue, 0, 0, false, "", null, typeof(System.String), 11);		
 			this.AddElementFieldMapping("HistoryEntity", "OldData", "OldData", true, "Text", 2147483647, 0, 0, false, "", null, typeof(System.String), 12);
 			this.AddElementFieldMapping("HistoryEntity", "NewData", "NewData", true, "Text", 2147483647, 0, 0, false, "", null, typeof(System.String), 13);
+			this.AddElementFieldMapping("HistoryEntity", "Notes", "Notes", true, "Text", 2147483647, 0, 0, false, "", null, typeof(System.String), 14);
+			this.AddElementFieldMapping("HistoryEntity", "DocumentDisplayValue", "DocumentDisplayValue", true, "VarChar", 255, 0, 0, false, "", null, typeof(System.String), 15);
+			this.AddElementFieldMapping("HistoryEntity", "Context", "Context", true, "VarChar", 255, 0, 0, false, "", null, typeof(System.String), 16);
+			this.AddElementFieldMapping("HistoryEntity", "IsSecurityRelated", "IsSecurityRelated", true, "SmallInt", 0, 0, 0, false, "", null, typeof(System.Int16), 17);
 		}
 		
 		/// <summary>

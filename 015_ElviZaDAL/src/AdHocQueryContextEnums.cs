@@ -1869,6 +1869,14 @@ namespace ElviZa.DAL
 		OldData,
 		///<summary>NewData. </summary>
 		NewData,
+		///<summary>Notes. </summary>
+		Notes,
+		///<summary>DocumentDisplayValue. </summary>
+		DocumentDisplayValue,
+		///<summary>Context. </summary>
+		Context,
+		///<summary>IsSecurityRelated. </summary>
+		IsSecurityRelated,
 		/// <summary>This is not a real field. It is only used to identify the amount of fields. This isn't supposed to be used together with the I***** classes</summary>
 		AmountOfFields,
 	}

@@ -44,6 +44,20 @@ namespace ElviZa.DAL.EntityClasses
 		private static HistoryEntityStaticMetaData _staticMetaData;
 		private static HistoryRelations _relationsFactory;
 
+		/// <summary>
+		/// The sort of fetched history lists that name none of their own (the edit history list
+		/// registers newest first); null until one is registered.
+		/// </summary>
+		public static ISortExpression DefaultSortExpression { get; private set; }
+
+		/// <summary>
+		/// Registers the default sort of fetched history lists, in place of one registered before.
+		/// </summary>
+		public static void AddSortExpression(ISortExpression x_SortExpression)
+		{
+			DefaultSortExpression = x_SortExpression;
+		}
+
 		/// <summary>All names of fields mapped onto a relation. Usable for in-memory filtering</summary>
 		public static class MemberNames
 		{
@@ -72,6 +86,35 @@ namespace ElviZa.DAL.EntityClasses
 		{
 			get { return (System.String)GetValue((int)HistoryFieldIndex.NewData, true); }
 			set { SetValue((int)HistoryFieldIndex.NewData, value); }
+		}
+
+
+		/// <summary>The Notes property of the Entity History</summary>
+		public virtual System.String Notes
+		{
+			get { return (System.String)GetValue((int)HistoryFieldIndex.Notes, true); }
+			set { SetValue((int)HistoryFieldIndex.Notes, value); }
+		}
+
+		/// <summary>The DocumentDisplayValue property of the Entity History</summary>
+		public virtual System.String DocumentDisplayValue
+		{
+			get { return (System.String)GetValue((int)HistoryFieldIndex.DocumentDisplayValue, true); }
+			set { SetValue((int)HistoryFieldIndex.DocumentDisplayValue, value); }
+		}
+
+		/// <summary>The Context property of the Entity History</summary>
+		public virtual System.String Context
+		{
+			get { return (System.String)GetValue((int)HistoryFieldIndex.Context, true); }
+			set { SetValue((int)HistoryFieldIndex.Context, value); }
+		}
+
+		/// <summary>The IsSecurityRelated property of the Entity History</summary>
+		public virtual System.Int16 IsSecurityRelated
+		{
+			get { return (System.Int16)GetValue((int)HistoryFieldIndex.IsSecurityRelated, true); }
+			set { SetValue((int)HistoryFieldIndex.IsSecurityRelated, value); }
 		}
 
 		/// <summary>Static meta-data storage for navigator related information</summary>

@@ -90,5 +90,29 @@ namespace ElviZa.DAL.HelperClasses
 			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(HistoryFieldIndex.NewData); }
 		}
 
+		/// <summary>Creates a new HistoryEntity.Notes field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 Notes
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(HistoryFieldIndex.Notes); }
+		}
+
+		/// <summary>Creates a new HistoryEntity.DocumentDisplayValue field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 DocumentDisplayValue
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(HistoryFieldIndex.DocumentDisplayValue); }
+		}
+
+		/// <summary>Creates a new HistoryEntity.Context field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 Context
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(HistoryFieldIndex.Context); }
+		}
+
+		/// <summary>Creates a new HistoryEntity.IsSecurityRelated field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 IsSecurityRelated
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(HistoryFieldIndex.IsSecurityRelated); }
+		}
+
 	}
 }

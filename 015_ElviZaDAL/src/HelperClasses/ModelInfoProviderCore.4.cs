@@ -308,6 +308,10 @@ namespace ElviZa.DAL.HelperClasses
 			AddElementFieldInfo("HistoryEntity", "DescrLong", typeof(System.String), false, false, false, true,  (int)HistoryFieldIndex.DescrLong, 2147483647, 0, 0);
 			AddElementFieldInfo("HistoryEntity", "OldData", typeof(System.String), false, false, false, true, (int)HistoryFieldIndex.OldData, 2147483647, 0, 0);
 			AddElementFieldInfo("HistoryEntity", "NewData", typeof(System.String), false, false, false, true, (int)HistoryFieldIndex.NewData, 2147483647, 0, 0);
+			AddElementFieldInfo("HistoryEntity", "Notes", typeof(System.String), false, false, false, true, (int)HistoryFieldIndex.Notes, 2147483647, 0, 0);
+			AddElementFieldInfo("HistoryEntity", "DocumentDisplayValue", typeof(System.String), false, false, false, true, (int)HistoryFieldIndex.DocumentDisplayValue, 255, 0, 0);
+			AddElementFieldInfo("HistoryEntity", "Context", typeof(System.String), false, false, false, true, (int)HistoryFieldIndex.Context, 255, 0, 0);
+			AddElementFieldInfo("HistoryEntity", "IsSecurityRelated", typeof(System.Int16), false, false, false, true, (int)HistoryFieldIndex.IsSecurityRelated, 0, 0, 0);
 		}
 
 		/// <summary>Adds the field infos for entity ItemImagesEntity.</summary>
