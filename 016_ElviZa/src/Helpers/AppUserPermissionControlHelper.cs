@@ -696,5 +696,23 @@ namespace ElviZa.Helpers
         }
 
 #endregion
+
+        /// <summary>
+        /// Stops watching (FMdiStockItems.Dispose calls it): the handlers come off every watched
+        /// control, link and toolbar, and the list of watched ones is emptied.
+        /// </summary>
+        public void Dispose()
+        {
+            foreach (KeyValuePair<System.ComponentModel.Component, WatchInfoBase> watched in this._WatchedControlsByPrivileges)
+            {
+                if (watched.Value is WatchLinkInfo)
+                    ((UltraFormattedLinkLabel)watched.Key).ValueChanged -= x_Link_ValueChanged;
+                else if (watched.Value is WatchToolbarInfo)
+                    ((UltraToolbarsManager)watched.Key).PropertyChanged -= ToolBar_PropertyChanged;
+                else if (watched.Key is Control)
+                    ((Control)watched.Key).EnabledChanged -= ctrl_EnabledChanged;
+            }
+            this._WatchedControlsByPrivileges.Clear();
+        }
     }
 }

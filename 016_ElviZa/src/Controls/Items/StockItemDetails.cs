@@ -11,7 +11,7 @@ namespace ElviZa.Controls.Items
 	/// description. Setting StockItemDBID loads the item from the database (0 starts a new one);
 	/// Save writes it back, Cancel drops the changes.
 	/// </summary>
-	public class StockItemDetails : UserControl
+	public partial class StockItemDetails : UserControl
 	{
 		private Infragistics.Win.Misc.UltraLabel lblRefCode;
 		private Infragistics.Win.UltraWinEditors.UltraTextEditor txtRefCode;
@@ -74,7 +74,7 @@ namespace ElviZa.Controls.Items
 		#endregion
 
 		#region Load, Save, Cancel
-		private void LoadData()
+		public void LoadData()
 		{
 			if (_StockItemDBID == 0)
 			{

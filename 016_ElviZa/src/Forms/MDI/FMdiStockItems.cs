@@ -33,6 +33,9 @@ using Infragistics.Win.UltraWinToolbars;
 using CommonControls;
 
 using SD.LLBLGen.Pro.ORMSupportClasses;
+using ElviZa.DAL.HelperClasses;
+using Convert = System.Convert;
+using ExtDataTable = System.Data.DataTable;
 
 namespace ElviZa.Forms.MDI
 {
@@ -41,7 +44,7 @@ namespace ElviZa.Forms.MDI
 	/// pane, with toolbar actions that save, clone, translate, bulk-edit or push the selected items
 	/// to the marketplace.
 	/// </summary>
-	public class FMdiStockItems : FBaseMdiList
+	public partial class FMdiStockItems : FBaseMdiList
 	{
 
 
@@ -54,8 +57,8 @@ namespace ElviZa.Forms.MDI
 		{
 			InitializeComponent();  					
       if (!DesignMode)  {
-        ((FMain)this.MdiParent).TranslateControl(this);
-        ((FMain)this.MdiParent).TranslateControl(this.contextMenu1);
+        ((FMain)(this.MdiParent ?? FMain.Instance)).TranslateControl(this);
+        ((FMain)(this.MdiParent ?? FMain.Instance)).TranslateControl(this.contextMenu1);
 
       }
 		}
@@ -81,7 +84,7 @@ namespace ElviZa.Forms.MDI
 
     private Infragistics.Win.Appearance _AppearanceRightAlign;
 
-    private AppUserPermissionControlHelper _UserPermissionControlHelper;
+    private AppUserPermissionControlHelper _UserPermissionControlHelper = new AppUserPermissionControlHelper();
 
     private bool _ShowStockItemVariations;
 
@@ -172,8 +175,8 @@ namespace ElviZa.Forms.MDI
     protected override void InitQuickSearchFields()
     {
       this.QuickFilter.ClearFields();
-      this.QuickFilter.AddField(VwStockItemsFieldIndex.ItemTitle.ToString());
-      this.QuickFilter.AddField(VwStockItemsFieldIndex.Description.ToString());
+      this.QuickFilter.AddField(VwStockItemsFieldIndex.Title.ToString());
+      this.QuickFilter.AddField(VwStockItemsFieldIndex.MatchCode.ToString());
     }
 
 
@@ -362,7 +365,7 @@ namespace ElviZa.Forms.MDI
               DataRow changedItem = null;
               foreach (DataRow tmpChanged in changedItems.Rows)
               {
-                if (Convert.ToInt32(tmpChanged[VwStockItemsFieldIndex.ItemDBID.ToString()]) == ID)
+                if (Convert.ToInt32(tmpChanged[VwStockItemsFieldIndex.ID.ToString()]) == ID)
                 {
                   changedItem = tmpChanged;
                 }
@@ -387,7 +390,7 @@ namespace ElviZa.Forms.MDI
                   }
 
                   // Refresh the group counts if we're in categories
-                  if (DbLoadOptionsResolved.DataGroupTypeCode == GroupTypeCode.ebGroupType_Category)
+                  if (DbLoadOptionsResolved.DataGroupTypeCode == GroupTypeCode.StockItem_CommodityGroup)
                   {
                     UltraGridRow parent = ugr.ParentRow;
                     while (parent.ParentRow != null)
@@ -430,7 +433,7 @@ namespace ElviZa.Forms.MDI
               {
                 foreach (DataRow changedItemsRow in changedItems.Rows)
                 {
-                  if (Convert.ToInt32(changedItemsRow[VwStockItemsFieldIndex.ItemDBID.ToString()]) == ID)
+                  if (Convert.ToInt32(changedItemsRow[VwStockItemsFieldIndex.ID.ToString()]) == ID)
                   {
                     // New rows are added only when the caller asks for it and the loaded result
                     // contains that ID. Otherwise IDs with no grid row are ignored.
@@ -655,7 +658,7 @@ namespace ElviZa.Forms.MDI
       if (ugLeft.Selected.Rows.Count > 0)
       {
         DataRow row = ((DataRowView)this.ugLeft.ActiveRow.ListObject).Row;
-        this._ActiveDBID = Convert.ToInt32(row[VwStockItemsFieldIndex.ItemDBID.ToString()]);
+        this._ActiveDBID = Convert.ToInt32(row[VwStockItemsFieldIndex.ID.ToString()]);
         this._LastGroupDBID = this._ActiveDBID;
         // Only rows in the data band set the ID to select after a refresh. Header or group rows
         // still update _ActiveDBID.
@@ -684,12 +687,12 @@ namespace ElviZa.Forms.MDI
     #region ugLeft InitializeLayout
     private void ugLeft_InitializeLayout(object sender, Infragistics.Win.UltraWinGrid.InitializeLayoutEventArgs e)
     {
-      if (!e.Layout.Bands[(int)Bands.Header].SortedColumns.Exists(VwStockItemsFieldIndex.ItemTitle.ToString()))
+      if (!e.Layout.Bands[(int)Bands.Header].SortedColumns.Exists(VwStockItemsFieldIndex.Title.ToString()))
       {
         // Adds a hidden title sort to the header band only if one is not there yet, so repeated
         // layout initialisation does not add duplicates.
-        e.Layout.Bands[(int)Bands.Header].SortedColumns.Add(VwStockItemsFieldIndex.ItemTitle.ToString(), false, true);
-        e.Layout.Bands[(int)Bands.Header].SortedColumns[VwStockItemsFieldIndex.ItemTitle.ToString()].Hidden = true;
+        e.Layout.Bands[(int)Bands.Header].SortedColumns.Add(VwStockItemsFieldIndex.Title.ToString(), false, true);
+        e.Layout.Bands[(int)Bands.Header].SortedColumns[VwStockItemsFieldIndex.Title.ToString()].Hidden = true;
       }
     }
     #endregion ugLeft_InitializeLayout
@@ -699,7 +702,7 @@ namespace ElviZa.Forms.MDI
     {
       // Gruppenzeilen fett markieren
       if (e.Row.Band.Index == (int)Bands.Header)
-        e.Row.Cells[VwStockItemsFieldIndex.ItemTitle.ToString()].Appearance.FontData.Bold = DefaultableBoolean.True;
+        e.Row.Cells[VwStockItemsFieldIndex.Title.ToString()].Appearance.FontData.Bold = DefaultableBoolean.True;
 
       // Icons und Image-Grösse von Artikeln setzen
       if (e.Row.Band.Index == (int)Bands.Data)
@@ -762,7 +765,7 @@ namespace ElviZa.Forms.MDI
       else
       {
         DataRow row = ((DataRowView)e.Rows[0].ListObject).Row;
-        ItemId = Convert.ToInt32(row[VwStockItemsFieldIndex.ItemDBID.ToString()]);
+        ItemId = Convert.ToInt32(row[VwStockItemsFieldIndex.ID.ToString()]);
 
         // Ask if really to delete
 				if (this.ShowMessage(fmSMartControl.translationProvider.Translate("New auction will be created.") + "\r\n" + fmSMartControl.translationProvider.Translate("Proceed?"), MessageBoxButtons.OKCancel, MessageBoxDefaultButton.Button2, MessageBoxIcon.Question) == DialogResult.Cancel)
@@ -908,7 +911,7 @@ namespace ElviZa.Forms.MDI
       if (GenerateItemsDialog.Check(dr, this.ShowMessage, this.Connection))
       {
         ugMain.UpdateData();
-				GenerateItemsDialog.Execute(this.ugLeft, this.ugLeft.DisplayLayout.Bands[0].Columns[VwStockItemsFieldIndex.ItemDBID.ToString()], dr, new DataRow[] { }, new ChangeNotificationListener(ChangeNotification), ((FMain)this.MdiParent).BaseDialogPointer, this.Connection);
+				GenerateItemsDialog.Execute(this.ugLeft, this.ugLeft.DisplayLayout.Bands[0].Columns[VwStockItemsFieldIndex.ID.ToString()], dr, new DataRow[] { }, new ChangeNotificationListener(ChangeNotification), ((FMain)this.MdiParent).BaseDialogPointer, this.Connection);
         this.DbLoadHasBeenDone = false;
         RefreshContent(SelectAction.SelectItemDBID, this.stockItemDetails1.ItemDBID, Refresh_Flags.ReloadData | Refresh_Flags.UpdateView);
       }
@@ -1148,7 +1151,7 @@ namespace ElviZa.Forms.MDI
 			// 
 			this.btnReset.Appearance.Cursor = System.Windows.Forms.Cursors.Hand;
 			this.btnReset.Appearance.FontData.Bold = Infragistics.Win.DefaultableBoolean.True;
-			this.btnReset.Appearance.Image = global::ElviZa.Resources.Images.Edit_Undo_32;
+			this.btnReset.Appearance.Image = Images.Edit_Undo_32;
 			this.btnReset.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Flat;
 			this.btnReset.Location = new System.Drawing.Point(520, 5);
 			this.btnReset.Name = "btnReset";

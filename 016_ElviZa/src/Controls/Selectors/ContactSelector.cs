@@ -1,0 +1,12 @@
+using System.Windows.Forms;
+
+namespace ElviZa.Controls.Selectors
+{
+	/// <summary>
+	/// Picks a contact (FMultipleItemEditor's supplier selector; the dialog FContactSelector lists
+	/// the contacts). Written from its caller, which only holds it.
+	/// </summary>
+	public class ContactSelector : UserControl
+	{
+	}
+}

@@ -1,0 +1,11 @@
+using System.Windows.Forms;
+
+namespace ElviZa.Controls.Selectors
+{
+	/// <summary>
+	/// Picks a tax class (FMultipleItemEditor's field). Written from its caller, which only holds it.
+	/// </summary>
+	public class TaxClassSelector : UserControl
+	{
+	}
+}

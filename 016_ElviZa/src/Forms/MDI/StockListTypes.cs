@@ -1,0 +1,54 @@
+// Names of the older list-form generation that FMdiStockItems and its main window share (the list
+// kinds, the translation target kinds of OpenMdiFormOrShowIt) and its exception helper, written from their callers.
+using System;
+using System.Windows.Forms;
+
+namespace ElviZa
+{
+	/// <summary>The kind of an MDI list form; AuctionFormClass is the list of listings made from it.</summary>
+	public class FormClass
+	{
+		public static readonly FormClass Auctions = new FormClass("Auctions", null);
+		public static readonly FormClass StockItems = new FormClass("StockItems", Auctions);
+
+		private FormClass(string x_Name, FormClass x_AuctionFormClass)
+		{
+			this.Name = x_Name;
+			this.AuctionFormClass = x_AuctionFormClass ?? this;
+		}
+
+		public string Name { get; private set; }
+		public FormClass AuctionFormClass { get; private set; }
+
+		public override string ToString()
+		{
+			return this.Name;
+		}
+	}
+
+	/// <summary>What a form opened for a translation shows.</summary>
+	public enum TranslateType
+	{
+		StockItems
+	}
+
+	/// <summary>How the navigation names a form opened from another one.</summary>
+	public enum NavLinkAppearance
+	{
+		Default,
+		TranslationsOf
+	}
+}
+
+namespace ElviZa.Helpers
+{
+	public static class ExceptionHelper
+	{
+		/// <summary>Logs the exception and shows it to the user of x_Owner.</summary>
+		public static void HandleException(Exception x_Exception, Control x_Owner)
+		{
+			global::Utils.Error.LogError(x_Exception, "");
+			MessageBox.Show(x_Owner, x_Exception.Message, "", MessageBoxButtons.OK, MessageBoxIcon.Error);
+		}
+	}
+}
