@@ -307,7 +307,7 @@ namespace ElviZa.Controls.Admin
 			this.ShouldChangePassword = x_AppUser.ShouldChangePassword;
 			this.HasPassword = null != x_AppUser.Password && 0 != x_AppUser.Password.Length;
 			this.IsAutoLoggedIn =
-				BLL.Managers.AppUsersManager.AutomaticSignon
+				x_AppUser.AutoLoggedIn
 				&& x_AppUser.IsActive
 				&& !BLL.Auth.GetIsUserLastAdmin(x_AppUser)
 				&& BLL.Auth.GetUserHasActionAccessRightDirect(x_AppUser, BLL.Managers.AppUsersPermissions.AutomaticLogOn);
@@ -555,7 +555,7 @@ namespace ElviZa.Controls.Admin
 
 			if (!String.IsNullOrEmpty(NewPassword))
 				Entity.Password =
-					Encryption.Encryption.MD5Manage.GetPasswordHash_MD5(
+					BLL.Managers.AppUsersManager.EncryptPasswort(
 						NewPassword);
 
 			var perms = (BLL.Managers.AppUsersAccessRight) 0;
@@ -611,13 +611,14 @@ namespace ElviZa.Controls.Admin
 			// Handle automatic logon changes
 			if (this.IsAutoLoggedIn)
 			{
-				if (!Entity.IncludedInGroup(Definitions.GroupFields.PortalUsers))
-					BLL.Managers.AppUsersAllGroupsManager.AddUserToGroup(Entity, Definitions.GroupFields.PortalUsers);
+				// the users logged on automatically (the older "portal users" group) are the ones marked AutoLoggedIn
+				if (!Entity.AutoLoggedIn)
+					Entity.AutoLoggedIn = true;
 			}
 			else
 			{
-				if (Entity.IncludedInGroup(Definitions.GroupFields.PortalUsers))
-					BLL.Managers.AppUsersAllGroupsManager.RemoveUserFromGroup(Entity, Definitions.GroupFields.PortalUsers);
+				if (Entity.AutoLoggedIn)
+					Entity.AutoLoggedIn = false;
 			}
 
 			// Clear the manager cache
