@@ -157,16 +157,10 @@ namespace ElviZa
                 EbayConfig = new EbayConfiguration();
                 EbaySessionMgr = new EbaySessionManager(null, connectionString, EbayConfig, EbayApp.StatusPublisher);
                 // The last environment's configuration (MyEbayApp.LoadConfig finds it through the session's
-                // EnvironmentMgr); the session then works in its environment and as its DbUser, as its Init takes
-                // them from a loaded configuration. A database with no default environment keeps the unloaded one.
+                // EnvironmentMgr and hands its environment and DbUser to the session). A database with no default
+                // environment keeps the unloaded one.
                 if (EbaySessionMgr.EnvironmentMgr.LoadDefaultEnvironment() != null && MyEbayApp.LoadConfig())
-                {
                     EbayConfig = EbayApp.EbayConfig;
-                    EbaySessionMgr.EbayConfig = EbayConfig;
-                    EbaySessionMgr.EnvironmentMgr.EnvironmentItem = EbayConfig.Environment;
-                    if (EbayConfig.DbUser != null)
-                        EbaySessionMgr.ActiveDBUserID = EbayConfig.DbUser.User.ID;
-                }
                 AppUserPermissionIdentifiersHelper.AppUsersMgr = EbaySessionMgr.AppUsersMgr;
                 Web.GlobalApp.SessionManager = EbaySessionMgr;
                 Modules.AutoImport.AutoImportEngine.Instance.Init(EbayApp.StatusPublisher, -1, 1);

@@ -287,6 +287,17 @@ namespace ElviZa.Common
 			if (Instance != null)
 			{
 				Instance.EbayConfig = config;
+
+				// A loaded configuration's environment and DbUser become the session's (as its Init takes
+				// them), so switching the environment switches the session's too.
+				EbaySessionManager session = Instance.EbaySessionMgr;
+				if (result && session != null)
+				{
+					session.EbayConfig = config;
+					session.EnvironmentMgr.EnvironmentItem = config.Environment;
+					if (config.DbUser != null)
+						session.ActiveDBUserID = config.DbUser.User.ID;
+				}
 			}
 
 			return result;
