@@ -105,9 +105,9 @@ namespace ElviZa.DAL.DatabaseSpecific
 		/// <summary>Initializes the element mappings for the entity with the .NET type: AuctionStudio.DAL.HelperClasses.AppUsersEntity.</summary>
 		private void InitAppUsersEntityMappings()
 		{
-			// The AppUsers table has 16 fields, indexes 0 through 15. Unlike the other tables
+			// The AppUsers table has 17 fields, indexes 0 through 16. Unlike the other tables
 			// here, it names no generator for its key.
-			this.AddElementMapping("AppUsersEntity", @"AUCTIONSTUDIO", @"Default", "AppUsers", 16, 0);
+			this.AddElementMapping("AppUsersEntity", @"AUCTIONSTUDIO", @"Default", "AppUsers", 17, 0);
 			// No sequence name is given for ID, so its value must be set before an insert rather
 			// than drawn from a generator.
 			this.AddElementFieldMapping("AppUsersEntity", "ID", "ID", false, "Integer", 0, 0, 0, false, "G_APPUSERSIDGEN", null, typeof(System.Int32), 0);
@@ -129,6 +129,7 @@ namespace ElviZa.DAL.DatabaseSpecific
 			this.AddElementFieldMapping("AppUsersEntity", "AutoLoggedIn", "AutoLoggedIn", true, "Char", 1, 0, 0, false, "", new ElviZa.DAL.TypeClasses.TypeConverters.BooleanStringConverter(), typeof(System.String), 13);
 			this.AddElementFieldMapping("AppUsersEntity", "SuperAdmin", "SuperAdmin", true, "Char", 1, 0, 0, false, "", new ElviZa.DAL.TypeClasses.TypeConverters.BooleanStringConverter(), typeof(System.String), 14);
 			this.AddElementFieldMapping("AppUsersEntity", "UseMultifactorAuthentication", "UseMultifactorAuthentication", true, "Char", 1, 0, 0, false, "", new ElviZa.DAL.TypeClasses.TypeConverters.BooleanStringConverter(), typeof(System.String), 15);
+			this.AddElementFieldMapping("AppUsersEntity", "ShouldChangePassword", "ShouldChangePassword", true, "Char", 1, 0, 0, false, "", new ElviZa.DAL.TypeClasses.TypeConverters.BooleanStringConverter(), typeof(System.String), 16);
 		}
 		
 		/// <summary>Initializes the element mappings for the entity with the .NET type: AuctionStudio.DAL.HelperClasses.ApUploadedImageEntity.</summary>

@@ -640,6 +640,8 @@ namespace ElviZa.DAL
 		SuperAdmin,
 		///<summary>UseMultifactorAuthentication. </summary>
 		UseMultifactorAuthentication,
+		///<summary>ShouldChangePassword. </summary>
+		ShouldChangePassword,
 		/// <summary>This is not a real field. It is only used to identify the amount of fields. This isn't supposed to be used together with the I***** classes</summary>
 		AmountOfFields,
 	}

@@ -333,6 +333,14 @@ namespace ElviZa.DAL.EntityClasses
 			set { SetValue((int)AppUsersFieldIndex.UseMultifactorAuthentication, value); }
 		}
 
+
+		/// <summary>The ShouldChangePassword property of the Entity AppUsers</summary>
+		public virtual System.Boolean ShouldChangePassword
+		{
+			get { return (System.Boolean)GetValue((int)AppUsersFieldIndex.ShouldChangePassword, true); }
+			set { SetValue((int)AppUsersFieldIndex.ShouldChangePassword, value); }
+		}
+
 		/// <summary>Represents the static meta data for the entity/</summary>
 		protected class AppUsersEntityStaticMetaData : EntityStaticMetaDataBase
 		{

@@ -49,5 +49,11 @@ namespace ElviZa.DAL.HelperClasses
 			get { return ((IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(AppUsersFieldIndex.UseMultifactorAuthentication); }
 		}
 
+		/// <summary>Creates a new AppUsersEntity.ShouldChangePassword field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 ShouldChangePassword
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(AppUsersFieldIndex.ShouldChangePassword); }
+		}
+
 	}
 }

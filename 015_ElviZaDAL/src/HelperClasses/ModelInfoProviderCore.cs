@@ -443,6 +443,7 @@ namespace ElviZa.DAL.HelperClasses
 			base.AddElementFieldInfo("AppUsersEntity", "AutoLoggedIn", typeof(System.Boolean), false, false, false, true, (int)AppUsersFieldIndex.AutoLoggedIn, 1, 0, 0);
 			base.AddElementFieldInfo("AppUsersEntity", "SuperAdmin", typeof(System.Boolean), false, false, false, true, (int)AppUsersFieldIndex.SuperAdmin, 1, 0, 0);
 			base.AddElementFieldInfo("AppUsersEntity", "UseMultifactorAuthentication", typeof(System.Boolean), false, false, false, true, (int)AppUsersFieldIndex.UseMultifactorAuthentication, 1, 0, 0);
+			base.AddElementFieldInfo("AppUsersEntity", "ShouldChangePassword", typeof(System.Boolean), false, false, false, true, (int)AppUsersFieldIndex.ShouldChangePassword, 1, 0, 0);
 		}
 		/// <summary> Inits ApUploadedImageEntity's FieldInfo objects</summary>
 		private void InitApUploadedImageEntityInfo()
