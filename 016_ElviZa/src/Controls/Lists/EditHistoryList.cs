@@ -8,6 +8,8 @@ using System.Windows.Forms;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using ElviZa.Data;
+using ElviZa.BLL.Managers;
+using ElviZa.UI;
 
 namespace ElviZa.Controls.Lists
 {
@@ -677,7 +679,7 @@ namespace ElviZa.Controls.Lists
             // goes through a static call, not a grid setting.
             SD.LLBLGen.Pro.ORMSupportClasses.SortExpression x_Sorter = new SD.LLBLGen.Pro.ORMSupportClasses.SortExpression();
             x_Sorter.Add(DAL.HelperClasses.HistoryFields.DateCreated | SD.LLBLGen.Pro.ORMSupportClasses.SortOperator.Descending);
-            DAL.HistoryEntity.AddSortExpression(x_Sorter);
+            DAL.EntityClasses.HistoryEntity.AddSortExpression(x_Sorter);
 
 
             // Columns that do not apply to security mode are hidden, and its date and logout

@@ -48,6 +48,49 @@ namespace ElviZa.BLL.Managers
             InvoicePossiblyGenerated = 051,
             InvoiceCorrection = 055,
 
+            // the change types the edit history list (016 Controls/Lists/EditHistoryList) names beside these
+            EMailSent = EmailSent,
+            AppUserLevelChanged = 100,
+            AppUserNameChanged = 101,
+            AppUserInitialSolvencyDateChange = 102,
+            Created = 103,
+            Deleted = 104,
+            FieldChanged = 105,
+            ImageAdded = 106,
+            ImageRemoved = 107,
+            PaymentDone = 108,
+            PaymentReverting = 109,
+            Reminder = 110,
+            Paid = 111,
+            PrintedForExport = 112,
+            Mailed = 113,
+            Reverted = 114,
+            Cancelled = 115,
+            EbayStatusChange = 116,
+            StockMovement = 117,
+            PutBackToWork = 118,
+            ColorChanged = 119,
+            StockCalculationHasChanged = 120,
+            AutoImportJobStarted = 121,
+            EBayImport = 122,
+            EMailImport = 123,
+            AutoExportJobStarted = 124,
+            AmazonSubscriptionAutoConfigFinished = 125,
+            AmazonSubscriptionConfgChangedByManager = 126,
+            BackupForDeletionExported = 127,
+            BackupForDeletionUploaded = 128,
+            CopyingInProgress = 129,
+            Edit = 130,
+            CommitByExternTool = 131,
+            NoChanges = 132,
+            Posted = 133,
+            StockItemPurchaseCreated = 134,
+            StockItemPurchaseRevoked = 135,
+            StockItemCopiedLocal = 136,
+            StockItemCopiedBetweenDBHost = 137,
+            ImageAssignmentUrlImportJobsStarted = 138,
+            TemplateImageRemovedInClipArt = 139,
+
             Other = -1
         }
 
@@ -238,7 +281,10 @@ namespace ElviZa.BLL.Managers
             LowerThanNormal = 1,
             Normal = 2,
             HigherThanNormal = 3,
-            High = 4
+            High = 4,
+            // the names the edit history list (016 Controls/Lists/EditHistoryList) uses beside these
+            Medium = Normal,
+            none = -1
         }
 
         #endregion
