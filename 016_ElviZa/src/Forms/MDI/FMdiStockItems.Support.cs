@@ -38,6 +38,21 @@ namespace ElviZa.Forms.MDI
 		protected bool _DataInitialized;
 		protected ContextMenuStrip contextMenu1 = new ContextMenuStrip();
 
+		/// <summary>
+		/// The list's background: the designer sets it transparent (the pane shows through), which a
+		/// form takes only with SupportsTransparentBackColor.
+		/// </summary>
+		public override System.Drawing.Color BackColor
+		{
+			get { return base.BackColor; }
+			set
+			{
+				if (value.A < 255)
+					SetStyle(ControlStyles.SupportsTransparentBackColor, true);
+				base.BackColor = value;
+			}
+		}
+
 		/// <summary>The list's load options (FBaseMdiList's own keeps none).</summary>
 		public new DbLoadOptions DbLoadOptions
 		{
@@ -724,7 +739,7 @@ namespace ElviZa.Forms.MDI
 		}
 	}
 
-	/// <summary>Edits several stock items at once (this generation's FMultipleItemEditor).</summary>
+	/// <summary>Edits several stock items at once (this generation's FMultipleItemEditor, off the build).</summary>
 	public class MultiEditDialog : IDisposable
 	{
 		private readonly List<int> _StockItemDBIDs;
@@ -742,9 +757,14 @@ namespace ElviZa.Forms.MDI
 			_StockItemDBIDs = x_StockItemDBIDs.Cast<int>().ToList();
 		}
 
+		/// <summary>
+		/// Opens this generation's multiple item editor on the stock items: FMultipleItemEditor
+		/// (ShowFormForStockItems), off the build (its selectors of another generation); until it
+		/// is in, this fails loudly.
+		/// </summary>
 		public void ShowDialog(IWin32Window x_Owner)
 		{
-			FMultipleItemEditor.ShowFormForStockItems(x_Owner as Form, _StockItemDBIDs);
+			throw new NotSupportedException("FMultipleItemEditor.ShowFormForStockItems (" + _StockItemDBIDs.Count + " stock items): the multiple item editor is not in this build.");
 		}
 
 		public void Dispose()
@@ -752,7 +772,7 @@ namespace ElviZa.Forms.MDI
 		}
 	}
 
-	/// <summary>Updates the listings of the stock items on eBay (this generation's FUpdateItemsOnEbay).</summary>
+	/// <summary>Updates the listings of the stock items on eBay (this generation's FUpdateItemsOnEbay, off the build).</summary>
 	public static class UpdateItemsDialog
 	{
 		public static bool Check(int[] x_StockItemDBIDs)
@@ -760,9 +780,14 @@ namespace ElviZa.Forms.MDI
 			return x_StockItemDBIDs != null && x_StockItemDBIDs.Length > 0;
 		}
 
+		/// <summary>
+		/// Opens this generation's update dialog on the stock items: FUpdateItemsOnEbay (ShowForm),
+		/// off the build (written on another settings/status generation); until it is in, this
+		/// fails loudly.
+		/// </summary>
 		public static void Execute(int[] x_StockItemDBIDs, ChangeType x_ChangeType, DataAccessAdapter x_Connection, ToolClickEventHandler x_ToolClick, bool x_UpdateAllSelected, IWin32Window x_Owner)
 		{
-			FUpdateItemsOnEbay.ShowForm(x_Owner as Form, x_StockItemDBIDs.ToList());
+			throw new NotSupportedException("FUpdateItemsOnEbay.ShowForm (" + x_StockItemDBIDs.Length + " stock items): the update dialog is not in this build.");
 		}
 	}
 
@@ -777,9 +802,10 @@ namespace ElviZa.Forms.MDI
 			return false;
 		}
 
+		/// <summary>Hands on to FUpdateItemsOnEbay like UpdateItemsDialog (fails loudly while it is off the build).</summary>
 		public static void Execute(int[] x_StockItemDBIDs, ChangeType x_ChangeType, DataAccessAdapter x_Connection)
 		{
-			FUpdateItemsOnEbay.ShowForm(null, x_StockItemDBIDs.ToList());
+			UpdateItemsDialog.Execute(x_StockItemDBIDs, x_ChangeType, x_Connection, null, true, null);
 		}
 	}
 

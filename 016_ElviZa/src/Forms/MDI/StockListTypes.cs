@@ -1,5 +1,5 @@
 // Names of the older list-form generation that FMdiStockItems and its main window share (the list
-// kinds, the translation target kinds of OpenMdiFormOrShowIt) and its exception helper, written from their callers.
+// kinds, the translation target kinds of OpenMdiFormOrShowIt), the dialogs' localization and its exception helper, written from their callers.
 using System;
 using System.Windows.Forms;
 
@@ -37,6 +37,23 @@ namespace ElviZa
 	{
 		Default,
 		TranslationsOf
+	}
+}
+
+namespace ElviZa.Forms
+{
+	public static class FormLocalization
+	{
+		/// <summary>Puts the texts of the control and of its children into the user's language (FItemGenerator's constructor).</summary>
+		public static void ApplyLocalization(this Control x_Control)
+		{
+			if (x_Control == null)
+				return;
+			if (!string.IsNullOrEmpty(x_Control.Text))
+				x_Control.Text = ElviZa.Controls.Translator.GetText(x_Control.Text) ?? x_Control.Text;
+			foreach (Control child in x_Control.Controls)
+				ApplyLocalization(child);
+		}
 	}
 }
 
