@@ -140,7 +140,7 @@ namespace ElviZa.Controls.Lists {
 
             // load data
             foreach (TransactionsEntity tra in x_Transactions)
-                EntityUtil.PreLoadTransactionsExtendedCached(x_Transactions, tra.TransactionsID, false);
+                EntityUtil.PreLoadTransactionsExtendedCached(x_Transactions, tra.ID, false);
 
 
             // BeginUpdate is paired with EndUpdate in finally, so a throwing refresh does not
@@ -166,7 +166,7 @@ namespace ElviZa.Controls.Lists {
             if (ug.ActiveRow != null) {
                 activeRowBandIndex = ug.ActiveRow.Band.Index;
                 if (ug.ActiveRow.Band.Index == 0)
-                    activeRow_FK = Int32.Parse(ug.ActiveRow.Cells[TransactionsFields.TransactionsID.Name].Value.ToString());
+                    activeRow_FK = Int32.Parse(ug.ActiveRow.Cells[TransactionsFields.ID.Name].Value.ToString());
                 else if (ug.ActiveRow.Band.Index == 1)
                     activeRow_FK =
                         Int32.Parse(
@@ -183,7 +183,7 @@ namespace ElviZa.Controls.Lists {
                 // case no row is reactivated.
                 UltraGridRow activeRow =
                     ug.FindRowByCellEntry(ug.DisplayLayout.Bands[activeRowBandIndex],
-                        TransactionsFields.TransactionsID.Name, activeRow_FK);
+                        TransactionsFields.ID.Name, activeRow_FK);
                 if (activeRow != null)
                     ug.UnselectAllRowsAndCellsAndSetActiveTo(activeRow);
             }

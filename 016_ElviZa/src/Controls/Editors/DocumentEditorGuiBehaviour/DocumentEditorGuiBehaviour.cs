@@ -97,20 +97,20 @@ namespace ElviZa.Controls.Editors.DocumentEditorGuiBehaviour
             var order = new DocumentEntity();
 
             order.BuyerDbID = x_BuyerDbID;
-            order.OrderTimeDb = DateTime.Now;
-            order.DocumentTypeEnum = this.DocumentType;
+            order.OrderTime = DateTime.Now;
+            order.DocumentType = (short)this.DocumentType;
             order.StateEnum = DocumentState.Normal;
-            order.ShippedDb = false;
-            order.CreditNoteNrDb = string.Empty;
-            order.OrderConfirmationSentDb = false;
-            // Shipping date keeps only the date part, while OrderTimeDb keeps the full current
+            order.AppShipped = false;
+            order.CreditNoteNr = string.Empty;
+            order.AppOrderConfirmationSent = false;
+            // Shipping date keeps only the date part, while OrderTime keeps the full current
             // time.
-            order.ShippingDateDb = DateTime.Now.Date;
+            order.AppShippingDate = DateTime.Now.Date;
             // The config value is cast straight to bool, so the entry must hold a boolean or this
             // throws InvalidCastException.
-            order.InvoiceAddress.IncludeCountryName = (bool)AppConfig.Instance.GetWert(ConfigurationItems.InvoicePrintCountryNameDefault);
+            order.BillingAddress.IncludeCountryName = (bool)AppConfig.Instance.GetWert(ConfigurationItems.InvoicePrintCountryNameDefault);
             order.ShippingAddress.IncludeCountryName = (bool)AppConfig.Instance.GetWert(ConfigurationItems.ShippingNotePrintCountryNameDefault);
-            order.BuyerNote = string.Empty;
+            order.BuyerMessage = string.Empty;
 
             return order;
         }
@@ -176,7 +176,7 @@ namespace ElviZa.Controls.Editors.DocumentEditorGuiBehaviour
             DocumentEntity order;
 
             order = base.CreateNewDocument(x_BuyerDbID);
-            order.DocumentNrDb = string.Empty;
+            order.OrderNr = string.Empty;
 
             return order;
         }
@@ -242,7 +242,7 @@ namespace ElviZa.Controls.Editors.DocumentEditorGuiBehaviour
         {
             // A missing or still unsaved supplier does not block the save; the user may confirm
             // with OK, and Cancel aborts it.
-            if ((x_Document.Supplier == null) || (x_Document.Supplier.IsNewRecord))
+            if ((x_Document.Supplier == null) || (x_Document.Supplier.IsNew))
             {
                 if (MessageBox.Show(Resources.NoCustomerSelectedOkQuestion, Application.TitleShort, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.Cancel)
                     return false;
@@ -256,7 +256,7 @@ namespace ElviZa.Controls.Editors.DocumentEditorGuiBehaviour
             var order = base.CreateNewDocument(x_BuyerDbID);
 
             order.IsSupplierOrderDb = true;
-            order.DocumentNrDb = string.Empty;
+            order.OrderNr = string.Empty;
             order.ArrivalDbDate = null;
             order.ArrivalExpectedDbDate = null;
             // Supplier orders use four decimals for all cost figures, matching the "N4" format of
@@ -358,7 +358,7 @@ namespace ElviZa.Controls.Editors.DocumentEditorGuiBehaviour
             // Valid-till date is today plus the configured number of days, e.g. 14 days from the
             // 1st gives the 15th at midnight; the config value must be an int.
             offer.ValidTill = DateTime.Now.Date.Add(new TimeSpan((int)AppConfig.Instance.GetWert(ConfigurationItems.OfferValidTill), 0, 0, 0));
-            offer.DocumentNrDb = string.Empty;
+            offer.OrderNr = string.Empty;
 
             return offer;
         }
@@ -433,10 +433,10 @@ namespace ElviZa.Controls.Editors.DocumentEditorGuiBehaviour
             // A shipping address that is still a new record counts as empty and starts as a copy
             // of the invoice address; either way the editor gets a clone, so edits there do not
             // change the document's address directly.
-            if (x_Document.ShippingAddress.IsNewRecord)
+            if (x_Document.ShippingAddress.IsNew)
             {
                 // It is empty -> copy invoice address
-                addressSend = x_Document.InvoiceAddress.Clone(true);
+                addressSend = x_Document.BillingAddress.Clone(true);
             }
             else
             {
@@ -444,7 +444,7 @@ namespace ElviZa.Controls.Editors.DocumentEditorGuiBehaviour
                 addressSend = x_Document.ShippingAddress.Clone(true);
             }
 
-            x_AddressEditor1.Init(x_Document.InvoiceAddress, "Rechnungsadresse", true);
+            x_AddressEditor1.Init(x_Document.BillingAddress, "Rechnungsadresse", true);
             x_AddressEditor2.Init(addressSend, "Ausliefer-/Lieferadresse:", false);
         }
 
