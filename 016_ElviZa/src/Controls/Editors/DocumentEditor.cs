@@ -62,7 +62,7 @@ namespace ElviZa.Controls.Editors
         #endregion IContainer components ---------------------------------------------------------
 
         private System.Windows.Forms.Panel panel1;
-        private Infragistics.Win.UltraWinTabControl.UltraTabControl ultraTabControl1;
+        internal Infragistics.Win.UltraWinTabControl.UltraTabControl ultraTabControl1;
         private Infragistics.Win.UltraWinTabControl.UltraTabSharedControlsPage ultraTabSharedControlsPage1;
         private Infragistics.Win.UltraWinTabControl.UltraTabPageControl ultraTabPageControl1;
         private Infragistics.Win.UltraWinTabControl.UltraTabPageControl tabPageBuyer;

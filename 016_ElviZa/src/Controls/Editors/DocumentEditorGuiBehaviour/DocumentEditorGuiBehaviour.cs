@@ -163,7 +163,7 @@ namespace ElviZa.Controls.Editors.DocumentEditorGuiBehaviour
         /// </summary>
         protected T FindControlByName<T>(DocumentEditor x_DocumentEditor, string x_ControlName) where T : Control
         {
-            return (T)x_DocumentEditor.tclMain.Tabs[0].TabPage.Controls.Find(x_ControlName, true)[0];
+            return (T)x_DocumentEditor.ultraTabControl1.Tabs[0].TabPage.Controls.Find(x_ControlName, true)[0];
         }
     }
 
