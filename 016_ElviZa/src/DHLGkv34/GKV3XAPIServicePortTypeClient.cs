@@ -6,33 +6,42 @@ namespace ElviZa.DHLGkv34 {
     public class GKV3XAPIServicePortTypeClient : System.ServiceModel.ClientBase<GKV3XAPIServicePortType>, GKV3XAPIServicePortType {
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public GKV3XAPIServicePortTypeClient() {
+        public GKV3XAPIServicePortTypeClient() : 
+                base() {
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public GKV3XAPIServicePortTypeClient(string endpointConfigurationName) {
+        public GKV3XAPIServicePortTypeClient(string endpointConfigurationName) : 
+                base(endpointConfigurationName) {
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public GKV3XAPIServicePortTypeClient(string endpointConfigurationName, string remoteAddress) {
+        public GKV3XAPIServicePortTypeClient(string endpointConfigurationName, string remoteAddress) : 
+                base(endpointConfigurationName, remoteAddress) {
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public GKV3XAPIServicePortTypeClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) {
+        public GKV3XAPIServicePortTypeClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
+                base(endpointConfigurationName, remoteAddress) {
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public GKV3XAPIServicePortTypeClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) {
+        public GKV3XAPIServicePortTypeClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
+                base(binding, remoteAddress) {
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         createShipmentOrderResponse1 GKV3XAPIServicePortType.createShipmentOrder(createShipmentOrderRequest1 request) {
-            return null;
+            return base.Channel.createShipmentOrder(request);
         }
         
         public CreateShipmentOrderResponse createShipmentOrder(AuthentificationType Authentification, CreateShipmentOrderRequest CreateShipmentOrderRequest) {
-            return null;
+            createShipmentOrderRequest1 inValue = new createShipmentOrderRequest1();
+            inValue.Authentification = Authentification;
+            inValue.CreateShipmentOrderRequest = CreateShipmentOrderRequest;
+            createShipmentOrderResponse1 retVal = ((GKV3XAPIServicePortType)(this)).createShipmentOrder(inValue);
+            return retVal.createShipmentOrderResponse;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -48,11 +57,15 @@ namespace ElviZa.DHLGkv34 {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         validateShipmentResponse1 GKV3XAPIServicePortType.validateShipment(validateShipmentRequest request) {
-            return null;
+            return base.Channel.validateShipment(request);
         }
         
         public ValidateShipmentResponse validateShipment(AuthentificationType Authentification, ValidateShipmentOrderRequest ValidateShipmentOrderRequest) {
-            return null;
+            validateShipmentRequest inValue = new validateShipmentRequest();
+            inValue.Authentification = Authentification;
+            inValue.ValidateShipmentOrderRequest = ValidateShipmentOrderRequest;
+            validateShipmentResponse1 retVal = ((GKV3XAPIServicePortType)(this)).validateShipment(inValue);
+            return retVal.validateShipmentResponse;
         }
 
 
@@ -69,11 +82,15 @@ namespace ElviZa.DHLGkv34 {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         deleteShipmentOrderResponse1 GKV3XAPIServicePortType.deleteShipmentOrder(deleteShipmentOrderRequest1 request) {
-            return null;
+            return base.Channel.deleteShipmentOrder(request);
         }
         
         public DeleteShipmentOrderResponse deleteShipmentOrder(AuthentificationType Authentification, DeleteShipmentOrderRequest DeleteShipmentOrderRequest) {
-            return null;
+            deleteShipmentOrderRequest1 inValue = new deleteShipmentOrderRequest1();
+            inValue.Authentification = Authentification;
+            inValue.DeleteShipmentOrderRequest = DeleteShipmentOrderRequest;
+            deleteShipmentOrderResponse1 retVal = ((GKV3XAPIServicePortType)(this)).deleteShipmentOrder(inValue);
+            return retVal.deleteShipmentOrderResponse;
         }
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -449,6 +449,30 @@ namespace ElviZa.DHLGkv34 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0")]
     public partial class DeleteShipmentOrderRequest {
+        
+        private Version VersionField;
+        
+        private string[] shipmentNumberField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public Version Version {
+            get {
+                return this.VersionField;
+            }
+            set {
+                this.VersionField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("shipmentNumber", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string[] shipmentNumber {
+            get {
+                return this.shipmentNumberField;
+            }
+            set {
+                this.shipmentNumberField = value;
+            }
+        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
@@ -457,6 +481,62 @@ namespace ElviZa.DHLGkv34 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0")]
     public partial class DeleteShipmentOrderResponse {
+        
+        private CreateShipmentOrderResponseStatus StatusField;
+        
+        private DeleteShipmentOrderResponseDeletionState[] DeletionStateField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public CreateShipmentOrderResponseStatus Status {
+            get {
+                return this.StatusField;
+            }
+            set {
+                this.StatusField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("DeletionState", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public DeleteShipmentOrderResponseDeletionState[] DeletionState {
+            get {
+                return this.DeletionStateField;
+            }
+            set {
+                this.DeletionStateField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0")]
+    public partial class DeleteShipmentOrderResponseDeletionState {
+        
+        private string shipmentNumberField;
+        
+        private CreateShipmentOrderResponseStatus StatusField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string shipmentNumber {
+            get {
+                return this.shipmentNumberField;
+            }
+            set {
+                this.shipmentNumberField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public CreateShipmentOrderResponseStatus Status {
+            get {
+                return this.StatusField;
+            }
+            set {
+                this.StatusField = value;
+            }
+        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
@@ -1474,15 +1554,15 @@ namespace ElviZa.DHLGkv34 {
         
         private ShipmentOrderTypePiece PieceField;
         
-        private ReceiverType ReceiverField;
+        private ReceiverType ReceiverField = new ReceiverType();
         
         private string ReturnReceiverField;
         
         private string SalesOrderIDField;
         
-        private ShipmentOrderTypeShipment ShipmentField;
+        private ShipmentOrderTypeShipment ShipmentField = new ShipmentOrderTypeShipment();
         
-        private ShipmentDetailsTypeType ShipmentDetailsField;
+        private ShipmentDetailsTypeType ShipmentDetailsField = new ShipmentDetailsTypeType();
         
         private ShipperType ShipperField;
         
@@ -1646,7 +1726,7 @@ namespace ElviZa.DHLGkv34 {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://dhl.de/webservices/businesscustomershipping/3.0")]
     public partial class ShipmentOrderTypeShipment {
         
-        private ShipmentOrderTypeShipmentshipmentReference shipmentReferenceField;
+        private ShipmentOrderTypeShipmentshipmentReference shipmentReferenceField = new ShipmentOrderTypeShipmentshipmentReference();
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public ShipmentOrderTypeShipmentshipmentReference shipmentReference {

@@ -142,6 +142,16 @@ namespace ElviZa.DPDCloudService {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.ServiceContractAttribute(Namespace="https://cloud.dpd.com/", ConfigurationName="DPDCloudService.DPDCloudService_v1Soap")]
     public interface DPDCloudService_v1Soap {
+        
+        [System.ServiceModel.OperationContractAttribute(Action="https://cloud.dpd.com/setOrder", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        [return: System.ServiceModel.MessageParameterAttribute(Name="setOrderResult")]
+        setOrderResponseType setOrder(setOrderRequestType setOrderRequest);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="https://cloud.dpd.com/cancelOrder", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        [return: System.ServiceModel.MessageParameterAttribute(Name="cancelOrderResult")]
+        cancelOrderResponseType cancelOrder(cancelOrderRequestType cancelOrderRequest);
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -151,7 +161,216 @@ namespace ElviZa.DPDCloudService {
         public DPDCloudService_v1SoapClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {
         }
+        
+        public setOrderResponseType setOrder(setOrderRequestType setOrderRequest) {
+            return base.Channel.setOrder(setOrderRequest);
+        }
+        
+        public cancelOrderResponseType cancelOrder(cancelOrderRequestType cancelOrderRequest) {
+            return base.Channel.cancelOrder(cancelOrderRequest);
+        }
     }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://cloud.dpd.com/")]
+    public partial class LabelResponseType {
+        
+        private byte[] labelPDFField;
+        
+        private LabelDataType[] labelDataListField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public byte[] LabelPDF {
+            get {
+                return this.labelPDFField;
+            }
+            set {
+                this.labelPDFField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("LabelDataList", Order=1)]
+        public LabelDataType[] LabelDataList {
+            get {
+                return this.labelDataListField;
+            }
+            set {
+                this.labelDataListField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://cloud.dpd.com/")]
+    public partial class LabelDataType {
+        
+        private string yourInternalIDField;
+        
+        private string parcelNoField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string YourInternalID {
+            get {
+                return this.yourInternalIDField;
+            }
+            set {
+                this.yourInternalIDField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public string ParcelNo {
+            get {
+                return this.parcelNoField;
+            }
+            set {
+                this.parcelNoField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://cloud.dpd.com/")]
+    public partial class cancelOrderRequestType {
+        
+        private int versionField;
+        
+        private string languageField;
+        
+        private PartnerCredentialType partnerCredentialsField;
+        
+        private UserCredentialType userCredentialsField;
+        
+        private string[] parcelNoListField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public int Version {
+            get {
+                return this.versionField;
+            }
+            set {
+                this.versionField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public string Language {
+            get {
+                return this.languageField;
+            }
+            set {
+                this.languageField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public PartnerCredentialType PartnerCredentials {
+            get {
+                return this.partnerCredentialsField;
+            }
+            set {
+                this.partnerCredentialsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public UserCredentialType UserCredentials {
+            get {
+                return this.userCredentialsField;
+            }
+            set {
+                this.userCredentialsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("ParcelNo", Order=4)]
+        public string[] ParcelNoList {
+            get {
+                return this.parcelNoListField;
+            }
+            set {
+                this.parcelNoListField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://cloud.dpd.com/")]
+    public partial class cancelOrderResponseType {
+        
+        private int versionField;
+        
+        private string languageField;
+        
+        private bool ackField;
+        
+        private System.DateTime timeStampField;
+        
+        private ErrorDataType[] errorDataListField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public int Version {
+            get {
+                return this.versionField;
+            }
+            set {
+                this.versionField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public string Language {
+            get {
+                return this.languageField;
+            }
+            set {
+                this.languageField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public bool Ack {
+            get {
+                return this.ackField;
+            }
+            set {
+                this.ackField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public System.DateTime TimeStamp {
+            get {
+                return this.timeStampField;
+            }
+            set {
+                this.timeStampField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("ErrorDataList", Order=4)]
+        public ErrorDataType[] ErrorDataList {
+            get {
+                return this.errorDataListField;
+            }
+            set {
+                this.errorDataListField = value;
+            }
+        }
+    }
+    
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
     [System.SerializableAttribute()]
@@ -304,6 +523,30 @@ namespace ElviZa.DPDCloudService {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://cloud.dpd.com/")]
     public partial class PartnerCredentialType {
+        
+        private string nameField;
+        
+        private string tokenField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string Name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public string Token {
+            get {
+                return this.tokenField;
+            }
+            set {
+                this.tokenField = value;
+            }
+        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
@@ -517,6 +760,78 @@ namespace ElviZa.DPDCloudService {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://cloud.dpd.com/")]
     public partial class setOrderRequestType {
+        
+        private int versionField;
+        
+        private string languageField;
+        
+        private PartnerCredentialType partnerCredentialsField;
+        
+        private UserCredentialType userCredentialsField;
+        
+        private string orderActionField;
+        
+        private OrderDataType[] orderDataListField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public int Version {
+            get {
+                return this.versionField;
+            }
+            set {
+                this.versionField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public string Language {
+            get {
+                return this.languageField;
+            }
+            set {
+                this.languageField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public PartnerCredentialType PartnerCredentials {
+            get {
+                return this.partnerCredentialsField;
+            }
+            set {
+                this.partnerCredentialsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public UserCredentialType UserCredentials {
+            get {
+                return this.userCredentialsField;
+            }
+            set {
+                this.userCredentialsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        public string OrderAction {
+            get {
+                return this.orderActionField;
+            }
+            set {
+                this.orderActionField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("OrderDataList", Order=5)]
+        public OrderDataType[] OrderDataList {
+            get {
+                return this.orderDataListField;
+            }
+            set {
+                this.orderDataListField = value;
+            }
+        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
@@ -525,5 +840,77 @@ namespace ElviZa.DPDCloudService {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://cloud.dpd.com/")]
     public partial class setOrderResponseType {
+        
+        private int versionField;
+        
+        private string languageField;
+        
+        private bool ackField;
+        
+        private System.DateTime timeStampField;
+        
+        private LabelResponseType labelResponseField;
+        
+        private ErrorDataType[] errorDataListField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public int Version {
+            get {
+                return this.versionField;
+            }
+            set {
+                this.versionField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public string Language {
+            get {
+                return this.languageField;
+            }
+            set {
+                this.languageField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public bool Ack {
+            get {
+                return this.ackField;
+            }
+            set {
+                this.ackField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public System.DateTime TimeStamp {
+            get {
+                return this.timeStampField;
+            }
+            set {
+                this.timeStampField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        public LabelResponseType LabelResponse {
+            get {
+                return this.labelResponseField;
+            }
+            set {
+                this.labelResponseField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("ErrorDataList", Order=5)]
+        public ErrorDataType[] ErrorDataList {
+            get {
+                return this.errorDataListField;
+            }
+            set {
+                this.errorDataListField = value;
+            }
+        }
     }
 }

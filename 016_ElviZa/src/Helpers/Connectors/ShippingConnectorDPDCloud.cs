@@ -36,16 +36,22 @@ namespace ElviZa.Helpers.Connectors
 		}
 
 		/// <summary>
-		/// A client of the cloud service (SOAP 1.1 over HTTPS) at the host its contract names.
+		/// A client of the cloud service (SOAP 1.1 over HTTPS) at the host its contract names, or at the
+		/// address of the connector's DpdCloudServiceUrl setting.
 		/// </summary>
 		private DPDCloudService_v1SoapClient CreateWebservice(bool x_KeepAlive)
 		{
 			return new DPDCloudService_v1SoapClient(
 					Utils.Web.WebUtils.CreateWcfBinding(Utils.Web.WebUtils.WcfWebServiceAuthSecurityMode.None, 0, x_KeepAlive),
-					new System.ServiceModel.EndpointAddress(DPD_CLOUD_SERVICE_URL));
+					new System.ServiceModel.EndpointAddress(base.Settings.ConnectorSetting.GetSettingValueString(SETTING_NAME_SERVICE_URL, DPD_CLOUD_SERVICE_URL)));
 		}
 
 		private const string DPD_CLOUD_SERVICE_URL = "https://cloud.dpd.com/";
+
+		/// <summary>
+		/// The connector's setting of another address of the cloud service (e.g. a test system).
+		/// </summary>
+		private const string SETTING_NAME_SERVICE_URL = "DpdCloudServiceUrl";
 
 		/// <summary>
 		/// The product and endorsement codes the order data names.
@@ -90,6 +96,86 @@ namespace ElviZa.Helpers.Connectors
 				CancelableObject x_CancelObj,
 				StatusPublisherHelper x_Sph)
 		{
+			ShippingConnectorDPDCloudSettings dpdSettings = this._DpdSettings;
+			DPDCloudService_v1SoapClient service = this.CreateWebservice();
+
+			foreach (Shipment shipment in x_Shipments)
+			{
+				if (x_CancelObj.IsCanceled())
+				{
+					break;
+				}
+
+				try
+				{
+					// One order per shipment: the cloud answers with its parcel numbers and the label PDF.
+					setOrderRequestType request = new setOrderRequestType {
+							Version = 100,
+							Language = "de_DE",
+							PartnerCredentials = this.CreatePartnerCredentials(),
+							UserCredentials = this.CreateUserCredentials(dpdSettings),
+							OrderAction = "startOrder",
+							OrderDataList = new[] { this.MapToOrderDataType(shipment, dpdSettings) }
+					};
+
+					this.Log(request, dpdSettings.Token);
+
+					setOrderResponseType response = service.setOrder(request);
+
+					this.Log(response);
+
+					this.CheckErrors(response?.Ack ?? false, response?.ErrorDataList);
+
+					if (response.LabelResponse == null ||
+						response.LabelResponse.LabelDataList == null ||
+						!response.LabelResponse.LabelDataList.Any())
+					{
+						throw new Exception("DPD: the order was accepted without a parcel number.");
+					}
+
+					foreach (LabelDataType labelData in response.LabelResponse.LabelDataList)
+					{
+						shipment.AssignShipmentData(base.Settings.ID, labelData.ParcelNo, this.CarrierName, "DPD");
+					}
+
+					if (response.LabelResponse.LabelPDF != null && response.LabelResponse.LabelPDF.Length > 0)
+					{
+						string labelFilename = Path.Combine(
+								Path.GetTempPath(),
+								$"DPDCloud_{response.LabelResponse.LabelDataList.First().ParcelNo}_{DateTime.Now.ToString("yyyyMMdd_HHmmss")}.pdf");
+
+						File.WriteAllBytes(labelFilename, response.LabelResponse.LabelPDF);
+						shipment.AssignShippingLabel(labelFilename);
+
+						if (x_Options.PrintShippingLabel && !x_CancelObj.IsCanceled())
+						{
+							PdfHelper.PrintPdfFile(labelFilename, base.Settings.PrinterSettingCurrentMachine);
+						}
+					}
+
+					shipment.Success = true;
+
+					if (base.Settings.MarkAsShipped)
+					{
+						shipment.MarkAsShipped(x_Options.OverrideASOrderShippingDate != default(DateTime) ? x_Options.OverrideASOrderShippingDate : DateTime.Now);
+					}
+				}
+				catch (Exception ex)
+				{
+					this.Log(ex, "setOrder");
+
+					shipment.Success = false;
+					shipment.AssignError(ex.Message);
+					this.HandleShipmentBasedError(ex.Message, shipment, x_Sph);
+
+					// An error the cloud names fatal (e.g. the account's credentials) fails every
+					// further order as well.
+					if (ex is DpdCloudFatalException)
+					{
+						break;
+					}
+				}
+			}
 		}
 		#endregion
 		#region Deleting
@@ -99,6 +185,89 @@ namespace ElviZa.Helpers.Connectors
 				CancelableObject x_CancelObj,
 				StatusPublisherHelper x_Sph)
 		{
+			ShippingConnectorDPDCloudSettings dpdSettings = this._DpdSettings;
+			DPDCloudService_v1SoapClient service = this.CreateWebservice();
+
+			foreach (ExistingShipment shipment in x_Shipments)
+			{
+				if (x_CancelObj.IsCanceled())
+				{
+					break;
+				}
+
+				try
+				{
+					cancelOrderResponseType response = service.cancelOrder(new cancelOrderRequestType {
+							Version = 100,
+							Language = "de_DE",
+							PartnerCredentials = this.CreatePartnerCredentials(),
+							UserCredentials = this.CreateUserCredentials(dpdSettings),
+							ParcelNoList = new[] { shipment.ShipmentID }
+					});
+
+					this.CheckErrors(response?.Ack ?? false, response?.ErrorDataList);
+
+					shipment.Success = true;
+				}
+				catch (Exception ex)
+				{
+					this.Log(ex, "cancelOrder");
+
+					shipment.Success = false;
+					shipment.ErrorText = ex.Message;
+				}
+			}
+		}
+		#endregion
+		#region Credentials & Errors
+
+		private PartnerCredentialType CreatePartnerCredentials()
+		{
+			return new PartnerCredentialType {
+					Name = _PartnerName,
+					Token = _PartnerToken
+			};
+		}
+
+		private UserCredentialType CreateUserCredentials(ShippingConnectorDPDCloudSettings x_DPDSettings)
+		{
+			int cloudUserID;
+			int.TryParse(x_DPDSettings.CloudUserID, out cloudUserID);
+
+			return new UserCredentialType {
+					cloudUserID = cloudUserID,
+					Token = x_DPDSettings.Token
+			};
+		}
+
+		/// <summary>
+		/// Throws with the cloud's error texts when it did not acknowledge the call or named errors.
+		/// </summary>
+		private void CheckErrors(bool x_Ack, ErrorDataType[] x_Errors)
+		{
+			if (x_Ack && (x_Errors == null || x_Errors.Length == 0))
+			{
+				return;
+			}
+
+			string message = "DPD: " + (x_Errors == null || x_Errors.Length == 0
+					? "the cloud service did not accept the call."
+					: string.Join(" ", x_Errors.Select(e => e.ErrorMsgLong.IfNullOrEmpty(e.ErrorMsgShort))));
+
+			if (x_Errors != null && _FatalErrorIDs != null && x_Errors.Any(e => _FatalErrorIDs.Contains(e.ErrorID)))
+			{
+				throw new DpdCloudFatalException(message);
+			}
+
+			throw new Exception(message);
+		}
+
+		private class DpdCloudFatalException : Exception
+		{
+			public DpdCloudFatalException(string x_Message)
+				: base(x_Message)
+			{
+			}
 		}
 		#endregion
 		#region Order Conversion

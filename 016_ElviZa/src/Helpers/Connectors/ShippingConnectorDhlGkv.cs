@@ -1077,6 +1077,110 @@ namespace ElviZa.Helpers.Connectors
           CancelableObject x_CancelObj,
           StatusPublisherHelper x_Sph)
         {
+            if (!this.CheckSender(x_Sph))
+                return;
+            // The checks below drop shipments that already carry a tracking number and set the
+            // retoure type; the caller's list stays as it is.
+            List<Shipment> shipmentsToSend = x_Shipments.ToList();
+            this.CheckOrdersToSend(shipmentsToSend, x_Sph);
+            this.CheckShipmentsForCreateIntlRetoure(shipmentsToSend, x_Sph);
+            GKV3XAPIServicePortTypeClient service = this.CreateWebservice();
+            if (service == null)
+            {
+                foreach (Shipment shipment in shipmentsToSend)
+                {
+                    shipment.Success = false;
+                    shipment.AssignError("DHL: no connection to the DHL web service.");
+                }
+                this.HandleShipmentBasedError("DHL: no connection to the DHL web service.", shipmentsToSend, x_Sph);
+                return;
+            }
+            DateTime sendStart = DateTime.Now;
+            int labelPDFNameCounter = 0;
+            foreach (Shipment shipment in shipmentsToSend)
+            {
+                if (x_CancelObj.IsCanceled())
+                    break;
+                try
+                {
+                    // With "print only if codeable" a receiver DHL does not accept gets no label.
+                    if (this._DhlSettings.PrintOnlyIfCodeable && shipment.ShippingAddress != null)
+                    {
+                        AddressCollection receiver = new AddressCollection();
+                        receiver.Add(shipment.ShippingAddress);
+                        AddressValidationResult check = this.CheckAddressesAreCodeable(this._DhlSettings, receiver).FirstOrDefault();
+                        if (check != null && !check.IsValid)
+                            throw new Exception(check.StatusText);
+                    }
+                    CompanyInfoEntity companyInfo;
+                    this._CompanyInfoByUserDbIDs.TryGetValue(shipment.DbUserID, out companyInfo);
+                    CreateShipmentOrderRequest request = new CreateShipmentOrderRequest()
+                    {
+                        Version = this.CreateVersion(),
+                        Order = new ShipmentOrderType[1] { this.ConvertToShipmentOrder(shipment, companyInfo) },
+                        Signature = new CreateShipmentOrderRequestSignature() { Timestamp = DateTime.Now }
+                    };
+                    this.Log(request);
+                    CreateShipmentOrderResponse response = service.createShipmentOrder(this.CreateAuthentication(), request);
+                    this.Log(response);
+                    // Status code 0 is the only success, for the request and for the label.
+                    if (response == null || response.Status == null)
+                        throw new Exception("DHL: no answer from the DHL web service.");
+                    CreateShipmentOrderResponseCreationStateLabelData labelData = response.CreationState?.LabelData;
+                    if (response.Status.statusCode != 0 || labelData == null || (labelData.Status != null && labelData.Status.statusCode != 0) || string.IsNullOrWhiteSpace(labelData.shipmentNumber))
+                    {
+                        List<string> messages = new List<string>() { response.Status.statusText };
+                        if (labelData?.Status != null)
+                            messages.AddRange(labelData.Status.statusMessage ?? new string[0]);
+                        messages.AddRange(response.Status.statusMessage ?? new string[0]);
+                        throw new Exception("DHL: " + string.Join(" ", messages.Where(z => !string.IsNullOrWhiteSpace(z)).Distinct()));
+                    }
+                    shipment.AssignShipmentData(this.Settings.ID, labelData.shipmentNumber, this.CarrierName, ShippingConnectorType.DhlGkv.ToString());
+                    // Each piece's label (and return label, when one was asked for) is fetched from the
+                    // address DHL answers with; several labels of one shipment are merged into one file.
+                    List<DhlGkvLabel> labels = new List<DhlGkvLabel>();
+                    foreach (CreateShipmentOrderResponseCreationStateLabelDatapieceInformationpiece piece in (labelData.pieceInformation ?? new CreateShipmentOrderResponseCreationStateLabelDatapieceInformation[0]).Where(z => z.piece != null).SelectMany(z => z.piece))
+                    {
+                        if (!this._DhlSettings.SkipCreateShippingLabelsAndOnlyCreateReturnLabels && !string.IsNullOrWhiteSpace(piece.labelUrl))
+                            labels.Add(new DhlGkvLabel("DHL", "dhl_label", piece.labelUrl, this.GetSingleLabelTempFilePath(sendStart, "dhl_label", shipment.RefCode, ++labelPDFNameCounter)));
+                        if (this._DhlSettings.RequestReturnLabel && !string.IsNullOrWhiteSpace(piece.returnLabelUrl))
+                            labels.Add(new DhlGkvLabel("Retoure", "return_label", piece.returnLabelUrl, this.GetSingleLabelTempFilePath(sendStart, "return_label", shipment.RefCode, ++labelPDFNameCounter)));
+                    }
+                    using (System.Net.WebClient webClient = new System.Net.WebClient())
+                    {
+                        foreach (DhlGkvLabel label in labels)
+                            webClient.DownloadFile(label.Url, label.LocalLabelPath);
+                    }
+                    if (labels.Count == 1)
+                    {
+                        shipment.AssignShippingLabel(labels[0].LocalLabelPath);
+                    }
+                    else if (labels.Count > 1)
+                    {
+                        string mergedFilePath = this.GetMergedFilePath(DateTime.Now);
+                        PdfHelper.MergePdfFiles(mergedFilePath, labels.Select(z => z.LocalLabelPath).ToArray());
+                        shipment.AssignShippingLabel(mergedFilePath);
+                    }
+                    shipment.ClearShippingErrors("DHL");
+                    shipment.Success = true;
+                    if (this.Settings.MarkAsShipped)
+                    {
+                        DateTime shippingDate = x_GeneralOptions.OverrideASOrderShippingDate != default(DateTime) ? x_GeneralOptions.OverrideASOrderShippingDate : DateTime.Now;
+                        if (this.Settings.SetShippingDateToTomorrowAfterEnabled && shippingDate.TimeOfDay > this.Settings.SetShippingDateToTomorrowAfterTime.TimeOfDay)
+                            shippingDate = shippingDate.Date.AddDays(1);
+                        shipment.MarkAsShipped(shippingDate);
+                    }
+                    if (x_GeneralOptions.PrintShippingLabel && this.ShouldPrintIntraShipLabel(shipment) && !string.IsNullOrEmpty(shipment.ShippingLabelPath))
+                        PdfHelper.PrintPdfFile(shipment.ShippingLabelPath, this.Settings.PrinterSettingCurrentMachine);
+                }
+                catch (Exception ex)
+                {
+                    this.Log(ex, Resources.LogMessageDhl_OrderRef + shipment.RefCode);
+                    shipment.Success = false;
+                    shipment.AssignError(ex.Message);
+                    this.HandleShipmentBasedError(ex.Message, shipment, x_Sph);
+                }
+            }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -1121,6 +1225,36 @@ namespace ElviZa.Helpers.Connectors
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override void DeleteShipmentsInternal(List<ExistingShipment> x_Shipments, CancelableObject x_CancelObj, StatusPublisherHelper x_Sph)
         {
+            GKV3XAPIServicePortTypeClient service = this.CreateWebservice();
+            foreach (ExistingShipment shipment in x_Shipments)
+            {
+                if (x_CancelObj.IsCanceled())
+                    break;
+                try
+                {
+                    if (service == null)
+                        throw new Exception("DHL: no connection to the DHL web service.");
+                    DeleteShipmentOrderRequest request = new DeleteShipmentOrderRequest()
+                    {
+                        Version = this.CreateVersion(),
+                        shipmentNumber = new string[1] { shipment.ShipmentID }
+                    };
+                    DeleteShipmentOrderResponse response = service.deleteShipmentOrder(this.CreateAuthentication(), request);
+                    // The shipment's own deletion state decides; without one the answer's status does.
+                    CreateShipmentOrderResponseStatus status = response?.DeletionState?.FirstOrDefault(z => z.shipmentNumber == shipment.ShipmentID)?.Status ?? response?.Status;
+                    if (status == null)
+                        throw new Exception("DHL: no answer from the DHL web service.");
+                    if (status.statusCode != 0)
+                        throw new Exception("DHL: " + string.Join(" ", new string[1] { status.statusText }.Concat(status.statusMessage ?? new string[0]).Where(z => !string.IsNullOrWhiteSpace(z)).Distinct()));
+                    shipment.Success = true;
+                }
+                catch (Exception ex)
+                {
+                    this.Log(ex, Resources.LogMessageDhl_OrderRef + shipment.DocumentNr);
+                    shipment.Success = false;
+                    shipment.ErrorText = ex.Message;
+                }
+            }
         }
 
         private string LogFile
@@ -1940,7 +2074,46 @@ namespace ElviZa.Helpers.Connectors
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<AddressValidationResult> CheckAddressesAreCodeable(ShippingConnectorDhlGkv.DhlGkvSender x_Sender, IEntityCollection2 x_Addresses)
         {
-            return null;
+            List<AddressValidationResult> result = new List<AddressValidationResult>();
+            if (x_Addresses == null || x_Addresses.Count == 0)
+                return result;
+            // A connector without a stored setting checks with the sender it is given.
+            if (this.Settings.DhlGkvSettings == null)
+                this.Settings.DhlGkvSettings = x_Sender;
+            GKV3XAPIServicePortTypeClient service = this.CreateWebservice();
+            foreach (AddressEntity address in x_Addresses.OfType<AddressEntity>())
+            {
+                try
+                {
+                    if (service == null)
+                        throw new Exception("DHL: no connection to the DHL web service.");
+                    // Each address is DHL's validateShipment of a one-piece shipment from the sender to it.
+                    ShipmentOrderType order = new ShipmentOrderType() { ReferenceNumber = address.AddressID.ToString(), Shipper = new ShipperType() };
+                    this.MapShipper(null, order.Shipper);
+                    this.MapReceiver(address, order.Receiver);
+                    order.ShipmentDetails.GlobalProductCode = x_Sender.GetProductData(address.CountryCodeByTwoLetters)?.Type ?? DhlProductType.V01PAK.ToString();
+                    order.ShipmentDetails.shipmentDate = DateTime.Now;
+                    order.ShipmentDetails.Weight = new WeightDetailType() { UOM = WeightUOMType.kg, Value = x_Sender.DefaultPackageWeight };
+                    ValidateShipmentOrderRequest request = new ValidateShipmentOrderRequest()
+                    {
+                        Version = this.CreateVersion(),
+                        Order = new ShipmentOrderType[1] { order },
+                        Signature = new ValidateShipmentOrderRequestSignature() { Timestamp = DateTime.Now }
+                    };
+                    this.Log(request);
+                    ValidateShipmentResponse response = service.validateShipment(this.CreateAuthentication(), request);
+                    this.Log(response);
+                    if (response == null || response.Status == null)
+                        throw new Exception("DHL: no answer from the DHL web service.");
+                    result.Add(new AddressValidationResult(address.ID, response.Status.statusCode == 0, string.Join(" ", new string[1] { response.Status.statusText }.Concat(response.Status.statusMessage ?? new string[0]).Where(z => !string.IsNullOrWhiteSpace(z)).Distinct())));
+                }
+                catch (Exception ex)
+                {
+                    this.Log(ex, Resources.LogMessageDhl_OrderRef + address.AddressID.ToString());
+                    result.Add(new AddressValidationResult(address.ID, false, ex.Message));
+                }
+            }
+            return result;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -1988,6 +2161,8 @@ namespace ElviZa.Helpers.Connectors
                     cigDhlDeUrl = NetWorkTools.QADiscontinuityLivesystemen_Cig_DHLDeUrl;
                     break;
             }
+            // A test system at an address of its own (the connector's DhlTestWebserviceAddress setting) takes its place.
+            cigDhlDeUrl = this.ConnectorSetting.GetSettingValueString(SettingName_DhlTestWebserviceAddress, cigDhlDeUrl);
             try
             {
                 // The first attempt uses a named endpoint configuration, and only the address
@@ -2102,6 +2277,7 @@ namespace ElviZa.Helpers.Connectors
         // Keys of the values this connector reads from ConnectorSetting.
         private const string SettingName_DhlWebserviceType = "DhlWebserviceType";
         private const string SettingName_DhlTestWebserviceUrl = "DhlTestWebserviceUrl";
+        private const string SettingName_DhlTestWebserviceAddress = "DhlTestWebserviceAddress";
         private const string SettingName_DefaultPackageType = "DefaultPackageType";
         private const string SettingName_PackageType = "PackageType";
         private const string SettingName_DefaultPackageWeight = "DefaultPackageWeight";
