@@ -314,6 +314,13 @@ namespace ElviZa.Controls.Admin
 
 
 			InitPermissionsLists();
+
+			// the rows show the rights the user holds (kept per area in the user's AppUsersAdditionalData.Permissions)
+			var data = Global.EbaySessionMgr.AppUsersMgr.GetAdditionalData(x_AppUser);
+			if (null != data && null != data.Permissions)
+				foreach (var row in this.alPermissions.Cast<ActionPermissionsRowBase>().Concat(this.alDSPermissions))
+					if (data.Permissions.TryGetValue(row.Permission, out var right))
+						row.Right = right;
 		}
 
 		#region Visible Properties
@@ -580,17 +587,15 @@ namespace ElviZa.Controls.Admin
 			// Save new access settings if allowed
 			if (IsChangingAdminFlagAllowed || IsAdmin)
 			{
-				Entity.Permissions = perms;
-				Entity.DataSetPermissions = dsPerms;
+				SetRights(this.ActionPermissions, (BLL.Managers.AppUsersAccessRight) 0);
+				SetRights(this.DataSetPermissions, (BLL.Managers.AppUsersAccessRight) 0);
 
 				BLL.Auth.SetByPassUserPermissions(true);
 				{
 					if (IsAdmin)
 					{
-						Entity.DataSetPermissions =
-							Entity.DataSetPermissions | BLL.Managers.AppUsersAccessRight.AllPermissionGranted;
-						Entity.Permissions =
-							Entity.Permissions | BLL.Managers.AppUsersAccessRight.AllPermissionGranted;
+						SetRights(this.DataSetPermissions, BLL.Managers.AppUsersAccessRight.AllPermissionGranted);
+						SetRights(this.ActionPermissions, BLL.Managers.AppUsersAccessRight.AllPermissionGranted);
 					}
 				}
 				BLL.Auth.SetByPassUserPermissions(false);
@@ -627,6 +632,21 @@ namespace ElviZa.Controls.Admin
 		}
 
 		#region Permissions Methods
+
+		/// <summary>
+		/// Stores the rows' rights, each or-ed with x_Added, as the user's rights of their areas (this generation keeps them per
+		/// area in AppUsersAdditionalData.Permissions, not as one value of the entity).
+		/// </summary>
+		private void SetRights(IEnumerable<ActionPermissionsRowBase> x_Rows, BLL.Managers.AppUsersAccessRight x_Added)
+		{
+			var users = Global.EbaySessionMgr.AppUsersMgr;
+			var data = users.GetAdditionalData(Entity) ?? new BLL.Managers.AppUsersManager.AppUsersAdditionalData();
+			if (null == data.Permissions)
+				data.Permissions = new BLL.Managers.AppUsersManager.AppUsersPermissionRightList();
+			foreach (var x in x_Rows)
+				data.Permissions[x.Permission] = x.Right | x_Added;
+			users.SetAdditionalData(Entity, data);
+		}
 
 		private void InitPermissionsLists()
 		{
