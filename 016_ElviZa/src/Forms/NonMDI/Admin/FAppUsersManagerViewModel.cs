@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using log4net;
 using ElviZa.Forms.WPFBase;
 using ElviZa.Controls.Admin;
@@ -36,14 +37,34 @@ namespace ElviZa.Forms.NonMDI.Admin
 		{
 		}
 
+		/// <summary>
+		/// Lists the users of the environment (by name), each in its editor; the first is selected.
+		/// </summary>
 		public void Load()
         {
+			_DeletedUsers = new List<AppUserEditorViewModel>();
+			this.Details.Clear();
+			foreach (AppUsersEntity x_User in Global.EbaySessionMgr.AppUsersMgr.LoadUsers())
+			{
+				var x_Editor = new AppUserEditorViewModel();
+				x_Editor.Load(x_User, this.Details);
+				this.Details.Add(x_Editor);
+			}
+			this.AutoLoggedInUser = this.Details.FirstOrDefault(x => x.Entity.AutoLoggedIn);
+			this.SelectedUser = this.Details.FirstOrDefault();
         }
         #endregion
 
         #region PROPERTY CHANGED HANDLER
 		protected override void RaisePropertyChanged(string x_PropertyName)
         {
+			base.RaisePropertyChanged(x_PropertyName);
+			// SelectedUser and IsSelectedUserAutoLoggedIn follow the base's SelectedDetail
+			if (x_PropertyName == nameof(SelectedDetail))
+			{
+				base.RaisePropertyChanged(nameof(SelectedUser));
+				base.RaisePropertyChanged(nameof(IsSelectedUserAutoLoggedIn));
+			}
         }
 
 		/// <summary>
@@ -83,9 +104,25 @@ namespace ElviZa.Forms.NonMDI.Admin
 			return true;
 		}
 
+        /// <summary>
+        /// A new active user named "Unbenannt" (with a number when that name is taken), selected.
+        /// </summary>
         public override AppUserEditorViewModel AddNew()
 		{
-		    return default;
+			return AddUser(new AppUsersEntity { IsActive = true });
+		}
+
+		private AppUserEditorViewModel AddUser(AppUsersEntity x_User)
+		{
+			var x_Name = AppUsersManager.CreateUserUsernamePrefix;
+			for (var n = 2; this.Details.Any(x => x.Username == x_Name); n++)
+				x_Name = AppUsersManager.CreateUserUsernamePrefix + n;
+			x_User.Username = x_Name;
+			var x_Editor = new AppUserEditorViewModel();
+			x_Editor.Load(x_User, this.Details);
+			this.Details.Add(x_Editor);
+			this.SelectedUser = x_Editor;
+			return x_Editor;
 		}
 
         public override bool CanDelete(AppUserEditorViewModel x_User)
@@ -93,8 +130,19 @@ namespace ElviZa.Forms.NonMDI.Admin
 			return true;
 		}
 
+		/// <summary>
+		/// Takes the user off the list when no DeletingUser handler cancels; a stored user is deleted on Save.
+		/// </summary>
 		public override void Delete(AppUserEditorViewModel x_User)
         {
+			if (x_User == null || !RaiseDeletingUser(x_User))
+				return;
+			this.Details.Remove(x_User);
+			if (!x_User.Entity.IsNew)
+				_DeletedUsers.Add(x_User);
+			if (this.AutoLoggedInUser == x_User)
+				this.AutoLoggedInUser = null;
+			this.SelectedUser = this.Details.FirstOrDefault();
         }
         #endregion
 
@@ -105,15 +153,41 @@ namespace ElviZa.Forms.NonMDI.Admin
         }
 
 
+        /// <summary>
+        /// A new user with the activity, name, e-mail address, admin flag and rights (the user's data) of x_User.
+        /// </summary>
         public override AppUserEditorViewModel AddCopy(AppUserEditorViewModel x_User)
         {
-			return default;
+			if (x_User == null)
+				return null;
+			return AddUser(new AppUsersEntity { IsActive = x_User.Entity.IsActive, Fullname = x_User.Entity.Fullname, Email = x_User.Entity.Email,
+				IsAdmin = x_User.Entity.IsAdmin, Data = x_User.Entity.Data });
         }
 		#endregion
         #region CRUD - Save
 
+        /// <summary>
+        /// Checks every user's editor, writes the edits to the users, stores them, deletes the removed ones and marks the
+        /// one user logged on automatically. A user whose edits do not pass the checks stops the save (ValidationException).
+        /// </summary>
         public override void Save()
         {
+			var x_Users = Global.EbaySessionMgr.AppUsersMgr;
+			foreach (var x_Editor in this.Details)
+			{
+				if (!x_Editor.Validate())
+					throw new ValidationException(x_Editor.Username);
+			}
+			foreach (var x_Editor in this.Details)
+			{
+				x_Editor.ApplyChanges();
+				x_Users.SaveUser(x_Editor.Entity, true);
+			}
+			foreach (var x_Editor in _DeletedUsers)
+				x_Users.DeleteUser(x_Editor.Entity);
+			_DeletedUsers.Clear();
+			this.AutoLoggedInUser = this.Details.FirstOrDefault(x => x.IsAutoLoggedIn);
+			x_Users.SetAutoLoggedInUser(this.AutoLoggedInUser == null ? null : this.AutoLoggedInUser.Entity);
         }
         #endregion
 		#region SELECTED USER
@@ -148,9 +222,17 @@ namespace ElviZa.Forms.NonMDI.Admin
             }
         }
 
+		/// <summary>
+		/// False when a DeletingUser handler cancels the delete.
+		/// </summary>
 		protected bool RaiseDeletingUser(AppUserEditorViewModel x_User)
         {
-			return true;
+			var ev = this.DeletingUser;
+			if (ev == null)
+				return true;
+			var x_Args = new DeletingUserEventArgs(x_User);
+			ev(this, x_Args);
+			return !x_Args.Cancel;
         }
     }
 }
