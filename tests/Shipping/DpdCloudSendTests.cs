@@ -1,0 +1,52 @@
+using System;
+using System.Collections;
+using System.IO;
+using System.Reflection;
+using ElviZa.DAL.EntityClasses;
+using Xunit;
+
+namespace ElviZa.Tests.Shipping
+{
+    /// <summary>
+    /// Job 13 (DPD labels): the DPD Cloud connector (program assembly, loaded by path) books an order at the cloud
+    /// service its DpdCloudServiceUrl setting names (here a local one) and keeps the parcel number and label it answers.
+    /// </summary>
+    public class DpdCloudSendTests
+    {
+        [Fact]
+        public void TheParcelNumberAndLabelOfTheCloudsAnswerLandOnTheShipment()
+        {
+            string dll = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ElviZa.dll");
+            Assembly program = Assembly.LoadFrom(File.Exists(dll) ? dll : Path.ChangeExtension(dll, ".exe"));
+            string answer = LocalSoapServer.Envelope("<setOrderResponse xmlns=\"https://cloud.dpd.com/\"><setOrderResult><Version>100</Version>"
+                + "<Language>de_DE</Language><Ack>true</Ack><TimeStamp>2026-01-01T10:00:00</TimeStamp><LabelResponse><LabelPDF>JVBERi0xLjQK</LabelPDF>"
+                + "<LabelDataList><YourInternalID>S-7</YourInternalID><ParcelNo>01905012345678</ParcelNo></LabelDataList></LabelResponse></setOrderResult></setOrderResponse>");
+            using (LocalSoapServer server = new LocalSoapServer(x_Request => answer))
+            {
+                Type settingType = program.GetType("ElviZa.Helpers.Connectors.ShippingConnectorSetting");
+                dynamic setting = Activator.CreateInstance(settingType);
+                setting.Type = (dynamic)Enum.Parse(program.GetType("ElviZa.Helpers.Connectors.ShippingConnectorType"), "DPDCloud");
+                dynamic dpdSettings = Activator.CreateInstance(program.GetType("ElviZa.Helpers.Connectors.ShippingConnectorDPDCloudSettings"));
+                dpdSettings.CloudUserID = "4711";
+                setting.DpdCloudSettings = dpdSettings;
+                setting.ConnectorSetting.SetSetting("DpdCloudServiceUrl", server.Url, null);
+                object connector = program.GetType("ElviZa.Helpers.Connectors.ShippingConnectorFactory").GetMethod("Create").Invoke(null, new object[] { setting });
+
+                var order = new DocumentEntity { OrderNr = "S-7", OrderSourceText = "Shop", TotalCost = 20m, ShippingAddress = new AddressEntity { Name = "Muster", Street1 = "Hauptstr. 12", PostalCode = "10115", CityName = "Berlin", CountryBasevalue = "DE" } };
+                Type shipmentType = program.GetType("ElviZa.Helpers.Connectors.Shipment");
+                object shipment = Activator.CreateInstance(program.GetType("ElviZa.Helpers.Connectors.OrderShipment"), order, "buyer@example.org", 1, 1);
+                IList shipments = (IList)Activator.CreateInstance(typeof(System.Collections.Generic.List<>).MakeGenericType(shipmentType));
+                shipments.Add(shipment);
+
+                connector.GetType().GetMethod("SendShipmentsInternal").Invoke(connector, new object[] { shipments,
+                    Activator.CreateInstance(program.GetType("ElviZa.Helpers.Connectors.ShippingConnectorOptions")), new global::Utils.DataTypes.CancelableObject(), new global::Utils.Sys.StatusPublisherHelper() });
+
+                Assert.Contains("<OrderAction>startOrder</OrderAction>", server.LastRequest);
+                Assert.Contains("<cloudUserID>4711</cloudUserID>", server.LastRequest);
+                Assert.True((bool)shipmentType.GetProperty("Success").GetValue(shipment));
+                Assert.Equal("01905012345678", shipmentType.GetProperty("TrackingNumber").GetValue(shipment));
+                Assert.Equal("%PDF-1.4\n", File.ReadAllText((string)shipmentType.GetProperty("ShippingLabelPath").GetValue(shipment)));
+            }
+        }
+    }
+}
