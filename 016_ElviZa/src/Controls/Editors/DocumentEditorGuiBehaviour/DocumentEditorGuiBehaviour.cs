@@ -206,7 +206,7 @@ namespace ElviZa.Controls.Editors.DocumentEditorGuiBehaviour
 
             // Column keys are indexed directly, so these columns must already exist in the band or
             // the lookup throws.
-            cols[TransactionBookEntity.PropertyNamesFIXED.PricePerUnitBrutto].Header.Caption = Resources.Gutschriftenpositionen;
+            cols[TransactionsFields.TransactionPrice.Name].Header.Caption = Resources.Gutschriftenpositionen;
             cols[TransactionBookEntity.PropertyNamesFIXED.PricePerUnitNetto].Hidden = true;
         }
 
@@ -215,7 +215,7 @@ namespace ElviZa.Controls.Editors.DocumentEditorGuiBehaviour
             if (e.Row.IsAddRow)
             {
                 // New rows in the add-row start with a gross unit price of 0.
-                e.Row.Cells[TransactionBookEntity.PropertyNamesFIXED.PricePerUnitBrutto].Value = 0;
+                e.Row.Cells[TransactionsFields.TransactionPrice.Name].Value = 0;
             }
         }
     }
@@ -325,7 +325,7 @@ namespace ElviZa.Controls.Editors.DocumentEditorGuiBehaviour
             if (e.Row.IsAddRow)
                 return;
 
-            var transaction = e.Row.ListObject as TransactionBookEntity;
+            var transaction = e.Row.ListObject as TransactionsEntity;
             var row = e.Row;
 
             if (transaction == null)
@@ -338,9 +338,9 @@ namespace ElviZa.Controls.Editors.DocumentEditorGuiBehaviour
             if (transaction != null && transaction.ValidTill != DateTime.MinValue)
                 row.Cells[UnboundCols.Icon].Value = Resources.exclamation_mark;
 
-            if ((transaction != null && transaction.ArticleDbID != 0) && (transaction.BookStatusDbs == OrdersHelper.ComputeShipmentBookStatus() || transaction.BookStatusDbs == (Int32)BookingStates.BookStatus_ARRIVAL))
+            if ((transaction != null && transaction.StockItemDBID != 0) && (transaction.BookStatusDbs == OrdersHelper.ComputeShipmentBookStatus() || transaction.BookStatusDbs == (Int32)BookingStates.BookStatus_ARRIVAL))
             {
-                if (transaction != null && transaction.ArticleDbID != 0)
+                if (transaction != null && transaction.StockItemDBID != 0)
                     row.Cells[UnboundCols.Icon].Value = Resources.box_warning;
             }
         }
@@ -452,13 +452,13 @@ namespace ElviZa.Controls.Editors.DocumentEditorGuiBehaviour
         {
             if (e.Row.IsAddRow)
             {
-                e.Row.Cells[TransactionBookEntity.PropertyNamesFIXED.PricePerUnitBrutto].Value = 0;
+                e.Row.Cells[TransactionsFields.TransactionPrice.Name].Value = 0;
             }
         }
 
         public override void TransactionsInitializeLayout(InitializeLayoutEventArgs e)
         {
-            e.Layout.Bands[0].Columns[TransactionBookEntity.PropertyNamesFIXED.PricePerUnitBrutto].Header.Caption = Resources.Order_purchase;
+            e.Layout.Bands[0].Columns[TransactionsFields.TransactionPrice.Name].Header.Caption = Resources.Order_purchase;
             e.Layout.Bands[0].Columns[TransactionBookEntity.PropertyNamesFIXED.PricePerUnitNetto].Hidden = true;
 
             // This column is added without a check for an existing key, unlike the return quantity
