@@ -323,6 +323,15 @@ namespace ElviZa.Controls.Admin
 						row.Right = right;
 		}
 
+		/// <summary>
+		/// Shows the user again as stored (after a failed save), dropping the edits; a new user is kept as it is.
+		/// </summary>
+		public void SetDataSourceWithRelations()
+		{
+			if (null != _Entity && !_Entity.IsNew)
+				Load(Global.EbaySessionMgr.AppUsersMgr.LoadUser(_Entity.ID) ?? _Entity, _AllUsers);
+		}
+
 		#region Visible Properties
 
 		public AppUsersEntity Entity

@@ -49,16 +49,16 @@ namespace ElviZa.Forms.WPFBase
 #if TEST
           System.Diagnostics.Debug.WriteLine(e);
 #endif
-          this.RaiseExecuteError(e.Message);
+          this.RaiseExecuteError(e.Message, e);
         }
       }
     }
 
     public event EventHandler<ExecuteExceptionEventArgs> ExecuteError;
-    protected void RaiseExecuteError(string x_ErrorMessage)
+    protected void RaiseExecuteError(string x_ErrorMessage, Exception x_Exception = null)
     {
       if (this.ExecuteError != null)
-        this.ExecuteError(this, new ExecuteExceptionEventArgs(x_ErrorMessage));
+        this.ExecuteError(this, new ExecuteExceptionEventArgs(x_ErrorMessage) { Exception = x_Exception });
     }
 
     public event EventHandler Executed;
@@ -73,6 +73,10 @@ namespace ElviZa.Forms.WPFBase
     public class ExecuteExceptionEventArgs : EventArgs
     {
       public string ErrorMessage;
+      /// <summary>
+      /// The exception the command threw (the handlers tell database errors from others by it).
+      /// </summary>
+      public Exception Exception;
 
       public ExecuteExceptionEventArgs(string x_ErrorMessage)
       {

@@ -118,6 +118,34 @@ namespace ElviZa.Forms.WPFBase
 			}
 		}
 
+        /// <summary>
+        /// Shows the window modally over x_Owner (a Windows Forms form, a window or an element in one; see SetOwner).
+        /// </summary>
+        public bool? ShowDialogEx(object x_Owner)
+        {
+            SetOwner(x_Owner);
+            return ShowDialog();
+        }
+
+        /// <summary>
+        /// Tells the user of an error a command of the window met.
+        /// </summary>
+        public void AddError(RelayCommand.ExecuteExceptionEventArgs x_Error)
+        {
+            if (x_Error.Exception != null)
+                AddError(x_Error.Exception);
+            else
+                WpfMessageBox.Show(this, x_Error.ErrorMessage, this.Title, MessageBoxButton.OK, MessageBoxImage.Error);
+        }
+
+        /// <summary>
+        /// Tells the user of an error the window met.
+        /// </summary>
+        public void AddError(Exception x_Error)
+        {
+            WpfMessageBox.Show(this, x_Error.Message, this.Title, MessageBoxButton.OK, MessageBoxImage.Error);
+        }
+
         public FormsWin.Form WinFormsOwner
         {
             get

@@ -39,7 +39,7 @@ namespace ElviZa.Forms.NonMDI.Admin
         {
             // Errors thrown here are reported through SaveCommand_ExecuteError rather than
             // escaping the handler.
-            this.ViewModel.SaveChanges();
+            this.ViewModel.Save();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -50,7 +50,7 @@ namespace ElviZa.Forms.NonMDI.Admin
             // relations, so the editor does not keep showing values that were never saved.
             if (e.Exception is ORMQueryExecutionException)
             {
-                this.ViewModel.CurrentUser.SetDataSourceWithRelations();
+                this.ViewModel.SelectedUser.SetDataSourceWithRelations();
             }
         }
 
@@ -59,9 +59,9 @@ namespace ElviZa.Forms.NonMDI.Admin
         {
             // A user that was never saved has no orders to hand over, so it can be dropped without
             // a transaction.
-            if (this.ViewModel.CurrentUser.IsNew)
+            if (this.ViewModel.SelectedUser.Entity.IsNew)
             {
-                e.Continue = true;
+                e.Cancel = false;
             }
             else
             {
@@ -74,10 +74,10 @@ namespace ElviZa.Forms.NonMDI.Admin
                     // left without an owner.
                     if (e.RelatedOpenOrdersCount > 0)
                     {
-                        CMaintenance.AssignOpenOrdersToAdmin(e.InvolvedUser, false);
+                        CMaintenance.AssignOpenOrdersToAdmin(e.User.Entity, false);
                     }
                     Session.TransactionCommit();
-                    e.Continue = true;
+                    e.Cancel = false;
                 }
                 catch (Exception ex)
                 {
@@ -85,7 +85,7 @@ namespace ElviZa.Forms.NonMDI.Admin
                     this.AddError(ex);
                     // Cancels the delete so the user stays in place when the handover could not be
                     // committed.
-                    e.Continue = false;
+                    e.Cancel = true;
                 }
             }
         }
@@ -93,9 +93,9 @@ namespace ElviZa.Forms.NonMDI.Admin
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void lstUsers_BeforeUISelectionChanging(Object sender, ListBoxBeforeUISelectionChangedEventArgs e)
         {
-            // Int32.MinValue tells the editor that no user is selected; otherwise the selected
-            // list item is taken as the user's Int32 key.
-            this.appUserEditor.UpdateDataSource(e.GotNewSelection ? (Int32)e.NewSelectedItem : Int32.MinValue);
+            // The editor shows the selected list item's user (the items are the users' editor view models); none when
+            // nothing is selected.
+            this.appUserEditor.ViewModel = null != e.New ? (AppUserEditorViewModel)e.New.Content : null;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
