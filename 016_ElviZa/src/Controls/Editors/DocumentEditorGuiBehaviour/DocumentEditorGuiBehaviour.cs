@@ -232,9 +232,12 @@ namespace ElviZa.Controls.Editors.DocumentEditorGuiBehaviour
             // document whose supplier is found.
             if (x_Document != null)
             {
-                var supplierEntity = new Supplier().Find(x_Document.SupplierDbID);
+                // The supplier is its address here (DocumentEntity.SupplierAddressDBID).
+                AddressEntity supplierEntity = new AddressEntity(x_Document.SupplierAddressDBID);
+                using (var adapter = new ElviZa.DAL.DatabaseSpecific.DataAccessAdapter())
+                    if (!adapter.FetchEntity(supplierEntity)) supplierEntity = null;
                 if (supplierEntity != null)
-                    x_AddressEditor2.Init(supplierEntity.Address);
+                    x_AddressEditor2.Init(supplierEntity);
             }
         }
 
@@ -242,7 +245,7 @@ namespace ElviZa.Controls.Editors.DocumentEditorGuiBehaviour
         {
             // A missing or still unsaved supplier does not block the save; the user may confirm
             // with OK, and Cancel aborts it.
-            if ((x_Document.Supplier == null) || (x_Document.Supplier.IsNew))
+            if ((x_Document.SupplierAddress == null) || (x_Document.SupplierAddress.IsNew))
             {
                 if (MessageBox.Show(Resources.NoCustomerSelectedOkQuestion, Application.TitleShort, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.Cancel)
                     return false;
