@@ -597,7 +597,7 @@ namespace ElviZa.Forms
       {
       }
 
-      private void tb_ToolClick(object sender, ToolClickEventArgs e)
+      protected void tb_ToolClick(object sender, ToolClickEventArgs e)
       {
       }
 
@@ -827,7 +827,7 @@ namespace ElviZa.Forms
       {
       }
 
-      private void tb_BeforeToolDropdown(object sender, BeforeToolDropdownEventArgs e)
+      protected void tb_BeforeToolDropdown(object sender, BeforeToolDropdownEventArgs e)
       {
       }
 

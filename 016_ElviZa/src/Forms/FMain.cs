@@ -9,7 +9,7 @@ namespace ElviZa
     /// The program's main window as the lists and dialogs opened from it know it (their owner or
     /// MDI parent): it opens the records they link to. FMdiMain is this window.
     /// </summary>
-    public class FMain : System.Windows.Forms.Form
+    public partial class FMain : System.Windows.Forms.Form
     {
         private static FMain _Instance;
 

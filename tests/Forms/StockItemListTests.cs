@@ -1,0 +1,47 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using ElviZa.DAL.DatabaseSpecific;
+using ElviZa.DAL.EntityClasses;
+using ElviZa.Tests.BLL;
+using ElviZa.Tests.DAL;
+using Infragistics.Win.UltraWinGrid;
+using Xunit;
+
+namespace ElviZa.Tests.Forms
+{
+	/// <summary>
+	/// Job 1: the stock list (FMdiStockItems, from the program assembly, under Xvfb) opens on the
+	/// database and its grid shows the stored stock items.
+	/// </summary>
+	[Collection(BllTestDatabase.Collection)]
+	public class StockItemListTests : IClassFixture<FirebirdDatabase>
+	{
+		private readonly FirebirdDatabase _db;
+		public StockItemListTests(FirebirdDatabase db) { _db = db; BllTestDatabase.Use(db); }
+
+		[Fact]
+		public void TheListShowsTheStoredStockItem()
+		{
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+				adapter.SaveEntity(new StockItemEntity { EnvID = 1, RefCode = "SKU-1", Title = "Desk lamp", Stock = 3 }, true);
+
+			string dll = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ElviZa.dll");
+			Assembly program = Assembly.LoadFrom(File.Exists(dll) ? dll : Path.ChangeExtension(dll, ".exe"));
+			using (var main = (Form)Activator.CreateInstance(program.GetType("ElviZa.FMain")))
+			{
+				Type listType = program.GetType("ElviZa.Forms.MDI.FMdiStockItems");
+				using (var list = (Form)Activator.CreateInstance(listType))
+				{
+					Type selectAction = program.GetType("ElviZa.Forms.MDI.SelectAction");
+					listType.GetMethod("RefreshContent", new[] { selectAction }).Invoke(list, new[] { Enum.Parse(selectAction, "Default") });
+
+					var grid = (UltraGrid)listType.BaseType.GetField("ugLeft", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(list);
+					Assert.Contains(grid.Rows.Cast<UltraGridRow>(), r => (string)r.Cells["Title"].Value == "Desk lamp" && (string)r.Cells["RefCode"].Value == "SKU-1");
+				}
+			}
+		}
+	}
+}
