@@ -83,6 +83,11 @@ namespace ElviZa.Controls.Editors.DocumentEditorGuiBehaviour
         public string CustomCaptionKeyPrefix { get; protected set; }
         public string Hint { get; protected set; }
         public string ShippedGroupCaption { get; protected set; }
+        /// <summary>
+        /// Whether the transaction list shows the marketplace columns (handling time, feedback,
+        /// delivery method, stock booking state); false hides them.
+        /// </summary>
+        public bool ShowAdditionalColumns { get; protected set; }
 
         #endregion
 
