@@ -308,6 +308,12 @@ namespace ElviZa.Controls.Editors
         private System.Windows.Forms.Integration.ElementHost ehShippingNotesPickListsList;
         private Infragistics.Win.Misc.UltraGroupBox grpAddress1;
         private Infragistics.Win.Misc.UltraGroupBox grpAddress2;
+        /// <summary>
+        /// The editor's menu toolbar; a document type's GuiBehaviour adds its own tools to it
+        /// (InitGui), e.g. the shipping note's export button keyed BtnExportDocument.
+        /// </summary>
+        internal Infragistics.Win.UltraWinToolbars.UltraToolbarsManager tsMenu;
+        public const string BtnExportDocument = "BtnExportDocument";
 
         /// <summary>
         /// BindingList raises ListChanged when items are added or removed, so a control bound to
