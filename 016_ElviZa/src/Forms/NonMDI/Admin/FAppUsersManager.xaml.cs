@@ -31,6 +31,9 @@ namespace ElviZa.Forms.NonMDI.Admin
         public FAppUsersManager()
         {
             this.InitializeComponent();
+            // the save command saves (the view model's Save); its errors and the deletes come here
+            this.ViewModel.SaveCommand.ExecuteError += this.SaveCommand_ExecuteError;
+            this.ViewModel.DeletingUser += this.ViewModel_DeletingUser;
         }
         #endregion
         #region event handlers

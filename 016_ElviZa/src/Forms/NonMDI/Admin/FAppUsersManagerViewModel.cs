@@ -29,6 +29,8 @@ namespace ElviZa.Forms.NonMDI.Admin
         #region INITIALIZATION
         public FAppUsersManagerViewModel()
 		{
+			if (!this.IsInDesignMode)
+				Load();
 		}
         #endregion
 
