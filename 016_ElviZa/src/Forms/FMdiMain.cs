@@ -599,13 +599,14 @@ namespace ElviZa.Forms {
 		#region MdiCreateItemForm
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public Form CreateItemForm(int appItemId, ItemOpenMode mode, ListingTypeCodeType type){
-			return null;
+			return new FNewItem(appItemId, mode, type);
 		}
 		#endregion
 
 		#region DoCreateNewItemForm
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal void DoCreateNewItemForm(ItemOpenMode mode, ListingTypeCodeType type){
+			CreateItemForm(0, mode, type).Show();
 		}
 		#endregion
 		
@@ -864,6 +865,7 @@ namespace ElviZa.Forms {
 	
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void ShowMdiChildForm(Form x_form){	
+			ElviZa.Common.FormMgr.ShowMdiChildForm(x_form, this);
 		}
 		#endregion
 		#region Helper
@@ -1151,16 +1153,23 @@ namespace ElviZa.Forms {
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public bool ShowFormForFolder(object x_Sender, AuctionFolders x_Folder, CustomFilterData x_QuickFilter = null) {
-			return true;
+			return ShowFormForFolder(x_Sender, x_Folder, false, true, x_QuickFilter);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public bool ShowFormForFolder(object x_Sender, AuctionFolders x_Folder, bool x_ForceRefresh) {
-			return true;
+			return ShowFormForFolder(x_Sender, x_Folder, x_ForceRefresh, true);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public bool ShowFormForFolder(object x_Sender, AuctionFolders x_Folder, bool x_ForceRefresh, bool x_UpdateMdiTabControl, CustomFilterData x_CustomFolderQuickFilter = null) {
+			// The order folders open the order list, the others their data view.
+			Type r_FormType = GetFormTypeForFolder(x_Folder);
+			Form r_Form = r_FormType != null ? ElviZa.Common.FormMgr.Instance.GetForm(r_FormType) : ElviZa.Common.FormMgr.Instance.GetForm(x_Folder);
+			ShowMdiChildForm(r_Form);
+			if (x_UpdateMdiTabControl)
+				UpdateMdiTabControlAndSelect(x_Sender, x_Folder, r_Form);
+			_CurrentFolder = x_Folder;
 			return true;
 		}
 
@@ -1176,6 +1185,8 @@ namespace ElviZa.Forms {
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private Type GetFormTypeForFolder(AuctionFolders x_Folder) {
+			if (x_Folder >= AuctionFolders.OfflineOrders && x_Folder <= AuctionFolders.OfflineOrders_CustomFolder)
+				return typeof(FMdiAppOrders);
 			return null;
 		}
 
@@ -1464,6 +1475,7 @@ namespace ElviZa.Forms {
 		#region ShowItemForm
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static void ShowItemForm(int x_ItemId) {
+			new FNewItem().Show(x_ItemId);
 		}
 		#endregion
 		#region DoEditItemParagraphs
@@ -1526,15 +1538,21 @@ namespace ElviZa.Forms {
 		#region DoOpenUserManager
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void DoOpenUserManager() {
+			ElviZa.Common.AppUser.EditUsers(Global.EbaySessionMgr.ActiveDBUserID);
 		}
 		#endregion
 		
 		#region Abmelden/ TerminateApplication
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void DoUserLogout() {
+			LogoutAndShowLoginDialog();
 		}
+		/// <summary>
+		/// 	Logs the current application user out. No login dialog stands in this tree, so none is shown.
+		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void LogoutAndShowLoginDialog() {
+			Global.EbaySessionMgr.AppUsersMgr.LogoutCurrentUser();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
