@@ -20,6 +20,7 @@ namespace ElviZa.Tests.Shipping
         private readonly HttpListener _Listener = new HttpListener();
         private readonly RemoteCertificateCallbackScope _Trust = new RemoteCertificateCallbackScope();
         public string Url { get; }
+        /// <summary>The body of the last request that had one (a SOAP call; label downloads have none).</summary>
         public string LastRequest { get; private set; }
 
         public LocalSoapServer(Func<string, string> x_Answer)
@@ -42,7 +43,8 @@ namespace ElviZa.Tests.Shipping
                     HttpListenerContext context;
                     try { context = this._Listener.GetContext(); } catch { return; }
                     string request = new StreamReader(context.Request.InputStream).ReadToEnd();
-                    this.LastRequest = request;
+                    if (request.Length > 0)
+                        this.LastRequest = request;
                     byte[] answer = Encoding.UTF8.GetBytes(x_Answer(context.Request.Url.AbsolutePath + "\n" + request));
                     context.Response.ContentType = context.Request.Url.AbsolutePath.EndsWith(".pdf") ? "application/pdf" : "text/xml; charset=utf-8";
                     context.Response.OutputStream.Write(answer, 0, answer.Length);

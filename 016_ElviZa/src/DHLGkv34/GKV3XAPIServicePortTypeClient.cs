@@ -17,12 +17,26 @@ namespace ElviZa.DHLGkv34 {
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public GKV3XAPIServicePortTypeClient(string endpointConfigurationName, string remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
+                base(GetBindingForEndpoint(endpointConfigurationName), new System.ServiceModel.EndpointAddress(remoteAddress)) {
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public GKV3XAPIServicePortTypeClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
+                base(GetBindingForEndpoint(endpointConfigurationName), remoteAddress) {
+        }
+
+        /// <summary>
+        /// The program carries no endpoint configuration file: a GKV port's endpoint configuration is SOAP 1.1 over HTTPS,
+        /// the client credentials going as HTTP basic authentication.
+        /// </summary>
+        private static System.ServiceModel.Channels.Binding GetBindingForEndpoint(string endpointConfigurationName) {
+            if (endpointConfigurationName == null || !endpointConfigurationName.StartsWith("GKV3XAPIServicePort")) {
+                throw new System.InvalidOperationException("No endpoint configuration named " + endpointConfigurationName + ".");
+            }
+            System.ServiceModel.BasicHttpBinding binding = new System.ServiceModel.BasicHttpBinding(System.ServiceModel.BasicHttpSecurityMode.Transport);
+            binding.Security.Transport.ClientCredentialType = System.ServiceModel.HttpClientCredentialType.Basic;
+            binding.MaxReceivedMessageSize = int.MaxValue;
+            return binding;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
