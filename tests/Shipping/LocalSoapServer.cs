@@ -19,6 +19,7 @@ namespace ElviZa.Tests.Shipping
 
         private readonly HttpListener _Listener = new HttpListener();
         private readonly RemoteCertificateCallbackScope _Trust = new RemoteCertificateCallbackScope();
+        private readonly string[] _CertificateFiles;
         public string Url { get; }
         /// <summary>The body of the last request that had one (a SOAP call; label downloads have none).</summary>
         public string LastRequest { get; private set; }
@@ -31,8 +32,9 @@ namespace ElviZa.Tests.Shipping
             probe.Stop();
             string dir = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), ".mono", "httplistener");
             Directory.CreateDirectory(dir);
-            File.WriteAllBytes(Path.Combine(dir, port + ".cer"), Convert.FromBase64String(Cer));
-            File.WriteAllBytes(Path.Combine(dir, port + ".pvk"), Convert.FromBase64String(Pvk));
+            this._CertificateFiles = new[] { Path.Combine(dir, port + ".cer"), Path.Combine(dir, port + ".pvk") };
+            File.WriteAllBytes(this._CertificateFiles[0], Convert.FromBase64String(Cer));
+            File.WriteAllBytes(this._CertificateFiles[1], Convert.FromBase64String(Pvk));
             this.Url = "https://127.0.0.1:" + port + "/";
             this._Listener.Prefixes.Add(this.Url);
             this._Listener.Start();
@@ -62,6 +64,8 @@ namespace ElviZa.Tests.Shipping
         {
             this._Listener.Close();
             this._Trust.Dispose();
+            foreach (string file in this._CertificateFiles)
+                File.Delete(file);
         }
 
         /// <summary>
