@@ -14,7 +14,7 @@ namespace ElviZa.Tests.Forms
 {
 	/// <summary>
 	/// Job 1: the stock list (FMdiStockItems, from the program assembly, under Xvfb) opens on the
-	/// database and its grid shows the stored stock items.
+	/// database, its grid shows the stored stock items, and selecting one shows it in the edit pane.
 	/// </summary>
 	[Collection(BllTestDatabase.Collection)]
 	public class StockItemListTests : IClassFixture<FirebirdDatabase>
@@ -23,7 +23,7 @@ namespace ElviZa.Tests.Forms
 		public StockItemListTests(FirebirdDatabase db) { _db = db; BllTestDatabase.Use(db); }
 
 		[Fact]
-		public void TheListShowsTheStoredStockItem()
+		public void TheListShowsTheStoredStockItemAndSelectingItShowsItInThePane()
 		{
 			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
 				adapter.SaveEntity(new StockItemEntity { EnvID = 1, RefCode = "SKU-1", Title = "Desk lamp", Stock = 3 }, true);
@@ -39,7 +39,13 @@ namespace ElviZa.Tests.Forms
 					listType.GetMethod("RefreshContent", new[] { selectAction }).Invoke(list, new[] { Enum.Parse(selectAction, "Default") });
 
 					var grid = (UltraGrid)listType.BaseType.GetField("ugLeft", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(list);
-					Assert.Contains(grid.Rows.Cast<UltraGridRow>(), r => (string)r.Cells["Title"].Value == "Desk lamp" && (string)r.Cells["RefCode"].Value == "SKU-1");
+					UltraGridRow row = grid.Rows.Cast<UltraGridRow>().Single(r => (string)r.Cells["RefCode"].Value == "SKU-1");
+					Assert.Equal("Desk lamp", row.Cells["Title"].Value);
+
+					grid.ActiveRow = row;
+					row.Selected = true;
+					object pane = listType.GetField("stockItemDetails1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(list);
+					Assert.Equal("Desk lamp", ((Control)pane.GetType().GetProperty("tbTitle").GetValue(pane)).Text);
 				}
 			}
 		}

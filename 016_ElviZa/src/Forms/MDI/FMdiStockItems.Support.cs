@@ -53,6 +53,26 @@ namespace ElviZa.Forms.MDI
 			}
 		}
 
+		/// <summary>
+		/// Hooks the list's handlers to its grid, toolbar and edit pane (the older base hooked them by
+		/// name; InitializeComponent names none). ugLeft_InitializeLayout stays unhooked: it hides
+		/// the title column of the older grouped grid's header band, which in this flat list is the
+		/// band of the items themselves.
+		/// </summary>
+		private void InitializeStockListEvents()
+		{
+			this.ugLeft.AfterSelectChange += this.ugLeft_AfterSelectChange;
+			this.ugLeft.DoubleClickRow += this.ugLeft_DoubleClickRow;
+			this.ugLeft.InitializeRow += this.ugLeft_InitializeRow;
+			this.ugLeft.BeforeRowDeactivate += this.ugLeft_BeforeRowDeactivate;
+			this.ugLeft.BeforeRowsDeleted += this.ugLeft_BeforeRowsDeleted;
+			this.ugLeft.Error += this.ugLeft_Error;
+			this.ugLeft.MouseMove += this.ugLeft_MouseMove;
+			this.tb.ToolClick += this.tb_ToolClick;
+			this.tb.BeforeToolDropdown += this.tb_BeforeToolDropdown;
+			this.stockItemDetails1.AfterAddNew += this.stockItemDetails1_AfterAddNew;
+		}
+
 		/// <summary>The list's load options (FBaseMdiList's own keeps none).</summary>
 		public new DbLoadOptions DbLoadOptions
 		{

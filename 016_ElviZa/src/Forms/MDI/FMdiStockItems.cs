@@ -56,6 +56,7 @@ namespace ElviZa.Forms.MDI
 		public FMdiStockItems()
 		{
 			InitializeComponent();  					
+      InitializeStockListEvents();
       if (!DesignMode)  {
         ((FMain)(this.MdiParent ?? FMain.Instance)).TranslateControl(this);
         ((FMain)(this.MdiParent ?? FMain.Instance)).TranslateControl(this.contextMenu1);
