@@ -793,10 +793,11 @@ namespace ElviZa.Forms {
 		public bool IsWindowsShuttingDown {
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get {
-				return true;
+				return _IsWindowsShuttingDown;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set {
+				_IsWindowsShuttingDown = value;
 			}
 		}
 
@@ -813,10 +814,11 @@ namespace ElviZa.Forms {
 		public bool IsApplicationShuttingDown {
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get {
-				return true;
+				return _IsApplicationShuttingDown;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set {
+				_IsApplicationShuttingDown = value;
 			}
 		}
 
@@ -841,11 +843,18 @@ namespace ElviZa.Forms {
 		#region  ShowForm_Auctionlist
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public bool ShowForm_AuctionList(GroupTypeCode x_GroupType, int x_GroupID, List<int> x_ItemDBIDsToSelect, bool x_RefreshContent) {
-			return true;
+			return ShowForm_AuctionList(_CurrentFolder, x_GroupType, x_GroupID, x_ItemDBIDsToSelect, x_RefreshContent);
 		}
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private bool ShowForm_AuctionList(AuctionFolders x_Folder, GroupTypeCode x_GroupType, int x_GroupID, List<int> x_ItemDBIDsToSelect, bool x_RefreshContent) {
+			// The listing list is made once and kept for the window's life.
+			if (_FMdiAuctionList == null || _FMdiAuctionList.IsDisposed)
+				_FMdiAuctionList = new FMdiAuctionList();
+			ShowMdiChildForm(_FMdiAuctionList);
+			if (x_RefreshContent)
+				_FMdiAuctionList.RefreshContent(false);
+			_CurrentFolder = x_Folder;
 			return true;
 		}
 
@@ -2220,16 +2229,17 @@ namespace ElviZa.Forms {
 		public Dictionary<string, Form> ChildForms {
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get {
-				return null;
+				return _ChildForms;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set {
+				_ChildForms = value;
 			}
 		}
 		internal SyncSelection SyncSelectionCtrl{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get{
-				return null;
+				return ucEbaySync;
 			}
 		}
 
@@ -2254,10 +2264,11 @@ namespace ElviZa.Forms {
 		internal FBaseMdi ActiveChildForm {
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get {
-				return null;
+				return _ActiveChildForm;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set {
+				_ActiveChildForm = value;
 			}
 		}
 		
@@ -2275,7 +2286,7 @@ namespace ElviZa.Forms {
 		internal UltraToolbarsManager ToolbarsManager{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get {
-				return null;
+				return utbMgr;
 			}
 		}
 		#endregion
