@@ -202,6 +202,8 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		public void SetToNull() { _currentValue = null; IsChanged = true; }
 		/// <summary>Marks the current value as the one held by the database (after a fetch or save).</summary>
 		internal void AcceptChanges() { _dbValue = _currentValue; IsNull = _currentValue == null; IsChanged = false; }
+		/// <summary>Takes back a change: the current value is again the one held by the database.</summary>
+		internal void RejectChange() { _currentValue = _dbValue; IsChanged = false; }
 
 		public virtual IEntityFieldCore Clone()
 		{
@@ -319,6 +321,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		void DefineField(IEntityField2 field, int index, string alias, string objectAlias);
 		void DefineField(IEntityField2 field, int index, string alias, string objectAlias, AggregateFunction aggregateFunctionToApply);
 		IEntityField2 FindMatch(Func<IEntityField2, bool> predicate);
+		void DiscardLocalChanges();
 	}
 
 	/// <summary>Self-servicing field set interface: the editing members the code calls.</summary>
@@ -403,6 +406,13 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		internal void AcceptChanges()
 		{
 			foreach (var f in _fields) ((EntityFieldCore)f)?.AcceptChanges();
+			IsDirty = false;
+		}
+
+		/// <summary>Sets every field back to the value it had when fetched or last saved.</summary>
+		public void DiscardLocalChanges()
+		{
+			foreach (var f in _fields) ((EntityFieldCore)f)?.RejectChange();
 			IsDirty = false;
 		}
 
