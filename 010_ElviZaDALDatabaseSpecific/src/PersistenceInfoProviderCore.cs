@@ -151,10 +151,10 @@ namespace ElviZa.DAL.DatabaseSpecific
 		/// <summary>Inits AddressEntity's mappings</summary>
 		private void InitAddressEntityMappings()
 		{
-			// Registers AddressEntity against the "address" table; 33 is the field count, and it
-			// must equal the number of field mappings that follow, whose indexes run 0 through 32
+			// Registers AddressEntity against the "address" table; 34 is the field count, and it
+			// must equal the number of field mappings that follow, whose indexes run 0 through 33
 			// with no gaps.
-			this.AddElementMapping("AddressEntity", @"AUCTIONSTUDIO", @"Default", "address", 33, 0);
+			this.AddElementMapping("AddressEntity", @"AUCTIONSTUDIO", @"Default", "address", 34, 0);
 			// The key column is not nullable and takes its value from the Firebird generator
 			// G_ADDRESSIDGEN0. The generator name must match the database object exactly, so use
 			// it as it stands.
@@ -202,6 +202,7 @@ namespace ElviZa.DAL.DatabaseSpecific
 			this.AddElementFieldMapping("AddressEntity", "Structure", "Structure", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 30);
 			this.AddElementFieldMapping("AddressEntity", "Email", "Email", true, "VarChar", 255, 0, 0, false, "", null, typeof(System.String), 31);
 			this.AddElementFieldMapping("AddressEntity", "Name2", "Name2", true, "VarChar", 255, 0, 0, false, "", null, typeof(System.String), 32);
+			this.AddElementFieldMapping("AddressEntity", "IncludeCountryName", "IncludeCountryName", true, "Char", 1, 0, 0, false, "", new ElviZa.DAL.TypeClasses.TypeConverters.BooleanStringConverter(), typeof(System.String), 33);
 		}
 
 		/// <summary>Inits ApImagesEntity's mappings</summary>

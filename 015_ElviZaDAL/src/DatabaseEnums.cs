@@ -69,6 +69,8 @@ namespace ElviZa.DAL
 		Email,
 		///<summary>Name2. </summary>
 		Name2,
+		///<summary>IncludeCountryName. </summary>
+		IncludeCountryName,
 		/// <summary>Number of fields in Address. </summary>
 		AmountOfFields
 	}

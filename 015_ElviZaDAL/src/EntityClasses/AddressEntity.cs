@@ -79,6 +79,14 @@ namespace ElviZa.DAL.EntityClasses
 			set { SetValue((int)AddressFieldIndex.Name2, value); }
 		}
 
+
+		/// <summary>The IncludeCountryName property of the Entity Address</summary>
+		public virtual System.Boolean IncludeCountryName
+		{
+			get { return (System.Boolean)GetValue((int)AddressFieldIndex.IncludeCountryName, true); }
+			set { SetValue((int)AddressFieldIndex.IncludeCountryName, value); }
+		}
+
 		/// <summary>Static meta-data storage for navigator related information</summary>
 		protected class AddressEntityStaticMetaData : EntityStaticMetaDataBase
 		{
@@ -281,6 +289,24 @@ namespace ElviZa.DAL.EntityClasses
 		
 
 		#region Custom Entity code
+
+		/// <summary>
+		/// A detached copy of the address: with x_AsNew a new address holding the same values (saved as a
+		/// row of its own), else a copy of this row's fields and state (saved onto the same row).
+		/// </summary>
+		public AddressEntity Clone(bool x_AsNew)
+		{
+			if (!x_AsNew)
+				return new AddressEntity(this.Fields.Clone()) { IsNew = this.IsNew };
+
+			AddressEntity copy = new AddressEntity();
+			for (int i = 0; i < this.Fields.Count; i++)
+			{
+				if (this.Fields[i] != null && !this.Fields[i].IsPrimaryKey && this.Fields[i].CurrentValue != null)
+					copy.SetValue(i, this.Fields[i].CurrentValue);
+			}
+			return copy;
+		}
 
 		/// <summary>Gets the custom properties of type Hashtable, which are custom fields of this entity. </summary>
 		/// <remarks>The value type of this hashtable is string and therefore represents the custom property's value as a string.</remarks>

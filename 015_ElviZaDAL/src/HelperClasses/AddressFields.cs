@@ -222,5 +222,11 @@ namespace ElviZa.DAL.HelperClasses
 			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(AddressFieldIndex.Name2); }
 		}
 
+		/// <summary>Creates a new AddressEntity.IncludeCountryName field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 IncludeCountryName
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(AddressFieldIndex.IncludeCountryName); }
+		}
+
 	}
 }

@@ -226,6 +226,7 @@ namespace ElviZa.DAL.HelperClasses
 			base.AddElementFieldInfo("AddressEntity", "Structure", typeof(System.Int32), false, false, false, true, (int)AddressFieldIndex.Structure, 0, 0, 0);
 			base.AddElementFieldInfo("AddressEntity", "Email", typeof(System.String), false, false, false, true, (int)AddressFieldIndex.Email, 255, 0, 0);
 			base.AddElementFieldInfo("AddressEntity", "Name2", typeof(System.String), false, false, false, true, (int)AddressFieldIndex.Name2, 255, 0, 0);
+			base.AddElementFieldInfo("AddressEntity", "IncludeCountryName", typeof(System.Boolean), false, false, false, true, (int)AddressFieldIndex.IncludeCountryName, 1, 0, 0);
 		}
 		/// <summary> Inits ApImagesEntity's FieldInfo objects</summary>
 		private void InitApImagesEntityInfo()
