@@ -107,8 +107,9 @@ namespace ElviZa.Modules.AutoExport {
             var x_Settings = AppSettingsHelper.GetSettings().ApplicationSettings.AutoExportSettings;
             var x_Now = DateTime.UtcNow;
 
-            foreach (var item in x_Settings.Where(p => p.IsActive == true)) {
-                var x_ShouldBeExecutedNow = ElviZa.BLL.Misc.Helpers.ThreadedIntervalTimerHelper.ShouldBeExecutedNow(item.LastStartExecuting2, item.StartExecuting2, item.MaxExecuteTime2, item.RepeatInterval2, x_Now);
+            foreach (var item in x_Settings.Where(p => p.Active == true)) {
+                // This generation's time fields: the start time, the latest start (EndTime) and the repeat interval (none unless Repeat).
+                var x_ShouldBeExecutedNow = ElviZa.BLL.Misc.Helpers.ThreadedIntervalTimerHelper.ShouldBeExecutedNow(item.LastStartExecuting, item.StartTime, item.EndTime, item.Repeat ? item.Intervall : (int?)null, x_Now);
                 if (x_ShouldBeExecutedNow == true) {
                     x_Result.Add(item);
                 }
@@ -173,8 +174,10 @@ namespace ElviZa.Modules.AutoExport {
             var x_Filter = new RelationPredicateBucket(AutoExportFields.IsActive == true);
             x_Filter.PredicateExpression.Add(AutoExportFields.ExecuteAfterEvent == (int)x_Event);
 
-            var coll = new AutoExportCollection();
-            coll.GetMulti(x_Filter);
+            var coll = new EntityCollection<AutoExportEntity>();
+            using (var adapter = new DataAccessAdapter()) {
+                adapter.FetchEntityCollection(coll, x_Filter);
+            }
             if (coll.Count == 0) {
                 x_Sph.AddStatus(StatusPublisherResult.Error, $"No auto export configured for event {x_Event.ToString()}.");
                 return;

@@ -40,6 +40,14 @@ namespace ElviZa.Modules.AutoImport {
             FillFtpProtocolCombobox();
         }
 
+        /// <summary>
+        /// The setting shown (FAutoImportSettingEditor.ShowForm hands it in): setting it runs Init.
+        /// </summary>
+        public AutoImportSetting AutoImportSetting {
+            get { return _Settings; }
+            set { Init(value); }
+        }
+
         #region Init / Load
         /// <summary>
         /// The combo boxes are filled before loading because LoadSettings selects entries by Text,
@@ -73,7 +81,7 @@ namespace ElviZa.Modules.AutoImport {
             // Keeps UpdatePanelVisibility from rearranging panels while the fields are being
             // filled.
             _DontUpdateVisibility = true;
-            this.txtDisplayName.Text = x_Setting.DisplayName;
+            this.txtDisplayName.Text = x_Setting.DisplayText;
             cboImportMode.Text = x_Setting.ImportMode;
             cboImportMode_SelectionChanged(null, null);
 
@@ -82,46 +90,46 @@ namespace ElviZa.Modules.AutoImport {
 
             cboImportSources.Text = x_Setting.ImportSource;
             cboImportSources_SelectionChanged(null, null);
-            this.txtLocalFilename.Text = x_Setting.PathFilename?.Trim();
+            this.txtLocalFilename.Text = x_Setting.FileLocalPattern?.Trim();
 
-            this.txtFtpServer.Text = x_Setting.FtpServer;
+            this.txtFtpServer.Text = x_Setting.FtpHost;
             this.txtFtpUsername.Text = x_Setting.FtpUsername;
             this.txtFtpPassword.Text = x_Setting.FtpPassword;
 
             this.txtMailInboxPattern.Text = x_Setting.MailInboxPattern?.Trim();
-            this.cboMailInboxSource.Text = x_Setting.MailInboxSource?.Trim();
-            this.cboMailInboxSection.Text = x_Setting.MailInboxSection?.Trim();
+            this.cboMailInboxSource.Text = x_Setting.MailInboxSource.ToString();
+            this.cboMailInboxSection.Text = x_Setting.MailInboxSection.ToString();
 
             this.txtWebUsername.Text = x_Setting.WebUsername;
             this.txtWebPassword.Text = x_Setting.WebPassword;
-            this.txtWebUrlFile.Text = x_Setting.WebUrlFile;
+            this.txtWebUrlFile.Text = x_Setting.WebUrl;
 
-            chkFtpIsPassive.CheckState = x_Setting.FtpIsPassive ? CheckState.Checked : CheckState.Unchecked;
+            chkFtpIsPassive.CheckState = x_Setting.IsPassive ? CheckState.Checked : CheckState.Unchecked;
             this.txtFtpPort.Text = x_Setting.FtpPort.ToString(); ;
 
-            this.txtFTPPathFolder.Text = x_Setting.FtpDirectory;
-            this.txtFTPPathFile.Text = x_Setting.FtpFilename?.Trim();
-            this.cboFtpProtocol.Text = x_Setting.FtpProtocol;
-            this.txtPostScriptPath.Text = x_Setting.PostScriptPath;
-            this.txtPreScriptPath.Text = x_Setting.PreScriptPath;
+            this.txtFTPPathFolder.Text = x_Setting.FtpDirName;
+            this.txtFTPPathFile.Text = x_Setting.FtpFilePattern?.Trim();
+            this.cboFtpProtocol.Text = x_Setting.FtpProtocol.ToString();
+            this.txtPostScriptPath.Text = x_Setting.PostScript;
+            this.txtPreScriptPath.Text = x_Setting.PreScript;
             this.txtImportFormat.Text = x_Setting.ImportFormat?.Trim();
 
-            this.txtLocalFolderSelector.Text = x_Setting.PathDirectory?.Trim();
-            // A null or 0 RepeatInterval2 means no repetition. The checkbox is derived from the
-            // interval, not stored on its own: null gives unchecked and 0, while 15 gives checked
+            this.txtLocalFolderSelector.Text = x_Setting.FileLocalPath?.Trim();
+            // An Intervall of 0 means no repetition. The checkbox is derived from the
+            // interval, not stored on its own: 0 gives unchecked and 0, while 15 gives checked
             // and 15.
-            this.chkUseInterval.Checked = x_Setting.RepeatInterval2.GetValueOrDefault(0) > 0;
+            this.chkUseInterval.Checked = x_Setting.Intervall > 0;
             // NumericUpDown throws ArgumentOutOfRangeException for values outside its range, which
             // the designer sets to 0 to 100000.
-            this.numTimerInterval.Value = x_Setting.RepeatInterval2.GetValueOrDefault(0);
+            this.numTimerInterval.Value = x_Setting.Intervall;
 
-            this.udtTimeToImport.Text = x_Setting.StartExecuting2;
-            this.udtMaxTime.Text = x_Setting.MaxExecuteTime2;
+            this.udtTimeToImport.DateTime = x_Setting.StartTime;
+            this.udtMaxTime.DateTime = x_Setting.EndTime;
 
-            this.chkAfterProcessDelete.Checked = x_Setting.AfterProcessDeleteFile2;
-            this.chkFileRenameAfterProcess.Checked = x_Setting.AfterProcessFileRename2.GetValueOrDefault(false);
-            this.chkFileRenameAfterDownload.Checked = x_Setting.AfterDownloadFileRename2.GetValueOrDefault(false);
-            this.chkActive.Checked = x_Setting.IsActive;
+            this.chkAfterProcessDelete.Checked = x_Setting.PostAction_DeleteAfterProcessing;
+            this.chkFileRenameAfterProcess.Checked = x_Setting.PostAction_RenameAfterProcessing;
+            this.chkFileRenameAfterDownload.Checked = x_Setting.PostAction_RenameAfterDownload;
+            this.chkActive.Checked = x_Setting.Active;
             cboOrderFormats.Text = x_Setting.OrderFormat?.Trim();
             this.chkUseInterval_CheckedChanged(null, null);
         }
@@ -159,7 +167,7 @@ namespace ElviZa.Modules.AutoImport {
             }
 
             if (bResult == false) {
-                MessageBoxAdv.Show("Please select a valid Import-File for this Auto-Import-Setting.", "Import-Settings", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                MessageBox.Show("Please select a valid Import-File for this Auto-Import-Setting.", "Import-Settings", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return false;
             }
 
@@ -184,19 +192,19 @@ namespace ElviZa.Modules.AutoImport {
 
             this.cboImportMode.Items.Clear();
             this.cboImportMode.Items.AddRange(x_ImportModes);
-            this.cboImportMode.SelectedItem = x_ImportModes[0];
+            this.cboImportMode.SelectedIndex = 0; // x_ImportModes[0]: the item list holds ValueListItems
 
             string[] x_ImportSources = new string[] { AutoImportSetting.ImportSourceLocal, AutoImportSetting.ImportSourceWeb, AutoImportSetting.ImportSourceFTP, AutoImportSetting.ImportSourceMail};
 
             this.cboImportSources.Items.Clear();
             this.cboImportSources.Items.AddRange(x_ImportSources);
-            this.cboImportSources.SelectedItem = x_ImportSources[0];
+            this.cboImportSources.SelectedIndex = 0; // x_ImportSources[0]
 
             string[] x_ImportTypes = new string[] { AutoImportSetting.ImportTypeCommaSeparated, AutoImportSetting.ImportTypeFixedWidth, AutoImportSetting.ImportTypeXml, AutoImportSetting.ImportTypeDDORDER};
 
             this.cboImportType.Items.Clear();
             this.cboImportType.Items.AddRange(x_ImportTypes);
-            this.cboImportType.SelectedItem = x_ImportTypes[0];
+            this.cboImportType.SelectedIndex = 0; // x_ImportTypes[0]
 
             string[] x_ImportSections = new string[] { "INBOX", "Archiviert" };
             this.cboMailInboxSection.Items.Clear();
@@ -217,7 +225,7 @@ namespace ElviZa.Modules.AutoImport {
                 this.cboFtpProtocol.Items.AddRange(x_Items);
             }
             if (this.cboFtpProtocol.SelectedItem == null) {
-                this.cboFtpProtocol.SelectedItem = 0;
+                this.cboFtpProtocol.SelectedIndex = 0;
             }
 
             txtFtpPort.Enabled = (this.cboFtpProtocol.Text != "SFTP" ? true : false);
@@ -417,7 +425,7 @@ namespace ElviZa.Modules.AutoImport {
             }
 
             if (bResult == false) {
-                MessageBoxAdv.Show("Please select a valid Import-File for this Auto-Import-Setting.", "Import-Settings", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                MessageBox.Show("Please select a valid Import-File for this Auto-Import-Setting.", "Import-Settings", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return false;
             }
 

@@ -61,6 +61,7 @@ namespace ElviZa.BLL.Managers
 		public ApplicationSettings()
 		{
 			this.BillingAddresses = new List<BillingAddressSetting>();
+			this.AutoExportSettings = new List<ElviZa.Config.Data.AutoExport.AutoExportSetting>();
 		}
 
 		/// <summary>
@@ -74,6 +75,11 @@ namespace ElviZa.BLL.Managers
 		public bool LastBillingAddressSave { get; set; }
 
 		public List<BillingAddressSetting> BillingAddresses { get; private set; }
+
+		/// <summary>
+		/// The auto-export settings (016 Modules/AutoExport/AutoExportEngine: timed runs, requests by Key, events).
+		/// </summary>
+		public List<ElviZa.Config.Data.AutoExport.AutoExportSetting> AutoExportSettings { get; private set; }
 	}
 
 	/// <summary>
