@@ -381,6 +381,10 @@ namespace ElviZa.Forms {
 		#region Instance_ShowStockItemRequestReceived
 		[MethodImpl(MethodImplOptions.NoInlining)]
         private void Instance_ShowStockItemRequestReceived(Object sender, InterProcessCommunicationEngine.ShowDataSetRequestReceivedEventArgs e) {
+			// The request arrives on the IPC thread: the stock item opens on the window's thread, its handle goes back.
+			this.Invoke((MethodInvoker)delegate {
+				e.FormHandle = ElviZa.Forms.NonMDI.StockItem.FStockItemDetails.ShowForm(this, e.Data.ID).Handle;
+			});
 		}
 		#endregion
 
@@ -543,6 +547,7 @@ namespace ElviZa.Forms {
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void fMdiMain_Load(object sender, EventArgs e) {
+			InterProcessCommunicationEngine.Instance.ShowStockItemRequestReceived += Instance_ShowStockItemRequestReceived;
 		}
 		#endregion
 		#endregion
@@ -650,6 +655,8 @@ namespace ElviZa.Forms {
 		#region Close
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void Close(bool x_ForceClose){
+			_ForceClose = x_ForceClose;
+			Close();
 		}
 		#endregion
 		
@@ -1337,6 +1344,7 @@ namespace ElviZa.Forms {
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void FMdiMain_FormClosed(object sender, FormClosedEventArgs e) {
+			InterProcessCommunicationEngine.Instance.ShowStockItemRequestReceived -= Instance_ShowStockItemRequestReceived;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
