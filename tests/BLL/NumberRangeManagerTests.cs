@@ -30,5 +30,18 @@ namespace ElviZa.Tests.BLL
 			Assert.Equal("INV00001-X", first);
 			Assert.Equal("INV00002-X", second);
 		}
+
+		[Fact]
+		public void RangeMadeOnTheFlyCountsOn()
+		{
+			// No stored or older setting defines user 7's invoice range: each call makes it anew.
+			const string key = "RobustNumberRange_NumberRangeTypeInvoice_7_CustomCode_Last";
+			Settings.Instance.SetValue(key, null);
+			var mgr = new NumberRangeManager(new EbaySessionManager(null, _db.ConnectionString, null, null));
+
+			Assert.Equal("1", mgr.GetNextNumber(7, CountryCodeType.CustomCode, NumberRangeType.Invoice));
+			Assert.Equal("2", mgr.GetNextNumber(7, CountryCodeType.CustomCode, NumberRangeType.Invoice));
+			Settings.Instance.SetValue(key, null);
+		}
 	}
 }

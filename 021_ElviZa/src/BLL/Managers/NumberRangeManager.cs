@@ -58,8 +58,9 @@ namespace ElviZa.BLL.Managers
         }
 
         /// <summary>
-        /// Last serial numbers are written for every setting even when the check fails. The result
-        /// only decides whether the ranges are reloaded afterwards.
+        /// Last serial numbers are written for every setting even when the check fails, but a stored
+        /// last number is never lowered (DeleteLastSerialNumber resets it). The result only decides
+        /// whether the ranges are reloaded afterwards.
         /// </summary>
         public bool SaveNumberRanges(List<NumberRangeSetting> x_Settings, out string x_Error)
         {
@@ -68,7 +69,10 @@ namespace ElviZa.BLL.Managers
             foreach (NumberRangeSetting setting in x_Settings)
             {
                 /* lastSerialNumber in robusten Key speichern */
-                SaveLastSerialNumber(setting);
+                if (setting.LastSerialNumber > GetLastSerialNumber(setting))
+                {
+                    SaveLastSerialNumber(setting);
+                }
             }
 
             if (bReturn)
@@ -441,6 +445,12 @@ namespace ElviZa.BLL.Managers
                      if (iLastSerialNumberDirectly > iLastSerialNumber)
                      {
                          iLastSerialNumber = iLastSerialNumberDirectly;
+                     }
+
+                     /* a range that has drawn nothing below its first number starts at it */
+                     if (iLastSerialNumber < x_Setting.FirstNumber - 1)
+                     {
+                         iLastSerialNumber = x_Setting.FirstNumber - 1;
                      }
 
                      // The increment happens after the comparison, so a stored value of 41 and a
