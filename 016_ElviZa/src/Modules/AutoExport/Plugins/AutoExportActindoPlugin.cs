@@ -101,8 +101,8 @@ namespace ElviZa.Modules.AutoExport.Plugins {
             x_AutoExportSalesSetting.NotExportableFilter = BLL.Misc.Helpers.TableFilterHelper.FilterFromXml(this._Settings.Filter).Filter;
             var x_Filter = BLL.Orders.Sales.GetSalesFilter(x_AutoExportSalesSetting);
 
-            if (this._Settings.ExcludeArchivedOrders == true) {
-                x_Filter.PredicateExpression.Add(OrdersFields.ArchiveStatus == false);
+            if (this._Settings.ExcludeArchivedOrdersFromExport == true) {
+                x_Filter.PredicateExpression.Add(ApOrdersFields.ArchiveStatus == false);
             }
 
             return x_Filter;
@@ -252,8 +252,10 @@ namespace ElviZa.Modules.AutoExport.Plugins {
 
                 this._Log.UpdateProgress(20);
                 this._Log.UpdateStatus($"AutoExportActindoPlugin :: Getting invoices to export");
-                var x_FilteredOrdersUnchanged = new OrdersCollection();
-                x_FilteredOrdersUnchanged.GetMulti(this.GetFilterFromSettings());
+                var x_FilteredOrdersUnchanged = new EntityCollection<ApOrdersEntity>();
+                using (var adapter = new DataAccessAdapter()) {
+                    adapter.FetchEntityCollection(x_FilteredOrdersUnchanged, this.GetFilterFromSettings());
+                }
 
                 // With no orders, the run logs a message, warns the user and returns; finally
                 // still sets progress to 100.
@@ -261,7 +263,7 @@ namespace ElviZa.Modules.AutoExport.Plugins {
                     var x_Message = "No sales data found, process canceled.";
                     this._Log.UpdateStatus(x_Message);
                     wb.Hide();
-                    MessageBoxAdv.Show(x_Message, "Actindo Export", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    MessageBox.Show(x_Message, "Actindo Export", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
                 }
                 //find matching vat-percent/vat-keys
@@ -326,7 +328,7 @@ namespace ElviZa.Modules.AutoExport.Plugins {
 
                 this._Log.UpdateProgress(50);
 
-                foreach (OrdersEntity x_Order in x_FilteredOrdersUnchanged) {
+                foreach (ApOrdersEntity x_Order in x_FilteredOrdersUnchanged) {
                     this._OrderNr = x_Order.OrdersId.ToString();
                     // Reset so that a failed bill_create cannot add positions to the previous
                     // order's bill.
@@ -552,13 +554,13 @@ namespace ElviZa.Modules.AutoExport.Plugins {
                 this._Log.UpdateStatus("Finished.");
                 this._Log.UpdateProgress(100);
 
-                MessageBoxAdv.Show("Process terminated.", "Actindo Export", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                MessageBox.Show("Process terminated.", "Actindo Export", MessageBoxButtons.OK, MessageBoxIcon.Information);
             } catch (Exception ex) {
                 // Message and stack trace go to the log, while the user only sees "Process
                 // canceled."
                 this._Log.UpdateStatus($"AutoExportActindoPlugin :: Result of Api: ERRROR {ex.Message} // {ex.StackTrace}");
                 wb.Hide();
-                MessageBoxAdv.Show("Process canceled.", "Actindo Export", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show("Process canceled.", "Actindo Export", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
             finally {
                 wb.Hide();
@@ -576,9 +578,11 @@ namespace ElviZa.Modules.AutoExport.Plugins {
         /// </summary>
         public List<int> GetExportedOrderDBIDs() {
             var x_Result = new List<int>();
-            var x_Coll = new OrdersCollection();
-            x_Coll.GetMulti(this.GetFilterFromSettings());
-            foreach (OrdersEntity x_Entity in x_Coll) {
+            var x_Coll = new EntityCollection<ApOrdersEntity>();
+            using (var adapter = new DataAccessAdapter()) {
+                adapter.FetchEntityCollection(x_Coll, this.GetFilterFromSettings());
+            }
+            foreach (ApOrdersEntity x_Entity in x_Coll) {
                 x_Result.Add(x_Entity.OrdersId);
             }
             return x_Result;
