@@ -52,18 +52,18 @@ namespace ElviZa.Modules.AutoExport.Plugins {
                 this.txtMandID.Text = string.Empty;
             }
 
-            cboExportType.Text = x_Settings.ExportText;
+            cboExportType.Text = x_Settings.ExportType;
 
             txtProductID.Text = x_Settings.ProductID.ToString();
-            txtProductSerialNo.Text = x_Settings.ProductSerialNr;
+            txtProductSerialNo.Text = x_Settings.ProductSerialNo;
 
             txtShippingCostNumber.Text = x_Settings.ShippingCostText;
             txtArticleNumber.Text = x_Settings.GetArticleText;
             txtAdjustmentAmount.Text = x_Settings.AdjustmentText;
 
             this.cbSetExportedOrdersToArchived.Checked = x_Settings.SetExportedOrdersToArchived;
-            this.cbExcludeArchivedOrdersFromExport.Checked = x_Settings.ExcludeArchivedOrders;
-            txtMapVatPercentToKey.Text = string.Format("{0} {1}", x_Settings.MapVatPercentToKeyText, x_Settings.VatPercentToKeyMappings.Count > 0 ? "(" + x_Settings.VatPercentToKeyMappings.Count.ToString() + ")" : "");
+            this.cbExcludeArchivedOrdersFromExport.Checked = x_Settings.ExcludeArchivedOrdersFromExport;
+            txtMapVatPercentToKey.Text = string.Format("{0} {1}", x_Settings.MapVatPercentToKey, x_Settings.VatPercentToKeyMappings.Count > 0 ? "(" + x_Settings.VatPercentToKeyMappings.Count.ToString() + ")" : "");
         }
 
         /// <summary>
