@@ -540,13 +540,24 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 							var items = el.MaxAmountOfItemsToReturn > 0 ? related.Take(el.MaxAmountOfItemsToReturn) : related;
 							foreach (var r in items) if (coll != null && !coll.Contains(r)) coll.Add(r);
 						}
-						else nav.SetProperty(root, related[0]);
+						else if (!SameRow(nav.GetField(root) as EntityBase2, related[0])) nav.SetProperty(root, related[0]);
 						foreach (var r in related) { r.IsDirty = false; foreach (IEntityField2 f in r.Fields) f.IsChanged = false; }
 					}
 				}
 				foreach (var r in fetched) el.RetrievalCollection.Add(r);
 				if (el.SubPath != null && el.SubPath.Count > 0) FetchPrefetchPath(fetched.Distinct().ToList(), el.SubPath);
 			}
+		}
+
+		/// <summary>
+		/// The related entity the root already holds is the fetched row (a prefetch back to an entity fetched
+		/// before): it stays, so the collections that hold the root keep it.
+		/// </summary>
+		private static bool SameRow(EntityBase2 held, EntityBase2 fetched)
+		{
+			if (held == null || held.IsNew || held.GetType() != fetched.GetType() && !held.GetType().IsAssignableFrom(fetched.GetType()) && !fetched.GetType().IsAssignableFrom(held.GetType())) return false;
+			var a = held.PrimaryKeyFields; var b = fetched.PrimaryKeyFields;
+			return a.Count > 0 && a.Count == b.Count && a.Zip(b, (x, y) => Equals(KeyOf(x.CurrentValue), KeyOf(y.CurrentValue))).All(eq => eq);
 		}
 
 		/// <summary>Key of a related row: whole numbers compare by value, so an Int32 foreign key meets an Int64 primary key.</summary>

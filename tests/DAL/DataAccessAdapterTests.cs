@@ -244,6 +244,27 @@ namespace ElviZa.Tests.DAL
 		}
 
 		[Fact]
+		public void PrefetchBackToTheFetchedOrderKeepsItsRelations()
+		{
+			using (var adapter = Adapter())
+			{
+				var order = new ApOrdersEntity { OrderId = "P-1", EnvID = 81, BuyerDbID = 1, DbUserID = 1 };
+				var note = new ApOrdersEntity { OrderId = "P-2", EnvID = 81, BuyerDbID = 1, DbUserID = 1 };
+				adapter.SaveEntity(order, true);
+				adapter.SaveEntity(note, true);
+				adapter.SaveEntity(new ApOrderRelationEntity { OrderDBID = note.ApAppId, ParentOrderDBID = order.ApAppId, RelationType = 1 });
+
+				var path = new PrefetchPath2(ElviZa.DAL.EntityType.DocumentEntity);
+				path.Add(DocumentEntity.PrefetchPathApOrderParentRelation).SubPath.Add(ApOrderRelationEntity.PrefetchPathDocumentParent);
+				var documents = new EntityCollection<DocumentEntity>();
+				adapter.FetchEntityCollection(documents, new RelationPredicateBucket(DocumentFields.ApAppId == order.ApAppId), path);
+
+				var relation = Assert.Single(Assert.Single(documents).ApOrderParentRelation);
+				Assert.Equal(order.ApAppId, relation.DocumentParent.ApAppId);
+			}
+		}
+
+		[Fact]
 		public void FilterMatchingNothingGivesAnEmptyCollection()
 		{
 			using (var adapter = Adapter())
