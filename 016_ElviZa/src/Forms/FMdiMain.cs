@@ -524,6 +524,7 @@ namespace ElviZa.Forms {
 		#region notifyIcon1_DoubleClick
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void notifyIcon1_DoubleClick(object sender, EventArgs e) {
+			ShowApp();
 		}
 
 
@@ -531,6 +532,9 @@ namespace ElviZa.Forms {
 		#region ShowApp
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void ShowApp() {
+			this.Show();
+			this.WindowState = _LastWindowState;
+			this.Activate();
 		}
 		#endregion
 		#endregion
@@ -876,6 +880,11 @@ namespace ElviZa.Forms {
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void ShowForm_StockItemList(AuctionFolders x_Folder, GroupTypeCode x_GroupType, int x_GroupID, List<int> x_StockItemDBIDsToSelect, bool x_RefreshContent) {
+			FBaseMdiList r_List = (FBaseMdiList)ElviZa.Common.FormMgr.Instance.GetForm(typeof(ElviZa.Forms.MDI.FMdiStockItems));
+			ShowMdiChildForm(r_List);
+			if (x_RefreshContent)
+				r_List.RefreshContent(false);
+			_CurrentFolder = x_Folder;
 		}
 		#endregion
 	
@@ -1203,6 +1212,8 @@ namespace ElviZa.Forms {
 		private Type GetFormTypeForFolder(AuctionFolders x_Folder) {
 			if (x_Folder >= AuctionFolders.OfflineOrders && x_Folder <= AuctionFolders.OfflineOrders_CustomFolder)
 				return typeof(FMdiAppOrders);
+			if (x_Folder == AuctionFolders.StockItems || x_Folder == AuctionFolders.StockItems_Items)
+				return typeof(ElviZa.Forms.MDI.FMdiStockItems);
 			return null;
 		}
 
