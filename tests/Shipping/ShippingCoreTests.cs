@@ -60,6 +60,14 @@ namespace ElviZa.Tests.Shipping
             var documents = (IList)shipment.GetType().GetProperty("Documents").GetValue(shipment);
             Assert.Equal(noteID, Assert.IsAssignableFrom<DocumentEntity>(Assert.Single(documents.Cast<object>())).ApAppId);
 
+            // The tracking number a connector hands over after booking is on the note in Firebird once the base saves it.
+            ((dynamic)shipment).AssignShipmentData(Guid.NewGuid(), "01905012345678", "DPD", "DPD");
+            ((dynamic)shipment).AddToView();
+            var saved = new DocumentEntity(noteID);
+            using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+                adapter.FetchEntity(saved);
+            Assert.Equal("01905012345678", saved.ShippingApiTrackingNr);
+
             using (var adapter = new DataAccessAdapter(_db.ConnectionString))
                 adapter.UpdateEntitiesDirectly(new ApOrdersEntity { AppShipped = true }, new RelationPredicateBucket(DocumentFields.ApAppId == noteID));
             Assert.Empty(GetShipmentsToSend(connector, orderID));

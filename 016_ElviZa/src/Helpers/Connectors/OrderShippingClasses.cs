@@ -185,7 +185,8 @@ namespace ElviZa.Helpers.Connectors
 
         #region Manipulation Functions
         /// <summary>
-        /// Writes shipment tracking data (tracking number and carrier recommendation) to the object.
+        /// Writes shipment tracking data (tracking number and carrier recommendation) to the object and to the
+        /// order's shipping API data and API tracking number (saved with the order; OrderExistingShipment.Remove takes them off).
         /// </summary>
         /// <param name="x_ConnectorID">ID of the shipping connector.</param>
         /// <param name="x_TrackingNumber">Tracking number.</param>
@@ -224,6 +225,12 @@ namespace ElviZa.Helpers.Connectors
                 // The first reference code that is not blank wins. Later calls never replace it.
                 this.RecommendedCarrierRefID = x_ShipmentCarrierRefCode;
             }
+
+            DocumentWrapper wrapper = new DocumentWrapper(this.Order);
+            DocumentWrapper.OrderShipmentApiData data = wrapper.GetShippingApiData();
+            data.Parcels.Add(new DocumentWrapper.OrderShipmentApiData.OrderParcel { TrackingNr = x_TrackingNumber, Carrier = x_ShippingCarrier, CarrierRefCode = x_ShipmentCarrierRefCode, ConnectorID = this.ShippingConnectorID });
+            wrapper.SetShippingApiData(data);
+            this.Order.ShippingApiTrackingNr = this.TrackingNumber;
 
             //set shipping costs, if not yet specified
             if (this.ShippingCosts == null && x_ShippingCosts != 0)

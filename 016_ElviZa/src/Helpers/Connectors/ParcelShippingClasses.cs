@@ -158,7 +158,8 @@ namespace ElviZa.Helpers.Connectors
 
         #region Manipulation Functions
         /// <summary>
-        /// Writes shipment tracking data (tracking number and carrier recommendation) to the object.
+        /// Writes shipment tracking data (tracking number and carrier recommendation) to the object and to its
+        /// parcel (saved with the shipping note; ExistingParcelShipment.Remove empties it).
         /// </summary>
         /// <param name="x_ConnectorID">ID of the shipping connector.</param>
         /// <param name="x_TrackingNumber">Tracking number.</param>
@@ -184,17 +185,21 @@ namespace ElviZa.Helpers.Connectors
 
                 this.ShippingConnectorID = x_ConnectorID.ToString();
                 this.ConnectorOrSynchronizerID = this.ShippingConnectorID;
+                this.Parcel.TrackingNumber = this.TrackingNumber;
+                this.Parcel.ConnectorID = this.ShippingConnectorID;
             }
 
             if (String.IsNullOrWhiteSpace(x_ShippingCarrier) == false)
             {
                 this.Carrier = x_ShippingCarrier;
+                this.Parcel.Carrier = this.Carrier;
             }
 
             //save recommended shipping carrier reference code, if not specified already
             if (String.IsNullOrWhiteSpace(this.RecommendedCarrierRefID) && String.IsNullOrWhiteSpace(x_ShipmentCarrierRefCode) == false)
             {
                 this.RecommendedCarrierRefID = x_ShipmentCarrierRefCode;
+                this.Parcel.CarrierRefCode = this.RecommendedCarrierRefID;
             }
 
             //set shipping costs, if not yet specified
