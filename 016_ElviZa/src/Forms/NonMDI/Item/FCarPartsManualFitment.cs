@@ -496,7 +496,7 @@ namespace ElviZa.Forms.NonMDI.Item
         }
 
         /// <summary>
-        /// FNoteEditDialog receives _Notes by value, and the check reads this form's DialogResult
+        /// The note editor (FTextEditor) receives _Notes by value, and the check reads this form's DialogResult
         /// rather than the note dialog's result. _SelectedVehiclesData.Notes therefore gets back
         /// the value it already held.
         /// </summary>
