@@ -245,7 +245,7 @@ namespace ElviZa.Modules.AutoExport.Plugins {
 
                 this._aws = this._Settings.GetActindoWebservice();
                 // The session id from this call is used for every later call in the run.
-                var x_sid = this._aws.auth(this._Settings.Username, this._Settings.Password).sid;
+                var x_sid = this._aws.auth__login(this._Settings.Username, this._Settings.Password, this._Settings.MandID, this._Settings.ProductID, this._Settings.ProductSerialNo); // the client's login returns the sid
                 this._sid = x_sid;
 
                 wb.ShowWaiting();
