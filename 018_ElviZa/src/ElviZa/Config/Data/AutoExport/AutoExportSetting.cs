@@ -163,6 +163,11 @@ namespace ElviZa.Config.Data.AutoExport
             set { _Repeat = value; }
         }
 
+        /// <summary>
+        /// When the export last started; null until it has run.
+        /// </summary>
+        public DateTime? LastStartExecuting { get; set; }
+
         private DateTime _EndTime = DateTime.MinValue;
         /// <summary>
         /// Zeitpunkt an dem der Export ablaufen soll.
@@ -228,6 +233,7 @@ namespace ElviZa.Config.Data.AutoExport
             this.EndTime = x_Other.EndTime;
             this.Events = x_Other.Events;
             this.StartTime = x_Other.StartTime;
+            this.LastStartExecuting = x_Other.LastStartExecuting;
             this._Interval = x_Other._Interval;
             this._PostCommand = x_Other.PostCommand;
             this._PreCommand = x_Other.PreCommand;
