@@ -356,5 +356,15 @@ namespace ElviZa.DAL.DatabaseSpecific
 			this.AddElementFieldMapping("DocumentStatusEntity", "DocStatDateField2", "DocStatDateField2", true, "TimeStamp", 0, 0, 0, false, "", null, typeof(System.DateTime), 5);
 		}
 
+		/// <summary>Inits AutoExportEntity's mappings</summary>
+		private void InitAutoExportEntityMappings()
+		{
+			this.AddElementMapping("AutoExportEntity", @"AUCTIONSTUDIO", @"Default", "AutoExport", 4, 0);
+			this.AddElementFieldMapping("AutoExportEntity", "ID", "ID", false, "Integer", 0, 0, 0, false, "G_AUTOEXPORTIDGEN", null, typeof(System.Int32), 0);
+			this.AddElementFieldMapping("AutoExportEntity", "Name", "Name", true, "VarChar", 255, 0, 0, false, "", null, typeof(System.String), 1);
+			this.AddElementFieldMapping("AutoExportEntity", "IsActive", "IsActive", true, "Char", 1, 0, 0, false, "", new ElviZa.DAL.TypeClasses.TypeConverters.BooleanStringConverter(), typeof(System.String), 2);
+			this.AddElementFieldMapping("AutoExportEntity", "ExecuteAfterEvent", "ExecuteAfterEvent", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 3);
+		}
+
 	}
 }

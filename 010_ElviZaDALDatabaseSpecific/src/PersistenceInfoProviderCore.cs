@@ -105,6 +105,7 @@ namespace ElviZa.DAL.DatabaseSpecific
 			InitTransactionBookStatusEntityMappings();
 			InitTransactionsEntityMappings();
 			InitVendorOrderEntityMappings();
+			InitAutoExportEntityMappings();
 			InitDocumentStatusEntityMappings();
 			InitSynchronizersSyncDataEntityMappings();
 			InitApOrderFullFillmentDetailsEntityMappings();

@@ -2164,6 +2164,8 @@ namespace ElviZa.DAL
 		///<summary>Entity SynchronizersSyncData</summary>
 		SynchronizersSyncDataEntity=97,
 		///<summary>Entity DocumentStatus</summary>
-		DocumentStatusEntity=98
+		DocumentStatusEntity=98,
+		///<summary>Entity AutoExport</summary>
+		AutoExportEntity=99
 	} 
 }

@@ -82,6 +82,8 @@ namespace ElviZa.DAL.FactoryClasses
 				// Each EntityType value must map to the factory whose base constructor names that
 				// same value. Otherwise the static constructor registers factories under the wrong
 				// types or hits a duplicate key.
+				case EntityType.AutoExportEntity:
+					return new AutoExportEntityFactory();
 				case EntityType.DocumentStatusEntity:
 					return new DocumentStatusEntityFactory();
 				case EntityType.SynchronizersSyncDataEntity:

@@ -181,5 +181,15 @@ namespace ElviZa.DAL.HelperClasses
 			this.AddElementFieldInfo("DocumentStatusEntity", "DocStatDateField2", typeof(System.DateTime), false, false, false, true, (int)DocumentStatusFieldIndex.DocStatDateField2, 0, 0, 0);
 		}
 
+		/// <summary>Inits AutoExportEntity's info objects</summary>
+		private void InitAutoExportEntityInfo()
+		{
+			this.AddFieldIndexEnumForElementName(typeof(AutoExportFieldIndex), "AutoExportEntity");
+			this.AddElementFieldInfo("AutoExportEntity", "ID", typeof(System.Int32), true, false, false, false, (int)AutoExportFieldIndex.ID, 0, 0, 0);
+			this.AddElementFieldInfo("AutoExportEntity", "Name", typeof(System.String), false, false, false, true, (int)AutoExportFieldIndex.Name, 255, 0, 0);
+			this.AddElementFieldInfo("AutoExportEntity", "IsActive", typeof(System.Boolean), false, false, false, true, (int)AutoExportFieldIndex.IsActive, 1, 0, 0);
+			this.AddElementFieldInfo("AutoExportEntity", "ExecuteAfterEvent", typeof(System.Int32), false, false, false, true, (int)AutoExportFieldIndex.ExecuteAfterEvent, 0, 0, 0);
+		}
+
 	}
 }

@@ -121,6 +121,7 @@ namespace ElviZa.DAL.HelperClasses
 			InitTransactionBookStatusEntityInfo();
 			InitTransactionsEntityInfo();
 			InitVendorOrderEntityInfo();
+			InitAutoExportEntityInfo();
 			InitDocumentStatusEntityInfo();
 			InitSynchronizersSyncDataEntityInfo();
 			InitApOrderFullFillmentDetailsEntityInfo();
