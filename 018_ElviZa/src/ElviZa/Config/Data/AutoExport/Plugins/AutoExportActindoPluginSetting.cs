@@ -262,6 +262,27 @@ namespace ElviZa.Config.Data.AutoExport.Plugins
             }
         }
 
+        /// <summary>
+        /// The actindo warehouse the exported orders are booked from.
+        /// </summary>
+        public int Warehouse { get; set; }
+
+        /// <summary>
+        /// How an order's article position is booked: "PRODUCT ID" (the configured product), "SKU" (the
+        /// order's SKU) or else as free text.
+        /// </summary>
+        public string ArticleNumber { get; set; }
+
+        /// <summary>
+        /// The text of the shipping cost position.
+        /// </summary>
+        public string ShippingCostText { get; set; }
+
+        /// <summary>
+        /// A correction amount booked as a position of its own on each order; null: none.
+        /// </summary>
+        public decimal? AdjustmentAmount { get; set; }
+
         public string DefaultAdjustmentAmountRefCode
         {
             get
