@@ -11,7 +11,8 @@ namespace ElviZa.Tests.App
 {
 	/// <summary>
 	/// The main window (FMdiMain, program assembly, Xvfb) opens the list a folder names inside itself: an order
-	/// folder opens the order list as its MDI child.
+	/// folder opens the order list as its MDI child,
+	/// and again after the list was closed.
 	/// </summary>
 	[Collection(BllTestDatabase.Collection)]
 	public class MainWindowFolderTests : IClassFixture<FirebirdDatabase>
@@ -32,6 +33,11 @@ namespace ElviZa.Tests.App
 				Form child = Assert.Single(main.MdiChildren);
 				Assert.Equal("ElviZa.Forms.FMdiAppOrders", child.GetType().FullName);
 				Assert.True(child.Visible);
+
+				// closed (an MDI child is disposed), the folder opens the list anew
+				child.Close();
+				Assert.True((bool)show.Invoke(main, new object[] { null, AuctionFolders.OfflineOrders_New, false }));
+				Assert.False(Assert.Single(main.MdiChildren).IsDisposed);
 			}
 		}
 	}

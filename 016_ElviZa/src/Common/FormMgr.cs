@@ -309,13 +309,13 @@ namespace ElviZa.Common
 			// Unlike the generic overload, this one returns null instead of throwing when
 			// x_OnlyExisting is true and nothing is cached.
 			Form frm = _htForms[x_type] as Form;
-			if (x_OnlyExisting == false && frm == null)
+			if (x_OnlyExisting == false && (frm == null || frm.IsDisposed))
 			{
 				// create a new form
 				ConstructorInfo ci = x_type.GetConstructor(new Type[] { }); // find standard constructror
 
-				// The new form is cached immediately, so a form that is later closed and disposed
-				// stays in the table and is returned again.
+				// The new form is cached immediately; a cached form that was closed and disposed
+				// is made anew.
 				frm = ci.Invoke(new object[] { }) as Form;
 
 				_htForms[x_type] = frm;
