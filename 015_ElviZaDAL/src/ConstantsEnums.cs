@@ -415,6 +415,18 @@ namespace ElviZa.DAL
 		Value,
 		///<summary>TransNr. </summary>
 		TransNr,
+		///<summary>PricePerUnitNetto. </summary>
+		PricePerUnitNetto,
+		///<summary>QuantityRetoure. </summary>
+		QuantityRetoure,
+		///<summary>BestSupplierNumber. </summary>
+		BestSupplierNumber,
+		///<summary>BestSupplierPricePerUnitNetto. </summary>
+		BestSupplierPricePerUnitNetto,
+		///<summary>ValidTill. </summary>
+		ValidTill,
+		///<summary>BookStatus. </summary>
+		BookStatus,
 		AmountOfFields
 	}
 

@@ -1669,6 +1669,49 @@ namespace ElviZa.DAL.EntityClasses
 			set { SetValue((int)TransactionsFieldIndex.TransNr, value); }
 		}
 
+
+		/// <summary>The PricePerUnitNetto property of the Entity Transactions</summary>
+		public virtual System.Decimal PricePerUnitNetto
+		{
+			get { return (System.Decimal)GetValue((int)TransactionsFieldIndex.PricePerUnitNetto, true); }
+			set { SetValue((int)TransactionsFieldIndex.PricePerUnitNetto, value); }
+		}
+
+		/// <summary>The QuantityRetoure property of the Entity Transactions</summary>
+		public virtual System.Int32 QuantityRetoure
+		{
+			get { return (System.Int32)GetValue((int)TransactionsFieldIndex.QuantityRetoure, true); }
+			set { SetValue((int)TransactionsFieldIndex.QuantityRetoure, value); }
+		}
+
+		/// <summary>The BestSupplierNumber property of the Entity Transactions</summary>
+		public virtual System.String BestSupplierNumber
+		{
+			get { return (System.String)GetValue((int)TransactionsFieldIndex.BestSupplierNumber, true); }
+			set { SetValue((int)TransactionsFieldIndex.BestSupplierNumber, value); }
+		}
+
+		/// <summary>The BestSupplierPricePerUnitNetto property of the Entity Transactions</summary>
+		public virtual System.Decimal BestSupplierPricePerUnitNetto
+		{
+			get { return (System.Decimal)GetValue((int)TransactionsFieldIndex.BestSupplierPricePerUnitNetto, true); }
+			set { SetValue((int)TransactionsFieldIndex.BestSupplierPricePerUnitNetto, value); }
+		}
+
+		/// <summary>The ValidTill property of the Entity Transactions</summary>
+		public virtual System.DateTime ValidTill
+		{
+			get { return (System.DateTime)GetValue((int)TransactionsFieldIndex.ValidTill, true); }
+			set { SetValue((int)TransactionsFieldIndex.ValidTill, value); }
+		}
+
+		/// <summary>The BookStatus property of the Entity Transactions</summary>
+		public virtual System.Int32 BookStatus
+		{
+			get { return (System.Int32)GetValue((int)TransactionsFieldIndex.BookStatus, true); }
+			set { SetValue((int)TransactionsFieldIndex.BookStatus, value); }
+		}
+
 		/// <summary>EntityStaticMetaData for this entity</summary>
 		protected class TransactionsEntityStaticMetaData : EntityStaticMetaDataBase
 		{

@@ -163,6 +163,12 @@ namespace ElviZa.DAL.HelperClasses
 			this.AddElementFieldInfo("TransactionsEntity", "OrderPos", typeof(System.Int32), false, false, false, true, (int)TransactionsFieldIndex.OrderPos, 0, 0, 0);
 			this.AddElementFieldInfo("TransactionsEntity", "Value", typeof(System.Decimal), false, false, false, true, (int)TransactionsFieldIndex.Value, 0, 0, 0);
 			this.AddElementFieldInfo("TransactionsEntity", "TransNr", typeof(System.Int32), false, false, false, true, (int)TransactionsFieldIndex.TransNr, 0, 0, 0);
+			this.AddElementFieldInfo("TransactionsEntity", "PricePerUnitNetto", typeof(System.Decimal), false, false, false, true, (int)TransactionsFieldIndex.PricePerUnitNetto, 0, 0, 0);
+			this.AddElementFieldInfo("TransactionsEntity", "QuantityRetoure", typeof(System.Int32), false, false, false, true, (int)TransactionsFieldIndex.QuantityRetoure, 0, 0, 0);
+			this.AddElementFieldInfo("TransactionsEntity", "BestSupplierNumber", typeof(System.String), false, false, false, true, (int)TransactionsFieldIndex.BestSupplierNumber, 100, 0, 0);
+			this.AddElementFieldInfo("TransactionsEntity", "BestSupplierPricePerUnitNetto", typeof(System.Decimal), false, false, false, true, (int)TransactionsFieldIndex.BestSupplierPricePerUnitNetto, 0, 0, 0);
+			this.AddElementFieldInfo("TransactionsEntity", "ValidTill", typeof(System.DateTime), false, false, false, true, (int)TransactionsFieldIndex.ValidTill, 0, 0, 0);
+			this.AddElementFieldInfo("TransactionsEntity", "BookStatus", typeof(System.Int32), false, false, false, true, (int)TransactionsFieldIndex.BookStatus, 0, 0, 0);
 		}
 
 		/// <summary>Inits VendorOrderEntity's FieldInfo objects</summary>

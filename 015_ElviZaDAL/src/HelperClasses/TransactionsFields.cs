@@ -518,5 +518,41 @@ namespace ElviZa.DAL.HelperClasses
 			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(TransactionsFieldIndex.TransNr); }
 		}
 
+		/// <summary>Creates a new TransactionsEntity.PricePerUnitNetto field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 PricePerUnitNetto
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(TransactionsFieldIndex.PricePerUnitNetto); }
+		}
+
+		/// <summary>Creates a new TransactionsEntity.QuantityRetoure field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 QuantityRetoure
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(TransactionsFieldIndex.QuantityRetoure); }
+		}
+
+		/// <summary>Creates a new TransactionsEntity.BestSupplierNumber field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 BestSupplierNumber
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(TransactionsFieldIndex.BestSupplierNumber); }
+		}
+
+		/// <summary>Creates a new TransactionsEntity.BestSupplierPricePerUnitNetto field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 BestSupplierPricePerUnitNetto
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(TransactionsFieldIndex.BestSupplierPricePerUnitNetto); }
+		}
+
+		/// <summary>Creates a new TransactionsEntity.ValidTill field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 ValidTill
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(TransactionsFieldIndex.ValidTill); }
+		}
+
+		/// <summary>Creates a new TransactionsEntity.BookStatus field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 BookStatus
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(TransactionsFieldIndex.BookStatus); }
+		}
+
 	}
 }
