@@ -10,7 +10,7 @@ namespace ElviZa.Forms.NonMDI.Selectors
     /// Dialog for choosing a shipping connector; a row is chosen by clicking it to toggle its
     /// Selected flag.
     /// </summary>
-    public class FShippingConnectorSelector : FBaseDialog
+    public partial class FShippingConnectorSelector : FBaseDialog
     {
         #region Consts / Definitions
 
