@@ -61,6 +61,7 @@ namespace ElviZa.Forms.NonMDI.Selectors
         {
             // The caller gets null when the dialog is cancelled or no row is selected.
             FShippingConnectorSelector r_wndSelector = new FShippingConnectorSelector();
+            r_wndSelector.Init();
             if (x_Owner != null)
                 r_wndSelector.Owner = x_Owner;
             r_wndSelector.ShowDialog();
