@@ -128,6 +128,7 @@ namespace ElviZa.BLL.Managers
 
         public OrderManager(EbaySessionManager x_EbaySessionManager)
         {
+            _EbaySessionManager = x_EbaySessionManager;
         }
 
         private void UpdateVariablesFromSettings()
@@ -213,7 +214,17 @@ namespace ElviZa.BLL.Managers
 
         public ApOrdersEntity LoadOrder(int x_OrderDBID, bool x_LoadSales, bool x_LoadStockItems = false, bool x_LoadStockItemParts = false)
         {
-		    return null;
+            // The order with its positions (and their stock items) when asked; null when it does not exist.
+            ApOrdersEntity order = new ApOrdersEntity(x_OrderDBID);
+            PrefetchPath2 path = new PrefetchPath2(EntityType.ApOrdersEntity);
+            if (x_LoadSales)
+            {
+                IPrefetchPathElement2 sales = path.Add(ApOrdersEntity.PrefetchPathTransactions);
+                if (x_LoadStockItems)
+                    sales.SubPath.Add(TransactionsEntity.PrefetchPathStockItem);
+            }
+            using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
+                return adapter.FetchEntity(order, path) ? order : null;
         }
 
         public void Test()
@@ -290,12 +301,15 @@ namespace ElviZa.BLL.Managers
 
         public int SaveOrder(ApOrdersEntity x_Order, BookStockHintsAndNotes x_BookStockHintsAndNotes, bool x_Refetch = true, bool x_useConcurrency = false)
         {
-		    return 0;
+            using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
+                return SaveOrder(x_Order, x_BookStockHintsAndNotes, x_Refetch, x_useConcurrency, adapter);
         }
 
         public Int32 SaveOrder(ApOrdersEntity order, BookStockHintsAndNotes x_BookStockHintsAndNotes, bool x_Refetch, bool x_UseConcurrency, DataAccessAdapterBase x_Adapter)
 		{
-		    return 0;
+			// The order with its positions; its key.
+			x_Adapter.SaveEntity(order, x_Refetch, true);
+			return order.ApAppId;
 		}
 
         public Int32 DeleteOrder(ArrayList x_ApAppOrderIdList)
@@ -1468,7 +1482,28 @@ namespace ElviZa.BLL.Managers
 
         public bool CombineSavedOrders(ApOrdersEntity x_MainOrder, ApOrdersEntity x_OrderToAdd, StatusPublisher spu, int iLogId)
 		{
-		    return true;
+			// Two saved orders become one in a single database transaction: the positions and amounts (shipping
+			// costs included) go to the main order, which is saved, positions of the order added that were not
+			// loaded follow it in the database, and the order added is deleted. False when that fails.
+			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
+			{
+			    try
+			    {
+			        adapter.StartTransaction(IsolationLevel.ReadCommitted, "CombineSavedOrders");
+			        CombineOrders(x_MainOrder, x_OrderToAdd, true);
+			        SaveOrder(x_MainOrder, null, true, false, adapter);
+			        adapter.UpdateEntitiesDirectly(new TransactionsEntity { OrderDBID = x_MainOrder.ApAppId }, new RelationPredicateBucket(TransactionsFields.OrderDBID == x_OrderToAdd.ApAppId));
+			        adapter.DeleteEntity(x_OrderToAdd);
+			        adapter.Commit();
+			        return true;
+			    }
+			    catch (Exception e)
+			    {
+			        adapter.Rollback();
+			        log.Error("CombineSavedOrders " + x_MainOrder.ApAppId + " + " + x_OrderToAdd.ApAppId, e);
+			        return false;
+			    }
+			}
 		}
 
         public void UpdateBulkFreightCode(IEntityCollection2 x_Orders)
@@ -1505,6 +1540,22 @@ namespace ElviZa.BLL.Managers
 
         public void CombineOrders(ApOrdersEntity x_MainOrder, ApOrdersEntity x_OrderToAdd, bool x_CombineShippingCosts)
         {
+            // The positions of the order to add move into the main order, and its amounts are added to the main
+            // order's; its shipping costs only when they are combined too (else they fall away with it).
+            foreach (TransactionsEntity sale in x_OrderToAdd.Transactions.ToList())
+            {
+                x_OrderToAdd.Transactions.Remove(sale);
+                x_MainOrder.Transactions.Add(sale);
+                if (!x_MainOrder.IsNew)
+                    sale.OrderDBID = x_MainOrder.ApAppId;
+            }
+            x_MainOrder.SubTotal += x_OrderToAdd.SubTotal;
+            x_MainOrder.AmountPaid += x_OrderToAdd.AmountPaid;
+            x_MainOrder.TotalCost += x_OrderToAdd.TotalCost - (x_CombineShippingCosts ? 0m : x_OrderToAdd.ShippingCost);
+            if (x_CombineShippingCosts)
+                x_MainOrder.ShippingCost += x_OrderToAdd.ShippingCost;
+            if (!string.IsNullOrEmpty(x_OrderToAdd.AppNotes))
+                x_MainOrder.AppNotes = string.IsNullOrEmpty(x_MainOrder.AppNotes) ? x_OrderToAdd.AppNotes : x_MainOrder.AppNotes + "\r\n" + x_OrderToAdd.AppNotes;
         }
 
         public void RemoveTransactionFromOrder(ApOrdersEntity x_Order, TransactionsEntity x_TransactionToRemove)
@@ -1523,7 +1574,12 @@ namespace ElviZa.BLL.Managers
 
         public bool IsSameBuyerAndAddress(ApOrdersEntity x_Order1, ApOrdersEntity x_Order2, int? x_OrderDateWithinXDays)
         {
-        	return true; 
+            if (x_Order1 == null || x_Order2 == null)
+                return false;
+            if (x_Order1.BuyerDbID != x_Order2.BuyerDbID || x_Order1.ShippingAddressID != x_Order2.ShippingAddressID)
+                return false;
+            // Without a day count the order dates do not matter.
+            return !x_OrderDateWithinXDays.HasValue || Math.Abs((x_Order1.OrderTime - x_Order2.OrderTime).TotalDays) <= x_OrderDateWithinXDays.Value;
         }
 
         public void UpdateOrderDBIDInTransactions(ApOrdersEntity x_Order)
