@@ -49,5 +49,37 @@ namespace ElviZa.Tests.Forms
 				}
 			}
 		}
+
+		[Fact]
+		public void ChangingTheStockInTheEditorBooksTheDifferenceWithAHistoryEntry()
+		{
+			var item = new StockItemEntity { EnvID = 1, RefCode = "SKU-2", Title = "Floor lamp", Stock = 3 };
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+				adapter.SaveEntity(item, true);
+
+			string dll = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ElviZa.dll");
+			Assembly program = Assembly.LoadFrom(File.Exists(dll) ? dll : Path.ChangeExtension(dll, ".exe"));
+			Type paneType = program.GetType("ElviZa.Controls.Items.StockItemDetails");
+			using (var pane = (Control)Activator.CreateInstance(paneType))
+			{
+				paneType.GetProperty("StockItemDBID").SetValue(pane, item.ID);
+				object numStock = paneType.GetField("numStock", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(pane);
+				numStock.GetType().GetProperty("IntValue").SetValue(numStock, 7);
+				paneType.GetMethod("Save").Invoke(pane, null);
+			}
+
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+			{
+				var stored = new StockItemEntity(item.ID);
+				adapter.FetchEntity(stored);
+				Assert.Equal(7, stored.Stock);
+				var history = new ElviZa.DAL.HelperClasses.EntityCollection<StockItemHistoryEntity>();
+				adapter.FetchEntityCollection(history, new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket(ElviZa.DAL.HelperClasses.StockItemHistoryFields.StockItemDBID == item.ID));
+				StockItemHistoryEntity entry = Assert.Single(history);
+				Assert.Equal(4, entry.StockChange);
+				Assert.Equal((short)ElviZa.Config.StockItemHistoryEntryType.ManualChange, entry.EntryType);
+				Assert.Equal(7, entry.StockItemStock);
+			}
+		}
 	}
 }

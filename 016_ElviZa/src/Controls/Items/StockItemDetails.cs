@@ -1,5 +1,7 @@
 using System;
 using System.Windows.Forms;
+using ElviZa.BLL.Managers;
+using ElviZa.Config;
 using ElviZa.Controls.Misc;
 using ElviZa.DAL.DatabaseSpecific;
 using ElviZa.DAL.EntityClasses;
@@ -114,11 +116,18 @@ namespace ElviZa.Controls.Items
 			_StockItem.RefCode = txtRefCode.Text;
 			_StockItem.Title = txtTitle.Text;
 			_StockItem.SalesPrice = numSalesPrice.Value;
-			_StockItem.Stock = numStock.IntValue;
 			_StockItem.Descr = txtDescr.Text;
+			// A changed stock is booked (with its history entry), not overwritten: the first stock of a new item, else the difference.
+			StockItemHistoryEntryType entryType = _StockItem.IsNew ? StockItemHistoryEntryType.InitialStock : StockItemHistoryEntryType.ManualChange;
+			int stockChange = numStock.IntValue - _StockItem.Stock;
 			using (DataAccessAdapter adapter = new DataAccessAdapter())
 			{
 				adapter.SaveEntity(_StockItem, true);
+				if (stockChange != 0)
+				{
+					new BookStockManager(Global.EbaySessionMgr).BookStockChange(_StockItem.ID, stockChange, 0, new BookStockReason(entryType), adapter);
+					adapter.FetchEntity(_StockItem);
+				}
 			}
 			_StockItemDBID = _StockItem.ID;
 		}

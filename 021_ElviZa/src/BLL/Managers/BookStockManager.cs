@@ -78,6 +78,7 @@ namespace ElviZa.BLL.Managers
 		/// <param name="x_Esm">pass in an existing EbaySessionManager instance</param>
 		public BookStockManager(EbaySessionManager x_Esm)
 		{
+			this._EbaySessionMgr = x_Esm;
 		}
 		#endregion
 		#region Public Methods
@@ -269,6 +270,7 @@ namespace ElviZa.BLL.Managers
 		/// </summary>
 		public void BookStockChange(int x_StockItemDBID, int x_QuantityToBook, int x_StockLocationDBID, BookStockReason x_Reason, DataAccessAdapterBase x_Adapter)
 		{
+			BookStockChange(new StockItemEntity(x_StockItemDBID), x_QuantityToBook, x_StockLocationDBID, x_Reason, true, x_Adapter);
 		}
 
 		/// <summary>
@@ -277,6 +279,7 @@ namespace ElviZa.BLL.Managers
 		/// <param name="x_Refetch">Should refetch latest stock item status, this should be the case when calling this function iteratively, e.g. batch bookings for document collections</param>
 		public void BookStockChange(StockItemEntity x_StockItem, int x_QuantityToBook, int x_StockLocationDBID, BookStockReason x_Reason, bool x_Refetch, DataAccessAdapterBase x_Adapter)
 		{
+			BookStockChangeInternal(x_StockItem, x_QuantityToBook, 0, x_StockLocationDBID, x_Reason, x_Refetch, x_Adapter);
 		}
 
 		/// <summary>
@@ -285,6 +288,36 @@ namespace ElviZa.BLL.Managers
 		/// <param name="x_QuantityToBook">The quantity to add or remove (a negative number) from reserved stock and actual stock</param>
 		private void BookStockChangeInternal(StockItemEntity x_StockItem, int x_QuantityToBook, int x_IncludedReservedQuantity, int x_StockLocationDBID, BookStockReason x_Reason, bool x_Refetch, DataAccessAdapterBase x_Adapter)
 		{
+			if (x_Refetch)
+				x_Adapter.FetchEntity(x_StockItem, null, null, new IncludeFieldsList(_StockItemFieldsForBookStock));
+			x_StockItem.Stock += x_QuantityToBook;
+			x_StockItem.StockReserved -= x_IncludedReservedQuantity;
+			x_StockItem.StockLastModified = DateTime.Now;
+			x_Adapter.SaveEntity(x_StockItem, true);
+
+			// The location's own stock follows the item's (its mapping row is made on the first booking there).
+			StockItemStockMappingEntity mapping = null;
+			if (x_StockLocationDBID > 0)
+			{
+				EntityCollection<StockItemStockMappingEntity> mappings = new EntityCollection<StockItemStockMappingEntity>();
+				x_Adapter.FetchEntityCollection(mappings, new RelationPredicateBucket(StockItemStockMappingFields.StockItemDBID == x_StockItem.ID & StockItemStockMappingFields.StockLocationDBID == x_StockLocationDBID));
+				mapping = mappings.FirstOrDefault() ?? new StockItemStockMappingEntity { EnvID = x_StockItem.EnvID, StockItemDBID = x_StockItem.ID, StockLocationDBID = x_StockLocationDBID };
+				mapping.Stock += x_QuantityToBook;
+				mapping.StockReserved -= x_IncludedReservedQuantity;
+				x_Adapter.SaveEntity(mapping, true);
+			}
+
+			StockItemHistoryEntity history = CreateStockItemHistoryEntity(x_StockItem, x_Reason, x_QuantityToBook, StockChangeType.Booked, x_StockLocationDBID);
+			history.StockItemStock = x_StockItem.Stock;
+			if (mapping != null)
+			{
+				history.StockLocationStock = mapping.Stock;
+				StockLocationEntity location = new StockLocationEntity(x_StockLocationDBID);
+				if (x_Adapter.FetchEntity(location))
+					history.StockDBID = location.StockDBID;
+			}
+			x_Adapter.SaveEntity(history);
+			LogHistoryEntry(history);
 		}
 
 		/// <summary>
@@ -328,7 +361,9 @@ namespace ElviZa.BLL.Managers
 		/// <param name="x_ChangeType">Stock Change Type</param>
 		public StockItemHistoryEntity CreateStockItemHistoryEntity(int x_StockItemDBID, BookStockReason x_Reason, int x_StockChange, StockChangeType x_ChangeType, int x_StockLocationDBID, DataAccessAdapterBase x_Adapter)
 		{
-			return null;
+			StockItemEntity stockItem = new StockItemEntity(x_StockItemDBID);
+			x_Adapter.FetchEntity(stockItem, null, null, new IncludeFieldsList(_StockItemFieldsForBookStock));
+			return CreateStockItemHistoryEntity(stockItem, x_Reason, x_StockChange, x_ChangeType, x_StockLocationDBID);
 		}
 
 		/// <summary>
@@ -341,7 +376,24 @@ namespace ElviZa.BLL.Managers
 		{
 			// x_StockLocationDBID defaults to 0, so a caller that passes no location records the
 			// history entry with location 0.
-			return null;
+			StockItemHistoryEntity history = new StockItemHistoryEntity
+			{
+				EnvID = x_StockItem.EnvID,
+				StockItemDBID = x_StockItem.ID,
+				StockLocationDBID = x_StockLocationDBID,
+				TransactionDBID = x_Reason.TransactionDBID,
+				EbayUserDBID = _EbaySessionMgr == null ? 0 : _EbaySessionMgr.ActiveDBUserID,
+				EntryType = (short)x_Reason.EntryType,
+				Date = DateTime.Now,
+				Notes = x_Reason.Notes,
+				Hint = x_Reason.Hint,
+				StockItemStock = x_StockItem.Stock
+			};
+			if (x_ChangeType == StockChangeType.Reserved)
+				history.StockReserved = x_StockChange;
+			else
+				history.StockChange = x_StockChange;
+			return history;
 		}
 
 		/// <summary>
@@ -359,7 +411,7 @@ namespace ElviZa.BLL.Managers
 		/// </summary>
 		private static void LogHistoryEntry(StockItemHistoryEntity x_HistoryEntry)
 		{
-
+			log4net.LogManager.GetLogger(typeof(BookStockManager)).Debug("Stock item " + x_HistoryEntry.StockItemDBID + ": " + (StockItemHistoryEntryType)x_HistoryEntry.EntryType + " " + x_HistoryEntry.StockChange + " (reserved " + x_HistoryEntry.StockReserved + "), location " + x_HistoryEntry.StockLocationDBID + ", stock now " + x_HistoryEntry.StockItemStock);
 		}
 		#endregion
 
@@ -403,6 +455,7 @@ namespace ElviZa.BLL.Managers
 		/// <param name="x_Transaction">a transaction entity</param>
 		/// <param name="x_HintsAndNotes">hints and notes</param>
 		public BookStockReason(TransactionsEntity x_Transaction, BookStockHintsAndNotes x_HintsAndNotes)
+			: this(StockItemHistoryEntryType.Sale, x_HintsAndNotes, x_Transaction.ID)
         {
         }
 		/// <summary>
@@ -411,6 +464,7 @@ namespace ElviZa.BLL.Managers
 		/// <param name="x_HintsAndNotes">hints and notes</param>
 		/// <param name="x_TransactionDBID">the transacion dbid linked to this reaon</param>
 		public BookStockReason(StockItemHistoryEntryType x_EntryType, BookStockHintsAndNotes x_HintsAndNotes, int x_TransactionDBID = 0)
+			: this(x_EntryType, x_HintsAndNotes == null ? "" : x_HintsAndNotes.Notes, x_HintsAndNotes == null ? "" : x_HintsAndNotes.Hint, x_TransactionDBID)
 		{
 		}
 		/// <summary>
@@ -422,6 +476,10 @@ namespace ElviZa.BLL.Managers
 		/// <param name="x_TransactionDBID">the transaction dbid linked to this reason</param>
 		public BookStockReason(StockItemHistoryEntryType x_EntryType = StockItemHistoryEntryType.NOT_DEFINED, string x_Notes = "", string x_Hint = "", int x_TransactionDBID = 0)
 		{
+			_EntryType = x_EntryType;
+			_Notes = x_Notes ?? "";
+			_Hint = x_Hint ?? "";
+			_TransactionDBID = x_TransactionDBID;
 		}
 		#endregion
 		/// <summary>
@@ -479,6 +537,8 @@ namespace ElviZa.BLL.Managers
         /// </summary>
         public BookStockHintsAndNotes(string x_Notes = "", string x_Hint = "")
         {
+			_Notes = x_Notes ?? "";
+			_Hint = x_Hint ?? "";
         }
 		#endregion
 		/// <summary>
