@@ -9,6 +9,7 @@ using ElviZa.BLL.Shared;
 using ElviZa.Config;
 using ElviZa.Helpers;
 using ElviZa.DAL.HelperClasses;
+using ElviZa.DAL.DatabaseSpecific;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.FactoryClasses;
 using ElviZa.DAL.HelperClasses;
@@ -107,11 +108,17 @@ namespace ElviZa.Helpers
         }
 
         /// <summary>
-        /// Returns a list of messages from the export; currently null.
+        /// Returns a list of messages from the export (empty when all went well).
         /// </summary>
         public static List<string> ExportToFile(ExportConfig x_ExportConfig, bool x_ApplyFilter, List<int> x_IDsToExport, string x_File)
         {
-            return null;
+            if (x_ExportConfig.HasCustomVelocityDetails)
+                return ExportVelocityToFile(x_ExportConfig, x_ApplyFilter, x_IDsToExport, x_File);
+
+            // A configuration with columns: its rows as a text file in the configuration's format.
+            DataTable table = ExportToDataTable(x_ExportConfig, x_ApplyFilter, x_IDsToExport);
+            DataTableUtils.Export(table, x_File, x_ExportConfig.ExportFormat.ToDataTableExportOptions(), null);
+            return new List<string>();
         }
 
         private static List<string> ExportVelocityToFile(ExportConfig x_ExportConfig, bool x_ApplyFilter, List<int> x_IDsToExport, string x_File)
@@ -144,7 +151,7 @@ namespace ElviZa.Helpers
 
         public static DataTable ExportToDataTable(ExportConfig x_ExportConfig, bool x_ApplyFilter)
         {
-            return null;
+            return ExportToDataTable(x_ExportConfig, x_ApplyFilter, null);
         }
 
         /// <summary>
@@ -152,7 +159,18 @@ namespace ElviZa.Helpers
         /// </summary>
         public static DataTable ExportToDataTable(ExportConfig x_ExportConfig, bool x_ApplyFilter, List<int> x_IdsToExport)
         {
-            return null;
+            // The configuration's columns from its export view; x_IdsToExport (keys of the view) limits the rows.
+            RelationPredicateBucket bucket = new RelationPredicateBucket();
+            if (x_ApplyFilter && x_ExportConfig.GetFilterAsPredicateExpression() != null)
+                bucket.PredicateExpression.Add(x_ExportConfig.GetFilterAsPredicateExpression());
+            if (x_IdsToExport != null)
+                bucket.PredicateExpression.Add(new FieldCompareRangePredicate(x_ExportConfig.GetPrimaryKeyField(), null, x_IdsToExport.ToArray()));
+
+            DataTable tblDynamicList = new DataTable(x_ExportConfig.Name);
+            using (DataAccessAdapter adapter = new DataAccessAdapter())
+                adapter.FetchTypedList(BuildResultSetFields(x_ExportConfig), tblDynamicList, bucket, 0, null, true);
+            PostProcessExportDataTable(tblDynamicList, x_ExportConfig);
+            return tblDynamicList;
         }
 
         private static void PostProcessExportDataTable(DataTable tblDynamicList, ExportConfig x_ExportConfig)
@@ -170,7 +188,27 @@ namespace ElviZa.Helpers
         /// </summary>
         private static ResultsetFields BuildResultSetFields(ExportConfig x_ExportConfig, bool x_ForceIncludePrimaryField = false)
         {
-            return null;
+            // The included fields in the order the user placed them, each under its export name.
+            List<ExportField> included = new List<ExportField>();
+            foreach (ExportField field in x_ExportConfig.ExportFields)
+                if (field.IncludeField)
+                    included.Add(field);
+            included.Sort((x, y) => new ExportFieldComparer().Compare(x, y));
+
+            IEntityField2 primaryField = x_ExportConfig.GetPrimaryKeyField();
+            bool addPrimaryField = x_ForceIncludePrimaryField && !included.Exists(f => string.Equals(f.FieldName, primaryField.Name, StringComparison.OrdinalIgnoreCase));
+            IEntityFields2 sourceFields = x_ExportConfig.GetFieldsInfoToExport();
+            ResultsetFields fields = new ResultsetFields(included.Count + (addPrimaryField ? 1 : 0));
+            for (int i = 0; i < included.Count; i++)
+            {
+                IEntityField2 field = sourceFields[included[i].FieldName];
+                if (field == null)
+                    throw new InvalidOperationException("Export field '" + included[i].FieldName + "' is not part of " + x_ExportConfig.DataToExport);
+                fields.DefineField(field, i, included[i].ExportNameResolved);
+            }
+            if (addPrimaryField)
+                fields.DefineField(primaryField, included.Count, primaryField.Name);
+            return fields;
         }
 
         private static string ExtractCommand(string x_Command)

@@ -26,8 +26,7 @@ namespace ElviZa.BLL.Misc
             {
                 private string _sVelocityTemplateFile;
                 /// <summary>
-                /// None of these fields are read or written. Every property below returns a fixed
-                /// value and its setter discards the input.
+                /// The backing fields of the properties below.
                 /// </summary>
                 private bool _bIsPersistable;
                 private bool _bIsSystemItem;
@@ -78,46 +77,73 @@ namespace ElviZa.BLL.Misc
 
                 public ExportConfig()
                     {
+                    _ExportFields = new ExportFields();
+                    _ExportFormat = new UltraGridTextExportOptions();
+                    _ExportFormat.SetCsvFormat();
                     }
 
                 #region Public Methods
 
 
                 /// <summary>
-                /// Returns null, so exporting code must handle the absence of a table.
+                /// The export view of DataToExport (an empty table with its columns); null for the
+                /// documents, which have no export view.
                 /// </summary>
                 public DataTable GetDataTableToExport()
                     {
+                    // The export views of the DAL, one per data source; the documents have none.
+                    switch (DataToExport)
+                        {
+                        case ExportDataSource.Transactions: return new ElviZa.DAL.TypedViewClasses.VwExportTransactionsTypedView();
+                        case ExportDataSource.Orders: return new ElviZa.DAL.TypedViewClasses.VwExportOrdersTypedView();
+                        case ExportDataSource.Buyers: return new ElviZa.DAL.TypedViewClasses.VwExportUsersTypedView();
+                        case ExportDataSource.StockItems: return new ElviZa.DAL.TypedViewClasses.VwExportStockItemsTypedView();
+                        case ExportDataSource.Items: return new ElviZa.DAL.TypedViewClasses.VwExportItemsTypedView();
+                        case ExportDataSource.Feebacks: return new ElviZa.DAL.TypedViewClasses.VwExportFeedbacksTypedView();
+                        }
                     return null;
                     }
 
                 public IEntityFields2 GetFieldsInfoToExport()
                     {
-                    return null;
+                    return (GetDataTableToExport() as ITypedView2)?.GetFieldsInfo();
                     }
 
                 public Type GetFieldIndexType()
                     {
+                    switch (DataToExport)
+                        {
+                        case ExportDataSource.Transactions: return typeof(VwExportTransactionsFieldIndex);
+                        case ExportDataSource.Orders: return typeof(VwExportOrdersFieldIndex);
+                        case ExportDataSource.Buyers: return typeof(ElviZa.DAL.VwExportUsersFieldIndex);
+                        case ExportDataSource.StockItems: return typeof(VwExportStockItemsFieldIndex);
+                        case ExportDataSource.Items: return typeof(VwExportItemsFieldIndex);
+                        case ExportDataSource.Feebacks: return typeof(VwExportFeedbacksFieldIndex);
+                        }
                     return null;
                     }
 
                 /// <summary>
-                /// Returns null for every environment id. Adding the result to a predicate
+                /// Null when the source has no environment column. Adding the result to a predicate
                 /// expression without a check would add a null predicate.
                 /// </summary>
                 public IPredicate GetEnvironmentFilterAsPredicate(int x_EnvironmentID)
                     {
-                    return null;
+                    IEntityField2 field = GetEnvironmentIdField();
+                    return field == null ? null : new FieldCompareValuePredicate(field, null, ComparisonOperator.Equal, x_EnvironmentID);
                     }
 
                 public IEntityField2 GetEnvironmentIdField()
                     {
-                    return null;
+                    // The views name the environment column EnvID or EnvironmentID; the feedback view has none.
+                    return CreateField("EnvID") ?? CreateField("EnvironmentID");
                     }
 
                 public IEntityField2 GetPrimaryKeyField()
                     {
-                    return null;
+                    // The first column of each export view is its key (ID; AppFeedbackId for the feedbacks).
+                    Type fieldIndexType = GetFieldIndexType();
+                    return fieldIndexType == null ? null : ElviZa.DAL.FactoryClasses.EntityFieldFactory.Create((Enum)Enum.ToObject(fieldIndexType, 0));
                     }
 
                 /// <summary>
@@ -140,12 +166,12 @@ namespace ElviZa.BLL.Misc
                 #region Public properties
 
                 /// <summary>
-                /// Always true, so code that branches on this flag always takes the custom-template
-                /// path.
+                /// True when a Velocity template is set, so code that branches on this flag takes the
+                /// custom-template path.
                 /// </summary>
                 public bool HasCustomVelocityDetails
                     {
-                    get => true;
+                    get => !string.IsNullOrEmpty(_sVelocityTemplateFile);
                     }
 
                 #endregion
@@ -156,6 +182,13 @@ namespace ElviZa.BLL.Misc
 
                 private IEntityField2 CreateField(string x_FieldName)
                     {
+                    // null when the source has no field of that name (case-insensitive, as the views' column names).
+                    Type fieldIndexType = GetFieldIndexType();
+                    if (fieldIndexType == null || string.IsNullOrEmpty(x_FieldName))
+                        return null;
+                    foreach (string name in Enum.GetNames(fieldIndexType))
+                        if (string.Equals(name, x_FieldName, StringComparison.OrdinalIgnoreCase) && name != "AmountOfFields")
+                            return ElviZa.DAL.FactoryClasses.EntityFieldFactory.Create((Enum)Enum.Parse(fieldIndexType, name));
                     return null;
                     }
 
@@ -170,13 +203,12 @@ namespace ElviZa.BLL.Misc
                     }
 
                 /// <summary>
-                /// The setter discards its value, so settings assigned here are not kept and the
-                /// getter stays null.
+                /// Settings of the export script, kept with the configuration.
                 /// </summary>
                 public SerializableDictionary<string, object> ScriptSpecificCustomUserInputSettings
                     {
-                    get => null;
-                    set { }
+                    get => _ScriptSpecificCustomUserInputSettings;
+                    set => _ScriptSpecificCustomUserInputSettings = value;
                     }
 
                 /// <summary>
@@ -184,9 +216,8 @@ namespace ElviZa.BLL.Misc
                 /// </summary>
                 public ExportDataSource DataToExport
                     {
-                    // Reads as Transactions, the first enum member, whatever was assigned.
-                    get => default(ExportDataSource);
-                    set { }
+                    get => _ExportDataSource;
+                    set => _ExportDataSource = value;
                     }
 
                 /// <summary>
@@ -212,10 +243,8 @@ namespace ElviZa.BLL.Misc
                 /// </summary>
                 public ExportFields ExportFields
                     {
-                    // The setter discards its value and the getter always yields null, so code
-                    // must null-check before iterating the fields.
-                    get => null;
-                    set { }
+                    get => _ExportFields;
+                    set => _ExportFields = value;
                     }
 
                 /// <summary>
@@ -223,67 +252,67 @@ namespace ElviZa.BLL.Misc
                 /// </summary>
                 public UltraGridTextExportOptions ExportFormat
                     {
-                    get => null;
-                    set { }
+                    get => _ExportFormat;
+                    set => _ExportFormat = value;
                     }
 
                 public string DefaultPath
                     {
-                    get => null;
-                    set { }
+                    get => _sDefaultPath;
+                    set => _sDefaultPath = value;
                     }
 
                 public string DefaultFilename
                     {
-                    get => null;
-                    set { }
+                    get => _sDefaultFilename;
+                    set => _sDefaultFilename = value;
                     }
 
                 public string ExecuteAfterExport
                     {
-                    get => null;
-                    set { }
+                    get => _sExecuteAfterExport;
+                    set => _sExecuteAfterExport = value;
                     }
 
                 public string Hint
                     {
-                    get => null;
-                    set { }
+                    get => _sHint;
+                    set => _sHint = value;
                     }
 
                 /// <summary>
-                /// Caption and Name both read as null, so display code must tolerate a missing
-                /// label.
+                /// Caption is the name, so display code must tolerate a missing label while no name
+                /// is set.
                 /// </summary>
                 public override string Caption
                     {
-                    get => null;
+                    get => _sName;
                     }
 
                 public override string Name
                     {
-                    get => null;
-                    set { }
+                    get => _sName;
+                    set => _sName = value;
                     }
 
                 /// <summary>
-                /// Always reports a system item, and assignments have no effect.
+                /// Whether the configuration is one of the system's own.
                 /// </summary>
                 public override bool IsSystemItem
                     {
-                    get => true;
-                    set { }
+                    get => _bIsSystemItem;
+                    set => _bIsSystemItem = value;
                     }
 
                 /// <summary>
                 /// Excluded from XML serialization, so the flag is not written to saved
-                /// configurations. It reads as true either way.
+                /// configurations.
                 /// </summary>
                 [System.Xml.Serialization.XmlIgnore]
                 public override bool IsPersistable
                     {
-                    get => true;
-                    set { }
+                    get => _bIsPersistable;
+                    set => _bIsPersistable = value;
                     }
 
 
@@ -293,8 +322,8 @@ namespace ElviZa.BLL.Misc
                 public enum ExportDataSource
                     {
                     /// <summary>
-                    /// Being first, Transactions is the default(ExportDataSource) value returned by
-                    /// DataToExport and GetExportDataSourceForDocumentType.
+                    /// Being first, Transactions is the default(ExportDataSource) value: DataToExport
+                    /// of a new configuration and GetExportDataSourceForDocumentType.
                     /// </summary>
                     Transactions,
                     Orders,
@@ -319,8 +348,8 @@ namespace ElviZa.BLL.Misc
                 /// <value>The LLBLGen filter list.</value>
                 public LLBLGenFilterList LLBLGenFilterList
                     {
-                    get => null;
-                    set { }
+                    get => _LLBLGenFilterList;
+                    set => _LLBLGenFilterList = value;
                     }
 
                 /// <summary>
@@ -328,8 +357,8 @@ namespace ElviZa.BLL.Misc
                 /// </summary>
                 public string HintExtended
                     {
-                    get => null;
-                    set { }
+                    get => _sHintExtended;
+                    set => _sHintExtended = value;
                     }
 
                 /// <summary>
@@ -337,9 +366,8 @@ namespace ElviZa.BLL.Misc
                 /// </summary>
                 public string VelocityTemplateFile
                     {
-                    // Always null. Callers looking up a source by template name get no match.
-                    get => null;
-                    set { }
+                    get => _sVelocityTemplateFile;
+                    set => _sVelocityTemplateFile = value;
                     }
 
                 }
