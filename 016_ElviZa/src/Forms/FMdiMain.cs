@@ -357,13 +357,14 @@ namespace ElviZa.Forms {
 		#region MailActionHelperShowShippingConnectorSelection
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void TemplateActionHelperShowShippingConnectorSelection(object sender, TemplateActionHelper.ShowShippingConnectorSelectionEventArs e) {
+			e.ShippingConnectorToUse = ShowShippingConnectorSelection(this);
 		}
 		#endregion
 
 		#region ShowShippingConnectorSelection
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private ShippingConnectorSetting ShowShippingConnectorSelection(Form x_Owner) {
-			return null;
+			return global::ElviZa.Forms.NonMDI.Selectors.FShippingConnectorSelector.ShowFormDialog(x_Owner);
 		}
 		#endregion
 		#endregion
@@ -552,6 +553,7 @@ namespace ElviZa.Forms {
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void fMdiMain_Load(object sender, EventArgs e) {
 			InterProcessCommunicationEngine.Instance.ShowStockItemRequestReceived += Instance_ShowStockItemRequestReceived;
+			TemplateActionHelper.ShowShippingConnectorSelection += TemplateActionHelperShowShippingConnectorSelection;
 		}
 		#endregion
 		#endregion

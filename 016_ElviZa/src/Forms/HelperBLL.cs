@@ -4,7 +4,9 @@ using System.Windows.Forms;
 using CommonControls;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.Forms.NonMDI.Selectors;
+using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
+using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinToolTip;
 
 namespace ElviZa.Forms
@@ -53,6 +55,33 @@ namespace ElviZa.Forms
             /// </summary>
             public static void FillFormTooltipDefinitionsFromDB(Form x_Form, UltraToolTipManager x_TooltipManager, string x_FormID)
             {
+            }
+
+            /// <summary>
+            /// The shared start of a list dialog's InitializeLayout: rows are picked whole and
+            /// not added or deleted in the grid. True when the grid has a bound band to set up.
+            /// </summary>
+            public static bool ugInitializeLayout(UltraGrid x_Grid, InitializeLayoutEventArgs e)
+            {
+                e.Layout.Override.AllowAddNew = AllowAddNew.No;
+                e.Layout.Override.AllowDelete = DefaultableBoolean.False;
+                e.Layout.Override.CellClickAction = CellClickAction.RowSelect;
+                return e.Layout.Bands.Count > 0 && e.Layout.Bands[0].Columns.Count > 0;
+            }
+
+            /// <summary>
+            /// The shared column set-up of a list dialog: the cells are shown, not edited (the
+            /// dialog changes them itself), and columns holding objects rather than plain values
+            /// are hidden.
+            /// </summary>
+            public static void ugInitializeLayout_InitColumn(UltraGrid x_Grid, object sender, InitializeLayoutEventArgs e)
+            {
+                foreach (UltraGridColumn l_Column in e.Layout.Bands[0].Columns)
+                {
+                    Type l_Type = Nullable.GetUnderlyingType(l_Column.DataType) ?? l_Column.DataType;
+                    l_Column.Hidden = !(l_Type.IsPrimitive || l_Type.IsEnum || l_Type == typeof(string) || l_Type == typeof(decimal) || l_Type == typeof(DateTime));
+                    l_Column.CellActivation = Activation.NoEdit;
+                }
             }
 
             /// <summary>

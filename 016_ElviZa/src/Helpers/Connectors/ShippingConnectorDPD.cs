@@ -283,6 +283,7 @@ public class ShippingConnectorDPD : ShippingConnectorBase
             }
             
 
+            [XmlIgnore] // the web-service enum stands blanked (no values), so the XML serializer rejects its type
             public generalShipmentDataProduct ServiceType
             {
                 get
@@ -294,6 +295,7 @@ public class ShippingConnectorDPD : ShippingConnectorBase
                     _ServiceType = value;
                 }
             }
+            [XmlIgnore] // the web-service enum stands blanked (no values), so the XML serializer rejects its type
             public productAndServiceDataOrderType OrderType
             {
                 get
@@ -305,6 +307,7 @@ public class ShippingConnectorDPD : ShippingConnectorBase
                     _OrderType = value;
                 }
             }
+            [XmlIgnore] // the web-service enum stands blanked (no values), so the XML serializer rejects its type
             public internationalCustomsTerms CustomsTerms
             {
                 get

@@ -64,6 +64,14 @@ namespace ElviZa.Helpers.Connectors
         /// Named extra values the connectors read by key (e.g. the DHL GKV live/test choice).
         /// </summary>
         public ConnectorSetting ConnectorSetting { get; set; } = new ConnectorSetting();
+        /// <summary>
+        /// The connector's place in the selector's list (FShippingConnectorSelector sorts by it).
+        /// </summary>
+        public int Pos { get; set; }
+        /// <summary>
+        /// Whether the selector shows the connector as chosen when it opens.
+        /// </summary>
+        public bool Selected { get; set; }
         #endregion
         #region Properties (hidden from serializer)
         /// <summary>
@@ -85,6 +93,14 @@ namespace ElviZa.Helpers.Connectors
                     this.PrinterSettingsByMachineName = new SerializableDictionary<string, PrintSettings>();
                 this.PrinterSettingsByMachineName[Environment.MachineName] = value;
             }
+        }
+        /// <summary>
+        /// The name the selector shows (GeneralHelper.ShippingConnector.Get_DisplayName).
+        /// </summary>
+        [XmlIgnore]
+        public string DisplayText
+        {
+            get { return GeneralHelper.ShippingConnector.Get_DisplayName(this); }
         }
         #endregion
         #region Public Functions

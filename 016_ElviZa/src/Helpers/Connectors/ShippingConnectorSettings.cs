@@ -10,9 +10,9 @@ namespace ElviZa.Helpers.Connectors
         #region Private Fields
         private static ShippingConnectorSettings _Instance;
         /// <summary>
-        /// This has no initializer, so the list stays null until it is assigned.
+        /// Made with the object, so the XML reader fills this list through the getter (the setter is private).
         /// </summary>
-        private List<ShippingConnectorSetting> _ShippingConnectors;
+        private List<ShippingConnectorSetting> _ShippingConnectors = new List<ShippingConnectorSetting>();
         #endregion
 
         #region Public Properties

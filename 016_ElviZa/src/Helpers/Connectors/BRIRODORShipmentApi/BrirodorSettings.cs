@@ -72,6 +72,7 @@ namespace ElviZa.Helpers.Connectors.BRIRODORShipmentApi
         /// Sent to the web service as its integer value, so renumbering BRIRODORIncoTerm changes what is
         /// transmitted.
         /// </summary>
+        [System.Xml.Serialization.XmlIgnore] // BRIRODORIncoTerm names no values, so the XML serializer rejects its type
         public BRIRODORIncoTerm IncoTerm { get { return _IncoTerm; } set { _IncoTerm = value; } }
 
         public decimal DefaultPackageWeight { get { return _DefaultPackageWeight; } set { _DefaultPackageWeight = value; } }
