@@ -903,7 +903,16 @@ namespace ElviZa.BLL.Managers
 
 		public NumberRangeType GetOrderNumberRangeTypeByDocument(DocumentType x_DocType)
 		{
-		    return default(NumberRangeType);
+		    switch (x_DocType)
+		    {
+		        case DocumentType.Order: return NumberRangeType.OrderNr;
+		        case DocumentType.CreditNote: return NumberRangeType.CreditNoteNr;
+		        case DocumentType.SupplierOrder: return NumberRangeType.SupplierOrderNr;
+		        case DocumentType.Offer: return NumberRangeType.OfferNr;
+		        case DocumentType.ReturnedOrder: return NumberRangeType.ReturnedOrderNr;
+		        case DocumentType.ShippingNote: return NumberRangeType.ShippingNote;
+		        default: return NumberRangeType.Document;
+		    }
 		}
 
         public DocumentEntity DuplicateDocument(int x_DocumentDBID)
@@ -913,11 +922,35 @@ namespace ElviZa.BLL.Managers
 
         public DocumentEntity CreateNewDocument(DocumentType x_DocType, bool x_AssignOrderNr = false)
         {
-		    return null;
+            DocumentEntity document = new DocumentEntity();
+            // DocType (read-only, NOT NULL) is what the pick lists and parcels read, DocumentType what the wrapper reads.
+            document.Fields.ForcedValueWrite((int)DocumentFieldIndex.DocType, (short)x_DocType);
+            document.DocumentType = (short)x_DocType;
+            SetDocumentDefaultValues(document);
+            if (x_AssignOrderNr)
+            {
+                document.OrderNr = GetNextDocumentNumber(document, GetOrderNumberRangeTypeByDocument(x_DocType));
+            }
+            return document;
+        }
+
+        /// <summary>
+        /// The next number of the range of the document's user, or of the default range (user -1) when the user has none.
+        /// </summary>
+        private string GetNextDocumentNumber(DocumentEntity x_Document, NumberRangeType x_Type)
+        {
+            NumberRangeManager numberRangeManager = _EbaySessionManager.NumberRangeMgr;
+            int dbUserID = numberRangeManager.CustomNumberRangeExists(x_Document.DbUserID, CountryCodeType.CustomCode, x_Type) ? x_Document.DbUserID : -1;
+            return numberRangeManager.GetNextNumber(dbUserID, CountryCodeType.CustomCode, x_Document.ApAppId, x_Document.OrderNr, x_Type);
         }
 
         public void SetDocumentDefaultValues(DocumentEntity x_Document)
         {
+            x_Document.OrderTime = DateTime.Now;
+            x_Document.DateCreated = DateTime.Now;
+            x_Document.OrderNr = string.Empty;
+            x_Document.CreditNoteNr = string.Empty;
+            x_Document.IsCreditNote = (DocumentType)x_Document.DocumentType == DocumentType.CreditNote;
         }
 
         public TransactionsEntity CreateNewTransactionForDocument(DocumentEntity x_Document)
@@ -1390,14 +1423,48 @@ namespace ElviZa.BLL.Managers
 
         public void CopyDataToOrder(IEntityCollection2 x_Transactions, DocumentEntity x_DocDest, List<int> x_TransactionDBIDsToCopy = null, bool x_AssignOrgTransactionDBID = false)
         {
+            foreach (TransactionsEntity source in x_Transactions)
+            {
+                if (x_TransactionDBIDsToCopy != null && !x_TransactionDBIDsToCopy.Contains(source.ID))
+                    continue;
+                TransactionsEntity transaction = new TransactionsEntity();
+                CopyFieldValues(source, transaction, new[] { "OrderDBID" });
+                transaction.DocumentType = x_DocDest.DocumentType;
+                if (x_AssignOrgTransactionDBID)
+                    transaction.RelatedTransactionDBID = source.ID;
+                x_DocDest.Transactions.Add(transaction);
+            }
         }
 
         public void CopyDataToOrder(DocumentEntity x_OrderToCopyFrom, DocumentEntity x_OrderDest)
         {
+            CopyDataToOrder(x_OrderToCopyFrom, x_OrderDest, null);
         }
+
+        /// <summary>
+        /// The header fields that stay the destination's own: its key, numbers, type and states.
+        /// </summary>
+        private static readonly string[] _DocumentFieldsNotCopied = { "OrderNr", "InvoiceNr", "InvoiceDate", "CreditNoteNr", "IsCreditNote", "DocumentType", "OrderId",
+            "DateCreated", "OrderTime", "Ts", "Hash", "Flag", "AppPaid", "AmountPaid", "AppPaymentReceived", "AppShipped", "AppShippingDate", "Archived", "IsCanceled", "Locked", "InvoiceLocked" };
 
         public void CopyDataToOrder(DocumentEntity x_OrderToCopyFrom, DocumentEntity x_OrderDest, List<int> x_TransactionDBIDsToCopy, bool x_SkipTransactions = false, bool x_AssignOrgTransactionDBID = false)
         {
+            CopyFieldValues(x_OrderToCopyFrom, x_OrderDest, _DocumentFieldsNotCopied);
+            if (!x_SkipTransactions)
+                CopyDataToOrder(x_OrderToCopyFrom.Transactions, x_OrderDest, x_TransactionDBIDsToCopy, x_AssignOrgTransactionDBID);
+        }
+
+        /// <summary>
+        /// Copies the set values of the fields the destination has too, but the key, read-only fields and the named ones.
+        /// </summary>
+        private static void CopyFieldValues(IEntity2 x_Source, IEntity2 x_Dest, string[] x_Excluded)
+        {
+            foreach (IEntityField2 field in x_Source.Fields)
+            {
+                if (field.IsPrimaryKey || field.IsReadOnly || field.CurrentValue == null || (x_Excluded != null && x_Excluded.Contains(field.Name)) || x_Dest.Fields[field.Name] == null)
+                    continue;
+                x_Dest.SetNewFieldValue(field.Name, field.CurrentValue);
+            }
         }
 
         public ApOrdersEntity CreateInvoiceCopyForArchiveAndMakeCurrentInvoiceEditable(ApOrdersEntity x_Order)
@@ -1412,27 +1479,70 @@ namespace ElviZa.BLL.Managers
 
         public DocumentEntity CreateCreditNote(ApOrdersEntity x_OrderToCreateCreditOrderFrom)
         {
-            return null;
+            return CreateCreditNote(x_OrderToCreateCreditOrderFrom, null, false);
         }
 
         public DocumentEntity CreateCreditNote(ApOrdersEntity x_OrderToCreateCreditOrderFrom, DataAccessAdapterBase x_Adapter)
         {
-            return null;
+            return CreateCreditNote(x_OrderToCreateCreditOrderFrom, null, x_Adapter, false);
         }
 
+        /// <summary>
+        /// The credit note of a returned order credits the returned lines (all of them) of the order it came back from.
+        /// </summary>
         public DocumentEntity CreateCreditNote(DocumentEntity x_Retoure, ApOrdersEntity x_RelatedOrder)
         {
-            return null;
+            DocumentEntity creditNote = CreateCreditNote(x_Retoure, null, false);
+            using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
+            {
+                adapter.SaveEntity(new ApOrderRelationEntity { OrderDBID = creditNote.ApAppId, ParentOrderDBID = x_RelatedOrder.ApAppId, RelationType = (int)DocumentsRelationType.CreditOrder });
+            }
+            return creditNote;
         }
 
         public DocumentEntity CreateCreditNote(DocumentEntity x_DocToCreateCreditOrderFrom, List<int> x_TransactionDbIds, bool x_SkipTransactions = false)
         {
-            return null;
+            using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
+            {
+                return CreateCreditNote(x_DocToCreateCreditOrderFrom, x_TransactionDbIds, adapter, x_SkipTransactions);
+            }
         }
 
+        /// <summary>
+        /// A new credit note document with the source's header and (the given, or all) lines, related to the source
+        /// as its credit order; its number, the next of the credit note range, stands in OrderNr and CreditNoteNr.
+        /// Saved through the caller's adapter.
+        /// </summary>
         public DocumentEntity CreateCreditNote(DocumentEntity x_DocToCreateCreditOrderFrom, List<int> x_TransactionDbIds, DataAccessAdapterBase x_Adapter, bool x_SkipTransactions = false)
         {
-            return null;
+            if (!x_SkipTransactions && x_DocToCreateCreditOrderFrom.Transactions.Count == 0 && !x_DocToCreateCreditOrderFrom.IsNew)
+                x_Adapter.FetchEntityCollection(x_DocToCreateCreditOrderFrom.Transactions, new RelationPredicateBucket(TransactionsFields.OrderDBID == x_DocToCreateCreditOrderFrom.ApAppId));
+
+            DocumentEntity creditNote = CreateNewDocument(DocumentType.CreditNote);
+            CopyDataToOrder(x_DocToCreateCreditOrderFrom, creditNote, x_TransactionDbIds, x_SkipTransactions, true);
+            creditNote.OrderNr = GetNextDocumentNumber(creditNote, NumberRangeType.CreditNoteNr);
+            creditNote.CreditNoteNr = creditNote.OrderNr;
+            creditNote.ApOrderRelation.Add(new ApOrderRelationEntity { ParentOrderDBID = x_DocToCreateCreditOrderFrom.ApAppId, RelationType = (int)DocumentsRelationType.CreditOrder });
+            // The lines' navigator (TransactionsEntity.Order) is of ApOrdersEntity: their OrderDBID is set from the saved note.
+            bool ownTransaction = !x_Adapter.TransactionInProgress;
+            if (ownTransaction)
+                x_Adapter.StartTransaction(IsolationLevel.ReadCommitted, "CreateCreditNote");
+            try
+            {
+                x_Adapter.SaveEntity(creditNote, false, false);
+                foreach (TransactionsEntity transaction in creditNote.Transactions)
+                    transaction.OrderDBID = creditNote.ApAppId;
+                x_Adapter.SaveEntity(creditNote, false, true);
+                if (ownTransaction)
+                    x_Adapter.Commit();
+            }
+            catch
+            {
+                if (ownTransaction)
+                    x_Adapter.Rollback();
+                throw;
+            }
+            return creditNote;
         }
 
         public Dictionary<int, String> GetOrderNrsByDBID(List<int> x_DocumentDBIDs)
@@ -1749,9 +1859,21 @@ namespace ElviZa.BLL.Managers
             return null;
         }
 
+        /// <summary>
+        /// A new shipping note (not saved) with the order's header and no lines, for the given stock and supplier
+        /// address (0: none), related to the order; with x_AssignOrderNr its number is the next of the shipping note range.
+        /// </summary>
         public DocumentEntity CreateNewEmptyShippingNotes(ApOrdersEntity x_Order, int x_StockDBID, int x_SupplierAddressDBID, bool x_AssignOrderNr)
         {
-            return null;
+            DocumentEntity shippingNote = CreateNewDocument(DocumentType.ShippingNote);
+            CopyDataToOrder(x_Order, shippingNote, null, true);
+            shippingNote.SN_StockDBID = x_StockDBID;
+            if (x_SupplierAddressDBID > 0)
+                shippingNote.SupplierAddressDBID = x_SupplierAddressDBID;
+            if (x_AssignOrderNr)
+                shippingNote.OrderNr = GetNextDocumentNumber(shippingNote, NumberRangeType.ShippingNote);
+            shippingNote.ApOrderRelation.Add(new ApOrderRelationEntity { ParentOrderDBID = x_Order.ApAppId, RelationType = (int)DocumentsRelationType.ShippingNote });
+            return shippingNote;
         }
 
         private EntityCollection<DocumentEntity> CreateShippingNotes(ApOrdersEntity x_Order, bool x_AssignOrderNr, DataAccessAdapterBase x_Adapter)

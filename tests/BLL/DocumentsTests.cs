@@ -1,0 +1,63 @@
+using System.Linq;
+using ElviZa.BLL.Managers;
+using ElviZa.Config;
+using ElviZa.DAL.DatabaseSpecific;
+using ElviZa.DAL.EntityClasses;
+using ElviZa.DAL.HelperClasses;
+using ElviZa.Tests.DAL;
+using SD.LLBLGen.Pro.ORMSupportClasses;
+using Xunit;
+
+namespace ElviZa.Tests.BLL
+{
+	/// <summary>Job 8: documents made from an order through OrderManager, on a database made from the schema script.</summary>
+	[Collection(BllTestDatabase.Collection)]
+	public class DocumentsTests : IClassFixture<FirebirdDatabase>
+	{
+		private readonly FirebirdDatabase _db;
+		public DocumentsTests(FirebirdDatabase db) { _db = db; BllTestDatabase.Use(db); }
+
+		[Fact]
+		public void CreditNoteFromAnOrderTakesTheNextNumberOfTheCreditNoteRangeAndTheOrdersLines()
+		{
+			int orderDBID, transactionDBID;
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+			{
+				var order = new ApOrdersEntity { OrderNr = "5001", BuyerDbID = 1, DbUserID = 1, EnvID = 1, CurrencyCode = "EUR" };
+				adapter.SaveEntity(order, true);
+				var line = new TransactionsEntity { OrderDBID = order.ApAppId, ItemTitle = "Pen", QuantityPurchased = 2, TransactionPrice = 3.5m, EnvironmentID = 1, SiteID = 77 };
+				adapter.SaveEntity(line, true);
+				orderDBID = order.ApAppId; transactionDBID = line.ID;
+			}
+			// The default credit note range (user -1) has handed out 41 numbers so far.
+			const string key = "RobustNumberRange_CreditNoteNr_-1_CustomCode_Last";
+			Settings.Instance.SetValue(key, "41");
+			var manager = new OrderManager(new EbaySessionManager(null, _db.ConnectionString, null, null));
+
+			ApOrdersEntity stored;
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+				stored = adapter.FetchNewEntity<ApOrdersEntity>(new RelationPredicateBucket(ApOrdersFields.ApAppId == orderDBID));
+			DocumentEntity first = manager.CreateCreditNote(stored);
+			DocumentEntity second = manager.CreateCreditNote(stored);
+			Settings.Instance.SetValue(key, null);
+
+			Assert.Equal("42", first.OrderNr);
+			Assert.Equal("43", second.OrderNr);
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+			{
+				var note = adapter.FetchNewEntity<DocumentEntity>(new RelationPredicateBucket(DocumentFields.ApAppId == first.ApAppId));
+				Assert.Equal((short)DocumentType.CreditNote, note.DocumentType);
+				Assert.Equal("42", note.CreditNoteNr);
+				Assert.Equal("EUR", note.CurrencyCode);
+				var lines = new EntityCollection<TransactionsEntity>();
+				adapter.FetchEntityCollection(lines, new RelationPredicateBucket(TransactionsFields.OrderDBID == first.ApAppId));
+				var credited = Assert.Single(lines);
+				Assert.Equal(transactionDBID, credited.RelatedTransactionDBID);
+				Assert.Equal(2, credited.QuantityPurchased);
+				var relations = new EntityCollection<ApOrderRelationEntity>();
+				adapter.FetchEntityCollection(relations, new RelationPredicateBucket(ApOrderRelationFields.OrderDBID == first.ApAppId));
+				Assert.Equal(orderDBID, Assert.Single(relations).ParentOrderDBID);
+			}
+		}
+	}
+}
