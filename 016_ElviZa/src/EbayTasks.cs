@@ -167,6 +167,10 @@ namespace ElviZa {
             this.Init();
         }
         private void Init() {
+            _MailEngine = new BLL.MailEngine();
+            _MailEngine.StatusChanged += _MailEngine_StatusChanged;
+            _MailEngine.SmtpError += _MailEngine_SmtpError;
+            _MailEngine.MailSent += _MailEngine_MailSent;
         }
 
         public void Unitialize() {
@@ -222,6 +226,11 @@ namespace ElviZa {
         ///<param name="cancelObj">A reference object for notification when
         /// the task is cancelled.</param>
         private void Task_SendEmails(string name, object refConst, Config.Data.ScheduledTaskOptionsBase options, Config.Data.ScheduledTaskCancelObject cancelObj) {
+            // The outbox goes out over the default account (else the first one).
+            Config.EmailAccount account = BLL.MailEngine.GetDefaultAccount(BLL.MailEngine.LoadAccounts());
+            if (account != null) {
+                _MailEngine.SendMails(account);
+            }
         }
         ///<param name="name">The task name</param> 
         ///<param name="options">Options</param>
@@ -229,6 +238,11 @@ namespace ElviZa {
         ///<param name="cancelObj">A reference object for notification when
         /// the task is cancelled.</param>
         private void Task_ReceiveEmails(string name, object refConst, Config.Data.ScheduledTaskOptionsBase options, Config.Data.ScheduledTaskCancelObject cancelObj) {
+            foreach (Config.EmailAccount account in BLL.MailEngine.LoadAccounts()) {
+                if (!string.IsNullOrEmpty(account.Pop3Server)) {
+                    _MailEngine.ReceiveMails(account);
+                }
+            }
         }
         ///<param name="name">The task name</param> 
         ///<param name="options">Options</param>
@@ -717,7 +731,7 @@ namespace ElviZa {
 			}
 		}
 		public BLL.MailEngine MailEngine {
-			get { return null; }
+			get { return _MailEngine; }
 		}
 		/// <summary>
 		/// As shown, this getter returns null rather than _Instance.
@@ -730,10 +744,13 @@ namespace ElviZa {
 		#endregion TScheduler Set properties
 		#region Mail Engine Event Handlers
 		private void _MailEngine_StatusChanged(object sender, BLL.MailEngine.StatusChangedEventArgs args) {
+			UpdateStatus(args.Status, -1);
 		}
 		private void _MailEngine_SmtpError(object sender, BLL.MailEngine.SmtpErrorEventArgs args) {
+			OnTaskError(TaskSendEmails, new Exception(args.Error));
 		}
 		private void _MailEngine_MailSent(object sender, BLL.MailEngine.MailSentEventArgs args) {
+			UpdateStatus(args.Mail.Subject, -1);
 		}
 		#endregion Mail Engine Event Handlers
 		public void LogConfig() {

@@ -35,16 +35,59 @@ namespace ElviZa.Config
 
         public override string ToString()
         {
-            return null;
+            return string.IsNullOrEmpty(_Name) ? _EMail : _Name;
         }
 
+        /// <summary>
+        /// Writes the account as the attributes of an "EmailAccount" element: a new child of n when
+        /// bCreateNode is set, else onto n itself.
+        /// </summary>
         public void SerializeXml(System.Xml.XmlNode n, bool bCreateNode)
         {
+            XmlDocument doc = n as XmlDocument ?? n.OwnerDocument;
+            XmlElement e = bCreateNode ? (XmlElement)n.AppendChild(doc.CreateElement("EmailAccount")) : (XmlElement)n;
+            e.SetAttribute("Name", _Name ?? "");
+            e.SetAttribute("EMail", _EMail ?? "");
+            e.SetAttribute("Displayname", _Displayname ?? "");
+            e.SetAttribute("SmtpServer", _SmtpServer ?? "");
+            e.SetAttribute("SmtpServerPort", _iSmtpServerPort.ToString());
+            e.SetAttribute("Pop3Server", _Pop3Server ?? "");
+            e.SetAttribute("Pop3ServerPort", _iPop3SeverPort.ToString());
+            e.SetAttribute("Username", _Username ?? "");
+            e.SetAttribute("Password", _PasswordEnc ?? "");
+            e.SetAttribute("IsDefault", _IsDefault.ToString());
+            e.SetAttribute("DeleteReceivedEmailsFromServer", _bDeleteReceivedEmailsFromServer.ToString());
+            e.SetAttribute("AuthenticationMode", _AuthenticationMode.ToString());
+            e.SetAttribute("SmtpConnectionSecurity", _SmtpConnectionSecurity.ToString());
+            e.SetAttribute("Pop3ConnectionSecurity", _Pop3ConnectionSecurity.ToString());
+            e.SetAttribute("SendCCTo", _SendCCTo ?? "");
+            e.SetAttribute("SendBCCTo", _SendBCCTo ?? "");
         }
         public static EmailAccount DeserializeXml(System.Xml.XmlNode x_Node)
         {
-
-            return null;
+            XmlElement e = x_Node as XmlElement;
+            if (e == null)
+                return null;
+            int port;
+            bool flag;
+            EmailAccount a = new EmailAccount();
+            a._Name = e.GetAttribute("Name");
+            a._EMail = e.GetAttribute("EMail");
+            a._Displayname = e.GetAttribute("Displayname");
+            a._SmtpServer = e.GetAttribute("SmtpServer");
+            a._iSmtpServerPort = int.TryParse(e.GetAttribute("SmtpServerPort"), out port) ? port : 0;
+            a._Pop3Server = e.GetAttribute("Pop3Server");
+            a._iPop3SeverPort = int.TryParse(e.GetAttribute("Pop3ServerPort"), out port) ? port : 0;
+            a._Username = e.GetAttribute("Username");
+            a._PasswordEnc = e.GetAttribute("Password");
+            a._IsDefault = bool.TryParse(e.GetAttribute("IsDefault"), out flag) && flag;
+            a._bDeleteReceivedEmailsFromServer = bool.TryParse(e.GetAttribute("DeleteReceivedEmailsFromServer"), out flag) && flag;
+            System.Enum.TryParse(e.GetAttribute("AuthenticationMode"), out a._AuthenticationMode);
+            System.Enum.TryParse(e.GetAttribute("SmtpConnectionSecurity"), out a._SmtpConnectionSecurity);
+            System.Enum.TryParse(e.GetAttribute("Pop3ConnectionSecurity"), out a._Pop3ConnectionSecurity);
+            a._SendCCTo = e.GetAttribute("SendCCTo");
+            a._SendBCCTo = e.GetAttribute("SendBCCTo");
+            return a;
         }
 
         public static void ConvertToXml(string x_sKey, object x_Value, System.Xml.XmlNode x_ParentNode)
@@ -58,7 +101,7 @@ namespace ElviZa.Config
 
         public EmailAccount Clone()
         {
-            return null;
+            return (EmailAccount)MemberwiseClone();
         }
 
         public string EMail

@@ -138,10 +138,14 @@ namespace ElviZa.BLL.Models
 {
 	public static class Globals
 	{
-		/// <summary>The fixed mail folders (the outbox folder ids are 2 and 3; 2 is the outbox).</summary>
+		/// <summary>
+		/// The fixed mail folders: the outbox is Config's MailFolders.Outbox (3; Sent 4 and Trash 6
+		/// beside it). The inbox is the folder before it (2), by assumption: nothing in the tree names it.
+		/// </summary>
 		public static class System_Defaults
 		{
-			public const int OutboxId = 2;
+			public const int InboxId = 2;
+			public const int OutboxId = (int)ElviZa.Config.MailFolders.Outbox;
 		}
 	}
 }

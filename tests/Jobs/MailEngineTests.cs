@@ -1,0 +1,112 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using ElviZa.BLL;
+using ElviZa.Config;
+using ElviZa.DAL.EntityClasses;
+using ElviZa.Tests.BLL;
+using ElviZa.Tests.DAL;
+using Xunit;
+
+namespace ElviZa.Tests.Jobs
+{
+	/// <summary>
+	/// Job 19 (e-mail): the program's send and receive tasks (EbayTasks.Task_SendEmails/Task_ReceiveEmails
+	/// over its MailEngine) with the account stored in the settings, against the local SMTP/POP3 servers
+	/// of tests/Mail/start-mail-servers.sh and a Firebird test database.
+	/// </summary>
+	[Collection(BllTestDatabase.Collection)]
+	public class MailEngineTests : IClassFixture<FirebirdDatabase>
+	{
+		static readonly string User = Environment.GetEnvironmentVariable("MAIL_TEST_USER") ?? "mailtest";
+		static readonly string Password = Environment.GetEnvironmentVariable("MAIL_TEST_PASSWORD") ?? "mailtest";
+
+		public MailEngineTests(FirebirdDatabase db) { BllTestDatabase.Use(db); }
+
+		static object NewTasks()
+		{
+			string dll = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ElviZa.exe");
+			Assembly program = Assembly.LoadFrom(File.Exists(dll) ? dll : Path.ChangeExtension(dll, ".dll"));
+			return Activator.CreateInstance(program.GetType("ElviZa.EbayTasks", true));
+		}
+
+		static void RunTask(object x_Tasks, string x_Method)
+		{
+			x_Tasks.GetType().GetMethod(x_Method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(x_Tasks, new object[] { x_Method, null, null, null });
+		}
+
+		/// <summary>Stores the one account the way the program keeps it (settings XML read back through the engine).</summary>
+		static void StoreAccount(int x_SmtpPort)
+		{
+			EmailAccount account = new EmailAccount { Name = "Shop", EMail = "shop@localhost", Displayname = "Mein Shop", SmtpServer = "127.0.0.1", SmtpServerPort = x_SmtpPort,
+				Pop3Server = "127.0.0.1", Pop3SeverPort = 110, Username = User, Password = Password, IsDefault = true, AuthenticationMode = SmtpAuthenticationMode.None };
+			var doc = new System.Xml.XmlDocument();
+			doc.AppendChild(doc.CreateElement("EmailAccounts"));
+			account.SerializeXml(doc.DocumentElement, true);
+			Settings.Default.SetValue("EmailAccounts", doc.OuterXml);
+		}
+
+		static MailOutboxEntity QueueMail(string x_Subject)
+		{
+			var mail = new MailOutboxEntity { To = User + "@localhost", Subject = x_Subject, Body = "Vielen Dank für Ihre Bestellung.", FolderId = ElviZa.BLL.Models.Globals.System_Defaults.OutboxId, DateCreated = DateTime.Now };
+			Assert.True(new EmailMgr().SaveMail(mail));
+			return mail;
+		}
+
+		[Fact]
+		public void AnOutboxMailSentByTheTaskArrivesInTheInboxFolderThroughPop3()
+		{
+			StoreAccount(25);
+			string subject = "Bestellbestätigung " + Guid.NewGuid().ToString("N");
+			MailOutboxEntity queued = QueueMail(subject);
+			object tasks = NewTasks();
+
+			RunTask(tasks, "Task_SendEmails");
+
+			var mgr = new EmailMgr();
+			MailOutboxEntity sent = mgr.LoadMail(queued.MOID);
+			Assert.NotEqual(default(DateTime), sent.DateSent);
+			Assert.Equal("shop@localhost", sent.Sender);
+			Assert.DoesNotContain(mgr.GetMailsForFolder(ElviZa.BLL.Models.Globals.System_Defaults.OutboxId, EmailMgr.DbLoadOptions.HideSent).OfType<MailOutboxEntity>(), m => m.MOID == queued.MOID);
+
+			// exim delivers in the background: receive until the mail is there.
+			MailInboxEntity received = null;
+			for (int attempt = 0; attempt < 50 && received == null; attempt++)
+			{
+				RunTask(tasks, "Task_ReceiveEmails");
+				received = mgr.GetMailsForFolder(ElviZa.BLL.Models.Globals.System_Defaults.InboxId, EmailMgr.DbLoadOptions.HideRead).OfType<MailInboxEntity>().FirstOrDefault(m => m.Subject == subject);
+				if (received == null)
+					System.Threading.Thread.Sleep(200);
+			}
+			Assert.NotNull(received);
+			Assert.Contains("shop@localhost", received.FromAddress);
+			Assert.Equal("Vielen Dank für Ihre Bestellung.", received.Body.Trim());
+			Assert.Equal("shop@localhost", received.OwnerAddress);
+
+			// A second run stores no mail twice (the POP3 UID is kept).
+			RunTask(tasks, "Task_ReceiveEmails");
+			Assert.Single(mgr.GetMailsForFolder(ElviZa.BLL.Models.Globals.System_Defaults.InboxId, EmailMgr.DbLoadOptions.Default).OfType<MailInboxEntity>(), m => m.Subject == subject);
+		}
+
+		[Fact]
+		public void AMailTheServerCannotTakeStaysUnsentWithItsErrorAndTry()
+		{
+			TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+			listener.Start();
+			int port = ((IPEndPoint)listener.LocalEndpoint).Port;
+			listener.Stop();
+			StoreAccount(port);
+			MailOutboxEntity queued = QueueMail("unzustellbar " + Guid.NewGuid().ToString("N"));
+
+			RunTask(NewTasks(), "Task_SendEmails");
+
+			MailOutboxEntity mail = new EmailMgr().LoadMail(queued.MOID);
+			Assert.Equal(default(DateTime), mail.DateSent);
+			Assert.Equal(1, mail.Tries);
+			Assert.Contains(port.ToString(), mail.Error);
+		}
+	}
+}
