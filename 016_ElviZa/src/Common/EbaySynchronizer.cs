@@ -1611,7 +1611,19 @@ namespace ElviZa.Common
         public bool EndItem(eBay.Service.Core.Sdk.ApiContext x_ApiContext, string x_ItemID, EndReasonCodeType x_Reason,
             string x_InitiatorHint, StatusPublisherHelper x_Sph)
         {
-            return true;
+            // One EndItem call for the listing; a refusal of eBay (already ended, ...) is reported
+            // to the status and answered with false, not thrown.
+            try
+            {
+                DateTime endTime = new eBay.Service.Call.EndItemCall(x_ApiContext).EndItem(x_ItemID, x_Reason);
+                x_Sph?.UpdateStatus(x_InitiatorHint + ": " + x_ItemID + " " + endTime, StatusPublisherResult.Ok);
+                return true;
+            }
+            catch (eBay.Service.Core.Sdk.ApiException ex)
+            {
+                x_Sph?.UpdateStatus(x_InitiatorHint + ": " + x_ItemID + " " + ex.Message, StatusPublisherResult.Error);
+                return false;
+            }
         }
 
         /// <summary>

@@ -75,4 +75,16 @@ namespace eBay.Service.Call
         public DateTime HardExpirationTime { get { return ApiResponse == null ? DateTime.MinValue : ApiResponse.HardExpirationTime; } }
         public string FetchToken() { Execute(); return ApiResponse.eBayAuthToken; }
     }
+
+    /// <summary>Ends a running listing early (ItemID, EndingReason); the answer holds its EndTime.</summary>
+    public class EndItemCall : ApiCall
+    {
+        public EndItemCall(ApiContext ApiContext) : base(ApiContext) { AbstractRequest = new EndItemRequestType(); }
+        public EndItemRequestType ApiRequest { get { return (EndItemRequestType)AbstractRequest; } }
+        public EndItemResponseType ApiResponse { get { return (EndItemResponseType)AbstractResponse; } }
+        public string ItemID { get { return ApiRequest.ItemID; } set { ApiRequest.ItemID = value; } }
+        public EndReasonCodeType EndingReason { get { return ApiRequest.EndingReason; } set { ApiRequest.EndingReason = value; } }
+        public DateTime EndTime { get { return ApiResponse == null ? DateTime.MinValue : ApiResponse.EndTime; } }
+        public DateTime EndItem(string ItemID, EndReasonCodeType EndingReason) { this.ItemID = ItemID; this.EndingReason = EndingReason; Execute(); return ApiResponse.EndTime; }
+    }
 }

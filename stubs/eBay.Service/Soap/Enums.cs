@@ -20,7 +20,7 @@ namespace eBay.Service.Core.Soap
     public enum DepositTypeCodeType { CustomCode }
     public enum DisputeExplanationCodeType { CustomCode }
     public enum DisputeReasonCodeType { CustomCode }
-    public enum EndReasonCodeType { CustomCode }
+    public enum EndReasonCodeType { CustomCode, NotAvailable }
     public enum EscrowCodeType { CustomCode }
     public enum ExternalProductCodeType { CustomCode, EAN }
     public enum FeedbackRatingStarCodeType { CustomCode }

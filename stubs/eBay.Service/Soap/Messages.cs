@@ -57,6 +57,15 @@ namespace eBay.Service.Core.Soap
         public string eBayAuthToken { get; set; }
         public DateTime HardExpirationTime { get; set; }
     }
+    public class EndItemRequestType : AbstractRequestType
+    {
+        public string ItemID { get; set; }
+        public EndReasonCodeType EndingReason { get; set; }
+    }
+    public class EndItemResponseType : AbstractResponseType
+    {
+        public DateTime EndTime { get; set; }
+    }
     public class GetUserRequestType : AbstractRequestType
     {
         public string UserID { get; set; }
