@@ -11,6 +11,10 @@ namespace ElviZa.Forms
         private System.Windows.Forms.Panel pnlList;
         private System.Windows.Forms.Splitter splitter1;
         private System.Windows.Forms.Panel pnlDetailArea;
+        private Infragistics.Win.UltraWinGrid.UltraGrid ugMails;
+
+        /// <summary>The folder the list shows (0: none yet).</summary>
+        public int FolderId { get; private set; }
 
         public FMdiEmails()
         {
@@ -22,18 +26,35 @@ namespace ElviZa.Forms
             get { return this.pnlList; }
         }
 
+        /// <summary>
+        /// Shows the folder's mails: the outbox folder's from the outbox table, the others' from the
+        /// inbox table (EmailMgr), without their bodies.
+        /// </summary>
+        public void ShowFolder(int x_FolderId)
+        {
+            FolderId = x_FolderId;
+            ugMails.DataSource = new ElviZa.BLL.EmailMgr().GetMailsForFolderAsDataTable(x_FolderId, null, 0, 0, ElviZa.BLL.EmailMgr.DbLoadOptions.Default);
+        }
+
         #region Windows Form Designer generated code
         private void InitializeComponent()
         {
             this.pnlList = new System.Windows.Forms.Panel();
             this.splitter1 = new System.Windows.Forms.Splitter();
             this.pnlDetailArea = new System.Windows.Forms.Panel();
+            this.ugMails = new Infragistics.Win.UltraWinGrid.UltraGrid();
             this.SuspendLayout();
+            // 
+            // ugMails
+            // 
+            this.ugMails.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.ugMails.Name = "ugMails";
             // 
             // pnlList
             // 
             this.pnlList.Dock = System.Windows.Forms.DockStyle.Fill;
             this.pnlList.Name = "pnlList";
+            this.pnlList.Controls.Add(this.ugMails);
             // 
             // splitter1
             // 

@@ -24,6 +24,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Diagnostics;
 using System.Drawing;
+using System.Linq;
 using System.Linq.Expressions;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
@@ -554,6 +555,7 @@ namespace ElviZa.Forms {
 		private void fMdiMain_Load(object sender, EventArgs e) {
 			InterProcessCommunicationEngine.Instance.ShowStockItemRequestReceived += Instance_ShowStockItemRequestReceived;
 			TemplateActionHelper.ShowShippingConnectorSelection += TemplateActionHelperShowShippingConnectorSelection;
+			FillMailFoldersTreeview();
 		}
 		#endregion
 		#endregion
@@ -850,6 +852,11 @@ namespace ElviZa.Forms {
 		#region EMailList
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void ShowForm_EmailList(int x_iFolderId){
+			// The mail list is made once and kept for the window's life, as the listing list is.
+			if (frmEmailList == null || frmEmailList.IsDisposed)
+				frmEmailList = new FMdiEmails();
+			ShowMdiChildForm(frmEmailList);
+			frmEmailList.ShowFolder(x_iFolderId);
 		}
 		#endregion
 		
@@ -955,6 +962,12 @@ namespace ElviZa.Forms {
 		#region FillMailFoldersTreeview
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void FillMailFoldersTreeview() {
+			// The DB's mail folders (EmailMgr) as a tree by their parent folder; a node's tag is its folder id.
+			tvEmails.Nodes.Clear();
+			List<MailFoldersEntity> folders = new ElviZa.BLL.EmailMgr().LoadFolders().OfType<MailFoldersEntity>().OrderBy(f => f.Position).ToList();
+			Dictionary<int, UltraTreeNode> nodes = folders.ToDictionary(f => f.Id, f => new UltraTreeNode(f.Id.ToString(), f.Folder) { Tag = f.Id });
+			foreach (MailFoldersEntity f in folders)
+				(f.Parent != f.Id && nodes.ContainsKey(f.Parent) ? nodes[f.Parent].Nodes : tvEmails.Nodes).Add(nodes[f.Id]);
 		}
 
 		#endregion
@@ -1000,6 +1013,10 @@ namespace ElviZa.Forms {
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void tvEmails_MouseUp(object sender, MouseEventArgs e){
+			// A left click on a folder opens its mails.
+			UltraTreeNode node = tvEmails.GetNodeFromPoint(new Point(e.X, e.Y));
+			if (e.Button == MouseButtons.Left && node != null && node.Tag is int)
+				ShowForm_EmailList((int)node.Tag);
 		}
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]
