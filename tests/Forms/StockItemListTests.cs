@@ -81,5 +81,49 @@ namespace ElviZa.Tests.Forms
 				Assert.Equal(7, entry.StockItemStock);
 			}
 		}
+
+		[Fact]
+		public void TheSelectorsEditorStoresANewStockItemAndTheSelectorShowsIt()
+		{
+			string dll = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ElviZa.dll");
+			Assembly program = Assembly.LoadFrom(File.Exists(dll) ? dll : Path.ChangeExtension(dll, ".exe"));
+			using (var main = (Form)Activator.CreateInstance(program.GetType("ElviZa.FMain")))
+			{
+				Type selectorType = program.GetType("ElviZa.Controls.Items.StockItemSelector");
+				using (var selector = (Control)Activator.CreateInstance(selectorType))
+				using (var timer = new Timer { Interval = 200 })
+				{
+					bool changed = false;
+					EventInfo selectionChanged = selectorType.GetEvent("SelectionChanged");
+					Action<object, EventArgs> onChanged = (s, e) => changed = true;
+					selectionChanged.AddEventHandler(selector, Delegate.CreateDelegate(selectionChanged.EventHandlerType, onChanged.Target, onChanged.Method));
+					// The editor opens as a dialog: the new item's title is typed and saved (OK), then the dialog is closed.
+					timer.Tick += (s, e) =>
+					{
+						Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "FStockItemDetails");
+						if (dialog == null)
+							return;
+						timer.Stop();
+						Control pane = dialog.Controls.Cast<Control>().Single(c => c.GetType().Name == "StockItemDetails");
+						((Control)pane.GetType().GetField("txtTitle", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(pane)).Text = "Table lamp";
+						pane.GetType().GetMethod("Save").Invoke(pane, null);
+						dialog.Close();
+					};
+					timer.Start();
+					selectorType.GetMethod("txtStockItem_EditorButtonClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(selector, new object[] { null, null });
+
+					var chosen = (StockItemEntity)selectorType.GetProperty("StockItem").GetValue(selector);
+					Assert.True(changed);
+					Assert.False(chosen.IsNew);
+					Assert.Equal(chosen.ID, selectorType.GetProperty("StockItemDBID").GetValue(selector));
+					using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+					{
+						var stored = new StockItemEntity(chosen.ID);
+						Assert.True(adapter.FetchEntity(stored));
+						Assert.Equal("Table lamp", stored.Title);
+					}
+				}
+			}
+		}
 	}
 }

@@ -1,13 +1,17 @@
 // The members the stock item list (Forms/MDI/FMdiStockItems) calls on its main window, written from
 // that caller: the group type each list last showed, the texts of its controls in the user's
-// language, the owner of its dialogs, opening the stock list on an item, cloning a stock item.
+// language, the owner of its dialogs, opening the stock list on an item, cloning a stock item;
+// and the stock item editor that Controls/Items/StockItemSelector opens.
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
 using ElviZa.Config;
+using ElviZa.Controls.Items;
 using ElviZa.DAL.DatabaseSpecific;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.Forms;
 using ElviZa.Forms.MDI;
+using ElviZa.Forms.NonMDI.StockItem;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 
 namespace ElviZa
@@ -62,6 +66,27 @@ namespace ElviZa
 			form.RefreshContent(SelectAction.SelectItemDBID, x_ItemDBID, Refresh_Flags.ReloadData | Refresh_Flags.UpdateView);
 			form.Activate();
 			return form;
+		}
+
+		/// <summary>
+		/// Opens the stock item (a new one when none is given or it is unsaved) in the stock item
+		/// dialog and returns it as stored once the dialog is closed; null when none was stored.
+		/// </summary>
+		public StockItemEntity EditStockItemWithMdiForm(StockItemEntity x_StockItem)
+		{
+			int stockItemDBID;
+			using (FStockItemDetails dialog = new FStockItemDetails())
+			{
+				StockItemDetails details = dialog.Controls.OfType<StockItemDetails>().First();
+				details.StockItemDBID = x_StockItem == null || x_StockItem.IsNew ? 0 : x_StockItem.ID;
+				dialog.ShowDialog(this);
+				stockItemDBID = details.StockItemDBID;
+			}
+			if (stockItemDBID == 0)
+				return null;
+			StockItemEntity stockItem = new StockItemEntity(stockItemDBID);
+			using (DataAccessAdapter adapter = new DataAccessAdapter())
+				return adapter.FetchEntity(stockItem) ? stockItem : null;
 		}
 
 		/// <summary>Stores a copy of the stock item (all but its key) and returns the copy's ID (0 when there is none to copy).</summary>

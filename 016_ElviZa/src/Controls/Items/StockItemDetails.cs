@@ -80,7 +80,8 @@ namespace ElviZa.Controls.Items
 		{
 			if (_StockItemDBID == 0)
 			{
-				_StockItem = new StockItemEntity();
+				// A new item belongs to the session's environment (ENVID is required).
+				_StockItem = new StockItemEntity { EnvID = Global.EbaySessionMgr == null ? 0 : Global.EbaySessionMgr.EnvId };
 				ShowItem();
 				AfterAddNew?.Invoke(this, EventArgs.Empty);
 				return;
