@@ -59,5 +59,28 @@ namespace ElviZa.Tests.BLL
 				Assert.Equal(orderDBID, Assert.Single(relations).ParentOrderDBID);
 			}
 		}
+
+		[Fact]
+		public void ShippingNoteOfAnOrderTakesTheNextNumberOfTheShippingNoteRangeAndRelatesToTheOrder()
+		{
+			var order = new ApOrdersEntity { OrderNr = "5002", BuyerDbID = 1, DbUserID = 1, EnvID = 1, ShippingAddressID = 9 };
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+				adapter.SaveEntity(order, true);
+			const string key = "RobustNumberRange_ShippingNote_-1_CustomCode_Last";
+			Settings.Instance.SetValue(key, "7");
+			var manager = new OrderManager(new EbaySessionManager(null, _db.ConnectionString, null, null));
+
+			DocumentEntity note = manager.CreateNewEmptyShippingNotes(order, 3, 0, true);
+			Settings.Instance.SetValue(key, null);
+
+			Assert.Equal("8", note.OrderNr);
+			Assert.Equal((short)DocumentType.ShippingNote, note.DocumentType);
+			Assert.Equal(9, note.ShippingAddressID);
+			Assert.Equal(3, note.SN_StockDBID);
+			Assert.Empty(note.Transactions);
+			var relation = Assert.Single(note.ApOrderRelation);
+			Assert.Equal(order.ApAppId, relation.ParentOrderDBID);
+			Assert.Equal((int)DocumentsRelationType.ShippingNote, relation.RelationType);
+		}
 	}
 }
