@@ -5,8 +5,16 @@ using System.Net.Sockets;
 using System.Reflection;
 using System.Text;
 using System.Threading;
+using System.Data;
+using System.Windows.Forms;
 using eBay.Service.Core.Sdk;
 using eBay.Service.Core.Soap;
+using ElviZa.BLL.Managers;
+using ElviZa.DAL.DatabaseSpecific;
+using ElviZa.DAL.EntityClasses;
+using ElviZa.DAL.TypeClasses;
+using ElviZa.Tests.BLL;
+using ElviZa.Tests.DAL;
 using Xunit;
 
 namespace ElviZa.Tests.Jobs
@@ -15,8 +23,12 @@ namespace ElviZa.Tests.Jobs
 	/// Job 3 (end a listing): the program's EbaySynchronizer.EndItem sends eBay's EndItem call for the
 	/// listing to the context's server (here a Trading API answer on 127.0.0.1) and tells success or refusal.
 	/// </summary>
-	public class EndListingTests
+	[Collection(BllTestDatabase.Collection)]
+	public class EndListingTests : IClassFixture<FirebirdDatabase>
 	{
+		private readonly FirebirdDatabase _db;
+		public EndListingTests(FirebirdDatabase db) { _db = db; BllTestDatabase.Use(db); }
+
 		private static string Answer(string x_Ack, string x_Extra)
 		{
 			return "<soap:Envelope xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\"><soap:Body>"
@@ -25,6 +37,20 @@ namespace ElviZa.Tests.Jobs
 		}
 
 		private static bool EndItem(string x_Answer, out string x_Request)
+		{
+			return Serve(x_Answer, out x_Request, (program, url) =>
+			{
+				Type syncType = program.GetType("ElviZa.Common.EbaySynchronizer");
+				object sync = Activator.CreateInstance(syncType, new object[] { null });
+				var context = new ApiContext { SoapApiServerUrl = url, Version = "967" };
+				context.ApiCredential.eBayToken = "token-1";
+				MethodInfo endItem = syncType.GetMethod("EndItem", new[] { typeof(ApiContext), typeof(string), typeof(EndReasonCodeType), typeof(string), typeof(global::Utils.Sys.StatusPublisherHelper) });
+				return (bool)endItem.Invoke(sync, new object[] { context, "110012345678", EndReasonCodeType.NotAvailable, "FEndItem", null });
+			});
+		}
+
+		/// <summary>Runs x_Call against a Trading API on 127.0.0.1 that gives x_Answer; x_Request is what it was sent.</summary>
+		private static bool Serve(string x_Answer, out string x_Request, Func<Assembly, string, bool> x_Call)
 		{
 			TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
 			probe.Start();
@@ -48,12 +74,7 @@ namespace ElviZa.Tests.Jobs
 
 				string dll = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ElviZa.dll");
 				Assembly program = Assembly.LoadFrom(File.Exists(dll) ? dll : Path.ChangeExtension(dll, ".exe"));
-				Type syncType = program.GetType("ElviZa.Common.EbaySynchronizer");
-				object sync = Activator.CreateInstance(syncType, new object[] { null });
-				var context = new ApiContext { SoapApiServerUrl = "http://127.0.0.1:" + port + "/wsapi", Version = "967" };
-				context.ApiCredential.eBayToken = "token-1";
-				MethodInfo endItem = syncType.GetMethod("EndItem", new[] { typeof(ApiContext), typeof(string), typeof(EndReasonCodeType), typeof(string), typeof(global::Utils.Sys.StatusPublisherHelper) });
-				bool ended = (bool)endItem.Invoke(sync, new object[] { context, "110012345678", EndReasonCodeType.NotAvailable, "FEndItem", null });
+				bool ended = x_Call(program, "http://127.0.0.1:" + port + "/wsapi");
 				server.Join(5000);
 				x_Request = request;
 				return ended;
@@ -79,6 +100,59 @@ namespace ElviZa.Tests.Jobs
 
 			Assert.False(ended);
 			Assert.Contains("<ItemID>110012345678</ItemID>", request);
+		}
+	
+		[Fact]
+		public void TheEndDialogEndsTheMarkedListingAsTheSessionsUserAndStoresItEnded()
+		{
+			int envId, itemId, unlistedId;
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+			{
+				var env = new EnvironmentEntity { Name = "Production", ApiServerUrl = "http://127.0.0.1/", LastSiteId = 77 };
+				adapter.SaveEntity(env, true);
+				var user = new DbuserEntity { EnvironmentID = env.ID, EBayUser = "seller1", ApiToken = "AgAAAA**AQAAAA**seller-token" };
+				adapter.SaveEntity(user, true);
+				env.LastDbUserId = user.ID;
+				adapter.SaveEntity(env, true);
+				envId = env.ID;
+				var item = new ItemsEntity { EnvironmentID = env.ID, SiteID = 77, ItemID = "110099887766", Title = "Messinglampe", ItemStatus = ItemStatusTypeCode.ItemListed };
+				adapter.SaveEntity(item, true);
+				itemId = item.ID;
+				var unlisted = new ItemsEntity { EnvironmentID = env.ID, SiteID = 77, Title = "Entwurf", ItemStatus = ItemStatusTypeCode.ItemDraft };
+				adapter.SaveEntity(unlisted, true);
+				unlistedId = unlisted.ID;
+			}
+
+			bool done = Serve(Answer("Success", "<EndTime>2026-12-14T10:00:00Z</EndTime>"), out string request, (program, url) =>
+			{
+				var config = new EbayConfiguration();
+				using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+					Assert.True(config.LoadBasicConfiguration(envId, adapter));
+				config.Environment.ApiServerUrl = url;
+				program.GetType("ElviZa.Global").GetProperty("EbaySessionMgr").SetValue(null, new EbaySessionManager(null, _db.ConnectionString, config, null));
+
+				Type formType = program.GetType("ElviZa.Forms.NonMDI.FEndItem");
+				using (var form = (Form)Activator.CreateInstance(formType))
+				{
+					Assert.True((bool)formType.GetMethod("Init").Invoke(form, new object[] { new System.Collections.Generic.List<int> { itemId, unlistedId } }));
+					var rows = (DataTable)formType.GetField("_dt", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+					Assert.Equal(2, rows.Rows.Count);
+					formType.GetMethod("btnOK_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty });
+				}
+				return true;
+			});
+
+			Assert.True(done);
+			Assert.Contains("callname=EndItem", request);
+			Assert.Contains("<ItemID>110099887766</ItemID>", request);
+			Assert.Contains("seller-token", request);
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+			{
+				var items = new ElviZa.DAL.HelperClasses.EntityCollection<ItemsEntity>();
+				adapter.FetchEntityCollection(items, new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket(ElviZa.DAL.HelperClasses.ItemsFields.ID == new System.Collections.Generic.List<int> { itemId, unlistedId }));
+				Assert.Equal(ItemStatusTypeCode.ItemEnded, System.Linq.Enumerable.Single(System.Linq.Enumerable.OfType<ItemsEntity>(items), i => i.ID == itemId).ItemStatus);
+				Assert.Equal(ItemStatusTypeCode.ItemDraft, System.Linq.Enumerable.Single(System.Linq.Enumerable.OfType<ItemsEntity>(items), i => i.ID == unlistedId).ItemStatus);
+			}
 		}
 	}
 }

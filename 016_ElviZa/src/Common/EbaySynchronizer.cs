@@ -268,7 +268,10 @@ namespace ElviZa.Common
 
         public EbaySynchronizer(EbaySessionManager x_EbaySessionMgr)
         {
+            _EbaySessionMgr = x_EbaySessionMgr;
         }
+
+        private EbaySessionManager _EbaySessionMgr;
 
         /// <summary>
         /// Runs once per AppDomain. It initializes the static state first and only then hooks the
@@ -321,7 +324,7 @@ namespace ElviZa.Common
             get { return true; }
         }
 
-        public EbaySessionManager EbaySessionMgr { get { return null; } }
+        public EbaySessionManager EbaySessionMgr { get { return _EbaySessionMgr; } }
 
 
         /// <summary>
@@ -1605,7 +1608,9 @@ namespace ElviZa.Common
 
         public bool EndItem(string x_ItemID, EndReasonCodeType x_Reason, StatusPublisherHelper x_Sph)
         {
-            return true;
+            // As the session's DbUser, on the Trading API of its environment.
+            eBay.Service.Core.Sdk.ApiContext context = ElviZa.BLL.Utilities.EBayUtils.CreateNewApiContext(EbaySessionMgr.EbayConfig.Environment, EbaySessionMgr.EbayConfig.DbUser, null);
+            return EndItem(context, x_ItemID, x_Reason, "EndItem", x_Sph);
         }
 
         public bool EndItem(eBay.Service.Core.Sdk.ApiContext x_ApiContext, string x_ItemID, EndReasonCodeType x_Reason,

@@ -17,6 +17,7 @@ using ElviZa.Config.Data;
 using ElviZa.Forms.Base;
 using CommonControls;
 using ElviZa.DAL;
+using Utils.Sys;
 
 namespace ElviZa.Forms.NonMDI
 {
@@ -81,6 +82,37 @@ namespace ElviZa.Forms.NonMDI
 		#region Vom Windows Form-Designer generierter Code
 		private void InitializeComponent()
 		{
+			this.components = new System.ComponentModel.Container();
+			this.label1 = new System.Windows.Forms.Label();
+			this.cboReason = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
+			this.ug = new Infragistics.Win.UltraWinGrid.UltraGrid();
+			this.statusMessageList1 = new Utils.Sys.StatusMessageList();
+			this.panel1 = new System.Windows.Forms.Panel();
+			this.SuspendLayout();
+			this.label1.Dock = System.Windows.Forms.DockStyle.Top;
+			this.label1.Name = "label1";
+			this.cboReason.Dock = System.Windows.Forms.DockStyle.Top;
+			this.cboReason.DropDownStyle = Infragistics.Win.DropDownStyle.DropDownList;
+			this.cboReason.Name = "cboReason";
+			this.ug.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.ug.Name = "ug";
+			this.ug.InitializeLayout += new Infragistics.Win.UltraWinGrid.InitializeLayoutEventHandler(this.ug_InitializeLayout);
+			this.ug.DoubleClickCell += new Infragistics.Win.UltraWinGrid.DoubleClickCellEventHandler(this.ug_DoubleClickCell);
+			this.statusMessageList1.Dock = System.Windows.Forms.DockStyle.Bottom;
+			this.statusMessageList1.Name = "statusMessageList1";
+			this.statusMessageList1.Size = new System.Drawing.Size(500, 120);
+			this.panel1.Controls.Add(this.ug);
+			this.panel1.Controls.Add(this.statusMessageList1);
+			this.panel1.Controls.Add(this.cboReason);
+			this.panel1.Controls.Add(this.label1);
+			this.panel1.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.panel1.Name = "panel1";
+			this.btnOk.Click += new System.EventHandler(this.btnOK_Click);
+			this.btnCancel.Click += new System.EventHandler(this.btnCancel_Click);
+			this.Controls.Add(this.panel1);
+			this.panel1.BringToFront();
+			this.Name = "FEndItem";
+			this.ResumeLayout(false);
 		}
 		#endregion
 
@@ -91,6 +123,13 @@ namespace ElviZa.Forms.NonMDI
 		/// </summary>
 		public bool Init(List<int> x_ItemDBIDs)
 		{
+			// The reasons eBay takes for ending early; the first one is preselected.
+			foreach (EndReasonCodeType reason in Enum.GetValues(typeof(EndReasonCodeType)))
+				if (reason != EndReasonCodeType.CustomCode)
+					cboReason.Items.Add(reason, reason.ToString());
+			if (cboReason.Items.Count > 0)
+				cboReason.SelectedIndex = 0;
+			LoadContent(x_ItemDBIDs ?? new List<int>());
 			return true;
 		}
 		#endregion
@@ -100,15 +139,56 @@ namespace ElviZa.Forms.NonMDI
 		/// </summary>
 		private void LoadContent(List<int> x_ItemDBIDs)
 		{
+			// One row per listing: its database id, eBay item id and title; End marks the rows to end.
+			_dt = new DataTable();
+			_dt.Columns.Add("ID", typeof(int));
+			_dt.Columns.Add("ItemID", typeof(string));
+			_dt.Columns.Add("Title", typeof(string));
+			_dt.Columns.Add("End", typeof(bool));
+			EntityCollection<ItemsEntity> items = new EntityCollection<ItemsEntity>(new ItemsEntityFactory());
+			using (DataAccessAdapter adapter = new DataAccessAdapter())
+				adapter.FetchEntityCollection(items, new RelationPredicateBucket(ItemsFields.ID == x_ItemDBIDs));
+			foreach (ItemsEntity item in items)
+				_dt.Rows.Add(item.ID, item.ItemID, item.Title, !string.IsNullOrEmpty(item.ItemID));
+			ug.DataSource = _dt;
 		}
 		#endregion
 
 		private void btnCancel_Click(object sender, System.EventArgs e)
 		{
+			_Cancel = true;
 		}
 
 		private void btnOK_Click(object sender, System.EventArgs e)
 		{
+			// Ends the marked listings one by one on eBay as the session's user; an ended one is
+			// stored as ItemEnded. Listings without an eBay item id are not sent.
+			if (_IsRunning || _dt == null)
+				return;
+			_IsRunning = true;
+			_Cancel = false;
+			try
+			{
+				StatusPublisherHelper sph = new StatusPublisherHelper(new StatusPublisher(statusMessageList1.UpdateStatus));
+				ElviZa.Common.EbaySynchronizer es = new ElviZa.Common.EbaySynchronizer(Global.EbaySessionMgr);
+				EndReasonCodeType reason = (EndReasonCodeType)cboReason.Value;
+				foreach (DataRow row in _dt.Rows)
+				{
+					if (_Cancel)
+						break;
+					if (!(bool)row["End"] || row["ItemID"] == DBNull.Value || string.IsNullOrEmpty((string)row["ItemID"]))
+						continue;
+					if (!es.EndItem((string)row["ItemID"], reason, sph))
+						continue;
+					using (DataAccessAdapter adapter = new DataAccessAdapter())
+						adapter.UpdateEntitiesDirectly(new ItemsEntity { ItemStatus = ItemStatusTypeCode.ItemEnded }, new RelationPredicateBucket(ItemsFields.ID == (int)row["ID"]));
+					row["End"] = false;
+				}
+			}
+			finally
+			{
+				_IsRunning = false;
+			}
 		}
 
 		/// <summary>
