@@ -543,6 +543,7 @@ namespace ElviZa.Forms
 		/// -------------------------------------------------------------------------------
 		protected override void RefreshContentInternal()
 		{
+			RefreshContentInternal2();
 		}
 
 		/// <summary>
@@ -566,6 +567,12 @@ namespace ElviZa.Forms
 		/// -------------------------------------------------------------------------------
 		protected void RefreshContentInternal2()
 		{
+			// The orders, newest first, into the left-hand grid.
+			ElviZa.DAL.TypedViewClasses.VwExtOrderListTypedView orders = new ElviZa.DAL.TypedViewClasses.VwExtOrderListTypedView();
+			using (ElviZa.DAL.DatabaseSpecific.DataAccessAdapter adapter = new ElviZa.DAL.DatabaseSpecific.DataAccessAdapter())
+				adapter.FetchTypedView(orders, null, 0, new SD.LLBLGen.Pro.ORMSupportClasses.SortExpression(VwExtOrderListFields.OrderTime | SD.LLBLGen.Pro.ORMSupportClasses.SortOperator.Descending), true);
+			_dt = orders;
+			DoDataBinding(_dt);
 		}
 
 		/// <summary>
@@ -723,6 +730,7 @@ namespace ElviZa.Forms
 		/// -------------------------------------------------------------------------------
 		private void DoDataBinding(DataTable x_Table)
 		{
+			ugLeft.DataSource = x_Table;
 		}
 
 
@@ -1031,6 +1039,8 @@ namespace ElviZa.Forms
 		/// -------------------------------------------------------------------------------
 		public void SetShippingStateForSelectedRows(bool x_bShipped)
 		{
+			new ElviZa.BLL.Managers.OrderManager(Web.GlobalApp.SessionManager).SetShippingState(GetSelectedDBIDs(false), x_bShipped);
+			RefreshContentInternal();
 		}
 
 		/// <summary>
@@ -1040,6 +1050,8 @@ namespace ElviZa.Forms
 		/// -------------------------------------------------------------------------------
 		public void SetPaymentStateForSelectedRows(bool x_bPaid)
 		{
+			new ElviZa.BLL.Managers.OrderManager(Web.GlobalApp.SessionManager).SetOrdersPaymentState(GetSelectedDBIDs(false), x_bPaid, true);
+			RefreshContentInternal();
 		}
 
 
@@ -1050,6 +1062,8 @@ namespace ElviZa.Forms
 		/// -------------------------------------------------------------------------------
 		public void SetApprovementStateForSelectedRows(bool x_bApproved)
 		{
+			new ElviZa.BLL.Managers.OrderManager(Web.GlobalApp.SessionManager).SetApprovementState(GetSelectedDBIDs(false), x_bApproved);
+			RefreshContentInternal();
 		}
 
 		/// <summary>
@@ -1072,6 +1086,7 @@ namespace ElviZa.Forms
 		/// <param name="e">The <see cref="EventArgs"/> instance containing the event data.</param>
 		private void FMdiAppOrders_Load(object sender, EventArgs e)
 		{
+			RefreshContentInternal();
 		}
 
 		/// <summary>
@@ -1131,7 +1146,8 @@ namespace ElviZa.Forms
 		/// </summary>
 		private ArrayList GetSelectedDBIDs(bool x_IncludeLockedOrders)
 		{
-			return null;
+			int skipped;
+			return GetSelectedDBIDs(x_IncludeLockedOrders, out skipped);
 		}
 		/// <summary>
 		/// This overload also passes back, through x_SkippedLockedOrders, how many selected orders
@@ -1143,7 +1159,20 @@ namespace ElviZa.Forms
 			// An out parameter must be assigned on every return path, so the skipped count is set
 			// before anything else can leave the method.
 			x_SkippedLockedOrders = 0;
-			return null;
+			ArrayList ids = new ArrayList();
+			foreach (UltraGridRow row in ugLeft.Selected.Rows)
+				ids.Add(System.Convert.ToInt32(row.Cells["ID"].Value));
+			if (!x_IncludeLockedOrders && ids.Count > 0)
+			{
+				// The locked orders among those selected are looked up and left out.
+				EntityCollection<ApOrdersEntity> locked = new EntityCollection<ApOrdersEntity>();
+				using (ElviZa.DAL.DatabaseSpecific.DataAccessAdapter adapter = new ElviZa.DAL.DatabaseSpecific.DataAccessAdapter())
+					adapter.FetchEntityCollection(locked, new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket(ApOrdersFields.ApAppId == ids & ApOrdersFields.Locked == true));
+				foreach (ApOrdersEntity order in locked)
+					ids.Remove(order.ApAppId);
+				x_SkippedLockedOrders = locked.Count;
+			}
+			return ids;
 		}
 
 		/// <summary>
@@ -1151,6 +1180,8 @@ namespace ElviZa.Forms
 		/// </summary>
 		private void UpdateArchiveStateFromSelectedRows(bool x_bArchived)
 		{
+			new ElviZa.BLL.Managers.OrderManager(Web.GlobalApp.SessionManager).SetArchivStateForOrders(GetSelectedDBIDs(false), x_bArchived);
+			RefreshContentInternal();
 		}
 
 		/// <summary>

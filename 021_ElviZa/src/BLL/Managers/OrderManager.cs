@@ -177,17 +177,22 @@ namespace ElviZa.BLL.Managers
 
         public VwExtOrderListRow LoadOrderRow(int x_OrderDBID)
         {
-		    return null;
+            VwExtOrderListTypedView rows = LoadOrderRows(new List<int> { x_OrderDBID });
+            return rows.Rows.Count > 0 ? (VwExtOrderListRow)rows.Rows[0] : null;
         }
 
         public VwExtOrderListTypedView LoadOrderRows(ArrayList x_OrderDBIDs)
         {
-		    return null;
+            return LoadOrderRows(x_OrderDBIDs.Cast<int>().ToList());
         }
 
         public VwExtOrderListTypedView LoadOrderRows(List<int> x_OrderDBIDs)
         {
-		    return null;
+            // The order list's rows of the orders given.
+            VwExtOrderListTypedView rows = new VwExtOrderListTypedView();
+            using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
+                adapter.FetchTypedView(rows, new RelationPredicateBucket(VwExtOrderListFields.ID == x_OrderDBIDs), true);
+            return rows;
         }
 
         public DocumentEntity LoadDocumentAsync(Int32 x_DocumentDBID, LoadOrderOptions x_Options)
@@ -668,7 +673,11 @@ namespace ElviZa.BLL.Managers
 
         public Int32 UpdateDocuments(ArrayList x_DocumentDBIDs, DocumentEntity x_NewValues)
         {
-		    return 0;
+            // The values set in x_NewValues go into every document given; the number of documents changed.
+            if (x_DocumentDBIDs == null || x_DocumentDBIDs.Count == 0)
+                return 0;
+            using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
+                return adapter.UpdateEntitiesDirectly(x_NewValues, new RelationPredicateBucket(DocumentFields.ApAppId == x_DocumentDBIDs));
         }
 
         public Int32 UpdateOrderPaymentStateFromMyEbayTransactions(List<int> x_TransactionDBIDs, bool x_UpdateNotificationSentState)
@@ -702,7 +711,7 @@ namespace ElviZa.BLL.Managers
 
         public Int32 SetArchivStateForOrders(ArrayList x_OrderDBIDs, bool x_bArchived)
         {
-		    return 0;
+            return UpdateDocuments(x_OrderDBIDs, new ApOrdersEntity { Archived = x_bArchived });
         }
 
         public void UpdateFeedbackState()
@@ -739,7 +748,11 @@ namespace ElviZa.BLL.Managers
 
         public Int32 SetOrdersPaymentState(ArrayList x_ApOrderIdList, bool x_bPaid, bool x_SetPaymentDate)
         {
-            return 0;
+            // Orders set paid get today as their payment date when asked.
+            ApOrdersEntity values = new ApOrdersEntity { AppPaid = x_bPaid };
+            if (x_bPaid && x_SetPaymentDate)
+                values.AppPaymentReceived = DateTime.Now;
+            return UpdateDocuments(x_ApOrderIdList, values);
         }
 
         public void SetOrderAsPaid(ApOrdersEntity x_Order, bool x_SetPaymentDate)
@@ -762,7 +775,10 @@ namespace ElviZa.BLL.Managers
 
         public Int32 SetApprovementState(ArrayList x_ApOrderIdList, bool x_bApproved, bool x_UpdateIsReadyForShippingState = true)
         {
-		    return 0;
+            int count = UpdateDocuments(x_ApOrderIdList, new ApOrdersEntity { Approved = x_bApproved });
+            if (x_UpdateIsReadyForShippingState && count > 0)
+                UpdateIsReadyForShippingState(x_ApOrderIdList.Cast<int>().ToList());
+            return count;
         }
 
         public Int32 SetOrderStateCompleted(ArrayList x_ApOrderIdList)
@@ -790,7 +806,11 @@ namespace ElviZa.BLL.Managers
 
         public Int32 SetShippingState(ArrayList x_DocumentDBIDs, bool x_Shipped)
         {
-		    return 0;
+            // Documents set shipped get today as their shipping date.
+            ApOrdersEntity values = new ApOrdersEntity { AppShipped = x_Shipped };
+            if (x_Shipped)
+                values.AppShippingDate = DateTime.Now;
+            return UpdateDocuments(x_DocumentDBIDs, values);
         }
 
         public Int32 SetTransferedToSupplier(ArrayList x_DocumentDBIDs)

@@ -1,0 +1,71 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using ElviZa.Config;
+using ElviZa.DAL.DatabaseSpecific;
+using ElviZa.DAL.EntityClasses;
+using ElviZa.Tests.BLL;
+using ElviZa.Tests.DAL;
+using Infragistics.Win.UltraWinGrid;
+using Xunit;
+
+namespace ElviZa.Tests.Forms
+{
+	/// <summary>
+	/// Job 7: an order folder of the main window (program assembly, Xvfb) opens the order list on the
+	/// database; it shows the stored orders, and the selected one is set paid in the database and the list.
+	/// </summary>
+	[Collection(BllTestDatabase.Collection)]
+	public class OrderListTests : IClassFixture<FirebirdDatabase>
+	{
+		private readonly FirebirdDatabase _db;
+		public OrderListTests(FirebirdDatabase db) { _db = db; BllTestDatabase.Use(db); }
+
+		[Fact]
+		public void TheOrderListShowsTheOrdersAndSetsTheSelectedOnePaid()
+		{
+			int paidID, otherID;
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+			{
+				var first = new ApOrdersEntity { OrderNr = "8001", OrderTime = new DateTime(2026, 3, 1), BuyerDbID = 1, DbUserID = 1, EnvID = 1 };
+				var second = new ApOrdersEntity { OrderNr = "8002", OrderTime = new DateTime(2026, 3, 2), BuyerDbID = 1, DbUserID = 1, EnvID = 1 };
+				adapter.SaveEntity(first, true);
+				adapter.SaveEntity(second, true);
+				paidID = first.ApAppId;
+				otherID = second.ApAppId;
+			}
+
+			string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ElviZa.exe");
+			Assembly program = Assembly.LoadFrom(File.Exists(exe) ? exe : Path.ChangeExtension(exe, ".dll"));
+			Type mainType = program.GetType("ElviZa.Forms.FMdiMain");
+			using (var main = (Form)Activator.CreateInstance(mainType, true))
+			{
+				var show = mainType.GetMethod("ShowFormForFolder", new[] { typeof(object), typeof(AuctionFolders), typeof(bool) });
+				Assert.True((bool)show.Invoke(main, new object[] { null, AuctionFolders.OfflineOrders_New, false }));
+				Form list = Assert.Single(main.MdiChildren);
+
+				var grid = (UltraGrid)list.GetType().BaseType.GetField("ugLeft", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(list);
+				Assert.Equal(new[] { "8002", "8001" }, grid.Rows.Cast<UltraGridRow>().Select(r => (string)r.Cells["OrderNr"].Value));
+
+				grid.Selected.Rows.Clear();
+				grid.Rows.Cast<UltraGridRow>().Single(r => (string)r.Cells["OrderNr"].Value == "8001").Selected = true;
+				list.GetType().GetMethod("SetPaymentStateForSelectedRows").Invoke(list, new object[] { true });
+
+				Assert.True((bool)grid.Rows.Cast<UltraGridRow>().Single(r => (string)r.Cells["OrderNr"].Value == "8001").Cells["AppPaid"].Value);
+				list.Close();
+			}
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+			{
+				var paid = new ApOrdersEntity(paidID);
+				var other = new ApOrdersEntity(otherID);
+				adapter.FetchEntity(paid);
+				adapter.FetchEntity(other);
+				Assert.True(paid.AppPaid);
+				Assert.Equal(DateTime.Today, paid.AppPaymentReceived.Date);
+				Assert.False(other.AppPaid);
+			}
+		}
+	}
+}
