@@ -121,8 +121,10 @@ namespace ElviZa.Controls
 			OrderDBID = _Order.ApAppId;
 		}
 
+		/// <summary>Outputs the order through the template of the type given (a queued print job).</summary>
 		public void PrintOrder(TemplateType x_TemplateType, TemplateOutput x_TemplateOutput, int x_LogId)
 		{
+			ElviZa.Helpers.PrintJobs.PrintJobService.PrintOrders(x_TemplateType, x_TemplateOutput, null, null, new[] { OrderDBID }, x_LogId);
 		}
 
 		public void WriteFormLayout(object x_FormHandling, string x_FormName)

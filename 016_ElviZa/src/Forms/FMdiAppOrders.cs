@@ -925,7 +925,7 @@ namespace ElviZa.Forms
 		/// -------------------------------------------------------------------------------
 		public void PrintSelectedRows(TemplateType x_TemplateType, TemplateOutput x_TemplateOutput)
 		{
-
+			PrintSelectedRows(x_TemplateType, x_TemplateOutput, null);
 		}
 
 
@@ -943,6 +943,7 @@ namespace ElviZa.Forms
 		/// -------------------------------------------------------------------------------
 		public void PrintSelectedRows(TemplateType x_TemplateType, TemplateOutput x_TemplateOutput, string x_OutputFolder)
 		{
+			PrintSelectedRows(x_TemplateType, x_TemplateOutput, x_OutputFolder, false);
 		}
 
 		/// <summary>
@@ -958,6 +959,9 @@ namespace ElviZa.Forms
 		/// -------------------------------------------------------------------------------
 		public void PrintSelectedRows(TemplateType x_TemplateType, TemplateOutput x_TemplateOutput, string x_OutputFolder, bool x_ForceLocalPrint, string x_PdfFilenamePattern = "")
 		{
+			ArrayList ids = GetSelectedDBIDs(true);
+			if (ids != null && ids.Count > 0)
+				ElviZa.Helpers.PrintJobs.PrintJobService.PrintOrders(x_TemplateType, x_TemplateOutput, x_OutputFolder, null, ids.Cast<int>(), -1, x_PdfFilenamePattern);
 		}
 
 		/// <summary>

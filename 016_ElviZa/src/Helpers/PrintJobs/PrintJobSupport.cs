@@ -201,7 +201,10 @@ internal class ShippingProvidersAccess
             adapter.FetchEntityCollection(documents, bucket);
         List<ShippingProvidersEntity> list = documents.Select(d => d.ShippingCarrierUsed).Where(c => !string.IsNullOrEmpty(c))
             .GroupBy(c => c).OrderByDescending(g => g.Count()).Select(g => new ShippingProvidersEntity { SppShortcut = g.Key }).ToList();
-        if (list.Count > 0) list[0].SppFlagInternDefault = 1;
+        // There is always one default entry (the print jobs take it when an order names no
+        // carrier): with no carrier used yet, an unnamed one.
+        if (list.Count == 0) list.Add(new ShippingProvidersEntity { SppShortcut = "" });
+        list[0].SppFlagInternDefault = 1;
         return list;
     }
 }

@@ -121,12 +121,12 @@ namespace ElviZa.Helpers.TemplateEngine
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public Hashtable GetValuesByKey()
 		{
-            return null;
+            return _htOrder;
 		}
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public Hashtable GetHelpDescrByKey()
 		{
-            return null;
+            return _htHelpDescr;
 		}
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public Dictionary<string, OrderInfo.FieldInfo> GetFieldInfosByKey()
@@ -151,6 +151,10 @@ namespace ElviZa.Helpers.TemplateEngine
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void Init(ElviZa.DAL.EntityClasses.DocumentEntity x_Order, string x_SellerEBayUserID) {
+            // The order document's values, its buyer's billing and shipping address (read when the
+            // order was fetched without them) and the seller.
+            _ID = x_Order.ApAppId;
+            FillOrderData(x_Order, null, x_SellerEBayUserID, true);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -182,6 +186,37 @@ namespace ElviZa.Helpers.TemplateEngine
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void FillOrderData(DocumentEntity x_Order, CompanyInfoEntity x_CompanyInfo, string x_SellerEbayUserId, bool x_ResolveDefaultVat) {
+            // Every field of the order document under its name, then the keys the templates'
+            // subjects name ($ORDER_NUMBER$, $MAIN_DATE_YMD$, $CREDIT_NOTE_NUMBER$).
+            for (int i = 0; i < x_Order.Fields.Count; i++)
+                _htOrder[x_Order.Fields[i].Name] = x_Order.Fields[i].CurrentValue;
+            _htOrder["ORDER_NUMBER"] = x_Order.OrderNr;
+            _htOrder["MAIN_DATE_YMD"] = x_Order.OrderTime.ToString("yyyy-MM-dd");
+            _htOrder["CREDIT_NOTE_NUMBER"] = x_Order.CreditNoteNr;
+            _htOrder["SELLER_EBAY_USER_ID"] = x_SellerEbayUserId ?? "";
+            _sSenderEmail = x_Order.SellerEmail ?? "";
+            FillBillingAddress(x_Order.BillingAddress ?? LoadAddress(x_Order.GetRelationInfoBillingAddress()));
+            FillShippingAddress(x_Order.ShippingAddress ?? LoadAddress(x_Order.GetRelationInfoShippingAddress()));
+            if (x_CompanyInfo != null)
+                FillCompanyInfo(x_CompanyInfo, null);
+        }
+
+        /// <summary>The address the relation names, null when it names none.</summary>
+        private static AddressEntity LoadAddress(SD.LLBLGen.Pro.ORMSupportClasses.IRelationPredicateBucket x_Relation)
+        {
+            ElviZa.DAL.HelperClasses.EntityCollection<AddressEntity> addresses = new ElviZa.DAL.HelperClasses.EntityCollection<AddressEntity>();
+            using (ElviZa.DAL.DatabaseSpecific.DataAccessAdapter adapter = new ElviZa.DAL.DatabaseSpecific.DataAccessAdapter())
+                adapter.FetchEntityCollection(addresses, x_Relation, 1);
+            return addresses.Count > 0 ? addresses[0] : null;
+        }
+
+        /// <summary>The address's fields under the prefix given (e.g. BILLING_Name).</summary>
+        private void FillAddress(string x_Prefix, AddressEntity x_Address)
+        {
+            if (x_Address == null)
+                return;
+            for (int i = 0; i < x_Address.Fields.Count; i++)
+                _htOrder[x_Prefix + x_Address.Fields[i].Name] = x_Address.Fields[i].CurrentValue;
         }
         
 
@@ -198,12 +233,16 @@ namespace ElviZa.Helpers.TemplateEngine
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void FillShippingAddress(AddressEntity x_Address)
         {
+            FillAddress("SHIPPING_", x_Address);
         }
 
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void FillBillingAddress(AddressEntity x_Address)
         {
+            FillAddress("BILLING_", x_Address);
+            if (x_Address != null)
+                _sBuyerEmail = x_Address.Email ?? "";
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -233,20 +272,20 @@ namespace ElviZa.Helpers.TemplateEngine
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return _sBuyerEmail;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            set { }
+            set { _sBuyerEmail = value; }
         }
 
         public string Subject
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return _sSubject;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            set { }
+            set { _sSubject = value; }
         }
 
         public System.Collections.ArrayList SalesInfoList
@@ -271,47 +310,47 @@ namespace ElviZa.Helpers.TemplateEngine
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public object GetValue(string x_Key) {
-            return null;
+            return _htOrder[x_Key];
         }
 
         public string CC
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return _strCC;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            set { }
+            set { _strCC = value; }
         }
 
         public string BCC
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return _strBCC;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            set { }
+            set { _strBCC = value; }
         }
 
         public int ID
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return 0;
+                return _ID;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            set { }
+            set { _ID = value; }
         }
 
         public string SenderEmail
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return _sSenderEmail;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            set { }
+            set { _sSenderEmail = value; }
         }
         #endregion
     }

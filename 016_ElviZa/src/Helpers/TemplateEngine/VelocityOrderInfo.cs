@@ -32,6 +32,15 @@ namespace ElviZa.Helpers.TemplateEngine
 
 
 		/// <summary>
+		/// An order read through the caller's transaction manager (VelocityWrapper's order exports).
+		/// </summary>
+		public VelocityOrderInfo(OrderEntity x_Order, ITransactionManager x_TransactionManager)
+		{
+			Init(x_Order, null);
+		}
+
+
+		/// <summary>
 		/// Constructor
 		/// </summary>
 		/// <param name="x_OrderInfo"></param>

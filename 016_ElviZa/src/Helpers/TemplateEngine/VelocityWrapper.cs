@@ -8,6 +8,7 @@ using ElviZa.BLL;
 using ElviZa.BLL.Data.DataClasses;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.TypeClasses;
+using ElviZa.Helpers.Converters;
 using NVelocity;
 using NVelocity.App;
 using NVelocity.Runtime;
@@ -132,7 +133,7 @@ namespace ElviZa.Helpers.TemplateEngine
             var x_TAMGR = TransactionManager.GetThreadLocalInstance();
             foreach (var x_ID in x_StockItemDBIDs)
             {
-                x_Items.Add(StockItemEntity.GetStockItemByDBID(x_TAMGR, x_ID));
+                x_Items.Add(StockItemAccess.GetStockItemByDBID(x_TAMGR, x_ID));
             }
             List<VelocityStockItemInfo> x_StockItemInfoList = new List<VelocityStockItemInfo>();
 
@@ -340,6 +341,20 @@ namespace ElviZa.Helpers.TemplateEngine
 				sw.Close();
 				return "";
             }
+        }
+
+        /// <summary>
+        /// Renders the (merged) template text with the context; the result is written to the output
+        /// file when one is given (in its encoding, else UTF-8) and returned.
+        /// </summary>
+        private string InternalProcessTemplate(VelocityContext context, string x_OutputFile, Encoding x_OutputFileEncoding, StringReader x_TemplateStringReader)
+        {
+            var x_Writer = new StringWriter();
+            _VE.Evaluate(context, x_Writer, "", x_TemplateStringReader);
+            string x_Result = x_Writer.ToString();
+            if (!string.IsNullOrEmpty(x_OutputFile))
+                File.WriteAllText(x_OutputFile, x_Result, x_OutputFileEncoding ?? new UTF8Encoding(false));
+            return x_Result;
         }
 
         private string PostProcessOutput(string x_Content)

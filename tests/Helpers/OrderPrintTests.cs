@@ -1,0 +1,75 @@
+using System;
+using System.Collections;
+using System.IO;
+using System.Reflection;
+using ElviZa.Config;
+using ElviZa.DAL.DatabaseSpecific;
+using ElviZa.DAL.EntityClasses;
+using ElviZa.Tests.BLL;
+using ElviZa.Tests.DAL;
+using Xunit;
+
+namespace ElviZa.Tests.Helpers
+{
+    /// <summary>
+    /// Job 9 (print documents): an order read from Firebird goes through the template of its
+    /// template type as a print job (016 PrintJobs, in the program assembly, loaded by path): a
+    /// Velocity template writes the order's fields into its output file, a List &amp; Label project
+    /// exports them through the List &amp; Label stand-in.
+    /// </summary>
+    [Collection(BllTestDatabase.Collection)]
+    public class OrderPrintTests : IClassFixture<FirebirdDatabase>
+    {
+        private readonly FirebirdDatabase _db;
+        public OrderPrintTests(FirebirdDatabase db) { _db = db; }
+
+        private static Assembly LoadProgram()
+        {
+            string dll = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ElviZa.dll");
+            return Assembly.LoadFrom(File.Exists(dll) ? dll : Path.ChangeExtension(dll, ".exe"));
+        }
+
+        /// <summary>Prints the order through a template file of the text given; the output folder's only file.</summary>
+        private string Print(string x_TemplateName, string x_TemplateText, TemplateOutput x_Output, out int x_OrderID)
+        {
+            BllTestDatabase.Use(_db);
+            using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+            {
+                var order = new ApOrdersEntity { OrderNr = "R-4711", TotalCost = 19.99m, BuyerDbID = 1, DbUserID = 1, EnvID = 1 };
+                adapter.SaveEntity(order, true);
+                x_OrderID = order.ApAppId;
+            }
+            string folder = Path.Combine(Path.GetTempPath(), "OrderPrintTests-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            string template = Path.Combine(folder, x_TemplateName);
+            File.WriteAllText(template, x_TemplateText);
+            string output = Path.Combine(folder, "out");
+            Directory.CreateDirectory(output);
+
+            Type service = LoadProgram().GetType("ElviZa.Helpers.PrintJobs.PrintJobService");
+            var templates = (System.Collections.Generic.Dictionary<TemplateType, TemplateInfoEntry>)service.GetProperty("Templates").GetValue(null);
+            templates[TemplateType.Invoice] = new TemplateInfoEntry(TemplateType.Invoice, "Rechnung", global::eBay.SDK.Model.SiteIdEnum.Germany) { PrintTemplate = template };
+            object job = service.GetMethod("PrintOrders").Invoke(null, new object[] { TemplateType.Invoice, x_Output, output, null, new[] { x_OrderID }, 1, "" });
+            job.GetType().GetMethod("WaitTillFinished").Invoke(job, null);
+            Assert.Equal(0, (int)job.GetType().GetProperty("ErrorCount").GetValue(job));
+            return File.ReadAllText(Assert.Single(Directory.GetFiles(output)));
+        }
+
+        [Fact]
+        public void AVelocityTemplateWritesTheOrdersFieldsIntoItsFile()
+        {
+            string text = Print("invoice.vm", "Rechnung $currentorder.GetString(\"ORDER_NUMBER\") vom $currentorder.GetString(\"MAIN_DATE_YMD\"): $currentorder.Get(\"TotalCost\")",
+                TemplateOutput.Export, out _);
+            Assert.StartsWith("Rechnung R-4711 vom ", text);
+            Assert.Matches(@": 19[.,]99$", text);
+        }
+
+        [Fact]
+        public void AListLabelProjectExportsTheOrdersFieldsToAFile()
+        {
+            string text = Print("invoice.lst", "", TemplateOutput.SaveAsPdfToFolder, out int orderID);
+            Assert.Contains("ORDER_NUMBER=R-4711", text);
+            Assert.Contains("ApAppId=" + orderID, text);
+        }
+    }
+}
