@@ -1,0 +1,67 @@
+using System;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using ElviZa.Config;
+using Xunit;
+
+namespace ElviZa.Tests.Forms
+{
+	/// <summary>
+	/// Job 19 (e-mail): the account form FEmailAccount (program assembly, Xvfb) shows an account and writes the
+	/// edited fields back on OK; without an address it keeps the account as it is.
+	/// </summary>
+	public class FEmailAccountTests
+	{
+		const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
+
+		static Form NewForm()
+		{
+			string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ElviZa.exe");
+			Assembly program = Assembly.LoadFrom(File.Exists(exe) ? exe : Path.ChangeExtension(exe, ".dll"));
+			return (Form)Activator.CreateInstance(program.GetType("ElviZa.Forms.NonMDI.FEmailAccount", true));
+		}
+
+		static Control Field(Form x_Form, string x_Name) => (Control)x_Form.GetType().GetField(x_Name, Private).GetValue(x_Form);
+
+		static void Ok(Form x_Form) => x_Form.GetType().GetMethod("btnOk_Click", Private).Invoke(x_Form, new object[] { null, EventArgs.Empty });
+
+		[Fact]
+		public void TheEditedAccountIsWrittenBackOnOkAndAnAccountWithoutAddressIsNotTaken()
+		{
+			var account = new EmailAccount { EMail = "shop@localhost", SmtpServer = "127.0.0.1", SmtpServerPort = 25, Pop3Server = "127.0.0.1", Pop3SeverPort = 110, SmtpConnectionSecurity = MailConnectionSecurity.None };
+			using (Form form = NewForm())
+			{
+				object[] args = { account };
+				form.GetType().GetMethod("Init").Invoke(form, args);
+				Assert.Same(account, args[0]);
+				Assert.Equal("shop@localhost", Field(form, "txtEmailAddress").Text);
+				Assert.Equal("110", Field(form, "txtPop3ServerPort").Text);
+
+				Field(form, "txtEmailAddress").Text = "";
+				Ok(form);
+				Assert.Equal("shop@localhost", account.EMail);
+
+				Field(form, "txtEmailAddress").Text = "info@localhost";
+				Field(form, "txtSmtpServerPort").Text = "2525";
+				Field(form, "txtEmailLogin").Text = "mailtest";
+				((CheckBox)Field(form, "chkDeleteEmails")).Checked = true;
+				Ok(form);
+				Assert.Equal(DialogResult.OK, form.DialogResult);
+				Assert.Equal("info@localhost", account.EMail);
+				Assert.Equal(2525, account.SmtpServerPort);
+				Assert.Equal("mailtest", account.Username);
+				Assert.True(account.DeleteReceivedEmailsFromServer);
+				Assert.Equal(MailConnectionSecurity.None, account.SmtpConnectionSecurity);
+			}
+
+			// No account given: the form makes one and hands it back.
+			using (Form form = NewForm())
+			{
+				object[] args = { null };
+				form.GetType().GetMethod("Init").Invoke(form, args);
+				Assert.Equal(110, ((EmailAccount)args[0]).Pop3SeverPort);
+			}
+		}
+	}
+}
