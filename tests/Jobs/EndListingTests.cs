@@ -129,7 +129,11 @@ namespace ElviZa.Tests.Jobs
 				using (var adapter = new DataAccessAdapter(_db.ConnectionString))
 					Assert.True(config.LoadBasicConfiguration(envId, adapter));
 				config.Environment.ApiServerUrl = url;
-				program.GetType("ElviZa.Global").GetProperty("EbaySessionMgr").SetValue(null, new EbaySessionManager(null, _db.ConnectionString, config, null));
+				PropertyInfo session = program.GetType("ElviZa.Global").GetProperty("EbaySessionMgr");
+				object before = session.GetValue(null);
+				session.SetValue(null, new EbaySessionManager(null, _db.ConnectionString, config, null));
+				try
+				{
 
 				Type formType = program.GetType("ElviZa.Forms.NonMDI.FEndItem");
 				using (var form = (Form)Activator.CreateInstance(formType))
@@ -138,6 +142,11 @@ namespace ElviZa.Tests.Jobs
 					var rows = (DataTable)formType.GetField("_dt", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
 					Assert.Equal(2, rows.Rows.Count);
 					formType.GetMethod("btnOK_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty });
+				}
+				}
+				finally
+				{
+					session.SetValue(null, before);
 				}
 				return true;
 			});
