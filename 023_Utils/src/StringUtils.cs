@@ -22,5 +22,34 @@ namespace Utils
             }
             return x_Text;
         }
+
+        /// <summary>
+        /// Compares two values by their text (invariant culture); null equals only null.
+        /// </summary>
+        public static bool StringEquals(object x_Value1, object x_Value2)
+        {
+            if (x_Value1 == null || x_Value2 == null)
+                return x_Value1 == null && x_Value2 == null;
+            return string.Equals(System.Convert.ToString(x_Value1, System.Globalization.CultureInfo.InvariantCulture), System.Convert.ToString(x_Value2, System.Globalization.CultureInfo.InvariantCulture));
+        }
+
+        /// <summary>
+        /// A value as one CSV row: the items of a list separated by commas (quoted when they hold a comma or a
+        /// quote), any other value as its text; null gives "".
+        /// </summary>
+        public static string GetStringCsvRow(object x_Value)
+        {
+            if (x_Value == null)
+                return "";
+            if (x_Value is string || !(x_Value is System.Collections.IEnumerable))
+                return System.Convert.ToString(x_Value, System.Globalization.CultureInfo.InvariantCulture);
+            var x_Items = new System.Collections.Generic.List<string>();
+            foreach (object x_Item in (System.Collections.IEnumerable)x_Value)
+            {
+                string x_Text = System.Convert.ToString(x_Item, System.Globalization.CultureInfo.InvariantCulture) ?? "";
+                x_Items.Add(x_Text.IndexOfAny(new[] { ',', '"' }) >= 0 ? "\"" + x_Text.Replace("\"", "\"\"") + "\"" : x_Text);
+            }
+            return string.Join(",", x_Items);
+        }
     }
 }

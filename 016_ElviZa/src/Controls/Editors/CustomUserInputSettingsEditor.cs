@@ -9,6 +9,7 @@ using ElviZa.BLL.Data.DataClasses;
 using ElviZa.DAL.TypeClasses;
 using Infragistics.Win;
 using Utils;
+using Utils.DataTypes;
 
 namespace ElviZa.Controls.Editors
 {
@@ -310,6 +311,11 @@ namespace ElviZa.Controls.Editors
                 public const string AvailableValues = "AvailableValues";
                 public const string HideInput = "HideInput";
             }
+            /// <summary>
+            /// True while the value differs from DefaultValue (kept by the CurrentValue setter and Init).
+            /// </summary>
+            public bool IsModified { get; set; }
+
             public CustomUserInputSettingRow()
             {
 
