@@ -1,12 +1,15 @@
 using System;
 using System.Collections;
 using System.IO;
+using System.Linq;
 using System.Reflection;
+using System.Windows.Forms;
 using ElviZa.Config;
 using ElviZa.DAL.DatabaseSpecific;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.Tests.BLL;
 using ElviZa.Tests.DAL;
+using Infragistics.Win.UltraWinGrid;
 using Xunit;
 
 namespace ElviZa.Tests.Helpers
@@ -62,6 +65,42 @@ namespace ElviZa.Tests.Helpers
                 TemplateOutput.Export, out _);
             Assert.StartsWith("Rechnung R-4711 vom ", text);
             Assert.Matches(@": 19[.,]99$", text);
+        }
+
+        [Fact]
+        public void TheOrderListPrintsTheSelectedOrderThroughItsTemplate()
+        {
+            BllTestDatabase.Use(_db);
+            using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+                adapter.SaveEntity(new ApOrdersEntity { OrderNr = "P-9", OrderTime = new DateTime(2026, 4, 1), BuyerDbID = 1, DbUserID = 1, EnvID = 1 }, true);
+            string folder = Path.Combine(Path.GetTempPath(), "OrderPrintTests-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            string template = Path.Combine(folder, "invoice.vm");
+            File.WriteAllText(template, "Rechnung $currentorder.GetString(\"ORDER_NUMBER\")");
+            string output = Path.Combine(folder, "out");
+            Directory.CreateDirectory(output);
+
+            Assembly program = LoadProgram();
+            var templates = (System.Collections.Generic.Dictionary<TemplateType, TemplateInfoEntry>)program.GetType("ElviZa.Helpers.PrintJobs.PrintJobService").GetProperty("Templates").GetValue(null);
+            templates[TemplateType.Invoice] = new TemplateInfoEntry(TemplateType.Invoice, "Rechnung", global::eBay.SDK.Model.SiteIdEnum.Germany) { PrintTemplate = template };
+            Type mainType = program.GetType("ElviZa.Forms.FMdiMain");
+            using (var main = (Form)Activator.CreateInstance(mainType, true))
+            {
+                var show = mainType.GetMethod("ShowFormForFolder", new[] { typeof(object), typeof(AuctionFolders), typeof(bool) });
+                Assert.True((bool)show.Invoke(main, new object[] { null, AuctionFolders.OfflineOrders_New, false }));
+                Form list = Assert.Single(main.MdiChildren);
+                var grid = (UltraGrid)list.GetType().BaseType.GetField("ugLeft", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(list);
+                grid.Selected.Rows.Clear();
+                grid.Rows.Cast<UltraGridRow>().Single(r => (string)r.Cells["OrderNr"].Value == "P-9").Selected = true;
+                list.GetType().GetMethod("PrintSelectedRows", new[] { typeof(TemplateType), typeof(TemplateOutput), typeof(string) })
+                    .Invoke(list, new object[] { TemplateType.Invoice, TemplateOutput.Export, output });
+                list.Close();
+            }
+            // the job runs on the print queue's thread
+            for (int i = 0; i < 200 && Directory.GetFiles(output).Length == 0; i++)
+                System.Threading.Thread.Sleep(100);
+            System.Threading.Thread.Sleep(200);
+            Assert.Equal("Rechnung P-9", File.ReadAllText(Assert.Single(Directory.GetFiles(output))));
         }
 
         [Fact]
