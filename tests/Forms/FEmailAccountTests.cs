@@ -9,7 +9,8 @@ namespace ElviZa.Tests.Forms
 {
 	/// <summary>
 	/// Job 19 (e-mail): the account form FEmailAccount (program assembly, Xvfb) shows an account and writes the
-	/// edited fields back on OK; without an address it keeps the account as it is.
+	/// edited fields back on OK; without an address it keeps the account as it is. Its test mail goes through
+	/// the local SMTP server of tests/Mail/start-mail-servers.sh.
 	/// </summary>
 	public class FEmailAccountTests
 	{
@@ -25,6 +26,46 @@ namespace ElviZa.Tests.Forms
 		static Control Field(Form x_Form, string x_Name) => (Control)x_Form.GetType().GetField(x_Name, Private).GetValue(x_Form);
 
 		static void Ok(Form x_Form) => x_Form.GetType().GetMethod("btnOk_Click", Private).Invoke(x_Form, new object[] { null, EventArgs.Empty });
+
+		static bool SendTest(Form x_Form) => (bool)x_Form.GetType().GetMethod("DoSendTestEmail", Private).Invoke(x_Form, null);
+
+		[Fact]
+		public void TheTestMailGoesToTheAccountsOwnAddressAndAServerErrorIsShownBesideTheLink()
+		{
+			string user = Environment.GetEnvironmentVariable("MAIL_TEST_USER") ?? "mailtest";
+			string password = Environment.GetEnvironmentVariable("MAIL_TEST_PASSWORD") ?? "mailtest";
+			string name = "Shop " + Guid.NewGuid().ToString("N");
+			var account = new EmailAccount { Displayname = name, EMail = user + "@localhost", SmtpServer = "127.0.0.1", SmtpServerPort = 25, AuthenticationMode = SmtpAuthenticationMode.None };
+			using (Form form = NewForm())
+			{
+				form.GetType().GetMethod("Init").Invoke(form, new object[] { account });
+				Assert.True(SendTest(form));
+
+				bool arrived = false;
+				for (int attempt = 0; attempt < 50 && !arrived; attempt++)
+				{
+					using (var pop3 = new jallaTia.Net.Mail.POP3("127.0.0.1", 110, user, password))
+					{
+						pop3.DisableExceptions = false;
+						Assert.True(pop3.Connect());
+						for (int i = 0; i < pop3.Count && !arrived; i++)
+							arrived = pop3[i].From.Name == name;
+						pop3.Disconnect();
+					}
+					if (!arrived) System.Threading.Thread.Sleep(200);
+				}
+				Assert.True(arrived);
+
+				var listener = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+				listener.Start();
+				int port = ((System.Net.IPEndPoint)listener.LocalEndpoint).Port;
+				listener.Stop();
+				Field(form, "txtSmtpServerPort").Text = port.ToString();
+				Assert.False(SendTest(form));
+				var errors = (ErrorProvider)form.GetType().GetField("errorProvider1", Private).GetValue(form);
+				Assert.Contains(port.ToString(), errors.GetError(Field(form, "lnkCmd")));
+			}
+		}
 
 		[Fact]
 		public void TheEditedAccountIsWrittenBackOnOkAndAnAccountWithoutAddressIsNotTaken()

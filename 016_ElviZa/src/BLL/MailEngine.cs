@@ -78,7 +78,7 @@ namespace ElviZa.BLL
             StatusChanged?.Invoke(this, new StatusChangedEventArgs(x_Status));
         }
 
-        private static ConnectionSecurity ToConnectionSecurity(MailConnectionSecurity x_Security)
+        public static ConnectionSecurity ToConnectionSecurity(MailConnectionSecurity x_Security)
         {
             switch (x_Security)
             {

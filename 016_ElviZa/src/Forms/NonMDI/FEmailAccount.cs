@@ -59,13 +59,44 @@ namespace ElviZa.Forms.NonMDI
 
 		private void lnkCmd_LinkClicked(object sender, Infragistics.Win.FormattedLinkLabel.LinkClickedEventArgs e)
 		{
+			e.OpenLink = false;
+			DoSendTestEmail();
 		}
 
 		#endregion
 
+		/// <summary>
+		/// Sends a test mail from the entered account to its own address over its SMTP server; a failure
+		/// shows the server's error beside the link.
+		/// </summary>
 		private bool DoSendTestEmail()
 		{
-			return true;
+			string error = null;
+			try
+			{
+				int port;
+				jallaTia.Net.Mail.MailMessage message = new jallaTia.Net.Mail.MailMessage();
+				message.From = new jallaTia.Net.Mail.Address(txtEmailDisplayname.Text, txtEmailAddress.Text.Trim());
+				message.To.Add(txtEmailAddress.Text.Trim());
+				message.Subject = "Test-E-Mail";
+				message.Body = "Test-E-Mail";
+				int smtpPort = int.TryParse(txtSmtpServerPort.Text, out port) ? port : 25;
+				jallaTia.Net.Mail.ConnectionSecurity security = ElviZa.BLL.MailEngine.ToConnectionSecurity(cboSmtpConnectionSecurity.Value is MailConnectionSecurity ? (MailConnectionSecurity)cboSmtpConnectionSecurity.Value : MailConnectionSecurity.None);
+				jallaTia.Net.Mail.SMTP smtp = Equals(cboSmtpAuthMode.Value, SmtpAuthenticationMode.None)
+					? new jallaTia.Net.Mail.SMTP(txtEmailSmtpServer.Text.Trim(), smtpPort, security)
+					: new jallaTia.Net.Mail.SMTP(txtEmailSmtpServer.Text.Trim(), smtpPort, txtEmailLogin.Text, txtEmailPassword.Text, security);
+				smtp.DisableExceptions = false;
+				if (!smtp.SendMessage(message))
+				{
+					error = smtp.LastError;
+				}
+			}
+			catch (Exception ex)
+			{
+				error = ex.Message;
+			}
+			errorProvider1.SetError(lnkCmd, error ?? "");
+			return error == null;
 		}
 
 		private void txtPop3ServerPort_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
@@ -212,11 +243,15 @@ namespace ElviZa.Forms.NonMDI
 			}
 			this.txtSmtpServerPort.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtSmtpServerPort_KeyPress);
 			this.txtPop3ServerPort.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtPop3ServerPort_KeyPress);
+			this.lnkCmd.Location = new System.Drawing.Point(128, 368);
+			this.lnkCmd.Size = new System.Drawing.Size(260, 20);
+			this.lnkCmd.Name = "lnkCmd";
+			this.lnkCmd.Value = "<a href=\"SendTestEmail\">Test-E-Mail senden</a>";
 			this.lnkCmd.LinkClicked += new Infragistics.Win.FormattedLinkLabel.LinkClickedEventHandler(this.lnkCmd_LinkClicked);
 			this.btnOk.DialogResult = System.Windows.Forms.DialogResult.None;
 			this.btnOk.Click += new System.EventHandler(this.btnOk_Click);
 			this.btnCancel.Click += new System.EventHandler(this.btnCancel_Click);
-			this.Controls.AddRange(new System.Windows.Forms.Control[] { this.label18, this.label11, this.label17, this.label1, this.label3, this.label13, this.label2, this.label16, this.label15, this.ultraLabel4, this.txtEmailDisplayname, this.txtEmailAddress, this.txtEmailSmtpServer, this.cboSmtpAuthMode, this.cboSmtpConnectionSecurity, this.txtEmailPop3Server, this.cboPopConnectionSecurity, this.txtEmailLogin, this.txtEmailPassword, this.txtSendCopiesTo, this.txtSmtpServerPort, this.txtPop3ServerPort, this.chkDeleteEmails });
+			this.Controls.AddRange(new System.Windows.Forms.Control[] { this.label18, this.label11, this.label17, this.label1, this.label3, this.label13, this.label2, this.label16, this.label15, this.ultraLabel4, this.txtEmailDisplayname, this.txtEmailAddress, this.txtEmailSmtpServer, this.cboSmtpAuthMode, this.cboSmtpConnectionSecurity, this.txtEmailPop3Server, this.cboPopConnectionSecurity, this.txtEmailLogin, this.txtEmailPassword, this.txtSendCopiesTo, this.txtSmtpServerPort, this.txtPop3ServerPort, this.chkDeleteEmails, this.lnkCmd });
 			this.ClientSize = new System.Drawing.Size(410, 430);
 			this.Name = "FEmailAccount";
 			this.Text = "E-Mail-Konto";
