@@ -274,9 +274,9 @@ namespace ElviZa.DAL.DatabaseSpecific
 		/// <summary>Inits ApOrdersEntity's mappings</summary>
 		private void InitApOrdersEntityMappings()
 		{
-			// The field count of 19 matches the nineteen field mappings below, indexed 0 through 18.
+			// The field count of 20 matches the twenty field mappings below, indexed 0 through 19.
 			// Index 0 here is a flag column and not a generator-backed key.
-			this.AddElementMapping("ApOrdersEntity", @"AUCTIONSTUDIO", @"Default", "apOrders", 19, 0);
+			this.AddElementMapping("ApOrdersEntity", @"AUCTIONSTUDIO", @"Default", "apOrders", 20, 0);
 			this.AddElementFieldMapping("ApOrdersEntity", "DontSendAutoEmails", "DontSendAutoEmails", true, "Char", 1, 0, 0, false, "", new ElviZa.DAL.TypeClasses.TypeConverters.BooleanStringConverter(), typeof(System.String), 0);
 			this.AddElementFieldMapping("ApOrdersEntity", "HasBuyerMessage", "HasBuyerMessage", true, "Char", 1, 0, 0, false, "", new ElviZa.DAL.TypeClasses.TypeConverters.BooleanStringConverter(), typeof(System.String), 1);
 			this.AddElementFieldMapping("ApOrdersEntity", "IsCustomerActionAwaiting", "IsCustomerActionAwaiting", true, "Char", 1, 0, 0, false, "", new ElviZa.DAL.TypeClasses.TypeConverters.BooleanStringConverter(), typeof(System.String), 2);
@@ -299,6 +299,7 @@ namespace ElviZa.DAL.DatabaseSpecific
 			this.AddElementFieldMapping("ApOrdersEntity", "OrderInvoiceUploadedDuration", "OrderInvoiceUploadedDuration", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 16);
 			this.AddElementFieldMapping("ApOrdersEntity", "PathName", "PathName", true, "VarChar", 255, 0, 0, false, "", null, typeof(System.String), 17);
 			this.AddElementFieldMapping("ApOrdersEntity", "StateRemarksServerForceUpload", "StateRemarksServerForceUpload", true, "Char", 1, 0, 0, false, "", new ElviZa.DAL.TypeClasses.TypeConverters.BooleanStringConverter(), typeof(System.String), 18);
+			this.AddElementFieldMapping("ApOrdersEntity", "OwnerAppUserDBID", "OwnerAppUserDBID", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 19);
 		}
 
 		/// <summary>Inits ApOrderSalesMappingEntity's mappings</summary>

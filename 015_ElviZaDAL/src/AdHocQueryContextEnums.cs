@@ -464,6 +464,8 @@ namespace ElviZa.DAL
 		PathName,
 		///<summary>StateRemarksServerForceUpload. </summary>
 		StateRemarksServerForceUpload,
+		///<summary>OwnerAppUserDBID. </summary>
+		OwnerAppUserDBID,
 		/// <summary>This is not a real field. It is only used to identify the amount of fields. This isn't supposed to be used together with the I***** classes</summary>
 		AmountOfFields,
 	}

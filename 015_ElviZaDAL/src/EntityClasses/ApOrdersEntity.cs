@@ -601,6 +601,13 @@ namespace ElviZa.DAL.EntityClasses
 			set { SetValue((int)ApOrdersFieldIndex.StateRemarksServerForceUpload, value); }
 		}
 
+		/// <summary>The OwnerAppUserDBID property of the Entity ApOrders: the application user the order is handed to (null: none)</summary>
+		public virtual System.Nullable<System.Int32> OwnerAppUserDBID
+		{
+			get { return (System.Nullable<System.Int32>)GetValue((int)ApOrdersFieldIndex.OwnerAppUserDBID, false); }
+			set { SetValue((int)ApOrdersFieldIndex.OwnerAppUserDBID, value); }
+		}
+
 		/// <summary>Private class which holds the static meta-data of the ApOrders entity type.</summary>
 		protected class ApOrdersEntityStaticMetaData : DocumentEntity.DocumentEntityStaticMetaData
 		{

@@ -323,6 +323,7 @@ namespace ElviZa.DAL.HelperClasses
 			base.AddElementFieldInfo("ApOrdersEntity", "OrderInvoiceUploadedDuration", typeof(System.Int32), false, false, false, true, (int)ApOrdersFieldIndex.OrderInvoiceUploadedDuration, 0, 0, 0);
 			base.AddElementFieldInfo("ApOrdersEntity", "PathName", typeof(System.String), false, false, false, true, (int)ApOrdersFieldIndex.PathName, 255, 0, 0);
 			base.AddElementFieldInfo("ApOrdersEntity", "StateRemarksServerForceUpload", typeof(System.Boolean), false, false, false, true, (int)ApOrdersFieldIndex.StateRemarksServerForceUpload, 1, 0, 0);
+			base.AddElementFieldInfo("ApOrdersEntity", "OwnerAppUserDBID", typeof(System.Int32), false, false, false, true, (int)ApOrdersFieldIndex.OwnerAppUserDBID, 0, 0, 0);
 		}
 		/// <summary> Inits ApOrderSalesMappingEntity's FieldInfo objects</summary>
 		private void InitApOrderSalesMappingEntityInfo()

@@ -3,14 +3,12 @@ namespace ElviZa.Common
     public static partial class AppUser
     {
         /// <summary>
-        /// Opens the user manager (the application users of the active database user x_DbUserID) over the main window.
-        /// The user manager, Forms/NonMDI/Admin/FAppUsersManager (job 23), is off the build with its user editor
-        /// (Controls/Admin/AppUserEditor and EditHistoryList, written on another permission and history model); until it
-        /// comes in (`FAppUsersManager.ShowFormInstance(AppEngine.GetMainForm());`) the call fails rather than pass silently.
+        /// Opens the user manager (the application users of the active database user x_DbUserID) over the main window:
+        /// Forms/NonMDI/Admin/FAppUsersManager (job 23), a WPF window (it does not run under Mono, which has no WPF).
         /// </summary>
         public static void EditUsers(int x_DbUserID)
         {
-            throw new System.NotSupportedException("FAppUsersManager (job 23) is off the build");
+            ElviZa.Forms.NonMDI.Admin.FAppUsersManager.ShowFormInstance(AppEngine.GetMainForm());
         }
     }
 }

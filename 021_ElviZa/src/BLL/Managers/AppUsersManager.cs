@@ -33,6 +33,15 @@ namespace ElviZa.BLL.Managers
         get;
         set;
       }
+
+      /// <summary>
+      /// The user's format specifications by ID, each with its flag (AppUsersFormatSpecificationsManager).
+      /// </summary>
+      public SerializableDictionary<string, bool> FormatSpecifications
+      {
+        get;
+        set;
+      }
     }
 
     #endregion

@@ -218,6 +218,14 @@ namespace ElviZa.Forms.NonMDI.Admin
 		public class DeletingUserEventArgs :	 CancelEventArgs
         {
             public readonly AppUserEditorViewModel User;
+
+			/// <summary>
+			/// How many open orders the user holds (they go to the admin with the delete).
+			/// </summary>
+			public int RelatedOpenOrdersCount
+			{
+				get { return CMaintenance.GetOpenOrdersCount(this.User.Entity); }
+			}
 			public DeletingUserEventArgs(AppUserEditorViewModel x_User)
             {
                 this.User = x_User;
