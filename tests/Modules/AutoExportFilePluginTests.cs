@@ -73,6 +73,42 @@ namespace ElviZa.Tests.Modules
 			finally { Directory.Delete(dir, true); }
 		}
 
+		[Fact]
+		public void AnExistingFileIsOnlyReplacedWhenTheSettingSaysSo()
+		{
+			var config = new ExportConfig { Name = "Orders short", DataToExport = ExportConfig.ExportDataSource.Orders };
+			config.ExportFormat.ExportColumnCaptionsInFirstRow = false;
+			config.ExportFields.Add(new ExportField(true, "OrderNr", null, "", null, null, 0, 0, false, false, null));
+
+			string dir = Path.Combine(Path.GetTempPath(), "autoexport_" + Guid.NewGuid().ToString("N"));
+			Directory.CreateDirectory(dir);
+			try
+			{
+				var stored = new PersistentItemManager(typeof(ExportConfig), Path.Combine(dir, "sys.xml"), Path.Combine(dir, "custom.xml"));
+				stored.Load();
+				stored.Items.Add(config);
+				stored.Save();
+				string file = Path.Combine(dir, "orders.csv");
+				File.WriteAllText(file, "earlier export");
+
+				Type pluginType = ProgramType("ElviZa.Modules.AutoExport.Plugins.AutoExportFilePlugin");
+				dynamic plugin = Activator.CreateInstance(pluginType);
+				PersistentItemManager pim = plugin.Pim;
+				pim.SystemPersistenFile = stored.SystemPersistenFile;
+				pim.CustomPersistentFile = stored.CustomPersistentFile;
+				plugin.Settings = new AutoExportFileSetting { Format = "Orders short", ExportFile = true, FilePath = dir, Filename = "orders.csv" };
+				object log = Activator.CreateInstance(ProgramType("ElviZa.Modules.AutoExport.AutoExportLogHelper"), new StatusPublisherHelper(new StatusPublisher()), (string)plugin.Key, "ERP");
+
+				pluginType.GetMethod("DoExport").Invoke(plugin, new[] { log });
+				Assert.Equal("earlier export", File.ReadAllText(file));
+
+				((AutoExportFileSetting)plugin.Settings).FileOverwriteExisting = true;
+				pluginType.GetMethod("DoExport").Invoke(plugin, new[] { log });
+				Assert.NotEqual("earlier export", File.ReadAllText(file));
+			}
+			finally { Directory.Delete(dir, true); }
+		}
+
 		private static Type ProgramType(string x_Name)
 		{
 			string dll = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ElviZa.dll");
