@@ -93,5 +93,21 @@ namespace ElviZa.Tests.Sync
             Assert.Equal("Lampe", site.GetType().GetProperty("Title").GetValue(site));
             Assert.Equal(19.90m, site.GetType().GetProperty("Price").GetValue(site));
         }
+
+        [Fact]
+        public void TheFactoryMakesTheSynchronizerTheSettingsFormatNamesOnThatSetting()
+        {
+            MethodInfo create = LoadProgram().GetType("ElviZa.Helpers.Synchronizers.SynchronizerFactory").GetMethod("Create");
+            var setting = new SynchronizerSetting { Format = SynchronizerSettingFormatKeys.WooCommerce.ToUpperInvariant(), UploadType = UploadType.AbsoluteStock };
+            object sync = create.Invoke(null, new object[] { setting, null, false });
+
+            Assert.Equal("WooCommerceSynchronizer", sync.GetType().Name);
+            object core = sync.GetType().GetProperty("Core").GetValue(sync);
+            Assert.Same(setting, core.GetType().GetProperty("Settings").GetValue(core));
+            Assert.True((bool)Call(core, "IsStockUploadAllowed", new object[] { null }));
+            // Shopware's synchronizer is out of the build; a setting without a format names none.
+            Assert.Null(create.Invoke(null, new object[] { new SynchronizerSetting { Format = SynchronizerSettingFormatKeys.Shopware }, null, false }));
+            Assert.Null(create.Invoke(null, new object[] { new SynchronizerSetting(), null, false }));
+        }
     }
 }

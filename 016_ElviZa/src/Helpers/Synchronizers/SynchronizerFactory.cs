@@ -28,7 +28,9 @@ namespace ElviZa.Helpers.Synchronizers
         }
 
         // ==================================================
-        static public AmazonSPConnector CreateSellingPlatformConnector_AmazonSpa(SynchronizerSetting x_Setting, EbaySessionManager x_Esm)
+        // AmazonSPConnector (019) is out of 019's build (its SP-API processors stand nowhere), so the
+        // connector is handed as the interface it implements; none can be made while it is out.
+        static public ElviZa.Connectors.SellingPlatforms.Interfaces.ISellingPlatformConnector CreateSellingPlatformConnector_AmazonSpa(SynchronizerSetting x_Setting, EbaySessionManager x_Esm)
         {
             return null;
         }
@@ -36,7 +38,34 @@ namespace ElviZa.Helpers.Synchronizers
         // ==================================================
         static public SynchronizerBase Create(SynchronizerSetting x_Setting, EbaySessionManager x_Esm, bool x_ForceAmazonMWS = false)
         {
-            return null;
+            // The setting's Format holds the SynchronizerSettingFormatKeys key of its shop or marketplace.
+            // Formats whose synchronizer is out of the build (Amazon, Shopware, Gambio, Presta, Xtc/Veyton,
+            // Osc, Magento 1.4, VirtueMart, ePages, Shopgate, AuktionNG, Hitmeister REST, Otto/Shopware 6) give null.
+            SynchronizerBase sync = null;
+            string format = x_Setting == null ? null : x_Setting.Format;
+            if (string.IsNullOrEmpty(format)) return null;
+            if (IsFormat(format, SynchronizerSettingFormatKeys.WooCommerce)) sync = new Synchronizers.WooCommerce.WooCommerceSynchronizer();
+            else if (IsFormat(format, SynchronizerSettingFormatKeys.MagenotAb1_7)) sync = new Magento_1_7_Synchronizer();
+            else if (IsFormat(format, SynchronizerSettingFormatKeys.MagentoAb1_9)) sync = new Synchronizers.Magento.Magento_1_9_Synchronizer();
+            else if (IsFormat(format, SynchronizerSettingFormatKeys.MagentoRest)) sync = new Synchronizers.MagentoREST.MagentoRestSynchronizer();
+            else if (IsFormat(format, SynchronizerSettingFormatKeys.Hitmeister)) sync = new HitmeisterSynchronizer();
+            else if (IsFormat(format, SynchronizerSettingFormatKeys.Hood)) sync = new HoodSynchronizer();
+            else if (IsFormat(format, SynchronizerSettingFormatKeys.Yatego)) sync = new Synchronizers.Yatego.YategoSyncronizer();
+            else if (IsFormat(format, SynchronizerSettingFormatKeys.Ricardo)) sync = new Synchronizers.Ricardo.RicardoSynchronizer();
+            else if (IsFormat(format, SynchronizerSettingFormatKeys.ShopToDate)) sync = new ShopToDateSynchronizer();
+            else if (IsFormat(format, SynchronizerSettingFormatKeys.EinsUndEinsShop)) sync = new EinsUndEinsShopSynchronizer();
+            else if (IsFormat(format, SynchronizerSettingFormatKeys.TradoriaShoppingApi)) sync = new TradoriaShoppingApiSynchronizer();
+            else if (IsFormat(format, SynchronizerSettingFormatKeys.Auvito)) sync = new AuvitoSynchronizer();
+            else if (IsFormat(format, SynchronizerSettingFormatKeys.Auxion)) sync = new AuxionSynchronizer();
+            else if (IsFormat(format, SynchronizerSettingFormatKeys.Custom)) sync = new CustomSynchronizer();
+            if (sync != null) sync.Init(x_Setting, x_Esm);
+            return sync;
+        }
+
+        // Keys are GUIDs, some stored upper-case (Presta, AuktionNG, VirtueMart, Shopware 6).
+        static bool IsFormat(string x_Format, string x_Key)
+        {
+            return string.Equals(x_Format, x_Key, System.StringComparison.OrdinalIgnoreCase);
         }
     }
 }
