@@ -378,11 +378,11 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		private static string SelectList(FirebirdCreator c, IEnumerable<IEntityFieldCore> fields)
 			=> string.Join(", ", fields.Select((f, i) => c.CreateFieldName(f, false) + " AS " + FirebirdCreator.Q("F" + i)));
 
-		private T Run<T>(DbCommand cmd, Func<T> body)
+		private T Run<T>(DbCommand cmd, Func<T> body, bool closeAfter = true)
 		{
 			try { return body(); }
 			catch (DbException ex) { throw new ORMQueryExecutionException("An exception was caught during the execution of a query: " + ex.Message, new Query(cmd).ToString(), ex); }
-			finally { cmd.Dispose(); Done(); }
+			finally { cmd.Dispose(); if (closeAfter) Done(); }
 		}
 
 		// ---- entity fetches ----
@@ -764,6 +764,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			foreach (var pkSide in e.RelatedPkSideEntities().ToList()) SaveGraph(pkSide, visited, saved, null);
 			e.SyncAllFks();
 			bool ok = SaveSingle(e, updateRestriction, saved);
+			e.SyncCollectionMemberFks();
 			foreach (var fkSide in e.RelatedFkSideEntities().ToList()) SaveGraph(fkSide, visited, saved, null);
 			return ok;
 		}
@@ -827,7 +828,8 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		{
 			var cmd = NewCommand();
 			cmd.CommandText = "SELECT GEN_ID(" + FirebirdCreator.Q(sequenceName) + ", 1) FROM RDB$DATABASE";
-			return Run(cmd, () => cmd.ExecuteScalar());
+			// the INSERT that asks for the value runs next on this connection (and closes it)
+			return Run(cmd, () => cmd.ExecuteScalar(), false);
 		}
 
 		private string PkWhere(FirebirdCreator c, EntityBase2 e)

@@ -390,6 +390,26 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 				if (!nav.IsCollection && nav.FkFieldIndexes != null && nav.GetField(this) is EntityBase2 r) SyncFkFromRelated(nav, r);
 		}
 
+		/// <summary>Copies this entity's key into the foreign key of the members of its 1:n collections, along each collection's relation (used before the members are saved).</summary>
+		internal void SyncCollectionMemberFks()
+		{
+			var md = GetEntityStaticMetaData();
+			if (md == null) return;
+			foreach (var nav in md.Navigators.Values)
+			{
+				if (!nav.IsCollection || nav.IsManyToMany || !(nav.GetField(this) is IEnumerable c)) continue;
+				var relation = nav.StaticRelation ?? nav.RelationCreator();
+				foreach (var m in c.OfType<EntityBase2>())
+					for (int i = 0; i < relation.AmountFields; i++)
+					{
+						var v = _fields[relation.GetPKEntityFieldCore(i).Name]?.CurrentValue;
+						var fkName = relation.GetFKEntityFieldCore(i).Name;
+						for (int j = 0; j < m._fields.Count; j++)
+							if (v != null && m._fields[j].Name == fkName && !Equals(m._fields[j].CurrentValue, v)) m.SetValue(j, v, false);
+					}
+			}
+		}
+
 		internal IEnumerable<EntityBase2> RelatedPkSideEntities()
 		{
 			var md = GetEntityStaticMetaData();

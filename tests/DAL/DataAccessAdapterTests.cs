@@ -265,6 +265,33 @@ namespace ElviZa.Tests.DAL
 		}
 
 		[Fact]
+		public void NonRecursiveSaveOutsideATransactionTakesTheGeneratorKey()
+		{
+			using (var adapter = Adapter())
+			{
+				var item = NewItem(91, "G-1", "Gamma");
+				Assert.True(adapter.SaveEntity(item, false, false));
+				Assert.True(item.ID > 0);
+				Assert.Equal("G-1", FetchByEnv(adapter, 91).Single().RefCode);
+			}
+		}
+
+		[Fact]
+		public void RecursiveSaveGivesTheCollectionsLinesTheDocumentsKey()
+		{
+			using (var adapter = Adapter())
+			{
+				var document = new DocumentEntity { OrderId = "D-1", EnvID = 92, BuyerDbID = 1, DbUserID = 1 };
+				document.Transactions.Add(new TransactionsEntity { ItemTitle = "Pen", QuantityPurchased = 1, EnvironmentID = 92, SiteID = 77 });
+				document.Transactions.Add(new TransactionsEntity { ItemTitle = "Ink", QuantityPurchased = 2, EnvironmentID = 92, SiteID = 77 });
+				adapter.SaveEntity(document, false, true);
+				var lines = new EntityCollection<TransactionsEntity>();
+				adapter.FetchEntityCollection(lines, new RelationPredicateBucket(TransactionsFields.OrderDBID == document.ApAppId));
+				Assert.Equal(new[] { "Ink", "Pen" }, lines.Select(l => l.ItemTitle).OrderBy(t => t));
+			}
+		}
+
+		[Fact]
 		public void FilterMatchingNothingGivesAnEmptyCollection()
 		{
 			using (var adapter = Adapter())
