@@ -1543,25 +1543,7 @@ namespace ElviZa.BLL.Managers
             creditNote.OrderNr = GetNextDocumentNumber(creditNote, NumberRangeType.CreditNoteNr);
             creditNote.CreditNoteNr = creditNote.OrderNr;
             creditNote.ApOrderRelation.Add(new ApOrderRelationEntity { ParentOrderDBID = x_DocToCreateCreditOrderFrom.ApAppId, RelationType = (int)DocumentsRelationType.CreditOrder });
-            // The lines' navigator (TransactionsEntity.Order) is of ApOrdersEntity: their OrderDBID is set from the saved note.
-            bool ownTransaction = !x_Adapter.TransactionInProgress;
-            if (ownTransaction)
-                x_Adapter.StartTransaction(IsolationLevel.ReadCommitted, "CreateCreditNote");
-            try
-            {
-                x_Adapter.SaveEntity(creditNote, false, false);
-                foreach (TransactionsEntity transaction in creditNote.Transactions)
-                    transaction.OrderDBID = creditNote.ApAppId;
-                x_Adapter.SaveEntity(creditNote, false, true);
-                if (ownTransaction)
-                    x_Adapter.Commit();
-            }
-            catch
-            {
-                if (ownTransaction)
-                    x_Adapter.Rollback();
-                throw;
-            }
+            x_Adapter.SaveEntity(creditNote, false, true);
             return creditNote;
         }
 
