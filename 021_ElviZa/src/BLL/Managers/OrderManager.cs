@@ -312,8 +312,13 @@ namespace ElviZa.BLL.Managers
 
         public Int32 SaveOrder(ApOrdersEntity order, BookStockHintsAndNotes x_BookStockHintsAndNotes, bool x_Refetch, bool x_UseConcurrency, DataAccessAdapterBase x_Adapter)
 		{
-			// The order with its positions; its key.
+			// The order with its positions; its key. The positions of a new order get its key once it is saved.
 			x_Adapter.SaveEntity(order, x_Refetch, true);
+			List<TransactionsEntity> unassigned = order.Transactions.Where(s => s.OrderDBID != order.ApAppId).ToList();
+			foreach (TransactionsEntity sale in unassigned)
+				sale.OrderDBID = order.ApAppId;
+			if (unassigned.Count > 0)
+				x_Adapter.SaveEntity(order, x_Refetch, true);
 			return order.ApAppId;
 		}
 
@@ -408,7 +413,16 @@ namespace ElviZa.BLL.Managers
 
         public EntityCollection<TransactionsEntity> FindOrphanSales(int appBuyerId, bool x_LoadStockItems)
         {
-            return null;
+            // The buyer's sales that no order holds (no order key), with their stock items when asked.
+            EntityCollection<TransactionsEntity> sales = new EntityCollection<TransactionsEntity>();
+            RelationPredicateBucket filter = new RelationPredicateBucket(TransactionsFields.BuyerDBID == appBuyerId);
+            filter.PredicateExpression.AddWithAnd((TransactionsFields.OrderDBID == DBNull.Value) | (TransactionsFields.OrderDBID == 0));
+            PrefetchPath2 path = new PrefetchPath2(EntityType.TransactionsEntity);
+            if (x_LoadStockItems)
+                path.Add(TransactionsEntity.PrefetchPathStockItem);
+            using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
+                adapter.FetchEntityCollection(sales, filter, 0, null, path);
+            return sales;
         }
 
         public VwTransactionsTypedView FindOrphanSalesAsView(int appBuyerId)
@@ -418,7 +432,14 @@ namespace ElviZa.BLL.Managers
 
         public IIntCollection FindBuyerIdsWithOrphanedSales()
         {
-            return null;
+            // The buyers of the sales that no order holds (no order key).
+            EntityCollection<TransactionsEntity> sales = new EntityCollection<TransactionsEntity>();
+            using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
+                adapter.FetchEntityCollection(sales, new RelationPredicateBucket((TransactionsFields.OrderDBID == DBNull.Value) | (TransactionsFields.OrderDBID == 0)));
+            IIntCollection buyerDBIDs = new IntCollection();
+            foreach (int buyerDBID in sales.Select(s => s.BuyerDBID).Distinct())
+                buyerDBIDs.Add(buyerDBID);
+            return buyerDBIDs;
         }
 
         public EntityCollection FindBuyersWithOrphanedSalesByLastUpdate(bool x_LoadDetails, bool x_IncludeOrphanedSalesFromAllSellerAccounts)
@@ -433,7 +454,8 @@ namespace ElviZa.BLL.Managers
 
         public int GenerateOrders(EntityCollection x_Orders, int x_LogId)
 		{
-		    return 0;
+			List<int> newOrderDBIDs;
+			return GenerateOrders2(x_Orders, false, out newOrderDBIDs, x_LogId);
 		}
 
         /// <summary>
@@ -445,7 +467,22 @@ namespace ElviZa.BLL.Managers
             // A new list is created on every call, so results from an earlier call are never
             // appended to.
             x_ListNewOrderDBIDs = new List<int>();
-            return 0;
+            // The sales no order holds yet become orders: per buyer one for each seller account and shipping
+            // address, saved with their sales; the new orders go into x_Orders too when it is given.
+            foreach (int buyerDBID in FindBuyerIdsWithOrphanedSales())
+            {
+                foreach (var sameOrder in FindOrphanSales(buyerDBID, false).GroupBy(s => new { s.DbUserID, s.EnvironmentID, s.ShippingAddressID }))
+                {
+                    EntityCollection<TransactionsEntity> sales = new EntityCollection<TransactionsEntity>();
+                    sales.AddRange(sameOrder);
+                    ApOrdersEntity order = CreateOrder(sales, 0, buyerDBID);
+                    SaveOrder(order, null);
+                    x_ListNewOrderDBIDs.Add(order.ApAppId);
+                    if (x_Orders != null)
+                        x_Orders.Add(order);
+                }
+            }
+            return x_ListNewOrderDBIDs.Count;
         }
 
         public decimal GetSalesTaxAmountForOrder(DocumentEntity x_Document, decimal x_DefaultSalesTaxPercent, decimal x_DefaultShippingCostsTaxPercent, bool x_ResolveVatPercent)
@@ -563,12 +600,35 @@ namespace ElviZa.BLL.Managers
 
         private ApOrdersEntity CreateOrder(EntityCollection<TransactionsEntity> x_AvailableSales, int x_ApOrderId, int x_BuyerDbId)
 		{
-		    return null;
+			// The sales go into the saved order x_ApOrderId, or (0) into a new order.
+			return CreateOrder(x_ApOrderId > 0 ? LoadOrder(x_ApOrderId, true) : null, x_AvailableSales, x_BuyerDbId);
 		}
 
         public ApOrdersEntity CreateOrder(ApOrdersEntity x_ExistingOrder, EntityCollection<TransactionsEntity> x_AvailableSales, int x_BuyerDbId)
         {
-		    return null;
+            // The sales go into the existing order, or into a new order of the buyer for the first sale's seller
+            // account and shipping address (with the next order number when a session is there); its amounts are
+            // then those of all its sales: items, shipping and handling, adjustments.
+            ApOrdersEntity order = x_ExistingOrder;
+            if (order == null)
+            {
+                TransactionsEntity first = x_AvailableSales[0];
+                order = CreateNewOrder(OrderTypeCode.Unknown, _EbaySessionManager != null, first.DbUserID);
+                order.BuyerDbID = x_BuyerDbId;
+                order.EnvID = first.EnvironmentID;
+                order.ShippingAddressID = first.ShippingAddressID;
+            }
+            foreach (TransactionsEntity sale in x_AvailableSales.ToList())
+            {
+                order.Transactions.Add(sale);
+                if (!order.IsNew)
+                    sale.OrderDBID = order.ApAppId;
+            }
+            order.SubTotal = GetSumOfSales(order.Transactions);
+            order.AdjustmentAmount = GetSumOfAdjustmentAmounts(order.Transactions);
+            order.ShippingCost = order.Transactions.Sum(s => s.ShippingHandlingCosts);
+            order.TotalCost = order.SubTotal + order.ShippingCost + order.AdjustmentAmount;
+            return order;
         }
 
         private ShippingServiceOptionsType GetMostExpensiveShippingServiceOption(ShippingServiceOptionsTypeCollection x_ShippingServices)
@@ -613,12 +673,12 @@ namespace ElviZa.BLL.Managers
 
         static private decimal GetSumOfAdjustmentAmounts(EntityCollection<TransactionsEntity> sales)
 		{
-		    return 0;
+			return sales.Sum(s => s.AdjustAmount);
 		}
 
         static public decimal GetSumOfSales(EntityCollection<TransactionsEntity> sales)
         {
-		    return 0;
+            return sales.Sum(s => s.TransactionPrice * s.QuantityPurchased);
         }
 
         static private int GetCountOfSalesWithoutShippingDiscount(EntityCollection<TransactionsEntity> sales, ref decimal x_SumOfShippingCostsForSalesWithoutShippingDiscount, AddressEntity x_ShippingAddress)
@@ -918,7 +978,11 @@ namespace ElviZa.BLL.Managers
 
         public ApOrdersEntity CreateNewOrder(OrderTypeCode x_OrderType, bool x_AssignNewOrderNr, int x_SellerDBUserID = 0)
         {
-		    return null;
+            ApOrdersEntity order = new ApOrdersEntity { DocumentType = (short)DocumentType.Order, OrderType = x_OrderType, DbUserID = x_SellerDBUserID };
+            SetDocumentDefaultValues(order);
+            if (x_AssignNewOrderNr)
+                order.OrderNr = GetNextDocumentNumber(order, NumberRangeType.OrderNr);
+            return order;
         }
 
 		public NumberRangeType GetOrderNumberRangeTypeByDocument(DocumentType x_DocType)
