@@ -55,7 +55,7 @@ namespace ElviZa.Helpers.Connectors
                 var order = ShippingNote.GetSourceOrders().FirstOrDefault();
                 // Only order documents of type OrderParcel count, and their parcels together make
                 // the "of Y" total.
-                var sameOrderNosDocs = order.GetShippingNoteDocumentOrders().Where(p => p.Document.DocType == (short)Config.DocumentType.ShippingNote);
+                var sameOrderNosDocs = order.GetShippingNoteDocumentOrders().Where(p => p.Document.DocumentType == (short)Config.DocumentType.ShippingNote);
                 int packagesCountOfSameOrderNoDocs = sameOrderNosDocs.SelectMany(p => p.Document.Parcels).Count();
 
                 // This is a 1-based position of the parcel among all parcels of those documents.
@@ -74,7 +74,7 @@ namespace ElviZa.Helpers.Connectors
                     // position and the parcel counts of the documents that share the note's first
                     // order document. For example, index 1, position 2 and compensation 3 give 6.
                     int thisShippingDocParcelNo = ShippingNote.Parcels.Select(p => p.ID).ToList().IndexOf(x_Parcel.ID);
-                    var sameShippingNosDocs = order.GetShippingNoteDocumentOrders().Where(p => p.Document.DocType == (short)Config.DocumentType.ShippingNote && p.Document.GetShippingNoteDocumentOrders().Any(p2 => p2.Document.ApAppId == ShippingNote.GetShippingNoteDocumentOrders().First().Document.ApAppId));
+                    var sameShippingNosDocs = order.GetShippingNoteDocumentOrders().Where(p => p.Document.DocumentType == (short)Config.DocumentType.ShippingNote && p.Document.GetShippingNoteDocumentOrders().Any(p2 => p2.Document.ApAppId == ShippingNote.GetShippingNoteDocumentOrders().First().Document.ApAppId));
                     int compensation = sameShippingNosDocs.Select(p => p.Document.Parcels.Count()).Sum();
                     this.PackagePositionInGroup = thisShippingDocParcelNo + orderPackageNoOfDocs + compensation;
                     this.PackageCountInGroup = sameOrderNosDocs.SelectMany(p => p.Document.Parcels).Count();

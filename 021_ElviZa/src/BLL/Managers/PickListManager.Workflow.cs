@@ -210,7 +210,7 @@ namespace ElviZa.BLL.Managers
                 return;
 
             DocumentEntity shippingNote = new DocumentEntity();
-            shippingNote.Fields.ForcedValueWrite((int)DocumentFieldIndex.DocType, (short)DocumentType.ShippingNote);
+            shippingNote.DocumentType = (short)DocumentType.ShippingNote;
             shippingNote.DbUserID = order.DbUserID;
             shippingNote.ShippingAddressID = order.ShippingAddressID;
             shippingNote.BillingAddressDBID = order.BillingAddressDBID;
