@@ -51,6 +51,10 @@ namespace ElviZa.Tests.Forms
 
 				grid.Selected.Rows.Clear();
 				grid.Rows.Cast<UltraGridRow>().Single(r => (string)r.Cells["OrderNr"].Value == "8001").Selected = true;
+				// a double click on it opens it in the detail area
+				list.GetType().GetMethod("ugLeft_DoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(list, new object[] { grid, EventArgs.Empty });
+				object details = list.GetType().GetField("apOrderHandling1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(list);
+				Assert.Equal("8001", ((ApOrdersEntity)details.GetType().GetProperty("Order").GetValue(details)).OrderNr);
 				list.GetType().GetMethod("SetPaymentStateForSelectedRows").Invoke(list, new object[] { true });
 
 				Assert.True((bool)grid.Rows.Cast<UltraGridRow>().Single(r => (string)r.Cells["OrderNr"].Value == "8001").Cells["AppPaid"].Value);

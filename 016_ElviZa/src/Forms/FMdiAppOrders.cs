@@ -636,6 +636,12 @@ namespace ElviZa.Forms
 		/// -------------------------------------------------------------------------------
 		private void DoOpenOrder()
 		{
+			ArrayList ids = GetSelectedDBIDs(true);
+			if (ids.Count == 0)
+				return;
+			_ActiveOrderDBID = (int)ids[0];
+			apOrderHandling1.OrderDBID = _ActiveOrderDBID;
+			apOrderHandling1.Init();
 		}
 
 		/// <summary>
@@ -801,6 +807,7 @@ namespace ElviZa.Forms
 		/// -------------------------------------------------------------------------------
 		private void ugLeft_DoubleClick(object sender, EventArgs e)
 		{
+			DoOpenOrder();
 		}
 
 		/// <summary>
