@@ -13,7 +13,7 @@ namespace ElviZa.Tests.Forms
 	/// <summary>
 	/// Job 16, the shipping-connector choice (FMdiMain.ShowShippingConnectorSelection -> FShippingConnectorSelector, from
 	/// the program assembly): the dialog lists the connectors stored under the setting "ShippingConnectors" in their Pos
-	/// order, and OK hands back the row the user activated.
+	/// order (a connector without a name under its type's), and OK hands back the row the user activated.
 	/// </summary>
 	public class ShippingConnectorSelectorTests
 	{
@@ -43,6 +43,7 @@ namespace ElviZa.Tests.Forms
 			Type settingsType = program.GetType("ElviZa.Helpers.Connectors.ShippingConnectorSettings");
 			object gkv = NewSetting(program, "DhlGkv", "Lager", 2);
 			object dpd = NewSetting(program, "DPD", "Paket", 1);
+			object unnamed = NewSetting(program, "HermesHSI", null, 3);
 			// A DPD connector carries its carrier settings, whose service type is a web-service enum with no named values.
 			dpd.GetType().GetProperty("DpdSettings").SetValue(dpd, Activator.CreateInstance(program.GetType("ElviZa.Helpers.Connectors.ShippingConnectorDPD+ShippingConnectorDPDSettings")));
 
@@ -50,6 +51,7 @@ namespace ElviZa.Tests.Forms
 			IList list = (IList)Activator.CreateInstance(typeof(System.Collections.Generic.List<>).MakeGenericType(gkv.GetType()));
 			list.Add(gkv);
 			list.Add(dpd);
+			list.Add(unnamed);
 			settingsType.GetProperty("ShippingConnectors").SetValue(stored, list);
 			global::ElviZa.Config.Settings.Instance.SetValue("ShippingConnectors", SerializeHelper.ToString(stored));
 			settingsType.GetField("_Instance", Any).SetValue(null, null);
@@ -60,7 +62,7 @@ namespace ElviZa.Tests.Forms
 				{
 					selector.GetMethod("Init").Invoke(form, null);
 					var grid = (UltraGrid)selector.GetField("ug", Any).GetValue(form);
-					Assert.Equal(new[] { "Paket", "Lager" }, grid.Rows.Select(r => (string)r.Cells["DisplayText"].Value));
+					Assert.Equal(new[] { "Paket", "Lager", "HermesHSI" }, grid.Rows.Select(r => (string)r.Cells["DisplayText"].Value));
 
 					grid.ActiveRow = grid.Rows.Single(r => (string)r.Cells["DisplayText"].Value == "Lager");
 					selector.GetMethod("btnOk_Click", Any).Invoke(form, new object[] { null, null });

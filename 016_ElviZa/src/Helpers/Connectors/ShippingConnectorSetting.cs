@@ -108,9 +108,12 @@ namespace ElviZa.Helpers.Connectors
         {
         }
 
+        /// <summary>
+        /// The caption of a connector type: its name.
+        /// </summary>
         public static string GetCaption(ShippingConnectorType x_Target)
         {
-            return null;
+            return x_Target.ToString();
         }
         #endregion
     }
