@@ -1007,8 +1007,6 @@ namespace ElviZa.BLL.Managers
         public DocumentEntity CreateNewDocument(DocumentType x_DocType, bool x_AssignOrderNr = false)
         {
             DocumentEntity document = new DocumentEntity();
-            // DocType (read-only, NOT NULL) is what the pick lists and parcels read, DocumentType what the wrapper reads.
-            document.Fields.ForcedValueWrite((int)DocumentFieldIndex.DocType, (short)x_DocType);
             document.DocumentType = (short)x_DocType;
             SetDocumentDefaultValues(document);
             if (x_AssignOrderNr)
