@@ -43,7 +43,9 @@ namespace ElviZa.Tests.Forms
                     }
                 };
                 closer.Start();
-                selectorType.GetMethod("lnk_LinkClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(selector, new object[] { link, null });
+                // A quit message left in the queue by an earlier test can end the first modal loop at once; a second click shows it again.
+                for (int click = 0; click < 2 && !warned; click++)
+                    selectorType.GetMethod("lnk_LinkClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(selector, new object[] { link, null });
                 closer.Stop();
 
                 Assert.True(warned);
