@@ -110,6 +110,15 @@ namespace ElviZa.Tests.BLL
 		}
 
 		[Fact]
+		public void AStatementInASwiftMessageBlockIsRead()
+		{
+			PaymentData data = new MT940Importer().Parse(new StringReader("{1:F01BANKDEFFXXXX0000000000}{2:I940BANKDEFFXXXXN}{4:\r\n" + Statement.Replace("-\r\n", "-}\r\n")));
+
+			Assert.Equal(1037.66m, data.EndSaldo);
+			Assert.Equal(2, data.Payments.Count);
+		}
+
+		[Fact]
 		public void AStatementLineWithoutCreditOrDebitMarkIsRefused()
 		{
 			Assert.Throws<System.FormatException>(() =>

@@ -65,7 +65,7 @@ namespace ElviZa.BLL.ImportExport
                     int y_Pos = FindCreditDebit(y_Field, 0, ref y_CreditDebit);
                     DateTime y_Date = ParseDate(y_Field.Substring(y_Pos, 6));
                     string y_Currency = FindNextCurrency(y_Field, y_Pos + 6, y_Field.Length);
-                    decimal y_Saldo = ParseAmount(y_Field.Substring(y_Pos + 9), y_CreditDebit);
+                    decimal y_Saldo = ParseAmount(y_Field.Substring(y_Pos + 9).Split('\n')[0], y_CreditDebit);
                     if (y_Key.StartsWith("60") && !y_HasStart)
                     {
                         y_HasStart = true;
