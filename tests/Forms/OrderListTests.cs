@@ -29,8 +29,8 @@ namespace ElviZa.Tests.Forms
 			int paidID, otherID;
 			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
 			{
-				var first = new ApOrdersEntity { OrderNr = "8001", OrderTime = new DateTime(2026, 3, 1), BuyerDbID = 1, DbUserID = 1, EnvID = 1 };
-				var second = new ApOrdersEntity { OrderNr = "8002", OrderTime = new DateTime(2026, 3, 2), BuyerDbID = 1, DbUserID = 1, EnvID = 1 };
+				var first = new ApOrdersEntity { OrderNr = "8001", OrderTime = new DateTime(2026, 3, 1), BuyerDbID = 1, DbUserID = 1, EnvID = 1, Folder = (int)AuctionFolders.OfflineOrders_New };
+				var second = new ApOrdersEntity { OrderNr = "8002", OrderTime = new DateTime(2026, 3, 2), BuyerDbID = 1, DbUserID = 1, EnvID = 1, Folder = (int)AuctionFolders.OfflineOrders_New };
 				adapter.SaveEntity(first, true);
 				adapter.SaveEntity(second, true);
 				paidID = first.ApAppId;
@@ -69,6 +69,38 @@ namespace ElviZa.Tests.Forms
 				Assert.True(paid.AppPaid);
 				Assert.Equal(DateTime.Today, paid.AppPaymentReceived.Date);
 				Assert.False(other.AppPaid);
+			}
+		}
+
+		[Fact]
+		public void AnOrderFolderShowsOnlyItsOrdersAndAnotherFolderSwitchesTheList()
+		{
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+			{
+				adapter.SaveEntity(new ApOrdersEntity { OrderNr = "9001", OrderTime = new DateTime(2026, 5, 1), BuyerDbID = 1, DbUserID = 1, EnvID = 1, Folder = (int)AuctionFolders.OfflineOrders_Paid }, true);
+				adapter.SaveEntity(new ApOrdersEntity { OrderNr = "9002", OrderTime = new DateTime(2026, 5, 2), BuyerDbID = 1, DbUserID = 1, EnvID = 1, Folder = (int)AuctionFolders.OfflineOrders_Shipped }, true);
+			}
+
+			string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ElviZa.exe");
+			Assembly program = Assembly.LoadFrom(File.Exists(exe) ? exe : Path.ChangeExtension(exe, ".dll"));
+			Type mainType = program.GetType("ElviZa.Forms.FMdiMain");
+			using (var main = (Form)Activator.CreateInstance(mainType, true))
+			{
+				var show = mainType.GetMethod("ShowFormForFolder", new[] { typeof(object), typeof(AuctionFolders), typeof(bool) });
+				Assert.True((bool)show.Invoke(main, new object[] { null, AuctionFolders.OfflineOrders_Paid, false }));
+				Form list = Assert.Single(main.MdiChildren);
+				var grid = (UltraGrid)list.GetType().BaseType.GetField("ugLeft", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(list);
+				Assert.Equal(new[] { "9001" }, grid.Rows.Cast<UltraGridRow>().Select(r => (string)r.Cells["OrderNr"].Value));
+
+				// the list on screen follows the next folder clicked
+				Assert.True((bool)show.Invoke(main, new object[] { null, AuctionFolders.OfflineOrders_Shipped, false }));
+				Assert.Same(list, Assert.Single(main.MdiChildren));
+				Assert.Equal(new[] { "9002" }, grid.Rows.Cast<UltraGridRow>().Select(r => (string)r.Cells["OrderNr"].Value));
+
+				// the top order folder holds them all
+				Assert.True((bool)show.Invoke(main, new object[] { null, AuctionFolders.OfflineOrders, false }));
+				Assert.Subset(new System.Collections.Generic.HashSet<string>(grid.Rows.Cast<UltraGridRow>().Select(r => (string)r.Cells["OrderNr"].Value)), new System.Collections.Generic.HashSet<string> { "9001", "9002" });
+				list.Close();
 			}
 		}
 	}

@@ -72,7 +72,7 @@ namespace ElviZa.Tests.Helpers
         {
             BllTestDatabase.Use(_db);
             using (var adapter = new DataAccessAdapter(_db.ConnectionString))
-                adapter.SaveEntity(new ApOrdersEntity { OrderNr = "P-9", OrderTime = new DateTime(2026, 4, 1), BuyerDbID = 1, DbUserID = 1, EnvID = 1 }, true);
+                adapter.SaveEntity(new ApOrdersEntity { OrderNr = "P-9", OrderTime = new DateTime(2026, 4, 1), BuyerDbID = 1, DbUserID = 1, EnvID = 1, Folder = (int)AuctionFolders.OfflineOrders_New }, true);
             string folder = Path.Combine(Path.GetTempPath(), "OrderPrintTests-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(folder);
             string template = Path.Combine(folder, "invoice.vm");

@@ -60,13 +60,27 @@ namespace ElviZa.Forms
       protected bool _bFolderChanged = false;
 
       /// <summary>
-      /// The getter always returns null and the setter ignores its value, so callers must handle
-      /// null options.
+      /// The list's load options (null until a derived list sets them); a folder handed to them
+      /// reaches the list through their FolderChanged event.
       /// </summary>
       public DbLoadOptions DbLoadOptions
       {
-         get { return null; }
-         protected set { }
+         get { return _DbLoadOptions; }
+         protected set
+         {
+            // The list follows the folder its options are told of (DbLoadOptions.OnFolderChanged).
+            if (_DbLoadOptions != null)
+               _DbLoadOptions.FolderChanged -= DbLoadOptions_FolderChanged;
+            _DbLoadOptions = value;
+            if (_DbLoadOptions != null)
+               _DbLoadOptions.FolderChanged += DbLoadOptions_FolderChanged;
+         }
+      }
+
+      private void DbLoadOptions_FolderChanged(object sender, EventArgs e)
+      {
+         _bFolderChanged = true;
+         OnFolderChanged();
       }
 
       /// <summary>
@@ -718,6 +732,7 @@ namespace ElviZa.Forms
 
       public void RefreshContent(bool x_ResetSearch)
       {
+         RefreshContentInternal();
       }
 
       protected virtual void RefreshContentInternal()
@@ -894,7 +909,11 @@ namespace ElviZa.Forms
 
       protected List<int> GetSelectedDBIDs(string x_IDColumnName)
       {
-         return null;
+         // The DB ids of the selected rows, in the grid's order.
+         List<int> ids = new List<int>();
+         foreach (UltraGridRow row in ugLeft.Selected.Rows)
+            ids.Add(System.Convert.ToInt32(row.Cells[x_IDColumnName].Value));
+         return ids;
       }
       #endregion
 

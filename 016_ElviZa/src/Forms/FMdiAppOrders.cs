@@ -144,6 +144,8 @@ namespace ElviZa.Forms
 		public FMdiAppOrders()
 		{
 			InitializeComponent();
+			// the main window hands the clicked order folder to these options (FMdiMain.ShowFormForFolder)
+			DbLoadOptions = new DbLoadOptions();
 		}
 			
 
@@ -401,6 +403,9 @@ namespace ElviZa.Forms
 		/// -------------------------------------------------------------------------------
 		protected override void OnFolderChanged()
 		{
+			// A list on screen shows the new folder at once; one not yet shown loads it on Load.
+			if (Visible)
+				RefreshContentInternal();
 		}
 
 		/// <summary>
@@ -567,10 +572,16 @@ namespace ElviZa.Forms
 		/// -------------------------------------------------------------------------------
 		protected void RefreshContentInternal2()
 		{
-			// The orders, newest first, into the left-hand grid.
+			// The orders of the folder (AuctionFolderMgr's filter: ApOrders.Folder; the top order folder holds
+			// them all), newest first, into the left-hand grid.
+			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket filter = null;
+			AuctionFolders folder = DbLoadOptions != null ? DbLoadOptions.AuctionFolder : AuctionFolders.NONE;
+			if (folder > AuctionFolders.OfflineOrders && folder <= AuctionFolders.OfflineOrders_CustomFolder)
+				filter = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket(new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareSetPredicate(VwExtOrderListFields.ID, null,
+					ApOrdersFields.ApAppId, null, SD.LLBLGen.Pro.ORMSupportClasses.SetOperator.In, ApOrdersFields.Folder == (int)folder, null));
 			ElviZa.DAL.TypedViewClasses.VwExtOrderListTypedView orders = new ElviZa.DAL.TypedViewClasses.VwExtOrderListTypedView();
 			using (ElviZa.DAL.DatabaseSpecific.DataAccessAdapter adapter = new ElviZa.DAL.DatabaseSpecific.DataAccessAdapter())
-				adapter.FetchTypedView(orders, null, 0, new SD.LLBLGen.Pro.ORMSupportClasses.SortExpression(VwExtOrderListFields.OrderTime | SD.LLBLGen.Pro.ORMSupportClasses.SortOperator.Descending), true);
+				adapter.FetchTypedView(orders, filter, 0, new SD.LLBLGen.Pro.ORMSupportClasses.SortExpression(VwExtOrderListFields.OrderTime | SD.LLBLGen.Pro.ORMSupportClasses.SortOperator.Descending), true);
 			_dt = orders;
 			DoDataBinding(_dt);
 		}

@@ -292,10 +292,17 @@ namespace ElviZa.Forms
 
     protected override void RefreshContentInternal()
     {
+      RefreshContent2();
     }
 
     private void RefreshContent2()
     {
+      // The listings, newest first, into the left-hand grid.
+      VwItemsTypedView items = new VwItemsTypedView();
+      using (ElviZa.DAL.DatabaseSpecific.DataAccessAdapter adapter = new ElviZa.DAL.DatabaseSpecific.DataAccessAdapter())
+        adapter.FetchTypedView(items, null, 0, new SD.LLBLGen.Pro.ORMSupportClasses.SortExpression(ElviZa.DAL.HelperClasses.VwItemsFields.ID | SD.LLBLGen.Pro.ORMSupportClasses.SortOperator.Descending), true);
+      _dtAuctions = items;
+      DoDataBinding(_dtAuctions);
     }
 
     private bool SelectRows(List<int> x_ItemDBIDs)
@@ -310,6 +317,7 @@ namespace ElviZa.Forms
 
     private void DoDataBinding(DataTable x_Table)
     {
+      ugLeft.DataSource = x_Table;
     }
 
     string GetColumnCaptionLong(string x_sColumnKey)
@@ -693,6 +701,16 @@ namespace ElviZa.Forms
     #region cmd: end item
     private void DoEndItem()
     {
+      // The selected listings go to the end dialog; afterwards the list shows their new state.
+      List<int> ids = GetSelectedDBIDs("ID");
+      if (ids.Count == 0)
+        return;
+      using (FEndItem dlg = new FEndItem())
+      {
+        if (dlg.Init(ids))
+          dlg.ShowDialog(this);
+      }
+      RefreshContentInternal();
     }
     #endregion
     #region cmd: revise item

@@ -1210,6 +1210,13 @@ namespace ElviZa.Forms {
 			// The order folders open the order list, the others their data view.
 			Type r_FormType = GetFormTypeForFolder(x_Folder);
 			Form r_Form = r_FormType != null ? ElviZa.Common.FormMgr.Instance.GetForm(r_FormType) : ElviZa.Common.FormMgr.Instance.GetForm(x_Folder);
+			// The list is told its folder (and the custom folder's filter), and loads it.
+			FBaseMdiList r_List = r_Form as FBaseMdiList;
+			if (r_List != null && r_List.DbLoadOptions != null) {
+				r_List.DbLoadOptions.AuctionFolder = x_Folder;
+				r_List.DbLoadOptions.CustomFilter = x_CustomFolderQuickFilter;
+				r_List.DbLoadOptions.OnFolderChanged();
+			}
 			ShowMdiChildForm(r_Form);
 			if (x_UpdateMdiTabControl)
 				UpdateMdiTabControlAndSelect(x_Sender, x_Folder, r_Form);
