@@ -379,6 +379,15 @@ namespace ElviZa {
         private void Task_AutoExtendListingDurations(string name, object refConst, Config.Data.ScheduledTaskOptionsBase options, Config.Data.ScheduledTaskCancelObject cancelObj) {
         }
         private void Task_UpdateSales(string name, object refConst, Config.Data.ScheduledTaskOptionsBase options, Config.Data.ScheduledTaskCancelObject cancelObj) {
+            // The eBay orders (and their transactions) of the session's seller.
+            Common.EbaySynchronizer es = CreateNewEbaySynchronizer();
+            if (es == null) {
+                return;
+            }
+            lock (_UpdateSalesOrExternalSalesLockObject) {
+                es.UpdateTransactionsFromEBay(options, cancelObj);
+                _TaskUpdateSalesImportOrdersDone = true;
+            }
         }
         private void Task_UpdateMyEbaySellings(string name, object refConst, Config.Data.ScheduledTaskOptionsBase options, Config.Data.ScheduledTaskCancelObject cancelObj) {
         }

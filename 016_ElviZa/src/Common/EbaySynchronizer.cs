@@ -1083,7 +1083,23 @@ namespace ElviZa.Common
         public int UpdateTransactionsFromEBay(ScheduledTaskOptionsBase x_TaskOptions,
             ScheduledTaskCancelObject x_CancelObj)
         {
-            return 0;
+            // The seller's orders (with their transactions) as the session's DbUser on its
+            // environment's Trading API, from the newest one stored on (30 days back at first).
+            if (x_CancelObj != null && x_CancelObj.Cancel)
+                return 0;
+            eBay.Service.Core.Sdk.ApiContext context = ElviZa.BLL.Utilities.EBayUtils.CreateNewApiContext(EbaySessionMgr.EbayConfig.Environment, EbaySessionMgr.EbayConfig.DbUser, null);
+            CallGetOrdersData options = new CallGetOrdersData(TradingRoleCodeType.Seller, OrderStatusCodeType.All, true, ProcessImportedOrders);
+            return CallGetOrders(GetLastImportedOrderDate(EbaySessionMgr.EbayConfig.DbUser.User.ID, DateTime.UtcNow.AddDays(-30)), context, 0, 100, 0, options);
+        }
+
+        /// <summary>The creation time of the DbUser's newest imported eBay transaction, else x_Default.</summary>
+        private DateTime GetLastImportedOrderDate(int x_DbUserID, DateTime x_Default)
+        {
+            EntityCollection<TransactionsEntity> newest = new EntityCollection<TransactionsEntity>();
+            new ElviZa.DAL.DatabaseSpecific.DataAccessAdapter().FetchEntityCollection(newest,
+                new RelationPredicateBucket(TransactionsFields.DbUserID == x_DbUserID & TransactionsFields.SourceType == (int)TransactionSourceTypeCode.Ebay),
+                1, new SortExpression(TransactionsFields.CreatedDate | SortOperator.Descending));
+            return newest.Count > 0 && newest[0].CreatedDate > x_Default ? newest[0].CreatedDate : x_Default;
         }
 
         #endregion
@@ -1499,16 +1515,111 @@ namespace ElviZa.Common
 
         private int CallGetOrders(DateTime x_FromDate, eBay.Service.Core.Sdk.ApiContext x_ApiContext, int x_ProcessStart, int x_ProcessEnd, int x_LogId, CallGetOrdersData x_Options)
         {
-            return 0;
+            // The orders created from x_FromDate until now, 100 a page.
+            return CallGetOrdersInternal(x_ApiContext, x_FromDate, DateTime.UtcNow, 100, x_ProcessStart, x_ProcessEnd, x_LogId, x_Options);
         }
 
         private int CallGetOrdersInternal(eBay.Service.Core.Sdk.ApiContext x_ApiContext, DateTime x_From, DateTime x_To, int x_PageSize, int x_ProgressStart, int x_ProgressEnd, int x_LogId, object x_CallData)
         {
-            return 0;
+            // Page by page until eBay has no more; each page goes to the options' delegate.
+            // Returns the number of orders eBay gave.
+            CallGetOrdersData options = (CallGetOrdersData)x_CallData;
+            eBay.Service.Call.GetOrdersCall api = new eBay.Service.Call.GetOrdersCall(x_ApiContext);
+            api.CreateTimeFrom = x_From;
+            api.CreateTimeTo = x_To;
+            api.OrderRole = options.OrderRole;
+            api.OrderStatus = options.OrderStatus;
+            if (options.IncludeDetails)
+                api.DetailLevelList.Add(DetailLevelCodeType.ReturnAll);
+            api.Pagination = new PaginationType { EntriesPerPage = x_PageSize, PageNumber = 1 };
+            int count = 0;
+            do
+            {
+                api.Execute();
+                if (api.OrderList != null)
+                {
+                    options.ProcessOrdersDelegate(api.OrderList, options, x_LogId, x_ProgressStart, x_ProgressEnd);
+                    count += api.OrderList.Count;
+                }
+                api.Pagination.PageNumber++;
+            } while (api.HasMoreOrders);
+            return count;
         }
 
         private void ProcessImportedOrders(OrderTypeCollection x_Orders, CallGetOrdersData x_Options, int id, int x_StartProgress, int x_EndProgress)
         {
+            // Each transaction of an order becomes a transaction of the session's DbUser (buyer
+            // stored as eBay user, listing linked by its item id, the order's paid and shipped
+            // time); one imported before (same eBay item and transaction id) is left as it is.
+            TransactionManager transMgr = new TransactionManager(EbaySessionMgr);
+            DbuserEntity seller = EbaySessionMgr.EbayConfig.DbUser.User;
+            EnvironmentEntity env = EbaySessionMgr.EbayConfig.Environment;
+            foreach (eBay.Service.Core.Soap.OrderType order in x_Orders)
+            {
+                if (order.TransactionArray == null)
+                    continue;
+                foreach (TransactionType trans in order.TransactionArray)
+                {
+                    string itemId = trans.Item == null ? null : trans.Item.ItemID;
+                    if (transMgr.GetTransactionDBIDs(new RelationPredicateBucket(TransactionsFields.ItemID == itemId & TransactionsFields.TransactionID == trans.TransactionID)).Count > 0)
+                        continue;
+                    TransactionsEntity t = new TransactionsEntity { SourceType = TransactionSourceTypeCode.Ebay, EnvironmentID = env.ID, DbUserID = seller.ID, SiteCode = env.HomeSiteCode };
+                    t.ItemID = itemId;
+                    t.ItemTitle = trans.Item == null ? null : trans.Item.Title;
+                    t.TransactionID = trans.TransactionID;
+                    t.ExternalOrderID = order.OrderID;
+                    t.CreatedDate = trans.CreatedDate;
+                    t.QuantityPurchased = trans.QuantityPurchased;
+                    if (trans.TransactionPrice != null)
+                    {
+                        t.TransactionPrice = (decimal)trans.TransactionPrice.Value;
+                        t.CurrencyCode = trans.TransactionPrice.currencyID;
+                    }
+                    if (trans.AmountPaid != null)
+                        t.AmountPaid = (decimal)trans.AmountPaid.Value;
+                    if (trans.Status != null)
+                    {
+                        t.ST_eBayPaymentStatus = trans.Status.eBayPaymentStatus;
+                        t.ST_CompleteStatus = trans.Status.CompleteStatus;
+                        t.ST_LastTimeModified = trans.Status.LastTimeModified;
+                    }
+                    if (order.PaidTimeSpecified)
+                        t.SellerPaidDate = order.PaidTime;
+                    if (order.ShippedTimeSpecified)
+                        t.SellerShippedDate = order.ShippedTime;
+                    UserType buyer = trans.Buyer ?? new UserType();
+                    buyer.UserID = buyer.UserID ?? order.BuyerUserID;
+                    t.BuyerID = buyer.UserID;
+                    t.BuyerDBID = SaveBuyer(buyer, seller.ID, env.ID, t.SiteID);
+                    EntityCollection<ItemsEntity> items = new EntityCollection<ItemsEntity>();
+                    new ElviZa.DAL.DatabaseSpecific.DataAccessAdapter().FetchEntityCollection(items, new RelationPredicateBucket(ItemsFields.ItemID == itemId), 1);
+                    if (items.Count > 0)
+                    {
+                        t.DbItemID = items[0].ID;
+                        t.SiteID = items[0].SiteID;
+                    }
+                    transMgr.SaveTransaction(t, true);
+                }
+            }
+        }
+
+        /// <summary>The DbID of the DbUser's eBay user x_Buyer (taken into the stored one, or new as a buyer contact).</summary>
+        private int SaveBuyer(UserType x_Buyer, int x_DbUserID, int x_EnvID, int x_SiteID)
+        {
+            EbayUserManager userMgr = new EbayUserManager(EbaySessionMgr);
+            EbayuserEntity buyer = userMgr.LoadEbayUsersByUserId(new List<string> { x_Buyer.UserID }, new LoadEbayUserOptions(false)).FirstOrDefault(u => u.DbUserID == x_DbUserID);
+            if (buyer == null)
+            {
+                buyer = ConvertUserToEbayUserConverter.ConvertApiUserToEbayUserEntity(x_Buyer);
+                buyer.EnvironmentID = x_EnvID;
+                buyer.SiteID = x_SiteID;
+                buyer.DbUserID = x_DbUserID;
+                buyer.BuyerContact = true;
+            }
+            else
+                ConvertUserToEbayUserConverter.TransferApiUserToExistingEbayUser(x_Buyer, buyer, null, null, null, false);
+            userMgr.Save(buyer, true);
+            return buyer.ID;
         }
 
         #region Second Chance Offer
@@ -2325,49 +2436,52 @@ namespace ElviZa.Common
             public CallGetOrdersData(TradingRoleCodeType x_OrderRole, OrderStatusCodeType x_OrderStatus,
                 bool x_IncludeDetails, ProcessImportedOrdersDelegate x_ProcessOrdersDelegate)
             {
+                _OrderRole = x_OrderRole;
+                _OrderStatus = x_OrderStatus;
+                _IncludeDetails = x_IncludeDetails;
+                _ProcessOrdersDelegate = x_ProcessOrdersDelegate;
             }
 
             public TradingRoleCodeType OrderRole
             {
-                // new on an enum type yields its zero value.
-                get { return new TradingRoleCodeType(); }
-                set {  }
+                get { return _OrderRole; }
+                set { _OrderRole = value; }
             }
 
             public OrderStatusCodeType OrderStatus
             {
-                get { return new OrderStatusCodeType(); }
-                set {  }
+                get { return _OrderStatus; }
+                set { _OrderStatus = value; }
             }
 
             public ProcessImportedOrdersDelegate ProcessOrdersDelegate
             {
-                get { return null; }
-                set {   }
+                get { return _ProcessOrdersDelegate; }
+                set { _ProcessOrdersDelegate = value; }
             }
 
             public bool IncludeDetails
             {
-                get { return true; }
-                set {  }
+                get { return _IncludeDetails; }
+                set { _IncludeDetails = value; }
             }
 
             public int ImportedPayments
             {
-                get { return 0; }
-                set {  }
+                get { return _ImportedPayments; }
+                set { _ImportedPayments = value; }
             }
 
             public int SkippedOrdersWithPayments
             {
-                get { return 0; }
-                set {  }
+                get { return _SkippedOrdersWithPayments; }
+                set { _SkippedOrdersWithPayments = value; }
             }
 
             public int UpdatedAddresses
             {
-                get { return 0; }
-                set {   }
+                get { return _UpdatedAddresses; }
+                set { _UpdatedAddresses = value; }
             }
         }
 

@@ -13,7 +13,7 @@ namespace eBay.Service.Core.Soap
     public enum CheckoutStatusCodeType { CustomCode }
     public enum CombinedPaymentPeriodCodeType { CustomCode }
     public enum CommentTypeCodeType { FollowUp, Negative, Neutral, None, Positive }
-    public enum CompleteStatusCodeType { CustomCode }
+    public enum CompleteStatusCodeType { Incomplete, Complete, Pending, CustomCode }
     public enum ConditionEnabledCodeType { CustomCode }
     public enum CountryCodeType { AE, AT, AU, BE, BG, BR, CA, CH, CN, CustomCode, CY, CZ, DE, DK, EE, EG, ES, FI, FR, GB, GR, HK, HR, HU, IE, IE2, IN, IT, JP, KR, LT, LU, LV, MT, MX, MY, NL, NO, NO2, NO3, PH, PL, PL2, PT, RO, SA, SE, SE2, SG, SI, SK, TR, TW, US }
     public enum CurrencyCodeType { AED, AUD, BGN, BRL, CAD, CHF, CNY, Custom, CustomCode, CZK, DKK, EGP, EUR, GBP, HKD, HRK, HUF, INR, ISK, JPY, MXN, MYR, NOK, PHP, PLN, RON, SAR, SEK, SGD, TRY, TWD, USD }
@@ -37,8 +37,8 @@ namespace eBay.Service.Core.Soap
     public enum MessageStatusTypeCodeType { CustomCode }
     public enum MessageTypeCodeType { CustomCode }
     public enum NameValueListSourceCodeType { ItemSpecific }
-    public enum OrderStatusCodeType { CustomCode }
-    public enum PaymentStatusCodeType { CustomCode }
+    public enum OrderStatusCodeType { Active, Inactive, Completed, Cancelled, Shipped, Default, Authenticated, InProcess, Invalid, CustomCode, All, CancelPending }
+    public enum PaymentStatusCodeType { NoPaymentFailure, BuyerECheckBounced, BuyerCreditCardFailed, BuyerFailedPaymentReportedBySeller, PayPalPaymentInProcess, PaymentInProcess, CustomCode }
     public enum PhotoDisplayCodeType { CustomCode }
     public enum SellerBusinessCodeType { Undefined }
     public enum SellerGuaranteeLevelCodeType { CustomCode }

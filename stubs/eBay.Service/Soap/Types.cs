@@ -30,8 +30,8 @@ namespace eBay.Service.Core.Soap
     }
     public class AmountType
     {
-        public CurrencyCodeType currencyID { get; set; }
-        public double Value { get; set; }
+        [System.Xml.Serialization.XmlAttribute] public CurrencyCodeType currencyID { get; set; }
+        [System.Xml.Serialization.XmlText] public double Value { get; set; }
         [System.Xml.Serialization.XmlIgnore] public bool currencyIDSpecified { get; set; }
     }
     public class BiddingDetailsType
@@ -332,7 +332,7 @@ namespace eBay.Service.Core.Soap
         public NameValueListSourceCodeType Source { get; set; }
         public StringCollection Value { get; set; }
     }
-    public class OrderType
+    public partial class OrderType
     {
         public AmountType AdjustmentAmount { get; set; }
         public AmountType AmountPaid { get; set; }

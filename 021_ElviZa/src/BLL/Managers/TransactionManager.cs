@@ -49,6 +49,7 @@ namespace ElviZa.BLL.Managers
         [MethodImpl(MethodImplOptions.NoInlining)]
         public TransactionManager(EbaySessionManager x_EbaySessionMgr)
         {
+            _EbaySessionMgr = x_EbaySessionMgr;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -66,7 +67,10 @@ namespace ElviZa.BLL.Managers
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<int> GetTransactionDBIDs(RelationPredicateBucket x_Filter)
         {
-            return null;
+            // Only the ids are read.
+            EntityCollection<TransactionsEntity> transactions = new EntityCollection<TransactionsEntity>();
+            new ElviZa.DAL.DatabaseSpecific.DataAccessAdapter().FetchEntityCollection(transactions, x_Filter, 0, null, null, new IncludeFieldsList(TransactionsFields.ID));
+            return transactions.Select(t => t.ID).ToList();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -114,7 +118,8 @@ namespace ElviZa.BLL.Managers
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool SaveTransaction(TransactionsEntity x_Transaction, bool x_bRefetch, BookStockHintsAndNotes x_BookHintsAndNotes = null)
         {
-            return true;
+            x_Transaction.LastModified = DateTime.Now;
+            return new ElviZa.DAL.DatabaseSpecific.DataAccessAdapter().SaveEntity(x_Transaction, x_bRefetch);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
