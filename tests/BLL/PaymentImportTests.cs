@@ -80,17 +80,29 @@ namespace ElviZa.Tests.BLL
 		}
 
 		[Fact]
-		public void APaymentShortOfTheOrderTotalIsAssignedButLeavesTheOrderUnpaid()
+		public void APaymentShortOfTheOrderTotalIsAssignedButLeavesTheOrderUnpaidAndANumberRunningIntoTheNextPurposeLineStillCounts()
 		{
 			var order = SaveOrder("7101", 80m);
 
-			Assert.Equal(1, Import(":20:X\n:60F:C250110EUR0,00\n:61:250110C30,00NTRFNONREF\n:86:166?20Order 7101\n:62F:C250110EUR30,00\n-\n"));
+			Assert.Equal(1, Import(":20:X\n:60F:C250110EUR0,00\n:61:250110C30,00NTRFNONREF\n:86:166?20Order 7101?21Thanks\n:62F:C250110EUR30,00\n-\n"));
 
-			var payment = Fetch<ApPaymentsEntity>(ApPaymentsFields.Reason == "Order 7101");
+			var payment = Fetch<ApPaymentsEntity>(ApPaymentsFields.Reason == "Order 7101Thanks");
 			Assert.Equal(0m, payment.RemainingAmount);
 			var stored = Fetch<ApOrdersEntity>(ApOrdersFields.ApAppId == order.ApAppId);
 			Assert.False(stored.AppPaid);
 			Assert.Equal(30m, stored.AmountPaid);
+		}
+
+		[Fact]
+		public void OfTwoOrdersNamedThePaymentGoesToTheOneItsAmountPays()
+		{
+			var first = SaveOrder("7201", 40m);
+			var second = SaveOrder("7202", 25m);
+
+			Import(":20:X\n:60F:C250111EUR0,00\n:61:250111C25,00NTRFNONREF\n:86:166?20Orders 7201 and 7202\n:62F:C250111EUR25,00\n-\n");
+
+			Assert.True(Fetch<ApOrdersEntity>(ApOrdersFields.ApAppId == second.ApAppId).AppPaid);
+			Assert.Equal(0m, Fetch<ApOrdersEntity>(ApOrdersFields.ApAppId == first.ApAppId).AmountPaid);
 		}
 
 		[Fact]

@@ -29,17 +29,20 @@ namespace ElviZa.BLL.Managers
 
 		/// <summary>
 		/// Assigns the unassigned rest of an incoming payment to the unpaid orders whose order number
-		/// stands as a word in its purpose (Reason, continued in Reason2): each order takes what it still lacks
-		/// (TotalCost - AmountPaid) as far as the payment reaches, an order covered in full is set
-		/// paid with the payment's date. The payment's RemainingAmount, State (Vars.PaymentAssignState)
+		/// stands as a word in its purpose (Reason, continued in Reason2), the one whose open amount is
+		/// the payment's first: each order takes what it still lacks (TotalCost - AmountPaid) as far as
+		/// the payment reaches, an order covered in full is set paid with the payment's date. The payment's RemainingAmount, State (Vars.PaymentAssignState)
 		/// and Completed follow. Returns the number of orders assigned.
 		/// </summary>
 		public int AssignPaymentToOrders(ApPaymentsEntity x_Payment, DataAccessAdapterBase x_Adapter)
 		{
 			if (x_Payment.RemainingAmount <= 0m)
 				return 0;
-			List<string> y_Words = Regex.Matches(x_Payment.Reason + x_Payment.Reason2, @"[\p{L}\p{N}\-/_]+")
-				.Cast<Match>().Select(m => m.Value).Where(w => w.Length <= 50).Distinct().ToList();
+			// The purpose lines are joined without a separator, so a number may run into the next
+			// line's word ("7001Danke"): its digits count as a word of their own too.
+			string y_Purpose = x_Payment.Reason + x_Payment.Reason2;
+			List<string> y_Words = Regex.Matches(y_Purpose, @"[\p{L}\p{N}\-/_]+").Cast<Match>().Concat(Regex.Matches(y_Purpose, @"\p{N}+").Cast<Match>())
+				.Select(m => m.Value).Where(w => w.Length <= 50).Distinct().ToList();
 			if (y_Words.Count == 0)
 				return 0;
 			var y_Orders = new EntityCollection<ApOrdersEntity>();
@@ -47,7 +50,9 @@ namespace ElviZa.BLL.Managers
 				(ApOrdersFields.OrderNr == y_Words) & (ApOrdersFields.DocumentType == (short)DocumentType.Order)));
 
 			int y_Assigned = 0;
-			foreach (ApOrdersEntity y_Order in y_Orders.Where(o => !o.AppPaid).OrderBy(o => o.ApAppId))
+			// An order whose open amount is the payment's comes first; the others in their order.
+			decimal y_Payable = x_Payment.RemainingAmount;
+			foreach (ApOrdersEntity y_Order in y_Orders.Where(o => !o.AppPaid).OrderBy(o => o.TotalCost - o.AmountPaid == y_Payable ? 0 : 1).ThenBy(o => o.ApAppId).ToList())
 			{
 				decimal y_Used = Math.Min(x_Payment.RemainingAmount, y_Order.TotalCost - y_Order.AmountPaid);
 				if (y_Used <= 0m)
