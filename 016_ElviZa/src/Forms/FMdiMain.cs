@@ -1294,7 +1294,7 @@ namespace ElviZa.Forms {
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private static NavigationFolder GetCreditNoteFolders() {
-			return null;
+			return new NavigationFolder(nameof(DataViewsViewType.CreditNotes), null, DataViewsViewType.CreditNotes, null);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1328,7 +1328,7 @@ namespace ElviZa.Forms {
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private static NavigationFolder GetShippingNotesFolders() {
-			return null;
+			return new NavigationFolder(nameof(DataViewsViewType.ShippingNotes), null, DataViewsViewType.ShippingNotes, null);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1352,6 +1352,13 @@ namespace ElviZa.Forms {
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public bool ShowFormForFolder(object x_Sender, NavigationFolder x_Item, bool x_ForceRefresh = false) {
+			// The document folders open their lists, the others their data view.
+			Type r_FormType = x_Item.ViewType == DataViewsViewType.CreditNotes ? typeof(ElviZa.Forms.MDI.FMdiCreditNotes)
+				: x_Item.ViewType == DataViewsViewType.ShippingNotes ? typeof(ElviZa.Forms.MDI.FMdiShippingNotes)
+				: ElviZa.Common.FormMgr.Instance.GetFormType(x_Item.ViewType);
+			Form r_Form = ElviZa.Common.FormMgr.Instance.GetForm(r_FormType);
+			ShowMdiChildForm(r_Form);
+			UpdateMdiTabControlAndSelect(x_Sender, x_Item, r_Form);
 			return true;
 		}
 		#endregion

@@ -32,6 +32,7 @@ namespace ElviZa.Forms.MDI {
         #region Constructor
 
         public FMdiCreditNotes()
+            : base(ElviZa.Config.DocumentType.CreditNote)
         {
         }
 
@@ -118,6 +119,9 @@ namespace ElviZa.Forms.MDI {
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing && components != null)
+                components.Dispose();
+            base.Dispose(disposing);
         }
 
         private void InitializeComponent()

@@ -75,6 +75,8 @@ namespace ElviZa.Forms.MDI {
         /// </summary>
         public FMdiDocumentListBase(ElviZa.Config.DocumentType x_DocumentType)
         {
+            _DocumentType = x_DocumentType;
+            Load += delegate { OnLoad(); };
         }
 
         #endregion
@@ -99,6 +101,7 @@ namespace ElviZa.Forms.MDI {
 
         public override void OnLoad()
         {
+            RefreshContentInternal();
         }
 
         private void ugLeft_DoubleClick(object sender, EventArgs e)
@@ -183,14 +186,22 @@ namespace ElviZa.Forms.MDI {
 
         protected override void RefreshContentInternal()
         {
+            RefreshContentInternal2();
         }
 
         private void RefreshContentInternal2()
         {
+            // The documents of this list's type, newest first, into the left-hand grid.
+            DataTable documents = new DataTable();
+            using (ElviZa.DAL.DatabaseSpecific.DataAccessAdapter adapter = new ElviZa.DAL.DatabaseSpecific.DataAccessAdapter())
+                adapter.FetchTypedList(new ElviZa.DAL.FactoryClasses.DocumentEntityFactory().CreateFields(), documents, new RelationPredicateBucket(DocumentFields.DocumentType == (short)_DocumentType), 0, new SortExpression(DocumentFields.OrderTime | SortOperator.Descending), true);
+            _dt = documents;
+            DoDataBinding(_dt);
         }
 
         private void DoDataBinding(DataTable x_Table)
         {
+            ugLeft.DataSource = x_Table;
         }
 
         private void DoDataBinding()
@@ -212,6 +223,9 @@ namespace ElviZa.Forms.MDI {
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing && components != null)
+                components.Dispose();
+            base.Dispose(disposing);
         }
 
         /// <summary>

@@ -39,6 +39,7 @@ namespace ElviZa.Forms.MDI {
         #region Constructor
 
         public FMdiShippingNotes()
+            : base(ElviZa.Config.DocumentType.ShippingNote)
         {
         }
 
@@ -163,6 +164,9 @@ namespace ElviZa.Forms.MDI {
         /// </summary>
         protected override void Dispose(bool disposing)
         {
+            if (disposing && components != null)
+                components.Dispose();
+            base.Dispose(disposing);
         }
 
         private void InitializeComponent()
