@@ -1171,6 +1171,10 @@ namespace ElviZa.Forms {
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void Folders_HandleTreeviewMouseDown(object sender, System.Windows.Forms.MouseEventArgs e) {
+			// A folder clicked in a folder tree opens its list.
+			UltraTreeNode r_Node = e.Button == MouseButtons.Left ? ((UltraTree)sender).GetNodeFromPoint(e.Location) : null;
+			if (r_Node != null)
+				ShowFormForFolder(sender, r_Node);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1187,7 +1191,11 @@ namespace ElviZa.Forms {
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private bool ShowFormForFolder(object x_Sender, UltraTreeNode x_Node) {
-			return true;
+			// The node's item names its folder.
+			if (x_Node.Tag is NavigationFolder)
+				return ShowFormForFolder(x_Sender, (NavigationFolder)x_Node.Tag);
+			AuctionTreeNodeItem r_Item = x_Node.Tag as AuctionTreeNodeItem;
+			return r_Item != null && ShowFormForFolder(x_Sender, r_Item.Folder, false);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
