@@ -65,14 +65,14 @@ namespace ElviZa.Helpers
 
             public string BackupFolder
             {
-                get { return null; }
-                set { }
+                get { return _BackupFolder; }
+                set { _BackupFolder = value; }
             }
 
             public DateTime DateCreated
             {
-                get { return default(DateTime); }
-                set { }
+                get { return _DateCreated; }
+                set { _DateCreated = value; }
             }
 
             #endregion
@@ -87,6 +87,8 @@ namespace ElviZa.Helpers
             [MethodImpl(MethodImplOptions.NoInlining)]
             public BackupInfo(string x_BackupFolder, DateTime x_DateCreated)
             {
+                _BackupFolder = x_BackupFolder;
+                _DateCreated = x_DateCreated;
             }
             #endregion
         }
@@ -133,6 +135,23 @@ namespace ElviZa.Helpers
         private bool _WithCompression;
         private bool _WriteStatusToBackupLog;
         private bool _IsLastRestoredBackupForeign;
+
+        /// <summary>
+        /// The files a backup folder holds: the database's backup (gbak format), the record of the
+        /// backup (BackupInfo), the log of the run, and the mark left when a backup failed.
+        /// </summary>
+        private const string DbBackupFileName = "Database.fbk";
+        private const string BackupInfoFileName = "BackupInfo.xml";
+        private const string BackupLogFileName = "Backup.log";
+        private const string FailedIndicatorFileName = "BackupFailed.txt";
+
+        /// <summary>
+        /// The program's database: the connection string the adapters read from the configuration.
+        /// </summary>
+        private static string DbConnectionString
+        {
+            get { return System.Configuration.ConfigurationManager.ConnectionStrings[DAL.DatabaseSpecific.DataAccessAdapter.ConnectionStringKeyName].ConnectionString; }
+        }
         #endregion
 
         #region Properties
@@ -143,9 +162,10 @@ namespace ElviZa.Helpers
         /// </summary>
         public bool IsLastRestoredBackupForeign
         {
-            get => true;
+            get => _IsLastRestoredBackupForeign;
             set
             {
+                _IsLastRestoredBackupForeign = value;
             }
         }
         #endregion
@@ -158,6 +178,11 @@ namespace ElviZa.Helpers
         [MethodImpl(MethodImplOptions.NoInlining)]
         public BackupHelper(string x_DestFolder, StatusPublisher x_StatusPublisher, int x_LogId)
         {
+            _DestFolder = x_DestFolder;
+            _StatusPublisher = x_StatusPublisher;
+            _LogId = x_LogId;
+            _ListBackupErrors = new List<string>();
+            _ExternalProcessOutput = new StringBuilder();
         }
 
         /// <summary>
@@ -166,7 +191,10 @@ namespace ElviZa.Helpers
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public BackupHelper(string x_AutoBackupFolder, int x_NumberOfAutoBackupsToKeep, StatusPublisher x_StatusPublisher, int x_LogId)
+            : this((string)null, x_StatusPublisher, x_LogId)
         {
+            _AutoBackupFolder = x_AutoBackupFolder;
+            _NumberOfAutoBackupsToKeep = x_NumberOfAutoBackupsToKeep;
         }
         #endregion
 
@@ -175,24 +203,64 @@ namespace ElviZa.Helpers
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool CheckRestore(string x_DbBackupFile)
         {
-            return true;
+            // The backup is restored into a new database file beside the program's one, which is dropped again.
+            FbConnectionStringBuilder cs = new FbConnectionStringBuilder(DbConnectionString) { Pooling = false };
+            cs.Database = Path.Combine(Path.GetDirectoryName(cs.Database), "CheckRestore_" + Guid.NewGuid().ToString("N") + ".fdb");
+            try
+            {
+                // Verbose: the service's output is read to its end, so the restore is done when Execute returns.
+                FbRestore restore = new FbRestore(cs.ToString()) { Verbose = true, Options = FbRestoreFlags.Create };
+                restore.BackupFiles.Add(new FbBackupFile(x_DbBackupFile));
+                restore.Execute();
+                FbConnection.DropDatabase(cs.ToString());
+                return true;
+            }
+            catch (Exception ex)
+            {
+                UpdateStatus(ex.Message, StatusPublisherResult.Error);
+                return false;
+            }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool CreateAutoBackupAsync()
         {
-            return true;
+            System.Threading.Tasks.Task<bool> work = System.Threading.Tasks.Task.Run(() => CreateAutoBackup());
+            while (!work.IsCompleted)
+                Application.DoEvents();
+            return work.Result;
         }
 
+        /// <summary>
+        /// A new backup in its own folder under the auto-backup folder; once it stands, the oldest
+        /// auto-backups beyond the number to keep are deleted (0 keeps them all).
+        /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool CreateAutoBackup()
         {
+            _DestFolder = GetBackUpPath(_AutoBackupFolder);
+            if (!CreateBackup(_WithCompression))
+                return false;
+            if (_NumberOfAutoBackupsToKeep > 0)
+            {
+                var oldBackups = Directory.GetDirectories(_AutoBackupFolder)
+                    .Where(folder => File.Exists(Path.Combine(folder, BackupInfoFileName)))
+                    .OrderByDescending(folder => SerializeHelper.FromFile<BackupInfo>(Path.Combine(folder, BackupInfoFileName)).DateCreated)
+                    .Skip(_NumberOfAutoBackupsToKeep);
+                foreach (string folder in oldBackups)
+                    Directory.Delete(folder, true);
+            }
             return true;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool DeleteDestFolder(bool x_AskBeforeDelete)
         {
+            if (!Directory.Exists(_DestFolder))
+                return true;
+            if (x_AskBeforeDelete && MessageBox.Show(_DestFolder, "", MessageBoxButtons.YesNo) != DialogResult.Yes)
+                return false;
+            Directory.Delete(_DestFolder, true);
             return true;
         }
 
@@ -202,7 +270,10 @@ namespace ElviZa.Helpers
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool CreateBackupAsync(bool x_Compress = false, string x_EncryptionPassword = "")
         {
-            return true;
+            System.Threading.Tasks.Task<bool> work = System.Threading.Tasks.Task.Run(() => CreateBackup(x_Compress, x_EncryptionPassword));
+            while (!work.IsCompleted)
+                Application.DoEvents();
+            return work.Result;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -218,8 +289,36 @@ namespace ElviZa.Helpers
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool CreateBackup(bool x_Compress = false, string x_EncryptionPassword = "")
         {
-            return true;
-
+            DateTime backupStart = DateTime.Now;
+            _Result = null;
+            _ListBackupErrors.Clear();
+            _WriteStatusToBackupLog = true;
+            ElviZa.Classes.Application.bBackupRestoreInProcess = true;
+            try
+            {
+                Directory.CreateDirectory(_DestFolder);
+                _DbProcessObjectCount = CountDbUserTables(DbConnectionString);
+                _ProcessedDbObjectCount = 0;
+                FbBackup backup = new FbBackup(DbConnectionString) { Verbose = true };
+                backup.BackupFiles.Add(new FbBackupFile(Path.Combine(_DestFolder, DbBackupFileName)));
+                backup.ServiceOutput += backup_ServiceOutput;
+                backup.Execute();
+                SerializeHelper.Save(Path.Combine(_DestFolder, BackupInfoFileName), new BackupInfo(_DestFolder, backupStart));
+                UpdateStatus(_DestFolder, StatusPublisherResult.Ok, 100);
+                _Result = true;
+            }
+            catch (Exception ex)
+            {
+                UpdateStatus(ex.Message, StatusPublisherResult.Error);
+                CreateFailedIndicatorFiles(backupStart, ex.Message);
+                _Result = false;
+            }
+            finally
+            {
+                _WriteStatusToBackupLog = false;
+                ElviZa.Classes.Application.bBackupRestoreInProcess = false;
+            }
+            return _Result.Value;
         }
 
         /// <summary>
@@ -248,16 +347,24 @@ namespace ElviZa.Helpers
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void backup_ServiceOutput(object sender, FirebirdSql.Data.Services.ServiceOutputEventArgs e)
         {
+            if (e.Message.Contains("writing data for table"))
+                _ProcessedDbObjectCount++;
+            UpdateStatus(e.Message, StatusPublisherResult.Running, GetProgress(Task.Backup));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void restore_ServiceOutput(object sender, FirebirdSql.Data.Services.ServiceOutputEventArgs e)
         {
+            if (e.Message.Contains("restoring data for table"))
+                _ProcessedDbObjectCount++;
+            UpdateStatus(e.Message, StatusPublisherResult.Running, GetProgress(Task.Restore));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void validation_ServiceOutput(object sender, FirebirdSql.Data.Services.ServiceOutputEventArgs e)
         {
+            _ExternalProcessOutput.AppendLine(e.Message);
+            UpdateStatus(e.Message, StatusPublisherResult.Running);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -268,6 +375,7 @@ namespace ElviZa.Helpers
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void UpdateStatus(string x_Text)
         {
+            UpdateStatus(x_Text, StatusPublisherResult.Information);
         }
 
         /// <summary>
@@ -276,18 +384,56 @@ namespace ElviZa.Helpers
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void UpdateStatus(string x_Text, StatusPublisherResult x_Result, int x_Progress = -1)
         {
+            if (x_Result == StatusPublisherResult.Error)
+                _ListBackupErrors.Add(x_Text);
+            Log(x_Text);
+            if (_WriteStatusToBackupLog)
+                LogToBackupFolder(x_Text);
+            _StatusPublisher?.UpdateStatus(x_Text, x_Progress, x_Result, _LogId);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool RestoreAsync(DbRestoreOptions x_Options)
         {
-            return true;
+            System.Threading.Tasks.Task<bool> work = System.Threading.Tasks.Task.Run(() => Restore(x_Options));
+            while (!work.IsCompleted)
+                Application.DoEvents();
+            return work.Result;
         }
 
+        /// <summary>
+        /// Restores the backup in the folder into the program's database file: over the old file
+        /// when the options say to delete it, else only where no file stands yet.
+        /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool Restore(DbRestoreOptions x_Options)
         {
-            return true;
+            _Result = null;
+            _ListBackupErrors.Clear();
+            ElviZa.Classes.Application.bBackupRestoreInProcess = true;
+            try
+            {
+                string backupFile = Path.Combine(_DestFolder, DbBackupFileName);
+                _DbProcessObjectCount = CountUserTablesAndIndicesToRestore(Path.Combine(_DestFolder, BackupLogFileName));
+                _ProcessedDbObjectCount = 0;
+                FbConnection.ClearAllPools();
+                FbRestore restore = new FbRestore(DbConnectionString) { Verbose = true, Options = x_Options.DeleteOldDBFile ? FbRestoreFlags.Replace : FbRestoreFlags.Create };
+                restore.BackupFiles.Add(new FbBackupFile(backupFile));
+                restore.ServiceOutput += restore_ServiceOutput;
+                restore.Execute();
+                _IsLastRestoredBackupForeign = GetIsLastRestoredBackupForeign(_DestFolder);
+                _Result = RemoveSensibleData(x_Options);
+            }
+            catch (Exception ex)
+            {
+                UpdateStatus(ex.Message, StatusPublisherResult.Error);
+                _Result = false;
+            }
+            finally
+            {
+                ElviZa.Classes.Application.bBackupRestoreInProcess = false;
+            }
+            return _Result.Value;
         }
 
         /// <summary>
@@ -297,7 +443,9 @@ namespace ElviZa.Helpers
         [MethodImpl(MethodImplOptions.NoInlining)]
         private bool GetIsLastRestoredBackupForeign(string x_RestoreFrom)
         {
-            return true;
+            // A backup made here records the folder it was made in; one with no record, or brought from elsewhere, is foreign.
+            string infoFile = Path.Combine(x_RestoreFrom, BackupInfoFileName);
+            return !File.Exists(infoFile) || !string.Equals(Path.GetFullPath(SerializeHelper.FromFile<BackupInfo>(infoFile).BackupFolder), Path.GetFullPath(x_RestoreFrom), StringComparison.OrdinalIgnoreCase);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -341,7 +489,24 @@ namespace ElviZa.Helpers
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool Repair(string x_File, bool x_bCheckOnly, bool x_Sweep)
         {
-            return true;
+            FbConnectionStringBuilder cs = new FbConnectionStringBuilder(DbConnectionString) { Database = x_File };
+            _ExternalProcessOutput.Clear();
+            try
+            {
+                FbValidation validation = new FbValidation(cs.ToString());
+                validation.Options = FbValidationFlags.ValidateDatabase | FbValidationFlags.Full | (x_bCheckOnly ? FbValidationFlags.CheckDatabase : FbValidationFlags.MendDatabase);
+                validation.ServiceOutput += validation_ServiceOutput;
+                validation.Execute();
+                if (x_Sweep)
+                    new FbValidation(cs.ToString()) { Options = FbValidationFlags.SweepDatabase }.Execute();
+            }
+            catch (Exception ex)
+            {
+                UpdateStatus(ex.Message, StatusPublisherResult.Error);
+                return false;
+            }
+            // A check reports each fault it finds as a line; a sound database gives none.
+            return !x_bCheckOnly || _ExternalProcessOutput.Length == 0;
         }
 
         /// <summary>
@@ -381,11 +546,13 @@ namespace ElviZa.Helpers
         [MethodImpl(MethodImplOptions.NoInlining)]
         private static void Log(string x_Text)
         {
+            Trace.WriteLine(x_Text);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void LogToBackupFolder(string x_Text)
         {
+            File.AppendAllText(Path.Combine(_DestFolder, BackupLogFileName), x_Text + Environment.NewLine);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -396,30 +563,51 @@ namespace ElviZa.Helpers
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static string GetBackUpPath(string x_ParentFolder)
         {
-            return null;
+            return Path.Combine(x_ParentFolder, DateTime.Now.ToString("yyyy-MM-dd_HH-mm-ss-fff"));
         }
 
+        /// <summary>
+        /// The tables the backup's log says it wrote.
+        /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         private static int CountUserTablesAndIndicesToRestore(string x_BackupLogFile)
         {
-            return 0;
+            return File.Exists(x_BackupLogFile) ? File.ReadLines(x_BackupLogFile).Count(line => line.Contains("writing data for table")) : 0;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private static int CountDbUserTables(string x_ConnectionString)
         {
-            return 0;
+            using (FbConnection connection = new FbConnection(x_ConnectionString))
+            using (FbCommand command = new FbCommand("SELECT COUNT(*) FROM RDB$RELATIONS WHERE RDB$SYSTEM_FLAG = 0 AND RDB$VIEW_BLR IS NULL", connection))
+            {
+                connection.Open();
+                return System.Convert.ToInt32(command.ExecuteScalar());
+            }
         }
 
+        /// <summary>
+        /// Percent of the tables done; -1 (no progress value) while the total is unknown.
+        /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         private int GetProgress(Task x_Task)
         {
-            return 0;
+            if (_DbProcessObjectCount == 0)
+                return -1;
+            return Math.Min(99, _ProcessedDbObjectCount * 100 / _DbProcessObjectCount);
         }
 
+        /// <summary>
+        /// The mark of a failed backup, in its folder and in the auto-backup folder above it.
+        /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void CreateFailedIndicatorFiles(DateTime x_BackupStart, string x_ErrorMessage)
         {
+            foreach (string folder in new[] { _DestFolder, _AutoBackupFolder })
+            {
+                if (folder != null && Directory.Exists(folder))
+                    File.WriteAllText(Path.Combine(folder, FailedIndicatorFileName), x_BackupStart + Environment.NewLine + x_ErrorMessage);
+            }
         }
         #endregion
     }

@@ -44,15 +44,11 @@ namespace ElviZa.Helpers
             _DecryptionPassword = x_DecryptionPassword;
         }
 
-        /// <summary>
-        /// These getters return fixed values and do not read the backing fields. Setting a property
-        /// only changes the stored field.
-        /// </summary>
-        public bool DeleteOldDBFile { get { return true; } set { _DeleteOldDbFile = value; } }
-        public bool MakeLoginDataInvalid { get { return true; } set { _MakeLoginDataInvalid = value; } }
-        public bool DeactivateAutomatisms { get { return true; } set { _DeactivateAutomatisms = value;} }
-        public string DecryptionPassword {  get { return null; } set { _DecryptionPassword = value; } }
-        public bool EncryptDatabase { get { return true; } set { _EncryptDatabase = value; } }
+        public bool DeleteOldDBFile { get { return _DeleteOldDbFile; } set { _DeleteOldDbFile = value; } }
+        public bool MakeLoginDataInvalid { get { return _MakeLoginDataInvalid; } set { _MakeLoginDataInvalid = value; } }
+        public bool DeactivateAutomatisms { get { return _DeactivateAutomatisms; } set { _DeactivateAutomatisms = value;} }
+        public string DecryptionPassword {  get { return _DecryptionPassword; } set { _DecryptionPassword = value; } }
+        public bool EncryptDatabase { get { return _EncryptDatabase; } set { _EncryptDatabase = value; } }
     }
 
     public partial class FirebirdConfigHelper

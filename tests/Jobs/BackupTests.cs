@@ -1,0 +1,125 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.InteropServices;
+using ElviZa.DAL.DatabaseSpecific;
+using ElviZa.DAL.EntityClasses;
+using ElviZa.DAL.HelperClasses;
+using ElviZa.Tests.BLL;
+using ElviZa.Tests.DAL;
+using FirebirdSql.Data.FirebirdClient;
+using SD.LLBLGen.Pro.ORMSupportClasses;
+using Utils.Sys;
+using Xunit;
+
+namespace ElviZa.Tests.Jobs
+{
+	/// <summary>
+	/// Job 35 (backup): the program's BackupHelper backs up the database it runs on (the adapters'
+	/// connection string) through the Firebird service, restores it, and keeps the configured number
+	/// of automatic backups. The local Firebird server writes the backup files itself, so the folders
+	/// the program makes must be open to its user (umask 0 in this process).
+	/// </summary>
+	[Collection(BllTestDatabase.Collection)]
+	public class BackupTests : IClassFixture<FirebirdDatabase>
+	{
+		[DllImport("libc")] static extern uint umask(uint x_Mask);
+
+		private readonly FirebirdDatabase _db;
+		private static Assembly _Program;
+
+		public BackupTests(FirebirdDatabase db) { _db = db; BllTestDatabase.Use(db); umask(0); }
+
+		static Type ProgramType(string x_Name)
+		{
+			if (_Program == null)
+			{
+				string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ElviZa.exe");
+				_Program = Assembly.LoadFrom(File.Exists(exe) ? exe : Path.ChangeExtension(exe, ".dll"));
+			}
+			return _Program.GetType(x_Name, true);
+		}
+
+		static object NewHelper(params object[] x_Args) => Activator.CreateInstance(ProgramType("ElviZa.Helpers.BackupHelper"), x_Args);
+
+		static object Call(object x_Helper, string x_Method, params object[] x_Args)
+			=> x_Helper.GetType().GetMethods().Single(m => m.Name == x_Method && m.GetParameters().Length == x_Args.Length).Invoke(x_Helper, x_Args);
+
+		static string TempFolder() => Path.Combine(Path.GetTempPath(), "elviza-backup-" + Guid.NewGuid().ToString("N"));
+
+		[Fact]
+		public void ABackupOfTheDatabaseRestoresIntoANewDatabaseFileWithItsRows()
+		{
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+				adapter.SaveEntity(new EnvironmentEntity { Name = "Gesichert", ApiServerUrl = "", EnvironmentType = 0, Production = false }, true);
+			string folder = TempFolder();
+			var restored = new FbConnectionStringBuilder(_db.ConnectionString) { Database = Path.Combine(Path.GetTempPath(), "elviza-restored-" + Guid.NewGuid().ToString("N") + ".fdb") };
+			var publisher = new StatusPublisher();
+			try
+			{
+				object helper = NewHelper(folder, publisher, 1);
+				Assert.True((bool)Call(helper, "CreateBackup", false, ""));
+				Assert.True(File.Exists(Path.Combine(folder, "Database.fbk")));
+				Assert.True((bool)Call(helper, "CheckRestore", Path.Combine(folder, "Database.fbk")));
+				Assert.True((bool)Call(helper, "Repair", new FbConnectionStringBuilder(_db.ConnectionString).Database, true, true));
+
+				// The program now runs on a database file that does not stand yet: the restore makes it.
+				UseDatabase(restored.ToString());
+				object options = Activator.CreateInstance(ProgramType("ElviZa.Helpers.DbRestoreOptions"), false, false, false, null);
+				Assert.True((bool)Call(NewHelper(folder, publisher, 1), "Restore", options));
+
+				var environments = new EntityCollection<EnvironmentEntity>();
+				using (var adapter = new DataAccessAdapter(restored.ToString()))
+					adapter.FetchEntityCollection(environments, null);
+				Assert.Contains(environments, e => e.Name == "Gesichert");
+				// Without leave to delete the old file a restore over a standing database is refused.
+				Assert.False((bool)Call(NewHelper(folder, publisher, 1), "Restore", options));
+			}
+			finally
+			{
+				BllTestDatabase.Use(_db);
+				FbConnection.ClearAllPools();
+				// The client can fail in its detach after a drop (NullReferenceException): cleanup only.
+				try { FbConnection.DropDatabase(restored.ToString()); } catch (Exception) { }
+				try { Directory.Delete(folder, true); } catch (IOException) { }
+			}
+		}
+
+		[Fact]
+		public void AutoBackupsKeepTheConfiguredNumberOfNewestBackupsAndLeaveOtherFoldersAlone()
+		{
+			string folder = TempFolder();
+			string foreign = Path.Combine(folder, "Eigene Dateien");
+			Directory.CreateDirectory(foreign);
+			try
+			{
+				var made = new System.Collections.Generic.List<string>();
+				for (int i = 0; i < 2; i++)
+				{
+					Assert.True((bool)Call(NewHelper(folder, 1, new StatusPublisher(), 1), "CreateAutoBackup"));
+					made.Add(Directory.GetDirectories(folder).Except(made).Single(d => d != foreign));
+				}
+				Assert.Equal(new[] { foreign, made[1] }.OrderBy(d => d), Directory.GetDirectories(folder).OrderBy(d => d));
+
+				// Zero backups to keep keeps them all.
+				Assert.True((bool)Call(NewHelper(folder, 0, new StatusPublisher(), 1), "CreateAutoBackup"));
+				Assert.Equal(3, Directory.GetDirectories(folder).Length);
+			}
+			finally
+			{
+				try { Directory.Delete(folder, true); } catch (IOException) { }
+			}
+		}
+
+		/// <summary>Points the program's adapters at a database by its connection string (as BllTestDatabase.Use does).</summary>
+		static void UseDatabase(string x_ConnectionString)
+		{
+			var settings = System.Configuration.ConfigurationManager.ConnectionStrings;
+			(typeof(System.Configuration.ConfigurationElement).GetField("readOnly", BindingFlags.NonPublic | BindingFlags.Instance)
+				?? typeof(System.Configuration.ConfigurationElementCollection).GetField("bReadOnly", BindingFlags.NonPublic | BindingFlags.Instance)).SetValue(settings, false);
+			settings.Remove(DataAccessAdapter.ConnectionStringKeyName);
+			settings.Add(new System.Configuration.ConnectionStringSettings(DataAccessAdapter.ConnectionStringKeyName, x_ConnectionString));
+		}
+	}
+}
