@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
 using System.ServiceProcess;
 using System.Windows;
@@ -122,6 +123,13 @@ namespace ElviZa {
                 int x_MinIntervalInMinutes = 0,
                 string x_ToolTip = ""
             ) : this() {
+                Name = x_Name;
+                Caption = x_Caption;
+                Entry = x_Entry;
+                ShowInList = x_ShowInList;
+                FeatureID = x_FeatureId;
+                MinIntervalInMinutes = x_MinIntervalInMinutes;
+                ToolTip = x_ToolTip;
             }
 
         }
@@ -167,6 +175,10 @@ namespace ElviZa {
             this.Init();
         }
         private void Init() {
+            InitTaskInfo();
+            _Scheduler = new BLL.TScheduler();
+            _Scheduler.OnTaskStop += OnStopTask;
+            _Scheduler.OnTaskError += OnTaskError;
             _MailEngine = new BLL.MailEngine();
             _MailEngine.StatusChanged += _MailEngine_StatusChanged;
             _MailEngine.SmtpError += _MailEngine_SmtpError;
@@ -174,18 +186,101 @@ namespace ElviZa {
         }
 
         public void Unitialize() {
+            _Scheduler.Stop();
         }
         #endregion Constructor
 
         #region Private Methods
         private void InitTaskInfo() {
-        }	
+            _TaskInfo = new TaskInfoNode[] {
+                Node(TaskUpdateFees, Task_UpdateFees),
+                Node(TaskUpdateUserDetails, Task_UpdateUserDetails),
+                Node(TaskGetCategories, Task_SyncCategories),
+                Node(TaskListItems, Task_ListRelistItem),
+                Node(TaskUpdatePrices, Task_UpdatePrices),
+                Node(TaskUpdateSales, Task_UpdateSales),
+                Node(TaskGetFeedback, Task_GetFeedback),
+                Node(TaskGenerateAndLeaveFeedback, Task_LeaveFeedbackAutomated),
+                Node(TaskUpdateItemsAwaiting, Task_UpdateItemsAwaitingFeedback),
+                Node(TaskLeaveFeedback, Task_LeaveFeedback),
+                Node(TaskAddOrders, Task_AddOrders),
+                Node(TaskSendEmails, Task_SendEmails),
+                Node(TaskReceiveEmails, Task_ReceiveEmails),
+                Node(TaskPublishResources, Task_PublishResources),
+                Node(TaskUpdateMemberMessages, Task_UpdateMemberMessages),
+                Node(TaskSendMemberMessages, Task_SendMemberMessages),
+                Node(TaskImportItems, Task_ImportItems),
+                Node(TaskImportNewItems, Task_ImportNewItems),
+                Node(TaskStartup, Task_StartUpTasksThreadProc),
+                Node(TaskGetCategoriesForNewSites, Task_SyncCategoriesForNewSites),
+                Node(TaskGenerateOrders, Task_GenerateOrders),
+                Node(TaskGenerateEmails, Task_GenerateEmails),
+                Node(TaskAssignStockItems, Task_AssignStockItems),
+                Node(TaskListItemScheduler, Task_ListItemScheduler),
+                Node(TaskImportPayPalPayments, Task_ImportPayPalPayments),
+                Node(TaskCleanDB, Task_CleanDatabase),
+                Node(TaskAutoExtendListingDurations, Task_AutoExtendListingDurations),
+                Node(TaskExtendListingDurations, Task_AutoExtendListingDurations),
+                Node(TaskListPlannedItems, Task_ListPlannedItems),
+                Node(TaskUpdateMyEbaySellings, Task_UpdateMyEbaySellings),
+                Node(TaskApplyCostPricesFromStockItemsToTransactions, Task_ApplyCostPricesFromStockItemsToTransactions),
+                Node(TaskSyncMissingResources, Task_SyncMissingResources),
+                Node(TaskUpdateExternalSales, Task_UpdateExternalSales),
+                Node(TaskImportHbciPayments, Task_ImportHbciPayments),
+                Node(TaskAutoBackup, Task_AutoBackup),
+                Node(TaskDailyTasks, Task_DailyTasks),
+                Node(TaskSyncStock, Task_SyncStock),
+                Node(TaskSynchronizersUploadInvoices, Task_SynchronizerUploadInvoices),
+                Node(TaskAutoUpdateEbayItemsFromStockItems, Task_AutoUpdateEbayItemsFromStockItems),
+                Node(TaskGenerateAndSendSupplierOrders, Task_GenerateAndSendSupplierOrders),
+                Node(TaskSendHbciPayments, Task_SendHbciPayments),
+                Node(TaskSendPaypalPayments, Task_SendPayPalPayments),
+                Node(TaskUpdateGarmenixWebLoginActionCache, Task_UpdateGarmenixWebLoginActionCacheTask),
+                Node(TaskGenerateFollowingDocuments, Task_GenerateFollowingDocuments),
+                Node(TaskStockConnectorsAutoSend, Task_StockConnectorsAutoExecute),
+                Node(TaskProcessIntervalOrderRules, Task_ProcessIntervalOrderRules),
+            };
+        }
+
+        /// <summary>The shape of the Task_* entries: the task's name, reference data, options and cancel object.</summary>
+        private delegate void TaskEntry(string name, object refConst, Config.Data.ScheduledTaskOptionsBase options, Config.Data.ScheduledTaskCancelObject cancelObj);
+
+        /// <summary>
+        /// A table row whose caption is the task's name; its entry hands the running task's name,
+        /// reference data, options and cancel object (made when the task has none) to x_Entry.
+        /// </summary>
+        private static TaskInfoNode Node(string x_Name, TaskEntry x_Entry) {
+            return new TaskInfoNode(x_Name, x_Name, (ref BLL.ThreadWithParameter td) => {
+                BLL.TaskBase task = td.Task;
+                if (task.CancelObject == null)
+                    task.CancelObject = new Config.Data.ScheduledTaskCancelObject();
+                x_Entry(task.Name, td.RefConst, task.Options ?? new Config.Data.ScheduledTaskOptionsBase(), task.CancelObject);
+            });
+        }
+
+        /// <summary>The table row of the task x_Name; a row with no entry when the name is not in the table.</summary>
+        private TaskInfoNode GetTaskInfo(string x_Name) {
+            return Array.Find(_TaskInfo, t => t.Name == x_Name);
+        }
+
+        /// <summary>Queues the task x_Name with x_RefConst once (not while one of that name is queued); false when it is not.</summary>
+        private bool QueueTaskByName(string x_Name, object x_RefConst = null) {
+            TaskInfoNode info = GetTaskInfo(x_Name);
+            return info.Entry != null && _Scheduler.QueueOnceTask(x_Name, info.Caption, info.Entry, x_RefConst);
+        }
+
+        /// <summary>A schedule task of the table row x_Name (entry, caption, tooltip, listed or not).</summary>
+        private BLL.ScheduleTask CreateScheduleTask(string x_Name) {
+            TaskInfoNode info = GetTaskInfo(x_Name);
+            return new BLL.ScheduleTask(x_Name) { Entry = info.Entry, DisplayName = info.Caption, ToolTip = info.ToolTip, ShowInList = info.ShowInList };
+        }
         ///<summary>
         /// TScheduler.StopTask event handler.
         ///</summary>
         ///<param name="source">The firing object</param>
         ///<param name="e">A TaskEventArgs object, containing the task.</param>
         private void OnStopTask(object source, BLL.TaskEventArgs e) {
+            UpdateStatus(e.Task.DisplayName, -1);
         }
         ///<summary>
         /// TScheduler.TaskError event handler.
@@ -193,6 +288,7 @@ namespace ElviZa {
         ///<param name="source">The firing object</param>
         ///<param name="e">A TaskEventArgs object, containing the task and exception.</param>
         private void OnTaskError(object source, BLL.TaskEventArgs e) {
+            OnTaskError(e.Task.Name, new Exception(e.Task.LastError));
         }
 
         /// <summary>
@@ -200,6 +296,8 @@ namespace ElviZa {
         /// TaskEventArgs.
         /// </summary>
         private void OnTaskError(string x_sTaskname, Exception ex) {
+            System.Diagnostics.Trace.TraceError(x_sTaskname + ": " + ex.Message);
+            UpdateStatus(x_sTaskname + ": " + ex.Message, -1);
         }
 
         #endregion Private Methods
@@ -215,6 +313,8 @@ namespace ElviZa {
             }
         }		
         public void LaunchStartupTasks() {
+            _Scheduler.Start();
+            QueueTaskByName(TaskStartup);
         }
 
         private void Task_UpdateExternalSales(string name, object refConst ,Config.Data.ScheduledTaskOptionsBase options, Config.Data.ScheduledTaskCancelObject cancelObj) {
@@ -531,6 +631,7 @@ namespace ElviZa {
         /// compile time.
         /// </summary>
         public void RunTasksOneByOne(ArrayList tasks, bool x_AllEbayAccounts) {
+            QueueTask(tasks.OfType<string>().ToList(), x_AllEbayAccounts ? null : Global.EbayUserID);
         }
 
 
@@ -538,20 +639,23 @@ namespace ElviZa {
         /// Takes task names as strings, so they must match the constant values above exactly.
         /// </summary>
         public void QueueTask(List<string> x_TaskNames, string x_eBayUser) {
+            // Names not in the task table are skipped; the eBay user goes with the task as its reference data.
+            foreach (string name in x_TaskNames)
+                QueueTaskByName(name, x_eBayUser);
         }
 
         public BLL.TaskBase CreateListItemsSchedulerTask() {
-	        return null;
+	        return CreateScheduleTask(TaskListItemScheduler);
         }
         public BLL.TaskBase CreateListPlannedItemsTask()
         {
-            return null;
+            return CreateScheduleTask(TaskListPlannedItems);
         }
         public BLL.QueueTask CreateSyncStockTask() {
-            return null;
+            return new BLL.QueueTask(TaskSyncStock, GetTaskInfo(TaskSyncStock).Caption, GetTaskInfo(TaskSyncStock).Entry, null);
         }
         public  BLL.QueueTask CreateAutoUpdateEbayItemsFromStockItemsTask() {
-            return null;
+            return new BLL.QueueTask(TaskAutoUpdateEbayItemsFromStockItems, GetTaskInfo(TaskAutoUpdateEbayItemsFromStockItems).Caption, GetTaskInfo(TaskAutoUpdateEbayItemsFromStockItems).Entry, null);
         }
 
         private BLL.ScheduleTask CreateAutoBackupTask() {
@@ -560,101 +664,131 @@ namespace ElviZa {
         }
 
         public BLL.ScheduleTask CreateGenerateFollowingDocumentsTask() {
-            return null;
+            return CreateScheduleTask(TaskGenerateFollowingDocuments);
         }
         public BLL.ScheduleTask CreateProcessIntervalOrderRulesTask() {
-            return null;
+            return CreateScheduleTask(TaskProcessIntervalOrderRules);
         }
         public BLL.ScheduleTask CreateStockConnectorsAutoSendTask() {
-            return null;
+            return CreateScheduleTask(TaskStockConnectorsAutoSend);
         }
         public BLL.ScheduleTask CreateDailyTasksTask() {
-            return null;
+            return CreateScheduleTask(TaskDailyTasks);
         }
 
         public BLL.ScheduleTask CreateUpdateGarmenixWebLoginActionCacheTask() {
-            return null;
+            return CreateScheduleTask(TaskUpdateGarmenixWebLoginActionCache);
         }
 
         public void QueueTaskSendEmails() {
+            QueueTaskByName(TaskSendEmails);
         }
         public void QueueTaskLeaveFeedback() {
+            QueueTaskByName(TaskLeaveFeedback);
         }
 
         public void QueueTaskUpdateExternalSales() {
+            QueueTaskByName(TaskUpdateExternalSales);
         }
         public void QueueTaskReceiveEmails() {
+            QueueTaskByName(TaskReceiveEmails);
         }
         public void QueueTaskUpdateUserDetails(bool x_bUpdateAllUsers) {
+            QueueTaskByName(TaskUpdateUserDetails, x_bUpdateAllUsers);
         }
 
         public void QueueTaskSynchronizersUploadInvoices() {
+            QueueTaskByName(TaskSynchronizersUploadInvoices);
         }
 
         public void QueueTaskSyncStock() {
+            QueueTaskByName(TaskSyncStock);
         }
         public void QueueTaskAutoUpdateEbayItemsFromStockItems() {
+            QueueTaskByName(TaskAutoUpdateEbayItemsFromStockItems);
         }
         public void QueueTaskSyncCategoriesForNewSites() {
+            QueueTaskByName(TaskGetCategoriesForNewSites);
         }
         public void QueueTaskCleanDB() {
+            QueueTaskByName(TaskCleanDB);
         }
 
         public void QueueTaskSyncCategories(bool x_bOnlyForCurrentSite) {
+            QueueTaskByName(TaskGetCategories, x_bOnlyForCurrentSite);
         }
         /// <summary>
         /// Overload keyed by an eBay SDK site code, as opposed to the bool overload above.
         /// </summary>
         public void QueueTaskSyncCategories(eBay.Service.Core.Soap.SiteCodeType x_Site) {
+            QueueTaskByName(TaskGetCategories, x_Site);
         }
         public void QueueTaskSyncMissingResources() {
+            QueueTaskByName(TaskSyncMissingResources);
         }
         public void QueueTaskPublishResources() {
+            QueueTaskByName(TaskPublishResources);
         }
         public void QueueTaskListRelistItems() {
+            QueueTaskByName(TaskListItems);
         }
         public void QueueTaskUpdatePrices() {
+            QueueTaskByName(TaskUpdatePrices);
         }
         public void QueueTaskUpdateFees() {
+            QueueTaskByName(TaskUpdateFees);
         }
         public void QueueTaskUpdateMyEbaySellings() {
+            QueueTaskByName(TaskUpdateMyEbaySellings);
         }
         /// <summary>
         /// Overload with separate switches for syncing the paid state and the shipped state.
         /// </summary>
         public void QueueTaskUpdateMyEbaySellings(bool x_SyncPaidSate, bool x_SyncShippedState) {
+            QueueTaskByName(TaskUpdateMyEbaySellings, new[] { x_SyncPaidSate, x_SyncShippedState });
         }
         public void QueueTaskUpdateMemberMessages() {
+            QueueTaskByName(TaskUpdateMemberMessages);
         }
         public void QueueTaskSendMemberMessages() {
+            QueueTaskByName(TaskSendMemberMessages);
         }
         public void QueueTaskGetFeedbacks() {
+            QueueTaskByName(TaskGetFeedback);
         }
 
 		public void QueueTaskUpdateItemsAwaitingFeedback() {
+			QueueTaskByName(TaskUpdateItemsAwaiting);
 		}
 		public void QueueTaskUpdateTransactions() {
+			QueueTaskByName(TaskUpdateSales);
 		}
 		public void QueueTaskImportItems() {
+			QueueTaskByName(TaskImportItems);
 		}
 		/// <summary>
 		/// Overload with a switch for importing EPS images.
 		/// </summary>
 		public void QueueTaskImportItems(bool x_ImportEpsImages) {
+			QueueTaskByName(TaskImportItems, x_ImportEpsImages);
 		}
 
 		public void QueueTaskGenerateOrders() {
+			QueueTaskByName(TaskGenerateOrders);
 		}
 		public  void QueueTaskApplyCostPricesFromStockItemsToTransactions() {
+			QueueTaskByName(TaskApplyCostPricesFromStockItemsToTransactions);
 		}
 
 		public void QueueTaskAssignStockItems() {
+			QueueTaskByName(TaskAssignStockItems);
 		}
 
 		/// <summary>
 		/// The extension length is passed in as a TimeSpan.
 		/// </summary>
 		public void QueueTaskExtendListingDurations(TimeSpan x_TimeSpanForExtention) {
+            QueueTaskByName(TaskExtendListingDurations, x_TimeSpanForExtention);
         }
 
 		public void AfterUpdateSalesOrExternalSales(bool bOnlyForCurrentUser,Common.EbaySynchronizer es) {
@@ -665,16 +799,19 @@ namespace ElviZa {
 
 
         /// <summary>
-        /// As shown, this returns null, so callers must handle a null synchronizer.
+        /// The session's synchronizer (Global.EbayApp); null while the application has none.
         /// </summary>
         public Common.EbaySynchronizer CreateNewEbaySynchronizer() {
-            Common.EbaySynchronizer ret = null;
+            Common.EbaySynchronizer ret = Global.EbayApp?.CreateSynchronizer();
             return ret;
         }
 
 		public void SaveSchedulerAsync() {
+			System.Threading.ThreadPool.QueueUserWorkItem(state => SaveScheduler());
 		}
 		public void SaveScheduler() {
+			foreach (BLL.ScheduleTask task in _Scheduler.List)
+				task.Save(false);
 		}
 		#endregion Public Methods
 
@@ -705,28 +842,33 @@ namespace ElviZa {
 		/// compiler-generated field.
 		/// </summary>
 		public event ProgressEventHandler Progress {
-            add { }
-            remove { }
+            add { ProgressEventHandlerDelegate += value; }
+            remove { ProgressEventHandlerDelegate -= value; }
 		}
 		protected void OnProgress(ProgressEventArgs e) {
+			ProgressEventHandlerDelegate?.Invoke(this, e);
 		}
 		#endregion 
 
 		#region User Status Updates
 		private void UpdateStatusForUser(DAL.EntityClasses.DbuserEntity appUser, string message, int percent) {
+			UpdateStatus(message, percent);
 		}
 		/// <summary>
 		/// This overload also carries a publisher result, besides the message, percent and log id.
 		/// </summary>
 		public  void UpdateStatusText(string message, int percent, Utils.Sys.StatusPublisherResult result, int x_LogID) {
+			OnProgress(new ProgressEventArgs(message, percent));
 		}
 		public void UpdateStatusText(string message, int percent, int x_LogID) {
-
+			OnProgress(new ProgressEventArgs(message, percent));
 		}
 
 		public void UpdateStatus(string message, int percent) {
+			OnProgress(new ProgressEventArgs(message, percent));
 		}
 		public void UpdateStatus(string message, int percent, int id) {
+			OnProgress(new ProgressEventArgs(message, percent));
 		}
 
 		#endregion User Status Updates
@@ -734,20 +876,21 @@ namespace ElviZa {
 		#region TScheduler Set and Get Properties
 		public BLL.TScheduler Scheduler {
 			get {
-				return null;
+				return _Scheduler;
 			}
 			set {
+				_Scheduler = value;
 			}
 		}
 		public BLL.MailEngine MailEngine {
 			get { return _MailEngine; }
 		}
 		/// <summary>
-		/// As shown, this getter returns null rather than _Instance.
+		/// The EbayTasks made last (null until one is made).
 		/// </summary>
 		public static EbayTasks Instance {
 			get {
-				return null;
+				return _Instance;
 			}
 		}
 		#endregion TScheduler Set properties

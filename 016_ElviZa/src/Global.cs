@@ -166,6 +166,8 @@ namespace ElviZa
                 Modules.AutoImport.AutoImportEngine.Instance.Init(EbayApp.StatusPublisher, -1, 1);
 
                 LoadSettings(0);
+                // The session's background tasks: its scheduler runs when "UsingScheduler" says so.
+                new EbayTasks().LaunchStartupTasks();
                 // The main window is made while the splash shows; StartUp then runs it (GetInstance(true)).
                 Forms.FMdiMain.GetInstance(false);
             }

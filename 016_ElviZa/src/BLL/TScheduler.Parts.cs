@@ -16,16 +16,18 @@ namespace ElviZa.BLL
 
         /// <summary>
         /// The scheduler's own tasks (automatic backup, stock connectors, interval order rules,
-        /// following documents, the web-login cache); their entries are set by whoever runs them.
+        /// following documents, the web-login cache), made by the EbayTasks that creates this
+        /// scheduler (with their entries), else by name only.
         /// Called before the queue and lists exist: touches none of them.
         /// </summary>
         private void CreateScheduleTasks()
         {
+            EbayTasks tasks = EbayTasks.Instance;
             AutoBackupTask = new ScheduleTask(EbayTasks.TaskAutoBackup) { eSingleUserMode = TaskBase.SingleUserMode.AloneWithNothing };
-            _StockConnectorAutoSendTask = new ScheduleTask(EbayTasks.TaskStockConnectorsAutoSend);
-            _ProcessIntervalOrderRulesTask = new ScheduleTask(EbayTasks.TaskProcessIntervalOrderRules);
-            _GenerateFollowingDocumentsTask = new ScheduleTask(EbayTasks.TaskGenerateFollowingDocuments);
-            _UpdateGarmenixWebLoginActionCacheTask = new TaskBase(EbayTasks.TaskUpdateGarmenixWebLoginActionCache);
+            _StockConnectorAutoSendTask = tasks?.CreateStockConnectorsAutoSendTask() ?? new ScheduleTask(EbayTasks.TaskStockConnectorsAutoSend);
+            _ProcessIntervalOrderRulesTask = tasks?.CreateProcessIntervalOrderRulesTask() ?? new ScheduleTask(EbayTasks.TaskProcessIntervalOrderRules);
+            _GenerateFollowingDocumentsTask = tasks?.CreateGenerateFollowingDocumentsTask() ?? new ScheduleTask(EbayTasks.TaskGenerateFollowingDocuments);
+            _UpdateGarmenixWebLoginActionCacheTask = (TaskBase)tasks?.CreateUpdateGarmenixWebLoginActionCacheTask() ?? new TaskBase(EbayTasks.TaskUpdateGarmenixWebLoginActionCache);
             _UpdateGarmenixLoginCacheDelayInMinutes = 60;
         }
 

@@ -281,11 +281,17 @@ namespace ElviZa.BLL
 
         private void ThreadProcRunTask(object refConst)
         {
-            // Runs on a thread-pool thread. The instance is removed only when Run returns
-            // normally, so an exception leaves it in mInstances until a timeout or cancel removes
-            // it.
+            // Runs on a thread-pool thread. An exception of the task is told through OnTaskError
+            // (one left on a pool thread would end the process); the instance is removed either way.
             TaskInstance inst = (TaskInstance)refConst;
-            inst.Task.Run();
+            try
+            {
+                inst.Task.Run();
+            }
+            catch (Exception)
+            {
+                OnTaskError?.Invoke(this, new TaskEventArgs(inst.Task));
+            }
             mInstances.Remove(inst);
         }
 
@@ -794,10 +800,9 @@ namespace ElviZa.BLL
                     {
                         break;
                     }
-                    // Non-marketplace queue tasks start only while IsRunning is false. IsRunning
-                    // also counts queued tasks, and the queue is not empty here, so this branch
-                    // does not start them.
-                    if (!IsRunning && HasLiveQueueTask())
+                    // Non-marketplace queue tasks start only while no task runs (IsRunning would
+                    // count the queued head itself, so it never started one).
+                    if (mInstances.Count == 0 && HasLiveQueueTask())
                     {
                         if (mTaskQueue.Count == 0)
                         {

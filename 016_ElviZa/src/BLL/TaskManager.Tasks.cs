@@ -149,7 +149,7 @@ namespace ElviZa.BLL
             {
                 if (Entry != null)
                 {
-                    ThreadWithParameter td = new ThreadWithParameter { RefConst = RefConst };
+                    ThreadWithParameter td = new ThreadWithParameter { RefConst = RefConst, Task = this };
                     Entry(ref td);
                 }
             }

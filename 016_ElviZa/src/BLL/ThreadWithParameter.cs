@@ -19,6 +19,11 @@ namespace ElviZa.BLL
             }
         }
 
+        /// <summary>
+        /// The task whose entry runs with this parameter (its name, options and cancel object).
+        /// </summary>
+        public TaskBase Task { get; set; }
+
         private ThreadProc mEntry = null;
         public ThreadProc WorkProc
         {

@@ -1383,6 +1383,7 @@ namespace ElviZa.Forms {
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void DoAutoAssignStockItems() {
+			EbayTasks.Instance.QueueTaskAssignStockItems();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1560,17 +1561,20 @@ namespace ElviZa.Forms {
 		#region DoUpdateMyEbaySellings
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void DoUpdateMyEbaySellings() {
+			EbayTasks.Instance.QueueTaskUpdateMyEbaySellings();
 		}
 		#endregion
 		#region DoUploadPaidAndShippedStatesToEbay
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void DoUploadPaidAndShippedStatesToEbay() {
+			EbayTasks.Instance.QueueTaskUpdateMyEbaySellings(true, true);
 		}
 		#endregion
 
 		#region DoApplyCostPricesFromStockItemsToTransactions
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void DoApplyCostPricesFromStockItemsToTransactions() {
+			EbayTasks.Instance.QueueTaskApplyCostPricesFromStockItemsToTransactions();
 		}
 		#endregion
 		
