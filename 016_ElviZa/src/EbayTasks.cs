@@ -479,7 +479,7 @@ namespace ElviZa {
         private void Task_AutoExtendListingDurations(string name, object refConst, Config.Data.ScheduledTaskOptionsBase options, Config.Data.ScheduledTaskCancelObject cancelObj) {
         }
         private void Task_UpdateSales(string name, object refConst, Config.Data.ScheduledTaskOptionsBase options, Config.Data.ScheduledTaskCancelObject cancelObj) {
-            // The eBay orders (and their transactions) of the session's seller.
+            // Receive: the eBay orders (and their transactions) of the session's seller.
             Common.EbaySynchronizer es = CreateNewEbaySynchronizer();
             if (es == null) {
                 return;
@@ -488,6 +488,8 @@ namespace ElviZa {
                 es.UpdateTransactionsFromEBay(options, cancelObj);
                 _TaskUpdateSalesImportOrdersDone = true;
             }
+            // Send: the paid/shipped state of the seller's orders to eBay.
+            es.UploadPaidAndOrShippedStateToEbay(false, null, null);
         }
         private void Task_UpdateMyEbaySellings(string name, object refConst, Config.Data.ScheduledTaskOptionsBase options, Config.Data.ScheduledTaskCancelObject cancelObj) {
         }

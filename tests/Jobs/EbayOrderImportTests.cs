@@ -52,6 +52,11 @@ namespace ElviZa.Tests.Jobs
 		/// <summary>Runs x_Import x_Runs times against a Trading API on 127.0.0.1 that answers x_Answer; gives the requests it got.</summary>
 		private static List<string> Serve(string x_Answer, int x_Runs, Action<string> x_Import)
 		{
+			return Serve(request => x_Answer, x_Runs, x_Import);
+		}
+
+		private static List<string> Serve(Func<string, string> x_Answer, int x_Runs, Action<string> x_Import)
+		{
 			TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
 			probe.Start();
 			int port = ((IPEndPoint)probe.LocalEndpoint).Port;
@@ -68,8 +73,9 @@ namespace ElviZa.Tests.Jobs
 						while (true)
 						{
 							HttpListenerContext ctx = listener.GetContext();
-							lock (requests) requests.Add(ctx.Request.Url.Query + "\n" + new StreamReader(ctx.Request.InputStream).ReadToEnd());
-							byte[] body = Encoding.UTF8.GetBytes(x_Answer);
+							string request = ctx.Request.Url.Query + "\n" + new StreamReader(ctx.Request.InputStream).ReadToEnd();
+							lock (requests) requests.Add(request);
+							byte[] body = Encoding.UTF8.GetBytes(x_Answer(request));
 							ctx.Response.ContentType = "text/xml; charset=utf-8";
 							ctx.Response.OutputStream.Write(body, 0, body.Length);
 							ctx.Response.Close();
@@ -85,41 +91,54 @@ namespace ElviZa.Tests.Jobs
 			return requests;
 		}
 
-		[Fact]
-		public void ImportingTheSellersOrdersStoresTheirTransactionsOnceWithBuyerAndListing()
+		/// <summary>An eBay environment with the seller x_EbayUser as its last DbUser.</summary>
+		private int NewSeller(string x_EbayUser, out int x_SellerId)
 		{
-			int envId, sellerId, itemId;
 			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
 			{
 				var env = new EnvironmentEntity { Name = "Production", ApiServerUrl = "http://127.0.0.1/", LastSiteId = 77, HomeSiteId = 77 };
 				adapter.SaveEntity(env, true);
-				var user = new DbuserEntity { EnvironmentID = env.ID, EBayUser = "seller6", ApiToken = "AgAAAA**seller6-token" };
+				var user = new DbuserEntity { EnvironmentID = env.ID, EBayUser = x_EbayUser, ApiToken = "AgAAAA**" + x_EbayUser + "-token" };
 				adapter.SaveEntity(user, true);
 				env.LastDbUserId = user.ID;
 				adapter.SaveEntity(env, true);
-				envId = env.ID;
-				sellerId = user.ID;
-				var item = new ItemsEntity { EnvironmentID = env.ID, SiteID = 77, ItemID = "110055501", Title = "Messinglampe", ItemStatus = ItemStatusTypeCode.ItemListed };
+				x_SellerId = user.ID;
+				return env.ID;
+			}
+		}
+
+		/// <summary>Calls x_Method of the program's EbaySynchronizer for the environment's session, its Trading API at x_Url.</summary>
+		private object Run(int x_EnvId, string x_Url, string x_Method, params object[] x_Args)
+		{
+			var config = new EbayConfiguration();
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+				Assert.True(config.LoadBasicConfiguration(x_EnvId, adapter));
+			config.Environment.ApiServerUrl = x_Url;
+			string dll = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ElviZa.dll");
+			Assembly program = Assembly.LoadFrom(File.Exists(dll) ? dll : Path.ChangeExtension(dll, ".exe"));
+			Type syncType = program.GetType("ElviZa.Common.EbaySynchronizer");
+			object sync = Activator.CreateInstance(syncType, new object[] { new EbaySessionManager(null, _db.ConnectionString, config, null) });
+			return syncType.GetMethods().Single(m => m.Name == x_Method && m.GetParameters().Length == x_Args.Length).Invoke(sync, x_Args);
+		}
+
+		[Fact]
+		public void ImportingTheSellersOrdersStoresTheirTransactionsOnceWithBuyerAndListing()
+		{
+			int itemId;
+			int envId = NewSeller("seller6", out int sellerId);
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+			{
+				var item = new ItemsEntity { EnvironmentID = envId, SiteID = 77, ItemID = "110055501", Title = "Messinglampe", ItemStatus = ItemStatusTypeCode.ItemListed };
 				adapter.SaveEntity(item, true);
 				itemId = item.ID;
 			}
 
-			string dll = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ElviZa.dll");
-			Assembly program = Assembly.LoadFrom(File.Exists(dll) ? dll : Path.ChangeExtension(dll, ".exe"));
-			Type syncType = program.GetType("ElviZa.Common.EbaySynchronizer");
-			List<string> requests = Serve(Orders, 2, url =>
-			{
-				var config = new EbayConfiguration();
-				using (var adapter = new DataAccessAdapter(_db.ConnectionString))
-					Assert.True(config.LoadBasicConfiguration(envId, adapter));
-				config.Environment.ApiServerUrl = url;
-				object sync = Activator.CreateInstance(syncType, new object[] { new EbaySessionManager(null, _db.ConnectionString, config, null) });
-				syncType.GetMethod("UpdateTransactionsFromEBay").Invoke(sync, new object[] { new ElviZa.Config.Data.ScheduledTaskOptionsBase(), new ElviZa.Config.Data.ScheduledTaskCancelObject() });
-			});
+			List<string> requests = Serve(Orders, 2, url => Run(envId, url, "UpdateTransactionsFromEBay", new ElviZa.Config.Data.ScheduledTaskOptionsBase(), new ElviZa.Config.Data.ScheduledTaskCancelObject()));
 
 			Assert.Equal(2, requests.Count);
 			Assert.Contains("callname=GetOrders", requests[0]);
 			Assert.Contains("<OrderRole>Seller</OrderRole>", requests[0]);
+			Assert.Contains("<DetailLevel>ReturnAll</DetailLevel>", requests[0]);
 			Assert.Contains("seller6-token", requests[0]);
 			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
 			{
@@ -146,6 +165,65 @@ namespace ElviZa.Tests.Jobs
 				Assert.Equal(anna.ID, sales[1].BuyerDBID);
 				Assert.Equal(buyers.Single(b => b.UserID == "buyer.ben").ID, sales[2].BuyerDBID);
 			}
+		}
+
+		[Fact]
+		public void PaidAndShippedOrdersAreToldToEbayOnceAndARefusalIsKeptForARetry()
+		{
+			int envId = NewSeller("seller7", out int sellerId);
+			var ids = new Dictionary<string, int>();
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+			{
+				var paid = new DocumentEntity { AppPaid = true };
+				var shipped = new DocumentEntity { AppPaid = true, AppShipped = true };
+				var open = new DocumentEntity();
+				foreach (var order in new[] { paid, shipped, open })
+				{
+					order.BuyerDbID = 1;
+					order.DbUserID = sellerId;
+					order.EnvID = envId;
+					adapter.SaveEntity(order, true);
+				}
+				foreach (var (trans, order) in new[] { ("4401", paid), ("4402", shipped), ("4403", open), ("4404", paid) })
+				{
+					var t = new TransactionsEntity { OrderDBID = order.ApAppId, DbUserID = sellerId, SourceType = TransactionSourceTypeCode.Ebay, ItemID = "110077700", TransactionID = trans, QuantityPurchased = 1, EnvironmentID = envId, SiteID = 77 };
+					adapter.SaveEntity(t, true);
+					ids[trans] = t.ID;
+				}
+			}
+			// eBay refuses the sale 4404 (e.g. its order was cancelled there).
+			Func<string, string> answer = request => "<soap:Envelope xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\"><soap:Body><CompleteSaleResponse xmlns=\"urn:ebay:apis:eBLBaseComponents\">"
+				+ (request.Contains("<TransactionID>4404</TransactionID>") ? "<Ack>Failure</Ack><Errors><ShortMessage>Cancelled</ShortMessage><LongMessage>The order was cancelled.</LongMessage></Errors>" : "<Ack>Success</Ack>") + "</CompleteSaleResponse></soap:Body></soap:Envelope>";
+
+			List<string> requests = Serve(answer, 1, url => Assert.Equal(2, Run(envId, url, "UploadPaidAndOrShippedStateToEbay", false, null, null)));
+
+			Assert.Equal(3, requests.Count);
+			Assert.All(requests, r => Assert.Contains("callname=CompleteSale", r));
+			Assert.All(requests, r => Assert.Contains("seller7-token", r));
+			string shippedRequest = requests.Single(r => r.Contains("<TransactionID>4402</TransactionID>"));
+			Assert.Contains("<Paid>true</Paid>", shippedRequest);
+			Assert.Contains("<Shipped>true</Shipped>", shippedRequest);
+			string paidRequest = requests.Single(r => r.Contains("<TransactionID>4401</TransactionID>"));
+			Assert.Contains("<Paid>true</Paid>", paidRequest);
+			Assert.DoesNotContain("<Shipped>", paidRequest);
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+			{
+				var stored = new EntityCollection<TransactionsEntity>();
+				adapter.FetchEntityCollection(stored, new RelationPredicateBucket(TransactionsFields.DbUserID == sellerId));
+				TransactionsEntity Sale(string x_Trans) => stored.Single(t => t.TransactionID == x_Trans);
+				Assert.Equal(1, Sale("4401").PaymentStateSubmitted);
+				Assert.Equal(0, Sale("4401").ShippedStateSubmitted);
+				Assert.Equal(1, Sale("4402").ShippedStateSubmitted);
+				Assert.Equal(0, Sale("4403").PaymentStateSubmitted);
+				Assert.Equal(2, Sale("4404").PaymentStateSubmitted);
+				Assert.Equal(1, Sale("4404").StatusSubmitionErrorCount);
+			}
+
+			// Told ones are not sent again; the refused one only when failed ones are asked for.
+			Assert.Empty(Serve(answer, 1, url => Assert.Equal(0, Run(envId, url, "UploadPaidAndOrShippedStateToEbay", false, null, null))));
+			List<string> retry = Serve(answer, 1, url => Run(envId, url, "UploadPaidAndOrShippedStateToEbay", true, null, null));
+			Assert.Single(retry);
+			Assert.Contains("<TransactionID>4404</TransactionID>", retry[0]);
 		}
 	}
 }

@@ -1149,7 +1149,7 @@ namespace ElviZa.Common
 
         public int UploadPaidAndOrShippedStateToEbay(bool x_UploadFailed, DateTime? x_NewerThen, StatusPublisherHelper x_sph)
         {
-            return 0;
+            return UploadPaidAndOrShippedStateToEbayByEbayTransactions(x_UploadFailed, x_NewerThen, x_sph);
         }
 
         private int UploadPaidAndOrShippedStateToEbayByEbayOrders(bool x_UploadFailed, DateTime? x_NewerThen, StatusPublisherHelper x_Sph)
@@ -1164,7 +1164,47 @@ namespace ElviZa.Common
         /// <param name="x_NewerThen">Nur Transaktionen die neuer als x_NewerThen des aktuellen Users neuer als x_NewerThen sind</param>
         public int UploadPaidAndOrShippedStateToEbayByEbayTransactions(bool x_UploadFailed, DateTime? x_NewerThen, StatusPublisherHelper x_Sph)
         {
-            return 0;
+            // One CompleteSale per eBay sale of the session's DbUser whose order is paid and/or
+            // shipped and not told to eBay yet; the sale keeps 1 (told) or 2 (refused, sent again
+            // with x_UploadFailed) in its state fields. Returns the number eBay took.
+            TransactionManager transMgr = new TransactionManager(EbaySessionMgr);
+            EntityCollection<TransactionsEntity> transactions = transMgr.LoadPaidAndShippedTransactionsForUpdateState(x_UploadFailed, x_NewerThen, TransactionSourceTypeCode.Ebay, false, false);
+            if (transactions.Count == 0)
+                return 0;
+            EntityCollection<DocumentEntity> orders = new EntityCollection<DocumentEntity>();
+            new ElviZa.DAL.DatabaseSpecific.DataAccessAdapter().FetchEntityCollection(orders, new RelationPredicateBucket(DocumentFields.ApAppId == transactions.Select(t => t.OrderDBID).Distinct().ToList()));
+            eBay.Service.Core.Sdk.ApiContext context = ElviZa.BLL.Utilities.EBayUtils.CreateNewApiContext(EbaySessionMgr.EbayConfig.Environment, EbaySessionMgr.EbayConfig.DbUser, null);
+            int count = 0;
+            foreach (TransactionsEntity t in transactions)
+            {
+                DocumentEntity order = orders.First(o => o.ApAppId == t.OrderDBID);
+                bool paid = order.AppPaid && t.PaymentStateSubmitted != 1;
+                bool shipped = order.AppShipped && t.ShippedStateSubmitted != 1;
+                eBay.Service.Call.CompleteSaleCall api = new eBay.Service.Call.CompleteSaleCall(context) { ItemID = t.ItemID, TransactionID = t.TransactionID };
+                if (paid)
+                    api.Paid = true;
+                if (shipped)
+                    api.Shipped = true;
+                int state = 1;
+                try
+                {
+                    api.Execute();
+                    count++;
+                }
+                catch (eBay.Service.Core.Sdk.ApiException ex)
+                {
+                    state = 2;
+                    t.StatusSubmitionLastError = DateTime.Now;
+                    t.StatusSubmitionErrorCount++;
+                    x_Sph?.UpdateStatus("CompleteSale: " + t.ItemID + "-" + t.TransactionID + " " + ex.Message, StatusPublisherResult.Error);
+                }
+                if (paid)
+                    t.PaymentStateSubmitted = state;
+                if (shipped)
+                    t.ShippedStateSubmitted = state;
+                transMgr.SaveTransaction(t, false);
+            }
+            return count;
         }
 
         /// <summary>

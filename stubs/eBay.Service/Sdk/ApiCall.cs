@@ -82,7 +82,7 @@ namespace eBay.Service.Core.Sdk
             }
             if (AbstractResponse.Ack == AckCodeType.Failure)
             {
-                string msg = AbstractResponse.Errors.Count > 0 ? AbstractResponse.Errors[0].LongMessage : CallName + " failed";
+                string msg = AbstractResponse.Errors != null && AbstractResponse.Errors.Count > 0 ? AbstractResponse.Errors[0].LongMessage : CallName + " failed";
                 ApiException = new ApiException(msg, null) { Errors = AbstractResponse.Errors };
                 throw ApiException;
             }

@@ -7,7 +7,7 @@ namespace eBay.Service.Core.Soap
     public class AbstractRequestType
     {
         public string Version { get; set; }
-        public DetailLevelCodeTypeCollection DetailLevel { get; set; }
+        [System.Xml.Serialization.XmlElement("DetailLevel")] public DetailLevelCodeTypeCollection DetailLevel { get; set; }
         public StringCollection OutputSelector { get; set; }
     }
     public class AddItemRequestType : AbstractRequestType
@@ -45,7 +45,7 @@ namespace eBay.Service.Core.Soap
     public class AbstractResponseType
     {
         public AckCodeType Ack { get; set; }
-        public ErrorTypeCollection Errors { get; set; }
+        [System.Xml.Serialization.XmlElement("Errors")] public ErrorTypeCollection Errors { get; set; }
         public DateTime Timestamp { get; set; }
     }
     public class FetchTokenRequestType : AbstractRequestType

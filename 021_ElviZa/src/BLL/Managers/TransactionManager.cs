@@ -167,13 +167,36 @@ namespace ElviZa.BLL.Managers
         [MethodImpl(MethodImplOptions.NoInlining)]
         public EntityCollection<TransactionsEntity> LoadPaidAndShippedTransactionsForUpdateState(bool x_LoadFailed, DateTime? x_LoadNewerThen, TransactionSourceTypeCode x_Plattform, bool x_IncludeAllUsers, bool x_LoadTransactionsWithExternalOrderId)
         {
-            return null;
+            // The platform's transactions whose order is paid (payment state not submitted yet) or
+            // shipped (shipped state not submitted yet); only the session's DbUser's unless
+            // x_IncludeAllUsers; x_LoadNewerThen on the sale's creation time.
+            RelationPredicateBucket bucket = new RelationPredicateBucket(TransactionsFields.SourceType == (int)x_Plattform);
+            bucket.Relations.Add(DocumentEntity.Relations.TransactionsEntityUsingOrderDBID);
+            bucket.PredicateExpression.Add((DocumentFields.AppPaid == true & CreateFilterExprIsStateUnsubmitted(TransactionsFields.PaymentStateSubmitted, x_LoadFailed))
+                | (DocumentFields.AppShipped == true & CreateFilterExprIsStateUnsubmitted(TransactionsFields.ShippedStateSubmitted, x_LoadFailed)));
+            if (!x_IncludeAllUsers)
+                bucket.PredicateExpression.Add(TransactionsFields.DbUserID == _EbaySessionMgr.ActiveDBUserID);
+            if (x_LoadNewerThen.HasValue)
+                bucket.PredicateExpression.Add(TransactionsFields.CreatedDate >= x_LoadNewerThen.Value);
+            if (x_LoadTransactionsWithExternalOrderId)
+                bucket.PredicateExpression.Add(TransactionsFields.ExternalOrderID != DBNull.Value);
+            EntityCollection<TransactionsEntity> transactions = new EntityCollection<TransactionsEntity>();
+            new ElviZa.DAL.DatabaseSpecific.DataAccessAdapter().FetchEntityCollection(transactions, bucket);
+            return transactions;
         }
 
+        /// <summary>
+        /// A state field (PaymentStateSubmitted, ShippedStateSubmitted) not submitted yet: empty or
+        /// 0; with x_LoadFailed also 2 (the platform refused it). 1 is submitted.
+        /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static PredicateExpression CreateFilterExprIsStateUnsubmitted(EntityField2 x_NumericStateField, bool x_LoadFailed)
         {
-            return null;
+            PredicateExpression expr = new PredicateExpression(x_NumericStateField == DBNull.Value);
+            expr.AddWithOr(x_NumericStateField == 0);
+            if (x_LoadFailed)
+                expr.AddWithOr(x_NumericStateField == 2);
+            return expr;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
