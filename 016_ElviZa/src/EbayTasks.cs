@@ -179,6 +179,10 @@ namespace ElviZa {
             _Scheduler = new BLL.TScheduler();
             _Scheduler.OnTaskStop += OnStopTask;
             _Scheduler.OnTaskError += OnTaskError;
+            // The automatic backup with its entry, once CreateAutoBackupTask makes one.
+            BLL.ScheduleTask autoBackup = CreateAutoBackupTask();
+            if (autoBackup != null)
+                _Scheduler.AutoBackupTask = autoBackup;
             _MailEngine = new BLL.MailEngine();
             _MailEngine.StatusChanged += _MailEngine_StatusChanged;
             _MailEngine.SmtpError += _MailEngine_SmtpError;
