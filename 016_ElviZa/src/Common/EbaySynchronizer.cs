@@ -703,7 +703,41 @@ namespace ElviZa.Common
 
         public int ListPendingItemsToEBay(ListPendingItemsType x_ListType, List<int> x_ItemDBIDs)
         {
-            return 0;
+            // Each item goes to eBay as the session's DbUser in its format's call. An item eBay takes is
+            // stored listed with its ItemID, times and fees; a refused one stays unlisted with eBay's message.
+            if (x_ListType == ListPendingItemsType.Relist)
+                throw new NotSupportedException("Relist: RelistAllManager's path is not filled in");
+            ElviZa.BLL.IntegrationLibrary.ItemManager itemMgr = EbaySessionMgr.ItemMgr;
+            eBay.Service.Core.Sdk.ApiContext context = ElviZa.BLL.Utilities.EBayUtils.CreateNewApiContext(EbaySessionMgr.EbayConfig.Environment, EbaySessionMgr.EbayConfig.DbUser, null);
+            int successCount = 0;
+            foreach (ItemsEntity itemEntity in itemMgr.LoadItems(x_ItemDBIDs, ElviZa.BLL.IntegrationLibrary.LoadItemOptions.None))
+            {
+                ItemType item = MapItemEntityToItemType(itemEntity, null, context, null).ItemInfo;
+                itemEntity.LastTry = DateTime.Now;
+                try
+                {
+                    if (itemMgr.IsFixedPriceFormat(itemEntity.ListingType))
+                    {
+                        eBay.Service.Call.AddFixedPriceItemCall call = new eBay.Service.Call.AddFixedPriceItemCall(context) { Site = item.Site };
+                        UpdateItemFees(itemEntity, call.AddFixedPriceItem(item));
+                        UpdateItemEntityAfterListing(itemEntity, call);
+                    }
+                    else
+                    {
+                        eBay.Service.Call.AddItemCall call = new eBay.Service.Call.AddItemCall(context) { Site = item.Site };
+                        UpdateItemFees(itemEntity, call.AddItem(item));
+                        UpdateItemEntityAfterListing(itemEntity, call);
+                    }
+                    successCount++;
+                }
+                catch (eBay.Service.Core.Sdk.ApiException ex)
+                {
+                    itemEntity.ErrorMessage = ex.Message;
+                    itemEntity.ListingErrorCount++;
+                }
+                itemMgr.SaveItem(itemEntity);
+            }
+            return successCount;
         }
 
         private Dictionary<string, string> LoadEPIDMappingCsvFile(string x_Path)
@@ -729,10 +763,29 @@ namespace ElviZa.Common
 
         private static void UpdateItemEntityAfterListing(ItemsEntity itemEntity, eBay.Service.Call.AddItemCall addItemCall)
         {
+            UpdateItemEntityAfterListing(itemEntity, addItemCall.ApiResponse);
         }
 
         private static void UpdateItemEntityAfterListing(ItemsEntity itemEntity, eBay.Service.Call.AddFixedPriceItemCall addItemCall)
         {
+            UpdateItemEntityAfterListing(itemEntity, addItemCall.ApiResponse);
+        }
+
+        /// <summary>The item is listed: eBay's ItemID, the listing's start and end, no error.</summary>
+        private static void UpdateItemEntityAfterListing(ItemsEntity itemEntity, ListingResponseType x_Response)
+        {
+            itemEntity.ItemID = x_Response.ItemID;
+            if (itemEntity.Listingdetails == null)
+                itemEntity.Listingdetails = new ListingdetailsEntity();
+            itemEntity.Listingdetails.EnvironmentID = itemEntity.EnvironmentID;
+            itemEntity.Listingdetails.SiteID = itemEntity.SiteID;
+            itemEntity.Listingdetails.ItemDBID = itemEntity.ID;
+            itemEntity.Listingdetails.ItemID = x_Response.ItemID;
+            itemEntity.Listingdetails.StartTime = x_Response.StartTime;
+            itemEntity.Listingdetails.EndTime = x_Response.EndTime;
+            itemEntity.ItemStatus = ItemStatusTypeCode.ItemListed;
+            itemEntity.ErrorMessage = "";
+            itemEntity.ListingErrorCount = 0;
         }
 
 
@@ -759,6 +812,11 @@ namespace ElviZa.Common
 
         private void UpdateItemFees(ItemsEntity itemEntity, FeeTypeCollection fees)
         {
+            // eBay's "ListingFee" entry is the sum of the listing's fees; without it the fees are added up.
+            if (fees == null)
+                return;
+            FeeType total = fees.FirstOrDefault(f => f.Name == "ListingFee" && f.Fee != null);
+            itemEntity.ListingFee = total != null ? (decimal)total.Fee.Value : fees.Where(f => f.Fee != null).Sum(f => (decimal)f.Fee.Value);
         }
 
         private void UpdateItemFromRelistException(eBay.Service.SDK.Integration.IItem item, ItemsEntity itemEntity,
@@ -774,7 +832,25 @@ namespace ElviZa.Common
 
         public int VerifyItem(ItemsEntity x_Item)
         {
-            return 0;
+            // eBay checks the item as it would list it and answers its fees; nothing is listed.
+            // 1: eBay takes it (the fees are on the item), 0: refused (eBay's message is on the item).
+            eBay.Service.Core.Sdk.ApiContext context = ElviZa.BLL.Utilities.EBayUtils.CreateNewApiContext(EbaySessionMgr.EbayConfig.Environment, EbaySessionMgr.EbayConfig.DbUser, null);
+            ItemType item = MapItemEntityToItemType(x_Item, null, context, null).ItemInfo;
+            x_Item.VerifyItemCount++;
+            try
+            {
+                if (EbaySessionMgr.ItemMgr.IsFixedPriceFormat(x_Item.ListingType))
+                    UpdateItemFees(x_Item, new eBay.Service.Call.VerifyAddFixedPriceItemCall(context) { Site = item.Site }.VerifyAddFixedPriceItem(item));
+                else
+                    UpdateItemFees(x_Item, new eBay.Service.Call.VerifyAddItemCall(context) { Site = item.Site }.VerifyAddItem(item));
+                x_Item.ErrorMessage = "";
+                return 1;
+            }
+            catch (eBay.Service.Core.Sdk.ApiException ex)
+            {
+                x_Item.ErrorMessage = ex.Message;
+                return 0;
+            }
         }
 
         #endregion Listing
@@ -844,7 +920,31 @@ namespace ElviZa.Common
         private eBay.Service.SDK.Integration.IItem MapItemEntityToItemType(ItemsEntity x_Item,
             StockItemEntity x_StockItem, eBay.Service.Core.Sdk.ApiContext x_ApiContext, StatusPublisherHelper x_Sph)
         {
-            return null;
+            // The listing as eBay's ItemType: title, categories, format, duration, prices, quantity, site, place.
+            ItemType info = new ItemType
+            {
+                Title = x_Item.Title,
+                SubTitle = x_Item.SubTitle,
+                Description = x_Item.Description,
+                SKU = x_Item.Sku,
+                PrimaryCategory = new CategoryType { CategoryID = x_Item.PrimaryCategory },
+                ListingType = x_Item.ListingType, ListingTypeSpecified = true,
+                ListingDuration = x_Item.Duration, ListingDurationSpecified = true,
+                Quantity = x_Item.Quantity, QuantitySpecified = true,
+                StartPrice = new AmountType { Value = (double)x_Item.StartPrice, currencyID = x_Item.Currency, currencyIDSpecified = true },
+                Currency = x_Item.Currency, CurrencySpecified = true,
+                Country = x_Item.Country, CountrySpecified = true,
+                Location = x_Item.Location,
+                Site = ElviZa.BLL.SdkUtils.SiteUtility.GetSiteCodeType(x_Item.SiteID), SiteSpecified = true,
+                ConditionID = x_Item.Condition, ConditionIDSpecified = x_Item.Condition > 0,
+            };
+            if (!string.IsNullOrEmpty(x_Item.SecondaryCategory))
+                info.SecondaryCategory = new CategoryType { CategoryID = x_Item.SecondaryCategory };
+            if (x_Item.BuyItNowPrice > 0 && !EbaySessionMgr.ItemMgr.IsFixedPriceFormat(x_Item.ListingType))
+                info.BuyItNowPrice = new AmountType { Value = (double)x_Item.BuyItNowPrice, currencyID = x_Item.Currency, currencyIDSpecified = true };
+            if (x_Item.ReservePrice > 0)
+                info.ReservePrice = new AmountType { Value = (double)x_Item.ReservePrice, currencyID = x_Item.Currency, currencyIDSpecified = true };
+            return new eBay.Service.SDK.Integration.Item(x_Item.ID) { ItemInfo = info, SiteID = x_Item.SiteID, EnvironmentDBID = x_Item.EnvironmentID, UserDBID = x_Item.DbUserID };
         }
 
 

@@ -30,7 +30,7 @@ namespace eBay.Service.Core.Soap
     public enum HitCounterCodeType { CustomCode }
     public enum InsuranceOptionCodeType { CustomCode }
     public enum ItemCompatibilityEnabledCodeType { CustomCode }
-    public enum ListingDurationCodeType { Days_14 }
+    public enum ListingDurationCodeType { Days_1, Days_3, Days_5, Days_7, Days_10, Days_14, Days_21, Days_30, Days_60, Days_90, Days_120, GTC }
     public enum ListingEnhancementsCodeType { BoldTitle, Border, CustomCode, Featured, Gift, Highlight, HomePageFeatured, ProPackBundle }
     public enum ListingTypeCodeType { Chinese, CustomCode, FixedPriceItem, StoreFixedPrice, StoresFixedPrice }
     public enum MerchandizingPrefCodeType { CustomCode }

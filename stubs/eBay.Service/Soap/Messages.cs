@@ -97,7 +97,7 @@ namespace eBay.Service.Core.Soap
         public string ItemID { get; set; }
         public DateTime StartTime { get; set; }
         public DateTime EndTime { get; set; }
-        public FeeTypeCollection Fees { get; set; }
+        [System.Xml.Serialization.XmlArrayItem("Fee")] public FeeTypeCollection Fees { get; set; }
     }
     public class AddItemResponseType : ListingResponseType { }
     public class AddFixedPriceItemResponseType : ListingResponseType { }

@@ -274,6 +274,11 @@ namespace eBay.Service.Core.Soap
         public string UUID { get; set; }
         public VATDetailsType VATDetails { get; set; }
         public VendorHostedPictureType VendorHostedPicture { get; set; }
+        public SiteCodeType Site { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool SiteSpecified { get; set; }
+        public string SKU { get; set; }
+        public int ConditionID { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool ConditionIDSpecified { get; set; }
     }
     public class ListingDesignerType
     {
@@ -674,7 +679,11 @@ namespace eBay.Service.Core.Soap
         public string ErrorCode { get; set; }
     }
     public class ExtendedProductFinderIDType { }
-    public class FeeType { }
+    public class FeeType
+    {
+        public string Name { get; set; }
+        public AmountType Fee { get; set; }
+    }
     public class ListingDurationReferenceType { }
     public class ListingFeatureDetailsType { }
     public class LookupAttributeType { }

@@ -170,6 +170,7 @@ namespace ElviZa.BLL.IntegrationLibrary
         [MethodImpl(MethodImplOptions.NoInlining)]
         public ItemManager(ElviZa.BLL.Managers.EbaySessionManager x_EbaySessionMgr)
         {
+            _EbaySessionMgr = x_EbaySessionMgr;
         }
 
         private ElviZa.BLL.Managers.ImageManager ImageMgr
@@ -382,13 +383,13 @@ namespace ElviZa.BLL.IntegrationLibrary
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool IsAuctionBasedFormat(ListingTypeCodeType x_ItemType)
         {
-            return true;
+            return x_ItemType == ListingTypeCodeType.Chinese;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool IsFixedPriceFormat(ListingTypeCodeType x_ItemType)
         {
-            return true;
+            return x_ItemType == ListingTypeCodeType.FixedPriceItem || x_ItemType == ListingTypeCodeType.StoresFixedPrice || x_ItemType == ListingTypeCodeType.StoreFixedPrice;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -465,18 +466,43 @@ namespace ElviZa.BLL.IntegrationLibrary
         [MethodImpl(MethodImplOptions.NoInlining)]
         public Item LoadItem(int appItemId, ItemOpenMode mode, ListingTypeCodeType newItemType, LoadItemOptions options, ref int x_FromTemplateDBID)
         {
-            return default(Item);
+            if (mode == ItemOpenMode.EditExisting || mode == ItemOpenMode.EditTemplate)
+                return LoadItem(appItemId, options);
+
+            // A new item (or template) of the session's environment, user and site.
+            EbayConfiguration config = _EbaySessionMgr.EbayConfig;
+            Item item = new Item();
+            InitializeNewItem(item, newItemType, config.CurrentSite, config.Environment.ID, config.DbUser == null ? 0 : config.DbUser.User.ID, 0);
+            if (mode != ItemOpenMode.NewItem)
+                item.ItemStatus = ItemStatusTypeCode.TemplateShow;
+            x_FromTemplateDBID = -1;
+            return item;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void InitializeNewItem(ElviZa.DAL.EntityClasses.ItemsEntity item, ListingTypeCodeType itemType, SiteIdEnum siteId, int appEnvId, int appUserId, int x_SellerEbayUserDBID)
         {
+            // A draft of the given format on the site, priced in the site's currency.
+            SiteCodeType site = ElviZa.BLL.SdkUtils.SiteUtility.GetSiteCodeType(siteId);
+            item.EnvironmentID = appEnvId;
+            item.DbUserID = appUserId;
+            item.SellerDBID = x_SellerEbayUserDBID;
+            item.SiteID = ElviZa.BLL.SdkUtils.SiteUtility.GetSiteID(siteId);
+            item.ListingType = itemType;
+            item.Currency = ElviZa.BLL.SdkUtils.CurrencyUtility.GetDefaultCurrencyCodeType(site);
+            item.Country = ElviZa.BLL.SdkUtils.CountryUtility.GetCountryCode(site);
+            item.Duration = IsFixedPriceFormat(itemType) ? ListingDurationCodeType.GTC : ListingDurationCodeType.Days_7;
+            item.Quantity = 1;
+            item.ItemStatus = ItemStatusTypeCode.ItemDraft;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public Item LoadItem(int appItemId, LoadItemOptions options)
         {
-            return default(Item);
+            Item item = new Item();
+            item.ID = appItemId;
+            using (DataAccessAdapter adapter = new DataAccessAdapter())
+                return adapter.FetchEntity(item, GetPrefetchPath(options)) ? item : null;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -632,13 +658,16 @@ namespace ElviZa.BLL.IntegrationLibrary
         [MethodImpl(MethodImplOptions.NoInlining)]
         public EntityCollection LoadItems(System.Collections.Generic.List<int> x_Ids, LoadItemOptions options)
         {
-            return default(EntityCollection);
+            return LoadItems(x_Ids, options, null);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public EntityCollection LoadItems(System.Collections.Generic.List<int> x_ItemIDs, LoadItemOptions options, ExcludeIncludeFieldsList x_ExludeIncludeList)
         {
-            return default(EntityCollection);
+            EntityCollection items = new EntityCollection(new ItemsEntityFactory());
+            using (DataAccessAdapter adapter = new DataAccessAdapter())
+                adapter.FetchEntityCollection(items, new RelationPredicateBucket(ItemsFields.ID == x_ItemIDs), 0, null, GetPrefetchPath(options), x_ExludeIncludeList);
+            return items;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -650,13 +679,17 @@ namespace ElviZa.BLL.IntegrationLibrary
         [MethodImpl(MethodImplOptions.NoInlining)]
         private IPrefetchPath2 GetPrefetchPath(LoadItemOptions x_Options)
         {
-            return default(IPrefetchPath2);
+            return GetPrefetchPath(x_Options, false);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private IPrefetchPath2 GetPrefetchPath(LoadItemOptions x_Options, bool x_UseReloadMeachanism)
         {
-            return default(IPrefetchPath2);
+            // The listing's details (start, end) and selling state come with the item.
+            PrefetchPath2 path = new PrefetchPath2(EntityType.ItemsEntity);
+            path.Add(ElviZa.DAL.EntityClasses.ItemsEntity.PrefetchPathListingdetails);
+            path.Add(ElviZa.DAL.EntityClasses.ItemsEntity.PrefetchPathSellingstatus);
+            return path;
         }
 
         /// <summary>
@@ -671,32 +704,33 @@ namespace ElviZa.BLL.IntegrationLibrary
         [MethodImpl(MethodImplOptions.NoInlining)]
         public int SaveItem(ElviZa.DAL.EntityClasses.ItemsEntity item)
         {
-            return default(int);
+            return SaveItem(item, true);
         }
 
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public int SaveItem(ElviZa.DAL.EntityClasses.ItemsEntity item, bool x_Refetch)
         {
-            return default(int);
+            return SaveItem(item, x_Refetch, true);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public int SaveItem(ElviZa.DAL.EntityClasses.ItemsEntity item, bool x_Refetch, bool x_UpdateListingPlan)
         {
-            return default(int);
+            return SaveItem(item, x_Refetch, x_UpdateListingPlan, false);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public int SaveItem(ElviZa.DAL.EntityClasses.ItemsEntity item, bool x_Refetch, bool x_UpdateListingPlan, bool x_UseConcurrency)
         {
-            return default(int);
+            return SaveItem(item, x_Refetch, x_UpdateListingPlan, x_UseConcurrency, false);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public int SaveItem(ElviZa.DAL.EntityClasses.ItemsEntity item, bool x_Refetch, bool x_UpdateListingPlan, bool x_UseConcurrency, bool x_CheckVariations)
         {
-            return default(int);
+            using (DataAccessAdapter adapter = new DataAccessAdapter())
+                return SaveItem(item, x_Refetch, x_UseConcurrency, null, adapter, x_CheckVariations);
         }
 
         /// <summary>
@@ -706,13 +740,15 @@ namespace ElviZa.BLL.IntegrationLibrary
         [MethodImpl(MethodImplOptions.NoInlining)]
         public int SaveItem(ElviZa.DAL.EntityClasses.ItemsEntity item, bool x_Refetch, bool x_UseConcurrency, PredicateExpression x_CustomUpdateRestriction, DataAccessAdapterBase adapter)
         {
-            return default(int);
+            return SaveItem(item, x_Refetch, x_UseConcurrency, x_CustomUpdateRestriction, adapter, false);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public int SaveItem(ElviZa.DAL.EntityClasses.ItemsEntity item, bool x_Refetch, bool x_UseConcurrency, PredicateExpression x_CustomUpdateRestriction, DataAccessAdapterBase adapter, bool x_CheckVariation)
         {
-            return default(int);
+            // The item with its listing details and selling state; the answer is the item's DBID (0: not saved).
+            item.LastModified = DateTime.Now;
+            return adapter.SaveEntity(item, x_Refetch, x_CustomUpdateRestriction, true) ? item.ID : 0;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
