@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using ElviZa.Config;
 using ElviZa.DAL.DatabaseSpecific;
@@ -69,6 +70,22 @@ namespace ElviZa.Tests.Helpers
             store.GetType().GetMethod("RemoveEntry").Invoke(store, new object[] { "Lieferschein" });
             var ex = Assert.Throws<TargetInvocationException>(() => printOrders.Invoke(null, new object[] { TemplateType.PackingList, TemplateOutput.Export, output, null, new[] { orderID }, 1, "" }));
             Assert.IsType<ArgumentException>(ex.InnerException);
+        }
+
+        [Fact]
+        public void AStoredEntrySavedAgainKeepsItsMailAttachmentOnce()
+        {
+            BllTestDatabase.Use(_db);
+            Type config = LoadProgram().GetType("ElviZa.Misc.Config");
+            object store = config.GetProperty("E_TemplateInfos").GetValue(config.GetProperty("att").GetValue(null));
+            MethodInfo save = store.GetType().GetMethod("SaveEntry");
+            Func<TemplateInfoEntry> load = () => ((System.Collections.Generic.List<TemplateInfoEntry>)store.GetType().GetProperty("Entries").GetValue(store)).Single(e => e.Caption == "Mahnung");
+
+            save.Invoke(store, new object[] { new TemplateInfoEntry(TemplateType.Reminder, "Mahnung", global::eBay.SDK.Model.SiteIdEnum.Germany) { MailAttachmentTemplate = "mahnung.htm" } });
+            save.Invoke(store, new object[] { load() });
+            save.Invoke(store, new object[] { load() });
+
+            Assert.Equal("mahnung.htm", Assert.Single(load().Attachments).Data);
         }
     }
 }

@@ -822,7 +822,7 @@ namespace ElviZa.Config
 		/// <summary>
 		/// Writes the attributes and then the attachment list. This method also changes state: it
 		/// trims AdditionalMailAttachments and inserts the master attachment at index 0 of
-		/// Attachments. Each call adds entries, so repeated calls grow the list.
+		/// Attachments; an attachment the list holds already is kept once.
 		/// </summary>
 		public void SerializeSettings(XmlNode n, bool x_bCreateNode)
 		{
@@ -928,6 +928,8 @@ namespace ElviZa.Config
 			}
 			// make sure master attachment is in list already
 			Attachments.Insert(0, new TemplateInfoMailAttachment() { Data = MailAttachmentTemplate, Name = MailAttachmentName, Type = TemplateInfoMailAttachmentType.OrderTemplate });
+			// an attachment already in the list (read with the settings) is written once
+			_Attachments = Attachments.GroupBy(x => new { x.Type, x.Data, x.Name }).Select(g => g.First()).ToList();
 
 			// now serialize attachment nodes
 			if (Attachments.Count > 0)
@@ -1068,6 +1070,7 @@ namespace ElviZa.Config
 				ConvertAttachmentFieldsToAttachmentList();
 			else
 			{
+				_Attachments = new List<TemplateInfoMailAttachment>();
 				foreach (XmlNode child in atts.ChildNodes)
 				{
 					if (child.NodeType != XmlNodeType.Element && !child.HasChildNodes) continue;
@@ -1253,7 +1256,7 @@ namespace ElviZa.Config
 		}
 
 
-		private string _sName;
+		private string _sName = "";
 		public string Name
 		{
 			get { return _sName; }
@@ -1261,7 +1264,7 @@ namespace ElviZa.Config
 		}
 
 
-		private string _sData;
+		private string _sData = "";
 		public string Data
 		{
 			get { return _sData; }
