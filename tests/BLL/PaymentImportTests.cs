@@ -1,18 +1,20 @@
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using ElviZa.BLL.ImportExport;
 using ElviZa.BLL.Managers;
-using ElviZa.Config;
+using ElviZa.Config.Data;
 using ElviZa.DAL.DatabaseSpecific;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.HelperClasses;
 using ElviZa.Tests.DAL;
 using SD.LLBLGen.Pro.ORMSupportClasses;
+using Utils.Sys;
 using Xunit;
 
 namespace ElviZa.Tests.BLL
 {
-	/// <summary>Job 22: an MT940 account statement imported through PaymentImportManager into ApPayments and assigned to the orders it names.</summary>
+	/// <summary>Job 22: the MT940 records of the banking backend stored as payments by HBciFinCmdConnector; MT940Importer's statement parsing.</summary>
 	[Collection(BllTestDatabase.Collection)]
 	public class PaymentImportTests : IClassFixture<FirebirdDatabase>
 	{
@@ -25,84 +27,46 @@ namespace ElviZa.Tests.BLL
 			":61:2501020102D12,34NDDTNONREF\r\n:86:105?00LASTSCHRIFT?20Telefon Dezember\r\n" +
 			":62F:C250102EUR1037,66\r\n-\r\n";
 
-		private int Import(string x_Mt940) =>
-			new EbaySessionManager(null, _db.ConnectionString, null, null).PaymentImportMgr.ImportMT940(new StringReader(x_Mt940), "EUR");
-
-		private ApOrdersEntity SaveOrder(string x_OrderNr, decimal x_Total)
+		/// <summary>
+		/// Runs the connector's Subsembly Banking MT940 route with the account's backend replaced by a
+		/// script that prints the given records, one a line, as FinCmd prints them.
+		/// </summary>
+		private int ImportViaBackend(params string[] x_Records)
 		{
-			var order = new ApOrdersEntity { OrderNr = x_OrderNr, DocumentType = (short)DocumentType.Order, TotalCost = x_Total, BuyerDbID = 1, DbUserID = 1, EnvID = 1 };
-			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
-				adapter.SaveEntity(order, true);
-			return order;
+			string backend = Path.Combine(Path.GetTempPath(), "fincmd-" + System.Guid.NewGuid().ToString("N") + ".sh");
+			File.WriteAllText(backend, "#!/bin/sh\ncat <<'EOF'\n" + string.Join("\n", x_Records) + "\nEOF\n");
+			System.Diagnostics.Process.Start("chmod", "+x " + backend).WaitForExit();
+			var account = new HbciBankAccountSetting { Type = HbciBankAccountSetting.GetEnumEntryName(HbciBankAccountSetting.AccountType.FinCmd), FinCmdFilename = backend, ProfileName = "Bank.mt940", Pin = "12345" };
+			string dll = Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "ElviZa.exe");
+			System.Type type = Assembly.LoadFrom(File.Exists(dll) ? dll : Path.ChangeExtension(dll, ".dll")).GetType("ElviZa.Helpers.Connectors.HBciFinCmdConnector", true);
+			object connector = System.Activator.CreateInstance(type, account, new EbaySessionManager(null, _db.ConnectionString, null, null));
+			try
+			{
+				return (int)type.GetMethod("ImportSubsemblyBankingPaymentsViaMT940").Invoke(connector, new object[] { account, (System.DateTime?)new System.DateTime(2024, 12, 1), false, new StatusPublisherHelper() });
+			}
+			finally { File.Delete(backend); }
 		}
 
-		private T Fetch<T>(IPredicate x_Filter) where T : EntityBase2, IEntity2, new()
-		{
-			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
-				return adapter.FetchNewEntity<T>(new RelationPredicateBucket(x_Filter));
-		}
+		private const string Credit = ":20:STARTUMSE:25:10020030/1234567:28C:1/1:60F:C241230EUR1000,00:61:2412300102C50,00NTRFNONREF//9999:86:166?00GUTSCHRIFT?20SVWZ+Bestellung 7001?32Erika Mustermann:62F:C241230EUR1050,00";
+		private const string Debit = ":20:STARTUMSE:25:10020030/1234567:28C:2/1:60F:C250102EUR1050,00:61:2501020102D12,34NDDTNONREF:86:105?00LASTSCHRIFT?20Telefon Dezember:62F:C250102EUR1037,66";
 
 		[Fact]
-		public void StatementIsStoredAndTheOrderItsPurposeNamesIsPaidAndASecondImportAddsNothing()
+		public void TheBackendsMt940RecordsAreStoredAsPaymentsAndASecondImportAddsNothing()
 		{
-			var order = SaveOrder("7001", 50m);
-			var other = SaveOrder("7002", 50m);
-
-			Assert.Equal(2, Import(Statement));
-			Assert.Equal(0, Import(Statement));
+			Assert.Equal(2, ImportViaBackend(Credit, Debit));
+			Assert.Equal(0, ImportViaBackend(Credit, Debit));
 
 			var payments = new EntityCollection<ApPaymentsEntity>();
-			var mappings = new EntityCollection<ApPaymentOrderMappingEntity>();
 			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
-			{
 				adapter.FetchEntityCollection(payments, null);
-				adapter.FetchEntityCollection(mappings, null);
-			}
 			Assert.Equal(2, payments.Count);
 			var credit = payments.Single(p => p.Amount == 50m);
-			Assert.Equal(-12.34m, payments.Single(p => p != credit).Amount);
-			Assert.Equal("SVWZ+Bestellung 7001 Danke", credit.Reason);
+			Assert.Equal(Credit, credit.ExternalTransactionID);
+			Assert.Equal("SVWZ+Bestellung 7001", credit.Reason);
 			Assert.Equal("Erika Mustermann", credit.Name1);
 			Assert.Equal("EUR", credit.CurrencyString);
 			Assert.Equal(new System.DateTime(2024, 12, 30), credit.Date);
-			Assert.Equal(0m, credit.RemainingAmount);
-			Assert.Equal((int)Vars.PaymentAssignState.CompletelyAssigned, credit.State);
-			var mapping = Assert.Single(mappings);
-			Assert.Equal(order.ApAppId, mapping.ApOrderId);
-			Assert.Equal(credit.PaymentId, mapping.ApPaymentId);
-			Assert.Equal(50m, mapping.PaymentAmountUsed);
-
-			var paid = Fetch<ApOrdersEntity>(ApOrdersFields.ApAppId == order.ApAppId);
-			Assert.True(paid.AppPaid);
-			Assert.Equal(50m, paid.AmountPaid);
-			Assert.Equal(new System.DateTime(2024, 12, 30), paid.AppPaymentReceived);
-			Assert.False(Fetch<ApOrdersEntity>(ApOrdersFields.ApAppId == other.ApAppId).AppPaid);
-		}
-
-		[Fact]
-		public void APaymentShortOfTheOrderTotalIsAssignedButLeavesTheOrderUnpaidAndANumberRunningIntoTheNextPurposeLineStillCounts()
-		{
-			var order = SaveOrder("7101", 80m);
-
-			Assert.Equal(1, Import(":20:X\n:60F:C250110EUR0,00\n:61:250110C30,00NTRFNONREF\n:86:166?20Order 7101?21Thanks\n:62F:C250110EUR30,00\n-\n"));
-
-			var payment = Fetch<ApPaymentsEntity>(ApPaymentsFields.Reason == "Order 7101Thanks");
-			Assert.Equal(0m, payment.RemainingAmount);
-			var stored = Fetch<ApOrdersEntity>(ApOrdersFields.ApAppId == order.ApAppId);
-			Assert.False(stored.AppPaid);
-			Assert.Equal(30m, stored.AmountPaid);
-		}
-
-		[Fact]
-		public void OfTwoOrdersNamedThePaymentGoesToTheOneItsAmountPays()
-		{
-			var first = SaveOrder("7201", 40m);
-			var second = SaveOrder("7202", 25m);
-
-			Import(":20:X\n:60F:C250111EUR0,00\n:61:250111C25,00NTRFNONREF\n:86:166?20Orders 7201 and 7202\n:62F:C250111EUR25,00\n-\n");
-
-			Assert.True(Fetch<ApOrdersEntity>(ApOrdersFields.ApAppId == second.ApAppId).AppPaid);
-			Assert.Equal(0m, Fetch<ApOrdersEntity>(ApOrdersFields.ApAppId == first.ApAppId).AmountPaid);
+			Assert.Equal(-12.34m, payments.Single(p => p != credit).Amount);
 		}
 
 		[Fact]

@@ -672,7 +672,7 @@ namespace Utils.Sys
     {
         public enum BackgroundTaskStatus { Error }
 
-        public enum DetailTypes { Exception }
+        public enum DetailTypes { Exception, Generic }
     }
 
     public static class StatusPublisherHelperExtensions

@@ -607,8 +607,8 @@ namespace ElviZa.Helpers.Connectors {
                 while (x_MT940 != null) {
 
                     ApPaymentsEntity x_Payment = new ApPaymentsEntity();
-                    x_Payment.IpTransactionId = x_MT940;
-                    x_Payment.ApPaymentsTypeid = Core.Constants.PayPalApiSettingPaymentsTypeManuelId;
+                    x_Payment.ExternalTransactionID = x_MT940;
+                    x_Payment.Type = Core.Constants.PayPalApiSettingPaymentsTypeManuelId;
                     x_Payment.IsNew = true;
 
                     if (!x_Payment.Fetch()) {
@@ -976,7 +976,7 @@ namespace ElviZa.Helpers.Connectors {
 		}
 
 		private string MapPaymentsToSEPAXml(EntityCollection<ApPaymentsEntity> x_Payments) {
-			var x_Amount = x_Payments.Sum(pay => pay.AmountPayment);
+			var x_Amount = x_Payments.Sum(pay => pay.Amount);
 
 			// document settings
 			var x_DocumentConf = new ElviZa.SEPA.xsd.pain_001_003_03.Document();
@@ -1008,18 +1008,18 @@ namespace ElviZa.Helpers.Connectors {
 				var y_CreditInf = new ElviZa.SEPA.xsd.pain_001_003_03.CreditTransferTransactionInformation10();
 				// Reference becomes the instruction id. A null Vwzeck1 becomes an empty remittance
 				// line, never null.
-				y_CreditInf.InstrId = y_Payment.Reference;
+				y_CreditInf.InstrId = y_Payment.ExternalPaymentID;
 
 				y_CreditInf.Amt = new ElviZa.SEPA.xsd.pain_001_003_03.AmountType3Choice();
 				y_CreditInf.Amt.Item = new ElviZa.SEPA.xsd.pain_001_003_03.ActiveOrHistoricCurrencyAndAmount();
-				y_CreditInf.Amt.Item.Value = y_Payment.AmountPayment;
-				y_CreditInf.Amt.Item.Ccy = y_Payment.Currency;
+				y_CreditInf.Amt.Item.Value = y_Payment.Amount;
+				y_CreditInf.Amt.Item.Ccy = y_Payment.CurrencyString;
 
 				y_CreditInf.RmtInf = new ElviZa.SEPA.xsd.pain_001_003_03.RemittanceInformation5();
-				y_CreditInf.RmtInf.Ustrd = new string[] { y_Payment.Vwzeck1 ?? "" };
+				y_CreditInf.RmtInf.Ustrd = new string[] { y_Payment.Reason ?? "" };
 
 				y_CreditInf.Cdtr = new ElviZa.SEPA.xsd.pain_001_003_03.PartyIdentification32();
-				y_CreditInf.Cdtr.Nm = y_Payment.SenderName;
+				y_CreditInf.Cdtr.Nm = y_Payment.Name1;
 
 				y_CreditInf.CdtrAcct = new ElviZa.SEPA.xsd.pain_001_003_03.CashAccount16();
 				y_CreditInf.CdtrAgt = new ElviZa.SEPA.xsd.pain_001_003_03.BranchAndFinancialInstitutionIdentification4();

@@ -9,7 +9,7 @@ namespace ElviZa.Config.Data
   /// Holds one home-banking account profile shown as an entry in a settings list. It implements
   /// ISettingListItem, which uses Key and DisplayText.
   /// </summary>
-  public class HbciBankAccountSetting : ISettingListItem
+  public partial class HbciBankAccountSetting : ISettingListItem
   {
     private DateTime _LastSync;
     private string _Pin;
@@ -163,11 +163,12 @@ namespace ElviZa.Config.Data
       [MethodImpl(MethodImplOptions.NoInlining)]
       get
       {
-        return null;
+        return _ProfileName;
       }
       [MethodImpl(MethodImplOptions.NoInlining)]
       set
       {
+        _ProfileName = value;
       }
     }
 
@@ -215,11 +216,12 @@ namespace ElviZa.Config.Data
       [MethodImpl(MethodImplOptions.NoInlining)]
       get
       {
-        return null;
+        return _Pin;
       }
       [MethodImpl(MethodImplOptions.NoInlining)]
       set
       {
+        _Pin = value;
       }
     }
 
