@@ -613,6 +613,17 @@ namespace ElviZa {
         ///<param name="cancelObj">A reference object for notification when
         /// the task is cancelled.</param>
         private void Task_AutoBackup(string name, object refConst, Config.Data.ScheduledTaskOptionsBase options, Config.Data.ScheduledTaskCancelObject cancelObj) {
+            // The auto-backup settings, kept under the names of their Behaviour properties; no folder, no backup.
+            string folder = (string)Config.Settings.Default.GetValue(nameof(Config.Behaviour.AutoBackupFolder));
+            if (string.IsNullOrEmpty(folder)) {
+                return;
+            }
+            int numberToKeep;
+            int.TryParse((string)Config.Settings.Default.GetValue(nameof(Config.Behaviour.AutoBackupNumberOfAutoBackupsToKeep)), out numberToKeep);
+            Helpers.BackupHelper backup = new Helpers.BackupHelper(folder, numberToKeep, Global.EbayApp?.StatusPublisher, -1);
+            if (!backup.CreateAutoBackup()) {
+                throw new Exception(string.Join(Environment.NewLine, backup._ListBackupErrors));
+            }
         }
 
         private void Task_UpdateGarmenixWebLoginActionCacheTask(string name, object refConst, Config.Data.ScheduledTaskOptionsBase options, Config.Data.ScheduledTaskCancelObject cancelObj) {
@@ -666,6 +677,8 @@ namespace ElviZa {
 
         private BLL.ScheduleTask CreateAutoBackupTask() {
             BLL.ScheduleTask task = null;
+            task = new BLL.ScheduleTask(TaskAutoBackup) { eSingleUserMode = BLL.TaskBase.SingleUserMode.AloneWithNothing };
+            task.Entry = delegate (ref BLL.ThreadWithParameter td) { Task_AutoBackup(TaskAutoBackup, td.RefConst, task.Options, task.CancelObject); };
             return task;
         }
 

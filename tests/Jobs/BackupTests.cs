@@ -3,6 +3,7 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.InteropServices;
+using ElviZa.Config;
 using ElviZa.DAL.DatabaseSpecific;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.HelperClasses;
@@ -86,28 +87,36 @@ namespace ElviZa.Tests.Jobs
 			}
 		}
 
+		/// <summary>The scheduler's auto-backup task (EbayTasks.CreateAutoBackupTask) with the auto-backup settings.</summary>
 		[Fact]
 		public void AutoBackupsKeepTheConfiguredNumberOfNewestBackupsAndLeaveOtherFoldersAlone()
 		{
 			string folder = TempFolder();
 			string foreign = Path.Combine(folder, "Eigene Dateien");
 			Directory.CreateDirectory(foreign);
+			object tasks = Activator.CreateInstance(ProgramType("ElviZa.EbayTasks"));
+			object task = tasks.GetType().GetMethod("CreateAutoBackupTask", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(tasks, null);
+			Settings.Default.SetValue(nameof(Behaviour.AutoBackupFolder), folder);
+			Settings.Default.SetValue(nameof(Behaviour.AutoBackupNumberOfAutoBackupsToKeep), "1");
 			try
 			{
 				var made = new System.Collections.Generic.List<string>();
 				for (int i = 0; i < 2; i++)
 				{
-					Assert.True((bool)Call(NewHelper(folder, 1, new StatusPublisher(), 1), "CreateAutoBackup"));
+					task.GetType().GetMethod("Run").Invoke(task, null);
 					made.Add(Directory.GetDirectories(folder).Except(made).Single(d => d != foreign));
 				}
 				Assert.Equal(new[] { foreign, made[1] }.OrderBy(d => d), Directory.GetDirectories(folder).OrderBy(d => d));
 
 				// Zero backups to keep keeps them all.
-				Assert.True((bool)Call(NewHelper(folder, 0, new StatusPublisher(), 1), "CreateAutoBackup"));
+				Settings.Default.SetValue(nameof(Behaviour.AutoBackupNumberOfAutoBackupsToKeep), "0");
+				task.GetType().GetMethod("Run").Invoke(task, null);
 				Assert.Equal(3, Directory.GetDirectories(folder).Length);
 			}
 			finally
 			{
+				Settings.Default.SetValue(nameof(Behaviour.AutoBackupFolder), null);
+				Settings.Default.SetValue(nameof(Behaviour.AutoBackupNumberOfAutoBackupsToKeep), null);
 				try { Directory.Delete(folder, true); } catch (IOException) { }
 			}
 		}
