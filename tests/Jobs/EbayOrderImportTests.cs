@@ -164,6 +164,16 @@ namespace ElviZa.Tests.Jobs
 				Assert.Equal(anna.ID, sales[0].BuyerDBID);
 				Assert.Equal(anna.ID, sales[1].BuyerDBID);
 				Assert.Equal(buyers.Single(b => b.UserID == "buyer.ben").ID, sales[2].BuyerDBID);
+
+				// The paid order gave one payment (paid time, amount, buyer); the unpaid one none.
+				var payments = new EntityCollection<ApPaymentsEntity>();
+				adapter.FetchEntityCollection(payments, new RelationPredicateBucket(ApPaymentsFields.DBUserID == sellerId));
+				ApPaymentsEntity payment = Assert.Single(payments);
+				Assert.Equal("2201", payment.ExternalPaymentID);
+				Assert.Equal(31m, payment.Amount);
+				Assert.Equal("EUR", payment.CurrencyString);
+				Assert.Equal("buyer.anna", payment.EbayUser);
+				Assert.Equal(new DateTime(2026, 12, 10, 9, 30, 0), payment.Date.ToUniversalTime());
 			}
 		}
 

@@ -1647,7 +1647,31 @@ namespace ElviZa.Common
         
         private bool? CreateAndSavePayment(eBay.Service.Core.Soap.OrderType order)
         {
-            return null;
+            // A paid order gives one incoming payment of the session's DbUser (paid time, amount,
+            // buyer, the order id as its eBay id): true when stored, false when stored before,
+            // null when the order is not paid.
+            if (!order.PaidTimeSpecified || order.AmountPaid == null || order.AmountPaid.Value <= 0)
+                return null;
+            int dbUserId = EbaySessionMgr.EbayConfig.DbUser.User.ID;
+            ElviZa.DAL.DatabaseSpecific.DataAccessAdapter adapter = new ElviZa.DAL.DatabaseSpecific.DataAccessAdapter();
+            EntityCollection<ApPaymentsEntity> stored = new EntityCollection<ApPaymentsEntity>();
+            adapter.FetchEntityCollection(stored, new RelationPredicateBucket(ApPaymentsFields.ExternalPaymentID == order.OrderID & ApPaymentsFields.DBUserID == dbUserId), 1);
+            if (stored.Count > 0)
+                return false;
+            adapter.SaveEntity(new ApPaymentsEntity
+            {
+                ExternalPaymentID = order.OrderID,
+                Type = 1,
+                Date = order.PaidTime,
+                DateImported = DateTime.Now,
+                Amount = (decimal)order.AmountPaid.Value,
+                RemainingAmount = (decimal)order.AmountPaid.Value,
+                CurrencyString = order.AmountPaid.currencyID.ToString(),
+                EbayUser = order.BuyerUserID,
+                DBUserID = dbUserId,
+                State = (int)ElviZa.Config.Vars.PaymentAssignState.NotAssigned,
+            }, true);
+            return true;
         }
         
       
@@ -1740,6 +1764,11 @@ namespace ElviZa.Common
                     }
                     transMgr.SaveTransaction(t, true);
                 }
+                bool? payment = CreateAndSavePayment(order);
+                if (payment == true)
+                    x_Options.ImportedPayments++;
+                else if (payment == false)
+                    x_Options.SkippedOrdersWithPayments++;
             }
         }
 
