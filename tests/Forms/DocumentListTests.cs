@@ -16,8 +16,8 @@ using Xunit;
 namespace ElviZa.Tests.Forms
 {
 	/// <summary>
-	/// Job 8: the main window's (program assembly, Xvfb) credit note folder opens the credit note list, which lists
-	/// the credit note OrderManager made from an order, and not the order itself.
+	/// Job 8: the main window's (program assembly, Xvfb) credit and shipping note folders open their lists, which list
+	/// the documents OrderManager made from an order, and set the selected ones' state.
 	/// </summary>
 	[Collection(BllTestDatabase.Collection)]
 	public class DocumentListTests : IClassFixture<FirebirdDatabase>
@@ -56,6 +56,50 @@ namespace ElviZa.Tests.Forms
 				Assert.Equal(note.ApAppId, Convert.ToInt32(row.Cells["ApAppId"].Value));
 				Assert.Equal(note.CreditNoteNr, row.Cells["CreditNoteNr"].Value);
 				list.Close();
+			}
+		}
+
+		[Fact]
+		public void TheShippingNoteListSetsOnlyTheSelectedShippingNoteShippedWithTodayAsItsShippingDate()
+		{
+			var order = new ApOrdersEntity { OrderNr = "9102", BuyerDbID = 1, DbUserID = 1, EnvID = 1 };
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+				adapter.SaveEntity(order, true);
+			var manager = new OrderManager(new EbaySessionManager(null, _db.ConnectionString, null, null));
+			DocumentEntity shipped = manager.CreateNewEmptyShippingNotes(order, 1, 0, true);
+			DocumentEntity other = manager.CreateNewEmptyShippingNotes(order, 1, 0, true);
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+			{
+				adapter.SaveEntity(shipped, true);
+				adapter.SaveEntity(other, true);
+			}
+
+			string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ElviZa.exe");
+			Assembly program = Assembly.LoadFrom(File.Exists(exe) ? exe : Path.ChangeExtension(exe, ".dll"));
+			Type mainType = program.GetType("ElviZa.Forms.FMdiMain");
+			using (var main = (Form)Activator.CreateInstance(mainType, true))
+			{
+				object folder = mainType.GetMethod("GetShippingNotesFolders", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null);
+				mainType.GetMethod("ShowFormForFolder", new[] { typeof(object), folder.GetType(), typeof(bool) }).Invoke(main, new object[] { null, folder, false });
+				Form list = Assert.Single(main.MdiChildren);
+				Assert.Equal("ElviZa.Forms.MDI.FMdiShippingNotes", list.GetType().FullName);
+				var grid = (UltraGrid)list.GetType().BaseType.BaseType.GetField("ugLeft", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(list);
+				Func<int, UltraGridRow> rowOf = id => grid.Rows.Cast<UltraGridRow>().Single(r => Convert.ToInt32(r.Cells["ApAppId"].Value) == id);
+				grid.Selected.Rows.Clear();
+				rowOf(shipped.ApAppId).Selected = true;
+
+				list.GetType().GetMethod("SetShippingStateForSelectedRows", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(list, new object[] { true });
+
+				Assert.True((bool)rowOf(shipped.ApAppId).Cells["AppShipped"].Value);
+				Assert.NotEqual(true, rowOf(other.ApAppId).Cells["AppShipped"].Value);
+				list.Close();
+			}
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+			{
+				var stored = adapter.FetchNewEntity<DocumentEntity>(new RelationPredicateBucket(DocumentFields.ApAppId == shipped.ApAppId));
+				Assert.True(stored.AppShipped);
+				Assert.Equal(DateTime.Today, stored.AppShippingDate.Date);
+				Assert.False(adapter.FetchNewEntity<DocumentEntity>(new RelationPredicateBucket(DocumentFields.ApAppId == other.ApAppId)).AppShipped);
 			}
 		}
 	}

@@ -62,16 +62,16 @@ namespace ElviZa.Forms.MDI {
         }
         private void DoSetPaid()
         {
-
+            UpdateFieldForSelectedRows(DocumentFieldIndex.AppPaid, true, true);
         }
 
         private void DoSetUnPaid()
         {
-
+            UpdateFieldForSelectedRows(DocumentFieldIndex.AppPaid, false, true);
         }
         private void DoSetIsCanceled()
         {
-
+            UpdateFieldForSelectedRows(DocumentFieldIndex.IsCanceled, true, true);
         }
         private void DoCreateRefundForSelectedRows()
         {

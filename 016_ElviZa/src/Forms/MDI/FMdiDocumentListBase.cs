@@ -142,10 +142,26 @@ namespace ElviZa.Forms.MDI {
         /// </summary>
         protected void UpdateFieldForSelectedRows(DocumentFieldIndex x_Field, object x_Value, bool x_RefreshFolderCount, IPredicate x_Predicate = null)
         {
+            UpdateFieldForSelectedRows(new Dictionary<DocumentFieldIndex, object> { { x_Field, x_Value } }, x_RefreshFolderCount, x_Predicate);
         }
 
         protected void UpdateFieldForSelectedRows(Dictionary<DocumentFieldIndex, object> x_ValueToSetByField, bool x_RefreshFolderCount, IPredicate x_Predicate = null)
         {
+            // The selected documents (those of them x_Predicate matches, when given) take the values in one update.
+            ArrayList ids = new ArrayList();
+            foreach (UltraGridRow row in ugLeft.Selected.Rows)
+                ids.Add(System.Convert.ToInt32(row.Cells[DocumentFieldIndex.ApAppId.ToString()].Value));
+            if (ids.Count == 0)
+                return;
+            DocumentEntity values = new DocumentEntity();
+            foreach (KeyValuePair<DocumentFieldIndex, object> fieldValue in x_ValueToSetByField)
+                values.SetNewFieldValue((int)fieldValue.Key, fieldValue.Value);
+            RelationPredicateBucket filter = new RelationPredicateBucket(DocumentFields.ApAppId == ids);
+            if (x_Predicate != null)
+                filter.PredicateExpression.AddWithAnd(x_Predicate);
+            using (ElviZa.DAL.DatabaseSpecific.DataAccessAdapter adapter = new ElviZa.DAL.DatabaseSpecific.DataAccessAdapter())
+                adapter.UpdateEntitiesDirectly(values, filter);
+            RefreshContentInternal();
         }
 
         /// <summary>

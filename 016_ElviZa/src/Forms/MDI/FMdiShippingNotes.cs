@@ -91,18 +91,26 @@ namespace ElviZa.Forms.MDI {
  
         private void SetShippingPriorityForSelectedRows(ApOrderShippingPriorityClass x_ShippingPriority)
         {
+            UpdateFieldForSelectedRows(DocumentFieldIndex.ShippingPriorityClass, (short)x_ShippingPriority, true);
         }
         private void SetApprovedForSelectedRows(bool x_Approved)
         {
+            UpdateFieldForSelectedRows(DocumentFieldIndex.Approved, x_Approved, true);
         }
         /// <summary>
         /// x_Shipped selects the state that is written: true sets it, false clears it.
         /// </summary>
         private void SetShippingStateForSelectedRows(bool x_Shipped)
         {
+            // Shipping notes set shipped get today as their shipping date.
+            Dictionary<DocumentFieldIndex, object> values = new Dictionary<DocumentFieldIndex, object> { { DocumentFieldIndex.AppShipped, x_Shipped } };
+            if (x_Shipped)
+                values.Add(DocumentFieldIndex.AppShippingDate, System.DateTime.Now);
+            UpdateFieldForSelectedRows(values, true);
         }
         private void SetIsPackingInitiatedForSelectedRows(bool x_PackingInitiated)
         {
+            UpdateFieldForSelectedRows(DocumentFieldIndex.IsPackingInitiated, x_PackingInitiated, true);
         }
         #endregion
 
