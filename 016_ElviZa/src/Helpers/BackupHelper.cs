@@ -226,7 +226,7 @@ namespace ElviZa.Helpers
         public bool CreateAutoBackupAsync()
         {
             System.Threading.Tasks.Task<bool> work = System.Threading.Tasks.Task.Run(() => CreateAutoBackup());
-            while (!work.IsCompleted)
+            while (!work.Wait(50))
                 Application.DoEvents();
             return work.Result;
         }
@@ -271,7 +271,7 @@ namespace ElviZa.Helpers
         public bool CreateBackupAsync(bool x_Compress = false, string x_EncryptionPassword = "")
         {
             System.Threading.Tasks.Task<bool> work = System.Threading.Tasks.Task.Run(() => CreateBackup(x_Compress, x_EncryptionPassword));
-            while (!work.IsCompleted)
+            while (!work.Wait(50))
                 Application.DoEvents();
             return work.Result;
         }
@@ -396,7 +396,7 @@ namespace ElviZa.Helpers
         public bool RestoreAsync(DbRestoreOptions x_Options)
         {
             System.Threading.Tasks.Task<bool> work = System.Threading.Tasks.Task.Run(() => Restore(x_Options));
-            while (!work.IsCompleted)
+            while (!work.Wait(50))
                 Application.DoEvents();
             return work.Result;
         }
