@@ -37,8 +37,8 @@ namespace ElviZa.Tests.Jobs
 				+ "</soap:Body></soap:Envelope>";
 		}
 
-		/// <summary>A new fixed-price item entered and saved as FNewItem saves it; x_Session is the session it belongs to.</summary>
-		private int SaveNewItem(out EbaySessionManager x_Session)
+		/// <summary>A session in a new environment with one eBay user (seller1).</summary>
+		private EbaySessionManager NewSession()
 		{
 			int envId;
 			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
@@ -54,8 +54,13 @@ namespace ElviZa.Tests.Jobs
 			var config = new EbayConfiguration();
 			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
 				Assert.True(config.LoadBasicConfiguration(envId, adapter));
-			x_Session = new EbaySessionManager(null, _db.ConnectionString, config, null);
+			return new EbaySessionManager(null, _db.ConnectionString, config, null);
+		}
 
+		/// <summary>A new fixed-price item entered and saved as FNewItem saves it; x_Session is the session it belongs to.</summary>
+		private int SaveNewItem(out EbaySessionManager x_Session)
+		{
+			x_Session = NewSession();
 			int fromTemplate = 0;
 			global::eBay.Migration.Item item = x_Session.ItemMgr.LoadItem(0, ItemOpenMode.NewItem, ListingTypeCodeType.FixedPriceItem, LoadItemOptions.None, ref fromTemplate);
 			item.Title = "Messinglampe 1920";
@@ -69,6 +74,19 @@ namespace ElviZa.Tests.Jobs
 
 		/// <summary>Lists x_ItemDBID through the program's EbaySynchronizer against a Trading API on 127.0.0.1 giving x_Answer.</summary>
 		private static int List(EbaySessionManager x_Session, int x_ItemDBID, string x_Answer, out string x_Request)
+		{
+			return Serve(x_Session, x_Answer, out x_Request, program =>
+			{
+				Type syncType = program.GetType("ElviZa.Common.EbaySynchronizer");
+				object sync = Activator.CreateInstance(syncType, new object[] { x_Session });
+				Type listType = syncType.GetNestedType("ListPendingItemsType");
+				return (int)syncType.GetMethod("ListPendingItemsToEBay", new[] { listType, typeof(List<int>) })
+					.Invoke(sync, new object[] { Enum.Parse(listType, "List"), new List<int> { x_ItemDBID } });
+			});
+		}
+
+		/// <summary>Runs x_Call (given the program's assembly) with x_Session's Trading API on 127.0.0.1 giving x_Answer.</summary>
+		private static int Serve(EbaySessionManager x_Session, string x_Answer, out string x_Request, Func<Assembly, int> x_Call)
 		{
 			TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
 			probe.Start();
@@ -93,11 +111,7 @@ namespace ElviZa.Tests.Jobs
 				x_Session.EbayConfig.Environment.ApiServerUrl = "http://127.0.0.1:" + port + "/wsapi";
 				string dll = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ElviZa.dll");
 				Assembly program = Assembly.LoadFrom(File.Exists(dll) ? dll : Path.ChangeExtension(dll, ".exe"));
-				Type syncType = program.GetType("ElviZa.Common.EbaySynchronizer");
-				object sync = Activator.CreateInstance(syncType, new object[] { x_Session });
-				Type listType = syncType.GetNestedType("ListPendingItemsType");
-				int listed = (int)syncType.GetMethod("ListPendingItemsToEBay", new[] { listType, typeof(List<int>) })
-					.Invoke(sync, new object[] { Enum.Parse(listType, "List"), new List<int> { x_ItemDBID } });
+				int listed = x_Call(program);
 				server.Join(5000);
 				x_Request = request;
 				return listed;
@@ -159,6 +173,63 @@ namespace ElviZa.Tests.Jobs
 			Assert.True(string.IsNullOrEmpty(item.ItemID));
 			Assert.Contains("not a leaf category", item.ErrorMessage);
 			Assert.Equal(1, item.ListingErrorCount);
+		}
+
+		[Fact]
+		public void TheItemFormSavesTheEnteredItemAndListsIt()
+		{
+			EbaySessionManager session = NewSession();
+			object form = null;
+			Serve(session, Answer("AddFixedPriceItem", "Success",
+				"<ItemID>110055544433</ItemID><StartTime>2026-12-14T10:00:00.000Z</StartTime><EndTime>2026-12-21T10:00:00.000Z</EndTime>"), out string request, program =>
+			{
+				PropertyInfo current = program.GetType("ElviZa.Global").GetProperty("EbaySessionMgr");
+				object before = current.GetValue(null);
+				current.SetValue(null, session);
+				try
+				{
+					Type formType = program.GetType("ElviZa.Forms.FNewItem");
+					form = Activator.CreateInstance(formType, new object[] { 0, ItemOpenMode.NewItem, ListingTypeCodeType.FixedPriceItem });
+					Func<string, object> field = name => formType.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+					((System.Windows.Forms.Control)field("txtTitle")).Text = "Tischuhr Messing";
+					((System.Windows.Forms.Control)field("txtStartPrice")).Text = 24.5m.ToString();
+					((System.Windows.Forms.Control)field("txtQuantity")).Text = "2";
+					object category = field("categorySelector1");
+					((System.Windows.Forms.Control)category.GetType().GetField("txtCategoryID", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(category)).Text = "79631";
+					object duration = field("cboDuration");
+					duration.GetType().GetProperty("Value").SetValue(duration, ListingDurationCodeType.Days_7);
+					formType.GetMethod("DoListItem", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null);
+
+					// The list opens a stored item in the form (FMdiMain's edit: new FNewItem().Show(id)).
+					int id = ((ItemsEntity)field("_Item")).ID;
+					using (var edit = (System.Windows.Forms.Form)Activator.CreateInstance(formType))
+					{
+						Assert.True((bool)formType.GetMethod("Show", new[] { typeof(int) }).Invoke(edit, new object[] { id }));
+						Assert.Equal("Tischuhr Messing", ((System.Windows.Forms.Control)formType.GetField("txtTitle", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(edit)).Text);
+						Assert.True(string.IsNullOrEmpty(((System.Windows.Forms.Control)formType.GetField("txtError", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(edit)).Text));
+					}
+					return 0;
+				}
+				finally
+				{
+					current.SetValue(null, before);
+					((IDisposable)form)?.Dispose();
+				}
+			});
+
+			Assert.Contains("callname=AddFixedPriceItem", request);
+			Assert.Contains("<Title>Tischuhr Messing</Title>", request);
+			Assert.Contains("<StartPrice currencyID=\"EUR\">24.5</StartPrice>", request);
+			Assert.Contains("<Quantity>2</Quantity>", request);
+			Assert.Contains("<PrimaryCategory><CategoryID>79631</CategoryID></PrimaryCategory>", request);
+			Assert.Contains("<ListingDuration>Days_7</ListingDuration>", request);
+			var item = (ItemsEntity)form.GetType().GetField("_Item", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+			Assert.Equal("110055544433", item.ItemID);
+			ItemsEntity stored = Reload(item.ID);
+			Assert.Equal("110055544433", stored.ItemID);
+			Assert.Equal(ItemStatusTypeCode.ItemListed, stored.ItemStatus);
+			Assert.Equal("Tischuhr Messing", stored.Title);
+			Assert.Equal("79631", stored.PrimaryCategory);
 		}
 	}
 }

@@ -490,17 +490,28 @@ namespace ElviZa.Forms {
 		public FNewItem(int appItemId,ItemOpenMode mode,ListingTypeCodeType newItemType)
 				: base()
 		{
-
+			InitializeComponent();
+			Init(appItemId, mode, newItemType);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public bool Show(int xItemDbId)
-		{ return true;
+		{ return Show(xItemDbId, ItemOpenMode.EditExisting, default(ListingTypeCodeType), GroupTypeCode.NotSpecified, 0);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public bool Show(int xItemDbId,ItemOpenMode mode,ListingTypeCodeType newItemType,GroupTypeCode x_GroupType,int x_GroupID)
-		{ return true;
+		{
+			// The form opened on the item (false when it is not stored) in the given group.
+			_GroupType = x_GroupType;
+			_GroupDBID = x_GroupID;
+			if (txtTitle == null)
+				InitializeComponent();
+			Init(xItemDbId, mode, newItemType);
+			if (_Item == null)
+				return false;
+			Show();
+			return true;
 		}
 
 
@@ -547,7 +558,12 @@ namespace ElviZa.Forms {
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void Init(int appItemId,ItemOpenMode mode,ListingTypeCodeType newItemType)
 		{
-
+			// The item the form edits: a new one of the session's environment, user and site, or the stored one.
+			_LastMode = mode;
+			_LastAppItemId = appItemId;
+			_Item = Global.EbaySessionMgr.ItemMgr.LoadItem(appItemId, mode, newItemType, ElviZa.BLL.IntegrationLibrary.LoadItemOptions.None, ref _FromTemlateId);
+			if (_Item != null)
+				InitControlValues();
 		}	
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -567,7 +583,10 @@ namespace ElviZa.Forms {
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void InitializeComboBoxes_ListingDuration(ListingDurationCodeType x_SelectedDuration)
 		{
-
+			cboDuration.Items.Clear();
+			foreach (ListingDurationCodeType duration in Enum.GetValues(typeof(ListingDurationCodeType)))
+				cboDuration.Items.Add(duration, duration.ToString());
+			cboDuration.Value = x_SelectedDuration;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -585,7 +604,18 @@ namespace ElviZa.Forms {
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void InitControlValues()
 		{
-
+			// The item's main data into the controls; eBay's last message (a refused listing) below them.
+			SiteCodeType site = ElviZa.BLL.SdkUtils.SiteUtility.GetSiteCodeType(_Item.SiteID);
+			txtTitle.Text = _Item.Title;
+			txtItemSubtitle.Text = _Item.SubTitle;
+			categorySelector1.Init(site, _Item.PrimaryCategory, _Item.Title);
+			categorySelector2.Init(site, _Item.SecondaryCategory, _Item.Title);
+			txtStartPrice.Text = _Item.StartPrice.ToString();
+			txtBinPrice.Text = _Item.BuyItNowPrice.ToString();
+			txtQuantity.Text = _Item.Quantity.ToString();
+			txtSku.Text = _Item.Sku;
+			InitializeComboBoxes_ListingDuration(_Item.Duration);
+			txtError.Text = _Item.ErrorMessage;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -608,11 +638,38 @@ namespace ElviZa.Forms {
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected override void Dispose(bool disposing)
 		{
+			if (disposing && components != null)
+				components.Dispose();
+			base.Dispose(disposing);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void InitializeComponent()
 		{
+			// The item's main data (title, categories, prices, quantity, duration, SKU) and eBay's message;
+			// the other panes' controls are not made.
+			this.components = new System.ComponentModel.Container();
+			this.txtTitle = new CommonControls.UltraTextEditorEx();
+			this.txtItemSubtitle = new CommonControls.UltraTextEditorEx();
+			this.categorySelector1 = new ElviZa.Controls.Items.CategorySelector();
+			this.categorySelector2 = new ElviZa.Controls.Items.CategorySelector();
+			this.txtStartPrice = new CommonControls.UltraTextEditorEx();
+			this.txtBinPrice = new CommonControls.UltraTextEditorEx();
+			this.txtQuantity = new CommonControls.UltraTextEditorEx();
+			this.cboDuration = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
+			this.txtSku = new CommonControls.UltraTextEditorEx();
+			this.txtError = new CommonControls.UltraTextEditorEx();
+			this.txtError.ReadOnly = true;
+			this.txtError.Multiline = true;
+			this.txtError.Dock = DockStyle.Fill;
+			this.Controls.Add(this.txtError);
+			foreach (Control ctrl in new Control[] { this.txtSku, this.cboDuration, this.txtQuantity, this.txtBinPrice, this.txtStartPrice, this.categorySelector2, this.categorySelector1, this.txtItemSubtitle, this.txtTitle })
+			{
+				ctrl.Dock = DockStyle.Top;
+				this.Controls.Add(ctrl);
+			}
+			this.ClientSize = new System.Drawing.Size(600, 400);
+			this.Name = "FNewItem";
 		}
 
 		#endregion ' Form / Control Initializations '
@@ -703,6 +760,20 @@ namespace ElviZa.Forms {
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void UpdateFormToItem(Item item, bool bSave)
 		{
+			// The controls' values into the item; a price or quantity that is no number leaves the item's own.
+			item.Title = txtTitle.Text;
+			item.SubTitle = txtItemSubtitle.Text;
+			item.PrimaryCategory = categorySelector1.CategoryID;
+			item.SecondaryCategory = categorySelector2.CategoryID;
+			if (decimal.TryParse(txtStartPrice.Text, out decimal startPrice))
+				item.StartPrice = startPrice;
+			if (decimal.TryParse(txtBinPrice.Text, out decimal binPrice))
+				item.BuyItNowPrice = binPrice;
+			if (int.TryParse(txtQuantity.Text, out int quantity))
+				item.Quantity = quantity;
+			if (cboDuration.Value is ListingDurationCodeType duration)
+				item.Duration = duration;
+			item.Sku = txtSku.Text;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -717,12 +788,20 @@ namespace ElviZa.Forms {
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public bool SaveItemForm(bool bHide)
-		{ return true;
+		{ return SaveItemForm(bHide, true);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public bool SaveItemForm(bool bHide, bool x_RefreshMainWindow)
-		{ return true;
+		{
+			// The form's values saved with the item; false when the item could not be saved.
+			UpdateFormToItem(_Item, true);
+			if (Global.EbaySessionMgr.ItemMgr.SaveItem(_Item) == 0)
+				return false;
+			_bChanged = false;
+			if (bHide)
+				Hide();
+			return true;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1111,6 +1190,8 @@ namespace ElviZa.Forms {
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void DoSaveItem(bool x_bCloseForm)
 		{ 
+			if (SaveItemForm(false) && x_bCloseForm)
+				Close();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1121,6 +1202,12 @@ namespace ElviZa.Forms {
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void DoListItem()
 		{
+			// Saved first, then listed on eBay; the stored answer (listed, or eBay's refusal) shows on the form.
+			if (!SaveItemForm(false))
+				return;
+			new ElviZa.Common.EbaySynchronizer(Global.EbaySessionMgr).ListPendingItemsToEBay(ElviZa.Common.EbaySynchronizer.ListPendingItemsType.List, new List<int> { _Item.ID });
+			_Item = Global.EbaySessionMgr.ItemMgr.LoadItem(_Item.ID, ElviZa.BLL.IntegrationLibrary.LoadItemOptions.None);
+			InitControlValues();
 		}
 
 

@@ -78,6 +78,10 @@ namespace ElviZa.Controls.Items
         /// </summary>
         public void Init(SiteCodeType x_SiteCode, string x_CategoryID, string x_ItemTitle)
         {
+            _SiteCode = x_SiteCode;
+            _CategoryID = x_CategoryID;
+            _ItemTitle = x_ItemTitle;
+            txtCategoryID.Text = x_CategoryID;
         }
 
         #endregion
@@ -114,13 +118,13 @@ namespace ElviZa.Controls.Items
             }
         }
         /// <summary>
-        /// Currently always returns null.
+        /// The category ID the selector shows (as Init gave it or as the user entered it).
         /// </summary>
         public string CategoryID
         {
             get
             {
-                return null;
+                return txtCategoryID.Text;
             }
         }
         #endregion
@@ -210,6 +214,12 @@ namespace ElviZa.Controls.Items
 
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
+            this.txtCategoryID = new UltraTextEditor();
+            this.txtCategoryID.Dock = DockStyle.Top;
+            this.Controls.Add(this.txtCategoryID);
+            this.Name = "CategorySelector";
+            this.Size = new System.Drawing.Size(300, this.txtCategoryID.Height);
         }
     }
 
