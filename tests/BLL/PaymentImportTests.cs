@@ -36,15 +36,18 @@ namespace ElviZa.Tests.BLL
 			string backend = Path.Combine(Path.GetTempPath(), "fincmd-" + System.Guid.NewGuid().ToString("N") + ".sh");
 			File.WriteAllText(backend, "#!/bin/sh\ncat <<'EOF'\n" + string.Join("\n", x_Records) + "\nEOF\n");
 			System.Diagnostics.Process.Start("chmod", "+x " + backend).WaitForExit();
+			try { return RunConnector(backend); }
+			finally { File.Delete(backend); }
+		}
+
+		private int RunConnector(string x_Backend)
+		{
+			string backend = x_Backend;
 			var account = new HbciBankAccountSetting { Type = HbciBankAccountSetting.GetEnumEntryName(HbciBankAccountSetting.AccountType.FinCmd), FinCmdFilename = backend, ProfileName = "Bank.mt940", Pin = "12345" };
 			string dll = Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "ElviZa.exe");
 			System.Type type = Assembly.LoadFrom(File.Exists(dll) ? dll : Path.ChangeExtension(dll, ".dll")).GetType("ElviZa.Helpers.Connectors.HBciFinCmdConnector", true);
 			object connector = System.Activator.CreateInstance(type, account, new EbaySessionManager(null, _db.ConnectionString, null, null));
-			try
-			{
-				return (int)type.GetMethod("ImportSubsemblyBankingPaymentsViaMT940").Invoke(connector, new object[] { account, (System.DateTime?)new System.DateTime(2024, 12, 1), false, new StatusPublisherHelper() });
-			}
-			finally { File.Delete(backend); }
+			return (int)type.GetMethod("ImportSubsemblyBankingPaymentsViaMT940").Invoke(connector, new object[] { account, (System.DateTime?)new System.DateTime(2024, 12, 1), false, new StatusPublisherHelper() });
 		}
 
 		private const string Credit = ":20:STARTUMSE:25:10020030/1234567:28C:1/1:60F:C241230EUR1000,00:61:2412300102C50,00NTRFNONREF//9999:86:166?00GUTSCHRIFT?20SVWZ+Bestellung 7001?32Erika Mustermann:62F:C241230EUR1050,00";
@@ -58,7 +61,7 @@ namespace ElviZa.Tests.BLL
 
 			var payments = new EntityCollection<ApPaymentsEntity>();
 			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
-				adapter.FetchEntityCollection(payments, null);
+				adapter.FetchEntityCollection(payments, new RelationPredicateBucket(ApPaymentsFields.ExternalTransactionID == new[] { Credit, Debit }));
 			Assert.Equal(2, payments.Count);
 			var credit = payments.Single(p => p.Amount == 50m);
 			Assert.Equal(Credit, credit.ExternalTransactionID);
@@ -67,6 +70,22 @@ namespace ElviZa.Tests.BLL
 			Assert.Equal("EUR", credit.CurrencyString);
 			Assert.Equal(new System.DateTime(2024, 12, 30), credit.Date);
 			Assert.Equal(-12.34m, payments.Single(p => p != credit).Amount);
+		}
+
+		[Fact]
+		public void ARecordLongerThanTheIdColumnIsStoredOnceAndTheRecordsAfterItToo()
+		{
+			string longCredit = Credit.Replace("7001?32", "7301?21" + new string('x', 27) + "?22" + new string('y', 27) + "?23" + new string('z', 27) + "?24" + new string('w', 27) + "?32");
+			string debit = Debit.Replace("Dezember", "Januar");
+
+			Assert.Equal(2, ImportViaBackend(longCredit, debit));
+			Assert.Equal(0, ImportViaBackend(longCredit, debit));
+		}
+
+		[Fact]
+		public void ABackendThatCannotBeStartedImportsNothing()
+		{
+			Assert.Equal(0, RunConnector("/nonexistent/fincmd"));
 		}
 
 		[Fact]

@@ -112,6 +112,19 @@ namespace ElviZa.Helpers.Connectors
             return true;
         }
 
+        /// <summary>
+        /// The record itself as the payment's ExternalTransactionID, or, when it is longer than the
+        /// column's 255 characters, "MT940:" and the record's SHA-1 (a longer value fails the lookup
+        /// and the save, and ended the import).
+        /// </summary>
+        public static string GetTransactionId(string x_Record)
+        {
+            if (x_Record.Length <= 255)
+                return x_Record;
+            using (var y_Sha1 = System.Security.Cryptography.SHA1.Create())
+                return "MT940:" + BitConverter.ToString(y_Sha1.ComputeHash(System.Text.Encoding.UTF8.GetBytes(x_Record))).Replace("-", "");
+        }
+
         private static string Cut(string x_Text, int x_Length)
         {
             return x_Text == null || x_Text.Length <= x_Length ? x_Text : x_Text.Substring(0, x_Length);

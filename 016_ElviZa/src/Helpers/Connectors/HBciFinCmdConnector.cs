@@ -587,7 +587,8 @@ namespace ElviZa.Helpers.Connectors {
 
         /// <summary>
         /// Each line of backend output is one MT940 record, and the whole line becomes
-        /// IpTransactionId. Lines for which Fetch() returns true are not saved again, so a repeated
+        /// ExternalTransactionID (a hash of it when longer than the column). Lines for which
+        /// Fetch() returns true are not saved again, so a repeated
         /// date range adds no second copy. A failing save is logged and skipped; an exception
         /// anywhere else ends the loop and returns the count saved so far.
         /// </summary>
@@ -607,7 +608,7 @@ namespace ElviZa.Helpers.Connectors {
                 while (x_MT940 != null) {
 
                     ApPaymentsEntity x_Payment = new ApPaymentsEntity();
-                    x_Payment.ExternalTransactionID = x_MT940;
+                    x_Payment.ExternalTransactionID = MT940Tools.GetTransactionId(x_MT940);
                     x_Payment.Type = Core.Constants.PayPalApiSettingPaymentsTypeManuelId;
                     x_Payment.IsNew = true;
 
