@@ -514,6 +514,11 @@ namespace ElviZa {
         ///<param name="cancelObj">A reference object for notification when
         /// the task is cancelled.</param>
         private void Task_UpdateMemberMessages(string name, object refConst, Config.Data.ScheduledTaskOptionsBase options, Config.Data.ScheduledTaskCancelObject cancelObj) {
+            // The members' questions from eBay into the database.
+            Common.EbaySynchronizer es = CreateNewEbaySynchronizer();
+            if (es != null) {
+                es.UpdateMemberMessages();
+            }
         }
         ///<param name="name">The task name</param> 
         ///<param name="options">Options</param>
@@ -521,6 +526,11 @@ namespace ElviZa {
         ///<param name="cancelObj">A reference object for notification when
         /// the task is cancelled.</param>
         private void Task_SendMemberMessages(string name, object refConst, Config.Data.ScheduledTaskOptionsBase options, Config.Data.ScheduledTaskCancelObject cancelObj) {
+            // The answers written here to eBay.
+            Common.EbaySynchronizer es = CreateNewEbaySynchronizer();
+            if (es != null) {
+                es.SendMemberMessages();
+            }
         }
         ///<param name="name">The task name</param> 
         ///<param name="options">Options</param>

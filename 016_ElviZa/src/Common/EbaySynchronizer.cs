@@ -569,7 +569,48 @@ namespace ElviZa.Common
 
         public int SendMemberMessages()
         {
-            return 0;
+            // Each answer written here goes to eBay as the answer to its question
+            // (AddMemberMessageRTQ) and is marked sent; the question is then answered. A refused
+            // one keeps eBay's error and is not sent again. Returns the number eBay took.
+            MemberMessageManager mgr = EbaySessionMgr.MemberMsgMgr;
+            EntityCollection pending = mgr.LoadPendingMessages();
+            if (pending.Count == 0)
+                return 0;
+            eBay.Service.Core.Sdk.ApiContext context = ElviZa.BLL.Utilities.EBayUtils.CreateNewApiContext(EbaySessionMgr.EbayConfig.Environment, EbaySessionMgr.EbayConfig.DbUser, null);
+            int count = 0;
+            foreach (MemberMessageEntity answer in pending)
+            {
+                MemberMessageEntity question = mgr.Load(answer.ParentMsgDBID);
+                eBay.Service.Call.AddMemberMessageRTQCall api = new eBay.Service.Call.AddMemberMessageRTQCall(context);
+                api.ItemID = string.IsNullOrEmpty(answer.ItemID) ? question?.ItemID : answer.ItemID;
+                api.MemberMessage = new MemberMessageType
+                {
+                    Body = answer.Body,
+                    ParentMessageID = string.IsNullOrEmpty(answer.ParentMsgID) ? question?.MsgID : answer.ParentMsgID,
+                    RecipientID = new StringCollection { string.IsNullOrEmpty(answer.RecipientID) ? question?.SenderUserID : answer.RecipientID },
+                    DisplayToPublic = answer.DisplayToPublic,
+                    EmailCopyToSender = answer.CopyToSender
+                };
+                try
+                {
+                    api.Execute();
+                    answer.DateSent = DateTime.Now;
+                    count++;
+                    if (question != null)
+                    {
+                        question.Replied = true;
+                        question.Status = (int)MessageStatusTypeCodeType.Answered;
+                        mgr.Save(question);
+                    }
+                }
+                catch (eBay.Service.Core.Sdk.ApiException ex)
+                {
+                    answer.HasError = true;
+                    answer.Error = ex.Message;
+                }
+                mgr.Save(answer);
+            }
+            return count;
         }
         #endregion
 
@@ -1341,18 +1382,35 @@ namespace ElviZa.Common
 
         public int UpdateMemberMessages()
         {
-            return 0;
+            // The members' questions to the session's DbUser from the newest one stored on (30
+            // days back at first), whatever their status.
+            EntityCollection<MemberMessageEntity> newest = new EntityCollection<MemberMessageEntity>();
+            new ElviZa.DAL.DatabaseSpecific.DataAccessAdapter().FetchEntityCollection(newest,
+                new RelationPredicateBucket(MemberMessageFields.DbUserID == EbaySessionMgr.EbayConfig.DbUser.User.ID & MemberMessageFields.MsgID != DBNull.Value),
+                1, new SortExpression(MemberMessageFields.DateCreated | SortOperator.Descending));
+            DateTime from = DateTime.UtcNow.AddDays(-30);
+            if (newest.Count > 0 && newest[0].DateCreated > from)
+                from = newest[0].DateCreated;
+            eBay.Service.Core.Sdk.ApiContext context = ElviZa.BLL.Utilities.EBayUtils.CreateNewApiContext(EbaySessionMgr.EbayConfig.Environment, EbaySessionMgr.EbayConfig.DbUser, null);
+            return UpdateMemberMessages(context, from, MessageTypeCodeType.AskSellerQuestion, MessageStatusTypeCodeType.CustomCode, 0);
         }
 
         public int UpdateMemberMessages(eBay.Service.Core.Sdk.ApiContext x_ApiContext, DateTime x_DateFrom,
             MessageTypeCodeType x_MessageTypes, MessageStatusTypeCodeType x_MessageStatus, int x_LogId)
         {
-            return 0;
+            // Each message eBay gives is stored once (by its message id). Returns their number.
+            MemberMessageExchangeTypeCollection msgs = CallGetMemberMessages(x_ApiContext, x_DateFrom, x_MessageTypes, x_MessageStatus);
+            int count = 0;
+            foreach (MemberMessageExchangeType msg in msgs)
+                if (EbaySessionMgr.MemberMsgMgr.Save(msg))
+                    count++;
+            return count;
         }
 
         private string GetMemberMessageStatusDescr(MessageStatusTypeCodeType x_MessageStatus)
         {
-            return null;
+            // CustomCode asks for every status.
+            return x_MessageStatus == MessageStatusTypeCodeType.CustomCode ? "" : x_MessageStatus.ToString();
         }
 
         #endregion Ebay Member Messages
@@ -2149,7 +2207,23 @@ namespace ElviZa.Common
         private eBay.Service.Core.Soap.MemberMessageExchangeTypeCollection CallGetMemberMessages(eBay.Service.Core.Sdk.ApiContext x_ApiContext,
             DateTime x_DateFrom, MessageTypeCodeType x_MessageTypes, MessageStatusTypeCodeType x_MessageStatus)
         {
-            return null;
+            // The messages created from x_DateFrom until now, 100 a page; CustomCode: any status.
+            eBay.Service.Call.GetMemberMessagesCall api = new eBay.Service.Call.GetMemberMessagesCall(x_ApiContext);
+            api.MailMessageType = x_MessageTypes;
+            if (x_MessageStatus != MessageStatusTypeCodeType.CustomCode)
+                api.MessageStatus = x_MessageStatus;
+            api.StartCreationTime = x_DateFrom;
+            api.EndCreationTime = DateTime.UtcNow;
+            api.Pagination = new PaginationType { EntriesPerPage = 100, PageNumber = 1 };
+            MemberMessageExchangeTypeCollection all = new MemberMessageExchangeTypeCollection();
+            do
+            {
+                api.Execute();
+                if (api.MemberMessageList != null)
+                    all.AddRange(api.MemberMessageList);
+                api.Pagination.PageNumber++;
+            } while (api.HasMoreItems);
+            return all;
         }
 
         private MyMessagesMessageTypeCollection CallGetMyMessages(eBay.Service.Core.Sdk.ApiContext x_ApiContext,

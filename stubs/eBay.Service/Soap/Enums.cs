@@ -34,8 +34,8 @@ namespace eBay.Service.Core.Soap
     public enum ListingEnhancementsCodeType { BoldTitle, Border, CustomCode, Featured, Gift, Highlight, HomePageFeatured, ProPackBundle }
     public enum ListingTypeCodeType { Chinese, CustomCode, FixedPriceItem, StoreFixedPrice, StoresFixedPrice }
     public enum MerchandizingPrefCodeType { CustomCode }
-    public enum MessageStatusTypeCodeType { CustomCode }
-    public enum MessageTypeCodeType { CustomCode }
+    public enum MessageStatusTypeCodeType { CustomCode, Answered, Unanswered }
+    public enum MessageTypeCodeType { CustomCode, All, AskSellerQuestion, ResponseToASQQuestion }
     public enum NameValueListSourceCodeType { ItemSpecific }
     public enum OrderStatusCodeType { Active, Inactive, Completed, Cancelled, Shipped, Default, Authenticated, InProcess, Invalid, CustomCode, All, CancelPending }
     public enum PaymentStatusCodeType { NoPaymentFailure, BuyerECheckBounced, BuyerCreditCardFailed, BuyerFailedPaymentReportedBySeller, PayPalPaymentInProcess, PaymentInProcess, CustomCode }

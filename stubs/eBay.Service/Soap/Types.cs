@@ -322,7 +322,7 @@ namespace eBay.Service.Core.Soap
         public string unit { get; set; }
         public decimal Value { get; set; }
     }
-    public class MemberMessageExchangeType { }
+    public partial class MemberMessageExchangeType { }
     public class MyMessagesSummaryType { }
     public class NameRecommendationType
     {

@@ -1,4 +1,7 @@
+using System;
 using System.Collections;
+using System.Linq;
+using System.Text.RegularExpressions;
 using System.Collections.Generic;
 using System.Web;
 using Microsoft.Win32;
@@ -29,6 +32,7 @@ using ElviZa.DAL.TypeClasses;
 using ElviZa.DAL.DatabaseSpecific;
 using ElviZa.DAL.RelationClasses;
 using ElviZa.Config;
+using ElviZa.BLL.SdkUtils.Mapping;
 
 namespace ElviZa.BLL.Managers
 {
@@ -53,55 +57,78 @@ namespace ElviZa.BLL.Managers
 		  [MethodImpl(MethodImplOptions.NoInlining)]
 		  public static bool IsDragDropAllowed(long x_FolderEbayID)
 		  {
-			  return true;
+			  // eBay's folder 1 (Sent) takes no messages moved in.
+			  return x_FolderEbayID != 1;
 		  }
 
 		  [MethodImpl(MethodImplOptions.NoInlining)]
 		  public static bool IsSystemFolder(long x_FolderEbayID)
 		  {
-			  return true;
+			  // eBay's own folders: 0 Inbox, 1 Sent.
+			  return x_FolderEbayID == 0 || x_FolderEbayID == 1;
 		  }
 
 		  [MethodImpl(MethodImplOptions.NoInlining)]
 		  public bool Save(MemberMessageExchangeType x_Message)
 		  {
-			  return true;
+			  // A question from eBay is stored once (by its message id); a known one takes eBay's
+			  // newer state. Item and parent message are joined by their eBay ids.
+			  if (x_Message == null || x_Message.Question == null || string.IsNullOrEmpty(x_Message.Question.MessageID))
+				  return false;
+			  MemberMessageEntity msg = Load(x_Message.Question.MessageID) ?? new MemberMessageEntity();
+			  int itemDbid = 0;
+			  if (x_Message.Item != null && !string.IsNullOrEmpty(x_Message.Item.ItemID))
+			  {
+				  EntityCollection<ItemsEntity> items = new EntityCollection<ItemsEntity>();
+				  new DataAccessAdapter().FetchEntityCollection(items, new RelationPredicateBucket(ItemsFields.ItemID == x_Message.Item.ItemID), 1);
+				  itemDbid = items.Count > 0 ? items[0].ID : 0;
+			  }
+			  MemberMessageEntity parent = string.IsNullOrEmpty(x_Message.Question.ParentMessageID) ? null : Load(x_Message.Question.ParentMessageID);
+			  MemberMessageMapper.mapToEntity(x_Message, msg, _EbaySessionMgr.EnvId, _EbaySessionMgr.ActiveDBUserID, itemDbid, parent == null ? 0 : parent.ID);
+			  return Save(msg);
 		  }
 
 		  [MethodImpl(MethodImplOptions.NoInlining)]
 		  public bool Save(MemberMessageEntity x_Message)
 		  {
-			  return true;
+			  return new DataAccessAdapter().SaveEntity(x_Message, true);
 		  }
 
 		  [MethodImpl(MethodImplOptions.NoInlining)]
 		  public MemberMessageEntity Load(string x_MessageID)
 		  {
-			  return null;
+			  EntityCollection<MemberMessageEntity> msgs = new EntityCollection<MemberMessageEntity>();
+			  new DataAccessAdapter().FetchEntityCollection(msgs, new RelationPredicateBucket(MemberMessageFields.MsgID == x_MessageID), 1);
+			  return msgs.FirstOrDefault();
 		  }
 
 		  [MethodImpl(MethodImplOptions.NoInlining)]
 		  public MemberMessageEntity Load(int x_MessageDBID)
 		  {
-			  return null;
+			  return LoadMessages(new List<int> { x_MessageDBID }).FirstOrDefault();
 		  }
 
 		  [MethodImpl(MethodImplOptions.NoInlining)]
 		  public MemberMessageEntity LoadMessageByParentDBID(int x_ParentMessageDBID)
 		  {
-			  return null;
+			  return LoadMessagesByParentDBID(x_ParentMessageDBID).FirstOrDefault();
 		  }
 
 		  [MethodImpl(MethodImplOptions.NoInlining)]
 		  public EntityCollection<MemberMessageEntity> LoadMessagesByParentDBID(int x_ParentMessageDBID)
 		  {
-			  return null;
+			  EntityCollection<MemberMessageEntity> msgs = new EntityCollection<MemberMessageEntity>();
+			  new DataAccessAdapter().FetchEntityCollection(msgs, new RelationPredicateBucket(MemberMessageFields.ParentMsgDBID == x_ParentMessageDBID));
+			  return msgs;
 		  }
 
 		  [MethodImpl(MethodImplOptions.NoInlining)]
 		  public EntityCollection<MemberMessageEntity> LoadMessages(List<int> x_MessageDBIDs)
 		  {
-			  return null;
+			  EntityCollection<MemberMessageEntity> msgs = new EntityCollection<MemberMessageEntity>();
+			  if (x_MessageDBIDs.Count > 0)
+				  new DataAccessAdapter().FetchEntityCollection(msgs, new RelationPredicateBucket(MemberMessageFields.ID == x_MessageDBIDs));
+			  return msgs;
 		  }
 
 		  /// <summary>
@@ -111,31 +138,46 @@ namespace ElviZa.BLL.Managers
 		  [MethodImpl(MethodImplOptions.NoInlining)]
 		  public int MoveMessagesToFolder(List<int> x_MessageDBIDs, int? x_FolderDBID)
 		  {
-			  return 0;
+			  return MoveMessagesToFolder(x_MessageDBIDs, x_FolderDBID.HasValue ? GetFolderEbayIDFromDBID(x_FolderDBID.Value) : (long?)null);
 		  }
 
 		  [MethodImpl(MethodImplOptions.NoInlining)]
 		  public int MoveMessagesToFolder(List<int> x_MessageDBIDs, long? x_FolderEbayID)
 		  {
-			  return 0;
+			  // No folder: back to the Inbox (0).
+			  return UpdateMemberMessages(x_MessageDBIDs, new MemberMessageEntity { FolderID = x_FolderEbayID ?? 0 }, null);
 		  }
 
 		  [MethodImpl(MethodImplOptions.NoInlining)]
 		  public EntityCollection LoadPendingMessages()
         {
-            return null;
+            // Answers written here (to a parent message; no eBay message id yet) not sent yet and
+            // not refused by eBay.
+            EntityCollection msgs = new EntityCollection(new MemberMessageEntityFactory());
+            RelationPredicateBucket bucket = new RelationPredicateBucket(MemberMessageFields.ParentMsgDBID > 0);
+            bucket.PredicateExpression.Add(MemberMessageFields.MsgID == DBNull.Value);
+            bucket.PredicateExpression.Add(MemberMessageFields.DateSent == DBNull.Value);
+            bucket.PredicateExpression.Add(MemberMessageFields.HasError == DBNull.Value | MemberMessageFields.HasError == false);
+            new DataAccessAdapter().FetchEntityCollection(msgs, bucket);
+            return msgs;
         }
 
 		  [MethodImpl(MethodImplOptions.NoInlining)]
 		  public EntityCollection<MemberMessageFolderEntity> LoadFolders(int x_DbUserID)
 		  {
-			  return null;
+			  EntityCollection<MemberMessageFolderEntity> folders = new EntityCollection<MemberMessageFolderEntity>();
+			  new DataAccessAdapter().FetchEntityCollection(folders, new RelationPredicateBucket(MemberMessageFolderFields.DBUserID == x_DbUserID));
+			  return folders;
 		  }
 
 		  [MethodImpl(MethodImplOptions.NoInlining)]
 		  public Dictionary<long, int> LoadFolderIdMappingDictionary(int x_DbUserID)
         {
-            return null;
+            // eBay folder id -> folder DBID
+            Dictionary<long, int> map = new Dictionary<long, int>();
+            foreach (MemberMessageFolderEntity folder in LoadFolders(x_DbUserID))
+                map[folder.FolderID] = folder.ID;
+            return map;
         }
 
 		  /// <summary>
@@ -145,31 +187,42 @@ namespace ElviZa.BLL.Managers
 		  [MethodImpl(MethodImplOptions.NoInlining)]
 		  public long GetFolderEbayIDFromDBID(int x_FolderDBID)
 		  {
-			  return 0L;
+			  MemberMessageFolderEntity folder = new MemberMessageFolderEntity(x_FolderDBID);
+			  return new DataAccessAdapter().FetchEntity(folder) ? folder.FolderID : 0L;
 		  }
 
 		  [MethodImpl(MethodImplOptions.NoInlining)]
 		  public int Delete(ArrayList x_Ids)
 		  {
-			  return 0;
+			  if (x_Ids.Count == 0)
+				  return 0;
+			  return new DataAccessAdapter().DeleteEntitiesDirectly(typeof(MemberMessageEntity), new RelationPredicateBucket(MemberMessageFields.ID == x_Ids.Cast<int>().ToList()));
 		  }
 
 		  [MethodImpl(MethodImplOptions.NoInlining)]
 		  public static string ExtractItemIdFromSubject(string x_Subject)
 		  {
-			  return null;
+			  // eBay names the item in the subject by its number (e.g. "... #110055501 ..."); null without one.
+			  Match m = Regex.Match(x_Subject ?? "", @"\d{9,}");
+			  return m.Success ? m.Value : null;
 		  }
 
 		  [MethodImpl(MethodImplOptions.NoInlining)]
 		  public int UpdateMemberMessages(int x_DBID, MemberMessageEntity x_NewValues, IPredicate x_Predicate)
         {
-            return 0;
+            return UpdateMemberMessages(new List<int> { x_DBID }, x_NewValues, x_Predicate);
         }
 
 		  [MethodImpl(MethodImplOptions.NoInlining)]
 		  public int UpdateMemberMessages(List<int> x_DbidList, MemberMessageEntity x_NewValues, IPredicate x_Predicate)
         {
-            return 0;
+            // The changed fields of x_NewValues go to the listed messages (that also match x_Predicate).
+            if (x_DbidList.Count == 0)
+                return 0;
+            RelationPredicateBucket bucket = new RelationPredicateBucket(MemberMessageFields.ID == x_DbidList);
+            if (x_Predicate != null)
+                bucket.PredicateExpression.Add(x_Predicate);
+            return new DataAccessAdapter().UpdateEntitiesDirectly(x_NewValues, bucket);
         }
 	 }
 }
