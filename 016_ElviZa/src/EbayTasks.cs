@@ -687,8 +687,8 @@ namespace ElviZa {
 
         private BLL.ScheduleTask CreateAutoBackupTask() {
             BLL.ScheduleTask task = null;
-            task = new BLL.ScheduleTask(TaskAutoBackup) { eSingleUserMode = BLL.TaskBase.SingleUserMode.AloneWithNothing };
-            task.Entry = delegate (ref BLL.ThreadWithParameter td) { Task_AutoBackup(TaskAutoBackup, td.RefConst, task.Options, task.CancelObject); };
+            task = CreateScheduleTask(TaskAutoBackup);
+            task.eSingleUserMode = BLL.TaskBase.SingleUserMode.AloneWithNothing;
             return task;
         }
 
