@@ -30,7 +30,12 @@ namespace ElviZa.Tests.Jobs
 		private readonly FirebirdDatabase _db;
 		public EbayOrderImportTests(FirebirdDatabase db) { _db = db; BllTestDatabase.Use(db); }
 
-		private const string Orders =
+		/// <summary>The days of the answer's orders (2026-12-10 and -11 in the text): some days back, inside the import's first 30 days.</summary>
+		private static readonly DateTime Day = DateTime.UtcNow.Date.AddDays(-4);
+
+		private static string Orders { get { return OrdersText.Replace("2026-12-10", Day.ToString("yyyy-MM-dd")).Replace("2026-12-11", Day.AddDays(1).ToString("yyyy-MM-dd")); } }
+
+		private const string OrdersText =
 			"<soap:Envelope xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\"><soap:Body>"
 			+ "<GetOrdersResponse xmlns=\"urn:ebay:apis:eBLBaseComponents\"><Ack>Success</Ack><HasMoreOrders>false</HasMoreOrders><OrderArray>"
 			+ "<Order><OrderID>2201</OrderID><BuyerUserID>buyer.anna</BuyerUserID><AmountPaid currencyID=\"EUR\">31.00</AmountPaid>"
@@ -139,6 +144,8 @@ namespace ElviZa.Tests.Jobs
 			Assert.Contains("callname=GetOrders", requests[0]);
 			Assert.Contains("<OrderRole>Seller</OrderRole>", requests[0]);
 			Assert.Contains("<DetailLevel>ReturnAll</DetailLevel>", requests[0]);
+			// The second import goes on from the newest stored sale (its UTC time, as eBay reads it).
+			Assert.Contains("<CreateTimeFrom>" + Day.AddDays(1).AddHours(15).ToString("yyyy-MM-ddTHH:mm:ss") + "Z</CreateTimeFrom>", requests[1]);
 			Assert.Contains("seller6-token", requests[0]);
 			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
 			{
@@ -153,7 +160,7 @@ namespace ElviZa.Tests.Jobs
 				Assert.Equal(itemId, sales[0].DbItemID);
 				Assert.Equal(itemId, sales[2].DbItemID);
 				Assert.Equal(0, sales[1].DbItemID);
-				Assert.Equal(new DateTime(2026, 12, 10, 9, 30, 0), sales[0].SellerPaidDate.ToUniversalTime());
+				Assert.Equal(Day.AddHours(9.5), sales[0].SellerPaidDate.ToUniversalTime());
 				Assert.All(sales, t => Assert.Equal(TransactionSourceTypeCode.Ebay, t.SourceType));
 
 				var buyers = new EntityCollection<EbayuserEntity>();
@@ -173,7 +180,7 @@ namespace ElviZa.Tests.Jobs
 				Assert.Equal(31m, payment.Amount);
 				Assert.Equal("EUR", payment.CurrencyString);
 				Assert.Equal("buyer.anna", payment.EbayUser);
-				Assert.Equal(new DateTime(2026, 12, 10, 9, 30, 0), payment.Date.ToUniversalTime());
+				Assert.Equal(Day.AddHours(9.5), payment.Date.ToUniversalTime());
 			}
 		}
 

@@ -1240,7 +1240,9 @@ namespace ElviZa.Common
             new ElviZa.DAL.DatabaseSpecific.DataAccessAdapter().FetchEntityCollection(newest,
                 new RelationPredicateBucket(TransactionsFields.DbUserID == x_DbUserID & TransactionsFields.SourceType == (int)TransactionSourceTypeCode.Ebay),
                 1, new SortExpression(TransactionsFields.CreatedDate | SortOperator.Descending));
-            return newest.Count > 0 && newest[0].CreatedDate > x_Default ? newest[0].CreatedDate : x_Default;
+            // The database keeps local times: back to UTC, as eBay reads a time without zone.
+            DateTime last = newest.Count > 0 ? DateTime.SpecifyKind(newest[0].CreatedDate, DateTimeKind.Local).ToUniversalTime() : x_Default;
+            return last > x_Default ? last : x_Default;
         }
 
         #endregion
