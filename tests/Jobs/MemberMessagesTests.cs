@@ -93,8 +93,8 @@ namespace ElviZa.Tests.Jobs
 			}
 		}
 
-		/// <summary>Calls the parameterless x_Method of the program's EbaySynchronizer for the environment's session, its Trading API at x_Url.</summary>
-		private int Run(int x_EnvId, string x_Url, string x_Method)
+		/// <summary>Calls x_Method of the program's EbaySynchronizer for the environment's session, its Trading API at x_Url.</summary>
+		private int Run(int x_EnvId, string x_Url, string x_Method, params object[] x_Args)
 		{
 			var config = new EbayConfiguration();
 			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
@@ -104,7 +104,7 @@ namespace ElviZa.Tests.Jobs
 			Assembly program = Assembly.LoadFrom(File.Exists(dll) ? dll : Path.ChangeExtension(dll, ".exe"));
 			Type syncType = program.GetType("ElviZa.Common.EbaySynchronizer");
 			object sync = Activator.CreateInstance(syncType, new object[] { new EbaySessionManager(null, _db.ConnectionString, config, null) });
-			return (int)syncType.GetMethods().Single(m => m.Name == x_Method && m.GetParameters().Length == 0).Invoke(sync, null);
+			return (int)syncType.GetMethods().Single(m => m.Name == x_Method && m.GetParameters().Length == x_Args.Length).Invoke(sync, x_Args);
 		}
 
 		private List<MemberMessageEntity> Stored(int x_SellerId)
@@ -189,6 +189,29 @@ namespace ElviZa.Tests.Jobs
 
 			// Sent and refused answers are not sent again.
 			Assert.Empty(Serve(answer, url => Assert.Equal(0, Run(envId, url, "SendMemberMessages"))));
+		}
+	
+		[Fact]
+		public void MessagesAreMarkedReadAndMovedOnEbayFirstARefusalChangesNothing()
+		{
+			int envId = NewSeller("seller23", out int sellerId);
+			var msg = new MemberMessageEntity { DbUserID = sellerId, EnvID = envId, MsgID = "7900001", Subject = "Frage", Read = false, FolderID = 0 };
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+				adapter.SaveEntity(msg, true);
+			var ids = new List<int> { msg.ID };
+			string Answer(string x_Ack) => "<soap:Envelope xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\"><soap:Body><ReviseMyMessagesResponse xmlns=\"urn:ebay:apis:eBLBaseComponents\"><Ack>" + x_Ack + "</Ack></ReviseMyMessagesResponse></soap:Body></soap:Envelope>";
+
+			Serve(r => Answer("Failure"), url => Assert.Equal(0, Run(envId, url, "ReviseMyMessages", ids, null, 5L, true)));
+			Assert.False(Stored(sellerId)[0].Read);
+
+			List<string> requests = Serve(r => Answer("Success"), url => Assert.Equal(1, Run(envId, url, "ReviseMyMessages", ids, null, 5L, true)));
+			Assert.Single(requests);
+			Assert.Contains("callname=ReviseMyMessages", requests[0]);
+			Assert.Contains("<MessageID>7900001</MessageID>", requests[0]);
+			Assert.Contains("<Read>true</Read>", requests[0]);
+			Assert.Contains("<FolderID>5</FolderID>", requests[0]);
+			Assert.True(Stored(sellerId)[0].Read);
+			Assert.Equal(5L, Stored(sellerId)[0].FolderID);
 		}
 	}
 }

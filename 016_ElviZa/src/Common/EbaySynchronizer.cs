@@ -1379,7 +1379,26 @@ namespace ElviZa.Common
 
         public int ReviseMyMessages(List<int> x_MemberMessageDBIDs, int? x_FolderDBID, long? x_FolderEbayID, bool? x_Read)
         {
-            return 0;
+            // eBay first (the messages it knows), then here; when eBay refuses, nothing changes.
+            // Returns the number of messages changed here.
+            MemberMessageManager mgr = EbaySessionMgr.MemberMsgMgr;
+            if (x_FolderDBID.HasValue && !x_FolderEbayID.HasValue)
+                x_FolderEbayID = mgr.GetFolderEbayIDFromDBID(x_FolderDBID.Value);
+            if (!x_FolderEbayID.HasValue && !x_Read.HasValue)
+                return 0;
+            List<string> msgIds = mgr.LoadMessages(x_MemberMessageDBIDs).Where(m => !string.IsNullOrEmpty(m.MsgID)).Select(m => m.MsgID).ToList();
+            if (msgIds.Count > 0)
+            {
+                eBay.Service.Core.Sdk.ApiContext context = ElviZa.BLL.Utilities.EBayUtils.CreateNewApiContext(EbaySessionMgr.EbayConfig.Environment, EbaySessionMgr.EbayConfig.DbUser, null);
+                if (CallReviseMyMessages(context, msgIds, x_Read, x_FolderEbayID) != null)
+                    return 0;
+            }
+            MemberMessageEntity values = new MemberMessageEntity();
+            if (x_Read.HasValue)
+                values.Read = x_Read.Value;
+            if (x_FolderEbayID.HasValue)
+                values.FolderID = x_FolderEbayID.Value;
+            return mgr.UpdateMemberMessages(x_MemberMessageDBIDs, values, null);
         }
 
         public int UpdateMemberMessages()
@@ -2242,7 +2261,22 @@ namespace ElviZa.Common
         private ErrorTypeCollection CallReviseMyMessages(eBay.Service.Core.Sdk.ApiContext x_ApiContext,
             List<string> x_MessageIDs, bool? x_Read, long? x_FolderID)
         {
-            return null;
+            // null when eBay took it, else its errors.
+            eBay.Service.Call.ReviseMyMessagesCall api = new eBay.Service.Call.ReviseMyMessagesCall(x_ApiContext);
+            api.MessageIDList = new StringCollection(x_MessageIDs);
+            if (x_Read.HasValue)
+                api.Read = x_Read.Value;
+            if (x_FolderID.HasValue)
+                api.FolderID = x_FolderID.Value;
+            try
+            {
+                api.Execute();
+                return null;
+            }
+            catch (eBay.Service.Core.Sdk.ApiException ex)
+            {
+                return ex.Errors != null && ex.Errors.Count > 0 ? ex.Errors : new ErrorTypeCollection { new ErrorType { LongMessage = ex.Message } };
+            }
         }
         #endregion GetMemberMessages
 

@@ -28,4 +28,14 @@ namespace eBay.Service.Call
         public string ItemID { get { return ApiRequest.ItemID; } set { ApiRequest.ItemID = value; } }
         public MemberMessageType MemberMessage { get { return ApiRequest.MemberMessage; } set { ApiRequest.MemberMessage = value; } }
     }
+
+    /// <summary>Sets the read state and/or the folder of the messages MessageIDList names.</summary>
+    public class ReviseMyMessagesCall : ApiCall
+    {
+        public ReviseMyMessagesCall(ApiContext ApiContext) : base(ApiContext) { AbstractRequest = new ReviseMyMessagesRequestType(); }
+        public ReviseMyMessagesRequestType ApiRequest { get { return (ReviseMyMessagesRequestType)AbstractRequest; } }
+        public StringCollection MessageIDList { get { return ApiRequest.MessageIDs; } set { ApiRequest.MessageIDs = value; } }
+        public bool Read { get { return ApiRequest.Read; } set { ApiRequest.Read = value; ApiRequest.ReadSpecified = true; } }
+        public long FolderID { get { return ApiRequest.FolderID; } set { ApiRequest.FolderID = value; ApiRequest.FolderIDSpecified = true; } }
+    }
 }

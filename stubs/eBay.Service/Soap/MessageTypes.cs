@@ -27,6 +27,16 @@ namespace eBay.Service.Core.Soap
         public MemberMessageType MemberMessage { get; set; }
     }
     public class AddMemberMessageRTQResponseType : AbstractResponseType { }
+    /// <summary>Marks messages (by their eBay ids) read/unread and/or moves them to a folder.</summary>
+    public class ReviseMyMessagesRequestType : AbstractRequestType
+    {
+        [XmlArrayItem("MessageID")] public StringCollection MessageIDs { get; set; }
+        public bool Read { get; set; }
+        [XmlIgnore] public bool ReadSpecified { get; set; }
+        public long FolderID { get; set; }
+        [XmlIgnore] public bool FolderIDSpecified { get; set; }
+    }
+    public class ReviseMyMessagesResponseType : AbstractResponseType { }
     /// <summary>One question with the item it is about and its status.</summary>
     public partial class MemberMessageExchangeType
     {
