@@ -346,5 +346,11 @@ namespace ElviZa.DAL.EntityClasses
 			// side stay consistent.
 			set { SetSingleRelatedEntityNavigator(value, "NewsletterGroup"); }
 		}
+
+		/// <summary>True once every recipient of the project has its sent date (the protocol of 016's newsletter sending); a project without recipients is not finished.</summary>
+		public virtual bool SendIsFinished
+		{
+			get { return this.NewsletterRecipient.Count > 0 && System.Linq.Enumerable.All(this.NewsletterRecipient, r => r.DateSent != default(DateTime)); }
+		}
 	}
 }

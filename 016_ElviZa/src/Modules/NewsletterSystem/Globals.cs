@@ -1,0 +1,21 @@
+using Infragistics.Win;
+
+namespace ElviZa.Modules.NewsletterSystem
+{
+    /// <summary>
+    /// The older generation's global object, as the newsletter panes name it (ProtokollPane; GlobalRecipientsGroupPane
+    /// and StockItemPane, off the build, read more of it). Declared here it also settles the panes' clash between
+    /// ElviZa.Config.Globals and ElviZa.BLL.Managers.Globals.
+    /// </summary>
+    public static class Globals
+    {
+        public static class Editors
+        {
+            /// <summary>The protocol type column's editor of that generation stands nowhere in the tree: null keeps the grid's own text editor.</summary>
+            public static EmbeddableEditorBase EditorProtocolType
+            {
+                get { return null; }
+            }
+        }
+    }
+}
