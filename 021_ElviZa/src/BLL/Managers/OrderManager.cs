@@ -1885,12 +1885,72 @@ namespace ElviZa.BLL.Managers
 
         public EntityCollection<DocumentEntity> GenerateSupplierOrdersAsync(bool x_AssignOrderNr, SupplierOrdersGenerationOptions x_Options, bool x_Save = false)
         {
-            return null;
+            return GenerateSupplierOrders(x_AssignOrderNr, x_Options, x_Save);
         }
 
+        /// <summary>
+        /// One supplier order per supplier for the stock items whose stock is below their minimum stock, each item
+        /// from its cheapest supplier; the quantity is the largest of the chosen options (minimum stock times the percent,
+        /// the reorder quantity, the sales of the history period per day for the days ahead; each less the stock), or what
+        /// brings the stock back to its minimum when none is chosen. Saved (with their lines) when x_Save.
+        /// </summary>
         public EntityCollection<DocumentEntity> GenerateSupplierOrders(bool x_AssignOrderNr, SupplierOrdersGenerationOptions x_Options, bool x_Save = false)
         {
-            return null;
+            EntityCollection<DocumentEntity> orders = new EntityCollection<DocumentEntity>();
+            using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
+            {
+                EntityCollection<StockItemEntity> items = new EntityCollection<StockItemEntity>();
+                PrefetchPath2 path = new PrefetchPath2(EntityType.StockItemEntity);
+                path.Add(StockItemEntity.PrefetchPathStockItemSupplierMapping).SubPath.Add(StockItemSupplierMappingEntity.PrefetchPathEbayuser);
+                adapter.FetchEntityCollection(items, new RelationPredicateBucket(StockItemFields.MinStock > 0), 0, null, path);
+                Dictionary<int, DocumentEntity> orderBySupplier = new Dictionary<int, DocumentEntity>();
+                foreach (StockItemEntity item in items.Where(i => i.Stock < i.MinStock && i.StockItemSupplierMapping.Any(m => m.Ebayuser != null)))
+                {
+                    int quantity = GetSupplierOrderQuantity(item, x_Options, adapter);
+                    if (quantity <= 0)
+                        continue;
+                    StockItemSupplierMappingEntity supplier = item.StockItemSupplierMapping.Where(m => m.Ebayuser != null).OrderBy(m => m.CostPriceNet).ThenBy(m => m.ID).First();
+                    if (!orderBySupplier.TryGetValue(supplier.SupplierEBayUserDBID, out DocumentEntity order))
+                    {
+                        order = CreateNewDocument(DocumentType.SupplierOrder);
+                        order.BuyerDbID = supplier.SupplierEBayUserDBID;
+                        order.DbUserID = _EbaySessionManager.ActiveDBUserID;
+                        order.EnvID = supplier.Ebayuser.EnvironmentID;
+                        if (x_AssignOrderNr)
+                            order.OrderNr = GetNextDocumentNumber(order, NumberRangeType.SupplierOrderNr);
+                        orderBySupplier.Add(supplier.SupplierEBayUserDBID, order);
+                        orders.Add(order);
+                    }
+                    order.Transactions.Add(new TransactionsEntity { DocumentType = order.DocumentType, StockItemDBID = item.ID, Sku = string.IsNullOrEmpty(supplier.SupplierItemSku) ? item.RefCode : supplier.SupplierItemSku,
+                        ItemTitle = item.Title, QuantityPurchased = quantity, TransactionPrice = supplier.CostPriceNet, PricePerUnitNetto = supplier.CostPriceNet, CostPrice = supplier.CostPriceNet, CreatedDate = DateTime.Now,
+                        EnvironmentID = supplier.Ebayuser.EnvironmentID, SiteID = supplier.Ebayuser.SiteID });
+                }
+                if (x_Save)
+                    adapter.SaveEntityCollection(orders, true, true);
+            }
+            return orders;
+        }
+
+        private static int GetSupplierOrderQuantity(StockItemEntity x_Item, SupplierOrdersGenerationOptions x_Options, DataAccessAdapterBase x_Adapter)
+        {
+            int quantity = x_Item.MinStock - x_Item.Stock;
+            if (x_Options == null || !(x_Options.SetQuantityByMinStock || x_Options.SetQuantityByReorderQuantity || x_Options.SetQuantityBySaleHistory))
+                return quantity;
+            quantity = 0;
+            if (x_Options.SetQuantityByMinStock)
+                quantity = Math.Max(quantity, (int)Math.Ceiling(x_Item.MinStock * x_Options.MinStockMultiplierPercent / 100m) - x_Item.Stock);
+            if (x_Options.SetQuantityByReorderQuantity)
+                quantity = Math.Max(quantity, x_Item.ReorderQuantity);
+            if (x_Options.SetQuantityBySaleHistory && x_Options.SetQuantityBySaleHistoryTo >= x_Options.SetQuantityBySaleHistoryFrom)
+            {
+                DateTime from = x_Options.SetQuantityBySaleHistoryFrom.Date, to = x_Options.SetQuantityBySaleHistoryTo.Date.AddDays(1);
+                EntityCollection<TransactionsEntity> sales = new EntityCollection<TransactionsEntity>();
+                x_Adapter.FetchEntityCollection(sales, new RelationPredicateBucket(TransactionsFields.StockItemDBID == x_Item.ID & TransactionsFields.DocumentType == (short)DocumentType.Order
+                    & TransactionsFields.CreatedDate >= from & TransactionsFields.CreatedDate < to));
+                decimal perDay = sales.Sum(t => t.QuantityPurchased) / (decimal)(to - from).Days;
+                quantity = Math.Max(quantity, (int)Math.Ceiling(perDay * x_Options.ForDaysInFuture) - x_Item.Stock);
+            }
+            return quantity;
         }
 
         public DocumentEntity CreateOffer(int x_DbUserID, int x_ContactDBID)

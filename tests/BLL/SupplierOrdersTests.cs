@@ -1,0 +1,62 @@
+using System.Linq;
+using ElviZa.BLL.Managers;
+using ElviZa.Config;
+using ElviZa.Config.Data;
+using ElviZa.DAL.DatabaseSpecific;
+using ElviZa.DAL.EntityClasses;
+using ElviZa.DAL.HelperClasses;
+using ElviZa.Tests.DAL;
+using SD.LLBLGen.Pro.ORMSupportClasses;
+using Xunit;
+
+namespace ElviZa.Tests.BLL
+{
+	/// <summary>Job 31: supplier orders generated through OrderManager for the stock items below their minimum stock.</summary>
+	[Collection(BllTestDatabase.Collection)]
+	public class SupplierOrdersTests : IClassFixture<FirebirdDatabase>
+	{
+		private readonly FirebirdDatabase _db;
+		public SupplierOrdersTests(FirebirdDatabase db) { _db = db; BllTestDatabase.Use(db); }
+
+		[Fact]
+		public void AnItemBelowItsMinimumStockIsOrderedFromItsSupplierAndAnItemAboveItIsNot()
+		{
+			int supplierDBID, lowItemDBID;
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+			{
+				var supplier = new EbayuserEntity { EnvironmentID = 1, SiteID = 77, UserID = "Paper Ltd", DbUserID = 1 };
+				adapter.SaveEntity(supplier, true);
+				var low = new StockItemEntity { EnvID = 1, RefCode = "P-1", Title = "Paper", Stock = 2, MinStock = 10 };
+				var high = new StockItemEntity { EnvID = 1, RefCode = "I-1", Title = "Ink", Stock = 20, MinStock = 10 };
+				adapter.SaveEntity(low, true);
+				adapter.SaveEntity(high, true);
+				foreach (var item in new[] { low, high })
+					adapter.SaveEntity(new StockItemSupplierMappingEntity { StockItemDBID = item.ID, SupplierEBayUserDBID = supplier.ID, CostPriceNet = 1.25m });
+				supplierDBID = supplier.ID; lowItemDBID = low.ID;
+			}
+			const string key = "RobustNumberRange_SupplierOrderNr_-1_CustomCode_Last";
+			Settings.Instance.SetValue(key, "100");
+			var manager = new OrderManager(new EbaySessionManager(null, _db.ConnectionString, null, null));
+			// Order up to one and a half times the minimum stock: 15 - 2.
+			var options = new SupplierOrdersGenerationOptions { SetQuantityByMinStock = true, MinStockMultiplierPercent = 150 };
+
+			EntityCollection<DocumentEntity> orders = manager.GenerateSupplierOrders(true, options, true);
+			Settings.Instance.SetValue(key, null);
+
+			DocumentEntity order = Assert.Single(orders);
+			Assert.Equal("101", order.OrderNr);
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+			{
+				var stored = adapter.FetchNewEntity<DocumentEntity>(new RelationPredicateBucket(DocumentFields.ApAppId == order.ApAppId));
+				Assert.Equal((short)DocumentType.SupplierOrder, stored.DocumentType);
+				Assert.Equal(supplierDBID, stored.BuyerDbID);
+				var lines = new EntityCollection<TransactionsEntity>();
+				adapter.FetchEntityCollection(lines, new RelationPredicateBucket(TransactionsFields.OrderDBID == order.ApAppId));
+				var line = Assert.Single(lines);
+				Assert.Equal(lowItemDBID, line.StockItemDBID);
+				Assert.Equal(13, line.QuantityPurchased);
+				Assert.Equal(1.25m, line.TransactionPrice);
+			}
+		}
+	}
+}
