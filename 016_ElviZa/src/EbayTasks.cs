@@ -392,6 +392,11 @@ namespace ElviZa {
         ///<param name="cancelObj">A reference object for notification when
         /// the task is cancelled.</param>
         private void Task_GenerateAndSendSupplierOrders(string name, object refConst, Config.Data.ScheduledTaskOptionsBase options, Config.Data.ScheduledTaskCancelObject cancelObj) {
+            // The supplier orders of the stock items below their minimum stock, numbered and saved; the quantity options
+            // come with the task's reference data (none: back to the minimum stock). Sending waits on Helpers/SupplierConnectors (out).
+            if (Global.EbaySessionMgr != null) {
+                Global.EbaySessionMgr.OrderMgr.GenerateSupplierOrders(true, refConst as Config.Data.SupplierOrdersGenerationOptions, true);
+            }
         }
 
         ///<param name="name">The task name</param> 

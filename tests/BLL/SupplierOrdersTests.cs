@@ -1,4 +1,9 @@
+using System;
+using System.IO;
+using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
+using System.Threading;
 using ElviZa.BLL.Managers;
 using ElviZa.Config;
 using ElviZa.Config.Data;
@@ -11,7 +16,7 @@ using Xunit;
 
 namespace ElviZa.Tests.BLL
 {
-	/// <summary>Job 31: supplier orders generated through OrderManager for the stock items below their minimum stock.</summary>
+	/// <summary>Job 31: supplier orders generated through OrderManager for the stock items below their minimum stock, and by EbayTasks' task.</summary>
 	[Collection(BllTestDatabase.Collection)]
 	public class SupplierOrdersTests : IClassFixture<FirebirdDatabase>
 	{
@@ -21,7 +26,7 @@ namespace ElviZa.Tests.BLL
 		[Fact]
 		public void AnItemBelowItsMinimumStockIsOrderedFromItsSupplierAndAnItemAboveItIsNot()
 		{
-			int supplierDBID, lowItemDBID;
+			int supplierDBID, lowItemDBID, highItemDBID;
 			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
 			{
 				var supplier = new EbayuserEntity { EnvironmentID = 1, SiteID = 77, UserID = "Paper Ltd", DbUserID = 1 };
@@ -32,7 +37,7 @@ namespace ElviZa.Tests.BLL
 				adapter.SaveEntity(high, true);
 				foreach (var item in new[] { low, high })
 					adapter.SaveEntity(new StockItemSupplierMappingEntity { StockItemDBID = item.ID, SupplierEBayUserDBID = supplier.ID, CostPriceNet = 1.25m });
-				supplierDBID = supplier.ID; lowItemDBID = low.ID;
+				supplierDBID = supplier.ID; lowItemDBID = low.ID; highItemDBID = high.ID;
 			}
 			const string key = "RobustNumberRange_SupplierOrderNr_-1_CustomCode_Last";
 			Settings.Instance.SetValue(key, "100");
@@ -43,8 +48,10 @@ namespace ElviZa.Tests.BLL
 			EntityCollection<DocumentEntity> orders = manager.GenerateSupplierOrders(true, options, true);
 			Settings.Instance.SetValue(key, null);
 
-			DocumentEntity order = Assert.Single(orders);
-			Assert.Equal("101", order.OrderNr);
+			// (The other test's item, if it ran first, is ordered from its own supplier.)
+			DocumentEntity order = Assert.Single(orders, o => o.BuyerDbID == supplierDBID);
+			Assert.Equal((101 + orders.IndexOf(order)).ToString(), order.OrderNr);
+			Assert.DoesNotContain(orders.SelectMany(o => o.Transactions), t => t.StockItemDBID == highItemDBID);
 			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
 			{
 				var stored = adapter.FetchNewEntity<DocumentEntity>(new RelationPredicateBucket(DocumentFields.ApAppId == order.ApAppId));
@@ -57,6 +64,50 @@ namespace ElviZa.Tests.BLL
 				Assert.Equal(13, line.QuantityPurchased);
 				Assert.Equal(1.25m, line.TransactionPrice);
 			}
+		}
+
+		[Fact]
+		public void TheQueuedSupplierOrdersTaskOrdersAnItemBelowItsMinimumStock()
+		{
+			int itemDBID;
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+			{
+				var supplier = new EbayuserEntity { EnvironmentID = 1, SiteID = 77, UserID = "Glue Ltd", DbUserID = 1 };
+				adapter.SaveEntity(supplier, true);
+				var item = new StockItemEntity { EnvID = 1, RefCode = "G-1", Title = "Glue", Stock = 1, MinStock = 4 };
+				adapter.SaveEntity(item, true);
+				adapter.SaveEntity(new StockItemSupplierMappingEntity { StockItemDBID = item.ID, SupplierEBayUserDBID = supplier.ID, CostPriceNet = 2m });
+				itemDBID = item.ID;
+			}
+			Func<List<TransactionsEntity>> ordered = () =>
+			{
+				var lines = new EntityCollection<TransactionsEntity>();
+				using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+					adapter.FetchEntityCollection(lines, new RelationPredicateBucket(TransactionsFields.StockItemDBID == itemDBID & TransactionsFields.DocumentType == (short)DocumentType.SupplierOrder));
+				return lines.ToList();
+			};
+			string dll = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ElviZa.exe");
+			Assembly program = Assembly.LoadFrom(File.Exists(dll) ? dll : Path.ChangeExtension(dll, ".dll"));
+			PropertyInfo session = program.GetType("ElviZa.Global").GetProperty("EbaySessionMgr");
+			object sessionBefore = session.GetValue(null);
+			session.SetValue(null, new EbaySessionManager(null, _db.ConnectionString, null, null));
+			Settings.Instance.SetValue("UsingScheduler", "True");
+			dynamic tasks = Activator.CreateInstance(program.GetType("ElviZa.EbayTasks", true));
+			try
+			{
+				tasks.QueueTask(new List<string> { "GenerateAndSendSupplierOrders" }, null);
+				tasks.LaunchStartupTasks();
+				for (int i = 0; i < 100 && (ordered().Count == 0 || !(bool)tasks.Scheduler.IsIdle); i++)
+					Thread.Sleep(200);
+			}
+			finally
+			{
+				tasks.Unitialize();
+				session.SetValue(null, sessionBefore);
+			}
+
+			// No quantity options with the task: back to the minimum stock.
+			Assert.Equal(3, Assert.Single(ordered()).QuantityPurchased);
 		}
 	}
 }
