@@ -231,5 +231,33 @@ namespace ElviZa.Tests.Jobs
 			Assert.Equal("Tischuhr Messing", stored.Title);
 			Assert.Equal("79631", stored.PrimaryCategory);
 		}
+
+		[Fact]
+		public void ThePendingListSendsOnlyTheItemsMarkedForListingOfTheSessionsUser()
+		{
+			int markedId = SaveNewItem(out EbaySessionManager session);
+			int fromTemplate = 0;
+			global::eBay.Migration.Item draft = session.ItemMgr.LoadItem(0, ItemOpenMode.NewItem, ListingTypeCodeType.FixedPriceItem, LoadItemOptions.None, ref fromTemplate);
+			draft.Title = "Entwurf";
+			session.ItemMgr.SaveItem(draft);
+			ItemsEntity marked = Reload(markedId);
+			marked.ItemStatus = ItemStatusTypeCode.ItemSelected;
+			session.ItemMgr.SaveItem(marked);
+
+			int listed = Serve(session, Answer("AddFixedPriceItem", "Success", "<ItemID>110077766655</ItemID>"), out string request, program =>
+			{
+				Type syncType = program.GetType("ElviZa.Common.EbaySynchronizer");
+				object sync = Activator.CreateInstance(syncType, new object[] { session });
+				Type listType = syncType.GetNestedType("ListPendingItemsType");
+				return (int)syncType.GetMethod("ListPendingItemsToEBay", new[] { listType }).Invoke(sync, new object[] { Enum.Parse(listType, "List") });
+			});
+
+			Assert.Equal(1, listed);
+			Assert.Contains("<Title>Messinglampe 1920</Title>", request);
+			Assert.Equal(ItemStatusTypeCode.ItemListed, Reload(markedId).ItemStatus);
+			ItemsEntity draftAfter = Reload(draft.ID);
+			Assert.Equal(ItemStatusTypeCode.ItemDraft, draftAfter.ItemStatus);
+			Assert.True(string.IsNullOrEmpty(draftAfter.ItemID));
+		}
 	}
 }

@@ -738,7 +738,15 @@ namespace ElviZa.Common
 
         public int ListPendingItemsToEBay(ListPendingItemsType x_ListType)
         {
-            return 0;
+            // The session's DbUser's pending items: those marked for listing (List), or the scheduled ones
+            // whose time has come (ListScheduled).
+            ElviZa.BLL.IntegrationLibrary.ItemManager itemMgr = EbaySessionMgr.ItemMgr;
+            if (x_ListType != ListPendingItemsType.ListScheduled)
+                return ListPendingItemsToEBay(x_ListType, itemMgr.GetItemDBIDs(new ArrayList { ItemStatusTypeCode.ItemSelected }, ElviZa.BLL.IntegrationLibrary.ItemManager.ItemScheduleFilter.All, true));
+            List<int> scheduled = itemMgr.GetItemDBIDs(new ArrayList { ItemStatusTypeCode.ItemScheduled }, ElviZa.BLL.IntegrationLibrary.ItemManager.ItemScheduleFilter.OnlyScheduled, true);
+            List<int> due = itemMgr.LoadItems(scheduled, ElviZa.BLL.IntegrationLibrary.LoadItemOptions.None).OfType<ItemsEntity>()
+                .Where(item => item.ScheduleTime <= DateTime.Now).Select(item => item.ID).ToList();
+            return ListPendingItemsToEBay(x_ListType, due);
         }
 
 

@@ -189,13 +189,16 @@ namespace ElviZa.BLL.IntegrationLibrary
         [MethodImpl(MethodImplOptions.NoInlining)]
         public System.Collections.Generic.List<int> GetItemDBIDs(System.Collections.ArrayList x_StatusList, ItemManager.ItemScheduleFilter x_ScheduleFilter, bool x_OnlyForActiveDbUser)
         {
-            return default(System.Collections.Generic.List<int>);
+            return GetItemDBIDs(GetLoadItemsFilter(x_StatusList, x_ScheduleFilter, x_OnlyForActiveDbUser));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public System.Collections.Generic.List<int> GetItemDBIDs(RelationPredicateBucket x_Filter)
         {
-            return default(System.Collections.Generic.List<int>);
+            EntityCollection<ElviZa.DAL.EntityClasses.ItemsEntity> items = new EntityCollection<ElviZa.DAL.EntityClasses.ItemsEntity>();
+            using (DataAccessAdapter adapter = new DataAccessAdapter())
+                adapter.FetchEntityCollection(items, x_Filter, 0, new SortExpression(ItemsFields.ID | SortOperator.Ascending));
+            return System.Linq.Enumerable.ToList(System.Linq.Enumerable.Select(items, i => i.ID));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -1006,7 +1009,19 @@ namespace ElviZa.BLL.IntegrationLibrary
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected RelationPredicateBucket GetLoadItemsFilter(System.Collections.ArrayList x_StatusList, ItemScheduleFilter x_ScheduleFilter, bool x_OnlyForActiveDbUser)
         {
-            return default(RelationPredicateBucket);
+            // Items in one of the states, scheduled (a schedule type other than Now) or not as asked,
+            // of the session's environment and DbUser when asked.
+            RelationPredicateBucket filter = new RelationPredicateBucket(ItemsFields.DbItemStatus == System.Linq.Enumerable.ToList(System.Linq.Enumerable.Select(System.Linq.Enumerable.Cast<object>(x_StatusList), status => System.Convert.ToInt32(status))));
+            if (x_ScheduleFilter == ItemScheduleFilter.OnlyScheduled)
+                filter.PredicateExpression.Add(ItemsFields.ScheduleType != (int)ItemScheduleType.Now);
+            else if (x_ScheduleFilter == ItemScheduleFilter.OnlyNotScheduled)
+                filter.PredicateExpression.Add((ItemsFields.ScheduleType == (int)ItemScheduleType.Now) | (ItemsFields.ScheduleType == DBNull.Value));
+            if (x_OnlyForActiveDbUser)
+            {
+                filter.PredicateExpression.Add(ItemsFields.EnvironmentID == _EbaySessionMgr.EbayConfig.Environment.ID);
+                filter.PredicateExpression.Add(ItemsFields.DbUserID == (_EbaySessionMgr.EbayConfig.DbUser == null ? 0 : _EbaySessionMgr.EbayConfig.DbUser.User.ID));
+            }
+            return filter;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
