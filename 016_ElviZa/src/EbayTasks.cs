@@ -385,6 +385,17 @@ namespace ElviZa {
         ///<param name="cancelObj">A reference object for notification when
         /// the task is cancelled.</param>
         private void Task_ImportHbciPayments(string name, object refConst, Config.Data.ScheduledTaskOptionsBase options, Config.Data.ScheduledTaskCancelObject cancelObj) {
+            // Each active account the HBCI settings pane keeps (setting "HbciBankAccounts"), from its last sync date on
+            // (never synced: all the backend returns); the accounts are stored again with the dates the import saved.
+            string xml = Config.Settings.Instance.GetValue("HbciBankAccounts") as string;
+            if (string.IsNullOrEmpty(xml)) {
+                return;
+            }
+            List<Config.Data.HbciBankAccountSetting> accounts = Utils.DataManipulation.SerializeHelper.FromString<List<Config.Data.HbciBankAccountSetting>>(xml);
+            foreach (Config.Data.HbciBankAccountSetting account in accounts.Where(a => a.IsActive)) {
+                new Helpers.Connectors.HBciFinCmdConnector(account, Global.EbaySessionMgr).ImportPayments(account, account.LastSyncDate, true, new Utils.Sys.StatusPublisherHelper());
+            }
+            Config.Settings.Instance.SetValue("HbciBankAccounts", Utils.DataManipulation.SerializeHelper.ToString(accounts));
         }
         ///<param name="name">The task name</param> 
         ///<param name="options">Options</param>

@@ -83,6 +83,58 @@ namespace ElviZa.Tests.BLL
 		}
 
 		[Fact]
+		public void AnAccountTheSettingsPaneKeepsIsImportedByTheQueuedTask()
+		{
+			string id = System.Guid.NewGuid().ToString("N");
+			string credit = Credit.Replace("7001", "7001 " + id), debit = Debit.Replace("Dezember", id);
+			string backend = Path.Combine(Path.GetTempPath(), "fincmd-" + id + ".sh");
+			File.WriteAllText(backend, "#!/bin/sh\ncat <<'EOF'\n" + credit + "\n" + debit + "\nEOF\n");
+			System.Diagnostics.Process.Start("chmod", "+x " + backend).WaitForExit();
+			string dll = Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "ElviZa.exe");
+			Assembly program = Assembly.LoadFrom(File.Exists(dll) ? dll : Path.ChangeExtension(dll, ".dll"));
+			PropertyInfo mt940 = program.GetType("ElviZa.SystemSettings", true).GetProperty("ImportViaSubsemblyBankingMT940");
+			object systemSettings = program.GetType("ElviZa.SystemSettings", true).GetProperty("Default").GetValue(null);
+			mt940.SetValue(systemSettings, true);
+
+			// The pane: loaded, a new entry added (the list editor adds it to the pane's list), filled and saved.
+			System.Type paneType = program.GetType("ElviZa.Controls.Admin.HbciSettingsPane", true);
+			object pane = System.Activator.CreateInstance(paneType);
+			BindingFlags hidden = BindingFlags.Instance | BindingFlags.NonPublic;
+			paneType.GetMethod("HbciBankAccountSettings_Load", hidden).Invoke(pane, new object[] { pane, System.EventArgs.Empty });
+			var added = new global::Utils.Controls.SettingListEditor.AddSettingEventArgs();
+			paneType.GetMethod("settingListEditor1_AddSetting", hidden).Invoke(pane, new object[] { pane, added });
+			var account = (HbciBankAccountSetting)added.Item;
+			account.FinCmdFilename = backend; account.ProfileName = "Bank.mt940"; account.Pin = "12345";
+			var accounts = (System.Collections.Generic.List<HbciBankAccountSetting>)paneType.GetField("_HbciAccounts", hidden).GetValue(pane);
+			accounts.Clear();
+			accounts.Add(account);
+			paneType.GetMethod("Save").Invoke(pane, null);
+
+			ElviZa.Config.Settings.Instance.SetValue("UsingScheduler", "True");
+			dynamic tasks = System.Activator.CreateInstance(program.GetType("ElviZa.EbayTasks", true));
+			var payments = new EntityCollection<ApPaymentsEntity>();
+			try
+			{
+				tasks.QueueTask(new System.Collections.Generic.List<string> { "Import HBCI Payments" }, null);
+				tasks.LaunchStartupTasks();
+				for (int i = 0; i < 100 && payments.Count < 2; i++)
+				{
+					System.Threading.Thread.Sleep(200);
+					payments.Clear();
+					using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+						adapter.FetchEntityCollection(payments, new RelationPredicateBucket(ApPaymentsFields.ExternalTransactionID == new[] { credit, debit }));
+				}
+			}
+			finally
+			{
+				tasks.Unitialize();
+				mt940.SetValue(systemSettings, false);
+				File.Delete(backend);
+			}
+			Assert.Equal(new[] { -12.34m, 50m }, payments.Select(p => p.Amount).OrderBy(a => a));
+		}
+
+		[Fact]
 		public void ABackendThatCannotBeStartedImportsNothing()
 		{
 			Assert.Equal(0, RunConnector("/nonexistent/fincmd"));

@@ -23,6 +23,7 @@ namespace ElviZa.Controls.Admin {
         private List<HbciBankAccountSetting> _HbciAccounts;
 
 		private void InitializeComponent()  {
+			this.Load += new System.EventHandler(this.HbciBankAccountSettings_Load);
 		}
 		#region " Windows Form Designer generated code "
 
@@ -63,6 +64,8 @@ namespace ElviZa.Controls.Admin {
         /// Adding uses its own AddSettingEventArgs type, unlike remove and edit.
         /// </summary>
         private void settingListEditor1_AddSetting(object sender, AddSettingEventArgs e) {
+            // The list editor adds the new entry to the list it was given (_HbciAccounts).
+            e.Item = new HbciBankAccountSetting(HbciBankAccountSetting.GetEnumEntryName(HbciBankAccountSetting.AccountType.FinCmd)) { Type = HbciBankAccountSetting.GetEnumEntryName(HbciBankAccountSetting.AccountType.FinCmd) };
         }
 		#endregion
 
@@ -71,6 +74,9 @@ namespace ElviZa.Controls.Admin {
 		/// Wird aufgerufen, wenn die Einstellungen geladen werden.
 		/// </summary>
         private void HbciBankAccountSettings_Load(object sender, System.EventArgs e) {
+            // The accounts are kept as the XML of the list under the setting "HbciBankAccounts" (none stored: an empty list).
+            string l_Xml = ElviZa.Config.Settings.Instance.GetValue("HbciBankAccounts") as string;
+            _HbciAccounts = string.IsNullOrEmpty(l_Xml) ? new List<HbciBankAccountSetting>() : Utils.DataManipulation.SerializeHelper.FromString<List<HbciBankAccountSetting>>(l_Xml);
         }
 		#endregion
 
@@ -78,6 +84,8 @@ namespace ElviZa.Controls.Admin {
         /// Diese Methode sollte bei Bedarf aus dem Hauptprogramm aufgerufen werden.
         /// </summary>
         public void Save() {
+            if (_HbciAccounts != null)
+                ElviZa.Config.Settings.Instance.SetValue("HbciBankAccounts", Utils.DataManipulation.SerializeHelper.ToString(_HbciAccounts));
         }
 
 		/// <summary>

@@ -39,18 +39,22 @@ namespace ElviZa.Config.Data
     /// may therefore get an instance with Key unset.
     /// </summary>
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public HbciBankAccountSetting(string x_Key, string x_DisplayText)
+    public HbciBankAccountSetting(string x_Key, string x_DisplayText) : this(x_DisplayText)
     {
+      _Key = x_Key;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public HbciBankAccountSetting(string x_DisplayText)
+    public HbciBankAccountSetting(string x_DisplayText) : this()
     {
+      _DisplayText = x_DisplayText;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
     public HbciBankAccountSetting()
     {
+      _UniqueID = Guid.NewGuid();
+      _IsActive = true;
     }
 
     /// <summary>
@@ -60,7 +64,7 @@ namespace ElviZa.Config.Data
     [MethodImpl(MethodImplOptions.NoInlining)]
     public HbciBankAccountSetting Clone()
     {
-      return null;
+      return (HbciBankAccountSetting)MemberwiseClone();
     }
 
     public string BankCode
@@ -68,11 +72,12 @@ namespace ElviZa.Config.Data
       [MethodImpl(MethodImplOptions.NoInlining)]
       get
       {
-        return null;
+        return _BankCode;
       }
       [MethodImpl(MethodImplOptions.NoInlining)]
       set
       {
+        _BankCode = value;
       }
     }
 
@@ -81,11 +86,12 @@ namespace ElviZa.Config.Data
       [MethodImpl(MethodImplOptions.NoInlining)]
       get
       {
-        return null;
+        return _BankingFile;
       }
       [MethodImpl(MethodImplOptions.NoInlining)]
       set
       {
+        _BankingFile = value;
       }
     }
 
@@ -98,11 +104,12 @@ namespace ElviZa.Config.Data
       [MethodImpl(MethodImplOptions.NoInlining)]
       get
       {
-        return null;
+        return _BankingPassword;
       }
       [MethodImpl(MethodImplOptions.NoInlining)]
       set
       {
+        _BankingPassword = value;
       }
     }
 
@@ -111,11 +118,12 @@ namespace ElviZa.Config.Data
       [MethodImpl(MethodImplOptions.NoInlining)]
       get
       {
-        return null;
+        return _BankingPassword;
       }
       [MethodImpl(MethodImplOptions.NoInlining)]
       set
       {
+        _BankingPassword = value;
       }
     }
 
@@ -124,11 +132,12 @@ namespace ElviZa.Config.Data
       [MethodImpl(MethodImplOptions.NoInlining)]
       get
       {
-        return null;
+        return _DisplayText;
       }
       [MethodImpl(MethodImplOptions.NoInlining)]
       set
       {
+        _DisplayText = value;
       }
     }
 
@@ -137,11 +146,12 @@ namespace ElviZa.Config.Data
       [MethodImpl(MethodImplOptions.NoInlining)]
       get
       {
-        return null;
+        return _Key;
       }
       [MethodImpl(MethodImplOptions.NoInlining)]
       set
       {
+        _Key = value;
       }
     }
 
@@ -150,11 +160,12 @@ namespace ElviZa.Config.Data
       [MethodImpl(MethodImplOptions.NoInlining)]
       get
       {
-        return default(Guid);
+        return _UniqueID;
       }
       [MethodImpl(MethodImplOptions.NoInlining)]
       set
       {
+        _UniqueID = value;
       }
     }
 
@@ -177,11 +188,12 @@ namespace ElviZa.Config.Data
       [MethodImpl(MethodImplOptions.NoInlining)]
       get
       {
-        return null;
+        return _BankAccountNumber;
       }
       [MethodImpl(MethodImplOptions.NoInlining)]
       set
       {
+        _BankAccountNumber = value;
       }
     }
 
@@ -190,11 +202,12 @@ namespace ElviZa.Config.Data
       [MethodImpl(MethodImplOptions.NoInlining)]
       get
       {
-        return null;
+        return _IBAN;
       }
       [MethodImpl(MethodImplOptions.NoInlining)]
       set
       {
+        _IBAN = value;
       }
     }
 
@@ -203,11 +216,12 @@ namespace ElviZa.Config.Data
       [MethodImpl(MethodImplOptions.NoInlining)]
       get
       {
-        return null;
+        return _BIC;
       }
       [MethodImpl(MethodImplOptions.NoInlining)]
       set
       {
+        _BIC = value;
       }
     }
 
@@ -233,11 +247,12 @@ namespace ElviZa.Config.Data
       [MethodImpl(MethodImplOptions.NoInlining)]
       get
       {
-        return null;
+        return _Pin;
       }
       [MethodImpl(MethodImplOptions.NoInlining)]
       set
       {
+        _Pin = value;
       }
     }
 
@@ -249,11 +264,12 @@ namespace ElviZa.Config.Data
       [MethodImpl(MethodImplOptions.NoInlining)]
       get
       {
-        return default(DateTime);
+        return _LastSync;
       }
       [MethodImpl(MethodImplOptions.NoInlining)]
       set
       {
+        _LastSync = value;
       }
     }
 
@@ -262,11 +278,12 @@ namespace ElviZa.Config.Data
       [MethodImpl(MethodImplOptions.NoInlining)]
       get
       {
-        return true;
+        return _IsActive;
       }
       [MethodImpl(MethodImplOptions.NoInlining)]
       set
       {
+        _IsActive = value;
       }
     }
   }
