@@ -1417,9 +1417,10 @@ namespace ElviZa.Common
             new ElviZa.DAL.DatabaseSpecific.DataAccessAdapter().FetchEntityCollection(newest,
                 new RelationPredicateBucket(MemberMessageFields.DbUserID == EbaySessionMgr.EbayConfig.DbUser.User.ID & MemberMessageFields.MsgID != DBNull.Value),
                 1, new SortExpression(MemberMessageFields.DateCreated | SortOperator.Descending));
+            // The database keeps local times: back to UTC, as eBay reads a time without zone.
             DateTime from = DateTime.UtcNow.AddDays(-30);
-            if (newest.Count > 0 && newest[0].DateCreated > from)
-                from = newest[0].DateCreated;
+            if (newest.Count > 0 && DateTime.SpecifyKind(newest[0].DateCreated, DateTimeKind.Local).ToUniversalTime() > from)
+                from = DateTime.SpecifyKind(newest[0].DateCreated, DateTimeKind.Local).ToUniversalTime();
             eBay.Service.Core.Sdk.ApiContext context = ElviZa.BLL.Utilities.EBayUtils.CreateNewApiContext(EbaySessionMgr.EbayConfig.Environment, EbaySessionMgr.EbayConfig.DbUser, null);
             return UpdateMemberMessages(context, from, MessageTypeCodeType.AskSellerQuestion, MessageStatusTypeCodeType.CustomCode, 0);
         }

@@ -29,8 +29,9 @@ namespace ElviZa.BLL.SdkUtils.Mapping
             x_entity.Body = q.Body;
             x_entity.CopyToSender = q.EmailCopyToSender;
             x_entity.DisplayToPublic = q.DisplayToPublic;
-            x_entity.DateCreated = x_MemberMessge.CreationDate;
-            x_entity.LastModified = x_MemberMessge.LastModifiedDate;
+            // The database keeps local times.
+            x_entity.DateCreated = x_MemberMessge.CreationDate.ToLocalTime();
+            x_entity.LastModified = x_MemberMessge.LastModifiedDate.ToLocalTime();
         }
 
         public static void MapField(object x_Value, EntityBase2 x_Entity, int x_DestinationIndex)
