@@ -4,6 +4,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using ElviZa.BLL.Managers;
+using ElviZa.Config;
 using ElviZa.DAL.DatabaseSpecific;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.HelperClasses;
@@ -55,7 +56,23 @@ namespace ElviZa.Tests.Forms
 				UltraGridRow row = Assert.Single(grid.Rows.Cast<UltraGridRow>());
 				Assert.Equal(note.ApAppId, Convert.ToInt32(row.Cells["ApAppId"].Value));
 				Assert.Equal(note.CreditNoteNr, row.Cells["CreditNoteNr"].Value);
+
+				// the selected credit note is printed through the print queue's template (Velocity, to a file)
+				string template = Path.Combine(Path.GetTempPath(), "DocumentListTests-" + Guid.NewGuid().ToString("N") + ".vm");
+				File.WriteAllText(template, "Gutschrift $currentorder.GetString(\"ORDER_NUMBER\")");
+				var templates = (System.Collections.Generic.Dictionary<TemplateType, TemplateInfoEntry>)program.GetType("ElviZa.Helpers.PrintJobs.PrintJobService").GetProperty("Templates").GetValue(null);
+				templates[TemplateType.Custom] = new TemplateInfoEntry(TemplateType.Custom, "Gutschrift", global::eBay.SDK.Model.SiteIdEnum.Germany) { PrintTemplate = template };
+				string output = Path.Combine(Path.GetTempPath(), "Custom_" + note.ApAppId + ".txt");
+				File.Delete(output);
+				row.Selected = true;
+				list.GetType().BaseType.GetMethod("CreateDocumentsForSelectedRows", BindingFlags.Instance | BindingFlags.NonPublic)
+					.Invoke(list, new object[] { TemplateType.Custom, TemplateOutput.Export, false, false });
 				list.Close();
+				// the job runs on the print queue's thread
+				for (int i = 0; i < 200 && !File.Exists(output); i++)
+					System.Threading.Thread.Sleep(100);
+				System.Threading.Thread.Sleep(200);
+				Assert.Equal("Gutschrift " + note.OrderNr, File.ReadAllText(output));
 			}
 		}
 

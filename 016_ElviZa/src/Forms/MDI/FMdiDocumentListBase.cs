@@ -134,6 +134,18 @@ namespace ElviZa.Forms.MDI {
 
         protected void CreateDocumentsForSelectedRows(TemplateType x_TemplateType, TemplateOutput x_TemplateOutput, bool x_ForceLocalPrint, bool x_CombinePDF)
         {
+            // The selected documents go to the print queue (job 9's print layer) through the template of the type given.
+            List<int> ids = GetSelectedDocumentDBIDs();
+            if (ids.Count > 0)
+                ElviZa.Helpers.PrintJobs.PrintJobService.PrintOrders(x_TemplateType, x_TemplateOutput, null, null, ids, -1);
+        }
+
+        private List<int> GetSelectedDocumentDBIDs()
+        {
+            List<int> ids = new List<int>();
+            foreach (UltraGridRow row in ugLeft.Selected.Rows)
+                ids.Add(System.Convert.ToInt32(row.Cells[DocumentFieldIndex.ApAppId.ToString()].Value));
+            return ids;
         }
 
         /// <summary>
@@ -148,9 +160,7 @@ namespace ElviZa.Forms.MDI {
         protected void UpdateFieldForSelectedRows(Dictionary<DocumentFieldIndex, object> x_ValueToSetByField, bool x_RefreshFolderCount, IPredicate x_Predicate = null)
         {
             // The selected documents (those of them x_Predicate matches, when given) take the values in one update.
-            ArrayList ids = new ArrayList();
-            foreach (UltraGridRow row in ugLeft.Selected.Rows)
-                ids.Add(System.Convert.ToInt32(row.Cells[DocumentFieldIndex.ApAppId.ToString()].Value));
+            List<int> ids = GetSelectedDocumentDBIDs();
             if (ids.Count == 0)
                 return;
             DocumentEntity values = new DocumentEntity();
