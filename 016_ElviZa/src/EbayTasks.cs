@@ -488,8 +488,18 @@ namespace ElviZa {
         }
 
         private void Task_ListItemScheduler(string name, object refConst, Config.Data.ScheduledTaskOptionsBase options, Config.Data.ScheduledTaskCancelObject cancelObj) {
+            // The session's scheduled items whose time has come.
+            Common.EbaySynchronizer es = CreateNewEbaySynchronizer();
+            if (es != null) {
+                es.ListPendingItemsToEBay(Common.EbaySynchronizer.ListPendingItemsType.ListScheduled);
+            }
         }
         private void Task_ListRelistItem(string name, object refConst, Config.Data.ScheduledTaskOptionsBase options, Config.Data.ScheduledTaskCancelObject cancelObj) {
+            // The session's items marked for listing.
+            Common.EbaySynchronizer es = CreateNewEbaySynchronizer();
+            if (es != null) {
+                es.ListPendingItemsToEBay(Common.EbaySynchronizer.ListPendingItemsType.List);
+            }
         }
         ///<param name="name">The task name</param> 
         ///<param name="options">Options</param>

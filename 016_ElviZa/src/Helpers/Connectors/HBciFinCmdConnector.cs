@@ -874,6 +874,7 @@ namespace ElviZa.Helpers.Connectors {
         /// Speichert das Datum der letzten HBCI-Abfrage.
         /// </summary>
         public virtual void SaveLastSyncDate(DateTime x_LastSyncDate) {
+            _Settings.LastSyncDate = x_LastSyncDate;
         }
 
         /// <summary>
