@@ -7,6 +7,9 @@ using Xunit;
 
 namespace ElviZa.Tests.Forms
 {
+    // In the forms' collection: shown while another test's form pumps the same Mono window driver, the panel was met
+    // without its link now and then (never alone).
+    [Collection(ElviZa.Tests.BLL.BllTestDatabase.Collection)]
     public class FWaitPanelTests
     {
         [Fact]

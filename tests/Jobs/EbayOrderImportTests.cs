@@ -62,68 +62,17 @@ namespace ElviZa.Tests.Jobs
 
 		private static List<string> Serve(Func<string, string> x_Answer, int x_Runs, Action<string> x_Import)
 		{
-			TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
-			probe.Start();
-			int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-			probe.Stop();
-			var requests = new List<string>();
-			using (HttpListener listener = new HttpListener())
-			{
-				listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
-				listener.Start();
-				Thread server = new Thread(() =>
-				{
-					try
-					{
-						while (true)
-						{
-							HttpListenerContext ctx = listener.GetContext();
-							string request = ctx.Request.Url.Query + "\n" + new StreamReader(ctx.Request.InputStream).ReadToEnd();
-							lock (requests) requests.Add(request);
-							byte[] body = Encoding.UTF8.GetBytes(x_Answer(request));
-							ctx.Response.ContentType = "text/xml; charset=utf-8";
-							ctx.Response.OutputStream.Write(body, 0, body.Length);
-							ctx.Response.Close();
-						}
-					}
-					catch (HttpListenerException) { }
-					catch (ObjectDisposedException) { }
-				}) { IsBackground = true };
-				server.Start();
-				for (int i = 0; i < x_Runs; i++)
-					x_Import("http://127.0.0.1:" + port + "/wsapi");
-			}
-			return requests;
+			return EbayTradingApiTestServer.Serve(x_Answer, x_Runs, x_Import);
 		}
 
-		/// <summary>An eBay environment with the seller x_EbayUser as its last DbUser.</summary>
 		private int NewSeller(string x_EbayUser, out int x_SellerId)
 		{
-			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
-			{
-				var env = new EnvironmentEntity { Name = "Production", ApiServerUrl = "http://127.0.0.1/", LastSiteId = 77, HomeSiteId = 77 };
-				adapter.SaveEntity(env, true);
-				var user = new DbuserEntity { EnvironmentID = env.ID, EBayUser = x_EbayUser, ApiToken = "AgAAAA**" + x_EbayUser + "-token" };
-				adapter.SaveEntity(user, true);
-				env.LastDbUserId = user.ID;
-				adapter.SaveEntity(env, true);
-				x_SellerId = user.ID;
-				return env.ID;
-			}
+			return EbayTradingApiTestServer.NewSeller(_db.ConnectionString, x_EbayUser, out x_SellerId);
 		}
 
-		/// <summary>Calls x_Method of the program's EbaySynchronizer for the environment's session, its Trading API at x_Url.</summary>
 		private object Run(int x_EnvId, string x_Url, string x_Method, params object[] x_Args)
 		{
-			var config = new EbayConfiguration();
-			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
-				Assert.True(config.LoadBasicConfiguration(x_EnvId, adapter));
-			config.Environment.ApiServerUrl = x_Url;
-			string dll = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ElviZa.dll");
-			Assembly program = Assembly.LoadFrom(File.Exists(dll) ? dll : Path.ChangeExtension(dll, ".exe"));
-			Type syncType = program.GetType("ElviZa.Common.EbaySynchronizer");
-			object sync = Activator.CreateInstance(syncType, new object[] { new EbaySessionManager(null, _db.ConnectionString, config, null) });
-			return syncType.GetMethods().Single(m => m.Name == x_Method && m.GetParameters().Length == x_Args.Length).Invoke(sync, x_Args);
+			return EbayTradingApiTestServer.Run(_db.ConnectionString, x_EnvId, x_Url, x_Method, x_Args);
 		}
 
 		[Fact]
