@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
@@ -88,34 +89,15 @@ namespace ElviZa.Tests.Jobs
 		/// <summary>Runs x_Call (given the program's assembly) with x_Session's Trading API on 127.0.0.1 giving x_Answer.</summary>
 		private static int Serve(EbaySessionManager x_Session, string x_Answer, out string x_Request, Func<Assembly, int> x_Call)
 		{
-			TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
-			probe.Start();
-			int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-			probe.Stop();
-			string request = null;
-			using (HttpListener listener = new HttpListener())
+			int listed = 0;
+			List<string> requests = EbayTradingApiTestServer.Serve(request => x_Answer, 1, url =>
 			{
-				listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
-				listener.Start();
-				Thread server = new Thread(() =>
-				{
-					HttpListenerContext ctx = listener.GetContext();
-					request = ctx.Request.Url.Query + "\n" + new StreamReader(ctx.Request.InputStream).ReadToEnd();
-					byte[] body = Encoding.UTF8.GetBytes(x_Answer);
-					ctx.Response.ContentType = "text/xml; charset=utf-8";
-					ctx.Response.OutputStream.Write(body, 0, body.Length);
-					ctx.Response.Close();
-				}) { IsBackground = true };
-				server.Start();
-
-				x_Session.EbayConfig.Environment.ApiServerUrl = "http://127.0.0.1:" + port + "/wsapi";
+				x_Session.EbayConfig.Environment.ApiServerUrl = url;
 				string dll = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ElviZa.dll");
-				Assembly program = Assembly.LoadFrom(File.Exists(dll) ? dll : Path.ChangeExtension(dll, ".exe"));
-				int listed = x_Call(program);
-				server.Join(5000);
-				x_Request = request;
-				return listed;
-			}
+				listed = x_Call(Assembly.LoadFrom(File.Exists(dll) ? dll : Path.ChangeExtension(dll, ".exe")));
+			});
+			x_Request = requests.FirstOrDefault();
+			return listed;
 		}
 
 		private ItemsEntity Reload(int x_ItemDBID)

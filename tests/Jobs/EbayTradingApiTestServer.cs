@@ -21,7 +21,7 @@ namespace ElviZa.Tests.Jobs
 {
 	/// <summary>
 	/// The eBay jobs' test side: a Trading API answer on 127.0.0.1, a seller's environment in Firebird and a call of the
-	/// program's EbaySynchronizer for its session (EbayOrderImportTests, MemberMessagesTests).
+	/// program's EbaySynchronizer for its session (EbayOrderImportTests, MemberMessagesTests; CreateListingTests and EndListingTests use its server).
 	/// </summary>
 	internal static class EbayTradingApiTestServer
 	{

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
@@ -54,33 +55,14 @@ namespace ElviZa.Tests.Jobs
 		/// <summary>Runs x_Call against a Trading API on 127.0.0.1 that gives x_Answer; x_Request is what it was sent.</summary>
 		private static bool Serve(string x_Answer, out string x_Request, Func<Assembly, string, bool> x_Call)
 		{
-			TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
-			probe.Start();
-			int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-			probe.Stop();
-			string request = null;
-			using (HttpListener listener = new HttpListener())
+			bool ended = false;
+			List<string> requests = EbayTradingApiTestServer.Serve(request => x_Answer, 1, url =>
 			{
-				listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
-				listener.Start();
-				Thread server = new Thread(() =>
-				{
-					HttpListenerContext ctx = listener.GetContext();
-					request = ctx.Request.Url.Query + "\n" + new StreamReader(ctx.Request.InputStream).ReadToEnd();
-					byte[] body = Encoding.UTF8.GetBytes(x_Answer);
-					ctx.Response.ContentType = "text/xml; charset=utf-8";
-					ctx.Response.OutputStream.Write(body, 0, body.Length);
-					ctx.Response.Close();
-				}) { IsBackground = true };
-				server.Start();
-
 				string dll = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ElviZa.dll");
-				Assembly program = Assembly.LoadFrom(File.Exists(dll) ? dll : Path.ChangeExtension(dll, ".exe"));
-				bool ended = x_Call(program, "http://127.0.0.1:" + port + "/wsapi");
-				server.Join(5000);
-				x_Request = request;
-				return ended;
-			}
+				ended = x_Call(Assembly.LoadFrom(File.Exists(dll) ? dll : Path.ChangeExtension(dll, ".exe")), url);
+			});
+			x_Request = requests.FirstOrDefault();
+			return ended;
 		}
 
 		[Fact]
