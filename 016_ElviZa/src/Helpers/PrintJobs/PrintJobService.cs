@@ -27,8 +27,8 @@ public class PrintJobService
     public static PrintJobService Current { get; } = new PrintJobService();
 
     /// <summary>
-    /// Order templates by template type set for this run; a type not here is looked up in the
-    /// stored entries the template manager edits (ElviZa.Misc.Config.att.E_TemplateInfos).
+    /// The order templates of this installation by template type (the entries the template manager
+    /// edits; Config's TemplateInfoTable builds its defaults from localized texts, which are blank).
     /// </summary>
     public static Dictionary<TemplateType, TemplateInfoEntry> Templates { get; } = new Dictionary<TemplateType, TemplateInfoEntry>();
 
@@ -150,14 +150,13 @@ public class PrintJobService
     }
 
     /// <summary>
-    /// A job that outputs the orders given through the template of the type given (Templates, else the stored entries)
+    /// A job that outputs the orders given through the template of the type given (from Templates)
     /// to the output given, queued to run; the job is returned so that the caller can wait for it.
     /// </summary>
     public static PrintJobBase PrintOrders(TemplateType x_TemplateType, TemplateOutput x_TemplateOutput, string x_OutputFolder,
         JobGroup x_JobGroup, IEnumerable<int> x_OrderDBIDs, int x_LogId, string x_PdfFilenamePattern = "")
     {
-        if (!Templates.TryGetValue(x_TemplateType, out TemplateInfoEntry entry)
-            && (entry = ElviZa.Misc.Config.att.E_TemplateInfos.GetEntry(x_TemplateType)) == null)
+        if (!Templates.TryGetValue(x_TemplateType, out TemplateInfoEntry entry))
             throw new ArgumentException("no template for " + x_TemplateType);
         TemplateProcessingInfo info = new TemplateProcessingInfo(entry, x_OutputFolder);
         info.TemplateFile = info.PrintTemplateFile;
