@@ -377,6 +377,14 @@ namespace ElviZa {
         ///<param name="cancelObj">A reference object for notification when
         /// the task is cancelled.</param>
         private void Task_SendHbciPayments(string name, object refConst, Config.Data.ScheduledTaskOptionsBase options, Config.Data.ScheduledTaskCancelObject cancelObj) {
+            // Each active account the HBCI settings pane keeps sends its approved outgoing payments to the bank.
+            string xml = Config.Settings.Instance.GetValue("HbciBankAccounts") as string;
+            if (string.IsNullOrEmpty(xml)) {
+                return;
+            }
+            foreach (Config.Data.HbciBankAccountSetting account in Utils.DataManipulation.SerializeHelper.FromString<List<Config.Data.HbciBankAccountSetting>>(xml).Where(a => a.IsActive)) {
+                new Helpers.Connectors.HBciFinCmdConnector(account, Global.EbaySessionMgr).SendApprovedPayments(new Utils.Sys.StatusPublisherHelper());
+            }
         }
 
         ///<param name="name">The task name</param> 
