@@ -740,6 +740,27 @@ namespace ElviZa.DAL.EntityClasses
 			get { return this.Country == eBay.Service.Core.Soap.CountryCodeType.CustomCode ? this.CountryBasevalue : this.Country.ToString(); }
 		}
 
+		/// <summary>Whether the phone number stands on another address (016 AddressEditor binds the phone there); this model keeps it on the address itself.</summary>
+		public virtual bool IsSelfReferenced
+		{
+			get { return false; }
+		}
+
+		/// <summary>The address that holds the phone number (016 AddressEditor): this one.</summary>
+		public virtual AddressEntity EbayPhoneNumber
+		{
+			get { return this; }
+		}
+
+		/// <summary>The address as lines (company, name, streets, postal code and city, and the country when x_WithCountry).</summary>
+		public virtual string GetCompleteShippingAddress(bool x_WithCountry)
+		{
+			var lines = new System.Collections.Generic.List<string> { this.Company, (this.Firstname + " " + this.Name).Trim(), this.Street1, this.Street2, (this.PostalCode + " " + this.CityName).Trim() };
+			if (x_WithCountry)
+				lines.Add(this.CountryName);
+			return string.Join(Environment.NewLine, lines.FindAll(l => !string.IsNullOrEmpty(l)));
+		}
+
 		#endregion
 
 		#endregion

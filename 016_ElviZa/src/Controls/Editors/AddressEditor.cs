@@ -9,6 +9,7 @@ using ElviZa.BLL.Managers;
 using System.Linq;
 using System;
 using System.Collections.Generic;
+using Constants = ElviZa.Core.Constants;
 
 
 namespace ElviZa.Controls.Editors
@@ -80,6 +81,22 @@ namespace ElviZa.Controls.Editors
         }
 
         /// <summary>
+        /// As the document editor's behaviours call it: the address, the editor's caption, and whether
+        /// the user may pick the buyer's address for it (the select button).
+        /// </summary>
+        public void Init(AddressEntity x_Address, string x_Caption, bool x_AllowSelectAddress)
+        {
+            this.Init(x_Address);
+            this.Text = x_Caption;
+            this.btnSelectAddress.Visible = x_AllowSelectAddress;
+        }
+
+        /// <summary>The type of the document whose address this editor shows (set by the document editor's behaviour).</summary>
+        [Browsable(false)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public ElviZa.Config.DocumentType DocumentType { get; set; }
+
+        /// <summary>
         /// Call once after Init; calling again adds a second binding for the same property and
         /// WinForms throws.
         /// </summary>
@@ -91,10 +108,10 @@ namespace ElviZa.Controls.Editors
             //### Shipping Address
             this.cboCountryCode.DataBindings.Add("Value", this.Address, nameof(AddressEntity.Country), false, DataSourceUpdateMode.OnPropertyChanged);
             this.txtCity.DataBindings.Add("Text", this.Address, nameof(AddressEntity.CityName), false, DataSourceUpdateMode.OnPropertyChanged);
-            this.txtCompany.DataBindings.Add("Text", this.Address, nameof(AddressEntity.CompanyName), false, DataSourceUpdateMode.OnPropertyChanged);
-            this.txtFax.DataBindings.Add("Text", this.Address, nameof(AddressEntity.FatRax), false, DataSourceUpdateMode.OnPropertyChanged);
-            this.txtFirstname.DataBindings.Add("Text", this.Address, nameof(AddressEntity.FirstName), false, DataSourceUpdateMode.OnPropertyChanged);
-            this.txtName.DataBindings.Add("Text", this.Address, nameof(AddressEntity.LastName), false, DataSourceUpdateMode.OnPropertyChanged);
+            this.txtCompany.DataBindings.Add("Text", this.Address, nameof(AddressEntity.Company), false, DataSourceUpdateMode.OnPropertyChanged);
+            this.txtFax.DataBindings.Add("Text", this.Address, nameof(AddressEntity.Fax), false, DataSourceUpdateMode.OnPropertyChanged);
+            this.txtFirstname.DataBindings.Add("Text", this.Address, nameof(AddressEntity.Firstname), false, DataSourceUpdateMode.OnPropertyChanged);
+            this.txtName.DataBindings.Add("Text", this.Address, nameof(AddressEntity.Name), false, DataSourceUpdateMode.OnPropertyChanged);
             this.txtSalutation.DataBindings.Add("Text", this.Address, nameof(AddressEntity.Salutation), false, DataSourceUpdateMode.OnPropertyChanged);
             this.txtState.DataBindings.Add("Text", this.Address, nameof(AddressEntity.StateOrProvince), false, DataSourceUpdateMode.OnPropertyChanged);
             this.txtStreet1.DataBindings.Add("Text", this.Address, nameof(AddressEntity.Street1), false, DataSourceUpdateMode.OnPropertyChanged);
@@ -160,7 +177,7 @@ namespace ElviZa.Controls.Editors
                         {
                             if (x_SelectedTransactions.Any() == true)
                             {
-                                x_SelectedTransactions = x_SelectedTransactions.GroupBy(t => t.UserRow.PrimaryKey).Select(t => t.First()).ToList();
+                                x_SelectedTransactions = x_SelectedTransactions.GroupBy(t => t.Address.ID).Select(t => t.First()).ToList();
 
                                 // Any exception while copying fields is reported as a load
                                 // failure, including a buyer with no primary user.
@@ -168,18 +185,18 @@ namespace ElviZa.Controls.Editors
                                 {
                                     // Fields are set through the controls, so the
                                     // OnPropertyChanged bindings write them into the entity.
-                                    this.cboCountryCode.Text = x_SelectedTransactions.First().UserPrimary.Country;
-                                    this.txtCity.Text = x_SelectedTransactions.First().UserPrimary.City;
-                                    this.txtCompany.Text = x_SelectedTransactions.First().UserPrimary.Company;
-                                    this.txtName.Text = x_SelectedTransactions.First().UserPrimary.Lastname;
-                                    this.txtFax.Text = x_SelectedTransactions.First().UserPrimary.FatRax;
-                                    this.txtFirstname.Text = x_SelectedTransactions.First().UserPrimary.Firstname;
-                                    this.txtPhone.Text = x_SelectedTransactions.First().UserPrimary.Phone;
-                                    this.txtSalutation.Text = x_SelectedTransactions.First().UserPrimary.Salutation;
-                                    this.txtState.Text = x_SelectedTransactions.First().UserPrimary.State;
-                                    this.txtStreet1.Text = x_SelectedTransactions.First().UserPrimary.Street;
-                                    this.txtStreet2.Text = x_SelectedTransactions.First().UserPrimary.Street;
-                                    this.txtZip.Text = x_SelectedTransactions.First().UserPrimary.ZipCode;
+                                    this.cboCountryCode.Text = x_SelectedTransactions.First().Address.Country.ToString();
+                                    this.txtCity.Text = x_SelectedTransactions.First().Address.CityName;
+                                    this.txtCompany.Text = x_SelectedTransactions.First().Address.Company;
+                                    this.txtName.Text = x_SelectedTransactions.First().Address.Name;
+                                    this.txtFax.Text = x_SelectedTransactions.First().Address.Fax;
+                                    this.txtFirstname.Text = x_SelectedTransactions.First().Address.Firstname;
+                                    this.txtPhone.Text = x_SelectedTransactions.First().Address.Phone;
+                                    this.txtSalutation.Text = x_SelectedTransactions.First().Address.Salutation;
+                                    this.txtState.Text = x_SelectedTransactions.First().Address.StateOrProvince;
+                                    this.txtStreet1.Text = x_SelectedTransactions.First().Address.Street1;
+                                    this.txtStreet2.Text = x_SelectedTransactions.First().Address.Street1;
+                                    this.txtZip.Text = x_SelectedTransactions.First().Address.PostalCode;
                                 }
                                 catch (Exception)
                                 {
@@ -196,18 +213,18 @@ namespace ElviZa.Controls.Editors
                             {
                                 if (x_Transaction != null)
                                 {
-                                    this.cboCountryCode.Text = x_Transaction.UserPrimary.Country;
-                                    this.txtCity.Text = x_Transaction.UserPrimary.City;
-                                    this.txtCompany.Text = x_Transaction.UserPrimary.Company;
-                                    this.txtName.Text = x_Transaction.UserPrimary.Lastname;
-                                    this.txtFax.Text = x_Transaction.UserPrimary.FatRax;
-                                    this.txtFirstname.Text = x_Transaction.UserPrimary.Firstname;
-                                    this.txtPhone.Text = x_Transaction.UserPrimary.Phone;
-                                    this.txtSalutation.Text = x_Transaction.UserPrimary.Salutation;
-                                    this.txtState.Text = x_Transaction.UserPrimary.State;
-                                    this.txtStreet1.Text = x_Transaction.UserPrimary.Street;
-                                    this.txtStreet2.Text = x_Transaction.UserPrimary.Street;
-                                    this.txtZip.Text = x_Transaction.UserPrimary.ZipCode;
+                                    this.cboCountryCode.Text = x_Transaction.Address.Country.ToString();
+                                    this.txtCity.Text = x_Transaction.Address.CityName;
+                                    this.txtCompany.Text = x_Transaction.Address.Company;
+                                    this.txtName.Text = x_Transaction.Address.Name;
+                                    this.txtFax.Text = x_Transaction.Address.Fax;
+                                    this.txtFirstname.Text = x_Transaction.Address.Firstname;
+                                    this.txtPhone.Text = x_Transaction.Address.Phone;
+                                    this.txtSalutation.Text = x_Transaction.Address.Salutation;
+                                    this.txtState.Text = x_Transaction.Address.StateOrProvince;
+                                    this.txtStreet1.Text = x_Transaction.Address.Street1;
+                                    this.txtStreet2.Text = x_Transaction.Address.Street1;
+                                    this.txtZip.Text = x_Transaction.Address.PostalCode;
                                 }
                             }
                         }

@@ -138,5 +138,7 @@ namespace ElviZa.Core
     {
         /// <summary>ApPayments.Type of a payment entered in the database by hand (0, as the column describes).</summary>
         public const int PayPalApiSettingPaymentsTypeManuelId = 0;
+        /// <summary>The country value for which the address editor (016 Controls/Editors/AddressEditor) shows the fax row.</summary>
+        public const string COUNTRY_NAME_PA = "PA";
     }
 }
