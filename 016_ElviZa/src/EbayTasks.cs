@@ -424,6 +424,11 @@ namespace ElviZa {
         ///<param name="cancelObj">A reference object for notification when
         /// the task is cancelled.</param>
         private void Task_GenerateOrders(string name, object refConst, Config.Data.ScheduledTaskOptionsBase options, Config.Data.ScheduledTaskCancelObject cancelObj) {
+            // The imported sales no order holds yet become orders.
+            Common.EbaySynchronizer es = CreateNewEbaySynchronizer();
+            if (es != null) {
+                es.GenerateOrders(options, cancelObj);
+            }
         }
 
         ///<param name="options">Options</param>
@@ -432,6 +437,11 @@ namespace ElviZa {
         ///<param name="cancelObj">A reference object for notification when
         /// the task is cancelled.</param>
         private void Task_ApplyCostPricesFromStockItemsToTransactions(string name, object refConst, Config.Data.ScheduledTaskOptionsBase options, Config.Data.ScheduledTaskCancelObject cancelObj) {
+            // The transactions with a stock item and no cost price take the stock item's.
+            if (Global.EbaySessionMgr != null) {
+                int count = Global.EbaySessionMgr.StockItemMgr.ApplyStockItemCostPriceToTransactions(true);
+                UpdateStatus(name + ": " + count, -1);
+            }
         }
         ///<param name="name">The task name</param> 
         ///<param name="options">Options</param>
@@ -456,6 +466,10 @@ namespace ElviZa {
         ///<param name="cancelObj">A reference object for notification when
         /// the task is cancelled.</param>
         private void Task_AssignStockItems(string name, object refConst, Config.Data.ScheduledTaskOptionsBase options, Config.Data.ScheduledTaskCancelObject cancelObj) {
+            // The transactions with no stock item yet get the one of their SKU (or their listing's).
+            if (Global.EbaySessionMgr != null) {
+                Global.EbaySessionMgr.StockItemAssignmentMgr.AssignStockItemsToAllTransactions(Global.EbayApp?.StatusPublisher, -1);
+            }
         }
 
 

@@ -1463,6 +1463,10 @@ namespace ElviZa.Common
 
         public void GenerateOrders(ScheduledTaskOptionsBase x_TaskOptions, ScheduledTaskCancelObject x_CancelObj)
         {
+            // The sales no order holds yet become orders (one per buyer, seller account, address and eBay order).
+            if (x_CancelObj != null && x_CancelObj.Cancel)
+                return;
+            EbaySessionMgr.OrderMgr.GenerateOrders(null, -1);
         }
         /// <summary>
         /// Sync eBay Metadata

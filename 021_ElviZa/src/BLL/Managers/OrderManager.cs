@@ -467,11 +467,12 @@ namespace ElviZa.BLL.Managers
             // A new list is created on every call, so results from an earlier call are never
             // appended to.
             x_ListNewOrderDBIDs = new List<int>();
-            // The sales no order holds yet become orders: per buyer one for each seller account and shipping
-            // address, saved with their sales; the new orders go into x_Orders too when it is given.
+            // The sales no order holds yet become orders: per buyer one for each seller account, shipping
+            // address and platform order (an eBay order's id), saved with their sales; the new orders go into
+            // x_Orders too when it is given.
             foreach (int buyerDBID in FindBuyerIdsWithOrphanedSales())
             {
-                foreach (var sameOrder in FindOrphanSales(buyerDBID, false).GroupBy(s => new { s.DbUserID, s.EnvironmentID, s.ShippingAddressID }))
+                foreach (var sameOrder in FindOrphanSales(buyerDBID, false).GroupBy(s => new { s.DbUserID, s.EnvironmentID, s.ShippingAddressID, s.ExternalOrderID }))
                 {
                     EntityCollection<TransactionsEntity> sales = new EntityCollection<TransactionsEntity>();
                     sales.AddRange(sameOrder);
@@ -617,6 +618,7 @@ namespace ElviZa.BLL.Managers
                 order.BuyerDbID = x_BuyerDbId;
                 order.EnvID = first.EnvironmentID;
                 order.ShippingAddressID = first.ShippingAddressID;
+                order.ExternalRefCode = first.ExternalOrderID;
             }
             foreach (TransactionsEntity sale in x_AvailableSales.ToList())
             {

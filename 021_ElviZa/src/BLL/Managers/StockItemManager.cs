@@ -820,7 +820,27 @@ namespace ElviZa.BLL.Managers
         [MethodImpl(MethodImplOptions.NoInlining)]
         public int ApplyStockItemCostPriceToTransactions(bool x_SkipTransactionsWithCostPrice)
         {
-            return 0;
+            // The transactions with a stock item take its cost price (with x_SkipTransactionsWithCostPrice only those
+            // that have none yet). Returns the number changed.
+            RelationPredicateBucket filter = new RelationPredicateBucket(TransactionsFields.StockItemDBID > 0);
+            if (x_SkipTransactionsWithCostPrice)
+                filter.PredicateExpression.Add((TransactionsFields.CostPrice == DBNull.Value) | (TransactionsFields.CostPrice == 0));
+            EntityCollection<TransactionsEntity> transactions = new EntityCollection<TransactionsEntity>();
+            PrefetchPath2 path = new PrefetchPath2(EntityType.TransactionsEntity);
+            path.Add(TransactionsEntity.PrefetchPathStockItem);
+            using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
+            {
+                adapter.FetchEntityCollection(transactions, filter, 0, null, path);
+                EntityCollection<TransactionsEntity> changed = new EntityCollection<TransactionsEntity>();
+                foreach (TransactionsEntity trans in transactions)
+                {
+                    if (trans.StockItem == null || trans.CostPrice == trans.StockItem.CostPrice)
+                        continue;
+                    trans.CostPrice = trans.StockItem.CostPrice;
+                    changed.Add(trans);
+                }
+                return changed.Count == 0 ? 0 : adapter.SaveEntityCollection(changed, false, false);
+            }
         }
 
         #region Helpers
