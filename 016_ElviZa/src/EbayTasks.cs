@@ -458,6 +458,8 @@ namespace ElviZa {
         ///<param name="cancelObj">A reference object for notification when
         /// the task is cancelled.</param>
         private void Task_GenerateEmails(string name, object refConst, Config.Data.ScheduledTaskOptionsBase options, Config.Data.ScheduledTaskCancelObject cancelObj) {
+            // The confirmation mails the settings choose, for the orders of all users, into the outbox.
+            BLL.ConfirmationMailGenerator.GenerateAsConfigured(null);
         }
 
         ///<param name="name">The task name</param> 

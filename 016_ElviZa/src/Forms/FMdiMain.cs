@@ -1488,6 +1488,7 @@ namespace ElviZa.Forms {
 		/// <param name="x_ForAllUsers">If set true, confirmation mails for all users are performed as well.</param>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void GenerateConfirmationMailsAsync(bool x_ForAllUsers) {
+			new System.Threading.Thread(() => GenerateConfirmationMails(x_ForAllUsers)) { IsBackground = true }.Start();
 		}
 		/// <summary>
 		/// 	Generates all missing confirmation mails for a certain user.
@@ -1495,6 +1496,7 @@ namespace ElviZa.Forms {
 		/// <param name="x_ForAllUsers">If set true, confirmation mails for all users are performed as well.</param>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void GenerateConfirmationMails(bool x_ForAllUsers) {
+			GenerateConfirmationMails(x_ForAllUsers ? null : AppEngine.BCHelper.CurrDbUser?.User?.ID);
 		}
 		
 		
@@ -1504,7 +1506,7 @@ namespace ElviZa.Forms {
 		/// <param name="x_DbUserDBID">The dbuser database identifier.</param>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void GenerateConfirmationMails(int? x_DbUserDBID) {
-
+			BLL.ConfirmationMailGenerator.GenerateAsConfigured(x_DbUserDBID);
         }
 
 		/// <summary>
@@ -1513,6 +1515,7 @@ namespace ElviZa.Forms {
 		/// <param name="x_DbUserDBID">The dbuser database identifier.</param>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void GenerateConfirmationMailsAsync(int? x_DbUserDBID, bool x_bOrderConfirmation, bool x_bReminder, bool x_bPaymentReceivedConfirmation, bool x_bShippedConfirmation, bool x_bFeedbackReminder, bool x_PackingInitiatedConfirmation) {
+			new System.Threading.Thread(() => GenerateConfirmationMails(x_DbUserDBID, x_bOrderConfirmation, x_bReminder, x_bPaymentReceivedConfirmation, x_bShippedConfirmation, x_bFeedbackReminder, x_PackingInitiatedConfirmation)) { IsBackground = true }.Start();
 		}
 
 		/// <summary>
@@ -1521,6 +1524,17 @@ namespace ElviZa.Forms {
 		/// <param name="x_DbUserDBID">The dbuser database identifier.</param>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void GenerateConfirmationMails(int? x_DbUserDBID, bool x_bOrderConfirmation, bool x_bReminder, bool x_bPaymentReceivedConfirmation, bool x_bShippedConfirmation, bool x_bFeedbackReminder, bool x_PackingInitiatedConfirmation) {
+			// One run at a time: a second call while one runs generates nothing.
+			lock (_IsGenerateConfirmationMailsRunningLockObject) {
+				if (_IsGenerateConfirmationMailsRunning) return;
+				_IsGenerateConfirmationMailsRunning = true;
+			}
+			try {
+				BLL.ConfirmationMailGenerator.Generate(x_DbUserDBID, x_bOrderConfirmation, x_bReminder, x_bPaymentReceivedConfirmation, x_bShippedConfirmation, x_bFeedbackReminder, x_PackingInitiatedConfirmation);
+			}
+			finally {
+				_IsGenerateConfirmationMailsRunning = false;
+			}
 		}
 
 		/// <summary>
@@ -1532,6 +1546,8 @@ namespace ElviZa.Forms {
 		/// <param name="x_LogId">The identifier of the log.</param>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void GenerateConfirmationMail(int? x_DbUserDBID, ConfirmationMail x_ConfirmationMail, ElviZa.Helpers.PrintJobs.JobGroup x_JobGroup, int x_LogId) {
+			// The mails go straight into the outbox (no print job of the group is made).
+			BLL.ConfirmationMailGenerator.Generate(x_DbUserDBID, x_ConfirmationMail);
 		}
 		#endregion
 		#endregion

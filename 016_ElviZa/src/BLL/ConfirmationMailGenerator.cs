@@ -1,0 +1,161 @@
+using System;
+using System.Text.RegularExpressions;
+using ElviZa.Config;
+using ElviZa.DAL.DatabaseSpecific;
+using ElviZa.DAL.EntityClasses;
+using ElviZa.DAL.HelperClasses;
+using ElviZa.Helpers.PrintJobs;
+using ElviZa.Helpers.TemplateEngine;
+using SD.LLBLGen.Pro.ORMSupportClasses;
+
+namespace ElviZa.BLL
+{
+    /// <summary>
+    /// Generates the confirmation mails (FMdiMain.GenerateConfirmationMail(s), EbayTasks.Task_GenerateEmails): each order
+    /// of the DbUser (null: of all users) that is due for the kind of mail and has not had it yet gets the mail of the
+    /// kind's template (PrintJobService.Templates: subject, html and plain-text mail body templates) filled with its values
+    /// (Velocity, $currentorder; $KEY$ in the subject) in the outbox folder, to the buyer's address; the order is marked.
+    /// A kind without a template generates nothing.
+    /// </summary>
+    public static class ConfirmationMailGenerator
+    {
+        private static readonly log4net.ILog Logger = log4net.LogManager.GetLogger(typeof(ConfirmationMailGenerator));
+
+        public static TemplateType GetTemplateType(ConfirmationMail x_Mail)
+        {
+            switch (x_Mail)
+            {
+                case ConfirmationMail.OrderConfirmation: return TemplateType.EndOfAuction;
+                case ConfirmationMail.PaymentReceivedConfirmation: return TemplateType.PaymentReceived;
+                case ConfirmationMail.ShippedConfirmation: return TemplateType.Shipped;
+                case ConfirmationMail.PartialPaymentReceivedConfirmation: return TemplateType.PartialPaymentReceived;
+                case ConfirmationMail.Reminder: return TemplateType.Reminder;
+                case ConfirmationMail.FeedbackReminder: return TemplateType.FeedbackReminder;
+                case ConfirmationMail.PackingInitiatedConfirmation: return TemplateType.PackingInitiated;
+                default: return TemplateType.Unknown;
+            }
+        }
+
+        static IPredicate IsNotSet(EntityField2 x_Flag) => (x_Flag == false) | (x_Flag == DBNull.Value);
+
+        /// <summary>The orders due for the kind of mail that have not had it yet.</summary>
+        static IPredicate GetDueFilter(ConfirmationMail x_Mail)
+        {
+            switch (x_Mail)
+            {
+                case ConfirmationMail.OrderConfirmation:
+                    return IsNotSet(ApOrdersFields.AppOrderConfirmationSent);
+                case ConfirmationMail.PaymentReceivedConfirmation:
+                    return (ApOrdersFields.AppPaid == true) & IsNotSet(ApOrdersFields.AppPaymentConfirmationSent);
+                case ConfirmationMail.ShippedConfirmation:
+                    return (ApOrdersFields.AppShipped == true) & IsNotSet(ApOrdersFields.AppShippingConfirmationSent);
+                case ConfirmationMail.PartialPaymentReceivedConfirmation:
+                    return new PredicateExpression(ApOrdersFields.AmountPaid > 0m).AddWithAnd(IsNotSet(ApOrdersFields.AppPaid)).AddWithAnd(IsNotSet(ApOrdersFields.AppPartPaymentConfirmationSent));
+                case ConfirmationMail.Reminder:
+                    return new PredicateExpression(IsNotSet(ApOrdersFields.AppPaid)).AddWithAnd(IsNotSet(ApOrdersFields.DoNotRemind))
+                        .AddWithAnd((ApOrdersFields.AppReminderLevel == 0) | (ApOrdersFields.AppReminderLevel == DBNull.Value));
+                case ConfirmationMail.FeedbackReminder:
+                    return (ApOrdersFields.AppShipped == true) & IsNotSet(ApOrdersFields.AppFeedbackReminderSent);
+                default:
+                    return (ApOrdersFields.DatePackingInitiated != DBNull.Value) & IsNotSet(ApOrdersFields.MailSent_PackingInitiated);
+            }
+        }
+
+        static void MarkSent(ApOrdersEntity x_Order, ConfirmationMail x_Mail)
+        {
+            switch (x_Mail)
+            {
+                case ConfirmationMail.OrderConfirmation: x_Order.AppOrderConfirmationSent = true; break;
+                case ConfirmationMail.PaymentReceivedConfirmation: x_Order.AppPaymentConfirmationSent = true; break;
+                case ConfirmationMail.ShippedConfirmation: x_Order.AppShippingConfirmationSent = true; break;
+                case ConfirmationMail.PartialPaymentReceivedConfirmation: x_Order.AppPartPaymentConfirmationSent = true; break;
+                case ConfirmationMail.Reminder: x_Order.AppReminderLevel = 1; x_Order.AppLastRemind = DateTime.Now; break;
+                case ConfirmationMail.FeedbackReminder: x_Order.AppFeedbackReminderSent = true; break;
+                default: x_Order.MailSent_PackingInitiated = true; break;
+            }
+        }
+
+        /// <summary>
+        /// Generates the mails of the kind for the due orders of the DbUser (null: all users); returns the number of mails
+        /// put into the outbox. An order without a buyer address or whose template fails keeps its mark and is logged.
+        /// </summary>
+        public static int Generate(int? x_DbUserDBID, ConfirmationMail x_Mail)
+        {
+            if (!PrintJobService.Templates.TryGetValue(GetTemplateType(x_Mail), out TemplateInfoEntry entry))
+                return 0;
+            TemplateProcessingInfo info = new TemplateProcessingInfo(entry, null);
+
+            RelationPredicateBucket filter = new RelationPredicateBucket(GetDueFilter(x_Mail));
+            if (x_DbUserDBID.HasValue)
+                filter.PredicateExpression.AddWithAnd(ApOrdersFields.DbUserID == x_DbUserDBID.Value);
+            EntityCollection<ApOrdersEntity> orders = new EntityCollection<ApOrdersEntity>();
+            int generated = 0;
+            using (DataAccessAdapter adapter = new DataAccessAdapter())
+            {
+                adapter.FetchEntityCollection(orders, filter);
+                EmailMgr mailMgr = new EmailMgr();
+                foreach (ApOrdersEntity order in orders)
+                {
+                    try
+                    {
+                        VelocityOrderInfo values = DatabaseOperationsFactory.GetOrderFromOrderDBID(order.ApAppId);
+                        if (string.IsNullOrEmpty(values.BuyerEmail))
+                            continue;
+                        MailOutboxEntity mail = new MailOutboxEntity
+                        {
+                            To = values.BuyerEmail,
+                            CC = entry.CC,
+                            BCC = entry.BCC,
+                            Subject = Regex.Replace(entry.Subject ?? "", @"\$(\w+)\$", m => values.ContainsKey(m.Groups[1].Value) ? Convert.ToString(values[m.Groups[1].Value]) : m.Value),
+                            FolderId = Models.Globals.System_Defaults.OutboxId,
+                            DateCreated = DateTime.Now,
+                            DbUserID = order.DbUserID,
+                            OrderDBID = order.ApAppId
+                        };
+                        if (!string.IsNullOrEmpty(entry.MailBodyTemplate))
+                            mail.BodyHtml = new VelocityWrapper().ProcessVelocityTemplate(values, info.GetMailBodyHtmlTemplateFileResolved(), null);
+                        if (!string.IsNullOrEmpty(entry.MailBodyPlaintextTemplate))
+                            mail.Body = new VelocityWrapper().ProcessVelocityTemplate(values, info.GetMailBodyPlainTemplateFileResolved(), null);
+                        if (!mailMgr.SaveMail(mail))
+                            continue;
+                        MarkSent(order, x_Mail);
+                        adapter.SaveEntity(order, true);
+                        generated++;
+                    }
+                    catch (Exception ex)
+                    {
+                        Logger.Error("confirmation mail " + x_Mail + " for order " + order.ApAppId, ex);
+                    }
+                }
+            }
+            return generated;
+        }
+
+        /// <summary>The kinds of mail chosen, one after the other, for the DbUser (null: all users); the number generated.</summary>
+        public static int Generate(int? x_DbUserDBID, bool x_bOrderConfirmation, bool x_bReminder, bool x_bPaymentReceivedConfirmation, bool x_bShippedConfirmation, bool x_bFeedbackReminder, bool x_PackingInitiatedConfirmation)
+        {
+            int generated = 0;
+            if (x_bOrderConfirmation) generated += Generate(x_DbUserDBID, ConfirmationMail.OrderConfirmation);
+            if (x_bPaymentReceivedConfirmation) generated += Generate(x_DbUserDBID, ConfirmationMail.PaymentReceivedConfirmation) + Generate(x_DbUserDBID, ConfirmationMail.PartialPaymentReceivedConfirmation);
+            if (x_PackingInitiatedConfirmation) generated += Generate(x_DbUserDBID, ConfirmationMail.PackingInitiatedConfirmation);
+            if (x_bShippedConfirmation) generated += Generate(x_DbUserDBID, ConfirmationMail.ShippedConfirmation);
+            if (x_bReminder) generated += Generate(x_DbUserDBID, ConfirmationMail.Reminder);
+            if (x_bFeedbackReminder) generated += Generate(x_DbUserDBID, ConfirmationMail.FeedbackReminder);
+            return generated;
+        }
+
+        /// <summary>A kind of mail is generated unless its setting (the Behaviour name FConfirmationMailGen stores) says False.</summary>
+        public static bool IsOn(string x_SettingKey)
+        {
+            return !string.Equals(Settings.Default.GetValue(x_SettingKey) as string, bool.FalseString, StringComparison.OrdinalIgnoreCase);
+        }
+
+        /// <summary>The kinds of mail the settings choose, for the DbUser (null: all users).</summary>
+        public static int GenerateAsConfigured(int? x_DbUserDBID)
+        {
+            return Generate(x_DbUserDBID, IsOn(nameof(Behaviour.AutoGenerateOrderConfirmation)), IsOn(nameof(Behaviour.AutoGenerateMailPaymentReminder)),
+                IsOn(nameof(Behaviour.AutoGenerateMailPayed)), IsOn(nameof(Behaviour.AutoGenerateMailShipped)),
+                IsOn(nameof(Behaviour.AutoGenerateMailFeedbackReminder)), IsOn(nameof(Behaviour.AutoGenerateMailPackingInitiated)));
+        }
+    }
+}
