@@ -523,6 +523,8 @@ namespace ElviZa {
             Common.EbaySynchronizer es = CreateNewEbaySynchronizer();
             if (es != null) {
                 es.ListPendingItemsToEBay(Common.EbaySynchronizer.ListPendingItemsType.List);
+                // Relist: the ended ones marked for relisting.
+                es.ListPendingItemsToEBay(Common.EbaySynchronizer.ListPendingItemsType.Relist);
             }
         }
         ///<param name="name">The task name</param> 
@@ -546,6 +548,12 @@ namespace ElviZa {
             es.UploadPaidAndOrShippedStateToEbay(false, null, null);
         }
         private void Task_UpdateMyEbaySellings(string name, object refConst, Config.Data.ScheduledTaskOptionsBase options, Config.Data.ScheduledTaskCancelObject cancelObj) {
+            // The listings' state from My eBay; queued with { paid, shipped } the sales' states go to eBay too.
+            bool[] sync = refConst as bool[];
+            Common.EbaySynchronizer es = CreateNewEbaySynchronizer();
+            if (es != null) {
+                es.UpdateMyEbaySellings(sync != null && sync[0], sync != null && sync[1], 0);
+            }
         }
 
 

@@ -741,6 +741,10 @@ namespace ElviZa.Common
             // The session's DbUser's pending items: those marked for listing (List), or the scheduled ones
             // whose time has come (ListScheduled).
             ElviZa.BLL.IntegrationLibrary.ItemManager itemMgr = EbaySessionMgr.ItemMgr;
+            // Relist: the ended (unsold) and sold ones whose auto-relist option for that end says Relist.
+            if (x_ListType == ListPendingItemsType.Relist)
+                return ListPendingItemsToEBay(x_ListType, itemMgr.LoadItems(itemMgr.GetItemDBIDs(new ArrayList { ItemStatusTypeCode.ItemEnded, ItemStatusTypeCode.ItemSold }, ElviZa.BLL.IntegrationLibrary.ItemManager.ItemScheduleFilter.All, true), ElviZa.BLL.IntegrationLibrary.LoadItemOptions.None).OfType<ItemsEntity>()
+                    .Where(item => (item.ItemStatus == ItemStatusTypeCode.ItemEnded ? item.AutoRelistWhenUnsold : item.AutoRelistWhenSold) == ElviZa.DAL.TypeClasses.AutoRelistCodeType.Relist).Select(item => item.ID).ToList());
             if (x_ListType != ListPendingItemsType.ListScheduled)
                 return ListPendingItemsToEBay(x_ListType, itemMgr.GetItemDBIDs(new ArrayList { ItemStatusTypeCode.ItemSelected }, ElviZa.BLL.IntegrationLibrary.ItemManager.ItemScheduleFilter.All, true));
             List<int> scheduled = itemMgr.GetItemDBIDs(new ArrayList { ItemStatusTypeCode.ItemScheduled }, ElviZa.BLL.IntegrationLibrary.ItemManager.ItemScheduleFilter.OnlyScheduled, true);
@@ -754,8 +758,6 @@ namespace ElviZa.Common
         {
             // Each item goes to eBay as the session's DbUser in its format's call. An item eBay takes is
             // stored listed with its ItemID, times and fees; a refused one stays unlisted with eBay's message.
-            if (x_ListType == ListPendingItemsType.Relist)
-                throw new NotSupportedException("Relist: RelistAllManager's path is not filled in");
             ElviZa.BLL.IntegrationLibrary.ItemManager itemMgr = EbaySessionMgr.ItemMgr;
             eBay.Service.Core.Sdk.ApiContext context = ElviZa.BLL.Utilities.EBayUtils.CreateNewApiContext(EbaySessionMgr.EbayConfig.Environment, EbaySessionMgr.EbayConfig.DbUser, null);
             int successCount = 0;
@@ -765,7 +767,25 @@ namespace ElviZa.Common
                 itemEntity.LastTry = DateTime.Now;
                 try
                 {
-                    if (itemMgr.IsFixedPriceFormat(itemEntity.ListingType))
+                    if (x_ListType == ListPendingItemsType.Relist)
+                    {
+                        // The ended listing again under its ItemID; eBay answers the new one.
+                        item.ItemID = itemEntity.ItemID;
+                        RelistAllManager.ItemRelistInfo org = new RelistAllManager.ItemRelistInfo { ID = itemEntity.ID, ItemID = itemEntity.ItemID, Title = itemEntity.Title, ListingType = itemEntity.ListingType, DBUserID = itemEntity.DbUserID, SiteCode = item.Site };
+                        if (itemMgr.IsFixedPriceFormat(itemEntity.ListingType))
+                        {
+                            eBay.Service.Call.RelistFixedPriceItemCall call = new eBay.Service.Call.RelistFixedPriceItemCall(context) { Site = item.Site };
+                            UpdateItemFees(itemEntity, call.RelistFixedPriceItem(item));
+                            UpdateItemAfterRelisting(itemEntity, org, new ReListFixedPriceItemApiCallWrapper(call));
+                        }
+                        else
+                        {
+                            eBay.Service.Call.RelistItemCall call = new eBay.Service.Call.RelistItemCall(context) { Site = item.Site };
+                            UpdateItemFees(itemEntity, call.RelistItem(item));
+                            UpdateItemAfterRelisting(itemEntity, org, new ReListItemApiCallWrapper(call));
+                        }
+                    }
+                    else if (itemMgr.IsFixedPriceFormat(itemEntity.ListingType))
                     {
                         eBay.Service.Call.AddFixedPriceItemCall call = new eBay.Service.Call.AddFixedPriceItemCall(context) { Site = item.Site };
                         UpdateItemFees(itemEntity, call.AddFixedPriceItem(item));
@@ -801,6 +821,10 @@ namespace ElviZa.Common
         private void UpdateItemAfterRelisting(ItemsEntity listedItemEntity,
             RelistAllManager.ItemRelistInfo orgItemUsedAsRelistBase, IReListItemApiCallWrapper api)
         {
+            // The item runs again under eBay's new ItemID (with its new times); the ended one's ItemID is kept as RelistedItemId.
+            listedItemEntity.RelistedItemId = orgItemUsedAsRelistBase.ItemID;
+            listedItemEntity.AutoRelisted = true;
+            UpdateItemEntityAfterListing(listedItemEntity, new ListingResponseType { ItemID = api.ItemID, StartTime = api.StartTime, EndTime = api.EndTime });
         }
 
         private void UpdateItemAfterRelistingViaListingPlan(ItemsEntity listedItemEntity,
@@ -1123,7 +1147,14 @@ namespace ElviZa.Common
         /// otherwise we will update only Items which are shipped within the database,but not within the transactions or not on eBay or PayPal.</param>
         public int UpdateMyEbaySellings(bool x_ProcessPaidState, bool x_ProcessShippedState, int x_LogId)
         {
-            return 0;
+            // The session's DbUser's listings as My eBay shows them (active, sold, unsold) into the stored items;
+            // with either switch the paid/shipped states of its sales go to eBay afterwards (failed ones again).
+            eBay.Service.Core.Sdk.ApiContext context = ElviZa.BLL.Utilities.EBayUtils.CreateNewApiContext(EbaySessionMgr.EbayConfig.Environment, EbaySessionMgr.EbayConfig.DbUser, null);
+            string error = "";
+            int count = CallGetMyEbaySelling(context, x_ProcessPaidState, x_ProcessShippedState, EbaySessionMgr.EbayConfig.DbUser.User.ID, null, 0, 100, x_LogId, ref error, ProcessMyEbaySellingsState);
+            if (x_ProcessPaidState || x_ProcessShippedState)
+                UploadPaidAndOrShippedStateToEbay(true, null, null);
+            return count;
         }
 
         #endregion Synchronizing with EBay
@@ -2391,13 +2422,60 @@ namespace ElviZa.Common
          bool x_ProcessShippedState, int x_DbUserID, StatusPublisher x_StatusPublisher, int x_ProgressStart, int x_ProgressEnd, int x_LogId, ref string x_ErrorMsg,
          ProcessMyEbaySellingsDelegate x_ProcessMyEbaySellingsDelegate)
         {
-            return 0;
+            // The three lists page by page (200 a page): the sales of the sold list go to the delegate, the unsold
+            // listings are stored ended, the active ones listed (last, so that a fixed-price listing with sales that
+            // still runs stays listed). Returns the number of sales and listings taken over.
+            int count = 0;
+            for (int page = 1; ; page++)
+            {
+                eBay.Service.Call.GetMyeBaySellingCall api = new eBay.Service.Call.GetMyeBaySellingCall(x_ApiContext);
+                api.ActiveList = new ItemListCustomizationType { Include = true, IncludeSpecified = true, Pagination = new PaginationType { EntriesPerPage = 200, PageNumber = page } };
+                api.SoldList = new ItemListCustomizationType { Include = true, IncludeSpecified = true, Pagination = new PaginationType { EntriesPerPage = 200, PageNumber = page } };
+                api.UnsoldList = new ItemListCustomizationType { Include = true, IncludeSpecified = true, Pagination = new PaginationType { EntriesPerPage = 200, PageNumber = page } };
+                api.GetMyeBaySelling();
+                OrderTransactionTypeCollection sold = api.SoldListReturn?.OrderTransactionArray ?? new OrderTransactionTypeCollection();
+                if (!x_ProcessMyEbaySellingsDelegate(sold, x_ProcessPaidState, x_ProcessShippedState, ref x_ErrorMsg, x_DbUserID, x_LogId, x_ProgressStart, x_ProgressEnd))
+                    return count;
+                count += sold.Count;
+                foreach (ItemType item in api.UnsoldListReturn?.ItemArray ?? new ItemTypeCollection())
+                    count += UpdateItemSellingState(item.ItemID, ItemStatusTypeCode.ItemEnded, item.SellingStatus?.CurrentPrice);
+                foreach (ItemType item in api.ActiveListReturn?.ItemArray ?? new ItemTypeCollection())
+                    count += UpdateItemSellingState(item.ItemID, ItemStatusTypeCode.ItemListed, item.SellingStatus?.CurrentPrice);
+                if (new[] { api.ActiveListReturn?.PaginationResult, api.SoldListReturn?.PaginationResult, api.UnsoldListReturn?.PaginationResult }.All(p => p == null || p.TotalNumberOfPages <= page))
+                    return count;
+            }
         }
 
         private bool ProcessMyEbaySellingsState(OrderTransactionTypeCollection sellings, bool x_ProcessPaidState,
             bool x_ProcessShippedState, ref string sErrorMsg, int x_DbUserID, int id, int x_StartProgress, int x_EndProgress)
         {
+            // Each sold listing (a single sale or the lines of an order) is stored sold at its sale price.
+            foreach (OrderTransactionType selling in sellings)
+                foreach (TransactionType t in selling.Transaction != null ? new TransactionTypeCollection { selling.Transaction } : selling.Order?.TransactionArray ?? new TransactionTypeCollection())
+                    if (t.Item != null)
+                        UpdateItemSellingState(t.Item.ItemID, ItemStatusTypeCode.ItemSold, t.TransactionPrice);
             return true;
+        }
+
+        /// <summary>The stored item of eBay's x_ItemID gets state x_Status and (when given) current price x_Price; 1 when one is stored, else 0.</summary>
+        private int UpdateItemSellingState(string x_ItemID, ItemStatusTypeCode x_Status, AmountType x_Price)
+        {
+            ItemsEntity item = string.IsNullOrEmpty(x_ItemID) ? null : EbaySessionMgr.ItemMgr.LoadItem(x_ItemID, ElviZa.BLL.IntegrationLibrary.LoadItemOptions.None);
+            if (item == null)
+                return 0;
+            item.ItemStatus = x_Status;
+            if (x_Price != null)
+            {
+                if (item.Sellingstatus == null)
+                    item.Sellingstatus = new SellingstatusEntity();
+                item.Sellingstatus.EnvironmentID = item.EnvironmentID;
+                item.Sellingstatus.SiteID = item.SiteID;
+                item.Sellingstatus.ItemDBID = item.ID;
+                item.Sellingstatus.ItemID = item.ItemID;
+                item.Sellingstatus.CurrentPrice = (decimal)x_Price.Value;
+            }
+            EbaySessionMgr.ItemMgr.SaveItem(item);
+            return 1;
         }
         #endregion GetMyeBaySelling
 

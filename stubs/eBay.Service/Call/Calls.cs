@@ -32,7 +32,7 @@ namespace eBay.Service.Call
         public RelistItemResponseType ApiResponse { get { return (RelistItemResponseType)AbstractResponse; } }
         public ItemType Item { get { return ApiRequest.Item; } set { ApiRequest.Item = value; } }
         public StringCollection DeletedFieldList { get { return ApiRequest.DeletedField; } set { ApiRequest.DeletedField = value; } }
-        public FeeTypeCollection RelistItem(ItemType Item) { this.Item = Item; Execute(); return ApiResponse.Fees; }
+        public FeeTypeCollection RelistItem(ItemType Item) { this.Item = Item; Execute(); ApiResponse.CopyTo(Item); return ApiResponse.Fees; }
     }
 
     public class RelistFixedPriceItemCall : ApiCall
@@ -42,7 +42,7 @@ namespace eBay.Service.Call
         public RelistFixedPriceItemResponseType ApiResponse { get { return (RelistFixedPriceItemResponseType)AbstractResponse; } }
         public ItemType Item { get { return ApiRequest.Item; } set { ApiRequest.Item = value; } }
         public StringCollection DeletedFieldList { get { return ApiRequest.DeletedField; } set { ApiRequest.DeletedField = value; } }
-        public FeeTypeCollection RelistFixedPriceItem(ItemType Item) { this.Item = Item; Execute(); return ApiResponse.Fees; }
+        public FeeTypeCollection RelistFixedPriceItem(ItemType Item) { this.Item = Item; Execute(); ApiResponse.CopyTo(Item); return ApiResponse.Fees; }
     }
 
     /// <summary>The seller's items of a time window, page by page.</summary>

@@ -689,7 +689,7 @@ namespace eBay.Service.Core.Soap
     public class LookupAttributeType { }
     public class MyMessagesMessageType { }
     public class OfferType { }
-    public class OrderTransactionType { }
+    public partial class OrderTransactionType { }
     public class StoreCustomCategoryType { }
     public class SuggestedCategoryType { }
 }

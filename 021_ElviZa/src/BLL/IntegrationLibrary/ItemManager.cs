@@ -511,7 +511,9 @@ namespace ElviZa.BLL.IntegrationLibrary
         [MethodImpl(MethodImplOptions.NoInlining)]
         public ElviZa.DAL.EntityClasses.ItemsEntity LoadItem(string x_sItemId, LoadItemOptions options)
         {
-            return default(ElviZa.DAL.EntityClasses.ItemsEntity);
+            // The stored item of the eBay ItemID; null when none is stored.
+            EntityCollection items = LoadItems(new System.Collections.Generic.List<string> { x_sItemId }, options);
+            return items.Count > 0 ? (ElviZa.DAL.EntityClasses.ItemsEntity)items[0] : null;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -571,14 +573,18 @@ namespace ElviZa.BLL.IntegrationLibrary
         [MethodImpl(MethodImplOptions.NoInlining)]
         public EntityCollection LoadItems(System.Collections.Generic.List<string> x_ItemIDs, LoadItemOptions options)
         {
-            return default(EntityCollection);
+            return LoadItems(x_ItemIDs, options, null);
         }
 
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public EntityCollection LoadItems(System.Collections.Generic.List<string> x_ItemIDs, LoadItemOptions options, ExcludeIncludeFieldsList x_ExludeIncludeList)
         {
-            return default(EntityCollection);
+            // The stored items of these eBay ItemIDs.
+            EntityCollection items = new EntityCollection(new ItemsEntityFactory());
+            using (DataAccessAdapter adapter = new DataAccessAdapter())
+                adapter.FetchEntityCollection(items, new RelationPredicateBucket(ItemsFields.ItemID == x_ItemIDs), 0, null, GetPrefetchPath(options), x_ExludeIncludeList);
+            return items;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -1,0 +1,41 @@
+// Stand-in for the eBay .NET SDK (Trading API): request and answer of GetMyeBaySelling.
+using System.Xml.Serialization;
+
+namespace eBay.Service.Core.Soap
+{
+    public class GetMyeBaySellingRequestType : AbstractRequestType
+    {
+        public ItemListCustomizationType ActiveList { get; set; }
+        public ItemListCustomizationType SoldList { get; set; }
+        public ItemListCustomizationType UnsoldList { get; set; }
+    }
+    public class GetMyeBaySellingResponseType : AbstractResponseType
+    {
+        public PaginatedItemArrayType ActiveList { get; set; }
+        public PaginatedOrderTransactionArrayType SoldList { get; set; }
+        public PaginatedItemArrayType UnsoldList { get; set; }
+    }
+    /// <summary>Which list GetMyeBaySelling returns (Include) and which page of it.</summary>
+    public class ItemListCustomizationType
+    {
+        public bool Include { get; set; }
+        [XmlIgnore] public bool IncludeSpecified { get; set; }
+        public PaginationType Pagination { get; set; }
+    }
+    public class PaginatedItemArrayType
+    {
+        [XmlArrayItem("Item")] public ItemTypeCollection ItemArray { get; set; }
+        public PaginationResultType PaginationResult { get; set; }
+    }
+    public class PaginatedOrderTransactionArrayType
+    {
+        [XmlArrayItem("OrderTransaction")] public OrderTransactionTypeCollection OrderTransactionArray { get; set; }
+        public PaginationResultType PaginationResult { get; set; }
+    }
+    /// <summary>A sale of the sold list: one transaction, or an order of several.</summary>
+    public partial class OrderTransactionType
+    {
+        public OrderType Order { get; set; }
+        public TransactionType Transaction { get; set; }
+    }
+}

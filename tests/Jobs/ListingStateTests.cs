@@ -1,0 +1,146 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using eBay.Service.Core.Soap;
+using ElviZa.BLL.Managers;
+using ElviZa.DAL.DatabaseSpecific;
+using ElviZa.DAL.EntityClasses;
+using ElviZa.DAL.TypeClasses;
+using ElviZa.Tests.BLL;
+using ElviZa.Tests.DAL;
+using Xunit;
+using AutoRelistCodeType = ElviZa.DAL.TypeClasses.AutoRelistCodeType;
+
+namespace ElviZa.Tests.Jobs
+{
+	/// <summary>
+	/// Job 3 (listing state, relist): the program's "Update My eBay Sellings" task stores the state My eBay answers
+	/// (GetMyeBaySelling) on the stored listings; the relist of EbaySynchronizer.ListPendingItemsToEBay sends the
+	/// ended listings marked for relisting again and stores eBay's new ItemID. eBay is an answer on 127.0.0.1.
+	/// </summary>
+	[Collection(BllTestDatabase.Collection)]
+	public class ListingStateTests : IClassFixture<FirebirdDatabase>
+	{
+		private readonly FirebirdDatabase _db;
+		public ListingStateTests(FirebirdDatabase db) { _db = db; BllTestDatabase.Use(db); }
+
+		private static string Answer(string x_Call, string x_Body)
+		{
+			return "<soap:Envelope xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\"><soap:Body>"
+				+ "<" + x_Call + "Response xmlns=\"urn:ebay:apis:eBLBaseComponents\"><Ack>Success</Ack>" + x_Body + "</" + x_Call + "Response>"
+				+ "</soap:Body></soap:Envelope>";
+		}
+
+		private int NewItem(int x_EnvId, int x_SellerId, string x_ItemID, ItemStatusTypeCode x_Status, AutoRelistCodeType x_RelistUnsold = AutoRelistCodeType.UseStoreSetting)
+		{
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+			{
+				var item = new ItemsEntity { EnvironmentID = x_EnvId, DbUserID = x_SellerId, SiteID = 77, ItemID = x_ItemID, Title = "Lampe " + x_ItemID, ItemStatus = x_Status,
+					ListingType = ListingTypeCodeType.Chinese, Duration = ListingDurationCodeType.Days_7, StartPrice = 10m, Quantity = 1, AutoRelistWhenUnsold = x_RelistUnsold };
+				adapter.SaveEntity(item, true);
+				return item.ID;
+			}
+		}
+
+		private ItemsEntity Reload(int x_ItemDBID)
+		{
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+			{
+				var item = new ItemsEntity(x_ItemDBID);
+				var path = new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPath2(ElviZa.DAL.EntityType.ItemsEntity);
+				path.Add(ItemsEntity.PrefetchPathSellingstatus);
+				path.Add(ItemsEntity.PrefetchPathListingdetails);
+				Assert.True(adapter.FetchEntity(item, path));
+				return item;
+			}
+		}
+
+		[Fact]
+		public void TheTaskStoresActiveSoldAndUnsoldStatesAndPricesFromMyEbay()
+		{
+			int envId = EbayTradingApiTestServer.NewSeller(_db.ConnectionString, "seller31", out int sellerId);
+			int active = NewItem(envId, sellerId, "310000000001", ItemStatusTypeCode.ItemEnded);
+			int sold = NewItem(envId, sellerId, "310000000002", ItemStatusTypeCode.ItemListed);
+			int unsold = NewItem(envId, sellerId, "310000000003", ItemStatusTypeCode.ItemListed);
+			int other = NewItem(envId, sellerId, "310000000004", ItemStatusTypeCode.ItemListed);
+			string answer = Answer("GetMyeBaySelling",
+				"<ActiveList><ItemArray><Item><ItemID>310000000001</ItemID><SellingStatus><CurrentPrice currencyID=\"EUR\">12.5</CurrentPrice></SellingStatus></Item></ItemArray>"
+				+ "<PaginationResult><TotalNumberOfPages>1</TotalNumberOfPages><TotalNumberOfEntries>1</TotalNumberOfEntries></PaginationResult></ActiveList>"
+				+ "<SoldList><OrderTransactionArray><OrderTransaction><Transaction><Item><ItemID>310000000002</ItemID></Item><TransactionID>901</TransactionID>"
+				+ "<TransactionPrice currencyID=\"EUR\">31</TransactionPrice></Transaction></OrderTransaction></OrderTransactionArray></SoldList>"
+				+ "<UnsoldList><ItemArray><Item><ItemID>310000000003</ItemID></Item></ItemArray></UnsoldList>");
+
+			string dll = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ElviZa.dll");
+			Assembly program = Assembly.LoadFrom(File.Exists(dll) ? dll : Path.ChangeExtension(dll, ".exe"));
+			List<string> requests = EbayTradingApiTestServer.Serve(request => answer, 1, url =>
+			{
+				var config = new EbayConfiguration();
+				using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+					Assert.True(config.LoadBasicConfiguration(envId, adapter));
+				config.Environment.ApiServerUrl = url;
+				Type global = program.GetType("ElviZa.Global");
+				PropertyInfo session = global.GetProperty("EbaySessionMgr"), app = global.GetProperty("EbayApp");
+				object sessionBefore = session.GetValue(null), appBefore = app.GetValue(null);
+				session.SetValue(null, new EbaySessionManager(null, _db.ConnectionString, config, null));
+				app.SetValue(null, Activator.CreateInstance(program.GetType("ElviZa.Common.MyEbayApp")));
+				ElviZa.Config.Settings.Instance.SetValue("UsingScheduler", "True");
+				dynamic tasks = Activator.CreateInstance(program.GetType("ElviZa.EbayTasks", true));
+				try
+				{
+					tasks.QueueTaskUpdateMyEbaySellings();
+					tasks.LaunchStartupTasks();
+					for (int i = 0; i < 100 && (Reload(unsold).ItemStatus != ItemStatusTypeCode.ItemEnded || !(bool)tasks.Scheduler.IsIdle); i++)
+						Thread.Sleep(200);
+				}
+				finally
+				{
+					tasks.Unitialize();
+					session.SetValue(null, sessionBefore);
+					app.SetValue(null, appBefore);
+				}
+			});
+
+			Assert.Contains("callname=GetMyeBaySelling", Assert.Single(requests));
+			Assert.Contains("seller31-token", requests[0]);
+			Assert.Equal(ItemStatusTypeCode.ItemListed, Reload(active).ItemStatus);
+			Assert.Equal(12.5m, Reload(active).Sellingstatus.CurrentPrice);
+			Assert.Equal(ItemStatusTypeCode.ItemSold, Reload(sold).ItemStatus);
+			Assert.Equal(31m, Reload(sold).Sellingstatus.CurrentPrice);
+			Assert.Equal(ItemStatusTypeCode.ItemEnded, Reload(unsold).ItemStatus);
+			Assert.Equal(ItemStatusTypeCode.ItemListed, Reload(other).ItemStatus);
+		}
+
+		[Fact]
+		public void ARelistSendsTheEndedListingMarkedForRelistingAndStoresItsNewItemId()
+		{
+			int envId = EbayTradingApiTestServer.NewSeller(_db.ConnectionString, "seller32", out int sellerId);
+			int relist = NewItem(envId, sellerId, "320000000001", ItemStatusTypeCode.ItemEnded, AutoRelistCodeType.Relist);
+			int keep = NewItem(envId, sellerId, "320000000002", ItemStatusTypeCode.ItemEnded, AutoRelistCodeType.DoNotRelist);
+			string answer = Answer("RelistItem", "<ItemID>320000000099</ItemID><StartTime>2026-12-14T10:00:00.000Z</StartTime><EndTime>2026-12-21T10:00:00.000Z</EndTime>"
+				+ "<Fees><Fee><Name>ListingFee</Name><Fee currencyID=\"EUR\">0.5</Fee></Fee></Fees>");
+
+			int relisted = 0;
+			List<string> requests = EbayTradingApiTestServer.Serve(request => answer, 1, url =>
+			{
+				string dll = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ElviZa.dll");
+				Type syncType = Assembly.LoadFrom(File.Exists(dll) ? dll : Path.ChangeExtension(dll, ".exe")).GetType("ElviZa.Common.EbaySynchronizer");
+				relisted = (int)EbayTradingApiTestServer.Run(_db.ConnectionString, envId, url, "ListPendingItemsToEBay", Enum.Parse(syncType.GetNestedType("ListPendingItemsType"), "Relist"));
+			});
+
+			Assert.Equal(1, relisted);
+			Assert.Contains("callname=RelistItem", Assert.Single(requests));
+			Assert.Contains("<ItemID>320000000001</ItemID>", requests[0]);
+			ItemsEntity item = Reload(relist);
+			Assert.Equal("320000000099", item.ItemID);
+			Assert.Equal("320000000001", item.RelistedItemId);
+			Assert.Equal(ItemStatusTypeCode.ItemListed, item.ItemStatus);
+			Assert.Equal(0.5m, item.ListingFee);
+			Assert.Equal(new DateTime(2026, 12, 21, 10, 0, 0, DateTimeKind.Utc), item.Listingdetails.EndTime.ToUniversalTime());
+			Assert.Equal("320000000002", Reload(keep).ItemID);
+			Assert.Equal(ItemStatusTypeCode.ItemEnded, Reload(keep).ItemStatus);
+		}
+	}
+}
