@@ -596,6 +596,11 @@ namespace ElviZa {
         ///<param name="cancelObj">A reference object for notification when
         /// the task is cancelled.</param>
         private void Task_UpdateItemsAwaitingFeedback(string name, object refConst, Config.Data.ScheduledTaskOptionsBase options, Config.Data.ScheduledTaskCancelObject cancelObj) {
+            // The session's sales eBay lists as awaiting feedback take the feedback each side has left.
+            Common.EbaySynchronizer es = CreateNewEbaySynchronizer();
+            if (es != null) {
+                es.UpdateItemsAwaitingFeedback();
+            }
         }
         ///<param name="name">The task name</param> 
         ///<param name="options">Options</param>
@@ -617,6 +622,9 @@ namespace ElviZa {
         ///<param name="cancelObj">A reference object for notification when
         /// the task is cancelled.</param>
         private void Task_GetFeedbackEx(string name, object refConst, Config.Data.ScheduledTaskOptionsBase options, Config.Data.ScheduledTaskCancelObject cancelObj) {
+            // The feedback received, then the sales still awaiting feedback.
+            Task_GetFeedback(name, refConst, options, cancelObj);
+            Task_UpdateItemsAwaitingFeedback(name, refConst, options, cancelObj);
         }
         ///<param name="name">The task name</param> 
         ///<param name="options">Options</param>
@@ -624,6 +632,11 @@ namespace ElviZa {
         ///<param name="cancelObj">A reference object for notification when
         /// the task is cancelled.</param>
         private void Task_GetFeedback(string name, object refConst, Config.Data.ScheduledTaskOptionsBase options, Config.Data.ScheduledTaskCancelObject cancelObj) {
+            // The feedback the session's seller received, stored once with its sale.
+            Common.EbaySynchronizer es = CreateNewEbaySynchronizer();
+            if (es != null) {
+                es.GetFeedback(false, 0);
+            }
         }
 
         ///<param name="name">The task name</param> 
@@ -632,6 +645,17 @@ namespace ElviZa {
         ///<param name="cancelObj">A reference object for notification when
         /// the task is cancelled.</param>
         private void Task_LeaveFeedbackAutomated(string name, object refConst, Config.Data.ScheduledTaskOptionsBase options, Config.Data.ScheduledTaskCancelObject cancelObj) {
+            // The feedback automation's conditions, kept under the names of their Behaviour properties (none stored: on),
+            // pick the sales that get the positive feedback text; then all pending feedback goes to eBay.
+            Common.EbaySynchronizer es = CreateNewEbaySynchronizer();
+            if (es == null) {
+                return;
+            }
+            Func<string, bool> setting = key => !bool.TryParse(Config.Settings.Default.GetValue(key) as string, out bool on) || on;
+            es.EbaySessionMgr.FeedbackMgr.GenerateFeedbacks(setting(nameof(Config.Behaviour.FeedbackGen_AutoGenerateFeedbacksForPayedSales)),
+                setting(nameof(Config.Behaviour.FeedbackGen_AutoGenerateFeedbacksForOrdersWhereBuyerHasLeftPositiveFeedback)),
+                setting(nameof(Config.Behaviour.FeedbackGen_AutoGenerateFeedbacksForShippedSales)));
+            es.LeaveFeedback(0);
         }
 
         ///<param name="name">The task name</param> 
@@ -640,6 +664,11 @@ namespace ElviZa {
         ///<param name="cancelObj">A reference object for notification when
         /// the task is cancelled.</param>
         private void Task_LeaveFeedback(string name, object refConst, Config.Data.ScheduledTaskOptionsBase options, Config.Data.ScheduledTaskCancelObject cancelObj) {
+            // The feedback written here (pending) to eBay.
+            Common.EbaySynchronizer es = CreateNewEbaySynchronizer();
+            if (es != null) {
+                es.LeaveFeedback(0);
+            }
         }
 
         private void Task_AddOrders(string name, object refConst, Config.Data.ScheduledTaskOptionsBase options, Config.Data.ScheduledTaskCancelObject cancelObj) {

@@ -560,11 +560,94 @@ namespace ElviZa.Common
 
         public void GetFeedback(bool x_IgnoreException, int x_LogGroupId)
         {
+            // The feedback the session's seller received as a seller, from the newest one stored on: each is stored
+            // once (by eBay's feedback id) with its sale, which takes its kind in FeedbackReceived. With
+            // x_IgnoreException a refused call is only traced.
+            DbuserEntity seller = EbaySessionMgr.EbayConfig.DbUser.User;
+            ElviZa.DAL.DatabaseSpecific.DataAccessAdapter adapter = new ElviZa.DAL.DatabaseSpecific.DataAccessAdapter();
+            EntityCollection<FeedbacksEntity> newest = new EntityCollection<FeedbacksEntity>();
+            adapter.FetchEntityCollection(newest, new RelationPredicateBucket(FeedbacksFields.AppUserId == seller.ID & FeedbacksFields.FeedbackRole == (int)eBay.SDK.Model.Feedback.FeedbackRoleEnum.Buyer & FeedbacksFields.FeedbackID != DBNull.Value),
+                1, new SortExpression(FeedbacksFields.TimeOfComment | SortOperator.Descending));
+            // The database keeps local times: back to UTC.
+            DateTime from = newest.Count > 0 ? DateTime.SpecifyKind(newest[0].TimeOfComment, DateTimeKind.Local).ToUniversalTime() : DateTime.MinValue;
+            eBay.Service.Core.Sdk.ApiContext context = ElviZa.BLL.Utilities.EBayUtils.CreateNewApiContext(EbaySessionMgr.EbayConfig.Environment, EbaySessionMgr.EbayConfig.DbUser, null);
+            FeedbackDetailTypeCollection received;
+            try
+            {
+                received = CallGetFeedbacks(seller.EBayUser, from, context);
+            }
+            catch (eBay.Service.Core.Sdk.ApiException ex) when (x_IgnoreException)
+            {
+                Trace.TraceWarning("GetFeedback: " + ex.Message);
+                return;
+            }
+            foreach (FeedbackDetailType detail in received)
+            {
+                EntityCollection<FeedbacksEntity> known = new EntityCollection<FeedbacksEntity>();
+                adapter.FetchEntityCollection(known, new RelationPredicateBucket(FeedbacksFields.FeedbackID == detail.FeedbackID & FeedbacksFields.AppUserId == seller.ID), 1);
+                if (known.Count > 0)
+                    continue;
+                TransactionsEntity sale = LoadFeedbackSale(detail.ItemID, detail.TransactionID, adapter);
+                FeedbacksEntity feedback = new FeedbacksEntity
+                {
+                    FeedbackID = detail.FeedbackID, ItemId = detail.ItemID, TransactionId = detail.TransactionID, AppSaleId = sale == null ? 0 : sale.ID,
+                    CommentingUserId = detail.CommentingUser, CommentText = detail.CommentText, CommentType = detail.CommentType, TimeOfComment = detail.CommentTime.ToLocalTime(),
+                    FeedbackRole = (int)eBay.SDK.Model.Feedback.FeedbackRoleEnum.Buyer, TargetUser = seller.EBayUser, AppUserId = seller.ID, AppEnvId = EbaySessionMgr.EbayConfig.Environment.ID
+                };
+                EbaySessionMgr.FeedbackMgr.SaveNewFeedback(feedback, adapter);
+                if (sale != null)
+                {
+                    sale.FeedbackReceived = (int)ConvertCommentTypeToInternalFeedbackTypeCode(new FeedbackInfoType { CommentType = detail.CommentType, CommentTypeSpecified = true });
+                    adapter.SaveEntity(sale);
+                }
+            }
         }
 
         public int LeaveFeedback(int x_LogGroupId)
         {
-            return 0;
+            // Each pending feedback of the session's seller goes to eBay; one eBay took keeps eBay's feedback id, is no
+            // longer pending and its sale takes its kind in FeedbackLeft. A refused one keeps eBay's error and is tried
+            // again next time (Tries counts). Returns the number eBay took.
+            int count = 0;
+            ElviZa.DAL.DatabaseSpecific.DataAccessAdapter adapter = new ElviZa.DAL.DatabaseSpecific.DataAccessAdapter();
+            eBay.Service.Core.Sdk.ApiContext context = null;
+            foreach (FeedbacksEntity feedback in EbaySessionMgr.FeedbackMgr.LoadPendingFeedbacks())
+            {
+                context = context ?? ElviZa.BLL.Utilities.EBayUtils.CreateNewApiContext(EbaySessionMgr.EbayConfig.Environment, EbaySessionMgr.EbayConfig.DbUser, null);
+                string feedbackId = null;
+                feedback.Tries++;
+                try
+                {
+                    if (CallLeaveFeedback(feedback.TargetUser, feedback.ItemId, feedback.TransactionId, feedback.CommentType, feedback.CommentText, ref feedbackId, context))
+                    {
+                        feedback.FeedbackID = feedbackId;
+                        feedback.AppPending = false;
+                        feedback.AppError = null;
+                        feedback.TimeOfComment = DateTime.Now;
+                        count++;
+                        TransactionsEntity sale = LoadFeedbackSale(feedback.ItemId, feedback.TransactionId, adapter);
+                        if (sale != null)
+                        {
+                            sale.FeedbackLeft = (int)ConvertCommentTypeToInternalFeedbackTypeCode(new FeedbackInfoType { CommentType = feedback.CommentType, CommentTypeSpecified = true });
+                            adapter.SaveEntity(sale);
+                        }
+                    }
+                }
+                catch (eBay.Service.Core.Sdk.ApiException ex)
+                {
+                    feedback.AppError = ex.Message;
+                }
+                adapter.SaveEntity(feedback);
+            }
+            return count;
+        }
+
+        /// <summary>The session's seller's sale x_ItemId / x_TransactionId; null when it is not stored.</summary>
+        private TransactionsEntity LoadFeedbackSale(string x_ItemId, string x_TransactionId, ElviZa.DAL.DatabaseSpecific.DataAccessAdapter x_Adapter)
+        {
+            EntityCollection<TransactionsEntity> sales = new EntityCollection<TransactionsEntity>();
+            x_Adapter.FetchEntityCollection(sales, new RelationPredicateBucket(TransactionsFields.ItemID == x_ItemId & TransactionsFields.TransactionID == (x_TransactionId ?? "0") & TransactionsFields.DbUserID == EbaySessionMgr.EbayConfig.DbUser.User.ID), 1);
+            return sales.Count > 0 ? sales[0] : null;
         }
 
         public int SendMemberMessages()
@@ -1306,12 +1389,28 @@ namespace ElviZa.Common
 
         public int UpdateItemsAwaitingFeedback()
         {
-            return 0;
+            eBay.Service.Core.Sdk.ApiContext context = ElviZa.BLL.Utilities.EBayUtils.CreateNewApiContext(EbaySessionMgr.EbayConfig.Environment, EbaySessionMgr.EbayConfig.DbUser, null);
+            return UpdateItemsAwaitingFeedback(context, 0);
         }
 
         public int UpdateItemsAwaitingFeedback(eBay.Service.Core.Sdk.ApiContext x_Context, int x_LogId)
         {
-            return 0;
+            // Each stored sale of the session's seller that eBay lists as awaiting feedback takes the kind of feedback
+            // each side has left so far (none: Unknown). Returns the number of sales marked.
+            PaginatedTransactionArrayType awaiting = CallGetItemsAwaitingFeedback(x_Context);
+            ElviZa.DAL.DatabaseSpecific.DataAccessAdapter adapter = new ElviZa.DAL.DatabaseSpecific.DataAccessAdapter();
+            int count = 0;
+            foreach (TransactionType t in awaiting.TransactionArray)
+            {
+                TransactionsEntity sale = t.Item == null ? null : LoadFeedbackSale(t.Item.ItemID, t.TransactionID, adapter);
+                if (sale == null)
+                    continue;
+                sale.FeedbackLeft = (int)ConvertCommentTypeToInternalFeedbackTypeCode(t.FeedbackLeft);
+                sale.FeedbackReceived = (int)ConvertCommentTypeToInternalFeedbackTypeCode(t.FeedbackReceived);
+                adapter.SaveEntity(sale);
+                count++;
+            }
+            return count;
         }
 
         /// <summary>
@@ -1483,8 +1582,15 @@ namespace ElviZa.Common
         private DAL.TypeClasses.FeedbackTypeCode ConvertCommentTypeToInternalFeedbackTypeCode(
             FeedbackInfoType x_FeedbacInfo)
         {
-            // default of an enum is the member with value 0, not necessarily a meaningful feedback
-            // type.
+            // No feedback (or another kind, e.g. a follow-up): Unknown, the member with value 0.
+            if (x_FeedbacInfo == null || !x_FeedbacInfo.CommentTypeSpecified)
+                return default(DAL.TypeClasses.FeedbackTypeCode);
+            switch (x_FeedbacInfo.CommentType)
+            {
+                case CommentTypeCodeType.Positive: return DAL.TypeClasses.FeedbackTypeCode.Positive;
+                case CommentTypeCodeType.Neutral: return DAL.TypeClasses.FeedbackTypeCode.Neutral;
+                case CommentTypeCodeType.Negative: return DAL.TypeClasses.FeedbackTypeCode.Negative;
+            }
             return default(DAL.TypeClasses.FeedbackTypeCode);
         }
 
@@ -2174,6 +2280,20 @@ namespace ElviZa.Common
             CommentTypeCodeType x_CommentType,
             string x_Comment, ref string x_FeedbackId)
         {
+            return CallLeaveFeedback(x_EbayUserId, x_ItemId, x_TransactionId, x_CommentType, x_Comment, ref x_FeedbackId,
+                ElviZa.BLL.Utilities.EBayUtils.CreateNewApiContext(EbaySessionMgr.EbayConfig.Environment, EbaySessionMgr.EbayConfig.DbUser, null));
+        }
+
+        /// <summary>Leaves the feedback for x_EbayUserId on the sale; x_FeedbackId takes eBay's id of it. A refusal throws.</summary>
+        private bool CallLeaveFeedback(string x_EbayUserId, string x_ItemId, string x_TransactionId,
+            CommentTypeCodeType x_CommentType, string x_Comment, ref string x_FeedbackId, eBay.Service.Core.Sdk.ApiContext x_ApiContext)
+        {
+            eBay.Service.Call.LeaveFeedbackCall api = new eBay.Service.Call.LeaveFeedbackCall(x_ApiContext)
+            {
+                TargetUser = x_EbayUserId, ItemID = x_ItemId, TransactionID = x_TransactionId, CommentType = x_CommentType, CommentText = x_Comment
+            };
+            api.Execute();
+            x_FeedbackId = api.FeedbackID;
             return true;
         }
         #endregion
@@ -2328,7 +2448,21 @@ namespace ElviZa.Common
 
         private PaginatedTransactionArrayType CallGetItemsAwaitingFeedback(eBay.Service.Core.Sdk.ApiContext x_ApiContext)
         {
-            return null;
+            // All pages (200 sales a page) in one array.
+            eBay.Service.Call.GetItemsAwaitingFeedbackCall api = new eBay.Service.Call.GetItemsAwaitingFeedbackCall(x_ApiContext);
+            api.Pagination = new PaginationType { EntriesPerPage = 200, PageNumber = 1 };
+            PaginatedTransactionArrayType all = new PaginatedTransactionArrayType { TransactionArray = new TransactionTypeCollection() };
+            while (true)
+            {
+                api.Execute();
+                PaginatedTransactionArrayType page = api.ItemsAwaitingFeedback;
+                if (page != null && page.TransactionArray != null)
+                    all.TransactionArray.AddRange(page.TransactionArray);
+                all.PaginationResult = page?.PaginationResult;
+                if (all.PaginationResult == null || api.Pagination.PageNumber >= all.PaginationResult.TotalNumberOfPages)
+                    return all;
+                api.Pagination.PageNumber++;
+            }
         }
         #endregion GetItemsAwaitingFeedback
 
@@ -2493,7 +2627,24 @@ namespace ElviZa.Common
 
         private FeedbackDetailTypeCollection CallGetFeedbacks(string x_EbayUser, DateTime x_TimeFrom, eBay.Service.Core.Sdk.ApiContext x_ApiContext)
         {
-            return null;
+            // The feedback x_EbayUser received as a seller, newest first (200 a page), down to the first one older
+            // than x_TimeFrom (UTC).
+            eBay.Service.Call.GetFeedbackCall api = new eBay.Service.Call.GetFeedbackCall(x_ApiContext);
+            api.UserID = x_EbayUser;
+            api.FeedbackType = FeedbackTypeCodeType.FeedbackReceivedAsSeller;
+            api.DetailLevelList.Add(DetailLevelCodeType.ReturnAll);
+            api.Pagination = new PaginationType { EntriesPerPage = 200, PageNumber = 1 };
+            FeedbackDetailTypeCollection all = new FeedbackDetailTypeCollection();
+            while (true)
+            {
+                api.Execute();
+                FeedbackDetailTypeCollection page = api.FeedbackList ?? new FeedbackDetailTypeCollection();
+                all.AddRange(page.Where(f => f.CommentTime.ToUniversalTime() >= x_TimeFrom));
+                if (page.Count == 0 || page.Any(f => f.CommentTime.ToUniversalTime() < x_TimeFrom)
+                    || api.PaginationResult == null || api.Pagination.PageNumber >= api.PaginationResult.TotalNumberOfPages)
+                    return all;
+                api.Pagination.PageNumber++;
+            }
         }
         #endregion GetFeedbacks
 

@@ -145,7 +145,7 @@ namespace eBay.Service.Core.Soap
         public bool? ExpressEnabled { get; set; }
     }
     public class FeatureEligibilityType { }
-    public class FeedbackDetailType
+    public partial class FeedbackDetailType
     {
         public string CommentingUser { get; set; }
         public string CommentText { get; set; }
@@ -357,7 +357,7 @@ namespace eBay.Service.Core.Soap
         public AmountType Subtotal { get; set; }
         public AmountType Total { get; set; }
     }
-    public class PaginatedTransactionArrayType { }
+    public partial class PaginatedTransactionArrayType { }
     public class PaymentOptionDetailsType { }
     public class PaymentTransactionType { }
     public class PictureDetails { }
@@ -544,7 +544,7 @@ namespace eBay.Service.Core.Soap
         public BuyerPaymentMethodCodeType PaymentMethodUsed { get; set; }
         [System.Xml.Serialization.XmlIgnore] public bool PaymentMethodUsedSpecified { get; set; }
     }
-    public class TransactionType
+    public partial class TransactionType
     {
         public AmountType AdjustmentAmount { get; set; }
         public AmountType AmountPaid { get; set; }

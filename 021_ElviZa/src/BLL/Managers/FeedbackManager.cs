@@ -103,7 +103,10 @@ namespace ElviZa.BLL.Managers
 		/// <summary>Loads a HashTable-List for all feedbacks with no native srv feedback response on db.</summary>
 		public EntityCollection LoadPendingFeedbacks()
 		{
-			EntityCollection eFeedback = new EntityCollection();
+			EntityCollection eFeedback = new EntityCollection(new FeedbacksEntityFactory());
+			// The session's seller's own feedback (to the buyer) still to be sent.
+			new DataAccessAdapter().FetchEntityCollection(eFeedback, new RelationPredicateBucket(FeedbacksFields.AppPendingBaseValue == 1
+				& FeedbacksFields.FeedbackRole == (int)FeedbackRoleEnum.Seller & FeedbacksFields.AppUserId == _EbaySessionMgr.ActiveDBUserID));
 
 			return eFeedback;
 		}
@@ -116,10 +119,20 @@ namespace ElviZa.BLL.Managers
 			if (x_OnlyForCurrentUser)
 			{
 				IEntityFields2 fields = x_SalesForFeedbackTypedView.GetFieldsInfo();
-				// Keeps rows with a null Fb1Feedbackid, meaning no feedback exists on the joined
-				// side. Newest first.
-				var bucket = new RelationPredicateBucket(new FieldCompareNullPredicate(fields["Fb1Feedbackid"], null)); //INFO left join
-				var sorter = new SortExpression(new SortClause(fields["Creationdate"], null, SortOperator.Descending));
+				// Keeps rows with a null BuyerAppFeedbackId (the view's left-joined feedback to the buyer),
+				// meaning no feedback exists on the joined side. Newest first.
+				var bucket = new RelationPredicateBucket(new FieldCompareNullPredicate(fields["BuyerAppFeedbackId"], null)); //INFO left join
+				// The session's seller's sales of the environment, and the automation's conditions: paid, shipped,
+				// the buyer's feedback received positive.
+				bucket.PredicateExpression.Add((EntityField2)fields["EnvironmentID"] == x_EnvId);
+				bucket.PredicateExpression.Add((EntityField2)fields["DbUserID"] == _EbaySessionMgr.ActiveDBUserID);
+				if (x_bSaleMustBePaid)
+					bucket.PredicateExpression.Add((EntityField2)fields["AppPaid"] == true);
+				if (x_bSaleMustBeShipped)
+					bucket.PredicateExpression.Add((EntityField2)fields["AppShipped"] == true);
+				if (x_bSaleMustHavePositiveFeedbackFromBuyer)
+					bucket.PredicateExpression.Add((EntityField2)fields["FeedbackReceived"] == (int)FeedbackTypeCode.Positive);
+				var sorter = new SortExpression(new SortClause(fields["CreatedDate"], null, SortOperator.Descending));
 				x_Adapter.FetchTypedView(x_SalesForFeedbackTypedView, bucket, 0, sorter, true);
 			}
 		}
@@ -149,6 +162,36 @@ namespace ElviZa.BLL.Managers
 			string sFeedbackTemplate = uTranslations.FirstOrDefault(s => (s.ResourceId == 80) && ((s.SiteId == x_SiteId) && (s.EnvironmentId == x_EnvId) && (eResourceTranslationType.Any(z => z.ResourceTranslationTypeId == s.ResourceTranslationTypeId))) == true)?.Value;
 
 			return sFeedbackTemplate;
+		}
+
+		/// <summary>
+		/// The session's seller's sales without feedback to the buyer that the automation's conditions pick get the site's
+		/// positive feedback text as the seller's pending feedback (sent by the leave-feedback task). A site without a text
+		/// gets none. Returns the number made.
+		/// </summary>
+		public int GenerateFeedbacks(bool x_bSaleMustBePaid, bool x_bSaleMustHavePositiveFeedbackFromBuyer, bool x_bSaleMustBeShipped)
+		{
+			int count = 0;
+			var sales = new VwTransactionsWithoutGivenFbExTypedView();
+			using (var adapter = new DataAccessAdapter())
+			{
+				FetchSalesForLeavingFeedback(ref sales, true, x_bSaleMustBePaid, x_bSaleMustHavePositiveFeedbackFromBuyer, x_bSaleMustBeShipped, _EbaySessionMgr.EnvId, adapter);
+				foreach (VwTransactionsWithoutGivenFbExRow sale in sales)
+				{
+					string text = GetPostiveFeedbackText(sale.SiteID, sale.EnvironmentID, adapter);
+					if (string.IsNullOrEmpty(text))
+						continue;
+					var feedback = new FeedbacksEntity
+					{
+						AppSaleId = sale.ID, ItemId = sale.ItemID, TransactionId = sale.TransactionID, TargetUser = sale.BuyerUserId, SiteID = sale.SiteID,
+						FeedbackRole = (int)FeedbackRoleEnum.Seller, LeavecommentForBuyer = true, CommentType = CommentTypeCodeType.Positive, CommentText = text,
+						AppPending = true, AppUserId = sale.DbUserID, AppEnvId = sale.EnvironmentID
+					};
+					if (SaveNewFeedback(feedback, adapter))
+						count++;
+				}
+			}
+			return count;
 		}
 
 
