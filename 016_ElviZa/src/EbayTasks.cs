@@ -322,6 +322,20 @@ namespace ElviZa {
         }
 
         private void Task_UpdateExternalSales(string name, object refConst ,Config.Data.ScheduledTaskOptionsBase options, Config.Data.ScheduledTaskCancelObject cancelObj) {
+            // Receive: the orders of each active synchronizer's shop as sales (post-processed where it asks for it).
+            Utils.Sys.StatusPublisherHelper sph = new Utils.Sys.StatusPublisherHelper(Global.EbayApp?.StatusPublisher ?? new Utils.Sys.StatusPublisher());
+            lock (_UpdateSalesOrExternalSalesLockObject) {
+                foreach (Helpers.Synchronizers.SynchronizerBase sync in Helpers.Synchronizers.SynchronizerFactory.CreateActive(Global.EbaySessionMgr)) {
+                    if (cancelObj != null && cancelObj.Cancel)
+                        return;
+                    sync.RetrieveSales(sph);
+                    if (sync.MustPostProcessSales)
+                        sync.PostProcessSales(sph);
+                }
+                _TaskUpdateExternalSalesImportOrdersDone = true;
+            }
+            // Send: what the imported sales changed.
+            AfterUpdateSalesOrExternalSales(false, null);
         }
 
         ///<param name="name">The task name</param> 
@@ -696,6 +710,13 @@ namespace ElviZa {
         ///<param name="x_CancelObject">A reference object for notification when
         /// the task is cancelled.</param>
         private void Task_SynchronizerUploadInvoices(string x_Name, object x_RefConst, Config.Data.ScheduledTaskOptionsBase x_Options, Config.Data.ScheduledTaskCancelObject x_CancelObject) {
+            // The invoices of the orders each active synchronizer's shop is waiting for.
+            Utils.Sys.StatusPublisherHelper sph = new Utils.Sys.StatusPublisherHelper(Global.EbayApp?.StatusPublisher ?? new Utils.Sys.StatusPublisher());
+            foreach (Helpers.Synchronizers.SynchronizerBase sync in Helpers.Synchronizers.SynchronizerFactory.CreateActive(Global.EbaySessionMgr)) {
+                if (x_CancelObject != null && x_CancelObject.Cancel)
+                    return;
+                sync.UploadInvoices(false, sph, null);
+            }
         }
         ///<param name="name">The task name</param> 
         ///<param name="options">Options</param>
@@ -703,6 +724,8 @@ namespace ElviZa {
         ///<param name="cancelObj">A reference object for notification when
         /// the task is cancelled.</param>
         private void Task_SyncStock(string name, object refConst, Config.Data.ScheduledTaskOptionsBase options, Config.Data.ScheduledTaskCancelObject cancelObj) {
+            // The changed stock to the shops of the active synchronizers.
+            UpdateModifiedStock(false, true, -1, null);
         }
         ///<param name="name">The task name</param> 
         ///<param name="options">Options</param>
@@ -908,9 +931,30 @@ namespace ElviZa {
         }
 
 		public void AfterUpdateSalesOrExternalSales(bool bOnlyForCurrentUser,Common.EbaySynchronizer es) {
+			// The synchronizers whose setting asks for it get the stock the sales changed; each sends its orders'
+			// shipped state when its setting allows it (SynchronizerCore.IsShippedStateUploadAllowed).
+			Utils.Sys.StatusPublisherHelper sph = new Utils.Sys.StatusPublisherHelper(Global.EbayApp?.StatusPublisher ?? new Utils.Sys.StatusPublisher());
+			foreach (Helpers.Synchronizers.SynchronizerBase sync in Helpers.Synchronizers.SynchronizerFactory.CreateActive(Global.EbaySessionMgr)) {
+				if (bOnlyForCurrentUser && Global.EbaySessionMgr != null && sync.Core.Settings.DBUserID != Global.EbaySessionMgr.EbayConfig.DbUser.User.ID)
+					continue;
+				if (sync.Core.Settings.TransfereStockAfterUpdateExternalSales)
+					sync.UploadModifiedStocks(sph);
+				sync.UploadModifiedShippedState(sph);
+			}
 		}
 
         public void UpdateModifiedStock(bool x_UpdateEbayStock,bool x_UpdateSynchronizersStock,int x_LogID,Common.EbaySynchronizer x_Es){
+            // The changed stock to eBay (through x_Es, else the session's synchronizer) and/or to the active synchronizers' shops.
+            Utils.Sys.StatusPublisherHelper sph = new Utils.Sys.StatusPublisherHelper(Global.EbayApp?.StatusPublisher ?? new Utils.Sys.StatusPublisher(), x_LogID);
+            if (x_UpdateEbayStock) {
+                Common.EbaySynchronizer es = x_Es ?? CreateNewEbaySynchronizer();
+                if (es != null)
+                    es.UpdateModifiedStocks(sph);
+            }
+            if (x_UpdateSynchronizersStock) {
+                foreach (Helpers.Synchronizers.SynchronizerBase sync in Helpers.Synchronizers.SynchronizerFactory.CreateActive(Global.EbaySessionMgr))
+                    sync.UploadModifiedStocks(sph);
+            }
         }
 
 

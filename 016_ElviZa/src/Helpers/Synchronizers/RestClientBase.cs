@@ -199,6 +199,9 @@ namespace ElviZa.Helpers.Synchronizers
                     }
                     CustomAuthenticateInRequest(request);
 
+                    // Accept (a header: set before the body is written, which starts the request)
+                    request.Accept = _AcceptedRequestContentType;
+
                     // post
                     if (x_PostData != null && x_PostData.Length != 0)
                     {
@@ -216,9 +219,6 @@ namespace ElviZa.Helpers.Synchronizers
                         reqStream.Write(x_PostData, 0, x_PostData.Length);
                         reqStream.Close();
                     }
-
-                    // Accept
-                    request.Accept = _AcceptedRequestContentType;
 
                     // get
                     wr = (HttpWebResponse)request.GetResponse();

@@ -239,9 +239,8 @@ namespace ElviZa.Helpers.Synchronizers
         {
             var loader = new SynchronizersSyncDataCollection();
             loader.GetMulti(SynchronizersSyncDataFields.SynchronizerId == _Synchronizer.Info.ID, 1);
-            // Throws when there is no row or when LastSyncDate is null, because null cannot be
-            // cast to DateTime.
-            return (DateTime)(loader.Count > 0 ? loader[0].LastSyncDate : null);
+            // No row yet: the setting's own last sync date.
+            return (DateTime)(loader.Count > 0 ? loader[0].LastSyncDate : _Settings.LastSyncDate);
         }
         public virtual void SaveLastSyncDate(DateTime x_LastSyncDate)
         {

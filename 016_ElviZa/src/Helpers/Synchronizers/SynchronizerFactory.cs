@@ -62,6 +62,22 @@ namespace ElviZa.Helpers.Synchronizers
             return sync;
         }
 
+        // ==================================================
+        /// <summary>
+        /// The synchronizers of the active settings this installation keeps (AppendSynchLog), each made by Create;
+        /// a setting whose format has no synchronizer in the build is passed over.
+        /// </summary>
+        static public System.Collections.Generic.List<SynchronizerBase> CreateActive(EbaySessionManager x_Esm)
+        {
+            var result = new System.Collections.Generic.List<SynchronizerBase>();
+            foreach (SynchronizerSetting setting in Amazon.AppendSynchLog.Instance.SynchronizerSettings.ToArray())
+            {
+                SynchronizerBase sync = setting.IsActive ? Create(setting, x_Esm) : null;
+                if (sync != null) result.Add(sync);
+            }
+            return result;
+        }
+
         // Keys are GUIDs, some stored upper-case (Presta, AuktionNG, VirtueMart, Shopware 6).
         static bool IsFormat(string x_Format, string x_Key)
         {

@@ -39,6 +39,7 @@ namespace ElviZa.Helpers.Synchronizers
         /// </summary>
         public override void Init(SynchronizerSetting x_Settings, BLL.Managers.EbaySessionManager x_Esm)
         {
+            base.Init(x_Settings, x_Esm);
         }
         #endregion
 

@@ -77,6 +77,7 @@ namespace ElviZa.Helpers.Synchronizers.Commands
             res.StockItemDBID = x_StockItem.ID;
             res.StockItem = x_StockItem;
             res.Mapping = x_Map;
+            res.ExternalItemID = x_Map?.ExternalItemID;
             res.RefCode = x_StockItem.RefCode;
             res.Stock = System.Convert.ToInt32(x_StockItem.Stock);
             res.EAN = x_StockItem.EAN;

@@ -111,7 +111,43 @@ namespace ElviZa.Helpers.Synchronizers.Commands
         /// cancel object. Its bool result reports the outcome to the caller.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        protected override bool Execute(Utils.Sys.StatusPublisherHelper x_Sph, Utils.DataTypes.CancelableObject x_CancelableObject) { return true; }
+        protected override bool Execute(Utils.Sys.StatusPublisherHelper x_Sph, Utils.DataTypes.CancelableObject x_CancelableObject)
+        {
+            // The active mappings of this synchronizer (its setting's ConnectorID) whose stock item's stock changed since
+            // its last upload (or differs from the quantity uploaded then), in batches of ItemsPerUpdateItemStockCall
+            // (0: one batch); each uploaded mapping keeps the quantity and time. False when one was refused.
+            var settings = _Synchronizer.Core.Settings;
+            var mappings = new EntityCollection<ShopConnectorStockItemMappingsEntity>();
+            var prefetch = new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPath2(EntityType.ShopConnectorStockItemMappingsEntity) { ShopConnectorStockItemMappingsEntity.PrefetchPathStockItem };
+            var filter = new RelationPredicateBucket(ShopConnectorStockItemMappingsFields.ConnectorID == settings.ConnectorID & ShopConnectorStockItemMappingsFields.Inactive == false);
+            using (var adapter = new DataAccessAdapter()) adapter.FetchEntityCollection(mappings, filter, prefetch);
+
+            var uploadDatas = new List<IUploadItemStockCommandData>();
+            var cache = new ElviZa.Helpers.ManufacturersCache();
+            foreach (var map in mappings)
+                if (map.StockItem != null && !string.IsNullOrEmpty(map.ExternalItemID) && (map.StockItem.StockLastModified > map.LastStockUpdated || map.StockItem.Stock != map.Quantity))
+                    uploadDatas.AddRange(UploadItemCommandData.Create(map.StockItem, map, null, settings, cache, null, true, false, null));
+
+            var failed = new List<IUploadItemStockCommandData>();
+            int batchSize = ItemsPerUpdateItemStockCall > 0 ? ItemsPerUpdateItemStockCall : System.Math.Max(1, uploadDatas.Count);
+            for (int i = 0; i < uploadDatas.Count; i += batchSize)
+            {
+                if (x_CancelableObject != null && x_CancelableObject.Cancel) break;
+                var batch = uploadDatas.GetRange(i, System.Math.Min(batchSize, uploadDatas.Count - i));
+                var batchFailed = new List<IUploadItemStockCommandData>();
+                UpdateItemStock(batch, batchFailed, x_Sph, x_CancelableObject);
+                failed.AddRange(batchFailed);
+                using (var adapter = new DataAccessAdapter())
+                    foreach (var data in batch)
+                        if (!batchFailed.Contains(data) && data.ItemData.Mapping != null)
+                        {
+                            data.ItemData.Mapping.Quantity = data.ItemData.Stock;
+                            data.ItemData.Mapping.LastStockUpdated = System.DateTime.Now;
+                            adapter.SaveEntity(data.ItemData.Mapping);
+                        }
+            }
+            return failed.Count == 0;
+        }
 
         private int itemsPerUpdateItemStockCall;
 

@@ -26,12 +26,42 @@ namespace ElviZa.Helpers.Synchronizers.WooCommerce
         }
 
         /// <summary>
-        /// Orders from x_From onward, one page at a time; as written it always returns null, so
-        /// callers must handle a missing document.
+        /// A client of the shop's REST API at x_ApiUrl (e.g. https://shop/wp-json/wc/v2); the consumer key and secret
+        /// are the credentials.
+        /// </summary>
+        public WooCommerceRestClient(bool x_Log, string x_LogFile, string x_ApiUrl, string x_ConsumerKey, string x_ConsumerSecret)
+            : base(x_Log, x_LogFile, x_ConsumerKey, x_ConsumerSecret)
+        {
+            _BaseUrl = (x_ApiUrl ?? "").TrimEnd('/');
+        }
+
+        /// <summary>
+        /// Orders from x_From onward, one page at a time.
         /// </summary>
         public XmlDocument GetOrdersXML(DateTime x_From, int x_Page, int x_PageSize)
         {
-            return null;
+            // The shop's JSON list of orders as <orders><order>...</order></orders>; a refused call throws.
+            var parameters = new Dictionary<string, string>
+            {
+                { "after", x_From.ToString("yyyy-MM-ddTHH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) },
+                { "page", x_Page.ToString() },
+                { "per_page", x_PageSize.ToString() },
+                { "order", "asc" }
+            };
+            WooCommerceRestResponse response = GetContent(GetUrl(parameters, RestResources.Orders.ToString().ToLowerInvariant()));
+            ThrowIfFailed(response);
+            return JsonConvert.DeserializeXmlNode("{\"order\":" + (string.IsNullOrWhiteSpace(response.JsonResponse) ? "[]" : response.JsonResponse) + "}", "orders");
+        }
+
+        /// <summary>
+        /// Throws the shop's message (else its status) when a call did not succeed.
+        /// </summary>
+        protected void ThrowIfFailed(WooCommerceRestResponse x_Response)
+        {
+            if (x_Response.StatusCode == System.Net.HttpStatusCode.OK || x_Response.StatusCode == System.Net.HttpStatusCode.Created)
+                return;
+            string message = x_Response.XmlResponse?.SelectSingleNode("//message")?.InnerText;
+            throw new Exception(string.IsNullOrEmpty(message) ? (x_Response.ErrorMessage ?? "HTTP " + (int)x_Response.StatusCode) : message);
         }
 
         /// <summary>
@@ -110,7 +140,10 @@ namespace ElviZa.Helpers.Synchronizers.WooCommerce
         /// <param name="x_UploadData">Stock data to be uploaded to shop repository.</param>
         public void UpdateProductStock(IUploadItemStockCommandData x_UploadData)
         {
-          
+            // The product's stock as the shop manages it; a refused call throws.
+            UploadItemCommandData item = x_UploadData.ItemData;
+            string body = new JObject { { "manage_stock", true }, { "stock_quantity", item.Stock } }.ToString(Newtonsoft.Json.Formatting.None);
+            ThrowIfFailed(SubmitContent(GetUrl(RestResources.Products.ToString().ToLowerInvariant(), item.ExternalItemID), body, RestClientMethod.PUT));
         }
 
         /// <summary>

@@ -17,6 +17,11 @@ namespace ElviZa.Helpers.Synchronizers.WooCommerce
   /// </summary>
   public class WooCommerceRestClientV2 : WooCommerceRestClient
   {
+    public WooCommerceRestClientV2(bool x_Log, string x_LogFile, string x_ApiUrl, string x_ConsumerKey, string x_ConsumerSecret)
+      : base(x_Log, x_LogFile, x_ApiUrl, x_ConsumerKey, x_ConsumerSecret)
+    {
+    }
+
     #region Configuration
     /// <summary>
     /// True here, so callers may route variation create, update and delete calls to this client.
@@ -40,13 +45,24 @@ namespace ElviZa.Helpers.Synchronizers.WooCommerce
       // authentication, not in the query string.
       return x_Url;
     }
+
+    /// <summary>
+    /// The consumer key and secret as the request's basic authentication header.
+    /// </summary>
+    protected override void CustomAuthenticateInRequest(System.Net.HttpWebRequest x_Request)
+    {
+      x_Request.Headers[System.Net.HttpRequestHeader.Authorization] = "Basic " + System.Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes(_Username + ":" + _Password));
+    }
     #endregion
 
     #region Public methods
 
     public override void UpdateVariationStock(IUploadItemStockCommandData x_UploadData)
     {
-
+      // The variation below its parent product (the mapping's parent external id); a refused call throws.
+      UploadItemCommandData item = x_UploadData.ItemData;
+      string body = new JObject { { "manage_stock", true }, { "stock_quantity", item.Stock } }.ToString(Newtonsoft.Json.Formatting.None);
+      ThrowIfFailed(SubmitContent(GetUrl(RestResources.Products.ToString().ToLowerInvariant(), item.Mapping?.ParentExternalID, RestResources.Variations.ToString().ToLowerInvariant(), item.ExternalItemID), body, RestClientMethod.PUT));
     }
 
     /// <summary>

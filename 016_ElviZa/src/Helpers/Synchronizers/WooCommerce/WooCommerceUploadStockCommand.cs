@@ -17,7 +17,9 @@ namespace ElviZa.Helpers.Synchronizers.WooCommerce
         /// </summary>
         protected override void UpdateItemStock(List<IUploadItemStockCommandData> x_UploadDatas, List<IUploadItemStockCommandData> x_OutUnsuccessfulTransfered, StatusPublisherHelper x_Sph, CancelableObject x_CancelableObject)
         {
-          
+            var successful = new List<IUploadItemStockCommandData>();
+            UpdateItemStockInternal(x_UploadDatas, successful, x_Sph, x_CancelableObject);
+            x_OutUnsuccessfulTransfered.AddRange(x_UploadDatas.FindAll(d => !successful.Contains(d)));
         }
 
         /// <summary>
@@ -25,6 +27,25 @@ namespace ElviZa.Helpers.Synchronizers.WooCommerce
         /// </summary>
         protected void UpdateItemStockInternal(List<IUploadItemStockCommandData> x_UploadDatas, List<IUploadItemStockCommandData> x_OutSuccessfulTransfered, StatusPublisherHelper x_Sph, CancelableObject x_CancelableObject)
         { 
+            // One call per product (a variation through its parent product); a refused one is logged and left out.
+            var settings = Synchronizer.Core.Settings;
+            WooCommerceRestClient client = WooCommerceRestClientFactory.CreateLatestSupportedClient(settings.Log, Synchronizer.Core.LogFile, settings.Url, settings.Username, settings.Password);
+            foreach (IUploadItemStockCommandData data in x_UploadDatas)
+            {
+                if (x_CancelableObject != null && x_CancelableObject.Cancel) break;
+                try
+                {
+                    if (data.ItemData.IsVariation) client.UpdateVariationStock(data);
+                    else client.UpdateProductStock(data);
+                    x_OutSuccessfulTransfered.Add(data);
+                    Synchronizer.Core.LogAction(data.ItemData, "UpdateStock", data.ItemData.Stock.ToString(), false);
+                }
+                catch (System.Exception ex)
+                {
+                    Synchronizer.Core.LogAction(data.ItemData, "UpdateStock", ex.Message, true);
+                    x_Sph?.AddStatus(StatusPublisherResult.Error, data.ItemData.TitleForLogging + ": " + ex.Message);
+                }
+            }
         }
     }
 }

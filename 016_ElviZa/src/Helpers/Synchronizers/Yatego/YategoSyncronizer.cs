@@ -24,6 +24,7 @@ namespace ElviZa.Helpers.Synchronizers.Yatego
         {
             // Yatego logs under the prefix "Yatego" and needs no URL, because the endpoint is
             // fixed by GetUrl.
+            base.Init(x_Settings, x_Esm);
             InitSettings("Yatego", false);
         }
 

@@ -1,0 +1,162 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Text;
+using System.Threading;
+using ElviZa.Config.Data;
+using ElviZa.DAL.DatabaseSpecific;
+using ElviZa.DAL.EntityClasses;
+using ElviZa.DAL.HelperClasses;
+using ElviZa.Tests.BLL;
+using ElviZa.Tests.DAL;
+using SD.LLBLGen.Pro.ORMSupportClasses;
+using Xunit;
+
+namespace ElviZa.Tests.Jobs
+{
+	/// <summary>
+	/// Job 18 (shop synchronizers): the program's tasks (EbayTasks.Task_SyncStock, Task_UpdateExternalSales) run the
+	/// active synchronizer settings the installation keeps (AppendSynchLog) through the synchronizer their format names;
+	/// a WooCommerce shop's REST API answers on 127.0.0.1.
+	/// </summary>
+	[Collection(BllTestDatabase.Collection)]
+	public class SyncTasksTests : IClassFixture<FirebirdDatabase>
+	{
+		private readonly FirebirdDatabase _db;
+		private static Assembly _Program;
+
+		public SyncTasksTests(FirebirdDatabase db) { _db = db; BllTestDatabase.Use(db); }
+
+		static Assembly Program()
+		{
+			if (_Program == null)
+			{
+				string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ElviZa.exe");
+				_Program = Assembly.LoadFrom(File.Exists(exe) ? exe : Path.ChangeExtension(exe, ".dll"));
+			}
+			return _Program;
+		}
+
+		/// <summary>Runs the task x_Task with the setting x_Setting kept as the installation's only synchronizer; gives the shop's requests.</summary>
+		static List<string> RunTask(string x_Task, SynchronizerSetting x_Setting, Func<string, string> x_Answer)
+		{
+			TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
+			probe.Start();
+			int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+			probe.Stop();
+			var requests = new List<string>();
+			object synchLog = Program().GetType("ElviZa.Helpers.Synchronizers.Amazon.AppendSynchLog", true).GetProperty("Instance").GetValue(null);
+			var settings = (List<SynchronizerSetting>)synchLog.GetType().GetProperty("SynchronizerSettings").GetValue(synchLog);
+			x_Setting.Url = "http://127.0.0.1:" + port + "/";
+			settings.Add(x_Setting);
+			using (HttpListener listener = new HttpListener())
+			{
+				listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
+				listener.Start();
+				new Thread(() =>
+				{
+					try
+					{
+						while (true)
+						{
+							HttpListenerContext ctx = listener.GetContext();
+							string request = ctx.Request.HttpMethod + " " + ctx.Request.Url.PathAndQuery + "\n" + ctx.Request.Headers["Authorization"] + "\n" + new StreamReader(ctx.Request.InputStream).ReadToEnd();
+							lock (requests) requests.Add(request);
+							byte[] body = Encoding.UTF8.GetBytes(x_Answer(request));
+							ctx.Response.ContentType = "application/json; charset=utf-8";
+							ctx.Response.OutputStream.Write(body, 0, body.Length);
+							ctx.Response.Close();
+						}
+					}
+					catch (HttpListenerException) { }
+					catch (ObjectDisposedException) { }
+				}) { IsBackground = true }.Start();
+				try
+				{
+					object tasks = Activator.CreateInstance(Program().GetType("ElviZa.EbayTasks", true));
+					tasks.GetType().GetMethod(x_Task, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(tasks, new object[] { x_Task, null, new ScheduledTaskOptionsBase(), new ScheduledTaskCancelObject() });
+				}
+				finally
+				{
+					settings.Remove(x_Setting);
+				}
+			}
+			return requests;
+		}
+
+		static SynchronizerSetting WooCommerce(int x_ConnectorID, int x_DbUserID) => new SynchronizerSetting
+		{
+			IsActive = true, Format = SynchronizerSettingFormatKeys.WooCommerce, ConnectorID = x_ConnectorID, DBUserID = x_DbUserID,
+			Username = "ck_shop", Password = "cs_secret", UploadType = UploadType.AbsoluteStock
+		};
+
+		ShopConnectorStockItemMappingsEntity Map(int x_ConnectorID, int x_Stock, string x_ExternalID, int x_UploadedQuantity, DateTime x_Uploaded)
+		{
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+			{
+				var item = new StockItemEntity { EnvID = 1, RefCode = "SKU-" + x_ExternalID, Title = "Lampe " + x_ExternalID, Stock = x_Stock, StockLastModified = DateTime.Now.AddHours(-1) };
+				adapter.SaveEntity(item, true);
+				var map = new ShopConnectorStockItemMappingsEntity { ConnectorID = x_ConnectorID, StockItemDBID = item.ID, ExternalItemID = x_ExternalID, Quantity = x_UploadedQuantity, LastStockUpdated = x_Uploaded, Inactive = false };
+				adapter.SaveEntity(map, true);
+				return map;
+			}
+		}
+
+		[Fact]
+		public void TheStockTaskSendsTheChangedStockOfAMappedItemToTheShopOnce()
+		{
+			var changed = Map(181, 7, "501", 3, DateTime.Now.AddDays(-1));
+			var unchanged = Map(181, 4, "502", 4, DateTime.Now);
+			Func<string, string> answer = r => "{\"id\":501}";
+
+			List<string> requests = RunTask("Task_SyncStock", WooCommerce(181, 0), answer);
+
+			string put = Assert.Single(requests);
+			Assert.StartsWith("PUT /wp-json/wc/v2/products/501\n", put);
+			Assert.Contains("Basic " + Convert.ToBase64String(Encoding.UTF8.GetBytes("ck_shop:cs_secret")), put);
+			Assert.Contains("\"stock_quantity\":7", put);
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+				adapter.FetchEntity(changed);
+			Assert.Equal(7, changed.Quantity);
+			// Nothing changed since: nothing is sent.
+			Assert.Empty(RunTask("Task_SyncStock", WooCommerce(181, 0), answer));
+		}
+
+		[Fact]
+		public void TheShopsOrderIsImportedOnceAsASaleOfTheSettingsUserWithItsMappedStockItem()
+		{
+			int sellerId;
+			EbayTradingApiTestServer.NewSeller(_db.ConnectionString, "shopseller", out sellerId);
+			var map = Map(182, 5, "601", 5, DateTime.Now);
+			SynchronizerSetting setting = WooCommerce(182, sellerId);
+			setting.LastSyncDate = new DateTime(2026, 1, 1);
+			const string orders = "[{\"id\":727,\"number\":\"727\",\"currency\":\"EUR\",\"date_created\":\"2026-03-05T10:00:00\",\"date_paid\":\"2026-03-05T10:05:00\",\"total\":\"25.00\"," +
+				"\"billing\":{\"first_name\":\"Eva\",\"email\":\"eva@example.org\"},\"line_items\":[{\"id\":31,\"name\":\"Lampe\",\"product_id\":601,\"variation_id\":0,\"quantity\":2,\"sku\":\"SKU-601\",\"price\":12.5,\"total\":\"25.00\"}]}]";
+			Func<List<TransactionsEntity>> sales = () =>
+			{
+				var found = new EntityCollection<TransactionsEntity>();
+				using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+					adapter.FetchEntityCollection(found, new RelationPredicateBucket(TransactionsFields.DbUserID == sellerId));
+				return found.ToList();
+			};
+
+			List<string> requests = RunTask("Task_UpdateExternalSales", setting, r => orders);
+			List<string> again = RunTask("Task_UpdateExternalSales", setting, r => orders);
+
+			TransactionsEntity sale = Assert.Single(sales());
+			Assert.Equal("727", sale.ExternalOrderID);
+			Assert.Equal("31", sale.TransactionID);
+			Assert.Equal(2, sale.QuantityPurchased);
+			Assert.Equal(12.5m, sale.TransactionPrice);
+			Assert.Equal("eva@example.org", sale.BuyerID);
+			Assert.Equal(map.StockItemDBID, sale.StockItemDBID);
+			Assert.StartsWith("GET /wp-json/wc/v2/orders?after=2026-01-01T00:00:00&page=1&per_page=100", Assert.Single(requests));
+			// The next run starts at the newest order.
+			Assert.StartsWith("GET /wp-json/wc/v2/orders?after=2026-03-05T10:00:00&", Assert.Single(again));
+		}
+	}
+}
