@@ -101,5 +101,43 @@ namespace ElviZa.Tests.BLL
 			}
 			Assert.Equal(without - 3, session.StockItemAssignmentMgr.GetTransactionCountForAssignStockItems());
 		}
+			[Fact]
+		public void ApprovedReturnedOrdersGetACreditNoteOrAnExchangeDeliveryByTheirIntentOnce()
+		{
+			int orderDBID, moneyBackDBID, exchangeDBID, openDBID;
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+			{
+				Func<short, bool, ElviZa.Config.ReturnedOrderIntent, int> save = (type, approved, intent) =>
+				{
+					var doc = new ApOrdersEntity { DocumentType = type, Approved = approved, ReturnedOrderIntent = (short)intent, BuyerDbID = 31, DbUserID = 1, EnvID = 1 };
+					adapter.SaveEntity(doc, true);
+					adapter.SaveEntity(new TransactionsEntity { OrderDBID = doc.ApAppId, ItemTitle = "Vase", QuantityPurchased = 1, TransactionPrice = 8m, EnvironmentID = 1, SiteID = 77 }, true);
+					return doc.ApAppId;
+				};
+				const short returned = (short)ElviZa.Config.DocumentType.ReturnedOrder;
+				orderDBID = save((short)ElviZa.Config.DocumentType.Order, true, ElviZa.Config.ReturnedOrderIntent.Unknown);
+				moneyBackDBID = save(returned, true, ElviZa.Config.ReturnedOrderIntent.MoneyBack);
+				exchangeDBID = save(returned, true, ElviZa.Config.ReturnedOrderIntent.Exchange);
+				openDBID = save(returned, false, ElviZa.Config.ReturnedOrderIntent.MoneyBack);
+				foreach (int id in new[] { moneyBackDBID, exchangeDBID, openDBID })
+					adapter.SaveEntity(new ApOrderRelationEntity { OrderDBID = id, ParentOrderDBID = orderDBID, RelationType = (int)ElviZa.Config.DocumentsRelationType.ReturnedOrder });
+			}
+			OrderManager mgr = new EbaySessionManager(null, _db.ConnectionString, null, null).OrderMgr;
+
+			GenerateReturnedOrderFollowingDocumentsResult result = mgr.GenerateFollowingDependentDocumentsForReturnedOrders(null);
+			GenerateReturnedOrderFollowingDocumentsResult again = mgr.GenerateFollowingDependentDocumentsForReturnedOrders(null);
+
+			Assert.Equal(1, result.CreatedCreditNotesCount);
+			Assert.Equal(1, result.CreatedExchangeDeliveryOrdersCount);
+			Assert.Equal(0, again.CreatedCreditNotesCount + again.CreatedExchangeDeliveryOrdersCount);
+			int creditNoteDBID = Assert.Single(mgr.GetRelatedDocumentDBIDs(moneyBackDBID, ElviZa.Config.DocumentsRelationType.CreditOrder));
+			Assert.Contains(creditNoteDBID, mgr.GetRelatedDocumentDBIDs(orderDBID, ElviZa.Config.DocumentsRelationType.CreditOrder));
+			int exchangeOrderDBID = Assert.Single(mgr.GetRelatedDocumentDBIDs(exchangeDBID, ElviZa.Config.DocumentsRelationType.ExchangeDelivery));
+			Assert.Contains(exchangeOrderDBID, mgr.GetRelatedDocumentDBIDs(orderDBID, ElviZa.Config.DocumentsRelationType.ExchangeDelivery));
+			Assert.Empty(mgr.GetRelatedDocumentDBIDs(openDBID, ElviZa.Config.DocumentsRelationType.CreditOrder));
+			ApOrdersEntity exchange = mgr.LoadOrder(exchangeOrderDBID, true);
+			Assert.Equal((short)ElviZa.Config.DocumentType.Order, exchange.DocumentType);
+			Assert.Equal("Vase", Assert.Single(exchange.Transactions).ItemTitle);
+		}
 	}
 }

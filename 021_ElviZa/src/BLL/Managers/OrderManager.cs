@@ -591,12 +591,28 @@ namespace ElviZa.BLL.Managers
 
         public ApOrdersEntity CreateExchangeDeliveryOrder(DocumentEntity x_ReturnedOrder, DocumentEntity x_RelatedOrder)
         {
-		    return null;
+            // The exchange delivery of a returned order is related to the order it came back from too.
+            ApOrdersEntity order = CreateExchangeDeliveryOrder(x_ReturnedOrder, (List<int>)null);
+            if (x_RelatedOrder != null)
+                using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
+                    adapter.SaveEntity(new ApOrderRelationEntity { OrderDBID = order.ApAppId, ParentOrderDBID = x_RelatedOrder.ApAppId, RelationType = (int)DocumentsRelationType.ExchangeDelivery });
+            return order;
         }
 
         public ApOrdersEntity CreateExchangeDeliveryOrder(DocumentEntity x_Document, List<int> x_TransactionDBIDs = null)
         {
-		    return null;
+            // A new order (the next order number) with the document's header and (the given, or all) lines, related to
+            // the document as its exchange delivery; saved.
+            if (x_Document.Transactions.Count == 0 && !x_Document.IsNew)
+                using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
+                    adapter.FetchEntityCollection(x_Document.Transactions, new RelationPredicateBucket(TransactionsFields.OrderDBID == x_Document.ApAppId));
+            ApOrdersEntity order = CreateNewOrder(OrderTypeCode.Unknown, _EbaySessionManager != null, x_Document.DbUserID);
+            CopyDataToOrder(x_Document, order, x_TransactionDBIDs, false, true);
+            order.ReturnedOrderIntent = (short)ReturnedOrderIntent.Unknown;
+            order.ReturnedOrderReason = 0;
+            order.ApOrderRelation.Add(new ApOrderRelationEntity { ParentOrderDBID = x_Document.ApAppId, RelationType = (int)DocumentsRelationType.ExchangeDelivery });
+            SaveOrder(order, null);
+            return order;
         }
 
         private ApOrdersEntity CreateOrder(EntityCollection<TransactionsEntity> x_AvailableSales, int x_ApOrderId, int x_BuyerDbId)
@@ -877,7 +893,8 @@ namespace ElviZa.BLL.Managers
 
         public Int32 SetTransferedToSupplier(ArrayList x_DocumentDBIDs)
 		{
-		    return 0;
+		    // The (supplier) orders handed to their supplier get today as their transfer date.
+		    return UpdateDocuments(x_DocumentDBIDs, new ApOrdersEntity { TransferedToSupplierDate = DateTime.Now });
 		}
 
         public Int32 SetOrderConfirmationSent(ArrayList x_ApDocumentIdList, bool x_bSent)
@@ -1618,17 +1635,21 @@ namespace ElviZa.BLL.Managers
 
         public List<Int32> GetRelatedDocumentDBIDs(int x_DocumentDBID, DocumentsRelationType x_RelationType)
         {
-            return null;
+            return GetRelatedDocumentDBIDs(new List<int> { x_DocumentDBID }, x_RelationType);
         }
 
         public List<Int32> GetRelatedDocumentDBIDs(ICollection<Int32> x_DocumentDBIDs, DocumentsRelationType x_RelationType)
         {
-            return null;
+            using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
+                return GetRelatedDocumentDBIDs(x_DocumentDBIDs, x_RelationType, adapter);
         }
 
+        /// <summary>The documents made from the documents given (their credit notes, exchange deliveries, ...: the relation's type).</summary>
         public List<Int32> GetRelatedDocumentDBIDs(ICollection<Int32> x_DocumentDBIDs, DocumentsRelationType x_RelationType, DataAccessAdapterBase x_Adapter)
         {
-            return null;
+            EntityCollection<ApOrderRelationEntity> relations = new EntityCollection<ApOrderRelationEntity>();
+            x_Adapter.FetchEntityCollection(relations, new RelationPredicateBucket(ApOrderRelationFields.ParentOrderDBID == x_DocumentDBIDs.ToList() & ApOrderRelationFields.RelationType == (int)x_RelationType));
+            return relations.Select(r => r.OrderDBID).Distinct().ToList();
         }
 
         public void AddDocumentRelationToDocument(DocumentEntity x_Document, DocumentEntity x_ParentDocument, DocumentsRelationType x_RelationType)
@@ -2034,12 +2055,49 @@ namespace ElviZa.BLL.Managers
 
         public GenerateReturnedOrderFollowingDocumentsResult GenerateFollowingDependentDocumentsForReturnedOrders(StatusPublisherHelper x_Sph)
         {
-            return null;
+            return GenerateFollowingDependentDocumentsForReturnedOrders(null, x_Sph);
         }
 
         public GenerateReturnedOrderFollowingDocumentsResult GenerateFollowingDependentDocumentsForReturnedOrders(ArrayList x_ReturnedOrderDocumentDBIDs, StatusPublisherHelper x_Sph)
         {
-            return null;
+            // The returned orders given (none given: the approved ones not canceled) that have no following document yet
+            // get the one their intent asks for: money back a credit note, exchange an exchange delivery order; both
+            // related to the order the goods came back from (the returned order's parent).
+            GenerateReturnedOrderFollowingDocumentsResult result = new GenerateReturnedOrderFollowingDocumentsResult();
+            RelationPredicateBucket filter = new RelationPredicateBucket(DocumentFields.DocumentType == (short)DocumentType.ReturnedOrder);
+            if (x_ReturnedOrderDocumentDBIDs != null)
+                filter.PredicateExpression.Add(DocumentFields.ApAppId == x_ReturnedOrderDocumentDBIDs.Cast<int>().ToList());
+            else
+                filter.PredicateExpression.Add(DocumentFields.Approved == true & (DocumentFields.IsCanceled == DBNull.Value | DocumentFields.IsCanceled == false));
+            EntityCollection<DocumentEntity> returnedOrders = new EntityCollection<DocumentEntity>();
+            using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
+                adapter.FetchEntityCollection(returnedOrders, filter);
+            foreach (DocumentEntity returned in returnedOrders)
+            {
+                ReturnedOrderIntent intent = (ReturnedOrderIntent)returned.ReturnedOrderIntent;
+                if (intent == ReturnedOrderIntent.Unknown || GetRelatedDocumentDBIDs(returned.ApAppId, DocumentsRelationType.CreditOrder).Count > 0
+                    || GetRelatedDocumentDBIDs(returned.ApAppId, DocumentsRelationType.ExchangeDelivery).Count > 0)
+                    continue;
+                EntityCollection<ApOrderRelationEntity> parents = new EntityCollection<ApOrderRelationEntity>();
+                using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
+                    adapter.FetchEntityCollection(parents, new RelationPredicateBucket(ApOrderRelationFields.OrderDBID == returned.ApAppId & ApOrderRelationFields.RelationType == (int)DocumentsRelationType.ReturnedOrder), 1);
+                ApOrdersEntity relatedOrder = parents.Count > 0 ? LoadOrder(parents[0].ParentOrderDBID, false) : null;
+                if (intent == ReturnedOrderIntent.MoneyBack)
+                {
+                    if (relatedOrder != null)
+                        CreateCreditNote(returned, relatedOrder);
+                    else
+                        CreateCreditNote(returned, null, false);
+                    result.CreatedCreditNotesCount++;
+                }
+                else
+                {
+                    CreateExchangeDeliveryOrder(returned, relatedOrder);
+                    result.CreatedExchangeDeliveryOrdersCount++;
+                }
+                x_Sph?.UpdateStatus(returned.OrderNr);
+            }
+            return result;
         }
 
         private List<int> GetTransactionDBIDsWhichExistsInOtherDocumentBySku(DocumentEntity x_Source, DocumentEntity x_LookUp)
