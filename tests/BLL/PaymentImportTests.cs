@@ -135,18 +135,13 @@ namespace ElviZa.Tests.BLL
 		}
 
 		/// <summary>
-		/// An account (its backend a script that keeps its arguments and the file it is given, then exits
-		/// with x_ExitCode) kept as the HBCI settings pane keeps it, an approved outgoing payment for it
-		/// and one not approved; the queued task "Send HBCI Payments" run. Returns the script's folder.
+		/// An account kept as the HBCI settings pane keeps it, an approved outgoing payment for it and one
+		/// not approved; the queued task "Send HBCI Payments" run with x_TargetDir as the folder of the
+		/// pain.001 files.
 		/// </summary>
-		private string SendViaQueuedTask(int x_ExitCode, out ApPaymentsEntity x_Approved, out ApPaymentsEntity x_NotApproved)
+		private void SendViaQueuedTask(string x_TargetDir, out ApPaymentsEntity x_Approved, out ApPaymentsEntity x_NotApproved)
 		{
-			string dir = Path.Combine(Path.GetTempPath(), "fincmd-send-" + System.Guid.NewGuid().ToString("N"));
-			Directory.CreateDirectory(dir);
-			string backend = Path.Combine(dir, "fincmd.sh");
-			File.WriteAllText(backend, "#!/bin/sh\necho \"$@\" > " + dir + "/args\nfor a in \"$@\"; do case \"$a\" in /SENDFILE=*) cp \"${a#/SENDFILE=}\" " + dir + "/sent.xml;; esac; done\nexit " + x_ExitCode + "\n");
-			System.Diagnostics.Process.Start("chmod", "+x " + backend).WaitForExit();
-			var account = new HbciBankAccountSetting { Type = HbciBankAccountSetting.GetEnumEntryName(HbciBankAccountSetting.AccountType.FinCmd), FinCmdFilename = backend, ProfileName = "Bank.mt940", Pin = "12345" };
+			var account = new HbciBankAccountSetting { Type = HbciBankAccountSetting.GetEnumEntryName(HbciBankAccountSetting.AccountType.FinCmd), ProfileName = "Bank.mt940", Pin = "12345" };
 			x_Approved = new ApPaymentsEntity { Type = 10, Approved = true, ConnectorID = account.UniqueID.ToString(), Amount = 25.5m, CurrencyString = "EUR", Reason = "Rechnung 42", Name1 = "Paper Ltd", Date = System.DateTime.Today };
 			x_NotApproved = new ApPaymentsEntity { Type = 10, ConnectorID = account.UniqueID.ToString(), Amount = 7m, CurrencyString = "EUR", Name1 = "Ink Ltd", Date = System.DateTime.Today };
 			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
@@ -159,7 +154,7 @@ namespace ElviZa.Tests.BLL
 			Assembly program = Assembly.LoadFrom(File.Exists(dll) ? dll : Path.ChangeExtension(dll, ".dll"));
 			PropertyInfo target = program.GetType("ElviZa.SystemSettings", true).GetProperty("HbciCsvDownloadTargetDir");
 			object systemSettings = program.GetType("ElviZa.SystemSettings", true).GetProperty("Default").GetValue(null);
-			target.SetValue(systemSettings, dir);
+			target.SetValue(systemSettings, x_TargetDir);
 			ElviZa.Config.Settings.Instance.SetValue("HbciBankAccounts", global::Utils.DataManipulation.SerializeHelper.ToString(new System.Collections.Generic.List<HbciBankAccountSetting> { account }));
 			ElviZa.Config.Settings.Instance.SetValue("UsingScheduler", "True");
 			dynamic tasks = System.Activator.CreateInstance(program.GetType("ElviZa.EbayTasks", true));
@@ -167,7 +162,8 @@ namespace ElviZa.Tests.BLL
 			{
 				tasks.QueueTask(new System.Collections.Generic.List<string> { "Send HBCI Payments" }, null);
 				tasks.LaunchStartupTasks();
-				for (int i = 0; i < 100 && !(File.Exists(Path.Combine(dir, "args")) && (bool)tasks.Scheduler.IsIdle); i++)
+				System.Threading.Thread.Sleep(500);
+				for (int i = 0; i < 100 && !(bool)tasks.Scheduler.IsIdle; i++)
 					System.Threading.Thread.Sleep(200);
 			}
 			finally
@@ -181,32 +177,28 @@ namespace ElviZa.Tests.BLL
 				adapter.FetchEntity(x_Approved);
 				adapter.FetchEntity(x_NotApproved);
 			}
-			return dir;
 		}
 
 		[Fact]
-		public void TheQueuedTaskSendsTheApprovedOutgoingPaymentsThroughTheBackendAndCompletesThem()
+		public void TheQueuedTaskPutsTheApprovedOutgoingPaymentsIntoAPain001FileAndCompletesThem()
 		{
-			string dir = SendViaQueuedTask(0, out ApPaymentsEntity approved, out ApPaymentsEntity notApproved);
+			string dir = Path.Combine(Path.GetTempPath(), "hbci-send-" + System.Guid.NewGuid().ToString("N"));
+			Directory.CreateDirectory(dir);
+			SendViaQueuedTask(dir, out ApPaymentsEntity approved, out ApPaymentsEntity notApproved);
 
-			string args = File.ReadAllText(Path.Combine(dir, "args"));
-			Assert.Contains("/PIN=12345", args);
-			Assert.Contains("/PROFILE=Bank.mt940", args);
-			string sent = File.ReadAllText(Path.Combine(dir, "sent.xml"));
-			Assert.Contains("25.5", sent);
-			Assert.Contains("Paper Ltd", sent);
-			Assert.DoesNotContain("Ink Ltd", sent);
+			string written = File.ReadAllText(Assert.Single(Directory.GetFiles(dir, "hbci_*.xml")));
+			Assert.Contains("25.5", written);
+			Assert.Contains("Paper Ltd", written);
+			Assert.DoesNotContain("Ink Ltd", written);
 			Assert.True(approved.Completed);
 			Assert.False(notApproved.Completed);
 		}
 
 		[Fact]
-		public void PaymentsTheBackendRefusesStayToBeSent()
+		public void PaymentsWhoseFileCannotBeWrittenStayToBeSent()
 		{
-			// Exit code 9: the TAN was missing or wrong.
-			string dir = SendViaQueuedTask(9, out ApPaymentsEntity approved, out ApPaymentsEntity notApproved);
+			SendViaQueuedTask("/nonexistent/hbci", out ApPaymentsEntity approved, out ApPaymentsEntity notApproved);
 
-			Assert.True(File.Exists(Path.Combine(dir, "sent.xml")));
 			Assert.False(approved.Completed);
 		}
 

@@ -956,8 +956,8 @@ namespace ElviZa.Helpers.Connectors {
 		#region XML Payment Handling
 
 		/// <summary>
-		/// Writes a pain.001.003.03 XML file to HbciCsvDownloadTargetDir and hands it to the banking
-		/// backend (SendPaymentFile). Any error returns false; only the backend's failure is logged.
+		/// Only writes a pain.001.003.03 XML file to HbciCsvDownloadTargetDir; nothing is sent to
+		/// the bank here. Any error returns false without logging.
 		/// </summary>
 		public bool SendPayments(
 			EntityCollection<ApPaymentsEntity> x_Payments,
@@ -971,9 +971,6 @@ namespace ElviZa.Helpers.Connectors {
 
 				File.WriteAllText(x_SavedCsvFilename, x_SepaXml);
 
-				if (!SendPaymentFile(x_SavedCsvFilename))
-					return false;
-
 				return true;
 			} catch { }
 
@@ -981,42 +978,9 @@ namespace ElviZa.Helpers.Connectors {
 		}
 
 		/// <summary>
-		/// Runs the backend (FinCmdPathResolved) with the account's arguments as the import routes pass
-		/// them and the pain.001 file to send (/SENDFILE: the tree names no send option). Sent when the
-		/// backend exits with 0 and writes nothing to stderr; otherwise the failure is logged.
-		/// </summary>
-		private bool SendPaymentFile(string x_FileName) {
-			String x_Arguments =
-				"/PRINTBAL=0 /TAN=1 /FORCE=0 /TRACE=" + (_TraceHbci ? "1 " : "0 ") +
-				"/PIN=" + _Settings.Pin + " /TAN=RET_HBCI_TAN_QUERY /PROFILE=" + _Settings.ProfileName +
-				" /BANK=" + _Settings.BankId + " /USER=" + _Settings.UserId + " /BID=0 /CUSTOM_ID=0" +
-				" /FORMAT=" + HbciProcessorProfileFormatType.Sepa + " /SENDFILE=\"" + x_FileName + "\"";
-
-			var x_PInfo = new ProcessStartInfo(FinCmdPathResolved, x_Arguments) {
-				UseShellExecute = false, CreateNoWindow = true, WindowStyle = ProcessWindowStyle.Hidden,
-				RedirectStandardOutput = true, RedirectStandardError = true };
-			int x_ExitCode = -1;
-			string x_Error = "";
-			try {
-				using (Process p = Process.Start(x_PInfo)) {
-					p.StandardOutput.ReadToEnd();
-					x_Error = p.StandardError.ReadToEnd();
-					p.WaitForExit();
-					x_ExitCode = p.ExitCode;
-				}
-			} catch (Exception ex) {
-				x_Error = ex.Message;
-			}
-			if (x_ExitCode == 0 && string.IsNullOrEmpty(x_Error))
-				return true;
-			Log(x_PInfo.FileName, "[" + x_ExitCode + "] " + (x_ExitCode > 0 && x_ExitCode <= 11 ? GetErrorTextFromSubsemblyBankingExitCode(_Settings, x_ExitCode) + " " : "") + x_Error);
-			return false;
-		}
-
-		/// <summary>
-		/// Sends this account's outgoing payments (ApPayments.Type 10-19, as the column describes;
-		/// ConnectorID the account's UniqueID) that are approved and neither completed nor deleted;
-		/// sent, they are completed. Returns the number sent.
+		/// Puts this account's outgoing payments (ApPayments.Type 10-19, as the column describes;
+		/// ConnectorID the account's UniqueID) that are approved and neither completed nor deleted into
+		/// the pain.001 file SendPayments writes; written, they are completed. Returns their number.
 		/// </summary>
 		public int SendApprovedPayments(StatusPublisherHelper x_Sph) {
 			var x_Payments = new EntityCollection<ApPaymentsEntity>();
