@@ -391,7 +391,8 @@ namespace ElviZa {
         ///<param name="cancelObj">A reference object for notification when
         /// the task is cancelled.</param>
         private void Task_SendHbciPayments(string name, object refConst, Config.Data.ScheduledTaskOptionsBase options, Config.Data.ScheduledTaskCancelObject cancelObj) {
-            // Each active account the HBCI settings pane keeps sends its approved outgoing payments to the bank.
+            // Each active account the HBCI settings pane keeps puts its approved outgoing payments into a pain.001 file
+            // (HBciFinCmdConnector.SendPayments writes it; nothing goes to the bank).
             string xml = Config.Settings.Instance.GetValue("HbciBankAccounts") as string;
             if (string.IsNullOrEmpty(xml)) {
                 return;
@@ -426,9 +427,21 @@ namespace ElviZa {
         /// the task is cancelled.</param>
         private void Task_GenerateAndSendSupplierOrders(string name, object refConst, Config.Data.ScheduledTaskOptionsBase options, Config.Data.ScheduledTaskCancelObject cancelObj) {
             // The supplier orders of the stock items below their minimum stock, numbered and saved; the quantity options
-            // come with the task's reference data (none: back to the minimum stock). Sending waits on Helpers/SupplierConnectors (out).
+            // come with the task's reference data (none: back to the minimum stock). Each of their suppliers then gets its
+            // pending supplier orders by e-mail (SupplierConnectorFactory, which picks a supplier's connector, is out with
+            // the Bratavan connector).
             if (Global.EbaySessionMgr != null) {
-                Global.EbaySessionMgr.OrderMgr.GenerateSupplierOrders(true, refConst as Config.Data.SupplierOrdersGenerationOptions, true);
+                DAL.HelperClasses.EntityCollection<DAL.EntityClasses.DocumentEntity> orders = Global.EbaySessionMgr.OrderMgr.GenerateSupplierOrders(true, refConst as Config.Data.SupplierOrdersGenerationOptions, true);
+                foreach (int supplierDBID in orders.Select(o => o.BuyerDbID).Distinct()) {
+                    DAL.EntityClasses.EbayuserEntity supplier = new DAL.EntityClasses.EbayuserEntity(supplierDBID);
+                    bool found;
+                    using (DAL.DatabaseSpecific.DataAccessAdapter adapter = new DAL.DatabaseSpecific.DataAccessAdapter()) {
+                        found = adapter.FetchEntity(supplier);
+                    }
+                    if (found) {
+                        new Helpers.SupplierConnectors.EmailSupplierConnector(supplier, new Utils.Sys.StatusPublisherHelper()).SendPendingSupplierOrders();
+                    }
+                }
             }
         }
 

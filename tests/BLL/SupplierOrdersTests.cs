@@ -72,7 +72,7 @@ namespace ElviZa.Tests.BLL
 			int itemDBID;
 			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
 			{
-				var supplier = new EbayuserEntity { EnvironmentID = 1, SiteID = 77, UserID = "Glue Ltd", DbUserID = 1 };
+				var supplier = new EbayuserEntity { EnvironmentID = 1, SiteID = 77, UserID = "Glue Ltd", DbUserID = 1, Email = "orders@glue.example" };
 				adapter.SaveEntity(supplier, true);
 				var item = new StockItemEntity { EnvID = 1, RefCode = "G-1", Title = "Glue", Stock = 1, MinStock = 4 };
 				adapter.SaveEntity(item, true);
@@ -107,7 +107,16 @@ namespace ElviZa.Tests.BLL
 			}
 
 			// No quantity options with the task: back to the minimum stock.
-			Assert.Equal(3, Assert.Single(ordered()).QuantityPurchased);
+			TransactionsEntity line = Assert.Single(ordered());
+			Assert.Equal(3, line.QuantityPurchased);
+			// Sent: the order as a mail to the supplier's address in the outbox.
+			var mails = new EntityCollection<MailOutboxEntity>();
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+				adapter.FetchEntityCollection(mails, new RelationPredicateBucket(MailOutboxFields.OrderDBID == line.OrderDBID));
+			MailOutboxEntity mail = Assert.Single(mails);
+			Assert.Equal("orders@glue.example", mail.To);
+			Assert.Equal(ElviZa.BLL.Models.Globals.System_Defaults.OutboxId, mail.FolderId);
+			Assert.Contains("3 x G-1 Glue", mail.Body);
 		}
 	}
 }

@@ -13,6 +13,9 @@ namespace ElviZa.Config
             : base()
         {            
         }
+
+        /// <summary>Supplier orders per send batch (SupplierConnectorBase.SendPendingSupplierOrders); the default 100 is ours, the tree names none.</summary>
+        public int PageSize { get; set; } = 100;
     }
 
     public class BratavanSupplierConnectorSettings : SupplierConnectorSettingsBase
