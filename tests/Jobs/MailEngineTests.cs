@@ -39,10 +39,11 @@ namespace ElviZa.Tests.Jobs
 		}
 
 		/// <summary>Stores the one account the way the program keeps it (settings XML read back through the engine).</summary>
-		static void StoreAccount(int x_SmtpPort)
+		static void StoreAccount(int x_SmtpPort, bool x_DeleteFromServer = false)
 		{
 			EmailAccount account = new EmailAccount { Name = "Shop", EMail = "shop@localhost", Displayname = "Mein Shop", SmtpServer = "127.0.0.1", SmtpServerPort = x_SmtpPort,
-				Pop3Server = "127.0.0.1", Pop3SeverPort = 110, Username = User, Password = Password, IsDefault = true, AuthenticationMode = SmtpAuthenticationMode.None };
+				Pop3Server = "127.0.0.1", Pop3SeverPort = 110, Username = User, Password = Password, IsDefault = true, AuthenticationMode = SmtpAuthenticationMode.None,
+				DeleteReceivedEmailsFromServer = x_DeleteFromServer };
 			var doc = new System.Xml.XmlDocument();
 			doc.AppendChild(doc.CreateElement("EmailAccounts"));
 			account.SerializeXml(doc.DocumentElement, true);
@@ -89,6 +90,40 @@ namespace ElviZa.Tests.Jobs
 			// A second run stores no mail twice (the POP3 UID is kept).
 			RunTask(tasks, "Task_ReceiveEmails");
 			Assert.Single(mgr.GetMailsForFolder(ElviZa.BLL.Models.Globals.System_Defaults.InboxId, EmailMgr.DbLoadOptions.Default).OfType<MailInboxEntity>(), m => m.Subject == subject);
+		}
+
+		/// <summary>The mails on the POP3 server whose subject holds the text.</summary>
+		static int CountOnServer(string x_Text)
+		{
+			using (var pop3 = new jallaTia.Net.Mail.POP3("127.0.0.1", 110, User, Password))
+			{
+				pop3.DisableExceptions = false;
+				pop3.Connect();
+				int count = Enumerable.Range(0, pop3.Count).Count(i => (pop3[i].Subject ?? "").Contains(x_Text));
+				pop3.Disconnect();
+				return count;
+			}
+		}
+
+		[Fact]
+		public void AnAccountThatDeletesFromTheServerStoresEveryMailAndLeavesNoneThere()
+		{
+			StoreAccount(25, true);
+			string tag = Guid.NewGuid().ToString("N");
+			QueueMail("erste " + tag);
+			QueueMail("zweite " + tag);
+			QueueMail("dritte " + tag);
+			object tasks = NewTasks();
+			RunTask(tasks, "Task_SendEmails");
+			for (int attempt = 0; attempt < 50 && CountOnServer(tag) < 3; attempt++)
+				System.Threading.Thread.Sleep(200);
+			Assert.Equal(3, CountOnServer(tag));
+
+			RunTask(tasks, "Task_ReceiveEmails");
+
+			var inbox = new EmailMgr().GetMailsForFolder(ElviZa.BLL.Models.Globals.System_Defaults.InboxId, EmailMgr.DbLoadOptions.Default).OfType<MailInboxEntity>().ToList();
+			Assert.Equal(3, inbox.Count(m => m.Subject != null && m.Subject.EndsWith(tag)));
+			Assert.Equal(0, CountOnServer(tag));
 		}
 
 		[Fact]

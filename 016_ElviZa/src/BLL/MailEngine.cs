@@ -220,8 +220,9 @@ namespace ElviZa.BLL
                         }
                         received++;
                     }
-                    if (x_Account.DeleteReceivedEmailsFromServer)
-                        pop3.DeleteMessage(i, false);
+                    // DELE takes the server's number of the message; the mails after it move up one place.
+                    if (x_Account.DeleteReceivedEmailsFromServer && pop3.DeleteMessage(message.POP3MessageIndex, false))
+                        i--;
                 }
                 pop3.Disconnect();
             }
