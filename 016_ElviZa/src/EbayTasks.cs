@@ -635,6 +635,11 @@ namespace ElviZa {
         ///<param name="cancelObj">A reference object for notification when
         /// the task is cancelled.</param>
         private void Task_ImportItems(string name, object refConst, Config.Data.ScheduledTaskOptionsBase options, Config.Data.ScheduledTaskCancelObject cancelObj) {
+            // The session's listings ending from 30 days back to 120 days ahead (eBay's longest window) from eBay.
+            Common.EbaySynchronizer es = CreateNewEbaySynchronizer();
+            if (es != null) {
+                es.ImportDataFromEBay(30, 120, refConst is bool && (bool)refConst);
+            }
         }
         ///<param name="name">The task name</param> 
         ///<param name="options">Options</param>
@@ -642,6 +647,11 @@ namespace ElviZa {
         ///<param name="cancelObj">A reference object for notification when
         /// the task is cancelled.</param>
         private void Task_ImportNewItems(string name, object refConst, Config.Data.ScheduledTaskOptionsBase options, Config.Data.ScheduledTaskCancelObject cancelObj) {
+            // As Task_ImportItems, only the listings not stored yet.
+            Common.EbaySynchronizer es = CreateNewEbaySynchronizer();
+            if (es != null) {
+                es.ImportNewItemsFromEBay(30, 120, false, false);
+            }
         }
         ///<param name="name">The task name</param> 
         ///<param name="options">Options</param>

@@ -58,6 +58,41 @@ namespace ElviZa.Tests.Jobs
 			}
 		}
 
+		/// <summary>Queues the program's task (EbayTasks.x_Queue) for the environment's session against a Trading API on 127.0.0.1
+		/// giving x_Answer and runs the scheduler until x_Done and idle; gives the requests eBay got.</summary>
+		private List<string> RunTask(int x_EnvId, string x_Answer, string x_Queue, Func<bool> x_Done)
+		{
+			string dll = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ElviZa.dll");
+			Assembly program = Assembly.LoadFrom(File.Exists(dll) ? dll : Path.ChangeExtension(dll, ".exe"));
+			return EbayTradingApiTestServer.Serve(request => x_Answer, 1, url =>
+			{
+				var config = new EbayConfiguration();
+				using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+					Assert.True(config.LoadBasicConfiguration(x_EnvId, adapter));
+				config.Environment.ApiServerUrl = url;
+				Type global = program.GetType("ElviZa.Global");
+				PropertyInfo session = global.GetProperty("EbaySessionMgr"), app = global.GetProperty("EbayApp");
+				object sessionBefore = session.GetValue(null), appBefore = app.GetValue(null);
+				session.SetValue(null, new EbaySessionManager(null, _db.ConnectionString, config, null));
+				app.SetValue(null, Activator.CreateInstance(program.GetType("ElviZa.Common.MyEbayApp")));
+				ElviZa.Config.Settings.Instance.SetValue("UsingScheduler", "True");
+				dynamic tasks = Activator.CreateInstance(program.GetType("ElviZa.EbayTasks", true));
+				try
+				{
+					program.GetType("ElviZa.EbayTasks").GetMethod(x_Queue, Type.EmptyTypes).Invoke(tasks, null);
+					tasks.LaunchStartupTasks();
+					for (int i = 0; i < 100 && (!x_Done() || !(bool)tasks.Scheduler.IsIdle); i++)
+						Thread.Sleep(200);
+				}
+				finally
+				{
+					tasks.Unitialize();
+					session.SetValue(null, sessionBefore);
+					app.SetValue(null, appBefore);
+				}
+			});
+		}
+
 		[Fact]
 		public void TheTaskStoresActiveSoldAndUnsoldStatesAndPricesFromMyEbay()
 		{
@@ -73,35 +108,7 @@ namespace ElviZa.Tests.Jobs
 				+ "<TransactionPrice currencyID=\"EUR\">31</TransactionPrice></Transaction></OrderTransaction></OrderTransactionArray></SoldList>"
 				+ "<UnsoldList><ItemArray><Item><ItemID>310000000003</ItemID></Item></ItemArray></UnsoldList>");
 
-			string dll = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ElviZa.dll");
-			Assembly program = Assembly.LoadFrom(File.Exists(dll) ? dll : Path.ChangeExtension(dll, ".exe"));
-			List<string> requests = EbayTradingApiTestServer.Serve(request => answer, 1, url =>
-			{
-				var config = new EbayConfiguration();
-				using (var adapter = new DataAccessAdapter(_db.ConnectionString))
-					Assert.True(config.LoadBasicConfiguration(envId, adapter));
-				config.Environment.ApiServerUrl = url;
-				Type global = program.GetType("ElviZa.Global");
-				PropertyInfo session = global.GetProperty("EbaySessionMgr"), app = global.GetProperty("EbayApp");
-				object sessionBefore = session.GetValue(null), appBefore = app.GetValue(null);
-				session.SetValue(null, new EbaySessionManager(null, _db.ConnectionString, config, null));
-				app.SetValue(null, Activator.CreateInstance(program.GetType("ElviZa.Common.MyEbayApp")));
-				ElviZa.Config.Settings.Instance.SetValue("UsingScheduler", "True");
-				dynamic tasks = Activator.CreateInstance(program.GetType("ElviZa.EbayTasks", true));
-				try
-				{
-					tasks.QueueTaskUpdateMyEbaySellings();
-					tasks.LaunchStartupTasks();
-					for (int i = 0; i < 100 && (Reload(unsold).ItemStatus != ItemStatusTypeCode.ItemEnded || !(bool)tasks.Scheduler.IsIdle); i++)
-						Thread.Sleep(200);
-				}
-				finally
-				{
-					tasks.Unitialize();
-					session.SetValue(null, sessionBefore);
-					app.SetValue(null, appBefore);
-				}
-			});
+			List<string> requests = RunTask(envId, answer, "QueueTaskUpdateMyEbaySellings", () => Reload(unsold).ItemStatus == ItemStatusTypeCode.ItemEnded);
 
 			Assert.Contains("callname=GetMyeBaySelling", Assert.Single(requests));
 			Assert.Contains("seller31-token", requests[0]);
@@ -141,6 +148,48 @@ namespace ElviZa.Tests.Jobs
 			Assert.Equal(new DateTime(2026, 12, 21, 10, 0, 0, DateTimeKind.Utc), item.Listingdetails.EndTime.ToUniversalTime());
 			Assert.Equal("320000000002", Reload(keep).ItemID);
 			Assert.Equal(ItemStatusTypeCode.ItemEnded, Reload(keep).ItemStatus);
+		}
+
+		[Fact]
+		public void TheImportTaskUpdatesTheStoredListingAndStoresTheNewOnesFromEbay()
+		{
+			int envId = EbayTradingApiTestServer.NewSeller(_db.ConnectionString, "seller33", out int sellerId);
+			int stored = NewItem(envId, sellerId, "330000000001", ItemStatusTypeCode.ItemListed);
+			string answer = Answer("GetSellerList", "<ItemArray>"
+				+ "<Item><ItemID>330000000001</ItemID><Title>Messinglampe neu</Title><ListingType>FixedPriceItem</ListingType><Quantity>4</Quantity><Site>Germany</Site>"
+				+ "<StartPrice currencyID=\"EUR\">19.9</StartPrice><ListingDetails><StartTime>2026-12-01T10:00:00.000Z</StartTime><EndTime>2099-12-31T10:00:00.000Z</EndTime></ListingDetails>"
+				+ "<SellingStatus><CurrentPrice currencyID=\"EUR\">19.9</CurrentPrice></SellingStatus></Item>"
+				+ "<Item><ItemID>330000000002</ItemID><Title>Tischuhr</Title><ListingType>Chinese</ListingType><Quantity>1</Quantity><Site>Germany</Site><PrimaryCategory><CategoryID>79631</CategoryID></PrimaryCategory>"
+				+ "<StartPrice currencyID=\"EUR\">5</StartPrice><ListingDetails><StartTime>2026-11-01T10:00:00.000Z</StartTime><EndTime>2026-11-08T10:00:00.000Z</EndTime></ListingDetails>"
+				+ "<SellingStatus><CurrentPrice currencyID=\"EUR\">27</CurrentPrice><QuantitySold>1</QuantitySold></SellingStatus></Item>"
+				+ "</ItemArray><PaginationResult><TotalNumberOfPages>1</TotalNumberOfPages><TotalNumberOfEntries>2</TotalNumberOfEntries></PaginationResult>");
+			Func<ItemsEntity> imported = () =>
+			{
+				var items = new ElviZa.DAL.HelperClasses.EntityCollection<ItemsEntity>();
+				using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+					adapter.FetchEntityCollection(items, new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket(ElviZa.DAL.HelperClasses.ItemsFields.ItemID == "330000000002"));
+				return items.Count == 1 ? Reload(items[0].ID) : null;
+			};
+
+			List<string> requests = RunTask(envId, answer, "QueueTaskImportItems", () => imported() != null && imported().Sellingstatus?.CurrentPrice == 27m);
+
+			Assert.Contains("callname=GetSellerList", Assert.Single(requests));
+			Assert.Contains("seller33-token", requests[0]);
+			ItemsEntity item = Reload(stored);
+			Assert.Equal("Messinglampe neu", item.Title);
+			Assert.Equal(ListingTypeCodeType.FixedPriceItem, item.ListingType);
+			Assert.Equal(4, item.Quantity);
+			Assert.Equal(19.9m, item.StartPrice);
+			Assert.Equal(ItemStatusTypeCode.ItemListed, item.ItemStatus);
+			ItemsEntity added = imported();
+			Assert.NotNull(added);
+			Assert.Equal(sellerId, added.DbUserID);
+			Assert.Equal(envId, added.EnvironmentID);
+			Assert.Equal("Tischuhr", added.Title);
+			Assert.Equal("79631", added.PrimaryCategory);
+			Assert.Equal(ItemStatusTypeCode.ItemSold, added.ItemStatus);
+			Assert.Equal(27m, added.Sellingstatus.CurrentPrice);
+			Assert.Equal(new DateTime(2026, 11, 8, 10, 0, 0, DateTimeKind.Utc), added.Listingdetails.EndTime.ToUniversalTime());
 		}
 	}
 }

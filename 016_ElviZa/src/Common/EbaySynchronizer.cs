@@ -726,7 +726,7 @@ namespace ElviZa.Common
         /// </summary>
         public bool ImportDataFromEBay(int lookBackDays, int lookForwardDays, bool x_ImportEpsImages)
         {
-            return true;
+            return ImportDataFromEBay(DateTime.UtcNow.AddDays(-lookBackDays), DateTime.UtcNow.AddDays(lookForwardDays), x_ImportEpsImages);
         }
 
         /// <summary>
@@ -734,7 +734,7 @@ namespace ElviZa.Common
         /// </summary>
         public bool ImportDataFromEBay(DateTime EndTimeFrom, DateTime EndTimeTo, bool x_ImportEpsImages)
         {
-            return true;
+            return ImportDataFromEBay(EndTimeFrom, EndTimeTo, null, x_ImportEpsImages);
         }
 
 
@@ -752,11 +752,43 @@ namespace ElviZa.Common
         /// </summary>
         private bool ImportDataFromEBay(DateTime EndTimeFrom, DateTime EndTimeTo, List<string> x_ItemSKUsToImport, bool x_ImportEpsImages)
         {
-            return true;
+            // The session's DbUser's listings ending in the window (GetSellerList) into the stored items.
+            eBay.Service.Core.Sdk.ApiContext context = ElviZa.BLL.Utilities.EBayUtils.CreateNewApiContext(EbaySessionMgr.EbayConfig.Environment, EbaySessionMgr.EbayConfig.DbUser, null);
+            CallGetSellerListData options = new CallGetSellerListData(EbaySessionMgr, true, ProcessImportedItems);
+            CallGetSellerList(EndTimeFrom, EndTimeTo, options, context, 0, 100, 0);
+            return string.IsNullOrEmpty(options.ErrorMsg);
         }
 
         private bool ProcessImportedItems(ItemTypeCollection retItemTypes, CallGetSellerListData x_Options, int id, int x_StartProgress, int x_EndProgress)
         {
+            // Each listing of eBay into its stored item (a new one for a listing not stored yet): title, format,
+            // category, prices, quantity, times, selling state; ended ones sold or unsold by their sold quantity.
+            foreach (ItemType item in retItemTypes)
+            {
+                ItemsEntity entity = EbaySessionMgr.ItemMgr.LoadItem(item.ItemID, ElviZa.BLL.IntegrationLibrary.LoadItemOptions.None)
+                    ?? new ItemsEntity { EnvironmentID = EbaySessionMgr.EbayConfig.Environment.ID, DbUserID = x_Options.DbUserID, ItemID = item.ItemID };
+                entity.SiteID = ElviZa.BLL.SdkUtils.SiteUtility.GetSiteID(item.Site);
+                entity.Title = item.Title;
+                entity.Sku = item.SKU;
+                entity.ListingType = item.ListingType;
+                entity.Duration = item.ListingDuration;
+                entity.Quantity = item.Quantity;
+                entity.Currency = item.Currency;
+                entity.Location = item.Location;
+                if (item.PrimaryCategory != null)
+                    entity.PrimaryCategory = item.PrimaryCategory.CategoryID;
+                if (item.StartPrice != null)
+                    entity.StartPrice = (decimal)item.StartPrice.Value;
+                if (item.BuyItNowPrice != null)
+                    entity.BuyItNowPrice = (decimal)item.BuyItNowPrice.Value;
+                DateTime end = item.ListingDetails != null ? item.ListingDetails.EndTime : item.EndTime;
+                UpdateItemEntityAfterListing(entity, new ListingResponseType { ItemID = item.ItemID, StartTime = item.ListingDetails != null ? item.ListingDetails.StartTime : item.StartTime, EndTime = end });
+                if (end.ToUniversalTime() <= DateTime.UtcNow)
+                    entity.ItemStatus = item.SellingStatus != null && item.SellingStatus.QuantitySold > 0 ? ItemStatusTypeCode.ItemSold : ItemStatusTypeCode.ItemEnded;
+                EbaySessionMgr.ItemMgr.SaveItem(entity);
+                if (item.SellingStatus != null)
+                    UpdateItemSellingState(item.ItemID, entity.ItemStatus, item.SellingStatus.CurrentPrice);
+            }
             return true;
         }
 
@@ -783,7 +815,22 @@ namespace ElviZa.Common
 
         public bool ImportNewItemsFromEBay(int lookBackDays, int lookForwardDays, bool x_ImportEpsImages, bool x_UpdatePrices)
         {
-            return true;
+            // As ImportDataFromEBay, but only the listings not stored yet (with x_UpdatePrices the stored ones' prices as well).
+            eBay.Service.Core.Sdk.ApiContext context = ElviZa.BLL.Utilities.EBayUtils.CreateNewApiContext(EbaySessionMgr.EbayConfig.Environment, EbaySessionMgr.EbayConfig.DbUser, null);
+            CallGetSellerListData options = new CallGetSellerListData(EbaySessionMgr, true, (items, data, id, start, end) =>
+            {
+                foreach (ItemType item in items)
+                {
+                    ItemsEntity stored = EbaySessionMgr.ItemMgr.LoadItem(item.ItemID, ElviZa.BLL.IntegrationLibrary.LoadItemOptions.None);
+                    if (stored == null)
+                        ProcessImportedItems(new ItemTypeCollection { item }, data, id, start, end);
+                    else if (x_UpdatePrices && item.SellingStatus != null)
+                        UpdateItemSellingState(item.ItemID, stored.ItemStatus, item.SellingStatus.CurrentPrice);
+                }
+                return true;
+            });
+            CallGetSellerList(DateTime.UtcNow.AddDays(-lookBackDays), DateTime.UtcNow.AddDays(lookForwardDays), options, context, 0, 100, 0);
+            return string.IsNullOrEmpty(options.ErrorMsg);
         }
 
         private void DownloadEpsImages(Hashtable x_HashtTableImages, bool x_PreserveExistingImages, int x_LogId)
@@ -2511,6 +2558,8 @@ namespace ElviZa.Common
 
         private void SetApiCallPropertiesGetSellerList(eBay.Service.Call.GetSellerListCall api, bool x_bIncludeDetails)
         {
+            if (x_bIncludeDetails)
+                api.DetailLevelList.Add(DetailLevelCodeType.ReturnAll);
         }
 
 
@@ -2524,13 +2573,37 @@ namespace ElviZa.Common
         private int CallGetSellerList(DateTime x_EndTimeFrom, DateTime x_EndTimeTo, CallGetSellerListData x_Options,
             eBay.Service.Core.Sdk.ApiContext x_ApiContext, int x_ProgressStart, int x_ProgressEnd, int x_LogId)
         {
-            return 0;
+            return CallGetSellerListInternal(x_ApiContext, x_EndTimeFrom, x_EndTimeTo, 200, x_ProgressStart, x_ProgressEnd, x_LogId, x_Options);
         }
 
         private int CallGetSellerListInternal(eBay.Service.Core.Sdk.ApiContext x_ApiContext,
             DateTime x_EndTimeFrom, DateTime x_EndTimeTo, int x_Pagesize, int x_ProgressStart, int x_ProgressEnd, int x_LogId, object x_CallData)
         {
-            return 0;
+            // The seller's listings ending in the window, page by page, each page to the call data's delegate;
+            // eBay's refusal ends the run with its message in the call data. Returns the number of listings.
+            CallGetSellerListData data = (CallGetSellerListData)x_CallData;
+            int count = 0;
+            for (int page = 1; ; page++)
+            {
+                eBay.Service.Call.GetSellerListCall api = new eBay.Service.Call.GetSellerListCall(x_ApiContext);
+                SetApiCallPropertiesGetSellerList(api, data.IncludeDetails);
+                api.ApiRequest.EndTimeFrom = x_EndTimeFrom;
+                api.ApiRequest.EndTimeTo = x_EndTimeTo;
+                api.ApiRequest.Pagination = new PaginationType { EntriesPerPage = x_Pagesize, PageNumber = page };
+                ItemTypeCollection items;
+                try
+                {
+                    items = api.GetSellerList() ?? new ItemTypeCollection();
+                }
+                catch (eBay.Service.Core.Sdk.ApiException ex)
+                {
+                    data.ErrorMsg = ex.Message;
+                    return count;
+                }
+                count += items.Count;
+                if (!data.ProcessItemsDelegate(items, data, x_LogId, x_ProgressStart, x_ProgressEnd) || api.ApiResponse.PaginationResult == null || api.ApiResponse.PaginationResult.TotalNumberOfPages <= page)
+                    return count;
+            }
         }
 
         private ItemTypeCollection CallGetSellerList(int x_LookBackDays, int x_LookForwardDays, bool x_IncludeDetails, eBay.Service.Core.Sdk.ApiContext x_ApiContext, StatusPublisher x_StatusPublisher, int x_ProgressStart, int x_ProgressEnd, int x_LogId)
@@ -2891,6 +2964,13 @@ namespace ElviZa.Common
                 DateTime x_DateImportedUntil, Hashtable x_EpsImages, string x_ErrorMsg,
                 ProcessImportedItemsDelegate x_ProcessItemsDelegate)
             {
+                _DbUserID = x_DbUserID;
+                _IncludeDetails = x_IncludeDetails;
+                _RelistHelper = x_RelistHelper;
+                _DateImportedUntil = x_DateImportedUntil;
+                _EpsImages = x_EpsImages;
+                ErrorMsg = x_ErrorMsg;
+                _ProcessItemsDelegate = x_ProcessItemsDelegate;
             }
 
             /// <summary>
@@ -2898,43 +2978,44 @@ namespace ElviZa.Common
             /// </summary>
             public CallGetSellerListData(EbaySessionManager x_Esm, bool x_IncludeDetails,
                 ProcessImportedItemsDelegate x_ProcessItemsDelegate)
+                : this(x_Esm.EbayConfig.DbUser.User.ID, x_IncludeDetails, null, DateTime.Now, new Hashtable(), null, x_ProcessItemsDelegate)
             {
             }
 
             public int DbUserID
             {
-                get { return 0; }
-                set {  }
+                get { return _DbUserID; }
+                set { _DbUserID = value; }
             }
 
             public bool IncludeDetails
             {
-                get { return true; }
-                set {  }
+                get { return _IncludeDetails; }
+                set { _IncludeDetails = value; }
             }
 
             public AutoRelistManager RelistHelper
             {
-                get { return null; }
-                set {  }
+                get { return _RelistHelper; }
+                set { _RelistHelper = value; }
             }
 
             public DateTime DateImportedUntil
             {
-                get { return new DateTime(); }
-                set {  }
+                get { return _DateImportedUntil; }
+                set { _DateImportedUntil = value; }
             }
 
             public Hashtable EpsImages
             {
-                get { return null; }
-                set {  }
+                get { return _EpsImages; }
+                set { _EpsImages = value; }
             }
 
             public ProcessImportedItemsDelegate ProcessItemsDelegate
             {
-                get { return null; }
-                set {  }
+                get { return _ProcessItemsDelegate; }
+                set { _ProcessItemsDelegate = value; }
             }
         }
 

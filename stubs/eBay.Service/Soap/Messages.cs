@@ -105,7 +105,7 @@ namespace eBay.Service.Core.Soap
     public class RelistFixedPriceItemResponseType : ListingResponseType { }
     public class GetSellerListResponseType : AbstractResponseType
     {
-        public ItemTypeCollection ItemArray { get; set; }
+        [System.Xml.Serialization.XmlArrayItem("Item")] public ItemTypeCollection ItemArray { get; set; }
         public PaginationResultType PaginationResult { get; set; }
         public bool HasMoreItems { get; set; }
     }
