@@ -158,5 +158,34 @@ namespace ElviZa.Tests.Jobs
 			// The next run starts at the newest order.
 			Assert.StartsWith("GET /wp-json/wc/v2/orders?after=2026-03-05T10:00:00&", Assert.Single(again));
 		}
+
+		[Fact]
+		public void AfterTheImportTheShippedStateOfTheShopsShippedOrderIsSentOnce()
+		{
+			int sellerId;
+			int envId = EbayTradingApiTestServer.NewSeller(_db.ConnectionString, "shipseller", out sellerId);
+			var sale = new TransactionsEntity { SourceType = ElviZa.DAL.TypeClasses.TransactionSourceTypeCode.Import, EnvironmentID = envId, DbUserID = sellerId, SiteID = 77, ExternalOrderID = "828", TransactionID = "41", QuantityPurchased = 1 };
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+			{
+				var order = new DocumentEntity { AppPaid = true, AppShipped = true, BuyerUserId = "eva", BuyerDbID = 1, DbUserID = sellerId, EnvID = envId, OrderNr = "A-828" };
+				adapter.SaveEntity(order, true);
+				sale.OrderDBID = order.ApAppId;
+				adapter.SaveEntity(sale, true);
+			}
+			SynchronizerSetting setting = WooCommerce(183, sellerId);
+			setting.TransfereShippingStateAfterUpdateExternalSales = true;
+			Func<string, string> answer = r => r.StartsWith("GET") ? "[]" : "{\"id\":828}";
+
+			List<string> requests = RunTask("Task_UpdateExternalSales", setting, answer);
+			List<string> again = RunTask("Task_UpdateExternalSales", setting, answer);
+
+			string put = Assert.Single(requests, r => r.StartsWith("PUT"));
+			Assert.StartsWith("PUT /wp-json/wc/v2/orders/828\n", put);
+			Assert.Contains("\"status\":\"completed\"", put);
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+				adapter.FetchEntity(sale);
+			Assert.Equal(1, sale.ShippedStateSubmitted);
+			Assert.DoesNotContain(again, r => r.StartsWith("PUT"));
+		}
 	}
 }

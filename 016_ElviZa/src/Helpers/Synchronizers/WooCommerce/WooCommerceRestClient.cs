@@ -151,7 +151,9 @@ namespace ElviZa.Helpers.Synchronizers.WooCommerce
         /// </summary>
         public void UpdateOrderState(UploadOrderStateData x_UploadData)
         {
-         
+            // Shipped: the order is completed; paid only: it is processing. A refused call throws.
+            string body = new JObject { { "status", x_UploadData.IsShipped ? "completed" : "processing" } }.ToString(Newtonsoft.Json.Formatting.None);
+            ThrowIfFailed(SubmitContent(GetUrl(RestResources.Orders.ToString().ToLowerInvariant(), x_UploadData.ExternalOrderID), body, RestClientMethod.PUT));
         }
 
         // variations methods

@@ -25,6 +25,7 @@ namespace ElviZa.Helpers.Synchronizers.WooCommerce
         {
            
             CommandUploadModifiedStock = new WooCommerceUploadStockCommand() { IsBeta = IsUploadModifiedStockBeta, Synchronizer = this };
+            CommandUploadModifiedShippedState = new WooCommerceUploadOrderStateCommand() { IsBeta = IsUploadOrderStateBeta, Synchronizer = this };
            
         }
 
