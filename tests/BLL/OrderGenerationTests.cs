@@ -29,7 +29,7 @@ namespace ElviZa.Tests.BLL
 			+ "<Item><ItemID>220066601</ItemID><Title>Lampe</Title></Item><QuantityPurchased>2</QuantityPurchased>"
 			+ "<TransactionID>6601</TransactionID><TransactionPrice currencyID=\"EUR\">10.00</TransactionPrice></Transaction>"
 			+ "<Transaction><Buyer><UserID>buyer.cleo</UserID></Buyer><CreatedDate>{0}T09:01:00.000Z</CreatedDate>"
-			+ "<Item><ItemID>220066602</ItemID><Title>Schirm</Title></Item><QuantityPurchased>1</QuantityPurchased>"
+			+ "<Item><ItemID>220066602</ItemID><Title>Schirm</Title><SKU>SHADE-8</SKU></Item><QuantityPurchased>1</QuantityPurchased>"
 			+ "<TransactionID>6602</TransactionID><TransactionPrice currencyID=\"EUR\">5.00</TransactionPrice></Transaction>"
 			+ "</TransactionArray></Order>"
 			+ "<Order><OrderID>220066601-6603</OrderID><BuyerUserID>buyer.cleo</BuyerUserID><TransactionArray>"
@@ -43,6 +43,9 @@ namespace ElviZa.Tests.BLL
 		public void ImportedSalesBecomeOneOrderPerEbayOrderWithItsLines()
 		{
 			int envId = EbayTradingApiTestServer.NewSeller(_db.ConnectionString, "seller8", out int sellerId);
+			var shade = new StockItemEntity { EnvID = 1, RefCode = "SHADE-8", Title = "Schirm" };
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+				adapter.SaveEntity(shade, true);
 			string answer = string.Format(Orders, DateTime.UtcNow.Date.AddDays(-2).ToString("yyyy-MM-dd"));
 			EbayTradingApiTestServer.Serve(request => answer, 1, url =>
 			{
@@ -61,6 +64,10 @@ namespace ElviZa.Tests.BLL
 			ApOrdersEntity second = mgr.LoadOrder(orders.Single(o => o.ExternalRefCode == "220066601-6603").ApAppId, true);
 			Assert.Equal("6603", Assert.Single(second.Transactions).TransactionID);
 			Assert.Equal(first.BuyerDbID, second.BuyerDbID);
+
+			// The sale's SKU came with it: the stock item assignment finds the stock item of that SKU.
+			new EbaySessionManager(null, _db.ConnectionString, null, null).StockItemAssignmentMgr.AssignStockItemsToAllTransactions(null, -1);
+			Assert.Equal(shade.ID, mgr.LoadOrder(first.ApAppId, true).Transactions.Single(t => t.TransactionID == "6602").StockItemDBID);
 		}
 
 		[Fact]

@@ -2006,6 +2006,7 @@ namespace ElviZa.Common
                     TransactionsEntity t = new TransactionsEntity { SourceType = TransactionSourceTypeCode.Ebay, EnvironmentID = env.ID, DbUserID = seller.ID, SiteCode = env.HomeSiteCode };
                     t.ItemID = itemId;
                     t.ItemTitle = trans.Item == null ? null : trans.Item.Title;
+                    t.Sku = trans.Item == null ? null : trans.Item.SKU;
                     t.TransactionID = trans.TransactionID;
                     t.ExternalOrderID = order.OrderID;
                     t.CreatedDate = trans.CreatedDate;
