@@ -592,6 +592,11 @@ namespace ElviZa {
         private void Task_UpdateFees(string name, object refConst, Config.Data.ScheduledTaskOptionsBase options, Config.Data.ScheduledTaskCancelObject cancelObj) {
         }
         private void Task_UpdatePrices(string name, object refConst, Config.Data.ScheduledTaskOptionsBase options, Config.Data.ScheduledTaskCancelObject cancelObj) {
+            // Receive: the current prices of the session's listings from eBay (those ended in the last 30 days too).
+            Common.EbaySynchronizer es = CreateNewEbaySynchronizer();
+            if (es != null) {
+                es.UpdatePricesFromEBay(30);
+            }
         }
         ///<param name="name">The task name</param> 
         ///<param name="options">Options</param>

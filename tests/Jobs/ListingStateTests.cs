@@ -191,5 +191,28 @@ namespace ElviZa.Tests.Jobs
 			Assert.Equal(27m, added.Sellingstatus.CurrentPrice);
 			Assert.Equal(new DateTime(2026, 11, 8, 10, 0, 0, DateTimeKind.Utc), added.Listingdetails.EndTime.ToUniversalTime());
 		}
+	
+		[Fact]
+		public void ThePriceTaskStoresTheCurrentPriceOfTheStoredListingsOnly()
+		{
+			int envId = EbayTradingApiTestServer.NewSeller(_db.ConnectionString, "seller34", out int sellerId);
+			int stored = NewItem(envId, sellerId, "340000000001", ItemStatusTypeCode.ItemListed);
+			string answer = Answer("GetSellerList", "<ItemArray>"
+				+ "<Item><ItemID>340000000001</ItemID><Title>anders</Title><SellingStatus><CurrentPrice currencyID=\"EUR\">42.5</CurrentPrice></SellingStatus></Item>"
+				+ "<Item><ItemID>340000000002</ItemID><Title>fremd</Title><SellingStatus><CurrentPrice currencyID=\"EUR\">8</CurrentPrice></SellingStatus></Item>"
+				+ "</ItemArray>");
+
+			List<string> requests = RunTask(envId, answer, "QueueTaskUpdatePrices", () => Reload(stored).Sellingstatus?.CurrentPrice == 42.5m);
+
+			Assert.Contains("callname=GetSellerList", Assert.Single(requests));
+			ItemsEntity item = Reload(stored);
+			Assert.Equal(42.5m, item.Sellingstatus.CurrentPrice);
+			Assert.Equal("Lampe 340000000001", item.Title);
+			Assert.Equal(ItemStatusTypeCode.ItemListed, item.ItemStatus);
+			var other = new ElviZa.DAL.HelperClasses.EntityCollection<ItemsEntity>();
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+				adapter.FetchEntityCollection(other, new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket(ElviZa.DAL.HelperClasses.ItemsFields.ItemID == "340000000002"));
+			Assert.Empty(other);
+		}
 	}
 }

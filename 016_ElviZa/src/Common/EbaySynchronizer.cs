@@ -1245,7 +1245,22 @@ namespace ElviZa.Common
         /// </summary>
         public int UpdatePricesFromEBay(int lookbackDays)
         {
-            return 0;
+            // The current prices of the stored listings ending from lookbackDays back to 120 days ahead (GetSellerList);
+            // returns the number of listings updated.
+            eBay.Service.Core.Sdk.ApiContext context = ElviZa.BLL.Utilities.EBayUtils.CreateNewApiContext(EbaySessionMgr.EbayConfig.Environment, EbaySessionMgr.EbayConfig.DbUser, null);
+            int count = 0;
+            CallGetSellerListData options = new CallGetSellerListData(EbaySessionMgr, true, (items, data, id, start, end) =>
+            {
+                foreach (ItemType item in items.Where(i => i.SellingStatus != null))
+                {
+                    ItemsEntity stored = EbaySessionMgr.ItemMgr.LoadItem(item.ItemID, ElviZa.BLL.IntegrationLibrary.LoadItemOptions.None);
+                    if (stored != null)
+                        count += UpdateItemSellingState(item.ItemID, stored.ItemStatus, item.SellingStatus.CurrentPrice);
+                }
+                return true;
+            });
+            CallGetSellerList(DateTime.UtcNow.AddDays(-lookbackDays), DateTime.UtcNow.AddDays(120), options, context, 0, 100, 0);
+            return count;
         }
 
         public int UpdatePricesFromEBay(eBay.Service.Core.Sdk.ApiContext ctx, DateTime? x_ModTimeFrom,
