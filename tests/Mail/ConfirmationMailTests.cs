@@ -35,13 +35,13 @@ namespace ElviZa.Tests.Mail
 			tasks.GetType().GetMethod(x_Method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(tasks, new object[] { x_Method, null, null, null });
 		}
 
-		int SaveOrder(string x_OrderNr, string x_BuyerEmail)
+		int SaveOrder(string x_OrderNr, string x_BuyerEmail, int x_DaysAgo = 0)
 		{
 			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
 			{
 				var address = new AddressEntity { EnvironmentID = 1, EBayUserDBID = 1, Name = "Erika Muster", Email = x_BuyerEmail };
 				adapter.SaveEntity(address, true);
-				var order = new ApOrdersEntity { OrderNr = x_OrderNr, OrderTime = DateTime.Now, TotalCost = 12.5m, BuyerDbID = 1, DbUserID = 1, EnvID = 1, BillingAddressDBID = address.ID };
+				var order = new ApOrdersEntity { OrderNr = x_OrderNr, OrderTime = DateTime.Now.AddDays(-x_DaysAgo), TotalCost = 12.5m, BuyerDbID = 1, DbUserID = 1, EnvID = 1, BillingAddressDBID = address.ID };
 				adapter.SaveEntity(order, true);
 				return order.ApAppId;
 			}
@@ -79,6 +79,32 @@ namespace ElviZa.Tests.Mail
 				adapter.FetchEntity(order);
 				Assert.True(order.AppOrderConfirmationSent);
 			}
+		}
+
+		[Fact]
+		public void APaymentReminderGoesOnlyToUnpaidOrdersOlderThanTheReminderDays()
+		{
+			string tag = Guid.NewGuid().ToString("N").Substring(0, 8);
+			int oldOrder = SaveOrder("R-alt-" + tag, "erika@localhost", 10);
+			int newOrder = SaveOrder("R-neu-" + tag, "erika@localhost", 2);
+			string body = Path.Combine(Path.GetTempPath(), "ConfirmationMailTests-reminder-" + tag + ".txt");
+			File.WriteAllText(body, "Zahlungserinnerung $currentorder.GetString(\"ORDER_NUMBER\")");
+
+			Assembly program = LoadProgram();
+			var templates = (System.Collections.Generic.Dictionary<TemplateType, TemplateInfoEntry>)program.GetType("ElviZa.Helpers.PrintJobs.PrintJobService").GetProperty("Templates").GetValue(null);
+			templates[TemplateType.Reminder] = new TemplateInfoEntry(TemplateType.Reminder, "Erinnerung", global::eBay.SDK.Model.SiteIdEnum.Germany)
+				{ Subject = "Erinnerung", MailBodyPlaintextTemplate = body };
+			Settings.Default.SetValue(nameof(Behaviour.AutoGenerateRemindMsg1AfterXDays), "7");
+			try { RunTask(program, "Task_GenerateEmails"); }
+			finally
+			{
+				templates.Remove(TemplateType.Reminder);
+				Settings.Default.SetValue(nameof(Behaviour.AutoGenerateRemindMsg1AfterXDays), "");
+			}
+
+			var outbox = new EmailMgr().GetMailsForFolder(ElviZa.BLL.Models.Globals.System_Defaults.OutboxId, EmailMgr.DbLoadOptions.HideSent).OfType<MailOutboxEntity>().ToList();
+			Assert.Equal("Zahlungserinnerung R-alt-" + tag, Assert.Single(outbox, m => m.OrderDBID == oldOrder).Body);
+			Assert.DoesNotContain(outbox, m => m.OrderDBID == newOrder);
 		}
 	}
 }

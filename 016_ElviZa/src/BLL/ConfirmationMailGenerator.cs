@@ -52,13 +52,23 @@ namespace ElviZa.BLL
                 case ConfirmationMail.PartialPaymentReceivedConfirmation:
                     return new PredicateExpression(ApOrdersFields.AmountPaid > 0m).AddWithAnd(IsNotSet(ApOrdersFields.AppPaid)).AddWithAnd(IsNotSet(ApOrdersFields.AppPartPaymentConfirmationSent));
                 case ConfirmationMail.Reminder:
+                    // unpaid orders older than the first reminder's days, not reminded yet, not held back
                     return new PredicateExpression(IsNotSet(ApOrdersFields.AppPaid)).AddWithAnd(IsNotSet(ApOrdersFields.DoNotRemind))
-                        .AddWithAnd((ApOrdersFields.AppReminderLevel == 0) | (ApOrdersFields.AppReminderLevel == DBNull.Value));
+                        .AddWithAnd((ApOrdersFields.AppReminderLevel == 0) | (ApOrdersFields.AppReminderLevel == DBNull.Value))
+                        .AddWithAnd(ApOrdersFields.OrderTime <= DateTime.Now.AddDays(-GetDays(nameof(Behaviour.AutoGenerateRemindMsg1AfterXDays))))
+                        .AddWithAnd((ApOrdersFields.DontRemindBefore == DBNull.Value) | (ApOrdersFields.DontRemindBefore <= DateTime.Now));
                 case ConfirmationMail.FeedbackReminder:
-                    return (ApOrdersFields.AppShipped == true) & IsNotSet(ApOrdersFields.AppFeedbackReminderSent);
+                    return new PredicateExpression(ApOrdersFields.AppShipped == true).AddWithAnd(IsNotSet(ApOrdersFields.AppFeedbackReminderSent))
+                        .AddWithAnd((ApOrdersFields.AppShippingDate == DBNull.Value) | (ApOrdersFields.AppShippingDate <= DateTime.Now.AddDays(-GetDays(nameof(Behaviour.AutoGenerateFeedbackRemindMsgAfterXDays)))));
                 default:
                     return (ApOrdersFields.DatePackingInitiated != DBNull.Value) & IsNotSet(ApOrdersFields.MailSent_PackingInitiated);
             }
+        }
+
+        /// <summary>The days a setting names (Behaviour's ...AfterXDays), 0 when unset.</summary>
+        static int GetDays(string x_SettingKey)
+        {
+            return int.TryParse(Settings.Default.GetValue(x_SettingKey) as string, out int days) ? days : 0;
         }
 
         static void MarkSent(ApOrdersEntity x_Order, ConfirmationMail x_Mail)
