@@ -368,6 +368,17 @@ namespace ElviZa {
         ///<param name="cancelObj">A reference object for notification when
         /// the task is cancelled.</param>
         private void Task_UpdateUserDetails(string name, object refConst, Config.Data.ScheduledTaskOptionsBase options, Config.Data.ScheduledTaskCancelObject cancelObj) {
+            // The eBay account data (GetUser) of the session's DbUser, or (true) of each real eBay DbUser of the environment.
+            Common.EbaySynchronizer es = CreateNewEbaySynchronizer();
+            if (es == null || Global.EbaySessionMgr.EbayConfig.DbUser == null) {
+                return;
+            }
+            IEnumerable<DAL.EntityClasses.DbuserEntity> users = refConst is bool && (bool)refConst
+                ? Global.EbaySessionMgr.DbUserMgr.LoadUsers(true).Cast<DAL.EntityClasses.DbuserEntity>()
+                : new[] { Global.EbaySessionMgr.EbayConfig.DbUser.User };
+            foreach (DAL.EntityClasses.DbuserEntity user in users) {
+                es.UpdateDbUserDetails(user);
+            }
         }
         ///<param name="name">The task name</param> 
         ///<param name="options">Options</param>
@@ -511,7 +522,18 @@ namespace ElviZa {
         /// always returns true.
         /// </summary>
         public static bool SyncFullCategories(Common.EbaySynchronizer es, int siteId) {
-            return true;
+            // All of eBay's categories of the site, whatever version is stored; false when eBay gave none.
+            return es.SynchronizeCategories(siteId, true) > 0;
+        }
+
+        /// <summary>The eBay site ids the session's environment works on (its sites; none listed: its current site).</summary>
+        private static List<int> GetEnvironmentSiteIds() {
+            DAL.HelperClasses.EntityCollection<DAL.EntityClasses.SiteEntity> sites = new DAL.HelperClasses.EntityCollection<DAL.EntityClasses.SiteEntity>();
+            using (DAL.DatabaseSpecific.DataAccessAdapter adapter = new DAL.DatabaseSpecific.DataAccessAdapter()) {
+                adapter.FetchEntityCollection(sites, new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket(DAL.HelperClasses.SiteFields.EnvironmentID == Global.EbaySessionMgr.EbayConfig.Environment.ID));
+            }
+            List<int> ids = sites.Select(s => s.SiteId).Distinct().ToList();
+            return ids.Count > 0 ? ids : new List<int> { (int)Global.EbaySessionMgr.EbayConfig.CurrentSite };
         }
 
         ///<param name="name">The task name</param> 
@@ -520,8 +542,31 @@ namespace ElviZa {
         ///<param name="cancelObj">A reference object for notification when
         /// the task is cancelled.</param>
         private void Task_SyncCategories(string name, object refConst, Config.Data.ScheduledTaskOptionsBase options, Config.Data.ScheduledTaskCancelObject cancelObj) {
+            // The categories of the site named (a site code), of the current site (true), else of the environment's
+            // sites; each only when eBay's version differs from the one stored.
+            Common.EbaySynchronizer es = CreateNewEbaySynchronizer();
+            if (es == null) {
+                return;
+            }
+            List<int> siteIds = refConst is eBay.Service.Core.Soap.SiteCodeType
+                ? new List<int> { BLL.SdkUtils.SiteUtility.GetSiteID((eBay.Service.Core.Soap.SiteCodeType)refConst) }
+                : refConst is bool && (bool)refConst ? new List<int> { (int)Global.EbaySessionMgr.EbayConfig.CurrentSite } : GetEnvironmentSiteIds();
+            foreach (int siteId in siteIds) {
+                UpdateStatus(name + ": " + siteId + " (" + es.SynchronizeCategories(siteId, false) + ")", -1);
+            }
         }
         private void Task_SyncCategoriesForNewSites(string name, object refConst, Config.Data.ScheduledTaskOptionsBase options, Config.Data.ScheduledTaskCancelObject cancelObj) {
+            // The environment's sites that hold no categories yet get all of theirs.
+            Common.EbaySynchronizer es = CreateNewEbaySynchronizer();
+            if (es == null) {
+                return;
+            }
+            int envId = Global.EbaySessionMgr.EbayConfig.Environment.ID;
+            foreach (int siteId in GetEnvironmentSiteIds()) {
+                if (Global.EbaySessionMgr.SiteMgr.GetCategoriesCount(envId, siteId, null) == 0) {
+                    SyncFullCategories(es, siteId);
+                }
+            }
         }
         ///<param name="name">The task name</param> 
         ///<param name="options">Options</param>

@@ -1676,8 +1676,32 @@ namespace ElviZa.Common
 
         public int SynchronizeCategories(int siteID, bool ForceUpdate)
         {
-            return 0;
+            // eBay's categories of the site, as the session's DbUser, when their version differs from the one stored
+            // (or ForceUpdate); they replace the stored ones and their version is kept. Returns their number (0: none fetched).
+            eBay.Service.Core.Sdk.ApiContext context = ElviZa.BLL.Utilities.EBayUtils.CreateNewApiContext(EbaySessionMgr.EbayConfig.Environment, EbaySessionMgr.EbayConfig.DbUser, null);
+            int version = CallGetCategoriesVersion(siteID, context);
+            if (!ForceUpdate && !CheckNeedForUpdate(siteID, version))
+                return 0;
+            CategoryTypeCollection categories = CallGetCategories(siteID, context);
+            if (categories == null)
+                return 0;
+            int envId = EbaySessionMgr.EbayConfig.Environment.ID;
+            EbaySessionMgr.CategoryMgr.SaveCategories(categories, envId, siteID);
+            AppsettingsEntity stored = new AppsettingsEntity { EnvironmentID = envId, SiteID = siteID, DataKey = CategoriesVersionKey };
+            EntityCollection<AppsettingsEntity> rows = new EntityCollection<AppsettingsEntity>();
+            using (ElviZa.DAL.DatabaseSpecific.DataAccessAdapter adapter = new ElviZa.DAL.DatabaseSpecific.DataAccessAdapter())
+            {
+                adapter.FetchEntityCollection(rows, new RelationPredicateBucket(AppsettingsFields.DataKey == CategoriesVersionKey & AppsettingsFields.EnvironmentID == envId & AppsettingsFields.SiteID == siteID), 1);
+                if (rows.Count > 0)
+                    stored = rows[0];
+                stored.DataValue = version + ";" + DateTime.Now.ToString("s");
+                adapter.SaveEntity(stored);
+            }
+            return categories.Count;
         }
+
+        /// <summary>The app setting (per environment and site) holding the stored categories' version and time: "version;time".</summary>
+        private const string CategoriesVersionKey = "Categories";
 
         public int SynchroniseCategoryFeatures(eBay.Service.Core.Sdk.ApiContext x_Context, int x_SiteID,
             bool x_ForceUpdate, int x_LogId, int x_StartProgress, int x_EndProgress)
@@ -1732,7 +1756,9 @@ namespace ElviZa.Common
 
         private bool CheckNeedForUpdate(int siteId, int eBayLatestCategoriesVersion)
         {
-            return true;
+            // True unless the categories stored for the site are of eBay's latest version.
+            string stored = AppEngine.AppSettings.GetString(CategoriesVersionKey, "", EbaySessionMgr.EbayConfig.Environment.ID, (eBay.SDK.Model.SiteIdEnum)siteId);
+            return stored.Split(';')[0] != eBayLatestCategoriesVersion.ToString();
         }
 
         private eBay.Service.SDK.Integration.Item CreateNewLocalItem(eBay.Service.Core.Soap.ItemType itemType)
@@ -2257,7 +2283,9 @@ namespace ElviZa.Common
 
         public UserType CallGetUser(string userLogin, bool x_bIgnoreUserLoginIfPossible, string itemId, bool x_IncludeExpressRequirements)
         {
-            return null;
+            // As the session's DbUser.
+            return CallGetUser(userLogin, x_bIgnoreUserLoginIfPossible, itemId, x_IncludeExpressRequirements,
+                ElviZa.BLL.Utilities.EBayUtils.CreateNewApiContext(EbaySessionMgr.EbayConfig.Environment, EbaySessionMgr.EbayConfig.DbUser, null));
         }
 
         public UserType CallGetUserAsync(string userLogin, bool x_bIgnoreUserLoginIfPossible, string itemId,
@@ -2269,7 +2297,44 @@ namespace ElviZa.Common
         public UserType CallGetUser(string userLogin, bool x_bIgnoreUserLoginIfPossible, string itemId,
             bool x_IncludeExpressRequirements, eBay.Service.Core.Sdk.ApiContext x_ApiContext)
         {
-            return null;
+            // The user userLogin (left out when it may be ignored: the token's own user; with itemId: as a partner of
+            // that item's sale) with all details eBay gives. The stand-in has no Express requirements to ask for.
+            eBay.Service.Call.GetUserCall api = new eBay.Service.Call.GetUserCall(x_ApiContext);
+            if (!x_bIgnoreUserLoginIfPossible || !string.IsNullOrEmpty(itemId))
+                api.UserID = userLogin;
+            api.ApiRequest.ItemID = itemId;
+            api.DetailLevelList.Add(DetailLevelCodeType.ReturnAll);
+            return api.GetUser();
+        }
+
+        /// <summary>
+        /// The DbUser's own eBay account as eBay describes it (GetUser with its token), taken into its eBay user (the
+        /// one it links, else a new seller contact it then links). Returns that eBay user's DbID.
+        /// </summary>
+        public int UpdateDbUserDetails(DbuserEntity x_DbUser)
+        {
+            eBay.Service.Core.Sdk.ApiContext context = ElviZa.BLL.Utilities.EBayUtils.CreateNewApiContext(EbaySessionMgr.EbayConfig.Environment, new ElviZa.BLL.Wrapper.DbUserWrapper(x_DbUser), null);
+            UserType user = CallGetUser(x_DbUser.EBayUser, true, null, false, context);
+            EbayUserManager userMgr = new EbayUserManager(EbaySessionMgr);
+            EbayuserEntity account = x_DbUser.EBayUserDBID > 0 ? userMgr.LoadEbayUser(x_DbUser.EBayUserDBID) : null;
+            if (account == null)
+            {
+                account = ConvertUserToEbayUserConverter.ConvertApiUserToEbayUserEntity(user);
+                account.EnvironmentID = x_DbUser.EnvironmentID;
+                account.SiteID = EbaySessionMgr.EbayConfig.Environment.HomeSiteId;
+                account.DbUserID = x_DbUser.ID;
+                account.SellerContact = true;
+            }
+            else
+                ConvertUserToEbayUserConverter.TransferApiUserToExistingEbayUser(user, account, null, null, null, false);
+            userMgr.Save(account, true);
+            if (x_DbUser.EBayUserDBID != account.ID)
+            {
+                x_DbUser.EBayUserDBID = account.ID;
+                using (ElviZa.DAL.DatabaseSpecific.DataAccessAdapter adapter = new ElviZa.DAL.DatabaseSpecific.DataAccessAdapter())
+                    adapter.SaveEntity(x_DbUser, true);
+            }
+            return account.ID;
         }
         #endregion
 
@@ -2412,7 +2477,13 @@ namespace ElviZa.Common
 
         private eBay.Service.Core.Soap.CategoryTypeCollection CallGetCategories(int siteId, eBay.Service.Core.Sdk.ApiContext x_ApiContext)
         {
-            return null;
+            // All categories of the site, with all their details.
+            eBay.Service.Call.GetCategoriesCall api = new eBay.Service.Call.GetCategoriesCall(x_ApiContext);
+            api.Site = ElviZa.BLL.SdkUtils.SiteUtility.GetSiteCodeType(siteId);
+            api.CategorySiteID = siteId.ToString();
+            api.ViewAllNodes = true;
+            api.DetailLevelList.Add(DetailLevelCodeType.ReturnAll);
+            return api.GetCategories() ?? new CategoryTypeCollection();
         }
 
         private eBay.Service.Core.Soap.CategoryTypeCollection CallGetCategoriesSplited(int siteId, eBay.Service.Core.Sdk.ApiContext x_ApiContext)
@@ -2432,7 +2503,14 @@ namespace ElviZa.Common
 
         private int CallGetCategoriesVersion(int siteId, eBay.Service.Core.Sdk.ApiContext x_ApiContext)
         {
-            return 0;
+            // Without a DetailLevel eBay answers only the version of the site's category tree.
+            eBay.Service.Call.GetCategoriesCall api = new eBay.Service.Call.GetCategoriesCall(x_ApiContext);
+            api.Site = ElviZa.BLL.SdkUtils.SiteUtility.GetSiteCodeType(siteId);
+            api.CategorySiteID = siteId.ToString();
+            api.Execute();
+            int version;
+            int.TryParse(api.CategoryVersion, out version);
+            return version;
         }
         #endregion GetCategories
 

@@ -69,6 +69,7 @@ namespace eBay.Service.Core.Soap
     public class GetUserRequestType : AbstractRequestType
     {
         public string UserID { get; set; }
+        public string ItemID { get; set; }
     }
     public class GetUserResponseType : AbstractResponseType
     {

@@ -82,8 +82,8 @@ namespace eBay.Service.Core.Soap
         public int CategoryLevel { get; set; }
         [System.Xml.Serialization.XmlIgnore] public bool CategoryLevelSpecified { get; set; }
         public string CategoryName { get; set; }
-        public StringCollection CategoryParentID { get; set; }
-        public StringCollection CategoryParentName { get; set; }
+        [System.Xml.Serialization.XmlElement("CategoryParentID")] public StringCollection CategoryParentID { get; set; }
+        [System.Xml.Serialization.XmlElement("CategoryParentName")] public StringCollection CategoryParentName { get; set; }
         public CharacteristicsSetTypeCollection CharacteristicsSets { get; set; }
         public bool Expired { get; set; }
         [System.Xml.Serialization.XmlIgnore] public bool ExpiredSpecified { get; set; }

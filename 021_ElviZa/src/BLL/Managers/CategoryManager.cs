@@ -90,7 +90,29 @@ namespace ElviZa.BLL.Managers
 
         public void SaveCategories(CategoryTypeCollection x_Categories, int x_EnvId, int x_SiteId)
         {
-           
+            // eBay's categories of the site replace those stored for the environment and site, in one transaction.
+            using (DataAccessAdapter adapter = new DataAccessAdapter())
+            {
+                adapter.StartTransaction(System.Data.IsolationLevel.ReadCommitted, "SaveCategories");
+                try
+                {
+                    adapter.DeleteEntitiesDirectly(typeof(CategoriesEntity), new RelationPredicateBucket(CategoriesFields.EnvironmentID == x_EnvId & CategoriesFields.SiteID == x_SiteId));
+                    EntityCollection<CategoriesEntity> entities = new EntityCollection<CategoriesEntity>();
+                    foreach (CategoryType category in x_Categories)
+                    {
+                        CategoriesEntity entity = new CategoriesEntity();
+                        SdkUtils.Mapping.CategoryMapper.mapToEntity(category, entity, false, x_EnvId, x_SiteId, 0);
+                        entities.Add(entity);
+                    }
+                    adapter.SaveEntityCollection(entities);
+                    adapter.Commit();
+                }
+                catch
+                {
+                    adapter.Rollback();
+                    throw;
+                }
+            }
         }
 
         /// <summary>

@@ -84,7 +84,12 @@ namespace ElviZa.BLL.Managers
 		}
 		public int GetCategoriesCount(int x_EnvId, int x_SiteId, DataAccessAdapterBase x_Adapter)
 		{
-			return 0;
+			// The categories stored for the environment and site (through x_Adapter, else an own adapter).
+			RelationPredicateBucket filter = new RelationPredicateBucket(CategoriesFields.EnvironmentID == x_EnvId & CategoriesFields.SiteID == x_SiteId);
+			if (x_Adapter != null)
+				return x_Adapter.GetDbCount(new ElviZa.DAL.EntityClasses.CategoriesEntity(), filter);
+			using (ElviZa.DAL.DatabaseSpecific.DataAccessAdapter adapter = new ElviZa.DAL.DatabaseSpecific.DataAccessAdapter())
+				return adapter.GetDbCount(new ElviZa.DAL.EntityClasses.CategoriesEntity(), filter);
 		}
 		/// <summary>
 		/// Maps each site id to its category count for the given environment.

@@ -25,6 +25,39 @@ namespace ElviZa.BLL.SdkUtils.Mapping
         /// </summary>
         public static void mapToEntity(CategoryType x_category, CategoriesEntity x_entity, bool x_IgnoreProductFields, int x_EnvId, int x_SiteId, int x_DBID)
         {
+            // The flags are kept as 0/1; the parent ids and names as one ";"-joined string (as 009's CategoryMapper does);
+            // a DBID above 0 is the row's own id.
+            if (x_DBID > 0)
+                x_entity.ID = x_DBID;
+            x_entity.EnvironmentID = x_EnvId;
+            x_entity.SiteID = x_SiteId;
+            x_entity.CategoryID = x_category.CategoryID;
+            x_entity.CategoryName = x_category.CategoryName;
+            x_entity.CategoryLevel = x_category.CategoryLevel;
+            if (x_category.CategoryParentID != null)
+                x_entity.CategoryParentID = eBay.Service.SDK.Integration.Mappings.MappingUtils.convertStringCollectionToString(x_category.CategoryParentID);
+            if (x_category.CategoryParentName != null)
+                x_entity.CategoryParentName = eBay.Service.SDK.Integration.Mappings.MappingUtils.convertStringCollectionToString(x_category.CategoryParentName);
+            x_entity.AutoPayEnabled = System.Convert.ToInt32(x_category.AutoPayEnabled);
+            x_entity.B2BVatEnabled = System.Convert.ToInt32(x_category.B2BVATEnabled);
+            x_entity.CatalogEnabled = System.Convert.ToInt32(x_category.CatalogEnabled);
+            x_entity.Expired = System.Convert.ToInt32(x_category.Expired);
+            x_entity.LeafCategory = System.Convert.ToInt32(x_category.LeafCategory);
+            x_entity.Virtual = System.Convert.ToInt32(x_category.Virtual);
+            x_entity.IntlAutosFixedCat = System.Convert.ToInt32(x_category.IntlAutosFixedCat);
+            x_entity.NumOfItems = x_category.NumOfItems;
+            x_entity.SellerGuaranteeEligible = System.Convert.ToInt32(x_category.SellerGuaranteeEligible);
+            x_entity.ORPA = System.Convert.ToInt32(x_category.ORPA);
+            x_entity.ORRA = System.Convert.ToInt32(x_category.ORRA);
+            x_entity.LSD = System.Convert.ToInt32(x_category.LSD);
+            if (!x_IgnoreProductFields)
+            {
+                x_entity.ProductSearchPageAvailable = System.Convert.ToInt32(x_category.ProductSearchPageAvailable);
+                x_entity.ProductFinderAvailable = System.Convert.ToInt32(x_category.ProductFinderAvailable);
+                int productFinderId;
+                if (int.TryParse(x_category.ProductFinderID, out productFinderId))
+                    x_entity.ProductFinderID = productFinderId;
+            }
         }
     }
 }
