@@ -514,6 +514,9 @@ namespace ElviZa {
 
 
         private void Task_StartUpTasksThreadProc(string name, object refConst, Config.Data.ScheduledTaskOptionsBase options, Config.Data.ScheduledTaskCancelObject cancelObj) {
+            // Once at start: the session's configuration into the log; the environment's sites without categories get theirs.
+            LogConfig();
+            QueueTaskSyncCategoriesForNewSites();
         }
 
 
@@ -526,14 +529,13 @@ namespace ElviZa {
             return es.SynchronizeCategories(siteId, true) > 0;
         }
 
-        /// <summary>The eBay site ids the session's environment works on (its sites; none listed: its current site).</summary>
+        /// <summary>The eBay site ids the session's environment lists (its selected sites).</summary>
         private static List<int> GetEnvironmentSiteIds() {
             DAL.HelperClasses.EntityCollection<DAL.EntityClasses.SiteEntity> sites = new DAL.HelperClasses.EntityCollection<DAL.EntityClasses.SiteEntity>();
             using (DAL.DatabaseSpecific.DataAccessAdapter adapter = new DAL.DatabaseSpecific.DataAccessAdapter()) {
                 adapter.FetchEntityCollection(sites, new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket(DAL.HelperClasses.SiteFields.EnvironmentID == Global.EbaySessionMgr.EbayConfig.Environment.ID));
             }
-            List<int> ids = sites.Select(s => s.SiteId).Distinct().ToList();
-            return ids.Count > 0 ? ids : new List<int> { (int)Global.EbaySessionMgr.EbayConfig.CurrentSite };
+            return sites.Select(s => s.SiteId).Distinct().ToList();
         }
 
         ///<param name="name">The task name</param> 
@@ -543,20 +545,23 @@ namespace ElviZa {
         /// the task is cancelled.</param>
         private void Task_SyncCategories(string name, object refConst, Config.Data.ScheduledTaskOptionsBase options, Config.Data.ScheduledTaskCancelObject cancelObj) {
             // The categories of the site named (a site code), of the current site (true), else of the environment's
-            // sites; each only when eBay's version differs from the one stored.
+            // sites (none listed: the current one); each only when eBay's version differs from the one stored.
             Common.EbaySynchronizer es = CreateNewEbaySynchronizer();
             if (es == null) {
                 return;
             }
             List<int> siteIds = refConst is eBay.Service.Core.Soap.SiteCodeType
                 ? new List<int> { BLL.SdkUtils.SiteUtility.GetSiteID((eBay.Service.Core.Soap.SiteCodeType)refConst) }
-                : refConst is bool && (bool)refConst ? new List<int> { (int)Global.EbaySessionMgr.EbayConfig.CurrentSite } : GetEnvironmentSiteIds();
+                : refConst is bool && (bool)refConst ? new List<int>() : GetEnvironmentSiteIds();
+            if (siteIds.Count == 0) {
+                siteIds.Add((int)Global.EbaySessionMgr.EbayConfig.CurrentSite);
+            }
             foreach (int siteId in siteIds) {
                 UpdateStatus(name + ": " + siteId + " (" + es.SynchronizeCategories(siteId, false) + ")", -1);
             }
         }
         private void Task_SyncCategoriesForNewSites(string name, object refConst, Config.Data.ScheduledTaskOptionsBase options, Config.Data.ScheduledTaskCancelObject cancelObj) {
-            // The environment's sites that hold no categories yet get all of theirs.
+            // The environment's selected sites that hold no categories yet get all of theirs.
             Common.EbaySynchronizer es = CreateNewEbaySynchronizer();
             if (es == null) {
                 return;
@@ -1144,6 +1149,11 @@ namespace ElviZa {
 		}
 		#endregion Mail Engine Event Handlers
 		public void LogConfig() {
+			// The session's environment, site and eBay user into the trace log (nothing while there is no session).
+			var config = Global.EbaySessionMgr?.EbayConfig;
+			if (config?.Environment != null) {
+				System.Diagnostics.Trace.TraceInformation("Environment: " + config.Environment.Name + ", site: " + config.CurrentSite + ", eBay user: " + config.DbUser?.User.EBayUser);
+			}
 		}
 		private void CheckOrderCurrencyRatesOnceNoWait() {
 		}

@@ -1,6 +1,10 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
+using System.Reflection;
+using System.Threading;
+using ElviZa.BLL.Managers;
 using ElviZa.DAL.DatabaseSpecific;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.HelperClasses;
@@ -14,7 +18,8 @@ namespace ElviZa.Tests.Jobs
 	/// <summary>
 	/// The maintenance and reference-data tasks: the program's EbaySynchronizer stores eBay's categories of a site
 	/// (GetCategories, only when eBay's version differs from the one stored) and a DbUser's own eBay account
-	/// (GetUser), against a Trading API answer on 127.0.0.1.
+	/// (GetUser), against a Trading API answer on 127.0.0.1; the startup task gets the categories of the
+	/// environment's selected sites that hold none.
 	/// </summary>
 	[Collection(BllTestDatabase.Collection)]
 	public class MaintenanceTasksTests : IClassFixture<FirebirdDatabase>
@@ -121,6 +126,51 @@ namespace ElviZa.Tests.Jobs
 			Assert.Equal("seller32", account.UserID);
 			Assert.Equal("seller32@example.invalid", account.Email);
 			Assert.Equal(42, account.FeedbackScore);
+		}
+			[Fact]
+		public void TheStartupTaskFetchesTheCategoriesOfTheSelectedSitesThatHoldNone()
+		{
+			int envId = EbayTradingApiTestServer.NewSeller(_db.ConnectionString, "seller33", out int sellerId);
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+			{
+				adapter.SaveEntity(new SiteEntity { EnvironmentID = envId, SiteId = 77, Name = "Germany" }, true);
+				adapter.SaveEntity(new SiteEntity { EnvironmentID = envId, SiteId = 16, Name = "Austria" }, true);
+				adapter.SaveEntity(new CategoriesEntity { EnvironmentID = envId, SiteID = 16, CategoryID = "900", CategoryName = "AT" }, true);
+			}
+			string dll = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ElviZa.dll");
+			Assembly program = Assembly.LoadFrom(File.Exists(dll) ? dll : Path.ChangeExtension(dll, ".exe"));
+
+			List<string> requests = EbayTradingApiTestServer.Serve(Categories("7", Category("1000", "Antiquitäten", 1, "1000", true)), 1, url =>
+			{
+				var config = new EbayConfiguration();
+				using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+					Assert.True(config.LoadBasicConfiguration(envId, adapter));
+				config.Environment.ApiServerUrl = url;
+				Type global = program.GetType("ElviZa.Global");
+				PropertyInfo session = global.GetProperty("EbaySessionMgr"), app = global.GetProperty("EbayApp");
+				object sessionBefore = session.GetValue(null), appBefore = app.GetValue(null);
+				session.SetValue(null, new EbaySessionManager(null, _db.ConnectionString, config, null));
+				app.SetValue(null, Activator.CreateInstance(program.GetType("ElviZa.Common.MyEbayApp")));
+				ElviZa.Config.Settings.Instance.SetValue("UsingScheduler", "True");
+				dynamic tasks = Activator.CreateInstance(program.GetType("ElviZa.EbayTasks", true));
+				try
+				{
+					tasks.LaunchStartupTasks();
+					for (int i = 0; i < 100 && (Stored(envId, 77).Count == 0 || !(bool)tasks.Scheduler.IsIdle); i++)
+						Thread.Sleep(200);
+				}
+				finally
+				{
+					tasks.Unitialize();
+					session.SetValue(null, sessionBefore);
+					app.SetValue(null, appBefore);
+				}
+			});
+
+			Assert.Equal(new[] { "1000" }, Stored(envId, 77).Select(c => c.CategoryID).ToArray());
+			Assert.Equal(new[] { "900" }, Stored(envId, 16).Select(c => c.CategoryID).ToArray());
+			Assert.NotEmpty(requests);
+			Assert.All(requests, r => Assert.Contains("<CategorySiteID>77</CategorySiteID>", r));
 		}
 	}
 }
