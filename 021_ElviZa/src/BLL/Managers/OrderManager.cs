@@ -893,8 +893,9 @@ namespace ElviZa.BLL.Managers
 
         public Int32 SetTransferedToSupplier(ArrayList x_DocumentDBIDs)
 		{
-		    // The (supplier) orders handed to their supplier get today as their transfer date.
-		    return UpdateDocuments(x_DocumentDBIDs, new ApOrdersEntity { TransferedToSupplierDate = DateTime.Now });
+		    // The supplier orders handed to their supplier get today as their transfer date (any document type: a
+		    // supplier order is no ApOrders row, whose type filter would leave it out).
+		    return UpdateDocuments(x_DocumentDBIDs, new DocumentEntity { TransferedToSupplierDate = DateTime.Now });
 		}
 
         public Int32 SetOrderConfirmationSent(ArrayList x_ApDocumentIdList, bool x_bSent)
