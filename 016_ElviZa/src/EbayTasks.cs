@@ -1018,7 +1018,7 @@ namespace ElviZa {
 			// shipped state when its setting allows it (SynchronizerCore.IsShippedStateUploadAllowed).
 			Utils.Sys.StatusPublisherHelper sph = new Utils.Sys.StatusPublisherHelper(Global.EbayApp?.StatusPublisher ?? new Utils.Sys.StatusPublisher());
 			foreach (Helpers.Synchronizers.SynchronizerBase sync in Helpers.Synchronizers.SynchronizerFactory.CreateActive(Global.EbaySessionMgr)) {
-				if (bOnlyForCurrentUser && Global.EbaySessionMgr != null && sync.Core.Settings.DBUserID != Global.EbaySessionMgr.EbayConfig.DbUser.User.ID)
+				if (bOnlyForCurrentUser && Global.EbaySessionMgr != null && sync.Core.Settings.DBUserID != Global.EbaySessionMgr.ActiveDBUserID)
 					continue;
 				if (sync.Core.Settings.TransfereStockAfterUpdateExternalSales)
 					sync.UploadModifiedStocks(sph);
