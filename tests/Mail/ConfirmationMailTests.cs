@@ -35,13 +35,13 @@ namespace ElviZa.Tests.Mail
 			tasks.GetType().GetMethod(x_Method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(tasks, new object[] { x_Method, null, null, null });
 		}
 
-		int SaveOrder(string x_OrderNr, string x_BuyerEmail, int x_DaysAgo = 0)
+		int SaveOrder(string x_OrderNr, string x_BuyerEmail, int x_DaysAgo = 0, bool x_Canceled = false)
 		{
 			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
 			{
 				var address = new AddressEntity { EnvironmentID = 1, EBayUserDBID = 1, Name = "Erika Muster", Email = x_BuyerEmail };
 				adapter.SaveEntity(address, true);
-				var order = new ApOrdersEntity { OrderNr = x_OrderNr, OrderTime = DateTime.Now.AddDays(-x_DaysAgo), TotalCost = 12.5m, BuyerDbID = 1, DbUserID = 1, EnvID = 1, BillingAddressDBID = address.ID };
+				var order = new ApOrdersEntity { OrderNr = x_OrderNr, OrderTime = DateTime.Now.AddDays(-x_DaysAgo), TotalCost = 12.5m, BuyerDbID = 1, DbUserID = 1, EnvID = 1, BillingAddressDBID = address.ID, IsCanceled = x_Canceled };
 				adapter.SaveEntity(order, true);
 				return order.ApAppId;
 			}
@@ -82,11 +82,12 @@ namespace ElviZa.Tests.Mail
 		}
 
 		[Fact]
-		public void APaymentReminderGoesOnlyToUnpaidOrdersOlderThanTheReminderDays()
+		public void APaymentReminderGoesOnlyToUnpaidOrdersOlderThanTheReminderDaysThatAreNotCancelled()
 		{
 			string tag = Guid.NewGuid().ToString("N").Substring(0, 8);
 			int oldOrder = SaveOrder("R-alt-" + tag, "erika@localhost", 10);
 			int newOrder = SaveOrder("R-neu-" + tag, "erika@localhost", 2);
+			int canceledOrder = SaveOrder("R-storno-" + tag, "erika@localhost", 10, true);
 			string body = Path.Combine(Path.GetTempPath(), "ConfirmationMailTests-reminder-" + tag + ".txt");
 			File.WriteAllText(body, "Zahlungserinnerung $currentorder.GetString(\"ORDER_NUMBER\")");
 
@@ -104,7 +105,7 @@ namespace ElviZa.Tests.Mail
 
 			var outbox = new EmailMgr().GetMailsForFolder(ElviZa.BLL.Models.Globals.System_Defaults.OutboxId, EmailMgr.DbLoadOptions.HideSent).OfType<MailOutboxEntity>().ToList();
 			Assert.Equal("Zahlungserinnerung R-alt-" + tag, Assert.Single(outbox, m => m.OrderDBID == oldOrder).Body);
-			Assert.DoesNotContain(outbox, m => m.OrderDBID == newOrder);
+			Assert.DoesNotContain(outbox, m => m.OrderDBID == newOrder || m.OrderDBID == canceledOrder);
 		}
 	}
 }

@@ -96,6 +96,8 @@ namespace ElviZa.BLL
             TemplateProcessingInfo info = new TemplateProcessingInfo(entry, null);
 
             RelationPredicateBucket filter = new RelationPredicateBucket(GetDueFilter(x_Mail));
+            // no mails for cancelled or archived orders
+            filter.PredicateExpression.AddWithAnd(IsNotSet(ApOrdersFields.IsCanceled)).AddWithAnd(IsNotSet(ApOrdersFields.Archived));
             if (x_DbUserDBID.HasValue)
                 filter.PredicateExpression.AddWithAnd(ApOrdersFields.DbUserID == x_DbUserDBID.Value);
             EntityCollection<ApOrdersEntity> orders = new EntityCollection<ApOrdersEntity>();
