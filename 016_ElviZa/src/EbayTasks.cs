@@ -640,6 +640,11 @@ namespace ElviZa {
         ///<param name="cancelObj">A reference object for notification when
         /// the task is cancelled.</param>
         private void Task_UpdateFees(string name, object refConst, Config.Data.ScheduledTaskOptionsBase options, Config.Data.ScheduledTaskCancelObject cancelObj) {
+            // The fees eBay booked on the session's account in the last 24 hours, onto its stored sales.
+            Common.EbaySynchronizer es = CreateNewEbaySynchronizer();
+            if (es != null) {
+                es.UpdateFees();
+            }
         }
         private void Task_UpdatePrices(string name, object refConst, Config.Data.ScheduledTaskOptionsBase options, Config.Data.ScheduledTaskCancelObject cancelObj) {
             // Receive: the current prices of the session's listings from eBay (those ended in the last 30 days too).

@@ -214,5 +214,42 @@ namespace ElviZa.Tests.Jobs
 				adapter.FetchEntityCollection(other, new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket(ElviZa.DAL.HelperClasses.ItemsFields.ItemID == "340000000002"));
 			Assert.Empty(other);
 		}
+	
+		[Fact]
+		public void TheFeeTaskStoresTheSumOfEachSalesFeesOnItsTransaction()
+		{
+			int envId = EbayTradingApiTestServer.NewSeller(_db.ConnectionString, "seller35", out int sellerId);
+			int saleId, otherId;
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+			{
+				var sale = new TransactionsEntity { DbUserID = sellerId, EnvironmentID = envId, SiteID = 77, ItemID = "350000000001", TransactionID = "7001", QuantityPurchased = 1, TransactionPrice = 20m };
+				adapter.SaveEntity(sale, true);
+				saleId = sale.ID;
+				var other = new TransactionsEntity { DbUserID = sellerId, EnvironmentID = envId, SiteID = 77, ItemID = "350000000001", TransactionID = "7002", QuantityPurchased = 1, TransactionPrice = 20m, Fee = 9m };
+				adapter.SaveEntity(other, true);
+				otherId = other.ID;
+			}
+			string answer = Answer("GetAccount", "<AccountEntries>"
+				+ "<AccountEntry><AccountDetailsEntryType>FeeFinalValue</AccountDetailsEntryType><GrossDetailAmount currencyID=\"EUR\">2.2</GrossDetailAmount><ItemID>350000000001</ItemID><TransactionID>7001</TransactionID></AccountEntry>"
+				+ "<AccountEntry><AccountDetailsEntryType>FeeFinalValueShipping</AccountDetailsEntryType><GrossDetailAmount currencyID=\"EUR\">0.5</GrossDetailAmount><ItemID>350000000001</ItemID><TransactionID>7001</TransactionID></AccountEntry>"
+				+ "<AccountEntry><AccountDetailsEntryType>FeeInsertion</AccountDetailsEntryType><GrossDetailAmount currencyID=\"EUR\">0.35</GrossDetailAmount><ItemID>350000000001</ItemID></AccountEntry>"
+				+ "</AccountEntries>");
+			Func<int, decimal> fee = id =>
+			{
+				using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+				{
+					var t = new TransactionsEntity(id);
+					Assert.True(adapter.FetchEntity(t));
+					return t.Fee;
+				}
+			};
+
+			List<string> requests = RunTask(envId, answer, "QueueTaskUpdateFees", () => fee(saleId) == 2.7m);
+
+			Assert.Contains("callname=GetAccount", Assert.Single(requests));
+			Assert.Contains("seller35-token", requests[0]);
+			Assert.Equal(2.7m, fee(saleId));
+			Assert.Equal(9m, fee(otherId));
+		}
 	}
 }

@@ -1388,7 +1388,9 @@ namespace ElviZa.Common
         // update fees for the last 24h
         public int UpdateFees()
         {
-            return 0;
+            // CustomCode: in the account's own currency.
+            eBay.Service.Core.Sdk.ApiContext context = ElviZa.BLL.Utilities.EBayUtils.CreateNewApiContext(EbaySessionMgr.EbayConfig.Environment, EbaySessionMgr.EbayConfig.DbUser, null);
+            return UpdateFees(DateTime.UtcNow.AddDays(-1), DateTime.UtcNow, CurrencyCodeType.CustomCode, context, 0, false, out List<CurrencyCodeType> skipped);
         }
 
         private int UpdateFees(DateTime x_From, DateTime x_To, CurrencyCodeType x_Currency, eBay.Service.Core.Sdk.ApiContext x_ApiContext,
@@ -1397,7 +1399,35 @@ namespace ElviZa.Common
             // An out parameter must be assigned on every path. An empty list means no currency was
             // skipped.
             x_SkippedCurrencies = new List<CurrencyCodeType>();
-            return 0;
+            // The account's bookings of the window (GetAccount, page by page): a sale's fees (ItemID and TransactionID)
+            // become its stored transaction's fee, their sum per sale. Returns the number of sales updated.
+            AccountEntryTypeCollection entries = new AccountEntryTypeCollection();
+            for (int page = 1; ; page++)
+            {
+                eBay.Service.Call.GetAccountCall api = new eBay.Service.Call.GetAccountCall(x_ApiContext);
+                api.ApiRequest.BeginDate = x_From;
+                api.ApiRequest.EndDate = x_To;
+                api.ApiRequest.Currency = x_Currency;
+                api.ApiRequest.CurrencySpecified = x_Currency != CurrencyCodeType.CustomCode;
+                api.ApiRequest.Pagination = new PaginationType { EntriesPerPage = 2000, PageNumber = page };
+                entries.AddRange(api.GetAccount());
+                if (api.ApiResponse.PaginationResult == null || api.ApiResponse.PaginationResult.TotalNumberOfPages <= page)
+                    break;
+            }
+            TransactionManager transMgr = new TransactionManager(EbaySessionMgr);
+            int count = 0;
+            foreach (var sale in entries.Where(e => !string.IsNullOrEmpty(e.ItemID) && !string.IsNullOrEmpty(e.TransactionID) && e.GrossDetailAmount != null).GroupBy(e => new { e.ItemID, e.TransactionID }))
+            {
+                EntityCollection<TransactionsEntity> stored = new EntityCollection<TransactionsEntity>();
+                new ElviZa.DAL.DatabaseSpecific.DataAccessAdapter().FetchEntityCollection(stored, new RelationPredicateBucket(TransactionsFields.ItemID == sale.Key.ItemID & TransactionsFields.TransactionID == sale.Key.TransactionID));
+                foreach (TransactionsEntity t in stored)
+                {
+                    t.Fee = sale.Sum(e => (decimal)e.GrossDetailAmount.Value);
+                    transMgr.SaveTransaction(t, false);
+                    count++;
+                }
+            }
+            return count;
         }
 
         #endregion

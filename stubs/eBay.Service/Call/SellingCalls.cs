@@ -33,4 +33,13 @@ namespace eBay.Service.Call
             x_Item.EndTimeSpecified = true;
         }
     }
+
+    /// <summary>The entries (fees, credits) eBay booked on the seller's account between BeginDate and EndDate, page by page.</summary>
+    public class GetAccountCall : ApiCall
+    {
+        public GetAccountCall(ApiContext ApiContext) : base(ApiContext) { AbstractRequest = new GetAccountRequestType(); }
+        public GetAccountRequestType ApiRequest { get { return (GetAccountRequestType)AbstractRequest; } }
+        public GetAccountResponseType ApiResponse { get { return (GetAccountResponseType)AbstractResponse; } }
+        public AccountEntryTypeCollection GetAccount() { Execute(); return ApiResponse.AccountEntries ?? new AccountEntryTypeCollection(); }
+    }
 }

@@ -1,4 +1,5 @@
 // Stand-in for the eBay .NET SDK (Trading API): request and answer of GetMyeBaySelling.
+using System;
 using System.Xml.Serialization;
 
 namespace eBay.Service.Core.Soap
@@ -37,5 +38,28 @@ namespace eBay.Service.Core.Soap
     {
         public OrderType Order { get; set; }
         public TransactionType Transaction { get; set; }
+    }
+    public class GetAccountRequestType : AbstractRequestType
+    {
+        public string AccountHistorySelection { get; set; } = "BetweenSpecifiedDates";
+        public DateTime BeginDate { get; set; }
+        public DateTime EndDate { get; set; }
+        public CurrencyCodeType Currency { get; set; }
+        [XmlIgnore] public bool CurrencySpecified { get; set; }
+        public PaginationType Pagination { get; set; }
+    }
+    public class GetAccountResponseType : AbstractResponseType
+    {
+        [XmlArrayItem("AccountEntry")] public AccountEntryTypeCollection AccountEntries { get; set; }
+        public PaginationResultType PaginationResult { get; set; }
+    }
+    /// <summary>One booking of the account: its kind, date, amount and the listing (and sale) it belongs to.</summary>
+    public partial class AccountEntryType
+    {
+        public string AccountDetailsEntryType { get; set; }
+        public DateTime Date { get; set; }
+        public AmountType GrossDetailAmount { get; set; }
+        public string ItemID { get; set; }
+        public string TransactionID { get; set; }
     }
 }

@@ -664,7 +664,7 @@ namespace eBay.Service.Core.Soap
         public string PictureURL { get; set; }
     }
     public class eBayAPIInterfaceService { }
-    public class AccountEntryType { }
+    public partial class AccountEntryType { }
     public class AttributeSetType { }
     public class CharacteristicsSetType { }
     public class ConditionType { }
