@@ -94,6 +94,24 @@ namespace ElviZa.Tests.Jobs
 		}
 
 		[Fact]
+		public void ACategoryListThatCannotBeStoredKeepsTheStoredCategoriesAndIsFetchedAgain()
+		{
+			int envId = EbayTradingApiTestServer.NewSeller(_db.ConnectionString, "seller34", out int sellerId);
+			EbayTradingApiTestServer.Serve(Categories("20", Category("1000", "Antiquitäten", 1, "1000", true)), 1,
+				url => EbayTradingApiTestServer.Run(_db.ConnectionString, envId, url, "SynchronizeCategories", 77, false));
+
+			// Version 21 holds a category without an id: nothing of it is stored, and its version is not kept.
+			EbayTradingApiTestServer.Serve(Categories("21", Category("2000", "Kunst", 1, "2000", true) + "<Category><CategoryName>ohne Id</CategoryName></Category>"), 1,
+				url => Assert.ThrowsAny<Exception>(() => EbayTradingApiTestServer.Run(_db.ConnectionString, envId, url, "SynchronizeCategories", 77, false)));
+			Assert.Equal(new[] { "1000" }, Stored(envId, 77).Select(c => c.CategoryID).ToArray());
+
+			List<string> requests = EbayTradingApiTestServer.Serve(Categories("21", Category("2000", "Kunst", 1, "2000", true)), 1,
+				url => Assert.Equal(1, (int)EbayTradingApiTestServer.Run(_db.ConnectionString, envId, url, "SynchronizeCategories", 77, false)));
+			Assert.Equal(2, requests.Count);
+			Assert.Equal(new[] { "2000" }, Stored(envId, 77).Select(c => c.CategoryID).ToArray());
+		}
+
+		[Fact]
 		public void ADbUsersOwnEbayAccountIsStoredAndLinkedOnceAndUpdatedLater()
 		{
 			int envId = EbayTradingApiTestServer.NewSeller(_db.ConnectionString, "seller32", out int sellerId);
