@@ -326,6 +326,9 @@ namespace ElviZa.DAL.EntityClasses
 			get { return (System.String)GetValue((int)ParcelFieldIndex.BulkFreightCode, true); }
 			set { SetValue((int)ParcelFieldIndex.BulkFreightCode, value); }
 		}
+
+		/// <summary>The parcel's position among its shipping note's parcels ("2/3"), shown by 016 ShipmentParcelEditor; not stored.</summary>
+		public virtual System.String TrackingData1 { get; set; }
 	
 		/// <summary>Gets the AuctionStudio.DAL.HelperClasses.EntityCollection&lt;ParcelSNTransMappingEntity&gt; collection the related entity holds (one to many), and
 		/// will automatically fetch the collection when accessed and the collection wasn't previously fetched.</summary>

@@ -135,3 +135,184 @@ namespace ElviZa.Controls.Editors
         }
     }
 }
+
+namespace ElviZa.Data
+{
+    /// <summary>ShipmentParcelEditor's access to the parcels (this DAL's ParcelEntity, through the adapter).</summary>
+    public static class TransactionMgr1
+    {
+        public static T FetchNewEntity<T>() where T : new()
+        {
+            return new T();
+        }
+
+        public static SqlConnection Connection { get; } = new SqlConnection();
+    }
+
+    /// <summary>Runs a query on the program's database; @1, @2, ... in the text are the arguments in order.</summary>
+    public class SqlConnection
+    {
+        public T ExecuteScalar<T>(string x_Sql, params object[] x_Args)
+        {
+            using (var connection = new FirebirdSql.Data.FirebirdClient.FbConnection(new ElviZa.DAL.DatabaseSpecific.DataAccessAdapter().ConnectionString))
+            using (var command = connection.CreateCommand())
+            {
+                command.CommandText = x_Sql;
+                for (int i = 0; i < x_Args.Length; i++)
+                    command.Parameters.AddWithValue("@" + (i + 1), x_Args[i] ?? DBNull.Value);
+                connection.Open();
+                object value = command.ExecuteScalar();
+                return value == null || value is DBNull ? default(T) : (T)Convert.ChangeType(value, typeof(T));
+            }
+        }
+    }
+
+    /// <summary>The carrier an order ships with (its ShippingCarrierUsed).</summary>
+    public static class ApShipmentsCarrier
+    {
+        public static string Get(int x_OrderDBID, SqlConnection x_Connection)
+        {
+            var order = new DocumentEntity(x_OrderDBID);
+            using (var adapter = new ElviZa.DAL.DatabaseSpecific.DataAccessAdapter())
+                return adapter.FetchEntity(order) ? Convert.ToString(order.ShippingCarrierUsed) : null;
+        }
+    }
+
+    public static class Manager
+    {
+        public static class Parcel
+        {
+            public static void Update(ParcelEntity x_Parcel)
+            {
+                using (var adapter = new ElviZa.DAL.DatabaseSpecific.DataAccessAdapter())
+                    adapter.SaveEntity(x_Parcel, true);
+            }
+        }
+    }
+
+    public static class EntityCollections
+    {
+        /// <summary>All rows of the collection's entity (ParcelCollection: the parcels).</summary>
+        public static T Get<T>() where T : ElviZa.Controls.Editors.ParcelCollection, new()
+        {
+            var parcels = new EntityCollection<ParcelEntity>();
+            using (var adapter = new ElviZa.DAL.DatabaseSpecific.DataAccessAdapter())
+                adapter.FetchEntityCollection(parcels, null, 0, null, new PrefetchPath2(ElviZa.DAL.EntityType.ParcelEntity) { ParcelEntity.PrefetchPathShippingNote });
+            T collection = new T();
+            collection.AddRange(parcels);
+            return collection;
+        }
+    }
+}
+
+namespace ElviZa.Controls.Editors
+{
+    /// <summary>Parcels as ShipmentParcelEditor lists them.</summary>
+    public class ParcelCollection : List<ParcelEntity>
+    {
+        public ParcelCollection Filtered(Func<ParcelEntity, bool> x_Predicate)
+        {
+            var result = new ParcelCollection();
+            result.AddRange(this.Where(x_Predicate));
+            return result;
+        }
+    }
+
+    /// <summary>An order's shipping terms as the parcel editor's drop-down holds them.</summary>
+    public class ShippingTerms
+    {
+        public string DisplayName { get; set; }
+    }
+
+    /// <summary>Edits an order's shipping terms (DocumentEntity.ShippingTermsData) and saves them with OK.</summary>
+    public class frmShippingTerms : Form
+    {
+        private readonly TextBox _Text = new TextBox { Dock = DockStyle.Fill, Multiline = true };
+        private DocumentEntity _Order;
+
+        public frmShippingTerms()
+        {
+            var ok = new Button { Text = "OK", Dock = DockStyle.Bottom };
+            ok.Click += (s, e) =>
+            {
+                _Order.ShippingTermsData = _Text.Text;
+                using (var adapter = new ElviZa.DAL.DatabaseSpecific.DataAccessAdapter())
+                    adapter.SaveEntity(_Order, true);
+                this.DialogResult = DialogResult.OK;
+            };
+            this.Controls.Add(_Text);
+            this.Controls.Add(ok);
+        }
+
+        public void Init(DocumentEntity x_Order)
+        {
+            _Order = x_Order;
+            this.Text = x_Order.InvoiceNr;
+            _Text.Text = x_Order.ShippingTermsData;
+        }
+    }
+
+    /// <summary>The parcel editor's settings.</summary>
+    public static class ApConfig
+    {
+        /// <summary>An order with no parcel shows one empty tracking row (off).</summary>
+        public static bool AlwaysShowOneTrackingRecordIfNoneFound { get; set; }
+    }
+
+    /// <summary>A document's tracking numbers as its history keeps them: the first parcel's of the document.</summary>
+    public static class DocumentHelpers
+    {
+        public static string HistoryGetTrackingNumber(int x_DocumentDBID, ElviZa.Config.History.TrackingNumberType x_Type)
+        {
+            var parcels = new EntityCollection<ParcelEntity>();
+            using (var adapter = new ElviZa.DAL.DatabaseSpecific.DataAccessAdapter())
+                adapter.FetchEntityCollection(parcels, new RelationPredicateBucket(ParcelFields.ShippingNoteDBID == x_DocumentDBID), 1, new SortExpression(ParcelFields.DateCreated | SortOperator.Ascending));
+            return parcels.Count > 0 ? parcels[0].TrackingNumber : null;
+        }
+    }
+}
+
+namespace ElviZa.Config
+{
+    public static class History
+    {
+        public enum TrackingNumberType
+        {
+            Package
+        }
+    }
+}
+
+namespace ElviZa.AppStyle
+{
+    /// <summary>The looks ShipmentParcelEditor gives its group box, panel and grid.</summary>
+    public static class AppStyles
+    {
+        public static System.Drawing.Image PanelBackgroundImage { get { return null; } }
+
+        public static class Colors
+        {
+            public static readonly System.Drawing.Color Blue9 = System.Drawing.Color.FromArgb(221, 235, 247);
+            public static readonly System.Drawing.Color Blue5 = System.Drawing.Color.FromArgb(31, 78, 121);
+        }
+
+        public static class AllStates
+        {
+            public static class UltraGroupBox
+            {
+                public static class Normal
+                {
+                    public static Infragistics.Win.Appearance Appearance { get; } = new Infragistics.Win.Appearance();
+                }
+            }
+        }
+
+        public static class ShipmentParcelsGridMain
+        {
+            public static void Apply(Infragistics.Win.UltraWinGrid.UltraGrid x_Grid, ControlState x_State)
+            {
+                x_Grid.DisplayLayout.Override.CellAppearance.BackColor = System.Drawing.Color.White;
+            }
+        }
+    }
+}

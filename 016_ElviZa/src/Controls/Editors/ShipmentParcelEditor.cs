@@ -125,7 +125,7 @@ namespace ElviZa.Controls.Editors
                 if(shipmentRows != null && shipmentRows.Count > 0)
                 {
                     var editor = new frmShippingTerms();
-                    editor.Init(shipmentRows[0].Parcel.ApOrders);
+                    editor.Init(shipmentRows[0].Parcel.ShippingNote);
                     if (editor.ShowDialog(this) == DialogResult.OK) this.UpdateGUI_ShippingTerms();
                     this.AdjustSizeIfAutoSize();
                 }               
@@ -170,15 +170,15 @@ namespace ElviZa.Controls.Editors
             // mode.
             int orderDbId = (int)this.ug.ActiveRow.Cells["OrderDBID"].Value;
 
-            ApShipmentsEntity entity = Data.TransactionMgr1.FetchNewEntity<ApShipmentsEntity>();
+            ParcelEntity entity = Data.TransactionMgr1.FetchNewEntity<ParcelEntity>();
 
             if (this._ViewMode == ViewMode.ShippingNote)
             {
-                entity.DocumentDBID = this._Document.DBID;
+                entity.ShippingNoteDBID = this._Document.ApAppId;
             }
             else
             {
-                entity.ApOrdersDBID = orderDbId;
+                entity.ShippingNoteDBID = orderDbId;
             }
 
             if (this._DataSource.Count() > 0)
@@ -197,8 +197,8 @@ namespace ElviZa.Controls.Editors
                 {
                     // With no rows, the data comes from the note's first shipment, or stays null
                     // if it has none.
-                    entity.Carrier = this._Document.ApShipments.FirstOrDefault()?.Carrier;
-                    entity.TrackingNumber = this._Document.ApShipments.FirstOrDefault()?.TrackingNumber;
+                    entity.Carrier = this._Document.Parcels.FirstOrDefault()?.Carrier;
+                    entity.TrackingNumber = this._Document.Parcels.FirstOrDefault()?.TrackingNumber;
                 }
                 else
                 {
@@ -218,7 +218,7 @@ namespace ElviZa.Controls.Editors
                 Carrier = null,
                 Product = null,
                 ShippedDate = DateTime.Now,
-                Parcel = entity.ApParcel,
+                Parcel = entity,
             });
 
             // The row sizing is set twice, first to AutoFixed then to Fixed, and the data source
@@ -254,17 +254,17 @@ namespace ElviZa.Controls.Editors
             {
                 // Assumes the parcel has at least one shipment; First throws on an empty
                 // collection.
-                parcel.ApShipments.First().TrackingNumber = (string)e.Cell.Value;
+                parcel.TrackingNumber = (string)e.Cell.Value;
             }
 
             if (e.Cell.Column.Key == "Carrier")
             {
-                parcel.ApShipments.First().Carrier = (string)e.Cell.Value;
+                parcel.Carrier = (string)e.Cell.Value;
             }
 
             if (e.Cell.Column.Key == "State")
             {
-                parcel.State = (ParcelState)e.Cell.Value;
+                parcel.State = (short)(ParcelState)e.Cell.Value;
             }
         }
 
@@ -358,16 +358,16 @@ namespace ElviZa.Controls.Editors
         {
             foreach (var parcel in this._DataSource.Select(x => x.Parcel))
             {
-                if (parcel.State == ParcelState.New) continue;
+                if (parcel.State == (short)ParcelState.New) continue;
                 Data.Manager.Parcel.Update(parcel);
             }
 
             foreach (var parcel in this._DeletedRows.Select(x => x.Parcel))
             {
-                if (parcel.State == ParcelState.New) continue;
+                if (parcel.State == (short)ParcelState.New) continue;
                 // Removed parcels are not deleted from the database; they are saved with the
                 // Deleted state.
-                parcel.State = ParcelState.Deleted;
+                parcel.State = (short)ParcelState.Deleted;
                 Data.Manager.Parcel.Update(parcel);
             }
         }
@@ -377,19 +377,19 @@ namespace ElviZa.Controls.Editors
             var retVal = new List<ShipmentParcelRow>();
 
             // Picks the parcels that have any shipment on this document.
-            var parcels = Data.EntityCollections.Get<ParcelCollection>().Filtered(x => x.ApShipments.Any(s => s.DocumentDBID == x_Document.DBID));
+            var parcels = Data.EntityCollections.Get<ParcelCollection>().Filtered(x => x.ShippingNoteDBID == x_Document.ApAppId);
 
             foreach (var item in parcels)
             {
                 retVal.Add(new ShipmentParcelRow
                 {
-                    ParcelRefCode = item.RefCode,
-                    ShippingNoteNr = x_Document.FormattedNumber,
-                    TrackingNumber = item.ApShipments.FirstOrDefault()?.TrackingNumber,
-                    Carrier = item.ApShipments.FirstOrDefault()?.Carrier,
+                    ParcelRefCode = item.ExternalRefCode,
+                    ShippingNoteNr = x_Document.InvoiceNr,
+                    TrackingNumber = item.TrackingNumber,
+                    Carrier = item.Carrier,
                     Product = null,
-                    ShippedDate = item.SysInserted,
-                    State = item.State,
+                    ShippedDate = item.DateCreated,
+                    State = (ParcelState)item.State,
                     Parcel = item,
                 });
             }
@@ -412,15 +412,15 @@ namespace ElviZa.Controls.Editors
             string s;
             if (this._ViewMode == ViewMode.ShippingNote)
             {
-                s = this._Document.ApShipments.FirstOrDefault()?.ApOrders.ApRM_ShippingTerms?.DisplayName;
+                s = this._Document.ShippingTermsData;
             }
             else if (this._ViewMode == ViewMode.OrdersWithShippingNotes)
             {
-                s = ((ApOrdersEntity)this.ug.ActiveRow.ListObject).ApRM_ShippingTerms?.DisplayName;
+                s = ((ApOrdersEntity)this.ug.ActiveRow.ListObject).ShippingTermsData;
             }
             else
             {
-                s = ((List<ShipmentParcelRow>)this.ug.ActiveRow.ListObject)[0].Parcel.ApOrders.ApRM_ShippingTerms?.DisplayName;
+                s = ((List<ShipmentParcelRow>)this.ug.ActiveRow.ListObject)[0].Parcel.ShippingNote.ShippingTermsData;
             }
 
             this.cboBulkFreightCode.Text = s;
@@ -454,13 +454,13 @@ namespace ElviZa.Controls.Editors
         {
             if (this._ViewMode == ViewMode.ShippingNote)
             {
-                if(this._Document.ApShipments.Any())
+                if(this._Document.Parcels.Any())
                 {
                     int i = 1;
-                    var shipments = this._Document.ApShipments.OrderBy(x => x.SysInserted);
+                    var shipments = this._Document.Parcels.OrderBy(x => x.DateCreated);
                     foreach (var shipment in shipments)
                     {
-                        shipment.TrackingData1 = String.Format("{0}/{1}", i, this._Document.ApShipments.Count);
+                        shipment.TrackingData1 = String.Format("{0}/{1}", i, this._Document.Parcels.Count);
                         i++;
                     }
                 }
@@ -475,7 +475,7 @@ namespace ElviZa.Controls.Editors
         {
             var retVal = new List<ShipmentParcelRow>();
 
-            var parcels = Data.EntityCollections.Get<ParcelCollection>().Filtered(x => x.ApOrders.DBID == x_OrderDBID);
+            var parcels = Data.EntityCollections.Get<ParcelCollection>().Filtered(x => x.ShippingNoteDBID == x_OrderDBID);
 
             if (ApConfig.AlwaysShowOneTrackingRecordIfNoneFound && parcels.Count == 0)
             {
@@ -507,23 +507,23 @@ namespace ElviZa.Controls.Editors
                                     and ST.Carrier = @2 
                                     and ST.TrackingNumberFormat = @3
                                     and ST.ProductPreference = @4",
-                                   item.ApOrders.DBID,
-                                   item.ApShipments.First().Carrier,
-                                   item.ApShipments.First().TrackingNumber,
-                                   item.ApShipments.First().ApShipmentsTemplateEntity?.ProductPreference) > 0;
+                                   item.ShippingNoteDBID,
+                                   item.Carrier,
+                                   item.TrackingNumber,
+                                   item.Product) > 0;
 
 
                     if (isCarrierInitializedFromCurrentOrders)
                     { 
                         retVal.Add(new ShipmentParcelRow
                         {
-                            ParcelRefCode = item.RefCode,
-                            ShippingNoteNr = item.ApDocuments.FormattedNumber,
+                            ParcelRefCode = item.ExternalRefCode,
+                            ShippingNoteNr = item.ShippingNote.InvoiceNr,
                             TrackingNumber = null,
-                            Carrier = item.ApShipments.First().Carrier,
-                            Product = item.ApShipments.First().ApShipmentsTemplateEntity?.ProductPreference,
-                            ShippedDate = item.SysInserted,
-                            State = item.State,
+                            Carrier = item.Carrier,
+                            Product = item.Product,
+                            ShippedDate = item.DateCreated,
+                            State = (ParcelState)item.State,
                             Parcel = item,
 
                         });
@@ -532,13 +532,13 @@ namespace ElviZa.Controls.Editors
                     { 
                         retVal.Add(new ShipmentParcelRow
                         {
-                            ParcelRefCode = item.RefCode,
-                            ShippingNoteNr = item.ApDocuments.FormattedNumber,
-                            TrackingNumber = item.ApShipments.First().TrackingNumber,
-                            Carrier = item.ApShipments.First().Carrier,
-                            Product = item.ApShipments.First().ApShipmentsTemplateEntity?.ProductPreference,
-                            ShippedDate = item.SysInserted,
-                            State = item.State,
+                            ParcelRefCode = item.ExternalRefCode,
+                            ShippingNoteNr = item.ShippingNote.InvoiceNr,
+                            TrackingNumber = item.TrackingNumber,
+                            Carrier = item.Carrier,
+                            Product = item.Product,
+                            ShippedDate = item.DateCreated,
+                            State = (ParcelState)item.State,
                             Parcel = item,
                         });
                     }
