@@ -15,10 +15,10 @@ namespace ElviZa.DAL.DatabaseSpecific
 		/// <summary>This method will initialize the mapping between entity type: TransactionsEntity and table 'transactions'.</summary>
 		private void InitTransactionsEntityMappings()
 		{
-			// The field count 104 must equal the number of field mappings below, and each field
-			// index (the last argument) must run 0 to 103 without gaps or repeats; an added or
+			// The field count 110 must equal the number of field mappings below, and each field
+			// index (the last argument) must run 0 to 109 without gaps or repeats; an added or
 			// removed column means changing this count and renumbering the indexes.
-			AddElementMapping("TransactionsEntity", @"AUCTIONSTUDIO", @"Default", "transactions", 104, 0);
+			AddElementMapping("TransactionsEntity", @"AUCTIONSTUDIO", @"Default", "transactions", 110, 0);
 			// ID is the only non-nullable key here and is filled from the generator
 			// G_TRANSACTIONSIDGEN35 on insert, so new rows must not set it by hand; renaming the
 			// generator in the database breaks inserts.
@@ -152,6 +152,12 @@ namespace ElviZa.DAL.DatabaseSpecific
 			AddElementFieldMapping("TransactionsEntity", "BestSupplierPricePerUnitNetto", "BestSupplierPricePerUnitNetto", true, "Decimal", 0, 18, 4, false, "", null, typeof(System.Decimal), 101);
 			AddElementFieldMapping("TransactionsEntity", "ValidTill", "ValidTill", true, "TimeStamp", 0, 0, 0, false, "", null, typeof(System.DateTime), 102);
 			AddElementFieldMapping("TransactionsEntity", "BookStatus", "BookStatus", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 103);
+			AddElementFieldMapping("TransactionsEntity", "HandlingTime", "HandlingTime", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 104);
+			AddElementFieldMapping("TransactionsEntity", "FeedbackLeaveStatus", "FeedbackLeaveStatus", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 105);
+			AddElementFieldMapping("TransactionsEntity", "DeliveryMethod", "DeliveryMethod", true, "VarChar", 100, 0, 0, false, "", null, typeof(System.String), 106);
+			AddElementFieldMapping("TransactionsEntity", "StockBookingState", "StockBookingState", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 107);
+			AddElementFieldMapping("TransactionsEntity", "StockBookingStateTimeStamp", "StockBookingStateTimeStamp", true, "TimeStamp", 0, 0, 0, false, "", null, typeof(System.DateTime), 108);
+			AddElementFieldMapping("TransactionsEntity", "AllocatedQuantity", "AllocatedQuantity", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 109);
 		}
 
 		/// <summary>This method will initialize the mapping between entity type: VendorOrderEntity and table 'apOrders'.</summary>

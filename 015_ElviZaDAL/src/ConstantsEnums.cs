@@ -427,6 +427,18 @@ namespace ElviZa.DAL
 		ValidTill,
 		///<summary>BookStatus. </summary>
 		BookStatus,
+		///<summary>HandlingTime. </summary>
+		HandlingTime,
+		///<summary>FeedbackLeaveStatus. </summary>
+		FeedbackLeaveStatus,
+		///<summary>DeliveryMethod. </summary>
+		DeliveryMethod,
+		///<summary>StockBookingState. </summary>
+		StockBookingState,
+		///<summary>StockBookingStateTimeStamp. </summary>
+		StockBookingStateTimeStamp,
+		///<summary>AllocatedQuantity. </summary>
+		AllocatedQuantity,
 		AmountOfFields
 	}
 

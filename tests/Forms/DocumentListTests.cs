@@ -53,8 +53,7 @@ namespace ElviZa.Tests.Forms
 				Form list = Assert.Single(main.MdiChildren);
 				Assert.Equal("ElviZa.Forms.MDI.FMdiCreditNotes", list.GetType().FullName);
 				var grid = (UltraGrid)list.GetType().BaseType.BaseType.GetField("ugLeft", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(list);
-				UltraGridRow row = Assert.Single(grid.Rows.Cast<UltraGridRow>());
-				Assert.Equal(note.ApAppId, Convert.ToInt32(row.Cells["ApAppId"].Value));
+				UltraGridRow row = Assert.Single(grid.Rows.Cast<UltraGridRow>().Where(r => Convert.ToInt32(r.Cells["ApAppId"].Value) == note.ApAppId));
 				Assert.Equal(note.CreditNoteNr, row.Cells["CreditNoteNr"].Value);
 
 				// the selected credit note is printed through the print queue's template (Velocity, to a file)
@@ -118,6 +117,49 @@ namespace ElviZa.Tests.Forms
 				Assert.Equal(DateTime.Today, stored.AppShippingDate.Date);
 				Assert.False(adapter.FetchNewEntity<DocumentEntity>(new RelationPredicateBucket(DocumentFields.ApAppId == other.ApAppId)).AppShipped);
 			}
+		}
+		[Fact]
+		public void SelectingACreditNoteInTheListOpensItInTheDocumentEditorWhichSavesItsChanges()
+		{
+			int orderDBID;
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+			{
+				var order = new ApOrdersEntity { OrderNr = "9103", BuyerDbID = 1, DbUserID = 1, EnvID = 1, CurrencyCode = "EUR" };
+				adapter.SaveEntity(order, true);
+				orderDBID = order.ApAppId;
+				adapter.SaveEntity(new TransactionsEntity { OrderDBID = orderDBID, ItemTitle = "Lamp", QuantityPurchased = 2, TransactionPrice = 12.5m, EnvironmentID = 1, SiteID = 77 }, true);
+			}
+			ApOrdersEntity stored;
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+				stored = adapter.FetchNewEntity<ApOrdersEntity>(new RelationPredicateBucket(ApOrdersFields.ApAppId == orderDBID));
+			DocumentEntity note = new OrderManager(new EbaySessionManager(null, _db.ConnectionString, null, null)).CreateCreditNote(stored);
+
+			string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ElviZa.exe");
+			Assembly program = Assembly.LoadFrom(File.Exists(exe) ? exe : Path.ChangeExtension(exe, ".dll"));
+			Type mainType = program.GetType("ElviZa.Forms.FMdiMain");
+			using (var main = (Form)Activator.CreateInstance(mainType, true))
+			{
+				object folder = mainType.GetMethod("GetCreditNoteFolders", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null);
+				mainType.GetMethod("ShowFormForFolder", new[] { typeof(object), folder.GetType(), typeof(bool) }).Invoke(main, new object[] { null, folder, false });
+				Form list = Assert.Single(main.MdiChildren);
+				var grid = (UltraGrid)list.GetType().BaseType.BaseType.GetField("ugLeft", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(list);
+				UltraGridRow row = grid.Rows.Cast<UltraGridRow>().Single(r => Convert.ToInt32(r.Cells["ApAppId"].Value) == note.ApAppId);
+				grid.Selected.Rows.Clear();
+				grid.ActiveRow = row;
+				row.Selected = true;
+
+				object editor = list.GetType().BaseType.GetField("documentEditor1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(list);
+				Func<string, Control> control = name => (Control)editor.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(editor);
+				Assert.Equal(note.ApAppId, ((DocumentEntity)editor.GetType().GetProperty("Document").GetValue(editor)).ApAppId);
+				Assert.Equal(note.CreditNoteNr, control("txtInvoiceNr").Text);
+				Assert.Equal((25m).ToString("N2"), control("txtTotalAmount").Text);
+
+				control("txtNotes").Text = "refund sent";
+				((Button)list.GetType().BaseType.GetField("btnSave", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(list)).PerformClick();
+				list.Close();
+			}
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+				Assert.Equal("refund sent", adapter.FetchNewEntity<DocumentEntity>(new RelationPredicateBucket(DocumentFields.ApAppId == note.ApAppId)).AppNotes);
 		}
 	}
 }

@@ -1778,6 +1778,38 @@ namespace ElviZa.DAL.EntityClasses
 			get { return (System.Int16)GetValue((int)DocumentFieldIndex.DocumentType, true); }
 			set	{ SetValue((int)DocumentFieldIndex.DocumentType, value); }
 		}
+
+		/// <summary>The document's state as 016 DocumentEditorGuiBehaviour sets it: Canceled is IsCanceled.</summary>
+		public virtual DocumentState StateEnum
+		{
+			get { return this.IsCanceled ? DocumentState.Canceled : DocumentState.Normal; }
+			set { this.IsCanceled = value == DocumentState.Canceled; }
+		}
+
+		/// <summary>Whether the document is a supplier order (DocumentType 3, ElviZa.Config.DocumentType.SupplierOrder).</summary>
+		public virtual bool IsSupplierOrderDb
+		{
+			get { return this.DocumentType == 3; }
+			set { if (value) this.DocumentType = 3; }
+		}
+
+		/// <summary>Whether the document is an offer (DocumentType 4, ElviZa.Config.DocumentType.Offer).</summary>
+		public virtual bool IsOfferDb
+		{
+			get { return this.DocumentType == 4; }
+			set { if (value) this.DocumentType = 4; }
+		}
+
+		/// <summary>A new supplier order's or offer's values 016 DocumentEditorGuiBehaviour presets; this model stores no column for them.</summary>
+		public virtual System.Nullable<System.DateTime> ArrivalDbDate { get; set; }
+		public virtual System.Nullable<System.DateTime> ArrivalExpectedDbDate { get; set; }
+		public virtual System.DateTime ValidTill { get; set; }
+		public virtual int GoodsValueNumberOfDecimals { get; set; } = 2;
+		public virtual int FreightNumberOfDecimals { get; set; } = 2;
+		public virtual int CostNumberOfDecimals { get; set; } = 2;
+		public virtual int OtherCostsNumberOfDecimals { get; set; } = 2;
+		public virtual int AssemblyNumberOfDecimals { get; set; } = 2;
+		public virtual int FreeItemsNumberOfDecimals { get; set; } = 2;
 		/// <summary> Gets / sets the primitive data member 'InvoicePaymentProviderState', which is mapped onto the 'InvoicePaymentProviderState' field.<br/><br/></summary>
 		[DataMember]
 		public virtual System.Int16 InvoicePaymentProviderState
@@ -2311,5 +2343,15 @@ namespace ElviZa.DAL.EntityClasses
 		{
 			get { return GetOrCreateEntityCollection<DocumentStatusEntity, ElviZa.DAL.FactoryClasses.DocumentStatusEntityFactory>("Document", true, false, ref _documentStatus); }
 		}
+	}
+}
+
+namespace ElviZa.DAL.EntityClasses
+{
+	/// <summary>A document's state (DocumentEntity.StateEnum).</summary>
+	public enum DocumentState
+	{
+		Normal,
+		Canceled
 	}
 }

@@ -1712,6 +1712,48 @@ namespace ElviZa.DAL.EntityClasses
 			set { SetValue((int)TransactionsFieldIndex.BookStatus, value); }
 		}
 
+		/// <summary>The HandlingTime property of the Entity Transactions</summary>
+		public virtual System.Int32 HandlingTime
+		{
+			get { return (System.Int32)GetValue((int)TransactionsFieldIndex.HandlingTime, true); }
+			set { SetValue((int)TransactionsFieldIndex.HandlingTime, value); }
+		}
+
+		/// <summary>The FeedbackLeaveStatus property of the Entity Transactions</summary>
+		public virtual System.Int32 FeedbackLeaveStatus
+		{
+			get { return (System.Int32)GetValue((int)TransactionsFieldIndex.FeedbackLeaveStatus, true); }
+			set { SetValue((int)TransactionsFieldIndex.FeedbackLeaveStatus, value); }
+		}
+
+		/// <summary>The DeliveryMethod property of the Entity Transactions</summary>
+		public virtual System.String DeliveryMethod
+		{
+			get { return (System.String)GetValue((int)TransactionsFieldIndex.DeliveryMethod, true); }
+			set { SetValue((int)TransactionsFieldIndex.DeliveryMethod, value); }
+		}
+
+		/// <summary>The StockBookingState property of the Entity Transactions</summary>
+		public virtual System.Int32 StockBookingState
+		{
+			get { return (System.Int32)GetValue((int)TransactionsFieldIndex.StockBookingState, true); }
+			set { SetValue((int)TransactionsFieldIndex.StockBookingState, value); }
+		}
+
+		/// <summary>The StockBookingStateTimeStamp property of the Entity Transactions</summary>
+		public virtual System.DateTime StockBookingStateTimeStamp
+		{
+			get { return (System.DateTime)GetValue((int)TransactionsFieldIndex.StockBookingStateTimeStamp, true); }
+			set { SetValue((int)TransactionsFieldIndex.StockBookingStateTimeStamp, value); }
+		}
+
+		/// <summary>The AllocatedQuantity property of the Entity Transactions</summary>
+		public virtual System.Int32 AllocatedQuantity
+		{
+			get { return (System.Int32)GetValue((int)TransactionsFieldIndex.AllocatedQuantity, true); }
+			set { SetValue((int)TransactionsFieldIndex.AllocatedQuantity, value); }
+		}
+
 		/// <summary>EntityStaticMetaData for this entity</summary>
 		protected class TransactionsEntityStaticMetaData : EntityStaticMetaDataBase
 		{

@@ -169,6 +169,12 @@ namespace ElviZa.DAL.HelperClasses
 			this.AddElementFieldInfo("TransactionsEntity", "BestSupplierPricePerUnitNetto", typeof(System.Decimal), false, false, false, true, (int)TransactionsFieldIndex.BestSupplierPricePerUnitNetto, 0, 0, 0);
 			this.AddElementFieldInfo("TransactionsEntity", "ValidTill", typeof(System.DateTime), false, false, false, true, (int)TransactionsFieldIndex.ValidTill, 0, 0, 0);
 			this.AddElementFieldInfo("TransactionsEntity", "BookStatus", typeof(System.Int32), false, false, false, true, (int)TransactionsFieldIndex.BookStatus, 0, 0, 0);
+			this.AddElementFieldInfo("TransactionsEntity", "HandlingTime", typeof(System.Int32), false, false, false, true, (int)TransactionsFieldIndex.HandlingTime, 0, 0, 0);
+			this.AddElementFieldInfo("TransactionsEntity", "FeedbackLeaveStatus", typeof(System.Int32), false, false, false, true, (int)TransactionsFieldIndex.FeedbackLeaveStatus, 0, 0, 0);
+			this.AddElementFieldInfo("TransactionsEntity", "DeliveryMethod", typeof(System.String), false, false, false, true, (int)TransactionsFieldIndex.DeliveryMethod, 100, 0, 0);
+			this.AddElementFieldInfo("TransactionsEntity", "StockBookingState", typeof(System.Int32), false, false, false, true, (int)TransactionsFieldIndex.StockBookingState, 0, 0, 0);
+			this.AddElementFieldInfo("TransactionsEntity", "StockBookingStateTimeStamp", typeof(System.DateTime), false, false, false, true, (int)TransactionsFieldIndex.StockBookingStateTimeStamp, 0, 0, 0);
+			this.AddElementFieldInfo("TransactionsEntity", "AllocatedQuantity", typeof(System.Int32), false, false, false, true, (int)TransactionsFieldIndex.AllocatedQuantity, 0, 0, 0);
 		}
 
 		/// <summary>Inits VendorOrderEntity's FieldInfo objects</summary>

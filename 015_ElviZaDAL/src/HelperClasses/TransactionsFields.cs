@@ -554,5 +554,41 @@ namespace ElviZa.DAL.HelperClasses
 			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(TransactionsFieldIndex.BookStatus); }
 		}
 
+		/// <summary>Creates a new TransactionsEntity.HandlingTime field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 HandlingTime
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(TransactionsFieldIndex.HandlingTime); }
+		}
+
+		/// <summary>Creates a new TransactionsEntity.FeedbackLeaveStatus field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 FeedbackLeaveStatus
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(TransactionsFieldIndex.FeedbackLeaveStatus); }
+		}
+
+		/// <summary>Creates a new TransactionsEntity.DeliveryMethod field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 DeliveryMethod
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(TransactionsFieldIndex.DeliveryMethod); }
+		}
+
+		/// <summary>Creates a new TransactionsEntity.StockBookingState field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 StockBookingState
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(TransactionsFieldIndex.StockBookingState); }
+		}
+
+		/// <summary>Creates a new TransactionsEntity.StockBookingStateTimeStamp field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 StockBookingStateTimeStamp
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(TransactionsFieldIndex.StockBookingStateTimeStamp); }
+		}
+
+		/// <summary>Creates a new TransactionsEntity.AllocatedQuantity field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 AllocatedQuantity
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(TransactionsFieldIndex.AllocatedQuantity); }
+		}
+
 	}
 }

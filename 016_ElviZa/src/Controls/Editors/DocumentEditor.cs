@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
@@ -304,8 +305,15 @@ namespace ElviZa.Controls.Editors
         private Infragistics.Win.UltraWinTabControl.UltraTabSharedControlsPage ultraTabSharedControlsPage2;
         private Infragistics.Win.UltraWinTabControl.UltraTabPageControl tabPageRelatedDocuments;
         private Infragistics.Win.UltraWinTabControl.UltraTabPageControl tabPageRelatedPickLists;
+        /// <summary>
+        /// The shipping note's pick lists (a WPF list in an ElementHost): fields of a class of their own, so the editor
+        /// loads where WPF is missing (Mono); nothing shows them yet.
+        /// </summary>
+        private sealed class WpfParts
+        {
         private Lists.ShippingNotesPickListsList shippingNotesPickListsList1;
         private System.Windows.Forms.Integration.ElementHost ehShippingNotesPickListsList;
+        }
         private Infragistics.Win.Misc.UltraGroupBox grpAddress1;
         private Infragistics.Win.Misc.UltraGroupBox grpAddress2;
         /// <summary>
@@ -314,6 +322,11 @@ namespace ElviZa.Controls.Editors
         /// </summary>
         internal Infragistics.Win.UltraWinToolbars.UltraToolbarsManager tsMenu;
         public const string BtnExportDocument = "BtnExportDocument";
+        /// <summary>
+        /// The view pages (print previews of a shipping note) the shipping note's behaviour removes; this editor has none.
+        /// </summary>
+        internal DocumentViewPages winViewPages;
+        internal Control tpSingleShippingNote, tpClusterShippingNote, tpParcelServicLabel;
 
         /// <summary>
         /// BindingList raises ListChanged when items are added or removed, so a control bound to
@@ -358,7 +371,9 @@ namespace ElviZa.Controls.Editors
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected override void Dispose(bool disposing)
         {
-
+            if (disposing && components != null)
+                components.Dispose();
+            base.Dispose(disposing);
         }
 
         #region Visual Studio generated code
@@ -369,7 +384,41 @@ namespace ElviZa.Controls.Editors
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void InitializeComponent()
         {
-
+            // The controls on the editor's path (the document's header, its lines and its addresses) on three tabs.
+            this.components = new System.ComponentModel.Container();
+            this.ultraTabControl1 = new Infragistics.Win.UltraWinTabControl.UltraTabControl();
+            this.ultraTabPageControl1 = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
+            this.ultraTabPageControl6 = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
+            this.tabPageBuyer = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
+            this.tsMenu = new Infragistics.Win.UltraWinToolbars.UltraToolbarsManager(this.components) { DockWithinContainer = this };
+            this.lnkOrderNr = new System.Windows.Forms.LinkLabel { Name = "lnkOrderNr", Location = new System.Drawing.Point(10, 12), AutoSize = true };
+            this.txtOrderNr = new CommonControls.UltraTextEditorEx { Name = "txtOrderNr", Location = new System.Drawing.Point(140, 10), Width = 160 };
+            this.lnkInvoiceNr = new System.Windows.Forms.LinkLabel { Name = "lnkInvoiceNr", Location = new System.Drawing.Point(10, 42), AutoSize = true, Text = "Nr." };
+            this.txtInvoiceNr = new CommonControls.UltraTextEditorEx { Name = "txtInvoiceNr", Location = new System.Drawing.Point(140, 40), Width = 160 };
+            this.lblOrderTime = new System.Windows.Forms.Label { Name = "lblOrderTime", Location = new System.Drawing.Point(10, 72), AutoSize = true };
+            this.dtpOrderTime = new Infragistics.Win.UltraWinEditors.UltraDateTimeEditor { Name = "dtpOrderTime", Location = new System.Drawing.Point(140, 70) };
+            this.lblTotalAmount = new System.Windows.Forms.Label { Name = "lblTotalAmount", Location = new System.Drawing.Point(10, 102), AutoSize = true, Text = "Total" };
+            this.txtTotalAmount = new CommonControls.UltraTextEditorEx { Name = "txtTotalAmount", Location = new System.Drawing.Point(140, 100), Width = 160, ReadOnly = true };
+            this.chkPaid = new Infragistics.Win.UltraWinEditors.UltraCheckEditor { Name = "chkPaid", Location = new System.Drawing.Point(10, 130), Text = "Paid" };
+            this.chkShipped = new Infragistics.Win.UltraWinEditors.UltraCheckEditor { Name = "chkShipped", Location = new System.Drawing.Point(120, 130) };
+            this.chkIsCanceled = new Infragistics.Win.UltraWinEditors.UltraCheckEditor { Name = "chkIsCanceled", Location = new System.Drawing.Point(230, 130), Text = "Canceled" };
+            this.txtNotes = new CommonControls.UltraTextEditorEx { Name = "txtNotes", Location = new System.Drawing.Point(10, 160), Width = 290, Height = 60, Multiline = true };
+            this.shipmentParcelEditor1 = new ShipmentParcelEditor { Name = "shipmentParcelEditor1", Location = new System.Drawing.Point(320, 10), Visible = false };
+            this.transactionsListInOrder = new Controls.Lists.DocumentEditorTransactionsList { Name = "transactionsListInOrder", Dock = DockStyle.Fill };
+            this.addressEditor1 = new Controls.Editors.AddressEditor { Name = "addressEditor1", Location = new System.Drawing.Point(0, 0) };
+            this.addressEditor2 = new Controls.Editors.AddressEditor { Name = "addressEditor2", Location = new System.Drawing.Point(350, 0) };
+            this.ultraTabPageControl1.Controls.AddRange(new Control[] { this.lnkOrderNr, this.txtOrderNr, this.lnkInvoiceNr, this.txtInvoiceNr, this.lblOrderTime, this.dtpOrderTime, this.lblTotalAmount, this.txtTotalAmount, this.chkPaid, this.chkShipped, this.chkIsCanceled, this.txtNotes, this.shipmentParcelEditor1 });
+            this.ultraTabPageControl6.Controls.Add(this.transactionsListInOrder);
+            this.tabPageBuyer.Controls.AddRange(new Control[] { this.addressEditor1, this.addressEditor2 });
+            this.ultraTabControl1.Dock = DockStyle.Fill;
+            this.ultraTabControl1.BeginInit();
+            this.ultraTabControl1.Tabs.Add(DocumentEditorTabs.tabDocument.ToString(), "Document").TabPage = this.ultraTabPageControl1;
+            this.ultraTabControl1.Tabs.Add(DocumentEditorTabs.tabTransactions.ToString(), "Items").TabPage = this.ultraTabPageControl6;
+            this.ultraTabControl1.Tabs.Add(DocumentEditorTabs.tabContact.ToString(), "Addresses").TabPage = this.tabPageBuyer;
+            this.ultraTabControl1.EndInit();
+            this.Controls.Add(this.ultraTabControl1);
+            this.Name = "DocumentEditor";
+            this.Size = new System.Drawing.Size(700, 500);
         }
 
         #endregion
@@ -377,7 +426,8 @@ namespace ElviZa.Controls.Editors
         [MethodImpl(MethodImplOptions.NoInlining)]
         public DocumentEditor()
         {
-
+            InitializeComponent();
+            this.transactionsListInOrder.TransactionModified += this.salesList_TransactionModified;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -419,7 +469,16 @@ namespace ElviZa.Controls.Editors
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void SetupForDocumentType(DocumentType x_DocumentType)
         {
-
+            // The document type's behaviour: its captions, toolbar tools and grid columns.
+            _GuiBehaviourSetting = GuiBehaviourFactory.Create(x_DocumentType);
+            if (_GuiBehaviourSetting == null)
+                return;
+            _GuiBehaviourSetting.LocalSaving = () => { RecalcSummaries(); OnChanged(EventArgs.Empty); };
+            _GuiBehaviourSetting.InitGui(this);
+            this.lnkOrderNr.Text = _GuiBehaviourSetting.OrderNrCaption ?? x_DocumentType.ToString();
+            this.lblOrderTime.Text = _GuiBehaviourSetting.OrderTimeCaption;
+            this.chkShipped.Text = _GuiBehaviourSetting.ShippedCaption;
+            this.shipmentParcelEditor1.Visible = x_DocumentType == DocumentType.ShippingNote;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -493,6 +552,7 @@ namespace ElviZa.Controls.Editors
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void salesList_TransactionModified(object sender, Lists.DocumentEditorTransactionsList.TransactionModifiedEventArgs args)
         {
+            RecalcSummaries();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -507,11 +567,55 @@ namespace ElviZa.Controls.Editors
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void InitDocument(int x_DocumentDBID, bool x_Force = false)
         {
+            // The shown document again (unless forced) or unsaved changes the user keeps: nothing to load.
+            if (!x_Force && _Document != null && _Document.ApAppId == x_DocumentDBID)
+                return;
+            if (!x_Force && !CheckForDiscardChanges())
+                return;
+            var document = new DocumentEntity(x_DocumentDBID);
+            var path = new PrefetchPath2(ElviZa.DAL.EntityType.DocumentEntity) { DocumentEntity.PrefetchPathTransactions, DocumentEntity.PrefetchPathBillingAddress, DocumentEntity.PrefetchPathShippingAddress, DocumentEntity.PrefetchPathParcels };
+            using (var adapter = new ElviZa.DAL.DatabaseSpecific.DataAccessAdapter())
+                if (!adapter.FetchEntity(document, path))
+                    return;
+            InitDocument(document);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void InitDocument(DAL.EntityClasses.DocumentEntity x_Document)
         {
+            IsLoading = true;
+            try
+            {
+                Document = x_Document;
+                // The behaviours and the address editors work on the document's two addresses: one it lacks starts empty.
+                if (x_Document.BillingAddress == null)
+                    x_Document.BillingAddress = new AddressEntity();
+                if (x_Document.ShippingAddress == null)
+                    x_Document.ShippingAddress = new AddressEntity();
+                SetupForDocumentType((DocumentType)x_Document.DocumentType);
+                InitDataBinding();
+                if (_GuiBehaviourSetting != null)
+                {
+                    this.transactionsListInOrder.Init(x_Document.Transactions, _GuiBehaviourSetting);
+                    foreach (AddressEditor editor in new[] { addressEditor1, addressEditor2 })
+                        foreach (Control c in editor.Controls)
+                            c.DataBindings.Clear();
+                    addressEditor1.Init(x_Document.BillingAddress, x_Document);
+                    addressEditor2.Init(x_Document.ShippingAddress, x_Document);
+                    _GuiBehaviourSetting.InitAddressEditors(addressEditor1, addressEditor2, x_Document);
+                    addressEditor1.InitDataBinding();
+                    addressEditor2.InitDataBinding();
+                    if ((DocumentType)x_Document.DocumentType == DocumentType.ShippingNote)
+                        shipmentParcelEditor1.Init(x_Document);
+                    _GuiBehaviourSetting.InitGuiAfterLoadDocument(this);
+                }
+                RecalcSummaries();
+            }
+            finally
+            {
+                IsLoading = false;
+            }
+            OnLoadDocumentDone(EventArgs.Empty);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -527,8 +631,17 @@ namespace ElviZa.Controls.Editors
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void InitDataBinding()
         {
-
-
+            // The header fields of the document; a credit note shows its credit note number as its number.
+            bs = new BindingSource { DataSource = _Document };
+            foreach (Control c in new Control[] { txtOrderNr, txtInvoiceNr, dtpOrderTime, chkPaid, chkShipped, chkIsCanceled, txtNotes })
+                c.DataBindings.Clear();
+            txtOrderNr.DataBindings.Add("Text", bs, nameof(DocumentEntity.OrderNr), false, DataSourceUpdateMode.OnPropertyChanged);
+            txtInvoiceNr.DataBindings.Add("Text", bs, _Document.DocumentType == (short)DocumentType.CreditNote ? nameof(DocumentEntity.CreditNoteNr) : nameof(DocumentEntity.InvoiceNr), false, DataSourceUpdateMode.OnPropertyChanged);
+            dtpOrderTime.DataBindings.Add("Value", bs, nameof(DocumentEntity.OrderTime), false, DataSourceUpdateMode.OnPropertyChanged);
+            chkPaid.DataBindings.Add("Checked", bs, nameof(DocumentEntity.AppPaid), false, DataSourceUpdateMode.OnPropertyChanged);
+            chkShipped.DataBindings.Add("Checked", bs, nameof(DocumentEntity.AppShipped), false, DataSourceUpdateMode.OnPropertyChanged);
+            chkIsCanceled.DataBindings.Add("Checked", bs, nameof(DocumentEntity.IsCanceled), false, DataSourceUpdateMode.OnPropertyChanged);
+            txtNotes.DataBindings.Add("Text", bs, nameof(DocumentEntity.AppNotes), false, DataSourceUpdateMode.OnPropertyChanged);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -570,16 +683,15 @@ namespace ElviZa.Controls.Editors
         public event BeforeDiscardChangesEventHandler BeforeDiscardChanges
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
-            add { }
+            add { BeforeDiscardChangesEventHandlerDelegate += value; }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            remove { }
+            remove { BeforeDiscardChangesEventHandlerDelegate -= value; }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected virtual void OnBeforeDiscardChanges(BeforeDiscardChangesEventArgs e)
         {
-
-
+            BeforeDiscardChangesEventHandlerDelegate?.Invoke(this, e);
         }
         #endregion
 
@@ -589,16 +701,15 @@ namespace ElviZa.Controls.Editors
         public event ChangedEventHandler Changed
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
-            add { }
+            add { ChangedEventHandlerDelegate += value; }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            remove { }
+            remove { ChangedEventHandlerDelegate -= value; }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected virtual void OnChanged(EventArgs e)
         {
-
-
+            ChangedEventHandlerDelegate?.Invoke(this, e);
         }
         #endregion
 
@@ -622,9 +733,9 @@ namespace ElviZa.Controls.Editors
         public DocumentEntity Document
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
-            get { return null; }
+            get { return _Document; }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            private set { }
+            private set { _Document = value; }
         }
 
 		/// <summary>
@@ -635,11 +746,10 @@ namespace ElviZa.Controls.Editors
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public bool IsLoading
         {
-            // As shown, the getter returns true whatever the state of _IsLoading.
             [MethodImpl(MethodImplOptions.NoInlining)]
-            get { return true; }
+            get { return _IsLoading; }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            private set { }
+            private set { _IsLoading = value; }
         }
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -658,12 +768,23 @@ namespace ElviZa.Controls.Editors
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool SaveDocument()
         {
-            return true;
+            return SaveDocument(false);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private bool SaveDocument(bool x_AutoSave)
         {
+            // The document with its lines and addresses; the behaviour may refuse it first.
+            if (_Document == null)
+                return false;
+            bs?.EndEdit();
+            if (_GuiBehaviourSetting != null && !_GuiBehaviourSetting.ValidateDocumentBeforeSave(this, _Document))
+                return false;
+            using (var adapter = new ElviZa.DAL.DatabaseSpecific.DataAccessAdapter())
+                adapter.SaveEntity(_Document, true, true);
+            if (shipmentParcelEditor1.Visible && shipmentParcelEditor1.IsDirty)
+                shipmentParcelEditor1.Save();
+            OnDocumentSaved(_Document.ApAppId);
             return true;
         }
 
@@ -696,14 +817,22 @@ namespace ElviZa.Controls.Editors
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void DiscardChanges(bool x_bReload)
         {
-
-
+            // The stored document again (its unsaved changes go), or none.
+            if (x_bReload && _Document != null && !_Document.IsNew)
+                InitDocument(_Document.ApAppId, true);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool CheckForDiscardChanges()
         {
-            return true;
+            // Unsaved changes: the handlers say whether to save them first or to keep the document (cancel).
+            if (_Document == null || !_Document.IsDirty)
+                return true;
+            var args = new BeforeDiscardChangesEventArgs(false, false);
+            OnBeforeDiscardChanges(args);
+            if (args.Cancel)
+                return false;
+            return !args.SaveChanges || SaveDocument(true);
         }
 
         #endregion // DiscardChanges
@@ -733,7 +862,9 @@ namespace ElviZa.Controls.Editors
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void RecalcSummaries()
         {
-
+            // The total of the document's lines (quantity times gross unit price).
+            if (_Document != null)
+                this.txtTotalAmount.Text = _Document.Transactions.Sum(t => t.QuantityPurchased * t.TransactionPrice).ToString("N2");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -923,23 +1054,23 @@ namespace ElviZa.Controls.Editors
         public event EventHandler<EventArgs> LoadDocumentDone
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
-            add { }
+            add { _LoadDocumentDoneDelegate += value; }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            remove { }
+            remove { _LoadDocumentDoneDelegate -= value; }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected virtual void OnLoadDocumentDone(EventArgs e)
         {
-
+            _LoadDocumentDoneDelegate?.Invoke(this, e);
         }
 
         public event EventHandler<DocumentSavedEventArgs> DocumentSaved
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
-            add { }
+            add { _DocumentSavedDelegate += value; }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            remove { }
+            remove { _DocumentSavedDelegate -= value; }
         }
 
         /// <summary>
@@ -968,7 +1099,7 @@ namespace ElviZa.Controls.Editors
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void OnDocumentSaved(int x_DocumentDBID)
         {
-
+            _DocumentSavedDelegate?.Invoke(this, new DocumentSavedEventArgs(x_DocumentDBID));
         }
 
 

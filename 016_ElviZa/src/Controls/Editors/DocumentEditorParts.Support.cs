@@ -9,6 +9,7 @@ using System.Windows.Forms;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.HelperClasses;
 using Infragistics.Win.UltraWinEditors;
+using Infragistics.Win.UltraWinGrid;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 
 namespace ElviZa.Helpers
@@ -313,6 +314,195 @@ namespace ElviZa.AppStyle
             {
                 x_Grid.DisplayLayout.Override.CellAppearance.BackColor = System.Drawing.Color.White;
             }
+        }
+    }
+}
+
+namespace ElviZa.Controls.Editors.DocumentEditorGuiBehaviour
+{
+    /// <summary>The document lines' grid columns by their older names: this DAL's TransactionsEntity properties.</summary>
+    public static class TransactionBookEntity
+    {
+        public static class PropertyNamesFIXED
+        {
+            public const string PricePerUnitNetto = nameof(TransactionsEntity.PricePerUnitNetto);
+            public const string QuantityRetoureDb = nameof(TransactionsEntity.QuantityRetoure);
+            public const string BestSupplierNumberDbs = nameof(TransactionsEntity.BestSupplierNumber);
+            public const string BestSupplierPricePerUnitNettoDbs = nameof(TransactionsEntity.BestSupplierPricePerUnitNetto);
+        }
+    }
+
+    /// <summary>Keys of the unbound summary columns the behaviours add to the document lines' grid.</summary>
+    public static class AssignedSummariesCol
+    {
+        public const string TotalPruchasingCost = "TotalPruchasingCost";
+        public const string BestSuppplierNumber = "BestSuppplierNumber";
+        public const string BestSupplierPricePerUnit = "BestSupplierPricePerUnit";
+    }
+
+    /// <summary>A document line's booking state (TransactionsEntity.BookStatus).</summary>
+    public enum BookingStates
+    {
+        BookStatus_NONE = 0,
+        BookStatus_ORDERED = 1,
+        BookStatus_SHIPMENT = 2,
+        BookStatus_ARRIVAL = 3,
+        BookStatus_LABEL = 4
+    }
+
+    public static class OrdersHelper
+    {
+        /// <summary>The culture the amounts of the document lines are shown in.</summary>
+        public static System.Globalization.CultureInfo FormatCultureInfo { get { return System.Globalization.CultureInfo.CurrentCulture; } }
+
+        /// <summary>The booking state of a line that is on its way (shipment).</summary>
+        public static int ComputeShipmentBookStatus()
+        {
+            return (int)BookingStates.BookStatus_SHIPMENT;
+        }
+    }
+
+    /// <summary>A supplier-order line booking state with its caption and grid colours.</summary>
+    public class SupplierBookStatus
+    {
+        public int BookStatusDbs;
+        public string BookStatusBezG;
+        public int ListColumnColorDbs;
+        public int LinecolorDbs;
+    }
+
+    /// <summary>The supplier-order booking states (BookingStates) as the supplier order's grid groups them.</summary>
+    public class SupplierBookStatusCollection : List<SupplierBookStatus>
+    {
+        public void GetAllFast()
+        {
+            this.Clear();
+            foreach (BookingStates state in Enum.GetValues(typeof(BookingStates)))
+                this.Add(new SupplierBookStatus { BookStatusDbs = (int)state, BookStatusBezG = state.ToString().Replace("BookStatus_", ""), ListColumnColorDbs = System.Drawing.Color.LightSteelBlue.ToArgb(), LinecolorDbs = System.Drawing.Color.Black.ToArgb() });
+        }
+    }
+
+    public enum SummaryState
+    {
+        Collapsed,
+        Expanded
+    }
+
+    /// <summary>A document lines' grid whose footer summaries can be shown expanded or collapsed.</summary>
+    public class UltraTransactionGrid : UltraGrid
+    {
+        public void SummaryState(SummaryState x_State)
+        {
+            this.DisplayLayout.Override.SummaryDisplayArea = x_State == DocumentEditorGuiBehaviour.SummaryState.Expanded ? SummaryDisplayAreas.Bottom : SummaryDisplayAreas.None;
+        }
+    }
+
+    /// <summary>The document editor's view pages (another generation's print previews); this editor has none, so winViewPages stays null.</summary>
+    public class DocumentViewPages
+    {
+        public DocumentViewPageCollection ViewPages { get; } = new DocumentViewPageCollection();
+    }
+
+    public class DocumentViewPageCollection : List<DocumentViewPage>
+    {
+        public void Remove(string x_Key)
+        {
+            this.RemoveAll(p => p.Key == x_Key);
+        }
+    }
+
+    public class DocumentViewPage
+    {
+        public string Key { get; set; }
+    }
+}
+
+namespace ElviZa.Controls.Lists
+{
+    /// <summary>How the document lines are handled.</summary>
+    public static class PreferenceSettings
+    {
+        public static class ReceivableProcessing
+        {
+            /// <summary>Stock is allocated to the lines implicitly (the allocated quantity column is hidden); off.</summary>
+            public static bool ImplicitStockAllocation { get; set; }
+        }
+    }
+
+    public static class EntityUtil
+    {
+        /// <summary>Loads the stock item of the line x_TransactionDBID in x_Transactions, when it has one and it is not loaded yet.</summary>
+        public static void PreLoadTransactionsExtendedCached(EntityCollection<TransactionsEntity> x_Transactions, int x_TransactionDBID, bool x_Reload)
+        {
+            TransactionsEntity transaction = x_Transactions.FirstOrDefault(t => t.ID == x_TransactionDBID);
+            if (transaction == null || transaction.StockItemDBID == 0 || (transaction.StockItem != null && !x_Reload))
+                return;
+            var item = new StockItemEntity(transaction.StockItemDBID);
+            using (var adapter = new ElviZa.DAL.DatabaseSpecific.DataAccessAdapter())
+                if (adapter.FetchEntity(item))
+                    transaction.StockItem = item;
+        }
+    }
+
+    /// <summary>A stock allocation of a document line (the grid's second band); this DAL keeps none, so the band stays empty.</summary>
+    public class TransactionStockAllocationEntity
+    {
+        public TransactionsEntity Transaction { get; set; }
+        public int TransactionStockAllocationID { get; set; }
+    }
+
+    public static class TransactionStockAllocationFields
+    {
+        public static class TransactionStockAllocationID
+        {
+            public const string Name = nameof(TransactionStockAllocationEntity.TransactionStockAllocationID);
+        }
+    }
+
+    public static class StockHelper
+    {
+        /// <summary>A new (unsaved) entity of x_Entity's type with its field values, without the primary key.</summary>
+        public static IEntity2 CreateSubEntityCopy(IEntity2 x_Entity)
+        {
+            IEntity2 copy = (IEntity2)Activator.CreateInstance(x_Entity.GetType());
+            foreach (IEntityField2 field in x_Entity.Fields)
+                if (!field.IsPrimaryKey && field.CurrentValue != null)
+                    copy.SetNewFieldValue(field.Name, field.CurrentValue);
+            return copy;
+        }
+    }
+
+    /// <summary>Edits a document line (title, quantity, gross unit price); Init with no line builds a new one.</summary>
+    public class TransactionEditor : Form
+    {
+        private readonly TextBox _Title = new TextBox { Dock = DockStyle.Top };
+        private readonly NumericUpDown _Quantity = new NumericUpDown { Dock = DockStyle.Top, Maximum = 1000000 };
+        private readonly NumericUpDown _Price = new NumericUpDown { Dock = DockStyle.Top, Maximum = 100000000, Minimum = -100000000, DecimalPlaces = 2 };
+
+        public TransactionsEntity Transaction { get; private set; }
+
+        public TransactionEditor()
+        {
+            var ok = new Button { Text = "OK", Dock = DockStyle.Bottom };
+            ok.Click += (s, e) =>
+            {
+                this.Transaction.ItemTitle = _Title.Text;
+                this.Transaction.QuantityPurchased = (int)_Quantity.Value;
+                this.Transaction.TransactionPrice = _Price.Value;
+                this.DialogResult = DialogResult.OK;
+            };
+            this.Controls.Add(_Price);
+            this.Controls.Add(_Quantity);
+            this.Controls.Add(_Title);
+            this.Controls.Add(ok);
+        }
+
+        public void Init(TransactionEditMode x_EditMode, TransactionsEntity x_Transaction, bool x_New = false)
+        {
+            this.Transaction = x_Transaction ?? new TransactionsEntity();
+            _Title.Text = this.Transaction.ItemTitle;
+            _Quantity.Value = Math.Max(0, this.Transaction.QuantityPurchased);
+            _Price.Value = this.Transaction.TransactionPrice;
         }
     }
 }

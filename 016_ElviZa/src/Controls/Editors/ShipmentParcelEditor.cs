@@ -302,6 +302,10 @@ namespace ElviZa.Controls.Editors
 
             // Splits the grid into fixed column regions: State uses a 150 pixel region beside the
             // rest of the width, and Delete gets its own 150 pixel region.
+            // The delete cell is an unbound column of its own (ug_ClickCell).
+            if (!e.Layout.Bands[0].Columns.Exists(Cols.Delete))
+                e.Layout.Bands[0].Columns.Add(Cols.Delete, "");
+
             this.ug.DisplayLayout.ColScrollRegions.Clear();
 
             ColScrollRegion csr;

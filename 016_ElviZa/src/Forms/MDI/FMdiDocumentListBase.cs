@@ -76,6 +76,7 @@ namespace ElviZa.Forms.MDI {
         public FMdiDocumentListBase(ElviZa.Config.DocumentType x_DocumentType)
         {
             _DocumentType = x_DocumentType;
+            InitializeComponent();
             Load += delegate { OnLoad(); };
         }
 
@@ -110,10 +111,14 @@ namespace ElviZa.Forms.MDI {
 
         private void documentEditor1_DocumentSaved(object sender, DocumentEditor.DocumentSavedEventArgs e)
         {
+            RefreshRow(e.DocumentDBID);
         }
 
         public void RefreshRow(int x_DocumentDBID)
         {
+            // The list again: the saved document's row shows its stored values.
+            _ActiveDocumentDBID = x_DocumentDBID;
+            RefreshContentInternal();
         }
 
         /// <summary>
@@ -196,18 +201,27 @@ namespace ElviZa.Forms.MDI {
 
         private void btnReset_Click(object sender, EventArgs e)
         {
+            documentEditor1.DiscardChanges(true);
         }
 
         private void btnSave_Click(object sender, EventArgs e)
         {
+            documentEditor1.SaveDocument();
         }
 
         private void ugLeft_AfterSelectChange(object sender, AfterSelectChangeEventArgs e)
         {
+            // The active row's document into the editor.
+            if (ugLeft.ActiveRow == null || ugLeft.ActiveRow.IsGroupByRow)
+                return;
+            _ActiveDocumentDBID = System.Convert.ToInt32(ugLeft.ActiveRow.Cells[DocumentFieldIndex.ApAppId.ToString()].Value);
+            RefreshDetails();
         }
 
         protected override void RefreshDetails()
         {
+            if (_ActiveDocumentDBID > 0)
+                documentEditor1.InitDocument(_ActiveDocumentDBID);
         }
 
         protected override void RefreshContentInternal()
@@ -259,6 +273,19 @@ namespace ElviZa.Forms.MDI {
         /// </summary>
         private void InitializeComponent()
         {
+            // The document editor with its save and reset buttons in the list's detail panel.
+            this.components = new System.ComponentModel.Container();
+            this.documentEditor1 = new DocumentEditor { Dock = DockStyle.Fill, Name = "documentEditor1" };
+            this.pnlCmdButtons = new Panel { Dock = DockStyle.Bottom, Height = 40, Name = "pnlCmdButtons" };
+            this.btnSave = new UltraButtonEx { Text = "Save", Location = new System.Drawing.Point(10, 5), Name = "btnSave" };
+            this.btnReset = new UltraButtonEx { Text = "Reset", Location = new System.Drawing.Point(120, 5), Name = "btnReset" };
+            this.pnlCmdButtons.Controls.AddRange(new Control[] { this.btnSave, this.btnReset });
+            this.pnlRight.ClientArea.Controls.Add(this.documentEditor1);
+            this.pnlRight.ClientArea.Controls.Add(this.pnlCmdButtons);
+            this.documentEditor1.DocumentSaved += this.documentEditor1_DocumentSaved;
+            this.btnSave.Click += this.btnSave_Click;
+            this.btnReset.Click += this.btnReset_Click;
+            this.ugLeft.AfterSelectChange += this.ugLeft_AfterSelectChange;
         }
 
         #endregion

@@ -162,6 +162,15 @@ namespace ElviZa.Controls.Editors.DocumentEditorGuiBehaviour
         {
         }
 
+        /// <summary>What the document editor does when a line was changed in place (DocumentEditorTransactionsList): set by the editor.</summary>
+        internal Action LocalSaving;
+
+        /// <summary>Takes a changed document line into the editor's document (the editor recalculates and marks itself changed).</summary>
+        public void DoLocalSaving()
+        {
+            this.LocalSaving?.Invoke();
+        }
+
         /// <summary>
         /// Searches only the first tab's page, recursively; throws IndexOutOfRangeException if no
         /// control has the name and InvalidCastException if it is not a T.
@@ -304,7 +313,7 @@ namespace ElviZa.Controls.Editors.DocumentEditorGuiBehaviour
             // grid.
             var sortedGroupByList = supplierBookStatusCollect.OrderBy(bs => bs.BookStatusDbs);
 
-            foreach (TransactionBookStatusEntity bs in sortedGroupByList)
+            foreach (SupplierBookStatus bs in sortedGroupByList)
             {
                 // The label book status gets no group.
                 if (bs.BookStatusDbs != (Int32)BookingStates.BookStatus_LABEL)
@@ -346,7 +355,7 @@ namespace ElviZa.Controls.Editors.DocumentEditorGuiBehaviour
             if (transaction != null && transaction.ValidTill != DateTime.MinValue)
                 row.Cells[UnboundCols.Icon].Value = Resources.exclamation_mark;
 
-            if ((transaction != null && transaction.StockItemDBID != 0) && (transaction.BookStatusDbs == OrdersHelper.ComputeShipmentBookStatus() || transaction.BookStatusDbs == (Int32)BookingStates.BookStatus_ARRIVAL))
+            if ((transaction != null && transaction.StockItemDBID != 0) && (transaction.BookStatus == OrdersHelper.ComputeShipmentBookStatus() || transaction.BookStatus == (Int32)BookingStates.BookStatus_ARRIVAL))
             {
                 if (transaction != null && transaction.StockItemDBID != 0)
                     row.Cells[UnboundCols.Icon].Value = Resources.box_warning;
