@@ -67,6 +67,34 @@ namespace ElviZa.Tests.BLL
 		}
 
 		[Fact]
+		public void AllPendingOrdersOfASupplierAreMailedWhenTheyTakeMoreThanOnePage()
+		{
+			var supplier = new EbayuserEntity { EnvironmentID = 1, SiteID = 77, UserID = "Tape Ltd", DbUserID = 1, Email = "orders@tape.example" };
+			var orders = new[] { new DocumentEntity { DocumentType = (short)DocumentType.SupplierOrder, OrderNr = "T-1", DbUserID = 1, EnvID = 1 }, new DocumentEntity { DocumentType = (short)DocumentType.SupplierOrder, OrderNr = "T-2", DbUserID = 1, EnvID = 1 } };
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+			{
+				adapter.SaveEntity(supplier, true);
+				foreach (DocumentEntity order in orders)
+				{
+					order.BuyerDbID = supplier.ID;
+					adapter.SaveEntity(order, true);
+				}
+			}
+			string dll = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ElviZa.exe");
+			Assembly program = Assembly.LoadFrom(File.Exists(dll) ? dll : Path.ChangeExtension(dll, ".dll"));
+			dynamic connector = Activator.CreateInstance(program.GetType("ElviZa.Helpers.SupplierConnectors.EmailSupplierConnector", true), supplier, new global::Utils.Sys.StatusPublisherHelper());
+			connector.PageSize = 1;
+
+			Assert.Equal(2, connector.SendPendingSupplierOrders());
+
+			var mails = new EntityCollection<MailOutboxEntity>();
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+				adapter.FetchEntityCollection(mails, new RelationPredicateBucket(MailOutboxFields.EbayUserDBID == supplier.ID));
+			Assert.Equal(new[] { "orders@tape.example", "orders@tape.example" }, mails.Select(m => m.To));
+			Assert.Equal(0, connector.SendPendingSupplierOrders());
+		}
+
+		[Fact]
 		public void TheQueuedSupplierOrdersTaskOrdersAnItemBelowItsMinimumStock()
 		{
 			int itemDBID;
@@ -117,6 +145,14 @@ namespace ElviZa.Tests.BLL
 			Assert.Equal("orders@glue.example", mail.To);
 			Assert.Equal(ElviZa.BLL.Models.Globals.System_Defaults.OutboxId, mail.FolderId);
 			Assert.Contains("3 x G-1 Glue", mail.Body);
+			// Mailed, the order is transferred: the supplier has no order left to send.
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+				Assert.NotEqual(default(DateTime), adapter.FetchNewEntity<DocumentEntity>(new RelationPredicateBucket(DocumentFields.ApAppId == line.OrderDBID)).TransferedToSupplierDate);
+			var supplierEntity = new EbayuserEntity(mail.EbayUserDBID);
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+				adapter.FetchEntity(supplierEntity);
+			object connector = Activator.CreateInstance(program.GetType("ElviZa.Helpers.SupplierConnectors.EmailSupplierConnector", true), supplierEntity, new global::Utils.Sys.StatusPublisherHelper());
+			Assert.Equal(0, connector.GetType().GetMethod("SendPendingSupplierOrders").Invoke(connector, null));
 		}
 	}
 }

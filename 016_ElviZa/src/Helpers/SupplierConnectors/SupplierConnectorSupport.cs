@@ -30,28 +30,36 @@ namespace ElviZa.Helpers.SupplierConnectors
 
     /// <summary>
     /// The supplier-order queries of the connectors. Pending: the supplier's supplier orders not transferred yet
-    /// (no TransferedToSupplierDate), in the order of their IDs.
+    /// (no TransferedToSupplierDate), in the order of their IDs. The count keeps the orders it counted and the pages
+    /// are taken from them: the orders a page sends are no longer pending, so paging the pending orders anew would
+    /// skip as many.
     /// </summary>
     public class DB_DAO
     {
-        private static RelationPredicateBucket PendingSupplierOrders(int x_SupplierDBID)
+        private int _CountedSupplierDBID;
+        private List<int> _Counted;
+
+        private static List<int> LoadPendingSupplierOrders(int x_SupplierDBID)
         {
-            return new RelationPredicateBucket(DocumentFields.DocumentType == (short)DocumentType.SupplierOrder
-                & DocumentFields.BuyerDbID == x_SupplierDBID & DocumentFields.TransferedToSupplierDate == DBNull.Value);
+            var y_Orders = new EntityCollection<DocumentEntity>();
+            using (var y_Adapter = new DataAccessAdapter())
+                y_Adapter.FetchEntityCollection(y_Orders, new RelationPredicateBucket(DocumentFields.DocumentType == (short)DocumentType.SupplierOrder
+                    & DocumentFields.BuyerDbID == x_SupplierDBID & DocumentFields.TransferedToSupplierDate == DBNull.Value), 0,
+                    new SortExpression(DocumentFields.ApAppId | SortOperator.Ascending));
+            return y_Orders.Select(o => o.ApAppId).ToList();
         }
 
         public int GetPendingSupplierOrdersCount(int x_SupplierDBID)
         {
-            using (var y_Adapter = new DataAccessAdapter())
-                return y_Adapter.GetDbCount(new EntityCollection<DocumentEntity>(), PendingSupplierOrders(x_SupplierDBID));
+            _Counted = LoadPendingSupplierOrders(x_SupplierDBID);
+            _CountedSupplierDBID = x_SupplierDBID;
+            return _Counted.Count;
         }
 
         public SupplierOrderPage GetPendingSupplierOrders(int x_SupplierDBID, int x_Start, int x_PageSize)
         {
-            var y_Orders = new EntityCollection<DocumentEntity>();
-            using (var y_Adapter = new DataAccessAdapter())
-                y_Adapter.FetchEntityCollection(y_Orders, PendingSupplierOrders(x_SupplierDBID), 0, new SortExpression(DocumentFields.ApAppId | SortOperator.Ascending));
-            return new SupplierOrderPage { ID = y_Orders.Skip(x_Start).Take(x_PageSize).Select(o => o.ApAppId).ToList() };
+            List<int> y_Orders = _Counted != null && _CountedSupplierDBID == x_SupplierDBID ? _Counted : LoadPendingSupplierOrders(x_SupplierDBID);
+            return new SupplierOrderPage { ID = y_Orders.Skip(x_Start).Take(x_PageSize).ToList() };
         }
     }
 }
