@@ -196,8 +196,6 @@ namespace ElviZa.Tests.Jobs
 		public void TheQueuedSalesTaskImportsTheOrdersOfTheSessionsSeller()
 		{
 			int envId = NewSeller("seller8", out int sellerId);
-			string dll = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ElviZa.dll");
-			Assembly program = Assembly.LoadFrom(File.Exists(dll) ? dll : Path.ChangeExtension(dll, ".exe"));
 			Func<int> stored = () =>
 			{
 				var sales = new EntityCollection<TransactionsEntity>();
@@ -206,33 +204,8 @@ namespace ElviZa.Tests.Jobs
 				return sales.Count;
 			};
 
-			List<string> requests = Serve(Orders.Replace("1100555", "1100888"), 1, url =>
-			{
-				var config = new EbayConfiguration();
-				using (var adapter = new DataAccessAdapter(_db.ConnectionString))
-					Assert.True(config.LoadBasicConfiguration(envId, adapter));
-				config.Environment.ApiServerUrl = url;
-				Type global = program.GetType("ElviZa.Global");
-				PropertyInfo session = global.GetProperty("EbaySessionMgr"), app = global.GetProperty("EbayApp");
-				object sessionBefore = session.GetValue(null), appBefore = app.GetValue(null);
-				session.SetValue(null, new EbaySessionManager(null, _db.ConnectionString, config, null));
-				app.SetValue(null, Activator.CreateInstance(program.GetType("ElviZa.Common.MyEbayApp")));
-				ElviZa.Config.Settings.Instance.SetValue("UsingScheduler", "True");
-				dynamic tasks = Activator.CreateInstance(program.GetType("ElviZa.EbayTasks", true));
-				try
-				{
-					tasks.QueueTaskUpdateTransactions();
-					tasks.LaunchStartupTasks();
-					for (int i = 0; i < 100 && (stored() < 3 || !(bool)tasks.Scheduler.IsIdle); i++)
-						Thread.Sleep(200);
-				}
-				finally
-				{
-					tasks.Unitialize();
-					session.SetValue(null, sessionBefore);
-					app.SetValue(null, appBefore);
-				}
-			});
+			List<string> requests = EbayTradingApiTestServer.RunTasks(_db.ConnectionString, envId, r => Orders.Replace("1100555", "1100888"),
+				tasks => tasks.QueueTaskUpdateTransactions(), () => stored() >= 3);
 
 			Assert.Equal(3, stored());
 			Assert.Single(requests);

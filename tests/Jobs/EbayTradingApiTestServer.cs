@@ -62,6 +62,44 @@ namespace ElviZa.Tests.Jobs
 			return requests;
 		}
 
+		/// <summary>
+		/// Makes the program's EbayTasks for the environment's session (the seller x_EnvId names) against a Trading API on
+		/// 127.0.0.1 answering x_Answer, queues through x_Queue (null: only the startup tasks) and runs the scheduler until
+		/// x_Done and idle; gives the requests eBay got.
+		/// </summary>
+		public static List<string> RunTasks(string x_ConnectionString, int x_EnvId, Func<string, string> x_Answer, Action<dynamic> x_Queue, Func<bool> x_Done)
+		{
+			string dll = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ElviZa.dll");
+			Assembly program = Assembly.LoadFrom(File.Exists(dll) ? dll : Path.ChangeExtension(dll, ".exe"));
+			return Serve(x_Answer, 1, url =>
+			{
+				var config = new EbayConfiguration();
+				using (var adapter = new DataAccessAdapter(x_ConnectionString))
+					Assert.True(config.LoadBasicConfiguration(x_EnvId, adapter));
+				config.Environment.ApiServerUrl = url;
+				Type global = program.GetType("ElviZa.Global");
+				PropertyInfo session = global.GetProperty("EbaySessionMgr"), app = global.GetProperty("EbayApp");
+				object sessionBefore = session.GetValue(null), appBefore = app.GetValue(null);
+				session.SetValue(null, new EbaySessionManager(null, x_ConnectionString, config, null));
+				app.SetValue(null, Activator.CreateInstance(program.GetType("ElviZa.Common.MyEbayApp")));
+				ElviZa.Config.Settings.Instance.SetValue("UsingScheduler", "True");
+				dynamic tasks = Activator.CreateInstance(program.GetType("ElviZa.EbayTasks", true));
+				try
+				{
+					x_Queue?.Invoke(tasks);
+					tasks.LaunchStartupTasks();
+					for (int i = 0; i < 100 && (!x_Done() || !(bool)tasks.Scheduler.IsIdle); i++)
+						Thread.Sleep(200);
+				}
+				finally
+				{
+					tasks.Unitialize();
+					session.SetValue(null, sessionBefore);
+					app.SetValue(null, appBefore);
+				}
+			});
+		}
+
 		/// <summary>An eBay environment with the seller x_EbayUser as its last DbUser.</summary>
 		public static int NewSeller(string x_ConnectionString, string x_EbayUser, out int x_SellerId)
 		{

@@ -206,41 +206,21 @@ namespace ElviZa.Tests.Jobs
 				sale.FeedbackReceived = (int)FeedbackTypeCode.Neutral;
 				adapter.SaveEntity(sale, true);
 			}
-			string dll = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ElviZa.dll");
-			Assembly program = Assembly.LoadFrom(File.Exists(dll) ? dll : Path.ChangeExtension(dll, ".exe"));
 			string answer = string.Format(Envelope, "<LeaveFeedbackResponse xmlns=\"urn:ebay:apis:eBLBaseComponents\"><Ack>Success</Ack><FeedbackID>6600035</FeedbackID></LeaveFeedbackResponse>");
 			// The buyer's feedback is neutral: only with the positive-feedback condition off is the sale picked.
 			string positiveRule = nameof(ElviZa.Config.Behaviour.FeedbackGen_AutoGenerateFeedbacksForOrdersWhereBuyerHasLeftPositiveFeedback);
 			ElviZa.Config.Settings.Default.SetValue(positiveRule, "False");
 
-			List<string> requests = EbayTradingApiTestServer.Serve(r => answer, 1, url =>
+			List<string> requests;
+			try
 			{
-				var config = new EbayConfiguration();
-				using (var adapter = new DataAccessAdapter(_db.ConnectionString))
-					Assert.True(config.LoadBasicConfiguration(envId, adapter));
-				config.Environment.ApiServerUrl = url;
-				Type global = program.GetType("ElviZa.Global");
-				PropertyInfo session = global.GetProperty("EbaySessionMgr"), app = global.GetProperty("EbayApp");
-				object sessionBefore = session.GetValue(null), appBefore = app.GetValue(null);
-				session.SetValue(null, new EbaySessionManager(null, _db.ConnectionString, config, null));
-				app.SetValue(null, Activator.CreateInstance(program.GetType("ElviZa.Common.MyEbayApp")));
-				ElviZa.Config.Settings.Instance.SetValue("UsingScheduler", "True");
-				dynamic tasks = Activator.CreateInstance(program.GetType("ElviZa.EbayTasks", true));
-				try
-				{
-					tasks.QueueTask(new List<string> { "Generate and Leave Feedback" }, null);
-					tasks.LaunchStartupTasks();
-					for (int i = 0; i < 100 && (Reload(sale).FeedbackLeft == 0 || !(bool)tasks.Scheduler.IsIdle); i++)
-						Thread.Sleep(200);
-				}
-				finally
-				{
-					tasks.Unitialize();
-					session.SetValue(null, sessionBefore);
-					app.SetValue(null, appBefore);
-					ElviZa.Config.Settings.Default.SetValue(positiveRule, null);
-				}
-			});
+				requests = EbayTradingApiTestServer.RunTasks(_db.ConnectionString, envId, r => answer,
+					tasks => tasks.QueueTask(new List<string> { "Generate and Leave Feedback" }, null), () => Reload(sale).FeedbackLeft != 0);
+			}
+			finally
+			{
+				ElviZa.Config.Settings.Default.SetValue(positiveRule, null);
+			}
 
 			Assert.Contains("<CommentText>Top Kaeufer</CommentText>", Assert.Single(requests));
 			Assert.Equal("6600035", Feedbacks(sellerId).Single().FeedbackID);

@@ -62,35 +62,8 @@ namespace ElviZa.Tests.Jobs
 		/// giving x_Answer and runs the scheduler until x_Done and idle; gives the requests eBay got.</summary>
 		private List<string> RunTask(int x_EnvId, string x_Answer, string x_Queue, Func<bool> x_Done)
 		{
-			string dll = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ElviZa.dll");
-			Assembly program = Assembly.LoadFrom(File.Exists(dll) ? dll : Path.ChangeExtension(dll, ".exe"));
-			return EbayTradingApiTestServer.Serve(request => x_Answer, 1, url =>
-			{
-				var config = new EbayConfiguration();
-				using (var adapter = new DataAccessAdapter(_db.ConnectionString))
-					Assert.True(config.LoadBasicConfiguration(x_EnvId, adapter));
-				config.Environment.ApiServerUrl = url;
-				Type global = program.GetType("ElviZa.Global");
-				PropertyInfo session = global.GetProperty("EbaySessionMgr"), app = global.GetProperty("EbayApp");
-				object sessionBefore = session.GetValue(null), appBefore = app.GetValue(null);
-				session.SetValue(null, new EbaySessionManager(null, _db.ConnectionString, config, null));
-				app.SetValue(null, Activator.CreateInstance(program.GetType("ElviZa.Common.MyEbayApp")));
-				ElviZa.Config.Settings.Instance.SetValue("UsingScheduler", "True");
-				dynamic tasks = Activator.CreateInstance(program.GetType("ElviZa.EbayTasks", true));
-				try
-				{
-					program.GetType("ElviZa.EbayTasks").GetMethod(x_Queue, Type.EmptyTypes).Invoke(tasks, null);
-					tasks.LaunchStartupTasks();
-					for (int i = 0; i < 100 && (!x_Done() || !(bool)tasks.Scheduler.IsIdle); i++)
-						Thread.Sleep(200);
-				}
-				finally
-				{
-					tasks.Unitialize();
-					session.SetValue(null, sessionBefore);
-					app.SetValue(null, appBefore);
-				}
-			});
+			return EbayTradingApiTestServer.RunTasks(_db.ConnectionString, x_EnvId, request => x_Answer,
+				tasks => ((object)tasks).GetType().GetMethod(x_Queue, Type.EmptyTypes).Invoke(tasks, null), x_Done);
 		}
 
 		[Fact]

@@ -155,35 +155,8 @@ namespace ElviZa.Tests.Jobs
 				adapter.SaveEntity(new SiteEntity { EnvironmentID = envId, SiteId = 16, Name = "Austria" }, true);
 				adapter.SaveEntity(new CategoriesEntity { EnvironmentID = envId, SiteID = 16, CategoryID = "900", CategoryName = "AT" }, true);
 			}
-			string dll = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ElviZa.dll");
-			Assembly program = Assembly.LoadFrom(File.Exists(dll) ? dll : Path.ChangeExtension(dll, ".exe"));
-
-			List<string> requests = EbayTradingApiTestServer.Serve(Categories("7", Category("1000", "Antiquitäten", 1, "1000", true)), 1, url =>
-			{
-				var config = new EbayConfiguration();
-				using (var adapter = new DataAccessAdapter(_db.ConnectionString))
-					Assert.True(config.LoadBasicConfiguration(envId, adapter));
-				config.Environment.ApiServerUrl = url;
-				Type global = program.GetType("ElviZa.Global");
-				PropertyInfo session = global.GetProperty("EbaySessionMgr"), app = global.GetProperty("EbayApp");
-				object sessionBefore = session.GetValue(null), appBefore = app.GetValue(null);
-				session.SetValue(null, new EbaySessionManager(null, _db.ConnectionString, config, null));
-				app.SetValue(null, Activator.CreateInstance(program.GetType("ElviZa.Common.MyEbayApp")));
-				ElviZa.Config.Settings.Instance.SetValue("UsingScheduler", "True");
-				dynamic tasks = Activator.CreateInstance(program.GetType("ElviZa.EbayTasks", true));
-				try
-				{
-					tasks.LaunchStartupTasks();
-					for (int i = 0; i < 100 && (Stored(envId, 77).Count == 0 || !(bool)tasks.Scheduler.IsIdle); i++)
-						Thread.Sleep(200);
-				}
-				finally
-				{
-					tasks.Unitialize();
-					session.SetValue(null, sessionBefore);
-					app.SetValue(null, appBefore);
-				}
-			});
+			List<string> requests = EbayTradingApiTestServer.RunTasks(_db.ConnectionString, envId, Categories("7", Category("1000", "Antiquitäten", 1, "1000", true)), null,
+				() => Stored(envId, 77).Count > 0);
 
 			Assert.Equal(new[] { "1000" }, Stored(envId, 77).Select(c => c.CategoryID).ToArray());
 			Assert.Equal(new[] { "900" }, Stored(envId, 16).Select(c => c.CategoryID).ToArray());
