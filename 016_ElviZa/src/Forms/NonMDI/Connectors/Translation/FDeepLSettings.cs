@@ -71,6 +71,8 @@ namespace ElviZa.Forms.NonMDI.Connectors.Translation
 
         private void BtnOk_Click(object sender, EventArgs e)
         {
+            // The OK button closes the dialog with OK; the edits go into the settings object first.
+            UpdateSettingsFromGui();
         }
 
         private void FDeepLSettings_Load(object sender, EventArgs e)
@@ -85,6 +87,12 @@ namespace ElviZa.Forms.NonMDI.Connectors.Translation
         /// </summary>
         public static bool ShowDialog(Form x_Owner, DeepLSettings x_Settings)
         {
+            using (FDeepLSettings dlg = new FDeepLSettings())
+            {
+                dlg.Init(x_Settings);
+                if (dlg.ShowDialog(x_Owner) != DialogResult.OK)
+                    return false;
+            }
 			return true;
 		}
         #endregion
@@ -95,18 +103,48 @@ namespace ElviZa.Forms.NonMDI.Connectors.Translation
         /// </summary>
         private void Init(DeepLSettings x_Setting)
         {
+            _Settings = x_Setting;
+            FillComboxes();
+            UpdateGui();
         }
 
         private void UpdateGui()
         {
+            DeepLProfile profile = _Settings.GetProfile();
+            txtAuthKey.Text = _Settings.AuthKey;
+            cboFormalityLevel.Value = profile.FormalityLevel;
+            cboSentenceSplittingMode.Value = profile.SentenceSplittingMode;
+            txtGlossaryId.Text = profile.GlossaryId;
+            chkPreserveFormatting.Checked = profile.PreserveFormatting;
+            chkUseContext.Checked = profile.UseContext;
+            _Fields = profile.GetStockItemFieldsResolved();
+            ug.DataSource = _Fields;
         }
 
         private void UpdateSettingsFromGui()
         {
+            DeepLProfile profile = _Settings.GetProfile();
+            _Settings.AuthKey = txtAuthKey.Text;
+            if (cboFormalityLevel.Value != null)
+                profile.FormalityLevel = cboFormalityLevel.Value.ToString();
+            if (cboSentenceSplittingMode.Value != null)
+                profile.SentenceSplittingMode = cboSentenceSplittingMode.Value.ToString();
+            profile.GlossaryId = txtGlossaryId.Text;
+            profile.PreserveFormatting = chkPreserveFormatting.Checked;
+            profile.UseContext = chkUseContext.Checked;
+            ug.UpdateData();
+            profile.SaveFieldInfos(_Fields);
         }
 
         private void FillComboxes()
         {
+            // The values the engine parses (GetTextTranslationOptions), plus the profile's "default".
+            cboFormalityLevel.Items.Add("default");
+            foreach (string name in Enum.GetNames(typeof(DeepL.Formality)))
+                cboFormalityLevel.Items.Add(name);
+            cboSentenceSplittingMode.Items.Add("default");
+            foreach (string name in Enum.GetNames(typeof(DeepL.SentenceSplittingMode)))
+                cboSentenceSplittingMode.Items.Add(name);
         }
         #endregion
 
@@ -121,6 +159,9 @@ namespace ElviZa.Forms.NonMDI.Connectors.Translation
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing && components != null)
+                components.Dispose();
+            base.Dispose(disposing);
         }
         #endregion
 
@@ -131,6 +172,42 @@ namespace ElviZa.Forms.NonMDI.Connectors.Translation
         /// </summary>
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
+            this.lnkHint = new Infragistics.Win.FormattedLinkLabel.UltraFormattedLinkLabel();
+            this.chkUseContext = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
+            this.chkPreserveFormatting = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
+            this.txtGlossaryId = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+            this.lblGlossaryId = new Infragistics.Win.Misc.UltraLabel();
+            this.cboSentenceSplittingMode = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
+            this.lblSentenceSplittingMode = new Infragistics.Win.Misc.UltraLabel();
+            this.cboFormalityLevel = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
+            this.lblFormalityLevel = new Infragistics.Win.Misc.UltraLabel();
+            this.txtAuthKey = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+            this.lblAuthKey = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraLabel1 = new Infragistics.Win.Misc.UltraLabel();
+            this.ug = new Infragistics.Win.UltraWinGrid.UltraGrid();
+            this.SuspendLayout();
+            this.cboFormalityLevel.DropDownStyle = Infragistics.Win.DropDownStyle.DropDownList;
+            this.cboSentenceSplittingMode.DropDownStyle = Infragistics.Win.DropDownStyle.DropDownList;
+            this.ug.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.ug.Name = "ug";
+            this.ug.InitializeLayout += new Infragistics.Win.UltraWinGrid.InitializeLayoutEventHandler(this.Ug_InitializeLayout);
+            this.ug.ClickCell += new Infragistics.Win.UltraWinGrid.ClickCellEventHandler(this.Ug_ClickCell);
+            this.ug.DoubleClickCell += new Infragistics.Win.UltraWinGrid.DoubleClickCellEventHandler(this.Ug_DoubleClickCell);
+            this.Controls.Add(this.ug);
+            // Docked at the top in reverse order, so the key comes first.
+            foreach (Control c in new Control[] { this.ultraLabel1, this.lnkHint, this.chkUseContext, this.chkPreserveFormatting, this.txtGlossaryId, this.lblGlossaryId,
+                this.cboSentenceSplittingMode, this.lblSentenceSplittingMode, this.cboFormalityLevel, this.lblFormalityLevel, this.txtAuthKey, this.lblAuthKey })
+            {
+                c.Dock = System.Windows.Forms.DockStyle.Top;
+                this.Controls.Add(c);
+            }
+            this.ug.BringToFront();
+            this.btnOk.Click += new System.EventHandler(this.BtnOk_Click);
+            this.Load += new System.EventHandler(this.FDeepLSettings_Load);
+            this.ClientSize = new System.Drawing.Size(560, 520);
+            this.Name = "FDeepLSettings";
+            this.ResumeLayout(false);
         }
         #endregion
     }

@@ -38,6 +38,10 @@ namespace ElviZa.Forms.NonMDI.Connectors.Translation
 		/// </summary>
 		private CancelableObject _CancelableObject;
 		private TranslatorEngine _TranslatorEngine;
+		/// <summary>
+		/// Set when the last translation ended in an error; the dialog then closes with Abort.
+		/// </summary>
+		private bool _Failed;
 
 		private System.ComponentModel.IContainer components;
 		private Infragistics.Win.UltraWinTabControl.UltraTabPageControl tabPageControlMain;
@@ -61,6 +65,7 @@ namespace ElviZa.Forms.NonMDI.Connectors.Translation
         #region EVENT HANDLER
         private void FTranslator_Load(object sender, EventArgs e)
 		{
+			ultraTabControl1.SelectedTab = ultraTabControl1.Tabs[0];
 		}
         #endregion
 
@@ -70,6 +75,11 @@ namespace ElviZa.Forms.NonMDI.Connectors.Translation
 		/// </summary>
 		public static void ShowForm(Form x_Owner, List<int> x_DBIDs)
 		{
+			using (FTranslator dlg = new FTranslator())
+			{
+				dlg.Init(x_DBIDs);
+				dlg.ShowDialog(x_Owner);
+			}
 		}
 
 		/// <summary>
@@ -78,12 +88,21 @@ namespace ElviZa.Forms.NonMDI.Connectors.Translation
 		/// </summary>
 		public static DialogResult ShowDialog(Form x_Owner, StockItemEntity x_StockItem, SiteIdEnum x_SiteIdSource, SiteIdEnum x_SiteIdTarget)
 		{
-			return default;
+			using (FTranslator dlg = new FTranslator())
+			{
+				dlg.Init(new List<int>(), x_StockItem);
+				dlg.InitSourceAndTarget(x_SiteIdSource, x_SiteIdTarget);
+				return dlg.ShowDialog(x_Owner);
+			}
 		}
 
 		#region INIT
 		private void InitSourceAndTarget(SiteIdEnum x_SiteIdSource, SiteIdEnum x_SiteIdTarget)
 		{
+			_SiteSource = x_SiteIdSource;
+			_SiteTarget = x_SiteIdTarget;
+			cboTranslationSource.Value = x_SiteIdSource;
+			cboTranslationTarget.Value = x_SiteIdTarget;
 		}
 
         /// <summary>
@@ -91,24 +110,66 @@ namespace ElviZa.Forms.NonMDI.Connectors.Translation
         /// </summary>
         private void Init(List<int> x_DBIDs, StockItemEntity x_StockItem = null)
 		{
+			_Ids = x_DBIDs ?? new List<int>();
+			_StockItem = x_StockItem;
+			_TranslatorEngine = new TranslatorEngine();
+			_CancelableObject = new CancelableObject();
+			_StatusPublisher = new Utils.Sys.StatusPublisher(statusmsglist.UpdateStatus);
+			// The sites the engine has a DeepL language for (TranslatorEngine.GetLanguageCode).
+			foreach (SiteIdEnum site in new[] { SiteIdEnum.DE, SiteIdEnum.US, SiteIdEnum.UK, SiteIdEnum.France, SiteIdEnum.Italy, SiteIdEnum.Spain, SiteIdEnum.Netherlands })
+			{
+				cboTranslationSource.Items.Add(site, site.ToString());
+				cboTranslationTarget.Items.Add(site, site.ToString());
+			}
+			lblStockItemCount.Text = (_StockItem != null ? 1 : _Ids.Count).ToString();
+			InitSourceAndTarget(SiteIdEnum.DE, SiteIdEnum.UK);
 		}
 
         private void LnkSettings_LinkClicked(object sender, Infragistics.Win.FormattedLinkLabel.LinkClickedEventArgs e)
         {
+			if (FDeepLSettings.ShowDialog(this, _TranslatorEngine.Settings))
+				_TranslatorEngine.SaveSettings();
         }
 		#endregion
 
 		private void btnCancel_Click(object x_sender, EventArgs x_e)
         {
+			_CancelableObject.Cancel = true;
+			// After a failed translation the dialog reports the error to its caller.
+			this.DialogResult = _Failed ? DialogResult.Abort : DialogResult.Cancel;
         }
 
 
 		private void btnOK_Click(object x_sender, EventArgs x_e)
 		{
+			_SiteSource = (SiteIdEnum)cboTranslationSource.Value;
+			_SiteTarget = (SiteIdEnum)cboTranslationTarget.Value;
+			if (!DoTranslateAsync())
+			{
+				// Stays open on the status page, which shows why nothing was translated.
+				this.DialogResult = DialogResult.None;
+				ultraTabControl1.SelectedTab = ultraTabControl1.Tabs[1];
+			}
 		}
 
         private bool DoTranslateAsync()
         {
+			StatusPublisherHelper sph = new StatusPublisherHelper(_StatusPublisher);
+			_CancelableObject.Reset();
+			_Failed = false;
+			try
+			{
+				if (_StockItem != null)
+					return _TranslatorEngine.DoTranslate(_SiteSource, _SiteTarget, _StockItem, sph);
+				if (_TranslatorEngine.DoTranslate(_SiteSource, _SiteTarget, _Ids, _CancelableObject, sph) == 0)
+					return false;
+			}
+			catch (Exception ex)
+			{
+				_Failed = true;
+				sph.Publish(ex.InnerException ?? ex);
+				return false;
+			}
 			return true;
         }
         
@@ -118,6 +179,13 @@ namespace ElviZa.Forms.NonMDI.Connectors.Translation
         /// </summary>
 		protected override void Dispose(bool disposing)
         {
+			if (disposing)
+			{
+				components?.Dispose();
+				_StatusPublisher?.Dispose();
+				_CancelableObject?.Dispose();
+			}
+			base.Dispose(disposing);
 		}
         #endregion
 		#region Component Designer generated code
@@ -127,6 +195,50 @@ namespace ElviZa.Forms.NonMDI.Connectors.Translation
 		/// </summary>
 		private void InitializeComponent()
         {
+			this.components = new System.ComponentModel.Container();
+			this.ultraTabControl1 = new Infragistics.Win.UltraWinTabControl.UltraTabControl();
+			this.tabPageControlMain = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
+			this.tabPageControlStatus = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
+			this.pnlTranslationOptions = new Infragistics.Win.Misc.UltraPanel();
+			this.lblStockItemCount = new Infragistics.Win.Misc.UltraLabel();
+			this.lnkSettings = new Infragistics.Win.FormattedLinkLabel.UltraFormattedLinkLabel();
+			this.cboTranslationTarget = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
+			this.lblTranslationTarget = new Infragistics.Win.Misc.UltraLabel();
+			this.cboTranslationSource = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
+			this.lblTranslationSource = new Infragistics.Win.Misc.UltraLabel();
+			this.statusmsglist = new Utils.Sys.StatusMessageList();
+			this.SuspendLayout();
+			this.cboTranslationSource.DropDownStyle = Infragistics.Win.DropDownStyle.DropDownList;
+			this.cboTranslationTarget.DropDownStyle = Infragistics.Win.DropDownStyle.DropDownList;
+			// Docked at the top in reverse order, so the source comes first.
+			foreach (Control c in new Control[] { this.lnkSettings, this.lblStockItemCount, this.cboTranslationTarget, this.lblTranslationTarget, this.cboTranslationSource, this.lblTranslationSource })
+			{
+				c.Dock = System.Windows.Forms.DockStyle.Top;
+				this.pnlTranslationOptions.ClientArea.Controls.Add(c);
+			}
+			this.pnlTranslationOptions.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.tabPageControlMain.Controls.Add(this.pnlTranslationOptions);
+			this.statusmsglist.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.statusmsglist.Name = "statusmsglist";
+			this.tabPageControlStatus.Controls.Add(this.statusmsglist);
+			Infragistics.Win.UltraWinTabControl.UltraTab tabMain = new Infragistics.Win.UltraWinTabControl.UltraTab("Main");
+			tabMain.TabPage = this.tabPageControlMain;
+			Infragistics.Win.UltraWinTabControl.UltraTab tabStatus = new Infragistics.Win.UltraWinTabControl.UltraTab("Status");
+			tabStatus.TabPage = this.tabPageControlStatus;
+			this.ultraTabControl1.Controls.Add(this.tabPageControlMain);
+			this.ultraTabControl1.Controls.Add(this.tabPageControlStatus);
+			this.ultraTabControl1.Tabs.AddRange(new Infragistics.Win.UltraWinTabControl.UltraTab[] { tabMain, tabStatus });
+			this.ultraTabControl1.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.lnkSettings.Value = "<a href=\"#\">DeepL</a>";
+			this.lnkSettings.LinkClicked += new Infragistics.Win.FormattedLinkLabel.LinkClickedEventHandler(this.LnkSettings_LinkClicked);
+			this.btnOk.Click += new System.EventHandler(this.btnOK_Click);
+			this.btnCancel.Click += new System.EventHandler(this.btnCancel_Click);
+			this.Load += new System.EventHandler(this.FTranslator_Load);
+			this.Controls.Add(this.ultraTabControl1);
+			this.ultraTabControl1.BringToFront();
+			this.ClientSize = new System.Drawing.Size(460, 360);
+			this.Name = "FTranslator";
+			this.ResumeLayout(false);
         }
         #endregion
 	}
