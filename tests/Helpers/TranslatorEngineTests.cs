@@ -5,7 +5,10 @@ using System.Reflection;
 using System.Windows.Forms;
 using DeepL;
 using eBay.SDK.Model;
+using ElviZa.DAL.DatabaseSpecific;
 using ElviZa.DAL.EntityClasses;
+using ElviZa.Tests.BLL;
+using ElviZa.Tests.DAL;
 using ElviZa.Helpers.Translation;
 using Utils.Sys;
 using Xunit;
@@ -29,19 +32,19 @@ namespace ElviZa.Tests.Helpers
     
         private const BindingFlags Private = BindingFlags.Instance | BindingFlags.NonPublic;
 
-        private static Type ProgramType(string x_Name)
+        internal static Type ProgramType(string x_Name)
         {
             string dll = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ElviZa.dll");
             return Assembly.LoadFrom(File.Exists(dll) ? dll : Path.ChangeExtension(dll, ".exe")).GetType("ElviZa.Forms.NonMDI.Connectors.Translation." + x_Name);
         }
 
-        private static object Call(object x_Form, string x_Method, params object[] x_Args)
+        internal static object Call(object x_Form, string x_Method, params object[] x_Args)
         {
             return x_Form.GetType().GetMethod(x_Method, Private).Invoke(x_Form, x_Args);
         }
 
         /// <summary>Runs x_Test with the translator's settings file as x_Key and one selected field left it, then puts the file back.</summary>
-        private static void WithSettings(string x_Key, Action<TranslatorEngine> x_Test)
+        internal static void WithSettings(string x_Key, Action<TranslatorEngine> x_Test)
         {
             string file = new ElviZa.Config.Files().DirAppData + "\\" + "DeepL_Settings.xml";
             string before = File.Exists(file) ? File.ReadAllText(file) : null;
@@ -106,6 +109,59 @@ namespace ElviZa.Tests.Helpers
                 var again = new TranslatorEngine();
                 Assert.Equal("key-1:fx", again.Settings.AuthKey);
                 Assert.Contains(again.Settings.GetProfile().GetStockItemFieldsResolved(), f => f.FieldKey == "StockItemDescription" && f.Selected);
+            });
+        }
+    }
+
+    [Collection(BllTestDatabase.Collection)]
+    public class StockItemTranslationTests : IClassFixture<FirebirdDatabase>
+    {
+        private readonly FirebirdDatabase _db;
+        public StockItemTranslationTests(FirebirdDatabase db) { _db = db; BllTestDatabase.Use(db); }
+
+        // The stock list's translation (FMdiStockItems.DoTranslate) loads each selected item with its site
+        // texts and opens the translator on it; OK translates German into US English and marks the target text.
+        [Fact]
+        public void TheStockListsTranslationRunsTheTranslatorOnTheItemWithItsSiteTexts()
+        {
+            int id;
+            using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+            {
+                var item = new StockItemEntity { EnvID = 1, RefCode = "SKU-T1", Title = "Desk lamp" };
+                adapter.SaveEntity(item, true);
+                id = item.ID;
+                adapter.SaveEntity(new StockItemDetailEntity { EnvID = 1, StockItemDBID = id, SiteID = (int)SiteIdEnum.Germany, Headline = "Lampe" }, true);
+                adapter.SaveEntity(new StockItemDetailEntity { EnvID = 1, StockItemDBID = id, SiteID = (int)SiteIdEnum.US }, true);
+            }
+            TranslatorEngineTests.WithSettings("key-1:fx", engine =>
+            {
+                Type dialog = TranslatorEngineTests.ProgramType("FTranslator");
+                EventHandler idle = null;
+                idle = (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms)
+                        if (f.GetType() == dialog)
+                        {
+                            Application.Idle -= idle;
+                            // The OK button: it closes the dialog with OK unless the translation stays undone.
+                            ((Button)dialog.Assembly.GetType("ElviZa.Forms.FBaseDialog").GetField("btnOk", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f)).PerformClick();
+                            if (f.DialogResult == DialogResult.None)
+                                TranslatorEngineTests.Call(f, "btnCancel_Click", null, EventArgs.Empty);
+                            return;
+                        }
+                };
+                Application.Idle += idle;
+                using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+                {
+                    Type wrapper = dialog.Assembly.GetType("ElviZa.Forms.MDI.StockItem");
+                    object stockItem = Activator.CreateInstance(wrapper, id, adapter);
+                    var args = new object[] { stockItem, null };
+                    int status = (int)dialog.Assembly.GetType("ElviZa.Forms.MDI.TranslaterHelper").GetMethod("Translate").Invoke(null, args);
+                    Assert.Equal(0, status); // TRANSLATION_SUCCESS
+                    Assert.False((bool)args[1]);
+                    var entity = (StockItemEntity)wrapper.GetProperty("Entity").GetValue(stockItem);
+                    Assert.Contains(entity.StockItemDetails, d => d.SiteID == (int)SiteIdEnum.US && d.TargetSi == "US" && d.UseFlag);
+                }
             });
         }
     }

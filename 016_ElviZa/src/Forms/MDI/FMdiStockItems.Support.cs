@@ -560,7 +560,10 @@ namespace ElviZa.Forms.MDI
 		{
 			_Connection = x_Connection;
 			this.Entity = new StockItemEntity(x_StockItemDBID);
-			_Connection.FetchEntity(this.Entity);
+			// With its per-site details: the texts the translation reads and writes.
+			PrefetchPath2 prefetch = new PrefetchPath2(EntityType.StockItemEntity);
+			prefetch.Add(StockItemEntity.PrefetchPathStockItemDetails);
+			_Connection.FetchEntity(this.Entity, prefetch);
 		}
 
 		public StockItemEntity Entity { get; private set; }
@@ -858,14 +861,17 @@ namespace ElviZa.Forms.MDI
 			TRANSLATION_ERROR
 		}
 
-		/// <summary>Translates the item's texts from German into English; x_IgnoreRest is never asked for here.</summary>
+		/// <summary>Translates the item's texts in the translator dialog (German into English preselected): OK translated,
+		/// Cancel stops the rest of the items, Abort is an error of the engine (e.g. no DeepL key).</summary>
 		public static int Translate(StockItem x_StockItem, out bool x_IgnoreRest)
 		{
 			x_IgnoreRest = false;
 			try
 			{
-				bool done = new ElviZa.Helpers.Translation.TranslatorEngine().DoTranslate(eBay.SDK.Model.SiteIdEnum.Germany, eBay.SDK.Model.SiteIdEnum.US, x_StockItem.Entity, null);
-				return (int)(done ? TranslationStatus.TRANSLATION_SUCCESS : TranslationStatus.TRANSLATION_INCOMPLETE);
+				DialogResult result = ElviZa.Forms.NonMDI.Connectors.Translation.FTranslator.ShowDialog(null, x_StockItem.Entity, eBay.SDK.Model.SiteIdEnum.Germany, eBay.SDK.Model.SiteIdEnum.US);
+				x_IgnoreRest = result == DialogResult.Cancel;
+				return (int)(result == DialogResult.OK ? TranslationStatus.TRANSLATION_SUCCESS
+					: result == DialogResult.Abort ? TranslationStatus.TRANSLATION_ERROR : TranslationStatus.TRANSLATION_INCOMPLETE);
 			}
 			catch (Exception)
 			{
