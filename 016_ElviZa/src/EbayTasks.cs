@@ -748,10 +748,9 @@ namespace ElviZa {
             if (es == null) {
                 return;
             }
-            Func<string, bool> setting = key => !bool.TryParse(Config.Settings.Default.GetValue(key) as string, out bool on) || on;
-            es.EbaySessionMgr.FeedbackMgr.GenerateFeedbacks(setting(nameof(Config.Behaviour.FeedbackGen_AutoGenerateFeedbacksForPayedSales)),
-                setting(nameof(Config.Behaviour.FeedbackGen_AutoGenerateFeedbacksForOrdersWhereBuyerHasLeftPositiveFeedback)),
-                setting(nameof(Config.Behaviour.FeedbackGen_AutoGenerateFeedbacksForShippedSales)));
+            es.EbaySessionMgr.FeedbackMgr.GenerateFeedbacks(BLL.ConfirmationMailGenerator.IsOn(nameof(Config.Behaviour.FeedbackGen_AutoGenerateFeedbacksForPayedSales)),
+                BLL.ConfirmationMailGenerator.IsOn(nameof(Config.Behaviour.FeedbackGen_AutoGenerateFeedbacksForOrdersWhereBuyerHasLeftPositiveFeedback)),
+                BLL.ConfirmationMailGenerator.IsOn(nameof(Config.Behaviour.FeedbackGen_AutoGenerateFeedbacksForShippedSales)));
             es.LeaveFeedback(0);
         }
 

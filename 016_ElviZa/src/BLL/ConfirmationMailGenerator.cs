@@ -156,7 +156,7 @@ namespace ElviZa.BLL
             return generated;
         }
 
-        /// <summary>A kind of mail is generated unless its setting (the Behaviour name FConfirmationMailGen stores) says False.</summary>
+        /// <summary>A switch kept under its Behaviour name is on unless its setting says False (the kinds of mail FConfirmationMailGen stores, the feedback automation's conditions).</summary>
         public static bool IsOn(string x_SettingKey)
         {
             return !string.Equals(Settings.Default.GetValue(x_SettingKey) as string, bool.FalseString, StringComparison.OrdinalIgnoreCase);
