@@ -41,7 +41,24 @@ namespace ElviZa.Controls.Editors
 
         void printerSettingsEditor1_PrinterSettingsChanged(object sender, EventArgs e)
         {
+            if (_Settings != null)
+                _Settings.PrinterSettingCurrentMachine = printerSettingsEditor1.PrintSettings;
+        }
 
+        /// <summary>
+        /// Each change of an option is written into the setting given to Init (the dialog's copy of it).
+        /// </summary>
+        private void Option_Changed(object sender, EventArgs e)
+        {
+            if (_Settings == null)
+                return;
+            _Settings.DeleteOldShipments = chkDeleteOldShipments.Checked;
+            _Settings.MarkAsShipped = chkMarkAsShipped.Checked;
+            _Settings.SkipOrdersWithTrackingNumber = chkSkipOrdersWithTrackingNr.Checked;
+            _Settings.SetShippingDateToTomorrowAfterEnabled = chkSetAsOrderShippingDateToTomorrowAfter.Checked;
+            _Settings.SetShippingDateToTomorrowAfterTime = dtpSetAsOrderShippingDateToTomorrowAfter.DateTime;
+            _Settings.SubmitBuyersEmailAddress = chkTransmitBuyersEmailAddress.Checked;
+            _Settings.SaveLogs = chkSaveLogs.Checked;
         }
 
 
@@ -56,6 +73,17 @@ namespace ElviZa.Controls.Editors
 
         public void Init(ShippingConnectorSetting x_Settings)
         {
+            _Settings = null;
+            chkDeleteOldShipments.Checked = x_Settings.DeleteOldShipments;
+            chkMarkAsShipped.Checked = x_Settings.MarkAsShipped;
+            chkSkipOrdersWithTrackingNr.Checked = x_Settings.SkipOrdersWithTrackingNumber;
+            chkSetAsOrderShippingDateToTomorrowAfter.Checked = x_Settings.SetShippingDateToTomorrowAfterEnabled;
+            if (x_Settings.SetShippingDateToTomorrowAfterTime != DateTime.MinValue)
+                dtpSetAsOrderShippingDateToTomorrowAfter.DateTime = x_Settings.SetShippingDateToTomorrowAfterTime;
+            chkTransmitBuyersEmailAddress.Checked = x_Settings.SubmitBuyersEmailAddress;
+            chkSaveLogs.Checked = x_Settings.SaveLogs;
+            printerSettingsEditor1.Init(x_Settings.PrinterSettingCurrentMachine ?? ElviZa.Config.Data.PrintSettings.GetDefaultSetting());
+            _Settings = x_Settings;
         }
 
         /// <summary>
@@ -147,6 +175,9 @@ namespace ElviZa.Controls.Editors
             this.ultraGroupBox1.Controls.Add(this.printerSettingsEditor1);
 
             this.ultraToolTipManager1.ContainingControl = this;
+            foreach (UltraCheckEditor l_Check in new[] { this.chkDeleteOldShipments, this.chkMarkAsShipped, this.chkSkipOrdersWithTrackingNr, this.chkSetAsOrderShippingDateToTomorrowAfter, this.chkTransmitBuyersEmailAddress, this.chkSaveLogs })
+                l_Check.CheckedChanged += new EventHandler(this.Option_Changed);
+            this.dtpSetAsOrderShippingDateToTomorrowAfter.ValueChanged += new EventHandler(this.Option_Changed);
 
             this.Controls.Add(this.ultraGroupBox9);
             this.Controls.Add(this.ultraGroupBox1);

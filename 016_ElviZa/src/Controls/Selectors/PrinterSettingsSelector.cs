@@ -3,6 +3,7 @@ namespace ElviZa.Controls.Selectors
 	#region Using Directives
 	using System;
 	using Infragistics.Win.UltraWinEditors;
+	using ElviZa.Docucom.Printer;
 	using ElviZa.Config.Data;
 	#endregion Using Directives
 

@@ -5,6 +5,7 @@ using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using ElviZa.Helpers.Connectors;
 using ElviZa.Controls.Editors;
+using ElviZa.DPDWebserviceShip;
 
 namespace ElviZa.Forms.NonMDI.Connectors
 {
@@ -74,37 +75,74 @@ namespace ElviZa.Forms.NonMDI.Connectors
 
         public FShippingConnectorSettingsDPD()
         {
+            InitializeComponent();
         }
 
         protected override void Init(ShippingConnectorSetting x_Setting)
         {
-           
+            _Loaded = false;
+            if (x_Setting.DpdSettings == null)
+                x_Setting.DpdSettings = new ShippingConnectorDPD.ShippingConnectorDPDSettings();
+            ShippingConnectorDPD.ShippingConnectorDPDSettings l_Dpd = x_Setting.DpdSettings;
+            FillDPDSendersCountryDropDpwnList();
+            FillDPDCustomsTypesDropDownList();
+            FillDPDShipmentServiceDropDownList();
+            txtDPDcUser.Text = l_Dpd.DPDUsername;
+            txtPassword.Text = l_Dpd.DPDPassword;
+            txtDPDKundennummer.Text = l_Dpd.DPDCustomerNumber;
+            txtDepotNummer.Text = l_Dpd.DPDDepot;
+            txtVorname.Text = l_Dpd.Firstname;
+            txtNachname.Text = l_Dpd.Lastname;
+            txtKontakt.Text = l_Dpd.ContactPerson;
+            txtStrasse.Text = l_Dpd.Street;
+            txtPlz.Text = l_Dpd.Zip;
+            txtOrt.Text = l_Dpd.City;
+            cboCountry.Value = l_Dpd.CountryCode;
+            txtTelefon.Text = l_Dpd.Phone;
+            txtFax.Text = l_Dpd.Fax;
+            txtEmail.Text = l_Dpd.Email;
+            cboServiceType.Value = l_Dpd.ServiceType;
+            cboCustomsType.Value = l_Dpd.CustomsTerms;
+            txtIncreaseCod.Text = l_Dpd.IncreaseCOD.ToString();
+            txtWeight.Text = l_Dpd.DefaultPackageWeight.ToString();
+            txtVolume.Text = l_Dpd.DefaultPackageVolume.ToString();
+            if (l_Dpd.PlacementTimeForSameDayPickup != DateTime.MinValue)
+                dtSameDayMaxTime.DateTime = l_Dpd.PlacementTimeForSameDayPickup;
+            chkPickup.Checked = l_Dpd.Pickup;
+            chkFlex.Checked = l_Dpd.FlexService;
+            _shippingConnectorCommonSettingsEditor1.Init(x_Setting);
+            _Loaded = true;
         }
 
       
         private void FillDPDSendersCountryDropDpwnList()
         {
-           
+            FillCountrycombo2Letter(cboCountry);
         }
         private void FillDPDCustomsTypesDropDownList()
         {
-          
+            cboCustomsType.Items.Clear();
+            foreach (object l_Value in Enum.GetValues(typeof(internationalCustomsTerms)))
+                cboCustomsType.Items.Add(l_Value, l_Value.ToString());
         }
         private void FillDPDShipmentServiceDropDownList()
         {
+            cboServiceType.Items.Clear();
+            foreach (object l_Value in Enum.GetValues(typeof(generalShipmentDataProduct)))
+                cboServiceType.Items.Add(l_Value, l_Value.ToString());
         }
         private void txtIncreaseCod_Validating(object sender, CancelEventArgs e)
         {
-          
+            e.Cancel = !decimal.TryParse(txtIncreaseCod.Text, out _);
         }
 
         private void txtWeight_Validating(object sender, CancelEventArgs e)
         {
-           
+            e.Cancel = !int.TryParse(txtWeight.Text, out _);
         }
         private void txtVolume_Validating(object sender, CancelEventArgs e)
         {
-            
+            e.Cancel = !int.TryParse(txtVolume.Text, out _);
         }
 
         /// <summary>
@@ -113,13 +151,48 @@ namespace ElviZa.Forms.NonMDI.Connectors
         /// </summary>
         protected override void btnOK_Click(object sender, EventArgs e)
         {
-          
+            if (!ValidateInputAndShowMessage())
+            {
+                this.DialogResult = DialogResult.None;
+                return;
+            }
+            ShippingConnectorDPD.ShippingConnectorDPDSettings l_Dpd = gvp.DpdSettings;
+            l_Dpd.DPDUsername = txtDPDcUser.Text;
+            l_Dpd.DPDPassword = txtPassword.Text;
+            l_Dpd.DPDCustomerNumber = txtDPDKundennummer.Text;
+            l_Dpd.DPDDepot = txtDepotNummer.Text;
+            l_Dpd.Firstname = txtVorname.Text;
+            l_Dpd.Lastname = txtNachname.Text;
+            l_Dpd.ContactPerson = txtKontakt.Text;
+            l_Dpd.Street = txtStrasse.Text;
+            l_Dpd.Zip = txtPlz.Text;
+            l_Dpd.City = txtOrt.Text;
+            l_Dpd.CountryCode = cboCountry.Value as string;
+            l_Dpd.Phone = txtTelefon.Text;
+            l_Dpd.Fax = txtFax.Text;
+            l_Dpd.Email = txtEmail.Text;
+            if (cboServiceType.Value is generalShipmentDataProduct l_Service)
+                l_Dpd.ServiceType = l_Service;
+            if (cboCustomsType.Value is internationalCustomsTerms l_Terms)
+                l_Dpd.CustomsTerms = l_Terms;
+            l_Dpd.IncreaseCOD = decimal.Parse(txtIncreaseCod.Text);
+            l_Dpd.DefaultPackageWeight = int.Parse(txtWeight.Text);
+            l_Dpd.DefaultPackageVolume = int.Parse(txtVolume.Text);
+            l_Dpd.PlacementTimeForSameDayPickup = dtSameDayMaxTime.DateTime;
+            l_Dpd.Pickup = chkPickup.Checked;
+            l_Dpd.FlexService = chkFlex.Checked;
+            base.btnOK_Click(sender, e);
         }
 
+        /// <summary>
+        /// The surcharge, weight and volume must be numbers.
+        /// </summary>
         private bool ValidateInputAndShowMessage()
         {
-           
-            return true;
+            if (decimal.TryParse(txtIncreaseCod.Text, out _) && int.TryParse(txtWeight.Text, out _) && int.TryParse(txtVolume.Text, out _))
+                return true;
+            MessageBox.Show(this, "COD surcharge, weight and volume must be numbers.", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            return false;
         }
 
         private void ultraLabel4_Click(object sender, EventArgs e)
@@ -155,6 +228,111 @@ namespace ElviZa.Forms.NonMDI.Connectors
         /// </summary>
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
+            this.bs = new System.Windows.Forms.BindingSource(this.components);
+            this.shippingConnectorDPDSettingsBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.ultraTabPageControl1 = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
+            this.pnlSettings = new UltraPanel();
+            this.ultraGroupBox1 = new UltraGroupBox();
+            this.ultraGroupBox9 = new UltraGroupBox();
+            this.txtDPDcUser = new UltraTextEditor();
+            this.txtPassword = new UltraTextEditor();
+            this.txtDPDKundennummer = new UltraTextEditor();
+            this.txtDepotNummer = new UltraTextEditor();
+            this.txtVorname = new UltraTextEditor();
+            this.txtNachname = new UltraTextEditor();
+            this.txtKontakt = new UltraTextEditor();
+            this.txtStrasse = new UltraTextEditor();
+            this.txtPlz = new UltraTextEditor();
+            this.txtOrt = new UltraTextEditor();
+            this.cboCountry = new UltraComboEditor();
+            this.txtTelefon = new UltraTextEditor();
+            this.txtFax = new UltraTextEditor();
+            this.txtEmail = new UltraTextEditor();
+            this.cboServiceType = new UltraComboEditor();
+            this.cboCustomsType = new UltraComboEditor();
+            this.txtIncreaseCod = new UltraTextEditor();
+            this.txtWeight = new UltraTextEditor();
+            this.txtVolume = new UltraTextEditor();
+            this.dtSameDayMaxTime = new Infragistics.Win.UltraWinEditors.UltraDateTimeEditor();
+            this.chkPickup = new UltraCheckEditor();
+            this.chkFlex = new UltraCheckEditor();
+            this.ultraLabel3 = new UltraLabel();
+            this.ultraLabel4 = new UltraLabel();
+            this.ultraLabel5 = new UltraLabel();
+            this.ultraLabel6 = new UltraLabel();
+            this.ultraLabel7 = new UltraLabel();
+            this.ultraLabel8 = new UltraLabel();
+            this.ultraLabel9 = new UltraLabel();
+            this.ultraLabel10 = new UltraLabel();
+            this.ultraLabel11 = new UltraLabel();
+            this.ultraLabel12 = new UltraLabel();
+            this.ultraLabel13 = new UltraLabel();
+            this.ultraLabel15 = new UltraLabel();
+            this.ultraLabel28 = new UltraLabel();
+            this.ultraLabel32 = new UltraLabel();
+            this.ultraLabel33 = new UltraLabel();
+            this.ultraLabel34 = new UltraLabel();
+            this.ultraLabel35 = new UltraLabel();
+            this.ultraLabel36 = new UltraLabel();
+            this.ultraLabel38 = new UltraLabel();
+            this.ultraLabel39 = new UltraLabel();
+            this.ultraLabel41 = new UltraLabel();
+            this._shippingConnectorCommonSettingsEditor1 = new ShippingConnectorCommonSettingsEditor();
+            this.SuspendLayout();
+            this.ultraLabel5.Text = "DPD user";
+            this.ultraLabel6.Text = "Password";
+            this.ultraLabel9.Text = "Customer number";
+            this.ultraLabel4.Text = "Depot number";
+            this.ultraLabel4.Click += new EventHandler(this.ultraLabel4_Click);
+            this.txtPassword.PasswordChar = '*';
+            AddRows(this.pnlSettings.ClientArea, 8, this.ultraLabel5, this.txtDPDcUser, this.ultraLabel6, this.txtPassword, this.ultraLabel9, this.txtDPDKundennummer, this.ultraLabel4, this.txtDepotNummer);
+            this.ultraGroupBox1.Text = "Sender";
+            this.ultraLabel39.Text = "First name";
+            this.ultraLabel38.Text = "Last name";
+            this.ultraLabel35.Text = "Contact person";
+            this.ultraLabel36.Text = "Street";
+            this.ultraLabel33.Text = "ZIP";
+            this.ultraLabel34.Text = "City";
+            this.ultraLabel32.Text = "Country";
+            this.ultraLabel28.Text = "Phone";
+            this.ultraLabel41.Text = "Fax";
+            this.cboCountry.DropDownStyle = Infragistics.Win.DropDownStyle.DropDownList;
+            AddRows(this.ultraGroupBox1, 20, this.ultraLabel39, this.txtVorname, this.ultraLabel38, this.txtNachname, this.ultraLabel35, this.txtKontakt, this.ultraLabel36, this.txtStrasse,
+                this.ultraLabel33, this.txtPlz, this.ultraLabel34, this.txtOrt, this.ultraLabel32, this.cboCountry, this.ultraLabel28, this.txtTelefon, this.ultraLabel41, this.txtFax, null, this.txtEmail);
+            this.ultraGroupBox1.SetBounds(8, 115, 400, 290);
+            this.ultraGroupBox9.Text = "Shipment";
+            this.ultraLabel3.Text = "Service";
+            this.ultraLabel11.Text = "Customs terms";
+            this.ultraLabel10.Text = "COD surcharge";
+            this.ultraLabel8.Text = "Default weight";
+            this.ultraLabel7.Text = "Default volume";
+            this.ultraLabel12.Text = "Same day pickup until";
+            this.ultraLabel13.Text = "Pickup";
+            this.ultraLabel15.Text = "Flex";
+            this.chkPickup.Text = "Pickup";
+            this.chkFlex.Text = "Flex service";
+            this.cboServiceType.DropDownStyle = Infragistics.Win.DropDownStyle.DropDownList;
+            this.cboCustomsType.DropDownStyle = Infragistics.Win.DropDownStyle.DropDownList;
+            this.dtSameDayMaxTime.MaskInput = "{time}";
+            this.txtIncreaseCod.Validating += new CancelEventHandler(this.txtIncreaseCod_Validating);
+            this.txtWeight.Validating += new CancelEventHandler(this.txtWeight_Validating);
+            this.txtVolume.Validating += new CancelEventHandler(this.txtVolume_Validating);
+            AddRows(this.ultraGroupBox9, 20, this.ultraLabel3, this.cboServiceType, this.ultraLabel11, this.cboCustomsType, this.ultraLabel10, this.txtIncreaseCod, this.ultraLabel8, this.txtWeight,
+                this.ultraLabel7, this.txtVolume, this.ultraLabel12, this.dtSameDayMaxTime, this.ultraLabel13, this.chkPickup, this.ultraLabel15, this.chkFlex);
+            this.ultraGroupBox9.SetBounds(8, 410, 400, 235);
+            this._shippingConnectorCommonSettingsEditor1.Location = new System.Drawing.Point(415, 115);
+            this.pnlSettings.ClientArea.Controls.AddRange(new Control[] { this.ultraGroupBox1, this.ultraGroupBox9, this._shippingConnectorCommonSettingsEditor1 });
+            this.pnlSettings.AutoScroll = true;
+            this.pnlSettings.Dock = DockStyle.Fill;
+            this.ultraTabPageControl1.Controls.Add(this.pnlSettings);
+            Infragistics.Win.UltraWinTabControl.UltraTab l_Tab = new Infragistics.Win.UltraWinTabControl.UltraTab("DPD") { Text = "DPD", TabPage = this.ultraTabPageControl1 };
+            this.ultraTabControl1.Controls.Add(this.ultraTabPageControl1);
+            this.ultraTabControl1.Tabs.AddRange(new Infragistics.Win.UltraWinTabControl.UltraTab[] { l_Tab });
+            this.ultraTabControl1.SelectedTab = l_Tab;
+            this.ClientSize = new System.Drawing.Size(830, 720);
+            this.Name = "FShippingConnectorSettingsDPD";
+            this.ResumeLayout(false);
         }
         #endregion
     }

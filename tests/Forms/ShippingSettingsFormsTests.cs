@@ -1,0 +1,120 @@
+using System;
+using System.Collections;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Utils.DataManipulation;
+using Xunit;
+
+namespace ElviZa.Tests.Forms
+{
+	/// <summary>
+	/// Job 16, a connector's settings (FShippingConnectorSettingsBase.ShowDialog, from the program assembly): the dialog
+	/// of the setting's type opens on a stored connector; OK writes the edited fields (carrier and common ones) into the
+	/// connectors stored under the setting "ShippingConnectors", Cancel leaves them as they were.
+	/// </summary>
+	public class ShippingSettingsFormsTests
+	{
+		private const BindingFlags Any = BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
+
+		private static Assembly LoadProgram()
+		{
+			string dll = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ElviZa.dll");
+			return Assembly.LoadFrom(File.Exists(dll) ? dll : Path.ChangeExtension(dll, ".exe"));
+		}
+
+		/// <summary>
+		/// Stores one DPD connector (user "alt", weight 2), opens its settings through the base's ShowDialog, lets
+		/// x_Edit change the open dialog and press a button, and returns ShowDialog's answer and the stored connector.
+		/// </summary>
+		private static (bool, object) EditStoredDpdConnector(Action<Form, Assembly> x_Edit)
+		{
+			Assembly program = LoadProgram();
+			Type settingsType = program.GetType("ElviZa.Helpers.Connectors.ShippingConnectorSettings");
+			Type settingType = program.GetType("ElviZa.Helpers.Connectors.ShippingConnectorSetting");
+			object setting = Activator.CreateInstance(settingType);
+			settingType.GetProperty("ID").SetValue(setting, Guid.NewGuid());
+			settingType.GetProperty("Type").SetValue(setting, Enum.Parse(program.GetType("ElviZa.Helpers.Connectors.ShippingConnectorType"), "DPD"));
+			object dpd = Activator.CreateInstance(program.GetType("ElviZa.Helpers.Connectors.ShippingConnectorDPD+ShippingConnectorDPDSettings"));
+			dpd.GetType().GetProperty("DPDUsername").SetValue(dpd, "alt");
+			dpd.GetType().GetProperty("DefaultPackageWeight").SetValue(dpd, 2);
+			settingType.GetProperty("DpdSettings").SetValue(setting, dpd);
+			object stored = Activator.CreateInstance(settingsType);
+			IList list = (IList)settingsType.GetProperty("ShippingConnectors").GetValue(stored);
+			list.Add(setting);
+			global::ElviZa.Config.Settings.Instance.SetValue("ShippingConnectors", SerializeHelper.ToString(stored));
+			settingsType.GetField("_Instance", Any).SetValue(null, null);
+			try
+			{
+				object instance = settingsType.GetProperty("Instance").GetValue(null);
+				object connector = ((IList)settingsType.GetProperty("ShippingConnectors").GetValue(instance))[0];
+				bool result;
+				using (var timer = new Timer { Interval = 200 })
+				{
+					timer.Tick += (s, e) =>
+					{
+						Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "FShippingConnectorSettingsDPD");
+						if (dialog == null)
+							return;
+						timer.Stop();
+						x_Edit(dialog, program);
+					};
+					timer.Start();
+					Type baseForm = program.GetType("ElviZa.Forms.NonMDI.Connectors.FShippingConnectorSettingsBase");
+					result = (bool)baseForm.GetMethod("ShowDialog", new[] { typeof(Form), settingType }).Invoke(null, new[] { null, connector });
+				}
+				// What the program would read back at its next start: the XML under "ShippingConnectors".
+				settingsType.GetField("_Instance", Any).SetValue(null, null);
+				instance = settingsType.GetProperty("Instance").GetValue(null);
+				return (result, ((IList)settingsType.GetProperty("ShippingConnectors").GetValue(instance)).Cast<object>().Single());
+			}
+			finally
+			{
+				global::ElviZa.Config.Settings.Instance.SetValue("ShippingConnectors", null);
+				settingsType.GetField("_Instance", Any).SetValue(null, null);
+			}
+		}
+
+		private static Button DialogButton(Form x_Dialog, Assembly x_Program, string x_Name)
+		{
+			return (Button)x_Program.GetType("ElviZa.Forms.FBaseDialog").GetField(x_Name, Any).GetValue(x_Dialog);
+		}
+
+		private static object Dpd(object x_Setting)
+		{
+			return x_Setting.GetType().GetProperty("DpdSettings").GetValue(x_Setting);
+		}
+
+		[Fact]
+		public void OkStoresTheChangedDpdFieldsAndTheCommonOption()
+		{
+			var (ok, stored) = EditStoredDpdConnector((dialog, program) =>
+			{
+				Type type = dialog.GetType();
+				Assert.Equal("alt", ((Control)type.GetField("txtDPDcUser", Any).GetValue(dialog)).Text);
+				((Control)type.GetField("txtDPDcUser", Any).GetValue(dialog)).Text = "neu";
+				((Control)type.GetField("txtWeight", Any).GetValue(dialog)).Text = "5";
+				object common = type.GetField("_shippingConnectorCommonSettingsEditor1", Any).GetValue(dialog);
+				((CheckBox)common.GetType().GetField("chkMarkAsShipped", Any).GetValue(common)).Checked = true;
+				DialogButton(dialog, program, "btnOk").PerformClick();
+			});
+			Assert.True(ok);
+			Assert.Equal("neu", Dpd(stored).GetType().GetProperty("DPDUsername").GetValue(Dpd(stored)));
+			Assert.Equal(5, Dpd(stored).GetType().GetProperty("DefaultPackageWeight").GetValue(Dpd(stored)));
+			Assert.True((bool)stored.GetType().GetProperty("MarkAsShipped").GetValue(stored));
+		}
+
+		[Fact]
+		public void CancelLeavesTheStoredConnectorAsItWas()
+		{
+			var (ok, stored) = EditStoredDpdConnector((dialog, program) =>
+			{
+				((Control)dialog.GetType().GetField("txtDPDcUser", Any).GetValue(dialog)).Text = "neu";
+				DialogButton(dialog, program, "btnCancel").PerformClick();
+			});
+			Assert.False(ok);
+			Assert.Equal("alt", Dpd(stored).GetType().GetProperty("DPDUsername").GetValue(Dpd(stored)));
+		}
+	}
+}
