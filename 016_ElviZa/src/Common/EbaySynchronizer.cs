@@ -2279,13 +2279,34 @@ namespace ElviZa.Common
 
         public bool ReviseItem(ItemsEntity x_Item, bool x_UseModifiedFieldsList, StatusPublisherHelper x_StatusPublisherHelper, ReviseItemOptions x_Options)
         {
-            return true;
+            // As the session's DbUser, on the Trading API of its environment; eBay's refusal goes to the status.
+            eBay.Service.Core.Sdk.ApiContext context = ElviZa.BLL.Utilities.EBayUtils.CreateNewApiContext(EbaySessionMgr.EbayConfig.Environment, EbaySessionMgr.EbayConfig.DbUser, null);
+            string msg = null;
+            bool revised = ReviseItem(context, x_Item, x_UseModifiedFieldsList, false, false, 0, ref msg);
+            x_StatusPublisherHelper?.UpdateStatus("ReviseItem: " + x_Item.ItemID + " " + (revised ? x_Item.Title : msg), revised ? StatusPublisherResult.Ok : StatusPublisherResult.Error);
+            return revised;
         }
 
         public bool ReviseItem(eBay.Service.Core.Sdk.ApiContext ctx, ItemsEntity x_Item, bool x_UseModifiedFieldsList,
             bool x_AlwaysReviseProductID, bool x_UpdateGPSRData, int x_LogId, ref string x_ResultMsg)
         {
-            return true;
+            // The listing's values under its ItemID in its format's revise call; a refusal of eBay is
+            // answered with false and its message, not thrown.
+            ItemType item = MapItemEntityToItemType(x_Item, null, ctx, null).ItemInfo;
+            item.ItemID = x_Item.ItemID;
+            try
+            {
+                if (EbaySessionMgr.ItemMgr.IsFixedPriceFormat(x_Item.ListingType))
+                    new eBay.Service.Call.ReviseFixedPriceItemCall(ctx) { Site = item.Site }.ReviseFixedPriceItem(item);
+                else
+                    new eBay.Service.Call.ReviseItemCall(ctx) { Site = item.Site }.ReviseItem(item);
+                return true;
+            }
+            catch (eBay.Service.Core.Sdk.ApiException ex)
+            {
+                x_ResultMsg = ex.Message;
+                return false;
+            }
         }
 
         // Wird für einzelnen Variationslagerbestand benutzt in ItemStockImplService.SetVariationOnlineStock und erstellt passende Meldung an 'x_StatusPublisherHelper'

@@ -716,6 +716,19 @@ namespace ElviZa.Forms
     #region cmd: revise item
     private void DoReviseItem()
     {
+      // One selected listing opens with its values, several take the values entered; only listings on eBay (an ItemID).
+      List<string> itemIds = new List<string>();
+      foreach (UltraGridRow row in ugLeft.Selected.Rows)
+        if (!string.IsNullOrEmpty(row.Cells["ItemID"].Value as string))
+          itemIds.Add((string)row.Cells["ItemID"].Value);
+      if (itemIds.Count == 0)
+        return;
+      using (FReviseItem dlg = new FReviseItem())
+      {
+        if (itemIds.Count == 1 ? dlg.Init(itemIds[0]) : dlg.Init(itemIds))
+          dlg.ShowDialog(this);
+      }
+      RefreshContentInternal();
     }
     #endregion
     #region cmd: show eBay view item page

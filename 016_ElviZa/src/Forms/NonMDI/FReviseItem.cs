@@ -14,7 +14,7 @@ using Utils.Sys;
 using eBay.Service.Core.Soap;
 using Infragistics.Win.Misc;
 using SD.LLBLGen.Pro.ORMSupportClasses;
-using Hyperlink = CommonControls.Hyperlink;
+using static ElviZa.Common.EbaySynchronizer;
 using ElviZa.Controls.Panes;
 using ElviZa.DAL;
 
@@ -208,7 +208,39 @@ namespace ElviZa.Forms.NonMDI
 		/// </summary>
 		private void InitializeComponent()
 		{
-
+			// The values a revision sends (title, prices, quantity, duration, description); the other
+			// tabs' controls are not made.
+			this.components = new System.ComponentModel.Container();
+			this.txtTitle = new CommonControls.UltraTextEditorEx();
+			this.txtStartPrice = new CommonControls.UltraTextEditorEx();
+			this.txtBinPrice = new CommonControls.UltraTextEditorEx();
+			this.txtReservePrice = new CommonControls.UltraTextEditorEx();
+			this.txtQuantity = new CommonControls.UltraTextEditorEx();
+			this.cboDuration = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
+			this.chkReviseDescr = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
+			this.txtDescr = new CommonControls.UltraTextEditorEx();
+			this.label14 = new System.Windows.Forms.Label();
+			this.SuspendLayout();
+			this.cboDuration.DropDownStyle = Infragistics.Win.DropDownStyle.DropDownList;
+			foreach (ListingDurationCodeType d in Enum.GetValues(typeof(ListingDurationCodeType)))
+				this.cboDuration.Items.Add(d, d.ToString());
+			this.chkReviseDescr.Text = "Description";
+			this.txtDescr.Multiline = true;
+			this.txtDescr.Dock = DockStyle.Fill;
+			this.label14.Dock = DockStyle.Bottom;
+			this.Controls.Add(this.txtDescr);
+			foreach (Control ctrl in new Control[] { this.label14, this.chkReviseDescr, this.cboDuration, this.txtQuantity, this.txtReservePrice, this.txtBinPrice, this.txtStartPrice, this.txtTitle })
+			{
+				if (ctrl != this.label14)
+					ctrl.Dock = DockStyle.Top;
+				this.Controls.Add(ctrl);
+			}
+			this.txtDescr.BringToFront();
+			this.btnOk.Click += new System.EventHandler(this.btnOK_Click);
+			this.btnCancel.Click += new System.EventHandler(this.btnCancel_Click);
+			this.ClientSize = new System.Drawing.Size(500, 400);
+			this.Name = "FReviseItem";
+			this.ResumeLayout(false);
 		}
 
 
@@ -220,6 +252,18 @@ namespace ElviZa.Forms.NonMDI
 		public bool Init(string x_ItemID)
 		
 		{
+			// The stored listing's values are shown; OK sends them as they stand.
+			_Item = Global.EbaySessionMgr.ItemMgr.LoadItem(x_ItemID, ElviZa.BLL.IntegrationLibrary.LoadItemOptions.None);
+			if (_Item == null)
+				return false;
+			_ItemIDs = new List<string> { x_ItemID };
+			txtTitle.Text = _Item.Title;
+			txtStartPrice.Text = _Item.StartPrice.ToString();
+			txtBinPrice.Text = _Item.BuyItNowPrice.ToString();
+			txtReservePrice.Text = _Item.ReservePrice.ToString();
+			txtQuantity.Text = _Item.Quantity.ToString();
+			cboDuration.Value = _Item.Duration;
+			txtDescr.Text = _Item.Description;
 			return true;
 		}
 
@@ -230,7 +274,9 @@ namespace ElviZa.Forms.NonMDI
 		public bool Init(List<string> x_ItemIds)
 		
 		{
-			return true;
+			// Only the values entered are given to every listing.
+			_ItemIDs = x_ItemIds ?? new List<string>();
+			return _ItemIDs.Count > 0;
 		}
 
 		private void Price_Validating(object sender, System.ComponentModel.CancelEventArgs e)
@@ -243,7 +289,13 @@ namespace ElviZa.Forms.NonMDI
 		#region btnOK
 		private void btnOK_Click(object sender, System.EventArgs e)
 		{
-
+			// Revises the listings on eBay as the session's user; the dialog closes when all were revised.
+			_StatusPublisher = new Utils.Sys.StatusPublisher((msg, progress, result, logId) => label14.Text = msg);
+			ListingDurationCodeType duration = cboDuration.Value is ListingDurationCodeType d ? d : default(ListingDurationCodeType);
+			ReviseItemsResult result = StartReviseItems(null, duration, 0, chkReviseDescr.Checked, false, new ReviseItemOptions(), new StatusPublisherHelper(_StatusPublisher));
+			label14.Text = result.SuccessCount + " revised, " + result.ErrorCount + " failed. " + label14.Text;
+			if (result.ErrorCount == 0)
+				CloseForm(DialogResult.OK);
 		}
 		#endregion
 
@@ -275,7 +327,16 @@ namespace ElviZa.Forms.NonMDI
 			ReviseItemOptions x_Options, 
 			StatusPublisherHelper shp)
 		{
-			return null;
+			ReviseItemsResult result = new ReviseItemsResult();
+			foreach (string itemId in _ItemIDs)
+			{
+				ElviZa.DAL.EntityClasses.ItemsEntity item = _Item != null && _Item.ItemID == itemId ? _Item : Global.EbaySessionMgr.ItemMgr.LoadItem(itemId, ElviZa.BLL.IntegrationLibrary.LoadItemOptions.None);
+				if (item != null && ReviseItem(item, null, null, duration, x_Condition, x_ReviseDescr, x_UpdateItemSpecifics, replaceoptions, x_Options, shp))
+					result.SuccessCount++;
+				else
+					result.ErrorCount++;
+			}
+			return result;
 		}
 
 		/// <summary>
@@ -294,6 +355,28 @@ namespace ElviZa.Forms.NonMDI
 			ElviZa.Common.EbaySynchronizer.ReviseItemOptions x_Options,
 			StatusPublisherHelper x_StatusPublisherHelper)
 		{
+			// The entered values go onto the listing, eBay revises it, and the revised listing is stored.
+			decimal price;
+			int quantity;
+			if (!string.IsNullOrEmpty(txtTitle.Text))
+				x_ItemToRevise.Title = txtTitle.Text;
+			if (decimal.TryParse(txtStartPrice.Text, out price))
+				x_ItemToRevise.StartPrice = price;
+			if (decimal.TryParse(txtBinPrice.Text, out price))
+				x_ItemToRevise.BuyItNowPrice = price;
+			if (decimal.TryParse(txtReservePrice.Text, out price))
+				x_ItemToRevise.ReservePrice = price;
+			if (int.TryParse(txtQuantity.Text, out quantity))
+				x_ItemToRevise.Quantity = quantity;
+			if (cboDuration.Value != null)
+				x_ItemToRevise.Duration = duration;
+			if (x_Condition > 0)
+				x_ItemToRevise.Condition = x_Condition;
+			if (x_ReviseDescr)
+				x_ItemToRevise.Description = txtDescr.Text;
+			if (!new EbaySynchronizer(Global.EbaySessionMgr).ReviseItem(x_ItemToRevise, true, x_StatusPublisherHelper, x_Options))
+				return false;
+			Global.EbaySessionMgr.ItemMgr.SaveItem(x_ItemToRevise);
 			return true;
 		}
 

@@ -1,0 +1,170 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Infragistics.Win.UltraWinGrid;
+using eBay.Service.Core.Soap;
+using ElviZa.BLL.Managers;
+using ElviZa.DAL.DatabaseSpecific;
+using ElviZa.DAL.EntityClasses;
+using ElviZa.DAL.TypeClasses;
+using ElviZa.Tests.BLL;
+using ElviZa.Tests.DAL;
+using ElviZa.Tests.Jobs;
+using Xunit;
+
+namespace ElviZa.Tests.Forms
+{
+	/// <summary>
+	/// Job 3 (revise listings): the listing list's revise command opens FReviseItem on the selected
+	/// listing; OK sends the entered values to eBay's revise call (a Trading API on 127.0.0.1) and stores them.
+	/// </summary>
+	[Collection(BllTestDatabase.Collection)]
+	public class ListingDialogsTests : IClassFixture<FirebirdDatabase>
+	{
+		private readonly FirebirdDatabase _db;
+		public ListingDialogsTests(FirebirdDatabase db) { _db = db; BllTestDatabase.Use(db); }
+
+		private static string Answer(string x_Call, string x_Ack, string x_Extra)
+		{
+			return "<soap:Envelope xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\"><soap:Body>"
+				+ "<" + x_Call + "Response xmlns=\"urn:ebay:apis:eBLBaseComponents\"><Ack>" + x_Ack + "</Ack>" + x_Extra + "</" + x_Call + "Response>"
+				+ "</soap:Body></soap:Envelope>";
+		}
+
+		/// <summary>A listed fixed-price item of a seller whose environment's API is the test server; returns its DB id.</summary>
+		private int StoreListing(string x_ItemID, string x_Token, out int x_EnvId)
+		{
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+			{
+				var env = new EnvironmentEntity { Name = "Production", ApiServerUrl = "http://127.0.0.1/", LastSiteId = 77 };
+				adapter.SaveEntity(env, true);
+				var user = new DbuserEntity { EnvironmentID = env.ID, EBayUser = "seller-" + x_ItemID, ApiToken = x_Token };
+				adapter.SaveEntity(user, true);
+				env.LastDbUserId = user.ID;
+				adapter.SaveEntity(env, true);
+				x_EnvId = env.ID;
+				var item = new ItemsEntity { EnvironmentID = env.ID, DbUserID = user.ID, SiteID = 77, ItemID = x_ItemID, Title = "Kupferkessel", StartPrice = 20m, Quantity = 3,
+					ListingType = ListingTypeCodeType.FixedPriceItem, Duration = ListingDurationCodeType.Days_30, ItemStatus = ItemStatusTypeCode.ItemListed };
+				adapter.SaveEntity(item, true);
+				return item.ID;
+			}
+		}
+
+		/// <summary>Runs x_Run with the program's session on x_EnvId pointed at a Trading API that gives x_Answer.</summary>
+		private string Serve(int x_EnvId, string x_Answer, Action<Assembly> x_Run)
+		{
+			List<string> requests = EbayTradingApiTestServer.Serve(request => x_Answer, 1, url =>
+			{
+				string dll = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ElviZa.dll");
+				Assembly program = Assembly.LoadFrom(File.Exists(dll) ? dll : Path.ChangeExtension(dll, ".exe"));
+				var config = new EbayConfiguration();
+				using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+					Assert.True(config.LoadBasicConfiguration(x_EnvId, adapter));
+				config.Environment.ApiServerUrl = url;
+				PropertyInfo session = program.GetType("ElviZa.Global").GetProperty("EbaySessionMgr");
+				object before = session.GetValue(null);
+				session.SetValue(null, new EbaySessionManager(null, _db.ConnectionString, config, null));
+				try { x_Run(program); }
+				finally { session.SetValue(null, before); }
+			});
+			return requests.FirstOrDefault();
+		}
+
+		private ItemsEntity Load(int x_Id)
+		{
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+			{
+				var item = new ItemsEntity(x_Id);
+				adapter.FetchEntity(item);
+				return item;
+			}
+		}
+
+		private static void Set(Form x_Form, string x_Field, string x_Text)
+		{
+			((Control)x_Form.GetType().GetField(x_Field, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(x_Form)).Text = x_Text;
+		}
+
+		[Fact]
+		public void RevisingTheSelectedListingOfTheListSendsAndStoresTheEnteredValues()
+		{
+			int itemId = StoreListing("110077766655", "AgAAAA**AQAAAA**revise-token", out int envId);
+			bool shown = false;
+			string request = Serve(envId, Answer("ReviseFixedPriceItem", "Success", "<ItemID>110077766655</ItemID>"), program =>
+			{
+				Type mainType = program.GetType("ElviZa.Forms.FMdiMain");
+				var closer = new System.Windows.Forms.Timer { Interval = 100 };
+				try
+				{
+					using (var main = (Form)Activator.CreateInstance(mainType, true))
+					{
+						MethodInfo showList = mainType.GetMethod("ShowForm_AuctionList", new[] { typeof(ElviZa.Config.GroupTypeCode), typeof(int), typeof(List<int>), typeof(bool) });
+						Assert.True((bool)showList.Invoke(main, new object[] { default(ElviZa.Config.GroupTypeCode), 0, null, true }));
+						Form list = Assert.Single(main.MdiChildren);
+						var grid = (UltraGrid)list.GetType().BaseType.GetField("ugLeft", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(list);
+						grid.Selected.Rows.Clear();
+						foreach (UltraGridRow row in grid.Rows)
+							if ((int)row.Cells["ID"].Value == itemId)
+								row.Selected = true;
+
+						closer.Tick += (s, e) =>
+						{
+							foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f.GetType().FullName == "ElviZa.Forms.NonMDI.FReviseItem").ToList())
+							{
+								closer.Stop();
+								shown = true;
+								Set(open, "txtTitle", "Kupferkessel, poliert");
+								Set(open, "txtStartPrice", (24.5m).ToString());
+								open.GetType().GetMethod("btnOK_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(open, new object[] { null, EventArgs.Empty });
+								open.Close();
+							}
+						};
+						closer.Start();
+						// A quit message left in the queue by an earlier test can end the first modal loop at once; a second call shows it again.
+						for (int call = 0; call < 2 && !shown; call++)
+							list.GetType().GetMethod("DoReviseItem", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(list, null);
+						list.Close();
+					}
+				}
+				finally
+				{
+					closer.Stop();
+				}
+			});
+
+			Assert.True(shown);
+			Assert.Contains("callname=ReviseFixedPriceItem", request);
+			Assert.Contains("<ItemID>110077766655</ItemID>", request);
+			Assert.Contains("Kupferkessel, poliert", request);
+			Assert.Contains("revise-token", request);
+			ItemsEntity stored = Load(itemId);
+			Assert.Equal("Kupferkessel, poliert", stored.Title);
+			Assert.Equal(24.5m, stored.StartPrice);
+			Assert.Equal(3, stored.Quantity);
+		}
+
+		[Fact]
+		public void ARefusedRevisionKeepsTheDialogOpenAndTheStoredValues()
+		{
+			int itemId = StoreListing("110077766656", "AgAAAA**AQAAAA**refused-token", out int envId);
+			DialogResult result = DialogResult.None;
+			Serve(envId, Answer("ReviseFixedPriceItem", "Failure", "<Errors><ShortMessage>ended</ShortMessage><LongMessage>The listing has ended.</LongMessage></Errors>"), program =>
+			{
+				Type formType = program.GetType("ElviZa.Forms.NonMDI.FReviseItem");
+				using (var form = (Form)Activator.CreateInstance(formType))
+				{
+					Assert.True((bool)formType.GetMethod("Init", new[] { typeof(string) }).Invoke(form, new object[] { "110077766656" }));
+					Set(form, "txtTitle", "Neuer Titel");
+					formType.GetMethod("btnOK_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty });
+					result = form.DialogResult;
+				}
+			});
+
+			Assert.NotEqual(DialogResult.OK, result);
+			Assert.Equal("Kupferkessel", Load(itemId).Title);
+		}
+	}
+}
