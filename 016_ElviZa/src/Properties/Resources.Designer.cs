@@ -234,7 +234,7 @@ namespace ElviZa.Properties {
             }
         }
 
-        internal static global::System.Drawing.Bitmap ImportIcon {
+        internal static global::System.Drawing.Icon ImportIcon {
             get {
                 return null;
             }

@@ -47,6 +47,59 @@ namespace ElviZa.Forms.NonMDI.Import
 		public FImportAccessDatabase()
 		{
 			InitializeComponent();
+			DoSetLayout();
+		}
+
+		/// <summary>
+		/// The header above the pages; ShowDialog colours it.
+		/// </summary>
+		private Panel headerHost2;
+
+		/// <summary>
+		/// Puts the designer's pages (the explanation, the status list with its progress bar) on the dialog's tab
+		/// control below the header, above the dialog's footer.
+		/// </summary>
+		private void DoSetLayout()
+		{
+			this.ultraTabControl1 = new Infragistics.Win.UltraWinTabControl.UltraTabControl();
+			foreach (var page in new[] { this.ultraTabPageControl1, this.ultraTabPageControl2 })
+			{
+				var tab = new Infragistics.Win.UltraWinTabControl.UltraTab(page.Name) { Text = page == this.ultraTabPageControl1 ? "Import" : "Status", TabPage = page };
+				this.ultraTabControl1.Controls.Add(page);
+				this.ultraTabControl1.Tabs.AddRange(new[] { tab });
+			}
+			this.ultraTabControl1.Dock = DockStyle.Fill;
+			this.headerHost2 = new Panel { Dock = DockStyle.Top, Height = 8 };
+			this.Controls.Add(this.ultraTabControl1);
+			this.Controls.Add(this.headerHost2);
+			this.ultraTabControl1.BringToFront();
+		}
+
+		/// <summary>
+		/// Shows or hides the dialog's OK and Cancel buttons.
+		/// </summary>
+		private bool ShowEditModeButtons
+		{
+			get { return this.btnOk.Visible; }
+			set { this.btnOk.Visible = value; this.btnCancel.Visible = value; }
+		}
+
+		/// <summary>
+		/// The dialog of this type the form manager holds (made anew when none is open).
+		/// </summary>
+		private static Form GetForm(Type x_FormType)
+		{
+			return ElviZa.Common.FormMgr.Instance.GetForm(x_FormType);
+		}
+
+		private static DialogResult ShowTheFkingDialog(Form x_Form, Form x_Owner)
+		{
+			return x_Form.ShowDialog(x_Owner);
+		}
+
+		private static void ShowTheFkingForm(Form x_Form, Form x_Owner)
+		{
+			x_Form.Show(x_Owner);
 		}
 
 		/// <summary>
@@ -151,7 +204,7 @@ namespace ElviZa.Forms.NonMDI.Import
 
 
 
-		private void UpdateStatus(string x_Text, int x_Progress, int x_LogId,StatusPublisherResult x_Result)
+		private void UpdateStatus(string x_Text, int x_Progress, int x_LogId,StatusPublisherResult? x_Result)
 		{
 
 			// Message-Objekt erstellen
@@ -204,7 +257,7 @@ namespace ElviZa.Forms.NonMDI.Import
 					this._StatusPublisher = new StatusPublisher();
 					// Each published status is forwarded with its progress, log id and result to
 					// UpdateStatus.
-					this._StatusPublisher.AddCallBack(delegate(string x_Status, int x_Progress, int x_LogId, StatusPublisherResult x_Result)
+					this._StatusPublisher.AddCallBack(delegate(string x_Status, int x_Progress, int x_LogId, StatusPublisherResult? x_Result)
 					{		
 						this.UpdateStatus(x_Status,x_Progress,x_LogId,x_Result);
 					});

@@ -9,6 +9,7 @@ using c = Utils.Constants;
 
 using Utils.Sys;
 using System.Drawing;
+using ElviZa.DataClasses.DataSets.CreditNotes;
 
 
 namespace ElviZa.Forms.NonMDI.Import

@@ -2,8 +2,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 
-using ElviZa.Helpers.Import;
-
 using c = Utils.Constants;
 
 using Utils.Sys;
@@ -47,6 +45,24 @@ namespace ElviZa.Forms.NonMDI.Import
             DoSetLayout();
         }
         #endregion
+
+        /// <summary>
+        /// Puts the designer's pages (import settings, result list) on the dialog's tab control, which fills the
+        /// dialog above its footer; the result page takes the import's status messages.
+        /// </summary>
+        private void DoSetLayout()
+        {
+            this.ultraTabControl1 = new Infragistics.Win.UltraWinTabControl.UltraTabControl();
+            foreach (var page in new[] { this.tabPageImport, this.tabPageResult })
+            {
+                this.ultraTabControl1.Controls.Add(page);
+                var tab = new Infragistics.Win.UltraWinTabControl.UltraTab(page.Name) { Text = page == this.tabPageImport ? "Import" : "Result", TabPage = page };
+                this.ultraTabControl1.Tabs.AddRange(new[] { tab });
+            }
+            this.ultraTabControl1.Dock = DockStyle.Fill;
+            this.Controls.Add(this.ultraTabControl1);
+            this.ultraTabControl1.BringToFront();
+        }
 
         #region Override of: base class
 
