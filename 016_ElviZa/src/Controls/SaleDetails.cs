@@ -198,16 +198,123 @@ namespace ElviZa.Controls
         private BeforeDiscardChangesEventHandler BeforeDiscardChangesEventHandlerDelegate;
         private ChangedEventHandler ChangedEventHandlerDelegate;
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]public  SaleDetails() { }
+        public delegate void BeforeDiscardChangesEventHandler(object sender, BeforeDiscardChangesEventArgs args);
+        public delegate void ChangedEventHandler(object sender, EventArgs e);
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]protected  override void Dispose( bool disposing ) { }
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]public  SaleDetails()
+        {
+            InitializeComponent();
+        }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]protected  override void Dispose( bool disposing )
+        {
+            if (disposing && components != null)
+                components.Dispose();
+            base.Dispose(disposing);
+        }
 
         #region Component Designer generated code
         /// <summary> 
         /// Required method for Designer support - do not modify 
         /// the contents of this method with the code editor.
         /// </summary>
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]private  void InitializeComponent() { }
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]private  void InitializeComponent()
+        {
+            // The controls on the sale's path (item and price figures, buyer, shipping address, payment and shipping state, notes) on five tabs.
+            this.components = new System.ComponentModel.Container();
+            this.ultraTabControl1 = new Infragistics.Win.UltraWinTabControl.UltraTabControl();
+            this.ultraTabPageControl2 = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
+            this.ultraTabPageControl3 = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
+            this.ultraTabPageControl4 = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
+            this.ultraTabPageControl5 = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
+            this.ultraTabPageControl6 = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
+            this.label10 = new System.Windows.Forms.Label { Name = "label10", Location = new System.Drawing.Point(10, 13), AutoSize = true, Text = "Title" };
+            this.title = new CommonControls.UltraTextEditorEx { Name = "title", Location = new System.Drawing.Point(140, 10), Width = 260, ReadOnly = true };
+            this.label35 = new System.Windows.Forms.Label { Name = "label35", Location = new System.Drawing.Point(10, 41), AutoSize = true, Text = "Item" };
+            this.txtItemID = new CommonControls.UltraTextEditorEx { Name = "txtItemID", Location = new System.Drawing.Point(140, 38), Width = 260, ReadOnly = true };
+            this.salePriceLbl = new System.Windows.Forms.Label { Name = "salePriceLbl", Location = new System.Drawing.Point(10, 69), AutoSize = true, Text = "Price" };
+            this.txtSalePrice = new CommonControls.UltraTextEditorEx { Name = "txtSalePrice", Location = new System.Drawing.Point(140, 66), Width = 260, ReadOnly = true };
+            this.label7 = new System.Windows.Forms.Label { Name = "label7", Location = new System.Drawing.Point(10, 97), AutoSize = true, Text = "Quantity" };
+            this.txtQuantity = new CommonControls.UltraTextEditorEx { Name = "txtQuantity", Location = new System.Drawing.Point(140, 94), Width = 260, ReadOnly = true };
+            this.label29 = new System.Windows.Forms.Label { Name = "label29", Location = new System.Drawing.Point(10, 125), AutoSize = true, Text = "Total" };
+            this.txtTotalAmount = new CommonControls.UltraTextEditorEx { Name = "txtTotalAmount", Location = new System.Drawing.Point(140, 122), Width = 260, ReadOnly = true };
+            this.label3 = new System.Windows.Forms.Label { Name = "label3", Location = new System.Drawing.Point(10, 153), AutoSize = true, Text = "Date" };
+            this.saleDate = new CommonControls.UltraTextEditorEx { Name = "saleDate", Location = new System.Drawing.Point(140, 150), Width = 260, ReadOnly = true };
+            this.lblCostPrice = new System.Windows.Forms.Label { Name = "lblCostPrice", Location = new System.Drawing.Point(10, 181), AutoSize = true, Text = "Cost price" };
+            this.txtCostPrice = new CommonControls.UltraTextEditorEx { Name = "txtCostPrice", Location = new System.Drawing.Point(140, 178), Width = 260 };
+            this.txtCostPrice.TextChanged += new System.EventHandler(this.FormDataChanged);
+            this.label13 = new System.Windows.Forms.Label { Name = "label13", Location = new System.Drawing.Point(10, 209), AutoSize = true, Text = "Listing fees" };
+            this.txtListingFees = new CommonControls.UltraTextEditorEx { Name = "txtListingFees", Location = new System.Drawing.Point(140, 206), Width = 260 };
+            this.txtListingFees.TextChanged += new System.EventHandler(this.FormDataChanged);
+            this.label30 = new System.Windows.Forms.Label { Name = "label30", Location = new System.Drawing.Point(10, 237), AutoSize = true, Text = "Selling fees" };
+            this.txtSellingFees = new CommonControls.UltraTextEditorEx { Name = "txtSellingFees", Location = new System.Drawing.Point(140, 234), Width = 260, ReadOnly = true };
+            this.lblProfit = new System.Windows.Forms.Label { Name = "lblProfit", Location = new System.Drawing.Point(10, 265), AutoSize = true, Text = "Profit" };
+            this.txtProfit = new CommonControls.UltraTextEditorEx { Name = "txtProfit", Location = new System.Drawing.Point(140, 262), Width = 260, ReadOnly = true };
+            this.label41 = new System.Windows.Forms.Label { Name = "label41", Location = new System.Drawing.Point(10, 293), AutoSize = true, Text = "Order" };
+            this.lnkOrderNr = new System.Windows.Forms.LinkLabel { Name = "lnkOrderNr", Location = new System.Drawing.Point(140, 293), AutoSize = true };
+            this.lnkOrderNr.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.lnkOrderNr_LinkClicked);
+            this.ultraTabPageControl2.Controls.AddRange(new System.Windows.Forms.Control[] { this.label10, this.title, this.label35, this.txtItemID, this.salePriceLbl, this.txtSalePrice, this.label7, this.txtQuantity, this.label29, this.txtTotalAmount, this.label3, this.saleDate, this.lblCostPrice, this.txtCostPrice, this.label13, this.txtListingFees, this.label30, this.txtSellingFees, this.lblProfit, this.txtProfit, this.label41, this.lnkOrderNr });
+            this.label5 = new System.Windows.Forms.Label { Name = "label5", Location = new System.Drawing.Point(10, 13), AutoSize = true, Text = "Buyer" };
+            this.txtBuyerUserId = new CommonControls.UltraTextEditorEx { Name = "txtBuyerUserId", Location = new System.Drawing.Point(140, 10), Width = 260, ReadOnly = true };
+            this.label24 = new System.Windows.Forms.Label { Name = "label24", Location = new System.Drawing.Point(10, 41), AutoSize = true, Text = "E-mail" };
+            this.txtBuyerEmail = new CommonControls.UltraTextEditorEx { Name = "txtBuyerEmail", Location = new System.Drawing.Point(140, 38), Width = 260, ReadOnly = true };
+            this.label25 = new System.Windows.Forms.Label { Name = "label25", Location = new System.Drawing.Point(10, 69), AutoSize = true, Text = "Registered" };
+            this.txtBuyerRegDate = new CommonControls.UltraTextEditorEx { Name = "txtBuyerRegDate", Location = new System.Drawing.Point(140, 66), Width = 260, ReadOnly = true };
+            this.label28 = new System.Windows.Forms.Label { Name = "label28", Location = new System.Drawing.Point(10, 97), AutoSize = true, Text = "Feedback" };
+            this.txtBuyerFeedback = new CommonControls.UltraTextEditorEx { Name = "txtBuyerFeedback", Location = new System.Drawing.Point(140, 94), Width = 260, ReadOnly = true };
+            this.ultraTabPageControl3.Controls.AddRange(new System.Windows.Forms.Control[] { this.label5, this.txtBuyerUserId, this.label24, this.txtBuyerEmail, this.label25, this.txtBuyerRegDate, this.label28, this.txtBuyerFeedback });
+            this.label1 = new System.Windows.Forms.Label { Name = "label1", Location = new System.Drawing.Point(10, 13), AutoSize = true, Text = "Name" };
+            this.txtShipAddrName = new CommonControls.UltraTextEditorEx { Name = "txtShipAddrName", Location = new System.Drawing.Point(140, 10), Width = 260, ReadOnly = true };
+            this.label18 = new System.Windows.Forms.Label { Name = "label18", Location = new System.Drawing.Point(10, 41), AutoSize = true, Text = "Street" };
+            this.txtShipAddrStreet1 = new CommonControls.UltraTextEditorEx { Name = "txtShipAddrStreet1", Location = new System.Drawing.Point(140, 38), Width = 260, ReadOnly = true };
+            this.label23 = new System.Windows.Forms.Label { Name = "label23", Location = new System.Drawing.Point(10, 69), AutoSize = true, Text = "" };
+            this.txtShipAddrStreet2 = new CommonControls.UltraTextEditorEx { Name = "txtShipAddrStreet2", Location = new System.Drawing.Point(140, 66), Width = 260, ReadOnly = true };
+            this.label22 = new System.Windows.Forms.Label { Name = "label22", Location = new System.Drawing.Point(10, 97), AutoSize = true, Text = "ZIP" };
+            this.txtShipAddrZip = new CommonControls.UltraTextEditorEx { Name = "txtShipAddrZip", Location = new System.Drawing.Point(140, 94), Width = 260, ReadOnly = true };
+            this.label20 = new System.Windows.Forms.Label { Name = "label20", Location = new System.Drawing.Point(10, 125), AutoSize = true, Text = "City" };
+            this.txtShipAddrCity = new CommonControls.UltraTextEditorEx { Name = "txtShipAddrCity", Location = new System.Drawing.Point(140, 122), Width = 260, ReadOnly = true };
+            this.label21 = new System.Windows.Forms.Label { Name = "label21", Location = new System.Drawing.Point(10, 153), AutoSize = true, Text = "State" };
+            this.txtShipAddrState = new CommonControls.UltraTextEditorEx { Name = "txtShipAddrState", Location = new System.Drawing.Point(140, 150), Width = 260, ReadOnly = true };
+            this.label19 = new System.Windows.Forms.Label { Name = "label19", Location = new System.Drawing.Point(10, 181), AutoSize = true, Text = "Country" };
+            this.txtShipAddrCountry = new CommonControls.UltraTextEditorEx { Name = "txtShipAddrCountry", Location = new System.Drawing.Point(140, 178), Width = 260, ReadOnly = true };
+            this.label16 = new System.Windows.Forms.Label { Name = "label16", Location = new System.Drawing.Point(10, 209), AutoSize = true, Text = "Phone" };
+            this.txtShipAddrPhone = new CommonControls.UltraTextEditorEx { Name = "txtShipAddrPhone", Location = new System.Drawing.Point(140, 206), Width = 260, ReadOnly = true };
+            this.ultraTabPageControl4.Controls.AddRange(new System.Windows.Forms.Control[] { this.label1, this.txtShipAddrName, this.label18, this.txtShipAddrStreet1, this.label23, this.txtShipAddrStreet2, this.label22, this.txtShipAddrZip, this.label20, this.txtShipAddrCity, this.label21, this.txtShipAddrState, this.label19, this.txtShipAddrCountry, this.label16, this.txtShipAddrPhone });
+            this.label12 = new System.Windows.Forms.Label { Name = "label12", Location = new System.Drawing.Point(10, 13), AutoSize = true, Text = "Amount paid" };
+            this.txtAmountPaidCheckoutState = new CommonControls.UltraTextEditorEx { Name = "txtAmountPaidCheckoutState", Location = new System.Drawing.Point(140, 10), Width = 260, ReadOnly = true };
+            this.lblPaymentStatus = new System.Windows.Forms.Label { Name = "lblPaymentStatus", Location = new System.Drawing.Point(10, 41), AutoSize = true, Text = "Payment" };
+            this.txtPaymentStatus = new CommonControls.UltraTextEditorEx { Name = "txtPaymentStatus", Location = new System.Drawing.Point(140, 38), Width = 260, ReadOnly = true };
+            this.lblAppStatus = new System.Windows.Forms.Label { Name = "lblAppStatus", Location = new System.Drawing.Point(10, 69), AutoSize = true, Text = "Checkout" };
+            this.txtCheckoutStatus = new CommonControls.UltraTextEditorEx { Name = "txtCheckoutStatus", Location = new System.Drawing.Point(140, 66), Width = 260, ReadOnly = true };
+            this.chkShipped = new Infragistics.Win.UltraWinEditors.UltraCheckEditor { Name = "chkShipped", Location = new System.Drawing.Point(140, 94), Text = "Shipped" };
+            this.chkShipped.CheckedChanged += new System.EventHandler(this.chkShipped_CheckedChanged);
+            this.lblShippingDate = new System.Windows.Forms.Label { Name = "lblShippingDate", Location = new System.Drawing.Point(10, 125), AutoSize = true, Text = "Shipping date" };
+            this.shippingDate = new Infragistics.Win.UltraWinEditors.UltraDateTimeEditor { Name = "shippingDate", Location = new System.Drawing.Point(140, 122) };
+            this.shippingDate.ValueChanged += new System.EventHandler(this.FormDataChanged);
+            this.shippingTrackingNumberLbl = new System.Windows.Forms.Label { Name = "shippingTrackingNumberLbl", Location = new System.Drawing.Point(10, 153), AutoSize = true, Text = "Tracking number" };
+            this.shippingTrackingNumber = new CommonControls.UltraTextEditorEx { Name = "shippingTrackingNumber", Location = new System.Drawing.Point(140, 150), Width = 260 };
+            this.shippingTrackingNumber.TextChanged += new System.EventHandler(this.FormDataChanged);
+            this.ultraTabPageControl5.Controls.AddRange(new System.Windows.Forms.Control[] { this.label12, this.txtAmountPaidCheckoutState, this.lblPaymentStatus, this.txtPaymentStatus, this.lblAppStatus, this.txtCheckoutStatus, this.chkShipped, this.lblShippingDate, this.shippingDate, this.shippingTrackingNumberLbl, this.shippingTrackingNumber });
+            this.label9 = new System.Windows.Forms.Label { Name = "label9", Location = new System.Drawing.Point(10, 13), AutoSize = true, Text = "Notes" };
+            this.txtSaleNotes = new CommonControls.UltraTextEditorEx { Name = "txtSaleNotes", Location = new System.Drawing.Point(140, 10), Width = 400, Height = 90, Multiline = true };
+            this.txtSaleNotes.TextChanged += new System.EventHandler(this.FormDataChanged);
+            this.label4 = new System.Windows.Forms.Label { Name = "label4", Location = new System.Drawing.Point(10, 111), AutoSize = true, Text = "Buyer message" };
+            this.buyerNotes = new CommonControls.UltraTextEditorEx { Name = "buyerNotes", Location = new System.Drawing.Point(140, 108), Width = 400, Height = 90, Multiline = true, ReadOnly = true };
+            this.ultraTabPageControl6.Controls.AddRange(new System.Windows.Forms.Control[] { this.label9, this.txtSaleNotes, this.label4, this.buyerNotes });
+            this.txtCostPrice.Validated += new System.EventHandler(this.txtCostPrice_Validated);
+            this.txtListingFees.Validated += new System.EventHandler(this.txtListingFees_Validated);
+            this.ultraTabControl1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.ultraTabControl1.BeginInit();
+            this.ultraTabControl1.Tabs.Add("tabSale", "Sale").TabPage = this.ultraTabPageControl2;
+            this.ultraTabControl1.Tabs.Add("tabBuyer", "Buyer").TabPage = this.ultraTabPageControl3;
+            this.ultraTabControl1.Tabs.Add("tabAddress", "Address").TabPage = this.ultraTabPageControl4;
+            this.ultraTabControl1.Tabs.Add("tabStatus", "Status").TabPage = this.ultraTabPageControl5;
+            this.ultraTabControl1.Tabs.Add("tabNotes", "Notes").TabPage = this.ultraTabPageControl6;
+            this.ultraTabControl1.EndInit();
+            this.Controls.Add(this.ultraTabControl1);
+            this.Name = "SaleDetails";
+            this.Size = new System.Drawing.Size(824, 552);
+        }
         #endregion
 
         /// <summary>
@@ -216,34 +323,140 @@ namespace ElviZa.Controls
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]public  bool InitControl(int appSaleId, bool bAsync)
         {
-            return true;
+            // Loaded at once in both cases: the sale is one row with its buyer, item and address.
+            InitControlExt(appSaleId);
+            return _TransactionLoaded;
         }
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]public  void lnkOrderNr_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e) { }
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]public  void lnkOrderNr_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
+        {
+            if (_Order != null)
+                ElviZa.Forms.NonMDI.AuctionHandling.FOrder.ShowOrder(FindForm(), _Order.ApAppId);
+        }
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]private  void InitControlExt(object x_AppSaleId) { }
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]private  void InitControlExt(object x_AppSaleId)
+        {
+            LoadSale((int)x_AppSaleId, out eBay.Migration.Item item, out eBay.Migration.Sale sale, out EbayuserEntity buyer, out FeedbacksEntity feedback);
+            _TransactionLoaded = sale != null;
+            if (_TransactionLoaded)
+                Init(item, sale, buyer, feedback);
+        }
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]private  void InitOrdersGui(ApOrdersEntity x_Order) { }
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]private  void InitOrdersGui(ApOrdersEntity x_Order)
+        {
+            _Order = x_Order;
+            lnkOrderNr.Text = x_Order == null ? "" : x_Order.OrderNr ?? x_Order.ApAppId.ToString();
+        }
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]private  void InitFeedbacksGUI() { }
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]private  void InitFeedbacksGUI()
+        {
+            UpdateFeedbackToBuyerGUI(mFeedbackToBuyer);
+        }
 
         /// <summary>
         /// C# requires all four out values to be assigned on every return path. As written, each
         /// one is set to its type's default, so callers receive null for the item, sale, buyer and
         /// feedback.
         /// </summary>
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]private  void LoadSale(int x_AppSaleId, out eBay.Migration.Item x_Item, out eBay.Migration.Sale x_Sale, out EbayuserEntity x_Buyer, out FeedbacksEntity x_Feedback) { x_Item = default(eBay.Migration.Item);x_Sale = default(eBay.Migration.Sale);x_Buyer = default(EbayuserEntity);x_Feedback = default(FeedbacksEntity); }
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]private  void LoadSale(int x_AppSaleId, out eBay.Migration.Item x_Item, out eBay.Migration.Sale x_Sale, out EbayuserEntity x_Buyer, out FeedbacksEntity x_Feedback) { x_Item = default(eBay.Migration.Item);x_Sale = default(eBay.Migration.Sale);x_Buyer = default(EbayuserEntity);x_Feedback = default(FeedbacksEntity);
+            using (ElviZa.DAL.DatabaseSpecific.DataAccessAdapter adapter = new ElviZa.DAL.DatabaseSpecific.DataAccessAdapter())
+            {
+                eBay.Migration.Sale sale = new eBay.Migration.Sale();
+                sale.ID = x_AppSaleId;
+                if (!adapter.FetchEntity(sale))
+                    return;
+                x_Sale = sale;
+                if (sale.ShippingAddressID > 0)
+                {
+                    AddressEntity address = new AddressEntity(sale.ShippingAddressID);
+                    if (adapter.FetchEntity(address))
+                        sale.ShippingAddress = address;
+                }
+                if (sale.DbItemID > 0)
+                {
+                    eBay.Migration.Item item = new eBay.Migration.Item();
+                    item.ID = sale.DbItemID;
+                    if (adapter.FetchEntity(item))
+                        x_Item = item;
+                }
+                if (sale.BuyerDBID > 0)
+                {
+                    EbayuserEntity buyer = new EbayuserEntity(sale.BuyerDBID);
+                    if (adapter.FetchEntity(buyer))
+                        x_Buyer = buyer;
+                }
+                // the feedback this program left to the buyer for the sale
+                ElviZa.DAL.HelperClasses.EntityCollection<FeedbacksEntity> feedbacks = new ElviZa.DAL.HelperClasses.EntityCollection<FeedbacksEntity>();
+                adapter.FetchEntityCollection(feedbacks, new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket(ElviZa.DAL.HelperClasses.FeedbacksFields.AppSaleId == x_AppSaleId), 1);
+                if (feedbacks.Count > 0)
+                    x_Feedback = feedbacks[0];
+                if (sale.OrderDBID > 0)
+                {
+                    ApOrdersEntity order = new ApOrdersEntity(sale.OrderDBID);
+                    _Order = adapter.FetchEntity(order) ? order : null;
+                }
+            }
+        }
 
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]private  void Init(eBay.Migration.Item x_Item, eBay.Migration.Sale x_Sale, EbayuserEntity x_Buyer, FeedbacksEntity x_Feedback) { }
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]private  void Init(eBay.Migration.Item x_Item, eBay.Migration.Sale x_Sale, EbayuserEntity x_Buyer, FeedbacksEntity x_Feedback)
+        {
+            mLoadDone = false;
+            mItem = x_Item;
+            mSale = x_Sale;
+            mBuyer = x_Buyer;
+            mFeedbackToBuyer = x_Feedback;
+            DoSaleFormBinding((eBay.SDK.Model.SiteIdEnum)x_Sale.SiteID);
+            DoBuyerFormBinding();
+            InitOrdersGui(_Order);
+            InitFeedbacksGUI();
+            RefreshCheckoutStatusDisplay();
+            UpdateShippedRelatedControls();
+            SyncCalcDisplay();
+            SetWindowTitle();
+            mChanged = false;
+            mLoadDone = true;
+        }
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]private  void DoSaleFormBinding(eBay.SDK.Model.SiteIdEnum x_SiteId) { }
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]private  void DoSaleFormBinding(eBay.SDK.Model.SiteIdEnum x_SiteId)
+        {
+            title.Text = mSale.ItemTitle ?? "";
+            txtItemID.Text = mSale.ItemID ?? "";
+            txtSalePrice.Text = mSale.TransactionPrice.ToString("N2");
+            txtQuantity.Text = mSale.QuantityPurchased.ToString();
+            txtTotalAmount.Text = TotalAmountForBuyer.ToString("N2");
+            saleDate.Text = mSale.CreatedDate == DateTime.MinValue ? "" : mSale.CreatedDate.ToString();
+            txtCostPrice.Text = mSale.CostPrice.ToString("N2");
+            txtListingFees.Text = mSale.ListingFee.ToString("N2");
+            txtSellingFees.Text = mSale.Fee.ToString("N2");
+            txtSaleNotes.Text = mSale.Notes ?? "";
+            buyerNotes.Text = mSale.BuyerMessage ?? "";
+            chkShipped.Checked = !mSale.TestCurrentFieldValueForNull(ElviZa.DAL.TransactionsFieldIndex.AppShippingDate) && mSale.AppShippingDate > DateTime.MinValue;
+            if (chkShipped.Checked)
+                SetShippingDate(mSale.AppShippingDate);
+            shippingTrackingNumber.Text = mSale.AppShippingTrackingNumber ?? "";
+            AddressEntity address = mSale.ShippingAddress;
+            txtShipAddrName.Text = address?.Name ?? "";
+            txtShipAddrStreet1.Text = address?.Street1 ?? "";
+            txtShipAddrStreet2.Text = address?.Street2 ?? "";
+            txtShipAddrZip.Text = address?.PostalCode ?? "";
+            txtShipAddrCity.Text = address?.CityName ?? "";
+            txtShipAddrState.Text = address?.StateOrProvince ?? "";
+            txtShipAddrCountry.Text = address?.CountryName ?? "";
+            txtShipAddrPhone.Text = address?.Phone ?? "";
+        }
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]private  void DoBuyerFormBinding() { }
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]private  void DoBuyerFormBinding()
+        {
+            txtBuyerUserId.Text = mBuyer?.UserID ?? mSale.BuyerID ?? "";
+            txtBuyerEmail.Text = mBuyer?.Email ?? "";
+            txtBuyerRegDate.Text = mBuyer == null || mBuyer.RegistrationDate == DateTime.MinValue ? "" : mBuyer.RegistrationDate.ToShortDateString();
+            txtBuyerFeedback.Text = mBuyer == null ? "" : mBuyer.FeedbackScore.ToString();
+        }
 
 
         [System.Reflection.Obfuscation(Feature = "renaming", Exclude = true, StripAfterObfuscation = true, ApplyToMembers = true)]public decimal TotalAmountForBuyer
         {
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)][System.Reflection.Obfuscation(Feature = "renaming", Exclude = true, StripAfterObfuscation = true)]get  { return default(decimal); }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)][System.Reflection.Obfuscation(Feature = "renaming", Exclude = true, StripAfterObfuscation = true)]get  { return mSale == null ? default(decimal) : mSale.TransactionPrice * mSale.QuantityPurchased + mSale.ShippingHandlingCosts; }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)][System.Reflection.Obfuscation(Feature = "renaming", Exclude = true, StripAfterObfuscation = true)]set  { }
         }
 
@@ -253,7 +466,7 @@ namespace ElviZa.Controls
         /// </summary>
         [System.ComponentModel.DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)][System.Reflection.Obfuscation(Feature = "renaming", Exclude = true, StripAfterObfuscation = true)][System.Reflection.Obfuscation(Feature = "renaming", Exclude = true, StripAfterObfuscation = true, ApplyToMembers = true)][Browsable(false)]public decimal Profit 
         { 
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)][System.Reflection.Obfuscation(Feature = "renaming", Exclude = true, StripAfterObfuscation = true)]get  { return default(decimal); }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)][System.Reflection.Obfuscation(Feature = "renaming", Exclude = true, StripAfterObfuscation = true)]get  { return mSale == null ? default(decimal) : TotalAmountForBuyer - ParseAmount(txtCostPrice.Text) * mSale.QuantityPurchased - ParseAmount(txtListingFees.Text) - mSale.Fee; }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)][System.Reflection.Obfuscation(Feature = "renaming", Exclude = true, StripAfterObfuscation = true)]set  { }
         }
         /// <summary>
@@ -263,18 +476,30 @@ namespace ElviZa.Controls
         /// </summary>
         [Browsable(false), System.ComponentModel.DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)][System.Reflection.Obfuscation(Feature = "renaming", Exclude = true, StripAfterObfuscation = true)][System.Reflection.Obfuscation(Feature = "renaming", Exclude = true, StripAfterObfuscation = true, ApplyToMembers = true)]public string ProfitPercent
         {
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)][System.Reflection.Obfuscation(Feature = "renaming", Exclude = true, StripAfterObfuscation = true)]get  { return default(string); }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)][System.Reflection.Obfuscation(Feature = "renaming", Exclude = true, StripAfterObfuscation = true)]get  { return TotalAmountForBuyer == 0 ? "" : (Profit / TotalAmountForBuyer).ToString("P1"); }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)][System.Reflection.Obfuscation(Feature = "renaming", Exclude = true, StripAfterObfuscation = true)]set  { }
         }
 
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]private  void UpdateLabelCostPriceOverall() { }
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]private  void RefreshCheckoutStatusDisplay() { }
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]private  void RefreshCheckoutStatusDisplay()
+        {
+            txtAmountPaidCheckoutState.Text = mSale.AmountPaid.ToString("N2");
+            txtPaymentStatus.Text = mSale.ST_eBayPaymentStatusBasevalue.ToString();
+            txtCheckoutStatus.Text = mSale.ST_CheckoutStatusBasevalue.ToString();
+        }
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]private  void UpdateShippedRelatedControls() { }
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]private  void UpdateShippedRelatedControls()
+        {
+            shippingDate.Enabled = chkShipped.Checked;
+            shippingTrackingNumber.Enabled = chkShipped.Checked;
+        }
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]private  void SetShippingDate(DateTime newDate) { }
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]private  void SetShippingDate(DateTime newDate)
+        {
+            shippingDate.Value = newDate;
+        }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]private  void InitDateControlStatus()
         {
@@ -299,12 +524,23 @@ namespace ElviZa.Controls
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]public  bool SaveSale()
         {
+            if (!_TransactionLoaded)
+                return false;
+            SaveSaleData();
+            mChanged = false;
             return true;
         }
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]private  void SyncCalcDisplay() { }
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]private  void SyncCalcDisplay()
+        {
+            txtTotalAmount.Text = TotalAmountForBuyer.ToString("N2");
+            txtProfit.Text = Profit.ToString("N2") + " " + ProfitPercent;
+        }
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]private  void UpdateFeedbackToBuyerGUI(FeedbacksEntity fb) { }
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]private  void UpdateFeedbackToBuyerGUI(FeedbacksEntity fb)
+        {
+            mFeedbackToBuyer = fb;
+        }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]private  void UpdateInfo(string text, bool error) { }
 
@@ -312,13 +548,65 @@ namespace ElviZa.Controls
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]private  void txtTitle_TextChanged(object sender, EventArgs e) { }
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]private  void SetWindowTitle() { }
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]private  void SetWindowTitle()
+        {
+            Form form = FindForm();
+            if (form != null && mSale != null)
+                form.Text = mSale.ItemTitle ?? mSale.ID.ToString();
+        }
 
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]private  void chkShipped_CheckedChanged(object sender, EventArgs e) { }
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]private  void chkShipped_CheckedChanged(object sender, EventArgs e)
+        {
+            if (chkShipped.Checked && shippingDate.Value == null)
+                SetShippingDate(DateTime.Now);
+            UpdateShippedRelatedControls();
+            FormDataChanged(sender, e);
+        }
 
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]private  void SaveSaleData() { }
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]private  void SaveSaleData()
+        {
+            mSale.CostPrice = ParseAmount(txtCostPrice.Text);
+            mSale.ListingFee = ParseAmount(txtListingFees.Text);
+            mSale.Notes = txtSaleNotes.Text;
+            mSale.AppShippingTrackingNumber = shippingTrackingNumber.Text;
+            if (chkShipped.Checked)
+                mSale.AppShippingDate = shippingDate.Value == null ? DateTime.Now : (DateTime)shippingDate.Value;
+            else
+                mSale.SetNewFieldValue((int)ElviZa.DAL.TransactionsFieldIndex.AppShippingDate, null);
+            mSale.AppModDate = DateTime.Now;
+            using (ElviZa.DAL.DatabaseSpecific.DataAccessAdapter adapter = new ElviZa.DAL.DatabaseSpecific.DataAccessAdapter())
+            {
+                adapter.SaveEntity(mSale, true);
+            }
+        }
+
+        /// <summary>An amount the user typed (current culture); 0 when it is no number.</summary>
+        private static decimal ParseAmount(string x_Text)
+        {
+            decimal value;
+            return decimal.TryParse(x_Text, out value) ? value : 0m;
+        }
+
+        /// <summary>The sale shown (its application id); setting it loads that sale.</summary>
+        [Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public int SaleDBID
+        {
+            get { return mSale == null ? -1 : mSale.ID; }
+            set { InitControl(value, false); }
+        }
+
+        /// <summary>FSale's OK: writes the edited sale back.</summary>
+        public void OnUpdatingSale()
+        {
+            SaveSale();
+        }
+
+        /// <summary>Layout of the host form of the type given; nothing in the tree keeps form layouts.</summary>
+        public void WriteFormLayout(Config.FormType x_FormType, string x_FormName)
+        {
+        }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]private  void SetItemType() { }
 
@@ -327,31 +615,42 @@ namespace ElviZa.Controls
         /// has no compiler-provided backing store. Whatever delegate storage it uses has to be kept
         /// by hand, and the raising method has to read from that same storage.
         /// </summary>
-        public  event BeforeDiscardChangesEventHandler BeforeDiscardChanges { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]add { } [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]remove { } }
+        public  event BeforeDiscardChangesEventHandler BeforeDiscardChanges { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]add { BeforeDiscardChangesEventHandlerDelegate += value; } [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]remove { BeforeDiscardChangesEventHandlerDelegate -= value; } }
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]protected virtual void OnBeforeDiscardChanges(BeforeDiscardChangesEventArgs e) { }
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]protected virtual void OnBeforeDiscardChanges(BeforeDiscardChangesEventArgs e) { BeforeDiscardChangesEventHandlerDelegate?.Invoke(this, e); }
 
         /// <summary>
         /// This event also has explicit add and remove accessors. Subscribing or unsubscribing only
         /// has an effect through what those accessors do with the handler.
         /// </summary>
-        public  event ChangedEventHandler Changed { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]add { } [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]remove { } }
+        public  event ChangedEventHandler Changed { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]add { ChangedEventHandlerDelegate += value; } [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]remove { ChangedEventHandlerDelegate -= value; } }
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]protected virtual void OnChanged(EventArgs e) { }
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]protected virtual void OnChanged(EventArgs e) { ChangedEventHandlerDelegate?.Invoke(this, e); }
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]private  void FormDataChanged(object sender, EventArgs e) { }
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]private  void FormDataChanged(object sender, EventArgs e)
+        {
+            if (!mLoadDone)
+                return;
+            mChanged = true;
+            OnChanged(EventArgs.Empty);
+        }
 
 
         [System.Reflection.Obfuscation(Feature = "renaming", Exclude = true, StripAfterObfuscation = true, ApplyToMembers = true)]public bool IsDirty
         {
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]get  { return true; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]get  { return mChanged; }
         }
 
         /// <summary>
         /// Takes a flag that says whether the sale should be loaded again after the edits are
         /// dropped.
         /// </summary>
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]public  void DiscardChanges(bool x_bReload) { }
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]public  void DiscardChanges(bool x_bReload)
+        {
+            mChanged = false;
+            if (x_bReload && mSale != null)
+                InitControl(mSale.ID, false);
+        }
 
         /// <summary>
         /// Returns a bool that the host can use to decide whether to continue with the action that
@@ -359,13 +658,28 @@ namespace ElviZa.Controls
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]public  bool CheckForDiscardChanges()
         {
+            if (!IsDirty)
+                return true;
+            BeforeDiscardChangesEventArgs args = new BeforeDiscardChangesEventArgs(false, false);
+            OnBeforeDiscardChanges(args);
+            if (args.Cancel)
+                return false;
+            if (args.SaveChanges)
+                return SaveSale();
+            DiscardChanges(false);
             return true;
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]private  void ShippingHandlingCosts_Validated(object sender, System.EventArgs e) { }
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]private  void txtCostPrice_Validated(object sender, System.EventArgs e) { }
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]private  void txtCostPrice_Validated(object sender, System.EventArgs e)
+        {
+            SyncCalcDisplay();
+        }
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]private  void txtListingFees_Validated(object sender, System.EventArgs e) { }
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]private  void txtListingFees_Validated(object sender, System.EventArgs e)
+        {
+            SyncCalcDisplay();
+        }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]private  void label31_Click(object sender, System.EventArgs e) { }
 
@@ -381,7 +695,7 @@ namespace ElviZa.Controls
             public bool SaveChanges;
             public bool Cancel;
 
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]public  BeforeDiscardChangesEventArgs(bool SaveChanges, bool Cancel) { }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]public  BeforeDiscardChangesEventArgs(bool SaveChanges, bool Cancel) { this.SaveChanges = SaveChanges; this.Cancel = Cancel; }
         }
     }
 }

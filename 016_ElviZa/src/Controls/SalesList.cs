@@ -27,7 +27,7 @@ namespace ElviZa.Controls
     public class SplitOrderEventArgs : EventArgs
     {
       public readonly List<int> TransactionsIds;
-      public SplitOrderEventArgs(List<int> x_TransactionIds) { }
+      public SplitOrderEventArgs(List<int> x_TransactionIds) { TransactionsIds = x_TransactionIds; }
     }
     /// <summary>
     /// Carries the transaction that was changed. The field is readonly, so it can only be assigned
@@ -36,8 +36,10 @@ namespace ElviZa.Controls
     public class TransactionModifiedEventArgs : EventArgs
     {
       public readonly TransactionsEntity Transaction;
-      public TransactionModifiedEventArgs(TransactionsEntity traTransaction) { }
+      public TransactionModifiedEventArgs(TransactionsEntity traTransaction) { Transaction = traTransaction; }
     }
+    public delegate void SplitOrderEventHandler(object sender, SplitOrderEventArgs e);
+    public delegate void TransactionModifiedEventHandler(object sender, TransactionModifiedEventArgs e);
 
     private UltraGrid ugItems;
     private VwTransactionsTypedView _Sales;

@@ -1,0 +1,76 @@
+using System;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using ElviZa.DAL.DatabaseSpecific;
+using ElviZa.DAL.EntityClasses;
+using ElviZa.Tests.BLL;
+using ElviZa.Tests.DAL;
+using Xunit;
+
+namespace ElviZa.Tests.Forms
+{
+	/// <summary>Job 7: the order dialogs (program assembly, Xvfb) on a sale or order of the test database.</summary>
+	[Collection(BllTestDatabase.Collection)]
+	public class OrderDialogsTests : IClassFixture<FirebirdDatabase>
+	{
+		private readonly FirebirdDatabase _db;
+		public OrderDialogsTests(FirebirdDatabase db) { _db = db; BllTestDatabase.Use(db); }
+
+		private static Type ProgramType(string x_Name)
+		{
+			string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ElviZa.exe");
+			return Assembly.LoadFrom(File.Exists(exe) ? exe : Path.ChangeExtension(exe, ".dll")).GetType(x_Name);
+		}
+
+		private static object Field(object x_Owner, string x_Name)
+		{
+			return x_Owner.GetType().GetField(x_Name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(x_Owner);
+		}
+
+		// FSale.ShowSale shows the sale with its buyer and figures; OK stores the edited notes, cost price and shipping.
+		[Fact]
+		public void TheSaleDialogShowsTheSaleAndOkStoresItsEdits()
+		{
+			int saleID;
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+			{
+				var buyer = new EbayuserEntity { EnvironmentID = 1, SiteID = 77, UserID = "lamp-buyer", Email = "lamp@localhost", DbUserID = 1 };
+				adapter.SaveEntity(buyer, true);
+				var sale = new TransactionsEntity { ItemTitle = "Desk lamp", TransactionPrice = 20m, QuantityPurchased = 2, ShippingHandlingCosts = 5m, BuyerDBID = buyer.ID, DbUserID = 1, EnvironmentID = 1, SiteID = 77 };
+				adapter.SaveEntity(sale, true);
+				saleID = sale.ID;
+			}
+
+			Type fsale = ProgramType("ElviZa.Forms.NonMDI.AuctionHandling.FSale");
+			fsale.GetMethod("ShowSale").Invoke(null, new object[] { null, saleID });
+			var form = (Form)fsale.GetProperty("Instance").GetValue(null);
+			try
+			{
+				object details = Field(form, "saleDetails1");
+				Assert.Equal("Desk lamp", ((Control)Field(details, "title")).Text);
+				Assert.Equal("lamp-buyer", ((Control)Field(details, "txtBuyerUserId")).Text);
+				Assert.Equal(45m.ToString("N2"), ((Control)Field(details, "txtTotalAmount")).Text);
+				((Control)Field(details, "txtSaleNotes")).Text = "packed twice";
+				((Control)Field(details, "txtCostPrice")).Text = 6m.ToString("N2");
+				((CheckBox)Field(details, "chkShipped")).Checked = true;
+				((Button)Field(form, "btnOK")).PerformClick();
+			}
+			finally
+			{
+				if (!form.IsDisposed)
+					form.Close();
+			}
+			Assert.Null(fsale.GetProperty("Instance").GetValue(null));
+
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+			{
+				var stored = new TransactionsEntity(saleID);
+				adapter.FetchEntity(stored);
+				Assert.Equal("packed twice", stored.Notes);
+				Assert.Equal(6m, stored.CostPrice);
+				Assert.Equal(DateTime.Today, stored.AppShippingDate.Date);
+			}
+		}
+	}
+}
