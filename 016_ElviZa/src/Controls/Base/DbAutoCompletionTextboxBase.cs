@@ -4,6 +4,7 @@ namespace ElviZa.Controls.Base
 	using System;
 	using System.Collections.Generic;
 	using Infragistics.Win.UltraWinEditors;
+	using Utils;
 	#endregion Using Directives
 
 

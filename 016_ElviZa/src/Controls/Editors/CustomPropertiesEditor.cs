@@ -21,6 +21,23 @@ namespace ElviZa.Controls.Editors
     /// </summary>
     public class CustomPropertiesEditor : UserControl
     {
+        /// <summary>
+        /// The encoded string: entries of three fields as XML text (Utils' Serializer); null or
+        /// empty text is no entry.
+        /// </summary>
+        static class Utils
+        {
+            public static IEnumerable<string[]> ParseThreeDimensionalString(string x_Text)
+            {
+                return global::Utils.DataManipulation.Serializer.Deserialize<string[][]>(x_Text) ?? new string[0][];
+            }
+
+            public static string GenerateThreeDimensionalString(IEnumerable<string[]> x_Entries)
+            {
+                return global::Utils.DataManipulation.Serializer.Serialize(x_Entries.ToArray());
+            }
+        }
+
         class Cols
         {
             public const string Key = "Key";
@@ -101,6 +118,9 @@ namespace ElviZa.Controls.Editors
         {
             if (this.DesignMode) return;
 
+            // The delete column is unbound: the rows (CustomProperty) have no such field.
+            if (!e.Layout.Bands[0].Columns.Exists(Cols.Delete))
+                e.Layout.Bands[0].Columns.Add(Cols.Delete);
 
             e.Layout.Override.MinRowHeight = 22;
 

@@ -59,6 +59,14 @@ namespace ElviZa.Config
             Value = x_Value;
         }
 
+        /// <summary>
+        /// A name and value pair of no group (016 CustomPropertiesEditor's rows).
+        /// </summary>
+        public CustomProperty(string x_Key, string x_Value)
+            : this("", x_Key, x_Value)
+        {
+        }
+
         #region Eigenschaften
 
         public const string DefaultGroupName = "Allgemein";
