@@ -166,5 +166,54 @@ namespace ElviZa.Tests.Forms
 			Assert.NotEqual(DialogResult.OK, result);
 			Assert.Equal("Kupferkessel", Load(itemId).Title);
 		}
+
+		[Fact]
+		public void RevisingSeveralListingsGivesThemOnlyTheEnteredValues()
+		{
+			int firstId = StoreListing("110077766657", "AgAAAA**AQAAAA**several-token", out int envId);
+			int secondId;
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+			{
+				ItemsEntity first = Load(firstId);
+				var second = new ItemsEntity { EnvironmentID = envId, DbUserID = first.DbUserID, SiteID = 77, ItemID = "110077766658", Title = "Messingkanne", StartPrice = 15m, Quantity = 1,
+					ListingType = ListingTypeCodeType.FixedPriceItem, Duration = ListingDurationCodeType.Days_7, ItemStatus = ItemStatusTypeCode.ItemListed };
+				adapter.SaveEntity(second, true);
+				secondId = second.ID;
+			}
+			List<string> sent = EbayTradingApiTestServer.Serve(request => Answer("ReviseFixedPriceItem", "Success", ""), 1, url =>
+			{
+				string dll = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ElviZa.dll");
+				Assembly program = Assembly.LoadFrom(File.Exists(dll) ? dll : Path.ChangeExtension(dll, ".exe"));
+				var config = new EbayConfiguration();
+				using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+					Assert.True(config.LoadBasicConfiguration(envId, adapter));
+				config.Environment.ApiServerUrl = url;
+				PropertyInfo session = program.GetType("ElviZa.Global").GetProperty("EbaySessionMgr");
+				object before = session.GetValue(null);
+				session.SetValue(null, new EbaySessionManager(null, _db.ConnectionString, config, null));
+				try
+				{
+					Type formType = program.GetType("ElviZa.Forms.NonMDI.FReviseItem");
+					using (var form = (Form)Activator.CreateInstance(formType))
+					{
+						Assert.True((bool)formType.GetMethod("Init", new[] { typeof(List<string>) }).Invoke(form, new object[] { new List<string> { "110077766657", "110077766658" } }));
+						Set(form, "txtQuantity", "5");
+						formType.GetMethod("btnOK_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty });
+						Assert.Equal(DialogResult.OK, form.DialogResult);
+					}
+				}
+				finally { session.SetValue(null, before); }
+			});
+
+			Assert.Equal(2, sent.Count(r => r.Contains("callname=ReviseFixedPriceItem")));
+			ItemsEntity a = Load(firstId), b = Load(secondId);
+			Assert.Equal(5, a.Quantity);
+			Assert.Equal(5, b.Quantity);
+			Assert.Equal("Kupferkessel", a.Title);
+			Assert.Equal("Messingkanne", b.Title);
+			Assert.Equal(20m, a.StartPrice);
+			Assert.Equal(15m, b.StartPrice);
+			Assert.Equal(ListingDurationCodeType.Days_7, b.Duration);
+		}
 	}
 }
