@@ -41,6 +41,8 @@ namespace ElviZa.Controls.Misc
 
         public int IntValue { get { return (int)Value; } set { Value = Clamp(value); } }
 
+        public decimal MoneyValue { get { return Value; } set { Value = Clamp(value); } }
+
         decimal Clamp(decimal x_Value)
         {
             return Math.Min(Maximum, Math.Max(Minimum, x_Value));

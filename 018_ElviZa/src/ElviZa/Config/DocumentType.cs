@@ -52,6 +52,11 @@ namespace ElviZa.Config
         PICK = 33,
         COLLECT = 34,
         DELIVERY = 35,
-        INVOICE = 36
+        INVOICE = 36,
+        /// <summary>
+        /// No document / any picture (the image selector's file choice).
+        /// </summary>
+        None = 0,
+        Generic = 37
     }
 }

@@ -8,7 +8,7 @@ namespace ElviZa.Config
     /// <summary>
     /// Collects information about the image overlay during the listing process. This information needs to be remembered so that we won't have to "upload" the overlay image multiple times. This information is persisted in the state of the stockitem database record.
     /// </summary>
-    public class ImageOverlaySettings : SerializeableObject
+    public partial class ImageOverlaySettings : SerializeableObject
     {
         /// <summary>
         /// If settings added, contains the database identification(Key) for the image overlay, because the image overlay is stored as a Stockitem in the database.

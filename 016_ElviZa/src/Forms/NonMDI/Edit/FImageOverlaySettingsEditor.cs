@@ -23,12 +23,15 @@ namespace ElviZa.Forms.NonMDI.Edit
 		#region Constructor
 
 		/// <summary>
-		/// Returns true without creating or showing the dialog, so the settings passed in are never
-		/// edited here.
+		/// Shows the settings in the editor, which writes every change into them; true on OK.
 		/// </summary>
 		public static bool ShowDialog(Form x_Owner, ImageOverlaySettings x_Settings)
 		{
-			return true;
+			using (FImageOverlaySettingsEditor f = new FImageOverlaySettingsEditor())
+			{
+				f.imageOverlaySettingsEditor1.Init(x_Settings);
+				return f.ShowDialog(x_Owner) == DialogResult.OK;
+			}
 		}
 
 		public FImageOverlaySettingsEditor()
