@@ -64,7 +64,7 @@ namespace ElviZa.Forms.NonMDI.Import
 			this.ultraTabControl1 = new Infragistics.Win.UltraWinTabControl.UltraTabControl();
 			foreach (var page in new[] { this.ultraTabPageControl1, this.ultraTabPageControl2 })
 			{
-				var tab = new Infragistics.Win.UltraWinTabControl.UltraTab(page.Name) { Text = page == this.ultraTabPageControl1 ? "Import" : "Status", TabPage = page };
+				var tab = new Infragistics.Win.UltraWinTabControl.UltraTab(page.Name) { TabPage = page };
 				this.ultraTabControl1.Controls.Add(page);
 				this.ultraTabControl1.Tabs.AddRange(new[] { tab });
 			}
