@@ -157,6 +157,19 @@ namespace ElviZa.Controls.Lists
 
 			// -------------------------------------------------------------------------
 
+			/// <summary>
+			/// The row's name or a filter list changed: the row differs from the setting it was made from.
+			/// </summary>
+			private void UpdateDisplayName()
+			{
+				_hasChanges = true;
+			}
+
+			private void UpdateFilterDescription()
+			{
+				_hasChanges = true;
+			}
+
 			public ShippingConnectorRuleSetting ToSetting()
 			{
 				// Builds a new setting from the row's own values; IDs and the connector ID come

@@ -2,7 +2,7 @@ namespace ElviZa.Config.Data
 {
     #region starter class
 
-    public class ShippingConnectorRuleSetting : Utils.DataManipulation.SerializeableObject
+    public partial class ShippingConnectorRuleSetting : Utils.DataManipulation.SerializeableObject
     {
         public bool IsActive { get; set; } = true;
         public bool IsDefault { get; set; } = true;
