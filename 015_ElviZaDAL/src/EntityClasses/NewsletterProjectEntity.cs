@@ -352,5 +352,12 @@ namespace ElviZa.DAL.EntityClasses
 		{
 			get { return this.NewsletterRecipient.Count > 0 && System.Linq.Enumerable.All(this.NewsletterRecipient, r => r.DateSent != default(DateTime)); }
 		}
+
+		/// <summary>The older generation's name of the project's mail content (016 EmailContentPane): the HTML body.</summary>
+		public virtual System.String NewsContent
+		{
+			get { return this.BodyHtml; }
+			set { this.BodyHtml = value; }
+		}
 	}
 }
