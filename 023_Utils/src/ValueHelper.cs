@@ -23,6 +23,17 @@ namespace Utils
             long value;
             return long.TryParse(TrimNull(x_Value), out value) ? value : x_Default;
         }
+
+        /// <summary>The smallest date, standing for "no date".</summary>
+        public static readonly DateTime DateTimeMinValue = DateTime.MinValue;
+
+        /// <summary>
+        /// The value; x_Default when it is null or DBNull.
+        /// </summary>
+        public static T GetValueFromValueOrDBNull<T>(object x_Value, T x_Default)
+        {
+            return x_Value == null || x_Value == DBNull.Value ? x_Default : (T)x_Value;
+        }
     }
 
     /// <summary>

@@ -15,7 +15,7 @@ namespace ElviZa.Forms
   /// <summary>
   /// Basisklasse für die Oberfläche einer benutzerdefinierten Form
   /// </summary>
-  public class FBase : System.Windows.Forms.Form
+  public partial class FBase : System.Windows.Forms.Form
   {
     private int m_paintFrozen = 0;
 

@@ -186,7 +186,7 @@ namespace ElviZa.Properties {
             }
         }
 
-        internal static global::System.Drawing.Bitmap emailIcon {
+        internal static global::System.Drawing.Icon emailIcon {
             get {
                 return null;
             }

@@ -15,6 +15,7 @@ namespace ElviZa.Controls.SaleHandling
 	using ElviZa.DAL.HelperClasses;
 	using ElviZa.DAL.FactoryClasses;
 	using ElviZa.Helpers;
+	using Utils;
 	#endregion Using Directives
 
 
@@ -34,7 +35,15 @@ namespace ElviZa.Controls.SaleHandling
 			{
 				this.Key = strKey;
 			}
+
+			/// <summary>The link key, as the hosting form reads it.</summary>
+			public string Code
+			{
+				get { return this.Key; }
+			}
 		}
+
+		public delegate void ButtonClickedHandler(object sender, ButtonClickedEventArgs e);
 
 		#endregion Inner Classes
 
@@ -100,6 +109,22 @@ namespace ElviZa.Controls.SaleHandling
 		public MemberMessageDetails()
 		{
 			InitializeComponent();
+			this._UserPrivilegesControlHelper = new ElviZa.Helpers.AppUserPermissionControlHelper();
+		}
+
+		/// <summary>Set by a host form: the control is shown on its own, outside the message list.</summary>
+		public bool ExternalUse { get; set; }
+
+		/// <summary>Set by a host form: the control is the form's own view.</summary>
+		public bool IsFormView { get; set; }
+
+		/// <summary>Whether the host shows a history button beside the message.</summary>
+		public bool ShowHistoryButton { get; set; }
+
+		/// <summary>The host form's accept button: saving the answer.</summary>
+		public IButtonControl btnOk
+		{
+			get { return this.btnSave; }
 		}
 
 		#endregion Class Constructor
@@ -240,7 +265,7 @@ namespace ElviZa.Controls.SaleHandling
 			{
 				Forms.Location.StockForm frm = new Forms.Location.StockForm();
 
-				frm.SelectItem(Convert.ToInt64(this._Item.StockItemDBID));
+				frm.SelectItem(System.Convert.ToInt64(this._Item.StockItemDBID));
 				frm.ShowDialog();
 				frm.Dispose();
 			}
@@ -674,6 +699,10 @@ namespace ElviZa.Controls.SaleHandling
 			try
 			{
 				_MemberMsg = new ElviZa.DAL.EntityClasses.MemberMessageEntity( msgDBID );
+				using (DataAccessAdapter adapter = new DataAccessAdapter())
+					adapter.FetchEntity(_MemberMsg);
+				// The shown message is the one an answer from this control replies to.
+				_ParentMemberMsg = _MemberMsg;
 
 
 				this.lblSubject.Text = _MemberMsg.MessageSubject;
@@ -969,7 +998,7 @@ namespace ElviZa.Controls.SaleHandling
 
 		#region Events
 
-		public event System.EventHandler<MemberMessageDetails.ButtonClickedEventArgs> ButtonClicked;
+		public event ButtonClickedHandler ButtonClicked;
 
 
 

@@ -35,6 +35,11 @@ namespace ElviZa.Forms.NonMDI.Details
         /// </summary>
         public static void ShowForm(Form x_Owner, int x_MemberMessageDBID, bool x_LoadAnswers)
         {
+            using (FMemberMessageDetails frm = new FMemberMessageDetails())
+            {
+                frm.memberMessageDetails1.Init(x_MemberMessageDBID, x_LoadAnswers);
+                frm.ShowDialog(x_Owner);
+            }
         }
         #endregion
          
