@@ -35,7 +35,20 @@ namespace ElviZa.Tests.Forms
 			var esm = new EbaySessionManager(null, _db.ConnectionString, null, null);
 			esm.AppUsersMgr.SaveUser(new AppUsersEntity { Username = "mm" + tag, IsActive = true, IsAdmin = true, Password = AppUsersManager.EncryptPasswort("pw") }, true);
 			Assert.True(esm.AppUsersMgr.Login("mm" + tag, AppUsersManager.EncryptPasswort("pw")));
-			program.GetType("ElviZa.Helpers.AppUserPermissionIdentifiersHelper").GetProperty("AppUsersMgr").SetValue(null, esm.AppUsersMgr);
+			PropertyInfo usersMgr = program.GetType("ElviZa.Helpers.AppUserPermissionIdentifiersHelper").GetProperty("AppUsersMgr");
+			usersMgr.SetValue(null, esm.AppUsersMgr);
+			try
+			{
+				SendAnswer(program, tag);
+			}
+			finally
+			{
+				usersMgr.SetValue(null, null);
+			}
+		}
+
+		private void SendAnswer(Assembly program, string tag)
+		{
 
 			var question = new MemberMessageEntity { MsgID = "Q" + tag, ItemID = "110" + tag, SenderUserID = "buyer" + tag, SenderEmail = "buyer@localhost", Subject = "Versand nach Wien? " + tag, Body = "Geht das?", DateCreated = DateTime.Now };
 			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
@@ -65,7 +78,7 @@ namespace ElviZa.Tests.Forms
 				Assert.True(boxShown);
 			}
 
-			var pending = new MemberMessageManager(esm).LoadPendingMessages().Cast<MemberMessageEntity>().Where(m => m.ParentMsgDBID == question.ID).ToList();
+			var pending = new MemberMessageManager(null).LoadPendingMessages().Cast<MemberMessageEntity>().Where(m => m.ParentMsgDBID == question.ID).ToList();
 			MemberMessageEntity answer = Assert.Single(pending);
 			Assert.Equal("Ja, nach Wien gerne.", answer.Body);
 			Assert.Equal("buyer" + tag, answer.RecipientID);
