@@ -1,7 +1,9 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using ElviZa.BLL.Managers;
 using ElviZa.DAL.DatabaseSpecific;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.Tests.BLL;
@@ -71,6 +73,66 @@ namespace ElviZa.Tests.Forms
 				Assert.Equal(6m, stored.CostPrice);
 				Assert.Equal(DateTime.Today, stored.AppShippingDate.Date);
 			}
+		}
+
+		private static int SaveOrder(DataAccessAdapter x_Adapter, string x_Nr, decimal x_SubTotal)
+		{
+			var order = new ApOrdersEntity { OrderNr = x_Nr, BuyerDbID = 5, ShippingAddressID = 9, OrderTime = new DateTime(2026, 4, 1), SubTotal = x_SubTotal,
+				TotalCost = x_SubTotal, DbUserID = 1, EnvID = 1 };
+			x_Adapter.SaveEntity(order, true);
+			x_Adapter.SaveEntity(new TransactionsEntity { OrderDBID = order.ApAppId, QuantityPurchased = 1, EnvironmentID = 1, SiteID = 77 }, true);
+			return order.ApAppId;
+		}
+
+		// FCombineOrders.ShowDialog on an order: with the buyer's other order chosen, OK combines it into the main order
+		// (OrderManager); the vendor's combining call then refuses, so the dialog warns and returns Ignore.
+		[Fact]
+		public void TheCombineDialogCombinesTheChosenOrderIntoTheMainOrder()
+		{
+			int mainID, subID;
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+			{
+				mainID = SaveOrder(adapter, "7301", 10m);
+				subID = SaveOrder(adapter, "7302", 20m);
+			}
+			Type dialog = ProgramType("ElviZa.Forms.NonMDI.AuctionHandling.FCombineOrders");
+			PropertyInfo session = dialog.Assembly.GetType("ElviZa.Global").GetProperty("EbaySessionMgr");
+			object before = session.GetValue(null);
+			var esm = new EbaySessionManager(null, _db.ConnectionString, null, null);
+			bool warned = false;
+			EventHandler idle = (s, e) =>
+			{
+				foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+					if (f.GetType() == dialog && f.Visible && f.DialogResult == DialogResult.None)
+					{
+						// the buyer's other order, as the order search hands it back
+						dialog.GetField("_SubOrder", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(f, esm.OrderMgr.LoadOrder(subID, true));
+						dialog.GetMethod("UpdateSubOrderData", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, null);
+						((Button)Field(f, "btnOk")).PerformClick();
+					}
+					else if (f.GetType() != dialog && f.GetType().FullName.Contains("MessageBox"))
+					{
+						warned = true;
+						f.Close();
+					}
+			};
+			session.SetValue(null, esm);
+			Application.Idle += idle;
+			try
+			{
+				Assert.Equal(DialogResult.Ignore, dialog.GetMethod("ShowDialog", new[] { typeof(Form), typeof(int) }).Invoke(null, new object[] { null, mainID }));
+			}
+			finally
+			{
+				Application.Idle -= idle;
+				session.SetValue(null, before);
+			}
+			Assert.True(warned);
+
+			ApOrdersEntity combined = esm.OrderMgr.LoadOrder(mainID, true);
+			Assert.Equal(2, combined.Transactions.Count);
+			Assert.Equal(30m, combined.SubTotal);
+			Assert.Null(esm.OrderMgr.LoadOrder(subID, false));
 		}
 	}
 }

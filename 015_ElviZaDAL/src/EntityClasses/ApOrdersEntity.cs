@@ -9,7 +9,7 @@ namespace ElviZa.DAL.EntityClasses
 	/// </summary>
 	[Serializable]
 	[System.Runtime.Serialization.DataContractAttribute()]
-	public class ApOrdersEntity : DocumentEntity
+	public partial class ApOrdersEntity : DocumentEntity
 	{
 		private ConfigPartsEntity _configParts;
 		private ApOrderFullFillmentDetailsEntity _apOrderFullFillmentDetails;

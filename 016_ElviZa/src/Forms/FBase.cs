@@ -404,6 +404,15 @@ namespace ElviZa.Forms
       return form;
     }
 
+    /// <summary>
+    /// Shows x_Form modally in the middle of the screen, owned by x_Owner (none when null).
+    /// </summary>
+    protected static void StartFormDialogCenterScreen(Form x_Owner, Form x_Form)
+    {
+      x_Form.StartPosition = FormStartPosition.CenterScreen;
+      x_Form.ShowDialog(x_Owner);
+    }
+
 
 
     protected void ShowTooltip(Control x_Control, string x_Text)

@@ -16,5 +16,13 @@ namespace ElviZa.Base
                 return l_Text;
             return string.Format(l_Text, x_Params);
         }
+
+        /// <summary>
+        /// The text of x_Key (FCombineOrders' messages); null when the resources hold none.
+        /// </summary>
+        public static string GetString(string x_Key)
+        {
+            return Translate(x_Key);
+        }
     }
 }

@@ -15,6 +15,8 @@ using ElviZa.DAL.HelperClasses;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.FactoryClasses;
 using ElviZa.BLL;
+using ElviZa.Base;
+using ElviZa.Web;
 
 using Utils.Forms;
 
@@ -111,18 +113,28 @@ namespace ElviZa.Forms.NonMDI.AuctionHandling
     #region lnkSelectSubOrder_LinkClicked
     private void lnkSelectSubOrder_LinkClicked(object sender, Infragistics.Win.FormattedLinkLabel.LinkClickedEventArgs e)
     {
+      // another order of the buyer, the main order left out of the choice
+      int subOrderDBID = FSearchOrder.ShowSelectOrderDialog(_MainOrder?.Buyer?.UserID, _MainOrder?.Buyer?.Email, _MainOrder == null ? -1 : _MainOrder.ApOrderID);
+      if (subOrderDBID <= 0)
+        return;
+      _SubOrder = Global.EbaySessionMgr.OrderMgr.LoadOrder(subOrderDBID, true);
+      UpdateSubOrderData();
     }
     #endregion
 
     #region lnkSubOrderInfo_LinkClicked
     private void lnkSubOrderInfo_LinkClicked(object sender, Infragistics.Win.FormattedLinkLabel.LinkClickedEventArgs e)
     {
+      if (_SubOrder != null)
+        FOrder.ShowOrder(this, _SubOrder.ApOrderID);
     }
     #endregion
 
     #region lnkMainOrderInfo_LinkClicked
     private void lnkMainOrderInfo_LinkClicked(object sender, Infragistics.Win.FormattedLinkLabel.LinkClickedEventArgs e)
     {
+      if (_MainOrder != null)
+        FOrder.ShowOrder(this, _MainOrder.ApOrderID);
     }
 
     #endregion
@@ -135,6 +147,8 @@ namespace ElviZa.Forms.NonMDI.AuctionHandling
 
     public void Init(int x_OrderDBID)
     {
+      _MainOrder = Global.EbaySessionMgr.OrderMgr.LoadOrder(x_OrderDBID, true);
+      UpdateMainOrderData();
     }
     #endregion
 
@@ -142,12 +156,20 @@ namespace ElviZa.Forms.NonMDI.AuctionHandling
 
     private void UpdateInfoLink(Infragistics.Win.FormattedLinkLabel.UltraFormattedLinkLabel x_Link, Infragistics.Win.FormattedLinkLabel.UltraFormattedLinkLabel x_AddresLink, DAL.EntityClasses.ApOrdersEntity x_Order)
     {
+      // number, date and total of the order; its shipping address below
+      x_Link.Text = x_Order == null ? "" : x_Order.OrderNr + "  " + x_Order.OrderTime.ToShortDateString() + "  " + x_Order.TotalCost.ToString("N2");
+      DAL.EntityClasses.AddressEntity address = x_Order?.ShippingAddress;
+      x_AddresLink.Text = address == null ? "" : address.Name + ", " + address.Street1 + ", " + address.PostalCode + " " + address.CityName;
     }
     #endregion
 
     #region UpdateMainOrderData
     private void UpdateMainOrderData()
     {
+      string errorMsg;
+      UpdateInfoLink(lnkMainOrderInfo, lnkMainOrderAddressInfo, _MainOrder);
+      lnkSelectSubOrder.Enabled = CheckOrderForCombining(_MainOrder, out errorMsg);
+      lblMainFormErrors.Text = errorMsg;
     }
     #endregion
 
@@ -155,6 +177,11 @@ namespace ElviZa.Forms.NonMDI.AuctionHandling
 
     private void UpdateSubOrderData()
     {
+      string errorMsg;
+      UpdateInfoLink(lnkSubOrderInfo, lnkSubOrderAddressInfo, _SubOrder);
+      if (CheckOrderForCombining(_SubOrder, out errorMsg))
+        CheckOrdersForCombining(_MainOrder, _SubOrder, out errorMsg);
+      lblSubFormErrors.Text = errorMsg;
     }
     #endregion
 
@@ -250,6 +277,15 @@ namespace ElviZa.Forms.NonMDI.AuctionHandling
 
     private void btnOK_Click(object sender, EventArgs e)
     {
+      // The dialog stays open while the pair may not be combined.
+      string errorMsg;
+      if (!CheckOrderForCombining(_SubOrder, out errorMsg) || !CheckOrdersForCombining(_MainOrder, _SubOrder, out errorMsg))
+      {
+        lblSubFormErrors.Text = errorMsg;
+        this.DialogResult = DialogResult.None;
+        return;
+      }
+      DoCombineOrders();
     }
     #endregion
 
@@ -257,6 +293,12 @@ namespace ElviZa.Forms.NonMDI.AuctionHandling
 
     private void DoCombineOrders()
     {
+      // The order added goes into the main order (positions, amounts, shipping costs) and is deleted.
+      if (!Global.EbaySessionMgr.OrderMgr.CombineSavedOrders(_MainOrder, _SubOrder, null, -1))
+      {
+        lblSubFormErrors.Text = Localization.GetString("FCombineOrders.DoCombineOrdersError");
+        this.DialogResult = DialogResult.None;
+      }
     }
 
     #endregion
@@ -284,6 +326,32 @@ namespace ElviZa.Forms.NonMDI.AuctionHandling
     #region InitializeComponent
     private void InitializeComponent()
     {
+      // The main order and the order to add, each with its info and address links and its error line, above the dialog's footer.
+      this.components = new System.ComponentModel.Container();
+      this.pnlDetails = new Infragistics.Win.Misc.UltraPanel { Name = "pnlDetails", Dock = DockStyle.Fill };
+      this.grpMainOrder = new Infragistics.Win.Misc.UltraGroupBox { Name = "grpMainOrder", Dock = DockStyle.Top, Height = 110 };
+      this.grpOrderToAdd = new Infragistics.Win.Misc.UltraGroupBox { Name = "grpOrderToAdd", Dock = DockStyle.Fill };
+      this.lnkMainOrderInfo = new Infragistics.Win.FormattedLinkLabel.UltraFormattedLinkLabel { Name = "lnkMainOrderInfo", Location = new System.Drawing.Point(10, 20), Size = new System.Drawing.Size(440, 20) };
+      this.lnkMainOrderAddressInfo = new Infragistics.Win.FormattedLinkLabel.UltraFormattedLinkLabel { Name = "lnkMainOrderAddressInfo", Location = new System.Drawing.Point(10, 45), Size = new System.Drawing.Size(440, 20) };
+      this.lblMainFormErrors = new Infragistics.Win.Misc.UltraLabel { Name = "lblMainFormErrors", Location = new System.Drawing.Point(10, 75), Size = new System.Drawing.Size(440, 25), ForeColor = System.Drawing.Color.Red };
+      this.lnkSelectSubOrder = new Infragistics.Win.FormattedLinkLabel.UltraFormattedLinkLabel { Name = "lnkSelectSubOrder", Location = new System.Drawing.Point(10, 20), Size = new System.Drawing.Size(440, 20) };
+      this.lnkSubOrderInfo = new Infragistics.Win.FormattedLinkLabel.UltraFormattedLinkLabel { Name = "lnkSubOrderInfo", Location = new System.Drawing.Point(10, 45), Size = new System.Drawing.Size(440, 20) };
+      this.lnkSubOrderAddressInfo = new Infragistics.Win.FormattedLinkLabel.UltraFormattedLinkLabel { Name = "lnkSubOrderAddressInfo", Location = new System.Drawing.Point(10, 70), Size = new System.Drawing.Size(440, 20) };
+      this.lblSubFormErrors = new Infragistics.Win.Misc.UltraLabel { Name = "lblSubFormErrors", Location = new System.Drawing.Point(10, 100), Size = new System.Drawing.Size(440, 25), ForeColor = System.Drawing.Color.Red };
+      this.grpMainOrder.Controls.AddRange(new Control[] { this.lnkMainOrderInfo, this.lnkMainOrderAddressInfo, this.lblMainFormErrors });
+      this.grpOrderToAdd.Controls.AddRange(new Control[] { this.lnkSelectSubOrder, this.lnkSubOrderInfo, this.lnkSubOrderAddressInfo, this.lblSubFormErrors });
+      this.pnlDetails.ClientArea.Controls.Add(this.grpOrderToAdd);
+      this.pnlDetails.ClientArea.Controls.Add(this.grpMainOrder);
+      this.lnkSelectSubOrder.LinkClicked += new Infragistics.Win.FormattedLinkLabel.LinkClickedEventHandler(this.lnkSelectSubOrder_LinkClicked);
+      this.lnkSubOrderInfo.LinkClicked += new Infragistics.Win.FormattedLinkLabel.LinkClickedEventHandler(this.lnkSubOrderInfo_LinkClicked);
+      this.lnkMainOrderInfo.LinkClicked += new Infragistics.Win.FormattedLinkLabel.LinkClickedEventHandler(this.lnkMainOrderInfo_LinkClicked);
+      this.btnOk.Click += new System.EventHandler(this.btnOK_Click);
+      this.btnCancel.Click += new System.EventHandler(this.btnCancel_Click);
+      this.Controls.Add(this.pnlDetails);
+      this.pnlDetails.BringToFront();
+      this.ClientSize = new System.Drawing.Size(480, 320);
+      this.Name = "FCombineOrders";
+      this.Load += new System.EventHandler(this.FCombineOrders_Load);
     }
     #endregion
   }
