@@ -13,12 +13,12 @@ namespace ElviZa.DAL.EntityClasses
 		/// <summary>0 (new) until the order is shipped, then 1.</summary>
 		public int Status_Fulfillment => AppShipped ? 1 : 0;
 
-		public string Status_FulfillmentAsStr => AppShipped ? "Shipped" : "New";
+		public string Status_FulfillmentAsStr => Status_Fulfillment.ToString();
 
 		/// <summary>0 (new) until the order is paid, then 1.</summary>
 		public int Status_AuctionPayment => AppPaid ? 1 : 0;
 
-		public string Status_AuctionPaymentAsStr => AppPaid ? "Paid" : "New";
+		public string Status_AuctionPaymentAsStr => Status_AuctionPayment.ToString();
 
 		/// <summary>The shipping service chosen for the order.</summary>
 		public string ShippingOrderService => ShippingServiceSelectedBV;
