@@ -30,16 +30,28 @@ namespace ElviZa.Tests.Forms
 		/// </summary>
 		private static (bool, object) EditStoredDpdConnector(Action<Form, Assembly> x_Edit)
 		{
+			return EditStoredConnector("DPD", "DpdSettings", "ShippingConnectorDPD+ShippingConnectorDPDSettings", "FShippingConnectorSettingsDPD", dpd =>
+			{
+				dpd.GetType().GetProperty("DPDUsername").SetValue(dpd, "alt");
+				dpd.GetType().GetProperty("DefaultPackageWeight").SetValue(dpd, 2);
+			}, x_Edit);
+		}
+
+		/// <summary>
+		/// The same for a connector of the type x_Type whose carrier settings (x_Property, of the type x_SettingsType)
+		/// x_Fill fills; x_Form is the dialog's type name.
+		/// </summary>
+		private static (bool, object) EditStoredConnector(string x_Type, string x_Property, string x_SettingsType, string x_Form, Action<object> x_Fill, Action<Form, Assembly> x_Edit)
+		{
 			Assembly program = LoadProgram();
 			Type settingsType = program.GetType("ElviZa.Helpers.Connectors.ShippingConnectorSettings");
 			Type settingType = program.GetType("ElviZa.Helpers.Connectors.ShippingConnectorSetting");
 			object setting = Activator.CreateInstance(settingType);
 			settingType.GetProperty("ID").SetValue(setting, Guid.NewGuid());
-			settingType.GetProperty("Type").SetValue(setting, Enum.Parse(program.GetType("ElviZa.Helpers.Connectors.ShippingConnectorType"), "DPD"));
-			object dpd = Activator.CreateInstance(program.GetType("ElviZa.Helpers.Connectors.ShippingConnectorDPD+ShippingConnectorDPDSettings"));
-			dpd.GetType().GetProperty("DPDUsername").SetValue(dpd, "alt");
-			dpd.GetType().GetProperty("DefaultPackageWeight").SetValue(dpd, 2);
-			settingType.GetProperty("DpdSettings").SetValue(setting, dpd);
+			settingType.GetProperty("Type").SetValue(setting, Enum.Parse(program.GetType("ElviZa.Helpers.Connectors.ShippingConnectorType"), x_Type));
+			object carrier = Activator.CreateInstance(program.GetType("ElviZa.Helpers.Connectors." + x_SettingsType));
+			x_Fill(carrier);
+			settingType.GetProperty(x_Property).SetValue(setting, carrier);
 			object stored = Activator.CreateInstance(settingsType);
 			IList list = (IList)settingsType.GetProperty("ShippingConnectors").GetValue(stored);
 			list.Add(setting);
@@ -54,7 +66,7 @@ namespace ElviZa.Tests.Forms
 				{
 					timer.Tick += (s, e) =>
 					{
-						Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "FShippingConnectorSettingsDPD");
+						Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == x_Form);
 						if (dialog == null)
 							return;
 						timer.Stop();
@@ -115,6 +127,27 @@ namespace ElviZa.Tests.Forms
 			});
 			Assert.False(ok);
 			Assert.Equal("alt", Dpd(stored).GetType().GetProperty("DPDUsername").GetValue(Dpd(stored)));
+		}
+	
+		[Fact]
+		public void OkStoresTheIloxxFieldsTheDialogsEditorsAreBoundTo()
+		{
+			var (ok, stored) = EditStoredConnector("Iloxx", "IloxxSettings", "IloxxConnector+IloxxSettings", "FShippingConnectorSettingsIloxx",
+				iloxx => iloxx.GetType().GetProperty("Token").SetValue(iloxx, "alt"), (dialog, program) =>
+			{
+				Type type = dialog.GetType();
+				Assert.Equal("alt", ((Control)type.GetField("txtIloxxToken", Any).GetValue(dialog)).Text);
+				((Control)type.GetField("txtIloxxToken", Any).GetValue(dialog)).Text = "neu";
+				((Control)type.GetField("txtIloxxUserId", Any).GetValue(dialog)).Text = "4711";
+				var code = (ComboBox)type.GetField("cboIloxxPackageCode", Any).GetValue(dialog);
+				code.SelectedIndex = code.Items.Cast<object>().ToList().FindIndex(i => i.ToString() == "dpdExpress12");
+				DialogButton(dialog, program, "btnOk").PerformClick();
+			});
+			Assert.True(ok);
+			object iloxxStored = stored.GetType().GetProperty("IloxxSettings").GetValue(stored);
+			Assert.Equal("neu", iloxxStored.GetType().GetProperty("Token").GetValue(iloxxStored));
+			Assert.Equal(4711, iloxxStored.GetType().GetProperty("UserId").GetValue(iloxxStored));
+			Assert.Equal("dpdExpress12", iloxxStored.GetType().GetProperty("PackageCode").GetValue(iloxxStored).ToString());
 		}
 	}
 }
