@@ -149,5 +149,23 @@ namespace ElviZa.Tests.Forms
 			Assert.Equal(4711, iloxxStored.GetType().GetProperty("UserId").GetValue(iloxxStored));
 			Assert.Equal("dpdExpress12", iloxxStored.GetType().GetProperty("PackageCode").GetValue(iloxxStored).ToString());
 		}
+	
+		[Fact]
+		public void OkStoresTheHermesAccountWithItsPasswordReadableAgain()
+		{
+			var (ok, stored) = EditStoredConnector("HermesProPs", "HermesSettings", "HermesProPsConnector+HermesProPsSender", "FShippingConnectorSettingsHermes",
+				hermes => hermes.GetType().GetProperty("Username").SetValue(hermes, "alt"), (dialog, program) =>
+			{
+				Type type = dialog.GetType();
+				Assert.Equal("alt", ((Control)type.GetField("txtHermesUsername", Any).GetValue(dialog)).Text);
+				((Control)type.GetField("txtHermesUsername", Any).GetValue(dialog)).Text = "neu";
+				((Control)type.GetField("txtHermesPassword", Any).GetValue(dialog)).Text = "geheim";
+				DialogButton(dialog, program, "btnOk").PerformClick();
+			});
+			Assert.True(ok);
+			object hermes = stored.GetType().GetProperty("HermesSettings").GetValue(stored);
+			Assert.Equal("neu", hermes.GetType().GetProperty("Username").GetValue(hermes));
+			Assert.Equal("geheim", hermes.GetType().GetProperty("Password").GetValue(hermes));
+		}
 	}
 }

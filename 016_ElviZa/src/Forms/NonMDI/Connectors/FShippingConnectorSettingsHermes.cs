@@ -41,7 +41,7 @@ namespace ElviZa.Forms.NonMDI.Connectors
 
         public FShippingConnectorSettingsHermes()
         {
-
+            InitializeComponent();
         }
 
         /// <summary>
@@ -49,6 +49,12 @@ namespace ElviZa.Forms.NonMDI.Connectors
         /// </summary>
         protected override void Init(ShippingConnectorSetting x_Setting)
         {
+            if (x_Setting.HermesSettings == null)
+                x_Setting.HermesSettings = new HermesProPsConnector.HermesProPsSender();
+            // The editors are bound to these sources (designer code): they write into the setting as they change.
+            bs.DataSource = x_Setting;
+            bsHermesPPS.DataSource = x_Setting.HermesSettings;
+            _shippingConnectorCommonSettingsEditor1.Init(x_Setting);
         }
     
 
@@ -81,6 +87,56 @@ namespace ElviZa.Forms.NonMDI.Connectors
         /// </summary>
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
+            this.bs = new System.Windows.Forms.BindingSource(this.components);
+            this.bsHermesPPS = new System.Windows.Forms.BindingSource(this.components);
+            this.ultraToolTipManager1 = new UltraToolTipManager(this.components);
+            this.tabPageSettings = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
+            this.pnlSettings = new UltraPanel();
+            this.grpHermesSettings = new UltraGroupBox();
+            this.ultraLabel64 = new UltraLabel();
+            this.txtHermesUsername = new UltraTextEditor();
+            this.ultraLabel62 = new UltraLabel();
+            this.txtHermesPassword = new UltraTextEditor();
+            this.ultraLabel55 = new UltraLabel();
+            this.txtHermesProductNational = new UltraTextEditor();
+            this.ultraLabel58 = new UltraLabel();
+            this.txtHermesProductIntl = new UltraTextEditor();
+            this.ultraLabel57 = new UltraLabel();
+            this.txtHermesDefaultWeight = new UltraTextEditor();
+            this.lnkHermesSettings = new UltraFormattedLinkLabel();
+            this.ultraFormattedLinkLabel1 = new UltraFormattedLinkLabel();
+            this._shippingConnectorCommonSettingsEditor1 = new ShippingConnectorCommonSettingsEditor();
+            this.SuspendLayout();
+            this.grpHermesSettings.Text = "Hermes ProPS";
+            this.ultraLabel64.Text = "User name";
+            this.ultraLabel62.Text = "Password";
+            this.ultraLabel55.Text = "Product (national)";
+            this.ultraLabel58.Text = "Product (international)";
+            this.ultraLabel57.Text = "Default weight";
+            this.txtHermesPassword.PasswordChar = '*';
+            this.txtHermesUsername.DataBindings.Add("Text", this.bsHermesPPS, "Username", true, DataSourceUpdateMode.OnPropertyChanged);
+            this.txtHermesPassword.DataBindings.Add("Text", this.bsHermesPPS, "Password", true, DataSourceUpdateMode.OnPropertyChanged);
+            this.txtHermesProductNational.DataBindings.Add("Text", this.bsHermesPPS, "ProductCode", true, DataSourceUpdateMode.OnPropertyChanged);
+            this.txtHermesProductIntl.DataBindings.Add("Text", this.bsHermesPPS, "ProductCodeIntl", true, DataSourceUpdateMode.OnPropertyChanged);
+            this.txtHermesDefaultWeight.DataBindings.Add("Text", this.bsHermesPPS, "DefaultPackageWeight", true, DataSourceUpdateMode.OnPropertyChanged);
+            AddRows(this.grpHermesSettings, 20, this.ultraLabel64, this.txtHermesUsername, this.ultraLabel62, this.txtHermesPassword, this.ultraLabel55, this.txtHermesProductNational,
+                this.ultraLabel58, this.txtHermesProductIntl, this.ultraLabel57, this.txtHermesDefaultWeight, null, this.lnkHermesSettings);
+            this.lnkHermesSettings.LinkClicked += new Infragistics.Win.FormattedLinkLabel.LinkClickedEventHandler(this.lnkHermesSettings_LinkClicked);
+            this.grpHermesSettings.SetBounds(8, 8, 400, 185);
+            this._shippingConnectorCommonSettingsEditor1.Location = new System.Drawing.Point(415, 8);
+            this.pnlSettings.ClientArea.Controls.AddRange(new Control[] { this.grpHermesSettings, this.ultraFormattedLinkLabel1, this._shippingConnectorCommonSettingsEditor1 });
+            this.pnlSettings.AutoScroll = true;
+            this.pnlSettings.Dock = DockStyle.Fill;
+            this.tabPageSettings.Controls.Add(this.pnlSettings);
+            Infragistics.Win.UltraWinTabControl.UltraTab l_Tab = new Infragistics.Win.UltraWinTabControl.UltraTab("Hermes") { Text = "Hermes", TabPage = this.tabPageSettings };
+            this.ultraTabControl1.Controls.Add(this.tabPageSettings);
+            this.ultraTabControl1.Tabs.AddRange(new Infragistics.Win.UltraWinTabControl.UltraTab[] { l_Tab });
+            this.ultraTabControl1.SelectedTab = l_Tab;
+            this.ultraToolTipManager1.ContainingControl = this;
+            this.ClientSize = new System.Drawing.Size(830, 420);
+            this.Name = "FShippingConnectorSettingsHermes";
+            this.ResumeLayout(false);
         }
         #endregion
     }
