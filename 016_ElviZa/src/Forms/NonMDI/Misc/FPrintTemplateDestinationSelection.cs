@@ -156,6 +156,12 @@ namespace ElviZa.Forms.NonMDI.Misc
             this.txtFilename.Size = new System.Drawing.Size(344, 21);
             this.txtFilename.TabIndex = 0;
             // 
+            // btnOk, btnCancel (OK closes only once btnOk_Click has checked folder, name and overwrite)
+            // 
+            this.btnOk.DialogResult = System.Windows.Forms.DialogResult.None;
+            this.btnOk.Click += new System.EventHandler(this.btnOk_Click);
+            this.btnCancel.Click += new System.EventHandler(this.btnCancel_Click);
+            // 
             // FPrintTemplateDestinationSelection
             // 
             this.AutoScaleBaseSize = new System.Drawing.Size(5, 12);

@@ -1,0 +1,105 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+namespace ElviZa.Tests.Forms
+{
+	/// <summary>
+	/// Job 9 (print templates): the destination dialog FPrintTemplateDestinationSelection (program assembly, Xvfb)
+	/// lists the template folders of the installation (program folder's Templates) and returns the chosen folder
+	/// joined with the entered name and the extension; OK without a folder shows a hint and keeps the dialog open.
+	/// </summary>
+	[Collection(ElviZa.Tests.BLL.BllTestDatabase.Collection)]
+	public class PrintDialogsTests
+	{
+		const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
+
+		static Type ProgramType(string x_Name)
+		{
+			string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ElviZa.exe");
+			Assembly program = Assembly.LoadFrom(File.Exists(exe) ? exe : Path.ChangeExtension(exe, ".dll"));
+			return program.GetType(x_Name, true);
+		}
+
+		static object Field(object x_Owner, Type x_Declaring, string x_Name) => x_Declaring.GetField(x_Name, Private).GetValue(x_Owner);
+
+		[Fact]
+		public void TheDestinationIsTheChosenTemplateFolderWithTheNameAndExtension_NoFolderKeepsTheDialogOpen()
+		{
+			string folder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Templates", "Dest" + Guid.NewGuid().ToString("N"));
+			Directory.CreateDirectory(folder);
+			try
+			{
+				Type dialog = ProgramType("ElviZa.Forms.NonMDI.Misc.FPrintTemplateDestinationSelection");
+				Type baseDialog = dialog.Assembly.GetType("ElviZa.Forms.FBaseDialog");
+				int stage = 0;
+				bool busy = false;
+				string hint = null;
+				DialogResult afterEmptyOk = DialogResult.Abort;
+				var timer = new Timer { Interval = 50 };
+				timer.Tick += (s, e) =>
+				{
+					foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+					{
+						if (f.GetType() != dialog || busy)
+							continue;
+						busy = true;
+						var ok = (Button)Field(f, baseDialog, "btnOk");
+						if (stage == 0)
+						{
+							stage = 1;
+							ok.PerformClick();
+							afterEmptyOk = f.DialogResult;
+						}
+						else if (stage == 1)
+						{
+							stage = 2;
+							Control folders = (Control)Field(f, dialog, "lstFolders");
+							TreeView tree = folders.Controls.OfType<TreeView>().Single();
+							tree.SelectedNode = Flatten(tree.Nodes).Single(n => ((string)n.Tag).TrimEnd(Path.DirectorySeparatorChar) == folder);
+							ok.PerformClick();
+						}
+						busy = false;
+					}
+				};
+				// A timer does not tick again while its own handler waits in a modal loop: a second one closes the hint box.
+				var boxCloser = new Timer { Interval = 50 };
+				boxCloser.Tick += (s, e) =>
+				{
+					foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType() != dialog).ToList())
+					{
+						hint = f.Text + " " + string.Join(" ", f.Controls.Cast<Control>().Select(c => c.Text));
+						f.Close();
+					}
+				};
+				timer.Start();
+				boxCloser.Start();
+				string chosen = (string)dialog.GetMethod("ShowDialog", new[] { typeof(Form), typeof(string), typeof(string) })
+					.Invoke(null, new object[] { null, Path.Combine("old", "Invoice.lst"), ".lst" });
+				timer.Stop();
+				boxCloser.Stop();
+
+				Assert.Equal(DialogResult.None, afterEmptyOk);
+				Assert.Contains("Select folder", hint ?? "");
+				Assert.Equal(Path.Combine(folder, "Invoice.lst"), chosen);
+			}
+			finally
+			{
+				Directory.Delete(folder, true);
+			}
+		}
+
+		static System.Collections.Generic.IEnumerable<TreeNode> Flatten(TreeNodeCollection x_Nodes)
+		{
+			foreach (TreeNode n in x_Nodes)
+			{
+				yield return n;
+				foreach (TreeNode c in Flatten(n.Nodes))
+					yield return c;
+			}
+		}
+	}
+}
