@@ -78,5 +78,54 @@ namespace ElviZa.Tests.Forms
 			Assert.Equal(Color.FromArgb(255, 0, 255, 0).ToArgb(), stored.TransparencyColor.ToArgb());
 			Assert.Equal(picture, stored.Image.Filename);
 		}
+
+		/// <summary>
+		/// Job 5: FItemSpecificsOptions lists the grouping rows, eBay and this installation's marketplace connectors,
+		/// shows the marketplaces it is given as assigned, and returns the assigned ones on OK.
+		/// </summary>
+		[Fact]
+		public void TheMarketplaceDialogShowsTheGivenMarketplacesAndReturnsTheAssignedOnes()
+		{
+			string dll = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ElviZa.dll");
+			Assembly program = Assembly.LoadFrom(File.Exists(dll) ? dll : Path.ChangeExtension(dll, ".exe"));
+			Type dialogType = program.GetType("ElviZa.Forms.NonMDI.Dialogs.FItemSpecificsOptions", true);
+			object log = program.GetType("ElviZa.Helpers.Synchronizers.Amazon.AppendSynchLog", true).GetProperty("Instance").GetValue(null);
+			var settings = (System.Collections.Generic.List<ElviZa.Config.Data.SynchronizerSetting>)log.GetType().GetProperty("SynchronizerSettings").GetValue(log);
+			settings.Add(new ElviZa.Config.Data.SynchronizerSetting { ConnectorID = 7, DisplayText = "shop" });
+			Exception failure = null;
+			System.Collections.Generic.List<int> result;
+			try
+			{
+				using (var timer = new Timer { Interval = 200 })
+				{
+					timer.Tick += (s, e) =>
+					{
+						Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType() == dialogType);
+						if (dialog == null)
+							return;
+						timer.Stop();
+						try
+						{
+							var rows = ((System.Collections.IEnumerable)dialogType.GetField("_MarketplaceList", Private).GetValue(dialog)).Cast<object>().ToList();
+							Func<object, int> id = r => (int)r.GetType().GetProperty("MarketplaceID").GetValue(r);
+							Func<object, bool> assigned = r => (bool)r.GetType().GetProperty("Assign").GetValue(r);
+							Assert.Equal(new[] { -1, -2, -3, 7 }, rows.Select(id).ToArray());
+							Assert.Equal(new[] { -3 }, rows.Where(assigned).Select(id).ToArray());
+							object shop = rows.Single(r => id(r) == 7);
+							shop.GetType().GetProperty("Assign").SetValue(shop, true);
+							dialogType.GetMethod("btnOK_Click", Private).Invoke(dialog, new object[] { null, EventArgs.Empty });
+						}
+						catch (Exception ex) { failure = ex; dialog.Close(); }
+					};
+					timer.Start();
+					result = (System.Collections.Generic.List<int>)dialogType.GetMethod("ShowDialog", new[] { typeof(Form), typeof(System.Collections.Generic.List<int>) })
+						.Invoke(null, new object[] { null, new System.Collections.Generic.List<int> { -3, -3 } });
+				}
+			}
+			finally { settings.RemoveAll(x => x.ConnectorID == 7); }
+
+			Assert.Null(failure);
+			Assert.Equal(new[] { -3, 7 }, result.ToArray());
+		}
 	}
 }

@@ -97,6 +97,14 @@ namespace ElviZa.Helpers.Misc
 			if (e.IsSuccess == false)
 				this.InitException = e.InitializationException;
 		}
+		/// <summary>The outcome of a browser start as the OAuth browsers report it (success flag and exception).</summary>
+		public void ProcessWebView2InitError(bool x_IsSuccess, Exception x_Exception)
+		{
+			this.HasValue = true;
+			this.InitSuccessfull = x_IsSuccess;
+			if (x_IsSuccess == false)
+				this.InitException = x_Exception;
+		}
 		// This is used to handle a race condition where the webview exception happens after it should already have been handled
 		public void WaitForSaveInitializationErrorDone(int x_ms)
 		{

@@ -255,6 +255,23 @@ namespace ElviZa.Web.eBayWebservice
                 get { return this.productUrl; }
                 set { this.productUrl = value; }
             }
+
+            /// <summary>The title and pictures as the catalog search (FCatalogDataSearch) reads them: Title, MainImageUrl.</summary>
+            public ProductMetaData MetaData
+            {
+                get { return new ProductMetaData { Title = this.title, Assets = string.IsNullOrEmpty(this.mainImageUrl) ? new List<ProductAsset>() : new List<ProductAsset> { new ProductAsset { VariantURL = this.mainImageUrl } } }; }
+            }
+
+            public class ProductMetaData
+            {
+                public string Title { get; set; }
+                public List<ProductAsset> Assets { get; set; }
+            }
+
+            public class ProductAsset
+            {
+                public string VariantURL { get; set; }
+            }
         }
 
         /// <summary>

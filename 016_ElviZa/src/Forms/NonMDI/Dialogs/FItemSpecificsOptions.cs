@@ -114,6 +114,11 @@ namespace ElviZa.Forms.NonMDI.Dialogs
 			_MarketplaceList = MarketPlaceInfoAggregator.GetMarketplaceList();
 			// Duplicates are removed so each ID appears once.
 			_UsedMarketplaceIDList = x_UsedMarketplaceIDList.Distinct().ToList();
+			foreach (int id in _UsedMarketplaceIDList)
+			{
+				int index = GetListIndexByMarketplaceID(id);
+				if (index >= 0) _MarketplaceList[index].Assign = true;
+			}
 
 			UpdateList();
 		}

@@ -10,7 +10,7 @@ namespace ElviZa.Forms.NonMDI.Misc
     /// Panel mit Abbrechen-Schaltfläche, die anzeigt, dass eine
     /// Aktion ausgeführt wird.
     /// </summary>
-    public class FWaitPanel : System.Windows.Forms.Form
+    public partial class FWaitPanel : System.Windows.Forms.Form
     {
 
         public FWaitPanel()

@@ -1,0 +1,14 @@
+namespace ElviZa.Forms.NonMDI.Item
+{
+	/// <summary>
+	/// What the catalog search's "no OAuth" link opens: the notice that the eBay account has to be signed in to
+	/// eBay again (OAuth), WHelpNeedOAuthLogin. The sign-in browser itself (FAquireTokenOAuth) is out of the build.
+	/// </summary>
+	public class eBayOAuthForm
+	{
+		public bool? ShowDialog()
+		{
+			return new ElviZa.Forms.WPFBase.WHelpNeedOAuthLogin(string.Empty).ShowDialog();
+		}
+	}
+}
