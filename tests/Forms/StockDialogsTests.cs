@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using ElviZa.BLL.Wrapper;
 using ElviZa.Config;
 using ElviZa.DAL.DatabaseSpecific;
 using ElviZa.DAL.EntityClasses;
@@ -16,7 +17,8 @@ namespace ElviZa.Tests.Forms
 {
 	/// <summary>
 	/// Job 1's stock editors (from the program assembly, under Xvfb): the custom properties editor
-	/// adds rows with its link, and what it saves into the stock item reads back as its rows.
+	/// adds rows with its link, and what it saves into the stock item reads back as its rows; the
+	/// scale price editor shows the item's stored tiers and its link adds the next tier.
 	/// </summary>
 	[Collection(BllTestDatabase.Collection)]
 	public class StockDialogsTests : IClassFixture<FirebirdDatabase>
@@ -64,6 +66,36 @@ namespace ElviZa.Tests.Forms
 				UltraGridRow row = Assert.Single(grid.Rows.Cast<UltraGridRow>());
 				Assert.Equal("Color", row.Cells["Key"].Value);
 				Assert.Equal("red", row.Cells["Value"].Value);
+			}
+		}
+
+		[Fact]
+		public void ThePriceEditorShowsTheStoredTiersAndItsLinkAddsATierTenAboveTheHighest()
+		{
+			var data = new StockItemScalePriceData
+			{
+				ScalePrices = new[] { 1, 11, 0 }.Select(q => new StockItemScalePriceEntry { MinSaleQuantity = q, Price = 20 - q }).ToList(),
+			};
+			var item = new StockItemEntity { EnvID = 1, RefCode = "SKU-SP", Title = "Bulb", Stock = 5, CurrencyCode = "EUR",
+				ScalePriceData = Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes(global::Utils.DataManipulation.Serializer.Serialize(data))) };
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+				adapter.SaveEntity(item, true);
+			var stored = new StockItemEntity(item.ID);
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+				adapter.FetchEntity(stored);
+
+			Type editorType = ProgramType("ElviZa.Forms.NonMDI.Edit.FStockItemPriceDataEditor");
+			using (var editor = (Form)Activator.CreateInstance(editorType))
+			{
+				editorType.GetMethod("Init", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(editor, new object[] { stored });
+				var tiers = (IList)editorType.GetField("_DataSource", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(editor);
+				Assert.Equal(new[] { 1, 11 }, tiers.Cast<StockItemScalePriceEntry>().Select(t => t.MinSaleQuantity));
+
+				object link = Activator.CreateInstance(typeof(global::Infragistics.Win.FormattedLinkLabel.Links.CommandLink), BindingFlags.Instance | BindingFlags.NonPublic, null, new object[] { "Neue Preisstaffel erstellen" }, null);
+				editorType.GetMethod("lnkCmd_LinkClicked", BindingFlags.Instance | BindingFlags.NonPublic)
+					.Invoke(editor, new object[] { null, new global::Infragistics.Win.FormattedLinkLabel.LinkClickedEventArgs("#", link) });
+				Assert.Equal(new[] { 1, 11, 21 }, tiers.Cast<StockItemScalePriceEntry>().Select(t => t.MinSaleQuantity));
+				Assert.Equal(AppSettings.Instance.VatSettings.VatIncludedDefault, tiers.Cast<StockItemScalePriceEntry>().Last().VatIncluded);
 			}
 		}
 	}

@@ -18,7 +18,7 @@ namespace ElviZa.DAL.EntityClasses
 	/// </summary>
 	[Serializable]
 	[DataContractAttribute]
-	public class StockItemEntity : CommonEntityBase
+	public partial class StockItemEntity : CommonEntityBase
 	{
 		private ElviZa.DAL.HelperClasses.EntityCollection<CustomPropertyEntity> _customPropertyCollection;
 		private EntityCollection<HistoryEntity>	_history;

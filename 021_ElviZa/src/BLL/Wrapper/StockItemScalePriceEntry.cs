@@ -14,7 +14,7 @@ namespace ElviZa.BLL.Wrapper
   /// <summary>
   /// One step of a scale price: the price applies once the sale quantity reaches MinSaleQuantity.
   /// </summary>
-  public class StockItemScalePriceEntry : SerializeableObject
+  public partial class StockItemScalePriceEntry : SerializeableObject
   {
     #region Fields
 
