@@ -14,6 +14,7 @@ using Utils.Sys;
 using eBay.Service.Core.Soap;
 using Infragistics.Win.Misc;
 using SD.LLBLGen.Pro.ORMSupportClasses;
+using Hyperlink = CommonControls.Hyperlink;
 using static ElviZa.Common.EbaySynchronizer;
 using ElviZa.Controls.Panes;
 using ElviZa.DAL;
@@ -224,7 +225,6 @@ namespace ElviZa.Forms.NonMDI
 			this.cboDuration.DropDownStyle = Infragistics.Win.DropDownStyle.DropDownList;
 			foreach (ListingDurationCodeType d in Enum.GetValues(typeof(ListingDurationCodeType)))
 				this.cboDuration.Items.Add(d, d.ToString());
-			this.chkReviseDescr.Text = "Description";
 			this.txtDescr.Multiline = true;
 			this.txtDescr.Dock = DockStyle.Fill;
 			this.label14.Dock = DockStyle.Bottom;
@@ -293,7 +293,6 @@ namespace ElviZa.Forms.NonMDI
 			_StatusPublisher = new Utils.Sys.StatusPublisher((msg, progress, result, logId) => label14.Text = msg);
 			ListingDurationCodeType duration = cboDuration.Value is ListingDurationCodeType d ? d : default(ListingDurationCodeType);
 			ReviseItemsResult result = StartReviseItems(null, duration, 0, chkReviseDescr.Checked, false, new ReviseItemOptions(), new StatusPublisherHelper(_StatusPublisher));
-			label14.Text = result.SuccessCount + " revised, " + result.ErrorCount + " failed. " + label14.Text;
 			if (result.ErrorCount == 0)
 				CloseForm(DialogResult.OK);
 		}
