@@ -56,7 +56,13 @@ namespace ElviZa.Tests.Forms
 		/// <summary>Runs x_Run with the program's session on x_EnvId pointed at a Trading API that gives x_Answer.</summary>
 		private string Serve(int x_EnvId, string x_Answer, Action<Assembly> x_Run)
 		{
-			List<string> requests = EbayTradingApiTestServer.Serve(request => x_Answer, 1, url =>
+			return ServeAll(x_EnvId, x_Answer, x_Run).FirstOrDefault();
+		}
+
+		/// <summary>As Serve, giving every request the Trading API got.</summary>
+		private List<string> ServeAll(int x_EnvId, string x_Answer, Action<Assembly> x_Run)
+		{
+			return EbayTradingApiTestServer.Serve(request => x_Answer, 1, url =>
 			{
 				string dll = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ElviZa.dll");
 				Assembly program = Assembly.LoadFrom(File.Exists(dll) ? dll : Path.ChangeExtension(dll, ".exe"));
@@ -70,7 +76,6 @@ namespace ElviZa.Tests.Forms
 				try { x_Run(program); }
 				finally { session.SetValue(null, before); }
 			});
-			return requests.FirstOrDefault();
 		}
 
 		private ItemsEntity Load(int x_Id)
@@ -180,29 +185,16 @@ namespace ElviZa.Tests.Forms
 				adapter.SaveEntity(second, true);
 				secondId = second.ID;
 			}
-			List<string> sent = EbayTradingApiTestServer.Serve(request => Answer("ReviseFixedPriceItem", "Success", ""), 1, url =>
+			List<string> sent = ServeAll(envId, Answer("ReviseFixedPriceItem", "Success", ""), program =>
 			{
-				string dll = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ElviZa.dll");
-				Assembly program = Assembly.LoadFrom(File.Exists(dll) ? dll : Path.ChangeExtension(dll, ".exe"));
-				var config = new EbayConfiguration();
-				using (var adapter = new DataAccessAdapter(_db.ConnectionString))
-					Assert.True(config.LoadBasicConfiguration(envId, adapter));
-				config.Environment.ApiServerUrl = url;
-				PropertyInfo session = program.GetType("ElviZa.Global").GetProperty("EbaySessionMgr");
-				object before = session.GetValue(null);
-				session.SetValue(null, new EbaySessionManager(null, _db.ConnectionString, config, null));
-				try
+				Type formType = program.GetType("ElviZa.Forms.NonMDI.FReviseItem");
+				using (var form = (Form)Activator.CreateInstance(formType))
 				{
-					Type formType = program.GetType("ElviZa.Forms.NonMDI.FReviseItem");
-					using (var form = (Form)Activator.CreateInstance(formType))
-					{
-						Assert.True((bool)formType.GetMethod("Init", new[] { typeof(List<string>) }).Invoke(form, new object[] { new List<string> { "110077766657", "110077766658" } }));
-						Set(form, "txtQuantity", "5");
-						formType.GetMethod("btnOK_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty });
-						Assert.Equal(DialogResult.OK, form.DialogResult);
-					}
+					Assert.True((bool)formType.GetMethod("Init", new[] { typeof(List<string>) }).Invoke(form, new object[] { new List<string> { "110077766657", "110077766658" } }));
+					Set(form, "txtQuantity", "5");
+					formType.GetMethod("btnOK_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty });
+					Assert.Equal(DialogResult.OK, form.DialogResult);
 				}
-				finally { session.SetValue(null, before); }
 			});
 
 			Assert.Equal(2, sent.Count(r => r.Contains("callname=ReviseFixedPriceItem")));
