@@ -20,9 +20,11 @@ namespace ElviZa.Tests.App
             GC.WaitForPendingFinalizers();
 
             // The second Lock tells the user about the running copy in a message box: close it.
+            bool locked = false;
             var closer = new Thread(() =>
             {
-                for (int i = 0; i < 100; i++)
+                // Only while the second Lock waits: a later test's form is not closed.
+                for (int i = 0; i < 100 && !Volatile.Read(ref locked); i++)
                 {
                     Thread.Sleep(100);
                     var box = Application.OpenForms.Cast<Form>().FirstOrDefault();
@@ -31,7 +33,9 @@ namespace ElviZa.Tests.App
             }) { IsBackground = true };
             closer.Start();
 
-            Assert.Equal(ApplicationLockController.LockState.IsAlreadyLocked, second.Lock());
+            ApplicationLockController.LockState state = second.Lock();
+            Volatile.Write(ref locked, true);
+            Assert.Equal(ApplicationLockController.LockState.IsAlreadyLocked, state);
             Assert.True(first.Release());
             Assert.False(second.Release());
         }
