@@ -191,7 +191,7 @@ namespace ElviZa.Forms.NonMDI.Connectors
         {
             if (decimal.TryParse(txtIncreaseCod.Text, out _) && int.TryParse(txtWeight.Text, out _) && int.TryParse(txtVolume.Text, out _))
                 return true;
-            MessageBox.Show(this, "COD surcharge, weight and volume must be numbers.", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            MessageBox.Show(this, string.Empty, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
             return false;
         }
 
@@ -280,38 +280,13 @@ namespace ElviZa.Forms.NonMDI.Connectors
             this.ultraLabel41 = new UltraLabel();
             this._shippingConnectorCommonSettingsEditor1 = new ShippingConnectorCommonSettingsEditor();
             this.SuspendLayout();
-            this.ultraLabel5.Text = "DPD user";
-            this.ultraLabel6.Text = "Password";
-            this.ultraLabel9.Text = "Customer number";
-            this.ultraLabel4.Text = "Depot number";
             this.ultraLabel4.Click += new EventHandler(this.ultraLabel4_Click);
             this.txtPassword.PasswordChar = '*';
             AddRows(this.pnlSettings.ClientArea, 8, this.ultraLabel5, this.txtDPDcUser, this.ultraLabel6, this.txtPassword, this.ultraLabel9, this.txtDPDKundennummer, this.ultraLabel4, this.txtDepotNummer);
-            this.ultraGroupBox1.Text = "Sender";
-            this.ultraLabel39.Text = "First name";
-            this.ultraLabel38.Text = "Last name";
-            this.ultraLabel35.Text = "Contact person";
-            this.ultraLabel36.Text = "Street";
-            this.ultraLabel33.Text = "ZIP";
-            this.ultraLabel34.Text = "City";
-            this.ultraLabel32.Text = "Country";
-            this.ultraLabel28.Text = "Phone";
-            this.ultraLabel41.Text = "Fax";
             this.cboCountry.DropDownStyle = Infragistics.Win.DropDownStyle.DropDownList;
             AddRows(this.ultraGroupBox1, 20, this.ultraLabel39, this.txtVorname, this.ultraLabel38, this.txtNachname, this.ultraLabel35, this.txtKontakt, this.ultraLabel36, this.txtStrasse,
                 this.ultraLabel33, this.txtPlz, this.ultraLabel34, this.txtOrt, this.ultraLabel32, this.cboCountry, this.ultraLabel28, this.txtTelefon, this.ultraLabel41, this.txtFax, null, this.txtEmail);
             this.ultraGroupBox1.SetBounds(8, 115, 400, 290);
-            this.ultraGroupBox9.Text = "Shipment";
-            this.ultraLabel3.Text = "Service";
-            this.ultraLabel11.Text = "Customs terms";
-            this.ultraLabel10.Text = "COD surcharge";
-            this.ultraLabel8.Text = "Default weight";
-            this.ultraLabel7.Text = "Default volume";
-            this.ultraLabel12.Text = "Same day pickup until";
-            this.ultraLabel13.Text = "Pickup";
-            this.ultraLabel15.Text = "Flex";
-            this.chkPickup.Text = "Pickup";
-            this.chkFlex.Text = "Flex service";
             this.cboServiceType.DropDownStyle = Infragistics.Win.DropDownStyle.DropDownList;
             this.cboCustomsType.DropDownStyle = Infragistics.Win.DropDownStyle.DropDownList;
             this.dtSameDayMaxTime.MaskInput = "{time}";
@@ -326,7 +301,7 @@ namespace ElviZa.Forms.NonMDI.Connectors
             this.pnlSettings.AutoScroll = true;
             this.pnlSettings.Dock = DockStyle.Fill;
             this.ultraTabPageControl1.Controls.Add(this.pnlSettings);
-            Infragistics.Win.UltraWinTabControl.UltraTab l_Tab = new Infragistics.Win.UltraWinTabControl.UltraTab("DPD") { Text = "DPD", TabPage = this.ultraTabPageControl1 };
+            Infragistics.Win.UltraWinTabControl.UltraTab l_Tab = new Infragistics.Win.UltraWinTabControl.UltraTab("DPD") { TabPage = this.ultraTabPageControl1 };
             this.ultraTabControl1.Controls.Add(this.ultraTabPageControl1);
             this.ultraTabControl1.Tabs.AddRange(new Infragistics.Win.UltraWinTabControl.UltraTab[] { l_Tab });
             this.ultraTabControl1.SelectedTab = l_Tab;

@@ -108,12 +108,6 @@ namespace ElviZa.Forms.NonMDI.Connectors
             this.ultraFormattedLinkLabel1 = new UltraFormattedLinkLabel();
             this._shippingConnectorCommonSettingsEditor1 = new ShippingConnectorCommonSettingsEditor();
             this.SuspendLayout();
-            this.grpHermesSettings.Text = "Hermes ProPS";
-            this.ultraLabel64.Text = "User name";
-            this.ultraLabel62.Text = "Password";
-            this.ultraLabel55.Text = "Product (national)";
-            this.ultraLabel58.Text = "Product (international)";
-            this.ultraLabel57.Text = "Default weight";
             this.txtHermesPassword.PasswordChar = '*';
             this.txtHermesUsername.DataBindings.Add("Text", this.bsHermesPPS, "Username", true, DataSourceUpdateMode.OnPropertyChanged);
             this.txtHermesPassword.DataBindings.Add("Text", this.bsHermesPPS, "Password", true, DataSourceUpdateMode.OnPropertyChanged);
@@ -129,7 +123,7 @@ namespace ElviZa.Forms.NonMDI.Connectors
             this.pnlSettings.AutoScroll = true;
             this.pnlSettings.Dock = DockStyle.Fill;
             this.tabPageSettings.Controls.Add(this.pnlSettings);
-            Infragistics.Win.UltraWinTabControl.UltraTab l_Tab = new Infragistics.Win.UltraWinTabControl.UltraTab("Hermes") { Text = "Hermes", TabPage = this.tabPageSettings };
+            Infragistics.Win.UltraWinTabControl.UltraTab l_Tab = new Infragistics.Win.UltraWinTabControl.UltraTab("Hermes") { TabPage = this.tabPageSettings };
             this.ultraTabControl1.Controls.Add(this.tabPageSettings);
             this.ultraTabControl1.Tabs.AddRange(new Infragistics.Win.UltraWinTabControl.UltraTab[] { l_Tab });
             this.ultraTabControl1.SelectedTab = l_Tab;

@@ -128,12 +128,6 @@ namespace ElviZa.Forms.NonMDI.Connectors
 			this.txtCODCharge = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
 			this._shippingConnectorCommonSettingsEditor1 = new Controls.Editors.ShippingConnectorCommonSettingsEditor();
 			this.SuspendLayout();
-			this.ultraGroupBox11.Text = "Iloxx";
-			this.ultraLabel73.Text = "User ID";
-			this.ultraLabel72.Text = "Token";
-			this.ultraLabel80.Text = "Package code";
-			this.ultraLabel2.Text = "Package code (COD)";
-			this.ultraLabel4.Text = "COD charge";
 			this.cboIloxxPackageCode.DropDownStyle = Infragistics.Win.DropDownStyle.DropDownList;
 			this.cboIloxxPackageCodeCOD.DropDownStyle = Infragistics.Win.DropDownStyle.DropDownList;
 			this.txtIloxxUserId.DataBindings.Add("Text", this.bsIloxx, "UserId", true, DataSourceUpdateMode.OnPropertyChanged);
@@ -143,7 +137,6 @@ namespace ElviZa.Forms.NonMDI.Connectors
 			this.cboIloxxPackageCodeCOD.DataBindings.Add("Value", this.bsIloxx, "PackageCodeCOD", true, DataSourceUpdateMode.OnPropertyChanged);
 			AddRows(this.ultraGroupBox11, 20, this.ultraLabel73, this.txtIloxxUserId, this.ultraLabel72, this.txtIloxxToken);
 			this.ultraGroupBox11.SetBounds(8, 8, 400, 80);
-			this.ultraGroupBox9.Text = "Shipment";
 			AddRows(this.ultraGroupBox9, 20, this.ultraLabel80, this.cboIloxxPackageCode, this.ultraLabel2, this.cboIloxxPackageCodeCOD, this.ultraLabel4, this.txtCODCharge);
 			this.ultraGroupBox9.SetBounds(8, 95, 400, 105);
 			this._shippingConnectorCommonSettingsEditor1.Location = new System.Drawing.Point(415, 8);
@@ -151,7 +144,7 @@ namespace ElviZa.Forms.NonMDI.Connectors
 			this.pnlSettings.AutoScroll = true;
 			this.pnlSettings.Dock = DockStyle.Fill;
 			this.tabPageSettings.Controls.Add(this.pnlSettings);
-			Infragistics.Win.UltraWinTabControl.UltraTab l_Tab = new Infragistics.Win.UltraWinTabControl.UltraTab("Iloxx") { Text = "Iloxx", TabPage = this.tabPageSettings };
+			Infragistics.Win.UltraWinTabControl.UltraTab l_Tab = new Infragistics.Win.UltraWinTabControl.UltraTab("Iloxx") { TabPage = this.tabPageSettings };
 			this.ultraTabControl1.Controls.Add(this.tabPageSettings);
 			this.ultraTabControl1.Tabs.AddRange(new Infragistics.Win.UltraWinTabControl.UltraTab[] { l_Tab });
 			this.ultraTabControl1.SelectedTab = l_Tab;
