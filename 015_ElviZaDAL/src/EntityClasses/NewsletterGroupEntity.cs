@@ -200,5 +200,8 @@ namespace ElviZa.DAL.EntityClasses
 		[System.Runtime.Serialization.DataMemberAttribute()]
 		[TypeContainedAttribute(typeof(NewsletterProjectEntity))]
 		public virtual EntityCollection<NewsletterProjectEntity> NewsletterProject { get { return GetOrCreateEntityCollection<NewsletterProjectEntity, NewsletterProjectEntityFactory>("NewsletterGroup", true, false, ref _newsletterProject);  } }
+
+		/// <summary>The older generation's link of a group to its project (016 GlobalRecipientsGroupPane); this DAL links the other way (NewsletterProjectEntity.NewsletterGroupID), so it is held in memory only.</summary>
+		public virtual System.Int64 NewsletterProjectId { get; set; }
 	}
 }

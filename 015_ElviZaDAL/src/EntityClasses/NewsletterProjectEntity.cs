@@ -359,5 +359,11 @@ namespace ElviZa.DAL.EntityClasses
 			get { return this.BodyHtml; }
 			set { this.BodyHtml = value; }
 		}
+
+		/// <summary>The older generation's name of the project's key (016 GlobalRecipientsGroupPane).</summary>
+		public virtual System.Int64 NewsletterProjectId
+		{
+			get { return this.ID; }
+		}
 	}
 }

@@ -35,6 +35,9 @@ namespace Utils.Controls
       /// </summary>
       public bool Cancel;
 
+      /// <summary>The edited item under the name the lists' handlers use.</summary>
+      public ISettingListItem Setting { get => this.Item; set => this.Item = value; }
+
       public EditSettingEventArgs()
       {
       }

@@ -28,7 +28,7 @@ namespace ElviZa.Controls.Lists
         void settingListEditor1_EditSetting(object sender, Utils.Controls.SettingListEditor.EditSettingEventArgs e)
         {
             // Throws InvalidCastException if the setting is not an EmailRule.
-            e.Setting = new ElviZa.Forms.NonMDI.Configuration.EmailRuleEditor((ElviZa.Config.Data.EmailRule)e.Setting);
+            e.Setting = new ElviZa.Forms.NonMDI.Configuration.EmailRuleEditor((ElviZa.Config.Data.EmailRuleSetting)e.Setting);
         }
 
         private void settingListEditor1_RemoveSetting(object sender, Utils.Controls.SettingListEditor.EditSettingEventArgs e)

@@ -3,8 +3,8 @@ using Infragistics.Win;
 namespace ElviZa.Modules.NewsletterSystem
 {
     /// <summary>
-    /// The older generation's global object, as the newsletter panes name it (ProtokollPane; GlobalRecipientsGroupPane
-    /// and StockItemPane, off the build, read more of it). Declared here it also settles the panes' clash between
+    /// The older generation's global object, as the newsletter panes name it (ProtokollPane, GlobalRecipientsGroupPane;
+    /// StockItemPane, off the build, reads more of it). Declared here it also settles the panes' clash between
     /// ElviZa.Config.Globals and ElviZa.BLL.Managers.Globals.
     /// </summary>
     public static class Globals
@@ -13,6 +13,12 @@ namespace ElviZa.Modules.NewsletterSystem
         {
             /// <summary>The protocol type column's editor of that generation stands nowhere in the tree: null keeps the grid's own text editor.</summary>
             public static EmbeddableEditorBase EditorProtocolType
+            {
+                get { return null; }
+            }
+
+            /// <summary>The numeric column editor of that generation stands nowhere either: null keeps the grid's own editor.</summary>
+            public static EmbeddableEditorBase EditorNumeric
             {
                 get { return null; }
             }

@@ -17,6 +17,47 @@ namespace ElviZa.Modules.NewsletterSystem
             using (var adapter = new DataAccessAdapter())
                 return adapter.SaveEntity(x_Project, true);
         }
+
+        /// <summary>Marks the entity's current values as its stored ones (nothing left to write).</summary>
+        public static void AcceptChanges(this IEntity2 x_Entity)
+        {
+            foreach (IEntityField2 field in x_Entity.Fields)
+                field.IsChanged = false;
+            x_Entity.IsDirty = false;
+        }
+
+        private static readonly System.Runtime.CompilerServices.ConditionalWeakTable<IEntity2, EntityMetaData> _MetaData = new System.Runtime.CompilerServices.ConditionalWeakTable<IEntity2, EntityMetaData>();
+
+        /// <summary>The older generation's per-entity metadata (the panes set its Container).</summary>
+        public static EntityMetaData GetMetaData(this IEntity2 x_Entity)
+        {
+            return _MetaData.GetValue(x_Entity, e => new EntityMetaData());
+        }
+    }
+
+    /// <summary>Per-entity metadata of the older generation: the object that holds the entity.</summary>
+    public class EntityMetaData
+    {
+        public object Container { get; set; }
+    }
+
+    /// <summary>
+    /// The older generation's shared database connection, as the newsletter panes open it around a save: here an
+    /// adapter whose connection stays open until disposed.
+    /// </summary>
+    public class AuctionStudioDBConnection : IDisposable
+    {
+        private readonly DataAccessAdapter _Adapter = new DataAccessAdapter();
+
+        public void Open()
+        {
+            _Adapter.OpenConnection();
+        }
+
+        public void Dispose()
+        {
+            _Adapter.Dispose();
+        }
     }
 
     /// <summary>
