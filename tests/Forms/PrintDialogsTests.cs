@@ -92,6 +92,58 @@ namespace ElviZa.Tests.Forms
 			}
 		}
 
+		/// <summary>
+		/// Job 9's printer settings editor: the dialog opens on the settings it is given, the multi-page print mode
+		/// "2 x 2" (index 3) sets two columns and rows (it set the next step, 4, before), and OK returns the chosen
+		/// orientation, colour, duplex mode and print mode as a new PrintSettings.
+		/// </summary>
+		[Fact]
+		public void PrinterSettingsEditor_ReturnsTheChosenSettings_TwoByTwoSetsTwoColumnsAndRows()
+		{
+			Type dialog = ProgramType("ElviZa.Forms.NonMDI.Edit.FPrinterSettingsEditor");
+			Type baseDialog = dialog.Assembly.GetType("ElviZa.Forms.FBaseDialog");
+			bool wasLandscape = false;
+			decimal cols = 0, rows = 0;
+			var timer = new Timer { Interval = 50 };
+			timer.Tick += (s, e) =>
+			{
+				Form f = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.GetType() == dialog);
+				if (f == null)
+					return;
+				timer.Stop();
+				wasLandscape = ((CheckBox)Field(f, dialog, "chkLandscapeTrue")).Checked && !((CheckBox)Field(f, dialog, "chkLandscapeFalse")).Checked;
+				((ComboBox)Field(f, dialog, "cboConvertPage")).SelectedIndex = 3;
+				cols = ((NumericUpDown)Field(f, dialog, "numMultiPageCols")).Value;
+				rows = ((NumericUpDown)Field(f, dialog, "numMultiPageRows")).Value;
+				ComboBox duplex = (ComboBox)Field(f, dialog, "cboDuplex");
+				duplex.SelectedIndex = duplex.Items.Cast<object>().ToList().FindIndex(i => i.ToString() == "Vertical");
+				((CheckBox)Field(f, dialog, "chkColorTrue")).Checked = true;
+				((Button)Field(f, baseDialog, "btnOk")).PerformClick();
+			};
+			timer.Start();
+			ElviZa.Config.Data.PrintSettings result;
+			try
+			{
+				result = (ElviZa.Config.Data.PrintSettings)dialog.GetMethod("ShowFormDialog").Invoke(null,
+					new object[] { null, new ElviZa.Config.Data.PrintSettings { UseLandscape = true }, false });
+			}
+			finally
+			{
+				timer.Stop();
+				timer.Dispose();
+			}
+
+			Assert.True(wasLandscape);
+			Assert.Equal(2m, cols);
+			Assert.Equal(2m, rows);
+			Assert.NotNull(result);
+			Assert.True(result.UseLandscape);
+			Assert.True(result.UseColor);
+			Assert.Equal(ElviZa.Config.Data.PrintSettingsDuplex.Vertical, result.Duplex);
+			Assert.Equal(ElviZa.Config.Data.PrintSettingsConvertPage.MultiPage, result.ConvertPage);
+			Assert.Equal(2, result.MultiPageCols);
+		}
+
 		static System.Collections.Generic.IEnumerable<TreeNode> Flatten(TreeNodeCollection x_Nodes)
 		{
 			foreach (TreeNode n in x_Nodes)

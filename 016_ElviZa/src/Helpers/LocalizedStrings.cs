@@ -4,7 +4,7 @@ namespace ElviZa
 	/// Texts of the current language by key (Utils.Sys.LocalizedString, which holds no translations:
 	/// a key is its own text).
 	/// </summary>
-	public sealed class LocalizedStrings
+	public sealed partial class LocalizedStrings
 	{
 		public static readonly LocalizedStrings Currency = new LocalizedStrings("Currency");
 

@@ -6,6 +6,7 @@ using System.Windows.Forms;
 
 using ElviZa.Config.Data;
 using ElviZa.Forms.Base;
+using DuplexMode = ElviZa.Config.Data.PrintSettingsDuplex;
 
 namespace ElviZa.Forms.NonMDI.Edit
 {
@@ -116,16 +117,17 @@ namespace ElviZa.Forms.NonMDI.Edit
 		private void cboConvertPage_SelectionChanged(object sender, EventArgs e)
 		{
 			// The indices follow the item order in FillConvertPageComboBox: index 2 is 1 x 1, and
-			// indices 3 to 6 are labelled 2, 4, 9 and 16. Note that the values set here are one
-			// step behind the labels, so index 3 sets 4, not 2. Index 6 and indices 0 and 1 leave
-			// the counts unchanged.
+			// indices 3 to 6 are labelled 2, 4, 9 and 16; each sets the counts its label names.
+			// Indices 0 and 1 leave the counts unchanged.
 			if (cboConvertPage.SelectedIndex == 2)
-				numMultiPageCols.Value = numMultiPageRows.Value = 2;
+				numMultiPageCols.Value = numMultiPageRows.Value = 1;
 			else if (cboConvertPage.SelectedIndex == 3)
-				numMultiPageCols.Value = numMultiPageRows.Value = 4;
+				numMultiPageCols.Value = numMultiPageRows.Value = 2;
 			else if (cboConvertPage.SelectedIndex == 4)
-				numMultiPageCols.Value = numMultiPageRows.Value = 9;
+				numMultiPageCols.Value = numMultiPageRows.Value = 4;
 			else if (cboConvertPage.SelectedIndex == 5)
+				numMultiPageCols.Value = numMultiPageRows.Value = 9;
+			else if (cboConvertPage.SelectedIndex == 6)
 				numMultiPageCols.Value = numMultiPageRows.Value = 16;
 		}
 
@@ -144,8 +146,8 @@ namespace ElviZa.Forms.NonMDI.Edit
 
 			// Both boxes of the pair are set explicitly, so their states are known without relying
 			// on the sync handler.
-			chkLandscapeTrue.Checked = x_PrintSettings.Landscape;
-			chkLandscapeFalse.Checked = !x_PrintSettings.Landscape;
+			chkLandscapeTrue.Checked = x_PrintSettings.UseLandscape;
+			chkLandscapeFalse.Checked = !x_PrintSettings.UseLandscape;
 
 			_IsLoading = false;
 		}
@@ -225,9 +227,9 @@ namespace ElviZa.Forms.NonMDI.Edit
 			// field description.
 			settings.Duplex = PathFormattingAttributes.GetTypeValueFromCustomAttribute<DuplexMode>(cboDuplex.SelectedItemTag() as FieldInfoEntry, mi => mi.Description);
 
-			settings.Landscape = chkLandscapeTrue.Checked;
-			settings.Color = chkColorTrue.Checked;
-			settings.Collate = chkCollate.Checked;
+			settings.UseLandscape = chkLandscapeTrue.Checked;
+			settings.UseColor = chkColorTrue.Checked;
+			settings.CollateCopies = chkCollate.Checked;
 
 			// Thousand separators are removed before parsing, so for example "1.000" becomes 1000.
 			// An empty text throws a FormatException.
@@ -235,8 +237,8 @@ namespace ElviZa.Forms.NonMDI.Edit
 			settings.MultiPageRows = int.Parse(numMultiPageRows.Text.Replace(".", ""));
 			// GraphicsUnit members are used only as keys for the arrangement and print-mode
 			// options; their unit meaning is not used.
-			settings.MultiPageArrangement = PathFormattingAttributes.GetTypeValueFromCustomAttribute<GraphicsUnit>(cboMultiPageArrangement.SelectedItemTag() as FieldInfoEntry, mi => mi.Description);
-			settings.ConvertPage = PathFormattingAttributes.GetTypeValueFromCustomAttribute<GraphicsUnit>(cboConvertPage.SelectedItemTag() as FieldInfoEntry, mi => mi.Description);
+			settings.MultiPageArrangement = PathFormattingAttributes.GetTypeValueFromCustomAttribute<GraphicsUnit>(cboMultiPageArrangement.SelectedItemTag() as FieldInfoEntry, mi => mi.Description).ToMultiPageArrangement();
+			settings.ConvertPage = PathFormattingAttributes.GetTypeValueFromCustomAttribute<GraphicsUnit>(cboConvertPage.SelectedItemTag() as FieldInfoEntry, mi => mi.Description).ToConvertPage();
 
 			settings.MarginLeft = Convert.ToInt32(numMarginLeft.Text);
 			settings.MarginTop = Convert.ToInt32(numMarginTop.Text);

@@ -20,9 +20,13 @@ namespace ElviZa.Config.Data
     /// </summary>
     public enum PrintSettingsDuplex
     {
+        [System.ComponentModel.Description(nameof(Default))]
         Default = 0,
+        [System.ComponentModel.Description(nameof(Simplex))]
         Simplex = 1,
+        [System.ComponentModel.Description(nameof(Vertical))]
         Vertical = 2,
+        [System.ComponentModel.Description(nameof(Horizontal))]
         Horizontal = 3
     }
 

@@ -9,7 +9,7 @@ namespace ElviZa.Config.Data
     /// <summary>
     /// This is a copy of Lorvenex.AuctionStudio.CustomPrinting.CustomPrintSettings which is used to avoid dependencies.
     /// </summary>
-    public class PrintSettings : SerializeableObject
+    public partial class PrintSettings : SerializeableObject
     {
         #region Members
 
