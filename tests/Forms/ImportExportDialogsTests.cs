@@ -1,16 +1,24 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using ElviZa.BLL.Misc;
+using ElviZa.DAL.DatabaseSpecific;
+using ElviZa.DAL.EntityClasses;
+using ElviZa.Tests.DAL;
 using Utils.Sys;
 using Xunit;
 
 namespace ElviZa.Tests.Forms
 {
     [Collection(ElviZa.Tests.BLL.BllTestDatabase.Collection)]
-    public class ImportExportDialogsTests
+    public class ImportExportDialogsTests : IClassFixture<FirebirdDatabase>
     {
+        private readonly FirebirdDatabase _db;
+        public ImportExportDialogsTests(FirebirdDatabase db) { _db = db; ElviZa.Tests.BLL.BllTestDatabase.Use(db); }
+
         private static Type ProgramType(string x_Name)
         {
             string dll = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ElviZa.dll");
@@ -39,6 +47,53 @@ namespace ElviZa.Tests.Forms
             var run = (ThreadHelper)formType.GetField("_ThreadHelper", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(shown);
             Assert.True(run.IsFinished);
             Assert.Equal(2, shown.Controls.OfType<global::Infragistics.Win.UltraWinTabControl.UltraTabControl>().Single().Tabs.Count);
+        }
+    
+        // Job 27: the export dialog, its format selector pointed at the stored export configurations, offers the
+        // configuration, takes its file type, and OK writes the chosen orders to the chosen file.
+        [Fact]
+        public void ExportDialogOkWritesTheChosenOrdersWithTheSelectedConfiguration()
+        {
+            int chosen;
+            using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+            {
+                var a = new ApOrdersEntity { OrderNr = "X-1", BuyerDbID = 1, DbUserID = 1, EnvID = 1 };
+                adapter.SaveEntity(a, true);
+                adapter.SaveEntity(new ApOrdersEntity { OrderNr = "X-2", BuyerDbID = 1, DbUserID = 1, EnvID = 1 }, true);
+                chosen = a.ApAppId;
+            }
+            var config = new ExportConfig { Name = "Orders dialog", DataToExport = ExportConfig.ExportDataSource.Orders, DefaultFilename = "orders.csv" };
+            config.ExportFormat.ExportColumnCaptionsInFirstRow = false;
+            config.ExportFields.Add(new ExportField(true, "OrderNr", null, "", null, null, 0, 0, false, false, null));
+
+            string dir = Path.Combine(Path.GetTempPath(), "exportdialog_" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            var stored = new PersistentItemManager(typeof(ExportConfig), Path.Combine(dir, "sys.xml"), Path.Combine(dir, "custom.xml"));
+            stored.Load();
+            stored.Items.Add(config);
+            stored.Save();
+
+            Type formType = ProgramType("ElviZa.Forms.NonMDI.Dialogs.FExportDialog");
+            var form = (Form)Activator.CreateInstance(formType);
+            try
+            {
+                form.Show();
+                const BindingFlags Private = BindingFlags.Instance | BindingFlags.NonPublic;
+                dynamic selector = formType.GetField("exportFormatSelector1", Private).GetValue(form);
+                ((object)selector).GetType().GetField("_Pim", Private).SetValue(selector, stored);
+                selector.SelectedExportFormatName = "Orders dialog";
+                dynamic files = formType.GetField("fileSelector1", Private).GetValue(form);
+                Assert.Equal("csv", (string)files.DefaultExt);
+                files.File = Path.Combine(dir, "out.csv");
+                formType.GetMethod("AddIDs").Invoke(form, new object[] { new List<int> { chosen } });
+
+                formType.GetMethod("btnOK_Click", Private).Invoke(form, new object[] { null, EventArgs.Empty });
+
+                string[] lines = File.ReadAllLines(Path.Combine(dir, "out.csv")).Where(l => l.Length > 0).ToArray();
+                Assert.Contains(lines, l => l.Contains("X-1"));
+                Assert.DoesNotContain(lines, l => l.Contains("X-2"));
+            }
+            finally { form.Close(); form.Dispose(); Directory.Delete(dir, true); }
         }
     }
 }

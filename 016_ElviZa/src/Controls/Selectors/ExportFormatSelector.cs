@@ -39,6 +39,7 @@ namespace ElviZa.Controls.Selectors
                 // The list is reloaded after the dialog because it may have added, renamed or
                 // removed configs.
                 _ExportConfigList=GlobalListLists.GetList_ListMgrExportFormats(_Pim);
+                FillExportConfigCombobox();
               }
             }
             break;
@@ -56,6 +57,7 @@ namespace ElviZa.Controls.Selectors
       _DataToExport=x_DataToExport;
       _Pim=new PersistentItemManager(Globals.CurrentNamespaceName, PersistentItemCollection.PersistentItemTypes.ExportConfiguration);
       _ExportConfigList=GlobalListLists.GetList_ListMgrExportFormats(_Pim);
+      FillExportConfigCombobox();
     }
 
     // Properties
@@ -85,12 +87,38 @@ namespace ElviZa.Controls.Selectors
       get { return _ExportConfigList.FirstOrDefault(item=>((ExportConfig)item).Name==SelectedExportFormatName) as ExportConfig; }
     }
 
+    /// <summary>
+    /// The file type of the selected configuration, from the extension of its default file name.
+    /// </summary>
+    public ExportFileFormat SelectedFileFormat
+    {
+      get
+      {
+        ExportConfig ec=SelectedExportConfig;
+        string ext=ec==null ? "" : System.IO.Path.GetExtension(ec.DefaultFilename ?? "");
+        return new ExportFileFormat { DefaultExtension=ext.TrimStart('.'), FileFilter=ext.Length==0 ? null : "*"+ext+"|*"+ext };
+      }
+    }
+
+    /// <summary>
+    /// Offers the loaded configurations of the data to export (all of them for the active list) in the combo.
+    /// </summary>
+    void FillExportConfigCombobox()
+    {
+      var valueList=new ValueList();
+      foreach(ExportConfig ec in _ExportConfigList.OfType<ExportConfig>())
+        if(_DataToExport==ExportConfig.ExportDataSource.ActiveList || ec.DataToExport==_DataToExport)
+          valueList.ValueListItems.Add(ec.Name, ec.Name);
+      cboExportConfig.ValueList=valueList;
+    }
+
     void UpdateExportConfigCombobox(String x_ExportConfigName)
     {
       // Ensure list gets reloaded even if layout is not active (important if user clicks edit button)
       _Pim.Wrap(Globals.CurrentTable);
 
       _ExportConfigList=GlobalListLists.GetList_ListMgrExportFormats(_Pim);
+      FillExportConfigCombobox();
       // Matches on DataValue text; an unknown name clears the selection with index -1.
       var item = cboExportConfig.ValueList.ValueListItems.Cast<ValueListItem>().FirstOrDefault(item1 => item1.DataValue.ToString() == x_ExportConfigName);
       if(item!=null)

@@ -14,5 +14,21 @@ namespace ElviZa.Controls.Selectors
     {
       get { return null; }
     }
+
+    /// <summary>
+    /// The list (table) the user works in, as the export selector hands it to its manager; none is tracked here.
+    /// </summary>
+    public static object CurrentTable
+    {
+      get { return null; }
+    }
+
+    /// <summary>
+    /// The namespace of the stored lists (the export selector's manager); one store here.
+    /// </summary>
+    public static string CurrentNamespaceName
+    {
+      get { return null; }
+    }
   }
 }

@@ -339,7 +339,12 @@ namespace ElviZa.BLL.Misc
                     CreditNote,
                     Offer,
                     ReturnedOrder,
-                    SupplierOrder
+                    SupplierOrder,
+                    /// <summary>
+                    /// The rows of the list the user works in (the export selector's default); added last,
+                    /// so the stored names and values above keep theirs.
+                    /// </summary>
+                    ActiveList
                     }
 
                 /// <summary>

@@ -13,6 +13,14 @@ namespace ElviZa.BLL.Misc
         public PersistentItemCollection(PersistentItem[] x_Items) : base(x_Items) { }
 
         /// <summary>
+        /// The kinds of items a PersistentItemManager keeps (the export selector's manager).
+        /// </summary>
+        public enum PersistentItemTypes
+        {
+            ExportConfiguration
+        }
+
+        /// <summary>
         /// Drops the empty slots a file may leave.
         /// </summary>
         public void Trimm()

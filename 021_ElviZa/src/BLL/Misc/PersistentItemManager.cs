@@ -35,6 +35,21 @@ namespace ElviZa.BLL.Misc
 			_ElementType = x_ElementType;
 		}
 
+		/// <summary>
+		/// The manager of one kind of items (the export selector's: the export configurations, in
+		/// the default files of the user data folder); the namespace names no other store here.
+		/// </summary>
+		public PersistentItemManager(string x_Namespace, PersistentItemCollection.PersistentItemTypes x_ItemType) : this(typeof(ExportConfig))
+		{
+		}
+
+		/// <summary>
+		/// Points the manager at the items of a list; here one store holds the items of every list.
+		/// </summary>
+		public void Wrap(object x_Table)
+		{
+		}
+
 		public PersistentItemCollection Items { get { return (_Items); } }
 		public string CustomPersistentFile
 		{

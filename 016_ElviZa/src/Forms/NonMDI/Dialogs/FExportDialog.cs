@@ -45,7 +45,7 @@ namespace ElviZa.Forms.NonMDI.Dialogs
 			// Filter and default extension follow the chosen format so the file dialog offers
 			// matching files.
 			fileSelector1.FileFilter = exportFileFormat.FileFilter;
-			fileSelector1.DefaultExtension = exportFileFormat.DefaultExtension;
+			fileSelector1.DefaultExt = exportFileFormat.DefaultExtension;
 		}
 
 		/// <summary>
@@ -64,7 +64,7 @@ namespace ElviZa.Forms.NonMDI.Dialogs
 					if (ctrl is ExportFormatSelector)
 					{
 						var efs = (ExportFormatSelector)ctrl;
-						efs.Init();
+						efs.Init(x_DataSource);
 						break;
 					}
 				}
@@ -103,7 +103,7 @@ namespace ElviZa.Forms.NonMDI.Dialogs
 			var mainConfig = exportFormatSelector1.SelectedExportConfig;
 			
 			// Runs synchronously on the UI thread before the dialog closes.
-			DoExport(mainConfig, _ListDBIDs, fileSelector1.Filename);
+			DoExport(mainConfig, _ListDBIDs, fileSelector1.File);
 			
 			//Close the dialog
 			CloseOK();
@@ -123,9 +123,9 @@ namespace ElviZa.Forms.NonMDI.Dialogs
 
 		public void DoExport(ExportConfig x_ExportConfig, List<int> x_IDsToExport, string x_File)
 		{
-			using (new HourGlass())
+			using (new Utils.Forms.WaitCursor(this))
 			{
-				ExportManager.Export(x_ExportConfig, x_IDsToExport, x_File);
+				ElviZa.Helpers.ExportHelper.ExportToFile(x_ExportConfig, false, x_IDsToExport, x_File);
 			}
 		}
 
