@@ -13,11 +13,11 @@ namespace ElviZa.DAL.DatabaseSpecific
 		/// </summary>
 		private void InitItemsEntityMappings()
 		{
-			// The field count of 228 must equal the number of field mappings below, whose indexes
-			// run from 0 to 227. Adding or removing a column means changing this count together
+			// The field count of 229 must equal the number of field mappings below, whose indexes
+			// run from 0 to 228. Adding or removing a column means changing this count together
 			// with the mappings. The two names before the table name are the catalog and schema
 			// the runtime resolves the table under.
-			base.AddElementMapping("ItemsEntity", @"AUCTIONSTUDIO", @"Default", "items", 228, 0);
+			base.AddElementMapping("ItemsEntity", @"AUCTIONSTUDIO", @"Default", "items", 229, 0);
 			// The primary key is the only field tied to a sequence. Its value comes from the
 			// Firebird generator named here, not from an identity column, which is why the
 			// identity flag stays false. The generator name has to match the one in the database
@@ -310,6 +310,7 @@ namespace ElviZa.DAL.DatabaseSpecific
 			base.AddElementFieldMapping("ItemsEntity", "SoldAmountAgainstBuyingPrice", "SoldAmountAgainstBuyingPrice", true, "Decimal", 0, 18, 4, false, "", null, typeof(System.Decimal), 225);
 			base.AddElementFieldMapping("ItemsEntity", "CarPartsComptibilityData", "CarPartsComptibilityData", true, "Text", 2147483647, 0, 0, false, "", null, typeof(System.String), 226);
 			base.AddElementFieldMapping("ItemsEntity", "StockItemTemplateData", "StockItemTemplateData", true, "Text", 2147483647, 0, 0, false, "", null, typeof(System.String), 227);
+			base.AddElementFieldMapping("ItemsEntity", "EbsImageOption", "EbsImageOption", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 228);
 		}
 	}
 }

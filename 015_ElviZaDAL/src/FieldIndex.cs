@@ -464,6 +464,8 @@ namespace ElviZa.DAL
 		CarPartsComptibilityData,
 		///<summary>StockItemTemplateData. </summary>
 		StockItemTemplateData,
+		///<summary>EbsImageOption. </summary>
+		EbsImageOption,
 		/// </summary>
 		AmountOfFields
 	}

@@ -128,4 +128,70 @@ namespace ElviZa.Tests.Forms
 			Assert.Equal(new[] { -3, 7 }, result.ToArray());
 		}
 	}
+
+	/// <summary>
+	/// Job 4: the picture service editor PictureServiceOptionsEditor (program assembly, Xvfb) shows a stored listing's
+	/// gallery option and writes the chosen service, gallery option, eBay-store image option and URLs back to it.
+	/// </summary>
+	[Collection(ElviZa.Tests.BLL.BllTestDatabase.Collection)]
+	public class PictureServiceOptionsEditorTests : IClassFixture<ElviZa.Tests.DAL.FirebirdDatabase>
+	{
+		const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
+		private readonly ElviZa.Tests.DAL.FirebirdDatabase _db;
+		public PictureServiceOptionsEditorTests(ElviZa.Tests.DAL.FirebirdDatabase db) { _db = db; }
+
+		static T Field<T>(object x_Owner, string x_Name) => (T)x_Owner.GetType().GetField(x_Name, Private).GetValue(x_Owner);
+
+		[Fact]
+		public void TheEditorWritesTheChosenPictureServiceToTheStoredListing()
+		{
+			int id;
+			using (var adapter = new ElviZa.DAL.DatabaseSpecific.DataAccessAdapter(_db.ConnectionString))
+			{
+				var env = new ElviZa.DAL.EntityClasses.EnvironmentEntity { Name = "Production", ApiServerUrl = "http://127.0.0.1/", LastSiteId = 77 };
+				adapter.SaveEntity(env, true);
+				var item = new ElviZa.DAL.EntityClasses.ItemsEntity { EnvironmentID = env.ID, SiteID = 77, Title = "Kupferkessel", ItemStatus = ElviZa.DAL.TypeClasses.ItemStatusTypeCode.ItemDraft,
+					PictureServiceType = ElviZa.DAL.TypeClasses.PictureServiceTypeCode.Gallery, Pics_GalleryType = global::eBay.Service.Core.Soap.GalleryTypeCodeType.Plus,
+					Pics_PictureURL = new[] { "http://127.0.0.1/a.jpg", "http://127.0.0.1/b.jpg" } };
+				adapter.SaveEntity(item, true);
+				id = item.ID;
+			}
+			var listing = new ElviZa.DAL.EntityClasses.ItemsEntity(id);
+			using (var adapter = new ElviZa.DAL.DatabaseSpecific.DataAccessAdapter(_db.ConnectionString))
+				adapter.FetchEntity(listing);
+
+			string dll = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ElviZa.dll");
+			Assembly program = Assembly.LoadFrom(File.Exists(dll) ? dll : Path.ChangeExtension(dll, ".exe"));
+			Type editorType = program.GetType("ElviZa.Controls.Items.PictureServiceOptionsEditor", true);
+			var form = new Form();
+			try
+			{
+				var editor = (Control)Activator.CreateInstance(editorType);
+				form.Controls.Add(editor);
+				form.Show();
+				editorType.GetMethod("Init").Invoke(editor, new object[] { listing });
+				Assert.Equal((int)ElviZa.DAL.TypeClasses.PictureServiceGalleryOptionsCode.Plus, Field<ComboBox>(editor, "cboGalleryOption").SelectedIndex);
+
+				Field<ComboBox>(editor, "cboGalleryOption").SelectedIndex = (int)ElviZa.DAL.TypeClasses.PictureServiceGalleryOptionsCode.Gallery;
+				Field<ComboBox>(editor, "cboEbayPictureServiceOption").SelectedIndex = (int)ElviZa.DAL.TypeClasses.Codes.EbsImageOptions.UploadedToZoom;
+				Field<TextBox>(editor, "txtPictureUrl").Text = "http://127.0.0.1/c.jpg";
+				Field<TextBox>(editor, "txtGalleryUrl").Text = "http://127.0.0.1/g.jpg";
+				editorType.GetProperty("PictureServiceType").SetValue(editor, ElviZa.DAL.TypeClasses.PictureServiceTypeCode.ExternalUrl);
+				editorType.GetMethod("SaveToItem", Type.EmptyTypes).Invoke(editor, null);
+			}
+			finally { form.Close(); form.Dispose(); }
+
+			using (var adapter = new ElviZa.DAL.DatabaseSpecific.DataAccessAdapter(_db.ConnectionString))
+			{
+				adapter.SaveEntity(listing, true);
+				var stored = new ElviZa.DAL.EntityClasses.ItemsEntity(id);
+				adapter.FetchEntity(stored);
+				Assert.Equal(ElviZa.DAL.TypeClasses.PictureServiceTypeCode.ExternalUrl, stored.PictureServiceType);
+				Assert.Equal(global::eBay.Service.Core.Soap.GalleryTypeCodeType.Gallery, stored.Pics_GalleryType);
+				Assert.Equal(ElviZa.DAL.TypeClasses.Codes.EbsImageOptions.UploadedToZoom, stored.eBayEbsImageOption);
+				Assert.Equal(new[] { "http://127.0.0.1/c.jpg", "http://127.0.0.1/b.jpg" }, stored.Pics_PictureURL.ToArray());
+				Assert.Equal("http://127.0.0.1/g.jpg", stored.Pics_GalleryURL);
+			}
+		}
+	}
 }

@@ -1415,5 +1415,11 @@ namespace ElviZa.DAL.HelperClasses
 			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(ItemsFieldIndex.StockItemTemplateData); }
 		}
 
+		/// <summary>Creates a new ItemsEntity.EbsImageOption field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 EbsImageOption
+		{
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(ItemsFieldIndex.EbsImageOption); }
+		}
+
 	}
 }

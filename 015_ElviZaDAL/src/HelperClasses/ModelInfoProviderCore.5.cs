@@ -310,6 +310,7 @@ namespace ElviZa.DAL.HelperClasses
 			this.AddElementFieldInfo("ItemsEntity", "SoldAmountAgainstBuyingPrice", typeof(System.Decimal), false, false, false, true, (int)ItemsFieldIndex.SoldAmountAgainstBuyingPrice, 0, 0, 0);
 			this.AddElementFieldInfo("ItemsEntity", "CarPartsComptibilityData", typeof(System.String), false, false, false, true, (int)ItemsFieldIndex.CarPartsComptibilityData, 2147483647, 0, 0);
 			this.AddElementFieldInfo("ItemsEntity", "StockItemTemplateData", typeof(System.String), false, false, false, true, (int)ItemsFieldIndex.StockItemTemplateData, 2147483647, 0, 0);
+			this.AddElementFieldInfo("ItemsEntity", "EbsImageOption", typeof(System.Int32), false, false, false, true, (int)ItemsFieldIndex.EbsImageOption, 0, 0, 0);
 		}
 	}
 }

@@ -12,7 +12,10 @@ using ElviZa.DAL.TypeClasses;
 
 using Spire.Pdf;
 using Spire.Pdf.Graphics;
+using eBay.Connectors;
 using Utils;
+using Utils.UI;
+using AuctionStudio.Comp.CC;
 using eBay.Service.Core.Soap;
 
 namespace ElviZa.Controls.Items
@@ -281,5 +284,120 @@ namespace ElviZa.Controls.Items
             base.Dispose(disposing);
         }
         #endregion
+
+        // Written from the control's fields and handlers (no designer file in the tree); no captions:
+        // the first commit's texts are blanked. The option set holds the values 0-4 UpdateGui_PictureControls reads.
+        private void InitializeComponent()
+        {
+            this.pnlPictureServiceSelection = new System.Windows.Forms.Panel();
+            this.optPictureService = new Infragistics.Win.UltraWinEditors.UltraOptionSet();
+            this.lnkItemDescrContainsImage = new System.Windows.Forms.LinkLabel();
+            this.pnlPictureServiceOptionsContainer = new System.Windows.Forms.Panel();
+            this.grpPictureServiceOptions = new System.Windows.Forms.GroupBox();
+            this.pnlPictureServiceUrls = new System.Windows.Forms.Panel();
+            this.label7 = new System.Windows.Forms.Label();
+            this.txtGalleryUrl = new CommonControls.UltraTextEditorEx();
+            this.label6 = new System.Windows.Forms.Label();
+            this.txtPictureUrl = new CommonControls.UltraTextEditorEx();
+            this.pnlPictureServiceEbsOptions = new System.Windows.Forms.Panel();
+            this.cboEbayPictureServiceOption = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
+            this.ultraLabel1 = new Infragistics.Win.Misc.UltraLabel();
+            this.pnlPictureServiceGalleryOptions = new System.Windows.Forms.Panel();
+            this.cboGalleryOption = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
+            this.label2 = new System.Windows.Forms.Label();
+            this.pnlPictureServiceFtpOptions = new System.Windows.Forms.Panel();
+            this.chkAdditionalUseOfEbsForFirstPicture = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
+            this.ultraPanel1 = new Infragistics.Win.Misc.UltraPanel();
+            this.lnkImageOverlay = new Infragistics.Win.FormattedLinkLabel.UltraFormattedLinkLabel();
+            this.SuspendLayout();
+            // optPictureService
+            this.optPictureService.Name = "optPictureService";
+            this.optPictureService.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.optPictureService.Items.AddRange(new object[] { 0, 1, 2, 3, 4 });
+            this.optPictureService.ValueChanged += new System.EventHandler(this.optPictureService_ValueChanged);
+            // lnkItemDescrContainsImage
+            this.lnkItemDescrContainsImage.Name = "lnkItemDescrContainsImage";
+            this.lnkItemDescrContainsImage.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.lnkItemDescrContainsImage.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.lnkItemDescrContainsImage_LinkClicked);
+            // pnlPictureServiceSelection
+            this.pnlPictureServiceSelection.Name = "pnlPictureServiceSelection";
+            this.pnlPictureServiceSelection.Dock = System.Windows.Forms.DockStyle.Left;
+            this.pnlPictureServiceSelection.Width = 160;
+            this.pnlPictureServiceSelection.Controls.Add(this.optPictureService);
+            this.pnlPictureServiceSelection.Controls.Add(this.lnkItemDescrContainsImage);
+            // pnlPictureServiceUrls
+            this.label6.Name = "label6";
+            this.label6.Dock = System.Windows.Forms.DockStyle.Top;
+            this.txtPictureUrl.Name = "txtPictureUrl";
+            this.txtPictureUrl.Dock = System.Windows.Forms.DockStyle.Top;
+            this.txtPictureUrl.Validating += new System.ComponentModel.CancelEventHandler(this.txtPictureUrl_Validating);
+            this.label7.Name = "label7";
+            this.label7.Dock = System.Windows.Forms.DockStyle.Top;
+            this.txtGalleryUrl.Name = "txtGalleryUrl";
+            this.txtGalleryUrl.Dock = System.Windows.Forms.DockStyle.Top;
+            this.txtGalleryUrl.Validating += new System.ComponentModel.CancelEventHandler(this.txtGalleryUrl_Validating);
+            this.pnlPictureServiceUrls.Name = "pnlPictureServiceUrls";
+            this.pnlPictureServiceUrls.Dock = System.Windows.Forms.DockStyle.Top;
+            this.pnlPictureServiceUrls.Height = 90;
+            this.pnlPictureServiceUrls.Controls.Add(this.txtGalleryUrl);
+            this.pnlPictureServiceUrls.Controls.Add(this.label7);
+            this.pnlPictureServiceUrls.Controls.Add(this.txtPictureUrl);
+            this.pnlPictureServiceUrls.Controls.Add(this.label6);
+            // pnlPictureServiceEbsOptions
+            this.ultraLabel1.Name = "ultraLabel1";
+            this.ultraLabel1.Dock = System.Windows.Forms.DockStyle.Top;
+            this.cboEbayPictureServiceOption.Name = "cboEbayPictureServiceOption";
+            this.cboEbayPictureServiceOption.Dock = System.Windows.Forms.DockStyle.Top;
+            this.pnlPictureServiceEbsOptions.Name = "pnlPictureServiceEbsOptions";
+            this.pnlPictureServiceEbsOptions.Dock = System.Windows.Forms.DockStyle.Top;
+            this.pnlPictureServiceEbsOptions.Height = 48;
+            this.pnlPictureServiceEbsOptions.Controls.Add(this.cboEbayPictureServiceOption);
+            this.pnlPictureServiceEbsOptions.Controls.Add(this.ultraLabel1);
+            // pnlPictureServiceGalleryOptions
+            this.label2.Name = "label2";
+            this.label2.Dock = System.Windows.Forms.DockStyle.Top;
+            this.cboGalleryOption.Name = "cboGalleryOption";
+            this.cboGalleryOption.Dock = System.Windows.Forms.DockStyle.Top;
+            this.cboGalleryOption.SelectionChanged += new System.EventHandler(this.cboGalleryOption_SelectionChanged);
+            this.pnlPictureServiceGalleryOptions.Name = "pnlPictureServiceGalleryOptions";
+            this.pnlPictureServiceGalleryOptions.Dock = System.Windows.Forms.DockStyle.Top;
+            this.pnlPictureServiceGalleryOptions.Height = 48;
+            this.pnlPictureServiceGalleryOptions.Controls.Add(this.cboGalleryOption);
+            this.pnlPictureServiceGalleryOptions.Controls.Add(this.label2);
+            // pnlPictureServiceFtpOptions
+            this.chkAdditionalUseOfEbsForFirstPicture.Name = "chkAdditionalUseOfEbsForFirstPicture";
+            this.chkAdditionalUseOfEbsForFirstPicture.Dock = System.Windows.Forms.DockStyle.Top;
+            this.pnlPictureServiceFtpOptions.Name = "pnlPictureServiceFtpOptions";
+            this.pnlPictureServiceFtpOptions.Dock = System.Windows.Forms.DockStyle.Top;
+            this.pnlPictureServiceFtpOptions.Height = 28;
+            this.pnlPictureServiceFtpOptions.Controls.Add(this.chkAdditionalUseOfEbsForFirstPicture);
+            // ultraPanel1 (image overlay link)
+            this.lnkImageOverlay.Name = "lnkImageOverlay";
+            this.lnkImageOverlay.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.lnkImageOverlay.LinkClicked += new Infragistics.Win.FormattedLinkLabel.LinkClickedEventHandler(this.lnkImageOverlay_LinkClicked);
+            this.ultraPanel1.Name = "ultraPanel1";
+            this.ultraPanel1.Dock = System.Windows.Forms.DockStyle.Top;
+            this.ultraPanel1.Height = 24;
+            this.ultraPanel1.ClientArea.Controls.Add(this.lnkImageOverlay);
+            // grpPictureServiceOptions
+            this.grpPictureServiceOptions.Name = "grpPictureServiceOptions";
+            this.grpPictureServiceOptions.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.grpPictureServiceOptions.Controls.Add(this.ultraPanel1);
+            this.grpPictureServiceOptions.Controls.Add(this.pnlPictureServiceFtpOptions);
+            this.grpPictureServiceOptions.Controls.Add(this.pnlPictureServiceGalleryOptions);
+            this.grpPictureServiceOptions.Controls.Add(this.pnlPictureServiceEbsOptions);
+            this.grpPictureServiceOptions.Controls.Add(this.pnlPictureServiceUrls);
+            // pnlPictureServiceOptionsContainer
+            this.pnlPictureServiceOptionsContainer.Name = "pnlPictureServiceOptionsContainer";
+            this.pnlPictureServiceOptionsContainer.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.pnlPictureServiceOptionsContainer.Controls.Add(this.grpPictureServiceOptions);
+            // PictureServiceOptionsEditor
+            this.Name = "PictureServiceOptionsEditor";
+            this.Size = new System.Drawing.Size(520, 260);
+            this.Controls.Add(this.pnlPictureServiceOptionsContainer);
+            this.Controls.Add(this.pnlPictureServiceSelection);
+            this.Load += new System.EventHandler(this.PictureServiceOptionsEditor_Load);
+            this.ResumeLayout(false);
+        }
     }
 }
