@@ -134,5 +134,43 @@ namespace ElviZa.Tests.Forms
 			Assert.Equal(30m, combined.SubTotal);
 			Assert.Null(esm.OrderMgr.LoadOrder(subID, false));
 		}
+
+		// FOrderDbUserEditor on an order: the combo lists the session's accounts with the order's one chosen; OK assigns the chosen one.
+		[Fact]
+		public void TheDbUserDialogAssignsTheChosenAccountToTheOrder()
+		{
+			int anna, bert;
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+			{
+				var a = new DbuserEntity { EBayUser = "anna-7", ApiTokenBasevalue = "t1", EnvironmentID = 0 };
+				adapter.SaveEntity(a, true);
+				var b = new DbuserEntity { EBayUser = "bert-7", ApiTokenBasevalue = "t2", EnvironmentID = 0 };
+				adapter.SaveEntity(b, true);
+				anna = a.ID; bert = b.ID;
+			}
+			var order = new ApOrdersEntity { OrderNr = "7401", DbUserID = anna, SellerVatID = "DE123" };
+			Type dialog = ProgramType("ElviZa.Forms.NonMDI.Edit.FOrderDbUserEditor");
+			PropertyInfo session = dialog.Assembly.GetType("ElviZa.Global").GetProperty("EbaySessionMgr");
+			object before = session.GetValue(null);
+			var esm = new EbaySessionManager(null, _db.ConnectionString, null, null);
+			esm.EnvironmentMgr.EnvironmentItem = new EnvironmentEntity { EnvironmentType = (int)EnvironmentTypeTypeCode.Production };
+			session.SetValue(null, esm);
+			var form = (Form)Activator.CreateInstance(dialog);
+			try
+			{
+				dialog.GetMethod("Init").Invoke(form, new object[] { order });
+				var combo = (global::Infragistics.Win.UltraWinEditors.UltraComboEditor)Field(form, "cboDbUser");
+				Assert.Equal("anna-7", combo.SelectedItem?.DisplayText);
+				combo.SelectedIndex = combo.Items.Cast<global::Infragistics.Win.ValueListItem>().ToList().FindIndex(i => i.DisplayText == "bert-7");
+				dialog.GetMethod("btnOk_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty });
+			}
+			finally
+			{
+				session.SetValue(null, before);
+				form.Dispose();
+			}
+			Assert.Equal(bert, order.DbUserID);
+			Assert.Equal("DE123", order.SellerVatID);
+		}
 	}
 }

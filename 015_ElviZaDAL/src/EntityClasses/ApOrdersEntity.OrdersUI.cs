@@ -22,5 +22,8 @@ namespace ElviZa.DAL.EntityClasses
 
 		/// <summary>The shipping service chosen for the order.</summary>
 		public string ShippingOrderService => ShippingServiceSelectedBV;
+
+		/// <summary>The id of the order's selling account (DbUserID).</summary>
+		public int DbUser => DbUserID;
 	}
 }

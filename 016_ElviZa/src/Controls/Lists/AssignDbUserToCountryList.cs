@@ -108,7 +108,7 @@ namespace ElviZa.Controls.Lists
             foreach (ElviZa.Config.Data.UserAssigndCountryCodes x_UserCountry in x_NumberRangeUserCountryList)
             {
                 UserCountryData x_Data = new UserCountryData();
-                x_Data.CountryCodes = x_UserCountry.CountryCodes;
+                x_Data.CountryCodes = x_UserCountry.CountryCodesText;
                 x_Data.DbUserID = x_UserCountry.DbUserID;
                 x_Data.DbUser = x_UserCountry.DbUser;
                 x_Data.Active = x_UserCountry.Active;
@@ -211,7 +211,7 @@ namespace ElviZa.Controls.Lists
 
                 var x_NumberRangeUserCountry = new ElviZa.Config.Data.UserAssigndCountryCodes()
                 {
-                    CountryCodes = x_Data.CountryCodes,
+                    CountryCodesText = x_Data.CountryCodes,
                     DbUserID = x_Data.DbUserID,
                     DbUser = x_Data.DbUser,
                     Active = x_Data.Active

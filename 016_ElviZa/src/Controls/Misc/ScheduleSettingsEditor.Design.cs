@@ -52,18 +52,18 @@ namespace ElviZa.Controls.Misc
         /// </summary>
         public void Init(Config.Data.IScheduleSettings x_Settings)
         {
-            if (x_Settings.ScheduleIntervallInMinutes > 0)
-                neScheduleIntervallInMinutes.IntValue = x_Settings.ScheduleIntervallInMinutes;
+            if (x_Settings.ScheduleIntervalInMinutes > 0)
+                neScheduleIntervallInMinutes.IntValue = x_Settings.ScheduleIntervalInMinutes;
             else
                 neScheduleIntervallInMinutes.IntValue = MinInterval;
 
-            chkScheduleMonday.Checked = x_Settings.ScheduleMonday;
-            chkScheduleTuesday.Checked = x_Settings.ScheduleTuesday;
-            chkScheduleWednesday.Checked = x_Settings.ScheduleWednesday;
-            chkScheduleThursday.Checked = x_Settings.ScheduleThursday;
-            chkScheduleFriday.Checked = x_Settings.ScheduleFriday;
-            chkScheduleSaturday.Checked = x_Settings.ScheduleSaturday;
-            chkScheduleSunday.Checked = x_Settings.ScheduleSunday;
+            chkScheduleMonday.Checked = x_Settings.ScheduleDOW.HasFlag(Config.Data.ScheduleDayOfWeek.Monday);
+            chkScheduleTuesday.Checked = x_Settings.ScheduleDOW.HasFlag(Config.Data.ScheduleDayOfWeek.Tuesday);
+            chkScheduleWednesday.Checked = x_Settings.ScheduleDOW.HasFlag(Config.Data.ScheduleDayOfWeek.Wednesday);
+            chkScheduleThursday.Checked = x_Settings.ScheduleDOW.HasFlag(Config.Data.ScheduleDayOfWeek.Thursday);
+            chkScheduleFriday.Checked = x_Settings.ScheduleDOW.HasFlag(Config.Data.ScheduleDayOfWeek.Friday);
+            chkScheduleSaturday.Checked = x_Settings.ScheduleDOW.HasFlag(Config.Data.ScheduleDayOfWeek.Saturday);
+            chkScheduleSunday.Checked = x_Settings.ScheduleDOW.HasFlag(Config.Data.ScheduleDayOfWeek.Sunday);
 
             dteStartTime.Value = x_Settings.ScheduleStartTime;
             dteEndTime.Value = x_Settings.ScheduleEndTime;
@@ -84,23 +84,29 @@ namespace ElviZa.Controls.Misc
             {
                 // When this check fails, nothing is written, because the throw comes before any
                 // field is set.
-                x_Settings.ScheduleIntervallInMinutes = value;
+                x_Settings.ScheduleIntervalInMinutes = value;
             }
             else throw new Exception("Feld Zeitintervall ungültig. Mindestwert " + MinInterval + " Minuten gültig.");
 
-            x_Settings.ScheduleMonday = chkScheduleMonday.Checked;
-            x_Settings.ScheduleTuesday = chkScheduleTuesday.Checked;
-            x_Settings.ScheduleWednesday = chkScheduleWednesday.Checked;
-            x_Settings.ScheduleThursday = chkScheduleThursday.Checked;
-            x_Settings.ScheduleFriday = chkScheduleFriday.Checked;
-            x_Settings.ScheduleSaturday = chkScheduleSaturday.Checked;
-            x_Settings.ScheduleSunday = chkScheduleSunday.Checked;
+            x_Settings.ScheduleDOW = WithDay(x_Settings.ScheduleDOW, Config.Data.ScheduleDayOfWeek.Monday, chkScheduleMonday.Checked);
+            x_Settings.ScheduleDOW = WithDay(x_Settings.ScheduleDOW, Config.Data.ScheduleDayOfWeek.Tuesday, chkScheduleTuesday.Checked);
+            x_Settings.ScheduleDOW = WithDay(x_Settings.ScheduleDOW, Config.Data.ScheduleDayOfWeek.Wednesday, chkScheduleWednesday.Checked);
+            x_Settings.ScheduleDOW = WithDay(x_Settings.ScheduleDOW, Config.Data.ScheduleDayOfWeek.Thursday, chkScheduleThursday.Checked);
+            x_Settings.ScheduleDOW = WithDay(x_Settings.ScheduleDOW, Config.Data.ScheduleDayOfWeek.Friday, chkScheduleFriday.Checked);
+            x_Settings.ScheduleDOW = WithDay(x_Settings.ScheduleDOW, Config.Data.ScheduleDayOfWeek.Saturday, chkScheduleSaturday.Checked);
+            x_Settings.ScheduleDOW = WithDay(x_Settings.ScheduleDOW, Config.Data.ScheduleDayOfWeek.Sunday, chkScheduleSunday.Checked);
 
             // A null result means no time was entered, since the editor's value may be empty given
             // NullText "".
-            x_Settings.ScheduleStartTime = dteStartTime.Value as DateTime?;
-            x_Settings.ScheduleEndTime = dteEndTime.Value as DateTime?;
+            x_Settings.ScheduleStartTime = dteStartTime.Value as DateTime? ?? default;
+            x_Settings.ScheduleEndTime = dteEndTime.Value as DateTime? ?? default;
             
+        }
+
+        /// <summary>The days with x_Day set or cleared (the settings hold the days as ScheduleDOW flags).</summary>
+        private static Config.Data.ScheduleDayOfWeek WithDay(Config.Data.ScheduleDayOfWeek x_Days, Config.Data.ScheduleDayOfWeek x_Day, bool x_On)
+        {
+            return x_On ? x_Days | x_Day : x_Days & ~x_Day;
         }
 
         #endregion

@@ -4,6 +4,7 @@ namespace ElviZa.Controls.Selectors
 	using System;
 	using Infragistics.Win.UltraWinEditors;
 	using ElviZa.DAL;
+	using Utils;
 	#endregion Using Directives
 
 
@@ -61,6 +62,12 @@ namespace ElviZa.Controls.Selectors
 
 				this.cbo.Value = x_SelectedSellerVatID;
 			}
+		}
+
+		/// <summary>Shows the order's seller VAT id (FOrderDbUserEditor).</summary>
+		public void Init(ElviZa.DAL.EntityClasses.ApOrdersEntity x_Order)
+		{
+			Init(x_Order.SellerVatID);
 		}
 
 		#region Events

@@ -82,8 +82,8 @@ namespace ElviZa.Forms.NonMDI.Edit
 		private void btnOk_Click(object sender, EventArgs e)
 		{
 			_Order.SetDbUser(cboDbUser.SelectedItemTag() as DbUserEntry);
-			// The VAT ID is written back even when the selector was hidden and never initialised,
-			// so the order receives whatever the uninitialised selector reports.
+			// The VAT ID is written back only when the selector was shown and initialised.
+			if (_Order.CheckRequiresSellerVatID())
 			_Order.SellerVatID = sellerVatIDSelector1.SelectedSellerVatID;
 
 			CloseDialogAndSetDialogResultOK();

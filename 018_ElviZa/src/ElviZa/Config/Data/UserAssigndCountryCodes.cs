@@ -10,7 +10,7 @@ namespace ElviZa.Config.Data
     /// to be able to map sites to countries.
     /// This class allows us to assign country codes to users.
     /// </summary>
-    public class UserAssigndCountryCodes
+    public partial class UserAssigndCountryCodes
     {
         public UserAssigndCountryCodes() { }
 
