@@ -207,5 +207,58 @@ namespace ElviZa.Tests.Forms
 			Assert.Equal(15m, b.StartPrice);
 			Assert.Equal(ListingDurationCodeType.Days_7, b.Duration);
 		}
+
+		[Fact]
+		public void UpdatingTheStockItemsListingsOnEbayRevisesThemWithTheStockItemsSitePriceAndTitle()
+		{
+			int listingId = StoreListing("110077766659", "AgAAAA**AQAAAA**update-token", out int envId);
+			int stockId;
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+			{
+				var stock = new StockItemEntity { EnvID = 1, RefCode = "SKU-KK", Title = "Kupferkessel", Stock = 4 };
+				adapter.SaveEntity(stock, true);
+				stockId = stock.ID;
+				adapter.SaveEntity(new StockItemDetailEntity { EnvID = 1, StockItemDBID = stockId, SiteID = 77, ShopPrice = 31.9m, ItemTitle = "Kupferkessel 5 l" }, true);
+				ItemsEntity listing = Load(listingId);
+				listing.StockItemDBID = stockId;
+				adapter.SaveEntity(listing, true);
+			}
+			bool shown = false;
+			string request = Serve(envId, Answer("ReviseFixedPriceItem", "Success", "<ItemID>110077766659</ItemID>"), program =>
+			{
+				var closer = new System.Windows.Forms.Timer { Interval = 100 };
+				closer.Tick += (s, e) =>
+				{
+					foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f.GetType().FullName == "ElviZa.Forms.NonMDI.Item.FUpdateItemsOnEbay").ToList())
+					{
+						closer.Stop();
+						shown = true;
+						foreach (string check in new[] { "chkUpdateFixedPrice", "chkUpdateTexts" })
+							((global::Infragistics.Win.UltraWinEditors.UltraCheckEditor)open.GetType().GetField(check, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(open)).Checked = true;
+						open.GetType().GetMethod("btnOK_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(open, new object[] { null, EventArgs.Empty });
+						open.Close();
+					}
+				};
+				try
+				{
+					closer.Start();
+					Type dialogs = program.GetType("ElviZa.Forms.MDI.UpdateItemsDialog");
+					Type changeType = program.GetType("ElviZa.Forms.MDI.ChangeType");
+					dialogs.GetMethod("Execute").Invoke(null, new object[] { new[] { stockId }, Enum.Parse(changeType, "UpdateItemToEbay"), null, null, true, null });
+				}
+				finally
+				{
+					closer.Stop();
+				}
+			});
+
+			Assert.True(shown);
+			Assert.Contains("callname=ReviseFixedPriceItem", request);
+			Assert.Contains("<ItemID>110077766659</ItemID>", request);
+			Assert.Contains("Kupferkessel 5 l", request);
+			ItemsEntity stored = Load(listingId);
+			Assert.Equal("Kupferkessel 5 l", stored.Title);
+			Assert.Equal(31.9m, stored.StartPrice);
+		}
 	}
 }

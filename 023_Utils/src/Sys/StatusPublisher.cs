@@ -260,6 +260,8 @@ namespace Utils.Sys
         public string Text { get { return Message; } set { Message = value; } }
         [System.ComponentModel.Browsable(false)]
         public int Percent { get { return Progress; } set { Progress = value; } }
+        /// <summary>The progress under the name older forms read.</summary>
+        public int Value { get { return Progress; } set { Progress = value; } }
         [System.ComponentModel.Browsable(false)]
         public DateTime DateCreated { get { return Created; } set { Created = value; } }
 

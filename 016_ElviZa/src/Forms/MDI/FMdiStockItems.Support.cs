@@ -795,7 +795,7 @@ namespace ElviZa.Forms.MDI
 		}
 	}
 
-	/// <summary>Updates the listings of the stock items on eBay (this generation's FUpdateItemsOnEbay, off the build).</summary>
+	/// <summary>Updates the listings of the stock items on eBay (FUpdateItemsOnEbay).</summary>
 	public static class UpdateItemsDialog
 	{
 		public static bool Check(int[] x_StockItemDBIDs)
@@ -804,13 +804,11 @@ namespace ElviZa.Forms.MDI
 		}
 
 		/// <summary>
-		/// Opens this generation's update dialog on the stock items: FUpdateItemsOnEbay (ShowForm),
-		/// off the build (written on another settings/status generation); until it is in, this
-		/// fails loudly.
+		/// Opens the update dialog on the stock items: FUpdateItemsOnEbay (ShowForm).
 		/// </summary>
 		public static void Execute(int[] x_StockItemDBIDs, ChangeType x_ChangeType, DataAccessAdapter x_Connection, ToolClickEventHandler x_ToolClick, bool x_UpdateAllSelected, IWin32Window x_Owner)
 		{
-			throw new NotSupportedException("FUpdateItemsOnEbay.ShowForm (" + x_StockItemDBIDs.Length + " stock items): the update dialog is not in this build.");
+			ElviZa.Forms.NonMDI.Item.FUpdateItemsOnEbay.ShowForm(x_Owner as Form, x_StockItemDBIDs.ToList());
 		}
 	}
 
@@ -825,7 +823,7 @@ namespace ElviZa.Forms.MDI
 			return false;
 		}
 
-		/// <summary>Hands on to FUpdateItemsOnEbay like UpdateItemsDialog (fails loudly while it is off the build).</summary>
+		/// <summary>Hands on to FUpdateItemsOnEbay like UpdateItemsDialog.</summary>
 		public static void Execute(int[] x_StockItemDBIDs, ChangeType x_ChangeType, DataAccessAdapter x_Connection)
 		{
 			UpdateItemsDialog.Execute(x_StockItemDBIDs, x_ChangeType, x_Connection, null, true, null);

@@ -20,6 +20,7 @@ using ElviZa.Connectors;
 using ElviZa.Forms.Base;
 
 using ElviZa.Config;
+using StockItemTemplateEntity = ElviZa.DAL.EntityClasses.ItemsEntity;
 
 namespace ElviZa.Forms.NonMDI.Item
 {
@@ -110,6 +111,8 @@ namespace ElviZa.Forms.NonMDI.Item
       this.components = new System.ComponentModel.Container();
       Infragistics.Win.UltraWinTabControl.UltraTab ultraTab1 = new Infragistics.Win.UltraWinTabControl.UltraTab();
       Infragistics.Win.UltraWinTabControl.UltraTab ultraTab2 = new Infragistics.Win.UltraWinTabControl.UltraTab();
+      this.ultraTabControl1 = new Infragistics.Win.UltraWinTabControl.UltraTabControl();
+      this.ultraTabControl1.Size = new System.Drawing.Size(560, 660);
       this.tabPageDetails = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
       this.tabPageResult = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
       this.lnkHint = new Infragistics.Win.FormattedLinkLabel.UltraFormattedLinkLabel();
@@ -344,9 +347,13 @@ namespace ElviZa.Forms.NonMDI.Item
             ultraTab1,
             ultraTab2});
       this.ultraTabControl1.SelectedTabChanged += new Infragistics.Win.UltraWinTabControl.SelectedTabChangedEventHandler(this.ultraTabControl1_SelectedTabChanged);
+      this.ultraTabControl1.Dock = System.Windows.Forms.DockStyle.Fill;
+      this.Controls.Add(this.ultraTabControl1);
+      this.ultraTabControl1.BringToFront();
       // 
       // FUpdateItemsOnEbay
       // 
+      this.ClientSize = new System.Drawing.Size(560, 720);
       this.Name = "FUpdateItemsOnEbay";
       this.tabPageDetails.ResumeLayout(false);
       this.tabPageResult.ResumeLayout(false);
@@ -419,7 +426,7 @@ namespace ElviZa.Forms.NonMDI.Item
     /// <param name="x_Progress">progress indicator</param>
     /// <param name="x_Result">Operation succeeded or failed?</param>
     /// <param name="x_LogId">The id of the log message that corresponds to this event</param>
-    public void UpdateStatus(string x_Msg, int x_Progress, StatusPublisherResult x_Result, int x_LogId)
+    public void UpdateStatus(string x_Msg, int x_Progress, StatusPublisherResult? x_Result, int x_LogId)
     {
       statusMessageList1.ShowStatusMessage(x_Msg, x_Result, x_LogId);
       statusMessageList1.Progress = x_Progress;
@@ -543,6 +550,81 @@ namespace ElviZa.Forms.NonMDI.Item
         // Clearing the field makes any later Cancel click return without effect.
         _StatusPublisher = null;
       }
+    }
+    #endregion
+
+    #region names of the older generation this dialog calls
+    /// <summary>
+    /// Stock item templates: the items kept as templates.
+    /// </summary>
+    private static class DB
+    {
+      public static class StockItemTemplate
+      {
+        public static List<StockItemTemplateEntity> GetStockItemTemplates()
+        {
+          ElviZa.DAL.HelperClasses.EntityCollection<ItemsEntity> items = new ElviZa.DAL.HelperClasses.EntityCollection<ItemsEntity>(new ElviZa.DAL.FactoryClasses.ItemsEntityFactory());
+          using (ElviZa.DAL.DatabaseSpecific.DataAccessAdapter adapter = new ElviZa.DAL.DatabaseSpecific.DataAccessAdapter())
+            adapter.FetchEntityCollection(items, new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket(ElviZa.DAL.HelperClasses.ItemsFields.DbItemStatus == new List<int> { (int)ItemStatusTypeCode.TemplateShow, (int)ItemStatusTypeCode.TemplateAllways }));
+          return new List<StockItemTemplateEntity>(items);
+        }
+      }
+    }
+
+    /// <summary>
+    /// A dialog opens a little below and right of its owner.
+    /// </summary>
+    private static class FormHelper
+    {
+      public static void CascadeWindow(Form x_Owner, Form x_Dlg)
+      {
+        if (x_Owner == null)
+          return;
+        x_Dlg.StartPosition = FormStartPosition.Manual;
+        x_Dlg.Location = new Point(x_Owner.Left + 20, x_Owner.Top + 20);
+      }
+    }
+
+    /// <summary>
+    /// The settings this dialog reads, from the session: seller users when it holds more than one
+    /// eBay account, sandbox when its environment is eBay's test system.
+    /// </summary>
+    private sealed class SettingsMgr
+    {
+      public static SettingsMgr CurrentUserSettings { get { return new SettingsMgr(); } }
+      public SettingsMgr SiteWideSettings { get { return this; } }
+      public SettingsMgr EBaySettings { get { return this; } }
+      public bool UseUserFeatures { get { return EnableSellerUsers; } }
+      public bool EnableSellerUsers
+      {
+        get { return Global.EbaySessionMgr != null && Global.EbaySessionMgr.DbUserMgr.LoadUsers(true).Count > 1; }
+      }
+      public bool SandboxMode
+      {
+        get { return Global.EbaySessionMgr?.EbayConfig?.Environment != null && Global.EbaySessionMgr.EbayConfig.Environment.EnvironmentType == (int)ElviZa.BLL.Managers.EnvironmentTypeTypeCode.Sandbox; }
+      }
+    }
+
+    private static class MsgBox
+    {
+      public static DialogResult ShowQuestion(string x_Text)
+      {
+        return Utils.Forms.MsgBox.Show(x_Text, Utils.Forms.MsgBox.DefaultCaption, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+      }
+
+      public static void ShowError(string x_Text)
+      {
+        Utils.Forms.MsgBox.Show(x_Text, Utils.Forms.MsgBox.DefaultCaption, MessageBoxButtons.OK, MessageBoxIcon.Error);
+      }
+    }
+
+    /// <summary>
+    /// The dialog's texts, from the program's resources.
+    /// </summary>
+    private sealed class SRDescriptor
+    {
+      public static readonly SRDescriptor I = new SRDescriptor();
+      public string UpdateItemsOnEbaySandboxQuestion { get { return ElviZa.Properties.Resources.ResourceManager.GetString("UpdateItemsOnEbaySandboxQuestion"); } }
     }
     #endregion
   }
