@@ -116,6 +116,14 @@ namespace combit.Reporting
         public Toolbars Toolbar { get; set; }
         public int? PageHeight { get; set; }
         public int? PageWidth { get; set; }
+        /// <summary>The kind of project shown.</summary>
+        public LlProject Project { get; set; }
+
+        /// <summary>Shows the given engine's output: the engine prints into this pane.</summary>
+        public void Init(ListLabel x_ListLabel)
+        {
+            x_ListLabel.PreviewControl = this;
+        }
     }
 
     public class ListLabel : IDisposable

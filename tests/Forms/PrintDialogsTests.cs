@@ -144,6 +144,66 @@ namespace ElviZa.Tests.Forms
 			Assert.Equal(2, result.MultiPageCols);
 		}
 
+		/// <summary>
+		/// Job 9's template selection: choosing a template folder lists its files, OK stays off until one is
+		/// chosen, the shown preview loads the chosen template (a .lbl is a label project) and OK returns its path.
+		/// </summary>
+		[Fact]
+		public void TemplateSelection_ListsTheFolderAndReturnsTheChosenTemplate()
+		{
+			string folder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Templates", "Sel" + Guid.NewGuid().ToString("N"));
+			Directory.CreateDirectory(folder);
+			string template = Path.Combine(folder, "Label.lbl");
+			File.WriteAllText(template, "");
+			Type dialog = ProgramType("ElviZa.Forms.NonMDI.Misc.FPrintTemplateSelection");
+			Type baseDialog = dialog.Assembly.GetType("ElviZa.Forms.FBaseDialog");
+			Form shown = null;
+			bool okBeforeChoice = true;
+			object loaded = null, project = null;
+			var timer = new Timer { Interval = 50 };
+			timer.Tick += (s, e) =>
+			{
+				Form f = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.GetType() == dialog);
+				if (f == null)
+					return;
+				timer.Stop();
+				shown = f;
+				dialog.GetMethod("lnkTooglePreview_LinkClicked", Private).Invoke(f, new object[] { null, null });
+				Control folders = (Control)Field(f, dialog, "lstFolders");
+				TreeView tree = folders.Controls.OfType<TreeView>().Single();
+				tree.SelectedNode = Flatten(tree.Nodes).Single(n => ((string)n.Tag).TrimEnd(Path.DirectorySeparatorChar) == folder);
+				var ok = (Button)Field(f, baseDialog, "btnOk");
+				okBeforeChoice = ok.Enabled;
+				ListBox files = ((Control)Field(f, dialog, "lstTemplates")).Controls.OfType<ListBox>().Single();
+				files.SelectedIndex = 0;
+				object wrapper = Field(f, dialog, "listLabelWrapper");
+				project = wrapper.GetType().GetProperty("ListLabelProject").GetValue(wrapper).ToString();
+				object engine = wrapper.GetType().GetProperty("ListLabelActions").GetValue(wrapper);
+				loaded = engine.GetType().GetProperty("AutoProjectFile").GetValue(engine);
+				ok.PerformClick();
+			};
+			Form form = (Form)Activator.CreateInstance(dialog);
+			try
+			{
+				timer.Start();
+				DialogResult result = form.ShowDialog();
+
+				Assert.Same(form, shown);
+				Assert.False(okBeforeChoice);
+				Assert.Equal(template, loaded);
+				Assert.Equal("Label", project);
+				Assert.Equal(DialogResult.OK, result);
+				Assert.Equal(template, dialog.GetProperty("SelectedTemplate").GetValue(form));
+			}
+			finally
+			{
+				timer.Stop();
+				timer.Dispose();
+				form.Dispose();
+				Directory.Delete(folder, true);
+			}
+		}
+
 		static System.Collections.Generic.IEnumerable<TreeNode> Flatten(TreeNodeCollection x_Nodes)
 		{
 			foreach (TreeNode n in x_Nodes)

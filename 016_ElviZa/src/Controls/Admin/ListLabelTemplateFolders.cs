@@ -18,6 +18,18 @@ namespace ElviZa.Controls.Admin
 			InitializeComponent();
 		}
 
+		/// <summary>Raised when another folder is selected.</summary>
+		public event System.EventHandler SelectionChanged;
+
+		/// <summary>The file extensions the folders are shown for (null: all; not used by this tree).</summary>
+		public System.Collections.Generic.List<string> ShowFilesWithExtensions { get; set; }
+
+		/// <summary>Whether the user's own templates are listed with the folder's (none are kept apart here).</summary>
+		public bool ShowUserTemplates { get; set; }
+
+		/// <summary>The selected folder's path ending with a separator (null when none is selected).</summary>
+		public string SelectedItemDirectory { get { return this._SelectedFolder; } }
+
 		/// <summary>The name the list reports under (not used by this list).</summary>
 		public string LogSource { get; set; }
 
@@ -61,7 +73,11 @@ namespace ElviZa.Controls.Admin
 			this.tvFolders.Dock = DockStyle.Fill;
 			this.tvFolders.HideSelection = false;
 			this.tvFolders.Name = "tvFolders";
-			this.tvFolders.AfterSelect += (s, e) => this._SelectedFolder = e.Node == null ? null : (string)e.Node.Tag;
+			this.tvFolders.AfterSelect += (s, e) =>
+			{
+				this._SelectedFolder = e.Node == null ? null : (string)e.Node.Tag;
+				this.SelectionChanged?.Invoke(this, System.EventArgs.Empty);
+			};
 			// 
 			// ListLabelTemplateFolders
 			// 

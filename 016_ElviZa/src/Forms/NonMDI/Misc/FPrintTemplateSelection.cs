@@ -21,6 +21,15 @@ namespace ElviZa.Forms.NonMDI.Misc {
         private Infragistics.Win.FormattedLinkLabel.UltraFormattedLinkLabel lnkTooglePreview;
         private System.ComponentModel.IContainer components;
         private List<string> _AllowedFileExtensions;
+        private System.Windows.Forms.TabPage tabPage1 = new System.Windows.Forms.TabPage();
+
+        private void BeginLoading() {
+            this.SetWaitState(true);
+        }
+
+        private void EndLoading() {
+            this.SetWaitState(false);
+        }
 
         /// <summary>
         /// Hidden from designer serialization, so the designer never writes a value for it. This
