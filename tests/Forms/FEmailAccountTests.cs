@@ -1,8 +1,13 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using ElviZa.Config;
+using ElviZa.DAL.DatabaseSpecific;
+using ElviZa.DAL.EntityClasses;
+using ElviZa.Tests.BLL;
+using ElviZa.Tests.DAL;
 using Xunit;
 
 namespace ElviZa.Tests.Forms
@@ -12,9 +17,12 @@ namespace ElviZa.Tests.Forms
 	/// edited fields back on OK; without an address it keeps the account as it is. Its test mail goes through
 	/// the local SMTP server of tests/Mail/start-mail-servers.sh.
 	/// </summary>
-	public class FEmailAccountTests
+	[Collection(BllTestDatabase.Collection)]
+	public class FEmailAccountTests : IClassFixture<FirebirdDatabase>
 	{
 		const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
+		private readonly FirebirdDatabase _db;
+		public FEmailAccountTests(FirebirdDatabase db) { _db = db; BllTestDatabase.Use(db); }
 
 		static Form NewForm()
 		{
@@ -64,6 +72,36 @@ namespace ElviZa.Tests.Forms
 				Assert.False(SendTest(form));
 				var errors = (ErrorProvider)form.GetType().GetField("errorProvider1", Private).GetValue(form);
 				Assert.Contains(port.ToString(), errors.GetError(Field(form, "lnkCmd")));
+			}
+		}
+
+		/// <summary>The inbox list (EmailInboxList) lists the inbox mails sent to the given addresses; a double click opens the mail.</summary>
+		[Fact]
+		public void TheInboxListShowsTheMailsToTheGivenAddressAndOpensOne()
+		{
+			string tag = Guid.NewGuid().ToString("N").Substring(0, 8);
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+			{
+				adapter.SaveEntity(new MailInboxEntity { MID = Guid.NewGuid(), UID = "in-" + tag, Subject = "Frage " + tag, Body = "Body " + tag, ToAddress = tag + "@example.org", FolderId = ElviZa.BLL.Models.Globals.System_Defaults.InboxId, Read = false, Answered = false });
+				adapter.SaveEntity(new MailInboxEntity { MID = Guid.NewGuid(), UID = "other-" + tag, Subject = "Other", ToAddress = "other" + tag + "@example.org", FolderId = ElviZa.BLL.Models.Globals.System_Defaults.InboxId, Read = false, Answered = false });
+			}
+			string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ElviZa.exe");
+			Assembly program = Assembly.LoadFrom(File.Exists(exe) ? exe : Path.ChangeExtension(exe, ".dll"));
+			Form shown = null;
+			using (var list = (UserControl)Activator.CreateInstance(program.GetType("ElviZa.Controls.Lists.EmailInboxList", true)))
+			{
+				try
+				{
+					list.GetType().GetMethod("Init").Invoke(list, new object[] { new System.Collections.Generic.List<string> { tag + "@example.org" }, new System.Collections.Generic.List<string>(), null });
+					var grid = (global::Infragistics.Win.UltraWinGrid.UltraGrid)list.GetType().GetField("ugEmails", Private).GetValue(list);
+					var row = Assert.Single(grid.Rows);
+					Assert.Equal("Frage " + tag, row.Cells["Subject"].Value);
+
+					list.GetType().GetMethod("ugEmails_DoubleClickRow", Private).Invoke(list, new object[] { grid, new global::Infragistics.Win.UltraWinGrid.DoubleClickRowEventArgs(row) });
+					shown = Application.OpenForms.Cast<Form>().Single(f => f.Text == "Lesen: Frage " + tag);
+					Assert.Contains(shown.Controls.Cast<Control>(), c => c.Text == "Body " + tag);
+				}
+				finally { shown?.Close(); }
 			}
 		}
 
