@@ -260,5 +260,19 @@ namespace ElviZa.Tests.Forms
 			Assert.Equal("Kupferkessel 5 l", stored.Title);
 			Assert.Equal(31.9m, stored.StartPrice);
 		}
+
+		[Fact]
+		public void TheEbaySignInBrowserClosesAsCanceledWhenEbayShowsItsSignInPageAgain()
+		{
+			string dll = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ElviZa.dll");
+			Type type = Assembly.LoadFrom(File.Exists(dll) ? dll : Path.ChangeExtension(dll, ".exe")).GetType("ElviZa.Forms.NonMDI.FAquireTokenOAuth");
+			using (var browser = (Form)Activator.CreateInstance(type))
+			{
+				type.GetField("_sCurrentUrl", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(browser, "https://signin.ebay.com/ws/eBayISAPI.dll?SignIn&RUName=x");
+				type.GetMethod("ProccessLoadedDocument", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(browser, null);
+				Assert.Equal(DialogResult.Cancel, (DialogResult)type.GetProperty("DLG_Result").GetValue(browser));
+				Assert.Null(type.GetProperty("Token").GetValue(browser));
+			}
+		}
 	}
 }

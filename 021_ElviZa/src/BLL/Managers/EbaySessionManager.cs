@@ -241,6 +241,20 @@ namespace ElviZa.BLL.Managers
 		{
 			return null;
 		}
+
+		/// <summary>
+		/// eBay's OAuth consent page that the sign-in browser (FAquireTokenOAuth) opens: the URL set under
+		/// "eBay.OAuth.LoginURL", its {0} the environment's application id and {1} its RuName; null while none is set.
+		/// </summary>
+		public string LoginURL
+		{
+			get
+			{
+				string url = System.Configuration.ConfigurationManager.AppSettings["eBay.OAuth.LoginURL"];
+				EnvironmentEntity env = _EbayConfig?.Environment;
+				return url == null || env == null ? url : string.Format(url, env.ApiApplication, env.RuName);
+			}
+		}
 		#endregion
 
 		#region Internal Properties
