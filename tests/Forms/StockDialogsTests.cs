@@ -98,5 +98,26 @@ namespace ElviZa.Tests.Forms
 				Assert.Equal(AppSettings.Instance.VatSettings.VatIncludedDefault, tiers.Cast<StockItemScalePriceEntry>().Last().VatIncluded);
 			}
 		}
+
+		[Fact]
+		public void TheGroupSelectorBoxShowsTheNameOfTheChosenGroupOfItsTypeOnly()
+		{
+			var group = new CommodityGroupEntity { EnvID = 1, Groupname = "Lamps", Type = (int)GroupTypeCode.StockItem_CommodityGroup };
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+				adapter.SaveEntity(group, true);
+
+			Type boxType = ProgramType("ElviZa.Controls.Selectors.GroupSelectorBox");
+			using (var box = (Control)Activator.CreateInstance(boxType))
+			{
+				Control text = box.Controls["txtCommodityGroup"];
+				boxType.GetProperty("GroupType").SetValue(box, GroupTypeCode.StockItem_CommodityGroup);
+				boxType.GetProperty("SelectedGroupDBID").SetValue(box, group.ID);
+				Assert.Equal("Lamps", text.Text);
+
+				boxType.GetProperty("GroupType").SetValue(box, GroupTypeCode.Item_Group1);
+				boxType.GetProperty("SelectedGroupDBID").SetValue(box, group.ID);
+				Assert.Equal("", text.Text);
+			}
+		}
 	}
 }

@@ -30,6 +30,7 @@ namespace ElviZa.Controls.Items
 
 		private Infragistics.Win.UltraWinGrid.UltraGrid ug;
 		private Infragistics.Win.FormattedLinkLabel.UltraFormattedLinkLabel lnkToManyItems;
+		private renneLin.AxUtils.AyaToolTip ToolTip;
 
 		public StockItemList()
 		{
@@ -80,6 +81,13 @@ namespace ElviZa.Controls.Items
 
 		private void UpdateSelection()
 		{         
+		}
+
+		/// <summary>
+		/// The list holds no status label of its own: nothing to refresh.
+		/// </summary>
+		private void _UpdateStatusLbl()
+		{
 		}
 
 		private void ug_Error(object sender, ErrorEventArgs e)

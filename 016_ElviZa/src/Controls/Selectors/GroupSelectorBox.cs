@@ -75,7 +75,7 @@ namespace ElviZa.Controls.Selectors
     private void UpdateCaption()
     {
       // An Unknown type or an ID of -1 blanks the caption without calling the provider.
-      if ((_GroupType == GroupTypeCode.Unknown) || (_GroupDBID == -1))
+      if ((_GroupType == GroupTypeCode.NotSpecified) || (_GroupDBID == -1))
         this.txtCommodityGroup.Text = "";
       else
       {

@@ -1,0 +1,13 @@
+namespace ElviZa.Controls.Items
+{
+	/// <summary>
+	/// The data notifications StockItemList leaves on close. Nothing in this tree raises data
+	/// events to controls, so there is no subscription to drop.
+	/// </summary>
+	public static class DB
+	{
+		public static void UnsubscribeFromEvents(object x_Subscriber)
+		{
+		}
+	}
+}
