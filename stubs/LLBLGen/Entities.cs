@@ -664,11 +664,13 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		// ITypedList: grids see the entity's scalar properties
 		public PropertyDescriptorCollection GetItemProperties(PropertyDescriptor[] listAccessors)
 		{
-			var props = TypeDescriptor.GetProperties(typeof(TEntity)).Cast<PropertyDescriptor>()
+			var props = TypeDescriptor.GetProperties(ItemTypeForBinding).Cast<PropertyDescriptor>()
 				.Where(p => p.IsBrowsable && (p.PropertyType.IsValueType || p.PropertyType == typeof(string) || p.PropertyType == typeof(byte[])));
 			return new PropertyDescriptorCollection(props.ToArray());
 		}
-		public string GetListName(PropertyDescriptor[] listAccessors) => typeof(TEntity).Name;
+		public string GetListName(PropertyDescriptor[] listAccessors) => ItemTypeForBinding.Name;
+		/// <summary>The entity type grids bind to: TEntity, or the factory's type for the non-generic collection.</summary>
+		protected virtual Type ItemTypeForBinding => typeof(TEntity);
 	}
 
 	/// <summary>Non-generic entity collection (type decided by its factory).</summary>
@@ -679,6 +681,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		public EntityCollectionNonGeneric(IEntityFactory2 entityFactoryToUse) : base(entityFactoryToUse) { }
 		protected EntityCollectionNonGeneric(SerializationInfo info, StreamingContext context) : base(info, context) { }
 		public new Type EntityType => EntityFactoryToUse?.ForEntityType ?? typeof(EntityBase2);
+		protected override Type ItemTypeForBinding => EntityType;
 	}
 
 }

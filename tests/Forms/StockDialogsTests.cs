@@ -119,5 +119,23 @@ namespace ElviZa.Tests.Forms
 				Assert.Equal("", text.Text);
 			}
 		}
+
+		[Fact]
+		public void TheManufacturerListShowsTheStoredManufacturersAndGivesTheActiveOnesId()
+		{
+			var maker = new ManufacturerEntity { Name = "Osram" };
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+				adapter.SaveEntity(maker, true);
+
+			Type listType = ProgramType("ElviZa.Controls.Lists.ManufacturerEditList");
+			using (var list = (Control)Activator.CreateInstance(listType))
+			{
+				listType.GetMethod("Init", new[] { typeof(int) }).Invoke(list, new object[] { -1 });
+				var grid = (UltraGrid)listType.GetField("ug", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(list);
+				UltraGridRow row = grid.Rows.Cast<UltraGridRow>().Single(r => (string)r.Cells["Name"].Value == "Osram");
+				grid.ActiveRow = row;
+				Assert.Equal(maker.ID, listType.GetMethod("GetSelectedManufacturerDBID").Invoke(list, null));
+			}
+		}
 	}
 }

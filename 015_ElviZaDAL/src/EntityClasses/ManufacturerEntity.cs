@@ -11,7 +11,7 @@ namespace ElviZa.DAL.EntityClasses
 	/// <summary>Entity class which represents the entity 'Manufacturer'. <br/><br/></summary>
 	[Serializable]
 	[DataContract]
-	public class ManufacturerEntity : CommonEntityBase
+	public partial class ManufacturerEntity : CommonEntityBase
 	{
 		/// <summary>
 		/// Manufacturer has two separate one-to-many links to StockItem. This collection follows

@@ -159,6 +159,11 @@ namespace ElviZa.AppStyle
         public class ManagedAppearance : Infragistics.Win.Appearance
         {
             public bool AlwaysUseAppearance { get; set; }
+
+            /// <summary>How much of the colours shows through (designer values; not drawn here).</summary>
+            public float BackColorMask { get; set; }
+            public float BorderColorMask { get; set; }
+            public float ForeColorMask { get; set; }
         }
         #endregion
 
