@@ -7,6 +7,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using ElviZa.DAL.EntityClasses;
+using ElviZa.BLL.Entity;
 
 namespace ElviZa.Forms.NonMDI.Edit
 {

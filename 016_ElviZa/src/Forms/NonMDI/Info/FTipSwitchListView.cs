@@ -4,6 +4,7 @@ using System.Data;
 using System.Text;
 using System.Windows.Forms;
 
+using ElviZa.Helpers.Shared;
 
 namespace ElviZa.Forms.NonMDI.Info
 {

@@ -1,0 +1,72 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using ElviZa.DAL.DatabaseSpecific;
+using ElviZa.DAL.EntityClasses;
+using ElviZa.DAL.TypeClasses;
+using ElviZa.Tests.BLL;
+using ElviZa.Tests.DAL;
+using eBay.Service.Core.Soap;
+using Infragistics.Win.UltraWinGrid;
+using Xunit;
+
+namespace ElviZa.Tests.Forms
+{
+	/// <summary>
+	/// Jobs 10/25/30/31's dialogs (program assembly, Xvfb, test DB): the synchronizer's shipping-cost
+	/// category mapping editor lists the categories the listings carry and changes the caller's mapping on OK.
+	/// </summary>
+	[Collection(BllTestDatabase.Collection)]
+	public class PickDashTests : IClassFixture<FirebirdDatabase>
+	{
+		private readonly FirebirdDatabase _db;
+		public PickDashTests(FirebirdDatabase db) { _db = db; BllTestDatabase.Use(db); }
+
+		private static Type ProgramType(string x_Name)
+		{
+			string dll = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ElviZa.dll");
+			return Assembly.LoadFrom(File.Exists(dll) ? dll : Path.ChangeExtension(dll, ".exe")).GetType(x_Name, true);
+		}
+
+		[Fact]
+		public void TheShippingCostCategoryMappingEditorRemovesABlankedMappingAndAddsTheListedCategoryOnOk()
+		{
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+			{
+				var env = new EnvironmentEntity { Name = "Production", ApiServerUrl = "http://127.0.0.1/", LastSiteId = 77 };
+				adapter.SaveEntity(env, true);
+				var user = new DbuserEntity { EnvironmentID = env.ID, EBayUser = "seller-scc" };
+				adapter.SaveEntity(user, true);
+				foreach (short category in new short[] { 2, 5, 5 })
+					adapter.SaveEntity(new ItemsEntity { EnvironmentID = env.ID, DbUserID = user.ID, SiteID = 77, Title = "Kessel", StartPrice = 20m, Quantity = 1,
+						ListingType = ListingTypeCodeType.FixedPriceItem, Duration = ListingDurationCodeType.Days_30, ItemStatus = ItemStatusTypeCode.ItemListed, ShippingCostCategoryID = category }, true);
+			}
+			var mapping = new Dictionary<int, string> { { 2, "Paket" }, { 9, "Brief" } };
+
+			Type editorType = ProgramType("ElviZa.Forms.NonMDI.Edit.FSynchronizerShippingCostCategoryMappingEditor");
+			var editor = (Form)Activator.CreateInstance(editorType);
+			try
+			{
+				editor.Show();
+				editorType.GetMethod("Init").Invoke(editor, new object[] { mapping });
+				var grid = (UltraGrid)editorType.GetField("ug", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(editor);
+				var rows = grid.Rows.Cast<UltraGridRow>().ToDictionary(r => (int)r.Cells["ShippingCostCategoryID"].Value);
+				Assert.Equal(new[] { 2, 5 }, rows.Keys.OrderBy(k => k));
+				Assert.Equal("Paket", rows[2].Cells["ExternalShippingCategoryName"].Value);
+				rows[2].Cells["ExternalShippingCategoryName"].Value = "";
+				rows[5].Cells["ExternalShippingCategoryName"].Value = "Spedition";
+
+				editorType.GetMethod("btnOk_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(editor, new object[] { null, EventArgs.Empty });
+
+				Assert.Equal(new Dictionary<int, string> { { 5, "Spedition" }, { 9, "Brief" } }, mapping);
+			}
+			finally
+			{
+				editor.Dispose();
+			}
+		}
+	}
+}
