@@ -4,12 +4,15 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using ElviZa.Config;
+using ElviZa.Config.Data;
 using ElviZa.DAL.DatabaseSpecific;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.TypeClasses;
 using ElviZa.Tests.BLL;
 using ElviZa.Tests.DAL;
 using eBay.Service.Core.Soap;
+using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Xunit;
 
@@ -17,7 +20,8 @@ namespace ElviZa.Tests.Forms
 {
 	/// <summary>
 	/// Jobs 10/25/30/31's dialogs (program assembly, Xvfb, test DB): the synchronizer's shipping-cost
-	/// category mapping editor lists the categories the listings carry and changes the caller's mapping on OK.
+	/// category mapping editor lists the categories the listings carry and changes the caller's mapping on OK;
+	/// the purchase automation pane saves the supplier-order quantity options as shown (the percent, not a fraction).
 	/// </summary>
 	[Collection(BllTestDatabase.Collection)]
 	public class PickDashTests : IClassFixture<FirebirdDatabase>
@@ -66,6 +70,35 @@ namespace ElviZa.Tests.Forms
 			finally
 			{
 				editor.Dispose();
+			}
+		}
+			[Fact]
+		public void ThePurchaseAutomationPaneSavesTheQuantityOptionsItShowsWithTheMinimumStockPercentAsShown()
+		{
+			Type paneType = ProgramType("ElviZa.Controls.Admin.PurchaseAutomationSettings");
+			var pane = (Control)Activator.CreateInstance(paneType);
+			try
+			{
+				object editor = paneType.GetField("generateSupplierOrderQuantityOptionsEditor1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(pane);
+				editor.GetType().GetProperty("Value").SetValue(editor, new SupplierOrdersGenerationOptions { SetQuantityByMinStock = true, MinStockMultiplierPercent = 150,
+					SetQuantityBySaleHistory = true, SetQuantityBySaleHistoryFrom = new DateTime(2026, 1, 1), SetQuantityBySaleHistoryTo = new DateTime(2026, 3, 31), ForDaysInFuture = 14 });
+				((UltraCheckEditor)paneType.GetField("chkAutoGenerateSupplierOrders", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(pane)).Checked = true;
+
+				paneType.GetMethod("Save").Invoke(pane, null);
+
+				var saved = global::Utils.DataManipulation.SerializeHelper.FromString<PurchaseAutomationSetting>((string)Settings.Instance.GetValue("PurchaseAutomationSetting"));
+				Assert.True(saved.AutoGenerateSupplierOrders);
+				SupplierOrdersGenerationOptions options = saved.GenerateSupplierOrderQuantityOptions;
+				Assert.True(options.SetQuantityByMinStock && options.SetQuantityBySaleHistory && !options.SetQuantityByReorderQuantity);
+				Assert.Equal(150m, options.MinStockMultiplierPercent);
+				Assert.Equal(new DateTime(2026, 1, 1), options.SetQuantityBySaleHistoryFrom);
+				Assert.Equal(new DateTime(2026, 3, 31), options.SetQuantityBySaleHistoryTo);
+				Assert.Equal(14, options.ForDaysInFuture);
+			}
+			finally
+			{
+				pane.Dispose();
+				Settings.Instance.SetValue("PurchaseAutomationSetting", null);
 			}
 		}
 	}

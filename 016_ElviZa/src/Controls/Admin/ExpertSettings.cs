@@ -4,6 +4,7 @@ using System.Text;
 using System.Windows.Forms;
 using ElviZa.Config;
 using ElviZa.Forms.WPFBase;
+using ElviZa.Controls.Misc;
 
 namespace ElviZa.Controls.Admin
 {

@@ -2,6 +2,9 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using ElviZa.BLL;
+using ElviZa.Controls;
+using ElviZa.Config.Data;
+using ElviZa.Controls.Misc;
 
 namespace ElviZa.Controls.Admin
 {

@@ -91,15 +91,22 @@ namespace ElviZa.Controls.Editors
             this.chkSetQuantityByReorderQuantity.Checked = x_Options.Flags.HasFlag(SupplierOrdersGenerationOptions.ProductQuantityByFlags.ByReorderQuantity);
             this.chkSetQuantityBySaleHistory.Checked = x_Options.Flags.HasFlag(SupplierOrdersGenerationOptions.ProductQuantityByFlags.BySaleHistory);
 
-            // The options hold a fraction and the editor shows percent, e.g. 1.25 is shown as 125.
-            this.nudMinStockMultiplierPercent.Value = (decimal)(x_Options.MinStockMultiplierPercent * 100);
+            // The options hold the percent the editor shows, e.g. 125.
+            this.nudMinStockMultiplierPercent.Value = x_Options.MinStockMultiplierPercent;
             // Only the date part is shown; a null date leaves the editor empty.
             if (x_Options.DateFrom == null) this.dteSetQuantityBySaleHistoryFrom.Value = null; else this.dteSetQuantityBySaleHistoryFrom.Value = x_Options.DateFrom.Value.Date;
             if (x_Options.DateTo == null) this.dteSetQuantityBySaleHistoryTo.Value = null; else this.dteSetQuantityBySaleHistoryTo.Value = x_Options.DateTo.Value.Date;
-            // A missing value is shown as 0, so GetOptions returns 0 rather than null for it.
-            this.neForDaysInFuture.Value = x_Options.ForDaysInFuture ?? 0M;
+            // Whole days ahead, as GetOptions returns them.
+            this.neForDaysInFuture.Value = x_Options.ForDaysInFuture;
 
             this._IsInitializing = false;
+        }
+
+        /// <summary>The options shown: GetOptions to read, Init to set.</summary>
+        public SupplierOrdersGenerationOptions Value
+        {
+            get { return GetOptions(); }
+            set { Init(value ?? new SupplierOrdersGenerationOptions()); }
         }
 
         public SupplierOrdersGenerationOptions GetOptions()
@@ -112,8 +119,8 @@ namespace ElviZa.Controls.Editors
             if (this.chkSetQuantityByReorderQuantity.Checked) options.Flags |= SupplierOrdersGenerationOptions.ProductQuantityByFlags.ByReorderQuantity;
             if (this.chkSetQuantityBySaleHistory.Checked) options.Flags |= SupplierOrdersGenerationOptions.ProductQuantityByFlags.BySaleHistory;
             
-            // Converts back from percent to a fraction, e.g. 125 becomes 1.25.
-            options.MinStockMultiplierPercent = (double)this.nudMinStockMultiplierPercent.Value / 100.0;
+            // The percent as shown, e.g. 125.
+            options.MinStockMultiplierPercent = this.nudMinStockMultiplierPercent.Value;
             if (this.dteSetQuantityBySaleHistoryFrom.Value == null) options.DateFrom = null; else options.DateFrom = ((DateTime)this.dteSetQuantityBySaleHistoryFrom.Value).Date;
             if (this.dteSetQuantityBySaleHistoryTo.Value == null) options.DateTo = null; else options.DateTo = ((DateTime)this.dteSetQuantityBySaleHistoryTo.Value).Date;
             // The cast drops any fractional days, e.g. 7.9 becomes 7.

@@ -7,7 +7,7 @@ namespace ElviZa.Config.Data {
   /// Holds the options for generating supplier orders. Every field starts at its type default, so a
   /// fresh instance has all quantity methods off, zero values and DateTime.MinValue dates.
   /// </summary>
-  public class SupplierOrdersGenerationOptions : SerializeableObject {
+  public partial class SupplierOrdersGenerationOptions : SerializeableObject {
     private bool setQuantityByMinStock;
     /// <summary>
     /// Stored as a decimal percent, for example 150 for one and a half times the minimum stock.
