@@ -251,7 +251,7 @@ namespace ElviZa.Controls.Selectors
 
       // Starts from the provider's prefilled list, then appends every web user not already present
       // in AzUserID order with UseUserSettings true. UserDBID stays unique.
-      var rUserList = _SmartSettings.UserProvider.GetUserListPrefilled(UsageTypeCode.WebUsers);
+      var rUserList = (BindingList<UserSettingInfo>)_SmartSettings.UserProvider.GetUserListPrefilled(UsageTypeCode.WebUsers);
 
       var ctx = AdminEntityGenerator.AppContext;
 

@@ -166,7 +166,7 @@ namespace ElviZa.Config
     /// This is the key-value store. Entries are kept in a dictionary keyed by string, and reads and
     /// writes go through a pluggable storage provider.
     /// </summary>
-    public class SmartSettings
+    public partial class SmartSettings
     {
         /// <summary>
         /// The static instance and lock are shared by every SmartSettings, including every
