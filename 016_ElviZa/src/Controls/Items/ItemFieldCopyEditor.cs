@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using Infragistics.Win;
 
 using Utils;
-using Utils.Data.SqlClient;
 
 using ElviZa.Config;
 using ElviZa.Config.Data;
@@ -14,9 +13,6 @@ using ElviZa.DAL.EntityClasses;
 using ElviZa.Data;
 using ElviZa.BLL.Engines;
 
-using ValidationSequencer = Utils.UI.ValidationSequencer;
-using ValidationTreePathComponent = Utils.UI.ValidationTreePathComponent;
-using Validator = Utils.UI.Validator;
 using System.Runtime.CompilerServices;
 using ElviZa.DAL.RelationClasses;
 

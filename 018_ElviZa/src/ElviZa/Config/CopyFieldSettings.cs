@@ -13,7 +13,7 @@ namespace ElviZa.Config
     /// <summary>
     /// Represents the copy field setting that is configured in the fiel copy dialog. It is a product property in a product collection display engine data source list for the auction.
     /// </summary>
-    public class CopyFieldSetting
+    public partial class CopyFieldSetting
     {
         /// <summary>
         /// The operation defines the copy processing instructions. Each different operation do different copying logic.
