@@ -105,6 +105,40 @@ namespace ElviZa.Tests.Forms
 			}
 		}
 
+		/// <summary>The outbox list (EmailOutboxList) shows one row per mail of the last two weeks with its sent and unsent copies; a double click opens the mail.</summary>
+		[Fact]
+		public void TheOutboxListCountsTheSentAndUnsentCopiesOfAMailAndOpensIt()
+		{
+			string tag = Guid.NewGuid().ToString("N").Substring(0, 8);
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+			{
+				adapter.SaveEntity(new MailOutboxEntity { Subject = "Angebot " + tag, Body = "Text " + tag, To = "a@example.org", DateLastTry = DateTime.Now, DateSent = DateTime.Now, FolderId = 3 });
+				adapter.SaveEntity(new MailOutboxEntity { Subject = "Angebot " + tag, Body = "Text " + tag, To = "b@example.org", DateLastTry = DateTime.Now.AddHours(-1), FolderId = 3 });
+				adapter.SaveEntity(new MailOutboxEntity { Subject = "Alt " + tag, Body = "Text", To = "c@example.org", DateLastTry = DateTime.Now.AddDays(-30), FolderId = 3 });
+			}
+			string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ElviZa.exe");
+			Assembly program = Assembly.LoadFrom(File.Exists(exe) ? exe : Path.ChangeExtension(exe, ".dll"));
+			Form shown = null;
+			using (var list = (UserControl)Activator.CreateInstance(program.GetType("ElviZa.Controls.Lists.EmailOutboxList", true)))
+			{
+				try
+				{
+					list.GetType().GetMethod("Init").Invoke(list, new object[] { new System.Collections.Generic.List<string>(), new System.Collections.Generic.List<string>(), null });
+					var grid = (global::Infragistics.Win.UltraWinGrid.UltraGrid)list.GetType().GetField("ugEmails", Private).GetValue(list);
+					Assert.DoesNotContain(grid.Rows, r => (string)r.Cells["Email"].Value == "Alt " + tag);
+					var row = grid.Rows.Single(r => (string)r.Cells["Email"].Value == "Angebot " + tag);
+					Assert.Equal(1, row.Cells["CntSent"].Value);
+					Assert.Equal(1, row.Cells["CntToSend"].Value);
+					Assert.Equal(false, row.Cells["Processed"].Value);
+
+					list.GetType().GetMethod("ugEmails_DoubleClickRow", Private).Invoke(list, new object[] { grid, new global::Infragistics.Win.UltraWinGrid.DoubleClickRowEventArgs(row) });
+					shown = Application.OpenForms.Cast<Form>().Single(f => f.Text == "Angebot " + tag);
+					Assert.Contains(shown.Controls.Cast<Control>(), c => c.Text == "Text " + tag);
+				}
+				finally { shown?.Close(); }
+			}
+		}
+
 		[Fact]
 		public void TheEditedAccountIsWrittenBackOnOkAndAnAccountWithoutAddressIsNotTaken()
 		{

@@ -38,6 +38,35 @@ namespace ElviZa
     }
 }
 
+namespace ElviZa
+{
+    /// <summary>The older generation's form helpers.</summary>
+    public static class FormTools
+    {
+        /// <summary>An open form of the type, activated when asked; null when none is open.</summary>
+        public static T GetFormForReuse<T>(bool x_Activate) where T : System.Windows.Forms.Form
+        {
+            foreach (System.Windows.Forms.Form form in System.Windows.Forms.Application.OpenForms)
+                if (form is T found && !found.IsDisposed)
+                {
+                    if (x_Activate)
+                        found.Activate();
+                    return found;
+                }
+            return null;
+        }
+    }
+
+    /// <summary>The older generation's application object: its main window is the program's MDI main window (null before the start has made it).</summary>
+    public static class Studio
+    {
+        public static class Main
+        {
+            public static System.Windows.Forms.Form MainWindow => ElviZa.Forms.FMdiMain.GetInstance(true);
+        }
+    }
+}
+
 namespace ElviZa.Mailer
 {
     public class MailBoxView
@@ -127,6 +156,53 @@ namespace ElviZa.DAL.EntityClasses
         public string EmailAccountDBID => null;
         public string Envelope => null;
         public bool Editable => false;
+    }
+}
+
+namespace ElviZa.DAL.TypedViewClasses
+{
+    /// <summary>
+    /// The older outbox view as EmailOutboxList reads it, made from this DAL's outbox (MailOutbox): one row per mail
+    /// (subject and text) with how many of its copies are sent and still to send and the last send attempt.
+    /// </summary>
+    public class VwEmailOutboxTypedView : System.Data.DataTable
+    {
+        public VwEmailOutboxTypedView()
+        {
+            Columns.Add("DBID", typeof(int));
+            Columns.Add("Mail", typeof(string));
+            Columns.Add("Email", typeof(string));
+            Columns.Add("CntSent", typeof(int));
+            Columns.Add("CntToSend", typeof(int));
+            Columns.Add("LastSendDate", typeof(System.DateTime));
+            Columns.Add("Processed", typeof(bool));
+        }
+
+        /// <summary>Fills the rows from the outbox mails the filter keeps (at most x_MaxItems rows; 0: all).</summary>
+        public void Fill(int x_MaxItems, ISortExpression x_Sort, bool x_AllowDuplicates, IPredicate x_Filter)
+        {
+            var mails = new EntityCollection<MailOutboxEntity>();
+            using (var adapter = new ElviZa.DAL.DatabaseSpecific.DataAccessAdapter())
+                adapter.FetchEntityCollection(mails, new RelationPredicateBucket(x_Filter), 0, x_Sort);
+            foreach (var mail in System.Linq.Enumerable.GroupBy(mails, m => new { m.Subject, m.Body }))
+            {
+                if (x_MaxItems > 0 && Rows.Count >= x_MaxItems)
+                    break;
+                int sent = System.Linq.Enumerable.Count(mail, m => m.DateSent != default(System.DateTime));
+                int toSend = System.Linq.Enumerable.Count(mail) - sent;
+                Rows.Add(System.Linq.Enumerable.Min(mail, m => m.MOID), mail.Key.Body, mail.Key.Subject, sent, toSend,
+                    System.Linq.Enumerable.Max(mail, m => m.DateLastTry), toSend == 0);
+            }
+        }
+    }
+}
+
+namespace ElviZa.DAL.HelperClasses
+{
+    /// <summary>The older outbox view's fields under this DAL's outbox columns.</summary>
+    public static class VwEmailOutboxFields
+    {
+        public static EntityField2 LastSendDate => MailOutboxFields.DateLastTry;
     }
 }
 
