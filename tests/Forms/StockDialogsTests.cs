@@ -121,7 +121,7 @@ namespace ElviZa.Tests.Forms
 		}
 
 		[Fact]
-		public void TheManufacturerListShowsTheStoredManufacturersAndGivesTheActiveOnesId()
+		public void TheManufacturerListAndSelectorShowTheStoredManufacturerAndTheListGivesTheActiveOnesId()
 		{
 			var maker = new ManufacturerEntity { Name = "Osram" };
 			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
@@ -135,6 +135,13 @@ namespace ElviZa.Tests.Forms
 				UltraGridRow row = grid.Rows.Cast<UltraGridRow>().Single(r => (string)r.Cells["Name"].Value == "Osram");
 				grid.ActiveRow = row;
 				Assert.Equal(maker.ID, listType.GetMethod("GetSelectedManufacturerDBID").Invoke(list, null));
+			}
+
+			Type selectorType = ProgramType("ElviZa.Controls.Selectors.ManufacturerSelector");
+			using (var selector = (Control)Activator.CreateInstance(selectorType))
+			{
+				selectorType.GetProperty("ManufacturerDBID").SetValue(selector, maker.ID);
+				Assert.Equal("Osram", selector.Controls["txtManufacturer"].Text);
 			}
 		}
 	}

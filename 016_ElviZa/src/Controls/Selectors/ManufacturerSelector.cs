@@ -69,7 +69,7 @@ namespace ElviZa.Controls.Selectors
           break;
 
         default:
-          var manuf=GlobalListLists.SelectedManufacturer(_ManufacturerDBID);
+          var manuf=new ManufacturersCache().Get(_ManufacturerDBID);
           if(manuf!=null)
             txtManufacturer.Text=manuf.Name;
           else
@@ -111,7 +111,7 @@ namespace ElviZa.Controls.Selectors
 
         case "Edit":
           {
-            var man=GlobalListLists.SelectedManufacturer(this.ManufacturerDBID);
+            var man=new ManufacturersCache().Get(this.ManufacturerDBID);
             if(man!=null)
             {
               using(var f=new ManufacturersEditForm())
@@ -154,7 +154,7 @@ namespace ElviZa.Controls.Selectors
       // IDs of zero or below mean no manufacturer and show empty text.
       if(_ManufacturerDBID>0)
       {
-        var man=GlobalListLists.SelectedManufacturer(this.ManufacturerDBID);
+        var man=new ManufacturersCache().Get(this.ManufacturerDBID);
         txtManufacturer.Text=man!=null?man.Name:string.Empty;
       }
       else
