@@ -130,6 +130,63 @@ namespace ElviZa.Tests.Forms
 	}
 
 	/// <summary>
+	/// Jobs 2/5: the HTML field box HtmlFieldTextBox (program assembly, Xvfb) turns red past its length limit and takes
+	/// the text edited in its internal editor dialog on OK.
+	/// </summary>
+	public class HtmlFieldTextBoxTests
+	{
+		const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
+
+		[Fact]
+		public void TheBoxMarksATooLongTextAndTakesTheInternalEditorsText()
+		{
+			string dll = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ElviZa.dll");
+			Assembly program = Assembly.LoadFrom(File.Exists(dll) ? dll : Path.ChangeExtension(dll, ".exe"));
+			Type boxType = program.GetType("ElviZa.Controls.Editors.HtmlFieldTextBox", true);
+			var form = new Form();
+			Exception failure = null;
+			bool edited = false;
+			try
+			{
+				var box = (Control)Activator.CreateInstance(boxType);
+				form.Controls.Add(box);
+				form.Show();
+				var inner = (TextBox)boxType.GetField("txtHtmlCode", Private).GetValue(box);
+				boxType.GetProperty("MaxLength").SetValue(box, 12);
+				box.Text = "<b>zu lang</b>";
+				Assert.Equal(Color.Red.ToArgb(), ((global::Infragistics.Win.UltraWinEditors.UltraTextEditor)inner).Appearance.BackColor.ToArgb());
+
+				using (var timer = new Timer { Interval = 200 })
+				{
+					timer.Tick += (s, e) =>
+					{
+						Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != form && f.Controls.Find("txtHtml", true).Length > 0);
+						if (dialog == null)
+							return;
+						timer.Stop();
+						try
+						{
+							var editing = (TextBox)dialog.Controls.Find("txtHtml", true)[0];
+							Assert.Equal("<b>zu lang</b>", editing.Text);
+							Assert.Equal(12, editing.MaxLength);
+							editing.Text = "<i>neu</i>";
+							edited = true;
+							dialog.DialogResult = DialogResult.OK;
+						}
+						catch (Exception ex) { failure = ex; dialog.Close(); }
+					};
+					timer.Start();
+					boxType.GetMethod("EditInInternalEditor", Private).Invoke(box, null);
+				}
+				Assert.Null(failure);
+				Assert.True(edited);
+				Assert.Equal("<i>neu</i>", box.Text);
+			}
+			finally { form.Close(); form.Dispose(); }
+		}
+	}
+
+	/// <summary>
 	/// Job 4: the picture service editor PictureServiceOptionsEditor (program assembly, Xvfb) shows a stored listing's
 	/// gallery option and writes the chosen service, gallery option, eBay-store image option and URLs back to it.
 	/// </summary>

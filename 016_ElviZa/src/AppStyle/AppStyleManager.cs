@@ -197,6 +197,22 @@ namespace ElviZa.AppStyle
         }
 
         /// <summary>
+        /// Whether the manager styles the controls of its form (the older generation's editors ask before resetting one).
+        /// </summary>
+        public bool IsActive
+        {
+            get { return !this.DesignMode; }
+        }
+
+        /// <summary>
+        /// Gives the control the editor appearance back (after a control coloured itself, e.g. for a too long text).
+        /// </summary>
+        public void ResetAppearence(Control x_Control)
+        {
+            this.EditorAppearance.ApplyTo(x_Control);
+        }
+
+        /// <summary>
         /// Whether the control shows its own prompt text instead of one the manager would give it.
         /// </summary>
         public void SetPromptBySelf(Control x_Control, bool x_PromptBySelf)

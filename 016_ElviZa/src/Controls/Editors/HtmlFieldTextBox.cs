@@ -5,7 +5,9 @@ using System.ComponentModel;
 using Infragistics.Win.UltraWinEditors;
 using System.Windows.Forms;
 using Utils;
+using CommandManager = ElviZa.Helpers.CommandManager;
 using ElviZa.AppStyle;
+using ElviZa.Config;
 using System.IO;
 
 
@@ -298,7 +300,7 @@ namespace ElviZa.Controls.Editors
                             if (x_Path != null)
                             {
                                 this._ExternalHtmlEditor = new ExternalHtmlEditorHelper(x_Path);
-                                this._ExternalHtmlEditor.FileChanged += new FileSystemEventHandler(this._ExternalHtmlEditor_FileChanged);
+                                this._ExternalHtmlEditor.FileChanged += this._ExternalHtmlEditor_FileChanged;
 
                                 // StartEditing must succeed before the editor is launched behind a
                                 // wait dialog without a close box.
@@ -347,7 +349,7 @@ namespace ElviZa.Controls.Editors
                             if (x_Path != null)
                             {
                                 this._ExternalHtmlEditor = new ExternalHtmlEditorHelper(x_Path);
-                                this._ExternalHtmlEditor.FileChanged += new FileSystemEventHandler(this._ExternalHtmlEditor_FileChanged);
+                                this._ExternalHtmlEditor.FileChanged += this._ExternalHtmlEditor_FileChanged;
 
                                 if (this._ExternalHtmlEditor.StartEditing(this.txtHtmlCode.Text, 0) == true)
                                 {

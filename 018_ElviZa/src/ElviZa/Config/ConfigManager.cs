@@ -8,7 +8,7 @@ namespace ElviZa.Config
     /// The custom captions, stored as XML text in the settings, and the cache of their resolved
     /// captions by key.
     /// </summary>
-    public static class ConfigManager
+    public static partial class ConfigManager
     {
         private const string CustomCaptionsKey = "CustomCaptions";
         private static readonly Dictionary<string, string> _CaptionCache = new Dictionary<string, string>();
