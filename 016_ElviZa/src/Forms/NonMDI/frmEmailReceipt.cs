@@ -9,7 +9,7 @@ namespace ElviZa
     /// </summary>
     public class frmEmailReceipt : Form
     {
-        private TextBox txtMail;
+        protected TextBox txtMail;
 
         public frmEmailReceipt()
         {
