@@ -12,8 +12,9 @@ namespace ElviZa.Tests.Controls
             using (var x_Form = new Form())
             using (var x_Control = new SalesTaxControl())
             {
+                // Not shown: a shown control's pending WM_SHOWWINDOW would push its self-binding (Text from an
+                // empty percent) in whatever message loop runs next, and end that loop.
                 x_Form.Controls.Add(x_Control);
-                x_Form.Show();
                 x_Control.SalesTaxPercent = 19.5;
 
                 Assert.Equal("19,50", x_Control.Controls["txtSalesTaxPercent"].Text);
