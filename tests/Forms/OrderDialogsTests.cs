@@ -172,5 +172,26 @@ namespace ElviZa.Tests.Forms
 			Assert.Equal(bert, order.DbUserID);
 			Assert.Equal("DE123", order.SellerVatID);
 		}
+
+		// OrdersMultipleEditPane's copy-field tab (CopyFieldSettingEditorsList): Init stacks one editor per setting, the Add link one more.
+		[Fact]
+		public void TheMultipleEditPaneStacksACopyFieldEditorPerSetting()
+		{
+			var pane = (Control)Activator.CreateInstance(ProgramType("ElviZa.Controls.Panes.OrdersMultipleEditPane"));
+			try
+			{
+				object list = Field(pane, "copyFieldSettingEditorsList1");
+				var settings = new System.Collections.Generic.List<ElviZa.Config.CopyFieldSetting> { new ElviZa.Config.CopyFieldSetting(), new ElviZa.Config.CopyFieldSetting() };
+				list.GetType().GetMethod("Init").Invoke(list, new object[] { ElviZa.DAL.EntityType.ApOrdersEntity, settings });
+				var getSettings = list.GetType().GetMethod("GetSettings");
+				Assert.Equal(2, ((System.Collections.IList)getSettings.Invoke(list, null)).Count);
+				list.GetType().GetMethod("lnkAddEditor_LinkClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(list, new object[] { null, null });
+				Assert.Equal(3, ((System.Collections.IList)getSettings.Invoke(list, null)).Count);
+			}
+			finally
+			{
+				pane.Dispose();
+			}
+		}
 	}
 }

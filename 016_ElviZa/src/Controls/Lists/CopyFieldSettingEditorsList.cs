@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
 using Infragistics.Win.FormattedLinkLabel;
+using ElviZa.Controls.Editors;
 
 namespace ElviZa.Controls.Lists
 {
@@ -59,7 +60,7 @@ namespace ElviZa.Controls.Lists
         private void AddCopyFieldEditor(ElviZa.Config.CopyFieldSetting x_Setting)
         {
 
-            CopyFieldEditor x_CopyFieldEditor = new CopyFieldEditor();
+            CopyFieldSettingEditor x_CopyFieldEditor = new CopyFieldSettingEditor();
 
             x_CopyFieldEditor.Init(_EntityType, x_Setting);
 
@@ -97,7 +98,7 @@ namespace ElviZa.Controls.Lists
         /// </summary>
         private void label_LinkClicked(object sender, Infragistics.Win.FormattedLinkLabel.LinkClickedEventArgs e)
         {
-            UserControl x_User = ((CopyFieldEditor)sender).Parent.Parent as UserControl;
+            UserControl x_User = ((CopyFieldSettingEditor)sender).Parent.Parent as UserControl;
             x_User.Dispose();
         }
 
@@ -111,7 +112,7 @@ namespace ElviZa.Controls.Lists
 
             foreach (Control c in pnlEditorContainers.Controls)
             {
-                CopyFieldEditor x_CopyFieldEditor = c as CopyFieldEditor;
+                CopyFieldSettingEditor x_CopyFieldEditor = c as CopyFieldSettingEditor;
 
                 if (x_CopyFieldEditor != null)
                 {

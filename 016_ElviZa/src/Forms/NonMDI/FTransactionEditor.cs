@@ -297,6 +297,25 @@ namespace ElviZa.Forms.NonMDI
 		{
 		}
 
+		/// <summary>
+		/// A Yes/No question over this dialog.
+		/// </summary>
+		private System.Windows.Forms.DialogResult ShowQuestion(string x_Text)
+		{
+			return System.Windows.Forms.MessageBox.Show(this, x_Text, this.Text, System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question);
+		}
+
+		/// <summary>
+		/// The dialog's texts, from the program's resources.
+		/// </summary>
+		private static class TextReplacements
+		{
+			public static class Common
+			{
+				public static string CopyValuesFromStockItemConfirmation { get { return ElviZa.Properties.Resources.ResourceManager.GetString("CopyValuesFromStockItemConfirmation"); } }
+			}
+		}
+
 		#region Component Designer generated code
 		private void InitializeComponent()
 		{
