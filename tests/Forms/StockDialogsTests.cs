@@ -144,5 +144,36 @@ namespace ElviZa.Tests.Forms
 				Assert.Equal("Osram", selector.Controls["txtManufacturer"].Text);
 			}
 		}
+
+		[Fact]
+		public void TheCommodityGroupListMovesTheDroppedStockItemsToTheTargetGroup()
+		{
+			var from = new CommodityGroupEntity { EnvID = 1, Groupname = "Old", Type = (int)GroupTypeCode.StockItem_CommodityGroup };
+			var to = new CommodityGroupEntity { EnvID = 1, Groupname = "New", Type = (int)GroupTypeCode.StockItem_CommodityGroup };
+			var item = new StockItemEntity { EnvID = 1, RefCode = "SKU-CG", Title = "Socket", Stock = 1 };
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+			{
+				adapter.SaveEntity(from, true);
+				adapter.SaveEntity(to, true);
+				adapter.SaveEntity(item, true);
+				adapter.SaveEntity(new StockItemCommodityGroupMappingEntity { StockItemDBID = item.ID, GroupDBID = from.ID });
+			}
+
+			Type listType = ProgramType("ElviZa.Controls.Lists.ItemCommodityGroupList");
+			Type argsType = ProgramType("ElviZa.Controls.Selectors.GroupSelector+GroupAssignmentChangedEventArgs");
+			using (var list = (Control)Activator.CreateInstance(listType))
+			{
+				listType.GetMethod("Init").Invoke(list, null);
+				object args = Activator.CreateInstance(argsType, (int)GroupTypeCode.StockItem_CommodityGroup, to.ID, new System.Collections.Generic.List<int> { item.ID });
+				argsType.GetField("NewGroupDBID").SetValue(args, to.ID);
+				argsType.GetField("IDs").SetValue(args, new System.Collections.Generic.List<int> { item.ID });
+				listType.GetMethod("groupSelectorListerTemplates_GroupAssignmentChanged", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(list, new[] { null, args });
+			}
+
+			var rows = new ElviZa.DAL.HelperClasses.EntityCollection<StockItemCommodityGroupMappingEntity>();
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+				adapter.FetchEntityCollection(rows, new global::SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket(ElviZa.DAL.HelperClasses.StockItemCommodityGroupMappingFields.StockItemDBID == item.ID));
+			Assert.Equal(new[] { to.ID }, rows.Select(r => r.GroupDBID));
+		}
 	}
 }

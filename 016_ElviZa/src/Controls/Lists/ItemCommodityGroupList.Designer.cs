@@ -39,7 +39,7 @@ namespace ElviZa.Controls.Lists
 			this.groupSelectorListerTemplates.Size = new System.Drawing.Size(202, 26);
 			this.groupSelectorListerTemplates.TabIndex = 0;
 			this.groupSelectorListerTemplates.GroupAssignmentChanged += new System.EventHandler<ElviZa.Controls.Selectors.GroupSelector.GroupAssignmentChangedEventArgs>(this.groupSelectorListerTemplates_GroupAssignmentChanged);
-			this.groupSelectorListerTemplates.SelectedGroupChanged += new System.EventHandler(this.groupSelectorListerTemplates_SelectedGroupChanged);
+			this.groupSelectorListerTemplates.SelectedGroupChanged += new ElviZa.Controls.Selectors.GroupSelector.SelectedGroupChangedEventHandler(this.groupSelectorListerTemplates_SelectedGroupChanged);
 			this.groupSelectorListerTemplates.DragOverItem += this.groupSelectorListerTemplates_DragOverItem;
 			// 
 			// ItemCommodityGroupList
