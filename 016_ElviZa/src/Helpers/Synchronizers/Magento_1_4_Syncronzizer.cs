@@ -13,6 +13,9 @@ namespace ElviZa.Helpers.Synchronizers
     {
         
 
+        // The older name of the synchronizer core (its Log switch).
+        private SynchronizerCore Synchr => Core;
+
         #region constructor & destructor
 
         public Magento_1_4_Syncronzizer()

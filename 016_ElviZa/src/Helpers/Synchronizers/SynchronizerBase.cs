@@ -82,6 +82,12 @@ namespace ElviZa.Helpers.Synchronizers
         }
 
         // ==================================================
+        public SynchronizerBase(SourcePlatform x_SourcePlatform, SourcePlatform x_TargetPlatform)
+            : this(false)
+        {
+        }
+
+        // ==================================================
         public virtual void Init(SynchronizerSetting x_Settings, EbaySessionManager x_Esm)
         {            
             if (Core == null)

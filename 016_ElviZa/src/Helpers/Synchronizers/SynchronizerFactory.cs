@@ -40,7 +40,7 @@ namespace ElviZa.Helpers.Synchronizers
         {
             // The setting's Format holds the SynchronizerSettingFormatKeys key of its shop or marketplace.
             // Formats whose synchronizer is out of the build (Amazon, Shopware, Gambio, Presta, Xtc/Veyton,
-            // Osc, Magento 1.4, VirtueMart, ePages, Shopgate, AuktionNG, Hitmeister REST, Otto/Shopware 6) give null.
+            // Osc, VirtueMart, ePages, Shopgate, AuktionNG, Otto/Shopware 6) give null.
             SynchronizerBase sync = null;
             string format = x_Setting == null ? null : x_Setting.Format;
             if (string.IsNullOrEmpty(format)) return null;
@@ -49,6 +49,8 @@ namespace ElviZa.Helpers.Synchronizers
             else if (IsFormat(format, SynchronizerSettingFormatKeys.MagentoAb1_9)) sync = new Synchronizers.Magento.Magento_1_9_Synchronizer();
             else if (IsFormat(format, SynchronizerSettingFormatKeys.MagentoRest)) sync = new Synchronizers.MagentoREST.MagentoRestSynchronizer();
             else if (IsFormat(format, SynchronizerSettingFormatKeys.Hitmeister)) sync = new HitmeisterSynchronizer();
+            else if (IsFormat(format, SynchronizerSettingFormatKeys.HitmeisterRest)) sync = new Synchronizers.Hitmeister.HitmeisterRestSynchronizer();
+            else if (IsFormat(format, SynchronizerSettingFormatKeys.Magento)) sync = new Magento_1_4_Syncronzizer();
             else if (IsFormat(format, SynchronizerSettingFormatKeys.Hood)) sync = new HoodSynchronizer();
             else if (IsFormat(format, SynchronizerSettingFormatKeys.Yatego)) sync = new Synchronizers.Yatego.YategoSyncronizer();
             else if (IsFormat(format, SynchronizerSettingFormatKeys.Ricardo)) sync = new Synchronizers.Ricardo.RicardoSynchronizer();

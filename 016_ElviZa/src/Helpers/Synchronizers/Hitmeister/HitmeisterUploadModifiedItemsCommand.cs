@@ -30,5 +30,13 @@ namespace ElviZa.Helpers.Synchronizers.Hitmeister
             var authkey = task.AuthKey;
             var ident = task.IdentAccount;
         }
+
+        protected override void UploadItem(System.Collections.Generic.List<UploadItemCommandData> x_UploadDatas, System.Collections.Generic.List<UploadItemCommandData> x_OutUnsuccessfulTransfered, StatusPublisherHelper x_Sph, CancelableObject x_CancelableObject)
+        {
+        }
+
+        protected override void DeleteItems(EntityCollection<ShopConnectorStockItemMappingsEntity> x_MappingsToDelete, EntityCollection<ShopConnectorStockItemMappingsEntity> x_OutUnsuccessfulTransfered, StatusPublisherHelper x_Sph, CancelableObject x_CancelableObject)
+        {
+        }
     }
 }

@@ -14,5 +14,8 @@ namespace ElviZa.Helpers.Synchronizers.Hitmeister
     /// </summary>
     public class HitmeisterUploadModifiedStockCommand : UploadModifiedStockCommand
     {
+        protected override void UpdateItemStock(System.Collections.Generic.List<IUploadItemStockCommandData> x_UploadDatas, System.Collections.Generic.List<IUploadItemStockCommandData> x_OutUnsuccessfulTransfered, StatusPublisherHelper x_Sph, CancelableObject x_CancelableObject)
+        {
+        }
     }
 }

@@ -11,5 +11,8 @@ namespace ElviZa.Helpers.Synchronizers.Hitmeister
     /// </summary>
     public class HitmeisterUploadStateCommand : UploadOrderStateCommand
     {
+        protected override void UploadPaidAndShippedState(System.Collections.Generic.List<UploadOrderStateData> x_UploadData, System.Collections.Generic.List<UploadOrderStateData> x_OutUnsuccessfulTransfered, StatusPublisherHelper x_Sph, CancelableObject x_CancelableObject)
+        {
+        }
     }
 }
