@@ -49,8 +49,11 @@ namespace Infragistics.Win.Misc
 		{
 			ClientArea = new Panel { Dock = DockStyle.Fill, BackColor = Color.Transparent };
 			base.Controls.Add(ClientArea);
+			ClientArea.MouseEnter += (s, e) => MouseEnterClient?.Invoke(this, e);
 		}
 		public Panel ClientArea { get; }
+		/// <summary>The mouse entered the client area.</summary>
+		public event EventHandler MouseEnterClient;
 		public new UIElementBorderStyle BorderStyle { get { return _BorderStyle; } set { _BorderStyle = value; base.BorderStyle = Borders.ToWinForms(value); } }
 		UIElementBorderStyle _BorderStyle;
 

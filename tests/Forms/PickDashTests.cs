@@ -35,6 +35,53 @@ namespace ElviZa.Tests.Forms
 			return Assembly.LoadFrom(File.Exists(dll) ? dll : Path.ChangeExtension(dll, ".exe")).GetType(x_Name, true);
 		}
 
+		private static void OutputTwoRows(object sender, EventArgs e)
+		{
+			var table = new System.Data.DataTable("Sales");
+			table.Columns.Add("Shop");
+			table.Columns.Add("Value", typeof(decimal));
+			table.Rows.Add("A", 10m);
+			table.Rows.Add("B", 20m);
+			e.GetType().GetField("Output").SetValue(e, table);
+		}
+
+		[Fact]
+		public void TheDashboardsRefreshLoadsEveryTileOfItsGroupsIntoTheTilesGrid()
+		{
+			Type dashboardType = ProgramType("ElviZa.Controls.Panes.Dashboard");
+			Type itemType = dashboardType.Assembly.GetType("ElviZa.Controls.Panes.DashboardItem", true);
+			Type providerType = dashboardType.Assembly.GetType("ElviZa.Controls.Panes.MultiProviderDashboardItemDataProvider", true);
+			Type providerInterface = dashboardType.Assembly.GetType("ElviZa.Controls.Panes.IDashboardItemDataProvider", true);
+			Type gridOptionsType = itemType.GetNestedType("GridOptions");
+			Type viewType = itemType.GetNestedType("ViewType");
+
+			object provider = Activator.CreateInstance(providerType);
+			var inner = (System.Collections.IList)Activator.CreateInstance(typeof(List<>).MakeGenericType(providerInterface));
+			inner.Add(Activator.CreateInstance(providerType));
+			providerType.GetProperty("Providers").SetValue(provider, inner);
+			EventInfo loaded = providerType.GetEvent("DataLoaded");
+			loaded.AddEventHandler(provider, Delegate.CreateDelegate(loaded.EventHandlerType, typeof(PickDashTests).GetMethod(nameof(OutputTwoRows), BindingFlags.Static | BindingFlags.NonPublic)));
+
+			var dashboard = (Control)Activator.CreateInstance(dashboardType);
+			try
+			{
+				object group = dashboardType.GetMethod("AddGroup").Invoke(dashboard, new object[] { "" });
+				object item = itemType.GetMethod("Create", new[] { providerInterface, viewType, typeof(string), gridOptionsType, typeof(string), typeof(string) })
+					.Invoke(null, new[] { provider, Enum.Parse(viewType, "Grid"), "", Activator.CreateInstance(gridOptionsType), "", "" });
+				group.GetType().GetMethod("AddItem").Invoke(group, new[] { item, 2, 1, false });
+
+				dashboardType.GetMethod("RefreshContent").Invoke(dashboard, new object[] { true });
+
+				var grid = (UltraGrid)itemType.GetField("ug", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(item);
+				Assert.Equal(2, grid.Rows.Count);
+				Assert.Equal("B", grid.Rows[1].Cells["Shop"].Value);
+			}
+			finally
+			{
+				dashboard.Dispose();
+			}
+		}
+
 		[Fact]
 		public void TheShippingCostCategoryMappingEditorRemovesABlankedMappingAndAddsTheListedCategoryOnOk()
 		{

@@ -39,7 +39,7 @@ namespace ElviZa.Controls.Panes {
         /// </summary>
         void pnlContent_MouseEnterClient(object sender, EventArgs e) {
             OverlayGroup grpScanner = null;
-            foreach (DashboardItem item in (from DashboardGroup grp in pnlContent.Controls.OfType<DashboardGroup>() from DashboardItem item in grp.Controls.OfType<DashboardItem>() where item.Provider.GetType() == typeof(ScannerDashboardItemDataProvider) select item)) {
+            foreach (DashboardItem item in (from DashboardGroup grp in pnlContent.ClientArea.Controls.OfType<DashboardGroup>() from DashboardItem item in grp.Items where item.DataProvider.GetType() == typeof(ScannerDashboardItemDataProvider) select item)) {
                 if (item.ContentPanel.PresentationMode == PresentationMode.Table || item.ContentPanel.PresentationMode == PresentationMode.Chart) {
                     grpScanner = item.Parent as OverlayGroup;
                     break;
@@ -60,12 +60,12 @@ namespace ElviZa.Controls.Panes {
         /// Reloads every item in every group; items outside a DashboardGroup are not reached.
         /// </summary>
         public void RefreshContent(bool x_ForceReload = false) {
-            var items = (from grp in pnlContent.Controls.OfType<DashboardGroup>()
-                         from item in grp.Controls.OfType<DashboardItem>()
+            var items = (from grp in pnlContent.ClientArea.Controls.OfType<DashboardGroup>()
+                         from item in grp.Items
                          select item);
 
             foreach (DashboardItem item in items) {
-                item.ReloadData(x_ForceReload);
+                item.RefreshContent(x_ForceReload);
             }
 
         }
@@ -86,19 +86,19 @@ namespace ElviZa.Controls.Panes {
             int Y = 4;
             // Counts all controls but Max only sees groups; if none are groups, Max on an empty
             // sequence throws.
-            if (pnlContent.Controls.Count > 0) {
-                Y = pnlContent.Controls.OfType<DashboardGroup>()
+            if (pnlContent.ClientArea.Controls.Count > 0) {
+                Y = pnlContent.ClientArea.Controls.OfType<DashboardGroup>()
                                         .Max(grp => grp.Location.Y + grp.Height + 20);
             }
 
             var grp = new OverlayGroup() {
                 HeaderText = x_HeaderText,
                 Location = new System.Drawing.Point(4, Y),
-                Size = new System.Drawing.Size(psneMain.Width - 30, 100),
+                Size = new System.Drawing.Size(pnlContent.Width - 30, 100),
                 Anchor = (AnchorStyles.Left | AnchorStyles.Right | AnchorStyles.Top)
             };
 
-            pnlContent.Controls.Add(grp);
+            pnlContent.ClientArea.Controls.Add(grp);
 
             return grp;
 
@@ -108,7 +108,7 @@ namespace ElviZa.Controls.Panes {
 
             // AutoScrollPosition takes a positive offset but reports a negative one, so -Top
             // scrolls the control to the top with a 10 pixel gap.
-            pnlContent.AutoScrollPosition = pnlContent.Controls.GetChildIndex(x_Control) == 0 ?
+            pnlContent.AutoScrollPosition = pnlContent.ClientArea.Controls.GetChildIndex(x_Control) == 0 ?
                 new System.Drawing.Point(0, 10) :
                 new System.Drawing.Point(0, -x_Control.Top + 10);
 

@@ -358,7 +358,7 @@ namespace ElviZa.Controls.Panes
 
             // The 20 px padding is added to the measured label width. DoBindData repeats this sum
             // with a literal 20.
-            x_Chart.Axis.Y.Extent = y_axis_padding + CalculateYAxisExtent(DataProvider.CreateDataTable());
+            x_Chart.Axis.Y.Extent = y_axis_padding + CalculateYAxisExtent(DataProvider.LoadData(false));
             x_Chart.Axis.Y.RangeType = Infragistics.UltraChart.Shared.Styles.AxisRangeType.Automatic;
             x_Chart.Axis.Y.RangeMin = 0;
             // The Y-axis labels use group separators and at most one decimal, for example
@@ -390,6 +390,28 @@ namespace ElviZa.Controls.Panes
         {
             get { return lblDescription.Text; }
             set { lblDescription.Text = value; }
+        }
+
+        /// <summary>The part that shows the data (Dashboard asks it how it presents them).</summary>
+        public DashboardItem ContentPanel
+        {
+            get { return this; }
+        }
+
+        /// <summary>The view chosen at Init: the grid is a table, both charts a chart.</summary>
+        public PresentationMode PresentationMode
+        {
+            get
+            {
+                switch (_Type)
+                {
+                    case ViewType.Grid: return PresentationMode.Table;
+                    case ViewType.LineChart:
+                    case ViewType.DoughnutChart: return PresentationMode.Chart;
+                    case ViewType.Text: return PresentationMode.Text;
+                    default: return PresentationMode.None;
+                }
+            }
         }
 
         /// <summary>
@@ -441,7 +463,7 @@ namespace ElviZa.Controls.Panes
 
             try
             {
-                var data = DataProvider.CreateDataTable(x_ForceReload);
+                var data = DataProvider.LoadData(x_ForceReload);
                 DoBindData(data);
             }
             catch (Exception x_Ex)
@@ -705,7 +727,7 @@ namespace ElviZa.Controls.Panes
 
             if (ShowLastLoadTimeInHeaderTooltip && DataProvider != null)
             {
-                sb.AppendLine($"Last reload: {DataProvider.LastReload.ToFriendlyDateAndTimeString()}");
+                sb.AppendLine($"Last reload: {DataProvider.LastLoadDataDate.ToFriendlyDateAndTimeString()}");
             }
 
             if (sb.Length == 0)
