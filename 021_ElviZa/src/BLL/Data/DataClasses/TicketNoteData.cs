@@ -2,7 +2,7 @@ using System;
 
 namespace ElviZa.BLL.Data.DataClasses
 {
-    public class TicketNoteData
+    public partial class TicketNoteData
     {
         public TicketNoteData()
         {
