@@ -7,7 +7,7 @@ namespace ElviZa.General
 	/// The rights of the logged-on user under the older generation's names, read from the session's
 	/// users manager (AppUserPermissionIdentifiersHelper.AppUsersMgr).
 	/// </summary>
-	public static class Auth
+	public static partial class Auth
 	{
 		public static class Roles
 		{
@@ -18,7 +18,7 @@ namespace ElviZa.General
 			}
 		}
 
-		public sealed class Role
+		public sealed partial class Role
 		{
 			/// <summary>
 			/// Manufacturers belong to the stock items: creating one needs write access to them.
