@@ -95,5 +95,40 @@ namespace ElviZa.Tests.Forms
             }
             finally { form.Close(); form.Dispose(); Directory.Delete(dir, true); }
         }
+        // Job 26: the credit-note import dialog shows its two pages on its tab control; its import definition
+        // selector reads the chosen data file (the dialog's file selector) by the XML format file into a table.
+        [Fact]
+        public void CreditNoteImportSelectorReadsTheChosenFileByItsFormatFile()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "creditnotes_" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            string format = Path.Combine(dir, "format.xml"), data = Path.Combine(dir, "notes.txt");
+            File.WriteAllText(format, "<DataTableFlatFileImportConfig><FieldDescriptors>"
+                + "<FieldDescriptor><Name>Number</Name><Start>0</Start><Length>6</Length></FieldDescriptor>"
+                + "<FieldDescriptor><Name>Amount</Name><DataType>System.Decimal</DataType><Start>6</Start><Length>8</Length></FieldDescriptor>"
+                + "</FieldDescriptors></DataTableFlatFileImportConfig>");
+            File.WriteAllLines(data, new[] { "GS-001   12.50", "", "GS-002    3" });
+
+            Type formType = ProgramType("ElviZa.Forms.NonMDI.Import.FImportCreditNotes");
+            var form = (Form)Activator.CreateInstance(formType);
+            try
+            {
+                const BindingFlags Private = BindingFlags.Instance | BindingFlags.NonPublic;
+                Assert.Equal(2, form.Controls.OfType<global::Infragistics.Win.UltraWinTabControl.UltraTabControl>().Single().Tabs.Count);
+                dynamic files = formType.GetField("fileSelector", Private).GetValue(form);
+                files.File = data;
+                dynamic selector = formType.GetField("importDefinitionSelector1", Private).GetValue(form);
+                selector.FileSelectorToUse = files;
+                selector.SetImportDefinition(new global::Utils.DataMapping.Mapping.DataTableMappingConfig(), format);
+
+                var publisher = new StatusPublisher();
+                System.Data.DataTable table = selector.ConvertToDataTable(new StatusPublisherHelper(publisher));
+
+                Assert.Equal(new object[] { "GS-001", 12.50m }, table.Rows[0].ItemArray);
+                Assert.Equal(new object[] { "GS-002", 3m }, table.Rows[1].ItemArray);
+                Assert.Equal(2, table.Rows.Count);
+            }
+            finally { form.Dispose(); Directory.Delete(dir, true); }
+        }
     }
 }

@@ -44,6 +44,36 @@ namespace ElviZa.Controls.Selectors
             set { DefaultInitialFolder = value; }
         }
 
+        /// <summary>The chosen file (the older selector's name for File).</summary>
+        [Browsable(false)]
+        public string SelectedFile
+        {
+            get { return File; }
+            set { File = value; }
+        }
+
+        public string FileDialogFilter
+        {
+            get { return FileFilter; }
+            set { FileFilter = value; }
+        }
+
+        // The older selector's layout switches (its buttons, label, drag icon) as designer code sets them: kept.
+        public bool AddFileButtonVisible { get; set; }
+        public bool ChooseFileButtonVisible { get; set; }
+        public bool EditFileButtonVisible { get; set; }
+        public bool File_Visible { get; set; }
+        public bool FileBrowserButtonVisible { get; set; }
+        public bool FileTextBoxVisible { get; set; }
+        public bool FolderBrowserButtonVisible { get; set; }
+        public bool OpenFileButtonVisible { get; set; }
+        public bool RemoveFileButtonVisible { get; set; }
+        public bool RemoveSelection { get; set; }
+        public bool IsStory { get; set; }
+        public string LabelText { get; set; }
+        public int MaximumLabelWidth { get; set; }
+        public System.Drawing.Image DragIcon { get; set; }
+
         public Utils.Controls.Selectors.DialogTypeCode DialogType
         {
             get { return Mode == FileSelectorMode.Save ? Utils.Controls.Selectors.DialogTypeCode.SaveFile : Utils.Controls.Selectors.DialogTypeCode.OpenFile; }

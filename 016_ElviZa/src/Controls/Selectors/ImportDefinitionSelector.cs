@@ -25,7 +25,7 @@ namespace ElviZa.Controls.Selectors
   /// Lets the user pick a data file and an XML format file, then converts the data file into a
   /// DataTable laid out by that format.
   /// </summary>
-  public class ImportDefinitionSelector : System.Windows.Forms.UserControl
+  public partial class ImportDefinitionSelector : System.Windows.Forms.UserControl
   {
     
     private System.ComponentModel. IContainer  components   =   null;

@@ -34,8 +34,29 @@ namespace ElviZa.Forms.NonMDI.Import
         public FImportCreditNotes()
         {
             InitializeComponent();
+            DoSetLayout();
         }
         #endregion
+
+        // The older tab dialog base's tab control and panels, which the designer code suspends and resumes.
+        private Infragistics.Win.UltraWinTabControl.UltraTabControl tabControl = new Infragistics.Win.UltraWinTabControl.UltraTabControl();
+        private Panel panel1 = new Panel();
+        private Panel panel2 = new Panel();
+
+        /// <summary>
+        /// Puts the designer's pages (import settings, status messages) on the tab control, which fills the dialog.
+        /// </summary>
+        private void DoSetLayout()
+        {
+            foreach (var page in new[] { this.ultraTabPageControl1, this.tabPageStatus })
+            {
+                this.tabControl.Controls.Add(page);
+                this.tabControl.Tabs.AddRange(new[] { new Infragistics.Win.UltraWinTabControl.UltraTab(page.Name) { TabPage = page } });
+            }
+            this.tabControl.Dock = DockStyle.Fill;
+            this.Controls.Add(this.tabControl);
+            this.tabControl.BringToFront();
+        }
         
 
         #region Static methods
