@@ -175,5 +175,35 @@ namespace ElviZa.Tests.Forms
 				adapter.FetchEntityCollection(rows, new global::SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket(ElviZa.DAL.HelperClasses.StockItemCommodityGroupMappingFields.StockItemDBID == item.ID));
 			Assert.Equal(new[] { to.ID }, rows.Select(r => r.GroupDBID));
 		}
+
+		[Fact]
+		public void TheQuantityListShowsTheItemsStockOnEachLocationAndSumsIt()
+		{
+			var store = new StockEntity { EnvID = 1, Name = "Main" };
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+				adapter.SaveEntity(store, true);
+			var shelf = new StockLocationEntity { EnvID = 1, StockDBID = store.ID, Caption = "Shelf A" };
+			var cellar = new StockLocationEntity { EnvID = 1, StockDBID = store.ID, Caption = "Cellar" };
+			var item = new StockItemEntity { EnvID = 1, RefCode = "SKU-QL", Title = "Fuse", Stock = 7 };
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+			{
+				adapter.SaveEntity(shelf, true);
+				adapter.SaveEntity(cellar, true);
+				adapter.SaveEntity(item, true);
+				adapter.SaveEntity(new StockItemStockMappingEntity { EnvID = 1, StockItemDBID = item.ID, StockLocationDBID = shelf.ID, Stock = 4 });
+				adapter.SaveEntity(new StockItemStockMappingEntity { EnvID = 1, StockItemDBID = item.ID, StockLocationDBID = shelf.ID, Stock = 3 });
+			}
+
+			Type listType = ProgramType("ElviZa.Controls.Lists.StockItemQuantityAndStockDepotList");
+			using (var list = (Control)Activator.CreateInstance(listType))
+			{
+				listType.GetMethod("Init").Invoke(list, new object[] { item });
+				var grid = (UltraGrid)listType.GetField("ug", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(list);
+				var rows = grid.Rows.Cast<UltraGridRow>().ToDictionary(r => (string)r.Cells["StockLocationName"].Value, r => (int)r.Cells["QuantityInStock"].Value);
+				Assert.Equal(7, rows["Shelf A"]);
+				Assert.Equal(0, rows["Cellar"]);
+				Assert.False((bool)listType.GetProperty("HasChanges").GetValue(list));
+			}
+		}
 	}
 }
