@@ -7,6 +7,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 
+using Utils.Drawing;
 
 using ElviZa.Config;
 using Utils;
@@ -18,6 +19,8 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinProgressBar;
 using Infragistics.Win.UltraWinToolbars;
 
+using MessageBox = Utils.Win.Dlg.MessageBox;
+using Utils.Win;
 
 #endregion // Using Directives
 
