@@ -105,9 +105,37 @@ namespace ElviZa.Tests.Sync
             object core = sync.GetType().GetProperty("Core").GetValue(sync);
             Assert.Same(setting, core.GetType().GetProperty("Settings").GetValue(core));
             Assert.True((bool)Call(core, "IsStockUploadAllowed", new object[] { null }));
+            Assert.Equal("HitmeisterRestSynchronizer", create.Invoke(null, new object[] { new SynchronizerSetting { Format = SynchronizerSettingFormatKeys.HitmeisterRest }, null, false }).GetType().Name);
+            Assert.Equal("Magento_1_4_Syncronzizer", create.Invoke(null, new object[] { new SynchronizerSetting { Format = SynchronizerSettingFormatKeys.Magento }, null, false }).GetType().Name);
             // Shopware's synchronizer is out of the build; a setting without a format names none.
             Assert.Null(create.Invoke(null, new object[] { new SynchronizerSetting { Format = SynchronizerSettingFormatKeys.Shopware }, null, false }));
             Assert.Null(create.Invoke(null, new object[] { new SynchronizerSetting(), null, false }));
+        }
+
+        [Fact]
+        public void ACommandsConnectorNameResolvesToTheSynchronizerOfTheActiveSettingOfThatName()
+        {
+            Assembly program = LoadProgram();
+            object log = program.GetType("ElviZa.Helpers.Synchronizers.Amazon.AppendSynchLog").GetProperty("Instance").GetValue(null);
+            var settings = (System.Collections.Generic.List<SynchronizerSetting>)log.GetType().GetProperty("SynchronizerSettings").GetValue(log);
+            var setting = new SynchronizerSetting("Shop 18") { Format = SynchronizerSettingFormatKeys.WooCommerce, IsActive = true };
+            settings.Add(setting);
+            try
+            {
+                object sync = program.GetType("ElviZa.Helpers.Synchronizers.SynchronizerFactory").GetMethod("Create").Invoke(null, new object[] { setting, null, false });
+                object command = Activator.CreateInstance(program.GetType("ElviZa.Helpers.Synchronizers.WooCommerce.WooCommerceUploadStockCommand"));
+                command.GetType().GetProperty("Synchronizer").SetValue(command, sync);
+                string name = (string)command.GetType().GetProperty("ConnectorName").GetValue(command);
+
+                object resolved = program.GetType("ElviZa.Helpers.Synchronizers.Commands.CommandHelper").GetMethod("ResolveSynchronizer").Invoke(null, new object[] { name });
+                Assert.Equal("Shop 18", name);
+                Assert.Equal("WooCommerceSynchronizer", resolved.GetType().Name);
+                Assert.Null(program.GetType("ElviZa.Helpers.Synchronizers.Commands.CommandHelper").GetMethod("ResolveSynchronizer").Invoke(null, new object[] { "Other" }));
+            }
+            finally
+            {
+                settings.Remove(setting);
+            }
         }
     }
 }

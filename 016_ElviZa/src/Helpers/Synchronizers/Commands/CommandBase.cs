@@ -51,6 +51,14 @@ namespace ElviZa.Helpers.Synchronizers.Commands
         }
 
         /// <summary>
+        /// The name of the connector (the synchronizer setting's display text) the command works for.
+        /// </summary>
+        public string ConnectorName
+        {
+            get { return _Synchronizer?.Core?.Settings?.DisplayText; }
+        }
+
+        /// <summary>
         /// Executes the command with cancellation support
 	    /// </summary>
 	    /// <returns></returns>
