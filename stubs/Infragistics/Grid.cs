@@ -747,6 +747,7 @@ namespace Infragistics.Win.UltraWinGrid
 		public BeforeRowInsertEventArgs(UltraGridBand band) { Band = band; }
 		public UltraGridBand Band { get; }
 	}
+	public delegate void BeforeRowInsertEventHandler(object sender, BeforeRowInsertEventArgs e);
 	public class BeforeRowsDeletedEventArgs : CancelEventArgs
 	{
 		public BeforeRowsDeletedEventArgs(UltraGridRow[] rows, bool displayPromptMsg) { Rows = rows; DisplayPromptMsg = displayPromptMsg; }
@@ -978,6 +979,7 @@ namespace Infragistics.Win.UltraWinGrid
 		public event CellEventHandler CellChange;
 		public event BeforeCellUpdateEventHandler BeforeCellUpdate;
 		public event BeforeRowsDeletedEventHandler BeforeRowsDeleted;
+		public event BeforeRowInsertEventHandler BeforeRowInsert;
 		public event EventHandler AfterRowsDeleted;
 		public event AfterSelectChangeEventHandler AfterSelectChange;
 		public event BeforeSelectChangeEventHandler BeforeSelectChange;

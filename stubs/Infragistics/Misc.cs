@@ -125,9 +125,11 @@ namespace Infragistics.Win.Misc
 	{
 		public event EventHandler CollapsedChanged;
 		public int RestoreExtent { get; set; }
+		public event SplitterDraggingEventHandler SplitterDragging;
 	}
 
 	public class SplitterDraggingEventArgs : CancelEventArgs { }
+	public delegate void SplitterDraggingEventHandler(object sender, SplitterDraggingEventArgs e);
 
 	/// <summary>Lays out the controls of its container one after the other.</summary>
 	public class UltraFlowLayoutManager : Component

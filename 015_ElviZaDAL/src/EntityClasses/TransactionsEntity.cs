@@ -19,7 +19,7 @@ namespace ElviZa.DAL.EntityClasses
 	/// </summary>
 	[Serializable]
 	[DataContract]
-	public class TransactionsEntity : CommonEntityBase
+	public partial class TransactionsEntity : CommonEntityBase
 	{
 		private ApOrdersEntity _order;
 		#region Class Member Declarations
