@@ -83,6 +83,28 @@ namespace ElviZa.Tests.Forms
 		}
 
 		[Fact]
+		public void ThePickListSettingsStoreAnAddedWorkflowWithItsTypeAndDeleteARemovedOne()
+		{
+			var mgr = new ElviZa.BLL.Managers.PickListManager(null);
+			PickListWorkflowEntity old = mgr.CreateWorkflow(PickListType.Customization, "Alt", true);
+
+			Type vmType = ProgramType("ElviZa.Controls.Admin.PickListSettingsViewModel");
+			object vm = Activator.CreateInstance(vmType);
+			vmType.GetMethod("Load").Invoke(vm, null);
+			var workflows = (System.Collections.ObjectModel.ObservableCollection<PickListWorkflowEntity>)vmType.GetProperty("Workflows").GetValue(vm);
+			PickListWorkflowEntity listed = workflows.Single(w => w.ID == old.ID);
+
+			vmType.GetMethod("AddWorkflow").Invoke(vm, new object[] { PickListType.Consignment });
+			workflows.Last().Caption = "Neu";
+			vmType.GetMethod("DeleteWorkflow").Invoke(vm, new object[] { listed });
+			vmType.GetMethod("Save").Invoke(vm, null);
+
+			var stored = mgr.LoadWorkflows().Cast<PickListWorkflowEntity>().ToList();
+			Assert.DoesNotContain(stored, w => w.ID == old.ID);
+			Assert.Equal((short)PickListType.Consignment, stored.Single(w => w.Caption == "Neu").TypeID);
+		}
+
+		[Fact]
 		public void TheShippingCostCategoryMappingEditorRemovesABlankedMappingAndAddsTheListedCategoryOnOk()
 		{
 			using (var adapter = new DataAccessAdapter(_db.ConnectionString))

@@ -4,6 +4,8 @@ using System.Linq;
 using ElviZa.Forms.WPFBase;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.HelperClasses;
+using ElviZa.Connectors.BLL.StateManager;
+using ElviZa.Connectors.BLL;
 using System.Collections.ObjectModel;
 using ElviZa.Config;
 using System.Windows;
@@ -104,7 +106,7 @@ namespace ElviZa.Controls.Admin
             // The entity is only in memory until Save; the new state control Guid gives it its own
             // workflow instance.
             workflow.IsNew = true;
-            workflow.Type = x_Type;
+            workflow.TypeID = (short)x_Type;
             workflow.WorkflowStateControlUid = Guid.NewGuid();
             Workflows.Add(workflow);
         }
