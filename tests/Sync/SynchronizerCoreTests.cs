@@ -107,6 +107,8 @@ namespace ElviZa.Tests.Sync
             Assert.True((bool)Call(core, "IsStockUploadAllowed", new object[] { null }));
             Assert.Equal("HitmeisterRestSynchronizer", create.Invoke(null, new object[] { new SynchronizerSetting { Format = SynchronizerSettingFormatKeys.HitmeisterRest }, null, false }).GetType().Name);
             Assert.Equal("Magento_1_4_Syncronzizer", create.Invoke(null, new object[] { new SynchronizerSetting { Format = SynchronizerSettingFormatKeys.Magento }, null, false }).GetType().Name);
+            object auktionNg = create.Invoke(null, new object[] { new SynchronizerSetting { Format = SynchronizerSettingFormatKeys.AuktionNg }, null, false });
+            Assert.Equal(new[] { 77 }, (System.Collections.Generic.List<int>)auktionNg.GetType().GetProperty("SupportedSiteIds").GetValue(auktionNg));
             // Shopware's synchronizer is out of the build; a setting without a format names none.
             Assert.Null(create.Invoke(null, new object[] { new SynchronizerSetting { Format = SynchronizerSettingFormatKeys.Shopware }, null, false }));
             Assert.Null(create.Invoke(null, new object[] { new SynchronizerSetting(), null, false }));

@@ -40,7 +40,7 @@ namespace ElviZa.Helpers.Synchronizers
         {
             // The setting's Format holds the SynchronizerSettingFormatKeys key of its shop or marketplace.
             // Formats whose synchronizer is out of the build (Amazon, Shopware, Gambio, Presta, Xtc/Veyton,
-            // Osc, VirtueMart, ePages, Shopgate, AuktionNG, Otto/Shopware 6) give null.
+            // Osc, VirtueMart, ePages, Shopgate, Otto/Shopware 6) give null.
             SynchronizerBase sync = null;
             string format = x_Setting == null ? null : x_Setting.Format;
             if (string.IsNullOrEmpty(format)) return null;
@@ -52,6 +52,7 @@ namespace ElviZa.Helpers.Synchronizers
             else if (IsFormat(format, SynchronizerSettingFormatKeys.HitmeisterRest)) sync = new Synchronizers.Hitmeister.HitmeisterRestSynchronizer();
             else if (IsFormat(format, SynchronizerSettingFormatKeys.Magento)) sync = new Magento_1_4_Syncronzizer();
             else if (IsFormat(format, SynchronizerSettingFormatKeys.Hood)) sync = new HoodSynchronizer();
+            else if (IsFormat(format, SynchronizerSettingFormatKeys.AuktionNg)) sync = new Synchronizers.AuktionNG.AuktionNGSynchronizer();
             else if (IsFormat(format, SynchronizerSettingFormatKeys.Yatego)) sync = new Synchronizers.Yatego.YategoSyncronizer();
             else if (IsFormat(format, SynchronizerSettingFormatKeys.Ricardo)) sync = new Synchronizers.Ricardo.RicardoSynchronizer();
             else if (IsFormat(format, SynchronizerSettingFormatKeys.ShopToDate)) sync = new ShopToDateSynchronizer();

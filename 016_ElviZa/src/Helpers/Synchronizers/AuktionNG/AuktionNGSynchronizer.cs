@@ -21,6 +21,14 @@ namespace ElviZa.Helpers.Synchronizers.AuktionNG
 	  {
     }
 
+    // The older names of the supported site list and of the eBay site id of Germany (77, as 015 SiteUtility).
+    private System.Collections.Generic.List<int> SiteIDs => SupportedSiteIds ?? (SupportedSiteIds = new System.Collections.Generic.List<int>());
+
+    private static class Site
+    {
+      public const int Germany = 77;
+    }
+
     /// <summary>
     /// Delegates with item import turned off, so callers of this overload never enable it.
     /// </summary>
