@@ -6,7 +6,7 @@ using Infragistics.Win.UltraWinGrid;
 
 namespace Utils
 {
-  public class UGridLayoutManager
+  public partial class UGridLayoutManager
   {
     #region overrideable
 

@@ -274,5 +274,32 @@ namespace ElviZa.Tests.Forms
 				Assert.Null(type.GetProperty("Token").GetValue(browser));
 			}
 		}
+
+		/// <summary>A platform's sign-in: records the code it is given and grants only the one it issued.</summary>
+		private class PlatformSignIn : ElviZa.Connectors.Core.OAuthAuthorizationProcessorBase
+		{
+			public List<string> Given = new List<string>();
+			public override bool Authorize(string x_AuthCode) { Given.Add(x_AuthCode); return x_AuthCode == "issued-code"; }
+		}
+
+		[Fact]
+		public void TheSignInBrowserHandsTheReturnedCallbackToThePlatformAndSucceedsOnlyOnItsGrant()
+		{
+			string dll = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ElviZa.dll");
+			Type type = Assembly.LoadFrom(File.Exists(dll) ? dll : Path.ChangeExtension(dll, ".exe")).GetType("ElviZa.Forms.NonMDI.FOAuthWebbrowser");
+			var signIn = new PlatformSignIn();
+			using (var browser = (Form)Activator.CreateInstance(type))
+			{
+				type.GetField("_OAuthProcessor", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(browser, signIn);
+				MethodInfo loaded = type.GetMethod("ProcessLoadedUrl", BindingFlags.Instance | BindingFlags.NonPublic);
+				loaded.Invoke(browser, new object[] { "https://127.0.0.1/consent" });
+				loaded.Invoke(browser, new object[] { "https://127.0.0.1/callback?state=1a2b&amp;code=forged-code" });
+				Assert.NotEqual(ElviZa.Connectors.Core.OAuthState.Success, signIn.State);
+				loaded.Invoke(browser, new object[] { "https://127.0.0.1/callback?state=1a2b&amp;code=issued-code" });
+			}
+			Assert.Equal(new[] { "forged-code", "issued-code" }, signIn.Given);
+			Assert.Equal(ElviZa.Connectors.Core.OAuthState.Success, signIn.State);
+			Assert.Equal("issued-code", signIn.AuthCode);
+		}
 	}
 }

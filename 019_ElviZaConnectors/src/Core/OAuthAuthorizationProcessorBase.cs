@@ -10,7 +10,7 @@ namespace ElviZa.Connectors.Core
     /// Base for platform sign-in; the virtual members return neutral results until a connector
     /// overrides them.
     /// </summary>
-    public class OAuthAuthorizationProcessorBase
+    public partial class OAuthAuthorizationProcessorBase
     {
         private string _RefreshToken;
         protected string _accessToken;

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
+using ElviZa.Controls.Other;
 using ElviZa.DAL.TypeClasses;
 using Infragistics.Win.UltraWinGrid;
 using Utils;
@@ -20,7 +21,7 @@ namespace ElviZa.Controls.Lists
 
 		public void Init(DateTime x_Date)
 		{
-			_PlannedItems = new ElviZa.BLL.Managers.ListingPlanManager().RetrieveAllListingsForDate(x_Date);
+			_PlannedItems = ElviZa.BLL.Managers.ListingPlanManager.GetInstance(Global.EbaySessionMgr).RetrieveAllListingsForDate(x_Date);
 			bs.DataSource = _PlannedItems;
 		}
 

@@ -12,6 +12,7 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Windows;
 using System.Windows.Forms;
+using WebBrowserTest;
 using WUIB = ElviZa.Connectors.Core.WebUIBehavior;
 
 namespace ElviZa.Forms.NonMDI
@@ -142,7 +143,7 @@ namespace ElviZa.Forms.NonMDI
 
         private void Webbrowser1_NavigationCompleted(object sender, CoreWebView2NavigationCompletedEventArgs e)
         {
-            Debug.WriteLine($"OAuth::Finished navigating to {e.ErrorStatus}");
+            Debug.WriteLine($"OAuth::Finished navigating to {e.WebErrorStatus}");
             ShowWaitPanel(false);
             LockToolbar(true);
 

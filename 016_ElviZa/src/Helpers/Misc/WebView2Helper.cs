@@ -7,7 +7,7 @@ using System.Windows.Forms;
 
 namespace ElviZa.Helpers.Misc
 {
-	public class WebView2Helper
+	public partial class WebView2Helper
 	{
 		private bool _bInitSuccessfull = false;
 		private Exception _InitException = null;

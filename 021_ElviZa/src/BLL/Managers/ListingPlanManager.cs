@@ -19,7 +19,7 @@ using Utils.Sys;
 
 namespace ElviZa.BLL.Managers
 {
-    public class ListingPlanManager
+    public partial class ListingPlanManager
 	 {
 		  EbaySessionManager _EbaySessionManager = null;
 		  List<PlannedListingItem> _PlannedListingItems;
@@ -205,7 +205,7 @@ namespace ElviZa.BLL.Managers
 		  /// <summary>
 		  /// This class is for internal usage inside the bll
 		  /// </summary>
-		  public class PlannedListingItem : IComparable
+		  public partial class PlannedListingItem : IComparable
 		  {
 			  private int _Quantity;
 			  private int _StockItemDBID;
