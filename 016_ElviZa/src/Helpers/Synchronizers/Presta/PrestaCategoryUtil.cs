@@ -5,6 +5,16 @@ namespace ElviZa.Helpers.Synchronizers.Presta
 {
     public class PrestaCategoryUtil : CategoryMappingUtil
     {
+        // The connector the categories belong to and the status publisher of the run (PrestaUploadItemsCommand).
+        private readonly string _ConnectorName;
+        private readonly Utils.Sys.StatusPublisherHelper _Sph;
+
+        public PrestaCategoryUtil(string x_ConnectorName, Utils.Sys.StatusPublisherHelper x_Sph)
+        {
+            _ConnectorName = x_ConnectorName;
+            _Sph = x_Sph;
+        }
+
         public void InitCategories(string x_Xml)
         {
         }
