@@ -130,5 +130,35 @@ namespace ElviZa.Tests.Forms
             }
             finally { form.Dispose(); Directory.Delete(dir, true); }
         }
+        // Job 28: the auto-import setting editor shows a setting: its source by this setting's Source (or the mail
+        // inbox mode), its FTP login and the older editor's mode and order format kept on the setting.
+        [Fact]
+        public void AutoImportSettingEditorShowsTheSettingsSource()
+        {
+            Type editorType = ProgramType("ElviZa.Modules.AutoImport.AutoImportSettingEditor");
+            dynamic editor = Activator.CreateInstance(editorType);
+            try
+            {
+                var setting = new ElviZa.Config.Data.AutoImportSetting("k", "Orders from FTP")
+                {
+                    Source = ElviZa.Config.Data.AutoImportSetting.ImportSource.Ftp,
+                    FtpHost = "127.0.0.1",
+                    FtpUsername = "shop",
+                    ImportMode = ElviZa.Config.Data.AutoImportSetting.ImportModeArticle,
+                };
+                editor.AutoImportSetting = setting;
+                const BindingFlags Private = BindingFlags.Instance | BindingFlags.NonPublic;
+                Func<string, string> text = n => ((Control)editorType.GetField(n, Private).GetValue(editor)).Text;
+                Assert.Equal(ElviZa.Config.Data.AutoImportSetting.ImportSourceFTP, text("cboImportSources"));
+                Assert.Equal("127.0.0.1", text("txtFtpServer"));
+                Assert.Equal("Orders from FTP", text("txtDisplayName"));
+                Assert.Equal(ElviZa.Config.Data.AutoImportSetting.ImportModeArticle, text("cboImportMode"));
+
+                setting.Mode = ElviZa.Config.Data.AutoImportSetting.AutoImportMode.MailInbox;
+                editor.AutoImportSetting = setting;
+                Assert.Equal(ElviZa.Config.Data.AutoImportSetting.ImportSourceMail, text("cboImportSources"));
+            }
+            finally { editor.Dispose(); }
+        }
     }
 }

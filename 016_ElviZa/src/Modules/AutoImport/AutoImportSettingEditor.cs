@@ -85,10 +85,10 @@ namespace ElviZa.Modules.AutoImport {
             cboImportMode.Text = x_Setting.ImportMode;
             cboImportMode_SelectionChanged(null, null);
 
-            cboImportType.Text = x_Setting.ImportType;
+            cboImportType.Text = x_Setting.ImportFileType;
             cboImportType_ValueChanged(null, null);
 
-            cboImportSources.Text = x_Setting.ImportSource;
+            cboImportSources.Text = x_Setting.ImportSourceName;
             cboImportSources_SelectionChanged(null, null);
             this.txtLocalFilename.Text = x_Setting.FileLocalPattern?.Trim();
 

@@ -62,7 +62,13 @@ namespace ElviZa.BLL.Managers
 		{
 			this.BillingAddresses = new List<BillingAddressSetting>();
 			this.AutoExportSettings = new List<ElviZa.Config.Data.AutoExport.AutoExportSetting>();
+			this.OrderFormats = new List<OrderFormatSetting>();
 		}
+
+		/// <summary>
+		/// The order formats an order import can name (016 AutoImportSettingEditor lists them by description).
+		/// </summary>
+		public List<OrderFormatSetting> OrderFormats { get; private set; }
 
 		/// <summary>
 		/// Keeps eBay users per logged-on user (fan information) instead of one record per eBay user.

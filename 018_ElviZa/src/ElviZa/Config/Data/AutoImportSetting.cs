@@ -5,7 +5,7 @@ using System.Xml.Serialization;
 
 namespace ElviZa.Config.Data
 {
-  public class AutoImportSetting : SerializeableObject, ISettingWithTimeIntervalData, ISettingListItem
+  public partial class AutoImportSetting : SerializeableObject, ISettingWithTimeIntervalData, ISettingListItem
   {
     #region Subclasses
     /// <summary>
@@ -420,6 +420,9 @@ namespace ElviZa.Config.Data
       _Repeat = x_Setting._Repeat;
       _Interval = x_Setting._Interval;
       _EndTime = x_Setting._EndTime;
+      _ImportMode = x_Setting._ImportMode;
+      _ImportFileType = x_Setting._ImportFileType;
+      _OrderFormat = x_Setting._OrderFormat;
       _StockItemImportOptions = x_Setting._StockItemImportOptions;
       _Key = x_Setting._Key;
       _uid = x_Setting._uid;
