@@ -127,6 +127,45 @@ namespace ElviZa.Tests.Forms
 			Assert.Null(failure);
 			Assert.Equal(new[] { -3, 7 }, result.ToArray());
 		}
+
+		/// <summary>
+		/// Job 5: FCategoryReplaceDetails edits a new category replacement row in place: on OK it holds the typed old and
+		/// new category ids.
+		/// </summary>
+		[Fact]
+		public void TheCategoryReplacementDialogStoresTheTypedIdsOnOk()
+		{
+			string dll = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ElviZa.dll");
+			Assembly program = Assembly.LoadFrom(File.Exists(dll) ? dll : Path.ChangeExtension(dll, ".exe"));
+			Type dialogType = program.GetType("ElviZa.Forms.NonMDI.Item.FCategoryReplaceDetails", true);
+			var data = new ElviZa.Config.Data.CategoryReplaceData();
+			Exception failure = null;
+			bool ok;
+			using (var timer = new Timer { Interval = 200 })
+			{
+				timer.Tick += (s, e) =>
+				{
+					Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType() == dialogType);
+					if (dialog == null)
+						return;
+					timer.Stop();
+					try
+					{
+						Field<Control>(dialog, "txtCatOld").Text = "9355";
+						Field<Control>(dialog, "txtCatNew").Text = "171485";
+						dialogType.GetMethod("btnOK_Click", Private).Invoke(dialog, new object[] { null, EventArgs.Empty });
+					}
+					catch (Exception ex) { failure = ex; dialog.Close(); }
+				};
+				timer.Start();
+				ok = (bool)dialogType.GetMethod("ShowForm").Invoke(null, new object[] { null, data });
+			}
+
+			Assert.Null(failure);
+			Assert.True(ok);
+			Assert.Equal("9355", data.OldCategoryID);
+			Assert.Equal("171485", data.NewCategoryID);
+		}
 	}
 
 	/// <summary>

@@ -3,12 +3,15 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
+using AuctionStudio.UI.Controls.Base;
 using System.Data.SqlClient;
 using ElviZa.DAL;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.RelationClasses;
 using ElviZa.DAL.HelperClasses;
+using ElviZa.Config.UI;
 using ElviZa.Config.Data;
+using Convert = System.Convert;
 
 namespace ElviZa.Forms.NonMDI.Item
 {

@@ -14,7 +14,7 @@ namespace ElviZa.Config.Data
 	/// OldCategoryRemoveDate defaults to DateTime.MinValue when never set.
 	/// </summary>
 	[Serializable]
-	public class CategoryReplaceData : Utils.DataManipulation.SerializeableObject
+	public partial class CategoryReplaceData : Utils.DataManipulation.SerializeableObject
 	{
 		private int _EnvID;
 		private int _SiteID;
