@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.CompilerServices;
 
-public class App
+public partial class App
 {
     public const string TitleShort = "Evretro";
     public const string TitleLong = "Evretro 2022 Multichannel eCommerce Suite";

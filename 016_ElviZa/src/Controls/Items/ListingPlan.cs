@@ -4,8 +4,13 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using Infragistics.Win;
 using ElviZa.BLL;
+using ElviZa.BLL.ScheduledListingEvents;
+using ElviZa.BLL.ExternalLinkPopups;
 using ElviZa.BLL.Misc;
 using Utils;
+using Utils.UI;
+using eBay.Connectors;
+using Utils.UI.Settings;
 using System.Collections.ObjectModel;
 
 namespace ElviZa.Controls.Items
@@ -172,8 +177,8 @@ namespace ElviZa.Controls.Items
                 _Plan.ListingDurationInterval = (int)((ListingDurationIntervalType)i1.DataValue);
 
                 // The editor value is read as a double and then truncated; 2.9 is stored as 2. The
-                // cast throws if the value is not a boxed double.
-                _Plan.RepetitionInterval = (int)(double)txtInterval.Value;
+                // conversion throws if the text is not a number.
+                _Plan.RepetitionInterval = (int)Convert.ToDouble(txtInterval.Value);
 
                 foreach (ValueListItem i2 in clbWeekdays.Items)
                 {

@@ -16,7 +16,7 @@ namespace ElviZa.BLL.Misc
     /// One listing time plan: the weekdays, the date and time window, the spacing between listings,
     /// and the title rotation options.
     /// </summary>
-    public class ListingPlanEntry : SerializeableObject
+    public partial class ListingPlanEntry : SerializeableObject
     {
         [System.Reflection.Obfuscation(Feature = "renaming", Exclude = true, StripAfterObfuscation = true, ApplyToMembers = true)]
         public enum IntervalType
