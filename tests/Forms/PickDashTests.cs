@@ -83,6 +83,37 @@ namespace ElviZa.Tests.Forms
 		}
 
 		[Fact]
+		public void TheStopSchedulerDialogListsTheQueueAndOnOkPausesTheSchedulerAndEmptiesItsQueue()
+		{
+			Type formType = ProgramType("ElviZa.Forms.NonMDI.Dialogs.FStopScheduler");
+			dynamic tasks = Activator.CreateInstance(formType.Assembly.GetType("ElviZa.EbayTasks", true));
+			tasks.QueueTaskCleanDB();
+			tasks.QueueTaskSendEmails();
+			dynamic scheduler = tasks.Scheduler;
+
+			var form = (Form)Activator.CreateInstance(formType);
+			try
+			{
+				BindingFlags own = BindingFlags.Instance | BindingFlags.NonPublic;
+				formType.GetMethod("UpdateGUI", own).Invoke(form, null);
+				var grid = (UltraGrid)formType.GetField("ug", own).GetValue(form);
+				Assert.Equal(new[] { "Queued", "Deferred" }, grid.Rows.Cast<UltraGridRow>().Select(r => (string)r.Cells["State"].Value).ToArray());
+				Assert.Equal("Send Emails", grid.Rows[1].Cells["TaskName"].Value);
+
+				((UltraCheckEditor)formType.GetField("chkPauseScheduler", own).GetValue(form)).Checked = true;
+				((UltraCheckEditor)formType.GetField("chkClearSchedulerQueue", own).GetValue(form)).Checked = true;
+				formType.GetMethod("btnOK_Click", own).Invoke(form, new object[] { null, EventArgs.Empty });
+
+				Assert.True((bool)scheduler.PauseScheduler);
+				Assert.Equal(0, (int)scheduler.GetQueuedTasks().Count);
+			}
+			finally
+			{
+				form.Dispose();
+			}
+		}
+
+		[Fact]
 		public void ThePickListSettingsStoreAnAddedWorkflowWithItsTypeAndDeleteARemovedOne()
 		{
 			var mgr = new ElviZa.BLL.Managers.PickListManager(null);

@@ -10,8 +10,11 @@ using ElviZa.BLL;
 using ElviZa.DAL.DatabaseSpecific;
 using ElviZa.DAL.FactoryClasses;
 using ElviZa.DAL.RelationClasses;
+using ElviZa.Forms.MDI.DockForms;
 using Infragistics.Win.UltraWinGrid;
+using ElviZa.BLL.Business;
 using ElviZa.BLL.Misc;
+using ElviZa.BLL.Threads;
 using ElviZa.BLL.Managers;
 
 #endregion Using Directives
@@ -63,6 +66,7 @@ namespace ElviZa.Forms.NonMDI.Dialogs
 		private Infragistics.Win.UltraWinTabControl.UltraTabPageControl ultraTabPageControl2;
 		private Infragistics.Win.UltraWinGrid.UltraGrid ug;
 		private Infragistics.Win.FormattedLinkLabel.UltraFormattedLinkLabel lnkStopSelectedTasks;
+		private TabFaderWithStatus tabFaderWithStatus1;
 
 		#region Constructors
 
@@ -265,6 +269,7 @@ namespace ElviZa.Forms.NonMDI.Dialogs
 			this.ultraTabPageControl2 = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
 			this.ug = new Infragistics.Win.UltraWinGrid.UltraGrid();
 			this.lnkStopSelectedTasks = new Infragistics.Win.FormattedLinkLabel.UltraFormattedLinkLabel();
+			this.tabFaderWithStatus1 = new TabFaderWithStatus { Name = "tabFaderWithStatus1", Dock = System.Windows.Forms.DockStyle.Fill };
 			//
 			// ultraLabel2
 			//
@@ -322,6 +327,8 @@ namespace ElviZa.Forms.NonMDI.Dialogs
 			//
 			this.tabFaderWithStatus1.ultraTabControl1.Controls.Add(this.ultraTabPageControl1);
 			this.tabFaderWithStatus1.ultraTabControl1.Controls.Add(this.ultraTabPageControl2);
+			this.tabFaderWithStatus1.ultraTabControl1.Tabs.AddRange(new Infragistics.Win.UltraWinTabControl.UltraTab[] { new Infragistics.Win.UltraWinTabControl.UltraTab { TabPage = this.ultraTabPageControl1 }, new Infragistics.Win.UltraWinTabControl.UltraTab { TabPage = this.ultraTabPageControl2 } });
+			this.Controls.Add(this.tabFaderWithStatus1);
 			this.btnOK.Click += new System.EventHandler(this.btnOK_Click);
 			this.btnCancel.Click += new System.EventHandler(this.btnCancel_Click);
 			this.Name = "FStopScheduler";
