@@ -205,5 +205,35 @@ namespace ElviZa.Tests.Forms
 				Assert.False((bool)listType.GetProperty("HasChanges").GetValue(list));
 			}
 		}
+
+		[Fact]
+		public void TheListOfStockItemsWithItemsShowsOnlyTheChosenItemsWithAListingInACheckedState()
+		{
+			int listedId, endedId, otherId;
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+			{
+				var listed = new StockItemEntity { EnvID = 1, RefCode = "SKU-WL", Title = "Lamp", Stock = 1 };
+				var ended = new StockItemEntity { EnvID = 1, RefCode = "SKU-WE", Title = "Bulb", Stock = 1 };
+				var other = new StockItemEntity { EnvID = 1, RefCode = "SKU-WO", Title = "Cord", Stock = 1 };
+				adapter.SaveEntity(listed, true);
+				adapter.SaveEntity(ended, true);
+				adapter.SaveEntity(other, true);
+				adapter.SaveEntity(new ItemsEntity { EnvironmentID = 1, SiteID = 77, Title = "Lamp", StockItemDBID = listed.ID, ItemStatus = ElviZa.DAL.TypeClasses.ItemStatusTypeCode.ItemListed });
+				adapter.SaveEntity(new ItemsEntity { EnvironmentID = 1, SiteID = 77, Title = "Bulb", StockItemDBID = ended.ID, ItemStatus = ElviZa.DAL.TypeClasses.ItemStatusTypeCode.ItemEnded });
+				adapter.SaveEntity(new ItemsEntity { EnvironmentID = 1, SiteID = 77, Title = "Cord", StockItemDBID = other.ID, ItemStatus = ElviZa.DAL.TypeClasses.ItemStatusTypeCode.ItemListed });
+				listedId = listed.ID; endedId = ended.ID; otherId = other.ID;
+			}
+
+			Type formType = ProgramType("ElviZa.Forms.NonMDI.Lists.FStockItemsWithItemsList");
+			using (var form = (Form)Activator.CreateInstance(formType))
+			{
+				const BindingFlags priv = BindingFlags.Instance | BindingFlags.NonPublic;
+				formType.GetField("_StockItemDBIDs", priv).SetValue(form, new System.Collections.Generic.List<int> { listedId, endedId });
+				formType.GetMethod("ShowList", priv).Invoke(form, null);
+				object list = formType.GetField("stockItemExtList1", priv).GetValue(form);
+				var grid = (UltraGrid)list.GetType().GetField("ug", priv).GetValue(list);
+				Assert.Equal(new[] { listedId }, grid.Rows.Cast<UltraGridRow>().Select(r => ((StockItemEntity)r.ListObject).ID));
+			}
+		}
 	}
 }

@@ -3,7 +3,7 @@ using ElviZa.DAL;using ElviZa.DAL.FactoryClasses;using ElviZa.DAL.HelperClasses;
 namespace ElviZa.DAL.HelperClasses
 {
 	/// <summary>Field Creation Class for entity StockItemEntity</summary>
-	public class StockItemFields
+	public partial class StockItemFields
 	{
 		/// <summary>Creates a new StockItemEntity.ID field instance</summary>
 		public static EntityField2 ID

@@ -4,17 +4,22 @@ using System.ComponentModel;
 using System.Data;
 using System.Data.SqlClient;
 using System.Windows.Forms;
+using AuctionStudio.Misc;
+using AuctionStudio.UI;
+using AuctionStudio.Utils;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using ElviZa;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinToolbars;
+using AuctionStudio.Misc.Ebay;
 using eBay.Service.Core.Soap;
 using eBay.Service.Call;
 using ElviZa.Config.Data;
+using AuctionStudio.UI.Lists;
 
 namespace ElviZa.Controls.Lists
 {
-    public class StockItemExtList : UserControl
+    public partial class StockItemExtList : UserControl
     {
 
         /// <summary>
@@ -181,7 +186,7 @@ namespace ElviZa.Controls.Lists
 
         public StockItemExtList()
         {
-
+            InitializeComponent();
         }
 
         private bool _ListExpanded;
@@ -382,6 +387,19 @@ namespace ElviZa.Controls.Lists
 
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
+            this.ug = new Infragistics.Win.UltraWinGrid.UltraGrid();
+            this.SuspendLayout();
+            this.ug.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.ug.Name = "ug";
+            this.ug.InitializeLayout += new Infragistics.Win.UltraWinGrid.InitializeLayoutEventHandler(this.ug_InitializeLayout);
+            this.ug.DoubleClickCell += new Infragistics.Win.UltraWinGrid.DoubleClickCellEventHandler(this.ug_DoubleClickCell);
+            this.ug.DoubleClickRow += new Infragistics.Win.UltraWinGrid.DoubleClickRowEventHandler(this.ug_DoubleClickRow);
+            this.ug.KeyDown += new System.Windows.Forms.KeyEventHandler(this.ug_KeyDown);
+            this.Controls.Add(this.ug);
+            this.Name = "StockItemExtList";
+            this.Load += new System.EventHandler(this.StockItemExtList_Load);
+            this.ResumeLayout(false);
         }
     }
 }

@@ -7,6 +7,7 @@ using System.Windows.Forms;
 
 
 using ElviZa.DAL;
+using ElviZa.DAL.CollectionClasses;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using ElviZa.DAL.DatabaseSpecific;
 using ElviZa.DAL.EntityClasses;
@@ -15,8 +16,10 @@ using ElviZa.DAL.HelperClasses;
 using ElviZa.DAL.RelationClasses;
 using ElviZa.DAL.Linq;
 using ElviZa.DAL.TypedViewClasses;
+using AuctionStudio.Display;
 using ElviZa.Controls;
 using ElviZa.Config.Data;
+using ElviZa.Helpers;
 
 
 namespace ElviZa.Forms.NonMDI.Lists
