@@ -221,7 +221,8 @@ namespace Infragistics.Win.UltraWinEditors
 			}
 			set
 			{
-				if (DataSource != null) { _ValueSetSinceBinding = true; if (value == null) ClearSelection(); else SelectedValue = value; return; }
+				// A list bound with no ValueMember holds the values themselves.
+				if (DataSource != null) { _ValueSetSinceBinding = true; if (value == null) ClearSelection(); else if (string.IsNullOrEmpty(ValueMember)) SelectedIndex = base.Items.IndexOf(value); else SelectedValue = value; return; }
 				ValueListItem found = null;
 				foreach (var i in Items) if (Equals(i.DataValue, value)) { found = i; break; }
 				if (found == null && value != null)

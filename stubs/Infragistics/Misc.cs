@@ -59,6 +59,9 @@ namespace Infragistics.Win.Misc
 
 		AppearanceBase _Appearance;
 		public AppearanceBase Appearance { get { return _Appearance ?? (_Appearance = AppearanceBase.Attach(this, new Appearance())); } set { _Appearance = AppearanceBase.Attach(this, value); } }
+		AppearanceBase _ClientAreaAppearance;
+		/// <summary>The look of the client area.</summary>
+		public AppearanceBase ClientAreaAppearance { get { return _ClientAreaAppearance ?? (_ClientAreaAppearance = AppearanceBase.Attach(ClientArea, new Appearance())); } set { _ClientAreaAppearance = AppearanceBase.Attach(ClientArea, value); } }
 		public bool UseAppStyling { get; set; } = true;
 		public Color BackgroundImageBackColor { get; set; }
 		public override bool AutoScroll { get { return ClientArea != null && ClientArea.AutoScroll; } set { if (ClientArea != null) ClientArea.AutoScroll = value; } }

@@ -259,6 +259,30 @@ namespace ElviZa.Forms
       get { return this.btnOk; }
     }
 
+    /// <summary>
+    /// The dialog's result under the name many dialogs set it by (the form's DialogResult).
+    /// </summary>
+    protected DialogResult Result
+    {
+      get { return this.DialogResult; }
+      set { this.DialogResult = value; }
+    }
+
+    /// <summary>
+    /// Where the dialog opens (StartPosition): Center is the middle of its owner.
+    /// </summary>
+    public EFramePosition FramePosition
+    {
+      get { return this._FramePosition; }
+      set
+      {
+        this._FramePosition = value;
+        if (value == EFramePosition.Center)
+          this.StartPosition = FormStartPosition.CenterParent;
+      }
+    }
+    private EFramePosition _FramePosition;
+
     protected void CloseDialogAndSetDialogResultOK()
     {
       this.CloseForm(DialogResult.OK);

@@ -12,6 +12,16 @@ namespace ElviZa.Controls.Admin
 		{
 			return Translator.GetText(x_Key.ToString());
 		}
+
+		/// <summary>
+		/// x_KeyAndText is "key=text": the text of the key in the string resources, else the text after
+		/// the first '='.
+		/// </summary>
+		public static string GetTranslation(string x_KeyAndText)
+		{
+			int l_Pos = x_KeyAndText.IndexOf('=');
+			return Translator.GetText(x_KeyAndText.Substring(0, l_Pos)) ?? x_KeyAndText.Substring(l_Pos + 1);
+		}
 	}
 
 	/// <summary>

@@ -1,4 +1,5 @@
 using ElviZa.Config.Data;
+using ElviZa.Controls.Admin;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.FactoryClasses;
 using Infragistics.Win.FormattedLinkLabel;
@@ -141,7 +142,7 @@ namespace ElviZa.Forms.NonMDI.Edit
             {
                 // When the country cannot change, it is fixed to the entity's country and the
                 // combo is disabled.
-                this.cboCountry.Value = x_CountryTaxData.Entity.Country;
+                this.cboCountry.Value = x_CountryTaxData.Country;
                 this.cboCountry.Enabled = false;
             }
 
@@ -166,7 +167,7 @@ namespace ElviZa.Forms.NonMDI.Edit
             }
 
             this.txtSellerVatID.Text = x_CountryTaxData.SellerVatID;
-            this.txtShippingOriginWarehouseCodeAdditionalMapping.Text = x_CountryTaxData.OriginWarehouseCodeAdditionalMapping;
+            this.txtShippingOriginWarehouseCodeAdditionalMapping.Text = x_CountryTaxData.ShippingOriginWarehouseCodeAdditionalMapping;
 
             // Builds a separate CountryTaxData from the input with the + operator, as a baseline
             // to compare against on OK.
@@ -233,7 +234,7 @@ namespace ElviZa.Forms.NonMDI.Edit
             // 123", while four spaces become two.
             _CountryTaxData.SellerVatID = this.txtSellerVatID.Text.Replace(@"  ", " ").TrimSafe();
             // Every space is removed from the mapping text, not only leading and trailing ones.
-            _CountryTaxData.OriginWarehouseCodeAdditionalMapping = this.txtShippingOriginWarehouseCodeAdditionalMapping.Text.Replace(@" ", string.Empty).TrimSafe();
+            _CountryTaxData.ShippingOriginWarehouseCodeAdditionalMapping = this.txtShippingOriginWarehouseCodeAdditionalMapping.Text.Replace(@" ", string.Empty).TrimSafe();
 
             // A blank rate removes the country's override for that class; any value sets or
             // replaces it.
@@ -311,6 +312,7 @@ namespace ElviZa.Forms.NonMDI.Edit
         #region Form dispose and InitializeComponent
 
         private System.ComponentModel.IContainer components;
+        private Infragistics.Win.Misc.UltraPanel pnlCommon;
         private Infragistics.Win.UltraWinTabControl.UltraTabPageControl ultraTabPageControl1;
         private Infragistics.Win.UltraWinTabControl.UltraTabPageControl ultraTabPageControl2;
         private Infragistics.Win.UltraWinEditors.UltraComboEditor cboCountry;
@@ -357,6 +359,8 @@ namespace ElviZa.Forms.NonMDI.Edit
                 Infragistics.Win.Appearance appearance111 = new Infragistics.Win.Appearance();
                 Infragistics.Win.Appearance appearance112 = new Infragistics.Win.Appearance();
                 this.components = new System.ComponentModel.Container();
+                this.pnlCommon = new Infragistics.Win.Misc.UltraPanel();
+                this.ultraTabControl1 = new Infragistics.Win.UltraWinTabControl.UltraTabControl();
                 this.ultraTabPageControl1 = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
                 this.ultraTabPageControl2 = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
                 this.cboCountry = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
@@ -394,6 +398,8 @@ namespace ElviZa.Forms.NonMDI.Edit
                 // 
                 // pnlCommon
                 // 
+                this.pnlCommon.Dock = System.Windows.Forms.DockStyle.Fill;
+                this.pnlCommon.Name = "pnlCommon";
                 // 
                 // pnlCommon.ClientArea
                 // 
@@ -415,6 +421,9 @@ namespace ElviZa.Forms.NonMDI.Edit
                 // 
                 this.ultraTabControl1.Controls.Add(this.ultraTabPageControl1);
                 this.ultraTabControl1.Controls.Add(this.ultraTabPageControl2);
+                this.ultraTabControl1.Dock = System.Windows.Forms.DockStyle.Bottom;
+                this.ultraTabControl1.Name = "ultraTabControl1";
+                this.ultraTabControl1.Size = new System.Drawing.Size(672, 144);
                 // 
                 // ultraTabPageControl1
                 // 
@@ -610,11 +619,15 @@ namespace ElviZa.Forms.NonMDI.Edit
                 // FCountryTaxDataEditor
                 // 
                 this.ClientSize = new System.Drawing.Size(672, 572);
+                this.Controls.Add(this.pnlCommon);
+                this.Controls.Add(this.ultraTabControl1);
                 this.Controls.Add(this.ultraFormattedLinkLabel1);
                 this.Font = new System.Drawing.Font("Verdana", 8.25F);
                 this.FramePosition = ElviZa.Forms.EFramePosition.Center;
                 this.Name = "FCountryTaxDataEditor";
                 this.Text = "MwSt-Optionen für ...";
+                this.btnOk.Click += new System.EventHandler(this.btnOk_Click);
+                this.btnCancel.Click += new System.EventHandler(this.btnCancel_Click);
                 this.Controls.SetChildIndex(this.ultraFormattedLinkLabel1, 0);
                 this.Controls.SetChildIndex(this.pnlCommon, 0);
                 this.pnlCommon.ClientArea.ResumeLayout(false);

@@ -144,6 +144,40 @@ namespace ElviZa.Config.Data
         }
 
 		/// <summary>
+		/// The country's own VAT rates by tax class (VatPercentByTaxClassDBID, made on first use);
+		/// a class without an entry takes its default rate (TaxClassDefaultVAT).
+		/// </summary>
+		[System.Xml.Serialization.XmlIgnore]
+		public SerializableDictionary<int, double> TaxClassVAT
+		{
+			get
+			{
+				if (m_VatPercentByTaxClassDBID == null)
+				{
+					m_VatPercentByTaxClassDBID = new SerializableDictionary<int, double>();
+				}
+				return m_VatPercentByTaxClassDBID;
+			}
+		}
+
+		/// <summary>
+		/// The default VAT rate of each tax class for this country, by tax class DB id; set by whoever
+		/// shows the rates, not stored.
+		/// </summary>
+		[System.Xml.Serialization.XmlIgnore]
+		public Dictionary<int, double> TaxClassDefaultVAT { get; set; } = new Dictionary<int, double>();
+
+		/// <summary>
+		/// A new CountryTaxData with the values of x_Left, overwritten by those of x_Right (CopyFrom).
+		/// </summary>
+		public static CountryTaxData operator +(CountryTaxData x_Left, CountryTaxData x_Right)
+		{
+			CountryTaxData l_Result = new CountryTaxData(x_Left);
+			l_Result.CopyFrom(x_Right);
+			return l_Result;
+		}
+
+		/// <summary>
 		/// Creates the dictionary on first use. Setting the same tax class type again overwrites
 		/// the earlier rate.
 		/// </summary>

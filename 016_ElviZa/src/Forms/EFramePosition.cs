@@ -1,0 +1,10 @@
+namespace ElviZa.Forms
+{
+    /// <summary>
+    /// Where a dialog opens (FBaseDialog.FramePosition).
+    /// </summary>
+    public enum EFramePosition
+    {
+        Center
+    }
+}
