@@ -125,7 +125,7 @@ namespace ElviZa.Helpers.Synchronizers.Presta
                                 {
                                     // Every order node must carry an "id" attribute, otherwise
                                     // reading its Value throws.
-                                    _OrderIDs.Add(ConvertHelper.ToInteger(tmpOrderNode.Attributes["id"].Value));
+                                    _OrderIDs.Add(Convert.ToInt32(tmpOrderNode.Attributes["id"].Value));
                                 }
                             }
                         }
@@ -168,7 +168,7 @@ namespace ElviZa.Helpers.Synchronizers.Presta
                                 _OrderIDs = new List<int>();
                             // This reads the root's last child, not this "add" node. It gives the
                             // same ID only when "add" is the last element under the root.
-                            _OrderIDs.Add(ConvertHelper.ToInteger(tmpRootNode.LastChild.Attributes["id"].Value));
+                            _OrderIDs.Add(Convert.ToInt32(tmpRootNode.LastChild.Attributes["id"].Value));
                         }
                         else if (subNode.Name.Equals("laStockDispo"))
                             _StockAvailableID = GetSingleNodeValue(subNode, "@id");
