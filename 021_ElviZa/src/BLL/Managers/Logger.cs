@@ -13,6 +13,22 @@ namespace ElviZa.BLL.Managers
 	}
 
 	/// <summary>
+	/// Part of the program an entry of LogException comes from.
+	/// </summary>
+	public enum LoggerComponents
+	{
+		SYSTEM
+	}
+
+	/// <summary>
+	/// Kind of an entry of LogException.
+	/// </summary>
+	public enum LogEntryTypes
+	{
+		ERROR
+	}
+
+	/// <summary>
 	/// The managers' log: entries go to the log4net logger of the business layer.
 	/// </summary>
 	public static class Logger
@@ -30,6 +46,14 @@ namespace ElviZa.BLL.Managers
 		public static void Log(Exception x_Exception)
 		{
 			_Log.Error(x_Exception.Message, x_Exception);
+		}
+
+		/// <summary>
+		/// Logs the exception with the part it comes from, its kind and the text it was met on.
+		/// </summary>
+		public static void LogException(Exception x_Exception, LoggerComponents x_Component, LogEntryTypes x_Type, string x_Details)
+		{
+			_Log.Error(x_Component + " " + x_Type + ": " + x_Exception.Message + Environment.NewLine + x_Details, x_Exception);
 		}
 
 		/// <summary>

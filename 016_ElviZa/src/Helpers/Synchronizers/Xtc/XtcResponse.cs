@@ -229,7 +229,7 @@ namespace ElviZa.Helpers.Synchronizers.Xtc
             {
             ErrorCode = XtcReturnCodes.UNKNOWN;
             ErrorMessage = x_Response;
-            Logger.LogException(ex, LoggerComponents.SYSTEM, LogEntryTypes.ERROR, x_Response);
+            ElviZa.BLL.Managers.Logger.LogException(ex, LoggerComponents.SYSTEM, LogEntryTypes.ERROR, x_Response);
             }
         }
 
