@@ -78,7 +78,7 @@ namespace ElviZa.Controls.Editors
                     }
                     catch (Exception ex)
                     {
-                        ExceptionHandler.OnException(ex);
+                        ErrorHandler.LogException(ex);
                     }
                 }
             };
@@ -93,7 +93,7 @@ namespace ElviZa.Controls.Editors
                     }
                     catch (Exception ex)
                     {
-                        ExceptionHandler.OnException(ex);
+                        ErrorHandler.LogException(ex);
                     }
                 }
             };
@@ -134,7 +134,7 @@ namespace ElviZa.Controls.Editors
         {
             // Every click unchecks the option again after showing the message, so the user cannot
             // turn it on here.
-            MessageBoxUtils.ShowMessage("Das erzeugen von Ebay-Aktionen für neuimportierte Stockitems ist aus Sicherheitsgründen in dieser Testversion gesperrt.", "Aktion abgebrochen");
+            MessageBox.Show("Das erzeugen von Ebay-Aktionen für neuimportierte Stockitems ist aus Sicherheitsgründen in dieser Testversion gesperrt.", "Aktion abgebrochen");
             chkAutoGenerateEbayItemsAfterImport.Checked = false;
             return;
         }
@@ -152,19 +152,19 @@ namespace ElviZa.Controls.Editors
         /// </summary>
         public void SaveTo(Config.Data.StockItemImportOptions x_Options)
         {
-            x_Options.ActiveTimeSpanWhenImportAsNewItem = chkSetImportedStockItemsToActive.Checked;
+            x_Options.SetImportedStockItemsToActive = chkSetImportedStockItemsToActive.Checked;
             // The check box means skip, so the stored flag is its inverse. Keep existing pictures
             // is likewise the inverse of AutomaticallyResetImageIfSourceChanged.
             x_Options.ImportStockItemsWithoutRefCode = chkSkipRowsWithoutRefCode.Checked == false;
             x_Options.UpdateAllStockPricesWithHighestStockPrice = chkUsePriceForAllPrices.Checked;
-            x_Options.ResetStockAmountOfNotUpdatedStockItemsToZero = chkSetNotUpdatedStockItemsStockToZero.Checked;
-            x_Options.ResetVatRateOfImportedStockItems = chkSuggestEbayCategoriesIfEmpty.Checked;
+            x_Options.SetNotUpdatedStockItemsStockToZero = chkSetNotUpdatedStockItemsStockToZero.Checked;
+            x_Options.SuggestEbayCategoryIfEmpty = chkSuggestEbayCategoriesIfEmpty.Checked;
             x_Options.UpdatablePictureEntryTypes = ImageDataType.None;
             if (chkUpdateImages.Checked)
                 x_Options.UpdatablePictureEntryTypes |= ImageDataType.SetImage;
             if (chkKeepExistingPictures.Checked)
                 x_Options.UpdatablePictureEntryTypes |= ImageDataType.KeepImage;
-            x_Options.UpdateShopCategoriesOfImportedStockItems = chkUpdateEbayShopCategories.Checked;
+            x_Options.UpdateEbayStoreCategories = chkUpdateEbayShopCategories.Checked;
             if (chkUpdateCostPrices.Checked)
                 x_Options.UpdatablePriceEntry |= PriceDataType.SetBuyPrice;
             else
@@ -181,19 +181,19 @@ namespace ElviZa.Controls.Editors
                 x_Options.UpdatablePriceEntry |= PriceDataType.SetAmount;
             else
                 x_Options.UpdatablePriceEntry &= ~PriceDataType.SetAmount;
-            x_Options.UpdateExistingEbayItems = chkUpdateExistingItems.Checked;
-            x_Options.UpdateDescriptionsOfImportedStockItems = chkUpdateDescr.Checked;
-            x_Options.AutomaticallyCreateNewItemsIfReferenceCodeNotFound = chkCreateNewItems.Checked;
+            x_Options.UpdateExistingStockItems = chkUpdateExistingItems.Checked;
+            x_Options.UpdateDescr = chkUpdateDescr.Checked;
+            x_Options.CreateNewItems = chkCreateNewItems.Checked;
             x_Options.AutomaticallyResetImageIfSourceChanged = chkKeepExistingPictures.Checked == false;
-            x_Options.AutoResetPriceEntryAfterBdcfStockUpdate = chkUpdateCommonStockItemData.Checked;
-            x_Options.RunEbayItemUpdateAfterImport = chkRunAutoUpdateEbayItemsFromStockItemsAfterImport.Checked;
-            x_Options.RunBdcfStockUpdateAfterImport = chkRunStockUpdateAfterImport.Checked;
+            x_Options.UpdateCommonStockItemData = chkUpdateCommonStockItemData.Checked;
+            x_Options.RunAutoUpdateEbayItemsFromStockItemsAfterImport = chkRunAutoUpdateEbayItemsFromStockItemsAfterImport.Checked;
+            x_Options.RunStockUpdateAfterImport = chkRunStockUpdateAfterImport.Checked;
             x_Options.SetNotUpdatedStockItemsToInactive = chkSetNotUpdatedStockItemsToInactive.Checked;
-            x_Options.RefitsingOnEbayMarketPlace = chkAutoGenerateEbayItemsAfterImport.Checked;
+            x_Options.AutoGenerateItemsAfterImport = chkAutoGenerateEbayItemsAfterImport.Checked;
             // Both combo boxes need a selection, or SelectedItem is null here.
             x_Options.StockName = ((ElviZa.Entity.Classes.BdfcStock)cboStock.SelectedItem.DataValue).StockName;
             x_Options.KeepExistingProperties = chkKeepExistingProperties.Checked;         
-            x_Options.SiteCode = (SiteCodeType)((EbaySiteItem)cboSite.SelectedItem.DataValue).SiteId;
+            x_Options.DefaultSite = (SiteCodeType)((EbaySiteItem)cboSite.SelectedItem.DataValue).SiteId;
         }
         /// <summary>
         /// With no setting passed, the stored import options are loaded.
@@ -207,30 +207,30 @@ namespace ElviZa.Controls.Editors
         }
         private void SetOptionsByImportOptionSetting()
         {
-            chkSetImportedStockItemsToActive.Checked = _ImportSetting.ActiveTimeSpanWhenImportAsNewItem;
+            chkSetImportedStockItemsToActive.Checked = _ImportSetting.SetImportedStockItemsToActive;
             chkSkipRowsWithoutRefCode.Checked = _ImportSetting.ImportStockItemsWithoutRefCode == false;
             chkUsePriceForAllPrices.Checked = _ImportSetting.UpdateAllStockPricesWithHighestStockPrice;
-            chkSetNotUpdatedStockItemsStockToZero.Checked = _ImportSetting.ResetStockAmountOfNotUpdatedStockItemsToZero;
+            chkSetNotUpdatedStockItemsStockToZero.Checked = _ImportSetting.SetNotUpdatedStockItemsStockToZero;
             chkKeepExistingProperties.Checked = _ImportSetting.KeepExistingProperties;
-            chkSuggestEbayCategoriesIfEmpty.Checked = _ImportSetting.ResetVatRateOfImportedStockItems;
+            chkSuggestEbayCategoriesIfEmpty.Checked = _ImportSetting.SuggestEbayCategoryIfEmpty;
             chkUpdateImages.Checked = (_ImportSetting.UpdatablePictureEntryTypes & ImageDataType.SetImage) != ImageDataType.None;
-            chkUpdateEbayShopCategories.Checked = _ImportSetting.UpdateShopCategoriesOfImportedStockItems;
+            chkUpdateEbayShopCategories.Checked = _ImportSetting.UpdateEbayStoreCategories;
             chkUpdateCostPrices.Checked = (_ImportSetting.UpdatablePriceEntry & (PriceDataType.SetBuyPrice)) != PriceDataType.None;
             chkUpdateSalesPrices.Checked = (_ImportSetting.UpdatablePriceEntry & (PriceDataType.SetStartPrice)) != PriceDataType.None;
             chkUpdateStock.Checked = (_ImportSetting.UpdatablePriceEntry & (PriceDataType.SetAmount)) != PriceDataType.None;
-            chkUpdateCommonStockItemData.Checked = _ImportSetting.AutoResetPriceEntryAfterBdcfStockUpdate;
-            chkUpdateExistingItems.Checked = _ImportSetting.UpdateExistingEbayItems;
-            chkUpdateDescr.Checked = _ImportSetting.UpdateDescriptionsOfImportedStockItems;
-            chkCreateNewItems.Checked = _ImportSetting.AutomaticallyCreateNewItemsIfReferenceCodeNotFound;
+            chkUpdateCommonStockItemData.Checked = _ImportSetting.UpdateCommonStockItemData;
+            chkUpdateExistingItems.Checked = _ImportSetting.UpdateExistingStockItems;
+            chkUpdateDescr.Checked = _ImportSetting.UpdateDescr;
+            chkCreateNewItems.Checked = _ImportSetting.CreateNewItems;
             chkKeepExistingPictures.Checked = _ImportSetting.AutomaticallyResetImageIfSourceChanged == false;
-            chkRunAutoUpdateEbayItemsFromStockItemsAfterImport.Checked = _ImportSetting.RunEbayItemUpdateAfterImport;
-            chkRunStockUpdateAfterImport.Checked = _ImportSetting.RunBdcfStockUpdateAfterImport;
+            chkRunAutoUpdateEbayItemsFromStockItemsAfterImport.Checked = _ImportSetting.RunAutoUpdateEbayItemsFromStockItemsAfterImport;
+            chkRunStockUpdateAfterImport.Checked = _ImportSetting.RunStockUpdateAfterImport;
             chkSetNotUpdatedStockItemsToInactive.Checked = _ImportSetting.SetNotUpdatedStockItemsToInactive;
-            chkAutoGenerateEbayItemsAfterImport.Checked = _ImportSetting.RefitsingOnEbayMarketPlace;
+            chkAutoGenerateEbayItemsAfterImport.Checked = _ImportSetting.AutoGenerateItemsAfterImport;
 
             // Setting the site index raises ValueChanged, which refills the stock list, so
             // _ImportSetting must already be assigned before this line.
-            int siteIndex = InfragisticsHelper.GetIndexByNameOrDefault(cboSite, _Sites.GetById((int)_ImportSetting.SiteCode), 0);
+            int siteIndex = InfragisticsHelper.GetIndexByNameOrDefault(cboSite, _Sites.GetById((int)_ImportSetting.DefaultSite), 0);
             cboSite.SelectedIndex = siteIndex;
          
         }

@@ -8,7 +8,7 @@ namespace ElviZa.Config.Data
     /// Import options kept as a serializable settings object. Most update switches read back as
     /// fixed values, so settings saved with other values have no effect on what the getters return.
     /// </summary>
-    public class StockItemImportOptions : SerializeableObject
+    public partial class StockItemImportOptions : SerializeableObject
     {
         /// <summary>
         /// HardCoded to true because Users want to import new stockitems!
