@@ -20,12 +20,18 @@ namespace ElviZa.Tests.Forms
 
         private static object Field(object x_Owner, string x_Name)
         {
-            return x_Owner.GetType().GetField(x_Name, Private).GetValue(x_Owner);
+            for (Type t = x_Owner.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo field = t.GetField(x_Name, Private);
+                if (field != null)
+                    return field.GetValue(x_Owner);
+            }
+            return null;
         }
 
         // Job 28: the import task dialog shows the setting it is handed and the program's stock item import
         // options (new items, active, picture boxes); with updating of existing items always on, auto-generating
-        // eBay items is locked; OK closes it with OK.
+        // eBay items is locked; its OK button closes it with OK.
         [Fact]
         public void ImportTaskDialogShowsTheSettingAndTheStockItemImportOptions()
         {
@@ -38,13 +44,16 @@ namespace ElviZa.Tests.Forms
 
             var setting = new AutoImportSetting("k", "Stock items from folder") { ImportMode = AutoImportSetting.ImportModeArticle };
             string shownName = null;
+            bool editorOnForm = false;
             bool? createNew = null, setActive = null, keepPictures = null, autoGenerateEnabled = null;
             EventHandler idle = (s, e) =>
             {
                 foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
                     if (f.GetType() == formType && f.Visible && f.DialogResult == DialogResult.None)
                     {
-                        shownName = ((Control)Field(Field(f, "autoImportSettingEditor1"), "txtDisplayName")).Text;
+                        var settingEditor = (Control)Field(f, "autoImportSettingEditor1");
+                        editorOnForm = settingEditor.FindForm() == f;
+                        shownName = ((Control)Field(settingEditor, "txtDisplayName")).Text;
                         object editor = Field(f, "importOptionsControl");
                         Func<string, CheckBox> box = n => (CheckBox)Field(editor, n);
                         createNew = box("chkCreateNewItems").Checked;
@@ -52,7 +61,7 @@ namespace ElviZa.Tests.Forms
                         keepPictures = box("chkKeepExistingPictures").Checked;
                         autoGenerateEnabled = box("chkAutoGenerateEbayItemsAfterImport").Enabled;
                         Application.DoEvents();
-                        formType.GetMethod("btnOK_Click", Private).Invoke(f, new object[] { f, EventArgs.Empty });
+                        ((Button)Field(f, "btnOk")).PerformClick();
                     }
             };
             Application.Idle += idle;
@@ -67,6 +76,7 @@ namespace ElviZa.Tests.Forms
             }
 
             Assert.Equal(DialogResult.OK, result);
+            Assert.True(editorOnForm);
             Assert.Equal("Stock items from folder", shownName);
             Assert.True(createNew);
             Assert.False(setActive);

@@ -156,6 +156,7 @@ namespace ElviZa.Forms.NonMDI.Edit
             this.AutoScaleDimensions = new System.Drawing.SizeF(8F, 16F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(464, 340);
+            this.Controls.Add(this.pnlSettings);
             this.Text = "Import-Task";
             ((System.ComponentModel.ISupportInitialize)(this.pnlSettings)).EndInit();
             this.pnlSettings.ClientArea.ResumeLayout(false);
