@@ -128,6 +128,18 @@ namespace ElviZa.BLL.IntegrationLibrary
             /// When true, the copies keep the source item's scheduler time plan.
             /// </summary>
             public bool KeepSchedulerTimePlan;
+            /// <summary>
+            /// The commodity groups (DBIDs) the copies are assigned to (FCopyItem).
+            /// </summary>
+            public System.Collections.Generic.List<int> ItemCommodityGroups;
+            /// <summary>
+            /// The destination chosen in FCopyItem: the checked index of its destination option set.
+            /// </summary>
+            public int DestinationFolder;
+            /// <summary>
+            /// True when FCopyItem's group list was changed, so the assignment is to be written.
+            /// </summary>
+            public bool UpdateDatabase;
         }
 
         /// <summary>

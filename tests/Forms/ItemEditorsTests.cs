@@ -1,0 +1,62 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using ElviZa.BLL.IntegrationLibrary;
+using Xunit;
+
+namespace ElviZa.Tests.Forms
+{
+	/// <summary>
+	/// Jobs 3/4/5 (item and listing editors): the copy dialog FCopyItem (program assembly, Xvfb) shows the copy options
+	/// it is given and, on OK, hands the commodity groups chosen in its group list back into them.
+	/// </summary>
+	public class ItemEditorsTests
+	{
+		const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
+
+		static Assembly Program()
+		{
+			string dll = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ElviZa.dll");
+			return Assembly.LoadFrom(File.Exists(dll) ? dll : Path.ChangeExtension(dll, ".exe"));
+		}
+
+		[Fact]
+		public void TheCopyDialogShowsTheDestinationAndHandsBackTheGroupsOnOk()
+		{
+			Type dialogType = Program().GetType("ElviZa.Forms.NonMDI.FCopyItem", true);
+			var options = new ItemManager.CopyItemOptions { DestinationFolder = 1, ItemCommodityGroups = new List<int> { 7, 9 } };
+			int shownIndex = -1;
+			Exception failure = null;
+			DialogResult result;
+			using (var timer = new Timer { Interval = 200 })
+			{
+				timer.Tick += (s, e) =>
+				{
+					Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType() == dialogType);
+					if (dialog == null)
+						return;
+					timer.Stop();
+					try
+					{
+						shownIndex = ((global::Infragistics.Win.UltraWinEditors.UltraOptionSet)dialogType.GetField("optDestination", Private).GetValue(dialog)).CheckedIndex;
+						options.ItemCommodityGroups = null;
+						Application.DoEvents();
+						dialog.DialogResult = DialogResult.OK;
+					}
+					catch (Exception ex) { failure = ex; dialog.Close(); }
+				};
+				timer.Start();
+				result = (DialogResult)dialogType.GetMethod("ShowForm").Invoke(null, new object[] { null, options, true });
+			}
+
+			Assert.Null(failure);
+			Assert.Equal(DialogResult.OK, result);
+			Assert.Equal(1, shownIndex);
+			Assert.Equal(new List<int> { 7, 9 }, options.ItemCommodityGroups);
+			Assert.False(options.UpdateDatabase);
+		}
+	}
+}
