@@ -5,13 +5,15 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using ElviZa.BLL.IntegrationLibrary;
+using ElviZa.Config;
 using Xunit;
 
 namespace ElviZa.Tests.Forms
 {
 	/// <summary>
 	/// Jobs 3/4/5 (item and listing editors): the copy dialog FCopyItem (program assembly, Xvfb) shows the copy options
-	/// it is given and, on OK, hands the commodity groups chosen in its group list back into them.
+	/// it is given and, on OK, hands the commodity groups chosen in its group list back into them; the copy-field
+	/// operation editor FCopyFileOperationEditor shows a setting's operation and writes the edited one back on OK.
 	/// </summary>
 	public class ItemEditorsTests
 	{
@@ -57,6 +59,50 @@ namespace ElviZa.Tests.Forms
 			Assert.Equal(1, shownIndex);
 			Assert.Equal(new List<int> { 7, 9 }, options.ItemCommodityGroups);
 			Assert.False(options.UpdateDatabase);
+		}
+
+		[Fact]
+		public void TheCopyFieldOperationEditorWritesTheEditedReplacementOnOk()
+		{
+			Type dialogType = Program().GetType("ElviZa.Forms.NonMDI.Item.FCopyFileOperationEditor", true);
+			var setting = new CopyFieldSetting { Operation = CopyFieldOperation.ReplaceText, SearchReplaceSearch = "Kessel", SearchReplaceReplace = "Topf" };
+			string shownSearch = null;
+			object shownOperation = null;
+			Exception failure = null;
+			DialogResult result;
+			using (var timer = new Timer { Interval = 200 })
+			{
+				timer.Tick += (s, e) =>
+				{
+					Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType() == dialogType);
+					if (dialog == null)
+						return;
+					timer.Stop();
+					try
+					{
+						var operation = (global::Infragistics.Win.UltraWinEditors.UltraComboEditor)dialogType.GetField("cboOperation", Private).GetValue(dialog);
+						shownOperation = operation.SelectedItem.DataValue;
+						shownSearch = ((Control)dialogType.GetField("txtReplaceValue", Private).GetValue(dialog)).Text;
+						((Control)dialogType.GetField("txtReplaceText", Private).GetValue(dialog)).Text = "Kanne";
+						((CheckBox)dialogType.GetField("chkCopyIfToIsEmpty", Private).GetValue(dialog)).Checked = true;
+						Application.DoEvents();
+						dialogType.GetMethod("btnOk_Click", Private).Invoke(dialog, new object[] { null, EventArgs.Empty });
+					}
+					catch (Exception ex) { failure = ex; dialog.Close(); }
+				};
+				timer.Start();
+				result = (DialogResult)dialogType.GetMethod("ShowDialog", new[] { typeof(Form), typeof(CopyFieldSetting), typeof(Type), typeof(Type), typeof(string) })
+					.Invoke(null, new object[] { null, setting, typeof(string), typeof(string), "" });
+			}
+
+			Assert.Null(failure);
+			Assert.Equal(DialogResult.OK, result);
+			Assert.Equal(CopyFieldOperation.ReplaceText, shownOperation);
+			Assert.Equal("Kessel", shownSearch);
+			Assert.Equal(CopyFieldOperation.ReplaceText, setting.Operation);
+			Assert.Equal("Kessel", setting.SearchReplaceSearch);
+			Assert.Equal("Kanne", setting.SearchReplaceReplace);
+			Assert.True(setting.OnlyCopyIfToIsEmpty);
 		}
 	}
 }

@@ -116,6 +116,20 @@ namespace Utils.Sys
             StatusChanged?.Invoke(msg);
         }
 
+        /// <summary>
+        /// The least severity ReportStatus passes on.
+        /// </summary>
+        public Severities OutputSeverity { get; set; }
+
+        /// <summary>
+        /// Publishes x_Text (a successful step) when x_Severity reaches OutputSeverity; x_Sender is the reporting object.
+        /// </summary>
+        public void ReportStatus(object x_Sender, string x_Text, Severities x_Severity)
+        {
+            if (x_Severity >= OutputSeverity)
+                UpdateStatus(x_Text, -1, StatusPublisherResult.Positive, _LogId);
+        }
+
         public void Publish(StatusMessage x_Msg)
         {
             UpdateStatus(x_Msg.Message, x_Msg.Progress, x_Msg.Result, x_Msg.ID);
@@ -167,6 +181,14 @@ namespace Utils.Sys
     /// <summary>
     /// Outcome of a status message.
     /// </summary>
+    /// <summary>
+    /// Severity of a status reported through StatusPublisher.ReportStatus.
+    /// </summary>
+    public enum Severities
+    {
+        Success
+    }
+
     public enum StatusPublisherResult
     {
         Ok,

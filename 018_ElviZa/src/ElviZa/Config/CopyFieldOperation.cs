@@ -5,6 +5,14 @@ namespace ElviZa.Config
     /// </summary>
     public enum CopyFieldOperation
     {
+        // The older copy-field generation's operations (FCopyFileOperationEditor); its settings keep their texts in
+        // the fields of the matching operation below (CopyFieldSetting.ItemUI.cs).
+        Copy = 9,
+        ReplaceText = 10,
+        SaveImage = 11,
+        UploadAsEbayImage = 12,
+        UploadAndReturnAllEbayImageURLs = 13,
+        ComputeWithNumbers = 14,
         None = 0,
         Add = 1,
         PercentAdd = 2,

@@ -9,6 +9,7 @@ namespace ElviZa.Forms.NonMDI.Item {
     using Utils;
     using ElviZa.Config;
     using eBay.SDK.Model;
+    using ElviZa.Controls;
 
     /// <summary>
     /// Edits one CopyFieldSetting in place: the operation, its parameters and the copy conditions.
@@ -444,6 +445,7 @@ namespace ElviZa.Forms.NonMDI.Item {
     using System.Windows.Forms;
     using ElviZa.Forms.Base;
     using eBay.Service.Core.Soap;
+    using ElviZa.Common;
 
     /// <summary>
     /// Assigns eBay catalog product IDs (EPIDs) and missing categories to stock items. Status
