@@ -60,7 +60,7 @@ namespace ElviZa.BLL
 
 namespace ElviZa.General
 {
-	public static class Config
+	public static partial class Config
 	{
 		/// <summary>How a note pane shows its note: read-only, or with its text open for editing.</summary>
 		public enum TICKET_NOTES_MODE

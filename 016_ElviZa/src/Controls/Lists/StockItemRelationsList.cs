@@ -67,10 +67,10 @@ namespace ElviZa.Controls.Lists
         public void Init(int x_StockItemDBID)
         {
             // Loads the parent item by id; its relations are read once, here, to fill the grid.
-            _StockItemParent = new StockItemEntity(x_StockItemDBID);
+            _StockItemParent = new StockItemEntity(x_StockItemDBID).Fetched();
 
             _StockItemRelationInfos = new BindingList<StockItemRelationInfo>();
-            foreach (StockItemRelationEntity item in _StockItemParent.StockItemRelations)
+            foreach (StockItemRelationEntity item in _StockItemParent.StockItemRelation)
             {
                 _StockItemRelationInfos.Add(new StockItemRelationInfo(item));
             }
@@ -122,16 +122,16 @@ namespace ElviZa.Controls.Lists
         {
             // The count is taken before the loop and index 0 is always used, because deleting
             // changes the list being looped over.
-            int iRelationCount = _StockItemParent.StockItemRelations.Count;
+            int iRelationCount = _StockItemParent.StockItemRelation.Count;
             for (int i = 0; i < iRelationCount; i++)
             {
-                _StockItemParent.StockItemRelations[0].Delete();
+                _StockItemParent.StockItemRelation[0].Delete();
             }
             // Fresh relation entities are built from the grid rows, so the saved set is exactly
             // what the grid shows.
             foreach (StockItemRelationInfo relationInfo in _StockItemRelationInfos)
             {
-                _StockItemParent.StockItemRelations.Add(relationInfo.GetStockItemRelation());
+                _StockItemParent.StockItemRelation.Add(relationInfo.GetStockItemRelation());
             }
             _StockItemParent.SaveWithIDColumns();
         }
@@ -186,19 +186,19 @@ namespace ElviZa.Controls.Lists
             }
             foreach (StockItemRelationInfo item in _StockItemRelationInfos)
             {
-                if(item.RelatedStockItemDBID == stockItemChild.StockItemDBID)
+                if(item.RelatedStockItemDBID == stockItemChild.ID)
                 {
                     return InputError.StockItemExists;
                 }
             }
-            if (stockItemChild.StockItemDBID == _StockItemParent.StockItemDBID)
+            if (stockItemChild.ID == _StockItemParent.ID)
             {
                 return InputError.SameArticle;
             }
 
             StockItemRelationEntity stockItemRelation = new StockItemRelationEntity();
-            stockItemRelation.FKStockItemDBIDRelated = stockItemChild.StockItemDBID;
-            stockItemRelation.Relation = (int)ElviZa.Config.StockItemRelationType.Other;
+            stockItemRelation.RelatedStockItemDBID = stockItemChild.ID;
+            stockItemRelation.RelationType = (short)ElviZa.Config.StockItemRelationType.Other;
             _StockItemRelationInfos.Add(new StockItemRelationInfo(stockItemRelation));
 
             return InputError.Success;
@@ -450,45 +450,45 @@ namespace ElviZa.Controls.Lists
 
             public int RelatedStockItemDBID
             {
-                get { return _RelationEntity.FKStockItemDBIDRelated; }
+                get { return _RelationEntity.RelatedStockItemDBID; }
             }
 
             public int ID
             {
-                get { return _RelationEntity.StockItemRelationDBID; }
+                get { return _RelationEntity.ID; }
             }
 
             public string RefCode
             {
                 // Each of these getters loads the related stock item again by id whenever the grid
                 // reads the value.
-                get { return new StockItemEntity(RelatedStockItemDBID).RefCode; }
+                get { return new StockItemEntity(RelatedStockItemDBID).Fetched().RefCode; }
             }
 
             public string CurrencyCode
             {
-                get { return new StockItemEntity(RelatedStockItemDBID).CurrencyCode; }
+                get { return new StockItemEntity(RelatedStockItemDBID).Fetched().CurrencyCode; }
             }
 
             public string Title
             {
-                get { return new StockItemEntity(RelatedStockItemDBID).Title; }
+                get { return new StockItemEntity(RelatedStockItemDBID).Fetched().Title; }
             }
 
             public decimal SalesPrice
             {
-                get { return new StockItemEntity(RelatedStockItemDBID).SalesPrice; }
+                get { return new StockItemEntity(RelatedStockItemDBID).Fetched().SalesPrice; }
             }
 
             public decimal CostPrice
             {
-                get { return new StockItemEntity(RelatedStockItemDBID).CostPrice; }
+                get { return new StockItemEntity(RelatedStockItemDBID).Fetched().CostPrice; }
             }
 
             public ElviZa.Config.StockItemRelationType Relation
             {
-                get { return (ElviZa.Config.StockItemRelationType)_RelationEntity.Relation; }
-                set { _RelationEntity.Relation = (int)value; }
+                get { return (ElviZa.Config.StockItemRelationType)_RelationEntity.RelationType; }
+                set { _RelationEntity.RelationType = (short)value; }
             }
 
             /// <summary>
@@ -498,8 +498,8 @@ namespace ElviZa.Controls.Lists
             public StockItemRelationEntity GetStockItemRelation()
             {
                 StockItemRelationEntity stockItemRelation = new StockItemRelationEntity();
-                stockItemRelation.FKStockItemDBIDRelated = _RelationEntity.FKStockItemDBIDRelated;
-                stockItemRelation.Relation = _RelationEntity.Relation;
+                stockItemRelation.RelatedStockItemDBID = _RelationEntity.RelatedStockItemDBID;
+                stockItemRelation.RelationType = _RelationEntity.RelationType;
                 return stockItemRelation;
             }
         }
