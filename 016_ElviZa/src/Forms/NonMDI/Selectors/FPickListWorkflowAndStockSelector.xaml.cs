@@ -68,25 +68,25 @@ namespace ElviZa.Forms.NonMDI.Selectors
         /// </summary>
         public void LoadDesignTime()
         {
-            _AvailableWorkflows.Add(new PickListWorkflowEntity() { Name = "Test Workflow 1" });
-            _AvailableWorkflows.Add(new PickListWorkflowEntity() { Name = "Test Workflow 2" });
-            _AvailableWorkflows.Add(new PickListWorkflowEntity() { Name = "Test Workflow 3" });
-            _AvailableWorkflows.Add(new PickListWorkflowEntity() { Name = "Test Workflow 4" });
+            _AvailableWorkflows.Add(new PickListWorkflowEntity() { Caption = "Test Workflow 1" });
+            _AvailableWorkflows.Add(new PickListWorkflowEntity() { Caption = "Test Workflow 2" });
+            _AvailableWorkflows.Add(new PickListWorkflowEntity() { Caption = "Test Workflow 3" });
+            _AvailableWorkflows.Add(new PickListWorkflowEntity() { Caption = "Test Workflow 4" });
 
             _AvailableStocks.Add(new StockEntity()
             {
                 Name = "Test Stock 1",
-                Address = "Test Address 1",
-                City = "Test City 1",
-                ZIP = "0000",
+                Address = new AddressEntity() { Street1 = "Test Address 1",
+                CityName = "Test City 1",
+                PostalCode = "0000" },
                 Email = "teststock1@shop.example"
             });
             _AvailableStocks.Add(new StockEntity()
             {
                 Name = "Test Stock 2",
-                Address = "Test Address 2",
-                City = "Test City 2",
-                ZIP = "0000",
+                Address = new AddressEntity() { Street1 = "Test Address 2",
+                CityName = "Test City 2",
+                PostalCode = "0000" },
                 Email = "teststock2@shop.example"
             });
 
