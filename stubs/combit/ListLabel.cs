@@ -11,7 +11,7 @@ using combit.Reporting.DataProviders;
 
 namespace combit.Reporting
 {
-    public enum LlProject { List, Label, Card }
+    public enum LlProject { List, Label, Card, Letter }
 
     public enum LlPrintMode { Normal, Export, Preview, PreviewControl }
 

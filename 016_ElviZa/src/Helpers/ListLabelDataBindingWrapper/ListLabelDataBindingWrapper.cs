@@ -21,6 +21,7 @@ using ElviZa.BLL.DB;
 using ElviZa.Properties;
 using combit.Reporting.Dom;
 using Screen = System.Windows.SystemParameters;
+using Convert = System.Convert;
 
 #pragma warning disable CS0618
 namespace ElviZa.Helpers.ListLabelDataBindingWrapper
@@ -132,7 +133,7 @@ namespace ElviZa.Helpers.ListLabelDataBindingWrapper
 			string sPropName = Convert.ToString(e.Parameter2);
 			// Builds the full custom property table for the item on every call, and takes the
 			// first row whose name matches exactly, including case.
-			CustomProperty cProp = (from p in ListingExtensions.GenerateCustomPropTable(iStockItemID) where p.RowName == sPropName select p).FirstOrDefault();
+			CustomProperty cProp = (from p in ListingExtensions.GenerateCustomPropTable(iStockItemID) where p.Key == sPropName select p).FirstOrDefault();
 			e.ResultValue = cProp != null ? true : false;
 		}
 
@@ -146,10 +147,10 @@ namespace ElviZa.Helpers.ListLabelDataBindingWrapper
 			string sPropName = Convert.ToString(e.Parameter2);
 			// Templates get an empty string, not null, when the property does not exist.
 			object sResult = string.Empty;
-			CustomProperty cProp = (from p in ListingExtensions.GenerateCustomPropTable(iStockItemID) where p.RowName == sPropName select p).FirstOrDefault();
+			CustomProperty cProp = (from p in ListingExtensions.GenerateCustomPropTable(iStockItemID) where p.Key == sPropName select p).FirstOrDefault();
 			if (cProp != null)
 			{
-				sResult = cProp.TheValue;
+				sResult = cProp.Value;
 			}
 			e.ResultValue = sResult;
 		}
@@ -199,8 +200,8 @@ namespace ElviZa.Helpers.ListLabelDataBindingWrapper
 		{
 			// FromFile maps to Export, WithPrintOptions to Preview, and every other output value
 			// to Normal printing.
-			return x_TemplateOutput == TemplateOutput.FromFile ? LlPrintMode.Export :
-						x_TemplateOutput == TemplateOutput.WithPrintOptions ? LlPrintMode.Preview : LlPrintMode.Normal;
+			return x_TemplateOutput == TemplateOutput.File ? LlPrintMode.Export :
+						x_TemplateOutput == TemplateOutput.Preview ? LlPrintMode.Preview : LlPrintMode.Normal;
 		}
 
 		/// <summary>
@@ -242,7 +243,7 @@ namespace ElviZa.Helpers.ListLabelDataBindingWrapper
 		{
 			// Export path and file are only set for file output with a non-empty path; otherwise
 			// the template's own export settings remain.
-			if (string.Equals(x_TemplateOutput, TemplateOutput.FromFile) && !string.IsNullOrEmpty(x_FileOutputPath))
+			if (string.Equals(x_TemplateOutput, TemplateOutput.File) && !string.IsNullOrEmpty(x_FileOutputPath))
 			{
 				// ExportOptions persist on the cached ListLabel instance, so a second file export
 				// on the same wrapper adds these options again.
@@ -350,17 +351,17 @@ namespace ElviZa.Helpers.ListLabelDataBindingWrapper
 		{
 			foreach (EntityRelationDefinition entityRelationDefinition in x_Realtions)
 			{
-				if (entityRelationDefinition.ToEntityType != EntityTypeExt.SpecificEntityType_AmazonRetryEntity &&
-						entityRelationDefinition.ToEntityType != EntityType.MPFeesEntity &&
+				if (entityRelationDefinition.RelatedEntity.Entity.EntityType != EntityTypeExt.SpecificEntityType_AmazonRetryEntity &&
+						entityRelationDefinition.RelatedEntity.Entity.EntityType != EntityTypeExt.MPFeesEntity &&
 						!this.GetType().ToString().ToLower().Contains("sale"))
 				{
 					string relationName = x_ParentName == "" ? entityRelationDefinition.Name : $"{x_ParentName}.{entityRelationDefinition.Name}";
 					string relationCaption = x_ParentCaption == "" ? entityRelationDefinition.Caption : $"{x_ParentCaption}.{entityRelationDefinition.Caption}";
 					if (!x_FirstLevelRelation)
 					{
-						this.AddFieldIdentifier(entityRelationDefinition.FieldsList, relationName, relationCaption);
+						this.AddFieldIdentifier(entityRelationDefinition.RelatedEntity.Entity.Fields, relationName, relationCaption);
 					}
-					this.AddRelationFieldIdentifier(entityRelationDefinition.Relations, relationName, relationCaption, false);
+					this.AddRelationFieldIdentifier(entityRelationDefinition.RelatedEntity.Relations, relationName, relationCaption, false);
 				}
 			}
 		}
@@ -521,7 +522,7 @@ namespace ElviZa.Helpers.ListLabelDataBindingWrapper
 		{
 			// Uses file output so the designer works on the template path; the returned path may
 			// differ if the user saved elsewhere.
-			this.PrepareListLabelForPrint(this.CreateDataProvider((List<int>)null), x_TemplateFile, TemplateOutput.FromFile, null, 0);
+			this.PrepareListLabelForPrint(this.CreateDataProvider((List<int>)null), x_TemplateFile, TemplateOutput.File, null, 0);
 			this.DesignerUsedToday = true;
 			this.ListLabel.AutoDesignerTitle = $"{x_Title} for {Path.GetFileName(x_TemplateFile)}";
 			this.ListLabel.Design();
@@ -538,7 +539,7 @@ namespace ElviZa.Helpers.ListLabelDataBindingWrapper
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public string ShowDesigner(TemplateContentStream x_TemplateContent, LlProject x_Project, string x_Title = "Designer")
 		{
-			this.PrepareListLabelForPrint(this.CreateDataProvider((List<int>)null), x_Project, TemplateOutput.FromFile, null, 0);
+			this.PrepareListLabelForPrint(this.CreateDataProvider((List<int>)null), x_Project, TemplateOutput.File, null, 0);
 			this.DesignerUsedToday = true;
 			this.ListLabel.AutoDesignerTitle = $"{x_Title} for new {x_Project} template";
 			this.ListLabel.Design(x_Project, x_TemplateContent);
@@ -564,7 +565,7 @@ namespace ElviZa.Helpers.ListLabelDataBindingWrapper
 
 			try
 			{
-				this.PrepareListLabelForPrint(this.CreateDataProvider((List<int>)null), x_TemplateFile, TemplateOutput.WithPrintOptions, null, 1);
+				this.PrepareListLabelForPrint(this.CreateDataProvider((List<int>)null), x_TemplateFile, TemplateOutput.Preview, null, 1);
 				// With a ListLabelPreviewControl the output goes into that control; any other
 				// control, or null, keeps the standard preview.
 				if (x_PreviewControl is ListLabelPreviewControl previewControl)
@@ -593,7 +594,7 @@ namespace ElviZa.Helpers.ListLabelDataBindingWrapper
 		{
 			try
 			{
-				this.PrepareListLabelForPrint(this.CreateDataProvider(x_Filter), x_Project, TemplateOutput.WithPrintOptions, null, 1);
+				this.PrepareListLabelForPrint(this.CreateDataProvider(x_Filter), x_Project, TemplateOutput.Preview, null, 1);
 				if (x_PreviewControl is ListLabelPreviewControl previewControl)
 				{
 					this.ListLabel.PreviewControl = previewControl;
@@ -713,16 +714,16 @@ namespace ElviZa.Helpers.ListLabelDataBindingWrapper
 			// item collection is passed.
 			if (x_StockItem.P_OutOfTheOrderDummyItem)
 			{
-				var entityCollection = new EntityCollection<OrderItemEntity>();
-				entityCollection.AddRange(x_StockItem.OrderItems);
+				var entityCollection = new EntityCollection<TransactionsEntity>();
+				entityCollection.AddRange(x_StockItem.Transactions);
 
 				var entityCollection2 = new EntityCollection<StockItemEntity>();
 				x_StockItem.P_DummyItemAdditionalInfo = x_StockItem.DummyItemAdditionalInfo;
 				entityCollection2.Add(x_StockItem);
 
-				var entityCollection3 = new EntityCollection<StockItemDispositionChangeEntity>();
+				var entityCollection3 = new EntityCollection<StockItemHistoryEntity>();
 				x_StockItem.P_DummyItemAdditionalInfo = x_StockItem.DummyItemAdditionalInfo;
-				entityCollection3.AddRange(x_StockItem.StockItemDispositionChanges);
+				entityCollection3.AddRange(x_StockItem.StockItemHistory);
 
 				this.PrepareListLabelForPrint(new StockItemListLabelDataBindingWrapper.OrderDataProvider(entityCollection2, entityCollection, entityCollection3, null), x_TemplateFile, x_TemplateOutput, x_FileOutputPath, x_OverrideCopies);
 				this.ListLabel.AutoShowPrintOptions = x_ShowPrintOptions;
@@ -731,15 +732,15 @@ namespace ElviZa.Helpers.ListLabelDataBindingWrapper
 			}
 			else
 			{
-				var entityCollection = new EntityCollection<OrderItemEntity>();
+				var entityCollection = new EntityCollection<TransactionsEntity>();
 
 				var entityCollection2 = new EntityCollection<StockItemEntity>();
 				x_StockItem.P_DummyItemAdditionalInfo = x_StockItem.DummyItemAdditionalInfo;
 				entityCollection2.Add(x_StockItem);
 
-				var entityCollection3 = new EntityCollection<StockItemDispositionChangeEntity>();
+				var entityCollection3 = new EntityCollection<StockItemHistoryEntity>();
 				x_StockItem.P_DummyItemAdditionalInfo = x_StockItem.DummyItemAdditionalInfo;
-				entityCollection3.AddRange(x_StockItem.StockItemDispositionChanges);
+				entityCollection3.AddRange(x_StockItem.StockItemHistory);
 
 				this.PrepareListLabelForPrint(new StockItemListLabelDataBindingWrapper.OrderDataProvider(entityCollection2, entityCollection, entityCollection3, null), x_TemplateFile, x_TemplateOutput, x_FileOutputPath, x_OverrideCopies);
 				this.ListLabel.AutoShowPrintOptions = x_ShowPrintOptions;
@@ -760,7 +761,7 @@ namespace ElviZa.Helpers.ListLabelDataBindingWrapper
 			else
 			{
 				// One OR term per id; an empty list produces an expression with no terms.
-				FilterExpression = (from x in x_DBIDs select StockItemFields.ID.Equal(x)).ToPredicateExpression(ExpressionType.Or);
+				FilterExpression = (from x in x_DBIDs select StockItemFields.ID.Equal(x)).ToPredicateExpression(PredicateExpressionOperator.Or);
 			}
 			return this.CreateDataProvider(new RelationPredicateBucket(FilterExpression));
 		}
@@ -778,11 +779,11 @@ namespace ElviZa.Helpers.ListLabelDataBindingWrapper
 			else
 			{
 				var bucket = new RelationPredicateBucket();
-				bucket.Relations.Add(StockItemEntity.Relations.OrderItemEntityUsingStockItemID);
-				bucket.Relations.Add(OrderItemEntity.Relations.OrderEntityUsingOrderID);
+				bucket.Relations.Add(StockItemEntity.Relations.TransactionsEntityUsingStockItemDBID);
+				bucket.Relations.Add(TransactionsEntity.Relations.ApOrdersEntityUsingOrderDBID);
 				// Left join keeps orders that have no buyer, while stock items without order items
 				// are dropped by the inner joins.
-				bucket.Relations.Add(OrderEntity.Relations.BuyerEntityUsingBuyerId, JoinHint.Left);
+				bucket.Relations.Add(ApOrdersEntity.Relations.EbayuserEntityUsingBuyerDbID, JoinHint.Left);
 				bucket.PredicateExpression.Add(x_Filter.PredicateExpression);
 				result = new StockItemListLabelDataBindingWrapper.OrderDataProvider(bucket);
 			}
