@@ -65,5 +65,43 @@ namespace ElviZa.Tests.Forms
 				File.Delete(output);
 			}
 		}
+			// PrintTemplateSelector.Init with the stock item wrapper lists its templates folder's templates with their stored
+		// settings; choosing one by its path selects it and tells the host (FPicklistWorkflowEditor reads Description/File).
+		[Fact]
+		public void TheTemplateSelectorListsTheFolderTemplatesWithTheirSettingsAndSelectsOneByPath()
+		{
+			string folder = Path.GetFullPath(ElviZa.Config.Vars.PathDocTemplates);
+			Directory.CreateDirectory(folder);
+			string template = Path.Combine(folder, "Pick" + Guid.NewGuid().ToString("N") + ".lst");
+			File.WriteAllText(template, "");
+			try
+			{
+				Type wrapperType = ProgramType("ElviZa.Helpers.ListLabelDataBindingWrapper.StockItemListLabelDataBindingWrapper");
+				Type infoType = wrapperType.Assembly.GetType("ElviZa.Helpers.ListLabelDataBindingWrapper.PrintTemplateInfo", true);
+				object stored = Activator.CreateInstance(infoType);
+				infoType.GetMethod("Init").Invoke(stored, new object[] { template, true });
+				infoType.GetProperty("Description").SetValue(stored, "Bin $Stock");
+				infoType.GetMethod("SaveSettings").Invoke(stored, null);
+
+				Type selectorType = wrapperType.Assembly.GetType("ElviZa.Controls.Selectors.PrintTemplateSelector", true);
+				using (var selector = (System.Windows.Forms.Control)Activator.CreateInstance(selectorType))
+				{
+					int changed = 0;
+					selectorType.GetEvent("SelectedTemplateInfoChanged").AddEventHandler(selector, new EventHandler((s, e) => changed++));
+					selectorType.GetMethod("Init").Invoke(selector, new object[] { Activator.CreateInstance(wrapperType), false, null });
+					selectorType.GetMethod("SelectTemplateFile").Invoke(selector, new object[] { template, false });
+
+					object selected = selectorType.GetProperty("SelectedTemplateInfo").GetValue(selector);
+					Assert.Equal(template, infoType.GetProperty("File").GetValue(selected));
+					Assert.Equal("Bin $Stock", infoType.GetProperty("Description").GetValue(selected));
+					Assert.True(changed > 0);
+				}
+			}
+			finally
+			{
+				File.Delete(template);
+				File.Delete(template + ".settings");
+			}
+		}
 	}
 }

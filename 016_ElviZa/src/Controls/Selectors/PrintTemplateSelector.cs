@@ -224,6 +224,7 @@ namespace ElviZa.Controls.Selectors
       _LLWrapper=x_LLWrapper;
       _PrintOnServer=x_PrintOnServer;
       _FilterFileType=x_FilterFileType;
+      _TemplateInfos=_LLWrapper.List;
 
       //Fill the combobox
       FillComboBoxWithTemplatesFromFolder();
