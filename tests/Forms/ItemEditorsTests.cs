@@ -6,6 +6,12 @@ using System.Reflection;
 using System.Windows.Forms;
 using ElviZa.BLL.IntegrationLibrary;
 using ElviZa.Config;
+using ElviZa.DAL.DatabaseSpecific;
+using ElviZa.DAL.EntityClasses;
+using ElviZa.DAL.TypeClasses;
+using ElviZa.Tests.BLL;
+using ElviZa.Tests.DAL;
+using eBay.Service.Core.Soap;
 using Xunit;
 
 namespace ElviZa.Tests.Forms
@@ -13,10 +19,15 @@ namespace ElviZa.Tests.Forms
 	/// <summary>
 	/// Jobs 3/4/5 (item and listing editors): the copy dialog FCopyItem (program assembly, Xvfb) shows the copy options
 	/// it is given and, on OK, hands the commodity groups chosen in its group list back into them; the copy-field
-	/// operation editor FCopyFileOperationEditor shows a setting's operation and writes the edited one back on OK.
+	/// operation editor FCopyFileOperationEditor shows a setting's operation and writes the edited one back on OK;
+	/// FEndIdenticalItems finds the listed fixed-price items that match in its checked criteria.
 	/// </summary>
-	public class ItemEditorsTests
+	[Collection(BllTestDatabase.Collection)]
+	public class ItemEditorsTests : IClassFixture<FirebirdDatabase>
 	{
+		private readonly FirebirdDatabase _db;
+		public ItemEditorsTests(FirebirdDatabase db) { _db = db; BllTestDatabase.Use(db); }
+
 		const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
 
 		static Assembly Program()
@@ -103,6 +114,54 @@ namespace ElviZa.Tests.Forms
 			Assert.Equal("Kessel", setting.SearchReplaceSearch);
 			Assert.Equal("Kanne", setting.SearchReplaceReplace);
 			Assert.True(setting.OnlyCopyIfToIsEmpty);
+		}
+
+		[Fact]
+		public void TheEndIdenticalItemsDialogGroupsTheListedFixedPriceItemsOnOk()
+		{
+			var ids = new List<int>();
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+			{
+				var env = new EnvironmentEntity { Name = "Production", ApiServerUrl = "http://127.0.0.1/", LastSiteId = 77 };
+				adapter.SaveEntity(env, true);
+				var user = new DbuserEntity { EnvironmentID = env.ID, EBayUser = "seller-identical" };
+				adapter.SaveEntity(user, true);
+				foreach (var listing in new[] { Tuple.Create("Kupferkessel", ItemStatusTypeCode.ItemListed), Tuple.Create("Kupferkessel", ItemStatusTypeCode.ItemListed),
+					Tuple.Create("Messingkanne", ItemStatusTypeCode.ItemListed), Tuple.Create("Kupferkessel", ItemStatusTypeCode.ItemEnded) })
+				{
+					var item = new ItemsEntity { EnvironmentID = env.ID, DbUserID = user.ID, SiteID = 77, Title = listing.Item1, StartPrice = 20m, Quantity = 3,
+						ListingType = ListingTypeCodeType.FixedPriceItem, Duration = ListingDurationCodeType.Days_30, ItemStatus = listing.Item2 };
+					adapter.SaveEntity(item, true);
+					ids.Add(item.ID);
+				}
+			}
+			Type dialogType = Program().GetType("ElviZa.Forms.NonMDI.Item.FEndIdenticalItems", true);
+			List<List<int>> groups = null;
+			Exception failure = null;
+			using (var timer = new Timer { Interval = 200 })
+			{
+				timer.Tick += (s, e) =>
+				{
+					Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType() == dialogType);
+					if (dialog == null)
+						return;
+					timer.Stop();
+					try
+					{
+						dialogType.GetMethod("btnOK_Click", Private).Invoke(dialog, new object[] { null, EventArgs.Empty });
+						var options = (ElviZa.BLL.Misc.DbUtilFb.GetIdenticalFixedPriceItemsOptions)dialogType.GetField("_SearchOptions", Private).GetValue(dialog);
+						groups = options.HashItems.Values.Select(g => g.Select(o => o.ID).Where(ids.Contains).ToList()).Where(g => g.Count > 0).ToList();
+					}
+					catch (Exception ex) { failure = ex; }
+					Application.DoEvents();
+					dialog.Close();
+				};
+				timer.Start();
+				dialogType.GetMethod("ShowDialog", new[] { typeof(Form) }).Invoke(null, new object[] { null });
+			}
+
+			Assert.Null(failure);
+			Assert.Equal(new[] { new List<int> { ids[0], ids[1] } }, groups);
 		}
 	}
 }

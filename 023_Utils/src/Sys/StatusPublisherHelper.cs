@@ -49,6 +49,36 @@ namespace Utils.Sys
         }
 
         /// <summary>
+        /// A helper whose messages x_List shows (the older dialogs' helper of their status page); x_Owner is the
+        /// reporting window.
+        /// </summary>
+        public StatusPublisherHelper(System.Windows.Forms.Control x_Owner, StatusMessageList x_List)
+            : this(new StatusPublisher())
+        {
+            _StatusMessageList = x_List;
+            _StatusPublisher.StatusChanged += x_List.UpdateStatus;
+        }
+
+        private StatusMessageList _StatusMessageList;
+
+        /// <summary>
+        /// Shows x_Text (at x_Progress) in the status.
+        /// </summary>
+        public void SetStatusText(string x_Text, int x_Progress)
+        {
+            UpdateStatus(x_Text, x_Progress);
+        }
+
+        /// <summary>
+        /// Forgets the texts shown so far (and the list's, where the helper has one).
+        /// </summary>
+        public void ClearUpText()
+        {
+            _StatusPublisher.Clear();
+            _StatusMessageList?.ClearLogs();
+        }
+
+        /// <summary>
         /// The class whose work this helper reports, where it was given.
         /// </summary>
         public Type SourceType { get; private set; }

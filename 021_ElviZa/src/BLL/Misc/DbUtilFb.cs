@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 using Utils;
 using SD.LLBLGen.Pro.ORMSupportClasses;
@@ -182,7 +183,7 @@ namespace ElviZa.BLL.Misc
         public class GetIdenticalFixedPriceItemsOptions
             {
             /// <summary>
-            /// These backing fields are never read or written. The properties below bypass them.
+            /// The backing fields of the properties below.
             /// </summary>
             private bool _bEbayUserMustBeIdentical;
             private bool _bTitleMustBeIdentical;
@@ -191,14 +192,25 @@ namespace ElviZa.BLL.Misc
             private bool _bStockItemDBIDMustBeIdentical;
 
             /// <summary>
-            /// Each getter always returns true and each setter discards its value. Every criterion
-            /// therefore stays on, and options built from settings cannot relax the match.
+            /// The criteria two fixed-price items must share to count as identical.
             /// </summary>
-            public bool EbayUserMustBeIdentical { get => true; set => _ = value; }
-            public bool TitleMustBeIdentical { get => true; set => _ = value; }
-            public bool PriceMustBeIdentical { get => true; set => _ = value; }
-            public bool SkuMustBeIdentical { get => true; set => _ = value; }
-            public bool StockItemDBIDMustBeIdentical { get => true; set => _ = value; }
+            public bool EbayUserMustBeIdentical { get => _bEbayUserMustBeIdentical; set => _bEbayUserMustBeIdentical = value; }
+            public bool TitleMustBeIdentical { get => _bTitleMustBeIdentical; set => _bTitleMustBeIdentical = value; }
+            public bool PriceMustBeIdentical { get => _bPriceMustBeIdentical; set => _bPriceMustBeIdentical = value; }
+            public bool SkuMustBeIdentical { get => _bSkuMustBeIdentical; set => _bSkuMustBeIdentical = value; }
+            public bool StockItemDBIDMustBeIdentical { get => _bStockItemDBIDMustBeIdentical; set => _bStockItemDBIDMustBeIdentical = value; }
+
+            // The older names (FEndIdenticalItems) of the criteria.
+            public bool EbayUser { get => EbayUserMustBeIdentical; set => EbayUserMustBeIdentical = value; }
+            public bool Title { get => TitleMustBeIdentical; set => TitleMustBeIdentical = value; }
+            public bool ItemCost { get => PriceMustBeIdentical; set => PriceMustBeIdentical = value; }
+            public bool Sku { get => SkuMustBeIdentical; set => SkuMustBeIdentical = value; }
+            public bool StockItemDBID { get => StockItemDBIDMustBeIdentical; set => StockItemDBIDMustBeIdentical = value; }
+
+            /// <summary>
+            /// The groups the last GetIdenticalFixedPriceItemsByHash(options) found with these options.
+            /// </summary>
+            public IdenticalFixedPriceItemsByHash HashItems { get; set; }
 
             /// <summary>
             /// Any two option objects compare equal, even against null or another type. GetHashCode
@@ -211,9 +223,6 @@ namespace ElviZa.BLL.Misc
         // helper class for DbUtilFb.GetIdenticalFixedPriceItemsByHash
         public class IdenticalFixedPriceItemInfo
             {
-            /// <summary>
-            /// The constructor does not store its arguments in these fields.
-            /// </summary>
             private int _iID;
             private string _sItemID;
             private int _iDbUserDBID;
@@ -221,22 +230,95 @@ namespace ElviZa.BLL.Misc
 
             public IdenticalFixedPriceItemInfo(int x_ID, string x_ItemID, int x_DbUserDBID, int x_QuantitySold)
                 {
+                _iID = x_ID;
+                _sItemID = x_ItemID;
+                _iDbUserDBID = x_DbUserDBID;
+                _iQuantitySold = x_QuantitySold;
                 }
 
             /// <summary>
-            /// The getters return fixed defaults (0 or null) whatever was passed to the constructor
-            /// or setter. ItemID is therefore null for every entry.
+            /// The item's database id, its eBay item id, its seller's DbUser and the quantity sold.
             /// </summary>
-            public int ID { get => 0; set => _ = value; }
-            public string ItemID { get => null; set => _ = value; }
-            public int DbUserDBID { get => 0; set => _ = value; }
-            public int QuantitySold { get => 0; set => _ = value; }
+            public int ID { get => _iID; set => _iID = value; }
+            public string ItemID { get => _sItemID; set => _sItemID = value; }
+            public int DbUserDBID { get => _iDbUserDBID; set => _iDbUserDBID = value; }
+            public int QuantitySold { get => _iQuantitySold; set => _iQuantitySold = value; }
+
+            /// <summary>
+            /// The older name (FEndIdenticalItems) of ID.
+            /// </summary>
+            public int ItemsId => ID;
+            }
+
+        /// <summary>
+        /// The items of one group of identical fixed-price items (the older name of a group's list).
+        /// </summary>
+        public class IdenticalFixedPriceItems : List<IdenticalFixedPriceItemInfo>
+            {
+            public List<IdenticalFixedPriceItemInfo> Items => this;
             }
 
         // helper class for DbUtilFb.GetIdenticalFixedPriceItemsByHash
         // TKEY = the computed hash key <string>, TVALUE = <List<IdenticalFixedPriceItemInfo>>
         public class IdenticalFixedPriceItemsByHash: Dictionary<string, List<IdenticalFixedPriceItemInfo>>
             {
+            /// <summary>
+            /// The groups as DictionaryEntry (key, IdenticalFixedPriceItems), as FEndIdenticalItems reads them.
+            /// </summary>
+            public new System.Collections.IDictionaryEnumerator GetEnumerator()
+                {
+                return ((System.Collections.IDictionary)this).GetEnumerator();
+                }
+            }
+
+        /// <summary>
+        /// The listed fixed-price items (their sellers and selling states with them) grouped by the criteria of x_Options
+        /// (eBay user, title, price, SKU, stock item); only groups of more than one item are kept. The result is also
+        /// left in x_Options.HashItems.
+        /// </summary>
+        public static IdenticalFixedPriceItemsByHash GetIdenticalFixedPriceItemsByHash(GetIdenticalFixedPriceItemsOptions x_Options)
+            {
+            EntityCollection<ItemsEntity> items = new EntityCollection<ItemsEntity>();
+            RelationPredicateBucket filter = new RelationPredicateBucket(ItemsFields.DbItemStatus == (int)ElviZa.DAL.TypeClasses.ItemStatusTypeCode.ItemListed);
+            PrefetchPath2 path = new PrefetchPath2(EntityType.ItemsEntity);
+            path.Add(ItemsEntity.PrefetchPathSellingstatus);
+            using (DataAccessAdapter adapter = new DataAccessAdapter())
+                {
+                adapter.FetchEntityCollection(items, filter, 0, new SortExpression(ItemsFields.ID | SortOperator.Ascending), path);
+                }
+            IdenticalFixedPriceItemsByHash result = new IdenticalFixedPriceItemsByHash();
+            foreach (ItemsEntity item in items.Where(o => o.ListingType == eBay.Service.Core.Soap.ListingTypeCodeType.FixedPriceItem || o.ListingType == eBay.Service.Core.Soap.ListingTypeCodeType.StoresFixedPrice))
+                {
+                string key = (x_Options.EbayUserMustBeIdentical ? item.DbUserID.ToString() : "") + "|"
+                    + (x_Options.TitleMustBeIdentical ? item.Title : "") + "|"
+                    + (x_Options.PriceMustBeIdentical ? item.StartPrice.ToString(System.Globalization.CultureInfo.InvariantCulture) : "") + "|"
+                    + (x_Options.SkuMustBeIdentical ? item.Sku : "") + "|"
+                    + (x_Options.StockItemDBIDMustBeIdentical ? item.StockItemDBID.ToString() : "");
+                List<IdenticalFixedPriceItemInfo> group;
+                if (!result.TryGetValue(key, out group))
+                    result.Add(key, group = new IdenticalFixedPriceItems());
+                group.Add(new IdenticalFixedPriceItemInfo(item.ID, item.ItemID, item.DbUserID, item.Sellingstatus != null ? item.Sellingstatus.QuantitySold : 0));
+                }
+            foreach (string key in result.Keys.Where(o => result[o].Count < 2).ToList())
+                result.Remove(key);
+            x_Options.HashItems = result;
+            return result;
+            }
+
+        /// <summary>
+        /// The items of the given database ids, with their sellers and selling states, in id order.
+        /// </summary>
+        public static EntityCollection<ItemsEntity> GetItemsIdentical(List<int> x_ItemsIDs)
+            {
+            EntityCollection<ItemsEntity> items = new EntityCollection<ItemsEntity>();
+            PrefetchPath2 path = new PrefetchPath2(EntityType.ItemsEntity);
+            path.Add(ItemsEntity.PrefetchPathDbuser);
+            path.Add(ItemsEntity.PrefetchPathSellingstatus);
+            using (DataAccessAdapter adapter = new DataAccessAdapter())
+                {
+                adapter.FetchEntityCollection(items, new RelationPredicateBucket(ItemsFields.ID == x_ItemsIDs.ToArray()), 0, new SortExpression(ItemsFields.ID | SortOperator.Ascending), path);
+                }
+            return items;
             }
 
         public static void ResetStockItemHistory()

@@ -22,6 +22,7 @@ using ElviZa.DAL.HelperClasses;
 
 using Utils.Sys;
 using UserControl = System.Windows.Forms.UserControl;
+using Convert = System.Convert;
 
 #endregion
 
@@ -77,6 +78,7 @@ namespace ElviZa.Forms.NonMDI.Item
         private Infragistics.Win.UltraWinEditors.UltraCheckEditor chkUseEbayUser;
         private Infragistics.Win.FormattedLinkLabel.UltraFormattedLinkLabel lblDescription;
         private Infragistics.Win.FormattedLinkLabel.UltraFormattedLinkLabel ultraFormattedLinkLabel2;
+        private Infragistics.Win.UltraWinTabControl.UltraTabControl tabControlMain;
 
         #endregion
 
@@ -852,6 +854,7 @@ namespace ElviZa.Forms.NonMDI.Item
             Infragistics.Win.UltraWinTabControl.UltraTab ultraTab2 = new Infragistics.Win.UltraWinTabControl.UltraTab();
             Infragistics.Win.UltraWinTabControl.UltraTab ultraTab3 = new Infragistics.Win.UltraWinTabControl.UltraTab();
             this.components = new System.ComponentModel.Container();
+            this.tabControlMain = new Infragistics.Win.UltraWinTabControl.UltraTabControl();
             this.tabPageOptions = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
             this.ultraFormattedLinkLabel2 = new Infragistics.Win.FormattedLinkLabel.UltraFormattedLinkLabel();
             this.chkUseTitle = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
@@ -1029,6 +1032,8 @@ namespace ElviZa.Forms.NonMDI.Item
             ultraTab2,
             ultraTab3});
             this.tabControlMain.SelectedTabChanged += new Infragistics.Win.UltraWinTabControl.SelectedTabChangedEventHandler(this.ultraTabControl1_SelectedTabChanged);
+            this.tabControlMain.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tabControlMain.Name = "tabControlMain";
             // 
             // btnOK
             // 
@@ -1037,7 +1042,9 @@ namespace ElviZa.Forms.NonMDI.Item
             // FEndIdenticalItems
             // 
             this.ClientSize = new System.Drawing.Size(620, 460);
+            this.Controls.Add(this.tabControlMain);
             this.Name = "FEndIdenticalItems";
+            this.Controls.SetChildIndex(this.tabControlMain, 0);
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "End Identical Items";
             this.tabPageOptions.ResumeLayout(false);
