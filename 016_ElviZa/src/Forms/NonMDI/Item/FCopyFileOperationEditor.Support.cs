@@ -12,20 +12,11 @@ using SD.LLBLGen.Pro.ORMSupportClasses;
 using Utils.Sys;
 
 // FCopyFileOperationEditor and FEbayCatalogProductAutoAssign (one file) were written on an older generation (its
-// Program, BLUtil, BLStatusPublisher, StockItemLogic, the EPID update options). What they call of it stands here,
+// BLUtil, BLStatusPublisher, StockItemLogic, the EPID update options). What they call of it stands here,
 // written from their calls.
 
 namespace ElviZa.Forms.NonMDI.Item
 {
-	/// <summary>The texts of the copy-field and EPID dialogs (the application's string resources).</summary>
-	internal static class Program
-	{
-		internal static string GetText(string x_Key)
-		{
-			return ElviZa.Controls.Translator.GetText(x_Key);
-		}
-	}
-
 	public static class FCopyFileOperationEditorExtensions
 	{
 		/// <summary>A StatusPublisher's StatusChanged handler that shows the message in the list.</summary>

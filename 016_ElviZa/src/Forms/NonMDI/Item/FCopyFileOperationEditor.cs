@@ -10,6 +10,7 @@ namespace ElviZa.Forms.NonMDI.Item {
     using ElviZa.Config;
     using eBay.SDK.Model;
     using ElviZa.Controls;
+    using Program = ElviZa.Forms.NonMDI.Misc.Program;
 
     /// <summary>
     /// Edits one CopyFieldSetting in place: the operation, its parameters and the copy conditions.
@@ -446,6 +447,7 @@ namespace ElviZa.Forms.NonMDI.Item {
     using ElviZa.Forms.Base;
     using eBay.Service.Core.Soap;
     using ElviZa.Common;
+    using Program = ElviZa.Forms.NonMDI.Misc.Program;
 
     /// <summary>
     /// Assigns eBay catalog product IDs (EPIDs) and missing categories to stock items. Status
