@@ -9,7 +9,7 @@ using System.Collections.Specialized;
 
 namespace ElviZa.Helpers
 {
-  public class HtmlImportHelper
+  public partial class HtmlImportHelper
   {
 
     /******************************************************************************

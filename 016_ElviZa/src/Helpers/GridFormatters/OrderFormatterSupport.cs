@@ -26,6 +26,8 @@ internal static class Program
 
 internal class OrderViewAccess
 {
+    internal OrderUsersManager UsersManager { get; } = new OrderUsersManager();
+
     /// <summary>
     /// The flag state of the order document with that (marketplace) order id; no flags when none
     /// has it. An order's Flag holds one bit per flag.
