@@ -266,6 +266,18 @@ namespace Utils
         }
 
         /// <summary>
+        /// The filter list saved by ToStringForSaving (its XML) for filters on the columns of the given entity type; each
+        /// saved filter names its own entity (ContainingObjectName).
+        /// </summary>
+        public static LLBLGenFilterList CreateFilterListForEntityType(string x_SavedFilter, Enum x_EntityType)
+        {
+            using (System.IO.StringReader reader = new System.IO.StringReader(x_SavedFilter))
+            {
+                return (LLBLGenFilterList)new System.Xml.Serialization.XmlSerializer(typeof(LLBLGenFilterList)).Deserialize(reader);
+            }
+        }
+
+        /// <summary>
         /// Initialisiert eine neue Instanz der LLBLGenFilterList-Klasse.
         /// </summary>
         public LLBLGenFilterList()
@@ -488,5 +500,28 @@ namespace Utils
         }
 
         #endregion
+    }
+
+    /// <summary>
+    /// Saving a filter list as text.
+    /// </summary>
+    public static class LLBLGenFilterListExtensions
+    {
+        /// <summary>
+        /// The list as XML text, as CreateFilterListForEntityType reads it back; no list gives "".
+        /// </summary>
+        public static string ToStringForSaving(this LLBLGenFilterList x_Filter)
+        {
+            if (x_Filter == null)
+            {
+                return string.Empty;
+            }
+
+            using (System.IO.StringWriter writer = new System.IO.StringWriter(System.Globalization.CultureInfo.InvariantCulture))
+            {
+                new System.Xml.Serialization.XmlSerializer(typeof(LLBLGenFilterList)).Serialize(writer, x_Filter);
+                return writer.ToString();
+            }
+        }
     }
 }

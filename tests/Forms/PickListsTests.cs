@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using ElviZa.Config;
+using ElviZa.DAL;
 using ElviZa.DAL.DatabaseSpecific;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.Tests.BLL;
@@ -45,6 +46,33 @@ namespace ElviZa.Tests.Forms
 			Assert.Equal("Erster", ((PickListWorkflowEntity)vmType.GetProperty("SelectedWorkflow").GetValue(vm)).Caption);
 			var stocks = (ObservableCollection<StockEntity>)vmType.GetProperty("AvailableStocks").GetValue(vm);
 			Assert.Equal("Hamburg", stocks.Single(s => s.Name == "Lager Nord").Address.CityName);
+		}
+
+		[Fact]
+		public void TheWorkflowEditorAppliesOnlyACountAboveZeroAndStoresTheOtherCountAsNone()
+		{
+			var mgr = new ElviZa.BLL.Managers.PickListManager(null);
+			PickListWorkflowEntity workflow = mgr.CreateWorkflow(PickListType.Consignment, "Versand", false);
+			workflow.MaxItemsCount = 7;
+			mgr.SaveWorkflow(workflow);
+
+			Type vmType = ProgramType("ElviZa.Forms.NonMDI.Edit.FPicklistWorkflowEditorViewModel");
+			object vm = Activator.CreateInstance(vmType);
+			vmType.GetMethod("Load").Invoke(vm, new object[] { workflow });
+			Assert.Null(vmType.GetProperty("MaxOrdersCount").GetValue(vm));
+			var apply = (System.Windows.Input.ICommand)vmType.GetProperty("ApplyChangesCommand").GetValue(vm);
+
+			vmType.GetProperty("MaxOrdersCount").SetValue(vm, "0");
+			apply.Execute(null);
+			Assert.False(workflow.IsDirty);
+
+			vmType.GetProperty("MaxOrdersCount").SetValue(vm, "42");
+			apply.Execute(null);
+			mgr.SaveWorkflow(workflow);
+
+			PickListWorkflowEntity stored = mgr.LoadWorkflow(workflow.ID);
+			Assert.Equal(42, stored.MaxOrdersCount);
+			Assert.True(stored.TestCurrentFieldValueForNull(PickListWorkflowFieldIndex.MaxItemsCount));
 		}
 	}
 }

@@ -49,6 +49,22 @@ namespace System
         }
 
         /// <summary>
+        /// string.IsNullOrWhiteSpace as an extension (true for null).
+        /// </summary>
+        public static bool IsNullOrWhiteSpace(this string x_Value)
+        {
+            return string.IsNullOrWhiteSpace(x_Value);
+        }
+
+        /// <summary>
+        /// The value's text; null gives "".
+        /// </summary>
+        public static string ToStringSafe(this object x_Value)
+        {
+            return x_Value == null ? string.Empty : x_Value.ToString();
+        }
+
+        /// <summary>
         /// The trimmed text; null stays null.
         /// </summary>
         public static string TrimSafe(this string x_Value)

@@ -12,6 +12,8 @@ namespace ElviZa.Controls.Admin
 {
     public partial class PickListSettings : UserControl
     {
+        private PickListSettingsViewModel ViewModel;
+
         public PickListSettings()
         {
             InitializeComponent();
@@ -81,12 +83,12 @@ namespace ElviZa.Controls.Admin
         /// </summary>
         void WorkflowsConsignmentView_Filter(object sender, FilterEventArgs e)
         {
-            e.Accepted = (e.Item as PickListWorkflowEntity).Type == PickListType.Consignment;
+            e.Accepted = (PickListType)(e.Item as PickListWorkflowEntity).TypeID == PickListType.Consignment;
         }
 
         void WorkflowsCustomizationView_Filter(object sender, FilterEventArgs e)
         {
-            e.Accepted = (e.Item as PickListWorkflowEntity).Type == PickListType.Customization;
+            e.Accepted = (PickListType)(e.Item as PickListWorkflowEntity).TypeID == PickListType.Customization;
         }
     }
 }

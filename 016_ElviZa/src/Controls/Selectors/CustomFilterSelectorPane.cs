@@ -11,5 +11,22 @@ namespace ElviZa.Controls.Selectors
 		public CustomFilterSelectorPane()
 		{
 		}
+
+		private Utils.LLBLGenFilterList _Filter;
+
+		/// <summary>
+		/// The filter the pane shows; setting it raises FilterChanged.
+		/// </summary>
+		public Utils.LLBLGenFilterList Filter
+		{
+			get { return _Filter; }
+			set
+			{
+				_Filter = value;
+				FilterChanged?.Invoke(this, System.EventArgs.Empty);
+			}
+		}
+
+		public event System.EventHandler FilterChanged;
 	}
 }

@@ -82,6 +82,15 @@ namespace ElviZa.Forms.WPFBase
       {
         this.ErrorMessage = x_ErrorMessage;
       }
+
+      /// <summary>
+      /// The text to show of the error: the exception's message, or the command's message when it threw none
+      /// (as WBase.AddError tells it).
+      /// </summary>
+      public string GetErrorText()
+      {
+        return this.Exception != null ? this.Exception.Message : this.ErrorMessage;
+      }
     }
   }
 

@@ -146,6 +146,11 @@ namespace ElviZa.Forms.WPFBase
             WpfMessageBox.Show(this, x_Error.Message, this.Title, MessageBoxButton.OK, MessageBoxImage.Error);
         }
 
+        /// <summary>
+        /// The Windows Forms result the window was closed with (set by the window before it closes; None until then).
+        /// </summary>
+        public FormsWin.DialogResult Result { get; set; }
+
         public FormsWin.Form WinFormsOwner
         {
             get

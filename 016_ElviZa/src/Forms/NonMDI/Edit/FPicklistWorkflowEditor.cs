@@ -80,6 +80,13 @@ namespace ElviZa.Forms.NonMDI.Edit
 
         public FPicklistWorkflowEditorViewModel()
         {
+            // OK applies the values only when Validate passes; otherwise the window stays open as it is.
+            _ApplyChangesCommand = new RelayCommand(() =>
+            {
+                if (!Validate())
+                    throw new ValidationException("");
+                ApplyChanges();
+            });
         }
 
         #endregion
@@ -102,17 +109,17 @@ namespace ElviZa.Forms.NonMDI.Edit
             _Workflow = x_Workflow;
 
             this.Caption = _Workflow.Caption;
-            this.Type = _Workflow.PickListType;
+            this.Type = (PickListType)_Workflow.TypeID;
             // A null count on the entity shows as an empty text box.
-            this.MaxOrdersCount = _Workflow.MaxOrderCount?.ToStringSafe();
-            this.MaxItemsCount = _Workflow.MaxItemsCount?.ToStringSafe();
-            this.IsLabelPrintRequired = _Workflow.PrintLabels;
-            this.LabelPrintTemplatePath = _Workflow.PrintLabelsTemplatePath;
-            // The item filter pane is shown only for InventoryLot workflows.
-            this.IsFilterSupported = _Workflow.PickListType == PickListType.InventoryLot;
-            // An empty or whitespace ItemFilter gives no filter object.
-            this.Filter = _Workflow.ItemFilter.IsNullOrWhiteSpace() ? null : LLBLGenFilterList.CreateFilterListForEntityType( _Workflow.ItemFilter ,ElviZa.Config.EntityTypes.Item);
-            this.AdditionalInformationsTemplate = _Workflow.MorePrintInformationsTemplate;
+            this.MaxOrdersCount = _Workflow.TestCurrentFieldValueForNull(PickListWorkflowFieldIndex.MaxOrdersCount) ? null : _Workflow.MaxOrdersCount.ToStringSafe();
+            this.MaxItemsCount = _Workflow.TestCurrentFieldValueForNull(PickListWorkflowFieldIndex.MaxItemsCount) ? null : _Workflow.MaxItemsCount.ToStringSafe();
+            this.IsLabelPrintRequired = _Workflow.IsLabelPrintRequired;
+            this.LabelPrintTemplatePath = _Workflow.LabelPrintTemplatePath;
+            // The item filter pane is shown only for Customization workflows.
+            this.IsFilterSupported = (PickListType)_Workflow.TypeID == PickListType.Customization;
+            // An empty or whitespace FilterData gives no filter object.
+            this.Filter = _Workflow.FilterData.IsNullOrWhiteSpace() ? null : LLBLGenFilterList.CreateFilterListForEntityType( _Workflow.FilterData ,ElviZa.Config.EntityTypes.Item);
+            this.AdditionalInformationsTemplate = _Workflow.AdditionalInformationsTemplate;
         }
 
         public void Reset()
@@ -120,14 +127,14 @@ namespace ElviZa.Forms.NonMDI.Edit
         }
 
         /// <summary>
-        /// Only the count that matters for Type is checked. CheckoutOrders needs MaxOrdersCount,
+        /// Only the count that matters for Type is checked. Consignment needs MaxOrdersCount,
         /// and every other type needs MaxItemsCount. It must parse as an int greater than 0: "42"
         /// passes, while "0", "-3" and "abc" fail. The other field is ignored.
         /// </summary>
         public bool Validate()
         {
             int orderCountToSave = 0;
-            if(Type == PickListType.CheckoutOrders)
+            if(Type == PickListType.Consignment)
             {
                 if(!int.TryParse(MaxOrdersCount, out orderCountToSave))
                 {
@@ -165,23 +172,23 @@ namespace ElviZa.Forms.NonMDI.Edit
         public void ApplyChanges()
         {
             _Workflow.Caption = this.Caption;
-            _Workflow.PickListType = this.Type;
+            _Workflow.TypeID = (short)this.Type;
 
-            if (Type == PickListType.CheckoutOrders)
+            if (Type == PickListType.Consignment)
             {
-                _Workflow.MaxOrderCount = Int32.Parse(this.MaxOrdersCount);
-                _Workflow.MaxItemsCount = null;
+                _Workflow.MaxOrdersCount = Int32.Parse(this.MaxOrdersCount);
+                _Workflow.SetNewFieldValue((int)PickListWorkflowFieldIndex.MaxItemsCount, null);
             }
             else
             {
-                _Workflow.MaxOrderCount = null;
+                _Workflow.SetNewFieldValue((int)PickListWorkflowFieldIndex.MaxOrdersCount, null);
                 _Workflow.MaxItemsCount = Int32.Parse(this.MaxItemsCount);
             }
 
-            _Workflow.PrintLabels = this.IsLabelPrintRequired;
-            _Workflow.PrintLabelsTemplatePath = this.LabelPrintTemplatePath;
-            _Workflow.ItemFilter = this.Filter.ToStringForSaving();
-            _Workflow.MorePrintInformationsTemplate = this.AdditionalInformationsTemplate;
+            _Workflow.IsLabelPrintRequired = this.IsLabelPrintRequired;
+            _Workflow.LabelPrintTemplatePath = this.LabelPrintTemplatePath;
+            _Workflow.FilterData = this.Filter.ToStringForSaving();
+            _Workflow.AdditionalInformationsTemplate = this.AdditionalInformationsTemplate;
         }
 
         #endregion
@@ -313,13 +320,15 @@ namespace ElviZa.Forms.NonMDI.Edit
             // opens.
             FPicklistWorkflowEditor f = new FPicklistWorkflowEditor();
             f.ViewModel.Load(x_Workflow);
-            f.ShowDialog(x_Owner);
+            f.ShowDialogEx(x_Owner);
         }
 
         public FPicklistWorkflowEditor()
         {
             InitializeComponent();
             FormLib.SetStartPosition(this);
+            ViewModel.ApplyChangesCommand.Executed += ApplyChangesCommand_Executed;
+            ViewModel.ApplyChangesCommand.ExecuteError += ApplyChangesCommand_ExecuteError;
         }
 
         /// <summary>
