@@ -13,7 +13,7 @@ namespace ElviZa.Helpers.Synchronizers.Magento
     /// <summary>
     /// Returns the Ids of categories which match the ElviZa Internal Ids
     /// </summary>
-    internal class Magento_1_9_CategoryMappingUtil
+    internal partial class Magento_1_9_CategoryMappingUtil
     {
         /// <summary>
         /// The lists and both lookup tables start empty and are filled only by
@@ -48,7 +48,7 @@ namespace ElviZa.Helpers.Synchronizers.Magento
         {
             // The tree root is itself a category entity, so it is added along with all of its
             // descendants, depth-first.
-            AddMagentoChildCategories(x_MagentoCategories);
+            AddMagentoChildCategories(AsCategoryEntity(x_MagentoCategories));
             _MagentoCategoriesLoaded = true;
         }
 
@@ -56,8 +56,7 @@ namespace ElviZa.Helpers.Synchronizers.Magento
         {
             Magento_1_9_Category tmpCat = new Magento_1_9_Category();
 
-            // category_id must be an integer string, otherwise int.Parse throws.
-            tmpCat.ID = int.Parse(x_MagentoChildCategory.category_id);
+            tmpCat.ID = x_MagentoChildCategory.category_id;
             // The value is looked up through the synchronizer's own CategoryMappingUtil.
             // Categories loaded here are added only to the list, not to the name and parent lookup
             // table.
