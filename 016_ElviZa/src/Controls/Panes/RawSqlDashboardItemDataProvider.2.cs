@@ -17,6 +17,12 @@ namespace ElviZa.Controls.Panes
         public RawSqlDashboardItemDataProvider()
         { }
 
+        public RawSqlDashboardItemDataProvider(string x_SQL)
+        {
+            SQL = x_SQL;
+            Parameters = new Dictionary<string, Object>();
+        }
+
 
 
         public TimeSpan MaxReloadThresold = TimeSpan.FromMinutes(3);
