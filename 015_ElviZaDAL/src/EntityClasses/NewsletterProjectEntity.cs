@@ -365,5 +365,17 @@ namespace ElviZa.DAL.EntityClasses
 		{
 			get { return this.ID; }
 		}
+
+		/// <summary>The older generation's sending state (016 SummaryPane): a project may be sent until its send is finished.</summary>
+		public virtual bool MayBeSend
+		{
+			get { return !this.SendIsFinished; }
+		}
+
+		/// <summary>The older generation's blind-copy address of the newsletter (016 SummaryPane). No column of this DAL holds it: kept in memory.</summary>
+		public virtual System.String NewsLetterBCC { get; set; }
+
+		/// <summary>The older generation's chosen article list of the project (016 SummaryPane). No column of this DAL holds it: kept in memory.</summary>
+		public virtual System.String ArticleList { get; set; }
 	}
 }

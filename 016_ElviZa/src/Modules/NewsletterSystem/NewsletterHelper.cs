@@ -1,4 +1,5 @@
 using ElviZa.DAL;
+using ElviZa.DAL.DatabaseSpecific;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.FactoryClasses;
 using ElviZa.DAL.HelperClasses;
@@ -10,9 +11,27 @@ using System.Windows.Forms;
 namespace ElviZa.Modules.NewsletterSystem
 {
     /// <summary>
-    /// Holds no members; the type exists only as a name in this namespace.
+    /// Helper calls of the newsletter panes.
     /// </summary>
     class NewsletterHelper
     {
+        /// <summary>
+        /// The project's recipient group as SummaryPane shows it: the name of its group (read from the database when the
+        /// project holds only the group's ID); empty without a group.
+        /// </summary>
+        public static string GetNewsletterGroups(NewsletterProjectEntity x_Project)
+        {
+            NewsletterGroupEntity group = x_Project.NewsletterGroup;
+            if (group == null && x_Project.NewsletterGroupID != 0)
+            {
+                group = new NewsletterGroupEntity(x_Project.NewsletterGroupID);
+                using (DataAccessAdapter adapter = new DataAccessAdapter())
+                {
+                    if (!adapter.FetchEntity(group))
+                        group = null;
+                }
+            }
+            return group != null ? group.Name : string.Empty;
+        }
     }
 }
