@@ -203,10 +203,10 @@ namespace ElviZa.Forms.NonMDI.Dialogs
 
             // The item command takes the grid row as its parameter. The XAML passes the row
             // through CommandParameter="{Binding}".
-            this.CommandCommitPickItem = new RelayCommand<PickItemRow>(this.CanCommitSelectedPickItem, this.CommitSelectedPickItem);
-            this.CommandResetCurrentPickList = new RelayCommand(this.CanResetCurrentPickList, this.ResetCurrentPickList);
-            this.CommandCommitCurrentPickList = new RelayCommand(this.CanCommitCurrentPickList, this.CommitCurrentPickList);
-            this.CommandLoadNextPickList = new RelayCommand(() => true, this.LoadNextPickList);
+            this.CommandCommitPickItem = new RelayCommand<PickItemRow>(this.CommitSelectedPickItem, this.CanCommitSelectedPickItem);
+            this.CommandResetCurrentPickList = new RelayCommand(this.ResetCurrentPickList, this.CanResetCurrentPickList);
+            this.CommandCommitCurrentPickList = new RelayCommand(this.CommitCurrentPickList, this.CanCommitCurrentPickList);
+            this.CommandLoadNextPickList = new RelayCommand(this.LoadNextPickList, () => true);
         }
 
         private void LoadDesignTime()
@@ -255,7 +255,7 @@ namespace ElviZa.Forms.NonMDI.Dialogs
             
             _LLWrapper = ElviZa.Helpers.ListLabelDataBindingWrapper.FActionStock.GetStockItemListLabelDataBindingWrapperForStock(this.Stock);
 
-            // Needs Workflow to be set. LoadNextPickList dereferences Workflow.WorkflowId without
+            // Needs Workflow to be set. LoadNextPickList dereferences Workflow.ID without
             // checking it, so it must only run after the null check above.
             this.LoadNextPickList();
         }
@@ -273,9 +273,9 @@ namespace ElviZa.Forms.NonMDI.Dialogs
 
             // Unchanged lists of this workflow are committed before a new one is created. This
             // keeps an untouched list from lingering next to the one about to be opened.
-            PickListManager.CommitUnchangedPickLists(this.Workflow.WorkflowId);
+            PickListManager.CommitUnchangedPickLists(this.Workflow.ID);
             // Asks for a single list. Only the first result is used.
-            var resultCollection = PickListManager.CreateInitialPickLists(this.Workflow.WorkflowId, 1);
+            var resultCollection = new ElviZa.BLL.Managers.PickListManager(null).CreateNextPickLists(this.Workflow.ID, this.Stock.ID, 1);
             var currentList = resultCollection.FirstOrDefault();
             // If no list is returned, CurrentPickList keeps its previous value while the item grid
             // stays empty.
@@ -289,20 +289,21 @@ namespace ElviZa.Forms.NonMDI.Dialogs
                     AdditionalInformation = this.CreateAdditionalInformationText(currentList),
                 };
 
-                var coll = new PickItemCollection();
+                var coll = new EntityCollection<PickItemEntity>();
                 PickItemRelations rels = new PickItemRelations();
-                // Sorted by PickItemId descending, so the most recently created items appear at
+                // Sorted by ID descending, so the most recently created items appear at
                 // the top of the grid.
-                SortExpression sort = new SortExpression(PickItemFields.PickItemId | SortOperator.Descending);
+                SortExpression sort = new SortExpression(PickItemFields.ID | SortOperator.Descending);
 
-                SqlAdapterRetryHelper.FetchEntityCollection(coll, PickItemFields.PickListId == currentList.PickListId, CommandBehavior.Default, 0, sort, rels, 0, true);
+                coll = new ElviZa.BLL.Managers.PickListManager(null).LoadPickItemsForPickListID(currentList.ID);
+                coll.Sort((int)PickItemFieldIndex.ID, System.ComponentModel.ListSortDirection.Descending);
 
                 foreach (var pickItem in coll)
                 {
-                    // Takes the first mapping flagged IsMain. With no main image, mainImage is
+                    // Takes the first mapping flagged IsActive. With no active image, mainImage is
                     // null and the row gets no picture.
                     var mainImage = pickItem.StockItem.StockItemImagesMapping
-                        .FirstOrDefault(img => img.IsMain);
+                        .FirstOrDefault(img => img.IsActive);
 
                     var row = new FProcessPickListsViewModel.PickItemRow
                     {
@@ -310,8 +311,8 @@ namespace ElviZa.Forms.NonMDI.Dialogs
                         State = FProcessPickListsViewModel.CurrentPickItemState.Unprocessed,
                         Quantity = pickItem.Quantity,
                         RecordedQuantity = 0,
-                        Sku = pickItem.StockItem.Sku,
-                        Title = pickItem.StockItem.StockItemListing.Title,
+                        Sku = pickItem.StockItem.RefCode,
+                        Title = pickItem.StockItem.Title,
                         MainPicture = this.GetThumbnailByteArray(mainImage?.ApImages)
                     };
 
@@ -460,12 +461,12 @@ namespace ElviZa.Forms.NonMDI.Dialogs
 
 
         /// <summary>
-        /// Only rows whose entity is in the Marked state can be committed. Null rows and rows
+        /// Only rows whose entity is in the Pending state can be committed. Null rows and rows
         /// without an entity are rejected here, so CommitSelectedPickItem can dereference the row.
         /// </summary>
         public bool CanCommitSelectedPickItem(PickItemRow x_Row)
         {
-            return x_Row != null && x_Row.PickItemEntity != null && x_Row.PickItemEntity.State == PickItemStateEnum.Marked;
+            return x_Row != null && x_Row.PickItemEntity != null && x_Row.PickItemEntity.StatusID == (short)ElviZa.Config.PickItemState.Pending;
         }
 
         public void CommitSelectedPickItem(PickItemRow x_Row)
@@ -513,8 +514,8 @@ namespace ElviZa.Forms.NonMDI.Dialogs
         /// </summary>
         private string CreateAdditionalInformationText(PickListEntity x_PickList)
         {
-            var store = x_PickList.ComStore;
-            var carrier = x_PickList.ShipmentCarrier;
+            var store = x_PickList.ComStore();
+            var carrier = x_PickList.ShipmentCarrier();
 
             var sb = new StringBuilder();
             sb.Append(store.Name);
