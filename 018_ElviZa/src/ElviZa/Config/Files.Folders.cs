@@ -29,11 +29,11 @@ namespace ElviZa.Config
     }
 
     /// <summary>
-    /// The program's per-user data folder.
+    /// The program's per-user data folder; created when missing (its settings files are written straight into it).
     /// </summary>
     public string DirAppData
     {
-      get { return GetKnownFolderSubValue(ValraVex.FileSystem.KnownFolders.LocalApplicationData, this.ApplicationName); }
+      get { return Directory.CreateDirectory(GetKnownFolderSubValue(ValraVex.FileSystem.KnownFolders.LocalApplicationData, this.ApplicationName)).FullName; }
     }
 
     public string DirLog
