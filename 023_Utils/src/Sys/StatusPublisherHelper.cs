@@ -129,6 +129,40 @@ namespace Utils.Sys
         }
 
         /// <summary>
+        /// The count range of a transfer, one step per transferred record: MinValue is the count it
+        /// starts from, MaxValue the overall count.
+        /// </summary>
+        public TransferRange TransferHelper
+        {
+            get { return new TransferRange(this); }
+        }
+
+        /// <summary>
+        /// The count range of a StatusPublisherHelper (see TransferHelper).
+        /// </summary>
+        public class TransferRange
+        {
+            private readonly StatusPublisherHelper _Sph;
+
+            internal TransferRange(StatusPublisherHelper x_Sph)
+            {
+                _Sph = x_Sph;
+            }
+
+            public int MinValue
+            {
+                get { return _Sph._iCurrentCount; }
+                set { _Sph.UpdateProgress(value); }
+            }
+
+            public int MaxValue
+            {
+                get { return _Sph.ProgressTotalCount; }
+                set { _Sph.ProgressTotalCount = value; }
+            }
+        }
+
+        /// <summary>
         /// username
         /// </summary>
         public string Username
