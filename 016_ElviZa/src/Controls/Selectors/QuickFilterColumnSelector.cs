@@ -163,7 +163,7 @@ namespace ElviZa.Controls.Selectors
 
       // Mode letters come from the options combo: M and E both list editable plus calculated
       // fields, N all, H history, L listable.
-      switch(Convert.ToString(cboShowColumnsOptions.Value))
+      switch(System.Convert.ToString(cboShowColumnsOptions.Value))
       {
         case "M":
         case "E": // Editable + Calculated
@@ -177,7 +177,7 @@ namespace ElviZa.Controls.Selectors
             EntityInstance entity=node.Tag as EntityInstance;
 
             // Only the default table menu is queried, so editables come from that one menu.
-            menues.Add(ElviZa.Resources.Main.Strings.DefaultTable);
+            menues.Add(Resources.Main.Strings.DefaultTable);
 
             //Editable fields
             if(entity!=null)
@@ -285,19 +285,19 @@ namespace ElviZa.Controls.Selectors
 
       // L mode shows the four list tables flat; other modes nest stock items under bid list and
       // child items for the stock table.
-      if(Convert.ToString(cboShowColumnsOptions.Value)=="L")
+      if(System.Convert.ToString(cboShowColumnsOptions.Value)=="L")
       {
         //List mode, show only ItemList, Bidlist, Stocklist
-        FillTreeView(Root.Nodes,Items.Init(),Fields.Entities.ItemsFull.FullName,ElviZa.Resources.Main.Strings.DefaultTable);
-        FillTreeView(Root.Nodes,BidList.Init(),Fields.Entities.BidList.FullName,ElviZa.Resources.Main.Strings.Bidlist);
-        FillTreeView(Root.Nodes,BidderList.Init(),Fields.Entities.BidderList.FullName,ElviZa.Resources.Main.Strings.Bidderlist);
-        FillTreeView(Root.Nodes,StockItems.Init(),Fields.Entities.StockItem.FullName,ElviZa.Resources.Main.Strings.StockItems);
+        FillTreeView(Root.Nodes,Items.Init(),Fields.Entities.ItemsFull.FullName,Resources.Main.Strings.DefaultTable);
+        FillTreeView(Root.Nodes,BidList.Init(),Fields.Entities.BidList.FullName,Resources.Main.Strings.Bidlist);
+        FillTreeView(Root.Nodes,BidderList.Init(),Fields.Entities.BidderList.FullName,Resources.Main.Strings.Bidderlist);
+        FillTreeView(Root.Nodes,StockItems.Init(),Fields.Entities.StockItem.FullName,Resources.Main.Strings.StockItems);
       }
       else
       {
         //Otherwise show everything
         //this is the main table like items, sale history,...
-        FillTreeView(Root.Nodes,Items.Init(),Fields.Entities.ItemsFull.FullName,ElviZa.Resources.Main.Strings.DefaultTable);
+        FillTreeView(Root.Nodes,Items.Init(),Fields.Entities.ItemsFull.FullName,Resources.Main.Strings.DefaultTable);
 
         //we want to know whether to display stock or not
         if(Globals.CurrentTable==Fields.Entities.Stock)
@@ -305,16 +305,16 @@ namespace ElviZa.Controls.Selectors
           //search our node and append stock item node
           UltraTreeNode bidListNode=tvwTables.GetNodeByKey(ItemsView.FieldDisplayNameTableBidList);
           if(bidListNode!=null)
-            FillTreeView(bidListNode.Nodes,StockItems.Init(),Fields.Entities.StockItem.FullName,MsgBox.RemovalPrefix(ElviZa.Resources.Main.Strings.StockItems));
+            FillTreeView(bidListNode.Nodes,StockItems.Init(),Fields.Entities.StockItem.FullName,MsgBox.RemovalPrefix(Resources.Main.Strings.StockItems));
 
           UltraTreeNode childItemsNode=tvwTables.GetNodeByKey(ItemsView.FieldDisplayNameTableChildItems);
           if(childItemsNode!=null)
-            FillTreeView(childItemsNode.Nodes,StockItems.Init(),Fields.Entities.StockItem.FullName,MsgBox.RemovalPrefix(ElviZa.Resources.Main.Strings.StockItems));
+            FillTreeView(childItemsNode.Nodes,StockItems.Init(),Fields.Entities.StockItem.FullName,MsgBox.RemovalPrefix(Resources.Main.Strings.StockItems));
         }
 
         //Append all child tables to main table if access is allowed.
-        FillTreeView(Root.Nodes,BidList.Init(),Fields.Entities.BidList.FullName,ElviZa.Resources.Main.Strings.Bidlist);
-        FillTreeView(Root.Nodes,BidderList.Init(),Fields.Entities.BidderList.FullName,ElviZa.Resources.Main.Strings.Bidderlist);
+        FillTreeView(Root.Nodes,BidList.Init(),Fields.Entities.BidList.FullName,Resources.Main.Strings.Bidlist);
+        FillTreeView(Root.Nodes,BidderList.Init(),Fields.Entities.BidderList.FullName,Resources.Main.Strings.Bidderlist);
       }
 
       tvwTables.EndUpdate();
