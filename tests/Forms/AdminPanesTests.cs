@@ -2,12 +2,15 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Reflection;
+using ElviZa.Config.Data;
+using Utils.DataManipulation;
 using Xunit;
 
 namespace ElviZa.Tests.Forms
 {
 	/// <summary>
-	/// Jobs 25/30/31's admin panes and dashboard providers (program assembly): the dashboard's SQL providers as the factory makes them.
+	/// Jobs 25/30/31's admin panes and dashboard providers (program assembly): the dashboard's SQL providers as the factory makes them;
+	/// the bank balance provider over the bank account settings ("HbciBankAccounts").
 	/// </summary>
 	public class AdminPanesTests
 	{
@@ -28,6 +31,31 @@ namespace ElviZa.Tests.Forms
 			Assert.Equal(new DateTime(2026, 3, 5), parameters["Start"]);
 			Assert.Equal(new DateTime(2026, 3, 6, 14, 30, 0).AddMilliseconds(-1), parameters["End"]);
 			Assert.Contains("\"Orders\".\"OrderPurchaseDate\" >= @Start AND \"Orders\".\"OrderPurchaseDate\" <= @End", (string)provider.GetType().GetProperty("SQL").GetValue(provider));
+		}
+
+		[Fact]
+		public void TheBankBalancesOfNoActiveAccountAreAnEmptyTableAndAFailingBankExportLoadsAsNull()
+		{
+			Type providerType = ProgramType("ElviZa.Controls.Panes.SubsemblyBankingDashboardItemDataProvider");
+			object provider = Activator.CreateInstance(providerType, Enum.Parse(providerType.GetNestedType("ViewMode"), "SaldoPerBank"));
+			MethodInfo loadData = providerType.GetMethod("LoadData");
+			var inactive = new HbciBankAccountSetting { IsActive = false, BankingFile = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".dat") };
+			try
+			{
+				global::ElviZa.Config.Settings.Instance.SetValue("HbciBankAccounts", SerializeHelper.ToString(new List<HbciBankAccountSetting> { inactive }));
+				var table = (System.Data.DataTable)loadData.Invoke(provider, new object[] { true });
+				Assert.Empty(table.Rows);
+				Assert.True(table.Columns.Contains("Saldo"));
+
+				// The banking program and file of an active account are not there: LoadData swallows the export's error.
+				inactive.IsActive = true;
+				global::ElviZa.Config.Settings.Instance.SetValue("HbciBankAccounts", SerializeHelper.ToString(new List<HbciBankAccountSetting> { inactive }));
+				Assert.Null(loadData.Invoke(provider, new object[] { true }));
+			}
+			finally
+			{
+				global::ElviZa.Config.Settings.Instance.SetValue("HbciBankAccounts", null);
+			}
 		}
 	}
 }

@@ -23,7 +23,7 @@ namespace ElviZa.Controls.Panes {
 
         #region Bank account class
 
-        private class BankAccount {
+        public class BankAccount {
 
             public string Name { get; set; }
             public string IBAN { get; set; }
