@@ -257,6 +257,18 @@ namespace ElviZa.Helpers.Synchronizers.Commands
 			}
 		}
 
+		/// <summary>
+		/// The order's transaction ID as the older order-state data held it: that of its first
+		/// transaction line (the single sale of an order of one), null for an order without lines.
+		/// </summary>
+		public string TransactionID
+		{
+			get
+			{
+				return this.transactionDataList != null && this.transactionDataList.Count > 0 ? this.transactionDataList[0].TransactionID : null;
+			}
+		}
+
 		private int orderID;
 
 		private string orderNr;

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using ElviZa.Connectors.SellingPlatforms.Interfaces;
 using ElviZa.Helpers.Synchronizers.Commands;
+using ElviZa.Helpers.Synchronizers.Synchronizer2;
 using Utils.Sys;
 
 namespace ElviZa.Helpers.Synchronizers.SellingPlatformConnectorSynchronizer
@@ -37,7 +38,7 @@ namespace ElviZa.Helpers.Synchronizers.SellingPlatformConnectorSynchronizer
         private static List<SpcUploadOrderStateDataProxy> CreateConnectorData(List<UploadOrderStateData> x_UploadData)
         {
             return x_UploadData.Select(d => new SpcUploadOrderStateDataProxy(d))
-                .Where(cd => cd.SynchronizerData.Transactions.Count > 0).ToList();
+                .Where(cd => cd.SynchronizerData.TransactionDataList.Count > 0).ToList();
         }
 
         private static void UpdateOutUnsuccessfulTransferred(List<SpcUploadOrderStateDataProxy> x_ConnectorData, List<UploadOrderStateData> x_OutUnsuccessfulTransferred)
@@ -97,7 +98,7 @@ namespace ElviZa.Helpers.Synchronizers.SellingPlatformConnectorSynchronizer
 
             public string[] TrackingNumbers
             {
-                get { return _synchronizerData.TrackingNumbers; }
+                get { return _synchronizerData.TrackingNumberList; }
             }
 
             public string ReturnTrackingCode
@@ -107,14 +108,14 @@ namespace ElviZa.Helpers.Synchronizers.SellingPlatformConnectorSynchronizer
 
             public bool IsPaid
             {
-                // Maps to IsPaidSet, the flag requesting the paid state, not to PaidStateUploaded.
-                get { return _synchronizerData.IsPaidSet; }
+                // Maps to IsPaid, the flag requesting the paid state, not to PaidStateUploaded.
+                get { return _synchronizerData.IsPaid; }
             }
 
             public bool IsShipped
             {
-                // Maps to IsShippedSet, not to ShippedStateUploaded.
-                get { return _synchronizerData.IsShippedSet; }
+                // Maps to IsShipped, not to ShippedStateUploaded.
+                get { return _synchronizerData.IsShipped; }
             }
 
             public bool PaidStateUploaded
@@ -134,8 +135,8 @@ namespace ElviZa.Helpers.Synchronizers.SellingPlatformConnectorSynchronizer
 
             public string ExternalOrderID
             {
-                // Throws if OrderEntity is null.
-                get { return _synchronizerData.OrderEntity.ExternalOrderId; }
+                // The order-state data holds the order's external ID itself.
+                get { return _synchronizerData.ExternalOrderID; }
             }
 
             public string ShippingOriginCountryCode
@@ -170,7 +171,7 @@ namespace ElviZa.Helpers.Synchronizers.SellingPlatformConnectorSynchronizer
                     // outright.
                     if (_transactions == null)
                     {
-                        _transactions = _synchronizerData.Transactions.Select(d => (IOrderTransactionData) new SpcOrderTransactionDataProxy(d)).ToList();
+                        _transactions = _synchronizerData.TransactionDataList.Select(d => (IOrderTransactionData) new SpcOrderTransactionDataProxy(d)).ToList();
                     }
                     return _transactions;
                 }
@@ -199,7 +200,7 @@ namespace ElviZa.Helpers.Synchronizers.SellingPlatformConnectorSynchronizer
         }
 
         /// <summary>
-        /// Only the stock quantity is copied from the source. TransactionID and Sku stay null
+        /// Only the purchased quantity is copied from the source. TransactionID and Sku stay null
         /// unless the connector assigns them.
         /// </summary>
         private class SpcOrderTransactionDataProxy : IOrderTransactionData
@@ -210,7 +211,7 @@ namespace ElviZa.Helpers.Synchronizers.SellingPlatformConnectorSynchronizer
 
             public SpcOrderTransactionDataProxy(UploadOrderStateTransactionData x_SynchronizerData)
             {
-                _quantity = x_SynchronizerData.StockQuantity;
+                _quantity = x_SynchronizerData.QuantityPurchased;
             }
 
             #region IOrderTransactionData Members
