@@ -13,5 +13,29 @@ namespace ElviZa.Helpers.Synchronizers.Commands
         List<IUploadItemStockCommandData> VariationList { get; }
 
         UploadItemCommandData ItemData { get; }
+
+        // The stock item's values the connector-framework command (SpcUploadModifiedStockCommand) hands on;
+        // UploadItemCommandData holds them under these names.
+        int StockItemDBID { get; }
+
+        string RefCode { get; }
+
+        string EAN { get; }
+
+        int Stock { get; }
+
+        int DeliveryTime { get; }
+
+        string ExternalItemID { get; }
+
+        Dictionary<int, decimal> PriceBySiteId { get; }
+
+        bool IsVariation { get; }
+
+        bool IsCopyWithAlternateData { get; }
+
+        bool IsParentStockItem { get; }
+
+        ElviZa.BLL.Shared.StockItemVariationInstanceValueCaseInsensitiveDictionary VariationData { get; }
     }
 }

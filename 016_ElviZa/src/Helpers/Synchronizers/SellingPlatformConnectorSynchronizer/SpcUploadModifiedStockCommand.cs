@@ -23,7 +23,7 @@ namespace ElviZa.Helpers.Synchronizers.SellingPlatformConnectorSynchronizer {
 
             public IUploadItemStockCommandData SynchronizerData { get { return _SynchronizerData; } }
             public int StockItemDBID { get { return SynchronizerData.StockItemDBID; } }
-            public string Sku { get { return SynchronizerData.Sku; } }
+            public string Sku { get { return SynchronizerData.RefCode; } }
             public string EAN { get { return SynchronizerData.EAN; } }
             public int Stock { get { return SynchronizerData.Stock; } }
             public int DeliveryTime { get { return SynchronizerData.DeliveryTime; } }
@@ -34,7 +34,7 @@ namespace ElviZa.Helpers.Synchronizers.SellingPlatformConnectorSynchronizer {
             /// Builds a new dictionary on every read, so changes made to the returned map never
             /// reach the synchronizer data.
             /// </summary>
-            public Dictionary<SellingPlatformSite, decimal> PriceBySite { get { return SynchronizerData.PriceBySite.ToDictionary(kvp => (SellingPlatformSite)kvp.Key, kvp => kvp.Value); } }
+            public Dictionary<SellingPlatformSite, decimal> PriceBySite { get { return SynchronizerData.PriceBySiteId.ToDictionary(kvp => (SellingPlatformSite)kvp.Key, kvp => kvp.Value); } }
             public bool IsVariation { get { return SynchronizerData.IsVariation; } }
             public bool IsCopyWithAlternateData { get { return SynchronizerData.IsCopyWithAlternateData; } }
             public bool IsParentStockItem { get { return SynchronizerData.IsParentStockItem; } }
