@@ -32,6 +32,14 @@ namespace Utils
         }
 
         /// <summary>
+        /// Erstellt ein Text / Wert Paar mit einem freien Objekt.
+        /// </summary>
+        public TextValuePair(string x_sText, object Value, object x_Tag) : this(x_sText, Value)
+        {
+            _Tag = x_Tag;
+        }
+
+        /// <summary>
         /// Der anzuzeigende Text.
         /// </summary>
         public string Text

@@ -8,6 +8,7 @@ using ElviZa.DAL.DatabaseSpecific;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinChart;
 using Infragistics.UltraChart.Shared.Styles;
+using Infragistics.UltraChart.Resources.Appearance;
 using HELPER = Utils.Helper;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using Infragistics.Win;
