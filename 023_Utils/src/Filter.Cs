@@ -232,6 +232,12 @@ namespace Utils
         private RelationCollection _Relations = new RelationCollection();
 
         /// <summary>
+        /// How the query of these filters is paged (the recipient panes set its page size).
+        /// </summary>
+        [System.Xml.Serialization.XmlIgnore]
+        public LLBLGenFilterGroup FilterGroup { get; } = new LLBLGenFilterGroup();
+
+        /// <summary>
         /// Joins (and prefetch paths) the query of these filters needs.
         /// </summary>
         [System.Xml.Serialization.XmlIgnore]
@@ -500,6 +506,14 @@ namespace Utils
         }
 
         #endregion
+    }
+
+    /// <summary>
+    /// Paging of a filter list's query.
+    /// </summary>
+    public class LLBLGenFilterGroup
+    {
+        public int PageSize { get; set; }
     }
 
     /// <summary>

@@ -203,5 +203,8 @@ namespace ElviZa.DAL.EntityClasses
 
 		/// <summary>The older generation's link of a group to its project (016 GlobalRecipientsGroupPane); this DAL links the other way (NewsletterProjectEntity.NewsletterGroupID), so it is held in memory only.</summary>
 		public virtual System.Int64 NewsletterProjectId { get; set; }
+
+		/// <summary>The older generation's link of a group to its saved recipient filter (016 FAddRecipientsGroupPane); this DAL keeps the filter on the group (RecipientFilter), so the link is the group itself.</summary>
+		public virtual NewsletterGroupEntity FilterReceivers { get { return this; } }
 	}
 }

@@ -28,5 +28,13 @@ namespace ElviZa.Controls.Selectors
 		}
 
 		public event System.EventHandler FilterChanged;
+
+		/// <summary>
+		/// Shows the saved custom filter (its FilterData); no filter shows none.
+		/// </summary>
+		public new void Load(ElviZa.DAL.EntityClasses.FilterEntity x_Filter)
+		{
+			Filter = x_Filter == null ? null : x_Filter.ToFilterList();
+		}
 	}
 }

@@ -56,7 +56,7 @@ namespace ElviZa.Modules.NewsletterSystem
             ugRecievers.SetRowCountHeader("Empfänger");
             // The "Filter" related data is cast with as, so a different type reaches the selector
             // as null.
-            FilterSelector.Load(_Group.FilterReceivers.GetRelatedData("Filter") as EbayuserCustomFilterEntity);
+            FilterSelector.Load(_Group.FilterReceivers.GetRelatedData("Filter") as FilterEntity);
         }
 
         #endregion
@@ -75,10 +75,10 @@ namespace ElviZa.Modules.NewsletterSystem
         /// </summary>
         public LLBLGenFilterList FilterList
         {
-            get { return FilterSelector.SelectedCustomFilter; }
+            get { return FilterSelector.Filter; }
             set
             {
-                FilterSelector.SelectedCustomFilter = value;
+                FilterSelector.Filter = value;
             }
         }
 
@@ -90,12 +90,12 @@ namespace ElviZa.Modules.NewsletterSystem
         {
             // PageSize is raised to the number of IDs the filter matches, so LoadReceivers gets
             // every match in one page. For example, 250 matching IDs give PageSize 250.
-            var receivers = FilterSelector.SelectedCustomFilter.GetRelatedData() as EbayuserCustomFilterEntity;
+            var receivers = FilterSelector.Filter.GetRelatedData() as FilterEntity;
             // When the related data is not a customer filter, PageSize keeps its old value and the
             // load may be paged.
             if (receivers != null)
-                FilterSelector.SelectedCustomFilter.FilterGroup.PageSize = EbayuserHelper.LoadAllIDs(receivers).Count;
-            LoadReceivers(FilterSelector.SelectedCustomFilter);
+                FilterSelector.Filter.FilterGroup.PageSize = EbayuserHelper.LoadAllIDs(receivers).Count;
+            LoadReceivers(FilterSelector.Filter);
         }
 
         #endregion

@@ -74,6 +74,34 @@ namespace ElviZa.Modules.NewsletterSystem
             x_Grid.DisplayLayout.AutoFitStyle = AutoFitStyle.ResizeAllColumns;
         }
 
+        /// <summary>Binds the grid to the list (none: an empty grid); unless x_KeepLayout, the layout is built anew for it.</summary>
+        public static void LoadUltraGrid(IEntityCollection2 x_List, UltraGrid x_Grid, bool x_KeepLayout)
+        {
+            if (!x_KeepLayout)
+                x_Grid.DataSource = null;
+            x_Grid.DataSource = x_List;
+        }
+
+        /// <summary>A header click selects the column; the rows keep their order.</summary>
+        public static void AddNotSortableColumn(InitializeLayoutEventArgs e)
+        {
+            e.Layout.Override.HeaderClickAction = HeaderClickAction.Select;
+        }
+
+        /// <summary>Texts longer than their cell end in an ellipsis.</summary>
+        public static void AddShortenColumn(InitializeLayoutEventArgs e)
+        {
+            e.Layout.Override.CellAppearance.TextTrimming = TextTrimming.EllipsisCharacter;
+        }
+
+        /// <summary>Hides the columns that hold related entities or collections (objects, not values).</summary>
+        public static void HideColumn(InitializeLayoutEventArgs e)
+        {
+            foreach (UltraGridColumn column in e.Layout.Bands[0].Columns)
+                if (typeof(IEntity2).IsAssignableFrom(column.DataType) || typeof(IEntityCollection2).IsAssignableFrom(column.DataType))
+                    column.Hidden = true;
+        }
+
         /// <summary>Hides the columns bound to the entity's related entities and collections (they hold objects, not values).</summary>
         public static void AddEntityDropDown(InitializeLayoutEventArgs e, Type x_EntityType)
         {
