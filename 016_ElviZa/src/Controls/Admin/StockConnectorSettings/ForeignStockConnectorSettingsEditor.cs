@@ -87,7 +87,7 @@ namespace ElviZa.Controls.Admin.StockConnectorSettings
 			{
 				// The button key names the button only; every button on the box raises the same
 				// EditorButtonClick handler.
-				txt.ButtonsLeft.Add(new EditorButton("importFormatSelector"));
+				txt.ButtonsLeft.Add(new Infragistics.Win.UltraWinEditors.EditorButton("importFormatSelector"));
 				txt.EditorButtonClick += new EditorButtonEventHandler(importFormatSelector_EditorButtonClick);
 			}
 		}
@@ -112,7 +112,7 @@ namespace ElviZa.Controls.Admin.StockConnectorSettings
 		{
 			foreach (UltraTextEditor txt in x_TextBoxes)
 			{
-				txt.ButtonsLeft.Add(new EditorButton("FtpFolder"));
+				txt.ButtonsLeft.Add(new Infragistics.Win.UltraWinEditors.EditorButton("FtpFolder"));
 				txt.EditorButtonClick += new EditorButtonEventHandler(txtFtpFolder_EditorButtonClick);
 			}
 		}
@@ -121,7 +121,7 @@ namespace ElviZa.Controls.Admin.StockConnectorSettings
 		{
 			foreach (UltraTextEditor txt in x_TextBoxes)
 			{
-				txt.ButtonsLeft.Add(new EditorButton("Parameter"));
+				txt.ButtonsLeft.Add(new Infragistics.Win.UltraWinEditors.EditorButton("Parameter"));
 				txt.EditorButtonClick += new EditorButtonEventHandler(txtParameter_EditorButtonClick);
 			}
 		}
