@@ -78,12 +78,7 @@ namespace ElviZa.Helpers
 
     internal static class Program
     {
-        internal static StatisticViewAccess ViewAccess { get; } = new StatisticViewAccess();
-    }
-
-    internal class StatisticViewAccess
-    {
-        internal StatisticItemsManager ItemsManager { get; } = new StatisticItemsManager();
+        internal static GridFormatters.OrderViewAccess ViewAccess { get; } = new GridFormatters.OrderViewAccess();
     }
 
     internal class StatisticItemsManager

@@ -19,14 +19,15 @@ internal class OrderStatusInfo
     public int FlagCount { get; set; }
 }
 
-internal static class Program
-{
-    internal static OrderViewAccess ViewAccess { get; } = new OrderViewAccess();
-}
-
+/// <summary>
+/// The older program object's view access (Program.ViewAccess in ElviZa.Helpers), as the order formatters and the
+/// statistics read it.
+/// </summary>
 internal class OrderViewAccess
 {
     internal OrderUsersManager UsersManager { get; } = new OrderUsersManager();
+
+    internal StatisticItemsManager ItemsManager { get; } = new StatisticItemsManager();
 
     /// <summary>
     /// The flag state of the order document with that (marketplace) order id; no flags when none
