@@ -16,5 +16,29 @@ namespace ElviZa.Helpers.Synchronizers.Presta
     public static class PrestaFields
     {
         public const string active = "<active xlink:href=\"null\">true</active>";
+
+        // The paths PrestaCache removes from a downloaded object: the first commit spells them only as these
+        // names, so each is its name.
+        public const string madeIn_country = nameof(madeIn_country);
+        public const string country = nameof(country);
+        public const string associationsImages = nameof(associationsImages);
+        public const string manufacturerName = nameof(manufacturerName);
+        public const string idLangDeutsch = nameof(idLangDeutsch);
+        public const string productFeature = nameof(productFeature);
+        public const string stockAvailable = nameof(stockAvailable);
+        public const string category = nameof(category);
+        public const string content = nameof(content);
+    }
+
+    /// <summary>
+    /// Object names as PrestaHelper.GetObjectNameFromUrl reads them from a URL and as an element is
+    /// named: the first commit spells them only as these names, so each is its name.
+    /// </summary>
+    public static class PrestaObjectNames
+    {
+        public const string address = nameof(address);
+        public const string product = nameof(product);
+        public const string @default = nameof(@default);
+        public const string productFeatureValue = nameof(productFeatureValue);
     }
 }
