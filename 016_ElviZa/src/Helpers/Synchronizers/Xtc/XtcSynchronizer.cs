@@ -231,7 +231,7 @@ namespace ElviZa.Helpers.Synchronizers.Xtc
 		{
 			get
 			{
-				return _PluginSettingsHelper.ResolveFilenameRelativeToPluginDllDir(_Settings.LogFile);
+				return _Settings.GetLogFile();
 			}
 		}
 
@@ -300,7 +300,7 @@ namespace ElviZa.Helpers.Synchronizers.Xtc
 
 					tXtcResponse = GetXtcRequest("setpasswordhash&passwordhash=" + _Settings.TemporaryPasswordHash); //catch another time
 					tWarning = "Der Login war fehlerhaft. Das devXTC-Script oder der XT-Commerce Server sind nicht richtig konfiguriert. Bitte prüfen Sie die Einstellungen oder installieren Sie das Script neu.";
-					x_Sph.AddWarning(tWarning, StatusPublisherHelper.MessageType.ModalNotification);
+					x_Sph.StatusBarWarning(tWarning);
 					return false;
 				}
 
@@ -308,7 +308,7 @@ namespace ElviZa.Helpers.Synchronizers.Xtc
 				{
 					//we still have an error . challenge response not supported then?
 					//try it without hashing the password
-					x_Sph.AddWarning("Hashing des Passworts und Challenge-Response wurden vom Script abgelehnt. Die Einstellungen wurden automatisch angepasst. Bitte versuchen Sie den Download erneut.", StatusPublisherHelper.MessageType.ModalNotification);
+					x_Sph.StatusBarWarning("Hashing des Passworts und Challenge-Response wurden vom Script abgelehnt. Die Einstellungen wurden automatisch angepasst. Bitte versuchen Sie den Download erneut.");
 
 					//no hash type because no hash response type supported
 					_Esm.XtcSession.PasswordHashType = XtcPasswordHashType.None;
@@ -324,7 +324,7 @@ namespace ElviZa.Helpers.Synchronizers.Xtc
 				if (_Settings.ChallengeResponseSupported)
 				{
 					tWarning += Environment.NewLine + Environment.NewLine + "Challenge-Response wurde vom Script gefordert aber die Sicherheits-Einstellung steht auf unsicher. Die Einstellungen wurden automatisch angepasst. Bitte versuchen Sie den Download erneut.";
-					x_Sph.AddWarning(tWarning, StatusPublisherHelper.MessageType.ModalNotification);
+					x_Sph.StatusBarWarning(tWarning);
 
 					// Challenge-response is recorded in the session, but this call still fails;
 					// the new setting only takes effect on the next download.
@@ -336,7 +336,7 @@ namespace ElviZa.Helpers.Synchronizers.Xtc
 				else
 				{
 					//not so good.. It needs to be Configured
-					x_Sph.AddWarning(tWarning + " Lösungsvorschlag: Versuchen Sie im Konfigurationsdialog im Reiter 'Erweitert' auf die Schaltfläche 'XTCommerce Script Konfigurieren' zu klicken und folgen Sie den Anweisungen.", StatusPublisherHelper.MessageType.ModalNotification);
+					x_Sph.StatusBarWarning(tWarning + " Lösungsvorschlag: Versuchen Sie im Konfigurationsdialog im Reiter 'Erweitert' auf die Schaltfläche 'XTCommerce Script Konfigurieren' zu klicken und folgen Sie den Anweisungen.");
 					return false;
 				}
 			}
@@ -404,8 +404,8 @@ namespace ElviZa.Helpers.Synchronizers.Xtc
 
             if (tShopConfigurationResponse.IsError)
             {
-                x_Shp.AddWarning("Fehler beim Holen der Shop-Konfiguration: " +
-                    tShopConfigurationResponse.ErrorMessage, StatusPublisherHelper.MessageType.ModalNotification);
+                x_Shp.StatusBarWarning("Fehler beim Holen der Shop-Konfiguration: " +
+                    tShopConfigurationResponse.ErrorMessage);
                 return false;
             }
             _ShopConfigurationFetched = true;
@@ -425,7 +425,7 @@ namespace ElviZa.Helpers.Synchronizers.Xtc
         public override int RetrieveProducts(StockItemImportOptions x_ImportOptions, bool x_ImportCategoriesAsCommodityGroups, CancelableObject x_CancelObject, StatusPublisherHelper x_Sph)
 		{
 			if( x_Sph != null )
-				x_Sph.ProcessedPieces = 0;
+				x_Sph.UpdateProgress(0);
 
                 // Shares the session's map instance instead of copying it, so later changes to
                 // either one show in both.
@@ -435,14 +435,14 @@ namespace ElviZa.Helpers.Synchronizers.Xtc
 			if (_CategoryMappingUtil == null)
 				_CategoryMappingUtil = _Esm.XtcCategoryImporter.XtcCategoryMappingUtil;
 
-			if(x_Sph == null || !x_Sph.IsCancellationPending)
+			if(x_CancelObject == null || !x_CancelObject.Cancel)
 				lock(PersistenceManager.SqlServerPersistenceLock)
 				{
 					StatusPublisherHelper tStatusHelper = new StatusPublisherHelper(_Esm.XtcProductImporter, _Esm.XtcProductImporter.StatusHelper.AsyncVisualizationHelper);
-					tStatusHelper.ClearVisualizerAsProgressbar();
-					tStatusHelper.BeState = IsActive ? StatusPublisherHelper.State.Active : StatusPublisherHelper.State.Inactive;
+					tStatusHelper.BarStyle = StatusPublisherBarStyle.Continuous;
+					tStatusHelper.BeState = _Settings.IsActive ? StatusPublisherHelper.State.Active : StatusPublisherHelper.State.Inactive;
 					tStatusHelper.VisibleChildLevels = 2;
-					tStatusHelper.Description = GetFormatted("XtcSynchronizer_DescReceivingArticles");
+					tStatusHelper.StatusMessage = GetFormatted("XtcSynchronizer_DescReceivingArticles");
 					DownloadProducts(x_ImportOptions, x_CancelObject, tStatusHelper);
 				}
 
@@ -473,7 +473,7 @@ namespace ElviZa.Helpers.Synchronizers.Xtc
 			// giving the warning.
 			if (string.IsNullOrEmpty(tXml.TrimStart()))
 			{
-				x_StatusHelper.AddWarning("XtcSynchronizer_ErrXtcReturnedNoOrders");
+				x_StatusHelper.StatusBarWarning("XtcSynchronizer_ErrXtcReturnedNoOrders");
 				return;
 			}
 			XmlDocument tXmlDoc = new XmlDocument();
@@ -484,7 +484,7 @@ namespace ElviZa.Helpers.Synchronizers.Xtc
 			XtcOrderImporter tImporter = _Esm.XtcOrderImporter;
 
 			// Throws if the response has no recordcount attribute.
-			int tCount = Convert.ToInt32(tXmlDoc.SelectSingleNode("//@recordcount").Value);
+			int tCount = System.Convert.ToInt32(tXmlDoc.SelectSingleNode("//@recordcount").Value);
 
 			while (x_LastOrderNr <= tCount)
 			{
@@ -524,13 +524,13 @@ namespace ElviZa.Helpers.Synchronizers.Xtc
 
 			if (string.IsNullOrEmpty(tCategoriesXml.TrimStart()))
 			{
-				x_Sph.AddWarning("XtcSynchronizer_ErrXtcReturnedNoCategories");
+				x_Sph.StatusBarWarning("XtcSynchronizer_ErrXtcReturnedNoCategories");
 				return;
 			}
 
 			XmlDocument tXmlDoc = new XmlDocument();
 			tXmlDoc.LoadXml(tCategoriesXml);
-			_CategoryMappingUtil.UpdateCategoryMapping(tXmlDoc.OuterXml);
+			_CategoryMappingUtil.AddXtcCategories(tXmlDoc.OuterXml);
 		}
 
 
@@ -556,7 +556,7 @@ namespace ElviZa.Helpers.Synchronizers.Xtc
 
 		    int tPiecesPerPage = 1000;
 
-		    x_StatusPublisherHelper.Description = GetFormatted("XtcSynchronizer_DescDownload");
+		    x_StatusPublisherHelper.StatusMessage = GetFormatted("XtcSynchronizer_DescDownload");
 			
 			// This request is used only for its side effect; the session's total count read below
 			// is expected to be set by it.
@@ -566,16 +566,16 @@ namespace ElviZa.Helpers.Synchronizers.Xtc
 
 		    int tProductsCount = _Esm.XtcSession.ProductsTotalCount;
 
-		    x_StatusPublisherHelper.IncreaseLimit(tProductsCount);
+		    x_StatusPublisherHelper.ProgressTotalCount += tProductsCount;
 			
 
-			if (x_StatusPublisherHelper.IsCancellationPending)
+			if (x_CancelObject != null && x_CancelObject.Cancel)
 				return;
 
 		    for (int i = 0; i < tProductsCount; i += tPiecesPerPage)
 		    {
-		        x_StatusPublisherHelper.ProcessedPieces = i;
-		        if (x_StatusPublisherHelper.IsCancellationPending)
+		        x_StatusPublisherHelper.UpdateProgress(i);
+		        if (x_CancelObject != null && x_CancelObject.Cancel)
 		            return;
 		        tProductsXml = DownloadProductsXml(i, tPiecesPerPage, x_StatusPublisherHelper);
 		        // Drops anything before the first <xtc>; if the tag is missing, IndexOf gives -1
@@ -588,7 +588,7 @@ namespace ElviZa.Helpers.Synchronizers.Xtc
                 _CategoryMappingUtil.AddCommodityGroupIDsToProductsXml(tXmlDoc, true);
                 ImportProductsXml(tXmlDoc.InnerXml, x_ImportOptions, x_CancelObject, x_StatusPublisherHelper);
                 // Can end above the total, e.g. 2000 for 1500 products.
-                x_StatusPublisherHelper.ProcessedPieces = i + tPiecesPerPage;
+                x_StatusPublisherHelper.UpdateProgress(i + tPiecesPerPage);
             }
 		}
 
