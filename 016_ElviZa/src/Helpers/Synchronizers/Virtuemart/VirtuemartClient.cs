@@ -4,7 +4,7 @@ namespace ElviZa.Helpers.Synchronizers.Virtuemart
   /// Holds one SOAP client and one login record for each VirtueMart API: orders, products, users
   /// and categories.
   /// </summary>
-  public class VirtuemartClient {
+  public partial class VirtuemartClient {
     #region "fields"
 
     #region "orders api"

@@ -49,7 +49,7 @@ namespace ElviZa.Helpers.Synchronizers.Virtuemart
 			{
 				// Load replaces every dictionary, so calling it again drops whatever an earlier
 				// load held.
-				List<Calc> l_Calcs = x_Client.GetTaxAndDiscountRates();
+				List<Discount> l_Calcs = x_Client.GetTaxAndDiscountRates();
 
 				// Both tax maps start empty so the lookup methods still work when the client
 				// returns no calcs.
@@ -61,16 +61,16 @@ namespace ElviZa.Helpers.Synchronizers.Virtuemart
 					// double.Parse uses the current culture, so a value like "19.0" may parse
 					// differently or throw on a machine with a comma decimal separator; a
 					// non-numeric Calc_Value throws here.
-					_ShopVatPercentByTaxID = l_Calcs.Where(c => double.Parse(c.Calc_Value) > 0).ToDictionary(c => c.Virtuemart_Calc_ID, c => double.Parse(c.Calc_Value));
+					_ShopVatPercentByTaxID = l_Calcs.Where(c => double.Parse(c.calc_value) > 0).ToDictionary(c => c.discount_id, c => double.Parse(c.calc_value));
 					// ToDictionary throws if two calcs share the same positive percent, e.g. two
 					// rates both at 19, so Load fails rather than picking one.
-					_ShopTaxIDByVatPercent = l_Calcs.Where(c => double.Parse(c.Calc_Value) > 0).ToDictionary(c => double.Parse(c.Calc_Value), c => c.Virtuemart_Calc_ID);
+					_ShopTaxIDByVatPercent = l_Calcs.Where(c => double.Parse(c.calc_value) > 0).ToDictionary(c => double.Parse(c.calc_value), c => c.discount_id);
 				}
 
 				List<Country> l_Countries = x_Client.GetCountriesList();
 				// Unlike the calcs, the country list is not null-checked; a null result throws
 				// here, and a duplicate country ID throws from ToDictionary.
-				_ShopCountriesByID = l_Countries.ToDictionary(c => c.Virtuemart_Country_ID, c => c.Country_Name);
+				_ShopCountriesByID = l_Countries.ToDictionary(c => c.country_id, c => c.country_name);
 
 				// Always true once the lists are read; failures surface as exceptions, not as a
 				// false result.
@@ -187,9 +187,9 @@ namespace ElviZa.Helpers.Synchronizers.Virtuemart
 
 				// Lists are not null-checked; a null list or a duplicate ID throws from
 				// ToDictionary.
-				_ShopCurrenciesByID = x_Client.GetCurrenciesList().ToDictionary(c => c.Virtuemart_Currency_ID, c => c.Currency_Code_3);
+				_ShopCurrenciesByID = x_Client.GetCurrenciesList().ToDictionary(c => c.currency_id, c => c.currency_code_3);
 
-				_ShopStatesByID = x_Client.GetStatesList().ToDictionary(c => c.Virtuemart_State_ID, c => c.State_Name);
+				_ShopStatesByID = x_Client.GetStatesList().ToDictionary(c => c.state_id, c => c.state_name);
 	
 				return true;
 			}
@@ -268,11 +268,11 @@ namespace ElviZa.Helpers.Synchronizers.Virtuemart
 
 				// Status text is only published when running on the main controller thread.
 				if (System.Threading.Thread.CurrentThread.Name == Controller.ThreadMain)
-					x_Sph.publishOutput("Loading Virtuemart shop config...");
+					x_Sph.UpdateStatus("Loading Virtuemart shop config...");
 
 				// Keyed by Currency_Code_3 so eBay CurrencyCodeType names such as "EUR" can be
 				// looked up through ToString().
-				_ShopCurrencyIDByCurrencyCode = x_Client.GetCurrenciesList().ToDictionary(c => c.Currency_Code_3, c => c.Virtuemart_Currency_ID);
+				_ShopCurrencyIDByCurrencyCode = x_Client.GetCurrenciesList().ToDictionary(c => c.currency_code_3, c => c.currency_id);
 
 				// get Media that already exists in Virtuemart
 				Dictionary<string, string> l_ShopMediaIDByImageHash = new Dictionary<string, string>();

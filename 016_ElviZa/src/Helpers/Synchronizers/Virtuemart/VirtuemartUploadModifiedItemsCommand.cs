@@ -17,7 +17,7 @@ namespace ElviZa.Helpers.Synchronizers.Virtuemart
 	/// <summary>
 	/// Command object for uploading new and updating existing items
 	/// </summary>
-	public class VirtuemartUploadModifiedItemsCommand : UploadModifiedItemsCommand
+	public partial class VirtuemartUploadModifiedItemsCommand : UploadModifiedItemsCommand
 	{
 		#region Public methods
 

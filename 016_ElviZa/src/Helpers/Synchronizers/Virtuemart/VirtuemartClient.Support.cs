@@ -1,0 +1,73 @@
+using System.Collections.Generic;
+using System.Linq;
+using ElviZa.Virtuemart_Products;
+using ElviZa.Virtuemart_Users;
+
+namespace ElviZa.Helpers.Synchronizers.Virtuemart
+{
+  /// <summary>
+  /// The list reads VirtuemartHelper's mapping infos make, written from their callers over the
+  /// service clients this class holds. Each returns null when the service returns no list.
+  /// </summary>
+  public partial class VirtuemartClient {
+    /// <summary>
+    /// The shop's calculation rules (taxes and discounts share one record, the products service's
+    /// Discount, with its calc_value), unfiltered.
+    /// </summary>
+    public List<Discount> GetTaxAndDiscountRates() {
+      Discount[] l_Calcs = ProductsApi.GetDiscount(ProductsLi, null, null, null);
+
+      return l_Calcs == null ? null : l_Calcs.ToList();
+    }
+
+    /// <summary>
+    /// The shop's countries (users service; it takes the login fields one by one).
+    /// </summary>
+    public List<Country> GetCountriesList() {
+      Country[] l_Countries = UsersApi.GetAllCountryCode(UsersLi.login, UsersLi.password, UsersLi.isEncrypted, UsersLi.lang);
+
+      return l_Countries == null ? null : l_Countries.ToList();
+    }
+
+    /// <summary>
+    /// The shop's currencies (products service).
+    /// </summary>
+    public List<Currency> GetCurrenciesList() {
+      Currency[] l_Currencies = ProductsApi.GetAllCurrency(ProductsLi);
+
+      return l_Currencies == null ? null : l_Currencies.ToList();
+    }
+
+    /// <summary>
+    /// The shop's states of all countries (users service; no country given).
+    /// </summary>
+    public List<State> GetStatesList() {
+      State[] l_States = UsersApi.GetAllStates(UsersLi, null);
+
+      return l_States == null ? null : l_States.ToList();
+    }
+
+    /// <summary>
+    /// The media IDs of the shop's product media whose file URL names the given image file name,
+    /// by their title (the name an uploaded image's media takes); the first media of a title wins.
+    /// </summary>
+    public Dictionary<string, string> GetMediaIDsByImageHash(string x_ImageFileNameInShop) {
+      Dictionary<string, string> l_MediaIDsByImageHash = new Dictionary<string, string>();
+
+      Virtuemart_Products.Media[] l_Medias = ProductsApi.GetMediaProduct(ProductsLi, null, null);
+
+      if (l_Medias == null)
+        return l_MediaIDsByImageHash;
+
+      foreach (Virtuemart_Products.Media l_Media in l_Medias) {
+        if (l_Media.file_url == null || !l_Media.file_url.Contains(x_ImageFileNameInShop) || l_Media.file_title == null)
+          continue;
+
+        if (!l_MediaIDsByImageHash.ContainsKey(l_Media.file_title))
+          l_MediaIDsByImageHash.Add(l_Media.file_title, l_Media.virtuemart_media_id);
+      }
+
+      return l_MediaIDsByImageHash;
+    }
+  }
+}
