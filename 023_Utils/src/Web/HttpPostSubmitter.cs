@@ -246,6 +246,24 @@ namespace Utils.Web
 			return ret;
 		}
 
+		/// <summary>
+		/// Posts the collection of name-value pairs (PostItems) to the url as a form: the older submitter's call,
+		/// which always posts.
+		/// </summary>
+		public string Submit(string url)
+		{
+			this.Type = PostTypeEnum.Post;
+			return this.Post(url);
+		}
+
+		/// <summary>
+		/// The request of the last post and the stream its body went into, kept so that a caller can close the
+		/// stream and abort the request when its own work around the post fails.
+		/// </summary>
+		public HttpWebRequest MyHttpWebRequest { get; set; }
+
+		public Stream RequestInputStream { get; set; }
+
 		public string PostContent(string url, string content)
 		{
 			byte[] myDataBuffer = this.InputEncoding.GetBytes(content);
@@ -268,6 +286,7 @@ namespace Utils.Web
 			try
 			{
 				webRequest = (HttpWebRequest)WebRequest.Create(this.ApplyHostProtocolPort(url));
+				this.MyHttpWebRequest = webRequest;
 
 				if (this._PreAuthenticate == true)
 				{
@@ -313,6 +332,7 @@ namespace Utils.Web
 
 					// open a stream connection and provide it with the data to be written
 					postDataStream = webRequest.GetRequestStream();
+					this.RequestInputStream = postDataStream;
 					postDataStream.Write(postBytes, 0, postBytes.Length);
 				}
 
