@@ -12,58 +12,57 @@ namespace ElviZa.Helpers.Synchronizers.AuktionNG
     /// <summary>
     /// Builds form fields for the AuktionNG item calls.
     /// </summary>
-    public static class AuktionNGMapping
+    public static partial class AuktionNGMapping
     {
         public static NameValueCollection MapItemDataToNameValueCollection(UploadItemCommandData x_ItemData, decimal? x_NationalShippingCosts, decimal? x_InternationalShippingCosts, int x_MaxPictures)
         {
             NameValueCollection nvc = new NameValueCollection();
 
             // mandatory fields
-            nvc.Add("sku", x_ItemData.SKU_Value.Substring(0, Math.Min(30, x_ItemData.SKU_Value.Length)));
-            nvc.Add("title", x_ItemData.Headline);
-            nvc.Add("description", x_ItemData.Description);
-            nvc.Add("quantity", x_ItemData.Quantity.ToString());
-            nvc.Add("price", x_ItemData.Price.ToString().Replace(",", "."));
+            nvc.Add("sku", x_ItemData.RefCode.Substring(0, Math.Min(30, x_ItemData.RefCode.Length)));
+            nvc.Add("title", x_ItemData.GetSiteData(DefaultSiteID).Title);
+            nvc.Add("description", x_ItemData.GetSiteData(DefaultSiteID).Descr);
+            nvc.Add("quantity", x_ItemData.Stock.ToString());
+            nvc.Add("price", x_ItemData.GetPriceForSiteSiteId(DefaultSiteID).ToString().Replace(",", "."));
 
             // optional fields
-            if (x_ItemData.ManufacturerPartNumber.Length > 0)
+            if (x_ItemData.ManufacturerItemRefCode.Length > 0)
             {
-                nvc.Add("mpn", x_ItemData.ManufacturerPartNumber);
+                nvc.Add("mpn", x_ItemData.ManufacturerItemRefCode);
             }
-            // Only the first id of a ';'-separated group list sets the category path. A
-            // non-numeric id throws FormatException.
-            if (x_ItemData.GoupID.Length > 0 && x_ItemData.GoupID != "0")
+            // The stock item's group ID, as text, sets the category path; 0 is no group.
+            if (x_ItemData.GroupDBID.ToString().Length > 0 && x_ItemData.GroupDBID.ToString() != "0")
             {
-                nvc.Add("category_path", MapCategoryPath(Int32.Parse(x_ItemData.GoupID.Split(';')[0])));
+                nvc.Add("category_path", MapCategoryPath(Int32.Parse(x_ItemData.GroupDBID.ToString().Split(';')[0])));
             }
-            if (x_ItemData.Ean13.Length > 0)
+            if (x_ItemData.EAN.Length > 0)
             {
-                nvc.Add("ean", x_ItemData.Ean13);
+                nvc.Add("ean", x_ItemData.EAN);
             }
             // ToString never returns null, so "available" is always sent.
-            if (x_ItemData.PartialQuantity.ToString().Replace(",", ".") != null)
+            if (x_ItemData.Stock.ToString().Replace(",", ".") != null)
             {
-                nvc.Add("available", x_ItemData.PartialQuantity.ToString().Replace(",", "."));
+                nvc.Add("available", x_ItemData.Stock.ToString().Replace(",", "."));
             }
-            if (x_ItemData.Brand.Length > 0)
+            if (x_ItemData.Manufacturer?.Length > 0)
             {
-                nvc.Add("manufacturer", x_ItemData.Brand);
+                nvc.Add("manufacturer", x_ItemData.Manufacturer);
             }
             if (x_ItemData.Weight > 0)
             {
                 nvc.Add("weight", x_ItemData.Weight.ToString().Replace(",", "."));
             }
-            if (x_ItemData.LengthInMM > 0)
+            if (x_ItemData.Depth > 0)
             {
-                nvc.Add("length", x_ItemData.LengthInMM.ToString().Replace(",", "."));
+                nvc.Add("length", x_ItemData.Depth.ToString().Replace(",", "."));
             }
-            if (x_ItemData.WidthInMM > 0)
+            if (x_ItemData.Width > 0)
             {
-                nvc.Add("width", x_ItemData.WidthInMM.ToString().Replace(",", "."));
+                nvc.Add("width", x_ItemData.Width.ToString().Replace(",", "."));
             }
-            if (x_ItemData.HeightInMM > 0)
+            if (x_ItemData.Height > 0)
             {
-                nvc.Add("height", x_ItemData.HeightInMM.ToString().Replace(",", "."));
+                nvc.Add("height", x_ItemData.Height.ToString().Replace(",", "."));
             }
 
             string images = MapImages(x_ItemData, x_MaxPictures);
@@ -78,9 +77,9 @@ namespace ElviZa.Helpers.Synchronizers.AuktionNG
         {
             NameValueCollection nvc = new NameValueCollection();
 
-            nvc.Add("sku", x_ItemData.SKU_Value);
-            nvc.Add("available", x_ItemData.PartialQuantity.ToString());
-            nvc.Add("price", x_ItemData.NetPrice_Value.ToString());
+            nvc.Add("sku", x_ItemData.RefCode);
+            nvc.Add("available", x_ItemData.Stock.ToString());
+            nvc.Add("price", x_ItemData.ItemData.GetPriceForSiteSiteId(DefaultSiteID).ToString());
 
             return nvc;
         }
@@ -89,7 +88,7 @@ namespace ElviZa.Helpers.Synchronizers.AuktionNG
         {
             NameValueCollection nvc = new NameValueCollection();
 
-            nvc.Add("sku", x_Itemdata.SKU_Value);
+            nvc.Add("sku", x_Itemdata.Sku);
             nvc.Add("available", "0");
             // The price is added with a null value.
             nvc.Add("price", null);
@@ -101,7 +100,7 @@ namespace ElviZa.Helpers.Synchronizers.AuktionNG
         {
             NameValueCollection nvc = new NameValueCollection();
 
-            nvc.Add("sku", x_Itemdata.SKU_Value);
+            nvc.Add("sku", x_Itemdata.Sku);
 
             return nvc;
         }
@@ -113,12 +112,12 @@ namespace ElviZa.Helpers.Synchronizers.AuktionNG
         private static string MapImages(UploadItemCommandData x_ItemData, int x_MaxPictures)
         {
             StringBuilder stringBuilder = new StringBuilder();
-            string[] imageUrls = x_ItemData.ImageUrls.Split(new char[] { '\x1f' });
+            string[] imageUrls = x_ItemData.ImageUrls.ToArray();
             if (x_MaxPictures > imageUrls.Length)
             {
                 x_MaxPictures = imageUrls.Length;
             }
-            if (x_ItemData.ImageUrls.Length > 0 && x_MaxPictures > 0)
+            if (x_ItemData.ImageUrls.Count > 0 && x_MaxPictures > 0)
             {
                 int i = 0;
                 bool flag = true;
@@ -158,9 +157,9 @@ namespace ElviZa.Helpers.Synchronizers.AuktionNG
             {
                 CommodityGroupEntity commodityGroupEntity = (CommodityGroupEntity)iEnumerator.Current;
 
-                tempPath += " | " + commodityGroupEntity.GroupName;
+                tempPath += " | " + commodityGroupEntity.Groupname;
 
-                if (commodityGroupEntity.IsTopGroup)
+                if (commodityGroupEntity.ParentID <= 0)
                 {
                     // Removes the leading " | " that comes from the first appended segment.
                     return tempPath.Substring(3);
