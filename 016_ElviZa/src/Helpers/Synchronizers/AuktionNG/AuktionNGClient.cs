@@ -37,8 +37,8 @@ namespace ElviZa.Helpers.Synchronizers.AuktionNG
 
                 // Hooks log writing so the API token, which is part of the URL, is masked before
                 // it reaches the log file.
-                httpPostSubmitter.BeforeWriteLogToFile += new HttpPostSubmitter.BeforeWriteLogToFileHandler(httpPostSubmitter_BeforeWriteLogToFile);
-                httpPostSubmitter.SetPostKeys(x_Content);
+                httpPostSubmitter.BeforeWriteLogToFile += new EventHandler<HttpPostSubmitter.BeforeWriteLogToFileEventArgs>(httpPostSubmitter_BeforeWriteLogToFile);
+                httpPostSubmitter.PostItems = x_Content;
                 string responseString = httpPostSubmitter.Submit(url);
                 return new AuktionNGResponse(responseString);
             }
@@ -64,7 +64,7 @@ namespace ElviZa.Helpers.Synchronizers.AuktionNG
         {
             if (ResolvedSynchronizer != null && ResolvedSynchronizer.ApiToken != null)
             {
-                e.m_LogContent = ReplaceHalfTokenWithStars(e.m_LogContent);
+                e.LogText = ReplaceHalfTokenWithStars(e.LogText);
             }
         }
 
@@ -134,12 +134,12 @@ namespace ElviZa.Helpers.Synchronizers.AuktionNG
 
         public AuktionNGResponse DeleteItem(ShopConnectorStockItemMappingsEntity x_ItemData)
         {
-            return SubmitContent(HttpPostSubmitter.PostTypeEnum.ItemDelete, AuktionNGMapping.MapItemDataForDeletion(x_ItemData));
+            return SubmitContent(HttpPostSubmitter.PostTypeEnum.DELETE, AuktionNGMapping.MapItemDataForDeletion(x_ItemData));
         }
 
         public AuktionNGResponse UploadItem(UploadItemCommandData x_ItemData)
         {
-            return SubmitContent(HttpPostSubmitter.PostTypeEnum.ItemPost, AuktionNGMapping.MapItemDataToNameValueCollection(x_ItemData, (ResolvedSynchronizer).NationalShippingCosts, (ResolvedSynchronizer).InternationalShippingCosts, ResolvedSynchronizer.ShopConnector.MaxPictures));
+            return SubmitContent(HttpPostSubmitter.PostTypeEnum.Post, AuktionNGMapping.MapItemDataToNameValueCollection(x_ItemData, (ResolvedSynchronizer).NationalShippingCosts, (ResolvedSynchronizer).InternationalShippingCosts, ResolvedSynchronizer.ShopConnector.MaxPictures));
         }
 
         /// <summary>
@@ -149,13 +149,13 @@ namespace ElviZa.Helpers.Synchronizers.AuktionNG
         {
             switch (x_PostType)
             {
-                case HttpPostSubmitter.PostTypeEnum.ItemPost:
+                case HttpPostSubmitter.PostTypeEnum.Post:
 
                     return "https://api.auktionguru.de/1/items?token=" + ResolvedSynchronizer.ApiToken + "&applicationid=" + ResolvedSynchronizer.IssID;
-                case HttpPostSubmitter.PostTypeEnum.ItemPut:
+                case HttpPostSubmitter.PostTypeEnum.PUT:
 
                     return "https://api.auktionguru.de/1/items?token=" + ResolvedSynchronizer.ApiToken + "&applicationid=" + ResolvedSynchronizer.IssID;
-                case HttpPostSubmitter.PostTypeEnum.ItemDelete:
+                case HttpPostSubmitter.PostTypeEnum.DELETE:
 
                     return "https://api.auktionguru.de/1/items?token=" + ResolvedSynchronizer.ApiToken + "&applicationid=" + ResolvedSynchronizer.IssID;
                 default:
@@ -165,12 +165,12 @@ namespace ElviZa.Helpers.Synchronizers.AuktionNG
 
         public AuktionNGResponse UpdateStock(IUploadItemStockCommandData x_UploadData, StatusPublisherHelper x_Sph)
         {
-            return SubmitContent(HttpPostSubmitter.PostTypeEnum.ItemPut, AuktionNGMapping.MapItemDataForStockUpdate(x_UploadData));
+            return SubmitContent(HttpPostSubmitter.PostTypeEnum.PUT, AuktionNGMapping.MapItemDataForStockUpdate(x_UploadData));
         }
 
         public AuktionNGResponse SetItemInactive(ShopConnectorStockItemMappingsEntity x_UploadData, StatusPublisherHelper x_Sph)
         {
-            return SubmitContent(HttpPostSubmitter.PostTypeEnum.ItemPut, AuktionNGMapping.MapItemDataForSetInactive(x_UploadData));
+            return SubmitContent(HttpPostSubmitter.PostTypeEnum.PUT, AuktionNGMapping.MapItemDataForSetInactive(x_UploadData));
         }
 
         private WebClient CreateWebClient()

@@ -15,7 +15,7 @@ using System.Web;
 
 namespace ElviZa.Helpers.Synchronizers.AuktionNG
 {
-  public class AuktionNGSynchronizer : SynchronizerBase
+  public partial class AuktionNGSynchronizer : SynchronizerBase
   {
     public AuktionNGSynchronizer()
 	  {

@@ -1,0 +1,14 @@
+namespace ElviZa.Helpers
+{
+    /// <summary>
+    /// The program-wide values AuktionNGClient names under ElviZa.Helpers.Globals.
+    /// </summary>
+    public static partial class Globals
+    {
+        /// <summary>
+        /// The address of the order list AuktionNGClient.GetOrders asks; the first commit spells it nowhere, so
+        /// it is blank like the code's other texts.
+        /// </summary>
+        public const string AuktionNGSyncOrdersURLCommand = "";
+    }
+}
