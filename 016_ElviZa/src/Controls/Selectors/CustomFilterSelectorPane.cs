@@ -15,7 +15,7 @@ namespace ElviZa.Controls.Selectors
 		private Utils.LLBLGenFilterList _Filter;
 
 		/// <summary>
-		/// The filter the pane shows; setting it raises FilterChanged.
+		/// The filter the pane shows; setting it raises FilterChanged and applies it (ApplyFilter).
 		/// </summary>
 		public Utils.LLBLGenFilterList Filter
 		{
@@ -24,10 +24,20 @@ namespace ElviZa.Controls.Selectors
 			{
 				_Filter = value;
 				FilterChanged?.Invoke(this, System.EventArgs.Empty);
+				ApplyFilter?.Invoke(value);
 			}
 		}
 
 		public event System.EventHandler FilterChanged;
+
+		/// <summary>The filter the pane shows is applied (016 RecipientsPane loads its recipients).</summary>
+		public event System.Action<Utils.LLBLGenFilterList> ApplyFilter;
+
+		/// <summary>The filter's editor was closed (the pane opens none yet).</summary>
+		public event System.Action FilterEditClosed;
+
+		/// <summary>The filter's information bar was closed (the pane shows none yet).</summary>
+		public event System.Action FilterForInformationBarClosed;
 
 		/// <summary>
 		/// Shows the saved custom filter (its FilterData); no filter shows none.

@@ -57,7 +57,7 @@ namespace ElviZa.Modules.NewsletterSystem
                 FilterSelector.FilterEditClosed += SaveReceiverFilter;
                 FilterSelector.FilterForInformationBarClosed += SaveReceiverFilter;
 
-                FilterSelector.Load(_Group.FilterReceivers.GetRelatedData("Filter") as EbayuserCustomFilterEntity);
+                FilterSelector.Load(_Group.FilterReceivers.GetRelatedData("Filter") as FilterEntity);
             }
 
             ugAllReceiver.SetRowCountHeader("Empfänger");
@@ -69,10 +69,10 @@ namespace ElviZa.Modules.NewsletterSystem
 
         private void lnkShowReceivers_LinkClicked(object sender, Infragistics.Win.FormattedLinkLabel.LinkClickedEventArgs e)
         {
-            var receivers = FilterSelector.SelectedCustomFilter.GetRelatedData() as EbayuserCustomFilterEntity;
+            var receivers = FilterSelector.Filter.GetRelatedData() as FilterEntity;
             if (receivers != null)
-                FilterSelector.SelectedCustomFilter.FilterGroup.PageSize = EbayuserHelper.LoadAllIDs(receivers).Count;
-            LoadReceivers(FilterSelector.SelectedCustomFilter);
+                FilterSelector.Filter.FilterGroup.PageSize = EbayuserHelper.LoadAllIDs(receivers).Count;
+            LoadReceivers(FilterSelector.Filter);
         }
         #endregion
 
@@ -86,10 +86,10 @@ namespace ElviZa.Modules.NewsletterSystem
         /// </summary>
         private void SaveReceiverFilter()
         {
-            _Group.FilterReceivers.Filter = FilterSelector.SelectedCustomFilter;
-            SaveFilterHandler.Instance.Save(FilterSelector.SelectedCustomFilter);
-            EntitySaver<EbayuserCustomFilterEntity>.SaveEntity(FilterSelector.SelectedCustomFilter);
-            EntitySaver<NewsletterRecipientGroupRelationEntity>.SaveEntity(_Group.FilterReceivers);
+            _Group.FilterReceivers.RecipientFilter = FilterSelector.Filter.ToStringForSaving();
+            SaveFilterHandler.Instance.Save(FilterSelector.Filter);
+            EntitySaver<FilterEntity>.SaveEntity(FilterSelector.Filter);
+            EntitySaver<NewsletterGroupEntity>.SaveEntity(_Group.FilterReceivers);
         }
 
         private void LoadReceivers(LLBLGenFilterList x_Filter)
@@ -117,7 +117,7 @@ namespace ElviZa.Modules.NewsletterSystem
         /// </summary>
         public List<int> GetReceiverIDs(string x_SelectedGroup)
         {
-            var cl = new ElviZa.DAL.CollectionClasses.NewsletterRecipientCollection();
+            var cl = new ElviZa.DAL.HelperClasses.EntityCollection<NewsletterRecipientEntity>();
 
             switch (x_SelectedGroup)
             {

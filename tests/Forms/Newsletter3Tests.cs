@@ -1,0 +1,63 @@
+using System;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using ElviZa.DAL.DatabaseSpecific;
+using ElviZa.DAL.EntityClasses;
+using ElviZa.Tests.BLL;
+using ElviZa.Tests.DAL;
+using Utils;
+using Xunit;
+
+namespace ElviZa.Tests.Forms
+{
+	/// <summary>
+	/// Job 20 (newsletter): the recipients pane (program assembly, Xvfb) shows a saved group's recipient filter and
+	/// saves the filter it shows back to the group.
+	/// </summary>
+	[Collection(BllTestDatabase.Collection)]
+	public class Newsletter3Tests : IClassFixture<FirebirdDatabase>
+	{
+		const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
+		private readonly FirebirdDatabase _db;
+		public Newsletter3Tests(FirebirdDatabase db) { _db = db; BllTestDatabase.Use(db); }
+
+		private static Type ProgramType(string x_Name)
+		{
+			string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ElviZa.exe");
+			return Assembly.LoadFrom(File.Exists(exe) ? exe : Path.ChangeExtension(exe, ".dll")).GetType(x_Name, true);
+		}
+
+		private static LLBLGenFilterList UserFilter(string x_UserId)
+		{
+			var filter = new LLBLGenFilterList();
+			filter.Add(new LLBLGenFilter("EbayuserEntity", "UserID", LLBLGenFilterOperator.Equal, x_UserId));
+			return filter;
+		}
+
+		[Fact]
+		public void TheRecipientsPaneShowsTheGroupsFilter_AndSavesTheFilterItShowsToTheGroup()
+		{
+			var group = new NewsletterGroupEntity { Name = "Neukunden", DateCreated = DateTime.Now, DateLastModified = DateTime.Now, RecipientFilter = UserFilter("alt").ToStringForSaving() };
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+				Assert.True(adapter.SaveEntity(group, true));
+
+			using (var pane = (UserControl)Activator.CreateInstance(ProgramType("ElviZa.Modules.NewsletterSystem.RecipientsPane")))
+			{
+				pane.GetType().GetMethod("Init").Invoke(pane, new object[] { group });
+				var selector = pane.GetType().GetField("FilterSelector", Private).GetValue(pane);
+				var filter = selector.GetType().GetProperty("Filter");
+				Assert.Equal("alt", Assert.IsType<LLBLGenFilter>(Assert.Single((LLBLGenFilterList)filter.GetValue(selector))).Value);
+
+				filter.SetValue(selector, UserFilter("neu"));
+				pane.GetType().GetMethod("SaveReceiverFilter", Private).Invoke(pane, null);
+			}
+
+			var stored = new NewsletterGroupEntity(group.ID);
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+				Assert.True(adapter.FetchEntity(stored));
+			var saved = LLBLGenFilterList.CreateFilterListForEntityType(stored.RecipientFilter, null);
+			Assert.Equal("neu", Assert.IsType<LLBLGenFilter>(Assert.Single(saved)).Value);
+		}
+	}
+}
