@@ -40,7 +40,7 @@ namespace ElviZa.Helpers.Synchronizers
         {
             // The setting's Format holds the SynchronizerSettingFormatKeys key of its shop or marketplace.
             // Formats whose synchronizer is out of the build (Amazon, Shopware, Gambio, Presta, Xtc/Veyton,
-            // Osc, VirtueMart, ePages, Shopgate, Otto/Shopware 6) give null.
+            // Osc, VirtueMart, ePages, Otto/Shopware 6) give null.
             SynchronizerBase sync = null;
             string format = x_Setting == null ? null : x_Setting.Format;
             if (string.IsNullOrEmpty(format)) return null;
@@ -61,6 +61,7 @@ namespace ElviZa.Helpers.Synchronizers
             else if (IsFormat(format, SynchronizerSettingFormatKeys.Auvito)) sync = new AuvitoSynchronizer();
             else if (IsFormat(format, SynchronizerSettingFormatKeys.Auxion)) sync = new AuxionSynchronizer();
             else if (IsFormat(format, SynchronizerSettingFormatKeys.Custom)) sync = new CustomSynchronizer();
+            else if (IsFormat(format, SynchronizerSettingFormatKeys.Shopgate)) sync = new Synchronizers.Shopgate.ShopgateSynchronizer();
             if (sync != null) sync.Init(x_Setting, x_Esm);
             return sync;
         }

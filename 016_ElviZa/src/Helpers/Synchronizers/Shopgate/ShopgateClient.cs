@@ -357,7 +357,7 @@ namespace ElviZa.Helpers.Synchronizers.Shopgate
     }
   }
 
-  public class ShopgateSynchronizer : SynchronizerBase
+  public partial class ShopgateSynchronizer : SynchronizerBase
   {
     public ShopgateSynchronizer()
     {

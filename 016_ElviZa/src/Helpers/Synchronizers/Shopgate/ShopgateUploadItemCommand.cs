@@ -27,7 +27,7 @@ namespace ElviZa.Helpers.Synchronizers.Shopgate
       {
         // Cancellation stops before the next item; items not yet reached are added to neither
         // list.
-        if (x_CancelableObject.IsCanceled)
+        if (x_CancelableObject.IsCanceled())
           return;
 
         x_Sph.SetProgress(1);

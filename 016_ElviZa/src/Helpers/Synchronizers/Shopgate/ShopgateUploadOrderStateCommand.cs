@@ -15,7 +15,7 @@ namespace ElviZa.Helpers.Synchronizers.Shopgate
       var client              = new ShopgateClient(((SynchronizerBase)Synchronizer).Entity.SellerID, ((SynchronizerBase)Synchronizer).Entity.AuthToken, ((SynchronizerBase)Synchronizer).Entity.UserID, x_Sph, Settings.Default.Synchronizer_LogToFile, Settings.Default.Synchronizer_LogFile);
       foreach (var orderStatus in x_UploadData)
       {
-        if (x_CancelableObject.IsCanceled)
+        if (x_CancelableObject.IsCanceled())
           return;
 
         // Progress shows the customer's company name as subject for each order.

@@ -18,7 +18,7 @@ namespace ElviZa.Helpers.Synchronizers.Shopgate
       var client              = new ShopgateClient(((SynchronizerBase)Synchronizer).Entity.SellerID, ((SynchronizerBase)Synchronizer).Entity.AuthToken, ((SynchronizerBase)Synchronizer).Entity.UserID, x_Sph, Settings.Default.Synchronizer_LogToFile, Settings.Default.Synchronizer_LogFile);
       foreach (var v in x_UploadDatas)
       {
-        if (x_CancelableObject.IsCanceled)
+        if (x_CancelableObject.IsCanceled())
           return;
 
         x_Sph.SetSubject(v.SellingPlatformProduct.Title);
