@@ -36,16 +36,16 @@ namespace ElviZa.Helpers.Synchronizers.Virtuemart
 
 			Product l_ShopProduct = new Product();
 		
-			l_ShopProduct.Product_Name = l_Product.Title;
+			l_ShopProduct.product_name = l_Product.Title;
 			// An empty URL falls back to the title as slug.
-			l_ShopProduct.Slug = l_Product.Url.Val == "" ? l_Product.Title : l_Product.Url.Val;
-			l_ShopProduct.Product_SKU = l_Product.Product_SKU;
+			l_ShopProduct.slug = l_Product.Url.Val == "" ? l_Product.Title : l_Product.Url.Val;
+			l_ShopProduct.product_sku = l_Product.Product_SKU;
 			// Only "\n" is converted, so a "\r\n" pair keeps its "\r" before the inserted "<br
 			// />".
-			l_ShopProduct.Description = l_Product.Description.Replace("\n", "<br />");
+			l_ShopProduct.product_desc = l_Product.Description.Replace("\n", "<br />");
 			// Placeholder stock meaning "active"; the same value marks active products in the
 			// status and stock mappings.
-			l_ShopProduct.In_Stock = "1000000"; // will be uploaded by StatusUpload
+			l_ShopProduct.product_in_stock = "1000000"; // will be uploaded by StatusUpload
 
 			#region Price
 
@@ -80,7 +80,7 @@ namespace ElviZa.Helpers.Synchronizers.Virtuemart
 
 
 			l_CurrencyID = Program.GetConfigInstance().Synchronizer.Virtuemart.ProductCurrencyID;
-			l_ShopProduct.ProductPriceCurrency = new Currency() { ID = l_CurrencyID };
+			l_ShopProduct.ProductPriceCurrency = new Currency() { currency_id = l_CurrencyID };
 			l_ShopProduct.ProductTaxId = new ElviZa.Virtuemart_Products.Taxrate() { ID = Program.GetConfigInstance().Synchronizer.Virtuemart.DefaultTaxDiscountID } ;
 
 			l_ShopProduct.Override_SalesPrice = l_Product.PreviousPrice.Amount;
@@ -136,9 +136,9 @@ namespace ElviZa.Helpers.Synchronizers.Virtuemart
 			Product l_ShopProduct = new Product();
 
 			if (x_Active)
-				l_ShopProduct.In_Stock = "1000000";
+				l_ShopProduct.product_in_stock = "1000000";
 			else
-				l_ShopProduct.In_Stock = "0";
+				l_ShopProduct.product_in_stock = "0";
 
 			// split into parts a la 1/2/3
 			const char c_Separator = '/';
@@ -162,11 +162,11 @@ namespace ElviZa.Helpers.Synchronizers.Virtuemart
 		{
 			Product l_ShopProduct = new Product();
 
-			l_ShopProduct.Product_Name = x_ShopProductName;
-			l_ShopProduct.Product_SKU = x_UploadData.ProductSKU;
+			l_ShopProduct.product_name = x_ShopProductName;
+			l_ShopProduct.product_sku = x_UploadData.RefCode;
 
 			// on stock upload, always set to active...
-			l_ShopProduct.In_Stock = "1000000";
+			l_ShopProduct.product_in_stock = "1000000";
 
 			// split into parts a la 1/2/3
 			const char c_Separator = '/';
@@ -187,8 +187,8 @@ namespace ElviZa.Helpers.Synchronizers.Virtuemart
 			UpdateOrderStatusParam l_Status = new UpdateOrderStatusParam();
 
 			// "S" is the status code sent for shipped orders; the upload data is not read.
-			l_Status.Order_Status = "S"; // always set to shipped
-			l_Status.Comments = "Order was flagged as shipped from the seller.";
+			l_Status.status = "S"; // always set to shipped
+			l_Status.comment = "Order was flagged as shipped from the seller.";
 
 			const int c_CustomerNotified = 1;
 
@@ -206,10 +206,10 @@ namespace ElviZa.Helpers.Synchronizers.Virtuemart
 		{
 			Categorie l_Category = new Categorie();
 
-			l_Category.Category_Name = x_Category.Title;
+			l_Category.Category_Name = x_Category.Name;
 			l_Category.Category_Description = x_Category.Description;
 			l_Category.Slug = x_Category.Identifier;
-			l_Category.Category_Parent_ID = x_Category.ParentID;
+			l_Category.Category_Parent_ID = x_Category.ParentCategoryID;
 
 			return l_Category;
 		}
@@ -226,10 +226,10 @@ namespace ElviZa.Helpers.Synchronizers.Virtuemart
 
 			// The thumbnail is left empty and x_Pos is not used when mapping a new image.
 			l_Media.File_Image_thumb = "";
-			l_Media.File_Title = Files.ApplyFilenameRules(Path.GetFileNameWithoutExtension(x_Image.FileName));
+			l_Media.file_title = Files.ApplyFilenameRules(Path.GetFileNameWithoutExtension(x_Image.Filename));
 			l_Media.File_Image_height = x_Image.Height.ToString();
 			l_Media.File_Image_width = x_Image.Width.ToString();
-			l_Media.Description = x_Image.Name;
+			l_Media.file_description = x_Image.Name;
 
 			return l_Media;
 		}
@@ -244,7 +244,7 @@ namespace ElviZa.Helpers.Synchronizers.Virtuemart
 		{
 			Virtuemart_Products.Media l_Media = new Virtuemart_Products.Media();
 
-			l_Media.ID = x_MediaID;
+			l_Media.virtuemart_media_id = x_MediaID;
 			l_Media.Position = x_Pos;
 
 			return l_Media;

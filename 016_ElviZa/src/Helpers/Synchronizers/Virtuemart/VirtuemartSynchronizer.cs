@@ -33,7 +33,7 @@ namespace ElviZa.Helpers.Synchronizers.Virtuemart
 		{
 			// Download orders, then convert to orderdownload data.
 			string l_ChangedOrderIDs =
-				DownloadOrders(x_Sph, SessionInfo.Account.LastSyncDate);
+				DownloadOrders(x_Sph, Core.GetLastSyncDate());
 
 			if (l_ChangedOrderIDs == null)
 				return -1;
@@ -44,8 +44,8 @@ namespace ElviZa.Helpers.Synchronizers.Virtuemart
 		private string DownloadOrders(StatusPublisherHelper x_Sph, DateTime x_LastSyncDate)
 		{
 
-			x_Sph.publishOutput("Downloading Virtuemart orders...");
-			VirtuemartClient l_Client = new VirtuemartClient();
+			x_Sph.UpdateStatus("Downloading Virtuemart orders...");
+			VirtuemartClient l_Client = new VirtuemartClient(Core.Settings.Url, Core.Settings.Username, Core.Settings.Password);
 
 			// Request all orders
 			int l_Index = 0;
@@ -63,16 +63,16 @@ namespace ElviZa.Helpers.Synchronizers.Virtuemart
 
 			if (!l_MappingInfo.Load(l_Client, x_Sph))
 			{
-				x_Sph.publishOutputError("Error while loading mapping info");
+				x_Sph.ReportStatus("Error while loading mapping info", true);
 				return null;
 			}
 
 			// Paging stops at the first null or empty page.
 			while (l_Orders != null && l_Orders.Count > 0)
 			{
-				x_Sph.publishOutput(l_Orders.Count + " Virtuemart order(s) found.");
+				x_Sph.UpdateStatus(l_Orders.Count + " Virtuemart order(s) found.");
 
-				x_Sph.publishOutput("Processing orders...");
+				x_Sph.UpdateStatus("Processing orders...");
 
 				foreach (Order l_Order in l_Orders)
 				{
@@ -84,33 +84,33 @@ namespace ElviZa.Helpers.Synchronizers.Virtuemart
 
 						if (l_UserInfos == null)
 						{
-							x_Sph.publishOutputError("Error while downloading consignee info");
+							x_Sph.ReportStatus("Error while downloading consignee info", true);
 							// Orders that are skipped are not written, so they can be fetched
 							// again on a later run if the sync date allows.
 							continue;
 						}
 
-						OrderItemInfo[] l_OrderItems = l_Client.GetOrderItems(l_Order.Virtuemart_Order_ID);
+						OrderItemInfo[] l_OrderItems = l_Client.GetOrderItems(l_Order.id);
 
 						if (l_OrderItems == null || l_OrderItems.Length <= 0)
 						{
-							x_Sph.publishOutputError("Getting order items failed");
+							x_Sph.ReportStatus("Getting order items failed", true);
 							continue;
 						}
 
-						if (!l_MappingInfo.CurrencyExists(l_Order.Order_Currency))
+						if (!l_MappingInfo.CurrencyExists(l_Order.order_currency))
 						{
-							x_Sph.publishOutputError("order " + l_Order.Order_Number + " has unknown currency code (" + l_Order.Order_Currency + "). Skipping order...");
+							x_Sph.ReportStatus("order " + l_Order.order_number + " has unknown currency code (" + l_Order.order_currency + "). Skipping order...", true);
 							continue;
 						}
 
-						string l_CurrencyCode = l_MappingInfo.GetCurrencyCode(l_Order.Order_Currency);
+						string l_CurrencyCode = l_MappingInfo.GetCurrencyCode(l_Order.order_currency);
 
-						PaymentMethod l_PayMethod = VirtuemartHelper.GetOrderPaymentMethod(l_Client, l_Order.Virtuemart_Order_ID);
+						PaymentMethod l_PayMethod = VirtuemartHelper.GetOrderPaymentMethod(l_Client, l_Order.id);
 
 						if (l_PayMethod == null)
 						{
-							x_Sph.publishOutputError("Error while retrieving payment method");
+							x_Sph.ReportStatus("Error while retrieving payment method", true);
 							continue;
 						}
 
@@ -127,25 +127,25 @@ namespace ElviZa.Helpers.Synchronizers.Virtuemart
 
 						// The order is stored with its ID and creation date, plus the whole
 						// container serialized to a string.
-						this.WriteDownloadedOrder(l_Order.Virtuemart_Order_ID, l_Order.Cdate, l_OrderContainer.SerializeToString());
+						this.WriteDownloadedOrder(l_Order.id, l_Order.created_on, l_OrderContainer.SerializeToString());
 
 						Program.WaitHandle();
 						
 					}
 					catch (Exception x_Exc)
 					{
-						x_Sph.publishOutput("Error while downloading order " + l_Order.Virtuemart_Order_ID + ": " + x_Exc.Message);
+						x_Sph.UpdateStatus("Error while downloading order " + l_Order.id + ": " + x_Exc.Message);
 					}
 				}
 
-				x_Sph.publishOutput("Done.");
+				x_Sph.UpdateStatus("Done.");
 					
 				// Request next orders
 				l_Orders = l_Client.GetOrders("", l_Index++, 20, x_LastSyncDate);
 			}
 
 
-			x_Sph.publishOutput("Virtuemart orders downloaded.");
+			x_Sph.UpdateStatus("Virtuemart orders downloaded.");
 				
 			return "";
 		}
@@ -159,7 +159,7 @@ namespace ElviZa.Helpers.Synchronizers.Virtuemart
 		/// <returns></returns>
 		private List<UserInfoSerializationWrapper> GetOrderUsers(VirtuemartClient x_Client, Order x_Order, VirtuemartHelper.VirtuemartOrderMappingInfo x_MappingInfo, StatusPublisherHelper x_Sph)
 		{
-			List<User> l_UserInfos = x_Client.GetOrderUsers(x_Order.Virtuemart_Order_ID);
+			List<User> l_UserInfos = x_Client.GetOrderUsers(x_Order.id);
 
 			// Only a null list reports an error; an empty list returns null silently, and the
 			// caller then reports a consignee error.
@@ -168,7 +168,7 @@ namespace ElviZa.Helpers.Synchronizers.Virtuemart
 
 				if (l_UserInfos == null)
 				{
-					x_Sph.publishOutputError("Order " + x_Order.Virtuemart_Order_ID + " has no userinfo");
+					x_Sph.ReportStatus("Order " + x_Order.id + " has no userinfo", true);
 				}
 
 				return null;
@@ -184,23 +184,23 @@ namespace ElviZa.Helpers.Synchronizers.Virtuemart
 
 				// Country ID "0" means unset and is replaced by the configured default before the
 				// lookup.
-				if (l_UserInfo.Virtuemart_Country_Id == "0")
+				if (l_UserInfo.virtuemart_country_id == "0")
 				{
-					x_Sph.publishOutput("Order " + x_Order.Virtuemart_Order_ID + " has no country id, using default!");
-					l_UserInfo.Virtuemart_Country_Id = Program.GetConfigInstance().Synchronizer.Virtuemart.DefaultCountryID;
+					x_Sph.UpdateStatus("Order " + x_Order.id + " has no country id, using default!");
+					l_UserInfo.virtuemart_country_id = Program.GetConfigInstance().Synchronizer.Virtuemart.DefaultCountryID;
 				}
 
-				if (x_MappingInfo.CountryExists(l_UserInfo.Virtuemart_Country_Id))
+				if (x_MappingInfo.CountryExists(l_UserInfo.virtuemart_country_id))
 				{
-					l_CountryCode = x_MappingInfo.GetCountryCode(l_UserInfo.Virtuemart_Country_Id);
+					l_CountryCode = x_MappingInfo.GetCountryCode(l_UserInfo.virtuemart_country_id);
 				}
 				else
 				{
 					// This check is always true once "0" has been replaced, so an unknown ID, the
 					// default included, reports an error and the country stays null.
-					if (l_UserInfo.Virtuemart_Country_Id != "0")
+					if (l_UserInfo.virtuemart_country_id != "0")
 					{
-						x_Sph.publishOutputError("Order " + x_Order.Virtuemart_Order_ID + " has no country id, and its not configured as  default!");
+						x_Sph.ReportStatus("Order " + x_Order.id + " has no country id, and its not configured as  default!", true);
 					}
 				}
 
@@ -208,15 +208,15 @@ namespace ElviZa.Helpers.Synchronizers.Virtuemart
 
 				// State "0" means no state; an unknown nonzero ID is kept as its raw ID instead of
 				// a name.
-				if (l_UserInfo.Virtuemart_State_Id != "0")
+				if (l_UserInfo.virtuemart_state_id != "0")
 				{
-					if (x_MappingInfo.StateExists(l_UserInfo.Virtuemart_State_Id))
+					if (x_MappingInfo.StateExists(l_UserInfo.virtuemart_state_id))
 					{
-						l_State = x_MappingInfo.GetStateName(l_UserInfo.Virtuemart_State_Id);
+						l_State = x_MappingInfo.GetStateName(l_UserInfo.virtuemart_state_id);
 					}
 					else
 					{
-						l_State = l_UserInfo.Virtuemart_State_Id;
+						l_State = l_UserInfo.virtuemart_state_id;
 					}
 				}
 								

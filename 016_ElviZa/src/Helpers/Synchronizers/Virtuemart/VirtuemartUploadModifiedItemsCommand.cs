@@ -34,7 +34,7 @@ namespace ElviZa.Helpers.Synchronizers.Virtuemart
 			{
 				#region Connection
 
-				x_Sph.publishOutput("Loading categories from Shop...");
+				x_Sph.UpdateStatus("Loading categories from Shop...");
 
 				// When the connection or shop URL check fails, every item gets an error message
 				// but none goes into the unsuccessful list.
@@ -63,13 +63,13 @@ namespace ElviZa.Helpers.Synchronizers.Virtuemart
 
 				#region Load Virtuemart infos
 
-				x_Sph.publishOutput("Load shop data...");
+				x_Sph.UpdateStatus("Load shop data...");
 				VirtuemartHelper.VirtuemartProductMappingInfo l_MappingInfo =
 					new VirtuemartHelper.VirtuemartProductMappingInfo();
 
 				if (!l_MappingInfo.Load(cTransactionClient, x_UploadDatas, x_Sph))
 				{
-					x_Sph.publishOutputError("Product transfer failed: Error while retrieving shop data");
+					x_Sph.ReportStatus("Product transfer failed: Error while retrieving shop data", true);
 
 					// Set all entries in TransferInfoCollection to an error message
 					foreach(UploadItemCommandData l_UploadData in x_UploadDatas)
@@ -88,7 +88,7 @@ namespace ElviZa.Helpers.Synchronizers.Virtuemart
 
 					#region Upload Categories
 
-					x_Sph.publishOutput("Uploading categories for product...");
+					x_Sph.UpdateStatus("Uploading categories for product...");
 
 					AuctionCategoryAssociationsEntity l_AssociationsEntity =
 						l_UploadData.GetCategoryAssociations();
@@ -123,7 +123,7 @@ namespace ElviZa.Helpers.Synchronizers.Virtuemart
 
 					if (l_Product == null || l_MapErrMsg != "")
 					{
-						x_Sph.publishOutputError("Product transfer failed: " + l_MapErrMsg);
+						x_Sph.ReportStatus("Product transfer failed: " + l_MapErrMsg, true);
 						l_UploadData.TransferInfo.ErrorMessage =
 							"Product transfer failed: " + l_MapErrMsg;
 						x_OutUnsuccessfulTransfered.Add(l_UploadData);
@@ -140,7 +140,7 @@ namespace ElviZa.Helpers.Synchronizers.Virtuemart
 
 					if (l_UploadProductResult == null || l_UploadProductResult == "")
 					{
-						x_Sph.publishOutputError("Error while uploading Product");
+						x_Sph.ReportStatus("Error while uploading Product", true);
 						l_UploadData.TransferInfo.ErrorMessage =
 							"Error while uploading Product";
 						x_OutUnsuccessfulTransfered.Add(l_UploadData);
@@ -168,13 +168,13 @@ namespace ElviZa.Helpers.Synchronizers.Virtuemart
 					#endregion
 				}
 
-				x_Sph.publishOutput("Done.");
+				x_Sph.UpdateStatus("Done.");
 			}
 			catch (Exception x_Exc)
 			{
 				// An exception ends the whole batch; items not yet processed are not added to the
 				// unsuccessful list.
-				x_Sph.publishOutputError("Error while transfering products: " + x_Exc.ToFormattedString());
+				x_Sph.ReportStatus("Error while transfering products: " + x_Exc.ToFormattedString(), true);
 			}
 		}
 
