@@ -62,7 +62,7 @@ namespace ElviZa.Forms.NonMDI.Dialogs
 		private void unePrintCount_KeyUp(object sender, KeyEventArgs e)
 		{
 			int enterd = 0;
-			enterd = Convert.ToInt32(this.nePrintCount.Value);
+			enterd = System.Convert.ToInt32(this.nePrintCount.Value);
 			// Counts below 1 are not checked; a count above the number of records only shows a
 			// warning and does not change the value.
 			if (enterd >= 1)

@@ -9,7 +9,7 @@ namespace ElviZa.Forms.NonMDI.Dialogs
         }
     }
 
-    internal static class DalResources
+    internal static partial class DalResources
     {
         internal static class UpDateForm
         {

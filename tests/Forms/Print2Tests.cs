@@ -1,0 +1,88 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+namespace ElviZa.Tests.Forms
+{
+	/// <summary>
+	/// Job 9 (print templates; program assembly, Xvfb): the print dialog FPrintTemplate, opened by its ShowForm on stock
+	/// items, lists the templates folder's templates; "all items" fixes the count at 1 and locks it; OK takes the chosen
+	/// template as the wrapper's print project and closes the dialog.
+	/// </summary>
+	[Collection(ElviZa.Tests.BLL.BllTestDatabase.Collection)]
+	public class Print2Tests
+	{
+		const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
+
+		static Type ProgramType(string x_Name)
+		{
+			string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ElviZa.exe");
+			Assembly program = Assembly.LoadFrom(File.Exists(exe) ? exe : Path.ChangeExtension(exe, ".dll"));
+			return program.GetType(x_Name, true);
+		}
+
+		static object Field(object x_Owner, Type x_Declaring, string x_Name) => x_Declaring.GetField(x_Name, Private).GetValue(x_Owner);
+
+		[Fact]
+		public void AllItemsFixesTheCountAtOne_OkTakesTheChosenTemplateAsThePrintProject()
+		{
+			string folder = Path.GetFullPath(ElviZa.Config.Vars.PathDocTemplates);
+			Directory.CreateDirectory(folder);
+			string template = Path.Combine(folder, "Print2" + Guid.NewGuid().ToString("N") + ".lst");
+			File.WriteAllText(template, "");
+			try
+			{
+				Type dialog = ProgramType("ElviZa.Forms.NonMDI.Dialogs.FPrintTemplate");
+				Type baseDialog = dialog.Assembly.GetType("ElviZa.Forms.FBaseDialog", true);
+				Type sourceType = dialog.Assembly.GetType("ElviZa.Helpers.ListLabelDataBindingWrapper.PrintSourceType", true);
+				Form shown = null;
+				decimal count = 0;
+				bool countEnabled = true;
+				var timer = new Timer { Interval = 50 };
+				timer.Tick += (s, e) =>
+				{
+					Form f = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.GetType() == dialog);
+					if (f == null || shown != null)
+						return;
+					shown = f;
+					timer.Stop();
+					object selector = Field(f, dialog, "printTemplateSelector1");
+					selector.GetType().GetMethod("SelectTemplateFile").Invoke(selector, new object[] { template, false });
+					((CheckBox)Field(f, dialog, "chkAllStockItems")).Checked = true;
+					var counter = (NumericUpDown)Field(f, dialog, "nePrintCount");
+					count = counter.Value;
+					countEnabled = counter.Enabled;
+					((Button)Field(f, baseDialog, "btnOk")).PerformClick();
+				};
+				timer.Start();
+				try
+				{
+					dialog.GetMethod("ShowForm").Invoke(null, new object[] { null, Enum.Parse(sourceType, "StockItems"), new List<int> { 1, 2, 3 }, false });
+				}
+				finally
+				{
+					timer.Stop();
+					timer.Dispose();
+				}
+
+				Assert.NotNull(shown);
+				Assert.Equal(1m, count);
+				Assert.False(countEnabled);
+				Assert.Equal(DialogResult.OK, shown.DialogResult);
+				object wrapper = Field(shown, dialog, "_LLWrapper");
+				object print = wrapper.GetType().GetProperty("LlPrint").GetValue(wrapper);
+				Assert.Equal(template, print.GetType().GetProperty("ProjectFile").GetValue(print));
+				shown.Dispose();
+			}
+			finally
+			{
+				File.Delete(template);
+				File.Delete(template + ".settings");
+			}
+		}
+	}
+}
