@@ -307,6 +307,15 @@ namespace Utils
         }
 
         /// <summary>
+        /// The list saved by ToStringForSaving (016 StockItemPane: a project's article filter); no text gives an empty list.
+        /// </summary>
+        public LLBLGenFilterList(string x_SavedFilter)
+        {
+            if (!string.IsNullOrEmpty(x_SavedFilter))
+                this.AddRange(CreateFilterListForEntityType(x_SavedFilter, null));
+        }
+
+        /// <summary>
         /// Fügt der Liste ein Element mit bestimmtem Wert hinzu, oder gibt ihm den vorhandenen Wert.
         /// </summary>
         public LLBLGenFilter this[int intIndex]

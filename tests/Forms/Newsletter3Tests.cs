@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using ElviZa.DAL.DatabaseSpecific;
@@ -58,6 +59,30 @@ namespace ElviZa.Tests.Forms
 				Assert.True(adapter.FetchEntity(stored));
 			var saved = LLBLGenFilterList.CreateFilterListForEntityType(stored.RecipientFilter, null);
 			Assert.Equal("neu", Assert.IsType<LLBLGenFilter>(Assert.Single(saved)).Value);
+		}
+
+		[Fact]
+		public void TheStockItemPaneShowsTheItemsTheProjectsArticleFilterMatches()
+		{
+			string refCode = "NL-" + Guid.NewGuid().ToString("N").Substring(0, 8);
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+			{
+				Assert.True(adapter.SaveEntity(new StockItemEntity { EnvID = 1, RefCode = refCode, Title = "Gartenlampe", Stock = 2, SalesPrice = 19.5m }));
+				Assert.True(adapter.SaveEntity(new StockItemEntity { EnvID = 1, RefCode = refCode + "-X", Title = "Tischlampe", Stock = 2 }));
+			}
+			var filter = new LLBLGenFilterList();
+			filter.Add(new LLBLGenFilter("StockItemEntity", "RefCode", LLBLGenFilterOperator.Equal, refCode));
+			var project = new NewsletterProjectEntity { Title = "Sommer", ArticleFilter = filter.ToStringForSaving() };
+			project.IsNew = false;
+
+			using (var pane = (UserControl)Activator.CreateInstance(ProgramType("ElviZa.Modules.NewsletterSystem.StockItemPane")))
+			{
+				pane.GetType().GetMethod("Init").Invoke(pane, new object[] { project });
+				var grid = (global::Infragistics.Win.UltraWinGrid.UltraGrid)pane.GetType().GetField("ugArticle", Private).GetValue(pane);
+				var row = Assert.IsType<System.Data.DataTable>(grid.DataSource).Rows.Cast<System.Data.DataRow>().Single();
+				Assert.Equal("Gartenlampe", row["Title"]);
+				Assert.Equal(19.5m, Convert.ToDecimal(row["ShopPrice"]));
+			}
 		}
 	}
 }

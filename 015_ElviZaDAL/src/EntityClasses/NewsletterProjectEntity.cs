@@ -377,5 +377,8 @@ namespace ElviZa.DAL.EntityClasses
 
 		/// <summary>The older generation's chosen article list of the project (016 SummaryPane). No column of this DAL holds it: kept in memory.</summary>
 		public virtual System.String ArticleList { get; set; }
+
+		/// <summary>The older generation's saved article filter of the project (016 StockItemPane); no column: held in memory.</summary>
+		public virtual System.String ArticleFilter { get; set; }
 	}
 }

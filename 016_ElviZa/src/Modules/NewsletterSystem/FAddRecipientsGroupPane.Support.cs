@@ -73,19 +73,20 @@ namespace ElviZa.Modules.NewsletterSystem
         {
             var customers = new EntityCollection<EbayuserEntity>();
             using (var adapter = new DataAccessAdapter())
-                adapter.FetchEntityCollection(customers, new RelationPredicateBucket(GetPredicate(x_Filter.ToFilterList(), LLBLGenFilterGroupOperator.And)));
+                adapter.FetchEntityCollection(customers, new RelationPredicateBucket(GetPredicate(x_Filter.ToFilterList(), LLBLGenFilterGroupOperator.And, new EbayuserEntity())));
             var ids = new List<int>();
             foreach (EbayuserEntity customer in customers)
                 ids.Add(customer.ID);
             return ids;
         }
 
-        private static PredicateExpression GetPredicate(LLBLGenFilterList x_List, LLBLGenFilterGroupOperator x_Operator)
+        /// <summary>The list as a predicate on the entity's fields (its entries joined by the operator).</summary>
+        internal static PredicateExpression GetPredicate(LLBLGenFilterList x_List, LLBLGenFilterGroupOperator x_Operator, IEntity2 x_Entity)
         {
             var result = new PredicateExpression();
             foreach (LLBLGenFilter entry in x_List)
             {
-                IPredicate predicate = entry.GroupFilterList != null ? GetPredicate(entry.GroupFilterList, entry.GroupOperator) : GetPredicate(entry);
+                IPredicate predicate = entry.GroupFilterList != null && entry.GroupFilterList.Count > 0 ? GetPredicate(entry.GroupFilterList, entry.GroupOperator, x_Entity) : GetPredicate(entry, x_Entity);
                 if (x_Operator == LLBLGenFilterGroupOperator.Or)
                     result.AddWithOr(predicate);
                 else
@@ -94,9 +95,9 @@ namespace ElviZa.Modules.NewsletterSystem
             return result;
         }
 
-        private static IPredicate GetPredicate(LLBLGenFilter x_Entry)
+        private static IPredicate GetPredicate(LLBLGenFilter x_Entry, IEntity2 x_Entity)
         {
-            IEntityField2 field = new EbayuserEntity().Fields[x_Entry.ColumnName];
+            IEntityField2 field = x_Entity.Fields[x_Entry.ColumnName];
             switch (x_Entry.FilterOperator)
             {
                 case LLBLGenFilterOperator.Empty:

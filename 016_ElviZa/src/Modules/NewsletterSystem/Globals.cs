@@ -9,6 +9,12 @@ namespace ElviZa.Modules.NewsletterSystem
     /// </summary>
     public static class Globals
     {
+        public static class FormatDefinition
+        {
+            /// <summary>Prices: two decimals with thousands separators (as the stock item history list's cost price).</summary>
+            public const string Price = "#,##0.00";
+        }
+
         public static class Editors
         {
             /// <summary>The protocol type column's editor of that generation stands nowhere in the tree: null keeps the grid's own text editor.</summary>
@@ -19,6 +25,12 @@ namespace ElviZa.Modules.NewsletterSystem
 
             /// <summary>The numeric column editor of that generation stands nowhere either: null keeps the grid's own editor.</summary>
             public static EmbeddableEditorBase EditorNumeric
+            {
+                get { return null; }
+            }
+
+            /// <summary>Nor does the manufacturer column's editor: null keeps the grid's own editor, which shows the column's value list.</summary>
+            public static EmbeddableEditorBase EditorManufacturer
             {
                 get { return null; }
             }
