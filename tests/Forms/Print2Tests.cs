@@ -11,12 +11,15 @@ namespace ElviZa.Tests.Forms
 	/// <summary>
 	/// Job 9 (print templates; program assembly, Xvfb): the print dialog FPrintTemplate, opened by its ShowForm on stock
 	/// items, lists the templates folder's templates; "all items" fixes the count at 1 and locks it; OK takes the chosen
-	/// template as the wrapper's print project and closes the dialog.
+	/// template as the wrapper's print project and closes the dialog. The template manager's TemplateActionList lists
+	/// the listing templates (listings in a template status) by name; Delete removes the selected one from the database.
 	/// </summary>
 	[Collection(ElviZa.Tests.BLL.BllTestDatabase.Collection)]
-	public class Print2Tests
+	public class Print2Tests : IClassFixture<ElviZa.Tests.DAL.FirebirdDatabase>
 	{
 		const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
+		private readonly ElviZa.Tests.DAL.FirebirdDatabase _db;
+		public Print2Tests(ElviZa.Tests.DAL.FirebirdDatabase db) { _db = db; ElviZa.Tests.BLL.BllTestDatabase.Use(db); }
 
 		static Type ProgramType(string x_Name)
 		{
@@ -82,6 +85,44 @@ namespace ElviZa.Tests.Forms
 			{
 				File.Delete(template);
 				File.Delete(template + ".settings");
+			}
+		}
+
+		[Fact]
+		public void TheTemplateListShowsTheListingTemplates_DeleteRemovesTheSelectedOne()
+		{
+			string tag = Guid.NewGuid().ToString("N").Substring(0, 8);
+			int keptId, deletedId;
+			using (var adapter = new ElviZa.DAL.DatabaseSpecific.DataAccessAdapter(_db.ConnectionString))
+			{
+				var kept = new ElviZa.DAL.EntityClasses.ItemsEntity { EnvironmentID = 1, SiteID = 77, Title = "Tpl A " + tag, ItemStatus = ElviZa.DAL.TypeClasses.ItemStatusTypeCode.TemplateShow };
+				var deleted = new ElviZa.DAL.EntityClasses.ItemsEntity { EnvironmentID = 1, SiteID = 77, Title = "Tpl B " + tag, ItemStatus = ElviZa.DAL.TypeClasses.ItemStatusTypeCode.TemplateAllways };
+				adapter.SaveEntity(kept, true);
+				adapter.SaveEntity(deleted, true);
+				adapter.SaveEntity(new ElviZa.DAL.EntityClasses.ItemsEntity { EnvironmentID = 1, SiteID = 77, Title = "Listed " + tag, ItemStatus = ElviZa.DAL.TypeClasses.ItemStatusTypeCode.ItemListed }, true);
+				keptId = kept.ID;
+				deletedId = deleted.ID;
+			}
+
+			Type listType = ProgramType("ElviZa.Controls.Lists.TemplateActionList");
+			using (var form = new Form())
+			using (var list = (Control)Activator.CreateInstance(listType))
+			{
+				form.Controls.Add(list);
+				listType.GetMethod("Init").Invoke(list, null);
+				var templates = (ListBox)Field(list, listType, "lstTemplates");
+				List<string> names = templates.Items.Cast<object>().Select(templates.GetItemText).Where(n => n.EndsWith(tag)).ToList();
+				Assert.Equal(new[] { "Tpl A " + tag, "Tpl B " + tag }, names.OrderBy(n => n));
+
+				templates.SelectedValue = deletedId;
+				listType.GetMethod("lstTemplates_KeyUp", Private).Invoke(list, new object[] { templates, new KeyEventArgs(Keys.Delete) });
+
+				Assert.DoesNotContain("Tpl B " + tag, templates.Items.Cast<object>().Select(templates.GetItemText));
+			}
+			using (var adapter = new ElviZa.DAL.DatabaseSpecific.DataAccessAdapter(_db.ConnectionString))
+			{
+				Assert.Equal(0, adapter.GetDbCount(new ElviZa.DAL.EntityClasses.ItemsEntity(), new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket(ElviZa.DAL.HelperClasses.ItemsFields.ID == deletedId)));
+				Assert.Equal(1, adapter.GetDbCount(new ElviZa.DAL.EntityClasses.ItemsEntity(), new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket(ElviZa.DAL.HelperClasses.ItemsFields.ID == keptId)));
 			}
 		}
 	}

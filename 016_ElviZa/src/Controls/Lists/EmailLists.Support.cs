@@ -43,6 +43,17 @@ namespace ElviZa
     /// <summary>The older generation's form helpers.</summary>
     public static class FormTools
     {
+        /// <summary>Shows the wait cursor until EndWait.</summary>
+        public static void StartWait()
+        {
+            System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
+        }
+
+        public static void EndWait()
+        {
+            System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.Default;
+        }
+
         /// <summary>An open form of the type, activated when asked; null when none is open.</summary>
         public static T GetFormForReuse<T>(bool x_Activate) where T : System.Windows.Forms.Form
         {

@@ -55,7 +55,7 @@ namespace ElviZa.Controls.Lists
 			using (ElviZa.Controls.Dialogs.ListerTemplateDetailDialog dlgEdit = new ElviZa.Controls.Dialogs.ListerTemplateDetailDialog())
 			{
 				// The edit dialog receives the bound entity itself, not a copy.
-				EntityBase oEntity = (EntityBase) lstTemplates.SelectedItem;
+				EntityBase2 oEntity = (EntityBase2) lstTemplates.SelectedItem;
 				dlgEdit.Init(oEntity);
 				if (dlgEdit.ShowDialog() == DialogResult.OK)
 				{
