@@ -39,27 +39,27 @@ namespace ElviZa.Helpers.Synchronizers.Hood
             XmlNode orderIdNode = doc.CreateNode(XmlNodeType.Element, "external-id", "");
             // InnerXml parses the id as markup, so an EntityId holding '<' or '&' throws here
             // instead of being escaped.
-            orderIdNode.InnerXml = x_UploadData.EntityId;
+            orderIdNode.InnerXml = x_UploadData.ExternalOrderID;
             node.AppendChild(orderIdNode);
 
             XmlNode paidNode = doc.CreateNode(XmlNodeType.Element, "paid", "");
-            paidNode.InnerXml = x_UploadData.PaidAt == null ? "false" : "true";
+            paidNode.InnerXml = !x_UploadData.IsPaid ? "false" : "true";
             node.AppendChild(paidNode);
 
             XmlNode sentNode = doc.CreateNode(XmlNodeType.Element, "sent", "");
-            sentNode.InnerXml = x_UploadData.ShippedAt == null ? "false" : "true";
+            sentNode.InnerXml = !x_UploadData.IsShipped ? "false" : "true";
             node.AppendChild(sentNode);
 
             XmlNode shipmentcarrierNode = doc.CreateNode(XmlNodeType.Element, "shipment-carrier-code", "");
             // An unknown or empty carrier still sends the fallback code from GetCarrierCode, so
             // the element is always present.
-            shipmentcarrierNode.InnerXml = GetCarrierCode(x_UploadData.ShippingTrader);
+            shipmentcarrierNode.InnerXml = GetCarrierCode(x_UploadData.ShippingCarrierUsed);
             node.AppendChild(shipmentcarrierNode);
 
             XmlNode shipmentNumberNode = doc.CreateNode(XmlNodeType.Element, "shipment-number", "");
             // InnerText escapes the value, so a tracking number may hold any characters. A null
             // ShipmentNumber gives an empty element.
-            shipmentNumberNode.InnerText = x_UploadData.ShipmentNumber;
+            shipmentNumberNode.InnerText = x_UploadData.TrackingNumber;
             node.AppendChild(shipmentNumberNode);
 
             return doc.OuterXml;
@@ -115,25 +115,25 @@ namespace ElviZa.Helpers.Synchronizers.Hood
             root.AppendChild(node);
 
             XmlNode idNode = doc.CreateNode(XmlNodeType.Element, "external-id", "");
-            idNode.InnerXml = x_UploadData.ItemStockID.ToString();
+            idNode.InnerXml = x_UploadData.StockItemDBID.ToString();
             node.AppendChild(idNode);
 
             XmlNode stockIdNode = doc.CreateNode(XmlNodeType.Element, "sku", "");
             // Cuts the SKU to at most 30 characters. A 42-character SKU is sent as its first 30,
             // so two SKUs that share those 30 characters look the same here.
-            stockIdNode.InnerText = x_UploadData.ProductSku.Substring(0, Math.Min(30, x_UploadData.ProductSku.Length));
+            stockIdNode.InnerText = x_UploadData.RefCode.Substring(0, Math.Min(30, x_UploadData.RefCode.Length));
             node.AppendChild(stockIdNode);
 
             XmlNode headlineNode = doc.CreateNode(XmlNodeType.Element, "title", "");
             // The title is wrapped in CDATA through InnerXml. A headline that itself contains
             // "]]>" ends the section early and makes the markup invalid.
-            headlineNode.InnerXml = string.Format("<![CDATA[{0}]]>", x_UploadData.Headline);
+            headlineNode.InnerXml = string.Format("<![CDATA[{0}]]>", x_UploadData.GetSiteData(DefaultSiteID).Title);
             node.AppendChild(headlineNode);
 
             XmlNode descNode = doc.CreateNode(XmlNodeType.Element, "description", "");
             // Block tags become line breaks and all other tags are stripped before sending, so the
             // description arrives as plain text.
-            descNode.InnerXml = string.Format("<![CDATA[{0}]]>", CleanDescription(x_UploadData.Description));
+            descNode.InnerXml = string.Format("<![CDATA[{0}]]>", CleanDescription(x_UploadData.GetSiteData(DefaultSiteID).Descr));
             node.AppendChild(descNode);
 
             XmlNode conditionNode = doc.CreateNode(XmlNodeType.Element, "condition-code", "");
@@ -147,35 +147,35 @@ namespace ElviZa.Helpers.Synchronizers.Hood
             XmlNode priceNode = doc.CreateNode(XmlNodeType.Element, "price", "");
             // Replaces the decimal comma so a culture such as de-DE still sends "12.50" rather
             // than "12,50".
-            priceNode.InnerXml = x_UploadData.Price.ToString().Replace(",", ".");
+            priceNode.InnerXml = x_UploadData.GetPriceForSiteSiteId(DefaultSiteID).ToString().Replace(",", ".");
             node.AppendChild(priceNode);
 
             XmlNode stockNode = doc.CreateNode(XmlNodeType.Element, "quantity", "");
-            stockNode.InnerXml = x_UploadData.Quantity.ToString();
+            stockNode.InnerXml = x_UploadData.Stock.ToString();
             node.AppendChild(stockNode);
 
             XmlNode vatNode = doc.CreateNode(XmlNodeType.Element, "tax", "");
-            vatNode.InnerXml = x_UploadData.VAT.ToString().Replace(",", ".");
+            vatNode.InnerXml = x_UploadData.VatPercent.ToString().Replace(",", ".");
             node.AppendChild(vatNode);
 
-            // Ean13, ManufacturerPartNumber and Brand must be non-null, because .Length is read
-            // directly. Empty values leave the element out.
-            if (x_UploadData.Ean13.Length > 0)
+            // EAN and ManufacturerItemRefCode must be non-null, because .Length is read directly;
+            // Manufacturer is null when the item has none. Empty values leave the element out.
+            if (x_UploadData.EAN.Length > 0)
             {
                 XmlNode eanNode = doc.CreateNode(XmlNodeType.Element, "ean", "");
-                eanNode.InnerText = x_UploadData.Ean13;
+                eanNode.InnerText = x_UploadData.EAN;
                 node.AppendChild(eanNode);
             }
-            if (x_UploadData.ManufacturerPartNumber.Length > 0)
+            if (x_UploadData.ManufacturerItemRefCode.Length > 0)
             {
                 XmlNode mpnNode = doc.CreateNode(XmlNodeType.Element, "mpn", "");
-                mpnNode.InnerText = x_UploadData.ManufacturerPartNumber;
+                mpnNode.InnerText = x_UploadData.ManufacturerItemRefCode;
                 node.AppendChild(mpnNode);
             }
-            if (x_UploadData.Brand.Length > 0)
+            if (x_UploadData.Manufacturer?.Length > 0)
             {
                 XmlNode brandNode = doc.CreateNode(XmlNodeType.Element, "brand", "");
-                brandNode.InnerText = x_UploadData.Brand;
+                brandNode.InnerText = x_UploadData.Manufacturer;
                 node.AppendChild(brandNode);
             }
 
@@ -190,7 +190,7 @@ namespace ElviZa.Helpers.Synchronizers.Hood
         }
 
         /// <summary>
-        /// Writes two fixed shipping-cost entries from Standard1 and Standard2, with the country
+        /// Writes two fixed shipping-cost entries from the first two national services, with the country
         /// always "DE". It always returns true.
         /// </summary>
         private static bool MapShippingCostsToXmlDoc(XmlDocument x_Doc, XmlNode x_ParentNode, ShippingCostCategoryData x_ShippingCosts)
@@ -203,14 +203,14 @@ namespace ElviZa.Helpers.Synchronizers.Hood
 
             // The carrier code goes through MapServiceName, which throws on a null name, unlike
             // GetCarrierCode.
-            AddPriceToShippingCostsNode(x_Doc, shippingCostsNode, "carrier-code", MapServiceName(x_ShippingCosts.Standard1Name, "DE"));
-            AddPriceToShippingCostsNode(x_Doc, shippingCostsNode, "shipping-cost", MapCosts(x_ShippingCosts.Standard1National));
+            AddPriceToShippingCostsNode(x_Doc, shippingCostsNode, "carrier-code", MapServiceName(x_ShippingCosts.ShippingCostsNational[0].ShippingService.ToString(), "DE"));
+            AddPriceToShippingCostsNode(x_Doc, shippingCostsNode, "shipping-cost", MapCosts(x_ShippingCosts.ShippingCostsNational[0].ShippingServiceCost.Value.ToString()));
 
             XmlNode shippingCostsNode2 = x_Doc.CreateNode(XmlNodeType.Element, "shipping-cost", "");
             shippingCostsNode0.AppendChild(shippingCostsNode2);
 
-            AddPriceToShippingCostsNode(x_Doc, shippingCostsNode2, "carrier-code", MapServiceName(x_ShippingCosts.Standard2Name, "DE"));
-            AddPriceToShippingCostsNode(x_Doc, shippingCostsNode2, "shipping-cost", MapCosts(x_ShippingCosts.Standard2National));
+            AddPriceToShippingCostsNode(x_Doc, shippingCostsNode2, "carrier-code", MapServiceName(x_ShippingCosts.ShippingCostsNational[1].ShippingService.ToString(), "DE"));
+            AddPriceToShippingCostsNode(x_Doc, shippingCostsNode2, "shipping-cost", MapCosts(x_ShippingCosts.ShippingCostsNational[1].ShippingServiceCost.Value.ToString()));
 
             return true;
 
@@ -273,7 +273,7 @@ namespace ElviZa.Helpers.Synchronizers.Hood
         /// </summary>
         private static string MapCondition(UploadItemCommandData x_UploadData)
         {
-            switch (x_UploadData.SetQuality)
+            switch (x_UploadData.ConditionID)
             {
                 case HoodSynchronizer.QualityLikeNew:
                     return "00";
@@ -292,9 +292,9 @@ namespace ElviZa.Helpers.Synchronizers.Hood
             // command element. The element is created even when there are no URLs.
             XmlNode imagesNode = x_Doc.GetElementsByTagName(x_Update ? "update-product" : "add-product")[0].InsertBefore(x_Doc.CreateNode(XmlNodeType.Element, "images", ""), null);
 
-            // URLs are separated by the 0x1F unit separator and duplicates are dropped before the
-            // limit is applied. For example, "a␟b␟a" with a limit of 5 gives a and b.
-            List<string> imageUrls = string.IsNullOrWhiteSpace(x_UploadData.ImageUrls) ? new List<string>() : x_UploadData.ImageUrls.Split('\x1F').Distinct().ToList();
+            // Duplicate URLs are dropped before the limit is applied. For example, a, b, a with a
+            // limit of 5 gives a and b.
+            List<string> imageUrls = x_UploadData.ImageUrls == null ? new List<string>() : x_UploadData.ImageUrls.Distinct().ToList();
 
             for (int i = 0; i < Math.Min(imageUrls.Count, x_MaxPictures); i++)
             {
@@ -310,7 +310,7 @@ namespace ElviZa.Helpers.Synchronizers.Hood
         /// </summary>
         private static void MapVariationsForItemUploadToXmlDoc(XmlDocument x_Doc, IUploadItemStockCommandData x_UploadData, bool x_UseMultiVariants, bool x_MapVPE)
         {
-            List<ItemVariationSpec> variations = x_UploadData.Variations;
+            List<IUploadItemStockCommandData> variations = x_UploadData.VariationList;
             if (variations.Count == 0)
             {
                 return;
@@ -335,19 +335,19 @@ namespace ElviZa.Helpers.Synchronizers.Hood
             XmlNode nameNode = x_Doc.CreateNode(XmlNodeType.Element, "name", "");
             // The variant group name is the attribute names joined by ", ", for example "Color,
             // Size".
-            nameNode.InnerText = string.Join(", ", from i in x_UploadData.VariationAttributes.Values select i);
+            nameNode.InnerText = string.Join(", ", from i in x_UploadData.ItemData.VariationSpecs select i.VariationName);
             variantsNode.AppendChild(nameNode);
 
-            foreach (var variation in x_UploadData.Variations)
+            foreach (var variation in x_UploadData.VariationList)
             {
                 XmlNode variationNode = x_Doc.CreateNode(XmlNodeType.Element, "variant", "");
 
                 XmlNode externalIdNode = x_Doc.CreateNode(XmlNodeType.Element, "external-id", "");
-                externalIdNode.InnerXml = variation.ItemStockID.ToString();
+                externalIdNode.InnerXml = variation.StockItemDBID.ToString();
                 variationNode.AppendChild(externalIdNode);
 
                 XmlNode skuNode = x_Doc.CreateNode(XmlNodeType.Element, "sku", "");
-                skuNode.InnerText = variation.SKU_Value;
+                skuNode.InnerText = variation.RefCode;
                 variationNode.AppendChild(skuNode);
 
                 XmlNode availableNode = x_Doc.CreateNode(XmlNodeType.Element, "available", "");
@@ -356,22 +356,22 @@ namespace ElviZa.Helpers.Synchronizers.Hood
                 availableNode.InnerXml = x_UploadData.PublishedState == 1 ? "true" : "false";
                 variationNode.AppendChild(availableNode);
 
-                if (variation.Ean.Length > 0)
+                if (variation.EAN.Length > 0)
                 {
                     XmlNode eanNode = x_Doc.CreateNode(XmlNodeType.Element, "ean", "");
-                    eanNode.InnerText = variation.Ean;
+                    eanNode.InnerText = variation.EAN;
                     variationNode.AppendChild(eanNode);
                 }
 
                 XmlNode quantityNode = x_Doc.CreateNode(XmlNodeType.Element, "quantity", "");
-                quantityNode.InnerXml = variation.PartialQuantity.ToString();
+                quantityNode.InnerXml = variation.Stock.ToString();
                 variationNode.AppendChild(quantityNode);
 
                 XmlNode priceNode = x_Doc.CreateNode(XmlNodeType.Element, "price", "");
-                priceNode.InnerXml = variation.NetPrice_Value.ToString().Replace(",", ".");
+                priceNode.InnerXml = variation.ItemData.GetPriceForSiteSiteId(DefaultSiteID).ToString().Replace(",", ".");
                 variationNode.AppendChild(priceNode);
 
-                var verifiedImageList = new HoodSynchronizer().VerifyImageListLimits(variation.ImageUrls); // keep image list within the limits
+                var verifiedImageList = new HoodSynchronizer().VerifyImageListLimits(variation.ItemData.ImageUrls); // keep image list within the limits
                 // Splitting an empty list gives one empty string, so one empty image-url is still
                 // written.
                 var images = verifiedImageList.Split('\x1F'); // image list to string array
@@ -387,14 +387,14 @@ namespace ElviZa.Helpers.Synchronizers.Hood
 
                 variationNode.InsertBefore(imagesNode, null);
 
-                List<XmlNode> attributes = (from option in variation.ItemStockVariationOptions
+                List<XmlNode> attributes = (from option in variation.VariationData
                                             select CreateAttributeNode(option.Key + ": " + option.Value, option.Key, false)).ToList();
 
                 // add vpe
-                if (x_MapVPE && variation.BaseQuantity > 0 && variation.BasePriceService > 0 && variation.BasePriceUnit != "PCE")
+                if (x_MapVPE && variation.ItemData.BasicPrice_UnitsPerSoldItem > 0 && variation.BasePriceService > 0 && variation.ItemData.BasicPrice_Unitname != "PCE")
                 {
                     // write unit
-                    XmlNode unitNode = CreateAttributeNode(HoodSynchronizer.BaseQuantityUnitID + ": " + MapBasePriceUnit(variation.BasePriceUnit), "weight", true);
+                    XmlNode unitNode = CreateAttributeNode(HoodSynchronizer.BaseQuantityUnitID + ": " + MapBasePriceUnit(variation.ItemData.BasicPrice_Unitname), "weight", true);
 
                     // write price
                     XmlNode priceNode1 = CreateAttributeNode(HoodSynchronizer.BasePriceServiceID + ": " + variation.BasePriceService, "Grundpreis", true);
@@ -402,7 +402,7 @@ namespace ElviZa.Helpers.Synchronizers.Hood
                     // With a base quantity of 1, only the unit and price attributes are added. Any
                     // other quantity also gets a quantity attribute and a text like "2.5 / 500
                     // gramm".
-                    if (variation.BaseQuantity == 1)
+                    if (variation.ItemData.BasicPrice_UnitsPerSoldItem == 1)
                     {
                         attributes.Add(unitNode);
                         attributes.Add(priceNode1);
@@ -414,10 +414,10 @@ namespace ElviZa.Helpers.Synchronizers.Hood
                     }
                     else
                     {
-                        XmlNode baseLoadNode = CreateAttributeNode(HoodSynchronizer.BaseQuantityID + ": " + variation.BaseQuantity, "weight", true);
+                        XmlNode baseLoadNode = CreateAttributeNode(HoodSynchronizer.BaseQuantityID + ": " + variation.ItemData.BasicPrice_UnitsPerSoldItem, "weight", true);
 
                         // write weight string
-                        XmlNode priceNode2 = CreateAttributeNode(variation.BasePriceService + " / " + variation.BaseQuantity + " " + MapBasePriceUnit(variation.BasePriceUnit), "Grundpreis", true);
+                        XmlNode priceNode2 = CreateAttributeNode(variation.BasePriceService + " / " + variation.ItemData.BasicPrice_UnitsPerSoldItem + " " + MapBasePriceUnit(variation.ItemData.BasicPrice_Unitname), "Grundpreis", true);
 
                         attributes.Add(unitNode);
                         attributes.Add(baseLoadNode);
@@ -460,7 +460,7 @@ namespace ElviZa.Helpers.Synchronizers.Hood
                 root.AppendChild(node);
 
                 XmlNode externalIdNode = doc.CreateNode(XmlNodeType.Element, "external-id", "");
-                externalIdNode.InnerXml = mappingData.ItemStockID.ToString();
+                externalIdNode.InnerXml = mappingData.StockItemDBID.ToString();
                 node.AppendChild(externalIdNode);
 
                 XmlNode availableNode = doc.CreateNode(XmlNodeType.Element, "available", "");
@@ -490,7 +490,7 @@ namespace ElviZa.Helpers.Synchronizers.Hood
             root.AppendChild(node);
 
             XmlNode externalIdNode = doc.CreateNode(XmlNodeType.Element, "external-id", "");
-            externalIdNode.InnerXml = x_MappingData.ItemStockID.ToString();
+            externalIdNode.InnerXml = x_MappingData.StockItemDBID.ToString();
             node.AppendChild(externalIdNode);
 
             XmlNode availableNode = doc.CreateNode(XmlNodeType.Element, "available", "");
@@ -520,7 +520,7 @@ namespace ElviZa.Helpers.Synchronizers.Hood
             root.AppendChild(node);
 
             XmlNode externalIdNode = doc.CreateNode(XmlNodeType.Element, "external-id", "");
-            externalIdNode.InnerXml = x_UploadData.ItemStockID.ToString();
+            externalIdNode.InnerXml = x_UploadData.StockItemDBID.ToString();
             node.AppendChild(externalIdNode);
 
             XmlNode availableNode = doc.CreateNode(XmlNodeType.Element, "available", "");
@@ -528,11 +528,11 @@ namespace ElviZa.Helpers.Synchronizers.Hood
             node.AppendChild(availableNode);
 
             XmlNode stockNode = doc.CreateNode(XmlNodeType.Element, "quantity", "");
-            stockNode.InnerXml = x_UploadData.PartialQuantity.ToString();
+            stockNode.InnerXml = x_UploadData.Stock.ToString();
             node.AppendChild(stockNode);
 
             XmlNode priceNode = doc.CreateNode(XmlNodeType.Element, "price", "");
-            priceNode.InnerXml = x_UploadData.NetPrice_Value.ToString().Replace(",", ".");
+            priceNode.InnerXml = x_UploadData.ItemData.GetPriceForSiteSiteId(DefaultSiteID).ToString().Replace(",", ".");
             node.AppendChild(priceNode);
 
             if (!x_UploadData.IsVariation)
@@ -577,10 +577,10 @@ namespace ElviZa.Helpers.Synchronizers.Hood
         /// </summary>
         private static string CleanDescription(string x_Description)
         {
-            x_Description = StringFunctions.ReplaceWithCaseInsensitivity(x_Description, "<p>", "\r\n\r\n");
-            x_Description = StringFunctions.ReplaceWithCaseInsensitivity(x_Description, "<br>", "\r\n");
-            x_Description = StringFunctions.ReplaceWithCaseInsensitivity(x_Description, "<div>", "\r\n");
-            x_Description = StringFunctions.ReplaceWithCaseInsensitivity(x_Description, "<li>", "\r\n");
+            x_Description = Utils.Data.Replace(x_Description, "<p>", "\r\n\r\n", true);
+            x_Description = Utils.Data.Replace(x_Description, "<br>", "\r\n", true);
+            x_Description = Utils.Data.Replace(x_Description, "<div>", "\r\n", true);
+            x_Description = Utils.Data.Replace(x_Description, "<li>", "\r\n", true);
             // Only &quot; is decoded. Other entities such as &amp; stay as literal text.
             x_Description = System.Text.RegularExpressions.Regex.Replace(x_Description, @"<[^>]+>", "");
             x_Description = x_Description.Replace("&quot;", "\"");
