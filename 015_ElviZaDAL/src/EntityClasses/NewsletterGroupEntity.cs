@@ -206,5 +206,8 @@ namespace ElviZa.DAL.EntityClasses
 
 		/// <summary>The older generation's link of a group to its saved recipient filter (016 FAddRecipientsGroupPane); this DAL keeps the filter on the group (RecipientFilter), so the link is the group itself.</summary>
 		public virtual NewsletterGroupEntity FilterReceivers { get { return this; } }
+
+		/// <summary>The older generation's flag of the groups its newsletter window lists (016 FNewsletterSystem); no column: held in memory.</summary>
+		public virtual System.Boolean System { get; set; }
 	}
 }

@@ -531,5 +531,8 @@ namespace ElviZa.DAL.EntityClasses
 			// skip that step.
 			set { SetSingleRelatedEntityNavigator(value, "NewsletterProject"); }
 		}
+
+		/// <summary>The older generation's country of a recipient (016 FNewsletterSystem takes it from the customer's address); no column: held in memory.</summary>
+		public virtual System.String CountryName { get; set; }
 	}
 }

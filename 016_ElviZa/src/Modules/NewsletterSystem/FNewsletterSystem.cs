@@ -16,7 +16,7 @@ namespace ElviZa.Modules.NewsletterSystem
     /// Main newsletter window. Two trees on the left pick what is shown, and ShowPanel keeps
     /// exactly one matching pane visible in pnlParent.
     /// </summary>
-    public class FNewsletterSystem : ElviZa.Forms.FBase
+    public partial class FNewsletterSystem : ElviZa.Forms.FBase
     {
         #region Members
 
@@ -170,7 +170,7 @@ namespace ElviZa.Modules.NewsletterSystem
                     DialogResult dgr = ShowQuestionDialog("Der Newsletter kann noch nicht gesendet werden, da noch keine Empfänger ausgewählt wurden.\n\nSoll einer angelegt werden?");
                     if (dgr == DialogResult.Yes)
                     {
-                        pnlReceiver.Init(_ActiveProject.RecipientsGroup);
+                        pnlReceiver.Init(_ActiveProject.NewsletterGroup);
                     }
                 }
             }
@@ -350,8 +350,8 @@ namespace ElviZa.Modules.NewsletterSystem
                         _ActiveProject = (NewsletterProjectEntity)tvwNewsletter.SelectedNodes[0].Tag;
                         // The recipient pane is only loaded for a group whose filter relation is
                         // already saved; a new relation is left for the user to create.
-                        if (!_ActiveProject.RecipientsGroup.FilterReceivers.IsNew)
-                            pnlReceiver.Init(_ActiveProject.RecipientsGroup);
+                        if (!_ActiveProject.NewsletterGroup.FilterReceivers.IsNew)
+                            pnlReceiver.Init(_ActiveProject.NewsletterGroup);
 
                         pnlPreview.Init(_ActiveProject, Paths.ArticleListFile);
                         pnlNewsletterInformation.LoadProject(_Projects, _ActiveProject);
@@ -425,16 +425,16 @@ namespace ElviZa.Modules.NewsletterSystem
         }
 
         /// <summary>
-        /// The customer's Name goes into LastName. Other fields are copied one to one.
+        /// The recipient points to the customer; names and country come from its registration address.
         /// </summary>
         private NewsletterRecipientEntity ConvertContactToRecipientEntity(EbayuserEntity x_User)
         {
             return new NewsletterRecipientEntity
             {
-                Email = x_User.Email,
-                FirstName = x_User.FirstName,
-                LastName = x_User.Name,
-                CountryName = x_User.CountryName
+                CustomerID = x_User.ID,
+                Firstname = x_User.RegistrationAddress.Firstname,
+                Name = x_User.RegistrationAddress.Name,
+                CountryName = x_User.RegistrationAddress.CountryName
             };
         }
         #endregion
