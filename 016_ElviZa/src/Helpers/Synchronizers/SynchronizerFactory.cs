@@ -40,7 +40,7 @@ namespace ElviZa.Helpers.Synchronizers
         {
             // The setting's Format holds the SynchronizerSettingFormatKeys key of its shop or marketplace.
             // Formats whose synchronizer is out of the build (Amazon, Shopware, Gambio, Presta, Xtc/Veyton,
-            // Osc, VirtueMart, ePages, Otto/Shopware 6) give null.
+            // Osc, ePages, Otto/Shopware 6) give null.
             SynchronizerBase sync = null;
             string format = x_Setting == null ? null : x_Setting.Format;
             if (string.IsNullOrEmpty(format)) return null;
@@ -62,6 +62,7 @@ namespace ElviZa.Helpers.Synchronizers
             else if (IsFormat(format, SynchronizerSettingFormatKeys.Auxion)) sync = new AuxionSynchronizer();
             else if (IsFormat(format, SynchronizerSettingFormatKeys.Custom)) sync = new CustomSynchronizer();
             else if (IsFormat(format, SynchronizerSettingFormatKeys.Shopgate)) sync = new Synchronizers.Shopgate.ShopgateSynchronizer();
+            else if (IsFormat(format, SynchronizerSettingFormatKeys.Virtuemart)) sync = new Synchronizers.Virtuemart.VirtuemartSynchronizer();
             if (sync != null) sync.Init(x_Setting, x_Esm);
             return sync;
         }

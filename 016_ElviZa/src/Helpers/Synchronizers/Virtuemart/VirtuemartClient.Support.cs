@@ -1,5 +1,8 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Xml;
+using ElviZa.Virtuemart_Orders;
 using ElviZa.Virtuemart_Products;
 using ElviZa.Virtuemart_Users;
 
@@ -68,6 +71,32 @@ namespace ElviZa.Helpers.Synchronizers.Virtuemart
       }
 
       return l_MediaIDsByImageHash;
+    }
+    /// <summary>
+    /// Page x_Index (x_Count orders a page) of the shop's orders of the given status from the given
+    /// date on (orders service; the date as an XML date-time, no end date). Null when the service
+    /// returns no list; a page past the last is empty.
+    /// </summary>
+    public List<Order> GetOrders(string x_Status, int x_Index, int x_Count, DateTime x_From) {
+      Order[] l_Orders = OrdersApi.GetOrderFromDate(OrdersLi, x_Status, XmlConvert.ToString(x_From, XmlDateTimeSerializationMode.Unspecified), null);
+
+      return l_Orders == null ? null : l_Orders.Skip(x_Index * x_Count).Take(x_Count).ToList();
+    }
+
+    /// <summary>
+    /// The lines of the given order (products service).
+    /// </summary>
+    public OrderItemInfo[] GetOrderItems(string x_OrderID) {
+      return ProductsApi.GetProductsFromOrderId(ProductsLi, x_OrderID, null);
+    }
+
+    /// <summary>
+    /// The user infos (addresses) of the given order (users service).
+    /// </summary>
+    public List<User> GetOrderUsers(string x_OrderID) {
+      User[] l_Users = UsersApi.GetUserInfoFromOrderID(UsersLi, x_OrderID);
+
+      return l_Users == null ? null : l_Users.ToList();
     }
   }
 }

@@ -15,7 +15,7 @@ namespace ElviZa.Helpers.Synchronizers.Virtuemart
 	/// <summary>
 	/// Contains Helper methods for Virtuemart stuff
 	/// </summary>
-	public static class VirtuemartHelper
+	public static partial class VirtuemartHelper
 	{
 		/// <summary>
 		/// Create VirtuemmartMappingInfoBase 

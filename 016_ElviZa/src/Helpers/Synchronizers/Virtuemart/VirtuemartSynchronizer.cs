@@ -16,7 +16,7 @@ using ElviZa.DAL.EntityClasses;
 
 namespace ElviZa.Helpers.Synchronizers.Virtuemart
 {
-	public class VirtuemartSynchronizer : SynchronizerBase
+	public partial class VirtuemartSynchronizer : SynchronizerBase
 	{
 		/// <summary>
 		/// Construct new VirtuemartSynchronizer
@@ -127,7 +127,7 @@ namespace ElviZa.Helpers.Synchronizers.Virtuemart
 
 						// The order is stored with its ID and creation date, plus the whole
 						// container serialized to a string.
-						this.WriteDownloadedOrder(l_Order.id, l_Order.created_on, l_OrderContainer.SerializeToString());
+						this.WriteDownloadedOrder(l_Order.id, l_Order.created_on, ElviZa.Config.XmlHelper.XmlSerializeToString(l_OrderContainer));
 
 						Program.WaitHandle();
 						
