@@ -416,7 +416,7 @@ namespace ElviZa.Helpers.Synchronizers.Hood
                 case HoodQueryError.UnknownError:
                     // Only the first mapping is flagged on an unknown error, even when the request
                     // held several.
-                    x_Sph.UpdateItemText(x_MappingsToDelete[0].StockItemID, "Artikel " + x_MappingsToDelete[0].StockItemID + " konnte nicht auf Hood gelöscht werden");
+                    x_Sph.UpdateItemText(x_MappingsToDelete[0].StockItemDBID, "Artikel " + x_MappingsToDelete[0].StockItemDBID + " konnte nicht auf Hood gelöscht werden");
                     return res;
             }
             
@@ -741,18 +741,18 @@ namespace ElviZa.Helpers.Synchronizers.Hood
             foreach( ShopConnectorStockItemMappingsEntity val in x_DictMappingData.Values )
             {
                 // delete the linked variation mappings
-                if( x_ParentVariationMappings.ContainsKey(val.ShopUItemID) )
+                if( x_ParentVariationMappings.ContainsKey(val.ExternalItemID) )
                 {
-                    foreach( string varMapping in x_ParentVariationMappings[val.ShopUItemID] )
+                    foreach( string varMapping in x_ParentVariationMappings[val.ExternalItemID] )
                     {
                         string mappingKey = varMapping;
                         if( x_DictMappingData.ContainsKey(mappingKey) )
                             x_SuccessfulTransfered.Add(x_DictMappingData[mappingKey]);
                     }
                     // The parent's entry is removed so its variations are not added again by a
-                    // later parent with the same ShopUItemID. This changes the caller's
+                    // later parent with the same ExternalItemID. This changes the caller's
                     // dictionary.
-                    x_ParentVariationMappings.Remove(val.ShopUItemID);
+                    x_ParentVariationMappings.Remove(val.ExternalItemID);
                 }
                 
                 x_SuccessfulTransfered.Add(val);

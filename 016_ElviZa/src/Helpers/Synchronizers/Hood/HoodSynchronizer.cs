@@ -226,7 +226,7 @@ namespace ElviZa.Helpers.Synchronizers.Hood
             else
             {
                 // first, we do proper uploads, then deletes, then inactivates, Deadline is easier with this model
-                List<UploadItemCommandData> t_ItemCommandDatas = x_UploadDatas.Where(d => d.ActionType != ActionTypes.Delete && d.ActionType != ActionTypes.Inactivate && !ResolvedSynchronizer._stopTryingToUploadFor.Contains(d.ItemStockID)).ToList();
+                List<UploadItemCommandData> t_ItemCommandDatas = x_UploadDatas.Where(d => d.ActionType != ActionTypes.Delete && d.ActionType != ActionTypes.Inactivate && !ResolvedSynchronizer._stopTryingToUploadFor.Contains(d.StockItemDBID)).ToList();
                 // Variation rows are left out so that parents and variations are never mixed in
                 // one category request.
                 t_ItemCommandDatas = t_ItemCommandDatas.Where(i => i.ItemStockVariationID == null || i.ItemStockVariationID == -1).ToList(); // 50 items and 50 variations are not allowed in one request
@@ -293,7 +293,7 @@ namespace ElviZa.Helpers.Synchronizers.Hood
                                 break;
                             }
 
-                            if (t_ItemData.ActionType == ActionTypes.Delete || t_ItemData.ActionType == ActionTypes.Inactivate || ResolvedSynchronizer._stopTryingToUploadFor.Contains(t_ItemData.ItemStockID))
+                            if (t_ItemData.ActionType == ActionTypes.Delete || t_ItemData.ActionType == ActionTypes.Inactivate || ResolvedSynchronizer._stopTryingToUploadFor.Contains(t_ItemData.StockItemDBID))
                             {
                                 continue;
                             }
@@ -313,7 +313,7 @@ namespace ElviZa.Helpers.Synchronizers.Hood
 
                             // Progress runs from 0 to 1000. For example, item 25 of 100 gives 250.
                             decimal y = (c / decimal.Parse(totalCount.ToString()));
-                            x_Sph.SetCurrentProgressValue((int)(1000 * y));
+                            x_Sph.UpdateProgress((int)(1000 * y));
 
                             if (t_ItemData.ActionType != ActionTypes.Inactivate)
                             {
@@ -348,7 +348,7 @@ namespace ElviZa.Helpers.Synchronizers.Hood
                                 if (t_HoodResponse.ErrorMessage != null)
                                 {
                                     ++Globals.TotalResponseFailures;
-                                    ErrorStackItem t_ErrorStackItem = new ErrorStackItem("", x_UploadDatas[c].Headline, t_HoodResponse.ErrorMessage, x_UploadDatas[c].SKU_Value, x_UploadDatas[c].ItemStockID, true);
+                                    ErrorStackItem t_ErrorStackItem = new ErrorStackItem("", x_UploadDatas[c].Headline, t_HoodResponse.ErrorMessage, x_UploadDatas[c].RefCode, x_UploadDatas[c].StockItemDBID, true);
                                     ElviZa.Globals.GlobalErrorStack.AddErrorItem(t_ErrorStackItem);
 
                                     // don't retry if partially failed
@@ -385,7 +385,7 @@ namespace ElviZa.Helpers.Synchronizers.Hood
                             {
                                 x_SuccessfulTransfered.Add(x_UploadDatas[c]);
                                 Log.Instance.WriteErrorMessage(ex.Message, ex.StackTrace);
-                                ErrorStackItem t_ErrorStackItem = new ErrorStackItem("", x_UploadDatas[c].Headline, ex.Message, x_UploadDatas[c].SKU_Value, x_UploadDatas[c].ItemStockID, true);
+                                ErrorStackItem t_ErrorStackItem = new ErrorStackItem("", x_UploadDatas[c].Headline, ex.Message, x_UploadDatas[c].RefCode, x_UploadDatas[c].StockItemDBID, true);
                                 ElviZa.Globals.GlobalErrorStack.AddErrorItem(t_ErrorStackItem);
                             }
                         }
@@ -495,9 +495,9 @@ namespace ElviZa.Helpers.Synchronizers.Hood
                     // Counts before sending, so the progress for the first item is 0 and the last
                     // item never reaches 1000.
                     decimal y = (c++ / decimal.Parse(x_MappingsToInactivate.Count.ToString()));
-                    x_Sph.SetCurrentProgressValue((int)(1000 * y));
+                    x_Sph.UpdateProgress((int)(1000 * y));
 
-                    if (string.IsNullOrEmpty(mapping.ShopExternalItemID))
+                    if (string.IsNullOrEmpty(mapping.ExternalItemID))
                     {
                         mapping.SetNewFieldValue("ShopConnMappingActionType", (int)ShopConnectorActionTypeEnum.Delete); // item seems to be deleted already
                     }
@@ -557,9 +557,9 @@ namespace ElviZa.Helpers.Synchronizers.Hood
                 try
                 {
                     decimal y = (c++ / decimal.Parse(x_MappingsToDelete.Count.ToString()));
-                    x_Sph.SetCurrentProgressValue((int)(1000 * y));
+                    x_Sph.UpdateProgress((int)(1000 * y));
 
-                    if (string.IsNullOrEmpty(mapping.ShopExternalItemID))
+                    if (string.IsNullOrEmpty(mapping.ExternalItemID))
                     {
                         mapping.SetNewFieldValue("ShopConnMappingActionType", (int)ShopConnectorActionTypeEnum.Delete); // some item seem to be deleted already
                     }
@@ -630,7 +630,7 @@ namespace ElviZa.Helpers.Synchronizers.Hood
                 {
                     // Orders in _stopSetPaidShippedFor are reported as done without calling the
                     // marketplace.
-                    if (ResolvedSynchronizer._stopSetPaidShippedFor.Contains(uploadData.EntityId))
+                    if (ResolvedSynchronizer._stopSetPaidShippedFor.Contains(uploadData.ExternalOrderID))
                     {
                         x_OutSuccessfulTransfered.Add(uploadData);
                         continue;
@@ -639,7 +639,7 @@ namespace ElviZa.Helpers.Synchronizers.Hood
                     try
                     {
                         decimal y = (c++ / decimal.Parse(totalCount.ToString()));
-                        x_Sph.SetCurrentProgressValue((int)(1000 * y));
+                        x_Sph.UpdateProgress((int)(1000 * y));
 
                         HoodResponse t_Response = ResolvedSynchronizer._HoodClient.SetOrderState(uploadData);
                         if (t_Response.ErrorMessage != null)
@@ -702,7 +702,7 @@ namespace ElviZa.Helpers.Synchronizers.Hood
                     try
                     {
                         decimal y = ((c++) / decimal.Parse(totalCount.ToString()));
-                        x_Sph.SetCurrentProgressValue((int)(1000 * y));
+                        x_Sph.UpdateProgress((int)(1000 * y));
 
                         HoodResponse t_Response = ResolvedSynchronizer._HoodClient.UpdateStockAndPrice(uploadData);
                         if (t_Response.ErrorMessage != null)
