@@ -5,7 +5,6 @@ using ElviZa.DAL.FactoryClasses;
 using ElviZa.DAL.HelperClasses;
 using ElviZa.Helpers.Synchronizers.Commands;
 using Utils.Sys;
-using EnumConverter = ElviZa.Connectors.Amazon.EnumConverter;
 
 namespace ElviZa.Helpers.Synchronizers.Amazon
 {

@@ -13,5 +13,12 @@ namespace ElviZa.Helpers.Synchronizers.Amazon
     public class AmazonUploadInvoiceCommand : UploadInvoiceCommand
     {
         private AmazonMWSConnectionInfo _ConnectionInfo;
+
+        /// <summary>
+        /// Empty, as the first commit leaves this command's upload: no invoice is sent.
+        /// </summary>
+        protected override void UploadInvoices(System.Collections.Generic.List<UploadInvoiceData> x_UploadData, System.Collections.Generic.List<UploadInvoiceData> x_OutSuccessfulTransferred, StatusPublisherHelper x_Sph, CancelableObject x_CancelableObject)
+        {
+        }
 	}
 }
