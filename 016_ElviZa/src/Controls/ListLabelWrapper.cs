@@ -38,6 +38,18 @@ namespace ElviZa.Controls
 		/// <summary>The engine that prints the loaded template (a preview pane shows its output).</summary>
 		public combit.Reporting.ListLabel ListLabelActions { get; } = new combit.Reporting.ListLabel();
 
+		/// <summary>The template folders (FPrintTemplates2).</summary>
+		public TemplateFolders Templates { get; } = new TemplateFolders();
+
+		public class TemplateFolders
+		{
+			/// <summary>The business documents' templates: the installation's document template folder.</summary>
+			public string BusinessFolder
+			{
+				get { return ElviZa.Config.Globals.TemplateFolderCategoryList[0].LocationSystemPath; }
+			}
+		}
+
 		/// <summary>Loads a template file: its kind follows the extension (.lbl label, .crd card, else list).</summary>
 		public void LoadTemplate(string x_File)
 		{

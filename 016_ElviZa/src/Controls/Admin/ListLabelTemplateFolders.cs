@@ -12,6 +12,7 @@ namespace ElviZa.Controls.Admin
 	{
 		private TreeView tvFolders;
 		private string _SelectedFolder;
+		private string _Rootfolder;
 
 		public ListLabelTemplateFolders()
 		{
@@ -33,6 +34,49 @@ namespace ElviZa.Controls.Admin
 		/// <summary>The name the list reports under (not used by this list).</summary>
 		public string LogSource { get; set; }
 
+		/// <summary>The folder the tree shows alone with its subfolders (FPrintTemplates2); null: the installation's template folders.</summary>
+		public string Rootfolder
+		{
+			get { return this._Rootfolder; }
+			set
+			{
+				this._Rootfolder = value;
+				this.tvFolders.Nodes.Clear();
+				if (Directory.Exists(value))
+					this.AddFolder(this.tvFolders.Nodes, value);
+				this.tvFolders.ExpandAll();
+			}
+		}
+
+		/// <summary>The selected folder's path ending with a separator; setting it selects that folder.</summary>
+		public string Path
+		{
+			get { return this._SelectedFolder; }
+			set
+			{
+				string p_Folder = value.TrimEnd(System.IO.Path.DirectorySeparatorChar) + System.IO.Path.DirectorySeparatorChar;
+				this.tvFolders.SelectedNode = this.FindFolder(this.tvFolders.Nodes, p_Folder);
+				if (this._SelectedFolder != p_Folder)
+				{
+					this._SelectedFolder = p_Folder;
+					this.SelectionChanged?.Invoke(this, System.EventArgs.Empty);
+				}
+			}
+		}
+
+		private TreeNode FindFolder(TreeNodeCollection x_Nodes, string x_Folder)
+		{
+			foreach (TreeNode p_Node in x_Nodes)
+			{
+				if ((string)p_Node.Tag == x_Folder)
+					return p_Node;
+				TreeNode p_Found = this.FindFolder(p_Node.Nodes, x_Folder);
+				if (p_Found != null)
+					return p_Found;
+			}
+			return null;
+		}
+
 		public object[] SelectedObjects
 		{
 			get
@@ -46,6 +90,8 @@ namespace ElviZa.Controls.Admin
 		protected override void OnLoad(System.EventArgs e)
 		{
 			base.OnLoad(e);
+			if (this._Rootfolder != null)
+				return;
 			this.tvFolders.Nodes.Clear();
 			foreach (ElviZa.Config.TemplateFolderCategory p_Category in ElviZa.Config.Globals.TemplateFolderCategoryList)
 			{
@@ -57,8 +103,8 @@ namespace ElviZa.Controls.Admin
 
 		private void AddFolder(TreeNodeCollection x_Nodes, string x_Folder)
 		{
-			TreeNode p_Node = x_Nodes.Add(Path.GetFileName(x_Folder));
-			p_Node.Tag = x_Folder.TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar;
+			TreeNode p_Node = x_Nodes.Add(System.IO.Path.GetFileName(x_Folder.TrimEnd(System.IO.Path.DirectorySeparatorChar)));
+			p_Node.Tag = x_Folder.TrimEnd(System.IO.Path.DirectorySeparatorChar) + System.IO.Path.DirectorySeparatorChar;
 			foreach (string p_Sub in Directory.GetDirectories(x_Folder))
 				this.AddFolder(p_Node.Nodes, p_Sub);
 		}

@@ -45,6 +45,23 @@ namespace ElviZa.Controls.Admin
 
 		public bool RecursiveTemplateSearch { get; set; }
 
+		/// <summary>The folder whose templates the list shows (FPrintTemplates2): setting it lists its files.</summary>
+		public string PrintTemplatePath
+		{
+			get { return this.ItemsTemplateDir; }
+			set
+			{
+				this.ItemsTemplateDir = value;
+				this.Init();
+			}
+		}
+
+		/// <summary>Whether a file name is being edited in the list (the list box edits none).</summary>
+		public bool LstFilesIsInEditMode
+		{
+			get { return false; }
+		}
+
 		public string SelectedItemValue
 		{
 			get { return this.lstFiles.SelectedItem == null ? "" : ((TemplateFile)this.lstFiles.SelectedItem).FilePath; }

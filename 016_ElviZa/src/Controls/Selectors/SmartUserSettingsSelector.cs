@@ -215,6 +215,34 @@ namespace ElviZa.Controls.Selectors
       }
     }
 
+    /// <summary>The setting stored under the key for the selected user (null before Init).</summary>
+    public object SelectedEntry
+    {
+      get { return _SmartSettings == null ? null : _SmartSettings.GetSetting(_SmartSettingsKey, (object)null); }
+    }
+
+    /// <summary>Stores the selected entry again for the selected user.</summary>
+    public void SaveSelectedEntry()
+    {
+      if (_SmartSettings == null)
+        return;
+      SaveUserSetting(SelectedEntry);
+    }
+
+    /// <summary>Loads the users and selects the current user's entry.</summary>
+    public void InitUserSettingsSelector()
+    {
+      RefreshUserList();
+    }
+
+    /// <summary>Selects the remembered user's entry, else the current user's.</summary>
+    public void SelectDefaultOrUserEntry()
+    {
+      if (_SmartSettings == null)
+        return;
+      UpdateSelection();
+    }
+
     public void RemoveUserSetting(int x_DbUserId)
     {
       _SmartSettings.RemoveUserSetting(x_DbUserId, _SmartSettingsKey);
@@ -329,6 +357,7 @@ namespace ElviZa.Controls.Selectors
       public readonly int UserDBID;
       public readonly string Username;
       public readonly bool UseUserSettings;
+      public readonly object Entry;
 
       public int UserDBIDResolved
       {
@@ -341,6 +370,11 @@ namespace ElviZa.Controls.Selectors
         UserDBID = intUserDBID;
         Username = sUsername;
         UseUserSettings = booUseUserSettings;
+      }
+
+      public SelectionChangedEventArgs(object x_Entry)
+      {
+        Entry = x_Entry;
       }
     }
     #endregion

@@ -982,14 +982,14 @@ namespace ElviZa.Forms.NonMDI.Misc
             }
 
             // DOCUMENT FORMAT - VALUELIST
-            List<ElviZa.Resources.DocumentExportFormat> p_ExportFormats = this.ActiveTemplateInfo.GetEffectiveTemplateExportFormats();
+            List<DocumentExportFormat> p_ExportFormats = this.ActiveTemplateInfo.GetEffectiveTemplateExportFormats();
 
             Infragistics.Win.ValueList p_ValueListExportFormat = new Infragistics.Win.ValueList();
             // Automatic is always the first entry and is skipped in the loop, so it appears
             // exactly once even if the template lists it.
             p_ValueListExportFormat.ValueListItems.Add(DocumentExportFormat.Automatic);
 
-            foreach (ElviZa.Resources.DocumentExportFormat p_ExportFormat in p_ExportFormats)
+            foreach (DocumentExportFormat p_ExportFormat in p_ExportFormats)
             {
                 if (p_ExportFormat == DocumentExportFormat.Automatic)
                     continue;
@@ -1337,7 +1337,7 @@ namespace ElviZa.Forms.NonMDI.Misc
                 if (System.IO.File.Exists(p_Txtbox.Text))
                     p_Dlg.InitialDirectory = p_Txtbox.Text.Substring(0, p_Txtbox.Text.LastIndexOf("\\")+1);
                 else
-                    p_Dlg.InitialDirectory = AppConstants.TEMPLATES_FOLDER.PrintTemplates;
+                    p_Dlg.InitialDirectory = ElviZa.Config.Globals.TemplateFolderCategoryList[0].LocationSystemPath;
 
                 if (p_Dlg.ShowDialog(this) != DialogResult.OK)
                     return;
