@@ -40,7 +40,8 @@ namespace ElviZa.Helpers.Synchronizers
         {
             // The setting's Format holds the SynchronizerSettingFormatKeys key of its shop or marketplace.
             // Formats whose synchronizer is out of the build (Amazon, Shopware, Gambio, Presta, Xtc/Veyton,
-            // Osc, ePages, Otto/Shopware 6) give null.
+            // Osc, ePages, Otto/Shopware 6) give null; so does VirtueMart, whose client (its constructor empty
+            // in the first commit) makes no services: its order download would fail and stop the other shops.
             SynchronizerBase sync = null;
             string format = x_Setting == null ? null : x_Setting.Format;
             if (string.IsNullOrEmpty(format)) return null;
@@ -62,7 +63,6 @@ namespace ElviZa.Helpers.Synchronizers
             else if (IsFormat(format, SynchronizerSettingFormatKeys.Auxion)) sync = new AuxionSynchronizer();
             else if (IsFormat(format, SynchronizerSettingFormatKeys.Custom)) sync = new CustomSynchronizer();
             else if (IsFormat(format, SynchronizerSettingFormatKeys.Shopgate)) sync = new Synchronizers.Shopgate.ShopgateSynchronizer();
-            else if (IsFormat(format, SynchronizerSettingFormatKeys.Virtuemart)) sync = new Synchronizers.Virtuemart.VirtuemartSynchronizer();
             if (sync != null) sync.Init(x_Setting, x_Esm);
             return sync;
         }
