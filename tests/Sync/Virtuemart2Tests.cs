@@ -30,11 +30,7 @@ namespace ElviZa.Tests.Sync
             Type syncType = program.GetType("ElviZa.Helpers.Synchronizers.Virtuemart.VirtuemartSynchronizer", true);
             Type infoType = program.GetType("ElviZa.Helpers.Synchronizers.Virtuemart.VirtuemartHelper+VirtuemartOrderMappingInfo", true);
 
-            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
-            string url = "http://127.0.0.1:" + port + "/";
+            string url = VirtuemartTests.FreeUrl();
             string request = null;
 
             object client = Activator.CreateInstance(clientType, url, "admin", "secret");
@@ -56,25 +52,11 @@ namespace ElviZa.Tests.Sync
             {
                 listener.Prefixes.Add(url);
                 listener.Start();
-                new Thread(() =>
-                {
-                    try
-                    {
-                        HttpListenerContext ctx = listener.GetContext();
-                        request = new StreamReader(ctx.Request.InputStream).ReadToEnd();
-                        byte[] body = Encoding.UTF8.GetBytes(
-                            "<soap:Envelope xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\"><soap:Body>" +
-                            "<ns:GetUserInfoFromOrderIDResponse xmlns:ns=\"http://www.virtuemart.net/VM_Users/\">" +
-                            "<User><virtuemart_state_id>99</virtuemart_state_id><virtuemart_country_id>81</virtuemart_country_id></User>" +
-                            "<User><virtuemart_state_id>5</virtuemart_state_id><virtuemart_country_id>0</virtuemart_country_id></User>" +
-                            "</ns:GetUserInfoFromOrderIDResponse></soap:Body></soap:Envelope>");
-                        ctx.Response.ContentType = "text/xml; charset=utf-8";
-                        ctx.Response.OutputStream.Write(body, 0, body.Length);
-                        ctx.Response.Close();
-                    }
-                    catch (HttpListenerException) { }
-                    catch (ObjectDisposedException) { }
-                }) { IsBackground = true }.Start();
+                VirtuemartTests.ServeSoapOnce(listener,
+                    "<ns:GetUserInfoFromOrderIDResponse xmlns:ns=\"http://www.virtuemart.net/VM_Users/\">" +
+                    "<User><virtuemart_state_id>99</virtuemart_state_id><virtuemart_country_id>81</virtuemart_country_id></User>" +
+                    "<User><virtuemart_state_id>5</virtuemart_state_id><virtuemart_country_id>0</virtuemart_country_id></User>" +
+                    "</ns:GetUserInfoFromOrderIDResponse>", x => request = x);
 
                 object sync = Activator.CreateInstance(syncType);
                 IList users = (IList)syncType.GetMethod("GetOrderUsers", BindingFlags.NonPublic | BindingFlags.Instance)

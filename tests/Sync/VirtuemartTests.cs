@@ -27,11 +27,7 @@ namespace ElviZa.Tests.Sync
             Type clientType = program.GetType("ElviZa.Helpers.Synchronizers.Virtuemart.VirtuemartClient", true);
             Type infoType = program.GetType("ElviZa.Helpers.Synchronizers.Virtuemart.VirtuemartHelper+VirtuemmartMappingInfoBase", true);
 
-            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
-            string url = "http://127.0.0.1:" + port + "/";
+            string url = FreeUrl();
             string request = null;
 
             object client = Activator.CreateInstance(clientType, url, "admin", "secret");
@@ -48,25 +44,11 @@ namespace ElviZa.Tests.Sync
             {
                 listener.Prefixes.Add(url);
                 listener.Start();
-                new Thread(() =>
-                {
-                    try
-                    {
-                        HttpListenerContext ctx = listener.GetContext();
-                        request = new StreamReader(ctx.Request.InputStream).ReadToEnd();
-                        byte[] body = Encoding.UTF8.GetBytes(
-                            "<soap:Envelope xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\"><soap:Body>" +
-                            "<ns:getAllCountryCodeResponse xmlns:ns=\"http://www.virtuemart.net/VM_Users/\">" +
-                            "<Country><country_id>81</country_id><country_name>Germany</country_name></Country>" +
-                            "<Country><country_id>14</country_id><country_name>Austria</country_name></Country>" +
-                            "</ns:getAllCountryCodeResponse></soap:Body></soap:Envelope>");
-                        ctx.Response.ContentType = "text/xml; charset=utf-8";
-                        ctx.Response.OutputStream.Write(body, 0, body.Length);
-                        ctx.Response.Close();
-                    }
-                    catch (HttpListenerException) { }
-                    catch (ObjectDisposedException) { }
-                }) { IsBackground = true }.Start();
+                ServeSoapOnce(listener,
+                    "<ns:getAllCountryCodeResponse xmlns:ns=\"http://www.virtuemart.net/VM_Users/\">" +
+                    "<Country><country_id>81</country_id><country_name>Germany</country_name></Country>" +
+                    "<Country><country_id>14</country_id><country_name>Austria</country_name></Country>" +
+                    "</ns:getAllCountryCodeResponse>", x => request = x);
 
                 object info = Activator.CreateInstance(infoType);
                 object loaded = infoType.GetMethod("Load").Invoke(info, new object[] { client, null });
@@ -77,6 +59,36 @@ namespace ElviZa.Tests.Sync
                 Assert.Equal(false, infoType.GetMethod("CountryExists").Invoke(info, new object[] { "0" }));
                 Assert.Equal(false, infoType.GetMethod("VatPercentExists").Invoke(info, new object[] { 19.0 }));
             }
+        }
+
+        /// <summary>A free local HTTP address for the SOAP listener.</summary>
+        internal static string FreeUrl()
+        {
+            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            return "http://127.0.0.1:" + port + "/";
+        }
+
+        /// <summary>Answers the listener's next request with the SOAP body given and hands on the request.</summary>
+        internal static void ServeSoapOnce(HttpListener x_Listener, string x_Body, Action<string> x_Request)
+        {
+            new Thread(() =>
+            {
+                try
+                {
+                    HttpListenerContext ctx = x_Listener.GetContext();
+                    x_Request(new StreamReader(ctx.Request.InputStream).ReadToEnd());
+                    byte[] body = Encoding.UTF8.GetBytes(
+                        "<soap:Envelope xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\"><soap:Body>" + x_Body + "</soap:Body></soap:Envelope>");
+                    ctx.Response.ContentType = "text/xml; charset=utf-8";
+                    ctx.Response.OutputStream.Write(body, 0, body.Length);
+                    ctx.Response.Close();
+                }
+                catch (HttpListenerException) { }
+                catch (ObjectDisposedException) { }
+            }) { IsBackground = true }.Start();
         }
     }
 }
