@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using ElviZa.DAL.DatabaseSpecific;
 using ElviZa.DAL.EntityClasses;
 
 namespace ElviZa.Helpers.Synchronizers.AuktionNG
@@ -27,21 +26,8 @@ namespace ElviZa.Helpers.Managers
         /// </summary>
         public static IEnumerable<CommodityGroupEntity> GetCommodityGroupWalkerForCommodityGroup(int x_GroupDBID)
         {
-            var walk = new List<CommodityGroupEntity>();
-            using (DataAccessAdapter adapter = new DataAccessAdapter())
-            {
-                int id = x_GroupDBID;
-                while (id > 0 && walk.Count < 100)
-                {
-                    var group = new CommodityGroupEntity(id);
-                    if (!adapter.FetchEntity(group))
-                    {
-                        break;
-                    }
-                    walk.Add(group);
-                    id = group.ParentID;
-                }
-            }
+            List<CommodityGroupEntity> walk = ElviZa.Helpers.Synchronizers.SynchronizerUtils.CategoryMappingUtil.GetGroupPath(x_GroupDBID);
+            walk.Reverse();
             return walk;
         }
     }

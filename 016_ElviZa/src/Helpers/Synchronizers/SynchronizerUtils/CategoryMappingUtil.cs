@@ -85,7 +85,7 @@ namespace ElviZa.Helpers.Synchronizers.SynchronizerUtils
         /// <summary>
         /// The commodity group and its parents, the topmost first.
         /// </summary>
-        protected static List<CommodityGroupEntity> GetGroupPath(int x_GroupDBID)
+        protected internal static List<CommodityGroupEntity> GetGroupPath(int x_GroupDBID)
         {
             var path = new List<CommodityGroupEntity>();
             using (DataAccessAdapter adapter = new DataAccessAdapter())
