@@ -12,7 +12,7 @@ namespace ElviZa.Forms.NonMDI.Connectors
 {
     public partial class FShippingConnectorSettingsAmazonMerchantFulfillment : FShippingConnectorSettingsBase
     {
-        private ShippingConnectorSetting _Settings;
+        private ShippingConnectorSetting _Setting;
 
         #region Designer Code
         #region Dispose-Methode
@@ -87,7 +87,7 @@ namespace ElviZa.Forms.NonMDI.Connectors
             {
                 // Merges the stored setting with the connector's current settings so newly added
                 // keys get defaults before the controls are filled.
-                _Setting = Settings.ShippingConnectors.Connector(_Setting.KeyNr).QSh_CheckSettings(_Setting);
+                _Setting = new ShippingConnectorAmazonMerchantFulfillment(_Setting).QSh_CheckSettings(_Setting);
             }
             catch (Exception exc)
             {
@@ -99,8 +99,8 @@ namespace ElviZa.Forms.NonMDI.Connectors
             DoDataBinding();
 
             // and now we read the overriding settings
-            SReadSettings readSets = new SReadSettings(_Setting);
-            readSets.ReadSettings();
+            Controls.Editors.ShippingConnectorCommonSettingsEditor readSets = _shippingConnectorCommonSettingsEditor1;
+            readSets.Init(_Setting);
         }
 
 
@@ -112,20 +112,20 @@ namespace ElviZa.Forms.NonMDI.Connectors
         {
             // The name field is filled from the company name, matching btnOK_Click, which writes
             // it back to both the company and the instance name.
-            txtName.Text = _Setting.Address.Company;
-            txtAddressLine1.Text = _Setting.Address.Street1;
-            txtAddressLine2.Text = _Setting.Address.Street2;
-            txtCity.Text = _Setting.Address.City;
-            txtPostalCode.Text = _Setting.Address.Zip;
-            cboCountry.Value = _Setting.Address.CountryCode;
-            txtEmail.Text = _Setting.Address.Email;
-            txtPhone.Text = _Setting.Address.Phone;
+            txtName.Text = _Setting.AmfSettings.Name;
+            txtAddressLine1.Text = _Setting.AmfSettings.AddressLine1;
+            txtAddressLine2.Text = _Setting.AmfSettings.AddressLine2;
+            txtCity.Text = _Setting.AmfSettings.City;
+            txtPostalCode.Text = _Setting.AmfSettings.PostalCode;
+            cboCountry.Value = _Setting.AmfSettings.CountryCode;
+            txtEmail.Text = _Setting.AmfSettings.Email;
+            txtPhone.Text = _Setting.AmfSettings.Phone;
 
-            // Limits are carried as text and copied through the numeric editors' Text unchanged.
-            neMaxShippingTime.Text = _Setting.DPA.MaxShippingTime;
-            neMaxShipppingCost.Text = _Setting.DPA.MaxShipppingCost;
-            txtShippingCarrierToUse.Text = _Setting.DPA.ShippingCarrierToUse;
-            chkCarrierWillPickUp.Checked = _Setting.DPA.CarrierWillPickUp;
+            // The limits are numbers: days and cost go through the numeric editors' Value.
+            neMaxShippingTime.Value = _Setting.AmfSettings.MaxShippingTimeInDays;
+            neMaxShipppingCost.Value = _Setting.AmfSettings.MaxShippingCosts;
+            txtShippingCarrierToUse.Text = _Setting.AmfSettings.ShippingCarrierToUser;
+            chkCarrierWillPickUp.Checked = _Setting.AmfSettings.CarrierWillPickUp;
 
         }
         #endregion
@@ -138,35 +138,35 @@ namespace ElviZa.Forms.NonMDI.Connectors
         {
             // Starts from the common editor's result, so the common fields come from that editor
             // and only the fields below are overwritten.
-            ShippingConnectorSetting _Sett = _shippingConnectorCommonSettingsEditor1.GetResult();
+            ShippingConnectorSetting _Sett = _Setting;
 
 
             // The instance name always equals the company name entered here.
-            _Sett.ConnectorInstanceName = this.txtName.Text;
+            _Sett.DisplayName = this.txtName.Text;
 
-            _Sett.Address.Company = txtName.Text;
-            _Sett.Address.Street1 = txtAddressLine1.Text;
-            _Sett.Address.Street2 = txtAddressLine2.Text;
-            _Sett.Address.City = txtCity.Text;
-            _Sett.Address.Zip = txtPostalCode.Text;
+            _Sett.AmfSettings.Name = txtName.Text;
+            _Sett.AmfSettings.AddressLine1 = txtAddressLine1.Text;
+            _Sett.AmfSettings.AddressLine2 = txtAddressLine2.Text;
+            _Sett.AmfSettings.City = txtCity.Text;
+            _Sett.AmfSettings.PostalCode = txtPostalCode.Text;
             // Null when no country is selected, since the combo value is cast rather than read as
             // text.
-            _Sett.Address.CountryCode = (string)cboCountry.Value;
-            _Sett.Address.Email = txtEmail.Text;
-            _Sett.Address.Phone = txtPhone.Text;
+            _Sett.AmfSettings.CountryCode = (string)cboCountry.Value;
+            _Sett.AmfSettings.Email = txtEmail.Text;
+            _Sett.AmfSettings.Phone = txtPhone.Text;
 
-            _Sett.DPA.MaxShippingTime = this.neMaxShippingTime.Text;
-            _Sett.DPA.MaxShipppingCost = this.neMaxShipppingCost.Text;
-            _Sett.DPA.ShippingCarrierToUse = this.txtShippingCarrierToUse.Text;
-            _Sett.DPA.CarrierWillPickUp = this.chkCarrierWillPickUp.Checked;
+            _Sett.AmfSettings.MaxShippingTimeInDays = (int)this.neMaxShippingTime.Value;
+            _Sett.AmfSettings.MaxShippingCosts = this.neMaxShipppingCost.Value;
+            _Sett.AmfSettings.ShippingCarrierToUser = this.txtShippingCarrierToUse.Text;
+            _Sett.AmfSettings.CarrierWillPickUp = this.chkCarrierWillPickUp.Checked;
 
             // Used as a check only; the returned setting is discarded. If it throws, the two
-            // assignments below do not run, so DialogResult and _Setting stay as they were.
-            Settings.ShippingConnectors.Connector(_Sett.KeyNr).QSh_CheckSettings(_Sett);
+            // assignments below do not run, so DialogResult stays as it was.
+            new ShippingConnectorAmazonMerchantFulfillment(_Sett).QSh_CheckSettings(_Sett);
 
             this.DialogResult = System.Windows.Forms.DialogResult.OK;
-            // Assigned only after the check has passed, so _Setting never holds a result that
-            // failed the check.
+            // _Sett is the dialog's copy itself (the common editor writes into it too), so this
+            // assignment keeps it.
             this._Setting = _Sett;
         }
 

@@ -65,6 +65,7 @@ namespace ElviZa.Forms.NonMDI.Connectors
                 case ShippingConnectorType.HermesHSI: return new FShippingConnectorSettingsHermesHSI();
                 case ShippingConnectorType.DPIntl: return new FShippingConnectorSettingsDPInternational();
                 case ShippingConnectorType.DhlOnlineRetoure: return new FShippingConnectorSettingsDhlOnlineRetoure();
+                case ShippingConnectorType.AmazonMerchantFulfillment: return new FShippingConnectorSettingsAmazonMerchantFulfillment();
                 default: return null;
             }
         }

@@ -1,0 +1,82 @@
+using System;
+using System.Collections;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Utils.DataManipulation;
+using Xunit;
+
+namespace ElviZa.Tests.Forms
+{
+	/// <summary>
+	/// Job 16, the Amazon merchant fulfillment connector's settings (FShippingConnectorSettingsBase.ShowDialog, from the
+	/// program assembly): the dialog shows the stored ship-from address and rules, OK writes the edited ones back into the
+	/// connectors stored under the setting "ShippingConnectors" (the instance name is the ship-from name).
+	/// </summary>
+	public class AmazonMFTests
+	{
+		private const BindingFlags Any = BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
+
+		[Fact]
+		public void OkStoresTheEditedShipFromNameAndCostLimit()
+		{
+			string dll = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ElviZa.dll");
+			Assembly program = Assembly.LoadFrom(File.Exists(dll) ? dll : Path.ChangeExtension(dll, ".exe"));
+			Type settingsType = program.GetType("ElviZa.Helpers.Connectors.ShippingConnectorSettings");
+			Type settingType = program.GetType("ElviZa.Helpers.Connectors.ShippingConnectorSetting");
+			object setting = Activator.CreateInstance(settingType);
+			settingType.GetProperty("ID").SetValue(setting, Guid.NewGuid());
+			settingType.GetProperty("Type").SetValue(setting, Enum.Parse(program.GetType("ElviZa.Helpers.Connectors.ShippingConnectorType"), "AmazonMerchantFulfillment"));
+			object amf = Activator.CreateInstance(program.GetType("ElviZa.Helpers.Connectors.ShippingConnectorAmazonMerchantFulfillment+AMFSettings"));
+			amf.GetType().GetProperty("Name").SetValue(amf, "Alt");
+			amf.GetType().GetProperty("MaxShippingTimeInDays").SetValue(amf, 3);
+			settingType.GetProperty("AmfSettings").SetValue(setting, amf);
+			object stored = Activator.CreateInstance(settingsType);
+			((IList)settingsType.GetProperty("ShippingConnectors").GetValue(stored)).Add(setting);
+			global::ElviZa.Config.Settings.Instance.SetValue("ShippingConnectors", SerializeHelper.ToString(stored));
+			settingsType.GetField("_Instance", Any).SetValue(null, null);
+			try
+			{
+				object instance = settingsType.GetProperty("Instance").GetValue(null);
+				object connector = ((IList)settingsType.GetProperty("ShippingConnectors").GetValue(instance))[0];
+				string shownName = null;
+				decimal shownDays = -1;
+				bool ok;
+				using (var timer = new Timer { Interval = 200 })
+				{
+					timer.Tick += (s, e) =>
+					{
+						Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "FShippingConnectorSettingsAmazonMerchantFulfillment");
+						if (dialog == null)
+							return;
+						timer.Stop();
+						Type type = dialog.GetType();
+						Control name = (Control)type.GetField("txtName", Any).GetValue(dialog);
+						shownName = name.Text;
+						shownDays = ((NumericUpDown)type.GetField("neMaxShippingTime", Any).GetValue(dialog)).Value;
+						name.Text = "Neu";
+						((NumericUpDown)type.GetField("neMaxShipppingCost", Any).GetValue(dialog)).Value = 4.5m;
+						((Button)program.GetType("ElviZa.Forms.FBaseDialog").GetField("btnOk", Any).GetValue(dialog)).PerformClick();
+					};
+					timer.Start();
+					ok = (bool)program.GetType("ElviZa.Forms.NonMDI.Connectors.FShippingConnectorSettingsBase").GetMethod("ShowDialog", new[] { typeof(Form), settingType }).Invoke(null, new[] { null, connector });
+				}
+				Assert.Equal("Alt", shownName);
+				Assert.Equal(3m, shownDays);
+				Assert.True(ok);
+				settingsType.GetField("_Instance", Any).SetValue(null, null);
+				object saved = ((IList)settingsType.GetProperty("ShippingConnectors").GetValue(settingsType.GetProperty("Instance").GetValue(null))).Cast<object>().Single();
+				object savedAmf = settingType.GetProperty("AmfSettings").GetValue(saved);
+				Assert.Equal("Neu", savedAmf.GetType().GetProperty("Name").GetValue(savedAmf));
+				Assert.Equal(4.5m, savedAmf.GetType().GetProperty("MaxShippingCosts").GetValue(savedAmf));
+				Assert.Equal("Neu", settingType.GetProperty("DisplayName").GetValue(saved));
+			}
+			finally
+			{
+				global::ElviZa.Config.Settings.Instance.SetValue("ShippingConnectors", null);
+				settingsType.GetField("_Instance", Any).SetValue(null, null);
+			}
+		}
+	}
+}
