@@ -269,6 +269,34 @@ namespace Utils.Controls
       this.RemoveSettingEventHandlerDelegate?.Invoke(this, e);
     }
 
+    private System.Windows.Forms.ToolTip toolTip;
+
+    /// <summary>
+    /// The tool tip of the Edit button (the owning lists set it on Load).
+    /// </summary>
+    public string EditButtonToolTip
+    {
+      get => this.toolTip?.GetToolTip(this.btnEdit);
+      set => (this.toolTip ??= new System.Windows.Forms.ToolTip(this.components ??= new Container())).SetToolTip(this.btnEdit, value);
+    }
+
+    /// <summary>
+    /// The tool tip of the Remove button (the owning lists set it on Load).
+    /// </summary>
+    public string RemoveButtonToolTip
+    {
+      get => this.toolTip?.GetToolTip(this.btnRemove);
+      set => (this.toolTip ??= new System.Windows.Forms.ToolTip(this.components ??= new Container())).SetToolTip(this.btnRemove, value);
+    }
+
+    /// <summary>
+    /// Shows the edited list again (entries and button states), as Load does.
+    /// </summary>
+    public void DoDataBinding()
+    {
+      this.UpdateGui();
+    }
+
     [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
     public bool ShowMoveButtons
     {
