@@ -9,6 +9,7 @@ using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.HelperClasses;
 using ElviZa.BLL;
 using ElviZa.Config.Data;
+using ElviZa.Config.Data.AutoExport;
 
 namespace ElviZa.Controls.Admin
 {
@@ -46,14 +47,14 @@ namespace ElviZa.Controls.Admin
 
 		private void settingListEditor1_RemoveSetting(object sender, Utils.Controls.SettingListEditor.EditSettingEventArgs e)
 		{
-			// Removal is written to the database at once; this list has no separate Save step.
-			BL_AutoSalesExport.DeleteAutoSalesExport((AutoSalesExportEntity)e.Setting);
+			// Removal is made in the application settings at once; this list has no separate Save step.
+			BL_AutoSalesExport.DeleteAutoSalesExport((AutoExportSetting)e.Setting);
 		}
 
 		private void settingListEditor1_AddSetting(object sender, Utils.Controls.SettingListEditor.AddSettingEventArgs e)
 		{
-			// The editor expects a collection, so the single new export is wrapped in one.
-			e.Settings = new EntityCollection<AutoSalesExportEntity>(BL_AutoSalesExport.NewAutoSalesExport(false));
+			// The editor takes the single new export as its new item.
+			e.Item = BL_AutoSalesExport.NewAutoSalesExport(false);
 		}
 
 		protected override void Dispose(bool disposing)
