@@ -72,7 +72,7 @@ namespace ElviZa.Controls.Selectors
 
 				e.TreeNode.Nodes.Clear();
 				
-				LoadContent(e.TreeNode, Convert.ToInt32(stockNode.Tag.DBID), stockNode.Tag.ParentPath);
+				LoadContent(e.TreeNode, System.Convert.ToInt32(stockNode.Tag.DBID), stockNode.Tag.ParentPath);
 			}
 			#endregion Clear Rootnode and load child nodes
         }
@@ -113,14 +113,14 @@ namespace ElviZa.Controls.Selectors
 
 			var q = qf.Create()
 				.Select(
-					StockFields.DBID.As("StockID"),
+					StockFields.ID.As("StockID"),
 					StockFields.Name.As("StockName"))
-				.From(qf.Stock.InnerJoin(qf.SiteLocation).On(StockFields.DBID == SiteLocationFields.StockDBID))
+				.From(qf.Stock.InnerJoin(qf.StockLocation).On(StockFields.ID == StockLocationFields.StockDBID))
 				.Distinct();
 
 			if (x_StockDBID > 0)
 			{
-				q = q.Where(SiteLocationFields.StockDBID == x_StockDBID);
+				q = q.Where(StockLocationFields.StockDBID == x_StockDBID);
 			}
 
 			#endregion Build Query
@@ -144,8 +144,8 @@ namespace ElviZa.Controls.Selectors
 
 			foreach (System.Data.DataRow row in dt.Rows)
 			{
-				long lStockDBID = ValueHelper.TrimNull(row["StockID"], -1);
-				string strStockName = ValueHelper.TrimNull(row["StockName"]);
+				long lStockDBID = Utils.ValueHelper.TrimNull(row["StockID"], -1);
+				string strStockName = Utils.ValueHelper.TrimNull(row["StockName"]);
 
 				stockNode = CreateStockNode(lStockDBID, strStockName, null);
 
@@ -207,18 +207,18 @@ namespace ElviZa.Controls.Selectors
 
 			var q = qf.Create()
 				.Select(
-					StockFields.DBID.As("StockID"),
+					StockFields.ID.As("StockID"),
 					StockFields.Name.As("StockName"),
 					StockFields.Path.As("StockPath"),
 					StockFields.RForeColor.As("StockRForeColor"))
-				.From(qf.Stock.LeftJoin(qf.SiteLocation).On(StockFields.DBID == SiteLocationFields.StockDBID))
+				.From(qf.Stock.LeftJoin(qf.StockLocation).On(StockFields.ID == StockLocationFields.StockDBID))
 				.Where
 					(
 						(StockFields.Path.Like("%." + x_StockDBID + ".%"))
 						.Or
 						(
 							(SiteLocationFields.Path.Like("%." + x_StockDBID + ".%"))
-							.And(StockFields.DBID != x_StockDBID)
+							.And(StockFields.ID != x_StockDBID)
 						)
 					)
 				.Distinct();
@@ -242,11 +242,11 @@ namespace ElviZa.Controls.Selectors
 
 			foreach (System.Data.DataRow row in dt.Rows)
 			{
-				long lSLStockDBID = ValueHelper.TrimNull(row["StockID"], -1);
-				string strSLStockName = ValueHelper.TrimNull(row["StockName"]);
-				string strSLStockParentPath = ValueHelper.TrimNull(row["StockPath"]);
+				long lSLStockDBID = Utils.ValueHelper.TrimNull(row["StockID"], -1);
+				string strSLStockName = Utils.ValueHelper.TrimNull(row["StockName"]);
+				string strSLStockParentPath = Utils.ValueHelper.TrimNull(row["StockPath"]);
 				// Stocks without a stored colour are drawn in black.
-				int nSLStockColor = ValueHelper.TrimNull(row["StockRForeColor"], Color.Black.ToArgb());
+				int nSLStockColor = Utils.ValueHelper.TrimNull(row["StockRForeColor"], Color.Black.ToArgb());
 				
 				slNode = CreateStockNode(
 					lSLStockDBID, 
