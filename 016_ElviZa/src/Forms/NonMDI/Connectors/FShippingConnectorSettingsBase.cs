@@ -66,6 +66,7 @@ namespace ElviZa.Forms.NonMDI.Connectors
                 case ShippingConnectorType.DPIntl: return new FShippingConnectorSettingsDPInternational();
                 case ShippingConnectorType.DhlOnlineRetoure: return new FShippingConnectorSettingsDhlOnlineRetoure();
                 case ShippingConnectorType.AmazonMerchantFulfillment: return new FShippingConnectorSettingsAmazonMerchantFulfillment();
+                case ShippingConnectorType.DhlGkv: return new FShippingConnectorSettingsDhlGkv();
                 default: return null;
             }
         }

@@ -54,7 +54,7 @@ namespace ElviZa.Forms.NonMDI.Connectors
                 // Merges the stored setting with the connector's current set of settings, so keys
                 // added to the connector since the setting was saved get defaults before the
                 // controls are filled.
-                _Setting = Settings.ShippingConnectors.Connector(_Setting.KeyNr).QSh_CheckSettings(_Setting);
+                _Setting = new ShippingConnectorDhlGkv(_Setting).QSh_CheckSettings(_Setting);
             }
             catch (Exception exc)
             {
@@ -66,8 +66,8 @@ namespace ElviZa.Forms.NonMDI.Connectors
             DoDatabinding();
 
             // and now we read the overriding settings
-            SReadSettings readSets = new SReadSettings(_Setting);
-            readSets.ReadSettings();
+            Controls.Editors.ShippingConnectorCommonSettingsEditor readSets = shippingConnectorCommonSettingsEditor1;
+            readSets.Init(_Setting);
 
             // Set only after binding and the override read have finished, so the flag tells real
             // user edits apart from the values being loaded.
@@ -79,102 +79,102 @@ namespace ElviZa.Forms.NonMDI.Connectors
         private void DoDatabinding()
         {
             #region Einstellungen Tab
-            txtSenderContactPerson.Text = _Setting.Address.ContactPerson;
-            txtSenderFirstname.Text = _Setting.Address.Firstname;
-            txtSenderLastname.Text = _Setting.Address.Lastname;
-            txtSenderCompany.Text = _Setting.Address.Company;
-            txtSenderStreet.Text = _Setting.Address.Street1;
-            txtSenderStreetNr.Text = _Setting.Address.Street2;
-            txtSenderZip.Text = _Setting.Address.Zip;
-            txtSenderCity.Text = _Setting.Address.City;
-            cboSenderCountry.Text = _Setting.Address.CountryCode;
+            txtSenderContactPerson.Text = _Setting.DhlGkvSettings.ContactPerson;
+            txtSenderFirstname.Text = _Setting.DhlGkvSettings.Firstname;
+            txtSenderLastname.Text = _Setting.DhlGkvSettings.Lastname;
+            txtSenderCompany.Text = _Setting.DhlGkvSettings.Company;
+            txtSenderStreet.Text = _Setting.DhlGkvSettings.Street;
+            txtSenderStreetNr.Text = _Setting.DhlGkvSettings.StreetNr;
+            txtSenderZip.Text = _Setting.DhlGkvSettings.Zip;
+            txtSenderCity.Text = _Setting.DhlGkvSettings.City;
+            cboSenderCountry.Text = _Setting.DhlGkvSettings.CountryCode;
 
-            txtSenderPhone.Text = _Setting.Address.Phone;
-            txtSenderEmail.Text = _Setting.Address.Email;
+            txtSenderPhone.Text = _Setting.DhlGkvSettings.Phone;
+            txtSenderEmail.Text = _Setting.DhlGkvSettings.Email;
             #endregion
 
             #region Datenübertragung, Mandant, etc. Tab
-            txtUsername.Text = _Setting.RuntimeLogin1;
-            txtPassword.Text = _Setting.RuntimePassword1;
-            txtMasterReferenceNumber.Text = _Setting.RuntimeLogin2; // kundennummer
+            txtUsername.Text = _Setting.DhlGkvSettings.Username;
+            txtPassword.Text = _Setting.DhlGkvSettings.Password;
+            txtMasterReferenceNumber.Text = _Setting.DhlGkvSettings.MasterReferenceNumber; // kundennummer
 
-            txtBankAccountOwner.Text = _Setting.DPA.endorsement_irregular_bank_name;
-            txtBankname.Text = _Setting.DPA.endorsement_irregular_bank_account_owner;
-            txtBankIBAN.Text = _Setting.DPA.endorsement_irregular_bank_iban;
+            txtBankAccountOwner.Text = _Setting.DhlGkvSettings.BankAccountOwner;
+            txtBankname.Text = _Setting.DhlGkvSettings.BankName;
+            txtBankIBAN.Text = _Setting.DhlGkvSettings.IBAN;
 
-            cboNationalProductType.Value = _Setting.DPA.dhl_national_product_name;
-            cboEuropeProductType.Value = _Setting.DPA.dhl_europe_product_name;
-            cboWorldwideProductType.Value = _Setting.DPA.dhl_intl_product_name;
+            cboNationalProductType.Value = _Setting.DhlGkvSettings.ProductDataNational.Type;
+            cboEuropeProductType.Value = _Setting.DhlGkvSettings.ProductDataEurope.Type;
+            cboWorldwideProductType.Value = _Setting.DhlGkvSettings.ProductDataWorldWide.Type;
 
-            chkSkipCreateShippingLabelsAndCreateOnlyReturnLabels.Checked = _Setting.DPA.skip_create_shipping_labels_and_create_only_return_labels;
-
-
-            cboNationalProductType.Tag = _Setting.DPA.dhl_national_product_code;
-            cboEuropeProductType.Tag = _Setting.DPA.dhl_europe_product_code;
-            cboWorldwideProductType.Tag = _Setting.DPA.dhl_intl_product_code;
+            chkSkipCreateShippingLabelsAndCreateOnlyReturnLabels.Checked = _Setting.DhlGkvSettings.SkipCreateShippingLabelsAndOnlyCreateReturnLabels;
 
 
-            txtNationalAccountNr.Text = _Setting.DPA.customAccountNumbers.dhl_national_accountnumber;
-            txtEuropeAccountNr.Text = _Setting.DPA.customAccountNumbers.dhl_europe_accountnumber;
-            txtWorldWideAccountNr.Text = _Setting.DPA.customAccountNumbers.dhl_intl_accountnumber;
+            cboNationalProductType.Tag = _Setting.DhlGkvSettings.ProductDataNational;
+            cboEuropeProductType.Tag = _Setting.DhlGkvSettings.ProductDataEurope;
+            cboWorldwideProductType.Tag = _Setting.DhlGkvSettings.ProductDataWorldWide;
 
-            txtReturnLabelAccountNr.Text = _Setting.DPA.customAccountNumbers.dhl_intl_returngross_accountnumber;
+
+            txtNationalAccountNr.Text = _Setting.DhlGkvSettings.ProductDataNational.AccountNr;
+            txtEuropeAccountNr.Text = _Setting.DhlGkvSettings.ProductDataEurope.AccountNr;
+            txtWorldWideAccountNr.Text = _Setting.DhlGkvSettings.ProductDataWorldWide.AccountNr;
+
+            txtReturnLabelAccountNr.Text = _Setting.DhlGkvSettings.ReturnLabelAccountNr;
             #endregion
 
             #region Zusatzleistungen
-            chkNoNeigbourDelivery.Checked = _Setting.DPA.shipment_type_DNB;
+            chkNoNeigbourDelivery.Checked = _Setting.DhlGkvSettings.NoNeighbourDelivery;
 
-            chkPersonally.Checked = _Setting.DPA.shipment_type_PR;
+            chkPersonally.Checked = _Setting.DhlGkvSettings.Personally;
 
             // The handler is detached while the stored value is loaded, so loading the setting
             // does not run the reaction meant for user clicks.
             chkNotification.CheckedChanged -= new EventHandler(chkNotification_CheckedChanged);
-            chkNotification.Checked = _Setting.DPA.shipment_type_NFN;
+            chkNotification.Checked = _Setting.DhlGkvSettings.Notification;
             chkNotification.CheckedChanged += new EventHandler(chkNotification_CheckedChanged);
 
             // The closest-drop-point, economy and premium boxes bound here are overwritten further
             // down by UpdateIntlOptions with the intl_ flags, so those intl flags decide what is
             // finally shown.
-            chkClosestDropPoint.Checked = _Setting.DPA.shipment_type_CDP;
+            chkClosestDropPoint.Checked = _Setting.DhlGkvSettings.UseClosestDropPointForIntl;
 
-            neCODAdditionalCharge.Value = _Setting.DPA.cod_additional_service_summand;
+            neCODAdditionalCharge.Value = _Setting.DhlGkvSettings.CODAdditionalCharge;
 
-            chkEconomy.Checked = _Setting.DPA.shipment_type_EI;
-            chkPremium.Checked = _Setting.DPA.shipment_type_PI;
+            chkEconomy.Checked = _Setting.DhlGkvSettings.UseEconomyForIntl;
+            chkPremium.Checked = _Setting.DhlGkvSettings.UsePremiumForIntl;
             #endregion
 
             #region Weitere Einstellungen
-            txtUsePremiumOnlyInCountryCodes.Text = _Setting.DPA.use_premium_only_in_countries;
-            chkIdentCheck.Checked = _Setting.DPA.ident_check;
-            cboVisualCheckOfAge.Value = _Setting.DPA.visual_check_of_age_code;
-            chkParcelOutletRouting.Checked = _Setting.DPA.parcel_outlet_routing;
-            chkRequestReturnLabel.Checked = _Setting.DPA.create_return_labels;
-            chkRequestIntlReturnLabel.Checked = _Setting.DPA.create_return_label_intl;
+            txtUsePremiumOnlyInCountryCodes.Text = _Setting.DhlGkvSettings.UsePremiumOnlyInCountryCodes;
+            chkIdentCheck.Checked = _Setting.DhlGkvSettings.IdentCheck;
+            cboVisualCheckOfAge.Value = _Setting.DhlGkvSettings.VisualCheckOfAge;
+            chkParcelOutletRouting.Checked = _Setting.DhlGkvSettings.ParcelOutletRouting;
+            chkRequestReturnLabel.Checked = _Setting.DhlGkvSettings.RequestReturnLabel;
+            chkRequestIntlReturnLabel.Checked = _Setting.DhlGkvSettings.RequestIntlReturnLabel;
 
-            chkUseSpecificSenderAddress.Checked = _Setting.DPA.use_specific_sender_address_for_labels;
+            chkUseSpecificSenderAddress.Checked = _Setting.DhlGkvSettings.UseSpecificSenderAddress;
 
-            neDefaultPackageWeight.Text = _Setting.DPA.default_package_weight;
-            neMinWeight.Text = _Setting.DPA.min_pkg_weight;
+            neDefaultPackageWeight.Value = _Setting.DhlGkvSettings.DefaultPackageWeight;
+            neMinWeight.Value = _Setting.DhlGkvSettings.MinWeight;
 
-            chkPostalDeliveryDutyPaid.Checked = _Setting.DPA.intl_postal_delivery_duty_paid;
-            cboTypeOfGoods.Value = _Setting.DPA.intl_type_of_goods;
+            chkPostalDeliveryDutyPaid.Checked = _Setting.DhlGkvSettings.PostalDeliveryDutyPaid;
+            cboTypeOfGoods.Value = _Setting.DhlGkvSettings.ExportTypeOfGoods;
 
             // Detached while UpdateIntlOptions runs; the combo value was already assigned above,
             // so its own ValueChanged has fired once for the loaded value.
             cboTypeOfGoods.ValueChanged -= new EventHandler(CboTypeOfGoods_ValueChanged);
 
-            UpdateIntlOptions(_Setting.DPA.intl_shipment_type_PI,
-                              _Setting.DPA.intl_shipment_type_EI,
-                              _Setting.DPA.intl_shipment_type_CDP);
+            UpdateIntlOptions(_Setting.DhlGkvSettings.UsePremiumForIntl,
+                              _Setting.DhlGkvSettings.UseEconomyForIntl,
+                              _Setting.DhlGkvSettings.UseClosestDropPointForIntl);
 
             cboTypeOfGoods.ValueChanged += new EventHandler(CboTypeOfGoods_ValueChanged);
 
-            chkSignedForByRecipient.Checked = _Setting.DPA.intl_shipment_type_SFR;
+            chkSignedForByRecipient.Checked = _Setting.DhlGkvSettings.SignedForByRecipient;
 
-            txtTypeOfGoods_OtherDescr.Text = _Setting.DPA.intl_type_of_goods_other_descr;
+            txtTypeOfGoods_OtherDescr.Text = _Setting.DhlGkvSettings.ExportTypeOfGoods_OtherDescr;
 
-            chkAusfuhranmeldung.Checked = _Setting.DPA.intl_use_ausfuhranmeldung;
-            cboEndorsement.Value = (ElviZa.Helpers.HTypes.DHL_Endorsement?)_Setting.DPA.intl_endorsement;
+            chkAusfuhranmeldung.Checked = _Setting.DhlGkvSettings.ForceExportDeclaration;
+            cboEndorsement.Value = _Setting.DhlGkvSettings.Endorsement;
 
             #endregion
         }
@@ -189,10 +189,10 @@ namespace ElviZa.Forms.NonMDI.Connectors
             StringBuilder _sb = new StringBuilder();
             if (!chkPersonally.Checked)
             {
-                if (chkIdentCheck.Checked) _sb.Append(Settings.Text("FShippigConnectorSettingsDHLGKV.IdentServiceRequiresOfficial"));
+                if (chkIdentCheck.Checked) _sb.Append(ElviZa.Base.Localization.Translate("FShippigConnectorSettingsDHLGKV.IdentServiceRequiresOfficial"));
                 // An empty text means no visual age check is chosen; any other text counts as
                 // chosen.
-                if (cboVisualCheckOfAge.Text != "") _sb.Append(Settings.Text("FShippigConnectorSettingsDHLGKV.VOARequiresOfficial"));
+                if (cboVisualCheckOfAge.Text != "") _sb.Append(ElviZa.Base.Localization.Translate("FShippigConnectorSettingsDHLGKV.VOARequiresOfficial"));
 
             }
 
@@ -277,12 +277,12 @@ namespace ElviZa.Forms.NonMDI.Connectors
         {
             // The editor is given the setting's own dictionary, which is passed straight to the
             // grid's data source builder.
-            ReturnReceiverIdEditor.ShowFormDialog(this, _Setting.DPA.intl_return_receiver_id_by_country);
+            ReturnReceiverIdEditor.ShowFormDialog(this, _Setting.DhlGkvSettings.IntlRetoureIdbySenderCountryCode);
         }
 
         private void lnkShipperCustomsRefNumbers_LinkClicked(object sender, Infragistics.Win.FormattedLinkLabel.LinkClickedEventArgs e)
         {
-            ReturnReceiverIdEditor.ShowFormDialogForCustomsRefNumbers(this, _Setting.DPA.intl_shipper_customs_ref_numbers);
+            ReturnReceiverIdEditor.ShowFormDialogForCustomsRefNumbers(this, _Setting.DhlGkvSettings.ShipperCustomsRefNumbersByCountryCode);
         }
 
         /// <summary>
@@ -324,7 +324,7 @@ namespace ElviZa.Forms.NonMDI.Connectors
             public void InitForCustomsRefNumbers()
             {
                 _ModeForCustomsRefNumbers = true;
-                this.Text = Settings.Text("FShippigConnectorSettingsDHLGKV.ReturnReceiverIdEditor.TitleForCustomsRefNumbers");
+                this.Text = ElviZa.Base.Localization.Translate("FShippigConnectorSettingsDHLGKV.ReturnReceiverIdEditor.TitleForCustomsRefNumbers");
             }
 
 
@@ -357,17 +357,17 @@ namespace ElviZa.Forms.NonMDI.Connectors
                 UltraGridColumn _colKey = _Band.Columns[0];
                 UltraGridColumn _colVal = _Band.Columns[1];
 
-                string _s = Settings.Text("FShippigConnectorSettingsDHLGKV.ReturnReceiverIdEditor.KeyHeader");
+                string _s = ElviZa.Base.Localization.Translate("FShippigConnectorSettingsDHLGKV.ReturnReceiverIdEditor.KeyHeader");
                 if (_ModeForCustomsRefNumbers)
                 {
-                    _s = Settings.Text("FShippigConnectorSettingsDHLGKV.ReturnReceiverIdEditor.KeyHeaderForCustomsRefNumbers");
+                    _s = ElviZa.Base.Localization.Translate("FShippigConnectorSettingsDHLGKV.ReturnReceiverIdEditor.KeyHeaderForCustomsRefNumbers");
                 }
                 _colKey.Header.Caption = _s;
 
-                _s = Settings.Text("FShippigConnectorSettingsDHLGKV.ReturnReceiverIdEditor.ValueHeader");
+                _s = ElviZa.Base.Localization.Translate("FShippigConnectorSettingsDHLGKV.ReturnReceiverIdEditor.ValueHeader");
                 if (_ModeForCustomsRefNumbers)
                 {
-                    _s = Settings.Text("FShippigConnectorSettingsDHLGKV.ReturnReceiverIdEditor.ValueHeaderForCustomsRefNumbers");
+                    _s = ElviZa.Base.Localization.Translate("FShippigConnectorSettingsDHLGKV.ReturnReceiverIdEditor.ValueHeaderForCustomsRefNumbers");
                 }
                 _colVal.Header.Caption = _s;
             }
