@@ -23,56 +23,23 @@ namespace ElviZa.Tests.Forms
 		{
 			string dll = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ElviZa.dll");
 			Assembly program = Assembly.LoadFrom(File.Exists(dll) ? dll : Path.ChangeExtension(dll, ".exe"));
-			Type settingsType = program.GetType("ElviZa.Helpers.Connectors.ShippingConnectorSettings");
-			Type settingType = program.GetType("ElviZa.Helpers.Connectors.ShippingConnectorSetting");
-			object setting = Activator.CreateInstance(settingType);
-			settingType.GetProperty("ID").SetValue(setting, Guid.NewGuid());
-			settingType.GetProperty("Type").SetValue(setting, Enum.Parse(program.GetType("ElviZa.Helpers.Connectors.ShippingConnectorType"), "DhlGkv"));
 			object gkv = Activator.CreateInstance(program.GetType("ElviZa.Helpers.Connectors.ShippingConnectorDhlGkv+DhlGkvSender"));
 			gkv.GetType().GetProperty("Company").SetValue(gkv, "Absender");
 			gkv.GetType().GetProperty("Personally").SetValue(gkv, true);
-			settingType.GetProperty("DhlGkvSettings").SetValue(setting, gkv);
-			object stored = Activator.CreateInstance(settingsType);
-			((IList)settingsType.GetProperty("ShippingConnectors").GetValue(stored)).Add(setting);
-			global::ElviZa.Config.Settings.Instance.SetValue("ShippingConnectors", SerializeHelper.ToString(stored));
-			settingsType.GetField("_Instance", Any).SetValue(null, null);
-			try
+			string shownCompany = null;
+			bool shownPersonally = false;
+			bool ok;
+			object saved = AmazonMFTests.EditStoredConnector(program, "DhlGkv", "DhlGkvSettings", gkv, "FShippingConnectorSettingsDhlGkv", (dialog, type) =>
 			{
-				object instance = settingsType.GetProperty("Instance").GetValue(null);
-				object connector = ((IList)settingsType.GetProperty("ShippingConnectors").GetValue(instance))[0];
-				string shownCompany = null;
-				bool shownPersonally = false;
-				bool ok;
-				using (var timer = new Timer { Interval = 200 })
-				{
-					timer.Tick += (s, e) =>
-					{
-						Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "FShippingConnectorSettingsDhlGkv");
-						if (dialog == null)
-							return;
-						timer.Stop();
-						Type type = dialog.GetType();
-						shownCompany = ((Control)type.GetField("txtSenderCompany", Any).GetValue(dialog)).Text;
-						shownPersonally = ((CheckBox)type.GetField("chkPersonally", Any).GetValue(dialog)).Checked;
-						((Button)program.GetType("ElviZa.Forms.FBaseDialog").GetField("btnOk", Any).GetValue(dialog)).PerformClick();
-					};
-					timer.Start();
-					ok = (bool)program.GetType("ElviZa.Forms.NonMDI.Connectors.FShippingConnectorSettingsBase").GetMethod("ShowDialog", new[] { typeof(Form), settingType }).Invoke(null, new[] { null, connector });
-				}
-				Assert.Equal("Absender", shownCompany);
-				Assert.True(shownPersonally);
-				Assert.True(ok);
-				settingsType.GetField("_Instance", Any).SetValue(null, null);
-				object saved = ((IList)settingsType.GetProperty("ShippingConnectors").GetValue(settingsType.GetProperty("Instance").GetValue(null))).Cast<object>().Single();
-				object savedGkv = settingType.GetProperty("DhlGkvSettings").GetValue(saved);
-				Assert.Equal("Absender", savedGkv.GetType().GetProperty("Company").GetValue(savedGkv));
-				Assert.NotNull(savedGkv.GetType().GetProperty("ProductDataWorldWide").GetValue(savedGkv));
-			}
-			finally
-			{
-				global::ElviZa.Config.Settings.Instance.SetValue("ShippingConnectors", null);
-				settingsType.GetField("_Instance", Any).SetValue(null, null);
-			}
+				shownCompany = ((Control)type.GetField("txtSenderCompany", Any).GetValue(dialog)).Text;
+				shownPersonally = ((CheckBox)type.GetField("chkPersonally", Any).GetValue(dialog)).Checked;
+			}, out ok);
+			Assert.Equal("Absender", shownCompany);
+			Assert.True(shownPersonally);
+			Assert.True(ok);
+			object savedGkv = saved.GetType().GetProperty("DhlGkvSettings").GetValue(saved);
+			Assert.Equal("Absender", savedGkv.GetType().GetProperty("Company").GetValue(savedGkv));
+			Assert.NotNull(savedGkv.GetType().GetProperty("ProductDataWorldWide").GetValue(savedGkv));
 		}
 	}
 }
