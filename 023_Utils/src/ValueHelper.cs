@@ -24,6 +24,15 @@ namespace Utils
             return long.TryParse(TrimNull(x_Value), out value) ? value : x_Default;
         }
 
+        /// <summary>
+        /// The value's trimmed text as a whole number; x_Default when it is none.
+        /// </summary>
+        public static int TrimNull(object x_Value, int x_Default)
+        {
+            int value;
+            return int.TryParse(TrimNull(x_Value), out value) ? value : x_Default;
+        }
+
         /// <summary>The smallest date, standing for "no date".</summary>
         public static readonly DateTime DateTimeMinValue = DateTime.MinValue;
 

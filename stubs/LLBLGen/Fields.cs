@@ -244,6 +244,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		{
 			if (value == null || value == DBNull.Value) return new FieldCompareNullPredicate(field, null);
 			if (value is IExpression e) return new FieldCompareExpressionPredicate(field, null, ComparisonOperator.Equal, e);
+			if (value is IEntityFieldCore f) return new FieldCompareExpressionPredicate(field, null, ComparisonOperator.Equal, new Expression(f));
 			if (value is ICollection c && !(value is string) && !(value is byte[])) return new FieldCompareRangePredicate(field, null, c.Cast<object>().ToArray());
 			return new FieldCompareValuePredicate(field, null, ComparisonOperator.Equal, value);
 		}
@@ -251,6 +252,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		{
 			if (value == null || value == DBNull.Value) return new FieldCompareNullPredicate(field, null, true);
 			if (value is IExpression e) return new FieldCompareExpressionPredicate(field, null, ComparisonOperator.NotEqual, e);
+			if (value is IEntityFieldCore f) return new FieldCompareExpressionPredicate(field, null, ComparisonOperator.NotEqual, new Expression(f));
 			if (value is ICollection c && !(value is string) && !(value is byte[])) return new FieldCompareRangePredicate(field, null, true, c.Cast<object>().ToArray());
 			return new FieldCompareValuePredicate(field, null, ComparisonOperator.NotEqual, value);
 		}

@@ -326,6 +326,8 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		private readonly ExpressionOperator _op;
 		public Expression(object left, ExpressionOperator op, object right) { _left = left; _op = op; _right = right; }
 		public Expression(IEntityFieldCore field) { _left = field; }
+		/// <summary>The field when the expression is only a field.</summary>
+		internal IEntityFieldCore SingleField => _right == null && _op == ExpressionOperator.Add ? _left as IEntityFieldCore : null;
 		public string ToQueryText(IDbSpecificCreator c, bool inHavingClause)
 		{
 			string l = Operand(c, _left, inHavingClause);

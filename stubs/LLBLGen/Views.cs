@@ -146,7 +146,11 @@ namespace SD.LLBLGen.Pro.QuerySpec
 		internal IPredicate Filter;
 		internal bool IsDistinct;
 		public DynamicQuery From(IRelationCollection relations) { Relations = relations; return this; }
-		public DynamicQuery From(object joinOperand) => this;
+		public DynamicQuery From(object joinOperand)
+		{
+			if (joinOperand is JoinOperand j) Relations = j.Relations;
+			return this;
+		}
 		public DynamicQuery Where(IPredicate filter) { Filter = filter; return this; }
 		public DynamicQuery Distinct() { IsDistinct = true; return this; }
 	}
@@ -154,19 +158,57 @@ namespace SD.LLBLGen.Pro.QuerySpec
 	public class DynamicQuery<T> : DynamicQuery { }
 
 	/// <summary>QuerySpec query of entities.</summary>
-	public class EntityQuery<TEntity> where TEntity : IEntityCore
+	internal interface IJoinableQuery
 	{
-		public EntityQuery<TEntity> Where(IPredicate filter) => this;
-		public JoinOperand InnerJoin(object right) => new JoinOperand();
-		public JoinOperand LeftJoin(object right) => new JoinOperand();
+		string EntityName { get; }
 	}
 
+	public class EntityQuery<TEntity> : IJoinableQuery where TEntity : IEntityCore
+	{
+		public EntityQuery<TEntity> Where(IPredicate filter) => this;
+		public JoinOperand InnerJoin(object right) => new JoinOperand().InnerJoin(right);
+		public JoinOperand LeftJoin(object right) => new JoinOperand().LeftJoin(right);
+		/// <summary>The entity's name, as its fields name their containing object.</summary>
+		string IJoinableQuery.EntityName => ((IEntityCore)Activator.CreateInstance(typeof(TEntity))).LLBLGenProEntityName;
+	}
+
+	/// <summary>
+	/// Entities joined one after the other; each join's ON compares a field of the joined entity
+	/// with a field of one joined before, and becomes a relation between the two.
+	/// </summary>
 	public class JoinOperand
 	{
-		public JoinOperand On(IPredicate onClause) => this;
+		private string _Joined;
+		private JoinHint _Hint;
+		internal RelationCollection Relations { get; } = new RelationCollection();
+
+		public JoinOperand On(IPredicate onClause)
+		{
+			var p = onClause as FieldCompareExpressionPredicate;
+			var other = (p?.ExpressionToCompareWith as Expression)?.SingleField;
+			if (other == null || p.Operator != ComparisonOperator.Equal) throw new NotSupportedException("A join's ON clause compares two fields for equality.");
+			var joined = p.FieldCore.ContainingObjectName == _Joined ? p.FieldCore : other;
+			var start = joined == other ? p.FieldCore : other;
+			Relations.Add(new EntityRelation(start, joined, RelationType.OneToMany), _Hint);
+			return this;
+		}
 		public JoinOperand On(bool onClause) => this;
-		public JoinOperand InnerJoin(object right) => this;
-		public JoinOperand LeftJoin(object right) => this;
+		public JoinOperand InnerJoin(object right) => Join(right, JoinHint.None);
+		public JoinOperand LeftJoin(object right) => Join(right, JoinHint.Left);
+
+		private JoinOperand Join(object right, JoinHint hint)
+		{
+			_Joined = ((IJoinableQuery)right).EntityName;
+			_Hint = hint;
+			return this;
+		}
+	}
+
+	public static class PredicateExtensions
+	{
+		public static Predicate Like(this EntityField2 field, string pattern) => new FieldLikePredicate(field, null, pattern);
+		public static PredicateExpression Or(this IPredicate left, IPredicate right) => new PredicateExpression(left).AddWithOr(right);
+		public static PredicateExpression And(this IPredicate left, IPredicate right) => new PredicateExpression(left).AddWithAnd(right);
 	}
 
 	public abstract class QueryFactoryBase2
