@@ -26,7 +26,7 @@ namespace ElviZa.BLL.Wrapper {
     /// </summary>
     public string GetAlphanumericTicketNr() {
       string fillUpChar = "_";
-      string sTicketId = this.Ticket.PkValue.ToString();
+      string sTicketId = this.Ticket.ID.ToString();
       //up to 8 fillUpChar will be added
       string sPrefix = "TIC-";
       string sAlphanumericTicketNr = string.Empty;
@@ -42,7 +42,7 @@ namespace ElviZa.BLL.Wrapper {
       //load TicketNotes
       List<TicketNoteData> list = new List<TicketNoteData>();
       // Only a non-empty string is parsed; null or empty notes give an empty list.
-      if (Ticket.TicketNotes is string notes && notes.Length > 0) {
+      if (Ticket.NotesData is string notes && notes.Length > 0) {
         XmlDocument xmlDocNotes = new XmlDocument();
         // With no resolver, external entities and DTDs are not fetched while the notes are parsed.
         xmlDocNotes.XmlResolver = null;
@@ -74,7 +74,7 @@ namespace ElviZa.BLL.Wrapper {
         XmlNode xmlN = utils.DeepCloneNode(comment.GetXmlNode(xmlDocNotes), true, xmlDocNotes);
         xmlNode.AppendChild(xmlN);
       }
-      Ticket.TicketNotes = xmlDocNotes.InnerXml;
+      Ticket.NotesData = xmlDocNotes.InnerXml;
     }
 
     #endregion
