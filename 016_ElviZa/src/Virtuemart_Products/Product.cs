@@ -4,7 +4,7 @@ namespace ElviZa.Virtuemart_Products {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.virtuemart.net/VM_Product/")]
-    public class Product : object, System.ComponentModel.INotifyPropertyChanged {
+    public partial class Product : object, System.ComponentModel.INotifyPropertyChanged {
         private string product_idField;
         private string virtuemart_vendor_idField;
         private string product_parent_idField;

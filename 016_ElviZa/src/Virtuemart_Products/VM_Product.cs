@@ -5,7 +5,7 @@ namespace ElviZa.Virtuemart_Products {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.virtuemart.net/VM_Product/")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public class Media : object, System.ComponentModel.INotifyPropertyChanged {
+    public partial class Media : object, System.ComponentModel.INotifyPropertyChanged {
         
         private string virtuemart_media_idField;
         

@@ -9,6 +9,7 @@ using ElviZa.Virtuemart_Products;
 using ElviZa.Virtuemart_Users;
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using Utils.Sys;
@@ -18,7 +19,7 @@ namespace ElviZa.Helpers.Synchronizers.Virtuemart
 	/// <summary>
 	/// Contains static helper methods for mapping AuctionStudio objects to Virtuemart objects
 	/// </summary>
-	public static class VirtuemartMapping
+	public static partial class VirtuemartMapping
 	{
 		/// <summary>
 		/// Maps the given auction upload data to a Virtuemart Product entity
@@ -32,13 +33,13 @@ namespace ElviZa.Helpers.Synchronizers.Virtuemart
 		{
 			x_ErrorMsg = "";
 
-			ProductsEntity l_Product = x_UploadData.GetProduct();
+			VirtuemartUploadProduct l_Product = x_UploadData.GetProduct();
 
 			Product l_ShopProduct = new Product();
 		
 			l_ShopProduct.product_name = l_Product.Title;
 			// An empty URL falls back to the title as slug.
-			l_ShopProduct.slug = l_Product.Url.Val == "" ? l_Product.Title : l_Product.Url.Val;
+			l_ShopProduct.slug = l_Product.Url == "" ? l_Product.Title : l_Product.Url;
 			l_ShopProduct.product_sku = l_Product.Product_SKU;
 			// Only "\n" is converted, so a "\r\n" pair keeps its "\r" before the inserted "<br
 			// />".
@@ -49,11 +50,11 @@ namespace ElviZa.Helpers.Synchronizers.Virtuemart
 
 			#region Price
 
-			Money l_Money = l_Product.GetPrice();
+			decimal? l_Money = l_Product.GetPrice();
 			string l_CurrencyID;
 
 			// Prices under one cent, e.g. 0.009, count as missing and stop the mapping.
-			if (l_Money == null || l_Money.Amount < 0.01M)
+			if (l_Money == null || l_Money.Value < 0.01M)
 			{
 				x_ErrorMsg = "Invalid or no price";
 				return null;
@@ -76,20 +77,20 @@ namespace ElviZa.Helpers.Synchronizers.Virtuemart
 
 			// Sent as the net amount; tax is applied by the shop through the default tax/discount
 			// ID.
-			l_ShopProduct.Price = l_Money.Amount; // net price
+			l_ShopProduct.prices = new ProductPrice[] { new ProductPrice() { product_price = l_Money.Value.ToString(CultureInfo.InvariantCulture) } }; // net price
 
 
 			l_CurrencyID = Program.GetConfigInstance().Synchronizer.Virtuemart.ProductCurrencyID;
-			l_ShopProduct.ProductPriceCurrency = new Currency() { currency_id = l_CurrencyID };
-			l_ShopProduct.ProductTaxId = new ElviZa.Virtuemart_Products.Taxrate() { ID = Program.GetConfigInstance().Synchronizer.Virtuemart.DefaultTaxDiscountID } ;
+			l_ShopProduct.prices[0].product_currency = l_CurrencyID;
+			l_ShopProduct.prices[0].product_tax_id = Program.GetConfigInstance().Synchronizer.Virtuemart.DefaultTaxDiscountID;
 
-			l_ShopProduct.Override_SalesPrice = l_Product.PreviousPrice.Amount;
+			l_ShopProduct.prices[0].product_override_price = l_Product.PreviousPrice.ToString(CultureInfo.InvariantCulture);
 			#endregion
 
-			l_ShopProduct.Publish_Up = l_Product.StartsOn.ToString("yyyy-MM-dd HH:mm:ss");
+			l_ShopProduct.prices[0].product_price_vdate = l_Product.StartsOn.ToString("yyyy-MM-dd HH:mm:ss");
 			// Unpublish date is the start date plus the configured DaysUpload, e.g. a start of 2
 			// Jan with 30 days ends on 1 Feb at the same time.
-			l_ShopProduct.Publish_Down = l_Product.StartsOn.AddDays(Program.GetConfigInstance().Synchronizer.Virtuemart.DaysUpload).ToString("yyyy-MM-dd HH:mm:ss");
+			l_ShopProduct.prices[0].product_price_edate = l_Product.StartsOn.AddDays(Program.GetConfigInstance().Synchronizer.Virtuemart.DaysUpload).ToString("yyyy-MM-dd HH:mm:ss");
 
 			#region Category
 
@@ -99,7 +100,7 @@ namespace ElviZa.Helpers.Synchronizers.Virtuemart
 				int l_ShopCategoryID = -1;
 				if (int.TryParse(x_ExternalCategoryIDs[0], out l_ShopCategoryID))
 				{
-					l_ShopProduct.XXXXXTempShopCategoryID = l_ShopCategoryID;
+					l_ShopProduct.product_categories = l_ShopCategoryID.ToString();
 				}							
 			}
 						
@@ -146,8 +147,8 @@ namespace ElviZa.Helpers.Synchronizers.Virtuemart
 			// "1/2/3" gives product 3 and category 2; fewer than two segments or non-numeric parts
 			// throw.
 			string[] l_IdParts = x_ExternalItemID.Split(c_Separator);
-			l_ShopProduct.Virtuemart_Product_ID = int.Parse(l_IdParts[l_IdParts.Length - 1]);
-			l_ShopProduct.XXXXXTempShopCategoryID = int.Parse(l_IdParts[l_IdParts.Length - 2]);
+			l_ShopProduct.product_id = int.Parse(l_IdParts[l_IdParts.Length - 1]).ToString();
+			l_ShopProduct.product_categories = int.Parse(l_IdParts[l_IdParts.Length - 2]).ToString();
 
 			return l_ShopProduct;
 		}
@@ -171,8 +172,8 @@ namespace ElviZa.Helpers.Synchronizers.Virtuemart
 			// split into parts a la 1/2/3
 			const char c_Separator = '/';
 			string[] l_IdParts = x_UploadData.ExternalItemID.Split(c_Separator);
-			l_ShopProduct.Virtuemart_Product_ID = int.Parse(l_IdParts[l_IdParts.Length - 1]);
-			l_ShopProduct.XXXXXTempShopCategoryID = int.Parse(l_IdParts[l_IdParts.Length - 2]);
+			l_ShopProduct.product_id = int.Parse(l_IdParts[l_IdParts.Length - 1]).ToString();
+			l_ShopProduct.product_categories = int.Parse(l_IdParts[l_IdParts.Length - 2]).ToString();
 			
 			return l_ShopProduct;
 		}
@@ -192,7 +193,7 @@ namespace ElviZa.Helpers.Synchronizers.Virtuemart
 
 			const int c_CustomerNotified = 1;
 
-			l_Status.Customer_Notified = c_CustomerNotified;
+			l_Status.notify = c_CustomerNotified.ToString();
 
 			return l_Status;
 		}
@@ -207,8 +208,8 @@ namespace ElviZa.Helpers.Synchronizers.Virtuemart
 			Categorie l_Category = new Categorie();
 
 			l_Category.Category_Name = x_Category.Name;
-			l_Category.Category_Description = x_Category.Description;
-			l_Category.Slug = x_Category.Identifier;
+			l_Category.Category_Description = x_Category.Name;
+			l_Category.Slug = x_Category.Name;
 			l_Category.Category_Parent_ID = x_Category.ParentCategoryID;
 
 			return l_Category;
@@ -225,11 +226,11 @@ namespace ElviZa.Helpers.Synchronizers.Virtuemart
 			Virtuemart_Products.Media l_Media = new Virtuemart_Products.Media();
 
 			// The thumbnail is left empty and x_Pos is not used when mapping a new image.
-			l_Media.File_Image_thumb = "";
-			l_Media.file_title = Files.ApplyFilenameRules(Path.GetFileNameWithoutExtension(x_Image.Filename));
+			l_Media.file_url_thumb = "";
+			l_Media.file_title = Utils.Data.ReplaceInvalidFilenameChar(Path.GetFileNameWithoutExtension(x_Image.Filename));
 			l_Media.File_Image_height = x_Image.Height.ToString();
 			l_Media.File_Image_width = x_Image.Width.ToString();
-			l_Media.file_description = x_Image.Name;
+			l_Media.file_description = x_Image.Comment;
 
 			return l_Media;
 		}
@@ -245,7 +246,7 @@ namespace ElviZa.Helpers.Synchronizers.Virtuemart
 			Virtuemart_Products.Media l_Media = new Virtuemart_Products.Media();
 
 			l_Media.virtuemart_media_id = x_MediaID;
-			l_Media.Position = x_Pos;
+			l_Media.ordering = x_Pos.ToString();
 
 			return l_Media;
 		}

@@ -67,10 +67,15 @@ namespace ElviZa.Helpers.Synchronizers.Virtuemart
   /// <summary>
   /// The VirtueMart section of the configuration. Nothing in this tree configures it (no setting
   /// holds a default country), so the default country ID is empty: an order address without a
-  /// country then finds no country and is reported as not configured as default.
+  /// country then finds no country and is reported as not configured as default. Likewise the
+  /// product upload's default tax/discount and currency IDs are empty and its days online 0: a
+  /// product then finds no default tax/discount in the shop and is not mapped.
   /// </summary>
   internal class VirtuemartConfig
   {
     public string DefaultCountryID { get; set; } = "";
+    public string DefaultTaxDiscountID { get; set; } = "";
+    public string ProductCurrencyID { get; set; } = "";
+    public int DaysUpload { get; set; }
   }
 }
