@@ -39,7 +39,7 @@ namespace ElviZa.Helpers.Synchronizers
         static public SynchronizerBase Create(SynchronizerSetting x_Setting, EbaySessionManager x_Esm, bool x_ForceAmazonMWS = false)
         {
             // The setting's Format holds the SynchronizerSettingFormatKeys key of its shop or marketplace.
-            // Formats whose synchronizer is out of the build (Amazon, Shopware, Gambio, Presta, Xtc/Veyton,
+            // Formats whose synchronizer is out of the build (Amazon, Shopware, Gambio, Xtc/Veyton,
             // Osc, ePages, Otto/Shopware 6) give null; so does VirtueMart, whose client (its constructor empty
             // in the first commit) makes no services: its order download would fail and stop the other shops.
             SynchronizerBase sync = null;
@@ -63,6 +63,7 @@ namespace ElviZa.Helpers.Synchronizers
             else if (IsFormat(format, SynchronizerSettingFormatKeys.Auxion)) sync = new AuxionSynchronizer();
             else if (IsFormat(format, SynchronizerSettingFormatKeys.Custom)) sync = new CustomSynchronizer();
             else if (IsFormat(format, SynchronizerSettingFormatKeys.Shopgate)) sync = new Synchronizers.Shopgate.ShopgateSynchronizer();
+            else if (IsFormat(format, SynchronizerSettingFormatKeys.Presta)) sync = new Synchronizers.Presta.PrestaSynchronizer();
             if (sync != null) sync.Init(x_Setting, x_Esm);
             return sync;
         }

@@ -19,7 +19,7 @@ namespace ElviZa.Helpers.Synchronizers.Presta
     /// <summary>
     /// Synchronisation for Presta
     /// </summary>
-    public class PrestaSynchronizer : SynchronizerBase
+    public partial class PrestaSynchronizer : SynchronizerBase
     {
         #region Ctor.
 
@@ -41,9 +41,9 @@ namespace ElviZa.Helpers.Synchronizers.Presta
         {
             // The last processed order ID comes from settings and is cast to int. The download
             // asks for IDs starting just above it.
-            int tmpLastOrderId = (int)ElviZaSettings.Instance.ShopConnectorTradingProcessedReceords;
+            int tmpLastOrderId = (int)global::ElviZa.Config.Settings.Instance.ShopConnectorTradingProcessedReceords;
 
-            x_StatusHelper.ProgressData.AddActionInfo(StatusInfoType.Running, StatusProgressObjectType.ActionInfo, "Request sales since " + tmpLastOrderId, enStatusProgressTaskID.Default);
+            x_StatusHelper.UpdateStatus("Request sales since " + tmpLastOrderId, StatusPublisherResult.Running);
 
             string tmpXmlContent = DownloadOrdersXml(tmpLastOrderId, x_StatusHelper);
             // A null result means cancellation or a failed download, and both are reported as zero
@@ -54,7 +54,7 @@ namespace ElviZa.Helpers.Synchronizers.Presta
             List<EbayXmlDoc> tmpEmailedOrders = DownloadOrders(tmpXmlContent, SynchronizationTypeFlags.RetrieveSales, x_StatusHelper);
 		    foreach (EbayXmlDoc tmpEmailedOrder in tmpEmailedOrders)
 		    {
-                ImportOrder(tmpEmailedOrder.Convert(), SalesRetrievingResult.RetrievedSalesProcessed, x_StatusHelper.ProgressData);
+                ImportOrder(tmpEmailedOrder.Convert(), SalesRetrievingResult.RetrievedSalesProcessed, x_StatusHelper);
 		    }
 
             return tmpEmailedOrders.Count;
@@ -62,10 +62,10 @@ namespace ElviZa.Helpers.Synchronizers.Presta
 
         private string DownloadOrdersXml(int x_LastOrderId, StatusPublisherHelper x_Sph)
         {
-            CancelableObject tmpCancelableObject = x_Sph.ProgressData.CancelableObject;
+            Utils.DataTypes.CancelableObject tmpCancelableObject = x_Sph.CancelableObject;
             HttpWebRequest tmpRequest = null;
 
-            if (tmpCancelableObject.CancelOperation)
+            if (tmpCancelableObject.Cancel)
                 return null;
 
             try
@@ -73,7 +73,7 @@ namespace ElviZa.Helpers.Synchronizers.Presta
                 // The shared upload command falls back to this synchronizer's connector name when
                 // it has none of its own.
                 if (string.IsNullOrWhiteSpace(this.UploadModifiedItemsCommand.ConnectorName))
-                    this.UploadModifiedItemsCommand.ConnectorName = this.ConnectorName;
+                    this.UploadModifiedItemsCommand.Synchronizer = this;
                 if (this.GetParentVariationStatusInfo() != null)
                 {
                     // Clears any cancel flags left over from an earlier run before the download
@@ -82,9 +82,9 @@ namespace ElviZa.Helpers.Synchronizers.Presta
                     this.GetParentVariationStatusInfo().CancelableObject.CancelOperation = false;
                 }
 
-                x_Sph.ProgressData.AddActionInfo(StatusInfoType.Running, StatusProgressObjectType.ActionInfo,
-                              String.Format("Sales downloading for shop '{0}' started...", ConnectorInfo.ConnectorName),
-                              enStatusProgressTaskID.Import_Download_Orders, 1);
+                x_Sph.UpdateStatus(
+                              String.Format("Sales downloading for shop '{0}' started...", Info.Name),
+                              1, StatusPublisherResult.Running);
 
                 UTF8Encoding tmpEncoding = new UTF8Encoding();
 
@@ -101,7 +101,7 @@ namespace ElviZa.Helpers.Synchronizers.Presta
                                         "<current_state>1-2-3-4</current_state>" +
                                         "<my_order_id>false</my_order_id>" +
                                         "<id>[" + (x_LastOrderId + 1).ToString() + "," +
-                                                    (x_LastOrderId + ElviZaSettings.Instance.ImportIntervalSize).ToString() +
+                                                    (x_LastOrderId + global::ElviZa.Config.Settings.Instance.ImportIntervalSize).ToString() +
                                               "]@</id>" +
                                     "</filterNew>" +
                                     "<limit>100</limit>" +
@@ -124,26 +124,25 @@ namespace ElviZa.Helpers.Synchronizers.Presta
 
                 HttpWebResponse tmpResponse = (HttpWebResponse)tmpRequest.GetResponse();
 
-                x_Sph.ProgressData.AddActionInfo(StatusInfoType.Ok, StatusProgressObjectType.ActionInfo,
-                    String.Format("Sales downloading for shop '{0}' finished successful", ConnectorInfo.ConnectorName),
-                                                 enStatusProgressTaskID.Import_Download_Orders, 100);
+                x_Sph.UpdateStatus(
+                    String.Format("Sales downloading for shop '{0}' finished successful", Info.Name),
+                                                 100, StatusPublisherResult.Ok);
 
                 return new StreamReader(tmpResponse.GetResponseStream()).ReadToEnd();
             }
             catch (Exception tmpEx)
             {
-                OperationException tmpOpEx = new OperationException(enOperationErrorCode.General, tmpEx);
-                x_Sph.ProgressData.AddActionInfo(StatusInfoType.Error, StatusProgressObjectType.ActionInfo,
+                Exception tmpOpEx = tmpEx;
+                x_Sph.UpdateStatus(
                                                  Resources.ERROR_GENERAL + " " + Resources.DETAIL + ": " + tmpOpEx.Message,
-                                                 enStatusProgressTaskID.Import_Download_Orders,100);
-                x_Sph.ProgressData.Error = tmpOpEx;
+                                                 100, StatusPublisherResult.Error);
+                x_Sph.Result = StatusPublisherResult.Error;
 
-                new LogReport(Resources.ERROR_GENERAL + Environment.NewLine + Resources.DETAIL + ": " + tmpOpEx.Message,
-                              ElviZaErrorType.ErrorUploadingPrestaData, tmpOpEx.StackTrace);
-                // After a failure, all further sub-commands are cancelled. This line throws a
-                // NullReferenceException if there is no parent status info, because this path does
-                // not check for null.
-                this.GetParentVariationStatusInfo().CancelableObject.CancelAllSubCommands = true;
+                Core.LogText(Resources.ERROR_GENERAL + Environment.NewLine + Resources.DETAIL + ": " + tmpOpEx.Message,
+                              tmpOpEx.StackTrace);
+                // After a failure, all further sub-commands of a parent status info are cancelled
+                // (none without one).
+                this.GetParentVariationStatusInfo()?.CancelableObject.CancelAllSubCommands = true;
             }
 
             return null;
@@ -155,27 +154,27 @@ namespace ElviZa.Helpers.Synchronizers.Presta
         {
             Uri tmpUri;
 
-            // The store's base URL is held in ConnectorUsername and must be an absolute URI.
-            if (!Uri.TryCreate(ConnectorInfo.ConnectorUsername, UriKind.Absolute, out tmpUri))
+            // The store's base URL is held in the setting's Url and must be an absolute URI.
+            if (!Uri.TryCreate(Core.Settings.Url, UriKind.Absolute, out tmpUri))
                 throw new UriFormatException("The Presta Store Uri is not valid. Please use a valid Uri.");
 
             HttpWebRequest tmpRequest;
 
             string tmpConnectorPath = "index.php?controller=AdminWebservice";
 
-            if ((ConnectorInfo.ConnectorUsername.IndexOf("8080", StringComparison.Ordinal) > 0) ||
-                ((ConnectorInfo.ConnectorUsername.IndexOf("wamp", StringComparison.Ordinal) > 0)
-                || (ConnectorInfo.ConnectorUsername.IndexOf("lamp", StringComparison.Ordinal) > 0)))
+            if ((Core.Settings.Url.IndexOf("8080", StringComparison.Ordinal) > 0) ||
+                ((Core.Settings.Url.IndexOf("wamp", StringComparison.Ordinal) > 0)
+                || (Core.Settings.Url.IndexOf("lamp", StringComparison.Ordinal) > 0)))
             {
-                if (ConnectorInfo.ConnectorUsername[ConnectorInfo.ConnectorUsername.Length - 1] != '/')
-                    ConnectorInfo.ConnectorUsername += '/';
-                tmpRequest = (HttpWebRequest)WebRequest.Create(ConnectorInfo.ConnectorUsername + tmpConnectorPath);
+                if (Core.Settings.Url[Core.Settings.Url.Length - 1] != '/')
+                    Core.Settings.Url += '/';
+                tmpRequest = (HttpWebRequest)WebRequest.Create(Core.Settings.Url + tmpConnectorPath);
             }
             else
             {
-                if (ConnectorInfo.ConnectorUsername[ConnectorInfo.ConnectorUsername.Length - 1] != '/')
-                    ConnectorInfo.ConnectorUsername += '/';
-                tmpRequest = (HttpWebRequest)WebRequest.Create(ConnectorInfo.ConnectorUsername + tmpConnectorPath);
+                if (Core.Settings.Url[Core.Settings.Url.Length - 1] != '/')
+                    Core.Settings.Url += '/';
+                tmpRequest = (HttpWebRequest)WebRequest.Create(Core.Settings.Url + tmpConnectorPath);
             }
 
             tmpRequest.CookieContainer = new CookieContainer();
