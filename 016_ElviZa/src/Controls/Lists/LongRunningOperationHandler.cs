@@ -32,6 +32,17 @@ namespace ElviZa.Controls.Lists
             });
         }
 
+        /// <summary>
+        /// Runs x_Operation on x_Argument in the background; x_OnResult or x_OnError then runs on x_Owner's thread, unless the
+        /// argument's cancel object was cancelled meanwhile. (StockItemHistoryList.InitAsync)
+        /// </summary>
+        public static void Run<T>(Control x_Owner, Func<LongRunningOperationArgument, T> x_Operation, Action<T> x_OnResult, Action<Exception> x_OnError, LongRunningOperationArgument x_Argument)
+        {
+            Run(x_Owner, () => x_Operation(x_Argument),
+                x_Result => { if (!x_Argument.CancelObject.IsCanceled()) x_OnResult(x_Result); },
+                x_Error => { if (!x_Argument.CancelObject.IsCanceled()) x_OnError(x_Error); }, false);
+        }
+
         private static void Complete<T>(Task<T> x_Task, Action<T> x_OnResult, Action<Exception> x_OnError)
         {
             if (x_Task.IsFaulted)
@@ -39,5 +50,19 @@ namespace ElviZa.Controls.Lists
             else
                 x_OnResult(x_Task.Result);
         }
+    }
+
+    /// <summary>What a cancellable background load runs on: its cancel object and the id it loads.</summary>
+    public class LongRunningOperationArgument
+    {
+        public LongRunningOperationArgument(Utils.DataTypes.CancelableObject x_CancelObject, object x_Argument)
+        {
+            CancelObject = x_CancelObject;
+            Argument = x_Argument;
+        }
+
+        public Utils.DataTypes.CancelableObject CancelObject { get; private set; }
+
+        public object Argument { get; private set; }
     }
 }

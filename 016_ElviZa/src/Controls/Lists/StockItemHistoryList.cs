@@ -11,7 +11,9 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinToolbars;
 using Utils.DataTypes;
 using ElviZa.Data;
+using ElviZa.Base.ObjectHelpers;
 using ElviZa.BLL.Managers;
+using ElviZa.UI;
 
 namespace ElviZa.Controls.Lists
 {
@@ -146,7 +148,7 @@ namespace ElviZa.Controls.Lists
             Hashtable x_Filter = new Hashtable();
             x_Filter.Add(HistoryProvider.KEY_RETURN_COST_HISTORY, true);
 
-            HistoryCollection x_Result = BLL.HistoryManager.Instance.GetHistoryOfAllStockItems(x_StockItemDBIDs, x_Filter);
+            HistoryCollection x_Result = Global.EbaySessionMgr.HistoryMgr.GetHistoryOfAllStockItems(x_StockItemDBIDs, x_Filter);
 
             List<StockItemHistoryRow> x_StockItemHistoryRows = new List<StockItemHistoryRow>();
 
@@ -226,7 +228,7 @@ namespace ElviZa.Controls.Lists
                         // Only the stock-movement branch copies ResultingStock and StockSkipped
                         // into the row's columns; StockChange is added to the hint only.
                         x_HistoryRow.ResultingStock = x_History.ResultingStock;
-                        x_HistoryRow.StockSkipped = x_History.StockSkipped;
+                        x_HistoryRow.StockSkipped = x_History.StockSkipped ?? 0;
 
                         break;
 
@@ -248,19 +250,19 @@ namespace ElviZa.Controls.Lists
                                     if (x_History.StockSkipped.HasValue == true)
                                     {
                                         x_HistoryRow.AddHint(global::ElviZa.Base.Localization.Translate("StockMovementSkipIndicator"), x_History.StockSkipped.ToString());
-                                        x_HistoryRow.StockSkipped = x_History.StockSkipped;
+                                        x_HistoryRow.StockSkipped = x_History.StockSkipped ?? 0;
                                     }
 
                                     if (x_History.StockChange.HasValue == true)
                                     {
                                         x_HistoryRow.AddHint(global::ElviZa.Base.Localization.Translate("StockChange"), x_History.StockChange.ToString());
-                                        x_HistoryRow.StockChange = x_History.StockChange;
+                                        x_HistoryRow.StockChange = x_History.StockChange ?? 0;
                                     }
 
                                     if (x_History.StockReserved.HasValue == true)
                                     {
                                         x_HistoryRow.AddHint(global::ElviZa.Base.Localization.Translate("StockReserved"), x_History.StockReserved.ToString());
-                                        x_HistoryRow.StockReserved = x_History.StockReserved;
+                                        x_HistoryRow.StockReserved = x_History.StockReserved ?? 0;
                                     }
 
                                     if (Convert.ToBoolean(x_History.DeletionFlag) == true)

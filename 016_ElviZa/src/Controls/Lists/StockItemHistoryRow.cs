@@ -8,7 +8,7 @@ namespace ElviZa.Controls.Lists
     /// <summary>
     /// Plain data holder for one row of stock item history, filled through its property setters.
     /// </summary>
-    public class StockItemHistoryRow
+    public partial class StockItemHistoryRow
     {
         #region Member
         private short _EntryType;
@@ -203,6 +203,19 @@ namespace ElviZa.Controls.Lists
 
         public StockItemHistoryRow(StockItemHistoryEntity x_StockItemHistory)
         {
+            _EntryType = x_StockItemHistory.EntryType;
+            _TransactionDBID = x_StockItemHistory.TransactionDBID;
+            _OrderDBID = x_StockItemHistory.Transactions == null ? 0 : x_StockItemHistory.Transactions.OrderDBID;
+            _StockChange = x_StockItemHistory.StockChange;
+            _CostPriceGross = x_StockItemHistory.CostPriceGross;
+            _Date = x_StockItemHistory.Date;
+            _EbayUserDBID = x_StockItemHistory.EbayUserDBID;
+            _StockSkipped = x_StockItemHistory.StockSkipped;
+            _Notes = x_StockItemHistory.Notes;
+            _HasNotes = !String.IsNullOrEmpty(x_StockItemHistory.Notes);
+            _SupplierEBayUserDBID = x_StockItemHistory.SupplierEBayUserDBID;
+            _StockReserved = x_StockItemHistory.StockReserved;
+            _StockItemStock = x_StockItemHistory.StockItemStock;
         }
         #endregion
     }

@@ -18,6 +18,8 @@ namespace ElviZa.BLL.Managers
         public const string KEY_PAGE_SIZE = "PageSize";
         public const string KEY_DOCUMENT_DBID = "DocumentDBID";
         public const string KEY_APPUSER_DBID = "AppUserDBID";
+        /// <summary>With true the stock item history (016 Controls/Lists/StockItemHistoryList) reads the entries' cost prices too.</summary>
+        public const string KEY_RETURN_COST_HISTORY = "ReturnCostHistory";
     }
 
     /// <summary>
