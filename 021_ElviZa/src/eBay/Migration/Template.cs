@@ -14,7 +14,7 @@ namespace eBay.Migration;
 public class Template : ITemplate
 {
     private int mAppItemId;
-    private eBay.Service.Core.Soap.ListingTypeCodeType mType;
+    private eBay.SDK.Model.Item.ItemTypes mType;
     private string mTitle;
     private Object mTag;
 
@@ -30,7 +30,7 @@ public class Template : ITemplate
         }
     }
 
-    public eBay.Service.Core.Soap.ListingTypeCodeType Type
+    public eBay.SDK.Model.Item.ItemTypes Type
     {
         get
         {
