@@ -71,6 +71,20 @@ namespace Infragistics.Win.Misc
 	{
 		public void BeginInit() { }
 		public void EndInit() { }
+		UltraPanel _PanelClientArea;
+		/// <summary>The panel filling the box that its controls sit on (made on first use).</summary>
+		public UltraPanel PanelClientArea
+		{
+			get
+			{
+				if (_PanelClientArea == null)
+				{
+					_PanelClientArea = new UltraPanel { Dock = DockStyle.Fill };
+					Controls.Add(_PanelClientArea);
+				}
+				return _PanelClientArea;
+			}
+		}
 		AppearanceBase _Appearance;
 		public AppearanceBase Appearance { get { return _Appearance ?? (_Appearance = AppearanceBase.Attach(this, new Appearance())); } set { _Appearance = AppearanceBase.Attach(this, value); } }
 		public AppearanceBase AppearanceAllStates { get { return Appearance; } set { Appearance = value; } }
