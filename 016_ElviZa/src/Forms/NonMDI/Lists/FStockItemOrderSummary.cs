@@ -16,6 +16,7 @@ using ElviZa.DAL.Linq;
 using ElviZa.DAL.TypedViewClasses;
 using ElviZa.Controls;
 using ElviZa.Config.Data;
+using ElviZa.Helpers;
 
 using ElviZa.DAL.TypeClasses;
 using Infragistics.Win.UltraWinEditors;
