@@ -7,7 +7,7 @@ namespace ElviZa.Helpers.Synchronizers.MagentoREST
   /// Typed REST client for the shop; the response type parameter fixes what every request through
   /// the base class returns.
   /// </summary>
-  public class MagentoRestClient : RestClientBase<MagentoRestClientResponse>
+  public partial class MagentoRestClient : RestClientBase<MagentoRestClientResponse>
   {
     /// <summary>
     /// Held per client instance, so separate clients do not share a login.

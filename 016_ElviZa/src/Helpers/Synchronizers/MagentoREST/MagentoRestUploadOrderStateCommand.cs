@@ -1,6 +1,8 @@
 using ElviZa.Helpers.Synchronizers.Commands;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using System.Collections.Generic;
+using ElviZa.DAL.DatabaseSpecific;
+using ElviZa.DAL.EntityClasses;
 using Utils.Sys;
 using Utils.DataTypes;
 using System.Linq;
@@ -18,7 +20,9 @@ namespace ElviZa.Helpers.Synchronizers.MagentoREST
     {
         protected override void UploadPaidAndShippedState(List<UploadOrderStateData> x_UploadData, List<UploadOrderStateData> x_OutUnsuccessfulTransfered, StatusPublisherHelper x_Sph, CancelableObject x_CancelableObject)
         {
-            this.UploadOrderState(x_UploadData, x_OutUnsuccessfulTransfered, x_Sph, x_CancelableObject);
+            var successful = new List<UploadOrderStateData>();
+            this.UploadOrderState(x_UploadData, successful, x_Sph, x_CancelableObject);
+            x_OutUnsuccessfulTransfered.AddRange(x_UploadData.FindAll(d => !successful.Contains(d)));
         }
 
         [SuppressMessage("Build", "CA1804:Remove unused local variables", Justification = "<Pending>")]
@@ -31,14 +35,14 @@ namespace ElviZa.Helpers.Synchronizers.MagentoREST
             {
                 return;
             }
-            using (DBManager dbManager = new DBManager())
+            using (DataAccessAdapter dbManager = new DataAccessAdapter())
             {
                 // All items must belong to the same shop profile; OneOrDefault yields null when
                 // the batch spans several profiles, and that case is rejected.
                 int? usedShopProfileID = x_UploadData?.Select(data => data.Account.FK_OnlineShopProfileID).Distinct().OneOrDefault();
                 if (usedShopProfileID == null)
                 {
-                    throw new Exception($"Invalid attempt to do multi shop state order {x_UploadData.FirstOrDefault().Order.ExternalShopOrderNumber} state changes.");
+                    throw new Exception($"Invalid attempt to do multi shop state order {x_UploadData.FirstOrDefault().Order.ExternalRefCode} state changes.");
                 }
                 MagentoConnectionData connectionData = this.GetMagentoConnectionData(usedShopProfileID.Value);
 
@@ -52,13 +56,13 @@ namespace ElviZa.Helpers.Synchronizers.MagentoREST
 
                 MagentoRestClient client = new MagentoRestClient(connectionData);
                 // Authenticate once and reuse the client for every order in the batch.
-                client.Auth();
+                client.Login();
 
                 foreach (UploadOrderStateData singleOrderData in allAccountsData)
                 {
-                    ASOrdersEntity usedOrder = singleOrderData.Order;
+                    DocumentEntity usedOrder = singleOrderData.Order;
 
-                    ASCustomerInvoicesEntity usedInvocie = singleOrderData.Invoice;
+                    DocumentEntity usedInvocie = singleOrderData.Invoice;
 
                     ShippingData shippingData = singleOrderData.ShippingData;
 
@@ -80,7 +84,7 @@ namespace ElviZa.Helpers.Synchronizers.MagentoREST
 
                         case UploadOrderStateType.PaidAndShipped:
                             //order status - closed in method - duplicate order number
-                            Magento.MagentoShipment shipment = shipmentByInvoiceIDs[usedInvocie.StatementID];
+                            Magento.MagentoShipment shipment = shipmentByInvoiceIDs[usedInvocie.ApAppId];
 
                             bool shipConnection = client.UpdateOrderStatus(usedOrder, "closed", shippingData?.ShippedOn, $"Shipped on client {Environment.MachineName}", shipment.ShipmentMethodIDs, x_CancelableObject).HasConnectionSucceded;
 
