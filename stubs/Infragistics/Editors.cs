@@ -168,6 +168,7 @@ namespace Infragistics.Win.UltraWinEditors
 		void SyncItems()
 		{
 			if (DataSource != null) return;
+			if (_SortStyle != ValueListSortStyle.None) Items.SortByText(_SortStyle == ValueListSortStyle.Descending);
 			BeginUpdate();
 			base.Items.Clear();
 			foreach (var i in Items) base.Items.Add(i);
@@ -196,7 +197,9 @@ namespace Infragistics.Win.UltraWinEditors
 		}
 		public int NonAutoSizeHeight { get; set; }
 		public bool ReadOnly { get { return !Enabled; } set { Enabled = !value; } }
-		public ValueListSortStyle SortStyle { get { return Sorted ? ValueListSortStyle.Ascending : ValueListSortStyle.None; } set { Sorted = value != ValueListSortStyle.None; } }
+		/// <summary>A sorted editor keeps its value list itself in order, so an item's index in Items is its index in the list shown.</summary>
+		public ValueListSortStyle SortStyle { get { return _SortStyle; } set { _SortStyle = value; SyncItems(); } }
+		ValueListSortStyle _SortStyle;
 		public new DropDownStyle DropDownStyle
 		{
 			get { return base.DropDownStyle == ComboBoxStyle.DropDownList ? DropDownStyle.DropDownList : DropDownStyle.DropDown; }

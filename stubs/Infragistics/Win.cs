@@ -286,6 +286,13 @@ namespace Infragistics.Win
 		public void Remove(ValueListItem item) { _Items.Remove(item); Raise(); }
 		public void RemoveAt(int index) { _Items.RemoveAt(index); Raise(); }
 		public void Clear() { _Items.Clear(); Raise(); }
+		/// <summary>Puts the items in the order of their texts (equal texts keep their order).</summary>
+		internal void SortByText(bool descending)
+		{
+			var sorted = new List<ValueListItem>(descending ? System.Linq.Enumerable.OrderByDescending(_Items, i => i.DisplayText, StringComparer.CurrentCulture) : System.Linq.Enumerable.OrderBy(_Items, i => i.DisplayText, StringComparer.CurrentCulture));
+			_Items.Clear();
+			_Items.AddRange(sorted);
+		}
 		public bool Contains(ValueListItem item) { return _Items.Contains(item); }
 		/// <summary>Whether an item, or an item holding this value, is in the list.</summary>
 		public bool Contains(object value) { return value is ValueListItem i ? _Items.Contains(i) : _Items.Exists(x => Equals(x.DataValue, value)); }
