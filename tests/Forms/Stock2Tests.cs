@@ -7,14 +7,16 @@ using ElviZa.DAL.DatabaseSpecific;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.Tests.BLL;
 using ElviZa.Tests.DAL;
+using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinTree;
 using Xunit;
 
 namespace ElviZa.Tests.Forms
 {
 	/// <summary>
-	/// Job 1's stock location tree (from the program assembly, under Xvfb): the stocks that hold a location, on a
-	/// database made from the schema script.
+	/// Job 1's stock controls (from the program assembly, under Xvfb), on a database made from the schema script:
+	/// the stock location tree shows the stocks that hold a location; the template selector offers the listings
+	/// kept as templates.
 	/// </summary>
 	[Collection(BllTestDatabase.Collection)]
 	public class Stock2Tests : IClassFixture<FirebirdDatabase>
@@ -62,6 +64,42 @@ namespace ElviZa.Tests.Forms
 				selectorType.GetMethod("Init").Invoke(selector, new object[] { empty.ID });
 				Assert.Empty(tree.Nodes);
 				Assert.Equal(string.Empty, selectorType.GetProperty("SelectedStockLocationPart").GetValue(selector));
+			}
+		}
+		[Fact]
+		public void TheTemplateSelectorOffersTheListingsKeptAsTemplatesAndFallsBackToTheFirst()
+		{
+			var zebra = new ItemsEntity { EnvironmentID = 1, SiteID = 77, Title = "Zebra", ItemStatus = ElviZa.DAL.TypeClasses.ItemStatusTypeCode.TemplateAllways };
+			var apple = new ItemsEntity { EnvironmentID = 1, SiteID = 77, Title = "Apple", ItemStatus = ElviZa.DAL.TypeClasses.ItemStatusTypeCode.TemplateShow };
+			var listed = new ItemsEntity { EnvironmentID = 1, SiteID = 77, Title = "Listed", ItemStatus = ElviZa.DAL.TypeClasses.ItemStatusTypeCode.ItemListed };
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+			{
+				adapter.SaveEntity(zebra, true);
+				adapter.SaveEntity(apple, true);
+				adapter.SaveEntity(listed, true);
+			}
+
+			Type selectorType = ProgramType("ElviZa.Controls.Items.StockItemTemplateSelector");
+			using (var form = new Form())
+			using (var selector = (Control)Activator.CreateInstance(selectorType))
+			{
+				form.Controls.Add(selector);
+				form.Show();
+				Application.DoEvents();
+				var combo = (UltraComboEditor)selectorType.GetField("cboTemplate", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(selector);
+				PropertyInfo selected = selectorType.GetProperty("SelectedTemplateDBID");
+
+				// Only the two templates, sorted by title; the first is selected.
+				Assert.Equal(new[] { "Apple", "Zebra" }, combo.Items.Cast<global::Infragistics.Win.ValueListItem>().Select(i => i.DisplayText));
+				Assert.Equal(apple.ID, selected.GetValue(selector));
+
+				selected.SetValue(selector, zebra.ID);
+				Assert.Equal(zebra.ID, selected.GetValue(selector));
+				// An id that is no template selects the first one.
+				selected.SetValue(selector, listed.ID);
+				Assert.Equal(apple.ID, selected.GetValue(selector));
+				form.Close();
+				Application.DoEvents();
 			}
 		}
 	}

@@ -14,7 +14,7 @@ namespace ElviZa.Controls.Items
     /// <summary>
     /// Combo box for choosing one of the active stock item templates.
     /// </summary>
-    public class StockItemTemplateSelector : ControlBase
+    public partial class StockItemTemplateSelector : ControlBase
     {
         private System.ComponentModel.IContainer components = null;
         private Infragistics.Win.UltraWinEditors.UltraComboEditor cboTemplate;
