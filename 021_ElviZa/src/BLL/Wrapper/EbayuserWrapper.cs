@@ -75,9 +75,9 @@ namespace ElviZa.BLL.Wrapper {
 		private SupplierAdditionalData GetSupplierAdditionalData() {
 			SupplierAdditionalData d = null;
 			try {
-				d = Serializer.Deserialize<SupplierAdditionalData>(_EntityResolved.UserAdditionalData);
+				d = Serializer.Deserialize<SupplierAdditionalData>(_EntityResolved.SUP_AdditionalData);
 			} catch (Exception ex) {
-				new Logger(this).Write("Error deserializing GetSupplierAdditionalData: " + _EntityResolved.UserAdditionalData, ex);
+				new Logger(this).Write("Error deserializing GetSupplierAdditionalData: " + _EntityResolved.SUP_AdditionalData, ex);
 			}
 			if (d == null) {
 				d = new SupplierAdditionalData();
@@ -86,7 +86,7 @@ namespace ElviZa.BLL.Wrapper {
 		}
 
 		private void SetSupplierAdditionalData(SupplierAdditionalData x_AdditionalData) {
-			_EntityResolved.UserAdditionalData = Serializer.Serialize(x_AdditionalData);
+			_EntityResolved.SUP_AdditionalData = Serializer.Serialize(x_AdditionalData);
 		}
 
 
