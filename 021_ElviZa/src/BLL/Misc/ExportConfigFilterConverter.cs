@@ -161,7 +161,7 @@ namespace ElviZa.BLL.Misc
             {
                 // Only the first two characters of the day part are used, and the year part goes
                 // to Convert.ToInt32 as it is, so a trailing time makes it fail and return false.
-                x_ConvertedValue = new DateTime(Convert.ToInt32(s[2]), Convert.ToInt32(s[1]), Convert.ToInt32(s[0].Substring(0, 2)));
+                x_ConvertedValue = new DateTime(System.Convert.ToInt32(s[2]), System.Convert.ToInt32(s[1]), System.Convert.ToInt32(s[0].Substring(0, 2)));
                 return (true);
             }
             catch (Exception)

@@ -18,7 +18,7 @@ namespace ElviZa.DAL.EntityClasses
 		{
 			// Null or empty parts still leave their separating spaces, so an address with only a
 			// last name gives three leading spaces.
-			return ($"{x_Address.UnitNr} {x_Address.FirstName} {x_Address.Prefix} {x_Address.LastName}");
+			return ($"{x_Address.UnitNr} {x_Address.Firstname} {x_Address.Prefix} {x_Address.Name}");
 		}
 		/// <summary>
 		/// Gets the Company name if available, else the full name of the given address
@@ -51,17 +51,17 @@ namespace ElviZa.DAL.EntityClasses
 			{
 				AddressLine += x_Address.UnitNr + ": ";
 			}
-			if(x_Address.FirstName.IsNotNullOrEmpty())
+			if(x_Address.Firstname.IsNotNullOrEmpty())
 			{
-				AddressLine += x_Address.FirstName;
+				AddressLine += x_Address.Firstname;
 			}
 			if(x_Address.Prefix.IsNotNullOrEmpty())
 			{
 				AddressLine += $" {x_Address.Prefix}";
 			}
-			if(x_Address.LastName.IsNotNullOrEmpty())
+			if(x_Address.Name.IsNotNullOrEmpty())
 			{
-				AddressLine += $" {x_Address.LastName}";
+				AddressLine += $" {x_Address.Name}";
 			}
 			if(x_Address.StreetNr.IsNotNullOrEmpty())
 			{
