@@ -10,7 +10,7 @@ namespace ElviZa.BLL.Data.DataClasses
 {
 	public partial class TicketNoteData
 	{
-		/// <summary>Reads the note's values from the child elements of a NOTE node; a missing or unreadable value leaves the member as it is.</summary>
+		/// <summary>Reads the note's values from the child elements of a NOTE node: Message ("" when missing) and Creator as they stand; a missing or unreadable date, user or UID leaves the member as it is.</summary>
 		public void FillFromXmlNode(XmlNode x_Node)
 		{
 			Message = x_Node["Message"]?.InnerText ?? "";
