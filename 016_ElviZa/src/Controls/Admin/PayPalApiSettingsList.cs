@@ -47,14 +47,14 @@ namespace ElviZa.Controls.Admin
 
 		private void settingListEditor1_RemoveSetting(object sender, Utils.Controls.SettingListEditor.EditSettingEventArgs e)
 		{
-			// Deleted in the database at once; there is no pending list or Save here.
-			BL_Paypal.DeletePayPalApiSettings((PayPalApiSettingsEntity)e.Setting);
+			// Deleted in the stored settings at once; there is no pending list or Save here.
+			BL_Paypal.DeletePayPalApiSettings((PayPalApiSetting)e.Setting);
 		}
 
 		private void settingListEditor1_AddSetting(object sender, Utils.Controls.SettingListEditor.AddSettingEventArgs e)
 		{
-			// The single new API setting is wrapped in a collection, as the editor expects.
-			e.Settings = new EntityCollection<PayPalApiSettingsEntity>(BL_Paypal.NewPayPalApiSettings(false));
+			// The editor takes the single new API setting as its new item.
+			e.Item = BL_Paypal.NewPayPalApiSettings(false);
 		}
 
 		protected override void Dispose(bool disposing)
