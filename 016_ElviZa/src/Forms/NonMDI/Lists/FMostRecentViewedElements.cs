@@ -15,6 +15,7 @@ using ElviZa.DAL.Linq;
 using ElviZa.DAL.TypedViewClasses;
 using ElviZa.Controls;
 using ElviZa.Config.Data;
+using ElviZa.Helpers;
 
 
 namespace ElviZa.Forms.NonMDI.Lists
@@ -149,7 +150,7 @@ namespace ElviZa.Forms.NonMDI.Lists
 							{
 								// Constructing the entity with an id loads that record from the
 								// database, one fetch per entry.
-								StockItemEntity stockItem = new StockItemEntity(form._MostRecentlyViewedContainer.MostRecentlyViewedElements[i].ElementID);
+								StockItemEntity stockItem = new StockItemEntity(form._MostRecentlyViewedContainer.MostRecentlyViewedElements[i].ElementID).Fetched();
 
 								MostRecentViewedElement element = new MostRecentViewedElement();
 								element.ID = stockItem.StockItemDBID;
@@ -168,10 +169,10 @@ namespace ElviZa.Forms.NonMDI.Lists
 							}
 							if (form._MostRecentlyViewedContainer.MostRecentlyViewedElements[i].ElementType == "Item")
 							{
-								ItemsEntity item = new ItemsEntity(form._MostRecentlyViewedContainer.MostRecentlyViewedElements[i].ElementID);
+								ItemsEntity item = new ItemsEntity(form._MostRecentlyViewedContainer.MostRecentlyViewedElements[i].ElementID).Fetched();
 
 								MostRecentViewedElement element = new MostRecentViewedElement();
-								element.ID = item.ItemID;
+								element.ID = item.ID;
 								element.LastViewedDate = form._MostRecentlyViewedContainer.MostRecentlyViewedElements[i].LastViewedDate;
 								// Example: ItemID 42 gives "#STKID: 42".
 								element.RefCodeOrItemID = "#STKID: " + item.ItemID.ToString();
@@ -181,7 +182,7 @@ namespace ElviZa.Forms.NonMDI.Lists
 							}
 							if (form._MostRecentlyViewedContainer.MostRecentlyViewedElements[i].ElementType == "Order")
 							{
-								ApOrdersEntity order = new ApOrdersEntity(form._MostRecentlyViewedContainer.MostRecentlyViewedElements[i].ElementID);
+								ApOrdersEntity order = new ApOrdersEntity(form._MostRecentlyViewedContainer.MostRecentlyViewedElements[i].ElementID).Fetched();
 
 								MostRecentViewedElement element = new MostRecentViewedElement();
 								element.ID = order.ApOrderID;
