@@ -68,7 +68,7 @@ namespace ElviZa.Helpers
         {
             _Owner = x_Owner;
             // The session manager is needed only for its client; x_Esm must not be null.
-            _EbayClient = x_Esm.EbayClient;
+            _EbayClient = x_Esm.EbayClient();
             _FWait = new FWaitPanel();
             _FWait.Canceled += CancelObject_Canceled;
         }
@@ -134,9 +134,9 @@ namespace ElviZa.Helpers
         {
             // Message and cancel option are set before showing, so the panel never appears with
             // stale text.
-            _FWait.Message = x_WaitMessage;
+            _FWait.WaitMessage = x_WaitMessage;
             _FWait.AllowCancel = x_AllowCancel;
-            _FWait.Show(x_Show);
+            _FWait.AppendWaitPanel(_Owner, x_Show, x_AllowCancel);
         }
 
         /// <summary>
