@@ -12,7 +12,7 @@ namespace ElviZa.Modules.AutoExport.Plugins.AutoExportDbPlugin
     /// Shared base for database export targets. Subclasses supply the adapter, the connection and
     /// database checks, and the inserts into the address, order head and transaction tables.
     /// </summary>
-    public abstract class AutoExportDbPluginBase : IAutoExportPlugin
+    public abstract partial class AutoExportDbPluginBase : IAutoExportPlugin
     {
         private AutoExportDbPluginGui _SettingsGUI;
         protected AutoExportDbSetting _Settings;

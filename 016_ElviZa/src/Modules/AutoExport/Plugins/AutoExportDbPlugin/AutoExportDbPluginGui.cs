@@ -185,7 +185,7 @@ namespace ElviZa.Modules.AutoExport.Plugins.AutoExportDbPlugin
             this.txtDefaultShippingType.Text = this._Plugin.AutoExport.Filter.DefaultShippingType;
             this.txtDefaultPaymentType.Text = this._Plugin.AutoExport.Filter.DefaultPaymentType;
 
-            this.grpShippingCostAsSeperateTransaktion.CheckBox.Checked = this._Plugin.AutoExport.Filter.ExportShippingCostAsSeperateTransaktion;
+            this.grpShippingCostAsSeperateTransaktion.CheckBox.Checked = this._Plugin.AutoExport.Filter.ShippingCostAsSeperateTransaction;
             this.ultraTextEditor1.Text = this._Plugin.AutoExport.Filter.ShippingCostArticleTitle;
             this.ultraTextEditor2.Text = this._Plugin.AutoExport.Filter.ShippingArticleRefCode;
         }
@@ -505,7 +505,7 @@ namespace ElviZa.Modules.AutoExport.Plugins.AutoExportDbPlugin
             // 
             // ultraTextEditor5
             // 
-            this.ultraTextEditor5.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.bindingSource1, "AutoExport.Filter.ArticleRefCodeTemplate", true));
+            this.ultraTextEditor5.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.bindingSource1, "AutoExport.Filter.RefCodeTemplate", true));
             this.ultraTextEditor5.Location = new System.Drawing.Point(136, 338);
             this.ultraTextEditor5.Name = "ultraTextEditor5";
             this.ultraTextEditor5.Size = new System.Drawing.Size(150, 21);
