@@ -10,7 +10,7 @@ namespace ElviZa.Tests.Forms
 {
 	/// <summary>
 	/// Issue 13's most recently viewed elements list (from the program assembly, under Xvfb): nothing in the tree keeps the
-	/// viewed elements, so the list opens on the current date with no rows bound.
+	/// viewed elements, so the list opens on the current date with no rows bound; it is shown once.
 	/// </summary>
 	public class Email2Tests
 	{
@@ -21,7 +21,7 @@ namespace ElviZa.Tests.Forms
 		}
 
 		[Fact]
-		public void TheMostRecentViewedListOpensOnTodayWithNoRowsWhenNothingWasViewed()
+		public void TheMostRecentViewedListOpensOnceOnTodayWithNoRowsWhenNothingWasViewed()
 		{
 			Type formType = ProgramType("ElviZa.Forms.NonMDI.Lists.FMostRecentViewedElements");
 			DateTime before = DateTime.Now;
@@ -35,6 +35,9 @@ namespace ElviZa.Tests.Forms
 				var bs = (BindingSource)formType.GetField("bs", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
 				Assert.Null(bs.DataSource);
 				Assert.Equal(0, bs.Count);
+				// Shown once: a second call finds the open list and opens no other.
+				formType.GetMethod("ShowForm").Invoke(null, new object[] { null });
+				Assert.Same(form, Application.OpenForms.Cast<Form>().Single(f => f.GetType() == formType));
 			}
 			finally
 			{
