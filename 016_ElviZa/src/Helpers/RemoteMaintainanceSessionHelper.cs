@@ -24,7 +24,7 @@ namespace ElviZa.Helpers
 		/// </summary>
 		public static void TransferSessionInfoToASWeb(string x_SessionID)
 		{
-			MethodTracer.Log.LogI("TransferSessionInfoToASWeb");
+			BLL.Managers.Logger.Log(LogLevel.DEBUG, "TransferSessionInfoToASWeb");
 
 			WebClient client = new WebClient();
 
@@ -35,12 +35,12 @@ namespace ElviZa.Helpers
 			Encoding encoding = ASCIIEncoding.UTF8;
 			using (StreamReader streamReader = new StreamReader(stream, encoding))
 			{
-				Logger.Debug(new LogHead("Response"), streamReader.ReadToEnd());
+				BLL.Managers.Logger.Log(LogLevel.DEBUG, "Response: " + streamReader.ReadToEnd());
 			}
 
 			// Waits two seconds after the upload before returning.
-			Task.Delay(2.Sekunden().AsTimeSpan()).Wait();
-			MethodTracer.Log.LogO("TransferSessionInfoToASWeb");
+			Task.Delay(TimeSpan.FromSeconds(2)).Wait();
+			BLL.Managers.Logger.Log(LogLevel.DEBUG, "TransferSessionInfoToASWeb");
 		}
 
 		/// <summary>
@@ -57,7 +57,7 @@ namespace ElviZa.Helpers
 
 		public static string StartTeamviewerSession(bool x_StartMinimized, StatusPublisherHelper x_Sph)
 		{
-			Logger.Verbose("Checking for autostart teamviewer");
+			BLL.Managers.Logger.Log(LogLevel.DEBUG, "Checking for autostart teamviewer");
 
 			Process p;
 			// An installed TeamViewer that is already running is reused instead of starting a
@@ -77,7 +77,7 @@ namespace ElviZa.Helpers
 			string st = tvpath + "/" + ApplicationFileSystemManager.TeamViewerFilename;
 			if (File.Exists(st) == false)
 			{
-				x_Sph.PublishSubStatus("Teamviewer is not installed in " + st);
+				x_Sph.UpdateStatus("Teamviewer is not installed in " + st);
 				tvpath = ApplicationFileSystemManager.TeamViewerPathPortable;
 				tvargs = $"{ApplicationFileSystemManager.TeamViewerArgributesPortable} -asyncstart -start_minimized";
 			}
@@ -86,7 +86,7 @@ namespace ElviZa.Helpers
 
 			if (File.Exists(st) == false)
 			{
-				x_Sph.PublishSubStatus($"Teamviewer is not available at default location {st} !");
+				x_Sph.UpdateStatus($"Teamviewer is not available at default location {st} !");
 
 				// As a last resort only the bare file name is used, leaving the executable to be
 				// found through the search path.
@@ -102,7 +102,7 @@ namespace ElviZa.Helpers
 
 			if (p != null)
 			{
-				p.Exited += (sender, args) => x_Sph.PublishSubStatus("Teamviewer wurde beendet");
+				p.Exited += (sender, args) => x_Sph.UpdateStatus("Teamviewer wurde beendet");
 				// Exited fires only after EnableRaisingEvents is set; the handler is attached just
 				// before that.
 				p.EnableRaisingEvents = true;
@@ -111,7 +111,7 @@ namespace ElviZa.Helpers
 				return GetTeamViewerSessionID(mainWindowHandle);
 			}
 
-			x_Sph.PublishSubStatus("Teamviewer could not be started!");
+			x_Sph.UpdateStatus("Teamviewer could not be started!");
 
 			return null;
 		}
@@ -180,7 +180,7 @@ namespace ElviZa.Helpers
 				// empty.
 				SendMessage(id, (uint)WindowsMessages.WM_GETTEXTLENGTH, new IntPtr(window.Capacity), window);
 
-				Logger.Verbose(new LogHead("lpszClass,window,Text"), lpszClass.ToString() + ", " + window.ToString() +
+				BLL.Managers.Logger.Log(LogLevel.DEBUG, "lpszClass,window,Text: " + lpszClass.ToString() + ", " + window.ToString() +
 				                                                     ", " + GetWindowRawText(id));
 			}
 
