@@ -79,7 +79,7 @@ namespace ElviZa.BLL.Web.PayPal
 			this._APIPassword = APIPassword;
 			this._Signature = APISignature;
 			this._CertLocation = CertLocation;
-            this._APIUrl = ElviZa.Config.DataProviders.Page.GetValue("PayPalAPIServer");
+            this._APIUrl = System.Configuration.ConfigurationManager.AppSettings["PayPalAPIServer"];
         }
 		#endregion
 
