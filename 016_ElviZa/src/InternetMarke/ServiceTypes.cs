@@ -16,6 +16,31 @@ namespace ElviZa.InternetMarke {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://oneclickforapp.dpag.de/V3")]
     public partial class AuthenticateUserRequestType {
+        private string usernameField;
+        
+        /// <remarks>The account's login, named as the REST client of the same service (019 Internetmarke UserBody) names it.</remarks>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string username {
+            get {
+                return this.usernameField;
+            }
+            set {
+                this.usernameField = value;
+            }
+        }
+        
+        private string passwordField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public string password {
+            get {
+                return this.passwordField;
+            }
+            set {
+                this.passwordField = value;
+            }
+        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
@@ -24,6 +49,18 @@ namespace ElviZa.InternetMarke {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://oneclickforapp.dpag.de/V3")]
     public partial class AuthenticateUserResponseType {
+        private string userTokenField;
+        
+        /// <remarks>The token the other calls carry (RetrieveContractProductsRequestType.userToken).</remarks>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string userToken {
+            get {
+                return this.userTokenField;
+            }
+            set {
+                this.userTokenField = value;
+            }
+        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
@@ -168,6 +205,31 @@ namespace ElviZa.InternetMarke {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://oneclickforapp.dpag.de/V3")]
     public partial class ShoppingCartPDFRequestType {
+        private string userTokenField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string userToken {
+            get {
+                return this.userTokenField;
+            }
+            set {
+                this.userTokenField = value;
+            }
+        }
+        
+        private int productCodeField;
+        
+        /// <remarks>The stamp product (ContractProductResponseType.productCode).</remarks>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public int productCode {
+            get {
+                return this.productCodeField;
+            }
+            set {
+                this.productCodeField = value;
+            }
+        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
@@ -184,6 +246,51 @@ namespace ElviZa.InternetMarke {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://oneclickforapp.dpag.de/V3")]
     public partial class ShoppingCartResponseType {
+        private VoucherType[] voucherListField;
+        
+        /// <remarks>The bought stamps, named as the REST client's ShoppingCart names them.</remarks>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public VoucherType[] voucherList {
+            get {
+                return this.voucherListField;
+            }
+            set {
+                this.voucherListField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://oneclickforapp.dpag.de/V3")]
+    public partial class VoucherType {
+        private string voucherIdField;
+        
+        /// <remarks>A stamp of the cart, named as the REST client's Voucher names it.</remarks>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string voucherId {
+            get {
+                return this.voucherIdField;
+            }
+            set {
+                this.voucherIdField = value;
+            }
+        }
+        
+        private string trackIdField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public string trackId {
+            get {
+                return this.trackIdField;
+            }
+            set {
+                this.trackIdField = value;
+            }
+        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]

@@ -25,6 +25,66 @@ namespace ElviZa.Helpers.Connectors
 
         public override void SendShipmentsInternal(List<Shipment> x_Shipments, ShippingConnectorOptions x_Options, CancelableObject x_CancelObj, StatusPublisherHelper x_Sph)
         {
+            ElviZa.InternetMarke.OneClickForAppPortTypeV3Client webservice;
+            string userToken;
+            try
+            {
+                // One login for all shipments; without it none of them is sent.
+                webservice = this.CreateWebService();
+                userToken = this.Login(webservice, x_Sph);
+            }
+            catch (Exception ex)
+            {
+                this.Log(ex, this.CarrierName);
+                foreach (Shipment shipment in x_Shipments)
+                {
+                    shipment.Success = false;
+                    shipment.AssignError(ex.Message);
+                }
+                this.HandleShipmentBasedError(ex.Message, x_Shipments, x_Sph);
+                return;
+            }
+            foreach (Shipment shipment in x_Shipments)
+            {
+                if (x_CancelObj.IsCanceled())
+                    break;
+                try
+                {
+                    ElviZa.InternetMarke.ShoppingCartPDFRequestType request = new ElviZa.InternetMarke.ShoppingCartPDFRequestType()
+                    {
+                        userToken = userToken,
+                        productCode = this.Settings.InternetmarkeSettings.ProductID
+                    };
+                    ElviZa.InternetMarke.ShoppingCartResponseType response = webservice.checkoutShoppingCartPDF(request);
+                    this.Log(request, response);
+                    // One stamp per shipment: products trackable via the voucher are tracked by its
+                    // voucher id, the others by the track id the answer gives.
+                    ElviZa.InternetMarke.VoucherType voucher = response.voucherList[0];
+                    string trackingNumber = _ProductIDsTrackableViaVoucherID.Contains(this.Settings.InternetmarkeSettings.ProductID) ? voucher.voucherId : voucher.trackId;
+                    shipment.AssignShipmentData(this.Settings.ID, trackingNumber, this.CarrierName, ShippingConnectorType.Internetmarke.ToString());
+                    string labelPath = this.DownloadFileAndCreatePDF(response, x_Sph);
+                    if (!string.IsNullOrEmpty(labelPath))
+                        shipment.AssignShippingLabel(labelPath);
+                    shipment.ClearShippingErrors(this.CarrierName);
+                    shipment.Success = true;
+                    if (this.Settings.MarkAsShipped)
+                    {
+                        DateTime shippingDate = x_Options.OverrideASOrderShippingDate != default(DateTime) ? x_Options.OverrideASOrderShippingDate : DateTime.Now;
+                        if (this.Settings.SetShippingDateToTomorrowAfterEnabled && shippingDate.TimeOfDay > this.Settings.SetShippingDateToTomorrowAfterTime.TimeOfDay)
+                            shippingDate = shippingDate.Date.AddDays(1);
+                        shipment.MarkAsShipped(shippingDate);
+                    }
+                    if (x_Options.PrintShippingLabel && !string.IsNullOrEmpty(shipment.ShippingLabelPath))
+                        PdfHelper.PrintPdfFile(shipment.ShippingLabelPath, this.Settings.PrinterSettingCurrentMachine);
+                }
+                catch (Exception ex)
+                {
+                    this.Log(ex, shipment.RefCode);
+                    shipment.Success = false;
+                    shipment.AssignError(ex.Message);
+                    this.HandleShipmentBasedError(ex.Message, shipment, x_Sph);
+                }
+            }
         }
 
         public override void DeleteShipmentsInternal(List<ExistingShipment> x_Shipments, CancelableObject x_CancelObj, StatusPublisherHelper x_Sph)
@@ -48,13 +108,31 @@ namespace ElviZa.Helpers.Connectors
 
         private string Login(ElviZa.InternetMarke.OneClickForAppPortTypeV3Client x_webservice, StatusPublisherHelper x_Sph)
         {
-            return null;
+            ElviZa.InternetMarke.AuthenticateUserResponseType response = x_webservice.authenticateUser(new ElviZa.InternetMarke.AuthenticateUserRequestType()
+            {
+                username = this.Settings.InternetmarkeSettings.UserName,
+                password = this.Settings.InternetmarkeSettings.PassWord
+            });
+            return response.userToken;
         }
 
+        /// <summary>
+        /// A client of the service (SOAP 1.1 over HTTPS) at the address of the connector's
+        /// InternetmarkeWebserviceAddress setting, carrying the partner headers.
+        /// </summary>
         public ElviZa.InternetMarke.OneClickForAppPortTypeV3Client CreateWebService()
         {
-            return null;
+            ElviZa.InternetMarke.OneClickForAppPortTypeV3Client webservice = new ElviZa.InternetMarke.OneClickForAppPortTypeV3Client(
+                    Utils.Web.WebUtils.CreateWcfBinding(Utils.Web.WebUtils.WcfWebServiceAuthSecurityMode.None, 0, true),
+                    new EndpointAddress(this.ConnectorSetting.GetSettingValueString(SettingName_InternetmarkeWebserviceAddress, "")));
+            webservice.Endpoint.EndpointBehaviors.Add(new AddAuthenticationHeadersBehaviour());
+            return webservice;
         }
+
+        /// <summary>
+        /// The connector's setting of the service's address (none is given by default).
+        /// </summary>
+        private const string SettingName_InternetmarkeWebserviceAddress = "InternetmarkeWebserviceAddress";
 
         public ElviZa.InternetMarkeRefund.OneClickForRefundPortTypeClient CreateRefundWebService()
         {
@@ -63,10 +141,13 @@ namespace ElviZa.Helpers.Connectors
 
         private void Log(Exception x_Ex, string x_Description)
         {
+            log4net.LogManager.GetLogger(typeof(ShippingConnectorInternetmarke)).Error(x_Description, x_Ex);
         }
 
         private void Log(object x_Request, object x_Response)
         {
+            if (this.Settings.SaveLogs)
+                log4net.LogManager.GetLogger(typeof(ShippingConnectorInternetmarke)).Info(Newtonsoft.Json.JsonConvert.SerializeObject(x_Request) + Environment.NewLine + Newtonsoft.Json.JsonConvert.SerializeObject(x_Response));
         }
 
         /// <summary>
