@@ -12,9 +12,10 @@ namespace ElviZa.Helpers.Connectors.BRIRODORShipmentApi
         }
 
         /// <summary>
-        /// Read-only with no initializer, and the constructor does not set it, so it holds null.
+        /// Builds a new parser over the reply's XML (RestClientResponse turns the JSON reply into XML
+        /// under a root element "json") on every read.
         /// </summary>
-        public ShipmentsResponseParser ShipmentResponse { get; }
+        public ShipmentsResponseParser ShipmentResponse { get { return new ShipmentsResponseParser(_XmlResponse); } }
 
         public BRIRODORShipmentApiClientResponse()
         {
@@ -29,8 +30,14 @@ namespace ElviZa.Helpers.Connectors.BRIRODORShipmentApi
 
             private string _TrackingNr;
 
+            /// <summary>
+            /// Reads the parcel's LabelData and TrackingNr elements; a reply without them (or without
+            /// XML) leaves them null.
+            /// </summary>
             public ShipmentsResponseParser(XmlDocument x_Doc)
             {
+                _LabelData = x_Doc?.SelectSingleNode("//LabelData")?.InnerText;
+                _TrackingNr = x_Doc?.SelectSingleNode("//TrackingNr")?.InnerText;
             }
 
             public string LabelData { get { return _LabelData; } set { _LabelData = value; } }

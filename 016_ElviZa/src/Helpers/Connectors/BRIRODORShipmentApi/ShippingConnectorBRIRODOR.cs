@@ -73,8 +73,8 @@ namespace ElviZa.Helpers.Connectors.BRIRODORShipmentApi
                     BRIRODORShipmentApiClientResponse response = client.UploadShipment(currentShipment, senderAddress, uploadOptions);
 
                  
-                    // Dereferences ShipmentResponse. If it is null, this throws and the shipment
-                    // is reported as an error with result code 1000.
+                    // The tracking number ShipmentResponse reads from the reply (null when the
+                    // reply names none).
                     currentShipment.AssignShipmentData(base.Settings.ID, response.ShipmentResponse.TrackingNr, CarrierName);
 
                     string label = SaveLabelToPdf(response.ShipmentResponse, shipmentStarted);
