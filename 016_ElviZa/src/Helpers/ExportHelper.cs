@@ -20,6 +20,7 @@ using Utils;
 using System.Web;
 using System.Data.OleDb;
 using Utils.Sys;
+using ElviZa.Helpers.TemplateEngine;
 
 namespace ElviZa.Helpers
 {
@@ -123,22 +124,38 @@ namespace ElviZa.Helpers
 
         private static List<string> ExportVelocityToFile(ExportConfig x_ExportConfig, bool x_ApplyFilter, List<int> x_IDsToExport, string x_File)
         {
-            return null;
+            // The configuration's template renders the rows of its data source: orders, stock items, else documents.
+            switch (x_ExportConfig.DataToExport)
+            {
+                case ExportConfig.ExportDataSource.Orders:
+                    return ExportVelocityOrdersToFile(x_ExportConfig, x_ApplyFilter, x_IDsToExport, x_File);
+                case ExportConfig.ExportDataSource.StockItems:
+                    return ExportVelocityStockItemToFile(x_ExportConfig, x_ApplyFilter, x_IDsToExport, x_File);
+                default:
+                    return ExportVelocityDocumentsToFile(x_ExportConfig, x_ApplyFilter, x_IDsToExport, x_File);
+            }
         }
 
         private static List<string> ExportVelocityDocumentsToFile(ExportConfig x_ExportConfig, bool x_ApplyFilter, List<int> x_IDsToExport, string x_File)
         {
-            return null;
+            // The wrapper resolves the template name under the template folder itself.
+            DocumentType documentType = ExportConfig.GetDocumentTypeForExportDataSource(x_ExportConfig.DataToExport).GetValueOrDefault();
+            new VelocityWrapper().ProcessVelocityTemplateDocuments(x_IDsToExport ?? GetIdsToExport(x_ExportConfig, x_ApplyFilter), documentType, x_ExportConfig.VelocityTemplateFile, x_File);
+            return new List<string>();
         }
 
         private static List<string> ExportVelocityOrdersToFile(ExportConfig x_ExportConfig, bool x_ApplyFilter, List<int> x_IDsToExport, string x_File)
         {
-            return null;
+            string templateFile = VelocityTemplateManager.GetInstance().GetAbsoluteTemplateFile(x_ExportConfig.VelocityTemplateFile);
+            new VelocityWrapper().ProcessVelocityTemplateOrders(x_IDsToExport ?? GetIdsToExport(x_ExportConfig, x_ApplyFilter), templateFile, x_File);
+            return new List<string>();
         }
 
         private static List<string> ExportVelocityStockItemToFile(ExportConfig x_ExportConfig, bool x_ApplyFilter, List<int> x_IDsToExport, string x_File)
         {
-            return null;
+            string templateFile = VelocityTemplateManager.GetInstance().GetAbsoluteTemplateFile(x_ExportConfig.VelocityTemplateFile);
+            new VelocityWrapper().ProcessVelocityTemplateStockItems(x_IDsToExport ?? GetIdsToExport(x_ExportConfig, x_ApplyFilter), templateFile, x_File);
+            return new List<string>();
         }
 
         /// <summary>
@@ -180,7 +197,22 @@ namespace ElviZa.Helpers
 
         private static List<int> GetIdsToExport(ExportConfig x_ExportConfig, bool x_ApplyFilter)
         {
-            return null;
+            // The keys of the configuration's export view, of the rows its filter leaves when x_ApplyFilter.
+            RelationPredicateBucket bucket = new RelationPredicateBucket();
+            if (x_ApplyFilter && x_ExportConfig.GetFilterAsPredicateExpression() != null)
+                bucket.PredicateExpression.Add(x_ExportConfig.GetFilterAsPredicateExpression());
+
+            IEntityField2 primaryField = x_ExportConfig.GetPrimaryKeyField();
+            ResultsetFields fields = new ResultsetFields(1);
+            fields.DefineField(primaryField, 0, primaryField.Name);
+            DataTable tblIds = new DataTable();
+            using (DataAccessAdapter adapter = new DataAccessAdapter())
+                adapter.FetchTypedList(fields, tblIds, bucket, 0, new SortExpression(new SortClause(primaryField, SortOperator.Ascending)), true);
+
+            List<int> ids = new List<int>();
+            foreach (DataRow row in tblIds.Rows)
+                ids.Add(Convert.ToInt32(row[0]));
+            return ids;
         }
         
         /// <summary>

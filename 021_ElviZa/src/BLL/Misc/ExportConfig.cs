@@ -43,11 +43,18 @@ namespace ElviZa.BLL.Misc
                 private SerializableDictionary<string, object> _ScriptSpecificCustomUserInputSettings;
 
                 /// <summary>
-                /// Returns null for every data source, so callers must supply their own fallback
-                /// document type.
+                /// The document type of a document data source; null for the other sources.
                 /// </summary>
                 public static DocumentType? GetDocumentTypeForExportDataSource(ExportDataSource x_DataSource)
                     {
+                    switch (x_DataSource)
+                        {
+                        case ExportDataSource.ShippingNotes: return DocumentType.ShippingNote;
+                        case ExportDataSource.CreditNote: return DocumentType.CreditNote;
+                        case ExportDataSource.Offer: return DocumentType.Offer;
+                        case ExportDataSource.ReturnedOrder: return DocumentType.ReturnedOrder;
+                        case ExportDataSource.SupplierOrder: return DocumentType.SupplierOrder;
+                        }
                     return null;
                     }
 

@@ -1,0 +1,80 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using ElviZa.BLL.Misc;
+using ElviZa.DAL.DatabaseSpecific;
+using ElviZa.DAL.EntityClasses;
+using ElviZa.Tests.BLL;
+using ElviZa.Tests.DAL;
+using Xunit;
+
+namespace ElviZa.Tests.Jobs
+{
+	/// <summary>
+	/// Job 27 (export): an export configuration with its own Velocity template renders the chosen orders of a
+	/// Firebird database into the export file through the program's ExportHelper (program assembly, loaded by path).
+	/// </summary>
+	[Collection(BllTestDatabase.Collection)]
+	public class ExportVelocityTests : IClassFixture<FirebirdDatabase>
+	{
+		private readonly FirebirdDatabase _db;
+		public ExportVelocityTests(FirebirdDatabase db) { _db = db; BllTestDatabase.Use(db); }
+
+		private List<int> SaveOrders(params string[] x_OrderNrs)
+		{
+			var ids = new List<int>();
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+				foreach (var nr in x_OrderNrs)
+				{
+					var order = new ApOrdersEntity { OrderNr = nr, AppShippingTrackingNumber = "TN" + nr, BuyerDbID = 1, DbUserID = 1, EnvID = 1 };
+					adapter.SaveEntity(order, true);
+					ids.Add(order.ApAppId);
+				}
+			return ids;
+		}
+
+		/// <summary>Exports through a template of one line per order; the lines of the file.</summary>
+		private static string[] Export(bool x_ApplyFilter, List<int> x_IDs)
+		{
+			string folder = Path.Combine(Path.GetTempPath(), "ExportVelocityTests-" + Guid.NewGuid().ToString("N"));
+			Directory.CreateDirectory(folder);
+			try
+			{
+				string template = Path.Combine(folder, "orders.vm");
+				File.WriteAllText(template, "#foreach($order in $orders)$order.GetString(\"ORDER_NUMBER\");$order.Get(\"AppShippingTrackingNumber\")\n#end");
+				var config = new ExportConfig { Name = "Orders Velocity", DataToExport = ExportConfig.ExportDataSource.Orders, VelocityTemplateFile = template };
+				string file = Path.Combine(folder, "orders.txt");
+
+				var messages = (List<string>)ProgramType("ElviZa.Helpers.ExportHelper").GetMethod("ExportToFile").Invoke(null, new object[] { config, x_ApplyFilter, x_IDs, file });
+
+				Assert.Empty(messages);
+				return File.ReadAllLines(file).Where(l => l.Length > 0).ToArray();
+			}
+			finally { Directory.Delete(folder, true); }
+		}
+
+		[Fact]
+		public void TheTemplateRendersTheChosenOrdersIntoTheFile()
+		{
+			List<int> ids = SaveOrders("V-1", "V-2", "V-3");
+			Assert.Equal(new[] { "V-1;TNV-1", "V-3;TNV-3" }, Export(false, new List<int> { ids[0], ids[2] }));
+		}
+
+		[Fact]
+		public void WithoutChosenOrdersTheAutoExportRendersTheOrdersOfTheExportView()
+		{
+			SaveOrders("W-1", "W-2");
+			string[] lines = Export(true, null);
+			Assert.Contains("W-1;TNW-1", lines);
+			Assert.Contains("W-2;TNW-2", lines);
+		}
+
+		private static Type ProgramType(string x_Name)
+		{
+			string dll = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ElviZa.dll");
+			return Assembly.LoadFrom(File.Exists(dll) ? dll : Path.ChangeExtension(dll, ".exe")).GetType(x_Name, true);
+		}
+	}
+}
