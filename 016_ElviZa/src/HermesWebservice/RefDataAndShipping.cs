@@ -35,10 +35,11 @@ namespace ElviZa.HermesWebservice {
         public string orderNo {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return this.orderNoField;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.orderNoField = value;
             }
         }
 
@@ -46,10 +47,11 @@ namespace ElviZa.HermesWebservice {
         public System.Nullable<short> printPosition {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return this.printPositionField;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.printPositionField = value;
             }
         }
 
@@ -88,10 +90,11 @@ namespace ElviZa.HermesWebservice {
         public byte[] pdfData {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return this.pdfDataField;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.pdfDataField = value;
             }
         }
 
@@ -99,10 +102,11 @@ namespace ElviZa.HermesWebservice {
         public string orderNo {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return this.orderNoField;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.orderNoField = value;
             }
         }
 
@@ -143,6 +147,8 @@ namespace ElviZa.HermesWebservice {
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public propsOrderPrintLabelPdf1(string UserToken, propsOrderPrintLabelPdf propsOrderPrintLabelPdf) {
+            this.UserToken = UserToken;
+            this.propsOrderPrintLabelPdf = propsOrderPrintLabelPdf;
         }
     }
 
@@ -162,6 +168,7 @@ namespace ElviZa.HermesWebservice {
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public propsOrderPrintLabelPdfResponse(ShippingLabelPdf propsOrderPrintLabelPdfReturn) {
+            this.propsOrderPrintLabelPdfReturn = propsOrderPrintLabelPdfReturn;
         }
     }
 
@@ -210,10 +217,11 @@ namespace ElviZa.HermesWebservice {
         public PropsOrder propsOrder {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return this.propsOrderField;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.propsOrderField = value;
             }
         }
 
@@ -254,6 +262,8 @@ namespace ElviZa.HermesWebservice {
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public propsOrderSave1(string UserToken, propsOrderSave propsOrderSave) {
+            this.UserToken = UserToken;
+            this.propsOrderSave = propsOrderSave;
         }
     }
 
@@ -273,6 +283,7 @@ namespace ElviZa.HermesWebservice {
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public propsOrderSaveResponse(string propsOrderSaveReturn) {
+            this.propsOrderSaveReturn = propsOrderSaveReturn;
         }
     }
 

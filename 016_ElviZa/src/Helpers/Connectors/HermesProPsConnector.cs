@@ -104,10 +104,69 @@ namespace ElviZa.Helpers.Connectors
             public string ProductCode { get; set; } = "00004";
             public string ProductCodeIntl { get; set; } = "00026";
         }
-        HermesProPsSender _HermesSettings { get { return null; } }
+        HermesProPsSender _HermesSettings { get { return this.Settings.HermesSettings; } }
 
         public override void SendShipmentsInternal(List<Shipment> x_Shipments, ShippingConnectorOptions x_Options, CancelableObject x_CancelObj, StatusPublisherHelper x_Sph)
         {
+            HermesWebservice.ProPSClient l_Service = this.CreateWebservice();
+            string l_UserToken;
+            try
+            {
+                l_UserToken = l_Service.propsUserLogin(this.CreateLogin());
+            }
+            catch (Exception ex)
+            {
+                // Without the login's token no order can be booked: every shipment fails with its error.
+                string l_ErrorText = this.GetErrorText(ex);
+                foreach (Shipment l_Shipment in x_Shipments)
+                {
+                    l_Shipment.Success = false;
+                    l_Shipment.AssignError(l_ErrorText);
+                }
+                this.HandleShipmentBasedError(l_ErrorText, x_Shipments, x_Sph);
+                return;
+            }
+
+            foreach (Shipment l_Shipment in x_Shipments)
+            {
+                if (x_CancelObj.IsCanceled())
+                    break;
+                try
+                {
+                    // One order per shipment: the order number Hermes answers is the shipment's number, its label is
+                    // printed by that number.
+                    string l_OrderNo = l_Service.propsOrderSave(l_UserToken, new HermesWebservice.propsOrderSave() { propsOrder = this.CreateOrder(l_Shipment, x_Sph) });
+                    l_Shipment.AssignShipmentData(this.Settings.ID, l_OrderNo, this.CarrierName, this.Settings.Type.ToString());
+
+                    HermesWebservice.ShippingLabelPdf l_Label = l_Service.propsOrderPrintLabelPdf(l_UserToken, new HermesWebservice.propsOrderPrintLabelPdf() { orderNo = l_OrderNo });
+                    if (l_Label != null && l_Label.pdfData != null && l_Label.pdfData.Length > 0)
+                    {
+                        string l_LabelFilename = System.IO.Path.Combine(System.IO.Path.GetTempPath(), $"Hermes_{l_OrderNo}_{DateTime.Now.ToString("yyyyMMdd_HHmmss")}.pdf");
+                        System.IO.File.WriteAllBytes(l_LabelFilename, l_Label.pdfData);
+                        l_Shipment.AssignShippingLabel(l_LabelFilename);
+
+                        if (x_Options.PrintShippingLabel && !x_CancelObj.IsCanceled())
+                            PdfHelper.PrintPdfFile(l_LabelFilename, this.Settings.PrinterSettingCurrentMachine);
+                    }
+
+                    l_Shipment.ClearShippingErrors(this.CarrierName);
+                    l_Shipment.Success = true;
+                    if (this.Settings.MarkAsShipped)
+                    {
+                        DateTime l_ShippingDate = x_Options.OverrideASOrderShippingDate != default(DateTime) ? x_Options.OverrideASOrderShippingDate : DateTime.Now;
+                        if (this.Settings.SetShippingDateToTomorrowAfterEnabled && l_ShippingDate.TimeOfDay > this.Settings.SetShippingDateToTomorrowAfterTime.TimeOfDay)
+                            l_ShippingDate = l_ShippingDate.Date.AddDays(1);
+                        l_Shipment.MarkAsShipped(l_ShippingDate);
+                    }
+                }
+                catch (Exception ex)
+                {
+                    string l_ErrorText = this.GetErrorText(ex);
+                    l_Shipment.Success = false;
+                    l_Shipment.AssignError(l_ErrorText);
+                    this.HandleShipmentBasedError(l_ErrorText, l_Shipment, x_Sph);
+                }
+            }
         }
 
 
@@ -126,7 +185,13 @@ namespace ElviZa.Helpers.Connectors
 
         private HermesWebservice.ProPSClient CreateWebservice()
         {
-            return null;
+            // The service's address is the program's setting; an https address is reached over TLS.
+            string l_Url = ElviZa.Properties.Settings.Default.AuctionStudio_HermesWebservice_ProPSService;
+            System.ServiceModel.BasicHttpBinding l_Binding = new System.ServiceModel.BasicHttpBinding(l_Url.StartsWith("https", StringComparison.OrdinalIgnoreCase) ? System.ServiceModel.BasicHttpSecurityMode.Transport : System.ServiceModel.BasicHttpSecurityMode.None)
+            {
+                MaxReceivedMessageSize = int.MaxValue
+            };
+            return new HermesWebservice.ProPSClient(l_Binding, new System.ServiceModel.EndpointAddress(l_Url));
         }
         public override void DeleteShipmentsInternal(List<ExistingShipment> x_Shipments, CancelableObject x_CancelObj, StatusPublisherHelper x_Sph)
         {
@@ -134,7 +199,14 @@ namespace ElviZa.Helpers.Connectors
 
         private string GetErrorText(Exception x_Ex)
         {
-            return null;
+            // A fault of the service carries its text as the message; a failed call also names its cause.
+            List<string> l_Texts = new List<string>();
+            for (Exception l_Ex = x_Ex; l_Ex != null; l_Ex = l_Ex.InnerException)
+            {
+                if (!string.IsNullOrWhiteSpace(l_Ex.Message) && !l_Texts.Contains(l_Ex.Message))
+                    l_Texts.Add(l_Ex.Message);
+            }
+            return string.Join(" ", l_Texts);
         }
         private string GetErrorText(HermesWebservice.exceptionObject[] x_ExceptionItems)
         {
@@ -152,7 +224,33 @@ namespace ElviZa.Helpers.Connectors
         }
         private HermesWebservice.PropsOrder CreateOrder(Shipment x_Shipment, StatusPublisherHelper x_Sph)
         {
-            return null;
+            string l_HouseNumber;
+            string l_AddressAdd;
+            string l_Street = Utils.Parser.TextParser.SeperateStreetAndAdditionalAddress(x_Shipment.ReceiverStreetLine, x_Shipment.ReceiverCountryCode == "DE", out l_HouseNumber, out l_AddressAdd);
+
+            return new HermesWebservice.PropsOrder()
+            {
+                receiver = new HermesWebservice.Address()
+                {
+                    firstname = x_Shipment.ReceiverFirstName,
+                    lastname = x_Shipment.ReceiverLastName,
+                    street = l_Street,
+                    houseNumber = l_HouseNumber,
+                    addressAdd = l_AddressAdd,
+                    postcode = x_Shipment.ReceiverPostalCode,
+                    city = x_Shipment.ReceiverCity,
+                    countryCode = x_Shipment.ReceiverCountryCode,
+                    email = x_Shipment.ResolvedEmailAddress,
+                    telephoneNumber = x_Shipment.ReceiverPhone1
+                },
+                clientReferenceNumber = x_Shipment.OrderNumber,
+                // The account's product for parcels within Germany, the international one for all others.
+                parcelClass = x_Shipment.ReceiverCountryCode == "DE" ? this._HermesSettings.ProductCode : this._HermesSettings.ProductCodeIntl,
+                // The cash-on-delivery amount goes in euro cents.
+                amountCashOnDeliveryEurocent = x_Shipment.CodAmount.HasValue ? (int?)Math.Round(x_Shipment.CodAmount.Value * 100m) : null,
+                includeCashOnDelivery = x_Shipment.UseCOD,
+                withBulkGoods = !string.IsNullOrEmpty(x_Shipment.BulkFreightCode)
+            };
         }
     }
 }

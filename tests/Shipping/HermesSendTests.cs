@@ -1,0 +1,106 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.IO;
+using System.Reflection;
+using ElviZa.DAL.EntityClasses;
+using Xunit;
+
+namespace ElviZa.Tests.Shipping
+{
+    /// <summary>
+    /// Job 14 (Hermes labels): the Hermes ProPS connector (program assembly, loaded by path) logs in at the ProPS service
+    /// its program setting names (here a local one), books the shipment's order with the login's token and keeps the
+    /// order number and the label PDF the service answers.
+    /// </summary>
+    public class HermesSendTests
+    {
+        private const string Ns = "xmlns:ns=\"http://hermes_api.service.hlg.de\"";
+
+        [Fact]
+        public void TheOrderNumberAndLabelOfTheServicesAnswerLandOnTheShipment()
+        {
+            List<string> requests = new List<string>();
+            Func<string, string> answer = x_Request =>
+            {
+                requests.Add(x_Request);
+                if (x_Request.Contains("propsUserLogin"))
+                    return LocalSoapServer.Envelope("<ns:propsUserLoginResponse " + Ns + "><propsUserLoginReturn>T-42</propsUserLoginReturn></ns:propsUserLoginResponse>");
+                if (x_Request.Contains("propsOrderSave"))
+                    return LocalSoapServer.Envelope("<ns:propsOrderSaveResponse " + Ns + "><propsOrderSaveReturn>04711000123456</propsOrderSaveReturn></ns:propsOrderSaveResponse>");
+                return LocalSoapServer.Envelope("<ns:propsOrderPrintLabelPdfResponse " + Ns + "><propsOrderPrintLabelPdfReturn><pdfData>JVBERi0xLjQK</pdfData>"
+                    + "<orderNo>04711000123456</orderNo></propsOrderPrintLabelPdfReturn></ns:propsOrderPrintLabelPdfResponse>");
+            };
+            using (LocalSoapServer server = new LocalSoapServer(x_Request => answer(x_Request)))
+            {
+                string[] result = Send(server.Url);
+
+                Assert.Equal(new[] { "True", "04711000123456", "%PDF-1.4\n" }, result);
+                Assert.Equal(3, requests.Count);
+                Assert.Contains("<lastname>Muster</lastname>", requests[1]);
+                Assert.Contains("<parcelClass>00004</parcelClass>", requests[1]);
+                Assert.Contains("T-42</UserToken>", requests[1]);
+                Assert.Contains("<orderNo>04711000123456</orderNo>", requests[2]);
+            }
+        }
+
+        [Fact]
+        public void AFaultOnLoginFailsTheShipmentWithTheFaultsTextAndBooksNothing()
+        {
+            List<string> requests = new List<string>();
+            using (LocalSoapServer server = new LocalSoapServer(x_Request =>
+            {
+                requests.Add(x_Request);
+                return LocalSoapServer.Envelope("<s:Fault><faultcode>s:Server</faultcode><faultstring>login refused</faultstring></s:Fault>");
+            }))
+            {
+                string[] result = Send(server.Url);
+
+                Assert.Equal("False", result[0]);
+                Assert.Null(result[1]);
+                Assert.Contains("login refused", result[2]);
+                Assert.Single(requests);
+            }
+        }
+
+        /// <summary>
+        /// Success, tracking number and label text of the shipment the connector sent (its error text in place of the label).
+        /// </summary>
+        private static string[] Send(string x_Url)
+        {
+            string dll = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ElviZa.dll");
+            Assembly program = Assembly.LoadFrom(File.Exists(dll) ? dll : Path.ChangeExtension(dll, ".exe"));
+            // The program's setting of the service address points at the local server while the test runs.
+            object settings = program.GetType("ElviZa.Properties.Settings").GetProperty("Default", BindingFlags.Public | BindingFlags.Static).GetValue(null);
+            PropertyInfo item = settings.GetType().GetProperty("Item", new[] { typeof(string) });
+            object[] key = { "AuctionStudio_HermesWebservice_ProPSService" };
+            object previousUrl = item.GetValue(settings, key);
+            item.SetValue(settings, x_Url, key);
+            try
+            {
+                Type connectorType = program.GetType("ElviZa.Helpers.Connectors.HermesProPsConnector");
+                dynamic setting = Activator.CreateInstance(program.GetType("ElviZa.Helpers.Connectors.ShippingConnectorSetting"));
+                setting.Type = (dynamic)Enum.Parse(program.GetType("ElviZa.Helpers.Connectors.ShippingConnectorType"), "HermesProPs");
+                setting.HermesSettings = (dynamic)Activator.CreateInstance(connectorType.GetNestedType("HermesProPsSender"));
+                object connector = program.GetType("ElviZa.Helpers.Connectors.ShippingConnectorFactory").GetMethod("Create").Invoke(null, new object[] { setting });
+                Assert.IsType(connectorType, connector);
+
+                var order = new DocumentEntity { OrderNr = "S-14", OrderSourceText = "Shop", ShippingAddress = new AddressEntity { Firstname = "Erika", Name = "Muster", Street1 = "Hauptstr. 12", PostalCode = "10115", CityName = "Berlin", CountryBasevalue = "DE" } };
+                Type shipmentType = program.GetType("ElviZa.Helpers.Connectors.Shipment");
+                object shipment = Activator.CreateInstance(program.GetType("ElviZa.Helpers.Connectors.OrderShipment"), order, "erika@example.org", 1, 1);
+                IList shipments = (IList)Activator.CreateInstance(typeof(List<>).MakeGenericType(shipmentType));
+                shipments.Add(shipment);
+                connector.GetType().GetMethod("SendShipmentsInternal").Invoke(connector, new object[] { shipments,
+                    Activator.CreateInstance(program.GetType("ElviZa.Helpers.Connectors.ShippingConnectorOptions")), new global::Utils.DataTypes.CancelableObject(), new global::Utils.Sys.StatusPublisherHelper() });
+
+                string label = (string)shipmentType.GetProperty("ShippingLabelPath").GetValue(shipment);
+                return new[] { shipmentType.GetProperty("Success").GetValue(shipment).ToString(), (string)shipmentType.GetProperty("TrackingNumber").GetValue(shipment),
+                    label != null ? File.ReadAllText(label) : (string)order.AppError };
+            }
+            finally
+            {
+                item.SetValue(settings, previousUrl, key);
+            }
+        }
+    }
+}
