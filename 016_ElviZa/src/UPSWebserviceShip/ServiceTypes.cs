@@ -553,9 +553,9 @@ namespace ElviZa.UPSWebserviceShip {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ups.com/XMLSchema/XOLTWS/Ship/v1.0")]
     public partial class ShipResponseResponseResponseStatus {
         
-        private ShipResponseResponseResponseStatusCode CodeField;
+        private string CodeField;
         
-        public ShipResponseResponseResponseStatusCode Code {
+        public string Code {
             get {
                 return this.CodeField;
             }
@@ -563,14 +563,6 @@ namespace ElviZa.UPSWebserviceShip {
                 this.CodeField = value;
             }
         }
-    }
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ups.com/XMLSchema/XOLTWS/Ship/v1.0")]
-    public partial class ShipResponseResponseResponseStatusCode {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]

@@ -164,9 +164,9 @@ namespace ElviZa.UPSWebserviceVoid {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ups.com/XMLSchema/XOLTWS/Void/v1.0")]
     public partial class VoidResponseResponseResponseStatus {
         
-        private VoidResponseResponseResponseStatusCode CodeField;
+        private string CodeField;
         
-        public VoidResponseResponseResponseStatusCode Code {
+        public string Code {
             get {
                 return this.CodeField;
             }
@@ -174,14 +174,6 @@ namespace ElviZa.UPSWebserviceVoid {
                 this.CodeField = value;
             }
         }
-    }
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ups.com/XMLSchema/XOLTWS/Void/v1.0")]
-    public partial class VoidResponseResponseResponseStatusCode {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]

@@ -281,7 +281,7 @@ namespace ElviZa.Helpers.Connectors {
                                         fileName + ".txt");
 
                                     _LabelText += "\r\n\r\n\r\n\r\n\r\n" +
-                                        Utils.DataManipulation.SerializeHelper.ToString(_Shipment);
+                                        Utils.DataManipulation.SerializeHelper.ToString(request.Shipment);
 
                                     System.IO.File.WriteAllText(ff, _LabelText);
 
@@ -530,7 +530,7 @@ namespace ElviZa.Helpers.Connectors {
 
             service.Url = AppTools.GetStringFromSystemSettingsCache(
                 AppTools.CacheGlobal.Register("UPSConnector", "ShipServiceUrl"),
-                delegate () { return ElviZa.Properties.Settings.Default.UPSShippingWebserviceUrl; });
+                delegate () { return ElviZa.Properties.Settings.Default.AuctionStudio_UPSWebservice_ShipService; });
 
             ElviZa.UPSWebserviceShip.UPSSecurity upss = new ElviZa.UPSWebserviceShip.UPSSecurity();
 
@@ -563,7 +563,7 @@ namespace ElviZa.Helpers.Connectors {
 
             service.Url = AppTools.GetStringFromSystemSettingsCache(
                 AppTools.CacheGlobal.Register("UPSConnector", "VoidServiceUrl"),
-                delegate () { return ElviZa.Properties.Settings.Default.UPSVoidWebserviceUrl; });
+                delegate () { return ElviZa.Properties.Settings.Default.AuctionStudio_UPSWebserviceVoid_VoidService; });
 
             ElviZa.UPSWebserviceVoid.UPSSecurityServiceAccessToken upssSvcAccessToken = new ElviZa.UPSWebserviceVoid.UPSSecurityServiceAccessToken();
             upssSvcAccessToken.AccessLicenseNumber = _UpsSettings.ApiKey;
