@@ -63,27 +63,86 @@ namespace ElviZa.Tests.Shipping
             }
         }
 
+        [Fact]
+        public void TheShipmentsOrderIsDeletedByItsNumberWithTheLoginsToken()
+        {
+            List<string> requests = new List<string>();
+            using (LocalSoapServer server = new LocalSoapServer(x_Request =>
+            {
+                requests.Add(x_Request);
+                return x_Request.Contains("propsUserLogin")
+                    ? LocalSoapServer.Envelope("<ns:propsUserLoginResponse " + Ns + "><propsUserLoginReturn>T-43</propsUserLoginReturn></ns:propsUserLoginResponse>")
+                    : LocalSoapServer.Envelope("<ns:propsOrderDeleteResponse " + Ns + "><propsOrderDeleteReturn>true</propsOrderDeleteReturn></ns:propsOrderDeleteResponse>");
+            }))
+            {
+                Assembly program = Program();
+                object[] key = PointServiceAt(program, server.Url, out object settings, out PropertyInfo item, out object previousUrl);
+                try
+                {
+                    object connector = CreateConnector(program);
+                    Type existingType = program.GetType("ElviZa.Helpers.Connectors.ExistingParcelShipment");
+                    object existing = Activator.CreateInstance(existingType, new DocumentEntity(), new ParcelEntity());
+                    existingType.GetProperty("TrackingNumber").SetValue(existing, "04711000123456");
+                    existingType.GetProperty("Success").SetValue(existing, false);
+                    IList list = (IList)Activator.CreateInstance(typeof(List<>).MakeGenericType(program.GetType("ElviZa.Helpers.Connectors.ExistingShipment")));
+                    list.Add(existing);
+                    connector.GetType().GetMethod("DeleteShipmentsInternal").Invoke(connector, new object[] { list, new global::Utils.DataTypes.CancelableObject(), new global::Utils.Sys.StatusPublisherHelper() });
+
+                    Assert.True((bool)existingType.GetProperty("Success").GetValue(existing));
+                    Assert.Equal(2, requests.Count);
+                    Assert.Contains(">04711000123456</orderNo></propsOrderDelete>", requests[1]);
+                    Assert.Contains("T-43</UserToken>", requests[1]);
+                }
+                finally
+                {
+                    item.SetValue(settings, previousUrl, key);
+                }
+            }
+        }
+
+        private static Assembly Program()
+        {
+            string dll = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ElviZa.dll");
+            return Assembly.LoadFrom(File.Exists(dll) ? dll : Path.ChangeExtension(dll, ".exe"));
+        }
+
+        /// <summary>
+        /// The program's setting of the service address points at the local server (the caller puts the previous one back).
+        /// </summary>
+        private static object[] PointServiceAt(Assembly x_Program, string x_Url, out object x_Settings, out PropertyInfo x_Item, out object x_PreviousUrl)
+        {
+            x_Settings = x_Program.GetType("ElviZa.Properties.Settings").GetProperty("Default", BindingFlags.Public | BindingFlags.Static).GetValue(null);
+            x_Item = x_Settings.GetType().GetProperty("Item", new[] { typeof(string) });
+            object[] key = { "AuctionStudio_HermesWebservice_ProPSService" };
+            x_PreviousUrl = x_Item.GetValue(x_Settings, key);
+            x_Item.SetValue(x_Settings, x_Url, key);
+            return key;
+        }
+
+        /// <summary>
+        /// The connector the factory makes for a Hermes ProPS setting with a default account.
+        /// </summary>
+        private static object CreateConnector(Assembly x_Program)
+        {
+            Type connectorType = x_Program.GetType("ElviZa.Helpers.Connectors.HermesProPsConnector");
+            dynamic setting = Activator.CreateInstance(x_Program.GetType("ElviZa.Helpers.Connectors.ShippingConnectorSetting"));
+            setting.Type = (dynamic)Enum.Parse(x_Program.GetType("ElviZa.Helpers.Connectors.ShippingConnectorType"), "HermesProPs");
+            setting.HermesSettings = (dynamic)Activator.CreateInstance(connectorType.GetNestedType("HermesProPsSender"));
+            object connector = x_Program.GetType("ElviZa.Helpers.Connectors.ShippingConnectorFactory").GetMethod("Create").Invoke(null, new object[] { setting });
+            Assert.IsType(connectorType, connector);
+            return connector;
+        }
+
         /// <summary>
         /// Success, tracking number and label text of the shipment the connector sent (its error text in place of the label).
         /// </summary>
         private static string[] Send(string x_Url)
         {
-            string dll = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ElviZa.dll");
-            Assembly program = Assembly.LoadFrom(File.Exists(dll) ? dll : Path.ChangeExtension(dll, ".exe"));
-            // The program's setting of the service address points at the local server while the test runs.
-            object settings = program.GetType("ElviZa.Properties.Settings").GetProperty("Default", BindingFlags.Public | BindingFlags.Static).GetValue(null);
-            PropertyInfo item = settings.GetType().GetProperty("Item", new[] { typeof(string) });
-            object[] key = { "AuctionStudio_HermesWebservice_ProPSService" };
-            object previousUrl = item.GetValue(settings, key);
-            item.SetValue(settings, x_Url, key);
+            Assembly program = Program();
+            object[] key = PointServiceAt(program, x_Url, out object settings, out PropertyInfo item, out object previousUrl);
             try
             {
-                Type connectorType = program.GetType("ElviZa.Helpers.Connectors.HermesProPsConnector");
-                dynamic setting = Activator.CreateInstance(program.GetType("ElviZa.Helpers.Connectors.ShippingConnectorSetting"));
-                setting.Type = (dynamic)Enum.Parse(program.GetType("ElviZa.Helpers.Connectors.ShippingConnectorType"), "HermesProPs");
-                setting.HermesSettings = (dynamic)Activator.CreateInstance(connectorType.GetNestedType("HermesProPsSender"));
-                object connector = program.GetType("ElviZa.Helpers.Connectors.ShippingConnectorFactory").GetMethod("Create").Invoke(null, new object[] { setting });
-                Assert.IsType(connectorType, connector);
+                object connector = CreateConnector(program);
 
                 var order = new DocumentEntity { OrderNr = "S-14", OrderSourceText = "Shop", ShippingAddress = new AddressEntity { Firstname = "Erika", Name = "Muster", Street1 = "Hauptstr. 12", PostalCode = "10115", CityName = "Berlin", CountryBasevalue = "DE" } };
                 Type shipmentType = program.GetType("ElviZa.Helpers.Connectors.Shipment");

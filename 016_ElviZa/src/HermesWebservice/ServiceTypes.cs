@@ -448,18 +448,22 @@ namespace ElviZa.HermesWebservice {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://props.hermes_api.service.hlg.de")]
     public partial class propsOrderDelete {
+        
+        /// <remarks>The order's element as the ProPS 1.4 client spells propsOrderDelete's orderNo.</remarks>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=true, Order=0)]
+        public string orderNo;
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class propsOrderDelete1 {
         
-        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://hermes_api.service.hlg.de")]
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://hermes_api.service.hlg.de", Order=0)]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://hermes_api.service.hlg.de")]
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string UserToken;
         
         [System.Xml.Serialization.XmlElementAttribute(Namespace="http://hermes_api.service.hlg.de")]
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://hermes_api.service.hlg.de", Order=1)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://hermes_api.service.hlg.de", Order=0)]
         public propsOrderDelete propsOrderDelete;
         
         public propsOrderDelete1() {

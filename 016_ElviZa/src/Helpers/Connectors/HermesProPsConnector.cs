@@ -195,6 +195,37 @@ namespace ElviZa.Helpers.Connectors
         }
         public override void DeleteShipmentsInternal(List<ExistingShipment> x_Shipments, CancelableObject x_CancelObj, StatusPublisherHelper x_Sph)
         {
+            HermesWebservice.ProPSClient l_Service = this.CreateWebservice();
+            string l_UserToken;
+            try
+            {
+                l_UserToken = l_Service.propsUserLogin(this.CreateLogin());
+            }
+            catch (Exception ex)
+            {
+                foreach (ExistingShipment l_Shipment in x_Shipments)
+                {
+                    l_Shipment.Success = false;
+                    l_Shipment.ErrorText = this.GetErrorText(ex);
+                }
+                return;
+            }
+
+            foreach (ExistingShipment l_Shipment in x_Shipments)
+            {
+                if (x_CancelObj.IsCanceled())
+                    break;
+                try
+                {
+                    // The shipment's number is the order number Hermes booked it with; the service answers whether it deleted that order.
+                    l_Shipment.Success = l_Service.propsOrderDelete(l_UserToken, new HermesWebservice.propsOrderDelete() { orderNo = l_Shipment.ShipmentID });
+                }
+                catch (Exception ex)
+                {
+                    l_Shipment.Success = false;
+                    l_Shipment.ErrorText = this.GetErrorText(ex);
+                }
+            }
         }
 
         private string GetErrorText(Exception x_Ex)
