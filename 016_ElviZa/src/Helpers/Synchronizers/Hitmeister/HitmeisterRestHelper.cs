@@ -62,7 +62,10 @@ namespace ElviZa.Helpers.Synchronizers.Hitmeister
         }
 
 		public static void HandleException(Exception x_Ex, StatusPublisherHelper x_Sph, string x_Description, SynchronizerBase x_Synchronizer)
-		{}
+		{
+			x_Synchronizer.Core.LogException(x_Ex, x_Description);
+			x_Sph?.AddStatus(StatusPublisherResult.Error, x_Description + ": " + x_Ex.Message);
+		}
 
 		public static int GetErrorCode(Exception x_Exception)
         {

@@ -14,7 +14,10 @@ namespace ElviZa.Helpers.Synchronizers.Hitmeister
 		/// </summary>
 		public HitmeisterRestSynchronizer()
 			: base(SourcePlatform.Hitmeister, SourcePlatform.Hitmeister)
-		{}
+		{
+			CommandUploadModifiedStock = new HitmeisterRestUploadModifiedStockCommand() { IsBeta = IsUploadModifiedStockBeta, Synchronizer = this };
+			CommandUploadModifiedShippedState = new HitmeisterRestUploadOrderStateCommand() { IsBeta = IsUploadOrderStateBeta, Synchronizer = this };
+		}
 
 		/// <summary>
 		/// Returns an int.

@@ -1,0 +1,120 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Text;
+using System.Threading;
+using ElviZa.Config.Data;
+using ElviZa.DAL.DatabaseSpecific;
+using ElviZa.DAL.EntityClasses;
+using ElviZa.Tests.BLL;
+using ElviZa.Tests.DAL;
+using Xunit;
+
+namespace ElviZa.Tests.Sync
+{
+	/// <summary>
+	/// Job 18, the Kaufland (formerly Hitmeister) marketplace: EbayTasks.Task_SyncStock runs a HitmeisterRest setting
+	/// through HitmeisterRestSynchronizer, whose client hands the calls on to 019's KauflandClient; the marketplace's
+	/// API answers on 127.0.0.1.
+	/// </summary>
+	[Collection(BllTestDatabase.Collection)]
+	public class KauflandTests : IClassFixture<FirebirdDatabase>
+	{
+		private readonly FirebirdDatabase _db;
+
+		public KauflandTests(FirebirdDatabase db) { _db = db; BllTestDatabase.Use(db); }
+
+		/// <summary>Runs Task_SyncStock with a HitmeisterRest setting of connector x_ConnectorID as the only one; gives the API's requests.</summary>
+		static List<string> SyncStock(int x_ConnectorID, Func<string, string> x_Answer)
+		{
+			TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
+			probe.Start();
+			int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+			probe.Stop();
+			string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ElviZa.exe");
+			Assembly program = Assembly.LoadFrom(File.Exists(exe) ? exe : Path.ChangeExtension(exe, ".dll"));
+			object synchLog = program.GetType("ElviZa.Helpers.Synchronizers.Amazon.AppendSynchLog", true).GetProperty("Instance").GetValue(null);
+			var settings = (List<SynchronizerSetting>)synchLog.GetType().GetProperty("SynchronizerSettings").GetValue(synchLog);
+			var setting = new SynchronizerSetting { IsActive = true, Format = SynchronizerSettingFormatKeys.HitmeisterRest, ConnectorID = x_ConnectorID, Username = "client-1", Password = "secret-1", UploadType = UploadType.AbsoluteStock, Url = "http://127.0.0.1:" + port };
+			settings.Add(setting);
+			var requests = new List<string>();
+			using (HttpListener listener = new HttpListener())
+			{
+				listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
+				listener.Start();
+				new Thread(() =>
+				{
+					try
+					{
+						while (true)
+						{
+							HttpListenerContext ctx = listener.GetContext();
+							string request = ctx.Request.HttpMethod + " " + ctx.Request.Url.PathAndQuery + "\n" + ctx.Request.Headers["Auth-Client"] + "\n" + new StreamReader(ctx.Request.InputStream).ReadToEnd();
+							lock (requests) requests.Add(request);
+							byte[] body = Encoding.UTF8.GetBytes(x_Answer(request));
+							ctx.Response.ContentType = "application/json; charset=utf-8";
+							ctx.Response.OutputStream.Write(body, 0, body.Length);
+							ctx.Response.Close();
+						}
+					}
+					catch (HttpListenerException) { }
+					catch (ObjectDisposedException) { }
+				}) { IsBackground = true }.Start();
+				try
+				{
+					object tasks = Activator.CreateInstance(program.GetType("ElviZa.EbayTasks", true));
+					tasks.GetType().GetMethod("Task_SyncStock", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(tasks, new object[] { "Task_SyncStock", null, new ScheduledTaskOptionsBase(), new ScheduledTaskCancelObject() });
+				}
+				finally
+				{
+					settings.Remove(setting);
+				}
+			}
+			return requests;
+		}
+
+		ShopConnectorStockItemMappingsEntity Map(int x_ConnectorID, string x_RefCode, int x_Stock)
+		{
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+			{
+				var item = new StockItemEntity { EnvID = 1, RefCode = x_RefCode, Title = "Lampe", Stock = x_Stock, StockLastModified = DateTime.Now.AddHours(-1) };
+				adapter.SaveEntity(item, true);
+				var map = new ShopConnectorStockItemMappingsEntity { ConnectorID = x_ConnectorID, StockItemDBID = item.ID, ExternalItemID = x_RefCode, Quantity = 3, LastStockUpdated = DateTime.Now.AddDays(-1), Inactive = false };
+				adapter.SaveEntity(map, true);
+				return map;
+			}
+		}
+
+		[Fact]
+		public void TheStockTaskSendsTheItemsQuantityToTheUnitOfItsSku()
+		{
+			var map = Map(1881, "KL-701", 7);
+
+			List<string> requests = SyncStock(1881, r => r.StartsWith("GET") ? "{\"data\":[{\"relationships\":{\"unit\":{\"data\":{\"id\":\"9001\"}}}}]}" : "{\"data\":{\"id_product\":5}}");
+
+			Assert.Equal(2, requests.Count);
+			Assert.StartsWith("GET /v2/units?storefront=de&unit_seller_code=KL-701\nclient-1\n", requests[0]);
+			Assert.StartsWith("PATCH /v2/units/9001\nclient-1\n", requests[1]);
+			Assert.Contains("\"quantity\":\"7\"", requests[1]);
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+				adapter.FetchEntity(map);
+			Assert.Equal(7, map.Quantity);
+		}
+
+		[Fact]
+		public void AnItemWithNoUnitOnTheMarketplaceGetsANewUnit()
+		{
+			Map(1882, "4006381333931", 2);
+
+			List<string> requests = SyncStock(1882, r => r.StartsWith("GET") ? "{\"data\":[]}" : "{\"data\":{\"id_product\":6}}");
+
+			string put = requests[requests.Count - 1];
+			Assert.StartsWith("PUT /v2/units\n", put);
+			Assert.Contains("\"product_ean\":\"4006381333931\"", put);
+			Assert.Contains("\"quantity\":\"2\"", put);
+		}
+	}
+}
