@@ -33,7 +33,7 @@ namespace ElviZa.Tests.Jobs
 		/// <summary>The days of the answer's orders (2026-12-10 and -11 in the text): some days back, inside the import's first 30 days.</summary>
 		private static readonly DateTime Day = DateTime.UtcNow.Date.AddDays(-4);
 
-		private static string Orders { get { return OrdersText.Replace("2026-12-10", Day.ToString("yyyy-MM-dd")).Replace("2026-12-11", Day.AddDays(1).ToString("yyyy-MM-dd")); } }
+		private static string Orders { get { return System.Text.RegularExpressions.Regex.Replace(OrdersText, "2026-12-1[01]", m => Day.AddDays(m.Value == "2026-12-10" ? 0 : 1).ToString("yyyy-MM-dd")); } }
 
 		private const string OrdersText =
 			"<soap:Envelope xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\"><soap:Body>"
