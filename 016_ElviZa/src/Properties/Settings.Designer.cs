@@ -1169,22 +1169,6 @@ namespace ElviZa.Properties {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.ApplicationScopedSettingAttribute()]
-        public string UPSShippingWebserviceUrl {
-            get {
-                return ((string)(this["UPSShippingWebserviceUrl"]));
-            }
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.ApplicationScopedSettingAttribute()]
-        public string UPSVoidWebserviceUrl {
-            get {
-                return ((string)(this["UPSVoidWebserviceUrl"]));
-            }
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("0")]
         public int PreviousEnvironmentId {
