@@ -41,8 +41,9 @@ namespace ElviZa.Tests.Jobs
 			return _Program;
 		}
 
-		/// <summary>Runs the task x_Task with the setting x_Setting kept as the installation's only synchronizer; gives the shop's requests.</summary>
-		static List<string> RunTask(string x_Task, SynchronizerSetting x_Setting, Func<string, string> x_Answer)
+		/// <summary>Runs the task x_Task with the setting x_Setting kept as the installation's only synchronizer; gives the shop's requests
+		/// (each with the value of the header x_AuthHeader; the setting's Url is the shop's address and x_UrlEnd).</summary>
+		internal static List<string> RunTask(string x_Task, SynchronizerSetting x_Setting, Func<string, string> x_Answer, string x_AuthHeader = "Authorization", string x_UrlEnd = "/")
 		{
 			TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
 			probe.Start();
@@ -51,7 +52,7 @@ namespace ElviZa.Tests.Jobs
 			var requests = new List<string>();
 			object synchLog = Program().GetType("ElviZa.Helpers.Synchronizers.Amazon.AppendSynchLog", true).GetProperty("Instance").GetValue(null);
 			var settings = (List<SynchronizerSetting>)synchLog.GetType().GetProperty("SynchronizerSettings").GetValue(synchLog);
-			x_Setting.Url = "http://127.0.0.1:" + port + "/";
+			x_Setting.Url = "http://127.0.0.1:" + port + x_UrlEnd;
 			settings.Add(x_Setting);
 			using (HttpListener listener = new HttpListener())
 			{
@@ -64,7 +65,7 @@ namespace ElviZa.Tests.Jobs
 						while (true)
 						{
 							HttpListenerContext ctx = listener.GetContext();
-							string request = ctx.Request.HttpMethod + " " + ctx.Request.Url.PathAndQuery + "\n" + ctx.Request.Headers["Authorization"] + "\n" + new StreamReader(ctx.Request.InputStream).ReadToEnd();
+							string request = ctx.Request.HttpMethod + " " + ctx.Request.Url.PathAndQuery + "\n" + ctx.Request.Headers[x_AuthHeader] + "\n" + new StreamReader(ctx.Request.InputStream).ReadToEnd();
 							lock (requests) requests.Add(request);
 							byte[] body = Encoding.UTF8.GetBytes(x_Answer(request));
 							ctx.Response.ContentType = "application/json; charset=utf-8";

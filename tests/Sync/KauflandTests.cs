@@ -1,11 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
-using System.Net;
-using System.Net.Sockets;
-using System.Reflection;
-using System.Text;
-using System.Threading;
 using ElviZa.Config.Data;
 using ElviZa.DAL.DatabaseSpecific;
 using ElviZa.DAL.EntityClasses;
@@ -30,50 +24,8 @@ namespace ElviZa.Tests.Sync
 		/// <summary>Runs Task_SyncStock with a HitmeisterRest setting of connector x_ConnectorID as the only one; gives the API's requests.</summary>
 		static List<string> SyncStock(int x_ConnectorID, Func<string, string> x_Answer)
 		{
-			TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
-			probe.Start();
-			int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-			probe.Stop();
-			string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ElviZa.exe");
-			Assembly program = Assembly.LoadFrom(File.Exists(exe) ? exe : Path.ChangeExtension(exe, ".dll"));
-			object synchLog = program.GetType("ElviZa.Helpers.Synchronizers.Amazon.AppendSynchLog", true).GetProperty("Instance").GetValue(null);
-			var settings = (List<SynchronizerSetting>)synchLog.GetType().GetProperty("SynchronizerSettings").GetValue(synchLog);
-			var setting = new SynchronizerSetting { IsActive = true, Format = SynchronizerSettingFormatKeys.HitmeisterRest, ConnectorID = x_ConnectorID, Username = "client-1", Password = "secret-1", UploadType = UploadType.AbsoluteStock, Url = "http://127.0.0.1:" + port };
-			settings.Add(setting);
-			var requests = new List<string>();
-			using (HttpListener listener = new HttpListener())
-			{
-				listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
-				listener.Start();
-				new Thread(() =>
-				{
-					try
-					{
-						while (true)
-						{
-							HttpListenerContext ctx = listener.GetContext();
-							string request = ctx.Request.HttpMethod + " " + ctx.Request.Url.PathAndQuery + "\n" + ctx.Request.Headers["Auth-Client"] + "\n" + new StreamReader(ctx.Request.InputStream).ReadToEnd();
-							lock (requests) requests.Add(request);
-							byte[] body = Encoding.UTF8.GetBytes(x_Answer(request));
-							ctx.Response.ContentType = "application/json; charset=utf-8";
-							ctx.Response.OutputStream.Write(body, 0, body.Length);
-							ctx.Response.Close();
-						}
-					}
-					catch (HttpListenerException) { }
-					catch (ObjectDisposedException) { }
-				}) { IsBackground = true }.Start();
-				try
-				{
-					object tasks = Activator.CreateInstance(program.GetType("ElviZa.EbayTasks", true));
-					tasks.GetType().GetMethod("Task_SyncStock", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(tasks, new object[] { "Task_SyncStock", null, new ScheduledTaskOptionsBase(), new ScheduledTaskCancelObject() });
-				}
-				finally
-				{
-					settings.Remove(setting);
-				}
-			}
-			return requests;
+			var setting = new SynchronizerSetting { IsActive = true, Format = SynchronizerSettingFormatKeys.HitmeisterRest, ConnectorID = x_ConnectorID, Username = "client-1", Password = "secret-1", UploadType = UploadType.AbsoluteStock };
+			return ElviZa.Tests.Jobs.SyncTasksTests.RunTask("Task_SyncStock", setting, x_Answer, "Auth-Client", "");
 		}
 
 		ShopConnectorStockItemMappingsEntity Map(int x_ConnectorID, string x_RefCode, int x_Stock)
