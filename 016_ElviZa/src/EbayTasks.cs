@@ -768,6 +768,14 @@ namespace ElviZa {
         }
 
         private void Task_AddOrders(string name, object refConst, Config.Data.ScheduledTaskOptionsBase options, Config.Data.ScheduledTaskCancelObject cancelObj) {
+            // The sales the sales tasks imported become orders.
+            Common.EbaySynchronizer es = CreateNewEbaySynchronizer();
+            if (es == null) {
+                return;
+            }
+            lock (_UpdateSalesOrExternalSalesLockObject) {
+                es.GenerateOrders(options, cancelObj);
+            }
         }
 
         ///<param name="name">The task name</param> 
