@@ -164,7 +164,7 @@ namespace ElviZa.Controls.Items
 			this.lblRefCode.Location = new System.Drawing.Point(6, 9);
 			this.lblRefCode.Name = "lblRefCode";
 			this.lblRefCode.Size = new System.Drawing.Size(110, 20);
-			this.lblRefCode.Text = "Artikelnummer";
+			this.lblRefCode.Text = "";
 			// 
 			// txtRefCode
 			// 
@@ -178,7 +178,7 @@ namespace ElviZa.Controls.Items
 			this.lblTitle.Location = new System.Drawing.Point(6, 36);
 			this.lblTitle.Name = "lblTitle";
 			this.lblTitle.Size = new System.Drawing.Size(110, 20);
-			this.lblTitle.Text = "Titel";
+			this.lblTitle.Text = "";
 			// 
 			// txtTitle
 			// 
@@ -193,7 +193,7 @@ namespace ElviZa.Controls.Items
 			this.lblSalesPrice.Location = new System.Drawing.Point(6, 63);
 			this.lblSalesPrice.Name = "lblSalesPrice";
 			this.lblSalesPrice.Size = new System.Drawing.Size(110, 20);
-			this.lblSalesPrice.Text = "Verkaufspreis";
+			this.lblSalesPrice.Text = "";
 			// 
 			// numSalesPrice
 			// 
@@ -209,7 +209,7 @@ namespace ElviZa.Controls.Items
 			this.lblStock.Location = new System.Drawing.Point(6, 90);
 			this.lblStock.Name = "lblStock";
 			this.lblStock.Size = new System.Drawing.Size(110, 20);
-			this.lblStock.Text = "Bestand";
+			this.lblStock.Text = "";
 			// 
 			// numStock
 			// 
@@ -223,7 +223,7 @@ namespace ElviZa.Controls.Items
 			this.lblDescr.Location = new System.Drawing.Point(6, 117);
 			this.lblDescr.Name = "lblDescr";
 			this.lblDescr.Size = new System.Drawing.Size(110, 20);
-			this.lblDescr.Text = "Beschreibung";
+			this.lblDescr.Text = "";
 			// 
 			// txtDescr
 			// 

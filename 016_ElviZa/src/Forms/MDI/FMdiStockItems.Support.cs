@@ -751,7 +751,7 @@ namespace ElviZa.Forms.MDI
 		{
 			if (x_Rows != null && x_Rows.Length > 0)
 				return true;
-			x_ShowMessage("Please select a stock item first.", MessageBoxButtons.OK, MessageBoxDefaultButton.Button1, MessageBoxIcon.Information);
+			x_ShowMessage("", MessageBoxButtons.OK, MessageBoxDefaultButton.Button1, MessageBoxIcon.Information);
 			return false;
 		}
 
@@ -762,7 +762,7 @@ namespace ElviZa.Forms.MDI
 		}
 	}
 
-	/// <summary>Edits several stock items at once (this generation's FMultipleItemEditor, off the build).</summary>
+	/// <summary>Edits several stock items at once (this generation's FMultipleItemEditor).</summary>
 	public class MultiEditDialog : IDisposable
 	{
 		private readonly List<int> _StockItemDBIDs;
@@ -771,7 +771,7 @@ namespace ElviZa.Forms.MDI
 		{
 			if (x_StockItemDBIDs != null && x_StockItemDBIDs.Count > 0)
 				return true;
-			x_ShowMessage("Please select the stock items to edit first.", MessageBoxButtons.OK, MessageBoxDefaultButton.Button1, MessageBoxIcon.Information);
+			x_ShowMessage("", MessageBoxButtons.OK, MessageBoxDefaultButton.Button1, MessageBoxIcon.Information);
 			return false;
 		}
 
@@ -781,13 +781,11 @@ namespace ElviZa.Forms.MDI
 		}
 
 		/// <summary>
-		/// Opens this generation's multiple item editor on the stock items: FMultipleItemEditor
-		/// (ShowFormForStockItems), off the build (its selectors of another generation); until it
-		/// is in, this fails loudly.
+		/// Opens this generation's multiple item editor on the stock items (FMultipleItemEditor.ShowFormForStockItems).
 		/// </summary>
 		public void ShowDialog(IWin32Window x_Owner)
 		{
-			throw new NotSupportedException("FMultipleItemEditor.ShowFormForStockItems (" + _StockItemDBIDs.Count + " stock items): the multiple item editor is not in this build.");
+			ElviZa.Forms.NonMDI.Item.FMultipleItemEditor.ShowFormForStockItems(x_Owner as Form, _StockItemDBIDs);
 		}
 
 		public void Dispose()
@@ -819,7 +817,7 @@ namespace ElviZa.Forms.MDI
 		{
 			if (x_StockItemDBIDs != null && x_StockItemDBIDs.Length > 0)
 				return true;
-			x_ShowMessage("Please select a stock item first.", MessageBoxButtons.OK, MessageBoxDefaultButton.Button1, MessageBoxIcon.Information);
+			x_ShowMessage("", MessageBoxButtons.OK, MessageBoxDefaultButton.Button1, MessageBoxIcon.Information);
 			return false;
 		}
 
@@ -837,7 +835,7 @@ namespace ElviZa.Forms.MDI
 		{
 			if (x_StockItemDBIDs != null && x_StockItemDBIDs.Length > 0)
 				return true;
-			x_ShowMessage("Please select a stock item first.", MessageBoxButtons.OK, MessageBoxDefaultButton.Button1, MessageBoxIcon.Information);
+			x_ShowMessage("", MessageBoxButtons.OK, MessageBoxDefaultButton.Button1, MessageBoxIcon.Information);
 			return false;
 		}
 

@@ -372,10 +372,10 @@ namespace ElviZa.Controls.Items.ItemVariations
 			this.tabVariationSpecs.TabIndex = 0;
 			ultraTab1.Key = "VariationSpecs";
 			ultraTab1.TabPage = this.tabPageVariationSpecs;
-			ultraTab1.Text = "Variation Specifics";
+			ultraTab1.Text = "";
 			ultraTab2.Key = "VariationDetails";
 			ultraTab2.TabPage = this.tabPageVariationDetails;
-			ultraTab2.Text = "Variation Details";
+			ultraTab2.Text = "";
 			this.tabVariationSpecs.Tabs.AddRange(new Infragistics.Win.UltraWinTabControl.UltraTab[] {
 			ultraTab1,
 			ultraTab2});

@@ -12,9 +12,9 @@ namespace ElviZa.Forms.NonMDI.Item
     {
         public static readonly Color DefaultControlForeColor = SystemColors.ControlText;
 
-        public const string DetailsPanelVisibilityHideCaption = "Hide {0}";
-        public const string DetailsPanelVisibilityShowCaption = "Show {0}";
-        public const string DetailsPanelVisibilityNextVisibleCaption = "Next:";
+        public const string DetailsPanelVisibilityHideCaption = "";
+        public const string DetailsPanelVisibilityShowCaption = "";
+        public const string DetailsPanelVisibilityNextVisibleCaption = "";
         public const string DetailsPanelLinkCaptionPrepend = "» ";
     }
 
