@@ -999,7 +999,9 @@ namespace ElviZa.Common
 
         public int ListPlannedItems()
         {
-            return 0;
+            // The session's DbUser's items of today's listing plan whose start has come: taken out of the plan and listed.
+            List<int> due = EbaySessionMgr.ListingPlanMgr.GetItemsForListing(DateTime.Today, DateTime.Now, true, true).ConvertAll(pli => pli.ItemDBID);
+            return ListPendingItemsToEBay(ListPendingItemsType.List, due);
         }
 
         public int ListCopyOfItems(List<int> x_ItemDBIDs, bool x_ResetAutoRelistOption, bool x_ObeyRotationItemTitleFromListingPlan)

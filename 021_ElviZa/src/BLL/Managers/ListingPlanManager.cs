@@ -16,6 +16,8 @@ using ElviZa.DAL.RelationClasses;
 using Utils;
 using System.Data;
 using Utils.Sys;
+using SD.LLBLGen.Pro.ORMSupportClasses;
+using ElviZa.BLL.Misc;
 
 namespace ElviZa.BLL.Managers
 {
@@ -81,19 +83,26 @@ namespace ElviZa.BLL.Managers
 
 		  public List<PlannedListingItem> PlannedListingItems
 		  {
-			  [MethodImpl(MethodImplOptions.NoInlining)]get { return null; }
+			  [MethodImpl(MethodImplOptions.NoInlining)]get { return _PlannedListingItems; }
 		  }
 
 		  [MethodImpl(MethodImplOptions.NoInlining)]
 		  public List<PlannedListingItem> GetItemsForListing(DateTime x_From, DateTime x_To)
 		  {
-			  return null;
+			  return GetItemsForListing(x_From, x_To, false, false);
 		  }
 
 		  [MethodImpl(MethodImplOptions.NoInlining)]
 		  public List<PlannedListingItem> GetItemsForListing(DateTime x_From, DateTime x_To, bool x_RemoveFromListingPlan, bool x_OnlyForCurrentUser)
 		  {
-			  return null;
+			  // Today's plan entries starting within x_From..x_To (of the session's DbUser only, if asked).
+			  BuildListingPlanForToday(false);
+			  int dbUserId = _EbaySessionManager.EbayConfig.DbUser == null ? 0 : _EbaySessionManager.EbayConfig.DbUser.User.ID;
+			  List<PlannedListingItem> items = _PlannedListingItems.FindAll(pli => pli.Start >= x_From && pli.Start <= x_To
+				  && (!x_OnlyForCurrentUser || pli.DbUserDBID == dbUserId));
+			  if (x_RemoveFromListingPlan)
+				  RemoveItemFromListingPlan(items.ConvertAll(pli => pli.ItemDBID));
+			  return items;
 		  }
 
 		  [MethodImpl(MethodImplOptions.NoInlining)]
@@ -104,6 +113,7 @@ namespace ElviZa.BLL.Managers
 		  [MethodImpl(MethodImplOptions.NoInlining)]
 		  public void BuildListingPlanForToday(bool x_Force)
 		  {
+			  BuildListingPlanForToday(x_Force, true);
 		  }
 
 		  /// <summary>
@@ -113,6 +123,21 @@ namespace ElviZa.BLL.Managers
 		  [MethodImpl(MethodImplOptions.NoInlining)]
 		  private void BuildListingPlanForToday(bool x_Force, bool x_SendChangedNotification)
 		  {
+			  // Once a day, unless forced.
+			  if (!x_Force && _LastRunBuildListingPlan.HasValue && _LastRunBuildListingPlan.Value.Date == DateTime.Today)
+				  return;
+			  _IsBuildingListingPlan = true;
+			  try
+			  {
+				  _PlannedListingItems = CreateListingPlanForToday((int?)null);
+				  _LastRunBuildListingPlan = DateTime.Now;
+			  }
+			  finally
+			  {
+				  _IsBuildingListingPlan = false;
+			  }
+			  if (x_SendChangedNotification)
+				  SendListingPlanChangedNotification(null);
 		  }
 
 		  [MethodImpl(MethodImplOptions.NoInlining)]
@@ -142,19 +167,19 @@ namespace ElviZa.BLL.Managers
 		  [MethodImpl(MethodImplOptions.NoInlining)]
 		  public int RemoveItemFromListingPlan(int x_ItemDBID)
 		  {
-			  return 0;
+			  return RemoveItemFromListingPlan(new List<int> { x_ItemDBID }, true);
 		  }
 
 		  [MethodImpl(MethodImplOptions.NoInlining)]
 		  public int RemoveItemFromListingPlan(IIntCollection x_ItemDBIDs)
 		  {
-			  return 0;
+			  return RemoveItemFromListingPlan(new List<int>(System.Linq.Enumerable.Cast<int>(x_ItemDBIDs)), true);
 		  }
 
 		  [MethodImpl(MethodImplOptions.NoInlining)]
 		  public int RemoveItemFromListingPlan(List<int> x_ItemDBIDs)
 		  {
-			  return 0;
+			  return RemoveItemFromListingPlan(x_ItemDBIDs, true);
 		  }
 
 		  /// <summary>
@@ -164,37 +189,89 @@ namespace ElviZa.BLL.Managers
 		  [MethodImpl(MethodImplOptions.NoInlining)]
 		  private int RemoveItemFromListingPlan(List<int> x_ItemDBIDs, bool x_SendChangedNotification)
 		  {
-			  return 0;
+			  if (_PlannedListingItems == null)
+				  return 0;
+			  int removed = _PlannedListingItems.RemoveAll(pli => x_ItemDBIDs.Contains(pli.ItemDBID));
+			  if (removed > 0 && x_SendChangedNotification)
+				  SendListingPlanChangedNotification(x_ItemDBIDs);
+			  return removed;
 		  }
 
 		  [MethodImpl(MethodImplOptions.NoInlining)]
 		  private List<PlannedListingItem> CreateListingPlanForToday(int? x_ItemDBID)
 		  {
-			  return null;
+			  return CreateListingPlanForToday(x_ItemDBID.HasValue ? new List<int> { x_ItemDBID.Value } : null);
 		  }
 
 		  [MethodImpl(MethodImplOptions.NoInlining)]
 		  private List<PlannedListingItem> CreateListingPlanForToday(List<int> x_ItemDBIDs)
 		  {
-			  return null;
+			  return CreateListingPlan(DateTime.Today, x_ItemDBIDs);
 		  }
 
 		  [MethodImpl(MethodImplOptions.NoInlining)]
 		  public List<PlannedListingItem> CreateListingPlan(DateTime x_Date, List<int> x_ItemDBIDs)
 		  {
-			  return null;
+			  // An item is planned on x_Date when x_Date lies within its plan's StartDate..EndDate, its weekday is one
+			  // of the plan's Weekdays and it is a run of the plan's repetition (every RepetitionInterval days, weeks or
+			  // months from StartDate). It starts on x_Date at StartDate's time of day (the ListingPlan control keeps the
+			  // start time in StartDate).
+			  List<PlannedListingItem> plan = new List<PlannedListingItem>();
+			  DateTime date = x_Date.Date;
+			  foreach (DataRow row in LoadListingPlanData(x_ItemDBIDs).Rows)
+			  {
+				  ListingPlanEntry entry = Utils.DataManipulation.Serializer.Deserialize<ListingPlanEntry>(row[ItemsFields.ListingPlan.Name] as string);
+				  if (entry == null || date < entry.StartDate.Date || date > entry.EndDate.Date || entry.Weekdays == null || !entry.Weekdays.Contains(date.DayOfWeek))
+					  continue;
+				  int runs;
+				  switch ((ListingDurationIntervalType)entry.ListingDurationInterval)
+				  {
+					  case ListingDurationIntervalType.Weeks:
+						  runs = (date - entry.StartDate.Date).Days / 7;
+						  break;
+					  case ListingDurationIntervalType.Months:
+						  runs = (date.Year - entry.StartDate.Year) * 12 + date.Month - entry.StartDate.Month;
+						  break;
+					  default:
+						  runs = (date - entry.StartDate.Date).Days;
+						  break;
+				  }
+				  if (entry.RepetitionInterval > 1 && runs % entry.RepetitionInterval != 0)
+					  continue;
+				  ListingTypeCodeType listingType;
+				  if (!Enum.TryParse(row[ItemsFields.ListingTypeBasevalue.Name] as string, out listingType))
+					  listingType = ListingTypeCodeType.CustomCode;
+				  plan.Add(new PlannedListingItem((int)row[ItemsFields.ID.Name], row[ItemsFields.DbUserID.Name] as int? ?? 0, date + entry.StartDate.TimeOfDay,
+					  row[ItemsFields.Title.Name] as string, listingType, row[ItemsFields.StockItemDBID.Name] as int? ?? 0, row[ItemsFields.Quantity.Name] as int? ?? 0));
+			  }
+			  plan.Sort();
+			  return plan;
 		  }
 
 		  [MethodImpl(MethodImplOptions.NoInlining)]
 		  private DataTable LoadListingPlanData(int? x_ItemDBID)
 		  {
-			  return null;
+			  return LoadListingPlanData(x_ItemDBID.HasValue ? new List<int> { x_ItemDBID.Value } : null);
 		  }
 
 		  [MethodImpl(MethodImplOptions.NoInlining)]
 		  private DataTable LoadListingPlanData(List<int> x_ItemDBIDs)
 		  {
-			  return null;
+			  // The items whose listing plan is on (all, or those of x_ItemDBIDs).
+			  ResultsetFields fields = new ResultsetFields(7);
+			  fields.DefineField(ItemsFields.ID, 0, ItemsFields.ID.Name);
+			  fields.DefineField(ItemsFields.DbUserID, 1, ItemsFields.DbUserID.Name);
+			  fields.DefineField(ItemsFields.Title, 2, ItemsFields.Title.Name);
+			  fields.DefineField(ItemsFields.ListingTypeBasevalue, 3, ItemsFields.ListingTypeBasevalue.Name);
+			  fields.DefineField(ItemsFields.StockItemDBID, 4, ItemsFields.StockItemDBID.Name);
+			  fields.DefineField(ItemsFields.Quantity, 5, ItemsFields.Quantity.Name);
+			  fields.DefineField(ItemsFields.ListingPlan, 6, ItemsFields.ListingPlan.Name);
+			  RelationPredicateBucket filter = new RelationPredicateBucket(ItemsFields.ListingPlanEnabled == true);
+			  if (x_ItemDBIDs != null)
+				  filter.PredicateExpression.AddWithAnd(ItemsFields.ID == x_ItemDBIDs);
+			  DataTable table = new DataTable();
+			  _EbaySessionManager.DBConnector.Adapter.FetchTypedList(fields, table, filter, 0, null, false);
+			  return table;
 		  }
 
 		  [MethodImpl(MethodImplOptions.NoInlining)]
@@ -234,59 +311,59 @@ namespace ElviZa.BLL.Managers
 			  public int ItemDBID
 			  {
 				  [MethodImpl(MethodImplOptions.NoInlining)]
-				  get { return 0; }
+				  get { return _ItemDBID; }
 				  [MethodImpl(MethodImplOptions.NoInlining)]
-				  set { }
+				  set { _ItemDBID = value; }
 			  }
 
 			  public DateTime Start
 			  {
 				  [MethodImpl(MethodImplOptions.NoInlining)]
-				  get { return default(DateTime); }
+				  get { return _Start; }
 				  [MethodImpl(MethodImplOptions.NoInlining)]
-				  set { }
+				  set { _Start = value; }
 			  }
 
 			  public string Title
 			  {
 				  [MethodImpl(MethodImplOptions.NoInlining)]
-				  get { return null; }
+				  get { return _Title; }
 				  [MethodImpl(MethodImplOptions.NoInlining)]
-				  set { }
+				  set { _Title = value; }
 			  }
 
 			  public eBay.Service.Core.Soap.ListingTypeCodeType ListingType
 			  {
 				  [MethodImpl(MethodImplOptions.NoInlining)]
-				  get { return default(eBay.Service.Core.Soap.ListingTypeCodeType); }
+				  get { return _ListingType; }
 				  [MethodImpl(MethodImplOptions.NoInlining)]
-				  set { }
+				  set { _ListingType = value; }
 			  }
 
 			  public int DbUserDBID
 			  {
 				  [MethodImpl(MethodImplOptions.NoInlining)]
-				  get { return 0; }
+				  get { return _DbUserDBID; }
 				  [MethodImpl(MethodImplOptions.NoInlining)]
-				  set { }
+				  set { _DbUserDBID = value; }
 			  }
 
 			  [MethodImpl(MethodImplOptions.NoInlining)]
 			  public int CompareTo(object obj)
 			  {
-				  return 0;
+				  return _Start.CompareTo(((PlannedListingItem)obj)._Start);
 			  }
 
 			  public int StockItemDBID
 			  {
-				  [MethodImpl(MethodImplOptions.NoInlining)]get { return 0; }
-				  [MethodImpl(MethodImplOptions.NoInlining)]set { }
+				  [MethodImpl(MethodImplOptions.NoInlining)]get { return _StockItemDBID; }
+				  [MethodImpl(MethodImplOptions.NoInlining)]set { _StockItemDBID = value; }
 			  }
 
 			  public int Quantity
 			  {
-				  [MethodImpl(MethodImplOptions.NoInlining)]get { return 0; }
-				  [MethodImpl(MethodImplOptions.NoInlining)]set { }
+				  [MethodImpl(MethodImplOptions.NoInlining)]get { return _Quantity; }
+				  [MethodImpl(MethodImplOptions.NoInlining)]set { _Quantity = value; }
 			  }
 
 		  }
