@@ -26,7 +26,7 @@ namespace ElviZa.Tests.DAL
 			{
 				DataSource = "127.0.0.1", Database = _file, UserID = "SYSDBA", Password = SysdbaPassword(), Charset = "UTF8", Pooling = false
 			}.ToString();
-			FbConnection.CreateDatabase(ConnectionString, 16384, true, true);
+			FbConnection.CreateDatabase(ConnectionString, 16384, false, true);
 			var script = new FbScript(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "sql", "ElviZa.Firebird.sql")));
 			script.Parse();
 			using (var c = new FbConnection(ConnectionString))
