@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Text.RegularExpressions;
 using ElviZa.Config;
 using ElviZa.DAL.DatabaseSpecific;
@@ -110,25 +111,8 @@ namespace ElviZa.BLL
                 {
                     try
                     {
-                        VelocityOrderInfo values = DatabaseOperationsFactory.GetOrderFromOrderDBID(order.ApAppId);
-                        if (string.IsNullOrEmpty(values.BuyerEmail))
-                            continue;
-                        MailOutboxEntity mail = new MailOutboxEntity
-                        {
-                            To = values.BuyerEmail,
-                            CC = entry.CC,
-                            BCC = entry.BCC,
-                            Subject = Regex.Replace(entry.Subject ?? "", @"\$(\w+)\$", m => values.ContainsKey(m.Groups[1].Value) ? Convert.ToString(values[m.Groups[1].Value]) : m.Value),
-                            FolderId = Models.Globals.System_Defaults.OutboxId,
-                            DateCreated = DateTime.Now,
-                            DbUserID = order.DbUserID,
-                            OrderDBID = order.ApAppId
-                        };
-                        if (!string.IsNullOrEmpty(entry.MailBodyTemplate))
-                            mail.BodyHtml = new VelocityWrapper().ProcessVelocityTemplate(values, info.GetMailBodyHtmlTemplateFileResolved(), null);
-                        if (!string.IsNullOrEmpty(entry.MailBodyPlaintextTemplate))
-                            mail.Body = new VelocityWrapper().ProcessVelocityTemplate(values, info.GetMailBodyPlainTemplateFileResolved(), null);
-                        if (!mailMgr.SaveMail(mail))
+                        MailOutboxEntity mail = CreateMail(entry, info, order);
+                        if (mail == null || !mailMgr.SaveMail(mail))
                             continue;
                         MarkSent(order, x_Mail);
                         adapter.SaveEntity(order, true);
@@ -138,6 +122,61 @@ namespace ElviZa.BLL
                     {
                         Logger.Error("confirmation mail " + x_Mail + " for order " + order.ApAppId, ex);
                     }
+                }
+            }
+            return generated;
+        }
+
+        /// <summary>The mail of the template filled with the order's values, to the buyer's address; null when the order has no buyer address.</summary>
+        static MailOutboxEntity CreateMail(TemplateInfoEntry x_Entry, TemplateProcessingInfo x_Info, ApOrdersEntity x_Order)
+        {
+            VelocityOrderInfo values = DatabaseOperationsFactory.GetOrderFromOrderDBID(x_Order.ApAppId);
+            if (string.IsNullOrEmpty(values.BuyerEmail))
+                return null;
+            MailOutboxEntity mail = new MailOutboxEntity
+            {
+                To = values.BuyerEmail,
+                CC = x_Entry.CC,
+                BCC = x_Entry.BCC,
+                Subject = Regex.Replace(x_Entry.Subject ?? "", @"\$(\w+)\$", m => values.ContainsKey(m.Groups[1].Value) ? Convert.ToString(values[m.Groups[1].Value]) : m.Value),
+                FolderId = Models.Globals.System_Defaults.OutboxId,
+                DateCreated = DateTime.Now,
+                DbUserID = x_Order.DbUserID,
+                OrderDBID = x_Order.ApAppId
+            };
+            if (!string.IsNullOrEmpty(x_Entry.MailBodyTemplate))
+                mail.BodyHtml = new VelocityWrapper().ProcessVelocityTemplate(values, x_Info.GetMailBodyHtmlTemplateFileResolved(), null);
+            if (!string.IsNullOrEmpty(x_Entry.MailBodyPlaintextTemplate))
+                mail.Body = new VelocityWrapper().ProcessVelocityTemplate(values, x_Info.GetMailBodyPlainTemplateFileResolved(), null);
+            return mail;
+        }
+
+        /// <summary>
+        /// Puts the mail of the template into the outbox for each of the given orders (FMdiShippingNotes: the orders of
+        /// the selected shipping notes), whatever mails they had; returns the number of mails. A type without a template
+        /// generates nothing; an order without a buyer address or whose template fails is logged.
+        /// </summary>
+        public static int Generate(TemplateType x_TemplateType, IEnumerable<int> x_OrderDBIDs)
+        {
+            if (!PrintJobService.Templates.TryGetValue(x_TemplateType, out TemplateInfoEntry entry))
+                return 0;
+            TemplateProcessingInfo info = new TemplateProcessingInfo(entry, null);
+            EntityCollection<ApOrdersEntity> orders = new EntityCollection<ApOrdersEntity>();
+            using (DataAccessAdapter adapter = new DataAccessAdapter())
+                adapter.FetchEntityCollection(orders, new RelationPredicateBucket(ApOrdersFields.ApAppId == new List<int>(x_OrderDBIDs)));
+            int generated = 0;
+            EmailMgr mailMgr = new EmailMgr();
+            foreach (ApOrdersEntity order in orders)
+            {
+                try
+                {
+                    MailOutboxEntity mail = CreateMail(entry, info, order);
+                    if (mail != null && mailMgr.SaveMail(mail))
+                        generated++;
+                }
+                catch (Exception ex)
+                {
+                    Logger.Error("mail " + x_TemplateType + " for order " + order.ApAppId, ex);
                 }
             }
             return generated;

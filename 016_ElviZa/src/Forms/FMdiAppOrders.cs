@@ -1159,7 +1159,8 @@ namespace ElviZa.Forms
 
 			// Callers use this check before a state change to find out whether there is at least
 			// one selected order that can be changed.
-			return true;
+			int skipped;
+			return GetSelectedDBIDs(false, out skipped).Count == 0 && skipped > 0;
 		}
 
 		/// <summary>

@@ -58,7 +58,11 @@ namespace ElviZa.Forms.MDI {
         }
         private bool SelectionContainsPaidCreditNotes()
         {
-            return true;
+            // Whether any of the selected credit notes is marked paid.
+            foreach (UltraGridRow row in ugLeft.Selected.Rows)
+                if (row.Cells[DocumentFieldIndex.AppPaid.ToString()].Value is bool paid && paid)
+                    return true;
+            return false;
         }
         private void DoSetPaid()
         {

@@ -83,6 +83,21 @@ namespace ElviZa.Forms.MDI {
 
         private void SendEmailForRelatedOrdersOfSelectedRows(TemplateType x_TemplateType)
         {
+            // The orders the selected shipping notes were made from (the parents of their ShippingNote relations) get
+            // the template's mail in the outbox.
+            List<int> noteIDs = new List<int>();
+            foreach (UltraGridRow row in ugLeft.Selected.Rows)
+                noteIDs.Add(System.Convert.ToInt32(row.Cells[DocumentFieldIndex.ApAppId.ToString()].Value));
+            if (noteIDs.Count == 0)
+                return;
+            EntityCollection<ApOrderRelationEntity> relations = new EntityCollection<ApOrderRelationEntity>();
+            using (ElviZa.DAL.DatabaseSpecific.DataAccessAdapter adapter = new ElviZa.DAL.DatabaseSpecific.DataAccessAdapter())
+                adapter.FetchEntityCollection(relations, new RelationPredicateBucket(ApOrderRelationFields.OrderDBID == noteIDs & ApOrderRelationFields.RelationType == (int)DocumentsRelationType.ShippingNote));
+            List<int> orderIDs = new List<int>();
+            foreach (ApOrderRelationEntity relation in relations)
+                if (!orderIDs.Contains(relation.ParentOrderDBID))
+                    orderIDs.Add(relation.ParentOrderDBID);
+            ConfirmationMailGenerator.Generate(x_TemplateType, orderIDs);
         }
 
         private void OpenShippingConnectorForSelectedRows(ShippingConnectorType x_Connector)
