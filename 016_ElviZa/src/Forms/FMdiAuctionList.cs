@@ -350,6 +350,12 @@ namespace ElviZa.Forms
 
     private void ListSelectedItems()
     {
+      // The selected items go to eBay now as the session's user; the list shows what eBay answered.
+      List<int> ids = GetSelectedDBIDs("ID");
+      if (ids.Count == 0)
+        return;
+      new ElviZa.Common.EbaySynchronizer(Global.EbaySessionMgr).ListPendingItemsToEBay(ElviZa.Common.EbaySynchronizer.ListPendingItemsType.List, ids);
+      RefreshContentInternal();
     }
 
     private void RemoveItems(IIntCollection x_Ids)
@@ -358,22 +364,54 @@ namespace ElviZa.Forms
 
     private void DoListThisItem()
     {
+      // The selected items are marked for listing: the next "list pending items" sends them.
+      List<int> ids = GetSelectedDBIDs("ID");
+      if (ids.Count == 0)
+        return;
+      Global.EbaySessionMgr.ItemMgr.SetItemStatus(new System.Collections.ArrayList(ids), ElviZa.DAL.TypeClasses.ItemStatusTypeCode.ItemSelected);
+      RefreshContentInternal();
     }
 
     private void DoListThisItemNow()
     {
+      ListSelectedItems();
     }
 
     private void DoNotListThisItem()
     {
+      // The mark for listing comes off the selected items that carry it.
+      System.Collections.ArrayList ids = new System.Collections.ArrayList();
+      foreach (UltraGridRow row in ugLeft.Selected.Rows)
+        if ((int)row.Cells["DbItemStatus"].Value == (int)ElviZa.DAL.TypeClasses.ItemStatusTypeCode.ItemSelected)
+          ids.Add((int)row.Cells["ID"].Value);
+      if (ids.Count == 0)
+        return;
+      Global.EbaySessionMgr.ItemMgr.SetItemStatus(ids, ElviZa.DAL.TypeClasses.ItemStatusTypeCode.ItemDraft);
+      RefreshContentInternal();
     }
 
     private void DoVerifyThisItem()
     {
+      // eBay checks the selected items and answers their fees (or its refusal); nothing is listed.
+      List<int> ids = GetSelectedDBIDs("ID");
+      if (ids.Count == 0)
+        return;
+      ElviZa.Common.EbaySynchronizer sync = new ElviZa.Common.EbaySynchronizer(Global.EbaySessionMgr);
+      foreach (ElviZa.DAL.EntityClasses.ItemsEntity item in Global.EbaySessionMgr.ItemMgr.LoadItems(ids, LoadItemOptions.None))
+      {
+        sync.VerifyItem(item);
+        Global.EbaySessionMgr.ItemMgr.SaveItem(item);
+      }
+      RefreshContentInternal();
     }
 
     private void DoEditThisItem()
     {
+      // The first selected item opens in the item editor.
+      List<int> ids = GetSelectedDBIDs("ID");
+      if (ids.Count == 0)
+        return;
+      ShowItemForm(ids[0]);
     }
 
     private void DoImportThisItem()
@@ -494,6 +532,7 @@ namespace ElviZa.Forms
 
     public void ShowItemForm(int x_ItemId)
     {
+      FMdiMain.ShowItemForm(x_ItemId);
     }
 
     /// <summary>

@@ -243,7 +243,9 @@ namespace ElviZa.BLL.IntegrationLibrary
         [MethodImpl(MethodImplOptions.NoInlining)]
         public int SetItemStatus(System.Collections.ArrayList x_Ids, ItemStatusTypeCode x_ItemStatus)
         {
-            return default(int);
+            // The items' status in one update; the number of items changed.
+            using (DataAccessAdapter adapter = new DataAccessAdapter())
+                return adapter.UpdateEntitiesDirectly(new ElviZa.DAL.EntityClasses.ItemsEntity { ItemStatus = x_ItemStatus }, new RelationPredicateBucket(ItemsFields.ID == x_Ids));
         }
         /// <summary>
         /// x_IntervallMinutes is the gap in minutes between the start times of successive items.

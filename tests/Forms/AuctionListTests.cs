@@ -1,0 +1,148 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using eBay.Service.Core.Soap;
+using ElviZa.BLL.IntegrationLibrary;
+using ElviZa.BLL.Managers;
+using ElviZa.DAL.DatabaseSpecific;
+using ElviZa.DAL.EntityClasses;
+using ElviZa.DAL.TypeClasses;
+using ElviZa.Tests.BLL;
+using ElviZa.Tests.DAL;
+using ElviZa.Tests.Jobs;
+using Infragistics.Win.UltraWinGrid;
+using Xunit;
+
+namespace ElviZa.Tests.Forms
+{
+	/// <summary>
+	/// Job 3 from the listing list (FMdiAuctionList as FMdiMain opens it): the selected items listed now, marked for
+	/// listing and the mark taken off, as the session's eBay user (the Trading API answers on 127.0.0.1).
+	/// </summary>
+	[Collection(BllTestDatabase.Collection)]
+	public class AuctionListTests : IClassFixture<FirebirdDatabase>
+	{
+		private readonly FirebirdDatabase _db;
+		public AuctionListTests(FirebirdDatabase db) { _db = db; BllTestDatabase.Use(db); }
+
+		/// <summary>A session in a new environment with one eBay user.</summary>
+		private EbaySessionManager NewSession()
+		{
+			int envId;
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+			{
+				var env = new EnvironmentEntity { Name = "Production", ApiServerUrl = "http://127.0.0.1/", LastSiteId = 77 };
+				adapter.SaveEntity(env, true);
+				var user = new DbuserEntity { EnvironmentID = env.ID, EBayUser = "seller3", ApiToken = "AgAAAA**AQAAAA**auctionlist-token" };
+				adapter.SaveEntity(user, true);
+				env.LastDbUserId = user.ID;
+				adapter.SaveEntity(env, true);
+				envId = env.ID;
+			}
+			var config = new EbayConfiguration();
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+				Assert.True(config.LoadBasicConfiguration(envId, adapter));
+			return new EbaySessionManager(null, _db.ConnectionString, config, null);
+		}
+
+		private static int NewItem(EbaySessionManager x_Session, string x_Title)
+		{
+			int fromTemplate = 0;
+			global::eBay.Migration.Item item = x_Session.ItemMgr.LoadItem(0, ElviZa.Config.ItemOpenMode.NewItem, ListingTypeCodeType.FixedPriceItem, LoadItemOptions.None, ref fromTemplate);
+			item.Title = x_Title;
+			item.PrimaryCategory = "112581";
+			item.StartPrice = 19.9m;
+			item.Quantity = 1;
+			item.Duration = ListingDurationCodeType.Days_30;
+			Assert.NotEqual(0, x_Session.ItemMgr.SaveItem(item));
+			return item.ID;
+		}
+
+		private ItemsEntity Reload(int x_ItemDBID)
+		{
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+			{
+				var item = new ItemsEntity(x_ItemDBID);
+				Assert.True(adapter.FetchEntity(item));
+				return item;
+			}
+		}
+
+		/// <summary>Opens the list as FMdiMain does, selects x_Ids and runs the action x_Action on them.</summary>
+		private static void RunOnSelected(Assembly x_Program, EbaySessionManager x_Session, string x_Action, params int[] x_Ids)
+		{
+			PropertyInfo session = x_Program.GetType("ElviZa.Global").GetProperty("EbaySessionMgr");
+			object before = session.GetValue(null);
+			session.SetValue(null, x_Session);
+			Type mainType = x_Program.GetType("ElviZa.Forms.FMdiMain");
+			try
+			{
+				using (var main = (Form)Activator.CreateInstance(mainType, true))
+				{
+					MethodInfo showList = mainType.GetMethod("ShowForm_AuctionList", new[] { typeof(ElviZa.Config.GroupTypeCode), typeof(int), typeof(List<int>), typeof(bool) });
+					Assert.True((bool)showList.Invoke(main, new object[] { default(ElviZa.Config.GroupTypeCode), 0, null, true }));
+					Form list = Assert.Single(main.MdiChildren);
+					var grid = (UltraGrid)list.GetType().BaseType.GetField("ugLeft", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(list);
+					grid.Selected.Rows.Clear();
+					foreach (UltraGridRow row in grid.Rows)
+						if (x_Ids.Contains((int)row.Cells["ID"].Value))
+							row.Selected = true;
+					list.GetType().GetMethod(x_Action, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(list, null);
+					Application.DoEvents();
+					list.Close();
+				}
+			}
+			finally
+			{
+				session.SetValue(null, before);
+			}
+		}
+
+		private static Assembly Program()
+		{
+			string dll = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ElviZa.dll");
+			return Assembly.LoadFrom(File.Exists(dll) ? dll : Path.ChangeExtension(dll, ".exe"));
+		}
+
+		[Fact]
+		public void ListingTheSelectedDraftNowStoresItsEbayItemId()
+		{
+			EbaySessionManager session = NewSession();
+			int draftId = NewItem(session, "Kerzenleuchter");
+			int otherId = NewItem(session, "Zinnteller");
+
+			List<string> requests = EbayTradingApiTestServer.Serve(request =>
+				"<soap:Envelope xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\"><soap:Body><AddFixedPriceItemResponse xmlns=\"urn:ebay:apis:eBLBaseComponents\"><Ack>Success</Ack>"
+				+ "<ItemID>110033322211</ItemID><StartTime>2026-12-14T10:00:00.000Z</StartTime><EndTime>2027-01-13T10:00:00.000Z</EndTime></AddFixedPriceItemResponse></soap:Body></soap:Envelope>", 1, url =>
+			{
+				session.EbayConfig.Environment.ApiServerUrl = url;
+				RunOnSelected(Program(), session, "DoListThisItemNow", draftId);
+			});
+
+			Assert.Contains("callname=AddFixedPriceItem", Assert.Single(requests));
+			Assert.Contains("<Title>Kerzenleuchter</Title>", requests[0]);
+			Assert.Contains("auctionlist-token", requests[0]);
+			ItemsEntity listed = Reload(draftId);
+			Assert.Equal("110033322211", listed.ItemID);
+			Assert.Equal(ItemStatusTypeCode.ItemListed, listed.ItemStatus);
+			Assert.Equal(ItemStatusTypeCode.ItemDraft, Reload(otherId).ItemStatus);
+		}
+
+		[Fact]
+		public void MarkingForListingAndNotListingSetAndTakeOffTheMark()
+		{
+			EbaySessionManager session = NewSession();
+			int itemId = NewItem(session, "Messingglocke");
+			Assembly program = Program();
+
+			RunOnSelected(program, session, "DoListThisItem", itemId);
+			Assert.Equal(ItemStatusTypeCode.ItemSelected, Reload(itemId).ItemStatus);
+
+			RunOnSelected(program, session, "DoNotListThisItem", itemId);
+			Assert.Equal(ItemStatusTypeCode.ItemDraft, Reload(itemId).ItemStatus);
+		}
+	}
+}
