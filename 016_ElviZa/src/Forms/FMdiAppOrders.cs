@@ -661,6 +661,7 @@ namespace ElviZa.Forms
 		/// -------------------------------------------------------------------------------
 		private void DoOpenInternetmarkeConnector()
 		{
+			DoOpenShippingConnector(ShippingConnectorType.Internetmarke);
 		}
 
 		/// <summary>
@@ -669,6 +670,7 @@ namespace ElviZa.Forms
 		/// -------------------------------------------------------------------------------
 		private void DoOpenUPSConnector()
 		{
+			DoOpenShippingConnector(ShippingConnectorType.UPS);
 		}
 
 		/// <summary>
@@ -678,6 +680,13 @@ namespace ElviZa.Forms
 		/// -------------------------------------------------------------------------------
 		private void DoOpenShippingConnector(ShippingConnectorType x_ShippingConnectorType)
 		{
+			// The stored connector of this type; with several of it, the one the user picks.
+			List<ShippingConnectorSetting> settings = ShippingConnectorSettings.Instance.ShippingConnectors.FindAll(l_Item => l_Item.Type == x_ShippingConnectorType);
+			if (settings.Count == 0)
+				return;
+			ShippingConnectorSetting setting = settings.Count == 1 ? settings[0] : ElviZa.Forms.NonMDI.Selectors.FShippingConnectorSelector.ShowFormDialog(this);
+			if (setting != null)
+				DoOpenShippingConnector(setting.ID);
 		}
 
 		/// <summary>
@@ -686,6 +695,7 @@ namespace ElviZa.Forms
 		/// -------------------------------------------------------------------------------
 		private void DoOpenHermesConnector()
 		{
+			DoOpenShippingConnector(ShippingConnectorType.HermesProPs);
 		}
 
 		/// <summary>
@@ -694,6 +704,7 @@ namespace ElviZa.Forms
 		/// -------------------------------------------------------------------------------
 		private void DoOpenDhlConnector()
 		{
+			DoOpenShippingConnector(ShippingConnectorType.DhlPaket);
 		}
 
 		/// <summary>
@@ -711,6 +722,16 @@ namespace ElviZa.Forms
 		/// -------------------------------------------------------------------------------
 		private void DoOpenShippingConnector(Guid ConnectorID)
 		{
+			// The connector sends the selected orders' shipping notes, then the list shows their new state.
+			ShippingConnectorSetting setting = ShippingConnectorSettings.Instance.GetShippingConnector(ConnectorID, null);
+			if (setting == null)
+				return;
+			ShippingConnectorBase connector = ShippingConnectorFactory.Create(setting);
+			ArrayList ids = GetSelectedDBIDs(true);
+			if (connector == null || ids.Count == 0)
+				return;
+			connector.SendShipments(ids.Cast<int>().ToList(), new ShippingConnectorOptions(), new global::Utils.DataTypes.CancelableObject(), new StatusPublisherHelper());
+			RefreshContentInternal();
 		}
 
 

@@ -102,6 +102,22 @@ namespace ElviZa.Forms.MDI {
 
         private void OpenShippingConnectorForSelectedRows(ShippingConnectorType x_Connector)
         {
+            // The stored connector of this type (with several of it, the one the user picks) sends the selected
+            // shipping notes, then the list shows their new state.
+            List<ShippingConnectorSetting> settings = ShippingConnectorSettings.Instance.ShippingConnectors.FindAll(l_Item => l_Item.Type == x_Connector);
+            if (settings.Count == 0)
+                return;
+            ShippingConnectorSetting setting = settings.Count == 1 ? settings[0] : ElviZa.Forms.NonMDI.Selectors.FShippingConnectorSelector.ShowFormDialog(this);
+            if (setting == null)
+                return;
+            ShippingConnectorBase connector = ShippingConnectorFactory.Create(setting);
+            List<int> ids = new List<int>();
+            foreach (UltraGridRow row in ugLeft.Selected.Rows)
+                ids.Add(System.Convert.ToInt32(row.Cells[DocumentFieldIndex.ApAppId.ToString()].Value));
+            if (connector == null || ids.Count == 0)
+                return;
+            connector.SendShipments(ids, new ShippingConnectorOptions(), new global::Utils.DataTypes.CancelableObject(), new StatusPublisherHelper());
+            RefreshContentInternal();
         }
  
         private void SetShippingPriorityForSelectedRows(ApOrderShippingPriorityClass x_ShippingPriority)
