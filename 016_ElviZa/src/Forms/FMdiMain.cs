@@ -855,6 +855,7 @@ namespace ElviZa.Forms {
 			// The mail list is made once and kept for the window's life, as the listing list is.
 			if (frmEmailList == null || frmEmailList.IsDisposed)
 				frmEmailList = new FMdiEmails();
+			_ActiveMailFolderId = x_iFolderId;
 			ShowMdiChildForm(frmEmailList);
 			frmEmailList.ShowFolder(x_iFolderId);
 		}
@@ -1034,6 +1035,9 @@ namespace ElviZa.Forms {
 		#region Ordner löschen
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void MailFolder_Delete() {
+			// The active folder goes, with the mails in it and in its subfolders; the tree is read again.
+			new ElviZa.BLL.EmailMgr().DeleteFolder(_ActiveMailFolderId, true);
+			FillMailFoldersTreeview();
 		}
 		#endregion
 			
@@ -1105,6 +1109,10 @@ namespace ElviZa.Forms {
 		#region DoStartRemoteMaintainance
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void DoStartRemoteMaintainance(){
+			// The remote-maintenance tool is started (its window shown, its state in the application status) and the session it reports goes to the vendor.
+			string sessionID = RemoteMaintainanceSessionHelper.StartTeamviewerSessionAsync(false, new StatusPublisherHelper(Global.EbayApp.StatusPublisher));
+			if (sessionID != null)
+				RemoteMaintainanceSessionHelper.TransferSessionInfoToASWeb(sessionID);
 		}
 		#endregion
 		#endregion
@@ -1555,6 +1563,7 @@ namespace ElviZa.Forms {
 		#region ShowHelp
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void ShowHelp() {
+			ElviZa.Helpers.Misc.HelpLauncher.Instance.LaunchHelp(this);
 		}
 		#endregion
 		
@@ -1572,6 +1581,7 @@ namespace ElviZa.Forms {
 		#region DoPublishResources
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void DoPublishResources(bool x_Ask) {
+			EbayTasks.Instance.QueueTaskPublishResources();
 		}
 		#endregion
 		#region DoUpdateMyEbaySellings
@@ -1602,6 +1612,8 @@ namespace ElviZa.Forms {
 		#region DoShowScheduler
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void DoShowScheduler() {
+			using (ElviZa.Forms.NonMDI.Dialogs.FStopScheduler f = new ElviZa.Forms.NonMDI.Dialogs.FStopScheduler())
+				f.ShowDialog(this);
 		}
 		#endregion 
 		#region DoShowBackupDialog
