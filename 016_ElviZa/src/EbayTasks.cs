@@ -842,6 +842,8 @@ namespace ElviZa {
         }
 
         private void Task_UpdateGarmenixWebLoginActionCacheTask(string name, object refConst, Config.Data.ScheduledTaskOptionsBase options, Config.Data.ScheduledTaskCancelObject cancelObj) {
+            // The vendor's cached login answers asked of its service again (no answer: nothing is granted).
+            Web.GarmenixMgr.UpdateCachedLoginActions(Global.EbaySessionMgr);
         }
 
         private void Task_DailyTasks(string name, object refConst, Config.Data.ScheduledTaskOptionsBase options, Config.Data.ScheduledTaskCancelObject cancelObj) {
