@@ -394,6 +394,12 @@ namespace ElviZa {
         ///<param name="cancelObj">A reference object for notification when
         /// the task is cancelled.</param>
         private void Task_ImportPayPalPayments(string name, object refConst, Config.Data.ScheduledTaskOptionsBase options, Config.Data.ScheduledTaskCancelObject cancelObj) {
+            // The session's EbaySynchronizer imports the payments of each active PayPal account the PayPal API
+            // settings keep (setting "PayPalApiSettings").
+            Common.EbaySynchronizer es = CreateNewEbaySynchronizer();
+            if (es != null) {
+                es.ImportPayPalPayments();
+            }
         }
 
         ///<param name="name">The task name</param> 

@@ -5,8 +5,7 @@ using Xunit;
 namespace ElviZa.Tests.BLL
 {
 	/// <summary>
-	/// PayPalServiceWrapper's own rules. The SOAP binding is hollow in the first commit (its calls send nothing and
-	/// return null, its Url keeps nothing), so no call goes over the wire.
+	/// PayPalServiceWrapper's own rules; no call goes over the wire here (the calls: Jobs/PayPalImportTests).
 	/// </summary>
 	public class PayPalTests
 	{

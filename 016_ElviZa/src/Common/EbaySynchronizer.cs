@@ -1783,7 +1783,75 @@ namespace ElviZa.Common
 
         public int ImportPayPalPayments()
         {
-            return 0;
+            // Each active PayPal account of the PayPal API settings (BL_Paypal, setting "PayPalApiSettings"): its
+            // transactions since the last import (never imported: all PayPal returns), each read in detail and
+            // stored once as an incoming payment (ApPayments.Type 1, as the column describes) with its PayPal
+            // transaction id. The details' fields (PaymentTransactionType) are spelled nowhere in this tree: the
+            // payment takes the search result's; a transaction whose details come back with an error is not stored.
+            if (_IsPayPalImportRunning)
+                return 0;
+            _IsPayPalImportRunning = true;
+            int imported = 0;
+            try
+            {
+                string last = Settings.Instance.GetValue(KeysSettings.LastUpdatePayPalImport) as string;
+                DateTime from = string.IsNullOrEmpty(last) ? DateTime.MinValue : DateTime.Parse(last, System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.RoundtripKind);
+                DateTime started = DateTime.Now;
+                bool seriousError = false;
+                foreach (PayPalApiSetting account in BLL.BL_Paypal.GetPayPalApiSettings().Where(a => a.Active && a.PaymentProvider == PaymentProviderType.PayPal))
+                {
+                    BLL.Web.PayPal.PayPalServiceWrapper wrapper = new BLL.Web.PayPal.PayPalServiceWrapper(account.Username, account.Password, account.Signature, "");
+                    BLL.Web.PayPal.TransactionSearchResponseType search = wrapper.CallTransactionSearch(from, null);
+                    if (search.Ack != BLL.Web.PayPal.AckCodeType.Success && search.Ack != BLL.Web.PayPal.AckCodeType.SuccessWithWarning)
+                    {
+                        Trace.TraceError(BLL.Web.PayPal.PayPalServiceWrapper.GetErrors(search, true, "\n"));
+                        seriousError = true;
+                        continue;
+                    }
+                    List<BLL.Web.PayPal.PaymentTransactionType> details;
+                    string error = "";
+                    List<string> failed = new List<string>();
+                    bool serious = false;
+                    wrapper.CallGetTransactionDetails(search.PaymentTransactions, out details, ref error, ref failed, ref serious);
+                    if (serious)
+                    {
+                        Trace.TraceError(error);
+                        seriousError = true;
+                        continue;
+                    }
+                    foreach (BLL.Web.PayPal.PaymentTransactionSearchResultType transaction in search.PaymentTransactions ?? new BLL.Web.PayPal.PaymentTransactionSearchResultType[0])
+                    {
+                        if (failed.Contains(transaction.TransactionID))
+                            continue;
+                        ApPaymentsEntity payment = new ApPaymentsEntity();
+                        payment.ExternalTransactionID = transaction.TransactionID;
+                        payment.IsNew = true;
+                        if (Helpers.Connectors.ApPaymentsEntitySelfServicing.Fetch(payment))
+                            continue;
+                        payment.Type = 1;
+                        payment.ConnectorID = account.Key;
+                        payment.PaymentType = DAL.TypeClasses.PaymentType.Paypal;
+                        payment.Date = transaction.Timestamp;
+                        payment.DateImported = DateTime.Now;
+                        payment.Amount = decimal.Parse(transaction.GrossAmount.Value, System.Globalization.CultureInfo.InvariantCulture);
+                        payment.RemainingAmount = payment.Amount;
+                        payment.CurrencyString = transaction.GrossAmount.currencyID.ToString();
+                        if (transaction.FeeAmount != null)
+                            payment.PaymentFees = decimal.Parse(transaction.FeeAmount.Value, System.Globalization.CultureInfo.InvariantCulture);
+                        payment.Name1 = transaction.PayerDisplayName;
+                        payment.PayerPayPalEmail = transaction.Payer;
+                        if (Helpers.Connectors.ApPaymentsEntitySelfServicing.Save(payment))
+                            imported++;
+                    }
+                }
+                if (!seriousError)
+                    Settings.Instance.SetValue(KeysSettings.LastUpdatePayPalImport, started.ToString("o", System.Globalization.CultureInfo.InvariantCulture));
+            }
+            finally
+            {
+                _IsPayPalImportRunning = false;
+            }
+            return imported;
         }
 
         private bool CheckNeedForUpdate(int siteId, int eBayLatestCategoriesVersion)

@@ -135,18 +135,25 @@ namespace ElviZa.BLL.Web.PayPal {
         /// <remarks/>
         public CustomSecurityHeaderType RequesterCredentials {
             get {
-                return null;
+                return this.requesterCredentialsField;
             }
             set {
+                this.requesterCredentialsField = value;
             }
         }
         
         /// <remarks/>
         public new string Url {
             get {
-                return null;
+                return base.Url;
             }
             set {
+                if ((((this.IsLocalFileSystemWebService(base.Url) == true) 
+                            && (this.useDefaultCredentialsSetExplicitly == false)) 
+                            && (this.IsLocalFileSystemWebService(value) == false))) {
+                    base.UseDefaultCredentials = false;
+                }
+                base.Url = value;
             }
         }
         
@@ -183,7 +190,9 @@ namespace ElviZa.BLL.Web.PayPal {
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
         [return: System.Xml.Serialization.XmlElementAttribute("GetTransactionDetailsResponse", Namespace="urn:ebay:api:PayPalAPI")]
         public GetTransactionDetailsResponseType GetTransactionDetails([System.Xml.Serialization.XmlElementAttribute(Namespace="urn:ebay:api:PayPalAPI")] GetTransactionDetailsReq GetTransactionDetailsReq) {
-            return null;
+            object[] results = this.Invoke("GetTransactionDetails", new object[] {
+                        GetTransactionDetailsReq});
+            return ((GetTransactionDetailsResponseType)(results[0]));
         }
 
         /// <remarks/>
@@ -221,7 +230,9 @@ namespace ElviZa.BLL.Web.PayPal {
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
         [return: System.Xml.Serialization.XmlElementAttribute("TransactionSearchResponse", Namespace="urn:ebay:api:PayPalAPI")]
         public TransactionSearchResponseType TransactionSearch([System.Xml.Serialization.XmlElementAttribute(Namespace="urn:ebay:api:PayPalAPI")] TransactionSearchReq TransactionSearchReq) {
-            return null;
+            object[] results = this.Invoke("TransactionSearch", new object[] {
+                        TransactionSearchReq});
+            return ((TransactionSearchResponseType)(results[0]));
         }
 
         /// <remarks/>
@@ -335,7 +346,16 @@ namespace ElviZa.BLL.Web.PayPal {
         }
         
         private bool IsLocalFileSystemWebService(string url) {
-            return true;
+            if (((url == null) 
+                        || (url == string.Empty))) {
+                return false;
+            }
+            System.Uri wsUri = new System.Uri(url);
+            if (((wsUri.Port >= 1024) 
+                        && (string.Compare(wsUri.Host, "localHost", System.StringComparison.OrdinalIgnoreCase) == 0))) {
+                return true;
+            }
+            return false;
         }
     }
 

@@ -1,6 +1,9 @@
 #pragma warning disable
 // The generated request, response and data types of the PayPal API that the binding, the wrapper and the
 // types beside them name, in the style of the generated files beside this one: only the members they use.
+// The XmlSerializer refuses an empty enum (and the binding reflects every operation when it is built), so
+// CurrencyCodeType has the members of the same eBLBaseComponents list in 015 CurrencyUtility.CurrencyCodeType_org
+// and PaymentTransactionStatusCodeType the PayPal states the ApPayments PayPalStatus column names.
 namespace ElviZa.BLL.Web.PayPal {
     using System.Xml.Serialization;
     
@@ -1025,6 +1028,21 @@ namespace ElviZa.BLL.Web.PayPal {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:ebay:apis:eBLBaseComponents")]
     public enum PaymentTransactionStatusCodeType {
+        
+        /// <remarks/>
+        Completed,
+        
+        /// <remarks/>
+        Denied,
+        
+        /// <remarks/>
+        Pending,
+        
+        /// <remarks/>
+        Refunded,
+        
+        /// <remarks/>
+        Reversed,
     }
 
     /// <remarks/>
@@ -1032,6 +1050,531 @@ namespace ElviZa.BLL.Web.PayPal {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:ebay:apis:eBLBaseComponents")]
     public enum CurrencyCodeType {
+        
+        /// <remarks/>
+        AFA,
+        
+        /// <remarks/>
+        ALL,
+        
+        /// <remarks/>
+        DZD,
+        
+        /// <remarks/>
+        ADP,
+        
+        /// <remarks/>
+        AOA,
+        
+        /// <remarks/>
+        ARS,
+        
+        /// <remarks/>
+        AMD,
+        
+        /// <remarks/>
+        AWG,
+        
+        /// <remarks/>
+        AZM,
+        
+        /// <remarks/>
+        BSD,
+        
+        /// <remarks/>
+        BHD,
+        
+        /// <remarks/>
+        BDT,
+        
+        /// <remarks/>
+        BBD,
+        
+        /// <remarks/>
+        BYR,
+        
+        /// <remarks/>
+        BZD,
+        
+        /// <remarks/>
+        BMD,
+        
+        /// <remarks/>
+        BTN,
+        
+        /// <remarks/>
+        INR,
+        
+        /// <remarks/>
+        BOV,
+        
+        /// <remarks/>
+        BOB,
+        
+        /// <remarks/>
+        BAM,
+        
+        /// <remarks/>
+        BWP,
+        
+        /// <remarks/>
+        BRL,
+        
+        /// <remarks/>
+        BND,
+        
+        /// <remarks/>
+        BGL,
+        
+        /// <remarks/>
+        BGN,
+        
+        /// <remarks/>
+        BIF,
+        
+        /// <remarks/>
+        KHR,
+        
+        /// <remarks/>
+        CAD,
+        
+        /// <remarks/>
+        CVE,
+        
+        /// <remarks/>
+        KYD,
+        
+        /// <remarks/>
+        XAF,
+        
+        /// <remarks/>
+        CLF,
+        
+        /// <remarks/>
+        CLP,
+        
+        /// <remarks/>
+        CNY,
+        
+        /// <remarks/>
+        COP,
+        
+        /// <remarks/>
+        KMF,
+        
+        /// <remarks/>
+        CDF,
+        
+        /// <remarks/>
+        CRC,
+        
+        /// <remarks/>
+        HRK,
+        
+        /// <remarks/>
+        CUP,
+        
+        /// <remarks/>
+        CYP,
+        
+        /// <remarks/>
+        CZK,
+        
+        /// <remarks/>
+        DKK,
+        
+        /// <remarks/>
+        DJF,
+        
+        /// <remarks/>
+        DOP,
+        
+        /// <remarks/>
+        TPE,
+        
+        /// <remarks/>
+        ECV,
+        
+        /// <remarks/>
+        ECS,
+        
+        /// <remarks/>
+        EGP,
+        
+        /// <remarks/>
+        SVC,
+        
+        /// <remarks/>
+        ERN,
+        
+        /// <remarks/>
+        EEK,
+        
+        /// <remarks/>
+        ETB,
+        
+        /// <remarks/>
+        FKP,
+        
+        /// <remarks/>
+        FJD,
+        
+        /// <remarks/>
+        GMD,
+        
+        /// <remarks/>
+        GEL,
+        
+        /// <remarks/>
+        GHC,
+        
+        /// <remarks/>
+        GIP,
+        
+        /// <remarks/>
+        GTQ,
+        
+        /// <remarks/>
+        GNF,
+        
+        /// <remarks/>
+        GWP,
+        
+        /// <remarks/>
+        GYD,
+        
+        /// <remarks/>
+        HTG,
+        
+        /// <remarks/>
+        HNL,
+        
+        /// <remarks/>
+        HKD,
+        
+        /// <remarks/>
+        HUF,
+        
+        /// <remarks/>
+        ISK,
+        
+        /// <remarks/>
+        IDR,
+        
+        /// <remarks/>
+        IRR,
+        
+        /// <remarks/>
+        IQD,
+        
+        /// <remarks/>
+        ILS,
+        
+        /// <remarks/>
+        JMD,
+        
+        /// <remarks/>
+        JPY,
+        
+        /// <remarks/>
+        JOD,
+        
+        /// <remarks/>
+        KZT,
+        
+        /// <remarks/>
+        KES,
+        
+        /// <remarks/>
+        AUD,
+        
+        /// <remarks/>
+        KPW,
+        
+        /// <remarks/>
+        KRW,
+        
+        /// <remarks/>
+        KWD,
+        
+        /// <remarks/>
+        KGS,
+        
+        /// <remarks/>
+        LAK,
+        
+        /// <remarks/>
+        LVL,
+        
+        /// <remarks/>
+        LBP,
+        
+        /// <remarks/>
+        LSL,
+        
+        /// <remarks/>
+        LRD,
+        
+        /// <remarks/>
+        LYD,
+        
+        /// <remarks/>
+        CHF,
+        
+        /// <remarks/>
+        LTL,
+        
+        /// <remarks/>
+        MOP,
+        
+        /// <remarks/>
+        MKD,
+        
+        /// <remarks/>
+        MGF,
+        
+        /// <remarks/>
+        MWK,
+        
+        /// <remarks/>
+        MYR,
+        
+        /// <remarks/>
+        MVR,
+        
+        /// <remarks/>
+        MTL,
+        
+        /// <remarks/>
+        EUR,
+        
+        /// <remarks/>
+        MRO,
+        
+        /// <remarks/>
+        MUR,
+        
+        /// <remarks/>
+        MXN,
+        
+        /// <remarks/>
+        MXV,
+        
+        /// <remarks/>
+        MDL,
+        
+        /// <remarks/>
+        MNT,
+        
+        /// <remarks/>
+        XCD,
+        
+        /// <remarks/>
+        MZM,
+        
+        /// <remarks/>
+        MMK,
+        
+        /// <remarks/>
+        ZAR,
+        
+        /// <remarks/>
+        NAD,
+        
+        /// <remarks/>
+        NPR,
+        
+        /// <remarks/>
+        ANG,
+        
+        /// <remarks/>
+        XPF,
+        
+        /// <remarks/>
+        NZD,
+        
+        /// <remarks/>
+        NIO,
+        
+        /// <remarks/>
+        NGN,
+        
+        /// <remarks/>
+        NOK,
+        
+        /// <remarks/>
+        OMR,
+        
+        /// <remarks/>
+        PKR,
+        
+        /// <remarks/>
+        PAB,
+        
+        /// <remarks/>
+        PGK,
+        
+        /// <remarks/>
+        PYG,
+        
+        /// <remarks/>
+        PEN,
+        
+        /// <remarks/>
+        PHP,
+        
+        /// <remarks/>
+        PLN,
+        
+        /// <remarks/>
+        USD,
+        
+        /// <remarks/>
+        QAR,
+        
+        /// <remarks/>
+        ROL,
+        
+        /// <remarks/>
+        RUB,
+        
+        /// <remarks/>
+        RUR,
+        
+        /// <remarks/>
+        RWF,
+        
+        /// <remarks/>
+        SHP,
+        
+        /// <remarks/>
+        WST,
+        
+        /// <remarks/>
+        STD,
+        
+        /// <remarks/>
+        SAR,
+        
+        /// <remarks/>
+        SCR,
+        
+        /// <remarks/>
+        SLL,
+        
+        /// <remarks/>
+        SGD,
+        
+        /// <remarks/>
+        SKK,
+        
+        /// <remarks/>
+        SIT,
+        
+        /// <remarks/>
+        SBD,
+        
+        /// <remarks/>
+        SOS,
+        
+        /// <remarks/>
+        LKR,
+        
+        /// <remarks/>
+        SDD,
+        
+        /// <remarks/>
+        SRG,
+        
+        /// <remarks/>
+        SZL,
+        
+        /// <remarks/>
+        SEK,
+        
+        /// <remarks/>
+        SYP,
+        
+        /// <remarks/>
+        TWD,
+        
+        /// <remarks/>
+        TJS,
+        
+        /// <remarks/>
+        TZS,
+        
+        /// <remarks/>
+        THB,
+        
+        /// <remarks/>
+        XOF,
+        
+        /// <remarks/>
+        TOP,
+        
+        /// <remarks/>
+        TTD,
+        
+        /// <remarks/>
+        TND,
+        
+        /// <remarks/>
+        TRL,
+        
+        /// <remarks/>
+        TMM,
+        
+        /// <remarks/>
+        UGX,
+        
+        /// <remarks/>
+        UAH,
+        
+        /// <remarks/>
+        AED,
+        
+        /// <remarks/>
+        GBP,
+        
+        /// <remarks/>
+        USS,
+        
+        /// <remarks/>
+        USN,
+        
+        /// <remarks/>
+        UYU,
+        
+        /// <remarks/>
+        UZS,
+        
+        /// <remarks/>
+        VUV,
+        
+        /// <remarks/>
+        VEB,
+        
+        /// <remarks/>
+        VND,
+        
+        /// <remarks/>
+        MAD,
+        
+        /// <remarks/>
+        YER,
+        
+        /// <remarks/>
+        YUM,
+        
+        /// <remarks/>
+        ZMK,
+        
+        /// <remarks/>
+        ZWD,
+        
+        /// <remarks/>
+        CustomCode,
     }
 
     /// <remarks/>
