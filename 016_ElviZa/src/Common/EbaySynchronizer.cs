@@ -1085,17 +1085,29 @@ namespace ElviZa.Common
 
         public bool ImportItem(string x_ItemId)
         {
-            return true;
+            return ImportItem(x_ItemId, 0);
         }
 
         public bool ImportItem(string x_ItemId, int x_LogGroupID)
         {
-            return true;
+            return ImportItem(x_ItemId, x_LogGroupID, ElviZa.BLL.Utilities.EBayUtils.CreateNewApiContext(EbaySessionMgr.EbayConfig.Environment, EbaySessionMgr.EbayConfig.DbUser, null));
         }
 
         public bool ImportItem(string x_ItemId, int x_LogGroupID, eBay.Service.Core.Sdk.ApiContext x_ApiContext)
         {
-            return true;
+            // The listing as eBay's GetItem answers it, stored as the listings import stores a listing; false when eBay refuses.
+            ItemType item;
+            try
+            {
+                item = CallGetItem(x_ItemId, x_ApiContext);
+            }
+            catch (eBay.Service.Core.Sdk.ApiException)
+            {
+                return false;
+            }
+            if (item == null)
+                return false;
+            return ProcessImportedItems(new ItemTypeCollection { item }, new CallGetSellerListData(EbaySessionMgr, true, ProcessImportedItems), x_LogGroupID, 0, 100);
         }
 
         public bool ImportItem(string x_ItemId, int x_LogGroupID, StockItemAssignmentManager x_SiaMgr, ref ItemType x_Item, bool x_ForceImageImport)
@@ -2940,7 +2952,9 @@ namespace ElviZa.Common
 
         private ItemType CallGetItem(string itemId, eBay.Service.Core.Sdk.ApiContext x_ApiContext)
         {
-            return null;
+            eBay.Service.Call.GetItemCall api = new eBay.Service.Call.GetItemCall(x_ApiContext);
+            api.DetailLevelList.Add(DetailLevelCodeType.ReturnAll);
+            return api.GetItem(itemId);
         }
         #endregion GetItem
 

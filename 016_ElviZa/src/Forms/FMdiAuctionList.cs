@@ -360,6 +360,9 @@ namespace ElviZa.Forms
 
     private void RemoveItems(IIntCollection x_Ids)
     {
+      // The items are deleted from the database (eBay is not asked); the list shows what is left.
+      Global.EbaySessionMgr.ItemMgr.DeleteItem(x_Ids);
+      RefreshContentInternal();
     }
 
     private void DoListThisItem()
@@ -416,6 +419,15 @@ namespace ElviZa.Forms
 
     private void DoImportThisItem()
     {
+      // The selected listings as eBay holds them now (GetItem) into their stored items; drafts have no eBay ItemID.
+      List<int> ids = GetSelectedDBIDs("ID");
+      if (ids.Count == 0)
+        return;
+      ElviZa.Common.EbaySynchronizer sync = new ElviZa.Common.EbaySynchronizer(Global.EbaySessionMgr);
+      foreach (ElviZa.DAL.EntityClasses.ItemsEntity item in Global.EbaySessionMgr.ItemMgr.LoadItems(ids, LoadItemOptions.None))
+        if (!string.IsNullOrEmpty(item.ItemID))
+          sync.ImportItem(item.ItemID);
+      RefreshContentInternal();
     }
 
     protected override void OnFolderChanged()

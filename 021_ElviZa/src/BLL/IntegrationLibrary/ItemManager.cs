@@ -452,13 +452,28 @@ namespace ElviZa.BLL.IntegrationLibrary
         [MethodImpl(MethodImplOptions.NoInlining)]
         public int DeleteItem(IIntCollection x_Ids)
         {
-            return default(int);
+            using (DataAccessAdapter adapter = new DataAccessAdapter())
+                return DeleteItem(x_Ids, adapter);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public int DeleteItem(IIntCollection x_Ids, DataAccessAdapterBase x_Adapter)
         {
-            return default(int);
+            // The items with the rows that hang on them by their DB ID (selling state, listing and shipping details,
+            // variations, tags, image mappings); their sales and messages stay. Returns the number of items deleted.
+            System.Collections.Generic.List<int> ids = new System.Collections.Generic.List<int>();
+            foreach (int id in x_Ids)
+                ids.Add(id);
+            if (ids.Count == 0)
+                return 0;
+            x_Adapter.DeleteEntitiesDirectly(typeof(SellingstatusEntity), new RelationPredicateBucket(SellingstatusFields.ItemDBID == ids));
+            x_Adapter.DeleteEntitiesDirectly(typeof(ListingdetailsEntity), new RelationPredicateBucket(ListingdetailsFields.ItemDBID == ids));
+            x_Adapter.DeleteEntitiesDirectly(typeof(ShippingdetailsEntity), new RelationPredicateBucket(ShippingdetailsFields.ItemDBID == ids));
+            x_Adapter.DeleteEntitiesDirectly(typeof(ItemVariationEntity), new RelationPredicateBucket(ItemVariationFields.ItemDBID == ids));
+            x_Adapter.DeleteEntitiesDirectly(typeof(TagItemMappingEntity), new RelationPredicateBucket(TagItemMappingFields.ItemDBID == ids));
+            x_Adapter.DeleteEntitiesDirectly(typeof(ApItemImagesMappingEntity), new RelationPredicateBucket(ApItemImagesMappingFields.AppItemId == ids));
+            x_Adapter.DeleteEntitiesDirectly(typeof(ApItemdescriptionImagesMappingEntity), new RelationPredicateBucket(ApItemdescriptionImagesMappingFields.AppItemId == ids));
+            return x_Adapter.DeleteEntitiesDirectly(typeof(ItemsEntity), new RelationPredicateBucket(ItemsFields.ID == ids));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

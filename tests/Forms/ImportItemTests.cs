@@ -1,0 +1,126 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using eBay.Service.Core.Soap;
+using ElviZa.BLL.Managers;
+using ElviZa.DAL.DatabaseSpecific;
+using ElviZa.DAL.EntityClasses;
+using ElviZa.DAL.HelperClasses;
+using ElviZa.DAL.TypeClasses;
+using ElviZa.Tests.BLL;
+using ElviZa.Tests.DAL;
+using ElviZa.Tests.Jobs;
+using Infragistics.Win.UltraWinGrid;
+using SD.LLBLGen.Pro.ORMSupportClasses;
+using Xunit;
+
+namespace ElviZa.Tests.Forms
+{
+	/// <summary>
+	/// Jobs 2/3 from the listing list (FMdiAuctionList as FMdiMain opens it): a selected listing imported again as eBay's
+	/// GetItem answers it (the Trading API answers on 127.0.0.1), and removed from the database.
+	/// </summary>
+	[Collection(BllTestDatabase.Collection)]
+	public class ImportItemTests : IClassFixture<FirebirdDatabase>
+	{
+		private readonly FirebirdDatabase _db;
+		public ImportItemTests(FirebirdDatabase db) { _db = db; BllTestDatabase.Use(db); }
+
+		private int NewItem(int x_EnvId, int x_SellerId, string x_ItemID)
+		{
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+			{
+				var item = new ItemsEntity { EnvironmentID = x_EnvId, DbUserID = x_SellerId, SiteID = 77, ItemID = x_ItemID, Title = "Lampe " + x_ItemID, ItemStatus = ItemStatusTypeCode.ItemListed,
+					ListingType = ListingTypeCodeType.Chinese, Duration = ListingDurationCodeType.Days_7, StartPrice = 10m, Quantity = 1 };
+				adapter.SaveEntity(item, true);
+				return item.ID;
+			}
+		}
+
+		private ItemsEntity Reload(int x_ItemDBID)
+		{
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+			{
+				var item = new ItemsEntity(x_ItemDBID);
+				var path = new PrefetchPath2(ElviZa.DAL.EntityType.ItemsEntity);
+				path.Add(ItemsEntity.PrefetchPathSellingstatus);
+				return adapter.FetchEntity(item, path) ? item : null;
+			}
+		}
+
+		/// <summary>Opens the list as FMdiMain does for the session, selects x_Id and runs x_Action on the list.</summary>
+		private static void RunOnSelected(EbaySessionManager x_Session, int x_Id, Action<Form> x_Action)
+		{
+			string dll = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ElviZa.dll");
+			Assembly program = Assembly.LoadFrom(File.Exists(dll) ? dll : Path.ChangeExtension(dll, ".exe"));
+			PropertyInfo session = program.GetType("ElviZa.Global").GetProperty("EbaySessionMgr");
+			object before = session.GetValue(null);
+			session.SetValue(null, x_Session);
+			Type mainType = program.GetType("ElviZa.Forms.FMdiMain");
+			try
+			{
+				using (var main = (Form)Activator.CreateInstance(mainType, true))
+				{
+					MethodInfo showList = mainType.GetMethod("ShowForm_AuctionList", new[] { typeof(ElviZa.Config.GroupTypeCode), typeof(int), typeof(List<int>), typeof(bool) });
+					Assert.True((bool)showList.Invoke(main, new object[] { default(ElviZa.Config.GroupTypeCode), 0, null, true }));
+					Form list = Assert.Single(main.MdiChildren);
+					var grid = (UltraGrid)list.GetType().BaseType.GetField("ugLeft", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(list);
+					grid.Selected.Rows.Clear();
+					foreach (UltraGridRow row in grid.Rows)
+						if ((int)row.Cells["ID"].Value == x_Id)
+							row.Selected = true;
+					x_Action(list);
+					Application.DoEvents();
+					list.Close();
+				}
+			}
+			finally
+			{
+				session.SetValue(null, before);
+			}
+		}
+
+		[Fact]
+		public void ImportingTheSelectedListingStoresWhatGetItemAnswersAndRemovingDeletesIt()
+		{
+			int envId = EbayTradingApiTestServer.NewSeller(_db.ConnectionString, "seller34", out int sellerId);
+			int itemId = NewItem(envId, sellerId, "340000000001");
+			int otherId = NewItem(envId, sellerId, "340000000002");
+			var config = new EbayConfiguration();
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+				Assert.True(config.LoadBasicConfiguration(envId, adapter));
+			var session = new EbaySessionManager(null, _db.ConnectionString, config, null);
+
+			List<string> requests = EbayTradingApiTestServer.Serve(request =>
+				"<soap:Envelope xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\"><soap:Body><GetItemResponse xmlns=\"urn:ebay:apis:eBLBaseComponents\"><Ack>Success</Ack>"
+				+ "<Item><ItemID>340000000001</ItemID><Title>Messinglampe neu</Title><ListingType>Chinese</ListingType><Quantity>1</Quantity><Site>Germany</Site>"
+				+ "<StartPrice currencyID=\"EUR\">10</StartPrice><ListingDetails><StartTime>2026-12-01T10:00:00.000Z</StartTime><EndTime>2099-12-31T10:00:00.000Z</EndTime></ListingDetails>"
+				+ "<SellingStatus><CurrentPrice currencyID=\"EUR\">14.5</CurrentPrice></SellingStatus></Item></GetItemResponse></soap:Body></soap:Envelope>", 1, url =>
+			{
+				config.Environment.ApiServerUrl = url;
+				RunOnSelected(session, itemId, list => list.GetType().GetMethod("DoImportThisItem", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(list, null));
+			});
+
+			Assert.Contains("callname=GetItem", Assert.Single(requests));
+			Assert.Contains("<ItemID>340000000001</ItemID>", requests[0]);
+			Assert.Contains("seller34-token", requests[0]);
+			ItemsEntity imported = Reload(itemId);
+			Assert.Equal("Messinglampe neu", imported.Title);
+			Assert.Equal(14.5m, imported.Sellingstatus.CurrentPrice);
+			Assert.Equal(ItemStatusTypeCode.ItemListed, imported.ItemStatus);
+
+			RunOnSelected(session, itemId, list => list.GetType().GetMethod("RemoveItems", BindingFlags.Instance | BindingFlags.NonPublic)
+				.Invoke(list, new object[] { new global::eBay.SDK.Model.IntCollection(new[] { itemId }) }));
+
+			Assert.Null(Reload(itemId));
+			var states = new EntityCollection<SellingstatusEntity>();
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+				adapter.FetchEntityCollection(states, new RelationPredicateBucket(SellingstatusFields.ItemDBID == itemId));
+			Assert.Empty(states);
+			Assert.NotNull(Reload(otherId));
+		}
+	}
+}
