@@ -408,6 +408,11 @@ namespace ElviZa.Controls.Editors
             this.addressEditor1 = new Controls.Editors.AddressEditor { Name = "addressEditor1", Location = new System.Drawing.Point(0, 0) };
             this.addressEditor2 = new Controls.Editors.AddressEditor { Name = "addressEditor2", Location = new System.Drawing.Point(350, 0) };
             this.ultraTabPageControl1.Controls.AddRange(new Control[] { this.lnkOrderNr, this.txtOrderNr, this.lnkInvoiceNr, this.txtInvoiceNr, this.lblOrderTime, this.dtpOrderTime, this.lblTotalAmount, this.txtTotalAmount, this.chkPaid, this.chkShipped, this.chkIsCanceled, this.txtNotes, this.shipmentParcelEditor1 });
+            this.btnNew = new CommonControls.UltraButtonEx { Name = "btnNew", Location = new System.Drawing.Point(10, 230) };
+            this.btnRecalcDocumentSummaries = new CommonControls.UltraButtonEx { Name = "btnRecalcDocumentSummaries", Location = new System.Drawing.Point(120, 230) };
+            this.ultraTabPageControl1.Controls.AddRange(new Control[] { this.btnNew, this.btnRecalcDocumentSummaries });
+            this.btnNew.Click += this.btnNew_Click;
+            this.btnRecalcDocumentSummaries.Click += this.btnRecalcDocumentSummaries_Click;
             this.ultraTabPageControl6.Controls.Add(this.transactionsListInOrder);
             this.tabPageBuyer.Controls.AddRange(new Control[] { this.addressEditor1, this.addressEditor2 });
             this.ultraTabControl1.Dock = DockStyle.Fill;
@@ -502,7 +507,11 @@ namespace ElviZa.Controls.Editors
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void DoCreateNewDocument()
         {
-
+            // A new document of the editor's type, as the manager creates one, in place of the shown one (whose unsaved
+            // changes the handlers save or keep first).
+            if (_GuiBehaviourSetting == null || !CheckForDiscardChanges())
+                return;
+            InitDocument(new ElviZa.BLL.Managers.OrderManager(ElviZa.Web.GlobalApp.SessionManager).CreateNewDocument(_GuiBehaviourSetting.DocumentType));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -890,6 +899,8 @@ namespace ElviZa.Controls.Editors
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void btnNew_Click(object sender, EventArgs e)
         {
+            if (CheckCreateNewDocumentAllowed())
+                DoCreateNewDocument();
         }
 
 
@@ -938,7 +949,12 @@ namespace ElviZa.Controls.Editors
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void btnRecalcDocumentSummaries_Click(object sender, EventArgs e)
         {
-
+            // The manager's sums of the document from its lines, then shown again as InitDocument shows them.
+            if (_Document == null)
+                return;
+            new ElviZa.BLL.Managers.OrderManager(ElviZa.Web.GlobalApp.SessionManager).CalcOrderSummaries(_Document, false, true);
+            RecalcSummaries();
+            OnChanged(EventArgs.Empty);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -520,10 +520,17 @@ namespace ElviZa.BLL.Managers
 
         public void CalcOrderSummaries(DocumentEntity x_Document, bool x_ResolveDefaultVatPercent, bool x_RecalcAdjustmentAmount)
         {
+            CalcOrderSummaries(x_Document, null, x_ResolveDefaultVatPercent, x_RecalcAdjustmentAmount);
         }
 
         public void CalcOrderSummaries(DocumentEntity x_Document, ShippingServiceOptionsType x_SSO, bool x_ResolveDefaultVatPercent, bool x_RecalcAdjustmentAmount)
         {
+            // The document's sums from its lines, as an order made from sales takes them (CreateOrder): items, the
+            // lines' adjustments when asked, the document's own shipping costs.
+            x_Document.SubTotal = GetSumOfSales(x_Document.Transactions);
+            if (x_RecalcAdjustmentAmount)
+                x_Document.AdjustmentAmount = GetSumOfAdjustmentAmounts(x_Document.Transactions);
+            x_Document.TotalCost = x_Document.SubTotal + x_Document.ShippingCost + x_Document.AdjustmentAmount;
         }
 
         public void CalcSalesTaxAmount(IEntityCollection2 x_Documents, bool x_AssignDefaultVatForShippingCosts)
