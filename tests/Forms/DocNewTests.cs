@@ -112,5 +112,23 @@ namespace ElviZa.Tests.Forms
 				Assert.Equal((0m).ToString("N2"), control("txtTotalAmount").Text);
 			});
 		}
+
+		[Fact]
+		public void ACreditNoteSetShippedInTheEditorIsStoredWithTodayAsItsShippingDate()
+		{
+			DocumentEntity note = CreateCreditNoteWithOneLine("9203");
+			WithCreditNoteInEditor(note.ApAppId, (list, editor, control) =>
+			{
+				// the user's click on the check box
+				typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control("chkShipped"), new object[] { EventArgs.Empty });
+				((Button)list.GetType().BaseType.GetField("btnSave", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(list)).PerformClick();
+			});
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+			{
+				var stored = adapter.FetchNewEntity<DocumentEntity>(new RelationPredicateBucket(DocumentFields.ApAppId == note.ApAppId));
+				Assert.True(stored.AppShipped);
+				Assert.Equal(DateTime.Today, stored.AppShippingDate.Date);
+			}
+		}
 	}
 }

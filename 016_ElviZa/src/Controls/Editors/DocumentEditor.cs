@@ -413,6 +413,7 @@ namespace ElviZa.Controls.Editors
             this.ultraTabPageControl1.Controls.AddRange(new Control[] { this.btnNew, this.btnRecalcDocumentSummaries });
             this.btnNew.Click += this.btnNew_Click;
             this.btnRecalcDocumentSummaries.Click += this.btnRecalcDocumentSummaries_Click;
+            this.chkShipped.CheckStateChanged += this.chkShipped_AfterCheckStateChanged;
             this.ultraTabPageControl6.Controls.Add(this.transactionsListInOrder);
             this.tabPageBuyer.Controls.AddRange(new Control[] { this.addressEditor1, this.addressEditor2 });
             this.ultraTabControl1.Dock = DockStyle.Fill;
@@ -819,7 +820,9 @@ namespace ElviZa.Controls.Editors
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void chkShipped_AfterCheckStateChanged(object sender, EventArgs e)
         {
-
+            // A document the user sets shipped gets today as its shipping date, as the lists set it.
+            if (!IsLoading && _Document != null && chkShipped.Checked)
+                _Document.AppShippingDate = DateTime.Now;
         }
 
         #region DiscardChanges
