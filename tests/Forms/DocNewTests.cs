@@ -114,13 +114,15 @@ namespace ElviZa.Tests.Forms
 		}
 
 		[Fact]
-		public void ACreditNoteSetShippedInTheEditorIsStoredWithTodayAsItsShippingDate()
+		public void ACreditNoteSetShippedAndPaidInTheEditorIsStoredWithTodayAsItsShippingAndPaymentDates()
 		{
 			DocumentEntity note = CreateCreditNoteWithOneLine("9203");
 			WithCreditNoteInEditor(note.ApAppId, (list, editor, control) =>
 			{
-				// the user's click on the check box
-				typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control("chkShipped"), new object[] { EventArgs.Empty });
+				// the user's clicks on the check boxes
+				MethodInfo click = typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic);
+				click.Invoke(control("chkShipped"), new object[] { EventArgs.Empty });
+				click.Invoke(control("chkPaid"), new object[] { EventArgs.Empty });
 				((Button)list.GetType().BaseType.GetField("btnSave", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(list)).PerformClick();
 			});
 			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
@@ -128,6 +130,8 @@ namespace ElviZa.Tests.Forms
 				var stored = adapter.FetchNewEntity<DocumentEntity>(new RelationPredicateBucket(DocumentFields.ApAppId == note.ApAppId));
 				Assert.True(stored.AppShipped);
 				Assert.Equal(DateTime.Today, stored.AppShippingDate.Date);
+				Assert.True(stored.AppPaid);
+				Assert.Equal(DateTime.Today, stored.AppPaymentReceived.Date);
 			}
 		}
 	}

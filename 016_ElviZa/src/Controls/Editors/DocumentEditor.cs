@@ -414,6 +414,7 @@ namespace ElviZa.Controls.Editors
             this.btnNew.Click += this.btnNew_Click;
             this.btnRecalcDocumentSummaries.Click += this.btnRecalcDocumentSummaries_Click;
             this.chkShipped.CheckStateChanged += this.chkShipped_AfterCheckStateChanged;
+            this.chkPaid.CheckedChanged += this.chkPaid_CheckedChanged;
             this.ultraTabPageControl6.Controls.Add(this.transactionsListInOrder);
             this.tabPageBuyer.Controls.AddRange(new Control[] { this.addressEditor1, this.addressEditor2 });
             this.ultraTabControl1.Dock = DockStyle.Fill;
@@ -445,7 +446,9 @@ namespace ElviZa.Controls.Editors
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void chkPaid_CheckedChanged(object sender, EventArgs e)
         {
-
+            // A document the user sets paid gets today as its payment date, as OrderManager.SetOrdersPaymentState sets it.
+            if (!IsLoading && _Document != null && chkPaid.Checked)
+                _Document.AppPaymentReceived = DateTime.Now;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
