@@ -332,7 +332,7 @@ namespace ElviZa.Forms
     /// </summary>
     private IIntCollection GetIdsFromSelectedRows()
     {
-      return GetIdsFromSelectedRows(ugLeft.Selected.Rows.All);
+      return null;
     }
 
     /// <summary>
@@ -340,10 +340,7 @@ namespace ElviZa.Forms
     /// </summary>
     private IIntCollection GetIdsFromSelectedRows(UltraGridRow[] rows)
     {
-      IIntCollection ids = new IntCollection();
-      foreach (UltraGridRow row in rows)
-        ids.Add((int)row.Cells["ID"].Value);
-      return ids;
+      return null;
     }
 
     private IIntCollection PrepareForListRelist()
@@ -567,9 +564,6 @@ namespace ElviZa.Forms
 
     private void ugLeft_BeforeRowsDeleted(object sender, BeforeRowsDeletedEventArgs e)
     {
-      // The rows' listings are deleted from the database; the refreshed list no longer shows them, so the grid removes no rows itself.
-      e.Cancel = true;
-      RemoveItems(GetIdsFromSelectedRows(e.Rows));
     }
 
     private void ugLeft_MouseDown(object sender, MouseEventArgs e)
@@ -732,11 +726,6 @@ namespace ElviZa.Forms
     /// </summary>
     private void DoRefreshSelectedItem(List<string> x_ItemIds)
     {
-      // Each listing as eBay holds it now (GetItem) into its stored item.
-      ElviZa.Common.EbaySynchronizer sync = new ElviZa.Common.EbaySynchronizer(Global.EbaySessionMgr);
-      foreach (string itemId in x_ItemIds)
-        sync.ImportItem(itemId);
-      RefreshContentInternal();
     }
     #endregion
 
