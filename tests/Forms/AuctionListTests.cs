@@ -74,6 +74,12 @@ namespace ElviZa.Tests.Forms
 		/// <summary>Opens the list as FMdiMain does, selects x_Ids and runs the action x_Action on them.</summary>
 		private static void RunOnSelected(Assembly x_Program, EbaySessionManager x_Session, string x_Action, params int[] x_Ids)
 		{
+			RunOnSelected(x_Program, x_Session, list => list.GetType().GetMethod(x_Action, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(list, null), x_Ids);
+		}
+
+		/// <summary>Opens the list as FMdiMain does, selects x_Ids and runs x_Action on the list.</summary>
+		internal static void RunOnSelected(Assembly x_Program, EbaySessionManager x_Session, Action<Form> x_Action, params int[] x_Ids)
+		{
 			PropertyInfo session = x_Program.GetType("ElviZa.Global").GetProperty("EbaySessionMgr");
 			object before = session.GetValue(null);
 			session.SetValue(null, x_Session);
@@ -90,7 +96,7 @@ namespace ElviZa.Tests.Forms
 					foreach (UltraGridRow row in grid.Rows)
 						if (x_Ids.Contains((int)row.Cells["ID"].Value))
 							row.Selected = true;
-					list.GetType().GetMethod(x_Action, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(list, null);
+					x_Action(list);
 					Application.DoEvents();
 					list.Close();
 				}
@@ -101,7 +107,7 @@ namespace ElviZa.Tests.Forms
 			}
 		}
 
-		private static Assembly Program()
+		internal static Assembly Program()
 		{
 			string dll = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ElviZa.dll");
 			return Assembly.LoadFrom(File.Exists(dll) ? dll : Path.ChangeExtension(dll, ".exe"));

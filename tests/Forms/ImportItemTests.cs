@@ -51,38 +51,6 @@ namespace ElviZa.Tests.Forms
 			}
 		}
 
-		/// <summary>Opens the list as FMdiMain does for the session, selects x_Id and runs x_Action on the list.</summary>
-		private static void RunOnSelected(EbaySessionManager x_Session, int x_Id, Action<Form> x_Action)
-		{
-			string dll = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ElviZa.dll");
-			Assembly program = Assembly.LoadFrom(File.Exists(dll) ? dll : Path.ChangeExtension(dll, ".exe"));
-			PropertyInfo session = program.GetType("ElviZa.Global").GetProperty("EbaySessionMgr");
-			object before = session.GetValue(null);
-			session.SetValue(null, x_Session);
-			Type mainType = program.GetType("ElviZa.Forms.FMdiMain");
-			try
-			{
-				using (var main = (Form)Activator.CreateInstance(mainType, true))
-				{
-					MethodInfo showList = mainType.GetMethod("ShowForm_AuctionList", new[] { typeof(ElviZa.Config.GroupTypeCode), typeof(int), typeof(List<int>), typeof(bool) });
-					Assert.True((bool)showList.Invoke(main, new object[] { default(ElviZa.Config.GroupTypeCode), 0, null, true }));
-					Form list = Assert.Single(main.MdiChildren);
-					var grid = (UltraGrid)list.GetType().BaseType.GetField("ugLeft", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(list);
-					grid.Selected.Rows.Clear();
-					foreach (UltraGridRow row in grid.Rows)
-						if ((int)row.Cells["ID"].Value == x_Id)
-							row.Selected = true;
-					x_Action(list);
-					Application.DoEvents();
-					list.Close();
-				}
-			}
-			finally
-			{
-				session.SetValue(null, before);
-			}
-		}
-
 		[Fact]
 		public void ImportingTheSelectedListingStoresWhatGetItemAnswersAndRemovingDeletesIt()
 		{
@@ -101,7 +69,7 @@ namespace ElviZa.Tests.Forms
 				+ "<SellingStatus><CurrentPrice currencyID=\"EUR\">14.5</CurrentPrice></SellingStatus></Item></GetItemResponse></soap:Body></soap:Envelope>", 1, url =>
 			{
 				config.Environment.ApiServerUrl = url;
-				RunOnSelected(session, itemId, list => list.GetType().GetMethod("DoImportThisItem", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(list, null));
+				AuctionListTests.RunOnSelected(AuctionListTests.Program(), session, list => list.GetType().GetMethod("DoImportThisItem", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(list, null), itemId);
 			});
 
 			Assert.Contains("callname=GetItem", Assert.Single(requests));
@@ -112,8 +80,8 @@ namespace ElviZa.Tests.Forms
 			Assert.Equal(14.5m, imported.Sellingstatus.CurrentPrice);
 			Assert.Equal(ItemStatusTypeCode.ItemListed, imported.ItemStatus);
 
-			RunOnSelected(session, itemId, list => list.GetType().GetMethod("RemoveItems", BindingFlags.Instance | BindingFlags.NonPublic)
-				.Invoke(list, new object[] { new global::eBay.SDK.Model.IntCollection(new[] { itemId }) }));
+			AuctionListTests.RunOnSelected(AuctionListTests.Program(), session, list => list.GetType().GetMethod("RemoveItems", BindingFlags.Instance | BindingFlags.NonPublic)
+				.Invoke(list, new object[] { new global::eBay.SDK.Model.IntCollection(new[] { itemId }) }), itemId);
 
 			Assert.Null(Reload(itemId));
 			var states = new EntityCollection<SellingstatusEntity>();
