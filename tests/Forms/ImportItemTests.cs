@@ -1,9 +1,6 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
-using System.Linq;
 using System.Reflection;
-using System.Windows.Forms;
 using eBay.Service.Core.Soap;
 using ElviZa.BLL.Managers;
 using ElviZa.DAL.DatabaseSpecific;
@@ -13,7 +10,6 @@ using ElviZa.DAL.TypeClasses;
 using ElviZa.Tests.BLL;
 using ElviZa.Tests.DAL;
 using ElviZa.Tests.Jobs;
-using Infragistics.Win.UltraWinGrid;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using Xunit;
 
