@@ -613,6 +613,12 @@ namespace ElviZa.Forms
     #region cmd: create stockitems for the selected rows
     private void DoCreateStockItemsForSelectedRows()
     {
+      // The selected listings without a stock item get one (or the one of their SKU) and are linked to it.
+      List<int> ids = GetSelectedDBIDs("ID");
+      if (ids.Count == 0)
+        return;
+      Global.EbaySessionMgr.ItemMgr.CreateStockItemsFromItems(ids, false, null, -1);
+      RefreshContentInternal();
     }
     #endregion
 

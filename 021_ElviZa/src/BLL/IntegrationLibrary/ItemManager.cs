@@ -1081,13 +1081,44 @@ namespace ElviZa.BLL.IntegrationLibrary
         [MethodImpl(MethodImplOptions.NoInlining)]
         public int CreateStockItemsFromItemsAsync(System.Collections.Generic.List<int> x_ItemDBIDs, bool x_DownloadImages, Utils.Sys.StatusPublisher x_StatusPublisher, int x_LogId)
         {
-            return default(int);
+            return System.Threading.Tasks.Task.Run(() => CreateStockItemsFromItems(x_ItemDBIDs, x_DownloadImages, x_StatusPublisher, x_LogId)).Result;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public int CreateStockItemsFromItems(System.Collections.Generic.List<int> x_ItemDBIDs, bool x_DownloadImages, Utils.Sys.StatusPublisher x_StatusPublisher, int x_LogId)
         {
-            return default(int);
+            // Each listing without a stock item is linked to the one stock item of its SKU, else to a new one made of its
+            // SKU, title, price, currency and EAN, with its quantity booked as first stock. Returns the number made.
+            // The tree has no copy of listing images into stock images: x_DownloadImages is not used.
+            int created = 0;
+            int i = 0;
+            EntityCollection<ElviZa.DAL.EntityClasses.ItemsEntity> items = new EntityCollection<ElviZa.DAL.EntityClasses.ItemsEntity>();
+            using (DataAccessAdapter adapter = new DataAccessAdapter())
+            {
+                adapter.FetchEntityCollection(items, new RelationPredicateBucket(ItemsFields.ID == x_ItemDBIDs));
+                foreach (ElviZa.DAL.EntityClasses.ItemsEntity item in items)
+                {
+                    if (item.StockItemDBID <= 0)
+                    {
+                        EntityCollection<StockItemEntity> sameSku = new EntityCollection<StockItemEntity>();
+                        if (!string.IsNullOrEmpty(item.Sku))
+                            adapter.FetchEntityCollection(sameSku, new RelationPredicateBucket(StockItemFields.RefCode == item.Sku), 2);
+                        StockItemEntity stockItem = sameSku.Count == 1 ? sameSku[0] : null;
+                        if (stockItem == null)
+                        {
+                            stockItem = new StockItemEntity { EnvID = item.EnvironmentID, RefCode = item.Sku, Title = item.Title, SalesPrice = item.StartPrice, CurrencyCode = item.CurrencyBasevalue, EAN = item.EAN };
+                            adapter.SaveEntity(stockItem, true);
+                            if (item.Quantity != 0)
+                                new ElviZa.BLL.Managers.BookStockManager(_EbaySessionMgr).BookStockChange(stockItem.ID, item.Quantity, 0, new ElviZa.BLL.Managers.BookStockReason(StockItemHistoryEntryType.InitialStock), adapter);
+                            created++;
+                        }
+                        item.StockItemDBID = stockItem.ID;
+                        adapter.SaveEntity(item, false);
+                    }
+                    x_StatusPublisher?.UpdateStatus(item.Title, ++i * 100 / items.Count, null, x_LogId);
+                }
+            }
+            return created;
         }
 
         /// <summary>

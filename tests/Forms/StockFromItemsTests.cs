@@ -1,0 +1,64 @@
+using System.Reflection;
+using ElviZa.BLL.Managers;
+using ElviZa.DAL.DatabaseSpecific;
+using ElviZa.DAL.EntityClasses;
+using ElviZa.Tests.BLL;
+using ElviZa.Tests.DAL;
+using Xunit;
+
+namespace ElviZa.Tests.Forms
+{
+	/// <summary>
+	/// Job 1 from the listing list (FMdiAuctionList as FMdiMain opens it): the selected listings get stock items made
+	/// of them and are linked to them; a listing that has one already gets no second.
+	/// </summary>
+	[Collection(BllTestDatabase.Collection)]
+	public class StockFromItemsTests : IClassFixture<FirebirdDatabase>
+	{
+		private readonly FirebirdDatabase _db;
+		public StockFromItemsTests(FirebirdDatabase db) { _db = db; BllTestDatabase.Use(db); }
+
+		[Fact]
+		public void TheSelectedListingGetsAStockItemOfItsSkuAndTitleOnlyOnce()
+		{
+			EbaySessionManager session;
+			int itemId;
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+			{
+				var env = new EnvironmentEntity { Name = "Production", ApiServerUrl = "http://127.0.0.1/", LastSiteId = 77 };
+				adapter.SaveEntity(env, true);
+				var config = new EbayConfiguration();
+				Assert.True(config.LoadBasicConfiguration(env.ID, adapter));
+				session = new EbaySessionManager(null, _db.ConnectionString, config, null);
+				int fromTemplate = 0;
+				global::eBay.Migration.Item newItem = session.ItemMgr.LoadItem(0, ElviZa.Config.ItemOpenMode.NewItem, global::eBay.Service.Core.Soap.ListingTypeCodeType.FixedPriceItem, ElviZa.BLL.IntegrationLibrary.LoadItemOptions.None, ref fromTemplate);
+				newItem.Title = "Zinnkrug";
+				newItem.StartPrice = 24.5m;
+				newItem.Quantity = 3;
+				Assert.NotEqual(0, session.ItemMgr.SaveItem(newItem));
+				itemId = newItem.ID;
+				var item = new ItemsEntity(itemId);
+				Assert.True(adapter.FetchEntity(item));
+				item.Sku = "ZK-0815";
+				adapter.SaveEntity(item);
+			}
+			Assembly program = AuctionListTests.Program();
+
+			AuctionListTests.RunOnSelected(program, session, list => list.GetType().GetMethod("DoCreateStockItemsForSelectedRows", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(list, null), itemId);
+			AuctionListTests.RunOnSelected(program, session, list => list.GetType().GetMethod("DoCreateStockItemsForSelectedRows", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(list, null), itemId);
+
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+			{
+				var item = new ItemsEntity(itemId);
+				Assert.True(adapter.FetchEntity(item));
+				var stockItems = new ElviZa.DAL.HelperClasses.EntityCollection<StockItemEntity>();
+				adapter.FetchEntityCollection(stockItems, new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket(ElviZa.DAL.HelperClasses.StockItemFields.RefCode == "ZK-0815"));
+				StockItemEntity stockItem = Assert.Single(stockItems);
+				Assert.Equal(stockItem.ID, item.StockItemDBID);
+				Assert.Equal("Zinnkrug", stockItem.Title);
+				Assert.Equal(24.5m, stockItem.SalesPrice);
+				Assert.Equal(3, stockItem.Stock);
+			}
+		}
+	}
+}
