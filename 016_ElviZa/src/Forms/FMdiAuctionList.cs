@@ -633,7 +633,13 @@ namespace ElviZa.Forms
     /// </summary>
     private int DoListSelectedRowsOnEbay(bool x_AskIfItemsShouldBeMoved, bool x_MoveItemsByDefault, bool x_SaveMoveItemOptionResult)
     {
-      return 0;
+      // The selected items go to eBay now as the session's user; the answer is how many eBay took.
+      List<int> ids = GetSelectedDBIDs("ID");
+      if (ids.Count == 0)
+        return 0;
+      int listed = new ElviZa.Common.EbaySynchronizer(Global.EbaySessionMgr).ListPendingItemsToEBay(ElviZa.Common.EbaySynchronizer.ListPendingItemsType.List, ids);
+      RefreshContentInternal();
+      return listed;
     }
     #endregion
     #region cmd: clone
@@ -692,6 +698,12 @@ namespace ElviZa.Forms
 
     private void DoSetItemStateToSavedForSelectedRows()
     {
+      // The selected items go back to the saved (draft) state.
+      List<int> ids = GetSelectedDBIDs("ID");
+      if (ids.Count == 0)
+        return;
+      Global.EbaySessionMgr.ItemMgr.SetItemStatus(new System.Collections.ArrayList(ids), ElviZa.DAL.TypeClasses.ItemStatusTypeCode.ItemDraft);
+      RefreshContentInternal();
     }
 
     #region cmd: change Item.ItemType for the selected rows
@@ -743,6 +755,12 @@ namespace ElviZa.Forms
     #region cmd: relist (with new item ids)
     private void DoRelistSelectedRows()
     {
+      // The selected ended listings run again on eBay under new ItemIDs; the list shows what eBay answered.
+      List<int> ids = GetSelectedDBIDs("ID");
+      if (ids.Count == 0)
+        return;
+      new ElviZa.Common.EbaySynchronizer(Global.EbaySessionMgr).ListPendingItemsToEBay(ElviZa.Common.EbaySynchronizer.ListPendingItemsType.Relist, ids);
+      RefreshContentInternal();
     }
     #endregion
     #region cmd: add second chance offer
@@ -799,12 +817,18 @@ namespace ElviZa.Forms
     /// </summary>
     private void DoOpenItemForm(bool x_bNewWindow)
     {
+      List<int> ids = GetSelectedDBIDs("ID");
+      if (ids.Count == 0)
+        return;
+      DoOpenItemForm(x_bNewWindow, ids[0]);
     }
     /// <summary>
     /// Same as above, but for the item with the given database ID.
     /// </summary>
     private void DoOpenItemForm(bool x_bNewWindow, int x_ItemDbId)
     {
+      // The item editor always opens in a window of its own.
+      ShowItemForm(x_ItemDbId);
     }
 
     #endregion

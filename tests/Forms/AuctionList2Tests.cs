@@ -1,0 +1,65 @@
+using System.Collections;
+using System.Reflection;
+using ElviZa.BLL.Managers;
+using ElviZa.DAL.DatabaseSpecific;
+using ElviZa.DAL.EntityClasses;
+using ElviZa.DAL.TypeClasses;
+using ElviZa.Tests.BLL;
+using ElviZa.Tests.DAL;
+using Xunit;
+
+namespace ElviZa.Tests.Forms
+{
+	/// <summary>
+	/// Job 3 from the listing list (FMdiAuctionList as FMdiMain opens it): the selected listing set back to the saved state.
+	/// </summary>
+	[Collection(BllTestDatabase.Collection)]
+	public class AuctionList2Tests : IClassFixture<FirebirdDatabase>
+	{
+		private readonly FirebirdDatabase _db;
+		public AuctionList2Tests(FirebirdDatabase db) { _db = db; BllTestDatabase.Use(db); }
+
+		[Fact]
+		public void SettingTheSelectedEndedListingToSavedMakesItADraftAgain()
+		{
+			EbaySessionManager session;
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+			{
+				var env = new EnvironmentEntity { Name = "Production", ApiServerUrl = "http://127.0.0.1/", LastSiteId = 77 };
+				adapter.SaveEntity(env, true);
+				var config = new EbayConfiguration();
+				Assert.True(config.LoadBasicConfiguration(env.ID, adapter));
+				session = new EbaySessionManager(null, _db.ConnectionString, config, null);
+			}
+			int selected = NewEndedItem(session, "Zinnbecher");
+			int other = NewEndedItem(session, "Zinnschale");
+
+			AuctionListTests.RunOnSelected(AuctionListTests.Program(), session, list => list.GetType().GetMethod("DoSetItemStateToSavedForSelectedRows", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(list, null), selected);
+
+			Assert.Equal(ItemStatusTypeCode.ItemDraft, Status(selected));
+			Assert.Equal(ItemStatusTypeCode.ItemEnded, Status(other));
+		}
+
+		private static int NewEndedItem(EbaySessionManager x_Session, string x_Title)
+		{
+			int fromTemplate = 0;
+			global::eBay.Migration.Item item = x_Session.ItemMgr.LoadItem(0, ElviZa.Config.ItemOpenMode.NewItem, global::eBay.Service.Core.Soap.ListingTypeCodeType.FixedPriceItem, ElviZa.BLL.IntegrationLibrary.LoadItemOptions.None, ref fromTemplate);
+			item.Title = x_Title;
+			item.StartPrice = 9.5m;
+			item.Quantity = 1;
+			Assert.NotEqual(0, x_Session.ItemMgr.SaveItem(item));
+			x_Session.ItemMgr.SetItemStatus(new ArrayList { item.ID }, ItemStatusTypeCode.ItemEnded);
+			return item.ID;
+		}
+
+		private ItemStatusTypeCode Status(int x_ItemDBID)
+		{
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+			{
+				var item = new ItemsEntity(x_ItemDBID);
+				Assert.True(adapter.FetchEntity(item));
+				return item.ItemStatus;
+			}
+		}
+	}
+}
