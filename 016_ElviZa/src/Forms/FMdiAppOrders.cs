@@ -914,6 +914,12 @@ namespace ElviZa.Forms
 		/// -------------------------------------------------------------------------------
 		private void DoCreateShippingNotes()
 		{
+			// The selected orders get their shipping notes, then the list shows their new state.
+			ArrayList ids = GetSelectedDBIDs(true);
+			if (ids.Count == 0)
+				return;
+			new ElviZa.BLL.Managers.OrderManager(Web.GlobalApp.SessionManager).GenerateShippingNotes(ids.Cast<int>().ToList(), new StatusPublisherHelper(new StatusPublisher()));
+			RefreshContentInternal();
 		}
 
 		/// <summary>

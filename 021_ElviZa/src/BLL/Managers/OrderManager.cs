@@ -1881,6 +1881,21 @@ namespace ElviZa.BLL.Managers
 
         public bool GenerateShippingNotes(List<int> x_OrderDBIDs, StatusPublisherHelper x_Sph)
         {
+            // Each given order that has no shipping note yet gets its shipping note(s), numbered and saved.
+            using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
+            {
+                foreach (int orderDBID in x_OrderDBIDs)
+                {
+                    if (GetRelatedDocumentDBIDs(new List<int> { orderDBID }, DocumentsRelationType.ShippingNote, adapter).Count > 0)
+                        continue;
+                    ApOrdersEntity order = LoadOrder(orderDBID, true);
+                    if (order == null)
+                        continue;
+                    foreach (DocumentEntity shippingNote in CreateShippingNotes(order, true, adapter))
+                        adapter.SaveEntity(shippingNote, false, true);
+                    x_Sph?.UpdateStatus(order.OrderNr);
+                }
+            }
             return true;
         }
 
@@ -2033,7 +2048,10 @@ namespace ElviZa.BLL.Managers
 
         private EntityCollection<DocumentEntity> CreateShippingNotes(ApOrdersEntity x_Order, bool x_AssignOrderNr, DataAccessAdapterBase x_Adapter)
         {
-            return null;
+            // One shipping note (not saved) with the order's header and all its lines, related to the order.
+            DocumentEntity shippingNote = CreateNewEmptyShippingNotes(x_Order, 0, 0, x_AssignOrderNr);
+            CopyDataToOrder(x_Order.Transactions, shippingNote, null, true);
+            return new EntityCollection<DocumentEntity> { shippingNote };
         }
 
         public DocumentEntity CreateSupplierOrder(EbayuserEntity x_Supplier, IEntityCollection2 x_Transactions)
