@@ -1081,7 +1081,7 @@ namespace ElviZa.BLL.IntegrationLibrary
         [MethodImpl(MethodImplOptions.NoInlining)]
         public int CreateStockItemsFromItemsAsync(System.Collections.Generic.List<int> x_ItemDBIDs, bool x_DownloadImages, Utils.Sys.StatusPublisher x_StatusPublisher, int x_LogId)
         {
-            return System.Threading.Tasks.Task.Run(() => CreateStockItemsFromItems(x_ItemDBIDs, x_DownloadImages, x_StatusPublisher, x_LogId)).Result;
+            return default(int);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
