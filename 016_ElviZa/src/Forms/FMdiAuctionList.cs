@@ -281,6 +281,9 @@ namespace ElviZa.Forms
     /// </summary>
     public void RefreshRow(int x_ItemDBID, bool x_AddIfNotExists)
     {
+      List<int> ids = new List<int>();
+      ids.Add(x_ItemDBID);
+      RefreshRow(ids, x_AddIfNotExists);
     }
 
     /// <summary>
@@ -288,6 +291,21 @@ namespace ElviZa.Forms
     /// </summary>
     public void RefreshRow(List<int> x_ItemDBIDs, bool x_AddIfNotExists)
     {
+      // The stored values of the listings into their rows in place; a listing without a row gets one only when asked.
+      if (x_ItemDBIDs.Count == 0)
+        return;
+      VwItemsTypedView items = new VwItemsTypedView();
+      using (ElviZa.DAL.DatabaseSpecific.DataAccessAdapter adapter = new ElviZa.DAL.DatabaseSpecific.DataAccessAdapter())
+        adapter.FetchTypedView(items, new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket(ElviZa.DAL.HelperClasses.VwItemsFields.ID == x_ItemDBIDs), 0, null, true);
+      foreach (DataRow item in items.Rows)
+      {
+        DataRow[] rows = _dtAuctions.Select("ID = " + System.Convert.ToInt32(item["ID"]));
+        if (rows.Length > 0)
+          rows[0].ItemArray = item.ItemArray;
+        else if (x_AddIfNotExists)
+          _dtAuctions.ImportRow(item);
+      }
+      _dtAuctions.AcceptChanges();
     }
 
     protected override void RefreshContentInternal()
@@ -532,6 +550,8 @@ namespace ElviZa.Forms
 
     private void ugLeft_DoubleClickCell(object sender, DoubleClickCellEventArgs e)
     {
+      // The listing of the double-clicked row opens in the item editor.
+      DoOpenItemForm(false, System.Convert.ToInt32(e.Cell.Row.Cells["ID"].Value));
     }
 
     private void ugLeft_MouseDoubleClick(object sender, MouseEventArgs e)
