@@ -8,6 +8,9 @@ using ElviZa.DAL.EntityClasses;
 using Infragistics.Win.UltraWinTree;
 using System.Drawing;
 using Utils;
+using ElviZa.DAL;
+using ElviZa.DAL.DatabaseSpecific;
+using SD.LLBLGen.Pro.ORMSupportClasses;
 
 
 namespace ElviZa.Modules.NewsletterSystem
@@ -115,12 +118,13 @@ namespace ElviZa.Modules.NewsletterSystem
         }
 
         /// <summary>
-        /// _Projects is set here before any tree is built. Handlers that read _Projects.Count
-        /// assume the form has loaded and that LoadProjects returned a collection.
+        /// _Projects and _ReceiverGroups are set here before any tree is built. Handlers that read
+        /// their Count assume the form has loaded.
         /// </summary>
         private void FNewsletterSystem_Load(object sender, EventArgs e)
         {
             _Projects = LoadProjects();
+            _ReceiverGroups = LoadReceiverGroups();
             UpdateTreeViews();
         }
 
@@ -186,9 +190,6 @@ namespace ElviZa.Modules.NewsletterSystem
             SelectControl();
         }
 
-        /// <summary>
-        /// _ReceiverGroups is never assigned in this form, so this check needs it set first.
-        /// </summary>
         private void tvwReceiverGroups_MouseClick(object sender, MouseEventArgs e)
         {
             if (_ReceiverGroups.Count == 0)
@@ -262,70 +263,166 @@ namespace ElviZa.Modules.NewsletterSystem
             }
         }
 
+        /// <summary>
+        /// All stored projects, each with its recipient group (SelectControl reads it).
+        /// </summary>
         private EntityCollection<NewsletterProjectEntity> LoadProjects()
         {
-            return null;
+            var projects = new EntityCollection<NewsletterProjectEntity>();
+            var path = new PrefetchPath2(EntityType.NewsletterProjectEntity);
+            path.Add(NewsletterProjectEntity.PrefetchPathNewsletterGroup);
+            using (var adapter = new DataAccessAdapter())
+                adapter.FetchEntityCollection(projects, null, path);
+            return projects;
         }
 
         private void SaveProjects()
         {
+            using (var adapter = new DataAccessAdapter())
+                adapter.SaveEntityCollection(_Projects, true, false);
         }
 
         private void DeleteProject(NewsletterProjectEntity x_Project)
         {
+            using (var adapter = new DataAccessAdapter())
+                adapter.DeleteEntity(x_Project);
         }
 
         private void SaveProject(NewsletterProjectEntity x_Project)
         {
+            x_Project.Save();
         }
 
         private EntityCollection<NewsletterGroupEntity> LoadReceiverGroups()
         {
-            return null;
+            var groups = new EntityCollection<NewsletterGroupEntity>();
+            using (var adapter = new DataAccessAdapter())
+                adapter.FetchEntityCollection(groups, null);
+            return groups;
         }
 
         private void SaveReceiverGroups()
         {
+            using (var adapter = new DataAccessAdapter())
+                adapter.SaveEntityCollection(_ReceiverGroups, true, false);
         }
 
         private void SaveReceiverGroup(NewsletterGroupEntity x_ReceiverGroup)
         {
+            using (var adapter = new DataAccessAdapter())
+                adapter.SaveEntity(x_ReceiverGroup, true);
         }
 
         private void DeleteReceiverGroup(NewsletterGroupEntity x_ReceiverGroup)
         {
+            using (var adapter = new DataAccessAdapter())
+                adapter.DeleteEntity(x_ReceiverGroup);
         }
 
+        /// <summary>
+        /// A new project is stored at once (so it has its ID, which its node key holds) and gets
+        /// its node in the project tree.
+        /// </summary>
         private void AddNewNewsletterProject()
         {
+            var project = new NewsletterProjectEntity { DateCreated = DateTime.Now, DateLastModified = DateTime.Now };
+            _Projects.Add(project);
+            SaveProject(project);
+            UpdateProjectTreeNodes(project);
         }
 
+        /// <summary>
+        /// Deletes the project of the selected node, from the database, the list and the tree.
+        /// </summary>
         private void DeleteNewsletterProject()
         {
+            var selectedNode = tvwNewsletter.SelectedNodes[0];
+            var project = (NewsletterProjectEntity)selectedNode.Tag;
+            DeleteProject(project);
+            _Projects.Remove(project);
+            selectedNode.Remove();
         }
 
+        /// <summary>
+        /// The selected node's edited text is the project's new title.
+        /// </summary>
         private void RenameNewsletterProject()
         {
+            var selectedNode = tvwNewsletter.SelectedNodes[0];
+            var project = (NewsletterProjectEntity)selectedNode.Tag;
+            project.Title = selectedNode.Text;
+            SaveProject(project);
         }
 
+        /// <summary>
+        /// The project's node shows the project (its title); a project without a node gets one.
+        /// </summary>
         private void UpdateProjectTreeNodes(NewsletterProjectEntity x_Project)
         {
+            var rootNode = tvwNewsletter.Nodes[0];
+            var projectNode = rootNode.Nodes[NodeKeys.NewsletterNodeKeyPrefix + x_Project.ID];
+            if (projectNode == null)
+            {
+                NodeHelpers.AddNewsletterProject(rootNode, x_Project);
+            }
+            else
+            {
+                projectNode.Tag = x_Project;
+                projectNode.Text = x_Project.Title;
+            }
         }
 
+        /// <summary>
+        /// A new group is stored at once (so it has its ID, which its node key holds) and gets its
+        /// node in the group tree.
+        /// </summary>
         private void AddNewReceiverGroup()
         {
+            var receiverGroup = new NewsletterGroupEntity { DateCreated = DateTime.Now, DateLastModified = DateTime.Now };
+            _ReceiverGroups.Add(receiverGroup);
+            SaveReceiverGroup(receiverGroup);
+            UpdateReceiverGroupTreeNodes(receiverGroup);
         }
 
+        /// <summary>
+        /// Deletes the group of the selected node, from the database, the list and the tree.
+        /// </summary>
         private void DeleteReceiverGroup()
         {
+            var selectedNode = tvwReceiverGroups.SelectedNodes[0];
+            var receiverGroup = (NewsletterGroupEntity)selectedNode.Tag;
+            DeleteReceiverGroup(receiverGroup);
+            _ReceiverGroups.Remove(receiverGroup);
+            selectedNode.Remove();
         }
 
+        /// <summary>
+        /// The selected node's edited text is the group's new name.
+        /// </summary>
         private void RenameReceiverGroup()
         {
+            var selectedNode = tvwReceiverGroups.SelectedNodes[0];
+            var receiverGroup = (NewsletterGroupEntity)selectedNode.Tag;
+            receiverGroup.Name = selectedNode.Text;
+            SaveReceiverGroup(receiverGroup);
         }
 
+        /// <summary>
+        /// The group's node shows the group (its name); a group without a node gets one.
+        /// </summary>
         private void UpdateReceiverGroupTreeNodes(NewsletterGroupEntity x_ReceiverGroup)
         {
+            var rootNode = tvwReceiverGroups.Nodes[0];
+            var groupNode = rootNode.Nodes[NodeKeys.ReceiverNodeKeyPrefix + x_ReceiverGroup.ID];
+            if (groupNode == null)
+            {
+                NodeHelpers.AddReceiverGroup(rootNode, x_ReceiverGroup);
+            }
+            else
+            {
+                groupNode.Tag = x_ReceiverGroup;
+                groupNode.Text = x_ReceiverGroup.Name;
+            }
         }
 
         private void AddReceiverFilter()
