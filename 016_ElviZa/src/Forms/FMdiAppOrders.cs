@@ -184,6 +184,7 @@ namespace ElviZa.Forms
 		/// -------------------------------------------------------------------------------
 		private void apOrderHandling1_OrderChanged(object sender, EventArgs e)
 		{
+			SetButtonsEnabled(true);
 		}
 
 
@@ -196,6 +197,7 @@ namespace ElviZa.Forms
 		/// -------------------------------------------------------------------------------
 		private void apOrderHandling1_LoadOrderDone(object sender, EventArgs e)
 		{
+			SetButtonsEnabled(false);
 		}
 
 
@@ -471,6 +473,13 @@ namespace ElviZa.Forms
 		/// </summary>
 		/// -------------------------------------------------------------------------------
 		protected override void RefreshDetails() {
+			// The first selected order into the detail area.
+			ArrayList ids = GetSelectedDBIDs(true);
+			if (ids.Count == 0)
+				return;
+			_ActiveOrderDBID = (int)ids[0];
+			apOrderHandling1.OrderDBID = _ActiveOrderDBID;
+			apOrderHandling1.Init();
 		}
 
 		/// <summary>
@@ -501,6 +510,7 @@ namespace ElviZa.Forms
 		/// -------------------------------------------------------------------------------
 		public void RefreshRow(int x_OrderDBID, bool x_AddIfNotExists)
 		{
+			RefreshRow(new List<int> { x_OrderDBID }, x_AddIfNotExists);
 		}
 
 
@@ -513,6 +523,7 @@ namespace ElviZa.Forms
 		/// -------------------------------------------------------------------------------
 		public void RefreshRow(ArrayList x_OrderDBIDs, bool x_AddIfNotExists)
 		{
+			RefreshRow(x_OrderDBIDs.Cast<int>().ToList(), x_AddIfNotExists);
 		}
 
 
@@ -525,6 +536,12 @@ namespace ElviZa.Forms
 		/// -------------------------------------------------------------------------------
 		public void RefreshRow(List<int> x_OrderDBIDs, bool x_AddIfNotExists)
 		{
+			// The orders' list rows as stored now.
+			ElviZa.DAL.TypedViewClasses.VwExtOrderListTypedView orders = new ElviZa.DAL.TypedViewClasses.VwExtOrderListTypedView();
+			using (ElviZa.DAL.DatabaseSpecific.DataAccessAdapter adapter = new ElviZa.DAL.DatabaseSpecific.DataAccessAdapter())
+				adapter.FetchTypedView(orders, new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket(VwExtOrderListFields.ID == x_OrderDBIDs), true);
+			foreach (DataRow row in orders.Rows)
+				RefreshRow(row, x_AddIfNotExists);
 		}
 
 		/// <summary>
@@ -538,6 +555,17 @@ namespace ElviZa.Forms
 		/// -------------------------------------------------------------------------------
 		private void RefreshRow(DataRow row, bool x_AddIfNotExists)
 		{
+			string id = VwExtOrderListFieldIndex.ID.ToString();
+			foreach (DataRow gridRow in _dt.Rows)
+			{
+				if (System.Convert.ToInt32(gridRow[id]) == System.Convert.ToInt32(row[id]))
+				{
+					gridRow.ItemArray = row.ItemArray;
+					return;
+				}
+			}
+			if (x_AddIfNotExists)
+				_dt.Rows.Add(row.ItemArray);
 		}
 
 
@@ -829,6 +857,7 @@ namespace ElviZa.Forms
 		/// -------------------------------------------------------------------------------
 		private void ugLeft_AfterSelectChange(object sender, AfterSelectChangeEventArgs e)
 		{
+			RefreshDetails();
 		}
 
 		/// <summary>
@@ -850,6 +879,10 @@ namespace ElviZa.Forms
 		/// -------------------------------------------------------------------------------
 		private void btnSave_Click(object sender, EventArgs e)
 		{
+			// The order of the detail area stored, its row shows the stored values.
+			apOrderHandling1.SaveOrderData(false);
+			SetButtonsEnabled(false);
+			RefreshRow(apOrderHandling1.OrderDBID, false);
 		}
 
 		/// <summary>
@@ -868,6 +901,8 @@ namespace ElviZa.Forms
 		/// <param name="x_Enabled">if set to <c>true</c> [button enabled].</param>
 		/// -------------------------------------------------------------------------------
 		private void SetButtonsEnabled(bool x_Enabled) {
+			btnSave.Enabled = x_Enabled;
+			btnReset.Enabled = x_Enabled;
 		}
 
 
@@ -889,7 +924,8 @@ namespace ElviZa.Forms
 		/// -------------------------------------------------------------------------------
 		private void btnReset_Click(object sender, EventArgs e)
 		{
-
+			// The order loaded again as stored.
+			apOrderHandling1.Init();
 		}
 		#endregion Grid EventHandlers
 
