@@ -411,6 +411,13 @@ namespace ElviZa.Controls.Editors
             this.btnNew = new CommonControls.UltraButtonEx { Name = "btnNew", Location = new System.Drawing.Point(10, 230) };
             this.btnRecalcDocumentSummaries = new CommonControls.UltraButtonEx { Name = "btnRecalcDocumentSummaries", Location = new System.Drawing.Point(120, 230) };
             this.ultraTabPageControl1.Controls.AddRange(new Control[] { this.btnNew, this.btnRecalcDocumentSummaries });
+            this.lblAmountDue = new System.Windows.Forms.Label { Name = "lblAmountDue", Location = new System.Drawing.Point(10, 262), AutoSize = true };
+            this.txtAmountDue = new CommonControls.UltraTextEditorEx { Name = "txtAmountDue", Location = new System.Drawing.Point(140, 260), Width = 160, ReadOnly = true };
+            this.ultraLabel3 = new Infragistics.Win.Misc.UltraLabel { Name = "ultraLabel3", Location = new System.Drawing.Point(10, 292), AutoSize = true };
+            this.txtSellerVatID = new Infragistics.Win.UltraWinEditors.UltraTextEditor { Name = "txtSellerVatID", Location = new System.Drawing.Point(140, 290), Width = 160, ReadOnly = true };
+            this.ultraLabel4 = new Infragistics.Win.Misc.UltraLabel { Name = "ultraLabel4", Location = new System.Drawing.Point(10, 322), AutoSize = true };
+            this.txtVatDstCountry = new Infragistics.Win.UltraWinEditors.UltraTextEditor { Name = "txtVatDstCountry", Location = new System.Drawing.Point(140, 320), Width = 160, ReadOnly = true };
+            this.ultraTabPageControl1.Controls.AddRange(new Control[] { this.lblAmountDue, this.txtAmountDue, this.ultraLabel3, this.txtSellerVatID, this.ultraLabel4, this.txtVatDstCountry });
             this.btnNew.Click += this.btnNew_Click;
             this.btnRecalcDocumentSummaries.Click += this.btnRecalcDocumentSummaries_Click;
             this.chkShipped.CheckStateChanged += this.chkShipped_AfterCheckStateChanged;
@@ -623,6 +630,7 @@ namespace ElviZa.Controls.Editors
                     _GuiBehaviourSetting.InitGuiAfterLoadDocument(this);
                 }
                 RecalcSummaries();
+                UpdateGui_VatData();
             }
             finally
             {
@@ -880,6 +888,7 @@ namespace ElviZa.Controls.Editors
             // The total of the document's lines (quantity times gross unit price).
             if (_Document != null)
                 this.txtTotalAmount.Text = _Document.Transactions.Sum(t => t.QuantityPurchased * t.TransactionPrice).ToString("N2");
+            UpdateGui_AmountDue();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -924,13 +933,17 @@ namespace ElviZa.Controls.Editors
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void UpdateGui_VatData()
         {
-
+            // The document's VAT data: the seller's VAT id and the country the VAT is due in.
+            this.txtSellerVatID.Text = _Document.SellerVatID;
+            this.txtVatDstCountry.Text = _Document.VatDstCountryCode;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void UpdateGui_AmountDue()
         {
-
+            // What is still to pay: the document's total less the amount paid.
+            if (_Document != null)
+                this.txtAmountDue.Text = (_Document.TotalCost - _Document.AmountPaid).ToString("N2");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -1009,6 +1022,9 @@ namespace ElviZa.Controls.Editors
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void DoCombineOrder()
         {
+            // Another order of the buyer combined into this one (FCombineOrders); the combined document shown again.
+            if (FCombineOrders.ShowDialog(this.FindForm(), _Document.ApAppId) == DialogResult.OK)
+                InitDocument(_Document.ApAppId, true);
         }
 
 
