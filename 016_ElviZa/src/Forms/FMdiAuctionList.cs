@@ -521,6 +521,7 @@ namespace ElviZa.Forms
 
     private void btnEdit_Click(object sender, EventArgs e)
     {
+      DoEditThisItem();
     }
 
     private void btnSave_Click(object sender, EventArgs e)
