@@ -80,6 +80,20 @@ namespace ElviZa.Modules.NewsletterSystem
             return ids;
         }
 
+        /// <summary>
+        /// The customers the filter list matches (its entries joined by AND), one page of the list's page size (0: all);
+        /// no list matches none (the selector applies none for a group without a saved filter).
+        /// </summary>
+        public static EntityCollection<EbayuserEntity> LoadCustomers(LLBLGenFilterList x_Filter)
+        {
+            if (x_Filter == null)
+                return null;
+            var customers = new EntityCollection<EbayuserEntity>();
+            using (var adapter = new DataAccessAdapter())
+                adapter.FetchEntityCollection(customers, new RelationPredicateBucket(GetPredicate(x_Filter, LLBLGenFilterGroupOperator.And, new EbayuserEntity())), 0, null, 1, x_Filter.FilterGroup.PageSize);
+            return customers;
+        }
+
         /// <summary>The list as a predicate on the entity's fields (its entries joined by the operator).</summary>
         internal static PredicateExpression GetPredicate(LLBLGenFilterList x_List, LLBLGenFilterGroupOperator x_Operator, IEntity2 x_Entity)
         {

@@ -34,7 +34,7 @@ namespace ElviZa.Modules.NewsletterSystem
 
         private void LoadReceivers(LLBLGenFilterList x_Filter)
         {
-            
+            UltraGridDirect.LoadUltraGrid(EbayuserHelper.LoadCustomers(x_Filter), ugRecievers, false);
         }
 
         private void CustomSelectorInit()

@@ -94,7 +94,7 @@ namespace ElviZa.Modules.NewsletterSystem
 
         private void LoadReceivers(LLBLGenFilterList x_Filter)
         {
-            
+            UltraGridDirect.LoadUltraGrid(EbayuserHelper.LoadCustomers(x_Filter), ugAllReceiver, false);
         }
 
         #endregion
