@@ -86,7 +86,7 @@ namespace ElviZa.Tests.Forms
 		}
 
 		/// <summary>
-		/// The window loads no projects or groups itself (its LoadProjects returns none): the test hands it the stored ones,
+		/// The test hands the window the stored project and group,
 		/// then selecting a project in its tree shows the project's summary pane.
 		/// </summary>
 		[Fact]
