@@ -747,11 +747,23 @@ namespace ElviZa.Forms
     #region cmd: set schedule time
     private void DoSetScheduleTime()
     {
+      // The selected items start at the time chosen in the dialog.
+      List<int> ids = GetSelectedDBIDs("ID");
+      if (ids.Count == 0)
+        return;
+      if (ElviZa.Forms.NonMDI.Item.FScheduleListing.ShowDialog(this, ids, null, false))
+        RefreshContentInternal();
     }
     #endregion
     #region cmd: delayed schedule time
     private void DoSetDelayedScheduleTime()
     {
+      // The selected items start one after another, the chosen intervall apart.
+      List<int> ids = GetSelectedDBIDs("ID");
+      if (ids.Count == 0)
+        return;
+      if (ElviZa.Forms.NonMDI.Item.FScheduleListing.ShowDialog(this, ids, 0, false))
+        RefreshContentInternal();
     }
     #endregion
 

@@ -254,7 +254,14 @@ namespace ElviZa.BLL.IntegrationLibrary
         [MethodImpl(MethodImplOptions.NoInlining)]
         public int SetStartTime(System.Collections.Generic.List<int> x_ItemDBIDs, ItemScheduleType x_ScheduleType, DateTime x_StartDateTime, int x_IntervallMinutes)
         {
-            return default(int);
+            // Each item gets the schedule type and its start time; a scheduled one is in the scheduled state the
+            // scheduled listing run takes it from, one to start now is marked for listing. The number of items changed.
+            int changed = 0;
+            using (DataAccessAdapter adapter = new DataAccessAdapter())
+                for (int i = 0; i < x_ItemDBIDs.Count; i++)
+                    changed += adapter.UpdateEntitiesDirectly(new ElviZa.DAL.EntityClasses.ItemsEntity { ScheduleType = x_ScheduleType, ScheduleTime = x_StartDateTime.AddMinutes(i * x_IntervallMinutes),
+                        ItemStatus = x_ScheduleType == ItemScheduleType.Now ? ItemStatusTypeCode.ItemSelected : ItemStatusTypeCode.ItemScheduled }, new RelationPredicateBucket(ItemsFields.ID == x_ItemDBIDs[i]));
+            return changed;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

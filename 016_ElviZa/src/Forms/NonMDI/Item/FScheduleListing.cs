@@ -71,23 +71,44 @@ namespace ElviZa.Forms.NonMDI.Item
     #region static methods
     public static bool ShowDialog(Form x_Owner, List<int> x_ItemDBIds, int? x_Intervall, bool x_CopyItems)
     {
-      return true;
+      // The items get the chosen start; with an intervall each next item starts that many minutes later.
+      using (FScheduleListing dlg = new FScheduleListing())
+      {
+        dlg.IntervallControlsVisible = x_Intervall.HasValue;
+        if (x_Intervall.HasValue)
+          dlg.Intervall = x_Intervall.Value;
+        if (dlg.ShowDialog(x_Owner) != DialogResult.OK)
+          return false;
+        Global.EbaySessionMgr.ItemMgr.SetStartTime(x_ItemDBIds, dlg.ScheduleType, dlg.ScheduleTime, x_Intervall.HasValue ? dlg.Intervall : 0);
+        return true;
+      }
     }
 
     public static bool ShowDialog(Form x_Owner, ItemsEntity x_Item)
     {
-      return true;
+      // The item's start as chosen; the caller saves the item.
+      using (FScheduleListing dlg = new FScheduleListing())
+      {
+        dlg.IntervallControlsVisible = false;
+        dlg.ScheduleType = x_Item.ScheduleType;
+        dlg.ScheduleTime = x_Item.ScheduleTime;
+        if (dlg.ShowDialog(x_Owner) != DialogResult.OK)
+          return false;
+        x_Item.ScheduleType = dlg.ScheduleType;
+        x_Item.ScheduleTime = dlg.ScheduleTime;
+        return true;
+      }
     }
 
     public ItemScheduleType ScheduleType
     {
       get
       {
-        // Always reports Now; the setter stores nothing.
-        return ItemScheduleType.Now;
+        return (ItemScheduleType)optScheduleType.Value;
       }
       set
       {
+        optScheduleType.Value = value;
       }
     }
 
@@ -100,6 +121,7 @@ namespace ElviZa.Forms.NonMDI.Item
       }
       set
       {
+        dtpSchedule.DateTime = value;
       }
     }
 
@@ -114,6 +136,7 @@ namespace ElviZa.Forms.NonMDI.Item
       }
       set
       {
+        spnIntervall.Value = value;
       }
     }
 
@@ -122,6 +145,7 @@ namespace ElviZa.Forms.NonMDI.Item
     {
       set
       {
+        ShowIntervallControls(value);
       }
     }
     #endregion
@@ -155,6 +179,8 @@ namespace ElviZa.Forms.NonMDI.Item
 
     private void UpdateControls()
     {
+      // The start time is chosen only for a listing that does not start now.
+      dtpSchedule.Enabled = ScheduleType != ItemScheduleType.Now;
     }
 
     private void optScheduleType_ValueChanged(object sender, EventArgs e)

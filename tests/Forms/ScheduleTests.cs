@@ -1,0 +1,109 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using eBay.Service.Core.Soap;
+using ElviZa.BLL.IntegrationLibrary;
+using ElviZa.BLL.Managers;
+using ElviZa.DAL.DatabaseSpecific;
+using ElviZa.DAL.EntityClasses;
+using ElviZa.DAL.TypeClasses;
+using ElviZa.Tests.BLL;
+using ElviZa.Tests.DAL;
+using ElviZa.Tests.Jobs;
+using Xunit;
+
+namespace ElviZa.Tests.Forms
+{
+	/// <summary>
+	/// Job 3 from the listing list (FMdiAuctionList as FMdiMain opens it): the selected drafts' start set in FScheduleListing
+	/// (ItemManager.SetStartTime), which the scheduled listing run (EbaySynchronizer.ListPendingItemsToEBay ListScheduled) then lists.
+	/// </summary>
+	[Collection(BllTestDatabase.Collection)]
+	public class ScheduleTests : IClassFixture<FirebirdDatabase>
+	{
+		private readonly FirebirdDatabase _db;
+		public ScheduleTests(FirebirdDatabase db) { _db = db; BllTestDatabase.Use(db); }
+
+		[Fact]
+		public void TheDelayedStartSchedulesTheSelectedDraftsAnIntervallApartAndTheScheduledRunListsThem()
+		{
+			int sellerId;
+			int envId = EbayTradingApiTestServer.NewSeller(_db.ConnectionString, "seller-schedule", out sellerId);
+			var config = new EbayConfiguration();
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+				Assert.True(config.LoadBasicConfiguration(envId, adapter));
+			var session = new EbaySessionManager(null, _db.ConnectionString, config, null);
+			int first = NewDraft(session, "Messingglocke");
+			int second = NewDraft(session, "Messingschale");
+			int other = NewDraft(session, "Messingdose");
+			DateTime start = DateTime.Now.AddHours(-1);
+			start = start.AddTicks(-(start.Ticks % TimeSpan.TicksPerSecond));
+
+			// The dialog as the user fills it: a scheduled start an hour ago, 15 minutes between the items, OK.
+			Assembly program = AuctionListTests.Program();
+			Type dialog = program.GetType("ElviZa.Forms.NonMDI.Item.FScheduleListing");
+			EventHandler idle = (s, e) =>
+			{
+				foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+					if (f.GetType() == dialog && f.Visible && f.DialogResult == DialogResult.None)
+					{
+						dialog.GetProperty("ScheduleType").SetValue(f, ItemScheduleType.Scheduled);
+						dialog.GetProperty("ScheduleTime").SetValue(f, start);
+						dialog.GetProperty("Intervall").SetValue(f, 15);
+						((Button)dialog.BaseType.GetField("btnOk", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f)).PerformClick();
+					}
+			};
+			Application.Idle += idle;
+			try
+			{
+				AuctionListTests.RunOnSelected(program, session, list => list.GetType().GetMethod("DoSetDelayedScheduleTime", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(list, null), first, second);
+			}
+			finally
+			{
+				Application.Idle -= idle;
+			}
+
+			ItemsEntity a = Reload(first), b = Reload(second);
+			Assert.Equal(ItemStatusTypeCode.ItemScheduled, a.ItemStatus);
+			Assert.Equal(ItemScheduleType.Scheduled, b.ScheduleType);
+			Assert.Equal(new[] { start, start.AddMinutes(15) }, new[] { a.ScheduleTime, b.ScheduleTime }.OrderBy(t => t));
+			Assert.Equal(ItemStatusTypeCode.ItemDraft, Reload(other).ItemStatus);
+
+			List<string> requests = EbayTradingApiTestServer.Serve(request =>
+				"<soap:Envelope xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\"><soap:Body><AddFixedPriceItemResponse xmlns=\"urn:ebay:apis:eBLBaseComponents\"><Ack>Success</Ack>"
+				+ "<ItemID>110033377711</ItemID><StartTime>2026-12-14T10:00:00.000Z</StartTime><EndTime>2027-01-13T10:00:00.000Z</EndTime></AddFixedPriceItemResponse></soap:Body></soap:Envelope>", 1, url =>
+				{
+					Type syncType = program.GetType("ElviZa.Common.EbaySynchronizer");
+					Assert.Equal(2, (int)EbayTradingApiTestServer.Run(_db.ConnectionString, envId, url, "ListPendingItemsToEBay", Enum.Parse(syncType.GetNestedType("ListPendingItemsType"), "ListScheduled")));
+				});
+			Assert.Equal(2, requests.Count);
+			Assert.Equal(ItemStatusTypeCode.ItemListed, Reload(first).ItemStatus);
+			Assert.Equal(ItemStatusTypeCode.ItemListed, Reload(second).ItemStatus);
+		}
+
+		private static int NewDraft(EbaySessionManager x_Session, string x_Title)
+		{
+			int fromTemplate = 0;
+			global::eBay.Migration.Item item = x_Session.ItemMgr.LoadItem(0, ElviZa.Config.ItemOpenMode.NewItem, ListingTypeCodeType.FixedPriceItem, LoadItemOptions.None, ref fromTemplate);
+			item.Title = x_Title;
+			item.PrimaryCategory = "112581";
+			item.StartPrice = 19.9m;
+			item.Quantity = 1;
+			item.Duration = ListingDurationCodeType.Days_30;
+			Assert.NotEqual(0, x_Session.ItemMgr.SaveItem(item));
+			return item.ID;
+		}
+
+		private ItemsEntity Reload(int x_ItemDBID)
+		{
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+			{
+				var item = new ItemsEntity(x_ItemDBID);
+				Assert.True(adapter.FetchEntity(item));
+				return item;
+			}
+		}
+	}
+}
