@@ -20,6 +20,68 @@ namespace ElviZa.Tests.Forms
 		[Fact]
 		public void EditedConfigurationIsStoredOnOk()
 		{
+			string shownSource = null, shownCount = null, shownDir = null;
+			ExportConfig edited = EditInSelector((dialog, control) =>
+			{
+				shownSource = control("lblDataSource").Text;
+				shownCount = control("lblFieldCount").Text;
+				shownDir = control("txtDefaultExportDir").Text;
+				control("txtName").Text = "Orders to the shop";
+				control("txtDefaultExportDir").Text = "new";
+				dialog.GetType().BaseType.GetMethod("lnkToggleSystemState_LinkClicked", Any).Invoke(dialog, new object[] { null, null });
+			});
+
+			Assert.Equal("Orders", shownSource);
+			Assert.Equal("1", shownCount);
+			Assert.Equal("old", shownDir);
+			Assert.Equal("Orders to the shop", edited.Name);
+			Assert.Equal("new", edited.DefaultPath);
+			Assert.Equal(ExportConfig.ExportDataSource.Orders, edited.DataToExport);
+			Assert.True(edited.IsSystemItem);
+		}
+
+		// The editor's format link opens the format options (FExportOptions) on the configuration's format: they show
+		// its separator, and the separator and row limit changed there are stored with the configuration on OK.
+		[Fact]
+		public void FormatOptionsChangedThroughTheLinkAreStored()
+		{
+			string shownSeparator = null;
+			ExportConfig edited = EditInSelector((dialog, control) =>
+			{
+				Assembly program = dialog.GetType().Assembly;
+				using (var timer = new Timer { Interval = 200 })
+				{
+					timer.Tick += (s, e) =>
+					{
+						Form options = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "FExportOptions");
+						if (options == null)
+							return;
+						timer.Stop();
+						Func<string, Control> field = n => (Control)options.GetType().GetField(n, Any).GetValue(options);
+						shownSeparator = field("txtColumnSeperator").Text;
+						field("txtColumnSeperator").Text = "<TAB>";
+						field("txtMaxRowsPerFile").Text = "500";
+						((Button)program.GetType("ElviZa.Forms.FBaseDialog").GetField("btnOk", Any).GetValue(options)).PerformClick();
+					};
+					timer.Start();
+					dialog.GetType().BaseType.GetMethod("lnkShowExportFormat_LinkClicked", Any).Invoke(dialog, new object[] { null, null });
+					timer.Stop();
+				}
+			});
+
+			Assert.Equal("$;$", shownSeparator);
+			Assert.Equal("<TAB>", edited.ExportFormat.Columnseperator);
+			Assert.Equal(500, edited.ExportFormat.MaxRowsPerFile);
+			Assert.Equal("$q$", edited.ExportFormat.QuoteChar);
+			Assert.Equal("-1", edited.ExportFormat.Encoding);
+		}
+
+		/// <summary>
+		/// Stores one orders configuration, opens it through the export format selector's edit button, lets x_OnShown
+		/// read and change the editor (its controls by field name), presses OK and returns the configuration stored after it.
+		/// </summary>
+		static ExportConfig EditInSelector(Action<Form, Func<string, Control>> x_OnShown)
+		{
 			string dir = Path.Combine(Path.GetTempPath(), "exportcfg_" + Guid.NewGuid().ToString("N"));
 			Directory.CreateDirectory(dir);
 			try
@@ -34,7 +96,6 @@ namespace ElviZa.Tests.Forms
 				Assembly program = AuctionListTests.Program();
 				Type selectorType = program.GetType("ElviZa.Controls.Selectors.ExportFormatSelector");
 				Type editorType = program.GetType("ElviZa.Forms.NonMDI.FExportConfig");
-				string shownSource = null, shownCount = null, shownDir = null;
 				using (var selector = (Control)Activator.CreateInstance(selectorType))
 				using (var timer = new Timer { Interval = 200 })
 				{
@@ -46,13 +107,7 @@ namespace ElviZa.Tests.Forms
 						if (dialog == null)
 							return;
 						timer.Stop();
-						Func<string, Control> control = n => (Control)editorType.GetField(n, Any).GetValue(dialog);
-						shownSource = control("lblDataSource").Text;
-						shownCount = control("lblFieldCount").Text;
-						shownDir = control("txtDefaultExportDir").Text;
-						control("txtName").Text = "Orders to the shop";
-						control("txtDefaultExportDir").Text = dir;
-						editorType.GetMethod("lnkToggleSystemState_LinkClicked", Any).Invoke(dialog, new object[] { null, null });
+						x_OnShown(dialog, n => (Control)editorType.GetField(n, Any).GetValue(dialog));
 						((Button)program.GetType("ElviZa.Forms.FBaseDialog").GetField("btnOk", Any).GetValue(dialog)).PerformClick();
 					};
 					timer.Start();
@@ -62,16 +117,9 @@ namespace ElviZa.Tests.Forms
 					timer.Stop();
 				}
 
-				Assert.Equal("Orders", shownSource);
-				Assert.Equal("1", shownCount);
-				Assert.Equal("old", shownDir);
 				var readBack = new PersistentItemManager(typeof(ExportConfig), Path.Combine(dir, "sys.xml"), Path.Combine(dir, "custom.xml"));
 				readBack.Load();
-				var edited = (ExportConfig)readBack.Items.First();
-				Assert.Equal("Orders to the shop", edited.Name);
-				Assert.Equal(dir, edited.DefaultPath);
-				Assert.Equal(ExportConfig.ExportDataSource.Orders, edited.DataToExport);
-				Assert.True(edited.IsSystemItem);
+				return (ExportConfig)readBack.Items.First();
 			}
 			finally { Directory.Delete(dir, true); }
 		}

@@ -465,6 +465,7 @@ namespace ElviZa.Forms.NonMDI
 
 		private void lnkShowExportFormat_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
 		{
+			FExportOptions.Show(_ExportConfig.ExportFormat);
 		}
 		#endregion
 
