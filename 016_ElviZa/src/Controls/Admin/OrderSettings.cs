@@ -208,6 +208,7 @@ namespace ElviZa.Controls.Admin {
 
 		private void lnkEditCustomerBlacklist_LinkClicked( object sender, Infragistics.Win.FormattedLinkLabel.LinkClickedEventArgs e )
             {
+			ElviZa.Forms.NonMDI.Edit.FCustomerBlacklistEditor.ShowForm( FindForm() );
             }
 
 		/// <summary>

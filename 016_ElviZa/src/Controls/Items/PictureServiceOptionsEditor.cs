@@ -248,6 +248,12 @@ namespace ElviZa.Controls.Items
 
         private void lnkImageOverlay_LinkClicked(object sender, Infragistics.Win.FormattedLinkLabel.LinkClickedEventArgs e)
         {
+            // The listing keeps its overlay settings through ItemWrapper (StockItemTemplateData);
+            // the dialog edits them in place and they are stored back on OK.
+            ElviZa.BLL.Wrapper.ItemWrapper wrapper = new ElviZa.BLL.Wrapper.ItemWrapper(_Item);
+            ElviZa.Config.ImageOverlaySettings settings = wrapper.GetStockItemTemplateImageOverlaySettings() ?? new ElviZa.Config.ImageOverlaySettings();
+            if (ElviZa.Forms.NonMDI.Edit.FImageOverlaySettingsEditor.ShowDialog(FindForm(), settings))
+                wrapper.SetStockItemTemplateImageOverlaySettings(settings);
         }
 
         private void UpdateGuiImageOverlayLink()
