@@ -79,7 +79,7 @@ namespace ElviZa.BLL.ImportExport
         [MethodImpl(MethodImplOptions.NoInlining)]
         public OrderCsvImporter(EbaySessionManager x_EbaySessionManager)
         {
-            _EbaySessionManager = x_EbaySessionManager;
+            
         }
 
         #endregion Constructors
@@ -230,17 +230,7 @@ namespace ElviZa.BLL.ImportExport
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static EntityCollection<ApOrdersEntity>[] SplitList(EntityCollection<ApOrdersEntity> x_List, int x_MaxItemsPerList)
         {
-            var listParts = new List<EntityCollection<ApOrdersEntity>>();
-
-            for (var i = 0; i < x_List.Count; i += x_MaxItemsPerList)
-            {
-                var part = new EntityCollection<ApOrdersEntity>();
-                for (var j = i; j < Math.Min(i + x_MaxItemsPerList, x_List.Count); j++)
-                    part.Add(x_List[j]);
-                listParts.Add(part);
-            }
-
-            return listParts.ToArray();
+            return (EntityCollection<ApOrdersEntity>[])null;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -348,8 +338,7 @@ namespace ElviZa.BLL.ImportExport
         [MethodImpl(MethodImplOptions.NoInlining)]
         private bool IsAmazonOrder(Mode x_ImportMode)
         {
-            return x_ImportMode == Mode.Amazon || x_ImportMode == Mode.Amazon_GB || x_ImportMode == Mode.Amazon_GB_Old
-                || x_ImportMode == Mode.Amazon_FBA || x_ImportMode == Mode.Amazon_MP;
+            return true;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
