@@ -1094,7 +1094,11 @@ namespace ElviZa.BLL.Managers
 
         public int GetDocumentDBID(string x_DocumentNr)
         {
-		    return 0;
+            // The Db-ID of the document with this number; 0 when there is none.
+            EntityCollection<DocumentEntity> documents = new EntityCollection<DocumentEntity>();
+            using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
+                adapter.FetchEntityCollection(documents, new RelationPredicateBucket(DocumentFields.OrderNr == x_DocumentNr));
+            return documents.Count > 0 ? documents[0].ApAppId : 0;
         }
 
         public List<int> GetDocumentDBIDs(RelationPredicateBucket x_Filter, SortExpression x_Sort = null)
