@@ -438,6 +438,7 @@ namespace ElviZa.Forms.NonMDI.AuctionHandling
         /// </param>
         private void FOrderFinalCheck_Load(object sender, EventArgs e)
         {
+            Init();
         }
 
         /// <summary>
@@ -459,6 +460,10 @@ namespace ElviZa.Forms.NonMDI.AuctionHandling
         /// </param>
         private void txtOrderNo_KeyDown(object sender, KeyEventArgs e)
         {
+            if (e.KeyCode == Keys.Enter)
+            {
+                DoSearchDocument();
+            }
         }
         /// <summary>
         /// Handles the KeyDown event of the txtArticleText control.
@@ -470,6 +475,10 @@ namespace ElviZa.Forms.NonMDI.AuctionHandling
         /// </param>
         private void txtArticleText_KeyDown(object sender, KeyEventArgs e)
         {
+            if (e.KeyCode == Keys.Enter)
+            {
+                CheckArticleText();
+            }
         }
 
         /// <summary>
@@ -634,6 +643,7 @@ namespace ElviZa.Forms.NonMDI.AuctionHandling
         /// </param>
         private void btnCancel_Click(object sender, EventArgs e)
         {
+            this.Close();
         }
 
         /// <summary>
@@ -645,6 +655,10 @@ namespace ElviZa.Forms.NonMDI.AuctionHandling
         /// </param>
         private void btnCommitOrder_Click(object sender, EventArgs e)
         {
+            if (_Document != null && IsOrderComplete())
+            {
+                CommitOrder();
+            }
         }
 
         /// <summary>
@@ -656,6 +670,7 @@ namespace ElviZa.Forms.NonMDI.AuctionHandling
         /// </param>
         private void btnOrderNoCommit_Click(object sender, EventArgs e)
         {
+            DoSearchDocument();
         }
 
         /// <summary>
@@ -667,6 +682,7 @@ namespace ElviZa.Forms.NonMDI.AuctionHandling
         /// </param>
         private void btnArticleCommit_Click(object sender, EventArgs e)
         {
+            CheckArticleText();
         }
 
         /// <summary>
@@ -704,6 +720,7 @@ namespace ElviZa.Forms.NonMDI.AuctionHandling
         /// <param name="x_Owner">The x_ owner.</param>
         public static void ShowForm(Form x_Owner)
         {
+            StartFormStandard(typeof(FOrderFinalCheck));
         }
 
         /// <summary>
@@ -711,6 +728,9 @@ namespace ElviZa.Forms.NonMDI.AuctionHandling
         /// </summary>
         public void Init()
         {
+            ListTransactions = new BindingList<FinalCheckTransactionRow>();
+            gridOrderPositions.DataSource = ListTransactions;
+            Reset();
         }
        
         /// <summary>
@@ -718,6 +738,12 @@ namespace ElviZa.Forms.NonMDI.AuctionHandling
         /// </summary>
         public void Reset()
         {
+            _Document = null;
+            _CurrentParcel = null;
+            _ParentApOrderDBIDs = new List<int>();
+            ListTransactions.Clear();
+            txtArticleText.Text = string.Empty;
+            txtArticleQuantity.IntValue = 1;
         }
 
         /// <summary>
@@ -725,6 +751,48 @@ namespace ElviZa.Forms.NonMDI.AuctionHandling
         /// </summary>
         public void DoSearchDocument()
         {
+            string searchText = txtSearchText.Text.Trim();
+            Reset();
+
+            // The document of the number with its lines and their stock items.
+            int documentDBID = Global.EbaySessionMgr.OrderMgr.GetDocumentDBID(searchText);
+            DocumentEntity document = documentDBID == 0 ? null : Global.EbaySessionMgr.OrderMgr.LoadOrder(documentDBID, true, true);
+            if (document == null)
+            {
+                PlayErrorSound();
+                return;
+            }
+
+            DocumentEntity shippingNote;
+            if (SelectChildShippingNote(document, out shippingNote))
+            {
+                _Document = shippingNote;
+                _ParentApOrderDBIDs.Add(document.ApAppId);
+                _CurrentParcel = ResolveCurrentParcel(_Document, searchText);
+
+                foreach (TransactionsEntity transaction in _Document.Transactions)
+                {
+                    StockItemEntity stockItem = transaction.StockItem;
+                    ListTransactions.Add(new FinalCheckTransactionRow
+                    {
+                        Pos = transaction.OrderPos,
+                        Transaction = transaction,
+                        Sku = transaction.Sku,
+                        ItemTitle = transaction.ItemTitle,
+                        EAN = stockItem != null ? stockItem.EAN : null,
+                        ISBN = stockItem != null ? stockItem.ISBN : null,
+                        UPC = stockItem != null ? stockItem.UPC : null,
+                        StockItemDBID = transaction.StockItemDBID,
+                        QuantityPurchased = transaction.QuantityPurchased,
+                        Variant = transaction.Variant,
+                        CustomizeResultSku = transaction.CustomizeResultSku
+                    });
+                }
+
+                ShowOrderInformation();
+                PlaySuccessSound();
+                txtArticleText.Focus();
+            }
         }
 
         /// <summary>
@@ -760,8 +828,8 @@ namespace ElviZa.Forms.NonMDI.AuctionHandling
         /// <returns></returns>
         public bool IsOrderComplete()
         {
-            // Always reports the order as complete, whatever the recorded quantities are.
-            return true;
+            // Complete when every position is recorded in full.
+            return ListTransactions.All(r => r.Status == FinalCheckTransactionRowStatus.Complete);
         }
 
         /// <summary>
@@ -770,8 +838,8 @@ namespace ElviZa.Forms.NonMDI.AuctionHandling
         /// <returns></returns>
         public bool IsAnyQuantityModified()
         {
-            // Always reports that some quantity was modified.
-            return true;
+            // Whether any position has a recorded quantity.
+            return ListTransactions.Any(r => r.QuantityRecorded > 0);
         }
 
         /// <summary>
@@ -792,6 +860,33 @@ namespace ElviZa.Forms.NonMDI.AuctionHandling
         /// </summary>
         public void CheckArticleText()
         {
+            string articleText = txtArticleText.Text.Trim();
+
+            // The rows the scanned SKU, EAN, ISBN or UPC names; the quantity goes to the first one not yet complete.
+            List<FinalCheckTransactionRow> scannedRows = ListTransactions.Where(r => articleText.Length > 0
+                && (string.Equals(r.Sku, articleText, StringComparison.OrdinalIgnoreCase) || r.EAN == articleText || r.ISBN == articleText || r.UPC == articleText)).ToList();
+            if (scannedRows.Count == 0)
+            {
+                PlayErrorSound();
+                return;
+            }
+
+            FinalCheckTransactionRow row = scannedRows.FirstOrDefault(r => r.Status != FinalCheckTransactionRowStatus.Complete) ?? scannedRows[0];
+            row.QuantityRecorded += txtArticleQuantity.IntValue;
+            ListTransactions.ResetItem(ListTransactions.IndexOf(row));
+
+            LoadStockItemImage(scannedRows);
+            txtArticleText.Text = string.Empty;
+            txtArticleQuantity.IntValue = 1;
+
+            if (IsOrderComplete())
+            {
+                PlayOrderDoneSound();
+            }
+            else
+            {
+                PlaySuccessSound();
+            }
         }
 
         /// <summary>
@@ -892,6 +987,12 @@ namespace ElviZa.Forms.NonMDI.AuctionHandling
         /// </summary>
         private void CommitOrder()
         {
+            // The checked order is stored as packed, with the date and the controller who checked it.
+            Global.EbaySessionMgr.OrderMgr.UpdateDocuments(new System.Collections.ArrayList { _Document.ApAppId },
+                new DocumentEntity { IsPacked = true, DatePacked = DateTime.Now, PackedControllerName = txtControllerName.Text });
+            Reset();
+            txtSearchText.Text = string.Empty;
+            txtSearchText.Focus();
         }
 
         /// <summary>
@@ -981,6 +1082,11 @@ namespace ElviZa.Forms.NonMDI.AuctionHandling
         /// </param>
         protected override void Dispose(bool disposing)
         {
+            if (disposing && components != null)
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
         }
 
         #region Generated Designer Code
