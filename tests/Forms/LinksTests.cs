@@ -111,5 +111,22 @@ namespace ElviZa.Tests.Forms
 			Assert.Equal(ImageOverlaySettings.THAlign.Left, stored.HAlign);
 			Assert.Equal("<settings/>", stored.IatImageGenerationSettingsXml);
 		}
+
+		[Fact]
+		public void TheShippingCostSettingsLinkOpensTheShippingRateTable()
+		{
+			Assembly program = AuctionListTests.Program();
+			Type settingsType = program.GetType("ElviZa.Controls.Admin.ShippingCostSettings", true);
+			Type tableType = program.GetType("ElviZa.Forms.NonMDI.AuctionHandling.FEbayShippingRateTable", true);
+			using (var settings = (Control)Activator.CreateInstance(settingsType))
+				settingsType.GetMethod("lnkEbayShippingRateTable_LinkClicked", Private).Invoke(settings, new object[] { null, null });
+			Form table = Application.OpenForms.Cast<Form>().Single(f => f.GetType() == tableType);
+			try
+			{
+				Application.DoEvents();
+				Assert.True(table.Visible);
+			}
+			finally { table.Close(); table.Dispose(); }
+		}
 	}
 }

@@ -77,6 +77,7 @@ namespace ElviZa.Controls.Admin {
 		/// Opens the shipping rate table from the link.
 		/// </summary>
 		private void lnkEbayShippingRateTable_LinkClicked(Object sender, Infragistics.Win.FormattedLinkLabel.LinkClickedEventArgs e) {
+			ElviZa.Forms.NonMDI.AuctionHandling.FEbayShippingRateTable.ShowForm(FindForm());
 		}
 
 		/// <summary>
