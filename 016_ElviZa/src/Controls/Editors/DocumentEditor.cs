@@ -418,6 +418,9 @@ namespace ElviZa.Controls.Editors
             this.ultraLabel4 = new Infragistics.Win.Misc.UltraLabel { Name = "ultraLabel4", Location = new System.Drawing.Point(10, 322), AutoSize = true };
             this.txtVatDstCountry = new Infragistics.Win.UltraWinEditors.UltraTextEditor { Name = "txtVatDstCountry", Location = new System.Drawing.Point(140, 320), Width = 160, ReadOnly = true };
             this.ultraTabPageControl1.Controls.AddRange(new Control[] { this.lblAmountDue, this.txtAmountDue, this.ultraLabel3, this.txtSellerVatID, this.ultraLabel4, this.txtVatDstCountry });
+            this.lblShippingDate = new System.Windows.Forms.Label { Name = "lblShippingDate", Location = new System.Drawing.Point(10, 352), AutoSize = true };
+            this.dtpShippingDate = new Infragistics.Win.UltraWinEditors.UltraDateTimeEditor { Name = "dtpShippingDate", Location = new System.Drawing.Point(140, 350) };
+            this.ultraTabPageControl1.Controls.AddRange(new Control[] { this.lblShippingDate, this.dtpShippingDate });
             this.btnNew.Click += this.btnNew_Click;
             this.btnRecalcDocumentSummaries.Click += this.btnRecalcDocumentSummaries_Click;
             this.chkShipped.CheckStateChanged += this.chkShipped_AfterCheckStateChanged;
@@ -631,6 +634,7 @@ namespace ElviZa.Controls.Editors
                 }
                 RecalcSummaries();
                 UpdateGui_VatData();
+                UpdateGui_ShippedRelatedcontrols();
             }
             finally
             {
@@ -654,13 +658,14 @@ namespace ElviZa.Controls.Editors
         {
             // The header fields of the document; a credit note shows its credit note number as its number.
             bs = new BindingSource { DataSource = _Document };
-            foreach (Control c in new Control[] { txtOrderNr, txtInvoiceNr, dtpOrderTime, chkPaid, chkShipped, chkIsCanceled, txtNotes })
+            foreach (Control c in new Control[] { txtOrderNr, txtInvoiceNr, dtpOrderTime, chkPaid, chkShipped, chkIsCanceled, txtNotes, dtpShippingDate })
                 c.DataBindings.Clear();
             txtOrderNr.DataBindings.Add("Text", bs, nameof(DocumentEntity.OrderNr), false, DataSourceUpdateMode.OnPropertyChanged);
             txtInvoiceNr.DataBindings.Add("Text", bs, _Document.DocumentType == (short)DocumentType.CreditNote ? nameof(DocumentEntity.CreditNoteNr) : nameof(DocumentEntity.InvoiceNr), false, DataSourceUpdateMode.OnPropertyChanged);
             dtpOrderTime.DataBindings.Add("Value", bs, nameof(DocumentEntity.OrderTime), false, DataSourceUpdateMode.OnPropertyChanged);
             chkPaid.DataBindings.Add("Checked", bs, nameof(DocumentEntity.AppPaid), false, DataSourceUpdateMode.OnPropertyChanged);
             chkShipped.DataBindings.Add("Checked", bs, nameof(DocumentEntity.AppShipped), false, DataSourceUpdateMode.OnPropertyChanged);
+            dtpShippingDate.DataBindings.Add("Value", bs, nameof(DocumentEntity.AppShippingDate), false, DataSourceUpdateMode.OnValidation);
             chkIsCanceled.DataBindings.Add("Checked", bs, nameof(DocumentEntity.IsCanceled), false, DataSourceUpdateMode.OnPropertyChanged);
             txtNotes.DataBindings.Add("Text", bs, nameof(DocumentEntity.AppNotes), false, DataSourceUpdateMode.OnPropertyChanged);
         }
@@ -741,7 +746,9 @@ namespace ElviZa.Controls.Editors
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void UpdateGui_ShippedRelatedcontrols()
         {
-
+            // The document's shipping date, edited only for a shipped document.
+            this.dtpShippingDate.DataBindings["Value"]?.ReadValue();
+            this.dtpShippingDate.Enabled = this.chkShipped.Checked;
         }
 
         /// <summary>
@@ -834,6 +841,7 @@ namespace ElviZa.Controls.Editors
             // A document the user sets shipped gets today as its shipping date, as the lists set it.
             if (!IsLoading && _Document != null && chkShipped.Checked)
                 _Document.AppShippingDate = DateTime.Now;
+            UpdateGui_ShippedRelatedcontrols();
         }
 
         #region DiscardChanges
