@@ -8,6 +8,13 @@ using Utils.Sys;
 using ElviZa.DAL.TypeClasses;
 using ElviZa.BLL.Managers;
 using ElviZa.DAL;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Xml.Serialization;
+using ElviZa.DAL.FactoryClasses;
+using Utils.DataMapping.Mapping;
+using ElviZa.Config;
 
 namespace ElviZa.BLL.ImportExport
 {
@@ -17,8 +24,7 @@ namespace ElviZa.BLL.ImportExport
 	public class CreditNoteImporter
 	{
 		/// <summary>
-		/// Session manager meant for exporting an invoice after an import. The constructor doesn't
-		/// store its argument, so this field stays null.
+		/// Session manager meant for exporting an invoice after an import.
 		/// </summary>
 		private EbaySessionManager _Esm;
 
@@ -40,6 +46,7 @@ namespace ElviZa.BLL.ImportExport
 		/// <param name="x_Esm">Needed to export an invoice after import.</param>
 		public CreditNoteImporter(EbaySessionManager x_Esm)
 		{
+			_Esm = x_Esm;
 		}
 
 
@@ -73,6 +80,7 @@ namespace ElviZa.BLL.ImportExport
 		/// <param name="x_Sph">StatusPublisherHelper for progress reporting</param>			
 		public void ImportCreditNotesFile(string x_FileToImport, string x_ImportDefinitionFile, bool x_NeedsConnectorId, Guid x_ConnectorId, StatusPublisherHelper x_Sph)
 		{
+			ImportCreditNotes(File.ReadAllText(x_FileToImport), x_ImportDefinitionFile, x_NeedsConnectorId, x_ConnectorId, x_Sph);
 		}
 
 
@@ -87,9 +95,35 @@ namespace ElviZa.BLL.ImportExport
 		/// <returns>A collection of the created orders of this import.</returns>
 		public EntityCollection ImportCreditNotes(string x_CsvContent, string x_ImportDefinitionFile, bool x_NeedsConnectorId, Guid x_ConnectorId, StatusPublisherHelper x_Sph)
 		{
-			// Callers get null instead of a collection, so an empty import and any other import
-			// can't be told apart.
-			return null;
+			// The CSV content read by Utils' CSV reader (the header line names the columns; the columns the import
+			// definition excludes stay empty). Each order a row names gets a credit note of its line of the row's
+			// SKU with the row's quantity, numbered, related to the order and saved.
+			DataTableMappingConfig config;
+			using (StreamReader reader = File.OpenText(x_ImportDefinitionFile))
+				config = (DataTableMappingConfig)new XmlSerializer(typeof(DataTableMappingConfig)).Deserialize(reader);
+			DataTable table = Utils.Csv.ImportCsvContent(x_CsvContent, config);
+
+			EntityCollection creditNotes = new EntityCollection(new DocumentEntityFactory());
+			OrderManager orderManager = new OrderManager(_Esm);
+			foreach (DataRow row in table.Rows)
+			{
+				foreach (ApOrdersEntity order in LoadOrderForCreatingCreditNote(row, x_NeedsConnectorId, x_ConnectorId, x_Sph))
+				{
+					TransactionsEntity transaction = GetTransactionFromOrderBySku(order, row["Sku"].ToString());
+					if (transaction == null)
+						continue;
+					using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
+					{
+						DocumentEntity creditNote = orderManager.CreateCreditNote(order, new List<int> { transaction.ID }, adapter);
+						creditNote.Transactions[0].QuantityPurchased = System.Convert.ToInt32(row["Quantity"]);
+						orderManager.CalcOrderSummaries(creditNote, false, false);
+						adapter.SaveEntity(creditNote, false, true);
+						creditNotes.Add(creditNote);
+					}
+					x_Sph?.UpdateStatus(order.OrderNr);
+				}
+			}
+			return creditNotes;
 		}
 
 
@@ -111,8 +145,7 @@ namespace ElviZa.BLL.ImportExport
 		/// </summary>
 		private TransactionsEntity GetTransactionFromOrderBySku(DocumentEntity x_Order, string x_TransactionSku)
 		{
-			// The result is null for every SKU, as if no transaction matched.
-			return null;
+			return x_Order.Transactions.FirstOrDefault(t => t.Sku == x_TransactionSku);
 		}
 		
 
@@ -123,8 +156,25 @@ namespace ElviZa.BLL.ImportExport
 		/// </summary>
 		private EntityCollection LoadOrderForCreatingCreditNote(DataRow x_Row, bool x_NeedsConnectorId, Guid x_ConnectorId, StatusPublisherHelper x_Sph)
 		{
-			// Returns null rather than an empty collection when loading orders for a row.
-			return null;
+			// By the row's ItemId the orders of that external order id (of the given connector when one is needed),
+			// else by its Comment the order of that number; with their lines.
+			RelationPredicateBucket filter = new RelationPredicateBucket();
+			string itemId = x_Row["ItemId"].ToString();
+			if (itemId.Length > 0)
+			{
+				filter.PredicateExpression.Add(ApOrdersFields.ExternalRefCode == itemId);
+				if (x_NeedsConnectorId)
+					filter.PredicateExpression.Add(ApOrdersFields.ConnectorOrSynchronizerID == x_ConnectorId.ToString());
+			}
+			else
+				filter.PredicateExpression.Add(ApOrdersFields.OrderNr == x_Row["Comment"].ToString());
+
+			EntityCollection orders = new EntityCollection(new ApOrdersEntityFactory());
+			PrefetchPath2 path = new PrefetchPath2(EntityType.ApOrdersEntity);
+			path.Add(ApOrdersEntity.PrefetchPathTransactions);
+			using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
+				adapter.FetchEntityCollection(orders, filter, 0, null, path);
+			return orders;
 		}
 	}
 }

@@ -62,6 +62,8 @@ namespace ElviZa.Forms.NonMDI.Import
         #region Static methods
         public static void ShowForm(Form x_Owner)
         {
+            FImportCreditNotes f = new FImportCreditNotes();
+            f.ShowDialog(x_Owner);
         }
         #endregion
 
@@ -77,6 +79,10 @@ namespace ElviZa.Forms.NonMDI.Import
         }
         private void UpdateGui()
         {
+            // The chosen format's definition goes to the selector; the synchronizer panel shows when the format needs one.
+            CreditNoteImportInformation info = (CreditNoteImportInformation)cboFormat.Value;
+            importDefinitionSelector1.SetImportDefinition(info.ImportDefinitionFile);
+            pnlSynchronizerSelector.Visible = info.NeedsSynchronizerID;
         }
         #endregion
 
@@ -101,6 +107,11 @@ namespace ElviZa.Forms.NonMDI.Import
         #region Button events
         private void btnOK_Click(object sender, System.EventArgs e)
         {
+            // The chosen file imported by the chosen format's definition (with the chosen synchronizer when the format needs one).
+            CreditNoteImportInformation info = (CreditNoteImportInformation)cboFormat.Value;
+            Guid connectorId = info.NeedsSynchronizerID ? (Guid)cboSynchronizer.Value : Guid.Empty;
+            new ElviZa.BLL.ImportExport.CreditNoteImporter(ElviZa.Web.GlobalApp.SessionManager).ImportCreditNotesFile(fileSelector.SelectedFile, info.ImportDefinitionFile, info.NeedsSynchronizerID, connectorId, _Sph);
+            _ImportDone = true;
         }
 
         private void btnCancel_Click(object sender, System.EventArgs e)
