@@ -18,7 +18,8 @@ namespace ElviZa.Tests.Forms
 {
 	/// <summary>
 	/// Job 3 from the listing list (FMdiAuctionList as FMdiMain opens it): the selected drafts' start set in FScheduleListing
-	/// (ItemManager.SetStartTime), which the scheduled listing run (EbaySynchronizer.ListPendingItemsToEBay ListScheduled) then lists.
+	/// (ItemManager.SetStartTime), which the scheduled listing run (EbaySynchronizer.ListPendingItemsToEBay ListScheduled) then lists;
+	/// their format changed in FChangeItemType (ItemManager.ChangeItemFormat).
 	/// </summary>
 	[Collection(BllTestDatabase.Collection)]
 	public class ScheduleTests : IClassFixture<FirebirdDatabase>
@@ -29,12 +30,8 @@ namespace ElviZa.Tests.Forms
 		[Fact]
 		public void TheDelayedStartSchedulesTheSelectedDraftsAnIntervallApartAndTheScheduledRunListsThem()
 		{
-			int sellerId;
-			int envId = EbayTradingApiTestServer.NewSeller(_db.ConnectionString, "seller-schedule", out sellerId);
-			var config = new EbayConfiguration();
-			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
-				Assert.True(config.LoadBasicConfiguration(envId, adapter));
-			var session = new EbaySessionManager(null, _db.ConnectionString, config, null);
+			int envId;
+			EbaySessionManager session = NewSession(out envId);
 			int first = NewDraft(session, "Messingglocke");
 			int second = NewDraft(session, "Messingschale");
 			int other = NewDraft(session, "Messingdose");
@@ -43,27 +40,12 @@ namespace ElviZa.Tests.Forms
 
 			// The dialog as the user fills it: a scheduled start an hour ago, 15 minutes between the items, OK.
 			Assembly program = AuctionListTests.Program();
-			Type dialog = program.GetType("ElviZa.Forms.NonMDI.Item.FScheduleListing");
-			EventHandler idle = (s, e) =>
+			RunWithDialog(program, session, "DoSetDelayedScheduleTime", "ElviZa.Forms.NonMDI.Item.FScheduleListing", (dialog, f) =>
 			{
-				foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
-					if (f.GetType() == dialog && f.Visible && f.DialogResult == DialogResult.None)
-					{
-						dialog.GetProperty("ScheduleType").SetValue(f, ItemScheduleType.Scheduled);
-						dialog.GetProperty("ScheduleTime").SetValue(f, start);
-						dialog.GetProperty("Intervall").SetValue(f, 15);
-						((Button)dialog.BaseType.GetField("btnOk", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f)).PerformClick();
-					}
-			};
-			Application.Idle += idle;
-			try
-			{
-				AuctionListTests.RunOnSelected(program, session, list => list.GetType().GetMethod("DoSetDelayedScheduleTime", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(list, null), first, second);
-			}
-			finally
-			{
-				Application.Idle -= idle;
-			}
+				dialog.GetProperty("ScheduleType").SetValue(f, ItemScheduleType.Scheduled);
+				dialog.GetProperty("ScheduleTime").SetValue(f, start);
+				dialog.GetProperty("Intervall").SetValue(f, 15);
+			}, first, second);
 
 			ItemsEntity a = Reload(first), b = Reload(second);
 			Assert.Equal(ItemStatusTypeCode.ItemScheduled, a.ItemStatus);
@@ -81,6 +63,61 @@ namespace ElviZa.Tests.Forms
 			Assert.Equal(2, requests.Count);
 			Assert.Equal(ItemStatusTypeCode.ItemListed, Reload(first).ItemStatus);
 			Assert.Equal(ItemStatusTypeCode.ItemListed, Reload(second).ItemStatus);
+		}
+
+		[Fact]
+		public void TheChosenItemTypeIsStoredForTheSelectedDraft()
+		{
+			int envId;
+			EbaySessionManager session = NewSession(out envId);
+			int selected = NewDraft(session, "Messingkanne");
+			int other = NewDraft(session, "Messingteller");
+
+			// The dialog as the user fills it: the store format chosen, OK.
+			RunWithDialog(AuctionListTests.Program(), session, "ChangeItemTypeForSelectedRows", "ElviZa.Forms.NonMDI.FChangeItemType", (dialog, f) =>
+			{
+				object options = dialog.GetField("optItemType", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f);
+				options.GetType().GetProperty("Value").SetValue(options, ListingTypeCodeType.StoresFixedPrice);
+			}, selected);
+
+			ItemsEntity changed = Reload(selected);
+			Assert.Equal(ListingTypeCodeType.StoresFixedPrice, changed.ListingType);
+			Assert.Equal(ItemStatusTypeCode.ItemDraft, changed.ItemStatus);
+			Assert.Equal(ListingTypeCodeType.FixedPriceItem, Reload(other).ListingType);
+		}
+
+		/// <summary>Runs the list's x_Action on x_Ids; the modal dialog it opens is filled by x_Fill and closed with OK.</summary>
+		private static void RunWithDialog(Assembly x_Program, EbaySessionManager x_Session, string x_Action, string x_Dialog, Action<Type, Form> x_Fill, params int[] x_Ids)
+		{
+			Type dialog = x_Program.GetType(x_Dialog);
+			EventHandler idle = (s, e) =>
+			{
+				foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+					if (f.GetType() == dialog && f.Visible && f.DialogResult == DialogResult.None)
+					{
+						x_Fill(dialog, f);
+						((Button)dialog.BaseType.GetField("btnOk", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f)).PerformClick();
+					}
+			};
+			Application.Idle += idle;
+			try
+			{
+				AuctionListTests.RunOnSelected(x_Program, x_Session, list => list.GetType().GetMethod(x_Action, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(list, null), x_Ids);
+			}
+			finally
+			{
+				Application.Idle -= idle;
+			}
+		}
+
+		private EbaySessionManager NewSession(out int x_EnvId)
+		{
+			int sellerId;
+			x_EnvId = EbayTradingApiTestServer.NewSeller(_db.ConnectionString, "seller-schedule", out sellerId);
+			var config = new EbayConfiguration();
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+				Assert.True(config.LoadBasicConfiguration(x_EnvId, adapter));
+			return new EbaySessionManager(null, _db.ConnectionString, config, null);
 		}
 
 		private static int NewDraft(EbaySessionManager x_Session, string x_Title)

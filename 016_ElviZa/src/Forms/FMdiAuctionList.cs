@@ -730,6 +730,17 @@ namespace ElviZa.Forms
     #region cmd: change Item.ItemType for the selected rows
     private void ChangeItemTypeForSelectedRows()
     {
+      // The selected items get the format (and the template and site choice) picked in the dialog.
+      List<int> ids = GetSelectedDBIDs("ID");
+      if (ids.Count == 0)
+        return;
+      using (FChangeItemType dlg = new FChangeItemType())
+      {
+        if (dlg.ShowDialog(this) != DialogResult.OK)
+          return;
+        Global.EbaySessionMgr.ItemMgr.ChangeItemFormat(new eBay.SDK.Model.IntCollection(ids.ToArray()), dlg.ItemType, dlg.IsTemplate, dlg.ChangeSite, Global.EbaySessionMgr.EbayConfig.CurrentSite);
+      }
+      RefreshContentInternal();
     }
     #endregion
 

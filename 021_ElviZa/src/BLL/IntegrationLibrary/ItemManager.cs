@@ -369,12 +369,35 @@ namespace ElviZa.BLL.IntegrationLibrary
         [MethodImpl(MethodImplOptions.NoInlining)]
         public int ChangeItemFormat(IIntCollection x_Ids, ListingTypeCodeType x_ItemType, bool x_bIsTemplate, bool x_bChangeSite, SiteIdEnum x_SiteId)
         {
-            return default(int);
+            // Each item in turn; the number of items changed.
+            int changed = 0;
+            foreach (int id in x_Ids)
+                if (ChangeItemFormat(id, x_ItemType, x_bIsTemplate, x_bChangeSite, x_SiteId))
+                    changed++;
+            return changed;
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool ChangeItemFormat(int x_AppItemId, ListingTypeCodeType x_ItemType, bool x_bIsTemplate, bool x_bChangeSite, SiteIdEnum x_SiteId)
         {
-            return true;
+            // The stored item in the new format; made a template when asked; moved to the given site (in its currency and
+            // country, as a new item there gets them) when asked.
+            ElviZa.DAL.EntityClasses.ItemsEntity item = new ElviZa.DAL.EntityClasses.ItemsEntity(x_AppItemId);
+            using (DataAccessAdapter adapter = new DataAccessAdapter())
+            {
+                if (!adapter.FetchEntity(item))
+                    return false;
+                item.ListingType = x_ItemType;
+                if (x_bIsTemplate)
+                    item.ItemStatus = ItemStatusTypeCode.TemplateShow;
+                if (x_bChangeSite)
+                {
+                    SiteCodeType site = ElviZa.BLL.SdkUtils.SiteUtility.GetSiteCodeType(x_SiteId);
+                    item.SiteID = ElviZa.BLL.SdkUtils.SiteUtility.GetSiteID(x_SiteId);
+                    item.Currency = ElviZa.BLL.SdkUtils.CurrencyUtility.GetDefaultCurrencyCodeType(site);
+                    item.Country = ElviZa.BLL.SdkUtils.CountryUtility.GetCountryCode(site);
+                }
+                return adapter.SaveEntity(item);
+            }
         }
 
         /// <summary>
