@@ -41,23 +41,17 @@ namespace ElviZa.Tests.Forms
 
 			string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ElviZa.exe");
 			Assembly program = Assembly.LoadFrom(File.Exists(exe) ? exe : Path.ChangeExtension(exe, ".dll"));
-			PropertyInfo session = program.GetType("ElviZa.Web.GlobalApp").GetProperty("SessionManager", BindingFlags.Static | BindingFlags.NonPublic);
-			session.SetValue(null, new ElviZa.BLL.Managers.EbaySessionManager(null, _db.ConnectionString, null, null));
 			try
 			{
 				int before = CreditNoteCount();
 				File.WriteAllText(data, "ItemId,Comment,Sku,Quantity\n,8699,CI-1,2\n");
-				Import(program, data, definition);
+				Import(program, data, definition, null);
 				Assert.Equal(before, CreditNoteCount());
 
 				File.WriteAllText(data, "ItemId,Comment,Sku,Quantity\n,8611,CI-1,2\n");
-				Import(program, data, definition);
+				Import(program, data, definition, null);
 			}
-			finally
-			{
-				session.SetValue(null, null);
-				Directory.Delete(dir, true);
-			}
+			finally { Directory.Delete(dir, true); }
 
 			var relation = Assert.Single(CreditNotesOf(order.ApAppId));
 			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
@@ -72,20 +66,60 @@ namespace ElviZa.Tests.Forms
 			}
 		}
 
-		/// <summary>The dialog with a format of that definition chosen (its format list has no source here) and the file chosen, then OK.</summary>
-		private static void Import(Assembly x_Program, string x_File, string x_Definition)
+		// A format that needs a synchronizer: the row's ItemId names the external order id of an order of the chosen synchronizer.
+		[Fact]
+		public void AnItemIdNamesTheExternalOrderOfTheChosenSynchronizer()
 		{
+			Guid connector = Guid.NewGuid();
+			var order = new ApOrdersEntity { OrderNr = "8621", ExternalRefCode = "EXT-8621", ConnectorOrSynchronizerID = connector.ToString(), BuyerDbID = 1, DbUserID = 1, EnvID = 1, CurrencyCode = "EUR" };
+			var other = new ApOrdersEntity { OrderNr = "8622", ExternalRefCode = "EXT-8621", ConnectorOrSynchronizerID = Guid.NewGuid().ToString(), BuyerDbID = 1, DbUserID = 1, EnvID = 1, CurrencyCode = "EUR" };
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+			{
+				foreach (var o in new[] { order, other })
+				{
+					adapter.SaveEntity(o, true);
+					adapter.SaveEntity(new TransactionsEntity { OrderDBID = o.ApAppId, Sku = "CI-2", TransactionPrice = 4m, QuantityPurchased = 1, EnvironmentID = 1, SiteID = 77 }, true);
+				}
+			}
+			string dir = Path.Combine(Path.GetTempPath(), "creditimport_" + Guid.NewGuid().ToString("N"));
+			Directory.CreateDirectory(dir);
+			string definition = Path.Combine(dir, "definition.xml"), data = Path.Combine(dir, "notes.csv");
+			File.WriteAllText(definition, "<DataTableMappingConfig />");
+			File.WriteAllText(data, "ItemId,Comment,Sku,Quantity\nEXT-8621,,CI-2,1\n");
+
+			string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ElviZa.exe");
+			Assembly program = Assembly.LoadFrom(File.Exists(exe) ? exe : Path.ChangeExtension(exe, ".dll"));
+			try { Import(program, data, definition, connector); }
+			finally { Directory.Delete(dir, true); }
+
+			Assert.Single(CreditNotesOf(order.ApAppId));
+			Assert.Empty(CreditNotesOf(other.ApAppId));
+		}
+
+		/// <summary>The dialog with a format of that definition chosen (its format and synchronizer lists have no source here), the file
+		/// (and the synchronizer) chosen, then OK.</summary>
+		private void Import(Assembly x_Program, string x_File, string x_Definition, Guid? x_Synchronizer)
+		{
+			PropertyInfo session = x_Program.GetType("ElviZa.Web.GlobalApp").GetProperty("SessionManager", BindingFlags.Static | BindingFlags.NonPublic);
+			session.SetValue(null, new ElviZa.BLL.Managers.EbaySessionManager(null, _db.ConnectionString, null, null));
 			Type formType = x_Program.GetType("ElviZa.Forms.NonMDI.Import.FImportCreditNotes");
 			const BindingFlags Private = BindingFlags.Instance | BindingFlags.NonPublic;
 			using (var form = (Form)Activator.CreateInstance(formType))
 			{
-				object format = Activator.CreateInstance(x_Program.GetType("ElviZa.Forms.NonMDI.Import.CreditNoteImportInformation"), "", x_Definition, false);
+				object format = Activator.CreateInstance(x_Program.GetType("ElviZa.Forms.NonMDI.Import.CreditNoteImportInformation"), "", x_Definition, x_Synchronizer != null);
 				dynamic formats = formType.GetField("cboFormat", Private).GetValue(form);
 				formats.Items.Add(format, "");
 				formats.Value = format;
+				if (x_Synchronizer != null)
+				{
+					dynamic synchronizers = formType.GetField("cboSynchronizer", Private).GetValue(form);
+					synchronizers.Items.Add(x_Synchronizer.Value, "");
+					synchronizers.Value = x_Synchronizer.Value;
+				}
 				dynamic files = formType.GetField("fileSelector", Private).GetValue(form);
 				files.File = x_File;
-				formType.GetMethod("btnOK_Click", Private).Invoke(form, new object[] { null, EventArgs.Empty });
+				try { formType.GetMethod("btnOK_Click", Private).Invoke(form, new object[] { null, EventArgs.Empty }); }
+				finally { session.SetValue(null, null); }
 			}
 		}
 

@@ -12,6 +12,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Xml.Serialization;
+using System.Threading.Tasks;
 using ElviZa.DAL.FactoryClasses;
 using Utils.DataMapping.Mapping;
 using ElviZa.Config;
@@ -67,6 +68,7 @@ namespace ElviZa.BLL.ImportExport
 		/// <param name="x_Sph">StatusPublisherHelper for progress reporting</param>			
 		public void ImportCreditNotesFileAsync(string x_FileToImport, string x_ImportDefinitionFile, bool x_NeedsConnectorId, Guid x_ConnectorId, StatusPublisherHelper x_Sph)
 		{
+			Task.Run(() => ImportCreditNotesFile(x_FileToImport, x_ImportDefinitionFile, x_NeedsConnectorId, x_ConnectorId, x_Sph)).Wait();
 		}
 
 

@@ -110,7 +110,7 @@ namespace ElviZa.Forms.NonMDI.Import
             // The chosen file imported by the chosen format's definition (with the chosen synchronizer when the format needs one).
             CreditNoteImportInformation info = (CreditNoteImportInformation)cboFormat.Value;
             Guid connectorId = info.NeedsSynchronizerID ? (Guid)cboSynchronizer.Value : Guid.Empty;
-            new ElviZa.BLL.ImportExport.CreditNoteImporter(ElviZa.Web.GlobalApp.SessionManager).ImportCreditNotesFile(fileSelector.SelectedFile, info.ImportDefinitionFile, info.NeedsSynchronizerID, connectorId, _Sph);
+            new ElviZa.BLL.ImportExport.CreditNoteImporter(ElviZa.Web.GlobalApp.SessionManager).ImportCreditNotesFileAsync(fileSelector.SelectedFile, info.ImportDefinitionFile, info.NeedsSynchronizerID, connectorId, _Sph);
             _ImportDone = true;
         }
 
