@@ -67,6 +67,9 @@ namespace ElviZa.Tests.Forms
 				Type settingsType = program.GetType("ElviZa.Controls.Admin.OrderSettings", true);
 				Type dialogType = program.GetType("ElviZa.Forms.NonMDI.Edit.FCustomerBlacklistEditor", true);
 				string[] shown = null;
+				PropertyInfo global = program.GetType("ElviZa.Global").GetProperty("EbaySessionMgr");
+				object before = global.GetValue(null);
+				global.SetValue(null, session);
 				using (var settings = (Control)Activator.CreateInstance(settingsType))
 				{
 					Exception failure = RunDialog(dialogType,
@@ -74,11 +77,14 @@ namespace ElviZa.Tests.Forms
 						dialog =>
 						{
 							shown = ((IEnumerable<CustomerBlacklistEntry>)dialogType.GetField("_DataSource", Private).GetValue(dialog)).Select(x => x.Name).ToArray();
-							dialogType.GetMethod("btnCancel_Click", Private).Invoke(dialog, new object[] { null, EventArgs.Empty });
+							((System.ComponentModel.BindingList<CustomerBlacklistEntry>)dialogType.GetField("_DataSource", Private).GetValue(dialog))[2].Name = "Neu";
+							dialogType.GetMethod("btnOk_Click", Private).Invoke(dialog, new object[] { null, EventArgs.Empty });
 						});
 					Assert.Null(failure);
 				}
+				global.SetValue(null, before);
 				Assert.Equal(new[] { "Hans Meier", "Schmidt", null }, shown);
+				Assert.Equal(new[] { "Hans Meier", "Schmidt", "Neu" }, session.CustomerBlacklistManager.Load().Select(x => x.Name));
 			}
 			finally { AppSettings.Instance.CustomerBlacklist = null; }
 		}

@@ -160,6 +160,7 @@ namespace ElviZa.Forms.NonMDI.Edit
 
 		private void btnOk_Click(object sender, EventArgs e)
 		{
+			Global.EbaySessionMgr.CustomerBlacklistManager.Save(_DataSource.ToList());
 			CloseDialogAndSetDialogResultOK();
 		}
 
