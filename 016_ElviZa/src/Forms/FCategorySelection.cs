@@ -101,9 +101,8 @@ namespace ElviZa.Forms {
 		/// <param name="node">The node.</param>
 		/// <returns></returns>
 		private static bool HasChildNode(TreeNode node) {
-			// Always reports children, whatever node is passed, so callers treat every node as
-			// expandable.
-			return true;
+			// Children are in the tree once a child node holds a category (not the empty node AddTreeNode adds).
+			return node.Nodes.Count > 0 && node.Nodes[0].Tag != null;
 		}
 
 		/// <summary>
@@ -121,6 +120,10 @@ namespace ElviZa.Forms {
 		/// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
 		/// </summary>
 		protected override void Dispose(bool disposing) {
+			if (disposing && components != null) {
+				components.Dispose();
+			}
+			base.Dispose(disposing);
 		}
 
 		#region Windows Form Designer generated code
@@ -129,6 +132,160 @@ namespace ElviZa.Forms {
 		/// the contents of this method with the code editor.
 		/// </summary>
 		private void InitializeComponent() {
+			this.components = new System.ComponentModel.Container();
+			Infragistics.Win.UltraWinTabControl.UltraTab ultraTab1 = new Infragistics.Win.UltraWinTabControl.UltraTab();
+			Infragistics.Win.UltraWinTabControl.UltraTab ultraTab2 = new Infragistics.Win.UltraWinTabControl.UltraTab();
+			this.tabPageCategories = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
+			this.tvCategories = new Infragistics.Win.UltraWinTree.UltraTree();
+			this.tabPageFavourites = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
+			this.lstFavourites = new Utils.Controls.ToolTipListBox();
+			this.ok = new CommonControls.UltraButtonEx();
+			this.txtCatId = new CommonControls.UltraTextEditorEx();
+			this.btnCancel = new CommonControls.UltraButtonEx();
+			this.lnkSuggestedCateories = new System.Windows.Forms.LinkLabel();
+			this.lnkPopularKeywords = new System.Windows.Forms.LinkLabel();
+			this.ultraTabControl1 = new Infragistics.Win.UltraWinTabControl.UltraTabControl();
+			this.ultraTabSharedControlsPage1 = new Infragistics.Win.UltraWinTabControl.UltraTabSharedControlsPage();
+			this.ultraToolTipManager1 = new Infragistics.Win.UltraWinToolTip.UltraToolTipManager(this.components);
+			this.picInfo = new System.Windows.Forms.PictureBox();
+			this._tmrCategoryIdEntered = new System.Windows.Forms.Timer(this.components);
+			this.SuspendLayout();
+			// 
+			// tabPageCategories
+			// 
+			this.tabPageCategories.Controls.Add(this.tvCategories);
+			this.tabPageCategories.Location = new System.Drawing.Point(1, 22);
+			this.tabPageCategories.Name = "tabPageCategories";
+			this.tabPageCategories.Size = new System.Drawing.Size(462, 337);
+			// 
+			// tvCategories
+			// 
+			this.tvCategories.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.tvCategories.HideSelection = false;
+			this.tvCategories.Location = new System.Drawing.Point(0, 0);
+			this.tvCategories.Name = "tvCategories";
+			this.tvCategories.Size = new System.Drawing.Size(462, 337);
+			this.tvCategories.TabIndex = 0;
+			this.tvCategories.AfterSelect += new Infragistics.Win.UltraWinTree.AfterNodeSelectEventHandler(this.tvCategories_AfterSelect);
+			this.tvCategories.BeforeExpand += new Infragistics.Win.UltraWinTree.BeforeNodeChangedEventHandler(this.tvCategories_BeforeExpand);
+			this.tvCategories.DoubleClick += new System.EventHandler(this.tvCategories_DoubleClick);
+			// 
+			// tabPageFavourites
+			// 
+			this.tabPageFavourites.Controls.Add(this.lstFavourites);
+			this.tabPageFavourites.Location = new System.Drawing.Point(-10000, -10000);
+			this.tabPageFavourites.Name = "tabPageFavourites";
+			this.tabPageFavourites.Size = new System.Drawing.Size(462, 337);
+			// 
+			// lstFavourites
+			// 
+			this.lstFavourites.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.lstFavourites.Location = new System.Drawing.Point(0, 0);
+			this.lstFavourites.Name = "lstFavourites";
+			this.lstFavourites.Size = new System.Drawing.Size(462, 337);
+			this.lstFavourites.TabIndex = 0;
+			this.lstFavourites.SelectedIndexChanged += new System.EventHandler(this.lstFavourites_SelectedIndexChanged);
+			this.lstFavourites.DoubleClick += new System.EventHandler(this.lstFavourites_DoubleClick);
+			// 
+			// ultraTabControl1
+			// 
+			this.ultraTabControl1.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+			| System.Windows.Forms.AnchorStyles.Left) 
+			| System.Windows.Forms.AnchorStyles.Right)));
+			this.ultraTabControl1.Controls.Add(this.ultraTabSharedControlsPage1);
+			this.ultraTabControl1.Controls.Add(this.tabPageCategories);
+			this.ultraTabControl1.Controls.Add(this.tabPageFavourites);
+			this.ultraTabControl1.Location = new System.Drawing.Point(8, 8);
+			this.ultraTabControl1.Name = "ultraTabControl1";
+			this.ultraTabControl1.SharedControlsPage = this.ultraTabSharedControlsPage1;
+			this.ultraTabControl1.Size = new System.Drawing.Size(464, 360);
+			this.ultraTabControl1.TabIndex = 0;
+			ultraTab1.TabPage = this.tabPageCategories;
+			ultraTab2.TabPage = this.tabPageFavourites;
+			this.ultraTabControl1.Tabs.AddRange(new Infragistics.Win.UltraWinTabControl.UltraTab[] {
+			ultraTab1,
+			ultraTab2});
+			// 
+			// ultraTabSharedControlsPage1
+			// 
+			this.ultraTabSharedControlsPage1.Location = new System.Drawing.Point(-10000, -10000);
+			this.ultraTabSharedControlsPage1.Name = "ultraTabSharedControlsPage1";
+			this.ultraTabSharedControlsPage1.Size = new System.Drawing.Size(462, 337);
+			// 
+			// txtCatId
+			// 
+			this.txtCatId.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+			this.txtCatId.Location = new System.Drawing.Point(8, 376);
+			this.txtCatId.Name = "txtCatId";
+			this.txtCatId.Size = new System.Drawing.Size(120, 21);
+			this.txtCatId.TabIndex = 1;
+			this.txtCatId.TextChanged += new System.EventHandler(this.txtCatId_TextChanged);
+			// 
+			// lnkSuggestedCateories
+			// 
+			this.lnkSuggestedCateories.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+			this.lnkSuggestedCateories.AutoSize = true;
+			this.lnkSuggestedCateories.Location = new System.Drawing.Point(136, 379);
+			this.lnkSuggestedCateories.Name = "lnkSuggestedCateories";
+			this.lnkSuggestedCateories.TabIndex = 2;
+			this.lnkSuggestedCateories.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.lnkSuggestedCateories_LinkClicked);
+			// 
+			// lnkPopularKeywords
+			// 
+			this.lnkPopularKeywords.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+			this.lnkPopularKeywords.AutoSize = true;
+			this.lnkPopularKeywords.Location = new System.Drawing.Point(136, 399);
+			this.lnkPopularKeywords.Name = "lnkPopularKeywords";
+			this.lnkPopularKeywords.TabIndex = 3;
+			this.lnkPopularKeywords.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.lnkPopularKeywords_LinkClicked);
+			// 
+			// picInfo
+			// 
+			this.picInfo.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+			this.picInfo.Location = new System.Drawing.Point(8, 404);
+			this.picInfo.Name = "picInfo";
+			this.picInfo.Size = new System.Drawing.Size(120, 47);
+			this.picInfo.TabStop = false;
+			this.picInfo.Click += new System.EventHandler(this.picInfo_Click);
+			// 
+			// ok
+			// 
+			this.ok.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+			this.ok.Location = new System.Drawing.Point(316, 428);
+			this.ok.Name = "ok";
+			this.ok.Size = new System.Drawing.Size(75, 23);
+			this.ok.TabIndex = 4;
+			this.ok.Click += new System.EventHandler(this.ok_Click);
+			// 
+			// btnCancel
+			// 
+			this.btnCancel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+			this.btnCancel.Location = new System.Drawing.Point(397, 428);
+			this.btnCancel.Name = "btnCancel";
+			this.btnCancel.Size = new System.Drawing.Size(75, 23);
+			this.btnCancel.TabIndex = 5;
+			this.btnCancel.Click += new System.EventHandler(this.cancel_Click);
+			// 
+			// _tmrCategoryIdEntered
+			// 
+			this._tmrCategoryIdEntered.Tick += new System.EventHandler(this._tmrCategoryIdEntered_Tick);
+			// 
+			// FCategorySelection
+			// 
+			this.ClientArea.Controls.Add(this.ultraTabControl1);
+			this.ClientArea.Controls.Add(this.txtCatId);
+			this.ClientArea.Controls.Add(this.lnkSuggestedCateories);
+			this.ClientArea.Controls.Add(this.lnkPopularKeywords);
+			this.ClientArea.Controls.Add(this.picInfo);
+			this.ClientArea.Controls.Add(this.ok);
+			this.ClientArea.Controls.Add(this.btnCancel);
+			this.ClientSize = new System.Drawing.Size(480, 460);
+			this.Name = "FCategorySelection";
+			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+			this.Load += new System.EventHandler(this.FCategorySelection_Load);
+			this.Closing += new System.ComponentModel.CancelEventHandler(this.FCategorySelection_Closing);
+			this.Activated += new System.EventHandler(this.FCategorySelection_Activated);
+			this.ResumeLayout(false);
 		}
 		#endregion
 
@@ -140,8 +297,7 @@ namespace ElviZa.Forms {
 		/// <param name="x_ItemTitle">The suggested item title.</param>
 		/// <returns></returns>
 		public static string ShowCategoryForm(IWin32Window x_Owner, string categoryId, eBay.Service.Core.Soap.SiteCodeType x_SiteCode, string x_ItemTitle) {
-            // Currently always returns null, for any owner, category id, site code or title.
-            return null;
+            return ShowCategoryForm(x_Owner, categoryId, BLL.SdkUtils.SiteUtility.GetSiteIdEnum(x_SiteCode), x_ItemTitle);
         }
 
 		/// <summary>
@@ -152,8 +308,14 @@ namespace ElviZa.Forms {
 		/// <param name="x_ItemTitle">The suggested item title.</param>
 		/// <returns></returns>
 		public static string ShowCategoryForm(IWin32Window x_Owner, string categoryId, eBay.SDK.Model.SiteIdEnum x_SiteId, string x_ItemTitle) {
-            // Currently always returns null, for any owner, category id, site id or title.
-            return null;
+            // The id chosen with OK, else the given one.
+            using (FCategorySelection form = new FCategorySelection(Global.EbaySessionMgr.EbayConfig.Environment, x_SiteId, false)) {
+                form.ItemTitle = x_ItemTitle;
+                form.SetSelectedCategoryId(categoryId);
+                if (form.ShowDialog(x_Owner) == DialogResult.OK)
+                    return form.SelectedCategory.CategoryTypeInfo.CategoryID;
+            }
+            return categoryId;
         }
 
 		/// <summary>
@@ -162,6 +324,8 @@ namespace ElviZa.Forms {
 		/// <param name="sender">The source of the event.</param>
 		/// <param name="e">The <see cref="System.EventArgs"/> instance containing the event data.</param>
 		private void cancel_Click(object sender, EventArgs e) {
+			DialogResult = DialogResult.Cancel;
+			Close();
 		}
 
 		/// <summary>
@@ -170,12 +334,17 @@ namespace ElviZa.Forms {
 		/// <param name="sender">The source of the event.</param>
 		/// <param name="e">The <see cref="System.EventArgs"/> instance containing the event data.</param>
 		private void ok_Click(object sender, EventArgs e) {
+			Finish(true);
 		}
 
 		/// <summary>
 		/// Completes the dialog; the flag selects whether warnings are shown while finishing.
 		/// </summary>
 		private void Finish(bool x_ShowWarnings) {
+			// The dialog closes with OK only while a category is selected.
+			if (SelectedCategory == null) return;
+			DialogResult = DialogResult.OK;
+			Close();
         }
 
 		/// <summary>
@@ -183,9 +352,9 @@ namespace ElviZa.Forms {
 		/// </summary>
 		/// <value>The selected category.</value>
 		public eBay.Service.SDK.Integration.ICategory SelectedCategory {
-			// Always returns null; callers must handle a missing selection.
+			// The category of the selected tree node; null while none is selected.
 			get {
-				return null;
+				return tvCategories.SelectedNodes.Count == 0 ? null : tvCategories.SelectedNodes[0].Tag as eBay.Service.SDK.Integration.ICategory;
 			}
 		}
 
@@ -194,6 +363,7 @@ namespace ElviZa.Forms {
 		/// </summary>
 		/// <param name="categoryId">The category id.</param>
 		public void SetSelectedCategoryId(string categoryId) {
+			txtCatId.Text = categoryId;
 		}
 
 		/// <summary>
@@ -202,6 +372,8 @@ namespace ElviZa.Forms {
 		/// <param name="sender">The source of the event.</param>
 		/// <param name="e">The <see cref="System.EventArgs"/> instance containing the event data.</param>
 		private void txtCatId_TextChanged(object sender, EventArgs e) {
+			_tmrCategoryIdEntered.Stop();
+			_tmrCategoryIdEntered.Start();
 		}
 
 		/// <summary>
@@ -210,6 +382,8 @@ namespace ElviZa.Forms {
 		/// <param name="sender">The source of the event.</param>
 		/// <param name="e">The <see cref="System.EventArgs"/> instance containing the event data.</param>
 		private void _tmrCategoryIdEntered_Tick(object sender, EventArgs e) {
+			_tmrCategoryIdEntered.Stop();
+			SelectCategory(txtCatId.Text);
 		}
 
 		/// <summary>
@@ -218,6 +392,7 @@ namespace ElviZa.Forms {
 		/// <param name="sender">The source of the event.</param>
 		/// <param name="e">The <see cref="System.EventArgs"/> instance containing the event data.</param>
 		private void FCategorySelection_Load(object sender, EventArgs e) {
+			SelectCategory(txtCatId.Text);
 		}
 
 		/// <summary>
@@ -258,10 +433,10 @@ namespace ElviZa.Forms {
 		/// <value>The item title.</value>
 		public string ItemTitle {
 			get {
-				// Always returns null; the value passed to the setter is not kept.
-				return null;
+				return _ItemTitle;
 			}
 			set {
+				_ItemTitle = value;
 			}
 		}
 
@@ -272,6 +447,9 @@ namespace ElviZa.Forms {
 		/// </summary>
 		/// <param name="x_ParentTreeNodes">The x_ parent tree nodes.</param>
 		private void FillCategories(TreeNodesCollection x_ParentTreeNodes) {
+			// The site's top-level categories; their children are added when a node expands.
+			foreach (eBay.Service.SDK.Integration.Category category in Global.EbaySessionMgr.CategoryMgr.LoadCategoryTypeCollection(null, mSiteId))
+				AddTreeNode(x_ParentTreeNodes, category);
 		}
 
 		/// <summary>
@@ -279,6 +457,22 @@ namespace ElviZa.Forms {
 		/// </summary>
 		/// <param name="x_CategoryID">The x_ category ID.</param>
 		private void SelectCategory(string x_CategoryID) {
+			// A category not in the tree yet is reached through its parent, whose node is expanded.
+			UltraTreeNode node = FindNode(tvCategories.Nodes, x_CategoryID);
+			if (node == null) {
+				eBay.Service.SDK.Integration.Category category = Global.EbaySessionMgr.CategoryMgr.LoadCategory(x_CategoryID, mSiteId);
+				if (category == null || category.CategoryTypeInfo.CategoryParentID == null) return;
+				string parentId = category.CategoryTypeInfo.CategoryParentID[0];
+				if (parentId == x_CategoryID) return;
+				SelectCategory(parentId);
+				UltraTreeNode parent = FindNode(tvCategories.Nodes, parentId);
+				if (parent == null) return;
+				tvCategories_BeforeExpand(tvCategories, new CancelableNodeEventArgs(parent));
+				parent.Expanded = true;
+				node = FindNode(parent.Nodes, x_CategoryID);
+				if (node == null) return;
+			}
+			tvCategories.ActiveNode = node;
 		}
 
 		/// <summary>
@@ -287,6 +481,11 @@ namespace ElviZa.Forms {
 		/// <param name="x_ParentTreeNodes">The x_ parent tree nodes.</param>
 		/// <param name="x_Category">The x_ category.</param>
 		private void AddTreeNode(TreeNodesCollection x_ParentTreeNodes, eBay.Service.SDK.Integration.Category x_Category) {
+			// A category that is no leaf gets an empty child node, so it can be expanded before its children are loaded.
+			UltraTreeNode node = x_ParentTreeNodes.Add(x_Category.CategoryTypeInfo.CategoryID, x_Category.CategoryTypeInfo.CategoryName);
+			node.Tag = x_Category;
+			if (!x_Category.CategoryTypeInfo.LeafCategory)
+				node.Nodes.Add();
 		}
 
 		/// <summary>
@@ -296,7 +495,13 @@ namespace ElviZa.Forms {
 		/// <param name="categoryId">The category id.</param>
 		/// <returns></returns>
 		private UltraTreeNode FindNode(TreeNodesCollection nodes, string categoryId) {
-            // Always returns null, so callers see every category id as not found.
+            // The node of the category among the nodes and their children (not the empty nodes AddTreeNode adds); null when
+            // it is not in the tree.
+            foreach (UltraTreeNode node in nodes) {
+                if (node.Tag != null && node.Key == categoryId) return node;
+                UltraTreeNode child = FindNode(node.Nodes, categoryId);
+                if (child != null) return child;
+            }
             return null;
 		}
 
@@ -359,12 +564,19 @@ namespace ElviZa.Forms {
 		/// Runs after the tree selection changes.
 		/// </summary>
 		private void tvCategories_AfterSelect(object sender, SelectEventArgs e) {
+			if (SelectedCategory != null)
+				txtCatId.Text = SelectedCategory.CategoryTypeInfo.CategoryID;
 		}
 
 		/// <summary>
 		/// Runs before a node expands and may cancel the expansion through the event arguments.
 		/// </summary>
 		private void tvCategories_BeforeExpand(object sender, CancelableNodeEventArgs e) {
+			// The children of the category are loaded when it is first expanded.
+			if (HasChildNode(e.TreeNode)) return;
+			e.TreeNode.Nodes.Clear();
+			foreach (eBay.Service.SDK.Integration.Category category in Global.EbaySessionMgr.CategoryMgr.LoadCategoryTypeCollection(((eBay.Service.SDK.Integration.ICategory)e.TreeNode.Tag).CategoryTypeInfo.CategoryID, mSiteId))
+				AddTreeNode(e.TreeNode.Nodes, category);
 		}
 		#endregion
 

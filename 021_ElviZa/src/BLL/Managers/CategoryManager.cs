@@ -165,7 +165,9 @@ namespace ElviZa.BLL.Managers
 
         public Category LoadCategory(string x_CategoryId, SiteIdEnum x_SiteId)
         {
-            return null;
+            // The category stored under the id for the session's environment and the site; null when there is none.
+            List<Category> categories = LoadCategoryTypeCollection(new RelationPredicateBucket(CategoriesFields.EnvironmentID == _Esm.EnvId & CategoriesFields.SiteID == (int)x_SiteId & CategoriesFields.CategoryID == x_CategoryId));
+            return categories.Count > 0 ? categories[0] : null;
         }
 
         /// <summary>
@@ -189,7 +191,14 @@ namespace ElviZa.BLL.Managers
 
         public List<Category> LoadCategoryTypeCollection(string x_ParentCategoryID, SiteIdEnum x_SiteId)
         {
-            return null;
+            // The stored children of the parent (a top-level category is stored as its own parent, so it is none of them);
+            // without a parent id, the top level.
+            RelationPredicateBucket filter = new RelationPredicateBucket(CategoriesFields.EnvironmentID == _Esm.EnvId & CategoriesFields.SiteID == (int)x_SiteId);
+            if (x_ParentCategoryID == null)
+                filter.PredicateExpression.AddWithAnd(CategoriesFields.CategoryLevel == 1);
+            else
+                filter.PredicateExpression.AddWithAnd(CategoriesFields.CategoryParentID == x_ParentCategoryID & CategoriesFields.CategoryID != x_ParentCategoryID);
+            return LoadCategoryTypeCollection(filter);
         }
 
         /// <summary>
@@ -203,7 +212,18 @@ namespace ElviZa.BLL.Managers
 
         private List<Category> LoadCategoryTypeCollection(RelationPredicateBucket x_Filter)
         {
-            return null;
+            // The stored categories the filter finds, by name.
+            EntityCollection<CategoriesEntity> entities = new EntityCollection<CategoriesEntity>();
+            using (DataAccessAdapter adapter = new DataAccessAdapter())
+                adapter.FetchEntityCollection(entities, x_Filter, 0, new SortExpression(CategoriesFields.CategoryName | SortOperator.Ascending));
+            List<Category> categories = new List<Category>();
+            foreach (CategoriesEntity entity in entities)
+            {
+                Category category = new Category();
+                SdkUtils.Mapping.CategoryMapper.mapFromEntity(entity, category);
+                categories.Add(category);
+            }
+            return categories;
         }
         #endregion
 

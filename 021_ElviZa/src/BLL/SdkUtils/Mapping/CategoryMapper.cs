@@ -8,10 +8,39 @@ namespace ElviZa.BLL.SdkUtils.Mapping
     public class CategoryMapper
     {
         /// <summary>
-        /// Empty body, so the category object is left unchanged.
+        /// Fills the category from a stored row: the reverse of mapToEntity (flags 0/1, ";"-joined parent ids and names).
         /// </summary>
         public static void mapFromEntity(CategoriesEntity x_entity, Category x_category)
         {
+            x_category.DBID = x_entity.ID;
+            x_category.EnvironmentDBID = x_entity.EnvironmentID;
+            x_category.SiteID = x_entity.SiteID;
+            if (x_category.CategoryTypeInfo == null)
+                x_category.CategoryTypeInfo = new CategoryType();
+            CategoryType category = x_category.CategoryTypeInfo;
+            category.CategoryID = x_entity.CategoryID;
+            category.CategoryName = x_entity.CategoryName;
+            category.CategoryLevel = x_entity.CategoryLevel;
+            if (x_entity.CategoryParentID != null)
+                category.CategoryParentID = eBay.Service.SDK.Integration.Mappings.MappingUtils.convertStringToStringCollection(x_entity.CategoryParentID);
+            if (x_entity.CategoryParentName != null)
+                category.CategoryParentName = eBay.Service.SDK.Integration.Mappings.MappingUtils.convertStringToStringCollection(x_entity.CategoryParentName);
+            category.AutoPayEnabled = System.Convert.ToBoolean(x_entity.AutoPayEnabled);
+            category.B2BVATEnabled = System.Convert.ToBoolean(x_entity.B2BVatEnabled);
+            category.CatalogEnabled = System.Convert.ToBoolean(x_entity.CatalogEnabled);
+            category.Expired = System.Convert.ToBoolean(x_entity.Expired);
+            category.LeafCategory = System.Convert.ToBoolean(x_entity.LeafCategory);
+            category.Virtual = System.Convert.ToBoolean(x_entity.Virtual);
+            category.IntlAutosFixedCat = System.Convert.ToBoolean(x_entity.IntlAutosFixedCat);
+            category.NumOfItems = x_entity.NumOfItems;
+            category.SellerGuaranteeEligible = System.Convert.ToBoolean(x_entity.SellerGuaranteeEligible);
+            category.ORPA = System.Convert.ToBoolean(x_entity.ORPA);
+            category.ORRA = System.Convert.ToBoolean(x_entity.ORRA);
+            category.LSD = System.Convert.ToBoolean(x_entity.LSD);
+            category.ProductSearchPageAvailable = System.Convert.ToBoolean(x_entity.ProductSearchPageAvailable);
+            category.ProductFinderAvailable = System.Convert.ToBoolean(x_entity.ProductFinderAvailable);
+            if (x_entity.ProductFinderID > 0)
+                category.ProductFinderID = x_entity.ProductFinderID.ToString();
         }
 
 

@@ -1,0 +1,110 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using eBay.Service.Core.Soap;
+using ElviZa.BLL.Managers;
+using ElviZa.DAL.DatabaseSpecific;
+using ElviZa.DAL.EntityClasses;
+using ElviZa.Tests.BLL;
+using ElviZa.Tests.DAL;
+using Infragistics.Win.UltraWinTree;
+using Xunit;
+
+namespace ElviZa.Tests.Forms
+{
+	/// <summary>
+	/// Jobs 2/5: the category browser (FCategorySelection.ShowCategoryForm, as the category replace dialogs open it) over
+	/// the categories SaveCategories stored for the session's environment and site.
+	/// </summary>
+	[Collection(BllTestDatabase.Collection)]
+	public class CatSelectTests : IClassFixture<FirebirdDatabase>
+	{
+		private readonly FirebirdDatabase _db;
+		public CatSelectTests(FirebirdDatabase db) { _db = db; BllTestDatabase.Use(db); }
+
+		/// <summary>A session in a new environment whose site 77 holds a top-level category with one child.</summary>
+		private EbaySessionManager NewSession()
+		{
+			int envId;
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+			{
+				var env = new EnvironmentEntity { Name = "Production", ApiServerUrl = "http://127.0.0.1/", LastSiteId = 77 };
+				adapter.SaveEntity(env, true);
+				envId = env.ID;
+			}
+			var config = new EbayConfiguration();
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+				Assert.True(config.LoadBasicConfiguration(envId, adapter));
+			var session = new EbaySessionManager(null, _db.ConnectionString, config, null);
+			session.CategoryMgr.SaveCategories(new CategoryTypeCollection {
+				new CategoryType { CategoryID = "1000", CategoryName = "Antiquitäten", CategoryLevel = 1, CategoryParentID = new[] { "1000" } },
+				new CategoryType { CategoryID = "1001", CategoryName = "Möbel", CategoryLevel = 2, CategoryParentID = new[] { "1000" }, LeafCategory = true } }, envId, 77);
+			return session;
+		}
+
+		/// <summary>Opens the browser as ShowCategoryForm does; x_OnShown acts on the shown dialog (once) and closes it.</summary>
+		private static string ShowCategoryForm(EbaySessionManager x_Session, string x_CategoryId, Action<Form, UltraTree> x_OnShown)
+		{
+			Assembly program = AuctionListTests.Program();
+			Type dialog = program.GetType("ElviZa.Forms.FCategorySelection");
+			PropertyInfo global = program.GetType("ElviZa.Global").GetProperty("EbaySessionMgr");
+			object before = global.GetValue(null);
+			EventHandler idle = (s, e) =>
+			{
+				foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+					if (f.GetType() == dialog && f.Visible && f.DialogResult == DialogResult.None)
+						x_OnShown(f, (UltraTree)dialog.GetField("tvCategories", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f));
+			};
+			global.SetValue(null, x_Session);
+			Application.Idle += idle;
+			try
+			{
+				return (string)dialog.GetMethod("ShowCategoryForm", new[] { typeof(IWin32Window), typeof(string), typeof(SiteCodeType), typeof(string) })
+					.Invoke(null, new object[] { null, x_CategoryId, SiteCodeType.Germany, "Kerzenleuchter" });
+			}
+			finally
+			{
+				Application.Idle -= idle;
+				global.SetValue(null, before);
+			}
+		}
+
+		private static void Click(Form x_Dialog, string x_Button)
+		{
+			((Button)x_Dialog.GetType().GetField(x_Button, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(x_Dialog)).PerformClick();
+		}
+
+		[Fact]
+		public void TheTopLevelIsListedExpandingShowsTheChildAndOkReturnsTheChosenId()
+		{
+			string[] top = null, children = null;
+			string id = ShowCategoryForm(NewSession(), null, (dialog, tree) =>
+			{
+				top = tree.Nodes.Select(n => n.Text).ToArray();
+				tree.Nodes[0].Expanded = true;
+				children = tree.Nodes[0].Nodes.Select(n => n.Text).ToArray();
+				tree.ActiveNode = tree.Nodes[0].Nodes[0];
+				Click(dialog, "ok");
+			});
+
+			Assert.Equal(new[] { "Antiquitäten" }, top);
+			Assert.Equal(new[] { "Möbel" }, children);
+			Assert.Equal("1001", id);
+		}
+
+		[Fact]
+		public void TheGivenCategoryIsSelectedThroughItsParentAndCancelReturnsIt()
+		{
+			string selected = null;
+			string id = ShowCategoryForm(NewSession(), "1001", (dialog, tree) =>
+			{
+				selected = tree.ActiveNode?.Key + "/" + tree.ActiveNode?.Parent?.Key;
+				Click(dialog, "btnCancel");
+			});
+
+			Assert.Equal("1001/1000", selected);
+			Assert.Equal("1001", id);
+		}
+	}
+}
