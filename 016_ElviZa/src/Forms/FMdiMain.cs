@@ -2137,25 +2137,18 @@ namespace ElviZa.Forms {
 			this.tabMainMenu.TabIndex = 0;
 			ultraTab1.Key = "MainMenu";
 			ultraTab1.TabPage = this.ultraTabPageControl1;
-			ultraTab1.Text = "MainMenu";
 			ultraTab2.Key = "Listings";
 			ultraTab2.TabPage = this.ultraTabPageControl2;
-			ultraTab2.Text = "Listings";
 			ultraTab3.Key = "Orders";
 			ultraTab3.TabPage = this.ultraTabPageControl3;
-			ultraTab3.Text = "Orders";
 			ultraTab4.Key = "Emails";
 			ultraTab4.TabPage = this.ultraTabPageControl4;
-			ultraTab4.Text = "Emails";
 			ultraTab5.Key = "StockItems";
 			ultraTab5.TabPage = this.ultraTabPageControl5;
-			ultraTab5.Text = "StockItems";
 			ultraTab6.Key = "Customers";
 			ultraTab6.TabPage = this.ultraTabPageControl6;
-			ultraTab6.Text = "Customers";
 			ultraTab7.Key = "Archive";
 			ultraTab7.TabPage = this.ultraTabPageControl9;
-			ultraTab7.Text = "Archive";
 			this.tabMainMenu.Tabs.AddRange(new Infragistics.Win.UltraWinTabControl.UltraTab[] {
 			ultraTab1,
 			ultraTab2,

@@ -114,7 +114,7 @@ namespace ElviZa.Forms
                     FlowLayoutPanel panel = new FlowLayoutPanel { Dock = DockStyle.Fill, FlowDirection = FlowDirection.TopDown, AutoSize = true };
                     foreach (string marker in markers)
                         panel.Controls.Add(new CheckBox { Name = marker, Text = marker, AutoSize = true });
-                    Button ok = new Button { Text = "OK", DialogResult = DialogResult.OK };
+                    Button ok = new Button { DialogResult = DialogResult.OK };
                     panel.Controls.Add(ok);
                     dialog.Controls.Add(panel);
                     dialog.AcceptButton = ok;

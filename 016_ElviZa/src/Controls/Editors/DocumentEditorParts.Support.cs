@@ -87,7 +87,7 @@ namespace ElviZa.Controls.Editors
     public class FormCustomerAddressList : Form
     {
         private readonly ListBox _List = new ListBox { Dock = DockStyle.Fill };
-        private readonly Button _Ok = new Button { Text = "OK", DialogResult = DialogResult.OK, Dock = DockStyle.Bottom };
+        private readonly Button _Ok = new Button { DialogResult = DialogResult.OK, Dock = DockStyle.Bottom };
 
         public FormCustomerAddressList()
         {
@@ -233,7 +233,7 @@ namespace ElviZa.Controls.Editors
 
         public frmShippingTerms()
         {
-            var ok = new Button { Text = "OK", Dock = DockStyle.Bottom };
+            var ok = new Button { Dock = DockStyle.Bottom };
             ok.Click += (s, e) =>
             {
                 _Order.ShippingTermsData = _Text.Text;
@@ -483,7 +483,7 @@ namespace ElviZa.Controls.Lists
 
         public TransactionEditor()
         {
-            var ok = new Button { Text = "OK", Dock = DockStyle.Bottom };
+            var ok = new Button { Dock = DockStyle.Bottom };
             ok.Click += (s, e) =>
             {
                 this.Transaction.ItemTitle = _Title.Text;

@@ -277,8 +277,8 @@ namespace ElviZa.Forms.MDI {
             this.components = new System.ComponentModel.Container();
             this.documentEditor1 = new DocumentEditor { Dock = DockStyle.Fill, Name = "documentEditor1" };
             this.pnlCmdButtons = new Panel { Dock = DockStyle.Bottom, Height = 40, Name = "pnlCmdButtons" };
-            this.btnSave = new UltraButtonEx { Text = "Save", Location = new System.Drawing.Point(10, 5), Name = "btnSave" };
-            this.btnReset = new UltraButtonEx { Text = "Reset", Location = new System.Drawing.Point(120, 5), Name = "btnReset" };
+            this.btnSave = new UltraButtonEx { Location = new System.Drawing.Point(10, 5), Name = "btnSave" };
+            this.btnReset = new UltraButtonEx { Location = new System.Drawing.Point(120, 5), Name = "btnReset" };
             this.pnlCmdButtons.Controls.AddRange(new Control[] { this.btnSave, this.btnReset });
             this.pnlRight.ClientArea.Controls.Add(this.documentEditor1);
             this.pnlRight.ClientArea.Controls.Add(this.pnlCmdButtons);

@@ -18,7 +18,7 @@ namespace CommonControls.Misc.PlainForms
 			PageNav = new Panel { Name = "PageNav", Dock = DockStyle.Bottom, Height = 48 };
 			WizardPages = new Panel { Name = "WizardPages", Dock = DockStyle.Fill };
 			Welcome = new Panel { Name = "Welcome", Dock = DockStyle.Fill };
-			btnOk = new Button { Name = "btnOk", Text = "OK", DialogResult = DialogResult.OK, Anchor = AnchorStyles.Right | AnchorStyles.Bottom };
+			btnOk = new Button { Name = "btnOk", DialogResult = DialogResult.OK, Anchor = AnchorStyles.Right | AnchorStyles.Bottom };
 			btnOk.Location = new System.Drawing.Point(PageNav.Width - btnOk.Width - 12, 12);
 			PageNav.Controls.Add(btnOk);
 			WizardPages.Controls.Add(Welcome);

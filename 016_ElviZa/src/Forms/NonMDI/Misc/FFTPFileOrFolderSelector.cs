@@ -15,7 +15,7 @@ namespace ElviZa.Forms.NonMDI.Misc
 		public FFTPFileOrFolderSelector(FTPConnectionSettingsEditor x_Connection, bool x_SelectFolder)
 		{
 			this.Text = x_SelectFolder ? "FTP folder" : "FTP file";
-			var btnOk = new Button { Text = "OK", DialogResult = DialogResult.OK, Dock = DockStyle.Bottom };
+			var btnOk = new Button { DialogResult = DialogResult.OK, Dock = DockStyle.Bottom };
 			txtPath.Dock = DockStyle.Top;
 			this.Controls.Add(txtPath);
 			this.Controls.Add(btnOk);
