@@ -928,7 +928,9 @@ namespace ElviZa.Forms {
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void UpdateGui_ScheduleTime()
 		{
-
+			// The item's start in the schedule label (a start now has no time); the form makes the label only with its schedule pane.
+			if (lblScheduleTime != null)
+				lblScheduleTime.Text = _Item.ScheduleType == ItemScheduleType.Now ? string.Empty : _Item.ScheduleTime.ToString();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1012,14 +1014,14 @@ namespace ElviZa.Forms {
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void lblScheduleTime_DoubleClick(object sender,EventArgs e)
 		{
-
+			DoSelectScheduleTime();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void lnkScheduleTime_Click(object sender,
 				EventArgs e)
 		{
-
+			DoSelectScheduleTime();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1295,7 +1297,12 @@ namespace ElviZa.Forms {
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void DoSelectScheduleTime()
 		{
-
+			// The item's start as chosen in the dialog; saved with the item.
+			if (FScheduleListing.ShowDialog(this, _Item))
+			{
+				_bChanged = true;
+				UpdateGui_ScheduleTime();
+			}
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -90,6 +90,9 @@ namespace ElviZa.Controls.Items
 
         private void txtCategoryID_EditorButtonClick(object sender, EditorButtonEventArgs e)
         {
+            // The category browser on the selector's category; the id chosen with OK (else the shown one) is shown.
+            _CategoryID = ElviZa.Forms.FCategorySelection.ShowCategoryForm(this, CategoryID, _SiteCode, _ItemTitle);
+            txtCategoryID.Text = _CategoryID;
         }
 
         #endregion
@@ -217,6 +220,8 @@ namespace ElviZa.Controls.Items
             this.components = new System.ComponentModel.Container();
             this.txtCategoryID = new UltraTextEditor();
             this.txtCategoryID.Dock = DockStyle.Top;
+            this.txtCategoryID.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton());
+            this.txtCategoryID.EditorButtonClick += new EditorButtonEventHandler(this.txtCategoryID_EditorButtonClick);
             this.Controls.Add(this.txtCategoryID);
             this.Name = "CategorySelector";
             this.Size = new System.Drawing.Size(300, this.txtCategoryID.Height);

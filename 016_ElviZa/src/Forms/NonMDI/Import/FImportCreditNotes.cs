@@ -322,6 +322,7 @@ namespace ElviZa.Forms.NonMDI.Import
             this.MinimumSize = new System.Drawing.Size(490, 390);
             this.Name = "FImportCreditNotes";
             this.Text = "Import credit notes";
+            this.btnOk.Click += new System.EventHandler(this.btnOK_Click);
             this.ultraTabPageControl1.ResumeLayout(false);
             this.pnlFormat.ClientArea.ResumeLayout(false);
             this.pnlFormat.ResumeLayout(false);

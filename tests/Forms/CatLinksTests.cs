@@ -1,0 +1,131 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using eBay.Service.Core.Soap;
+using ElviZa.BLL.Managers;
+using ElviZa.Config;
+using ElviZa.DAL.DatabaseSpecific;
+using ElviZa.DAL.EntityClasses;
+using ElviZa.DAL.TypeClasses;
+using ElviZa.Tests.BLL;
+using ElviZa.Tests.DAL;
+using ElviZa.Tests.Jobs;
+using Xunit;
+
+namespace ElviZa.Tests.Forms
+{
+	/// <summary>
+	/// Jobs 2/5 in the item form (FNewItem as FMdiMain.CreateItemForm opens it): the category selector's button opens the
+	/// category browser (FCategorySelection.ShowCategoryForm) and shows the chosen id; the schedule link opens FScheduleListing
+	/// on the form's item, which the form then saves with it.
+	/// </summary>
+	[Collection(BllTestDatabase.Collection)]
+	public class CatLinksTests : IClassFixture<FirebirdDatabase>
+	{
+		private const BindingFlags Private = BindingFlags.Instance | BindingFlags.NonPublic;
+		private readonly FirebirdDatabase _db;
+		public CatLinksTests(FirebirdDatabase db) { _db = db; BllTestDatabase.Use(db); }
+
+		/// <summary>
+		/// Opens a new fixed-price item in the form (shown) with a session whose site 77 holds a category with one child; x_Act
+		/// acts on it while x_Dialog's modal dialog, when it shows, is handled (once) by x_OnShown.
+		/// </summary>
+		private void RunInItemForm(string x_Dialog, Action<Form> x_OnShown, Action<Form> x_Act)
+		{
+			int sellerId;
+			int envId = EbayTradingApiTestServer.NewSeller(_db.ConnectionString, "seller-catlinks", out sellerId);
+			var config = new EbayConfiguration();
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+				Assert.True(config.LoadBasicConfiguration(envId, adapter));
+			var session = new EbaySessionManager(null, _db.ConnectionString, config, null);
+			session.CategoryMgr.SaveCategories(new CategoryTypeCollection {
+				new CategoryType { CategoryID = "2000", CategoryName = "Uhren", CategoryLevel = 1, CategoryParentID = new[] { "2000" } },
+				new CategoryType { CategoryID = "2001", CategoryName = "Tischuhren", CategoryLevel = 2, CategoryParentID = new[] { "2000" }, LeafCategory = true } }, envId, 77);
+
+			Assembly program = AuctionListTests.Program();
+			Type dialog = program.GetType(x_Dialog);
+			PropertyInfo global = program.GetType("ElviZa.Global").GetProperty("EbaySessionMgr");
+			object before = global.GetValue(null);
+			EventHandler idle = (s, e) =>
+			{
+				foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+					if (f.GetType() == dialog && f.Visible && f.DialogResult == DialogResult.None)
+						x_OnShown(f);
+			};
+			global.SetValue(null, session);
+			Application.Idle += idle;
+			Form form = null;
+			try
+			{
+				form = (Form)Activator.CreateInstance(program.GetType("ElviZa.Forms.FNewItem"), new object[] { 0, ItemOpenMode.NewItem, ListingTypeCodeType.FixedPriceItem });
+				form.Show();
+				Application.DoEvents();
+				x_Act(form);
+				Application.DoEvents();
+			}
+			finally
+			{
+				Application.Idle -= idle;
+				global.SetValue(null, before);
+				form?.Close();
+				form?.Dispose();
+			}
+		}
+
+		private static object Field(object x_Owner, string x_Name, Type x_Type = null)
+		{
+			return (x_Type ?? x_Owner.GetType()).GetField(x_Name, Private).GetValue(x_Owner);
+		}
+
+		[Fact]
+		public void TheCategorySelectorsButtonShowsTheCategoryChosenInTheBrowser()
+		{
+			string shown = null;
+			RunInItemForm("ElviZa.Forms.FCategorySelection", dialog =>
+			{
+				var tree = (global::Infragistics.Win.UltraWinTree.UltraTree)Field(dialog, "tvCategories");
+				tree.Nodes[0].Expanded = true;
+				tree.ActiveNode = tree.Nodes[0].Nodes[0];
+				((Button)Field(dialog, "ok")).PerformClick();
+			}, form =>
+			{
+				object selector = Field(form, "categorySelector1");
+				var editor = (Control)Field(selector, "txtCategoryID");
+				editor.Controls.OfType<Button>().Single().PerformClick();
+				shown = (string)selector.GetType().GetProperty("CategoryID").GetValue(selector);
+			});
+
+			Assert.Equal("2001", shown);
+		}
+
+		[Fact]
+		public void TheScheduleLinkStoresTheChosenStartWithTheItem()
+		{
+			DateTime start = DateTime.Now.AddDays(2);
+			start = start.AddTicks(-(start.Ticks % TimeSpan.TicksPerSecond));
+			int itemId = 0;
+			RunInItemForm("ElviZa.Forms.NonMDI.Item.FScheduleListing", dialog =>
+			{
+				dialog.GetType().GetProperty("ScheduleType").SetValue(dialog, ItemScheduleType.Scheduled);
+				dialog.GetType().GetProperty("ScheduleTime").SetValue(dialog, start);
+				((Button)Field(dialog, "btnOk", dialog.GetType().BaseType)).PerformClick();
+			}, form =>
+			{
+				((Control)Field(form, "txtTitle")).Text = "Wanduhr Eiche";
+				form.GetType().GetMethod("lnkScheduleTime_Click", Private).Invoke(form, new object[] { null, EventArgs.Empty });
+				Assert.True((bool)form.GetType().GetMethod("SaveItemForm", new[] { typeof(bool) }).Invoke(form, new object[] { false }));
+				itemId = ((ItemsEntity)Field(form, "_Item")).ID;
+			});
+
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+			{
+				var item = new ItemsEntity(itemId);
+				Assert.True(adapter.FetchEntity(item));
+				Assert.Equal(ItemScheduleType.Scheduled, item.ScheduleType);
+				Assert.Equal(start, item.ScheduleTime);
+				Assert.Equal("Wanduhr Eiche", item.Title);
+			}
+		}
+	}
+}
