@@ -673,7 +673,17 @@ namespace ElviZa.Forms
     {
       // Starts at zero, so the result stays zero when nothing gets cloned.
       int nNewItemCount = 0;
-
+      // The selected items copied on the session's site through ItemManager; the list then shows them (unless the options
+      // say not to refresh). No message key for the result and no move prompt stand in the tree: x_DisplayMsg and
+      // x_AskIfItemsShouldBeMoved change nothing.
+      List<int> ids = GetSelectedDBIDs("ID");
+      if (ids.Count == 0)
+        return 0;
+      using (ElviZa.DAL.DatabaseSpecific.DataAccessAdapter adapter = new ElviZa.DAL.DatabaseSpecific.DataAccessAdapter())
+        nNewItemCount = Global.EbaySessionMgr.ItemMgr.CloneItem(new eBay.SDK.Model.IntCollection(ids.ToArray()), x_Quantity, Global.EbaySessionMgr.EbayConfig.CurrentSite, x_bAppendTitlePrefix, x_bSaveAsTemplate, x_bListOnEbay,
+          x_GroupType, x_GroupDBID, x_Options, null, adapter);
+      if (x_Options == null || x_Options.RefreshContentAfterclone)
+        RefreshContentInternal();
       return nNewItemCount;
     }
 
@@ -709,6 +719,18 @@ namespace ElviZa.Forms
 
     private void CloneSelectedRows_New(bool x_OpenClonedItem)
     {
+      // FCopyItem hands back no copy count or title choice (its Quantity/AppendTitlePrefix are fixed, its Save keeps only the
+      // commodity groups), so the selected items are copied once each as drafts on their own sites; the copy opens when asked.
+      List<int> ids = GetSelectedDBIDs("ID");
+      if (ids.Count == 0)
+        return;
+      int count = 0;
+      eBay.Migration.Item clone;
+      using (ElviZa.DAL.DatabaseSpecific.DataAccessAdapter adapter = new ElviZa.DAL.DatabaseSpecific.DataAccessAdapter())
+        clone = Global.EbaySessionMgr.ItemMgr.CloneItemsNew(ids, 1, ElviZa.DAL.TypeClasses.ItemStatusTypeCode.ItemDraft, null, false, null, null, null, null, x_OpenClonedItem, ref count, adapter);
+      RefreshContentInternal();
+      if (clone != null)
+        ShowItemForm(clone.ID);
     }
 
     #endregion

@@ -299,49 +299,132 @@ namespace ElviZa.BLL.IntegrationLibrary
         [MethodImpl(MethodImplOptions.NoInlining)]
         public int CloneItem(IIntCollection x_Ids, int x_Quantity, SiteIdEnum x_NewSiteId, bool x_bAppendPrefixToTile, bool x_bSaveAsTemplate, bool x_bListOnEbay, DataAccessAdapterBase x_Adapter)
         {
-            return default(int);
+            return CloneItem(x_Ids, x_Quantity, x_NewSiteId, x_bAppendPrefixToTile, x_bSaveAsTemplate, x_bListOnEbay, GroupTypeCode.NotSpecified, 0, null, null, x_Adapter);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public int CloneItem(IIntCollection x_Ids, int x_Quantity, SiteIdEnum x_NewSiteId, bool x_bAppendPrefixToTile, bool x_bSaveAsTemplate, bool x_bListOnEbay, GroupTypeCode x_GroupType, int x_GroupDBID, CloneItemOptions x_Options, Utils.Sys.StatusPublisher x_StatusPublisher, DataAccessAdapterBase x_Adapter)
         {
-            return default(int);
+            // The number of copies made.
+            System.Collections.Generic.List<int> ids = new System.Collections.Generic.List<int>();
+            foreach (int id in x_Ids)
+                ids.Add(id);
+            return CloneItems(ids, x_Quantity, x_NewSiteId, x_bAppendPrefixToTile, x_bSaveAsTemplate, x_bListOnEbay, x_GroupType, x_GroupDBID, x_Options, x_StatusPublisher, x_Adapter).Count;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public System.Collections.Generic.List<int> CloneItems(System.Collections.Generic.List<int> x_Ids, int x_Quantity, SiteIdEnum x_NewSiteId, bool x_bAppendPrefixToTile, bool x_bSaveAsTemplate, bool x_bListOnEbay, GroupTypeCode x_GroupType, int x_GroupDBID, CloneItemOptions x_Options, Utils.Sys.StatusPublisher x_StatusPublisher, DataAccessAdapterBase x_Adapter)
         {
-            return default(System.Collections.Generic.List<int>);
+            // x_Quantity copies of each item; the DBIDs of the copies (also added to the options' CreatedItemIds when set).
+            System.Collections.Generic.List<int> created = new System.Collections.Generic.List<int>();
+            CloneItemOptions options = new CloneItemOptions { CreatedItemIds = created, KeepSchedulerTimePlan = x_Options != null && x_Options.KeepSchedulerTimePlan };
+            for (int i = 0; i < x_Ids.Count; i++)
+            {
+                int count = 0;
+                Item clone = CloneItem(x_Ids[i], x_Quantity, true, x_NewSiteId, x_bAppendPrefixToTile, x_bSaveAsTemplate, x_bListOnEbay, x_GroupType, x_GroupDBID, options, ref count, x_Adapter);
+                x_StatusPublisher?.UpdateStatus(clone == null ? null : clone.Title, (i + 1) * 100 / x_Ids.Count);
+            }
+            if (x_Options != null && x_Options.CreatedItemIds != null)
+                x_Options.CreatedItemIds.AddRange(created);
+            return created;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public Item CloneItem(ItemsEntity x_OrgItem, SiteIdEnum x_NewSiteId, ItemStatusTypeCode x_NewStatus, int x_DbUserID, int x_EnvId)
         {
-            return default(Item);
+            // A new (unsaved) item with the stored item's fields and a copy of its shipping details, in the given state,
+            // user and environment, on the given site (in its currency and country when that is another site); its eBay
+            // ItemID, listing details, selling state, bids, fees and errors are not taken over.
+            string[] notCloned = { "ItemID", "ListingDetailsDBID", "SellingStatusDBID", "ShippingDetailsDBID", "UUID", "HighBidderUserID", "TimeLeft", "ListingFee", "DetailedFees",
+                "ErrorMessage", "ErrorType", "LastTry", "ListingErrorCount", "BD_ConvertedMaxBid", "BD_MaxBid", "BD_QuantityBid", "BD_QuantityWon", "BD_WinningBasevalue",
+                "RelistedItemDbId", "RelistedItemId", "WatchCount", "HitCount", "Bidderlist", "SelfListed", "AutoRelisted", "Ts", "LastModified" };
+            Item clone = new Item();
+            foreach (IEntityField2 field in x_OrgItem.Fields)
+                if (!field.IsPrimaryKey && field.CurrentValue != null && System.Array.IndexOf(notCloned, field.Name) < 0)
+                    clone.SetNewFieldValue(field.Name, field.CurrentValue);
+            int siteId = ElviZa.BLL.SdkUtils.SiteUtility.GetSiteID(x_NewSiteId);
+            if (siteId != x_OrgItem.SiteID)
+            {
+                SiteCodeType site = ElviZa.BLL.SdkUtils.SiteUtility.GetSiteCodeType(x_NewSiteId);
+                clone.SiteID = siteId;
+                clone.Currency = ElviZa.BLL.SdkUtils.CurrencyUtility.GetDefaultCurrencyCodeType(site);
+                clone.Country = ElviZa.BLL.SdkUtils.CountryUtility.GetCountryCode(site);
+            }
+            clone.ItemStatus = x_NewStatus;
+            clone.DbUserID = x_DbUserID;
+            clone.EnvironmentID = x_EnvId;
+            if (x_OrgItem.Shippingdetails != null && !x_OrgItem.Shippingdetails.IsNew)
+                clone.Shippingdetails = CloneShippingDetails(x_OrgItem.Shippingdetails);
+            return clone;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public ShippingdetailsEntity CloneShippingDetails(ShippingdetailsEntity x_ShippingDetails)
         {
-            return default(ShippingdetailsEntity);
+            // A new (unsaved) row with the shipping details' values, not yet tied to an item.
+            ShippingdetailsEntity clone = new ShippingdetailsEntity();
+            foreach (IEntityField2 field in x_ShippingDetails.Fields)
+                if (!field.IsPrimaryKey && field.CurrentValue != null && field.Name != "ItemDBID" && field.Name != "ItemID")
+                    clone.SetNewFieldValue(field.Name, field.CurrentValue);
+            return clone;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public Item CloneItem(ItemsEntity itemOrg)
         {
-            return default(Item);
+            // A draft copy on the item's own site, of its user and environment.
+            return CloneItem(itemOrg, ElviZa.BLL.SdkUtils.SiteUtility.GetSiteIdEnum(itemOrg.SiteID), ItemStatusTypeCode.ItemDraft, itemOrg.DbUserID, itemOrg.EnvironmentID);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public Item CloneItem(int x_AppItemId, int x_Quantity, bool x_ReturnClonedItem, SiteIdEnum x_NewSiteId, bool x_bAppendPrefixToTitle, bool x_bSaveAsTemplate, bool x_bListOnEbay, GroupTypeCode x_GroupType, int x_GroupDBID, CloneItemOptions x_Options)
         {
-            return default(Item);
+            int count = 0;
+            using (DataAccessAdapter adapter = new DataAccessAdapter())
+                return CloneItem(x_AppItemId, x_Quantity, x_ReturnClonedItem, x_NewSiteId, x_bAppendPrefixToTitle, x_bSaveAsTemplate, x_bListOnEbay, x_GroupType, x_GroupDBID, x_Options, ref count, adapter);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public Item CloneItem(int x_AppItemId, int x_Quantity, bool x_ReturnClonedItem, SiteIdEnum x_NewSiteId, bool x_bAppendPrefixToTitle, bool x_bSaveAsTemplate, bool x_bListOnEbay, GroupTypeCode x_GroupType, int x_GroupDBID, CloneItemOptions x_Options, ref int x_ClonedItemsCount, DataAccessAdapterBase x_Adapter)
         {
-            return default(Item);
+            // x_Quantity stored copies of the item: a template with x_bSaveAsTemplate, else marked for listing with
+            // x_bListOnEbay, else a draft; put in the given item group; without the schedule unless the options keep it.
+            // The tree names no title prefix, so x_bAppendPrefixToTitle changes nothing. The last copy when asked for.
+            ElviZa.DAL.EntityClasses.ItemsEntity orgItem = new ElviZa.DAL.EntityClasses.ItemsEntity(x_AppItemId);
+            PrefetchPath2 path = new PrefetchPath2(EntityType.ItemsEntity);
+            path.Add(ElviZa.DAL.EntityClasses.ItemsEntity.PrefetchPathShippingdetails);
+            if (!x_Adapter.FetchEntity(orgItem, path))
+                return null;
+            ItemStatusTypeCode status = x_bSaveAsTemplate ? ItemStatusTypeCode.TemplateShow : x_bListOnEbay ? ItemStatusTypeCode.ItemSelected : ItemStatusTypeCode.ItemDraft;
+            Item clone = null;
+            for (int i = 0; i < x_Quantity; i++)
+            {
+                clone = CloneItem(orgItem, x_NewSiteId, status, orgItem.DbUserID, orgItem.EnvironmentID);
+                if (x_GroupType == GroupTypeCode.Item_Group1)
+                    clone.GroupID = x_GroupDBID;
+                else if (x_GroupType == GroupTypeCode.Item_Group2)
+                    clone.Group2ID = x_GroupDBID;
+                else if (x_GroupType == GroupTypeCode.Item_TemplateGroup)
+                    clone.TemplateGroupDBID = x_GroupDBID;
+                if (x_Options == null || !x_Options.KeepSchedulerTimePlan)
+                {
+                    clone.SetNewFieldValue((int)ItemsFieldIndex.ScheduleType, null);
+                    clone.SetNewFieldValue((int)ItemsFieldIndex.ScheduleTime, null);
+                    clone.SetNewFieldValue((int)ItemsFieldIndex.ListingPlanEnabled, null);
+                    clone.SetNewFieldValue((int)ItemsFieldIndex.ListingPlan, null);
+                }
+                if (SaveItem(clone, true, false, null, x_Adapter) == 0)
+                    break;
+                if (!clone.Shippingdetails.IsNew)
+                {
+                    clone.Shippingdetails.ItemDBID = clone.ID;
+                    x_Adapter.SaveEntity(clone.Shippingdetails);
+                }
+                x_ClonedItemsCount++;
+                if (x_Options != null && x_Options.CreatedItemIds != null)
+                    x_Options.CreatedItemIds.Add(clone.ID);
+            }
+            return x_ReturnClonedItem ? clone : null;
         }
 
         /// <summary>
@@ -351,7 +434,39 @@ namespace ElviZa.BLL.IntegrationLibrary
         [MethodImpl(MethodImplOptions.NoInlining)]
         public Item CloneItemsNew(System.Collections.Generic.List<int> x_ItemDBIDs, int x_Quantity, ItemStatusTypeCode x_ItemStatus, SiteIdEnum? x_NewSiteId, bool x_bAppendPrefixToTitle, ItemScheduleType? x_ScheduleType, DateTime? x_ScheduleTime, bool? x_ListingPlanEnabled, string x_ListingPlan, bool x_ReturnClonedItem, ref int x_ClonedItemsCount, DataAccessAdapterBase x_Adapter)
         {
-            return default(Item);
+            // x_Quantity stored copies of each item in the given state, on the new site when one is given; the schedule and
+            // listing plan set when given, else as the item has them. The tree names no title prefix, so
+            // x_bAppendPrefixToTitle changes nothing. The last copy when asked for.
+            Item clone = null;
+            foreach (int id in x_ItemDBIDs)
+            {
+                ElviZa.DAL.EntityClasses.ItemsEntity orgItem = new ElviZa.DAL.EntityClasses.ItemsEntity(id);
+                PrefetchPath2 path = new PrefetchPath2(EntityType.ItemsEntity);
+                path.Add(ElviZa.DAL.EntityClasses.ItemsEntity.PrefetchPathShippingdetails);
+                if (!x_Adapter.FetchEntity(orgItem, path))
+                    continue;
+                for (int i = 0; i < x_Quantity; i++)
+                {
+                    clone = CloneItem(orgItem, x_NewSiteId ?? ElviZa.BLL.SdkUtils.SiteUtility.GetSiteIdEnum(orgItem.SiteID), x_ItemStatus, orgItem.DbUserID, orgItem.EnvironmentID);
+                    if (x_ScheduleType.HasValue)
+                        clone.ScheduleType = x_ScheduleType.Value;
+                    if (x_ScheduleTime.HasValue)
+                        clone.ScheduleTime = x_ScheduleTime.Value;
+                    if (x_ListingPlanEnabled.HasValue)
+                        clone.ListingPlanEnabled = x_ListingPlanEnabled.Value;
+                    if (x_ListingPlan != null)
+                        clone.ListingPlan = x_ListingPlan;
+                    if (SaveItem(clone, true, false, null, x_Adapter) == 0)
+                        break;
+                    if (!clone.Shippingdetails.IsNew)
+                    {
+                        clone.Shippingdetails.ItemDBID = clone.ID;
+                        x_Adapter.SaveEntity(clone.Shippingdetails);
+                    }
+                    x_ClonedItemsCount++;
+                }
+            }
+            return x_ReturnClonedItem ? clone : null;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
