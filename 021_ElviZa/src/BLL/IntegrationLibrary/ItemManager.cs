@@ -354,7 +354,10 @@ namespace ElviZa.BLL.IntegrationLibrary
             clone.DbUserID = x_DbUserID;
             clone.EnvironmentID = x_EnvId;
             if (x_OrgItem.Shippingdetails != null && !x_OrgItem.Shippingdetails.IsNew)
+            {
                 clone.Shippingdetails = CloneShippingDetails(x_OrgItem.Shippingdetails);
+                clone.Shippingdetails.SiteID = clone.SiteID;
+            }
             return clone;
         }
 
