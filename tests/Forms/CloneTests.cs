@@ -58,8 +58,8 @@ namespace ElviZa.Tests.Forms
 			EbaySessionManager session = NewSession(out envId);
 			int listedId = NewListedItem(session, "Zinnbecher");
 
-			AuctionListTests.RunOnSelected(AuctionListTests.Program(), session, list => list.GetType().GetMethod("CloneSelectedRows_New", BindingFlags.Instance | BindingFlags.NonPublic)
-				.Invoke(list, new object[] { false }), listedId);
+			CopyItemTests.WithCopyDialog(1, () => AuctionListTests.RunOnSelected(AuctionListTests.Program(), session, list => list.GetType().GetMethod("CloneSelectedRows_New", BindingFlags.Instance | BindingFlags.NonPublic)
+				.Invoke(list, new object[] { false }), listedId));
 
 			ItemsEntity clone = Assert.Single(ItemsOf(envId), i => i.ID != listedId);
 			Assert.Equal(ItemStatusTypeCode.ItemDraft, clone.ItemStatus);

@@ -719,15 +719,21 @@ namespace ElviZa.Forms
 
     private void CloneSelectedRows_New(bool x_OpenClonedItem)
     {
-      // FCopyItem hands back no copy count or title choice (its Quantity/AppendTitlePrefix are fixed, its Save keeps only the
-      // commodity groups), so the selected items are copied once each as drafts on their own sites; the copy opens when asked.
+      // FCopyItem asks how many copies of each selected item and whether the title gets the prefix; they are made as drafts
+      // on their own sites; the copy opens when asked.
       List<int> ids = GetSelectedDBIDs("ID");
       if (ids.Count == 0)
         return;
       int count = 0;
       eBay.Migration.Item clone;
-      using (ElviZa.DAL.DatabaseSpecific.DataAccessAdapter adapter = new ElviZa.DAL.DatabaseSpecific.DataAccessAdapter())
-        clone = Global.EbaySessionMgr.ItemMgr.CloneItemsNew(ids, 1, ElviZa.DAL.TypeClasses.ItemStatusTypeCode.ItemDraft, null, false, null, null, null, null, x_OpenClonedItem, ref count, adapter);
+      using (FCopyItem dlg = new FCopyItem())
+      {
+        dlg.Quantity = 1;
+        if (dlg.ShowDialog(this) != DialogResult.OK)
+          return;
+        using (ElviZa.DAL.DatabaseSpecific.DataAccessAdapter adapter = new ElviZa.DAL.DatabaseSpecific.DataAccessAdapter())
+          clone = Global.EbaySessionMgr.ItemMgr.CloneItemsNew(ids, dlg.Quantity, ElviZa.DAL.TypeClasses.ItemStatusTypeCode.ItemDraft, null, dlg.AppendTitlePrefix, null, null, null, null, x_OpenClonedItem, ref count, adapter);
+      }
       RefreshContentInternal();
       if (clone != null)
         ShowItemForm(clone.ID);

@@ -246,34 +246,33 @@ namespace ElviZa.Forms.NonMDI
 
 		private void btnOk_Click(object sender, System.EventArgs e)
 		{
+			DialogResult = DialogResult.OK;
+			Close();
 		}
 
 		private void btnCancel_Click(object sender, System.EventArgs e)
 		{
+			DialogResult = DialogResult.Cancel;
+			Close();
 		}
 
 		#region Public Properties
 
-		/// <summary>
-		/// As written this always returns true and ignores assignment.
-		/// </summary>
 		internal bool AppendTitlePrefix
 		{
-			get { return true; }
-			set { }
+			get { return chkAddTitlePrefix.Checked; }
+			set { chkAddTitlePrefix.Checked = value; }
 		}
 
-		/// <summary>
-		/// As written this always returns 0 and ignores assignment.
-		/// </summary>
 		internal int Quantity
 		{
 			get
 			{
-				return 0;
+				return (int)spnQuantity.Value;
 			}
 			set
 			{
+				spnQuantity.Value = value;
 			}
 		}
 
