@@ -48,7 +48,7 @@ namespace ElviZa.Tests.Forms
 			return new EbaySessionManager(null, _db.ConnectionString, config, null);
 		}
 
-		private static int NewItem(EbaySessionManager x_Session, string x_Title)
+		internal static int NewItem(EbaySessionManager x_Session, string x_Title)
 		{
 			int fromTemplate = 0;
 			global::eBay.Migration.Item item = x_Session.ItemMgr.LoadItem(0, ElviZa.Config.ItemOpenMode.NewItem, ListingTypeCodeType.FixedPriceItem, LoadItemOptions.None, ref fromTemplate);

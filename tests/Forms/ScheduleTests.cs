@@ -32,9 +32,9 @@ namespace ElviZa.Tests.Forms
 		{
 			int envId;
 			EbaySessionManager session = NewSession(out envId);
-			int first = NewDraft(session, "Messingglocke");
-			int second = NewDraft(session, "Messingschale");
-			int other = NewDraft(session, "Messingdose");
+			int first = AuctionListTests.NewItem(session, "Messingglocke");
+			int second = AuctionListTests.NewItem(session, "Messingschale");
+			int other = AuctionListTests.NewItem(session, "Messingdose");
 			DateTime start = DateTime.Now.AddHours(-1);
 			start = start.AddTicks(-(start.Ticks % TimeSpan.TicksPerSecond));
 
@@ -70,8 +70,8 @@ namespace ElviZa.Tests.Forms
 		{
 			int envId;
 			EbaySessionManager session = NewSession(out envId);
-			int selected = NewDraft(session, "Messingkanne");
-			int other = NewDraft(session, "Messingteller");
+			int selected = AuctionListTests.NewItem(session, "Messingkanne");
+			int other = AuctionListTests.NewItem(session, "Messingteller");
 
 			// The dialog as the user fills it: the store format chosen, OK.
 			RunWithDialog(AuctionListTests.Program(), session, "ChangeItemTypeForSelectedRows", "ElviZa.Forms.NonMDI.FChangeItemType", (dialog, f) =>
@@ -118,19 +118,6 @@ namespace ElviZa.Tests.Forms
 			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
 				Assert.True(config.LoadBasicConfiguration(x_EnvId, adapter));
 			return new EbaySessionManager(null, _db.ConnectionString, config, null);
-		}
-
-		private static int NewDraft(EbaySessionManager x_Session, string x_Title)
-		{
-			int fromTemplate = 0;
-			global::eBay.Migration.Item item = x_Session.ItemMgr.LoadItem(0, ElviZa.Config.ItemOpenMode.NewItem, ListingTypeCodeType.FixedPriceItem, LoadItemOptions.None, ref fromTemplate);
-			item.Title = x_Title;
-			item.PrimaryCategory = "112581";
-			item.StartPrice = 19.9m;
-			item.Quantity = 1;
-			item.Duration = ListingDurationCodeType.Days_30;
-			Assert.NotEqual(0, x_Session.ItemMgr.SaveItem(item));
-			return item.ID;
 		}
 
 		private ItemsEntity Reload(int x_ItemDBID)
