@@ -113,7 +113,8 @@ namespace ElviZa.Tests.Forms
 			}, form =>
 			{
 				((Control)Field(form, "txtTitle")).Text = "Wanduhr Eiche";
-				form.GetType().GetMethod("lnkScheduleTime_Click", Private).Invoke(form, new object[] { null, EventArgs.Empty });
+				typeof(Control).GetMethod("OnClick", Private).Invoke(Field(form, "lnkScheduleTime"), new object[] { EventArgs.Empty });
+				Assert.Equal(start.ToString(), ((Control)Field(form, "lblScheduleTime")).Text);
 				Assert.True((bool)form.GetType().GetMethod("SaveItemForm", new[] { typeof(bool) }).Invoke(form, new object[] { false }));
 				itemId = ((ItemsEntity)Field(form, "_Item")).ID;
 			});

@@ -646,7 +646,7 @@ namespace ElviZa.Forms {
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void InitializeComponent()
 		{
-			// The item's main data (title, categories, prices, quantity, duration, SKU) and eBay's message;
+			// The item's main data (title, categories, prices, quantity, duration, SKU, start) and eBay's message;
 			// the other panes' controls are not made.
 			this.components = new System.ComponentModel.Container();
 			this.txtTitle = new CommonControls.UltraTextEditorEx();
@@ -658,12 +658,16 @@ namespace ElviZa.Forms {
 			this.txtQuantity = new CommonControls.UltraTextEditorEx();
 			this.cboDuration = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
 			this.txtSku = new CommonControls.UltraTextEditorEx();
+			this.lblScheduleTime = new Infragistics.Win.Misc.UltraLabel();
+			this.lnkScheduleTime = new LinkLabel();
+			this.lblScheduleTime.DoubleClick += new System.EventHandler(this.lblScheduleTime_DoubleClick);
+			this.lnkScheduleTime.Click += new System.EventHandler(this.lnkScheduleTime_Click);
 			this.txtError = new CommonControls.UltraTextEditorEx();
 			this.txtError.ReadOnly = true;
 			this.txtError.Multiline = true;
 			this.txtError.Dock = DockStyle.Fill;
 			this.Controls.Add(this.txtError);
-			foreach (Control ctrl in new Control[] { this.txtSku, this.cboDuration, this.txtQuantity, this.txtBinPrice, this.txtStartPrice, this.categorySelector2, this.categorySelector1, this.txtItemSubtitle, this.txtTitle })
+			foreach (Control ctrl in new Control[] { this.lblScheduleTime, this.lnkScheduleTime, this.txtSku, this.cboDuration, this.txtQuantity, this.txtBinPrice, this.txtStartPrice, this.categorySelector2, this.categorySelector1, this.txtItemSubtitle, this.txtTitle })
 			{
 				ctrl.Dock = DockStyle.Top;
 				this.Controls.Add(ctrl);
