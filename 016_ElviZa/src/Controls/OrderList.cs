@@ -157,7 +157,8 @@ namespace ElviZa.Controls
     {
       get
       {
-        return 0;
+        DocumentEntity document = GetActiveDocument();
+        return document == null ? 0 : document.ApAppId;
       }
     }
 
@@ -165,7 +166,9 @@ namespace ElviZa.Controls
     {
       get
       {
-        return null;
+        if (_HideOrdersWithId == null)
+          _HideOrdersWithId = new List<int>();
+        return _HideOrdersWithId;
       }
     }
 
@@ -175,10 +178,11 @@ namespace ElviZa.Controls
     {
       get
       {
-        return true;
+        return _ShowPaidOrders;
       }
       set
       {
+        _ShowPaidOrders = value;
       }
     }
 
@@ -188,10 +192,11 @@ namespace ElviZa.Controls
     {
       get
       {
-        return true;
+        return _ShowArchivedOrders;
       }
       set
       {
+        _ShowArchivedOrders = value;
       }
     }
 
@@ -221,6 +226,49 @@ namespace ElviZa.Controls
     /// </summary>
     public void ShowOrders(string x_sEbayUsername, string x_sApOrderNr, decimal x_Amount, string x_ItemTitle, string x_ItemRefCode, string x_ItemId, string x_Name, string x_Company, string x_Email, string x_PostalCode)
     {
+      // the orders whose fields hold the given values (text values in part, amount and item id in
+      // full); paid and archived ones only when they are to be shown, the hidden ones never
+      SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket filter = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket(DocumentFields.DocumentType == (short)ElviZa.Config.DocumentType.Order);
+      if (!string.IsNullOrEmpty(x_sApOrderNr))
+        filter.PredicateExpression.Add(DocumentFields.OrderNr % ("%" + x_sApOrderNr + "%"));
+      if (x_Amount != 0)
+        filter.PredicateExpression.Add(DocumentFields.TotalCost == x_Amount);
+      if (!string.IsNullOrEmpty(x_sEbayUsername) || !string.IsNullOrEmpty(x_Email))
+      {
+        filter.Relations.Add(DocumentEntity.Relations.EbayuserEntityUsingBuyerDbID);
+        if (!string.IsNullOrEmpty(x_sEbayUsername))
+          filter.PredicateExpression.Add(EbayuserFields.UserID % ("%" + x_sEbayUsername + "%"));
+        if (!string.IsNullOrEmpty(x_Email))
+          filter.PredicateExpression.Add(EbayuserFields.Email % ("%" + x_Email + "%"));
+      }
+      if (!string.IsNullOrEmpty(x_Name) || !string.IsNullOrEmpty(x_Company) || !string.IsNullOrEmpty(x_PostalCode))
+      {
+        filter.Relations.Add(DocumentEntity.Relations.AddressEntityUsingShippingAddressID);
+        if (!string.IsNullOrEmpty(x_Name))
+          filter.PredicateExpression.Add(AddressFields.Name % ("%" + x_Name + "%"));
+        if (!string.IsNullOrEmpty(x_Company))
+          filter.PredicateExpression.Add(AddressFields.Company % ("%" + x_Company + "%"));
+        if (!string.IsNullOrEmpty(x_PostalCode))
+          filter.PredicateExpression.Add(AddressFields.PostalCode % ("%" + x_PostalCode + "%"));
+      }
+      if (!string.IsNullOrEmpty(x_ItemTitle) || !string.IsNullOrEmpty(x_ItemRefCode) || !string.IsNullOrEmpty(x_ItemId))
+      {
+        SD.LLBLGen.Pro.ORMSupportClasses.PredicateExpression sales = new SD.LLBLGen.Pro.ORMSupportClasses.PredicateExpression();
+        if (!string.IsNullOrEmpty(x_ItemTitle))
+          sales.Add(TransactionsFields.ItemTitle % ("%" + x_ItemTitle + "%"));
+        if (!string.IsNullOrEmpty(x_ItemRefCode))
+          sales.Add(TransactionsFields.Sku % ("%" + x_ItemRefCode + "%"));
+        if (!string.IsNullOrEmpty(x_ItemId))
+          sales.Add(TransactionsFields.ItemID == x_ItemId);
+        filter.PredicateExpression.Add(new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareSetPredicate(DocumentFields.ApAppId, null, TransactionsFields.OrderDBID, null, SD.LLBLGen.Pro.ORMSupportClasses.SetOperator.In, sales, null));
+      }
+      if (!_ShowPaidOrders)
+        filter.PredicateExpression.Add((DocumentFields.AppPaid == false) | (DocumentFields.AppPaid == DBNull.Value));
+      if (!_ShowArchivedOrders)
+        filter.PredicateExpression.Add((DocumentFields.Archived == false) | (DocumentFields.Archived == DBNull.Value));
+      if (HideOrderWithId.Count > 0)
+        filter.PredicateExpression.Add(DocumentFields.ApAppId != HideOrderWithId);
+      LoadDocuments(filter, OrderList.ViewMode.Orders);
     }
 
     /// <summary>
@@ -228,6 +276,12 @@ namespace ElviZa.Controls
     /// </summary>
     private void LoadDocuments(SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket x_Filter, OrderList.ViewMode x_ViewMode, bool x_Append = false)
     {
+      _ViewMode = x_ViewMode;
+      if (!x_Append || _Documents == null)
+        _Documents = new ElviZa.DAL.HelperClasses.EntityCollection<ElviZa.DAL.EntityClasses.DocumentEntity>();
+      using (ElviZa.DAL.DatabaseSpecific.DataAccessAdapter adapter = new ElviZa.DAL.DatabaseSpecific.DataAccessAdapter())
+        adapter.FetchEntityCollection(_Documents, x_Filter, _MaxRows, new SD.LLBLGen.Pro.ORMSupportClasses.SortExpression(DocumentFields.OrderTime | SD.LLBLGen.Pro.ORMSupportClasses.SortOperator.Descending));
+      ug.DataSource = _Documents;
     }
 
     private void ug_InitializeRow(object sender, InitializeRowEventArgs e)
@@ -256,7 +310,9 @@ namespace ElviZa.Controls
 
     private ElviZa.DAL.EntityClasses.DocumentEntity GetActiveDocument()
     {
-      return null;
+      if (ug.Selected.Rows.Count > 0)
+        return ug.Selected.Rows[0].ListObject as DocumentEntity;
+      return ug.ActiveRow == null ? null : ug.ActiveRow.ListObject as DocumentEntity;
     }
 
     public int MaxRows

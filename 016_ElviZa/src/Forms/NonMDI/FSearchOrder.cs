@@ -55,10 +55,12 @@ namespace ElviZa.Forms.NonMDI
 
         private void chkShowArchivedOrders_CheckedChanged(object sender, EventArgs e)
         {
+            orderList1.ShowArchivedOrders = chkShowArchivedOrders.Checked;
         }
 
         private void chkShowPaidOrders_CheckedChanged(object sender, EventArgs e)
         {
+            orderList1.ShowPaidOrders = chkShowPaidOrders.Checked;
         }
 
         private void lnkCommands_LinkClicked(object sender,
@@ -67,7 +69,16 @@ namespace ElviZa.Forms.NonMDI
         }
         private void DoResetSearchFields()
         {
-
+            txtEbayUsername.Text = string.Empty;
+            txtName.Text = string.Empty;
+            txtEmail.Text = string.Empty;
+            txtCompany.Text = string.Empty;
+            txtPostalCode.Text = string.Empty;
+            txtOrderNr.Text = string.Empty;
+            txtAmount.Text = string.Empty;
+            txtItemID.Text = string.Empty;
+            txtItemTitle.Text = string.Empty;
+            txtItemRefCode.Text = string.Empty;
         }
 
         /// <summary>
@@ -347,6 +358,15 @@ namespace ElviZa.Forms.NonMDI
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static int ShowSelectOrderDialog(string x_EbayUsername, string x_Email, int x_HideOrderWithId)
         {
+            using (FSearchOrder dlg = new FSearchOrder())
+            {
+                dlg.orderList1.HideOrderWithId.Add(x_HideOrderWithId);
+                dlg.txtEbayUsername.Text = x_EbayUsername;
+                dlg.txtEmail.Text = x_Email;
+                dlg.btnSearch_Click(dlg.btnSearch, EventArgs.Empty);
+                if (dlg.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+                    return dlg.ActiveOrder.ApOrderID;
+            }
             return 0;
         }
 
@@ -397,10 +417,18 @@ namespace ElviZa.Forms.NonMDI
 
         private void btnSearch_Click(object sender, EventArgs e)
         {
+            decimal amount;
+            decimal.TryParse(txtAmount.Text, out amount);
+            orderList1.ShowPaidOrders = chkShowPaidOrders.Checked;
+            orderList1.ShowArchivedOrders = chkShowArchivedOrders.Checked;
+            orderList1.ShowOrders(txtEbayUsername.Text, txtOrderNr.Text, amount, txtItemTitle.Text, txtItemRefCode.Text, txtItemID.Text,
+                txtName.Text, txtCompany.Text, txtEmail.Text, txtPostalCode.Text);
         }
 
         private void btnOk_Click(object sender, EventArgs e)
         {
+            if (ActiveOrder != null)
+                DialogResult = System.Windows.Forms.DialogResult.OK;
         }
 
         /// <summary>
@@ -409,6 +437,8 @@ namespace ElviZa.Forms.NonMDI
         /// </summary>
         private void Grid_AfterSelectChange(object sender, AfterSelectChangeEventArgs e)
         {
+            int orderDBID = orderList1.SelectedDocumentDBID;
+            ActiveOrder = orderDBID > 0 ? Global.EbaySessionMgr.OrderMgr.LoadOrder(orderDBID, false) : null;
         }
 
         #endregion
@@ -418,9 +448,9 @@ namespace ElviZa.Forms.NonMDI
         public ApOrdersEntity ActiveOrder
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            get { return null; }
+            get { return _ActiveOrder; }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            set { }
+            set { _ActiveOrder = value; }
         }
 
         #endregion
