@@ -14,7 +14,8 @@ namespace ElviZa.Tests.Forms
 {
 	/// <summary>
 	/// Job 7: the order search as FCombineOrders opens it (FSearchOrder.ShowSelectOrderDialog with the main order's buyer and id)
-	/// lists the buyer's other orders, and OK on the selected one hands back its Db-ID.
+	/// lists the buyer's other orders, and OK on the selected one hands back its Db-ID; the order list's quick search shows the
+	/// picked order in its detail pane.
 	/// </summary>
 	[Collection(BllTestDatabase.Collection)]
 	public class SearchOrderTests : IClassFixture<FirebirdDatabase>
@@ -66,6 +67,56 @@ namespace ElviZa.Tests.Forms
 				session.SetValue(null, before);
 			}
 			Assert.Equal(new[] { otherID }, listed);
+		}
+
+		[Fact]
+		public void TheOrderListsQuickSearchShowsThePickedOrderInTheDetailPane()
+		{
+			int orderID;
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+				orderID = SaveOrder(adapter, "7411", 1);
+
+			Assembly program = AuctionListTests.Program();
+			Type dialog = program.GetType("ElviZa.Forms.NonMDI.FSearchOrder");
+			Type mainType = program.GetType("ElviZa.Forms.FMdiMain");
+			PropertyInfo session = program.GetType("ElviZa.Global").GetProperty("EbaySessionMgr");
+			object before = session.GetValue(null);
+			const BindingFlags field = BindingFlags.Instance | BindingFlags.NonPublic;
+			EventHandler idle = (s, e) =>
+			{
+				foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+					if (f.GetType() == dialog && f.Visible && f.DialogResult == DialogResult.None)
+					{
+						((Control)dialog.GetField("txtOrderNr", field).GetValue(f)).Text = "7411";
+						dialog.GetMethod("btnSearch_Click", field).Invoke(f, new object[] { null, EventArgs.Empty });
+						object list = dialog.GetField("orderList1", field).GetValue(f);
+						var grid = (UltraGrid)list.GetType().GetProperty("Grid").GetValue(list);
+						grid.Selected.Rows.Clear();
+						grid.Rows.Cast<UltraGridRow>().Single().Selected = true;
+						((Button)dialog.BaseType.GetField("btnOk", field).GetValue(f)).PerformClick();
+					}
+			};
+			Application.Idle += idle;
+			try
+			{
+				using (var main = (Form)Activator.CreateInstance(mainType, true))
+				{
+					var show = mainType.GetMethod("ShowFormForFolder", new[] { typeof(object), typeof(ElviZa.Config.AuctionFolders), typeof(bool) });
+					Assert.True((bool)show.Invoke(main, new object[] { null, ElviZa.Config.AuctionFolders.OfflineOrders_New, false }));
+					Form orders = Assert.Single(main.MdiChildren);
+					session.SetValue(null, new EbaySessionManager(null, _db.ConnectionString, null, null));
+					orders.GetType().GetMethod("DoSearchOrder", field).Invoke(orders, null);
+					object details = orders.GetType().GetField("apOrderHandling1", field).GetValue(orders);
+					Assert.Equal(orderID, ((ApOrdersEntity)details.GetType().GetProperty("Order").GetValue(details)).ApAppId);
+					Application.DoEvents();
+					orders.Close();
+				}
+			}
+			finally
+			{
+				Application.Idle -= idle;
+				session.SetValue(null, before);
+			}
 		}
 
 		private static int SaveOrder(DataAccessAdapter x_Adapter, string x_OrderNr, int x_BuyerDBID)

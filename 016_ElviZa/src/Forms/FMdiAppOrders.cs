@@ -667,6 +667,13 @@ namespace ElviZa.Forms
 		/// -------------------------------------------------------------------------------
 		private void DoSearchOrder()
 		{
+			// The order picked in the search dialog is shown in the detail area.
+			ApOrdersEntity order = FSearchOrder.ShowSelectOrderDialog();
+			if (order == null)
+				return;
+			_ActiveOrderDBID = order.ApAppId;
+			apOrderHandling1.OrderDBID = _ActiveOrderDBID;
+			apOrderHandling1.Init();
 		}
 
 		/// <summary>

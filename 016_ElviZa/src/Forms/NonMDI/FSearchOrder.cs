@@ -382,7 +382,9 @@ namespace ElviZa.Forms.NonMDI
 
         public static ApOrdersEntity ShowSelectOrderDialog()
         {
-            return null;
+            // The order picked in the dialog; null when none is picked.
+            using (FSearchOrder dlg = new FSearchOrder())
+                return dlg.ShowDialog() == System.Windows.Forms.DialogResult.OK ? dlg.ActiveOrder : null;
         }
 
         public static ApOrdersEntity ShowSelectOrderDialog(decimal x_Amount)
