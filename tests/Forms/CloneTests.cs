@@ -29,7 +29,7 @@ namespace ElviZa.Tests.Forms
 		public void CloningTheSelectedListedItemGivesOneNewDraftWithoutItsEbayItemId()
 		{
 			int envId;
-			EbaySessionManager session = NewSession(out envId);
+			EbaySessionManager session = ScheduleTests.NewSession(_db.ConnectionString, "seller-clone", out envId);
 			int listedId = NewListedItem(session, "Zinnkrug");
 
 			AuctionListTests.RunOnSelected(AuctionListTests.Program(), session, list => Assert.Equal(1, (int)list.GetType().GetMethod("CloneSelectedRows", BindingFlags.Instance | BindingFlags.NonPublic, null,
@@ -55,7 +55,7 @@ namespace ElviZa.Tests.Forms
 		public void TheNewCloneCommandCopiesTheSelectedItemAsDraft()
 		{
 			int envId;
-			EbaySessionManager session = NewSession(out envId);
+			EbaySessionManager session = ScheduleTests.NewSession(_db.ConnectionString, "seller-clone", out envId);
 			int listedId = NewListedItem(session, "Zinnbecher");
 
 			CopyItemTests.WithCopyDialog(1, () => AuctionListTests.RunOnSelected(AuctionListTests.Program(), session, list => list.GetType().GetMethod("CloneSelectedRows_New", BindingFlags.Instance | BindingFlags.NonPublic)
@@ -67,18 +67,8 @@ namespace ElviZa.Tests.Forms
 			Assert.True(string.IsNullOrEmpty(clone.ItemID));
 		}
 
-		private EbaySessionManager NewSession(out int x_EnvId)
-		{
-			int sellerId;
-			x_EnvId = EbayTradingApiTestServer.NewSeller(_db.ConnectionString, "seller-clone", out sellerId);
-			var config = new EbayConfiguration();
-			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
-				Assert.True(config.LoadBasicConfiguration(x_EnvId, adapter));
-			return new EbaySessionManager(null, _db.ConnectionString, config, null);
-		}
-
 		/// <summary>A fixed-price item as eBay listed it: its ItemID stored, in the listed state.</summary>
-		private static int NewListedItem(EbaySessionManager x_Session, string x_Title)
+		internal static int NewListedItem(EbaySessionManager x_Session, string x_Title)
 		{
 			int fromTemplate = 0;
 			global::eBay.Migration.Item item = x_Session.ItemMgr.LoadItem(0, ElviZa.Config.ItemOpenMode.NewItem, ListingTypeCodeType.FixedPriceItem, LoadItemOptions.None, ref fromTemplate);

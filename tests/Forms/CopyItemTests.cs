@@ -30,29 +30,17 @@ namespace ElviZa.Tests.Forms
 		[Fact]
 		public void TheCopyDialogWithCountTwoMakesTwoDraftsOfTheSelectedListing()
 		{
-			int sellerId;
-			int envId = EbayTradingApiTestServer.NewSeller(_db.ConnectionString, "seller-copyitem", out sellerId);
-			var config = new EbayConfiguration();
-			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
-				Assert.True(config.LoadBasicConfiguration(envId, adapter));
-			var session = new EbaySessionManager(null, _db.ConnectionString, config, null);
-			int fromTemplate = 0;
-			global::eBay.Migration.Item item = session.ItemMgr.LoadItem(0, ElviZa.Config.ItemOpenMode.NewItem, ListingTypeCodeType.FixedPriceItem, LoadItemOptions.None, ref fromTemplate);
-			item.Title = "Zinnvase";
-			item.PrimaryCategory = "112581";
-			item.StartPrice = 12m;
-			item.Quantity = 1;
-			item.ItemID = "110044466611";
-			item.ItemStatus = ItemStatusTypeCode.ItemListed;
-			Assert.NotEqual(0, session.ItemMgr.SaveItem(item));
+			int envId;
+			EbaySessionManager session = ScheduleTests.NewSession(_db.ConnectionString, "seller-copyitem", out envId);
+			int itemId = CloneTests.NewListedItem(session, "Zinnvase");
 
 			WithCopyDialog(2, () => AuctionListTests.RunOnSelected(AuctionListTests.Program(), session, list => list.GetType().GetMethod("CloneSelectedRows_New", BindingFlags.Instance | BindingFlags.NonPublic)
-				.Invoke(list, new object[] { false }), item.ID));
+				.Invoke(list, new object[] { false }), itemId));
 
 			var items = new EntityCollection<ItemsEntity>();
 			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
 				adapter.FetchEntityCollection(items, new RelationPredicateBucket(ItemsFields.EnvironmentID == envId));
-			ItemsEntity[] copies = items.Where(i => i.ID != item.ID).ToArray();
+			ItemsEntity[] copies = items.Where(i => i.ID != itemId).ToArray();
 			Assert.Equal(2, copies.Length);
 			Assert.All(copies, c => Assert.Equal(ItemStatusTypeCode.ItemDraft, c.ItemStatus));
 			Assert.All(copies, c => Assert.Equal("Zinnvase", c.Title));

@@ -31,7 +31,7 @@ namespace ElviZa.Tests.Forms
 		public void TheDelayedStartSchedulesTheSelectedDraftsAnIntervallApartAndTheScheduledRunListsThem()
 		{
 			int envId;
-			EbaySessionManager session = NewSession(out envId);
+			EbaySessionManager session = NewSession(_db.ConnectionString, "seller-schedule", out envId);
 			int first = AuctionListTests.NewItem(session, "Messingglocke");
 			int second = AuctionListTests.NewItem(session, "Messingschale");
 			int other = AuctionListTests.NewItem(session, "Messingdose");
@@ -69,7 +69,7 @@ namespace ElviZa.Tests.Forms
 		public void TheChosenItemTypeIsStoredForTheSelectedDraft()
 		{
 			int envId;
-			EbaySessionManager session = NewSession(out envId);
+			EbaySessionManager session = NewSession(_db.ConnectionString, "seller-schedule", out envId);
 			int selected = AuctionListTests.NewItem(session, "Messingkanne");
 			int other = AuctionListTests.NewItem(session, "Messingteller");
 
@@ -110,14 +110,15 @@ namespace ElviZa.Tests.Forms
 			}
 		}
 
-		private EbaySessionManager NewSession(out int x_EnvId)
+		/// <summary>A session of a new seller of the local test Trading API.</summary>
+		internal static EbaySessionManager NewSession(string x_ConnectionString, string x_Seller, out int x_EnvId)
 		{
 			int sellerId;
-			x_EnvId = EbayTradingApiTestServer.NewSeller(_db.ConnectionString, "seller-schedule", out sellerId);
+			x_EnvId = EbayTradingApiTestServer.NewSeller(x_ConnectionString, x_Seller, out sellerId);
 			var config = new EbayConfiguration();
-			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+			using (var adapter = new DataAccessAdapter(x_ConnectionString))
 				Assert.True(config.LoadBasicConfiguration(x_EnvId, adapter));
-			return new EbaySessionManager(null, _db.ConnectionString, config, null);
+			return new EbaySessionManager(null, x_ConnectionString, config, null);
 		}
 
 		private ItemsEntity Reload(int x_ItemDBID)
