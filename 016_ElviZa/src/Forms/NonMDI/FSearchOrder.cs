@@ -69,16 +69,6 @@ namespace ElviZa.Forms.NonMDI
         }
         private void DoResetSearchFields()
         {
-            txtEbayUsername.Text = string.Empty;
-            txtName.Text = string.Empty;
-            txtEmail.Text = string.Empty;
-            txtCompany.Text = string.Empty;
-            txtPostalCode.Text = string.Empty;
-            txtOrderNr.Text = string.Empty;
-            txtAmount.Text = string.Empty;
-            txtItemID.Text = string.Empty;
-            txtItemTitle.Text = string.Empty;
-            txtItemRefCode.Text = string.Empty;
         }
 
         /// <summary>

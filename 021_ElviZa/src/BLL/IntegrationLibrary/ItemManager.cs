@@ -299,7 +299,7 @@ namespace ElviZa.BLL.IntegrationLibrary
         [MethodImpl(MethodImplOptions.NoInlining)]
         public int CloneItem(IIntCollection x_Ids, int x_Quantity, SiteIdEnum x_NewSiteId, bool x_bAppendPrefixToTile, bool x_bSaveAsTemplate, bool x_bListOnEbay, DataAccessAdapterBase x_Adapter)
         {
-            return CloneItem(x_Ids, x_Quantity, x_NewSiteId, x_bAppendPrefixToTile, x_bSaveAsTemplate, x_bListOnEbay, GroupTypeCode.NotSpecified, 0, null, null, x_Adapter);
+            return default(int);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -375,16 +375,13 @@ namespace ElviZa.BLL.IntegrationLibrary
         [MethodImpl(MethodImplOptions.NoInlining)]
         public Item CloneItem(ItemsEntity itemOrg)
         {
-            // A draft copy on the item's own site, of its user and environment.
-            return CloneItem(itemOrg, ElviZa.BLL.SdkUtils.SiteUtility.GetSiteIdEnum(itemOrg.SiteID), ItemStatusTypeCode.ItemDraft, itemOrg.DbUserID, itemOrg.EnvironmentID);
+            return default(Item);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public Item CloneItem(int x_AppItemId, int x_Quantity, bool x_ReturnClonedItem, SiteIdEnum x_NewSiteId, bool x_bAppendPrefixToTitle, bool x_bSaveAsTemplate, bool x_bListOnEbay, GroupTypeCode x_GroupType, int x_GroupDBID, CloneItemOptions x_Options)
         {
-            int count = 0;
-            using (DataAccessAdapter adapter = new DataAccessAdapter())
-                return CloneItem(x_AppItemId, x_Quantity, x_ReturnClonedItem, x_NewSiteId, x_bAppendPrefixToTitle, x_bSaveAsTemplate, x_bListOnEbay, x_GroupType, x_GroupDBID, x_Options, ref count, adapter);
+            return default(Item);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
