@@ -63,9 +63,14 @@ namespace ElviZa.BLL.Client
 	/// <summary>A client installation's print templates.</summary>
 	public static class CltPrintTemplate
 	{
-		/// <summary>The templates are those of the installation's template folder: there is no server to fetch them from.</summary>
+		/// <summary>
+		/// Puts the installation's template entries (the print layer's PrintJobService.Templates) into the template
+		/// manager's store: there is no server to fetch them from.
+		/// </summary>
 		public static void LoadAvaileableTemplates()
 		{
+			ElviZa.Misc.Config.att.E_TemplateInfos.Entries.Clear();
+			ElviZa.Misc.Config.att.E_TemplateInfos.Entries.AddRange(ElviZa.Helpers.PrintJobs.PrintJobService.Templates.Values);
 		}
 	}
 }

@@ -5,6 +5,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.IO;
+using System.Linq;
 
 using System.Runtime.Remoting.Messaging;
 
@@ -1017,6 +1018,12 @@ namespace ElviZa.Forms.NonMDI.Misc
 
         private void cboDocumentType_ValueChanged(object sender, EventArgs e)
         {
+            // The chosen document type is the active template's; before a template is shown there
+            // is none to set.
+            if (this._ActiveTemplateInfoEntry == null)
+                return;
+
+            this._ActiveTemplateInfoEntry.DocumentType = (ElviZa.Config.DocumentType)this.cboDocumentType.Value;
         }
 
         #endregion   
@@ -1205,13 +1212,28 @@ namespace ElviZa.Forms.NonMDI.Misc
             // Body and attachment file boxes are display-only; a file is chosen through the editor
             // button instead.
             x_Textbox.ReadOnly = true;
+            x_Textbox.Text = x_TemplateFile;
         }
 
 
 
 
+        /// <summary>
+        /// Writes the body files the boxes show back into the active template entry; a body shown
+        /// as having no source keeps none.
+        /// </summary>
         private void UpdateTemplateInfo()
         {
+            if (this.ActiveTemplateInfo == null)
+                return;
+
+            // EMAIL BODY HTML
+            if (this.ActiveTemplateInfo.EmailBodyHtmlNoSource == false)
+                this._ActiveTemplateInfoEntry.MailBodyTemplate = this.txtEmailBodyHtml.Text;
+
+            // EMAIL BODY PLAIN TEXT
+            if (this.ActiveTemplateInfo.EmailBodyPlainTextNoSource == false)
+                this._ActiveTemplateInfoEntry.MailBodyPlaintextTemplate = this.txtEmailBodyPlaintext.Text;
         }
 
         #endregion    
@@ -1235,8 +1257,15 @@ namespace ElviZa.Forms.NonMDI.Misc
             return "";
         }
 
+        /// <summary>
+        /// The document types a template can be for (ElviZa.Config.DocumentType; None is no
+        /// document and names shared by one value are listed once).
+        /// </summary>
         private void FillDocumentTypeCombobox()
         {
+            foreach (ElviZa.Config.DocumentType l_Type in Enum.GetValues(typeof(ElviZa.Config.DocumentType)).Cast<ElviZa.Config.DocumentType>().Distinct())
+                if (l_Type != ElviZa.Config.DocumentType.None)
+                    this.cboDocumentType.Items.Add(l_Type, l_Type.ToString());
         }
 
         private void InitTemplateCategoriesTreeview()
