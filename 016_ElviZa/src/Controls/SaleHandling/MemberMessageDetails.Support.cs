@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Diagnostics;
+using System.Linq;
 using System.Windows.Forms;
 using ElviZa.AppStyle;
 using ElviZa.BLL.Managers;
@@ -68,14 +69,14 @@ namespace ElviZa.Controls.SaleHandling
 	/// </summary>
 	public class MemberMessageHandler
 	{
-		/// <summary>x_AnswerDBID: the stored answer to replace, or -1 for a new one.</summary>
+		/// <summary>x_AnswerDBID: the stored answer to replace, or -1 for the message's pending answer (one SaveAnswer stored), else a new one.</summary>
 		public void SendAnswerToAllBuyers(int x_ParentMsgDBID, string x_Text, int x_AnswerDBID, ItemsEntity x_Item, bool x_SendCopy, bool x_DisplayToPublic)
 		{
 			var mgr = new MemberMessageManager(Global.EbaySessionMgr);
 			MemberMessageEntity parent = mgr.Load(x_ParentMsgDBID);
 			if (parent == null)
 				throw new ApplicationException("Die Nachricht " + x_ParentMsgDBID + " ist nicht gespeichert.");
-			MemberMessageEntity answer = (x_AnswerDBID > 0 ? mgr.Load(x_AnswerDBID) : null) ?? new MemberMessageEntity();
+			MemberMessageEntity answer = (x_AnswerDBID > 0 ? mgr.Load(x_AnswerDBID) : mgr.LoadPendingMessages().OfType<MemberMessageEntity>().FirstOrDefault(m => m.ParentMsgDBID == parent.ID)) ?? new MemberMessageEntity();
 			answer.ParentMsgDBID = parent.ID;
 			answer.ParentMsgID = parent.MsgID;
 			answer.DbUserID = parent.DbUserID;

@@ -633,10 +633,14 @@ namespace ElviZa.Controls.SaleHandling
 
 		#region Public Methods
 
+		/// <summary>
+		/// Stores the typed answer with its reply options as the shown message's pending answer, which
+		/// "Send Member Messages" sends to eBay.
+		/// </summary>
 		public void SaveAnswer()
 		{
-
-
+			MemberMessageHandler memberMsgHandler = new MemberMessageHandler();
+			memberMsgHandler.SendAnswerToAllBuyers(this._ParentMemberMsg.DBID, this.txtAnswer.Text, -1, this._Item, this.chkSendCopy.Checked, this.chkDisplayToPublic.Checked);
 		}
 
 
@@ -925,7 +929,7 @@ namespace ElviZa.Controls.SaleHandling
 
 		private void btnSave_Click(object sender, EventArgs e)
 		{
-
+			SaveAnswer();
 		}
 
 

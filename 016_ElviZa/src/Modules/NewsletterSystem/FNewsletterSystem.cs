@@ -264,13 +264,15 @@ namespace ElviZa.Modules.NewsletterSystem
         }
 
         /// <summary>
-        /// All stored projects, each with its recipient group (SelectControl reads it).
+        /// All stored projects, each with its recipient group (SelectControl reads it) and its recipients (the
+        /// protocol pane sends to them; SendIsFinished reads them).
         /// </summary>
         private EntityCollection<NewsletterProjectEntity> LoadProjects()
         {
             var projects = new EntityCollection<NewsletterProjectEntity>();
             var path = new PrefetchPath2(EntityType.NewsletterProjectEntity);
             path.Add(NewsletterProjectEntity.PrefetchPathNewsletterGroup);
+            path.Add(NewsletterProjectEntity.PrefetchPathNewsletterRecipient);
             using (var adapter = new DataAccessAdapter())
                 adapter.FetchEntityCollection(projects, null, path);
             return projects;
@@ -517,8 +519,14 @@ namespace ElviZa.Modules.NewsletterSystem
             SaveProjects();
         }
 
+        /// <summary>
+        /// The protocol pane gets the active project and its recipients and sends them the project's mail
+        /// (its subject and the content the e-mail pane edits).
+        /// </summary>
         private void InitializeMailShipping()
         {
+            pnlProtocol.Init(_ActiveProject, _ActiveProject.NewsletterRecipient);
+            pnlProtocol.SendMailsAsync(_ActiveProject.NewsletterRecipient, _ActiveProject.Subject, _ActiveProject.NewsContent);
         }
 
         /// <summary>

@@ -1,0 +1,101 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using ElviZa.BLL;
+using ElviZa.BLL.Managers;
+using ElviZa.DAL.DatabaseSpecific;
+using ElviZa.DAL.EntityClasses;
+using ElviZa.Tests.BLL;
+using ElviZa.Tests.DAL;
+using Infragistics.Win.UltraWinTree;
+using Utils;
+using Xunit;
+
+namespace ElviZa.Tests.Forms
+{
+	/// <summary>
+	/// Jobs 20/21: the newsletter window sends the selected project's mail when its protocol pane asks
+	/// (InitializeMailShipping); the member message control's save button stores the typed answer as the message's
+	/// pending answer, the one "Send Member Messages" sends (a second save replaces it).
+	/// </summary>
+	[Collection(BllTestDatabase.Collection)]
+	public class MessagesTests : IClassFixture<FirebirdDatabase>
+	{
+		const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
+		private readonly FirebirdDatabase _db;
+		public MessagesTests(FirebirdDatabase db) { _db = db; BllTestDatabase.Use(db); }
+
+		private static object Field(object x_Owner, string x_Name)
+		{
+			return x_Owner.GetType().GetField(x_Name, Private).GetValue(x_Owner);
+		}
+
+		[Fact]
+		public void TheProtocolPanesSendEvent_MailsTheProjectToItsRecipients()
+		{
+			string tag = Guid.NewGuid().ToString("N").Substring(0, 8);
+			var filter = new LLBLGenFilterList();
+			filter.Add(new LLBLGenFilter("EbayuserEntity", "UserID", LLBLGenFilterOperator.Equal, "nl-" + tag));
+			var group = new NewsletterGroupEntity { Name = "Stamm", DateCreated = DateTime.Now, DateLastModified = DateTime.Now, RecipientFilter = filter.ToStringForSaving() };
+			var project = new NewsletterProjectEntity { Title = "Advent", Subject = "Advent " + tag, BodyHtml = "<p>Kerzen</p>", DateCreated = DateTime.Now };
+			var buyer = new EbayuserEntity { EnvironmentID = 1, SiteID = 77, UserID = "nl-" + tag, DbUserID = 1, Email = "nl-" + tag + "@localhost", Newsletter = true };
+			var recipient = new NewsletterRecipientEntity { Name = "nl" };
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+			{
+				Assert.True(adapter.SaveEntity(group, true));
+				project.NewsletterGroupID = group.ID;
+				Assert.True(adapter.SaveEntity(project, true));
+				Assert.True(adapter.SaveEntity(buyer, true));
+				recipient.CustomerID = buyer.ID;
+				recipient.NewsletterProjectID = project.ID;
+				Assert.True(adapter.SaveEntity(recipient, true));
+			}
+
+			using (var form = (Form)Activator.CreateInstance(AuctionListTests.Program().GetType("ElviZa.Modules.NewsletterSystem.FNewsletterSystem", true)))
+			{
+				typeof(Form).GetMethod("OnLoad", Private).Invoke(form, new object[] { EventArgs.Empty });
+				((UltraTree)Field(form, "tvwNewsletter")).Nodes[0].Nodes["Newsletter" + project.ID].Selected = true;
+				form.GetType().GetMethod("SelectControl", Private).Invoke(form, null);
+				object protocol = Field(form, "pnlProtocol");
+				protocol.GetType().GetMethod("OnClickSendMails", Private).Invoke(protocol, new object[] { EventArgs.Empty });
+			}
+
+			var mail = Assert.Single(new EmailMgr().GetMailsForFolder(ElviZa.BLL.Models.Globals.System_Defaults.OutboxId, EmailMgr.DbLoadOptions.Default)
+				.OfType<MailOutboxEntity>().Where(m => m.Subject == project.Subject));
+			Assert.Equal(buyer.Email, mail.To);
+			Assert.Equal("<p>Kerzen</p>", mail.BodyHtml);
+			var stored = new NewsletterRecipientEntity(recipient.ID);
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+				Assert.True(adapter.FetchEntity(stored));
+			Assert.NotEqual(default(DateTime), stored.DateSent);
+		}
+
+		[Fact]
+		public void SavingTheAnswer_StoresTheMessagesPendingAnswerWithItsOptions()
+		{
+			string tag = Guid.NewGuid().ToString("N").Substring(0, 8);
+			var question = new MemberMessageEntity { MsgID = "S" + tag, ItemID = "120" + tag, SenderUserID = "buyer" + tag, SenderEmail = "buyer@localhost", Subject = "Farbe? " + tag, Body = "Gibt es Blau?", DateCreated = DateTime.Now };
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+				Assert.True(adapter.SaveEntity(question, true));
+
+			using (var form = (Form)Activator.CreateInstance(AuctionListTests.Program().GetType("ElviZa.Forms.NonMDI.Details.FMemberMessageDetails", true)))
+			{
+				var details = (Control)Field(form, "memberMessageDetails1");
+				details.GetType().GetMethod("Init", new[] { typeof(int) }).Invoke(details, new object[] { question.ID });
+				MethodInfo save = details.GetType().GetMethod("btnSave_Click", Private);
+				((Control)Field(details, "txtAnswer")).Text = "Ja.";
+				save.Invoke(details, new object[] { null, EventArgs.Empty });
+				((Control)Field(details, "txtAnswer")).Text = "Ja, in Blau.";
+				((global::Infragistics.Win.UltraWinEditors.UltraCheckEditor)Field(details, "chkDisplayToPublic")).Checked = false;
+				save.Invoke(details, new object[] { null, EventArgs.Empty });
+			}
+
+			MemberMessageEntity answer = Assert.Single(new MemberMessageManager(null).LoadPendingMessages().Cast<MemberMessageEntity>().Where(m => m.ParentMsgDBID == question.ID));
+			Assert.Equal("Ja, in Blau.", answer.Body);
+			Assert.Equal("buyer" + tag, answer.RecipientID);
+			Assert.True(answer.CopyToSender);
+			Assert.False(answer.DisplayToPublic);
+		}
+	}
+}
