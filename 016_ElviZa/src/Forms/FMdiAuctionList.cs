@@ -624,6 +624,11 @@ namespace ElviZa.Forms
     #region cmd: create item from template
     private void DoCreateNewItemFromSelectedTemplate()
     {
+      // The item editor opens on a new item made from the first selected template (its format and values).
+      List<int> ids = GetSelectedDBIDs("ID");
+      if (ids.Count == 0)
+        return;
+      FMdiMain.Instance.CreateItemForm(ids[0], ElviZa.Config.ItemOpenMode.NewItem, default(eBay.Service.Core.Soap.ListingTypeCodeType)).Show();
     }
     #endregion
     #region cmd: show 'preview item description'
@@ -743,6 +748,12 @@ namespace ElviZa.Forms
 
     private void DoClearErrors(bool x_OnlyForSelectedRows)
     {
+      // The stored error comes off the selected items (with their last try and listing error count), else off all items.
+      if (x_OnlyForSelectedRows)
+        Global.EbaySessionMgr.ItemMgr.DeleteItemError(new System.Collections.ArrayList(GetSelectedDBIDs("ID")), true, true);
+      else
+        Global.EbaySessionMgr.ItemMgr.DeleteItemError(true);
+      RefreshContentInternal();
     }
 
     private void DoSetItemStateToSavedForSelectedRows()
@@ -809,6 +820,14 @@ namespace ElviZa.Forms
     #region cmd: refresh item
     private void DoRefreshSelectedItemAsync()
     {
+      // The selected listings that are on eBay (an ItemID) are read again from eBay.
+      List<string> itemIds = new List<string>();
+      foreach (UltraGridRow row in ugLeft.Selected.Rows)
+        if (!string.IsNullOrEmpty(row.Cells["ItemID"].Value as string))
+          itemIds.Add((string)row.Cells["ItemID"].Value);
+      if (itemIds.Count == 0)
+        return;
+      DoRefreshSelectedItem(itemIds);
     }
 
     /// <summary>
@@ -816,12 +835,24 @@ namespace ElviZa.Forms
     /// </summary>
     private void DoRefreshSelectedItem(List<string> x_ItemIds)
     {
+      // Each listing as eBay's GetItem answers it into its stored item; the list shows them again.
+      ElviZa.Common.EbaySynchronizer sync = new ElviZa.Common.EbaySynchronizer(Global.EbaySessionMgr);
+      foreach (string itemId in x_ItemIds)
+        sync.ImportItem(itemId);
+      RefreshContentInternal();
     }
     #endregion
 
     #region cmd: don't relist
     private void DontRelistSelectedItems()
     {
+      // The selected items are not relisted automatically, neither when sold nor when unsold.
+      List<int> ids = GetSelectedDBIDs("ID");
+      if (ids.Count == 0)
+        return;
+      Global.EbaySessionMgr.ItemMgr.UpdateItems(new ElviZa.DAL.EntityClasses.ItemsEntity { AutoRelistWhenSold = ElviZa.DAL.TypeClasses.AutoRelistCodeType.DoNotRelist, AutoRelistWhenUnsold = ElviZa.DAL.TypeClasses.AutoRelistCodeType.DoNotRelist },
+        new System.Collections.ArrayList(ids));
+      RefreshContentInternal();
     }
     #endregion
     #region cmd: relist (with new item ids)
@@ -939,6 +970,12 @@ namespace ElviZa.Forms
 
     private void UpdateArchiveStateFromSelectedRows(bool x_bArchived)
     {
+      // The selected items are archived or taken out of the archive.
+      List<int> ids = GetSelectedDBIDs("ID");
+      if (ids.Count == 0)
+        return;
+      Global.EbaySessionMgr.ItemMgr.UpdateItems(new ElviZa.DAL.EntityClasses.ItemsEntity { Archived = x_bArchived }, new System.Collections.ArrayList(ids));
+      RefreshContentInternal();
     }
     #endregion
     #region filter

@@ -273,13 +273,33 @@ namespace ElviZa.BLL.IntegrationLibrary
         [MethodImpl(MethodImplOptions.NoInlining)]
         public int DeleteItemError(System.Collections.ArrayList x_Ids, bool x_ResetLastTry, bool x_ResetListingPlanErrorCount)
         {
-            return default(int);
+            // The items' stored error (eBay's message and its type) taken off; their last listing try and their listing
+            // error count too when asked. The number of items saved.
+            int changed = 0;
+            EntityCollection<ElviZa.DAL.EntityClasses.ItemsEntity> items = new EntityCollection<ElviZa.DAL.EntityClasses.ItemsEntity>();
+            using (DataAccessAdapter adapter = new DataAccessAdapter())
+            {
+                adapter.FetchEntityCollection(items, new RelationPredicateBucket(ItemsFields.ID == x_Ids));
+                foreach (ElviZa.DAL.EntityClasses.ItemsEntity item in items)
+                {
+                    item.ErrorMessage = "";
+                    item.ErrorType = "";
+                    if (x_ResetLastTry)
+                        item.SetNewFieldValue((int)ItemsFieldIndex.LastTry, null);
+                    if (x_ResetListingPlanErrorCount)
+                        item.ListingErrorCount = 0;
+                    if (adapter.SaveEntity(item))
+                        changed++;
+                }
+            }
+            return changed;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public int DeleteItemError(bool x_ResetLastTry)
         {
-            return default(int);
+            // The stored error of every item that has one.
+            return DeleteItemError(new System.Collections.ArrayList(GetItemDBIDs(new RelationPredicateBucket(ItemsFields.ErrorMessage != ""))), x_ResetLastTry, false);
         }
 
         /// <summary>
@@ -648,6 +668,20 @@ namespace ElviZa.BLL.IntegrationLibrary
 
             // A new item (or template) of the session's environment, user and site.
             EbayConfiguration config = _EbaySessionMgr.EbayConfig;
+            // A new item made from the template of that id: the template's values (CloneItem) on its site, of the session's
+            // environment and user.
+            if (appItemId > 0)
+            {
+                ElviZa.DAL.EntityClasses.ItemsEntity template = new ElviZa.DAL.EntityClasses.ItemsEntity(appItemId);
+                PrefetchPath2 path = new PrefetchPath2(EntityType.ItemsEntity);
+                path.Add(ElviZa.DAL.EntityClasses.ItemsEntity.PrefetchPathShippingdetails);
+                using (DataAccessAdapter adapter = new DataAccessAdapter())
+                    if (!adapter.FetchEntity(template, path))
+                        return null;
+                x_FromTemplateDBID = appItemId;
+                return CloneItem(template, ElviZa.BLL.SdkUtils.SiteUtility.GetSiteIdEnum(template.SiteID), mode == ItemOpenMode.NewItem ? ItemStatusTypeCode.ItemDraft : ItemStatusTypeCode.TemplateShow,
+                    config.DbUser == null ? 0 : config.DbUser.User.ID, config.Environment.ID);
+            }
             Item item = new Item();
             InitializeNewItem(item, newItemType, config.CurrentSite, config.Environment.ID, config.DbUser == null ? 0 : config.DbUser.User.ID, 0);
             if (mode != ItemOpenMode.NewItem)
@@ -1058,7 +1092,9 @@ namespace ElviZa.BLL.IntegrationLibrary
         [MethodImpl(MethodImplOptions.NoInlining)]
         public int UpdateItems(ElviZa.DAL.EntityClasses.ItemsEntity x_ItemValues, System.Collections.ArrayList x_Ids)
         {
-            return default(int);
+            // The values set on x_ItemValues written to the given items in one update; the number of items changed.
+            using (DataAccessAdapter adapter = new DataAccessAdapter())
+                return adapter.UpdateEntitiesDirectly(x_ItemValues, new RelationPredicateBucket(ItemsFields.ID == x_Ids));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
