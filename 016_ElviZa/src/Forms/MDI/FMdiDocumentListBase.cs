@@ -107,6 +107,11 @@ namespace ElviZa.Forms.MDI {
 
         private void ugLeft_DoubleClick(object sender, EventArgs e)
         {
+            // The active row's document into the editor pane, when the double-clicked cell allows it.
+            if (ugLeft.ActiveRow == null || ugLeft.ActiveRow.IsGroupByRow || !CheckDoubleClickActionAllowed(ugLeft.ActiveCell))
+                return;
+            _ActiveDocumentDBID = System.Convert.ToInt32(ugLeft.ActiveRow.Cells[DocumentFieldIndex.ApAppId.ToString()].Value);
+            RefreshDetails();
         }
 
         private void documentEditor1_DocumentSaved(object sender, DocumentEditor.DocumentSavedEventArgs e)
@@ -286,6 +291,7 @@ namespace ElviZa.Forms.MDI {
             this.btnSave.Click += this.btnSave_Click;
             this.btnReset.Click += this.btnReset_Click;
             this.ugLeft.AfterSelectChange += this.ugLeft_AfterSelectChange;
+            this.ugLeft.DoubleClick += this.ugLeft_DoubleClick;
         }
 
         #endregion
