@@ -84,6 +84,21 @@ namespace ElviZa.Helpers
         [System.Obsolete("Nicht kompatibel mit encrypted PDFs, wie sie ab 2020-09-22 von List&Label erstellt werden. MergePdfFilesSpire stattdessen verwenden")]
         public static void MergePdfFiles(string destinationFile, string[] sourceFiles)
         {
+            using (FileStream stream = new FileStream(destinationFile, FileMode.Create))
+            {
+                Document document = new Document();
+                PdfCopy copy = new PdfCopy(document, stream);
+                document.Open();
+                foreach (string sourceFile in sourceFiles)
+                {
+                    PdfReader reader = new PdfReader(sourceFile);
+                    for (int page = 1; page <= reader.NumberOfPages; page++)
+                        copy.AddPage(copy.GetImportedPage(reader, page));
+                    copy.FreeReader(reader);
+                    reader.Close();
+                }
+                document.Close();
+            }
         }
 
         /// <summary>
