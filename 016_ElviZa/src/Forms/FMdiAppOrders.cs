@@ -1090,6 +1090,8 @@ namespace ElviZa.Forms
 		/// -------------------------------------------------------------------------------
 		public void SetOrderStateCanceledForSelectedRows(bool x_Canceled)
 		{
+			new ElviZa.BLL.Managers.OrderManager(Web.GlobalApp.SessionManager).SetOrderIsCanceled(GetSelectedDBIDs(false), x_Canceled, true);
+			RefreshContentInternal();
 		}
 
 
@@ -1101,7 +1103,9 @@ namespace ElviZa.Forms
 		/// -------------------------------------------------------------------------------
 		public void SetOrderStateLockUnlockForSelectedRows(bool x_Lock)
 		{
-
+			// Locked orders are part of the selection here, so they can be unlocked.
+			new ElviZa.BLL.Managers.OrderManager(Web.GlobalApp.SessionManager).UpdateDocuments(GetSelectedDBIDs(true), new ApOrdersEntity { Locked = x_Lock });
+			RefreshContentInternal();
 		}
 
 		/// <summary>
@@ -1111,7 +1115,8 @@ namespace ElviZa.Forms
 		/// -------------------------------------------------------------------------------
 		public void SetOrderStateCompletedForSelectedRows()
 		{
-			
+			new ElviZa.BLL.Managers.OrderManager(Web.GlobalApp.SessionManager).SetOrderStateCompleted(GetSelectedDBIDs(false));
+			RefreshContentInternal();
 		}
 
 
@@ -1122,6 +1127,8 @@ namespace ElviZa.Forms
 		/// -------------------------------------------------------------------------------
 		public void SetIsPackingInitiatedForSelectedRows(bool x_IsPreparedForShipping)
 		{
+			new ElviZa.BLL.Managers.OrderManager(Web.GlobalApp.SessionManager).SetIsPackingInitiated(GetSelectedDBIDs(false), x_IsPreparedForShipping);
+			RefreshContentInternal();
 		}
 
 		/// <summary>
@@ -1283,6 +1290,8 @@ namespace ElviZa.Forms
 		/// </summary>
 		private void UpdateFlagFromSelectedRows(int x_Flag)
 		{
+			new ElviZa.BLL.Managers.OrderManager(Web.GlobalApp.SessionManager).UpdateDocuments(GetSelectedDBIDs(false), new ApOrdersEntity { Flag = x_Flag });
+			RefreshContentInternal();
 		}
 
 		/// <summary>
@@ -1291,6 +1300,10 @@ namespace ElviZa.Forms
 		/// </summary>
 		private void UpdateOrderOptionFieldFromSelectedRows(int x_OptionFieldNumber, bool x_Value)
 		{
+			ApOrdersEntity values = new ApOrdersEntity();
+			values.SetNewFieldValue("Option" + x_OptionFieldNumber, x_Value);
+			new ElviZa.BLL.Managers.OrderManager(Web.GlobalApp.SessionManager).UpdateDocuments(GetSelectedDBIDs(false), values);
+			RefreshContentInternal();
 		}
 
         

@@ -868,7 +868,8 @@ namespace ElviZa.BLL.Managers
 
         public Int32 SetOrderStateCompleted(ArrayList x_ApOrderIdList)
         {
-            return 0;
+            // The orders' processing state becomes Completed.
+            return UpdateDocuments(x_ApOrderIdList, new ApOrdersEntity { AppOrderProcessingState = (int)OrderProcessingState.Completed });
         }
 
         public int SetOrderStateShippedForOrdersWithTrackingNr()
@@ -882,6 +883,16 @@ namespace ElviZa.BLL.Managers
 
         public void SetIsPackingInitiated(ArrayList x_DocumentDBIDs, bool x_IsPackingInitiated, bool x_OnlyIfNoShippingNotesExists = false)
 		{
+            // Documents set packing initiated get today as their packing date; when asked, only those without a shipping note.
+            ArrayList ids = new ArrayList(x_DocumentDBIDs);
+            if (x_OnlyIfNoShippingNotesExists)
+                foreach (int documentDBID in x_DocumentDBIDs)
+                    if (GetRelatedDocumentDBIDs(documentDBID, DocumentsRelationType.ShippingNote).Count > 0)
+                        ids.Remove(documentDBID);
+            ApOrdersEntity values = new ApOrdersEntity { IsPackingInitiated = x_IsPackingInitiated };
+            if (x_IsPackingInitiated)
+                values.DatePackingInitiated = DateTime.Now;
+            UpdateDocuments(ids, values);
 		}
 
         public Int32 SetShippingStateAsync(ArrayList x_DocumentDBIDs, bool x_Shipped)
@@ -917,7 +928,11 @@ namespace ElviZa.BLL.Managers
 
         public Int32 SetOrderIsCanceled(ArrayList x_ApOrderIdList, bool x_bCanceled, bool x_RevertBookedStockIfCanceled)
         {
-		    return 0;
+            // Orders set canceled get today as their cancel date (their booked stock stays: BookStockManager.RevertBookedStock is empty).
+            ApOrdersEntity values = new ApOrdersEntity { IsCanceled = x_bCanceled };
+            if (x_bCanceled)
+                values.DateCanceled = DateTime.Now;
+            return UpdateDocuments(x_ApOrderIdList, values);
         }
 
         public Int32 SetOrderStatus(ArrayList ids, OrderStatusTypeCode x_OrderStatus)
