@@ -616,6 +616,7 @@ namespace ElviZa.Forms {
 			txtSku.Text = _Item.Sku;
 			InitializeComboBoxes_ListingDuration(_Item.Duration);
 			txtError.Text = _Item.ErrorMessage;
+			CleanModified();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -662,6 +663,9 @@ namespace ElviZa.Forms {
 			this.lnkScheduleTime = new LinkLabel();
 			this.lblScheduleTime.DoubleClick += new System.EventHandler(this.lblScheduleTime_DoubleClick);
 			this.lnkScheduleTime.Click += new System.EventHandler(this.lnkScheduleTime_Click);
+			foreach (Control ctrl in new Control[] { this.txtTitle, this.txtItemSubtitle, this.txtStartPrice, this.txtBinPrice, this.txtQuantity, this.txtSku })
+				ctrl.TextChanged += new System.EventHandler(this.FormDataChanged);
+			this.cboDuration.ValueChanged += new System.EventHandler(this.FormDataChanged);
 			this.txtError = new CommonControls.UltraTextEditorEx();
 			this.txtError.ReadOnly = true;
 			this.txtError.Multiline = true;
@@ -674,6 +678,7 @@ namespace ElviZa.Forms {
 			}
 			this.ClientSize = new System.Drawing.Size(600, 400);
 			this.Name = "FNewItem";
+			this.Closing += new System.ComponentModel.CancelEventHandler(this.FNewItem_Closing);
 		}
 
 		#endregion ' Form / Control Initializations '
@@ -715,13 +720,28 @@ namespace ElviZa.Forms {
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private bool CheckSaveChanges(bool x_bAutoHideForm)
-		{ return true;
+		{
+			// Unsaved changes: saved (Yes), dropped (No) or kept in the open form (Cancel: false).
+			if (!_bChanged)
+				return true;
+			switch (MessageBox.Show(this, "", Config.Vars.MsgboxTitle, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1))
+			{
+				case DialogResult.Yes:
+					return SaveItemForm(x_bAutoHideForm);
+				case DialogResult.No:
+					return true;
+				default:
+					return false;
+			}
 		}
 
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void FNewItem_Closing(object sender,System.ComponentModel.CancelEventArgs e)
 		{
+			// The form stays open when its changes are neither saved nor dropped.
+			if (!CheckSaveChanges(false))
+				e.Cancel = true;
 		}
 
 
@@ -741,6 +761,7 @@ namespace ElviZa.Forms {
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void FormDataChanged(object sender,EventArgs e)
 		{
+			_bChanged = true;
 		}
 #endregion ' FORM EVENTS '
 		
@@ -782,7 +803,10 @@ namespace ElviZa.Forms {
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private bool GetFees()
-		{ return true;
+		{
+			// eBay's fees for the form's values (VerifyAdd*), kept on the item; false when eBay refuses (its message on the item).
+			UpdateFormToItem(_Item, false);
+			return new ElviZa.Common.EbaySynchronizer(Global.EbaySessionMgr).VerifyItem(_Item) == 1;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -987,7 +1011,7 @@ namespace ElviZa.Forms {
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void CleanModified()
 		{
-
+			_bChanged = false;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1203,6 +1227,9 @@ namespace ElviZa.Forms {
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void DoSaveItemAndNew()
 		{
+			// Saved, then the form shows a new item of the same format.
+			if (SaveItemForm(false))
+				Init(0, ItemOpenMode.NewItem, _Item.ListingType);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1220,11 +1247,20 @@ namespace ElviZa.Forms {
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void DoRelistItem()
 		{
+			// Saved, then the ended listing runs again on eBay (as the item list relists); the stored answer shows on the form.
+			if (!SaveItemForm(false))
+				return;
+			new ElviZa.Common.EbaySynchronizer(Global.EbaySessionMgr).ListPendingItemsToEBay(ElviZa.Common.EbaySynchronizer.ListPendingItemsType.Relist, new List<int> { _Item.ID });
+			_Item = Global.EbaySessionMgr.ItemMgr.LoadItem(_Item.ID, ElviZa.BLL.IntegrationLibrary.LoadItemOptions.None);
+			InitControlValues();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void DoCalcFees()
 		{
+			// eBay's fees for the item as entered; a refusal shows eBay's message below the controls.
+			GetFees();
+			txtError.Text = _Item.ErrorMessage;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1235,7 +1271,10 @@ namespace ElviZa.Forms {
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void DoSaveItemAsTemplate()
 		{
-
+			// A stored template (TemplateShow) with the form's values, as the item list's copies make one; the form's item stays as it is.
+			UpdateFormToItem(_Item, false);
+			Item template = Global.EbaySessionMgr.ItemMgr.CloneItem(_Item, ElviZa.BLL.SdkUtils.SiteUtility.GetSiteIdEnum(_Item.SiteID), ItemStatusTypeCode.TemplateShow, _Item.DbUserID, _Item.EnvironmentID);
+			Global.EbaySessionMgr.ItemMgr.SaveItem(template);
 		}
 
 
