@@ -24,7 +24,7 @@ namespace ElviZa.Tests.Forms
 		public FinalCheckTests(FirebirdDatabase db) { _db = db; BllTestDatabase.Use(db); }
 
 		/// <summary>An order of a lamp (2, by EAN) and a shade (1, by SKU); its Db-ID.</summary>
-		private int CreateOrder(string x_OrderNr)
+		internal int CreateOrder(string x_OrderNr)
 		{
 			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
 			{
@@ -41,7 +41,7 @@ namespace ElviZa.Tests.Forms
 		}
 
 		/// <summary>Opens the final check through its ShowForm, scans x_OrderNr and runs x_Test on the form.</summary>
-		private void WithOrderScanned(string x_OrderNr, Action<Form, Func<string, object>> x_Test)
+		internal void WithOrderScanned(string x_OrderNr, Action<Form, Func<string, object>> x_Test)
 		{
 			Assembly program = AuctionListTests.Program();
 			Type dialog = program.GetType("ElviZa.Forms.NonMDI.AuctionHandling.FOrderFinalCheck");
@@ -65,9 +65,9 @@ namespace ElviZa.Tests.Forms
 			}
 		}
 
-		private static bool Call(Form x_Form, string x_Method) => (bool)x_Form.GetType().GetMethod(x_Method).Invoke(x_Form, null);
+		internal static bool Call(Form x_Form, string x_Method) => (bool)x_Form.GetType().GetMethod(x_Method).Invoke(x_Form, null);
 
-		private static void Scan(Form x_Form, Func<string, object> x_Field, string x_Article, int x_Quantity)
+		internal static void Scan(Form x_Form, Func<string, object> x_Field, string x_Article, int x_Quantity)
 		{
 			((Control)x_Field("txtArticleText")).Text = x_Article;
 			object quantity = x_Field("txtArticleQuantity");

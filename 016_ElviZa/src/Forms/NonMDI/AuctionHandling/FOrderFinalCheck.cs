@@ -374,6 +374,10 @@ namespace ElviZa.Forms.NonMDI.AuctionHandling
         /// </param>
         private void btnCommitParcel_Click(object sender, EventArgs e)
         {
+            if (_CurrentParcel != null && IsAnyQuantityModified())
+            {
+                CommitCurrentParcel(true);
+            }
         }
 
         /// <summary>
@@ -515,6 +519,10 @@ namespace ElviZa.Forms.NonMDI.AuctionHandling
         /// </param>
         private void txtArticleQuantity_KeyUp(object sender, KeyEventArgs e)
         {
+            if (e.KeyCode == Keys.Enter)
+            {
+                CheckArticleText();
+            }
         }
 
         /// <summary>
@@ -838,8 +846,8 @@ namespace ElviZa.Forms.NonMDI.AuctionHandling
         /// <returns></returns>
         public bool IsAnyQuantityModified()
         {
-            // Whether any position has a recorded quantity.
-            return ListTransactions.Any(r => r.QuantityRecorded > 0);
+            // Whether any position has a recorded quantity not yet committed with a parcel.
+            return ListTransactions.Any(r => r.QuantityRecorded > r.QuantityCommitted);
         }
 
         /// <summary>
@@ -895,6 +903,10 @@ namespace ElviZa.Forms.NonMDI.AuctionHandling
         /// </summary>
         private void LoadStockItemImage(List<FinalCheckTransactionRow> x_ScannedRows)
         {
+            // The picture file the first row's stock item names (relative to the image folder), else no picture.
+            StockItemEntity stockItem = x_ScannedRows[0].Transaction.StockItem;
+            picItemImage.Image = stockItem != null && !string.IsNullOrEmpty(stockItem.Pic1RelPath)
+                ? System.Drawing.Image.FromFile(System.IO.Path.Combine(ElviZa.Controls.ItemImages.ImageFolder, stockItem.Pic1RelPath)) : null;
         }
 
         /// <summary>
@@ -972,6 +984,9 @@ namespace ElviZa.Forms.NonMDI.AuctionHandling
         /// <param name="x_LoadSales">if set to <c>true</c> [x_ load sales].</param>
         public void ShowOrderInformation(bool x_LoadSales = true)
         {
+            // The order's number, e-mail and notes, one a line.
+            labelOrderInformation.Value = string.Join("<br/>", new[] { _Document.OrderNr, _Document.Email, _Document.AppNotes }
+                .Where(v => !string.IsNullOrEmpty(v)).Select(v => System.Net.WebUtility.HtmlEncode(v)));
         }
 
         /// <summary>
@@ -980,6 +995,23 @@ namespace ElviZa.Forms.NonMDI.AuctionHandling
         /// <param name="x_CreateNextIfNotExists">if set to <c>true</c> [x_ create next if not exists].</param>
         private void CommitCurrentParcel(bool x_CreateNextIfNotExists)
         {
+            // The quantities recorded since the last parcel go into the current parcel, which is stored packed.
+            foreach (FinalCheckTransactionRow row in ListTransactions.Where(r => r.QuantityRecorded > r.QuantityCommitted))
+            {
+                ParcelSNTransMappingEntity mapping = _CurrentParcel.ParcelSNTransMapping.FirstOrDefault(m => m.TransactionDBID == row.Transaction.ID);
+                if (mapping != null)
+                    mapping.Quantity = row.QuantityRecorded - row.QuantityCommitted;
+                else
+                    ElviZa.BLL.Managers.ParcelManager.AddTransactionMapping(_CurrentParcel, row.Transaction.ID, row.QuantityRecorded - row.QuantityCommitted);
+                row.QuantityCommitted = row.QuantityRecorded;
+            }
+            _CurrentParcel.State = (short)ElviZa.Config.ParcelState.Packed;
+            ElviZa.BLL.Managers.ParcelManager.Save(_CurrentParcel);
+
+            // The order's next open parcel, else (when asked) a new one.
+            _CurrentParcel = ResolveCurrentParcel(_Document, txtSearchText.Text.Trim());
+            if (_CurrentParcel == null && x_CreateNextIfNotExists)
+                _CurrentParcel = ElviZa.BLL.Managers.ParcelManager.AddNewParcelToShippingNote(_Document);
         }
 
         /// <summary>
@@ -1003,9 +1035,9 @@ namespace ElviZa.Forms.NonMDI.AuctionHandling
         /// <returns></returns>
         private ParcelEntity ResolveCurrentParcel(DocumentEntity x_Document, string x_SearchText)
         {
-            // Returns null for every document and search text, so callers must handle the case
-            // where no parcel is resolved.
-            return null;
+            // The first parcel of the order not yet packed or shipped; null when there is none.
+            return ElviZa.BLL.Managers.ParcelManager.LoadParcelsFromOrder(x_Document.ApAppId,
+                new[] { ElviZa.Config.ParcelState.None, ElviZa.Config.ParcelState.Prepared, ElviZa.Config.ParcelState.New }).FirstOrDefault();
         }
 
         /// <summary>
