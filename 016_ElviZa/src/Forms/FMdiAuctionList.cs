@@ -821,13 +821,22 @@ namespace ElviZa.Forms
     private void DoRefreshSelectedItemAsync()
     {
       // The selected listings that are on eBay (an ItemID) are read again from eBay.
+      List<string> itemIds = GetSelectedItemIDs();
+      if (itemIds.Count == 0)
+        return;
+      DoRefreshSelectedItem(itemIds);
+    }
+
+    /// <summary>
+    /// The eBay ItemIDs of the selected rows that have one (listings on eBay).
+    /// </summary>
+    private List<string> GetSelectedItemIDs()
+    {
       List<string> itemIds = new List<string>();
       foreach (UltraGridRow row in ugLeft.Selected.Rows)
         if (!string.IsNullOrEmpty(row.Cells["ItemID"].Value as string))
           itemIds.Add((string)row.Cells["ItemID"].Value);
-      if (itemIds.Count == 0)
-        return;
-      DoRefreshSelectedItem(itemIds);
+      return itemIds;
     }
 
     /// <summary>
@@ -895,10 +904,7 @@ namespace ElviZa.Forms
     private void DoReviseItem()
     {
       // One selected listing opens with its values, several take the values entered; only listings on eBay (an ItemID).
-      List<string> itemIds = new List<string>();
-      foreach (UltraGridRow row in ugLeft.Selected.Rows)
-        if (!string.IsNullOrEmpty(row.Cells["ItemID"].Value as string))
-          itemIds.Add((string)row.Cells["ItemID"].Value);
+      List<string> itemIds = GetSelectedItemIDs();
       if (itemIds.Count == 0)
         return;
       using (FReviseItem dlg = new FReviseItem())
