@@ -1,81 +1,86 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
-using System.Threading;
+using System.Reflection;
 using ElviZa.Config.Data;
-using ElviZa.Modules.AutoImport;
+using ElviZa.Tests.Forms;
 using Utils.Sys;
 using Xunit;
 
 namespace ElviZa.Tests.Modules
 {
+	/// <summary>
+	/// Job 28, the auto-import engine of the program (016 ElviZa.Modules.AutoImport.AutoImportEngine).
+	/// </summary>
 	public class AutoImportEngineTests
 	{
+		private const BindingFlags Private = BindingFlags.Instance | BindingFlags.NonPublic;
+
 		[Fact]
-		public void EnginePicksUpAFileDroppedIntoTheWatchedFolderOfItsSetting()
+		public void WithoutTheVendorsAutoImportRightNoSettingImportsItsFiles()
 		{
+			// The engine asks the vendor's entitlement (GarmenixMgr, login action AutoImport) before each run; nothing grants it here.
 			var dir = Path.Combine(Path.GetTempPath(), "autoimport_" + Guid.NewGuid().ToString("N"));
-			Directory.CreateDirectory(dir);
-			var setting = new AutoImportSetting("orders", "Orders")
-			{
-				Mode = AutoImportSetting.AutoImportMode.FileWatcher,
-				ImportType = AutoImportSetting.ImportTypes.Orders,
-				FileLocalPath = dir,
-				FileLocalPattern = "*.csv",
-				PostAction_RenameAfterProcessing = false,
-				PostAction_DeleteAfterProcessing = true,
-			};
-			DBConfig.Instance.AutoImportSettings.Add(setting);
+			var before = NewSetting(Path.Combine(dir, "before"), AutoImportSetting.AutoImportMode.BeforeStockSync);
+			List<AutoImportSetting> settings = Settings();
+			settings.Add(before);
 			try
 			{
-				AutoImportEngine.Instance.Init(new StatusPublisher(), -1, 0);
+				var beforeFile = Path.Combine(before.FileLocalPath, "orders.csv");
+				File.WriteAllText(beforeFile, "OrderNr\n1\n");
 
+				Engine().GetMethod("ExecuteAutoImport_BeforeStockSync").Invoke(Instance(), new object[] { new StatusPublisher() });
+
+				Assert.True(File.Exists(beforeFile));
+			}
+			finally
+			{
+				settings.Remove(before);
+				Directory.Delete(dir, true);
+			}
+		}
+
+		[Fact]
+		public void BehindTheRightASettingsMatchingFilesAreImportedAndThenDeleted()
+		{
+			// Behind the entitlement check: the setting's files (its pattern in its folder) through the import and its
+			// after-processing action.
+			var dir = Path.Combine(Path.GetTempPath(), "autoimport_" + Guid.NewGuid().ToString("N"));
+			var setting = NewSetting(dir, AutoImportSetting.AutoImportMode.FileWatcher);
+			try
+			{
 				var other = Path.Combine(dir, "notes.txt");
 				var file = Path.Combine(dir, "orders.csv");
 				File.WriteAllText(other, "not for this setting");
 				File.WriteAllText(file, "OrderNr;Name\n1;Test\n");
-
-				// the import action ends with the setting's after-processing action: the file is deleted
-				var until = DateTime.Now.AddSeconds(20);
-				while (File.Exists(file) && DateTime.Now < until)
-					Thread.Sleep(100);
+				object engine = Instance();
+				var sph = new StatusPublisher().CreateStatusPublisherHelper();
+				var files = (List<string>)Engine().GetMethod("GetFilesToImport", Private).Invoke(engine, new object[] { setting, sph });
+				Engine().GetMethod("DoImportFiles", Private).Invoke(engine, new object[] { files, setting, sph });
 
 				Assert.False(File.Exists(file));
 				Assert.True(File.Exists(other));
 			}
 			finally
 			{
-				AutoImportEngine.Instance.RemoveFileSystemWatchers(setting);
-				DBConfig.Instance.AutoImportSettings.Remove(setting);
 				Directory.Delete(dir, true);
 			}
 		}
 
-		[Fact]
-		public void ImportBeforeStockSyncRunsOnlyTheSettingsMarkedForIt()
+		private static Type Engine()
 		{
-			var dir = Path.Combine(Path.GetTempPath(), "autoimport_" + Guid.NewGuid().ToString("N"));
-			var before = NewSetting(Path.Combine(dir, "before"), AutoImportSetting.AutoImportMode.BeforeStockSync);
-			var timer = NewSetting(Path.Combine(dir, "timer"), AutoImportSetting.AutoImportMode.Timer);
-			DBConfig.Instance.AutoImportSettings.Add(before);
-			DBConfig.Instance.AutoImportSettings.Add(timer);
-			try
-			{
-				var beforeFile = Path.Combine(before.FileLocalPath, "orders.csv");
-				var timerFile = Path.Combine(timer.FileLocalPath, "orders.csv");
-				File.WriteAllText(beforeFile, "OrderNr\n1\n");
-				File.WriteAllText(timerFile, "OrderNr\n1\n");
+			return AuctionListTests.Program().GetType("ElviZa.Modules.AutoImport.AutoImportEngine", true);
+		}
 
-				AutoImportEngine.Instance.ExecuteAutoImport_BeforeStockSync(new StatusPublisher());
+		private static object Instance()
+		{
+			return Engine().GetProperty("Instance").GetValue(null);
+		}
 
-				Assert.False(File.Exists(beforeFile));
-				Assert.True(File.Exists(timerFile));
-			}
-			finally
-			{
-				DBConfig.Instance.AutoImportSettings.Remove(before);
-				DBConfig.Instance.AutoImportSettings.Remove(timer);
-				Directory.Delete(dir, true);
-			}
+		private static List<AutoImportSetting> Settings()
+		{
+			Type config = AuctionListTests.Program().GetType("ElviZa.Modules.AutoImport.DBConfig", true);
+			return (List<AutoImportSetting>)config.GetProperty("AutoImportSettings").GetValue(config.GetProperty("Instance").GetValue(null));
 		}
 
 		private static AutoImportSetting NewSetting(string x_Dir, AutoImportSetting.AutoImportMode x_Mode)

@@ -469,7 +469,14 @@ namespace ElviZa.Modules.AutoImport
         
         private bool IsAutoImportAllowed( StatusPublisherHelper x_Sph)
         {
-            return true;
+            // The vendor's entitlement check for the auto-import (GarmenixMgr, login action AutoImport), asked on each run;
+            // a refusal is told with the service's message.
+            _LoginCheckErrorMsg = "";
+            _IsAutoImportAllowed = ElviZa.Web.GarmenixMgr.CheckGarmenixLogin(ElviZa.Web.LoginAction.AutoImport, ref _LoginCheckErrorMsg);
+            _LastLoginCheck = DateTime.Now;
+            if (!_IsAutoImportAllowed && !string.IsNullOrEmpty(_LoginCheckErrorMsg))
+                x_Sph.AppendMessage(_LoginCheckErrorMsg, StatusMessageSeverities.Warning);
+            return _IsAutoImportAllowed;
         }
 
         private EdtFtpWrapper OpenFtpConnection(AutoImportSetting x_Setting)
