@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Reflection;
+using System.Threading;
 using ElviZa.Config.Data;
 using ElviZa.Tests.Forms;
 using Utils.Sys;
@@ -15,6 +16,37 @@ namespace ElviZa.Tests.Modules
 	public class AutoImportEngineTests
 	{
 		private const BindingFlags Private = BindingFlags.Instance | BindingFlags.NonPublic;
+
+		[Fact]
+		public void TheWatcherOfASettingPicksUpAFileDroppedIntoItsFolder()
+		{
+			// The engine's watcher of a file-watcher setting hands a file dropped into its folder on to the engine's run.
+			var dir = Path.Combine(Path.GetTempPath(), "autoimport_" + Guid.NewGuid().ToString("N"));
+			var setting = NewSetting(dir, AutoImportSetting.AutoImportMode.FileWatcher);
+			List<AutoImportSetting> settings = Settings();
+			settings.Add(setting);
+			object engine = Instance();
+			try
+			{
+				Engine().GetMethod("Init").Invoke(engine, new object[] { new StatusPublisher(), -1, 0 });
+				object watcher = Engine().GetMethod("GetFileSystemWatcherBySetting", Private).Invoke(engine, new object[] { setting });
+				string picked = null;
+				var done = new ManualResetEventSlim();
+				watcher.GetType().GetEvent("CreatedOrChanged").AddEventHandler(watcher, new FileSystemEventHandler((sender, e) => { picked = e.FullPath; done.Set(); }));
+
+				var file = Path.Combine(dir, "orders.csv");
+				File.WriteAllText(file, "OrderNr;Name\n1;Test\n");
+
+				Assert.True(done.Wait(20000));
+				Assert.Equal(file, picked);
+			}
+			finally
+			{
+				Engine().GetMethod("RemoveFileSystemWatchers").Invoke(engine, new object[] { setting });
+				settings.Remove(setting);
+				Directory.Delete(dir, true);
+			}
+		}
 
 		[Fact]
 		public void WithoutTheVendorsAutoImportRightNoSettingImportsItsFiles()
