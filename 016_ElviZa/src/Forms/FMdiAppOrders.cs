@@ -748,6 +748,7 @@ namespace ElviZa.Forms
 		/// -------------------------------------------------------------------------------
 		private void DoOpenDhlRetoureConnector()
 		{
+			DoOpenShippingConnector(ShippingConnectorType.DhlOnlineRetoure);
 		}
 
 		/// <summary>
