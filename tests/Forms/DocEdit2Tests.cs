@@ -32,14 +32,14 @@ namespace ElviZa.Tests.Forms
 		}
 
 		/// <summary>The document editor with the stored document loaded, as a document list loads the selected one.</summary>
-		private static UserControl EditorWith(Assembly x_Program, int x_DocumentDBID)
+		internal static UserControl EditorWith(Assembly x_Program, int x_DocumentDBID)
 		{
 			var editor = (UserControl)Activator.CreateInstance(x_Program.GetType("ElviZa.Controls.Editors.DocumentEditor"));
 			editor.GetType().GetMethod("InitDocument", new[] { typeof(int), typeof(bool) }).Invoke(editor, new object[] { x_DocumentDBID, false });
 			return editor;
 		}
 
-		private static Control Field(object x_Owner, string x_Name)
+		internal static Control Field(object x_Owner, string x_Name)
 		{
 			for (Type t = x_Owner.GetType(); t != null; t = t.BaseType)
 			{

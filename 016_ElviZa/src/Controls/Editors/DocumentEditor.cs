@@ -421,10 +421,18 @@ namespace ElviZa.Controls.Editors
             this.lblShippingDate = new System.Windows.Forms.Label { Name = "lblShippingDate", Location = new System.Drawing.Point(10, 352), AutoSize = true };
             this.dtpShippingDate = new Infragistics.Win.UltraWinEditors.UltraDateTimeEditor { Name = "dtpShippingDate", Location = new System.Drawing.Point(140, 350) };
             this.ultraTabPageControl1.Controls.AddRange(new Control[] { this.lblShippingDate, this.dtpShippingDate });
+            this.txtWeight = new CommonControls.UltraTextEditorEx { Name = "txtWeight", Location = new System.Drawing.Point(140, 380), Width = 75, ReadOnly = true };
+            this.txtVolumen = new CommonControls.UltraTextEditorEx { Name = "txtVolumen", Location = new System.Drawing.Point(225, 380), Width = 75, ReadOnly = true };
+            this.btnCalcOrderWeight = new CommonControls.UltraButtonEx { Name = "btnCalcOrderWeight", Location = new System.Drawing.Point(310, 380) };
+            this.chkIsPackingInitiated = new Infragistics.Win.UltraWinEditors.UltraCheckEditor { Name = "chkIsPackingInitiated", Location = new System.Drawing.Point(10, 410) };
+            this.ultraTabPageControl1.Controls.AddRange(new Control[] { this.txtWeight, this.txtVolumen, this.btnCalcOrderWeight, this.chkIsPackingInitiated });
             this.btnNew.Click += this.btnNew_Click;
             this.btnRecalcDocumentSummaries.Click += this.btnRecalcDocumentSummaries_Click;
             this.chkShipped.CheckStateChanged += this.chkShipped_AfterCheckStateChanged;
             this.chkPaid.CheckedChanged += this.chkPaid_CheckedChanged;
+            this.chkIsCanceled.CheckedChanged += this.chkIsCanceled_CheckedChanged;
+            this.chkIsPackingInitiated.CheckedChanged += this.chkIsPackingInitiated_CheckedChanged;
+            this.btnCalcOrderWeight.Click += this.btnCalcOrderWeight_Click;
             this.ultraTabPageControl6.Controls.Add(this.transactionsListInOrder);
             this.tabPageBuyer.Controls.AddRange(new Control[] { this.addressEditor1, this.addressEditor2 });
             this.ultraTabControl1.Dock = DockStyle.Fill;
@@ -464,7 +472,9 @@ namespace ElviZa.Controls.Editors
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void chkIsCanceled_CheckedChanged(object sender, EventArgs e)
         {
-
+            // A document the user sets canceled gets today as its cancel date, as OrderManager.SetOrderIsCanceled sets it.
+            if (!IsLoading && _Document != null && chkIsCanceled.Checked)
+                _Document.DateCanceled = DateTime.Now;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -658,7 +668,7 @@ namespace ElviZa.Controls.Editors
         {
             // The header fields of the document; a credit note shows its credit note number as its number.
             bs = new BindingSource { DataSource = _Document };
-            foreach (Control c in new Control[] { txtOrderNr, txtInvoiceNr, dtpOrderTime, chkPaid, chkShipped, chkIsCanceled, txtNotes, dtpShippingDate })
+            foreach (Control c in new Control[] { txtOrderNr, txtInvoiceNr, dtpOrderTime, chkPaid, chkShipped, chkIsCanceled, txtNotes, dtpShippingDate, chkIsPackingInitiated, txtWeight, txtVolumen })
                 c.DataBindings.Clear();
             txtOrderNr.DataBindings.Add("Text", bs, nameof(DocumentEntity.OrderNr), false, DataSourceUpdateMode.OnPropertyChanged);
             txtInvoiceNr.DataBindings.Add("Text", bs, _Document.DocumentType == (short)DocumentType.CreditNote ? nameof(DocumentEntity.CreditNoteNr) : nameof(DocumentEntity.InvoiceNr), false, DataSourceUpdateMode.OnPropertyChanged);
@@ -668,6 +678,9 @@ namespace ElviZa.Controls.Editors
             dtpShippingDate.DataBindings.Add("Value", bs, nameof(DocumentEntity.AppShippingDate), false, DataSourceUpdateMode.OnValidation);
             chkIsCanceled.DataBindings.Add("Checked", bs, nameof(DocumentEntity.IsCanceled), false, DataSourceUpdateMode.OnPropertyChanged);
             txtNotes.DataBindings.Add("Text", bs, nameof(DocumentEntity.AppNotes), false, DataSourceUpdateMode.OnPropertyChanged);
+            chkIsPackingInitiated.DataBindings.Add("Checked", bs, nameof(DocumentEntity.IsPackingInitiated), false, DataSourceUpdateMode.OnPropertyChanged);
+            txtWeight.DataBindings.Add("Text", bs, nameof(DocumentEntity.Weight), false, DataSourceUpdateMode.Never);
+            txtVolumen.DataBindings.Add("Text", bs, nameof(DocumentEntity.Volumen), false, DataSourceUpdateMode.Never);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -832,7 +845,9 @@ namespace ElviZa.Controls.Editors
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void chkIsPackingInitiated_CheckedChanged(object sender, EventArgs e)
         {
-
+            // A document the user sets packing initiated gets today as its packing date, as OrderManager.SetIsPackingInitiated sets it.
+            if (!IsLoading && _Document != null && chkIsPackingInitiated.Checked)
+                _Document.DatePackingInitiated = DateTime.Now;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -1084,11 +1099,21 @@ namespace ElviZa.Controls.Editors
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void btnCalcOrderWeight_Click(object sender, EventArgs e)
         {
+            UpdateOrderWeightAndVolumen(false);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void UpdateOrderWeightAndVolumen(bool x_AutoSave)
         {
+            // The document's weight and volume from its lines' stock items (the manager's), shown again; saved when asked.
+            if (_Document == null)
+                return;
+            new ElviZa.BLL.Managers.OrderManager(ElviZa.Web.GlobalApp.SessionManager).CalcOrderWeightAndVolume(_Document, false);
+            this.txtWeight.DataBindings["Text"]?.ReadValue();
+            this.txtVolumen.DataBindings["Text"]?.ReadValue();
+            if (x_AutoSave)
+                SaveDocument(true);
+            OnChanged(EventArgs.Empty);
         }
 
         #endregion

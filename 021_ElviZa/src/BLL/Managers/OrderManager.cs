@@ -503,15 +503,34 @@ namespace ElviZa.BLL.Managers
 
         public void CalcOrderWeightAndVolume(DocumentEntity x_Document, bool x_AssignOnlyIfCurrentValueIsNull)
         {
+            // The document's weight (quantity times the stock item's weight) and volume from its lines' stock items;
+            // with x_AssignOnlyIfCurrentValueIsNull a value already set stays.
+            using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
+                foreach (TransactionsEntity sale in x_Document.Transactions)
+                    if (sale.StockItem == null && sale.StockItemDBID > 0)
+                    {
+                        StockItemEntity stockItem = new StockItemEntity(sale.StockItemDBID);
+                        if (adapter.FetchEntity(stockItem))
+                            sale.StockItem = stockItem;
+                    }
+            if (!x_AssignOnlyIfCurrentValueIsNull || x_Document.TestCurrentFieldValueForNull(DocumentFieldIndex.Weight))
+                x_Document.Weight = x_Document.Transactions.Where(s => s.StockItem != null).Sum(s => s.QuantityPurchased * s.StockItem.Weight);
+            if (!x_AssignOnlyIfCurrentValueIsNull || x_Document.TestCurrentFieldValueForNull(DocumentFieldIndex.Volumen))
+                CalcOrderVolumen(x_Document);
         }
 
         public void CalcOrderVolumen(DocumentEntity x_Document)
         {
+            // The lines' quantities times their stock items' volume.
+            x_Document.Volumen = x_Document.Transactions.Where(s => s.StockItem != null).Sum(s => s.QuantityPurchased * CalcStockItemVolumen(s.StockItem));
         }
 
         private decimal CalcStockItemVolumen(StockItemEntity x_StockItem)
         {
-            return 0;
+            // The stock item's volume, else its width x height x depth.
+            if (x_StockItem.Volumen > 0)
+                return x_StockItem.Volumen;
+            return (decimal)(x_StockItem.Width * x_StockItem.Height * x_StockItem.Depth);
         }
 
         public void CalcOrderSummaries(DocumentEntity x_Order, bool x_ResolveDefaultVatPercent)
