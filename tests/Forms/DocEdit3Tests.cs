@@ -1,11 +1,15 @@
 using System;
 using System.Reflection;
 using System.Windows.Forms;
+using System.Linq;
 using ElviZa.Config;
 using ElviZa.DAL.DatabaseSpecific;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.Tests.BLL;
 using ElviZa.Tests.DAL;
+using ElviZa.DAL.HelperClasses;
+using Infragistics.Win.UltraWinGrid;
+using SD.LLBLGen.Pro.ORMSupportClasses;
 using Xunit;
 
 namespace ElviZa.Tests.Forms
@@ -31,8 +35,8 @@ namespace ElviZa.Tests.Forms
 				adapter.SaveEntity(shade, true);
 				var order = new ApOrdersEntity { OrderNr = x_OrderNr, DocumentType = (short)DocumentType.Order, OrderTime = new DateTime(2026, 6, 1), BuyerDbID = 1, DbUserID = 1, EnvID = 1, CurrencyCode = "EUR" };
 				adapter.SaveEntity(order, true);
-				adapter.SaveEntity(new TransactionsEntity { OrderDBID = order.ApAppId, OrderPos = 1, ItemTitle = "Lamp", StockItemDBID = lamp.ID, QuantityPurchased = 2, EnvironmentID = 1, SiteID = 77 }, true);
-				adapter.SaveEntity(new TransactionsEntity { OrderDBID = order.ApAppId, OrderPos = 2, ItemTitle = "Shade", StockItemDBID = shade.ID, QuantityPurchased = 3, EnvironmentID = 1, SiteID = 77 }, true);
+				adapter.SaveEntity(new TransactionsEntity { OrderDBID = order.ApAppId, OrderPos = 1, ItemTitle = "Lamp", StockItemDBID = lamp.ID, QuantityPurchased = 2, TransactionPrice = 12.5m, EnvironmentID = 1, SiteID = 77 }, true);
+				adapter.SaveEntity(new TransactionsEntity { OrderDBID = order.ApAppId, OrderPos = 2, ItemTitle = "Shade", StockItemDBID = shade.ID, QuantityPurchased = 3, TransactionPrice = 4m, EnvironmentID = 1, SiteID = 77 }, true);
 				return order.ApAppId;
 			}
 		}
@@ -82,6 +86,35 @@ namespace ElviZa.Tests.Forms
 				Assert.Equal(DateTime.Today, document.DateCanceled.Date);
 				Assert.Equal(DateTime.Today, document.DatePackingInitiated.Date);
 			}
+		}
+	
+		[Fact]
+		public void DeletingTheSelectedLineTakesItOffTheDocumentAndRecalculatesTheSums()
+		{
+			int id = SaveOrderWithStockItems("9503");
+			Assembly program = AuctionListTests.Program();
+			PropertyInfo session = program.GetType("ElviZa.Web.GlobalApp").GetProperty("SessionManager", BindingFlags.Static | BindingFlags.NonPublic);
+			session.SetValue(null, new ElviZa.BLL.Managers.EbaySessionManager(null, _db.ConnectionString, null, null));
+			try
+			{
+				using (UserControl editor = DocEdit2Tests.EditorWith(program, id))
+				{
+					Control lines = DocEdit2Tests.Field(editor, "transactionsListInOrder");
+					var grid = (UltraGrid)DocEdit2Tests.Field(lines, "ug");
+					grid.ActiveRow = grid.Rows.Cast<UltraGridRow>().Single(r => (string)r.Cells["ItemTitle"].Value == "Shade");
+					Click(DocEdit2Tests.Field(editor, "btnDeleteSale"));
+					Assert.Equal(25m.ToString("N2"), DocEdit2Tests.Field(editor, "txtTotalAmount").Text);
+					Assert.True((bool)editor.GetType().GetMethod("SaveDocument", Type.EmptyTypes).Invoke(editor, null));
+				}
+			}
+			finally
+			{
+				session.SetValue(null, null);
+			}
+			var stored = new EntityCollection<TransactionsEntity>();
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+				adapter.FetchEntityCollection(stored, new RelationPredicateBucket(TransactionsFields.OrderDBID == id));
+			Assert.Equal("Lamp", Assert.Single(stored).ItemTitle);
 		}
 	}
 }

@@ -410,7 +410,8 @@ namespace ElviZa.Controls.Editors
             this.ultraTabPageControl1.Controls.AddRange(new Control[] { this.lnkOrderNr, this.txtOrderNr, this.lnkInvoiceNr, this.txtInvoiceNr, this.lblOrderTime, this.dtpOrderTime, this.lblTotalAmount, this.txtTotalAmount, this.chkPaid, this.chkShipped, this.chkIsCanceled, this.txtNotes, this.shipmentParcelEditor1 });
             this.btnNew = new CommonControls.UltraButtonEx { Name = "btnNew", Location = new System.Drawing.Point(10, 230) };
             this.btnRecalcDocumentSummaries = new CommonControls.UltraButtonEx { Name = "btnRecalcDocumentSummaries", Location = new System.Drawing.Point(120, 230) };
-            this.ultraTabPageControl1.Controls.AddRange(new Control[] { this.btnNew, this.btnRecalcDocumentSummaries });
+            this.btnDeleteSale = new CommonControls.UltraButtonEx { Name = "btnDeleteSale", Location = new System.Drawing.Point(230, 230) };
+            this.ultraTabPageControl1.Controls.AddRange(new Control[] { this.btnNew, this.btnRecalcDocumentSummaries, this.btnDeleteSale });
             this.lblAmountDue = new System.Windows.Forms.Label { Name = "lblAmountDue", Location = new System.Drawing.Point(10, 262), AutoSize = true };
             this.txtAmountDue = new CommonControls.UltraTextEditorEx { Name = "txtAmountDue", Location = new System.Drawing.Point(140, 260), Width = 160, ReadOnly = true };
             this.ultraLabel3 = new Infragistics.Win.Misc.UltraLabel { Name = "ultraLabel3", Location = new System.Drawing.Point(10, 292), AutoSize = true };
@@ -428,6 +429,7 @@ namespace ElviZa.Controls.Editors
             this.ultraTabPageControl1.Controls.AddRange(new Control[] { this.txtWeight, this.txtVolumen, this.btnCalcOrderWeight, this.chkIsPackingInitiated });
             this.btnNew.Click += this.btnNew_Click;
             this.btnRecalcDocumentSummaries.Click += this.btnRecalcDocumentSummaries_Click;
+            this.btnDeleteSale.Click += this.btnDeleteSale_Click;
             this.chkShipped.CheckStateChanged += this.chkShipped_AfterCheckStateChanged;
             this.chkPaid.CheckedChanged += this.chkPaid_CheckedChanged;
             this.chkIsCanceled.CheckedChanged += this.chkIsCanceled_CheckedChanged;
@@ -886,7 +888,17 @@ namespace ElviZa.Controls.Editors
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void btnDeleteSale_Click(object sender, EventArgs e)
         {
-
+            // The selected line off the document: stored without its order key (a sale no order holds, as
+            // OrderManager.FindBuyerIdsWithOrphanedSales finds them), then the document's sums again.
+            TransactionsEntity sale = this.transactionsListInOrder.SelectedTransaction;
+            if (_Document == null || sale == null)
+                return;
+            _Document.Transactions.Remove(sale);
+            sale.OrderDBID = 0;
+            using (var adapter = new ElviZa.DAL.DatabaseSpecific.DataAccessAdapter())
+                adapter.SaveEntity(sale);
+            this.transactionsListInOrder.RefreshData();
+            btnRecalcDocumentSummaries_Click(sender, e);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
