@@ -527,8 +527,8 @@ namespace ElviZa {
 
 
         /// <summary>
-        /// Static, so it can run against any synchronizer without the shared instance. As shown, it
-        /// always returns true.
+        /// Static, so it can run against any synchronizer without the shared instance. False when eBay
+        /// gave no categories.
         /// </summary>
         public static bool SyncFullCategories(Common.EbaySynchronizer es, int siteId) {
             // All of eBay's categories of the site, whatever version is stored; false when eBay gave none.

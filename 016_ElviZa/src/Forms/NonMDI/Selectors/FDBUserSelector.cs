@@ -35,7 +35,7 @@ namespace ElviZa.Forms.NonMDI.Selectors
 
 		/// <summary>
 		/// Every parameter is optional: 0 for the user ID and empty strings for header and settings
-		/// key. As shown, the method always returns null whatever is passed.
+		/// key. Returns the chosen user, null when the dialog is cancelled.
 		/// </summary>
 		public static ElviZa.DAL.EntityClasses.DbuserEntity ShowFormDialog(
 			System.Windows.Forms.Form x_Owner,

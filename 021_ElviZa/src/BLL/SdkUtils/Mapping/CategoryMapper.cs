@@ -50,7 +50,7 @@ namespace ElviZa.BLL.SdkUtils.Mapping
 
 
         /// <summary>
-        /// Empty body, so neither the flag nor the IDs have any effect.
+        /// Writes the category into the row; x_IgnoreProductFields leaves the product fields as they are.
         /// </summary>
         public static void mapToEntity(CategoryType x_category, CategoriesEntity x_entity, bool x_IgnoreProductFields, int x_EnvId, int x_SiteId, int x_DBID)
         {
