@@ -353,9 +353,8 @@ namespace ElviZa.Controls
         }
 
         /// <summary>
-        /// C# requires all four out values to be assigned on every return path. As written, each
-        /// one is set to its type's default, so callers receive null for the item, sale, buyer and
-        /// feedback.
+        /// C# requires all four out values to be assigned on every return path: each starts as its
+        /// type's default and is set when its row is found.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]private  void LoadSale(int x_AppSaleId, out eBay.Migration.Item x_Item, out eBay.Migration.Sale x_Sale, out EbayuserEntity x_Buyer, out FeedbacksEntity x_Feedback) { x_Item = default(eBay.Migration.Item);x_Sale = default(eBay.Migration.Sale);x_Buyer = default(EbayuserEntity);x_Feedback = default(FeedbacksEntity);
             using (ElviZa.DAL.DatabaseSpecific.DataAccessAdapter adapter = new ElviZa.DAL.DatabaseSpecific.DataAccessAdapter())

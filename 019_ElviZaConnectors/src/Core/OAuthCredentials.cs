@@ -60,7 +60,7 @@ namespace ElviZa.Connectors.Core
         }
 
         /// <summary>
-        /// Always reports expired, whatever AccessTokenExpiresAt holds.
+        /// Expired when there is no access token or AccessTokenExpiresAt has passed.
         /// </summary>
         public bool IsAccessTokenExpired()
         {

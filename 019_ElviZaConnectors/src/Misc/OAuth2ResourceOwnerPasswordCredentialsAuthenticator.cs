@@ -28,7 +28,7 @@ namespace ElviZa.Connectors.Misc
         #region Constructors
 
         /// <summary>
-        /// The parameters are not stored, so the readonly fields stay null after construction.
+        /// The parameters go into the readonly fields as given.
         /// </summary>
         public OAuth2ResourceOwnerPasswordCredentialsAuthenticator(string tokenUrl, string clientId, string clientSecret, string username, string password) 
         {

@@ -7,7 +7,7 @@ namespace ElviZa.Connectors.Misc
 {
    /// <summary>
    /// Base type for template data. Instances of the base class itself act as an "empty" result:
-   /// Select returns the shared _Empty, Value is null, and every ToString returns null.
+   /// Select returns the shared _Empty, Value is null, and every ToString returns an empty string.
    /// </summary>
    public class VelocityDataContainerBase : IConvertible, IComparable
    {

@@ -397,7 +397,7 @@ namespace ElviZa.Helpers.Synchronizers
         public bool SubmitLogActions(IEntityCollection2 orders)
         {
 
-            // Clears the forced-upload flag on eBay orders only; the other entities are saved as
+            // Clears the forced-upload flag on orders only; the other entities are saved as
             // they are. Always returns true.
             foreach (var eo in orders)
             {

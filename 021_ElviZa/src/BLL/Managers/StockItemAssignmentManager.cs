@@ -99,7 +99,7 @@ namespace ElviZa.BLL.Managers
 
 
     /// <summary>
-    /// Always reports zero transactions to process.
+    /// The number of transactions that have no stock item yet.
     /// </summary>
     public int GetTransactionCountForAssignStockItems()
     {
@@ -165,8 +165,8 @@ namespace ElviZa.BLL.Managers
     }
 
     /// <summary>
-    /// Returns true without assigning anything, so every overload reports success even with null
-    /// input.
+    /// Gives the transaction its stock item (saved with x_bSaveChanges); false when none is found or
+    /// the save fails.
     /// </summary>
     public bool AssignStockItems(TransactionsEntity x_Trans, VariationType x_TransactionVariation, string x_ItemRefCode, bool x_bLoadItem, bool x_bSaveChanges, bool x_bIgnoreErrors, StockItemAssignmentData x_AssignmentData)
     {

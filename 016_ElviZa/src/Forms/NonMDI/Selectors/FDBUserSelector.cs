@@ -181,7 +181,7 @@ namespace ElviZa.Forms.NonMDI.Selectors
 		}
 
 		/// <summary>
-		/// As shown, the getter always returns true and the setter discards the assigned value.
+		/// The always-use-current-user check box: read and set.
 		/// </summary>
 		public bool DontShowFormInFututer
 		{

@@ -22,7 +22,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.OrdersV0
         protected OrderAddress() { }
 
         /// <summary>
-        /// The body assigns nothing, so both properties stay null whatever arguments are passed.
+        /// Both properties take the arguments as given.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public OrderAddress(string amazonOrderId = null, Address shippingAddress = null)

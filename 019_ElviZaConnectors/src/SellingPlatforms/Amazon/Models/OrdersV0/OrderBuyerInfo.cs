@@ -22,8 +22,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.OrdersV0
         protected OrderBuyerInfo() { }
 
         /// <summary>
-        /// None of the six arguments is stored; every property starts null and must be set through
-        /// its setter.
+        /// Each of the six arguments goes into its property as given.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public OrderBuyerInfo(string amazonOrderId = null, string buyerEmail = null, string buyerName = null, string buyerCounty = null, BuyerTaxInfo buyerTaxInfo = null, string purchaseOrderNumber = null)

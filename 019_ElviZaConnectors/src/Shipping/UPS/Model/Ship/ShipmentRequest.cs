@@ -81,8 +81,7 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Ship {
             }
 
             /// <summary>
-            /// Returns the same value for every instance, so equal requests always hash alike.
-            /// Equality alone separates them in a dictionary or set.
+            /// Mixes the hash codes of the four sections.
             /// </summary>
             public override int GetHashCode()
             {

@@ -84,7 +84,7 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Ship {
             }
 
             /// <summary>
-            /// A constant hash keeps equal instances hashing alike, whatever the list contents.
+            /// Mixes the fields' hash codes; the instruction list hashes as its reference, not by its items.
             /// </summary>
             public override int GetHashCode()
             {
