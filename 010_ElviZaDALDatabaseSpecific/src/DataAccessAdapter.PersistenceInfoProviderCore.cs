@@ -19,9 +19,9 @@ namespace ElviZa.DAL.DatabaseSpecific
 	internal partial class PersistenceInfoProviderCore : PersistenceInfoProviderBase
 	{
 		/// <summary>
-		/// Registers the Feedbacks table with 19 fields. The count passed to AddElementMapping has
+		/// Registers the Feedbacks table with 20 fields. The count passed to AddElementMapping has
 		/// to match the number of field mappings below, and each field's last argument is its
-		/// 0-based position, so here it runs from 0 to 18.
+		/// 0-based position, so here it runs from 0 to 19.
 		/// </summary>
 		private void InitFeedbacksEntityMappings()
 		{
@@ -60,11 +60,10 @@ namespace ElviZa.DAL.DatabaseSpecific
 		
 		private void InitFilterEntityMappings()
 		{
-			// Registers the Filter table with 17 fields, numbered 0 to 16. When a column is added,
+			// Registers the Filter table with 25 fields, numbered 0 to 24. When a column is added,
 			// the count here has to go up and the new index has to follow on.
 			this.AddElementMapping("FilterEntity", @"AUCTIONSTUDIO", @"Default", "Filter", 25, 0);
-			// ID is non-nullable, but unlike the other entities it has no sequence name. The key
-			// is not filled from a generator on insert and has to be supplied.
+			// ID is non-nullable and filled from the generator G_FILTERIDGEN on insert.
 			this.AddElementFieldMapping("FilterEntity", "ID", @"ID", false, "Integer", 0, 0, 0, false, "G_FILTERIDGEN", null, typeof(System.Int32), 0);
 			this.AddElementFieldMapping("FilterEntity", "EnvID", @"EnvID", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 1);
 			this.AddElementFieldMapping("FilterEntity", "DBUserID", @"DBUserID", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 2);
@@ -101,8 +100,8 @@ namespace ElviZa.DAL.DatabaseSpecific
 		private void InitHistoryEntityMappings()
 		{
 			this.AddElementMapping("HistoryEntity", @"AUCTIONSTUDIO", @"Default", "History", 18, 0);
-			// This BigInt key is typed Int64, while the other entities use Int32 keys. It also has
-			// no sequence name, so the value has to be supplied on insert.
+			// This BigInt key is typed Int64, while the other entities use Int32 keys. Its value comes
+			// from the generator G_HISTORYIDGEN on insert.
 			this.AddElementFieldMapping("HistoryEntity", "ID", @"ID", false, "BigInt", 0, 0, 0, false, "G_HISTORYIDGEN", null, typeof(System.Int64), 0);
 			this.AddElementFieldMapping("HistoryEntity", "EnvID", @"EnvID", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 1);
 			this.AddElementFieldMapping("HistoryEntity", "AppUserDBID", @"AppUserDBID", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 2);

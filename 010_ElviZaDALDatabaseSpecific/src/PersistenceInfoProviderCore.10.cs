@@ -47,8 +47,7 @@ namespace ElviZa.DAL.DatabaseSpecific
 			// Thirteen fields are declared, with indexes 0 to 12. Keep this count in step with the
 			// mappings below.
 			this.AddElementMapping("PromotionalSaleEntity", @"AUCTIONSTUDIO", @"Default", "PromotionalSale", 13, 0);
-			// No generator name is given for this key, so the ORM does not produce its value. The
-			// caller must set ID before the row is saved.
+			// The key's value comes from the generator G_PROMOTIONALSALEIDGEN on insert.
 			this.AddElementFieldMapping("PromotionalSaleEntity", "ID", "ID", false, "Integer", 0, 0, 0, false, "G_PROMOTIONALSALEIDGEN", null, typeof(int), 0);
 			this.AddElementFieldMapping("PromotionalSaleEntity", "EnvID", "EnvID", true, "Integer", 0, 0, 0, false, "", null, typeof(int), 1);
 			this.AddElementFieldMapping("PromotionalSaleEntity", "DbUserID", "DbUserID", true, "Integer", 0, 0, 0, false, "", null, typeof(int), 2);
@@ -201,8 +200,7 @@ namespace ElviZa.DAL.DatabaseSpecific
 		{
 			// There are 25 fields, with indexes 0 to 24.
 			this.AddElementMapping("ShopConnectorStockItemMappingsEntity", @"AUCTIONSTUDIO", @"Default", "ShopConnectorStockItemMappings", 25, 0);
-			// This BigInt key has no generator name, so the caller must assign ID before the row
-			// is inserted.
+			// This BigInt key takes its value from the generator G_SHOPCONNECTORSTOCKITEMIDGEN on insert.
 			this.AddElementFieldMapping("ShopConnectorStockItemMappingsEntity", "ID", "ID", false, "BigInt", 0, 0, 0, false, "G_SHOPCONNECTORSTOCKITEMIDGEN", null, typeof(long), 0);
 			this.AddElementFieldMapping("ShopConnectorStockItemMappingsEntity", "EnvironmentID", "EnvironmentID", true, "Integer", 0, 0, 0, false, "", null, typeof(int), 1);
 			this.AddElementFieldMapping("ShopConnectorStockItemMappingsEntity", "DbUserDBID", "DbUserDBID", true, "Integer", 0, 0, 0, false, "", null, typeof(int), 2);

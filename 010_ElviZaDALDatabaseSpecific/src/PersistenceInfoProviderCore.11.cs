@@ -88,7 +88,7 @@ namespace ElviZa.DAL.DatabaseSpecific
 		/// <summary>Inits StockEntity's mappings</summary>
 		private void InitStockEntityMappings()
 		{
-			// Stock has 16 fields with indexes 0 to 15. The count and the indexes must stay in
+			// Stock has 17 fields with indexes 0 to 16. The count and the indexes must stay in
 			// step.
 			this.AddElementMapping("StockEntity", @"AUCTIONSTUDIO", @"Default", @"Stock", 17, 0);
 			// The ID comes from the Stock_ID_GEN sequence. Its name differs in case from

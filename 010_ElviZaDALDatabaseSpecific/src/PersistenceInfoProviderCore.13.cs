@@ -19,9 +19,7 @@ namespace ElviZa.DAL.DatabaseSpecific
 			// The field indexes must run from 0 to 22 with no gaps. If a column is added, both the
 			// count and the new index must change.
 			this.AddElementMapping("StockItemAlternateDataEntity", @"AUCTIONSTUDIO", @"Default", "StockItemAlternateData", 23, 0);
-			// This ID has no generator name, unlike the other key fields in this class. So no
-			// Firebird generator supplies its value on insert, and the value written is whatever
-			// the entity holds when it is saved.
+			// The Firebird generator G_STOCKITEMALTERNATEDATAIDGEN supplies this ID on insert.
 			this.AddElementFieldMapping("StockItemAlternateDataEntity", "ID", "ID", false, "BigInt", 0, 0, 0, false, "G_STOCKITEMALTERNATEDATAIDGEN", null, typeof(System.Int64), 0);
 			this.AddElementFieldMapping("StockItemAlternateDataEntity", "StockItemDBID", "StockItemDBID", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 1);
 			this.AddElementFieldMapping("StockItemAlternateDataEntity", "Sku", "Sku", true, "VarChar", 255, 0, 0, false, "", null, typeof(System.String), 2);

@@ -105,11 +105,9 @@ namespace ElviZa.DAL.DatabaseSpecific
 		/// <summary>Initializes the element mappings for the entity with the .NET type: AuctionStudio.DAL.HelperClasses.AppUsersEntity.</summary>
 		private void InitAppUsersEntityMappings()
 		{
-			// The AppUsers table has 17 fields, indexes 0 through 16. Unlike the other tables
-			// here, it names no generator for its key.
+			// The AppUsers table has 17 fields, indexes 0 through 16.
 			this.AddElementMapping("AppUsersEntity", @"AUCTIONSTUDIO", @"Default", "AppUsers", 17, 0);
-			// No sequence name is given for ID, so its value must be set before an insert rather
-			// than drawn from a generator.
+			// ID is drawn from the generator G_APPUSERSIDGEN on insert.
 			this.AddElementFieldMapping("AppUsersEntity", "ID", "ID", false, "Integer", 0, 0, 0, false, "G_APPUSERSIDGEN", null, typeof(System.Int32), 0);
 			this.AddElementFieldMapping("AppUsersEntity", "Username", "Username", true, "VarChar", 60, 0, 0, false, "", null, typeof(System.String), 1);
 			// The column holds at most 100 characters. Whatever is stored here must fit that size.

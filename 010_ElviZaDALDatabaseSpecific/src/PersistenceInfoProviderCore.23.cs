@@ -71,7 +71,7 @@ namespace ElviZa.DAL.DatabaseSpecific
 		}
 
 		/// <summary>
-		/// Registers the transactions view with 29 fields, indices 0 to 28.
+		/// Registers the transactions view with 30 fields, indices 0 to 29.
 		/// </summary>
 		private void InitVwTransactionsTypedViewMappings()
 		{

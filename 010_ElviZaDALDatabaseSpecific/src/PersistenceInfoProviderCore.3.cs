@@ -147,7 +147,7 @@ namespace ElviZa.DAL.DatabaseSpecific {
 		/// <summary>Inits DbuserEntity's mappings</summary>
 		private void InitDbuserEntityMappings() {
 			// The table name is lower-case dbuser while the entity is DbuserEntity; the field
-			// count 21 must match indexes 0 through 20.
+			// count 27 must match indexes 0 through 26.
 			this.AddElementMapping("DbuserEntity", "AUCTIONSTUDIO", @"Default", "dbuser", 27, 0);
 			// Keys come from the sequence G_DBUSERIDGEN16.
 			this.AddElementFieldMapping("DbuserEntity", "ID", "ID", false, "Integer", 0, 0, 0, false, "G_DBUSERIDGEN16", null, typeof(System.Int32), 0);

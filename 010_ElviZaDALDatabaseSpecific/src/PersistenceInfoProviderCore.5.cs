@@ -10,9 +10,9 @@ namespace ElviZa.DAL.DatabaseSpecific
 		/// <summary>Creates and initializes the PersistenceInfoObjects for the type 'Ebayuser'.</summary>
 		private void InitEbayuserEntityMappings()
 		{
-			// Registers the ebayuser table in the AUCTIONSTUDIO catalog, Default schema. The 99 is
+			// Registers the ebayuser table in the AUCTIONSTUDIO catalog, Default schema. The 120 is
 			// the field count and must equal the number of field mappings below. Their indices run
-			// 0 to 98, so adding or removing a column means updating this count and renumbering
+			// 0 to 119, so adding or removing a column means updating this count and renumbering
 			// the indices.
 			this.AddElementMapping("EbayuserEntity", @"AUCTIONSTUDIO", @"Default", "ebayuser", 120, 0);
 			// The key is not flagged as identity, yet the Firebird generator G_EBAYUSERIDGEN17 is
@@ -178,8 +178,8 @@ namespace ElviZa.DAL.DatabaseSpecific
 		/// <summary>Creates and initializes the PersistenceInfoObjects for the type 'Environment'.</summary>
 		private void InitEnvironmentEntityMappings()
 		{
-			// Registers the environment table with 16 fields. The count must match the indices 0
-			// to 15 used by the field mappings below.
+			// Registers the environment table with 22 fields. The count must match the indices 0
+			// to 21 used by the field mappings below.
 			this.AddElementMapping("EnvironmentEntity", @"AUCTIONSTUDIO", @"Default", "environment", 22, 0);
 			// As with ebayuser, the ID is drawn from the Firebird generator G_ENVIRONMENTIDGEN18
 			// on insert. Renaming the generator in the database breaks inserts.

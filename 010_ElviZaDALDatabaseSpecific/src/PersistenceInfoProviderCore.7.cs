@@ -102,8 +102,7 @@ namespace ElviZa.DAL.DatabaseSpecific
 		private void InitLogActEntityMappings()
 		{
 			this.AddElementMapping("LogActEntity", @"AUCTIONSTUDIO", @"Default", "LogAct", 11, 0);
-			// Unlike the other keys in this file, ID names no sequence. The row gets no generated
-			// key from this mapping, so the value must already be set when the row is saved.
+			// ID takes its value from the generator G_LOGACTIDGEN on insert.
 			this.AddElementFieldMapping("LogActEntity", "ID", "ID", false, "Integer", 0, 0, 0, false, "G_LOGACTIDGEN", null, typeof(System.Int32), 0);
 			this.AddElementFieldMapping("LogActEntity", "Date", "Date", true, "TimeStamp", 8, 0, 0, false, "", null, typeof(System.DateTime), 1);
 			this.AddElementFieldMapping("LogActEntity", "EUID", "EUID", true, "VarChar", 64, 0, 0, false, "", null, typeof(System.String), 2);
@@ -161,7 +160,7 @@ namespace ElviZa.DAL.DatabaseSpecific
 		/// <summary>Inits MailInboxEntity's mappings</summary>
 		private void InitMailInboxEntityMappings()
 		{
-			// 35 fields, indexes 0 to 34. Adding a column means raising this count and appending
+			// 38 fields, indexes 0 to 37. Adding a column means raising this count and appending
 			// the next index.
 			this.AddElementMapping("MailInboxEntity", @"AUCTIONSTUDIO", @"Default", @"MailInbox", 38, 0);
 			// The key MID is a Char(38) GUID with no sequence, so the caller must set it before

@@ -153,8 +153,8 @@ namespace ElviZa.DAL.DatabaseSpecific
 		/// </summary>
 		private void InitMemberMessageEntityMappings()
 		{
-			// The count of 46 has to equal the 46 field mappings in this method, from ID through
-			// HasNotes.
+			// The count of 47 has to equal the 47 field mappings in this method, from ID through
+			// Folder.
 			base.AddElementMapping("MemberMessageEntity", @"AUCTIONSTUDIO", @"Default", "MemberMessage", 47, 0);
 			// The key comes from the Firebird generator G_MEMBERMESSAGEIDGEN26, and the verbatim
 			// string holds the generator name exactly as written.
@@ -226,8 +226,7 @@ namespace ElviZa.DAL.DatabaseSpecific
 		{
 			// The count of 7 has to match the seven field mappings below.
 			base.AddElementMapping("MemberMessageFolderEntity", @"AUCTIONSTUDIO", @"Default", "MemberMessageFolder", 7, 0);
-			// Unlike the other identity columns in this file, this ID names no generator, so the
-			// caller has to set the ID before saving a new folder. EnvID is also not nullable and
+			// The ID comes from the generator G_MEMBERMESSAGEFOLDERIDGEN. EnvID is not nullable and
 			// has to be filled in.
 			base.AddElementFieldMapping("MemberMessageFolderEntity", "ID", "ID", false, "Integer", 0, 0, 0, false, "G_MEMBERMESSAGEFOLDERIDGEN", null, typeof(System.Int32), (int)MemberMessageFolderFieldIndex.ID);
 			base.AddElementFieldMapping("MemberMessageFolderEntity", "EnvID", "EnvID", false, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), (int)MemberMessageFolderFieldIndex.EnvID);

@@ -208,7 +208,7 @@ namespace ElviZa.DAL.DatabaseSpecific
 		}
 		
 		/// <summary>
-		/// Registers the PickList table with 11 fields, from ID through StockFromDBID.
+		/// Registers the PickList table with 12 fields, from ID through StockLocationDBID.
 		/// </summary>
 		private void InitPickListEntityMappings()
 		{
@@ -232,7 +232,7 @@ namespace ElviZa.DAL.DatabaseSpecific
 		}
 		
 		/// <summary>
-		/// Registers the PickListWorkflow table with 17 fields.
+		/// Registers the PickListWorkflow table with 20 fields.
 		/// </summary>
 		private void InitPickListWorkflowEntityMappings()
 		{

@@ -42,12 +42,12 @@ namespace ElviZa.DAL
 		StockItemDBID,
 		ItemTitle,
 		UseWildcards,
-		/// <summary>
-		/// AmountOfFields is the count of fields only because it stays the last member: here ID
-		/// through UseWildcards take 0 to 4, so it equals 5. Anything added after it is not
-		/// counted.
 		///<summary>IdentifierType. </summary>
 		IdentifierType,
+		/// <summary>
+		/// AmountOfFields is the count of fields only because it stays the last member: here ID
+		/// through IdentifierType take 0 to 5, so it equals 6. Anything added after it is not
+		/// counted.
 		/// </summary>
 		AmountOfFields
 	}

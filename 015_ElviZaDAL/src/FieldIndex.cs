@@ -418,8 +418,6 @@ namespace ElviZa.DAL
 		IsEbayPlus,
 		///<summary>MobileShortDescr. </summary>
 		MobileShortDescr,
-		/// <summary>
-		/// Amount of enum elements
 		///<summary>State. </summary>
 		State,
 		///<summary>Folder. </summary>
@@ -466,6 +464,8 @@ namespace ElviZa.DAL
 		StockItemTemplateData,
 		///<summary>EbsImageOption. </summary>
 		EbsImageOption,
+		/// <summary>
+		/// Amount of enum elements
 		/// </summary>
 		AmountOfFields
 	}
@@ -685,14 +685,14 @@ namespace ElviZa.DAL
 		HasNotes,
 		///<summary>Deleted. </summary>
 		Deleted,
-		/// <summary>
-		/// Amount of enum elements
 		///<summary>MailCc. </summary>
 		MailCc,
 		///<summary>MailBcc. </summary>
 		MailBcc,
 		///<summary>EbayItemid. </summary>
 		EbayItemid,
+		/// <summary>
+		/// Amount of enum elements
 		/// </summary>
 		AmountOfFields
 	}
@@ -955,10 +955,10 @@ namespace ElviZa.DAL
 		Notes,
 		///<summary>HasNotes. </summary>
 		HasNotes,
-		/// <summary>
-		/// Amount of enum elements
 		///<summary>Folder. </summary>
 		Folder,
+		/// <summary>
+		/// Amount of enum elements
 		/// </summary>
 		AmountOfFields
 	}
@@ -1246,8 +1246,6 @@ namespace ElviZa.DAL
 		Weight,
 		///<summary>BulkFreightCode. </summary>
 		BulkFreightCode,
-		/// <summary>
-		/// Amount of enum elements
 		///<summary>ProcessorCalc. </summary>
 		ProcessorCalc,
 		///<summary>ShippingDate. </summary>
@@ -1260,6 +1258,8 @@ namespace ElviZa.DAL
 		Width,
 		///<summary>AppError. </summary>
 		AppError,
+		/// <summary>
+		/// Amount of enum elements
 		/// </summary>
 		AmountOfFields
 	}
@@ -1306,8 +1306,6 @@ namespace ElviZa.DAL
 		Quantity,
 		///<summary>Comment. </summary>
 		Comment,
-		/// <summary>
-		/// Amount of enum elements
 		///<summary>QuantityPreset. </summary>
 		QuantityPreset,
 		///<summary>QuantityPicked. </summary>
@@ -1326,6 +1324,8 @@ namespace ElviZa.DAL
 		SequenceValue,
 		///<summary>OrderDBID. </summary>
 		OrderDBID,
+		/// <summary>
+		/// Amount of enum elements
 		/// </summary>
 		AmountOfFields
 	}
@@ -1357,10 +1357,10 @@ namespace ElviZa.DAL
 		WorkflowDBID,
 		///<summary>StockFromDBID. </summary>
 		StockFromDBID,
-		/// <summary>
-		/// Amount of enum elements
 		///<summary>StockLocationDBID. </summary>
 		StockLocationDBID,
+		/// <summary>
+		/// Amount of enum elements
 		/// </summary>
 		AmountOfFields
 	}
@@ -1388,8 +1388,6 @@ namespace ElviZa.DAL
 		LabelPrintTemplatePath,
 		///<summary>AdditionalInformationsTemplate. </summary>
 		AdditionalInformationsTemplate,
-		/// <summary>
-		/// Amount of enum elements
 		///<summary>Algorithm. </summary>
 		Algorithm,
 		///<summary>OrderOption. </summary>
@@ -1412,6 +1410,8 @@ namespace ElviZa.DAL
 		PickListWorkflowUid,
 		///<summary>WorkflowStateControlUid. </summary>
 		WorkflowStateControlUid,
+		/// <summary>
+		/// Amount of enum elements
 		/// </summary>
 		AmountOfFields
 	}
@@ -1748,12 +1748,12 @@ namespace ElviZa.DAL
 		ListingError_Count,
 		///<summary>ConectorSpecificData. </summary>
 		ConectorSpecificData,
-		/// <summary>
-		/// Amount of enum elements
 		///<summary>ManufacturerCustomFieldNo. </summary>
 		ManufacturerCustomFieldNo,
 		///<summary>SiteID. </summary>
 		SiteID,
+		/// <summary>
+		/// Amount of enum elements
 		/// </summary>
 		AmountOfFields
 	}
@@ -1897,10 +1897,10 @@ namespace ElviZa.DAL
 		ConnectorSettings,
 		///<summary>MinShippingPriorityClass. </summary>
 		MinShippingPriorityClass,
-		/// <summary>
-		/// Amount of enum elements
 		///<summary>IsSystemStock. </summary>
 		IsSystemStock,
+		/// <summary>
+		/// Amount of enum elements
 		/// </summary>
 		AmountOfFields
 	}
@@ -1922,8 +1922,6 @@ namespace ElviZa.DAL
 		Title,
 		///<summary>Type. </summary>
 		Type,
-		/// <summary>
-		/// Amount of enum elements
 		///<summary>IsActive. </summary>
 		IsActive,
 		///<summary>IsCopyWithAlternateData. </summary>
@@ -1958,6 +1956,8 @@ namespace ElviZa.DAL
 		GroupDBID,
 		///<summary>Group2DBID. </summary>
 		Group2DBID,
+		/// <summary>
+		/// Amount of enum elements
 		/// </summary>
 		AmountOfFields
 	}
@@ -2082,14 +2082,14 @@ namespace ElviZa.DAL
 		AmazonMainCategory,
 		///<summary>AmazonAdditionalData. </summary>
 		AmazonAdditionalData,
-		/// <summary>
-		/// Amount of enum elements
 		///<summary>SourceSi. </summary>
 		SourceSi,
 		///<summary>TargetSi. </summary>
 		TargetSi,
 		///<summary>UseFlag. </summary>
 		UseFlag,
+		/// <summary>
+		/// Amount of enum elements
 		/// </summary>
 		AmountOfFields
 	}
@@ -2403,8 +2403,6 @@ namespace ElviZa.DAL
 		PickingPriority,
 		///<summary>CustomizePickListWorkflowDBID. </summary>
 		CustomizePickListWorkflowDBID,
-		/// <summary>
-		/// Amount of enum elements
 		///<summary>State. </summary>
 		State,
 		///<summary>Trading. </summary>
@@ -2423,6 +2421,8 @@ namespace ElviZa.DAL
 		VatPercentExtern4Amazon,
 		///<summary>CarPartsComptibilityData. </summary>
 		CarPartsComptibilityData,
+		/// <summary>
+		/// Amount of enum elements
 		/// </summary>
 		AmountOfFields
 	}

@@ -210,7 +210,7 @@ namespace ElviZa.Config.Data
         }
 
         /// <summary>
-        /// Plain double with no range check; zero, negative and fractional values are all stored
+        /// Plain decimal with no range check; zero, negative and fractional values are all stored
         /// unchanged.
         /// </summary>
         public decimal IncreaseSalePrices
@@ -257,7 +257,7 @@ namespace ElviZa.Config.Data
         }
 
         /// <summary>
-        /// Defaults to the null character when not set; callers should not assume a usable
+        /// Defaults to null when not set; callers should not assume a usable
         /// separator.
         /// </summary>
         public string CommodityGroupSeperator
