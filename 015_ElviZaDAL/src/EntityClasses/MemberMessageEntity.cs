@@ -486,7 +486,7 @@ namespace ElviZa.DAL.EntityClasses
 			set	{ SetValue((int)MemberMessageFieldIndex.BaseMsgID, value); }
 		}
 
-		/// <summary>Gets / sets value of the MsgIDInternal field. </summary>
+		/// <summary>Gets / sets value of the MsgIdInternal field. </summary>
 		[DataMember]
 		public virtual System.String MsgIdInternal
 		{

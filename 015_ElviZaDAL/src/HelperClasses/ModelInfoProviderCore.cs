@@ -185,8 +185,7 @@ namespace ElviZa.DAL.HelperClasses
 			// EnvironmentID is one of only two fields in this entity registered as not nullable.
 			// An address cannot be saved without it.
 			base.AddElementFieldInfo("AddressEntity", "EnvironmentID", typeof(System.Int32), false, false, false, false, (int)AddressFieldIndex.EnvironmentID, 0, 0, 0);
-			// The database field name "EBayUserDBID" differs in casing from the enum member
-			// EbayUserDBId. The field index, not the name, ties this metadata to the entity field,
+			// The field index, not the name "EBayUserDBID", ties this metadata to the entity field,
 			// so neither may be renamed on its own.
 			base.AddElementFieldInfo("AddressEntity", "EBayUserDBID", typeof(System.Int32), false, false, false, true, (int)AddressFieldIndex.EBayUserDBID, 0, 0, 0);
 			base.AddElementFieldInfo("AddressEntity", "SiteID", typeof(System.Int32), false, false, false, true, (int)AddressFieldIndex.SiteID, 0, 0, 0);

@@ -255,7 +255,7 @@ namespace ElviZa.SDKHelpers
                         ModifiedStockDataBase modifiedStockData = new ModifiedStockDataVariations(itemEntity.ItemVariationsAsType());
                         modifiedStockData.ItemID = itemEntity.ItemID;
                         modifiedStockData.DbUserID = itemEntity.DbUserID;
-                        // Enum.Parse throws when ItemDurationAsString does not name a
+                        // Enum.Parse throws when DurationBasevalue does not name a
                         // ListingDurationCodeType value, which stops the rest of the batch.
                         modifiedStockData.ListingDuration = (ListingDurationCodeType)Enum.Parse(typeof(ListingDurationCodeType), itemEntity.DurationBasevalue);
                         modifiedStockData.ListOnEbay = x_ListOnEbay;

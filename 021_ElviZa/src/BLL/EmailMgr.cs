@@ -89,7 +89,7 @@ namespace ElviZa.BLL
 					x_sCaption = string.Concat(sTestBase, " (", i, ")");
 					oNewFolder.Folder = x_sCaption;
 					oFolders.Sort((int)ElviZa.DAL.MailFoldersFieldIndex.Folder, System.ComponentModel.ListSortDirection.Ascending);
-					// BinarySearch needs the collection sorted by Caption, which is why it is
+					// BinarySearch needs the collection sorted by Folder, which is why it is
 					// sorted again just before.
 					int index = oFolders.BinarySearch(new SortExpression(MailFoldersFields.Folder | SortOperator.Ascending), new MailFoldersEntity { Parent = (int)x_lParentId, Folder = sTestBase });
 					if (index == -1)
@@ -111,7 +111,7 @@ namespace ElviZa.BLL
 
         /// <summary>
         /// Returns the folder itself, when asked, followed by its descendants in depth-first order.
-        /// An ID that is not in the dictionary gives an empty list. A cycle among the ParentId
+        /// An ID that is not in the dictionary gives an empty list. A cycle among the Parent
         /// values would recurse without end.
         /// </summary>
         private List<int> GetChildFolderIds(Dictionary<int, MailFoldersEntity> x_Folders, int x_FolderId, bool x_IncludeCurrentFolder, bool x_Recursive)
@@ -536,7 +536,7 @@ namespace ElviZa.BLL
             RelationPredicateBucket oBucket = null;
             // HideSent and HideNotSent exclude each other, with HideSent winning if both are set;
             // HideRead and HideNotRead follow the same rule. For inbox mail, "sent" means
-            // IsAnswered.
+            // Answered.
             if (x_Options != DbLoadOptions.Default)
             {
                 if ((x_Options & DbLoadOptions.HideSent) == DbLoadOptions.HideSent)

@@ -104,7 +104,7 @@ namespace ElviZa.Controls.Lists
 
 
         /// <summary>
-        /// Only CopyFieldEditor children count; the info labels are skipped.
+        /// Only CopyFieldSettingEditor children count; the info labels are skipped.
         /// </summary>
         public List<ElviZa.Config.CopyFieldSetting> GetSettings()
         {

@@ -27,7 +27,7 @@ namespace ElviZa.Controls.Lists
 
         void settingListEditor1_EditSetting(object sender, Utils.Controls.SettingListEditor.EditSettingEventArgs e)
         {
-            // Throws InvalidCastException if the setting is not an EmailRule.
+            // Throws InvalidCastException if the setting is not an EmailRuleSetting.
             e.Setting = new ElviZa.Forms.NonMDI.Configuration.EmailRuleEditor((ElviZa.Config.Data.EmailRuleSetting)e.Setting);
         }
 

@@ -74,7 +74,7 @@ namespace ElviZa.Controls.Selectors
 
     private void UpdateCaption()
     {
-      // An Unknown type or an ID of -1 blanks the caption without calling the provider.
+      // A NotSpecified type or an ID of -1 blanks the caption without calling the provider.
       if ((_GroupType == GroupTypeCode.NotSpecified) || (_GroupDBID == -1))
         this.txtCommodityGroup.Text = "";
       else

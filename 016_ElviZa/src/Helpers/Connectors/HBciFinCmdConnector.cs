@@ -1030,7 +1030,7 @@ namespace ElviZa.Helpers.Connectors {
 
 			foreach (var y_Payment in x_Payments) {
 				var y_CreditInf = new ElviZa.SEPA.xsd.pain_001_003_03.CreditTransferTransactionInformation10();
-				// Reference becomes the instruction id. A null Vwzeck1 becomes an empty remittance
+				// ExternalPaymentID becomes the instruction id. A null Reason becomes an empty remittance
 				// line, never null.
 				y_CreditInf.InstrId = y_Payment.ExternalPaymentID;
 

@@ -47,7 +47,7 @@ namespace ElviZa.Helpers.Connectors
             //look for resolved email address
             this.ResolvedEmailAddress = x_ResolvedEmailAddress;
 
-            // The counting below reads Orders.FirstOrDefault without a null check, so a shipping
+            // The counting below reads GetSourceOrders().FirstOrDefault without a null check, so a shipping
             // note with no orders throws when this flag is true.
             if (x_PrintCountInPackageXofYText)
             {
@@ -242,7 +242,7 @@ namespace ElviZa.Helpers.Connectors
             //mark shipping note as shipped, if all connected parcels are shipped and all sequential package no document are shipped too.
             var parcels = this.ShippingNote.Parcels.Where(p => p.State_Error() == true);
             // The note's error is cleared only when no parcel of this note and no parcel of the
-            // first source order's documents is still in error. SourceOrders.First throws when the
+            // first source order's documents is still in error. GetSourceOrders().First throws when the
             // note has no source orders.
             var packageGroups = this.ShippingNote.GetSourceOrders().First().GetShippingNoteDocumentOrders().Select(p => p.Document);
             var packageGroupParcels = packageGroups.SelectMany(p => p.Parcels.Where(p2 => p2.State_Error() == true));

@@ -246,7 +246,7 @@ namespace ElviZa.Helpers.Connectors
 
             // The first configured country whose ISO2 code equals the shipping address code
             // decides the result. The comparison is exact and case-sensitive. The returned
-            // VatRegNr may itself be empty.
+            // SellerVatID may itself be empty.
             foreach (var v_Country in Config.User.CfCountry)
             {
                 if (v_Country.Country.ToString() == v_CountryISO2) return v_Country.SellerVatID;

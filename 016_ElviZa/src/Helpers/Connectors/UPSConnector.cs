@@ -636,7 +636,7 @@ namespace ElviZa.Helpers.Connectors {
             x_ShipmentOrder.ShipTo.Address.AddressLine = new String[1] { y_Recipient.Street1 };
             x_ShipmentOrder.ShipTo.Address.City = y_Recipient.CityName;
             x_ShipmentOrder.ShipTo.Address.PostalCode = y_Recipient.PostalCode;
-            // Appending "" turns a null Country into an empty code, so ToUpper never sees null.
+            // Appending "" turns a null CountryCodeByTwoLetters into an empty code, so ToUpper never sees null.
             x_ShipmentOrder.ShipTo.Address.CountryCode = (y_Recipient.CountryCodeByTwoLetters + "").ToUpper();
 
             // For orders with a tax rate of exactly 0, the sender address is replaced by the mail

@@ -198,7 +198,7 @@ namespace ElviZa.Helpers.ListLabelDataBindingWrapper
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		protected static LlPrintMode MapPrintMode(TemplateOutput x_TemplateOutput)
 		{
-			// FromFile maps to Export, WithPrintOptions to Preview, and every other output value
+			// File maps to Export, Preview to Preview, and every other output value
 			// to Normal printing.
 			return x_TemplateOutput == TemplateOutput.File ? LlPrintMode.Export :
 						x_TemplateOutput == TemplateOutput.Preview ? LlPrintMode.Preview : LlPrintMode.Normal;

@@ -96,7 +96,7 @@ namespace ElviZa.BLL.Managers
         #region Public properties
 
         /// <summary>
-        /// Adds one entry to both collections. A KeyName already present throws from the dictionary
+        /// Adds one entry to both collections. A Key already present throws from the dictionary
         /// after the list has already taken the entry, so the two collections then differ by one.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -194,7 +194,7 @@ namespace ElviZa.BLL.Managers
         }
 
         /// <summary>
-        /// Resolves a caption by its key. A user-entered Caption wins. An empty Caption falls back
+        /// Resolves a caption by its key. A user-entered CustomCaption wins. An empty one falls back
         /// to DefaultCaption. An unknown key gives an empty string rather than throwing, so callers
         /// cannot tell a missing key from an empty caption.
         /// </summary>
@@ -203,7 +203,7 @@ namespace ElviZa.BLL.Managers
         {
             if (_htCaptionDataByKey.ContainsKey(x_Key))
             {
-                // An empty Caption means the user has not overridden the name, so the default is
+                // An empty CustomCaption means the user has not overridden the name, so the default is
                 // shown instead.
                 if (_htCaptionDataByKey[x_Key].CustomCaption.Length > 0)
                 {
@@ -247,7 +247,7 @@ namespace ElviZa.BLL.Managers
             _CaptionData.Clear();
             _CaptionData = ConfigManager.GetCustomCaptions();
 
-            // The index is rebuilt from the loaded list. A KeyName repeated in configuration
+            // The index is rebuilt from the loaded list. A Key repeated in configuration
             // throws here, leaving the index partly filled.
             _htCaptionDataByKey.Clear();
             foreach (var oCaptionData in _CaptionData)

@@ -47,10 +47,10 @@ namespace ElviZa.BLL.Managers
 		{
 			// Lookup is by the configured POS buyer email and limited to records owned by the
 			// logged-on user, because the last argument forbids other owners. A record found with
-			// an empty Userid counts as missing, so a new one is created.
+			// an empty UserID counts as missing, so a new one is created.
 			EbayuserEntity uPOSBuyer = LoadEbayUserByEmail(Config.DefaultConfiguration.POSBuyerEMailAddress, Globals.Init.gApplicationManager.LoggedOnUserId, new LoadEbayUserOptions(), false);
 
-			// Null and empty Userid are treated alike via the ?? "" guard, so a partly saved POS
+			// Null and empty UserID are treated alike via the ?? "" guard, so a partly saved POS
 			// buyer never blocks creation.
 			if (uPOSBuyer == null || (uPOSBuyer.UserID ?? "").Length == 0)
 			{
@@ -246,7 +246,7 @@ namespace ElviZa.BLL.Managers
 		{
 			IPrefetchPath2 prefetch = GetPrefetchPath(x_Options, true);
 			var ebayUsers = new EntityCollection<EbayuserEntity>();
-			// Matches Userid against any of the keys. Duplicate keys do not duplicate rows.
+			// Matches UserID against any of the keys. Duplicate keys do not duplicate rows.
 			var filter = new PredicateExpression(new FieldCompareRangePredicate(EbayuserFields.UserID, null, x_Keys));
 			new DataAccessAdapter().FetchEntityCollection(ebayUsers, new RelationPredicateBucket(filter), 0, null, prefetch, ParseManager.EbayUserHashQueryFieldList);
 
@@ -298,7 +298,7 @@ namespace ElviZa.BLL.Managers
 			return ebayUsers.FirstOrDefault();
 		}
 
-		/// <summary>Loads EbayUser from EaisToken.</summary>
+		/// <summary>Loads EbayUser from EAISToken.</summary>
 		public EbayuserEntity LoadEbayUserByEais(string x_EaisToken)
 		{
 			var pred = new PredicateExpression();

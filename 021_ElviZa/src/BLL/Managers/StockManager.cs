@@ -406,7 +406,7 @@ namespace ElviZa.BLL.Managers
                     string sStockName = null;
                     StockLocationEntity stockLocation = this.LoadStockLocation(x_StockLocationDBID, x_Adapter);
                     // LoadStockLocation(int) returns an entity even for an unknown ID. The stock
-                    // lookup by its StockID then yields null and throws on .Name, which the catch
+                    // lookup by its StockDBID then yields null and throws on .Name, which the catch
                     // swallows.
                     sStockName = this.LoadStock(stockLocation.StockDBID, x_Adapter).Name;
 
@@ -438,7 +438,7 @@ namespace ElviZa.BLL.Managers
 
         /// <summary>
         /// Returns -1 when the stock has no supplier address. LoadStock(int) returns null for an
-        /// unknown ID, so .AddressSupplierID then throws NullReferenceException.
+        /// unknown ID, so .SupplierDBID then throws NullReferenceException.
         /// </summary>
         public int GetSupplierAddressDBID(int x_StockDBID) {
             int SupplierAddressDBID = -1;

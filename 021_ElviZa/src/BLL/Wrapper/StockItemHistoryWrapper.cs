@@ -23,7 +23,7 @@ namespace ElviZa.BLL.Wrapper {
 		}
 
 		/// <summary>
-		/// Direct int-to-enum cast, so unknown stored values come back as unnamed enum values.
+		/// Direct short-to-enum cast, so unknown stored values come back as unnamed enum values.
 		/// </summary>
 		public StockItemHistoryEntryType EntryType {
 			get { return (StockItemHistoryEntryType) StockItemHistory.EntryType; }

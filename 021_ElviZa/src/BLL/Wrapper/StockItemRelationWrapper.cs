@@ -12,7 +12,7 @@ namespace ElviZa.BLL.Wrapper {
 
 
 		/// <summary>
-		/// Direct cast both ways, with no validation of the stored int.
+		/// Direct cast both ways, with no validation of the stored short.
 		/// </summary>
 		public StockItemRelationType ResolvedRelationType {
 			get => (StockItemRelationType)_ResolvedEntity.RelationType;

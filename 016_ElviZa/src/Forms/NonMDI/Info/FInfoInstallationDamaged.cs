@@ -95,7 +95,7 @@ namespace ElviZa.Forms.NonMDI.Info
             this.panel1.Name = "panel1";
             this.panel1.Size = new System.Drawing.Size(731, 315);
             // 
-            // panel2
+            // pnlFooter
             // 
             this.pnlFooter.Top = 315;
             // 

@@ -468,7 +468,7 @@ namespace ElviZa.Forms.NonMDI.Item
 
             // Total variation specifics and those without any value
             int liSpecCount = this._ItemVariations != null ? this._ItemVariations.VariationSpecs.Count() : 0;
-            // Counts specs flagged NoValue. With no variations both counts are 0.
+            // Counts specs without values. With no variations both counts are 0.
             int liNoValueCount = this._ItemVariations != null ? this._ItemVariations.VariationSpecs.Count(spec => spec.Values == null || spec.Values.Count == 0) : 0;
             laMsg.Append(liSpecCount);
             laMsg.Append(" Variation Specifics");

@@ -37,7 +37,7 @@ namespace ElviZa.Helpers.Synchronizers.Hood
             root.AppendChild(node);
 
             XmlNode orderIdNode = doc.CreateNode(XmlNodeType.Element, "external-id", "");
-            // InnerXml parses the id as markup, so an EntityId holding '<' or '&' throws here
+            // InnerXml parses the id as markup, so an ExternalOrderID holding '<' or '&' throws here
             // instead of being escaped.
             orderIdNode.InnerXml = x_UploadData.ExternalOrderID;
             node.AppendChild(orderIdNode);
@@ -58,7 +58,7 @@ namespace ElviZa.Helpers.Synchronizers.Hood
 
             XmlNode shipmentNumberNode = doc.CreateNode(XmlNodeType.Element, "shipment-number", "");
             // InnerText escapes the value, so a tracking number may hold any characters. A null
-            // ShipmentNumber gives an empty element.
+            // TrackingNumber gives an empty element.
             shipmentNumberNode.InnerText = x_UploadData.TrackingNumber;
             node.AppendChild(shipmentNumberNode);
 

@@ -60,7 +60,7 @@ namespace ElviZa.Helpers.Synchronizers.Virtuemart
 				{
 					// double.Parse uses the current culture, so a value like "19.0" may parse
 					// differently or throw on a machine with a comma decimal separator; a
-					// non-numeric Calc_Value throws here.
+					// non-numeric calc_value throws here.
 					_ShopVatPercentByTaxID = l_Calcs.Where(c => double.Parse(c.calc_value) > 0).ToDictionary(c => c.discount_id, c => double.Parse(c.calc_value));
 					// ToDictionary throws if two calcs share the same positive percent, e.g. two
 					// rates both at 19, so Load fails rather than picking one.
@@ -270,7 +270,7 @@ namespace ElviZa.Helpers.Synchronizers.Virtuemart
 				if (System.Threading.Thread.CurrentThread.Name == Controller.ThreadMain)
 					x_Sph.UpdateStatus("Loading Virtuemart shop config...");
 
-				// Keyed by Currency_Code_3 so eBay CurrencyCodeType names such as "EUR" can be
+				// Keyed by currency_code_3 so eBay CurrencyCodeType names such as "EUR" can be
 				// looked up through ToString().
 				_ShopCurrencyIDByCurrencyCode = x_Client.GetCurrenciesList().ToDictionary(c => c.currency_code_3, c => c.currency_id);
 

@@ -1,7 +1,7 @@
 namespace ElviZa.Config.Data
 {
     /// <summary>
-    /// Economy, Standard and Express map to 0, 1 and 2; new categories need fresh values.
+    /// ShipEconomics, ShipStandard and ShipExpress map to 0, 1 and 2; new categories need fresh values.
     /// </summary>
     public enum EBayShippingRateTableCategory
     {
