@@ -4,7 +4,7 @@ namespace ElviZa.Controls.Selectors
 {
 	/// <summary>
 	/// Pane to choose a custom filter (OrderSettings: the orders shipping notes are generated for
-	/// automatically). No member of it is called yet.
+	/// automatically); the newsletter panes set and read its filter.
 	/// </summary>
 	public class CustomFilterSelectorPane : UserControl
 	{

@@ -1,8 +1,8 @@
 namespace ElviZa.Controls.Selectors
 {
   /// <summary>
-  /// The older generation's global object, as the selectors name it (CarPartsSelector; PrintTemplateSelector,
-  /// ExportFormatSelector and QuickFilterColumnSelector, off the build, read more of it).
+  /// The older generation's global object, as the selectors name it (CarPartsSelector, PrintTemplateSelector,
+  /// ExportFormatSelector and QuickFilterColumnSelector).
   /// </summary>
   public static class Globals
   {

@@ -3,8 +3,8 @@ using Infragistics.Win;
 namespace ElviZa.Modules.NewsletterSystem
 {
     /// <summary>
-    /// The older generation's global object, as the newsletter panes name it (ProtokollPane, GlobalRecipientsGroupPane;
-    /// StockItemPane, off the build, reads more of it). Declared here it also settles the panes' clash between
+    /// The older generation's global object, as the newsletter panes name it (ProtokollPane, GlobalRecipientsGroupPane,
+    /// StockItemPane). Declared here it also settles the panes' clash between
     /// ElviZa.Config.Globals and ElviZa.BLL.Managers.Globals.
     /// </summary>
     public static class Globals
