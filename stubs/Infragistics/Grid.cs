@@ -526,7 +526,7 @@ namespace Infragistics.Win.UltraWinGrid
 		/// <summary>Removes the item from the bound list.</summary>
 		public bool Delete(bool displayPrompt)
 		{
-			if (displayPrompt && MessageBox.Show(_Grid.FindForm(), "Delete row?", "", MessageBoxButtons.YesNo) != DialogResult.Yes) return false;
+			if (displayPrompt && MessageBox.Show(_Grid.FindForm(), "", "", MessageBoxButtons.YesNo) != DialogResult.Yes) return false;
 			if (ListObject is System.Data.DataRowView d) d.Delete();
 			else if (_Grid.List != null && !_Grid.List.IsReadOnly && !_Grid.List.IsFixedSize) _Grid.List.Remove(ListObject);
 			else return false;
@@ -1345,7 +1345,7 @@ namespace Infragistics.Win.UltraWinGrid
 			var e = new BeforeRowsDeletedEventArgs(rows, displayPrompt);
 			BeforeRowsDeleted?.Invoke(this, e);
 			if (e.Cancel) return false;
-			if (e.DisplayPromptMsg && MessageBox.Show(FindForm(), rows.Length + " row(s) will be deleted.", Text, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) != DialogResult.OK) return false;
+			if (e.DisplayPromptMsg && MessageBox.Show(FindForm(), "", Text, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) != DialogResult.OK) return false;
 			foreach (var r in rows) r.Delete(false);
 			AfterRowsDeleted?.Invoke(this, EventArgs.Empty);
 			return true;
