@@ -44,14 +44,14 @@ namespace jallaTia.Net.Mail
 		[Description("user-pass")]
 		UserPass = 0x40,
 		/// <summary>
-		/// UseStrongest lies far above the mechanism bits, so it can be combined with them without
-		/// clashing.
-		/// </summary>
-		/// <summary>
 		/// Use whatever the server offers instead of only the modes asked for.
 		/// </summary>
 		[Description("if-server-supports")]
 		IfServerSupports = 0x4000,
+		/// <summary>
+		/// UseStrongest lies far above the mechanism bits, so it can be combined with them without
+		/// clashing.
+		/// </summary>
 		[Description("strongest")]
 		UseStrongest = 0x8000
 	}

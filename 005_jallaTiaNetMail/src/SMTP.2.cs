@@ -91,13 +91,13 @@ namespace jallaTia.Net.Mail
 		[Description("gssapi")]
 		GSSAPI = 0x10,
 		/// <summary>
-		/// strongest
-		/// </summary>
-		/// <summary>
 		/// Use whatever the server offers instead of only the modes asked for.
 		/// </summary>
 		[Description("specific")]
 		Specific = 0x4000,
+		/// <summary>
+		/// strongest
+		/// </summary>
 		[Description("strongest")]
 		UseStrongest = 0x8000,
 	}

@@ -139,9 +139,6 @@ namespace jallaTia.Net.Mail.Codecs
 		}
 
 		/// <summary>
-		/// Concats bytes groups
-		/// </summary>
-		/// <summary>
 		/// The CRAM-MD5 answer (RFC 2195): the lower-case hex HMAC-MD5 of the challenge keyed
 		/// with the password.
 		/// </summary>
@@ -153,6 +150,9 @@ namespace jallaTia.Net.Mail.Codecs
 			}
 		}
 
+		/// <summary>
+		/// Concats bytes groups
+		/// </summary>
 		internal static byte[] ConcatBytes(params object[] bytes)
 		{
 			// Null entries are skipped, so ConcatBytes(a, null, b) equals ConcatBytes(a, b). Each

@@ -6,7 +6,7 @@ namespace ElviZa.MagentoWebservice {
     public partial class MagentoService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         /// <summary>
-        /// Each event here belongs to one web service operation. A handler attached to it is
+        /// Each event (declared in MagentoService.cs) belongs to one web service operation. A handler attached to it is
         /// notified when an asynchronous call to that operation finishes. Attaching or detaching a
         /// handler has no effect on calls that are already running.
         /// </summary>

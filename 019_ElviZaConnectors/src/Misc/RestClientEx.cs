@@ -29,6 +29,15 @@ namespace ElviZa.Connectors.Misc
    }
 
    /// <summary>
+   /// The format a REST service answers in.
+   /// </summary>
+   public enum FormatType
+   {
+      Json,
+      Xml
+   }
+
+   /// <summary>
    /// A RestClient implementation for REST client I/O logging.
    /// 
    /// The log will contain 3 parts:
@@ -39,15 +48,6 @@ namespace ElviZa.Connectors.Misc
    /// 
    /// 3. An exception
    /// </summary>
-   /// <summary>
-   /// The format a REST service answers in.
-   /// </summary>
-   public enum FormatType
-   {
-      Json,
-      Xml
-   }
-
    public class RestClientEx : RestClient
    {
       #region Logging

@@ -97,10 +97,6 @@ namespace ElviZa.Connectors.SellingPlatforms
         }
 
         /// <summary>
-        /// Stores a setting of any type (bool, number, enum, text) in AdditionalSettings, in
-        /// invariant notation, overwriting an existing value.
-        /// </summary>
-        /// <summary>
         /// A setting of a section ("KauflandAPI", "Url") from AdditionalSettings, stored as "Section.Key".
         /// </summary>
         public string GetValue(string x_Section, string x_Key, string x_Default)
@@ -113,6 +109,10 @@ namespace ElviZa.Connectors.SellingPlatforms
             return GetAdditionalSetting(x_Section + "." + x_Key, x_Default);
         }
 
+        /// <summary>
+        /// Stores a setting of any type (bool, number, enum, text) in AdditionalSettings, in
+        /// invariant notation, overwriting an existing value.
+        /// </summary>
         public void UpdateSetting(string x_Key, object x_Value)
         {
             SetAdditionalSetting(x_Key, System.Convert.ToString(x_Value, System.Globalization.CultureInfo.InvariantCulture));

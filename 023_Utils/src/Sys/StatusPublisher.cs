@@ -179,9 +179,6 @@ namespace Utils.Sys
     }
 
     /// <summary>
-    /// Outcome of a status message.
-    /// </summary>
-    /// <summary>
     /// Severity of a status reported through StatusPublisher.ReportStatus.
     /// </summary>
     public enum Severities
@@ -189,6 +186,9 @@ namespace Utils.Sys
         Success
     }
 
+    /// <summary>
+    /// Outcome of a status message.
+    /// </summary>
     public enum StatusPublisherResult
     {
         Ok,

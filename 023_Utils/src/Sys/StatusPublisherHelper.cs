@@ -727,9 +727,6 @@ namespace Utils.Sys
     }
 
     /// <summary>
-    /// How a progress bar shows BarStatus.
-    /// </summary>
-    /// <summary>
     /// The kinds a recorded background task is described by.
     /// </summary>
     public class BackgroundTaskDetails
@@ -760,6 +757,9 @@ namespace Utils.Sys
         Information
     }
 
+    /// <summary>
+    /// How a progress bar shows BarStatus.
+    /// </summary>
     public enum StatusPublisherBarStyle
     {
         Continuous

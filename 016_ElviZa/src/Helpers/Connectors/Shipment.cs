@@ -16,9 +16,6 @@ using System.Xml.Serialization;
 namespace ElviZa.Helpers.Connectors
 {
     /// <summary>
-    /// A base class that stores the data of a shipment.
-    /// </summary>
-    /// <summary>
     /// The kinds of line Shipment.Log writes.
     /// </summary>
     public enum LogMessageTypeEnum
@@ -26,6 +23,9 @@ namespace ElviZa.Helpers.Connectors
         Warning
     }
 
+    /// <summary>
+    /// A base class that stores the data of a shipment.
+    /// </summary>
     public abstract class Shipment
     {
         public string RefCode { get; protected set; }

@@ -11,13 +11,13 @@ namespace ElviZa.Config
     public enum AuctionFolders
     {
         /// <summary>
-        /// Numbers group folders by hundreds: a top folder ends in 00 and its subfolders follow it,
-        /// so Items_Archived is 110 under Items at 100.
-        /// </summary>
-        /// <summary>
         /// No folder: the default of a navigation node that stands for no folder of its own.
         /// </summary>
         NONE = -1,
+        /// <summary>
+        /// Numbers group folders by hundreds: a top folder ends in 00 and its subfolders follow it,
+        /// so Items_Archived is 110 under Items at 100.
+        /// </summary>
         StartPage = 0,
         Items = 100,
         Items_Saved = 101,

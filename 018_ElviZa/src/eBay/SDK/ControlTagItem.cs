@@ -29,15 +29,15 @@ namespace eBay.SDK
             return mText;
         }
 
-        /// <summary>
-        /// Tag is typed object, so callers must cast it back to the type they stored.
-        /// </summary>
         /// <summary>The entry a combo box shows as selected (its text, value and list item) and the number the entry stands for.</summary>
         public string SelectedText { get; set; }
         public string SelectedValue { get; set; }
         public object SelectedItem { get; set; }
         public int TagValue { get; set; }
 
+        /// <summary>
+        /// Tag is typed object, so callers must cast it back to the type they stored.
+        /// </summary>
         public object Tag
         {
             [MethodImpl(MethodImplOptions.NoInlining)]

@@ -351,10 +351,6 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto
         }
 
         /// <summary>
-        /// The URL is always logged as an error; when a caption is given, it is also logged first
-        /// as a warning.
-        /// </summary>
-        /// <summary>
         /// Takes over the tokens of a token response into the processor and the access data.
         /// </summary>
         private void UpdateTokenFromResponse(OttoTokenResponse x_Token)
@@ -388,6 +384,10 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto
             return (null, error);
         }
 
+        /// <summary>
+        /// The URL is always logged as an error; when a caption is given, it is also logged first
+        /// as a warning.
+        /// </summary>
         public override void Log(string url, string caption = "")
         {
             if (!string.IsNullOrEmpty(caption))

@@ -274,10 +274,6 @@ namespace ElviZa.BLL.Managers
 			}
 		}
 		/// <summary>
-		/// The connection string is stored as given and not checked here; an empty or null value is
-		/// only noticed by code that opens a connection with it.
-		/// </summary>
-		/// <summary>
 		/// Made on first use from the session's connection string.
 		/// </summary>
 		public DBConnector DBConnector
@@ -289,6 +285,10 @@ namespace ElviZa.BLL.Managers
 				return this._DBConnector;
 			}
 		}
+		/// <summary>
+		/// The connection string is stored as given and not checked here; an empty or null value is
+		/// only noticed by code that opens a connection with it.
+		/// </summary>
 		public string ConnectionString
 		{
 			get

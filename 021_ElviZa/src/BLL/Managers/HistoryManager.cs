@@ -924,10 +924,6 @@ namespace ElviZa.BLL.Managers
 
 
         /// <summary>
-        /// Produces text such as "City is now $Berlin". Null, DBNull or a value whose text is empty
-        /// all give "&lt;caption&gt; is now empty". A null field gives "".
-        /// </summary>
-        /// <summary>
         /// The changed fields of an entity, less the ignored ones; null when none changed.
         /// </summary>
         private List<ChangedFieldInfo> GetChangedFields(IEntityFields2 x_Fields, List<string> x_IgnoreFields)
@@ -955,6 +951,10 @@ namespace ElviZa.BLL.Managers
             return sObject.Length > 0 ? sObject + "." + x_FieldName : x_FieldName;
         }
 
+        /// <summary>
+        /// Produces text such as "City is now $Berlin". Null, DBNull or a value whose text is empty
+        /// all give "&lt;caption&gt; is now empty". A null field gives "".
+        /// </summary>
         private string CreateHistoryDescrLong(EntityField2 x_Field, string x_FieldCaption)
         {
             #region check
