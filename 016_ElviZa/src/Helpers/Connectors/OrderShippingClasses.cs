@@ -92,10 +92,6 @@ namespace ElviZa.Helpers.Connectors
         public DocumentEntity Order { get; private set; }
 
         /// <summary>
-        /// Creates a new shipment connector object, which contains shippin information for a specific order.
-        /// </summary>
-        /// <param name="x_Order">Order entity this shipping information belongs to.</param>
-        /// <summary>
         /// A shipment of one group of shippable documents (same shop and receiver, ShippingConnectorBase.GetShipmentsToSend):
         /// the first document stands for the order, the shipment covers the documents of all the group's relations.
         /// </summary>
@@ -105,6 +101,10 @@ namespace ElviZa.Helpers.Connectors
             this.Documents = x_Relations.Select(l_Relation => l_Relation.Document).Distinct().ToList();
         }
 
+        /// <summary>
+        /// Creates a new shipment connector object, which contains shippin information for a specific order.
+        /// </summary>
+        /// <param name="x_Order">Order entity this shipping information belongs to.</param>
         public OrderShipment(DocumentEntity x_Order, String x_ResolvedEmailAddress, int x_PackagePosition, int x_PackageCount)
         {
             // Order is the entity that MarkAsShipped, AssignError and ClearShippingErrors write to
