@@ -131,7 +131,7 @@ namespace ElviZa.DAL.HelperClasses
 		/// <summary>Initializes the provider's type info list.</summary>
 		private void InitCompanyInfoEntityInfo()
 		{
-			// The CompanyInfoFieldIndex enum must stay in step with indexes 0 to 28 below.
+			// The CompanyInfoFieldIndex enum must stay in step with indexes 0 to 29 below.
 			base.AddFieldIndexEnumForElementName(typeof(CompanyInfoFieldIndex), "CompanyInfoEntity");
 			// Unlike the other keyed entities, this ID is registered as not read-only, so the
 			// mapper does not treat it as database-generated. Callers must assign the key
@@ -189,7 +189,7 @@ namespace ElviZa.DAL.HelperClasses
 		/// <summary>Initializes the provider's type info list.</summary>
 		private void InitDbuserEntityInfo()
 		{
-			// The DbuserFieldIndex enum must stay in step with indexes 0 to 20 below.
+			// The DbuserFieldIndex enum must stay in step with indexes 0 to 26 below.
 			base.AddFieldIndexEnumForElementName(typeof(DbuserFieldIndex), "DbuserEntity");
 			base.AddElementFieldInfo("DbuserEntity", "ID", typeof(int), true, false, true, false, 0, 0, 0, 0);
 			// EnvironmentID is both a foreign key and non-nullable here, so every user row must

@@ -143,8 +143,8 @@ namespace ElviZa.DAL.HelperClasses
 			AddElementFieldInfo("EbayuserEntity", "ApiAccessToken", typeof(System.String), false, false, false, true,  (int)EbayuserFieldIndex.ApiAccessToken, 40, 0, 0);
 			AddElementFieldInfo("EbayuserEntity", "CustomerGroupKey", typeof(System.String), false, false, false, true,  (int)EbayuserFieldIndex.CustomerGroupKey, 60, 0, 0);
 			AddElementFieldInfo("EbayuserEntity", "Seller_MembershipProgramms", typeof(System.String), false, false, false, true,  (int)EbayuserFieldIndex.Seller_MembershipProgramms, 2147483647, 0, 0);
-			// This is the last field for the entity. Its enum index must be the highest in
-			// EbayuserFieldIndex, or the field will not line up with the enum.
+			// This field and the ones after it take their index from EbayuserFieldIndex, so each
+			// lines up with its enum member.
 			AddElementFieldInfo("EbayuserEntity", "OAuthApiToken", typeof(System.String), false, false, false, true,  (int)EbayuserFieldIndex.OAuthApiToken, 2147483647, 0, 0);
 			AddElementFieldInfo("EbayuserEntity", "Amazon", typeof(System.Boolean), false, false, false, true, (int)EbayuserFieldIndex.Amazon, 1, 0, 0);
 			AddElementFieldInfo("EbayuserEntity", "AmazonMarketPlaceCode", typeof(System.Int32), false, false, false, true, (int)EbayuserFieldIndex.AmazonMarketPlaceCode, 0, 0, 0);

@@ -89,8 +89,8 @@ namespace ElviZa.DAL.HelperClasses
 			AddElementFieldInfo("MemberMessageEntity", "AppUserDBID", typeof(System.Int32), false, false, false, true,  42, 0, 0, 0);
 			AddElementFieldInfo("MemberMessageEntity", "DueDate", typeof(System.DateTime), false, false, false, true,  43, 8, 0, 0);
 			AddElementFieldInfo("MemberMessageEntity", "Notes", typeof(System.String), false, false, false, true,  44, 2147483647, 0, 0);
-			// HasNotes is the last field, at position 45. The field index enum therefore needs
-			// exactly 46 members, numbered 0 through 45.
+			// HasNotes is at position 45 and Folder, the last field, at 46. The field index enum
+			// therefore needs exactly 47 members, numbered 0 through 46.
 			AddElementFieldInfo("MemberMessageEntity", "HasNotes", typeof(System.Boolean), false, false, false, true,  45, 1, 0, 0);
 			AddElementFieldInfo("MemberMessageEntity", "Folder", typeof(System.Int32), false, false, false, true, (int)MemberMessageFieldIndex.Folder, 0, 0, 0);
 		}
@@ -249,7 +249,7 @@ namespace ElviZa.DAL.HelperClasses
 		/// </summary>
 		private void InitParcelEntityInfo() 
 		{
-			// Positions 0 through 11 must match ParcelFieldIndex.
+			// Positions 0 through 17 must match ParcelFieldIndex.
 			AddFieldIndexEnumForElementName(typeof(ParcelFieldIndex), "ParcelEntity");
 
 			AddElementFieldInfo("ParcelEntity", "ID", typeof(System.Int32), true, false, false, false,  0, 0, 0, 0);
@@ -301,7 +301,7 @@ namespace ElviZa.DAL.HelperClasses
 		/// </summary>
 		private void InitPickItemEntityInfo() 
 		{
-			// Positions 0 through 8 must match PickItemFieldIndex.
+			// Positions 0 through 17 must match PickItemFieldIndex.
 			AddFieldIndexEnumForElementName(typeof(PickItemFieldIndex), "PickItemEntity");
 
 			AddElementFieldInfo("PickItemEntity", "ID", typeof(System.Int64), true, false, false, false,  0, 0, 0, 0);
@@ -331,7 +331,7 @@ namespace ElviZa.DAL.HelperClasses
 		/// </summary>
 		private void InitPickListEntityInfo() 
 		{
-			// Positions 0 through 10 must match PickListFieldIndex.
+			// Positions 0 through 11 must match PickListFieldIndex.
 			AddFieldIndexEnumForElementName(typeof(PickListFieldIndex), "PickListEntity");
 
 			AddElementFieldInfo("PickListEntity", "ID", typeof(System.Int64), true, false, false, false,  0, 0, 0, 0);
@@ -355,7 +355,7 @@ namespace ElviZa.DAL.HelperClasses
 		/// </summary>
 		private void InitPickListWorkflowEntityInfo() 
 		{
-			// Positions 0 through 8 must match PickListWorkflowFieldIndex.
+			// Positions 0 through 19 must match PickListWorkflowFieldIndex.
 			AddFieldIndexEnumForElementName(typeof(PickListWorkflowFieldIndex), "PickListWorkflowEntity");
 
 			AddElementFieldInfo("PickListWorkflowEntity", "ID", typeof(System.Int32), true, false, false, false,  0, 0, 0, 0);
