@@ -16,8 +16,8 @@ namespace ElviZa.DAL.DatabaseSpecific
 		{
 			// Create elements to map.
 			this.AddElementMapping("DocumentEntity", @"AUCTIONSTUDIO", @"Default", "apOrders", 209, 0);
-			// The 204 passed to AddElementMapping is the field count, and it must equal the number
-			// of field mappings below, indexed 0 to 203. The last argument on every line is that
+			// The 209 passed to AddElementMapping is the field count, and it must equal the number
+			// of field mappings below, indexed 0 to 208. The last argument on every line is that
 			// field's index. It must match the field's position in the entity's field list and
 			// stay contiguous, so adding, removing or reordering a field means changing the count
 			// and renumbering everything after it. The sequence name "G_APORDERSIDGEN4" is where
