@@ -406,7 +406,7 @@ namespace ElviZa.DAL
 		DiscountedAmount,
 		SN_TotalPrice,
 		/// <summary>
-		/// CustomizeResultSku is the last field, so AmountOfFields equals its index plus one.
+		/// AmountOfFields, the last member, equals the number of fields before it.
 		/// </summary>
 		CustomizeResultSku,
 		///<summary>OrderPos. </summary>

@@ -1357,7 +1357,7 @@ namespace ElviZa.DAL.HelperClasses
 		/// <summary>Creates a new ApOrdersFields.LastInvoiceDataModified field instance</summary>
 		public static EntityField2 LastInvoiceDataModified
 		{
-			// This is the last getter in the class. A new column needs a member in
+			// A new column needs a member in
 			// ApOrdersFieldIndex and a getter here that passes that same member.
 			get { return ((IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2(ApOrdersFieldIndex.LastInvoiceDataModified); }
 		}

@@ -102,7 +102,7 @@ namespace ElviZa.DAL.HelperClasses
 		/// <summary>Gets the EntityField2 object for the field RuName</summary>
 		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 RuName
 		{
-			// This is the last getter of the class; a field added to the entity needs both a new
+			// A field added to the entity needs both a new
 			// EnvironmentFieldIndex value and a matching property here.
 			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)(ModelInfoProviderSingleton.GetInstance())).CreateField2((Enum)EnvironmentFieldIndex.RuName); }
 		}

@@ -115,7 +115,7 @@ namespace ElviZa.DAL.HelperClasses
 		/// <summary>Gets the EntityField2 object for the field Tries</summary>
 		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 Tries
 		{
-			// This is the last getter; a new entity field needs both a FeedbacksFieldIndex value
+			// A new entity field needs both a FeedbacksFieldIndex value
 			// and a property here.
 			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)(ModelInfoProviderSingleton.GetInstance())).CreateField2((Enum)FeedbacksFieldIndex.Tries); }
 		}

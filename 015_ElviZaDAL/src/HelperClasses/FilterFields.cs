@@ -104,7 +104,7 @@ namespace ElviZa.DAL.HelperClasses
 		/// <summary>Gets the EntityField2 object for the field IncludeParentFilter</summary>
 		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 IncludeParentFilter
 		{
-			// This is the last getter; new entity fields need both a FilterFieldIndex value and a
+			// New entity fields need both a FilterFieldIndex value and a
 			// property here.
 			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)(ModelInfoProviderSingleton.GetInstance())).CreateField2((Enum)FilterFieldIndex.IncludeParentFilter); }
 		}

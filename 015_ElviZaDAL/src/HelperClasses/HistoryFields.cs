@@ -74,7 +74,7 @@ namespace ElviZa.DAL.HelperClasses
 		/// <summary>Gets the EntityField2 object for the field DescrLong</summary>
 		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 DescrLong
 		{
-			// This is the last getter; a new entity field needs a HistoryFieldIndex value and a
+			// A new entity field needs a HistoryFieldIndex value and a
 			// property here.
 			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)(ModelInfoProviderSingleton.GetInstance())).CreateField2((Enum)HistoryFieldIndex.DescrLong); }
 		}

@@ -1,7 +1,7 @@
 namespace ElviZa.Config
 {
     /// <summary>
-    /// Values start at 1, so zero is not a valid document type.
+    /// Document types start at 1; None (0) stands for no document.
     /// </summary>
     public enum DocumentType
     {

@@ -54,7 +54,7 @@ namespace ElviZa.Config
         CustomDoc11 = 33,
         CustomDoc12 = 34,
         /// <summary>
-        /// Appended last as 35; add new types after it.
+        /// Appended as 35; newer types follow it.
         /// </summary>
         PackingInitiated = 35,
         /// <summary>
