@@ -218,9 +218,8 @@ namespace ElviZa.DAL.DatabaseSpecific
 			this.AddElementFieldMapping("StockItemEntity", "EPID_Title", "EPID_Title", true, "VarChar", 255, 0, 0, false, "", null, typeof(System.String), 148);
 			this.AddElementFieldMapping("StockItemEntity", "EPID_DetailsUrl", "EPID_DetailsUrl", true, "Text", 2147483647, 0, 0, false, "", null, typeof(System.String), 149);
 			this.AddElementFieldMapping("StockItemEntity", "PickingPriority", "PickingPriority", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 150);
-			// This is the last field, so its index 151 is one less than the 152 given in the
-			// element mapping. A column added after it takes index 152, and the count must then
-			// become 153.
+			// Index 151; the columns after it run on to 160, one less than the 161 given in the
+			// element mapping.
 			this.AddElementFieldMapping("StockItemEntity", "CustomizePickListWorkflowDBID", "CustomizePickListWorkflowDBID", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 151);
 			this.AddElementFieldMapping("StockItemEntity", "State", "State", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 152);
 			this.AddElementFieldMapping("StockItemEntity", "Trading", "Trading", true, "Char", 1, 0, 0, false, "", new ElviZa.DAL.TypeClasses.TypeConverters.BooleanStringConverter(), typeof(System.String), 153);

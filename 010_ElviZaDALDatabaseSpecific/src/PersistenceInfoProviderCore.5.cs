@@ -148,7 +148,7 @@ namespace ElviZa.DAL.DatabaseSpecific
 			this.AddElementFieldMapping("EbayuserEntity", "ApiAccessToken", "ApiAccessToken", true, "VarChar", 40, 0, 0, false, "", null, typeof(System.String), 95);
 			this.AddElementFieldMapping("EbayuserEntity", "CustomerGroupKey", "CustomerGroupKey", true, "VarChar", 60, 0, 0, false, "", null, typeof(System.String), 96);
 			this.AddElementFieldMapping("EbayuserEntity", "Seller_MembershipProgramms", "Seller_MembershipProgramms", true, "Text", 2147483647, 0, 0, false, "", null, typeof(System.String), 97);
-			// This is the last ebayuser field, at index 98. It must stay one below the count
+			// Index 98; the last ebayuser field (119) must stay one below the count
 			// passed to AddElementMapping.
 			this.AddElementFieldMapping("EbayuserEntity", "OAuthApiToken", "OAuthApiToken", true, "Text", 2147483647, 0, 0, false, "", null, typeof(System.String), 98);
 			this.AddElementFieldMapping("EbayuserEntity", "Amazon", "Amazon", true, "Char", 1, 0, 0, false, "", new ElviZa.DAL.TypeClasses.TypeConverters.BooleanStringConverter(), typeof(System.String), 99);
@@ -207,7 +207,7 @@ namespace ElviZa.DAL.DatabaseSpecific
 			// alone breaks the mapping.
 			this.AddElementFieldMapping("EnvironmentEntity", "SigInUrl", "SigInUrl", true, "VarChar", 255, 0, 0, false, "", null, typeof(System.String), 13);
 			this.AddElementFieldMapping("EnvironmentEntity", "ErrorLanguage", "ErrorLanguage", true, "VarChar", 50, 0, 0, false, "", null, typeof(System.String), 14);
-			// This is the last environment field, at index 15, matching the count of 16.
+			// Index 15; the last environment field (21) matches the count of 22.
 			this.AddElementFieldMapping("EnvironmentEntity", "RuName", "RuName", true, "VarChar", 255, 0, 0, false, "", null, typeof(System.String), 15);
 			this.AddElementFieldMapping("EnvironmentEntity", "Production", "Production", true, "Char", 1, 0, 0, false, "", new ElviZa.DAL.TypeClasses.TypeConverters.BooleanStringConverter(), typeof(System.String), 16);
 			this.AddElementFieldMapping("EnvironmentEntity", "IsEnvironmentSite", "IsEnvironmentSite", true, "Char", 1, 0, 0, false, "", new ElviZa.DAL.TypeClasses.TypeConverters.BooleanStringConverter(), typeof(System.String), 17);

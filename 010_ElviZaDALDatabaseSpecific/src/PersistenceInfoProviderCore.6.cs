@@ -285,8 +285,8 @@ namespace ElviZa.DAL.DatabaseSpecific
 			base.AddElementFieldMapping("ItemsEntity", "SIT_TransferProductCode", "SIT_TransferProductCode", true, "Char", 1, 0, 0, false, "", new ElviZa.DAL.TypeClasses.TypeConverters.BooleanStringConverter(), typeof(System.String), 202);
 			base.AddElementFieldMapping("ItemsEntity", "SIT_TransferUVP", "SIT_TransferUVP", true, "Char", 1, 0, 0, false, "", new ElviZa.DAL.TypeClasses.TypeConverters.BooleanStringConverter(), typeof(System.String), 203);
 			base.AddElementFieldMapping("ItemsEntity", "IsEbayPlus", "IsEbayPlus", true, "Char", 1, 0, 0, false, "", new ElviZa.DAL.TypeClasses.TypeConverters.BooleanStringConverter(), typeof(System.String), 204);
-			// This is the last mapping. Its index of 205 is one less than the field count of 206
-			// declared for the element, so a new column takes index 206 and the count becomes 207.
+			// Index 205; the mappings after it run on to 228, one less than the field count of 229
+			// declared for the element.
 			base.AddElementFieldMapping("ItemsEntity", "MobileShortDescr", "MobileShortDescr", true, "Text", 2147483647, 0, 0, false, "", null, typeof(System.String), 205);
 			base.AddElementFieldMapping("ItemsEntity", "State", "State", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 206);
 			base.AddElementFieldMapping("ItemsEntity", "Folder", "Folder", true, "Integer", 0, 0, 0, false, "", null, typeof(System.Int32), 207);
