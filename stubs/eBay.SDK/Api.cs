@@ -1,6 +1,8 @@
 // Stand-in for the older eBay SDK: only the types and members this project calls.
-// The calls post their XML request to the session's Url; what the answer holds beyond errors is
-// not read yet, so the list calls return what they could read: empty collections.
+// The calls post their XML request to the session's Url and read the answer into the model (see
+// Answer.cs for its shape): lists hold the records the answer has, single records are null when it
+// has none. NullPictureService.MakePictureUrls throws NotSupportedException: the picture addresses
+// it would make are spelled nowhere in this code.
 using System;
 using System.IO;
 using System.Net;
@@ -158,6 +160,9 @@ namespace eBay.SDK.API
         }
 
         protected static int Int(XmlDocument x_Doc, string x_Path) { XmlNode n = x_Doc.SelectSingleNode(x_Path); return n == null ? 0 : int.Parse(n.InnerText); }
+
+        /// <summary>The Fees of the answer (zero where it lists none).</summary>
+        protected static IFees ReadFees(XmlDocument x_Doc) { return Answer.Fill(x_Doc.SelectSingleNode("//Fees"), new Fees()); }
     }
 
     public interface IAddItemCall : IAPICall
@@ -167,15 +172,37 @@ namespace eBay.SDK.API
         bool Category2IdUpdated { get; }
     }
 
-    public class AddItemCall : APICall, IAddItemCall
+    /// <summary>Base of the calls that list ItemToAdd: the answer's ItemId, StartTime and EndTime go to the item; a
+    /// CategoryId, Category2Id or attribute sets in the answer replace the item's and set the matching flag.</summary>
+    public abstract class ListItemCall : APICall, IAddItemCall
     {
-        public AddItemCall(IApiSession x_Session) : base(x_Session) { }
+        protected ListItemCall(IApiSession x_Session) : base(x_Session) { }
         public IItem ItemToAdd { get; set; }
         public StringCollection PictureFiles { get; } = new StringCollection();
         public bool AttributesUpdated { get; private set; }
         public bool CategoryIdUpdated { get; private set; }
         public bool Category2IdUpdated { get; private set; }
-        public IFees AddItem() { Execute("AddItem", "Title", ItemToAdd?.Title, "Category", ItemToAdd?.CategoryId); return null; }
+
+        protected XmlDocument ReadListing(XmlDocument x_Doc)
+        {
+            ItemToAdd.ItemId = x_Doc.SelectSingleNode("//ItemId")?.InnerText;
+            if (DateTime.TryParse(x_Doc.SelectSingleNode("//StartTime")?.InnerText, out DateTime s)) ItemToAdd.StartTime = s;
+            if (DateTime.TryParse(x_Doc.SelectSingleNode("//EndTime")?.InnerText, out DateTime e)) ItemToAdd.EndTime = e;
+            XmlNode c = x_Doc.SelectSingleNode("//CategoryId"), c2 = x_Doc.SelectSingleNode("//Category2Id"), a = x_Doc.SelectSingleNode("//Attributes");
+            CategoryIdUpdated = c != null;
+            Category2IdUpdated = c2 != null;
+            AttributesUpdated = a != null;
+            if (c != null) ItemToAdd.CategoryId = int.Parse(c.InnerText);
+            if (c2 != null) ItemToAdd.Category2Id = int.Parse(c2.InnerText);
+            if (a != null) ItemToAdd.Attributes = Answer.ReadAttributes(a);
+            return x_Doc;
+        }
+    }
+
+    public class AddItemCall : ListItemCall
+    {
+        public AddItemCall(IApiSession x_Session) : base(x_Session) { }
+        public IFees AddItem() { return ReadFees(ReadListing(Execute("AddItem", "Title", ItemToAdd?.Title, "Category", ItemToAdd?.CategoryId))); }
     }
 
     public class VerifyAddItemCall : APICall
@@ -185,15 +212,11 @@ namespace eBay.SDK.API
         public void VerifyAddItem() { Execute("VerifyAddItem", "Title", ItemToAdd?.Title, "Category", ItemToAdd?.CategoryId); }
     }
 
-    public class RelistItemCall : APICall, IAddItemCall
+    /// <summary>Relists the ended listing RelistId names (008 blanks the item's ItemId before it relists).</summary>
+    public class RelistItemCall : ListItemCall
     {
         public RelistItemCall(IApiSession x_Session) : base(x_Session) { }
-        public bool AttributesUpdated { get; private set; }
-        public bool CategoryIdUpdated { get; private set; }
-        public bool Category2IdUpdated { get; private set; }
-        public IItem ItemToAdd { get; set; }
-        public StringCollection PictureFiles { get; } = new StringCollection();
-        public void RelistItem() { Execute("RelistItem", "ItemId", ItemToAdd?.ItemId); }
+        public void RelistItem() { ReadListing(Execute("RelistItem", "ItemId", ItemToAdd?.RelistId)); }
     }
 
     public interface IAddSecondChanceItemCall : IAPICall
@@ -223,13 +246,14 @@ namespace eBay.SDK.API
         public string OriginalItemId { get; set; }
         public string RecipientBidderUserId { get; set; }
         public DateTime StartTime { get; private set; }
-        public IFees AddSecondChanceItem() { Read(Execute("AddSecondChanceItem", "OriginalItemId", OriginalItemId, "RecipientBidderUserId", RecipientBidderUserId, "Duration", Duration, "CopyEmailToSeller", CopyEmailToSeller)); return null; }
-        public IFees VerifyAddSecondChanceItem() { Execute("VerifyAddSecondChanceItem", "OriginalItemId", OriginalItemId, "RecipientBidderUserId", RecipientBidderUserId, "Duration", Duration); return null; }
-        private void Read(XmlDocument x_Doc)
+        public IFees AddSecondChanceItem() { return ReadFees(Read(Execute("AddSecondChanceItem", "OriginalItemId", OriginalItemId, "RecipientBidderUserId", RecipientBidderUserId, "Duration", Duration, "CopyEmailToSeller", CopyEmailToSeller))); }
+        public IFees VerifyAddSecondChanceItem() { return ReadFees(Execute("VerifyAddSecondChanceItem", "OriginalItemId", OriginalItemId, "RecipientBidderUserId", RecipientBidderUserId, "Duration", Duration)); }
+        private XmlDocument Read(XmlDocument x_Doc)
         {
             ItemId = x_Doc.SelectSingleNode("//ItemId")?.InnerText;
             if (DateTime.TryParse(x_Doc.SelectSingleNode("//StartTime")?.InnerText, out DateTime s)) StartTime = s;
             if (DateTime.TryParse(x_Doc.SelectSingleNode("//EndTime")?.InnerText, out DateTime e)) EndTime = e;
+            return x_Doc;
         }
     }
 
@@ -266,7 +290,7 @@ namespace eBay.SDK.API
     public class GetCategoriesCall : APICall
     {
         public GetCategoriesCall(IApiSession x_Session) : base(x_Session) { }
-        public ICategoryCollection GetCategories(out int x_Version) { x_Version = Int(Execute("GetCategories"), "//CategoryVersion"); return new CategoryCollection(); }
+        public ICategoryCollection GetCategories(out int x_Version) { XmlDocument d = Execute("GetCategories"); x_Version = Int(d, "//CategoryVersion"); return Answer.ReadCategories(d); }
         public int GetCategoriesVersion() { return Int(Execute("GetCategories", "ViewAllNodes", 0), "//CategoryVersion"); }
         public decimal GetMinimumReservePrice() { XmlNode n = Execute("GetCategories").SelectSingleNode("//MinimumReservePrice"); return n == null ? 0m : decimal.Parse(n.InnerText, System.Globalization.CultureInfo.InvariantCulture); }
         public bool GetReservePriceAllowed() { return Execute("GetCategories").SelectSingleNode("//ReservePriceAllowed")?.InnerText == "1"; }
@@ -276,7 +300,8 @@ namespace eBay.SDK.API
     {
         public GetCategory2CSCall(IApiSession x_Session) : base(x_Session) { }
         public int Version { get; set; }
-        public ICategoryCollection GetCategory2CS() { Execute("GetCategory2CS", "Version", Version); return new CategoryCollection(); }
+        /// <summary>The categories with their characteristic sets; Version becomes the answer's.</summary>
+        public ICategoryCollection GetCategory2CS() { XmlDocument d = Execute("GetCategory2CS", "Version", Version); Version = Int(d, "//Version"); return Answer.ReadCategories(d); }
         public int GetGetCategory2CSVersion() { return Int(Execute("GetCategory2CS"), "//Version"); }
     }
 
@@ -284,7 +309,8 @@ namespace eBay.SDK.API
     {
         public GetAttributesCSCall(IApiSession x_Session) : base(x_Session) { }
         public string Version { get; set; }
-        public XmlDocument GetAttributesCSXml() { return Execute("GetAttributesCS", "Version", Version); }
+        /// <summary>The whole answer; Version becomes the answer's.</summary>
+        public XmlDocument GetAttributesCSXml() { XmlDocument d = Execute("GetAttributesCS", "Version", Version); Version = d.SelectSingleNode("//Version")?.InnerText; return d; }
         public int GetAttributesCSVersion() { return Int(Execute("GetAttributesCS"), "//Version"); }
 
         /// <summary>A document holding only the attribute set x_SetId of x_Doc (with or without its version).</summary>
@@ -310,22 +336,28 @@ namespace eBay.SDK.API
     public class GetAttributesXSLCall : APICall, IGetAttributesXSLCall
     {
         public GetAttributesXSLCall(IApiSession x_Session) : base(x_Session) { }
-        public IXslFileInfoCollection GetAttributesXSL() { Execute("GetAttributesXSL"); return new XslFileInfoCollection(); }
+        public IXslFileInfoCollection GetAttributesXSL() { return Answer.List<XslFileInfoCollection>(Execute("GetAttributesXSL").SelectNodes("//XslFileInfo"), n => Answer.Fill(n, new XslFileInfo())); }
         public int GetAttributesXSLVersion() { return Int(Execute("GetAttributesXSL"), "//Version"); }
     }
 
     public class GetCategory2FinanceOfferCall : APICall
     {
         public GetCategory2FinanceOfferCall(IApiSession x_Session) : base(x_Session) { }
-        public ICategoryCollection FinanceOffers { get; private set; } = new CategoryCollection();
-        public IntCollection GlobalFinanceOfferIDs { get; private set; } = new IntCollection();
-        public void GetCategory2FinanceOffer() { Execute("GetCategory2FinanceOffer"); }
+        /// <summary>The categories with their FinanceOfferIDs.</summary>
+        public ICategoryCollection FinanceOffers { get; private set; }
+        public IntCollection GlobalFinanceOfferIDs { get; private set; }
+        public void GetCategory2FinanceOffer()
+        {
+            XmlDocument d = Execute("GetCategory2FinanceOffer");
+            FinanceOffers = Answer.ReadCategories(d);
+            GlobalFinanceOfferIDs = Answer.Ints(d.SelectSingleNode("//GlobalFinanceOfferIDs"));
+        }
     }
 
     public class GetFinanceOffersCall : APICall
     {
         public GetFinanceOffersCall(IApiSession x_Session) : base(x_Session) { }
-        public IFinanceOfferCollection GetFinanceOffers() { Execute("GetFinanceOffers"); return new FinanceOfferCollection(); }
+        public IFinanceOfferCollection GetFinanceOffers() { return Answer.List<FinanceOfferCollection>(Execute("GetFinanceOffers").SelectNodes("//FinanceOffer"), n => Answer.Fill(n, new FinanceOffer())); }
     }
 
     public class GetFeedbackCall : APICall
@@ -335,7 +367,12 @@ namespace eBay.SDK.API
         public int StartingPage { get; set; }
         public int ItemsPerPage { get; set; }
         public int TotalFeedbacks { get; private set; }
-        public IFeedbackCollection GetFeedback() { TotalFeedbacks = Int(Execute("GetFeedback", "UserId", UserId, "StartingPage", StartingPage, "ItemsPerPage", ItemsPerPage), "//FeedbackDetailItemTotal"); return new FeedbackCollection(); }
+        public IFeedbackCollection GetFeedback()
+        {
+            XmlDocument d = Execute("GetFeedback", "UserId", UserId, "StartingPage", StartingPage, "ItemsPerPage", ItemsPerPage);
+            TotalFeedbacks = Int(d, "//FeedbackDetailItemTotal");
+            return Answer.List<FeedbackCollection>(d.SelectNodes("//Feedback"), n => Answer.Fill(n, new Feedback()));
+        }
     }
 
     public class LeaveFeedbackCall : APICall
@@ -350,7 +387,7 @@ namespace eBay.SDK.API
     {
         public GetItemCall(IApiSession x_Session) : base(x_Session) { }
         public string ItemId { get; set; }
-        public IItem GetItem() { Execute("GetItem", "Id", ItemId); return null; }
+        public IItem GetItem() { return Answer.ReadItem(Execute("GetItem", "Id", ItemId).SelectSingleNode("//Item")); }
     }
 
     public interface IGetItemShippingCall : IAPICall
@@ -368,7 +405,7 @@ namespace eBay.SDK.API
         public string ItemId { get; set; }
         public int QuantitySold { get; set; }
         public string ShipToZipcode { get; set; }
-        public IShippingRate GetItemShipping() { Execute("GetItemShipping", "ItemId", ItemId, "QuantitySold", QuantitySold, "ShipToZipCode", ShipToZipcode); return null; }
+        public IShippingRate GetItemShipping() { return Answer.Read(Execute("GetItemShipping", "ItemId", ItemId, "QuantitySold", QuantitySold, "ShipToZipCode", ShipToZipcode).SelectSingleNode("//ShippingRate"), new ShippingRate()); }
     }
 
     public class GetSellerEventsCall : APICall
@@ -378,7 +415,7 @@ namespace eBay.SDK.API
         public DateTime ModTimeFrom { get; set; }
         public DateTime ModTimeTo { get; set; }
         public bool NewItemFilter { get; set; }
-        public ISellerEventCollection GetSellerEvents() { Execute("GetSellerEvents", "UserId", UserId, "ModTimeFrom", ModTimeFrom, "ModTimeTo", ModTimeTo, "NewItemFilter", NewItemFilter); return new SellerEventCollection(); }
+        public ISellerEventCollection GetSellerEvents() { return Answer.List<SellerEventCollection>(Execute("GetSellerEvents", "UserId", UserId, "ModTimeFrom", ModTimeFrom, "ModTimeTo", ModTimeTo, "NewItemFilter", NewItemFilter).SelectNodes("//SellerEvent"), Answer.ReadSellerEvent); }
     }
 
     public class GetSellerListCall : APICall
@@ -393,7 +430,7 @@ namespace eBay.SDK.API
         {
             XmlDocument d = Execute("GetSellerList", "UserId", UserId, "EndTimeFrom", EndTimeFrom, "EndTimeTo", EndTimeTo, "PageNumber", PageNumber, "ItemsPerPage", ItemsPerPage);
             x_TotalPages = Int(d, "//TotalNumberOfPages");
-            return new ItemCollection();
+            return Answer.List<ItemCollection>(d.SelectNodes("//Item"), Answer.ReadItem);
         }
     }
 
@@ -408,7 +445,7 @@ namespace eBay.SDK.API
         {
             XmlDocument d = Execute("GetSellerTransactions", "LastModifiedFrom", LastModifiedFrom, "LastModifiedTo", LastModifiedTo, "PageNumber", PageNumber, "TransactionsPerPage", TransactionsPerPage);
             x_TotalPages = Int(d, "//TotalNumberOfPages");
-            return new SaleCollection();
+            return Answer.List<SaleCollection>(d.SelectNodes("//Sale"), Answer.ReadSale);
         }
     }
 
@@ -427,7 +464,7 @@ namespace eBay.SDK.API
         public OrderRoles OrderRole { get; set; }
         public OrderStatusEnum OrderStatus { get; set; }
         public int PageNumber { get; set; }
-        public IOrderCollection GetOrders() { Execute("GetOrders", "OrderRole", OrderRole, "OrderStatus", OrderStatus, "PageNumber", PageNumber); return new OrderCollection(); }
+        public IOrderCollection GetOrders() { return Answer.List<OrderCollection>(Execute("GetOrders", "OrderRole", OrderRole, "OrderStatus", OrderStatus, "PageNumber", PageNumber).SelectNodes("//Order"), Answer.ReadOrder); }
     }
 
     public interface IGetProductSellingPagesCall : IAPICall
@@ -438,7 +475,15 @@ namespace eBay.SDK.API
     public class GetProductSellingPagesCall : APICall, IGetProductSellingPagesCall
     {
         public GetProductSellingPagesCall(IApiSession x_Session) : base(x_Session) { }
-        public IProductSellingPageCollection GetProductSellingPages(SellingPageRequestCollection x_Requests, SellingPageUseCases x_UseCase) { Execute("GetProductSellingPages", "UseCase", x_UseCase); return new ProductSellingPageCollection(); }
+        public IProductSellingPageCollection GetProductSellingPages(SellingPageRequestCollection x_Requests, SellingPageUseCases x_UseCase)
+        {
+            return Answer.List<ProductSellingPageCollection>(Execute("GetProductSellingPages", "UseCase", x_UseCase).SelectNodes("//ProductSellingPage"), n =>
+            {
+                ProductSellingPage p = Answer.Fill(n, new ProductSellingPage());
+                p.CopyRights = Answer.Strings(n["CopyRights"]);
+                return p;
+            });
+        }
     }
 
     public interface IGetStoreDetailsCall : IAPICall
@@ -452,7 +497,8 @@ namespace eBay.SDK.API
     {
         public GetStoreDetailsCall(IApiSession x_Session) : base(x_Session) { }
         public string StorefrontOwner { get; set; }
-        public ICustomCategoryCollection GetStoreDetails() { Execute("GetStoreDetails", "StorefrontOwner", StorefrontOwner); return new CustomCategoryCollection(); }
+        /// <summary>The store's categories: CustomCategory elements (Id, Name) under CustomCategories.</summary>
+        public ICustomCategoryCollection GetStoreDetails() { return CustomCategoryCollection.ParseXml(Execute("GetStoreDetails", "StorefrontOwner", StorefrontOwner).CreateNavigator(), "//CustomCategories"); }
     }
 
     public interface IGetUserCall : IAPICall
@@ -467,16 +513,13 @@ namespace eBay.SDK.API
         public string UserId { get; set; }
         public IUser GetUser()
         {
-            XmlDocument d = Execute("GetUser", "UserId", UserId);
-            XmlNode u = d.SelectSingleNode("//User");
-            if (u == null) return null;
-            return new User { UserId = u["UserId"]?.InnerText, Email = u["Email"]?.InnerText, FeedbackScore = int.TryParse(u["FeedbackScore"]?.InnerText, out int f) ? f : 0 };
+            return Answer.Read(Execute("GetUser", "UserId", UserId).SelectSingleNode("//User"), new User());
         }
     }
 
-    /// <summary>Picture URLs for items whose pictures are not hosted: none.</summary>
+    /// <summary>Stand-in URLs for x_Count pictures (for a fee estimate): not supported, as the addresses are spelled nowhere in this code.</summary>
     public class NullPictureService
     {
-        public static string MakePictureUrls(int x_Count) { return ""; }
+        public static string MakePictureUrls(int x_Count) { throw new NotSupportedException(); }
     }
 }

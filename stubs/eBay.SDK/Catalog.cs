@@ -24,10 +24,6 @@ namespace eBay.SDK.Model.Catalog
     }
     public interface IProductCollection : System.Collections.IList
     {
-        new IProduct this[int index] { get; set; }
-        IProduct ItemAt(int index);
-        int ItemCount();
-        int Add(IProduct value);
     }
     public class ProductCollection : SdkCollection<IProduct>, IProductCollection { }
     public interface IProductSellingPage
@@ -56,10 +52,6 @@ namespace eBay.SDK.Model.Catalog
     }
     public interface IProductSellingPageCollection : System.Collections.IList
     {
-        new IProductSellingPage this[int index] { get; set; }
-        IProductSellingPage ItemAt(int index);
-        int ItemCount();
-        int Add(IProductSellingPage value);
     }
     public class ProductSellingPageCollection : SdkCollection<IProductSellingPage>, IProductSellingPageCollection { }
     public interface ISellingPageRequest { }
@@ -71,10 +63,6 @@ namespace eBay.SDK.Model.Catalog
     }
     public interface ISellingPageRequestCollection : System.Collections.IList
     {
-        new ISellingPageRequest this[int index] { get; set; }
-        ISellingPageRequest ItemAt(int index);
-        int ItemCount();
-        int Add(ISellingPageRequest value);
     }
     public class SellingPageRequestCollection : SdkCollection<ISellingPageRequest>, ISellingPageRequestCollection { }
     public enum SellingPageUseCases { ListItem }

@@ -45,8 +45,6 @@ namespace eBay.SDK.Model.Feedback
     public interface IFeedbackCollection : System.Collections.IList
     {
         new IFeedback this[int index] { get; set; }
-        IFeedback ItemAt(int index);
-        int ItemCount();
         int Add(IFeedback value);
     }
     public class FeedbackCollection : SdkCollection<IFeedback>, IFeedbackCollection { }

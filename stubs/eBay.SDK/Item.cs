@@ -150,9 +150,6 @@ namespace eBay.SDK.Model.Item
     }
     public interface IItemCollection : System.Collections.IList
     {
-        new IItem this[int index] { get; set; }
-        IItem ItemAt(int index);
-        int ItemCount();
         int Add(IItem value);
     }
     public class ItemCollection : SdkCollection<IItem>, IItemCollection { }
@@ -224,6 +221,11 @@ namespace eBay.SDK.Model.Item
     {
         CurrencyEnum CurrencyId { get; set; }
         decimal ListingFee { get; set; }
+    }
+    public class Fees : IFees
+    {
+        public CurrencyEnum CurrencyId { get; set; }
+        public decimal ListingFee { get; set; }
     }
     public interface IProductInfo
     {

@@ -84,9 +84,6 @@ namespace eBay.SDK.Model
     }
     public interface ICategoryCollection : System.Collections.IList
     {
-        new ICategory this[int index] { get; set; }
-        ICategory ItemAt(int index);
-        int ItemCount();
         int Add(ICategory value);
     }
     public class CategoryCollection : SdkCollection<ICategory>, ICategoryCollection { }
@@ -108,9 +105,6 @@ namespace eBay.SDK.Model
     }
     public interface ICharacteristicSetCollection : System.Collections.IList
     {
-        new ICharacteristicSet this[int index] { get; set; }
-        ICharacteristicSet ItemAt(int index);
-        int ItemCount();
         int Add(ICharacteristicSet value);
     }
     public class CharacteristicSetCollection : SdkCollection<ICharacteristicSet>, ICharacteristicSetCollection { }
@@ -129,9 +123,6 @@ namespace eBay.SDK.Model
     public interface IKeyValueCollection : System.Collections.IList
     {
         IKeyValue Find(string key);
-        new IKeyValue this[int index] { get; set; }
-        IKeyValue ItemAt(int index);
-        int ItemCount();
         int Add(IKeyValue value);
     }
     public class KeyValueCollection : SdkCollection<IKeyValue>, IKeyValueCollection
@@ -173,10 +164,6 @@ namespace eBay.SDK.Model
     }
     public interface IFinanceOfferCollection : System.Collections.IList
     {
-        new IFinanceOffer this[int index] { get; set; }
-        IFinanceOffer ItemAt(int index);
-        int ItemCount();
-        int Add(IFinanceOffer value);
     }
     public class FinanceOfferCollection : SdkCollection<IFinanceOffer>, IFinanceOfferCollection { }
     public interface ISellerEvent
@@ -195,12 +182,24 @@ namespace eBay.SDK.Model
         string Title { get; set; }
         ItemTypes Type { get; set; }
     }
+    public class SellerEvent : ISellerEvent
+    {
+        public int BidCount { get; set; }
+        public decimal BuyItNowPrice { get; set; }
+        public decimal CurrentPrice { get; set; }
+        public DateTime EndTime { get; set; }
+        public string HighBidderEmail { get; set; }
+        public int HighBidderFeedbackScore { get; set; }
+        public string HighBidderUserId { get; set; }
+        public string ItemId { get; set; }
+        public IStringCollection ModifiedProperties { get; set; }
+        public int Quantity { get; set; }
+        public int QuantitySold { get; set; }
+        public string Title { get; set; }
+        public ItemTypes Type { get; set; }
+    }
     public interface ISellerEventCollection : System.Collections.IList
     {
-        new ISellerEvent this[int index] { get; set; }
-        ISellerEvent ItemAt(int index);
-        int ItemCount();
-        int Add(ISellerEvent value);
     }
     public class SellerEventCollection : SdkCollection<ISellerEvent>, ISellerEventCollection { }
     public interface INotification

@@ -41,8 +41,6 @@ namespace eBay.SDK.Model.Sale
     public interface ISaleCollection : System.Collections.IList
     {
         new ISale this[int index] { get; set; }
-        ISale ItemAt(int index);
-        int ItemCount();
         int Add(ISale value);
     }
     public class SaleCollection : SdkCollection<ISale>, ISaleCollection { }
@@ -89,9 +87,6 @@ namespace eBay.SDK.Model.Sale
     public interface IOrderCollection : System.Collections.IList
     {
         void AddRange(IOrderCollection items);
-        new IOrder this[int index] { get; set; }
-        IOrder ItemAt(int index);
-        int ItemCount();
         int Add(IOrder value);
     }
     public class OrderCollection : SdkCollection<IOrder>, IOrderCollection
@@ -209,5 +204,10 @@ namespace eBay.SDK.Model.Sale
     {
         decimal InsuranceFee { get; set; }
         decimal ShippingFee { get; set; }
+    }
+    public class ShippingRate : IShippingRate
+    {
+        public decimal InsuranceFee { get; set; }
+        public decimal ShippingFee { get; set; }
     }
 }

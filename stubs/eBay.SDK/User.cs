@@ -69,10 +69,6 @@ namespace eBay.SDK.Model.User
     }
     public interface IUserCollection : System.Collections.IList
     {
-        new IUser this[int index] { get; set; }
-        IUser ItemAt(int index);
-        int ItemCount();
-        int Add(IUser value);
     }
     public class UserCollection : SdkCollection<IUser>, IUserCollection { }
     public enum UserStarEnum {  }
