@@ -1,0 +1,66 @@
+using System;
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.IO;
+using System.Reflection;
+using eBay.Service.Core.Sdk;
+using ElviZa.BLL.Managers;
+using ElviZa.DAL.DatabaseSpecific;
+using ElviZa.Tests.BLL;
+using ElviZa.Tests.DAL;
+using ElviZa.Tests.Forms;
+using Xunit;
+
+namespace ElviZa.Tests.Jobs
+{
+	/// <summary>
+	/// Job 4 (item pictures). No caller of the program sends a picture in this tree: EbaySynchronizer.UploadPicturesToEps
+	/// and UploadPictureUrlToEps are empty as in the first commit, and nothing loads ItemImages. The nearest path is the
+	/// program's picture uploader itself (EbaySynchronizer hooks its BeforeExecuteCall): a local picture file goes to
+	/// eBay's picture service as the seller's API context gives it. Its service addresses are blanked in this code
+	/// (_UrlProduction/_UrlSandbox are never set), so the test gives it the address of a server on 127.0.0.1.
+	/// </summary>
+	[Collection(BllTestDatabase.Collection)]
+	public class PicturesTests : IClassFixture<FirebirdDatabase>
+	{
+		private readonly FirebirdDatabase _db;
+		public PicturesTests(FirebirdDatabase db) { _db = db; BllTestDatabase.Use(db); }
+
+		[Fact]
+		public void ALocalPictureIsPostedToThePictureServiceWithTheSellersTokenAndEbaysAnswerComesBack()
+		{
+			string file = Path.Combine(Path.GetTempPath(), "job4-lamp-" + Guid.NewGuid().ToString("N") + ".png");
+			using (var picture = new Bitmap(4, 3))
+				picture.Save(file, ImageFormat.Png);
+			string answer = "<?xml version=\"1.0\" encoding=\"utf-8\"?><UploadSiteHostedPicturesResponse xmlns=\"urn:ebay:apis:eBLBaseComponents\"><Ack>Success</Ack>"
+				+ "<SiteHostedPictureDetails><FullURL>http://127.0.0.1/pictures/lamp.jpg</FullURL></SiteHostedPictureDetails></UploadSiteHostedPicturesResponse>";
+			int envId = EbayTradingApiTestServer.NewSeller(_db.ConnectionString, "picseller", out _);
+			string response = null;
+			try
+			{
+				string request = EbayTradingApiTestServer.Serve(r => answer, 1, url =>
+				{
+					var config = new EbayConfiguration();
+					using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+						Assert.True(config.LoadBasicConfiguration(envId, adapter));
+					config.Environment.ApiServerUrl = url;
+					ApiContext context = ElviZa.BLL.Utilities.EBayUtils.CreateNewApiContext(config.Environment, config.DbUser, null);
+					Type uploaderType = AuctionListTests.Program().GetType("ElviZa.SDKHelpers.eBayPictureUploader", true);
+					object uploader = Activator.CreateInstance(uploaderType, new object[] { context, null });
+					uploaderType.GetField("_UrlProduction", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(uploader, url);
+					response = (string)uploaderType.GetMethod("UploadPictures", new[] { typeof(string), typeof(string) }).Invoke(uploader, new object[] { file, "" });
+				})[0];
+
+				Assert.Contains("<UploadSiteHostedPicturesRequest xmlns=\"urn:ebay:apis:eBLBaseComponents\">", request);
+				Assert.Contains("<eBayAuthToken>AgAAAA**picseller-token</eBayAuthToken>", request);
+				Assert.Contains("<PictureName>" + Path.GetFileNameWithoutExtension(file) + "</PictureName>", request);
+				Assert.Contains("IHDR", request);
+				Assert.Equal(answer, response);
+			}
+			finally
+			{
+				File.Delete(file);
+			}
+		}
+	}
+}
