@@ -12,14 +12,14 @@ using Infragistics.UltraChart.Shared.Styles;
 
 namespace Infragistics.UltraChart.Shared.Styles
 {
-	public enum ChartType { ColumnChart, BarChart, AreaChart, LineChart, PieChart, DoughnutChart }
+	public enum ChartType { ColumnChart, LineChart, PieChart, DoughnutChart }
 	public enum AxisRangeType { Automatic, Custom }
 	public enum LegendLocation { Left, Right, Top, Bottom }
 	public enum TooltipDisplay { Never, MouseMove, MouseClick }
-	public enum TextOrientation { Horizontal, VerticalLeftFacing, VerticalRightFacing, Custom }
-	public enum PaintElementType { None, SolidFill, Gradient, Hatch, Texture, Image }
+	public enum TextOrientation { Horizontal, Custom }
+	public enum PaintElementType { None, Gradient, Image }
 	public enum GradientStyle { None, Horizontal, Vertical, ForwardDiagonal, BackwardDiagonal, Circular, Elliptical }
-	public enum CacheLevel { NoCache, LayerLevelCache, FullCache }
+	public enum CacheLevel { NoCache, LayerLevelCache }
 }
 
 namespace Infragistics.UltraChart.Resources
@@ -30,7 +30,7 @@ namespace Infragistics.UltraChart.Resources
 		void Invalidate(CacheLevel cacheLevel);
 	}
 
-	public enum PersistenceMode { Attribute, InnerProperty, InnerDefaultProperty, EncodedInnerDefaultProperty }
+	public enum PersistenceMode { Attribute, InnerProperty }
 
 	[AttributeUsage(AttributeTargets.All)]
 	public sealed class PersistenceModeAttribute : Attribute

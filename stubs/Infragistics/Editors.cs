@@ -63,10 +63,10 @@ namespace Infragistics.Win.UltraWinEditors
 {
 	public enum EditorSelectionType { Default, All, None }
 	public enum CheckStyle { Default, CheckBox, Standalone }
-	public enum ScaleImage { Never, OnlyWhenNeeded, Always }
-	public enum RowLayoutStyle { Default, MultiLine, FixedNumberOfRows, ColumnsThenRows }
-	public enum ColumnWidthStyle { Default, UniformWidth, WidestItem }
-	public enum UltraComboAutoSizeMode { Default, None, DisplayItems, DisplayItemsAndText }
+	public enum ScaleImage { Never, Always }
+	public enum RowLayoutStyle { Default, MultiLine, FixedNumberOfRows }
+	public enum ColumnWidthStyle { Default, WidestItem }
+	public enum UltraComboAutoSizeMode { Default, None, DisplayItems }
 	/// <summary>Check states named as the editors name them.</summary>
 	public static class CheckedState
 	{

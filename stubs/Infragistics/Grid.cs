@@ -13,45 +13,45 @@ namespace Infragistics.Win.UltraWinGrid
 	public enum Activation { AllowEdit, ActivateOnly, NoEdit, Disabled }
 	public enum CellClickAction { Default, Edit, RowSelect, CellSelect, EditAndSelectText }
 	public enum SortIndicator { Default, None, Ascending, Descending, Disabled }
-	public enum RowSizing { Default, Fixed, Free, Sychronized, AutoFixed, AutoFree }
+	public enum RowSizing { Default, Fixed, Free, AutoFixed, AutoFree }
 	public enum AutoFitStyle { None, ResizeAllColumns, ExtendLastColumn }
-	public enum TabNavigation { NextCell, NextControl, NextControlOnLastCell }
+	public enum TabNavigation { NextCell, NextControl }
 	public enum ScrollBounds { ScrollToLastItem, ScrollToFill }
 	public enum ScrollStyle { Deferred, Immediate }
-	public enum ColumnStyle { Default, Edit, EditButton, CheckBox, DropDown, DropDownList, DropDownValidate, Button, DropDownCalendar, Date, DateTime, Image, ImageAndText, URL, FormattedText }
+	public enum ColumnStyle { Default, Edit, EditButton, CheckBox, DropDown, DropDownList, DropDownValidate, Button, Date, DateTime, Image, ImageAndText, URL, FormattedText }
 	public enum UltraGridAction { EnterEditMode, ExitEditMode, NextCell, PrevCell, AppendRow, NextRow, PrevRow, FirstRowInBand, LastRowInBand, DeleteRows, ToggleCheckbox }
-	public enum FixedHeaderIndicator { Default, Button, InSwapDropDown, None }
+	public enum FixedHeaderIndicator { Default, Button, None }
 	public enum SelectType { Default, None, Single, Extended, ExtendedAutoDrag, SingleAutoDrag }
-	public enum HeaderClickAction { Default, Select, SortSingle, SortMulti, ExternalSortSingle, ExternalSortMulti }
-	public enum AllowColSwapping { Default, NotAllowed, WithinBand, WithinGroup }
-	public enum AllowColMoving { Default, NotAllowed, WithinBand, WithinGroup }
-	public enum AllowColSizing { Default, None, Free, Synchronized }
-	public enum AllowAddNew { Default, No, Yes, FixedAddRowOnTop, FixedAddRowOnBottom, TemplateOnTop, TemplateOnBottom, TemplateOnTopWithTabRepeat, TemplateOnBottomWithTabRepeat }
-	public enum ShowExpansionIndicator { Default, Always, Never, CheckOnExpand, CheckOnDisplay }
-	[Flags] public enum SummaryDisplayAreas { None = 0, Default = 1, Top = 2, TopFixed = 4, Bottom = 8, BottomFixed = 16, InGroupByRows = 32, GroupByRowsFooter = 64 }
+	public enum HeaderClickAction { Default, Select, SortMulti }
+	public enum AllowColSwapping { Default, WithinBand, WithinGroup }
+	public enum AllowColMoving { Default, WithinBand, WithinGroup }
+	public enum AllowColSizing { Default, None, Free }
+	public enum AllowAddNew { Default, No, Yes, TemplateOnBottom }
+	public enum ShowExpansionIndicator { Default, Always, Never, CheckOnDisplay }
+	[Flags] public enum SummaryDisplayAreas { None = 0, Default = 1, Top = 2, Bottom = 8, GroupByRowsFooter = 64 }
 	public enum ViewStyle { MultiBand, SingleBand }
 	public enum ViewStyleBand { Horizontal, Vertical, OutlookGroupBy }
-	public enum RefreshRow { FireInitializeRow, ReloadData, RefreshDisplay }
+	public enum RefreshRow { FireInitializeRow, ReloadData }
 	public enum AllowMultiCellOperation { Default = 0, None = 1, Copy = 2, Cut = 4, Paste = 8, All = 255 }
-	public enum RowSelectorNumberStyle { Default, None, NoNumbers, RowIndex, VisibleIndex, ListIndex }
+	public enum RowSelectorNumberStyle { Default, None, NoNumbers, RowIndex, ListIndex }
 	public enum CreateColumnChooserButton { Default, ExcelStyle }
 	public enum TableNameResolution { Default, OnCollision, Always }
-	public enum RowConnectorStyle { Default, None, Dotted, Dashed, Solid, Inset, Raised }
+	public enum RowConnectorStyle { Default, None, Dotted, Solid, Raised }
 	public enum SpecialRowSeparator { Default, None, All }
-	public enum RowFilterMode { Default, AllRowsInBand, SiblingRowsOnly }
-	public enum SupportDataErrorInfo { Default, None, RowsOnly, CellsOnly, RowsAndCells }
+	public enum RowFilterMode { Default, AllRowsInBand }
+	public enum SupportDataErrorInfo { Default, None, RowsAndCells }
 	public enum SummaryClickAction { Default, Nothing, SelectAllRows }
-	public enum FilterOperandStyle { Default, None, Edit, Combo, DropDownList, FilterUIProvider }
-	public enum RowSelectorHeaderStyle { Default, None, ExtendFirstColumn, SeparateElement, ColumnChooserButton }
+	public enum FilterOperandStyle { Default, None, Edit, Combo, DropDownList }
+	public enum RowSelectorHeaderStyle { Default, None, ColumnChooserButton }
 	public enum TipStyle { Default, Show, Hide }
-	public enum CellDisplayStyle { Default, FullEditorDisplay, FormattedText, PlainText }
-	public enum PerformAutoSizeMode { None, VisibleRows, AllRowsInBand }
+	public enum CellDisplayStyle { Default, FormattedText, PlainText }
+	public enum PerformAutoSizeMode { None, AllRowsInBand }
 	public enum SummaryPosition { Left, Center, Right, UseSummaryPositionColumn }
-	public enum SummaryType { Average, Count, Custom, Formula, Maximum, Minimum, Sum }
+	public enum SummaryType { Average, Count, Custom, Maximum, Minimum, Sum }
 	public enum FilterUIType { Default, HeaderIcons, FilterRow }
 	public enum RowScrollAction { LineUp, LineDown, PageUp, PageDown, Top, Bottom }
 	public enum GroupByMode { Default, Text, Value }
-	public enum ConditionOperator { Equals, NotEquals, LessThan, LessThanOrEqualTo, GreaterThan, GreaterThanOrEqualTo, Like, Contains }
+	public enum ConditionOperator { Equals, Like, Contains }
 
 	/// <summary>The look and behaviour that bands, rows and columns take unless they say otherwise.</summary>
 	public class UltraGridOverride
@@ -998,8 +998,6 @@ namespace Infragistics.Win.UltraWinGrid
 		public event BeforeRowFilterDropDownEventHandler BeforeRowFilterDropDown;
 		public event UIElementEventHandler MouseEnterElement;
 		public event UIElementEventHandler MouseLeaveElement;
-		// The grid shows one band flat (no child rows to expand), so this is accepted and not raised.
-		public event CancelableRowEventHandler BeforeRowExpanded;
 
 		// ---- binding ----
 		public object DataSource { get { return _DataSource; } set { SetDataBinding(value, _DataMember); } }

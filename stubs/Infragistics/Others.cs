@@ -90,8 +90,8 @@ namespace Infragistics.Win.UltraWinDock
 
 namespace Infragistics.Win.UltraWinExplorerBar
 {
-	public enum UltraExplorerBarStyle { Default, ExplorerBar, Listbar, OutlookNavigationPane, Toolbox, VisualStudio2005Toolbox }
-	public enum GroupStyle { Default, LargeImagesWithText, SmallImagesWithText, ControlContainer }
+	public enum UltraExplorerBarStyle { Default, ExplorerBar, OutlookNavigationPane }
+	public enum GroupStyle { Default, ControlContainer }
 
 	public class GroupSettings { public GroupStyle Style { get; set; } }
 
@@ -232,7 +232,7 @@ namespace Infragistics.Win.UltraWinStatusBar
 
 namespace Infragistics.Win.UltraWinSchedule
 {
-	[Flags] public enum RecurrenceType { None = 0, Daily = 1, Weekly = 2, Monthly = 4, Yearly = 8 }
+	[Flags] public enum RecurrenceType { None = 0, Daily = 1, Weekly = 2 }
 
 	public class UltraCalendarInfo : Component
 	{
@@ -317,7 +317,7 @@ namespace Infragistics.Win.SupportDialogs.RibbonCustomizationProvider
 
 namespace Infragistics.Win.AppStyling
 {
-	public enum RoleState { Normal, Active, HotTracked, Pressed, Selected, Disabled }
+	public enum RoleState { Normal, Active, Selected, Disabled }
 	public class UIRole { public string Name { get; set; } }
 	public class ApplicationStyleLibrary { }
 	public interface UltraStylableComponent { }
@@ -356,6 +356,5 @@ namespace Infragistics.Win.CalcEngine
 	/// <summary>Something whose formulas the formula builder edits.</summary>
 	public interface IFormulaProvider
 	{
-		string Formula { get; set; }
 	}
 }

@@ -11,7 +11,7 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinTabControl
 {
-	public enum UltraTabControlStyle { Default, Flat, PropertyPage, Excel, Office2003, Wizard, VisualStudio2005 }
+	public enum UltraTabControlStyle { Default, Flat, Excel, Office2003, Wizard }
 
 	public class UltraTab
 	{
@@ -170,10 +170,10 @@ namespace Infragistics.Win.UltraWinTree
 	public enum UltraTreeDisplayStyle { Default, Standard, WindowsVista }
 	public enum TreeControlStyle { Default, Standard, StandardCustom }
 	public enum LoadOnDemand { Default, Automatic, Manual }
-	public enum NodeStyle { Default, Standard, CheckBox, CheckBoxTriState, OptionButton }
-	public enum NodeConnectorStyle { Default, None, Dotted, Dashed, Solid, Inset }
+	public enum NodeStyle { Default, Standard, CheckBox }
+	public enum NodeConnectorStyle { Default, None, Dotted, Solid }
 	public enum UltraTreeCommand { EnterEditMode, ExitEditModeAccept, ExitEditModeCancel }
-	public enum UltraTreeAction { Collapse, Expand, ExpandAll, ToggleExpansion }
+	public enum UltraTreeAction { Collapse, Expand, ExpandAll }
 
 	public class UltraTreeOverride
 	{
@@ -338,7 +338,7 @@ namespace Infragistics.Win.UltraWinTree
 
 namespace Infragistics.Win.UltraWinListView
 {
-	public enum UltraListViewStyle { List, Details, Icons, Tiles, Thumbnails }
+	public enum UltraListViewStyle { List, Details, Icons, Thumbnails }
 	public enum Sorting { None, Ascending, Descending }
 
 	public class UltraListViewMainColumn { public Sorting Sorting { get; set; } }

@@ -19,7 +19,7 @@ namespace Infragistics.Win.UltraWinToolbars
 		public const DockedPosition DockedTop = DockedPosition.Top;
 		public const DockedPosition DockedBottom = DockedPosition.Bottom;
 	}
-	public enum ToolDisplayStyle { Default, TextOnlyAlways, TextOnlyInMenus, ImageOnlyOnToolbars, ImageAndText }
+	public enum ToolDisplayStyle { Default, ImageAndText }
 	[Flags] public enum RuntimeCustomizationOptions { None = 0, HideMenus = 1, HideContextMenus = 2, HideFloating = 4, HideChevrons = 8, HideShortcuts = 16, HideDocking = 32, HideHorizontalDocking = 64 }
 
 	public class AppearancesSmall

@@ -52,25 +52,25 @@ namespace Infragistics.Win
 	public enum VAlign { Default, Top, Middle, Bottom }
 	public enum Alpha { Default, Opaque, Transparent, UseAlphaLevel }
 	public enum GradientStyle { Default, None, Vertical, Horizontal, ForwardDiagonal, BackwardDiagonal, Elliptical, Rectangular, Circular, VerticalBump, HorizontalBump }
-	public enum UIElementBorderStyle { Default, None, Solid, Dotted, Dashed, Inset, Raised, InsetSoft, RaisedSoft, Rounded1, Rounded4, Squared, TwoColor, WindowsVista }
-	public enum UIElementButtonStyle { Default, Flat, Button, Button3D, FlatBorderless, FlatBorderless4, Borderless, WindowsVista, VisualStudio2005ToolbarButton, Office2013ExplorerBarButton, Office2007RibbonButton }
+	public enum UIElementBorderStyle { Default, None, Solid, Dotted, Inset, Raised, InsetSoft, RaisedSoft, Squared, WindowsVista }
+	public enum UIElementButtonStyle { Default, Flat, Button, Button3D, FlatBorderless4, WindowsVista, VisualStudio2005ToolbarButton, Office2013ExplorerBarButton }
 	public enum DropDownStyle { Default, DropDown, DropDownList }
-	public enum ButtonDisplayStyle { Always, Never, OnMouseEnter, OnMouseHover }
+	public enum ButtonDisplayStyle { Always, Never }
 	public enum TextAlignment { Default, Left, Center, Right, Top, Middle, Bottom }
-	public enum TextTrimming { Default, None, Character, Word, EllipsisCharacter, EllipsisWord, EllipsisPath }
+	public enum TextTrimming { Default, None, Word, EllipsisCharacter }
 	public enum ToolTipImage { None, Default, Info, Warning, Error, Custom }
-	public enum ToolTipDisplayStyle { Default, Standard, BalloonTip, Office2007, FormattedText }
+	public enum ToolTipDisplayStyle { Default, Standard, BalloonTip, FormattedText }
 	public enum ValueListSortStyle { None, Ascending, Descending }
-	public enum ValueListDisplayStyle { Default, DisplayText, DataValue, Picture, DisplayTextAndPicture, DataValueAndPicture }
-	public enum UnderlineStyle { Default, Always, Never, HotTrack, HotTrackDynamic }
+	public enum ValueListDisplayStyle { Default, DisplayText, DataValue, Picture, DisplayTextAndPicture }
+	public enum UnderlineStyle { Default, Always, Never, HotTrackDynamic }
 	public enum AutoCompleteMode { Default, None, Suggest, Append, SuggestAppend }
-	public enum EmbeddableElementDisplayStyle { Default, Standard, Office2000, OfficeXP, Office2003, VisualStudio2005, Office2007, WindowsVista }
+	public enum EmbeddableElementDisplayStyle { Default, Standard, Office2003, WindowsVista }
 	public enum BorderPosition { Left, Top, Right, Bottom }
-	[Flags] public enum AppearancePropFlags : long { None = 0, BackColor = 1, ForeColor = 2, BorderColor = 4, Image = 8, FontData = 16, AllRender = 0xFFFF }
+	[Flags] public enum AppearancePropFlags : long { None = 0, BackColor = 1, ForeColor = 2, BorderColor = 4, Image = 8, FontData = 16 }
 	[Flags] public enum DrawPhase
 	{
-		None = 0, BeforeDrawElement = 1, AfterDrawElement = 2, BeforeDrawBackColor = 4, BeforeDrawImageBackground = 8,
-		BeforeDrawBorders = 16, BeforeDrawForeground = 32, BeforeDrawFocus = 64, BeforeDrawImage = 128,
+		None = 0, BeforeDrawElement = 1, AfterDrawElement = 2,
+		BeforeDrawBorders = 16, BeforeDrawForeground = 32, BeforeDrawFocus = 64,
 		BeforeDrawButton = 256, BeforeDrawHorizontalScrollbar = 512, BeforeDrawVerticalScrollbar = 1024,
 		BeforeDrawUnitSeparator = 2048, BeforeDrawSizingBorder = 4096, BeforeDrawSplitterBar = 8192,
 		BeforeDrawSizingGrip = 16384, BeforeDrawMaximizeButton = 32768, BeforeDrawMinimizeButton = 65536
@@ -237,11 +237,6 @@ namespace Infragistics.Win
 	public struct AppearanceData
 	{
 		public Color BackColor, ForeColor, ForeColorDisabled, BorderColor;
-	}
-
-	public class AppearancesCollection : List<AppearanceBase>
-	{
-		public AppearanceBase this[string key] { get { return Find(a => (a as Appearance)?.Key == key); } }
 	}
 
 	/// <summary>An item of a value list: the value kept and the text shown.</summary>
