@@ -52,7 +52,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 	public abstract class DynamicQueryEngineBase
 	{
 		public abstract DbConnection CreateConnection(string connectionString);
-		public virtual string ParameterPrefix => "@";
 		public CatalogNameUsage CatalogNameUsage { get; set; }
 		public SchemaNameUsage SchemaNameUsage { get; set; }
 	}
@@ -93,12 +92,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		public static string Q(string identifier) => "\"" + identifier.ToUpperInvariant().Replace("\"", "\"\"") + "\"";
 
 		public IFieldPersistenceInfo Persistence(IEntityFieldCore f) => f == null ? null : _pip.GetFieldPersistenceInfo(f.ContainingObjectName, f.Name);
-
-		public string CreateFieldNameSimple(IEntityFieldCore field)
-		{
-			var p = Persistence(field);
-			return Q(p?.SourceColumnName ?? field.Name);
-		}
 
 		public string CreateFieldName(IEntityFieldCore field, bool inHavingClause)
 		{
@@ -449,8 +442,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		}
 		public bool FetchEntity(IEntity2 entityToFetch, IRelationPredicateBucket filter) => FetchEntityUsingFilter((EntityBase2)entityToFetch, filter, null, null);
 		public bool FetchEntity(IEntity2 entityToFetch, IRelationPredicateBucket filter, IPrefetchPath2 prefetchPath) => FetchEntityUsingFilter((EntityBase2)entityToFetch, filter, prefetchPath, null);
-		public bool FetchEntityUsingUniqueConstraint(IEntity2 entityToFetch, IPredicateExpression uniqueConstraintFilter) => FetchEntityUsingFilter((EntityBase2)entityToFetch, new RelationPredicateBucket(uniqueConstraintFilter), null, null);
-		public bool FetchEntityUsingUniqueConstraint(IEntity2 entityToFetch, IPredicateExpression uniqueConstraintFilter, IPrefetchPath2 prefetchPath) => FetchEntityUsingFilter((EntityBase2)entityToFetch, new RelationPredicateBucket(uniqueConstraintFilter), prefetchPath, null);
 
 		private bool FetchEntityUsingFilter(EntityBase2 e, IRelationPredicateBucket filter, IPrefetchPath2 prefetchPath, ExcludeIncludeFieldsList fields)
 		{
@@ -997,8 +988,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		private readonly List<Tuple<IEntity2, bool>> _items = new List<Tuple<IEntity2, bool>>();
 		public void AddForSave(IEntity2 entityToSave) => _items.Add(Tuple.Create(entityToSave, true));
 		public void AddForSave(IEntity2 entityToSave, bool refetch) => AddForSave(entityToSave);
-		public void AddForDelete(IEntity2 entityToDelete) => _items.Add(Tuple.Create(entityToDelete, false));
-		public void AddCollectionForSave(IEntityCollection2 collection) { foreach (IEntity2 e in collection) AddForSave(e); }
 		public int Commit(IDataAccessAdapter adapterToUse, bool autoCommit)
 		{
 			bool own = !adapterToUse.IsTransactionInProgress;

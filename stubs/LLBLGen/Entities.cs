@@ -206,7 +206,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		protected virtual void PerformDependencyInjection() { }
 		protected virtual void OnBeforeEntitySave() { }
 		protected virtual void OnFetchComplete() { }
-		protected virtual void OnSaveComplete() { }
 		protected virtual void AddInternalsToContext() { }
 		internal void CallOnBeforeEntitySave() => OnBeforeEntitySave();
 
@@ -524,7 +523,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 	public interface IEntityCollection2 : IList
 	{
 		IEntityFactory2 EntityFactoryToUse { get; set; }
-		bool RemovedEntitiesTracker { get; }
 		void RemoveRoutedToParent(IEntity2 entity);
 		void AddRange(IEnumerable entities);
 		Type EntityType { get; }
@@ -557,7 +555,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		}
 		public bool IsForMN { get; set; }
 		public Context ActiveContext { get; set; }
-		public bool RemovedEntitiesTracker => false;
 		public bool AllowNew { get; set; } = true;
 		public bool AllowEdit { get; set; } = true;
 		public bool AllowRemove { get; set; } = true;

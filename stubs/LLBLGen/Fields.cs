@@ -11,14 +11,14 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 {
 	public enum EntityState { New, Fetched, OutOfSync, Deleted }
 	public enum RelationType { OneToOne, OneToMany, ManyToOne, ManyToMany }
-	public enum JoinHint { None, Inner, Left, Right, Cross }
+	public enum JoinHint { None, Inner, Left, Right }
 	public enum SortOperator { Ascending, Descending }
 	public enum ComparisonOperator { Equal, NotEqual, GreaterThan, GreaterEqual, LesserThan, LessEqual }
-	public enum AggregateFunction { None, Count, CountDistinct, CountRow, Avg, AvgDistinct, Max, Min, Sum, SumDistinct, CountBig, CountBigDistinct, CountBigRow, StDev, StDevDistinct, Variance, VarianceDistinct }
-	public enum SetOperator { Equal, NotEqual, GreaterEqual, GreaterThan, LessEqual, LesserThan, Exist, In, EqualAny, NotEqualAny, GreaterEqualAny, GreaterThanAny, LessEqualAny, LesserThanAny, EqualAll, NotEqualAll, GreaterEqualAll, GreaterThanAll, LessEqualAll, LesserThanAll }
+	public enum AggregateFunction { None, Count, CountDistinct, CountRow, Avg, AvgDistinct, Max, Min, Sum, SumDistinct, CountBig, CountBigDistinct, CountBigRow }
+	public enum SetOperator { Equal, NotEqual, GreaterEqual, GreaterThan, LessEqual, LesserThan, Exist, In, EqualAny, NotEqualAny, EqualAll, NotEqualAll }
 	public enum InheritanceHierarchyType { None, TargetPerEntity, TargetPerEntityHierarchy }
 	public enum CatalogNameUsage { Default, Clear, ForceName }
-	public enum SchemaNameUsage { Default, Clear, ForceName }
+	public enum SchemaNameUsage { Default, Clear }
 	public enum ConcurrencyPredicateType { Save, Delete }
 	public enum SerializationOptimization { None, Fast }
 	public enum ExpressionOperator { Add, Sub, Div, Mul, Mod, And, Or, BitwiseOr, BitwiseAnd, Equal, NotEqual, GreaterThan, GreaterEqual, LesserThan, LessEqual }
@@ -72,13 +72,9 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 	/// <summary>Mapping of one field onto its table column.</summary>
 	public interface IFieldPersistenceInfo
 	{
-		string SourceCatalogName { get; }
-		string SourceSchemaName { get; }
 		string SourceObjectName { get; }
 		string SourceColumnName { get; }
-		bool SourceColumnIsNullable { get; }
 		string SourceColumnDbType { get; }
-		int SourceColumnMaxLength { get; }
 		bool IsIdentity { get; }
 		string IdentityValueSequenceName { get; }
 		TypeConverter TypeConverterToUse { get; }
@@ -88,8 +84,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 	[Serializable]
 	public class FieldPersistenceInfo : IFieldPersistenceInfo
 	{
-		public string SourceCatalogName { get; set; }
-		public string SourceSchemaName { get; set; }
 		public string SourceObjectName { get; set; }
 		public string SourceColumnName { get; set; }
 		public bool SourceColumnIsNullable { get; set; }
@@ -227,8 +221,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 
 		public EntityField2 SetObjectAlias(string alias) { ObjectAlias = alias; return this; }
 		public EntityField2 As(string alias) { Alias = alias; return this; }
-		public EntityField2 SetExpression(IExpression expression) { ExpressionToApply = expression; return this; }
-		public EntityField2 SetAggregateFunction(AggregateFunction function) { AggregateFunctionToApply = function; return this; }
 
 		public Predicate Equal(object value) => this == value;
 		public Predicate NotEqual(object value) => this != value;
@@ -306,7 +298,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		int Count { get; }
 		EntityState State { get; set; }
 		bool IsDirty { get; set; }
-		IEntityFieldCore GetFieldCore(int index);
 		void ForcedValueWrite(int index, object value);
 		IEntityFieldCore[] GetAsEntityFieldCoreArray();
 	}
@@ -366,7 +357,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			?? _fields.FirstOrDefault(f => f != null && string.Equals(f.Name, name, StringComparison.OrdinalIgnoreCase));
 
 		public IEntityField2 GetField(int index) => _fields[index];
-		public IEntityFieldCore GetFieldCore(int index) => _fields[index];
 		public IEntityFieldCore[] GetAsEntityFieldCoreArray() => _fields.Cast<IEntityFieldCore>().ToArray();
 		public List<IEntityField2> PrimaryKeyFields => _fields.Where(f => f != null && f.IsPrimaryKey).ToList();
 		public IEntityField2 FindMatch(Func<IEntityField2, bool> predicate) => _fields.FirstOrDefault(f => f != null && predicate(f));
@@ -420,13 +410,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 
 		public IEnumerator<IEntityField2> GetEnumerator() => ((IEnumerable<IEntityField2>)_fields).GetEnumerator();
 		IEnumerator IEnumerable.GetEnumerator() => _fields.GetEnumerator();
-	}
-
-	/// <summary>Field set of a typed list or a dynamic list.</summary>
-	[Serializable]
-	public class ResultsetFieldsCore : EntityFields2
-	{
-		public ResultsetFieldsCore(int amountFields) : base(amountFields, null, null) { }
 	}
 
 	/// <summary>Element metadata kept by the model info provider.</summary>
@@ -550,7 +533,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		}
 
 		public IEntityFields2 GetTypedViewFields(string typedViewName) => GetEntityFields(typedViewName);
-		public IEntityFields2 GetTypedListFields(string typedListName) => GetEntityFields(typedListName);
 
 		public IEntityRelation CreateRelation(RelationType relationType, string mappedFieldName, bool startEntityIsPkSide, params IEntityFieldCore[] fieldPairs)
 		{
@@ -629,8 +611,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			if (root.HierarchyValue == dv) return root.Factory;
 			return AllSubTypes(root).FirstOrDefault(s => s.HierarchyValue == dv)?.Factory;
 		}
-
-		internal string SuperTypeOf(string entityName) => GetElement(entityName)?.SuperTypeName;
 	}
 
 	/// <summary>Older field metadata provider; kept beside the model info provider.</summary>
@@ -731,7 +711,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 	public class ORMGeneralOperationException : Exception
 	{
 		public ORMGeneralOperationException(string message) : base(message) { }
-		public ORMGeneralOperationException(string message, Exception inner) : base(message, inner) { }
 	}
 
 	[Serializable]

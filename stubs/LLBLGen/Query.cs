@@ -13,7 +13,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 	public interface IDbSpecificCreator
 	{
 		string CreateFieldName(IEntityFieldCore field, bool inHavingClause);
-		string CreateFieldNameSimple(IEntityFieldCore field);
 		string AddParameter(IEntityFieldCore field, object value);
 		string CreateObjectName(string elementName, string alias);
 		IList<IDataParameter> Parameters { get; }
@@ -376,7 +375,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		List<IEntityFieldCore> ForeignKeyFields { get; }
 		List<IEntityFieldCore> PrimaryKeyFields { get; }
 		string PkEntityName { get; }
-		string FkEntityName { get; }
 		JoinHint HintForJoins { get; set; }
 		RelationType TypeOfRelation { get; }
 		string AliasStartEntity { get; set; }
@@ -395,7 +393,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		List<IEntityFieldCore> GetPKEntityFieldCoreFromEntityRelation();
 		List<IEntityFieldCore> GetFKEntityFieldCoreFromEntityRelation();
 		IPredicateExpression CreateFilter();
-		bool IsWeak { get; set; }
 	}
 
 	/// <summary>A relation between two entities through primary key / foreign key field pairs.</summary>
@@ -416,7 +413,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		public RelationType TypeOfRelation { get; }
 		public string MappedFieldName { get; }
 		public bool StartEntityIsPkSide { get; }
-		public bool IsWeak { get; set; }
 		public int AmountFields => _pk.Count;
 		public JoinHint HintForJoins { get; set; }
 		private string _aliasStart, _aliasEnd;
@@ -607,7 +603,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		RelationType TypeOfRelation { get; }
 		IEntityFactory2 EntityFactoryToUse { get; }
 		ExcludeIncludeFieldsList ExcludedIncludedFields { get; set; }
-		IEntityCollection2 RetrievalCollection { get; }
 	}
 
 	[Serializable]
@@ -670,7 +665,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		public IList<IDataParameter> Parameters { get; } = new List<IDataParameter>();
 		public string AddParameter(IEntityFieldCore field, object value) => value is string s ? "'" + s.Replace("'", "''") + "'" : Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture);
 		public string CreateFieldName(IEntityFieldCore field, bool inHavingClause) => field.ExpressionToApply != null ? field.ExpressionToApply.ToQueryText(this, inHavingClause) : (field.ObjectAlias ?? field.ContainingObjectName) + "." + field.Name;
-		public string CreateFieldNameSimple(IEntityFieldCore field) => field.Name;
 		public string CreateObjectName(string elementName, string alias) => alias ?? elementName;
 	}
 }

@@ -43,7 +43,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		protected virtual void OnInitialized() { }
 		public int Count => Rows.Count;
 		public TRow this[int index] => (TRow)Rows[index];
-		public Dictionary<string, object> ParameterCollection { get; } = new Dictionary<string, object>();
 		protected override Type GetRowType() => typeof(TRow);
 		public IEnumerator<TRow> GetEnumerator() => Rows.Cast<TRow>().GetEnumerator();
 		IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
@@ -119,7 +118,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		public List<IEntityFieldCore> ForeignKeyFields { get; } = new List<IEntityFieldCore>();
 		public List<IEntityFieldCore> PrimaryKeyFields { get; } = new List<IEntityFieldCore>();
 		public string PkEntityName => (LeftOperand as IEntityCore)?.LLBLGenProEntityName;
-		public string FkEntityName => (RightOperand as IEntityCore)?.LLBLGenProEntityName;
 		public JoinHint HintForJoins { get; set; }
 		public RelationType TypeOfRelation => RelationType.OneToMany;
 		public string AliasStartEntity { get; set; }
@@ -165,7 +163,6 @@ namespace SD.LLBLGen.Pro.QuerySpec
 
 	public class EntityQuery<TEntity> : IJoinableQuery where TEntity : IEntityCore
 	{
-		public EntityQuery<TEntity> Where(IPredicate filter) => this;
 		public JoinOperand InnerJoin(object right) => new JoinOperand().InnerJoin(right);
 		public JoinOperand LeftJoin(object right) => new JoinOperand().LeftJoin(right);
 		/// <summary>The entity's name, as its fields name their containing object.</summary>
@@ -192,7 +189,6 @@ namespace SD.LLBLGen.Pro.QuerySpec
 			Relations.Add(new EntityRelation(start, joined, RelationType.OneToMany), _Hint);
 			return this;
 		}
-		public JoinOperand On(bool onClause) => this;
 		public JoinOperand InnerJoin(object right) => Join(right, JoinHint.None);
 		public JoinOperand LeftJoin(object right) => Join(right, JoinHint.Left);
 
