@@ -42,7 +42,6 @@ namespace Spire.Pdf
 		{
 			Doc.Info.Title = DocumentInformation.Title ?? "";
 			Doc.Info.Creator = DocumentInformation.Creator ?? "";
-			Doc.Info.Author = DocumentInformation.Author ?? "";
 			foreach (var page in Pages.List)
 				Template.Bottom.DrawOn(page);
 			Bookmarks.Write(Doc.Outlines);
@@ -58,7 +57,6 @@ namespace Spire.Pdf
 	{
 		public string Title { get; set; }
 		public string Creator { get; set; }
-		public string Author { get; set; }
 	}
 
 	public static class PdfPageSize

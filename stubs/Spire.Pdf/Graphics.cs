@@ -10,12 +10,12 @@ using Spire.Pdf;
 
 namespace Spire.Pdf.Graphics
 {
-	public enum PdfFontFamily { Helvetica, Courier, TimesRoman }
+	public enum PdfFontFamily { Helvetica }
 
 	[Flags]
-	public enum PdfFontStyle { Regular = 0, Bold = 1, Italic = 2 }
+	public enum PdfFontStyle { Regular = 0, Bold = 1 }
 
-	public enum PdfTextAlignment { Left, Center, Right, Justify }
+	public enum PdfTextAlignment { Left, Center, Right }
 
 	public enum PdfVerticalAlignment { Top, Middle, Bottom }
 
@@ -28,8 +28,8 @@ namespace Spire.Pdf.Graphics
 		public PdfFont(PdfFontFamily family, float size, PdfFontStyle style)
 		{
 			Size = size;
-			var name = family == PdfFontFamily.Courier ? "Courier New" : family == PdfFontFamily.TimesRoman ? "Times New Roman" : "Arial";
-			var xstyle = (style.HasFlag(PdfFontStyle.Bold) ? XFontStyleEx.Bold : XFontStyleEx.Regular) | (style.HasFlag(PdfFontStyle.Italic) ? XFontStyleEx.Italic : XFontStyleEx.Regular);
+			var name = "Arial";
+			var xstyle = style.HasFlag(PdfFontStyle.Bold) ? XFontStyleEx.Bold : XFontStyleEx.Regular;
 			Font = new XFont(name, size, xstyle);
 		}
 
