@@ -71,7 +71,6 @@ namespace eBay.Service.Call
         public FetchTokenCall(ApiContext ApiContext) : base(ApiContext) { AbstractRequest = new FetchTokenRequestType(); }
         public FetchTokenRequestType ApiRequest { get { return (FetchTokenRequestType)AbstractRequest; } }
         public FetchTokenResponseType ApiResponse { get { return (FetchTokenResponseType)AbstractResponse; } }
-        public string SessionID { get { return ApiRequest.SessionID; } set { ApiRequest.SessionID = value; } }
         public DateTime HardExpirationTime { get { return ApiResponse == null ? DateTime.MinValue : ApiResponse.HardExpirationTime; } }
         public string FetchToken() { Execute(); return ApiResponse.eBayAuthToken; }
     }

@@ -29,7 +29,6 @@ namespace eBay.Service.Core.Sdk
         public DetailLevelCodeTypeCollection DetailLevelList { get; set; } = new DetailLevelCodeTypeCollection();
         public StringCollection OutputSelector { get; set; }
         public SiteCodeType Site { get; set; }
-        public bool EnableCompression { get; set; }
         public int Timeout { get; set; }
         public ApiException ApiException { get; private set; }
         public string CallName { get { string n = GetType().Name; return n.EndsWith("Call") ? n.Substring(0, n.Length - 4) : n; } }

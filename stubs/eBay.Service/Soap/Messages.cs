@@ -124,8 +124,8 @@ namespace eBay.Service.Core.Soap
     {
         public string FullURL { get; set; }
     }
-    public class NameRecommendationTypeCollection : List<NameRecommendationType> { public NameRecommendationTypeCollection() { } public NameRecommendationTypeCollection(IEnumerable<NameRecommendationType> items) : base(items) { } }
-    public class FeatureDefinitionTypeCollection : List<FeatureDefinitionType> { public FeatureDefinitionTypeCollection() { } public FeatureDefinitionTypeCollection(IEnumerable<FeatureDefinitionType> items) : base(items) { } }
+    public class NameRecommendationTypeCollection : List<NameRecommendationType> { public NameRecommendationTypeCollection() { } }
+    public class FeatureDefinitionTypeCollection : List<FeatureDefinitionType> { public FeatureDefinitionTypeCollection() { } }
     public class CheckoutStatusType
     {
         public PaymentStatusCodeType eBayPaymentStatus { get; set; }

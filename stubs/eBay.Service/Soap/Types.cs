@@ -671,7 +671,7 @@ namespace eBay.Service.Core.Soap
     public enum DetailNameCodeType { CustomCode }
     public enum AckCodeType { Success, Failure, Warning, PartialFailure }
     public enum DetailLevelCodeType { ReturnAll, ItemReturnDescription, ItemReturnAttributes, ReturnHeaders, ReturnMessages, ReturnSummary }
-    public class DetailLevelCodeTypeCollection : List<DetailLevelCodeType> { public DetailLevelCodeTypeCollection() { } public DetailLevelCodeTypeCollection(IEnumerable<DetailLevelCodeType> items) : base(items) { } }
+    public class DetailLevelCodeTypeCollection : List<DetailLevelCodeType> { public DetailLevelCodeTypeCollection() { } }
     public class ErrorType
     {
         public string ShortMessage { get; set; }

@@ -22,10 +22,4 @@ namespace eBay.Service.Util
     {
         public List<object> parsingItem { get; set; } = new List<object>();
     }
-
-    /// <summary>The name of a call that a session manager is asked to make.</summary>
-    public class EbayRequest
-    {
-        public string ApiCall { get; set; }
-    }
 }
