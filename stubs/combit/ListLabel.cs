@@ -17,13 +17,13 @@ namespace combit.Reporting
 
     public enum LlAutoMasterMode { None, AsFields, AsVariables }
 
-    public enum LlParamType { String, Bool, Double, Date }
+    public enum LlParamType { String, Bool }
 
     public enum LlExportOption { ExportPath, ExportFile }
 
     public enum LlPrintOption { Copies }
 
-    public enum LlFieldType { Auto, Text, Numeric, Date, Boolean, Drawing }
+    public enum LlFieldType { Auto, Text, Drawing }
 
     public enum DictionaryAccessMode { Normal, ExternalFunction }
 
@@ -47,13 +47,6 @@ namespace combit.Reporting
         public LlParamType ResultType { get; set; }
 
         public event EventHandler<EvaluateFunctionEventArgs> EvaluateFunction;
-
-        public object Evaluate(object x_Parameter1, object x_Parameter2)
-        {
-            var args = new EvaluateFunctionEventArgs { Parameter1 = x_Parameter1, Parameter2 = x_Parameter2 };
-            EvaluateFunction?.Invoke(this, args);
-            return args.ResultValue;
-        }
     }
 
     public class AutoDefineElementEventArgs : EventArgs
