@@ -6,9 +6,6 @@ namespace s2industries.ZUGFeRD
     /// <summary>The version of the electronic invoice format.</summary>
     public enum ZUGFeRDVersion
     {
-        Version1,
-        Version20,
-        Version23,
     }
 
     /// <summary>An electronic invoice, held as its XML document.</summary>
