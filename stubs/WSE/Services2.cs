@@ -48,11 +48,7 @@ namespace Microsoft.Web.Services2.Dime
 {
   public enum TypeFormat
   {
-    Unchanged = 0,
-    MediaType = 1,
-    AbsoluteUri = 2,
-    Unknown = 3,
-    None = 4
+    MediaType = 1
   }
 
   public class DimeAttachment : Attachments.Attachment

@@ -8,8 +8,7 @@ namespace Microsoft.Web.Services3
 {
   public enum SoapFilterResult
   {
-    Continue = 0,
-    Terminate = 1
+    Continue = 0
   }
 
   public class SoapEnvelope : XmlDocument
