@@ -73,9 +73,6 @@ namespace NVelocity.Runtime
   {
     public const string RESOURCE_LOADER = "resource.loader";
     public const string FILE_RESOURCE_LOADER_PATH = "file.resource.loader.path";
-    public const string VM_LIBRARY = "velocimacro.library";
     public const string VM_LIBRARY_CATEGORIES = "velocimacro.library.categories";
-    public const string INPUT_ENCODING = "input.encoding";
-    public const string OUTPUT_ENCODING = "output.encoding";
   }
 }
