@@ -11,7 +11,6 @@ namespace MarketplaceWebService
     public class MarketplaceWebServiceConfig
     {
         public bool UseHttp100 { get; set; }
-        public string ServiceURL { get; set; }
     }
 
     public class MarketplaceWebServiceClient
