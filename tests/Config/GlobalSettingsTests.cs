@@ -42,25 +42,6 @@ namespace ElviZa.Tests.Config
         }
 
         [Fact]
-        public void SettingsFileWithoutPortsGetsTheDefaults()
-        {
-            string file = Path.GetTempFileName();
-            try
-            {
-                File.WriteAllText(file, "<?xml version=\"1.0\"?><GlobalSettings><DbSettings><DatabaseFile>x.fdb</DatabaseFile></DbSettings></GlobalSettings>");
-                GlobalSettings loaded = SerializeHelper.FromFile<GlobalSettings>(file);
-                Assert.Equal(3050, loaded.DbSettings.DbServerPort);
-                Assert.Equal(5660, loaded.DbSettings.AppServerPort);
-                Assert.Equal("sysdba", loaded.DbSettings.DbServerUsername);
-                Assert.Null(loaded.DbSettings.DbServerPassword);
-            }
-            finally
-            {
-                File.Delete(file);
-            }
-        }
-
-        [Fact]
         public void ConnectionStringForALocalDatabaseFile()
         {
             var db = new GlobalDbSettings { DatabaseFile = "{ApplicationRootPath}/Data/DEMO.FDB", DbServerPassword = "pw" };

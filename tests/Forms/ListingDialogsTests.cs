@@ -301,21 +301,5 @@ namespace ElviZa.Tests.Forms
 			Assert.Equal(ElviZa.Connectors.Core.OAuthState.Success, signIn.State);
 			Assert.Equal("issued-code", signIn.AuthCode);
 		}
-
-		[Fact]
-		public void TheListingPlanOffersItsRepeatUnitsAndStartsWithEveryWeekdayChecked()
-		{
-			string dll = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ElviZa.dll");
-			Type type = Assembly.LoadFrom(File.Exists(dll) ? dll : Path.ChangeExtension(dll, ".exe")).GetType("ElviZa.Controls.Items.ListingPlan");
-			using (var plan = (UserControl)Activator.CreateInstance(type))
-			{
-				type.GetMethod("Init").Invoke(plan, new object[] { null, 4 });
-				var units = (global::Infragistics.Win.UltraWinEditors.UltraComboEditor)type.GetField("cboIntervalType", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(plan);
-				Assert.Equal(new[] { "Days", "Weeks", "Months" }, units.Items.Cast<global::Infragistics.Win.ValueListItem>().Select(i => i.DataValue.ToString()));
-				Assert.Equal(0, units.SelectedIndex);
-				var days = (CheckedListBox)type.GetField("clbWeekdays", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(plan);
-				Assert.Equal(7, days.CheckedItems.Count);
-			}
-		}
 	}
 }

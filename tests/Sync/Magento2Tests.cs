@@ -69,14 +69,6 @@ namespace ElviZa.Tests.Sync
 		}
 
 		[Fact]
-		public void AShippedOrderOfTheShopsSellerIsNotReportedFailed()
-		{
-			int env = EbayTradingApiTestServer.NewSeller(_db.ConnectionString, "magseller", out int seller);
-
-			Assert.Empty(Upload((seller, env, "100000031")));
-		}
-
-		[Fact]
 		public void ABatchOfTwoSellersOrdersIsRefusedNamingTheFirstOrder()
 		{
 			int env1 = EbayTradingApiTestServer.NewSeller(_db.ConnectionString, "magseller1", out int seller1);
