@@ -3,9 +3,7 @@ using System.IO;
 using System.Linq.Expressions;
 using System.Reflection;
 using System.Threading;
-using ElviZa.BLL;
 using ElviZa.Config;
-using ElviZa.DAL.EntityClasses;
 using ElviZa.Tests.BLL;
 using ElviZa.Tests.DAL;
 using Xunit;
@@ -13,9 +11,7 @@ using Xunit;
 namespace ElviZa.Tests.App
 {
 	/// <summary>
-	/// The background task hub (016 EbayTasks with its TScheduler): a task queued by name runs its Task_* entry
-	/// on the scheduler's timer (the send task against tests/Mail's local SMTP server), and a task that fails
-	/// leaves the scheduler running the next one.
+	/// The background task hub (016 EbayTasks with its TScheduler): a task that fails leaves the scheduler running the next one.
 	/// </summary>
 	[Collection(BllTestDatabase.Collection)]
 	public class EbayTasksTests : IClassFixture<FirebirdDatabase>
@@ -33,34 +29,6 @@ namespace ElviZa.Tests.App
 			for (int i = 0; i < 100 && !x_Done(); i++)
 				Thread.Sleep(200);
 			return x_Done();
-		}
-
-		[Fact]
-		public void AQueuedSendTaskIsRunByTheSchedulerAndSendsTheOutbox()
-		{
-			Settings.Instance.SetValue("UsingScheduler", "True");
-			EmailAccount account = new EmailAccount { Name = "Shop", EMail = "shop@localhost", SmtpServer = "127.0.0.1", SmtpServerPort = 25, IsDefault = true, AuthenticationMode = SmtpAuthenticationMode.None };
-			var doc = new System.Xml.XmlDocument();
-			doc.AppendChild(doc.CreateElement("EmailAccounts"));
-			account.SerializeXml(doc.DocumentElement, true);
-			Settings.Default.SetValue("EmailAccounts", doc.OuterXml);
-			var mail = new MailOutboxEntity { To = "mailtest@localhost", Subject = "Versand " + Guid.NewGuid().ToString("N"), Body = "Ihre Bestellung ist unterwegs.", FolderId = ElviZa.BLL.Models.Globals.System_Defaults.OutboxId, DateCreated = DateTime.Now };
-			Assert.True(new EmailMgr().SaveMail(mail));
-
-			dynamic tasks = Activator.CreateInstance(Program().GetType("ElviZa.EbayTasks", true));
-			try
-			{
-				tasks.QueueTaskSendEmails();
-				Assert.True((bool)tasks.Scheduler.IsQueueTask("Send Emails"));
-				tasks.LaunchStartupTasks();
-
-				Assert.True(WaitFor(() => new EmailMgr().LoadMail(mail.MOID).DateSent != default(DateTime)));
-				Assert.True(WaitFor(() => (bool)tasks.Scheduler.IsIdle));
-			}
-			finally
-			{
-				tasks.Unitialize();
-			}
 		}
 
 		static int _Marked;

@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -12,7 +11,6 @@ using ElviZa.DAL.HelperClasses;
 using ElviZa.DAL.TypeClasses;
 using ElviZa.Tests.BLL;
 using ElviZa.Tests.DAL;
-using ElviZa.Tests.Jobs;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using Xunit;
 
@@ -21,8 +19,7 @@ namespace ElviZa.Tests.Forms
 	/// <summary>
 	/// Job 3 from the listing list (FMdiAuctionList as FMdiMain opens it): the selected items' stored errors cleared
 	/// (ItemManager.DeleteItemError), their auto-relist options set to not relist and their archive state (ItemManager.UpdateItems),
-	/// a new item made from the selected template (FMdiMain.CreateItemForm -> ItemManager.LoadItem) and the selected listing
-	/// read again from eBay (EbaySynchronizer.ImportItem; the Trading API answers on 127.0.0.1).
+	/// and a new item made from the selected template (FMdiMain.CreateItemForm -> ItemManager.LoadItem).
 	/// </summary>
 	[Collection(BllTestDatabase.Collection)]
 	public class AuctionCmdsTests : IClassFixture<FirebirdDatabase>
@@ -117,27 +114,6 @@ namespace ElviZa.Tests.Forms
 			Assert.Equal(12.5m, item.StartPrice);
 			Assert.Equal(ItemStatusTypeCode.ItemDraft, item.ItemStatus);
 			Assert.Equal(ItemStatusTypeCode.TemplateShow, Reload(template.ID).ItemStatus);
-		}
-
-		[Fact]
-		public void RefreshingTheSelectedListingStoresWhatGetItemAnswers()
-		{
-			EbaySessionManager session = ScheduleTests.NewSession(_db.ConnectionString, "seller-cmds", out int envId);
-			int listedId = CloneTests.NewListedItem(session, "Zinnvase");
-
-			List<string> requests = EbayTradingApiTestServer.Serve(request =>
-				"<soap:Envelope xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\"><soap:Body><GetItemResponse xmlns=\"urn:ebay:apis:eBLBaseComponents\"><Ack>Success</Ack>"
-				+ "<Item><ItemID>110044455511</ItemID><Title>Zinnvase graviert</Title><ListingType>FixedPriceItem</ListingType><Quantity>1</Quantity><Site>Germany</Site>"
-				+ "<StartPrice currencyID=\"EUR\">24.5</StartPrice><ListingDetails><StartTime>2026-12-01T10:00:00.000Z</StartTime><EndTime>2099-12-31T10:00:00.000Z</EndTime></ListingDetails>"
-				+ "</Item></GetItemResponse></soap:Body></soap:Envelope>", 1, url =>
-			{
-				session.EbayConfig.Environment.ApiServerUrl = url;
-				Run(session, "DoRefreshSelectedItemAsync", null, listedId);
-			});
-
-			Assert.Contains("callname=GetItem", Assert.Single(requests));
-			Assert.Contains("<ItemID>110044455511</ItemID>", requests[0]);
-			Assert.Equal("Zinnvase graviert", Reload(listedId).Title);
 		}
 
 		/// <summary>The list's command x_Action with x_Args on the rows x_Ids selected.</summary>

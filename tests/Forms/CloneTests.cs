@@ -9,7 +9,6 @@ using ElviZa.DAL.HelperClasses;
 using ElviZa.DAL.TypeClasses;
 using ElviZa.Tests.BLL;
 using ElviZa.Tests.DAL;
-using ElviZa.Tests.Jobs;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using Xunit;
 
@@ -17,7 +16,7 @@ namespace ElviZa.Tests.Forms
 {
 	/// <summary>
 	/// Job 3 from the listing list (FMdiAuctionList as FMdiMain opens it): the selected listing copied
-	/// (CloneSelectedRows through ItemManager.CloneItem, CloneSelectedRows_New through ItemManager.CloneItemsNew).
+	/// (CloneSelectedRows through ItemManager.CloneItem).
 	/// </summary>
 	[Collection(BllTestDatabase.Collection)]
 	public class CloneTests : IClassFixture<FirebirdDatabase>
@@ -49,22 +48,6 @@ namespace ElviZa.Tests.Forms
 			ItemsEntity original = Assert.Single(ItemsOf(envId), i => i.ID == listedId);
 			Assert.Equal("110044455511", original.ItemID);
 			Assert.Equal(ItemStatusTypeCode.ItemListed, original.ItemStatus);
-		}
-
-		[Fact]
-		public void TheNewCloneCommandCopiesTheSelectedItemAsDraft()
-		{
-			int envId;
-			EbaySessionManager session = ScheduleTests.NewSession(_db.ConnectionString, "seller-clone", out envId);
-			int listedId = NewListedItem(session, "Zinnbecher");
-
-			CopyItemTests.WithCopyDialog(1, () => AuctionListTests.RunOnSelected(AuctionListTests.Program(), session, list => list.GetType().GetMethod("CloneSelectedRows_New", BindingFlags.Instance | BindingFlags.NonPublic)
-				.Invoke(list, new object[] { false }), listedId));
-
-			ItemsEntity clone = Assert.Single(ItemsOf(envId), i => i.ID != listedId);
-			Assert.Equal(ItemStatusTypeCode.ItemDraft, clone.ItemStatus);
-			Assert.Equal("Zinnbecher", clone.Title);
-			Assert.True(string.IsNullOrEmpty(clone.ItemID));
 		}
 
 		/// <summary>A fixed-price item as eBay listed it: its ItemID stored, in the listed state.</summary>

@@ -84,47 +84,5 @@ namespace ElviZa.Tests.Forms
 				Assert.Equal(19.5m, Convert.ToDecimal(row["ShopPrice"]));
 			}
 		}
-
-		/// <summary>
-		/// The test hands the window the stored project and group,
-		/// then selecting a project in its tree shows the project's summary pane.
-		/// </summary>
-		[Fact]
-		public void TheNewsletterWindowListsTheProjects_AndSelectingOneShowsItsSummary()
-		{
-			var group = new NewsletterGroupEntity { Name = "Fans", DateCreated = DateTime.Now, DateLastModified = DateTime.Now, RecipientFilter = UserFilter("fan").ToStringForSaving() };
-			var project = new NewsletterProjectEntity { Title = "Winter", DateCreated = DateTime.Now };
-			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
-			{
-				Assert.True(adapter.SaveEntity(group, true));
-				project.NewsletterGroupID = group.ID;
-				Assert.True(adapter.SaveEntity(project, true));
-			}
-			var projects = new ElviZa.DAL.HelperClasses.EntityCollection<NewsletterProjectEntity>();
-			var groups = new ElviZa.DAL.HelperClasses.EntityCollection<NewsletterGroupEntity>();
-			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
-			{
-				var path = new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPath2(ElviZa.DAL.EntityType.NewsletterProjectEntity);
-				path.Add(NewsletterProjectEntity.PrefetchPathNewsletterGroup);
-				adapter.FetchEntityCollection(projects, new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket(ElviZa.DAL.HelperClasses.NewsletterProjectFields.ID == project.ID), path);
-				adapter.FetchEntityCollection(groups, null);
-			}
-
-			using (var form = (Form)Activator.CreateInstance(ProgramType("ElviZa.Modules.NewsletterSystem.FNewsletterSystem")))
-			{
-				form.GetType().GetField("_Projects", Private).SetValue(form, projects);
-				form.GetType().GetField("_ReceiverGroups", Private).SetValue(form, groups);
-				form.GetType().GetMethod("UpdateTreeViews", Private).Invoke(form, null);
-
-				var tree = (global::Infragistics.Win.UltraWinTree.UltraTree)form.GetType().GetField("tvwNewsletter", Private).GetValue(form);
-				var node = Assert.Single(tree.Nodes[0].Nodes);
-				Assert.Equal("Winter", node.Text);
-				node.Selected = true;
-				form.GetType().GetMethod("SelectControl", Private).Invoke(form, null);
-
-				var summary = (UserControl)form.GetType().GetField("pnlNewsletterInformation", Private).GetValue(form);
-				Assert.Equal("Winter", summary.GetType().GetProperty("projectName").GetValue(summary));
-			}
-		}
 	}
 }

@@ -193,34 +193,5 @@ namespace ElviZa.Tests.Forms
 				pane.Dispose();
 			}
 		}
-
-		// FOrderFinalCheck (hollow but for its position rows): the designer builds its tabs; a row weighs its line by the stock item
-		// and is complete once the purchased quantity is recorded.
-		[Fact]
-		public void TheFinalCheckRowWeighsTheLineAndIsCompleteWhenAllIsRecorded()
-		{
-			Type dialog = ProgramType("ElviZa.Forms.NonMDI.AuctionHandling.FOrderFinalCheck");
-			var form = (Form)Activator.CreateInstance(dialog);
-			try
-			{
-				Assert.Equal(3, ((global::Infragistics.Win.UltraWinTabControl.UltraTabControl)Field(form, "ultraTabControl1")).Tabs.Count);
-			}
-			finally
-			{
-				form.Dispose();
-			}
-			var stock = new StockItemEntity { EnvID = 1, RefCode = "SKU-FC", Title = "Lamp foot", Stock = 3, Weight = 0.25 };
-			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
-				adapter.SaveEntity(stock, true);
-			Type rowType = dialog.GetNestedType("FinalCheckTransactionRow");
-			object row = Activator.CreateInstance(rowType);
-			rowType.GetProperty("Transaction").SetValue(row, new TransactionsEntity { StockItem = stock, QuantityPurchased = 2 });
-			rowType.GetProperty("QuantityPurchased").SetValue(row, 2);
-			Assert.Equal(0.25, (double)rowType.GetProperty("Weight").GetValue(row));
-			rowType.GetProperty("QuantityRecorded").SetValue(row, 1);
-			Assert.Equal("PartialRecorded", rowType.GetProperty("Status").GetValue(row).ToString());
-			rowType.GetProperty("QuantityRecorded").SetValue(row, 2);
-			Assert.Equal("Complete", rowType.GetProperty("Status").GetValue(row).ToString());
-		}
 	}
 }

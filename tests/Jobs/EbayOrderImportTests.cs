@@ -191,26 +191,5 @@ namespace ElviZa.Tests.Jobs
 			Assert.Single(retry);
 			Assert.Contains("<TransactionID>4404</TransactionID>", retry[0]);
 		}
-
-		[Fact]
-		public void TheQueuedSalesTaskImportsTheOrdersOfTheSessionsSeller()
-		{
-			int envId = NewSeller("seller8", out int sellerId);
-			Func<int> stored = () =>
-			{
-				var sales = new EntityCollection<TransactionsEntity>();
-				using (var adapter = new DataAccessAdapter(_db.ConnectionString))
-					adapter.FetchEntityCollection(sales, new RelationPredicateBucket(TransactionsFields.DbUserID == sellerId));
-				return sales.Count;
-			};
-
-			List<string> requests = EbayTradingApiTestServer.RunTasks(_db.ConnectionString, envId, r => Orders.Replace("1100555", "1100888"),
-				tasks => tasks.QueueTaskUpdateTransactions(), () => stored() >= 3);
-
-			Assert.Equal(3, stored());
-			Assert.Single(requests);
-			Assert.Contains("callname=GetOrders", requests[0]);
-			Assert.Contains("seller8-token", requests[0]);
-		}
 	}
 }

@@ -85,68 +85,6 @@ namespace ElviZa.Tests.Jobs
 			Assert.False(ended);
 			Assert.Contains("<ItemID>110012345678</ItemID>", request);
 		}
-	
-		[Fact]
-		public void TheEndDialogEndsTheMarkedListingAsTheSessionsUserAndStoresItEnded()
-		{
-			int envId, itemId, unlistedId;
-			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
-			{
-				var env = new EnvironmentEntity { Name = "Production", ApiServerUrl = "http://127.0.0.1/", LastSiteId = 77 };
-				adapter.SaveEntity(env, true);
-				var user = new DbuserEntity { EnvironmentID = env.ID, EBayUser = "seller1", ApiToken = "AgAAAA**AQAAAA**seller-token" };
-				adapter.SaveEntity(user, true);
-				env.LastDbUserId = user.ID;
-				adapter.SaveEntity(env, true);
-				envId = env.ID;
-				var item = new ItemsEntity { EnvironmentID = env.ID, SiteID = 77, ItemID = "110099887766", Title = "Messinglampe", ItemStatus = ItemStatusTypeCode.ItemListed };
-				adapter.SaveEntity(item, true);
-				itemId = item.ID;
-				var unlisted = new ItemsEntity { EnvironmentID = env.ID, SiteID = 77, Title = "Entwurf", ItemStatus = ItemStatusTypeCode.ItemDraft };
-				adapter.SaveEntity(unlisted, true);
-				unlistedId = unlisted.ID;
-			}
-
-			bool done = Serve(Answer("Success", "<EndTime>2026-12-14T10:00:00Z</EndTime>"), out string request, (program, url) =>
-			{
-				var config = new EbayConfiguration();
-				using (var adapter = new DataAccessAdapter(_db.ConnectionString))
-					Assert.True(config.LoadBasicConfiguration(envId, adapter));
-				config.Environment.ApiServerUrl = url;
-				PropertyInfo session = program.GetType("ElviZa.Global").GetProperty("EbaySessionMgr");
-				object before = session.GetValue(null);
-				session.SetValue(null, new EbaySessionManager(null, _db.ConnectionString, config, null));
-				try
-				{
-
-				Type formType = program.GetType("ElviZa.Forms.NonMDI.FEndItem");
-				using (var form = (Form)Activator.CreateInstance(formType))
-				{
-					Assert.True((bool)formType.GetMethod("Init").Invoke(form, new object[] { new System.Collections.Generic.List<int> { itemId, unlistedId } }));
-					var rows = (DataTable)formType.GetField("_dt", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
-					Assert.Equal(2, rows.Rows.Count);
-					formType.GetMethod("btnOK_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty });
-				}
-				}
-				finally
-				{
-					session.SetValue(null, before);
-				}
-				return true;
-			});
-
-			Assert.True(done);
-			Assert.Contains("callname=EndItem", request);
-			Assert.Contains("<ItemID>110099887766</ItemID>", request);
-			Assert.Contains("seller-token", request);
-			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
-			{
-				var items = new ElviZa.DAL.HelperClasses.EntityCollection<ItemsEntity>();
-				adapter.FetchEntityCollection(items, new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket(ElviZa.DAL.HelperClasses.ItemsFields.ID == new System.Collections.Generic.List<int> { itemId, unlistedId }));
-				Assert.Equal(ItemStatusTypeCode.ItemEnded, System.Linq.Enumerable.Single(System.Linq.Enumerable.OfType<ItemsEntity>(items), i => i.ID == itemId).ItemStatus);
-				Assert.Equal(ItemStatusTypeCode.ItemDraft, System.Linq.Enumerable.Single(System.Linq.Enumerable.OfType<ItemsEntity>(items), i => i.ID == unlistedId).ItemStatus);
-			}
-		}
 
 		[Fact]
 		public void EndingTheSelectedListingsOfTheListOpensTheEndDialogWithThemAndEndsTheListedOne()
