@@ -16,7 +16,7 @@ namespace ElviZa.Tests.Forms
 {
 	/// <summary>
 	/// Jobs 20/21: the newsletter window sends the selected project's mail when its protocol pane asks
-	/// (InitializeMailShipping); the member message control's save button stores the typed answer as the message's
+	/// (InitializeMailShipping), and a finished project not a second time; the member message control's save button stores the typed answer as the message's
 	/// pending answer, the one "Send Member Messages" sends (a second save replaces it).
 	/// </summary>
 	[Collection(BllTestDatabase.Collection)]
@@ -58,6 +58,8 @@ namespace ElviZa.Tests.Forms
 				((UltraTree)Field(form, "tvwNewsletter")).Nodes[0].Nodes["Newsletter" + project.ID].Selected = true;
 				form.GetType().GetMethod("SelectControl", Private).Invoke(form, null);
 				object protocol = Field(form, "pnlProtocol");
+				protocol.GetType().GetMethod("OnClickSendMails", Private).Invoke(protocol, new object[] { EventArgs.Empty });
+				// a finished project is not sent twice
 				protocol.GetType().GetMethod("OnClickSendMails", Private).Invoke(protocol, new object[] { EventArgs.Empty });
 			}
 
