@@ -75,30 +75,31 @@ namespace ElviZa.Tests.Forms
 			}
 		}
 
-		private static int SaveOrder(DataAccessAdapter x_Adapter, string x_Nr, decimal x_SubTotal)
+		private static int SaveOrder(DataAccessAdapter x_Adapter, string x_Nr, decimal x_SubTotal, decimal x_Shipping)
 		{
 			var order = new ApOrdersEntity { OrderNr = x_Nr, BuyerDbID = 5, ShippingAddressID = 9, OrderTime = new DateTime(2026, 4, 1), SubTotal = x_SubTotal,
-				TotalCost = x_SubTotal, DbUserID = 1, EnvID = 1 };
+				ShippingCost = x_Shipping, TotalCost = x_SubTotal + x_Shipping, AppNotes = x_Nr, DbUserID = 1, EnvID = 1 };
 			x_Adapter.SaveEntity(order, true);
 			x_Adapter.SaveEntity(new TransactionsEntity { OrderDBID = order.ApAppId, QuantityPurchased = 1, EnvironmentID = 1, SiteID = 77 }, true);
 			return order.ApAppId;
 		}
 
 		// FCombineOrders.ShowDialog on an order: with the buyer's other order chosen, OK combines it into the main order
-		// (OrderManager); the vendor's combining call then refuses, so the dialog warns and returns Ignore.
+		// (OrderManager: positions, totals, shipping, notes); the vendor's combining call then refuses, so the dialog warns and returns Ignore.
 		[Fact]
 		public void TheCombineDialogCombinesTheChosenOrderIntoTheMainOrder()
 		{
 			int mainID, subID;
 			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
 			{
-				mainID = SaveOrder(adapter, "7301", 10m);
-				subID = SaveOrder(adapter, "7302", 20m);
+				mainID = SaveOrder(adapter, "7301", 10m, 4m);
+				subID = SaveOrder(adapter, "7302", 20m, 5m);
 			}
 			Type dialog = ProgramType("ElviZa.Forms.NonMDI.AuctionHandling.FCombineOrders");
 			PropertyInfo session = dialog.Assembly.GetType("ElviZa.Global").GetProperty("EbaySessionMgr");
 			object before = session.GetValue(null);
 			var esm = new EbaySessionManager(null, _db.ConnectionString, null, null);
+			Assert.True(esm.OrderMgr.IsSameBuyerAndAddress(esm.OrderMgr.LoadOrder(mainID, true), esm.OrderMgr.LoadOrder(subID, true), 3));
 			bool warned = false;
 			EventHandler idle = (s, e) =>
 			{
@@ -131,7 +132,11 @@ namespace ElviZa.Tests.Forms
 
 			ApOrdersEntity combined = esm.OrderMgr.LoadOrder(mainID, true);
 			Assert.Equal(2, combined.Transactions.Count);
+			Assert.All(combined.Transactions, t => Assert.Equal(mainID, t.OrderDBID));
 			Assert.Equal(30m, combined.SubTotal);
+			Assert.Equal(9m, combined.ShippingCost);
+			Assert.Equal(39m, combined.TotalCost);
+			Assert.Equal("7301\r\n7302", combined.AppNotes);
 			Assert.Null(esm.OrderMgr.LoadOrder(subID, false));
 		}
 

@@ -9,46 +9,12 @@ using Xunit;
 
 namespace ElviZa.Tests.Jobs
 {
-	/// <summary>Job 7 (order processing): orders combined through OrderManager, on a database made from the schema script.</summary>
+	/// <summary>Job 7 (order processing): orders matched and generated through OrderManager, on a database made from the schema script.</summary>
 	[Collection(BllTestDatabase.Collection)]
 	public class OrderProcessingTests : IClassFixture<FirebirdDatabase>
 	{
 		private readonly FirebirdDatabase _db;
 		public OrderProcessingTests(FirebirdDatabase db) { _db = db; BllTestDatabase.Use(db); }
-
-		private int SaveOrder(DataAccessAdapter x_Adapter, string x_Nr, int x_AddressID, decimal x_SubTotal, decimal x_Shipping, DateTime x_Time)
-		{
-			var order = new ApOrdersEntity { OrderNr = x_Nr, BuyerDbID = 5, ShippingAddressID = x_AddressID, OrderTime = x_Time, SubTotal = x_SubTotal,
-				ShippingCost = x_Shipping, TotalCost = x_SubTotal + x_Shipping, AppNotes = x_Nr, DbUserID = 1, EnvID = 1 };
-			x_Adapter.SaveEntity(order, true);
-			x_Adapter.SaveEntity(new TransactionsEntity { OrderDBID = order.ApAppId, QuantityPurchased = 1, EnvironmentID = 1, SiteID = 77 }, true);
-			return order.ApAppId;
-		}
-
-		[Fact]
-		public void TwoOrdersOfOneBuyerAreCombinedIntoTheFirst()
-		{
-			int mainID, subID;
-			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
-			{
-				mainID = SaveOrder(adapter, "7001", 9, 10m, 4m, new DateTime(2026, 3, 1));
-				subID = SaveOrder(adapter, "7002", 9, 20m, 5m, new DateTime(2026, 3, 2));
-			}
-			OrderManager mgr = new EbaySessionManager(null, _db.ConnectionString, null, null).OrderMgr;
-			ApOrdersEntity main = mgr.LoadOrder(mainID, true), sub = mgr.LoadOrder(subID, true);
-			Assert.True(mgr.IsSameBuyerAndAddress(main, sub, 3));
-
-			Assert.True(mgr.CombineSavedOrders(main, sub, null, -1));
-
-			ApOrdersEntity combined = mgr.LoadOrder(mainID, true);
-			Assert.Equal(2, combined.Transactions.Count);
-			Assert.All(combined.Transactions, t => Assert.Equal(mainID, t.OrderDBID));
-			Assert.Equal(30m, combined.SubTotal);
-			Assert.Equal(9m, combined.ShippingCost);
-			Assert.Equal(39m, combined.TotalCost);
-			Assert.Equal("7001\r\n7002", combined.AppNotes);
-			Assert.Null(mgr.LoadOrder(subID, false));
-		}
 
 		[Fact]
 		public void OrdersToAnotherAddressOrFurtherApartThanTheDaysAreNotTheSameBuyerAndAddress()
