@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -10,7 +11,8 @@ namespace ElviZa.Tests.Forms
 {
 	/// <summary>
 	/// Job 9 (program assembly, Xvfb): the template manager FPrintTemplates2 on its Load lists the document types and takes
-	/// the installation's template entries (PrintJobService.Templates) into its store; a template shown in it takes the
+	/// the installation's template entries (PrintJobService.Templates) into its store, and its template list shows the business
+	/// template folder's files; a template shown in it takes the
 	/// document type chosen and, when the form closes, the mail body file its box holds.
 	/// </summary>
 	[Collection(ElviZa.Tests.BLL.BllTestDatabase.Collection)]
@@ -26,6 +28,10 @@ namespace ElviZa.Tests.Forms
 			var templates = (Dictionary<TemplateType, TemplateInfoEntry>)program.GetType("ElviZa.Helpers.PrintJobs.PrintJobService").GetProperty("Templates").GetValue(null);
 			var entry = new TemplateInfoEntry(TemplateType.EndOfAuction, "Bestellbestätigung", global::eBay.SDK.Model.SiteIdEnum.Germany) { MailBodyTemplate = "Print4Body.htm" };
 			templates[TemplateType.EndOfAuction] = entry;
+			string folder = Path.GetFullPath(Vars.PathDocTemplates);
+			Directory.CreateDirectory(folder);
+			string template = Path.Combine(folder, "Print4" + Guid.NewGuid().ToString("N") + ".lst");
+			File.WriteAllText(template, "");
 			try
 			{
 				Type form = program.GetType("ElviZa.Forms.NonMDI.Misc.FPrintTemplates2", true);
@@ -34,6 +40,9 @@ namespace ElviZa.Tests.Forms
 					form.GetMethod("FPrintTemplates2_Load", Private).Invoke(f, new object[] { f, EventArgs.Empty });
 					object store = program.GetType("ElviZa.Misc.Config.att", true).GetProperty("E_TemplateInfos").GetValue(null);
 					Assert.Contains(entry, (List<TemplateInfoEntry>)store.GetType().GetProperty("Entries").GetValue(store));
+					object list = form.GetField("lstTemplates", Private).GetValue(f);
+					var files = (ListBox)list.GetType().GetField("lstFiles", Private).GetValue(list);
+					Assert.Contains(Path.GetFileName(template), files.Items.Cast<object>().Select(i => i.ToString()));
 
 					// the selector's SelectionChanged with the entry, as it reports a chosen one
 					Type args = program.GetType("ElviZa.Controls.Selectors.SmartUserSettingsSelector+SelectionChangedEventArgs", true);
@@ -54,6 +63,7 @@ namespace ElviZa.Tests.Forms
 			finally
 			{
 				templates.Remove(TemplateType.EndOfAuction);
+				File.Delete(template);
 			}
 		}
 	}
