@@ -50,21 +50,26 @@ namespace ElviZa.Tests.Forms
         }
     
         // Job 27: the export dialog, its format selector pointed at the stored export configurations, offers the
-        // configuration, takes its file type, and OK writes the chosen orders to the chosen file.
+        // configuration, takes its file type, and OK writes the chosen orders to the chosen file (the included fields
+        // in the user's column order).
         [Fact]
         public void ExportDialogOkWritesTheChosenOrdersWithTheSelectedConfiguration()
         {
             int chosen;
             using (var adapter = new DataAccessAdapter(_db.ConnectionString))
             {
-                var a = new ApOrdersEntity { OrderNr = "X-1", BuyerDbID = 1, DbUserID = 1, EnvID = 1 };
+                var a = new ApOrdersEntity { OrderNr = "X-1", AppShippingTrackingNumber = "TNX-1", BuyerDbID = 1, DbUserID = 1, EnvID = 1 };
                 adapter.SaveEntity(a, true);
                 adapter.SaveEntity(new ApOrdersEntity { OrderNr = "X-2", BuyerDbID = 1, DbUserID = 1, EnvID = 1 }, true);
                 chosen = a.ApAppId;
             }
             var config = new ExportConfig { Name = "Orders dialog", DataToExport = ExportConfig.ExportDataSource.Orders, DefaultFilename = "orders.csv" };
+            config.ExportFormat.Columnseperator = ";";
+            config.ExportFormat.QuoteChar = "";
             config.ExportFormat.ExportColumnCaptionsInFirstRow = false;
-            config.ExportFields.Add(new ExportField(true, "OrderNr", null, "", null, null, 0, 0, false, false, null));
+            config.ExportFields.Add(new ExportField(true, "AppShippingTrackingNumber", null, "Tracking", null, null, 0, 1, false, false, null));
+            config.ExportFields.Add(new ExportField(true, "OrderNr", null, "", null, null, 1, 0, false, false, null));
+            config.ExportFields.Add(new ExportField(false, "Email", null, "", null, null, 2, 2, false, false, null));
 
             string dir = Path.Combine(Path.GetTempPath(), "exportdialog_" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(dir);
@@ -90,8 +95,8 @@ namespace ElviZa.Tests.Forms
                 formType.GetMethod("btnOK_Click", Private).Invoke(form, new object[] { null, EventArgs.Empty });
 
                 string[] lines = File.ReadAllLines(Path.Combine(dir, "out.csv")).Where(l => l.Length > 0).ToArray();
-                Assert.Contains(lines, l => l.Contains("X-1"));
-                Assert.DoesNotContain(lines, l => l.Contains("X-2"));
+                // The header row (Utils' CSV writer puts a space after each separator there), then its ---- line.
+                Assert.Equal(new[] { "OrderNr; Tracking", "----", "X-1;TNX-1" }, lines);
             }
             finally { form.Close(); form.Dispose(); Directory.Delete(dir, true); }
         }
