@@ -98,7 +98,7 @@ namespace ElviZa.Tests.Forms
                 // The header row (Utils' CSV writer puts a space after each separator there), then its ---- line.
                 Assert.Equal(new[] { "OrderNr; Tracking", "----", "X-1;TNX-1" }, lines);
             }
-            finally { form.Close(); form.Dispose(); Directory.Delete(dir, true); }
+            finally { Application.DoEvents(); form.Close(); form.Dispose(); Directory.Delete(dir, true); }
         }
         // Job 26: the credit-note import dialog shows its two pages on its tab control; its import definition
         // selector reads the chosen data file (the dialog's file selector) by the XML format file into a table.
