@@ -11,7 +11,7 @@ namespace ElviZa.DAL.EntityClasses
 	/// <summary>Entity class which represents the entity 'MasterVehicle'.<br/><br/></summary>
 	[Serializable]
 	[DataContract]
-	public class MasterVehicleEntity : CommonEntityBase
+	public partial class MasterVehicleEntity : CommonEntityBase
 	{
 		/// <summary>
 		/// One metadata instance is shared by every MasterVehicleEntity. It is created once per

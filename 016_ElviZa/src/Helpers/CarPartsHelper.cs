@@ -1,6 +1,7 @@
 using ElviZa.BLL.Wrapper;
 using ElviZa.Config.Data.Item;
 using ElviZa.DAL.EntityClasses;
+using ElviZa.Forms.NonMDI.Item;
 
 namespace ElviZa.Helpers
 {
@@ -29,19 +30,17 @@ namespace ElviZa.Helpers
         }
 
         /// <summary>
-        /// Opens the fitment dialog, Forms/NonMDI/Item/FCarPartsManualFitment (job 5:
-        /// `FCarPartsManualFitment.ShowForm(AppEngine.GetMainForm(), x_Item, null)`), which is off the build (written on
-        /// another vehicle model); until it comes in the call fails rather than pass silently. CarPartsSelector calls it only
-        /// behind the full-licence check, which stays closed.
+        /// Opens the fitment dialog, Forms/NonMDI/Item/FCarPartsManualFitment, over the main form; it saves the
+        /// entity itself. CarPartsSelector calls it only behind the full-licence check.
         /// </summary>
         public static void EditCompatibleVehicles(ItemsEntity x_Item)
         {
-            throw new System.NotSupportedException("FCarPartsManualFitment (job 5) is off the build");
+            FCarPartsManualFitment.ShowForm(AppEngine.GetMainForm(), x_Item, null);
         }
 
         public static void EditCompatibleVehicles(StockItemEntity x_StockItem)
         {
-            throw new System.NotSupportedException("FCarPartsManualFitment (job 5) is off the build");
+            FCarPartsManualFitment.ShowForm(AppEngine.GetMainForm(), x_StockItem, null);
         }
     }
 }

@@ -22,10 +22,18 @@ using ElviZa.DAL.EntityClasses;
 using Infragistics.Win.UltraWinToolbars;
 using ElviZa.Config;
 using Utils.Controls;
+using Utils.XmlConfig;
 using ElviZa.BLL.Wrapper;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using ElviZa.DAL.FactoryClasses;
 using System.IO;
+using ElviZa.Controls.MessageBoxes;
+using Fds.GpfCatalogs;
+using Utils.GpfCatalogs;
+using Utils.CsvTool;
+using ElviZa.Connectors.GpfLicence;
+using Utils.Helpers.IoHelper;
+using Utils.Helpers.MailHelperClasses;
 using System.Text.RegularExpressions;
 namespace ElviZa.Forms.NonMDI.Item
 {
@@ -34,7 +42,7 @@ namespace ElviZa.Forms.NonMDI.Item
     /// _Item must be set before Load runs, or GetCarPartsComptibilityData throws. The dropdown
     /// cascade, the grid and the saved data all branch on _SelectedVehiclesData.Quality.
     /// </summary>
-    public class FCarPartsManualFitment : FBaseDialogWithTab
+    public partial class FCarPartsManualFitment : FBaseDialogWithTab
     {
         /// <summary>
         /// Holds cbo0..cbo6 in cascade order. The index in this list is also the index into the
@@ -250,7 +258,7 @@ namespace ElviZa.Forms.NonMDI.Item
 
         /// <summary>
         /// Builds _CompatibleVehicles from the stored data. Cars are resolved by Ktype and
-        /// motorcycles by EPID. Rows whose SubId is already in the list are skipped, so a vehicle
+        /// motorcycles by EPID. Rows whose ID is already in the list are skipped, so a vehicle
         /// found by both lookups appears once.
         /// </summary>
         private void DoLoad()
@@ -270,7 +278,7 @@ namespace ElviZa.Forms.NonMDI.Item
 
             foreach (var mv in vehicles)
             {
-                if (_CompatibleVehicles.FirstOrDefault(o => o.SubId == mv.SubId) == null)
+                if (_CompatibleVehicles.FirstOrDefault(o => o.ID == mv.ID) == null)
                     _CompatibleVehicles.Add(mv);
             }
 
@@ -279,7 +287,7 @@ namespace ElviZa.Forms.NonMDI.Item
             vehicles = LoadMotocycleMasterVehicles(epids);
             foreach (var mv in vehicles)
             {
-                if (_CompatibleVehicles.FirstOrDefault(o => o.SubId == mv.SubId) == null)
+                if (_CompatibleVehicles.FirstOrDefault(o => o.ID == mv.ID) == null)
                     _CompatibleVehicles.Add(mv);
             }
 
@@ -296,7 +304,7 @@ namespace ElviZa.Forms.NonMDI.Item
         private void DoQuickSearch(string sText)
         {
             SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket filter = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
-            filter.PredicateExpression.Add(new SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate(GetField("Manufacturer"), "%" + sText + "%"));
+            filter.PredicateExpression.Add(new SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate(GetField("Make"), "%" + sText + "%"));
             ((BindingList<MasterVehicleEntity>)ug.DataSource).Clear();
             var data = LoadMasterVehicles(filter);
             foreach (MasterVehicleEntity mvItem in data)
@@ -434,7 +442,7 @@ namespace ElviZa.Forms.NonMDI.Item
             {
                 // One line per compatible vehicle with fields joined by spaces. Null properties
                 // become empty text, which leaves double spaces in the line.
-                tmpList.Add($"{mv.TecDoc100ManufacturerName} {mv.TecDoc100ModelName} {mv.TecDoc100Type} {mv.TecDoc100EngineCode} {mv.TecDoc100FuelType} {mv.TecDoc100Body} {mv.TecDoc100Bhp} {mv.ApplyYears} {mv.ApplyMonths}");
+                tmpList.Add($"{mv.Make} {mv.Model} {mv.Type} {mv.Engine} {mv.FuelType} {mv.Platform} {mv.Bhp} {mv.ProductionFrom} {mv.ProductionTo}");
             }
             lstCompatibleVehicleProperties.DataSource = tmpList;
             _LoadingVehicleDataComboboxes = false;
@@ -540,10 +548,10 @@ namespace ElviZa.Forms.NonMDI.Item
         private void lnkCmd_LinkClicked(object sender, Infragistics.Win.FormattedLinkLabel.LinkClickedEventArgs e)
         {
             var keys = GetVehicleDataFromComoboxes();
-            _SelectedVehiclesData.Manufacturer = keys.Manufacturer;
+            _SelectedVehiclesData.Manufacturer = keys.Make;
             _SelectedVehiclesData.Model = keys.Model;
             _SelectedVehiclesData.Type = keys.Type;
-            _SelectedVehiclesData.Body = keys.Body;
+            _SelectedVehiclesData.Body = keys.Platform;
             _SelectedVehiclesData.Engine = keys.Engine;
             _SelectedVehiclesData.FuelType = keys.FuelType;
             _SelectedVehiclesData.Bhp = keys.Bhp;
@@ -658,8 +666,8 @@ namespace ElviZa.Forms.NonMDI.Item
 
         /// <summary>
         /// For TecDoc30 and Fds30, finds a compatible vehicle that matches all seven selected
-        /// fields exactly, then reloads the grid with its SubId. Only entities with Locale "DE"
-        /// supply their SubId. Otherwise 0 is used, and the TecDoc lookup discards it.
+        /// fields exactly, then reloads the grid with its KTypeNr. Only entities with Locale "DE"
+        /// supply their KTypeNr. Otherwise 0 is used, and the TecDoc lookup discards it.
         /// </summary>
         private void DoAddSelectedVehicles()
         {
@@ -668,9 +676,9 @@ namespace ElviZa.Forms.NonMDI.Item
             {
                 case CarPartsCompatibilityData.QualityTyp.TecDoc30:
                 case CarPartsCompatibilityData.QualityTyp.Fds30:
-                    var entity = _CompatibleVehicles.FirstOrDefault(o => o.TecDoc100ManufacturerId == _SelectedVehiclesData.Manufacturer && o.TecDoc100ModelId == _SelectedVehiclesData.Model && o.TecDoc100Type == _SelectedVehiclesData.Type && o.TecDoc100EngineCode == _SelectedVehiclesData.Engine && o.TecDoc100FuelType == _SelectedVehiclesData.FuelType && o.TecDoc100Body == _SelectedVehiclesData.Body && o.TecDoc100Bhp == _SelectedVehiclesData.Bhp);
+                    var entity = _CompatibleVehicles.FirstOrDefault(o => o.Make == _SelectedVehiclesData.Manufacturer && o.Model == _SelectedVehiclesData.Model && o.Type == _SelectedVehiclesData.Type && o.Engine == _SelectedVehiclesData.Engine && o.FuelType == _SelectedVehiclesData.FuelType && o.Platform == _SelectedVehiclesData.Body && o.Bhp == _SelectedVehiclesData.Bhp);
                     if (entity != null)
-                        nKTypeNumberToAdd = entity.Locale == "DE" ? entity.SubId : 0;
+                        nKTypeNumberToAdd = entity.Locale == "DE" ? entity.KTypeNr : 0;
                     ReloadGrid(nKTypeNumberToAdd);
                     break;
                     case CarPartsCompatibilityData.QualityTyp.Manual:
@@ -713,7 +721,7 @@ namespace ElviZa.Forms.NonMDI.Item
 
             // Calling Equals on _SelectedVehiclesData.Locale throws if that Locale is null.
             foreach (MasterVehicleEntity mvItem in data.Where(o => _SelectedVehiclesData.Locale.Equals(o.Locale))
-                .Where(o => !_CompatibleVehicles.Any(x => x.SubId == o.SubId)))
+                .Where(o => !_CompatibleVehicles.Any(x => x.ID == o.ID)))
             {
                 _CompatibleVehicles.Add(mvItem);
                 ((BindingList<MasterVehicleEntity>)ug.DataSource).Add(mvItem);
@@ -728,9 +736,9 @@ namespace ElviZa.Forms.NonMDI.Item
         /// </summary>
         private bool IsMasterVehicleEntityMatchingCompatibleVehiclesData(MasterVehicleEntity x_MasterVehicle, VehicleData x_VehicleData)
         {
-            return (x_MasterVehicle.Manufacturer.ToUpper() == x_VehicleData.Manufacturer.ToUpper())
+            return (x_MasterVehicle.Make.ToUpper() == x_VehicleData.Make.ToUpper())
                 && (x_MasterVehicle.Model.ToUpper() == x_VehicleData.Model.ToUpper())
-                && (x_MasterVehicle.Body.ToUpper() == x_VehicleData.Body.ToUpper())
+                && (x_MasterVehicle.Platform.ToUpper() == x_VehicleData.Platform.ToUpper())
                 && (x_MasterVehicle.Type.ToUpper() == x_VehicleData.Type.ToUpper())
                 && (x_MasterVehicle.Engine.ToUpper() == x_VehicleData.Engine.ToUpper())
                 && (x_MasterVehicle.FuelType.ToUpper() == x_VehicleData.FuelType.ToUpper())
@@ -753,7 +761,7 @@ namespace ElviZa.Forms.NonMDI.Item
         /// <summary>
         /// For TecDoc30 and Fds30, each positive, distinct number is expanded through the catalog
         /// into manufacturer, model and type ids, and rows match when any of the three sets matches
-        /// (OR). Other quality types match SubId directly. An empty input list adds no predicate,
+        /// (OR). Other quality types match KTypeNr directly. An empty input list adds no predicate,
         /// so the fetch returns the whole table.
         /// </summary>
         private EntityCollection<MasterVehicleEntity> LoadCarsMasterVehicles(List<long> x_KTypeNumbers)
@@ -791,15 +799,15 @@ namespace ElviZa.Forms.NonMDI.Item
                         tecdocModelIds = tecdocModelIds.Distinct().ToList();
                         tecdocTypeIds = tecdocTypeIds.Distinct().ToList();
 
-                        filterElement.AddWithOr(new FieldCompareRangePredicate(GetField("TecDoc100ManufacturerId"), null, tecdocManuIds));
-                        filterElement.AddWithOr(new FieldCompareRangePredicate(GetField("TecDoc100ModelId"), null, tecdocModelIds));
-                        // Type ids are compared against TecDoc100ModelSeriesId, not a type column.
-                        filterElement.AddWithOr(new FieldCompareRangePredicate(GetField("TecDoc100ModelSeriesId"), null, tecdocTypeIds));
+                        filterElement.AddWithOr(new FieldCompareRangePredicate(GetField("Make"), null, tecdocManuIds));
+                        filterElement.AddWithOr(new FieldCompareRangePredicate(GetField("Model"), null, tecdocModelIds));
+                        // Type ids are compared against the Type column.
+                        filterElement.AddWithOr(new FieldCompareRangePredicate(GetField("Type"), null, tecdocTypeIds));
                     }
                     break;
                 default:
                     if (x_KTypeNumbers.Count > 0)
-                        filterElement.AddWithAnd(new FieldCompareRangePredicate(GetField("SubId"), null, x_KTypeNumbers));
+                        filterElement.AddWithAnd(new FieldCompareRangePredicate(GetField("KTypeNr"), null, x_KTypeNumbers));
                     break;
             }
             filter.PredicateExpression.Add(filterElement);
@@ -808,7 +816,7 @@ namespace ElviZa.Forms.NonMDI.Item
         }
 
         /// <summary>
-        /// Matches EPIDs against SubId. An empty list leaves the filter empty and fetches every
+        /// Matches EPIDs against EPID. An empty list leaves the filter empty and fetches every
         /// master vehicle.
         /// </summary>
         private EntityCollection<MasterVehicleEntity> LoadMotocycleMasterVehicles(List<long> x_EPIDs)
@@ -820,7 +828,7 @@ namespace ElviZa.Forms.NonMDI.Item
 
 
             if (x_EPIDs.Count > 0)
-                filterElement.AddWithAnd(new FieldCompareRangePredicate(GetField("SubId"), null, x_EPIDs));
+                filterElement.AddWithAnd(new FieldCompareRangePredicate(GetField("EPID"), null, x_EPIDs));
             filter.PredicateExpression.Add(filterElement);
             using (var adapter = new DAL.DatabaseSpecific.DataAccessAdapter()) adapter.FetchEntityCollection(collection, filter);
             return collection;
@@ -896,7 +904,7 @@ namespace ElviZa.Forms.NonMDI.Item
 
         #region Query Mvl
         /// <summary>
-        /// Counts the distinct ModelYear years. For example, vehicles from 2010, 2010 and 2012 give
+        /// Counts the distinct ModelConstructionFrom years. For example, vehicles from 2010, 2010 and 2012 give
         /// 2.
         /// </summary>
         private int GetCompatibleVehicleCountPerYear(IEnumerable<MasterVehicleEntity> x_Vehicles)
@@ -904,7 +912,7 @@ namespace ElviZa.Forms.NonMDI.Item
             var years = new List<int>();
             foreach (var mv in x_Vehicles)
             {
-                int nYear = mv.ModelYear.Year;
+                int nYear = mv.ModelConstructionFrom.Year;
                 if (years.Any(o => o == nYear))
                     continue;
                 years.Add(nYear);
@@ -1009,9 +1017,9 @@ namespace ElviZa.Forms.NonMDI.Item
         {
             VehicleData vehicleData = new VehicleData();
 
-            vehicleData.Manufacturer = "";
+            vehicleData.Make = "";
             vehicleData.Model     = "";
-            vehicleData.Body      = "";
+            vehicleData.Platform  = "";
             vehicleData.Type      = "";
             vehicleData.Engine    = "";
             vehicleData.FuelType  = "";
@@ -1430,6 +1438,7 @@ namespace ElviZa.Forms.NonMDI.Item
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
+            this.ultraTabControl1 = new Infragistics.Win.UltraWinTabControl.UltraTabControl();
             this.tabPageDetails = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
             this.ultraTabPageControl1 = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
             this.panel1 = new System.Windows.Forms.Panel();
@@ -1650,6 +1659,10 @@ namespace ElviZa.Forms.NonMDI.Item
             this.ultraTabControl1.Controls.Add(this.tabPageDetails);
             this.ultraTabControl1.Controls.Add(this.ultraTabPageControl1);
             this.ultraTabControl1.Tabs.AddRange(new Infragistics.Win.UltraWinTabControl.UltraTab[] { tabDetails, tabCompatibleVehicles });
+            this.ultraTabControl1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.ultraTabControl1.Name = "ultraTabControl1";
+            this.Controls.Add(this.ultraTabControl1);
+            this.ultraTabControl1.BringToFront();
             // 
             // FCarPartsManualFitment
             // 

@@ -8,7 +8,7 @@ namespace ElviZa.Config.Data.Item
     /// <summary>
     /// Enthält KTypNumbers für Fahrzeugkompatibilität
     /// </summary>
-    public class CarPartsCompatibilityData : SerializeableObject
+    public partial class CarPartsCompatibilityData : SerializeableObject
     {
         public CarPartsCompatibilityData()
         {
@@ -26,6 +26,9 @@ namespace ElviZa.Config.Data.Item
             _CompatibleVehiclesData = stored._CompatibleVehiclesData;
             _CompatibelEPIDs = stored._CompatibelEPIDs;
             _NotesByKTypNumber = stored._NotesByKTypNumber;
+            Quality = stored.Quality;
+            Locale = stored.Locale;
+            Notes = stored.Notes;
             Any = stored.Any;
         }
 
@@ -87,10 +90,83 @@ namespace ElviZa.Config.Data.Item
     }
 
     /// <summary>
+    /// The fitment dialog's (016 FCarPartsManualFitment) state of the data: the catalog its vehicles come from, the
+    /// vehicle list's locale, the note, and the vehicle last picked in its dropdowns (the picked fields and the
+    /// production-period filter are the dialog's own and are not stored).
+    /// </summary>
+    public partial class CarPartsCompatibilityData
+    {
+        /// <summary>
+        /// Where the compatible vehicles were picked: by hand from the master vehicle list, or from a TecDoc/FDS
+        /// 3.0 catalog.
+        /// </summary>
+        public enum QualityTyp
+        {
+            Manual,
+            TecDoc30,
+            Fds30
+        }
+
+        public QualityTyp Quality { get; set; }
+
+        /// <summary>
+        /// The locale of the vehicle list the numbers belong to; the master vehicle list (KType numbers, HSN/TSN)
+        /// is the German one.
+        /// </summary>
+        public string Locale { get; set; } = "DE";
+
+        public string Notes { get; set; }
+
+        [System.Xml.Serialization.XmlIgnore]
+        public string Manufacturer { get; set; }
+        [System.Xml.Serialization.XmlIgnore]
+        public string Model { get; set; }
+        [System.Xml.Serialization.XmlIgnore]
+        public string Type { get; set; }
+        [System.Xml.Serialization.XmlIgnore]
+        public string Body { get; set; }
+        [System.Xml.Serialization.XmlIgnore]
+        public string Engine { get; set; }
+        [System.Xml.Serialization.XmlIgnore]
+        public string FuelType { get; set; }
+        [System.Xml.Serialization.XmlIgnore]
+        public string Bhp { get; set; }
+
+        /// <summary>
+        /// The production period to filter the master vehicle list by, on the column named PeriodPrefix + "From";
+        /// null filters nothing.
+        /// </summary>
+        [System.Xml.Serialization.XmlIgnore]
+        public ProductionPeriod ProductionPeriod { get; set; }
+        [System.Xml.Serialization.XmlIgnore]
+        public string PeriodPrefix { get; set; }
+
+        /// <summary>
+        /// The period text starts with the year (yyyy%MM) rather than the month (MM%yyyy).
+        /// </summary>
+        [System.Xml.Serialization.XmlIgnore]
+        public bool IsYear { get; set; }
+    }
+
+    /// <summary>
+    /// A production period from/to.
+    /// </summary>
+    public class ProductionPeriod
+    {
+        public DateTime From { get; set; }
+        public DateTime To { get; set; }
+    }
+
+    /// <summary>
     /// Abbildung der Liste mit Fahrzeugdaten aus dem KAKA
     /// </summary>
     public class VehicleDataList : List<VehicleData>
     {
+        /// <summary>
+        /// The KType number the listed vehicle data belong to.
+        /// </summary>
+        public long Ktype { get; set; }
+
         /// <summary>
         /// Sucht den Index für das angegebene Fahrzeug.
         /// </summary>
@@ -207,6 +283,67 @@ namespace ElviZa.Config.Data.Item
         {
             get { return _Notes; }
             set { _Notes = value; }
+        }
+
+        /// <summary>
+        /// Kraftstoff
+        /// </summary>
+        public string FuelType { get; set; }
+
+        /// <summary>
+        /// Leistung
+        /// </summary>
+        public string Bhp { get; set; }
+
+        /// <summary>
+        /// Production from/to as the picked text (the master vehicle list's ProductionFrom/ProductionTo).
+        /// </summary>
+        public string Begin { get; set; }
+        public string End { get; set; }
+
+        /// <summary>
+        /// The field under a master vehicle column key (MasterVehicleEntity's field names, as the fitment dialog's
+        /// dropdowns are tagged); an unknown key gives null.
+        /// </summary>
+        public string GetValue(string x_ColumnKey)
+        {
+            switch (x_ColumnKey)
+            {
+                case "Make": return Make;
+                case "Model": return Model;
+                case "Platform": return Platform;
+                case "Type": return Type;
+                case "Engine": return Engine;
+                case "FuelType": return FuelType;
+                case "KW": return Bhp;
+                case "ProductionFrom": return Begin;
+                case "ProductionTo": return End;
+                default: return null;
+            }
+        }
+
+        /// <summary>
+        /// Sets the field under a master vehicle column key; an unknown key throws when x_ThrowOnUnknownKey, else
+        /// is passed over.
+        /// </summary>
+        public void SetValue(string x_ColumnKey, string x_Value, bool x_ThrowOnUnknownKey)
+        {
+            switch (x_ColumnKey)
+            {
+                case "Make": Make = x_Value; break;
+                case "Model": Model = x_Value; break;
+                case "Platform": Platform = x_Value; break;
+                case "Type": Type = x_Value; break;
+                case "Engine": Engine = x_Value; break;
+                case "FuelType": FuelType = x_Value; break;
+                case "KW": Bhp = x_Value; break;
+                case "ProductionFrom": Begin = x_Value; break;
+                case "ProductionTo": End = x_Value; break;
+                default:
+                    if (x_ThrowOnUnknownKey)
+                        throw new ArgumentException(x_ColumnKey, "x_ColumnKey");
+                    break;
+            }
         }
 
         /// <summary>
