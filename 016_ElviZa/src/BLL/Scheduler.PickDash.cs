@@ -113,7 +113,7 @@ namespace ElviZa.BLL.Threads
 
 namespace ElviZa.BLL.Business
 {
-    public enum EditResultType { None, InProgress, Failed }
+    public enum EditResultType { None, InProgress, Failed, Succeeded }
 
     public class EditResult
     {

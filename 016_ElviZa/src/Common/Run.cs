@@ -24,5 +24,13 @@ namespace ElviZa.Common
         {
             ThreadPool.QueueUserWorkItem(state => x_Sequence(state), x_State);
         }
+
+        /// <summary>
+        /// The same for a sequence that takes its state's own type (FGenerateSupplierOrders hands its options).
+        /// </summary>
+        public static void RunAsynchronousSequenceHelper<T>(Action<T> x_Sequence, T x_State, bool x_Flag, RunMode x_Mode, string x_Name = null)
+        {
+            ThreadPool.QueueUserWorkItem(state => x_Sequence((T)state), x_State);
+        }
     }
 }

@@ -49,6 +49,34 @@ namespace ElviZa.Config
                 set { Settings.Instance.SetValue("VatIncludedDefault", value.ToString()); }
             }
         }
+
+        /// <summary>
+        /// The older generation's link to an outside purchase system (FGenerateSupplierOrders reads it). No settings page
+        /// of this tree stores its switches: each reads null (not set) while none is stored.
+        /// </summary>
+        public static OptimaSettings Optima
+        {
+            get { return new OptimaSettings(); }
+        }
+
+        public class OptimaSettings
+        {
+            public bool? OptimaUsageActive
+            {
+                get { return GetFlag("OptimaUsageActive"); }
+            }
+
+            public bool? OptimaSynchronisation
+            {
+                get { return GetFlag("OptimaSynchronisation"); }
+            }
+
+            private static bool? GetFlag(string x_Key)
+            {
+                string value = Settings.Instance.GetValue(x_Key) as string;
+                return string.IsNullOrEmpty(value) ? (bool?)null : value == bool.TrueString;
+            }
+        }
     }
 
     /// <summary>

@@ -12,6 +12,8 @@ using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.HelperClasses;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
+using ElviZa.BLL.Business;
+using ElviZa.Controls.Common;
 using ElviZa.Controls.Lists;
 using ElviZa.DAL;
 using ElviZa.DAL.FactoryClasses;
@@ -23,7 +25,9 @@ using ElviZa.DAL.DatabaseSpecific;
 using ElviZa.Common;
 using ElviZa.Config;
 using ElviZa.Config.Data;
+using Infragistics.Documents.Excel;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
+using Convert = System.Convert;
 
 #endregion
 
@@ -33,7 +37,7 @@ namespace ElviZa.Forms.NonMDI.Dialogs
 	/// Dialog that turns the stock shortfall suggestion table into supplier orders, one order per
 	/// visible grid row, with cost prices entered as net or gross.
 	/// </summary>
-	public class FGenerateSupplierOrders : FBaseDialogWithTab
+	public partial class FGenerateSupplierOrders : FBaseDialogWithTab
 	{
 		#region Private Classes
 
@@ -112,6 +116,7 @@ namespace ElviZa.Forms.NonMDI.Dialogs
 		private Infragistics.Win.UltraWinToolTip.UltraToolTipManager ultraToolTipManager1;
 		private Infragistics.Win.FormattedLinkLabel.UltraFormattedLinkLabel lnkChangeCostPriceType;
 		private System.Windows.Forms.Panel pnlSpacer;
+		private TabFaderWithStatus tabFaderWithStatus1;
 
 		#endregion
 
@@ -202,7 +207,7 @@ namespace ElviZa.Forms.NonMDI.Dialogs
 			ug.DataSource = _dtSupplierOrderSuggestion;
 
 			//Init price type and labels
-			this._CostPriceInputIsGross = AppSettings.Misc.GrossPrice;
+			this._CostPriceInputIsGross = AppSettings.Instance.VatSettings.VatIncludedDefault;
 			// The start type comes from the app setting; no conversion is done here, so the loaded
 			// cost prices are taken to already be in that type.
 			if (this._CostPriceInputIsGross)
@@ -301,9 +306,9 @@ namespace ElviZa.Forms.NonMDI.Dialogs
 				return;
 			}
 
-			using (new HourGlass())
+			using (new Utils.Controls.WaitCursorHelper(null))
 			{
-				ElviZa.DAL.CollectionClasses.SupplierOrderCollection soc = new ElviZa.DAL.CollectionClasses.SupplierOrderCollection();
+				ElviZa.DAL.HelperClasses.EntityCollection<DocumentEntity> soc = new ElviZa.DAL.HelperClasses.EntityCollection<DocumentEntity>();
 
 				Dictionary<int, GenerateSupplierOrderUserInputData> _UserInputByStockItemDBID = GetUserInputDataByStockItemDBID();
 
@@ -397,7 +402,7 @@ namespace ElviZa.Forms.NonMDI.Dialogs
 
 		private void lnkRefresh_LinkClicked(object sender, Infragistics.Win.FormattedLinkLabel.LinkClickedEventArgs e)
 		{
-			using (new HourGlass())
+			using (new Utils.Controls.WaitCursorHelper(null))
 			{
 				UpdateTransactionQuantitiesAsync();
 			}
@@ -405,20 +410,20 @@ namespace ElviZa.Forms.NonMDI.Dialogs
 
 		private void UpdateTransactionQuantitiesAsync()
 		{
-			tabFaderWithStatus1.SelectedTab = this.tabPageStatus;
+			tabFaderWithStatus1.SelectedTab = this.tabPageStatus.Tab;
 			tabFaderWithStatus1.SelectedTabIndex = 1;
-			tabFaderWithStatus1.ultraTabControl1.SelectedTab = tabPageStatus;
+			tabFaderWithStatus1.ultraTabControl1.SelectedTab = tabPageStatus.Tab;
 
 			// A refresh allows generating orders again.
 			_OrdersGenerated = false;
 
 			SupplierOrdersGenerationOptions options = new SupplierOrdersGenerationOptions();
 
-			options.AllItems = Convert.ToBoolean(generateSupplierOrderQuantityOptionsEditor1.Value);
+			options.AllItems = ug.Selected.Rows.Count == 0;
 			options.StockItemDBIDs = new List<int>();
 
-			// Without the all-items option only the selected rows' stock items are reloaded; an
-			// empty selection sends an empty list.
+			// With no row selected all items are loaded; otherwise only the selected rows' stock
+			// items are reloaded. (The quantity editor of this generation holds no all-items switch.)
 			if (!options.AllItems)
 			{
 				foreach (UltraGridRow r in ug.Selected.Rows)
@@ -527,11 +532,15 @@ namespace ElviZa.Forms.NonMDI.Dialogs
 			this.tabPageStatus = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
 			this.statusMessageList1 = new Utils.Sys.StatusMessageList();
 			this.ultraToolTipManager1 = new Infragistics.Win.UltraWinToolTip.UltraToolTipManager(this.components);
+			this.tabFaderWithStatus1 = new TabFaderWithStatus { Name = "tabFaderWithStatus1", Dock = System.Windows.Forms.DockStyle.Fill };
 			//
 			// ug
 			//
 			this.ug.Name = "ug";
 			this.ug.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.ug.DisplayLayout.Bands[0].Columns.Add("Quantity");
+			this.ug.DisplayLayout.Bands[0].Columns.Add("AssignedSupplierCostPrice");
+			this.ug.DisplayLayout.Bands[0].Columns.Add("CalculatedTotalSupplierCostPrice");
 			this.ug.InitializeLayout += new Infragistics.Win.UltraWinGrid.InitializeLayoutEventHandler(this.ug_InitializeLayout);
 			this.ug.ClickCell += new Infragistics.Win.UltraWinGrid.ClickCellEventHandler(this.ug_ClickCell);
 			this.ug.DoubleClickCell += new Infragistics.Win.UltraWinGrid.DoubleClickCellEventHandler(this.ug_DoubleClickCell);
@@ -606,6 +615,8 @@ namespace ElviZa.Forms.NonMDI.Dialogs
 			//
 			this.tabFaderWithStatus1.ultraTabControl1.Controls.Add(this.tabPageDetails);
 			this.tabFaderWithStatus1.ultraTabControl1.Controls.Add(this.tabPageStatus);
+			this.tabFaderWithStatus1.ultraTabControl1.Tabs.AddRange(new Infragistics.Win.UltraWinTabControl.UltraTab[] { new Infragistics.Win.UltraWinTabControl.UltraTab { TabPage = this.tabPageDetails }, new Infragistics.Win.UltraWinTabControl.UltraTab { TabPage = this.tabPageStatus } });
+			this.Controls.Add(this.tabFaderWithStatus1);
 			this.btnOK.Click += new System.EventHandler(this.btnOK_Click);
 			this.btnCancel.Click += new System.EventHandler(this.btnCancel_Click);
 			this.Name = "FGenerateSupplierOrders";
