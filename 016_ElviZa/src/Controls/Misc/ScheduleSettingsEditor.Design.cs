@@ -13,7 +13,7 @@ namespace ElviZa.Controls.Misc
     /// <summary>
     /// Summary description for ScheduleSettingsEditor.
     /// </summary>
-    public class ScheduleSettingsEditor : System.Windows.Forms.UserControl
+    public partial class ScheduleSettingsEditor : System.Windows.Forms.UserControl
     {
         private System.ComponentModel.IContainer components;
         private NumericEditor neScheduleIntervallInMinutes;

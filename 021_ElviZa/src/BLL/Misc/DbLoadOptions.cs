@@ -6,7 +6,7 @@ namespace ElviZa.BLL.Misc
 	/// <summary>
 	/// Base class for options to load entities
 	/// </summary>
-	public class DbLoadOptions
+	public partial class DbLoadOptions
 	{
 
 		#region public members

@@ -13,6 +13,8 @@ using ElviZa.DAL.TypedListClasses;
 using Infragistics.Win.UltraWinSchedule;
 using ElviZa.Controls.Panes;
 using ElviZa.BLL.Wrapper;
+using ElviZa.Forms.NonMDI.Search;
+using Convert = System.Convert;
 
 namespace ElviZa.Forms.NonMDI.Edit
 {
@@ -132,7 +134,7 @@ namespace ElviZa.Forms.NonMDI.Edit
         {
             // The search dialog's return value replaces the filter condition on the setting.
             // ResetCurrentItem then makes the bound controls reread the setting.
-            this._Setting.FilterCondition = SearchFilterForm.ShowForm(this, this._Setting.FilterCondition, this._FilterConverter, this._View);
+            this._Setting.FilterList = SearchFilterForm.ShowForm(this, this._Setting.FilterList, this._FilterConverter, this._View);
             this.bs.ResetCurrentItem();
         }
 
@@ -192,13 +194,13 @@ namespace ElviZa.Forms.NonMDI.Edit
         /// </summary>
         private void UpdateGui_LinkEditCustomFilter()
         {
-            if (this._Setting.FilterCondition.Conditions.Count == 0)
+            if (this._Setting.FilterList.Count == 0)
                 this.lnkEditCustomFilter.Text = "<a id=\"1\">"+Localizer.DE.EditCustomOrderSelectionCriteria+"</a>";
             else
                 this.lnkEditCustomFilter.Text = "<a id=\"1\">"+Localizer.DE.EditCustomOrderSelectionCriteria+"</a>" + "  " +
                     "(Hint: "
                     +
-                    this._Setting.FilterCondition.Description(this._View) + ")";
+                    this._Setting.FilterList.Description(this._View) + ")";
         }
 
         private void UpdateGUI_SetSuggestedAutoDisableDate()
@@ -343,7 +345,7 @@ namespace ElviZa.Forms.NonMDI.Edit
             // 
             // cboProcessTime
             // 
-            this.cboProcessTime.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.bs, "ProcessingTime", true));
+            this.cboProcessTime.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.bs, "ProcessTimeType", true));
             this.cboProcessTime.Location = new System.Drawing.Point(3, 12);
             this.cboProcessTime.Name = "cboProcessTime";
             this.cboProcessTime.Size = new System.Drawing.Size(264, 21);

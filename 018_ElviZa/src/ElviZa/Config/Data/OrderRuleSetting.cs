@@ -8,7 +8,7 @@ namespace ElviZa.Config.Data
     /// <summary>
     /// Holds all settings related to, if and when to execute an order rule.
     /// </summary>
-    public class OrderRuleSetting : SerializeableObject, ISettingListItem, IScheduleSettings
+    public partial class OrderRuleSetting : SerializeableObject, ISettingListItem, IScheduleSettings
     {
         #region Members
 

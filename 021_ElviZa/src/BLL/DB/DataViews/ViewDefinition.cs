@@ -21,7 +21,7 @@ namespace ElviZa.BLL.DB.DataViews
     /// entities. Enables pagination and export of all defined attributes, provides ability to
     /// retrieve data according to a datasource supplied by a arguments bag 
     /// </summary>
-    public class ViewDefinition
+    public partial class ViewDefinition
     {
         #region Declarations
 
@@ -250,7 +250,7 @@ namespace ElviZa.BLL.DB.DataViews
                 RelationPredicateBucket bucketWithdata = new RelationPredicateBucket();
                 // The second query selects exactly the keys of the first page. On an empty page
                 // the IN list is empty.
-                bucketWithdata.PredicateExpression.Add(new FieldInListPredicate(_FieldPK, null, fieldPks.ToArray()));
+                bucketWithdata.PredicateExpression.Add(new FieldCompareRangePredicate(_FieldPK, null, fieldPks.ToArray()));
 
                 // create a datareader to load our data into 
                 DbDataReader reader = null;
@@ -409,7 +409,7 @@ namespace ElviZa.BLL.DB.DataViews
                         {
                             // GetByKey can return null for an unknown name, and in that case this
                             // line throws.
-                            sc.SortField = _FieldDefinitions.GetByKey(sc.SortField.Name).FieldTypeTemplate;
+                            sc.SortField = _FieldDefinitions.GetByKey(sc.SortField.Name).Field;
                         }
                         else
                         {
@@ -452,7 +452,7 @@ namespace ElviZa.BLL.DB.DataViews
         {
             // An unknown key makes GetFieldDefinition return null, so this throws a
             // NullReferenceException.
-            return new SortClause(GetFieldDefinition(x_Key).FieldTypeTemplate, null, x_Operator);
+            return new SortClause(GetFieldDefinition(x_Key).Field, null, x_Operator);
         }
 
         /// <summary>
@@ -471,7 +471,7 @@ namespace ElviZa.BLL.DB.DataViews
                 int i = 0;
                 foreach (FieldDefinition fd in list)
                 {
-                    rToReturn.DefineField(fd.FieldTypeTemplate, i);
+                    rToReturn.DefineField(fd.Field, i);
                     i++;
                 }
 
