@@ -17,6 +17,7 @@ using Infragistics.Win.UltraWinTree;
 using ElviZa.BLL.Wrapper;
 using ElviZa.Controls;
 using ElviZa.Controls.Misc;
+using ElviZa.Forms.Dialogs;
 using ElviZa.Forms.NonMDI.Item;
 using ElviZa.Forms.NonMDI;
 using ElviZa.DAL.DatabaseSpecific;
@@ -27,6 +28,8 @@ using ElviZa.DAL.TypeClasses;
 
 
 using SD.LLBLGen.Pro.ORMSupportClasses;
+using StockItemCollection = ElviZa.DAL.HelperClasses.EntityCollection<ElviZa.DAL.EntityClasses.StockItemEntity>;
+using StockItemEntityCollection = ElviZa.DAL.HelperClasses.EntityCollection<ElviZa.DAL.EntityClasses.StockItemEntity>;
 
 namespace ElviZa.Controls.Panes
 	{
@@ -34,7 +37,7 @@ namespace ElviZa.Controls.Panes
 	/// Pane that adds product variations under a parent stock item and reports the new child stock
 	/// item IDs through VariationAdded.
 	/// </summary>
-	public class StockItemAddVariationPane : System.Windows.Forms.UserControl
+	public partial class StockItemAddVariationPane : System.Windows.Forms.UserControl
 		{
 			#region eventhandler
 
@@ -139,19 +142,19 @@ namespace ElviZa.Controls.Panes
 					StockItemCollection coll = new StockItemCollection();
 					// Loads every stock item whose variation parent is this item's ObjectID, not
 					// only the one created above.
-					new StockItemDAO().GetMultiByVariationParentObjectID(coll, 0, _ParentStockItemWrapper.Wrapped_StockItemVersionItem.ObjectID);
+					new StockItemDAO().GetMultiByVariationParentObjectID(coll, 0, _ParentStockItemWrapper.Wrapped_StockItemVersionItem.ID);
 					List<int> ids = new List<int>();
 					
 					// get the ID -> but only for those that are children (IsVariation == TRUE)
 					if (coll.Any(v => v.IsVariation == true))
-						ids = coll.Where(v => v.IsVariation == true).Select(x => x.StockItemID).ToList();
+						ids = coll.Where(v => v.IsVariation == true).Select(x => x.ID).ToList();
 
 					// This assumes every loaded item has at least one variation spec; an item with
 					// none throws here. Specs already in the list are added again.
 					foreach (StockItemEntity temp in coll)
-						_VariationSpecs.Add(temp.VariationSpecs[0]);
+						_VariationSpecs.Add(temp.GetWrapper().Wrapped_VariationSpecs[0]);
 
-					OnVariationAdded(new VariationAddedEventArgs(_ParentStockItemWrapper.Wrapped_StockItemVersionItem.StockItemID, ids));
+					OnVariationAdded(new VariationAddedEventArgs(_ParentStockItemWrapper.Wrapped_StockItemVersionItem.ID, ids));
 				}
 			}
 			#endregion
@@ -169,7 +172,7 @@ namespace ElviZa.Controls.Panes
 				Thread t = new Thread(delegate()
 				{
 					List<int> dbIDs = GenerateVariationsForAllPossibleCombinations();
-					OnVariationAdded(new VariationAddedEventArgs(_ParentStockItemWrapper.Wrapped_StockItemVersionItem.StockItemID, dbIDs));
+					OnVariationAdded(new VariationAddedEventArgs(_ParentStockItemWrapper.Wrapped_StockItemVersionItem.ID, dbIDs));
 				});
 				t.IsBackground = true;
 				t.Start();
@@ -222,7 +225,7 @@ namespace ElviZa.Controls.Panes
 						
 						StockItemDAO dao = new StockItemDAO();
 						
-						dao.GetMultiByExtraConditionFilter(variationItems, "VariationStockItemCollection", new RelationCollection(StockItemEntity.Relations.StockItemItemVariationStockItemEntityUsingVariationStockItemID), "ItemVariationSpecID", spec.ItemVariationSpecID, true, PrefetchPathHelper.GetPrefetchPath_StockItemDetails(PrefetchPathHelper.IfStockItemNewCreateDetails.DoNothing));
+						dao.GetMultiByExtraConditionFilter(variationItems, "VariationStockItemCollection", new RelationCollection(StockItemEntity.Relations.StockItemEntityUsingParentStockItemDBID), "ItemVariationSpecID", spec.ItemVariationSpecID, true, PrefetchPathHelper.GetPrefetchPath_StockItemDetails(PrefetchPathHelper.IfStockItemNewCreateDetails.DoNothing));
 
 						foreach (StockItemEntity item in variationItems)
 						{
@@ -230,7 +233,7 @@ namespace ElviZa.Controls.Panes
 							// changes nothing.
 							if (!currentVariations.ContainsKey(spec.ItemVariationSpecID))
 							{
-								currentVariations.Add(spec.ItemVariationSpecID, item.VariationStockItems);
+								currentVariations.Add(spec.ItemVariationSpecID, item.ChildStockItem);
 							}
 						}
 					}
@@ -252,8 +255,8 @@ namespace ElviZa.Controls.Panes
 						if (itemVariationSpec.Count < (pos + 1))
 							itemVariationSpec.Add(new List<int>());
 
-						if (!itemVariationSpec[pos].Contains(stockItemInThisVariation.StockItemID))
-							itemVariationSpec[pos].Add(stockItemInThisVariation.StockItemID);
+						if (!itemVariationSpec[pos].Contains(stockItemInThisVariation.ID))
+							itemVariationSpec[pos].Add(stockItemInThisVariation.ID);
 
 						// add pictures
 						if (itemVariationPicture.Count < (posPic + 1))
@@ -261,8 +264,8 @@ namespace ElviZa.Controls.Panes
 
 						// posPic never advances, so every item ID from every spec goes into the
 						// single picture list, in order and without duplicates.
-						if (!itemVariationPicture[posPic].Contains(stockItemInThisVariation.StockItemID))
-							itemVariationPicture[posPic].Add(stockItemInThisVariation.StockItemID);
+						if (!itemVariationPicture[posPic].Contains(stockItemInThisVariation.ID))
+							itemVariationPicture[posPic].Add(stockItemInThisVariation.ID);
 					}
 
 					pos++;
@@ -274,7 +277,7 @@ namespace ElviZa.Controls.Panes
 				// create all combinations of the added items - not the spec itself but the links between the stockitems
 
 				ElviZa.BLL.Implementations.StockItemLinker linker = new ElviZa.BLL.Implementations.StockItemLinker();
-				return linker.GenerateVariationsForAllPossibleCombinations(itemVariationSpec, itemVariationPicture, _ParentStockItemWrapper.Wrapped_StockItemVersionItem.StockItemID);
+				return linker.GenerateVariationsForAllPossibleCombinations(itemVariationSpec, itemVariationPicture, _ParentStockItemWrapper.Wrapped_StockItemVersionItem.ID);
 			}
 			#endregion
 			#endregion

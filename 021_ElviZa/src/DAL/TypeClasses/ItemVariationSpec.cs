@@ -3,7 +3,7 @@ using Utils.DataManipulation;
 
 namespace ElviZa.DAL.TypeClasses
 {
-	public class ItemVariationSpec : SerializeableObject
+	public partial class ItemVariationSpec : SerializeableObject
 	{
 
 		private List<ItemVariationSpecValue> _lValues;
