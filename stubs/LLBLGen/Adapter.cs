@@ -720,12 +720,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			var cmd = BuildListCommand(fieldsToFetch, filter, maxNumberOfItemsToReturn, sortClauses, allowDuplicates, 0, 0, out _, out _);
 			return cmd.ExecuteReader(readerBehavior);
 		}
-		/// <summary>The reader over one page (pageNumber from 1; 0 reads all, up to maxNumberOfItemsToReturn).</summary>
-		public IDataReader FetchDataReader(IEntityFields2 fieldsToFetch, IRelationPredicateBucket filter, CommandBehavior readerBehavior, int maxNumberOfItemsToReturn, ISortExpression sortClauses, bool allowDuplicates, int pageNumber, int pageSize)
-		{
-			var cmd = BuildListCommand(fieldsToFetch, filter, maxNumberOfItemsToReturn, sortClauses, allowDuplicates, pageNumber, pageSize, out _, out _);
-			return cmd.ExecuteReader(readerBehavior);
-		}
 
 		// ---- saves ----
 		public bool SaveEntity(IEntity2 entityToSave) => SaveEntity(entityToSave, false, null, true);

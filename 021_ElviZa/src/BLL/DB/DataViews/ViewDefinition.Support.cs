@@ -145,8 +145,8 @@ namespace ElviZa.BLL.DB.DataViews
             }
 
             /// <summary>
-            /// A reader over the page of the fields matching the filter, joined over the filter's relations and the given
-            /// ones; closing the reader closes its connection.
+            /// A reader over the page (from 1; 0 reads all) of the fields matching the filter, joined over the filter's
+            /// relations and the given ones; its columns are named by the fields' aliases.
             /// </summary>
             public DbDataReader GetMultiAsDataReader(int x_PageNumber, int x_PageSize, ISortExpression x_Sort, bool x_AllowDuplicates,
                 RelationPredicateBucket x_Filter, List<RelationDefinition> x_Relations, ResultsetFields x_Fields)
@@ -158,8 +158,10 @@ namespace ElviZa.BLL.DB.DataViews
                     foreach (RelationDefinition l_Relation in x_Relations)
                         l_Filter.Relations.Add(l_Relation.Relation, l_Relation.ObjectAlias, l_Relation.JoinHint);
 
-                DataAccessAdapterBase l_Adapter = DataAccessAdapterFactory.CreateAdapter();
-                return (DbDataReader)l_Adapter.FetchDataReader(x_Fields, l_Filter, CommandBehavior.CloseConnection, 0, x_Sort, x_AllowDuplicates, x_PageNumber, x_PageSize);
+                DataTable l_Table = new DataTable();
+                using (DataAccessAdapterBase l_Adapter = DataAccessAdapterFactory.CreateAdapter())
+                    l_Adapter.FetchTypedList(x_Fields, l_Table, l_Filter, 0, x_Sort, x_AllowDuplicates, null, x_PageNumber, x_PageSize);
+                return l_Table.CreateDataReader();
             }
 
             public IEntity AddNew()
