@@ -70,5 +70,42 @@ namespace ElviZa.Tests.Forms
 			Assert.Equal("1002", line.Value);
 			Assert.Contains("OrderNr Equal 1002", hint);
 		}
+
+		[Fact]
+		public void OrderRuleEditorRefusesARuleNotYetStored()
+		{
+			string dll = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ElviZa.dll");
+			Assembly program = Assembly.LoadFrom(File.Exists(dll) ? dll : Path.ChangeExtension(dll, ".exe"));
+			Type editor = program.GetType("ElviZa.Forms.NonMDI.Edit.FOrderRuleEditor");
+			int told = 0, opened = 0;
+			EventHandler idle = (s, e) =>
+			{
+				foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+					if (f.GetType().Name == "MessageBoxForm" && f.Visible && f.DialogResult == DialogResult.None)
+					{
+						told++;
+						f.DialogResult = DialogResult.OK;
+					}
+					else if (f.GetType() == editor)
+					{
+						opened++;
+						f.DialogResult = DialogResult.Cancel;
+					}
+			};
+			Application.Idle += idle;
+			bool result;
+			try
+			{
+				result = (bool)editor.GetMethod("ShowFormDialog").Invoke(null, new object[] { null, new OrderRuleSetting() });
+			}
+			finally
+			{
+				Application.Idle -= idle;
+			}
+
+			Assert.False(result);
+			Assert.Equal(1, told);
+			Assert.Equal(0, opened);
+		}
 	}
 }
