@@ -8,6 +8,7 @@ using System.Threading;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using Utils.Sys;
+using static Utils.Sys.StatusMessage;
 using ElviZa.Data;
 using ElviZa.Controls.Lists;
 using ElviZa.DAL;
@@ -47,6 +48,7 @@ namespace ElviZa.Forms.NonMDI.Item
         private Utils.Sys.StatusMessageList statusMessageList1;
         private Infragistics.Win.FormattedLinkLabel.UltraFormattedLinkLabel lnkCmd;
         private Infragistics.Win.Misc.UltraLabel ultraLabel3;
+        private Infragistics.Win.UltraWinTabControl.UltraTabControl tCmd;
 
         #endregion
 
@@ -138,7 +140,7 @@ namespace ElviZa.Forms.NonMDI.Item
             }
             else
             {
-                statusMessageList1.AddItem(x_Msg);
+                statusMessageList1.AddMessage(x_Msg);
             }
         }
 
@@ -160,7 +162,7 @@ namespace ElviZa.Forms.NonMDI.Item
             {
                 using (ASConnection asc = new ASConnection())
                 {
-                    using (SqlConnection sqlcon = asc.OpenDatabaseConnectionInternal(PropMgr.ConnString))
+                    using (System.Data.SqlClient.SqlConnection sqlcon = asc.OpenDatabaseConnectionInternal(PropMgr.ConnString))
                     {
                         sqlcon.Close();
                     }
@@ -233,7 +235,7 @@ namespace ElviZa.Forms.NonMDI.Item
                         else if (key.Ht == HandlerType.Category)
                         {
                             using (ASConnection asc = new ASConnection())
-                            using (SqlConnection sqlcon = asc.OpenDatabaseConnectionInternal(PropMgr.ConnString))
+                            using (System.Data.SqlClient.SqlConnection sqlcon = asc.OpenDatabaseConnectionInternal(PropMgr.ConnString))
                             {
                                 foreach (DataRowView row in dv)
                                 {
@@ -403,6 +405,7 @@ namespace ElviZa.Forms.NonMDI.Item
             this.statusMessageList1 = new Utils.Sys.StatusMessageList();
             this.lnkCmd = new Infragistics.Win.FormattedLinkLabel.UltraFormattedLinkLabel();
             this.ultraLabel3 = new Infragistics.Win.Misc.UltraLabel();
+            this.tCmd = new Infragistics.Win.UltraWinTabControl.UltraTabControl();
             this.tabPageDetails.SuspendLayout();
             this.tabPageResult.SuspendLayout();
             this.SuspendLayout();
@@ -457,6 +460,8 @@ namespace ElviZa.Forms.NonMDI.Item
             tabResult.Key = "Result";
             tabResult.TabPage = this.tabPageResult;
             tabResult.Text = "Result";
+            this.tCmd.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tCmd.Name = "tCmd";
             this.tCmd.Controls.Add(this.tabPageDetails);
             this.tCmd.Controls.Add(this.tabPageResult);
             this.tCmd.Tabs.AddRange(new Infragistics.Win.UltraWinTabControl.UltraTab[] { tabDetails, tabResult });
@@ -473,6 +478,7 @@ namespace ElviZa.Forms.NonMDI.Item
             // FCategoryReplace
             // 
             this.ClientSize = new System.Drawing.Size(640, 480);
+            this.Controls.Add(this.tCmd);
             this.Controls.Add(this.lnkCmd);
             this.Name = "FCategoryReplace";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;

@@ -44,11 +44,11 @@ namespace ElviZa.Forms.NonMDI.Item {
             ElviZa.DAL.EntityClasses.TableSettingsVersionsCollection _TableSettings = new ElviZa.DAL.EntityClasses.TableSettingsVersionsCollection();
             GlobalsAS.LoadTableSettingsById(ref _TableSettings, x_Item.RelatedTableSettingsIDCreateiflessthanzero.ToString());
             ElementValue[] values = null;
-            int? stockItemId = x_Item.RelatedStockItemsID;
+            int? stockItemId = x_Item.StockItemDBID;
             // Stock variables are read only for a positive stock item ID. Null and 0 both skip
             // this, leaving values null.
             if (stockItemId.GetValueOrDefault() > 0) {
-                string sQL = "Select FieldName, FieldValue from [TableStockItemNumVAR] where ParentID=" + x_Item.RelatedStockItemsID.ToString();
+                string sQL = "Select FieldName, FieldValue from [TableStockItemNumVAR] where ParentID=" + x_Item.StockItemDBID.ToString();
                 sQL = MSSqlGlobals.ConvertSQLStrForAccessCloneTable(sQL);
                 ElviZa.DAL.EntityClasses.TableStockItemNumVARCollection tableStockItemNumVARCollection = new ElviZa.DAL.EntityClasses.TableStockItemNumVARCollection();
                 GlobalsAS.FillCollectionBySQL(ref tableStockItemNumVARCollection, sQL);
@@ -71,10 +71,10 @@ namespace ElviZa.Forms.NonMDI.Item {
             // are added only when a stock item exists.
             editor.htmlEditor1.ReplacementValues.Add(x_Item);
             TableStockItemNumVAR stockItemVars = new TableStockItemNumVAR();
-            stockItemId = x_Item.RelatedStockItemsID;
+            stockItemId = x_Item.StockItemDBID;
             if (stockItemId.GetValueOrDefault() > 0) {
                 // Fills stockItemVars.Fields for the stock item using the default language.
-                ListLabelStuffing.FillSubTables(_TableSettings, x_Item.RelatedStockItemsID, stockItemVars.Fields, Language.DefaultLanguageCode, false, null, ElviZa.DAL.Global.AuctionSiteIDs.RelatedChannel(), 12, ElviZa.DAL.Global.AuctionSiteIDs.TryGetValue("EBAY"));
+                ListLabelStuffing.FillSubTables(_TableSettings, x_Item.StockItemDBID, stockItemVars.Fields, Language.DefaultLanguageCode, false, null, ElviZa.DAL.Global.AuctionSiteIDs.RelatedChannel(), 12, ElviZa.DAL.Global.AuctionSiteIDs.TryGetValue("EBAY"));
                 editor.htmlEditor1.ReplacementValues.Add(_TableSettings);
                 editor.htmlEditor1.ReplacementValues.Add(stockItemVars);
                 editor.htmlEditor1.ReplacementValues.Add(values);
