@@ -304,6 +304,17 @@ namespace Infragistics.Win.UltraWinToolbars
 			}
 		}
 
+		/// <summary>Shows the popup menu tool of that key as a context menu at the screen point; nothing when the manager holds no such tool.</summary>
+		public void ShowPopup(string popupMenuToolKey, Point location)
+		{
+			if (Tools[popupMenuToolKey] is PopupMenuTool pm)
+			{
+				var menu = new ContextMenuStrip();
+				AddItems(menu.Items, pm.Tools, true);
+				menu.Show(location);
+			}
+		}
+
 		void AddItems(ToolStripItemCollection items, ToolsCollection tools, bool inMenu)
 		{
 			foreach (var tool in tools)

@@ -785,7 +785,7 @@ namespace ElviZa.Controls.Panes
 			else
 			{
 				PhotoListItem photoListItem = SelectedPhoto;
-                photoViewer.ApplyCommand(ElviZa.Connectors.Files.PhotoAction.AssignWatermark ?? ElviZa.Connectors.Files.PhotoAction.AssignWatermark);
+                photoViewer.ApplyCommand(PhotoAction.AssignWatermark ?? PhotoAction.AssignWatermark);
 
                 photoViewer.Image.Save(photoListItem.FilePath, ImageMgr.GetImageCodecInfo("image/jpeg"), ImageMgr.quality);
                 photoListItem.Settings.TileSettings.ImageBackground = null;
@@ -918,7 +918,7 @@ namespace ElviZa.Controls.Panes
                 {
                     if (((DataRecord)photo.Tag)["id"] != null)
                     {
-                        ImageMgr.UseProductImage(0, Const.AllPictures, Convert.ToInt32(((DataRecord)photo.Tag)["id"]));
+                        ImageMgr.UseProductImage(0, Const.AllPictures, System.Convert.ToInt32(((DataRecord)photo.Tag)["id"]));
                     }
                 }
 

@@ -3,7 +3,7 @@ namespace ElviZa.BLL.Managers
 	/// <summary>
 	/// The session's ImageManager (EbaySessionManager.ImageMgr).
 	/// </summary>
-	public class ImageManager
+	public partial class ImageManager
 	{
 		private EbaySessionManager _EbaySessionMgr;
 

@@ -28,5 +28,56 @@ namespace Utils.Controls.PhotoListViewCtrl
             }
             set { _Image = value; }
         }
+
+        /// <summary>
+        /// The item's tile settings; a tile image set here is the thumbnail its list view shows.
+        /// </summary>
+        public PhotoSettings Settings { get; }
+
+        /// <summary>
+        /// True once the picture is marked as deleted.
+        /// </summary>
+        public bool IsDeleted { get; set; }
+
+        /// <summary>
+        /// Key of the image library record the picture was last stored under.
+        /// </summary>
+        public int ImageLibraryDataRecordKey { get; set; }
+
+        public Photo()
+        {
+            Settings = new PhotoSettings(this);
+        }
+    }
+
+    /// <summary>
+    /// Settings of one photo item.
+    /// </summary>
+    public class PhotoSettings
+    {
+        internal PhotoSettings(Photo x_Photo) { TileSettings = new PhotoTileSettings(x_Photo); }
+
+        public PhotoTileSettings TileSettings { get; }
+    }
+
+    /// <summary>
+    /// The tile of one photo item: its thumbnail image; null lets the list view show none.
+    /// </summary>
+    public class PhotoTileSettings
+    {
+        private readonly Photo _Photo;
+        private Image _ImageBackground;
+
+        internal PhotoTileSettings(Photo x_Photo) { _Photo = x_Photo; }
+
+        public Image ImageBackground
+        {
+            get { return _ImageBackground; }
+            set
+            {
+                _ImageBackground = value;
+                (_Photo.ListView as PhotoListView)?.SetThumbnail(_Photo);
+            }
+        }
     }
 }

@@ -1,0 +1,58 @@
+using System;
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using Utils.Controls.PhotoListViewCtrl;
+using Xunit;
+
+namespace ElviZa.Tests.Forms
+{
+	/// <summary>
+	/// Job 4 (item pictures): the picture list pane PictureListPane (program assembly, Xvfb) lists a folder's picture
+	/// files with their thumbnails through its thumbnail worker.
+	/// </summary>
+	public class PicturePanesTests
+	{
+		[Fact]
+		public void ThePictureListPaneListsTheFoldersPictures()
+		{
+			string folder = Path.Combine(Path.GetTempPath(), "PicturePanesTests_" + Guid.NewGuid().ToString("N"));
+			Directory.CreateDirectory(folder);
+			try
+			{
+				using (var red = new Bitmap(200, 100)) red.Save(Path.Combine(folder, "b.png"), ImageFormat.Png);
+				using (var blue = new Bitmap(40, 60)) blue.Save(Path.Combine(folder, "a.jpg"), ImageFormat.Jpeg);
+				File.WriteAllText(Path.Combine(folder, "notes.txt"), "");
+
+				string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ElviZa.exe");
+				Assembly program = Assembly.LoadFrom(File.Exists(exe) ? exe : Path.ChangeExtension(exe, ".dll"));
+				using (var pane = (UserControl)Activator.CreateInstance(program.GetType("ElviZa.Controls.Panes.PictureListPane", true)))
+				{
+					dynamic list = pane;
+					list.UpdateThumbnailsForFolder(folder);
+					DateTime end = DateTime.Now.AddSeconds(20);
+					while (list.Count < 2 && DateTime.Now < end)
+						Application.DoEvents();
+					Application.DoEvents();
+
+					Assert.Equal(2, (int)list.Count);
+					Photo first = list.GetPhoto(0);
+					Assert.Equal("a", first.Text);
+					Assert.Equal(Path.Combine(folder, "a.jpg"), first.FilePath);
+					Image thumbnail = first.Settings.TileSettings.ImageBackground;
+					Assert.Equal(new Size(40, 60), thumbnail.Size);
+					Assert.Equal(new Size(120, 60), ((Photo)list.GetPhoto(1)).Settings.TileSettings.ImageBackground.Size);
+
+					list.SelectAll();
+					Assert.Equal(new[] { 0, 1 }, (int[])list.GetSelectedIndices());
+				}
+			}
+			finally
+			{
+				Directory.Delete(folder, true);
+			}
+		}
+	}
+}
