@@ -3,6 +3,7 @@ using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using Utils.Controls.PhotoListViewCtrl;
 using Xunit;
@@ -20,6 +21,7 @@ namespace ElviZa.Tests.Forms
 		{
 			string folder = Path.Combine(Path.GetTempPath(), "PicturePanesTests_" + Guid.NewGuid().ToString("N"));
 			Directory.CreateDirectory(folder);
+			SynchronizationContext context = SynchronizationContext.Current;
 			try
 			{
 				using (var red = new Bitmap(200, 100)) red.Save(Path.Combine(folder, "b.png"), ImageFormat.Png);
@@ -28,6 +30,8 @@ namespace ElviZa.Tests.Forms
 
 				string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ElviZa.exe");
 				Assembly program = Assembly.LoadFrom(File.Exists(exe) ? exe : Path.ChangeExtension(exe, ".dll"));
+				// The thumbnail worker reports back through the thread's context, as on the program's UI thread.
+				SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
 				using (var pane = (UserControl)Activator.CreateInstance(program.GetType("ElviZa.Controls.Panes.PictureListPane", true)))
 				{
 					dynamic list = pane;
@@ -51,6 +55,7 @@ namespace ElviZa.Tests.Forms
 			}
 			finally
 			{
+				SynchronizationContext.SetSynchronizationContext(context);
 				Directory.Delete(folder, true);
 			}
 		}
