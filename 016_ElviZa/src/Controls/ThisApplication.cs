@@ -47,6 +47,15 @@ namespace ElviZa.Controls
 		{
 			ElviZa.Config.Settings.Instance.SetValue(typeof(T).Name, SerializeHelper.ToString(x_Setting));
 		}
+
+		/// <summary>Mails are edited on their templates (the foreign stock editor's older mail view); its switch link turns this off.</summary>
+		public bool AdvancedMailTemplateEditing { get; set; }
+
+		/// <summary>Stores these settings themselves, as SaveSetting stores a pane's settings object.</summary>
+		public void Save()
+		{
+			SaveSetting(this);
+		}
 	}
 
 	public class ServicesWrapper

@@ -10,7 +10,7 @@ namespace ElviZa.Helpers.StockConnectors
 	/// Settings for one outside warehouse. Each IFTPConnectionSettings member forwards to the
 	/// matching FTP property, so both views read and write the same stored value.
 	/// </summary>
-	public class ForeignStockConnectorSettings : StockConnectorSettingsBase, IFTPConnectionSettings
+	public partial class ForeignStockConnectorSettings : StockConnectorSettingsBase, IFTPConnectionSettings
 	{
 		/// <summary>
 		/// None is the default value, so a TransferFileSetting built without a factory has Type

@@ -135,12 +135,12 @@ namespace ElviZa.Controls.Admin.StockConnectorSettings
 			var txt = sender as UltraTextEditor;
 			if (txt != null)
 			{
-				// The current text seeds the chooser; the field changes only when the dialog
+				// The chooser browses the FTP connection; the field changes only when the dialog
 				// returns OK, so Cancel keeps the old path.
-				var frm = new FileChooserForm(txt.Text);
+				var frm = new ElviZa.Forms.NonMDI.Misc.FFTPFileOrFolderSelector(ftpConnectionSettingsEditor1, true);
 				if (frm.ShowDialog() == DialogResult.OK)
 				{
-					txt.Text = frm.SelectedFilePath;
+					txt.Text = frm.SelectedPath;
 				}
 			}
 		}
@@ -171,9 +171,9 @@ namespace ElviZa.Controls.Admin.StockConnectorSettings
 			// Generic binding runs first; the three export format selectors are then set by hand
 			// from each transport's own settings object, so they must follow this call.
 			ObjectValueConnector.ConnectObjectToControls(this, _Settings);
-			exportFormatSelectorEmail.SelectedExportFormat = _Settings.Email.ExportFormatSetting;
-			exportFormatSelectorFTP.SelectedExportFormat = _Settings.FTP.ExportFormatSetting;
-			exportFormatSelectorWebRequest.SelectedExportFormat = _Settings.WebRequest.ExportFormatSetting;
+			exportFormatSelectorEmail.SelectedExportFormatName = _Settings.Email.ExportFormatSetting;
+			exportFormatSelectorFTP.SelectedExportFormatName = _Settings.FTP.ExportFormatSetting;
+			exportFormatSelectorWebRequest.SelectedExportFormatName = _Settings.WebRequest.ExportFormatSetting;
 
 			// Must come after _Settings is assigned, because filling the shipping connector combos
 			// reads AllShippingConnectors and OriginShippingConnector from it.
@@ -202,9 +202,9 @@ namespace ElviZa.Controls.Admin.StockConnectorSettings
 			// Mirror of Init: generic control values first, then the three export formats copied
 			// back explicitly, because they live on the Email, FTP and WebRequest sub-objects.
 			ObjectValueConnector.ApplyControlValuesToObject(this, _Settings);
-			_Settings.Email.ExportFormatSetting = exportFormatSelectorEmail.SelectedExportFormat;
-			_Settings.FTP.ExportFormatSetting = exportFormatSelectorFTP.SelectedExportFormat;
-			_Settings.WebRequest.ExportFormatSetting = exportFormatSelectorWebRequest.SelectedExportFormat;
+			_Settings.Email.ExportFormatSetting = exportFormatSelectorEmail.SelectedExportFormatName;
+			_Settings.FTP.ExportFormatSetting = exportFormatSelectorFTP.SelectedExportFormatName;
+			_Settings.WebRequest.ExportFormatSetting = exportFormatSelectorWebRequest.SelectedExportFormatName;
 		}
 		//-----------------------------------------------------------------------------------------------------
 		void UpdateGUI_OldOrNewEmailViewVisible()
@@ -247,7 +247,7 @@ namespace ElviZa.Controls.Admin.StockConnectorSettings
 			// The combo is cleared first so repeated Init calls don't stack duplicate entries.
 			foreach (var connector in _Settings.AllShippingConnectors)
 			{
-				var it = x_Cbo.Items.Add(connector, connector.Name);
+				var it = x_Cbo.Items.Add(connector, connector.DisplayName);
 				// Reference comparison of the boxed item value against the origin connector. With
 				// duplicates the last match wins; with no match the combo keeps no selection.
 				if (it.DataValue == _Settings.OriginShippingConnector)
@@ -262,8 +262,8 @@ namespace ElviZa.Controls.Admin.StockConnectorSettings
 			// Writes the flag to the shared application settings and saves at once, so this
 			// affects every editor that reads it, not just this panel and not only on
 			// ApplyChanges.
-			BLL.Settings.Current.AdvancedMailTemplateEditing = false;
-			BLL.Settings.Current.Save();
+			ThisApplication.Settings.AdvancedMailTemplateEditing = false;
+			ThisApplication.Settings.Save();
 
 			UpdateGUI_OldOrNewEmailViewVisible();
 		}

@@ -1,0 +1,69 @@
+using System;
+using System.Collections;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using ElviZa.Config;
+using Infragistics.Win.UltraWinEditors;
+using Xunit;
+
+namespace ElviZa.Tests.Forms
+{
+	/// <summary>
+	/// Job 32: the foreign stock connector's settings editor (program assembly), on a foreign stock's stored settings.
+	/// </summary>
+	public class ForeignStockTests
+	{
+		const BindingFlags Any = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
+
+		// The editor shows the stored files of each way of sending and the options; what is changed in it is written
+		// into the settings on ApplyChanges and stored with them (a new invoice attachment becomes a template entry).
+		[Fact]
+		public void TheEditorShowsTheStoredSettingsAndStoresTheChanges()
+		{
+			Assembly program = AuctionListTests.Program();
+			Type baseType = program.GetType("ElviZa.Helpers.StockConnectors.StockConnectorSettingsBase", true);
+			Type settingsType = program.GetType("ElviZa.Helpers.StockConnectors.ForeignStockConnectorSettings", true);
+			Type fileType = settingsType.GetNestedType("TransferFileSetting");
+			Func<string, object> read = xml => baseType.GetMethod("Deserialize").Invoke(null, new object[] { xml, StockType.Foreign });
+			Func<object, string> write = s => (string)baseType.GetMethod("Serialize").Invoke(s, null);
+			Func<object, string, object> get = (o, n) => o.GetType().GetProperty(n).GetValue(o);
+
+			object stored = baseType.GetMethod("Create").Invoke(null, new object[] { StockType.Foreign });
+			settingsType.GetProperty("CreateSupplierOrder").SetValue(stored, true);
+			settingsType.GetProperty("MaxShippingNotesPerExportFile").SetValue(stored, 25);
+			var files = (IList)Activator.CreateInstance(typeof(System.Collections.Generic.List<>).MakeGenericType(fileType));
+			files.Add(fileType.GetMethod("CreateForShippingLabel").Invoke(null, new object[] { true, "out", "label.pdf", Guid.Empty }));
+			settingsType.GetProperty("FTPUploadFiles").SetValue(stored, files);
+			object settings = read(write(stored));
+
+			Type editorType = program.GetType("ElviZa.Controls.Admin.StockConnectorSettings.ForeignStockConnectorSettingsEditor", true);
+			using (var editor = (Control)Activator.CreateInstance(editorType))
+			{
+				Func<string, Control> field = n => (Control)editorType.GetField(n, Any).GetValue(editor);
+				editorType.GetMethod("Init").Invoke(editor, new[] { settings });
+
+				Assert.Equal("label.pdf", field("txtFTPShippingLabelFilename").Text);
+				Assert.Equal("out", field("txtFTPShippingLabelFolder").Text);
+				Assert.True((bool)get(field("chkGrpFTPTransfereShippingLabel"), "Checked"));
+				Assert.True(((UltraCheckEditor)field("chkCreateSupplierOrder")).Checked);
+				Assert.Equal(25, (int)get(field("neMaxShippingNotesPerExportFile"), "IntValue"));
+
+				field("txtEmailSubject").Text = "Orders";
+				field("chkGrpEmailTransfereInvoice").GetType().GetProperty("Checked").SetValue(field("chkGrpEmailTransfereInvoice"), true);
+				field("txtEmailInvoiceAttachmentName").Text = "invoice.pdf";
+				Assert.True((bool)editorType.GetMethod("ApplyChanges").Invoke(editor, null));
+			}
+
+			object saved = read(write(settings));
+			Assert.Equal("Orders", get(saved, "EmailSubject"));
+			object invoice = Assert.Single(((IEnumerable)get(saved, "EmailAttachments")).Cast<object>());
+			Assert.Equal("Template", get(invoice, "Type").ToString());
+			Assert.Equal(TemplateType.Invoice, get(invoice, "TemplateType"));
+			Assert.True((bool)get(invoice, "Active"));
+			Assert.Equal("invoice.pdf", get(invoice, "DestFilename"));
+			Assert.Equal("label.pdf", get(Assert.Single(((IEnumerable)get(saved, "FTPUploadFiles")).Cast<object>()), "DestFilename"));
+			Assert.True((bool)get(saved, "CreateSupplierOrder"));
+		}
+	}
+}
