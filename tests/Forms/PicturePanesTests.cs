@@ -12,7 +12,8 @@ namespace ElviZa.Tests.Forms
 {
 	/// <summary>
 	/// Job 4 (item pictures): the picture list pane PictureListPane (program assembly, Xvfb) lists a folder's picture
-	/// files with their thumbnails through its thumbnail worker.
+	/// files with their thumbnails through its thumbnail worker; the picture folder pane PictureFoldersPane makes the
+	/// picture root folder on its first load and reports a chosen folder.
 	/// </summary>
 	public class PicturePanesTests
 	{
@@ -57,6 +58,36 @@ namespace ElviZa.Tests.Forms
 			{
 				SynchronizationContext.SetSynchronizationContext(context);
 				Directory.Delete(folder, true);
+			}
+		}
+
+		[Fact]
+		public void ThePictureFoldersPaneMakesTheRootFolderAndReportsTheChosenOne()
+		{
+			string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ElviZa.exe");
+			Assembly program = Assembly.LoadFrom(File.Exists(exe) ? exe : Path.ChangeExtension(exe, ".dll"));
+			Type type = program.GetType("ElviZa.Controls.Panes.PictureFoldersPane", true);
+
+			// The first load finds no folder and saves the root folder; the tree shown then has none yet.
+			using (var first = (UserControl)Activator.CreateInstance(type))
+			{
+				first.CreateControl();
+				Application.DoEvents();
+			}
+
+			using (var pane = (UserControl)Activator.CreateInstance(type))
+			{
+				pane.CreateControl();
+				Application.DoEvents();
+				var tree = (TreeView)type.GetField("tvwFolders", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(pane);
+				TreeNode root = tree.Nodes[0];
+				string folderName = (string)((System.Collections.Generic.Dictionary<int, object>)root.Tag)[3];
+				Assert.StartsWith(Environment.UserName + "\\", folderName);
+				Assert.EndsWith("\\Photos", folderName);
+
+				tree.SelectedNode = root;
+				Application.DoEvents();
+				Assert.Equal(folderName, ((dynamic)pane).CurrentFolder);
 			}
 		}
 	}

@@ -279,7 +279,7 @@ namespace ElviZa.Controls.Panes
 				folderDataView.Sort = "folder-index";
 				// The filter keeps -100 rows and every non-zero index; the sort set on the default
 				// view has no effect on Table.Select.
-				folderDataView.RowFilter = "folder-index = -100 OR folder-index <> 0";
+				folderDataView.RowFilter = "[folder-index] = -100 OR [folder-index] <> 0";
 				rows = ImageMgr.ImageFoldersList.Table.Select(folderDataView.RowFilter);
 			}
 
@@ -633,7 +633,7 @@ namespace ElviZa.Controls.Panes
                 ImageMgr.ImageFoldersList.Refresh();
                 // The list index is read back from the node to reposition the shared list on the
                 // renamed folder.
-                ImageMgr.ImageFoldersList.MoveToKey(Convert.ToInt32(e.Node.GetData(EImageFolderList.ListIndex).ToString()));
+                ImageMgr.ImageFoldersList.MoveToKey(System.Convert.ToInt32(e.Node.GetData(EImageFolderList.ListIndex).ToString()));
                 e.Node.SetData(newValue, (int)EImageFolderList.DisplayName);
             }
 		}

@@ -276,18 +276,6 @@ namespace ElviZa.Controls.Panes
 		}
 	}
 
-	/// <summary>One record of a picture (its values by name); a name not set reads as null.</summary>
-	public class DataRecord
-	{
-		private readonly Dictionary<string, object> _Values = new Dictionary<string, object>();
-
-		public object this[string x_Name]
-		{
-			get { object value; return _Values.TryGetValue(x_Name, out value) ? value : null; }
-			set { _Values[x_Name] = value; }
-		}
-	}
-
 	/// <summary>
 	/// A picture library record: the picture file, its name, serial number and time stamps. No table of this DAL holds
 	/// the picture library, so Save keeps the record as it is, in memory.

@@ -15,7 +15,8 @@ namespace ElviZa.BLL.Managers
 	public partial class ImageManager
 	{
 		private static ImageManager _Instance;
-		private string _ImageFilter = "*.bmp;*.jpg;*.jpeg;*.gif;*.png;*.tif;*.tiff";
+		private const string DefaultImageFilter = "*.bmp;*.jpg;*.jpeg;*.gif;*.png;*.tif;*.tiff";
+		private string _ImageFilter = DefaultImageFilter;
 
 		/// <summary>The manager the picture panes share.</summary>
 		public static ImageManager Instance
