@@ -164,6 +164,7 @@ namespace ElviZa
                 AppUserPermissionIdentifiersHelper.AppUsersMgr = EbaySessionMgr.AppUsersMgr;
                 Web.GlobalApp.SessionManager = EbaySessionMgr;
                 Modules.AutoImport.AutoImportEngine.Instance.Init(EbayApp.StatusPublisher, -1, 1);
+                Modules.AutoExport.AutoExportEngine.Instance.Init(EbayApp.StatusPublisher, -1, 1);
 
                 LoadSettings(0);
                 // The session's background tasks: its scheduler runs when "UsingScheduler" says so.

@@ -10,7 +10,7 @@ namespace ElviZa.ActindoWebservice {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.SoapTypeAttribute(Namespace="urn:actindo")]
-    public class product_params {
+    public partial class product_params {
         
         private string art_nrField;
         

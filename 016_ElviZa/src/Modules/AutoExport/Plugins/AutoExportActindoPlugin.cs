@@ -102,7 +102,7 @@ namespace ElviZa.Modules.AutoExport.Plugins {
             var x_Filter = BLL.Orders.Sales.GetSalesFilter(x_AutoExportSalesSetting);
 
             if (this._Settings.ExcludeArchivedOrdersFromExport == true) {
-                x_Filter.PredicateExpression.Add(ApOrdersFields.ArchiveStatus == false);
+                x_Filter.PredicateExpression.Add(ApOrdersFields.Archived == false);
             }
 
             return x_Filter;
@@ -253,8 +253,10 @@ namespace ElviZa.Modules.AutoExport.Plugins {
                 this._Log.UpdateProgress(20);
                 this._Log.UpdateStatus($"AutoExportActindoPlugin :: Getting invoices to export");
                 var x_FilteredOrdersUnchanged = new EntityCollection<ApOrdersEntity>();
+                // with the addresses and sales the older flat order row held (AutoExportActindoPlugin.Support.cs)
+                var x_Prefetch = new PrefetchPath2((int)EntityType.ApOrdersEntity) { ApOrdersEntity.PrefetchPathBillingAddress, ApOrdersEntity.PrefetchPathShippingAddress, ApOrdersEntity.PrefetchPathTransactions };
                 using (var adapter = new DataAccessAdapter()) {
-                    adapter.FetchEntityCollection(x_FilteredOrdersUnchanged, this.GetFilterFromSettings());
+                    adapter.FetchEntityCollection(x_FilteredOrdersUnchanged, this.GetFilterFromSettings(), x_Prefetch);
                 }
 
                 // With no orders, the run logs a message, warns the user and returns; finally
@@ -285,7 +287,7 @@ namespace ElviZa.Modules.AutoExport.Plugins {
                     // and rate. tax_rate is a percent and VatPercent a fraction, so 0.19 matches a
                     // rate of 19. A class that matches nothing counts as a critical error before
                     // any order is touched.
-                    if (this._Settings.MapVatPercentToKey == true) {
+                    if (string.IsNullOrEmpty(this._Settings.MapVatPercentToKey) == false) { // mapping mode: the setting names the ISO code of its mappings
                         bool blnFound = false;
                         foreach (var mapping in this._Settings.GetMappingMatchingTable()) {
                             if (mapping.VatPercent == null) {
@@ -411,7 +413,7 @@ namespace ElviZa.Modules.AutoExport.Plugins {
                     string zBuchungJournal;
                     // ExportType 1 selects "ERL" and is logged as a refund; every other value
                     // selects "ERK" and is logged as an invoice.
-                    if (this._Settings.ExportType == 1) {
+                    if (this._Settings.ExportType == "1") { // the type is kept as the text of its number
                         zBuchungJournal = "ERL";
                         this._Log.UpdateStatus($"AutoExportActindoPlugin :: Preparing Refund (Bill)");
                     } else {
@@ -448,8 +450,8 @@ namespace ElviZa.Modules.AutoExport.Plugins {
 
                     // A shipping position is only considered when ShippingCostNumber is set;
                     // otherwise the amount is 0 and no position is added.
-                    var shippingCost = this._Settings.ShippingCostNumber != null ? Convert.ToDecimal(x_Order.ShippingCosts) : 0m;
-                    var shippingCostText = this._Settings.ShippingCostNumber == null ? "SHIPPING COST" : this._Settings.ShippingCostText;
+                    var shippingCost = this._Settings.DefaultShippingCostRefCode != null ? Convert.ToDecimal(x_Order.ShippingCosts) : 0m;
+                    var shippingCostText = this._Settings.DefaultShippingCostRefCode == null ? "SHIPPING COST" : this._Settings.ShippingCostText;
 
                     // The reference uses IdBaseTransaction in PRODUCT ID mode and IdAccount in
                     // every other mode.
@@ -519,7 +521,7 @@ namespace ElviZa.Modules.AutoExport.Plugins {
                               , null
                               , null
                               , null),
-                          Convert.ToString(this._Settings.ShippingCostNumber),
+                          Convert.ToString(this._Settings.DefaultShippingCostRefCode),
                           shippingCostText,
                           (decimal)1,
                           shippingCost,

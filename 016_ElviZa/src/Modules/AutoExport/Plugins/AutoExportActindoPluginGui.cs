@@ -58,8 +58,8 @@ namespace ElviZa.Modules.AutoExport.Plugins {
             txtProductSerialNo.Text = x_Settings.ProductSerialNo;
 
             txtShippingCostNumber.Text = x_Settings.ShippingCostText;
-            txtArticleNumber.Text = x_Settings.GetArticleText;
-            txtAdjustmentAmount.Text = x_Settings.AdjustmentText;
+            txtArticleNumber.Text = x_Settings.ArticleNumber;
+            txtAdjustmentAmount.Text = System.Convert.ToString(x_Settings.AdjustmentAmount);
 
             this.cbSetExportedOrdersToArchived.Checked = x_Settings.SetExportedOrdersToArchived;
             this.cbExcludeArchivedOrdersFromExport.Checked = x_Settings.ExcludeArchivedOrdersFromExport;

@@ -283,6 +283,25 @@ namespace ElviZa.Config.Data.AutoExport.Plugins
         /// </summary>
         public decimal? AdjustmentAmount { get; set; }
 
+        /// <summary>
+        /// The account is on the service's own server, where the mandator ID (MandID) applies.
+        /// </summary>
+        public bool IsActindoServer { get; set; }
+
+        /// <summary>
+        /// The VAT rate (a fraction) to tax key mappings; MapVatPercentToKey names the ISO code whose
+        /// mappings an export uses.
+        /// </summary>
+        public System.Collections.Generic.List<VatPercentToKeyMapping> VatPercentToKeyMappings { get; set; } = new System.Collections.Generic.List<VatPercentToKeyMapping>();
+
+        /// <summary>
+        /// The mappings of the ISO code MapVatPercentToKey names (case is ignored).
+        /// </summary>
+        public System.Collections.Generic.List<VatPercentToKeyMapping> GetMappingMatchingTable()
+        {
+            return this.VatPercentToKeyMappings.FindAll(p => string.Equals(p.IsoCode, this.MapVatPercentToKey, System.StringComparison.OrdinalIgnoreCase));
+        }
+
         public string DefaultAdjustmentAmountRefCode
         {
             get
