@@ -54,7 +54,7 @@ namespace ElviZa.Modules.AutoExport.Plugins {
 
             cboExportType.Text = x_Settings.ExportType;
 
-            txtProductID.Text = x_Settings.ProductID.ToString();
+            txtProductID.Text = x_Settings.ProductID; // the product id is kept as text
             txtProductSerialNo.Text = x_Settings.ProductSerialNo;
 
             txtShippingCostNumber.Text = x_Settings.ShippingCostText;
