@@ -14,9 +14,10 @@ using Xunit;
 namespace ElviZa.Tests.Forms
 {
 	/// <summary>
-	/// Job 1's variation pane (StockItemAddVariationPane, as FAddStockItemVariations hosts it: init with the parent's ID):
-	/// its add link opens the spec dialog and, on OK, saves a variation of the picked values under the parent and reports
-	/// its ID through VariationAdded.
+	/// Job 1's variation dialog FAddStockItemVariations (ShowForm with the parent's ID) shows the parent's specs and
+	/// variations, and OK saves the parent as a variation parent; its pane (StockItemAddVariationPane, init with the
+	/// parent's ID as the dialog does) saves, from its add link, a variation of the values picked in the spec dialog under
+	/// the parent and reports its ID through VariationAdded.
 	/// </summary>
 	[Collection(BllTestDatabase.Collection)]
 	public class VariationsTests : IClassFixture<FirebirdDatabase>
@@ -24,14 +25,13 @@ namespace ElviZa.Tests.Forms
 		private readonly FirebirdDatabase _db;
 		public VariationsTests(FirebirdDatabase db) { _db = db; BllTestDatabase.Use(db); }
 
-		private static List<int> _Added;
-		private static void OnVariationAdded(object sender, EventArgs e)
+		private static Assembly Program()
 		{
-			_Added = (List<int>)e.GetType().GetField("StockItemDBIDs").GetValue(e);
+			string dll = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ElviZa.dll");
+			return Assembly.LoadFrom(File.Exists(dll) ? dll : Path.ChangeExtension(dll, ".exe"));
 		}
 
-		[Fact]
-		public void TheAddLinkSavesAVariationOfThePickedValuesUnderTheParent()
+		private int NewParent(string x_RefCode)
 		{
 			var specs = new ItemVariations
 			{
@@ -42,13 +42,60 @@ namespace ElviZa.Tests.Forms
 				},
 				VariationInstances = new List<ItemVariationInstance>()
 			};
-			var parent = new StockItemEntity { EnvID = 1, RefCode = "SKU-VAR", Title = "Shirt", Stock = 3,
+			var parent = new StockItemEntity { EnvID = 1, RefCode = x_RefCode, Title = "Shirt", Stock = 3,
 				VariationSpecs = global::Utils.DataManipulation.Serializer.Serialize(specs) };
 			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
 				adapter.SaveEntity(parent, true);
+			return parent.ID;
+		}
 
-			string dll = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ElviZa.dll");
-			Assembly program = Assembly.LoadFrom(File.Exists(dll) ? dll : Path.ChangeExtension(dll, ".exe"));
+		[Fact]
+		public void TheDialogShowsTheParentsSpecsAndVariationsAndOkSavesItAsVariationParent()
+		{
+			int parentId = NewParent("SKU-VARDLG");
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+				adapter.SaveEntity(new StockItemEntity { EnvID = 1, RefCode = "SKU-VARDLG-1", ParentStockItemDBID = parentId, IsVariation = true });
+
+			Type formType = Program().GetType("ElviZa.Forms.NonMDI.Edit.FAddStockItemVariations");
+			using (var owner = new Form())
+			{
+				owner.Show();
+				var form = (Form)formType.GetMethod("ShowForm").Invoke(null, new object[] { owner, parentId });
+				try
+				{
+					var panel = formType.GetField("variationSpecsPanel1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+					var shown = (ItemVariations)panel.GetType().GetProperty("ItemVariations").GetValue(panel);
+					Assert.Equal(new[] { "Color", "Size" }, shown.VariationSpecs.Select(s => s.VariationName));
+					var pane = formType.GetField("stockItemAddVariationPane1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+					var variations = (System.Collections.ICollection)pane.GetType().GetProperty("StockItemVariations").GetValue(pane);
+					Assert.Equal(1, variations.Count);
+
+					formType.GetMethod("btnOK_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty });
+					Assert.Equal(DialogResult.OK, form.DialogResult);
+				}
+				finally
+				{
+					Application.DoEvents();
+					form.Dispose();
+				}
+			}
+			var stored = new StockItemEntity(parentId);
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+				adapter.FetchEntity(stored);
+			Assert.True(stored.IsVariation);
+		}
+
+		private static List<int> _Added;
+		private static void OnVariationAdded(object sender, EventArgs e)
+		{
+			_Added = (List<int>)e.GetType().GetField("StockItemDBIDs").GetValue(e);
+		}
+
+		[Fact]
+		public void TheAddLinkSavesAVariationOfThePickedValuesUnderTheParent()
+		{
+			var parent = new StockItemEntity(NewParent("SKU-VAR"));
+			Assembly program = Program();
 			Type paneType = program.GetType("ElviZa.Controls.Panes.StockItemAddVariationPane");
 			_Added = null;
 			EventHandler idle = (s, e) =>

@@ -14,7 +14,7 @@ using ElviZa.BLL.Misc;
 
 namespace ElviZa.Forms.NonMDI.Edit
 {
-    public class FAddStockItemVariations : ElviZa.Forms.Base.FBaseDialogWithTab
+    public partial class FAddStockItemVariations : ElviZa.Forms.Base.FBaseDialogWithTab
     {
         #region Fields
 
@@ -146,7 +146,7 @@ namespace ElviZa.Forms.NonMDI.Edit
                 DevOp.Attempt(3, 
                           () => EbayCategoryDetailsProxyConverter.SyncCategorySpecifics(this._ParentStockItemWrapper.StockItem,
                                                                                         null,
-                                                                                        ItemVariation.GetItemVariationsByStockItemDBID(this._ParentStockItemWrapper.DBID),
+                                                                                        ItemVariation.GetItemVariationsByStockItemDBID(this._ParentStockItemWrapper.StockItem.ID),
                                                                                         x_UseCache, x_SyncIfNotCached));
                 
             }
@@ -202,7 +202,7 @@ namespace ElviZa.Forms.NonMDI.Edit
         {
             StockItemEntity l_Parent = this.stockItemAddVariationPane1.ParentStockItemWrapper.StockItem;
 
-            return (l_Parent.StockItemVariations.Count > 0);
+            return (l_Parent.ChildStockItem.Count > 0);
         }
 
         private void UpdateStockItemAddVariationPane()
@@ -314,6 +314,12 @@ namespace ElviZa.Forms.NonMDI.Edit
             ultraTab1,
             ultraTab2});
             this.tabControl.SelectedTabChanged += new Infragistics.Win.UltraWinTabControl.SelectedTabChangedEventHandler(this.ultraTabControl1_SelectedTabChanged);
+            // 
+            // btnOk, btnCancel (the dialog base's buttons; OK closes the dialog itself once the variations are saved)
+            // 
+            this.btnOk.DialogResult = System.Windows.Forms.DialogResult.None;
+            this.btnOk.Click += new System.EventHandler(this.btnOK_Click);
+            this.btnCancel.Click += new System.EventHandler(this.btnCancel_Click);
             // 
             // FAddStockItemVariations
             // 
