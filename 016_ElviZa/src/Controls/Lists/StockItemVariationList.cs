@@ -77,7 +77,7 @@ namespace ElviZa.Controls.Lists
 				{
 					// The add dialog is shown modeless, so this handler stays subscribed for as
 					// long as that dialog lives.
-					frmAddVariation dlgAddVariation = new frmAddVariation();
+					ElviZa.Forms.NonMDI.Edit.FAddStockItemVariations dlgAddVariation = new ElviZa.Forms.NonMDI.Edit.FAddStockItemVariations();
 					dlgAddVariation.VariationAdded += new EventHandler<StockItemAddVariationPane.VariationAddedEventArgs>(frmAddVariaion_VariationAdded);
 					dlgAddVariation.Init(_StockItemDBID);
 					dlgAddVariation.Show();
@@ -93,7 +93,7 @@ namespace ElviZa.Controls.Lists
 
 		private void frmAddVariaion_VariationAdded(object sender, StockItemAddVariationPane.VariationAddedEventArgs e)
 		{
-			this.RefreshContentOrAddVariationsAsync(e.StockItemDBIDOfVariation);
+			this.RefreshContentOrAddVariationsAsync(e.StockItemDBIDs);
 		}
 
 		private void ug_InitializeLayout(object sender, InitializeLayoutEventArgs e)
