@@ -79,6 +79,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		bool FetchEntity(IEntity2 entityToFetch);
 		int DeleteEntitiesDirectly(Type typeOfEntity, IRelationPredicateBucket filterBucket);
 		int UpdateEntitiesDirectly(IEntity2 entityWithNewValues, IRelationPredicateBucket filterBucket);
+		void FetchEntityCollection(IEntityCollection2 collectionToFill, IRelationPredicateBucket filterBucket, int maxNumberOfItemsToReturn, ISortExpression sortClauses, IPrefetchPath2 prefetchPath, ExcludeIncludeFieldsList excludedIncludedFields, int pageNumber, int pageSize);
 	}
 
 	/// <summary>Renders field names and parameters for Firebird: quoted identifiers, @p parameters, type converters applied.</summary>

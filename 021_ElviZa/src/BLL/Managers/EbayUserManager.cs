@@ -708,7 +708,7 @@ namespace ElviZa.BLL.Managers
 
 
 	/// <summary>Options for loading EbayUser objects</summary>
-	public class LoadEbayUserOptions
+	public partial class LoadEbayUserOptions
 	{
 		/// <summary>
 		/// Addresses load by default.

@@ -18,7 +18,7 @@ using ElviZa.Config;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 namespace ElviZa.Forms.NonMDI.Edit
 {
-    public class FContactMerge : FBaseDialog
+    public partial class FContactMerge : FBaseDialog
     {
         #region Structs, Enums, Fields...
 
@@ -44,33 +44,33 @@ namespace ElviZa.Forms.NonMDI.Edit
                 foreach (EbayuserEntity l_EbayUser in x_EbayUsers)
                 {
                     ContactRow l_Row = new ContactRow();
-                    l_Row.IsEbay = l_EbayUser.IsEbayUser;
-                    l_Row.ID = l_EbayUser.EbayuserID;
-                    l_Row.FullName = l_EbayUser.BillingContact.FirstName + " " + l_EbayUser.BillingContact.Surename;
-                    l_Row.Email = l_EbayUser.RelatedBuyerInfo.Email;
-                    l_Row.BillingStreet = l_EbayUser.BillingContact.Street;
+                    l_Row.IsEbay = !String.IsNullOrEmpty(l_EbayUser.UserID);
+                    l_Row.ID = l_EbayUser.ID;
+                    l_Row.FullName = l_EbayUser.RegistrationAddress.Firstname + " " + l_EbayUser.RegistrationAddress.Name;
+                    l_Row.Email = l_EbayUser.Email;
+                    l_Row.BillingStreet = l_EbayUser.RegistrationAddress.Street1;
 
                     // A non-empty extension line is appended on its own line so the multi-line
                     // cell shows the full address.
-                    if (l_EbayUser.BillingContact.StreetExtLine1.Length > 0)
-                          l_Row.BillingStreet += Environment.NewLine + l_EbayUser.BillingContact.StreetExtLine1;
-                    if (l_EbayUser.BillingContact.StreetExtLine2.Length > 0)
-                          l_Row.BillingStreet += Environment.NewLine + l_EbayUser.BillingContact.StreetExtLine2;
+                    if (l_EbayUser.RegistrationAddress.Street2.Length > 0)
+                          l_Row.BillingStreet += Environment.NewLine + l_EbayUser.RegistrationAddress.Street2;
+                    if (l_EbayUser.RegistrationAddress.StreetExtLine2.Length > 0)
+                          l_Row.BillingStreet += Environment.NewLine + l_EbayUser.RegistrationAddress.StreetExtLine2;
 
-                    l_Row.BillingStreet += Environment.NewLine + l_EbayUser.BillingContact.ZipCode +
-                                         " " + l_EbayUser.BillingContact.City +
-                                         ", " + l_EbayUser.BillingContact.Country.Name;
+                    l_Row.BillingStreet += Environment.NewLine + l_EbayUser.RegistrationAddress.PostalCode +
+                                         " " + l_EbayUser.RegistrationAddress.CityName +
+                                         ", " + l_EbayUser.RegistrationAddress.CountryName;
 
-                    l_Row.ShippingStreet = l_EbayUser.ShippingContact.Street;
+                    l_Row.ShippingStreet = l_EbayUser.ShippingAddress.Street1;
 
-                    if (l_EbayUser.ShippingContact.StreetExtLine1.Length > 0)
-                        l_Row.ShippingStreet += Environment.NewLine + l_EbayUser.ShippingContact.StreetExtLine1;
-                    if (l_EbayUser.ShippingContact.StreetExtLine2.Length > 0)
-                        l_Row.ShippingStreet += Environment.NewLine + l_EbayUser.ShippingContact.StreetExtLine2;
+                    if (l_EbayUser.ShippingAddress.Street2.Length > 0)
+                        l_Row.ShippingStreet += Environment.NewLine + l_EbayUser.ShippingAddress.Street2;
+                    if (l_EbayUser.ShippingAddress.StreetExtLine2.Length > 0)
+                        l_Row.ShippingStreet += Environment.NewLine + l_EbayUser.ShippingAddress.StreetExtLine2;
 
-                    l_Row.ShippingStreet += Environment.NewLine + l_EbayUser.ShippingContact.ZipCode +
-                                         " " + l_EbayUser.ShippingContact.City +
-                                         ", " + l_EbayUser.ShippingContact.Country.Name;
+                    l_Row.ShippingStreet += Environment.NewLine + l_EbayUser.ShippingAddress.PostalCode +
+                                         " " + l_EbayUser.ShippingAddress.CityName +
+                                         ", " + l_EbayUser.ShippingAddress.CountryName;
 
                     // Turnover comes from the table fetched once for all IDs, which avoids a
                     // separate query per user.
@@ -78,7 +78,7 @@ namespace ElviZa.Forms.NonMDI.Edit
                     
                     // Counts the ProcessedOrders loaded on the entity. LoadEbayUsers does not
                     // prefetch them.
-                    l_Row.OrderCount = l_EbayUser.ProcessedOrders.Count();
+                    l_Row.OrderCount = l_EbayUser.ApOrders.Count();
                     m_ContactRows.Add(l_Row);
                 }
 
@@ -136,27 +136,27 @@ namespace ElviZa.Forms.NonMDI.Edit
             // Filters with a range predicate, which gives an IN list over the given IDs. The
             // includes limit which user fields are fetched. The x_Options parameter is not used.
             PredicateExpression l_Filter = new PredicateExpression();
-            l_Filter.Add(new FieldCompareRangePredicate(EbayuserFields.EbayuserID, null, x_EbayUserDBIDs));
+            l_Filter.Add(new FieldCompareRangePredicate(EbayuserFields.ID, null, x_EbayUserDBIDs));
 
             IncludeFieldsList l_Includes = new IncludeFieldsList();
             
-            l_Includes.Add(EbayuserFields.EbayUsername);
-            l_Includes.Add(EbayuserFields.BillingContactID);
-            l_Includes.Add(EbayuserFields.ShippingContactID);
-            l_Includes.Add(EbayuserFields.EbayuserID);
-            l_Includes.Add(EbayuserFields.AlwaysUseBillingContactForShipping);
+            l_Includes.Add(EbayuserFields.UserID);
+            l_Includes.Add(EbayuserFields.RegistrationAddressID);
+            l_Includes.Add(EbayuserFields.Buyer_ShippingAddressID);
+            l_Includes.Add(EbayuserFields.ID);
+            l_Includes.Add(EbayuserFields.Email);
 
             EntityCollection<EbayuserEntity> l_EbayUsers = new EntityCollection<EbayuserEntity>();
 
             // Prefetches buyer info and the billing and shipping addresses, which the row builder
             // reads for every user. The owner paths also bring their postal presets.
             PrefetchPath2 l_PrefetchPath = new PrefetchPath2(EntityType.EbayuserEntity);
-            l_PrefetchPath.Add(EbayuserEntity.PrefetchPathBuyerInfo);
-            l_PrefetchPath.Add(EbayuserEntity.PrefetchPathBillingAddress);
+            l_PrefetchPath.Add(EbayuserEntity.PrefetchPathEbayuserOptions);
+            l_PrefetchPath.Add(EbayuserEntity.PrefetchPathRegistrationAddress);
             l_PrefetchPath.Add(EbayuserEntity.PrefetchPathShippingAddress);
-            l_PrefetchPath.Add(EbayuserEntity.PrefetchPathPrimaryStockItemOwner).SubPath.Add(StockItemOwnerEntity.PrefetchPathPostalServicePreset);
-            l_PrefetchPath.Add(EbayuserEntity.PrefetchPathStockItemOwners).SubPath.Add(StockItemOwnerEntity.PrefetchPathPostalServicePreset);
-            l_PrefetchPath.Add(EbayuserEntity.PrefetchPathEbayUserExportMappings);
+            l_PrefetchPath.Add(EbayuserEntity.PrefetchPathDbuser).SubPath.Add(DbuserEntity.PrefetchPathCompanyInfo);
+            l_PrefetchPath.Add(EbayuserEntity.PrefetchPathShopConnectorStockItemMappings).SubPath.Add(ShopConnectorStockItemMappingsEntity.PrefetchPathStockItem);
+            l_PrefetchPath.Add(EbayuserEntity.PrefetchPathStockItemSupplierMapping);
 
             var l_Adapter = DependencyFactory.Resolve<IDataAccessAdapter>();
 
@@ -185,7 +185,7 @@ namespace ElviZa.Forms.NonMDI.Edit
            List<ContactRow> l_ContactRows =
            ContactRow.CreateContactRowsByEbayUsersAndTotalCosts(LoadEbayUsers(x_eBayUserDbIds, 
                                                                               LoadEbayUserOptions.EbayUserEntityFetchWithBuyerInfo),
-                                                                GetOrderInfosForEbayUserDBIDs(x_eBayUserDbIds, AppInstance.LoggedOnUser.ID));
+                                                                GetOrderInfosForEbayUserDBIDs(x_eBayUserDbIds, ElviZa.BLL.Managers.Globals.Init.gApplicationManager.LoggedOnUserId));
 
            return l_ContactRows;
         
@@ -264,7 +264,7 @@ namespace ElviZa.Forms.NonMDI.Edit
                 return;
 
             UltraGridCell l_ActiveCell = e.Cell.Row.Cells[Columns.Active];
-            l_ActiveCell.Value = !Convert.ToBoolean(l_ActiveCell.Value);
+            l_ActiveCell.Value = !System.Convert.ToBoolean(l_ActiveCell.Value);
             // Update commits the changed Active value to the bound ContactRow right away.
             e.Cell.Row.Update();
         }
@@ -299,7 +299,7 @@ namespace ElviZa.Forms.NonMDI.Edit
         /// </summary>
         private void btnOK_Click(object sender, EventArgs e)
         {
-            if (!MergeEbayUsers(DependencyFactory.Resolve<IEbayUserManager>().GetEbayUserEntityByEbayUsername(Agent.Username,
+            if (!MergeEbayUsers(DependencyFactory.Resolve<IEbayUserManager>().GetEbayUserEntityByEbayUsername(Global.EbaySessionMgr.EbayUserID,
                                                                 LoadEbayUserOptions.EbayUserEntityFetchOnly),
                                DependencyFactory.Resolve<IEbayUserManager>().EnumerateEbayUserDBIDsFromGrid(this.ugContacts)))
                 return;
