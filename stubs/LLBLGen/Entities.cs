@@ -530,10 +530,11 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 
 	/// <summary>Collection of entities of one type; a bindable list for grids.</summary>
 	[Serializable]
-	public class EntityCollectionBase2<TEntity> : Collection<TEntity>, IEntityCollection2, IBindingList, ITypedList
+	public class EntityCollectionBase2<TEntity> : Collection<TEntity>, IEntityCollection2, IBindingList, ITypedList, IDisposable
 		where TEntity : EntityBase2, IEntity2
 	{
 		[NonSerialized] private EntityBase2 _containingEntity;
+		public void Dispose() { }
 		private string _containingNavigator;
 
 		public EntityCollectionBase2() { }

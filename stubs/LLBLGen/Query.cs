@@ -492,6 +492,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		public RelationPredicateBucket() { }
 		public RelationPredicateBucket(IPredicate filter) { if (filter != null) _filter.Add(filter); }
 		public RelationPredicateBucket(bool unused) { }
+		public RelationPredicateBucket(IPredicate filter, object relations) : this(filter) { if (relations is System.Collections.IEnumerable l) foreach (object r in l) _relations.Add(r); }
 		public PredicateExpression PredicateExpression => _filter;
 		IPredicateExpression IRelationPredicateBucket.PredicateExpression => _filter;
 		public RelationCollection Relations => _relations;

@@ -21,7 +21,7 @@ namespace ElviZa.BLL.Managers
 	/// <summary>
 	/// Summary description for EbaySessionManager.
 	/// </summary>
-	public class EbaySessionManager
+	public partial class EbaySessionManager
 	{
 		#region Class Member Declarations
 		/// <summary>

@@ -9,7 +9,7 @@ namespace ElviZa.BLL.Api.V1.Model
 	/// namespace or the serializer will not match them to these members.
 	/// </summary>
 	[DataContract(Namespace = "")]
-	public class Order
+	public partial class Order
 	{
 		/// <summary>
 		/// Members without an explicit Order are serialized alphabetically by

@@ -18,7 +18,7 @@ namespace ElviZa.BLL.Api.V1.Model
     /// Mit OrderUpdateData können Sie Bestellungen in Auktionator ändern.
     /// </summary>
     [DataContract(Namespace = "")]
-    public class OrderUpdateData
+    public partial class OrderUpdateData
     {
         /// <summary>
         /// Der Wert beschreibt ob der Kauf genehmigt wurde.

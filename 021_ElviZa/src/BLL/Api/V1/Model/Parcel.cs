@@ -10,14 +10,14 @@ namespace ElviZa.BLL.Api.V1.Model
     /// contributes.
     /// </summary>
     [DataContract(Namespace = "")]
-    public class ParcelList : ListResponseBase
+    public partial class ParcelList : ListResponseBase
     {
         [DataMember(Name = "Parcels")]
         public List<Parcel> Parcels { get; set; }
     }
 
     [DataContract(Namespace = "")]
-    public class Parcel
+    public partial class Parcel
     {
         [DataMember]
         public int ID { get; set; }
@@ -61,7 +61,7 @@ namespace ElviZa.BLL.Api.V1.Model
     }
 
     [DataContract(Namespace = "")]
-    public class UpdateParcel
+    public partial class UpdateParcel
     {
         /// <summary>
         /// Null weight means the field is absent in the update, unlike Parcel.Weight, which is

@@ -9,7 +9,7 @@ namespace ElviZa.BLL.Api.V1.Model
     /// unqualified.
     /// </summary>
     [System.Runtime.Serialization.DataContractAttribute(Name = "ParcelShippingLabelPrintNew", Namespace = "")]
-    public class ParcelShippingLabelPrintNewOptions
+    public partial class ParcelShippingLabelPrintNewOptions
     {
         /// <summary>
         /// Members without an explicit Name or Order are serialized under the property name in

@@ -149,11 +149,11 @@ namespace ElviZa.BLL.Api.V1.Services
                 // Disabled customers are excluded, so an archived customer cannot be fetched by ID
                 // here even though the list call can include archived customers.
                 var TempFilter = GetBasicCustomerFilter(false);
-                TempFilter.PredicateExpression.AddWithAnd(CustomerEntity.Fields.ID == ID);
+                TempFilter.PredicateExpression.AddWithAnd(EbayuserFields.ID == ID);
                 // LoadCustomers copies only the predicate and relations of the filter it gets, so
                 // this sort clause never reaches the query; the result is ordered by
                 // ExternalCustomerRefCode.
-                TempFilter.SortClauses = SortClauses.Create(CustomerEntity.Fields.CreationDate.Descending());
+                TempFilter.SortClauses = new SortExpression(EbayuserFields.RegistrationDate | SortOperator.Descending);
 
                 TempResult = LoadCustomers(TempFilter, true, Paging.LoadOnlyFirst, TempAdapter)?.FirstOrDefault();
             }
@@ -189,8 +189,9 @@ namespace ElviZa.BLL.Api.V1.Services
                 // text must carry any wildcards. Without them this is an exact match on each of
                 // the four fields. The four matches are ORed together and then ANDed with the
                 // archive filter.
-                TempFilter.PredicateExpression.Add(CustomerEntity.Fields.ExternalCustomerRefCode % SearchText | CustomerEntity.Fields.Company % SearchText | CustomerEntity.Fields.Email % SearchText | CustomerEntity.Fields.EbayName % SearchText);
-                TempFilter.SortClauses = SortClauses.Create(CustomerEntity.Fields.CreationDate.Descending());
+                TempFilter.Relations.Add(EbayuserEntity.Relations.AddressEntityUsingRegistrationAddressID, JoinHint.Left);
+                TempFilter.PredicateExpression.Add(EbayuserFields.ExternalCustomerNr % SearchText | AddressFields.Company % SearchText | EbayuserFields.Email % SearchText | EbayuserFields.UserID % SearchText);
+                TempFilter.SortClauses = new SortExpression(EbayuserFields.RegistrationDate | SortOperator.Descending);
 
                 TempResult = LoadCustomerList(TempFilter, LoadDetails, new Paging(PageNr, PageSize), TempAdapter);
             }
@@ -210,7 +211,7 @@ namespace ElviZa.BLL.Api.V1.Services
             {
                 // Archived customers are marked by the Disabled flag; they are left in only when
                 // the caller asks for them.
-                TempResult.PredicateExpression.AddWithAnd(CustomerEntity.Fields.Disabled == false);
+                TempResult.PredicateExpression.AddWithAnd(EbayuserFields.Archived == false);
             }
 
             return TempResult;
@@ -233,12 +234,12 @@ namespace ElviZa.BLL.Api.V1.Services
                 // prefetch paths and a sort here leaves the caller's filter unchanged for the
                 // count query that follows. Any sort set by the caller is dropped.
                 var TempCustomersFilter = new RelationPredicateBucket(x_Filter.PredicateExpression.Clone(), x_Filter.Relations.Clone());
-                TempCustomersFilter.PrefetchPath.Add(CustomerEntity.PrefetchPathDefaultBillingAddress);
-                TempCustomersFilter.PrefetchPath.Add(CustomerEntity.PrefetchPathDefaultShippingAddress);
-                TempCustomersFilter.PrefetchPath.Add(CustomerEntity.PrefetchPathOrders);
+                TempCustomersFilter.PrefetchPath.Add(EbayuserEntity.PrefetchPathRegistrationAddress);
+                TempCustomersFilter.PrefetchPath.Add(EbayuserEntity.PrefetchPathShippingAddress);
+                TempCustomersFilter.PrefetchPath.Add(EbayuserEntity.PrefetchPathApOrders);
                 // The sort order is fixed by this method whatever the caller set, so paging stays
                 // consistent between calls.
-                TempCustomersFilter.SortClauses = SortClauses.Create(CustomerEntity.Fields.ExternalCustomerRefCode.Ascending());
+                TempCustomersFilter.SortClauses = new SortExpression(EbayuserFields.ExternalCustomerNr | SortOperator.Ascending);
                 // Page numbers start at 1, which is why Paging raises anything lower to 1.
                 var TempAllCustomerEntity = ((IEntityDAO)TempMeta).GetMulti(TempCustomersFilter, x_Paging.PageSize, x_Paging.PageNr);
 
@@ -324,15 +325,15 @@ namespace ElviZa.BLL.Api.V1.Services
                 // given instant is left out.
                 if (DateTime.MinValue.CompareTo(LastModifiedAfter) != 0)
                 {
-                    TempFilter.PredicateExpression.AddWithAnd(OrderEntity.Fields.ModificationDate > LastModifiedAfter);
+                    TempFilter.PredicateExpression.AddWithAnd(ApOrdersFields.LastModified > LastModifiedAfter);
                 }
                 // The same convention applies to CreatedAfter: MinValue means the caller gave no
                 // date.
                 if (DateTime.MinValue.CompareTo(CreatedAfter) != 0)
                 {
-                    TempFilter.PredicateExpression.AddWithAnd(OrderEntity.Fields.CreationDate > CreatedAfter);
+                    TempFilter.PredicateExpression.AddWithAnd(ApOrdersFields.DateCreated > CreatedAfter);
                 }
-                TempFilter.SortClauses = SortClauses.Create(OrderEntity.Fields.OrderNr.Descending());
+                TempFilter.SortClauses = new SortExpression(ApOrdersFields.OrderNr | SortOperator.Descending);
 
                 TempResult = LoadOrderList(TempFilter, LoadDetails, new Paging(PageNr, PageSize), TempAdapter);
             }
@@ -362,7 +363,7 @@ namespace ElviZa.BLL.Api.V1.Services
                 // One string is matched against ID, OrderNr and InvoiceNr. If several orders
                 // match, the one with the highest OrderNr wins because LoadOrders sorts descending
                 // and only the first row is loaded.
-                TempFilteredOrders.PredicateExpression.Add(OrderEntity.Fields.ID == ID | OrderEntity.Fields.OrderNr == ID | OrderEntity.Fields.InvoiceNr == ID);
+                TempFilteredOrders.PredicateExpression.Add(ApOrdersFields.ApAppId == ID | ApOrdersFields.OrderNr == ID | ApOrdersFields.InvoiceNr == ID);
 
                 var TempResult = LoadOrders(TempFilteredOrders, true, Paging.LoadOnlyFirst, TempAdapter)?.FirstOrDefault();
 
@@ -403,8 +404,8 @@ namespace ElviZa.BLL.Api.V1.Services
             using (var TempMeta = DAOFactory.CreateMetaData(TempAdapter))
             {
                 var TempFilter = GetBasicOrdersFilter(IncludeArchived);
-                TempFilter.PredicateExpression.Add(OrderEntity.Fields.CustomerID == ID);
-                TempFilter.SortClauses = SortClauses.Create(OrderEntity.Fields.OrderNr.Descending());
+                TempFilter.PredicateExpression.Add(ApOrdersFields.BuyerDbID == ID);
+                TempFilter.SortClauses = new SortExpression(ApOrdersFields.OrderNr | SortOperator.Descending);
 
                 TempResult = LoadOrderList(TempFilter, LoadDetails, new Paging(PageNr, PageSize), TempAdapter);
             }
@@ -432,7 +433,7 @@ namespace ElviZa.BLL.Api.V1.Services
                 var TempFilteredOrders = GetBasicOrdersFilter(true);
                 // The lookup uses the same rules as GetOrder, including archived orders, so any
                 // order that can be read can also be updated.
-                TempFilteredOrders.PredicateExpression.Add(OrderEntity.Fields.ID == ID | OrderEntity.Fields.OrderNr == ID | OrderEntity.Fields.InvoiceNr == ID);
+                TempFilteredOrders.PredicateExpression.Add(ApOrdersFields.ApAppId == ID | ApOrdersFields.OrderNr == ID | ApOrdersFields.InvoiceNr == ID);
 
                 var TempOrder = LoadOrders(TempFilteredOrders, true, Paging.LoadOnlyFirst, TempAdapter)?.FirstOrDefault();
 
@@ -471,7 +472,7 @@ namespace ElviZa.BLL.Api.V1.Services
 
             if (IncludeArchive == false)
             {
-                TempResult.PredicateExpression.AddWithAnd(OrderEntity.Fields.Archived == false);
+                TempResult.PredicateExpression.AddWithAnd(ApOrdersFields.Archived == false);
             }
 
             return TempResult;
@@ -513,15 +514,15 @@ namespace ElviZa.BLL.Api.V1.Services
             using (var TempMeta = DAOFactory.CreateMetaData(x_Adapter))
             {
                 var TempOrdersFilter = new RelationPredicateBucket(x_Filter.PredicateExpression.Clone(), x_Filter.Relations.Clone());
-                TempOrdersFilter.PrefetchPath.Add(OrderEntity.PrefetchPathCustomer);
-                TempOrdersFilter.PrefetchPath.Add(OrderEntity.PrefetchPathBillingAddress);
-                TempOrdersFilter.PrefetchPath.Add(OrderEntity.PrefetchPathShippingAddress);
-                TempOrdersFilter.PrefetchPath.Add(OrderEntity.PrefetchPathOrderRecipientsReference);
-                TempOrdersFilter.PrefetchPath.Add(OrderEntity.PrefetchPathOrderStatus);
-                TempOrdersFilter.PrefetchPath.Add(OrderEntity.PrefetchPathOrderToArticles);
+                TempOrdersFilter.PrefetchPath.Add(ApOrdersEntity.PrefetchPathBuyer);
+                TempOrdersFilter.PrefetchPath.Add(ApOrdersEntity.PrefetchPathBillingAddress);
+                TempOrdersFilter.PrefetchPath.Add(ApOrdersEntity.PrefetchPathShippingAddress);
+                TempOrdersFilter.PrefetchPath.Add(ApOrdersEntity.PrefetchPathApOrderRelation);
+                TempOrdersFilter.PrefetchPath.Add(ApOrdersEntity.PrefetchPathDocumentStatus);
+                TempOrdersFilter.PrefetchPath.Add(ApOrdersEntity.PrefetchPathTransactions);
                 // Sorting by OrderNr descending means single-row lookups through
                 // Paging.LoadOnlyFirst return the highest matching order number.
-                TempOrdersFilter.SortClauses = SortClauses.Create(OrderEntity.Fields.OrderNr.Descending());
+                TempOrdersFilter.SortClauses = new SortExpression(ApOrdersFields.OrderNr | SortOperator.Descending);
                 var TempAllOrderEntity = ((IEntityDAO)TempMeta).GetMulti(TempOrdersFilter, x_Paging.PageSize, x_Paging.PageNr);
 
                 foreach (var TempCurrentEntity in TempAllOrderEntity)
@@ -550,8 +551,8 @@ namespace ElviZa.BLL.Api.V1.Services
             using (var TempAdapter = DAOFactory.CreateAdapter())
             using (var TempMeta = DAOFactory.CreateOrderMetaData(TempAdapter))
             {
-                var TempFilter = new RelationPredicateBucket(OrderEntity.Fields.ExternalOrderRefCode == x_RefCode);
-                TempFilter.SortClauses = SortClauses.Create(OrderEntity.Fields.CreationDate.Descending());
+                var TempFilter = new RelationPredicateBucket(ApOrdersFields.ExternalRefCode == x_RefCode);
+                TempFilter.SortClauses = new SortExpression(ApOrdersFields.DateCreated | SortOperator.Descending);
                 var TempResult = TempMeta.GetFirstItem(TempFilter);
 
                 return TempResult?.OrderNr;
@@ -632,7 +633,7 @@ namespace ElviZa.BLL.Api.V1.Services
                 ParcelEntity TempEntity = null;
 
                 //Via REST ApiDoc Parameter find a parcel by ID or External Reference Code
-                var TempFilter = new RelationPredicateBucket(ParcelEntity.Fields.ID == ID | ParcelEntity.Fields.ExternalParcelRefCode == ID);
+                var TempFilter = new RelationPredicateBucket(ParcelFields.ID == ID | ParcelFields.ExternalRefCode == ID);
 
                 using (var TempReader = new EntityCollection<ParcelEntity>())
                 {
@@ -655,11 +656,11 @@ namespace ElviZa.BLL.Api.V1.Services
                 // checked here can be changed.
                 if (Data.ExternalParcelRefCode != null)
                 {
-                    TempEntity.ExternalParcelRefCode = Data.ExternalParcelRefCode ?? TempEntity.ExternalParcelRefCode;
+                    TempEntity.ExternalRefCode = Data.ExternalParcelRefCode ?? TempEntity.ExternalRefCode;
                 }
                 if (Data.TrackingInformation != null)
                 {
-                    TempEntity.TrackingInformation = Data.TrackingInformation ?? TempEntity.TrackingInformation;
+                    TempEntity.TrackingNumber = Data.TrackingInformation ?? TempEntity.TrackingNumber;
                 }
 
                 // The second argument asks the adapter to refetch the entity after saving.
@@ -684,7 +685,7 @@ namespace ElviZa.BLL.Api.V1.Services
             using (var TempAdapter = DAOFactory.CreateAdapter())
             {
                 //Via REST ApiDoc Parameter find a parcel by ID or External Reference Code
-                var TempFilter = new RelationPredicateBucket(ParcelEntity.Fields.ID == ID | ParcelEntity.Fields.ExternalParcelRefCode == ID);
+                var TempFilter = new RelationPredicateBucket(ParcelFields.ID == ID | ParcelFields.ExternalRefCode == ID);
                 // Parcels with two matches are sorted by PackageNr descending, and only the first
                 // one is used.
                 var TempParcel = LoadParcels(TempFilter, Paging.LoadOnlyFirst, TempAdapter)?.FirstOrDefault();
@@ -709,7 +710,7 @@ namespace ElviZa.BLL.Api.V1.Services
                         // from the parcel itself otherwise.
                         if (TempParcel.Order != null)
                         {
-                            TempCustomerInvoiceIndex = TempParcel.Order.CustomerID;
+                            TempCustomerInvoiceIndex = TempParcel.Order.BuyerID;
                         }
                         else
                         {
@@ -741,12 +742,12 @@ namespace ElviZa.BLL.Api.V1.Services
             {
                 return;
             }
-            x_PrintSettings.PrintCopyCount = x_Options.PrintCopyCount ?? x_PrintSettings.PrintCopyCount;
+            x_PrintSettings.Copies = x_Options.Copies > 0 ? x_Options.Copies : x_PrintSettings.Copies;
 
-            x_PrintSettings.Margins.Left = x_Options.PrintingMargin_Left ?? x_PrintSettings.Margins.Left;
-            x_PrintSettings.Margins.Right = x_Options.PrintingMargin_Right ?? x_PrintSettings.Margins.Right;
-            x_PrintSettings.Margins.Top = x_Options.PrintingMargin_Top ?? x_PrintSettings.Margins.Top;
-            x_PrintSettings.Margins.Bottom = x_Options.PrintingMargin_Bottom ?? x_PrintSettings.Margins.Bottom;
+            x_PrintSettings.MarginLeft = x_Options.MarginLeft;
+            x_PrintSettings.MarginRight = x_Options.MarginRight;
+            x_PrintSettings.MarginTop = x_Options.MarginTop;
+            x_PrintSettings.MarginBottom = x_Options.MarginBottom;
         }
 
         /// <summary>
@@ -756,8 +757,8 @@ namespace ElviZa.BLL.Api.V1.Services
         {
             var TempFilter = new RelationPredicateBucket();
 
-            TempFilter.PredicateExpression.Add(ParcelEntity.Fields.ID == x_ID |
-                ParcelEntity.Fields.ExternalParcelRefCode == x_ID);
+            TempFilter.PredicateExpression.Add(ParcelFields.ID == x_ID |
+                ParcelFields.ExternalRefCode == x_ID);
 
             return TempFilter;
         }
@@ -794,11 +795,11 @@ namespace ElviZa.BLL.Api.V1.Services
                 // The caller's filter is copied so that adding prefetch paths and a sort does not
                 // change the bucket that was already used for counting.
                 var TempParcelsFilter = new RelationPredicateBucket(x_Filter.PredicateExpression.Clone(), x_Filter.Relations.Clone());
-                TempParcelsFilter.PrefetchPath.Add(ParcelEntity.PrefetchPathOrder);
-                TempParcelsFilter.PrefetchPath.Add(ParcelEntity.PrefetchPathCustomer);
-                TempParcelsFilter.PrefetchPath.Add(ParcelEntity.PrefetchPathPackingList);
-                TempParcelsFilter.PrefetchPath.Add(ParcelEntity.PrefetchPathParcelToArticles);
-                TempParcelsFilter.SortClauses = SortClauses.Create(ParcelEntity.Fields.PackageNr.Descending());
+                TempParcelsFilter.PrefetchPath.Add(ParcelEntity.PrefetchPathShippingNote);
+                TempParcelsFilter.PrefetchPath[0].SubPath.Add(DocumentEntity.PrefetchPathBuyer);
+                TempParcelsFilter.PrefetchPath[0].SubPath.Add(DocumentEntity.PrefetchPathPickList);
+                TempParcelsFilter.PrefetchPath.Add(ParcelEntity.PrefetchPathParcelSNTransMapping);
+                TempParcelsFilter.SortClauses = new SortExpression(ParcelFields.ID | SortOperator.Descending);
                 var TempAllParcelEntity = ((IEntityDAO)TempMeta).GetMulti(TempParcelsFilter, x_Paging.PageSize, x_Paging.PageNr);
 
                 foreach (var TempCurrentEntity in TempAllParcelEntity)

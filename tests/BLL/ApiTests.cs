@@ -1,0 +1,44 @@
+using System.Linq;
+using ElviZa.BLL.Api.V1.Services;
+using ElviZa.DAL.DatabaseSpecific;
+using ElviZa.DAL.EntityClasses;
+using ElviZa.Tests.DAL;
+using Xunit;
+
+namespace ElviZa.Tests.BLL
+{
+	/// <summary>Job 38: the HTTP/WCF API's services read this DAL's customers (Ebayuser) and orders (ApOrders).</summary>
+	[Collection(BllTestDatabase.Collection)]
+	public class ApiTests : IClassFixture<FirebirdDatabase>
+	{
+		private readonly FirebirdDatabase _db;
+		public ApiTests(FirebirdDatabase db) { _db = db; BllTestDatabase.Use(db); }
+
+		[Fact]
+		public void GetOrderFindsTheOrderByItsNumberAndGetCustomersLeavesArchivedCustomersOut()
+		{
+			int buyerID, archivedID;
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+			{
+				var buyer = new EbayuserEntity { EnvironmentID = 1, SiteID = 77, UserID = "api-buyer", Email = "api-buyer@localhost", DbUserID = 1 };
+				var archived = new EbayuserEntity { EnvironmentID = 1, SiteID = 77, UserID = "api-archived", Email = "api-archived@localhost", DbUserID = 1, Archived = true };
+				adapter.SaveEntity(buyer, true);
+				adapter.SaveEntity(archived, true);
+				buyerID = buyer.ID; archivedID = archived.ID;
+				adapter.SaveEntity(new ApOrdersEntity { OrderNr = "7001", BuyerDbID = buyerID, DbUserID = 1, EnvID = 1, CurrencyCode = "EUR" }, true);
+				adapter.SaveEntity(new ApOrdersEntity { OrderNr = "7002", BuyerDbID = buyerID, DbUserID = 1, EnvID = 1, CurrencyCode = "EUR", TotalCost = 12.5m }, true);
+			}
+			var services = new EvretroApiServices(null);
+
+			var order = services.GetOrder("7002");
+			Assert.Equal("7002", order.OrderNr);
+			Assert.Equal(buyerID, order.BuyerID);
+			Assert.Equal(12.5m, order.TotalCosts);
+
+			var customers = services.GetCustomers(false, false, 1, 0);
+			Assert.Contains(customers.Customers, c => c.ID == buyerID);
+			Assert.DoesNotContain(customers.Customers, c => c.ID == archivedID);
+			Assert.True(customers.AllPages >= 1);
+		}
+	}
+}
