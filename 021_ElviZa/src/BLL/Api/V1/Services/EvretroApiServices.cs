@@ -209,9 +209,9 @@ namespace ElviZa.BLL.Api.V1.Services
 
             if (x_IncludeArchived == false)
             {
-                // Archived customers are marked by the Disabled flag; they are left in only when
+                // Archived customers are marked by the Archived flag (unset: not archived); they are left in only when
                 // the caller asks for them.
-                TempResult.PredicateExpression.AddWithAnd(EbayuserFields.Archived == false);
+                TempResult.PredicateExpression.AddWithAnd(EbayuserFields.Archived == false | EbayuserFields.Archived == DBNull.Value);
             }
 
             return TempResult;
