@@ -799,9 +799,12 @@ namespace ElviZa.Forms.NonMDI.Item
                         tecdocModelIds = tecdocModelIds.Distinct().ToList();
                         tecdocTypeIds = tecdocTypeIds.Distinct().ToList();
 
+                        // No id column stands in MASTERVEHICLE for these catalog ids (no manufacturer, model or model-series
+                        // id; KTYPENR holds the KType numbers themselves), so they are compared against the name columns
+                        // Make/Model/Type and match only a name that spells the number.
                         filterElement.AddWithOr(new FieldCompareRangePredicate(GetField("Make"), null, tecdocManuIds));
                         filterElement.AddWithOr(new FieldCompareRangePredicate(GetField("Model"), null, tecdocModelIds));
-                        // Type ids are compared against the Type column.
+                        // Type ids are compared against the Type column where the first commit had TecDoc100ModelSeriesId.
                         filterElement.AddWithOr(new FieldCompareRangePredicate(GetField("Type"), null, tecdocTypeIds));
                     }
                     break;

@@ -1,8 +1,10 @@
+// Stand-in for the FDS GPF vehicle-catalog library (Fds.GpfCatalogs, a vendor's library, not this product's): only
+// the members 016 FCarPartsManualFitment and Utils' GpfCatalogs import call. The catalog is a plain ';'-separated
+// file; the vendor's TecDoc download can't be had.
 using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using Utils.XmlConfig;
 
 namespace Fds.GpfCatalogs
 {
@@ -23,17 +25,15 @@ namespace Fds.GpfCatalogs
 
         private static GpfCatalogsData _Instance;
         /// <summary>
-        /// The catalog of the configured catalog folder.
+        /// The catalog last read (Init); an empty one until a catalog is read. The program reads one on its catalog
+        /// folder before it asks this one.
         /// </summary>
         public static GpfCatalogsData Instance
         {
             get
             {
                 if (_Instance == null)
-                {
                     _Instance = new GpfCatalogsData(null);
-                    _Instance.Init(CarPartConfig.INSTANCE.Filename);
-                }
                 return _Instance;
             }
         }
@@ -69,6 +69,7 @@ namespace Fds.GpfCatalogs
             FileName = x_FileName;
             Version = null;
             _Rows.Clear();
+            _Instance = this;
             string path = Path.Combine(x_Directory, x_FileName);
             if (!File.Exists(path))
                 return;
@@ -104,75 +105,13 @@ namespace Fds.GpfCatalogs
         }
 
         /// <summary>
-        /// Creates the TecDoc catalog folder and reads the catalog again. No download address of the TecDoc data
-        /// stands in this program, so nothing is fetched: the vehicle lists are put into the folder by hand.
+        /// Reads the catalog again. The vendor's TecDoc download can't be had, so nothing is fetched: the vehicle
+        /// lists are put into the catalog folder by hand.
         /// </summary>
         public void GetTecdocData(eCatalogCreation x_Creation)
         {
-            string directory = Directory ?? CarPartConfig.INSTANCE.Filename;
-            System.IO.Directory.CreateDirectory(Path.Combine(directory, CarPartConfig.INSTANCE.Mvl.Cataloge.Tecdoc));
-            Init(directory, FileName ?? DefaultFileName);
+            if (Directory != null)
+                Init(Directory, FileName);
         }
     }
-}
-
-namespace Utils.GpfCatalogs
-{
-    using Fds.GpfCatalogs;
-
-    /// <summary>
-    /// A vehicle list to import into a catalog: the rows of a CSV file with the catalog's columns (Qualifier,
-    /// KeyValue, MasterDataValue; ';' or ',' separated).
-    /// </summary>
-    public class CarPartSource
-    {
-        public CarPartSource(string x_File, GpfCatalogsData x_Catalog)
-        {
-            File = x_File;
-            Catalog = x_Catalog;
-            Rows = new List<string[]>();
-            string[] lines = System.IO.File.ReadAllLines(x_File);
-            if (lines.Length == 0)
-                return;
-            char separator = lines[0].Contains(';') ? ';' : ',';
-            List<string> header = lines[0].Split(separator).Select(o => o.Trim().Trim('"')).ToList();
-            int[] indexes = GpfCatalogsData.Columns.Select(o => header.IndexOf(o)).ToArray();
-            foreach (string line in lines.Skip(1))
-            {
-                string[] parts = line.Split(separator).Select(o => o.Trim().Trim('"')).ToArray();
-                if (indexes.Any(o => o < 0 || o >= parts.Length))
-                    continue;
-                Rows.Add(indexes.Select(o => parts[o]).ToArray());
-            }
-        }
-
-        public string File { get; private set; }
-        public GpfCatalogsData Catalog { get; private set; }
-        public List<string[]> Rows { get; private set; }
-
-        /// <summary>
-        /// Creates the catalog folder; gives its full path.
-        /// </summary>
-        public string CreateGpfDirectory(string x_Directory)
-        {
-            return Directory.CreateDirectory(x_Directory).FullName;
-        }
-    }
-
-    /// <summary>
-    /// Writes a vehicle list as a catalog file.
-    /// </summary>
-    public static class Writer
-    {
-        public static void Write(CarPartSource x_Source, string x_Directory, string x_FileName)
-        {
-            var lines = new List<string> { string.Join(";", GpfCatalogsData.Columns) };
-            lines.AddRange(x_Source.Rows.Select(o => string.Join(";", o)));
-            File.WriteAllLines(Path.Combine(x_Directory, x_FileName), lines);
-        }
-    }
-}
-
-namespace ElviZa.Connectors.GpfLicence
-{
 }

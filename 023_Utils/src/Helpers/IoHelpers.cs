@@ -44,14 +44,6 @@ namespace Utils.Helpers.IoHelper
     }
 }
 
-namespace Utils.Helpers.MailHelperClasses
-{
-}
-
-namespace ElviZa.Controls.MessageBoxes
-{
-}
-
 namespace Utils
 {
     public static class DateHelper

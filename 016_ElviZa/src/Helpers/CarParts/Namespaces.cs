@@ -1,0 +1,13 @@
+// Namespaces that FCarPartsManualFitment's first-commit usings name and that hold nothing in this tree. An empty
+// namespace exists only inside its own assembly, so Utils.Helpers.MailHelperClasses is declared here, not in Utils.
+namespace Utils.Helpers.MailHelperClasses
+{
+}
+
+namespace ElviZa.Controls.MessageBoxes
+{
+}
+
+namespace ElviZa.Connectors.GpfLicence
+{
+}
