@@ -1,4 +1,7 @@
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using ElviZa.BLL.Api;
 using ElviZa.BLL.Api.V1.Services;
 using ElviZa.DAL.DatabaseSpecific;
 using ElviZa.DAL.EntityClasses;
@@ -39,6 +42,30 @@ namespace ElviZa.Tests.BLL
 			Assert.Contains(customers.Customers, c => c.ID == buyerID);
 			Assert.DoesNotContain(customers.Customers, c => c.ID == archivedID);
 			Assert.True(customers.AllPages >= 1);
+		}
+
+		[Fact]
+		public void TheHostAnswersAnOrderOverRestOnLocalhost()
+		{
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+				adapter.SaveEntity(new ApOrdersEntity { OrderNr = "7101", BuyerDbID = 1, DbUserID = 1, EnvID = 1, CurrencyCode = "EUR" }, true);
+			var probe = new TcpListener(IPAddress.Loopback, 0);
+			probe.Start();
+			int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+			probe.Stop();
+
+			// Opened off the test runner's synchronization context, so WCF does not post its calls onto the runner's threads.
+			string answer = null;
+			var thread = new System.Threading.Thread(() =>
+			{
+				EvretroApiHost.CreateInstance(port, false, null);
+				EvretroApiHost.Instance.Serve();
+				try { answer = new WebClient().DownloadString("http://localhost:" + port + "/api/rest/v1/orders/7101"); }
+				finally { EvretroApiHost.Instance.Stop(); }
+			});
+			thread.Start();
+			thread.Join();
+			Assert.Contains("<OrderNr>7101</OrderNr>", answer);
 		}
 	}
 }

@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.ServiceModel;
+using System.ServiceModel.Description;
+using System.ServiceModel.Web;
 using ElviZa.BLL.Managers;
 
 namespace ElviZa.BLL.Api
@@ -48,31 +50,47 @@ namespace ElviZa.BLL.Api
         /// </summary>
         public static void CreateInstance(int x_Port, bool x_SaveLogs, EbaySessionManager x_Esm)
         {
-
+            _Instance = new EvretroApiHost(x_Port, x_SaveLogs, x_Esm);
         }
 
         //Private ctor prevents object instancing from outside it as well as class inheritance
         //To get access to this class it must be singleton
         private EvretroApiHost(int x_Port, bool x_SaveLogs, EbaySessionManager x_ESM)
         {
-
+            _Port = x_Port;
+            _SaveLogs = x_SaveLogs;
+            _ESM = x_ESM;
+            _Hosts = new List<ServiceHost>();
         }
 
         //init/destroy
         public void Serve()
         {
-
+            foreach (ServeApiInfo l_Info in _EvretroApisToServe)
+            {
+                SetupService(l_Info, _Port);
+                SetupHelpService(l_Info, _Port);
+            }
         }
 
         //init/destroy
         private void SetupService(ServeApiInfo x_ServeApiInfo, int x_Port)
         {
-
+            // One instance serves every call (the services are InstanceContextMode.Single): SOAP and REST share it.
+            object l_Service = Activator.CreateInstance(x_ServeApiInfo.ServiceType, _ESM);
+            ServiceHost l_Host = new ServiceHost(l_Service, new Uri(GetSoapUrl(x_Port, x_ServeApiInfo.Version)));
+            l_Host.AddServiceEndpoint(x_ServeApiInfo.ServiceType, new BasicHttpBinding(), "");
+            ServiceEndpoint l_Rest = l_Host.AddServiceEndpoint(x_ServeApiInfo.ServiceType, new WebHttpBinding(), new Uri(GetRestUrl(x_Port, x_ServeApiInfo.Version)));
+            l_Rest.Behaviors.Add(new WebHttpBehavior());
+            l_Host.Open();
+            _Hosts.Add(l_Host);
         }
 
         private void SetupHelpService(ServeApiInfo x_ServeApiInfo, int x_Port)
         {
-
+            WebServiceHost l_Host = new WebServiceHost(x_ServeApiInfo.HelpServiceType, new Uri(GetRestHelpUrl(x_Port, x_ServeApiInfo.Version)));
+            l_Host.Open();
+            _Hosts.Add(l_Host);
         }
 
         /// <summary>
@@ -80,7 +98,11 @@ namespace ElviZa.BLL.Api
         /// </summary>
         public void Stop()
         {
-
+            foreach (ServiceHost l_Host in _Hosts)
+            {
+                l_Host.Close();
+            }
+            _Hosts.Clear();
         }
 
         //works
@@ -88,15 +110,15 @@ namespace ElviZa.BLL.Api
         {
             // The version is part of the address, so versions 1 and 2 on the same port get
             // different URLs.
-            return null;
+            return string.Format("http://localhost:{0}/api/soap/v{1}", x_Port, x_Version);
         }
         private static string GetRestUrl(int x_Port, int x_Version)
         {
-            return null;
+            return string.Format("http://localhost:{0}/api/rest/v{1}", x_Port, x_Version);
         }
         private static string GetRestHelpUrl(int x_Port, int x_Version)
         {
-            return null;
+            return string.Format("http://localhost:{0}/api/help/v{1}", x_Port, x_Version);
         }
 
         //this helper class represents a definition of a service that we can call
@@ -120,7 +142,9 @@ namespace ElviZa.BLL.Api
             /// </summary>
             public ServeApiInfo(Type x_ServiceType, int x_Version, Type x_HelpServiceType)
             {
-
+                ServiceType = x_ServiceType;
+                Version = x_Version;
+                HelpServiceType = x_HelpServiceType;
             }
         }
     }
