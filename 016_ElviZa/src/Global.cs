@@ -165,6 +165,14 @@ namespace ElviZa
                 Web.GlobalApp.SessionManager = EbaySessionMgr;
                 Modules.AutoImport.AutoImportEngine.Instance.Init(EbayApp.StatusPublisher, -1, 1);
                 Modules.AutoExport.AutoExportEngine.Instance.Init(EbayApp.StatusPublisher, -1, 1);
+                // The HTTP/WCF API (job 38): its label printing goes to the shipping connectors, and the host is
+                // published on the database settings' port when they enable it.
+                BLL.Api.V1.Services.EvretroApiServices.ParcelShippingLabelPrintNewDelegate = Helpers.Connectors.ShippingConnectorBase.EvretroApi_ParcelShippingLabelPrintNew;
+                if (dbSettings.EvretroApiEnabled)
+                {
+                    BLL.Api.EvretroApiHost.CreateInstance(dbSettings.EvretroApiPort, false, EbaySessionMgr);
+                    BLL.Api.EvretroApiHost.Instance.Serve();
+                }
 
                 LoadSettings(0);
                 // The session's background tasks: its scheduler runs when "UsingScheduler" says so.
@@ -222,6 +230,7 @@ namespace ElviZa
         #region ApplicationOnTerminate
         public static void ApplicationOnTerminate()
         {
+            BLL.Api.EvretroApiHost.Instance?.Stop();
         }
         #endregion
 
