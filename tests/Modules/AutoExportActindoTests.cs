@@ -72,7 +72,14 @@ namespace ElviZa.Tests.Modules
 				pluginType.GetMethod("DoExport").Invoke(plugin, new[] { log });
 				Application.DoEvents();
 			}
-			finally { Application.Idle -= idle; }
+			finally
+			{
+				Application.Idle -= idle;
+				// The plugin only hides its wait window (as the first commit does): close it, so no later test meets it.
+				foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "fWaiting").ToList())
+					f.Close();
+				Application.DoEvents();
+			}
 
 			Assert.True(boxes == 0, string.Join(" | ", publisher.Messages.Select(m => m.Message)));
 			StatusMessage error = publisher.Messages.Last(m => m.Result == StatusPublisherResult.Error);
