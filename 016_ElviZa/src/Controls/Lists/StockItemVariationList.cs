@@ -5,6 +5,7 @@ using System.Text;
 using System.Windows.Forms;
 using ElviZa.DAL.HelperClasses;
 using ElviZa.DAL.TypedViewClasses;
+using ElviZa.Controls.Other;
 using Infragistics.Win.UltraWinGrid;
 using ElviZa.Controls.Panes;
 using ElviZa.DAL.EntityClasses;
