@@ -1,4 +1,8 @@
+using ElviZa.Base;
+using ElviZa.BLL.Base;
+using ElviZa.Controls.Admin;
 using ElviZa.DAL;
+using ElviZa.DAL.ClientSettings;
 using ElviZa.DAL.DatabaseSpecific;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.FactoryClasses;
@@ -12,6 +16,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using PaymentType = ElviZa.DAL.ClientSettings.PaymentType;
 
 namespace ElviZa.Forms.NonMDI.Edit
 {
@@ -19,7 +24,7 @@ namespace ElviZa.Forms.NonMDI.Edit
     /// Dialog that sets, per payment type, whether orders ship only after payment and after how
     /// many days the first payment reminder goes out.
     /// </summary>
-    public class FCustomPaymentSettingsEditor : Forms.FBaseDialog
+    public partial class FCustomPaymentSettingsEditor : Forms.FBaseDialog
     {
         /// <summary>
         /// One grid row per PaymentType entity. Edits stay in this object and are copied to the
@@ -71,7 +76,7 @@ namespace ElviZa.Forms.NonMDI.Edit
         {
             //This call is required by the Windows Form Designer.
             InitializeComponent();
-            Forms.Base.FBase.SetFormStyle(this);
+            Forms.FBase.SetFormStyle(this);
         }
         public void Init()
         {
