@@ -19,7 +19,7 @@ using Infragistics.Win.UltraWinToolbars;
 
 namespace ElviZa.Controls.Items
 {
-    public class ItemHtmlEditor : ElviZa.Controls.Editors.HtmlEditor
+    public partial class ItemHtmlEditor : ElviZa.Controls.Editors.HtmlEditor
 {
 	private ItemsEntity _Item;
 	private bool _IsStockItemTemplate;

@@ -9,13 +9,14 @@ namespace ElviZa.Forms.NonMDI.Item {
     using ElviZa.DAL.HelperClasses;
     using ElviZa.DAL.FactoryClasses;
     using ElviZa.DAL;
+    using ElviZa.BL.Atomic.ListLabel;
     using SD.LLBLGen.Pro.ORMSupportClasses;
 
     /// <summary>
     /// Dialog for editing an item's HTML description, with placeholders filled from the item, its
     /// table settings and its stock item's variables.
     /// </summary>
-    public class FItemHtmlEditor : FBaseDialog {
+    public partial class FItemHtmlEditor : FBaseDialog {
         private System.ComponentModel.IContainer components;
         private ElviZa.Controls.Items.ItemHtmlEditor htmlEditor1;
 
@@ -50,17 +51,17 @@ namespace ElviZa.Forms.NonMDI.Item {
             if (stockItemId.GetValueOrDefault() > 0) {
                 string sQL = "Select FieldName, FieldValue from [TableStockItemNumVAR] where ParentID=" + x_Item.StockItemDBID.ToString();
                 sQL = MSSqlGlobals.ConvertSQLStrForAccessCloneTable(sQL);
-                ElviZa.DAL.EntityClasses.TableStockItemNumVARCollection tableStockItemNumVARCollection = new ElviZa.DAL.EntityClasses.TableStockItemNumVARCollection();
+                EntityCollection<CustomPropertyEntity> tableStockItemNumVARCollection = new EntityCollection<CustomPropertyEntity>();
                 GlobalsAS.FillCollectionBySQL(ref tableStockItemNumVARCollection, sQL);
                 if ((tableStockItemNumVARCollection != null) && (tableStockItemNumVARCollection.Count > 0)) {
                     // The array is sized to the row count, e.g. 3 rows fill indexes 0 to 2.
                     values = new ElementValue[(tableStockItemNumVARCollection.Count - 1) + 1];
                     int lastIndex = tableStockItemNumVARCollection.Count - 1;
                     for (int i = 0; i <= lastIndex; i++) {
-                        ElviZa.DAL.EntityClasses.TableStockItemNumVAREntity entity = tableStockItemNumVARCollection[i];
+                        CustomPropertyEntity entity = tableStockItemNumVARCollection[i];
                         ElementValue elementValue = new ElementValue();
-                        elementValue.Name = entity.FieldName;
-                        elementValue.Value = entity.FieldValue;
+                        elementValue.Name = entity.Fieldname;
+                        elementValue.Value = entity.Value;
                         values[i] = elementValue;
                     }
                 }
