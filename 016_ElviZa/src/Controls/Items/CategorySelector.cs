@@ -137,7 +137,7 @@ namespace ElviZa.Controls.Items
         /// <summary>
         /// Cancel is a plain field, so a handler can set it to reject the new category ID.
         /// </summary>
-        public class SelectingNewCategoryEventArgs : EventArgs {
+        public partial class SelectingNewCategoryEventArgs : EventArgs {
             public readonly string NewCategoryID;
             public bool Cancel;
 

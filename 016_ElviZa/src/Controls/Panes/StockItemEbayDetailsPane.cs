@@ -24,6 +24,7 @@ using ElviZa.DAL.FactoryClasses;
 using ElviZa.DAL.DatabaseSpecific;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.HelperClasses;
+using ElviZa.DAL.TypeClasses;
 using ElviZa.Forms.NonMDI.Item;
 using ElviZa.Forms.NonMDI;
 using CommonControls;
@@ -37,7 +38,7 @@ namespace ElviZa.Controls.Panes
 	/// Pane that edits a stock item's listing details: titles, prices, categories, custom fields
 	/// and title translation.
 	/// </summary>
-	public class StockItemEbayDetailsPane : System.Windows.Forms.UserControl
+	public partial class StockItemEbayDetailsPane : System.Windows.Forms.UserControl
 		{
 			private bool _IsDirty = false;
 			private bool _IsLoading = false;
@@ -158,8 +159,8 @@ namespace ElviZa.Controls.Panes
 			private void FormatCurrencyTextboxBindings()
 			{
 				DataTable iBindedTable = (DataTable)((BindingSource)txtEbayTitle.DataBindings[0].DataSource).DataSource;
-				ReformatDatabindingsHelper.Reformat_Decimal_ToCurrencyControl(iBindedTable, "Decimal");
-				ReformatDatabindingsHelper.Reformat_BindingSource_TextboxDB_Price_Decimal__Db_Direct_In_RowCurrentChanged((BindingSource)txtEbayTitle.DataBindings[0].DataSource, txtEbayTitle, "Decimal");
+				ReformatDatabindingsHelper.Reformat_Decimal_ToCurrencyControl(iBindedTable, "StartPrice");
+				ReformatDatabindingsHelper.Reformat_BindingSource_TextboxDB_Price_Decimal__Db_Direct_In_RowCurrentChanged((BindingSource)txtStartprice.DataBindings[0].DataSource, txtStartprice, "StartPrice");
 
 				ReformatDatabindingsHelper.Reformat_Decimal_ToCurrencyControl(iBindedTable, "ShopPrice");
 				ReformatDatabindingsHelper.Reformat_BindingSource_TextboxDB_Price_Decimal__Db_Direct_In_RowCurrentChanged((BindingSource)txtShopPrice.DataBindings[0].DataSource, txtShopPrice, "ShopPrice");
@@ -172,22 +173,22 @@ namespace ElviZa.Controls.Panes
 			/// </summary>
 			private void categorySelector_SelectingNewCategory(object sender, CategorySelector.SelectingNewCategoryEventArgs args)
 			{
-				StockItemEntity item = _StockItemDetails.ParentStockItem;
+				StockItemEntity item = _StockItemDetails.StockItem;
 				StockItemEntityCollection isUsedInVariationChildColl = new StockItemEntityCollection();
 				StockItemDAO dao = new StockItemDAO();
 				// This query runs before the cancel check, so it runs even when the change is
 				// cancelled.
-				dao.GetMultiByExtraConditionFilter(isUsedInVariationChildColl, "StockItemCollectionUseAsVariationChild", new RelationCollection(), "VariationParentObjectID", item.ObjectID, true, null);
+				dao.GetMultiByExtraConditionFilter(isUsedInVariationChildColl, "StockItemCollectionUseAsVariationChild", new RelationCollection(), "ParentStockItemDBID", item.ID, true, null);
 
 				// Don't modify anything...
 				if (args.CategoryChangeMode == CategorySelector.SelectingNewCategoryEventArgs.CategoryChangeModes.Cancel)
 					return;
 
-				IEbayCategory oldCategory = args.OldCategory;
-				IEbayCategory newCategory = args.NewCategory;
+				eBay.Service.SDK.Integration.ICategory oldCategory = args.OldCategory;
+				eBay.Service.SDK.Integration.ICategory newCategory = args.NewCategory;
 
 				// Get the old variations
-				List<ItemVariationSpec> oldSpecs = _StockItem.VariationSpecs;
+				List<ItemVariationSpec> oldSpecs = _StockItem.GetWrapper().Wrapped_VariationSpecs;
 
 				// Clear the variations if needed...
 				if (args.CategoryChangeMode == CategorySelector.SelectingNewCategoryEventArgs.CategoryChangeModes.UserDecides && oldSpecs.Count > 0)
@@ -213,11 +214,11 @@ namespace ElviZa.Controls.Panes
 					if (oldSpecs.Count > 0)
 						oldSpecs.ClearAndDelete();
 
-					_StockItem.VariationSpecs = new List<ItemVariationSpec>();
+					_StockItem.VariationSpecs = string.Empty;
 					if (_ActiveTitleTooltip != null)
 						_ActiveTitleTooltip.Hide();
 
-					StockItemWrapper wrapper = StockItemWrapper.CreateWrapper(null, _StockItem);
+					StockItemWrapper wrapper = StockItemWrapper.CreateWrapper(null, _StockItem, false, false, false);
 					// Notify
 					((FStockItem)this.FindForm()).linkSelector2.NotifyStockItemUpdated(wrapper);
 					// The wrapper exists only for this notification and is disposed straight
@@ -251,6 +252,7 @@ namespace ElviZa.Controls.Panes
 			public void Init(StockItemEntity x_StockItem)
 			{
 				_StockItem = x_StockItem;
+				FillStockItemDetails();
 
 				InitControls();
 
@@ -263,8 +265,8 @@ namespace ElviZa.Controls.Panes
 			/// </summary>
 			public void Save()
 			{
-				_StockItem.Price = decimal.Parse(txtStartprice.Text);
-				_StockItem.ShopPrice = decimal.Parse(txtShopPrice.Text);
+				_StockItemDetails.StartPrice = decimal.Parse(txtStartprice.Text);
+				_StockItemDetails.ShopPrice = decimal.Parse(txtShopPrice.Text);
 			}
 
 			private void UpdateControls()
@@ -349,7 +351,7 @@ namespace ElviZa.Controls.Panes
 					// by ObjectID.
 					if (_StockItem.IsVariation)
 					{
-						strCategory = Sti.Base.Datamodel.BindingHelper.DTS821_GetEbayCat_FromMSVITable(_StockItem.StockItemID);
+						strCategory = Sti.Base.Datamodel.BindingHelper.DTS821_GetEbayCat_FromMSVITable(_StockItem.ID);
 					}
 					else
 					{
@@ -358,15 +360,15 @@ namespace ElviZa.Controls.Panes
 						StockItemDAO dao = new StockItemDAO();
 
 						// get the id without instantiating the stockitem (much faster for just getting a number)
-						string id = dao.GetVariationParentObjectIDByStockItemID(_StockItem.StockItemID);
-						dao.GetMultiByExtraConditionFilter(ParentVariations, "StockItemCollectionVariationsParents", new RelationCollection(StockItemEntity.Relations.StockItemItemVariationStockItemEntityUsingVariationStockItemID), "ObjectID", id, true, PrefetchPathHelper.GetPrefetchPath_StockItemDetails(PrefetchPathHelper.IfStockItemNewCreateDetails.DoNothing));
+						string id = dao.GetVariationParentObjectIDByStockItemID(_StockItem.ID);
+						dao.GetMultiByExtraConditionFilter(ParentVariations, "StockItemCollectionVariationsParents", new RelationCollection(StockItemEntity.Relations.StockItemEntityUsingParentStockItemDBID), "ID", id, true, PrefetchPathHelper.GetPrefetchPath_StockItemDetails(PrefetchPathHelper.IfStockItemNewCreateDetails.DoNothing));
 
-						strCategory = Sti.Base.Datamodel.BindingHelper.DTS821_GetEbayCat(_StockItem.ObjectID);
+						strCategory = Sti.Base.Datamodel.BindingHelper.DTS821_GetEbayCat(_StockItem.ID);
 					}
 
 					// The category found above is not passed on; the form is given only the
-					// connection, the item and its detail.
-					_fItemAttributes.Init(Sti.Base.Kernel.DBOperations.Connection.ConnectionStringDefault, _StockItem, si_detail);
+					// item, its detail and the return-policy switch.
+					_fItemAttributes.Init(_StockItem, si_detail, null, x_ReturnPolicy);
 
 					this.IsDirty = true;
 				}
@@ -683,6 +685,57 @@ namespace ElviZa.Controls.Panes
 				this.lnkResetItemAttributes.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.lnkResetItemAttributes_LinkClicked);
 				this.lnkItemAttributes.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.lnkItemAttributes_LinkClicked);
 				this.label1.Click += new System.EventHandler(this.label1_Click);
+				//
+				// bs
+				//
+				this.bs.DataSource = this.dtStockItemDetails;
+				this.txtEbayTitle.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bs, "Title", true));
+				this.txtEbaySubtitle.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bs, "Subtitle", true));
+				this.txtStartprice.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bs, "StartPrice", true));
+				this.txtFixedPrice.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bs, "BuyItNowPrice", true));
+				this.txtShopPrice.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bs, "ShopPrice", true));
+				this.txtReservedPrice.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bs, "MinBidPrice", true));
+				this.txtMetaTitle.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bs, "MetaTitle", true));
+				this.txtMetaDescr.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bs, "MetaDescr", true));
+				this.txtMetaKeywords.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bs, "MetaKeywords", true));
+				this.txtKeywords.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bs, "Keywords", true));
+				//
+				// ultraTabPageControl6
+				//
+				this.ultraTabPageControl6.Controls.Add(this.txtEbayTitle);
+				this.ultraTabPageControl6.Controls.Add(this.txtEbaySubtitle);
+				this.ultraTabPageControl6.Controls.Add(this.txtStartprice);
+				this.ultraTabPageControl6.Controls.Add(this.txtFixedPrice);
+				this.ultraTabPageControl6.Controls.Add(this.txtShopPrice);
+				this.ultraTabPageControl6.Controls.Add(this.txtReservedPrice);
+				this.ultraTabPageControl6.Controls.Add(this.dtpLastModifiedCostPrice);
+				this.ultraTabPageControl6.Controls.Add(this.categorySelector1);
+				this.ultraTabPageControl6.Controls.Add(this.categorySelector2);
+				this.ultraTabPageControl6.Controls.Add(this.lnkTranslate);
+				//
+				// ultraTabPageControl8
+				//
+				this.ultraTabPageControl8.Controls.Add(this.txtMetaTitle);
+				this.ultraTabPageControl8.Controls.Add(this.txtMetaDescr);
+				this.ultraTabPageControl8.Controls.Add(this.txtMetaKeywords);
+				this.ultraTabPageControl8.Controls.Add(this.txtKeywords);
+				//
+				// ultraTabControl1
+				//
+				this.ultraTabControl1.Controls.Add(this.ultraTabPageControl6);
+				this.ultraTabControl1.Controls.Add(this.ultraTabPageControl8);
+				this.ultraTabControl1.Dock = System.Windows.Forms.DockStyle.Fill;
+				//
+				// pnlHeader
+				//
+				this.pnlHeader.Controls.Add(this.cboEbaySite);
+				this.pnlHeader.Dock = System.Windows.Forms.DockStyle.Top;
+				//
+				// pnlFooter
+				//
+				this.pnlFooter.Controls.Add(this.lnkItemAttributes);
+				this.pnlFooter.Controls.Add(this.lnkResetItemAttributes);
+				this.pnlFooter.Dock = System.Windows.Forms.DockStyle.Bottom;
 				//
 				// StockItemEbayDetailsPane
 				//
