@@ -17,6 +17,11 @@ namespace Utils.Sys
     public delegate void StatusChangedEventHandler(StatusMessage x_Msg);
 
     /// <summary>
+    /// A receiver of status messages, handed to the workers that report them.
+    /// </summary>
+    public delegate void PropertyChangedTask(StatusMessage x_Msg);
+
+    /// <summary>
     /// Passes status messages and progress from a worker to its subscribers (callbacks and the
     /// StatusChanged event). The subscribers run on the thread that publishes.
     /// </summary>
@@ -248,6 +253,22 @@ namespace Utils.Sys
             : this(x_Text, -1, x_Result, x_LogId, 0)
         {
         }
+
+        /// <summary>
+        /// A message of the type x_Type; x_Details (a stack trace, the reporting class) goes with it.
+        /// </summary>
+        public StatusMessage(string x_Text, StatusMessageType x_Type, string x_Details)
+            : this()
+        {
+            Message = x_Text;
+            Status = x_Type;
+            Details = x_Details;
+            Result = x_Type == StatusMessageType.Error ? StatusPublisherResult.Error : StatusPublisherResult.Information;
+        }
+
+        /// <summary>Details of the message (a stack trace, the reporting class).</summary>
+        [System.ComponentModel.Browsable(false)]
+        public string Details { get; set; }
 
         public StatusMessage(string x_Text, int x_Percent, StatusPublisherResult? x_Result, int x_Id, int x_MessageID)
             : this()

@@ -9,7 +9,7 @@ namespace Utils.Sys
     /// helper class for the statuspublisher.
     /// used to manage progress status. like the root element AlnonoProzessCSH
     /// </summary>
-    public class StatusPublisherHelper
+    public class StatusPublisherHelper : IDisposable
     {
         private string _Username;
         private int _iProgressTotalCount;
@@ -60,6 +60,50 @@ namespace Utils.Sys
         }
 
         private StatusMessageList _StatusMessageList;
+
+        private PropertyChangedTask _StatusTask;
+        private PropertyChangedTask _FinishedTask;
+
+        /// <summary>
+        /// A helper of the worker thread x_Thread: its messages go to x_StatusTask; x_FinishedTask hears of the
+        /// end of the work when the helper is disposed.
+        /// </summary>
+        public StatusPublisherHelper(Thread x_Thread, PropertyChangedTask x_StatusTask, PropertyChangedTask x_FinishedTask)
+            : this(new StatusPublisher())
+        {
+            WorkerThread = x_Thread;
+            _StatusTask = x_StatusTask;
+            _FinishedTask = x_FinishedTask;
+            _StatusPublisher.StatusChanged += new StatusChangedEventHandler(x_StatusTask);
+        }
+
+        /// <summary>The worker thread the helper reports for, where it was given.</summary>
+        public Thread WorkerThread { get; private set; }
+
+        /// <summary>
+        /// Reports x_Msg as it is: to the helper's receiver where it has one, else through its publisher.
+        /// </summary>
+        public void UpdateStatus(StatusMessage x_Msg)
+        {
+            if (_StatusTask != null)
+                _StatusTask(x_Msg);
+            else
+                StatusPublisher.Publish(x_Msg);
+        }
+
+        /// <summary>
+        /// The messages of the finished work.
+        /// </summary>
+        public StatusMessageList Finished { get; set; }
+
+        /// <summary>
+        /// Ends the helper's work: its finish receiver hears of it (without a message).
+        /// </summary>
+        public void Dispose()
+        {
+            if (_FinishedTask != null)
+                _FinishedTask(null);
+        }
 
         /// <summary>
         /// Shows x_Text (at x_Progress) in the status.

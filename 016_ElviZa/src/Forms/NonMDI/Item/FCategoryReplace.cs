@@ -135,7 +135,7 @@ namespace ElviZa.Forms.NonMDI.Item
         {
             if (InvokeRequired)
             {
-                Utils.Sys.StatusMessageHandler d = new Utils.Sys.StatusMessageHandler(UpdateStatus);
+                Utils.Sys.StatusChangedEventHandler d = new Utils.Sys.StatusChangedEventHandler(UpdateStatus);
                 Invoke(d, new object[] { x_Msg });
             }
             else
