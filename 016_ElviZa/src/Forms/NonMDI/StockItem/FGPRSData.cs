@@ -25,13 +25,14 @@ using Newtonsoft.Json.Linq;
 using Spire.Pdf;
 using Utils.DataTypes;
 using Utils.Sys;
+using SD.LLBLGen.Pro.ORMSupportClasses;
 
 namespace ElviZa.Forms.NonMDI.StockItem
 {
 	/// <summary>
 	/// Summary description for FGPSRData.
 	/// </summary>
-	public class FGPRSData : FBaseDialog
+	public partial class FGPRSData : FBaseDialog
 	{
 		/// <summary>
 		/// Clicked links are told apart by LinkRef; the handler expects the refs "Upload" and
