@@ -22,6 +22,7 @@ using ElviZa.Helpers.PrintJobs;
 using log4net;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using Utils.Sys;
+using Logger = ElviZa.BLL.Managers.Logger;
 
 namespace ElviZa.Helpers
 {
@@ -129,7 +130,7 @@ namespace ElviZa.Helpers
 					PrintJobService.Current.AddPrintJobs(job);
 					return;
 
-				case TemplateOutput.EMail:
+				case TemplateOutput.Email:
 					OrderMailComposerHelper.ComposeMails(x_TemplateType, x_ApOrerIdList);
 					return;
 
@@ -190,7 +191,7 @@ namespace ElviZa.Helpers
 
 				// The mail path returns 0 instead of a log id, so callers cannot tell it apart
 				// from a log id of 0.
-				case TemplateOutput.EMail:
+				case TemplateOutput.Email:
 					OrderMailComposerHelper.ComposeMails(x_TemplateType, x_ApOrderIdList);
 					return 0;
 

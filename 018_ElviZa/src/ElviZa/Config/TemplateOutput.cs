@@ -25,6 +25,13 @@ namespace ElviZa.Config
         MailBodyPlaintext = 9,
         Export = 10,
         Zugferd = 11,
-        Fax = 12
+        Fax = 12,
+        /// <summary>
+        /// The outputs a template type of OrderPrintHelper's template generation is set to: a label
+        /// or a list printed through its List &amp; Label template, or a file only.
+        /// </summary>
+        Label = 13,
+        List = 14,
+        FileOnly = 15
     }
 }
