@@ -9,7 +9,7 @@ namespace ElviZa.Helpers
 	/// <summary>
 	/// Process and window rules of the application.
 	/// </summary>
-	public static class ApplicationHelper
+	public static partial class ApplicationHelper
 	{
 		public static bool IsCurrentProcessStartedAsAdmin()
 		{

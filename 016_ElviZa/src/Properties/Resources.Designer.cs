@@ -104,7 +104,8 @@ namespace ElviZa.Properties {
 
         internal static string CustomerOrderStatistics {
             get {
-                return null;
+                // blank, not null: EmailAdvancedInfoPane formats its statistics line with it
+                return "";
             }
         }
 

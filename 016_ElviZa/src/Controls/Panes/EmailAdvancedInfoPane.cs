@@ -10,7 +10,7 @@ namespace ElviZa.Controls.Panes
   /// text, offers e-mail actions on a toolbar, and shrinks to its header or grows to a user-chosen
   /// height unless pinned.
   /// </summary>
-  public class EmailAdvancedInfoPane : ElviZa.Controls.Base.LockableUserControl
+  public partial class EmailAdvancedInfoPane : ElviZa.Controls.Base.LockableUserControl
   {
     #region Fields (8) 
 
@@ -114,34 +114,34 @@ namespace ElviZa.Controls.Panes
         case "tsbMail":
           {// user-defined email
             // The invoice number becomes the subject of the free-form mail.
-            string l_Subject = l_Order.InvoiceNumber;
+            string l_Subject = l_Order.InvoiceNr;
             Helpers.EMailHelper.SendMail(this, l_Subject, l_Text);
             break;
           }
         case "tsbAskForFeedback":
-          SendMailForOrder(Config.TemplateType.FeedbackPost);
+          SendMailForOrder(Config.TemplateType.FeedbackReminder);
           break;
         case "tsbAskForTestimonial":
-          SendMailForOrder(Config.TemplateType.TestimonialPost);
+          SendMailForOrder(Config.TemplateType.CustomMail1);
           break;
         case "tsbThankYou":
-          SendMailForOrder(Config.TemplateType.AnswerForTestimonial);
+          SendMailForOrder(Config.TemplateType.CustomMail2);
           break;
         case "tsbSendPayPalInvoice":
-          SendMailForOrder(Config.TemplateType.PayPalInvoice);
+          SendMailForOrder(Config.TemplateType.Invoice);
           break;
         case "tsbPaymentInfoReminderToCustomer":
-          SendMailForOrder(Config.TemplateType.PayPalPaymentReminderToCustomer);
+          SendMailForOrder(Config.TemplateType.Reminder);
           break;
         case "tsbPaymentInfoReminderToBuyer":
-          SendMailForOrder(Config.TemplateType.PayPalPaymentReminderToBuyer);
+          SendMailForOrder(Config.TemplateType.Reminder);
           break;
         case "tsbWelcomeMail":
-          SendMailForOrder(Config.TemplateType.EbayWelcomeMail);
+          SendMailForOrder(Config.TemplateType.WelcomeMail);
           break;
         case "tsbContactToCustomerFeedback":
           // _TicketDBID holds the loaded document's id, or -1 when none is loaded.
-          var l_Document = (ElviZa.DAL.EntityClasses.DocumentEntity)DAL.EntityFactories.EntityFinder.GetEntity(DAL.EntityClasses.DocumentEntity.EntityType, _TicketDBID);
+          var l_Document = (ElviZa.DAL.EntityClasses.DocumentEntity)DAL.EntityFactories.EntityFinder.GetEntity(DAL.EntityType.DocumentEntity, _TicketDBID);
 
           Helpers.EMailHelper.SendMail(
             this,
@@ -151,7 +151,7 @@ namespace ElviZa.Controls.Panes
 
           break;
         case "tsbContactToManufacturerFeedback":
-          var l_SupplierDocument = (ElviZa.DAL.EntityClasses.SupplierdocumentEntity)DAL.EntityFactories.EntityFinder.GetEntity(DAL.EntityClasses.SupplierdocumentEntity.EntityType, _TicketDBID);
+          var l_SupplierDocument = (ElviZa.DAL.EntityClasses.DocumentEntity)DAL.EntityFactories.EntityFinder.GetEntity(DAL.EntityType.DocumentEntity, _TicketDBID);
 
           Helpers.EMailHelper.SendMail(
             this,
@@ -170,7 +170,7 @@ namespace ElviZa.Controls.Panes
     /// </summary>
     private void SendMailForOrder(Config.TemplateType x_TemplateType)
     {
-      Helpers._EmailTemplateMerger.SendMailForOrder(this, x_TemplateType, (DAL.EntityClasses.DocumentEntity)DAL.EntityFactories.EntityFinder.GetEntity(DAL.EntityClasses.DocumentEntity.EntityType, _TicketDBID));
+      Helpers._EmailTemplateMerger.SendMailForOrder(this, x_TemplateType, (DAL.EntityClasses.DocumentEntity)DAL.EntityFactories.EntityFinder.GetEntity(DAL.EntityType.DocumentEntity, _TicketDBID));
     }
 
     private void EmailAdvancedInfoPane_Load(object sender, EventArgs e)
@@ -222,7 +222,7 @@ namespace ElviZa.Controls.Panes
     public void Init(string x_EmailSubject, string x_EmailAdress)
     {
       _Document = (ElviZa.DAL.EntityClasses.DocumentEntity)DAL.EntityFactories.EntityFinder.GetEntity(
-                                              DAL.EntityClasses.DocumentEntity.EntityType,
+                                              DAL.EntityType.DocumentEntity,
                                               _x_MainForm.GetCurrentOrderDBID());
       LoadOrderUserAndUpdateGUIAsync(x_EmailSubject, x_EmailAdress);
     }
@@ -246,8 +246,8 @@ namespace ElviZa.Controls.Panes
       else
       {
         _User = null;
-        _TicketDBID = _Document.DocumentDbid;
-        _OrderDBID = _Document.DocumentDbid;
+        _TicketDBID = _Document.ApAppId;
+        _OrderDBID = _Document.ApAppId;
 
         UpdateGUI();
 
@@ -264,8 +264,8 @@ namespace ElviZa.Controls.Panes
         // The lookup runs on the pool thread. UpdateGUI is then posted with BeginInvoke because
         // the labels may only be touched on the UI thread.
         _User = (ElviZa.DAL.EntityClasses.EbayuserEntity)DAL.EntityFactories.EntityFinder.GetEntity(
-                                              DAL.EntityClasses.EbayuserEntity.EntityType,
-                                              _Document.DocumentDbid);
+                                              DAL.EntityType.EbayuserEntity,
+                                              _Document.BuyerDbID);
         // information must merely be refreshed, not renewed, thus updateGUI refreshed
         if (this.InvokeRequired)
           this.BeginInvoke(new MethodInvoker(UpdateGUI));
@@ -317,12 +317,12 @@ namespace ElviZa.Controls.Panes
            // Only the ends are trimmed, so inner breaks survive. E.g. washed name "", first
            // "Anna", last "Berg" gives "Anna \r\nBerg".
            string l_NewName = (CSVFileUpdatePane.GetCustomerNameWashed(_Document)
-             + Environment.NewLine + _Document.FirstName + " "
-             + Environment.NewLine + _Document.LastName).Trim(' ', '\r', '\n');
+             + Environment.NewLine + _Document.BillingAddress.Firstname + " "
+             + Environment.NewLine + _Document.BillingAddress.Name).Trim(' ', '\r', '\n');
 
            // Overwrites the Name of the in-memory entity with the composed name before it is
            // shown.
-           _User.Name = l_NewName;
+           _User.Companyname = l_NewName;
            lnkInfoRight.Value = "<FONT COLOR=\"Blue\"><U><B>" + GetFormattedCustomerInfo(_User)
              + Environment.NewLine
              + GetFormattedCustomerStatisticsText(BLL.Managers.OrderManager.GetOrderInfos(_User, false))
@@ -355,8 +355,8 @@ namespace ElviZa.Controls.Panes
      private static string GetFormattedDocumentInfo(DAL.EntityClasses.DocumentEntity x_Document)
      {
        string l_Site;
-       string l_TicketText = Helpers.CaptionHelper.GetTicketLabel(Helpers.ApplicationHelper.GetApplicationMarketPlace(x_Document.ApplicationId));
-       switch ((DAL.TypeClasses.OrderSiteType)x_Document.MarketPlaceType)
+       string l_TicketText = Helpers.CaptionHelper.GetTicketLabel(Helpers.ApplicationHelper.GetApplicationMarketPlace(x_Document.DbUserID));
+       switch ((DAL.TypeClasses.OrderSiteType)x_Document.MarketPlaceType())
        {
          case DAL.TypeClasses.OrderSiteType.Amazon:
            l_Site = "Amazon";
@@ -369,7 +369,7 @@ namespace ElviZa.Controls.Panes
            break;
        }
        string l_Type;
-       switch ((DAL.TypeClasses.PaymentStateType)x_Document.PaymentStateType)
+       switch ((DAL.TypeClasses.PaymentStateType)x_Document.PaymentStateType())
        {
          case DAL.TypeClasses.PaymentStateType.Billed:
            l_Type = "Billed";
@@ -388,7 +388,7 @@ namespace ElviZa.Controls.Panes
            break;
        }
        string l_PaymentMethod;
-       switch ((DAL.TypeClasses.CheckOutMethodType)x_Document.PaymentType)
+       switch ((DAL.TypeClasses.CheckOutMethodType)x_Document.PaymentMethodUsedBaseValue)
        {
          case DAL.TypeClasses.CheckOutMethodType.PayPal:
            l_PaymentMethod = "PayPal";
@@ -413,24 +413,24 @@ namespace ElviZa.Controls.Panes
            break;
        }
 
-       return Db.GetAuctionStudioViewerLink(Helpers.ApplicationHelper.GetRecordIdFromApplicationId(x_Document.ApplicationId, x_Document.DocumentDbid)) + l_TicketText + " " + x_Document.InvoiceNumber + "  (" + l_Site + ": " + l_Type + ")" + Environment.NewLine +
+       return Db.GetAuctionStudioViewerLink(Helpers.ApplicationHelper.GetRecordIdFromApplicationId(x_Document.DbUserID, x_Document.ApAppId)) + l_TicketText + " " + x_Document.InvoiceNr + "  (" + l_Site + ": " + l_Type + ")" + Environment.NewLine +
          "Order-No: "
-         + x_Document.OrderNumber
-         + " (" + x_Document.Ordered.ToString("dd.MM.yy HH:mm") + ")"
+         + x_Document.OrderNr
+         + " (" + x_Document.OrderTime.ToString("dd.MM.yy HH:mm") + ")"
          + Environment.NewLine +
          "Payment: "
          + ((l_PaymentMethod.Length > 0) ? (" " + l_PaymentMethod + ", ") : "");
      }
 
      private static string GetCustomerNotes(DAL.EntityClasses.EbayuserEntity x_Customer)
-     { return x_Customer.ContactNotes; }
+     { return x_Customer.Notes; }
 
      private static string GetDocumentNotes(DAL.EntityClasses.DocumentEntity x_Document)
-     { return x_Document.CommentSeller; }
+     { return x_Document.AppNotes; }
 
      private static string GetFormattedCustomerInfo(DAL.EntityClasses.EbayuserEntity x_EbayUser)
      {
-       return  "Customer: \"" + x_EbayUser.Name + "\"";
+       return  "Customer: \"" + x_EbayUser.Companyname + "\"";
      }
      
      /// <summary>
@@ -453,16 +453,16 @@ namespace ElviZa.Controls.Panes
        if (x_Document == null)
          return "";
        else
-         return "<FONT " + Db.GetFormattedEmailFooterColorString(x_Document.ApplicationId) + "><STRONG>"
-          + x_Document.FirstName + " "
-          + x_Document.LastName.ToUpper()
+         return "<FONT " + Db.GetFormattedEmailFooterColorString(x_Document.DbUserID) + "><STRONG>"
+          + x_Document.BillingAddress.Firstname + " "
+          + x_Document.BillingAddress.Name.ToUpper()
           + "</STRONG></FONT>"
           + Environment.NewLine
           + "<FONT COLOR="
-          + "\"" + Db.GetFormattedEmailFooterColorString(x_Document.ApplicationId) + "\""
+          + "\"" + Db.GetFormattedEmailFooterColorString(x_Document.DbUserID) + "\""
           + ">"
-          + x_Document.InvoiceNumber
-          + " (" + x_Document.Ordered.ToString("dd.MM.yy HH:mm") + ")"
+          + x_Document.InvoiceNr
+          + " (" + x_Document.OrderTime.ToString("dd.MM.yy HH:mm") + ")"
           + "</FONT>"
           + Environment.NewLine;
      }
@@ -549,28 +549,28 @@ namespace ElviZa.Controls.Panes
        {
          if (_Document != null)
          {
-           OpenWebUrl(_Document.PayPalPaymentLink);
+           OpenWebUrl(_Document.PayPalPaymentLink());
          }
        }
        else if (l_Text.Equals("PPInvLink", StringComparison.Ordinal))
        {
          if (_Document != null)
          {
-           OpenWebUrl(_Document.PayPalInvoiceLink);
+           OpenWebUrl(_Document.PayPalInvoiceLink());
          }
        }
        else if (l_Text.Equals("PPListLink", StringComparison.Ordinal))
        {
          if (_Document != null)
          {
-           OpenWebUrl(_Document.PayPalInvoiceListLink);
+           OpenWebUrl(_Document.PayPalInvoiceListLink());
          }
        }
        else if (l_Text.Equals("Title"))
        {
          if (_Document != null)
          {
-           Helpers.BrowserHelper.ShowUrl(_Document.eBayInfoVIURL);
+           Helpers.BrowserHelper.ShowUrl(_Document.eBayInfoVIURL());
          }
        }
        else if (l_Text.Equals("email", StringComparison.OrdinalIgnoreCase))
@@ -595,7 +595,7 @@ namespace ElviZa.Controls.Panes
              e.LinkRef.Substring(e.LinkRef.IndexOf(':') + 1));
        else if (l_Text.StartsWith("Order"))
        {
-         OpenWebUrl(_Document.InvoiceURL);
+         OpenWebUrl(_Document.ExternalInvoiceUrl);
        }
        else if (l_Text.StartsWith("Ticket"))
        {
