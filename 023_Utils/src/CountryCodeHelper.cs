@@ -8,7 +8,7 @@ namespace Utils
     /// <summary>
     /// Summary description for CountryCodeHelper.
     /// </summary>
-    public class CountryCodeHelper
+    public partial class CountryCodeHelper
     {
         #region Data members
         private Dictionary<string, CountryInfo> htCountryInfoBy2LetterCode;
@@ -399,7 +399,7 @@ namespace Utils
         /// <summary>
         /// Codes and name of a single country.
         /// </summary>
-        public class CountryInfo
+        public partial class CountryInfo
         {
             private string _Name;
             private string _Code2Letter;

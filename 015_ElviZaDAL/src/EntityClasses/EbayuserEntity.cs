@@ -3,7 +3,7 @@ namespace ElviZa.DAL.EntityClasses
 	/// <summary>Entity class which represents the entity 'Ebayuser'.</summary>
 	[System.Serializable]
 	[System.Runtime.Serialization.DataContractAttribute]
-	public class EbayuserEntity : CommonEntityBase
+	public partial class EbayuserEntity : CommonEntityBase
 	{
 		private EbayuserOptionsEntity _ebayuserOptions;
 		private DbuserEntity _dbuser;

@@ -7,11 +7,14 @@ using System.Linq;
 using System.Windows.Forms;
 using ElviZa.BLL;
 using ElviZa.BLL.Managers;
+using ElviZa.Data.CustomerImport;
 using ElviZa.DAL;
+using ElviZa.DAL.DatabaseSpecific;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.FactoryClasses;
 using ElviZa.DAL.HelperClasses;
 using Infragistics.Shared;
+using SD.LLBLGen.Pro.ORMSupportClasses;
 using Utils;
 using Utils.DataManipulation;
 using Utils.DataTypes;
@@ -342,12 +345,12 @@ namespace ElviZa.Helpers.Import
                                         // Compares against row.Email even when the email is empty,
                                         // so an empty email can match an existing user who also
                                         // has an empty email.
-                                        filter.AddWithAnd(new FieldCompareValuePredicate(null, null,
+                                        filter.AddWithAnd(new FieldCompareValuePredicate(
                                                                                          EbayuserFields.Email,
                                                                                          null, ComparisonOperator.Equal,
                                                                                          row.Email));
 
-                                        var listEntities = EntityCollection.GetMulti(adapter, filter);
+                                        var listEntities = LLBLGenHelper.GetCollectionWithPredicates<EbayuserEntity>(adapter, new RelationPredicateBucket(filter), true);
 
                                         if (listEntities != null && listEntities.Count > 0)
                                         {
@@ -367,15 +370,15 @@ namespace ElviZa.Helpers.Import
                                         // otherwise return every user.
                                         if (row.Customertype != (int) CustomerType.Customer_Private ||
                                             !(row.CustomerNumber is null))
-                                            filter.AddWithAnd(new FieldCompareValuePredicate(null, null,
+                                            filter.AddWithAnd(new FieldCompareValuePredicate(
                                                                                              EbayuserFields.
-                                                                                                 CustomerNumber,
+                                                                                                 CustomerNr,
                                                                                              null, ComparisonOperator.Equal,
                                                                                              row.CustomerNumber));
 
                                         if (filter.Count > 0)
                                         {
-                                            var listEntities = EntityCollection.GetMulti(adapter, filter);
+                                            var listEntities = LLBLGenHelper.GetCollectionWithPredicates<EbayuserEntity>(adapter, new RelationPredicateBucket(filter), true);
 
                                             if (listEntities != null && listEntities.Count > 0)
                                             {
@@ -389,7 +392,7 @@ namespace ElviZa.Helpers.Import
 
                                     if (eBayuser == null)
                                         // No user was found - create a new one!
-                                        eBayuser = new EbayuserEntity();
+                                        eBayuser = NewCustomer();
 
 
                                     // MapCustomerImportData always returns true, so the user is
@@ -425,14 +428,14 @@ namespace ElviZa.Helpers.Import
                                                 // Dont filter by company name - since private users have no company name. This would lead to an error
                                                 break;
                                             case CustomerType.Customer_Trader:
-                                                filterNewAddress.AddWithAnd(new FieldCompareValuePredicate(null, null,
+                                                filterNewAddress.AddWithAnd(new FieldCompareValuePredicate(
                                                                                                            AddressFields
                                                                                                                .Company,
                                                                                                            null, ComparisonOperator.Equal,
                                                                                                            row.Company));
                                                 break;
                                             case CustomerType.Customer_Forwarder:
-                                                filterNewAddress.AddWithAnd(new FieldCompareValuePredicate(null, null,
+                                                filterNewAddress.AddWithAnd(new FieldCompareValuePredicate(
                                                                                                            AddressFields
                                                                                                                .Company,
                                                                                                            null, ComparisonOperator.Equal,
@@ -442,36 +445,37 @@ namespace ElviZa.Helpers.Import
                                                 throw new ArgumentOutOfRangeException();
                                         }
 
-                                        // An address is reused only when street, house number,
-                                        // country, city and postal code all match exactly. The
+                                        // An address is reused only when street, country, city
+                                        // and postal code all match exactly (the house number has
+                                        // no column here, so the street line stands in its place). The
                                         // lookup is not limited to this customer's addresses.
-                                        filterNewAddress.AddWithAnd(new FieldCompareValuePredicate(null, null,
+                                        filterNewAddress.AddWithAnd(new FieldCompareValuePredicate(
                                                                                                    AddressFields.Street1,
                                                                                                    null, ComparisonOperator.Equal,
                                                                                                    row.Street1));
 
-                                        filterNewAddress.AddWithAnd(new FieldCompareValuePredicate(null, null, AddressFields.HouseNr, null, ComparisonOperator.Equal, row.HouseNr));
+                                        filterNewAddress.AddWithAnd(new FieldCompareValuePredicate(AddressFields.Street1, null, ComparisonOperator.Equal, row.Street1));
 
-                                        filterNewAddress.AddWithAnd(new FieldCompareValuePredicate(null, null,
-                                                                                                   AddressFields.Country,
+                                        filterNewAddress.AddWithAnd(new FieldCompareValuePredicate(
+                                                                                                   AddressFields.CountryBasevalue,
                                                                                                    null, ComparisonOperator.Equal,
                                                                                                    row.Country));
 
-                                        filterNewAddress.AddWithAnd(new FieldCompareValuePredicate(null, null,
-                                                                                                   AddressFields.City,
+                                        filterNewAddress.AddWithAnd(new FieldCompareValuePredicate(
+                                                                                                   AddressFields.CityName,
                                                                                                    null, ComparisonOperator.Equal,
                                                                                                    row.City));
 
-                                        filterNewAddress.AddWithAnd(new FieldCompareValuePredicate(null, null,
-                                                                                                   AddressFields.Postalcode,
+                                        filterNewAddress.AddWithAnd(new FieldCompareValuePredicate(
+                                                                                                   AddressFields.PostalCode,
                                                                                                    null, ComparisonOperator.Equal,
                                                                                                    row.Postalcode));
 
 
                                         predicateNewAddress.AddWithAnd(filterNewAddress);
 
-                                        var listEntitiesNewAddress = EntityCollection.GetMulti(adapter,
-                                                                                               predicateNewAddress);
+                                        var listEntitiesNewAddress = LLBLGenHelper.GetCollectionWithPredicates<AddressEntity>(adapter,
+                                                                                               new RelationPredicateBucket(predicateNewAddress), true);
 
                                         address = listEntitiesNewAddress.Count > 0 ? listEntitiesNewAddress[0] : null;
 
@@ -480,7 +484,7 @@ namespace ElviZa.Helpers.Import
                                         // linked to this user again.
                                         if (address == null)
                                         {
-                                            address = new AddressEntity();
+                                            address = NewAddress(eBayuser);
                                             MapAddressStreet1(address, row, x_ImportData.DataTable.Street1Column, x_ImportData.DataTable.HouseNrColumn);
                                             MapAddressCountry(address, row, x_ImportData.DataTable.CountryColumn, x_ImportData.DataTable.CountryNameColumn);
 
@@ -488,7 +492,7 @@ namespace ElviZa.Helpers.Import
                                             // contains "Zur " or "zur ", and that are not already
                                             // in one of the two listed verification states, are
                                             // marked as unverifiable and invalid before saving.
-                                            if (address.Country == "DE" &&
+                                            if (address.CountryBasevalue == "DE" &&
                                                 (address.AddressVerificationState is null ||
                                                  (address.AddressVerificationState != (int) AddressVerificationState.UnableToVerify &&
                                                   address.AddressVerificationState !=
@@ -499,8 +503,8 @@ namespace ElviZa.Helpers.Import
                                             {
                                                 address.AddressVerificationState =
                                                     (int) AddressVerificationState.UnableToVerify;
-                                                address.Verified = false;
-                                                address.Ebayaddressstate = "Invalid";
+                                                address.IsValid = false;
+                                                address.AddressStatusBasevalue = "Invalid";
                                             }
 
                                             adapter.SaveEntity(address);
@@ -586,16 +590,16 @@ namespace ElviZa.Helpers.Import
             // FirstTradeTime is set to the current UTC time whenever the row has a non-empty eBay
             // user ID, the email changed, or a customer-number condition holds.
             if ((x_Row.Ebaybuyeruserid != "") || (x_eBayuser.Email != x_Row.Email) ||
-                ((x_Row.CustomerNumber.IsNullOrEmptyString() && x_eBayuser.CustomerNumber != "") ||
-                (x_Row.Customertype == (int)CustomerType.Customer_Private && x_eBayuser.CustomerNumber != x_Row.CustomerNumber)))
+                ((x_Row.CustomerNumber.IsNullOrEmptyString() && x_eBayuser.CustomerNr != "") ||
+                (x_Row.Customertype == (int)CustomerType.Customer_Private && x_eBayuser.CustomerNr != x_Row.CustomerNumber)))
             {
                 x_eBayuser.FirstTradeTime = DateTime.Now.ToUniversalTime();
             }
 
             if(x_Row.CustomerNumber != null)
-                x_eBayuser.CustomerNumber = x_Row.CustomerNumber;
+                x_eBayuser.CustomerNr = x_Row.CustomerNumber;
 
-            x_eBayuser.Ebaybuyeruserid = x_Row.Ebaybuyeruserid;
+            x_eBayuser.UserID = x_Row.Ebaybuyeruserid;
             x_eBayuser.Email = x_Row.Email;
 
             x_eBayuser.Discount = x_Row.Discount;
@@ -614,14 +618,14 @@ namespace ElviZa.Helpers.Import
             x_eBayuser.UseCustomerGroupForDiscount = false;
             // Every import resets the group to "[None]" with no group discount. A group named in
             // the row is applied only if it exists.
-            x_eBayuser.CustomergroupName = "[None]";
+            x_eBayuser.CustomerGroupKey = "[None]";
 
             if (x_Row.CustomergroupName.Trim() != "")
             {
                 var customerGroup = CustomergroupManager.GetCustomerGroup(x_Row.CustomergroupName.Trim());
                 if (customerGroup != null)
                 {
-                    x_eBayuser.CustomergroupName = x_Row.CustomergroupName.Trim();
+                    x_eBayuser.CustomerGroupKey = x_Row.CustomergroupName.Trim();
                     x_eBayuser.UseCustomerGroupForDiscount = x_Row.UseCustomerGroupForDiscount;
                 }
             }
@@ -663,7 +667,7 @@ namespace ElviZa.Helpers.Import
                     sLanguageCode = language.GermanCountryCode;
             }
 
-            x_Entity.Country = sLanguageCode;
+            x_Entity.CountryBasevalue = sLanguageCode;
         }
 
         /// <summary>
