@@ -8,7 +8,7 @@ namespace ElviZa.Forms
   /// <summary>
   /// Zusätzlich zu FBase hat diese Form die Fähigkeit, sich in einem UltraTabPageControl anzeigen zu lassen (->besser als in FBase realsiert, damit AppEntform nicht ein Objekt zuviel hat)
   /// </summary>
-  public class FBaseMdi : System.Windows.Forms.Form, IMergeableForm
+  public partial class FBaseMdi : System.Windows.Forms.Form, IMergeableForm
   {
     /// <summary>
     /// This is set once the Load event has run, marking that the form has been loaded.

@@ -23,6 +23,7 @@ using Infragistics.Win.UltraWinEditors;
 using ElviZa.DAL.DatabaseSpecific;
 using System.Collections.Generic;
 using ElviZa.BLL.Misc;
+using ElviZa.Controls.Dialogs;
 using ElviZa.Forms.NonMDI;
 using ElviZa.Helpers;
 using log4net;
@@ -35,7 +36,7 @@ namespace ElviZa.Forms
 	/// <summary>
 	/// Basisklasse für alle MDI-Child-Forms, bei denen in einer eingebetteten BusinessList Daten angezeigt werden
 	/// </summary>
-	public class FBaseMdiList2 : FBaseMdi
+	public partial class FBaseMdiList2 : FBaseMdi
 	{
 		#region Members
 
@@ -871,7 +872,7 @@ namespace ElviZa.Forms
 		protected void FormatGrid()
 		{
 			// The active row is read only after Settings has formatted the grid.
-			Settings.Instance.FormatGrid(ugLeft);
+			UGrid.FormatGrid(ugLeft);
 
 			UltraGridRow activeRow = ugLeft.ActiveRow;
 
@@ -1133,11 +1134,11 @@ namespace ElviZa.Forms
 			if (this._ListType == FMdiMain.Key_ListTypeList || this._ListType == FMdiMain.Key_ListTypeAll)
 			if (this._Ratio!=-1)			
 			{
-				FMdiMain.WindowStateChanged evHandler_fMain_WindowStateChanged = new FMdiMain.WindowStateChanged(fMain_WindowStateChanged);
+				FMdiMain.WindowStateChangedEventHandler evHandler_fMain_WindowStateChanged = new FMdiMain.WindowStateChangedEventHandler(fMain_WindowStateChanged);
 				// A new delegate for the same method and target compares equal, so this removes
 				// the existing subscription; _TmrRestoreRatio_Tick adds it back once the restore
 				// is done.
-				this.MdiMain.WindowStateChangedEvent-=evHandler_fMain_WindowStateChanged;
+				this.MdiMain.WindowStateChanged-=evHandler_fMain_WindowStateChanged;
 				_TmrRestoreRatio.Enabled=true;
 			}
 		}
@@ -1225,14 +1226,14 @@ namespace ElviZa.Forms
 
 		private void  _TmrRestoreRatio_Tick(object sender, System.EventArgs e)
 		{
-			FMdiMain.WindowStateChanged evHandler_fMain_WindowStateChanged = new FMdiMain.WindowStateChanged(fMain_WindowStateChanged);
+			FMdiMain.WindowStateChangedEventHandler evHandler_fMain_WindowStateChanged = new FMdiMain.WindowStateChangedEventHandler(fMain_WindowStateChanged);
 			// While the main window is minimized the timer keeps ticking and nothing is restored;
 			// the first tick after that stops it, restores and re-subscribes the state handler.
 			if (this.MdiMain.WindowState != FormWindowState.Minimized)
 			{
 				this._TmrRestoreRatio.Enabled = false;
 				RestoreRationIfFormIsActive();
-				this.MdiMain.WindowStateChangedEvent += evHandler_fMain_WindowStateChanged;
+				this.MdiMain.WindowStateChanged += evHandler_fMain_WindowStateChanged;
 			}
 		}
 

@@ -61,7 +61,7 @@ namespace ElviZa.Forms {
 	/// <summary>
 	///    Das MDI-Parent-Form
 	/// </summary>
-	public class FMdiMain : FMain {
+	public partial class FMdiMain : FMain {
 		#region MdiTabMdiChildInfos
 
 		/// <summary>

@@ -7,7 +7,7 @@ namespace ElviZa.Forms
     /// Search dialog of the MDI lists: the list fills it in InitSearchDialog, OK hands the filter
     /// (SearchFilter) back to the list, Cancel leaves the list's search as it is.
     /// </summary>
-    public class FSearchGrid : System.Windows.Forms.Form
+    public partial class FSearchGrid : System.Windows.Forms.Form
     {
         private System.Windows.Forms.Panel pnlSearchFields;
         private System.Windows.Forms.Button btnOk;

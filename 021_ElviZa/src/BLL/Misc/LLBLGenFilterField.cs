@@ -7,7 +7,7 @@ namespace ElviZa.BLL.Misc
     /// A field the user can filter on, with its display captions and the relations that must be
     /// joined before the field can be used.
     /// </summary>
-    public class LLBLGenFilterField
+    public partial class LLBLGenFilterField
     {
         private List<LLBLGenRelationInfo> _RequiredRelations;
         private string _GroupCaption;
