@@ -122,10 +122,10 @@ namespace ElviZa.Controls.Panes
           SendMailForOrder(Config.TemplateType.FeedbackReminder);
           break;
         case "tsbAskForTestimonial":
-          SendMailForOrder(Config.TemplateType.CustomMail1);
+          SendMailForOrder(Config.TemplateType.TestimonialPost);
           break;
         case "tsbThankYou":
-          SendMailForOrder(Config.TemplateType.CustomMail2);
+          SendMailForOrder(Config.TemplateType.AnswerForTestimonial);
           break;
         case "tsbSendPayPalInvoice":
           SendMailForOrder(Config.TemplateType.Invoice);

@@ -73,6 +73,11 @@ namespace ElviZa.Config
         ClassicAccountingSum = 46,
         ClassicAccountingSumTaxes = 47,
         /// <summary>
+        /// The testimonial mails the mail info pane sends (EmailAdvancedInfoPane).
+        /// </summary>
+        TestimonialPost = 48,
+        AnswerForTestimonial = 49,
+        /// <summary>
         /// First of the custom document templates, one per document type (CustomOrder + n); the
         /// invoice and mail templates of the same document follow at the same offset from
         /// CustomOrderInvoice and CustomOrderMail.
