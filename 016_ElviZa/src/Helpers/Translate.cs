@@ -1,11 +1,11 @@
 namespace ElviZa.Helpers
 {
-	/// <summary>Texts by key from the program's resources (blank when the key has none).</summary>
+	/// <summary>Texts by key through the program's Localization (blank when the key has none).</summary>
 	public static class Translate
 	{
 		public static string Key(string x_Key)
 		{
-			return ElviZa.Properties.Resources.ResourceManager.GetString(x_Key) ?? "";
+			return ElviZa.Base.Localization.Translate(x_Key) ?? "";
 		}
 	}
 }
