@@ -18,7 +18,7 @@ namespace ElviZa.Helpers.Synchronizers
     /// <summary>
     /// Connector for the Hood marketplace.
     /// </summary>
-    public class HoodSynchronizer : SynchronizerBase
+    public partial class HoodSynchronizer : SynchronizerBase
     {
         /// <summary>
         /// Public field with no initializer, so it is 0 until someone sets it.
@@ -28,6 +28,10 @@ namespace ElviZa.Helpers.Synchronizers
         #region Construction
         public HoodSynchronizer()
         {
+            _HoodClient = new Hood.HoodClient(null) { Synchronizer = this };
+            CommandUploadModifiedItems = new Hood.HoodUploadModifiedItemsCommand() { IsBeta = IsUploadModifiedItemsBeta, Synchronizer = this };
+            CommandUploadModifiedStock = new Hood.HoodUploadModifiedStockCommand() { IsBeta = IsUploadModifiedStockBeta, Synchronizer = this };
+            CommandUploadModifiedShippedState = new Hood.HoodUploadOrderStateCommand() { IsBeta = IsUploadOrderStateBeta, Synchronizer = this };
         }
         #endregion
 

@@ -37,5 +37,14 @@ namespace ElviZa.Helpers.Synchronizers.Commands
         bool IsParentStockItem { get; }
 
         ElviZa.BLL.Shared.StockItemVariationInstanceValueCaseInsensitiveDictionary VariationData { get; }
+
+        // Read by the Hood mapping and stock command (UploadItemCommandData.Hood.cs).
+        int PublishedState { get; }
+
+        decimal BasePriceService { get; }
+
+        ElviZa.Connectors.EBay.EbayStockStatusEnum StockStatus { get; }
+
+        ElviZa.Connectors.EBay.EbayStockStatusEnum OldStockStatus { get; }
     }
 }

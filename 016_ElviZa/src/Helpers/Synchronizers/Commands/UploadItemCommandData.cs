@@ -23,7 +23,7 @@ namespace ElviZa.Helpers.Synchronizers.Commands
     /// texts and prices, shipping, package size, images and variation links, plus listing errors
     /// found during upload.
     /// </summary>
-    public class UploadItemCommandData : IUploadItemStockCommandData
+    public partial class UploadItemCommandData : IUploadItemStockCommandData
     {
         private bool _HasStockDataOnly;
 

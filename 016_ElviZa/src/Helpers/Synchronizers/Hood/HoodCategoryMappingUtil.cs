@@ -16,7 +16,7 @@ namespace ElviZa.Helpers.Synchronizers.Hood
     /// Caches the shop's categories, with lookups by ID and by a lower-cased name plus parent-ID
     /// key.
     /// </summary>
-    public class HoodCategoryMappingUtil
+    public partial class HoodCategoryMappingUtil
     {
         private List<HoodCategory> m_HoodCategories;
         /// <summary>

@@ -18,7 +18,7 @@ namespace ElviZa.Helpers.Synchronizers.Hood
     /// <summary>
     /// This class establishes the connection with the hood api and class its actions
     /// </summary>
-    public class HoodClient : RestClientBaseLegacy
+    public partial class HoodClient : RestClientBaseLegacy
     {
         private string _PartnerUsername;
         private string _PartnerPassword;

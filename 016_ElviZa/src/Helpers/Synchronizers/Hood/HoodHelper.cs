@@ -3,7 +3,7 @@ namespace ElviZa.Helpers.Synchronizers.Hood
     /// <summary>
     /// Has no members.
     /// </summary>
-    public class HoodHelper
+    public partial class HoodHelper
     {       
     }
 }

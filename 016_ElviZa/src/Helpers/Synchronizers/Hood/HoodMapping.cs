@@ -15,7 +15,7 @@ namespace ElviZa.Helpers.Synchronizers.Hood
     /// Builds the request bodies sent to the marketplace as "hood-xml" documents, one static method
     /// per operation, each returning the serialized XML string.
     /// </summary>
-    public class HoodMapping
+    public partial class HoodMapping
     {
         /// <summary>
         /// Builds one update-order request. The paid and sent flags come only from whether PaidAt

@@ -19,7 +19,7 @@ namespace ElviZa.Helpers.Synchronizers.Hood
     /// Parsed marketplace reply. ErrorMessage is set on failure. Otherwise ItemResults holds one
     /// entry per product or variant node.
     /// </summary>
-    public class HoodResponse
+    public partial class HoodResponse
     {
         private string m_ErrorMessage;
         List<ItemResult> m_ItemResults;
@@ -211,7 +211,7 @@ namespace ElviZa.Helpers.Synchronizers.Hood
         /// </summary>
         protected override void UploadItem(List<UploadItemCommandData> x_UploadDatas, List<UploadItemCommandData> x_OutUnsuccessfulTransfered, StatusPublisherHelper x_Sph, CancelableObject x_CancelableObject)
         {
-            if (Synchronizer.ShopConnector.ConnectorIsUsedForTest == true && (x_UploadDatas.Count > ElviZa.Helpers.Globals.MaxItems))
+            if (ResolvedSynchronizer.ShopConnector.ConnectorIsUsedForTest == true && (x_UploadDatas.Count > ElviZa.Helpers.Globals.MaxItems))
             {
                 x_UploadDatas = x_UploadDatas.GetRange(0, ElviZa.Helpers.Globals.MaxItems);
             }
@@ -288,7 +288,7 @@ namespace ElviZa.Helpers.Synchronizers.Hood
 
                             UploadItemCommandData t_ItemData = (UploadItemCommandData)t_Iter.Current;
 
-                            if (x_CancelableObject.Cancel || x_Sph.Cancel)
+                            if (x_CancelableObject.Cancel || x_Sph.IsAbortedCheckViaException())
                             {
                                 break;
                             }
@@ -348,8 +348,8 @@ namespace ElviZa.Helpers.Synchronizers.Hood
                                 if (t_HoodResponse.ErrorMessage != null)
                                 {
                                     ++Globals.TotalResponseFailures;
-                                    ErrorStackItem t_ErrorStackItem = new ErrorStackItem("", x_UploadDatas[c].Headline, t_HoodResponse.ErrorMessage, x_UploadDatas[c].RefCode, x_UploadDatas[c].StockItemDBID, true);
-                                    ElviZa.Globals.GlobalErrorStack.AddErrorItem(t_ErrorStackItem);
+                                    ErrorStackItem t_ErrorStackItem = new ErrorStackItem("", x_UploadDatas[c].TitleForLogging, t_HoodResponse.ErrorMessage, x_UploadDatas[c].RefCode, x_UploadDatas[c].StockItemDBID, true);
+                                    Globals.GlobalErrorStack.AddErrorItem(t_ErrorStackItem);
 
                                     // don't retry if partially failed
                                     continue;
@@ -358,7 +358,7 @@ namespace ElviZa.Helpers.Synchronizers.Hood
                                 {
                                     x_SuccessfulTransfered.Add(x_UploadDatas[c]);
 
-                                    mappingCollection.Add(Helpers.Utils.GetNewMappingEntity(ResolvedSynchronizer, t_HoodResponse.ItemResults[0].ExternalId, t_ItemData, false));
+                                    mappingCollection.Add(HoodHelper.GetNewMappingEntity(ResolvedSynchronizer, t_HoodResponse.ItemResults[0].ExternalId, t_ItemData, false));
                                 }
                             }
                         }
@@ -385,8 +385,8 @@ namespace ElviZa.Helpers.Synchronizers.Hood
                             {
                                 x_SuccessfulTransfered.Add(x_UploadDatas[c]);
                                 Log.Instance.WriteErrorMessage(ex.Message, ex.StackTrace);
-                                ErrorStackItem t_ErrorStackItem = new ErrorStackItem("", x_UploadDatas[c].Headline, ex.Message, x_UploadDatas[c].RefCode, x_UploadDatas[c].StockItemDBID, true);
-                                ElviZa.Globals.GlobalErrorStack.AddErrorItem(t_ErrorStackItem);
+                                ErrorStackItem t_ErrorStackItem = new ErrorStackItem("", x_UploadDatas[c].TitleForLogging, ex.Message, x_UploadDatas[c].RefCode, x_UploadDatas[c].StockItemDBID, true);
+                                Globals.GlobalErrorStack.AddErrorItem(t_ErrorStackItem);
                             }
                         }
                         finally
@@ -396,7 +396,7 @@ namespace ElviZa.Helpers.Synchronizers.Hood
                     }
                     catch (Exception ex)
                     {
-                        ElviZa.Globals.GlobalErrorStack.AddErrorItems(new ErrorStackItems("", ex.Message, null, true));
+                        Globals.GlobalErrorStack.AddErrorItems(new ErrorStackItems("", ex.Message, null, true));
                         break;
                     }
                 }
@@ -406,7 +406,7 @@ namespace ElviZa.Helpers.Synchronizers.Hood
                     // Mappings are not saved in single-user mode.
                     if (!Globals.ACSingleUserMode)
                     {
-                        Helpers.Utils.PersistMappingsWithDelayExecutor(mappingCollection);
+                        HoodHelper.PersistMappingsWithDelayExecutor(mappingCollection);
                     }
                 }
             }
@@ -461,7 +461,7 @@ namespace ElviZa.Helpers.Synchronizers.Hood
                 Hashtable t_Hash = new Hashtable();
                 foreach (HoodCategory category in response.Categories)
                 {
-                    t_Hash[category.Id.ToString()] = category;
+                    t_Hash[category.ID.ToString()] = category;
                 }
 
                 // Categories that are already mapped are removed before inserting, so only new
@@ -509,8 +509,8 @@ namespace ElviZa.Helpers.Synchronizers.Hood
                         {
                             ++Globals.TotalResponseFailures;
                             x_OutUnsuccessfulTransfered.Add(mapping);
-                            ErrorStackItem t_ErrorStackItem = new ErrorStackItem("", (string)mapping.GetNewFieldValue("Headline"), t_HoodResponse.ErrorMessage, (string)mapping.GetNewFieldValue("SKU_Value"), mapping.ItemStockID, true);
-                            ElviZa.Globals.GlobalErrorStack.AddErrorItem(t_ErrorStackItem);
+                            ErrorStackItem t_ErrorStackItem = new ErrorStackItem("", (string)mapping.GetNewFieldValue("Headline"), t_HoodResponse.ErrorMessage, (string)mapping.GetNewFieldValue("SKU_Value"), mapping.StockItemDBID, true);
+                            Globals.GlobalErrorStack.AddErrorItem(t_ErrorStackItem);
                             // Each failure is recorded per mapping and the loop moves on, so one
                             // bad item does not block the rest.
                             continue; // one mapping missing should not fail the deletion of all other mappings; else we may cause an Loop
@@ -519,16 +519,16 @@ namespace ElviZa.Helpers.Synchronizers.Hood
                         {
                             ++Globals.TotalResponseFailures;
                             x_OutUnsuccessfulTransfered.Add(mapping);
-                            ErrorStackItem t_ErrorStackItem = new ErrorStackItem("", (string)mapping.GetNewFieldValue("Headline"), t_HoodResponse.ItemResults[0].ErrorMessage, (string)mapping.GetNewFieldValue("SKU_Value"), mapping.ItemStockID, true);
-                            ElviZa.Globals.GlobalErrorStack.AddErrorItem(t_ErrorStackItem);
+                            ErrorStackItem t_ErrorStackItem = new ErrorStackItem("", (string)mapping.GetNewFieldValue("Headline"), t_HoodResponse.ItemResults[0].ErrorMessage, (string)mapping.GetNewFieldValue("SKU_Value"), mapping.StockItemDBID, true);
+                            Globals.GlobalErrorStack.AddErrorItem(t_ErrorStackItem);
                             continue; // one mapping missing should not fail the deletion of all other mappings; else we may cause an Loop
                         }
                         else if (t_HoodResponse.ItemResults[0].ErrorMessage != null)
                         {
                             ++Globals.TotalResponseFailures;
                             x_OutUnsuccessfulTransfered.Add(mapping);
-                            ErrorStackItem t_ErrorStackItem = new ErrorStackItem("", (string)mapping.GetNewFieldValue("Headline"), t_HoodResponse.ItemResults[0].ErrorMessage, (string)mapping.GetNewFieldValue("SKU_Value"), mapping.ItemStockID, true);
-                            ElviZa.Globals.GlobalErrorStack.AddErrorItem(t_ErrorStackItem);
+                            ErrorStackItem t_ErrorStackItem = new ErrorStackItem("", (string)mapping.GetNewFieldValue("Headline"), t_HoodResponse.ItemResults[0].ErrorMessage, (string)mapping.GetNewFieldValue("SKU_Value"), mapping.StockItemDBID, true);
+                            Globals.GlobalErrorStack.AddErrorItem(t_ErrorStackItem);
                             continue; // one mapping missing should not fail the deletion of all other mappings; else we may cause an Loop
                         }
                         else
@@ -541,7 +541,7 @@ namespace ElviZa.Helpers.Synchronizers.Hood
                 }
                 catch (Exception ex)
                 {
-                    ElviZa.Globals.GlobalErrorStack.AddErrorItems(new ErrorStackItems("", ex.Message, null, true));
+                    Globals.GlobalErrorStack.AddErrorItems(new ErrorStackItems("", ex.Message, null, true));
                 }
             }
         }
@@ -571,24 +571,24 @@ namespace ElviZa.Helpers.Synchronizers.Hood
                         {
                             ++Globals.TotalResponseFailures;
                             x_OutUnsuccessfulTransfered.Add(mapping);
-                            ErrorStackItem t_ErrorStackItem = new ErrorStackItem("", (string)mapping.GetNewFieldValue("Headline"), t_HoodResponse.ErrorMessage, (string)mapping.GetNewFieldValue("SKU_Value"), mapping.ItemStockID, true);
-                            ElviZa.Globals.GlobalErrorStack.AddErrorItem(t_ErrorStackItem);
+                            ErrorStackItem t_ErrorStackItem = new ErrorStackItem("", (string)mapping.GetNewFieldValue("Headline"), t_HoodResponse.ErrorMessage, (string)mapping.GetNewFieldValue("SKU_Value"), mapping.StockItemDBID, true);
+                            Globals.GlobalErrorStack.AddErrorItem(t_ErrorStackItem);
                             continue; // one mapping missing should not fail the deletion of all other mappings; else we may cause an Loop
                         }
                         else if (t_HoodResponse.ItemResults[0].Success == false)
                         {
                             ++Globals.TotalResponseFailures;
                             x_OutUnsuccessfulTransfered.Add(mapping);
-                            ErrorStackItem t_ErrorStackItem = new ErrorStackItem("", (string)mapping.GetNewFieldValue("Headline"), t_HoodResponse.ItemResults[0].ErrorMessage, (string)mapping.GetNewFieldValue("SKU_Value"), mapping.ItemStockID, true);
-                            ElviZa.Globals.GlobalErrorStack.AddErrorItem(t_ErrorStackItem);
+                            ErrorStackItem t_ErrorStackItem = new ErrorStackItem("", (string)mapping.GetNewFieldValue("Headline"), t_HoodResponse.ItemResults[0].ErrorMessage, (string)mapping.GetNewFieldValue("SKU_Value"), mapping.StockItemDBID, true);
+                            Globals.GlobalErrorStack.AddErrorItem(t_ErrorStackItem);
                             continue; // one mapping missing should not fail the deletion of all other mappings; else we may cause an Loop
                         }
                         else if (t_HoodResponse.ItemResults[0].ErrorMessage != null)
                         {
                             ++Globals.TotalResponseFailures;
                             x_OutUnsuccessfulTransfered.Add(mapping);
-                            ErrorStackItem t_ErrorStackItem = new ErrorStackItem("", (string)mapping.GetNewFieldValue("Headline"), t_HoodResponse.ItemResults[0].ErrorMessage, (string)mapping.GetNewFieldValue("SKU_Value"), mapping.ItemStockID, true);
-                            ElviZa.Globals.GlobalErrorStack.AddErrorItem(t_ErrorStackItem);
+                            ErrorStackItem t_ErrorStackItem = new ErrorStackItem("", (string)mapping.GetNewFieldValue("Headline"), t_HoodResponse.ItemResults[0].ErrorMessage, (string)mapping.GetNewFieldValue("SKU_Value"), mapping.StockItemDBID, true);
+                            Globals.GlobalErrorStack.AddErrorItem(t_ErrorStackItem);
                             continue; // one mapping missing should not fail the deletion of all other mappings; else we may cause an Loop
                         }
                         else
@@ -599,7 +599,7 @@ namespace ElviZa.Helpers.Synchronizers.Hood
                 }
                 catch (Exception ex)
                 {
-                    ElviZa.Globals.GlobalErrorStack.AddErrorItems(new ErrorStackItems("", ex.Message, null, true));
+                    Globals.GlobalErrorStack.AddErrorItems(new ErrorStackItems("", ex.Message, null, true));
                 }
             }
         }
@@ -646,7 +646,7 @@ namespace ElviZa.Helpers.Synchronizers.Hood
                         {
                             ++Globals.TotalResponseFailures;
                             ErrorStackItem t_ErrorStackItem = new ErrorStackItem("", "", t_Response.ErrorMessage, "", 0, true);
-                            ElviZa.Globals.GlobalErrorStack.AddErrorItem(t_ErrorStackItem);
+                            Globals.GlobalErrorStack.AddErrorItem(t_ErrorStackItem);
                             // The first failure stops the whole batch, and the remaining orders
                             // wait for a later run.
                             throw new Exception(t_Response.ErrorMessage);
@@ -658,7 +658,7 @@ namespace ElviZa.Helpers.Synchronizers.Hood
                     }
                     catch (Exception ex)
                     {
-                        ElviZa.Globals.GlobalErrorStack.AddErrorItems(new ErrorStackItems("", ex.Message, null, true));
+                        Globals.GlobalErrorStack.AddErrorItems(new ErrorStackItems("", ex.Message, null, true));
                         break;
                     }
                 }
@@ -709,7 +709,7 @@ namespace ElviZa.Helpers.Synchronizers.Hood
                         {
                             ++Globals.TotalResponseFailures;
                             ErrorStackItem t_ErrorStackItem = new ErrorStackItem("", "", t_Response.ErrorMessage, "", 0, true);
-                            ElviZa.Globals.GlobalErrorStack.AddErrorItem(t_ErrorStackItem);
+                            Globals.GlobalErrorStack.AddErrorItem(t_ErrorStackItem);
                             // The first failed reply ends the batch. The error is recorded twice,
                             // once here and once in the catch.
                             throw new Exception(t_Response.ErrorMessage);
@@ -721,7 +721,7 @@ namespace ElviZa.Helpers.Synchronizers.Hood
                     }
                     catch (Exception ex)
                     {
-                        ElviZa.Globals.GlobalErrorStack.AddErrorItems(new ErrorStackItems("", ex.Message, null, true));
+                        Globals.GlobalErrorStack.AddErrorItems(new ErrorStackItems("", ex.Message, null, true));
                         break;
                     }
                 }
