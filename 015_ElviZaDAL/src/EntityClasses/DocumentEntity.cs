@@ -16,7 +16,7 @@ namespace ElviZa.DAL.EntityClasses
 	/// <summary>Entity class which represents the entity 'Document'.<br/><br/></summary>
 	[Serializable]
 	[DataContract()]
-	public class DocumentEntity : CommonEntityBase
+	public partial class DocumentEntity : CommonEntityBase
 	{
 		private ElviZa.DAL.HelperClasses.EntityCollection<DocumentStatusEntity> _documentStatus;
 		private DbuserEntity _dbUser;

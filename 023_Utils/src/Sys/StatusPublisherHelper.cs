@@ -9,7 +9,7 @@ namespace Utils.Sys
     /// helper class for the statuspublisher.
     /// used to manage progress status. like the root element AlnonoProzessCSH
     /// </summary>
-    public class StatusPublisherHelper : IDisposable
+    public partial class StatusPublisherHelper : IDisposable
     {
         private string _Username;
         private int _iProgressTotalCount;

@@ -16,7 +16,7 @@ namespace ElviZa.Helpers.Connectors
     /// Base for shipment data that already exists on a document and can be removed again. Success
     /// starts as true, so a subclass that never sets it reports success.
     /// </summary>
-    public abstract class ExistingShipment
+    public abstract partial class ExistingShipment
     {
         /// <summary>
         /// Number of order or shipping note document - NOT ROWGUID!

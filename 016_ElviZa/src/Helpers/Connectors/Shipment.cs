@@ -26,7 +26,7 @@ namespace ElviZa.Helpers.Connectors
     /// <summary>
     /// A base class that stores the data of a shipment.
     /// </summary>
-    public abstract class Shipment
+    public abstract partial class Shipment
     {
         public string RefCode { get; protected set; }
         public int DbUserID { get; protected set; }

@@ -51,7 +51,7 @@ namespace ElviZa.Helpers.Connectors
         {
         }
 
-        public class DhlGkvSender : SerializeableObject
+        public partial class DhlGkvSender : SerializeableObject
         {
             private string _Username = "";
             private string _PasswordEnc = "";
@@ -799,7 +799,7 @@ namespace ElviZa.Helpers.Connectors
             }
         }
 
-        public class DhlGkvProductData : SerializeableObject
+        public partial class DhlGkvProductData : SerializeableObject
         {
             private string _Type = "V01PAK";
             private string _AccountNr = "";

@@ -28,7 +28,7 @@ namespace ElviZa.Helpers.Connectors
                 case ShippingConnectorType.DhlShipmentApiEuTom:
                     // The DHL REST connector (DhlRest/ShippingConnectorDhlREST.cs) is written on another generation and
                     // stays off the build for now: it is made by name, so this type fails with TypeLoadException until it is in.
-                    return (ShippingConnectorBase)Activator.CreateInstance(typeof(ShippingConnectorFactory).Assembly.GetType("ElviZa.Helpers.Connectors.DhlRest.ShippingConnectorDhlREST", true), x_Settings);
+                    return new DhlRest.ShippingConnectorDhlREST(x_Settings);
                 case ShippingConnectorType.Iloxx:
                     return new IloxxConnector(x_Settings);
                 case ShippingConnectorType.DPD:

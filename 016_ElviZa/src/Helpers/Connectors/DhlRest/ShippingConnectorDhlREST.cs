@@ -57,7 +57,7 @@ namespace ElviZa.Helpers.Connectors.DhlRest
         {
             get
             {
-                return SettingsManager.Instance.UserSettings.UserComSettings.ShipSettings.DHL_GKV;
+                return this.Settings.DhlGkvSettings;
             }
         }
 
@@ -85,7 +85,7 @@ namespace ElviZa.Helpers.Connectors.DhlRest
         /// </summary>
         private Configuration CreateDhlRestConfiguration(StatusPublisherHelper sph, bool bLoadOAuthCredentials = true)
         {
-            _DebugLogFilePath = DHLTools.CreateAndPrepareLogging(DHLTools.DHLLogType.DHLRest);
+            _DebugLogFilePath = ShippingConnectorDhlGkv.DHLTools.CreateAndPrepareLogging(ShippingConnectorDhlGkv.DHLTools.DHLLogType.DHLRest);
 
             sph.PublishWarning("DHL Log: " + _DebugLogFilePath);
 
@@ -93,7 +93,7 @@ namespace ElviZa.Helpers.Connectors.DhlRest
             {
                 Sept2020User = _DhlSettings.Sept2020User,
                 Sept2020Signature = _DhlSettings.Sept2020Signature,
-                DebugMode = SettingsManager.Instance.UserSettings.UserComSettings.ShipSettings.DebugLoggingEnabled,
+                DebugMode = this.Settings.SaveLogs,
                 LogFilePath = _DebugLogFilePath
             };
 
@@ -139,14 +139,14 @@ namespace ElviZa.Helpers.Connectors.DhlRest
 
             // The selected profile name is stored for later weight lookups in
             // GetResolvedOrderWeight and MapExportDocument.
-            _UserGroupProfile = SettingsManager.Instance.SelectedProfileName;
+            _UserGroupProfile = this.Settings.DisplayName;
 
             decimal Weight = 0;
 
             // Prepare shippings
             List<Shipment> availableShipments = new List<Shipment>();
 
-            if (SettingsManager.Instance.UserSettings.UserComSettings.ShipSettings.ShipSenderConfigurationType == 1)
+            if (_DhlSettings.SenderConfigurationType == 1)
             {
                 _CompanyInfoByUserDbIDs = new Dictionary<int, CompanyInfoEntity>();
 
@@ -154,11 +154,11 @@ namespace ElviZa.Helpers.Connectors.DhlRest
                 // are not added, which is what the second pass checks against.
                 foreach (var order in x_Shipments)
                 {
-                    int UserDBID = order.Order.UserDbID;
+                    int UserDBID = order.Order.DbUserID;
 
                     if (!_CompanyInfoByUserDbIDs.ContainsKey(UserDBID))
                     {
-                        var CompanyInfo = CompanyInfoEntity.GetCompanyInfo(UserDBID);
+                        var CompanyInfo = GetCompanyInfo(UserDBID);
 
                         if (CompanyInfo != null)
                         {
@@ -186,14 +186,14 @@ namespace ElviZa.Helpers.Connectors.DhlRest
                 // a sender go on to availableShipments.
                 foreach (var order in x_Shipments)
                 {
-                    int UserDBID = order.Order.UserDbID;
+                    int UserDBID = order.Order.DbUserID;
 
                     if (!_CompanyInfoByUserDbIDs.ContainsKey(UserDBID))
                     {
                         ContinueForSendingOrders = x_Sph.CheckContinueOrStop(
                             false,
                             null,
-                            Res.Get(StringsFile.ID.DHL_NoValidSenderForOrderX, new string[] { order.GetShipmentRefCode() }),
+                            Res.Get(StringsFile.ID.DHL_NoValidSenderForOrderX, new string[] { order.RefCode }),
                             true
                         );
 
@@ -235,7 +235,7 @@ namespace ElviZa.Helpers.Connectors.DhlRest
             //-----------------------------------------------------------------
 
             // if a shipment ident code is longer than 100 chars, nothing is sent
-            var invalidShipmentIdentCodes = availableShipments.Where(x => ((x.Order.ShipmentIdentCode != null) && (x.Order.ShipmentIdentCode.Length > 100))).Select(y => y.GetShipmentRefCode());
+            var invalidShipmentIdentCodes = availableShipments.Where(x => ((x.Order.OrderNr != null) && (x.Order.OrderNr.Length > 100))).Select(y => y.RefCode);
 
             // Any single shipment ident code over 100 characters empties the whole batch, so no
             // label is booked for any order in this run; the user gets a warning listing the
@@ -256,17 +256,17 @@ namespace ElviZa.Helpers.Connectors.DhlRest
             {
                 Weight = GetResolvedOrderWeight(ship);
 
-                string refcode = ship.GetShipmentRefCode();
+                string refcode = ship.RefCode;
 
                 x_Sph.PublishStatus(Res.Get(StringsFile.ID.DHL_CreatingLabelXY, refcode));
 
                 // DHL RestAPI:
-                var requestForShippingLabel = CreateShipment(ship, (_CompanyInfoByUserDbIDs != null && _CompanyInfoByUserDbIDs.ContainsKey(ship.Order.UserDbID)) ? _CompanyInfoByUserDbIDs[ship.Order.UserDbID] : null);
+                var requestForShippingLabel = CreateShipment(ship, (_CompanyInfoByUserDbIDs != null && _CompanyInfoByUserDbIDs.ContainsKey(ship.Order.DbUserID)) ? _CompanyInfoByUserDbIDs[ship.Order.DbUserID] : null);
 
-                requestForShippingLabel.merchantShipmentNumber = ship.Order.ShipmentIdentCode;
+                requestForShippingLabel.merchantShipmentNumber = ship.Order.OrderNr;
 
                 // In any case, international or national we do need an export document now (with current API)
-                Country tmpCountryOfOrigin = GetCountryOfOrigin(requestForShippingLabel.shipper, ship.ShipmentItems[0]); // item specific
+                Country tmpCountryOfOrigin = GetCountryOfOrigin(requestForShippingLabel.shipper, ship.Items[0]); // item specific
 
                 // When the request has no customs details yet, they are created with the
                 // electronic export declaration invoice type as the default; existing customs
@@ -275,7 +275,7 @@ namespace ElviZa.Helpers.Connectors.DhlRest
                 {
                     // must use invoiceType "elektronische ausfuhrmeldung" for CH,  atm DHL_INVOICE_TYPE_ELEKTRONISCHE_AUSFUEHR_MELDUNG is used as default constant for that
 
-                    requestForShippingLabel.customsDetails = new CustomsDetails(tmpCountryOfOrigin, DHLTools.DHL_INVOICE_TYPE_ELEKTRONISCHE_AUSFUEHR_MELDUNG);
+                    requestForShippingLabel.customsDetails = new CustomsDetails(tmpCountryOfOrigin, ShippingConnectorDhlGkv.DHLTools.DHL_INVOICE_TYPE_ELEKTRONISCHE_AUSFUEHR_MELDUNG);
                 }
 
                 // The export document is always replaced, for national and international shipments
@@ -284,13 +284,13 @@ namespace ElviZa.Helpers.Connectors.DhlRest
 
                 // refcode is passed by reference, so the product data lookup may change the
                 // reference code used later for the label file name and error messages.
-                ShippingConnectorDhlGkv.DhlGkvProductData productData = Config.ShipServiceCatalog.getProductDataForQuery(ref refcode, ship.Order.ShippingMethod, "");
+                ShippingConnectorDhlGkv.DhlGkvProductData productData = Config.ShipServiceCatalog.getProductDataForQuery(ref refcode, ship.Order.ShippingServiceSelectedBV, "");
 
                 MapExportDocument(ship, requestForShippingLabel.customsDetails, requestForShippingLabel.shipper, productData);
 
                 if (config.DebugMode)
                 {
-                    Log(null, "GKVRest: " + ship.GetShipmentRefCode() + " " + requestForShippingLabel.ToJson());
+                    Log(null, "GKVRest: " + ship.RefCode + " " + requestForShippingLabel.ToJson());
                 }
 
                 var createShipServiceRequestAPI = new XShippingAPIClient.RequestBuilder(config)
@@ -317,24 +317,24 @@ namespace ElviZa.Helpers.Connectors.DhlRest
 
                 string dhlShipmentNo = dhlResponse.CreationState.ShipmentNumber.AB;
 
-                ship.TrackingNo = dhlShipmentNo;
+                ship.AssignShipmentData(this.Settings.ID, dhlShipmentNo, this.CarrierName);
 
                 // The counter keeps file names unique when two labels share a reference code and
                 // timestamp.
                 string labelFilePath = GetSingleLabelTempFilePath(DateTime.Now, "label", refcode, ExportLabelGenerationCount);
 
                 List<DhlRestLabel> labels = new List<DhlRestLabel>();
-                labels.Add(new DhlRestLabel("Versandlabel", "label_" + ship.DbID + ".pdf", dhlResponse.CreationState.LabelData.AB, labelFilePath));
+                labels.Add(new DhlRestLabel("Versandlabel", "label_" + ship.DocumentID + ".pdf", dhlResponse.CreationState.LabelData.AB, labelFilePath));
 
                 labelsToDownload.AddRange(labels);
                 ExportLabelGenerationCount++;
 
-                SalesOrderLogEntity olge = new SalesOrderLogEntity();
+                HistoryEntity olge = new HistoryEntity();
 
-                olge.LogAction = "LABEL_CREATED";
-                olge.LogStamp = olge.InsertedDateTime = DateTime.Now;
-                olge.String1 = dhlShipmentNo;
-                olge.Comment = ("TrackingCode: " + dhlShipmentNo);
+                olge.DescrShort = "LABEL_CREATED";
+                olge.DateCreated = DateTime.Now;
+                olge.NewData = dhlShipmentNo;
+                olge.Notes = ("TrackingCode: " + dhlShipmentNo);
 
                 ship.Order.SalesOrderLogs.Add(olge);
 
@@ -445,7 +445,7 @@ namespace ElviZa.Helpers.Connectors.DhlRest
 
                     if (x_Shipment != null)
                     {
-                        lbl.FileNameShortName = x_Shipment.GetShipmentRefCode() + " " + lbl.ToString();
+                        lbl.FileNameShortName = x_Shipment.RefCode + " " + lbl.ToString();
                     }
 
                     x_Sph.PublishDebug(string.Format("{0} ({1})", lbl.FileNameShortName, lbl.LocalLabelPath));
@@ -518,28 +518,28 @@ namespace ElviZa.Helpers.Connectors.DhlRest
             {
                 List<string> tracker = new List<string>();
 
-                tracker.Add(shipment.TrackingID);
+                tracker.Add(shipment.TrackingNumber);
 
                 Dictionary<string, string> docFailedByRefNo = new Dictionary<string, string>();
                 bool deletedok = DeleteShipment(tracker, ref docFailedByRefNo, config);
 
-                x_Sph.PublishStatus("DHL CIG Delete", shipment.OrderID);
+                x_Sph.PublishStatus("DHL CIG Delete", shipment.DocumentNr);
 
                 if (!deletedok)
                 {
-                    x_Sph.PublishError("DHL CIG Delete", shipment.OrderID, string.Join("\n", docFailedByRefNo.Values));
+                    x_Sph.PublishError("DHL CIG Delete", shipment.DocumentNr, string.Join("\n", docFailedByRefNo.Values));
                     continue;
                 }
                 else
                 {
-                    EntityCollection<SalesOrderLogEntity> sales = new EntityCollection<SalesOrderLogEntity>();
+                    EntityCollection<HistoryEntity> sales = new EntityCollection<HistoryEntity>();
 
-                    SalesOrderLogEntity olge = new SalesOrderLogEntity();
+                    HistoryEntity olge = new HistoryEntity();
 
-                    olge.LogAction = "LABEL_DELETED";
-                    olge.LogStamp = olge.InsertedDateTime = DateTime.Now;
-                    olge.String1 = shipment.TrackingID;
-                    olge.Comment = "DHL Web";
+                    olge.DescrShort = "LABEL_DELETED";
+                    olge.DateCreated = DateTime.Now;
+                    olge.NewData = shipment.TrackingNumber;
+                    olge.Notes = "DHL Web";
 
                     sales.Add(olge);
                     // Only the new log entry is saved, through the original order.
@@ -551,7 +551,7 @@ namespace ElviZa.Helpers.Connectors.DhlRest
                         ParentShipmentEntity ps = shipment.OriginalShipment.ParentShipment;
                         if (ps != null)
                         {
-                            ps.NoteInternal = StringHelper.IsNullOrDBNull(ps.NoteInternal) ? ("Return-TrackingID: " + shipment.TrackingID + " !gelöscht!") : (ps.NoteInternal + " , " + shipment.TrackingID);
+                            ps.NoteInternal = StringHelper.IsNullOrDBNull(ps.NoteInternal) ? ("Return-TrackingID: " + shipment.TrackingNumber + " !gelöscht!") : (ps.NoteInternal + " , " + shipment.TrackingNumber);
                             ps.Save();
                         }
                     }
@@ -642,8 +642,8 @@ namespace ElviZa.Helpers.Connectors.DhlRest
             shipment.shipper = shipper;
 
             shipment.Order = x_Shipment.Order;
-            shipment.ShipmentItems = x_Shipment.ShipmentItems;
-            shipment.Address = x_Shipment.Address;
+            shipment.ShipmentItems = x_Shipment.Items;
+            shipment.Address = x_Shipment.ShippingAddress;
             shipment.Payment = x_Shipment.Payment;
             shipment.IsReturn = x_Shipment.IsReturn;
             shipment.Voucher = x_Shipment.Voucher;
@@ -663,22 +663,22 @@ namespace ElviZa.Helpers.Connectors.DhlRest
                         throw new Exception("No company info set, but needed.");
                     }
 
-                    _CompanyInfoByUserDbIDs.TryGetValue(shipment.Order.UserDbID, out x_CompanyInfo);
+                    _CompanyInfoByUserDbIDs.TryGetValue(shipment.Order.DbUserID, out x_CompanyInfo);
 
                     if (x_CompanyInfo == null)
                     {
                         throw new Exception("No company info set, but needed.?");
                     }
 
-                    shipment.SenderAddress = DHLTools.CreateAddressEntity(x_CompanyInfo, (int)AddressType.Shipment);
+                    shipment.SenderAddress = ShippingConnectorDhlGkv.DHLTools.CreateAddressEntity(x_CompanyInfo, ShippingConnectorDhlGkvExtensions.CompanyAddressType);
 
                     break;
 
-                // Any other type copies the default address of the passed company info, so
-                // x_CompanyInfo must not be null here.
+                // Any other type copies the address of the configured sender (the caller passes
+                // no company info then).
                 default: //  don't use shipping addresses of orders but allways from params
                     shipment.SenderAddress = new AddressEntity();
-                    CopyHelper.CopyTo(x_CompanyInfo.Contact.DefaultAddress, shipment.SenderAddress);
+                    CopyHelper.CopyTo(_DhlSettings.LabelPrinterSender.GetAddresses().First(), shipment.SenderAddress);
                     break;
             }
 
@@ -691,7 +691,7 @@ namespace ElviZa.Helpers.Connectors.DhlRest
         {
             // Returns null when the code is not in the map, because FirstOrDefault returns the
             // default pair.
-            return DHLTools.Country2CharISO.FirstOrDefault((x) => x.Key == countrycode).Value;
+            return ShippingConnectorDhlGkv.DHLTools.Country2CharISO.FirstOrDefault((x) => x.Key == countrycode).Value;
         }
 
         /// <summary>
@@ -707,16 +707,16 @@ namespace ElviZa.Helpers.Connectors.DhlRest
 
         private ReturnsAPI.CountryOfOrigin ConvertToDHLReturnsCountryOfOrigin(string countrycode2Digit)
         {
-            return new ReturnsAPI.CountryOfOrigin()
+            return ShippingConnectorDhlGkv.DHLTools.ToCountryOfOrigin(new Country()
             {
                 ISOCountryCode = countrycode2Digit
-            };
+            });
         }
 
         private Value.CurrencyEnum ConvertToDHLShippingCurrency(CurrencyCodeType countrycode)
         {
             // An unmapped currency gives the enum's default value.
-            return DHLTools.Currency2CharISO.FirstOrDefault((x) => x.Key == countrycode).Value;
+            return ShippingConnectorDhlGkv.DHLTools.Currency2CharISO.FirstOrDefault((x) => x.Key == countrycode).Value;
         }
 
         #endregion
@@ -735,7 +735,7 @@ namespace ElviZa.Helpers.Connectors.DhlRest
             }
             else
             {
-                return MapSynchronizerFormatToDhlFeederSystem(x_Shipment.ShipmentProduct.AdditionalInfo);
+                return MapSynchronizerFormatToDhlFeederSystem(x_Shipment.SynchronizerFormat);
 
             }
         }
@@ -767,7 +767,7 @@ namespace ElviZa.Helpers.Connectors.DhlRest
 
         private Country GetCountryOfOrigin(Shipper x_Shipper, ShipmentItem x_Item)
         { 
-            var tmpCoO = x_Item.Product.Country; // item specific
+            var tmpCoO = x_Item.CountryOfOrigin; // item specific
             return ConvertToDHLShippingCountry(tmpCoO);
         }        
 
@@ -777,12 +777,12 @@ namespace ElviZa.Helpers.Connectors.DhlRest
         /// </summary>
         private string GetShipperCustomsRefNr(Country countrycode)
         {
-            return GetShipperCustomsRefNr(DHLTools.Country2CharISO.FirstOrDefault(x => x.Value == countrycode).Key);
+            return GetShipperCustomsRefNr(ShippingConnectorDhlGkv.DHLTools.Country2CharISO.FirstOrDefault(x => x.Value == countrycode).Key);
         }
 
         private string GetShipperCustomsRefNr(CountryCodeType countrycode)
         {
-            return SettingsManager.Instance.UserSettings.UserComSettings.StorageSettings.SenderVATId;
+            return _DhlSettings.SenderVATId;
         }
 
         /// <summary>
@@ -796,7 +796,7 @@ namespace ElviZa.Helpers.Connectors.DhlRest
             exportDocument.InvoiceCurrencyCode = new ExportDocument.ExportDocument_InvoiceCurrencyCode();
             exportDocument.InvoiceCurrencyCode.AB = "EUR";
 
-            exportDocument.InvoiceNumber = new ExportDocument.ExportDocument_InvoiceNumber() { AB = x_Shipment.Order.OrderIdentCode };
+            exportDocument.InvoiceNumber = new ExportDocument.ExportDocument_InvoiceNumber() { AB = x_Shipment.Order.InvoiceNr };
 
             if (!x_Shipment.Order.PaidTime.HasValue)
             {
@@ -837,15 +837,15 @@ namespace ElviZa.Helpers.Connectors.DhlRest
             var sCurrency = string.Empty;
             // The US$ prefix is added only when the US currency setting is on; otherwise the
             // currency text stays empty.
-            if (SettingsManager.Instance.UserSettings.UserComSettings.ShipSettings.IRCurrencyUS)
+            if (_DhlSettings.IRCurrencyUS)
             {
                 sCurrency = "US$ ";
             }
 
             var countryOfOriginUI = "";
-            if (x_Shipment.ShipmentItems[0].Product != null) // the product may be <null>
+            if (x_Shipment.Items[0].CountryOfOrigin != null) // the country of origin may be <null>
             {
-                countryOfOriginUI = x_Shipment.ShipmentItems[0].Product.Country;
+                countryOfOriginUI = x_Shipment.Items[0].CountryOfOrigin;
             }
             var countryOfOrigin = countryMap.ContainsKey(countryOfOriginUI) ? countryMap[countryOfOriginUI] : "";
             
@@ -853,21 +853,21 @@ namespace ElviZa.Helpers.Connectors.DhlRest
             // product here, because its Name2 is read without a null check.
             if (x_ProductData.NeedsDetails == true)
             {
-                foreach (var item in x_Shipment.ShipmentItems)
+                foreach (var item in x_Shipment.Items)
                 {
                     exportDocument.ExportDocPosition.Add(new ExportDocument_DocPosItem()
                     {
                         CountryOfOrigin = new ExportDocument_DocPosItem_CountryOfOrigin() { AB = countryOfOrigin },
 
-                        Description = new ExportDocument_DocPosItem_Description(item.Product.Name2),
+                        Description = new ExportDocument_DocPosItem_Description(item.Title),
                         Quantity = new ExportDocument_DocPosItem_Quantity()
                         {
-                            AB = DHLTools.Convert2International2DecimalString(item.Qty)
+                            AB = ShippingConnectorDhlGkv.DHLTools.Convert2International2DecimalString(item.Quantity)
                         },
 
                         CustomsValue = new ExportDocument_DocPosItem_CustomsValue()
                         {
-                            AB = DHLTools.Convert2International2DecimalString(item.UnitPrice),
+                            AB = ShippingConnectorDhlGkv.DHLTools.Convert2International2DecimalString(item.UnitValue),
                             ABSpecified = true,
                         },
 
@@ -889,9 +889,9 @@ namespace ElviZa.Helpers.Connectors.DhlRest
                 if (Description == null)
                     Description = "";
 
-                if (SettingsManager.Instance.UserSettings.UserComSettings.ShipSettings.ExportDescriptionLimit > 0)
+                if (_DhlSettings.ExportDescriptionLimit > 0)
                 {
-                    int x = SettingsManager.Instance.UserSettings.UserComSettings.ShipSettings.ExportDescriptionLimit;
+                    int x = _DhlSettings.ExportDescriptionLimit;
 
                     // Make sure the entered value is used
                     if ((x > 0) && (Description.Length > x))
@@ -913,7 +913,7 @@ namespace ElviZa.Helpers.Connectors.DhlRest
 
                 // An order without sales items gets a position with only description, origin and
                 // quantity; value, type and currency are left unset.
-                if (x_Shipment.Order.SalesOrderItems == null)
+                if (x_Shipment.Order.Transactions == null)
                 {
                     exportDocument.ExportDocPosition.Add(e);
                     return;
@@ -1003,7 +1003,7 @@ namespace ElviZa.Helpers.Connectors.DhlRest
         /// </summary>
         public void MapShipper(CompanyInfoEntity x_CompanyInfo, Shipper x_Shipper)
         {
-            int senderConfigType = SettingsManager.Instance.UserSettings.UserComSettings.ShipSettings.ShipSenderConfigurationType;
+            int senderConfigType = _DhlSettings.SenderConfigurationType;
 
             if (senderConfigType == 1)
             {
@@ -1012,15 +1012,15 @@ namespace ElviZa.Helpers.Connectors.DhlRest
                     throw new Exception("No company info set, but needed.");
                 }
 
-                x_Shipper.CountryCode = DHLTools.Country2CharISO[x_CompanyInfo.Contact.DefaultAddress.AddressEntity.Country];
-                x_Shipper.Name1 = x_CompanyInfo.Contact.DefaultAddress.AddressEntity.Firstname;
-                x_Shipper.Name2 = x_CompanyInfo.Contact.DefaultAddress.AddressEntity.Lastname;
+                x_Shipper.CountryCode = ShippingConnectorDhlGkv.DHLTools.Country2CharISO[x_CompanyInfo.GetAddresses().First().Country];
+                x_Shipper.Name1 = x_CompanyInfo.GetAddresses().First().Firstname;
+                x_Shipper.Name2 = x_CompanyInfo.GetAddresses().First().Name;
             }
             else
             {
-                x_Shipper.CountryCode = DHLTools.Country2CharISO[SettingsManager.Instance.UserSettings.UserComSettings.LabelPrinterSender.AddressEntity.Country];
-                x_Shipper.Name1 = SettingsManager.Instance.UserSettings.UserComSettings.LabelPrinterSender.AddressEntity.Firstname;
-                x_Shipper.Name2 = SettingsManager.Instance.UserSettings.UserComSettings.LabelPrinterSender.AddressEntity.Lastname;
+                x_Shipper.CountryCode = ShippingConnectorDhlGkv.DHLTools.Country2CharISO[_DhlSettings.LabelPrinterSender.GetAddresses().First().Country];
+                x_Shipper.Name1 = _DhlSettings.LabelPrinterSender.GetAddresses().First().Firstname;
+                x_Shipper.Name2 = _DhlSettings.LabelPrinterSender.GetAddresses().First().Name;
             }
         }
 
@@ -1035,48 +1035,48 @@ namespace ElviZa.Helpers.Connectors.DhlRest
 
             dest.name = new ContactAddress.ContactAdd_name
             {
-                AB = String.Format("{0}, {1}, {2}, {3}", x_CompanyInfo.Info.Company, x_CompanyInfo.Contact.DefaultAddress.AddressEntity.Lastname,
-                x_CompanyInfo.Contact.DefaultAddress.AddressEntity.AddressExt, x_CompanyInfo.Contact.DefaultAddress.AddressEntity.AddressExt2)
+                AB = String.Format("{0}, {1}, {2}, {3}", x_CompanyInfo.Company, x_CompanyInfo.GetAddresses().First().Name,
+                x_CompanyInfo.GetAddresses().First().Street2, x_CompanyInfo.GetAddresses().First().IntlStreet)
             };
 
             dest.Street = new ContactAddress.ContactAdd_Street
             {
-                AB = x_CompanyInfo.Contact.DefaultAddress.AddressEntity.Road
+                AB = x_CompanyInfo.GetAddresses().First().Street1
             };
 
             dest.zip = new ContactAddress.ContactAdd_zip
             {
-                AB = x_CompanyInfo.Contact.DefaultAddress.AddressEntity.ZIP
+                AB = x_CompanyInfo.GetAddresses().First().PostalCode
             };
 
             dest.City = new ContactAddress.ContactAdd_City
             {
-                AB = x_CompanyInfo.Contact.DefaultAddress.AddressEntity.City
+                AB = x_CompanyInfo.GetAddresses().First().CityName
             };
 
             dest.Country = new ContactAddress.ContactAdd_Country
             {
-                AB = DHLTools.Country2CharISO.FirstOrDefault((x) => x.Key == x_CompanyInfo.Contact.DefaultAddress.AddressEntity.CountryEnum).Value.ISOCountryCode
+                AB = ShippingConnectorDhlGkv.DHLTools.Country2CharISO.FirstOrDefault((x) => x.Key == x_CompanyInfo.GetAddresses().First().Country).Value.ISOCountryCode
             };
 
             dest.state = new ContactAddress.ContactAdd_state()
             {
-                AB = x_CompanyInfo.Contact.DefaultAddress.AddressEntity.State
+                AB = x_CompanyInfo.GetAddresses().First().StateOrProvince
             };
 
-            if (x_CompanyInfo.Contact.DefaultAddress.ContactEntity.Phone.IsNullOrDBNull() == false)
+            if (x_CompanyInfo.Phone.IsNullOrDBNull() == false)
             {
-                dest.Phone = new ContactAddress.ContactAdd_Phone { AB = x_CompanyInfo.Contact.DefaultAddress.ContactEntity.Phone };
+                dest.Phone = new ContactAddress.ContactAdd_Phone { AB = x_CompanyInfo.Phone };
             }
 
-            dest.eMail = new ContactAddress.ContactAdd_eMail { AB = x_CompanyInfo.Contact.DefaultAddress.ContactEntity.EMail };
+            dest.eMail = new ContactAddress.ContactAdd_eMail { AB = x_CompanyInfo.Email };
 
             return dest;
         }
 
         public Consignee CreateConsignee(Shipment x_Shipment)
         {
-            return CreateConsignee(x_Shipment.Address, x_Shipment.Order.CustomerEmail);
+            return CreateConsignee(x_Shipment.ShippingAddress, x_Shipment.Order.Email);
         }
 
         /// <summary>
@@ -1096,14 +1096,14 @@ namespace ElviZa.Helpers.Connectors.DhlRest
               
                 LastName = new IdentifiableConsignee.Consignee_IdentifiableConsignee_LastName()
                 {
-                    AB = x_Address.Lastname
+                    AB = x_Address.Name
                 },
 
                 Name2 = new IdentifiableConsignee.Consignee_IdentifiableConsignee_Name2()
                 {
                     AB = (
                         x_Address.Firstname + 
-                        ((x_Address.Firstname2 == "") ? "" : ", " + x_Address.Firstname2)
+                        ((x_Address.Name2 == "") ? "" : ", " + x_Address.Name2)
                         )
                 }
             };
@@ -1120,64 +1120,64 @@ namespace ElviZa.Helpers.Connectors.DhlRest
             {
                 City = new Address.Address_City
                 {
-                    AB = x_Address.City
+                    AB = x_Address.CityName
                 },
 
                 Country = new Address.Address_Country
                 {
-                    AB = DHLTools.Country2CharISO.FirstOrDefault((x) => x.Key == x_Address.CountryEnum).Value.ISOCountryCode
+                    AB = ShippingConnectorDhlGkv.DHLTools.Country2CharISO.FirstOrDefault((x) => x.Key == x_Address.Country).Value.ISOCountryCode
                 },
 
                 AddressLine1 = new Address.Address_AddressLine1
                 {
-                    AB = x_Address.Road
+                    AB = x_Address.Street1
                 },
 
                 AddressLine2 = new Address.Address_AddressLine2
                 {
-                    AB = (x_Address.AddressExt + "\n" + x_Address.AddressExt2).Trim()
+                    AB = (x_Address.Street2 + "\n" + x_Address.IntlStreet).Trim()
                 },
 
                 Zip = new Address.Address_Zip
                 {
-                    AB = x_Address.ZIP
+                    AB = x_Address.PostalCode
                 }
             };
 
-            if (x_Address.State.IsNullOrDBNull() == false)
+            if (x_Address.StateOrProvince.IsNullOrDBNull() == false)
             {
                 dest.ConsigneeAddress.AddressLine3 = new Address.Address_AddressLine3()
                 {
-                    AB = x_Address.State
+                    AB = x_Address.StateOrProvince
                 };
 
             }
 
             // The phone number is taken from the first valid source: phone, then contact phone,
             // then mobile. If none is valid, no number is sent.
-            if ((StringHelper.IsNullOrDBNull(x_Address.Phone) == false) && (DHLTools.CheckIfEntryIsPhoneNumber(x_Address.Phone)))
+            if ((StringHelper.IsNullOrDBNull(x_Address.Phone) == false) && (ShippingConnectorDhlGkv.DHLTools.CheckIfEntryIsPhoneNumber(x_Address.Phone)))
             {
                 dest.ConsigneeAddress.PhoneNumber = new Address.Address_PhoneNumber()
                 {
-                    AB = DHLTools.FilterString000(x_Address.Phone)
+                    AB = ShippingConnectorDhlGkv.DHLTools.FilterString000(x_Address.Phone)
                 };
             }
             else
             {
-                if ((StringHelper.IsNullOrDBNull(x_Address.ContactPhone) == false) && (DHLTools.CheckIfEntryIsPhoneNumber(x_Address.ContactPhone)))
+                if ((StringHelper.IsNullOrDBNull(x_Address.Mobilephone) == false) && (ShippingConnectorDhlGkv.DHLTools.CheckIfEntryIsPhoneNumber(x_Address.Mobilephone)))
                 {
                     dest.ConsigneeAddress.PhoneNumber = new Address.Address_PhoneNumber()
                     {
-                        AB = DHLTools.FilterString000(x_Address.ContactPhone)
+                        AB = ShippingConnectorDhlGkv.DHLTools.FilterString000(x_Address.Mobilephone)
                     };
                 }
                 else
                 {
-                    if ((StringHelper.IsNullOrDBNull(x_Address.Mobile) == false) && (DHLTools.CheckIfEntryIsPhoneNumber(x_Address.Mobile)))
+                    if ((StringHelper.IsNullOrDBNull(x_Address.Mobilephone) == false) && (ShippingConnectorDhlGkv.DHLTools.CheckIfEntryIsPhoneNumber(x_Address.Mobilephone)))
                     {
                         dest.ConsigneeAddress.PhoneNumber = new Address.Address_PhoneNumber()
                         {
-                            AB = DHLTools.FilterString000(x_Address.Mobile)
+                            AB = ShippingConnectorDhlGkv.DHLTools.FilterString000(x_Address.Mobilephone)
                         };
                     }
                 }
@@ -1209,7 +1209,7 @@ namespace ElviZa.Helpers.Connectors.DhlRest
 
             shipDetails.YourRef = new ShipmentDetails.ShipmentDetails_shipper
             {
-                AB = x_Shipment.GetShipmentRefCode()
+                AB = x_Shipment.RefCode
             };
 
             shipDetails.ContractName = new ShipmentDetails.ShipmentDetails_contractName
@@ -1233,19 +1233,19 @@ namespace ElviZa.Helpers.Connectors.DhlRest
             }
             else
             {
-                x_DhlShipment.SendDate = DateTime.Now.AddDays(SettingsManager.Instance.UserSettings.UserComSettings.ShipSettings.DHLShippingDateInFuture);
+                x_DhlShipment.SendDate = DateTime.Now.AddDays(_DhlSettings.DHLShippingDateInFuture);
             }
 
             // Skip Sending date of special products as they are defined as a default in StandardConfiguration
             var products = ShippingConnectorDhlGkv.DHLTools.StandardServicesDHLUsesSendingDateOf;
 
-            if (products.Contains(x_Shipment.Order.ShippingMethod)) x_DhlShipment.SendDate = null;
+            if (products.Contains(x_Shipment.Order.ShippingServiceSelectedBV)) x_DhlShipment.SendDate = null;
 
             x_DhlShipment.Product = x_Shipment.Product;
             x_DhlShipment.Parcel = x_Shipment.Parcel;
             x_DhlShipment.IsReturn = x_Shipment.IsReturn;
             x_DhlShipment.Order = x_Shipment.Order;
-            x_DhlShipment.ShipmentItems = x_Shipment.ShipmentItems;
+            x_DhlShipment.ShipmentItems = x_Shipment.Items;
             x_DhlShipment.Voucher = x_Shipment.Voucher;
             x_DhlShipment.ExportDesc = x_Shipment.ExportDesc;
             x_DhlShipment.DocumentURL = x_Shipment.DocumentURL;
@@ -1254,7 +1254,7 @@ namespace ElviZa.Helpers.Connectors.DhlRest
             x_DhlShipment.FTFOrder = x_Shipment.FTFOrder;
 
             Address_Entity_Sender_TO_DHLWrapperAddressDRE(x_Shipment.SenderAddress, x_DhlShipment.SenderAddress);
-            Address_Entity_TO_DHLWrapperAddressDRE(x_Shipment.Address, x_DhlShipment.Address);
+            Address_Entity_TO_DHLWrapperAddressDRE(x_Shipment.ShippingAddress, x_DhlShipment.Address);
 
             if (x_Shipment.Payment != null)
             {
@@ -1282,9 +1282,9 @@ namespace ElviZa.Helpers.Connectors.DhlRest
             x_DhlShipment.ShipmentProduct = x_Shipment.ShipmentProduct;
 
             x_DhlShipment.OriginalSalesOrder = x_Shipment.OriginalSalesOrder;
-            x_DhlShipment.Amount = x_Shipment.Amount;
+            x_DhlShipment.Amount = x_Shipment.TotalAmount;
             x_DhlShipment.amType = x_Shipment.amType;
-            x_DhlShipment.Currency = x_Shipment.Currency;
+            x_DhlShipment.Currency = x_Shipment.CurrencyCode;
 
             x_DhlShipment.Voucher = x_Shipment.Voucher;
             x_DhlShipment.Workshare = x_Shipment.Workshare;
@@ -1292,7 +1292,7 @@ namespace ElviZa.Helpers.Connectors.DhlRest
 
         public void MapShipmentServices(Shipment x_Shipment, CompanyInfoEntity x_CompanyInfo, VAS x_ShipmentDetails)
         {
-            MapShipmentServices(x_Shipment.Address, x_Shipment.Order.MinimumRequiredAge, x_ShipmentDetails);
+            MapShipmentServices(x_Shipment.ShippingAddress, x_Shipment.MinNeededFSKAge, x_ShipmentDetails);
         }
 
         /// <summary>
@@ -1301,7 +1301,7 @@ namespace ElviZa.Helpers.Connectors.DhlRest
         /// </summary>
         public void MapShipmentServices(AddressEntity x_Address, int x_MinNeededFSKAge, VAS x_ShipmentDetails)
         {
-            if (SettingsManager.Instance.UserSettings.UserComSettings.ShipSettings.UseDHLIdentProcedure)
+            if (_DhlSettings.IdentCheck)
             {
                 if (x_MinNeededFSKAge > 0)
                 {
@@ -1352,11 +1352,11 @@ namespace ElviZa.Helpers.Connectors.DhlRest
             if (Weight <= 0)
             {
                 Weight = ShippingConnectorDhlGkv.DhlGkvTools.GetOrderWeigth(
-                    x_Shipment.ShipmentItems,
+                    x_Shipment.Items,
                     x_Shipment.Order,
                     _UserGroupProfile,
-                    SettingsManager.Instance.UserSettings.UserComSettings.ShipSettings.GetDefaultWeightSwitch,
-                    SettingsManager.Instance.UserSettings.UserComSettings.ShipSettings.GetDefaultWeight
+                    _DhlSettings.GetDefaultWeightSwitch,
+                    _DhlSettings.DefaultPackageWeight
                 );
             }
 
@@ -1369,21 +1369,21 @@ namespace ElviZa.Helpers.Connectors.DhlRest
         /// </summary>
         private void CheckShipmentsForCreateIntlRetoure(List<Shipment> x_ShipmentsToSend, StatusPublisherHelper x_Sph)
         {
-            var sw = SettingsManager.Instance.UserSettings.UserComSettings.ShipSettings.AutomaticallyCreateIRTLabel;
+            var sw = _DhlSettings.RequestIntlReturnLabel;
 
             if (sw == false)
             {
                 return;
             }
 
-            var dhlSettings = SettingsManager.Instance.UserSettings.UserComSettings.ShipSettings.DHL_GKV; 
+            var dhlSettings = this.Settings.DhlGkvSettings; 
 
             foreach (var ship in x_ShipmentsToSend)
             {
-                var Address = ship.Order.Address;
+                var Address = ship.Order.ShippingAddress;
 
-                if (DHLTools.Country2CharISO[Address.Country].ISOCountryCode != "DE" || (dhlSettings.CreateIRTLabelIfShippingByEUSellerForIntl == false && (DHLTools.IsEUState(ship.Order.User.UserSettings.ShipSettings.CountryOfOriginEnum) == false)) || 
-                    (SettingsManager.Instance.UserSettings.UserComSettings.ShipSettings.CreateIRTLabelIfShippingByEUSellerForIntl == true && (DHLTools.IsEUState(ship.Order.User.UserSettings.ShipSettings.CountryOfOriginEnum) == true )))
+                if (ShippingConnectorDhlGkv.DHLTools.Country2CharISO[Address.Country].ISOCountryCode != "DE" || (dhlSettings.CreateIRTLabelIfShippingByEUSellerForIntl == false && (ShippingConnectorDhlGkv.DHLTools.IsEUState(ship.Order.SellerAddress.Country) == false)) || 
+                    (_DhlSettings.CreateIRTLabelIfShippingByEUSellerForIntl == true && (ShippingConnectorDhlGkv.DHLTools.IsEUState(ship.Order.SellerAddress.Country) == true )))
                 {
                     continue;
                 }
@@ -1406,14 +1406,14 @@ namespace ElviZa.Helpers.Connectors.DhlRest
             _ZollCurrencyRatesToEUR = null;
 
             // only continue with non null values
-            var ordersToContinueProcessWith = x_ShipmentsToSend.Where(x => (x.Order.ShipmentIdentCode != null));
+            var ordersToContinueProcessWith = x_ShipmentsToSend.Where(x => (x.Order.OrderNr != null));
 
             var NumberOfShipments3 = (ordersToContinueProcessWith.Count());
             var NumberOfShipments2 = x_ShipmentsToSend.Count;
 
             if (NumberOfShipments2 != NumberOfShipments3)
             {
-                x_Sph.PublishError(Res.Get(StringsFile.ID.DHL_OrderIdentCodeIsMissingAt) + " '" + String.Join(",", x_ShipmentsToSend.Where(x => (x.Order.ShipmentIdentCode == null)).Select(x => x.GetShipmentRefCode()).ToArray()) + "'");
+                x_Sph.PublishError(Res.Get(StringsFile.ID.DHL_OrderIdentCodeIsMissingAt) + " '" + String.Join(",", x_ShipmentsToSend.Where(x => (x.Order.OrderNr == null)).Select(x => x.RefCode).ToArray()) + "'");
             }
 
             // return if there are no valid orders
@@ -1426,11 +1426,11 @@ namespace ElviZa.Helpers.Connectors.DhlRest
             var NumberOfShipments = x_ShipmentsToSend.Count;
 
             var NumberOfIRShipments = x_ShipmentsToSend.Where(
-                (x) => x.Order.User.UserSettings.ShipSettings.CountryOfOriginEnum == CountryCodeType.GB
+                (x) => x.Order.SellerAddress.Country == CountryCodeType.GB
                  ||
-                (x.Order.Address.Country == CountryCodeType.GB && x.Order.CountryOrigin.CountryEnum != CountryCodeType.DE)
+                (x.Order.ShippingAddress.Country == CountryCodeType.GB && x.Order.SellerAddress.Country != CountryCodeType.DE)
                 ||
-                (x.Order.Address.Country != CountryCodeType.GB && x.Order.CountryOrigin.CountryEnum != CountryCodeType.DE)
+                (x.Order.ShippingAddress.Country != CountryCodeType.GB && x.Order.SellerAddress.Country != CountryCodeType.DE)
             ).Count();
 
             // When every shipment counts as an IR shipment, the credential and address checks
@@ -1440,54 +1440,54 @@ namespace ElviZa.Helpers.Connectors.DhlRest
                 return;
             }
 
-            if (string.IsNullOrEmpty(SettingsManager.Instance.UserSettings.UserComSettings.StorageSettings.SenderVATId))
+            if (string.IsNullOrEmpty(_DhlSettings.SenderVATId))
             {
-                x_Sph.PublishError(Res.Get(StringsFile.ID.DHL_EmptyUseridVATOnApplicationSettingsPage) + " '" + SettingsManager.Instance.SelectedProfileName + "'");
+                x_Sph.PublishError(Res.Get(StringsFile.ID.DHL_EmptyUseridVATOnApplicationSettingsPage) + " '" + this.Settings.DisplayName + "'");
             }
 
             if (string.IsNullOrEmpty(SettingsManager.Instance.UserSettings.LoginSettings.RentalCarrierSSD.Office.Interface.RCUsr))
             {
-                x_Sph.PublishError(Res.Get(StringsFile.ID.DHL_EmptyRCUsrOnApplicationSettingsPage) + " '" + SettingsManager.Instance.SelectedProfileName + "'");
+                x_Sph.PublishError(Res.Get(StringsFile.ID.DHL_EmptyRCUsrOnApplicationSettingsPage) + " '" + this.Settings.DisplayName + "'");
             }
 
             if (string.IsNullOrEmpty(SettingsManager.Instance.UserSettings.LoginSettings.RentalCarrierSSD.Office.Interface.RCPassword))
             {
-                x_Sph.PublishError(Res.Get(StringsFile.ID.DHL_EmptyRCPassOnApplicationSettingsPage) + " '" + SettingsManager.Instance.SelectedProfileName + "'");
+                x_Sph.PublishError(Res.Get(StringsFile.ID.DHL_EmptyRCPassOnApplicationSettingsPage) + " '" + this.Settings.DisplayName + "'");
             }
 
             if (string.IsNullOrEmpty(SettingsManager.Instance.UserSettings.LoginSettings.RentalCarrierSSD.Office.Interface.BenefUsr))
             {
-                x_Sph.PublishError(Res.Get(StringsFile.ID.DHL_EmptyAccountingUserOnApplicationSettingsPage) + " '" + SettingsManager.Instance.SelectedProfileName + "'");
+                x_Sph.PublishError(Res.Get(StringsFile.ID.DHL_EmptyAccountingUserOnApplicationSettingsPage) + " '" + this.Settings.DisplayName + "'");
             }
 
             if (string.IsNullOrEmpty(SettingsManager.Instance.UserSettings.LoginSettings.RentalCarrierSSD.Office.Interface.BenefPassword))
             {
-                x_Sph.PublishError(Res.Get(StringsFile.ID.DHL_EmptyAccountingPassOnApplicationSettingsPage) + " '" + SettingsManager.Instance.SelectedProfileName + "'");
+                x_Sph.PublishError(Res.Get(StringsFile.ID.DHL_EmptyAccountingPassOnApplicationSettingsPage) + " '" + this.Settings.DisplayName + "'");
             }
 
             if (string.IsNullOrEmpty(SettingsManager.Instance.UserSettings.LoginSettings.RentalCarrierSSD.Office.Interface.CstmrID))
             {     
-                x_Sph.PublishError(Res.Get(StringsFile.ID.DHL_EmptyCustomerIDOnApplicationSettingsPage) + " '" + SettingsManager.Instance.SelectedProfileName + "'");
+                x_Sph.PublishError(Res.Get(StringsFile.ID.DHL_EmptyCustomerIDOnApplicationSettingsPage) + " '" + this.Settings.DisplayName + "'");
             }
 
             if (StringHelper.IsNullOrDBNull(_DhlSettings.Sept2020User))
             {
-                x_Sph.PublishError(Res.Get(StringsFile.ID.DHL_EmptyDhlOAuthUserIDOnApplicationSettingsPage) + " '" + SettingsManager.Instance.SelectedProfileName + "'");
+                x_Sph.PublishError(Res.Get(StringsFile.ID.DHL_EmptyDhlOAuthUserIDOnApplicationSettingsPage) + " '" + this.Settings.DisplayName + "'");
             }
 
             if (StringHelper.IsNullOrDBNull(_DhlSettings.Sept2020Signature))
             {
-                x_Sph.PublishError(Res.Get(StringsFile.ID.DHL_EmptyDHLOAuthSignature) + " '" + SettingsManager.Instance.SelectedProfileName + "'");
+                x_Sph.PublishError(Res.Get(StringsFile.ID.DHL_EmptyDHLOAuthSignature) + " '" + this.Settings.DisplayName + "'");
             }
 
             if (_DhlSettings.OAuthApiSecret == "")
             {
-                x_Sph.PublishError(Res.Get(StringsFile.ID.DHL_EmptyDHLOAuthSignature) + " '" + SettingsManager.Instance.SelectedProfileName + "'");
+                x_Sph.PublishError(Res.Get(StringsFile.ID.DHL_EmptyDHLOAuthSignature) + " '" + this.Settings.DisplayName + "'");
             }
 
             if (_DhlSettings.OAuthApiUsername == "")
             {
-                x_Sph.PublishError(Res.Get(StringsFile.ID.DHL_EmptyDHLAPIAuthSignature) + " '" + SettingsManager.Instance.SelectedProfileName + "'");
+                x_Sph.PublishError(Res.Get(StringsFile.ID.DHL_EmptyDHLAPIAuthSignature) + " '" + this.Settings.DisplayName + "'");
             }
 
             if (StringHelper.IsNullOrDBNull(Config.ShipServiceCatalog.ProductDataVersion))
@@ -1500,16 +1500,16 @@ namespace ElviZa.Helpers.Connectors.DhlRest
                 x_Sph.PublishNotification(Res.Get(StringsFile.ID.DHL_SignatureIsEmpty), null, true);
             }
 
-            if (StringHelper.IsNullOrDBNull(SettingsManager.Instance.UserSettings.UserComSettings.StorageSettings.SenderVATId))
+            if (StringHelper.IsNullOrDBNull(_DhlSettings.SenderVATId))
             {
                 x_Sph.PublishNotification(Res.Get(StringsFile.ID.DHL_UserVatIdIsNullOrEmpty), null, true);
             }
 
-            if (SettingsManager.Instance.UserSettings.UserComSettings.ShipSettings.ShipSenderConfigurationType == 1)
+            if (_DhlSettings.SenderConfigurationType == 1)
             {
                 // This needs the per-user company cache, so it must run after
                 // SendShipmentsInternal has filled it for the current batch.
-                var codeableAddrs = CheckAddressesAreCodeable(_DhlSettings, _CompanyInfoByUserDbIDs.Values.Select((x) => x.Contact.DefaultAddress.AddressEntity).ToEntityCollection(), x_Sph);
+                var codeableAddrs = CheckAddressesAreCodeable(_DhlSettings, _CompanyInfoByUserDbIDs.Values.Select((x) => x.GetAddresses().First()).ToEntityCollection(), x_Sph);
 
                 foreach (var addr in codeableAddrs)
                 {
@@ -1520,7 +1520,7 @@ namespace ElviZa.Helpers.Connectors.DhlRest
                 }
             }
 
-            var addreses = x_ShipmentsToSend.Select(x => x.Address).ToList().ToEntityCollection();
+            var addreses = x_ShipmentsToSend.Select(x => x.ShippingAddress).ToList().ToEntityCollection();
 
             var codeableShipmentAddrs = CheckAddressesAreCodeable(_DhlSettings, addreses, x_Sph);
 
@@ -1554,9 +1554,9 @@ namespace ElviZa.Helpers.Connectors.DhlRest
         {
             if (ftf(x_Shipment)) return false;
 
-            if (IsInternational(x_Shipment.Address))
+            if (IsInternational(x_Shipment.ShippingAddress))
             {
-                if (x_Shipment.Order.Address.Country == CountryCodeType.CH || x_Shipment.Order.Address.Country == CountryCodeType.GB)
+                if (x_Shipment.Order.ShippingAddress.Country == CountryCodeType.CH || x_Shipment.Order.ShippingAddress.Country == CountryCodeType.GB)
                 {
                     return true;
                 }
@@ -1614,11 +1614,11 @@ namespace ElviZa.Helpers.Connectors.DhlRest
         /// </summary>
         private bool CheckSender(StatusPublisherHelper x_Sph)
         {
-            if (SettingsManager.Instance.UserSettings.UserComSettings.ShipSettings.ShipSenderConfigurationType == 0)
+            if (_DhlSettings.SenderConfigurationType == 0)
             {
                 string error;
 
-                if (this.CheckSender(SettingsManager.Instance.UserSettings.UserComSettings.LabelPrinterSender, out error) == false)
+                if (this.CheckSender(_DhlSettings.LabelPrinterSender, out error) == false)
                 {
                     x_Sph.PublishFinishedOperationWarning(error);
                     return false;
@@ -1670,7 +1670,7 @@ namespace ElviZa.Helpers.Connectors.DhlRest
 
             var ApiClient = new XShippingAPIClient();
 
-            var returnShipServiceRequest = new XShippingAPIClient.ReturnsRequestBuilder(config).WithShipment(x_Shipment,_DhlSettings.SenderConfigurationType == 1 ? null : SettingsManager.Instance.UserSettings.UserComSettings.LabelPrinterSender.AddressEntity)
+            var returnShipServiceRequest = new XShippingAPIClient.ReturnsRequestBuilder(config).WithShipment(x_Shipment,_DhlSettings.SenderConfigurationType == 1 ? null : _DhlSettings.LabelPrinterSender.GetAddresses().First())
                 .Build();
             var resp = ApiClient.CreateReturn(returnShipServiceRequest);
             
@@ -1688,7 +1688,7 @@ namespace ElviZa.Helpers.Connectors.DhlRest
             var ApiClient = new XShippingAPIClient();
             {
                 var returnCancelRequest = new XShippingAPIClient.RequestBuilder(config)
-                .AddShipmentReference(x_Shipment.GetShipmentRefCode())
+                .AddShipmentReference(x_Shipment.RefCode)
                 .BuildReturn();
 
 

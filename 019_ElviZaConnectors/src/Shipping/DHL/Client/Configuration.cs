@@ -42,5 +42,25 @@ namespace ElviZa.Connectors.Shipping.DHL.Client
         public string RefreshToken { get; set; }
 
         public DateTime TokenExpiration { get; set; }
+
+        /// <summary>
+        /// A configuration of the shipping API; OAuthCredentialsPath names the file the OAuth credentials are read from.
+        /// </summary>
+        public Configuration(string OAuthCredentialsPath = "")
+        {
+            this.OAuthCredentialsPath = OAuthCredentialsPath;
+        }
+
+        public string OAuthCredentialsPath { get; set; }
+
+        public string OAuth2Token { get; set; }
+
+        public string Sept2020User { get; set; }
+
+        public string Sept2020Signature { get; set; }
+
+        public bool DebugMode { get; set; }
+
+        public string LogFilePath { get; set; }
     }
 }
