@@ -445,8 +445,8 @@ namespace ElviZa {
         private void Task_GenerateAndSendSupplierOrders(string name, object refConst, Config.Data.ScheduledTaskOptionsBase options, Config.Data.ScheduledTaskCancelObject cancelObj) {
             // The supplier orders of the stock items below their minimum stock, numbered and saved; the quantity options
             // come with the task's reference data (none: back to the minimum stock). Each of their suppliers then gets its
-            // pending supplier orders by e-mail (SupplierConnectorFactory, which picks a supplier's connector, is out with
-            // the Bratavan connector).
+            // pending supplier orders through the connector SupplierConnectorFactory picks by the supplier's connector type
+            // (e-mail, or Bratavan's order file).
             if (Global.EbaySessionMgr != null) {
                 DAL.HelperClasses.EntityCollection<DAL.EntityClasses.DocumentEntity> orders = Global.EbaySessionMgr.OrderMgr.GenerateSupplierOrders(true, refConst as Config.Data.SupplierOrdersGenerationOptions, true);
                 foreach (int supplierDBID in orders.Select(o => o.BuyerDbID).Distinct()) {
@@ -456,7 +456,7 @@ namespace ElviZa {
                         found = adapter.FetchEntity(supplier);
                     }
                     if (found) {
-                        new Helpers.SupplierConnectors.EmailSupplierConnector(supplier, new Utils.Sys.StatusPublisherHelper()).SendPendingSupplierOrders();
+                        Helpers.SupplierConnectors.SupplierConnectorFactory.Create(supplier, Helpers.SupplierConnectors.SupplierConnectorSettingsFactory.GetSupplierConnectorType(supplier), new Utils.Sys.StatusPublisherHelper()).SendPendingSupplierOrders();
                     }
                 }
             }

@@ -154,5 +154,57 @@ namespace ElviZa.Tests.BLL
 			object connector = Activator.CreateInstance(program.GetType("ElviZa.Helpers.SupplierConnectors.EmailSupplierConnector", true), supplierEntity, new global::Utils.Sys.StatusPublisherHelper());
 			Assert.Equal(0, connector.GetType().GetMethod("SendPendingSupplierOrders").Invoke(connector, null));
 		}
+
+		[Fact]
+		public void TheQueuedSupplierOrdersTaskWritesABratavanSuppliersOrderFile()
+		{
+			string folder = Path.Combine(Path.GetTempPath(), "bratavan-" + Guid.NewGuid().ToString("N"));
+			string dll = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ElviZa.exe");
+			Assembly program = Assembly.LoadFrom(File.Exists(dll) ? dll : Path.ChangeExtension(dll, ".dll"));
+			dynamic data = Activator.CreateInstance(program.GetType("ElviZa.Helpers.SupplierConnectors.SupplierConnectorSettingsFactory+SupplierAdditionalData", true));
+			data.SupplierOrderAutoTransferConnectorType = SupplierConnectorType.Bratavan;
+			data.SupplierConnectorSettings = new BratavanSupplierConnectorSettings { LocalIntermediateOrdersPath = folder, BratavanKundenschlüssel = "4711", Zusteller = "12", Lieferavis = "3" };
+			int itemDBID;
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+			{
+				var supplier = new EbayuserEntity { EnvironmentID = 1, SiteID = 77, UserID = "Books Ltd", DbUserID = 1, SUP_AdditionalData = global::Utils.DataManipulation.Serializer.Serialize((object)data) };
+				adapter.SaveEntity(supplier, true);
+				var item = new StockItemEntity { EnvID = 1, RefCode = "4006381333931", Title = "Atlas", Stock = 0, MinStock = 2 };
+				adapter.SaveEntity(item, true);
+				adapter.SaveEntity(new StockItemSupplierMappingEntity { StockItemDBID = item.ID, SupplierEBayUserDBID = supplier.ID, CostPriceNet = 9.5m });
+				itemDBID = item.ID;
+			}
+			PropertyInfo session = program.GetType("ElviZa.Global").GetProperty("EbaySessionMgr");
+			object sessionBefore = session.GetValue(null);
+			session.SetValue(null, new EbaySessionManager(null, _db.ConnectionString, null, null));
+			Settings.Instance.SetValue("UsingScheduler", "True");
+			dynamic tasks = Activator.CreateInstance(program.GetType("ElviZa.EbayTasks", true));
+			try
+			{
+				tasks.QueueTask(new List<string> { "GenerateAndSendSupplierOrders" }, null);
+				tasks.LaunchStartupTasks();
+				for (int i = 0; i < 100 && (!Directory.Exists(folder) || Directory.GetFiles(folder).Length == 0 || !(bool)tasks.Scheduler.IsIdle); i++)
+					Thread.Sleep(200);
+			}
+			finally
+			{
+				tasks.Unitialize();
+				session.SetValue(null, sessionBefore);
+			}
+
+			// One order line: the customer key, the item's EAN, two pieces at 9.50.
+			string line = Assert.Single(File.ReadAllLines(Assert.Single(Directory.GetFiles(folder))));
+			Assert.StartsWith("BE00047110000012300000000000000", line);
+			Assert.Contains("4006381333931EAN", line);
+			Assert.Contains("YYY02000000950", line);
+			// Written, the order is transferred.
+			var lines = new EntityCollection<TransactionsEntity>();
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+			{
+				adapter.FetchEntityCollection(lines, new RelationPredicateBucket(TransactionsFields.StockItemDBID == itemDBID));
+				Assert.NotEqual(default(DateTime), adapter.FetchNewEntity<DocumentEntity>(new RelationPredicateBucket(DocumentFields.ApAppId == Assert.Single(lines).OrderDBID)).TransferedToSupplierDate);
+			}
+			Directory.Delete(folder, true);
+		}
 	}
 }

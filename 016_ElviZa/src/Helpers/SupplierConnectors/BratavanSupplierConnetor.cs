@@ -56,7 +56,7 @@ namespace ElviZa.Helpers.SupplierConnectors
 					if (!Directory.Exists(tmpExportDir))
 						Directory.CreateDirectory(tmpExportDir);
 
-					List<int> x_TransferedSupplierOrders = MapOrdersToRequest(tmpSelectedTransaction, tmpExportDir);
+					List<int> x_TransferedSupplierOrders = MapOrdersToRequest(tmpSelectedTransaction, Path.Combine(tmpExportDir, "BE" + DateTime.Now.ToString("yyyyMMddHHmmss") + ".txt"));
 
 					if (_Settings.LocalIntermediateOrdersPath == null)
 					{
@@ -114,14 +114,14 @@ namespace ElviZa.Helpers.SupplierConnectors
 					}
 
                     var itemNumber = GetItemNumber(tmpTransaction);
-                    if (tmpTransaction.SKU == null || tmpTransaction.Title == null || tmpTransaction.ExternBuyerID == null ||
+                    if (tmpTransaction.Sku == null || tmpTransaction.ItemTitle == null || tmpTransaction.ExternBuyerID == null ||
                         (itemNumber.NumberType != "ISBN-13" && itemNumber.NumberType != "ISBN-10" && itemNumber.NumberType != "EAN-13" && itemNumber.NumberType != "9999"))
                     {
                         tmpUnsupportedTransaction.Add(tmpTransaction);
                         continue;
                     }
 
-                    if (tmpTransaction.Quantity > 99)
+                    if (tmpTransaction.QuantityPurchased > 99)
                         throw new Exception("Es dürfen nur bis zu 99 Artikel pro Position bestellt werden!");
 
 					tmpCurrItemNumber++;
@@ -139,7 +139,7 @@ namespace ElviZa.Helpers.SupplierConnectors
 					tmpLine += _Settings.Lieferavis.PadRight(13, '0');
 					tmpLine += "00"; // Auftragsart: Bestellung
 
-					if (tmpTransaction.Document.Order.PaymentStatus == "ausgeführt")
+					if (tmpTransaction.Document.AppPaid)
 						tmpLine += "1";
 					else
 						tmpLine += "0";
@@ -149,7 +149,7 @@ namespace ElviZa.Helpers.SupplierConnectors
 					tmpLine += tmpBestell_Nr_ext;
 					tmpLine += tmpPositionsNummer;
 
-					string tmpBuyerNote = tmpTransaction.BuyerNote ?? "";
+					string tmpBuyerNote = tmpTransaction.BuyerMessage ?? "";
 					if (tmpBuyerNote.Length > 50)
                     {
                         tmpLine += System.Text.Encoding.UTF8.GetBytes(tmpBuyerNote.Substring(0, 50)).Length.ToString().PadLeft(2, '0');
@@ -161,7 +161,7 @@ namespace ElviZa.Helpers.SupplierConnectors
 						tmpLine += StaticFunctions.StringAsUtf8(tmpBuyerNote).PadRight(50);
 					}
 
-                    if (tmpTransaction.TaxRate.ToString().Length > 10) throw new Exception("TRA-ID hat mehr als 10 Zeichen: " + tmpTransaction.ExternTransactionID);
+                    if (tmpTransaction.TaxRate.ToString().Length > 10) throw new Exception("TRA-ID hat mehr als 10 Zeichen: " + tmpTransaction.TransactionID);
                     tmpLine += tmpTransaction.TaxRate.ToString().PadRight(20);
                     tmpLine += tmpTransaction.TaxRate.ToString().PadLeft(10);
 					tmpLine += tmpTransaction.AuctionID.ToString().PadRight(158);
@@ -173,22 +173,22 @@ namespace ElviZa.Helpers.SupplierConnectors
                     tmpLine += itemNumber.NumberType == "EAN-13" ? "EAN" : itemNumber.NumberType;
                     tmpLine += tmpTransaction.ExternBuyerID.PadRight(50);
 					tmpLine += "00000000000000000";
-					tmpLine += tmpTransaction.PriceCurrency == "CHF" ? "CHF" : "EUR";
-					tmpLine += tmpTransaction.SKU.PadLeft(8, '0');
-					tmpLine += tmpTransaction.Document.Order.ExternOrderNumber.PadLeft(9, '0');
-					tmpLine += StaticFunctions.StringAsUtf8(tmpTransaction.Title).PadRight(45).Substring(0, 45);
+					tmpLine += tmpTransaction.CurrencyBasevalue == "CHF" ? "CHF" : "EUR";
+					tmpLine += tmpTransaction.Sku.PadLeft(8, '0');
+					tmpLine += tmpTransaction.Document.OrderNr.PadLeft(9, '0');
+					tmpLine += StaticFunctions.StringAsUtf8(tmpTransaction.ItemTitle).PadRight(45).Substring(0, 45);
 					tmpLine += "0000000000000000000000000000000000";
 					tmpLine += "0000000000000";
 					tmpLine += "00000000000000000000";
 					tmpLine += "YYY";
-					tmpLine += tmpTransaction.Quantity.ToString().PadLeft(2, '0');
-					tmpLine += ((long)(tmpTransaction.ItemPrice * 100)).ToString().PadLeft(9, '0');
+					tmpLine += tmpTransaction.QuantityPurchased.ToString().PadLeft(2, '0');
+					tmpLine += ((long)(tmpTransaction.TransactionPrice * 100)).ToString().PadLeft(9, '0');
 
 					string tmpDiscount;
-					if (tmpTransaction.Document.Order.Discount == null)
+					if (tmpTransaction.Document.AmountSaved == null)
 						tmpDiscount = 0.ToString();
 					else
-						tmpDiscount = tmpTransaction.Document.Order.Discount.ToString();
+						tmpDiscount = tmpTransaction.Document.AmountSaved.ToString();
 
 					tmpLine += ((long)(decimal.Parse(tmpDiscount, _Settings.NumberFormat) * 100)).ToString().PadLeft(4, '0');
 					tmpLine += _Settings.Zuteilung;
@@ -196,7 +196,7 @@ namespace ElviZa.Helpers.SupplierConnectors
 					tmpLine += "000";
 					tmpLine += "0";
 					tmpLine += tmpTransaction.DiscountMode.ToString().PadLeft(1, '0');
-					tmpLine += ((long)(tmpTransaction.ShippingCosts * 100)).ToString().PadLeft(4, '0');
+					tmpLine += ((long)(tmpTransaction.ShippingHandlingCosts * 100)).ToString().PadLeft(4, '0');
 
 					if (tmpTransaction.EbaySellerID.Length > 25)
 						tmpLine += tmpTransaction.EbaySellerID.Substring(25).PadRight(70);
@@ -209,7 +209,7 @@ namespace ElviZa.Helpers.SupplierConnectors
 					tmpLine += "00000000000";
 
 					string tmpStorno;
-					if (tmpTransaction.Status == "CanceledByBuyer" || tmpTransaction.Status == "CanceledBySeller")
+					if (tmpTransaction.IsCanceled)
 						tmpStorno = "1";
 					else
 						tmpStorno = "0";
@@ -219,9 +219,9 @@ namespace ElviZa.Helpers.SupplierConnectors
 					tmpLine += "".PadRight(70);
 					tmpLine += "YYYY";
 
-					if (tmpTransaction.Document.Order.Buyer.EmailAdress != null)
+					if (tmpTransaction.Document.Buyer.Email != null)
 					{
-						string tmpEmail = tmpTransaction.Document.Order.Buyer.EmailAdress.Replace("\n", "");
+						string tmpEmail = tmpTransaction.Document.Buyer.Email.Replace("\n", "");
                         if (tmpEmail.Length <= 75)
                         {
                             tmpLine += tmpEmail.PadRight(75);
@@ -281,50 +281,50 @@ namespace ElviZa.Helpers.SupplierConnectors
 
         private ItemNumber GetItemNumber(TransactionsEntity x_Transaction)
         {
-            if (!string.IsNullOrEmpty(x_Transaction.Isbn) && x_Transaction.Isbn.Length == 10)
+            if (!string.IsNullOrEmpty(x_Transaction.StockItem.ISBN) && x_Transaction.StockItem.ISBN.Length == 10)
             {
                 int checkDigit = 0;
 
                 for(int i = 0; i < 9; i++)
                 {
-                    checkDigit += short.Parse(x_Transaction.Isbn.Substring(i, 1)) * (10 - i);
+                    checkDigit += short.Parse(x_Transaction.StockItem.ISBN.Substring(i, 1)) * (10 - i);
                 }
                 checkDigit = (11 - checkDigit % 11) % 11;
 
-                string isbn = x_Transaction.Isbn.Substring(0, 9) + (checkDigit == 10 ? "X" : checkDigit.ToString());
+                string isbn = x_Transaction.StockItem.ISBN.Substring(0, 9) + (checkDigit == 10 ? "X" : checkDigit.ToString());
 
-                if (x_Transaction.Title.StartsWith("Hörbuch"))
+                if (x_Transaction.ItemTitle.StartsWith("Hörbuch"))
                 {
                     return new ItemNumber(isbn, "ISBN-10");
                 }
                 else
                 {
-                    string isbn13 = "978" + x_Transaction.Isbn.Substring(0, 9);
+                    string isbn13 = "978" + x_Transaction.StockItem.ISBN.Substring(0, 9);
                     int checkSum = 0;
                     for (int i = 0; i < 12; i++)
                         checkSum += (isbn13[i] - '0') * (i % 2 == 0 ? 1 : 3);
                     return new ItemNumber(isbn13 + ((10 - checkSum % 10) % 10), "ISBN-13");
                 }
             }
-            else if (!string.IsNullOrEmpty(x_Transaction.Isbn) && x_Transaction.Isbn.Length == 13 && x_Transaction.Isbn.StartsWith("978"))
+            else if (!string.IsNullOrEmpty(x_Transaction.StockItem.ISBN) && x_Transaction.StockItem.ISBN.Length == 13 && x_Transaction.StockItem.ISBN.StartsWith("978"))
             {
-                return new ItemNumber(x_Transaction.Isbn, "ISBN-13");
+                return new ItemNumber(x_Transaction.StockItem.ISBN, "ISBN-13");
             }
-            else if (!string.IsNullOrEmpty(x_Transaction.SKU) && x_Transaction.SKU.Length == 13)
+            else if (!string.IsNullOrEmpty(x_Transaction.Sku) && x_Transaction.Sku.Length == 13)
             {
-                return new ItemNumber(x_Transaction.SKU, "EAN-13");
+                return new ItemNumber(x_Transaction.Sku, "EAN-13");
             }
-            else if (!string.IsNullOrEmpty(x_Transaction.Upc))
+            else if (!string.IsNullOrEmpty(x_Transaction.StockItem.UPC))
             {
-                return new ItemNumber(x_Transaction.Upc, "9999");
+                return new ItemNumber(x_Transaction.StockItem.UPC, "9999");
             }
-            else if (x_Transaction.SKU?.Length == 16)
+            else if (x_Transaction.Sku?.Length == 16)
             {
-                return new ItemNumber(x_Transaction.SKU, "9999");
+                return new ItemNumber(x_Transaction.Sku, "9999");
             }
             else
             {
-                return new ItemNumber(x_Transaction.Isbn, x_Transaction.Isbn);
+                return new ItemNumber(x_Transaction.StockItem.ISBN, x_Transaction.StockItem.ISBN);
             }
         }
     }

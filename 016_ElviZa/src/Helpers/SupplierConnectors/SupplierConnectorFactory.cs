@@ -13,7 +13,7 @@ namespace ElviZa.Helpers.SupplierConnectors
 				case SupplierConnectorType.Bratavan:
 					return new BratavanSupplierConnetor(x_Supplier, x_Sph);
 				case SupplierConnectorType.Email:
-					return new EmailSupplierConnector();
+					return new EmailSupplierConnector(x_Supplier, x_Sph);
 				default:
 					return null;
 			}

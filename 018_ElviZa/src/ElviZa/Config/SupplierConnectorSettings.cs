@@ -46,6 +46,22 @@ namespace ElviZa.Config
         public string BuyerVDNr { get; set; }
         public string SupplierVDNr { get; set; }
 
+        // The order file's fields that the Bratavan connector (016 BratavanSupplierConnetor) writes from the settings.
+        /// <summary>A folder the order files stay in instead of going to the FTP server; none: a new temp folder, sent.</summary>
+        public string LocalIntermediateOrdersPath { get; set; }
+        public string BratavanKundenschlüssel { get; set; }
+        public string BratavanKundenNummer { get; set; }
+        public string BratavanAuftraggeber { get; set; }
+        public string Zusteller { get; set; }
+        public string Lieferavis { get; set; }
+        public string Zahlungskennzeichen { get; set; }
+        public string Zusatzcode { get; set; }
+        public string Zuteilung { get; set; }
+
+        /// <summary>How the order's discount is read: as it is written, in the culture the program runs in.</summary>
+        [XmlIgnore]
+        public System.IFormatProvider NumberFormat => System.Globalization.CultureInfo.CurrentCulture;
+
         public BratavanSupplierConnectorSettings()
             : base()
         {            
