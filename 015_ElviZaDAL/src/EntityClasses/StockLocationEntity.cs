@@ -14,7 +14,7 @@ namespace ElviZa.DAL.EntityClasses
 	/// </summary>
 	[Serializable]
 	[DataContract]
-	public class StockLocationEntity : CommonEntityBase
+	public partial class StockLocationEntity : CommonEntityBase
 	{
 		private EntityCollection<PickItemEntity> _pickItemFrom;
 		private EntityCollection<PickItemEntity> _pickItemTo;

@@ -14,7 +14,7 @@ using SD.LLBLGen.Pro.LinqSupportClasses;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using Utils.Sys;
 using EbayAspects = ElviZa.DAL.TypeClasses.EbayAspects;
-using StockItemVariationDefinition = ElviZa.DAL.TypeClasses.StockItemVariationDefinition;
+using StockItemVariationDefinition = ElviZa.DAL.TypeClasses.ItemVariationSpec;
 using Utils.DataTypes;
 
 namespace ElviZa.Helpers.Import
@@ -68,9 +68,9 @@ namespace ElviZa.Helpers.Import
 		{
 			get
 			{
-				StockItemProductCodeField field = ExistingStockItemReferenceField;
+				StockItemProductCodeField @field = ExistingStockItemReferenceField;
  
-				return Enum.GetName(typeof(StockItemProductCodeField), field);
+				return Enum.GetName(typeof(StockItemProductCodeField), @field);
 			}
 		}
 	}

@@ -16,7 +16,7 @@ using SD.LLBLGen.Pro.LinqSupportClasses;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using Utils.Sys;
 using EbayAspects = ElviZa.DAL.TypeClasses.EbayAspects;
-using StockItemVariationDefinition = ElviZa.DAL.TypeClasses.StockItemVariationDefinition;
+using StockItemVariationDefinition = ElviZa.DAL.TypeClasses.ItemVariationSpec;
 using Utils.DataTypes;
 
 namespace ElviZa.Helpers.Import
@@ -283,7 +283,7 @@ namespace ElviZa.Helpers.Import
 
 					if (stockLocation != null)
 					{
-						iLocationDBID = stockLocation.StockLocationDBID;
+						iLocationDBID = stockLocation.ID;
 					}
 				}
 			}
