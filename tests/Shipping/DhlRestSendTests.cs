@@ -27,27 +27,50 @@ namespace ElviZa.Tests.Shipping
         public void TheShipmentNumberOfDhlsAnswerLandsOnTheShipmentAndTheOrderHistoryAndItsLabelIsHandedOver()
         {
             string label = Convert.ToBase64String(System.Text.Encoding.ASCII.GetBytes("%PDF-1.4\n"));
-            using (LocalSoapServer server = new LocalSoapServer(x_Request => "{\"items\":[{\"shipmentNo\":\"00340434161094015902\",\"sstatus\":{\"statusCode\":200},"
-                + "\"label\":{\"b64\":\"" + label + "\",\"fileFormat\":\"PDF\"}}]}"))
+            var order = new DocumentEntity { OrderNr = "R-17", InvoiceNr = "RE-17", OrderSourceText = "Shop", CurrencyCode = "EUR", Weight = 1.2, BuyerDbID = 1, DbUserID = 1, EnvID = 1,
+                ShippingAddress = new AddressEntity { EnvironmentID = 1, Firstname = "Erika", Name = "Muster", Street1 = "Hauptstr. 12", PostalCode = "10115", CityName = "Berlin", CountryBasevalue = "DE" } };
+            order.Transactions.Add(new TransactionsEntity { OrderPos = 1, ItemTitle = "Lampe", QuantityPurchased = 2, TransactionPrice = 12.5m, EnvironmentID = 1, SiteID = 77 });
+
+            object[] result = Send(order, "{\"items\":[{\"shipmentNo\":\"00340434161094015902\",\"sstatus\":{\"statusCode\":200},\"label\":{\"b64\":\"" + label + "\",\"fileFormat\":\"PDF\"}}]}");
+
+            Assert.Equal(new object[] { "00340434161094015902", label }, new[] { result[0], result[1] });
+            Assert.Contains("\"postalCode\":\"10115\"", (string)result[2]);
+            Assert.Contains("\"refNo\":\"R-17\"", (string)result[2]);
+            var history = new EntityCollection<HistoryEntity>();
+            using (var adapter = new DataAccessAdapter())
+                adapter.FetchEntityCollection(history, new RelationPredicateBucket(HistoryFields.OrderDBID == order.ApAppId));
+            Assert.Equal("00340434161094015902", Assert.Single(history).NewData);
+        }
+
+        [Fact]
+        public void AnAnswerWithoutLabelBooksNothing()
+        {
+            var order = new DocumentEntity { OrderNr = "R-18", OrderSourceText = "Shop", Weight = 1, ShippingAddress = new AddressEntity { Name = "Muster", PostalCode = "1", CountryBasevalue = "DE" } };
+            order.Transactions.Add(new TransactionsEntity { ItemTitle = "Lampe", QuantityPurchased = 1 });
+
+            object[] result = Send(order, "{\"items\":[{\"sstatus\":{\"statusCode\":400},\"validationMessages\":[{\"validationMessage\":\"postalCode\"}]}]}");
+
+            Assert.Equal(new object[] { null, null }, new[] { result[0], result[1] });
+            Assert.True(order.IsNew);
+        }
+
+        /// <summary>
+        /// Tracking number of the shipment the connector sent to a local server giving x_Answer, the label data of the
+        /// first document it handed over and the request the server got.
+        /// </summary>
+        private static object[] Send(DocumentEntity x_Order, string x_Answer)
+        {
+            string dll = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ElviZa.dll");
+            Assembly program = Assembly.LoadFrom(File.Exists(dll) ? dll : Path.ChangeExtension(dll, ".exe"));
+            using (LocalSoapServer server = new LocalSoapServer(x_Request => x_Answer))
             {
-                PropertyInfo basePath = Program.GetType("ElviZa.Connectors.Shipping.DHL.Client.XShippingAPIClient").GetProperty("BasePath");
+                PropertyInfo basePath = program.GetType("ElviZa.Connectors.Shipping.DHL.Client.XShippingAPIClient").GetProperty("BasePath");
                 object live = basePath.GetValue(null);
                 basePath.SetValue(null, server.Url);
                 try
                 {
-                    var order = new DocumentEntity { OrderNr = "R-17", InvoiceNr = "RE-17", OrderSourceText = "Shop", CurrencyCode = "EUR", Weight = 1.2, BuyerDbID = 1, DbUserID = 1, EnvID = 1,
-                        ShippingAddress = new AddressEntity { EnvironmentID = 1, Firstname = "Erika", Name = "Muster", Street1 = "Hauptstr. 12", PostalCode = "10115", CityName = "Berlin", CountryBasevalue = "DE" } };
-                    order.Transactions.Add(new TransactionsEntity { OrderPos = 1, ItemTitle = "Lampe", QuantityPurchased = 2, TransactionPrice = 12.5m, EnvironmentID = 1, SiteID = 77 });
-                    object[] result = Send(order);
-
-                    Assert.Equal("00340434161094015902", result[0]);
-                    Assert.Equal(label, result[1]);
-                    Assert.Contains("\"postalCode\":\"10115\"", server.LastRequest);
-                    Assert.Contains("\"refNo\":\"R-17\"", server.LastRequest);
-                    var history = new EntityCollection<HistoryEntity>();
-                    using (var adapter = new DataAccessAdapter())
-                        adapter.FetchEntityCollection(history, new RelationPredicateBucket(HistoryFields.OrderDBID == order.ApAppId));
-                    Assert.Equal("00340434161094015902", Assert.Single(history).NewData);
+                    object[] result = Send(program, x_Order);
+                    return new[] { result[0], result[1], server.LastRequest };
                 }
                 finally
                 {
@@ -56,21 +79,8 @@ namespace ElviZa.Tests.Shipping
             }
         }
 
-        private static Assembly Program
+        private static object[] Send(Assembly program, DocumentEntity x_Order)
         {
-            get
-            {
-                string dll = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ElviZa.dll");
-                return Assembly.LoadFrom(File.Exists(dll) ? dll : Path.ChangeExtension(dll, ".exe"));
-            }
-        }
-
-        /// <summary>
-        /// Tracking number of the shipment the connector sent and the label data of the first document it handed over.
-        /// </summary>
-        private static object[] Send(DocumentEntity x_Order)
-        {
-            Assembly program = Program;
             Type gkv = program.GetType("ElviZa.Helpers.Connectors.ShippingConnectorDhlGkv");
             dynamic setting = Activator.CreateInstance(program.GetType("ElviZa.Helpers.Connectors.ShippingConnectorSetting"));
             setting.Type = (dynamic)Enum.Parse(program.GetType("ElviZa.Helpers.Connectors.ShippingConnectorType"), "DhlShipmentApiEuTom");
