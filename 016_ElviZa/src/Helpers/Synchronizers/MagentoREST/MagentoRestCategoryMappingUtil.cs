@@ -11,7 +11,7 @@ namespace ElviZa.Helpers.Synchronizers.MagentoREST
     /// Maps local product groups to shop category IDs, built from a category tree XML under a fixed
     /// shop root category.
     /// </summary>
-    public class MagentoRestCategoryMappingUtil : CategoryMappingUtil
+    public partial class MagentoRestCategoryMappingUtil : CategoryMappingUtil
     {
         private int fRootCategoryExternalID;
 
@@ -80,7 +80,7 @@ namespace ElviZa.Helpers.Synchronizers.MagentoREST
 
                     // Nodes without a usable CategoryID are skipped together with all their
                     // children.
-                    if (idString == null || idString.IsNullOrTrimEmpty())
+                    if (idString == null || string.IsNullOrWhiteSpace(idString))
                     {
                         continue;
                     }
