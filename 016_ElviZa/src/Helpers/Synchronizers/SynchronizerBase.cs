@@ -100,6 +100,10 @@ namespace ElviZa.Helpers.Synchronizers
         public virtual void Init(SynchronizerSetting x_Settings, EbaySessionManager x_Esm, bool x_SupportsItemImport)
         {
             _SupportsItemImport = x_SupportsItemImport;
+            if (Core == null)
+                Core = new SynchronizerCore(this);
+            Core.Init(x_Settings);
+            m_EbayMgr = x_Esm;
         }
 
         // ==================================================

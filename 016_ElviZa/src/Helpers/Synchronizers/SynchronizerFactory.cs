@@ -46,6 +46,9 @@ namespace ElviZa.Helpers.Synchronizers
             string format = x_Setting == null ? null : x_Setting.Format;
             if (string.IsNullOrEmpty(format)) return null;
             if (IsFormat(format, SynchronizerSettingFormatKeys.WooCommerce)) sync = new Synchronizers.WooCommerce.WooCommerceSynchronizer();
+            else if (IsFormat(format, SynchronizerSettingFormatKeys.Xtc)) sync = new Synchronizers.Xtc.XtcSynchronizer();
+            else if (IsFormat(format, SynchronizerSettingFormatKeys.Veyton)) sync = new VeytonSynchronizer();
+            else if (IsFormat(format, SynchronizerSettingFormatKeys.Osc)) sync = new OscSynchronizer();
             else if (IsFormat(format, SynchronizerSettingFormatKeys.MagenotAb1_7)) sync = new Magento_1_7_Synchronizer();
             else if (IsFormat(format, SynchronizerSettingFormatKeys.MagentoAb1_9)) sync = new Synchronizers.Magento.Magento_1_9_Synchronizer();
             else if (IsFormat(format, SynchronizerSettingFormatKeys.MagentoRest)) sync = new Synchronizers.MagentoREST.MagentoRestSynchronizer();

@@ -36,6 +36,7 @@ namespace ElviZa.Helpers.Synchronizers
         public override void Init(SynchronizerSetting x_Settings, EbaySessionManager x_Esm)
         {
             this._NeededScriptVersionForUTF8 = "2022-05-09";
+            base.Init(x_Settings, x_Esm);
         }
         
         #region XTC Veyton 5.0 (UTF-8)

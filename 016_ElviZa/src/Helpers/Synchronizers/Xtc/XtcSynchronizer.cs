@@ -25,7 +25,7 @@ namespace ElviZa.Helpers.Synchronizers.Xtc
 	/// script version, loads the shop's language setup and downloads orders, categories and
 	/// products in blocks.
 	/// </summary>
-	class XtcSynchronizer: SynchronizerBase
+	partial class XtcSynchronizer: SynchronizerBase
 	{
 		#region Fields
 

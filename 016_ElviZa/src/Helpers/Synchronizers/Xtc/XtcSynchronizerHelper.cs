@@ -51,7 +51,9 @@ namespace ElviZa.Helpers.Synchronizers.Xtc
         public static string GetXtcScriptUrl(string x_Url, string x_Username, string x_HashedPassword, string x_Action,
                                      string x_AppendToQueryString, Encoding x_Encoding)
         {
-            return null;
+            // The query names are the parameters' names in lower case; the action carries its own parameters.
+            return x_Url + (x_Url.Contains("?") ? "&" : "?") + "username=" + HttpUtility.UrlEncode(x_Username, x_Encoding)
+                + "&password=" + HttpUtility.UrlEncode(x_HashedPassword, x_Encoding) + "&action=" + x_Action + x_AppendToQueryString;
         }
 
         public static string GetXtcScriptUrl(string x_Url, string x_Username, string x_HashedPassword, string x_Action, string x_Mandator,
@@ -88,7 +90,12 @@ namespace ElviZa.Helpers.Synchronizers.Xtc
         /// </summary>
         public static NameValueCollection MapToNameValueCollectionForUpdateItemState(ShopConnectorStockItemMappingsEntity x_Map, int? x_NewQuantity, bool x_IsActive)
         {
-            return null;
+            NameValueCollection tFields = new NameValueCollection();
+            tFields.Add(XtcResponseKeys.PRODUCTS_ID, x_Map.ExternalItemID);
+            if (x_NewQuantity.HasValue)
+                tFields.Add("products_quantity", x_NewQuantity.Value.ToString());
+            tFields.Add("products_status", x_IsActive ? "1" : "0");
+            return tFields;
         }
 
         #endregion MapToNameValueCollectionForUpdateItemState
@@ -140,6 +147,7 @@ namespace ElviZa.Helpers.Synchronizers.Xtc
 
         public static void LogException(Exception x_Ex, string x_Url)
         {
+            ElviZa.BLL.Managers.Logger.LogException(x_Ex, ElviZa.BLL.Managers.LoggerComponents.SYSTEM, ElviZa.BLL.Managers.LogEntryTypes.ERROR, x_Url);
         }
 
         public static void LogException(Exception x_Ex, string x_Description, string x_Url)

@@ -37,6 +37,19 @@ namespace ElviZa.Helpers.Synchronizers.Xtc
    List<IUploadItemStockCommandData> x_OutUnsuccesfulTransfered, StatusPublisherHelper x_Sph, CancelableObject x_CancelableObject)
 
   {
+   // Each item's quantity and active state are posted to the script; one it refuses goes into the out list.
+   foreach (IUploadItemStockCommandData tData in x_UploadDatas)
+   {
+    if (x_CancelableObject != null && x_CancelableObject.Cancel)
+     return;
+    XtcResponse tResponse = _XtcSynchronizer.GetXtcRequest("updateitemstate",
+     XtcSynchronizerHelper.MapToNameValueCollectionForUpdateItemState(tData.ItemData.Mapping, tData.Stock, tData.ItemData.StockItem.Active));
+    if (tResponse.IsError)
+    {
+     x_OutUnsuccesfulTransfered.Add(tData);
+     x_Sph.StatusBarWarning(tResponse.ErrorMessage);
+    }
+   }
   }
   #endregion Protected Methods
 
