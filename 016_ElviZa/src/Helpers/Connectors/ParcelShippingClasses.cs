@@ -275,6 +275,11 @@ namespace ElviZa.Helpers.Connectors
             this._Parcel = x_Parcel;
         }
 
+        /// <summary>
+        /// The shipping note this shipping information belongs to.
+        /// </summary>
+        public DocumentEntity ShippingNote => this._ShippingNote;
+
         public override void Remove()
         {
             // Both fields are set to empty strings, not null, and Success is left at its initial

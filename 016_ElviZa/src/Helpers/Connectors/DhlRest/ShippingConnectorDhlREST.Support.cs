@@ -393,10 +393,10 @@ namespace ElviZa.Helpers.Connectors
 
     public abstract partial class ExistingShipment
     {
-        /// <summary>The order of an order's shipment (none for a parcel's).</summary>
+        /// <summary>The order of the shipment (an order's own, a parcel's shipping note).</summary>
         public DocumentEntity OriginalOrder
         {
-            get { return (this as OrderExistingShipment)?.Order; }
+            get { return (this as OrderExistingShipment)?.Order ?? (this as ExistingParcelShipment)?.ShippingNote; }
         }
 
         public DhlRest.OriginalShipmentInfo OriginalShipment { get; } = new DhlRest.OriginalShipmentInfo();
