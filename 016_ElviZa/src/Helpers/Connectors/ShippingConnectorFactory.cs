@@ -26,8 +26,6 @@ namespace ElviZa.Helpers.Connectors
                 case ShippingConnectorType.UPS:
                     return new UPSConnector(x_Settings);
                 case ShippingConnectorType.DhlShipmentApiEuTom:
-                    // The DHL REST connector (DhlRest/ShippingConnectorDhlREST.cs) is written on another generation and
-                    // stays off the build for now: it is made by name, so this type fails with TypeLoadException until it is in.
                     return new DhlRest.ShippingConnectorDhlREST(x_Settings);
                 case ShippingConnectorType.Iloxx:
                     return new IloxxConnector(x_Settings);
