@@ -39,8 +39,8 @@ namespace ElviZa.Helpers.Synchronizers
         static public SynchronizerBase Create(SynchronizerSetting x_Setting, EbaySessionManager x_Esm, bool x_ForceAmazonMWS = false)
         {
             // The setting's Format holds the SynchronizerSettingFormatKeys key of its shop or marketplace.
-            // Formats whose synchronizer is out of the build (Amazon, Shopware, Gambio, Xtc/Veyton,
-            // Osc, ePages, Otto/Shopware 6) give null; so does VirtueMart, whose client (its constructor empty
+            // Formats whose synchronizer is out of the build (Amazon, Shopware, Gambio,
+            // ePages, Otto/Shopware 6) give null; so does VirtueMart, whose client (its constructor empty
             // in the first commit) makes no services: its order download would fail and stop the other shops.
             SynchronizerBase sync = null;
             string format = x_Setting == null ? null : x_Setting.Format;
