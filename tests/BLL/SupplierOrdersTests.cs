@@ -159,15 +159,11 @@ namespace ElviZa.Tests.BLL
 		public void TheQueuedSupplierOrdersTaskWritesABratavanSuppliersOrderFile()
 		{
 			string folder = Path.Combine(Path.GetTempPath(), "bratavan-" + Guid.NewGuid().ToString("N"));
-			string dll = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ElviZa.exe");
-			Assembly program = Assembly.LoadFrom(File.Exists(dll) ? dll : Path.ChangeExtension(dll, ".dll"));
-			dynamic data = Activator.CreateInstance(program.GetType("ElviZa.Helpers.SupplierConnectors.SupplierConnectorSettingsFactory+SupplierAdditionalData", true));
-			data.SupplierOrderAutoTransferConnectorType = SupplierConnectorType.Bratavan;
-			data.SupplierConnectorSettings = new BratavanSupplierConnectorSettings { LocalIntermediateOrdersPath = folder, BratavanKundenschlüssel = "4711", Zusteller = "12", Lieferavis = "3" };
+			Assembly program = Program();
 			int itemDBID;
 			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
 			{
-				var supplier = new EbayuserEntity { EnvironmentID = 1, SiteID = 77, UserID = "Books Ltd", DbUserID = 1, SUP_AdditionalData = global::Utils.DataManipulation.Serializer.Serialize((object)data) };
+				var supplier = new EbayuserEntity { EnvironmentID = 1, SiteID = 77, UserID = "Books Ltd", DbUserID = 1, SUP_AdditionalData = BratavanSupplierData(program, folder) };
 				adapter.SaveEntity(supplier, true);
 				var item = new StockItemEntity { EnvID = 1, RefCode = "4006381333931", Title = "Atlas", Stock = 0, MinStock = 2 };
 				adapter.SaveEntity(item, true);
@@ -205,6 +201,43 @@ namespace ElviZa.Tests.BLL
 				Assert.NotEqual(default(DateTime), adapter.FetchNewEntity<DocumentEntity>(new RelationPredicateBucket(DocumentFields.ApAppId == Assert.Single(lines).OrderDBID)).TransferedToSupplierDate);
 			}
 			Directory.Delete(folder, true);
+		}
+
+		[Fact]
+		public void BratavanOrdersABookByItsIsbn13MadeFromItsIsbn10()
+		{
+			string folder = Path.Combine(Path.GetTempPath(), "bratavan-" + Guid.NewGuid().ToString("N"));
+			Assembly program = Program();
+			var supplier = new EbayuserEntity { EnvironmentID = 1, SiteID = 77, UserID = "Verlag Ltd", DbUserID = 1, SUP_AdditionalData = BratavanSupplierData(program, folder) };
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+			{
+				adapter.SaveEntity(supplier, true);
+				var book = new StockItemEntity { EnvID = 1, RefCode = "R-1", Title = "Roman", ISBN = "3498020005" };
+				adapter.SaveEntity(book, true);
+				var order = new DocumentEntity { DocumentType = (short)DocumentType.SupplierOrder, OrderNr = "B-1", DbUserID = 1, EnvID = 1, BuyerDbID = supplier.ID };
+				adapter.SaveEntity(order, true);
+				adapter.SaveEntity(new TransactionsEntity { DocumentType = order.DocumentType, OrderDBID = order.ApAppId, StockItemDBID = book.ID, Sku = "R-1", ItemTitle = "Roman", QuantityPurchased = 1, EnvironmentID = 1, SiteID = 77 });
+			}
+			dynamic connector = program.GetType("ElviZa.Helpers.SupplierConnectors.SupplierConnectorFactory", true).GetMethod("Create").Invoke(null, new object[] { supplier, SupplierConnectorType.Bratavan, new global::Utils.Sys.StatusPublisherHelper() });
+
+			Assert.Equal(1, connector.SendPendingSupplierOrders());
+			Assert.Contains("9783498020002ISBN-13", File.ReadAllText(Assert.Single(Directory.GetFiles(folder))));
+			Directory.Delete(folder, true);
+		}
+
+		private static Assembly Program()
+		{
+			string dll = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ElviZa.exe");
+			return Assembly.LoadFrom(File.Exists(dll) ? dll : Path.ChangeExtension(dll, ".dll"));
+		}
+
+		/// <summary>A Bratavan supplier's SUP_AdditionalData: its order files go into x_Folder.</summary>
+		private static string BratavanSupplierData(Assembly x_Program, string x_Folder)
+		{
+			dynamic data = Activator.CreateInstance(x_Program.GetType("ElviZa.Helpers.SupplierConnectors.SupplierConnectorSettingsFactory+SupplierAdditionalData", true));
+			data.SupplierOrderAutoTransferConnectorType = SupplierConnectorType.Bratavan;
+			data.SupplierConnectorSettings = new BratavanSupplierConnectorSettings { LocalIntermediateOrdersPath = x_Folder, BratavanKundenschlüssel = "4711", Zusteller = "12", Lieferavis = "3" };
+			return global::Utils.DataManipulation.Serializer.Serialize((object)data);
 		}
 	}
 }

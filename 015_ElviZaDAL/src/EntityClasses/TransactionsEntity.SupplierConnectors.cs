@@ -13,7 +13,7 @@ namespace ElviZa.DAL.EntityClasses
         /// <summary>The eBay user of the seller account the document belongs to.</summary>
         public string EbaySellerID { get; set; }
 
-        public decimal TaxRate { get; set; }
+        public decimal? TaxRate { get; set; }
 
         public long AuctionID { get; set; }
 
