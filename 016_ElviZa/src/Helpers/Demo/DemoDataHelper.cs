@@ -96,7 +96,7 @@ namespace ElviZa.Helpers.Demo
             var stockItems = StockItemSearch.GetStockItems().ToList();
             // Only non-archived stock items are used; if none are left, the item loop below fails
             // on an empty list.
-            stockItems = (from si in stockItems where si.Archive == false select si).ToList();
+            stockItems = (from si in stockItems where si.Deleted == false select si).ToList();
 
             using (AuctionStudioDataAccessAdapter adapter = new AuctionStudioDataAccessAdapter())
             {
@@ -120,21 +120,21 @@ namespace ElviZa.Helpers.Demo
                     // adapter.
                     ApOrdersEntity order = AuctionStudioDataAccessAdapter.GetSingleton().CreateApOrder(adapter);
 
-                    order.OrderType = "O";
+                    order.DocumentType = (short)ElviZa.Config.DocumentType.Order;
                     // Runs before OrderDate is set, so PaidDate, Year, Month and Day are derived
                     // from a missing date (GetValueOrDefault gives DateTime.MinValue).
                     GetRandomStatusVariables(order);
 
                     order.DisplayName = GetRandom(_Firstnames) + " " + GetRandom(_Lastnames);
-                    FillRandomAddress(order.ApOrderAddress);
-                    order.Phone    = this.GetRandom(1000,100000000).ToString();
+                    FillRandomAddress(order.BillingAddress);
+                    order.BillingAddress.Phone    = this.GetRandom(1000,100000000).ToString();
                     order.Email    = this.GetRandomEmail();
                     order.IpAddress = $"{GetRandom(1, 223)}.{GetRandom(1, 255)}.{GetRandom(1, 255)}.{GetRandom(1, 255)}";
                     order.Language = "D";
                     
                     // Replaces the "O" set above; a cancelled or returned order would map to
                     // Cancelled, but CancelStatus is only set further down.
-                    order.OrderType      = GetRandomOrderType(order).ToString();
+                    order.OrderType      = GetRandomOrderType(order);
                     
                     DateTime dtOrder = dateToday;
                     order.OrderDate = dtOrder;
@@ -146,10 +146,10 @@ namespace ElviZa.Helpers.Demo
                         order.CancelReason = reason[GetRandom(0, reason.Count - 1)];
                         // Sets ReasonType on the shared reason entity fetched from the list, not
                         // on a copy held by the order.
-                        order.CancelReason.ReasonType = "Cancellation";
+                        reason[order.CancelReason].ReasonType = "Cancellation";
                         order.CancelReasonDescription = "This is a withdrawal reason description";
-                        order.CancelStatus = true;
-                        order.CancelDate = dtOrder;
+                        order.IsCanceled = true;
+                        order.DateCanceled = dtOrder;
                         order.CancelTransactionId = "ABC123456FFGRE" + GetRandom(10,1000);
                     }
                     // Roughly 1 in 19 orders is marked as a return; this runs after the
@@ -158,40 +158,40 @@ namespace ElviZa.Helpers.Demo
                     {
                         var reason = CancelReasonEntity.FetchList().ToList();
                         order.CancelReason = reason[GetRandom(0, reason.Count - 1)];
-                        order.CancelReason.ReasonType = "Return";
+                        reason[order.CancelReason].ReasonType = "Return";
                         order.CancelReasonDescription = "This is a return reason description";
-                        order.CancelStatus = true;
-                        order.CancelDate = dtOrder;
+                        order.IsCanceled = true;
+                        order.DateCanceled = dtOrder;
                         order.CancelTransactionId = "ABC123456FFGRE" + GetRandom(10, 1000);
                     }
 
                     // rc counts saved orders, so invoice numbers run DE<year>10000000,
                     // DE<year>10000001, ... within one call; a second call restarts at the same
                     // numbers.
-                    order.InvoiceNumber = "DE" + DateTime.Now.Year + (10000000 + rc);
+                    order.InvoiceNr = "DE" + DateTime.Now.Year + (10000000 + rc);
                     order.Updated = false;
                     order.Warning = false;
                     order.Checked = false;
                     order.AccountOrderId = GetRandom(1, 100);
-                    order.ApOrdersItem = new ApOrdersItemCollection();
+                    order.ApOrdersItem = new EntityCollection<TransactionsEntity>();
 
                     // GetRandom is evaluated again on every pass, so the number of items varies
                     // and is at most 2.
                     for (var j = 1; j <= GetRandom(1,3); j++)
                     {
-                        var item = new ApOrdersItemEntity();
+                        var item = new TransactionsEntity();
                         var si = stockItems[GetRandom(0, stockItems.Count-1)];
                         item.StockItem = si;
-                        var idx = item.StockItem.Title2.IndexOf(";");
-                        item.ItemNumber = item.StockItem.InventoryNo;
+                        var idx = item.StockItem.Descr.IndexOf(";");
+                        item.Sku = item.StockItem.RefCode;
                         // Titles are capped at 85 characters.
                         item.ItemTitle = item.StockItem.Title.Length < 85 ? item.StockItem.Title : item.StockItem.Title.Substring(0, 85);
                         // Category is the part of Title2 before the first ';', set only when ';'
                         // appears after the first character.
                         if(idx > 0)
-                            item.ItemCategory = item.StockItem.Title2.Substring(0, idx);                        
-                        item.Currency = Globals.SelectedLocale.Currency;
-                        item.ItemQty = GetRandom(1,5);
+                            item.ItemCategory = item.StockItem.Descr.Substring(0, idx);                        
+                        item.CurrencyBasevalue = Globals.SelectedLocale.ISOCurrencySymbol;
+                        item.QuantityPurchased = GetRandom(1,5);
                         item.NetPriceSum = this.GetRandomPrice();
                         item.Type = 1;
                         order.ApOrdersItem.Add(item);
@@ -212,7 +212,7 @@ namespace ElviZa.Helpers.Demo
                     // Free shipping (0) leaves PaidShipping unset.
                     if (order.ShippingCost > 0)
                     {
-                        if(order.IsPaid && GetRandom(0,9) == 1) //Wir berechnen dem Kunden manchmal eine andere Versandkostenumme
+                        if(order.AppPaid && GetRandom(0,9) == 1) //Wir berechnen dem Kunden manchmal eine andere Versandkostenumme
                             order.PaidShipping = GetRandomShippingPrice();
                         else
                             order.PaidShipping = order.ShippingCost;
@@ -220,7 +220,7 @@ namespace ElviZa.Helpers.Demo
 
                     // PaymentTypeCode is read from the order as it stands after the fields set
                     // above.
-                    order.PaymentType = this.GetRandomPaymentType(order.PaymentTypeCode);
+                    order.UsedPaymentType = this.GetRandomPaymentType(order.OrderType);
 
                     TransactionController.SaveEntity(order, adapter, false);             
 
@@ -237,15 +237,15 @@ namespace ElviZa.Helpers.Demo
         public void FillRandomAddress(AddressEntity a)
         {
             a.Salutation = "Herr";
-            a.FirstName  = GetRandom(_Firstnames);
-            a.LastName   = GetRandom(_Lastnames);
-            a.City       = GetRandom(_Cities);
-            a.Street     = GetRandom(_Streets);
-            a.HouseNumber = GetRandom(1, 1000).ToString();
+            a.Firstname  = GetRandom(_Firstnames);
+            a.Name   = GetRandom(_Lastnames);
+            a.CityName       = GetRandom(_Cities);
+            a.Street1     = GetRandom(_Streets);
+            a.HouseNr = GetRandom(1, 1000).ToString();
             // Zip is 11111 to 99998, always five digits.
-            a.Zip         = GetRandom(11111, 99999).ToString();
-            a.CountryCode = Globals.CompanyAddress.CountryCode;
-            a.Country     = CountryCodeEntity.GetCountryName("GERMANY");
+            a.PostalCode         = GetRandom(11111, 99999).ToString();
+            a.CountryBasevalue = Globals.CompanyAddress.CountryBaseValue;
+            a.CountryName     = CountryCodeEntity.GetCountryName("GERMANY");
         }
 
 
@@ -323,7 +323,7 @@ namespace ElviZa.Helpers.Demo
         /// </summary>
         private OrderTypeCode GetRandomOrderType(ApOrdersEntity x_Order)
         {
-            if (x_Order.CancelStatus)
+            if (x_Order.IsCanceled)
                 return OrderTypeCode.Cancelled;
             int value = GetRandom(0,200);
             if (value>=0 && value< 10)
@@ -412,17 +412,17 @@ namespace ElviZa.Helpers.Demo
 
         private void GetRandomStatusVariables(ApOrdersEntity x_Order)
         {
-            x_Order.Paid = false;
-            x_Order.ConfirmationSent = false;
+            x_Order.AppPaid = false;
+            x_Order.AppOrderConfirmationSent = false;
             x_Order.PaymentInformationSent = false;
             x_Order.PaymentReminderSent = false;
             x_Order.DebtCollectionReminderSent = false;
             x_Order.TrustCompanyHandover = false;      
             x_Order.GoodsReceived = false;         
-            x_Order.PaymentType = PaymentType.Not_Determined_Yet;
+            x_Order.UsedPaymentType = PaymentType.Not_Determined_Yet;
 
             // PaidDate is 5 to 19 days after the given date.
-            x_Order.PaidDate = GetRandomDate(x_Order.OrderDate.GetValueOrDefault());
+            x_Order.AppPaymentReceived = GetRandomDate(x_Order.OrderDate.GetValueOrDefault());
             x_Order.Year = x_Order.OrderDate.GetValueOrDefault().Year;
             x_Order.Month = x_Order.OrderDate.GetValueOrDefault().Month;
             x_Order.Day = x_Order.OrderDate.GetValueOrDefault().Day;
