@@ -132,7 +132,7 @@ namespace ElviZa.Helpers.Demo
                     order.IpAddress = $"{GetRandom(1, 223)}.{GetRandom(1, 255)}.{GetRandom(1, 255)}.{GetRandom(1, 255)}";
                     order.Language = "D";
                     
-                    // Replaces the "O" set above; a cancelled or returned order would map to
+                    // The order type; a cancelled or returned order would map to
                     // Cancelled, but CancelStatus is only set further down.
                     order.OrderType      = GetRandomOrderType(order);
                     

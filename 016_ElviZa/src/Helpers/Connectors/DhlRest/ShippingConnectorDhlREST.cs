@@ -1164,11 +1164,11 @@ namespace ElviZa.Helpers.Connectors.DhlRest
             }
             else
             {
-                if ((StringHelper.IsNullOrDBNull(x_Address.Mobilephone) == false) && (ShippingConnectorDhlGkv.DHLTools.CheckIfEntryIsPhoneNumber(x_Address.Mobilephone)))
+                if ((StringHelper.IsNullOrDBNull(x_Address.ContactPhone) == false) && (ShippingConnectorDhlGkv.DHLTools.CheckIfEntryIsPhoneNumber(x_Address.ContactPhone)))
                 {
                     dest.ConsigneeAddress.PhoneNumber = new Address.Address_PhoneNumber()
                     {
-                        AB = ShippingConnectorDhlGkv.DHLTools.FilterString000(x_Address.Mobilephone)
+                        AB = ShippingConnectorDhlGkv.DHLTools.FilterString000(x_Address.ContactPhone)
                     };
                 }
                 else
