@@ -297,13 +297,6 @@ namespace ElviZa.Helpers.Import
                 _ImportedStockItemsByTag[x_Tag].Add(x_StockItemDBID);
         }
 
-        /// <summary>The ids of the stock items stored under the tag (none for an unknown tag).</summary>
-        public static List<int> GetImportedStockItems(int x_Tag)
-        {
-            lock (_ImportedStockItemsByTag)
-                return _ImportedStockItemsByTag.TryGetValue(x_Tag, out List<int> ids) ? ids.ToList() : new List<int>();
-        }
-
         /// <summary>Queues the removal of the failed run's header; Execute removes it. The header is in memory, so the context is not read.</summary>
         public void CleanUpFailedOptimizedTransaction(IDataAccessAdapter x_Context, int x_Tag)
         {
