@@ -373,7 +373,46 @@ namespace ElviZa.Helpers
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static void PrintPdfFile(string x_PdfFile, PrintSettings x_PrintSettings)
         {
-           
+            // The spooler (CUPS) takes the PDF as it is; without a printer name it prints on the default printer.
+            string l_Arguments = "";
+            if (!string.IsNullOrEmpty(x_PrintSettings?.PrinterName))
+                l_Arguments += "-d \"" + x_PrintSettings.PrinterName + "\" ";
+            if (x_PrintSettings?.Copies > 1)
+                l_Arguments += "-n " + x_PrintSettings.Copies + " ";
+            if (x_PrintSettings?.CollateCopies == true)
+                l_Arguments += "-o collate=true ";
+            if (x_PrintSettings?.UseLandscape == true)
+                l_Arguments += "-o landscape ";
+            switch (x_PrintSettings?.Duplex)
+            {
+                case PrintSettingsDuplex.Simplex:
+                    l_Arguments += "-o sides=one-sided ";
+                    break;
+                case PrintSettingsDuplex.Vertical:
+                    l_Arguments += "-o sides=two-sided-long-edge ";
+                    break;
+                case PrintSettingsDuplex.Horizontal:
+                    l_Arguments += "-o sides=two-sided-short-edge ";
+                    break;
+            }
+            l_Arguments += "\"" + x_PdfFile + "\"";
+
+            using (System.Diagnostics.Process l_Process = new System.Diagnostics.Process())
+            {
+                l_Process.StartInfo.FileName = "lp";
+                l_Process.StartInfo.Arguments = l_Arguments;
+                l_Process.StartInfo.UseShellExecute = false;
+                l_Process.StartInfo.RedirectStandardError = true;
+                l_Process.StartInfo.CreateNoWindow = true;
+                l_Process.Start();
+                string l_Error = l_Process.StandardError.ReadToEnd();
+                l_Process.WaitForExit();
+
+                if (l_Process.ExitCode != 0)
+                {
+                    throw new Exception("Printing " + x_PdfFile + " failed (lp " + l_Process.ExitCode + "): " + l_Error.Trim());
+                }
+            }
         }
 
         /// <summary>
