@@ -1979,7 +1979,22 @@ namespace ElviZa.Common
 
         public RecommendationsTypeCollection GetCategorySpecifics(SiteCodeType x_Site, string x_CategoryID1, string x_CategoryID2)
         {
-            return null;
+            // eBay's recommended item specifics (names with their rules and values) of the category
+            // and, when one is set, of the second category on x_Site, asked as the session's DbUser:
+            // one RecommendationsType per category. A refusal of eBay is answered with null.
+            eBay.Service.Core.Sdk.ApiContext context = ElviZa.BLL.Utilities.EBayUtils.CreateNewApiContext(EbaySessionMgr.EbayConfig.Environment, EbaySessionMgr.EbayConfig.DbUser, null);
+            StringCollection categoryIds = new StringCollection { x_CategoryID1 };
+            if (!string.IsNullOrEmpty(x_CategoryID2))
+                categoryIds.Add(x_CategoryID2);
+            try
+            {
+                return new eBay.Service.Call.GetCategorySpecificsCall(context) { Site = x_Site }.GetCategorySpecifics(categoryIds);
+            }
+            catch (eBay.Service.Core.Sdk.ApiException ex)
+            {
+                LogApiException(ex);
+                return null;
+            }
         }
 
 

@@ -328,7 +328,7 @@ namespace eBay.Service.Core.Soap
     {
         public string Name { get; set; }
         public RecommendationValidationRulesType ValidationRules { get; set; }
-        public ValueRecommendationTypeCollection ValueRecommendation { get; set; }
+        [System.Xml.Serialization.XmlElement("ValueRecommendation")] public ValueRecommendationTypeCollection ValueRecommendation { get; set; }
     }
     public class NameValueListType
     {
@@ -388,7 +388,7 @@ namespace eBay.Service.Core.Soap
     }
     public class RecommendationsType
     {
-        public NameRecommendationTypeCollection NameRecommendation { get; set; }
+        [System.Xml.Serialization.XmlElement("NameRecommendation")] public NameRecommendationTypeCollection NameRecommendation { get; set; }
     }
     public class RegionDetailsType { }
     public class RegulatoryType { }
