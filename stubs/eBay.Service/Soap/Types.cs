@@ -383,7 +383,7 @@ namespace eBay.Service.Core.Soap
     public class RecommendationValidationRulesType
     {
         public ValueFormatCodeType ValueFormat { get; set; }
-        public ValueTypeCodeType ValueType { get; set; }
+        public ValueTypeCodeType ValueType { get; set; } = ValueTypeCodeType.Text; // eBay leaves it out when the value is text
         public string VariationSpecifics { get; set; }
     }
     public class RecommendationsType
