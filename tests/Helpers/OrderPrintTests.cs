@@ -33,12 +33,12 @@ namespace ElviZa.Tests.Helpers
         }
 
         /// <summary>Prints the order through a template file of the text given; the output folder's only file.</summary>
-        private string Print(string x_TemplateName, string x_TemplateText, TemplateOutput x_Output, out int x_OrderID)
+        private string Print(string x_TemplateName, string x_TemplateText, TemplateOutput x_Output, out int x_OrderID, int x_DbUserID = 1)
         {
             BllTestDatabase.Use(_db);
             using (var adapter = new DataAccessAdapter(_db.ConnectionString))
             {
-                var order = new ApOrdersEntity { OrderNr = "R-4711", TotalCost = 19.99m, BuyerDbID = 1, DbUserID = 1, EnvID = 1 };
+                var order = new ApOrdersEntity { OrderNr = "R-4711", TotalCost = 19.99m, BuyerDbID = 1, DbUserID = x_DbUserID, EnvID = 1 };
                 adapter.SaveEntity(order, true);
                 x_OrderID = order.ApAppId;
             }
@@ -65,6 +65,16 @@ namespace ElviZa.Tests.Helpers
                 TemplateOutput.Export, out _);
             Assert.StartsWith("Rechnung R-4711 vom ", text);
             Assert.Matches(@": 19[.,]99$", text);
+        }
+
+        [Fact]
+        public void TheSellersCompanyInfoReachesTheTemplate()
+        {
+            BllTestDatabase.Use(_db);
+            using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+                adapter.SaveEntity(new CompanyInfoEntity { EnvironmentID = 1, DbUserDBID = 907, Company = "Muster GmbH", IBAN = "DE02120300000000202051" });
+            string text = Print("invoice.vm", "$currentorder.GetString(\"COMPANY_Company\") $currentorder.GetString(\"COMPANY_IBAN\")", TemplateOutput.Export, out _, 907);
+            Assert.Equal("Muster GmbH DE02120300000000202051", text);
         }
 
         [Fact]

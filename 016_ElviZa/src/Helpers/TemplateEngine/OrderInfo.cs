@@ -199,6 +199,8 @@ namespace ElviZa.Helpers.TemplateEngine
             FillShippingAddress(x_Order.ShippingAddress ?? LoadAddress(x_Order.GetRelationInfoShippingAddress()));
             if (x_CompanyInfo != null)
                 FillCompanyInfo(x_CompanyInfo, null);
+            else
+                FillCompanyInfo(x_Order.DbUserID);
         }
 
         /// <summary>The address the relation names, null when it names none.</summary>
@@ -248,10 +250,21 @@ namespace ElviZa.Helpers.TemplateEngine
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void FillCompanyInfo(int x_UserDBID)
         {
+            // The company info of the seller account (DbUser), when it has one.
+            ElviZa.DAL.HelperClasses.EntityCollection<CompanyInfoEntity> infos = new ElviZa.DAL.HelperClasses.EntityCollection<CompanyInfoEntity>();
+            using (ElviZa.DAL.DatabaseSpecific.DataAccessAdapter adapter = new ElviZa.DAL.DatabaseSpecific.DataAccessAdapter())
+                adapter.FetchEntityCollection(infos, new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket(ElviZa.DAL.HelperClasses.CompanyInfoFields.DbUserDBID == x_UserDBID), 1);
+            if (infos.Count > 0)
+                FillCompanyInfo(infos[0], null);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void FillCompanyInfo(CompanyInfoEntity x_CompanyInfo, System.Drawing.Image x_Logo) {
+            // The seller's company fields under COMPANY_ (e.g. COMPANY_Company, COMPANY_IBAN), its logo under COMPANY_LOGO.
+            for (int i = 0; i < x_CompanyInfo.Fields.Count; i++)
+                _htOrder["COMPANY_" + x_CompanyInfo.Fields[i].Name] = x_CompanyInfo.Fields[i].CurrentValue;
+            if (x_Logo != null)
+                _htOrder["COMPANY_LOGO"] = x_Logo;
         }
 
 
