@@ -85,11 +85,23 @@ namespace ElviZa.Tests.Jobs
 		{
 			int envId = EbayTradingApiTestServer.NewSeller(_db.ConnectionString, "seller5b", out _);
 			object recommendations = "not called";
-			List<string> requests = EbayTradingApiTestServer.Serve(request => Answer("Failure", "<Errors><ShortMessage>Invalid category</ShortMessage><LongMessage>The category ID 1 is not valid.</LongMessage></Errors>"), 1,
-				url => recommendations = EbayTradingApiTestServer.Run(_db.ConnectionString, envId, url, "GetCategorySpecifics", SiteCodeType.Germany, "1", ""));
+			var console = new System.IO.StringWriter();
+			System.IO.TextWriter previous = Console.Out;
+			Console.SetOut(console);
+			List<string> requests;
+			try
+			{
+				requests = EbayTradingApiTestServer.Serve(request => Answer("Failure", "<Errors><ShortMessage>Invalid category</ShortMessage><LongMessage>The category ID 1 is not valid.</LongMessage></Errors>"), 1,
+					url => recommendations = EbayTradingApiTestServer.Run(_db.ConnectionString, envId, url, "GetCategorySpecifics", SiteCodeType.Germany, "1", ""));
+			}
+			finally
+			{
+				Console.SetOut(previous);
+			}
 
 			Assert.Null(recommendations);
 			Assert.Contains("<CategoryID>1</CategoryID></GetCategorySpecificsRequest>", Assert.Single(requests));
+			Assert.Contains("The category ID 1 is not valid.", console.ToString());
 		}
 	}
 }

@@ -476,6 +476,9 @@ namespace ElviZa.Common
         /// </summary>
         private void LogApiException(Exception ex)
         {
+            // eBay's refusal: the whole exception on the debug output, its message on the console.
+            System.Diagnostics.Debug.WriteLine(ex);
+            Console.WriteLine(ex.Message);
         }
 
         private string GetApiErrorTextForUser(Exception ex)
