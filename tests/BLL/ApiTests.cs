@@ -45,7 +45,7 @@ namespace ElviZa.Tests.BLL
 		}
 
 		[Fact]
-		public void TheHostAnswersAnOrderOverRestOnLocalhost()
+		public void TheHostAnswersAnOrderOverRestAndShowsItsHelpPageOnLocalhost()
 		{
 			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
 				adapter.SaveEntity(new ApOrdersEntity { OrderNr = "7101", BuyerDbID = 1, DbUserID = 1, EnvID = 1, CurrencyCode = "EUR" }, true);
@@ -55,17 +55,23 @@ namespace ElviZa.Tests.BLL
 			probe.Stop();
 
 			// Opened off the test runner's synchronization context, so WCF does not post its calls onto the runner's threads.
-			string answer = null;
+			string answer = null, help = null;
 			var thread = new System.Threading.Thread(() =>
 			{
 				EvretroApiHost.CreateInstance(port, false, null);
 				EvretroApiHost.Instance.Serve();
-				try { answer = new WebClient().DownloadString("http://localhost:" + port + "/api/rest/v1/orders/7101"); }
+				try
+				{
+					answer = new WebClient().DownloadString("http://localhost:" + port + "/api/rest/v1/orders/7101");
+					help = new WebClient().DownloadString("http://localhost:" + port + "/api/help/v1/");
+				}
 				finally { EvretroApiHost.Instance.Stop(); }
 			});
 			thread.Start();
 			thread.Join();
 			Assert.Contains("<OrderNr>7101</OrderNr>", answer);
+			// The help page lists the service's operations (one host per run: a second host in the process loses the test's connection string under Mono).
+			Assert.Contains(".GetOrder</td>", help);
 		}
 	}
 }

@@ -129,7 +129,8 @@ namespace ElviZa.BLL.Api
     [HelpPageIgnore]
     public virtual Stream GetHelp()
     {
-      return null;
+      // The host publishes this type itself as the help service, so the page is generated here.
+      return Generate();
     }
 
 
