@@ -3,6 +3,7 @@ using System.Net;
 using System.Net.Sockets;
 using ElviZa.BLL.Api;
 using ElviZa.BLL.Api.V1.Services;
+using ElviZa.BLL.Managers;
 using ElviZa.DAL.DatabaseSpecific;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.Tests.DAL;
@@ -45,33 +46,59 @@ namespace ElviZa.Tests.BLL
 		}
 
 		[Fact]
-		public void TheHostAnswersAnOrderOverRestAndShowsItsHelpPageOnLocalhost()
+		public void TheHostAnswersAnOrderOverRestToAUserWithTheRightAndShowsItsHelpPageOnLocalhost()
 		{
+			var esm = new EbaySessionManager(null, _db.ConnectionString, null, null);
+			var user = new AppUsersEntity { Username = "api-user", Password = AppUsersManager.EncryptPasswort("secret") };
+			var rights = new AppUsersManager.AppUsersPermissionRightList();
+			rights.Add(AppUsersPermissions.SaleHandlingOrders, AppUsersAccessRight.Read);
+			esm.AppUsersMgr.SetAdditionalData(user, new AppUsersManager.AppUsersAdditionalData { Permissions = rights });
+			esm.AppUsersMgr.SaveUser(user, true);
 			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
 				adapter.SaveEntity(new ApOrdersEntity { OrderNr = "7101", BuyerDbID = 1, DbUserID = 1, EnvID = 1, CurrencyCode = "EUR" }, true);
+			// Mono puts System.Web's configuration system in place on the host's first call, which drops the connection string
+			// the fixture added: put it in place first and add the string again.
+			System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(System.Type.GetType("System.Web.HttpRuntime, System.Web, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a").TypeHandle);
+			BllTestDatabase.Use(_db);
 			var probe = new TcpListener(IPAddress.Loopback, 0);
 			probe.Start();
 			int port = ((IPEndPoint)probe.LocalEndpoint).Port;
 			probe.Stop();
 
 			// Opened off the test runner's synchronization context, so WCF does not post its calls onto the runner's threads.
-			string answer = null, help = null;
+			string answer = null, noCredentials = null, wrongPassword = null, noRight = null, help = null;
 			var thread = new System.Threading.Thread(() =>
 			{
-				EvretroApiHost.CreateInstance(port, false, null);
+				EvretroApiHost.CreateInstance(port, false, esm);
 				EvretroApiHost.Instance.Serve();
 				try
 				{
-					answer = new WebClient().DownloadString("http://localhost:" + port + "/api/rest/v1/orders/7101");
-					help = new WebClient().DownloadString("http://localhost:" + port + "/api/help/v1/");
+					answer = Get(port, "/api/rest/v1/orders/7101", "api-user:secret");
+					noCredentials = Get(port, "/api/rest/v1/orders/7101", null);
+					wrongPassword = Get(port, "/api/rest/v1/orders/7101", "api-user:wrong");
+					noRight = Get(port, "/api/rest/v1/customers/1", "api-user:secret");
+					help = Get(port, "/api/help/v1/", null);
 				}
 				finally { EvretroApiHost.Instance.Stop(); }
 			});
 			thread.Start();
 			thread.Join();
 			Assert.Contains("<OrderNr>7101</OrderNr>", answer);
+			// A refused call answers 500 under Mono, with the validator's fault.
+			Assert.Contains("AuthorizationError", noCredentials);
+			Assert.Contains("AuthorizationError", wrongPassword);
+			Assert.Contains("AuthorizationError", noRight);
 			// The help page lists the service's operations (one host per run: a second host in the process loses the test's connection string under Mono).
 			Assert.Contains(".GetOrder</td>", help);
+		}
+
+		private static string Get(int x_Port, string x_Path, string x_Credentials)
+		{
+			var client = new WebClient();
+			if (x_Credentials != null)
+				client.Headers[HttpRequestHeader.Authorization] = "Basic " + System.Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes(x_Credentials));
+			try { return client.DownloadString("http://localhost:" + x_Port + x_Path); }
+			catch (WebException exc) { return (int)((HttpWebResponse)exc.Response).StatusCode + new System.IO.StreamReader(exc.Response.GetResponseStream()).ReadToEnd(); }
 		}
 	}
 }

@@ -1,4 +1,8 @@
 using System;
+using System.Linq;
+using System.Net;
+using System.Reflection;
+using System.Text;
 using System.ServiceModel;
 using System.ServiceModel.Description;
 using System.ServiceModel.Dispatcher;
@@ -16,7 +20,8 @@ namespace ElviZa.BLL.Api
         /// </summary>
         public AppUserOperationPermissionAttribute(AppUsersPermissions x_Permissions, AppUsersAccessRight x_Right)
         {
-
+            Permissions = x_Permissions;
+            Right = x_Right;
         }
 
         //Normal properties
@@ -28,7 +33,7 @@ namespace ElviZa.BLL.Api
     }
 
     //This type describes the operation behavior used for authorization and error handling purposes
-    public class AppUserOperationAuthorizer : IOperationBehavior, IParameterInspector
+    public class AppUserOperationAuthorizer : IOperationBehavior, IParameterInspector, ICallContextInitializer, IErrorHandler
     {
         //vars
         private AppUsersPermissions _OperationNeededPermissions;
@@ -44,7 +49,18 @@ namespace ElviZa.BLL.Api
         /// </summary>
         public static void Attach(ServiceDescription x_Description)
         {
-
+            foreach (ServiceEndpoint l_Endpoint in x_Description.Endpoints)
+            {
+                foreach (OperationDescription l_Operation in l_Endpoint.Contract.Operations)
+                {
+                    AppUserOperationPermissionAttribute l_Permission = l_Operation.SyncMethod?.GetCustomAttribute<AppUserOperationPermissionAttribute>();
+                    // The SOAP and REST endpoints may share one contract description.
+                    if ((l_Permission != null) && (l_Operation.Behaviors.Find<AppUserOperationAuthorizer>() == null))
+                    {
+                        l_Operation.Behaviors.Add(new AppUserOperationAuthorizer { _OperationNeededPermissions = l_Permission.Permissions, _OperationNeededRight = l_Permission.Right });
+                    }
+                }
+            }
         }
 
         //IOperationBehavior implementation
@@ -81,15 +97,70 @@ namespace ElviZa.BLL.Api
         /// </summary>
         public void ApplyDispatchBehavior(OperationDescription operationDescription, DispatchOperation dispatchOperation)
         {
+            dispatchOperation.ParameterInspectors.Add(this);
+            // Mono's dispatcher runs no parameter inspectors; it runs the call context initializers ahead of the operation.
+            if (Type.GetType("Mono.Runtime") != null)
+            {
+                dispatchOperation.CallContextInitializers.Add(this);
+            }
+            if (!dispatchOperation.Parent.ChannelDispatcher.ErrorHandlers.OfType<AppUserOperationAuthorizer>().Any())
+            {
+                dispatchOperation.Parent.ChannelDispatcher.ErrorHandlers.Add(this);
+            }
+        }
+
+        //IErrorHandler implementation
+        public bool HandleError(Exception error)
+        {
+            return false;
+        }
+
+        /// <summary>
+        /// A refused caller gets the fault the validator threw.
+        /// </summary>
+        public void ProvideFault(Exception error, MessageVersion version, ref Message fault)
+        {
+            FaultException l_Fault = error as FaultException;
+            if (l_Fault != null)
+            {
+                fault = Message.CreateMessage(version, l_Fault.CreateMessageFault(), l_Fault.Action);
+            }
+        }
+
+        //ICallContextInitializer implementation
+        public object BeforeInvoke(InstanceContext instanceContext, IClientChannel channel, Message message)
+        {
+            return BeforeCall(null, null);
+        }
+
+        public void AfterInvoke(object correlationState)
+        {
 
         }
 
         /// <summary>
         /// WCF passes whatever this returns to AfterCall as correlationState, and a null return
-        /// carries no state.
+        /// carries no state. The caller sends HTTP Basic credentials; the host's user name validator
+        /// checks them and this operation's requirement.
         /// </summary>
         public object BeforeCall(string operationName, object[] inputs)
         {
+            string l_Username = null;
+            string l_Password = null;
+            object l_Request;
+            if (OperationContext.Current.IncomingMessageProperties.TryGetValue(HttpRequestMessageProperty.Name, out l_Request))
+            {
+                string l_Authorization = ((HttpRequestMessageProperty)l_Request).Headers[HttpRequestHeader.Authorization];
+                if ((l_Authorization != null) && l_Authorization.StartsWith("Basic ", StringComparison.OrdinalIgnoreCase))
+                {
+                    string l_Credentials = Encoding.UTF8.GetString(Convert.FromBase64String(l_Authorization.Substring(6).Trim()));
+                    int l_Colon = l_Credentials.IndexOf(':');
+                    l_Username = (l_Colon < 0) ? l_Credentials : l_Credentials.Substring(0, l_Colon);
+                    l_Password = (l_Colon < 0) ? null : l_Credentials.Substring(l_Colon + 1);
+                }
+            }
+            AppUserNamePasswordValidator l_Validator = (AppUserNamePasswordValidator)OperationContext.Current.Host.Credentials.UserNameAuthentication.CustomUserNamePasswordValidator;
+            l_Validator.ValidateOperation(l_Username, l_Password, _OperationNeededPermissions, _OperationNeededRight);
             return null;
         }
     }

@@ -82,6 +82,8 @@ namespace ElviZa.BLL.Api
             l_Host.AddServiceEndpoint(x_ServeApiInfo.ServiceType, new BasicHttpBinding(), "");
             ServiceEndpoint l_Rest = l_Host.AddServiceEndpoint(x_ServeApiInfo.ServiceType, new WebHttpBinding(), new Uri(GetRestUrl(x_Port, x_ServeApiInfo.Version)));
             l_Rest.Behaviors.Add(new WebHttpBehavior());
+            l_Host.Credentials.UserNameAuthentication.CustomUserNamePasswordValidator = new AppUserNamePasswordValidator(_ESM);
+            AppUserOperationAuthorizer.Attach(l_Host.Description);
             l_Host.Open();
             _Hosts.Add(l_Host);
         }
