@@ -194,6 +194,9 @@ namespace ElviZa
         /// </summary>
         private static void SetAdapterConnectionString(string x_ConnectionString)
         {
+            // Under Mono, once System.Web is loaded (the API's host, the web services), the database client's next new
+            // connection puts System.Web's configuration system in place, which drops a string added before: put it in place first.
+            System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(System.Web.HttpRuntime).TypeHandle);
             System.Configuration.ConnectionStringSettingsCollection settings = System.Configuration.ConfigurationManager.ConnectionStrings;
             System.Reflection.FieldInfo readOnly = typeof(System.Configuration.ConfigurationElement).GetField("readOnly", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
                 ?? typeof(System.Configuration.ConfigurationElementCollection).GetField("bReadOnly", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);

@@ -18,7 +18,7 @@ namespace ElviZa.Tests.App
 	/// <summary>
 	/// The start (StartUp.Main's path): Global.ApplicationOnStart reads this computer's settings file, checks the
 	/// database, makes the session in the last (default) environment as its DbUser, and builds the main window,
-	/// which StartUp then runs.
+	/// which StartUp then runs; with the database settings' API port it serves the API (job 38).
 	/// </summary>
 	[Collection(BllTestDatabase.Collection)]
 	public class StartTests : IClassFixture<FirebirdDatabase>
@@ -27,7 +27,7 @@ namespace ElviZa.Tests.App
 		public StartTests(FirebirdDatabase db) { _db = db; }
 
 		[Fact]
-		public void TheStartMakesTheSessionInTheDefaultEnvironmentAndBuildsTheMainWindow()
+		public void TheStartMakesTheSessionInTheDefaultEnvironmentBuildsTheMainWindowAndServesTheApi()
 		{
 			int envId, userId;
 			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
@@ -38,7 +38,13 @@ namespace ElviZa.Tests.App
 				var user = new DbuserEntity { EBayUser = "anna", ApiTokenBasevalue = "t1", EnvironmentID = envId };
 				adapter.SaveEntity(user, true);
 				userId = user.ID;
+				adapter.SaveEntity(new AppUsersEntity { Username = "start-admin", IsActive = true, IsAdmin = true, Password = ElviZa.BLL.Managers.AppUsersManager.EncryptPasswort("pw") }, true);
+				adapter.SaveEntity(new ApOrdersEntity { OrderNr = "7201", BuyerDbID = 1, DbUserID = userId, EnvID = envId, CurrencyCode = "EUR" }, true);
 			}
+			var probe = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+			probe.Start();
+			int port = ((System.Net.IPEndPoint)probe.LocalEndpoint).Port;
+			probe.Stop();
 
 			string home = Path.Combine(Path.GetTempPath(), "elviza-start-" + Guid.NewGuid().ToString("N"));
 			string oldConfig = Environment.GetEnvironmentVariable("XDG_CONFIG_HOME"), oldData = Environment.GetEnvironmentVariable("XDG_DATA_HOME");
@@ -53,6 +59,7 @@ namespace ElviZa.Tests.App
 				settings.DbSettings.DbServerPort = 3050;
 				settings.DbSettings.DbServerUsername = cs.UserID;
 				settings.DbSettings.DbServerPassword = cs.Password;
+				settings.DbSettings.EvretroApiPort = port;
 				string file = new Files().GlobalSettings;
 				Directory.CreateDirectory(Path.GetDirectoryName(file));
 				SerializeHelper.Save(file, settings);
@@ -72,14 +79,34 @@ namespace ElviZa.Tests.App
 				var tabs = (UltraTabControl)main.Controls.Find("tabMainMenu", true).Single();
 				Assert.Equal("MainMenu", tabs.SelectedTab.Key);
 				main.Close();
+
+				// Two calls on new connections (as when the pool's have expired): the second is answered only while the adapters
+				// still have their connection string. They are made off this thread, whose message loop runs the host's calls as the program's does.
+				FbConnection.ClearAllPools();
+				string first = null, second = null;
+				var calls = new System.Threading.Thread(() => { first = GetOrder(port); second = GetOrder(port); });
+				calls.Start();
+				while (!calls.Join(10))
+					Application.DoEvents();
+				Assert.Contains("<OrderNr>7201</OrderNr>", first);
+				Assert.Contains("<OrderNr>7201</OrderNr>", second);
 			}
 			finally
 			{
+				ElviZa.BLL.Api.EvretroApiHost.Instance?.Stop();
 				Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", oldConfig);
 				Environment.SetEnvironmentVariable("XDG_DATA_HOME", oldData);
 				try { Directory.Delete(home, true); } catch (IOException) { }
 				FbConnection.ClearAllPools();
 			}
+		}
+
+		private static string GetOrder(int x_Port)
+		{
+			var client = new System.Net.WebClient();
+			client.Headers[System.Net.HttpRequestHeader.Authorization] = "Basic " + Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes("start-admin:pw"));
+			try { return client.DownloadString("http://localhost:" + x_Port + "/api/rest/v1/orders/7201"); }
+			catch (System.Net.WebException exc) { return exc.Message; }
 		}
 	}
 }
