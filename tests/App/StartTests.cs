@@ -64,36 +64,51 @@ namespace ElviZa.Tests.App
 				Directory.CreateDirectory(Path.GetDirectoryName(file));
 				SerializeHelper.Save(file, settings);
 
-				string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ElviZa.exe");
-				Assembly program = Assembly.LoadFrom(File.Exists(exe) ? exe : Path.ChangeExtension(exe, ".dll"));
-				Type global = program.GetType("ElviZa.Global");
-				global.GetMethod("ApplicationOnStart").Invoke(null, new object[] { new string[0] });
+				// The start runs on a thread of its own, as on the program's main thread: under Mono, opening the host leaves that thread
+				// an ambient transaction which the host's Stop completes, so that no later test may run on it.
+				Exception failure = null;
+				var start = new System.Threading.Thread(() =>
+				{
+					try
+					{
+						string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ElviZa.exe");
+						Assembly program = Assembly.LoadFrom(File.Exists(exe) ? exe : Path.ChangeExtension(exe, ".dll"));
+						Type global = program.GetType("ElviZa.Global");
+						global.GetMethod("ApplicationOnStart").Invoke(null, new object[] { new string[0] });
 
-				var session = (ElviZa.BLL.Managers.EbaySessionManager)global.GetProperty("EbaySessionMgr").GetValue(null);
-				Assert.Equal(envId, session.EnvId);
-				Assert.Equal(userId, session.ActiveDBUserID);
+						var session = (ElviZa.BLL.Managers.EbaySessionManager)global.GetProperty("EbaySessionMgr").GetValue(null);
+						Assert.Equal(envId, session.EnvId);
+						Assert.Equal(userId, session.ActiveDBUserID);
 
-				var main = (Form)program.GetType("ElviZa.Forms.FMdiMain").GetMethod("GetInstance", new[] { typeof(bool) }).Invoke(null, new object[] { true });
-				Assert.NotNull(main);
-				Assert.True(main.IsMdiContainer);
-				var tabs = (UltraTabControl)main.Controls.Find("tabMainMenu", true).Single();
-				Assert.Equal("MainMenu", tabs.SelectedTab.Key);
-				main.Close();
+						var main = (Form)program.GetType("ElviZa.Forms.FMdiMain").GetMethod("GetInstance", new[] { typeof(bool) }).Invoke(null, new object[] { true });
+						Assert.NotNull(main);
+						Assert.True(main.IsMdiContainer);
+						var tabs = (UltraTabControl)main.Controls.Find("tabMainMenu", true).Single();
+						Assert.Equal("MainMenu", tabs.SelectedTab.Key);
+						main.Close();
 
-				// Two calls on new connections (as when the pool's have expired): the second is answered only while the adapters
-				// still have their connection string. They are made off this thread, whose message loop runs the host's calls as the program's does.
-				FbConnection.ClearAllPools();
-				string first = null, second = null;
-				var calls = new System.Threading.Thread(() => { first = GetOrder(port); second = GetOrder(port); });
-				calls.Start();
-				while (!calls.Join(10))
-					Application.DoEvents();
-				Assert.Contains("<OrderNr>7201</OrderNr>", first);
-				Assert.Contains("<OrderNr>7201</OrderNr>", second);
+						// Two calls on new connections (as when the pool's have expired): the second is answered only while the adapters
+						// still have their connection string. They are made off this thread, whose message loop runs the host's calls as the program's does.
+						FbConnection.ClearAllPools();
+						string first = null, second = null;
+						var calls = new System.Threading.Thread(() => { first = GetOrder(port); second = GetOrder(port); });
+						calls.Start();
+						while (!calls.Join(10))
+							Application.DoEvents();
+						Assert.Contains("<OrderNr>7201</OrderNr>", first);
+						Assert.Contains("<OrderNr>7201</OrderNr>", second);
+					}
+					catch (Exception exc) { failure = exc; }
+					finally { ElviZa.BLL.Api.EvretroApiHost.Instance?.Stop(); }
+				});
+				start.SetApartmentState(System.Threading.ApartmentState.STA);
+				start.Start();
+				start.Join();
+				if (failure != null)
+					System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(failure).Throw();
 			}
 			finally
 			{
-				ElviZa.BLL.Api.EvretroApiHost.Instance?.Stop();
 				Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", oldConfig);
 				Environment.SetEnvironmentVariable("XDG_DATA_HOME", oldData);
 				try { Directory.Delete(home, true); } catch (IOException) { }
