@@ -66,7 +66,7 @@ namespace ElviZa.Tests.BLL
 			probe.Stop();
 
 			// Opened off the test runner's synchronization context, so WCF does not post its calls onto the runner's threads.
-			string answer = null, noCredentials = null, wrongPassword = null, noRight = null, help = null;
+			string answer = null, noCredentials = null, wrongPassword = null, noRight = null, malformed = null, help = null;
 			var thread = new System.Threading.Thread(() =>
 			{
 				EvretroApiHost.CreateInstance(port, false, esm);
@@ -77,6 +77,7 @@ namespace ElviZa.Tests.BLL
 					noCredentials = Get(port, "/api/rest/v1/orders/7101", null);
 					wrongPassword = Get(port, "/api/rest/v1/orders/7101", "api-user:wrong");
 					noRight = Get(port, "/api/rest/v1/customers/1", "api-user:secret");
+					malformed = Get(port, "/api/rest/v1/orders/7101", "!!!", false);
 					help = Get(port, "/api/help/v1/", null);
 				}
 				finally { EvretroApiHost.Instance.Stop(); }
@@ -88,15 +89,16 @@ namespace ElviZa.Tests.BLL
 			Assert.Contains("AuthorizationError", noCredentials);
 			Assert.Contains("AuthorizationError", wrongPassword);
 			Assert.Contains("AuthorizationError", noRight);
+			Assert.Contains("AuthorizationError", malformed);
 			// The help page lists the service's operations (one host per run: a second host in the process loses the test's connection string under Mono).
 			Assert.Contains(".GetOrder</td>", help);
 		}
 
-		private static string Get(int x_Port, string x_Path, string x_Credentials)
+		private static string Get(int x_Port, string x_Path, string x_Credentials, bool x_Encode = true)
 		{
 			var client = new WebClient();
 			if (x_Credentials != null)
-				client.Headers[HttpRequestHeader.Authorization] = "Basic " + System.Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes(x_Credentials));
+				client.Headers[HttpRequestHeader.Authorization] = "Basic " + (x_Encode ? System.Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes(x_Credentials)) : x_Credentials);
 			try { return client.DownloadString("http://localhost:" + x_Port + x_Path); }
 			catch (WebException exc) { return (int)((HttpWebResponse)exc.Response).StatusCode + new System.IO.StreamReader(exc.Response.GetResponseStream()).ReadToEnd(); }
 		}

@@ -153,10 +153,17 @@ namespace ElviZa.BLL.Api
                 string l_Authorization = ((HttpRequestMessageProperty)l_Request).Headers[HttpRequestHeader.Authorization];
                 if ((l_Authorization != null) && l_Authorization.StartsWith("Basic ", StringComparison.OrdinalIgnoreCase))
                 {
-                    string l_Credentials = Encoding.UTF8.GetString(Convert.FromBase64String(l_Authorization.Substring(6).Trim()));
-                    int l_Colon = l_Credentials.IndexOf(':');
-                    l_Username = (l_Colon < 0) ? l_Credentials : l_Credentials.Substring(0, l_Colon);
-                    l_Password = (l_Colon < 0) ? null : l_Credentials.Substring(l_Colon + 1);
+                    // Credentials that are no base64 count as none (the validator refuses them).
+                    byte[] l_Bytes = null;
+                    try { l_Bytes = Convert.FromBase64String(l_Authorization.Substring(6).Trim()); }
+                    catch (FormatException) { }
+                    if (l_Bytes != null)
+                    {
+                        string l_Credentials = Encoding.UTF8.GetString(l_Bytes);
+                        int l_Colon = l_Credentials.IndexOf(':');
+                        l_Username = (l_Colon < 0) ? l_Credentials : l_Credentials.Substring(0, l_Colon);
+                        l_Password = (l_Colon < 0) ? null : l_Credentials.Substring(l_Colon + 1);
+                    }
                 }
             }
             AppUserNamePasswordValidator l_Validator = (AppUserNamePasswordValidator)OperationContext.Current.Host.Credentials.UserNameAuthentication.CustomUserNamePasswordValidator;
