@@ -33,7 +33,7 @@ namespace ElviZa.Tests.Helpers
         }
 
         /// <summary>Prints the order through a template file of the text given; the output folder's only file.</summary>
-        private string Print(string x_TemplateName, string x_TemplateText, TemplateOutput x_Output, out int x_OrderID, int x_DbUserID = 1)
+        private string Print(string x_TemplateName, string x_TemplateText, TemplateOutput x_Output, out int x_OrderID, int x_DbUserID = 1, params TransactionsEntity[] x_Lines)
         {
             BllTestDatabase.Use(_db);
             using (var adapter = new DataAccessAdapter(_db.ConnectionString))
@@ -41,6 +41,11 @@ namespace ElviZa.Tests.Helpers
                 var order = new ApOrdersEntity { OrderNr = "R-4711", TotalCost = 19.99m, BuyerDbID = 1, DbUserID = x_DbUserID, EnvID = 1 };
                 adapter.SaveEntity(order, true);
                 x_OrderID = order.ApAppId;
+                foreach (TransactionsEntity line in x_Lines)
+                {
+                    line.OrderDBID = x_OrderID;
+                    adapter.SaveEntity(line);
+                }
             }
             string folder = Path.Combine(Path.GetTempPath(), "OrderPrintTests-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(folder);
@@ -65,6 +70,15 @@ namespace ElviZa.Tests.Helpers
                 TemplateOutput.Export, out _);
             Assert.StartsWith("Rechnung R-4711 vom ", text);
             Assert.Matches(@": 19[.,]99$", text);
+        }
+
+        [Fact]
+        public void TheOrdersLinesReachTheTemplateByTheirPosition()
+        {
+            string text = Print("invoice.vm", "#foreach($sale in $currentorder.SalesInfoList)$sale.GetString(\"ItemTitle\") x$sale.Get(\"QuantityPurchased\");#end", TemplateOutput.Export, out _, 1,
+                new TransactionsEntity { OrderPos = 2, ItemTitle = "Shade", QuantityPurchased = 3, EnvironmentID = 1, SiteID = 77 },
+                new TransactionsEntity { OrderPos = 1, ItemTitle = "Lamp", QuantityPurchased = 2, EnvironmentID = 1, SiteID = 77 });
+            Assert.Equal("Lamp x2;Shade x3;", text);
         }
 
         [Fact]

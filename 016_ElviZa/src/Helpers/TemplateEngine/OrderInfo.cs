@@ -197,6 +197,10 @@ namespace ElviZa.Helpers.TemplateEngine
             _sSenderEmail = x_Order.SellerEmail ?? "";
             FillBillingAddress(x_Order.BillingAddress ?? LoadAddress(x_Order.GetRelationInfoBillingAddress()));
             FillShippingAddress(x_Order.ShippingAddress ?? LoadAddress(x_Order.GetRelationInfoShippingAddress()));
+            // The order's lines (read by their position when the order was fetched without them), one SaleInfo each.
+            _salesInfo = new ArrayList();
+            foreach (TransactionsEntity sale in x_Order.Transactions.Count > 0 ? x_Order.Transactions : LoadSales(x_Order.GetRelationInfoTransactions()))
+                _salesInfo.Add(new SaleInfo(sale));
             if (x_CompanyInfo != null)
                 FillCompanyInfo(x_CompanyInfo, null);
             else
@@ -210,6 +214,15 @@ namespace ElviZa.Helpers.TemplateEngine
             using (ElviZa.DAL.DatabaseSpecific.DataAccessAdapter adapter = new ElviZa.DAL.DatabaseSpecific.DataAccessAdapter())
                 adapter.FetchEntityCollection(addresses, x_Relation, 1);
             return addresses.Count > 0 ? addresses[0] : null;
+        }
+
+        /// <summary>The sales the relation names, by their position in the order.</summary>
+        private static ElviZa.DAL.HelperClasses.EntityCollection<TransactionsEntity> LoadSales(SD.LLBLGen.Pro.ORMSupportClasses.IRelationPredicateBucket x_Relation)
+        {
+            ElviZa.DAL.HelperClasses.EntityCollection<TransactionsEntity> sales = new ElviZa.DAL.HelperClasses.EntityCollection<TransactionsEntity>();
+            using (ElviZa.DAL.DatabaseSpecific.DataAccessAdapter adapter = new ElviZa.DAL.DatabaseSpecific.DataAccessAdapter())
+                adapter.FetchEntityCollection(sales, x_Relation, 0, new SD.LLBLGen.Pro.ORMSupportClasses.SortExpression(ElviZa.DAL.HelperClasses.TransactionsFields.OrderPos | SD.LLBLGen.Pro.ORMSupportClasses.SortOperator.Ascending));
+            return sales;
         }
 
         /// <summary>The address's fields under the prefix given (e.g. BILLING_Name).</summary>
@@ -305,10 +318,10 @@ namespace ElviZa.Helpers.TemplateEngine
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return _salesInfo;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            set { }
+            set { _salesInfo = value; }
         }
 
         public System.Collections.ArrayList TrackingLinks

@@ -31,6 +31,10 @@ namespace ElviZa.Helpers.TemplateEngine
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public SaleInfo(TransactionsEntity x_Sale) {
+            // Every field of the sale under its name, as OrderInfo keeps the order's.
+            htSale = new Hashtable();
+            for (int i = 0; i < x_Sale.Fields.Count; i++)
+                htSale[x_Sale.Fields[i].Name] = x_Sale.Fields[i].CurrentValue;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -66,7 +70,7 @@ namespace ElviZa.Helpers.TemplateEngine
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public object Get(string x_Key)
         {
-            return null;
+            return htSale[x_Key];
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public decimal GetPercent(string x_Key)
@@ -119,7 +123,7 @@ namespace ElviZa.Helpers.TemplateEngine
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public string GetString(string x_Key)
         {
-            return null;
+            return Convert.ToString(htSale[x_Key]);
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public string GetCsvEscString(string x_Key)
