@@ -46,8 +46,8 @@ namespace ElviZa.BLL.Wrapper {
 		/// </summary>
 		public DataViewsViewType ViewType
 		{
-			get { return (DataViewsViewType)Filter.ViewType; }
-			set { Filter.ViewType = (int) value; }
+			get { return (DataViewsViewType)Filter.Viewtype; }
+			set { Filter.Viewtype = (int) value; }
 		}
 
 	}

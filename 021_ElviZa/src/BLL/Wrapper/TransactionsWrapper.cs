@@ -64,7 +64,7 @@ namespace ElviZa.BLL.Wrapper {
         if (this.EntityResolved.SEL_nKECPA == EnumConstantsExecutiousCustomerPayAccepted.True.GetAttributeValueInt32())
           return SupplierOrderTransactionShippedState.Received;
         if (this.EntityResolved.SEL_nKECPA == EnumConstantsExecutiousCustomerPayAccepted.PartlyReceived.GetAttributeValueInt32())
-          return SupplierOrderTransactionShippedState.PartlyShipped;
+          return SupplierOrderTransactionShippedState.PartiallyShipped;
         if (this.EntityResolved.SEL_nKECPA == 0 && this.EntityResolved.SEL_nKEP_Sent)
           return SupplierOrderTransactionShippedState.Shipped;
         return SupplierOrderTransactionShippedState.NotShipped;
