@@ -64,15 +64,6 @@ namespace ElviZa.Tests.Helpers
         }
 
         [Fact]
-        public void AVelocityTemplateWritesTheOrdersFieldsIntoItsFile()
-        {
-            string text = Print("invoice.vm", "Rechnung $currentorder.GetString(\"ORDER_NUMBER\") vom $currentorder.GetString(\"MAIN_DATE_YMD\"): $currentorder.Get(\"TotalCost\")",
-                TemplateOutput.Export, out _);
-            Assert.StartsWith("Rechnung R-4711 vom ", text);
-            Assert.Matches(@": 19[.,]99$", text);
-        }
-
-        [Fact]
         public void TheOrdersLinesReachTheTemplateByTheirPosition()
         {
             string text = Print("invoice.vm", "#foreach($sale in $currentorder.SalesInfoList)$sale.GetString(\"ItemTitle\") x$sale.Get(\"QuantityPurchased\");#end", TemplateOutput.Export, out _, 1,
@@ -96,11 +87,11 @@ namespace ElviZa.Tests.Helpers
         {
             BllTestDatabase.Use(_db);
             using (var adapter = new DataAccessAdapter(_db.ConnectionString))
-                adapter.SaveEntity(new ApOrdersEntity { OrderNr = "P-9", OrderTime = new DateTime(2026, 4, 1), BuyerDbID = 1, DbUserID = 1, EnvID = 1, Folder = (int)AuctionFolders.OfflineOrders_New }, true);
+                adapter.SaveEntity(new ApOrdersEntity { OrderNr = "P-9", OrderTime = new DateTime(2026, 4, 1), TotalCost = 19.99m, BuyerDbID = 1, DbUserID = 1, EnvID = 1, Folder = (int)AuctionFolders.OfflineOrders_New }, true);
             string folder = Path.Combine(Path.GetTempPath(), "OrderPrintTests-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(folder);
             string template = Path.Combine(folder, "invoice.vm");
-            File.WriteAllText(template, "Rechnung $currentorder.GetString(\"ORDER_NUMBER\")");
+            File.WriteAllText(template, "Rechnung $currentorder.GetString(\"ORDER_NUMBER\") vom $currentorder.GetString(\"MAIN_DATE_YMD\"): $currentorder.Get(\"TotalCost\")");
             string output = Path.Combine(folder, "out");
             Directory.CreateDirectory(output);
 
@@ -124,7 +115,9 @@ namespace ElviZa.Tests.Helpers
             for (int i = 0; i < 200 && Directory.GetFiles(output).Length == 0; i++)
                 System.Threading.Thread.Sleep(100);
             System.Threading.Thread.Sleep(200);
-            Assert.Equal("Rechnung P-9", File.ReadAllText(Assert.Single(Directory.GetFiles(output))));
+            string text = File.ReadAllText(Assert.Single(Directory.GetFiles(output)));
+            Assert.StartsWith("Rechnung P-9 vom ", text);
+            Assert.Matches(@": 19[.,]99$", text);
         }
 
         [Fact]

@@ -28,13 +28,6 @@ namespace ElviZa.Tests.Infragistics
 		}
 
 		[Fact]
-		public void ShowFormIfNecessary_ShowsTheFirstTipOfTheDataPath()
-		{
-			global::Utils.GlobalSettings.EnableTipOfTheDaySetting = true;
-			Assert.Equal("First tip", ShowAndReadTip(DataPathWithTwoTips()));
-		}
-
-		[Fact]
 		public void ADataPathWithoutTipsStillOpensTheDialog()
 		{
 			string dir = Path.Combine(Path.GetTempPath(), "notips_" + Guid.NewGuid().ToString("N"));
@@ -43,11 +36,11 @@ namespace ElviZa.Tests.Infragistics
 		}
 
 		[Fact]
-		public void TheNextStartShowsTheNextTip()
+		public void EachStartShowsTheNextTipOfTheDataPathFromTheFirstOn()
 		{
 			global::Utils.GlobalSettings.EnableTipOfTheDaySetting = true;
 			string dataPath = DataPathWithTwoTips();
-			ShowAndReadTip(dataPath);
+			Assert.Equal("First tip", ShowAndReadTip(dataPath));
 			Assert.Equal("Second tip", ShowAndReadTip(dataPath));
 			Assert.Equal("First tip", ShowAndReadTip(dataPath));
 		}

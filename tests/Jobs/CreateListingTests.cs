@@ -113,34 +113,6 @@ namespace ElviZa.Tests.Jobs
 		}
 
 		[Fact]
-		public void ANewFixedPriceItemIsSavedListedAndStoredWithItsEbayIdTimesAndFee()
-		{
-			int itemId = SaveNewItem(out EbaySessionManager session);
-
-			int listed = List(session, itemId, Answer("AddFixedPriceItem", "Success",
-				"<ItemID>110012345678</ItemID><StartTime>2026-12-14T10:00:00.000Z</StartTime><EndTime>2027-01-13T10:00:00.000Z</EndTime>"
-				+ "<Fees><Fee><Name>InsertionFee</Name><Fee currencyID=\"EUR\">0.35</Fee></Fee><Fee><Name>ListingFee</Name><Fee currencyID=\"EUR\">0.35</Fee></Fee></Fees>"), out string request);
-
-			Assert.Equal(1, listed);
-			Assert.Contains("callname=AddFixedPriceItem", request);
-			Assert.Contains("seller-token", request);
-			Assert.Contains("<Title>Messinglampe 1920</Title>", request);
-			Assert.Contains("<CategoryID>112581</CategoryID>", request);
-			Assert.Contains("<StartPrice currencyID=\"EUR\">49.9</StartPrice>", request);
-			Assert.Contains("<Quantity>3</Quantity>", request);
-			Assert.Contains("<ListingDuration>Days_30</ListingDuration>", request);
-			Assert.Contains("<Site>Germany</Site>", request);
-
-			ItemsEntity item = Reload(itemId);
-			Assert.Equal("110012345678", item.ItemID);
-			Assert.Equal(ItemStatusTypeCode.ItemListed, item.ItemStatus);
-			Assert.Equal(0.35m, item.ListingFee);
-			Assert.NotNull(item.Listingdetails);
-			Assert.Equal(new DateTime(2027, 1, 13, 10, 0, 0, DateTimeKind.Utc), item.Listingdetails.EndTime.ToUniversalTime());
-			Assert.Equal(new DateTime(2026, 12, 14, 10, 0, 0, DateTimeKind.Utc), item.Listingdetails.StartTime.ToUniversalTime());
-		}
-
-		[Fact]
 		public void ARefusalOfEbayLeavesTheItemUnlistedWithEbaysMessage()
 		{
 			int itemId = SaveNewItem(out EbaySessionManager session);
@@ -158,12 +130,13 @@ namespace ElviZa.Tests.Jobs
 		}
 
 		[Fact]
-		public void TheItemFormSavesTheEnteredItemAndListsIt()
+		public void TheItemFormSavesTheEnteredItemListsItAndStoresItsEbayIdTimesAndFee()
 		{
 			EbaySessionManager session = NewSession();
 			object form = null;
 			Serve(session, Answer("AddFixedPriceItem", "Success",
-				"<ItemID>110055544433</ItemID><StartTime>2026-12-14T10:00:00.000Z</StartTime><EndTime>2026-12-21T10:00:00.000Z</EndTime>"), out string request, program =>
+				"<ItemID>110055544433</ItemID><StartTime>2026-12-14T10:00:00.000Z</StartTime><EndTime>2026-12-21T10:00:00.000Z</EndTime>"
+				+ "<Fees><Fee><Name>InsertionFee</Name><Fee currencyID=\"EUR\">0.35</Fee></Fee><Fee><Name>ListingFee</Name><Fee currencyID=\"EUR\">0.35</Fee></Fee></Fees>"), out string request, program =>
 			{
 				PropertyInfo current = program.GetType("ElviZa.Global").GetProperty("EbaySessionMgr");
 				object before = current.GetValue(null);
@@ -205,6 +178,8 @@ namespace ElviZa.Tests.Jobs
 			Assert.Contains("<Quantity>2</Quantity>", request);
 			Assert.Contains("<PrimaryCategory><CategoryID>79631</CategoryID></PrimaryCategory>", request);
 			Assert.Contains("<ListingDuration>Days_7</ListingDuration>", request);
+			Assert.Contains("<Site>Germany</Site>", request);
+			Assert.Contains("seller-token", request);
 			var item = (ItemsEntity)form.GetType().GetField("_Item", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
 			Assert.Equal("110055544433", item.ItemID);
 			ItemsEntity stored = Reload(item.ID);
@@ -212,6 +187,9 @@ namespace ElviZa.Tests.Jobs
 			Assert.Equal(ItemStatusTypeCode.ItemListed, stored.ItemStatus);
 			Assert.Equal("Tischuhr Messing", stored.Title);
 			Assert.Equal("79631", stored.PrimaryCategory);
+			Assert.Equal(0.35m, stored.ListingFee);
+			Assert.Equal(new DateTime(2026, 12, 21, 10, 0, 0, DateTimeKind.Utc), stored.Listingdetails.EndTime.ToUniversalTime());
+			Assert.Equal(new DateTime(2026, 12, 14, 10, 0, 0, DateTimeKind.Utc), stored.Listingdetails.StartTime.ToUniversalTime());
 		}
 
 		[Fact]

@@ -66,18 +66,6 @@ namespace ElviZa.Tests.Jobs
 		}
 
 		[Fact]
-		public void EndingAListingSendsEndItemWithItsIdAndReason()
-		{
-			bool ended = EndItem(Answer("Success", "<EndTime>2026-12-14T10:00:00Z</EndTime>"), out string request);
-
-			Assert.True(ended);
-			Assert.Contains("callname=EndItem", request);
-			Assert.Contains("<ItemID>110012345678</ItemID>", request);
-			Assert.Contains("<EndingReason>NotAvailable</EndingReason>", request);
-			Assert.Contains("token-1", request);
-		}
-
-		[Fact]
 		public void ARefusalOfEbayIsAnsweredWithFalse()
 		{
 			bool ended = EndItem(Answer("Failure", "<Errors><ShortMessage>ended</ShortMessage><LongMessage>The auction has already been closed.</LongMessage></Errors>"), out string request);
@@ -163,7 +151,10 @@ namespace ElviZa.Tests.Jobs
 
 			Assert.True(done);
 			Assert.Equal(new[] { itemId, unlistedId }.OrderBy(i => i), shown.OrderBy(i => i));
+			Assert.Contains("callname=EndItem", request);
 			Assert.Contains("<ItemID>110055544433</ItemID>", request);
+			// The dialog's reason: the first of its list.
+			Assert.Contains("<EndingReason>" + Enum.GetValues(typeof(EndReasonCodeType)).Cast<EndReasonCodeType>().First(r => r != EndReasonCodeType.CustomCode) + "</EndingReason>", request);
 			Assert.Contains("list-token", request);
 			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
 			{

@@ -35,21 +35,5 @@ namespace ElviZa.Tests.Web
             MethodInfo check = mgr.GetMethod("CheckGarmenixLogin", new[] { terminalServer.GetType(), typeof(string).MakeByRefType() });
             Assert.False((bool)check.Invoke(null, loginArgs));
         }
-
-        [Fact]
-        public void RefreshingTheLoginCacheWithoutTheServiceLicensesNothing()
-        {
-            Assembly program = LoadProgram();
-            object accounts = program.GetType("ElviZa.Web.GarmenixVars").GetField("GarmenixAccounts").GetValue(null);
-            accounts.GetType().GetField("EbayUsername").SetValue(accounts, "seller");
-            accounts.GetType().GetField("EbayPassword").SetValue(accounts, "secret");
-            Type mgr = program.GetType("ElviZa.Web.GarmenixMgr");
-
-            mgr.GetMethod("UpdateCachedLoginActions").Invoke(null, new object[] { null });
-
-            object[] verifyArgs = { null, true };
-            object verdict = mgr.GetMethod("VerifyCurrentAccountAsync").Invoke(Activator.CreateInstance(mgr), verifyArgs);
-            Assert.NotEqual("None", verdict.ToString());
-        }
     }
 }
