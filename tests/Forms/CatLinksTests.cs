@@ -17,7 +17,8 @@ namespace ElviZa.Tests.Forms
 {
 	/// <summary>
 	/// Jobs 2/5 in the item form (FNewItem as FMdiMain.CreateItemForm opens it): the category selector's button opens the
-	/// category browser (FCategorySelection.ShowCategoryForm) and shows the chosen id; the schedule link opens FScheduleListing
+	/// category browser (FCategorySelection.ShowCategoryForm), which lists the top level and a node's child once expanded, and
+	/// shows the chosen id; the schedule link opens FScheduleListing
 	/// on the form's item, which the form then saves with it.
 	/// </summary>
 	[Collection(BllTestDatabase.Collection)]
@@ -82,10 +83,13 @@ namespace ElviZa.Tests.Forms
 		public void TheCategorySelectorsButtonShowsTheCategoryChosenInTheBrowser()
 		{
 			string shown = null;
+			string[] top = null, children = null;
 			RunInItemForm("ElviZa.Forms.FCategorySelection", dialog =>
 			{
 				var tree = (global::Infragistics.Win.UltraWinTree.UltraTree)Field(dialog, "tvCategories");
+				top = tree.Nodes.Select(n => n.Text).ToArray();
 				tree.Nodes[0].Expanded = true;
+				children = tree.Nodes[0].Nodes.Select(n => n.Text).ToArray();
 				tree.ActiveNode = tree.Nodes[0].Nodes[0];
 				((Button)Field(dialog, "ok")).PerformClick();
 			}, form =>
@@ -96,6 +100,8 @@ namespace ElviZa.Tests.Forms
 				shown = (string)selector.GetType().GetProperty("CategoryID").GetValue(selector);
 			});
 
+			Assert.Equal(new[] { "Uhren" }, top);
+			Assert.Equal(new[] { "Tischuhren" }, children);
 			Assert.Equal("2001", shown);
 		}
 

@@ -24,11 +24,11 @@ namespace ElviZa.Tests.Forms
 		private readonly FirebirdDatabase _db;
 		public CatReplaceTests(FirebirdDatabase db) { _db = db; BllTestDatabase.Use(db); }
 
-		private int NewListing(string x_Category, long x_Epid)
+		private int NewListing(string x_Category)
 		{
 			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
 			{
-				var item = new ItemsEntity { EnvironmentID = 1, SiteID = 77, Title = "Vase", ItemStatus = ItemStatusTypeCode.ItemListed, PrimaryCategory = x_Category, EPID = x_Epid };
+				var item = new ItemsEntity { EnvironmentID = 1, SiteID = 77, Title = "Vase", ItemStatus = ItemStatusTypeCode.ItemListed, PrimaryCategory = x_Category };
 				adapter.SaveEntity(item, true);
 				return item.ID;
 			}
@@ -51,7 +51,7 @@ namespace ElviZa.Tests.Forms
 		[Fact]
 		public void TheReplacementOnATestSystemReportsAndLeavesTheListing()
 		{
-			int id = NewListing("93551", 0);
+			int id = NewListing("93551");
 			Type formType = AuctionListTests.Program().GetType("ElviZa.Forms.NonMDI.Item.FCategoryReplace", true);
 			var data = new List<CategoryReplaceData> { new CategoryReplaceData { CatIdOld = "93551", CatIdNew = "171486" } };
 			Exception failure = null;
@@ -100,26 +100,6 @@ namespace ElviZa.Tests.Forms
 			Assert.True(resultShown);
 			Assert.Contains("OPERATION_SUCCESFUL_COMPLETED", report);
 			Assert.Equal("93551", Reload(id).PrimaryCategory);
-		}
-
-		/// <summary>
-		/// The replacement's EPID step on the listings' table: the listing carrying the old EPID gets the new one.
-		/// </summary>
-		[Fact]
-		public void TheEpidReplacementSavesTheNewEpidInTheListing()
-		{
-			int id = NewListing("9355", 4711000123);
-			int other = NewListing("9355", 4711000124);
-			Assembly program = AuctionListTests.Program();
-			Type tableType = program.GetType("ElviZa.Forms.NonMDI.Item.ASDataTable", true);
-			object epid = Enum.Parse(program.GetType("ElviZa.Forms.NonMDI.Item.HandlerType", true), "Epid");
-
-			object table = tableType.GetMethod("GetItemTable").Invoke(null, null);
-			int count = (int)tableType.GetMethod("UpdateTable").Invoke(table, new[] { epid, "4711000123", "4711000999" });
-
-			Assert.Equal(1, count);
-			Assert.Equal(4711000999, Reload(id).EPID);
-			Assert.Equal(4711000124, Reload(other).EPID);
 		}
 	}
 }

@@ -15,7 +15,8 @@ namespace ElviZa.Tests.Forms
 {
 	/// <summary>
 	/// Jobs 2/5: the category browser (FCategorySelection.ShowCategoryForm, as the category replace dialogs open it) over
-	/// the categories SaveCategories stored for the session's environment and site.
+	/// the categories SaveCategories stored for the session's environment and site: a given category is selected through
+	/// its parent, and Cancel returns it. (Listing, expanding and OK: CatLinksTests, through the item form's selector.)
 	/// </summary>
 	[Collection(BllTestDatabase.Collection)]
 	public class CatSelectTests : IClassFixture<FirebirdDatabase>
@@ -73,24 +74,6 @@ namespace ElviZa.Tests.Forms
 		private static void Click(Form x_Dialog, string x_Button)
 		{
 			((Button)x_Dialog.GetType().GetField(x_Button, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(x_Dialog)).PerformClick();
-		}
-
-		[Fact]
-		public void TheTopLevelIsListedExpandingShowsTheChildAndOkReturnsTheChosenId()
-		{
-			string[] top = null, children = null;
-			string id = ShowCategoryForm(NewSession(), null, (dialog, tree) =>
-			{
-				top = tree.Nodes.Select(n => n.Text).ToArray();
-				tree.Nodes[0].Expanded = true;
-				children = tree.Nodes[0].Nodes.Select(n => n.Text).ToArray();
-				tree.ActiveNode = tree.Nodes[0].Nodes[0];
-				Click(dialog, "ok");
-			});
-
-			Assert.Equal(new[] { "Antiquitäten" }, top);
-			Assert.Equal(new[] { "Möbel" }, children);
-			Assert.Equal("1001", id);
 		}
 
 		[Fact]

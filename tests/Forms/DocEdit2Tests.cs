@@ -63,21 +63,6 @@ namespace ElviZa.Tests.Forms
 		}
 
 		[Fact]
-		public void TheShippingDateIsEditableOnceTheDocumentIsSetShipped()
-		{
-			int id = SaveOrderDocument("9403");
-			using (UserControl editor = EditorWith(AuctionListTests.Program(), id))
-			{
-				Assert.False(Field(editor, "dtpShippingDate").Enabled);
-				Assert.False(((ElviZa.DAL.EntityClasses.DocumentEntity)editor.GetType().GetProperty("Document").GetValue(editor)).IsDirty);
-				// the user's click on the shipped box
-				typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Field(editor, "chkShipped"), new object[] { EventArgs.Empty });
-				Assert.True(Field(editor, "dtpShippingDate").Enabled);
-				Assert.Equal(DateTime.Today, ((DateTime)((global::Infragistics.Win.UltraWinEditors.UltraDateTimeEditor)Field(editor, "dtpShippingDate")).Value).Date);
-			}
-		}
-
-		[Fact]
 		public void CombiningOpensTheCombineDialogForTheDocumentsOrder()
 		{
 			int id = SaveOrderDocument("9402");

@@ -17,8 +17,9 @@ using Xunit;
 namespace ElviZa.Tests.Forms
 {
 	/// <summary>
-	/// Job 8: the document editor of the credit note list recalculates the open document's sums through OrderManager
-	/// and creates a new document of its type.
+	/// Job 8: the document editor of the credit note list recalculates the open document's sums through OrderManager,
+	/// creates a new document of its type, and stores a document set shipped (its shipping date then editable) and paid
+	/// with today's dates.
 	/// </summary>
 	[Collection(BllTestDatabase.Collection)]
 	public class DocNewTests : IClassFixture<FirebirdDatabase>
@@ -121,7 +122,9 @@ namespace ElviZa.Tests.Forms
 			{
 				// the user's clicks on the check boxes
 				MethodInfo click = typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic);
+				Assert.False(control("dtpShippingDate").Enabled);
 				click.Invoke(control("chkShipped"), new object[] { EventArgs.Empty });
+				Assert.True(control("dtpShippingDate").Enabled);
 				click.Invoke(control("chkPaid"), new object[] { EventArgs.Empty });
 				((Button)list.GetType().BaseType.GetField("btnSave", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(list)).PerformClick();
 			});

@@ -16,8 +16,9 @@ namespace ElviZa.Tests.Forms
 {
 	/// <summary>
 	/// Job 21 (member messages): FMemberMessageDetails (program assembly, Xvfb) shows a stored buyer question, and
-	/// "answer all" stores the typed answer as the question's pending reply, which the member-message task sends
-	/// to eBay (MemberMessageManager.LoadPendingMessages).
+	/// "answer all" stores the typed answer with its options as the question's one pending reply (its save and its send
+	/// each store it; the second replaces the first), which the member-message task sends to eBay
+	/// (MemberMessageManager.LoadPendingMessages).
 	/// </summary>
 	[Collection(BllTestDatabase.Collection)]
 	public class FMemberMessageDetailsTests : IClassFixture<FirebirdDatabase>
@@ -63,6 +64,7 @@ namespace ElviZa.Tests.Forms
 				Assert.Equal("Von: buyer@localhost", ((Control)details.GetType().GetField("lblMsgSender", Private).GetValue(details)).Text);
 
 				((Control)details.GetType().GetField("txtAnswer", Private).GetValue(details)).Text = "Ja, nach Wien gerne.";
+				((global::Infragistics.Win.UltraWinEditors.UltraCheckEditor)details.GetType().GetField("chkDisplayToPublic", Private).GetValue(details)).Checked = false;
 				// the confirmation box is closed as soon as it shows
 				bool boxShown = false;
 				closer.Tick += (s, e) =>
@@ -84,6 +86,7 @@ namespace ElviZa.Tests.Forms
 			Assert.Equal("buyer" + tag, answer.RecipientID);
 			Assert.Equal("Q" + tag, answer.ParentMsgID);
 			Assert.True(answer.CopyToSender);
+			Assert.False(answer.DisplayToPublic);
 		}
 	}
 }

@@ -18,8 +18,8 @@ using Xunit;
 namespace ElviZa.Tests.Forms
 {
 	/// <summary>
-	/// Job 7, the final check (through FinalCheckTests' order and scan helpers): the scanned order's information, Enter in the
-	/// quantity field scanning the article and showing its stock item's picture, and the parcels packed one after another.
+	/// Job 7, the final check (through FinalCheckTests' order and scan helpers): Enter in the quantity field scanning the
+	/// article and showing its stock item's picture, and the parcels packed one after another.
 	/// </summary>
 	[Collection(BllTestDatabase.Collection)]
 	public class FinalCheck2Tests : IClassFixture<FirebirdDatabase>
@@ -28,17 +28,6 @@ namespace ElviZa.Tests.Forms
 		private readonly FirebirdDatabase _db;
 		private readonly FinalCheckTests _checks;
 		public FinalCheck2Tests(FirebirdDatabase db) { _db = db; _checks = new FinalCheckTests(db); }
-
-		[Fact]
-		public void TheScannedOrderShowsItsNumberAndNotes()
-		{
-			int orderDBID = _checks.CreateOrder("8411");
-			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
-				adapter.UpdateEntitiesDirectly(new DocumentEntity { AppNotes = "Glas & Porzellan" }, new RelationPredicateBucket(DocumentFields.ApAppId == orderDBID));
-
-			_checks.WithOrderScanned("8411", (form, field) =>
-				Assert.Equal("8411<br/>Glas &amp; Porzellan", ((global::Infragistics.Win.FormattedLinkLabel.UltraFormattedLinkLabel)field("labelOrderInformation")).Value));
-		}
 
 		[Fact]
 		public void EnterInTheQuantityFieldScansTheArticleAndShowsItsPicture()

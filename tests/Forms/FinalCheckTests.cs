@@ -6,15 +6,18 @@ using System.Windows.Forms;
 using ElviZa.BLL.Managers;
 using ElviZa.DAL.DatabaseSpecific;
 using ElviZa.DAL.EntityClasses;
+using ElviZa.DAL.HelperClasses;
 using ElviZa.Tests.BLL;
 using ElviZa.Tests.DAL;
+using SD.LLBLGen.Pro.ORMSupportClasses;
 using Xunit;
 
 namespace ElviZa.Tests.Forms
 {
 	/// <summary>
 	/// Job 7: the order final check (FOrderFinalCheck as its ShowForm opens it): a scanned order number loads the order's
-	/// lines, each article scanned is counted on its line until the order is complete, and the commit stores it packed.
+	/// lines and shows its number and notes, each article scanned is counted on its line until the order is complete, and
+	/// the commit stores it packed.
 	/// </summary>
 	[Collection(BllTestDatabase.Collection)]
 	public class FinalCheckTests : IClassFixture<FirebirdDatabase>
@@ -76,11 +79,14 @@ namespace ElviZa.Tests.Forms
 		}
 
 		[Fact]
-		public void TheScannedOrderShowsItsLinesAndIsCompleteOnceEachArticleIsScanned()
+		public void TheScannedOrderShowsItsNotesAndLinesAndIsCompleteOnceEachArticleIsScanned()
 		{
-			CreateOrder("8401");
+			int orderDBID = CreateOrder("8401");
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+				adapter.UpdateEntitiesDirectly(new DocumentEntity { AppNotes = "Glas & Porzellan" }, new RelationPredicateBucket(DocumentFields.ApAppId == orderDBID));
 			WithOrderScanned("8401", (form, field) =>
 			{
+				Assert.Equal("8401<br/>Glas &amp; Porzellan", ((global::Infragistics.Win.FormattedLinkLabel.UltraFormattedLinkLabel)field("labelOrderInformation")).Value);
 				var rows = (IList)field("ListTransactions");
 				Assert.Equal(new[] { "Lamp", "Shade" }, rows.Cast<object>().Select(r => (string)r.GetType().GetProperty("ItemTitle").GetValue(r)));
 				Assert.Equal(2, ((global::Infragistics.Win.UltraWinGrid.UltraGrid)field("gridOrderPositions")).Rows.Count);

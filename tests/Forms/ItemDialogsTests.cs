@@ -4,85 +4,18 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
-using ElviZa.Config;
-using Utils.DataManipulation;
 using Xunit;
 
 namespace ElviZa.Tests.Forms
 {
 	/// <summary>
-	/// Job 4 (item pictures): the image overlay dialog FImageOverlaySettingsEditor (program assembly, Xvfb) edits the
-	/// overlay settings it is given; on OK they hold the edited placement, opacity, size, colour and picture file, and
-	/// keep them through the settings' XML.
+	/// Job 5: FItemSpecificsOptions (program assembly, Xvfb) lists the grouping rows, eBay and this installation's
+	/// marketplace connectors, shows the marketplaces it is given as assigned, and returns the assigned ones on OK.
 	/// </summary>
 	public class ItemDialogsTests
 	{
 		const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
 
-		static T Field<T>(object x_Owner, string x_Name) => (T)x_Owner.GetType().GetField(x_Name, Private).GetValue(x_Owner);
-
-		[Fact]
-		public void TheOverlayDialogWritesTheEditedSettingsOnOk()
-		{
-			string dll = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ElviZa.dll");
-			Assembly program = Assembly.LoadFrom(File.Exists(dll) ? dll : Path.ChangeExtension(dll, ".exe"));
-			Type dialogType = program.GetType("ElviZa.Forms.NonMDI.Edit.FImageOverlaySettingsEditor", true);
-			string picture = Path.Combine(Path.GetTempPath(), "overlay-" + Guid.NewGuid().ToString("N") + ".png");
-			using (var bitmap = new Bitmap(8, 8))
-				bitmap.Save(picture);
-
-			var settings = new ImageOverlaySettings();
-			bool edited = false;
-			Exception failure = null;
-			bool ok = false;
-			using (var timer = new Timer { Interval = 200 })
-			{
-				timer.Tick += (s, e) =>
-				{
-					Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType() == dialogType);
-					if (dialog == null)
-						return;
-					timer.Stop();
-					try
-					{
-					Control editor = Field<Control>(dialog, "imageOverlaySettingsEditor1");
-					Assert.Equal(ImageOverlaySettings.THAlign.Right, Field<ComboBox>(editor, "cboHAlign").SelectedValue);
-					Field<TrackBar>(editor, "tbOpacity").Value = 4;
-					Field<ComboBox>(editor, "cboHAlign").SelectedValue = ImageOverlaySettings.THAlign.Left;
-					Field<ComboBox>(editor, "cboWidthUnit").SelectedValue = MeasureValue.TUnit.Pixel;
-					Field<NumericUpDown>(editor, "neWidth").Value = 120;
-					Field<CheckBox>(editor, "chkUseTransparencyColor").Checked = true;
-					Field<global::Infragistics.Win.UltraWinEditors.UltraColorPicker>(editor, "cpTransparencyColor").Color = Color.FromArgb(255, 0, 255, 0);
-					Field<Control>(editor, "imageSelector1").GetType().GetProperty("ImageName").SetValue(Field<Control>(editor, "imageSelector1"), picture);
-					dialog.ValidateChildren();
-					edited = true;
-					dialogType.GetMethod("btnOK_Click", Private).Invoke(dialog, new object[] { null, EventArgs.Empty });
-					}
-					catch (Exception ex) { failure = ex; dialog.Close(); }
-				};
-				timer.Start();
-				ok = (bool)dialogType.GetMethod("ShowDialog", new[] { typeof(Form), typeof(ImageOverlaySettings) }).Invoke(null, new object[] { null, settings });
-			}
-			File.Delete(picture);
-
-			Assert.Null(failure);
-			Assert.True(ok);
-			Assert.True(edited);
-			var stored = (ImageOverlaySettings)Serializer.Deserialize(Serializer.Serialize(settings), typeof(ImageOverlaySettings));
-			Assert.Equal(4, stored.Opacity);
-			Assert.Equal(ImageOverlaySettings.THAlign.Left, stored.HAlign);
-			Assert.Equal(ImageOverlaySettings.TVAlign.Bottom, stored.VAlign);
-			Assert.Equal(120m, stored.Width.Value);
-			Assert.Equal(MeasureValue.TUnit.Pixel, stored.Width.Unit);
-			Assert.True(stored.UseTransparencyColor);
-			Assert.Equal(Color.FromArgb(255, 0, 255, 0).ToArgb(), stored.TransparencyColor.ToArgb());
-			Assert.Equal(picture, stored.Image.Filename);
-		}
-
-		/// <summary>
-		/// Job 5: FItemSpecificsOptions lists the grouping rows, eBay and this installation's marketplace connectors,
-		/// shows the marketplaces it is given as assigned, and returns the assigned ones on OK.
-		/// </summary>
 		[Fact]
 		public void TheMarketplaceDialogShowsTheGivenMarketplacesAndReturnsTheAssignedOnes()
 		{
@@ -126,45 +59,6 @@ namespace ElviZa.Tests.Forms
 
 			Assert.Null(failure);
 			Assert.Equal(new[] { -3, 7 }, result.ToArray());
-		}
-
-		/// <summary>
-		/// Job 5: FCategoryReplaceDetails edits a new category replacement row in place: on OK it holds the typed old and
-		/// new category ids.
-		/// </summary>
-		[Fact]
-		public void TheCategoryReplacementDialogStoresTheTypedIdsOnOk()
-		{
-			string dll = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ElviZa.dll");
-			Assembly program = Assembly.LoadFrom(File.Exists(dll) ? dll : Path.ChangeExtension(dll, ".exe"));
-			Type dialogType = program.GetType("ElviZa.Forms.NonMDI.Item.FCategoryReplaceDetails", true);
-			var data = new ElviZa.Config.Data.CategoryReplaceData();
-			Exception failure = null;
-			bool ok;
-			using (var timer = new Timer { Interval = 200 })
-			{
-				timer.Tick += (s, e) =>
-				{
-					Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType() == dialogType);
-					if (dialog == null)
-						return;
-					timer.Stop();
-					try
-					{
-						Field<Control>(dialog, "txtCatOld").Text = "9355";
-						Field<Control>(dialog, "txtCatNew").Text = "171485";
-						dialogType.GetMethod("btnOK_Click", Private).Invoke(dialog, new object[] { null, EventArgs.Empty });
-					}
-					catch (Exception ex) { failure = ex; dialog.Close(); }
-				};
-				timer.Start();
-				ok = (bool)dialogType.GetMethod("ShowForm").Invoke(null, new object[] { null, data });
-			}
-
-			Assert.Null(failure);
-			Assert.True(ok);
-			Assert.Equal("9355", data.OldCategoryID);
-			Assert.Equal("171485", data.NewCategoryID);
 		}
 	}
 

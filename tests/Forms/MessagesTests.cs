@@ -15,9 +15,8 @@ using Xunit;
 namespace ElviZa.Tests.Forms
 {
 	/// <summary>
-	/// Jobs 20/21: the newsletter window sends the selected project's mail when its protocol pane asks
-	/// (InitializeMailShipping), and a finished project not a second time; the member message control's save button stores the typed answer as the message's
-	/// pending answer, the one "Send Member Messages" sends (a second save replaces it).
+	/// Job 20: the newsletter window sends the selected project's mail when its protocol pane asks
+	/// (InitializeMailShipping), and a finished project not a second time.
 	/// </summary>
 	[Collection(BllTestDatabase.Collection)]
 	public class MessagesTests : IClassFixture<FirebirdDatabase>
@@ -71,33 +70,6 @@ namespace ElviZa.Tests.Forms
 			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
 				Assert.True(adapter.FetchEntity(stored));
 			Assert.NotEqual(default(DateTime), stored.DateSent);
-		}
-
-		[Fact]
-		public void SavingTheAnswer_StoresTheMessagesPendingAnswerWithItsOptions()
-		{
-			string tag = Guid.NewGuid().ToString("N").Substring(0, 8);
-			var question = new MemberMessageEntity { MsgID = "S" + tag, ItemID = "120" + tag, SenderUserID = "buyer" + tag, SenderEmail = "buyer@localhost", Subject = "Farbe? " + tag, Body = "Gibt es Blau?", DateCreated = DateTime.Now };
-			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
-				Assert.True(adapter.SaveEntity(question, true));
-
-			using (var form = (Form)Activator.CreateInstance(AuctionListTests.Program().GetType("ElviZa.Forms.NonMDI.Details.FMemberMessageDetails", true)))
-			{
-				var details = (Control)Field(form, "memberMessageDetails1");
-				details.GetType().GetMethod("Init", new[] { typeof(int) }).Invoke(details, new object[] { question.ID });
-				MethodInfo save = details.GetType().GetMethod("btnSave_Click", Private);
-				((Control)Field(details, "txtAnswer")).Text = "Ja.";
-				save.Invoke(details, new object[] { null, EventArgs.Empty });
-				((Control)Field(details, "txtAnswer")).Text = "Ja, in Blau.";
-				((global::Infragistics.Win.UltraWinEditors.UltraCheckEditor)Field(details, "chkDisplayToPublic")).Checked = false;
-				save.Invoke(details, new object[] { null, EventArgs.Empty });
-			}
-
-			MemberMessageEntity answer = Assert.Single(new MemberMessageManager(null).LoadPendingMessages().Cast<MemberMessageEntity>().Where(m => m.ParentMsgDBID == question.ID));
-			Assert.Equal("Ja, in Blau.", answer.Body);
-			Assert.Equal("buyer" + tag, answer.RecipientID);
-			Assert.True(answer.CopyToSender);
-			Assert.False(answer.DisplayToPublic);
 		}
 	}
 }

@@ -13,8 +13,9 @@ using Xunit;
 namespace ElviZa.Tests.Forms
 {
 	/// <summary>
-	/// Job 20 (newsletter): the recipients pane (program assembly, Xvfb) shows a saved group's recipient filter and
-	/// saves the filter it shows back to the group.
+	/// Job 20 (newsletter): the recipients pane (program assembly, Xvfb) shows a saved group's recipient filter and the
+	/// customers it matches, and saves the filter it shows back to the group; the stock item pane lists the items the
+	/// project's article filter matches.
 	/// </summary>
 	[Collection(BllTestDatabase.Collection)]
 	public class Newsletter3Tests : IClassFixture<FirebirdDatabase>
@@ -37,18 +38,26 @@ namespace ElviZa.Tests.Forms
 		}
 
 		[Fact]
-		public void TheRecipientsPaneShowsTheGroupsFilter_AndSavesTheFilterItShowsToTheGroup()
+		public void TheRecipientsPaneShowsTheGroupsFilterAndTheCustomersItMatches_AndSavesTheFilterItShowsToTheGroup()
 		{
-			var group = new NewsletterGroupEntity { Name = "Neukunden", DateCreated = DateTime.Now, DateLastModified = DateTime.Now, RecipientFilter = UserFilter("alt").ToStringForSaving() };
+			string userId = "nl3-" + Guid.NewGuid().ToString("N").Substring(0, 8);
+			var group = new NewsletterGroupEntity { Name = "Neukunden", DateCreated = DateTime.Now, DateLastModified = DateTime.Now, RecipientFilter = UserFilter(userId).ToStringForSaving() };
 			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+			{
+				Assert.True(adapter.SaveEntity(new EbayuserEntity { EnvironmentID = 1, SiteID = 77, UserID = userId, DbUserID = 1 }));
+				Assert.True(adapter.SaveEntity(new EbayuserEntity { EnvironmentID = 1, SiteID = 77, UserID = userId + "-x", DbUserID = 1 }));
 				Assert.True(adapter.SaveEntity(group, true));
+			}
 
 			using (var pane = (UserControl)Activator.CreateInstance(ProgramType("ElviZa.Modules.NewsletterSystem.RecipientsPane")))
 			{
 				pane.GetType().GetMethod("Init").Invoke(pane, new object[] { group });
 				var selector = pane.GetType().GetField("FilterSelector", Private).GetValue(pane);
 				var filter = selector.GetType().GetProperty("Filter");
-				Assert.Equal("alt", Assert.IsType<LLBLGenFilter>(Assert.Single((LLBLGenFilterList)filter.GetValue(selector))).Value);
+				Assert.Equal(userId, Assert.IsType<LLBLGenFilter>(Assert.Single((LLBLGenFilterList)filter.GetValue(selector))).Value);
+				var grid = (global::Infragistics.Win.UltraWinGrid.UltraGrid)pane.GetType().GetField("ugAllReceiver", Private).GetValue(pane);
+				Assert.Equal(userId, Assert.IsType<EbayuserEntity>(Assert.Single((System.Collections.IEnumerable)grid.DataSource)).UserID);
+				Assert.Equal(1, pane.GetType().GetProperty("RowCount").GetValue(pane));
 
 				filter.SetValue(selector, UserFilter("neu"));
 				pane.GetType().GetMethod("SaveReceiverFilter", Private).Invoke(pane, null);

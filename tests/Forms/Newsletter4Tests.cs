@@ -7,7 +7,6 @@ using ElviZa.DAL.EntityClasses;
 using ElviZa.Tests.BLL;
 using ElviZa.Tests.DAL;
 using Infragistics.Win.UltraWinTree;
-using Utils;
 using Xunit;
 
 namespace ElviZa.Tests.Forms
@@ -15,7 +14,6 @@ namespace ElviZa.Tests.Forms
 	/// <summary>
 	/// Job 20 (newsletter): the window FNewsletterSystem loads its projects and groups when it opens; a project it adds is
 	/// stored and listed again when the window is opened anew, a group it deletes is gone from the database and its tree.
-	/// The recipients pane lists the customers its group's filter matches.
 	/// </summary>
 	[Collection(BllTestDatabase.Collection)]
 	public class Newsletter4Tests : IClassFixture<FirebirdDatabase>
@@ -80,30 +78,6 @@ namespace ElviZa.Tests.Forms
 				Assert.Null(groups.Nodes[0].Nodes["Receiver" + id]);
 				using (var adapter = new DataAccessAdapter(_db.ConnectionString))
 					Assert.False(adapter.FetchEntity(new NewsletterGroupEntity(id)));
-			}
-		}
-
-		[Fact]
-		public void TheRecipientsPaneListsTheCustomersTheGroupsFilterMatches()
-		{
-			string userId = "nl4-" + Guid.NewGuid().ToString("N").Substring(0, 8);
-			var filter = new LLBLGenFilterList();
-			filter.Add(new LLBLGenFilter("EbayuserEntity", "UserID", LLBLGenFilterOperator.Equal, userId));
-			var group = new NewsletterGroupEntity { Name = "Treue", DateCreated = DateTime.Now, DateLastModified = DateTime.Now, RecipientFilter = filter.ToStringForSaving() };
-			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
-			{
-				Assert.True(adapter.SaveEntity(new EbayuserEntity { EnvironmentID = 1, SiteID = 77, UserID = userId, DbUserID = 1 }));
-				Assert.True(adapter.SaveEntity(new EbayuserEntity { EnvironmentID = 1, SiteID = 77, UserID = userId + "-x", DbUserID = 1 }));
-				Assert.True(adapter.SaveEntity(group, true));
-			}
-
-			using (var pane = (UserControl)Activator.CreateInstance(AuctionListTests.Program().GetType("ElviZa.Modules.NewsletterSystem.RecipientsPane", true)))
-			{
-				pane.GetType().GetMethod("Init").Invoke(pane, new object[] { group });
-				var grid = (global::Infragistics.Win.UltraWinGrid.UltraGrid)pane.GetType().GetField("ugAllReceiver", Private).GetValue(pane);
-				var customer = Assert.IsType<EbayuserEntity>(Assert.Single((System.Collections.IEnumerable)grid.DataSource));
-				Assert.Equal(userId, customer.UserID);
-				Assert.Equal(1, pane.GetType().GetProperty("RowCount").GetValue(pane));
 			}
 		}
 	}
