@@ -8,11 +8,45 @@ using System.Text;
 using System.Threading.Tasks;
 using ElviZa.Connectors.Core;
 using ElviZa.Connectors.Misc;
+using ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model;
+using ElviZa.Connectors.SellingPlatforms.Otto.Model;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
 using RestSharp;
 using Xunit;
 
 namespace ElviZa.Tests.Connectors
 {
+    public class ConnectorModelJsonTests
+    {
+        [Fact]
+        public void OttoModel_WritesApiNamesAndReadsBack()
+        {
+            var model = new MaxOrderQuantityProductsV4(quantity: 3, periodInDays: 30);
+
+            var json = JObject.Parse(model.ToJson());
+            Assert.Equal(3, (int)json["quantity"]);
+            Assert.Equal(30, (int)json["periodInDays"]);
+
+            var back = JsonConvert.DeserializeObject<MaxOrderQuantityProductsV4>(json.ToString());
+            Assert.Equal(model, back);
+            Assert.NotEqual(model, new MaxOrderQuantityProductsV4(quantity: 4, periodInDays: 30));
+        }
+
+        [Fact]
+        public void GambioModel_ReadsApiJsonAndWritesItBack()
+        {
+            const string json = "{\"id\":7,\"orderId\":400012,\"code\":\"00340434\",\"isReturnDelivery\":true,\"createdOn\":\"2024-05-02 10:00:00\"}";
+
+            var model = JsonConvert.DeserializeObject<TrackingCodestrackingCodesInner>(json);
+            Assert.Equal(400012, model.OrderId);
+            Assert.Equal("00340434", model.Code);
+            Assert.True(model.IsReturnDelivery);
+
+            Assert.True(JToken.DeepEquals(JObject.Parse(json), JObject.Parse(model.ToJson())));
+        }
+    }
+
     public class VelocityConverterTests
     {
         [Fact]

@@ -11,6 +11,7 @@ namespace ElviZa.Tests.Utils
     public class SettingsFile : SerializeableObject
     {
         public string Name;
+        public int Port;
     }
 
     public class NotesFile : SerializeableObject
@@ -33,6 +34,25 @@ namespace ElviZa.Tests.Utils
             Assert.Equal(2, loaded.Notes.Count);
             Assert.Equal("rear axle", loaded.Notes[1002]);
             Assert.Equal("end", loaded.After);
+        }
+
+        [Fact]
+        public void SettingsObjectIsSavedAndLoadedBack()
+        {
+            string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".xml");
+            try
+            {
+                SerializeHelper.Save(file, new SettingsFile { Name = "server1", Port = 3050 });
+
+                SettingsFile loaded = SerializeHelper.FromFile<SettingsFile>(file);
+
+                Assert.Equal("server1", loaded.Name);
+                Assert.Equal(3050, loaded.Port);
+            }
+            finally
+            {
+                File.Delete(file);
+            }
         }
 
         [Fact]

@@ -9,6 +9,17 @@ namespace ElviZa.Tests.eBay
     public class SdkIntegrationTests
     {
         [Fact]
+        public void ConvertUtilHandsBackTheAppDataItHolds()
+        {
+            var util = new ConvertUtil();
+            var item = new ItemAppData();
+            var sale = new SaleAppData();
+            Assert.Same(item, util.ToItemAppData(item));
+            Assert.Same(sale, util.ToSaleAppData(sale));
+            Assert.Throws<InvalidCastException>(() => util.ToItemAppData(sale));
+        }
+
+        [Fact]
         public void DBKitFallsBackToTheJetFileOnlyWithoutAConnectionString()
         {
             var given = new DBKit("Provider=SQLOLEDB;Data Source=db", "/data");
