@@ -16,7 +16,7 @@ namespace ElviZa.Tests.Forms
 	/// <summary>
 	/// Jobs 2/5: the category browser (FCategorySelection.ShowCategoryForm, as the category replace dialogs open it) over
 	/// the categories SaveCategories stored for the session's environment and site: a given category is selected through
-	/// its parent, and Cancel returns it. (Listing, expanding and OK: CatLinksTests, through the item form's selector.)
+	/// its parent, and Cancel returns it; a double-clicked leaf is taken as with OK. (Listing, expanding and OK: CatLinksTests, through the item form's selector.)
 	/// </summary>
 	[Collection(BllTestDatabase.Collection)]
 	public class CatSelectTests : IClassFixture<FirebirdDatabase>
@@ -74,6 +74,25 @@ namespace ElviZa.Tests.Forms
 		private static void Click(Form x_Dialog, string x_Button)
 		{
 			((Button)x_Dialog.GetType().GetField(x_Button, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(x_Dialog)).PerformClick();
+		}
+
+		[Fact]
+		public void ADoubleClickedLeafIsTakenAndAParentIsNot()
+		{
+			MethodInfo doubleClick = typeof(Control).GetMethod("OnDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic);
+			bool closedOnParent = true;
+			string id = ShowCategoryForm(NewSession(), null, (dialog, tree) =>
+			{
+				tree.Nodes[0].Expanded = true;
+				tree.ActiveNode = tree.Nodes[0];
+				doubleClick.Invoke(tree, new object[] { EventArgs.Empty });
+				closedOnParent = dialog.DialogResult != DialogResult.None;
+				tree.ActiveNode = tree.Nodes[0].Nodes[0];
+				doubleClick.Invoke(tree, new object[] { EventArgs.Empty });
+			});
+
+			Assert.False(closedOnParent);
+			Assert.Equal("1001", id);
 		}
 
 		[Fact]

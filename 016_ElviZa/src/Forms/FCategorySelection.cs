@@ -552,6 +552,9 @@ namespace ElviZa.Forms {
 		/// Double-clicking a tree node is handled here.
 		/// </summary>
 		private void tvCategories_DoubleClick(object sender, EventArgs e) {
+			// A double-clicked leaf category is taken as with OK; a category with children only expands.
+			if (SelectedCategory != null && SelectedCategory.CategoryTypeInfo.LeafCategory)
+				Finish(false);
 		}
 
 		/// <summary>
