@@ -66,10 +66,10 @@ namespace ElviZa.Tests.Helpers
         [Fact]
         public void TheOrdersLinesReachTheTemplateByTheirPosition()
         {
-            string text = Print("invoice.vm", "#foreach($sale in $currentorder.SalesInfoList)$sale.GetString(\"ItemTitle\") x$sale.Get(\"QuantityPurchased\");#end", TemplateOutput.Export, out _, 1,
-                new TransactionsEntity { OrderPos = 2, ItemTitle = "Shade", QuantityPurchased = 3, EnvironmentID = 1, SiteID = 77 },
-                new TransactionsEntity { OrderPos = 1, ItemTitle = "Lamp", QuantityPurchased = 2, EnvironmentID = 1, SiteID = 77 });
-            Assert.Equal("Lamp x2;Shade x3;", text);
+            string text = Print("invoice.vm", "#foreach($sale in $currentorder.SalesInfoList)$sale.GetHtmlString(\"ItemTitle\") $sale.GetString(\"Sku\") x$sale.Get(\"QuantityPurchased\");#end", TemplateOutput.Export, out _, 1,
+                new TransactionsEntity { OrderPos = 2, ItemTitle = "Shade <XL>", Sku = "S-2", QuantityPurchased = 3, EnvironmentID = 1, SiteID = 77 },
+                new TransactionsEntity { OrderPos = 1, ItemTitle = "Lamp", Sku = "L-1", QuantityPurchased = 2, EnvironmentID = 1, SiteID = 77 });
+            Assert.Equal("Lamp L-1 x2;Shade &lt;XL&gt; S-2 x3;", text);
         }
 
         [Fact]

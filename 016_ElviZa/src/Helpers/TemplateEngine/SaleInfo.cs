@@ -118,7 +118,8 @@ namespace ElviZa.Helpers.TemplateEngine
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public string GetHtmlString(string x_Key)
         {
-            return null;
+            // As VelocityOrderInfo.GetHtmlString: "&" first, so the entities added after it are not escaped again.
+            return GetString(x_Key).Replace("&", "&amp;").Replace("<", "&lt;").Replace(">", "&gt;").Replace("\"", "&quot;");
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public string GetString(string x_Key)
