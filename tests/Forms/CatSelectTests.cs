@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -8,6 +9,7 @@ using ElviZa.DAL.DatabaseSpecific;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.Tests.BLL;
 using ElviZa.Tests.DAL;
+using ElviZa.Tests.Jobs;
 using Infragistics.Win.UltraWinTree;
 using Xunit;
 
@@ -93,6 +95,67 @@ namespace ElviZa.Tests.Forms
 
 			Assert.False(closedOnParent);
 			Assert.Equal("1001", id);
+		}
+
+		[Fact]
+		public void TheSuggestedCategoryChosenForTheTitleIsSelectedInTheTree()
+		{
+			// The link asks eBay (a Trading API answer on 127.0.0.1) for the title's suggested categories (FSuggestedCategories).
+			const string answer = "<soap:Envelope xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\"><soap:Body>"
+				+ "<GetSuggestedCategoriesResponse xmlns=\"urn:ebay:apis:eBLBaseComponents\"><Ack>Success</Ack><CategoryCount>1</CategoryCount>"
+				+ "<SuggestedCategoryArray><SuggestedCategory><Category><CategoryID>1001</CategoryID><CategoryName>Möbel</CategoryName>"
+				+ "<CategoryParentID>1000</CategoryParentID><CategoryParentName>Antiquitäten</CategoryParentName></Category>"
+				+ "<PercentItemFound>80</PercentItemFound></SuggestedCategory></SuggestedCategoryArray></GetSuggestedCategoriesResponse></soap:Body></soap:Envelope>";
+			int envId = EbayTradingApiTestServer.NewSeller(_db.ConnectionString, "seller-suggest", out _);
+			string[] suggested = null;
+			string selected = null;
+			EventHandler idle = (s, e) =>
+			{
+				foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+					if (f.Name == "FSuggestedCategories" && f.Visible && f.DialogResult == DialogResult.None)
+					{
+						var grid = (global::Infragistics.Win.UltraWinGrid.UltraGrid)f.GetType().GetField("ugCats", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f);
+						suggested = grid.Rows.Select(r => r.Cells["CategoryDisplayname"].Value + " " + r.Cells["Poplularity"].Value).ToArray();
+						object view = grid.GetType().GetField("View", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(grid);
+						typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(view, new object[] { new DataGridViewCellEventArgs(0, 0) });
+					}
+			};
+			List<string> requests = EbayTradingApiTestServer.Serve(request => answer, 1, url =>
+			{
+				var config = new EbayConfiguration();
+				using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+					Assert.True(config.LoadBasicConfiguration(envId, adapter));
+				config.Environment.ApiServerUrl = url;
+				var session = new EbaySessionManager(null, _db.ConnectionString, config, null);
+				session.CategoryMgr.SaveCategories(new CategoryTypeCollection {
+					new CategoryType { CategoryID = "1000", CategoryName = "Antiquitäten", CategoryLevel = 1, CategoryParentID = new[] { "1000" } },
+					new CategoryType { CategoryID = "1001", CategoryName = "Möbel", CategoryLevel = 2, CategoryParentID = new[] { "1000" }, LeafCategory = true } }, envId, 77);
+				Application.Idle += idle;
+				try
+				{
+					bool linkClicked = false;
+					ShowCategoryForm(session, null, (dialog, tree) =>
+					{
+						if (linkClicked)
+							return;
+						linkClicked = true;
+						var link = (LinkLabel)dialog.GetType().GetField("lnkSuggestedCateories", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog);
+						typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(link, new object[] { new LinkLabelLinkClickedEventArgs(null) });
+						selected = tree.ActiveNode?.Key;
+						Click(dialog, "btnCancel");
+					});
+				}
+				finally
+				{
+					Application.Idle -= idle;
+				}
+			});
+
+			string sent = Assert.Single(requests);
+			Assert.Contains("callname=GetSuggestedCategories", sent);
+			Assert.Contains("<Query>Kerzenleuchter</Query>", sent);
+			Assert.Equal(new[] { "Antiquitäten > Möbel 80" }, suggested);
+			Assert.Equal("1001", selected);
 		}
 
 		[Fact]

@@ -2025,7 +2025,7 @@ namespace ElviZa.Common
 
         public SuggestedCategoryTypeCollection GetSuggestedCategories(string x_ItemTitle)
         {
-            return null;
+            return GetSuggestedCategories(ElviZa.BLL.Utilities.EBayUtils.CreateNewApiContext(EbaySessionMgr.EbayConfig.Environment, EbaySessionMgr.EbayConfig.DbUser, null), x_ItemTitle);
         }
 
         public SuggestedCategoryTypeCollection GetSuggestedCategoriesAsync(eBay.Service.Core.Sdk.ApiContext ctx, string x_ItemTitle)
@@ -2035,7 +2035,17 @@ namespace ElviZa.Common
 
         public SuggestedCategoryTypeCollection GetSuggestedCategories(eBay.Service.Core.Sdk.ApiContext ctx, string x_ItemTitle)
         {
-            return null;
+            // eBay's suggested categories (GetSuggestedCategories) for the words of the title on the
+            // context's site, asked as the context's user. A refusal of eBay is answered with null.
+            try
+            {
+                return new eBay.Service.Call.GetSuggestedCategoriesCall(ctx) { Site = ctx.Site }.GetSuggestedCategories(x_ItemTitle);
+            }
+            catch (eBay.Service.Core.Sdk.ApiException ex)
+            {
+                LogApiException(ex);
+                return null;
+            }
         }
 
         private int SuggestCategories(eBay.Service.Core.Sdk.ApiContext ctx, List<SuggestCategoriesData> x_List, StatusPublisherHelper x_Sph)

@@ -417,6 +417,10 @@ namespace ElviZa.Forms {
 		/// <param name="sender">The source of the event.</param>
 		/// <param name="e">The <see cref="System.Windows.Forms.LinkLabelLinkClickedEventArgs"/> instance containing the event data.</param>
 		private void lnkSuggestedCateories_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) {
+			// eBay's suggestions for the item title; the one chosen with OK is selected in the tree.
+			string categoryId = ElviZa.Forms.NonMDI.FSuggestedCategories.ShowFormDialog(_ItemTitle, this);
+			if (categoryId != null)
+				SelectCategory(categoryId);
 		}
 
 		/// <summary>

@@ -691,5 +691,10 @@ namespace eBay.Service.Core.Soap
     public class OfferType { }
     public partial class OrderTransactionType { }
     public class StoreCustomCategoryType { }
-    public class SuggestedCategoryType { }
+    public class SuggestedCategoryType
+    {
+        public CategoryType Category { get; set; }
+        public int PercentItemFound { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool PercentItemFoundSpecified { get; set; }
+    }
 }

@@ -54,26 +54,62 @@ namespace ElviZa.Forms.NonMDI
         #region ugCats
         private void ugCats_AfterSelectChange(object sender, AfterSelectChangeEventArgs e)
         {
-
+            // The category of the selected row is the one OK returns.
+            if (ugCats.Selected.Rows.Count > 0)
+                _LastSelectedCategoryId = (string)ugCats.Selected.Rows[0].Cells[SuggestedCategoiresColumns.CategoryID].Value;
         }
         #endregion
 
         #region ugCategories
         private void ugCats_DoubleClickRow(object sender, Infragistics.Win.UltraWinGrid.DoubleClickRowEventArgs e)
         {
+            // A double-clicked suggestion is taken as with OK.
+            _LastSelectedCategoryId = (string)e.Row.Cells[SuggestedCategoiresColumns.CategoryID].Value;
+            DialogResult = DialogResult.OK;
+            Close();
         }
         #endregion
         #endregion
         #region Infrastructure
         protected override void Dispose( bool disposing )
         {
+            if (disposing && components != null)
+                components.Dispose();
+            base.Dispose(disposing);
         }
 
 	     #region Component Designer generated code
 
 	    private void InitializeComponent()
 	    {
-
+            this.ugCats = new Infragistics.Win.UltraWinGrid.UltraGrid();
+            this.ultraLabel1 = new Infragistics.Win.Misc.UltraLabel();
+            this.SuspendLayout();
+            // 
+            // ultraLabel1
+            // 
+            this.ultraLabel1.Dock = System.Windows.Forms.DockStyle.Top;
+            this.ultraLabel1.Name = "ultraLabel1";
+            this.ultraLabel1.Size = new System.Drawing.Size(500, 24);
+            this.ultraLabel1.TabIndex = 0;
+            // 
+            // ugCats
+            // 
+            this.ugCats.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.ugCats.Name = "ugCats";
+            this.ugCats.TabIndex = 1;
+            this.ugCats.AfterSelectChange += new Infragistics.Win.UltraWinGrid.AfterSelectChangeEventHandler(this.ugCats_AfterSelectChange);
+            this.ugCats.DoubleClickRow += new Infragistics.Win.UltraWinGrid.DoubleClickRowEventHandler(this.ugCats_DoubleClickRow);
+            // 
+            // FSuggestedCategories
+            // 
+            this.ClientSize = new System.Drawing.Size(500, 400);
+            this.Controls.Add(this.ultraLabel1);
+            this.Controls.Add(this.ugCats);
+            this.ugCats.BringToFront();
+            this.Name = "FSuggestedCategories";
+            this.Load += new System.EventHandler(this.FSuggestedCategories_Load);
+            this.ResumeLayout(false);
 	    }
         #endregion
 
@@ -91,6 +127,12 @@ namespace ElviZa.Forms.NonMDI
         /// </summary>
         public static string ShowFormDialog(string x_ItemTitle, System.Windows.Forms.Form x_Owner)
         {
+            using (FSuggestedCategories form = new FSuggestedCategories())
+            {
+                form.ItemTitle = x_ItemTitle;
+                if (form.ShowDialog(x_Owner) == DialogResult.OK)
+                    return form._LastSelectedCategoryId;
+            }
             return null;
         }
 
@@ -99,7 +141,11 @@ namespace ElviZa.Forms.NonMDI
         /// </summary>
         private System.Data.DataTable CreateTable()
         {
-            return null;
+            DataTable table = new DataTable();
+            table.Columns.Add(SuggestedCategoiresColumns.CategoryID, typeof(string));
+            table.Columns.Add(SuggestedCategoiresColumns.CategoryDisplayname, typeof(string));
+            table.Columns.Add(SuggestedCategoiresColumns.Poplularity, typeof(int));
+            return table;
         }
 
         /// <summary>
@@ -108,7 +154,20 @@ namespace ElviZa.Forms.NonMDI
         /// </summary>
         public void GetSuggestedCategories()
         {
-
+            // One row per category eBay suggests for the title: its id, its parents' names and its own, and the
+            // share (percent) of the matching listings it holds. eBay's refusal leaves the table empty.
+            _dt = CreateTable();
+            eBay.Service.Core.Soap.SuggestedCategoryTypeCollection categories = new EbaySynchronizer(Global.EbaySessionMgr).GetSuggestedCategories(_ItemTitle);
+            if (categories == null)
+                return;
+            foreach (eBay.Service.Core.Soap.SuggestedCategoryType suggested in categories)
+            {
+                System.Collections.Generic.List<string> names = new System.Collections.Generic.List<string>();
+                if (suggested.Category.CategoryParentName != null)
+                    names.AddRange(suggested.Category.CategoryParentName);
+                names.Add(suggested.Category.CategoryName);
+                _dt.Rows.Add(suggested.Category.CategoryID, string.Join(" > ", names), suggested.PercentItemFound);
+            }
         }
 
         public string ItemTitle
@@ -127,6 +186,8 @@ namespace ElviZa.Forms.NonMDI
 
         private void FSuggestedCategories_Load(object sender, System.EventArgs e)
 		{
+            GetSuggestedCategories();
+            ugCats.DataSource = _dt;
 		}
 		#endregion
 		#region Events
