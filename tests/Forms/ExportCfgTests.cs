@@ -76,6 +76,32 @@ namespace ElviZa.Tests.Forms
 			Assert.Equal("-1", edited.ExportFormat.Encoding);
 		}
 
+		// The format options' reset button puts the CSV format a new configuration gets back into the boxes, and OK stores it.
+		[Fact]
+		public void ResetPutsTheCsvFormatBack()
+		{
+			var format = new ElviZa.Config.Data.UltraGridTextExportOptions { Columnseperator = "<TAB>", QuoteChar = "'", Encoding = "65001", MaxRowsPerFile = 500 };
+			Assembly program = AuctionListTests.Program();
+			program.GetType("ElviZa.Forms.NonMDI.FExportOptions").GetMethod("Show", new[] { format.GetType(), typeof(bool) }).Invoke(null, new object[] { format, false });
+			Form options = Application.OpenForms.Cast<Form>().Single(f => f.GetType().Name == "FExportOptions");
+			try
+			{
+				Application.DoEvents();
+				((Button)options.GetType().GetField("btnReset", Any).GetValue(options)).PerformClick();
+				((Button)program.GetType("ElviZa.Forms.FBaseDialog").GetField("btnOk", Any).GetValue(options)).PerformClick();
+			}
+			finally
+			{
+				options.Close();
+				options.Dispose();
+			}
+
+			Assert.Equal("$;$", format.Columnseperator);
+			Assert.Equal("$q$", format.QuoteChar);
+			Assert.Equal("-1", format.Encoding);
+			Assert.Equal(500, format.MaxRowsPerFile);
+		}
+
 		/// <summary>
 		/// Stores one orders configuration, opens it through the export format selector's edit button, lets x_OnShown
 		/// read and change the editor (its controls by field name), presses OK and returns the configuration stored after it.

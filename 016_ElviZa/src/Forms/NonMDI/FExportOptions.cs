@@ -444,6 +444,19 @@ namespace ElviZa.Forms.NonMDI
 
 		private void btnReset_Click(object sender, System.EventArgs e)
 		{
+			// The boxes back to the CSV format a new export configuration gets (SetCsvFormat); OK takes them over.
+			UltraGridTextExportOptions csvFormat = new UltraGridTextExportOptions();
+			csvFormat.SetCsvFormat();
+			txtColumnSeperator.Text = csvFormat.Columnseperator;
+			txtQuoteChar.Text = csvFormat.QuoteChar;
+			txtDecimalChar.Text = csvFormat.DecimalChar;
+			txtTrueString.Text = csvFormat.TrueString;
+			txtFalseString.Text = csvFormat.FalseString;
+			txtDateformat.Text = csvFormat.DateTimeFormat;
+			cboEncoding.Text = csvFormat.Encoding;
+			chkEncodingHeader.Checked = csvFormat.EncodingHeader;
+			chkAlwaysUseTextIdentifier.Checked = csvFormat.AlwaysUseQuoteChar;
+			chkExportColumnCaptionsInFirstRow.Checked = csvFormat.ExportColumnCaptionsInFirstRow;
 		}
 
 		private string ReplacePlaceholder(string x_Text)
