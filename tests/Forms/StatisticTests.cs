@@ -88,5 +88,32 @@ namespace ElviZa.Tests.Forms
 				Assert.Equal(3, record.GetType().GetProperty("PackageCount").GetValue(record));
 			}
 		}
+
+		// The fullscreen button shows the screen without its border over the whole screen; pressed again it brings back its size.
+		[Fact]
+		public void TheFullscreenButtonSwitchesFullscreenOnAndOff()
+		{
+			Type formType = AuctionListTests.Program().GetType("ElviZa.Forms.NonMDI.Misc.FStatisticOrdersShipped");
+			formType.GetMethod("ShowForm").Invoke(null, new object[] { null });
+			Form form = Application.OpenForms.Cast<Form>().Single(f => f.GetType() == formType);
+			try
+			{
+				Application.DoEvents();
+				var button = (Button)formType.GetField("btnFullscreen", Private).GetValue(form);
+				System.Drawing.Size size = form.Size;
+				button.PerformClick();
+				// (Xvfb has no window manager that maximizes, so only the border is checked here.)
+				Assert.Equal(FormBorderStyle.None, form.FormBorderStyle);
+				button.PerformClick();
+				Assert.Equal(FormBorderStyle.Sizable, form.FormBorderStyle);
+				Assert.Equal(FormWindowState.Normal, form.WindowState);
+				Assert.Equal(size, form.Size);
+			}
+			finally
+			{
+				form.Close();
+				form.Dispose();
+			}
+		}
 	}
 }
