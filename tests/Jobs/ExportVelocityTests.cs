@@ -71,6 +71,30 @@ namespace ElviZa.Tests.Jobs
 			Assert.Contains("W-2;TNW-2", lines);
 		}
 
+		[Fact]
+		public void ADocumentTemplateReadsTheDocumentsFields()
+		{
+			int id;
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+			{
+				var note = new DocumentEntity { DocumentType = (short)ElviZa.Config.DocumentType.CreditNote, OrderNr = "G-7", CreditNoteNr = "GS-7", BuyerDbID = 1, DbUserID = 1, EnvID = 1 };
+				adapter.SaveEntity(note, true);
+				id = note.ApAppId;
+			}
+			string folder = Path.Combine(Path.GetTempPath(), "ExportVelocityTests-" + Guid.NewGuid().ToString("N"));
+			Directory.CreateDirectory(folder);
+			try
+			{
+				string template = Path.Combine(folder, "notes.vm");
+				File.WriteAllText(template, "#foreach($document in $documents)$document.GetString(\"CreditNoteNr\") $document.Get(\"OrderNr\")#end");
+				var config = new ExportConfig { Name = "Credit notes Velocity", DataToExport = ExportConfig.ExportDataSource.CreditNote, VelocityTemplateFile = template };
+				string file = Path.Combine(folder, "notes.txt");
+				ProgramType("ElviZa.Helpers.ExportHelper").GetMethod("ExportToFile").Invoke(null, new object[] { config, false, new List<int> { id }, file });
+				Assert.Equal("GS-7 G-7", File.ReadAllText(file));
+			}
+			finally { Directory.Delete(folder, true); }
+		}
+
 		private static Type ProgramType(string x_Name)
 		{
 			string dll = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ElviZa.dll");

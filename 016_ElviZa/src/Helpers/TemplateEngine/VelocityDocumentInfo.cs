@@ -644,6 +644,18 @@ namespace ElviZa.Helpers.TemplateEngine
         }
 
         /// <summary>
+        /// The entity's field of that name (as this client names it), else the additional value of the key.
+        /// </summary>
+        protected override object GetKeyValue(string x_Key)
+        {
+            if (_Entity != null)
+                for (int i = 0; i < _Entity.Fields.Count; i++)
+                    if (CheckMandantFieldName(_Entity.Fields[i]).Name == x_Key)
+                        return _Entity.Fields[i].CurrentValue;
+            return _HtAdditionalValues[x_Key];
+        }
+
+        /// <summary>
         /// Returns a comma-separated list of all contained fields in this object.
         /// </summary>
         /// <returns>Comma-separated list of all fields</returns>

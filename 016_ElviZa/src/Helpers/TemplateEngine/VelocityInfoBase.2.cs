@@ -39,7 +39,8 @@ namespace ElviZa.Helpers.TemplateEngine
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public object Get(string x_Key)
 		{
-            return null;
+            // The value of the key: an entity field of the object or one of its additional values (GetValue).
+            return GetValue(x_Key);
 		}
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -86,7 +87,7 @@ namespace ElviZa.Helpers.TemplateEngine
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public string GetString(string x_Key)
 		{
-            return null;
+            return Convert.ToString(GetValue(x_Key));
 		}
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public string GetHtmlString(string x_Key)
