@@ -195,7 +195,7 @@ namespace ElviZa.Controls.Editors
                                     this.txtSalutation.Text = x_SelectedTransactions.First().Address.Salutation;
                                     this.txtState.Text = x_SelectedTransactions.First().Address.StateOrProvince;
                                     this.txtStreet1.Text = x_SelectedTransactions.First().Address.Street1;
-                                    this.txtStreet2.Text = x_SelectedTransactions.First().Address.Street1;
+                                    this.txtStreet2.Text = x_SelectedTransactions.First().Address.Street2;
                                     this.txtZip.Text = x_SelectedTransactions.First().Address.PostalCode;
                                 }
                                 catch (Exception)
@@ -223,7 +223,7 @@ namespace ElviZa.Controls.Editors
                                     this.txtSalutation.Text = x_Transaction.Address.Salutation;
                                     this.txtState.Text = x_Transaction.Address.StateOrProvince;
                                     this.txtStreet1.Text = x_Transaction.Address.Street1;
-                                    this.txtStreet2.Text = x_Transaction.Address.Street1;
+                                    this.txtStreet2.Text = x_Transaction.Address.Street2;
                                     this.txtZip.Text = x_Transaction.Address.PostalCode;
                                 }
                             }

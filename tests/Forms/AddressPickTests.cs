@@ -1,0 +1,75 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using ElviZa.Config;
+using ElviZa.DAL.DatabaseSpecific;
+using ElviZa.DAL.EntityClasses;
+using ElviZa.Tests.BLL;
+using ElviZa.Tests.DAL;
+using Xunit;
+
+namespace ElviZa.Tests.Forms
+{
+	/// <summary>
+	/// Job 8: the document editor's address part (program assembly, Xvfb): picking one of the buyer's addresses
+	/// (AddressEditor's select button and its address list) fills the editor with that address's lines.
+	/// </summary>
+	[Collection(BllTestDatabase.Collection)]
+	public class AddressPickTests : IClassFixture<FirebirdDatabase>
+	{
+		private readonly FirebirdDatabase _db;
+		public AddressPickTests(FirebirdDatabase db) { _db = db; BllTestDatabase.Use(db); }
+
+		[Fact]
+		public void ThePickedAddressKeepsItsSecondStreetLine()
+		{
+			int id;
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+			{
+				var address = new AddressEntity { EnvironmentID = 1, Name = "Muster", Street1 = "Lindenallee 5", Street2 = "Hinterhaus", PostalCode = "10115", CityName = "Berlin", CountryBasevalue = "DE" };
+				adapter.SaveEntity(address, true);
+				var order = new ApOrdersEntity { OrderNr = "AP-1", DocumentType = (short)DocumentType.Order, OrderTime = new DateTime(2026, 6, 1), BuyerDbID = 1, DbUserID = 1, EnvID = 1, CurrencyCode = "EUR" };
+				adapter.SaveEntity(order, true);
+				adapter.SaveEntity(new TransactionsEntity { OrderDBID = order.ApAppId, OrderPos = 1, ItemTitle = "Lamp", BuyerDBID = 1, AddressDBID = address.ID, QuantityPurchased = 1, TransactionPrice = 10m, EnvironmentID = 1, SiteID = 77 }, true);
+				id = order.ApAppId;
+			}
+
+			// the user picks the address in the buyer's address list and presses OK
+			EventHandler idle = (s, e) =>
+			{
+				foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+					if (f.GetType().Name == "ofrmCustomerAddressList" && f.Visible && f.DialogResult == DialogResult.None)
+					{
+						var list = (ListBox)DocEdit2Tests.Field(f, "_List");
+						for (int i = 0; i < list.Items.Count; i++)
+						{
+							object row = list.Items[i];
+							var transaction = (TransactionsEntity)row.GetType().GetField("Transaction").GetValue(row);
+							if (transaction.Address.Street1 == "Lindenallee 5")
+								list.SelectedIndex = i;
+						}
+						((Button)DocEdit2Tests.Field(f, "_Ok")).PerformClick();
+					}
+			};
+			Application.Idle += idle;
+			try
+			{
+				using (var host = new Form())
+				using (UserControl editor = DocEdit2Tests.EditorWith(AuctionListTests.Program(), id))
+				{
+					host.Controls.Add(editor);
+					host.Show();
+					Control addressEditor = DocEdit2Tests.Field(editor, "addressEditor1");
+					typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(DocEdit2Tests.Field(addressEditor, "btnSelectAddress"), new object[] { EventArgs.Empty });
+					Assert.Equal("Lindenallee 5", DocEdit2Tests.Field(addressEditor, "txtStreet1").Text);
+					Assert.Equal("Hinterhaus", DocEdit2Tests.Field(addressEditor, "txtStreet2").Text);
+				}
+			}
+			finally
+			{
+				Application.Idle -= idle;
+			}
+		}
+	}
+}
