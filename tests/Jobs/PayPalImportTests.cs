@@ -30,7 +30,7 @@ namespace ElviZa.Tests.Jobs
 		{
 			int envId = EbayTradingApiTestServer.NewSeller(_db.ConnectionString, "paypalseller", out _);
 			string id = "9PP" + Guid.NewGuid().ToString("N").Substring(0, 14).ToUpperInvariant();
-			var account = new PayPalApiSetting(Guid.NewGuid().ToString(), "") { Username = "api1.shop.example", Signature = "sig-1", Active = true };
+			var account = new PayPalApiSetting(Guid.NewGuid().ToString(), "") { Username = "api1.shop.example", Password = "pw-1", Signature = "sig-1", Active = true };
 			ElviZa.Config.Settings.Instance.SetValue("PayPalApiSettings", global::Utils.DataManipulation.SerializeHelper.ToString(new List<PayPalApiSetting> { account }));
 			string search = LocalSoapServer.Envelope("<TransactionSearchResponse xmlns=\"urn:ebay:api:PayPalAPI\" xmlns:e=\"urn:ebay:apis:eBLBaseComponents\"><e:Ack>Success</e:Ack>"
 				+ "<PaymentTransactions><e:Timestamp>2026-03-05T10:00:00Z</e:Timestamp><e:Payer>eva@example.org</e:Payer><e:PayerDisplayName>Eva Muster</e:PayerDisplayName>"
@@ -75,8 +75,9 @@ namespace ElviZa.Tests.Jobs
 			Assert.Equal("Eva Muster", payment.Name1);
 			Assert.Equal(1, payment.Type);
 			Assert.Equal(account.Key, payment.ConnectorID);
-			// The account's API user goes with each call; the details are asked for the found transaction.
+			// The account's API user and password go with each call; the details are asked for the found transaction.
 			Assert.Contains("api1.shop.example", requests[0]);
+			Assert.Contains("pw-1", requests[0]);
 			Assert.Contains(id, requests[1]);
 		}
 	}

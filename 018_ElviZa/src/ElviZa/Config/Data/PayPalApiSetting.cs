@@ -73,8 +73,8 @@ namespace ElviZa.Config.Data
         }
 
         /// <summary>
-        /// Only this value is serialized for the password. Password below returns null and ignores
-        /// what is set on it.
+        /// Only this value is serialized for the password: Password below, encrypted as the other settings keep
+        /// passwords (Utils.Strings.PwEncrypt / PwDecrypt).
         /// </summary>
         public string PasswordEnc
         {
@@ -85,8 +85,8 @@ namespace ElviZa.Config.Data
         [XmlIgnore()]
         public string Password
         {
-            get { return null; }
-            set { }
+            get { return Utils.Strings.PwDecrypt(_PasswordEnc); }
+            set { _PasswordEnc = Utils.Strings.PwEncrypt(value); }
         }
 
         /// <summary>
