@@ -21,20 +21,26 @@ namespace ElviZa.Tests.Forms
 		private readonly FirebirdDatabase _db;
 		public AddressPickTests(FirebirdDatabase db) { _db = db; BllTestDatabase.Use(db); }
 
-		[Fact]
-		public void ThePickedAddressKeepsItsSecondStreetLine()
+		/// <summary>A document of the type given whose buyer has one sale to the address "Lindenallee 5" / "Hinterhaus".</summary>
+		private int SaveDocument(string x_Nr, DocumentType x_Type)
 		{
-			int id;
 			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
 			{
 				var address = new AddressEntity { EnvironmentID = 1, Name = "Muster", Street1 = "Lindenallee 5", Street2 = "Hinterhaus", PostalCode = "10115", CityName = "Berlin", CountryBasevalue = "DE" };
 				adapter.SaveEntity(address, true);
-				var order = new ApOrdersEntity { OrderNr = "AP-1", DocumentType = (short)DocumentType.Order, OrderTime = new DateTime(2026, 6, 1), BuyerDbID = 1, DbUserID = 1, EnvID = 1, CurrencyCode = "EUR" };
+				var order = new ApOrdersEntity { OrderNr = x_Nr, DocumentType = (short)x_Type, OrderTime = new DateTime(2026, 6, 1), BuyerDbID = 1, DbUserID = 1, EnvID = 1, CurrencyCode = "EUR" };
 				adapter.SaveEntity(order, true);
 				adapter.SaveEntity(new TransactionsEntity { OrderDBID = order.ApAppId, OrderPos = 1, ItemTitle = "Lamp", BuyerDBID = 1, AddressDBID = address.ID, QuantityPurchased = 1, TransactionPrice = 10m, EnvironmentID = 1, SiteID = 77 }, true);
-				id = order.ApAppId;
+				return order.ApAppId;
 			}
+		}
 
+		/// <summary>
+		/// Loads the document into the document editor, clicks its billing address's select button and picks
+		/// "Lindenallee 5" in the buyer's address list; the billing address editor afterwards.
+		/// </summary>
+		private static void PickAddress(int x_DocumentDBID, Action<Control> x_Check)
+		{
 			// the user picks the address in the buyer's address list and presses OK
 			EventHandler idle = (s, e) =>
 			{
@@ -56,20 +62,37 @@ namespace ElviZa.Tests.Forms
 			try
 			{
 				using (var host = new Form())
-				using (UserControl editor = DocEdit2Tests.EditorWith(AuctionListTests.Program(), id))
+				using (UserControl editor = DocEdit2Tests.EditorWith(AuctionListTests.Program(), x_DocumentDBID))
 				{
 					host.Controls.Add(editor);
 					host.Show();
 					Control addressEditor = DocEdit2Tests.Field(editor, "addressEditor1");
 					typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(DocEdit2Tests.Field(addressEditor, "btnSelectAddress"), new object[] { EventArgs.Empty });
-					Assert.Equal("Lindenallee 5", DocEdit2Tests.Field(addressEditor, "txtStreet1").Text);
-					Assert.Equal("Hinterhaus", DocEdit2Tests.Field(addressEditor, "txtStreet2").Text);
+					x_Check(addressEditor);
 				}
 			}
 			finally
 			{
 				Application.Idle -= idle;
 			}
+		}
+
+		[Fact]
+		public void ThePickedAddressKeepsItsSecondStreetLine()
+		{
+			PickAddress(SaveDocument("AP-1", DocumentType.Order), addressEditor =>
+			{
+				Assert.Equal("Lindenallee 5", DocEdit2Tests.Field(addressEditor, "txtStreet1").Text);
+				Assert.Equal("Hinterhaus", DocEdit2Tests.Field(addressEditor, "txtStreet2").Text);
+			});
+		}
+
+		[Fact]
+		public void AShippingNotesBillingAddressIsPickedFromItsBuyersAddresses()
+		{
+			// the shipping note's behaviour sets up the address editors again (caption, select button allowed)
+			PickAddress(SaveDocument("AP-2", DocumentType.ShippingNote), addressEditor =>
+				Assert.Equal("Lindenallee 5", DocEdit2Tests.Field(addressEditor, "txtStreet1").Text));
 		}
 	}
 }

@@ -82,11 +82,12 @@ namespace ElviZa.Controls.Editors
 
         /// <summary>
         /// As the document editor's behaviours call it: the address, the editor's caption, and whether
-        /// the user may pick the buyer's address for it (the select button).
+        /// the user may pick the buyer's address for it (the select button, which picks from the
+        /// addresses of the document the editor already holds).
         /// </summary>
         public void Init(AddressEntity x_Address, string x_Caption, bool x_AllowSelectAddress)
         {
-            this.Init(x_Address);
+            this.Init(x_Address, this._Document);
             this.Text = x_Caption;
             this.btnSelectAddress.Visible = x_AllowSelectAddress;
         }
