@@ -18,7 +18,9 @@ namespace ElviZa.Tests.Forms
 	/// <summary>
 	/// Jobs 2/5: the category browser (FCategorySelection.ShowCategoryForm, as the category replace dialogs open it) over
 	/// the categories SaveCategories stored for the session's environment and site: a given category is selected through
-	/// its parent, and Cancel returns it; a double-clicked leaf is taken as with OK. (Listing, expanding and OK: CatLinksTests, through the item form's selector.)
+	/// its parent, and Cancel returns it; a double-clicked leaf is taken as with OK; its links show eBay's suggested categories for
+	/// the title (the chosen one is selected) and the selected category's popular keywords. (Listing, expanding and OK: CatLinksTests,
+	/// through the item form's selector.)
 	/// </summary>
 	[Collection(BllTestDatabase.Collection)]
 	public class CatSelectTests : IClassFixture<FirebirdDatabase>
@@ -73,6 +75,28 @@ namespace ElviZa.Tests.Forms
 			}
 		}
 
+		/// <summary>A session of a new seller's environment whose Trading API is at x_Url; its site 77 holds the two categories.</summary>
+		private EbaySessionManager SellerSession(string x_Url)
+		{
+			int envId = EbayTradingApiTestServer.NewSeller(_db.ConnectionString, "seller-cats", out _);
+			var config = new EbayConfiguration();
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+				Assert.True(config.LoadBasicConfiguration(envId, adapter));
+			config.Environment.ApiServerUrl = x_Url;
+			var session = new EbaySessionManager(null, _db.ConnectionString, config, null);
+			session.CategoryMgr.SaveCategories(new CategoryTypeCollection {
+				new CategoryType { CategoryID = "1000", CategoryName = "Antiquitäten", CategoryLevel = 1, CategoryParentID = new[] { "1000" } },
+				new CategoryType { CategoryID = "1001", CategoryName = "Möbel", CategoryLevel = 2, CategoryParentID = new[] { "1000" }, LeafCategory = true } }, envId, 77);
+			return session;
+		}
+
+		/// <summary>Clicks the dialog's link x_Link.</summary>
+		private static void ClickLink(Form x_Dialog, string x_Link)
+		{
+			var link = (LinkLabel)x_Dialog.GetType().GetField(x_Link, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(x_Dialog);
+			typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(link, new object[] { new LinkLabelLinkClickedEventArgs(null) });
+		}
+
 		private static void Click(Form x_Dialog, string x_Button)
 		{
 			((Button)x_Dialog.GetType().GetField(x_Button, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(x_Dialog)).PerformClick();
@@ -106,7 +130,6 @@ namespace ElviZa.Tests.Forms
 				+ "<SuggestedCategoryArray><SuggestedCategory><Category><CategoryID>1001</CategoryID><CategoryName>Möbel</CategoryName>"
 				+ "<CategoryParentID>1000</CategoryParentID><CategoryParentName>Antiquitäten</CategoryParentName></Category>"
 				+ "<PercentItemFound>80</PercentItemFound></SuggestedCategory></SuggestedCategoryArray></GetSuggestedCategoriesResponse></soap:Body></soap:Envelope>";
-			int envId = EbayTradingApiTestServer.NewSeller(_db.ConnectionString, "seller-suggest", out _);
 			string[] suggested = null;
 			string selected = null;
 			EventHandler idle = (s, e) =>
@@ -122,14 +145,7 @@ namespace ElviZa.Tests.Forms
 			};
 			List<string> requests = EbayTradingApiTestServer.Serve(request => answer, 1, url =>
 			{
-				var config = new EbayConfiguration();
-				using (var adapter = new DataAccessAdapter(_db.ConnectionString))
-					Assert.True(config.LoadBasicConfiguration(envId, adapter));
-				config.Environment.ApiServerUrl = url;
-				var session = new EbaySessionManager(null, _db.ConnectionString, config, null);
-				session.CategoryMgr.SaveCategories(new CategoryTypeCollection {
-					new CategoryType { CategoryID = "1000", CategoryName = "Antiquitäten", CategoryLevel = 1, CategoryParentID = new[] { "1000" } },
-					new CategoryType { CategoryID = "1001", CategoryName = "Möbel", CategoryLevel = 2, CategoryParentID = new[] { "1000" }, LeafCategory = true } }, envId, 77);
+				EbaySessionManager session = SellerSession(url);
 				Application.Idle += idle;
 				try
 				{
@@ -139,8 +155,7 @@ namespace ElviZa.Tests.Forms
 						if (linkClicked)
 							return;
 						linkClicked = true;
-						var link = (LinkLabel)dialog.GetType().GetField("lnkSuggestedCateories", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog);
-						typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(link, new object[] { new LinkLabelLinkClickedEventArgs(null) });
+						ClickLink(dialog, "lnkSuggestedCateories");
 						selected = tree.ActiveNode?.Key;
 						Click(dialog, "btnCancel");
 					});
@@ -156,6 +171,51 @@ namespace ElviZa.Tests.Forms
 			Assert.Contains("<Query>Kerzenleuchter</Query>", sent);
 			Assert.Equal(new[] { "Antiquitäten > Möbel 80" }, suggested);
 			Assert.Equal("1001", selected);
+		}
+
+		[Fact]
+		public void TheSelectedCategorysPopularKeywordsAreShown()
+		{
+			// The link asks eBay (a Trading API answer on 127.0.0.1) for the selected category's keywords (FPopularKeywords).
+			const string answer = "<soap:Envelope xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\"><soap:Body>"
+				+ "<GetPopularKeywordsResponse xmlns=\"urn:ebay:apis:eBLBaseComponents\"><Ack>Success</Ack><CategoryArray><Category>"
+				+ "<CategoryID>1001</CategoryID><Keywords>Biedermeier;Kommode</Keywords></Category></CategoryArray></GetPopularKeywordsResponse></soap:Body></soap:Envelope>";
+			string keywords = null;
+			EventHandler idle = (s, e) =>
+			{
+				foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+					if (f.Name == "FPopularKeywords" && f.Visible && f.DialogResult == DialogResult.None)
+					{
+						keywords = ((Control)f.GetType().GetField("txtKeywords", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f)).Text;
+						Click(f, "btnOk");
+					}
+			};
+			List<string> requests = EbayTradingApiTestServer.Serve(request => answer, 1, url =>
+			{
+				EbaySessionManager session = SellerSession(url);
+				Application.Idle += idle;
+				try
+				{
+					bool linkClicked = false;
+					ShowCategoryForm(session, "1001", (dialog, tree) =>
+					{
+						if (linkClicked)
+							return;
+						linkClicked = true;
+						ClickLink(dialog, "lnkPopularKeywords");
+						Click(dialog, "btnCancel");
+					});
+				}
+				finally
+				{
+					Application.Idle -= idle;
+				}
+			});
+
+			string sent = Assert.Single(requests);
+			Assert.Contains("callname=GetPopularKeywords", sent);
+			Assert.Contains("<CategoryID>1001</CategoryID>", sent);
+			Assert.Equal("Biedermeier;Kommode", keywords);
 		}
 
 		[Fact]

@@ -429,6 +429,9 @@ namespace ElviZa.Forms {
 		/// <param name="sender">The source of the event.</param>
 		/// <param name="e">The <see cref="System.Windows.Forms.LinkLabelLinkClickedEventArgs"/> instance containing the event data.</param>
 		private void lnkPopularKeywords_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) {
+			// eBay's popular keywords of the selected category.
+			if (SelectedCategory != null)
+				ElviZa.Forms.NonMDI.FPopularKeywords.ShowPopularKeywords(SelectedCategory.CategoryTypeInfo.CategoryID, this);
 		}
 
 		/// <summary>

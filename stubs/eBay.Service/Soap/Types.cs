@@ -88,6 +88,7 @@ namespace eBay.Service.Core.Soap
         public bool Expired { get; set; }
         [System.Xml.Serialization.XmlIgnore] public bool ExpiredSpecified { get; set; }
         public bool IntlAutosFixedCat { get; set; }
+        public string Keywords { get; set; }
         [System.Xml.Serialization.XmlIgnore] public bool IntlAutosFixedCatSpecified { get; set; }
         public bool LeafCategory { get; set; }
         [System.Xml.Serialization.XmlIgnore] public bool LeafCategorySpecified { get; set; }
