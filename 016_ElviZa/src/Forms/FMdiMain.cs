@@ -405,7 +405,9 @@ namespace ElviZa.Forms {
 		#region Instance_ErrorMsg
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void Instance_ErrorMsg(Object sender, ErrorMsgEventArgs args) {
-
+			// A top-level error (level 1) is shown over the main window, on its thread; the others are only logged.
+			if (args.ErrorLevel == 1)
+				this.Invoke((MethodInvoker)delegate { ShowError(args.Msg, this); });
 		}
 		#endregion
 
@@ -554,6 +556,7 @@ namespace ElviZa.Forms {
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void fMdiMain_Load(object sender, EventArgs e) {
 			InterProcessCommunicationEngine.Instance.ShowStockItemRequestReceived += Instance_ShowStockItemRequestReceived;
+			Utils.Error.Instance.ErrorMsg += Instance_ErrorMsg;
 			TemplateActionHelper.ShowShippingConnectorSelection += TemplateActionHelperShowShippingConnectorSelection;
 			FillMailFoldersTreeview();
 		}
@@ -1406,6 +1409,7 @@ namespace ElviZa.Forms {
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void FMdiMain_FormClosed(object sender, FormClosedEventArgs e) {
 			InterProcessCommunicationEngine.Instance.ShowStockItemRequestReceived -= Instance_ShowStockItemRequestReceived;
+			Utils.Error.Instance.ErrorMsg -= Instance_ErrorMsg;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
