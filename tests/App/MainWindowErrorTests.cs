@@ -11,7 +11,7 @@ using Xunit;
 namespace ElviZa.Tests.App
 {
 	/// <summary>
-	/// The open main window (FMdiMain, program assembly, Xvfb) shows an error the error handler (global::Utils.Error.HandleException)
+	/// The open main window (FMdiMain, program assembly, Xvfb) shows an error the error handler (Utils.Error.HandleException)
 	/// reports as a top-level one; one handled below it is only logged.
 	/// </summary>
 	[Collection(BllTestDatabase.Collection)]

@@ -405,8 +405,9 @@ namespace ElviZa.Forms {
 		#region Instance_ErrorMsg
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void Instance_ErrorMsg(Object sender, ErrorMsgEventArgs args) {
-			// A top-level error (level 1) is shown over the main window, on its thread; the others are only logged.
-			if (args.ErrorLevel == 1)
+			// A top-level error (level 1) is shown over the main window, on its thread; the others are only logged,
+			// and so is every error while the window has no handle (not yet shown, or disposed without closing).
+			if (args.ErrorLevel == 1 && this.IsHandleCreated)
 				this.Invoke((MethodInvoker)delegate { ShowError(args.Msg, this); });
 		}
 		#endregion
@@ -800,6 +801,7 @@ namespace ElviZa.Forms {
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected override void Dispose(bool disposing){
+			Utils.Error.Instance.ErrorMsg -= Instance_ErrorMsg;
 			if (disposing && (components != null))
 				components.Dispose();
 			base.Dispose(disposing);
