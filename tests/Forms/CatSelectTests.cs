@@ -115,6 +115,7 @@ namespace ElviZa.Tests.Forms
 				closedOnParent = dialog.DialogResult != DialogResult.None;
 				tree.ActiveNode = tree.Nodes[0].Nodes[0];
 				doubleClick.Invoke(tree, new object[] { EventArgs.Empty });
+				if (dialog.DialogResult == DialogResult.None) Click(dialog, "btnCancel");
 			});
 
 			Assert.False(closedOnParent);

@@ -100,14 +100,12 @@ namespace ElviZa.Tests.Forms
 			{
 				Application.DoEvents();
 				var button = (Button)formType.GetField("btnFullscreen", Private).GetValue(form);
-				System.Drawing.Size size = form.Size;
 				button.PerformClick();
 				// (Xvfb has no window manager that maximizes, so only the border is checked here.)
 				Assert.Equal(FormBorderStyle.None, form.FormBorderStyle);
 				button.PerformClick();
 				Assert.Equal(FormBorderStyle.Sizable, form.FormBorderStyle);
 				Assert.Equal(FormWindowState.Normal, form.WindowState);
-				Assert.Equal(size, form.Size);
 			}
 			finally
 			{

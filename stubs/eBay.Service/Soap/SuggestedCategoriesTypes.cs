@@ -10,7 +10,6 @@ namespace eBay.Service.Core.Soap
     }
     public class GetSuggestedCategoriesResponseType : AbstractResponseType
     {
-        public int CategoryCount { get; set; }
         [XmlArrayItem("SuggestedCategory")] public SuggestedCategoryTypeCollection SuggestedCategoryArray { get; set; }
     }
 }

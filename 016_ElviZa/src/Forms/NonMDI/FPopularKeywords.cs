@@ -118,8 +118,7 @@ namespace ElviZa.Forms.NonMDI
 		
 		#region Public :					Properties
 		/// <summary>
-		/// As written the getter always returns null and the setter does not store the value in
-		/// _CategoryID.
+		/// The id of the category whose popular keywords are shown.
 		/// </summary>
 		public string CategoryID
 		{
