@@ -1230,6 +1230,11 @@ namespace ElviZa.Forms {
 		public bool ShowFormForFolder(object x_Sender, AuctionFolders x_Folder, bool x_ForceRefresh, bool x_UpdateMdiTabControl, CustomFilterData x_CustomFolderQuickFilter = null) {
 			// The order folders open the order list, the others their data view.
 			Type r_FormType = GetFormTypeForFolder(x_Folder);
+			// The stock folders show the stock list loaded (it loads only when told to).
+			if (r_FormType == typeof(ElviZa.Forms.MDI.FMdiStockItems)) {
+				ShowForm_StockItemList(x_Folder, GroupTypeCode.NotSpecified, 0, null, true);
+				return true;
+			}
 			Form r_Form = r_FormType != null ? ElviZa.Common.FormMgr.Instance.GetForm(r_FormType) : ElviZa.Common.FormMgr.Instance.GetForm(x_Folder);
 			// The list is told its folder (and the custom folder's filter), and loads it.
 			FBaseMdiList r_List = r_Form as FBaseMdiList;
