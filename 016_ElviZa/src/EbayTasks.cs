@@ -861,7 +861,7 @@ namespace ElviZa {
         public void Task_GenerateFollowingDocuments(string name, object refConst, Config.Data.ScheduledTaskOptionsBase options, Config.Data.ScheduledTaskCancelObject cancelObj) {
             // The approved returned orders get their credit note or exchange delivery order.
             if (Global.EbaySessionMgr != null) {
-                BLL.Managers.GenerateReturnedOrderFollowingDocumentsResult result = Global.EbaySessionMgr.OrderMgr.GenerateFollowingDependentDocumentsForReturnedOrders(new Utils.Sys.StatusPublisherHelper());
+                BLL.Managers.GenerateReturnedOrderFollowingDocumentsResult result = Global.EbaySessionMgr.OrderMgr.GenerateFollowingDependentDocumentsForReturnedOrders(new Utils.Sys.StatusPublisherHelper(Global.EbayApp?.StatusPublisher ?? new Utils.Sys.StatusPublisher()));
                 UpdateStatus(name + ": " + result.CreatedCreditNotesCount + " / " + result.CreatedExchangeDeliveryOrdersCount, -1);
             }
         }

@@ -2,6 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Reflection;
+using ElviZa.BLL.Managers;
+using ElviZa.Config;
+using ElviZa.DAL.DatabaseSpecific;
+using ElviZa.DAL.EntityClasses;
 using ElviZa.Tests.BLL;
 using ElviZa.Tests.DAL;
 using ElviZa.Tests.Jobs;
@@ -11,7 +15,8 @@ namespace ElviZa.Tests.App
 {
 	/// <summary>
 	/// More of the scheduler's tasks queued by name (016 EbayTasks): "Update GarmenixWeb LoginActionCache"
-	/// (Task_UpdateGarmenixWebLoginActionCacheTask) asks the vendor's service again for its cached login answers.
+	/// (Task_UpdateGarmenixWebLoginActionCacheTask) asks the vendor's service again for its cached login answers;
+	/// "GenerateFollowingDocuments" gives the approved returned orders their credit note or exchange delivery.
 	/// </summary>
 	[Collection(BllTestDatabase.Collection)]
 	public class Tasks2Tests : IClassFixture<FirebirdDatabase>
@@ -44,6 +49,34 @@ namespace ElviZa.Tests.App
 			object terminalServer = Enum.Parse(program.GetType("ElviZa.Web.LoginAction"), "TerminalServer");
 			MethodInfo check = program.GetType("ElviZa.Web.GarmenixMgr").GetMethod("CheckGarmenixLogin", new[] { terminalServer.GetType() });
 			Assert.False((bool)check.Invoke(null, new[] { terminalServer }));
+		}
+
+		[Fact]
+		public void TheFollowingDocumentsTaskGivesEveryApprovedReturnedOrderItsDocument()
+		{
+			int envId = EbayTradingApiTestServer.NewSeller(_db.ConnectionString, "seller92", out int sellerId);
+			int orderId;
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+			{
+				var order = new ApOrdersEntity { DocumentType = (short)DocumentType.Order, BuyerDbID = 41, DbUserID = sellerId, EnvID = envId };
+				adapter.SaveEntity(order, true);
+				orderId = order.ApAppId;
+				foreach (ReturnedOrderIntent intent in new[] { ReturnedOrderIntent.MoneyBack, ReturnedOrderIntent.Exchange })
+				{
+					var returned = new ApOrdersEntity { DocumentType = (short)DocumentType.ReturnedOrder, Approved = true, ReturnedOrderIntent = (short)intent, BuyerDbID = 41, DbUserID = sellerId, EnvID = envId };
+					adapter.SaveEntity(returned, true);
+					adapter.SaveEntity(new TransactionsEntity { OrderDBID = returned.ApAppId, ItemTitle = "Vase", QuantityPurchased = 1, EnvironmentID = envId, SiteID = 77 });
+					adapter.SaveEntity(new ApOrderRelationEntity { OrderDBID = returned.ApAppId, ParentOrderDBID = orderId, RelationType = (int)DocumentsRelationType.ReturnedOrder });
+				}
+			}
+			OrderManager mgr = new EbaySessionManager(null, _db.ConnectionString, null, null).OrderMgr;
+			Func<int> made = () => mgr.GetRelatedDocumentDBIDs(orderId, DocumentsRelationType.CreditOrder).Count + mgr.GetRelatedDocumentDBIDs(orderId, DocumentsRelationType.ExchangeDelivery).Count;
+
+			EbayTradingApiTestServer.RunTasks(_db.ConnectionString, envId, r => "",
+				tasks => tasks.QueueTask(new List<string> { "GenerateFollowingDocuments" }, null), () => made() == 2);
+
+			// The task reports each returned order it handled and goes on to the next: a credit note and an exchange delivery.
+			Assert.Equal(2, made());
 		}
 	}
 }
