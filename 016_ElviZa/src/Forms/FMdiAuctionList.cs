@@ -964,6 +964,7 @@ namespace ElviZa.Forms
     #region search/find
     private void FMdiAuctionList_Load(object sender, EventArgs e)
     {
+      RefreshContentInternal();
     }
 
     private void FMdiAuctionList_FormClosed(object sender, FormClosedEventArgs e)
