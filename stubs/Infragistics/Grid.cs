@@ -943,12 +943,12 @@ namespace Infragistics.Win.UltraWinGrid
 			View.MouseDoubleClick += (s, e) => OnMouseDoubleClick(e);
 			View.MouseDown += (s, e) => { IsMouseDown = true; OnMouseDown(e); };
 			View.MouseUp += (s, e) => { IsMouseDown = false; OnMouseUp(e); };
-			View.MouseMove += (s, e) => OnMouseMove(e);
+			View.MouseMove += (s, e) => { EnterElementAt(e.Location); OnMouseMove(e); };
 			View.DoubleClick += (s, e) => OnDoubleClick(e);
 			View.Click += (s, e) => OnClick(e);
 			View.ColumnHeaderMouseClick += (s, e) => ApplySortFromView();
 			View.DragDrop += (s, e) => OnDragDrop(e);
-			View.DragOver += (s, e) => OnDragOver(e);
+			View.DragOver += (s, e) => { EnterElementAt(View.PointToClient(new Point(e.X, e.Y))); OnDragOver(e); };
 			View.DragEnter += (s, e) => OnDragEnter(e);
 			View.DragLeave += (s, e) => OnDragLeave(e);
 			View.QueryContinueDrag += (s, e) => OnQueryContinueDrag(e);
@@ -958,6 +958,12 @@ namespace Infragistics.Win.UltraWinGrid
 		protected override void OnContextMenuStripChanged(EventArgs e) { base.OnContextMenuStripChanged(e); if (View != null) View.ContextMenuStrip = ContextMenuStrip; }
 
 		public bool IsMouseDown { get; private set; }
+		/// <summary>The element under the mouse becomes the layout's LastElementEntered; a row's element carries the row.</summary>
+		void EnterElementAt(Point point)
+		{
+			UltraGridRow row = Rows.ByView(View.HitTest(point.X, point.Y).RowIndex);
+			DisplayLayout.UIElement.LastElementEntered = new RowUIElement { Parent = DisplayLayout.UIElement, Row = row, Context = row };
+		}
 		internal Action<UltraGridRow> SelectRow;
 		public RowsCollection Rows { get; }
 		public Selected Selected { get; }
