@@ -825,7 +825,8 @@ namespace ElviZa {
         ///<param name="cancelObj">A reference object for notification when
         /// the task is cancelled.</param>
         private void Task_SyncStock(string name, object refConst, Config.Data.ScheduledTaskOptionsBase options, Config.Data.ScheduledTaskCancelObject cancelObj) {
-            // The changed stock to the shops of the active synchronizers.
+            // The auto-import settings that run before a stock sync first, then the changed stock to the shops of the active synchronizers.
+            Modules.AutoImport.AutoImportEngine.Instance.ExecuteAutoImport_BeforeStockSync(Global.EbayApp?.StatusPublisher ?? new Utils.Sys.StatusPublisher());
             UpdateModifiedStock(false, true, -1, null);
         }
         ///<param name="name">The task name</param> 

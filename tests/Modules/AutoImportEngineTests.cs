@@ -73,6 +73,35 @@ namespace ElviZa.Tests.Modules
 		}
 
 		[Fact]
+		public void TheStockSyncTaskFirstRunsTheSettingsThatImportBeforeAStockSync()
+		{
+			// The program's SyncStock task (EbayTasks.Task_SyncStock) hands the before-stock-sync settings to the engine,
+			// whose run asks the vendor's entitlement first (refused here, so the file stays).
+			var dir = Path.Combine(Path.GetTempPath(), "autoimport_" + Guid.NewGuid().ToString("N"));
+			var before = NewSetting(dir, AutoImportSetting.AutoImportMode.BeforeStockSync);
+			List<AutoImportSetting> settings = Settings();
+			settings.Add(before);
+			FieldInfo lastCheck = Engine().GetField("_LastLoginCheck", Private);
+			lastCheck.SetValue(Instance(), DateTime.MinValue);
+			try
+			{
+				var file = Path.Combine(dir, "orders.csv");
+				File.WriteAllText(file, "OrderNr\n1\n");
+				object tasks = Activator.CreateInstance(AuctionListTests.Program().GetType("ElviZa.EbayTasks", true));
+
+				tasks.GetType().GetMethod("Task_SyncStock", Private).Invoke(tasks, new object[] { "SyncStock", null, new ScheduledTaskOptionsBase(), new ScheduledTaskCancelObject() });
+
+				Assert.NotEqual(DateTime.MinValue, lastCheck.GetValue(Instance()));
+				Assert.True(File.Exists(file));
+			}
+			finally
+			{
+				settings.Remove(before);
+				Directory.Delete(dir, true);
+			}
+		}
+
+		[Fact]
 		public void BehindTheRightASettingsMatchingFilesAreImportedAndThenDeleted()
 		{
 			// Behind the entitlement check: the setting's files (its pattern in its folder) through the import and its
