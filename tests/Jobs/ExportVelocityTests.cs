@@ -95,6 +95,30 @@ namespace ElviZa.Tests.Jobs
 			finally { Directory.Delete(folder, true); }
 		}
 
+		[Fact]
+		public void ADocumentTemplatesTypedAccessorsReadTheStoredValues()
+		{
+			int id;
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+			{
+				var note = new DocumentEntity { DocumentType = (short)ElviZa.Config.DocumentType.CreditNote, OrderNr = "<G&8>", TotalCost = 1234.5m, OrderTime = new DateTime(2026, 3, 4), BuyerDbID = 1, DbUserID = 1, EnvID = 1 };
+				adapter.SaveEntity(note, true);
+				id = note.ApAppId;
+			}
+			string folder = Path.Combine(Path.GetTempPath(), "ExportVelocityTests-" + Guid.NewGuid().ToString("N"));
+			Directory.CreateDirectory(folder);
+			try
+			{
+				string template = Path.Combine(folder, "notes.vm");
+				File.WriteAllText(template, "#foreach($document in $documents)$document.GetDateTime(\"OrderTime\").ToString(\"yyyy-MM-dd\") $document.GetHtmlString(\"OrderNr\") $document.GetCurrencyString(\"TotalCost\", \"de-DE\") $document.GetInt(\"ApAppId\")#end");
+				var config = new ExportConfig { Name = "Credit notes Velocity", DataToExport = ExportConfig.ExportDataSource.CreditNote, VelocityTemplateFile = template };
+				string file = Path.Combine(folder, "notes.txt");
+				ProgramType("ElviZa.Helpers.ExportHelper").GetMethod("ExportToFile").Invoke(null, new object[] { config, false, new List<int> { id }, file });
+				Assert.Equal("2026-03-04 &lt;G&amp;8&gt; 1.234,50 " + id, File.ReadAllText(file));
+			}
+			finally { Directory.Delete(folder, true); }
+		}
+
 		private static Type ProgramType(string x_Name)
 		{
 			string dll = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ElviZa.dll");

@@ -46,41 +46,44 @@ namespace ElviZa.Helpers.TemplateEngine
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public string GetXmlString(string x_Key)
 		{
-            return null;
+            return (String)GetValue(x_Key);
 		}
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public string GetSubstring(string x_Key, int x_StartIndex, int x_Length)
 		{
-            return null;
+            string s_Temp = GetString(x_Key);
+            if (x_Length == 0)
+                return s_Temp.Substring(x_StartIndex);
+            return x_StartIndex >= 0 && x_Length > 0 && s_Temp.Length > x_StartIndex + x_Length ? s_Temp.Substring(x_StartIndex, x_Length) : s_Temp;
 		}
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public int GetInt(string x_Key)
 		{
-            return 0;
+            return (Int32)GetValue(x_Key);
 		}
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public int GetInt(string x_Key, int x_Default)
 		{
-            return 0;
+            return GetValue(x_Key) != null ? (Int32)GetValue(x_Key) : x_Default;
 		}
 
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public double GetDouble(string x_Key)
 		{
-            return 0.0;
+            return (Double)GetValue(x_Key);
 		}
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public double GetDouble(string x_Key, double x_Default)
 		{
-            return 0.0;
+            return GetValue(x_Key) != null ? (Double)GetValue(x_Key) : x_Default;
 		}
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public decimal GetPercent(string x_Key)
         {
-            return 0;
+            return (decimal)GetValue(x_Key);
         }
 
 
@@ -92,19 +95,19 @@ namespace ElviZa.Helpers.TemplateEngine
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public string GetHtmlString(string x_Key)
 		{
-            return null;
+            return GetString(x_Key).Replace("&", "&amp;").Replace("<", "&lt;").Replace(">", "&gt;").Replace("\"", "&quot;");
 		}
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public string GetCsvEscString(string x_Key)
 		{
-            return null;
+            return Utils.CsvTools.QuoteValue(GetValue(x_Key));
 		}
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public string GetCsvEscString(string x_Key, string x_DecimalSeparator)
 		{
-            return null;
+            return Utils.CsvTools.QuoteValue(GetValue(x_Key), x_DecimalSeparator);
 		}
 
         /// <summary>
@@ -129,36 +132,38 @@ namespace ElviZa.Helpers.TemplateEngine
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public string GetCurrencyString(string x_Key, string x_CultureName)
 		{
-            return null;
+            return Convert.ToDouble(GetValue(x_Key)).ToString("N2", new System.Globalization.CultureInfo(x_CultureName));
 		}
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public DateTime GetDateTime(string x_Key)
 		{
-            return DateTime.Now;
+            return (DateTime)GetValue(x_Key);
 		}
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public string GetStringRightPadded(string x_Key, int x_Length)
 		{
-            return null;
+            return GetStringRightPadded(x_Key, x_Length, x_Length, " ");
 		}
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public string GetStringRightPadded(string x_Key, int x_MinLength, int x_MaxLength, string x_PadChar)
 		{
-            return null;
+            string value = GetValue(x_Key).ToString().PadRight(x_MinLength, x_PadChar[0]);
+            return (value.Length > x_MaxLength ? value.Substring(0, x_MaxLength) : value).PadRight(x_MaxLength, x_PadChar[0]);
 		}
 
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public string GetStringLeftPadded(string x_Key, int x_Length)
 		{
-            return null;
+            return GetStringLeftPadded(x_Key, x_Length, x_Length, " ");
 		}
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public string GetStringLeftPadded(string x_Key, int x_MinLength, int x_MaxLength, string x_PadChar)
 		{
-            return null;
+            string value = GetValue(x_Key).ToString().PadRight(x_MinLength, x_PadChar[0]);
+            return (value.Length > x_MaxLength ? value.Substring(0, x_MaxLength) : value).PadLeft(x_MaxLength, x_PadChar[0]);
 		}
 	}
 }
