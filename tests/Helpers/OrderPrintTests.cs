@@ -73,6 +73,14 @@ namespace ElviZa.Tests.Helpers
         }
 
         [Fact]
+        public void TheOrdersLinesFillFixedWidthAndCsvColumns()
+        {
+            string text = Print("invoice.vm", "#foreach($sale in $currentorder.SalesInfoList)$sale.GetStringRightPadded(\"Sku\", 4)|$sale.GetStringLeftPadded(\"ItemTitle\", 6)|$sale.GetCsvEscString(\"ItemTitle\")#end", TemplateOutput.Export, out _, 1,
+                new TransactionsEntity { OrderPos = 1, ItemTitle = "Lamp, \"XL\"", Sku = "L-1", QuantityPurchased = 2, EnvironmentID = 1, SiteID = 77 });
+            Assert.Equal("L-1 |Lamp, |\"Lamp, \"\"XL\"\"\"", text);
+        }
+
+        [Fact]
         public void TheSellersCompanyInfoReachesTheTemplate()
         {
             BllTestDatabase.Use(_db);

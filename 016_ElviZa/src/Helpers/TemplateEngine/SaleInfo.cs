@@ -75,7 +75,7 @@ namespace ElviZa.Helpers.TemplateEngine
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public decimal GetPercent(string x_Key)
         {
-            return 0;
+            return (decimal)htSale[x_Key];
         }
 
 
@@ -111,7 +111,7 @@ namespace ElviZa.Helpers.TemplateEngine
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public string GetXmlString(string x_Key)
         {
-            return null;
+            return (String)htSale[x_Key];
         }
 
 
@@ -129,12 +129,12 @@ namespace ElviZa.Helpers.TemplateEngine
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public string GetCsvEscString(string x_Key)
         {
-            return null;
+            return Utils.CsvTools.QuoteValue(htSale[x_Key]);
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public string GetCsvEscString(string x_Key, string x_DecimalSeparator)
         {
-            return null;
+            return Utils.CsvTools.QuoteValue(htSale[x_Key], x_DecimalSeparator);
         }
         /// <summary>
         /// Marked obsolete because the output is not always valid CSV. New templates should use
@@ -150,22 +150,24 @@ namespace ElviZa.Helpers.TemplateEngine
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public string GetStringRightPadded(string x_Key, int x_Length)
         {
-            return null;
+            return GetStringRightPadded(x_Key, x_Length, x_Length, " ");
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public string GetStringRightPadded(string x_Key, int x_MinLength, int x_MaxLength, string x_PadChar)
         {
-            return null;
+            string value = htSale[x_Key].ToString().PadRight(x_MinLength, x_PadChar[0]);
+            return (value.Length > x_MaxLength ? value.Substring(0, x_MaxLength) : value).PadRight(x_MaxLength, x_PadChar[0]);
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public string GetStringLeftPadded(string x_Key, int x_Length)
         {
-            return null;
+            return GetStringLeftPadded(x_Key, x_Length, x_Length, " ");
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public string GetStringLeftPadded(string x_Key, int x_MinLength, int x_MaxLength, string x_PadChar)
         {
-            return null;
+            string value = htSale[x_Key].ToString().PadRight(x_MinLength, x_PadChar[0]);
+            return (value.Length > x_MaxLength ? value.Substring(0, x_MaxLength) : value).PadLeft(x_MaxLength, x_PadChar[0]);
         }
 
 
