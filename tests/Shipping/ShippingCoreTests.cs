@@ -3,6 +3,8 @@ using System.Collections;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Windows.Forms;
+using ElviZa.BLL.Managers;
 using ElviZa.DAL;
 using ElviZa.DAL.DatabaseSpecific;
 using ElviZa.DAL.EntityClasses;
@@ -71,6 +73,59 @@ namespace ElviZa.Tests.Shipping
             using (var adapter = new DataAccessAdapter(_db.ConnectionString))
                 adapter.UpdateEntitiesDirectly(new ApOrdersEntity { AppShipped = true }, new RelationPredicateBucket(DocumentFields.ApAppId == noteID));
             Assert.Empty(GetShipmentsToSend(connector, orderID));
+        }
+
+        [Fact]
+        public void SendingAnOrderByItsIDHandsTheLinesOfItsNoteToTheConnector()
+        {
+            BllTestDatabase.Use(_db);
+            Assembly program = LoadProgram();
+            var order = new ApOrdersEntity { OrderNr = "S-2", OrderSourceText = "Shop", PaymentMethod = "PayPal", Approved = true, AppPaid = true, BuyerDbID = 1, DbUserID = 1, EnvID = 1, CurrencyCode = "EUR", Weight = 1.5 };
+            var address = new AddressEntity { EnvironmentID = 1, Name = "Muster", Street1 = "Hauptstr. 12", PostalCode = "10115", CityName = "Berlin", CountryBasevalue = "DE" };
+            using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+            {
+                adapter.SaveEntity(order, true);
+                adapter.SaveEntity(address, true);
+                adapter.SaveEntity(new TransactionsEntity { OrderDBID = order.ApAppId, OrderPos = 1, ItemTitle = "Lampe", QuantityPurchased = 2, TransactionPrice = 12.5m, EnvironmentID = 1, SiteID = 77 });
+            }
+            new OrderManager(new EbaySessionManager(null, _db.ConnectionString, null, null)).GenerateShippingNotes(new System.Collections.Generic.List<int> { order.ApAppId }, null);
+            int noteID;
+            using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+            {
+                noteID = adapter.FetchNewEntity<ApOrderRelationEntity>(new RelationPredicateBucket(ApOrderRelationFields.ParentOrderDBID == order.ApAppId)).OrderDBID;
+                var note = adapter.FetchNewEntity<DocumentEntity>(new RelationPredicateBucket(DocumentFields.ApAppId == noteID));
+                note.IsReadyForShipping = true;
+                note.ShippingAddressID = address.ID;
+                adapter.SaveEntity(note);
+            }
+            dynamic setting = Activator.CreateInstance(program.GetType("ElviZa.Helpers.Connectors.ShippingConnectorSetting"));
+            setting.Type = (dynamic)Enum.Parse(program.GetType("ElviZa.Helpers.Connectors.ShippingConnectorType"), "DhlShipmentApiEuTom");
+            dynamic sender = Activator.CreateInstance(program.GetType("ElviZa.Helpers.Connectors.ShippingConnectorDhlGkv").GetNestedType("DhlGkvSender"));
+            sender.Lastname = "Versand"; sender.Street = "Lagerweg"; sender.StreetNr = "1"; sender.Zip = "04109"; sender.City = "Leipzig"; sender.CountryCode = "DE";
+            setting.DhlGkvSettings = sender;
+            object connector = program.GetType("ElviZa.Helpers.Connectors.ShippingConnectorFactory").GetMethod("Create").Invoke(null, new object[] { setting });
+            PropertyInfo basePath = program.GetType("ElviZa.Connectors.Shipping.DHL.Client.XShippingAPIClient").GetProperty("BasePath");
+            object live = basePath.GetValue(null);
+            // the licence gate's refusal after the booking is a message box
+            EventHandler idle = (s, e) => Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList().ForEach(f => f.Close());
+            using (LocalSoapServer server = new LocalSoapServer(x_Request => "{\"items\":[{\"shipmentNo\":\"00340434161094015903\",\"sstatus\":{\"statusCode\":200},\"label\":{\"b64\":\"JVBERi0xLjQK\",\"fileFormat\":\"PDF\"}}]}"))
+            {
+                basePath.SetValue(null, server.Url);
+                Application.Idle += idle;
+                try
+                {
+                    ((dynamic)connector).SendShipments(new System.Collections.Generic.List<int> { order.ApAppId }, (dynamic)Activator.CreateInstance(program.GetType("ElviZa.Helpers.Connectors.ShippingConnectorOptions")),
+                        new global::Utils.DataTypes.CancelableObject(), new global::Utils.Sys.StatusPublisherHelper());
+                }
+                finally
+                {
+                    Application.Idle -= idle;
+                    basePath.SetValue(null, live);
+                }
+                Assert.Contains("\"packagedQuantity\":\"2\"", server.LastRequest);
+            }
+            using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+                Assert.Equal("00340434161094015903", adapter.FetchNewEntity<DocumentEntity>(new RelationPredicateBucket(DocumentFields.ApAppId == noteID)).ShippingApiTrackingNr);
         }
 
         /// <summary>

@@ -27,7 +27,7 @@ namespace ElviZa.Helpers
         {
             /// <summary>
             /// The documents with the given DBIDs with their shipping structure (ShippingNote relations, the notes with
-            /// their parcels and shipping address, a note's order); null when none of them stands.
+            /// their parcels, shipping address and lines, a note's order); null when none of them stands.
             /// </summary>
             internal static CSFDocumentEntity Get_RollupDocumentWithShippingStructure(int[] x_DocumentDBIDs)
             {
@@ -38,10 +38,12 @@ namespace ElviZa.Helpers
                 global::SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPath2 prefetch = new global::SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPath2(global::ElviZa.DAL.EntityType.DocumentEntity);
                 prefetch.Add(global::ElviZa.DAL.EntityClasses.DocumentEntity.PrefetchPathParcels);
                 prefetch.Add(global::ElviZa.DAL.EntityClasses.DocumentEntity.PrefetchPathShippingAddress);
+                prefetch.Add(global::ElviZa.DAL.EntityClasses.DocumentEntity.PrefetchPathTransactions);
                 global::SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPathElement2 notes = prefetch.Add(global::ElviZa.DAL.EntityClasses.DocumentEntity.PrefetchPathApOrderParentRelation)
                     .SubPath.Add(global::ElviZa.DAL.EntityClasses.ApOrderRelationEntity.PrefetchPathDocument);
                 notes.SubPath.Add(global::ElviZa.DAL.EntityClasses.DocumentEntity.PrefetchPathParcels);
                 notes.SubPath.Add(global::ElviZa.DAL.EntityClasses.DocumentEntity.PrefetchPathShippingAddress);
+                notes.SubPath.Add(global::ElviZa.DAL.EntityClasses.DocumentEntity.PrefetchPathTransactions);
                 prefetch.Add(global::ElviZa.DAL.EntityClasses.DocumentEntity.PrefetchPathApOrderRelation)
                     .SubPath.Add(global::ElviZa.DAL.EntityClasses.ApOrderRelationEntity.PrefetchPathDocumentParent);
                 using (global::ElviZa.DAL.DatabaseSpecific.DataAccessAdapter adapter = new global::ElviZa.DAL.DatabaseSpecific.DataAccessAdapter())
