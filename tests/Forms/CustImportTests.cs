@@ -15,7 +15,7 @@ namespace ElviZa.Tests.Forms
 {
 	/// <summary>
 	/// Job 26: the customer import dialog (program assembly, Xvfb) opens with OK enabled only once an import file is named;
-	/// its importer reads a customer CSV by an import format file and stores each line as a contact with its address,
+	/// its OK reads the named customer CSV by the named import format file and stores each line as a contact with its address,
 	/// and with "update existing customers by e-mail" a line of a stored e-mail updates that contact.
 	/// </summary>
 	[Collection(BllTestDatabase.Collection)]
@@ -74,7 +74,7 @@ namespace ElviZa.Tests.Forms
 			Assert.Equal("K-7004", Assert.Single(contacts).CustomerNr);
 		}
 
-		/// <summary>The importer as the dialog runs it: the file loaded by the format file, then imported with the options.</summary>
+		/// <summary>The dialog's OK on the file and its format file, with "update existing customers by e-mail" as given.</summary>
 		private static void Import(Assembly x_Program, string x_Csv, bool x_UpdateByEmail)
 		{
 			string dir = Path.Combine(Path.GetTempPath(), "custimport_" + Guid.NewGuid().ToString("N"));
@@ -82,14 +82,17 @@ namespace ElviZa.Tests.Forms
 			string format = Path.Combine(dir, "format.xml"), data = Path.Combine(dir, "customers.csv");
 			File.WriteAllText(format, "<DataTableMappingConfig />");
 			File.WriteAllText(data, x_Csv);
+			const BindingFlags Private = BindingFlags.Instance | BindingFlags.NonPublic;
+			Type formType = x_Program.GetType("ElviZa.Forms.NonMDI.Import.FCustomerImport");
 			try
 			{
-				Type importerType = x_Program.GetType("ElviZa.Helpers.Import.CustomerImporter");
-				object importer = Activator.CreateInstance(importerType, new object[] { null });
-				object loaded = importerType.GetMethod("LoadDataFromFile").Invoke(importer, new object[] { data, format, null });
-				dynamic options = Activator.CreateInstance(x_Program.GetType("ElviZa.Helpers.Import.CustomerImportOptions"));
-				options.UpdateExistingCustomersByEmail = x_UpdateByEmail;
-				importerType.GetMethod("ImportCustomers").Invoke(importer, new object[] { loaded, options, null, null });
+				using (var form = (Form)Activator.CreateInstance(formType))
+				{
+					((dynamic)formType.GetField("txtImportFile", Private).GetValue(form)).Text = data;
+					((dynamic)formType.GetField("txtImportFormatFile", Private).GetValue(form)).Text = format;
+					((CheckBox)formType.GetField("chkUpdateExistingCustomersByEmail", Private).GetValue(form)).Checked = x_UpdateByEmail;
+					typeof(Control).GetMethod("OnClick", Private).Invoke(formType.GetProperty("btnOK", Private).GetValue(form), new object[] { EventArgs.Empty });
+				}
 			}
 			finally { Directory.Delete(dir, true); }
 		}

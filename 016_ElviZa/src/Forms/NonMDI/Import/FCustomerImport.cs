@@ -116,6 +116,10 @@ namespace ElviZa.Forms.NonMDI.Import
 
         private void DoImport(CustomerImportOptions x_Options)
         {
+            // The named file read by the named format file, then each line imported with the chosen options.
+            CustomerImporter importer = new CustomerImporter(ElviZa.Web.GlobalApp.SessionManager);
+            CustomerImportData data = importer.LoadDataFromFileAsync(txtImportFile.Text, txtImportFormatFile.Text, _StatusPublisherHelper);
+            importer.ImportCustomersAsync(data, x_Options, _StatusPublisherHelper, _Cancelobject);
         }
 
         private bool EditConfig(string x_ConfigFile)
@@ -158,7 +162,11 @@ namespace ElviZa.Forms.NonMDI.Import
         #region GET Options
         private CustomerImportOptions GetOptions()
         {
-            return null;
+            CustomerImportOptions options = new CustomerImportOptions();
+            options.SkipRowsWithoutEmail = chkSkipRowsWithoutEmail.Checked;
+            options.UpdateExistingCustomersByEmail = chkUpdateExistingCustomersByEmail.Checked;
+            options.UpdateExistingCustomersByCustomerNumber = chkUpdateExistingCustomersByCustomerNumber.Checked;
+            return options;
         }
         #endregion
 
@@ -330,6 +338,7 @@ namespace ElviZa.Forms.NonMDI.Import
             this.MinimumSize = new System.Drawing.Size(490, 390);
             this.Name = "FCustomerImport";
             this.Text = "Customer import";
+            this.btnOK.Click += new System.EventHandler(this.btnOK_Click);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FCustomerImport_FormClosing);
             this.ultraExpandableGroupBoxPanel1.ResumeLayout(false);
             this.panel1.ResumeLayout(false);
