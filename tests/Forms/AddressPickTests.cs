@@ -7,6 +7,11 @@ using ElviZa.DAL.DatabaseSpecific;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.Tests.BLL;
 using ElviZa.Tests.DAL;
+using eBay.Service.Core.Soap;
+using Infragistics.Win;
+using Infragistics.Win.UltraWinEditors;
+using Infragistics.Win.UltraWinTabControl;
+using SD.LLBLGen.Pro.ORMSupportClasses;
 using Xunit;
 
 namespace ElviZa.Tests.Forms
@@ -93,6 +98,36 @@ namespace ElviZa.Tests.Forms
 			// the shipping note's behaviour sets up the address editors again (caption, select button allowed)
 			PickAddress(SaveDocument("AP-2", DocumentType.ShippingNote), addressEditor =>
 				Assert.Equal("Lindenallee 5", DocEdit2Tests.Field(addressEditor, "txtStreet1").Text));
+		}
+
+		[Fact]
+		public void ACountryChosenInTheAddressEditorIsStoredWithTheDocument()
+		{
+			int id;
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+			{
+				var address = new AddressEntity { EnvironmentID = 1, Name = "Muster", Street1 = "Lindenallee 5", CountryBasevalue = "DE" };
+				adapter.SaveEntity(address, true);
+				var document = new DocumentEntity { OrderNr = "AP-3", DocumentType = (short)DocumentType.Order, OrderTime = new DateTime(2026, 6, 1), BuyerDbID = 1, DbUserID = 1, EnvID = 1, CurrencyCode = "EUR", BillingAddressDBID = address.ID };
+				adapter.SaveEntity(document, true);
+				id = document.ApAppId;
+			}
+			using (var host = new Form())
+			using (UserControl editor = DocEdit2Tests.EditorWith(AuctionListTests.Program(), id))
+			{
+				host.Controls.Add(editor);
+				host.Show();
+				// the user opens the address tab and picks Austria in the billing address's country box
+				((UltraTabControl)DocEdit2Tests.Field(editor, "ultraTabControl1")).Tabs[2].Selected = true;
+				var country = (UltraComboEditor)DocEdit2Tests.Field(DocEdit2Tests.Field(editor, "addressEditor1"), "cboCountryCode");
+				Assert.Equal(CountryCodeType.DE, country.Value);
+				country.SelectedItem = country.Items.Cast<ValueListItem>().Single(i => Equals(i.DataValue, CountryCodeType.AT));
+				Assert.True((bool)editor.GetType().GetMethod("SaveDocument", Type.EmptyTypes).Invoke(editor, null));
+			}
+			var stored = new DocumentEntity(id);
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+				adapter.FetchEntity(stored, new PrefetchPath2(ElviZa.DAL.EntityType.DocumentEntity) { DocumentEntity.PrefetchPathBillingAddress });
+			Assert.Equal("AT", stored.BillingAddress.CountryBasevalue);
 		}
 	}
 }

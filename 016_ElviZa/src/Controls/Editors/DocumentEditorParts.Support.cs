@@ -40,7 +40,8 @@ namespace ElviZa.Helpers
             {
                 DataTable table = new DataTable("Countries");
                 table.Columns.Add(TableStructures.Countries.NameColumn, typeof(string));
-                table.Columns.Add(TableStructures.Countries.CodeColumn, typeof(eBay.Service.Core.Soap.CountryCodeType));
+                // typed object: a column of the enum type would hand back its Int32 value, which the address's Country does not take
+                table.Columns.Add(TableStructures.Countries.CodeColumn, typeof(object));
                 foreach (eBay.Service.Core.Soap.CountryCodeType code in Enum.GetValues(typeof(eBay.Service.Core.Soap.CountryCodeType)))
                 {
                     string name = code.ToString();
