@@ -91,7 +91,6 @@ namespace ElviZa.Tests.Forms
 					Application.DoEvents();
 
 					Assert.Empty(errors);
-					list.Close();
 				}
 			}
 			finally
