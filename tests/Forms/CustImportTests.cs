@@ -74,7 +74,7 @@ namespace ElviZa.Tests.Forms
 			Assert.Equal("K-7004", Assert.Single(contacts).CustomerNr);
 		}
 
-		/// <summary>The dialog's OK on the file and its format file, with "update existing customers by e-mail" as given.</summary>
+		/// <summary>The dialog opened on the format file, OK on the import file with "update existing customers by e-mail" as given.</summary>
 		private static void Import(Assembly x_Program, string x_Csv, bool x_UpdateByEmail)
 		{
 			string dir = Path.Combine(Path.GetTempPath(), "custimport_" + Guid.NewGuid().ToString("N"));
@@ -84,17 +84,26 @@ namespace ElviZa.Tests.Forms
 			File.WriteAllText(data, x_Csv);
 			const BindingFlags Private = BindingFlags.Instance | BindingFlags.NonPublic;
 			Type formType = x_Program.GetType("ElviZa.Forms.NonMDI.Import.FCustomerImport");
+			// the dialog ShowForm opens on the format file: the import file named, the option set, OK clicked, closed
+			EventHandler idle = (s, e) =>
+			{
+				Form form = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType() == formType);
+				if (form == null) return;
+				((dynamic)formType.GetField("txtImportFile", Private).GetValue(form)).Text = data;
+				((CheckBox)formType.GetField("chkUpdateExistingCustomersByEmail", Private).GetValue(form)).Checked = x_UpdateByEmail;
+				typeof(Control).GetMethod("OnClick", Private).Invoke(formType.GetProperty("btnOK", Private).GetValue(form), new object[] { EventArgs.Empty });
+				form.Close();
+			};
+			Application.Idle += idle;
 			try
 			{
-				using (var form = (Form)Activator.CreateInstance(formType))
-				{
-					((dynamic)formType.GetField("txtImportFile", Private).GetValue(form)).Text = data;
-					((dynamic)formType.GetField("txtImportFormatFile", Private).GetValue(form)).Text = format;
-					((CheckBox)formType.GetField("chkUpdateExistingCustomersByEmail", Private).GetValue(form)).Checked = x_UpdateByEmail;
-					typeof(Control).GetMethod("OnClick", Private).Invoke(formType.GetProperty("btnOK", Private).GetValue(form), new object[] { EventArgs.Empty });
-				}
+				formType.GetMethod("ShowForm").Invoke(null, new object[] { null, format });
 			}
-			finally { Directory.Delete(dir, true); }
+			finally
+			{
+				Application.Idle -= idle;
+				Directory.Delete(dir, true);
+			}
 		}
 
 		private EbayuserEntity Contact(string x_Email)

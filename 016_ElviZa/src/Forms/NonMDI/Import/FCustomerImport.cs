@@ -60,6 +60,9 @@ namespace ElviZa.Forms.NonMDI.Import
         /// </summary>
         public static void ShowForm(Form x_Owner, string x_ImportDefinitionFile = "")
         {
+            FCustomerImport f = new FCustomerImport();
+            f.txtImportFormatFile.Text = x_ImportDefinitionFile;
+            f.ShowDialog(x_Owner);
         }
         #endregion
         #endregion
