@@ -825,7 +825,8 @@ namespace ElviZa.Controls.Editors
                 return false;
             using (var adapter = new ElviZa.DAL.DatabaseSpecific.DataAccessAdapter())
                 adapter.SaveEntity(_Document, true, true);
-            if (shipmentParcelEditor1.Visible && shipmentParcelEditor1.IsDirty)
+            // a shipping note's parcels (an added parcel leaves the parcel editor's IsDirty unset; unchanged parcels write nothing)
+            if (_Document.DocumentType == (short)DocumentType.ShippingNote)
                 shipmentParcelEditor1.Save();
             OnDocumentSaved(_Document.ApAppId);
             return true;

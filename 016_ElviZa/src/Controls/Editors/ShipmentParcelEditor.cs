@@ -166,10 +166,6 @@ namespace ElviZa.Controls.Editors
         /// </summary>
         private void lnkCmd_LinkClicked(object sender, Infragistics.Win.FormattedLinkLabel.LinkClickedEventArgs e)
         {
-            // Read before the view mode check, so this needs an active row even in shipping-note
-            // mode.
-            int orderDbId = (int)this.ug.ActiveRow.Cells["OrderDBID"].Value;
-
             ParcelEntity entity = Data.TransactionMgr1.FetchNewEntity<ParcelEntity>();
 
             if (this._ViewMode == ViewMode.ShippingNote)
@@ -178,6 +174,8 @@ namespace ElviZa.Controls.Editors
             }
             else
             {
+                // Only the order views' rows have an order column; a shipping note's parcel rows have none.
+                int orderDbId = (int)this.ug.ActiveRow.Cells["OrderDBID"].Value;
                 entity.ShippingNoteDBID = orderDbId;
             }
 
