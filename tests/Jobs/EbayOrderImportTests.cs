@@ -134,6 +134,20 @@ namespace ElviZa.Tests.Jobs
 		}
 
 		[Fact]
+		public void AnOrderWithASitesShippingServiceCodeTheStandInDoesNotListIsImported()
+		{
+			int envId = NewSeller("seller7", out int sellerId);
+			string answer = Orders.Replace("1100555", "1100777").Replace("<PaidTime>", "<ShippingServiceSelected><ShippingService>DE_DHLPaket</ShippingService></ShippingServiceSelected><PaidTime>");
+
+			Serve(answer, 1, url => Run(envId, url, "UpdateTransactionsFromEBay", new ElviZa.Config.Data.ScheduledTaskOptionsBase(), new ElviZa.Config.Data.ScheduledTaskCancelObject()));
+
+			var stored = new EntityCollection<TransactionsEntity>();
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+				adapter.FetchEntityCollection(stored, new RelationPredicateBucket(TransactionsFields.DbUserID == sellerId));
+			Assert.Equal(3, stored.Count);
+		}
+
+		[Fact]
 		public void PaidAndShippedOrdersAreToldToEbayOnceAndARefusalIsKeptForARetry()
 		{
 			int envId = NewSeller("seller7", out int sellerId);
