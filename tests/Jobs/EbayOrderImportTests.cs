@@ -148,6 +148,29 @@ namespace ElviZa.Tests.Jobs
 		}
 
 		[Fact]
+		public void TheOrdersShippingAddressIsStoredOnceAsTheBuyersAndOnItsSales()
+		{
+			int envId = NewSeller("seller8", out int sellerId);
+			string address = "<ShippingAddress><Name>Anna Berg</Name><Street1>Gasse 2</Street1><CityName>Hamburg</CityName><PostalCode>20095</PostalCode><Country>DE</Country></ShippingAddress>";
+			string answer = Orders.Replace("1100555", "1100888").Replace("<TransactionArray>", address + "<TransactionArray>").Replace("buyer.ben", "buyer.anna");
+
+			Serve(answer, 1, url => Run(envId, url, "UpdateTransactionsFromEBay", new ElviZa.Config.Data.ScheduledTaskOptionsBase(), new ElviZa.Config.Data.ScheduledTaskCancelObject()));
+
+			var stored = new EntityCollection<TransactionsEntity>();
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+			{
+				adapter.FetchEntityCollection(stored, new RelationPredicateBucket(TransactionsFields.DbUserID == sellerId));
+				Assert.Equal(3, stored.Count);
+				var shipTo = new AddressEntity(Assert.Single(stored.Select(t => t.ShippingAddressID).Distinct()));
+				Assert.True(adapter.FetchEntity(shipTo));
+				Assert.Equal(stored[0].BuyerDBID, shipTo.EBayUserDBID);
+				Assert.Equal("Anna Berg", shipTo.Name);
+				Assert.Equal("20095", shipTo.PostalCode);
+				Assert.Equal(global::eBay.Service.Core.Soap.CountryCodeType.DE, shipTo.Country);
+			}
+		}
+
+		[Fact]
 		public void PaidAndShippedOrdersAreToldToEbayOnceAndARefusalIsKeptForARetry()
 		{
 			int envId = NewSeller("seller7", out int sellerId);

@@ -2170,8 +2170,8 @@ namespace ElviZa.Common
         private void ProcessImportedOrders(OrderTypeCollection x_Orders, CallGetOrdersData x_Options, int id, int x_StartProgress, int x_EndProgress)
         {
             // Each transaction of an order becomes a transaction of the session's DbUser (buyer
-            // stored as eBay user, listing linked by its item id, the order's paid and shipped
-            // time); one imported before (same eBay item and transaction id) is left as it is.
+            // stored as eBay user, the order's shipping address as the buyer's, listing linked by
+            // its item id, the order's paid and shipped time); one imported before (same eBay item and transaction id) is left as it is.
             TransactionManager transMgr = new TransactionManager(EbaySessionMgr);
             DbuserEntity seller = EbaySessionMgr.EbayConfig.DbUser.User;
             EnvironmentEntity env = EbaySessionMgr.EbayConfig.Environment;
@@ -2220,6 +2220,8 @@ namespace ElviZa.Common
                         t.DbItemID = items[0].ID;
                         t.SiteID = items[0].SiteID;
                     }
+                    if (order.ShippingAddress != null)
+                        t.ShippingAddressID = SaveShippingAddress(order.ShippingAddress, t.BuyerDBID, env.ID, t.SiteID);
                     transMgr.SaveTransaction(t, true);
                 }
                 bool? payment = CreateAndSavePayment(order);
@@ -2247,6 +2249,24 @@ namespace ElviZa.Common
                 ConvertUserToEbayUserConverter.TransferApiUserToExistingEbayUser(x_Buyer, buyer, null, null, null, false);
             userMgr.Save(buyer, true);
             return buyer.ID;
+        }
+
+        /// <summary>The DbID of the buyer's stored address equal to the eBay address (name, street, postal code, city), else of it stored new.</summary>
+        private int SaveShippingAddress(AddressType x_Address, int x_BuyerDBID, int x_EnvID, int x_SiteID)
+        {
+            using (ElviZa.DAL.DatabaseSpecific.DataAccessAdapter adapter = new ElviZa.DAL.DatabaseSpecific.DataAccessAdapter())
+            {
+                EntityCollection<AddressEntity> stored = new EntityCollection<AddressEntity>();
+                adapter.FetchEntityCollection(stored, new RelationPredicateBucket(AddressFields.EBayUserDBID == x_BuyerDBID));
+                AddressEntity address = stored.FirstOrDefault(a => a.Name == x_Address.Name && a.Street1 == x_Address.Street1 && a.PostalCode == x_Address.PostalCode && a.CityName == x_Address.CityName);
+                if (address == null)
+                {
+                    address = new AddressEntity();
+                    ElviZa.BLL.SdkUtils.Mapping.AddressMapper.mapToEntity(x_Address, address, x_EnvID, x_SiteID, x_BuyerDBID);
+                    adapter.SaveEntity(address, true);
+                }
+                return address.ID;
+            }
         }
 
         #region Second Chance Offer
