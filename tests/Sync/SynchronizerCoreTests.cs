@@ -115,6 +115,16 @@ namespace ElviZa.Tests.Sync
         }
 
         [Fact]
+        public void UpdatingExternalSalesRunsOverAnActiveMagento17Setting()
+        {
+            BllTestDatabase.Use(_db);
+            var setting = new SynchronizerSetting { IsActive = true, Format = SynchronizerSettingFormatKeys.MagenotAb1_7, ConnectorID = 1717, TransfereShippingStateAfterUpdateExternalSales = true };
+
+            // The task's after-import step reads each synchronizer's setting (it threw while the Magento 1.7 synchronizer kept none).
+            Assert.Empty(ElviZa.Tests.Jobs.SyncTasksTests.RunTask("Task_UpdateExternalSales", setting, r => ""));
+        }
+
+        [Fact]
         public void ACommandsConnectorNameResolvesToTheSynchronizerOfTheActiveSettingOfThatName()
         {
             Assembly program = LoadProgram();

@@ -33,6 +33,7 @@ namespace ElviZa.Helpers.Synchronizers
         /// </summary>
         public override void Init(SynchronizerSetting x_Settings, EbaySessionManager x_Esm)
         {
+            base.Init(x_Settings, x_Esm);
         }
         #endregion
 
