@@ -11,6 +11,7 @@ using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.TypeClasses;
 using ElviZa.Tests.BLL;
 using ElviZa.Tests.DAL;
+using ElviZa.Tests.Jobs;
 using eBay.Service.Core.Soap;
 using Xunit;
 
@@ -20,7 +21,7 @@ namespace ElviZa.Tests.Forms
 	/// Jobs 3/4/5 (item and listing editors): the copy dialog FCopyItem (program assembly, Xvfb) shows the copy options
 	/// it is given and, on OK, hands the commodity groups chosen in its group list back into them; the copy-field
 	/// operation editor FCopyFileOperationEditor shows a setting's operation and writes the edited one back on OK;
-	/// FEndIdenticalItems finds the listed fixed-price items that match in its checked criteria.
+	/// FEndIdenticalItems finds the listed fixed-price items that match in its checked criteria and ends all but the first of each group.
 	/// </summary>
 	[Collection(BllTestDatabase.Collection)]
 	public class ItemEditorsTests : IClassFixture<FirebirdDatabase>
@@ -117,19 +118,23 @@ namespace ElviZa.Tests.Forms
 		}
 
 		[Fact]
-		public void TheEndIdenticalItemsDialogGroupsTheListedFixedPriceItemsOnOk()
+		public void TheEndIdenticalItemsDialogGroupsTheListedFixedPriceItemsAndEndsAllButTheFirstOnOk()
 		{
 			var ids = new List<int>();
+			int envId;
 			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
 			{
 				var env = new EnvironmentEntity { Name = "Production", ApiServerUrl = "http://127.0.0.1/", LastSiteId = 77 };
 				adapter.SaveEntity(env, true);
-				var user = new DbuserEntity { EnvironmentID = env.ID, EBayUser = "seller-identical" };
+				var user = new DbuserEntity { EnvironmentID = env.ID, EBayUser = "seller-identical", ApiToken = "identical-token" };
 				adapter.SaveEntity(user, true);
+				env.LastDbUserId = user.ID;
+				adapter.SaveEntity(env, true);
+				envId = env.ID;
 				foreach (var listing in new[] { Tuple.Create("Kupferkessel", ItemStatusTypeCode.ItemListed), Tuple.Create("Kupferkessel", ItemStatusTypeCode.ItemListed),
 					Tuple.Create("Messingkanne", ItemStatusTypeCode.ItemListed), Tuple.Create("Kupferkessel", ItemStatusTypeCode.ItemEnded) })
 				{
-					var item = new ItemsEntity { EnvironmentID = env.ID, DbUserID = user.ID, SiteID = 77, Title = listing.Item1, StartPrice = 20m, Quantity = 3,
+					var item = new ItemsEntity { EnvironmentID = env.ID, DbUserID = user.ID, SiteID = 77, ItemID = "11007788" + ids.Count, Title = listing.Item1, StartPrice = 20m, Quantity = 3,
 						ListingType = ListingTypeCodeType.FixedPriceItem, Duration = ListingDurationCodeType.Days_30, ItemStatus = listing.Item2 };
 					adapter.SaveEntity(item, true);
 					ids.Add(item.ID);
@@ -138,6 +143,16 @@ namespace ElviZa.Tests.Forms
 			Type dialogType = Program().GetType("ElviZa.Forms.NonMDI.Item.FEndIdenticalItems", true);
 			List<List<int>> groups = null;
 			Exception failure = null;
+			List<string> sent = EbayTradingApiTestServer.Serve(request => "<soap:Envelope xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\"><soap:Body>"
+				+ "<EndItemResponse xmlns=\"urn:ebay:apis:eBLBaseComponents\"><Ack>Success</Ack></EndItemResponse></soap:Body></soap:Envelope>", 1, url =>
+			{
+			var config = new ElviZa.BLL.Managers.EbayConfiguration();
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+				Assert.True(config.LoadBasicConfiguration(envId, adapter));
+			config.Environment.ApiServerUrl = url;
+			PropertyInfo session = dialogType.Assembly.GetType("ElviZa.Global").GetProperty("EbaySessionMgr");
+			object before = session.GetValue(null);
+			session.SetValue(null, new ElviZa.BLL.Managers.EbaySessionManager(null, _db.ConnectionString, config, null));
 			using (var timer = new Timer { Interval = 200 })
 			{
 				timer.Tick += (s, e) =>
@@ -159,9 +174,16 @@ namespace ElviZa.Tests.Forms
 				timer.Start();
 				dialogType.GetMethod("ShowDialog", new[] { typeof(Form) }).Invoke(null, new object[] { null });
 			}
+			session.SetValue(null, before);
+			});
 
 			Assert.Null(failure);
 			Assert.Equal(new[] { new List<int> { ids[0], ids[1] } }, groups);
+			string ended = Assert.Single(sent);
+			Assert.Contains("<ItemID>110077881</ItemID>", ended);
+			Assert.Contains("identical-token", ended);
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+				Assert.Equal("ItemListed ItemEnded", string.Join(" ", ids.Take(2).Select(id => { var item = new ItemsEntity(id); adapter.FetchEntity(item); return item.ItemStatus; })));
 		}
 	}
 }

@@ -719,7 +719,11 @@ namespace ElviZa.Forms.NonMDI.Item
         /// </summary>
         private bool DoEndAllRecommendIdenticalItems(DbUtilFb.IdenticalFixedPriceItemsByHash x_IdenticalItemsByHash, DbUtilFb.GetIdenticalFixedPriceItemsOptions x_Options, StatusPublisherHelper x_Sph)
         {
-            bool lbAllSuccess = true;
+            // As recommended: the first item of each group stays, the following ones are ended
+            List<DbUtilFb.IdenticalFixedPriceItemInfo> lItemsToEnd = new List<DbUtilFb.IdenticalFixedPriceItemInfo>();
+            foreach (DictionaryEntry lEntry in x_IdenticalItemsByHash)
+                lItemsToEnd.AddRange(((List<DbUtilFb.IdenticalFixedPriceItemInfo>)lEntry.Value).Skip(1));
+            bool lbAllSuccess = this.EndItems(lItemsToEnd, x_Sph);
 
             return lbAllSuccess;
         }
@@ -741,7 +745,24 @@ namespace ElviZa.Forms.NonMDI.Item
         /// </summary>
         private bool EndItems(List<DbUtilFb.IdenticalFixedPriceItemInfo> x_ItemsToEnd, StatusPublisherHelper x_Sph)
         {
+            // Each on eBay as its own seller; an ended one is stored as ItemEnded. Items without an eBay item id are not sent.
             bool lbAllSuccess = true;
+            ElviZa.Common.EbaySynchronizer lEs = new ElviZa.Common.EbaySynchronizer(Global.EbaySessionMgr);
+            foreach (DbUtilFb.IdenticalFixedPriceItemInfo lInfo in x_ItemsToEnd.Where(i => !string.IsNullOrEmpty(i.ItemID)))
+            {
+                using (ElviZa.DAL.DatabaseSpecific.DataAccessAdapter lAdapter = new ElviZa.DAL.DatabaseSpecific.DataAccessAdapter())
+                {
+                    DbuserEntity lUser = new DbuserEntity(lInfo.DbUserDBID);
+                    lAdapter.FetchEntity(lUser);
+                    eBay.Service.Core.Sdk.ApiContext lContext = ElviZa.BLL.Utilities.EBayUtils.CreateNewApiContext(Global.EbaySessionMgr.EbayConfig.Environment, new ElviZa.BLL.Wrapper.DbUserWrapper(lUser), null);
+                    if (!lEs.EndItem(lContext, lInfo.ItemID, eBay.Service.Core.Soap.EndReasonCodeType.NotAvailable, "EndItem", x_Sph))
+                    {
+                        lbAllSuccess = false;
+                        continue;
+                    }
+                    lAdapter.UpdateEntitiesDirectly(new ItemsEntity { ItemStatus = ElviZa.DAL.TypeClasses.ItemStatusTypeCode.ItemEnded }, new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket(ItemsFields.ID == lInfo.ID));
+                }
+            }
 
             return lbAllSuccess;
         }
