@@ -77,7 +77,7 @@ namespace ElviZa.Tests.Jobs
 			int id;
 			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
 			{
-				var note = new DocumentEntity { DocumentType = (short)ElviZa.Config.DocumentType.CreditNote, OrderNr = "G-7", CreditNoteNr = "GS-7", BuyerDbID = 1, DbUserID = 1, EnvID = 1 };
+				var note = new DocumentEntity { DocumentType = (short)ElviZa.Config.DocumentType.CreditNote, OrderNr = "<G&8>", CreditNoteNr = "GS-7", TotalCost = 1234.5m, OrderTime = new DateTime(2026, 3, 4), BuyerDbID = 1, DbUserID = 1, EnvID = 1 };
 				adapter.SaveEntity(note, true);
 				id = note.ApAppId;
 			}
@@ -86,35 +86,11 @@ namespace ElviZa.Tests.Jobs
 			try
 			{
 				string template = Path.Combine(folder, "notes.vm");
-				File.WriteAllText(template, "#foreach($document in $documents)$document.GetString(\"CreditNoteNr\") $document.Get(\"OrderNr\")#end");
+				File.WriteAllText(template, "#foreach($document in $documents)$document.GetString(\"CreditNoteNr\") $document.Get(\"OrderNr\") $document.GetDateTime(\"OrderTime\").ToString(\"yyyy-MM-dd\") $document.GetHtmlString(\"OrderNr\") $document.GetCurrencyString(\"TotalCost\", \"de-DE\") $document.GetInt(\"ApAppId\")#end");
 				var config = new ExportConfig { Name = "Credit notes Velocity", DataToExport = ExportConfig.ExportDataSource.CreditNote, VelocityTemplateFile = template };
 				string file = Path.Combine(folder, "notes.txt");
 				ProgramType("ElviZa.Helpers.ExportHelper").GetMethod("ExportToFile").Invoke(null, new object[] { config, false, new List<int> { id }, file });
-				Assert.Equal("GS-7 G-7", File.ReadAllText(file));
-			}
-			finally { Directory.Delete(folder, true); }
-		}
-
-		[Fact]
-		public void ADocumentTemplatesTypedAccessorsReadTheStoredValues()
-		{
-			int id;
-			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
-			{
-				var note = new DocumentEntity { DocumentType = (short)ElviZa.Config.DocumentType.CreditNote, OrderNr = "<G&8>", TotalCost = 1234.5m, OrderTime = new DateTime(2026, 3, 4), BuyerDbID = 1, DbUserID = 1, EnvID = 1 };
-				adapter.SaveEntity(note, true);
-				id = note.ApAppId;
-			}
-			string folder = Path.Combine(Path.GetTempPath(), "ExportVelocityTests-" + Guid.NewGuid().ToString("N"));
-			Directory.CreateDirectory(folder);
-			try
-			{
-				string template = Path.Combine(folder, "notes.vm");
-				File.WriteAllText(template, "#foreach($document in $documents)$document.GetDateTime(\"OrderTime\").ToString(\"yyyy-MM-dd\") $document.GetHtmlString(\"OrderNr\") $document.GetCurrencyString(\"TotalCost\", \"de-DE\") $document.GetInt(\"ApAppId\")#end");
-				var config = new ExportConfig { Name = "Credit notes Velocity", DataToExport = ExportConfig.ExportDataSource.CreditNote, VelocityTemplateFile = template };
-				string file = Path.Combine(folder, "notes.txt");
-				ProgramType("ElviZa.Helpers.ExportHelper").GetMethod("ExportToFile").Invoke(null, new object[] { config, false, new List<int> { id }, file });
-				Assert.Equal("2026-03-04 &lt;G&amp;8&gt; 1.234,50 " + id, File.ReadAllText(file));
+				Assert.Equal("GS-7 <G&8> 2026-03-04 &lt;G&amp;8&gt; 1.234,50 " + id, File.ReadAllText(file));
 			}
 			finally { Directory.Delete(folder, true); }
 		}
