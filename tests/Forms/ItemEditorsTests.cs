@@ -153,6 +153,8 @@ namespace ElviZa.Tests.Forms
 			PropertyInfo session = dialogType.Assembly.GetType("ElviZa.Global").GetProperty("EbaySessionMgr");
 			object before = session.GetValue(null);
 			session.SetValue(null, new ElviZa.BLL.Managers.EbaySessionManager(null, _db.ConnectionString, config, null));
+			try
+			{
 			using (var timer = new Timer { Interval = 200 })
 			{
 				timer.Tick += (s, e) =>
@@ -174,7 +176,8 @@ namespace ElviZa.Tests.Forms
 				timer.Start();
 				dialogType.GetMethod("ShowDialog", new[] { typeof(Form) }).Invoke(null, new object[] { null });
 			}
-			session.SetValue(null, before);
+			}
+			finally { session.SetValue(null, before); }
 			});
 
 			Assert.Null(failure);

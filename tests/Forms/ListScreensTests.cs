@@ -17,7 +17,8 @@ namespace ElviZa.Tests.Forms
 {
 	/// <summary>
 	/// The main window's list screens (program assembly, Xvfb) as they open: an item folder's data view shows the
-	/// stored listings, and the stock list takes a left-button mouse move over a row without an error.
+	/// stored listings, and the stock folder's list shows the stored stock item and takes a left-button mouse move over its row
+	/// without an error.
 	/// </summary>
 	[Collection(BllTestDatabase.Collection)]
 	public class ListScreensTests : IClassFixture<FirebirdDatabase>
@@ -91,6 +92,7 @@ namespace ElviZa.Tests.Forms
 					Application.DoEvents();
 
 					Assert.Empty(errors);
+					list.Close();
 				}
 			}
 			finally

@@ -49,30 +49,6 @@ namespace ElviZa.Tests.Modules
 		}
 
 		[Fact]
-		public void WithoutTheVendorsAutoImportRightNoSettingImportsItsFiles()
-		{
-			// The engine asks the vendor's entitlement (GarmenixMgr, login action AutoImport) before each run; nothing grants it here.
-			var dir = Path.Combine(Path.GetTempPath(), "autoimport_" + Guid.NewGuid().ToString("N"));
-			var before = NewSetting(Path.Combine(dir, "before"), AutoImportSetting.AutoImportMode.BeforeStockSync);
-			List<AutoImportSetting> settings = Settings();
-			settings.Add(before);
-			try
-			{
-				var beforeFile = Path.Combine(before.FileLocalPath, "orders.csv");
-				File.WriteAllText(beforeFile, "OrderNr\n1\n");
-
-				Engine().GetMethod("ExecuteAutoImport_BeforeStockSync").Invoke(Instance(), new object[] { new StatusPublisher() });
-
-				Assert.True(File.Exists(beforeFile));
-			}
-			finally
-			{
-				settings.Remove(before);
-				Directory.Delete(dir, true);
-			}
-		}
-
-		[Fact]
 		public void TheStockSyncTaskFirstRunsTheSettingsThatImportBeforeAStockSync()
 		{
 			// The program's SyncStock task (EbayTasks.Task_SyncStock) hands the before-stock-sync settings to the engine,

@@ -1114,7 +1114,8 @@ namespace ElviZa.Forms.MDI
         }
 
         // Unregistrieren nachdem die StandardRegistrierungen vorgenommen wurden, die Reihenfolge ist wichtig
-        this._UserPermissionControlHelper.Dispose();
+        // Mono disposes a closed MDI child twice; the helper is gone the second time.
+        this._UserPermissionControlHelper?.Dispose();
         this._UserPermissionControlHelper = null;
 
         if (this.components != null)
