@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
-using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -26,12 +25,6 @@ namespace ElviZa.Tests.Forms
 		private readonly FirebirdDatabase _db;
 		public ListScreensTests(FirebirdDatabase db) { _db = db; BllTestDatabase.Use(db); }
 
-		private static Assembly Program()
-		{
-			string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ElviZa.exe");
-			return Assembly.LoadFrom(File.Exists(exe) ? exe : Path.ChangeExtension(exe, ".dll"));
-		}
-
 		private static UltraGrid Grid(Form x_List)
 		{
 			for (Type t = x_List.GetType(); ; t = t.BaseType)
@@ -48,7 +41,7 @@ namespace ElviZa.Tests.Forms
 			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
 				adapter.SaveEntity(new ItemsEntity { Title = "Failed lamp", DbUserID = 1, EnvironmentID = 1, SiteID = 77, DbItemStatus = 0 }, true);
 
-			Type mainType = Program().GetType("ElviZa.Forms.FMdiMain");
+			Type mainType = AuctionListTests.Program().GetType("ElviZa.Forms.FMdiMain");
 			using (var main = (Form)Activator.CreateInstance(mainType, true))
 			{
 				mainType.GetMethod("ShowFormForFolder", new[] { typeof(object), typeof(AuctionFolders), typeof(bool) }).Invoke(main, new object[] { null, AuctionFolders.Failed, false });
@@ -64,7 +57,7 @@ namespace ElviZa.Tests.Forms
 			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
 				adapter.SaveEntity(new StockItemEntity { EnvID = 1, RefCode = "SKU-M", Title = "Wall lamp", Stock = 2 }, true);
 
-			Type mainType = Program().GetType("ElviZa.Forms.FMdiMain");
+			Type mainType = AuctionListTests.Program().GetType("ElviZa.Forms.FMdiMain");
 			var errors = new List<string>();
 			EventHandler idle = (s, e) =>
 			{

@@ -719,11 +719,12 @@ namespace ElviZa.Forms.NonMDI.Item
         /// </summary>
         private bool DoEndAllRecommendIdenticalItems(DbUtilFb.IdenticalFixedPriceItemsByHash x_IdenticalItemsByHash, DbUtilFb.GetIdenticalFixedPriceItemsOptions x_Options, StatusPublisherHelper x_Sph)
         {
+            bool lbAllSuccess = true;
             // As recommended: the first item of each group stays, the following ones are ended
             List<DbUtilFb.IdenticalFixedPriceItemInfo> lItemsToEnd = new List<DbUtilFb.IdenticalFixedPriceItemInfo>();
             foreach (DictionaryEntry lEntry in x_IdenticalItemsByHash)
                 lItemsToEnd.AddRange(((List<DbUtilFb.IdenticalFixedPriceItemInfo>)lEntry.Value).Skip(1));
-            bool lbAllSuccess = this.EndItems(lItemsToEnd, x_Sph);
+            lbAllSuccess = this.EndItems(lItemsToEnd, x_Sph);
 
             return lbAllSuccess;
         }
