@@ -106,6 +106,20 @@ namespace ElviZa.Tests.Forms
 		}
 
 		[Fact]
+		public void ShippedIsWrittenToTheSelectedOrdersHistory()
+		{
+			int shipped = NewOrder("8651"), other = NewOrder("8652");
+			RunOnSelected("SetShippingStateForSelectedRows", new object[] { true }, shipped);
+			var history = new ElviZa.DAL.HelperClasses.EntityCollection<HistoryEntity>();
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+				adapter.FetchEntityCollection(history, new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket(ElviZa.DAL.HelperClasses.HistoryFields.OrderDBID == new[] { shipped, other }.ToList()));
+			// one entry per changed field: the shipped state and its date
+			Assert.Equal(2, history.Count);
+			Assert.All(history, h => Assert.Equal(shipped, h.OrderDBID));
+			Assert.Contains(history, h => h.DescrShort.EndsWith("is now $True"));
+		}
+
+		[Fact]
 		public void FlagAndOptionFieldGoIntoTheSelectedOrders()
 		{
 			int marked = NewOrder("8641"), other = NewOrder("8642");

@@ -777,11 +777,15 @@ namespace ElviZa.BLL.Managers
 
         public Int32 UpdateDocuments(ArrayList x_DocumentDBIDs, DocumentEntity x_NewValues)
         {
-            // The values set in x_NewValues go into every document given; the number of documents changed.
+            // The values set in x_NewValues go into every document given, each value it changes written to the
+            // document's history first; the number of documents changed.
             if (x_DocumentDBIDs == null || x_DocumentDBIDs.Count == 0)
                 return 0;
             using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
+            {
+                new HistoryManager(_EbaySessionManager).CreateAndSaveHistoryEntriesForUpdateDirectly(x_DocumentDBIDs.Cast<int>().ToList(), x_NewValues, adapter);
                 return adapter.UpdateEntitiesDirectly(x_NewValues, new RelationPredicateBucket(DocumentFields.ApAppId == x_DocumentDBIDs));
+            }
         }
 
         public Int32 UpdateOrderPaymentStateFromMyEbayTransactions(List<int> x_TransactionDBIDs, bool x_UpdateNotificationSentState)
