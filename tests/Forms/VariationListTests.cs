@@ -17,7 +17,8 @@ namespace ElviZa.Tests.Forms
 {
 	/// <summary>
 	/// Job 1's StockItemVariationList (Init with the parent's ID, then RefreshContentAsyc as its host would) lists the
-	/// parent's variations - the StockItem rows under it -, and its Delete link deletes the selected one.
+	/// parent's variations - the StockItem rows under it -, and its Delete link deletes the selected one; a variation the add dialog reports
+	/// becomes the parent's when its algorithm dialog (shown modeless) is closed with OK.
 	/// </summary>
 	[Collection(BllTestDatabase.Collection)]
 	public class VariationListTests : IClassFixture<FirebirdDatabase>
@@ -73,6 +74,32 @@ namespace ElviZa.Tests.Forms
 			{
 				Assert.Equal(0, adapter.GetDbCount(new StockItemEntity(), new RelationPredicateBucket(StockItemFields.ID == variationId)));
 				Assert.Equal(1, adapter.GetDbCount(new StockItemEntity(), new RelationPredicateBucket(StockItemFields.ParentStockItemDBID == otherId)));
+			}
+		}
+
+		[Fact]
+		public void AnAddedVariationsAlgorithmDialogClosesOnOkAndTheItemBecomesTheParentsVariation()
+		{
+			int parentId = Save(new StockItemEntity { EnvID = 1, RefCode = "SKU-VARALG", Title = "Shirt" });
+			int addedId = Save(new StockItemEntity { EnvID = 1, RefCode = "SKU-VARALG-1", Title = "Shirt blue" });
+
+			Type listType = ProgramType("ElviZa.Controls.Lists.StockItemVariationList");
+			Type argsType = ProgramType("ElviZa.Controls.Panes.StockItemAddVariationPane+VariationAddedEventArgs");
+			using (var host = new Form())
+			using (var list = (Control)Activator.CreateInstance(listType))
+			{
+				host.Controls.Add(list);
+				host.Show();
+				listType.GetMethod("Init").Invoke(list, new object[] { parentId });
+				// What the add dialog reports once its pane has saved a variation: the list opens the algorithm dialog for it.
+				listType.GetMethod("frmAddVariaion_VariationAdded", Private).Invoke(list, new[] { null, Activator.CreateInstance(argsType, parentId, new List<int> { addedId }) });
+				Form dialog = Application.OpenForms.Cast<Form>().Single(f => f.Name == "frmItemEditAlgorithm");
+				((Button)dialog.Controls["btnOk"]).PerformClick();
+				Application.DoEvents();
+
+				Assert.True(dialog.IsDisposed);
+				var grid = (UltraGrid)listType.GetField("ug", Private).GetValue(list);
+				Assert.Equal(new[] { addedId }, grid.Rows.Cast<UltraGridRow>().Select(r => (int)r.Cells["ID"].Value));
 			}
 		}
 	}

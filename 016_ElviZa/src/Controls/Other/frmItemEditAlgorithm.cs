@@ -7,7 +7,7 @@ namespace ElviZa.Controls.Other
 	/// <summary>
 	/// The older variation algorithm dialog StockItemVariationList opens for a variation: the variation's figures (number of
 	/// ratings, total amount of feedbacks, as VariationParentManager keeps them) and whether its variation specs are applied.
-	/// OK closes it with DialogResult.OK; the caller makes or regenerates the variation then.
+	/// OK closes it with DialogResult.OK (also where it is shown modeless); the caller makes or regenerates the variation then.
 	/// </summary>
 	public class frmItemEditAlgorithm : Form
 	{
@@ -53,6 +53,12 @@ namespace ElviZa.Controls.Other
 			get { return chkItemVariationSpecAppliy.Checked; }
 		}
 
+		private void btnOkOrCancel_Click(object sender, EventArgs e)
+		{
+			// The button has set the dialog's result; a modeless dialog only closes when told.
+			Close();
+		}
+
 		private void InitializeComponent()
 		{
 			this.numNumberOfRatings = new NumericUpDown();
@@ -94,6 +100,7 @@ namespace ElviZa.Controls.Other
 			this.btnOk.Name = "btnOk";
 			this.btnOk.Size = new System.Drawing.Size(75, 23);
 			this.btnOk.TabIndex = 3;
+			this.btnOk.Click += new EventHandler(this.btnOkOrCancel_Click);
 			// 
 			// btnCancel
 			// 
@@ -102,6 +109,7 @@ namespace ElviZa.Controls.Other
 			this.btnCancel.Name = "btnCancel";
 			this.btnCancel.Size = new System.Drawing.Size(75, 23);
 			this.btnCancel.TabIndex = 4;
+			this.btnCancel.Click += new EventHandler(this.btnOkOrCancel_Click);
 			// 
 			// frmItemEditAlgorithm
 			// 
