@@ -111,6 +111,9 @@ namespace ElviZa.Controls
 		{
 			if (_Order == null)
 				return;
+			// An order the user sets paid gets today as its payment date, as OrderManager.SetOrdersPaymentState sets it.
+			if (chkPaid.Checked && !_Order.AppPaid)
+				_Order.AppPaymentReceived = DateTime.Now;
 			_Order.AppPaid = chkPaid.Checked;
 			_Order.AppShipped = chkShipped.Checked;
 			_Order.AppNotes = txtNotes.Text;
