@@ -75,14 +75,14 @@ namespace ElviZa.Tests.Forms
 			}
 		}
 
-		/// <summary>The inbox list (EmailInboxList) lists the inbox mails sent to the given addresses; a double click opens the mail.</summary>
+		/// <summary>The inbox list (EmailInboxList) lists the inbox mails sent to the given addresses; a double click opens the mail (an HTML-only mail with its HTML).</summary>
 		[Fact]
 		public void TheInboxListShowsTheMailsToTheGivenAddressAndOpensOne()
 		{
 			string tag = Guid.NewGuid().ToString("N").Substring(0, 8);
 			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
 			{
-				adapter.SaveEntity(new MailInboxEntity { MID = Guid.NewGuid(), UID = "in-" + tag, Subject = "Frage " + tag, Body = "Body " + tag, ToAddress = tag + "@example.org", FolderId = ElviZa.BLL.Models.Globals.System_Defaults.InboxId, Read = false, Answered = false });
+				adapter.SaveEntity(new MailInboxEntity { MID = Guid.NewGuid(), UID = "in-" + tag, Subject = "Frage " + tag, BodyHtml = "<p>Body " + tag + "</p>", ToAddress = tag + "@example.org", FolderId = ElviZa.BLL.Models.Globals.System_Defaults.InboxId, Read = false, Answered = false });
 				adapter.SaveEntity(new MailInboxEntity { MID = Guid.NewGuid(), UID = "other-" + tag, Subject = "Other", ToAddress = "other" + tag + "@example.org", FolderId = ElviZa.BLL.Models.Globals.System_Defaults.InboxId, Read = false, Answered = false });
 			}
 			string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ElviZa.exe");
@@ -99,21 +99,21 @@ namespace ElviZa.Tests.Forms
 
 					list.GetType().GetMethod("ugEmails_DoubleClickRow", Private).Invoke(list, new object[] { grid, new global::Infragistics.Win.UltraWinGrid.DoubleClickRowEventArgs(row) });
 					shown = Application.OpenForms.Cast<Form>().Single(f => f.Text == "Lesen: Frage " + tag);
-					Assert.Contains(shown.Controls.Cast<Control>(), c => c.Text == "Body " + tag);
+					Assert.Contains(shown.Controls.Cast<Control>(), c => c.Text == "<p>Body " + tag + "</p>");
 				}
 				finally { shown?.Close(); }
 			}
 		}
 
-		/// <summary>The outbox list (EmailOutboxList) shows one row per mail of the last two weeks with its sent and unsent copies; a double click opens the mail.</summary>
+		/// <summary>The outbox list (EmailOutboxList) shows one row per mail of the last two weeks with its sent and unsent copies; a double click opens the mail (an HTML-only mail with its HTML).</summary>
 		[Fact]
 		public void TheOutboxListCountsTheSentAndUnsentCopiesOfAMailAndOpensIt()
 		{
 			string tag = Guid.NewGuid().ToString("N").Substring(0, 8);
 			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
 			{
-				adapter.SaveEntity(new MailOutboxEntity { Subject = "Angebot " + tag, Body = "Text " + tag, To = "a@example.org", DateLastTry = DateTime.Now, DateSent = DateTime.Now, FolderId = 3 });
-				adapter.SaveEntity(new MailOutboxEntity { Subject = "Angebot " + tag, Body = "Text " + tag, To = "b@example.org", DateLastTry = DateTime.Now.AddHours(-1), FolderId = 3 });
+				adapter.SaveEntity(new MailOutboxEntity { Subject = "Angebot " + tag, BodyHtml = "<p>Text " + tag + "</p>", To = "a@example.org", DateLastTry = DateTime.Now, DateSent = DateTime.Now, FolderId = 3 });
+				adapter.SaveEntity(new MailOutboxEntity { Subject = "Angebot " + tag, BodyHtml = "<p>Text " + tag + "</p>", To = "b@example.org", DateLastTry = DateTime.Now.AddHours(-1), FolderId = 3 });
 				adapter.SaveEntity(new MailOutboxEntity { Subject = "Alt " + tag, Body = "Text", To = "c@example.org", DateLastTry = DateTime.Now.AddDays(-30), FolderId = 3 });
 			}
 			string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ElviZa.exe");
@@ -133,7 +133,7 @@ namespace ElviZa.Tests.Forms
 
 					list.GetType().GetMethod("ugEmails_DoubleClickRow", Private).Invoke(list, new object[] { grid, new global::Infragistics.Win.UltraWinGrid.DoubleClickRowEventArgs(row) });
 					shown = Application.OpenForms.Cast<Form>().Single(f => f.Text == "Angebot " + tag);
-					Assert.Contains(shown.Controls.Cast<Control>(), c => c.Text == "Text " + tag);
+					Assert.Contains(shown.Controls.Cast<Control>(), c => c.Text == "<p>Text " + tag + "</p>");
 				}
 				finally { shown?.Close(); }
 			}

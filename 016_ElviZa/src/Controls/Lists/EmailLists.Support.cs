@@ -174,7 +174,7 @@ namespace ElviZa.DAL.TypedViewClasses
 {
     /// <summary>
     /// The older outbox view as EmailOutboxList reads it, made from this DAL's outbox (MailOutbox): one row per mail
-    /// (subject and text) with how many of its copies are sent and still to send and the last send attempt.
+    /// (subject and text: the HTML when it has no plain text) with how many of its copies are sent and still to send and the last send attempt.
     /// </summary>
     public class VwEmailOutboxTypedView : System.Data.DataTable
     {
@@ -195,7 +195,7 @@ namespace ElviZa.DAL.TypedViewClasses
             var mails = new EntityCollection<MailOutboxEntity>();
             using (var adapter = new ElviZa.DAL.DatabaseSpecific.DataAccessAdapter())
                 adapter.FetchEntityCollection(mails, new RelationPredicateBucket(x_Filter), 0, x_Sort);
-            foreach (var mail in System.Linq.Enumerable.GroupBy(mails, m => new { m.Subject, m.Body }))
+            foreach (var mail in System.Linq.Enumerable.GroupBy(mails, m => new { m.Subject, Body = string.IsNullOrEmpty(m.Body) ? m.BodyHtml : m.Body }))
             {
                 if (x_MaxItems > 0 && Rows.Count >= x_MaxItems)
                     break;

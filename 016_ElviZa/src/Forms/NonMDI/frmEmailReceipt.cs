@@ -5,7 +5,7 @@ namespace ElviZa
 {
     /// <summary>
     /// The older generation's window that shows a received mail (EmailInboxList opens it on a double click): the
-    /// caller's caption and the mail's text, read only.
+    /// caller's caption and the mail's text (its HTML when it has no plain text), read only.
     /// </summary>
     public class frmEmailReceipt : Form
     {
@@ -19,7 +19,7 @@ namespace ElviZa
         public void Init(string x_Caption, MailInboxEntity x_Mail)
         {
             this.Text = x_Caption;
-            txtMail.Text = x_Mail.Body;
+            txtMail.Text = string.IsNullOrEmpty(x_Mail.Body) ? x_Mail.BodyHtml : x_Mail.Body;
         }
 
         private void InitializeComponent()
