@@ -12,8 +12,8 @@ using Xunit;
 namespace ElviZa.Tests.Forms
 {
 	/// <summary>
-	/// Job 22: the order form (FOrder.ShowOrder, program assembly, Xvfb) sets a stored order paid:
-	/// its OK stores the paid state with today as the payment date.
+	/// Job 22: the order form (FOrder.ShowOrder, program assembly, Xvfb) sets a stored order paid and shipped:
+	/// its OK stores both states with today as the payment and shipping date.
 	/// </summary>
 	[Collection(BllTestDatabase.Collection)]
 	public class OrderFormTests : IClassFixture<FirebirdDatabase>
@@ -22,7 +22,7 @@ namespace ElviZa.Tests.Forms
 		public OrderFormTests(FirebirdDatabase db) { _db = db; BllTestDatabase.Use(db); }
 
 		[Fact]
-		public void AnOrderSetPaidInTheOrderFormIsStoredPaidWithTodayAsItsPaymentDate()
+		public void AnOrderSetPaidAndShippedInTheOrderFormIsStoredWithTodayAsItsPaymentAndShippingDate()
 		{
 			var order = new ApOrdersEntity { OrderNr = "8101", OrderTime = new DateTime(2026, 3, 1), BuyerDbID = 1, DbUserID = 1, EnvID = 1, Folder = (int)AuctionFolders.OfflineOrders_New };
 			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
@@ -36,12 +36,15 @@ namespace ElviZa.Tests.Forms
 			var paid = (global::Infragistics.Win.UltraWinEditors.UltraCheckEditor)handling.GetType().GetField("chkPaid", hidden).GetValue(handling);
 			Assert.False(paid.Checked);
 			paid.Checked = true;
+			((global::Infragistics.Win.UltraWinEditors.UltraCheckEditor)handling.GetType().GetField("chkShipped", hidden).GetValue(handling)).Checked = true;
 			formType.GetMethod("btnOK_Click", hidden).Invoke(form, new object[] { form, EventArgs.Empty });
 
 			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
 				adapter.FetchEntity(order);
 			Assert.True(order.AppPaid);
 			Assert.Equal(DateTime.Today, order.AppPaymentReceived.Date);
+			Assert.True(order.AppShipped);
+			Assert.Equal(DateTime.Today, order.AppShippingDate.Date);
 		}
 	}
 }

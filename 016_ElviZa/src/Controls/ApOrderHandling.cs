@@ -111,9 +111,12 @@ namespace ElviZa.Controls
 		{
 			if (_Order == null)
 				return;
-			// An order the user sets paid gets today as its payment date, as OrderManager.SetOrdersPaymentState sets it.
+			// An order the user sets paid or shipped gets today as its payment or shipping date, as
+			// OrderManager.SetOrdersPaymentState and SetOrdersShippingState set them.
 			if (chkPaid.Checked && !_Order.AppPaid)
 				_Order.AppPaymentReceived = DateTime.Now;
+			if (chkShipped.Checked && !_Order.AppShipped)
+				_Order.AppShippingDate = DateTime.Now;
 			_Order.AppPaid = chkPaid.Checked;
 			_Order.AppShipped = chkShipped.Checked;
 			_Order.AppNotes = txtNotes.Text;
