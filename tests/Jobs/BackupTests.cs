@@ -64,6 +64,7 @@ namespace ElviZa.Tests.Jobs
 				Assert.True(File.Exists(Path.Combine(folder, "Database.fbk")));
 				Assert.True((bool)Call(helper, "CheckRestore", Path.Combine(folder, "Database.fbk")));
 				Assert.True((bool)Call(helper, "Repair", new FbConnectionStringBuilder(_db.ConnectionString).Database, true, true));
+				Assert.True((bool)Call(helper, "Repair", new FbConnectionStringBuilder(_db.ConnectionString).Database, false, false));
 
 				// The program now runs on a database file that does not stand yet: the restore makes it.
 				UseDatabase(restored.ToString());

@@ -494,7 +494,7 @@ namespace ElviZa.Helpers
             try
             {
                 FbValidation validation = new FbValidation(cs.ToString());
-                validation.Options = FbValidationFlags.ValidateDatabase | FbValidationFlags.Full | (x_bCheckOnly ? FbValidationFlags.CheckDatabase : FbValidationFlags.MendDatabase);
+                validation.Options = FbValidationFlags.Full | (x_bCheckOnly ? FbValidationFlags.ValidateDatabase | FbValidationFlags.CheckDatabase : FbValidationFlags.MendDatabase);
                 validation.ServiceOutput += validation_ServiceOutput;
                 validation.Execute();
                 if (x_Sweep)
