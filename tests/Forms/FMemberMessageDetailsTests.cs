@@ -15,7 +15,8 @@ using Xunit;
 namespace ElviZa.Tests.Forms
 {
 	/// <summary>
-	/// Job 21 (member messages): FMemberMessageDetails (program assembly, Xvfb) shows a stored buyer question, and
+	/// Job 21 (member messages): FMemberMessageDetails (program assembly, Xvfb) shows a stored buyer question (subject,
+	/// sender, body), and
 	/// "answer all" stores the typed answer with its options as the question's one pending reply (its save and its send
 	/// each store it; the second replaces the first), which the member-message task sends to eBay
 	/// (MemberMessageManager.LoadPendingMessages).
@@ -62,6 +63,7 @@ namespace ElviZa.Tests.Forms
 				details.GetType().GetMethod("Init", new[] { typeof(int) }).Invoke(details, new object[] { question.ID });
 				Assert.Equal(question.Subject, ((Control)details.GetType().GetField("lblSubject", Private).GetValue(details)).Text);
 				Assert.Equal("Von: buyer@localhost", ((Control)details.GetType().GetField("lblMsgSender", Private).GetValue(details)).Text);
+				Assert.Equal("Geht das?", ((Control)details.GetType().GetField("txtBody", Private).GetValue(details)).Text);
 
 				((Control)details.GetType().GetField("txtAnswer", Private).GetValue(details)).Text = "Ja, nach Wien gerne.";
 				((global::Infragistics.Win.UltraWinEditors.UltraCheckEditor)details.GetType().GetField("chkDisplayToPublic", Private).GetValue(details)).Checked = false;

@@ -714,6 +714,8 @@ namespace ElviZa.Controls.SaleHandling
 
 				this.lblMsgSender.Text = "Von: " + this._MemberMsg.SenderEmail;
 
+				this.txtBody.Text = _MemberMsg.MessageBody;
+
 
 				// A freshly loaded message starts clean. IsDirty can still report true once the
 				// reply box holds text.
