@@ -521,10 +521,21 @@ namespace ElviZa.Modules.NewsletterSystem
 
         /// <summary>
         /// The protocol pane gets the active project and its recipients and sends them the project's mail
-        /// (its subject and the content the e-mail pane edits).
+        /// (its subject and the content the e-mail pane edits). A project with no recipients yet gets one
+        /// for each customer its group's filter matches (the customers the recipients pane lists).
         /// </summary>
         private void InitializeMailShipping()
         {
+            if (_ActiveProject.NewsletterRecipient.Count == 0 && _ActiveProject.NewsletterGroup?.GetRelatedData("Filter") is FilterEntity filter)
+            {
+                var customers = new EntityCollection<EbayuserEntity>();
+                var path = new PrefetchPath2(EntityType.EbayuserEntity);
+                path.Add(EbayuserEntity.PrefetchPathRegistrationAddress);
+                using (var adapter = new DataAccessAdapter())
+                    adapter.FetchEntityCollection(customers, new RelationPredicateBucket(EbayuserHelper.GetPredicate(filter.ToFilterList(), LLBLGenFilterGroupOperator.And, new EbayuserEntity())), path);
+                foreach (EbayuserEntity customer in customers)
+                    _ActiveProject.NewsletterRecipient.Add(ConvertContactToRecipientEntity(customer));
+            }
             pnlProtocol.Init(_ActiveProject, _ActiveProject.NewsletterRecipient);
             pnlProtocol.SendMailsAsync(_ActiveProject.NewsletterRecipient, _ActiveProject.Subject, _ActiveProject.NewsContent);
         }
@@ -537,9 +548,9 @@ namespace ElviZa.Modules.NewsletterSystem
             return new NewsletterRecipientEntity
             {
                 CustomerID = x_User.ID,
-                Firstname = x_User.RegistrationAddress.Firstname,
-                Name = x_User.RegistrationAddress.Name,
-                CountryName = x_User.RegistrationAddress.CountryName
+                Firstname = x_User.RegistrationAddress?.Firstname,
+                Name = x_User.RegistrationAddress?.Name,
+                CountryName = x_User.RegistrationAddress?.CountryName
             };
         }
         #endregion
