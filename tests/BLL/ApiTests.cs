@@ -46,6 +46,47 @@ namespace ElviZa.Tests.BLL
 		}
 
 		[Fact]
+		public void GetOrdersListsAnOrderWithNoArchivedFlagAndLeavesArchivedOrdersOut()
+		{
+			int openID, archivedID;
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+			{
+				var open = new ApOrdersEntity { OrderNr = "7301", BuyerDbID = 1, DbUserID = 1, EnvID = 1, CurrencyCode = "EUR" };
+				var archived = new ApOrdersEntity { OrderNr = "7302", BuyerDbID = 1, DbUserID = 1, EnvID = 1, CurrencyCode = "EUR", Archived = true };
+				adapter.SaveEntity(open, true);
+				adapter.SaveEntity(archived, true);
+				openID = open.ApAppId; archivedID = archived.ApAppId;
+			}
+
+			var orders = new EvretroApiServices(null).GetOrders(System.DateTime.MinValue, System.DateTime.MinValue, false, false, 1, 0);
+			Assert.Contains(orders.Orders, o => o.ID == openID);
+			Assert.DoesNotContain(orders.Orders, o => o.ID == archivedID);
+		}
+
+		[Fact]
+		public void UpdateOrderStoresTheNewStatusAndAnUnknownOrderIsAnOrderNotFoundFault()
+		{
+			int orderID;
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+			{
+				var order = new ApOrdersEntity { OrderNr = "7401", BuyerDbID = 1, DbUserID = 1, EnvID = 1, CurrencyCode = "EUR" };
+				adapter.SaveEntity(order, true);
+				orderID = order.ApAppId;
+			}
+			var services = new EvretroApiServices(null);
+
+			services.UpdateOrder("7401", new ElviZa.BLL.Api.V1.Model.OrderUpdateData { OrderStatus = new ElviZa.BLL.Api.V1.Model.OrderStatusUpdate { StatusCode = ElviZa.DAL.TypeClasses.OrderStatusTypeCode.Completed, Comment = "api" } });
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+			{
+				var stored = new ApOrdersEntity(orderID);
+				adapter.FetchEntity(stored);
+				Assert.Equal(ElviZa.DAL.TypeClasses.OrderStatusTypeCode.Completed, stored.OrderStatus);
+			}
+			var fault = Assert.Throws<EvretroApiExceptions.OrderNotFoundException>(() => services.UpdateOrder("99999", new ElviZa.BLL.Api.V1.Model.OrderUpdateData()));
+			Assert.Equal("99999", fault.Detail);
+		}
+
+		[Fact]
 		public void TheHostAnswersAnOrderOverRestToAUserWithTheRightAndShowsItsHelpPageOnLocalhost()
 		{
 			var esm = new EbaySessionManager(null, _db.ConnectionString, null, null);

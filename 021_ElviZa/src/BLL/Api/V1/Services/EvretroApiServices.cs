@@ -472,7 +472,8 @@ namespace ElviZa.BLL.Api.V1.Services
 
             if (IncludeArchive == false)
             {
-                TempResult.PredicateExpression.AddWithAnd(ApOrdersFields.Archived == false);
+                // An unset Archived flag (the column is nullable; new orders leave it unset) counts as not archived, as in the order list.
+                TempResult.PredicateExpression.AddWithAnd(ApOrdersFields.Archived == false | ApOrdersFields.Archived == DBNull.Value);
             }
 
             return TempResult;
