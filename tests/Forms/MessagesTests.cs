@@ -59,6 +59,9 @@ namespace ElviZa.Tests.Forms
 				Assert.True(adapter.SaveEntity(group, true));
 				project.NewsletterGroupID = group.ID;
 				Assert.True(adapter.SaveEntity(project, true));
+				var address = new AddressEntity { EnvironmentID = 1, Firstname = "Nina", Name = "Frost", Street1 = "Hauptstr. 12", CountryBasevalue = "DE" };
+				Assert.True(adapter.SaveEntity(address, true));
+				buyer.RegistrationAddressID = address.ID;
 				Assert.True(adapter.SaveEntity(buyer, true));
 			}
 
@@ -69,6 +72,7 @@ namespace ElviZa.Tests.Forms
 				adapter.FetchEntityCollection(recipients, new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket(ElviZa.DAL.HelperClasses.NewsletterRecipientFields.NewsletterProjectID == project.ID));
 			NewsletterRecipientEntity recipient = Assert.Single(recipients);
 			Assert.Equal(buyer.ID, recipient.CustomerID);
+			Assert.Equal("Frost", recipient.Name);
 			Assert.NotEqual(default(DateTime), recipient.DateSent);
 			var mail = Assert.Single(new EmailMgr().GetMailsForFolder(ElviZa.BLL.Models.Globals.System_Defaults.OutboxId, EmailMgr.DbLoadOptions.Default)
 				.OfType<MailOutboxEntity>().Where(m => m.Subject == project.Subject));

@@ -548,9 +548,9 @@ namespace ElviZa.Modules.NewsletterSystem
             return new NewsletterRecipientEntity
             {
                 CustomerID = x_User.ID,
-                Firstname = x_User.RegistrationAddress?.Firstname,
-                Name = x_User.RegistrationAddress?.Name,
-                CountryName = x_User.RegistrationAddress?.CountryName
+                Firstname = x_User.RegistrationAddress.Firstname,
+                Name = x_User.RegistrationAddress.Name,
+                CountryName = x_User.RegistrationAddress.CountryName
             };
         }
         #endregion
