@@ -900,13 +900,12 @@ namespace Utils
                         bool flag = System.DateTime.TryParse(temp_Value, out temp_Datetime);
                         if (flag == true)
                         {
-                            temp_Datetime = temp_Datetime.ToString(x_Options.DateTimeFormat).To<System.DateTime>();
+                            sColumnValue = temp_Datetime.ToString(x_Options.DateTimeFormat);
                         }
                         else
                         {
-                            temp_Datetime = x_DataTable.Rows[iRowCounter][iColumnCounter].ToText().To<System.DateTime>();
+                            sColumnValue = x_DataTable.Rows[iRowCounter][iColumnCounter].ToText().To<System.DateTime>().ToText();
                         }
-                        sColumnValue = temp_Datetime.ToText();
                     }
                     sColumnValue = QuoteText(sColumnValue, x_Options.QuoteChar, x_DataTable.Columns[iColumnCounter].DataType, x_Options.CharsThatCausesQuoting, x_Options.AlwaysUseQuoteChar);
                     //Add value to csv line

@@ -1,0 +1,55 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using ElviZa.BLL.Misc;
+using ElviZa.DAL.DatabaseSpecific;
+using ElviZa.DAL.EntityClasses;
+using ElviZa.Tests.BLL;
+using ElviZa.Tests.DAL;
+using Xunit;
+
+namespace ElviZa.Tests.Jobs
+{
+	/// <summary>
+	/// Job 27 (export): a column export writes a stored date in the configuration's date format (a new
+	/// configuration's: dd.MM.yyyy HH:mm:ss), a day above 12 included. The program assembly is loaded by path.
+	/// </summary>
+	[Collection(BllTestDatabase.Collection)]
+	public class ExportDatesTests : IClassFixture<FirebirdDatabase>
+	{
+		private readonly FirebirdDatabase _db;
+		public ExportDatesTests(FirebirdDatabase db) { _db = db; BllTestDatabase.Use(db); }
+
+		[Fact]
+		public void StoredDatesAreWrittenInTheConfigurationsDateFormat()
+		{
+			var ids = new List<int>();
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+				foreach (var time in new[] { new DateTime(2026, 3, 4, 10, 20, 30), new DateTime(2026, 12, 16, 5, 6, 7) })
+				{
+					var order = new ApOrdersEntity { OrderNr = "DT-" + time.Day, OrderTime = time, BuyerDbID = 1, DbUserID = 1, EnvID = 1 };
+					adapter.SaveEntity(order, true);
+					ids.Add(order.ApAppId);
+				}
+			var config = new ExportConfig { Name = "Order dates", DataToExport = ExportConfig.ExportDataSource.Orders };
+			config.ExportFormat.Columnseperator = ";";
+			config.ExportFormat.QuoteChar = "";
+			config.ExportFormat.ExportColumnCaptionsInFirstRow = false;
+			config.ExportFields.Add(new ExportField(true, "OrderNr", null, "", null, null, 0, 0, false, false, null));
+			config.ExportFields.Add(new ExportField(true, "OrderTime", null, "", null, null, 1, 1, false, false, null));
+			string file = Path.GetTempFileName();
+			try
+			{
+				string dll = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ElviZa.dll");
+				Assembly.LoadFrom(File.Exists(dll) ? dll : Path.ChangeExtension(dll, ".exe")).GetType("ElviZa.Helpers.ExportHelper", true)
+					.GetMethod("ExportToFile").Invoke(null, new object[] { config, false, ids, file });
+
+				string[] rows = File.ReadAllLines(file).Skip(2).Where(l => l.Length > 0).ToArray();
+				Assert.Equal(new[] { "DT-4;04.03.2026 10:20:30", "DT-16;16.12.2026 05:06:07" }, rows);
+			}
+			finally { File.Delete(file); }
+		}
+	}
+}
