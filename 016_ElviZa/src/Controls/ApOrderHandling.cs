@@ -112,7 +112,7 @@ namespace ElviZa.Controls
 			if (_Order == null)
 				return;
 			// An order the user sets paid or shipped gets today as its payment or shipping date, as
-			// OrderManager.SetOrdersPaymentState and SetOrdersShippingState set them.
+			// OrderManager.SetOrdersPaymentState and SetShippingState set them.
 			if (chkPaid.Checked && !_Order.AppPaid)
 				_Order.AppPaymentReceived = DateTime.Now;
 			if (chkShipped.Checked && !_Order.AppShipped)
