@@ -86,5 +86,21 @@ namespace ElviZa.Tests.Sync
 			Assert.Equal(new[] { "setpasswordhash", "setpasswordhash", "updateitemstate" }, requests.Select(r => Query(r, "action")));
 			Assert.Equal("secret", Query(requests[2], "password"));
 		}
+
+		[Fact]
+		public void AVeytonShopsOrderRunGoesOnToTheStockTheSalesChangedThoughNoOrderTransformShips()
+		{
+			Map(1843, "621", 4);
+			SynchronizerSetting veyton = Xtc(1843);
+			veyton.Format = SynchronizerSettingFormatKeys.Veyton;
+			veyton.TransfereStockAfterUpdateExternalSales = true;
+
+			List<string> requests = SyncTasksTests.RunTask("Task_UpdateExternalSales", veyton, r =>
+				r.Contains("action=getorderxmlblock") ? "<xtc recordcount=\"0\"><Orders_ID>5</Orders_ID></xtc>"
+				: r.Contains("action=setpasswordhash") ? "err_code=ACCESS_GRANTED\n" : "err_code=OK\nlang[77]=2\n");
+
+			Assert.Equal(2, requests.Count(r => Query(r, "action") == "getorderxmlblock"));
+			Assert.Equal("updateitemstate", Query(requests.Last(), "action"));
+		}
 	}
 }

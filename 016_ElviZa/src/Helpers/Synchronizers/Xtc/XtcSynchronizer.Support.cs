@@ -161,12 +161,15 @@ namespace ElviZa.Helpers.Synchronizers.Xtc
 		}
 
 		/// <summary>
-		/// The XSL file under the program's folder (none ships in this tree).
+		/// The XSL file under the program's folder; none ships in this tree, so the block goes on as it is (as
+		/// Transform hands on XML without a transform) to the importer, which reports its missing import definition.
 		/// </summary>
 		private string TransformXmlBlock(string x_Xml, string x_XslFile)
 		{
-			XslCompiledTransform tTransform = new XslCompiledTransform();
-			tTransform.Load(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, x_XslFile.TrimStart('/')));
+			string tFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, x_XslFile.TrimStart('/'));
+			XslCompiledTransform tTransform = File.Exists(tFile) ? new XslCompiledTransform() : null;
+			if (tTransform != null)
+				tTransform.Load(tFile);
 			return Transform(x_Xml, tTransform, XslHelper.GetXsltArgumentList(), null);
 		}
 
