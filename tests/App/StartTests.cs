@@ -116,6 +116,63 @@ namespace ElviZa.Tests.App
 			}
 		}
 
+		/// <summary>The program itself (StartUp.Main, as `mono ElviZa.exe` runs it): it gets past its WPF lines and the lock, starts and serves the API, and keeps running its main window.</summary>
+		[Fact]
+		public void TheProgramStartsServesTheApiAndKeepsRunning()
+		{
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+			{
+				var env = new EnvironmentEntity { Name = "Main", ApiServerUrl = "", EnvironmentType = 0, Production = false, IsDefaultEnvironment = true };
+				adapter.SaveEntity(env, true);
+				adapter.SaveEntity(new DbuserEntity { EBayUser = "main", ApiTokenBasevalue = "t2", EnvironmentID = env.ID }, true);
+				adapter.SaveEntity(new AppUsersEntity { Username = "main-admin", IsActive = true, IsAdmin = true, Password = ElviZa.BLL.Managers.AppUsersManager.EncryptPasswort("pw") }, true);
+			}
+			var probe = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+			probe.Start();
+			int port = ((System.Net.IPEndPoint)probe.LocalEndpoint).Port;
+			probe.Stop();
+			string home = Path.Combine(Path.GetTempPath(), "elviza-main-" + Guid.NewGuid().ToString("N"));
+			var cs = new FbConnectionStringBuilder(_db.ConnectionString);
+			var settings = new GlobalSettings();
+			settings.DbSettings.DatabaseFile = cs.Database;
+			settings.DbSettings.DbServerAddress = "127.0.0.1";
+			settings.DbSettings.DbServerPort = 3050;
+			settings.DbSettings.DbServerUsername = cs.UserID;
+			settings.DbSettings.DbServerPassword = cs.Password;
+			settings.DbSettings.EvretroApiPort = port;
+			string oldConfig = Environment.GetEnvironmentVariable("XDG_CONFIG_HOME");
+			Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Path.Combine(home, "config"));
+			string file = new Files().GlobalSettings;
+			Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", oldConfig);
+			Directory.CreateDirectory(Path.GetDirectoryName(file));
+			SerializeHelper.Save(file, settings);
+
+			var info = new System.Diagnostics.ProcessStartInfo("mono", "\"" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ElviZa.exe") + "\"") { UseShellExecute = false };
+			info.EnvironmentVariables["XDG_CONFIG_HOME"] = Path.Combine(home, "config");
+			info.EnvironmentVariables["XDG_DATA_HOME"] = Path.Combine(home, "data");
+			using (var program = System.Diagnostics.Process.Start(info))
+			{
+				try
+				{
+					string answer = null;
+					var client = new System.Net.WebClient();
+					client.Headers[System.Net.HttpRequestHeader.Authorization] = "Basic " + Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes("main-admin:pw"));
+					for (int i = 0; i < 240 && answer == null && !program.HasExited; i++)
+					{
+						try { answer = client.DownloadString("http://localhost:" + port + "/api/rest/v1/orders"); }
+						catch (System.Net.WebException) { System.Threading.Thread.Sleep(500); }
+					}
+					Assert.NotNull(answer);
+					Assert.False(program.WaitForExit(3000));
+				}
+				finally
+				{
+					if (!program.HasExited) program.Kill();
+					try { Directory.Delete(home, true); } catch (IOException) { }
+				}
+			}
+		}
+
 		private static string GetOrder(int x_Port)
 		{
 			var client = new System.Net.WebClient();
