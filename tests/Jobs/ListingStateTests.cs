@@ -164,6 +164,33 @@ namespace ElviZa.Tests.Jobs
 			Assert.Equal(27m, added.Sellingstatus.CurrentPrice);
 			Assert.Equal(new DateTime(2026, 11, 8, 10, 0, 0, DateTimeKind.Utc), added.Listingdetails.EndTime.ToUniversalTime());
 		}
+
+		[Fact]
+		public void TheNewItemsImportStoresOnlyTheListingsNotStoredYet()
+		{
+			int envId = EbayTradingApiTestServer.NewSeller(_db.ConnectionString, "seller36", out int sellerId);
+			int stored = NewItem(envId, sellerId, "360000000001", ItemStatusTypeCode.ItemListed);
+			string answer = Answer("GetSellerList", "<ItemArray>"
+				+ "<Item><ItemID>360000000001</ItemID><Title>anders</Title><Quantity>4</Quantity><Site>Germany</Site></Item>"
+				+ "<Item><ItemID>360000000002</ItemID><Title>Tischuhr</Title><Quantity>1</Quantity><Site>Germany</Site>"
+				+ "<ListingDetails><EndTime>2099-11-08T10:00:00.000Z</EndTime></ListingDetails></Item></ItemArray>");
+			var added = new ElviZa.DAL.HelperClasses.EntityCollection<ItemsEntity>();
+			Func<bool> imported = () =>
+			{
+				added.Clear();
+				using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+					adapter.FetchEntityCollection(added, new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket(ElviZa.DAL.HelperClasses.ItemsFields.ItemID == "360000000002"));
+				return added.Count == 1;
+			};
+
+			EbayTradingApiTestServer.RunTasks(_db.ConnectionString, envId, request => answer, tasks => tasks.QueueTask(new List<string> { "Import new Items" }, null), imported);
+
+			Assert.True(imported());
+			Assert.Equal("Tischuhr", added[0].Title);
+			Assert.Equal(sellerId, added[0].DbUserID);
+			Assert.Equal("Lampe 360000000001", Reload(stored).Title);
+			Assert.Equal(1, Reload(stored).Quantity);
+		}
 	
 		[Fact]
 		public void ThePriceTaskStoresTheCurrentPriceOfTheStoredListingsOnly()
