@@ -164,5 +164,31 @@ namespace ElviZa.Tests.Jobs
 			Assert.True(Stored(sellerId)[0].Read);
 			Assert.Equal(5L, Stored(sellerId)[0].FolderID);
 		}
+
+		[Fact]
+		public void TheQueuedSendTaskSendsOnlyTheSessionSellersAnswersWithItsToken()
+		{
+			int envId = NewSeller("seller24", out int sellerId);
+			NewSeller("seller25", out int otherId);
+			var answers = new List<MemberMessageEntity>();
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+				foreach (int seller in new[] { sellerId, otherId })
+				{
+					var q = new MemberMessageEntity { DbUserID = seller, MsgID = "79100" + seller, ItemID = "110" + seller, SenderUserID = "buyer.gus", Subject = "Frage", Body = "?" };
+					adapter.SaveEntity(q, true);
+					var a = new MemberMessageEntity { DbUserID = seller, ParentMsgDBID = q.ID, Body = "Antwort " + seller };
+					adapter.SaveEntity(a, true);
+					answers.Add(a);
+				}
+			Func<int, bool> sent = i => Stored(i == 0 ? sellerId : otherId).Single(m => m.ID == answers[i].ID).DateSent != default(DateTime);
+			string answer = "<soap:Envelope xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\"><soap:Body><AddMemberMessageRTQResponse xmlns=\"urn:ebay:apis:eBLBaseComponents\"><Ack>Success</Ack></AddMemberMessageRTQResponse></soap:Body></soap:Envelope>";
+
+			List<string> requests = EbayTradingApiTestServer.RunTasks(_db.ConnectionString, envId, r => answer, tasks => tasks.QueueTaskSendMemberMessages(), () => sent(0));
+
+			// The other seller's answer waits for its own session: under this seller's token eBay would take it as his.
+			Assert.Contains("<Body>Antwort " + sellerId + "</Body>", Assert.Single(requests));
+			Assert.Contains("seller24-token", requests[0]);
+			Assert.False(sent(1));
+		}
 	}
 }

@@ -655,11 +655,11 @@ namespace ElviZa.Common
 
         public int SendMemberMessages()
         {
-            // Each answer written here goes to eBay as the answer to its question
-            // (AddMemberMessageRTQ) and is marked sent; the question is then answered. A refused
+            // Each answer the session's DbUser wrote here goes to eBay (with its token) as the answer to its
+            // question (AddMemberMessageRTQ) and is marked sent; the question is then answered. A refused
             // one keeps eBay's error and is not sent again. Returns the number eBay took.
             MemberMessageManager mgr = EbaySessionMgr.MemberMsgMgr;
-            EntityCollection pending = mgr.LoadPendingMessages();
+            List<MemberMessageEntity> pending = mgr.LoadPendingMessages().OfType<MemberMessageEntity>().Where(m => m.DbUserID == EbaySessionMgr.EbayConfig.DbUser.User.ID).ToList();
             if (pending.Count == 0)
                 return 0;
             eBay.Service.Core.Sdk.ApiContext context = ElviZa.BLL.Utilities.EBayUtils.CreateNewApiContext(EbaySessionMgr.EbayConfig.Environment, EbaySessionMgr.EbayConfig.DbUser, null);
