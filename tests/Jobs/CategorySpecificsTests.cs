@@ -70,7 +70,7 @@ namespace ElviZa.Tests.Jobs
 
 			string sent = Assert.Single(requests);
 			Assert.Contains("callname=GetCategorySpecifics", sent);
-			Assert.Contains("siteid=" + (int)SiteCodeType.US, sent);
+			Assert.Contains("siteid=0&", sent);
 			Assert.Contains("<CategoryID>9355</CategoryID><CategoryID>11700</CategoryID>", sent);
 			Assert.Contains("seller5-token", sent);
 			RecommendationsType category = Assert.Single(recommendations);

@@ -28,7 +28,17 @@ namespace eBay.Service.Core.Sdk
         public AbstractResponseType AbstractResponse { get; protected set; }
         public DetailLevelCodeTypeCollection DetailLevelList { get; set; } = new DetailLevelCodeTypeCollection();
         public StringCollection OutputSelector { get; set; }
-        public SiteCodeType Site { get; set; }
+        private SiteCodeType? _Site;
+        /// <summary>The site the call is made for; unset, the context's site.</summary>
+        public SiteCodeType Site { get { return _Site ?? ApiContext.Site; } set { _Site = value; } }
+        // eBay's site numbers by site name (the enum's order is not the number; 015's SiteUtility holds the same table); a site without one is sent as 0.
+        private static readonly System.Collections.Generic.Dictionary<string, int> SiteIds = new System.Collections.Generic.Dictionary<string, int>
+        {
+            { "US", 0 }, { "Canada", 2 }, { "UK", 3 }, { "Australia", 15 }, { "Austria", 16 }, { "Belgium_French", 23 }, { "BelgiumFrench", 23 }, { "France", 71 },
+            { "Germany", 77 }, { "eBayMotors", 100 }, { "Italy", 101 }, { "Belgium_Dutch", 123 }, { "BelgiumDutch", 123 }, { "Netherlands", 146 }, { "Spain", 186 },
+            { "Switzerland", 193 }, { "Taiwan", 196 }, { "HongKong", 201 }, { "India", 203 }, { "Ireland", 205 }, { "Malaysia", 207 }, { "CanadaFrench", 210 },
+            { "Philippines", 211 }, { "Poland", 212 }, { "Singapore", 216 }, { "Sweden", 218 }, { "China", 223 }
+        };
         public int Timeout { get; set; }
         public ApiException ApiException { get; private set; }
         public string CallName { get { string n = GetType().Name; return n.EndsWith("Call") ? n.Substring(0, n.Length - 4) : n; } }
@@ -47,7 +57,7 @@ namespace eBay.Service.Core.Sdk
             string reqName = CallName + "Request", respName = CallName + "Response";
             Type respType = AbstractRequest.GetType().Assembly.GetType(typeof(AbstractResponseType).Namespace + "." + CallName + "ResponseType") ?? typeof(AbstractResponseType);
             byte[] body = eBay.Service.Call.SerializationCodec.EncodeEnvelope(GetSecurityHeader(), AbstractRequest, reqName);
-            string url = ApiContext.SoapApiServerUrl + (ApiContext.SoapApiServerUrl.Contains("?") ? "&" : "?") + "callname=" + CallName + "&siteid=" + (int)Site + "&version=" + ApiContext.Version;
+            string url = ApiContext.SoapApiServerUrl + (ApiContext.SoapApiServerUrl.Contains("?") ? "&" : "?") + "callname=" + CallName + "&siteid=" + (SiteIds.TryGetValue(Site.ToString(), out int siteId) ? siteId : 0) + "&version=" + ApiContext.Version;
             // A CallRetry on the context posts again after a failed connection, up to its
             // MaximumRetries times with DelayTime ms between tries; the last failure is thrown.
             CallRetry retry = ApiContext.CallRetry;
