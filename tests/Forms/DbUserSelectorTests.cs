@@ -15,8 +15,8 @@ namespace ElviZa.Tests.Forms
 {
 	/// <summary>
 	/// Job 7: a new order asks for its selling account (FOrder -> HelperBLL.ChooseSellingUser ->
-	/// FDBUserSelector, from the program assembly): the dialog lists the session's eBay accounts with
-	/// the current one ticked, and OK hands back the ticked account.
+	/// FDBUserSelector, from the program assembly): the dialog lists the eBay accounts of the session's
+	/// environment with the current one ticked, and OK hands back the ticked account.
 	/// </summary>
 	[Collection(BllTestDatabase.Collection)]
 	public class DbUserSelectorTests : IClassFixture<FirebirdDatabase>
@@ -28,15 +28,17 @@ namespace ElviZa.Tests.Forms
 		public void ListsTheSessionsAccountsWithTheCurrentOneTickedAndOkReturnsIt()
 		{
 			int bert;
+			var env = new EnvironmentEntity { Name = "Production", ApiServerUrl = "", EnvironmentType = (int)EnvironmentTypeTypeCode.Production };
 			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
 			{
-				adapter.SaveEntity(new DbuserEntity { EBayUser = "anna", ApiTokenBasevalue = "t1", EnvironmentID = 0 }, true);
-				var b = new DbuserEntity { EBayUser = "bert", ApiTokenBasevalue = "t2", EnvironmentID = 0 };
+				adapter.SaveEntity(env, true);
+				adapter.SaveEntity(new DbuserEntity { EBayUser = "anna", ApiTokenBasevalue = "t1", EnvironmentID = env.ID }, true);
+				var b = new DbuserEntity { EBayUser = "bert", ApiTokenBasevalue = "t2", EnvironmentID = env.ID };
 				adapter.SaveEntity(b, true);
 				bert = b.ID;
 			}
 			var esm = new EbaySessionManager(null, _db.ConnectionString, null, null);
-			esm.EnvironmentMgr.EnvironmentItem = new EnvironmentEntity { EnvironmentType = (int)EnvironmentTypeTypeCode.Production };
+			esm.EnvironmentMgr.EnvironmentItem = env;
 
 			string dll = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ElviZa.dll");
 			Assembly program = Assembly.LoadFrom(File.Exists(dll) ? dll : Path.ChangeExtension(dll, ".exe"));

@@ -470,7 +470,7 @@ namespace ElviZa.BLL.Managers
 
 						if (found == null)
 						{
-							var newUser = CreateDummyUser(username, (int) env, 0);
+							var newUser = CreateDummyUser(username, _EbaySessionMgr.EnvId, 0);
 							newUser.EbaySystemId = eais;
 							newUser.ApiEnabled = false;
 
@@ -856,7 +856,7 @@ namespace ElviZa.BLL.Managers
 
         private RelationPredicateBucket CreateEnvironmentFilter()
         {
-            return new RelationPredicateBucket(DAL.HelperClasses.DbuserFields.EnvironmentID == (int)_EbaySessionMgr.Env);
+            return new RelationPredicateBucket(DAL.HelperClasses.DbuserFields.EnvironmentID == _EbaySessionMgr.EnvId);
         }
 
 
