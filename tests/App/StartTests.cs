@@ -116,6 +116,21 @@ namespace ElviZa.Tests.App
 			}
 		}
 
+		private static string GetOrder(int x_Port)
+		{
+			var client = new System.Net.WebClient();
+			client.Headers[System.Net.HttpRequestHeader.Authorization] = "Basic " + Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes("start-admin:pw"));
+			try { return client.DownloadString("http://localhost:" + x_Port + "/api/rest/v1/orders/7201"); }
+			catch (System.Net.WebException exc) { return exc.Message; }
+		}
+	}
+
+	[Collection(BllTestDatabase.Collection)]
+	public class ProgramStartTests : IClassFixture<FirebirdDatabase>
+	{
+		private readonly FirebirdDatabase _db;
+		public ProgramStartTests(FirebirdDatabase db) { _db = db; }
+
 		/// <summary>The program itself (StartUp.Main, as `mono ElviZa.exe` runs it): it gets past its WPF lines and the lock, starts and serves the API, and keeps running its main window.</summary>
 		[Fact]
 		public void TheProgramStartsServesTheApiAndKeepsRunning()
@@ -171,14 +186,6 @@ namespace ElviZa.Tests.App
 					try { Directory.Delete(home, true); } catch (IOException) { }
 				}
 			}
-		}
-
-		private static string GetOrder(int x_Port)
-		{
-			var client = new System.Net.WebClient();
-			client.Headers[System.Net.HttpRequestHeader.Authorization] = "Basic " + Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes("start-admin:pw"));
-			try { return client.DownloadString("http://localhost:" + x_Port + "/api/rest/v1/orders/7201"); }
-			catch (System.Net.WebException exc) { return exc.Message; }
 		}
 	}
 }
