@@ -86,11 +86,29 @@ namespace ElviZa.Tests.Jobs
 			try
 			{
 				string template = Path.Combine(folder, "notes.vm");
-				File.WriteAllText(template, "#foreach($document in $documents)$document.GetString(\"CreditNoteNr\") $document.Get(\"OrderNr\") $document.GetDateTime(\"OrderTime\").ToString(\"yyyy-MM-dd\") $document.GetHtmlString(\"OrderNr\") $document.GetCurrencyString(\"TotalCost\", \"de-DE\") $document.GetInt(\"ApAppId\")#end");
+				File.WriteAllText(template, "#foreach($document in $documents)$document.GetString(\"CreditNoteNr\") $document.Get(\"OrderNr\") $document.GetDateTime(\"OrderTime\").ToString(\"yyyy-MM-dd\") $document.GetHtmlString(\"OrderNr\") $document.GetCurrencyString(\"TotalCost\", \"de-DE\") $document.GetInt(\"ApAppId\") $document.GetSubstring(\"CreditNoteNr\", 3, 1)#end");
 				var config = new ExportConfig { Name = "Credit notes Velocity", DataToExport = ExportConfig.ExportDataSource.CreditNote, VelocityTemplateFile = template };
 				string file = Path.Combine(folder, "notes.txt");
 				ProgramType("ElviZa.Helpers.ExportHelper").GetMethod("ExportToFile").Invoke(null, new object[] { config, false, new List<int> { id }, file });
-				Assert.Equal("GS-7 <G&8> 2026-03-04 &lt;G&amp;8&gt; 1.234,50 " + id, File.ReadAllText(file));
+				Assert.Equal("GS-7 <G&8> 2026-03-04 &lt;G&amp;8&gt; 1.234,50 " + id + " 7", File.ReadAllText(file));
+			}
+			finally { Directory.Delete(folder, true); }
+		}
+
+		[Fact]
+		public void GetSubstringGivesAPartThatEndsAtTheTextsEnd()
+		{
+			List<int> ids = SaveOrders("AB-123");
+			string folder = Path.Combine(Path.GetTempPath(), "ExportVelocityTests-" + Guid.NewGuid().ToString("N"));
+			Directory.CreateDirectory(folder);
+			try
+			{
+				string template = Path.Combine(folder, "tail.vm");
+				File.WriteAllText(template, "#foreach($order in $orders)$order.GetSubstring(\"ORDER_NUMBER\", 3, 3)|$order.GetSubstring(\"ORDER_NUMBER\", 0, 2)#end");
+				var config = new ExportConfig { Name = "Tail", DataToExport = ExportConfig.ExportDataSource.Orders, VelocityTemplateFile = template };
+				string file = Path.Combine(folder, "tail.txt");
+				ProgramType("ElviZa.Helpers.ExportHelper").GetMethod("ExportToFile").Invoke(null, new object[] { config, false, ids, file });
+				Assert.Equal("123|AB", File.ReadAllText(file).Trim());
 			}
 			finally { Directory.Delete(folder, true); }
 		}

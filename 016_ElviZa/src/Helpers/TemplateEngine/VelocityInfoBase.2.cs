@@ -54,7 +54,7 @@ namespace ElviZa.Helpers.TemplateEngine
             string s_Temp = GetString(x_Key);
             if (x_Length == 0)
                 return s_Temp.Substring(x_StartIndex);
-            return x_StartIndex >= 0 && x_Length > 0 && s_Temp.Length > x_StartIndex + x_Length ? s_Temp.Substring(x_StartIndex, x_Length) : s_Temp;
+            return x_StartIndex >= 0 && x_Length > 0 && s_Temp.Length >= x_StartIndex + x_Length ? s_Temp.Substring(x_StartIndex, x_Length) : s_Temp;
 		}
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -124,9 +124,8 @@ namespace ElviZa.Helpers.TemplateEngine
 				return s_Temp.Substring(x_StartIndex);
 			}
 
-			// If start plus length reaches or passes the end, the whole string is returned, not
-			// the tail: "abcdef" with start 4 and length 2 gives "abcdef".
-			if (x_StartIndex >= 0 && x_Length > 0 && s_Temp.Length > x_StartIndex + x_Length)
+			// If start plus length passes the end, the whole string is returned.
+			if (x_StartIndex >= 0 && x_Length > 0 && s_Temp.Length >= x_StartIndex + x_Length)
 			{
 				return s_Temp.Substring(x_StartIndex, x_Length);
 			}
