@@ -1,5 +1,6 @@
 using System.Drawing;
 using System.Windows.Forms;
+using CommonControls.Misc;
 
 namespace Utils.Controls
 {
