@@ -41,29 +41,13 @@ namespace ElviZa.Tests.App
 				adapter.SaveEntity(new AppUsersEntity { Username = "start-admin", IsActive = true, IsAdmin = true, Password = ElviZa.BLL.Managers.AppUsersManager.EncryptPasswort("pw") }, true);
 				adapter.SaveEntity(new ApOrdersEntity { OrderNr = "7201", BuyerDbID = 1, DbUserID = userId, EnvID = envId, CurrencyCode = "EUR" }, true);
 			}
-			var probe = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
-			probe.Start();
-			int port = ((System.Net.IPEndPoint)probe.LocalEndpoint).Port;
-			probe.Stop();
-
 			string home = Path.Combine(Path.GetTempPath(), "elviza-start-" + Guid.NewGuid().ToString("N"));
+			int port = WriteSettings(_db.ConnectionString, home);
 			string oldConfig = Environment.GetEnvironmentVariable("XDG_CONFIG_HOME"), oldData = Environment.GetEnvironmentVariable("XDG_DATA_HOME");
 			Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Path.Combine(home, "config"));
 			Environment.SetEnvironmentVariable("XDG_DATA_HOME", Path.Combine(home, "data"));
 			try
 			{
-				var cs = new FbConnectionStringBuilder(_db.ConnectionString);
-				var settings = new GlobalSettings();
-				settings.DbSettings.DatabaseFile = cs.Database;
-				settings.DbSettings.DbServerAddress = "127.0.0.1";
-				settings.DbSettings.DbServerPort = 3050;
-				settings.DbSettings.DbServerUsername = cs.UserID;
-				settings.DbSettings.DbServerPassword = cs.Password;
-				settings.DbSettings.EvretroApiPort = port;
-				string file = new Files().GlobalSettings;
-				Directory.CreateDirectory(Path.GetDirectoryName(file));
-				SerializeHelper.Save(file, settings);
-
 				// The start runs on a thread of its own, as on the program's main thread: under Mono, opening the host leaves that thread
 				// an ambient transaction which the host's Stop completes, so that no later test may run on it.
 				Exception failure = null;
@@ -116,6 +100,30 @@ namespace ElviZa.Tests.App
 			}
 		}
 
+		/// <summary>Writes this computer's settings file under x_Home (the test database, the API on a free port) and returns the port.</summary>
+		internal static int WriteSettings(string x_ConnectionString, string x_Home)
+		{
+			var probe = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+			probe.Start();
+			int port = ((System.Net.IPEndPoint)probe.LocalEndpoint).Port;
+			probe.Stop();
+			var cs = new FbConnectionStringBuilder(x_ConnectionString);
+			var settings = new GlobalSettings();
+			settings.DbSettings.DatabaseFile = cs.Database;
+			settings.DbSettings.DbServerAddress = "127.0.0.1";
+			settings.DbSettings.DbServerPort = 3050;
+			settings.DbSettings.DbServerUsername = cs.UserID;
+			settings.DbSettings.DbServerPassword = cs.Password;
+			settings.DbSettings.EvretroApiPort = port;
+			string oldConfig = Environment.GetEnvironmentVariable("XDG_CONFIG_HOME");
+			Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Path.Combine(x_Home, "config"));
+			string file = new Files().GlobalSettings;
+			Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", oldConfig);
+			Directory.CreateDirectory(Path.GetDirectoryName(file));
+			SerializeHelper.Save(file, settings);
+			return port;
+		}
+
 		private static string GetOrder(int x_Port)
 		{
 			var client = new System.Net.WebClient();
@@ -142,25 +150,8 @@ namespace ElviZa.Tests.App
 				adapter.SaveEntity(new DbuserEntity { EBayUser = "main", ApiTokenBasevalue = "t2", EnvironmentID = env.ID }, true);
 				adapter.SaveEntity(new AppUsersEntity { Username = "main-admin", IsActive = true, IsAdmin = true, Password = ElviZa.BLL.Managers.AppUsersManager.EncryptPasswort("pw") }, true);
 			}
-			var probe = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
-			probe.Start();
-			int port = ((System.Net.IPEndPoint)probe.LocalEndpoint).Port;
-			probe.Stop();
 			string home = Path.Combine(Path.GetTempPath(), "elviza-main-" + Guid.NewGuid().ToString("N"));
-			var cs = new FbConnectionStringBuilder(_db.ConnectionString);
-			var settings = new GlobalSettings();
-			settings.DbSettings.DatabaseFile = cs.Database;
-			settings.DbSettings.DbServerAddress = "127.0.0.1";
-			settings.DbSettings.DbServerPort = 3050;
-			settings.DbSettings.DbServerUsername = cs.UserID;
-			settings.DbSettings.DbServerPassword = cs.Password;
-			settings.DbSettings.EvretroApiPort = port;
-			string oldConfig = Environment.GetEnvironmentVariable("XDG_CONFIG_HOME");
-			Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Path.Combine(home, "config"));
-			string file = new Files().GlobalSettings;
-			Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", oldConfig);
-			Directory.CreateDirectory(Path.GetDirectoryName(file));
-			SerializeHelper.Save(file, settings);
+			int port = StartTests.WriteSettings(_db.ConnectionString, home);
 
 			var info = new System.Diagnostics.ProcessStartInfo("mono", "\"" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ElviZa.exe") + "\"") { UseShellExecute = false };
 			info.EnvironmentVariables["XDG_CONFIG_HOME"] = Path.Combine(home, "config");
