@@ -75,7 +75,7 @@ namespace ElviZa.Tests.Forms
 				Assert.Equal(10m, rows[1].Cells["TurnOver"].Value);
 
 				rows[1].Cells["Active"].Value = true;
-				formType.GetMethod("btnOK_Click", own).Invoke(form, new object[] { null, EventArgs.Empty });
+				typeof(Control).GetMethod("OnClick", own).Invoke(program.GetType("ElviZa.Forms.FBaseDialog").GetField("btnOk", own).GetValue(form), new object[] { EventArgs.Empty });
 				Assert.Equal(DialogResult.OK, form.DialogResult);
 			}
 			finally
