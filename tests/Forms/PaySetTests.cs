@@ -50,7 +50,7 @@ namespace ElviZa.Tests.Forms
 				paypal.Cells["SendFirstReminderAfterDays"].Value = "7";
 				cash.Cells["IsReadyForShippingOnlyAfterPaid"].Value = false;
 				cash.Cells["SendFirstReminderAfterDays"].Value = "3";
-				formType.GetMethod("btnOk_Click", own).Invoke(form, new object[] { null, EventArgs.Empty });
+				typeof(Control).GetMethod("OnClick", own).Invoke(program.GetType("ElviZa.Forms.FBaseDialog").GetField("btnOk", own).GetValue(form), new object[] { EventArgs.Empty });
 				Assert.Equal(DialogResult.OK, form.DialogResult);
 
 				// The save runs on its own thread once the wait screen it shows there is closed.

@@ -265,6 +265,7 @@ namespace ElviZa.Forms.NonMDI.Edit
                 // panel2
                 // 
                 this.panel2.Visible = true;
+                this.btnOk.Click += new System.EventHandler(this.btnOk_Click);
                 // 
                 // panel1
                 // 
