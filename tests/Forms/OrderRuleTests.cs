@@ -72,6 +72,37 @@ namespace ElviZa.Tests.Forms
 		}
 
 		[Fact]
+		public void OrderRuleEditorsOkAsksForANameWhenItIsEmpty()
+		{
+			string dll = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ElviZa.dll");
+			Assembly program = Assembly.LoadFrom(File.Exists(dll) ? dll : Path.ChangeExtension(dll, ".exe"));
+			Type editor = program.GetType("ElviZa.Forms.NonMDI.Edit.FOrderRuleEditor");
+			int told = 0;
+			EventHandler idle = (s, e) =>
+			{
+				foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.DialogResult == DialogResult.None).ToList())
+					if (f.GetType() != editor)
+						{ told += f.GetType().Name == "MessageBoxForm" ? 1 : 0; f.DialogResult = DialogResult.Cancel; }
+					else
+					{
+						((Control)editor.GetField("txtName", Private).GetValue(f)).Text = "";
+						((Button)program.GetType("ElviZa.Forms.FBaseDialog").GetField("btnOk", Private).GetValue(f)).PerformClick();
+					}
+			};
+			Application.Idle += idle;
+			try
+			{
+				editor.GetMethod("ShowFormDialog").Invoke(null, new object[] { null, new OrderRuleSetting { ID = 8, FilterList = new LLBLGenFilterList() } });
+			}
+			finally
+			{
+				Application.Idle -= idle;
+			}
+
+			Assert.Equal(1, told);
+		}
+
+		[Fact]
 		public void OrderRuleEditorRefusesARuleNotYetStored()
 		{
 			string dll = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ElviZa.dll");
