@@ -1,6 +1,5 @@
 using System.Drawing;
 using System.Windows.Forms;
-using CommonControls.Misc;
 
 namespace Utils.Controls
 {
