@@ -72,19 +72,23 @@ namespace ElviZa.Tests.Forms
 		}
 
 		[Fact]
-		public void OrderRuleEditorsOkAsksForANameWhenItIsEmpty()
+		public void OrderRuleEditorsOkAsksForANameWhenItIsEmptyAndStaysOpen()
 		{
 			string dll = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ElviZa.dll");
 			Assembly program = Assembly.LoadFrom(File.Exists(dll) ? dll : Path.ChangeExtension(dll, ".exe"));
 			Type editor = program.GetType("ElviZa.Forms.NonMDI.Edit.FOrderRuleEditor");
 			int told = 0;
+			bool clicked = false, stayedOpen = false, result = true;
 			EventHandler idle = (s, e) =>
 			{
 				foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.DialogResult == DialogResult.None).ToList())
 					if (f.GetType() != editor)
 						{ told += f.GetType().Name == "MessageBoxForm" ? 1 : 0; f.DialogResult = DialogResult.Cancel; }
+					else if (clicked)
+						{ stayedOpen = true; f.DialogResult = DialogResult.Cancel; }
 					else
 					{
+						clicked = true;
 						((Control)editor.GetField("txtName", Private).GetValue(f)).Text = "";
 						((Button)program.GetType("ElviZa.Forms.FBaseDialog").GetField("btnOk", Private).GetValue(f)).PerformClick();
 					}
@@ -92,7 +96,7 @@ namespace ElviZa.Tests.Forms
 			Application.Idle += idle;
 			try
 			{
-				editor.GetMethod("ShowFormDialog").Invoke(null, new object[] { null, new OrderRuleSetting { ID = 8, FilterList = new LLBLGenFilterList() } });
+				result = (bool)editor.GetMethod("ShowFormDialog").Invoke(null, new object[] { null, new OrderRuleSetting { ID = 8, FilterList = new LLBLGenFilterList() } });
 			}
 			finally
 			{
@@ -100,6 +104,8 @@ namespace ElviZa.Tests.Forms
 			}
 
 			Assert.Equal(1, told);
+			Assert.True(stayedOpen);
+			Assert.False(result);
 		}
 
 		[Fact]

@@ -366,6 +366,7 @@ namespace ElviZa.Forms.NonMDI.Edit
             this.ugContacts.InitializeLayout += new Infragistics.Win.UltraWinGrid.InitializeLayoutEventHandler(this.ugContacts_InitializeLayout);
             this.ugContacts.MouseEnterElement += new Infragistics.Win.UIElementEventHandler(this.ugContacts_MouseEnterElement);
             this.ugContacts.MouseLeaveElement += new Infragistics.Win.UIElementEventHandler(this.ugContacts_MouseLeaveElement);
+            this.btnOk.DialogResult = System.Windows.Forms.DialogResult.None;
             this.btnOk.Click += new System.EventHandler(this.btnOK_Click);
             // 
             // ultraFormattedLinkLabel1

@@ -518,6 +518,7 @@ namespace ElviZa.Forms.NonMDI.Edit
             this.Name = "FOrderRuleEditor";
             this.Text = "FOrderRuleEditor";
             this.Load += new System.EventHandler(this.FOrderRuleEditor_Load);
+            this.btnOk.DialogResult = System.Windows.Forms.DialogResult.None;
             this.btnOk.Click += new System.EventHandler(this.btnOK_Click);
             this.Controls.SetChildIndex(this.lblName, 0);
             this.Controls.SetChildIndex(this.txtName, 0);
