@@ -67,6 +67,8 @@ namespace ElviZa.Helpers.TemplateEngine
 
 			// store ID
 			_DBID = x_Document.ApAppId;
+			_ShippingAdressInfo = new VelocityInfoEntityBase(x_Document.ShippingAddress);
+			_BillingAdressInfo = new VelocityInfoEntityBase(x_Document.BillingAddress);
 
 			// Initialisiere Positionen.
 			_Positions = new List<VelocityTransactionInfo>();

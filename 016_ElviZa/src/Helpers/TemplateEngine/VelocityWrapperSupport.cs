@@ -95,14 +95,14 @@ namespace ElviZa.Helpers.TemplateEngine
 
         public DocumentEntity Entity { get; }
 
-        /// <summary>The documents with the ids given, in that order; ids that stand nowhere are left out.</summary>
+        /// <summary>The documents with the ids given (with their shipping and billing addresses), in that order; ids that stand nowhere are left out.</summary>
         public static IEnumerator<Document> GetEnumeratorForMultipleDocuments(List<int> x_DocumentDBIDs, ITransactionManager x_TransactionManager)
         {
             foreach (int id in x_DocumentDBIDs)
             {
                 DocumentEntity entity = new DocumentEntity(id);
                 using (DataAccessAdapter adapter = new DataAccessAdapter())
-                    if (!adapter.FetchEntity(entity))
+                    if (!adapter.FetchEntity(entity, new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPath2(ElviZa.DAL.EntityType.DocumentEntity) { DocumentEntity.PrefetchPathShippingAddress, DocumentEntity.PrefetchPathBillingAddress }))
                         continue;
                 yield return new Document(entity);
             }
