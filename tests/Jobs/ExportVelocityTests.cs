@@ -77,7 +77,11 @@ namespace ElviZa.Tests.Jobs
 			int id;
 			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
 			{
-				var note = new DocumentEntity { DocumentType = (short)ElviZa.Config.DocumentType.CreditNote, OrderNr = "<G&8>", CreditNoteNr = "GS-7", TotalCost = 1234.5m, OrderTime = new DateTime(2026, 3, 4), BuyerDbID = 1, DbUserID = 1, EnvID = 1 };
+				var ship = new AddressEntity { EnvironmentID = 1, Name = "Muster", Street1 = "Lindenallee 5", CityName = "Berlin", CountryBasevalue = "DE" };
+				var bill = new AddressEntity { EnvironmentID = 1, Name = "Kasse", Street1 = "Am Markt 1", CityName = "Bonn", CountryBasevalue = "DE" };
+				adapter.SaveEntity(ship, true);
+				adapter.SaveEntity(bill, true);
+				var note = new DocumentEntity { DocumentType = (short)ElviZa.Config.DocumentType.CreditNote, OrderNr = "<G&8>", CreditNoteNr = "GS-7", TotalCost = 1234.5m, OrderTime = new DateTime(2026, 3, 4), BuyerDbID = 1, DbUserID = 1, EnvID = 1, ShippingAddressID = ship.ID, BillingAddressDBID = bill.ID };
 				adapter.SaveEntity(note, true);
 				id = note.ApAppId;
 			}
@@ -86,11 +90,11 @@ namespace ElviZa.Tests.Jobs
 			try
 			{
 				string template = Path.Combine(folder, "notes.vm");
-				File.WriteAllText(template, "#foreach($document in $documents)$document.GetString(\"CreditNoteNr\") $document.Get(\"OrderNr\") $document.GetDateTime(\"OrderTime\").ToString(\"yyyy-MM-dd\") $document.GetHtmlString(\"OrderNr\") $document.GetCurrencyString(\"TotalCost\", \"de-DE\") $document.GetInt(\"ApAppId\") $document.GetSubstring(\"CreditNoteNr\", 3, 1)#end");
+				File.WriteAllText(template, "#foreach($document in $documents)$document.GetString(\"CreditNoteNr\") $document.Get(\"OrderNr\") $document.GetDateTime(\"OrderTime\").ToString(\"yyyy-MM-dd\") $document.GetHtmlString(\"OrderNr\") $document.GetCurrencyString(\"TotalCost\", \"de-DE\") $document.GetInt(\"ApAppId\") $document.GetSubstring(\"CreditNoteNr\", 3, 1) $document.ShippingAddress.GetString(\"Name\")|$document.BillingAddress.GetString(\"CityName\")#end");
 				var config = new ExportConfig { Name = "Credit notes Velocity", DataToExport = ExportConfig.ExportDataSource.CreditNote, VelocityTemplateFile = template };
 				string file = Path.Combine(folder, "notes.txt");
 				ProgramType("ElviZa.Helpers.ExportHelper").GetMethod("ExportToFile").Invoke(null, new object[] { config, false, new List<int> { id }, file });
-				Assert.Equal("GS-7 <G&8> 2026-03-04 &lt;G&amp;8&gt; 1.234,50 " + id + " 7", File.ReadAllText(file));
+				Assert.Equal("GS-7 <G&8> 2026-03-04 &lt;G&amp;8&gt; 1.234,50 " + id + " 7 Muster|Bonn", File.ReadAllText(file));
 			}
 			finally { Directory.Delete(folder, true); }
 		}
