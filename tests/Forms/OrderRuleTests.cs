@@ -79,6 +79,7 @@ namespace ElviZa.Tests.Forms
 			Type editor = program.GetType("ElviZa.Forms.NonMDI.Edit.FOrderRuleEditor");
 			int told = 0;
 			bool clicked = false, stayedOpen = false, result = true;
+			Form shown = null;
 			EventHandler idle = (s, e) =>
 			{
 				foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.DialogResult == DialogResult.None).ToList())
@@ -89,6 +90,7 @@ namespace ElviZa.Tests.Forms
 					else
 					{
 						clicked = true;
+						shown = f;
 						((Control)editor.GetField("txtName", Private).GetValue(f)).Text = "";
 						((Button)program.GetType("ElviZa.Forms.FBaseDialog").GetField("btnOk", Private).GetValue(f)).PerformClick();
 					}
@@ -101,6 +103,8 @@ namespace ElviZa.Tests.Forms
 			finally
 			{
 				Application.Idle -= idle;
+				// Disposed here, on this thread: a dialog left to the finalizer lays out its owner there and fails.
+				shown?.Dispose();
 			}
 
 			Assert.Equal(1, told);
