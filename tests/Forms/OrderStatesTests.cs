@@ -8,6 +8,7 @@ using ElviZa.DAL.DatabaseSpecific;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.Tests.BLL;
 using ElviZa.Tests.DAL;
+using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Xunit;
 
@@ -15,7 +16,8 @@ namespace ElviZa.Tests.Forms
 {
 	/// <summary>
 	/// Job 7: the order list's state commands on the selected orders (program assembly, Xvfb, Firebird test database):
-	/// canceled, locked/unlocked, completed, packing initiated, flag and option fields, read back from the stored orders.
+	/// canceled, locked/unlocked, completed, packing initiated, flag and option fields, read back from the stored orders;
+	/// job 22: the order form (FOrder.ShowOrder) sets an order paid and shipped with today as the payment and shipping date.
 	/// </summary>
 	[Collection(BllTestDatabase.Collection)]
 	public class OrderStatesTests : IClassFixture<FirebirdDatabase>
@@ -132,5 +134,26 @@ namespace ElviZa.Tests.Forms
 			Assert.NotEqual(4, Stored(other).Flag);
 			Assert.False(Stored(other).Option3);
 		}
-	}
+
+		[Fact]
+		public void AnOrderSetPaidAndShippedInTheOrderFormIsStoredWithTodayAsItsPaymentAndShippingDate()
+		{
+			int id = NewOrder("8101");
+			const BindingFlags hidden = BindingFlags.NonPublic | BindingFlags.Instance;
+			Type formType = AuctionListTests.Program().GetType("ElviZa.Forms.NonMDI.AuctionHandling.FOrder", true);
+			var form = (Form)formType.GetMethod("ShowOrder", new[] { typeof(Form), typeof(int) }).Invoke(null, new object[] { null, id });
+			object handling = formType.GetField("apOrderHandling1", hidden).GetValue(form);
+			var paid = (UltraCheckEditor)handling.GetType().GetField("chkPaid", hidden).GetValue(handling);
+			Assert.False(paid.Checked);
+			paid.Checked = true;
+			((UltraCheckEditor)handling.GetType().GetField("chkShipped", hidden).GetValue(handling)).Checked = true;
+			formType.GetMethod("btnOK_Click", hidden).Invoke(form, new object[] { form, EventArgs.Empty });
+
+			ApOrdersEntity order = Stored(id);
+			Assert.True(order.AppPaid);
+			Assert.Equal(DateTime.Today, order.AppPaymentReceived.Date);
+			Assert.True(order.AppShipped);
+			Assert.Equal(DateTime.Today, order.AppShippingDate.Date);
+		}
+}
 }

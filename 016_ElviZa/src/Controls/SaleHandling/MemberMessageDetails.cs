@@ -714,7 +714,7 @@ namespace ElviZa.Controls.SaleHandling
 
 				this.lblMsgSender.Text = "Von: " + this._MemberMsg.SenderEmail;
 
-				this.txtBody.Text = _MemberMsg.MessageBody;
+				this.txtBody.Text = this._MemberMsg.MessageBody;
 
 
 				// A freshly loaded message starts clean. IsDirty can still report true once the
