@@ -14,7 +14,8 @@ namespace ElviZa.Tests.Forms
 {
 	/// <summary>
 	/// Job 1: the stock list (FMdiStockItems, from the program assembly, under Xvfb) opens on the
-	/// database, its grid shows the stored stock items, and selecting one shows it in the edit pane.
+	/// database, its grid shows the stored stock items, and selecting one shows it in the edit pane; its toolbar's
+	/// Remove-error action clears the selected items' stored error.
 	/// </summary>
 	[Collection(BllTestDatabase.Collection)]
 	public class StockItemListTests : IClassFixture<FirebirdDatabase>
@@ -124,6 +125,44 @@ namespace ElviZa.Tests.Forms
 					}
 				}
 			}
+		}
+
+		[Fact]
+		public void TheToolbarsRemoveErrorClearsTheStoredErrorOfTheSelectedStockItem()
+		{
+			var item = new StockItemEntity { EnvID = 1, RefCode = "SKU-E1", Title = "Wall clock", Error = "Listing refused" };
+			var other = new StockItemEntity { EnvID = 1, RefCode = "SKU-E2", Title = "Table clock", Error = "Listing refused" };
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+			{
+				adapter.SaveEntity(item, true);
+				adapter.SaveEntity(other, true);
+			}
+
+			Type mainType = AuctionListTests.Program().GetType("ElviZa.Forms.FMdiMain");
+			using (var main = (Form)Activator.CreateInstance(mainType, true))
+			{
+				mainType.GetMethod("ShowFormForFolder", new[] { typeof(object), typeof(ElviZa.Config.AuctionFolders), typeof(bool) }).Invoke(main, new object[] { null, ElviZa.Config.AuctionFolders.StockItems, false });
+				Form list = Assert.Single(main.MdiChildren);
+				const BindingFlags Private = BindingFlags.Instance | BindingFlags.NonPublic;
+				var grid = (UltraGrid)list.GetType().BaseType.GetField("ugLeft", Private).GetValue(list);
+				UltraGridRow row = grid.Rows.Cast<UltraGridRow>().Single(r => (string)r.Cells["RefCode"].Value == "SKU-E1");
+				grid.ActiveRow = row;
+				row.Selected = true;
+
+				// the list's toolbar holds a tool per action; a click on one raises the manager's ToolClick
+				var tb = (global::Infragistics.Win.UltraWinToolbars.UltraToolbarsManager)list.GetType().BaseType.GetField("tb", Private).GetValue(list);
+				list.GetType().GetProperty("TasksToolbar", Private).GetValue(list);
+				var click = (Delegate)typeof(global::Infragistics.Win.UltraWinToolbars.UltraToolbarsManager).GetField("ToolClick", Private).GetValue(tb);
+				click.DynamicInvoke(tb, new global::Infragistics.Win.UltraWinToolbars.ToolClickEventArgs(tb.Tools["Tools_RemoveError"], null));
+				list.Close();
+			}
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+			{
+				adapter.FetchEntity(item);
+				adapter.FetchEntity(other);
+			}
+			Assert.True(string.IsNullOrEmpty(item.Error));
+			Assert.Equal("Listing refused", other.Error);
 		}
 	}
 }

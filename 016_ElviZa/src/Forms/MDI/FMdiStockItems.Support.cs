@@ -843,6 +843,8 @@ namespace ElviZa.Forms.MDI
 		{
 			StockItemEntity values = new StockItemEntity();
 			values.Error = null;
+			// null set on a new entity's null field is no change: marked changed, the update writes it
+			values.Fields[(int)StockItemFieldIndex.Error].IsChanged = true;
 			x_Connection.UpdateEntitiesDirectly(values, new RelationPredicateBucket(StockItemFields.ID == x_StockItemDBIDs.ToList()));
 		}
 	}
