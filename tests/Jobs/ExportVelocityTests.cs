@@ -84,17 +84,22 @@ namespace ElviZa.Tests.Jobs
 				var note = new DocumentEntity { DocumentType = (short)ElviZa.Config.DocumentType.CreditNote, OrderNr = "<G&8>", CreditNoteNr = "GS-7", TotalCost = 1234.5m, OrderTime = new DateTime(2026, 3, 4), BuyerDbID = 1, DbUserID = 1, EnvID = 1, ShippingAddressID = ship.ID, BillingAddressDBID = bill.ID };
 				adapter.SaveEntity(note, true);
 				id = note.ApAppId;
+				var stock = new StockItemEntity { RefCode = "SI-77", Title = "Lamp", EnvID = 1 };
+				adapter.SaveEntity(stock, true);
+				var item = new ItemsEntity { EnvironmentID = 1, DbUserID = 1, SiteID = 77, DbItemStatus = 0, StockItemDBID = stock.ID };
+				adapter.SaveEntity(item, true);
+				adapter.SaveEntity(new TransactionsEntity { OrderDBID = id, OrderPos = 1, DbItemID = item.ID, EnvironmentID = 1, SiteID = 77 });
 			}
 			string folder = Path.Combine(Path.GetTempPath(), "ExportVelocityTests-" + Guid.NewGuid().ToString("N"));
 			Directory.CreateDirectory(folder);
 			try
 			{
 				string template = Path.Combine(folder, "notes.vm");
-				File.WriteAllText(template, "#foreach($document in $documents)$document.GetString(\"CreditNoteNr\") $document.Get(\"OrderNr\") $document.GetDateTime(\"OrderTime\").ToString(\"yyyy-MM-dd\") $document.GetHtmlString(\"OrderNr\") $document.GetCurrencyString(\"TotalCost\", \"de-DE\") $document.GetInt(\"ApAppId\") $document.GetSubstring(\"CreditNoteNr\", 3, 1) $document.ShippingAddress.GetString(\"Name\")|$document.BillingAddress.GetString(\"CityName\")#end");
+				File.WriteAllText(template, "#foreach($document in $documents)$document.GetString(\"CreditNoteNr\") $document.Get(\"OrderNr\") $document.GetDateTime(\"OrderTime\").ToString(\"yyyy-MM-dd\") $document.GetHtmlString(\"OrderNr\") $document.GetCurrencyString(\"TotalCost\", \"de-DE\") $document.GetInt(\"ApAppId\") $document.GetSubstring(\"CreditNoteNr\", 3, 1) $document.ShippingAddress.GetString(\"Name\")|$document.BillingAddress.GetString(\"CityName\")#foreach($p in $document.Positions) $p.StockItem.GetString(\"RefCode\")#end#end");
 				var config = new ExportConfig { Name = "Credit notes Velocity", DataToExport = ExportConfig.ExportDataSource.CreditNote, VelocityTemplateFile = template };
 				string file = Path.Combine(folder, "notes.txt");
 				ProgramType("ElviZa.Helpers.ExportHelper").GetMethod("ExportToFile").Invoke(null, new object[] { config, false, new List<int> { id }, file });
-				Assert.Equal("GS-7 <G&8> 2026-03-04 &lt;G&amp;8&gt; 1.234,50 " + id + " 7 Muster|Bonn", File.ReadAllText(file));
+				Assert.Equal("GS-7 <G&8> 2026-03-04 &lt;G&amp;8&gt; 1.234,50 " + id + " 7 Muster|Bonn SI-77", File.ReadAllText(file));
 			}
 			finally { Directory.Delete(folder, true); }
 		}

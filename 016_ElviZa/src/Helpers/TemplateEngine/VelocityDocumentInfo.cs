@@ -521,8 +521,8 @@ namespace ElviZa.Helpers.TemplateEngine
 
 
 	/// <summary>
-	/// Template data object for one transaction. StockItem is never assigned in this class, so it
-	/// reads null.
+	/// Template data object for one transaction. StockItem is the stock item of the transaction's
+	/// listing (prefetched with the transaction), null when it has none.
 	/// </summary>
 	public class VelocityTransactionInfo : VelocityInfoEntityBase, IVelocityExportRow
 	{
@@ -555,6 +555,8 @@ namespace ElviZa.Helpers.TemplateEngine
 			:base (x_Transaction)
 		{
 			_DBID = x_Transaction.ID;
+			if (x_Transaction.Item?.StockItem != null)
+				_StockItemInfo = new VelocityStockRowInfo(x_Transaction.Item.StockItem, null, x_Transaction.ID);
 		}
 
 		/// <summary>
