@@ -16,7 +16,7 @@ namespace ElviZa.Tests.Forms
 	/// <summary>
 	/// Job 5's fitment dialog (Forms/NonMDI/Item/FCarPartsManualFitment from the program assembly, under Xvfb), opened
 	/// the way CarPartsSelector opens it (CarPartsHelper.EditCompatibleVehicles): it lists the master vehicle of the
-	/// stock item's stored KType number, and OK saves the stock item with its fitment data (the note).
+	/// stock item's stored KType number, and OK saves the stock item with its fitment data (the note typed in its note editor).
 	/// </summary>
 	[Collection(BllTestDatabase.Collection)]
 	public class CarPartsTests : IClassFixture<FirebirdDatabase>
@@ -52,8 +52,21 @@ namespace ElviZa.Tests.Forms
 				closer.Stop();
 				var list = (ListBox)dialog.Controls.Find("lstCompatibleVehicleProperties", true).Single();
 				listed = list.Items.Cast<string>().ToArray();
-				var shown = (CarPartsCompatibilityData)dialogType.GetField("_SelectedVehiclesData", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog);
-				shown.Notes = "Front axle only";
+				// the note link on a fitment without a note: its editor opens empty, OK hands the typed note back
+				using (var noter = new Timer { Interval = 100 })
+				{
+					noter.Tick += (s2, e2) =>
+					{
+						var note = Application.OpenForms.OfType<global::Utils.Forms.FTextEditor>().FirstOrDefault(o => o.Visible);
+						if (note == null)
+							return;
+						noter.Stop();
+						note.TextBoxText = "Front axle only";
+						((Button)note.Controls.Find("btnOk", true).Single()).PerformClick();
+					};
+					noter.Start();
+					dialogType.GetMethod("lnkEditNote_LinkClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(dialog, new object[] { null, null });
+				}
 				dialogType.GetMethod("btnOK_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(dialog, new object[] { null, EventArgs.Empty });
 			};
 			closer.Start();

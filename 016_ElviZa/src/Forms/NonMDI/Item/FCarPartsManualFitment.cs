@@ -504,16 +504,14 @@ namespace ElviZa.Forms.NonMDI.Item
         }
 
         /// <summary>
-        /// The note editor (FTextEditor) receives _Notes by value, and the check reads this form's DialogResult
-        /// rather than the note dialog's result. _SelectedVehiclesData.Notes therefore gets back
-        /// the value it already held.
+        /// The note editor (FTextEditor) edits _Notes modally and hands it back by ref; OK stores it
+        /// (a fitment without a note opens an empty editor: the editor takes no null text).
         /// </summary>
         private void lnkEditNote_LinkClicked(object sender, Infragistics.Win.FormattedLinkLabel.LinkClickedEventArgs e)
         {
-            _Notes = _SelectedVehiclesData.Notes;
-            Utils.Forms.FTextEditor.ShowForm(this, _Notes, this.Text);
+            _Notes = _SelectedVehiclesData.Notes ?? string.Empty;
 
-            if (this.DialogResult == DialogResult.OK)
+            if (Utils.Forms.FTextEditor.ShowDialog(this, ref _Notes))
             {
                 _SelectedVehiclesData.Notes = _Notes;
             }
