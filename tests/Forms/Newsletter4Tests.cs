@@ -61,6 +61,21 @@ namespace ElviZa.Tests.Forms
 		}
 
 		[Fact]
+		public void AProjectTheWindowAdds_OpensWhenItsNodeIsSelected()
+		{
+			using (Form form = OpenWindow())
+			{
+				form.Show();
+				Run(form, "AddNewNewsletterProject");
+				UltraTreeNode added = Tree(form, "tvwNewsletter").Nodes[0].Nodes.Last();
+				added.Selected = true;
+				var project = (NewsletterProjectEntity)form.GetType().GetField("_ActiveProject", Private).GetValue(form);
+				Assert.Same(added.Tag, project);
+				Assert.NotNull(project.NewsletterGroupID);
+			}
+		}
+
+		[Fact]
 		public void AGroupTheWindowDeletes_IsGone()
 		{
 			using (Form form = OpenWindow())

@@ -322,12 +322,12 @@ namespace ElviZa.Modules.NewsletterSystem
         }
 
         /// <summary>
-        /// A new project is stored at once (so it has its ID, which its node key holds) and gets
-        /// its node in the project tree.
+        /// A new project is stored at once with its own recipient group (so it has its ID, which its node key holds;
+        /// SelectControl and the summary pane read the group) and gets its node in the project tree.
         /// </summary>
         private void AddNewNewsletterProject()
         {
-            var project = new NewsletterProjectEntity { DateCreated = DateTime.Now, DateLastModified = DateTime.Now };
+            var project = new NewsletterProjectEntity { DateCreated = DateTime.Now, DateLastModified = DateTime.Now, NewsletterGroup = new NewsletterGroupEntity { DateCreated = DateTime.Now, DateLastModified = DateTime.Now } };
             _Projects.Add(project);
             SaveProject(project);
             UpdateProjectTreeNodes(project);
