@@ -15,7 +15,7 @@ namespace ElviZa.Tests.Forms
 {
 	/// <summary>
 	/// Job 7: an order folder of the main window (program assembly, Xvfb) opens the order list on the
-	/// database; it shows the stored orders, and the selected one is set paid in the database and the list.
+	/// database; it shows the stored orders (no credit note of the same table), and the selected one is set paid in the database and the list.
 	/// </summary>
 	[Collection(BllTestDatabase.Collection)]
 	public class OrderListTests : IClassFixture<FirebirdDatabase>
@@ -80,6 +80,11 @@ namespace ElviZa.Tests.Forms
 				adapter.SaveEntity(new ApOrdersEntity { OrderNr = "9001", OrderTime = new DateTime(2026, 5, 1), BuyerDbID = 1, DbUserID = 1, EnvID = 1, Folder = (int)AuctionFolders.OfflineOrders_Paid }, true);
 				adapter.SaveEntity(new ApOrdersEntity { OrderNr = "9002", OrderTime = new DateTime(2026, 5, 2), BuyerDbID = 1, DbUserID = 1, EnvID = 1, Folder = (int)AuctionFolders.OfflineOrders_Shipped }, true);
 			}
+			// a credit note of an order: a document of the same table, no order
+			ApOrdersEntity credited;
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+				credited = adapter.FetchNewEntity<ApOrdersEntity>(new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket(ElviZa.DAL.HelperClasses.ApOrdersFields.OrderNr == "9001"));
+			int noteID = new ElviZa.BLL.Managers.OrderManager(new ElviZa.BLL.Managers.EbaySessionManager(null, _db.ConnectionString, null, null)).CreateCreditNote(credited).ApAppId;
 
 			string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ElviZa.exe");
 			Assembly program = Assembly.LoadFrom(File.Exists(exe) ? exe : Path.ChangeExtension(exe, ".dll"));
@@ -109,6 +114,7 @@ namespace ElviZa.Tests.Forms
 				// the top order folder holds them all
 				Assert.True((bool)show.Invoke(main, new object[] { null, AuctionFolders.OfflineOrders, false }));
 				Assert.Subset(new System.Collections.Generic.HashSet<string>(grid.Rows.Cast<UltraGridRow>().Select(r => (string)r.Cells["OrderNr"].Value)), new System.Collections.Generic.HashSet<string> { "9001", "9002" });
+				Assert.DoesNotContain(noteID, grid.Rows.Cast<UltraGridRow>().Select(r => Convert.ToInt32(r.Cells["ID"].Value)));
 				list.Close();
 			}
 		}

@@ -601,12 +601,14 @@ namespace ElviZa.Forms
 		protected void RefreshContentInternal2()
 		{
 			// The orders of the folder (AuctionFolderMgr's filter: ApOrders.Folder; the top order folder holds
-			// them all), newest first, into the left-hand grid.
-			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket filter = null;
+			// them all), newest first, into the left-hand grid. Only orders: the view reads the whole document table,
+			// whose credit and shipping notes the order details cannot open.
+			SD.LLBLGen.Pro.ORMSupportClasses.IPredicateExpression inFolder = ApOrdersEntity.GetEntityTypeFilter();
 			AuctionFolders folder = DbLoadOptions != null ? DbLoadOptions.AuctionFolder : AuctionFolders.NONE;
 			if (folder > AuctionFolders.OfflineOrders && folder <= AuctionFolders.OfflineOrders_CustomFolder)
-				filter = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket(new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareSetPredicate(VwExtOrderListFields.ID, null,
-					ApOrdersFields.ApAppId, null, SD.LLBLGen.Pro.ORMSupportClasses.SetOperator.In, ApOrdersFields.Folder == (int)folder, null));
+				inFolder.AddWithAnd(ApOrdersFields.Folder == (int)folder);
+			SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket filter = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket(new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareSetPredicate(VwExtOrderListFields.ID, null,
+				ApOrdersFields.ApAppId, null, SD.LLBLGen.Pro.ORMSupportClasses.SetOperator.In, inFolder, null));
 			ElviZa.DAL.TypedViewClasses.VwExtOrderListTypedView orders = new ElviZa.DAL.TypedViewClasses.VwExtOrderListTypedView();
 			using (ElviZa.DAL.DatabaseSpecific.DataAccessAdapter adapter = new ElviZa.DAL.DatabaseSpecific.DataAccessAdapter())
 				adapter.FetchTypedView(orders, filter, 0, new SD.LLBLGen.Pro.ORMSupportClasses.SortExpression(VwExtOrderListFields.OrderTime | SD.LLBLGen.Pro.ORMSupportClasses.SortOperator.Descending), true);
