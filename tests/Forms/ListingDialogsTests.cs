@@ -163,7 +163,9 @@ namespace ElviZa.Tests.Forms
 				{
 					Assert.True((bool)formType.GetMethod("Init", new[] { typeof(string) }).Invoke(form, new object[] { "110077766656" }));
 					Set(form, "txtTitle", "Neuer Titel");
-					formType.GetMethod("btnOK_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty });
+					// a click on the OK button (the button hands its own result to the form before its handler runs)
+					object ok = program.GetType("ElviZa.Forms.FBaseDialog").GetField("btnOk", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+					typeof(Button).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(ok, new object[] { EventArgs.Empty });
 					result = form.DialogResult;
 				}
 			});

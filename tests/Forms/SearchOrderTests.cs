@@ -69,6 +69,48 @@ namespace ElviZa.Tests.Forms
 			Assert.Equal(new[] { otherID }, listed);
 		}
 
+		// The buyer has no other order: OK with none chosen leaves the search open (it answered OK and then read the
+		// missing order's id); Cancel gives 0.
+		[Fact]
+		public void OkWithoutAChosenOrderKeepsTheSearchOpen()
+		{
+			int mainID;
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+			{
+				var buyer = new EbayuserEntity { EnvironmentID = 1, SiteID = 77, UserID = "lone-buyer", Email = "lone-buyer@localhost", DbUserID = 1 };
+				adapter.SaveEntity(buyer, true);
+				mainID = SaveOrder(adapter, "7421", buyer.ID);
+			}
+			Type dialog = AuctionListTests.Program().GetType("ElviZa.Forms.NonMDI.FSearchOrder");
+			PropertyInfo session = dialog.Assembly.GetType("ElviZa.Global").GetProperty("EbaySessionMgr");
+			object before = session.GetValue(null);
+			bool openAfterOk = false;
+			EventHandler idle = (s, e) =>
+			{
+				foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+					if (f.GetType() == dialog && f.Visible && f.DialogResult == DialogResult.None)
+					{
+						((Button)dialog.BaseType.GetField("btnOk", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f)).PerformClick();
+						openAfterOk = f.DialogResult == DialogResult.None;
+						if (openAfterOk)
+							((Button)dialog.BaseType.GetField("btnCancel", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f)).PerformClick();
+					}
+			};
+			session.SetValue(null, new EbaySessionManager(null, _db.ConnectionString, null, null));
+			Application.Idle += idle;
+			try
+			{
+				Assert.Equal(0, (int)dialog.GetMethod("ShowSelectOrderDialog", new[] { typeof(string), typeof(string), typeof(int) })
+					.Invoke(null, new object[] { "lone-buyer", "lone-buyer@localhost", mainID }));
+			}
+			finally
+			{
+				Application.Idle -= idle;
+				session.SetValue(null, before);
+			}
+			Assert.True(openAfterOk);
+		}
+
 		[Fact]
 		public void TheOrderListsQuickSearchShowsThePickedOrderInTheDetailPane()
 		{

@@ -236,6 +236,7 @@ namespace ElviZa.Forms.NonMDI
 				this.Controls.Add(ctrl);
 			}
 			this.txtDescr.BringToFront();
+			this.btnOk.DialogResult = System.Windows.Forms.DialogResult.None;
 			this.btnOk.Click += new System.EventHandler(this.btnOK_Click);
 			this.btnCancel.Click += new System.EventHandler(this.btnCancel_Click);
 			this.ClientSize = new System.Drawing.Size(500, 400);

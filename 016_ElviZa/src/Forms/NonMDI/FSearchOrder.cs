@@ -320,6 +320,7 @@ namespace ElviZa.Forms.NonMDI
             // 
             // FSearchOrder
             // 
+            this.btnOk.DialogResult = System.Windows.Forms.DialogResult.None;
             this.ClientSize = new System.Drawing.Size(784, 561);
             this.Controls.Add(this.pnlContent);
             this.Name = "FSearchOrder";
