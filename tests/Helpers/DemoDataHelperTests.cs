@@ -14,7 +14,7 @@ namespace ElviZa.Tests.Helpers
 {
     /// <summary>
     /// Job 37, the demo database: 016 Helpers/Demo/DemoDataHelper (program assembly, loaded by path) saves random orders
-    /// with a customer address and lines of the stock items that are not archived.
+    /// with a customer address and lines of the stock items that are not archived, paid 5 to 19 days after their order date.
     /// </summary>
     [Collection(BllTestDatabase.Collection)]
     public class DemoDataHelperTests : IClassFixture<FirebirdDatabase>
@@ -35,13 +35,13 @@ namespace ElviZa.Tests.Helpers
             string dll = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ElviZa.dll");
             Type type = Assembly.LoadFrom(File.Exists(dll) ? dll : Path.ChangeExtension(dll, ".exe")).GetType("ElviZa.Helpers.Demo.DemoDataHelper");
 
-            Assert.Equal(6, type.GetMethod("GenerateDemoOrdersAsync").Invoke(Activator.CreateInstance(type), new object[] { 6 }));
+            Assert.Equal(9, type.GetMethod("GenerateDemoOrdersAsync").Invoke(Activator.CreateInstance(type), new object[] { 9 }));
 
             var orders = new EntityCollection<ApOrdersEntity>();
             using (var adapter = new DataAccessAdapter(_db.ConnectionString))
             {
                 adapter.FetchEntityCollection(orders, new RelationPredicateBucket(ApOrdersFields.InvoiceNr % ("DE" + DateTime.Now.Year + "1000000%")));
-                Assert.Equal(6, orders.Count);
+                Assert.Equal(9, orders.Count);
                 foreach (ApOrdersEntity order in orders)
                 {
                     var address = new AddressEntity(order.BillingAddressDBID);
@@ -54,6 +54,9 @@ namespace ElviZa.Tests.Helpers
                     Assert.All(lines, l => Assert.Equal(stockItem.ID, l.StockItemDBID));
                     Assert.All(lines, l => Assert.Equal(85, l.ItemTitle.Length));
                     Assert.True(order.OrderTime > DateTime.Now.AddMonths(-4) && order.OrderTime < DateTime.Now);
+                    Assert.InRange((order.AppPaymentReceived - order.OrderTime).TotalDays, 5, 19);
+                    if (order.IsCanceled)
+                        Assert.Equal(ElviZa.DAL.TypeClasses.OrderTypeCode.Cancelled, order.OrderType);
                 }
             }
         }

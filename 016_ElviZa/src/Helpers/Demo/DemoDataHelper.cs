@@ -121,9 +121,6 @@ namespace ElviZa.Helpers.Demo
                     ApOrdersEntity order = AuctionStudioDataAccessAdapter.GetSingleton().CreateApOrder(adapter);
 
                     order.DocumentType = (short)ElviZa.Config.DocumentType.Order;
-                    // Runs before OrderDate is set, so PaidDate, Year, Month and Day are derived
-                    // from a missing date (GetValueOrDefault gives DateTime.MinValue).
-                    GetRandomStatusVariables(order);
 
                     order.DisplayName = GetRandom(_Firstnames) + " " + GetRandom(_Lastnames);
                     FillRandomAddress(order.BillingAddress);
@@ -132,12 +129,10 @@ namespace ElviZa.Helpers.Demo
                     order.IpAddress = $"{GetRandom(1, 223)}.{GetRandom(1, 255)}.{GetRandom(1, 255)}.{GetRandom(1, 255)}";
                     order.Language = "D";
                     
-                    // The order type; a cancelled or returned order would map to
-                    // Cancelled, but CancelStatus is only set further down.
-                    order.OrderType      = GetRandomOrderType(order);
-                    
                     DateTime dtOrder = dateToday;
                     order.OrderDate = dtOrder;
+                    // PaidDate, Year, Month and Day are derived from the order date.
+                    GetRandomStatusVariables(order);
 
                     // Roughly 1 in 9 orders is marked cancelled (value 3 out of 0..8).
                     if (GetRandom(0, 9) == 3)
@@ -164,6 +159,9 @@ namespace ElviZa.Helpers.Demo
                         order.DateCanceled = dtOrder;
                         order.CancelTransactionId = "ABC123456FFGRE" + GetRandom(10, 1000);
                     }
+
+                    // The order type; a cancelled or returned order maps to Cancelled.
+                    order.OrderType      = GetRandomOrderType(order);
 
                     // rc counts saved orders, so invoice numbers run DE<year>10000000,
                     // DE<year>10000001, ... within one call; a second call restarts at the same
