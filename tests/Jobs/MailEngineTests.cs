@@ -127,6 +127,26 @@ namespace ElviZa.Tests.Jobs
 		}
 
 		[Fact]
+		public void AMailToMoreRecipientsThanItsColumnHoldsIsStoredAndStopsNoLaterMail()
+		{
+			StoreAccount(25, true);
+			string tag = Guid.NewGuid().ToString("N");
+			var many = new MailOutboxEntity { To = string.Join(";", Enumerable.Repeat(User + "@localhost", 14)), Subject = "an alle " + tag, Body = "Rundschreiben", FolderId = ElviZa.BLL.Models.Globals.System_Defaults.OutboxId };
+			Assert.True(new EmailMgr().SaveMail(many));
+			QueueMail("danach " + tag);
+			object tasks = NewTasks();
+			RunTask(tasks, "Task_SendEmails");
+			for (int attempt = 0; attempt < 50 && CountOnServer(tag) < 2; attempt++)
+				System.Threading.Thread.Sleep(200);
+
+			RunTask(tasks, "Task_ReceiveEmails");
+
+			var inbox = new EmailMgr().GetMailsForFolder(ElviZa.BLL.Models.Globals.System_Defaults.InboxId, EmailMgr.DbLoadOptions.Default).OfType<MailInboxEntity>().ToList();
+			Assert.StartsWith(User + "@localhost; ", Assert.Single(inbox, m => m.Subject == "an alle " + tag).ToAddress);
+			Assert.Single(inbox, m => m.Subject == "danach " + tag);
+		}
+
+		[Fact]
 		public void AMailTheServerCannotTakeStaysUnsentWithItsErrorAndTry()
 		{
 			TcpListener listener = new TcpListener(IPAddress.Loopback, 0);

@@ -176,6 +176,12 @@ namespace ElviZa.BLL
             return sent;
         }
 
+        /// <summary>The header text cut to its column's length (a long recipient list would fail the insert and stop every later mail).</summary>
+        private static string Fit(string x_Text, EntityField2 x_Column)
+        {
+            return x_Text != null && x_Text.Length > x_Column.MaxLength ? x_Text.Substring(0, x_Column.MaxLength) : x_Text;
+        }
+
         /// <summary>
         /// Fetches the account's POP3 mails not stored yet (by UID) into the inbox folder; deletes them
         /// on the server when the account says so. Returns the number of mails stored.
@@ -199,11 +205,11 @@ namespace ElviZa.BLL
                         MailInboxEntity oMail = new MailInboxEntity();
                         oMail.MID = Guid.NewGuid();
                         oMail.UID = uid;
-                        oMail.MessageId = message.MessageID;
-                        oMail.FromAddress = message.From != null ? message.From.ToString() : null;
-                        oMail.ToAddress = message.To.ToString();
-                        oMail.ReplyTo = message.ReplyTo != null ? message.ReplyTo.ToString() : null;
-                        oMail.Subject = message.Subject;
+                        oMail.MessageId = Fit(message.MessageID, MailInboxFields.MessageId);
+                        oMail.FromAddress = Fit(message.From != null ? message.From.ToString() : null, MailInboxFields.FromAddress);
+                        oMail.ToAddress = Fit(message.To.ToString(), MailInboxFields.ToAddress);
+                        oMail.ReplyTo = Fit(message.ReplyTo != null ? message.ReplyTo.ToString() : null, MailInboxFields.ReplyTo);
+                        oMail.Subject = Fit(message.Subject, MailInboxFields.Subject);
                         oMail.Body = message.Body;
                         oMail.BodyHtml = message.HTMLMessage != null ? message.HTMLMessage.Body : null;
                         oMail.DateSent = message.MessageDateTime;
