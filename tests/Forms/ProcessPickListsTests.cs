@@ -1,6 +1,10 @@
 using System;
+using System.Collections;
 using System.IO;
+using System.Linq;
 using System.Reflection;
+using ElviZa.BLL.Managers;
+using ElviZa.Config;
 using ElviZa.DAL.DatabaseSpecific;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.Tests.BLL;
@@ -32,14 +36,61 @@ namespace ElviZa.Tests.Forms
 					OrderSourceText = "Shop Sued", ShippingCarrierUsed = "DPD", ShippingTypeUsed = "Express" });
 			}
 
-			string dll = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ElviZa.dll");
-			Type vmType = Assembly.LoadFrom(File.Exists(dll) ? dll : Path.ChangeExtension(dll, ".exe"))
-				.GetType("ElviZa.Forms.NonMDI.Dialogs.FProcessPickListsViewModel", true);
+			Type vmType = ViewModelType();
 			object vm = Activator.CreateInstance(vmType);
 			string text = (string)vmType.GetMethod("CreateAdditionalInformationText", BindingFlags.NonPublic | BindingFlags.Instance)
 				.Invoke(vm, new object[] { pickList });
 
 			Assert.Equal("Shop NordShop Nord, DHL (Paket)", text);
+		}
+
+		private static Type ViewModelType()
+		{
+			string dll = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ElviZa.dll");
+			return Assembly.LoadFrom(File.Exists(dll) ? dll : Path.ChangeExtension(dll, ".exe")).GetType("ElviZa.Forms.NonMDI.Dialogs.FProcessPickListsViewModel", true);
+		}
+
+		/// <summary>
+		/// A paid order for 2 of an item that lies in stock x_Name; the window's Load on a new workflow (with x_Parcels) and
+		/// that stock makes the next pick list. The view model and its list's rows.
+		/// </summary>
+		private object LoadNextList(string x_Name, PicklistParcelOption x_Parcels, out IList x_Rows)
+		{
+			var stock = new StockEntity { EnvID = 1, Name = x_Name };
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+			{
+				adapter.SaveEntity(stock, true);
+				var location = new StockLocationEntity { EnvID = 1, StockDBID = stock.ID, Caption = x_Name };
+				adapter.SaveEntity(location, true);
+				var item = new StockItemEntity { EnvID = 1, RefCode = x_Name, Title = "Pen", Stock = 5 };
+				adapter.SaveEntity(item, true);
+				adapter.SaveEntity(new StockItemStockMappingEntity { EnvID = 1, StockItemDBID = item.ID, StockLocationDBID = location.ID, Stock = 5 });
+				var order = new ApOrdersEntity { OrderNr = x_Name, State = (int)OrderState.Paid, Flag = 0, AppOrderProcessingState = 0, IsCanceled = false, Archived = false, BuyerDbID = 7, DbUserID = 1, EnvID = 1 };
+				adapter.SaveEntity(order, true);
+				adapter.SaveEntity(new TransactionsEntity { OrderDBID = order.ApAppId, StockItemDBID = item.ID, QuantityPurchased = 2, EnvironmentID = 1, SiteID = 77 });
+			}
+			var manager = new PickListManager(null);
+			PickListWorkflowEntity workflow = manager.CreateWorkflow(PickListType.Customization, x_Name, false);
+			workflow.ParcelOption = (int)x_Parcels;
+			manager.SaveWorkflow(workflow);
+
+			Type vmType = ViewModelType();
+			object vm = Activator.CreateInstance(vmType);
+			vmType.GetMethod("Load").Invoke(vm, new object[] { workflow, stock });
+			x_Rows = ((IEnumerable)vmType.GetProperty("CurrentPickItems").GetValue(vm)).Cast<object>().ToList();
+			return vm;
+		}
+
+		[Fact]
+		public void TheNextListShowsTheQuantityToPickAndPickingPartOfItLeavesTheItemInProcess()
+		{
+			object vm = LoadNextList("PQ-1", PicklistParcelOption.Never, out IList rows);
+			dynamic row = Assert.Single(rows);
+			Assert.Equal(2, row.Quantity);
+
+			row.RecordedQuantity = 1;
+			vm.GetType().GetMethod("CommitSelectedPickItem").Invoke(vm, new object[] { row });
+			Assert.Equal((short)PickItemState.Processing, (short)row.PickItemEntity.StatusID);
 		}
 	}
 }

@@ -191,6 +191,7 @@ namespace ElviZa.BLL.Managers
                 item.StockItemDBID = stockItemDBID;
                 item.StockLocationFromDBID = mapping.StockLocationDBID;
                 item.QuantityPreset = quantity;
+                item.Quantity = quantity;
                 item.Created = DateTime.Now;
                 x_Picklist.PickItems.Add(item);
 
