@@ -55,6 +55,8 @@ namespace ElviZa.Tests.Helpers
                     Assert.All(lines, l => Assert.Equal(85, l.ItemTitle.Length));
                     Assert.True(order.OrderTime > DateTime.Now.AddMonths(-4) && order.OrderTime < DateTime.Now);
                     Assert.InRange((order.AppPaymentReceived - order.OrderTime).TotalDays, 5, 19);
+                    if (lines.Sum(l => l.TransactionPrice) >= 100)
+                        Assert.True(order.AdjustmentAmount <= -10);
                     if (order.IsCanceled)
                         Assert.Equal(ElviZa.DAL.TypeClasses.OrderTypeCode.Cancelled, order.OrderType);
                 }

@@ -58,9 +58,15 @@ namespace ElviZa.DAL.EntityClasses
 			set { TransactionPrice = QuantityPurchased == 0 ? value : value / QuantityPurchased; }
 		}
 
+		/// <summary>The line's net unit price: its price.</summary>
+		public decimal NetPrice
+		{
+			get { return TransactionPrice; }
+			set { TransactionPrice = value; }
+		}
+
 		// In memory: no column.
 		public string ItemCategory { get; set; }
-		public decimal NetPrice { get; set; }
 		public int Type { get; set; }
 	}
 

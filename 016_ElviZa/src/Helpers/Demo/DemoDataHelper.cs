@@ -198,8 +198,7 @@ namespace ElviZa.Helpers.Demo
                     var adjustment = new ApOrderAdjustmentEntity();
                     adjustment.Note = "Weinachtsrabatt";
                     adjustment.Quantity = 1;
-                    // The discount is based on the items' NetPrice sum, while only NetPriceSum is
-                    // set above.
+                    // The discount is based on the items' NetPrice sum.
                     adjustment.Total = this.GetRandomAdjustmentAmount(order.ApOrdersItem.Sum(e => e.NetPrice));
 
                     order.ApOrderAdjustments = new ApOrderAdjustmentCollection();
