@@ -166,6 +166,28 @@ namespace ElviZa.Tests.Jobs
 		}
 
 		[Fact]
+		public void AListingImportedFromEbayIsRevisedWithTheCountryConditionAndTextsEbayGave()
+		{
+			int envId = EbayTradingApiTestServer.NewSeller(_db.ConnectionString, "seller37", out int sellerId);
+			string answer = Answer("GetItem", "<Item><ItemID>370000000001</ItemID><Title>Messinglampe</Title><SubTitle>aus 1920</SubTitle><Description>Lampe aus Messing</Description>"
+				+ "<Country>DE</Country><ConditionID>3000</ConditionID><ListingType>Chinese</ListingType><Site>Germany</Site><Currency>EUR</Currency>"
+				+ "<ListingDetails><EndTime>2099-11-08T10:00:00.000Z</EndTime></ListingDetails></Item>");
+			EbayTradingApiTestServer.Serve(request => answer, 1, url => Assert.True((bool)EbayTradingApiTestServer.Run(_db.ConnectionString, envId, url, "ImportItem", "370000000001")));
+			var items = new ElviZa.DAL.HelperClasses.EntityCollection<ItemsEntity>();
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+				adapter.FetchEntityCollection(items, new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket(ElviZa.DAL.HelperClasses.ItemsFields.ItemID == "370000000001"));
+
+			List<string> requests = EbayTradingApiTestServer.Serve(request => Answer("ReviseItem", "<ItemID>370000000001</ItemID>"), 1,
+				url => Assert.True((bool)EbayTradingApiTestServer.Run(_db.ConnectionString, envId, url, "ReviseItem", Reload(Assert.Single(items).ID), false, null, null)));
+
+			string request = Assert.Single(requests);
+			Assert.Contains("<Country>DE</Country>", request);
+			Assert.Contains("<ConditionID>3000</ConditionID>", request);
+			Assert.Contains("<SubTitle>aus 1920</SubTitle>", request);
+			Assert.Contains("<Description>Lampe aus Messing</Description>", request);
+		}
+
+		[Fact]
 		public void TheNewItemsImportStoresOnlyTheListingsNotStoredYet()
 		{
 			int envId = EbayTradingApiTestServer.NewSeller(_db.ConnectionString, "seller36", out int sellerId);

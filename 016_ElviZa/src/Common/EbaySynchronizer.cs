@@ -764,14 +764,19 @@ namespace ElviZa.Common
 
         private bool ProcessImportedItems(ItemTypeCollection retItemTypes, CallGetSellerListData x_Options, int id, int x_StartProgress, int x_EndProgress)
         {
-            // Each listing of eBay into its stored item (a new one for a listing not stored yet): title, format,
-            // category, prices, quantity, times, selling state; ended ones sold or unsold by their sold quantity.
+            // Each listing of eBay into its stored item (a new one for a listing not stored yet): title, subtitle,
+            // description, format, categories, condition, prices, quantity, country, times, selling state (what a
+            // revise or relist sends back); ended ones sold or unsold by their sold quantity.
             foreach (ItemType item in retItemTypes)
             {
                 ItemsEntity entity = EbaySessionMgr.ItemMgr.LoadItem(item.ItemID, ElviZa.BLL.IntegrationLibrary.LoadItemOptions.None)
                     ?? new ItemsEntity { EnvironmentID = EbaySessionMgr.EbayConfig.Environment.ID, DbUserID = x_Options.DbUserID, ItemID = item.ItemID };
                 entity.SiteID = ElviZa.BLL.SdkUtils.SiteUtility.GetSiteID(item.Site);
                 entity.Title = item.Title;
+                entity.SubTitle = item.SubTitle;
+                entity.Description = item.Description;
+                entity.Condition = item.ConditionID;
+                entity.Country = item.Country;
                 entity.Sku = item.SKU;
                 entity.ListingType = item.ListingType;
                 entity.Duration = item.ListingDuration;
@@ -784,6 +789,10 @@ namespace ElviZa.Common
                     entity.StartPrice = (decimal)item.StartPrice.Value;
                 if (item.BuyItNowPrice != null)
                     entity.BuyItNowPrice = (decimal)item.BuyItNowPrice.Value;
+                if (item.ReservePrice != null)
+                    entity.ReservePrice = (decimal)item.ReservePrice.Value;
+                if (item.SecondaryCategory != null)
+                    entity.SecondaryCategory = item.SecondaryCategory.CategoryID;
                 DateTime end = item.ListingDetails != null ? item.ListingDetails.EndTime : item.EndTime;
                 UpdateItemEntityAfterListing(entity, new ListingResponseType { ItemID = item.ItemID, StartTime = item.ListingDetails != null ? item.ListingDetails.StartTime : item.StartTime, EndTime = end });
                 if (end.ToUniversalTime() <= DateTime.UtcNow)
