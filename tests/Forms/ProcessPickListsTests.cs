@@ -7,6 +7,7 @@ using ElviZa.BLL.Managers;
 using ElviZa.Config;
 using ElviZa.DAL.DatabaseSpecific;
 using ElviZa.DAL.EntityClasses;
+using ElviZa.DAL.HelperClasses;
 using ElviZa.Tests.BLL;
 using ElviZa.Tests.DAL;
 using Xunit;
@@ -52,9 +53,9 @@ namespace ElviZa.Tests.Forms
 
 		/// <summary>
 		/// A paid order for 2 of an item that lies in stock x_Name; the window's Load on a new workflow (with x_Parcels) and
-		/// that stock makes the next pick list. The view model and its list's rows.
+		/// that stock makes the next pick list. The view model, its list's rows and the order's key.
 		/// </summary>
-		private object LoadNextList(string x_Name, PicklistParcelOption x_Parcels, out IList x_Rows)
+		private object LoadNextList(string x_Name, PicklistParcelOption x_Parcels, out IList x_Rows, out int x_OrderDBID)
 		{
 			var stock = new StockEntity { EnvID = 1, Name = x_Name };
 			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
@@ -67,6 +68,7 @@ namespace ElviZa.Tests.Forms
 				adapter.SaveEntity(new StockItemStockMappingEntity { EnvID = 1, StockItemDBID = item.ID, StockLocationDBID = location.ID, Stock = 5 });
 				var order = new ApOrdersEntity { OrderNr = x_Name, State = (int)OrderState.Paid, Flag = 0, AppOrderProcessingState = 0, IsCanceled = false, Archived = false, BuyerDbID = 7, DbUserID = 1, EnvID = 1 };
 				adapter.SaveEntity(order, true);
+				x_OrderDBID = order.ApAppId;
 				adapter.SaveEntity(new TransactionsEntity { OrderDBID = order.ApAppId, StockItemDBID = item.ID, QuantityPurchased = 2, EnvironmentID = 1, SiteID = 77 });
 			}
 			var manager = new PickListManager(null);
@@ -84,13 +86,24 @@ namespace ElviZa.Tests.Forms
 		[Fact]
 		public void TheNextListShowsTheQuantityToPickAndPickingPartOfItLeavesTheItemInProcess()
 		{
-			object vm = LoadNextList("PQ-1", PicklistParcelOption.Never, out IList rows);
+			object vm = LoadNextList("PQ-1", PicklistParcelOption.Never, out IList rows, out _);
 			dynamic row = Assert.Single(rows);
 			Assert.Equal(2, row.Quantity);
 
 			row.RecordedQuantity = 1;
 			vm.GetType().GetMethod("CommitSelectedPickItem").Invoke(vm, new object[] { row });
 			Assert.Equal((short)PickItemState.Processing, (short)row.PickItemEntity.StatusID);
+		}
+
+		[Fact]
+		public void AWorkflowThatMakesParcelsStoresTheListWithTheOrdersShippingNoteAndItsParcel()
+		{
+			object vm = LoadNextList("PQ-2", PicklistParcelOption.AlwaysCreate, out IList rows, out int orderDBID);
+			dynamic list = vm.GetType().GetProperty("CurrentPickList").GetValue(vm);
+			DocumentEntity note = Assert.Single((EntityCollection<DocumentEntity>)list.PickListEntity.Document);
+			Assert.Equal(7, note.BuyerDbID);
+			Assert.Equal(new[] { note.ApAppId }, new OrderManager(null).GetRelatedDocumentDBIDs(orderDBID, DocumentsRelationType.ShippingNote));
+			Assert.Equal(2, Assert.Single(Assert.Single(ParcelManager.LoadParcels(note.ApAppId)).ParcelSNTransMapping).Quantity);
 		}
 	}
 }

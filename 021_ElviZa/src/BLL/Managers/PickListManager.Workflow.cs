@@ -213,6 +213,8 @@ namespace ElviZa.BLL.Managers
             DocumentEntity shippingNote = new DocumentEntity();
             shippingNote.DocumentType = (short)DocumentType.ShippingNote;
             shippingNote.DbUserID = order.DbUserID;
+            shippingNote.BuyerDbID = order.BuyerDbID;
+            shippingNote.EnvID = order.EnvID;
             shippingNote.ShippingAddressID = order.ShippingAddressID;
             shippingNote.BillingAddressDBID = order.BillingAddressDBID;
             shippingNote.ApOrderRelation.Add(new ApOrderRelationEntity() { ParentOrderDBID = order.ApAppId, RelationType = (int)DocumentsRelationType.ShippingNote });
