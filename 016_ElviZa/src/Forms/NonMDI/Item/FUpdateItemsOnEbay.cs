@@ -333,6 +333,7 @@ namespace ElviZa.Forms.NonMDI.Item
       // 
       // btnOk / btnCancel
       // 
+      this.btnOk.DialogResult = System.Windows.Forms.DialogResult.None;
       this.btnOk.Click += new System.EventHandler(this.btnOK_Click);
       this.btnCancel.Click += new System.EventHandler(this.btnCancel_Click);
       // 
