@@ -84,11 +84,12 @@ namespace ElviZa.Tests.Forms
 		}
 
 		[Fact]
-		public void TheNextListShowsTheQuantityToPickAndPickingPartOfItLeavesTheItemInProcess()
+		public void TheNextListsItemCanBePickedShowsItsQuantityAndPickingPartOfItLeavesItInProcess()
 		{
 			object vm = LoadNextList("PQ-1", PicklistParcelOption.Never, out IList rows, out _);
 			dynamic row = Assert.Single(rows);
 			Assert.Equal(2, row.Quantity);
+			Assert.True((bool)vm.GetType().GetMethod("CanCommitSelectedPickItem").Invoke(vm, new object[] { row }));
 
 			row.RecordedQuantity = 1;
 			vm.GetType().GetMethod("CommitSelectedPickItem").Invoke(vm, new object[] { row });

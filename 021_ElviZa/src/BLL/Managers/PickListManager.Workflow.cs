@@ -192,6 +192,7 @@ namespace ElviZa.BLL.Managers
                 item.StockLocationFromDBID = mapping.StockLocationDBID;
                 item.QuantityPreset = quantity;
                 item.Quantity = quantity;
+                item.StatusID = (short)PickItemState.Pending;
                 item.Created = DateTime.Now;
                 x_Picklist.PickItems.Add(item);
 
