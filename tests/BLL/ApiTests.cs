@@ -87,6 +87,50 @@ namespace ElviZa.Tests.BLL
 		}
 
 		[Fact]
+		public void GetOrdersByCustomerListsTheCustomersOrdersButNotHisShippingNotes()
+		{
+			int buyerID, orderID, noteID;
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+			{
+				var buyer = new EbayuserEntity { EnvironmentID = 1, SiteID = 77, UserID = "api-notes", Email = "api-notes@localhost", DbUserID = 1 };
+				adapter.SaveEntity(buyer, true);
+				buyerID = buyer.ID;
+				var order = new ApOrdersEntity { OrderNr = "7501", BuyerDbID = buyerID, DbUserID = 1, EnvID = 1, CurrencyCode = "EUR" };
+				adapter.SaveEntity(order, true);
+				orderID = order.ApAppId;
+				var note = new DocumentEntity { OrderNr = "L7501", DocumentType = (short)ElviZa.Config.DocumentType.ShippingNote, BuyerDbID = buyerID, DbUserID = 1, EnvID = 1, CurrencyCode = "EUR" };
+				adapter.SaveEntity(note, true);
+				noteID = note.ApAppId;
+			}
+
+			var orders = new EvretroApiServices(null).GetOrdersByCustomer(buyerID.ToString(), false, false, 1, 0);
+			Assert.Contains(orders.Orders, o => o.ID == orderID);
+			Assert.DoesNotContain(orders.Orders, o => o.ID == noteID);
+		}
+
+		[Fact]
+		public void GetParcelsListsTheParcelsInTheGivenState()
+		{
+			int shippedID, preparedID;
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+			{
+				var note = new DocumentEntity { OrderNr = "L7601", DocumentType = (short)ElviZa.Config.DocumentType.ShippingNote, BuyerDbID = 1, DbUserID = 1, EnvID = 1, CurrencyCode = "EUR" };
+				adapter.SaveEntity(note, true);
+				var shipped = new ParcelEntity { ShippingNoteDBID = note.ApAppId, State = (short)ElviZa.Config.ParcelState.Shipped };
+				var prepared = new ParcelEntity { ShippingNoteDBID = note.ApAppId, State = (short)ElviZa.Config.ParcelState.Prepared };
+				adapter.SaveEntity(shipped, true);
+				adapter.SaveEntity(prepared, true);
+				shippedID = shipped.ID; preparedID = prepared.ID;
+			}
+			var services = new EvretroApiServices(null);
+
+			var parcels = services.GetParcels("Shipped", 1, 0);
+			Assert.Contains(parcels.Parcels, p => p.ID == shippedID);
+			Assert.DoesNotContain(parcels.Parcels, p => p.ID == preparedID);
+			Assert.Contains(services.GetParcels(null, 1, 0).Parcels, p => p.ID == preparedID);
+		}
+
+		[Fact]
 		public void TheHostAnswersAnOrderOverRestToAUserWithTheRightAndShowsItsHelpPageOnLocalhost()
 		{
 			var esm = new EbaySessionManager(null, _db.ConnectionString, null, null);

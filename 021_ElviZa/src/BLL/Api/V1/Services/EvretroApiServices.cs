@@ -512,7 +512,8 @@ namespace ElviZa.BLL.Api.V1.Services
         {
             var TempResult = new List<Order>();
 
-            using (var TempMeta = DAOFactory.CreateMetaData(x_Adapter))
+            // The order reader (as LoadOrderList's count): the order fields belong to the document table, which holds shipping and credit notes too.
+            using (var TempMeta = DAOFactory.CreateOrderMetaData(x_Adapter))
             {
                 var TempOrdersFilter = new RelationPredicateBucket(x_Filter.PredicateExpression.Clone(), x_Filter.Relations.Clone());
                 TempOrdersFilter.PrefetchPath.Add(ApOrdersEntity.PrefetchPathBuyer);
@@ -586,7 +587,17 @@ namespace ElviZa.BLL.Api.V1.Services
 
             using (var TempAdapter = DAOFactory.CreateAdapter())
             {
-                var TempFilter = GetFilter(Status);
+                // The parcels in the given state (a ParcelState name, as UpdateParcel's Status); without one, all parcels.
+                var TempFilter = new RelationPredicateBucket();
+                ElviZa.Config.ParcelState TempState;
+                if (string.IsNullOrEmpty(Status) == false)
+                {
+                    if (Enum.TryParse(Status, out TempState) == false)
+                    {
+                        throw new EvretroApiExceptions.ParameterValueInvalid("Status", Status);
+                    }
+                    TempFilter.PredicateExpression.Add(ParcelFields.State == (short)TempState);
+                }
 
                 TempResult = LoadParcelsList(TempFilter, new Paging(PageNr, PageSize), TempAdapter);
             }
