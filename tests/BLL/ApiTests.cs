@@ -19,7 +19,7 @@ namespace ElviZa.Tests.BLL
 		public ApiTests(FirebirdDatabase db) { _db = db; BllTestDatabase.Use(db); }
 
 		[Fact]
-		public void GetOrderFindsTheOrderByItsNumberAndGetCustomersLeavesArchivedCustomersOut()
+		public void GetOrderFindsTheOrderByItsNumberOrInvoiceNumberAndGetCustomersLeavesArchivedCustomersOut()
 		{
 			int buyerID, archivedID;
 			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
@@ -30,7 +30,7 @@ namespace ElviZa.Tests.BLL
 				adapter.SaveEntity(archived, true);
 				buyerID = buyer.ID; archivedID = archived.ID;
 				adapter.SaveEntity(new ApOrdersEntity { OrderNr = "7001", BuyerDbID = buyerID, DbUserID = 1, EnvID = 1, CurrencyCode = "EUR" }, true);
-				adapter.SaveEntity(new ApOrdersEntity { OrderNr = "7002", BuyerDbID = buyerID, DbUserID = 1, EnvID = 1, CurrencyCode = "EUR", TotalCost = 12.5m }, true);
+				adapter.SaveEntity(new ApOrdersEntity { OrderNr = "7002", InvoiceNr = "R7002", BuyerDbID = buyerID, DbUserID = 1, EnvID = 1, CurrencyCode = "EUR", TotalCost = 12.5m }, true);
 			}
 			var services = new EvretroApiServices(null);
 
@@ -38,6 +38,7 @@ namespace ElviZa.Tests.BLL
 			Assert.Equal("7002", order.OrderNr);
 			Assert.Equal(buyerID, order.BuyerID);
 			Assert.Equal(12.5m, order.TotalCosts);
+			Assert.Equal("7002", services.GetOrder("R7002").OrderNr);
 
 			var customers = services.GetCustomers(false, false, 1, 0);
 			Assert.Contains(customers.Customers, c => c.ID == buyerID);
@@ -109,14 +110,14 @@ namespace ElviZa.Tests.BLL
 		}
 
 		[Fact]
-		public void GetParcelsListsTheParcelsInTheGivenState()
+		public void GetParcelsListsTheParcelsInTheGivenStateAndGetParcelFindsOneByItsExternalCode()
 		{
 			int shippedID, preparedID;
 			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
 			{
 				var note = new DocumentEntity { OrderNr = "L7601", DocumentType = (short)ElviZa.Config.DocumentType.ShippingNote, BuyerDbID = 1, DbUserID = 1, EnvID = 1, CurrencyCode = "EUR" };
 				adapter.SaveEntity(note, true);
-				var shipped = new ParcelEntity { ShippingNoteDBID = note.ApAppId, State = (short)ElviZa.Config.ParcelState.Shipped };
+				var shipped = new ParcelEntity { ShippingNoteDBID = note.ApAppId, State = (short)ElviZa.Config.ParcelState.Shipped, ExternalRefCode = "PX7601" };
 				var prepared = new ParcelEntity { ShippingNoteDBID = note.ApAppId, State = (short)ElviZa.Config.ParcelState.Prepared };
 				adapter.SaveEntity(shipped, true);
 				adapter.SaveEntity(prepared, true);
@@ -128,6 +129,7 @@ namespace ElviZa.Tests.BLL
 			Assert.Contains(parcels.Parcels, p => p.ID == shippedID);
 			Assert.DoesNotContain(parcels.Parcels, p => p.ID == preparedID);
 			Assert.Contains(services.GetParcels(null, 1, 0).Parcels, p => p.ID == preparedID);
+			Assert.Equal(shippedID, services.GetParcel("PX7601").ID);
 		}
 
 		[Fact]

@@ -72,6 +72,16 @@ namespace ElviZa.BLL.Api.V1.Services
         }
 
         /// <summary>
+        /// The value a text ID (a number, order or invoice number, external code) is compared with on an ID column: the
+        /// number it spells, else -1, which no ID has (the database cannot compare other text with a number column).
+        /// </summary>
+        protected static int IdValue(string x_ID)
+        {
+            int TempID;
+            return int.TryParse(x_ID, out TempID) ? TempID : -1;
+        }
+
+        /// <summary>
         /// Checks existence with a row count on the primary key field, so no entity is loaded. A
         /// count of zero throws with the type name in the message.
         /// </summary>
@@ -363,7 +373,7 @@ namespace ElviZa.BLL.Api.V1.Services
                 // One string is matched against ID, OrderNr and InvoiceNr. If several orders
                 // match, the one with the highest OrderNr wins because LoadOrders sorts descending
                 // and only the first row is loaded.
-                TempFilteredOrders.PredicateExpression.Add(ApOrdersFields.ApAppId == ID | ApOrdersFields.OrderNr == ID | ApOrdersFields.InvoiceNr == ID);
+                TempFilteredOrders.PredicateExpression.Add(ApOrdersFields.ApAppId == IdValue(ID) | ApOrdersFields.OrderNr == ID | ApOrdersFields.InvoiceNr == ID);
 
                 var TempResult = LoadOrders(TempFilteredOrders, true, Paging.LoadOnlyFirst, TempAdapter)?.FirstOrDefault();
 
@@ -433,7 +443,7 @@ namespace ElviZa.BLL.Api.V1.Services
                 var TempFilteredOrders = GetBasicOrdersFilter(true);
                 // The lookup uses the same rules as GetOrder, including archived orders, so any
                 // order that can be read can also be updated.
-                TempFilteredOrders.PredicateExpression.Add(ApOrdersFields.ApAppId == ID | ApOrdersFields.OrderNr == ID | ApOrdersFields.InvoiceNr == ID);
+                TempFilteredOrders.PredicateExpression.Add(ApOrdersFields.ApAppId == IdValue(ID) | ApOrdersFields.OrderNr == ID | ApOrdersFields.InvoiceNr == ID);
 
                 var TempOrder = LoadOrders(TempFilteredOrders, true, Paging.LoadOnlyFirst, TempAdapter)?.FirstOrDefault();
 
@@ -645,7 +655,7 @@ namespace ElviZa.BLL.Api.V1.Services
                 ParcelEntity TempEntity = null;
 
                 //Via REST ApiDoc Parameter find a parcel by ID or External Reference Code
-                var TempFilter = new RelationPredicateBucket(ParcelFields.ID == ID | ParcelFields.ExternalRefCode == ID);
+                var TempFilter = new RelationPredicateBucket(ParcelFields.ID == IdValue(ID) | ParcelFields.ExternalRefCode == ID);
 
                 using (var TempReader = new EntityCollection<ParcelEntity>())
                 {
@@ -697,7 +707,7 @@ namespace ElviZa.BLL.Api.V1.Services
             using (var TempAdapter = DAOFactory.CreateAdapter())
             {
                 //Via REST ApiDoc Parameter find a parcel by ID or External Reference Code
-                var TempFilter = new RelationPredicateBucket(ParcelFields.ID == ID | ParcelFields.ExternalRefCode == ID);
+                var TempFilter = new RelationPredicateBucket(ParcelFields.ID == IdValue(ID) | ParcelFields.ExternalRefCode == ID);
                 // Parcels with two matches are sorted by PackageNr descending, and only the first
                 // one is used.
                 var TempParcel = LoadParcels(TempFilter, Paging.LoadOnlyFirst, TempAdapter)?.FirstOrDefault();
@@ -769,7 +779,7 @@ namespace ElviZa.BLL.Api.V1.Services
         {
             var TempFilter = new RelationPredicateBucket();
 
-            TempFilter.PredicateExpression.Add(ParcelFields.ID == x_ID |
+            TempFilter.PredicateExpression.Add(ParcelFields.ID == IdValue(x_ID) |
                 ParcelFields.ExternalRefCode == x_ID);
 
             return TempFilter;
