@@ -106,5 +106,15 @@ namespace ElviZa.Tests.Forms
 			Assert.Equal(new[] { note.ApAppId }, new OrderManager(null).GetRelatedDocumentDBIDs(orderDBID, DocumentsRelationType.ShippingNote));
 			Assert.Equal(2, Assert.Single(Assert.Single(ParcelManager.LoadParcels(note.ApAppId)).ParcelSNTransMapping).Quantity);
 		}
+
+		[Fact]
+		public void TheNextListHoldsNoOrderAnEarlierListHolds()
+		{
+			object vm = LoadNextList("PQ-3", PicklistParcelOption.Never, out IList rows, out _);
+			Assert.Single(rows);
+			dynamic next = vm.GetType().GetProperty("CommandLoadNextPickList").GetValue(vm);
+			next.Execute(null);
+			Assert.Empty((IEnumerable)vm.GetType().GetProperty("CurrentPickItems").GetValue(vm));
+		}
 	}
 }

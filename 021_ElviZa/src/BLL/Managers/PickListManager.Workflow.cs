@@ -114,11 +114,13 @@ namespace ElviZa.BLL.Managers
         }
 
         /// <summary>
-        /// The transactions of the orders a run has marked for pick list processing.
+        /// The transactions of the orders a run has marked for pick list processing and no pick list holds yet.
         /// </summary>
         private IAggregateSupport GetUnprocessedOrdersAggregate(int x_StockDBID, RelationPredicateBucket x_Filter, IEntityRelation x_Relation, RelationPredicateBucket x_PartFilter)
         {
-            return new UnprocessedOrdersAggregate(GetUnprocessedOrdersFilter(x_StockDBID, x_Filter, x_Relation, x_PartFilter, SalesProcessState.PicklistProcessing));
+            RelationPredicateBucket filter = GetUnprocessedOrdersFilter(x_StockDBID, x_Filter, x_Relation, x_PartFilter, SalesProcessState.PicklistProcessing);
+            filter.PredicateExpression.AddWithAnd((ApOrdersFields.PickListDBID == DBNull.Value) | (ApOrdersFields.PickListDBID == 0));
+            return new UnprocessedOrdersAggregate(filter);
         }
 
         /// <summary>
