@@ -188,6 +188,24 @@ namespace ElviZa.Tests.Jobs
 		}
 
 		[Fact]
+		public void RemovingAListingImportedFromEbayRemovesItsListingDetails()
+		{
+			int envId = EbayTradingApiTestServer.NewSeller(_db.ConnectionString, "seller38", out int sellerId);
+			string answer = Answer("GetItem", "<Item><ItemID>380000000001</ItemID><Title>Tischuhr</Title><Site>Germany</Site><ListingDetails><EndTime>2099-11-08T10:00:00.000Z</EndTime></ListingDetails></Item>");
+			EbayTradingApiTestServer.Serve(request => answer, 1, url => Assert.True((bool)EbayTradingApiTestServer.Run(_db.ConnectionString, envId, url, "ImportItem", "380000000001")));
+			var items = new ElviZa.DAL.HelperClasses.EntityCollection<ItemsEntity>();
+			var details = new ElviZa.DAL.HelperClasses.EntityCollection<ListingdetailsEntity>();
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+				adapter.FetchEntityCollection(items, new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket(ElviZa.DAL.HelperClasses.ItemsFields.ItemID == "380000000001"));
+
+			Assert.Equal(1, new ElviZa.BLL.IntegrationLibrary.ItemManager(null).DeleteItem(new global::eBay.SDK.Model.IntCollection { Assert.Single(items).ID }));
+
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+				adapter.FetchEntityCollection(details, new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket(ElviZa.DAL.HelperClasses.ListingdetailsFields.ItemID == "380000000001"));
+			Assert.Empty(details);
+		}
+
+		[Fact]
 		public void TheNewItemsImportStoresOnlyTheListingsNotStoredYet()
 		{
 			int envId = EbayTradingApiTestServer.NewSeller(_db.ConnectionString, "seller36", out int sellerId);

@@ -770,7 +770,7 @@ namespace ElviZa.Common
             foreach (ItemType item in retItemTypes)
             {
                 ItemsEntity entity = EbaySessionMgr.ItemMgr.LoadItem(item.ItemID, ElviZa.BLL.IntegrationLibrary.LoadItemOptions.None)
-                    ?? new ItemsEntity { EnvironmentID = EbaySessionMgr.EbayConfig.Environment.ID, DbUserID = x_Options.DbUserID, ItemID = item.ItemID };
+                    ?? new ItemsEntity { EnvironmentID = EbaySessionMgr.EbayConfig.Environment.ID, DbUserID = x_Options.DbUserID, ItemID = item.ItemID, ItemStatus = ItemStatusTypeCode.ItemListed };
                 entity.SiteID = ElviZa.BLL.SdkUtils.SiteUtility.GetSiteID(item.Site);
                 entity.Title = item.Title;
                 entity.SubTitle = item.SubTitle;
@@ -793,6 +793,9 @@ namespace ElviZa.Common
                     entity.ReservePrice = (decimal)item.ReservePrice.Value;
                 if (item.SecondaryCategory != null)
                     entity.SecondaryCategory = item.SecondaryCategory.CategoryID;
+                // A listing not stored yet is stored first, so that its listing details take its DBID.
+                if (entity.IsNew)
+                    EbaySessionMgr.ItemMgr.SaveItem(entity);
                 DateTime end = item.ListingDetails != null ? item.ListingDetails.EndTime : item.EndTime;
                 UpdateItemEntityAfterListing(entity, new ListingResponseType { ItemID = item.ItemID, StartTime = item.ListingDetails != null ? item.ListingDetails.StartTime : item.StartTime, EndTime = end });
                 if (end.ToUniversalTime() <= DateTime.UtcNow)
