@@ -25,6 +25,21 @@ namespace ElviZa.Tests.Jobs
 		[Fact]
 		public void StoredDatesAreWrittenInTheConfigurationsDateFormat()
 		{
+			Assert.Equal(new[] { "DT-4;04.03.2026 10:20:30", "DT-16;16.12.2026 05:06:07" }, Export(true));
+		}
+
+		/// <summary>
+		/// The options dialog's "always quote" unchecked (its empty box of characters that force quoting stored):
+		/// only the text column is quoted, and the date column is written as it is.
+		/// </summary>
+		[Fact]
+		public void WithoutAlwaysQuotingOnlyTheTextColumnIsQuoted()
+		{
+			Assert.Equal(new[] { "'DT-4';04.03.2026 10:20:30", "'DT-16';16.12.2026 05:06:07" }, Export(false));
+		}
+
+		private string[] Export(bool x_AlwaysQuote)
+		{
 			var ids = new List<int>();
 			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
 				foreach (var time in new[] { new DateTime(2026, 3, 4, 10, 20, 30), new DateTime(2026, 12, 16, 5, 6, 7) })
@@ -35,7 +50,9 @@ namespace ElviZa.Tests.Jobs
 				}
 			var config = new ExportConfig { Name = "Order dates", DataToExport = ExportConfig.ExportDataSource.Orders };
 			config.ExportFormat.Columnseperator = ";";
-			config.ExportFormat.QuoteChar = "";
+			config.ExportFormat.QuoteChar = x_AlwaysQuote ? "" : "'";
+			config.ExportFormat.AlwaysUseQuoteChar = x_AlwaysQuote;
+			config.ExportFormat.CharsThatCausesQuoting = "";
 			config.ExportFormat.ExportColumnCaptionsInFirstRow = false;
 			config.ExportFields.Add(new ExportField(true, "OrderNr", null, "", null, null, 0, 0, false, false, null));
 			config.ExportFields.Add(new ExportField(true, "OrderTime", null, "", null, null, 1, 1, false, false, null));
@@ -46,8 +63,7 @@ namespace ElviZa.Tests.Jobs
 				Assembly.LoadFrom(File.Exists(dll) ? dll : Path.ChangeExtension(dll, ".exe")).GetType("ElviZa.Helpers.ExportHelper", true)
 					.GetMethod("ExportToFile").Invoke(null, new object[] { config, false, ids, file });
 
-				string[] rows = File.ReadAllLines(file).Skip(2).Where(l => l.Length > 0).ToArray();
-				Assert.Equal(new[] { "DT-4;04.03.2026 10:20:30", "DT-16;16.12.2026 05:06:07" }, rows);
+				return File.ReadAllLines(file).Skip(2).Where(l => l.Length > 0).ToArray();
 			}
 			finally { File.Delete(file); }
 		}

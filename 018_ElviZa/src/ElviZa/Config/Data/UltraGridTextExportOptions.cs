@@ -424,7 +424,8 @@ namespace ElviZa.Config.Data
             // Only the separator and the replace-characters are resolved; QuoteChar is passed raw.
             // MaxRowsPerFile, Name and IsSystemItem are not carried over into the result.
             return new DataTableExportOptions
-                       (ColumnSeperatorResolved, QuoteChar, DecimalChar, TrueString, FalseString, OnlyVisibleRows, DateTimeFormat, Encoding, Country, EncodingHeader, ExportColumnCaptionsInFirstRow, AlwaysUseQuoteChar, ReplaceCharsInContentResolved);
+                       (ColumnSeperatorResolved, QuoteChar, DecimalChar, TrueString, FalseString, OnlyVisibleRows, DateTimeFormat, Encoding, Country, EncodingHeader, ExportColumnCaptionsInFirstRow, AlwaysUseQuoteChar, ReplaceCharsInContentResolved)
+                       { CharsThatCausesQuoting = CharsThatCausesQuoting };
         }
     }
 }
