@@ -71,7 +71,7 @@ namespace ElviZa.Tests.Forms
 				added.Selected = true;
 				var project = (NewsletterProjectEntity)form.GetType().GetField("_ActiveProject", Private).GetValue(form);
 				Assert.Same(added.Tag, project);
-				Assert.NotNull(project.NewsletterGroupID);
+				Assert.NotEqual(0L, project.NewsletterGroupID);
 			}
 		}
 

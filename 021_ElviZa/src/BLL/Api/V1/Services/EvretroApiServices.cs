@@ -597,16 +597,12 @@ namespace ElviZa.BLL.Api.V1.Services
 
             using (var TempAdapter = DAOFactory.CreateAdapter())
             {
-                // The parcels in the given state (a ParcelState name, as UpdateParcel's Status); without one, all parcels.
+                // The parcels in the given state (a ParcelState name, as UpdateParcel's Status; another name matches none); without one, all parcels.
                 var TempFilter = new RelationPredicateBucket();
                 ElviZa.Config.ParcelState TempState;
                 if (string.IsNullOrEmpty(Status) == false)
                 {
-                    if (Enum.TryParse(Status, out TempState) == false)
-                    {
-                        throw new EvretroApiExceptions.ParameterValueInvalid("Status", Status);
-                    }
-                    TempFilter.PredicateExpression.Add(ParcelFields.State == (short)TempState);
+                    TempFilter.PredicateExpression.Add(ParcelFields.State == (Enum.TryParse(Status, out TempState) ? (short)TempState : (short)-1));
                 }
 
                 TempResult = LoadParcelsList(TempFilter, new Paging(PageNr, PageSize), TempAdapter);
