@@ -140,6 +140,49 @@ namespace ElviZa.Tests.Forms
 			Assert.Null(esm.OrderMgr.LoadOrder(subID, false));
 		}
 
+		// FCombineOrders.ShowDialog: OK with no order to add chosen is refused, so the dialog stays open.
+		[Fact]
+		public void TheCombineDialogStaysOpenOnARefusedOk()
+		{
+			int mainID;
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+				mainID = SaveOrder(adapter, "7311", 10m, 4m);
+			Type dialog = ProgramType("ElviZa.Forms.NonMDI.AuctionHandling.FCombineOrders");
+			PropertyInfo session = dialog.Assembly.GetType("ElviZa.Global").GetProperty("EbaySessionMgr");
+			object before = session.GetValue(null);
+			int ticks = 0;
+			bool stayedOpen = false;
+			using (var timer = new Timer { Interval = 200 })
+			{
+				timer.Tick += (s, e) =>
+				{
+					Form f = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.GetType() == dialog && x.Visible);
+					if (f == null)
+						return;
+					if (ticks++ == 0)
+						((Button)Field(f, "btnOk")).PerformClick();
+					else
+					{
+						timer.Stop();
+						stayedOpen = true;
+						((Button)Field(f, "btnCancel")).PerformClick();
+					}
+				};
+				session.SetValue(null, new EbaySessionManager(null, _db.ConnectionString, null, null));
+				timer.Start();
+				try
+				{
+					Assert.Equal(DialogResult.Ignore, dialog.GetMethod("ShowDialog", new[] { typeof(Form), typeof(int) }).Invoke(null, new object[] { null, mainID }));
+				}
+				finally
+				{
+					timer.Stop();
+					session.SetValue(null, before);
+				}
+			}
+			Assert.True(stayedOpen);
+		}
+
 		// FOrderDbUserEditor on an order: the combo lists the session's accounts with the order's one chosen; OK assigns the chosen one.
 		[Fact]
 		public void TheDbUserDialogAssignsTheChosenAccountToTheOrder()

@@ -64,6 +64,7 @@ namespace ElviZa.Forms.Dialogs
 				spec.Values.Remove(value);
 				spec.Values.Insert(0, value);
 			}
+			this.DialogResult = DialogResult.OK;
 		}
 
 		private void InitializeComponent()
@@ -79,6 +80,7 @@ namespace ElviZa.Forms.Dialogs
 			//
 			// DlgSelectVariationSpec
 			//
+			this.btnOk.DialogResult = System.Windows.Forms.DialogResult.None;
 			this.ClientSize = new System.Drawing.Size(400, 300);
 			this.Controls.Add(this.tlpSpecs);
 			this.Name = "DlgSelectVariationSpec";

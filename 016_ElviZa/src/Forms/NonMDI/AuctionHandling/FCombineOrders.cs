@@ -299,6 +299,8 @@ namespace ElviZa.Forms.NonMDI.AuctionHandling
         lblSubFormErrors.Text = Localization.GetString("FCombineOrders.DoCombineOrdersError");
         this.DialogResult = DialogResult.None;
       }
+      else
+        this.DialogResult = DialogResult.OK;
     }
 
     #endregion
@@ -345,6 +347,7 @@ namespace ElviZa.Forms.NonMDI.AuctionHandling
       this.lnkSelectSubOrder.LinkClicked += new Infragistics.Win.FormattedLinkLabel.LinkClickedEventHandler(this.lnkSelectSubOrder_LinkClicked);
       this.lnkSubOrderInfo.LinkClicked += new Infragistics.Win.FormattedLinkLabel.LinkClickedEventHandler(this.lnkSubOrderInfo_LinkClicked);
       this.lnkMainOrderInfo.LinkClicked += new Infragistics.Win.FormattedLinkLabel.LinkClickedEventHandler(this.lnkMainOrderInfo_LinkClicked);
+      this.btnOk.DialogResult = System.Windows.Forms.DialogResult.None;
       this.btnOk.Click += new System.EventHandler(this.btnOK_Click);
       this.btnCancel.Click += new System.EventHandler(this.btnCancel_Click);
       this.Controls.Add(this.pnlDetails);

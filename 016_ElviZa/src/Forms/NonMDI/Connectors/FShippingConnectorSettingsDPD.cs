@@ -281,6 +281,7 @@ namespace ElviZa.Forms.NonMDI.Connectors
             this._shippingConnectorCommonSettingsEditor1 = new ShippingConnectorCommonSettingsEditor();
             this.SuspendLayout();
             this.ultraLabel4.Click += new EventHandler(this.ultraLabel4_Click);
+            this.btnOk.DialogResult = System.Windows.Forms.DialogResult.None;
             this.txtPassword.PasswordChar = '*';
             AddRows(this.pnlSettings.ClientArea, 8, this.ultraLabel5, this.txtDPDcUser, this.ultraLabel6, this.txtPassword, this.ultraLabel9, this.txtDPDKundennummer, this.ultraLabel4, this.txtDepotNummer);
             this.cboCountry.DropDownStyle = Infragistics.Win.DropDownStyle.DropDownList;

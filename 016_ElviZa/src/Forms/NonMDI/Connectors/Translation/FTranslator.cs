@@ -150,6 +150,8 @@ namespace ElviZa.Forms.NonMDI.Connectors.Translation
 				this.DialogResult = DialogResult.None;
 				ultraTabControl1.SelectedTab = ultraTabControl1.Tabs[1];
 			}
+			else
+				this.DialogResult = DialogResult.OK;
 		}
 
         private bool DoTranslateAsync()
@@ -231,6 +233,7 @@ namespace ElviZa.Forms.NonMDI.Connectors.Translation
 			this.ultraTabControl1.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.lnkSettings.Value = "<a href=\"#\">DeepL</a>";
 			this.lnkSettings.LinkClicked += new Infragistics.Win.FormattedLinkLabel.LinkClickedEventHandler(this.LnkSettings_LinkClicked);
+			this.btnOk.DialogResult = System.Windows.Forms.DialogResult.None;
 			this.btnOk.Click += new System.EventHandler(this.btnOK_Click);
 			this.btnCancel.Click += new System.EventHandler(this.btnCancel_Click);
 			this.Load += new System.EventHandler(this.FTranslator_Load);
