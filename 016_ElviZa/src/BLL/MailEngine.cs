@@ -176,12 +176,6 @@ namespace ElviZa.BLL
             return sent;
         }
 
-        /// <summary>The header text cut to its column's length (a long recipient list would fail the insert and stop every later mail).</summary>
-        private static string Fit(string x_Text, EntityField2 x_Column)
-        {
-            return x_Text != null && x_Text.Length > x_Column.MaxLength ? x_Text.Substring(0, x_Column.MaxLength) : x_Text;
-        }
-
         /// <summary>
         /// Fetches the account's POP3 mails not stored yet (by UID) into the inbox folder; deletes them
         /// on the server when the account says so. Returns the number of mails stored.
@@ -205,11 +199,12 @@ namespace ElviZa.BLL
                         MailInboxEntity oMail = new MailInboxEntity();
                         oMail.MID = Guid.NewGuid();
                         oMail.UID = uid;
-                        oMail.MessageId = Fit(message.MessageID, MailInboxFields.MessageId);
-                        oMail.FromAddress = Fit(message.From != null ? message.From.ToString() : null, MailInboxFields.FromAddress);
-                        oMail.ToAddress = Fit(message.To.ToString(), MailInboxFields.ToAddress);
-                        oMail.ReplyTo = Fit(message.ReplyTo != null ? message.ReplyTo.ToString() : null, MailInboxFields.ReplyTo);
-                        oMail.Subject = Fit(message.Subject, MailInboxFields.Subject);
+                        // Each header cut to its column's length (a longer one would fail the insert and stop every later mail).
+                        oMail.MessageId = Utils.Data.CutString(message.MessageID, MailInboxFields.MessageId.MaxLength);
+                        oMail.FromAddress = Utils.Data.CutString(message.From != null ? message.From.ToString() : null, MailInboxFields.FromAddress.MaxLength);
+                        oMail.ToAddress = Utils.Data.CutString(message.To.ToString(), MailInboxFields.ToAddress.MaxLength);
+                        oMail.ReplyTo = Utils.Data.CutString(message.ReplyTo != null ? message.ReplyTo.ToString() : null, MailInboxFields.ReplyTo.MaxLength);
+                        oMail.Subject = Utils.Data.CutString(message.Subject, MailInboxFields.Subject.MaxLength);
                         oMail.Body = message.Body;
                         oMail.BodyHtml = message.HTMLMessage != null ? message.HTMLMessage.Body : null;
                         oMail.DateSent = message.MessageDateTime;
