@@ -6,7 +6,7 @@ namespace Utils.Sys
   /// Provides a comparable class to be used for unifying one or more
   /// assambly's versions.
   /// </summary>
-  public class ProductVersion : IComparable
+  public partial class ProductVersion : IComparable
   {
     public static readonly ProductVersion Zero = new ProductVersion(0);
 

@@ -5,7 +5,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Shopware6
     /// <summary>
     /// IDs already linked to a product in the shop, one list per kind of association.
     /// </summary>
-    public class ExistingProduct
+    public partial class ExistingProduct
     {
         public string ID { get; set; }
         public List<string> MediaLinkIDs { get; set; }

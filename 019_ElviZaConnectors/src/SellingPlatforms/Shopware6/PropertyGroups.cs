@@ -5,7 +5,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Shopware6
     /// <summary>
     /// Lookups from group names to group IDs, and from option keys to option IDs.
     /// </summary>
-    public class PropertyGroups
+    public partial class PropertyGroups
     {
         public Dictionary<string, string> GroupsIDsByName { get; set; }
         public Dictionary<string, string> OptionIDsByKey { get; set; }

@@ -6,7 +6,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Shopware6
     /// <summary>
     /// One batch sync job: a single action applied to every payload, all of the same entity type.
     /// </summary>
-    public class SyncApiTask
+    public partial class SyncApiTask
     {
         public SyncApiAction Action { get; set; }
         public ShopwareEntityType EntityType { get; set; }
