@@ -10,7 +10,7 @@ namespace ElviZa.DAL.EntityClasses
 	/// <summary>Entity class which represents the entity 'SynchronizersSyncData'.<br/><br/></summary>
 	[Serializable]
 	[DataContract]
-	public class SynchronizersSyncDataEntity : CommonEntityBase
+	public partial class SynchronizersSyncDataEntity : CommonEntityBase
 	{
 		private static SynchronizersSyncDataEntityStaticMetaData _staticMetaData = new SynchronizersSyncDataEntityStaticMetaData();
 		private static SynchronizersSyncDataRelations _relationsFactory = new SynchronizersSyncDataRelations();

@@ -5,7 +5,7 @@ namespace ElviZa.Connectors.SellingPlatforms
     /// <summary>
     /// Allgemeine Konfiguration der SellingPlattformConnectors
     /// </summary>
-    public class SellingPlatformConnectorConfig
+    public partial class SellingPlatformConnectorConfig
     {
         #region Properties
         public string DisplayName { get; set; } = "";

@@ -19,7 +19,7 @@ using Utils.DataTypes;
 
 namespace ElviZa.Helpers.Import
 {
-	public class StockItemImportData
+	public partial class StockItemImportData
 	{
 		/// <summary>
 		/// Maps each column name in the table to the header shown for it; when left empty, no

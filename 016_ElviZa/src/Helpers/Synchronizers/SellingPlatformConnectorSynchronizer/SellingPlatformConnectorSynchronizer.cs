@@ -22,14 +22,14 @@ namespace ElviZa.Helpers.Synchronizers.SellingPlatformConnectorSynchronizer
   /// <summary>
   /// Synchronizer that delegates site lists, order and product import to a pluggable connector.
   /// </summary>
-  public class SellingPlatformConnectorSynchronizer : SynchronizerBase
+  public partial class SellingPlatformConnectorSynchronizer : SynchronizerBase
   {
     private ISellingPlatformConnector _Connector;
 
     public SellingPlatformConnectorSynchronizer(ISellingPlatformConnector x_Connector, bool x_UrlRequired)
     {
       _Connector                   = x_Connector;
-      _Connector.UrlRequired       = x_UrlRequired;
+      UrlRequired                  = x_UrlRequired;
     }
 
 
@@ -50,10 +50,10 @@ namespace ElviZa.Helpers.Synchronizers.SellingPlatformConnectorSynchronizer
 
     protected override bool InitializeSupportedSiteIdsInternal(StatusPublisherHelper x_Sph)
     {
-      var allSites                 = _Connector.GetSupportedSites(ConnectionString);
+      var allSites                 = _Connector.GetSupportedSites();
       // Sites are ordered by ascending SiteId; the subtraction cannot overflow for site ids of
       // ordinary size.
-      allSites.Sort((s1,s2) => s1.SiteId - s2.SiteId);
+      allSites.Sort((s1,s2) => s1.ID - s2.ID);
 
         SupportedSites             = allSites.ToArray();
         return true;
@@ -65,7 +65,7 @@ namespace ElviZa.Helpers.Synchronizers.SellingPlatformConnectorSynchronizer
     public override int RetrieveSales(StatusPublisherHelper x_Sph)
     {
       // Sales are retrieved only for connectors that need a URL; the method always returns 0.
-      if (_Connector.UrlRequired)
+      if (UrlRequired)
         RetrieveAmazonSales(x_Sph);
 
       return 0;
@@ -78,17 +78,17 @@ namespace ElviZa.Helpers.Synchronizers.SellingPlatformConnectorSynchronizer
         var auth                  = Entity.AuthToken;
         var secret                = Entity.UserID;
 
-        var process               = new AmazonOrderHelper(sellerId, auth, secret, x_Sph, Settings.Default.Synchronizer_LogToFile, Settings.Default.Synchronizer_LogFile);
+        var process               = new AmazonOrderHelper(sellerId, auth, secret, x_Sph, Core.Log, Core.LogFile);
 
         // Sale rows may be orders or shop sales; both expose the same creation date.
         Func<IEntity2, DateTime> getDate = (o) => {
-          if (o.GetType() == typeof(OrdersEntity))
-            return ((OrdersEntity)o).EbayCreatedDateTime;
-          return ((ShopSaleEntity)o).EbayCreatedDateTime;
+          if (o.GetType() == typeof(DocumentEntity))
+            return ((DocumentEntity)o).OrderTime;
+          return ((TransactionsEntity)o).CreatedDate;
         };
       
 
-        var lastSalesRetrieve     = Entity.LastSalesRetrieveTimestamp;
+        var lastSalesRetrieve     = Entity.LastSyncDate;
         if (lastSalesRetrieve == null)
         {
           var maxSale             = ShopSaleHelper.GetMaxSale(SellingPlatformType.Amazon, ConnectionString);
@@ -105,7 +105,7 @@ namespace ElviZa.Helpers.Synchronizers.SellingPlatformConnectorSynchronizer
       {
         // The timestamp moves to the newest retrieved sale, so an empty retrieval keeps the old
         // start.
-        Entity.LastSalesRetrieveTimestamp = getDate(newSales.OrderBy(o => getDate(o)).Last());
+        Entity.LastSyncDate = getDate(newSales.OrderBy(o => getDate(o)).Last());
         ConnectionString.SaveEntity(Entity);
       }
     }
@@ -122,20 +122,20 @@ namespace ElviZa.Helpers.Synchronizers.SellingPlatformConnectorSynchronizer
 
       while (true)
       {
-        var loadWestFailureShop   = _Connector.LoadStockItemsFromConnector(ConnectionString, Settings.Default.Synchronizer_LogToFile, Settings.Default.Synchronizer_LogFile, offset);
+        var loadWestFailureShop   = _Connector.LoadStockItemsFromConnector(ConnectionString, Core.Log, Core.LogFile, offset);
 
         // A null page or null XML ends the import with the total seen so far.
         if (loadWestFailureShop == null)
           return total;
 
-        var categoryNameFile      = x_ImportOptions.ImportShopCategoryAsCommodityGroup ? loadWestFailureShop.LoadCategories() : null;
+        var categoryNameFile      = x_ImportCategoriesAsCommodityGroups ? loadWestFailureShop.LoadCategories() : null;
 
         var productsXml           = loadWestFailureShop.LoadProductsAsXml();
         if (productsXml == null)
           return total;
 
         if (string.IsNullOrEmpty(loadWestFailureShop.ProductIdName))
-          loadWestFailureShop.ProductIdName = Settings.Default.BundleManagerPvIDName;
+          loadWestFailureShop.ProductIdName = Settings.Default.GetValue("BundleManagerPvIDName") as string;
 
 
         var data                  = LoadImportData(productsXml, loadWestFailureShop.XsltFile);
@@ -149,7 +149,7 @@ namespace ElviZa.Helpers.Synchronizers.SellingPlatformConnectorSynchronizer
         if (total == 0)
         {
           total                   = loadWestFailureShop.Total;
-          x_Sph.SetMax(total);
+          x_Sph.SetMaximumMaybe(total);
         }
 
         offset                    = loadWestFailureShop.NextOffset;
@@ -159,7 +159,7 @@ namespace ElviZa.Helpers.Synchronizers.SellingPlatformConnectorSynchronizer
           break;
         else if (offset < 0)
         {
-          x_Sph.ReportError("Error.StockItemImport.Failed".Localize() + " ErrorMessage: " + loadWestFailureShop.ErrorMessage);
+          x_Sph.PublishError(ElviZa.Base.Localization.Translate("Error.StockItemImport.Failed") + " ErrorMessage: " + loadWestFailureShop.ErrorMessage);
           break;
         }
       }
