@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 namespace ElviZa.Connectors.SellingPlatforms.Amazon
 {
-    public static class AmazonConstants
+    public static partial class AmazonConstants
     {
         public const string ConnectorKeyAmazonSpApi = "AmazonSpApi";
 

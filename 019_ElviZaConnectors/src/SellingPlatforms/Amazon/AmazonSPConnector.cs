@@ -1,5 +1,6 @@
 using ElviZa.Connectors.Core;
 using ElviZa.Connectors.SellingPlatforms.Amazon.Apis;
+using ElviZa.Connectors.SellingPlatforms.Amazon.Helper;
 using ElviZa.Connectors.SellingPlatforms.Amazon.Models;
 using ElviZa.Connectors.SellingPlatforms.Amazon.Models.Listing;
 using ElviZa.Connectors.SellingPlatforms.Amazon.Models.Shared;
@@ -46,7 +47,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon
         {
             get
             {
-                return new StockModificationProcessor(this);
+                return new UploadModifiedStockCommand(this);
             }
         }
 
@@ -57,7 +58,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon
         {
             get
             {
-                return new ItemModificationProcessor(this);
+                return new UploadModifiedItemsCommand(this);
             }
         }
 
@@ -67,7 +68,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon
         {
             get
             {
-                return new OrderStateModificationProcessor(this);
+                return new UploadModifiedOrderStateCommand(this);
             }
         }
 
@@ -76,7 +77,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon
         {
             get
             {
-                return new CommandUploadInvoice(this);
+                return new UploadInvoiceCommand(this);
             }
         }
 
@@ -297,7 +298,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon
 
             // Reached only when every attempt failed; if the resource produced no product types or
             // marketplaces, errors is empty and First throws.
-            var message1 = errors.First().Errors.First().ToString(); // this makes sense, usually it's the same info
+            var message1 = errors.First().First().ToString(); // this makes sense, usually it's the same info
 
 
             var numbers = AmazonUtility.GetPotentialNumbers(message1); // we probably shouldn't be bothered by the problem in the 'second' MarketPlace, spending first ~3s there
@@ -339,7 +340,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon
                 var config = Config;
                 config.SiteID = j.ID;
                 var amznConfigCopy = new AmazonConfiguration(config);
-                amznConfigCopy.TempFolderPath = Paths.CommonAS_DataPath + "Temp\\";
+                amznConfigCopy.TempFolderPath = Config.ConnectorDataPath + "Temp\\";
 
                 var amznConfigLocal = new AmazonConfiguration(config);
                 var processor = new ReportProcessor(amznConfigCopy, amznConfigLocal);
@@ -347,7 +348,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon
 
 
                 var dictionaryForMarketplaceId = new Dictionary<string, List<string>>();
-                var marketplaceid = config.MarketplaceID;
+                var marketplaceid = MarketplaceMapper.ConvertToMarketplaceID(j);
                 dictionaryAll.Add(marketplaceid, dictionaryForMarketplaceId);
 
                 foreach (var reporttype in ReportTypeConstants.reportTypes2)
@@ -458,9 +459,9 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon
 
         public List<SellingPlatformSite> GetSupportedSites()
         {
-            return MarketplaceTools.GetLocalMarketplaceData().Select(p =>
+            return MarketplaceMapper.GetLocalMarketplaceData().Select(p =>
             {
-                return ConnectorConfigTools.GetConnectorSiteDetailsByMarketplaceID(p.MarketplaceId);
+                return MarketplaceMapper.GetConnectorSiteDetailsByMarketplaceID(p.MarketplaceID);
             }).ToList();
         }
 

@@ -10,7 +10,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Helper
     /// A static table of sites, country codes, marketplace ids and language tags. Lookups return
     /// the first match or null.
     /// </summary>
-    public class MarketplaceMapper
+    public partial class MarketplaceMapper
     {
         private static List<MarketplaceData> _MarketplaceList;
 

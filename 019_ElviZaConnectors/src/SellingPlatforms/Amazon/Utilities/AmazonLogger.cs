@@ -1,6 +1,6 @@
 namespace ElviZa.Connectors.SellingPlatforms.Amazon.Utilities
 {
-    public static class AmazonLogger
+    public static partial class AmazonLogger
     {
     }
 }
