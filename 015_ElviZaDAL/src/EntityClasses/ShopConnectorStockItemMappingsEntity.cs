@@ -10,7 +10,7 @@ namespace ElviZa.DAL.EntityClasses
 
 	/// <summary>Entity class which represents the entity 'ShopConnectorStockItemMappings'.</summary>
 	[Serializable]
-	public class ShopConnectorStockItemMappingsEntity : CommonEntityBase
+	public partial class ShopConnectorStockItemMappingsEntity : CommonEntityBase
 	{
 		private EbayuserEntity _ebayuser;
 		private EnvironmentEntity _environment;

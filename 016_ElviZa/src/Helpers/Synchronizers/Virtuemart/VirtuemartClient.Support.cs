@@ -91,6 +91,45 @@ namespace ElviZa.Helpers.Synchronizers.Virtuemart
     }
 
     /// <summary>
+    /// The shop URL the client is meant for (its constructor keeps none of its arguments); the upload command
+    /// sets it to its setting's Url.
+    /// </summary>
+    public string ShopUrl { get; set; }
+
+    /// <summary>
+    /// True when the client has its services and the users service answers the login of the users login
+    /// record. The constructor makes no services (as in the first commit), so there is no connection.
+    /// </summary>
+    public bool TestConnection() {
+      string l_Perms, l_Code;
+
+      return UsersApi != null && UsersApi.Authentification(UsersLi.login, UsersLi.password, UsersLi.isEncrypted, UsersLi.lang, out l_Perms, out l_Code) != null;
+    }
+
+    /// <summary>
+    /// True when the URL the shop gives with its versions (users service) is ShopUrl.
+    /// </summary>
+    public bool TestIfShopURLMatches() {
+      string l_Lang = UsersLi.lang, l_Joomla, l_Virtuemart, l_Database, l_Php, l_Author, l_Url;
+
+      UsersApi.GetVersions(UsersLi.login, UsersLi.password, UsersLi.isEncrypted, ref l_Lang, out l_Joomla, out l_Virtuemart, out l_Database, out l_Php, out l_Author, out l_Url);
+
+      return string.Equals(l_Url, ShopUrl, StringComparison.OrdinalIgnoreCase);
+    }
+
+    /// <summary>
+    /// Adds the product to the shop (products service) and gives the reply's data, the new product's ID;
+    /// null when the service gives none.
+    /// </summary>
+    public string UploadProduct(Product x_Product) {
+      string l_Message, l_ReturnData;
+
+      ProductsApi.AddProduct(ProductsLi, x_Product, out l_Message, out l_ReturnData);
+
+      return l_ReturnData;
+    }
+
+    /// <summary>
     /// The user infos (addresses) of the given order (users service).
     /// </summary>
     public List<User> GetOrderUsers(string x_OrderID) {

@@ -13,7 +13,7 @@ namespace ElviZa.Helpers.Synchronizers.Virtuemart
   /// The image file name in the shop that VirtuemartHelper's product mapping info reads the shop's
   /// media by. Nothing in this tree configures one (the Virtuemart section of the configuration the
   /// command's siblings read stands nowhere), so there is none: null, and the mapping info reads no
-  /// media. The command's own file (marked partial for this piece) is still out of the build.
+  /// media.
   /// </summary>
   public partial class VirtuemartUploadModifiedItemsCommand
   {

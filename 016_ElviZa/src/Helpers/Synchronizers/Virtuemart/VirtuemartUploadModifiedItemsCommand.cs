@@ -108,7 +108,7 @@ namespace ElviZa.Helpers.Synchronizers.Virtuemart
 					// uploaded without a category.
 					if (l_ShopCategory != null)
 					{
-						l_ShopCategoryID = l_ShopCategory.Virtuemart_Category_ID.ToString();
+						l_ShopCategoryID = l_ShopCategory.id.ToString();
 						l_CategoryIDs.Add(l_ShopCategoryID);
 					}
 
@@ -151,11 +151,11 @@ namespace ElviZa.Helpers.Synchronizers.Virtuemart
 
 					#region Link AS-Auction with created Product
 
-					ProductsCollection l_Products =
-						l_UploadData.CommandHelper.NewProductsCollection();
+					EntityCollection<ShopConnectorStockItemMappingsEntity> l_Products =
+						new EntityCollection<ShopConnectorStockItemMappingsEntity>();
 
 					// set the transferinfo shopproductid
-					l_UploadData.TransferInfo.ShopProductID = l_UploadProductResult;
+					l_UploadData.TransferInfo.ExternalItemID = l_UploadProductResult;
 					l_UploadData.TransferInfo.ShopCategoryID = l_ShopCategoryID;
 					// Marks the transfer as existing so later runs treat it as an update rather
 					// than a new upload.
@@ -174,7 +174,7 @@ namespace ElviZa.Helpers.Synchronizers.Virtuemart
 			{
 				// An exception ends the whole batch; items not yet processed are not added to the
 				// unsuccessful list.
-				x_Sph.ReportStatus("Error while transfering products: " + x_Exc.ToFormattedString(), true);
+				x_Sph.ReportStatus("Error while transfering products: " + x_Exc.ExToStringOnlyMessageDoNotLogEx(), true);
 			}
 		}
 
