@@ -30,7 +30,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon
         {
             // A new orders service is built on every call, from the connector's current
             // configuration.
-            this._OrderService = new OrdersV0Service(this.Connector.Configuration);
+            this._OrderService = new OrdersV0Service(this.Connector.AmznConfig);
             this._OrderService.ListOrdersByCreateDate(DateTime.Now.Subtract(TimeSpan.FromDays(30)), x_Sph: x_Sph);
         }
     }

@@ -10,7 +10,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Services
     /// Thin pass-through to the orders API. Every method forwards its arguments unchanged, so
     /// paging and errors come from the API layer.
     /// </summary>
-    public class OrdersV0Service : IOrdersV0Service
+    public partial class OrdersV0Service : IOrdersV0Service
     {
         private IOrdersV0Api iOrdersV0Api;
         public IOrdersV0Api OrderV0Api { get => iOrdersV0Api; set => iOrdersV0Api = value; }
