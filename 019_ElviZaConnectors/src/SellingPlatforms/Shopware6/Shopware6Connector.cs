@@ -9,7 +9,7 @@ using Utils.Sys;
 
 namespace ElviZa.Connectors.SellingPlatforms.Shopware6
 {
-    public class Shopware6Connector : ISellingPlatformConnector
+    public partial class Shopware6Connector : ISellingPlatformConnector
     {
         private int _ApiVersion;
 

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using TriggerSpec = ElviZa.Connectors.SellingPlatforms.Interfaces.IOrderCancelationTrigger.TriggerSpecification;
 using Utils.Sys;
-using Utils.Data.DataType;
 using Utils.DataTypes;
 using ElviZa.Connectors.SellingPlatforms.Interfaces;
 using ElviZa.Connectors.SellingPlatforms.Otto.Api;
@@ -36,7 +35,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Shopware6
                 {
                     // The response is not inspected, so a failed paid mark is neither retried nor
                     // reported.
-                    string response = _Connector.GetOrdersApi().MarkOrderAsPaid(statusUpdate.Order.ExternalOrderId);
+                    string response = _Connector.GetOrdersApi().MarkOrderAsPaid(statusUpdate.ExternalOrderID);
                 }
                 else if (statusUpdate.UpdateType == TriggerSpec.Shipped)
                 {
@@ -44,7 +43,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Shopware6
                     // on with the next update.
                     try
                     {
-                        List<IShipItemData> shippedItems = statusUpdate.ShippedOrderItems();
+                        List<IOrderTransactionData> shippedItems = statusUpdate.Transactions;
 
                         // An order with no shipped items sends no confirmation at all.
                         if (shippedItems.Count == 0)
@@ -52,17 +51,17 @@ namespace ElviZa.Connectors.SellingPlatforms.Shopware6
 
                         var data = new OrderShipmentConfirmation
                         {
-                            OttoOrderNumber = statusUpdate.Order.ExternalOrderId,
+                            OttoOrderNumber = statusUpdate.ExternalOrderID,
                             LineItems = new List<LineItemShipmentConfirmation>(),
                         };
 
                         // Several shipped entries for the same order item become one line item,
                         // with their quantities added up.
-                        var shippedItemsGroupedByExternalItemId = shippedItems.GroupBy(item => item.ExternalItemId);
+                        var shippedItemsGroupedByExternalItemId = shippedItems.GroupBy(item => item.TransactionID);
 
 
                         //marketPlaceItemData is used to get the marketplace_item_no(SKU) for a given ExternalItemId(order item id)
-                        var marketPlaceItemData = statusUpdate.Order.ForCounting_OrderItems().GroupBy(x => x.ExternalItemId).Select(x => x.First());
+                        var marketPlaceItemData = statusUpdate.Transactions.GroupBy(x => x.TransactionID).Select(x => x.First());
 
 
                         data.LineItems = new List<LineItemShipmentConfirmation>();
@@ -71,9 +70,9 @@ namespace ElviZa.Connectors.SellingPlatforms.Shopware6
                         {
                             data.LineItems.Add(new LineItemShipmentConfirmation
                             {
-                                MarketplaceItemNo = marketPlaceItemData.FirstOrDefault(x => x.ExternalItemId == item.Key)?.SellersItemNumber,
+                                MarketplaceItemNo = marketPlaceItemData.FirstOrDefault(x => x.TransactionID == item.Key)?.Sku,
                                 OttoOrderLineitemId = item.Key,
-                                Quantity = (int)item.Sum(x => x.QuantityShipped)
+                                Quantity = (int)item.Sum(x => x.Quantity)
                             });
                         }
 

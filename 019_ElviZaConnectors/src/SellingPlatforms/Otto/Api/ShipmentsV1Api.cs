@@ -9,7 +9,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
-    public class ShipmentsV1Api : IShipmentsV1Api, IApiAccessor
+    public partial class ShipmentsV1Api : IShipmentsV1Api, IApiAccessor
     {
         /// <summary>Initializes a new instance of the <see cref="ShipmentsV1Api" /> class
         /// using Configuration object</summary>
