@@ -117,12 +117,12 @@ namespace ElviZa.Modules.AutoExport.Plugins.AutoExportDbPlugin
 
             if (String.IsNullOrEmpty(x_Address.Company))
             {
-                address[0] = (x_Address.Name1 + " " + (!String.IsNullOrEmpty(x_Address.Name2) ? x_Address.Name2 : "")).TrimEnd();
+                address[0] = (x_Address.Name + " " + (!String.IsNullOrEmpty(x_Address.Name2) ? x_Address.Name2 : "")).TrimEnd();
                 address[1] = ((x_Address.Name3.Length > 0) ? x_Address.Name3 : "");
             }
             else
             {
-                address[0] = (x_Address.Company + " " + x_Address.Name1).TrimEnd();
+                address[0] = (x_Address.Company + " " + x_Address.Name).TrimEnd();
                 address[1] = ((x_Address.Name2.Length > 0) ? x_Address.Name2 : "");
                 address[2] = ((x_Address.Name3.Length > 0) ? x_Address.Name3 : "");
             }

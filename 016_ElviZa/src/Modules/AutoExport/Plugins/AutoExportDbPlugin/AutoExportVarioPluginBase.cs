@@ -1,4 +1,3 @@
-using ElviZa.DAL;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.Modules.AutoExport.Plugins.AutoExportDbPlugin.DbAdapter;
 using System;
