@@ -19,7 +19,7 @@ namespace ElviZa.Helpers.Synchronizers.SellingPlatformConnectorSynchronizer
     /// Reads and writes connector settings as registry parameters and stores files below the
     /// connector's folder.
     /// </summary>
-    public class SpcSettingManager : ISellingPlatformConnectorSettingManager
+    public partial class SpcSettingManager : ISellingPlatformConnectorSettingManager
     {
         Guid _ConnectorConfigID;
         string _ConnectorKey;
