@@ -25,9 +25,9 @@ namespace ElviZa.Helpers.Synchronizers.SellingPlatformConnectorSynchronizer
     /// operation opens its own connection, wraps the synchronizer data in proxies, runs the
     /// connector command and then collects the items it did not transfer.
     /// </summary>
-    public class SpcUploadModifiedItemsCommand : UploadModifiedItemsCommand
+    public partial class SpcUploadModifiedItemsCommand : UploadModifiedItemsCommand
     {
-        private IConnectorUploadModifiedItemsCommand _ConnectorCommand;
+        private icSellingPlatformConnector _ConnectorCommand;
 
         protected override void UploadItem(List<UploadItemCommandData> x_UploadDatas, List<UploadItemCommandData> x_OutUnsuccessfulTransferred, StatusPublisherHelper x_Sph, CancelableObject x_CancelableObject)
         {
@@ -44,7 +44,7 @@ namespace ElviZa.Helpers.Synchronizers.SellingPlatformConnectorSynchronizer
             {
                 // The counts come from the status publisher, not from the connector command, so
                 // they show what the publisher has seen.
-                x_Sph.SetPublishStatus( iesCommand.StatusBarColor, iesCommand.StatusText + " (" + x_Sph.LastProcessedItems + "/" + x_Sph.TotalItems + ")" );
+                x_Sph.SetPublishStatus( iesCommand.StatusBarColor, iesCommand.StatusText + " (" + x_Sph.ProcessedPieces + "/" + x_Sph.ProgressTotalCount + ")" );
             };
 
             var t = iesCommand.ExecuteAsync();
@@ -57,7 +57,7 @@ namespace ElviZa.Helpers.Synchronizers.SellingPlatformConnectorSynchronizer
                 while (!t.IsCompleted)
                 {
                     Thread.Sleep(100);
-                    if (x_CancelableObject.Canceled)
+                    if (x_CancelableObject.Cancel)
                     {
                         iesCommand.Cancel();
                         break;
@@ -99,7 +99,7 @@ namespace ElviZa.Helpers.Synchronizers.SellingPlatformConnectorSynchronizer
                 while (!t.IsCompleted)
                 {
                     Thread.Sleep(100);
-                    if (x_CancelableObject.Canceled)
+                    if (x_CancelableObject.Cancel)
                     {
                         iesCommand.Cancel();
                         break;
@@ -132,7 +132,7 @@ namespace ElviZa.Helpers.Synchronizers.SellingPlatformConnectorSynchronizer
                 while (!t.IsCompleted)
                 {
                     Thread.Sleep(100);
-                    if (x_CancelableObject.Canceled)
+                    if (x_CancelableObject.Cancel)
                     {
                         iesCommand.Cancel();
                         break;
@@ -166,7 +166,7 @@ namespace ElviZa.Helpers.Synchronizers.SellingPlatformConnectorSynchronizer
 
             foreach (var proxyObject in x_ProxyObjects)
             {
-                proxyObject.SynchronizerData._Cmd.UpdateListViewItem();
+                proxyObject.SynchronizerData.UpdateListViewItem();
             }
         }
 
@@ -194,15 +194,12 @@ namespace ElviZa.Helpers.Synchronizers.SellingPlatformConnectorSynchronizer
                 if (!data.SuccessfulTransferred)
                     continue;
 
-                UploadData ud = data.SynchronizerData.Data;
-                // The as cast gives null for any other command type, and muic.Mapping would then
-                // throw.
-                UploadModifiedItemsCmd muic = data.SynchronizerData._Cmd as UploadModifiedItemsCmd;
+                UploadItemCommandData ud = data.SynchronizerData;
+                UploadItemCommandData muic = data.SynchronizerData;
 
-                // The cross-reference includes site data only for upload-enabled sites, and the
-                // import site is always excluded. ExternalItemID and ExternalUrl are read back
-                // from the command, where the connector wrote them through the proxy setters.
-                _ConnectorCommand.DocumentMapper.AddDocumentCrossReference(data.ExternalItemID, ud, new MappingInfoForSelectedSite(muic.Mapping, data.ExternalUrl), ud.SelfcreatedSiteSpecificData.Where(kvp => kvp.Key.AllowUpload && kvp.Key.ID != BasicData.Instance.ImportSite.ID).Select(kvp => kvp.Value).ToList());
+                // The cross-reference includes the item's site data, the import site always
+                // excluded. ExternalItemID and ExternalUrl are read back from the upload data, where the connector wrote them through the proxy setters.
+                _ConnectorCommand.DocumentMapper.AddDocumentCrossReference(data.ExternalItemID, ud, new MappingInfoForSelectedSite(muic.Mapping, data.ExternalUrl), ud.SiteData.Where(kvp => kvp.Key != BasicData.Instance.ImportSite.ID).Select(kvp => kvp.Value).ToList());
             }
         }
         /// <summary>
@@ -225,10 +222,9 @@ namespace ElviZa.Helpers.Synchronizers.SellingPlatformConnectorSynchronizer
                 // than failing later.
                 dbe = x_SynchronizerData ?? throw new ArgumentNullException(nameof(x_SynchronizerData));
 
-                var ssd = dbe.Data.GetData(dbe._Cmd.SellingPlatform);
-                // Only sites with AllowUpload reach the connector. Every site proxy gets the
-                // selling platform's SiteID, but its prices are calculated for its own site ID.
-                SiteData = dbe.Data.SelfcreatedSiteSpecificData.Where(kvp => kvp.Key.AllowUpload).ToDictionary(kvp => kvp.Key, kvp => (IUploadItemSiteData)new SpcUploadItemConnectorSiteDataProxy(ssd.SiteID, dbe, kvp.Value));
+                // The upload data holds the sites to upload only; each site proxy gets its own
+                // site ID, and its prices are those of that site.
+                SiteData = dbe.SiteData.ToDictionary(kvp => (SellingPlatformSite)kvp.Key, kvp => (IUploadItemSiteData)new SpcUploadItemConnectorSiteDataProxy(kvp.Key, dbe, kvp.Value));
             }
 
             /// <summary>
@@ -240,156 +236,152 @@ namespace ElviZa.Helpers.Synchronizers.SellingPlatformConnectorSynchronizer
             public int StockItemDBID => dbe.StockItemDBID;
 
 
-            public string Sku => dbe.Data.InternalSku;
+            public string Sku => dbe.RefCode;
 
 
-            public string InternalTitle => dbe.Data.InternalTitle;
+            public string InternalTitle => dbe.StockItem.Title;
 
 
-            public int Stock => dbe.Data.Stock;
+            public int Stock => dbe.Stock;
 
 
-            public double VatPercent => dbe.Data.SmartCategoryVatPercent;
+            public double VatPercent => dbe.VatPercent;
 
 
-            public int SmartCategoryID => dbe.Data.SmartCategoryID;
+            public int SmartCategoryID => dbe.SmartCategoryID;
 
 
-            public string EAN => dbe.Data.EAN;
+            public string EAN => dbe.EAN;
 
 
-            public string UPC => dbe.Data.UPC;
+            public string UPC => dbe.UPC;
 
 
-            public string ISBN => dbe.Data.ISBN;
+            public string ISBN => dbe.ISBN;
 
 
-            public string ASIN => dbe.Data.ASIN;
+            public string ASIN => dbe.ASIN;
 
 
-            public string ShippingCategory => dbe.Data.ShippingProfile.Name;
+            public string ShippingCategory => dbe.ShippingCategoryNameMapped;
 
 
-            public int ShippingCategoryID => dbe.Data.ShippingProfile.ID;
+            public int ShippingCategoryID => dbe.ShippingCategoryID;
 
 
-            public string Manufacturer => dbe.Data.ManufacturerCategory.Manufacturername;
+            public string Manufacturer => dbe.Manufacturer;
 
 
-            public string ManufacturerItemRefCode => dbe.Data.ManufacturerItemRefCode;
+            public string ManufacturerItemRefCode => dbe.ManufacturerItemRefCode;
 
 
-            public int DeliveryTimeInDays => dbe.Data.DeliveryTime;
+            public int DeliveryTimeInDays => dbe.DeliveryTime;
 
 
-            public DateTime AvailableFrom => dbe.Data.AvailableFrom;
+            public DateTime AvailableFrom => dbe.AvailableFrom;
 
-            public decimal BasicPrice_UnitsForBasicPrice => dbe.Data.BasicPrice_UnitsForBasicPrice;
-
-
-            public string BasicPrice_Unitname => dbe.Data.BasicPrice_Unitname;
+            public decimal BasicPrice_UnitsForBasicPrice => dbe.BaiscPrice_UnitsForBasicPrice;
 
 
-            public string BasicPrice_UnitnameForBasicPrice => dbe.Data.BasicPrice_UnitnameForBasicPrice;
+            public string BasicPrice_Unitname => dbe.BasicPrice_Unitname;
 
 
-            public decimal BasicPrice_UnitsPerSoldItem => dbe.Data.BasicPrice_UnitsPerSoldItem;
+            public string BasicPrice_UnitnameForBasicPrice => dbe.BasicPrice_UnitnameForBasicPric;
 
 
-            public double WidthInMm => dbe.Data.WidthInMm;
+            public decimal BasicPrice_UnitsPerSoldItem => dbe.BasicPrice_UnitsPerSoldItem;
 
 
-            public double HeightInMm => dbe.Data.HeightInMm;
+            public double WidthInMm => dbe.Width;
 
 
-            public double DepthInMm => dbe.Data.DepthInMm;
+            public double HeightInMm => dbe.Height;
 
 
-            public double WeightInKg => dbe.Data.WeightInKg;
+            public double DepthInMm => dbe.Depth;
 
 
-            public string ConditionDescription => dbe.Data.ConditionDescription;
-
-            public bool IsVariation => dbe.Data.IsVariation;
+            public double WeightInKg => dbe.Weight;
 
 
-            public bool IsParent => dbe._Cmd.pIsParent;
+            public string ConditionDescription => dbe.ConditionDescription;
+
+            public bool IsVariation => dbe.IsVariation;
 
 
-            /// <summary>
-            /// Names are returned in spec-list order, and duplicates are kept.
-            /// </summary>
-            public List<string> VariationNames => dbe.Data.ItemVariationSpecList.Select(vs => vs.ItemVariationGroupsEntity.GroupName).ToList();
+            public bool IsParent => dbe.IsParentStockItem;
 
 
             /// <summary>
-            /// ToDictionary throws if two variation specs share a group name.
+            /// The names of the item's variation values.
             /// </summary>
-            public Dictionary<string, string> VariationData => dbe.Data.ItemVariationSpecList.ToDictionary(vs => vs.ItemVariationGroupsEntity.GroupName, vs => vs.Value);
+            public List<string> VariationNames => dbe.VariationData.Keys.ToList();
 
 
-            public DateTime SaleStart => dbe.Data.SaleStart;
+            /// <summary>
+            /// A copy of the item's variation values by name.
+            /// </summary>
+            public Dictionary<string, string> VariationData => dbe.VariationData.ToDictionary(kvp => kvp.Key, kvp => kvp.Value);
 
 
-            public DateTime SaleEnd => dbe.Data.SaleEnd;
+            public DateTime SaleStart => dbe.SaleStart;
 
 
-            public int SortOrder => dbe.Data.SortOrder;
+            public DateTime SaleEnd => dbe.SaleEnd;
 
 
-            public int SortOrderOnStartPage => dbe.Data.SortOrderOnStartPage;
+            public int SortOrder => dbe.SortOrder;
 
 
-            public bool ShowOnStartPage => dbe.Data.ShowOnStartPage;
+            public int SortOrderOnStartPage => dbe.SortOrderOnStartPage;
 
 
-            public int FSKAge => dbe.Data.FSKAge;
+            public bool ShowOnStartPage => dbe.ShowOnStartPage ?? false;
+
+
+            public int FSKAge => dbe.FSKAge;
 
 
             public bool IsCopyWithAlternateData => dbe.IsCopyWithAlternateData;
 
 
-            public bool IsChanged => dbe._Cmd.pUploadReason.HasFlag(UploadReason.ImportSelectedChangedData);
+            public bool IsChanged => dbe.IsChanged;
 
-            public bool IsImagesChanged => dbe._Cmd.pUploadReason.HasFlag(UploadReason.ImportSelectedChangedData);
+            public bool IsImagesChanged => dbe.IsImagesChanged;
 
             /// <summary>
-            /// The image list is built on first access and then cached. Each URL is the connector's
-            /// external URL, then the import site's folder, then the image file path with the
-            /// connector's local path removed. Separators are trimmed from the folder and the file
-            /// path, and backslashes become forward slashes.
+            /// The image list is built on first access and then cached: the item's images with the
+            /// URL each image row keeps (this tree keeps no file name or size with them).
             /// </summary>
-            public List<IUploadItemImageInfo> ImageInfos => _ImageInfos ?? (_ImageInfos = dbe.Data.Images.Select(i => (IUploadItemImageInfo)new SpcUploadItemConnectorImageInfoProxy()
+            public List<IUploadItemImageInfo> ImageInfos => _ImageInfos ?? (_ImageInfos = dbe.ImageDBIDs.Select((id, n) => (IUploadItemImageInfo)new SpcUploadItemConnectorImageInfoProxy()
             {
-                ID = i.ImageID,
-                Filename = i.Filename,
-                Url = $"{iccConfigManager.Connector.ExternalUrl}/{BasicData.Instance.ImportSite.ExternalSiteDataBaseFoldername.TrimStart(Path.DirectorySeparatorChar).TrimEnd(Path.DirectorySeparatorChar)}/{i.FullFilenameconstellation(dbe.Data.IDStockitem).Replace(iccConfigManager.Connector.LocalPath, "").TrimStart(Path.DirectorySeparatorChar).TrimEnd(Path.DirectorySeparatorChar)}".Replace(Path.DirectorySeparatorChar, '/').Replace("https:/", "https://").Replace("http:/", "http://"),
-                LastModified = i.LastModified,
-                Size = i.BigThumbDisplaySize
+                ID = id,
+                Url = dbe.ImageUrls[n],
+                LastModified = dbe.PicturesLastModified
             }).ToList());
 
 
             public Dictionary<SellingPlatformSite, IUploadItemSiteData> SiteData { get; }
 
 
-            public List<string> Categories => dbe.Data.ExternalSmartCategories(dbe._Cmd.SellingPlatform, false).Select(c => c.ToString()).ToList();
+            public List<string> Categories => dbe.CombinedCommodityGroupIDs.Split(',').ToList();
 
-            public SellingPlatformItemCondition Condition => dbe._Cmd.pCondition;
+            public SellingPlatformItemCondition Condition => dbe.Condition;
 
             public IUploadItemData Parent { get => dbf; set => dbf = value; }
 
             public List<IUploadItemData> VariationList { get => dbg; set => dbg = value; }
 
             /// <summary>
-            /// The setter writes into the command, so an ID the connector assigns stays with the
-            /// synchronizer data after the proxy is gone.
+            /// The setter writes into the upload data, so an ID the connector assigns stays with
+            /// the synchronizer data after the proxy is gone.
             /// </summary>
-            public string ExternalItemID { get => dbe._Cmd.pExternalItemId; set => dbe._Cmd.pExternalItemId = value; }
+            public string ExternalItemID { get => dbe.ExternalItemID; set => dbe.ExternalItemID = value; }
 
             /// <summary>
-            /// The URL is stored on the command in the same way, so cross-references can read it.
+            /// The URL is stored on the upload data in the same way, so cross-references can read it.
             /// </summary>
-            public string ExternalUrl { get => dbe._Cmd.pExternalUrl; set => dbe._Cmd.pExternalUrl = value; }
+            public string ExternalUrl { get => dbe.ExternalUrl; set => dbe.ExternalUrl = value; }
 
 
             public bool SuccessfulTransferred { get => dbh; set => dbh = value; }
@@ -421,10 +413,10 @@ namespace ElviZa.Helpers.Synchronizers.SellingPlatformConnectorSynchronizer
 
             private void InitPrices()
             {
-                // Prices are calculated once, at construction, for DateTime.Now. A proxy that
-                // lives longer keeps those prices and does not follow later changes. ScalePrices
-                // is copied, so changes to the calculation result do not reach the proxy.
-                var smad = BusinessLogic_StockItemModule.CalcFinalPrices(dbm.Data.SmartCategoryID, dbm.Data.IDStockitem, dbn.Sid.SiteID, DateTime.Now);
+                // Prices are read once, at construction, for DateTime.Now. A proxy that lives
+                // longer keeps those prices and does not follow later changes. ScalePrices is
+                // copied, so changes to the calculation result do not reach the proxy.
+                var smad = BusinessLogic_StockItemModule.CalcFinalPrices(dbm, dbl, DateTime.Now);
                 CurrencyCode = smad.CurrencysymbolOriginal;
                 Price = smad.FinalPriceB2C;
                 B2BPrice = smad.FinalPriceB2B;
@@ -452,21 +444,21 @@ namespace ElviZa.Helpers.Synchronizers.SellingPlatformConnectorSynchronizer
             public Dictionary<int, decimal> ScalePrices { get => dbt; private set => dbt = value; }
 
 
-            public string Title => dbn.Sid.GetFieldByName("11").Value;
+            public string Title => dbn.Title;
 
-            public string ShortDescr => dbn.Sid.GetFieldByName("12").Value;
+            public string ShortDescr => dbn.ShortDescr;
 
-            public string Descr => dbn.Sid.GetFieldByName("13").Value;
+            public string Descr => dbn.Descr;
 
-            public string MetaTitle => dbn.Sid.GetFieldByName("14").Value;
+            public string MetaTitle => dbn.MetaTitle;
 
-            public string MetaDescr => dbn.Sid.GetFieldByName("15").Value;
+            public string MetaDescr => dbn.MetaDescr;
 
-            public string MetaKeywords => dbn.Sid.GetFieldByName("16").Value;
+            public string MetaKeywords => dbn.MetaKeywords;
 
-            public string Keywords => dbn.Sid.GetFieldByName("19").Value;
+            public string Keywords => dbn.Keywords;
 
-            public Dictionary<string, List<string>> ItemSpecifics => dbn.TechSpecs.ToDictionary(cis => cis.Key, cis => cis.ToList());
+            public Dictionary<string, List<string>> ItemSpecifics => dbn.CustomItemSpecifics.ToDictionary(cis => cis.Name, cis => cis.Values.ToList());
         }
 
         /// <summary>
@@ -488,30 +480,23 @@ namespace ElviZa.Helpers.Synchronizers.SellingPlatformConnectorSynchronizer
             public bool Inactive => dca.Inactive;
 
             /// <summary>
-            /// A missing date becomes DateTime.MinValue, so the connector sees "never updated" and
-            /// not null.
+            /// A missing date reads as DateTime.MinValue, so the connector sees "never updated".
             /// </summary>
-            public DateTime LastPriceUpdate => dca.LastPriceUpdate ?? DateTime.MinValue;
+            public DateTime LastPriceUpdate => dca.LastPriceUpdate;
 
-            /// <summary>
-            /// First throws if the mapping has no site mappings for the current customer.
-            /// </summary>
-            public bool IsVariation => dca.GetCurrentCustomerShoppingSitesMappings().First().AnItemVariationSpec != null;
+            public bool IsVariation => dca.IsVariation;
 
-            public bool IsParent => dca.GetCurrentCustomerShoppingSitesMappings().First().AnItemVariationSpec != null;
+            public bool IsParent => dca.IsParentStockItem;
 
-            public string Sku => dca.SkuAtShopExchange;
+            public string Sku => dca.Sku;
 
-            public DateTime LastStockUpdated => dca.LastStockUpdated ?? DateTime.MinValue;
+            public DateTime LastStockUpdated => dca.LastStockUpdated;
 
-            public string ParentExternalID => dca.VersionMasterExternalItemID;
-            /// <summary>
-            /// A missing site stock counts as zero.
-            /// </summary>
-            public int Quantity => dca.SiteStock ?? 0;
-            public DateTime LastUpdated => dca.LastUpdated ?? DateTime.MinValue;
+            public string ParentExternalID => dca.ParentExternalID;
+            public int Quantity => dca.Quantity;
+            public DateTime LastUpdated => dca.LastUpdated;
 
-            public string ProductUrl => dca.HighlightUrlAtShopExchange;
+            public string ProductUrl => dca.ProductUrl;
 
             public string ExternalItemID => dca.ExternalItemID;
 
