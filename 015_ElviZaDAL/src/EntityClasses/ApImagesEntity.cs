@@ -13,7 +13,7 @@ namespace ElviZa.DAL.EntityClasses
 	/// <summary>Entity class which represents the entity 'ApImages'.<br/><br/></summary>
 	[Serializable]
 	[DataContract]
-	public class ApImagesEntity : CommonEntityBase
+	public partial class ApImagesEntity : CommonEntityBase
 	{
 		private EntityCollection<ApItemdescriptionImagesMappingEntity> _apItemdescriptionImagesMapping;
 		private EntityCollection<CompanyInfoEntity> _companyInfo;

@@ -6,7 +6,7 @@ namespace ElviZa.Helpers.Synchronizers.Commands
     /// The stock part of the upload data of one stock item, as the stock upload commands of the
     /// synchronizers receive it; UploadItemCommandData carries it.
     /// </summary>
-    public interface IUploadItemStockCommandData
+    public partial interface IUploadItemStockCommandData
     {
         IUploadItemStockCommandData Parent { get; }
 

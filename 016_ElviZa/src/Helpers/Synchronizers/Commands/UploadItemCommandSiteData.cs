@@ -11,7 +11,7 @@ namespace ElviZa.Helpers.Synchronizers.Commands
     /// <summary>
     /// Wrapps ebay sitespecific data
     /// </summary>
-    public class UploadItemCommandSiteData
+    public partial class UploadItemCommandSiteData
     {
 
 

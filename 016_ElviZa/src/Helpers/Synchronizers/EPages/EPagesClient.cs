@@ -14,7 +14,7 @@ using Utils.Web;
 
 namespace ElviZa.Helpers.Synchronizers.EPages
 {
-    public class EPagesClient : RestClientBase<EPagesClientResponse>
+    public partial class EPagesClient : RestClientBase<EPagesClientResponse>
     {
         private struct Resources
         {
@@ -68,11 +68,11 @@ namespace ElviZa.Helpers.Synchronizers.EPages
         public void UpdateGeneralProductData(UploadItemCommandData x_UploadData, string x_TaxClassID)
         {
             string json = EPagesMapping.MapForProductDataUpdate(x_UploadData, x_TaxClassID);
-            RestCallResult<EPagesClientResponse> result = RestCall.Put($"products/{x_UploadData.Listing.ExtItemID}", json);
+            RestCallResult<EPagesClientResponse> result = RestCall.Put($"products/{x_UploadData.ExternalItemID}", json);
             // Success is taken to be 201 Created; any other status code, including 200, throws.
             if (result.LastHttpStatusCode != HttpStatusCode.Created)
             {
-                string message = $"Updating product data on EPages failed. Item id={x_UploadData.Listing.ExtItemID}." + GetErrorDetail(result);
+                string message = $"Updating product data on EPages failed. Item id={x_UploadData.ExternalItemID}." + GetErrorDetail(result);
                 throw new Exception(message);
             }
         }
@@ -85,13 +85,13 @@ namespace ElviZa.Helpers.Synchronizers.EPages
             string json = EPagesMapping.MapForProductLocalizedDataUpdate(x_UploadSiteData, x_MapPrice: !multiplePriceSchedules);
             // The localized resource key is the item ID and the locale joined by a semicolon, for
             // example "A100;de_DE".
-            string url = $"localizedproducts/{x_UploadData.Listing.ExtItemID};{x_Locale}";
+            string url = $"localizedproducts/{x_UploadData.ExternalItemID};{x_Locale}";
             RestCallResult<EPagesClientResponse> result = RestCall.Put(url, json);
             // The last status code of the call counts, so an earlier failed attempt that was later
             // retried does not fail the update.
             if (result.HttpStatusCodes.Last() != HttpStatusCode.Created)
             {
-                string message = $"Updating localized product data on EPages failed. Item id={x_UploadData.Listing.ExtItemID};Locale={x_Locale}. {GetErrorDetail(result)}";
+                string message = $"Updating localized product data on EPages failed. Item id={x_UploadData.ExternalItemID};Locale={x_Locale}. {GetErrorDetail(result)}";
                 throw new Exception(message);
             }
 
@@ -108,7 +108,7 @@ namespace ElviZa.Helpers.Synchronizers.EPages
             // Everything other than a .jpg source keeps its own extension; a source extension that
             // contains ".jpg" (such as ".jpg_large") becomes a plain ".jpg".
             string fileName = x_Image.ItemNumber.RemoveInvalidChars();
-            string originalSourceExtension = x_Image.OriginalSource.GetExtension().ToLower();
+            string originalSourceExtension = x_Image.Filename.GetExtension().ToLower();
             if (originalSourceExtension.Contains(".jpg"))
             {
                 fileName += ".jpg";
@@ -128,9 +128,9 @@ namespace ElviZa.Helpers.Synchronizers.EPages
             string path = $"products/{x_ExternalItemID}/images?filename={Uri.EscapeDataString(fileName)}";
             HttpSendMethodData sendMethodData = new HttpSendMethodData()
             {
-                HttpMethod = HttpMethod.Post,
+                HttpMethod = RestClientMethod.POST,
                 ContentType = "image/" + fileName.GetExtension().Replace(".", ""),
-                FilePath = x_Image.ImagePath
+                FilePath = x_Image.RelativePath
             };
             RestCallResult<EPagesClientResponse> result = RestCall.SendFile(path, sendMethodData);
             // The name the shop stores for the image is returned, and that name is the one needed
@@ -242,7 +242,7 @@ namespace ElviZa.Helpers.Synchronizers.EPages
         public void UpdateProductStock(IUploadItemStockCommandData x_UploadData)
         {
             string json = EPagesMapping.MapForProductStockUpdate(x_UploadData);
-            string resource = "products/" + x_UploadData.ExtItemID;
+            string resource = "products/" + x_UploadData.ExternalItemID;
             RestCallResult<EPagesClientResponse> result = RestCall.Put(resource, json);
             if (result.LastHttpStatusCode != HttpStatusCode.Created)
             {
@@ -258,7 +258,7 @@ namespace ElviZa.Helpers.Synchronizers.EPages
         public void UpdateOrderState(UploadOrderStateData x_UploadData)
         {
             string json = EPagesMapping.MapForOrdersStateUpdate(x_UploadData);
-            string resource = $"{Resources.Orders}/{x_UploadData.OrderIDWithSiteData.OrderID}";
+            string resource = $"{Resources.Orders}/{x_UploadData.ExternalOrderID}";
             RestCallResult<EPagesClientResponse> result = RestCall.Put(resource, json);
             if (result.LastHttpStatusCode != HttpStatusCode.Created)
             {

@@ -23,7 +23,7 @@ namespace ElviZa.Helpers.Synchronizers.EPages
             JObject result = new JObject();
             // A new product gets only its article number here; names, prices, texts and visibility
             // are sent by later PUT patches.
-            result["art_no"] = x_UploadData.Listing.ExtItemID;
+            result["art_no"] = x_UploadData.ExternalItemID;
 
             return result.ToString();
         }
@@ -68,7 +68,7 @@ namespace ElviZa.Helpers.Synchronizers.EPages
         public static string MapForProductDataUpdate(UploadItemCommandData x_UploadData, string x_TaxClassID)
         {
             JArray steps = new JArray();
-            UploadItemCommandCommonFields commonFields = (UploadItemCommandCommonFields)x_UploadData.SiteData.CommonFields;
+            UploadItemCommandCommonFields commonFields = (UploadItemCommandCommonFields)x_UploadData.GetSiteData(DefaultSiteID).CommonFields;
             AddPatchInstruction("replace", steps, "/base_attributes/name", commonFields.ItemTitle);
             AddPatchInstruction("replace", steps, "/base_attributes/description", commonFields.Description);
 
@@ -104,7 +104,7 @@ namespace ElviZa.Helpers.Synchronizers.EPages
             JObject result = new JObject();
             // Without a quantity field name the raw Qty is sent; otherwise the count comes from
             // EPages_1.NumberOfItemsAvailable.
-            result["availability"] = x_UploadData.QnsFieldName.IsNull() ? x_UploadData.Qty : EPages_1.NumberOfItemsAvailable(x_UploadData.Qty, x_UploadData.QnsFieldName);
+            result["availability"] = x_UploadData.QnsFieldName.IsNull() ? x_UploadData.Stock : EPages_1.NumberOfItemsAvailable(x_UploadData.Stock, x_UploadData.QnsFieldName);
 
             return result.ToString();
         }
@@ -154,7 +154,7 @@ namespace ElviZa.Helpers.Synchronizers.EPages
         }
     }
 
-    public class EPagesSynchronizer : SynchronizerBase
+    public partial class EPagesSynchronizer : SynchronizerBase
     {
         #region Sales
 
@@ -180,7 +180,7 @@ namespace ElviZa.Helpers.Synchronizers.EPages
                 if (orderXmlByOrderId.Any())
                 {
                     AddOrderXmlsToZipFile(orderXmlByOrderId, zipFileOrders);
-                    ElviZa.Core.StoresActivityLogController.Methods.LogOrdersCountInServiceAndImported(StoreInfo.DBID, orderIDs.Count, orderXmlByOrderId.Count);
+                    ElviZa.Core.StoresActivityLogController.Methods.LogOrdersCountInServiceAndImported(Info.ID, orderIDs.Count, orderXmlByOrderId.Count);
                 }
                 else if (0 < orderIDs.Count)
                 {
