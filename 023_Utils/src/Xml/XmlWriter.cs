@@ -3,7 +3,7 @@ using System.Xml;
 
 namespace Utils.Xml
 {
-    public static class XmlWriter
+    public static partial class XmlWriter
     {
         /// <summary>
         /// The text with &lt;, &gt;, &amp;, " and ' written as XML entities.

@@ -39,9 +39,10 @@ namespace ElviZa.Helpers.Synchronizers
         static public SynchronizerBase Create(SynchronizerSetting x_Setting, EbaySessionManager x_Esm, bool x_ForceAmazonMWS = false)
         {
             // The setting's Format holds the SynchronizerSettingFormatKeys key of its shop or marketplace.
-            // Formats whose synchronizer is out of the build (Amazon, Shopware, Gambio,
-            // ePages, Otto/Shopware 6) give null; so does VirtueMart, whose client (its constructor empty
-            // in the first commit) makes no services: its order download would fail and stop the other shops.
+            // Formats whose synchronizer is out of the build (Amazon, Gambio,
+            // ePages, Otto/Shopware 6) give null; so do VirtueMart, whose client (its constructor empty
+            // in the first commit) makes no services, and Shopware, whose client's addresses are blanked texts:
+            // their order download would fail and stop the other shops.
             SynchronizerBase sync = null;
             string format = x_Setting == null ? null : x_Setting.Format;
             if (string.IsNullOrEmpty(format)) return null;

@@ -8,7 +8,7 @@ namespace ElviZa.Helpers.Synchronizers.Commands
 	/// Carries one order's paid and shipped state to a marketplace connector's upload step, with
 	/// tracking details and per-transaction data.
 	/// </summary>
-	public class UploadOrderStateData
+	public partial class UploadOrderStateData
 	{
         /// <summary>
         /// Local order key, kept alongside ExternalOrderID, which is the marketplace's own

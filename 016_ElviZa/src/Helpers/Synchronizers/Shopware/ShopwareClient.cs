@@ -108,7 +108,7 @@ namespace ElviZa.Helpers.Synchronizers.Shopware
 
             if (!res.Success)
             {
-                x_Sph.Error(String.Format(Exceptions.ShopwareClient_GetItemsError, res.ErrorCode, res.ErrorMessage));
+                x_Sph.PublishError(String.Format(Exceptions.ShopwareClient_GetItemsError, res.ErrorCode, res.ErrorMessage));
                 return null;
             }
 
@@ -128,7 +128,7 @@ namespace ElviZa.Helpers.Synchronizers.Shopware
 
             if (!res.Success)
             {
-                x_Sph.Error(String.Format(Exceptions.ShopwareClient_GetItemsError, res.ErrorCode, res.ErrorMessage));
+                x_Sph.PublishError(String.Format(Exceptions.ShopwareClient_GetItemsError, res.ErrorCode, res.ErrorMessage));
                 return null;
             }
 
@@ -170,7 +170,7 @@ namespace ElviZa.Helpers.Synchronizers.Shopware
 
             if (!res.Success)
             {
-                x_Sph.Error(String.Format(Exceptions.ShopwareClient_OrdersError, res.ErrorCode, res.ErrorMessage));
+                x_Sph.PublishError(String.Format(Exceptions.ShopwareClient_OrdersError, res.ErrorCode, res.ErrorMessage));
                 return orderIds;
             }
 
@@ -179,7 +179,7 @@ namespace ElviZa.Helpers.Synchronizers.Shopware
             var ordersTotal = res.XmlDocument.SelectNodes("/data/item/id").Count;
             if (ordersTotal == 0)
             {
-                x_Sph.Info(Exceptions.ShopwareClient_NoNewOrders);
+                x_Sph.PublishStatus(Exceptions.ShopwareClient_NoNewOrders);
                 return orderIds;
             }
 
@@ -190,7 +190,7 @@ namespace ElviZa.Helpers.Synchronizers.Shopware
                 orderIds.Add(int.Parse(node.InnerText));
             }
 
-            x_Sph.Info(String.Format(Exceptions.ShopwareClient_OrdersSuccess, res.Total, ordersTotal));
+            x_Sph.PublishStatus(String.Format(Exceptions.ShopwareClient_OrdersSuccess, res.Total, ordersTotal));
 
             return orderIds;
         }
@@ -300,15 +300,15 @@ namespace ElviZa.Helpers.Synchronizers.Shopware
             {
                 var orderFilter =
                 new RelationPredicateBucket(CommodityGroupFields.ID == commodityGroupId &
-                                            CommodityGroupFields.SyncServiceName == this.Setting.Name);
-                var prefetch = new PrefetchPath2((int)EntityTypeConstants.CommodityGroup);
+                                            CommodityGroupFields.SyncServiceName == this.Setting.DisplayText);
+                var prefetch = new PrefetchPath2((int)ElviZa.DAL.EntityType.CommodityGroupEntity);
                 prefetch.Add(CommodityGroupEntity.PrefetchPathMemberToCategoryMapping);
                 prefetch.Add(CommodityGroupEntity
                             .PrefetchPathCommodityGroupToBaseOrProductCategory);
 
                 var commodityGroup =
                     GlobalResourceManager.GetFromCollection(
-                                        new CommodityGroupCollection(),
+                                        new EntityCollection<CommodityGroupEntity>(),
                                         orderFilter,
                                         1,
                                         null,
@@ -352,7 +352,7 @@ namespace ElviZa.Helpers.Synchronizers.Shopware
                         var
                             res = this.UploadCategory(
                                 CommodityGroupManager.FindAllSyncCategoriesByID(
-                                    EnumHelperBase.ParseEnum<SynchronizerService>(this.Setting.Name),
+                                    EnumHelperBase.ParseEnum<SynchronizerService>(this.Setting.DisplayText),
                                     cat.CommodityGroupID));
 
                         if ((!res
@@ -421,7 +421,7 @@ namespace ElviZa.Helpers.Synchronizers.Shopware
             {
                 return this.SubmitContent($">(({x_ItemData.MappedExternalID}){ShopwareMapping.MapProductToXml(x_ItemData, x_CatUtil, this.Setting)}",
                     EncodedStringsAlt.Get(4508),
-                    Utils.Web.HttpPostSubmitter.PostTypeEnum.Put);
+                    Utils.Web.HttpPostSubmitter.PostTypeEnum.PUT);
             } // update existing one
         }
 
@@ -432,7 +432,7 @@ namespace ElviZa.Helpers.Synchronizers.Shopware
             var uploadData = ShopwareMapping.MapOrderStateToXml(x_OrderData);
 
             return this.SubmitContent(EncodedConstants.Value + uploadData,
-                EncodedStrings.Get(4527) + x_OrderData.OrderCartId, PostTypeEnum.Put);
+                EncodedStrings.Get(4527) + x_OrderData.ExternalOrderID, PostTypeEnum.PUT);
         }
 
         /// <summary>
@@ -461,7 +461,7 @@ namespace ElviZa.Helpers.Synchronizers.Shopware
             ShopwareResponse res = null;
             if (x_MappingToDelete != null)
             {
-                res = this.DeleteItem(this.GetContent(EncodedStringsExt.Get(4538) + x_MappingToDelete.ExternalId));
+                res = this.DeleteItem(this.GetContent(EncodedStringsExt.Get(4538) + x_MappingToDelete.ExternalItemID));
             }
 
             return res ?? new ShopwareResponse(EncodedStrings.Get(4549), 404);
@@ -484,7 +484,7 @@ namespace ElviZa.Helpers.Synchronizers.Shopware
                 res.XmlDocument.SelectSingleNode(EncodedStringsExt.Get(4577)).InnerText = "";
             }
 
-            return this.SubmitContent(res.XmlDocument.InnerXml, EncodedStrings.Get(4623) + x_ItemData.MappedExternalID, PostTypeEnum.Put);
+            return this.SubmitContent(res.XmlDocument.InnerXml, EncodedStrings.Get(4623) + x_ItemData.MappedExternalID, PostTypeEnum.PUT);
         }
 
         public ShopwareResponse SetItemInaktive(string x_Sku)
@@ -502,7 +502,7 @@ namespace ElviZa.Helpers.Synchronizers.Shopware
             }
 
             // The SKU is URL-encoded for the PUT path but sent unencoded in the GET above.
-            return this.SubmitContent(res.XmlDocument.InnerXml, EncodedStringsExt.Get(4679) + CommonMethods.UrlEncode(x_Sku), PostTypeEnum.Put);
+            return this.SubmitContent(res.XmlDocument.InnerXml, EncodedStringsExt.Get(4679) + WebUtility.UrlEncode(x_Sku), PostTypeEnum.PUT);
         }
 
         public ShopwareResponse SetVariationInaktive(string x_Sku)
@@ -529,7 +529,7 @@ namespace ElviZa.Helpers.Synchronizers.Shopware
                 activeNode.InnerText = EncodedStringsAlt.Get(4677);
 
                 ret = this.SubmitContent(res.XmlDocument.InnerXml, EncodedStrings.Get(4683) + id,
-                    PostTypeEnum.Put);
+                    PostTypeEnum.PUT);
             }
 
             return ret;
@@ -712,11 +712,11 @@ namespace ElviZa.Helpers.Synchronizers.Shopware
                 // A new HttpClient is created on every call and never disposed.
                 var request = new HttpClient();
                 request.DefaultRequestHeaders.Authorization = AuthenticationHeaderValue.Parse(
-                    EncodedStringsAlt.Get(5057) + this.Setting.ClientSecret) ;
+                    EncodedStringsAlt.Get(5057) + this.Setting.ApiPassword) ;
 
                 var url = EncodedStrings.Get(2560) + EncodedConstants.Value + EncodedStringsExt.Get(5037) + sUrl;
                 var content = new StringContent(ShopwareHelper.ConvertXmlToJson(x_Xml), Encoding.UTF8, EncodedStrings.Get(5086));
-                var responseTask = x_Type == PostTypeEnum.Put
+                var responseTask = x_Type == PostTypeEnum.PUT
                     ? request.PutAsync(url, content)
                     : request.PostAsync(url, content);
                 // Blocking on .Result in a WinForms tool can deadlock if this runs on the UI
@@ -738,7 +738,7 @@ namespace ElviZa.Helpers.Synchronizers.Shopware
         private WebClient CreateWebClient()
         {
             var webClient = new WebClient();
-            webClient.Headers.Add(EncodedStrings.Get(1882), EncodedStrings.Get(5157) + this.Setting.ClientSecret);
+            webClient.Headers.Add(EncodedStrings.Get(1882), EncodedStrings.Get(5157) + this.Setting.ApiPassword);
 
             return webClient;
         }

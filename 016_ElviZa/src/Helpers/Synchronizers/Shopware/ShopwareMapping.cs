@@ -46,7 +46,7 @@ namespace ElviZa.Helpers.Synchronizers.Shopware
             XmlWriter.AddChild(xmlDoc, root, "description", x_ItemData.XmlItem.DescriptionHTML);
             XmlWriter.AddChild(xmlDoc, root, "name", x_ItemData.XmlItem.Name);
 
-            XmlWriter.AddChild(xmlDoc, root, "active", (x_ItemData.StockItem.Available == true).ToString());
+            XmlWriter.AddChild(xmlDoc, root, "active", (x_ItemData.StockItem.Active == true).ToString());
             XmlWriter.AddChild(xmlDoc, root, "taxId", x_Settings.SW_SHIPPING_TAX_ID.ToString());
             XmlWriter.AddChild(xmlDoc, root, "pseudoSales", x_ItemData.MappedSalesCount.ToString());
             XmlWriter.AddChild(xmlDoc, root, "supplierNumber", x_ItemData.XmlItem.SKU);
@@ -62,7 +62,7 @@ namespace ElviZa.Helpers.Synchronizers.Shopware
 
             // Weight is written at product level only when there are no variations; variants carry
             // their own weight.
-            bool _IsSingleProduct = x_ItemData.StockItem.ItemVariations.Count == 0;
+            bool _IsSingleProduct = x_ItemData.StockItem.ItemVariation.Count == 0;
             if (_IsSingleProduct)
             {
                 if (x_ItemData.StockItem.PackageWeight != null)
@@ -78,12 +78,12 @@ namespace ElviZa.Helpers.Synchronizers.Shopware
 
         private static void MapVariationSpecs(UploadItemCommandData x_ItemData, XmlNode x_ParentNode)
         {
-            if (x_ItemData.StockItem.ItemVariationSpecs.Count > 0)
+            if (x_ItemData.VariationSpecs.Count > 0)
             {
                 XmlNode configuratorSet = XmlWriter.AddChild(x_ItemData.XmlItem.XmlDocument, x_ParentNode, "configuratorSet");
                 XmlNode groups = XmlWriter.AddChild(x_ItemData.XmlItem.XmlDocument, configuratorSet, "groups");
 
-                foreach (ItemVariationSpec v in x_ItemData.StockItem.ItemVariationSpecs)
+                foreach (ItemVariationSpec v in x_ItemData.VariationSpecs)
                 {
                     if (v.TypedList.Count == 0)
                     {
@@ -107,14 +107,14 @@ namespace ElviZa.Helpers.Synchronizers.Shopware
 
                     // Each name and value node is created from a new document built from v.Name,
                     // not from the document of _GroupNode.
-                    XmlWriter.AddChild(XmlWriter.ConvertToXmlDocument(v.Name), _GroupNode, "name", v.Name);
+                    XmlWriter.AddChild(XmlWriter.ConvertToXmlDocument(v.VariationName), _GroupNode, "name", v.VariationName);
 
-                    XmlNode options = XmlWriter.AddChild(XmlWriter.ConvertToXmlDocument(v.Name), _GroupNode, "values");
+                    XmlNode options = XmlWriter.AddChild(XmlWriter.ConvertToXmlDocument(v.VariationName), _GroupNode, "values");
                     AddSerializeAsArrayXmlAttribute(options);
 
                     foreach (string value in v.TypedList)
                     {
-                        XmlWriter.AddChild(XmlWriter.ConvertToXmlDocument(v.Name), options, "item").InnerText =
+                        XmlWriter.AddChild(XmlWriter.ConvertToXmlDocument(v.VariationName), options, "item").InnerText =
                             value;
                     }
                 }
@@ -123,7 +123,7 @@ namespace ElviZa.Helpers.Synchronizers.Shopware
 
         private static void MapVariations(UploadItemCommandData x_ItemData, XmlNode x_ParentNode, SynchronizerSetting x_Settings)
         {
-            if (x_ItemData.StockItem.ItemVariations.Count == 0) // Product without variations.
+            if (x_ItemData.StockItem.ItemVariation.Count == 0) // Product without variations.
             {
                 MapVariation(x_ItemData, x_ParentNode, true, x_Settings);
                 return;
@@ -131,7 +131,7 @@ namespace ElviZa.Helpers.Synchronizers.Shopware
 
             XmlNode variations = XmlWriter.AddChild(x_ItemData.XmlItem.XmlDocument, x_ParentNode, "variants");
 
-            foreach (ElviZa.DAL.EntityClasses.ItemVariationEntity v in x_ItemData.StockItem.ItemVariations)
+            foreach (ElviZa.DAL.EntityClasses.ItemVariationEntity v in x_ItemData.StockItem.ItemVariation)
             {
                 XmlNode nextIndex = variations.Attributes.GetNamedItem("newIndex");
                 if (nextIndex == null) // In case this is the first node == item has to be created
@@ -141,7 +141,7 @@ namespace ElviZa.Helpers.Synchronizers.Shopware
 
                 // Throws NullReferenceException below if no XML variation has the same
                 // ShopwareVariationID.
-                ElviZa.DAL.TypeClasses.ItemVariation var = x_ItemData.XmlItem.Variations.Find(A => A.ShopwareVariationID == v.ShopwareVariationID);
+                UploadItemCommandData var = x_ItemData.VariationList.Find(A => A.ShopwareVariationID == v.ShopwareVariationID);
                 string price = var.SalesPrice?.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) ?? "";
                 string ean = null;
                 // The XML item's EAN wins over the entity's. A UPC from the XML item is used only
@@ -158,9 +158,9 @@ namespace ElviZa.Helpers.Synchronizers.Shopware
                 {
                     configuratorOptions = v.Description,
                     id = System.Convert.ToInt32(v.ShopwareVariationID),
-                    articleNumber = var.SKU,
+                    articleNumber = var.RefCode,
                     description = var.Description,
-                    supplierNumber = var.SKU,
+                    supplierNumber = var.RefCode,
                     images = new[] {
                         new {
                             // There are always exactly two image entries; a missing image is sent
@@ -219,7 +219,7 @@ namespace ElviZa.Helpers.Synchronizers.Shopware
             // Subtracting and then adding OriginalQuantitySold cancels out, leaving QuantitySold.
             // For 10 sold and 4 original: 10 - 4 + 4 = 10.
             XmlWriter.AddChild(x_ItemData.XmlItem.XmlDocument, variations, "pseudoSales", x_ItemData.isSoldout ? (x_ItemData.XmlItem.ItemEntity.QuantitySold - x_ItemData.OriginalQuantitySold + x_ItemData.OriginalQuantitySold).ToString() : x_ItemData.MappedSalesCount.ToString());
-            XmlWriter.AddChild(x_ItemData.XmlItem.XmlDocument, variations, "active", (x_ItemData.StockItem.Available == true ? 1 : 0).ToString());
+            XmlWriter.AddChild(x_ItemData.XmlItem.XmlDocument, variations, "active", (x_ItemData.StockItem.Active == true ? 1 : 0).ToString());
             XmlWriter.AddChild(x_ItemData.XmlItem.XmlDocument, variations, "taxId", x_Setting.SW_SHIPPING_TAX_ID.ToString());
         }
 
@@ -285,10 +285,10 @@ namespace ElviZa.Helpers.Synchronizers.Shopware
 
             // Stock is sent as the goods equivalent quantity; 0 or less also deactivates the
             // variant.
-            XmlWriter.AddChild(xmlDoc, root, "stock", x_ItemData.XmlItem.QuantityOfGoodsEquivalent.ToString()); // amount
+            XmlWriter.AddChild(xmlDoc, root, "stock", x_ItemData.ItemData.XmlItem.QuantityOfGoodsEquivalent.ToString()); // amount
 
             //this should solve the issue in shopware regarding returned orders when there is 0 stock, shopware automatically updates the status to sold out. 
-            XmlWriter.AddChild(xmlDoc, root, "active", ((x_ItemData.XmlItem.QuantityOfGoodsEquivalent <= 0) ? "0" : "1"));
+            XmlWriter.AddChild(xmlDoc, root, "active", ((x_ItemData.ItemData.XmlItem.QuantityOfGoodsEquivalent <= 0) ? "0" : "1"));
 
             return root.InnerXml;
         }
@@ -298,12 +298,12 @@ namespace ElviZa.Helpers.Synchronizers.Shopware
             XmlNode root = xmlDoc.CreateElement("root");
             xmlDoc.AppendChild(root);
 
-            XmlWriter.AddChild(xmlDoc, root, "active", x_ItemData.StockItem.Available == true ? "1" : "0");
-            XmlWriter.AddChild(xmlDoc, root, "pseudoSales", x_ItemData.XmlItem.ItemEntity.QuantitySold.ToString()); // quantity sold online
+            XmlWriter.AddChild(xmlDoc, root, "active", x_ItemData.ItemData.StockItem.Active == true ? "1" : "0");
+            XmlWriter.AddChild(xmlDoc, root, "pseudoSales", x_ItemData.ItemData.XmlItem.ItemEntity.QuantitySold.ToString()); // quantity sold online
 
             XmlNode mainDetailNode = XmlWriter.AddChild(xmlDoc, root, "mainDetail");
-            XmlWriter.AddChild(xmlDoc, mainDetailNode, "number", x_ItemData.StockItem.RefCode);
-            XmlWriter.AddChild(xmlDoc, root, "listingFrozen",x_ItemData.XmlItem.ItemEntity.CatalogEnabled ? "0" : "1");
+            XmlWriter.AddChild(xmlDoc, mainDetailNode, "number", x_ItemData.ItemData.StockItem.RefCode);
+            XmlWriter.AddChild(xmlDoc, root, "listingFrozen",x_ItemData.ItemData.XmlItem.ItemEntity.CatalogEnabled ? "0" : "1");
             // Always null on this freshly built document, so the price block with customer group
             // "EK" is always created.
             XmlNode mainDetail = root.SelectSingleNode("mainDetail").SelectSingleNode("prices");
@@ -320,21 +320,21 @@ namespace ElviZa.Helpers.Synchronizers.Shopware
             }
             
             XmlNode item = mainDetail.SelectSingleNode("item");
-            item.SelectSingleNode("price").InnerText = x_ItemData.XmlItem.ItemEntity.PriceBrutto.ToStringOrDefault();
+            item.SelectSingleNode("price").InnerText = x_ItemData.ItemData.XmlItem.ItemEntity.PriceBrutto.ToStringOrDefault();
             // The pseudo price is the retail price times WorkingValue.
-            item.SelectSingleNode("pseudoPrice").InnerText = (x_ItemData.XmlItem.ItemEntity.RetailPriceBrutto * x_ItemData.XmlItem.WorkingValue).ToStringOrDefault();
+            item.SelectSingleNode("pseudoPrice").InnerText = (x_ItemData.ItemData.XmlItem.ItemEntity.RetailPriceBrutto * x_ItemData.ItemData.XmlItem.WorkingValue).ToStringOrDefault();
 
             return root.InnerXml;
         }
 
         public static string MapOrderStateToXml(UploadOrderStateData x_OrderState)
         {
-            IUploadOrderStateData uploadData = x_OrderState;
+            UploadOrderStateData uploadData = x_OrderState;
 
-            // OrderIsSend picks status 2, otherwise 7. The tracking code is inserted without JSON
+            // IsShipped picks status 2, otherwise 7. The tracking code is inserted without JSON
             // escaping, and the PDF string goes into the array as it is.
             return
-                $"{{\"trackingCode\":\"{uploadData.TrackingCode}\",\"orderStatusId\":\"{(uploadData.OrderIsSend ? (int)ShopwareShippedState.ShippedAndPaid : (int)ShopwareShippedState.Shipped)}\",\"documents\":[{uploadData.PDFAsEncodedString}]}}";
+                $"{{\"trackingCode\":\"{uploadData.TrackingNumber}\",\"orderStatusId\":\"{(uploadData.IsShipped ? (int)ShopwareShippedState.ShippedAndPaid : (int)ShopwareShippedState.Shipped)}\",\"documents\":[{uploadData.PDFAsEncodedString}]}}";
         }
 
         public static string MapErrorMessage(string x_ErrorMessage)

@@ -15,15 +15,19 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Xml;
 using Utils.DataTypes;
+using Utils.Sys;
 using static ElviZa.Helpers.Synchronizers.Shopware.ShopwareClient;
 
 namespace ElviZa.Helpers.Synchronizers.Shopware
 {
-	public class ShopwareSynchronizer : SynchronizerBase
+	public partial class ShopwareSynchronizer : SynchronizerBase
 	{
 		public ShopwareSynchronizer()
 		{
 			Log = log4net.LogManager.GetLogger(typeof(ShopwareSynchronizer));
+			CommandUploadModifiedItems = new ShopwareUploadItemCommand() { IsBeta = IsUploadModifiedItemsBeta, Synchronizer = this };
+			CommandUploadModifiedStock = new ShopwareUploadStockCommand() { IsBeta = IsUploadModifiedStockBeta, Synchronizer = this };
+			CommandUploadModifiedShippedState = new ShopwareUploadOrderStateCommand() { IsBeta = IsUploadOrderStateBeta, Synchronizer = this };
 		}
 
 		public override void Init(SynchronizerSetting x_Settings, EbaySessionManager x_Esm)
@@ -57,11 +61,11 @@ namespace ElviZa.Helpers.Synchronizers.Shopware
 
 		private string DownloadOrdersXml(ref int x_LastOrderId, Utils.Sys.StatusPublisherHelper x_Sph)
 		{
-			x_Sph.Info("Start downloading order Xml from Shopware.");
+			x_Sph.PublishStatus("Start downloading order Xml from Shopware.");
 			// The same variable is both the start point and the out value, so the success message
 			// shows the new last ID twice.
 			string xmlOrders = (new ShopwareClient(Setting, "Webservice", "SLC")).GetOrders(x_LastOrderId, out x_LastOrderId, x_Sph);
-			x_Sph.Success(string.Format("Finished downloading order Xml from Shopware (Discard orders before/ with ID: {0}, Last Discarded Order ID: {1}).", x_LastOrderId, x_LastOrderId));
+			x_Sph.PublishFinishedOperation(string.Format("Finished downloading order Xml from Shopware (Discard orders before/ with ID: {0}, Last Discarded Order ID: {1}).", x_LastOrderId, x_LastOrderId));
 
 			return xmlOrders;
 		}
@@ -111,12 +115,12 @@ namespace ElviZa.Helpers.Synchronizers.Shopware
 			ShopwareCategoryUtil x_ShopwareCategories,
 			Utils.Sys.StatusPublisherHelper x_Sph)
 		{
-			var stockItems = new StockItemCollection();
-			var stockItemsPrefetch = new PrefetchPath2((int)EntityTypeConstants.StockItem);
+			var stockItems = new EntityCollection<StockItemEntity>();
+			var stockItemsPrefetch = new PrefetchPath2((int)ElviZa.DAL.EntityType.StockItemEntity);
 			stockItemsPrefetch.Add(StockItemEntity.PrefetchPathPackageWeightEntity);
 			Factory.GetCollection(
 				stockItems,
-				new RelationPredicateBucket(StockItemFields.SellerId == Setting.SellerID & StockItemFields.ServiceName == Setting.Name),
+				new RelationPredicateBucket(StockItemFields.SellerId == Setting.ApiId & StockItemFields.ServiceName == Setting.DisplayText),
 				stockItemsPrefetch);
 			foreach (StockItemEntity si in stockItems)
 			{
@@ -128,14 +132,14 @@ namespace ElviZa.Helpers.Synchronizers.Shopware
 				}
 				foreach (ShopwareCategoryUtil._Category _c in x_ShopwareCategories.ListDBIDs.FindAll(A => A.ProductIDs.Contains(si.RefCode)))
 				{
-					if (LocateCategory(_c, si.CommodityGroupID))
+					if (LocateCategory(_c, si.GroupDBID))
 					{
-						new CommodityGroupManager().AddOrUpdateStockitemMapping(si.StockItemID, _c.DatabaseID, true);
+						new CommodityGroupManager(EbaySessionMgr).AddOrUpdateStockitemMapping(si.ID, _c.DatabaseID, true);
 					}
 				}
 			}
 
-			x_Sph.Info("All products were categorized!");
+			x_Sph.PublishStatus("All products were categorized!");
 		}
 
         private static void ImportCategories(ShopwareCategoryUtil shopwareCategoryUtil,
@@ -162,7 +166,7 @@ namespace ElviZa.Helpers.Synchronizers.Shopware
             // The loaded collection is discarded, so this call has no visible effect here.
             Factory.GetCollection(
                                 new MemberToCategoryMappingCollection(),
-                                new RelationPredicateBucket(MemberToCategoryMappingFields.SyncServiceName == this.Setting.Name));
+                                new RelationPredicateBucket(MemberToCategoryMappingFields.SyncServiceName == this.Setting.DisplayText));
 
             int importedProducts = 0;
 

@@ -13,7 +13,7 @@ namespace ElviZa.Helpers.Synchronizers.Shopware
     /// <summary>
     /// This class uploads new items to the shopware shop.
     /// </summary>
-    public class ShopwareUploadItemCommand : UploadModifiedItemsCommand
+    public partial class ShopwareUploadItemCommand : UploadModifiedItemsCommand
     {
         /// <summary>
         /// Returns null when the synchronizer is not a ShopwareSynchronizer; the uploader and
@@ -23,7 +23,7 @@ namespace ElviZa.Helpers.Synchronizers.Shopware
         {
             get
             {
-                return m_Synchronizer as ShopwareSynchronizer;
+                return _Synchronizer as ShopwareSynchronizer;
             }
         }
 
@@ -50,12 +50,12 @@ namespace ElviZa.Helpers.Synchronizers.Shopware
             {
                 // Cancelling stops the loop at once; items not yet reached are never added to the
                 // output list.
-                if( x_CancelableObject != null && x_CancelableObject.HasCancel )
+                if( x_CancelableObject != null && x_CancelableObject.Cancel )
                     return;
                 
                 // The divisor is the remaining-items list, which shrinks as items finish, so the
                 // percentage is not a straight fraction of the whole batch.
-                x_Sph.SetProgress("Hochladen der Artikel " + x_UploadDatas.Count, "Artikel " + datum.TheItem.ItemID + " wird hochgeladen", (100.0 / uploadDatas.Count) * progress);
+                x_Sph.SetProgress("Hochladen der Artikel " + x_UploadDatas.Count, "Artikel " + datum.StockItemDBID + " wird hochgeladen", (100.0 / uploadDatas.Count) * progress);
                 // The conflicting-mapping check runs only for batches of two or more; a single
                 // item goes straight to InsertOrUpdate.
                 if( x_UploadDatas.Count > 1 )
@@ -73,10 +73,10 @@ namespace ElviZa.Helpers.Synchronizers.Shopware
                     // The values are added in the same order as the query parameters: connector
                     // ID, ShopUItemID, SKU, AuctionsStockID.
                     List<object> objList = new List<object>();
-                    objList.Add(Synchronizer.GetShopConnectorID());
-                    objList.Add(datum.TheMapping.ShopUItemID);
-                    objList.Add(datum.TheMapping.SKU);
-                    objList.Add(datum.TheMapping.AuctionsStockID);
+                    objList.Add(Synchronizer.Core.Settings.ConnectorID);
+                    objList.Add(datum.ExternalItemID);
+                    objList.Add(datum.RefCode);
+                    objList.Add(datum.StockItemDBID);
                     object[] objects = new object[objList.Count];
                     objList.CopyTo(objects);
                     StockItemMappingsResultSet res = new StockItemMappingsResultSet(query, objects);
@@ -95,12 +95,12 @@ namespace ElviZa.Helpers.Synchronizers.Shopware
                         // case where auction studio items switched mapped items
                         x_Sph.LogDebug("ResultSets.Mappings:\n{0}", res.Mappings); // debug
                         x_Sph.LogDebug("ResultSets.StockItems:\n{0}", res.StockItems); // debug
-                        x_Sph.LogDebug("query: {0} -- PShopConnectorID: {1}, PShopUItemID: {2}, PSKU: {3}, PAuctionsStockID: {4}", query, Synchronizer.GetShopConnectorID(), datum.TheMapping.ShopUItemID, datum.TheMapping.SKU, datum.TheMapping.AuctionsStockID); // debug
+                        x_Sph.LogDebug("query: {0} -- PShopConnectorID: {1}, PShopUItemID: {2}, PSKU: {3}, PAuctionsStockID: {4}", query, Synchronizer.Core.Settings.ConnectorID, datum.ExternalItemID, datum.RefCode, datum.StockItemDBID); // debug
                         // With no old mapping to remove, the new mapping would overwrite an
                         // existing one, so the item is logged and skipped and is not added to the
                         // success list.
-                        m_Synchronizer.LogBusinessRuleError("New Mapping tries to modify an existing one! ItemID: " + datum.TheItem.ItemID + ", AuctionStockID: " + datum.TheMapping.AuctionsStockID + ", ShopUItemID: " + datum.TheMapping.ShopUItemID);
-                        x_Sph.UpdateItemText(datum.TheItem.ItemID, "Fehler: Interne Zuordnung weicht ab und wird deshalb ignoriert!");
+                        _Synchronizer.LogBusinessRuleError("New Mapping tries to modify an existing one! ItemID: " + datum.StockItemDBID + ", AuctionStockID: " + datum.StockItemDBID + ", ShopUItemID: " + datum.ExternalItemID);
+                        x_Sph.UpdateItemText(datum.StockItemDBID, "Fehler: Interne Zuordnung weicht ab und wird deshalb ignoriert!");
                         continue;
                     }
                 }
@@ -122,7 +122,7 @@ namespace ElviZa.Helpers.Synchronizers.Shopware
         }
 
         /// <summary>
-        /// Removes each mapping's record from the shop and marks the mapping Deleted; a failure on
+        /// Removes each mapping's record from the shop and marks the mapping Inactive; a failure on
         /// one mapping is logged and the loop goes on.
         /// </summary>
         protected override void DeleteItems(EntityCollection<ShopConnectorStockItemMappingsEntity> x_MappingsToDelete, EntityCollection<ShopConnectorStockItemMappingsEntity> x_OutUnsuccessfulTransfered, StatusPublisherHelper x_Sph, CancelableObject x_CancelableObject)
@@ -134,19 +134,19 @@ namespace ElviZa.Helpers.Synchronizers.Shopware
             List<ShopConnectorStockItemMappingsEntity> deletableObjects = new List<ShopConnectorStockItemMappingsEntity>();
             foreach( ShopConnectorStockItemMappingsEntity mapping in x_MappingsToDelete )
             {
-                x_Sph.SetProgress("Löschen der Artikel " + x_MappingsToDelete.Count, "Artikel " + mapping.StockItem.StockItemID + " wird gelöscht", null);
-                if( x_CancelableObject != null && x_CancelableObject.HasCancel )
+                x_Sph.SetProgress("Löschen der Artikel " + x_MappingsToDelete.Count, "Artikel " + mapping.StockItem.ID + " wird gelöscht", null);
+                if( x_CancelableObject != null && x_CancelableObject.Cancel )
                     return;
                 try
                 {
                     // The shop record is keyed by StockItemID as a string, not by ShopUItemID.
-                    ResolvedSynchronizer.GetShopUAccessManager().GetShopUAccess().DeleteRecord(mapping.StockItemID.ToString());
-                    mapping.Deleted = true;
+                    ResolvedSynchronizer.GetShopUAccessManager().GetShopUAccess().DeleteRecord(mapping.StockItemDBID.ToString());
+                    mapping.Inactive = true;
                     deletableObjects.Add(mapping);
                 }
                 catch( Exception ex )
                 {
-                    m_Synchronizer.LogCommunicationException(ex);
+                    _Synchronizer.LogCommunicationException(ex);
                 }
             }
             // The upload step above passes null here because it has no output list to update.
@@ -155,7 +155,7 @@ namespace ElviZa.Helpers.Synchronizers.Shopware
         }
 
         /// <summary>
-        /// Sets each mapped article inactive in the shop and marks the mapping Deleted, the same
+        /// Sets each mapped article inactive in the shop and marks the mapping Inactive, the same
         /// flag that deletion uses.
         /// </summary>
         protected override void SetItemsInactive(EntityCollection<ShopConnectorStockItemMappingsEntity> x_MappingsToInactivate, EntityCollection<ShopConnectorStockItemMappingsEntity> x_OutUnsuccessfulTransfered, StatusPublisherHelper x_Sph, CancelableObject x_CancelableObject)
@@ -163,19 +163,19 @@ namespace ElviZa.Helpers.Synchronizers.Shopware
             int progress = 0;
             foreach( ShopConnectorStockItemMappingsEntity mapping in x_MappingsToInactivate )
             {
-                x_Sph.SetProgress("Inaktiv schalten der Artikel " + x_MappingsToInactivate.Count, "Artikel " + mapping.StockItem.StockItemID + " wird inaktiv geschaltet", 100.0 / x_MappingsToInactivate.Count * progress);
-                if( x_CancelableObject != null && x_CancelableObject.HasCancel )
+                x_Sph.SetProgress("Inaktiv schalten der Artikel " + x_MappingsToInactivate.Count, "Artikel " + mapping.StockItem.ID + " wird inaktiv geschaltet", 100.0 / x_MappingsToInactivate.Count * progress);
+                if( x_CancelableObject != null && x_CancelableObject.Cancel )
                     return;
                 try
                 {
-                    // If this throws, Deleted stays unset but the loop still moves on and counts
+                    // If this throws, Inactive stays unset but the loop still moves on and counts
                     // progress.
-                    new ShopwareArticleUploader(ResolvedSynchronizer).SetInactive(mapping.StockItemID);
-                    mapping.Deleted = true;
+                    new ShopwareArticleUploader(ResolvedSynchronizer).SetInactive(mapping.StockItemDBID);
+                    mapping.Inactive = true;
                 }
                 catch( Exception ex )
                 {
-                    m_Synchronizer.LogCommunicationException(ex);
+                    _Synchronizer.LogCommunicationException(ex);
                 }
                 ++progress;
             }

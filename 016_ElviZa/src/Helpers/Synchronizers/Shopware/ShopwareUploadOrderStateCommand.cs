@@ -20,7 +20,7 @@ namespace ElviZa.Helpers.Synchronizers.Shopware
         {
             get
             {
-                return m_Synchronizer as ShopwareSynchronizer;
+                return _Synchronizer as ShopwareSynchronizer;
             }
         }
 
@@ -33,11 +33,11 @@ namespace ElviZa.Helpers.Synchronizers.Shopware
             // this function is called for paid and shipped state
 
             // produce two subsets, one with shipped and one with paid states
-            List<UploadOrderStateData> subSetShipped = x_UploadData.FindAll(v => v.ShipmentDateTime != DateTimeUtil.InvalidTime);
+            List<UploadOrderStateData> subSetShipped = x_UploadData.FindAll(v => v.ShippingDate != DateTime.MinValue);
             // Collects the orders whose shipped state was sent successfully in the first pass.
             List<UploadOrderStateData> successfulShipped = new List<UploadOrderStateData>();
             List<UploadOrderStateData> withoutShipped = new List<UploadOrderStateData>();
-            withoutShipped.AddRange(x_UploadData.FindAll(v => v.ShipmentDateTime == DateTimeUtil.InvalidTime));
+            withoutShipped.AddRange(x_UploadData.FindAll(v => v.ShippingDate == DateTime.MinValue));
             
             // upload shipped for all elements where shipping != invalid time
             UploadOrderState(subSetShipped, successfulShipped, x_Sph, x_CancelableObject);
@@ -70,7 +70,7 @@ namespace ElviZa.Helpers.Synchronizers.Shopware
                 x_Sph.SetProgress("Aktualisieren der Bestellzustände", "Order " + data.OrderID + " wird aktualisiert", 100.0 / x_UploadData.Count * progress);
                 // Cancelling returns before the order's state is written; orders already sent stay
                 // sent.
-                if( x_CancelableObject != null && x_CancelableObject.HasCancel )
+                if( x_CancelableObject != null && x_CancelableObject.Cancel )
                     return;
                 try
                 {                    
@@ -82,7 +82,7 @@ namespace ElviZa.Helpers.Synchronizers.Shopware
                 }
                 catch( Exception exc )
                 {
-                    m_Synchronizer.LogCommunicationException(exc);
+                    _Synchronizer.LogCommunicationException(exc);
                 }
                 // The item log line is written even when the call threw or returned false.
                 x_Sph.SetItemLogger("Bestellzustand aktualisiert");

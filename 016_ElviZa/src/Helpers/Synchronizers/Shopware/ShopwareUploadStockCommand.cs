@@ -32,33 +32,33 @@ namespace ElviZa.Helpers.Synchronizers.Shopware
             
             foreach( IUploadItemStockCommandData datum in x_UploadDatas )
             {
-                x_Sph.SetProgress("Hochladen der Artikel " + x_UploadDatas.Count, "Artikel " + datum.TheItem.ItemID + " wird hochgeladen", (100.0 / x_UploadDatas.Count) * progress);
-                if( x_CancelableObject != null && x_CancelableObject.HasCancel )
+                x_Sph.SetProgress("Hochladen der Artikel " + x_UploadDatas.Count, "Artikel " + datum.StockItemDBID + " wird hochgeladen", (100.0 / x_UploadDatas.Count) * progress);
+                if( x_CancelableObject != null && x_CancelableObject.Cancel )
                     return;
 
                 try
                 {
                     // apply mapping on prices but exclude changed items: uncheck "auf Shopshop anwenden"
-                    if( datum.TheMapping.StockModifiedAt == datum.TheMapping.AuctionsStockEntity.StockModifiedAt )
+                    if( datum.ItemData.Mapping.LastStockUpdated == datum.ItemData.Mapping.StockItem.StockLastModified )
                     {
-                        if( m_Synchronizer.IsStockPriceMappingActive() )
+                        if( _Synchronizer.IsStockPriceMappingActive() )
                         {
                             // this applies mapped prices for each market to shopware
-                            m_Synchronizer.ApplyPriceMapping(datum);
+                            _Synchronizer.ApplyPriceMapping(datum);
                         }
                     }
                     // The stock level is copied onto the item before upload because InsertOrUpdate
                     // sends the item's values.
-                    datum.TheItem.StockLevel = datum.StockLevel;
+                    datum.ItemData.Stock = datum.Stock;
                     
-                    if( new ShopwareArticleUploader(m_Synchronizer as ShopwareSynchronizer).InsertOrUpdate(datum, x_Sph, x_CancelableObject) )
+                    if( new ShopwareArticleUploader(_Synchronizer as ShopwareSynchronizer).InsertOrUpdate(datum, x_Sph, x_CancelableObject) )
                         x_OutSuccessfulTransfered.Add(datum);
 
                     ++progress;
                 }
                 catch( Exception exc )
                 {
-                    m_Synchronizer.LogCommunicationException(exc);
+                    _Synchronizer.LogCommunicationException(exc);
                 }
             }
         }

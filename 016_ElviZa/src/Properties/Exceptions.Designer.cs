@@ -1,0 +1,37 @@
+// Resources wrapper of the exception and status texts, in the form of Properties/Resources.Designer.cs: the
+// members the code reads (the Shopware client and synchronizer). The texts are blanked in the source, so a lookup
+// gives the empty text.
+namespace ElviZa {
+    internal class Exceptions {
+
+        internal static string ShopwareClient_GetItemsError {
+            get {
+                return string.Empty;
+            }
+        }
+
+        internal static string ShopwareClient_OrdersError {
+            get {
+                return string.Empty;
+            }
+        }
+
+        internal static string ShopwareClient_NoNewOrders {
+            get {
+                return string.Empty;
+            }
+        }
+
+        internal static string ShopwareClient_OrdersSuccess {
+            get {
+                return string.Empty;
+            }
+        }
+
+        internal static string EbaySynchronizer_RetrieveProducts_SingleProductError {
+            get {
+                return string.Empty;
+            }
+        }
+    }
+}
