@@ -16,7 +16,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Apis
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
-    public class ReportsApi : ApiBase, ElviZa.Connectors.SellingPlatforms.Amazon.Interfaces.Apis.IReportsApi, ElviZa.Connectors.SellingPlatforms.Amazon.Interfaces.Apis.IApiAccessor
+    public partial class ReportsApi : ApiBase, ElviZa.Connectors.SellingPlatforms.Amazon.Interfaces.Apis.IReportsApi, ElviZa.Connectors.SellingPlatforms.Amazon.Interfaces.Apis.IApiAccessor
     {
         /// <summary>
         /// Initializes a new instance of the <see cref="ReportsApi"/> class.

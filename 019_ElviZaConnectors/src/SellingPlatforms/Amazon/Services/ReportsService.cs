@@ -66,9 +66,9 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Services
         public ReportSchedule GetReportSchedule(string reportType, List<string> marketplaceIDs, AmazonCallOptions calloptions = null)
         {
             // Picks the first schedule whose marketplaces satisfy ContainsOnlyTheseMarketplaces
-            // for the given list, or null if none match or Results is null. A null Data in the
+            // for the given list, or null if none match or ReportSchedules is null. A null Data in the
             // response throws.
-            return ReportsApi.GetReportSchedules(new List<string> { reportType }, calloptions).Data.Results?.Where(e => e.MarketplaceIds.ContainsOnlyTheseMarketplaces(marketplaceIDs)).FirstOrDefault();
+            return ReportsApi.GetReportSchedules(new List<string> { reportType }, calloptions).Data.ReportSchedules?.Where(e => e.MarketplaceIds.ContainsOnlyTheseMarketplaces(marketplaceIDs)).FirstOrDefault();
         }
 
         public ApiResponse<ReportScheduleList> GetReportSchedules(List<string> reportTypes, AmazonCallOptions calloptions = null)

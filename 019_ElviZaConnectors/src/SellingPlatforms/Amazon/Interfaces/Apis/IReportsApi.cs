@@ -1,6 +1,6 @@
 namespace ElviZa.Connectors.SellingPlatforms.Amazon.Interfaces.Apis
 {
-    public interface IReportsApi
+    public partial interface IReportsApi
     {
     }
 }

@@ -11,7 +11,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.Reports
     /// Inserted by SWAGGER
     /// </summary>
     [DataContract]
-    public class Report :  IEquatable<Report>, IValidatableObject    {
+    public partial class Report :  IEquatable<Report>, IValidatableObject    {
         /// <summary>
         /// Gets or Sets ProcessingStatus
         /// </summary>
