@@ -15,7 +15,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon
     /// <summary>
     /// API Response
     /// </summary>
-    public class ApiResponse<T> : IApiResponse
+    public partial class ApiResponse<T> : IApiResponse
     {
         /// <summary>
         /// Gets or sets the status code (HTTP status code)

@@ -14,7 +14,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Apis
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
-    public class FeedsApi : ApiBase, IFeedsApi, IApiAccessor
+    public partial class FeedsApi : ApiBase, IFeedsApi, IApiAccessor
     {
         /// <summary>
         /// Initializes a new instance of the <see cref="FeedsApi"/> class.

@@ -190,7 +190,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Services
 
             // A status other than OK is not logged as a failure here; the caller must check
             // StatusCode on the returned response.
-            if (feedSubmitionResultLink.StatusCode == System.Net.HttpStatusCode.OK)
+            if (feedSubmitionResultLink.StatusCode == (int)System.Net.HttpStatusCode.OK)
             {
                 LogMessage("Success", $"The submition was a success!");
             }
@@ -289,7 +289,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Services
                     default:
 
                         //Push the status
-                        if (x_Sph != null) x_Sph.PublishStatus(new StatusPublisherHelper.Status("GetFeedSubmissionList", $"CurrentStatus: { x_GetFeedSubmissionListResult.Data.ProcessingStatus } -> { x_Loop }. Retry in 20s")); else LogMessage("GetFeedSubmissionList", $"CurrentStatus: { x_GetFeedSubmissionListResult.Data.ProcessingStatus } -> { x_Loop }. Retry in 20s");
+                        if (x_Sph != null) x_Sph.PublishStatus($"CurrentStatus: { x_GetFeedSubmissionListResult.Data.ProcessingStatus } -> { x_Loop }. Retry in 20s", "GetFeedSubmissionList"); else LogMessage("GetFeedSubmissionList", $"CurrentStatus: { x_GetFeedSubmissionListResult.Data.ProcessingStatus } -> { x_Loop }. Retry in 20s");
 
                         x_Loop++;
 
@@ -352,7 +352,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Services
 
                     // Cancellation is checked only after a poll that did not reach a final state,
                     // so at least one GetFeed call is always made.
-                    if (x_CancelableObject != null && x_CancelableObject.CancellationPending)
+                    if (x_CancelableObject != null && x_CancelableObject.IsCanceled())
                     {
                         return new ApiResponse<JsonFeedProcessingReport>();
                     }
@@ -407,7 +407,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Services
 
         private void LogMessage(string x_Headline, string x_Descr)
         {
-            Output.WriteLine($">>>> {x_Headline}: {x_Descr}");
+            Debug.Spam($">>>> {x_Headline}: {x_Descr}");
         }
 
     }

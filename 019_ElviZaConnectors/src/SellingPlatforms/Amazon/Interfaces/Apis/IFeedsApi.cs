@@ -1,6 +1,6 @@
 namespace ElviZa.Connectors.SellingPlatforms.Amazon.Interfaces.Apis
 {
-    public interface IFeedsApi
+    public partial interface IFeedsApi
     {
     }
 }

@@ -1,0 +1,16 @@
+using ElviZa.Connectors.SellingPlatforms.Amazon.Models.Feeds;
+
+namespace ElviZa.Connectors.SellingPlatforms.Amazon.Services
+{
+    internal static class InvoiceMessageHelpers
+    {
+        /// <summary>
+        /// The feed options an invoice upload sends with its PDF (FeedsService.UploadInvoiceFeed). Their keys are
+        /// spelled nowhere in the first commit: none are set.
+        /// </summary>
+        public static FeedOptions GetInvoiceMessage(string x_InvoiceNumber, string x_OrderId, decimal x_TotalAmount, decimal x_TotalVat)
+        {
+            return new FeedOptions();
+        }
+    }
+}
