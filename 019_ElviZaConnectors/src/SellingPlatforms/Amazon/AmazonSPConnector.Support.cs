@@ -260,25 +260,9 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon
         public ProductImportMapping(int iApiVersion, string iExternalAmznPartnerID, string iExternalAmznSellerID, string iExternalCustomLabel,
             string iExternalItemID, bool iImportFlag, int iSiteID, int iTransformOperationType)
         {
-            ApiVersion = iApiVersion;
-            ExternalAmznPartnerID = iExternalAmznPartnerID;
-            ExternalAmznSellerID = iExternalAmznSellerID;
-            ExternalCustomLabel = iExternalCustomLabel;
-            ExternalItemID = iExternalItemID;
-            ImportFlag = iImportFlag;
-            SiteID = iSiteID;
-            TransformOperationType = iTransformOperationType;
         }
 
         public int ProductImpMapID { get; set; }
-        public int ApiVersion { get; }
-        public string ExternalAmznPartnerID { get; }
-        public string ExternalAmznSellerID { get; }
-        public string ExternalCustomLabel { get; }
-        public string ExternalItemID { get; }
-        public bool ImportFlag { get; }
-        public int SiteID { get; }
-        public int TransformOperationType { get; }
     }
 
     /// <summary>
