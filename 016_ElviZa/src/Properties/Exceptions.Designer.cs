@@ -1,6 +1,6 @@
 // Resources wrapper of the exception and status texts, in the form of Properties/Resources.Designer.cs: the
-// members the code reads (the Shopware client and synchronizer). The texts are blanked in the source, so a lookup
-// gives the empty text.
+// members the code reads (the Shopware client and synchronizer). No Exceptions resource is in the tree, so each
+// text is empty.
 namespace ElviZa {
     internal class Exceptions {
 

@@ -28,9 +28,7 @@ namespace ElviZa.Helpers.Synchronizers
         }
 
         // ==================================================
-        // AmazonSPConnector (019) is out of 019's build (its SP-API processors stand nowhere), so the
-        // connector is handed as the interface it implements; none can be made while it is out.
-        static public ElviZa.Connectors.SellingPlatforms.Interfaces.ISellingPlatformConnector CreateSellingPlatformConnector_AmazonSpa(SynchronizerSetting x_Setting, EbaySessionManager x_Esm)
+        static public AmazonSPConnector CreateSellingPlatformConnector_AmazonSpa(SynchronizerSetting x_Setting, EbaySessionManager x_Esm)
         {
             return null;
         }
@@ -39,10 +37,10 @@ namespace ElviZa.Helpers.Synchronizers
         static public SynchronizerBase Create(SynchronizerSetting x_Setting, EbaySessionManager x_Esm, bool x_ForceAmazonMWS = false)
         {
             // The setting's Format holds the SynchronizerSettingFormatKeys key of its shop or marketplace.
-            // Formats whose synchronizer is out of the build (Amazon, Gambio,
-            // ePages, Otto/Shopware 6) give null; so do VirtueMart, whose client (its constructor empty
-            // in the first commit) makes no services, and Shopware, whose client's addresses are blanked texts:
-            // their order download would fail and stop the other shops.
+            // Formats whose synchronizer is out of the build (Amazon, Gambio) give null; so do Otto/Shopware 6
+            // (nothing makes their connector), VirtueMart, whose client (its constructor empty in the first
+            // commit) makes no services, ePages, whose client has no address or credentials, and Shopware,
+            // whose client's addresses are blanked texts: their order download would fail and stop the other shops.
             SynchronizerBase sync = null;
             string format = x_Setting == null ? null : x_Setting.Format;
             if (string.IsNullOrEmpty(format)) return null;

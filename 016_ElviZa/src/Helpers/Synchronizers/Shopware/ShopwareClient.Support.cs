@@ -72,7 +72,7 @@ namespace ElviZa.Helpers.Synchronizers.Shopware
             var parents = new List<CommodityGroupEntity>();
             using (var adapter = new DataAccessAdapter())
             {
-                for (var group = x_Group; group != null && group.ParentID > 0 && parents.Count < 100;)
+                for (var group = x_Group; group != null && group.ParentID > 0;)
                 {
                     group = new CommodityGroupEntity(group.ParentID);
                     if (!adapter.FetchEntity(group))

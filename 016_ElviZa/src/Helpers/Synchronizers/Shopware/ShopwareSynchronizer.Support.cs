@@ -45,7 +45,8 @@ namespace ElviZa.Helpers.Synchronizers.Shopware
         {
         }
 
-        /// <summary>A shop category is assigned where the sync has a commodity group for it.</summary>
+        /// <summary>A shop category is assigned where the sync has found a commodity group for it (its DatabaseID); the
+        /// stock item's own group is not compared, as nothing records how the two relate.</summary>
         private static bool LocateCategory(ShopwareCategoryUtil._Category x_Category, int x_CommodityGroupID)
         {
             return x_Category.DatabaseID > 0;
