@@ -12,7 +12,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Apis
     /// Product type definition lookup and search; requests send the AWSAccessKey value as the
     /// access token header.
     /// </summary>
-    public class DefinitionsApi : ApiBase
+    public partial class DefinitionsApi : ApiBase
     {
         /// <summary>
         /// Initializes a new instance of the <see cref="DefinitionsApi"/> class.
