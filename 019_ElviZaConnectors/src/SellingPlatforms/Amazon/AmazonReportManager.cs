@@ -30,12 +30,12 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon
 
         public void LogAllAvailableReports(StatusPublisherHelper x_Sph, CancelableObject x_CancelableObject = null)
         {
-            this._ReportService = new ReportsService(this.Connector.Configuration);
+            this._ReportService = new ReportsService(this.Connector.AmznConfig);
             ListReportsOptions options = new ListReportsOptions() { IncludeDataAttributes = "processingStatus,createdTime,reportOptions" };
             List<Report> reports = this._ReportService.GetReports(null, null, ConsolidatedReportProcessingStatus.NoPredetirminedValues, options, x_Sph: x_Sph, x_CancelableObject: x_CancelableObject);
 
             x_Sph.Publish($"REPORTS: {reports.Count} reports of types:");
-            foreach (var g in from r in reports group r by r.reportType.ToString() into g select g)
+            foreach (var g in from r in reports group r by r.ReportType.ToString() into g select g)
                 x_Sph.Publish($"REPORT(S):  {g.Key} with {g.Count()} reports");
 
         }
@@ -52,7 +52,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon
             StatusPublisherHelper x_Sph,
             CancelableObject x_CancelableObject = null)
         {
-            this._ReportService = new ReportsService(this.Connector.Configuration);
+            this._ReportService = new ReportsService(this.Connector.AmznConfig);
 
             /*
                 Check if we should even and then if we can, request a report. 
@@ -104,17 +104,17 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon
                     }
                     , x_Sph: x_Sph, x_CancelableObject: x_CancelableObject).ToArray();
 
-            x_Sph.Publish($"REPORTS: Requested {string.Join(",", ss.Select(x => x.reportType))}, got {ss.Length}");
+            x_Sph.Publish($"REPORTS: Requested {string.Join(",", ss.Select(x => x.ReportType))}, got {ss.Length}");
 
             List<Report> late =
                 (from r in ss
                  where !infos.Any(i =>
                  {
-                     if (i.ReportID == r.reportId)
+                     if (i.ReportID == r.ReportId)
                          return true;
                      return false;
                  })
-                 where r.processingStatus.ToEnum<ConsolidatedReportProcessingStatus>().IsAvailableOrLater()
+                 where r.ProcessingStatus.ToEnum<ConsolidatedReportProcessingStatus>().IsAvailableOrLater()
                  select r).ToList();
 
             if (late.Any())
@@ -132,9 +132,9 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon
                     {
                         CreationDate = DateTime.Now,
                         Processed = true,
-                        ReportID = lateReport.reportId,
-                        ReportType = lateReport.reportType,
-                        StartDate = lateReport.dataStartTime ?? lateReport.createdTime ?? DateTime.Now,
+                        ReportID = lateReport.ReportId,
+                        ReportType = lateReport.ReportType,
+                        StartDate = lateReport.DataStartTime ?? lateReport.CreatedTime ?? DateTime.Now,
                         Tries = 0
                     };
                     infos.Add(
@@ -142,7 +142,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon
                         );
 
                     x_Sph.Publish(
-                        $"REPORTS: {lateReport.reportType}, {lateReport.reportId} we are adding back to the mix.");
+                        $"REPORTS: {lateReport.ReportType}, {lateReport.ReportId} we are adding back to the mix.");
                 }
                 SaveReportProcessingInfos("Downloader", infos);
             }
@@ -163,8 +163,8 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon
 
                 if (reportType != null)
                 {
-                    var t = (from g in ss where g.reportType == reportType select g).First();
-                    var x_TimeBound = t.dataStartTime ?? t.createdTime;
+                    var t = (from g in ss where g.ReportType == reportType select g).First();
+                    var x_TimeBound = t.DataStartTime ?? t.CreatedTime;
 
                     enumerable =
                         from e in enumerable
@@ -176,7 +176,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon
 
                 foreach (var info in enumerable)
                 {
-                    if (x_CancelableObject?.IsCancelled ?? false)
+                    if (x_CancelableObject?.IsCanceled() ?? false)
                         break;
 
                     int Count_ms = (int)System.DateTime.Now.Subtract(info.CreationDate).TotalMilliseconds;
@@ -187,7 +187,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon
                         continue;
                     }
 
-                    Report r = ss.First(x => x.reportId == info.ReportID);
+                    Report r = ss.First(x => x.ReportId == info.ReportID);
                     x_Sph.Publish(
                         $"REPORTS: Considering processing for {info.ReportType} (id: {info.ReportID}), AVAILABLE.");
 
@@ -199,10 +199,10 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon
                         List<Report> reportresults2 = _ReportService.GetReports(ReportType: info.ReportType,
                             dataStartTime: null, processingStatusConsolidated: null, x_Options: x_Options2, x_Sph: x_Sph,
                             x_CancelableObject: x_CancelableObject);
-                        var rx = reportresults2.FirstOrDefault(x => x.reportId == info.ReportID);
+                        var rx = reportresults2.FirstOrDefault(x => x.ReportId == info.ReportID);
                         if (rx != null)
                         {
-                            bool done = rx.processingStatus.ToEnum<ConsolidatedReportProcessingStatus>()
+                            bool done = rx.ProcessingStatus.ToEnum<ConsolidatedReportProcessingStatus>()
                                 .IsAvailableOrLater();
                         }
                     }
@@ -228,20 +228,20 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon
                         {
                             bad = false;
                             x_Sph.Publish(
-                                $"REPORTS: Got found data for {x_In_report?.reportId}, {x_In_report?.reportType} type.");
+                                $"REPORTS: Got found data for {x_In_report?.ReportId}, {x_In_report?.ReportType} type.");
                             info.Tries = 0;
                             info.Processed = true;
                             info.CreationDate = DateTime.Now;
 
                             SaveReportProcessingInfos("Downloader", infos);
 
-                            if (x_In_report?.reportType == AmazonSPConnector.OrderReport_FBM)
+                            if (x_In_report?.ReportType == AmazonSPConnector.OrderReport_FBM)
                             {
-                                var OrderReports = ProcessMerchantOrdersReport(x_In_report, null, x_Sph.AsRoot);
+                                var OrderReports = ProcessMerchantOrdersReport(x_In_report, null, x_Sph);
                             }
                             else
                             {
-                                x_Sph.Publish($"REPORTS: Dropping out of downloader code for {x_In_report?.reportType}.");
+                                x_Sph.Publish($"REPORTS: Dropping out of downloader code for {x_In_report?.ReportType}.");
                             }
                         }
                         else
@@ -260,7 +260,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon
                             x_NInfos[0].Processed = x_NInfos[0].Tries <= 0;
                         }
 
-                        x_Sph.Fault(e, $"ERROR: while processing new order report: {info.ReportType} (id: {info.ReportID}), {x_NInfos.Length} entries");
+                        x_Sph.AddStatus(e, $"ERROR: while processing new order report: {info.ReportType} (id: {info.ReportID}), {x_NInfos.Length} entries");
 
                         SaveReportProcessingInfos("Downloader", infos);
                     }
@@ -304,10 +304,10 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon
 
 
                 var x_Reports = from r in x_ReportResults
-                                where r.processingStatus.ToEnum<ConsolidatedReportProcessingStatus>()
+                                where r.ProcessingStatus.ToEnum<ConsolidatedReportProcessingStatus>()
                                     .IsAvailableOrLater()
-                                where r.reportType.Equals(reportType)
-                                orderby r.createdTime descending
+                                where r.ReportType.Equals(reportType)
+                                orderby r.CreatedTime descending
                                 select r;
 
 
@@ -318,7 +318,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon
                 if (reportType == "_GET_ORDERS_DATA_")
                 {
                     x_Sph.Publish(
-                        $"Reports Avail for {reportType}: {String.Join(",", x_Reports.Select(r => $"{r.reportId}"))}");
+                        $"Reports Avail for {reportType}: {String.Join(",", x_Reports.Select(r => $"{r.ReportId}"))}");
                 }
 
                 if (x_Schedule != null && x_Schedule.Count > 0)
@@ -356,7 +356,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon
                     }
                     else
                     {
-                        x_Sph.Publish($"REPORTS: Skipping creation of order reports, we have a schedule for {reportType} at {x_Schedule[0].period} intervals.");
+                        x_Sph.Publish($"REPORTS: Skipping creation of order reports, we have a schedule for {reportType} at {x_Schedule[0].Period} intervals.");
                     }
                 }
                 else

@@ -18,7 +18,7 @@ using static ElviZa.Connectors.SellingPlatforms.Amazon.Utilities.AmazonLogger;
 
 namespace ElviZa.Connectors.SellingPlatforms.Amazon
 {
-    public class AmazonSPConnector : ISellingPlatformConnector
+    public partial class AmazonSPConnector : ISellingPlatformConnector
     {
 
         #region private class members

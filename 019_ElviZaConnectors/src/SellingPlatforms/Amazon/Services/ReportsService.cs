@@ -16,7 +16,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Services
     /// <summary>
     /// Provide methods to manage the amazon reports api.
     /// </summary>
-    public class ReportsService
+    public partial class ReportsService
     {
         #region Properties
 
