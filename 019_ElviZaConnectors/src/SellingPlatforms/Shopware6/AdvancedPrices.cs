@@ -11,7 +11,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Shopware6
     /// A price for a quantity range under one rule and currency. A null QuantityEnd leaves the
     /// range without an upper bound.
     /// </summary>
-    public class AdvancedPrices
+    public partial class AdvancedPrices
     {
         public decimal Price { get; set; }
         public string CurrencyCode { get; set; }

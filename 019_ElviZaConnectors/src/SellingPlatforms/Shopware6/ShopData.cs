@@ -9,7 +9,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Shopware6
     /// Holds values resolved from the shop, plus a two-level ID cache: a saved level for committed
     /// entries and a draft level for entries added since the last commit.
     /// </summary>
-    public class ShopData
+    public partial class ShopData
     {
         #region Fields (App)
 

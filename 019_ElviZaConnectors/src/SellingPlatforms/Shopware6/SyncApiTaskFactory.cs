@@ -20,7 +20,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Shopware6
 		{
 			// The upload is refused without images. Callers that clear ItemPictures before calling
 			// will throw here.
-			if (x_Data.ItemPictures.Count < 1)
+			if (x_Data.ImageInfos.Count < 1)
 				throw new ConnectorException("Item needs to have at least one image to be uploaded to Shopware");
 
 			// A fresh id is made on every call, including updates. It names this task so that
@@ -33,18 +33,18 @@ namespace ElviZa.Connectors.SellingPlatforms.Shopware6
 			// A null default site, which happens when there are no delivery times, gives an empty
 			// shop prefix in the product number and a price of zero.
 			string sShopName = siteData?.SiteShortID;
-			decimal dUnitPrice = siteData?.ItemPrice ?? 0.0M;
+			decimal dUnitPrice = siteData?.Price ?? 0.0M;
 			// Net is gross divided by (1 + rate/100), rounded to cents, and the tax part is the
 			// difference. With gross 119.00 and a rate of 19 the net is 100.00 and dVat is 19.00.
 			// The rate is divided before rounding, so its type must not truncate the division.
 			double dVat = (double)dUnitPrice - Math.Round((double)dUnitPrice / ((100 + x_ShopData.ProductTaxRate) / 100), 2);
 			var dtData = new
 			{
-				productNumber = $"{sShopName}_{x_Data.RefCode}",
+				productNumber = $"{sShopName}_{x_Data.Sku}",
 				price = new[] { new { currencyId = "b7d2554b0ce847cd82f3ac9bd1c0dfca", gross = (double)dUnitPrice, net = (double)dUnitPrice - dVat, linked = false } },
 				tax = new { id = "d6c6b558ab34485aaf05aff63c07e06f" },
 				ean = x_Data.EAN,
-				name = x_Data.ItemName,
+				name = x_Data.InternalTitle,
 				ata__art_ID__array = x_Data.ItemSKUs,
 				description = x_Data.ItemDescriptionHtml,
 				customFields = new { ata__art_Variation_ID = "" },
@@ -52,7 +52,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Shopware6
 				storefrontSalesChannelId = x_ShopData.SalesChannelIDs[0],
 			};
 
-			var rqData = new SyncApiPayload(Shopware6ClientBase.SyncOPType.Upsert, EntityTypeToString(ShopwareEntityType.PRODUCT), new[] { dtData });
+			var rqData = new SyncApiPayload(SyncApiAction.Upsert, EntityTypeToString(ShopwareEntityType.PRODUCT), new[] { dtData });
 			x_Tasks.Add(new SyncApiTask("UploadProduct", x_IsUpdate, sProductID, EntityTypeToString(ShopwareEntityType.PRODUCT), null, rqData));
 
 			// Advanced prices reference the product task and their rule tasks by placeholder. They
@@ -60,7 +60,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Shopware6
 			if (x_AdvancedPrices.Count > 0)
 			{
 				// From now on the new product ID must be used
-				var newPayload = new SyncApiPayload(Shopware6ClientBase.SyncOPType.Upsert, EntityTypeToString(ShopwareEntityType.PRODUCT))
+				var newPayload = new SyncApiPayload(SyncApiAction.Upsert, EntityTypeToString(ShopwareEntityType.PRODUCT))
 				{
 					Data = x_AdvancedPrices.ConvertAll(ap =>
 					{
@@ -99,7 +99,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Shopware6
 				taxRate = x_VatPercent,
 				position = 0,
 			};
-			var rqCreateTax = new SyncApiPayload(Shopware6ClientBase.SyncOPType.Upsert, EntityTypeToString(ShopwareEntityType.TAX), new[] { dtCreateTax });
+			var rqCreateTax = new SyncApiPayload(SyncApiAction.Upsert, EntityTypeToString(ShopwareEntityType.TAX), new[] { dtCreateTax });
 			x_Tasks.Add(new SyncApiTask("CreateTax", false, sID, EntityTypeToString(ShopwareEntityType.TAX), null, rqCreateTax));
 
 			return sID;
@@ -114,7 +114,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Shopware6
 				id = sID,
 				name = x_Name
 			};
-			var rqCreateManufacturer = new SyncApiPayload(Shopware6ClientBase.SyncOPType.Upsert, EntityTypeToString(ShopwareEntityType.PRODUCT_MANUFACTURER), new[] { dtCreateManufacturer });
+			var rqCreateManufacturer = new SyncApiPayload(SyncApiAction.Upsert, EntityTypeToString(ShopwareEntityType.PRODUCT_MANUFACTURER), new[] { dtCreateManufacturer });
 			x_Tasks.Add(new SyncApiTask("CreateManufacturer", false, sID, EntityTypeToString(ShopwareEntityType.PRODUCT_MANUFACTURER), null, rqCreateManufacturer));
 
 			return sID;
@@ -137,7 +137,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Shopware6
 					mediaId = x_MediaIDs[iPos],
 					position = iPos + 1
 				};
-				var rqCreateProductMediaLink = new SyncApiPayload(Shopware6ClientBase.SyncOPType.Upsert, EntityTypeToString(ShopwareEntityType.PRODUCT_MEDIA), new[] { dtCreateProductMediaLink });
+				var rqCreateProductMediaLink = new SyncApiPayload(SyncApiAction.Upsert, EntityTypeToString(ShopwareEntityType.PRODUCT_MEDIA), new[] { dtCreateProductMediaLink });
 				x_Tasks.Add(new SyncApiTask("AssignProductMediaLink", false, sProductMediaID, EntityTypeToString(ShopwareEntityType.PRODUCT_MEDIA), null, rqCreateProductMediaLink));
 			}
 
@@ -155,7 +155,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Shopware6
 					id = x_MediaLinkID
 				}
 			};
-			var rqUpdateProductCover = new SyncApiPayload(Shopware6ClientBase.SyncOPType.Upsert, EntityTypeToString(ShopwareEntityType.PRODUCT), new[] { dtUpdateProductCover });
+			var rqUpdateProductCover = new SyncApiPayload(SyncApiAction.Upsert, EntityTypeToString(ShopwareEntityType.PRODUCT), new[] { dtUpdateProductCover });
 			x_Tasks.Add(new SyncApiTask("AssignProductCover", false, x_ProductID, EntityTypeToString(ShopwareEntityType.PRODUCT), null, rqUpdateProductCover));
 		}
 
@@ -167,7 +167,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Shopware6
 				id = x_ProductID,
 				categories = x_CategoryIDs.ConvertAll(id => new { id = id }).ToArray()
 			};
-			var rqAssignCategories = new SyncApiPayload(Shopware6ClientBase.SyncOPType.Upsert, EntityTypeToString(ShopwareEntityType.PRODUCT), new[] { dtAssignCategories });
+			var rqAssignCategories = new SyncApiPayload(SyncApiAction.Upsert, EntityTypeToString(ShopwareEntityType.PRODUCT), new[] { dtAssignCategories });
 			x_Tasks.Add(new SyncApiTask("AssignProductCategories", false, x_ProductID, EntityTypeToString(ShopwareEntityType.PRODUCT), null, rqAssignCategories));
 		}
 
@@ -183,7 +183,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Shopware6
 				active = true,
 				cmsPageId = x_CmsPageID
 			};
-			var rqCreateCategory = new SyncApiPayload(Shopware6ClientBase.SyncOPType.Upsert, EntityTypeToString(ShopwareEntityType.CATEGORY), new[] { dtCreateCategory });
+			var rqCreateCategory = new SyncApiPayload(SyncApiAction.Upsert, EntityTypeToString(ShopwareEntityType.CATEGORY), new[] { dtCreateCategory });
 			SyncApiTask newTask = new SyncApiTask("CreateCategory", false, x_Name, EntityTypeToString(ShopwareEntityType.CATEGORY), null, rqCreateCategory);
 			x_Tasks.Add(newTask);
 
@@ -198,7 +198,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Shopware6
 			var dtRemoveProductEntities = x_IDs.ConvertAll(id => new { action = "delete", entity = EntityTypeToString(x_EntityType), payload = new[] { new { id = id } } }).ToArray();
 			// The raw operations array is handed over with no entity name, because each element
 			// carries its own action and entity.
-			var rqRemoveProductEntities = new SyncApiPayload(Shopware6ClientBase.SyncOPType.Upsert, dtRemoveProductEntities);
+			var rqRemoveProductEntities = new SyncApiPayload(SyncApiAction.Upsert, dtRemoveProductEntities);
 			x_Tasks.Add(new SyncApiTask($"RemoveEntities ({EntityTypeToString(x_EntityType)})", true, null, null, null, rqRemoveProductEntities));
 		}
 
@@ -206,7 +206,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Shopware6
 		public static void AddRemoveCategoryLinksTask(List<SyncApiTask> x_Tasks, string x_ProductID, List<string> x_CategoryIDs)
 		{
 			var dtRemoveCategoryLinks = new { action = "delete", entity = EntityTypeToString(ShopwareEntityType.PRODUCT_CATEGORY), payload = x_CategoryIDs.ConvertAll(id => new { categoryId = id, productId = x_ProductID }).ToArray() };
-			var rqRemoveCategoryLinks = new SyncApiPayload(Shopware6ClientBase.SyncOPType.Upsert, dtRemoveCategoryLinks);
+			var rqRemoveCategoryLinks = new SyncApiPayload(SyncApiAction.Upsert, dtRemoveCategoryLinks);
 			x_Tasks.Add(new SyncApiTask("RemoveProductCategoryLinks", true, null, null, null, rqRemoveCategoryLinks));
 		}
 
@@ -214,7 +214,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Shopware6
 		public static void AddRemoveOptionLinksTask(List<SyncApiTask> x_Tasks, string x_ProductID, List<string> x_OptionIDs)
 		{
 			var dtRemoveOptionLinks = new { action = "delete", entity = EntityTypeToString(ShopwareEntityType.PRODUCT_OPTION), payload = x_OptionIDs.ConvertAll(id => new { optionId = id, productId = x_ProductID }).ToArray() };
-			var rqRemoveOptionLinks = new SyncApiPayload(Shopware6ClientBase.SyncOPType.Upsert, dtRemoveOptionLinks);
+			var rqRemoveOptionLinks = new SyncApiPayload(SyncApiAction.Upsert, dtRemoveOptionLinks);
 			x_Tasks.Add(new SyncApiTask("RemoveProductOptionLinks", true, null, null, null, rqRemoveOptionLinks));
 		}
 
@@ -229,7 +229,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Shopware6
 					id = x_ProductID,
 					visibilities = x_SalesChannelIDs.ConvertAll(id => new { salesChannelId = id, visibility = 30 }).ToArray(),
 				};
-				var rqAssignVisibleInSaleschannels = new SyncApiPayload(Shopware6ClientBase.SyncOPType.Upsert, EntityTypeToString(ShopwareEntityType.PRODUCT), new[] { dtAssignVisibleInSalesChannels });
+				var rqAssignVisibleInSaleschannels = new SyncApiPayload(SyncApiAction.Upsert, EntityTypeToString(ShopwareEntityType.PRODUCT), new[] { dtAssignVisibleInSalesChannels });
 				x_Tasks.Add(new SyncApiTask("AssignVisibleInSaleschannel", false, null, null, null, rqAssignVisibleInSaleschannels));
 			}
 		}
@@ -247,7 +247,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Shopware6
 				filterable = true,
 				visibleOnProductDetailPage = true,
 			};
-			var rqCreatePropertyGroup = new SyncApiPayload(Shopware6ClientBase.SyncOPType.Upsert, EntityTypeToString(ShopwareEntityType.PROPERTY_GROUP), new[] { dtCreatePropertyGroup });
+			var rqCreatePropertyGroup = new SyncApiPayload(SyncApiAction.Upsert, EntityTypeToString(ShopwareEntityType.PROPERTY_GROUP), new[] { dtCreatePropertyGroup });
 			x_Tasks.Add(new SyncApiTask("CreatePropertyGroup", false, sID, EntityTypeToString(ShopwareEntityType.PROPERTY_GROUP), null, rqCreatePropertyGroup));
 
 			return sID;
@@ -263,7 +263,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Shopware6
 				name = x_Name,
 				groupId = "@{" + x_PropertyGroupID + ".data.id}"
 			};
-			var rqCreateOption = new SyncApiPayload(Shopware6ClientBase.SyncOPType.Upsert, EntityTypeToString(ShopwareEntityType.PROPERTY_OPTION), new[] { dtCreateOption });
+			var rqCreateOption = new SyncApiPayload(SyncApiAction.Upsert, EntityTypeToString(ShopwareEntityType.PROPERTY_OPTION), new[] { dtCreateOption });
 			x_Tasks.Add(new SyncApiTask("CreateOption", false, x_Name, EntityTypeToString(ShopwareEntityType.PROPERTY_OPTION), null, rqCreateOption));
 
 			return sID;
@@ -283,7 +283,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Shopware6
 					new { languageId = "b1133a7ee7ae00e28fa53bec4ce4d542", name = x_Name, shortCode = x_ShortCode },
 				}
 			};
-			var rqCreateUnit = new SyncApiPayload(Shopware6ClientBase.SyncOPType.Upsert, EntityTypeToString(ShopwareEntityType.UNIT), new[] { dtCreateUnit });
+			var rqCreateUnit = new SyncApiPayload(SyncApiAction.Upsert, EntityTypeToString(ShopwareEntityType.UNIT), new[] { dtCreateUnit });
 			x_Tasks.Add(new SyncApiTask("CreateUnit", false, x_Name, EntityTypeToString(ShopwareEntityType.UNIT), null, rqCreateUnit));
 
 			return sID;
@@ -301,7 +301,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Shopware6
 				options = x_OptionGuids.ConvertAll(guid => new { id = guid }).ToArray(),
 				customFields = new { ata__art_Variation_ID = "" },
 			};
-			var rqAssignVariationOptions = new SyncApiPayload(Shopware6ClientBase.SyncOPType.Upsert, EntityTypeToString(ShopwareEntityType.PRODUCT), new[] { dtAssignVariationOptions });
+			var rqAssignVariationOptions = new SyncApiPayload(SyncApiAction.Upsert, EntityTypeToString(ShopwareEntityType.PRODUCT), new[] { dtAssignVariationOptions });
 			x_Tasks.Add(new SyncApiTask("AssignVariationOptions", false, null, null, null, rqAssignVariationOptions));
 		}
 
@@ -317,7 +317,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Shopware6
 				optionId = guid
 			}).ToList().ToArray();
 
-			var rqCreateConfiguratorSettings = new SyncApiPayload(Shopware6ClientBase.SyncOPType.Upsert, EntityTypeToString(ShopwareEntityType.PRODUCT_CONFIGURATOR_SETTINGS), dtCreateConfiguratorSettings);
+			var rqCreateConfiguratorSettings = new SyncApiPayload(SyncApiAction.Upsert, EntityTypeToString(ShopwareEntityType.PRODUCT_CONFIGURATOR_SETTINGS), dtCreateConfiguratorSettings);
 			x_Tasks.Add(new SyncApiTask("CreateConfiguratorSettings", false, null, null, null, rqCreateConfiguratorSettings));
 		}
 
@@ -329,7 +329,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Shopware6
 				id = x_ProductGuid,
 				stock = x_Stock
 			};
-			var rqUpdateStock = new SyncApiPayload(Shopware6ClientBase.SyncOPType.Upsert, EntityTypeToString(ShopwareEntityType.PRODUCT), new[] { dtUpdateStock });
+			var rqUpdateStock = new SyncApiPayload(SyncApiAction.Upsert, EntityTypeToString(ShopwareEntityType.PRODUCT), new[] { dtUpdateStock });
 			x_Tasks.Add(new SyncApiTask("UpdateStock", false, null, null, null, rqUpdateStock));
 		}
 
@@ -341,7 +341,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Shopware6
 				id = x_ProductGuid,
 				active = false
 			};
-			var rqRequest = new SyncApiPayload(Shopware6ClientBase.SyncOPType.Upsert, EntityTypeToString(ShopwareEntityType.PRODUCT), new[] { dtRequest });
+			var rqRequest = new SyncApiPayload(SyncApiAction.Upsert, EntityTypeToString(ShopwareEntityType.PRODUCT), new[] { dtRequest });
 			x_Tasks.Add(new SyncApiTask("SetProductInactive", false, null, null, null, rqRequest));
 		}
 		#endregion Variations
@@ -352,7 +352,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Shopware6
 		{
 			// If this rule is still in use as a precondition in another rule (old rules or special prices of other items) it can't be deleted because of an SQL constraint
 			var dtRequest = new { action = "delete", entity = EntityTypeToString(ShopwareEntityType.RULE), payload = new[] { new { id = x_RuleID } } };
-			var rqRequest = new SyncApiPayload(Shopware6ClientBase.SyncOPType.Upsert, new[] { dtRequest });
+			var rqRequest = new SyncApiPayload(SyncApiAction.Upsert, new[] { dtRequest });
 			x_Task.Add(new SyncApiTask("RemoveRule", true, null, null, null, rqRequest));
 		}
 
@@ -407,7 +407,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Shopware6
 				},
 				salesChannels = x_ShopData.SalesChannelIDs.ConvertAll(id => new { salesChannelId = id }),
 			};
-			var rqCreateRule = new SyncApiPayload(Shopware6ClientBase.SyncOPType.Upsert, EntityTypeToString(ShopwareEntityType.RULE), new[] { dtCreateRule });
+			var rqCreateRule = new SyncApiPayload(SyncApiAction.Upsert, EntityTypeToString(ShopwareEntityType.RULE), new[] { dtCreateRule });
 			x_Task.Add(new SyncApiTask("CreateRule", false, x_Name, EntityTypeToString(ShopwareEntityType.RULE), null, rqCreateRule));
 
 			return sRuleID;
@@ -417,7 +417,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Shopware6
 		public static void AddRemoveAdvancedPricesTask(List<SyncApiTask> x_Task, List<string> x_PriceIDs)
 		{
 			var dtRequest = x_PriceIDs.ConvertAll(id => new { action = "delete", entity = EntityTypeToString(ShopwareEntityType.PRODUCT_PRICE), payload = new[] { new { id = id } } });
-			var rqRequest = new SyncApiPayload(Shopware6ClientBase.SyncOPType.Upsert, dtRequest);
+			var rqRequest = new SyncApiPayload(SyncApiAction.Upsert, dtRequest);
 			x_Task.Add(new SyncApiTask("RemoveAdvancedPrice", true, null, null, null, rqRequest));
 		}
 		#endregion Rules and Advanced Prices
@@ -437,7 +437,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Shopware6
 		public static string MapImageFileName(IUploadItemImageInfo x_Image)
 		{
 			// Shopware 6 image rules: max. 190 chars, only alphanum, _ or -
-			return Regex.Replace(x_Image.ImageName, @"[^\w-]+", "_").Left(190);
+			return Regex.Replace(x_Image.Filename, @"[^\w-]+", "_").Left(190);
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
