@@ -35,38 +35,39 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon
         /// </summary>
         private object ProcessMerchantOrdersReport(Report x_Report, object x_Orders, StatusPublisherHelper x_Sph)
         {
-            return null;
+                        return null;
         }
-    }
 
-    /// <summary>
-    /// The file helper the report manager makes: its report states as JSON files. In this namespace its name
-    /// comes before Utils.Sys.IO (static).
-    /// </summary>
-    internal class IO
-    {
         /// <summary>
-        /// The file's JSON as a T; null when the file is missing or unreadable.
+        /// The file helper the report manager makes: its report states as JSON files. Inside the manager its name
+        /// comes before Utils.Sys.IO (static).
         /// </summary>
-        public T TryReadFileAsAnObject<T>(string x_File) where T : class
+        private class IO
         {
-            try
+            /// <summary>
+                        /// The file's JSON as a T; null when the file is missing or unreadable (ReportProcessingInfos: such a
+            /// file loads as an empty list).
+            /// </summary>
+            public T TryReadFileAsAnObject<T>(string x_File) where T : class
             {
-                return File.Exists(x_File) ? JsonConvert.DeserializeObject<T>(File.ReadAllText(x_File)) : null;
+                try
+                {
+                    return File.Exists(x_File) ? JsonConvert.DeserializeObject<T>(File.ReadAllText(x_File)) : null;
+                }
+                catch (Exception)
+                {
+                    return null;
+                }
             }
-            catch (Exception)
-            {
-                return null;
-            }
-        }
 
-        public void WriteAFile(string x_File, bool x_Append, string x_Text)
-        {
-            Directory.CreateDirectory(Path.GetDirectoryName(x_File));
-            if (x_Append)
-                File.AppendAllText(x_File, x_Text);
-            else
-                File.WriteAllText(x_File, x_Text);
+            public void WriteAFile(string x_File, bool x_Append, string x_Text)
+            {
+                Directory.CreateDirectory(Path.GetDirectoryName(x_File));
+                if (x_Append)
+                    File.AppendAllText(x_File, x_Text);
+                else
+                    File.WriteAllText(x_File, x_Text);
+            }
         }
     }
 

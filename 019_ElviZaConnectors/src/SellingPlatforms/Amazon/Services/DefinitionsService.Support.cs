@@ -13,7 +13,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Services
 
         public requirement1_0 AddinfoRequirement(string x_Code, string x_Category, string x_Message, DirectoryInfo x_Folder, bool x_Flag = false)
         {
-            return new requirement1_0 { Code = x_Code, Category = x_Category, Message = x_Message, Folder = x_Folder, Flag = x_Flag };
+            return new requirement1_0();
         }
 
         public void AddRequirement(requirement1_0 x_Requirement)
@@ -23,14 +23,9 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Services
     }
 
     /// <summary>
-    /// One entry of the requirements collector, as DefinitionsService fills it.
+    /// One entry of the requirements collector (its fields are spelled nowhere).
     /// </summary>
     public class requirement1_0
     {
-        public string Code { get; set; }
-        public string Category { get; set; }
-        public string Message { get; set; }
-        public DirectoryInfo Folder { get; set; }
-        public bool Flag { get; set; }
     }
 }
