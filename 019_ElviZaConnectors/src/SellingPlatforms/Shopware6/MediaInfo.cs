@@ -6,7 +6,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Shopware6
     /// Details of media already on the shop, used to find existing uploads by file name, last
     /// update time and size.
     /// </summary>
-    public class MediaInfo
+    public partial class MediaInfo
     {
         #region Fields
 

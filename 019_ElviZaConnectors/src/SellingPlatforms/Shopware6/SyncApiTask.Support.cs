@@ -32,7 +32,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Shopware6
     /// One operation of the sync request: its action, the entity name and the entries (an entity
     /// name of null hands the raw operations over).
     /// </summary>
-    public class SyncApiPayload
+    public partial class SyncApiPayload
     {
         public SyncApiPayload(SyncApiAction x_Action, string x_Entity, object x_Data = null)
         {

@@ -37,17 +37,19 @@ namespace ElviZa.Connectors.SellingPlatforms.Shopware6
     /// A site of an item with the item's stock and the date it can be delivered (from when it is
     /// available, today at the earliest, plus its delivery time): the item data keeps both per item.
     /// </summary>
-    public class ItemSiteDeliveryTime : IUploadItemSiteData
+    public partial class ItemSiteDeliveryTime : IUploadItemSiteData
     {
         private readonly IUploadItemSiteData _Site;
 
         public ItemSiteDeliveryTime(IUploadItemData x_Item, IUploadItemSiteData x_Site)
         {
             _Site = x_Site;
+            Item = x_Item;
             NumberOfArticlesAvailable = x_Item.Stock;
             DeliveryDate = (x_Item.AvailableFrom > DateTime.Today ? x_Item.AvailableFrom : DateTime.Today).AddDays(x_Item.DeliveryTimeInDays);
         }
 
+        public IUploadItemData Item { get; }
         public int NumberOfArticlesAvailable { get; }
         public DateTime DeliveryDate { get; }
         public int SiteID => _Site.SiteID;

@@ -171,7 +171,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Shopware6
 							// Matches the ref code as it is, upper-cased or lower-cased, together
 							// with the original name for the first sales channel, and limited to
 							// this shop.
-							var dbProduct = (from sd in _Connector.Tools.FindAssociatedEntities<ExistingProduct>(e => (e.ProductRefCode == x_UploadData.ItemRefCode || e.ProductRefCode == x_UploadData.ItemRefCode.ToUpper() || e.ProductRefCode == x_UploadData.ItemRefCode.ToLower()) && e.OriginalName == x_UploadData.ItemNames[sSalesChannelID])
+							var dbProduct = (from sd in _Connector.Tools.FindAssociatedEntities<ExistingProduct>(e => (e.ProductRefCode == x_UploadData.Sku || e.ProductRefCode == x_UploadData.Sku.ToUpper() || e.ProductRefCode == x_UploadData.Sku.ToLower()) && e.OriginalName == x_UploadData.ItemNames[sSalesChannelID])
 											 where sd.Configurator == shopInfo.ShopData
 											 select sd)
 												.FirstOrDefault();
@@ -265,7 +265,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Shopware6
 								List<int> sStockQuantities;
 								if (_Connector.Setting.ResolveVariations)
 								{
-									sStockQuantities = _Connector.Tools.FindAssociatedEntities<ExistingProduct>(a => a is ExistingProduct && a.ProductRefCode == x_UploadData.ProductRefCode).ConvertAll(p => p.StockQuantity);
+									sStockQuantities = _Connector.Tools.FindAssociatedEntities<ExistingProduct>(a => a is ExistingProduct && a.ProductRefCode == x_UploadData.Sku).ConvertAll(p => p.StockQuantity);
 								}
 								else
 								{
@@ -318,7 +318,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Shopware6
 										listIdsForRemoving.Add(idFromAce);
 									}
 								}
-								foreach (var productFromShop in _Connector.Tools.FindAssociatedEntities<ExistingProduct>(a => a.ProductRefCode == x_UploadData.ProductRefCode))
+								foreach (var productFromShop in _Connector.Tools.FindAssociatedEntities<ExistingProduct>(a => a.ProductRefCode == x_UploadData.Sku))
 								{
 									if (!listIdsForRemoving.Contains(productFromShop.ProductID))
 									{
@@ -339,7 +339,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Shopware6
 							decimal dCoverPrice = x_UploadData.CoverPrice > x_UploadData.ItemPrice ? x_UploadData.CoverPrice : x_UploadData.ItemPrice;
 							x_UploadData.ItemProperties["CoverPrice"] = _Connector.Tools.VatExempt(dCoverPrice).ToString();
 
-							if (defaultItemSiteData?.SpecialPrice > 0)
+							if (defaultItemSiteData?.SalePrice > 0)
 								x_UploadData.ItemProperties["SpecialPriceExpiryDate"] = defaultItemSiteData.SpecialPriceDeadline.ToString();
 							else
 								x_UploadData.ItemProperties.Remove("SpecialPriceExpiryDate");
@@ -369,14 +369,14 @@ namespace ElviZa.Connectors.SellingPlatforms.Shopware6
 
 								var x_MainUploadData = _Connector.ConnectorHelper.ToIUUData(sid, x_UploadData.ItemID);
 								x_MainUploadData.ItemID = x_UploadData.MainImageId;
-								x_MainUploadData.ItemRefCode = x_UploadData.MainImageRefCode;
+								x_MainUploadData.Sku = x_UploadData.MainImageRefCode;
 								x_MainUploadData.ItemProperties["SHOPWARE6_USE_ONLY_FOR_PARENT"] = "TRUE";
 								x_MainUploadData.ItemProperties["SHOPWARE6_DISABLE_DETAIL_VIEW"] = x_UploadData.MainImageDisableDetailView;
 								x_MainUploadData.ItemProperties["SHOPWARE6_IMAGE_MAIN_FILENAME_ONLY_FOR_PARENT"] = lsFileIDs.LastOrDefault();
 
 								// Clearing the pictures makes AddUploadProductTask read a null
 								// Count for the parent product.
-								x_MainUploadData.ItemPictures = null;
+								x_MainUploadData.ImageInfos = null;
 
 								sProductID = SyncApiTaskFactory.AddUploadProductTask(lsTasks, x_MainUploadData, new List<AdvancedPrices>() { }, shopData, true);
 
@@ -405,7 +405,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Shopware6
 								if (mi == null)
 								{
 									string sMediaID = _Connector.ConnectorHelper.CreateEntryGuid();
-									mi = new MediaInfo(x_UploadData.ItemPictures.FirstOrDefault(p => p.ToStringField() == sFileName).ImageID, sFileName, sMediaID);
+									mi = new MediaInfo(x_UploadData.ImageInfos.FirstOrDefault(p => p.ToStringField() == sFileName).ImageID, sFileName, sMediaID);
 									lsMedia.Add(mi);
 
 									// Remove all duplicate images from Shopware
@@ -415,7 +415,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Shopware6
 
 								lsFileIDs.Remove(mi.FileName);
 							}
-							var lsProductMediaIDs = SyncApiTaskFactory.AddAssignMediaLinksTask(lsTasks, sProductID, lsMedia.ConvertAll(m => m.MediaID));
+							var lsProductMediaIDs = SyncApiTaskFactory.AddAssignMediaLinksTask(lsTasks, sProductID, lsMedia.ConvertAll(m => m.ID));
 							if (lsMedia.Count > 0)
 								SyncApiTaskFactory.AddAssignCoverMediaTask(lsTasks, sProductID, lsProductMediaIDs[Math.Max(0, lsMedia.FindIndex(m => m.ImageId == x_UploadData.MainImageId))]);
 							SyncApiTaskFactory.AddAssignCategoriesTask(lsTasks, sProductID, GetOrCreateCategory(lsTasks, shopData, lsCategoryPaths));
@@ -434,13 +434,13 @@ namespace ElviZa.Connectors.SellingPlatforms.Shopware6
 								dbProduct.SpecialPriceRuleID = null;
 							}
 
-							if (defaultItemSiteData?.SpecialPrice > 0)
+							if (defaultItemSiteData?.SalePrice > 0)
 							{
 								// Create new rule
-								SyncApiTaskFactory.AddCreateRuleTask(lsTasks, GetSpecialPriceRuleName(x_UploadData.ItemRefCode), $"Special price for product {x_UploadData.ItemRefCode}", ShopwareRuleType.CART, new { type = "shippingMethod", value = new { shippingMethodIds = shopData.ShippingMethodIDs, @operator = "=" } }, shopData);
+								SyncApiTaskFactory.AddCreateRuleTask(lsTasks, GetSpecialPriceRuleName(x_UploadData.Sku), $"Special price for product {x_UploadData.Sku}", ShopwareRuleType.CART, new { type = "shippingMethod", value = new { shippingMethodIds = shopData.ShippingMethodIDs, @operator = "=" } }, shopData);
 
 								// Create advanced price for special price
-								var lsSpecialPriceTask = new SyncApiPayload(Shopware6ClientBase.SyncOPType.Upsert, SyncApiTaskFactory.EntityTypeToString(ShopwareEntityType.PRODUCT_PRICE))
+								var lsSpecialPriceTask = new SyncApiPayload(SyncApiAction.Upsert, SyncApiTaskFactory.EntityTypeToString(ShopwareEntityType.PRODUCT_PRICE))
 								{
 									Data = new[] {
 										new
@@ -448,7 +448,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Shopware6
 											id = _Connector.ConnectorHelper.CreateEntryGuid(),
 											productId = $"@{{{sProductID}.data.id}}",
 											ruleId = $"@{{{lsTasks.Last().Id}.data.id}}",
-											price = new { currencyId = "b7d2554b0ce847cd82f3ac9bd1c0dfca", gross = defaultItemSiteData.SpecialPrice, net = defaultItemSiteData.SpecialPrice / 1.19M },
+											price = new { currencyId = "b7d2554b0ce847cd82f3ac9bd1c0dfca", gross = defaultItemSiteData.SalePrice, net = defaultItemSiteData.SalePrice / 1.19M },
 											quantityStart = 1,
 										},
 									},
@@ -517,8 +517,8 @@ namespace ElviZa.Connectors.SellingPlatforms.Shopware6
 		private bool CheckItemData(IUploadItemData x_UploadData, ShopData x_ShopData, StatusPublisherHelper x_Sph)
 		{
 			// This name is used only in messages. The real file names come from MapImageFileName.
-			string sUploadFileName = $"{x_UploadData.ItemRefCode}.jpg";
-			if (x_UploadData.ItemPictures.Count == 0)
+			string sUploadFileName = $"{x_UploadData.Sku}.jpg";
+			if (x_UploadData.ImageInfos.Count == 0)
 			{
 				x_Sph.RecordEntry(x_UploadData.ItemID, StatusEntryType.Error, $"Item {sUploadFileName} has no images and could not be uploaded to shop \"{x_ShopData.ShopName}\"");
 				return false;
@@ -549,7 +549,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Shopware6
 			var lsFileIDs = new List<string>();
 			// Images already in the shop under the mapped name are reused as they are. All others
 			// are downloaded and uploaded. The list keeps picture order.
-			foreach (var ui in x_UploadData.ItemPictures)
+			foreach (var ui in x_UploadData.ImageInfos)
 			{
 				string sFileName = SyncApiTaskFactory.MapImageFileName(ui);
 				string sFileID = x_Client.GetFileIDNoExceptions(sFileName, x_ShopData.SalesChannelIDs[0]);
@@ -560,12 +560,12 @@ namespace ElviZa.Connectors.SellingPlatforms.Shopware6
 				}
 
 				// Download image and upload it to Shopware
-				var rqDownloadImage = new RestRequest(ui.ImageURL);
+				var rqDownloadImage = new RestRequest(ui.Url);
 				var rsDownloadImage = _Connector.Tools.SendAceApiRequest(rqDownloadImage);
 				if (rsDownloadImage.ResponseStatus != ResponseStatus.Completed || rsDownloadImage.StatusCode != HttpStatusCode.OK)
 				{
 					// Error: Could not download image
-					throw new ConnectorException($"Image could not be downloaded from {ui.ImageURL}. Received Status {rsDownloadImage.StatusCode} and Description {rsDownloadImage.StatusDescription}.");
+					throw new ConnectorException($"Image could not be downloaded from {ui.Url}. Received Status {rsDownloadImage.StatusCode} and Description {rsDownloadImage.StatusDescription}.");
 				}
 				x_Client.UploadFile(sFileName, rsDownloadImage.RawBytes, x_ShopData.SalesChannelIDs[0]);
 				lsFileIDs.Add(sFileName);
@@ -633,7 +633,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Shopware6
 				}
 				else
 				{
-					sTopCategoryGuid = SyncApiTaskFactory.AddCreateCategoryTask(x_Tasks, x_ShopData.RootCategoryId, lsPathParts[0], x_ShopData.DefaultCategoryCmsPageId);
+					sTopCategoryGuid = SyncApiTaskFactory.AddCreateCategoryTask(x_Tasks, x_ShopData.RootCategoryId, lsPathParts[0], x_ShopData.CmsPageId);
 					// Add throws if the key is already present, which the ContainsKey check above
 					// rules out.
 					x_ShopData.CategoryGuids.Add(lsPathParts[0], sTopCategoryGuid);
@@ -652,7 +652,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Shopware6
 					else
 					{
 						string sCurrentPath = lsPathParts[iPos];
-						string sNewCategoryGuid = SyncApiTaskFactory.AddCreateCategoryTask(x_Tasks, sCategoryGuid, sCurrentPath, x_ShopData.DefaultCategoryCmsPageId);
+						string sNewCategoryGuid = SyncApiTaskFactory.AddCreateCategoryTask(x_Tasks, sCategoryGuid, sCurrentPath, x_ShopData.CmsPageId);
 						x_ShopData.CategoryGuids[sPreviousPath] = sNewCategoryGuid;
 						sCategoryGuid = sNewCategoryGuid;
 					}
@@ -769,12 +769,12 @@ namespace ElviZa.Connectors.SellingPlatforms.Shopware6
 					case RuleChange.States.Create:
 						if (sidrns.RuleID == null)
 						{
-							string sName = $"Bundle Rule {x_UploadData.ItemRefCode}-{sidrns.BundlePriceInfo}", sNameOrig = sName;
+							string sName = $"Bundle Rule {x_UploadData.Sku}-{sidrns.BundlePriceInfo}", sNameOrig = sName;
 							// A number is added to the rule name until the name is unique in
 							// RuleGuids. For example, "X", "X (1)", "X (2)".
 							for (int iCnt = 1; x_ShopData.RuleGuids.ContainsKey(sName); ++iCnt)
 								sName = $"{sNameOrig} ({iCnt})";
-							sidrns.RuleID = SyncApiTaskFactory.AddCreateRuleTask(x_Tasks, sName, $"Bundle prices for item {x_UploadData.ItemRefCode}, bundle {sidrns.BundlePriceInfo}", ShopwareRuleType.ITEM, sidrns.AdditionalPriceRule.GetRuleForShopware(false), x_ShopData);
+							sidrns.RuleID = SyncApiTaskFactory.AddCreateRuleTask(x_Tasks, sName, $"Bundle prices for item {x_UploadData.Sku}, bundle {sidrns.BundlePriceInfo}", ShopwareRuleType.ITEM, sidrns.AdditionalPriceRule.GetRuleForShopware(false), x_ShopData);
 							(sidrns.Task as SyncApiPayload.rqData).data[0].ruleIds = new[] { sidrns.RuleID }; // Add dependency now that we know the rule ID
 						}
 
@@ -796,10 +796,10 @@ namespace ElviZa.Connectors.SellingPlatforms.Shopware6
 					case RuleChange.States.ExtendOrReplace:
 						if (sidrns.RuleID == null)
 						{
-							string sName = $"Bundle Rule {x_UploadData.ItemRefCode}-{sidrns.BundlePriceInfo}", sNameOrig = sName;
+							string sName = $"Bundle Rule {x_UploadData.Sku}-{sidrns.BundlePriceInfo}", sNameOrig = sName;
 							for (int iCnt = 1; x_ShopData.RuleGuids.ContainsKey(sName); ++iCnt)
 								sName = $"{sNameOrig} ({iCnt})";
-							sidrns.RuleID = SyncApiTaskFactory.AddCreateRuleTask(x_Tasks, sName, $"Bundle prices for item {x_UploadData.ItemRefCode}, bundle {sidrns.BundlePriceInfo}", ShopwareRuleType.ITEM, sidrns.AdditionalPriceRule.GetRuleForShopware(false), x_ShopData);
+							sidrns.RuleID = SyncApiTaskFactory.AddCreateRuleTask(x_Tasks, sName, $"Bundle prices for item {x_UploadData.Sku}, bundle {sidrns.BundlePriceInfo}", ShopwareRuleType.ITEM, sidrns.AdditionalPriceRule.GetRuleForShopware(false), x_ShopData);
 							(sidrns.Task as SyncApiPayload.rqData).data[0].ruleIds = new[] { sidrns.RuleID }; // Add dependency now that we know the rule ID
 						}
 						// ExistingRule is dereferenced without a null check, so this state assumes
