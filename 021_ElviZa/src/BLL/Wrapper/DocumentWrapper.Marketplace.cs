@@ -13,8 +13,8 @@ using ElviZa.Config.Data;
 
 namespace ElviZa.BLL.Wrapper {
 	// The members of DocumentWrapper that read the documents of another generation (DocumentCorporationData with its
-	// number range numbers, MPOrderId, ShopConnector, ParentDocument.MarketPlace, IsMerchantFulfilledOrder,
-	// PartnerMarketPlace): out of the build (ElviZa.BLL.csproj) until 015 holds them.
+	// number range numbers, MPOrderId, ShopConnector, ParentDocument.MarketPlace, IsMerchantFulfilledOrder): 015 keeps
+	// them in memory (DocumentEntity.Marketplace.cs); the enums stand in DocumentWrapper.Marketplace.Support.cs.
 	public partial class DocumentWrapper {
 		/// <summary>
 		/// Throws when DocumentCorporationData is null, because there is no null guard on that
