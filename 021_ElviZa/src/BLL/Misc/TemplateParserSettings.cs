@@ -5,7 +5,6 @@ using System.Drawing.Drawing2D;
 using System.Text.RegularExpressions;
 
 using ElviZa.Config.Data;
-using ElviZa.DAL;
 
 namespace ElviZa.BLL.Misc
 {

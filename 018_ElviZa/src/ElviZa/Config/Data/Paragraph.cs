@@ -15,7 +15,7 @@ namespace ElviZa.Config.Data
         Exclude = true,
         StripAfterObfuscation = true,
         ApplyToMembers = true)]
-    public class Paragraph : SerializeableObject, IXmlPersistence
+    public partial class Paragraph : SerializeableObject, IXmlPersistence
     {
         public Paragraph() { }
 

@@ -1,0 +1,40 @@
+namespace ElviZa.BLL.Misc
+{
+	/// <summary>
+	/// The names TemplateParserSettings.cs reads that stand nowhere in this tree, written from its calls: the
+	/// slide-show site and the string helper are the template parser's (TemplateParser.Support.cs); the gradient
+	/// folders, the border separator, the gradient file names and the user text of a gradient without a direction
+	/// are spelled nowhere (none, null). Nothing creates the settings.
+	/// </summary>
+	public partial class TemplateParserSettings
+	{
+		private class Global : TemplateParser.Global
+		{
+		}
+
+		private class StringHelper : TemplateParser.StringHelper
+		{
+		}
+
+		private static class Constants
+		{
+			public static readonly string sConstWebsiteContentUrl = null;
+			public static readonly string sConstWebsiteGraphicsFolder = null;
+			public static readonly string SavePathForBackgroundGradients = null;
+			public static readonly char ssBorderSeparator = '\0';
+		}
+
+		private static class GUIStrings
+		{
+			public static readonly string ugBackgroundIsSet = null;
+		}
+
+		private partial class GradientSetting
+		{
+			private string GetFilePath(string x_sFolder, int width, int height, int pixelsBefore, int pixelsAfter, bool x_Url)
+			{
+				return null;
+			}
+		}
+	}
+}
