@@ -3,7 +3,7 @@ namespace ElviZa.DAL.HelperClasses
 	using SD.LLBLGen.Pro.ORMSupportClasses;
 
 	/// <summary>Field Creation Class for entity ApImagesEntity and all it's subtypes.</summary>
-	public class ApImagesFields
+	public partial class ApImagesFields
 	{
 		/// <summary>Creates a new ApImagesEntity.ApImageId field instance.</summary>
 		public static EntityField2 ApImageId

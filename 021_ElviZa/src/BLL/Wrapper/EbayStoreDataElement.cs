@@ -18,7 +18,7 @@ namespace ElviZa.BLL.Wrapper
     /// Serializable carrier for one user's store settings. Two category IDs are held as Int64 while
     /// the user IDs are Int32.
     /// </summary>
-    public class EbayStoreDataElement : SerializeableObject
+    public partial class EbayStoreDataElement : SerializeableObject
     {
         private string _EbayUser;
         private Int32 _EbayUserDBID;

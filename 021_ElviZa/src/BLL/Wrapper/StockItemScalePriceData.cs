@@ -16,7 +16,7 @@ namespace ElviZa.BLL.Wrapper
   /// Holds a list of scale prices plus a flag for the whole set. The list starts as null until
   /// assigned, so callers must check before iterating.
   /// </summary>
-  public class StockItemScalePriceData : SerializeableObject
+  public partial class StockItemScalePriceData : SerializeableObject
   {
     #region Fields
 

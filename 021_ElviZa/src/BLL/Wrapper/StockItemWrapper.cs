@@ -25,7 +25,7 @@ namespace ElviZa.BLL.Wrapper {
 
 	/// <summary>
 	/// Per-user eBay store category settings, serialized as an array into
-	/// StockItem.EbayStoreCategories.
+	/// StockItem.EbayStoreCategoryData.
 	/// </summary>
 	public class EbayStoreDataElementList : List<EbayStoreDataElement> {
 
@@ -46,12 +46,12 @@ namespace ElviZa.BLL.Wrapper {
 			// An invalid id returns null even when x_AddNewIfNotExists is true.
 			if (!x_DbUserDBID.IsValidDBID($"{depiction.Function} error:")) return null;
 
-			var e = this.FirstOrDefault(d => d.DbUserID == x_DbUserDBID);
+			var e = this.FirstOrDefault(d => d.DBUserID == x_DbUserDBID);
 
 			// Returns the first match, so duplicate DbUserIDs after the first are never returned.
 			if (e != null || !x_AddNewIfNotExists) return e;
 
-			e = new EbayStoreDataElement() { DbUserID = x_DbUserDBID, EbayUser = null };
+			e = new EbayStoreDataElement() { DBUserID = x_DbUserDBID, EbayUser = null };
 
 			Add(e);
 
@@ -71,11 +71,11 @@ namespace ElviZa.BLL.Wrapper {
 		/// </summary>
 		public void Add(int x_DbUserId, int x_EbayUserDBID, string x_EbayUser, long x_StoreCategory1ID, long x_StoreCategory2ID) {
 			var element = new EbayStoreDataElement() {
-				DbUserID = x_DbUserId,
+				DBUserID = x_DbUserId,
 				EbayUserDBID = x_EbayUserDBID,
 				EbayUser = x_EbayUser,
-				StoreCategory1ID = x_StoreCategory1ID,
-				StoreCategory2ID = x_StoreCategory2ID
+				EbayStoreCategory1ID = x_StoreCategory1ID,
+				EbayStoreCategory2ID = x_StoreCategory2ID
 			};
 			// A second category of 0 means no second category, so the ad is sent to store category
 			// 1 only.
@@ -93,7 +93,26 @@ namespace ElviZa.BLL.Wrapper {
 
 
 
-	public partial class StockItemWrapper {
+	/// <summary>
+	/// delivers bussiness objects
+	/// </summary>
+	public partial class StockItemWrapper : EntityWrapperBase {
+
+		/// <summary>
+		/// NEW unified data model
+		/// </summary>
+		public StockItemEntity StockItem
+		{
+			get { return _Entity as StockItemEntity; }
+		}
+
+
+		public CarPartsCompatibilityData CarPartsComptibilityData
+		{
+			get { return new CarPartsCompatibilityData(StockItem.CarPartsComptibilityData); }
+			set { StockItem.CarPartsComptibilityData = value.GetXml(); }
+		}
+
 		#region Variation Specifications
 
 		/// <summary>
@@ -119,10 +138,9 @@ namespace ElviZa.BLL.Wrapper {
 		/// </summary>
 		public void SetItemVariationSpecs(List<ItemVariationSpec> x_VariationSpecs) {
 			// Null and empty lists are both stored as an empty string, which reads back as null.
-			// This uses the globalization serializer, while the getter uses the utils one.
 			StockItem.VariationSpec = (x_VariationSpecs == null || x_VariationSpecs.Count == 0)
 				? ""
-				: Shared.Globalization.Serializer.Serialize(x_VariationSpecs);
+				: Serializer.Serialize(x_VariationSpecs);
 		}
 
 		/// <summary>
@@ -130,15 +148,15 @@ namespace ElviZa.BLL.Wrapper {
 		/// </summary>
 		public StockItemVariationInstanceValueCaseInsensitiveDictionary GetVariationSpecificData() {
 			// Returns null, not an empty dictionary, when nothing is stored or parsing fails.
-			if (string.IsNullOrWhiteSpace(StockItem.VariationInstance)) {
+			if (string.IsNullOrWhiteSpace(StockItem.VariationSpecificsData)) {
 				return null;
 			}
 
 			StockItemVariationInstanceValueCaseInsensitiveDictionary d = null;
 			try {
-				d = (StockItemVariationInstanceValueCaseInsensitiveDictionary) Shared.Globalization.Serializer.Deserialize(StockItem.VariationInstance, typeof (StockItemVariationInstanceValueCaseInsensitiveDictionary));
+				d = (StockItemVariationInstanceValueCaseInsensitiveDictionary) Serializer.Deserialize(StockItem.VariationSpecificsData, typeof (StockItemVariationInstanceValueCaseInsensitiveDictionary));
 			} catch (Exception ex) {
-				new Logger(this).Write("Error deserializing StockItemVariationInstance: " + StockItem.VariationInstance, ex);
+				new Logger(this).Write("Error deserializing StockItemVariationInstance: " + StockItem.VariationSpecificsData, ex);
 			}
 			return d;
 		}
@@ -204,7 +222,7 @@ namespace ElviZa.BLL.Wrapper {
 						d.Lot = variationSpecData.GetValues(StockItemDB.VariationInstanceProperty.Lot);
 					}
 					if (itemVariationSpec.VariationUVP) {
-						d.UVP = variationSpecData.GetValues(StockItemDB.VariationInstanceProperty.UVP);
+						d.UVP = variationSpecData.GetValues(StockItemDB.VariationInstanceProperty.UVP).ToDecimal(0);
 					}
                     if (itemVariationSpec.VariationNettoPrice)
                         d.NetPrice = variationSpecData.GetValues(StockItemDB.VariationInstanceProperty.NettoPrice);
@@ -247,7 +265,7 @@ namespace ElviZa.BLL.Wrapper {
 		/// First detail for the site, or null. Later duplicates for the same site are ignored.
 		/// </summary>
 		public StockItemDetailEntity GetStockItemDetailForSite(int x_SiteID) {
-			return StockItem.StockItemDetailCollection.FirstOrDefault(x_Detail => x_SiteID == x_Detail.SiteID);
+			return StockItem.StockItemDetails.FirstOrDefault(x_Detail => x_SiteID == x_Detail.SiteID);
 		}
 
 		/// <summary>
@@ -256,9 +274,9 @@ namespace ElviZa.BLL.Wrapper {
 		public void SetVariationSpecificData(StockItemVariationInstanceValueCaseInsensitiveDictionary x_VariationData) {
 			// Null and empty dictionaries are stored as an empty string, which
 			// GetVariationSpecificData reads back as null.
-			StockItem.VariationInstance = x_VariationData == null || x_VariationData.Count == 0
+			StockItem.VariationSpecificsData = x_VariationData == null || x_VariationData.Count == 0
 				? ""
-				: Shared.Globalization.Serializer.Serialize(x_VariationData);
+				: Serializer.Serialize(x_VariationData);
 		}
 
 		#endregion
@@ -268,7 +286,7 @@ namespace ElviZa.BLL.Wrapper {
 		///  requires GetVariationSpecificData()
 		/// </summary>
 		public string GetStockItemDescr() {
-			var desc = StockItem.Description;
+			var desc = StockItem.Descr;
 
 			// New-style items use the generic template and legacy items use TemplateHelper by
 			// ItemID. In both cases the raw Description is kept when the template yields nothing.
@@ -295,7 +313,7 @@ namespace ElviZa.BLL.Wrapper {
 			// non-empty.
 			if (variationData != null && desc != "") {
 				try {
-					foreach (DictionaryEntry entry in variationData) {
+					foreach (var entry in variationData) {
 						// Blank values are skipped and leave their placeholder untouched.
 						if (entry.Value.ToString().Trim().Length == 0) {
 							continue;
@@ -327,10 +345,10 @@ namespace ElviZa.BLL.Wrapper {
 		/// updates associated genericimages (ApImages, shadow=2) like OffersWrapper, 
 		/// </summary>
 		public EntityCollection GetSortedImages() {
-			var images = new EntityCollection(new ApImagesCollection());
+			var images = new EntityCollection(new DAL.FactoryClasses.ApImagesEntityFactory());
 			using (var pf = new ProlFeeder()) {
 				pf.AddSort(ApImagesFields.DefaultSortPosition, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator.Ascending);
-				pf.Filter.PredicateExpression.Add((ApImagesFields.SpecialFolder == (int)SpecialGenericImageFolder.ProductImages & StockItem.StockItemID == ApImagesFields.FKItemId));
+				pf.Filter.PredicateExpression.Add((ApImagesFields.SpecialFolder == (int)SpecialGenericImageFolder.ProductImages & ApImagesFields.FKItemId == StockItem.ID));
 				pf.GetMultiAsCollection(x_C => images = x_C);
 			}
 			return images;
@@ -342,7 +360,7 @@ namespace ElviZa.BLL.Wrapper {
 		public Dictionary<int, ApImagesEntity> GetImagesByIndex() {
 			var images = new Dictionary<int, ApImagesEntity>();
 			using (var pf = new ProlFeeder()) {
-				pf.Filter.PredicateExpression.Add((ApImagesFields.SpecialFolder == (int)SpecialGenericImageFolder.ProductImages & StockItem.StockItemID == ApImagesFields.FKItemId));
+				pf.Filter.PredicateExpression.Add((ApImagesFields.SpecialFolder == (int)SpecialGenericImageFolder.ProductImages & ApImagesFields.FKItemId == StockItem.ID));
 				pf.GetMultiAsCollection(x_Collection => {
 					x_Collection.ToList().ForEach(x_Entity => {
 						var entity = ((ApImagesEntity) x_Entity);
@@ -360,13 +378,13 @@ namespace ElviZa.BLL.Wrapper {
 		/// </summary>
 		public EbayStoreDataElementList GetEbayStoreData() {
 			// Blank data gives an empty list, while unreadable data is logged and returns null.
-			if (string.IsNullOrWhiteSpace(StockItem.EbayStoreCategories)) {
+			if (string.IsNullOrWhiteSpace(StockItem.EbayStoreCategoryData)) {
 				return new EbayStoreDataElementList();
 			}
 			try {
-				return new EbayStoreDataElementList((EbayStoreDataElement[]) Serializer.Deserialize(StockItem.EbayStoreCategories, typeof(EbayStoreDataElement[])));
+				return new EbayStoreDataElementList((EbayStoreDataElement[]) Serializer.Deserialize(StockItem.EbayStoreCategoryData, typeof(EbayStoreDataElement[])));
 			} catch (Exception ex) {
-				new Logger(this).Write("Error deserializing EbayStoreData: " + StockItem.EbayStoreCategories, ex);
+				new Logger(this).Write("Error deserializing EbayStoreData: " + StockItem.EbayStoreCategoryData, ex);
 			}
 			return null;
 		}
@@ -377,7 +395,7 @@ namespace ElviZa.BLL.Wrapper {
 		public void SetEbayStoreData(EbayStoreDataElementList x_EbayStoreDataElements) {
 			var depiction = new { Function = MethodBase.GetCurrentMethod().FormatMethodSignature(new { x_EbayStoreDataElements }) };
 			NullChecker.LogIfNull(depiction.Function + ": x_EbayStoreDataElement");
-			StockItem.EbayStoreCategories = x_EbayStoreDataElements == null
+			StockItem.EbayStoreCategoryData = x_EbayStoreDataElements == null
 				? ""
 				: Serializer.Serialize(x_EbayStoreDataElements.ToArray());
 		}
@@ -387,7 +405,7 @@ namespace ElviZa.BLL.Wrapper {
 		/// </summary>
 		public int GetSupplierDBID() {
 			// 0 when there is no supplier entity loaded.
-			return (StockItem.Supplier == null) ? 0 : StockItem.Supplier.DbId;
+			return (StockItem.Supplier == null) ? 0 : StockItem.Supplier.ID;
 		}
 
 		/// <summary>
@@ -434,9 +452,9 @@ namespace ElviZa.BLL.Wrapper {
 		/// </summary>
 		public CustomPropertyCollection GetCustomProperties() {
 			try {
-				return CustomPropertyCollection.Deserialize(StockItem.CustomProperties);
+				return CustomPropertyCollection.Deserialize(StockItem.CustomPropertiesData);
 			} catch (Exception ex) {
-				new Logger(this).Write("Error deserializing StockItem.CustomPropertyCollection: " + StockItem.CustomProperties, ex);
+				new Logger(this).Write("Error deserializing StockItem.CustomPropertyCollection: " + StockItem.CustomPropertiesData, ex);
 			}
 			return null;
 

@@ -10,7 +10,7 @@ namespace ElviZa.DAL.TypeClasses
     /// Custom Type Class, as per LLBLGen documentation: "Typed classes are sent through entities. To create a typed class,
     /// create a POCO file with a single class having the same name and namespace as the typed list or view it's used with."
     /// </summary>
-    public class ItemVariationInstance : SerializeableObject
+    public partial class ItemVariationInstance : SerializeableObject
     {
         public ItemVariationInstance()
         {
