@@ -62,5 +62,13 @@ namespace ElviZa.Managers
         {
             log4net.LogManager.GetLogger(typeof(LogManager)).Info(x_Text);
         }
+
+        /// <summary>
+        /// Logs a heading and its text as one line (PrestaClient's reply log).
+        /// </summary>
+        public static void Info(string x_Text, string x_Details)
+        {
+            Info(x_Text + x_Details);
+        }
     }
 }

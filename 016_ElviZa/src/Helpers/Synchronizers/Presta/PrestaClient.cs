@@ -19,7 +19,7 @@ namespace ElviZa.Helpers.Synchronizers.Presta
     /// Reads orders from the shop's REST interface and enriches each order row with linked records
     /// fetched through a PrestaCache.
     /// </summary>
-    public class PrestaClient : RestClientBaseLegacy
+    public partial class PrestaClient : RestClientBaseLegacy
     {
         #region VARs
 
@@ -38,7 +38,7 @@ namespace ElviZa.Helpers.Synchronizers.Presta
             // a failed parse is not retried.
             if (_ShopVersion == null)
             {
-                PrestaResponse response = SendRequest(ShopUrl + PrestaRequests.AccessStatistics + "&date_format=Y-m-d", null, HttpPostRawSubmitter.HttpRequestMethod.GET);
+                PrestaResponse response = SendRequest(ShopUrl + PrestaRequests.AccessStatistics + "&date_format=Y-m-d", null, HttpPostRawSubmitter.HttpRequestMethod.Get);
                 var ver = Xml.GetFieldValueFromXml(response.Response, "PrestaShopVersion");
 
                 // When the text cannot be parsed, valid is false and the ShopVersion carries the
@@ -282,11 +282,11 @@ namespace ElviZa.Helpers.Synchronizers.Presta
             PrestaResponse response;
             if (x_StartOrderID == null)
             {
-                response = SendRequest(ShopUrl + PrestaRequests.GetLastOrder, null, HttpPostRawSubmitter.HttpRequestMethod.GET);
+                response = SendRequest(ShopUrl + PrestaRequests.GetLastOrder, null, HttpPostRawSubmitter.HttpRequestMethod.Get);
             }
             else
             {
-                response = SendRequest(GetOrdersUrl(x_StartOrderID.Value), null, HttpPostRawSubmitter.HttpRequestMethod.GET);
+                response = SendRequest(GetOrdersUrl(x_StartOrderID.Value), null, HttpPostRawSubmitter.HttpRequestMethod.Get);
             }
 
             // The error is only published; the loop below still reads response.Collection

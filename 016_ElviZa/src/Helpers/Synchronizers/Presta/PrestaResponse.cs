@@ -9,7 +9,7 @@ namespace ElviZa.Helpers.Synchronizers.Presta
     /// <summary>
     /// Class for parsing responses from Presta
     /// </summary>
-    public class PrestaResponse
+    public partial class PrestaResponse
     {
         #region Members
 

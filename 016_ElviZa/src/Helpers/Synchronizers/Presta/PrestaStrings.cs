@@ -7,6 +7,11 @@ namespace ElviZa.Helpers.Synchronizers.Presta
     public static class PrestaStrings
     {
         public const string False = "false";
+
+        // The display parameters PrestaClient appends to a request URL: wire text the first commit
+        // spells nowhere, so blank.
+        public const string PrestaJsonDisplay = "";
+        public const string DisplayParameter = "";
     }
 
     /// <summary>
@@ -40,5 +45,6 @@ namespace ElviZa.Helpers.Synchronizers.Presta
         public const string product = nameof(product);
         public const string @default = nameof(@default);
         public const string productFeatureValue = nameof(productFeatureValue);
+        public const string language = nameof(language);
     }
 }
