@@ -84,7 +84,7 @@ namespace ElviZa.Helpers.Connectors
     /// <summary>
     /// Shipment object for writing shipping info to an order
     /// </summary>
-    public class OrderShipment : Shipment
+    public partial class OrderShipment : Shipment
     {
         /// <summary>
         /// The order this shipping info is assigned to.
@@ -278,7 +278,7 @@ namespace ElviZa.Helpers.Connectors
     /// <summary>
     /// Shipment object for mapping shipping information to eBay shipping platform
     /// </summary>
-    public class OrderExistingShipment : ExistingShipment
+    public partial class OrderExistingShipment : ExistingShipment
     {
         private DocumentEntity _Order;
 

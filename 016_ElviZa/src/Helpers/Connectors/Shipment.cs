@@ -50,7 +50,7 @@ namespace ElviZa.Helpers.Connectors
 
         public string BulkFreightCode { get; protected set; }
 
-        public AddressEntity ShippingAddress { get; protected set; }
+        public AddressEntity ShippingAddress { get; set; }
 
         public int MinNeededFSKAge { get; protected set; }
         public string PackageXofYText { get; protected set; }
@@ -66,7 +66,7 @@ namespace ElviZa.Helpers.Connectors
 
         public OrderTypeCode OrderType { get; protected set; }
 
-        public string ConnectorOrSynchronizerID { get; protected set; }
+        public string ConnectorOrSynchronizerID { get; set; }
         public ApOrderShippingPriorityClass ShippingPriorityClass { get; protected set; }
         public string ExternalRefCode { get; protected set; }
 

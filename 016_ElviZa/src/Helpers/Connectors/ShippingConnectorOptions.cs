@@ -2,7 +2,7 @@ using System;
 
 namespace ElviZa.Helpers.Connectors
 {
-    public class ShippingConnectorOptions
+    public partial class ShippingConnectorOptions
     {
         public bool DisplayShippingLabel { get; set; }
 

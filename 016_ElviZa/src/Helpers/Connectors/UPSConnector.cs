@@ -29,7 +29,7 @@ namespace ElviZa.Helpers.Connectors {
     /// <summary>
     /// UPS Connector.
     /// </summary>
-    public class UPSConnector : ShippingConnectorBase {
+    public partial class UPSConnector : ShippingConnectorBase {
         public UPSConnector(ShippingConnectorSetting x_Settings)
             : base(x_Settings, Web.LoginAction.ShippingServiceApi, "UPS")
         {
@@ -719,7 +719,7 @@ namespace ElviZa.Helpers.Connectors {
         /// <summary>
         /// UPS account settings.
         /// </summary>
-        public class UPSSender {
+        public partial class UPSSender {
             /// <summary>
             /// Holds the UPS account data. Password is passed through Base64Decrypt before each
             /// use.

@@ -20,17 +20,18 @@ using Object = System.Object;
 using ElviZa.DAL.HelperClasses;
 using System.Drawing;
 using ElviZa;
+using ElviZa.Helpers.Synchronizers.Amazon;
 
 namespace ElviZa.Helpers.Connectors
 {
     public partial class UPSRestConnector : ShippingConnectorBase
     {
         /// <summary>
-        /// Sender settings are stored per user under this key and read anew on every access.
+        /// The sender settings are the UPS part of the connector's setting, read anew on every access.
         /// </summary>
         private UPSConnector.UPSSender _UpsSettings
         {
-            get { return DataHelper.AppSettings.GetValue("DHLConnector.UPSSender_" + DataHelper.CV(LocalContext.UserID), new UPSConnector.UPSSender(), "", false); }
+            get { return base.Settings.UpsSettings; }
         }
 
         /// <summary>
@@ -85,13 +86,13 @@ namespace ElviZa.Helpers.Connectors
             {   
             for (int i = 0, loopTo = x_Shipments.Count - 1; i <= loopTo; i++)
             {
-                voidRequest.VoidShipment.TrackingNumber = x_Shipments[i].X_Tracking;
+                voidRequest.VoidShipment.TrackingNumber = x_Shipments[i].TrackingNumber;
 
                 var responseEntry = api.CreateInstance().ProcessVoid(voidRequest);
 
                 resp.Add(responseEntry);
 
-                sLog += "\r\n" + DateTime.Now.ToString() + " Tracking: " + x_Shipments[i].X_Tracking;
+                sLog += "\r\n" + DateTime.Now.ToString() + " Tracking: " + x_Shipments[i].TrackingNumber;
                             
                 if (responseEntry.VoidShipmentResponse.Response != null && responseEntry.VoidShipmentResponse.Response.ResponseStatus != null && responseEntry.VoidShipmentResponse.Response.ResponseStatus.Code != "1")
                 {
@@ -167,10 +168,10 @@ namespace ElviZa.Helpers.Connectors
                         // original ID. Without multi-package mode only one shipment is added.
                         do
                         {
-                            if (x_Shipments[shippingDictCount].ShippingAddress.StreetNr.ToLower().Contains("paketshop"))
-                                shippingDict.Add(new Shipment(x_Shipments[shippingDictCount]) { ConnectorOrSynchronizerID = x_Shipments[shippingDictCount].ConnectorOrSynchronizerID });
+                            if (x_Shipments[shippingDictCount].ShippingAddress.Street1.ToLower().Contains("paketshop"))
+                                shippingDict.Add(new OrderShipment(x_Shipments[shippingDictCount]) { ConnectorOrSynchronizerID = x_Shipments[shippingDictCount].ConnectorOrSynchronizerID });
                             else
-                                shippingDict.Add(new Shipment(x_Shipments[shippingDictCount]) { ConnectorOrSynchronizerID = x_Shipments[shippingDictCount].OriginalConnectorOrSynchronizerID });
+                                shippingDict.Add(new OrderShipment(x_Shipments[shippingDictCount]) { ConnectorOrSynchronizerID = x_Shipments[shippingDictCount].OriginalConnectorOrSynchronizerID });
 
                             ++shippingDictCount;
 
@@ -182,7 +183,7 @@ namespace ElviZa.Helpers.Connectors
                         while (t_DocumentNr == DataHelper.CT(x_Shipments[shippingDictCount].DocumentNr) && t_ConnectorOrSynchronizerID == DataHelper.CT(x_Shipments[shippingDictCount].ConnectorOrSynchronizerID));
                     }
 
-                    var ss = SynchronizerSetting.GetSingleSynchronizerSetting(t_ConnectorOrSynchronizerID, false);
+                    var ss = AppendSynchLog.GetSingleSynchronizerSetting(t_ConnectorOrSynchronizerID, false);
 
                     if (ss == null)
                     {
@@ -202,9 +203,9 @@ namespace ElviZa.Helpers.Connectors
                             (dicExistingSenderAdressesPosition.GetValue(5).StartsWith(senderfullName) == false &&
                              dicExistingSenderAdressesPosition.GetValue(6).StartsWith(senderfullName) == false) ||
                             shippingDictCount > 1)
-                            imagePng.Save(DataHelper.Path_RemoveFileName(EXTERNAL.UPS_LOGFILE) + t_DocumentNr + ".png");
+                            imagePng.Save(DataHelper.Path_RemoveFileName(this.LogFile) + t_DocumentNr + ".png");
                         else
-                            imagePng.Crop(new Rectangle(-145, 160, 1270, 1295)).Save(DataHelper.Path_RemoveFileName(EXTERNAL.UPS_LOGFILE) + t_DocumentNr + ".png");
+                            imagePng.Crop(new Rectangle(-145, 160, 1270, 1295)).Save(DataHelper.Path_RemoveFileName(this.LogFile) + t_DocumentNr + ".png");
                     }
 
                     // A change of document or synchronizer in the next entry closes the group: the
@@ -217,15 +218,15 @@ namespace ElviZa.Helpers.Connectors
 
                         foreach (var ship in shippingDict)
                         {
-                            var ct_ConnectorOrSynchronizerID = SynchronizerSetting.GetSingleSynchronizerSetting(ship.ConnectorOrSynchronizerID, false);
+                            var ct_ConnectorOrSynchronizerID = AppendSynchLog.GetSingleSynchronizerSetting(ship.ConnectorOrSynchronizerID, false);
 
                             // GIF label setups store no local label path; otherwise the handling
                             // URL wins over the derived file name.
                             string ex_LabelUrl = ct_ConnectorOrSynchronizerID.UPS__LabelContentType == "GIF" ? ""
-                                : DataHelper.IsEmpty(ship.HandlingLabelURL) ? DataHelper.Path_RemoveFileName(EXTERNAL.UPS_LOGFILE) + t_DocumentNr + "." + EXTERNAL.UPS_LABELSUFFIX
+                                : DataHelper.IsEmpty(ship.HandlingLabelURL) ? DataHelper.Path_RemoveFileName(this.LogFile) + t_DocumentNr + "." + SystemSettings.Default.UPSLabelExtension
                                 : ship.HandlingLabelURL;
 
-                            UpdateHelpers.SetShippingAsSentInHistory(ship, new ExistingShipment(ship.MPP_ShippingTrackingID, ex_LabelUrl, true));
+                            UpdateHelpers.SetShippingAsSentInHistory(ship, new OrderExistingShipment(ship.MPP_ShippingTrackingID, ex_LabelUrl, true));
                             iteratorCounter = 0;
                             
                            }
@@ -250,7 +251,7 @@ namespace ElviZa.Helpers.Connectors
                             if (File.Exists(FileNameLocalPath))
                                 File.Delete(FileNameLocalPath);
 
-                            if (!new UPSConnector().getValidateAddress(shippingDict[shippingDict.Count - 1].ShippingAddress, out Address address))
+                            if (!new UPSConnector().getValidateAddress(shippingDict[shippingDict.Count - 1].ShippingAddress, out AddressEntity address))
                                 shippingDict[shippingDict.Count - 1].ShippingAddress = address;
 
                             UThread.ClearParallelLocks();

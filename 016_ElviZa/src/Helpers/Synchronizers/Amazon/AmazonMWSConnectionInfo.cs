@@ -61,7 +61,7 @@ namespace ElviZa.Helpers.Synchronizers.Amazon
     /// The synchronizer settings of this installation that the synchronizer runs use; the MWS
     /// shipping connector walks them for the Amazon account of its marketplace.
     /// </summary>
-    public class AppendSynchLog
+    public partial class AppendSynchLog
     {
         private static AppendSynchLog _Instance;
 
