@@ -79,19 +79,9 @@ namespace ElviZa.Helpers.Synchronizers.Presta
                 _Collection.Add(node);
         }
 
-        public string Response
-        {
-            get { return ResposeXml; }
-        }
-
         public Exception Exception
         {
             get { return _Exception; }
-        }
-
-        public bool HasErrors
-        {
-            get { return _Exception != null || HasError(); }
         }
 
         public List<XmlNode> Collection

@@ -39,7 +39,7 @@ namespace ElviZa.Helpers.Synchronizers.Presta
             if (_ShopVersion == null)
             {
                 PrestaResponse response = SendRequest(ShopUrl + PrestaRequests.AccessStatistics + "&date_format=Y-m-d", null, HttpPostRawSubmitter.HttpRequestMethod.Get);
-                var ver = Xml.GetFieldValueFromXml(response.Response, "PrestaShopVersion");
+                var ver = Xml.GetFieldValueFromXml(response.ResposeXml, "PrestaShopVersion");
 
                 // When the text cannot be parsed, valid is false and the ShopVersion carries the
                 // version from the failed TryParse.
@@ -291,7 +291,7 @@ namespace ElviZa.Helpers.Synchronizers.Presta
 
             // The error is only published; the loop below still reads response.Collection
             // afterwards.
-            if (response.HasErrors)
+            if (response.HasError())
             {
                 x_Sph.PublishError(response.Exception);
             }
@@ -337,8 +337,6 @@ namespace ElviZa.Helpers.Synchronizers.Presta
         private string GetApiUrl(string x_Resource, Int32? x_Id, string[] x_Fields)
         {
             var url = string.Format("{0}&resource={1}/{2}", ShopUrl, x_Resource, x_Id);
-            // Submitter is set by SendRequest, so calling this with fields before any request was
-            // sent dereferences null.
             return x_Fields != null ? Submitter.GetPrestaIOUrlDisplay(url, x_Fields) : url;
         }
 
