@@ -4,7 +4,7 @@ namespace ElviZa.Connectors.Models
     /// Holds the outcome of uploading one stock item. ErrorMsg is meaningful only when Success is
     /// false.
     /// </summary>
-    public class FrameworkCommandProxyItemUploadResult
+    public partial class FrameworkCommandProxyItemUploadResult
     {
         #region Properties
         /// <summary>

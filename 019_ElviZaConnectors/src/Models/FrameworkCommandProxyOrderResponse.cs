@@ -6,7 +6,7 @@ namespace ElviZa.Connectors.Models
     /// <summary>
     /// Summarises one order download, including counts of orders that lack Amazon personal data.
     /// </summary>
-    public class FrameworkCommandProxyOrderResponse : IFrameworkCommandProxyOrderResponse
+    public partial class FrameworkCommandProxyOrderResponse : IFrameworkCommandProxyOrderResponse
     {
         #region Interface Implementation
         public DateTime LatestOrderDate { get; set; }

@@ -3,7 +3,7 @@ namespace ElviZa.Connectors.Models
     /// <summary>
     /// Holds the outcome of uploading one order, keyed by its local database identifier.
     /// </summary>
-    public class FrameworkCommandProxyOrderUploadResult
+    public partial class FrameworkCommandProxyOrderUploadResult
     {
         #region Properties
         public int OrderDBID { get; set; }

@@ -14,7 +14,7 @@ using Address = ElviZa.DAL.EntityClasses.AddressEntity;
 
 namespace ElviZa.BLL.ImportExport
 {
-    public class OrderCsvImporter
+    public partial class OrderCsvImporter
     {
         #region Fields (3)
 
@@ -43,7 +43,11 @@ namespace ElviZa.BLL.ImportExport
             /// </summary>
             LaCash,
 
-            Products
+            Products,
+
+            CSV,
+            CSVMultiplePO,
+            XML
         }
 
         private EbaySessionManager _EbaySessionManager;

@@ -29,7 +29,7 @@ namespace ElviZa.Helpers.Synchronizers.SellingPlatformConnectorSynchronizer
     /// to the sales system. Only order import does real work here; the item, invoice, order-state
     /// and stock callbacks accept and do nothing.
     /// </summary>
-    public class SpcFrameworkCommandProxyAmazonSPA : IFrameworkCommandProxy
+    public partial class SpcFrameworkCommandProxyAmazonSPA : IFrameworkCommandProxy
     {
         SellingPlatformConnectorSynchronizer m_SPC;
         public SellingPlatformConnectorSynchronizer SPC
@@ -81,7 +81,7 @@ namespace ElviZa.Helpers.Synchronizers.SellingPlatformConnectorSynchronizer
             // This is written even when cancelled, so the connector reflects the PII state of the
             // latest attempt.
             SPC.SellingPlatformConnector.IsPIIDataMissing
-                = Response.IsPIIDataMissing = PIIDataMissing;
+                = Response.AmazonPIIMissing = PIIDataMissing;
 
             return Response;
         }
@@ -133,19 +133,19 @@ namespace ElviZa.Helpers.Synchronizers.SellingPlatformConnectorSynchronizer
                         //Amazon SPS
                         Response.FrameworkCommandProxyOrderResults.Add(new FrameworkCommandProxyOrderUploadResult()
                         {
-                            MarketPlaceOrderID = Doc.ExternalDocno,
+                            MarketPlaceOrderID = Doc.ExternalRefCode,
                             ERPOrderID = Doc.DocType == (int)DocTypeValue.PO ? Doc.Docno : Doc.RefNo
                         });
                         continue;
                     }
 
                     //Amazon VCS
-                    FrameworkCommandProxyOrderUploadResult OrdResponse = Response.FrameworkCommandProxyOrderResults.FirstOrDefault(o => o.MarketPlaceOrderID == Doc.ExternalDocno);
+                    FrameworkCommandProxyOrderUploadResult OrdResponse = Response.FrameworkCommandProxyOrderResults.FirstOrDefault(o => o.MarketPlaceOrderID == Doc.ExternalRefCode);
                     if (OrdResponse == null)
                     {
                         OrdResponse = new FrameworkCommandProxyOrderUploadResult()
                         {
-                            MarketPlaceOrderID = Doc.ExternalDocno,
+                            MarketPlaceOrderID = Doc.ExternalRefCode,
                             ERPOrderID = Doc.DocType == (int)DocTypeValue.PO ? Doc.Docno : Doc.RefNo,
                             ERPInvoiceID = Doc.DocType != (int)DocTypeValue.PO ? Doc.Docno : null
                         };
@@ -173,7 +173,7 @@ namespace ElviZa.Helpers.Synchronizers.SellingPlatformConnectorSynchronizer
 
             // Cancellation is checked only after the import. The documents already imported stay,
             // but nothing is reported back.
-            if (x_CancelableObject != null && x_CancelableObject.Cancelled == true)
+            if (x_CancelableObject != null && x_CancelableObject.Cancel == true)
             {
                 x_Sph.Update(Resources.MSGOrderTransferCanceled, MessageType.Warning);
                 return null;
@@ -325,7 +325,7 @@ namespace ElviZa.Helpers.Synchronizers.SellingPlatformConnectorSynchronizer
                                     .Where(s => s.AppliesToItemID > 0)
                                     .GroupBy(d => d.AppliesToItemID)
                                     .Select(d => d.First())
-                                    .ToDictionary(d => d.ExternalItemNo, d => new FrameworkCommandProxyItemUploadResult() { SKU = d.ExternalItemNo, ERPItemID = d.AppliesToItemID, ExternalItemID = d.ExternalItemID, Action = "i" }));
+                                    .ToDictionary(d => d.ExternalItemNo, d => new FrameworkCommandProxyItemUploadResult() { Sku = d.ExternalItemNo, ERPItemID = d.AppliesToItemID, ExternalItemID = d.ExternalItemID, Action = "i" }));
 
                 x_Sph.PopPublisher();
                 x_Sph.Update(MessageType.Information, StatusState.ExtraDone, (ExistingMappingOrientation.Count + x_UploadData.Count()) + " entries found.");
@@ -333,7 +333,7 @@ namespace ElviZa.Helpers.Synchronizers.SellingPlatformConnectorSynchronizer
                 //fill the upload result with additional information ( -> create dictionary for faster access )
                 ConcurrentDictionary<string, ShopConnectorStockItemMappingsEntity> ExistingAdditonalInformation = new ConcurrentDictionary<string, ShopConnectorStockItemMappingsEntity>(
                                     SPC.SPCMigrator.RetrieveStockConnectorMappingTableOnShopConnectorID(MappingTable, SPC.SellingPlatformConnector.ShopConnectorEntity.ShopConnectorID)
-                                    .Select(s => new ShopConnectorStockItemMappingsEntity() { ShopConnectorStockItemMappingID = s.ShopConnectorStockItemMappingID, RecID = s.RecID, AppliesToItemID = s.AppliesToItemID, ExternalItemNo = s.ExternalItemNo, ExternalItemID = s.ExternalItemID })
+                                    .Select(s => new ShopConnectorStockItemMappingsEntity() { ID = s.ID, RecID = s.RecID, AppliesToItemID = s.AppliesToItemID, ExternalItemNo = s.ExternalItemNo, ExternalItemID = s.ExternalItemID })
                                     .GroupBy(s => s.ExternalItemNo)
                                     .Select(d => d.First())
                                     .ToDictionary(k => k.ExternalItemNo, k => k));
@@ -363,7 +363,7 @@ namespace ElviZa.Helpers.Synchronizers.SellingPlatformConnectorSynchronizer
                     Count.Increment();
 
                     // Results whose SKU has no orientation entry are left untouched.
-                    if (s.ExternalItemNo == null || ExistingMappingOrientation.ContainsKey(s.SKU) == false)
+                    if (s.ExternalItemNo == null || ExistingMappingOrientation.ContainsKey(s.Sku) == false)
                     {
                         //skip
                     }
@@ -371,11 +371,11 @@ namespace ElviZa.Helpers.Synchronizers.SellingPlatformConnectorSynchronizer
                     {
                         s.FillAdditional(ExistingAdditonalInformation[s.ExternalItemNo]);
                     }
-                    else if (ExistingMappingOrientation[s.SKU].ExternalItemID != null)
+                    else if (ExistingMappingOrientation[s.Sku].ExternalItemID != null)
                     {
                         // If no mapping matches the external number, the stored ExternalItemID is
                         // used as the external number for the lookup, and the lookup is retried.
-                        s.ExternalItemNo = ExistingMappingOrientation[s.SKU].ExternalItemID;
+                        s.ExternalItemNo = ExistingMappingOrientation[s.Sku].ExternalItemID;
                         if (ExistingAdditonalInformation.ContainsKey(s.ExternalItemNo))
                         {
                             s.FillAdditional(ExistingAdditonalInformation[s.ExternalItemNo]);
@@ -433,7 +433,7 @@ namespace ElviZa.Helpers.Synchronizers.SellingPlatformConnectorSynchronizer
                         {
                             ShopConnectorStockItemMappingsEntity NewMappingData = new ShopConnectorStockItemMappingsEntity();
                             NewMappingData.MappingTable = s.MappingTable;
-                            NewMappingData.ShopConnectorID = SPC.SellingPlatformConnector.ShopConnectorEntity.ShopConnectorID;
+                            NewMappingData.ConnectorID = SPC.SellingPlatformConnector.ShopConnectorEntity.ShopConnectorID;
                             NewMappingData.ExternalItemNo = s.ExternalItemNo;
                             NewMappingData.ExternalItemID = s.ExternalItemID;
 
@@ -474,7 +474,7 @@ namespace ElviZa.Helpers.Synchronizers.SellingPlatformConnectorSynchronizer
                                     .Where(s => s.ExternalItemNo != null)
                                     .GroupBy(d => d.ExternalItemNo)
                                     .Select(d => d.First())
-                                    .ToDictionary(d => d.ExternalItemNo, d => new FrameworkCommandProxyItemUploadResult() { SKU = d.AppliesToSKU, ExternalItemID = d.ExternalItemID }));
+                                    .ToDictionary(d => d.ExternalItemNo, d => new FrameworkCommandProxyItemUploadResult() { Sku = d.Sku, ExternalItemID = d.ExternalItemID }));
 
                 ConcurrentDictionary<string, ShopConnectorStockItemMappingsEntity> ExistingAdditonalInformation = new ConcurrentDictionary<string, ShopConnectorStockItemMappingsEntity>(SPC.SPCMigrator.RetrieveStockConnectorMappingTableOnShopConnectorID(MappingTable, SPC.SellingPlatformConnector.ShopConnectorEntity.ShopConnectorID).Where(s => s.ExternalItemNo != null).GroupBy(d => d.ExternalItemNo).Select(d => d.First())
                                     .ToDictionary(k => k.ExternalItemNo, k => k));
@@ -549,7 +549,7 @@ namespace ElviZa.Helpers.Synchronizers.SellingPlatformConnectorSynchronizer
 
                         ShopConnectorStockItemMappingsEntity NewMappingData = new ShopConnectorStockItemMappingsEntity();
                         NewMappingData.MappingTable = s.MappingTable;
-                        NewMappingData.ShopConnectorID = SPC.SellingPlatformConnector.ShopConnectorEntity.ShopConnectorID;
+                        NewMappingData.ConnectorID = SPC.SellingPlatformConnector.ShopConnectorEntity.ShopConnectorID;
                         NewMappingData.ExternalItemID = s.ExternalItemID;
                         NewMappingData.ExternalItemNo = s.ExternalItemNo;
                         NewMappingData.AppliesToItemID = (int)ItemID;
@@ -598,7 +598,7 @@ namespace ElviZa.Helpers.Synchronizers.SellingPlatformConnectorSynchronizer
 
             ConcurrentDictionary<string, ShopConnectorStockItemMappingsEntity> ExistingAdditonalInformation = new ConcurrentDictionary<string, ShopConnectorStockItemMappingsEntity>(
                                     SPC.SPCMigrator.RetrieveStockConnectorMappingTableOnShopConnectorID(MappingTable, SPC.SellingPlatformConnector.ShopConnectorEntity.ShopConnectorID)
-                                    .Select(s => new ShopConnectorStockItemMappingsEntity() { ShopConnectorStockItemMappingID = s.ShopConnectorStockItemMappingID, RecID = s.RecID, AppliesToItemID = s.AppliesToItemID, ExternalItemNo = s.ExternalItemNo, ExternalItemID = s.ExternalItemID })
+                                    .Select(s => new ShopConnectorStockItemMappingsEntity() { ID = s.ID, RecID = s.RecID, AppliesToItemID = s.AppliesToItemID, ExternalItemNo = s.ExternalItemNo, ExternalItemID = s.ExternalItemID })
                                     .GroupBy(s => s.ExternalItemNo)
                                     .Select(d => d.First())
                                     .ToDictionary(k => k.ExternalItemNo, k => k));
@@ -651,7 +651,7 @@ namespace ElviZa.Helpers.Synchronizers.SellingPlatformConnectorSynchronizer
                 {
                     ShopConnectorStockItemMappingsEntity NewMappingData = new ShopConnectorStockItemMappingsEntity();
                     NewMappingData.MappingTable = s.MappingTable;
-                    NewMappingData.ShopConnectorID = SPC.SellingPlatformConnector.ShopConnectorEntity.ShopConnectorID;
+                    NewMappingData.ConnectorID = SPC.SellingPlatformConnector.ShopConnectorEntity.ShopConnectorID;
                     NewMappingData.ExternalItemNo = s.ExternalItemNo;
                     NewMappingData.ExternalItemID = s.ExternalItemID;
 
@@ -684,7 +684,7 @@ namespace ElviZa.Helpers.Synchronizers.SellingPlatformConnectorSynchronizer
             {
                 foreach (DocumentEntity Document in x_Documents)
                 {
-                    foreach (DocumentdetailEntity Detail in Document.DocumentdetailCollection)
+                    foreach (TransactionsEntity Detail in Document.Transactions)
                     {
                         if (Detail.HasParameter(ApKeys.Instance.SynchronizerName))
                         {
