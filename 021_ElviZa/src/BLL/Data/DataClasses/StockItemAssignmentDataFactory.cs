@@ -7,6 +7,8 @@ using ElviZa.DAL;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.HelperClasses;
 using ElviZa.DAL.FactoryClasses;
+using ElviZa.DataClasses.DataSets.CreditNotes;
+using ElviZa.DataClasses.DataSets.Transactions;
 
 namespace ElviZa.BLL.Data.DataClasses
 {
