@@ -3,6 +3,7 @@ using System.IO;
 using System.Xml;
 using System.Xml.Schema;
 using System.Xml.Serialization;
+using ElviZa.Connectors.SellingPlatforms.Amazon.Models.Feeds.XML;
 
 
 namespace ElviZa.BLL.Data.DataClasses.Amazon {
