@@ -8,7 +8,7 @@ namespace ElviZa.Config
     /// Program-wide settings the screens edit as objects, kept as text in the settings store
     /// (Settings.Instance): each read gives a fresh object, each set stores it.
     /// </summary>
-    public class AppSettings
+    public partial class AppSettings
     {
         private static readonly AppSettings _Instance = new AppSettings();
 

@@ -66,7 +66,7 @@ namespace ElviZa.BLL.Misc.Helpers
             // Old value is the database value and new is the current one, so this has to run
             // before saving. A missing ID gives -1.
             LogInvoiceNumberChange(x_order.Fields[ApOrdersFieldIndex.InvoiceNr.ToString()].CurrentValue as string, x_order.Fields[ApOrdersFieldIndex.InvoiceNr.ToString()].DbValue as string,
-                x_order.Fields[ApOrdersFieldIndex.ApAppId.ToString()].CurrentValue as int? ?? -1, x_order.Fields[ApOrdersFieldIndex.OrderNr.ToString()].CurrentValue as string, x_order.Fields[ApOrdersFieldIndex.Shortcomment.ToString()].CurrentValue as string);
+                x_order.Fields[ApOrdersFieldIndex.ApAppId.ToString()].CurrentValue as int? ?? -1, x_order.Fields[ApOrdersFieldIndex.OrderNr.ToString()].CurrentValue as string, x_order.Shortcomment);
         }
     }
 }
