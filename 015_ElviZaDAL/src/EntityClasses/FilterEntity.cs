@@ -3,7 +3,7 @@ namespace ElviZa.DAL.EntityClasses
 	/// <summary>Entity class which represents the entity 'Filter'.<br/><br/></summary>
 	[System.Serializable]
 	[System.Runtime.Serialization.DataContractAttribute()]
-	public class FilterEntity : CommonEntityBase
+	public partial class FilterEntity : CommonEntityBase
 	{
 		/// <summary>
 		/// Unlike the other two entities, no custom property tables are set up here, so this type

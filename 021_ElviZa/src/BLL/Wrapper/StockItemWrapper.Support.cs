@@ -126,7 +126,7 @@ namespace ElviZa.BLL.Wrapper {
 		}
 	}
 
-	public class XmlDataSerializerResult {
+	public partial class XmlDataSerializerResult {
 		public string UnsafeResult { get; set; }
 	}
 
