@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.HelperClasses;
+using ElviZa.DAL;
 using ElviZa.DAL.FactoryClasses;
 
 namespace ElviZa.BLL.Misc.Concurrency
@@ -99,16 +100,16 @@ namespace ElviZa.BLL.Misc.Concurrency
                     // only if it holds a value, and with the ignore flag set only if it was also
                     // changed, so an unchanged Timestamp can drop out and leave a check on the key
                     // alone.
-                    availableFields.Add(e.Fields[(int)ApOrdersFieldIndex.OrderID]);
-                    availableFields.Add(e.Fields[(int)ApOrdersFieldIndex.Timestamp]);
+                    availableFields.Add(e.Fields[(int)ApOrdersFieldIndex.OrderId]);
+                    availableFields.Add(e.Fields[(int)ApOrdersFieldIndex.Ts]);
                     break;
 
                 case ConcurrencyPredicateType.Delete:
                     // Delete* calls. Only fields which are part of the pk or fields which are concurrency predicate fields are 
                     // always added.
                     toReturn = new PredicateExpression();
-                    availableFields.Add(e.Fields[(int)ApOrdersFieldIndex.OrderID]);
-                    availableFields.Add(e.Fields[(int)ApOrdersFieldIndex.Timestamp]);
+                    availableFields.Add(e.Fields[(int)ApOrdersFieldIndex.OrderId]);
+                    availableFields.Add(e.Fields[(int)ApOrdersFieldIndex.Ts]);
                     break;
             }
 
@@ -142,7 +143,7 @@ namespace ElviZa.BLL.Misc.Concurrency
                     // Same rule as for orders: TransactionID and Timestamp, each added only when
                     // non-null and, with the ignore flag, only when changed.
                     availableFields.Add(e.Fields[(int)TransactionsFieldIndex.TransactionID]);
-                    availableFields.Add(e.Fields[(int)TransactionsFieldIndex.Timestamp]);
+                    availableFields.Add(e.Fields[(int)TransactionsFieldIndex.Ts]);
                     break;
 
                 case ConcurrencyPredicateType.Delete:
@@ -150,7 +151,7 @@ namespace ElviZa.BLL.Misc.Concurrency
                     // always added.
                     toReturn = new PredicateExpression();
                     availableFields.Add(e.Fields[(int)TransactionsFieldIndex.TransactionID]);
-                    availableFields.Add(e.Fields[(int)TransactionsFieldIndex.Timestamp]);
+                    availableFields.Add(e.Fields[(int)TransactionsFieldIndex.Ts]);
                     break;
             }
 
@@ -181,7 +182,7 @@ namespace ElviZa.BLL.Misc.Concurrency
                     toReturn = new PredicateExpression();
                     // AddressID and Timestamp are the compared columns for both Save and Delete.
                     availableFields.Add(e.Fields[(int)AddressFieldIndex.AddressID]);
-                    availableFields.Add(e.Fields[(int)AddressFieldIndex.Timestamp]);
+                    availableFields.Add(e.Fields[(int)AddressFieldIndex.Ts]);
                     break;
 
                 case ConcurrencyPredicateType.Delete:
@@ -189,7 +190,7 @@ namespace ElviZa.BLL.Misc.Concurrency
                     // always added.
                     toReturn = new PredicateExpression();
                     availableFields.Add(e.Fields[(int)AddressFieldIndex.AddressID]);
-                    availableFields.Add(e.Fields[(int)AddressFieldIndex.Timestamp]);
+                    availableFields.Add(e.Fields[(int)AddressFieldIndex.Ts]);
                     break;
             }
 
@@ -220,7 +221,7 @@ namespace ElviZa.BLL.Misc.Concurrency
                     toReturn = new PredicateExpression();
                     // UserID and Timestamp form the check for both predicate types.
                     availableFields.Add(e.Fields[(int)EbayuserFieldIndex.UserID]);
-                    availableFields.Add(e.Fields[(int)EbayuserFieldIndex.Timestamp]);
+                    availableFields.Add(e.Fields[(int)EbayuserFieldIndex.Ts]);
                     break;
 
                 case ConcurrencyPredicateType.Delete:
@@ -228,7 +229,7 @@ namespace ElviZa.BLL.Misc.Concurrency
                     // always added.
                     toReturn = new PredicateExpression();
                     availableFields.Add(e.Fields[(int)EbayuserFieldIndex.UserID]);
-                    availableFields.Add(e.Fields[(int)EbayuserFieldIndex.Timestamp]);
+                    availableFields.Add(e.Fields[(int)EbayuserFieldIndex.Ts]);
                     break;
             }
 
@@ -259,16 +260,16 @@ namespace ElviZa.BLL.Misc.Concurrency
                     toReturn = new PredicateExpression();
                     // ShippingDetailsDbID plus Timestamp, filtered through the same null and
                     // changed rules.
-                    availableFields.Add(e.Fields[(int)ShippingdetailsFieldIndex.ShippingDetailsDbID]);
-                    availableFields.Add(e.Fields[(int)ShippingdetailsFieldIndex.Timestamp]);
+                    availableFields.Add(e.Fields[(int)ShippingdetailsFieldIndex.ID]);
+                    availableFields.Add(e.Fields[(int)ShippingdetailsFieldIndex.Ts]);
                     break;
 
                 case ConcurrencyPredicateType.Delete:
                     // Delete* calls. Only fields which are part of the pk or fields which are concurrency predicate fields are 
                     // always added.
                     toReturn = new PredicateExpression();
-                    availableFields.Add(e.Fields[(int)ShippingdetailsFieldIndex.ShippingDetailsDbID]);
-                    availableFields.Add(e.Fields[(int)ShippingdetailsFieldIndex.Timestamp]);
+                    availableFields.Add(e.Fields[(int)ShippingdetailsFieldIndex.ID]);
+                    availableFields.Add(e.Fields[(int)ShippingdetailsFieldIndex.Ts]);
                     break;
             }
 
@@ -298,16 +299,16 @@ namespace ElviZa.BLL.Misc.Concurrency
                     // Save* calls. The primary key and the timestamp field are used.
                     toReturn = new PredicateExpression();
                     // ListingDetailsDbID plus Timestamp for both Save and Delete.
-                    availableFields.Add(e.Fields[(int)ListingdetailsFieldIndex.ListingDetailsDbID]);
-                    availableFields.Add(e.Fields[(int)ListingdetailsFieldIndex.Timestamp]);
+                    availableFields.Add(e.Fields[(int)ListingdetailsFieldIndex.ID]);
+                    availableFields.Add(e.Fields[(int)ListingdetailsFieldIndex.Ts]);
                     break;
 
                 case ConcurrencyPredicateType.Delete:
                     // Delete* calls. Only fields which are part of the pk or fields which are concurrency predicate fields are 
                     // always added.
                     toReturn = new PredicateExpression();
-                    availableFields.Add(e.Fields[(int)ListingdetailsFieldIndex.ListingDetailsDbID]);
-                    availableFields.Add(e.Fields[(int)ListingdetailsFieldIndex.Timestamp]);
+                    availableFields.Add(e.Fields[(int)ListingdetailsFieldIndex.ID]);
+                    availableFields.Add(e.Fields[(int)ListingdetailsFieldIndex.Ts]);
                     break;
             }
 
@@ -337,16 +338,16 @@ namespace ElviZa.BLL.Misc.Concurrency
                     // Save* calls. The primary key and the timestamp field are used.
                     toReturn = new PredicateExpression();
                     // SellingStatusDbID plus Timestamp for both Save and Delete.
-                    availableFields.Add(e.Fields[(int)SellingstatusFieldIndex.SellingStatusDbID]);
-                    availableFields.Add(e.Fields[(int)SellingstatusFieldIndex.Timestamp]);
+                    availableFields.Add(e.Fields[(int)SellingstatusFieldIndex.ID]);
+                    availableFields.Add(e.Fields[(int)SellingstatusFieldIndex.Ts]);
                     break;
 
                 case ConcurrencyPredicateType.Delete:
                     // Delete* calls. Only fields which are part of the pk or fields which are concurrency predicate fields are 
                     // always added.
                     toReturn = new PredicateExpression();
-                    availableFields.Add(e.Fields[(int)SellingstatusFieldIndex.SellingStatusDbID]);
-                    availableFields.Add(e.Fields[(int)SellingstatusFieldIndex.Timestamp]);
+                    availableFields.Add(e.Fields[(int)SellingstatusFieldIndex.ID]);
+                    availableFields.Add(e.Fields[(int)SellingstatusFieldIndex.Ts]);
                     break;
             }
 
@@ -376,16 +377,16 @@ namespace ElviZa.BLL.Misc.Concurrency
                     // Save* calls. The primary key and the timestamp field are used.
                     toReturn = new PredicateExpression();
                     // ItemDbID plus Timestamp for both Save and Delete.
-                    availableFields.Add(e.Fields[(int)ItemsFieldIndex.ItemDbID]);
-                    availableFields.Add(e.Fields[(int)ItemsFieldIndex.Timestamp]);
+                    availableFields.Add(e.Fields[(int)ItemsFieldIndex.ID]);
+                    availableFields.Add(e.Fields[(int)ItemsFieldIndex.Ts]);
                     break;
 
                 case ConcurrencyPredicateType.Delete:
                     // Delete* calls. Only fields which are part of the pk or fields which are concurrency predicate fields are 
                     // always added.
                     toReturn = new PredicateExpression();
-                    availableFields.Add(e.Fields[(int)ItemsFieldIndex.ItemDbID]);
-                    availableFields.Add(e.Fields[(int)ItemsFieldIndex.Timestamp]);
+                    availableFields.Add(e.Fields[(int)ItemsFieldIndex.ID]);
+                    availableFields.Add(e.Fields[(int)ItemsFieldIndex.Ts]);
                     break;
             }
 
@@ -415,16 +416,16 @@ namespace ElviZa.BLL.Misc.Concurrency
                     // Save* calls. The primary key and the timestamp field are used.
                     toReturn = new PredicateExpression();
                     // StockItemID plus Timestamp for both Save and Delete.
-                    availableFields.Add(e.Fields[(int)StockItemFieldIndex.StockItemID]);
-                    availableFields.Add(e.Fields[(int)StockItemFieldIndex.Timestamp]);
+                    availableFields.Add(e.Fields[(int)StockItemFieldIndex.ID]);
+                    availableFields.Add(e.Fields[(int)StockItemFieldIndex.LastModified]);
                     break;
 
                 case ConcurrencyPredicateType.Delete:
                     // Delete* calls. Only fields which are part of the pk or fields which are concurrency predicate fields are 
                     // always added.
                     toReturn = new PredicateExpression();
-                    availableFields.Add(e.Fields[(int)StockItemFieldIndex.StockItemID]);
-                    availableFields.Add(e.Fields[(int)StockItemFieldIndex.Timestamp]);
+                    availableFields.Add(e.Fields[(int)StockItemFieldIndex.ID]);
+                    availableFields.Add(e.Fields[(int)StockItemFieldIndex.LastModified]);
                     break;
             }
 
@@ -454,16 +455,16 @@ namespace ElviZa.BLL.Misc.Concurrency
                     // Save* calls. The primary key and the timestamp field are used.
                     toReturn = new PredicateExpression();
                     // Here the key column is SettingKey, a string key, paired with Timestamp.
-                    availableFields.Add(e.Fields[(int)AppsettingsFieldIndex.SettingKey]);
-                    availableFields.Add(e.Fields[(int)AppsettingsFieldIndex.Timestamp]);
+                    availableFields.Add(e.Fields[(int)AppsettingsFieldIndex.DataKey]);
+                    availableFields.Add(e.Fields[(int)AppsettingsFieldIndex.Ts]);
                     break;
 
                 case ConcurrencyPredicateType.Delete:
                     // Delete* calls. Only fields which are part of the pk or fields which are concurrency predicate fields are 
                     // always added.
                     toReturn = new PredicateExpression();
-                    availableFields.Add(e.Fields[(int)AppsettingsFieldIndex.SettingKey]);
-                    availableFields.Add(e.Fields[(int)AppsettingsFieldIndex.Timestamp]);
+                    availableFields.Add(e.Fields[(int)AppsettingsFieldIndex.DataKey]);
+                    availableFields.Add(e.Fields[(int)AppsettingsFieldIndex.Ts]);
                     break;
             }
 
