@@ -20,11 +20,6 @@ namespace ElviZa.Helpers.Connectors
         }
 
         /// <summary>
-        /// The UPS settings the labels name their sender by: the sender of the connector's setting.
-        /// </summary>
-        private UPSConnector.UPSSender UPSSettings => _UpsSettings;
-
-        /// <summary>
         /// A label file written locally for the send; none is written here, so it stays null.
         /// </summary>
         private string FileNameLocalPath { get; set; }

@@ -146,7 +146,7 @@ namespace ElviZa.Helpers.Connectors
             { 
                 // The sender prefix comes from the shipment's connector ID, parsed as a sender
                 // position, else from the configured default position.
-                string senderfullName = shipment.ConnectorOrSynchronizerID != null ? DataHelper.CT(dicExistingSenderAdressesPosition.GetValue((int)DataHelper.StringToInt(shipment.ConnectorOrSynchronizerID)) + ": " + shipment.ShippingAddress.RecipientName) : DataHelper.CT(dicExistingSenderAdressesPosition.GetValue(DataHelper.CI(UPSSettings.SenderAddressPosition)) + ": " + shipment.ShippingAddress.RecipientName);
+                string senderfullName = shipment.ConnectorOrSynchronizerID != null ? DataHelper.CT(dicExistingSenderAdressesPosition.GetValue((int)DataHelper.StringToInt(shipment.ConnectorOrSynchronizerID)) + ": " + shipment.ShippingAddress.RecipientName) : DataHelper.CT(dicExistingSenderAdressesPosition.GetValue(DataHelper.CI(_UpsSettings.SenderAddressPosition)) + ": " + shipment.ShippingAddress.RecipientName);
 
                 for (int i = 0; i < 1; i++)
                 {
@@ -214,7 +214,7 @@ namespace ElviZa.Helpers.Connectors
                     if (t_DocumentNr != DataHelper.CT(x_Shipments[shippingDictCount].DocumentNr) || t_ConnectorOrSynchronizerID != DataHelper.CT(x_Shipments[shippingDictCount].ConnectorOrSynchronizerID))
                     {
                         if (EXTERNAL.Convert_UPSLabelPNGtoPDF)
-                            ServiceStackUtilities.ConvertFromPngToPdf(new string[3] { t_DocumentNr, t_ConnectorOrSynchronizerID, dicExistingSenderAdressesPosition.GetValue(DataHelper.CI(UPSSettings.SenderAddressPosition)) });
+                            ServiceStackUtilities.ConvertFromPngToPdf(new string[3] { t_DocumentNr, t_ConnectorOrSynchronizerID, dicExistingSenderAdressesPosition.GetValue(DataHelper.CI(_UpsSettings.SenderAddressPosition)) });
 
                         foreach (var ship in shippingDict)
                         {
