@@ -6,7 +6,7 @@ namespace ElviZa.DAL.EntityClasses
 	/// </summary>
 	[global::System.Serializable]
 	[global::System.Runtime.Serialization.DataContract]
-	public class StockItemPartsListEntity : CommonEntityBase
+	public partial class StockItemPartsListEntity : CommonEntityBase
 	{
 		/// <summary>
 		/// Runs once per type before first use, so every instance shares one metadata object and

@@ -57,6 +57,10 @@ namespace ElviZa.Config
         /// No document / any picture (the image selector's file choice).
         /// </summary>
         None = 0,
-        Generic = 37
+        Generic = 37,
+        /// <summary>
+        /// A document of a user-defined type (TransactionsWrapper: its caption is the stored one).
+        /// </summary>
+        Custom = 38
     }
 }

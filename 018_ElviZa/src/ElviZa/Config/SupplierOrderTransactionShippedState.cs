@@ -7,6 +7,7 @@ namespace ElviZa.Config
     {
         NotShipped = 0,
         PartiallyShipped = 1,
-        Shipped = 2
+        Shipped = 2,
+        Received = 3
     }
 }

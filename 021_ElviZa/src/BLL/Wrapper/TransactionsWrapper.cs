@@ -40,7 +40,7 @@ namespace ElviZa.BLL.Wrapper {
     /// </summary>
     int GetQuantityOf(StockItemPartsListEntity part) {
       int quantityNeededForOneTransaction = part.SEL_dRe_Quantity ?? 0;
-      int quantityOfTransaction = (int)this.EntityResolved.dI_Quantity;
+      int quantityOfTransaction = (int)this.EntityResolved.QuantityPurchased;
       int partQuantityToAuction = quantityNeededForOneTransaction * quantityOfTransaction;
       return partQuantityToAuction;
     }
