@@ -63,9 +63,9 @@ namespace ElviZa.DAL.EntityClasses
 			{
 				AddressLine += $" {x_Address.Name}";
 			}
-			if(x_Address.StreetNr.IsNotNullOrEmpty())
+			if(x_Address.HouseNr.IsNotNullOrEmpty())
 			{
-				AddressLine += $" {x_Address.StreetNr}";
+				AddressLine += $" {x_Address.HouseNr}";
 			}
 			if(x_Address.StreetName.IsNotNullOrEmpty())
 			{
@@ -139,7 +139,7 @@ namespace ElviZa.DAL.EntityClasses
 		/// <returns>StreetNr</returns>
 		public static string GetStreetNr(this AddressEntity x_Address)
 		{
-			return x_Address.StreetNr;
+			return x_Address.HouseNr;
 		}
 	}
 }
