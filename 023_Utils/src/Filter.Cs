@@ -10,7 +10,7 @@ using Utils.DataManipulation;
 namespace Utils
 {
     [System.Reflection.Obfuscation(Feature = "renaming", Exclude = true, StripAfterObfuscation = true, ApplyToMembers = true)]
-    public class LLBLGenFilter : SerializeableObject, IComparable
+    public partial class LLBLGenFilter : SerializeableObject, IComparable
     {
         #region Members
 
@@ -227,7 +227,7 @@ namespace Utils
     /// Liste, welche LLBLGenFilter-Objekte enthält.
     /// </summary>
     [System.Reflection.Obfuscation(Feature = "renaming", Exclude = true, StripAfterObfuscation = true, ApplyToMembers = true)]
-    public class LLBLGenFilterList : CollectionBase
+    public partial class LLBLGenFilterList : CollectionBase
     {
         private RelationCollection _Relations = new RelationCollection();
 

@@ -8,6 +8,7 @@ using ElviZa.Config;
 using ElviZa.DAL.DatabaseSpecific;
 using ElviZa.DAL.HelperClasses;
 using ElviZa.DAL.EntityClasses;
+using ElviZa.DAL.FactoryClasses;
 
 namespace ElviZa.BLL.Misc
 {
@@ -63,11 +64,11 @@ namespace ElviZa.BLL.Misc
 
             foreach (LLBLGenFilter x_CurrentFilter in x_FilterList)
             {
-                if (x_CurrentFilter is LLBLGenFilterList)
+                if (x_CurrentFilter.GroupFilterList != null)
                 {
                     // Nested lists recurse with their own operator, and the result is joined to
                     // this level with the parent operator, so AND/OR groups keep their nesting.
-                    PredicateExpression x_SubExpression = GetFilterAsPredicateExpression(((LLBLGenFilterList)x_CurrentFilter).GroupOperator, ((LLBLGenFilterList)x_CurrentFilter), x_Relations, x_EntityName);
+                    PredicateExpression x_SubExpression = GetFilterAsPredicateExpression(x_CurrentFilter.GroupOperator, x_CurrentFilter.GroupFilterList, x_Relations, x_EntityName);
                     // Subgroups whose filters were all skipped are dropped rather than added as
                     // empty expressions.
                     if (x_SubExpression.Count > 0)
@@ -176,12 +177,11 @@ namespace ElviZa.BLL.Misc
         static IEntityField2 CreateField(LLBLGenFilter x_Filter, string x_DefaultEntityName, string x_ObjectAlias)
         {
             IEntityField2 x_Field;
-            // A filter with no entity name of its own uses the default entity, giving names like
-            // "Entity.Field".
-            if (x_Filter.FilterEntityName == null)
-                x_Field = (IEntityField2)EntityFieldFactory.Create(x_DefaultEntityName + '.' + x_Filter.FilterFieldName);
+            // A filter with no entity name of its own uses the default entity.
+            if (x_Filter.ContainingObjectName == null)
+                x_Field = (IEntityField2)EntityFieldFactory.Create(x_DefaultEntityName, x_Filter.ColumnName);
             else
-                x_Field = (IEntityField2)EntityFieldFactory.Create(x_Filter.FilterEntityName + '.' + x_Filter.FilterFieldName);
+                x_Field = (IEntityField2)EntityFieldFactory.Create(x_Filter.ContainingObjectName, x_Filter.ColumnName);
 
             if (x_ObjectAlias != null)
                 x_Field.ObjectAlias = x_ObjectAlias;
@@ -197,13 +197,14 @@ namespace ElviZa.BLL.Misc
             PredicateExpression x_Filter = new PredicateExpression();
             x_Filter.Add(x_Field == x_CommodityGroupDBID);
 
-            CommodityGroupCollection x_CommodityGroups = new CommodityGroupCollection();
-            new CommodityGroupDAO().GetMultiAsCollection(x_CommodityGroups, CommodityGroupFields.ParentCommodityGroupID == x_CommodityGroupDBID);
+            EntityCollection<CommodityGroupEntity> x_CommodityGroups = new EntityCollection<CommodityGroupEntity>();
+            using (DataAccessAdapterBase x_Adapter = DataAccessAdapterFactory.CreateAdapter())
+                x_Adapter.FetchEntityCollection(x_CommodityGroups, new RelationPredicateBucket(CommodityGroupFields.ParentID == x_CommodityGroupDBID));
 
             // iterate over all subgroups
             foreach (CommodityGroupEntity x_CommodityGroup in x_CommodityGroups)
             {
-                x_Filter.AddWithOr(GetRecursiveEqualFilterForCommodityGroup(x_Field, x_CommodityGroup.CommodityGroupID));
+                x_Filter.AddWithOr(GetRecursiveEqualFilterForCommodityGroup(x_Field, x_CommodityGroup.ID));
             }
 
             return x_Filter;
