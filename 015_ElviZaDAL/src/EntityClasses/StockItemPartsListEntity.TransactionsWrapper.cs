@@ -1,11 +1,10 @@
 namespace ElviZa.DAL.EntityClasses
 {
 	/// <summary>
-	/// The part's quantity needed for one order line that BLL's TransactionsWrapper reads. This DAL has no such column
-	/// (Quantity is the parts list's own), so it is kept in memory (null while unset).
+	/// The part's quantity needed for one unit of its parent that BLL's TransactionsWrapper reads: the parts list's Quantity.
 	/// </summary>
 	public partial class StockItemPartsListEntity
 	{
-		public int? SEL_dRe_Quantity { get; set; }
+		public int? SEL_dRe_Quantity => (int)Quantity;
 	}
 }
