@@ -11,7 +11,7 @@ namespace ElviZa.Helpers.Import
   /// <summary>
   /// Simple container, holds a list of stockitem ids for post processing duties
   /// </summary>
-  public class StockItemImportPostProcessContainer
+  public partial class StockItemImportPostProcessContainer
   {
     /// <summary>
     /// Options and status publisher are taken once in the constructor and used for every item
@@ -89,7 +89,7 @@ namespace ElviZa.Helpers.Import
         {
           // A reference that is still null or unsaved yields 0, so the entry stays unresolved
           // rather than failing.
-          itm.StockItemDBID = itm.TempStockItemReferenceForStockItemsWithUnresolvedID?.StockItemDBID ?? 0;
+          itm.StockItemDBID = itm.TempStockItemReferenceForStockItemsWithUnresolvedID?.ID ?? 0;
         });
       }
     }
@@ -108,8 +108,8 @@ namespace ElviZa.Helpers.Import
         {
           var newItem = new PostProcessItemInternal()
           {
-            StockItemDBID = x_StockItem.StockItemDBID,
-            TempStockItemReferenceForStockItemsWithUnresolvedID = (x_StockItem.StockItemDBID == 0) ? x_StockItem : null
+            StockItemDBID = x_StockItem.ID,
+            TempStockItemReferenceForStockItemsWithUnresolvedID = (x_StockItem.ID == 0) ? x_StockItem : null
           };
           ItemsForPostProcess.Add(newItem);
 
@@ -139,7 +139,7 @@ namespace ElviZa.Helpers.Import
       {
         // Removes every entry with this DBID, including all unresolved entries at 0 when an
         // unsaved item is passed.
-        var items = ItemsForPostProcess.Where(itm => itm.StockItemDBID == x_StockItem.StockItemDBID).ToList();
+        var items = ItemsForPostProcess.Where(itm => itm.StockItemDBID == x_StockItem.ID).ToList();
         if (items.Count > 0)
           items.ForEach(item => ItemsForPostProcess.Remove(item));
       }
@@ -155,7 +155,7 @@ namespace ElviZa.Helpers.Import
       var result = false;
       if (x_StockItem != null)
       {
-        var items = ItemsForPostProcess.Where(itm => itm.StockItemDBID == x_StockItem.StockItemDBID).ToList();
+        var items = ItemsForPostProcess.Where(itm => itm.StockItemDBID == x_StockItem.ID).ToList();
         // Exactly one match counts as contained; two or more entries with the same DBID report
         // false, so a further duplicate can be added.
         result = items.Count == 1; // ok we found that item, return true
@@ -176,7 +176,7 @@ namespace ElviZa.Helpers.Import
       var isDelayedItem = false;
       if (x_StockItem != null)
       {
-        var items = ItemsForPostProcess.Where(itm => itm.StockItemDBID == x_StockItem.StockItemDBID).ToList();
+        var items = ItemsForPostProcess.Where(itm => itm.StockItemDBID == x_StockItem.ID).ToList();
         if (items.Count == 1)
         {
           var item = items.Single();
@@ -223,15 +223,15 @@ namespace ElviZa.Helpers.Import
               .Select(itm => itm.StockItemDBID).ToList());
             stockitemstoprocess.ForEach(si =>
             {
-              _Sph.ProcessedUnit3 = si.StockItemDBID;
-              _Sph.ProcessedUnit1 = si.StockItemID;
+              _Sph.ProcessedUnit3 = si.ID;
+              _Sph.ProcessedUnit1 = si.ID;
               var ebayitem = si.MappingDefaultEbayItem();
               if (ebayitem != null)
               {
                 _Sph.ProcessedUnit2 = ebayitem.ExternalItemName;
               }
               // SingleOrDefault throws if the current batch snapshot holds the same DBID twice.
-              var item = items.Where(itmsi => itmsi.StockItemDBID == si.StockItemDBID).SingleOrDefault();
+              var item = items.Where(itmsi => itmsi.StockItemDBID == si.ID).SingleOrDefault();
               bool isCurimp = (item == null) ? false : item.IsStockItemCurrentlyImported;
               DoPostProcessStockItem(si, isCurimp);
             });
@@ -278,7 +278,7 @@ namespace ElviZa.Helpers.Import
         ImportHelper.SetListingPricesForBehavioralDisplays(x_StockItem);
 
         _Sph.ProcessedUnit4 += "U";
-        EntityRelationListingFree.UpdateMultiListingsWithStatus(x_StockItem.StockItemID);
+        EntityRelationListingFree.UpdateMultiListingsWithStatus(x_StockItem.ID);
       }
       else
       {
@@ -304,7 +304,7 @@ namespace ElviZa.Helpers.Import
       // Assign Supply Info for Related Items
       _Sph.ProcessedUnit4 += "SC";
       // Runs for every item regardless of the group/package/bundle option.
-      SupplyConnector.AssignSupplyInfoForEachRelatedMappedListing(x_StockItem.StockItemID);
+      SupplyConnector.AssignSupplyInfoForEachRelatedMappedListing(x_StockItem.ID);
 
       _Sph.OnStatus(Status.Finished());
     }

@@ -325,8 +325,8 @@ namespace ElviZa.Helpers.Import
 
     /// <summary>
     /// The post process of an import run, as StockItemImporter calls it: it collects the stored items of each import tag.
-    /// The listing post process over them (the container's other file) is of another generation and not in the build, so
-    /// PostProcess only closes the runs' headers.
+    /// PostProcess only closes the runs' headers: the per-item post process (the container's other file,
+    /// DoPostProcessStockItems) is not run from here.
     /// </summary>
     public partial class StockItemImportPostProcessContainer
     {
