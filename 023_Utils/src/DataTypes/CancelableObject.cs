@@ -6,7 +6,7 @@ namespace Utils.DataTypes
     /// <summary>
     /// Base class implementing ICancelableObject.
     /// </summary>
-    public class CancelableObject : ICancelableObject, IDisposable
+    public partial class CancelableObject : ICancelableObject, IDisposable
     {
         /// <summary>
         /// Set by callers to ask for a stop. Nothing in this class checks it, so the working loop

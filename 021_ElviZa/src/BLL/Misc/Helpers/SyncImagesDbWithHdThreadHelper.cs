@@ -42,7 +42,7 @@ namespace ElviZa.BLL.Misc.Helpers
         public bool     Cancel
         {
             get {
-                return _CancelableObject.HasBeenCancelled;
+                return _CancelableObject.Cancel;
             }
             set {
                 lock(_CancelableObject)
@@ -154,30 +154,30 @@ namespace ElviZa.BLL.Misc.Helpers
             // count is rechecked inside.
             while (_ImagesForSaveing.Count > 0)
             {
-                ImagesEntity image;
+                ApImagesEntity image;
                 lock (this)
                 {
                     if (_ImagesForSaveing.Count == 0)
                         break;
 
-                    image = (ImagesEntity) _ImagesForSaveing[_ImagesForSaveing.Count - 1];
+                    image = (ApImagesEntity) _ImagesForSaveing[_ImagesForSaveing.Count - 1];
                     _ImagesForSaveing.RemoveRoutedToParent(image);
                 }
 
                 byte[] images = null;
 
-                if (string.IsNullOrEmpty(image.FilePath))
+                if (string.IsNullOrEmpty(image.RelativePath))
                 {
                     // An image without a path takes the first existing file with the same MD5
                     // hash, if there is one.
-                    if (ElviZa.BLL.Helper.FileHashDictionary.Instance.ContainsKey(image.Md5Hash) && File.Exists(ElviZa.BLL.Helper.FileHashDictionary.Instance.GetByHash(image.Md5Hash).FirstOrDefault() ?? ""))
+                    if (ElviZa.BLL.Helper.FileHashDictionary.Instance.ContainsKey(image.Hash) && File.Exists(ElviZa.BLL.Helper.FileHashDictionary.Instance.GetByHash(image.Hash).FirstOrDefault() ?? ""))
                     {
-                        image.FilePath = ElviZa.BLL.Helper.FileHashDictionary.Instance.GetByHash(image.Md5Hash).FirstOrDefault();
+                        image.RelativePath = ElviZa.BLL.Helper.FileHashDictionary.Instance.GetByHash(image.Hash).FirstOrDefault();
                     }
-                    else if(image.Image == null)
+                    else if(image.ImageData == null)
                     {
                         lock(this)
-                            SkippedImages.Add(string.Format("{0} consists of 'null' value and is missing in catalog!", image.ImageFilename));
+                            SkippedImages.Add(string.Format("{0} consists of 'null' value and is missing in catalog!", image.Filename));
 
                         ++ErrorCount;
                         ++ItemsProcessed;
@@ -187,19 +187,19 @@ namespace ElviZa.BLL.Misc.Helpers
                     {
                         // Otherwise the path is built from the hash: first character, next 30
                         // characters, then the full hash plus .jpg, under a test404 folder.
-                        image.FilePath = LocalBasePath + "\\catalog\\test404/" + Path.Combine(image.Md5Hash.Substring(0, 1), image.Md5Hash.Substring(1, 30), image.Md5Hash + ".jpg");
+                        image.RelativePath = LocalBasePath + "\\catalog\\test404/" + Path.Combine(image.Hash.Substring(0, 1), image.Hash.Substring(1, 30), image.Hash + ".jpg");
                     }
                 }
-                else if (!File.Exists(image.FilePath) || new FileInfo(image.FilePath).Length == 0)
+                else if (!File.Exists(image.RelativePath) || new FileInfo(image.RelativePath).Length == 0)
                 {
-                    if (ElviZa.BLL.Helper.FileHashDictionary.Instance.ContainsKey(image.Md5Hash) && File.Exists(ElviZa.BLL.Helper.FileHashDictionary.Instance.GetByHash(image.Md5Hash).FirstOrDefault() ?? ""))
+                    if (ElviZa.BLL.Helper.FileHashDictionary.Instance.ContainsKey(image.Hash) && File.Exists(ElviZa.BLL.Helper.FileHashDictionary.Instance.GetByHash(image.Hash).FirstOrDefault() ?? ""))
                     {
-                        image.FilePath = ElviZa.BLL.Helper.FileHashDictionary.Instance.GetByHash(image.Md5Hash).FirstOrDefault();
+                        image.RelativePath = ElviZa.BLL.Helper.FileHashDictionary.Instance.GetByHash(image.Hash).FirstOrDefault();
                     }
                     else
                     {
                         lock(this)
-                            SkippedImages.Add(string.Format("{0} was missing at '{1}' - recreating file from database.", image.ID, image.FilePath));
+                            SkippedImages.Add(string.Format("{0} was missing at '{1}' - recreating file from database.", image.ApImageId, image.RelativePath));
                         
                         ++ErrorCount;
                         ++ItemsProcessed;
@@ -207,23 +207,23 @@ namespace ElviZa.BLL.Misc.Helpers
 
                         try
                         {
-                            image.ImageFilename = Path.GetFileNameWithoutExtension(image.FilePath) + ".jpg";
+                            image.Filename = Path.GetFileNameWithoutExtension(image.RelativePath) + ".jpg";
 
                             // A missing or empty file is rewritten from the database bytes and its
                             // MD5 is checked; the record is saved only when the hash matches.
-                            using (FileStream fs = new FileStream(image.FilePath, FileMode.OpenOrCreate, FileAccess.ReadWrite))
+                            using (FileStream fs = new FileStream(image.RelativePath, FileMode.OpenOrCreate, FileAccess.ReadWrite))
                             {
                                 fs.SetLength(0);
-                                fs.Write(image.Image, 0, image.Image.Length);
+                                fs.Write(image.ImageData, 0, image.ImageData.Length);
                                 fs.Close();
                             }
 
-                            images = image.Image;
-                            image.Image = null;
+                            images = image.ImageData;
+                            image.ImageData = null;
 
-                            using (StreamWriter sw = new StreamWriter(image.FilePath + ".log.txt", true))
+                            using (StreamWriter sw = new StreamWriter(image.RelativePath + ".log.txt", true))
                             {
-                                sw.WriteLine("Image file '{0}' recreated on '{1}'", image.ImageFilename, DateTime.Now);
+                                sw.WriteLine("Image file '{0}' recreated on '{1}'", image.Filename, DateTime.Now);
                             }
                         }
                         catch (Exception)
@@ -232,12 +232,12 @@ namespace ElviZa.BLL.Misc.Helpers
                             // with the links to imagefilenames
                         }
 
-                        var md5 = Utils.FileProc.MD5Hash.MD5HashFromFile(image.FilePath);
-                        if (md5 != image.Md5Hash)
+                        var md5 = Utils.DataManipulation.Hash.ComputeMD5FileHash(image.RelativePath);
+                        if (md5 != image.Hash)
                         {
                             ++ErrorCount;
                             lock (this)
-                                SkippedImages.Add(string.Format("Download or creation of image {0}: {1} failed, due to md5 hash mismatch", image.ID, image.FilePath));
+                                SkippedImages.Add(string.Format("Download or creation of image {0}: {1} failed, due to md5 hash mismatch", image.ApImageId, image.RelativePath));
                         }
                         else
                         {
@@ -249,41 +249,41 @@ namespace ElviZa.BLL.Misc.Helpers
 
                 string dummy = "";
                 Size adjustedsize;
-                if (File.Exists(image.FilePath) && im.IsFileInUse(image.FilePath, out dummy) == false && im.ImageAdjustToMinimumSize(image.FilePath, mimSize, originalFilesMovedTo, out adjustedsize))
+                if (File.Exists(image.RelativePath) && im.IsFileInUse(image.RelativePath, out dummy) == false && im.ImageAdjustToMinimumSize(image.RelativePath, mimSize, originalFilesMovedTo, out adjustedsize))
                 {
                     // Saved when the image has no related stock item, or its adjusted width
                     // changed and is over 150 pixels.
                     if (image.LastRelatedStockItemID == null || (adjustedsize.Width != (image.ExtraInfoDisplayWidth ?? 0) && adjustedsize.Width > 150))
                     {
-                        if(new FileInfo(image.FilePath).Extension.Contains("png"))
+                        if(new FileInfo(image.RelativePath).Extension.Contains("png"))
                         {
                             // A png is replaced by a jpg of the same name, which is deleted first
                             // and then rewritten from the database bytes.
-                            image.FilePath = Path.ChangeExtension(image.FilePath, null) + ".jpg";
-                            new FileInfo(image.FilePath).Delete();
+                            image.RelativePath = Path.ChangeExtension(image.RelativePath, null) + ".jpg";
+                            new FileInfo(image.RelativePath).Delete();
                         }
 
-                        if (!File.Exists(image.FilePath) || new FileInfo(image.FilePath).Length == 0)
+                        if (!File.Exists(image.RelativePath) || new FileInfo(image.RelativePath).Length == 0)
                         {
-                            var bytes = image.Image ?? new byte[0];
+                            var bytes = image.ImageData ?? new byte[0];
 
-                            image.ImageFilename = Path.GetFileNameWithoutExtension(image.FilePath) + ".jpg";
+                            image.Filename = Path.GetFileNameWithoutExtension(image.RelativePath) + ".jpg";
 
                             if (bytes.Length > 0)
                             {
-                                using (FileStream fs = new FileStream(image.FilePath, FileMode.OpenOrCreate, FileAccess.ReadWrite))
+                                using (FileStream fs = new FileStream(image.RelativePath, FileMode.OpenOrCreate, FileAccess.ReadWrite))
                                 {
                                     fs.SetLength(0);
                                     fs.Write(bytes, 0, bytes.Length);
                                     fs.Close();
                                 }
 
-                                images = image.Image;
-                                image.Image = null;
+                                images = image.ImageData;
+                                image.ImageData = null;
 
-                                using (StreamWriter sw = new StreamWriter(image.FilePath + ".log.txt", true))
+                                using (StreamWriter sw = new StreamWriter(image.RelativePath + ".log.txt", true))
                                 {
-                                    sw.WriteLine("Image file '{0}' recreated on '{1}'", image.ImageFilename, DateTime.Now);
+                                    sw.WriteLine("Image file '{0}' recreated on '{1}'", image.Filename, DateTime.Now);
                                 }
                             }
                         }
@@ -295,7 +295,7 @@ namespace ElviZa.BLL.Misc.Helpers
                     {
                         ++ErrorCount;
                         lock (this)
-                            SkippedImages.Add(string.Format("Price image {0}: {1} had already been adjusted", image.ID, image.FilePath));
+                            SkippedImages.Add(string.Format("Price image {0}: {1} had already been adjusted", image.ApImageId, image.RelativePath));
                     }
                 }   
                 else
@@ -306,33 +306,33 @@ namespace ElviZa.BLL.Misc.Helpers
                     {
                         ++ErrorCount;
                         lock (this)
-                            SkippedImages.Add(string.Format("Can't handle {0} YET! File {1} is in use by {2}, will create deadlock!", image.ID, image.FilePath, dummy));
+                            SkippedImages.Add(string.Format("Can't handle {0} YET! File {1} is in use by {2}, will create deadlock!", image.ApImageId, image.RelativePath, dummy));
                     }
                     else
                     {
                         ++ErrorCount;
 
-                        if (File.Exists(image.FilePath))
+                        if (File.Exists(image.RelativePath))
                         {
-                            var bytes = image.Image;
+                            var bytes = image.ImageData;
 
-                            image.ImageFilename = Path.GetFileNameWithoutExtension(image.FilePath) + ".jpg";
+                            image.Filename = Path.GetFileNameWithoutExtension(image.RelativePath) + ".jpg";
 
                             if (bytes != null && bytes.Length > 0)
                             {
-                                using (FileStream fs = new FileStream(image.FilePath, FileMode.OpenOrCreate, FileAccess.ReadWrite))
+                                using (FileStream fs = new FileStream(image.RelativePath, FileMode.OpenOrCreate, FileAccess.ReadWrite))
                                 {
                                     fs.SetLength(0);
                                     fs.Write(bytes, 0, bytes.Length);
                                     fs.Close();
                                 }
 
-                                images = image.Image;
-                                image.Image = null;
+                                images = image.ImageData;
+                                image.ImageData = null;
 
-                                using (StreamWriter sw = new StreamWriter(image.FilePath + ".log.txt", true))
+                                using (StreamWriter sw = new StreamWriter(image.RelativePath + ".log.txt", true))
                                 {
-                                    sw.WriteLine("Image file '{0}' recreated on '{1}'", image.ImageFilename, DateTime.Now);
+                                    sw.WriteLine("Image file '{0}' recreated on '{1}'", image.Filename, DateTime.Now);
                                 }
                             }
                             
@@ -342,7 +342,7 @@ namespace ElviZa.BLL.Misc.Helpers
                         else
                         {
                             lock (this)
-                                SkippedImages.Add(string.Format("Can't handle {0} EMERGENCY! File {1} is MISSING, re-creation failed!", image.ID, image.FilePath));
+                                SkippedImages.Add(string.Format("Can't handle {0} EMERGENCY! File {1} is MISSING, re-creation failed!", image.ApImageId, image.RelativePath));
                         }
                     }
                 }
@@ -350,34 +350,34 @@ namespace ElviZa.BLL.Misc.Helpers
 
                 // Last chance: database bytes taken earlier are written back when the file is
                 // still missing.
-                if ((string.IsNullOrEmpty(image.FilePath) || File.Exists(image.FilePath) == false) && images != null && images.Length > 0)
+                if ((string.IsNullOrEmpty(image.RelativePath) || File.Exists(image.RelativePath) == false) && images != null && images.Length > 0)
                 {
-                    var bytes = images ?? image.Image;
+                    var bytes = images ?? image.ImageData;
 
                     if (bytes != null)
                     {
-                        using (FileStream fs = new FileStream(image.FilePath, FileMode.OpenOrCreate, FileAccess.ReadWrite))
+                        using (FileStream fs = new FileStream(image.RelativePath, FileMode.OpenOrCreate, FileAccess.ReadWrite))
                         {
                             fs.SetLength(0);
                             fs.Write(bytes, 0, bytes.Length);
                             fs.Close();
                         }
 
-                        image.Image = null;
+                        image.ImageData = null;
 
-                        using (StreamWriter sw = new StreamWriter(image.FilePath + ".log.txt", true))
+                        using (StreamWriter sw = new StreamWriter(image.RelativePath + ".log.txt", true))
                         {
-                            sw.WriteLine("Image file '{0}' recreated on '{1}'", image.ImageFilename, DateTime.Now);
+                            sw.WriteLine("Image file '{0}' recreated on '{1}'", image.Filename, DateTime.Now);
                         }
 
 
                         // don't forget to save the new paths
                         image.Save();                        
                     }
-                    else if(image.FilePath.Contains("test404") == false)
+                    else if(image.RelativePath.Contains("test404") == false)
                     {
                         lock (this)
-                            SkippedImages.Add(string.Format("Can't recover image {0} - '{1}' from db", image.ID, image.FilePath));
+                            SkippedImages.Add(string.Format("Can't recover image {0} - '{1}' from db", image.ApImageId, image.RelativePath));
                     }
 
                     continue;
