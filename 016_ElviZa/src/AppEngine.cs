@@ -11,7 +11,7 @@ using SD.LLBLGen.Pro.ORMSupportClasses;
 
 namespace ElviZa
 {
-    public static class AppEngine
+    public static partial class AppEngine
     {
         /// <summary>
         /// The form the application runs as its main window: the first form opened, or null while

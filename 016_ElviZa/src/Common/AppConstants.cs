@@ -6,7 +6,7 @@ namespace ElviZa.Common
 	/// Fixed names and values of the application: app-setting keys, folders and the
 	/// built-in admin account.
 	/// </summary>
-	public static class AppConstants
+	public static partial class AppConstants
 	{
 		/// <summary>
 		/// App-setting key: ask for the tracking number when an order is shipped.

@@ -80,7 +80,7 @@ namespace ElviZa.Common
         CloseApplication
     }
 
-    public static class AppAlert
+    public static partial class AppAlert
     {
         /// <summary>
         /// Sends x_Command to every window of the application: CloseApplication ends it.

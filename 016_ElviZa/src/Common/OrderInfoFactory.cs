@@ -6,6 +6,7 @@ using ElviZa.DAL.EntityClasses;
 using ElviZa.Helpers.TemplateEngine;
 using Utils;
 using SD.LLBLGen.Pro.ORMSupportClasses;
+using AE = ElviZa.AppEngine;
 
 namespace ElviZa.Common
 {
@@ -25,7 +26,8 @@ namespace ElviZa.Common
 		{
 			// Loads the order by id through the given adapter; an unknown id yields a new, empty
 			// entity rather than an exception here.
-			ApOrdersEntity order = new ApOrdersEntity(x_iApAppOrderId, x_Adapter);
+			ApOrdersEntity order = new ApOrdersEntity(x_iApAppOrderId);
+			x_Adapter.FetchEntity(order);
 			return OrderInfoFactory.Create(x_TemplateType, x_TemplateInfoEntry, x_OutputFolder, order, x_Adapter);
 		}
 
@@ -35,21 +37,21 @@ namespace ElviZa.Common
 			string templateFilePath;
 			// A relative template path is searched first in the templates folder and then in the
 			// default templates folder.
-			if (TemplateEntry.IsPathFull(x_TemplateInfoEntry.Path))
+			if (TemplateEntry.IsPathFull(x_TemplateInfoEntry.PrintTemplate))
 			{
-				templateFilePath = x_TemplateInfoEntry.Path;
+				templateFilePath = x_TemplateInfoEntry.PrintTemplate;
 			}
 			else
 			{
-				templateFilePath = AE.BuildPath(AppConstants.FolderTemplates, x_TemplateInfoEntry.Path);
+				templateFilePath = AE.BuildPath(Vars.PathDocTemplates, x_TemplateInfoEntry.PrintTemplate);
 				if (!AE.FileExists(templateFilePath))
 				{
-					templateFilePath = AE.BuildPath(AppConstants.FolderTemplatesDefault, x_TemplateInfoEntry.Path);
+					templateFilePath = AE.BuildPath(AppConstants.FolderTemplatesDefault, x_TemplateInfoEntry.PrintTemplate);
 					if (!AE.FileExists(templateFilePath))
 					{
 						// The message names the original path and the last default-folder path
 						// tried.
-						throw new ArgumentException("Either '" + x_TemplateInfoEntry.Path + "' or '" + templateFilePath + "'");
+						throw new ArgumentException("Either '" + x_TemplateInfoEntry.PrintTemplate + "' or '" + templateFilePath + "'");
 					}
 				}
 			}
@@ -59,14 +61,14 @@ namespace ElviZa.Common
 			{
 				x_OutputFolder,
 				"\\LetterOutput-",
-				order.ApOrderId.ToString("00000000"),
+				order.ApOrderID.ToString("00000000"),
 				"-",
 				((int)x_TemplateType).ToString(),
 				".ictll"
 			});
 			// The flag after -1 and true is x_OutputFolder != null, so a null folder turns it off
 			// while still producing the name.
-			ListLabelOrderInfo listLabelOrderInfo = new ListLabelOrderInfo(templateFilePath, nameOutput, order, x_TemplateType, x_TemplateInfoEntry.SendToPos, x_TemplateInfoEntry.BillToRefNo, false, -1, true, x_OutputFolder != null, ListLabelX64.IsRunningOn64, true, false, x_Adapter);
+			ListLabelOrderInfo listLabelOrderInfo = new ListLabelOrderInfo(templateFilePath, nameOutput, order, x_TemplateType, x_TemplateInfoEntry.SendToPos, x_TemplateInfoEntry.BillToRefNo, false, -1, true, x_OutputFolder != null, Vars.Is64bitProcess, true, false, x_Adapter);
 			listLabelOrderInfo.PrepareTables();
 			return listLabelOrderInfo;
 		}
@@ -79,10 +81,10 @@ namespace ElviZa.Common
 			string templateFilePath = OrderInfoFactory.GetTemplateFilePath(x_Template, order.IsB2B() ? "B2B" : "B2C");
 
 			string nameOutput = AE.BuildPath(AppConstants.FolderOutput, 
-				"LetterOutput-" + order.ApOrderId.ToString("00000000") + "-" + ((int)order.TemplateSelected).ToString() + ".ictll");
+				"LetterOutput-" + order.ApOrderID.ToString("00000000") + "-" + ((int)order.TemplateSelected).ToString() + ".ictll");
 			// templateFilePath may be null here after the missing-template warning, and is passed
 			// on unchanged.
-			ListLabelOrderInfo listLabelOrderInfo = new ListLabelOrderInfo(templateFilePath, nameOutput, order, false, -1, true, false, ListLabelX64.IsRunningOn64, true);
+			ListLabelOrderInfo listLabelOrderInfo = new ListLabelOrderInfo(templateFilePath, nameOutput, order, false, -1, true, false, Vars.Is64bitProcess, true);
 			listLabelOrderInfo.PrepareTables();
 			return listLabelOrderInfo;
 		}
@@ -92,7 +94,7 @@ namespace ElviZa.Common
 		{
 			// Looks in the templates folder first, then the default folder; if neither has the
 			// file it warns the user and returns null instead of throwing.
-			string filePath = AE.BuildPath(AppConstants.FolderTemplates, sTemplate);
+			string filePath = AE.BuildPath(Vars.PathDocTemplates, sTemplate);
 			if (!AE.FileExists(filePath))
 			{
 				filePath = AE.BuildPath(AppConstants.FolderTemplatesDefault, sTemplate);

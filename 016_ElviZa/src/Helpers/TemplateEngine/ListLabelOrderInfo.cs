@@ -8,7 +8,7 @@ namespace ElviZa.Helpers.TemplateEngine
     /// Order data for combit List &amp; Label print layouts. It defines the layout fields and
     /// variables, with their help texts, on top of OrderInfo.
     /// </summary>
-    public class ListLabelOrderInfo : OrderInfo, IListLabelDataClass
+    public partial class ListLabelOrderInfo : OrderInfo, IListLabelDataClass
     {
         /// <summary>
         /// Row cursor used when paging through rows. Reset sets it back to the first row.
