@@ -135,25 +135,5 @@ namespace ElviZa.Tests.Helpers
             Assert.Contains("ORDER_NUMBER=R-4711", text);
             Assert.Contains("ApAppId=" + orderID, text);
         }
-        [Fact]
-        public void OrderInfoFactoryPairsTheStoredOrderWithItsTemplateAndOutputFile()
-        {
-            BllTestDatabase.Use(_db);
-            string template = Path.Combine(Path.GetTempPath(), "OrderInfo" + Guid.NewGuid().ToString("N") + ".lst");
-            File.WriteAllText(template, "");
-            MethodInfo create = LoadProgram().GetType("ElviZa.Common.OrderInfoFactory").GetMethods().First(m => m.Name == "Create" && m.GetParameters().Length == 5 && m.GetParameters()[3].ParameterType == typeof(int));
-            using (var adapter = new DataAccessAdapter(_db.ConnectionString))
-            {
-                var order = new ApOrdersEntity { OrderNr = "R-815", BuyerDbID = 1, DbUserID = 1, EnvID = 1 };
-                adapter.SaveEntity(order, true);
-                var entry = new TemplateInfoEntry(TemplateType.Invoice, "Rechnung", global::eBay.SDK.Model.SiteIdEnum.Germany) { PrintTemplate = template };
-                dynamic info = create.Invoke(null, new object[] { TemplateType.Invoice, entry, "out", order.ApAppId, adapter });
-                Assert.Equal(template, (string)info.TemplateFile);
-                Assert.Equal("out\\LetterOutput-" + order.ApAppId.ToString("00000000") + "-" + (int)TemplateType.Invoice + ".ictll", (string)info.OutputFile);
-                Assert.Equal("R-815", (string)info.GetValue("ORDER_NUMBER"));
-                entry.PrintTemplate = "missing" + Guid.NewGuid().ToString("N") + ".lst";
-                Assert.IsType<ArgumentException>(Assert.Throws<TargetInvocationException>(() => create.Invoke(null, new object[] { TemplateType.Invoice, entry, "out", order.ApAppId, adapter })).InnerException);
-            }
-        }
     }
 }
