@@ -12,7 +12,7 @@ namespace ElviZa.Helpers.Connectors
     /// One configured connector. Type chooses the connector class, and the carrier-specific
     /// settings property that matches it holds that carrier's account data.
     /// </summary>
-    public class ShippingConnectorSetting : SerializeableObject
+    public partial class ShippingConnectorSetting : SerializeableObject
     {
         #region Private Fields
         private static ShippingConnectorSetting _RuleSettingsInstance;
