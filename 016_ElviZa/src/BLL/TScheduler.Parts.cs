@@ -111,7 +111,7 @@ namespace ElviZa.BLL
     /// <summary>
     /// Scheduler settings of this installation (local settings, Settings.Instance).
     /// </summary>
-    public static class ApplicationCfg
+    public static partial class ApplicationCfg
     {
         /// <summary>
         /// Minutes a task may run before the scheduler aborts it, "never", or null when not set.

@@ -11,6 +11,7 @@ using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.HelperClasses;
 using ElviZa.DAL.TypeClasses;
 using Utils;
+using ElviZa.BLL;
 
 namespace ElviZa.Web
 {

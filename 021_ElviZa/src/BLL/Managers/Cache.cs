@@ -22,7 +22,7 @@ namespace ElviZa.BLL.Managers
     /// Process-wide cache: almost all storage is static, so all Cache instances and managers see
     /// the same data, whichever session created them.
     /// </summary>
-    public class Cache
+    public partial class Cache
     {
         #region "Private Members"
 

@@ -17,7 +17,10 @@ namespace eBay.SDK.Tool
 		INVALID,
 		BYTES,
 		IMAGE,
-		URL
+		URL,
+		File,
+		Server,
+		UploadBoss
 	}
 	
 	/// <summary>

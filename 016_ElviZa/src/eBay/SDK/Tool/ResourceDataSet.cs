@@ -5,6 +5,10 @@ using System.Windows.Forms;
 using ElviZa.DAL.EntityClasses;
 using eBay.SDK.Integration;
 using eBay.SDK.Model;
+using ElviZa.BLL.Managers;
+using ElviZa.Config;
+using ElviZa.DAL.HelperClasses;
+using SD.LLBLGen.Pro.ORMSupportClasses;
 
 namespace eBay.SDK.Tool
 {
@@ -63,7 +67,7 @@ namespace eBay.SDK.Tool
 
             foreach (IResource res in resources)
             {
-                dt.Rows.Add(new object[] {res.Value, res.Text} );            
+                dt.Rows.Add(new object[] {res.Value, res.Name} );            
             }       
         }        
 
@@ -85,16 +89,14 @@ namespace eBay.SDK.Tool
                 // Data-binding helpers rely on it.
                 dtReturn.Rows.Add("", converter.Defined);
 
-                CountryCurrResCollection ccrc = new CountryCurrResCollection();
-                ccrc.GetMulti(new ElviZa.DAL.HelperClasses.CountryCurrResFieldsValueFilter
-	                (siteId
-	                , resourceGroup
-	                ));
-                foreach (ElviZa.DAL.EntityClasses.CountryCurrResEntity res in ccrc)
+                EntityCollection<ResourcesEntity> ccrc = new EntityCollection<ResourcesEntity>();
+                using (DataAccessAdapterBase x_Adapter = DataAccessAdapterFactory.CreateAdapter())
+                    x_Adapter.FetchEntityCollection(ccrc, new RelationPredicateBucket(ResourcesFields.SiteID == (int)siteId & ResourcesFields.ResourceGroup == resourceGroup));
+                foreach (ElviZa.DAL.EntityClasses.ResourcesEntity res in ccrc)
                 {
                     DataRow dr = dtReturn.NewRow();
-                    dr["Text"] = res.ResourceText;
-                    dr["Value"] = res.ResourceValue;
+                    dr["Text"] = res.ResourceName;
+                    dr["Value"] = res.ResourceID;
                     dtReturn.Rows.Add(dr);
                 }
 

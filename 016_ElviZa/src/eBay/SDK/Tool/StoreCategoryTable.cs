@@ -4,6 +4,8 @@ using eBay.SDK.Model;
 using ElviZa.DAL.HelperClasses;
 using ElviZa.DAL.EntityClasses;
 using SD.LLBLGen.Pro.ORMSupportClasses;
+using ElviZa.BLL.Managers;
+using ElviZa.Config;
 
 namespace eBay.SDK.Tool
 {
@@ -61,7 +63,7 @@ namespace eBay.SDK.Tool
 
             foreach (CustomCategory cat in cats)
             {
-                dt.Rows.Add(new object[] { cat.Name, cat.CategoryID, cat.Level });
+                dt.Rows.Add(new object[] { cat.Name, cat.Id, cat.Level });
             }
 
             mTable = dt;
@@ -72,22 +74,23 @@ namespace eBay.SDK.Tool
             DataTable dtReturn = new DataTable();
 
             // The cache is keyed by the seller's eBay ID rather than by appUser.Id.
-            if (!Cache.getStoreCategoryTableCache().ContainsKey(appUser.SellerEbayId))
+            if (!Cache.getStoreCategoryTableCache().ContainsKey(appUser.EBayUser))
 	        {
                 PredicateExpression filter = new PredicateExpression();
-                filter.AddWithAnd(DbseCategoryoptionFields.SellerUserId == appUser.Id);
-                ElviZa.DAL.RelationClasses.DbseCategoryoptionRelations relations
-                    = new ElviZa.DAL.RelationClasses.DbseCategoryoptionRelations();
+                filter.AddWithAnd(EbaystorecategoryFields.DbuserId == appUser.ID);
+                ElviZa.DAL.RelationClasses.EbaystorecategoryRelations relations
+                    = new ElviZa.DAL.RelationClasses.EbaystorecategoryRelations();
                 SortExpression sort = new SortExpression();
-                sort.Add(DbseCategoryoptionFields.Levle | SortOperator.Ascending);
-                DbseCategoryoptionCollection cats = new DbseCategoryoptionCollection();
+                // The older option table's level (Levle) has no column in this DAL's store categories: no sort by it.
+                EntityCollection<EbaystorecategoryEntity> cats = new EntityCollection<EbaystorecategoryEntity>();
                 // The query result is never put into dtReturn or the cache, so a cache miss always
                 // returns an empty table.
-                cats.GetMulti(filter);
+                using (DataAccessAdapterBase x_Adapter = DataAccessAdapterFactory.CreateAdapter())
+                    x_Adapter.FetchEntityCollection(cats, new RelationPredicateBucket(filter));
             }
             else
             {
-                dtReturn = Cache.getStoreCategoryTableCache()[appUser.SellerEbayId];
+                dtReturn = Cache.getStoreCategoryTableCache()[appUser.EBayUser];
             }
 
             return dtReturn;

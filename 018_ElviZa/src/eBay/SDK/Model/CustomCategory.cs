@@ -10,7 +10,7 @@ namespace eBay.SDK.Model
     /// </summary>
     [Serializable()]
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
-    public class CustomCategory : ICustomCategory
+    public partial class CustomCategory : ICustomCategory
     {
         #region IResource Members
         /// <summary>

@@ -1,0 +1,21 @@
+namespace eBay.SDK.Tool
+{
+    /// <summary>
+    /// The text of the blank "nothing selected" row of ResourceDataSet's tables, written from its call. The text
+    /// is spelled nowhere in the tree, so it is empty.
+    /// </summary>
+    internal class StringConverter
+    {
+        public string Defined
+        {
+            get { return ""; }
+        }
+    }
+
+    /// <summary>An item of a plain combo box as ResourceDataSet reads it: its number value and its tag.</summary>
+    internal class ComboBoxItem
+    {
+        public int ValueInt { get; set; }
+        public object Tag { get; set; }
+    }
+}
