@@ -2,7 +2,7 @@
 // members the code reads (the Shopware client and synchronizer). No Exceptions resource is in the tree, so each
 // text is empty.
 namespace ElviZa {
-    internal class Exceptions {
+    internal partial class Exceptions {
 
         internal static string ShopwareClient_GetItemsError {
             get {

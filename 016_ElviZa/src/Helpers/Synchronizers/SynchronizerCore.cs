@@ -20,7 +20,7 @@ using SD.LLBLGen.Pro.ORMSupportClasses;
 
 namespace ElviZa.Helpers.Synchronizers
 {
-    public class SynchronizerCore
+    public partial class SynchronizerCore
     {
         #region internal field used by synchronizers
 

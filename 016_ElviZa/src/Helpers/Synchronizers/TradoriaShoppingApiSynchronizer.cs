@@ -12,7 +12,7 @@ using ElviZa.Helpers.Misc;
 
 namespace ElviZa.Helpers.Synchronizers
 {
-    public class TradoriaShoppingApiSynchronizer : SynchronizerBase
+    public partial class TradoriaShoppingApiSynchronizer : SynchronizerBase
     {
         /// <summary>
         /// Endpoint for the getOrders call. It is a public constant, so every instance and any
@@ -69,7 +69,12 @@ namespace ElviZa.Helpers.Synchronizers
             editable,
             shipped,
             payout,
-            cancelled
+            cancelled,
+            // The older filter states TradoriaSynchronizerHelper names (GetDisplayName).
+            Open,
+            Sent,
+            Answered,
+            Credited
         }
 
         #region Retrieve Operations

@@ -8,7 +8,6 @@ using System.Text;
 using System.Xml;
 
 using ElviZa.Config;
-using ElviZa.DAL;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.FactoryClasses;
 using ElviZa.Helpers.Synchronizers.Commands;
@@ -85,7 +84,7 @@ namespace ElviZa.Helpers.Synchronizers.TradoriaShoppingApi
                 // object, not an id number.
                 LogError(x_Core, "TrdShopCategory" + tradoriaResponse.ShopCategoryId,
                     "Unable to Add Product to ShopCategory",
-                    x_UploadData.ExternalSku,
+                    x_UploadData.RefCode,
                     "Add Product to ShopCategory",
                     tradoriaResponse.Errors != null ? tradoriaResponse.Errors.ErrorMessage : Exceptions.UnknownErrorOccurred, false);
 
@@ -96,7 +95,7 @@ namespace ElviZa.Helpers.Synchronizers.TradoriaShoppingApi
                     var xmlsResponse = tradoriaResponse.ResponseXml;
                     LogError(x_Core, "TrdShopCategory" + tradoriaResponse.ShopCategoryId,
                   "Unable to Add Product to ShopCategory",
-                  x_UploadData.ExternalSku,
+                  x_UploadData.RefCode,
                   "Add Product to ShopCategory",
                   xmlsResponse, false);
                 }
@@ -106,7 +105,7 @@ namespace ElviZa.Helpers.Synchronizers.TradoriaShoppingApi
                 var logEntry = x_Core.CreateLogEntry("TradoriaAPI",
                     ActionItemType.ManagementInformation,
                     "OK",
-                    x_UploadData.ExternalSku,
+                    x_UploadData.RefCode,
                     "Add Product to ShopCategory",
                     "Product Added to ShopCategory",
                     null);
@@ -132,7 +131,7 @@ namespace ElviZa.Helpers.Synchronizers.TradoriaShoppingApi
         public static TradoriaResponse CallAddShopCategory(SynchronizerCore x_Core, TradoriaCategory x_Category)
         {
             NameValueCollection values = new NameValueCollection();
-            AddStringToNameValueCollection(values, "name", x_Category.CategoryName, 100);
+            AddStringToNameValueCollection(values, "name", x_Category.Name, 100);
 
             TradoriaResponse response = SendRequest(x_Core, AddShopCategorysURL, values);
             if (response.Success)
@@ -146,7 +145,7 @@ namespace ElviZa.Helpers.Synchronizers.TradoriaShoppingApi
         {
             var values = new NameValueCollection();
             // Max length 0 means the value is passed through without being truncated.
-            AddStringToNameValueCollection(values, "productId", x_UploadData.StockInternalId, 0);
+            AddStringToNameValueCollection(values, "productId", x_UploadData.ExternalItemID, 0);
             AddStringToNameValueCollection(values, "shopCategoryId", x_CurrentTradoriaCategoryID);
 
             return SendRequest(x_Core, DeleteProductFromShopCategoryURL, values);
@@ -167,7 +166,7 @@ namespace ElviZa.Helpers.Synchronizers.TradoriaShoppingApi
         public static TradoriaResponse CallAddProductToShopCategory(SynchronizerCore x_Core, UploadItemCommandData x_UploadData, int x_TradoriaCategoryID)
         {
             NameValueCollection valuesPhp = new NameValueCollection();
-            valuesPhp.Add("productId", x_UploadData.StockInternalId);
+            valuesPhp.Add("productId", x_UploadData.ExternalItemID);
             valuesPhp.Add("shopCategoryId", x_TradoriaCategoryID.ToString());
 
             return SendRequest(x_Core, AddProductToShopCategoryURL, valuesPhp); ;
@@ -178,7 +177,7 @@ namespace ElviZa.Helpers.Synchronizers.TradoriaShoppingApi
         public static TradoriaResponse CallGetProduct(SynchronizerCore x_Core, UploadItemCommandData x_UploadData)
         {
             var requestValues = new NameValueCollection();
-            requestValues.Add("Sku", x_UploadData.ExternalSku);
+            requestValues.Add("Sku", x_UploadData.RefCode);
             TradoriaResponse response = SendRequest(x_Core, GetProductsURL, requestValues);
             return response;
         }
@@ -243,15 +242,15 @@ namespace ElviZa.Helpers.Synchronizers.TradoriaShoppingApi
                 if (x_Add)
                 {
                     var logEntry = x_Core.CreateLogEntry("TradoriaSynchronizer", ActionItemType.ManagementInformation,
-                        TradoriaShoppingApiSynchronizer.AddProductURLBaseUrl + x_UploadData.ExternalItemID, x_UploadData.ExternalId, response.Success ? "Add success" : "Add failed",
-                        TradoriaShoppingApiSynchronizer.AddProductURLBaseUrl, null);
+                        DefaultUrl + x_UploadData.ExternalItemID, x_UploadData.ExternalItemID, response.Success ? "Add success" : "Add failed",
+                        DefaultUrl, null);
                     x_Sph.Add(logEntry, false);
                 }
                 else
                 {
                     var logEntry = x_Core.CreateLogEntry("TradoriaSynchronizer", ActionItemType.ManagementInformation,
-                        TradoriaShoppingApiSynchronizer.EditProductURLBaseUrl + x_UploadData.ExternalItemID, x_UploadData.ExternalId, response.Success ? "Edit success" : "Edit failed",
-                        TradoriaShoppingApiSynchronizer.EditProductURLBaseUrl, null);
+                        DefaultUrl + x_UploadData.ExternalItemID, x_UploadData.ExternalItemID, response.Success ? "Edit success" : "Edit failed",
+                        DefaultUrl, null);
                     x_Sph.Add(logEntry, false);
                 }
             }
@@ -317,13 +316,13 @@ namespace ElviZa.Helpers.Synchronizers.TradoriaShoppingApi
                 if (update)
                 {
                     var logEntry = x_Core.CreateLogEntry("TradoriaAPI",
-                        ActionItemType.ManagementInformation, x_UploadData.ExternalItemID, x_UploadData.ExternalId, response.Success ? "Add success" : "Add failed");
+                        ActionItemType.ManagementInformation, x_UploadData.ExternalItemID, x_UploadData.ExternalItemID, response.Success ? "Add success" : "Add failed");
                     x_Sph.Add(logEntry, false);
                 }
                 else
                 {
                     var logEntry = x_Core.CreateLogEntry("TradoriaAPI",
-                        ActionItemType.ManagementInformation, x_UploadData.ExternalItemID, x_UploadData.ExternalId, response.Success ? "Edit success" : "Edit failed");
+                        ActionItemType.ManagementInformation, x_UploadData.ExternalItemID, x_UploadData.ExternalItemID, response.Success ? "Edit success" : "Edit failed");
                     x_Sph.Add(logEntry, false);
                 }
             }
@@ -347,7 +346,7 @@ namespace ElviZa.Helpers.Synchronizers.TradoriaShoppingApi
                 }
 
                 NameValueCollection values = new NameValueCollection();
-                AddStringToNameValueCollection(values, "productId", x_MappingsToInactive.ExternalId, 0);
+                AddStringToNameValueCollection(values, "productId", x_MappingsToInactive.ExternalItemID, 0);
                 AddStringToNameValueCollection(values, "visible", "false", 0);
 
                 return SendRequest(x_Core, EditProductURL, values);
@@ -378,13 +377,13 @@ namespace ElviZa.Helpers.Synchronizers.TradoriaShoppingApi
                 {
                     // The multi-variant form identifies the row only by SiteSku in "variant1". The
                     // single-variant form needs "variant2" together with productId.
-                    AddStringToNameValueCollection(values, "variant1", x_MappingsToInactive.SiteSku, 0);
+                    AddStringToNameValueCollection(values, "variant1", x_MappingsToInactive.Sku, 0);
                     url = tradoriaWebUrl + "products/editProductMultiVariant";
                 }
                 else
                 {
-                    AddStringToNameValueCollection(values, "variant2", x_MappingsToInactive.SiteSku, 0);
-                    AddStringToNameValueCollection(values, "productId", x_MappingsToInactive.ExternalId, 0);
+                    AddStringToNameValueCollection(values, "variant2", x_MappingsToInactive.Sku, 0);
+                    AddStringToNameValueCollection(values, "productId", x_MappingsToInactive.ExternalItemID, 0);
                 }
 
                 return SendRequest(x_Core, url, values);
@@ -410,7 +409,7 @@ namespace ElviZa.Helpers.Synchronizers.TradoriaShoppingApi
             }
 
             NameValueCollection values = new NameValueCollection();
-            AddStringToNameValueCollection(values, "productId", x_MappingsToDelete.ExternalId, 0);
+            AddStringToNameValueCollection(values, "productId", x_MappingsToDelete.ExternalItemID, 0);
             var response = SendRequest(x_Core, DeleteProductURL, values);
 
             return response;
@@ -432,7 +431,7 @@ namespace ElviZa.Helpers.Synchronizers.TradoriaShoppingApi
                     // The same collection is reused for each variant, so it is cleared to avoid
                     // sending keys from the previous variant.
                     values.Clear();
-                    AddStringToNameValueCollection(values, "variant1", mapping.SiteSku, 0);
+                    AddStringToNameValueCollection(values, "variant1", mapping.Sku, 0);
                     response = SendRequest(x_Core, DeleteProductVariantURL, values);
                     if (!response.Success)
                     {
@@ -442,8 +441,8 @@ namespace ElviZa.Helpers.Synchronizers.TradoriaShoppingApi
             }
             else
             {
-                AddStringToNameValueCollection(values, "variant2", x_MappingsToDelete.SiteSku, 0);
-                AddStringToNameValueCollection(values, "productId", x_MappingsToDelete.ExternalId, 0);
+                AddStringToNameValueCollection(values, "variant2", x_MappingsToDelete.Sku, 0);
+                AddStringToNameValueCollection(values, "productId", x_MappingsToDelete.ExternalItemID, 0);
                 response = SendRequest(x_Core, DeleteProductVariantURL, values);
             }
 
@@ -466,10 +465,10 @@ namespace ElviZa.Helpers.Synchronizers.TradoriaShoppingApi
             var requestValues = new NameValueCollection();
             // Only one identifier is sent. When a tracking code is present it replaces
             // originOrderId.
-            if (string.IsNullOrWhiteSpace(x_MappingToSetShipped.TrackingCode))
-                requestValues.Add("originOrderId", x_MappingToSetShipped.ExternalOrderId);
+            if (string.IsNullOrWhiteSpace(x_MappingToSetShipped.TrackingNumber))
+                requestValues.Add("originOrderId", x_MappingToSetShipped.ExternalOrderID);
             else
-                requestValues.Add("tracking_code", x_MappingToSetShipped.TrackingCode);
+                requestValues.Add("tracking_code", x_MappingToSetShipped.TrackingNumber);
 
             TradoriaResponse resp = SendRequest(x_Core, SetOrderShippingOrigin, requestValues);
             if (resp != null)
@@ -478,7 +477,7 @@ namespace ElviZa.Helpers.Synchronizers.TradoriaShoppingApi
                 // a failure marker and the error text. The second response is the one returned.
                 if (resp.Errors != null)
                 {
-                    if (string.IsNullOrWhiteSpace(x_MappingToSetShipped.TrackingCode))
+                    if (string.IsNullOrWhiteSpace(x_MappingToSetShipped.TrackingNumber))
                         requestValues["originOrderId"] = "OrDERNRFailed: " + resp.Errors.ErrorMessage;
                     else
                         requestValues["tracking_code"] = "TrackingCodeFailed: " + resp.Errors.ErrorMessage;
@@ -499,18 +498,18 @@ namespace ElviZa.Helpers.Synchronizers.TradoriaShoppingApi
         public static TradoriaResponse CallSetShippedState(SynchronizerCore x_Core, UploadOrderStateData x_MappingsToSetShipped, StatusPublisherHelper x_Sph)
         {
             var requestValues = new NameValueCollection();
-            if (string.IsNullOrWhiteSpace(x_MappingsToSetShipped.TrackingCode))
-                requestValues.Add("originOrderId", x_MappingsToSetShipped.ExternalOrderId);
+            if (string.IsNullOrWhiteSpace(x_MappingsToSetShipped.TrackingNumber))
+                requestValues.Add("originOrderId", x_MappingsToSetShipped.ExternalOrderID);
             else
-                requestValues.Add("tracking_code", x_MappingsToSetShipped.TrackingCode);
+                requestValues.Add("tracking_code", x_MappingsToSetShipped.TrackingNumber);
 
-            requestValues.Add("order_id", x_MappingsToSetShipped.ExternalOrderId);
+            requestValues.Add("order_id", x_MappingsToSetShipped.ExternalOrderID);
             requestValues.Add("status_code", "shipped");
 
             // The log entry is created as a success and is changed to failed only if the first
             // reply carries errors. It is published even when the retry succeeds.
             var logEntry = x_Core.CreateLogEntry("TradoriaAPI",
-               ActionItemType.ManagementInformation, x_MappingsToSetShipped.ExternalOrderId, x_MappingsToSetShipped.ExternalOrderId, "MarkShip Success");
+               ActionItemType.ManagementInformation, x_MappingsToSetShipped.ExternalOrderID, x_MappingsToSetShipped.ExternalOrderID, "MarkShip Success");
 
             TradoriaResponse resp = SendRequest(x_Core, SetOrderShippedUrl, requestValues);
             if (resp != null)
@@ -519,7 +518,7 @@ namespace ElviZa.Helpers.Synchronizers.TradoriaShoppingApi
                 {
 
                     logEntry.ActionResult = "MarkShip Failed";
-                    if (string.IsNullOrWhiteSpace(x_MappingsToSetShipped.TrackingCode))
+                    if (string.IsNullOrWhiteSpace(x_MappingsToSetShipped.TrackingNumber))
                         requestValues["originOrderId"] = "OrDERNRFailed: " + resp.Errors.ErrorMessage;
                     else
                         requestValues["tracking_code"] = "TrackingCodeFailed: " + resp.Errors.ErrorMessage;
@@ -538,7 +537,7 @@ namespace ElviZa.Helpers.Synchronizers.TradoriaShoppingApi
         public static TradoriaResponse CallSetProductStock(SynchronizerCore x_Core, IUploadItemStockCommandData x_UploadData)
         {
             NameValueCollection values = new NameValueCollection();
-            AddStringToNameValueCollection(values, "productId", x_UploadData.StockInternalId, 0);
+            AddStringToNameValueCollection(values, "productId", x_UploadData.ExternalItemID, 0);
             AddStringToNameValueCollection(values, "stock", x_UploadData.Inventory, 0);
 
             var idiot = SendRequest(x_Core, EditProductURL, values);
@@ -666,11 +665,11 @@ namespace ElviZa.Helpers.Synchronizers.TradoriaShoppingApi
             try
             {
                 // Den Basis URL for Edit und Add Produkte
-                string originalOrDest = x_Url.Replace(TradoriaShoppingApiSynchronizer.EditProductURLBaseUrl, "");
+                string originalOrDest = x_Url.Replace(DefaultUrl, "");
                 // Wenn Add/Edit Many, dann den Add Basis URL Part für Log später verwenden möchten
                 if (originalOrDest == x_Url)
                 {
-                    originalOrDest = x_Url.Replace(TradoriaShoppingApiSynchronizer.AddProductURLBaseUrl, "");
+                    originalOrDest = x_Url.Replace(DefaultUrl, "");
                 }
 
                 // Ist das ein Vorgang bei dem neu erstellte ExternalID für zukunfige Logs zur Verfügung sein muss...
@@ -846,7 +845,7 @@ namespace ElviZa.Helpers.Synchronizers.TradoriaShoppingApi
             // The key is always "1", because the collection is empty at this point. The "file:"
             // prefix marks the value as a local file to upload.
             values.Add((values.Count + 1).ToString(), "file:" + piData.LocalFile);
-            values.Add("productId", x_UploadData.StockInternalId);
+            values.Add("productId", x_UploadData.ExternalItemID);
             // Image numbers are 1-based: index 0 becomes imageNumber 1.
             values.Add("imageNumber", (x_ImageIndex + 1).ToString());
             return values;
@@ -1035,7 +1034,7 @@ namespace ElviZa.Helpers.Synchronizers.TradoriaShoppingApi
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static void LogError(SynchronizerCore x_Core, string x_RefCode, string x_Title, string x_ExternalItemID, string x_Action, string x_Text, bool x_ForceLog)
         {
-            if (x_ForceLog || x_Core.Config.GeneralSection.EnableErrorLog)
+            if (x_ForceLog || x_Core.Log)
             {
                 // The ref code and text are joined with no separator between them.
                 ActionItemEntity ai = x_Core.CreateLogEntry("TradoriaAPI", ActionItemType.Error, x_Title, x_ExternalItemID, x_Action, "RefCode=" + x_RefCode + x_Text, null);
