@@ -26,7 +26,7 @@ namespace ElviZa.Helpers
 	/// Static helpers that fill named value lists on a grid layout and bind them to columns, so
 	/// stored codes show as readable text or icons.
 	/// </summary>
-	class UGridHelper
+	partial class UGridHelper
 	{
 		#region Combit ctrl
 
@@ -43,7 +43,7 @@ namespace ElviZa.Helpers
 			string strCurrency = x_Row.Cells[x_CurrencyColumnName].Text;
 			if (strCurrency != null && strCurrency.Length == 3)
 			{
-				double dPrice = Convert.ToDouble(x_Row.Cells[x_PriceColumnName].Text);
+				double dPrice = System.Convert.ToDouble(x_Row.Cells[x_PriceColumnName].Text);
 
 				Image currencyImg = (Image)CurrencyConverter.GetInstance().CurrenySetting.GetValue(strCurrency);
 
@@ -226,7 +226,7 @@ namespace ElviZa.Helpers
 			for (int i = 0; i < dtCountryCodes.Rows.Count; i++)
 			{
 				// Convert.ToString turns a DBNull description into empty text instead of throwing.
-				x_ValueList.ValueListItems.Add(dtCountryCodes.Rows[i]["Code"], Convert.ToString(dtCountryCodes.Rows[i]["Description"]));
+				x_ValueList.ValueListItems.Add(dtCountryCodes.Rows[i]["Code"], System.Convert.ToString(dtCountryCodes.Rows[i]["Description"]));
 			}
 
 			AutoFormatValueListColumn(x_Layout, x_ColumnName, AppResources.CountryCodes);
@@ -358,7 +358,7 @@ namespace ElviZa.Helpers
 			var x_Column = x_Layout.Bands[0].Columns[x_ColumnName];
 
 			x_Column.Header.Caption = x_DefaultCaption;
-			x_Column.Header.Appearance.Image = AppStyle.ImageHelper.GetImageByKey(x_ImageKey);
+			x_Column.Header.Appearance.Image = AppStyle.AppStyleLoader.GetImage(x_ImageKey);
 			x_Column.ValueList = x_ValueList;
 			// DropDownValidate limits the cell to values in the list. The width of 26 is sized for
 			// an icon-only column.
