@@ -8,7 +8,7 @@ namespace Utils.Web
 	/// A WebClient that keeps the last request and response and applies timeout, user agent,
 	/// cookies and compression to each request it creates.
 	/// </summary>
-	public class WebClientEx : WebClient
+	public partial class WebClientEx : WebClient
 	{
 		#region Private Fields (7)
 
@@ -144,7 +144,10 @@ namespace Utils.Web
 			{
 				return _cookieContainer;
 			}
-
+			set
+			{
+				_cookieContainer = value;
+			}
 		}
 
 		/// <summary>

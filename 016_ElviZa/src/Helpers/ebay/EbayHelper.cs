@@ -15,7 +15,7 @@ namespace ElviZa
     /// <summary>
     /// eBay work on several stock items at once, as the stock list's dialogs call it.
     /// </summary>
-    public static class EbayHelper
+    public static partial class EbayHelper
     {
         /// <summary>
         /// Revises on eBay the listed items of the stock items (the session's user and site unless all

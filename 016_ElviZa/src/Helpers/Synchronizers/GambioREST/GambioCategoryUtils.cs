@@ -10,7 +10,7 @@ namespace ElviZa.Helpers.Synchronizers.GambioREST
 
 	using CategoryData = SynchronizerUtils.CategoryMappingUtil.CategoryData;
 
-	public class GambioCategoryUtils : CategoryMappingUtil
+	public partial class GambioCategoryUtils : CategoryMappingUtil
 	{
 		public GambioCategoryUtils()
 		{
@@ -26,41 +26,41 @@ namespace ElviZa.Helpers.Synchronizers.GambioREST
 						 	// Fields are read by child position: index 1 is the name, 2 the ID, 5
 						 	// the leaf flag; a different element order in the response breaks the
 						 	// mapping.
-						 	CategoryID = node.ChildNodes[2].InnerText,
-						 	CategoryName = node.ChildNodes[1].InnerText,
+						 	ID = node.ChildNodes[2].InnerText,
+						 	Name = node.ChildNodes[1].InnerText,
 						 	IsLeaf = Convert.ToBoolean(node.ChildNodes[5].InnerText)
 						 }).ToList<CategoryData>();
 			// ToList never returns null, so this check always passes; an empty result adds
 			// nothing.
 			if (node1 != null)
 			{
-				categoryData.AddRange(node1);
+				KnownCategoriesData.AddRange(node1);
 			}
 
 			//Gambio Sub Categories Pattern (Level 2):
 			var node2 = (from XmlNode node in x_CategoryData.SelectNodes("/Node[Ebayv3Header/Ebayv3Ack=\"Success\"]/Ebayv3Categories/Ebayv3Category[(Ebayv3CatLevel [1]/Ebayv3CatLevel=\"1\") and (Ebayv3CatLevel [2]/Ebayv3CatLevel=\"2\") and (Ebayv3LeafCategory=\"true\")]")
 						 select new CategoryData()
 						 {
-						 	CategoryID = node.ChildNodes[2].InnerText,
-						 	CategoryName = node.ChildNodes[1].InnerText,
+						 	ID = node.ChildNodes[2].InnerText,
+						 	Name = node.ChildNodes[1].InnerText,
 						 	IsLeaf = Convert.ToBoolean(node.ChildNodes[5].InnerText)
 						 }).ToList<CategoryData>();
 			if (node2 != null)
 			{
-				categoryData.AddRange(node2);
+				KnownCategoriesData.AddRange(node2);
 			}
 
 			//Gambio Sub Categories Pattern (Level 3):
 			var node3 = (from XmlNode node in x_CategoryData.SelectNodes("/Node[Ebayv3Header/Ebayv3Ack=\"Success\"]/Ebayv3Categories/Ebayv3Category[(Ebayv3CatLevel [1]/Ebayv3CatLevel=\"1\") and (Ebayv3CatLevel [2]/Ebayv3CatLevel=\"3\") and (Ebayv3LeafCategory=\"true\")]")
 						 select new CategoryData()
 						 {
-						 	CategoryID = node.ChildNodes[2].InnerText,
-						 	CategoryName = node.ChildNodes[1].InnerText,
+						 	ID = node.ChildNodes[2].InnerText,
+						 	Name = node.ChildNodes[1].InnerText,
 						 	IsLeaf = Convert.ToBoolean(node.ChildNodes[5].InnerText)
 						 }).ToList<CategoryData>();
 			if (node3 != null)
 			{
-				categoryData.AddRange(node3);
+				KnownCategoriesData.AddRange(node3);
 			}
 		}
 
@@ -73,27 +73,27 @@ namespace ElviZa.Helpers.Synchronizers.GambioREST
 			// Both branches return the ID of a new, empty CategoryData.
 			if (categoriesToUpload.Count == 0)
 			{
-				return cat.CategoryID;
+				return cat.ID;
 			}
 
-			return cat.CategoryID;
+			return cat.ID;
 		}
 
 		public void ProcessCollectedCategories()
 		{
 			// Categories are ordered by their parent links before missing IDs are filled in.
-			categoriesToUpload = categoryData.SortCategoryTree((x) => x.CategoryID, (x) => x.ParentCategoryID, true);
+			categoriesToUpload = KnownCategoriesData.SortCategoryTree((x) => x.ID, (x) => x.ParentCategoryID, true);
 
-			// Every non-empty CategoryID must parse as an integer, or this throws. With existing
+			// Every non-empty ID must parse as an integer, or this throws. With existing
 			// IDs 4 and 9, new IDs start at 10; with none, at 1.
-			int nextCategory = categoryData.Where((cat) => !string.IsNullOrEmpty(cat.CategoryID)).Select((cat) => Int32.Parse(cat.CategoryID)).DefaultIfEmpty(0).Max() + 1;
+			int nextCategory = KnownCategoriesData.Where((cat) => !string.IsNullOrEmpty(cat.ID)).Select((cat) => Int32.Parse(cat.ID)).DefaultIfEmpty(0).Max() + 1;
 			for (int i = 0; i < categoriesToUpload.Count; i++)
 			{
 				// Only categories with no ID get a number, given in sorted order, so parents are
 				// numbered before their children.
-				if (string.IsNullOrEmpty(categoriesToUpload[i].CategoryID))
+				if (string.IsNullOrEmpty(categoriesToUpload[i].ID))
 				{
-					categoriesToUpload[i].CategoryID = nextCategory.ToString();
+					categoriesToUpload[i].ID = nextCategory.ToString();
 					nextCategory++;
 				}
 			}

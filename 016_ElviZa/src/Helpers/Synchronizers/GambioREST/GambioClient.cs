@@ -23,7 +23,7 @@ namespace ElviZa.Helpers.Synchronizers.GambioREST
 {
     #region Response classes
 
-    public class GambioClientResponse : RestClientResponse
+    public partial class GambioClientResponse : RestClientResponse
     {
         /// <summary>
         /// Constructor for response without error
@@ -553,7 +553,7 @@ namespace ElviZa.Helpers.Synchronizers.GambioREST
 
         public void UploadCategory(CategoryMappingUtil.CategoryData x_Cat)
         {
-            var xml = $@"<?xml version=""1.0"" encoding=""UTF-8"" ?><request><payload><categories_id></categories_id><parent_id>{x_Cat.ParentCategoryID}</parent_id><status>1</status><google_category></google_category><ebay_category></ebay_category><amazon_category></amazon_category><otto_category></otto_category><idealo_category></idealo_category><customers_status_overrides></customers_status_overrides><add_menu>0</add_menu><show_submenu_categories>0</show_submenu_categories><show_submenu_products>0</show_submenu_products><light_products_listing>false</light_products_listing><light_products_listing_config></light_products_listing_config><adlife_visibility>true</adlife_visibility><languages><language id=""1""><name><![CDATA[{x_Cat.CategoryName}]]></name></language></languages></payload></request>";
+            var xml = $@"<?xml version=""1.0"" encoding=""UTF-8"" ?><request><payload><categories_id></categories_id><parent_id>{x_Cat.ParentCategoryID}</parent_id><status>1</status><google_category></google_category><ebay_category></ebay_category><amazon_category></amazon_category><otto_category></otto_category><idealo_category></idealo_category><customers_status_overrides></customers_status_overrides><add_menu>0</add_menu><show_submenu_categories>0</show_submenu_categories><show_submenu_products>0</show_submenu_products><light_products_listing>false</light_products_listing><light_products_listing_config></light_products_listing_config><adlife_visibility>true</adlife_visibility><languages><language id=""1""><name><![CDATA[{x_Cat.Name}]]></name></language></languages></payload></request>";
             var res = CallSoapApi($"{_ShopRootDir}api.php/v2/categories", RestClientMethodType.POST, x_Data: xml);
 
             var categoryId = res.CategoryItemResponse.GetID();
@@ -612,7 +612,7 @@ namespace ElviZa.Helpers.Synchronizers.GambioREST
         /// <returns></returns>
         public string UploadImage(ApImagesEntity x_Image)
         {
-            var path = PathUtil.GetActualArchiveImagePath(x_Image.Id, _ShopRootDir + "images", true);
+            var path = PathUtil.GetActualArchiveImagePath(x_Image.ApImageId, _ShopRootDir + "images", true);
             var url = $"{_ShopRootDir}api.php/v2/products_images";
 
             string data;
@@ -649,7 +649,7 @@ namespace ElviZa.Helpers.Synchronizers.GambioREST
             var productId = x_UploadData.ExternalItemID;
             var url = $"{_ShopRootDir}api.php/v2/products/{productId}";
 
-            var brand = SettingsHelper.SubItemQuantityFromPrice(x_UploadData.RecordID, x_UploadData.Quantity);
+            var brand = SettingsHelper.SubItemQuantityFromPrice(x_UploadData.StockItemDBID, x_UploadData.Quantity);
             // Share of the stock covered by the sub-item quantity. A sub-item quantity of 2 out of
             // a stock of 10 gives 0.2, and a price of 50 then gives 10. A stock of 0 gives
             // infinity or NaN with no exception, because the division is done in double.
@@ -676,33 +676,33 @@ namespace ElviZa.Helpers.Synchronizers.GambioREST
             // Nullable logic: without a mapping this is true, and with a mapping it equals Exists.
             // Only Exists == false later triggers the fetch-and-update path below; null is handled
             // in the switch.
-            var isDataConsistent = !isUpdate || x_MappingData.Exists;
+            var isDataConsistent = !isUpdate ? true : x_MappingData.Exists;
 
 
             // support for multiple sub-items
             if (x_UploadData.IsSubItem)
             {
-                var parentItem = x_UploadData.Database.GetSingleById<ApItemsEntity>(x_UploadData.RecordID);
+                var parentItem = x_UploadData.Database.GetSingleById<StockItemEntity>(x_UploadData.StockItemDBID);
 
                 // we have a parent item (related to the current listing)
                 if (parentItem != null)
                 {
                     // A sub item whose parent is not the master of this listing is sent as a full
                     // item on its own record.
-                    if (parentItem.Id != x_UploadData.MasterItemID)
+                    if (parentItem.ID != x_UploadData.MasterItemID)
                     {
                         x_UploadData.IsSubItem = false;
-                        x_UploadData.RecordID = parentItem.Id;
-                        x_UploadData.MasterItemID = parentItem.Id;
+                        x_UploadData.StockItemDBID = parentItem.ID;
+                        x_UploadData.MasterItemID = parentItem.ID;
 
-                        x_Sph.HandleInformationEvent("Parent item is not connected to this listing, uploading as full item.", string.Empty);
+                        x_Sph.PublishStatus("Parent item is not connected to this listing, uploading as full item.", string.Empty);
                     }
                     // we have a parent item (related to the current listing) and it is also the current master item 
                     else
                     {
-                        x_UploadData.Stock = parentItem.Quantity;
+                        x_UploadData.Stock = parentItem.Stock;
 
-                        var brand = SettingsHelper.SubItemQuantityFromPrice(x_UploadData.RecordID, x_UploadData.Quantity);
+                        var brand = SettingsHelper.SubItemQuantityFromPrice(x_UploadData.StockItemDBID, x_UploadData.Quantity);
                         // Rescales the price from the parent stock to the sub-item quantity. Price
                         // 20, stock 10 and quantity 2 give 20 / 10 * 2 = 4.
                         x_UploadData.Price = (double)(x_UploadData.Price / x_UploadData.Stock * brand);
@@ -762,7 +762,7 @@ namespace ElviZa.Helpers.Synchronizers.GambioREST
                             // With unknown mapping state, differing master and record IDs are
                             // taken as a sign that the item already exists in the shop. That is
                             // what drives the re-fetch.
-                            isDataConsistent = x_UploadData.MasterItemID != x_UploadData.RecordID; // this indicates that the item was already on the shop when it was stored to the AS DB
+                            isDataConsistent = x_UploadData.MasterItemID != x_UploadData.StockItemDBID; // this indicates that the item was already on the shop when it was stored to the AS DB
 
                             break;
                     }
@@ -772,7 +772,7 @@ namespace ElviZa.Helpers.Synchronizers.GambioREST
             // if data was not available while method was called we need to ask for it now
             if (isDataConsistent == false)
             {
-                x_MappingData = GetExistingProductMapping(x_UploadData.ExternalItemID, x_UploadData.Sku);
+                x_MappingData = GetExistingProductMapping(x_UploadData.ExternalItemID, x_UploadData.RefCode);
 
                 response = UpdateProduct(x_UploadData, x_MappingData);
             }
@@ -783,11 +783,11 @@ namespace ElviZa.Helpers.Synchronizers.GambioREST
             // we need to retrieve the mapping now
             if (!wasMappingDataAvailable && response?.ExceptionOccured != true)
             {
-                x_MappingData = GetExistingProductMapping(x_UploadData.ExternalItemID, x_UploadData.Sku);
+                x_MappingData = GetExistingProductMapping(x_UploadData.ExternalItemID, x_UploadData.RefCode);
 
 
-                x_UploadData.Store.AddOrUpdateProductMapping(x_UploadData.RecordID, x_MappingData.ProductID, x_MappingData.Sku, x_UploadData.Store,
-                                                           x_UploadData.Database, x_MappingData.WasPublishedOnline ? (bool?)null : true == x_MappingData.IsActive, x_UploadData.MasterItemID != x_UploadData.RecordID);
+                x_UploadData.Store.AddOrUpdateProductMapping(x_UploadData.StockItemDBID, x_MappingData.ProductID, x_MappingData.Sku, x_UploadData.Store,
+                                                           x_UploadData.Database, x_MappingData.WasPublishedOnline ? (bool?)null : true == x_MappingData.IsActive, x_UploadData.MasterItemID != x_UploadData.StockItemDBID);
             }
 
 
@@ -798,7 +798,7 @@ namespace ElviZa.Helpers.Synchronizers.GambioREST
 
             if (!x_UploadData.IsSubItem)
             {
-                updatedVal = x_UploadData.Database.UpdateProductData(x_UploadData.RecordID, x_UploadData.Store, 0,
+                updatedVal = x_UploadData.Database.UpdateProductData(x_UploadData.StockItemDBID, x_UploadData.Store, 0,
                                                                     0);
             }
             
@@ -811,7 +811,7 @@ namespace ElviZa.Helpers.Synchronizers.GambioREST
 
         private GambioClientResponse CreateProduct(UploadItemCommandData x_UploadData, ProductMappingData x_MappingData)
         {
-            var brand = SettingsHelper.SubItemQuantityFromPrice(x_UploadData.RecordID, x_UploadData.Quantity);
+            var brand = SettingsHelper.SubItemQuantityFromPrice(x_UploadData.StockItemDBID, x_UploadData.Quantity);
             var subStock = (double)brand / x_UploadData.Stock;
             var subStockPrice = x_UploadData.Price * subStock;
 
@@ -827,14 +827,14 @@ namespace ElviZa.Helpers.Synchronizers.GambioREST
                 case true:
                     // Only a successful create records the mapping. The stored active flag matches
                     // the product_is_active value that was sent.
-                    x_UploadData.Database.AddOrUpdateProductMapping(x_UploadData.RecordID, response.ProductItemResponse.GetProductID(), x_UploadData.Sku, x_UploadData.Store,
-                                                               x_UploadData.Database, isActive == "true", x_UploadData.MasterItemID != x_UploadData.RecordID);
+                    x_UploadData.Database.AddOrUpdateProductMapping(x_UploadData.StockItemDBID, response.ProductItemResponse.GetProductID(), x_UploadData.RefCode, x_UploadData.Store,
+                                                               x_UploadData.Database, isActive == "true", x_UploadData.MasterItemID != x_UploadData.StockItemDBID);
                     break;
                 case false:
 
                     UpdateStatusForCommonErrors(response.StatusCode,
                                                 response.ErrorMessage,
-                                                x_UploadData.Sku,
+                                                x_UploadData.RefCode,
                                                 response.ProductItemResponse.GetProductID(),
                                                 x_UploadData.StatusPublisherHelper);
 
@@ -849,7 +849,7 @@ namespace ElviZa.Helpers.Synchronizers.GambioREST
             var productId = x_MappingData.ProductID;
             var url = $"{_ShopRootDir}api.php/v2/products/{productId}";
 
-            var brand = SettingsHelper.SubItemQuantityFromPrice(x_UploadData.RecordID, x_UploadData.Quantity);
+            var brand = SettingsHelper.SubItemQuantityFromPrice(x_UploadData.StockItemDBID, x_UploadData.Quantity);
 
             var subStock = (double)brand / x_UploadData.Stock;
             var subStockPrice = x_UploadData.Price * subStock;
@@ -865,17 +865,17 @@ namespace ElviZa.Helpers.Synchronizers.GambioREST
             switch (res?.DidSucceed)
             {
                 case true:
-                    x_UploadData.Database.AddOrUpdateProductMapping(x_UploadData.RecordID, x_MappingData.ProductID,
+                    x_UploadData.Database.AddOrUpdateProductMapping(x_UploadData.StockItemDBID, x_MappingData.ProductID,
                                                                x_MappingData.Sku, x_UploadData.Store,
                                                                x_UploadData.Database,
-                                                               isActive == "true", x_UploadData.MasterItemID != x_UploadData.RecordID);
+                                                               isActive == "true", x_UploadData.MasterItemID != x_UploadData.StockItemDBID);
 
                     break;
 
                 case false:
                     UpdateStatusForCommonErrors(res.StatusCode,
                                                  res.ErrorMessage,
-                                                 x_UploadData.Sku,
+                                                 x_UploadData.RefCode,
                                                  productId,
                                                  x_UploadData.StatusPublisherHelper);
                     break;
@@ -1228,17 +1228,17 @@ namespace ElviZa.Helpers.Synchronizers.GambioREST
             switch (x_StatusCode)
             {
                 case HttpStatusCode.NotFound:
-                    x_Sph.HandleErrorEvent("Failed to update product image", "Remote item was not available, the item might be a zombie and not connected to the main item", "Skipped image updates for not existent item with ShopItemID: " + x_ID + " / Sku: " + x_Sku);
+                    x_Sph.PublishError("Failed to update product image", "Remote item was not available, the item might be a zombie and not connected to the main item", "Skipped image updates for not existent item with ShopItemID: " + x_ID + " / Sku: " + x_Sku);
                     break;
 
                 case HttpStatusCode.GatewayTimeout:
-                    x_Sph.HandleErrorEvent("Shop is taking too long to respond", "Gateway timeout", "The shop did not respond in time, the upload timeout may need to be increased in the eBay options - you may also need to increase the API timeout in the shop config: http://docs.gambio.de/wiki/GX3/Einstellungen/mein_shop/Allgemein");
+                    x_Sph.PublishError("Shop is taking too long to respond", "Gateway timeout", "The shop did not respond in time, the upload timeout may need to be increased in the eBay options - you may also need to increase the API timeout in the shop config: http://docs.gambio.de/wiki/GX3/Einstellungen/mein_shop/Allgemein");
 
                     break;
                 // The 403 and 400 cases only apply when there is an error message. Without one, no
                 // event is raised.
                 case HttpStatusCode.Forbidden when !x_ErrorMessage.IsNullOrEmpty():
-                    x_Sph.HandleErrorEvent("Shop not accessible for existent item with ShopItemID: " + x_ID + " / Sku: " + x_Sku, x_ErrorMessage, "The server responded with code 403 (Forbidden) - please make sure the API user is either associated to a group with read/write rights to the specifc order state or you supply sufficient rights in the API key");
+                    x_Sph.PublishError("Shop not accessible for existent item with ShopItemID: " + x_ID + " / Sku: " + x_Sku, x_ErrorMessage, "The server responded with code 403 (Forbidden) - please make sure the API user is either associated to a group with read/write rights to the specifc order state or you supply sufficient rights in the API key");
                     break;
                 case HttpStatusCode.BadRequest when !x_ErrorMessage.IsNullOrEmpty():
                     var err = ".::Catalog item with id ";
@@ -1249,13 +1249,13 @@ namespace ElviZa.Helpers.Synchronizers.GambioREST
                     {
                         var msg1 = $"Remote item with Sku {x_Sku} was not available (deleted), local clone will be removed.";
 
-                        x_Sph.HandleErrorEvent(msg1, x_ErrorMessage);
+                        x_Sph.PublishError(msg1, x_ErrorMessage);
 
                         DB.Instance.DeleteProductMappingForExternalId((int)BaseEbayConfig.Store.StoreBaseUtil.ExternalSystem.gambio, x_ID, x_Sph);
                     }
                     else
                     {
-                        x_Sph.HandleErrorEvent($"Bad request sending failed for item with ShopItemID: {x_ID} / Sku: {x_Sku}", x_ErrorMessage, $"please check all input values (including encodings!) Sku: {x_Sku} ShopID: {x_ID}");
+                        x_Sph.PublishError($"Bad request sending failed for item with ShopItemID: {x_ID} / Sku: {x_Sku}", x_ErrorMessage, $"please check all input values (including encodings!) Sku: {x_Sku} ShopID: {x_ID}");
                     }
                     break;
             }

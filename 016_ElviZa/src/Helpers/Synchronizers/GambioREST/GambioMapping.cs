@@ -89,7 +89,7 @@ namespace ElviZa.Helpers.Synchronizers.GambioREST
         {
             // DIRTY WORKAROUND
             {
-                Connector connector;
+                Connectors.Connector connector;
                 // Connector id 0 means the first registered REST connector of this type is used.
                 // If no connector matches, connector is null and the DealerNo check throws.
                 if (x_ConnectorID == 0)
@@ -165,7 +165,7 @@ namespace ElviZa.Helpers.Synchronizers.GambioREST
         {
             // DIRTY WORKAROUND
             {
-                Connector connector;
+                Connectors.Connector connector;
                 if (x_ConnectorID == 0)
                 {
                     Type connectorsTypeX = Connectors.ConnectorController.InstanceA.GetConnectorType<Connectors.Gambio.GambioCommerceCloudRESTConnector>();
@@ -382,10 +382,10 @@ namespace ElviZa.Helpers.Synchronizers.GambioREST
                 productJObject.Add("type", "Product");
             }
 
-            if (x_UploadData.GroupItem != null)
+            if (x_UploadData.Parent != null)
             {
-                productJObject.Add("model", x_UploadData.GroupItem.ItemNumber);
-                productJObject.Add("ean", x_UploadData.GroupItem.EAN);
+                productJObject.Add("model", x_UploadData.Parent.RefCode);
+                productJObject.Add("ean", x_UploadData.Parent.EAN);
             }
 
             if (x_MappingData.TaxClassId != null)
@@ -400,14 +400,14 @@ namespace ElviZa.Helpers.Synchronizers.GambioREST
             }
             // A VPE unit with no known id turns the packaging unit off, with id 0 and status 0,
             // instead of sending an unknown id.
-            if (x_UploadData.VPEName == null || !x_MappingData.Vpes.ContainsKey(x_UploadData.VPEName))
+            if (x_UploadData.BasicPrice_Unitname == null || !x_MappingData.Vpes.ContainsKey(x_UploadData.BasicPrice_Unitname))
             {
                 productJObject.Add("products_vpe_id", 0);
                 productJObject.Add("products_vpe_status", 0);
             }
             else
             {
-                productJObject.Add("products_vpe_id", x_MappingData.Vpes[x_UploadData.VPEName]);
+                productJObject.Add("products_vpe_id", x_MappingData.Vpes[x_UploadData.BasicPrice_Unitname]);
                 productJObject.Add("products_vpe_status", 1);
             }
 
@@ -473,7 +473,7 @@ namespace ElviZa.Helpers.Synchronizers.GambioREST
                 }
                 if (x_UploadData.VPESetSingleItemQuantity != null)
                 {
-                    langSpecificProperties.Add(new JProperty("products_vpe", x_UploadData.VPEName));
+                    langSpecificProperties.Add(new JProperty("products_vpe", x_UploadData.BasicPrice_Unitname));
                 }
                 langJProperties.Add(new JProperty(x_SupportedLangCodeBySiteID[(int) key], new JObject(langSpecificProperties)));
             }
@@ -615,19 +615,19 @@ namespace ElviZa.Helpers.Synchronizers.GambioREST
                 {
                     {
                         "name",
-                        (object) name
+                        name
                     },
                     {
                         "title",
-                        (object) ""
+                        ""
                     },
                     {
                         "description",
-                        (object) ""
+                        ""
                     },
                     {
                         "keywords",
-                        (object) ""
+                        ""
                     }
                 }));
             }
@@ -673,7 +673,7 @@ namespace ElviZa.Helpers.Synchronizers.GambioREST
             {
                 return x_UploadData.StartPrice;
             }
-            return x_UploadData.StartPrice / (100 + x_UploadData.VatPercent) * 100;
+            return x_UploadData.StartPrice / (100 + (decimal)x_UploadData.VatPercent) * 100;
         }
 
         /// <summary>

@@ -7,7 +7,7 @@ namespace ElviZa.Helpers.Synchronizers.GambioREST
     /// Holds the shop ids resolved for one product upload. The name-to-id dictionaries start empty,
     /// not null.
     /// </summary>
-    public class ProductMappingData
+    public partial class ProductMappingData
     {
         #region [declarations]
 

@@ -11,12 +11,12 @@ namespace ElviZa.Helpers.Synchronizers.SynchronizerUtils
     /// CategoryData nodes (children keyed by name) and the mapping of a local commodity group,
     /// by its path of group names, onto that tree; missing categories are created in the shop.
     /// </summary>
-    public class CategoryMappingUtil
+    public partial class CategoryMappingUtil
     {
         /// <summary>
         /// One category of the shop.
         /// </summary>
-        public class CategoryData
+        public partial class CategoryData
         {
             public string ID;
             public string Name;
