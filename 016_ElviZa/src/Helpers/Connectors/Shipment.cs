@@ -33,7 +33,7 @@ namespace ElviZa.Helpers.Connectors
         public int PackagePosition { get; protected set; }
         public int PackageCount { get; protected set; }
 
-        public string DocumentNr { get; protected set; }
+        public string DocumentNr { get; set; }
         public int DocumentID { get; protected set; }
         public string InvoiceNr { get; protected set; }
 

@@ -25,7 +25,7 @@ using AmfShipment = MWSMerchantFulfillmentService.Model.Shipment;
 
 namespace ElviZa.Helpers.Connectors
 {
-	public class ShippingConnectorAmazonMerchantFulfillment : ShippingConnectorBase
+	public partial class ShippingConnectorAmazonMerchantFulfillment : ShippingConnectorBase
 	{
 		public ShippingConnectorAmazonMerchantFulfillment(ShippingConnectorSetting x_Settings)
 			: base(x_Settings, Web.LoginAction.ShippingServiceApi, "Amazon")

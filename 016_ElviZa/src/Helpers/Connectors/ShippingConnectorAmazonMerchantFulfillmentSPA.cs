@@ -18,6 +18,8 @@ using System.Reflection;
 using ElviZa.Config.Data;
 using ElviZa.DAL.DatabaseSpecific;
 using ElviZa.DAL.EntityClasses;
+using ElviZa.DAL.HelperClasses;
+using ElviZa.Helpers.Synchronizers.Amazon;
 using ElviZa.Connectors.SellingPlatforms.Amazon;
 using ElviZa.Connectors.SellingPlatforms.Amazon.Models.Shared;
 using Order = ElviZa.Connectors.SellingPlatforms.Amazon.Models.MerchantFulfillmentApi.Order;
@@ -168,28 +170,28 @@ namespace ElviZa.Helpers.Connectors
             if (x_Shipments.Count == 1)
             {
                 x_ConnectorOrSynchronizerID = DataHelper.CV(x_Shipments[0].ConnectorOrSynchronizerID);
-                var ss = SynchronizerSetting.GetSingleSynchronizerSetting(x_ConnectorOrSynchronizerID, false);
+                var ss = AppendSynchLog.GetSingleSynchronizerSetting(x_ConnectorOrSynchronizerID, false);
 
                 if (ss != null)
-                    funcCondition = (s) => s.SellingPlatform == "Amazon" && s.SellingPlatformEnvironment == ss.SellingPlatformEnvironment && s.UserID == ss.UserID && s.SellerID == ss.SellerID && s.MarketplaceID == ss.MarketplaceID && s.LastSearch_FromStateChangeDate >= DateTime.Now.AddMonths(-6);
+                    funcCondition = (s) => s.SellingPlatform == "Amazon" && s.TestEnvironment == ss.TestEnvironment && s.ApiUsername == ss.ApiUsername && s.ApiId == ss.ApiId && s.Marketplace == ss.Marketplace && s.LastSyncDate >= DateTime.Now.AddMonths(-6);
                 else
                     x_ConnectorOrSynchronizerID = DataHelper.CV(x_Shipments[0].OriginalConnectorOrSynchronizerID);
             }
             else if (x_Options.x_MappedBySynchronizers)
-                funcCondition = (s) => s.SellingPlatform == "Amazon" && s.UploadShippingInformationToMarketplace == true && s.LastSearch_FromStateChangeDate >= DateTime.Now.AddMonths(-6);
+                funcCondition = (s) => s.SellingPlatform == "Amazon" && s.TransfereShippingStateAfterUpdateExternalSales == true && s.LastSyncDate >= DateTime.Now.AddMonths(-6);
             else
             {
                 // Here x_ConnectorOrSynchronizerID is still empty, so the lookup runs with an
                 // empty ID.
-                var ss = SynchronizerSetting.GetSingleSynchronizerSetting(x_ConnectorOrSynchronizerID, false);
+                var ss = AppendSynchLog.GetSingleSynchronizerSetting(x_ConnectorOrSynchronizerID, false);
 
                 if (ss != null)
-                    funcCondition = (s) => s.SellingPlatform == "Amazon" && s.SellingPlatformEnvironment == ss.SellingPlatformEnvironment && s.UserID == ss.UserID && s.SellerID == ss.SellerID && s.MarketplaceID == ss.MarketplaceID && s.LastSearch_FromStateChangeDate >= DateTime.Now.AddMonths(-6);
+                    funcCondition = (s) => s.SellingPlatform == "Amazon" && s.TestEnvironment == ss.TestEnvironment && s.ApiUsername == ss.ApiUsername && s.ApiId == ss.ApiId && s.Marketplace == ss.Marketplace && s.LastSyncDate >= DateTime.Now.AddMonths(-6);
             }
 
             // Evaluated once before the loop, so every shipment in this call is checked against
             // the same candidate accounts.
-            List <string> synchronizerIdList = DataHelper.AS.SynchronizerSetting_.Where(funcCondition).Select(r => r.SynchronizerID).ToList();
+            List <string> synchronizerIdList = AppendSynchLog.Instance.SynchronizerSettings.Where(funcCondition).Select(r => r.UniqueID.ToString()).ToList();
 
             foreach (var shipment in x_Shipments)
             {
@@ -205,19 +207,19 @@ namespace ElviZa.Helpers.Connectors
                 using (DataAccessAdapterBase adap = new DataAccessAdapter())
                 {
                     string x_DocumentNr = shipment.DocumentNr;
-                    EntityCollection<ShippingLabel> shippingLabelCollection = new EntityCollection<ShippingLabel>();
+                    EntityCollection<ParcelEntity> shippingLabelCollection = new EntityCollection<ParcelEntity>();
                     var sendPatCol = new ExistingShipmentCollection();
 
                     try
                     {
-                        GetShippingLabelsForShipment(shipment.ShippingID, shippingLabelCollection, adap);
+                        GetShippingLabelsForShipment(shipment.DocumentID, shippingLabelCollection, adap);
 
                         // A stored label means the label was already bought. The shipment is only
                         // re-marked as sent with the stored tracking data, so no second label is
                         // charged.
                         if (shippingLabelCollection.Count > 0)
                         {
-                            UpdateHelpers.SetShippingAsSentInHistory(shipment, new ExistingShipment(shippingLabelCollection[0].X_Tracking, shippingLabelCollection[0].X_TrackingUrl, true), adap);
+                            UpdateHelpers.SetShippingAsSentInHistory(shipment, new OrderExistingShipment(shippingLabelCollection[0].TrackingNumber, DataHelper.ES, true), adap);
                             continue;
                         }
                         else if (CheckOrder(shipment, x_Sph) == false)
@@ -235,7 +237,7 @@ namespace ElviZa.Helpers.Connectors
                                 // Only the first package's tracking ID is recorded, even for
                                 // multi-package shipments.
                                 string trackingNr = shipmentWithDocNumber.Packages[0].TrackingId;
-                                UpdateHelpers.SetShippingAsSentInHistory(shipment, new ExistingShipment(trackingNr, "", true), adap);
+                                UpdateHelpers.SetShippingAsSentInHistory(shipment, new OrderExistingShipment(trackingNr, "", true), adap);
                                 shipment.HandlingLabelURL = "";
                                 shipment.ConnectorOrSynchronizerID = synchronizerId;
                                 alreadyCreated = true;
@@ -290,14 +292,14 @@ namespace ElviZa.Helpers.Connectors
                                     // "" trimmed to "Main St 5".
                                     multiPacketShipments.RemoveAll(r =>
                                        !(DataHelper.CT(r.ShippingAddress.RecipientName).Contains(defaultOrder.BuyerInfo.BuyerName)
-                                         && r.ShippingAddress.StreetNr == DataHelper.CT(defaultOrder.ShippingAddress.AddressLine1 + " " + defaultOrder.ShippingAddress.AddressLine2 + " " + defaultOrder.ShippingAddress.AddressLine3)
-                                         && r.ShippingAddress.ZIP == defaultOrder.ShippingAddress.PostalCode
-                                         && r.ShippingAddress.City == defaultOrder.ShippingAddress.City
+                                         && r.ShippingAddress.Street1 == DataHelper.CT(defaultOrder.ShippingAddress.AddressLine1 + " " + defaultOrder.ShippingAddress.AddressLine2 + " " + defaultOrder.ShippingAddress.AddressLine3)
+                                         && r.ShippingAddress.PostalCode == defaultOrder.ShippingAddress.PostalCode
+                                         && r.ShippingAddress.CityName == defaultOrder.ShippingAddress.City
                                          && r.ShippingAddress.Email == defaultOrder.BuyerInfo.BuyerEmail
                                          && !string.IsNullOrEmpty(r.ShippingAddress.RecipientName) && r.ShippingAddress.RecipientName != "-"
-                                         && !string.IsNullOrEmpty(r.ShippingAddress.StreetNr) && r.ShippingAddress.StreetNr != "-"
-                                         && !string.IsNullOrEmpty(r.ShippingAddress.ZIP) && r.ShippingAddress.ZIP != "-"
-                                         && !string.IsNullOrEmpty(r.ShippingAddress.City) && r.ShippingAddress.City != "-")
+                                         && !string.IsNullOrEmpty(r.ShippingAddress.Street1) && r.ShippingAddress.Street1 != "-"
+                                         && !string.IsNullOrEmpty(r.ShippingAddress.PostalCode) && r.ShippingAddress.PostalCode != "-"
+                                         && !string.IsNullOrEmpty(r.ShippingAddress.CityName) && r.ShippingAddress.CityName != "-")
                                     );
 
                                     // Dictionary.Add throws if two groups resolve to the same
@@ -349,15 +351,15 @@ namespace ElviZa.Helpers.Connectors
                                     // Same address match as the group filter; on a match the
                                     // package stays on the current synchronizer.
                                     if (mpShipment.ShippingAddress.RecipientName.Contains(order.BuyerInfo.BuyerName) &&
-                                        mpShipment.ShippingAddress.StreetNr == DataHelper.CT(order.ShippingAddress.AddressLine1 + " " +
+                                        mpShipment.ShippingAddress.Street1 == DataHelper.CT(order.ShippingAddress.AddressLine1 + " " +
                                                                                              order.ShippingAddress.AddressLine2 + " " + order.ShippingAddress.AddressLine3) &&
-                                        mpShipment.ShippingAddress.ZIP == order.ShippingAddress.PostalCode &&
-                                        mpShipment.ShippingAddress.City == order.ShippingAddress.City &&
+                                        mpShipment.ShippingAddress.PostalCode == order.ShippingAddress.PostalCode &&
+                                        mpShipment.ShippingAddress.CityName == order.ShippingAddress.City &&
                                         mpShipment.ShippingAddress.Email == order.BuyerInfo.BuyerEmail &&
                                         !string.IsNullOrEmpty(mpShipment.ShippingAddress.RecipientName) && mpShipment.ShippingAddress.RecipientName != "-" &&
-                                        !string.IsNullOrEmpty(mpShipment.ShippingAddress.StreetNr) && mpShipment.ShippingAddress.StreetNr != "-" &&
-                                        !string.IsNullOrEmpty(mpShipment.ShippingAddress.ZIP) && mpShipment.ShippingAddress.ZIP != "-" &&
-                                        !string.IsNullOrEmpty(mpShipment.ShippingAddress.City) && mpShipment.ShippingAddress.City != "-")
+                                        !string.IsNullOrEmpty(mpShipment.ShippingAddress.Street1) && mpShipment.ShippingAddress.Street1 != "-" &&
+                                        !string.IsNullOrEmpty(mpShipment.ShippingAddress.PostalCode) && mpShipment.ShippingAddress.PostalCode != "-" &&
+                                        !string.IsNullOrEmpty(mpShipment.ShippingAddress.CityName) && mpShipment.ShippingAddress.CityName != "-")
                                     {
                                         synchroID = defaultSynchronizerId;
                                     }
@@ -441,11 +443,11 @@ namespace ElviZa.Helpers.Connectors
         /// </summary>
         private AmazonSPConnector CreateAmazonSPAConnector(string x_ConnectorOrSynchronizerID, string x_DocumentNr, int x_PackagePosition, StatusPublisherHelper x_Sph)
         {
-            var ss = SynchronizerSetting.GetSingleSynchronizerSetting(x_ConnectorOrSynchronizerID, false);
+            var ss = AppendSynchLog.GetSingleSynchronizerSetting(x_ConnectorOrSynchronizerID, false);
 
             if (ss == null)
                 throw (new Exception("Referenced Amazon synchronizer has been deleted or is no longer available!"));
-            else if (!ss.UploadShippingInformationToMarketplace == true)
+            else if (!ss.TransfereShippingStateAfterUpdateExternalSales == true)
             {
                 // Package positions above zero are indented with a tab in the log to group them
                 // under their document.
@@ -454,7 +456,7 @@ namespace ElviZa.Helpers.Connectors
                 else
                     Log(null, "[" + x_DocumentNr + "] - " + "Referenced Amazon synchronizer is not marked as 'Send shipping information to Amazon marketplace!'");
             }
-            return AmazonSPConnector.CreateConnectorForAmazonMarketplace(ss.SynchronizerID, x_Sph);
+            return AmazonSPConnector.CreateConnectorForAmazonMarketplace(ss.UniqueID.ToString(), x_Sph);
         }
 
 
@@ -542,7 +544,7 @@ namespace ElviZa.Helpers.Connectors
         {
             foreach (var shipment in x_Shipments)
             {
-                string documentNr = shipment.X_DocumentNr;
+                string documentNr = shipment.DocumentNr;
 
                 // Returns (null, null) for non-Standard service orders unless the order is
                 // Unfulfillable; these are not cancelled here.
@@ -563,7 +565,7 @@ namespace ElviZa.Helpers.Connectors
 
                     if (existingShipments != null)
                         foreach (var existingShipment in existingShipments)
-                            if (foundTrackingNr == null || shipment.X_Tracking.Contains(existingShipment.Packages[0].TrackingId))
+                            if (foundTrackingNr == null || shipment.TrackingNumber.Contains(existingShipment.Packages[0].TrackingId))
                             {
                                 foundTrackingNr = existingShipment.Packages[0].TrackingId;
                                 foundShipmentId = existingShipment.AmazonShipmentId;
@@ -573,7 +575,7 @@ namespace ElviZa.Helpers.Connectors
                 };
                 // This connector is built from the shipment's own connector ID and is also the one
                 // used to cancel at 483, even when the IDs were found through another account.
-                var x_Connector = this.CreateAmazonSPAConnector(DataHelper.CV(shipment.X_ConnectorID), null, 0, x_Sph);
+                var x_Connector = this.CreateAmazonSPAConnector(DataHelper.CV(shipment.ConnectorOrSynchronizerID), null, 0, x_Sph);
 
                 Func<(string trackingNr, string shipmentId)> festFunc = () => funcProperties(x_Connector, documentNr, x_Sph);
 
@@ -601,7 +603,7 @@ namespace ElviZa.Helpers.Connectors
                     {
                         // A missing or locked label file must not stop the cancel from being
                         // recorded.
-                        File.Delete(expectedInvoiceDir + "\\" + shipment.X_DocumentNr + ".pdf");
+                        File.Delete(expectedInvoiceDir + "\\" + shipment.DocumentNr + ".pdf");
                     }
                     catch (Exception) { }
                 }
@@ -841,9 +843,9 @@ namespace ElviZa.Helpers.Connectors
         /// </summary>
         private string GetShipmentDisplayCaption(Shipment x_Shipment)
         {
-            var recipientName = x_Shipment.ShippingAddress.RecipientName != null ? x_Shipment.ShippingAddress.RecipientName : x_Shipment.ShippingAddress.RecipientNameAlternative;
-            var location = recipientName != null ? recipientName + " (" + x_Shipment.ShippingAddress.StreetNr + "), " + x_Shipment.ShippingAddress.City : x_Shipment.ShippingAddress.City;
-            return x_Shipment.DocumentNr + ":" + x_Shipment.SplitSeqAlphaNumeric + " " + x_Shipment.SellerLogin + ": " + x_Shipment.PieceCount + " @ " + location;
+            var recipientName = x_Shipment.ShippingAddress.RecipientName != null ? x_Shipment.ShippingAddress.RecipientName : x_Shipment.ShippingAddress.Company;
+            var location = recipientName != null ? recipientName + " (" + x_Shipment.ShippingAddress.Street1 + "), " + x_Shipment.ShippingAddress.CityName : x_Shipment.ShippingAddress.CityName;
+            return x_Shipment.DocumentNr + ":" + x_Shipment.SplitSeqAlphaNumeric + " " + x_Shipment.SellerLogin + ": " + x_Shipment.PackageCount + " @ " + location;
         }
 
 
