@@ -47,3 +47,13 @@ namespace MarketplaceWebService.Model
         }
     }
 }
+
+namespace MarketplaceWebService.Model
+{
+    public class ReportInfo
+    {
+        public string ReportId { get; set; }
+        public string ReportRequestId { get; set; }
+        public DateTime AvailableDate { get; set; }
+    }
+}

@@ -12,9 +12,18 @@ namespace MarketplaceWebServiceOrders
         public bool UseHttp100 { get; set; }
     }
 
-    public class MarketplaceWebServiceOrdersClient
+    public class MarketplaceWebServiceOrdersClient : MarketplaceWebServiceOrders
     {
         protected string serviceURL;
+
+        public MarketplaceWebServiceOrdersClient()
+        {
+        }
+
+        /// <summary>The connection and the application name and version the calls are sent with.</summary>
+        public MarketplaceWebServiceOrdersClient(object x_Connection, string x_ApplicationName, string x_ApplicationVersion)
+        {
+        }
 
         public MarketplaceWebServiceOrdersConfig Config { get; set; } = new MarketplaceWebServiceOrdersConfig();
         public IWebProxy WebProxy { get; set; }
@@ -48,9 +57,89 @@ namespace MarketplaceWebServiceOrders.Model
 {
     public class Order
     {
+        public string AmazonOrderId { get; set; }
+        public DateTime LastUpdateDate { get; set; }
+        public string OrderStatus { get; set; }
     }
 
     public class OrderItem
     {
+        public string OrderItemId { get; set; }
+        public string ASIN { get; set; }
+    }
+
+    public class ListOrdersRequest
+    {
+        public DateTime LastUpdatedAfter { get; set; }
+        public string MarketplaceId { get; set; }
+
+        public ListOrdersRequest WithLastUpdatedAfter(DateTime x_Value) { LastUpdatedAfter = x_Value; return this; }
+        public ListOrdersRequest WithMarketplaceId(string x_Value) { MarketplaceId = x_Value; return this; }
+    }
+
+    public class ListOrdersByNextTokenRequest
+    {
+        public string NextToken { get; set; }
+
+        public ListOrdersByNextTokenRequest WithNextToken(string x_Value) { NextToken = x_Value; return this; }
+    }
+
+    public class ListOrderItemsRequest
+    {
+        public ListOrderItemsRequest(string x_MarketplaceId, string x_SellerId, string x_AmazonOrderId)
+        {
+            MarketplaceId = x_MarketplaceId;
+            SellerId = x_SellerId;
+            AmazonOrderId = x_AmazonOrderId;
+        }
+
+        public string MarketplaceId { get; set; }
+        public string SellerId { get; set; }
+        public string AmazonOrderId { get; set; }
+    }
+
+    public class ListOrdersResult
+    {
+        public List<Order> Orders { get; set; }
+        public string NextToken { get; set; }
+    }
+
+    public class ListOrdersByNextTokenResult
+    {
+        public List<Order> Orders { get; set; }
+        public string NextToken { get; set; }
+    }
+
+    public class ListOrderItemsResult
+    {
+        public List<OrderItem> OrderItems { get; set; }
+        public string NextToken { get; set; }
+    }
+
+    public class ListOrdersResponse
+    {
+        public ListOrdersResult ListOrdersResult { get; set; }
+    }
+
+    public class ListOrdersByNextTokenResponse
+    {
+        public ListOrdersByNextTokenResult ListOrdersByNextTokenResult { get; set; }
+    }
+
+    public class ListOrderItemsResponse
+    {
+        public ListOrderItemsResult ListOrderItemsResult { get; set; }
+    }
+}
+
+namespace MarketplaceWebServiceOrders
+{
+    public interface MarketplaceWebServiceOrders
+    {
+    }
+
+    public class MarketplaceWebServiceOrdersException : Exception
+    {
+        public string ErrorCode { get; set; }
     }
 }

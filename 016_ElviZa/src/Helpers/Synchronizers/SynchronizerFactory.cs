@@ -37,7 +37,9 @@ namespace ElviZa.Helpers.Synchronizers
         static public SynchronizerBase Create(SynchronizerSetting x_Setting, EbaySessionManager x_Esm, bool x_ForceAmazonMWS = false)
         {
             // The setting's Format holds the SynchronizerSettingFormatKeys key of its shop or marketplace.
-            // Formats whose synchronizer is out of the build (Amazon, Gambio) give null; so do Otto/Shopware 6
+            // Amazon (MWS and offer-file formats) gets the Amazon synchronizer, which uses MWS only when x_ForceAmazonMWS
+            // asks for it (no caller does; the service is retired). Formats whose synchronizer is out of the build (Gambio)
+            // give null; so do Otto/Shopware 6
             // (nothing makes their connector), VirtueMart, whose client (its constructor empty in the first
             // commit) makes no services, ePages, whose client has no address or credentials, and Shopware,
             // whose client's addresses are blanked texts: their order download would fail and stop the other shops.
@@ -66,6 +68,7 @@ namespace ElviZa.Helpers.Synchronizers
             else if (IsFormat(format, SynchronizerSettingFormatKeys.Custom)) sync = new CustomSynchronizer();
             else if (IsFormat(format, SynchronizerSettingFormatKeys.Shopgate)) sync = new Synchronizers.Shopgate.ShopgateSynchronizer();
             else if (IsFormat(format, SynchronizerSettingFormatKeys.Presta)) sync = new Synchronizers.Presta.PrestaSynchronizer();
+            else if (IsFormat(format, SynchronizerSettingFormatKeys.AmazonMws) || IsFormat(format, SynchronizerSettingFormatKeys.Amazon)) sync = new Synchronizers.Amazon.AmazonSynchronizer(x_ForceAmazonMWS);
             if (sync != null) sync.Init(x_Setting, x_Esm);
             return sync;
         }

@@ -47,7 +47,8 @@ namespace ElviZa.BLL.ImportExport
 
             CSV,
             CSVMultiplePO,
-            XML
+            XML,
+            UpdateExisting
         }
 
         private EbaySessionManager _EbaySessionManager;

@@ -8,7 +8,7 @@ namespace ElviZa.Helpers.Synchronizers.Amazon
     /// The Amazon MWS account of one synchronizer setting, as the MWS clients are opened with it
     /// (the Amazon synchronizer and the Merchant Fulfillment shipping connector).
     /// </summary>
-    public class AmazonMWSConnectionInfo
+    public partial class AmazonMWSConnectionInfo
     {
         /// <summary>
         /// The application name and version the MWS clients send with each call.

@@ -22,7 +22,7 @@ using MarketplaceWebService.Model;
 
 namespace ElviZa.Helpers.Synchronizers.Amazon
 {
-    public class AmazonSynchronizer : SynchronizerBase
+    public partial class AmazonSynchronizer : SynchronizerBase
     {
         /// <summary>Holds all amazon marketplaces that AuctionStudio supports</summary>
         public static AmazonMarketplaceCollection AvailableMarketplaces;
@@ -143,13 +143,13 @@ namespace ElviZa.Helpers.Synchronizers.Amazon
             switch (x_ReportType)
             {
                 case OrderReportType._GET_FBA_FULFILLMENT_CUSTOMER_RETURNS_DATA_:
-                    t_LastSyncDate = ElviZa.Config.Data.Settings.Amazon.MWS.FBAReturns_LastSyncDate;
+                    t_LastSyncDate = Settings.Amazon.MWS.FBAReturns_LastSyncDate;
                     break;
 
                 default:
                     // All non-returns report types read the general order sync date, not the FBM
                     // date written by SetLastSyncDate.
-                    t_LastSyncDate = ElviZa.Config.Data.Settings.Order.LastSyncDate;
+                    t_LastSyncDate = Settings.Order.LastSyncDate;
                     break;
             }
 
@@ -165,7 +165,7 @@ namespace ElviZa.Helpers.Synchronizers.Amazon
             switch (x_ReportType)
             {
                 case OrderReportType._GET_FBA_FULFILLMENT_CUSTOMER_RETURNS_DATA_:
-                    ElviZa.Config.Data.Settings.Amazon.MWS.FBAReturns_LastSyncDate = x_LastSyncDate;
+                    Settings.Amazon.MWS.FBAReturns_LastSyncDate = x_LastSyncDate;
                     break;
 
                 case OrderReportType._GET_XML_MULTICHANNEL_ORDERS_DATA_:
@@ -173,7 +173,7 @@ namespace ElviZa.Helpers.Synchronizers.Amazon
                 case OrderReportType._GET_AMAZON_FULFILLED_SHIPMENTS_DATA_:
                     // Every type except returns writes FBMOrders_LastSyncDate; _GET_ORDERS_DATA_
                     // is not listed here, so storing a date for it is silently dropped.
-                    ElviZa.Config.Data.Settings.Amazon.MWS.FBMOrders_LastSyncDate = x_LastSyncDate;
+                    Settings.Amazon.MWS.FBMOrders_LastSyncDate = x_LastSyncDate;
                     break;
             }
         }
@@ -181,7 +181,7 @@ namespace ElviZa.Helpers.Synchronizers.Amazon
         public void ImportAmazonFBAReturnedOrders(StatusPublisherHelper x_Sph)
         {
             // import sales using Amazon MWS
-            if (_UseMWS && ElviZa.Config.Data.Settings.Amazon.MWS.ImportRetrieveFBAReturnReports)
+            if (_UseMWS && Settings.Amazon.MWS.ImportRetrieveFBAReturnReports)
                 RetrieveSales(x_Sph);
         }
 
@@ -206,7 +206,7 @@ namespace ElviZa.Helpers.Synchronizers.Amazon
                     // Fees are refreshed only when the Orders API returned documents.
                     if (m_Collection.Count > 0)
                     {
-                        new Financial(Globals.Esm).RefreshFeesForOrders(m_Collection);
+                        new Financial(EbaySessionMgr).RefreshFeesForOrders(m_Collection);
                     }
                 }
                 // Use Reports API
@@ -224,7 +224,7 @@ namespace ElviZa.Helpers.Synchronizers.Amazon
                     GetSelfRequestedOrderReports(GetFBAOrderReportTypeToUse(), x_StatusHelper);
 
                     // Fees need to be fetched again if they are still pending
-                    new Financial(Globals.Esm).RefreshFeesForOrders(m_Collection);
+                    new Financial(EbaySessionMgr).RefreshFeesForOrders(m_Collection);
                 }
             }
 
@@ -241,13 +241,13 @@ namespace ElviZa.Helpers.Synchronizers.Amazon
         /// <returns></returns>
         private EntityCollection DownloadOrdersViaMWSOrdersApi(DateTime x_LastSyncDate, StatusPublisherHelper x_Sph)
         {
-            var t_AmazonDocuments = new EntityCollection(typeof(DocumentEntityFactory));
+            var t_AmazonDocuments = new EntityCollection(new DocumentEntityFactory());
 
             using (var t_Scope = new ScopeProgressUpdater(x_Sph, 0, 100, 100))
             {
                 t_Scope.StatusText.Content = LanguageRes.Amazon_Progress_DownloadingViaMWS;
 
-                db_OrderSource t_OrderSource = ElviZa.Config.Data.Settings.Platform.Amazon.DefOrderSourceFid;
+                db_OrderSource t_OrderSource = Settings.Platform.Amazon.DefOrderSourceFid;
 
                 // Create connection
                 var t_Service = new MarketplaceWebServiceOrders.MarketplaceWebServiceOrdersClient(_ConnectionInfo.GetAmazonRestClient(), _ConnectionInfo.ApplicationName, _ConnectionInfo.ApplicationVersion);
@@ -261,27 +261,27 @@ namespace ElviZa.Helpers.Synchronizers.Amazon
 
                     // Map the Amazon order to AuctionStudio Order using the AmazonOrders2Order instance. 
                     var t_Order = CSharpWrapper.Convert(t_OrderWithItems.Order, t_OrderSource, _AmazonMarketplace);
-                    var t_Document = CSharpWrapper.Convert(t_OrderWithItems.Order, Globals.Esm.AccSet, true);
+                    var t_Document = CSharpWrapper.Convert(t_OrderWithItems.Order, EbaySessionMgr.AccSet, true);
 
                     // Aggregate without a seed throws on an empty sequence, so the id lists are
                     // built only when items exist.
-                    if (t_OrderWithItems.OrderItems.Count > 0)
+                    if (t_OrderWithItems.Items.Count > 0)
                     {
-                        t_Order.AmazonItemTransactionId = t_OrderWithItems.OrderItems.Select(orderItem => orderItem.OrderItemId)
+                        t_Order.AmazonItemTransactionId = t_OrderWithItems.Items.Select(orderItem => orderItem.OrderItemId)
                             .Aggregate((current, next) => current + "," + next);
 
                         // ASINs are de-duplicated; item ids are not, since each item id is unique
                         // per order line.
-                        t_Order.TransactionId = t_OrderWithItems.OrderItems.Select(orderItem => orderItem.ASIN)
+                        t_Order.TransactionId = t_OrderWithItems.Items.Select(orderItem => orderItem.ASIN)
                             .Distinct()
                             .Aggregate((current, next) => current + "," + next);
                     }
 
                     // convert actual amazon fees to fees cut out off 
-                    new Financial(Globals.Esm).CalculateFeesOnOrder(t_Order);
+                    new Financial(EbaySessionMgr).CalculateFeesOnOrder(t_Order);
 
                     // Store order
-                    new LazyFinder<ApOrdersEntity>(Globals.OrderMam, Globals.Esm).Store(t_Order);
+                    new LazyFinder<ApOrdersEntity>(Globals.OrderMam, EbaySessionMgr).Store(t_Order);
 
                     // save the Document in the following Collection
                     t_AmazonDocuments.Add(t_Document);
@@ -342,7 +342,7 @@ namespace ElviZa.Helpers.Synchronizers.Amazon
                 {
                     // Make the call to amazon
                     MarketplaceWebServiceOrders.Model.ListOrderItemsResponse t_OrderItemsResponse =
-                        _ConnectionInfo.AmazonMwsApiLimiter.listOrderItems_request(new MarketplaceWebServiceOrders.Model.ListOrderItemsRequest(_AmazonMarketplace.MarketplaceId, _ConnectionInfo.GetMerchant(), x_AmazonOrderId));
+                        _ConnectionInfo.AmazonMwsApiLimiter.listOrderItems_request(new MarketplaceWebServiceOrders.Model.ListOrderItemsRequest(_AmazonMarketplace.MarketplaceID, _ConnectionInfo.GetMerchant(), x_AmazonOrderId));
 
                     var t_OrderItemsResult = t_OrderItemsResponse.ListOrderItemsResult;
 
@@ -380,7 +380,7 @@ namespace ElviZa.Helpers.Synchronizers.Amazon
         {
             // Get the orders from amazon
             MarketplaceWebServiceOrders.Model.ListOrdersResponse t_ListOrdersResponse = 
-                _ConnectionInfo.AmazonMwsApiLimiter.listOrders_request(new MarketplaceWebServiceOrders.Model.ListOrdersRequest().WithLastUpdatedAfter(x_LastUpdateAfter).WithMarketplaceId(_AmazonMarketplace.MarketplaceId));
+                _ConnectionInfo.AmazonMwsApiLimiter.listOrders_request(new MarketplaceWebServiceOrders.Model.ListOrdersRequest().WithLastUpdatedAfter(x_LastUpdateAfter).WithMarketplaceId(_AmazonMarketplace.MarketplaceID));
 
             // Check if any orders are returned 
             if (t_ListOrdersResponse.ListOrdersResult == null || t_ListOrdersResponse.ListOrdersResult.Orders == null)
@@ -472,7 +472,7 @@ namespace ElviZa.Helpers.Synchronizers.Amazon
         private EntityCollection DownloadOrdersViaMWS(DateTime x_LastSyncDate, OrderReportType x_ReportType, out bool x_PIIDataMissing, StatusPublisherHelper x_Sph)
         {
             x_PIIDataMissing = false;
-            var t_AmazonDocuments = new EntityCollection(typeof(DocumentEntityFactory));
+            var t_AmazonDocuments = new EntityCollection(new DocumentEntityFactory());
 
             using (var t_Scope = new ScopeProgressUpdater(x_Sph, o_SalesCount, 100, 100))
             {
@@ -512,7 +512,7 @@ namespace ElviZa.Helpers.Synchronizers.Amazon
                         // Older pending ids beyond the allowed maximum are pruned, after the
                         // reports are acknowledged on Amazon; with 12 pending and a maximum of 10,
                         // the first 2 are candidates.
-                        if (t_RequestedReportIDs.Count > ElviZa.Config.Data.Application.SETTINGS_MAX_NUMBER_OF_SAVED_REPORTREQUESTIDS_PER_REPORT_TYPE)
+                        if (t_RequestedReportIDs.Count > Application.SETTINGS_MAX_NUMBER_OF_SAVED_REPORTREQUESTIDS_PER_REPORT_TYPE)
                         {
                             var t_ProcessedReportRequestIds = new List<string>();
                             // t_ReportIds is the list read before the import, so acknowledgement
@@ -520,7 +520,7 @@ namespace ElviZa.Helpers.Synchronizers.Amazon
                             bool t_IsMarkedAsDone = MarkReportsAcknowledgedOnAmazon(t_ReportIds, x_Sph);
                             if (t_IsMarkedAsDone)
                             {
-                                foreach (string t_ReportRequestId in t_RequestedReportIDs.Take(t_RequestedReportIDs.Count - ElviZa.Config.Data.Application.SETTINGS_MAX_NUMBER_OF_SAVED_REPORTREQUESTIDS_PER_REPORT_TYPE))
+                                foreach (string t_ReportRequestId in t_RequestedReportIDs.Take(t_RequestedReportIDs.Count - Application.SETTINGS_MAX_NUMBER_OF_SAVED_REPORTREQUESTIDS_PER_REPORT_TYPE))
                                 {
                                     if (!t_ListDoneReportIDs.Contains(t_ReportRequestId, StringComparer.OrdinalIgnoreCase))
                                     {
@@ -624,7 +624,7 @@ namespace ElviZa.Helpers.Synchronizers.Amazon
             {
                 // Each unified order fetches shipment reports from one day before its creation
                 // date, which costs one report-list query per order.
-                var t_OrderReports = GetOrderReports(OrderReportType._GET_AMAZON_FULFILLED_SHIPMENTS_DATA_, t_Item.CreationDate.AddDays(-1), null, null);
+                var t_OrderReports = GetOrderReports(OrderReportType._GET_AMAZON_FULFILLED_SHIPMENTS_DATA_, t_Item.DateCreated.AddDays(-1), null, null);
 
                 //FBA
                 if (t_OrderReports.Count > 0 && t_OrderReports.Exists(x_Item => x_Item.ReportId.ToUpper() == t_Item.GetApOrderDataRow().CustomId.ToUpper()))
@@ -668,7 +668,7 @@ namespace ElviZa.Helpers.Synchronizers.Amazon
 
         private EntityCollection ImportTestFile(string x_TestFilePath, string x_ImportFormatFile, ref DateTime x_LastSyncDate, ElviZa.BLL.ImportExport.OrderCsvImporter.Mode x_Mode, StatusPublisherHelper x_Sph)
         {
-            using (var t_Importer = new ElviZa.BLL.ImportExport.OrderCsvImporter(Globals.Doc, Globals.OrderMam, Globals.Esm, x_ImportFormatFile.Trim(), x_LastSyncDate, Encoding.UTF8))
+            using (var t_Importer = new ElviZa.BLL.ImportExport.OrderCsvImporter(Globals.Doc, Globals.OrderMam, EbaySessionMgr, x_ImportFormatFile.Trim(), x_LastSyncDate, Encoding.UTF8))
             {
                 var t_Recs = Importer.ReadFile(null, x_TestFilePath);
 
@@ -683,7 +683,7 @@ namespace ElviZa.Helpers.Synchronizers.Amazon
                 }
             }
 
-            return new EntityCollection(typeof(DocumentEntityFactory));
+            return new EntityCollection(new DocumentEntityFactory());
         }
 
         private List<ReportInfo> GetSelfRequestedOrderReports(OrderReportType x_ReportType, StatusPublisherHelper x_Sph)
@@ -735,7 +735,7 @@ namespace ElviZa.Helpers.Synchronizers.Amazon
                     var t_RequestedReportIDsNew = new List<string>(t_RequestedReportIDs);
 
                     // Retrieve data for all order reports
-                    foreach (ReportInfo t_ReportInfo in t_StaleOrderReports.Where(ri => t_RequestedReportIDs.Contains(ri.ReportRequestId, StringComparer.OrdinalIgnoreCase)).Skip(Math.Max(0, t_StaleOrderReports.Count - ElviZa.Config.Data.Application.SETTINGS_MAX_NUMBER_OF_SAVED_REPORTREQUESTIDS_PER_REPORT_TYPE)))
+                    foreach (ReportInfo t_ReportInfo in t_StaleOrderReports.Where(ri => t_RequestedReportIDs.Contains(ri.ReportRequestId, StringComparer.OrdinalIgnoreCase)).Skip(Math.Max(0, t_StaleOrderReports.Count - Application.SETTINGS_MAX_NUMBER_OF_SAVED_REPORTREQUESTIDS_PER_REPORT_TYPE)))
                     {
                         // Remove from requested list
                         t_RequestedReportIDsNew.Remove(t_ReportInfo.ReportRequestId);
@@ -797,7 +797,7 @@ namespace ElviZa.Helpers.Synchronizers.Amazon
         private EntityCollection ImportOrderReports(List<ReportInfo> x_ReportsToImport, List<string> x_OutDoneReportIds, string x_ImportFormatFile, Encoding x_Encoding, ElviZa.BLL.ImportExport.OrderCsvImporter.Mode x_Mode, out bool x_PIIDataMissing, StatusPublisherHelper x_Sph)
         {
             x_PIIDataMissing = false;
-            var t_ReturnCollection = new EntityCollection(typeof(DocumentEntityFactory));
+            var t_ReturnCollection = new EntityCollection(new DocumentEntityFactory());
 
             using (var t_Scope = new ScopeProgressUpdater(x_Sph, 0, 0, 0))
             {
@@ -899,7 +899,7 @@ namespace ElviZa.Helpers.Synchronizers.Amazon
                     }
 
                     MakeInvoiceIP.Document t_IpDocument = CreateIpDocument(t_AmazonDocument, GetOrderSource2Use(OrderReportType._GET_XML_MULTICHANNEL_ORDERS_DATA_));
-                    x_StatusHelper.Status(t_IpDocument.CompanyName, t_AmazonDocument.FrontendDocumentId);
+                    x_StatusHelper.SetCurrentTask(t_IpDocument.CompanyName, t_AmazonDocument.FrontendDocumentId, null);
 
                     t_AmazonOrders.AddImportLog(t_AmazonDocument);
                     t_AmazonDocuments.Workflow(t_AmazonDocument, true);
@@ -931,7 +931,7 @@ namespace ElviZa.Helpers.Synchronizers.Amazon
                     MakeInvoiceIP.Document t_IpDocument = CreateIpDocument(t_AmazonDocument, GetOrderSource2Use(OrderReportType._GET_AMAZON_FULFILLED_SHIPMENTS_DATA_));
                     if (t_IpDocument != null)
                     {
-                        x_StatusHelper.Status(t_IpDocument.CompanyName, t_AmazonDocument.FrontendDocumentId);
+                        x_StatusHelper.SetCurrentTask(t_IpDocument.CompanyName, t_AmazonDocument.FrontendDocumentId, null);
                     }
                     Log(t_AmazonDocument);
                 }
@@ -945,7 +945,7 @@ namespace ElviZa.Helpers.Synchronizers.Amazon
 
         private void LogImportOrder(string x_Action, int x_ConnectorID, string x_ReportRequestID, string x_OrderReportID, string x_AmazonOrderNr)
         {
-            Log t_Log = new Log(Globals.En, Globals.Esm);
+            Log t_Log = new Log(Globals.En, EbaySessionMgr);
             t_Log.Init(eBay.Shared.log_Type.Amazon);
             t_Log.Create();
             t_Log.ActionFid = x_ConnectorID;
@@ -953,7 +953,7 @@ namespace ElviZa.Helpers.Synchronizers.Amazon
             t_Log.OriginalNumber = x_ReportRequestID ?? "";
             t_Log.OriginalFid = x_OrderReportID ?? "";
 
-            Log t_LogRelated = new Log(Globals.En, Globals.Esm);
+            Log t_LogRelated = new Log(Globals.En, EbaySessionMgr);
             t_LogRelated.Init(eBay.Shared.log_Type.System);
             t_LogRelated.Create();
             t_LogRelated.ActionFid = x_ConnectorID;
@@ -964,14 +964,14 @@ namespace ElviZa.Helpers.Synchronizers.Amazon
 
         private void Log(AmazonDocument x_Doc)
         {
-            Log t_Log = new Log(Globals.En, Globals.Esm);
+            Log t_Log = new Log(Globals.En, EbaySessionMgr);
             t_Log.Init(eBay.Shared.log_Type.Amazon);
             t_Log.Create();
             t_Log.ActionFid = x_Doc.ConnectorFid;
             t_Log.Action = LanguageRes.Log_Action_Import;
             t_Log.InvoiceNumber = x_Doc.InvoiceNumber;
 
-            Log t_LogRelated = new Log(Globals.En, Globals.Esm);
+            Log t_LogRelated = new Log(Globals.En, EbaySessionMgr);
             t_LogRelated.Init(eBay.Shared.log_Type.System);
             t_LogRelated.Create();
             t_LogRelated.ActionFid = x_Doc.ConnectorFid;
@@ -1076,7 +1076,7 @@ namespace ElviZa.Helpers.Synchronizers.Amazon
             switch (x_ReportType)
             {
                 case OrderReportType._GET_FBA_FULFILLMENT_CUSTOMER_RETURNS_DATA_:
-                    t_RequestedReportIDs = ElviZa.Config.Data.Settings.Amazon.MWS.FbaReturnsReportIDs;
+                    t_RequestedReportIDs = Settings.Amazon.MWS.FbaReturnsReportIDs;
                     break;
 
                 default:
@@ -1092,7 +1092,7 @@ namespace ElviZa.Helpers.Synchronizers.Amazon
             switch (x_ReportType)
             {
                 case OrderReportType._GET_FBA_FULFILLMENT_CUSTOMER_RETURNS_DATA_:
-                    ElviZa.Config.Data.Settings.Amazon.MWS.FbaReturnsReportIDs = x_RequestedReportIDs;
+                    Settings.Amazon.MWS.FbaReturnsReportIDs = x_RequestedReportIDs;
                     break;
             }
         }
@@ -1130,11 +1130,11 @@ namespace ElviZa.Helpers.Synchronizers.Amazon
             switch (x_FeedType)
             {
                 case AmazonSubmittedFeedType.ShippingConfirmed:
-                    ElviZa.Config.Data.Settings.Amazon.MWS.FBMOrders_ShippingConfirmedFeeds.Add(x_Feed);
+                    Settings.Amazon.MWS.FBMOrders_ShippingConfirmedFeeds.Add(x_Feed);
                     break;
 
                 case AmazonSubmittedFeedType.RefundCancelled:
-                    ElviZa.Config.Data.Settings.Amazon.MWS.FBMOrders_RefundCancelledFeeds.Add(x_Feed);
+                    Settings.Amazon.MWS.FBMOrders_RefundCancelledFeeds.Add(x_Feed);
                     break;
 
                 default:
@@ -1150,11 +1150,11 @@ namespace ElviZa.Helpers.Synchronizers.Amazon
             switch (x_FeedType)
             {
                 case AmazonSubmittedFeedType.ShippingConfirmed:
-                    t_Settings = ElviZa.Config.Data.Settings.Amazon.MWS.FBMOrders_ShippingConfirmedFeeds.Items;
+                    t_Settings = Settings.Amazon.MWS.FBMOrders_ShippingConfirmedFeeds.Items;
                     break;
 
                 case AmazonSubmittedFeedType.RefundCancelled:
-                    t_Settings = ElviZa.Config.Data.Settings.Amazon.MWS.FBMOrders_RefundCancelledFeeds.Items;
+                    t_Settings = Settings.Amazon.MWS.FBMOrders_RefundCancelledFeeds.Items;
                     break;
 
                 default:
@@ -1174,15 +1174,15 @@ namespace ElviZa.Helpers.Synchronizers.Amazon
         public static List<AmazonMarketplace> GetMarketplaceByIDs(List<string> x_MarketplaceIDs)
         {
             // Marketplaces sharing an id are all returned.
-            return AvailableMarketplaces.Where(m => x_MarketplaceIDs.Contains(m.MarketplaceId)).ToList();
+            return AvailableMarketplaces.Where(m => x_MarketplaceIDs.Contains(m.MarketplaceID)).ToList();
         }
 
         public static AmazonMarketplace GetMarketplace(SynchronizerSetting x_Setting)
         {
-            // The marketplace is chosen by matching the setting's ItemID to MarketplaceId ignoring
+            // The marketplace is chosen by matching the setting's Marketplace to MarketplaceID ignoring
             // case; several entries share an id, so the first in table order wins, and null is
             // returned when none match.
-            return AvailableMarketplaces.FirstOrDefault(m => m.MarketplaceId.Equals(x_Setting.ItemID, StringComparison.OrdinalIgnoreCase));
+            return AvailableMarketplaces.FirstOrDefault(m => m.MarketplaceID.Equals(x_Setting.Marketplace, StringComparison.OrdinalIgnoreCase));
         }
     }
 }

@@ -26,7 +26,7 @@ namespace ElviZa.Helpers.Synchronizers.Amazon
 		/// This is a hard cast, so it throws InvalidCastException if this command is resolved
 		/// against a synchronizer that is not an AmazonSynchronizer.
 		/// </summary>
-		private AmazonSynchronizer ResolvedSynchronizer => (AmazonSynchronizer) m_ResolvedSynchronizer;
+		private AmazonSynchronizer ResolvedSynchronizer => (AmazonSynchronizer) _Synchronizer;
 
 		protected override bool Execute(StatusPublisherHelper x_Sph, CancelableObject x_CancelableObject)
 		{
@@ -46,15 +46,15 @@ namespace ElviZa.Helpers.Synchronizers.Amazon
 		/// <summary>
 		/// Turns a carrier name from the order into the CarrierCode used by the fulfillment feed.
 		/// </summary>
-		public CarrierCode MapToCarrierCode(string x_CarrierName)
+		public string MapToCarrierCode(string x_CarrierName)
 		{
-			return default(CarrierCode);
+			return default(string);
 		}
 		/// <summary>
 		/// The shipping method depends on both the carrier and the shipping type, so it is resolved
 		/// after MapToCarrierCode.
 		/// </summary>
-		public string MapToShippingMethod(CarrierCode x_CarrierCode, string x_ShippingType)
+		public string MapToShippingMethod(string x_CarrierCode, string x_ShippingType)
 		{
 			return null;
 		}

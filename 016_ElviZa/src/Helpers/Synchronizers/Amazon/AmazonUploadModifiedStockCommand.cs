@@ -28,7 +28,7 @@ namespace ElviZa.Helpers.Synchronizers.Amazon
 		/// This is a hard cast and throws InvalidCastException unless the resolved synchronizer is
 		/// an AmazonSynchronizer.
 		/// </summary>
-		private AmazonSynchronizer ResolvedSynchronizer => (AmazonSynchronizer) m_ResolvedSynchronizer;
+		private AmazonSynchronizer ResolvedSynchronizer => (AmazonSynchronizer) _Synchronizer;
 
 		protected override bool Execute(StatusPublisherHelper x_Sph, CancelableObject x_CancelableObject)
 		{

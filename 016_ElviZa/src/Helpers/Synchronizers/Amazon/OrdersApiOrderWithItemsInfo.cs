@@ -7,7 +7,7 @@ using ElviZa.Config;
 
 namespace ElviZa.Helpers.Synchronizers.Amazon
 {
-	public class OrdersApiOrderWithItemsInfo
+	public partial class OrdersApiOrderWithItemsInfo
 	{
 		public Order Order { get; set; }
 		public List<OrderItem> Items { get; set; }
