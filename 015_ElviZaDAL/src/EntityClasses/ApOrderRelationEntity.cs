@@ -19,7 +19,7 @@ namespace ElviZa.DAL.EntityClasses
 	/// </summary>
 	[Serializable]
 	[System.Runtime.Serialization.DataContractAttribute()]
-	public class ApOrderRelationEntity : CommonEntityBase
+	public partial class ApOrderRelationEntity : CommonEntityBase
 	{
 		/// <summary>
 		/// Backing field for the Document navigator. Only the metadata setter lambda writes it, so

@@ -6,7 +6,7 @@ namespace ElviZa.DAL.EntityClasses
 	/// <summary>Entity class which represents the entity 'Parcel'.<br /><br /></summary>
 	[Serializable]
 	[System.Runtime.Serialization.DataContractAttribute()]
-	public class ParcelEntity : CommonEntityBase
+	public partial class ParcelEntity : CommonEntityBase
 	{
 		/// <summary>
 		/// Loaded lazily by the ParcelSNTransMapping getter; it stays null until the first read or

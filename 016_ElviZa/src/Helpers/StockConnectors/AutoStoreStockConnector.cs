@@ -23,7 +23,7 @@ using ElviZa.DAL.DatabaseSpecific;
 
 namespace ElviZa.Helpers.StockConnectors
 {
-	public class AutoStoreStockConnector : StockConnectorBase
+	public partial class AutoStoreStockConnector : StockConnectorBase
 	{
 		private class VelocityHelper
 		{
@@ -61,7 +61,7 @@ namespace ElviZa.Helpers.StockConnectors
 				// This is a primitive character convertion of special characters.
 				// If it seems to work for the well known ones, then we can proceed.
 				// In theory, some characters are so special, they cannot be converted like this.
-				x_Value = Utils.IO.Utils.UmlautsToString(x_Value);
+				x_Value = Utils.Data.ReplaceGermanUmlautsAndRemoveSpecialCharsExceptSpace(x_Value);
 
 				if (x_Value.Length > x_MaxLength)
 					x_Value = x_Value.Substring(0, x_MaxLength);
@@ -123,9 +123,9 @@ namespace ElviZa.Helpers.StockConnectors
 
 		protected override void SendShippingNotes(IEntityCollection2 x_ShippingNotesToTranser, IEntityCollection2 x_OutSuccessfullTransfered)
 		{
-			_Sph.SendResetStatus();
+			_Sph.ClearUpText();
 
-			_Settings = SupplierConnectorSettingsFactory.Get(_Supplier) as AutoStoreStockConnectorSettings;
+			_Settings = StockConnectorSettingsBase.Deserialize(_Stock.ConnectorSettings, StockType.AutoStore) as AutoStoreStockConnectorSettings;
 
 			using (SqlConnection tmpCon = new SqlConnection(_Settings.DBConnectionString))
 			{
@@ -140,16 +140,16 @@ namespace ElviZa.Helpers.StockConnectors
 							continue;
 						}
 
-						RelatedEntityCollection<ApOrderRelationEntity> tmpRels;
+						EntityCollection<ApOrderRelationEntity> tmpRels;
 						List<DocumentEntity> tmpRelatedOrders;
 						{
-							tmpRels = tmpSN.GetApOrderRelationEntities(MappingObjectType.Source);
-							tmpRelatedOrders = tmpRels.Select(rel => rel.SupplierOrder).ToList();
+							tmpRels = tmpSN.ApOrderRelation;
+							tmpRelatedOrders = tmpRels.Select(rel => rel.DocumentParent).ToList();
 						}
 
 						if (tmpRels.Max(it => it.InvoiceNumber) == 0)
 						{
-							AssignErrorMessageToShippingNote(tmpSN, "Dem Auftrag \"" + tmpRelatedOrders.Max(it => it.ExternOrderNumber)
+							AssignErrorMessageToShippingNote(tmpSN, "Dem Auftrag \"" + tmpRelatedOrders.Max(it => it.ExternalRefCode)
 								  + "\" wurde noch keine Rechnungsnummer zugewiesen. Bitte erledigen Sie zuerst alle Zahlungsvorgänge für diesen Auftrag.");
 							continue;
 						}
@@ -157,8 +157,8 @@ namespace ElviZa.Helpers.StockConnectors
 						const int CHUNK_SIZE = 30;
 						bool tmpSentOutChunk = false;
 
-                        var sendableTransactions = tmpSN.TransactionCollection
-                                                        .Where(t => t.Quantity > 0 && t.AuctionInfoEntity.QuantityNow > 0);
+                        var sendableTransactions = tmpSN.Transactions
+                                                        .Where(t => t.QuantityPurchased > 0 && t.Item.Quantity > 0);
                         if (IsCustomizeResult(tmpSN))
                         {
                             sendableTransactions = CreateCustomizeResultsDummyTransactions(sendableTransactions);
@@ -187,7 +187,7 @@ namespace ElviZa.Helpers.StockConnectors
 								}
 
 								AssignNewStateToShippingNote(tmpSN, null);
-								Log("Set successfully imported", tmpSN.OrderID, "");
+								Log("Set successfully imported", tmpSN.OrderNr, "");
 							}
 							catch (Exception ex)
 							{
@@ -198,7 +198,7 @@ namespace ElviZa.Helpers.StockConnectors
 										tmpMoreInfo = System.Environment.NewLine + "Das kann daran liegen, das der Lager-Spediteur \"" + _Settings.StorageForwarderName + "\" nicht existiert.";
 
 									AssignErrorMessageToShippingNote(tmpSN, ex.Message + tmpMoreInfo);
-									Log("Set packaging failed message", tmpSN.OrderID, ex.Message);
+									Log("Set packaging failed message", tmpSN.OrderNr, ex.Message);
 									tmpSentOutChunk = false;
 								}
 								else
@@ -224,7 +224,7 @@ namespace ElviZa.Helpers.StockConnectors
 
 		public int ImportProcessingStateByShippingBoxNr(string x_ShippingBoxNr)
 		{
-			_Settings = SupplierConnectorSettingsFactory.Get(_Supplier) as AutoStoreStockConnectorSettings;
+			_Settings = StockConnectorSettingsBase.Deserialize(_Stock.ConnectorSettings, StockType.AutoStore) as AutoStoreStockConnectorSettings;
 
 			using (SqlConnection tmpCon = new SqlConnection(_Settings.DBConnectionString))
 			{
@@ -241,7 +241,7 @@ namespace ElviZa.Helpers.StockConnectors
 
 					try
 					{
-						ParcelCollection tmpShippingNoteCol = new ParcelCollection();
+						EntityCollection<DocumentEntity> tmpShippingNoteCol = new EntityCollection<DocumentEntity>();
 						ParcelDAO tmpSnDAO = new ParcelDAO();
 						tmpSnDAO.GetMultiUnfiltered(tmpShippingNoteCol, tmpFilter);
 
@@ -261,10 +261,10 @@ namespace ElviZa.Helpers.StockConnectors
 						}
 
 						AssignNewStateToShippingNote(tmpShippingNoteCol[0], tmpShippingNoteState);
-						Log("Set imported state", tmpShippingNoteCol[0].DocumentID, "");
+						Log("Set imported state", tmpShippingNoteCol[0].OrderNr, "");
 
 						UpdateProcessedState((string)tmpShippingNoteState["Shippingnote_Nr"], tmpCon, tmpTransaction);
-						Log("Set processed state", tmpShippingNoteCol[0].DocumentID, "");
+						Log("Set processed state", tmpShippingNoteCol[0].OrderNr, "");
 					}
 					catch (Exception ex)
 					{
@@ -291,8 +291,7 @@ namespace ElviZa.Helpers.StockConnectors
 			catch (Exception ex)
 			{
 				if (x_Sph != null)
-					x_Sph.SendFailedStatus(DMessageBox.GetText("StockConnectorConnectionCheck",
-									DialogType.Error));
+					x_Sph.PublishError(ElviZa.Controls.Translator.GetText("StockConnectorConnectionCheck"));
 				return false;
 			}
 		}
@@ -304,8 +303,8 @@ namespace ElviZa.Helpers.StockConnectors
 
 		private void Log(string x_Action, string x_ShippingNoteNr, string x_Status)
 		{
-			if (_Settings.LogEvents)
-				_Sph.SendLog(DateTime.Now.ToString() + "  " + x_Action + " - Lieferscheinnr.: " + x_ShippingNoteNr + " - Status: " + x_Status);
+			if (_Settings.Log)
+				_Sph.PublishNote(DateTime.Now.ToString() + "  " + x_Action + " - Lieferscheinnr.: " + x_ShippingNoteNr + " - Status: " + x_Status);
 		}
 
 		private static double _CustomizeResultMaxWeightPerItemInKg   = Utils.AppSettings.Get("CustomizeResultMaxWeightPerItemInKg", 25);
@@ -317,10 +316,10 @@ namespace ElviZa.Helpers.StockConnectors
 			var tmpTransactions = new List<TransactionsEntity>();
 			foreach (var t in x_Transactions)
 			{
-				var tmpClonedT = new TransactionsEntity(t);
-				var tmpBinCount = CalcNeededBinCount(t.ProductEntity.WeightKg * t.Quantity, 
-													 t.ProductEntity.VolumeL * t.Quantity, 
-													 t.Quantity);
+				var tmpClonedT = new TransactionsEntity(t.Fields.Clone());
+				var tmpBinCount = CalcNeededBinCount(t.StockItem.Weight * t.QuantityPurchased, 
+													 (double)t.StockItem.Volumen * t.QuantityPurchased, 
+													 t.QuantityPurchased);
 
 				if (tmpBinCount == 1)
 				{
@@ -329,14 +328,14 @@ namespace ElviZa.Helpers.StockConnectors
 					continue;
 				}
 
-				for (var i = 0; i < Utils.Math.Utils.Round(tmpBinCount, 0); ++i)
+				for (var i = 0; i < Math.Round((double)tmpBinCount, 0); ++i)
 				{
 					var tmpSkipMean = tmpBinCount - (i + 1);
 
-					tmpClonedT.Quantity = Utils.Math.Utils.NearestFeasible(t.Quantity / (tmpBinCount - tmpSkipMean), 0, t.Quantity - tmpSkipMean);
-					t.Quantity -= tmpClonedT.Quantity;
+					tmpClonedT.QuantityPurchased = NearestFeasible(t.QuantityPurchased / (tmpBinCount - tmpSkipMean), 0, t.QuantityPurchased - tmpSkipMean);
+					t.QuantityPurchased -= tmpClonedT.QuantityPurchased;
 
-					var singleBinT = new TransactionsEntity(tmpClonedT) { ID = (i + 1) * 100 };
+					var singleBinT = new TransactionsEntity(tmpClonedT.Fields.Clone()) { ID = (i + 1) * 100 };
 					tmpTransactions.Add(singleBinT);
 				}
 			}
@@ -354,7 +353,7 @@ namespace ElviZa.Helpers.StockConnectors
 			var binCountByVolume = x_TotalVolume / z;
 			var binCountByQuantity = x_TotalQuantity / a;
 
-			return Utils.Math.Utils.ToInteger(Math.Max(Math.Max(binCountByWeight, binCountByVolume), binCountByQuantity), 0);
+			return (int)Math.Ceiling(Math.Max(Math.Max(binCountByWeight, binCountByVolume), binCountByQuantity));
 		}
 
 		private bool AlreadyExported(DocumentEntity x_ShippingNote, SqlConnection x_Con, SqlTransaction x_DbTrans)
@@ -371,7 +370,7 @@ namespace ElviZa.Helpers.StockConnectors
 
 			using (SqlCommand tmpCmd = new SqlCommand(tmpCmdText, x_Con, x_DbTrans))
 			{
-				tmpCmd.Parameters.Add(new SqlParameter { SqlDbType = SqlDbType.VarChar, ParameterName = "@Shipping_Note_Nr", Value = x_ShippingNote.LocalRef });
+				tmpCmd.Parameters.Add(new SqlParameter { SqlDbType = SqlDbType.VarChar, ParameterName = "@Shipping_Note_Nr", Value = x_ShippingNote.OrderNr });
 
 				try
 				{
@@ -390,7 +389,7 @@ namespace ElviZa.Helpers.StockConnectors
 				return true;
 
 			ParcelDAO tmpSnDAO = new ParcelDAO();
-			ParcelEntity tmpParcelEntity = tmpSnDAO.GetSingleUnfiltered("Where_only_Storage_Shipping_Note_Nr = " + ToFilterLiteral(x_ShippingNote.LocalRef));
+			ParcelEntity tmpParcelEntity = tmpSnDAO.GetSingleUnfiltered("Where_only_Storage_Shipping_Note_Nr = " + ToFilterLiteral(x_ShippingNote.OrderNr));
 
 			tmpParcelEntity.StorageTransferResult = x_ErrorMessage;
 			tmpParcelEntity.StorageTransferStatus = "ExportedFailed";
@@ -411,9 +410,9 @@ namespace ElviZa.Helpers.StockConnectors
 			if (x_ShippingNote == null)
 				return;
 
-			if (x_ShippingNote.ShippingParcelCollection != null)
+			if (x_ShippingNote.Parcels != null)
 			{
-				foreach (ParcelEntity tmpSN in x_ShippingNote.ShippingParcelCollection)
+				foreach (ParcelEntity tmpSN in x_ShippingNote.Parcels)
 				{
 					tmpSN.StorageTransferResult = "";
 
@@ -427,12 +426,12 @@ namespace ElviZa.Helpers.StockConnectors
         {
 			if (x_StateValues != null && (string)x_StateValues["SENDUNGSSTATUS"] == "verarbeitet")
 			{
-				x_ShippingNote.OrderTransactionCollection.GroupBy(t => t.ShipmentNr).ToList().ForEach(t =>
+				x_ShippingNote.TransactionsCollectionViaApOrderSalesMapping.GroupBy(t => t.ShipmentNr).ToList().ForEach(t =>
 				{
 					// Sonst tauchen noch nicht abgeschlossene Abschnitte und fertig abgeschlossene Abschnitte
 					// auf mehreren Lieferscheinen auf und lösen die falschen Rückbuchungen aus.
 					if (t.Select(tx => tx.ShipmentNr).Distinct().Count() == 1)
-                        new TransactionsDAO().UpdateValueByListOrderNr(x_ShippingNote.OrderTransactionCollection, "ShipmentNr", "EMPTY");
+                        new TransactionsDAO().UpdateValueByListOrderNr(x_ShippingNote.TransactionsCollectionViaApOrderSalesMapping, "ShipmentNr", "EMPTY");
 				});
 			}
 
@@ -448,7 +447,7 @@ namespace ElviZa.Helpers.StockConnectors
 
             if (x_StateValues != null && (string)x_StateValues["SENDUNGSSTATUS"] == "verarbeitet")
             {
-                new TransactionsDAO().UpdateValueByListOrderNr(x_ShippingNote.TransactionCollection, "SellerNote", ((string)x_StateValues["Shippingnote_Nr"]).Substring(1));
+                new TransactionsDAO().UpdateValueByListOrderNr(x_ShippingNote.Transactions, "SellerNote", ((string)x_StateValues["Shippingnote_Nr"]).Substring(1));
             }
 		}
 
@@ -596,31 +595,31 @@ namespace ElviZa.Helpers.StockConnectors
 			using (SqlCommand tmpCmd = new SqlCommand(tmpCmdText, x_Con, x_DbTrans))
 			{
 				tmpCmd.Parameters.Add(new SqlParameter { SqlDbType = SqlDbType.VarChar, ParameterName = "@OLappcode", Value = x_ShippingNote.ClientOrderID });
-				tmpCmd.Parameters.Add(new SqlParameter { SqlDbType = SqlDbType.DateTime, ParameterName = "@Vorgangsdatum", Value = x_Transaction.CreatedTime.Date });
+				tmpCmd.Parameters.Add(new SqlParameter { SqlDbType = SqlDbType.DateTime, ParameterName = "@Vorgangsdatum", Value = x_Transaction.CreatedDate.Date });
 				tmpCmd.Parameters.Add(new SqlParameter { SqlDbType = SqlDbType.VarChar, ParameterName = "@Quelle", Value = "E" + x_Transaction.EbaySellerID });
-				tmpCmd.Parameters.Add(new SqlParameter { SqlDbType = SqlDbType.VarChar, ParameterName = "@Quellnummer", Value = x_RelatedOrders[0].LocalRef });
-				tmpCmd.Parameters.Add(new SqlParameter { SqlDbType = SqlDbType.VarChar, ParameterName = "@Vorgangsnr", Value = _Supplier.EbayUserID });
-				tmpCmd.Parameters.Add(new SqlParameter { SqlDbType = SqlDbType.VarChar, ParameterName = "@Artikelnummer", Value = x_Transaction.SKU ?? "" });
-				tmpCmd.Parameters.Add(new SqlParameter { SqlDbType = SqlDbType.VarChar, ParameterName = "@EAN", Value = x_Transaction.Upc ?? "" });
-				tmpCmd.Parameters.Add(new SqlParameter { SqlDbType = SqlDbType.VarChar, ParameterName = "@Hersteller_ID", Value = x_Transaction.Manufacturer ?? "" });
-				if (x_Transaction.SKU != null && x_Transaction.SKU.Length == 16)
+				tmpCmd.Parameters.Add(new SqlParameter { SqlDbType = SqlDbType.VarChar, ParameterName = "@Quellnummer", Value = x_RelatedOrders[0].OrderNr });
+				tmpCmd.Parameters.Add(new SqlParameter { SqlDbType = SqlDbType.VarChar, ParameterName = "@Vorgangsnr", Value = _Supplier.UserID });
+				tmpCmd.Parameters.Add(new SqlParameter { SqlDbType = SqlDbType.VarChar, ParameterName = "@Artikelnummer", Value = x_Transaction.Sku ?? "" });
+				tmpCmd.Parameters.Add(new SqlParameter { SqlDbType = SqlDbType.VarChar, ParameterName = "@EAN", Value = x_Transaction.StockItem.UPC ?? "" });
+				tmpCmd.Parameters.Add(new SqlParameter { SqlDbType = SqlDbType.VarChar, ParameterName = "@Hersteller_ID", Value = x_Transaction.StockItem.Manufacturer.Name ?? "" });
+				if (x_Transaction.Sku != null && x_Transaction.Sku.Length == 16)
 				{
-					tmpCmd.Parameters.Add(new SqlParameter { SqlDbType = SqlDbType.VarChar, ParameterName = "@Herstellerartnr", Value = x_Transaction.SKU });
+					tmpCmd.Parameters.Add(new SqlParameter { SqlDbType = SqlDbType.VarChar, ParameterName = "@Herstellerartnr", Value = x_Transaction.Sku });
 				}
 				else
 				{
-					tmpCmd.Parameters.Add(new SqlParameter { SqlDbType = SqlDbType.VarChar, ParameterName = "@Herstellerartnr", Value = x_Transaction.Mpn ?? "" });
+					tmpCmd.Parameters.Add(new SqlParameter { SqlDbType = SqlDbType.VarChar, ParameterName = "@Herstellerartnr", Value = x_Transaction.StockItem.ManufacturerItemRefCode ?? "" });
 				}
 				tmpCmd.Parameters.Add(new SqlParameter { SqlDbType = SqlDbType.VarChar, ParameterName = "@Verpackungseinheit", Value = "ST" });	// ST = Stück
 				tmpCmd.Parameters.Add(new SqlParameter { SqlDbType = SqlDbType.Int, ParameterName = "@VEpro", Value = 1 });
-				tmpCmd.Parameters.Add(new SqlParameter { SqlDbType = SqlDbType.Int, ParameterName = "@Bestand", Value = x_Transaction.Quantity });
+				tmpCmd.Parameters.Add(new SqlParameter { SqlDbType = SqlDbType.Int, ParameterName = "@Bestand", Value = x_Transaction.QuantityPurchased });
 				tmpCmd.Parameters.Add(new SqlParameter { SqlDbType = SqlDbType.Int, ParameterName = "@Wunschzustand", Value = 3 });	// 1 = Gut, 2 = Sehr gut, 3 = Wie neu
 				tmpCmd.Parameters.Add(new SqlParameter { SqlDbType = SqlDbType.Int, ParameterName = "@Wunschmenge", Value = 1 });
 				tmpCmd.Parameters.Add(new SqlParameter { SqlDbType = SqlDbType.Int, ParameterName = "@Mindestzustand", Value = 1 });
-				tmpCmd.Parameters.Add(new SqlParameter { SqlDbType = SqlDbType.Int, ParameterName = "@Mindestmenge", Value = x_Transaction.Quantity });
+				tmpCmd.Parameters.Add(new SqlParameter { SqlDbType = SqlDbType.Int, ParameterName = "@Mindestmenge", Value = x_Transaction.QuantityPurchased });
 				tmpCmd.Parameters.Add(new SqlParameter { SqlDbType = SqlDbType.Int, ParameterName = "@Prioritaet", Value = 0 });
-				tmpCmd.Parameters.Add(new SqlParameter { SqlDbType = SqlDbType.VarChar, ParameterName = "@Waehrungscode", Value = x_Transaction.PriceCurrency ?? "" });
-				tmpCmd.Parameters.Add(new SqlParameter { SqlDbType = SqlDbType.Float, ParameterName = "@Nettowert", Value = x_Transaction.TransactionPrice ?? 0 });
+				tmpCmd.Parameters.Add(new SqlParameter { SqlDbType = SqlDbType.VarChar, ParameterName = "@Waehrungscode", Value = x_Transaction.CurrencyBasevalue ?? "" });
+				tmpCmd.Parameters.Add(new SqlParameter { SqlDbType = SqlDbType.Float, ParameterName = "@Nettowert", Value = x_Transaction.TransactionPrice });
 				tmpCmd.Parameters.Add(new SqlParameter { SqlDbType = SqlDbType.Float, ParameterName = "@Vorsteuereinbehalt", Value = 0 });
 				tmpCmd.Parameters.Add(new SqlParameter { SqlDbType = SqlDbType.Float, ParameterName = "@Mehrwertsteuer", Value = x_Transaction.TaxRate ?? 0 });
 				tmpCmd.Parameters.Add(new SqlParameter { SqlDbType = SqlDbType.VarChar, ParameterName = "@Maengel", Value = "Weitere:" });
@@ -650,31 +649,31 @@ namespace ElviZa.Helpers.StockConnectors
 			using (SqlCommand tmpCmd = new SqlCommand(tmpCmdText, x_Con, x_DbTrans))
 			{
 				tmpCmd.Parameters.Add(new SqlParameter { SqlDbType = SqlDbType.VarChar, ParameterName = "@OLappcode", Value = x_ShippingNote.ClientOrderID });
-				tmpCmd.Parameters.Add(new SqlParameter { SqlDbType = SqlDbType.DateTime, ParameterName = "@Vorgangsdatum", Value = x_Transaction.CreatedTime.Date });
+				tmpCmd.Parameters.Add(new SqlParameter { SqlDbType = SqlDbType.DateTime, ParameterName = "@Vorgangsdatum", Value = x_Transaction.CreatedDate.Date });
 				tmpCmd.Parameters.Add(new SqlParameter { SqlDbType = SqlDbType.VarChar, ParameterName = "@Quelle", Value = "E" + x_Transaction.EbaySellerID });
-				tmpCmd.Parameters.Add(new SqlParameter { SqlDbType = SqlDbType.VarChar, ParameterName = "@Quellnummer", Value = x_RelatedOrders[0].LocalRef });
-				tmpCmd.Parameters.Add(new SqlParameter { SqlDbType = SqlDbType.VarChar, ParameterName = "@Vorgangsnr", Value = _Supplier.EbayUserID });
-				tmpCmd.Parameters.Add(new SqlParameter { SqlDbType = SqlDbType.VarChar, ParameterName = "@Artikelnummer", Value = x_Transaction.SKU ?? "" });
-				tmpCmd.Parameters.Add(new SqlParameter { SqlDbType = SqlDbType.VarChar, ParameterName = "@EAN", Value = x_Transaction.Upc ?? "" });
-				tmpCmd.Parameters.Add(new SqlParameter { SqlDbType = SqlDbType.VarChar, ParameterName = "@Hersteller_ID", Value = x_Transaction.Manufacturer ?? "" });
-				if (x_Transaction.SKU != null && x_Transaction.SKU.Length == 16)
+				tmpCmd.Parameters.Add(new SqlParameter { SqlDbType = SqlDbType.VarChar, ParameterName = "@Quellnummer", Value = x_RelatedOrders[0].OrderNr });
+				tmpCmd.Parameters.Add(new SqlParameter { SqlDbType = SqlDbType.VarChar, ParameterName = "@Vorgangsnr", Value = _Supplier.UserID });
+				tmpCmd.Parameters.Add(new SqlParameter { SqlDbType = SqlDbType.VarChar, ParameterName = "@Artikelnummer", Value = x_Transaction.Sku ?? "" });
+				tmpCmd.Parameters.Add(new SqlParameter { SqlDbType = SqlDbType.VarChar, ParameterName = "@EAN", Value = x_Transaction.StockItem.UPC ?? "" });
+				tmpCmd.Parameters.Add(new SqlParameter { SqlDbType = SqlDbType.VarChar, ParameterName = "@Hersteller_ID", Value = x_Transaction.StockItem.Manufacturer.Name ?? "" });
+				if (x_Transaction.Sku != null && x_Transaction.Sku.Length == 16)
 				{
-					tmpCmd.Parameters.Add(new SqlParameter { SqlDbType = SqlDbType.VarChar, ParameterName = "@Herstellerartnr", Value = x_Transaction.SKU });
+					tmpCmd.Parameters.Add(new SqlParameter { SqlDbType = SqlDbType.VarChar, ParameterName = "@Herstellerartnr", Value = x_Transaction.Sku });
 				}
 				else
 				{
-					tmpCmd.Parameters.Add(new SqlParameter { SqlDbType = SqlDbType.VarChar, ParameterName = "@Herstellerartnr", Value = x_Transaction.Mpn ?? "" });
+					tmpCmd.Parameters.Add(new SqlParameter { SqlDbType = SqlDbType.VarChar, ParameterName = "@Herstellerartnr", Value = x_Transaction.StockItem.ManufacturerItemRefCode ?? "" });
 				}
 				tmpCmd.Parameters.Add(new SqlParameter { SqlDbType = SqlDbType.VarChar, ParameterName = "@Verpackungseinheit", Value = "ST" });	// ST = Stück
 				tmpCmd.Parameters.Add(new SqlParameter { SqlDbType = SqlDbType.Int, ParameterName = "@VEpro", Value = 1 });
-				tmpCmd.Parameters.Add(new SqlParameter { SqlDbType = SqlDbType.Int, ParameterName = "@Bestand", Value = x_Transaction.Quantity });
+				tmpCmd.Parameters.Add(new SqlParameter { SqlDbType = SqlDbType.Int, ParameterName = "@Bestand", Value = x_Transaction.QuantityPurchased });
 				tmpCmd.Parameters.Add(new SqlParameter { SqlDbType = SqlDbType.Int, ParameterName = "@Wunschzustand", Value = 3 });	// 1 = Gut, 2 = Sehr gut, 3 = Wie neu
 				tmpCmd.Parameters.Add(new SqlParameter { SqlDbType = SqlDbType.Int, ParameterName = "@Wunschmenge", Value = 1 });
 				tmpCmd.Parameters.Add(new SqlParameter { SqlDbType = SqlDbType.Int, ParameterName = "@Mindestzustand", Value = 1 });
-				tmpCmd.Parameters.Add(new SqlParameter { SqlDbType = SqlDbType.Int, ParameterName = "@Mindestmenge", Value = x_Transaction.Quantity });
+				tmpCmd.Parameters.Add(new SqlParameter { SqlDbType = SqlDbType.Int, ParameterName = "@Mindestmenge", Value = x_Transaction.QuantityPurchased });
 				tmpCmd.Parameters.Add(new SqlParameter { SqlDbType = SqlDbType.Int, ParameterName = "@Prioritaet", Value = 1 });
-				tmpCmd.Parameters.Add(new SqlParameter { SqlDbType = SqlDbType.VarChar, ParameterName = "@Waehrungscode", Value = x_Transaction.PriceCurrency ?? "" });
-				tmpCmd.Parameters.Add(new SqlParameter { SqlDbType = SqlDbType.Float, ParameterName = "@Nettowert", Value = x_Transaction.TransactionPrice ?? 0 });
+				tmpCmd.Parameters.Add(new SqlParameter { SqlDbType = SqlDbType.VarChar, ParameterName = "@Waehrungscode", Value = x_Transaction.CurrencyBasevalue ?? "" });
+				tmpCmd.Parameters.Add(new SqlParameter { SqlDbType = SqlDbType.Float, ParameterName = "@Nettowert", Value = x_Transaction.TransactionPrice });
 				tmpCmd.Parameters.Add(new SqlParameter { SqlDbType = SqlDbType.Float, ParameterName = "@Vorsteuereinbehalt", Value = 0 });
 				tmpCmd.Parameters.Add(new SqlParameter { SqlDbType = SqlDbType.Float, ParameterName = "@Mehrwertsteuer", Value = x_Transaction.TaxRate ?? 0 });
 				tmpCmd.Parameters.Add(new SqlParameter { SqlDbType = SqlDbType.VarChar, ParameterName = "@Maengel", Value = "Weitere:" });

@@ -2,7 +2,7 @@ using ElviZa.Config;
 
 namespace ElviZa.Helpers.StockConnectors
 {
-	public class AutoStoreStockConnectorSettings : StockConnectorSettingsBase
+	public partial class AutoStoreStockConnectorSettings : StockConnectorSettingsBase
 	{
 		private string _DBConnectionString;
 
