@@ -212,7 +212,7 @@ namespace Utils.Sys
     /// <summary>
     /// One published status message.
     /// </summary>
-    public class StatusMessage
+    public partial class StatusMessage
     {
         public enum StatusMessageType
         {

@@ -155,7 +155,7 @@ namespace ElviZa.Helpers.ebay
                     new StatusMessage()
                     {
                         IdentText = "eBay revise active",
-                        MessageText = "The eBay process for revising items is already running",
+                        Message = "The eBay process for revising items is already running",
                         Severity = MessageSeverity.major
                     });
                 while (_Es._BackgroundWorker.IsBusy)
@@ -232,7 +232,7 @@ namespace ElviZa.Helpers.ebay
                     new StatusMessage()
                     {
                         IdentText = "eBay revise succeeded",
-                        MessageText = "The revise process has succeeded!",
+                        Message = "The revise process has succeeded!",
                         Severity = MessageSeverity.success
                     });     
             }
@@ -270,7 +270,7 @@ namespace ElviZa.Helpers.ebay
                     x_StatusPublisher?.Publish(
                         new StatusMessage()
                         {
-                            MessageText = desc,
+                            Message = desc,
                             IdentText = "ReviseItemsByStockItemData",
                             Severity = MessageSeverity.info
                         });
@@ -279,7 +279,7 @@ namespace ElviZa.Helpers.ebay
                     var filt = new PredicateExpression();
                     // Comparing a field to a list yields an IN predicate, so all requested stock
                     // items load in one query, with their item mappings prefetched.
-                    filt.Add(StockItemFields.Id == x_StockItemDBIDs);
+                    filt.Add(StockItemFields.ID == x_StockItemDBIDs);
                     stockList.GetMultiWithPrefetch(null, 0, null, filt, StockItemCollection.PrefetchPath_ItemsCollection);
                     stockitems = stockList.ToList();
 
@@ -292,16 +292,16 @@ namespace ElviZa.Helpers.ebay
                     {
                         // Variation masters without children are stripped before any item of this
                         // stock article is revised.
-                        var varCollection = stockItem.StockItemChildsCollection.RemoveEmptyVariationMasters();
+                        var varCollection = stockItem.ChildStockItem.RemoveEmptyVariationMasters();
 
-                        foreach (ItemsEntity item in stockItem.EblistItemsMappingCollection)
+                        foreach (ItemsEntity item in stockItem.Items)
                         {
-                            desc = $"Prepare item \"{item.Public_Title}\" (ID={item.Id}).";
+                            desc = $"Prepare item \"{item.Title}\" (ID={item.ID}).";
 
                             x_StatusPublisher?.Publish(
                                 new StatusMessage()
                                 {
-                                    MessageText = desc,
+                                    Message = desc,
                                     IdentText = "ReviseItemsByStockItemData",
                                     Severity = MessageSeverity.info
                                 });
@@ -316,12 +316,12 @@ namespace ElviZa.Helpers.ebay
                             if (item.ItemType != "ebay" && !item.IsOnline)
                             {
 
-                                desc = $"Revise item \"{item.Public_Title}\" (ID={item.Id}): Postponed! Than cause its nor ebay nor online.";
+                                desc = $"Revise item \"{item.Title}\" (ID={item.ID}): Postponed! Than cause its nor ebay nor online.";
 
                                 x_StatusPublisher?.Publish(
                                     new StatusMessage()
                                     {
-                                        MessageText = desc,
+                                        Message = desc,
                                         IdentText = "ReviseItemsByStockItemData",
                                         Severity = MessageSeverity.info
                                     });
@@ -342,17 +342,17 @@ namespace ElviZa.Helpers.ebay
                             // Listings past their expiry that are not yet marked expired and have
                             // no pending change are only closed, never revised; a failed close is
                             // reported and the loop still moves on.
-                            if (item.DateOnlineExpires != null && item.DateOnlineExpires < DateTime.Now && item.IsOnlineExpired != true && !item.IsWaitingForChange)
+                            if (item.DateEnd != null && item.DateEnd < DateTime.Now && item.IsOnlineExpired != true && !item.IsWaitingForChange)
                             {
                                 try
                                 {
                                     _Es.CloseItem(item as ItemsEntity);
-                                    desc = $"Revise item \"{item.Public_Title}\" (ID={item.Id}): Close expired item.";
+                                    desc = $"Revise item \"{item.Title}\" (ID={item.ID}): Close expired item.";
 
                                     x_StatusPublisher?.Publish(
                                         new StatusMessage()
                                         {
-                                            MessageText = desc,
+                                            Message = desc,
                                             IdentText = "ReviseItemsByStockItemData",
                                             Severity = MessageSeverity.info
                                         });
@@ -360,12 +360,12 @@ namespace ElviZa.Helpers.ebay
                                 }
                                 catch (Exception ex)
                                 {
-                                    desc = $"Revise item \"{item.Public_Title}\" (ID={item.Id}): Close expired item failed! {ex.GetInnerExceptionMessages()}";
+                                    desc = $"Revise item \"{item.Title}\" (ID={item.ID}): Close expired item failed! {ex.GetInnerExceptionMessages()}";
 
                                     x_StatusPublisher?.Publish(
                                         new StatusMessage()
                                         {
-                                            MessageText = desc,
+                                            Message = desc,
                                             IdentText = "ReviseItemsByStockItemData",
                                             Severity = MessageSeverity.error
                                         });
@@ -426,7 +426,7 @@ namespace ElviZa.Helpers.ebay
                             // An online listing that is not a master is closed when the master
                             // stock is exactly zero; a null stock item leaves the comparison
                             // false, so the listing is revised instead.
-                            if (item.StockItem?.Master_Available_Stock == 0 &&
+                            if (item.StockItem?.Stock == 0 &&
                                 item.IsOnline && !item.MasterItem
                                 )
                             {
@@ -488,13 +488,13 @@ namespace ElviZa.Helpers.ebay
                                     case EbaySynchronizer.ReviseResult.NoOverlappingMaseters:
 
                                         header = "Revise no overlapping mastrs"; 
-                                        desc = $"{item.Public_Title}\nNo overlapping mastrs";
+                                        desc = $"{item.Title}\nNo overlapping mastrs";
 
                                         x_StatusPublisher?.Publish(
                                         new StatusMessage()
                                                 {
                                                     IdentText = header,
-                                                    MessageText = desc,
+                                                    Message = desc,
                                                     Severity = MessageSeverity.error
                                                 }.SetArtificialResult(MessageResult.error)
                                         );
@@ -503,8 +503,8 @@ namespace ElviZa.Helpers.ebay
                                     case EbaySynchronizer.ReviseResult.Ok:
 
                                         header = String.Format("Revise success ({2}): #{0:D}\n* {1}",
-                                                        item.Id,
-                                                        item.Public_Title.Truncate(64),
+                                                        item.ID,
+                                                        item.Title.Truncate(64),
                                                         x_SimulateOnly ? "Simulated" : "Live"
                                                         );
 
@@ -514,7 +514,7 @@ namespace ElviZa.Helpers.ebay
                                                         new StatusMessage()
                                                         {
                                                             IdentText = header,
-                                                            MessageText = desc,
+                                                            Message = desc,
                                                             Severity = MessageSeverity.info
                                                         }.SetArtificialResult(MessageResult.success)
                                         );
@@ -531,14 +531,14 @@ namespace ElviZa.Helpers.ebay
                                 // listing never stops the remaining ones; the ID and title part is
                                 // cut to 32 characters.
                                 string errorDesc = String.Format("Error while processing {0}: {1}",
-                                    String.Format("{0} : {1}", item.Id, item.Public_Title).Truncate(32),
+                                    String.Format("{0} : {1}", item.ID, item.Title).Truncate(32),
                                     ex.GetInnerExceptionMessages()
                                  );
 
                                 x_StatusPublisher?.Publish(
                                     new StatusMessage()
                                     {
-                                        MessageText = String.Format("w/\n* {0}", errorDesc),
+                                        Message = String.Format("w/\n* {0}", errorDesc),
                                         IdentText = "Revise Error",
                                         Severity = MessageSeverity.error
                                     }.SetArtificialResult(MessageResult.error));
