@@ -7,7 +7,7 @@ namespace ElviZa.Helpers
   /// Column names hidden on a grid's very first load, one array per view or entity. Entries come
   /// from the generated column-name constants or field-index enum names.
   /// </summary>
-  public class DefaultHiddenColumns
+  public partial class DefaultHiddenColumns
   {
     // We store them as strings since we need 'context specific' default hidden columns
     // ... so that we can see more specific column names for example
@@ -275,47 +275,47 @@ namespace ElviZa.Helpers
       VwEbayUsers = new string[] { 
         VwEbayUsersColumns.Email,      
        
-        ElviZa.DAL.VwEbayUsersFieldIndex.Country.ToString(),
-        ElviZa.DAL.VwEbayUsersFieldIndex.PhoneNumber.ToString(),
-        ElviZa.DAL.VwEbayUsersFieldIndex.Street2.ToString(),
+        VwEbayUsersFieldIndex.Country.ToString(),
+        VwEbayUsersFieldIndex.PhoneNumber.ToString(),
+        VwEbayUsersFieldIndex.Street2.ToString(),
         
-        ElviZa.DAL.VwEbayUsersFieldIndex.CompleteStatus.ToString(),
-        ElviZa.DAL.VwEbayUsersFieldIndex.Website.ToString(),
-        ElviZa.DAL.VwEbayUsersFieldIndex.RegistrationDate.ToString(),
+        VwEbayUsersFieldIndex.CompleteStatus.ToString(),
+        VwEbayUsersFieldIndex.Website.ToString(),
+        VwEbayUsersFieldIndex.RegistrationDate.ToString(),
       };
 
       // Address
       Address = new string[] { 
 
-        ElviZa.DAL.AddressFieldIndex.AddressFormat.ToString(),
+        AddressFieldIndex.AddressFormat.ToString(),
 
-        ElviZa.DAL.AddressFieldIndex.AddressId.ToString(),
-        ElviZa.DAL.AddressFieldIndex.AddressLine1.ToString(),
-        ElviZa.DAL.AddressFieldIndex.AddressLine2.ToString(),
-        ElviZa.DAL.AddressFieldIndex.BirthDate.ToString(),
-        ElviZa.DAL.AddressFieldIndex.BPGender.ToString(),
-        ElviZa.DAL.AddressFieldIndex.City.ToString(),
-        ElviZa.DAL.AddressFieldIndex.Company.ToString(),
-        ElviZa.DAL.AddressFieldIndex.Country.ToString(),
-        ElviZa.DAL.AddressFieldIndex.DateOfBirth.ToString(),
-        ElviZa.DAL.AddressFieldIndex.Fax.ToString(),
-        ElviZa.DAL.AddressFieldIndex.Gender.ToString(),
-        ElviZa.DAL.AddressFieldIndex.MobilPhone.ToString(),
-        ElviZa.DAL.AddressFieldIndex.Name.ToString(),
-        ElviZa.DAL.AddressFieldIndex.Note.ToString(),
-        ElviZa.DAL.AddressFieldIndex.ParentAddressId.ToString(),
-        ElviZa.DAL.AddressFieldIndex.PhoneNumber.ToString(),
-        ElviZa.DAL.AddressFieldIndex.PostNummerstelle.ToString(),
-        ElviZa.DAL.AddressFieldIndex.VatIn.ToString(),
-        ElviZa.DAL.AddressFieldIndex.Ru1.ToString(),
-        ElviZa.DAL.AddressFieldIndex.ShippingPhoneNumber.ToString(),
-        ElviZa.DAL.AddressFieldIndex.State.ToString(),
+        AddressFieldIndex.AddressId.ToString(),
+        AddressFieldIndex.AddressLine1.ToString(),
+        AddressFieldIndex.AddressLine2.ToString(),
+        AddressFieldIndex.BirthDate.ToString(),
+        AddressFieldIndex.BPGender.ToString(),
+        AddressFieldIndex.City.ToString(),
+        AddressFieldIndex.Company.ToString(),
+        AddressFieldIndex.Country.ToString(),
+        AddressFieldIndex.DateOfBirth.ToString(),
+        AddressFieldIndex.Fax.ToString(),
+        AddressFieldIndex.Gender.ToString(),
+        AddressFieldIndex.MobilPhone.ToString(),
+        AddressFieldIndex.Name.ToString(),
+        AddressFieldIndex.Note.ToString(),
+        AddressFieldIndex.ParentAddressId.ToString(),
+        AddressFieldIndex.PhoneNumber.ToString(),
+        AddressFieldIndex.PostNummerstelle.ToString(),
+        AddressFieldIndex.VatIn.ToString(),
+        AddressFieldIndex.Ru1.ToString(),
+        AddressFieldIndex.ShippingPhoneNumber.ToString(),
+        AddressFieldIndex.State.ToString(),
       };
 
 
       // StockItemsIdentifiers
       StockItemsIdentifiers = new string[] { 
-        ElviZa.DAL.VwEbayUsersFieldIndex.UserID.ToString(),
+        VwEbayUsersFieldIndex.UserID.ToString(),
         StockItemIdentifiersColumns.ExtId,
         VwStockItemsColumns.StockItemDBID,
         VwStockItemsColumns.SKU,

@@ -2,7 +2,7 @@ using ElviZa.DAL;
 
 namespace ElviZa.Helpers
 {
-    public class VwOrdersColumns
+    public partial class VwOrdersColumns
     {
         public const string ID = "ID";
         public const string BuyerUserId = "BuyerUserId";

@@ -1,0 +1,23 @@
+namespace ElviZa.Helpers
+{
+    /// <summary>
+    /// VwOrdersColumns' names written from its calls: the order column DefaultHiddenColumns hides (its value its name),
+    /// and the runtime-licence check of its static constructor.
+    /// </summary>
+    partial class VwOrdersColumns
+    {
+        public const string Iok = "Iok";
+
+        /// <summary>
+        /// No licence stands in this tree beyond the runtime one: the check stays closed, so the names the static
+        /// constructor would read from the field indexes stay unset, as under a runtime licence.
+        /// </summary>
+        private static class ApplicationController
+        {
+            public static bool IsRuntimeLicense
+            {
+                get { return true; }
+            }
+        }
+    }
+}
