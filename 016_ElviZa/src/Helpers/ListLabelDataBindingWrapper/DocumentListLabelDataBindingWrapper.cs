@@ -26,7 +26,7 @@ namespace ElviZa.Helpers.ListLabelDataBindingWrapper {
     /// Class that derives from ListLabelDataBindingWrapperBase defining the behavior to create DataProviders (using the LLBLGen.Pro ORM framework)
     /// for the combit List & Label report API.
     /// </summary>
-    public class DocumentListLabelDataBindingWrapper : ListLabelDataBindingWrapperBase {
+    public partial class DocumentListLabelDataBindingWrapper : ListLabelDataBindingWrapperBase {
 
         #region Vars
         /// <summary>
@@ -42,7 +42,7 @@ namespace ElviZa.Helpers.ListLabelDataBindingWrapper {
         /// </summary>
         private static object _AutoGenerateEmailLockObject = new object();
         private static HashSet<DocumentType> _ListAutoGeneratingEmaiLDocTypes = new HashSet<DocumentType>() {
-            DocumentType.Invoice
+            DocumentType.INVOICE
         };
 
         /// <summary>
@@ -50,10 +50,10 @@ namespace ElviZa.Helpers.ListLabelDataBindingWrapper {
         /// </summary>
         public static readonly DocumentType[] SupportedDocumentTypes =
         {
-            DocumentType.Invoice,
-            DocumentType.DeliveryNote,
+            DocumentType.INVOICE,
+            DocumentType.DELIVERYNOTE,
             DocumentType.PickList,
-            DocumentType.SalesOrder,
+            DocumentType.Order,
             DocumentType.PackingList,
             DocumentType.WarningNotice,
             DocumentType.WarningNoticeStrict,
@@ -100,7 +100,7 @@ namespace ElviZa.Helpers.ListLabelDataBindingWrapper {
         {
             get
             {
-                // The folder is the enum member name, e.g. DocumentType.Invoice gives
+                // The folder is the enum member name, e.g. DocumentType.INVOICE gives
                 // "Templates\Invoice". Renaming an enum member moves the template folder.
                 return string.Format(@"Templates\{0}", this._DocumentType.ToString());
             }
@@ -143,9 +143,9 @@ namespace ElviZa.Helpers.ListLabelDataBindingWrapper {
         /// <returns>the created IDataProvider</returns>
         protected override combit.Reporting.DataProviders.IDataProvider CreateDataProvider(List<int> x_DBIDs) {
             IEntityCore entity = (IEntityCore)EntitySchema.CreateEntityUsingFactory(this._DocumentType.ToString());
-            int fieldIndex = entity.Fields.FindMatch((f) => f.IsPrimaryKey);
-            if (entity.Fields[fieldIndex] is EntityField) {
-                EntityField field = (EntityField)entity.Fields[fieldIndex];
+            int fieldIndex = entity.Fields.FindMatch((f) => f.IsPrimaryKey).FieldIndex;
+            if (entity.Fields[fieldIndex] is EntityField2) {
+                EntityField2 field = (EntityField2)entity.Fields[fieldIndex];
                 RelationPredicateBucket filter = new RelationPredicateBucket();
                 // Comparing the field with an array builds an IN predicate over all given ids. An
                 // empty list gives an empty IN set.
@@ -177,7 +177,7 @@ namespace ElviZa.Helpers.ListLabelDataBindingWrapper {
             this._UsableIdentifiers.Add("OpenExternalPreview");
 
             /* Check if printing of end customer emails is allowed for this document */
-            bool isDocAllowed = this._DocumentType == DocumentType.Invoice;
+            bool isDocAllowed = this._DocumentType == DocumentType.INVOICE;
             // The setting defaults to false, so a missing setting keeps SendMail_EDC out of the
             // identifier list.
             if(isDocAllowed && DbUtils.GetApplicationSettingValue<bool>(Session.Instance.ConnectionInfo, "GENERATE_MAIL_FOR_END_CUSTOMER",SessionState.None, false) == true){
@@ -229,7 +229,7 @@ namespace ElviZa.Helpers.ListLabelDataBindingWrapper {
              */
             if (x_DbColumns.Exists((c) => { return ListLabelUtils.CompareIdentifiers(c.ColumnName, "fld_CurrencyCode"); }))
             {
-                currencyCode = (string)x_DbColumns.Find((c) => { return ListLabelUtils.CompareIdentifiers(c.ColumnName, "fld_CurrencyCode"); }).ColumnContent;
+                currencyCode = (string)x_DbColumns.Find((c) => { return ListLabelUtils.CompareIdentifiers(c.ColumnName, "fld_CurrencyCode"); }).Content;
                 currencySymbol = currencyCode;
             }
             /*
@@ -237,7 +237,7 @@ namespace ElviZa.Helpers.ListLabelDataBindingWrapper {
              */
             else if (x_DbColumns.Exists((c) => { return ListLabelUtils.CompareIdentifiers(c.ColumnName, "fld_CurrencyID"); }))
             {
-                object currencyIdContent = x_DbColumns.Find((c) => { return ListLabelUtils.CompareIdentifiers(c.ColumnName, "fld_CurrencyID"); }).ColumnContent;
+                object currencyIdContent = x_DbColumns.Find((c) => { return ListLabelUtils.CompareIdentifiers(c.ColumnName, "fld_CurrencyID"); }).Content;
                 if (currencyIdContent != null)
                 {
                     // Convert.ToUInt16 throws OverflowException for values outside 0..65535.
@@ -434,13 +434,13 @@ namespace ElviZa.Helpers.ListLabelDataBindingWrapper {
                 /* Documents */
 
                 /* Go through all printed documents */
-                if (this._DocumentType == DocumentType.Invoice) {
+                if (this._DocumentType == DocumentType.INVOICE) {
                     // Always uses the PrimaryInvoice template with PrintDocument output, whatever
                     // the caller printed before.
-                    TemplateInfoEntry docTemplateInfo = TemplateEngine.InstallInfo.Instance.GetTemplate(TemplateType.PrimaryInvoice, TemplateOutput.PrintDocument);
+                    TemplateInfoEntry docTemplateInfo = TemplateEngine.InstallInfo.Instance.GetTemplate(TemplateType.Invoice, TemplateOutput.PrintDocument);
                     StatusPublisherHelper.ReportProgress(x_Sph, 10, "{\"process\": \"Documents\"}");
                     /* Load print infos */
-                    List<DocumentPrintInfo> printInfos = this.LoadDocumentPrintInfos(new ArrayList((from p in LLDocumentsHelper.GetGeneratedDocuments(this._DocumentType, true) select p.DocumentNr).ToList<string>()), docTemplateInfo.TemplateOutput);
+                    List<DocumentPrintInfo> printInfos = this.LoadDocumentPrintInfos(new ArrayList((from p in LLDocumentsHelper.GetGeneratedDocuments(this._DocumentType, true) select p.DocumentNr).ToList<string>()), docTemplateInfo.Key.TemplateOutput);
                     // SiteId 0 is what LoadDocumentPrintInfos assigns when there is no site
                     // country, so those orders get no email.
                     printInfos.RemoveAll((item) => item.SiteId == 0);
@@ -562,15 +562,15 @@ namespace ElviZa.Helpers.ListLabelDataBindingWrapper {
                                 if (File.Exists(kvp.Key) == true) {
                                     // The file name is refreshed only when one was already set.
                                     // Only new attachments read the file data.
-                                    if (kvp.Value.AttFilename != null) {
-                                        kvp.Value.AttFilename = Path.GetFileName(kvp.Key).StripInvalidUTF8Chars();
+                                    if (kvp.Value.Filename != null) {
+                                        kvp.Value.Filename = Path.GetFileName(kvp.Key).StripInvalidUTF8Chars();
                                     }
                                     if (kvp.Value.IsNew == true) {
-                                        kvp.Value.AttachmentData = File.ReadAllBytes(kvp.Key);
-                                        kvp.Value.AttSize = (int)new FileInfo(kvp.Key).Length;
+                                        kvp.Value.Filedata = File.ReadAllBytes(kvp.Key);
+                                        kvp.Value.Filesize = (int)new FileInfo(kvp.Key).Length;
                                     }
                                     else {
-                                        kvp.Value.AttFilename = Path.GetFileName(kvp.Key);
+                                        kvp.Value.Filename = Path.GetFileName(kvp.Key);
                                     }
                                 }
 
@@ -581,7 +581,7 @@ namespace ElviZa.Helpers.ListLabelDataBindingWrapper {
                                     // Links the email entry to the saved attachment when both
                                     // belong to the same order.
                                     if (emailEntriesMap.ContainsKey(kvp.Value.VgmxtrderItemId) == true) {
-                                        emailEntriesMap[kvp.Value.VgmxtrderItemId].MailAttachmentsId = kvp.Value.DBID;
+                                        emailEntriesMap[kvp.Value.VgmxtrderItemId].MailAttachmentsId = kvp.Value.AID;
                                     }
                                 }
                             }
@@ -724,7 +724,7 @@ namespace ElviZa.Helpers.ListLabelDataBindingWrapper {
                         "GENERATE_MAIL_FOR_PRINT_INFO_CHANGED", SessionState.AuctionstudioWeb, false) == true) {
                         /* Create pdf attament */
                         attachmentEntity = this.CreateAttachmentFromTemplate(x_TempPath,
-                            x_TemplateInfoEntry.TemplateOutput.ToString() + " " + mailEntity.ApAuctionID, x_DocumentPrintInfo.OrderDBID);
+                            x_TemplateInfoEntry.Key.TemplateOutput.ToString() + " " + mailEntity.ApAuctionID, x_DocumentPrintInfo.OrderDBID);
                     }
                     else {
                         /* Export PDF */
@@ -732,7 +732,7 @@ namespace ElviZa.Helpers.ListLabelDataBindingWrapper {
 
                         /* Create pdf attament */
                         attachmentEntity = this.CreateAttachmentFromFile(exportOutPath,
-                            x_TemplateInfoEntry.TemplateOutput.ToString() + " " + mailEntity.ApAuctionID);
+                            x_TemplateInfoEntry.Key.TemplateOutput.ToString() + " " + mailEntity.ApAuctionID);
                     }
 
                     mailEntity.AttachmentCount = 1;
@@ -752,7 +752,7 @@ namespace ElviZa.Helpers.ListLabelDataBindingWrapper {
                         if(x_TemplateInfoEntry.AttachmentIsPdfOpen) {
                             /* Create pdf attament */
                             attachmentEntity = this.CreateAttachmentFromTemplate(x_TempPath,
-                                x_TemplateInfoEntry.TemplateOutput.ToString(), x_DocumentPrintInfo.OrderDBID);
+                                x_TemplateInfoEntry.Key.TemplateOutput.ToString(), x_DocumentPrintInfo.OrderDBID);
                             exportAttachments.Add(attachmentEntity);
                         }
                     }
@@ -764,7 +764,7 @@ namespace ElviZa.Helpers.ListLabelDataBindingWrapper {
                             exportOutPath = this.ExportPdf(x_TempPath);
 
                             /* Create pdf attament */
-                            attachmentEntity = this.CreateAttachmentFromFile(exportOutPath, x_TemplateInfoEntry.TemplateOutput.ToString());
+                            attachmentEntity = this.CreateAttachmentFromFile(exportOutPath, x_TemplateInfoEntry.Key.TemplateOutput.ToString());
                             exportAttachments.Add(attachmentEntity);
                         }
                     }
@@ -772,7 +772,7 @@ namespace ElviZa.Helpers.ListLabelDataBindingWrapper {
                     /* Create all other attachments (e.g. pdf, jpg, gif,...) */
                     exportAttachments.AddRange(
                         this.CreateAttachmentFromExportConfig(new List<int>() { x_DocumentPrintInfo.OrderDBID },
-                            x_TemplateInfoEntry.ExportFormatName, x_TemplateInfoEntry.TemplateOutput.ToString()));
+                            x_TemplateInfoEntry.ExportFormatName, x_TemplateInfoEntry.Key.TemplateOutput.ToString()));
 
                     // When classic mode yields no attachments, true is returned before the mail
                     // entity is saved. The caller still records an email entry for the order.
@@ -807,7 +807,7 @@ namespace ElviZa.Helpers.ListLabelDataBindingWrapper {
 
                     /* Save attachments */
                     foreach(MailAttachmentsEntity att in attachmentsToSave) {
-                        att.MailsId = mailEntity.DBID;
+                        att.MOID = mailEntity.DBID;
                         saveResult = DbUtils.SaveEntity(Session.Instance.ConnectionInfo, att);
                     }
                 }
@@ -829,11 +829,11 @@ namespace ElviZa.Helpers.ListLabelDataBindingWrapper {
             /* Create attachment from document template */
             MailAttachmentsEntity attachmentEntity = new MailAttachmentsEntity();
             // Reads the whole file into memory. A missing file throws FileNotFoundException.
-            attachmentEntity.AttFilename = Path.GetFileName(x_TemplatePath).StripInvalidUTF8Chars();
+            attachmentEntity.Filename = Path.GetFileName(x_TemplatePath).StripInvalidUTF8Chars();
             attachmentEntity.AttachmentName = (x_AttachmentName != null) ? x_AttachmentName.StripInvalidUTF8Chars() : null;
-            attachmentEntity.AttachmentData = File.ReadAllBytes(x_TemplatePath);
-            attachmentEntity.AttSize = (int)new FileInfo(x_TemplatePath).Length;
-            attachmentEntity.OriginalSize = attachmentEntity.AttSize;
+            attachmentEntity.Filedata = File.ReadAllBytes(x_TemplatePath);
+            attachmentEntity.Filesize = (int)new FileInfo(x_TemplatePath).Length;
+            attachmentEntity.OriginalSize = attachmentEntity.Filesize;
             attachmentEntity.DocumentDBID = x_DocumentDBID;
             // The document type is always "PrimaryInvoice", whatever template is passed in.
             attachmentEntity.DocumentType = "PrimaryInvoice";
@@ -873,11 +873,11 @@ namespace ElviZa.Helpers.ListLabelDataBindingWrapper {
         private MailAttachmentsEntity CreateAttachmentFromFile(string x_FilePath, string x_AttachmentName) {
             /* Create attachment from document template */
             MailAttachmentsEntity attachmentEntity = new MailAttachmentsEntity();
-            attachmentEntity.AttFilename = Path.GetFileName(x_FilePath).StripInvalidUTF8Chars();
+            attachmentEntity.Filename = Path.GetFileName(x_FilePath).StripInvalidUTF8Chars();
             attachmentEntity.AttachmentName = (x_AttachmentName != null) ? x_AttachmentName.StripInvalidUTF8Chars() : null;
-            attachmentEntity.AttachmentData = File.ReadAllBytes(x_FilePath);
-            attachmentEntity.AttSize = (int)new FileInfo(x_FilePath).Length;
-            attachmentEntity.OriginalSize = attachmentEntity.AttSize;
+            attachmentEntity.Filedata = File.ReadAllBytes(x_FilePath);
+            attachmentEntity.Filesize = (int)new FileInfo(x_FilePath).Length;
+            attachmentEntity.OriginalSize = attachmentEntity.Filesize;
             return attachmentEntity;
         }
 

@@ -61,6 +61,16 @@ namespace ElviZa.Config
         /// <summary>
         /// A document of a user-defined type (TransactionsWrapper: its caption is the stored one).
         /// </summary>
-        Custom = 38
+        Custom = 38,
+        /// <summary>
+        /// The document lists' print documents (DocumentListLabelDataBindingWrapper) that stand under no name above.
+        /// </summary>
+        PickList = 39,
+        PackingList = 40,
+        WarningNotice = 41,
+        WarningNoticeStrict = 42,
+        WarningNoticeAfterInvoice = 43,
+        WarningNoticeStrictAfterInvoice = 44,
+        BillOfLading = 45
     }
 }

@@ -32,6 +32,19 @@ namespace ElviZa.Config
         /// </summary>
         Label = 13,
         List = 14,
-        FileOnly = 15
+        FileOnly = 15,
+        /// <summary>
+        /// The order states the document lists print for (DocumentListLabelDataBindingWrapper): open orders (Default,
+        /// Packing, Picking) or orders in any state.
+        /// </summary>
+        Default = 16,
+        Packing = 17,
+        Picking = 18,
+        Paid = 19,
+        Shipped = 20,
+        Done = 21,
+        Canceled = 22,
+        PrintDocument = 23,
+        Archive = 24
     }
 }
