@@ -10,7 +10,7 @@ namespace ElviZa.DAL.EntityClasses
 	/// </summary>
 	[Serializable]
 	[System.Runtime.Serialization.DataContractAttribute]
-	public class ApPaymentsEntity : CommonEntityBase
+	public partial class ApPaymentsEntity : CommonEntityBase
 	{
 		private ElviZa.DAL.HelperClasses.EntityCollection<ApPaymentOrderMappingEntity> _apPaymentOrderMapping;
 		private ElviZa.DAL.HelperClasses.EntityCollection<ApPaymentsEntity> _refundPayments;

@@ -4,7 +4,7 @@ using ElviZa.DAL.HelperClasses;
 namespace ElviZa.DAL.RelationClasses
 {
 	/// <summary>Implements the relations factory for the entity: Parcel. </summary>
-	public class ParcelRelations: RelationFactory
+	public partial class ParcelRelations: RelationFactory
 	{
 		/// <summary>Returns a new IEntityRelation object, between ParcelEntity and ParcelSNTransMappingEntity over the 1:n relation they have, using the relation between the fields: Parcel.ID - ParcelSNTransMapping.ParcelDBID</summary>
 		public virtual IEntityRelation ParcelSNTransMappingEntityUsingParcelDBID

@@ -97,7 +97,7 @@ namespace ElviZa.DAL.RelationClasses
 	}
 
 	/// <summary>Implements the relations factory for the entity: ApOrders.</summary>
-	public class ApOrdersRelations : DocumentRelations
+	public partial class ApOrdersRelations : DocumentRelations
 	{
 		/// <summary>Returns a new IEntityRelation object, between ApOrdersEntity and ApOrderRelationEntity over the 1:n relation they have, using the relation between the fields:
 		/// ApOrders.ApAppId - ApOrderRelation.OrderDBID
@@ -426,7 +426,7 @@ namespace ElviZa.DAL.RelationClasses
 	}
 
 	/// <summary>Implements the relations factory for the entity: ApPayments.</summary>
-	public class ApPaymentsRelations: SD.LLBLGen.Pro.ORMSupportClasses.RelationFactory
+	public partial class ApPaymentsRelations: SD.LLBLGen.Pro.ORMSupportClasses.RelationFactory
 	{
 		/// <summary>Returns a new IEntityRelation object, between ApPaymentsEntity and ApPaymentOrderMappingEntity over the 1:n relation they have, using the relation between the fields:
 		/// ApPayments.PaymentId - ApPaymentOrderMapping.ApPaymentId

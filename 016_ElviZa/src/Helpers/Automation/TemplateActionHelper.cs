@@ -10,6 +10,7 @@ using ElviZa.DAL.FactoryClasses;
 using ElviZa.DAL.HelperClasses;
 using ElviZa.Helpers.Connectors;
 using ElviZa.Helpers.PrintJobs;
+using SD.LLBLGen.Pro.ORMSupportClasses;
 using Spire.Pdf;
 using Utils;
 using Utils.DataTypes;
@@ -22,7 +23,7 @@ namespace ElviZa.Helpers.Automation
     /// points go through one static lock, so at most one batch of actions runs at a time across the
     /// whole process.
     /// </summary>
-    public partial class TemplateActionHelper
+    public class TemplateActionHelper
     {
         /// <summary>
         /// Shared by every caller of ExecuteAutoActions. Two batches fired close together run one
@@ -30,6 +31,39 @@ namespace ElviZa.Helpers.Automation
         /// </summary>
         private static readonly object _LockObject = new object();
 
+        #region ShowCustomerShippingConnectorSelection business
+
+        /// <summary>
+        /// Carries the connector picked by whoever handles ShowShippingConnectorSelection.
+        /// ShippingConnectorToUse stays null if no handler sets it.
+        /// </summary>
+        public class ShowShippingConnectorSelectionEventArs : EventArgs
+        {
+            public ShippingConnectorSetting ShippingConnectorToUse;
+        }
+
+        /// <summary>
+        /// Static event with a null sender. A subscriber stays referenced for the life of the
+        /// process unless it unsubscribes.
+        /// </summary>
+        public static event EventHandler<ShowShippingConnectorSelectionEventArs> ShowShippingConnectorSelection;
+
+        /// <summary>
+        /// Raises the selection event and returns the handler's choice. With no subscriber, or a
+        /// subscriber that leaves the field unset, the result is null, so callers must handle null.
+        /// </summary>
+        private static ShippingConnectorSetting OnShowShippingConnectorSelection()
+        {
+            ShowShippingConnectorSelectionEventArs e = new ShowShippingConnectorSelectionEventArs();
+            // Copying the delegate to a local first means a subscriber removed on another thread
+            // between the null check and the call cannot cause a NullReferenceException.
+            System.EventHandler<TemplateActionHelper.ShowShippingConnectorSelectionEventArs> handler = ShowShippingConnectorSelection;
+            if (handler != null)
+                handler(null, e);
+            return e.ShippingConnectorToUse;
+        }
+
+        #endregion
 
         #region ExecuteAutoActions
         public static void ExecuteAutoActions(TemplateActionInfo.EventType x_Event, List<int> x_IDs)
@@ -96,8 +130,8 @@ namespace ElviZa.Helpers.Automation
                                         // A new OrderManager is created for each order. The paid
                                         // check reads the state before this action changes it, so
                                         // orders already paid get no second payment record.
-                                        var order = new OrderManager().GetOrderEntity((int)id);
-                                        if (order == null || (order.WasPaid != null && (bool)order.WasPaid))
+                                        var order = new OrderManager(Global.EbaySessionMgr).LoadOrder((int)id, false);
+                                        if (order == null || (order.AppPaid != null && (bool)order.AppPaid))
                                             continue; // Skip orders where the order entity was not found or the order was already paid!
 
                                         try
@@ -106,20 +140,20 @@ namespace ElviZa.Helpers.Automation
                                             // inserted. If the insert fails, the order stays
                                             // marked paid without a payment record, and only a log
                                             // entry shows it.
-                                            var updatedOrder = new OrderManager().UpdateOrderPaidState((int)id, true);
+                                            var updatedOrder = new OrderManager(Global.EbaySessionMgr).UpdateOrderPaidState((int)id, true);
 
                                             // The amount is the whole TotalOrderPrice taken from
                                             // the order loaded before the update. TraceCode
                                             // "AutoAction" marks these payments as coming from
                                             // this path.
-                                            var pe = new PaymentEntity()
+                                            var pe = new ApPaymentsEntity()
                                             {
                                                 CreatedByEbayPaymentImport = false,
                                                 OnlyManuallyModifiable = false,
-                                                PaymentdateUtc = DateTime.UtcNow,
-                                                Amount = order.TotalOrderPrice,
+                                                Date = DateTime.UtcNow,
+                                                Amount = order.TotalCost,
                                                 InvoiceFk = null,
-                                                EbayuserFk = updatedOrder.EbayuserEntity.Ebaybuyeruserid,
+                                                EbayUser = updatedOrder.Buyer.UserID,
                                                 OrderFk = id,
                                                 PreviousBalance = -999999999,
                                                 TraceCode = "AutoAction"
@@ -131,7 +165,7 @@ namespace ElviZa.Helpers.Automation
                                         {
                                             // A failure for one order is logged against its buyer
                                             // and the loop moves on to the next order.
-                                            LogManager.AddLogEntry("Could not mark order as paid as specified in automated action.", e, order.EbayuserEntity.Ebaybuyeruserid);
+                                            LogManager.AddLogEntry("Could not mark order as paid as specified in automated action.", e, order.Buyer.UserID);
                                         }
                                     }
                                 }
@@ -199,16 +233,16 @@ namespace ElviZa.Helpers.Automation
             // Add Tag to successfull printed orders!
             foreach (var o in PrintProcessor.GetSuccessfullyPrintedOrders(copy))
                 if (x_Group == TagGroupType.DocumentsPrintedLastPrintjobOperation
-                    || !o.Value.Tags.Any(y => y.TagImageid == TagManager.GetTag(x_Tag).TagImageid))
+                    || !o.Value.TagOrderMapping.Any(y => y.TagDBID == Global.EbaySessionMgr.TagMgr.GetTagID(x_Tag, x_Group, false)))
                 {
                     // This group may hold only one tag per order, so existing tags of the group
                     // are removed before assigning. For other groups, an order that already has
                     // the tag's image is skipped, which keeps tags from being duplicated.
                     if (x_Group == TagGroupType.DocumentsPrintedLastPrintjobOperation)
                         //Here the only valid tag is DocumentsPrintedLastPrintjobOperation and no other! (Important for Setter that only one tag of this group can be set to an order-)
-                        OrderManager.UnAssignTagGroup(o.Value.Orderid, TagGroupType.DocumentsPrintedLastPrintjobOperation);
+                        OrderManager.UnAssignTagGroup(o.Value.ApAppId, TagGroupType.DocumentsPrintedLastPrintjobOperation);
 
-                    TagManager.AssignTagToOrder(o.Value.Orderid, x_Tag, x_Group);
+                    Global.EbaySessionMgr.TagMgr.SetTagForOrders(new List<int> { o.Value.ApAppId }, x_Tag, x_Group);
                 }
         }
         #endregion
@@ -258,10 +292,10 @@ namespace ElviZa.Helpers.Automation
 
             foreach (var id in listOrderDBIDs)
             {
-                EbaysaleEntity order = null;
+                ApOrdersEntity order = null;
                 try
                 {
-                    order = new OrderManager().GetOrderEntity((int) id);
+                    order = new OrderManager(Global.EbaySessionMgr).LoadOrder((int) id, false);
                     if (order == null)
                         continue;
 
@@ -331,7 +365,7 @@ namespace ElviZa.Helpers.Automation
                     bAtLeastOnErrorOccured = true;
 
                     LogManager.AddLogEntry(
-                        $"An error occured while submitting data for order '{order?.Ebayordernumber}' to a third party shipping carrier.", e);
+                        $"An error occured while submitting data for order '{order?.OrderNr}' to a third party shipping carrier.", e);
                 }
             }
 
@@ -342,7 +376,7 @@ namespace ElviZa.Helpers.Automation
             {
                 foreach (var id in listOrderDBIDs)
                 {
-                    TagManager.AssignTagToOrder((int) id, x_Action.Submitter_TagName_OnParcelSubmitError,
+                    Global.EbaySessionMgr.TagMgr.SetTagForOrders(new List<int> { (int) id }, x_Action.Submitter_TagName_OnParcelSubmitError,
                                                 (TagGroupType) x_Action.Submitter_TagGroup_OnParcelSubmitError);
                 }
             }
@@ -394,16 +428,16 @@ namespace ElviZa.Helpers.Automation
         {
             ShippingConnectorSetting setting = null;
 
-            var latestConnectorsSetting = Config.Instance.ShippingConnectors.Where(x => x.ID == x_ShippingConnectorID).ToList();
+            var latestConnectorsSetting = ShippingConnectorSettings.Instance.ShippingConnectors.Where(x => x.ID == x_ShippingConnectorID).ToList();
 
             if ((latestConnectorsSetting.Count == 0) && x_DefaultConnectorType != null)
             {
                 LogManager.AddLogEntry(String.Format("The default shipping connector with guid: '{0}' was not found anymore. Using inbuild connector: '{1}'.",
                                                           x_ShippingConnectorID,
-                                                          x_DefaultConnectorType.Value),LogType.Connectors,"", LogLevel.High);
+                                                          x_DefaultConnectorType.Value),LogType.Connectors,"", LogLevel.ERROR);
 
 
-                setting = new ShippingConnectorSetting() { ConnectorType = x_DefaultConnectorType.Value, ID = x_ShippingConnectorID };
+                setting = new ShippingConnectorSetting() { Type = x_DefaultConnectorType.Value, ID = x_ShippingConnectorID };
             }
             else if (latestConnectorsSetting.Count > 0)
             {
@@ -427,28 +461,28 @@ namespace ElviZa.Helpers.Automation
 
             if (!(x_Filter is LLBLGenFilterList xfilter))
             {
-                LogManager.AddLogEntry("Invalid filter variable used while unpacking filter conditions for automated actions. The main insert filter is used instead", LogType.General, "", LogLevel.Low);
+                LogManager.AddLogEntry("Invalid filter variable used while unpacking filter conditions for automated actions. The main insert filter is used instead", LogType.General, "", LogLevel.DEBUG);
 
                 return null;
             }
 
             // Ordertable already included by default!
 
-            mappings.Add(OrderEntity.Relations.PaymentEntityUsingOrderFk, JoinHint.Left);
+            mappings.Add(ApOrdersEntity.Relations.ApPaymentOrderMappingEntityUsingApOrderId, JoinHint.Left);
             // The integer arguments 20 and 27 on the repeated relations are passed through
             // unchanged. The relation order here must stay in step with the table indices 5 and 6
             // set below.
-            mappings.Add(OrderEntity.Relations.PaymentEntityUsingOrderFk, 20);
-            mappings.Add(PaymentEntity.Relations.CurrencyEntityUsingCurrencyFk, JoinHint.Left);
-            mappings.Add(OrderEntity.Relations.AuctionEntityUsingAuctionFk, JoinHint.Left);
+            mappings.Add(ApOrdersEntity.Relations.ApPaymentOrderMappingEntityUsingApOrderId, 20);
+            mappings.Add(ApPaymentsEntity.Relations.CurrencyEntityUsingCurrencyFk, JoinHint.Left);
+            mappings.Add(ApOrdersEntity.Relations.AuctionEntityUsingAuctionFk, JoinHint.Left);
             mappings.Add(AuctionEntity.Relations.AuctionplatformEntityUsingAuctionplatformFk, JoinHint.Left);
             mappings.Add(AuctionplatformEntity.Relations.AuctionplatformsoftwareEntityUsingAuctionplatformsoftwareFk, JoinHint.Left);
-            mappings.Add(OrderEntity.Relations.CurrencyEntityUsingOrdercurrencyFk, JoinHint.Left);
-            mappings.Add(OrderEntity.Relations.PayPalTransactionEntityUsingOrderFk, JoinHint.Left);
-            mappings.Add(OrderEntity.Relations.ParcelEntityUsingOrderFk, JoinHint.Left);
+            mappings.Add(ApOrdersEntity.Relations.CurrencyEntityUsingOrdercurrencyFk, JoinHint.Left);
+            mappings.Add(ApOrdersEntity.Relations.PayPalTransactionEntityUsingOrderFk, JoinHint.Left);
+            mappings.Add(ApOrdersEntity.Relations.ParcelEntityUsingShippingNoteDBID, JoinHint.Left);
             mappings.Add(ParcelEntity.Relations.EbaysaleEntityUsingOrderFk, JoinHint.Left);
-            mappings.Add(OrderEntity.Relations.OrderTagEntityUsingOrderFk, JoinHint.Left);
-            mappings.Add(OrderEntity.Relations.ParcelEntityUsingOrderFk, 27);
+            mappings.Add(ApOrdersEntity.Relations.TagOrderMappingEntityUsingOrderDBID, JoinHint.Left);
+            mappings.Add(ApOrdersEntity.Relations.ParcelEntityUsingShippingNoteDBID, 27);
             mappings.Add(ParcelServiceInformationSettings.GetParcelServiceInformationRelationForPrefetch(), JoinHint.Left);
             mappings.Add(UnpackFilters.GetShipmentTrackingEventJoin(FilterMode.All), JoinHint.Left);
             mappings.Add(ParcelEntity.Relations.ShippingconnectorShipmentEntityUsingOrderFk);
@@ -489,30 +523,30 @@ namespace ElviZa.Helpers.Automation
 
             if (!(x_Filter is LLBLGenFilterList xfilter))
             {
-                LogManager.AddLogEntry("Invalid filter variable used while unpacking filter conditions for automated actions. The main insert filter is used instead", LogType.General, "", LogLevel.Low);
+                LogManager.AddLogEntry("Invalid filter variable used while unpacking filter conditions for automated actions. The main insert filter is used instead", LogType.General, "", LogLevel.DEBUG);
 
                 return null;
             }
 
             // Ordertable already included by default!
 
-            mappings.Add(OrderEntity.Relations.PaymentEntityUsingOrderFk, JoinHint.Left);
-            mappings.Add(OrderEntity.Relations.PaymentEntityUsingOrderFk, 20);
-            mappings.Add(PaymentEntity.Relations.CurrencyEntityUsingCurrencyFk, JoinHint.Left);
-            mappings.Add(OrderEntity.Relations.AuctionEntityUsingAuctionFk, JoinHint.Left);
+            mappings.Add(ApOrdersEntity.Relations.ApPaymentOrderMappingEntityUsingApOrderId, JoinHint.Left);
+            mappings.Add(ApOrdersEntity.Relations.ApPaymentOrderMappingEntityUsingApOrderId, 20);
+            mappings.Add(ApPaymentsEntity.Relations.CurrencyEntityUsingCurrencyFk, JoinHint.Left);
+            mappings.Add(ApOrdersEntity.Relations.AuctionEntityUsingAuctionFk, JoinHint.Left);
             mappings.Add(AuctionEntity.Relations.AuctionplatformEntityUsingAuctionplatformFk, JoinHint.Left);
             mappings.Add(AuctionplatformEntity.Relations.AuctionplatformsoftwareEntityUsingAuctionplatformsoftwareFk, JoinHint.Left);
-            mappings.Add(OrderEntity.Relations.CurrencyEntityUsingOrdercurrencyFk, JoinHint.Left);
-            mappings.Add(OrderEntity.Relations.PayPalTransactionEntityUsingOrderFk, JoinHint.Left);
-            mappings.Add(OrderEntity.Relations.ParcelEntityUsingOrderFk, JoinHint.Left);
+            mappings.Add(ApOrdersEntity.Relations.CurrencyEntityUsingOrdercurrencyFk, JoinHint.Left);
+            mappings.Add(ApOrdersEntity.Relations.PayPalTransactionEntityUsingOrderFk, JoinHint.Left);
+            mappings.Add(ApOrdersEntity.Relations.ParcelEntityUsingShippingNoteDBID, JoinHint.Left);
             mappings.Add(ParcelEntity.Relations.EbaysaleEntityUsingOrderFk, JoinHint.Left);
-            mappings.Add(OrderEntity.Relations.OrderTagEntityUsingOrderFk, JoinHint.Left);
-            mappings.Add(OrderEntity.Relations.ParcelEntityUsingOrderFk, 27);
+            mappings.Add(ApOrdersEntity.Relations.TagOrderMappingEntityUsingOrderDBID, JoinHint.Left);
+            mappings.Add(ApOrdersEntity.Relations.ParcelEntityUsingShippingNoteDBID, 27);
             mappings.Add(ParcelServiceInformationSettings.GetParcelServiceInformationRelationForPrefetch(), JoinHint.Left);
             mappings.Add(UnpackFilters.GetShipmentTrackingEventJoin(FilterMode.All), JoinHint.Left);
             mappings.Add(ParcelEntity.Relations.ShippingconnectorShipmentEntityUsingOrderFk);
 
-            xfilter.Add(ParcelFields.Parcelid == listParcelDBIDs);
+            xfilter.Add(ParcelFields.ID == listParcelDBIDs);
 
             RelationPredicateBucket bucket = new RelationPredicateBucket(xfilter);
 
@@ -535,30 +569,30 @@ namespace ElviZa.Helpers.Automation
 
             if (!(x_Filter is LLBLGenFilterList xfilter))
             {
-                LogManager.AddLogEntry("Invalid filter variable used while unpacking filter conditions for automated actions. The main insert filter is used instead", LogType.General, "", LogLevel.Low);
+                LogManager.AddLogEntry("Invalid filter variable used while unpacking filter conditions for automated actions. The main insert filter is used instead", LogType.General, "", LogLevel.DEBUG);
 
                 return null;
             }
 
             // Ordertable already included by default!
 
-            mappings.Add(OrderEntity.Relations.PaymentEntityUsingOrderFk, JoinHint.Left);
-            mappings.Add(OrderEntity.Relations.PaymentEntityUsingOrderFk, 20);
-            mappings.Add(PaymentEntity.Relations.CurrencyEntityUsingCurrencyFk, JoinHint.Left);
-            mappings.Add(OrderEntity.Relations.AuctionEntityUsingAuctionFk, JoinHint.Left);
+            mappings.Add(ApOrdersEntity.Relations.ApPaymentOrderMappingEntityUsingApOrderId, JoinHint.Left);
+            mappings.Add(ApOrdersEntity.Relations.ApPaymentOrderMappingEntityUsingApOrderId, 20);
+            mappings.Add(ApPaymentsEntity.Relations.CurrencyEntityUsingCurrencyFk, JoinHint.Left);
+            mappings.Add(ApOrdersEntity.Relations.AuctionEntityUsingAuctionFk, JoinHint.Left);
             mappings.Add(AuctionEntity.Relations.AuctionplatformEntityUsingAuctionplatformFk, JoinHint.Left);
             mappings.Add(AuctionplatformEntity.Relations.AuctionplatformsoftwareEntityUsingAuctionplatformsoftwareFk, JoinHint.Left);
-            mappings.Add(OrderEntity.Relations.CurrencyEntityUsingOrdercurrencyFk, JoinHint.Left);
-            mappings.Add(OrderEntity.Relations.PayPalTransactionEntityUsingOrderFk, JoinHint.Left);
-            mappings.Add(OrderEntity.Relations.ParcelEntityUsingOrderFk, JoinHint.Left);
+            mappings.Add(ApOrdersEntity.Relations.CurrencyEntityUsingOrdercurrencyFk, JoinHint.Left);
+            mappings.Add(ApOrdersEntity.Relations.PayPalTransactionEntityUsingOrderFk, JoinHint.Left);
+            mappings.Add(ApOrdersEntity.Relations.ParcelEntityUsingShippingNoteDBID, JoinHint.Left);
             mappings.Add(ParcelEntity.Relations.EbaysaleEntityUsingOrderFk, JoinHint.Left);
-            mappings.Add(OrderEntity.Relations.OrderTagEntityUsingOrderFk, JoinHint.Left);
-            mappings.Add(OrderEntity.Relations.ParcelEntityUsingOrderFk, 27);
+            mappings.Add(ApOrdersEntity.Relations.TagOrderMappingEntityUsingOrderDBID, JoinHint.Left);
+            mappings.Add(ApOrdersEntity.Relations.ParcelEntityUsingShippingNoteDBID, 27);
             mappings.Add(ParcelServiceInformationSettings.GetParcelServiceInformationRelationForPrefetch(), JoinHint.Left);
             mappings.Add(UnpackFilters.GetShipmentTrackingEventJoin(FilterMode.All), JoinHint.Left);
             mappings.Add(ParcelEntity.Relations.ShippingconnectorShipmentEntityUsingOrderFk);
 
-            xfilter.Add(ParcelFields.Parcelid == listParcelDBIDs);
+            xfilter.Add(ParcelFields.ID == listParcelDBIDs);
 
             RelationPredicateBucket bucket = new RelationPredicateBucket(xfilter);
 

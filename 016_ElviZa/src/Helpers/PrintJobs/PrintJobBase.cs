@@ -21,7 +21,7 @@ namespace ElviZa.Helpers.PrintJobs;
 /// A single template output job. It dequeues data containers one at a time, counts errors, and on
 /// finishing notifies its group and Finished subscribers.
 /// </summary>
-public class PrintJobBase
+public partial class PrintJobBase
 {
     JobGroup _JobGroup;
     AC.TemplateType _TemplateType;

@@ -5,7 +5,7 @@ namespace ElviZa.BLL.Managers
 	/// <summary>
 	/// The session's payment manager (EbaySessionManager.PaymentMgr).
 	/// </summary>
-	public class PaymentManager
+	public partial class PaymentManager
 	{
 		/// <summary>
 		/// Payment types that are paid only after the goods are shipped (cash on delivery, invoice).
