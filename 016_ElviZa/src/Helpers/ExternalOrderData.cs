@@ -8,7 +8,7 @@ namespace ElviZa.Helpers
     /// <summary>
     /// Class ExternalOrderData
     /// </summary>
-    public class ExternalOrderData
+    public partial class ExternalOrderData
     {
         #region Class Member Declarations
         /// <summary>

@@ -31,7 +31,7 @@ namespace ElviZa.Helpers
     /// <summary>
     /// A Helper class to import domestic shippings from a csv file.
     /// </summary>
-    public class ExternalOrderContainer
+    public partial class ExternalOrderContainer
     {
         #region fields
 
@@ -189,7 +189,7 @@ namespace ElviZa.Helpers
 
                 // Matches orders with this external reference code and status 95.
                 var eBilling = new RelationPredicateBucket(ApOrdersFields.ExternalRefCode == extRefCode
-                                                                && ApOrdersFields.OrdersStatus == 95);
+                                                                & ApOrdersFields.OrdersStatus == 95);
                 
                 // In "single" mode, a matching order that is not yet marked as paid aborts the
                 // import. In every other mode, any order with status 96 for the code aborts it.
@@ -225,7 +225,7 @@ namespace ElviZa.Helpers
                     default:
 
                         var eBillingDetail = new RelationPredicateBucket(ApOrdersFields.ExternalRefCode == extRefCode
-                                                                && ApOrdersFields.OrdersStatus == 96);
+                                                                & ApOrdersFields.OrdersStatus == 96);
 
                         var queryParametersDetail = new QueryParameters()
                         {
@@ -336,7 +336,7 @@ namespace ElviZa.Helpers
                 var db = ShopFactory.GetDataAccessAdapter();
 
                 var eBilling = new RelationPredicateBucket(ApOrdersFields.ExternalRefCode == extRefCode
-                                                            && ApOrdersFields.OrdersStatus == 95);
+                                                            & ApOrdersFields.OrdersStatus == 95);
                 
                 switch (ConfigurationManager.CfgSettingOrderBonExportMode)
                 {
@@ -402,7 +402,7 @@ namespace ElviZa.Helpers
                     default:
 
                         var eBillingDetail = new RelationPredicateBucket(ApOrdersFields.ExternalRefCode == extRefCode
-                                                                && ApOrdersFields.OrdersStatus == 96);
+                                                                & ApOrdersFields.OrdersStatus == 96);
 
                         var queryParametersDetail = new QueryParameters()
                         {
