@@ -209,7 +209,7 @@ namespace ElviZa.Helpers
 			// Only e-mail templates with a sender address, meaning CustAddressId is not 0, appear
 			// in the menu.
 			List<TemplateType> types = DbContext.Tm.TemplateTypeManager.Instances
-				.Where(t => t.TemplateOutput == TemplateOutput.EMail && t.CustAddressId != 0)
+				.Where(t => t.TemplateOutput == TemplateOutput.Email && t.CustAddressId != 0)
 				.ToList();
 
 			foreach (TemplateType type in types)
@@ -231,7 +231,7 @@ namespace ElviZa.Helpers
 		public static void AddSendEmailMenus(PopupMenuTool x_Menu, string x_CustomCaptionPrefix, string x_ButtonKeyPrefix = "btn")
 		{
 			List<TemplateType> types = DbContext.Tm.TemplateTypeManager.Instances
-				.Where(t => t.TemplateOutput == TemplateOutput.EMail && t.CustAddressId != 0)
+				.Where(t => t.TemplateOutput == TemplateOutput.Email && t.CustAddressId != 0)
 				.ToList();
 			foreach (TemplateType type in types)
 			{
@@ -366,13 +366,13 @@ namespace ElviZa.Helpers
 
 		public static void AddShippingConnectorFavMenu(PopupMenuTool x_Menu, string key = "mnuShippingFav", string x_Caption = "Versand (Favoriten)")
 		{
-			IEnumerable<ShippingConnectorSetting> providers = AppData.MainConfig.Connectors.AvailableShippingConnectors
-				.Where(x => x.SettingsObject.ShowInOrderPopupMenuAsFav);
+			IEnumerable<ShippingConnectorSetting> providers = ShippingConnectorSettings.Instance.ShippingConnectors
+				.Where(x => x.ShowInOrderPopupMenuAsFav);
 
 			foreach (ShippingConnectorSetting sc in providers)
 			{
-				ButtonTool tool = new ButtonTool($"btnShip{sc.ConnectorGuid}");
-				tool.SharedProps.Caption = $"{x_Caption}{MenuCaptions.Delimiter}{sc.Name}";
+				ButtonTool tool = new ButtonTool($"btnShip{sc.ID}");
+				tool.SharedProps.Caption = $"{x_Caption}{MenuCaptions.Delimiter}{sc.DisplayName}";
 				// ConnectorNr*10 is never in the range 1 to 5 unless it is 0, so this always
 				// yields null (for example, connector 1 gives 10).
 				tool.SharedProps.AppearancesSmall.Appearance.Image = GetImageForFlagNumber(sc.ConnectorNr * 10);
@@ -494,7 +494,7 @@ namespace ElviZa.Helpers
 			// Takes the option captions before the first flag caption, drops the entity header,
 			// and splits the rest into lines. The line index becomes OptionNumber.
 			string[] captList = options
-				.Left(options.IndexOf(MenuCaptions.XthFlagPrefix, StringComparison.Ordinal)).Right($"{CaptionManager.cOptionsPrefix}{EntityType.ApOrderEntity}^".Length)
+				.Left(options.IndexOf(MenuCaptions.XthFlagPrefix, StringComparison.Ordinal)).Right($"{CaptionManager.cOptionsPrefix}{EntityType.ApOrdersEntity}^".Length)
 				.Split('\n');
 
 			for (int i = 0; i < captList.Length; ++i)

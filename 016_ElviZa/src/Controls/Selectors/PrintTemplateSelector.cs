@@ -9,6 +9,7 @@ using System.Linq;
 using Infragistics.Shared;
 using ElviZa.Helpers;
 using ElviZa.Helpers.ListLabelDataBindingWrapper;
+using PrintTemplateInfo = ElviZa.Helpers.ListLabelDataBindingWrapper.PrintTemplateInfo;
 
 namespace ElviZa.Controls.Selectors
 {
