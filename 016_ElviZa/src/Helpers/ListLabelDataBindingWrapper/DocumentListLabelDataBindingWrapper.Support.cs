@@ -68,18 +68,6 @@ namespace ElviZa.Helpers.ListLabelDataBindingWrapper
 			return new List<string>();
 		}
 
-		/// <summary>The older schema's entity factory by entity name: this DAL's entity of that name (name + "Entity"), or none.</summary>
-		internal static class EntitySchema
-		{
-			public static IEntity2 CreateEntityUsingFactory(string x_EntityName)
-			{
-				EntityType type;
-				if (!Enum.TryParse(x_EntityName.Replace("_", "") + "Entity", true, out type))
-					return null;
-				return GeneralEntityFactory.Create(type);
-			}
-		}
-
 		/// <summary>The session of the older print model: its connection (this DAL's adapter opens its own), user, language and edition.</summary>
 		internal class Session
 		{

@@ -13,6 +13,7 @@ using Utils;
 using static Utils.Data;
 using Utils.Sys;
 using ElviZa;
+using ElviZa.BLL.DB.DataViews;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.HelperClasses;
 using ElviZa.Config;

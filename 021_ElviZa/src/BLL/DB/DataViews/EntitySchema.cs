@@ -12,7 +12,7 @@ namespace ElviZa.BLL.DB.DataViews
     /// (Entity, Fields, etc.) is defined here.
     /// After that any module can access the entity information and custom property defined here.
     /// </summary>
-    public class EntitySchema
+    public partial class EntitySchema
     {
         #region Singleton Instance that represents the custom entities
         /// <summary>
@@ -149,7 +149,7 @@ namespace ElviZa.BLL.DB.DataViews
 
         public string GetFieldCaptionFromFieldName(string x_FieldKey)
         {
-            return this.GetFieldInstanceByKey(x_FieldKey).Field.Caption;
+            return this.GetFieldInstanceByKey(x_FieldKey).FieldDefinition.Caption;
         }
 
         public string GetFieldNameFromFieldCaption(string x_FieldCaption)

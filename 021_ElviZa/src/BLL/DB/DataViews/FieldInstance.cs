@@ -8,7 +8,7 @@ namespace ElviZa.BLL.DB.DataViews
     /// <summary>
     /// Represents an instance of a specific FieldDefinition for an entity
     /// </summary>
-    public class FieldInstance
+    public partial class FieldInstance
     {
         #region Declarations
 
