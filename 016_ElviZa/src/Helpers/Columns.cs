@@ -415,7 +415,7 @@ namespace ElviZa.Helpers
 	/// Column names of the feedback view. The constants use "Id" casing, while SiteID keeps
 	/// upper-case "ID".
 	/// </summary>
-	public class VwFeedbackColumns
+	public partial class VwFeedbackColumns
 	{
 		public const string AppFeedbackId = "AppFeedbackId";
 		public const string ItemId = "ItemId";
@@ -461,7 +461,7 @@ namespace ElviZa.Helpers
 	/// TransactionColumns.CostPrice field, but that one is read from TransactionsFieldIndex at run
 	/// time.
 	/// </summary>
-	public class VwStockItemsColumns
+	public partial class VwStockItemsColumns
 	{
 		public const string ID = "ID";
 		public const string RefCode = "RefCode";
@@ -478,7 +478,7 @@ namespace ElviZa.Helpers
     /// <summary>
     /// Column names for stock item identifiers. StockItemDBID and StockItem are separate names.
     /// </summary>
-    public class StockItemIdentifiersColumns
+    public partial class StockItemIdentifiersColumns
     {
         public const string ID = "ID";
         public const string StockItemDBID = "StockItemDBID";

@@ -4,7 +4,8 @@ namespace ElviZa.Helpers
 	/// The older generation's column names the hidden-column lists are made of, written from its calls: the field
 	/// indexes of its views and tables as enums with the members the lists name (their names are what the lists keep;
 	/// this DAL names most of these columns otherwise or has none), and the column-name constants this tree's column
-	/// classes lack, each value its name. A listed name that matches no column of a grid hides nothing.
+	/// classes lack, each value its name (those of VwFeedbackColumns, VwStockItemsColumns and StockItemIdentifiersColumns
+	/// in Columns.DefaultHiddenColumns.cs). A listed name that matches no column of a grid hides nothing.
 	/// </summary>
 	partial class DefaultHiddenColumns
 	{
@@ -27,32 +28,6 @@ namespace ElviZa.Helpers
 		private enum AddressFieldIndex { AddressFormat, AddressId, AddressLine1, AddressLine2, BirthDate, BPGender, City, Company, Country, DateOfBirth, Fax, Gender, MobilPhone, Name, Note, ParentAddressId, PhoneNumber, PostNummerstelle, VatIn, Ru1, ShippingPhoneNumber, State }
 
 		private enum MailOutboxFieldIndex { BodyFormat, MessageFormatCodePage, MessageFormatNegativView, Id, MessageSource, Subject, BodyContentId, SubjectContentId, TemplateCode, TransferEncoding }
-
-		private static class VwFeedbackColumns
-		{
-			public const string RawCommentType = "RawCommentType";
-			public const string RawRating = "RawRating";
-			public const string Replied = "Replied";
-			public const string RepliedText = "RepliedText";
-			public const string ModifyTime = "ModifyTime";
-			public const string ManualSellerFeedBack = "ManualSellerFeedBack";
-			public const string ManualBuyerFeedBack = "ManualBuyerFeedBack";
-			public const string BuyerFeedbackModified = "BuyerFeedbackModified";
-			public static string OtherCommentType => ElviZa.Helpers.VwFeedbackColumns.OtherCommentType;
-		}
-
-		private static class VwStockItemsColumns
-		{
-			public const string Color = "Color";
-			public const string Manufacturer = "Manufacturer";
-			public const string StockItemDBID = "StockItemDBID";
-			public const string SKU = "SKU";
-		}
-
-		private static class StockItemIdentifiersColumns
-		{
-			public const string ExtId = "ExtId";
-		}
 
 		private static class MailOutboxColumns
 		{

@@ -353,7 +353,7 @@ namespace ElviZa.Helpers.StockConnectors
 			var binCountByVolume = x_TotalVolume / z;
 			var binCountByQuantity = x_TotalQuantity / a;
 
-			return (int)Math.Ceiling(Math.Max(Math.Max(binCountByWeight, binCountByVolume), binCountByQuantity));
+			return Convert.ToInt32(Math.Max(Math.Max(binCountByWeight, binCountByVolume), binCountByQuantity));
 		}
 
 		private bool AlreadyExported(DocumentEntity x_ShippingNote, SqlConnection x_Con, SqlTransaction x_DbTrans)

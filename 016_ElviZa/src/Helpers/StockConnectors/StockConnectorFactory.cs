@@ -12,14 +12,38 @@ namespace ElviZa.Helpers.StockConnectors
 		public static StockConnectorBase Create(StockEntity x_Stock, StatusPublisherHelper x_Sph)
 		{
 			StockConnectorBase connector;
-			// The stock types of the older generation (Default, File, eBay, WooCommerce, BigCommerce, eBayFile) and their
-			// connectors stand nowhere in this tree and nothing asks for them; of this tree's types only AutoStore has a
-			// connector.
-			switch ((StockType)x_Stock.StockType)
+			switch (x_Stock.StockType)
 			{
-				case StockType.AutoStore:
+				case StockType.Default:
 					{
-						connector = new AutoStoreStockConnector(x_Stock, x_Sph);
+						connector = new StockConnector(x_Stock, x_Sph);
+					}
+					break;
+				case StockType.File:
+					{
+						connector = new FileStockConnector(x_Stock, x_Sph);
+					}
+					break;
+				case StockType.eBay:
+					{
+						connector = new eBayStockConnector(x_Stock, x_Sph);
+					}
+					break;
+				case StockType.WooCommerce:
+					{
+						connector = new WooCommerceStockConnector(x_Stock, x_Sph);
+					}
+					break;
+				case StockType.BigCommerce:
+					{
+						connector = new BigCommerceStockConnector(x_Stock, x_Sph);
+					}
+					break;
+				// eBayFile reuses the file connector; only its settings type differs
+				// (eBayFileStockConnectorSettings).
+				case StockType.eBayFile:
+					{
+						connector = new FileStockConnector(x_Stock, x_Sph);
 					}
 					break;
 				default:

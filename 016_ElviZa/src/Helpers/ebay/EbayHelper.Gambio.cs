@@ -2,7 +2,7 @@ namespace ElviZa
 {
     public static partial class EbayHelper
     {
-        /// <summary>The site whose texts and price go to a Gambio shop: Germany (77), as HoodMapping.DefaultSiteID.</summary>
-        public const int GambioSiteID = 77;
+        /// <summary>The site whose texts and price go to a Gambio shop: the Gambio API client's default site (019 GambioApiV3 Configuration.DefaultSiteID).</summary>
+        public const int GambioSiteID = ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Client.Configuration.DefaultSiteID;
     }
 }

@@ -175,28 +175,12 @@ namespace ElviZa.Helpers.Synchronizers.GambioREST
         }
 
         /// <summary>
-        /// The XML body of a product update, of the product fields CreateProduct sends: status, VPE value,
-        /// quantity, sub stock, price, minimum order, active flag, and (with texts) name and description of the
-        /// language. Only the XML form is asked for.
+        /// The product update body is spelled nowhere in the first commit: none.
         /// </summary>
         public string GetItemUpdatePatchFile(UploadItemCommandData x_Data, bool x_WithCategory, int x_Quantity, double x_SubStockPrice, ProductMappingData x_Mapping,
                                              int x_Status, int x_LanguageID, double x_VpeValue, string x_IsActive, bool x_WithTexts, bool isXml)
         {
-            var sb = new StringBuilder(@"<?xml version=""1.0"" encoding=""UTF-8"" ?><request><payload>");
-            if (x_WithCategory)
-                sb.Append("<categories_id>0</categories_id>");
-            sb.Append("<products_status>" + x_Status + "</products_status>");
-            sb.Append("<vpe_value>" + x_VpeValue.ToString("0.0000", System.Globalization.CultureInfo.InvariantCulture) + "</vpe_value>");
-            sb.Append("<products_quantity>" + x_Data.Quantity + "</products_quantity>");
-            sb.Append("<subStock_Base_Quantity>" + x_Quantity + "</subStock_Base_Quantity>");
-            sb.Append("<subStock_Base_Price>" + x_SubStockPrice + "</subStock_Base_Price>");
-            sb.Append("<products_price>" + x_Data.Price + "</products_price>");
-            sb.Append("<min_order>" + x_Data.MinimumQuantity + "</min_order>");
-            sb.Append("<product_is_active>" + x_IsActive + "</product_is_active>");
-            if (x_WithTexts)
-                sb.Append("<languages><language id=\"" + x_LanguageID + "\"><products_name>" + x_Data.Title + "</products_name><products_description><![CDATA[" + x_Data.Html + "]]></products_description></language></languages>");
-            sb.Append("</payload></request>");
-            return sb.ToString();
+            return null;
         }
 
         private static ShopConnectorStockItemMappingsEntity GetMapping(int x_StockItemDBID, GambioStore x_Store)

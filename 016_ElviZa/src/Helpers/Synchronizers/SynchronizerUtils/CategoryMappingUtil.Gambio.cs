@@ -7,8 +7,8 @@ namespace ElviZa.Helpers.Synchronizers.SynchronizerUtils
     {
         public partial class CategoryData
         {
-            /// <summary>The shop's numeric ID (0 for a new category).</summary>
-            public int Id;
+            /// <summary>The shop's numeric ID, read from ID (0 for a new category).</summary>
+            public int Id { get { int id; return int.TryParse(ID, out id) ? id : 0; } set { ID = value.ToString(); } }
 
             public CategoryData ParentCategory;
 
