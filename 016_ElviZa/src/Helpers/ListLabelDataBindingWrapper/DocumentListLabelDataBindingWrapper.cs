@@ -102,7 +102,7 @@ namespace ElviZa.Helpers.ListLabelDataBindingWrapper {
             get
             {
                 // The folder is the enum member name, e.g. DocumentType.INVOICE gives
-                // "Templates\Invoice". Renaming an enum member moves the template folder.
+                // "Templates\INVOICE". Renaming an enum member moves the template folder.
                 return string.Format(@"Templates\{0}", this._DocumentType.ToString());
             }
         }
