@@ -21,7 +21,7 @@ namespace ElviZa.DAL.EntityClasses
 	/// Entity class which represents the entity 'StockItemDetail'.<br/><br/></summary>
 	[Serializable]
 	[DataContract]
-	public class StockItemDetailEntity : CommonEntityBase
+	public partial class StockItemDetailEntity : CommonEntityBase
 	{
 		private StockItemEntity _stockItem;
 

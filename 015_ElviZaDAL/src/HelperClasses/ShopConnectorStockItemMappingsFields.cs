@@ -2,7 +2,7 @@ using SD.LLBLGen.Pro.ORMSupportClasses;
 namespace ElviZa.DAL.HelperClasses
 {
 	/// <summary>Field Creation Class for entity ShopConnectorStockItemMappingsEntity</summary>
-	public class ShopConnectorStockItemMappingsFields
+	public partial class ShopConnectorStockItemMappingsFields
 	{
 		/// <summary>Creates a new ShopConnectorStockItemMappingsEntity.ID field instance</summary>
 		public static EntityField2 ID

@@ -8,7 +8,7 @@ namespace Utils.Web
    /// Holds the target, body, credentials and headers for one raw HTTP request. The two Post
    /// overloads send it and return the response text.
    /// </summary>
-   public class HttpPostRawSubmitter
+   public partial class HttpPostRawSubmitter
    {
       /// <summary>
       /// Get is listed first, so it has the value 0 and is what default(HttpRequestMethod) gives.

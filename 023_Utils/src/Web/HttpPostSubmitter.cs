@@ -16,7 +16,7 @@ namespace Utils.Web
 	/// Sends name-value pairs to a URL as one URL-encoded string and returns the response body as
 	/// text. Failures do not throw: they come back as a string starting with "ERROR:".
 	/// </summary>
-	public class HttpPostSubmitter
+	public partial class HttpPostSubmitter
 	{
 		#region Private Fields (11)
 

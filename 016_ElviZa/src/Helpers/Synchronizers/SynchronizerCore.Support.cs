@@ -82,7 +82,7 @@ namespace ElviZa.Helpers.Synchronizers
         TypeGroup
     }
 
-    public static class EnumHelpers
+    public static partial class EnumHelpers
     {
         /// <summary>
         /// The text of a value of the given kind: its name ("" for null).
@@ -109,7 +109,7 @@ namespace ElviZa.Helpers.Synchronizers
     /// configuration holds these: no FTP upload credentials and no fast-delivery sales actions
     /// until they are set.
     /// </summary>
-    public static class ApplicationSetup
+    public static partial class ApplicationSetup
     {
         public static bool SalesActionIsExecutedForFastDeliveryOrder { get; set; }
         public static System.Net.NetworkCredential FtpCredentials { get; set; }

@@ -116,6 +116,13 @@ namespace ElviZa.Helpers.Synchronizers
             return result;
         }
 
+        public static string HtmlEncodeString(string x_Content)
+        {
+            if (x_Content == null) return null;
+            x_Content = System.Net.WebUtility.HtmlEncode(x_Content);
+            return x_Content;
+        }
+
         #region NetworkCredentials
 
         public static void SetWebClientProperties(System.Net.WebClient x_WebClient, SynchronizerSetting x_Settings)
@@ -161,11 +168,11 @@ namespace ElviZa.Helpers.Synchronizers
 
             // TextTemplateParameters
             result = result.Replace(TextTemplateParameters.Details, x_Sid.Details, StringComparison.OrdinalIgnoreCase);
-            result = result.Replace(TextTemplateParameters.MatchCode, x_Si.LinkedArticle.RefCode, StringComparison.OrdinalIgnoreCase);
+            result = result.Replace(TextTemplateParameters.MatchCode, x_Si.RefCode, StringComparison.OrdinalIgnoreCase);
             // MatchCode is replaced case-insensitively just above, so this second pass only
             // repeats that replacement.
             if (result.Contains(TextTemplateParameters.MatchCode))
-                result = result.Replace(TextTemplateParameters.MatchCode, x_Si.LinkedArticle.RefCode, StringComparison.OrdinalIgnoreCase);
+                result = result.Replace(TextTemplateParameters.MatchCode, x_Si.RefCode, StringComparison.OrdinalIgnoreCase);
 
             // Apapi parameters
             var list = ApApiParser.GetApAPiParameters();
@@ -187,7 +194,7 @@ namespace ElviZa.Helpers.Synchronizers
                     // SKU exception for Amazon!
                     if (p.Token == "$Sku$" && val.Equals(NoValueString))
                     {
-                        val = x_Si.LinkedArticle.RefCode;
+                        val = x_Si.RefCode;
                     }
 
                     result = result.Replace(p.Token, val, StringComparison.OrdinalIgnoreCase);
@@ -264,7 +271,7 @@ namespace ElviZa.Helpers.Synchronizers
             filter.SearchColumns.Add(SynchronizerSettingFields.ConfigId.Name);
             filter.Value = x_SynchronizerID;
             filter.ContainsOnAllFieldsEnabled = false;
-            filter.TextCompareOperator = BLL.CommonEnums.ContainsType.ExactTextCompareOperator;
+            filter.TextCompareOperator = LLBLGenFilterOperator.Equal;
 
             var settingLoader = new SynchronizerSettingCollection();
             settingLoader.GetMulti(filter.ToPredicateExpression(), 1);
@@ -275,10 +282,10 @@ namespace ElviZa.Helpers.Synchronizers
         public static CurrencyCodeType GetCurrencyFromPriceTemplate(StockItemDetailEntity x_Sid, string x_Template)
         {
             if (ApplicationSetup.Currency.GetDefaultCurrency(true) == null)
-                return SharedHelpers.GetCurrencyType(x_Sid.StockItem.LinkedCurrency, AppSetting.SiteIdUsedInApis);
+                return SharedHelpers.GetCurrencyType(x_Sid.StockItem.CurrencyCode, AppSetting.SiteIdUsedInApis);
 
             decimal priceResult = -1;
-            return SharedHelpers.GetCurrencyType(x_Sid.StockItem.LinkedCurrency, x_Template, x_Sid, out priceResult, AppSetting.SiteIdUsedInApis);
+            return SharedHelpers.GetCurrencyType(x_Sid.StockItem.CurrencyCode, x_Template, x_Sid, out priceResult, AppSetting.SiteIdUsedInApis);
         }
 
         public static RelationPredicateBucket GetFilterAsPredicateExpressionForItemUpload(LLBLGenFilterList x_Filter, int x_ConnectorID, bool x_ExcludeNotModifiedStockItems)
@@ -325,20 +332,20 @@ namespace ElviZa.Helpers.Synchronizers
                             if (((ElviZa.Tools.EbFields)attribs[0]).ArticleProperty == true)
                             {
                                 // first convert the filter text to exact match type because this is a subquery for exact match values!
-                                if ((entry.TextCompareOperator == ContainsType.StartingWithCompareOperator)
-                                    || (entry.TextCompareOperator == ContainsType.ContainingCompareOperator))
+                                if ((entry.FilterOperator == LLBLGenFilterOperator.StartsWith)
+                                    || (entry.FilterOperator == LLBLGenFilterOperator.Contains))
                                 {
                                     // This changes the caller's filter entry, so the switch to
                                     // exact match remains after this call.
-                                    entry.TextCompareOperator = ContainsType.ExactTextCompareOperator;
+                                    entry.FilterOperator = LLBLGenFilterOperator.Equal;
                                 }
 
                                 orPredicate.AddWithOr(
-                                    StockItemFields.CreatedForArticleDbid == new SqlInExpressionSearch(column, typeof(ArticleFields), entry.TextCompareOperator, entry.Value));
+                                    StockItemFields.CreatedForArticleDbid == new SqlInExpressionSearch(column, typeof(ArticleFields), entry.FilterOperator, entry.Value));
                                 if (entry.Value2 != null)
                                 {
                                     orPredicate.AddWithOr(
-                                        StockItemFields.CreatedForArticleDbid == new SqlInExpressionSearch(column, typeof(ArticleFields), entry.TextCompareOperator, entry.Value2));
+                                        StockItemFields.CreatedForArticleDbid == new SqlInExpressionSearch(column, typeof(ArticleFields), entry.FilterOperator, entry.Value2));
                                 }
                             }
                         }
@@ -357,7 +364,7 @@ namespace ElviZa.Helpers.Synchronizers
                             }
                             else
                             {
-                                if (entry.TextCompareOperator == ContainsType.StartingWithCompareOperator)
+                                if (entry.FilterOperator == LLBLGenFilterOperator.StartsWith)
                                 {
                                     value = value + "%";
                                     tempPredicate.AddWithOr(field.SetObjectAlias(ElviZa.Tools.DynamicPredicateAliases.StockItem + "." + field.Name) % value);
@@ -365,12 +372,12 @@ namespace ElviZa.Helpers.Synchronizers
                                 // This is not an else-if, so a StartingWith entry still reaches
                                 // the ExactText check below; that check fails, so only one
                                 // predicate is added.
-                                if (entry.TextCompareOperator == ContainsType.ContainingCompareOperator)
+                                if (entry.FilterOperator == LLBLGenFilterOperator.Contains)
                                 {
                                     value = "%" + value + "%";
                                     tempPredicate.AddWithOr(field.SetObjectAlias(ElviZa.Tools.DynamicPredicateAliases.StockItem + "." + field.Name) % value);
                                 }
-                                else if (entry.TextCompareOperator == ContainsType.ExactTextCompareOperator)
+                                else if (entry.FilterOperator == LLBLGenFilterOperator.Equal)
                                 {
                                     valueInUse = value;
                                     tempPredicate.AddWithOr(field == valueInUse);
@@ -414,10 +421,10 @@ namespace ElviZa.Helpers.Synchronizers
                                     bPaymentFilterOK = true;
                                     var filterExpression = new SqlInExpressionSearch(ApApiFieldEntity.PaymentMethod,
                                                           typeof(MonitorPaymentTransactionEntity),
-                                                          ElviZa.Tools.FilterMode.Equal,
+                                                          LLBLGenFilterOperator.Equal,
                                                           ((int)Monitors.MonitorPaymentTransactionsProperty.PaymentMethodId).ToString(),
                                                           System.Convert.ToInt32(paymentId[0]),
-                                                          QueryTyp.SubOrder_WithParentQuery_AlwaysExists,
+                                                          ElviZa.DAL.TypedListClasses.QueryTyp.SubOrder_WithParentQuery_AlwaysExists,
                                                           SqlOperatorType.Exists,
                                                           "PPMethod.EbayOrderId = this.ExternalOrderId",
                                                           JoinHint.None,
@@ -474,9 +481,9 @@ namespace ElviZa.Helpers.Synchronizers
                                     }
                                     string to_check = "";
 
-                                    ElviZa.Tools.EbSearch esp = SqlSearch.ExpressionFromSqlSearch(
+                                    ElviZa.Tools.EbSearch esp = ElviZa.Tools.SqlSearch.ExpressionFromSqlSearch(
                                            MonitorPaymentTransactionFields.PaymentMethodId, typeof(MonitorPaymentTransactionEntity),
-                                           ElviZa.Tools.FilterMode.Contains,
+                                           LLBLGenFilterOperator.Contains,
                                            paymentfilter, 1, ElviZa.DAL.TypedListClasses.QueryTyp.None,
                                            SqlOperatorType.Exists);
 
@@ -494,14 +501,14 @@ namespace ElviZa.Helpers.Synchronizers
                                     // character is then trimmed.
                                     if (paymentszielCounter.Equals(1))
                                     {
-                                        to_check = to_check.Replace(";", ElviZa.Constants.AppConst.SplitSign);
+                                        to_check = to_check.Replace(";", AppConst.SplitSign);
                                     }
                                     // With no IDs found, to_check is empty and Substring throws.
                                     to_check = to_check.Substring(0, to_check.Length - 1);
 
                                     ElviZa.Tools.DynamicPredicateExpression pOrderHasPayed = ElviZa.Tools.SqlSearch.ExpressionFromSqlSearch(MonitorPaymentTransactionFields.PaymentMethodId,
                                         typeof(MonitorPaymentTransactionEntity),
-                                        ElviZa.Tools.FilterMode.Equal, to_check, 1,
+                                        LLBLGenFilterOperator.Equal, to_check, 1,
                                         ElviZa.DAL.TypedListClasses.QueryTyp.None, SqlOperatorType.Exists);
 
                                     if (pOrderHasPayed.ParameterValues.Keys.Count > 0)
@@ -530,13 +537,13 @@ namespace ElviZa.Helpers.Synchronizers
                                     filterval.SearchColumns.Add(PaymentGroupFields.PaymentGroupId.Name);
                                     filterval.Value = userfilter;
                                     filterval.ContainsOnAllFieldsEnabled = false;
-                                    filterval.TextCompareOperator = ElviZa.Tools.FilterMode.Contains;
+                                    filterval.TextCompareOperator = LLBLGenFilterOperator.Contains;
 
 
-                                    ElviZa.Tools.EbSearch es = SqlSearch.ExpressionFromSqlSearch(PaymentFields.PaymentUsageId,
-                                      typeof(PaymentEntity), ElviZa.Tools.FilterMode.Contains,
+                                    ElviZa.Tools.EbSearch es = ElviZa.Tools.SqlSearch.ExpressionFromSqlSearch(PaymentFields.PaymentUsageId,
+                                      typeof(PaymentEntity), LLBLGenFilterOperator.Contains,
                                       ElviZa.Tools.GenericPredicateExpression.LLBlgenPredicateExpressionToString(filterval.ToPredicateExpression()), 2,
-                                      QueryTyp.None, SqlOperatorType.Exists);
+                                      ElviZa.DAL.TypedListClasses.QueryTyp.None, SqlOperatorType.Exists);
 
                                     int counter = 0;
                                     string to_check = "";
@@ -547,7 +554,7 @@ namespace ElviZa.Helpers.Synchronizers
                                     }
                                     if (counter.Equals(1))
                                     {
-                                        to_check = to_check.Replace(";", ElviZa.Constants.AppConst.SplitSign);
+                                        to_check = to_check.Replace(";", AppConst.SplitSign);
                                     }
                                     // With no payment groups found, to_check is empty and
                                     // Substring throws.
@@ -555,7 +562,7 @@ namespace ElviZa.Helpers.Synchronizers
 
                                     ElviZa.Tools.DynamicPredicateExpression pOrderHasPayed = ElviZa.Tools.SqlSearch.ExpressionFromSqlSearch(PaymentFields.PaymentUsageId,
                                            typeof(PaymentEntity),
-                                           ElviZa.Tools.FilterMode.Equal, to_check, 2,
+                                           LLBLGenFilterOperator.Equal, to_check, 2,
                                            ElviZa.DAL.TypedListClasses.QueryTyp.None, SqlOperatorType.Exists);
 
                                     if (pOrderHasPayed.ParameterValues.Keys.Count > 0)
