@@ -12,7 +12,7 @@ namespace ElviZa.Helpers.StockConnectors
 		public static StockConnectorBase Create(StockEntity x_Stock, StatusPublisherHelper x_Sph)
 		{
 			StockConnectorBase connector;
-			switch (x_Stock.StockType)
+			switch ((StockType)x_Stock.StockType)
 			{
 				case StockType.Default:
 					{

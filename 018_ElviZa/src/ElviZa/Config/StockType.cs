@@ -9,6 +9,13 @@ namespace ElviZa.Config
         Local = 1,
         Foreign = 2,
         FBA = 4,
-        AutoStore = 5
+        AutoStore = 5,
+        // The older generation's stock types that 016's StockConnectorFactory switches on; no stock here carries them.
+        Default = 6,
+        File = 7,
+        eBay = 8,
+        WooCommerce = 9,
+        BigCommerce = 10,
+        eBayFile = 11
     }
 }
