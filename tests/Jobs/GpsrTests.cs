@@ -10,7 +10,7 @@ namespace ElviZa.Tests.Jobs
 	/// <summary>
 	/// Job 34 (GPSR product-safety data). No caller of the program hands an item to the GPSR processor in this tree:
 	/// EbaySynchronizer.InitGPSRDataProcessor and MapToGPSRRegulatoryType are empty as in the first commit, the shop
-	/// upload data passes the processor on unused, FGPRSData stays out of the build and nothing calls SynchronizersHelper.ParseTemplate. The
+	/// upload data passes the processor on unused, nothing opens FGPRSData and nothing calls SynchronizersHelper.ParseTemplate. The
 	/// nearest path is the program's GPRSDataProcessor itself: it loads its stored manufacturer and safety-document
 	/// tables (EBay-Manufacturers.csv, EBay-Docs.csv in the data folder's Synchronizer folder) and builds the GPSR block
 	/// of a description for an item's manufacturer, brand and SKU.

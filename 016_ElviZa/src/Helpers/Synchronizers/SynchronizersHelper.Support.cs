@@ -71,8 +71,8 @@ namespace ElviZa.Helpers.Synchronizers
 
         private static class AppSetting
         {
-            /// <summary>The site the APIs are called for: the German site, as the synchronizers' mappings use it.</summary>
-            public const int SiteIdUsedInApis = 77;
+            /// <summary>The site the APIs are called for: the synchronizers' mappings' default site (EPagesMapping.DefaultSiteID).</summary>
+            public const int SiteIdUsedInApis = ElviZa.Helpers.Synchronizers.EPages.EPagesMapping.DefaultSiteID;
         }
 
         /// <summary>The article criteria table stands nowhere in this DAL; no stock item field is marked as one of its columns.</summary>

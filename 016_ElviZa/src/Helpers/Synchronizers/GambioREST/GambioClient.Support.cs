@@ -43,7 +43,6 @@ namespace ElviZa.Helpers.Synchronizers.GambioREST
                 if (x_Data != null)
                 {
                     var data = Encoding.UTF8.GetBytes(x_Data);
-                    request.ContentType = "application/xml";
                     request.ContentLength = data.Length;
                     using (var stream = request.GetRequestStream())
                         stream.Write(data, 0, data.Length);

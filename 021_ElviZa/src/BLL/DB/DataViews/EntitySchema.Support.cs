@@ -26,7 +26,8 @@ namespace ElviZa.BLL.DB.DataViews
 
 	public static class EntitySchemaEntityTypes
 	{
-		/// <summary>The older model's entity kinds, combined as flags (Auction | Archived): above every entity type of this DAL.</summary>
+		/// <summary>The older model's entity kinds, combined as flags (Auction | Archived): above every entity type of this DAL
+		/// (the values are chosen here; the first commit spells none).</summary>
 		extension(EntityType)
 		{
 			public static EntityType Auction => (EntityType)(1 << 16);
@@ -47,18 +48,10 @@ namespace ElviZa.BLL.DB.DataViews
 
 	public partial class FieldInstance
 	{
-		/// <summary>
-		/// The field instance of a key "entity instance name.field key" among the schema's entity instances, or none.
-		/// </summary>
+		/// <summary>The key's form is spelled nowhere in the first commit: none.</summary>
 		public static FieldInstance FromString(string x_FieldKey)
 		{
-			int dot = x_FieldKey.LastIndexOf('.');
-			if (dot < 0)
-				return null;
-			string entityName = x_FieldKey.Substring(0, dot);
-			EntityInstance entity = EntitySchema.Instance.EntityInstances.FirstOrDefault(e => e.Name == entityName);
-			FieldDefinition field = entity?.Entity.Fields.GetByKey(x_FieldKey.Substring(dot + 1));
-			return field == null ? null : new FieldInstance(field, entity, x_FieldKey);
+			return null;
 		}
 	}
 
