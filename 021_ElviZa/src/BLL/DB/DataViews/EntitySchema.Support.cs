@@ -1,4 +1,3 @@
-using System.Linq;
 using ElviZa.DAL;
 using ElviZa.DAL.FactoryClasses;
 using SD.LLBLGen.Pro.ORMSupportClasses;
