@@ -149,11 +149,7 @@ namespace ElviZa.Tests.Forms
 				grid.ActiveRow = row;
 				row.Selected = true;
 
-				// the list's toolbar holds a tool per action; a click on one raises the manager's ToolClick
-				var tb = (global::Infragistics.Win.UltraWinToolbars.UltraToolbarsManager)list.GetType().BaseType.GetField("tb", Private).GetValue(list);
-				list.GetType().GetProperty("TasksToolbar", Private).GetValue(list);
-				var click = (Delegate)typeof(global::Infragistics.Win.UltraWinToolbars.UltraToolbarsManager).GetField("ToolClick", Private).GetValue(tb);
-				click.DynamicInvoke(tb, new global::Infragistics.Win.UltraWinToolbars.ToolClickEventArgs(tb.Tools["Tools_RemoveError"], null));
+				ToolbarButton(list, "Tools_RemoveError").PerformClick();
 				list.Close();
 			}
 			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
@@ -163,6 +159,48 @@ namespace ElviZa.Tests.Forms
 			}
 			Assert.True(string.IsNullOrEmpty(item.Error));
 			Assert.Equal("Listing refused", other.Error);
+		}
+
+		[Fact]
+		public void TheToolbarsNewStockItemStoresTheItemTypedInTheEditorAndTheListSelectsIt()
+		{
+			Type mainType = AuctionListTests.Program().GetType("ElviZa.Forms.FMdiMain");
+			using (var main = (Form)Activator.CreateInstance(mainType, true))
+			using (var timer = new Timer { Interval = 200 })
+			{
+				mainType.GetMethod("ShowFormForFolder", new[] { typeof(object), typeof(ElviZa.Config.AuctionFolders), typeof(bool) }).Invoke(main, new object[] { null, ElviZa.Config.AuctionFolders.StockItems, false });
+				Form list = Assert.Single(main.MdiChildren);
+				// the stock item editor opens as a dialog: a title is typed and saved, then it is closed
+				timer.Tick += (s, e) =>
+				{
+					Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "FStockItemDetails");
+					if (dialog == null)
+						return;
+					timer.Stop();
+					Control pane = dialog.Controls.Cast<Control>().Single(c => c.GetType().Name == "StockItemDetails");
+					((Control)pane.GetType().GetField("txtTitle", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(pane)).Text = "Reading lamp";
+					pane.GetType().GetMethod("Save").Invoke(pane, null);
+					dialog.Close();
+				};
+				timer.Start();
+				ToolbarButton(list, "Nav_Group_Header_Main_NewStockItem").PerformClick();
+
+				var grid = (UltraGrid)list.GetType().BaseType.GetField("ugLeft", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(list);
+				Assert.Equal("Reading lamp", grid.ActiveRow.Cells["Title"].Value);
+				list.Close();
+			}
+		}
+
+		/// <summary>The button of the tool x_Key on the toolbar the list shows.</summary>
+		private static ToolStripItem ToolbarButton(Control x_List, string x_Key)
+		{
+			return Descendants(x_List).OfType<ToolStrip>().SelectMany(t => t.Items.Cast<ToolStripItem>())
+				.Single(i => ((global::Infragistics.Win.UltraWinToolbars.ToolBase)i.Tag).Key == x_Key);
+		}
+
+		private static System.Collections.Generic.IEnumerable<Control> Descendants(Control x_Control)
+		{
+			return x_Control.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(Descendants(c)));
 		}
 	}
 }

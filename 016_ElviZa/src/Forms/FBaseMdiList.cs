@@ -573,10 +573,20 @@ namespace ElviZa.Forms
 
       private void FBaseMdiList_Load(object sender, EventArgs e)
       {
+         OrderToolbars();
       }
 
+      /// <summary>
+      /// Docks the list's toolbars at the top of the list, one row each, in the order they were added.
+      /// </summary>
       protected virtual void OrderToolbars()
       {
+         for (int i = 0; i < tb.Toolbars.Count; i++)
+         {
+            tb.Toolbars[i].DockedPosition = DockedPosition.Top;
+            tb.Toolbars[i].DockedRow = i;
+            tb.Toolbars[i].DockedColumn = 0;
+         }
       }
 
       private void FBaseMdiList_KeyPress(object sender, KeyPressEventArgs e)
@@ -611,8 +621,24 @@ namespace ElviZa.Forms
       {
       }
 
+      /// <summary>
+      /// The main window's navigation tools a list shows: the stock list, and a new stock item
+      /// (stored through the stock item editor, then shown selected in the stock list).
+      /// </summary>
       protected void tb_ToolClick(object sender, ToolClickEventArgs e)
       {
+         ButtonAction l_Action;
+         FMain l_Main = (this.MdiParent ?? FMain.Instance) as FMain;
+         if (l_Main == null || e.Tool == null || !Enum.TryParse(e.Tool.Key, out l_Action))
+            return;
+         if (l_Action == ButtonAction.Nav_Group_Header_Main_StockItems)
+            l_Main.OpenMdiFormOrShowIt(FormClass.StockItems, "", 0, null, null, TranslateType.StockItems, NavLinkAppearance.Default);
+         else if (l_Action == ButtonAction.Nav_Group_Header_Main_NewStockItem)
+         {
+            ElviZa.DAL.EntityClasses.StockItemEntity l_StockItem = l_Main.EditStockItemWithMdiForm(null);
+            if (l_StockItem != null)
+               l_Main.OpenMdiFormOrShowIt(FormClass.StockItems, "", l_StockItem.ID, null, null, TranslateType.StockItems, NavLinkAppearance.Default);
+         }
       }
 
       #endregion

@@ -68,9 +68,12 @@ namespace ElviZa.Forms.MDI
 			this.ugLeft.BeforeRowsDeleted += this.ugLeft_BeforeRowsDeleted;
 			this.ugLeft.Error += this.ugLeft_Error;
 			this.ugLeft.MouseMove += this.ugLeft_MouseMove;
+			// the list hands a click to its base itself (tb_ToolClick, after its new-item check)
+			this.tb.ToolClick -= base.tb_ToolClick;
 			this.tb.ToolClick += this.tb_ToolClick;
 			this.tb.BeforeToolDropdown += this.tb_BeforeToolDropdown;
 			this.stockItemDetails1.AfterAddNew += this.stockItemDetails1_AfterAddNew;
+			_TasksToolbar = new TasksToolbar(this.tb, this.ugLeft);
 		}
 
 		/// <summary>The list's load options (FBaseMdiList's own keeps none).</summary>
@@ -340,6 +343,13 @@ namespace ElviZa.Forms.MDI
 			{
 				if (!_Manager.Tools.Exists(key))
 					_Manager.Tools.Add(key == ButtonAction.Tools_UpdateItemsOnAuctionPlatform.ToString() ? (ToolBase)new PopupMenuTool(key) : new ButtonTool(key));
+			}
+			// the toolbar the list shows them on
+			if (_Manager.Toolbars[nameof(TasksToolbar)] == null)
+			{
+				UltraToolbar toolbar = new UltraToolbar(nameof(TasksToolbar));
+				_Manager.Toolbars.Add(toolbar);
+				toolbar.Tools.AddToolRange(Enum.GetNames(typeof(ButtonAction)));
 			}
 		}
 
