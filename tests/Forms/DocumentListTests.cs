@@ -11,6 +11,7 @@ using ElviZa.DAL.HelperClasses;
 using ElviZa.Tests.BLL;
 using ElviZa.Tests.DAL;
 using Infragistics.Win.UltraWinGrid;
+using Infragistics.Win.UltraWinToolbars;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using Xunit;
 
@@ -104,7 +105,10 @@ namespace ElviZa.Tests.Forms
 				grid.Selected.Rows.Clear();
 				rowOf(shipped.ApAppId).Selected = true;
 
-				list.GetType().GetMethod("SetShippingStateForSelectedRows", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(list, new object[] { true });
+				// the list's shipped menu: its "shipped" tool clicked (the manager's ToolClick)
+				var tb = (UltraToolbarsManager)list.GetType().BaseType.BaseType.GetField("tb", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(list);
+				var menu = (PopupMenuTool)tb.Tools["SetShippingStateForSelectedRows"];
+				((Delegate)typeof(UltraToolbarsManager).GetField("ToolClick", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(tb)).DynamicInvoke(tb, new ToolClickEventArgs(menu.Tools["SetShippingStateForSelectedRows.True"], null));
 
 				Assert.True((bool)rowOf(shipped.ApAppId).Cells["AppShipped"].Value);
 				Assert.NotEqual(true, rowOf(other.ApAppId).Cells["AppShipped"].Value);

@@ -12,8 +12,10 @@ using ElviZa.Tests.BLL;
 using ElviZa.Tests.DAL;
 using ElviZa.Tests.Shipping;
 using Infragistics.Win.UltraWinGrid;
+using Infragistics.Win.UltraWinToolbars;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using Utils.DataManipulation;
+using Utils.Sys;
 using Xunit;
 
 namespace ElviZa.Tests.Forms
@@ -82,6 +84,12 @@ namespace ElviZa.Tests.Forms
 				settingsType.GetField("_Instance", Any).SetValue(null, null);
 
 				Type mainType = program.GetType("ElviZa.Forms.FMdiMain");
+				// the application's status publisher, which the list hands the connector
+				PropertyInfo app = program.GetType("ElviZa.Global").GetProperty("EbayApp");
+				object appBefore = app.GetValue(null), myApp = Activator.CreateInstance(program.GetType("ElviZa.Common.MyEbayApp"));
+				var publisher = new StatusPublisher();
+				myApp.GetType().GetField("_StatusPublisher", Any).SetValue(myApp, publisher);
+				app.SetValue(null, myApp);
 				Application.Idle += idle;
 				try
 				{
@@ -94,7 +102,10 @@ namespace ElviZa.Tests.Forms
 						grid.Selected.Rows.Clear();
 						grid.Rows.Cast<UltraGridRow>().Single(r => Convert.ToInt32(r.Cells["ApAppId"].Value) == note.ApAppId).Selected = true;
 
-						notes.GetType().GetMethod("OpenShippingConnectorForSelectedRows", Any).Invoke(notes, new object[] { setting.Type });
+						// the list's carrier menu: its DPD Cloud tool clicked (the manager's ToolClick)
+						var tb = (UltraToolbarsManager)notes.GetType().BaseType.BaseType.GetField("tb", Any).GetValue(notes);
+						var menu = (PopupMenuTool)tb.Tools["OpenShippingConnectorForSelectedRows"];
+						((Delegate)typeof(UltraToolbarsManager).GetField("ToolClick", Any).GetValue(tb)).DynamicInvoke(tb, new ToolClickEventArgs(menu.Tools["OpenShippingConnectorForSelectedRows.DPDCloud"], null));
 
 						Application.DoEvents();
 						notes.Close();
@@ -103,6 +114,7 @@ namespace ElviZa.Tests.Forms
 				finally
 				{
 					Application.Idle -= idle;
+					app.SetValue(null, appBefore);
 					global::ElviZa.Config.Settings.Instance.SetValue("ShippingConnectors", null);
 					settingsType.GetField("_Instance", Any).SetValue(null, null);
 				}

@@ -144,6 +144,7 @@ namespace ElviZa.Forms
 		public FMdiAppOrders()
 		{
 			InitializeComponent();
+			InitToolbarContextMenu();
 			// the main window hands the clicked order folder to these options (FMdiMain.ShowFormForFolder)
 			DbLoadOptions = new DbLoadOptions();
 		}
@@ -168,6 +169,34 @@ namespace ElviZa.Forms
 		/// -------------------------------------------------------------------------------
 		private void InitToolbarContextMenu() 
 		{
+			// One toolbar: a tool per command (its key the command's name), a menu per command with an argument
+			// (its tools' keys command.argument), the print and PDF menus of the templates set up and the flags.
+			UltraToolbar toolbar = new UltraToolbar(Name);
+			tb.Toolbars.Add(toolbar);
+			foreach (string key in new[] { nameof(DoOpenOrder), nameof(DoSearchOrder), nameof(ElviZa.Forms.NonMDI.AuctionHandling.FCombineOrders), nameof(DoCreateShippingNotes), nameof(AssignNextInvoiceNumber),
+				nameof(SetOrderStateCompletedForSelectedRows), nameof(DoOpenDhlConnector), nameof(DoOpenDhlRetoureConnector), nameof(DoOpenHermesConnector),
+				nameof(DoOpenUPSConnector), nameof(DoOpenInternetmarkeConnector) })
+			{
+				tb.Tools.Add(new ButtonTool(key));
+				toolbar.Tools.AddTool(key);
+			}
+			PopupMenuTool AddMenu(string x_Command, IEnumerable<object> x_Arguments)
+			{
+				PopupMenuTool menu = new PopupMenuTool(x_Command);
+				tb.Tools.Add(menu);
+				toolbar.Tools.AddTool(x_Command);
+				foreach (object argument in x_Arguments)
+					menu.Tools.Add(new ButtonTool(x_Command + "." + argument));
+				return menu;
+			}
+			object[] onOff = { true, false };
+			AddMenu(nameof(DoOpenShippingConnector), Enum.GetValues(typeof(ShippingConnectorType)).Cast<object>());
+			foreach (string command in new[] { nameof(SetPaymentStateForSelectedRows), nameof(SetShippingStateForSelectedRows), nameof(SetApprovementStateForSelectedRows),
+				nameof(SetOrderStateCanceledForSelectedRows), nameof(SetOrderStateLockUnlockForSelectedRows), nameof(SetIsPackingInitiatedForSelectedRows), nameof(UpdateArchiveStateFromSelectedRows) })
+				AddMenu(command, onOff);
+			EntityCustomFieldsGuiHelper.AddPrintDocumentsMenus(AddMenu(nameof(PrintSelectedRows), new object[0]), MenuCaptions.OptionsPrefix, false);
+			EntityCustomFieldsGuiHelper.AddSaveAsPDFMenus(AddMenu(nameof(SaveSelectedRowsAsPdfToFolder), new object[0]), MenuCaptions.OptionsPrefix, false);
+			AddMenu(nameof(UpdateFlagFromSelectedRows), Enumerable.Range(1, FlagsCount).Cast<object>());
 		}
 
 
@@ -768,7 +797,7 @@ namespace ElviZa.Forms
 			ArrayList ids = GetSelectedDBIDs(true);
 			if (connector == null || ids.Count == 0)
 				return;
-			connector.SendShipments(ids.Cast<int>().ToList(), new ShippingConnectorOptions(), new global::Utils.DataTypes.CancelableObject(), new StatusPublisherHelper());
+			connector.SendShipments(ids.Cast<int>().ToList(), new ShippingConnectorOptions(), new global::Utils.DataTypes.CancelableObject(), new StatusPublisherHelper(Global.EbayApp.StatusPublisher));
 			RefreshContentInternal();
 		}
 
@@ -951,6 +980,51 @@ namespace ElviZa.Forms
 		/// -------------------------------------------------------------------------------
 		private void tb_ToolClick(object sender, Infragistics.Win.UltraWinToolbars.ToolClickEventArgs e)
 		{
+			// The key is the command's name, then its argument (InitToolbarContextMenu); EntityCustomFieldsGuiHelper
+			// reads the template tools.
+			string[] key = e.Tool.Key.Split('.');
+			bool on = key.Length > 1 && key[1] == bool.TrueString;
+			CustomTemplateProcessInfo template = EntityCustomFieldsGuiHelper.GetCustomTemplateProcessInfo(e.Tool.Key);
+			if (template != null)
+				PrintSelectedRows(template.TemplateType, template.TemplateOutput);
+			switch (key[0])
+			{
+				case nameof(DoOpenOrder): DoOpenOrder(); break;
+				case nameof(DoSearchOrder): DoSearchOrder(); break;
+				case nameof(ElviZa.Forms.NonMDI.AuctionHandling.FCombineOrders):
+					ArrayList ids = GetSelectedDBIDs(false);
+					if (ids.Count > 0 && ElviZa.Forms.NonMDI.AuctionHandling.FCombineOrders.ShowDialog(this, (int)ids[0]) == DialogResult.OK)
+						RefreshContentInternal();
+					break;
+				case nameof(DoCreateShippingNotes): DoCreateShippingNotes(); break;
+				case nameof(AssignNextInvoiceNumber): AssignNextInvoiceNumber(); break;
+				case nameof(SetOrderStateCompletedForSelectedRows): SetOrderStateCompletedForSelectedRows(); break;
+				case nameof(DoOpenDhlConnector): DoOpenDhlConnector(); break;
+				case nameof(DoOpenDhlRetoureConnector): DoOpenDhlRetoureConnector(); break;
+				case nameof(DoOpenHermesConnector): DoOpenHermesConnector(); break;
+				case nameof(DoOpenUPSConnector): DoOpenUPSConnector(); break;
+				case nameof(DoOpenInternetmarkeConnector): DoOpenInternetmarkeConnector(); break;
+				case nameof(DoOpenShippingConnector): DoOpenShippingConnector((ShippingConnectorType)Enum.Parse(typeof(ShippingConnectorType), key[1])); break;
+				case nameof(SetPaymentStateForSelectedRows): SetPaymentStateForSelectedRows(on); break;
+				case nameof(SetShippingStateForSelectedRows): SetShippingStateForSelectedRows(on); break;
+				case nameof(SetApprovementStateForSelectedRows): SetApprovementStateForSelectedRows(on); break;
+				case nameof(SetOrderStateCanceledForSelectedRows): SetOrderStateCanceledForSelectedRows(on); break;
+				case nameof(SetOrderStateLockUnlockForSelectedRows): SetOrderStateLockUnlockForSelectedRows(on); break;
+				case nameof(SetIsPackingInitiatedForSelectedRows): SetIsPackingInitiatedForSelectedRows(on); break;
+				case nameof(UpdateArchiveStateFromSelectedRows): UpdateArchiveStateFromSelectedRows(on); break;
+				case nameof(UpdateFlagFromSelectedRows): UpdateFlagFromSelectedRows(int.Parse(key[1])); break;
+			}
+		}
+
+		/// <summary>
+		/// Gives the selected orders without an invoice number the next one of their number range.
+		/// </summary>
+		private void AssignNextInvoiceNumber()
+		{
+			ElviZa.BLL.Managers.OrderManager manager = new ElviZa.BLL.Managers.OrderManager(Web.GlobalApp.SessionManager);
+			foreach (int id in GetSelectedDBIDs(false))
+				manager.AssignNextInvoiceNumberManual(manager.LoadOrder(id, false), false, true, false);
+			RefreshContentInternal();
 		}
 
 		/// <summary>

@@ -77,6 +77,7 @@ namespace ElviZa.Forms.MDI {
         {
             _DocumentType = x_DocumentType;
             InitializeComponent();
+            InitToolbarContextMenu();
             Load += delegate { OnLoad(); };
         }
 
@@ -194,6 +195,10 @@ namespace ElviZa.Forms.MDI {
 
         private void InitToolbarContextMenu()
         {
+            // The list's toolbar; the document type adds its tools (a tool's key names its command, tb_ToolClick).
+            tb.Toolbars.Add(new UltraToolbar(_DocumentType.ToString()));
+            bool continueWithNewGroup = false;
+            InitDocumentTypeSpecificToolbarContextMenu(ref continueWithNewGroup, new AppUserPermissionRestrictionsCollection());
         }
 
         private void ugLeft_BeforeRowsDeleted(object sender, BeforeRowsDeletedEventArgs e)
@@ -292,6 +297,7 @@ namespace ElviZa.Forms.MDI {
             this.btnReset.Click += this.btnReset_Click;
             this.ugLeft.AfterSelectChange += this.ugLeft_AfterSelectChange;
             this.ugLeft.DoubleClick += this.ugLeft_DoubleClick;
+            this.tb.ToolClick += this.tb_ToolClick;
         }
 
         #endregion

@@ -16,6 +16,7 @@ namespace ElviZa.Forms.MDI {
     using SD.LLBLGen.Pro.ORMSupportClasses;
     using System.Collections.Generic;
     using System.ComponentModel;
+    using System.Linq;
     using System.Windows.Forms;
     using Utils;
     using static Utils.Data;
@@ -41,6 +42,7 @@ namespace ElviZa.Forms.MDI {
         public FMdiShippingNotes()
             : base(ElviZa.Config.DocumentType.ShippingNote)
         {
+            InitializeComponent();
         }
 
         #endregion
@@ -52,7 +54,26 @@ namespace ElviZa.Forms.MDI {
         /// </summary>
         private void tb_ToolClick(object sender, ToolClickEventArgs e)
         {
-
+            // The key is the command's name, then its argument (InitDocumentTypeSpecificToolbarContextMenu).
+            string[] key = e.Tool.Key.Split('.');
+            switch (key[0])
+            {
+                case nameof(OpenShippingConnectorForSelectedRows):
+                    OpenShippingConnectorForSelectedRows((ShippingConnectorType)System.Enum.Parse(typeof(ShippingConnectorType), key[1]));
+                    break;
+                case nameof(SetShippingPriorityForSelectedRows):
+                    SetShippingPriorityForSelectedRows((ApOrderShippingPriorityClass)System.Enum.Parse(typeof(ApOrderShippingPriorityClass), key[1]));
+                    break;
+                case nameof(SetApprovedForSelectedRows):
+                    SetApprovedForSelectedRows(bool.Parse(key[1]));
+                    break;
+                case nameof(SetShippingStateForSelectedRows):
+                    SetShippingStateForSelectedRows(bool.Parse(key[1]));
+                    break;
+                case nameof(SetIsPackingInitiatedForSelectedRows):
+                    SetIsPackingInitiatedForSelectedRows(bool.Parse(key[1]));
+                    break;
+            }
         }
 
         #endregion
@@ -116,7 +137,7 @@ namespace ElviZa.Forms.MDI {
                 ids.Add(System.Convert.ToInt32(row.Cells[DocumentFieldIndex.ApAppId.ToString()].Value));
             if (connector == null || ids.Count == 0)
                 return;
-            connector.SendShipments(ids, new ShippingConnectorOptions(), new global::Utils.DataTypes.CancelableObject(), new StatusPublisherHelper());
+            connector.SendShipments(ids, new ShippingConnectorOptions(), new global::Utils.DataTypes.CancelableObject(), new StatusPublisherHelper(ElviZa.Global.EbayApp.StatusPublisher));
             RefreshContentInternal();
         }
  
@@ -173,7 +194,25 @@ namespace ElviZa.Forms.MDI {
         /// </summary>
         protected override void InitDocumentTypeSpecificToolbarContextMenu(ref bool x_ContinueWithNewGroup, AppUserPermissionRestrictionsCollection x_PermissionRestrictions)
         {
-
+            // A menu per command, one tool in it per argument (key: command.argument); the carriers' menu first.
+            UltraToolbar toolbar = tb.Toolbars[0];
+            bool firstInGroup = x_ContinueWithNewGroup;
+            void AddMenu(string x_Command, IEnumerable<object> x_Arguments)
+            {
+                PopupMenuTool menu = new PopupMenuTool(x_Command);
+                tb.Tools.Add(menu);
+                toolbar.Tools.AddTool(x_Command).InstanceProps.IsFirstInGroup = firstInGroup;
+                firstInGroup = false;
+                foreach (object argument in x_Arguments)
+                    menu.Tools.Add(new ButtonTool(x_Command + "." + argument));
+            }
+            object[] onOff = { true, false };
+            AddMenu(nameof(OpenShippingConnectorForSelectedRows), System.Enum.GetValues(typeof(ShippingConnectorType)).Cast<object>());
+            AddMenu(nameof(SetShippingPriorityForSelectedRows), System.Enum.GetValues(typeof(ApOrderShippingPriorityClass)).Cast<object>());
+            AddMenu(nameof(SetApprovedForSelectedRows), onOff);
+            AddMenu(nameof(SetShippingStateForSelectedRows), onOff);
+            AddMenu(nameof(SetIsPackingInitiatedForSelectedRows), onOff);
+            x_ContinueWithNewGroup = true;
         }
 
         private void ugLeft_InitializeLayout(object sender, InitializeLayoutEventArgs e)
@@ -210,6 +249,7 @@ namespace ElviZa.Forms.MDI {
 
         private void InitializeComponent()
         {
+            this.tb.ToolClick += this.tb_ToolClick;
         }
 
         #endregion
