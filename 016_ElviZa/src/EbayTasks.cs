@@ -183,6 +183,9 @@ namespace ElviZa {
             BLL.ScheduleTask autoBackup = CreateAutoBackupTask();
             if (autoBackup != null)
                 _Scheduler.AutoBackupTask = autoBackup;
+            // The listed tasks with their stored switch, schedule and last run: the scheduler starts each at its time.
+            foreach (TaskInfoNode info in _TaskInfo.Where(t => t.ShowInList))
+                _Scheduler.AddScheduleTask(LoadScheduleTask(info.Name == TaskAutoBackup ? autoBackup : CreateScheduleTask(info.Name)));
             _MailEngine = new BLL.MailEngine();
             _MailEngine.StatusChanged += _MailEngine_StatusChanged;
             _MailEngine.SmtpError += _MailEngine_SmtpError;
@@ -271,6 +274,18 @@ namespace ElviZa {
         private bool QueueTaskByName(string x_Name, object x_RefConst = null) {
             TaskInfoNode info = GetTaskInfo(x_Name);
             return info.Entry != null && _Scheduler.QueueOnceTask(x_Name, info.Caption, info.Entry, x_RefConst);
+        }
+
+        /// <summary>x_Task with what SchedulerConfig keeps of it (switch, send/receive part, schedule, last run).</summary>
+        private static BLL.ScheduleTask LoadScheduleTask(BLL.ScheduleTask x_Task) {
+            BLL.ScheduleTask stored = BLL.SchedulerConfig.Load(x_Task.Name);
+            if (stored != null) {
+                x_Task.Enabled = stored.Enabled;
+                x_Task.ParticipateSendReceive = stored.ParticipateSendReceive;
+                x_Task.Schedule = stored.Schedule;
+                x_Task.LastRunTime = stored.LastRunTime;
+            }
+            return x_Task;
         }
 
         /// <summary>A schedule task of the table row x_Name (entry, caption, tooltip, listed or not).</summary>

@@ -238,8 +238,15 @@ namespace ElviZa
         #endregion
 
         #region Settings
+        /// <summary>
+        /// Reads the settings stored in the database (Config.Settings, APPSETTINGS) for the session's
+        /// environment: those for all users and the DbUser's (0: every DbUser's). From then on a value
+        /// set is stored at once.
+        /// </summary>
         public static void LoadSettings(int x_UserDBID)
         {
+            if (EbaySessionMgr != null)
+                ElviZa.Config.Settings.Default.Load(EbaySessionMgr.EnvId, x_UserDBID);
         }
 
         private static void CheckGlobalSettings(GlobalSettings x_Settings)
@@ -252,8 +259,12 @@ namespace ElviZa
         {
         }
 
+        /// <summary>
+        /// Stores the settings not stored yet (set before LoadSettings, or not written at the time).
+        /// </summary>
         public static void SaveSettings()
         {
+            ElviZa.Config.Settings.Default.Save();
         }
 
         public static void MoveCategoryReplaceDataToAppSettings()

@@ -65,5 +65,66 @@ namespace ElviZa.Tests.Controls
 				program.GetType("ElviZa.Web.GlobalApp").GetProperty("SessionManager", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, null);
 			}
 		}
+
+		/// <summary>
+		/// Job 25: a range added in the pane (its link and grid cell) and saved is stored in the database's app settings
+		/// (Global.SaveSettings) and is there again when a new session loads the settings (Global.LoadSettings).
+		/// </summary>
+		[Fact]
+		public void ARangeAddedInThePaneIsThereAgainAfterTheSettingsAreLoadedAnew()
+		{
+			string dll = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ElviZa.dll");
+			Assembly program = Assembly.LoadFrom(File.Exists(dll) ? dll : Path.ChangeExtension(dll, ".exe"));
+			Type global = program.GetType("ElviZa.Global"), listType = program.GetType("ElviZa.Controls.Admin.NumberRangeList");
+			PropertyInfo session = program.GetType("ElviZa.Web.GlobalApp").GetProperty("SessionManager", BindingFlags.Static | BindingFlags.NonPublic);
+			Action<string> newSession = x_Method =>
+			{
+				var esm = new EbaySessionManager(null, _db.ConnectionString, null, null);
+				global.GetProperty("EbaySessionMgr").SetValue(null, esm);
+				session.SetValue(null, esm);
+				global.GetMethod(x_Method, x_Method == "LoadSettings" ? new[] { typeof(int) } : Type.EmptyTypes).Invoke(null, x_Method == "LoadSettings" ? new object[] { 0 } : null);
+			};
+			Func<UserControl> openPane = () =>
+			{
+				var list = (UserControl)Activator.CreateInstance(listType);
+				listType.GetMethod("Init").Invoke(list, null);
+				return list;
+			};
+			FieldInfo environment = typeof(Settings).GetField("_EnvironmentId", BindingFlags.Instance | BindingFlags.NonPublic);
+			Func<UserControl, UltraGrid> gridOf = x_List => (UltraGrid)listType.GetField("ugrid", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(x_List);
+			try
+			{
+				newSession("LoadSettings");
+				using (var form = new Form())
+				{
+					UserControl list = openPane();
+					form.Controls.Add(list);
+					form.Show();
+					listType.GetMethod("lnkCmd_LinkClicked", BindingFlags.Instance | BindingFlags.NonPublic)
+						.Invoke(list, new object[] { null, new global::Infragistics.Win.FormattedLinkLabel.LinkClickedEventArgs("Add", null) });
+					gridOf(list).Rows.Last().Cells["Prefix"].Value = "H45-";
+					Assert.True((bool)listType.GetMethod("Save").Invoke(list, null));
+					global.GetMethod("SaveSettings").Invoke(null, null);
+				}
+
+				// The process ends: the settings held in memory are gone.
+				environment.SetValue(Settings.Instance, null);
+				Settings.Instance.NumberRangesAsXml = null;
+				newSession("LoadSettings");
+				using (var form = new Form())
+				{
+					UserControl list = openPane();
+					form.Controls.Add(list);
+					Assert.Contains(gridOf(list).Rows, r => ((NumberRangeSetting)r.ListObject).Prefix == "H45-");
+				}
+			}
+			finally
+			{
+				Settings.Instance.NumberRangesAsXml = null;
+				environment.SetValue(Settings.Instance, null);
+				global.GetProperty("EbaySessionMgr").SetValue(null, null);
+				session.SetValue(null, null);
+			}
+		}
 	}
 }

@@ -122,6 +122,57 @@ namespace ElviZa.Tests.Jobs
 			}
 		}
 
+		/// <summary>
+		/// The auto-backup, kept with a time of today that has come (SchedulerConfig) and switched on in the scheduler's
+		/// settings pane, is started by the scheduler of the next EbayTasks at its time; its run is kept.
+		/// </summary>
+		[Fact]
+		public void TheAutoBackupSwitchedOnForATimeIsRunByTheScheduler()
+		{
+			string folder = TempFolder();
+			Type config = ProgramType("ElviZa.BLL.SchedulerConfig");
+			dynamic stored = Activator.CreateInstance(ProgramType("ElviZa.BLL.ScheduleTask"), "AutoBackup");
+			dynamic schedule = Activator.CreateInstance(ProgramType("ElviZa.BLL.Schedule"));
+			schedule.StartTime = DateTime.Now.TimeOfDay.TotalMinutes >= 1 ? DateTime.Now.AddMinutes(-1) : DateTime.Today;
+			stored.Schedule = schedule;
+			config.GetMethod("Save").Invoke(null, new object[] { stored });
+			Settings.Default.SetValue(nameof(Behaviour.AutoBackupFolder), folder);
+			dynamic scheduler = null;
+			try
+			{
+				Activator.CreateInstance(ProgramType("ElviZa.EbayTasks"));
+				Type paneType = ProgramType("ElviZa.Controls.Admin.SchedulerSettings");
+				using (var form = new System.Windows.Forms.Form())
+				{
+					var pane = (System.Windows.Forms.UserControl)Activator.CreateInstance(paneType);
+					form.Controls.Add(pane);
+					form.Show();
+					paneType.GetMethod("Init").Invoke(pane, null);
+					var item = ((global::Infragistics.Win.UltraWinListView.UltraListView)paneType.GetField("lstSchedule", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(pane)).Items["AutoBackup"];
+					Assert.Equal(System.Windows.Forms.CheckState.Unchecked, item.CheckState);
+					item.CheckState = System.Windows.Forms.CheckState.Checked;
+					paneType.GetMethod("Save").Invoke(pane, null);
+				}
+
+				dynamic tasks = Activator.CreateInstance(ProgramType("ElviZa.EbayTasks"));
+				scheduler = tasks.Scheduler;
+				scheduler.Start();
+				DateTime until = DateTime.Now.AddSeconds(60);
+				while (!(Directory.Exists(folder) && Directory.GetDirectories(folder).Length > 0 && (bool)scheduler.IsIdle) && DateTime.Now < until)
+					System.Threading.Thread.Sleep(200);
+				Assert.Single(Directory.GetDirectories(folder));
+				Assert.NotNull(((dynamic)config.GetMethod("Load").Invoke(null, new object[] { "AutoBackup" })).LastRun);
+			}
+			finally
+			{
+				scheduler?.Stop();
+				Settings.Default.SetValue(nameof(Behaviour.AutoBackupFolder), null);
+				Settings.Default.SetValue("ScheduleTask_AutoBackup", null);
+				Settings.Default.SetValue("UsingScheduler", null);
+				try { Directory.Delete(folder, true); } catch (IOException) { }
+			}
+		}
+
 		/// <summary>Points the program's adapters at a database by its connection string (as BllTestDatabase.Use does).</summary>
 		static void UseDatabase(string x_ConnectionString)
 		{

@@ -57,6 +57,23 @@ namespace ElviZa.BLL
         }
 
         /// <summary>
+        /// Queues once each task of the list that is switched on and whose schedule's time to start has
+        /// come since its last run (with its options and single-user mode); its run is noted and stored
+        /// (SchedulerConfig), so it is due again at its next time.
+        /// </summary>
+        private void QueueDueScheduleTasks()
+        {
+            foreach (ScheduleTask task in mTaskList.ToArray())
+            {
+                if (!task.Enabled || task.Schedule == null || IsLiveTask(task.Name) || !task.HitTimeToStart())
+                    continue;
+                task.LastRunTime = DateTime.Now;
+                SchedulerConfig.Save(task);
+                QueueOnceTask(new QueueTask(task.Name, task.DisplayName, task.Entry, task.RefConst) { Options = task.Options, eSingleUserMode = task.eSingleUserMode });
+            }
+        }
+
+        /// <summary>
         /// Cancels the instance's task, stops its own thread if it has one, and takes the instance
         /// out of the running ones; false when its thread could not be stopped.
         /// </summary>

@@ -575,6 +575,8 @@ namespace ElviZa.BLL
                     return;
                 }
 
+                QueueDueScheduleTasks();
+
                 // Execute Tasks if there are some
                 if (mTaskQueue.Count > 0)
                 {
@@ -862,6 +864,10 @@ namespace ElviZa.BLL
             // Check all tasks for execution
             foreach (ScheduleTask task in mTaskList)
             {
+                if (!task.HasRequest)
+                {
+                    continue;
+                }
                 // If task is live, continue with next task
                 if (IsRunningTask(task.TaskName))
                 {

@@ -277,53 +277,119 @@ namespace ElviZa.BLL
             }
         }
 
+        /// <summary>
+        /// Due when today's latest start so far (the start time of day, then every RepeatTimeSpan
+        /// minutes until the end time of day where one is set) lies after the last run. A start of an
+        /// earlier day is not made up.
+        /// </summary>
         private bool Daily_HitTimeToStart(DateTime lastRunTime)
         {
-            return true;
+            DateTime now = DateTime.Now;
+            DateTime due = now.Date + mStartTime.TimeOfDay;
+            if (due > now)
+                return false;
+            if (mRepeatTimeSpan > 0)
+            {
+                // The repeats run until the end time of day, where one after the start is set.
+                DateTime until = now;
+                if (mEndTime != DateTime.MinValue && mEndTime.TimeOfDay > mStartTime.TimeOfDay && now.Date + mEndTime.TimeOfDay < now)
+                    until = now.Date + mEndTime.TimeOfDay;
+                due = due.AddMinutes(Math.Floor((until - due).TotalMinutes / mRepeatTimeSpan) * mRepeatTimeSpan);
+            }
+            return lastRunTime < due;
         }
 
         /// <summary>
-        /// Currently reports true for any last run time, so a task with a schedule counts as due on
-        /// every check.
+        /// The schedule's time to start has come since the last run.
         /// </summary>
         public bool HitTimeToStart(DateTime lastRunTime)
         {
-            return true;
+            switch (mType)
+            {
+                case ScheduleTypeEnum.Daily:
+                    return Daily_HitTimeToStart(lastRunTime);
+                default:
+                    return false;
+            }
         }
 	}
 
     /// <summary>
-    /// Ask DAL to read data.
+    /// Ask DAL to read data. A task's switch, schedule and last run are kept as one XML text in the
+    /// settings (Config.Settings, stored in the database), under "ScheduleTask_" and its name.
     /// </summary>
     public class SchedulerConfig
     {
+        private const string KeyPrefix = "ScheduleTask_";
+
         public static void AddChild(System.Xml.XmlDocument doc, System.Xml.XmlNode parent, string nodeName, string data)
         {
+            System.Xml.XmlNode node = doc.CreateElement(nodeName);
+            node.InnerText = data ?? "";
+            parent.AppendChild(node);
         }
 
         public static void AddChild(System.Xml.XmlDocument doc, System.Xml.XmlNode parent, string nodeName, DateTime data)
         {
+            AddChild(doc, parent, nodeName, System.Xml.XmlConvert.ToString(data, System.Xml.XmlDateTimeSerializationMode.RoundtripKind));
         }
 
         public static void AddChild(System.Xml.XmlDocument doc, System.Xml.XmlNode parent, string nodeName, bool data)
         {
+            AddChild(doc, parent, nodeName, System.Xml.XmlConvert.ToString(data));
         }
 
         public static void AddChild(System.Xml.XmlDocument doc, System.Xml.XmlNode parent, string nodeName, long data)
         {
+            AddChild(doc, parent, nodeName, System.Xml.XmlConvert.ToString(data));
         }
 
         /// <summary>
-        /// Currently returns null for every name, so callers must handle a null task.
+        /// The stored task of that name (switch, send/receive part, last run, schedule), or null while
+        /// none is stored.
         /// </summary>
         public static ScheduleTask Load(string name)
         {
-			return null;
+            string xml = ElviZa.Config.Settings.Default.GetValue(KeyPrefix + name) as string;
+            if (string.IsNullOrEmpty(xml))
+                return null;
+            System.Xml.XmlDocument doc = new System.Xml.XmlDocument();
+            doc.LoadXml(xml);
+            System.Xml.XmlNode root = doc.DocumentElement;
+            ScheduleTask ti = new ScheduleTask(name);
+            ti.Enabled = System.Xml.XmlConvert.ToBoolean(root["Enabled"].InnerText);
+            ti.ParticipateSendReceive = System.Xml.XmlConvert.ToBoolean(root["ParticipateSendReceive"].InnerText);
+            ti.LastRunTime = System.Xml.XmlConvert.ToDateTime(root["LastRunTime"].InnerText, System.Xml.XmlDateTimeSerializationMode.RoundtripKind);
+            System.Xml.XmlNode schedule = root["Schedule"];
+            if (schedule != null)
+            {
+                ti.Schedule = new Schedule();
+                ti.Schedule.Type = (ScheduleTypeEnum)System.Xml.XmlConvert.ToInt64(schedule["Type"].InnerText);
+                ti.Schedule.StartTime = System.Xml.XmlConvert.ToDateTime(schedule["StartTime"].InnerText, System.Xml.XmlDateTimeSerializationMode.RoundtripKind);
+                ti.Schedule.EndTime = System.Xml.XmlConvert.ToDateTime(schedule["EndTime"].InnerText, System.Xml.XmlDateTimeSerializationMode.RoundtripKind);
+                ti.Schedule.RepeatTimeSpan = (int)System.Xml.XmlConvert.ToInt64(schedule["RepeatTimeSpan"].InnerText);
+            }
+            return ti;
         }
 
         //no return code
         public static void Save(ScheduleTask ti)
         {
+            System.Xml.XmlDocument doc = new System.Xml.XmlDocument();
+            System.Xml.XmlNode root = doc.AppendChild(doc.CreateElement("ScheduleTask"));
+            AddChild(doc, root, "Name", ti.Name);
+            AddChild(doc, root, "Enabled", ti.Enabled);
+            AddChild(doc, root, "ParticipateSendReceive", ti.ParticipateSendReceive);
+            AddChild(doc, root, "LastRunTime", ti.LastRunTime);
+            if (ti.Schedule != null)
+            {
+                System.Xml.XmlNode schedule = root.AppendChild(doc.CreateElement("Schedule"));
+                AddChild(doc, schedule, "Type", (long)ti.Schedule.Type);
+                AddChild(doc, schedule, "StartTime", ti.Schedule.StartTime);
+                AddChild(doc, schedule, "EndTime", ti.Schedule.EndTime);
+                AddChild(doc, schedule, "RepeatTimeSpan", (long)ti.Schedule.RepeatTimeSpan);
+            }
+            ElviZa.Config.Settings.Default.SetValue(KeyPrefix + ti.Name, doc.OuterXml);
         }
     }
 

@@ -108,6 +108,272 @@ namespace ElviZa.Controls.Admin {
 		/// </summary>
 		private void InitializeComponent()
 		{
+			this.components = new System.ComponentModel.Container();
+			this.chkAutoRelistImmediately = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
+			this.grpGeneral = new Infragistics.Win.Misc.UltraGroupBox();
+			this.chkAlwaysRelistIfPossible = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
+			this.chkAutoRelistAll_OnlyWithSameTitle = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
+			this.chkAutoRelistAll_OnlyWithSameOptions = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
+			this.chkAutoRelistAll_OnlyWithSamePriceGroup = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
+			this.ultraLabel5 = new Infragistics.Win.Misc.UltraLabel();
+			this.chkAllowReservePriceForAllCategories = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
+			this.chkAllowBestOfferForAllCategories = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
+			this.ultraLabel7 = new Infragistics.Win.Misc.UltraLabel();
+			this.txtAbortReviseItemAfterXErrors = new CommonControls.UltraTextEditorEx();
+			this.ultraLabel6 = new Infragistics.Win.Misc.UltraLabel();
+			this.chkUseGeneralConditions = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
+			this.chkUploadEbayVariationInAlphabeticalOrder = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
+			this.autoSizeManager1 = new ElviZa.Controls.Misc.AutoSizeManager();
+			this.grpMore = new Infragistics.Win.Misc.UltraExpandableGroupBox();
+			this.ultraExpandableGroupBoxPanel1 = new Infragistics.Win.Misc.UltraExpandableGroupBoxPanel();
+			this.ultraGroupBox3 = new Infragistics.Win.Misc.UltraGroupBox();
+			this.chkAlwaysPublishResourcesBeforeListingItems = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
+			this.chkAlwaysSaveImagesFromDbToDiscBeforePublishingResources = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
+			this.ultraGroupBox2 = new Infragistics.Win.Misc.UltraGroupBox();
+			this.txtItemImportLookbackDays = new CommonControls.UltraTextEditorEx();
+			this.txtItemImportLookForwardDays = new CommonControls.UltraTextEditorEx();
+			this.ultraLabel20 = new Infragistics.Win.Misc.UltraLabel();
+			this.ultraLabel19 = new Infragistics.Win.Misc.UltraLabel();
+			this.chkDontImportEpsImages = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
+			this.ultraGroupBox1 = new Infragistics.Win.Misc.UltraGroupBox();
+			this.chkProcessPayPalPaymentsAlsoViaEbayApi = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
+			this.ultraLabel3 = new Infragistics.Win.Misc.UltraLabel();
+			this.chkDontCombineOrdersWithOrderNr = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
+			this.txtCombineOrdersWithinXDays = new CommonControls.UltraTextEditorEx();
+			this.ultraLabel4 = new Infragistics.Win.Misc.UltraLabel();
+			this.chkLogEbayApi = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
+			this.SuspendLayout();
+			// 
+			// chkAutoRelistImmediately
+			// 
+			this.chkAutoRelistImmediately.Dock = System.Windows.Forms.DockStyle.Top;
+			this.chkAutoRelistImmediately.Name = "chkAutoRelistImmediately";
+			this.chkAutoRelistImmediately.TabIndex = 0;
+			// 
+			// grpGeneral
+			// 
+			this.grpGeneral.Dock = System.Windows.Forms.DockStyle.Top;
+			this.grpGeneral.Name = "grpGeneral";
+			this.grpGeneral.TabIndex = 1;
+			// 
+			// chkAlwaysRelistIfPossible
+			// 
+			this.chkAlwaysRelistIfPossible.Dock = System.Windows.Forms.DockStyle.Top;
+			this.chkAlwaysRelistIfPossible.Name = "chkAlwaysRelistIfPossible";
+			this.chkAlwaysRelistIfPossible.TabIndex = 2;
+			// 
+			// chkAutoRelistAll_OnlyWithSameTitle
+			// 
+			this.chkAutoRelistAll_OnlyWithSameTitle.Dock = System.Windows.Forms.DockStyle.Top;
+			this.chkAutoRelistAll_OnlyWithSameTitle.Name = "chkAutoRelistAll_OnlyWithSameTitle";
+			this.chkAutoRelistAll_OnlyWithSameTitle.TabIndex = 3;
+			// 
+			// chkAutoRelistAll_OnlyWithSameOptions
+			// 
+			this.chkAutoRelistAll_OnlyWithSameOptions.Dock = System.Windows.Forms.DockStyle.Top;
+			this.chkAutoRelistAll_OnlyWithSameOptions.Name = "chkAutoRelistAll_OnlyWithSameOptions";
+			this.chkAutoRelistAll_OnlyWithSameOptions.TabIndex = 4;
+			// 
+			// chkAutoRelistAll_OnlyWithSamePriceGroup
+			// 
+			this.chkAutoRelistAll_OnlyWithSamePriceGroup.Dock = System.Windows.Forms.DockStyle.Top;
+			this.chkAutoRelistAll_OnlyWithSamePriceGroup.Name = "chkAutoRelistAll_OnlyWithSamePriceGroup";
+			this.chkAutoRelistAll_OnlyWithSamePriceGroup.TabIndex = 5;
+			// 
+			// ultraLabel5
+			// 
+			this.ultraLabel5.Dock = System.Windows.Forms.DockStyle.Top;
+			this.ultraLabel5.Name = "ultraLabel5";
+			this.ultraLabel5.TabIndex = 6;
+			// 
+			// chkAllowReservePriceForAllCategories
+			// 
+			this.chkAllowReservePriceForAllCategories.Dock = System.Windows.Forms.DockStyle.Top;
+			this.chkAllowReservePriceForAllCategories.Name = "chkAllowReservePriceForAllCategories";
+			this.chkAllowReservePriceForAllCategories.TabIndex = 7;
+			// 
+			// chkAllowBestOfferForAllCategories
+			// 
+			this.chkAllowBestOfferForAllCategories.Dock = System.Windows.Forms.DockStyle.Top;
+			this.chkAllowBestOfferForAllCategories.Name = "chkAllowBestOfferForAllCategories";
+			this.chkAllowBestOfferForAllCategories.TabIndex = 8;
+			// 
+			// ultraLabel7
+			// 
+			this.ultraLabel7.Dock = System.Windows.Forms.DockStyle.Top;
+			this.ultraLabel7.Name = "ultraLabel7";
+			this.ultraLabel7.TabIndex = 9;
+			// 
+			// txtAbortReviseItemAfterXErrors
+			// 
+			this.txtAbortReviseItemAfterXErrors.Dock = System.Windows.Forms.DockStyle.Top;
+			this.txtAbortReviseItemAfterXErrors.Name = "txtAbortReviseItemAfterXErrors";
+			this.txtAbortReviseItemAfterXErrors.TabIndex = 10;
+			// 
+			// ultraLabel6
+			// 
+			this.ultraLabel6.Dock = System.Windows.Forms.DockStyle.Top;
+			this.ultraLabel6.Name = "ultraLabel6";
+			this.ultraLabel6.TabIndex = 11;
+			// 
+			// chkUseGeneralConditions
+			// 
+			this.chkUseGeneralConditions.Dock = System.Windows.Forms.DockStyle.Top;
+			this.chkUseGeneralConditions.Name = "chkUseGeneralConditions";
+			this.chkUseGeneralConditions.TabIndex = 12;
+			// 
+			// chkUploadEbayVariationInAlphabeticalOrder
+			// 
+			this.chkUploadEbayVariationInAlphabeticalOrder.Dock = System.Windows.Forms.DockStyle.Top;
+			this.chkUploadEbayVariationInAlphabeticalOrder.Name = "chkUploadEbayVariationInAlphabeticalOrder";
+			this.chkUploadEbayVariationInAlphabeticalOrder.TabIndex = 13;
+			// 
+			// grpMore
+			// 
+			this.grpMore.Dock = System.Windows.Forms.DockStyle.Top;
+			this.grpMore.Name = "grpMore";
+			this.grpMore.TabIndex = 14;
+			// 
+			// ultraExpandableGroupBoxPanel1
+			// 
+			this.ultraExpandableGroupBoxPanel1.Dock = System.Windows.Forms.DockStyle.Top;
+			this.ultraExpandableGroupBoxPanel1.Name = "ultraExpandableGroupBoxPanel1";
+			this.ultraExpandableGroupBoxPanel1.TabIndex = 15;
+			// 
+			// ultraGroupBox3
+			// 
+			this.ultraGroupBox3.Dock = System.Windows.Forms.DockStyle.Top;
+			this.ultraGroupBox3.Name = "ultraGroupBox3";
+			this.ultraGroupBox3.TabIndex = 16;
+			// 
+			// chkAlwaysPublishResourcesBeforeListingItems
+			// 
+			this.chkAlwaysPublishResourcesBeforeListingItems.Dock = System.Windows.Forms.DockStyle.Top;
+			this.chkAlwaysPublishResourcesBeforeListingItems.Name = "chkAlwaysPublishResourcesBeforeListingItems";
+			this.chkAlwaysPublishResourcesBeforeListingItems.TabIndex = 17;
+			// 
+			// chkAlwaysSaveImagesFromDbToDiscBeforePublishingResources
+			// 
+			this.chkAlwaysSaveImagesFromDbToDiscBeforePublishingResources.Dock = System.Windows.Forms.DockStyle.Top;
+			this.chkAlwaysSaveImagesFromDbToDiscBeforePublishingResources.Name = "chkAlwaysSaveImagesFromDbToDiscBeforePublishingResources";
+			this.chkAlwaysSaveImagesFromDbToDiscBeforePublishingResources.TabIndex = 18;
+			// 
+			// ultraGroupBox2
+			// 
+			this.ultraGroupBox2.Dock = System.Windows.Forms.DockStyle.Top;
+			this.ultraGroupBox2.Name = "ultraGroupBox2";
+			this.ultraGroupBox2.TabIndex = 19;
+			// 
+			// txtItemImportLookbackDays
+			// 
+			this.txtItemImportLookbackDays.Dock = System.Windows.Forms.DockStyle.Top;
+			this.txtItemImportLookbackDays.Name = "txtItemImportLookbackDays";
+			this.txtItemImportLookbackDays.TabIndex = 20;
+			// 
+			// txtItemImportLookForwardDays
+			// 
+			this.txtItemImportLookForwardDays.Dock = System.Windows.Forms.DockStyle.Top;
+			this.txtItemImportLookForwardDays.Name = "txtItemImportLookForwardDays";
+			this.txtItemImportLookForwardDays.TabIndex = 21;
+			// 
+			// ultraLabel20
+			// 
+			this.ultraLabel20.Dock = System.Windows.Forms.DockStyle.Top;
+			this.ultraLabel20.Name = "ultraLabel20";
+			this.ultraLabel20.TabIndex = 22;
+			// 
+			// ultraLabel19
+			// 
+			this.ultraLabel19.Dock = System.Windows.Forms.DockStyle.Top;
+			this.ultraLabel19.Name = "ultraLabel19";
+			this.ultraLabel19.TabIndex = 23;
+			// 
+			// chkDontImportEpsImages
+			// 
+			this.chkDontImportEpsImages.Dock = System.Windows.Forms.DockStyle.Top;
+			this.chkDontImportEpsImages.Name = "chkDontImportEpsImages";
+			this.chkDontImportEpsImages.TabIndex = 24;
+			// 
+			// ultraGroupBox1
+			// 
+			this.ultraGroupBox1.Dock = System.Windows.Forms.DockStyle.Top;
+			this.ultraGroupBox1.Name = "ultraGroupBox1";
+			this.ultraGroupBox1.TabIndex = 25;
+			// 
+			// chkProcessPayPalPaymentsAlsoViaEbayApi
+			// 
+			this.chkProcessPayPalPaymentsAlsoViaEbayApi.Dock = System.Windows.Forms.DockStyle.Top;
+			this.chkProcessPayPalPaymentsAlsoViaEbayApi.Name = "chkProcessPayPalPaymentsAlsoViaEbayApi";
+			this.chkProcessPayPalPaymentsAlsoViaEbayApi.TabIndex = 26;
+			// 
+			// ultraLabel3
+			// 
+			this.ultraLabel3.Dock = System.Windows.Forms.DockStyle.Top;
+			this.ultraLabel3.Name = "ultraLabel3";
+			this.ultraLabel3.TabIndex = 27;
+			// 
+			// chkDontCombineOrdersWithOrderNr
+			// 
+			this.chkDontCombineOrdersWithOrderNr.Dock = System.Windows.Forms.DockStyle.Top;
+			this.chkDontCombineOrdersWithOrderNr.Name = "chkDontCombineOrdersWithOrderNr";
+			this.chkDontCombineOrdersWithOrderNr.TabIndex = 28;
+			// 
+			// txtCombineOrdersWithinXDays
+			// 
+			this.txtCombineOrdersWithinXDays.Dock = System.Windows.Forms.DockStyle.Top;
+			this.txtCombineOrdersWithinXDays.Name = "txtCombineOrdersWithinXDays";
+			this.txtCombineOrdersWithinXDays.TabIndex = 29;
+			// 
+			// ultraLabel4
+			// 
+			this.ultraLabel4.Dock = System.Windows.Forms.DockStyle.Top;
+			this.ultraLabel4.Name = "ultraLabel4";
+			this.ultraLabel4.TabIndex = 30;
+			// 
+			// chkLogEbayApi
+			// 
+			this.chkLogEbayApi.Dock = System.Windows.Forms.DockStyle.Top;
+			this.chkLogEbayApi.Name = "chkLogEbayApi";
+			this.chkLogEbayApi.TabIndex = 31;
+			// 
+			// ListingSettings
+			// 
+			this.Controls.Add(this.chkLogEbayApi);
+			this.Controls.Add(this.ultraLabel4);
+			this.Controls.Add(this.txtCombineOrdersWithinXDays);
+			this.Controls.Add(this.chkDontCombineOrdersWithOrderNr);
+			this.Controls.Add(this.ultraLabel3);
+			this.Controls.Add(this.chkProcessPayPalPaymentsAlsoViaEbayApi);
+			this.Controls.Add(this.ultraGroupBox1);
+			this.Controls.Add(this.chkDontImportEpsImages);
+			this.Controls.Add(this.ultraLabel19);
+			this.Controls.Add(this.ultraLabel20);
+			this.Controls.Add(this.txtItemImportLookForwardDays);
+			this.Controls.Add(this.txtItemImportLookbackDays);
+			this.Controls.Add(this.ultraGroupBox2);
+			this.Controls.Add(this.chkAlwaysSaveImagesFromDbToDiscBeforePublishingResources);
+			this.Controls.Add(this.chkAlwaysPublishResourcesBeforeListingItems);
+			this.Controls.Add(this.ultraGroupBox3);
+			this.Controls.Add(this.ultraExpandableGroupBoxPanel1);
+			this.Controls.Add(this.grpMore);
+			this.Controls.Add(this.chkUploadEbayVariationInAlphabeticalOrder);
+			this.Controls.Add(this.chkUseGeneralConditions);
+			this.Controls.Add(this.ultraLabel6);
+			this.Controls.Add(this.txtAbortReviseItemAfterXErrors);
+			this.Controls.Add(this.ultraLabel7);
+			this.Controls.Add(this.chkAllowBestOfferForAllCategories);
+			this.Controls.Add(this.chkAllowReservePriceForAllCategories);
+			this.Controls.Add(this.ultraLabel5);
+			this.Controls.Add(this.chkAutoRelistAll_OnlyWithSamePriceGroup);
+			this.Controls.Add(this.chkAutoRelistAll_OnlyWithSameOptions);
+			this.Controls.Add(this.chkAutoRelistAll_OnlyWithSameTitle);
+			this.Controls.Add(this.chkAlwaysRelistIfPossible);
+			this.Controls.Add(this.grpGeneral);
+			this.Controls.Add(this.chkAutoRelistImmediately);
+			this.Name = "ListingSettings";
+			this.Size = new System.Drawing.Size(500, 400);
+			this.Load += this.ListingSettings_Load;
+			this.ResumeLayout(false);
 		}
 
 		#region " Dispose "

@@ -145,7 +145,610 @@ namespace ElviZa.Controls.Admin {
 		/// </summary>
 		private void InitializeComponent()
             {
-            }
+			this.components = new System.ComponentModel.Container();
+			this.ultraLabel22 = new Infragistics.Win.Misc.UltraLabel();
+			this.cboOderSummaryOptions = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
+			this.chkAutoApproveAllNewOrdersWithClearShippingCosts = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
+			this.chkAutoApproveAllNewOrders = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
+			this.chkSetPaymentDateWhenManuallyMarkedAsPaid = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
+			this.chkAssignInvoiceNrOnlyForPaidOrders = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
+			this.chkSetInvoiceDateWhenMarkedAsPaid = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
+			this.chkIgnoreOldPaymentsForAutoAssignPayments = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
+			this.chkAutoApproveAllNewOrdersWithClearShippingCostsAndMultipleItems = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
+			this.chkAutoApproveOrdersOnlyWhenShipToSpecifiedCountries = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
+			this.txtAutoApproveOrdersOnlyWhenShipToSpecifiedCountries = new CommonControls.UltraTextEditorEx();
+			this.chkSetOrderDateWhenMarkedAsPaid = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
+			this.ultraToolTipManager1 = new UltraToolTipManager(this.components);
+			this.chkAssignInvoiceNumberForReadyForShippingOrders = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
+			this.chkShowDifferingPaypalAddressHint = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
+			this.chkUpdateOrderSummaryOnSaveOrder = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
+			this.chkSetInvoiceDateToNowWhenInvoiceNrIsAssigned = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
+			this.chkValidateShippingAddressIsDHLCodeable = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
+			this.chkAllowCreateCrediteNoteForOrderIfNoInvoiceExists = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
+			this.chkAllowOrderSplittingIfInvoiceExists = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
+			this.chkPayPalAssignment_ProcessOnlyPayPalOrders = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
+			this.chkLockOrderAfterCommitInFinalCheck = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
+			this.chkAssignPaypalAddressAsShippingAddresOnPaymentAssignment = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
+			this.chkAllowCommitNotPaidOrdersInFinalCheck = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
+			this.chkCheckShippingLabelNeededInFinalCheck = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
+			this.grpFinalCheck = new Infragistics.Win.Misc.UltraGroupBox();
+			this.chkAssignInvoiceNrForEPOSOrders = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
+			this.chkDontAutoApproveOrderWithEmptySellerVatID = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
+			this.chkShowOrdersFromAllSellerAccounts = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
+			this.chkShowObsoleteSalesView = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
+			this.lnkEditCustomerBlacklist = new Infragistics.Win.FormattedLinkLabel.UltraFormattedLinkLabel();
+			this.grpMore = new Infragistics.Win.Misc.UltraExpandableGroupBox();
+			this.ultraExpandableGroupBoxPanel1 = new Infragistics.Win.Misc.UltraExpandableGroupBoxPanel();
+			this.ultraGroupBox1 = new Infragistics.Win.Misc.UltraGroupBox();
+			this.chkAssignShippingTaxFromMainService = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
+			this.appStyleManager1 = new AppStyle.AppStyleManager(this.components);
+			this.ultraGroupBox2 = new Infragistics.Win.Misc.UltraGroupBox();
+			this.chkUseClearPriceOnRemoveVat = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
+			this.chkRemoveVatIfShippingAddressIsNotInEU = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
+			this.lnkShowCurrencyExchangeRates = new Infragistics.Win.FormattedLinkLabel.UltraFormattedLinkLabel();
+			this.ultraGroupBox3 = new Infragistics.Win.Misc.UltraGroupBox();
+			this.ultraGroupBox4 = new Infragistics.Win.Misc.UltraGroupBox();
+			this.ultraGroupBox5 = new Infragistics.Win.Misc.UltraGroupBox();
+			this.ultraGroupBox6 = new Infragistics.Win.Misc.UltraGroupBox();
+			this.ultraGroupBox7 = new Infragistics.Win.Misc.UltraGroupBox();
+			this.tableLayoutPanel8 = new System.Windows.Forms.TableLayoutPanel();
+			this.txtPdfFilenamePattern = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+			this.ultraLabel1 = new Infragistics.Win.Misc.UltraLabel();
+			this.chkOpenDestFolderAfterSavePdf = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
+			this.chkNewOrderShowDBUserSelector = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
+			this.chkUseEmailForBuyerOrderStatistics = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
+			this.ultraGroupBox8 = new Infragistics.Win.Misc.UltraGroupBox();
+			this.chkAutoTrimStockItemProductCodes = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
+			this.chkAssignStockItemsByItemTitle = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
+			this.chkAssignStockItemsBySku = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
+			this.appStyleImagePictureBox1 = new AppStyle.AppStyleImagePictureBox();
+			this.panel1 = new System.Windows.Forms.Panel();
+			this.appStyleImagePictureBox2 = new AppStyle.AppStyleImagePictureBox();
+			this.autoSizeManager1 = new ElviZa.Controls.Misc.AutoSizeManager();
+			this.chkGenerateNextStepDocumentsForReturnedOrders = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
+			this.chkAssignInvoiceNrBeforePrintInvoice = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
+			this.grpShippingNotes = new Infragistics.Win.Misc.UltraGroupBox();
+			this.chkAutoGenerateShippingNotes = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
+			this.ultraGroupBox10 = new Infragistics.Win.Misc.UltraGroupBox();
+			this.lblGenerateShippingNotesFilter = new Infragistics.Win.Misc.UltraLabel();
+			this.filterAutoGenerateShippingNotes = new ElviZa.Controls.Selectors.CustomFilterSelectorPane();
+			this.chkAutoApproveShippingNotes = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
+			this.ultraLabel3 = new Infragistics.Win.Misc.UltraLabel();
+			this.ultraLabel4 = new Infragistics.Win.Misc.UltraLabel();
+			this.neMaxWeightPerShippingParcel = new ElviZa.Controls.Misc.NumericEditor();
+			this.chkShippingNoteHandlingEnabled = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
+			this.chkSetShippedAfterCommitInFinalCheck = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
+			this.chkDontSetReadyForShippingIfShippingAddressIsInvalid = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
+			this.lnkEditCustomPaymentSettings = new Infragistics.Win.FormattedLinkLabel.UltraFormattedLinkLabel();
+			this.grpGPRS = new Infragistics.Win.Misc.UltraGroupBox();
+			this.lnkGPRS = new Infragistics.Win.FormattedLinkLabel.UltraFormattedLinkLabel();
+			this.SuspendLayout();
+			// 
+			// ultraLabel22
+			// 
+			this.ultraLabel22.Dock = System.Windows.Forms.DockStyle.Top;
+			this.ultraLabel22.Name = "ultraLabel22";
+			this.ultraLabel22.TabIndex = 0;
+			// 
+			// cboOderSummaryOptions
+			// 
+			this.cboOderSummaryOptions.Dock = System.Windows.Forms.DockStyle.Top;
+			this.cboOderSummaryOptions.Name = "cboOderSummaryOptions";
+			this.cboOderSummaryOptions.TabIndex = 1;
+			// 
+			// chkAutoApproveAllNewOrdersWithClearShippingCosts
+			// 
+			this.chkAutoApproveAllNewOrdersWithClearShippingCosts.Dock = System.Windows.Forms.DockStyle.Top;
+			this.chkAutoApproveAllNewOrdersWithClearShippingCosts.Name = "chkAutoApproveAllNewOrdersWithClearShippingCosts";
+			this.chkAutoApproveAllNewOrdersWithClearShippingCosts.TabIndex = 2;
+			// 
+			// chkAutoApproveAllNewOrders
+			// 
+			this.chkAutoApproveAllNewOrders.Dock = System.Windows.Forms.DockStyle.Top;
+			this.chkAutoApproveAllNewOrders.Name = "chkAutoApproveAllNewOrders";
+			this.chkAutoApproveAllNewOrders.TabIndex = 3;
+			// 
+			// chkSetPaymentDateWhenManuallyMarkedAsPaid
+			// 
+			this.chkSetPaymentDateWhenManuallyMarkedAsPaid.Dock = System.Windows.Forms.DockStyle.Top;
+			this.chkSetPaymentDateWhenManuallyMarkedAsPaid.Name = "chkSetPaymentDateWhenManuallyMarkedAsPaid";
+			this.chkSetPaymentDateWhenManuallyMarkedAsPaid.TabIndex = 4;
+			// 
+			// chkAssignInvoiceNrOnlyForPaidOrders
+			// 
+			this.chkAssignInvoiceNrOnlyForPaidOrders.Dock = System.Windows.Forms.DockStyle.Top;
+			this.chkAssignInvoiceNrOnlyForPaidOrders.Name = "chkAssignInvoiceNrOnlyForPaidOrders";
+			this.chkAssignInvoiceNrOnlyForPaidOrders.TabIndex = 5;
+			// 
+			// chkSetInvoiceDateWhenMarkedAsPaid
+			// 
+			this.chkSetInvoiceDateWhenMarkedAsPaid.Dock = System.Windows.Forms.DockStyle.Top;
+			this.chkSetInvoiceDateWhenMarkedAsPaid.Name = "chkSetInvoiceDateWhenMarkedAsPaid";
+			this.chkSetInvoiceDateWhenMarkedAsPaid.TabIndex = 6;
+			// 
+			// chkIgnoreOldPaymentsForAutoAssignPayments
+			// 
+			this.chkIgnoreOldPaymentsForAutoAssignPayments.Dock = System.Windows.Forms.DockStyle.Top;
+			this.chkIgnoreOldPaymentsForAutoAssignPayments.Name = "chkIgnoreOldPaymentsForAutoAssignPayments";
+			this.chkIgnoreOldPaymentsForAutoAssignPayments.TabIndex = 7;
+			// 
+			// chkAutoApproveAllNewOrdersWithClearShippingCostsAndMultipleItems
+			// 
+			this.chkAutoApproveAllNewOrdersWithClearShippingCostsAndMultipleItems.Dock = System.Windows.Forms.DockStyle.Top;
+			this.chkAutoApproveAllNewOrdersWithClearShippingCostsAndMultipleItems.Name = "chkAutoApproveAllNewOrdersWithClearShippingCostsAndMultipleItems";
+			this.chkAutoApproveAllNewOrdersWithClearShippingCostsAndMultipleItems.TabIndex = 8;
+			// 
+			// chkAutoApproveOrdersOnlyWhenShipToSpecifiedCountries
+			// 
+			this.chkAutoApproveOrdersOnlyWhenShipToSpecifiedCountries.Dock = System.Windows.Forms.DockStyle.Top;
+			this.chkAutoApproveOrdersOnlyWhenShipToSpecifiedCountries.Name = "chkAutoApproveOrdersOnlyWhenShipToSpecifiedCountries";
+			this.chkAutoApproveOrdersOnlyWhenShipToSpecifiedCountries.TabIndex = 9;
+			// 
+			// txtAutoApproveOrdersOnlyWhenShipToSpecifiedCountries
+			// 
+			this.txtAutoApproveOrdersOnlyWhenShipToSpecifiedCountries.Dock = System.Windows.Forms.DockStyle.Top;
+			this.txtAutoApproveOrdersOnlyWhenShipToSpecifiedCountries.Name = "txtAutoApproveOrdersOnlyWhenShipToSpecifiedCountries";
+			this.txtAutoApproveOrdersOnlyWhenShipToSpecifiedCountries.TabIndex = 10;
+			// 
+			// chkSetOrderDateWhenMarkedAsPaid
+			// 
+			this.chkSetOrderDateWhenMarkedAsPaid.Dock = System.Windows.Forms.DockStyle.Top;
+			this.chkSetOrderDateWhenMarkedAsPaid.Name = "chkSetOrderDateWhenMarkedAsPaid";
+			this.chkSetOrderDateWhenMarkedAsPaid.TabIndex = 11;
+			// 
+			// chkAssignInvoiceNumberForReadyForShippingOrders
+			// 
+			this.chkAssignInvoiceNumberForReadyForShippingOrders.Dock = System.Windows.Forms.DockStyle.Top;
+			this.chkAssignInvoiceNumberForReadyForShippingOrders.Name = "chkAssignInvoiceNumberForReadyForShippingOrders";
+			this.chkAssignInvoiceNumberForReadyForShippingOrders.TabIndex = 12;
+			// 
+			// chkShowDifferingPaypalAddressHint
+			// 
+			this.chkShowDifferingPaypalAddressHint.Dock = System.Windows.Forms.DockStyle.Top;
+			this.chkShowDifferingPaypalAddressHint.Name = "chkShowDifferingPaypalAddressHint";
+			this.chkShowDifferingPaypalAddressHint.TabIndex = 13;
+			// 
+			// chkUpdateOrderSummaryOnSaveOrder
+			// 
+			this.chkUpdateOrderSummaryOnSaveOrder.Dock = System.Windows.Forms.DockStyle.Top;
+			this.chkUpdateOrderSummaryOnSaveOrder.Name = "chkUpdateOrderSummaryOnSaveOrder";
+			this.chkUpdateOrderSummaryOnSaveOrder.TabIndex = 14;
+			// 
+			// chkSetInvoiceDateToNowWhenInvoiceNrIsAssigned
+			// 
+			this.chkSetInvoiceDateToNowWhenInvoiceNrIsAssigned.Dock = System.Windows.Forms.DockStyle.Top;
+			this.chkSetInvoiceDateToNowWhenInvoiceNrIsAssigned.Name = "chkSetInvoiceDateToNowWhenInvoiceNrIsAssigned";
+			this.chkSetInvoiceDateToNowWhenInvoiceNrIsAssigned.TabIndex = 15;
+			this.chkSetInvoiceDateToNowWhenInvoiceNrIsAssigned.CheckedChanged += this.chkSetInvoiceDateToNowWhenInvoiceNrIsAssigned_CheckedChanged;
+			// 
+			// chkValidateShippingAddressIsDHLCodeable
+			// 
+			this.chkValidateShippingAddressIsDHLCodeable.Dock = System.Windows.Forms.DockStyle.Top;
+			this.chkValidateShippingAddressIsDHLCodeable.Name = "chkValidateShippingAddressIsDHLCodeable";
+			this.chkValidateShippingAddressIsDHLCodeable.TabIndex = 16;
+			// 
+			// chkAllowCreateCrediteNoteForOrderIfNoInvoiceExists
+			// 
+			this.chkAllowCreateCrediteNoteForOrderIfNoInvoiceExists.Dock = System.Windows.Forms.DockStyle.Top;
+			this.chkAllowCreateCrediteNoteForOrderIfNoInvoiceExists.Name = "chkAllowCreateCrediteNoteForOrderIfNoInvoiceExists";
+			this.chkAllowCreateCrediteNoteForOrderIfNoInvoiceExists.TabIndex = 17;
+			// 
+			// chkAllowOrderSplittingIfInvoiceExists
+			// 
+			this.chkAllowOrderSplittingIfInvoiceExists.Dock = System.Windows.Forms.DockStyle.Top;
+			this.chkAllowOrderSplittingIfInvoiceExists.Name = "chkAllowOrderSplittingIfInvoiceExists";
+			this.chkAllowOrderSplittingIfInvoiceExists.TabIndex = 18;
+			// 
+			// chkPayPalAssignment_ProcessOnlyPayPalOrders
+			// 
+			this.chkPayPalAssignment_ProcessOnlyPayPalOrders.Dock = System.Windows.Forms.DockStyle.Top;
+			this.chkPayPalAssignment_ProcessOnlyPayPalOrders.Name = "chkPayPalAssignment_ProcessOnlyPayPalOrders";
+			this.chkPayPalAssignment_ProcessOnlyPayPalOrders.TabIndex = 19;
+			// 
+			// chkLockOrderAfterCommitInFinalCheck
+			// 
+			this.chkLockOrderAfterCommitInFinalCheck.Dock = System.Windows.Forms.DockStyle.Top;
+			this.chkLockOrderAfterCommitInFinalCheck.Name = "chkLockOrderAfterCommitInFinalCheck";
+			this.chkLockOrderAfterCommitInFinalCheck.TabIndex = 20;
+			// 
+			// chkAssignPaypalAddressAsShippingAddresOnPaymentAssignment
+			// 
+			this.chkAssignPaypalAddressAsShippingAddresOnPaymentAssignment.Dock = System.Windows.Forms.DockStyle.Top;
+			this.chkAssignPaypalAddressAsShippingAddresOnPaymentAssignment.Name = "chkAssignPaypalAddressAsShippingAddresOnPaymentAssignment";
+			this.chkAssignPaypalAddressAsShippingAddresOnPaymentAssignment.TabIndex = 21;
+			// 
+			// chkAllowCommitNotPaidOrdersInFinalCheck
+			// 
+			this.chkAllowCommitNotPaidOrdersInFinalCheck.Dock = System.Windows.Forms.DockStyle.Top;
+			this.chkAllowCommitNotPaidOrdersInFinalCheck.Name = "chkAllowCommitNotPaidOrdersInFinalCheck";
+			this.chkAllowCommitNotPaidOrdersInFinalCheck.TabIndex = 22;
+			// 
+			// chkCheckShippingLabelNeededInFinalCheck
+			// 
+			this.chkCheckShippingLabelNeededInFinalCheck.Dock = System.Windows.Forms.DockStyle.Top;
+			this.chkCheckShippingLabelNeededInFinalCheck.Name = "chkCheckShippingLabelNeededInFinalCheck";
+			this.chkCheckShippingLabelNeededInFinalCheck.TabIndex = 23;
+			// 
+			// grpFinalCheck
+			// 
+			this.grpFinalCheck.Dock = System.Windows.Forms.DockStyle.Top;
+			this.grpFinalCheck.Name = "grpFinalCheck";
+			this.grpFinalCheck.TabIndex = 24;
+			// 
+			// chkAssignInvoiceNrForEPOSOrders
+			// 
+			this.chkAssignInvoiceNrForEPOSOrders.Dock = System.Windows.Forms.DockStyle.Top;
+			this.chkAssignInvoiceNrForEPOSOrders.Name = "chkAssignInvoiceNrForEPOSOrders";
+			this.chkAssignInvoiceNrForEPOSOrders.TabIndex = 25;
+			// 
+			// chkDontAutoApproveOrderWithEmptySellerVatID
+			// 
+			this.chkDontAutoApproveOrderWithEmptySellerVatID.Dock = System.Windows.Forms.DockStyle.Top;
+			this.chkDontAutoApproveOrderWithEmptySellerVatID.Name = "chkDontAutoApproveOrderWithEmptySellerVatID";
+			this.chkDontAutoApproveOrderWithEmptySellerVatID.TabIndex = 26;
+			// 
+			// chkShowOrdersFromAllSellerAccounts
+			// 
+			this.chkShowOrdersFromAllSellerAccounts.Dock = System.Windows.Forms.DockStyle.Top;
+			this.chkShowOrdersFromAllSellerAccounts.Name = "chkShowOrdersFromAllSellerAccounts";
+			this.chkShowOrdersFromAllSellerAccounts.TabIndex = 27;
+			// 
+			// chkShowObsoleteSalesView
+			// 
+			this.chkShowObsoleteSalesView.Dock = System.Windows.Forms.DockStyle.Top;
+			this.chkShowObsoleteSalesView.Name = "chkShowObsoleteSalesView";
+			this.chkShowObsoleteSalesView.TabIndex = 28;
+			// 
+			// lnkEditCustomerBlacklist
+			// 
+			this.lnkEditCustomerBlacklist.Dock = System.Windows.Forms.DockStyle.Top;
+			this.lnkEditCustomerBlacklist.Name = "lnkEditCustomerBlacklist";
+			this.lnkEditCustomerBlacklist.TabIndex = 29;
+			this.lnkEditCustomerBlacklist.LinkClicked += this.lnkEditCustomerBlacklist_LinkClicked;
+			// 
+			// grpMore
+			// 
+			this.grpMore.Dock = System.Windows.Forms.DockStyle.Top;
+			this.grpMore.Name = "grpMore";
+			this.grpMore.TabIndex = 30;
+			// 
+			// ultraExpandableGroupBoxPanel1
+			// 
+			this.ultraExpandableGroupBoxPanel1.Dock = System.Windows.Forms.DockStyle.Top;
+			this.ultraExpandableGroupBoxPanel1.Name = "ultraExpandableGroupBoxPanel1";
+			this.ultraExpandableGroupBoxPanel1.TabIndex = 31;
+			// 
+			// ultraGroupBox1
+			// 
+			this.ultraGroupBox1.Dock = System.Windows.Forms.DockStyle.Top;
+			this.ultraGroupBox1.Name = "ultraGroupBox1";
+			this.ultraGroupBox1.TabIndex = 32;
+			// 
+			// chkAssignShippingTaxFromMainService
+			// 
+			this.chkAssignShippingTaxFromMainService.Dock = System.Windows.Forms.DockStyle.Top;
+			this.chkAssignShippingTaxFromMainService.Name = "chkAssignShippingTaxFromMainService";
+			this.chkAssignShippingTaxFromMainService.TabIndex = 33;
+			// 
+			// ultraGroupBox2
+			// 
+			this.ultraGroupBox2.Dock = System.Windows.Forms.DockStyle.Top;
+			this.ultraGroupBox2.Name = "ultraGroupBox2";
+			this.ultraGroupBox2.TabIndex = 34;
+			// 
+			// chkUseClearPriceOnRemoveVat
+			// 
+			this.chkUseClearPriceOnRemoveVat.Dock = System.Windows.Forms.DockStyle.Top;
+			this.chkUseClearPriceOnRemoveVat.Name = "chkUseClearPriceOnRemoveVat";
+			this.chkUseClearPriceOnRemoveVat.TabIndex = 35;
+			// 
+			// chkRemoveVatIfShippingAddressIsNotInEU
+			// 
+			this.chkRemoveVatIfShippingAddressIsNotInEU.Dock = System.Windows.Forms.DockStyle.Top;
+			this.chkRemoveVatIfShippingAddressIsNotInEU.Name = "chkRemoveVatIfShippingAddressIsNotInEU";
+			this.chkRemoveVatIfShippingAddressIsNotInEU.TabIndex = 36;
+			// 
+			// lnkShowCurrencyExchangeRates
+			// 
+			this.lnkShowCurrencyExchangeRates.Dock = System.Windows.Forms.DockStyle.Top;
+			this.lnkShowCurrencyExchangeRates.Name = "lnkShowCurrencyExchangeRates";
+			this.lnkShowCurrencyExchangeRates.TabIndex = 37;
+			this.lnkShowCurrencyExchangeRates.LinkClicked += this.lnkShowCurrencyExchangeRates_LinkClicked;
+			// 
+			// ultraGroupBox3
+			// 
+			this.ultraGroupBox3.Dock = System.Windows.Forms.DockStyle.Top;
+			this.ultraGroupBox3.Name = "ultraGroupBox3";
+			this.ultraGroupBox3.TabIndex = 38;
+			// 
+			// ultraGroupBox4
+			// 
+			this.ultraGroupBox4.Dock = System.Windows.Forms.DockStyle.Top;
+			this.ultraGroupBox4.Name = "ultraGroupBox4";
+			this.ultraGroupBox4.TabIndex = 39;
+			// 
+			// ultraGroupBox5
+			// 
+			this.ultraGroupBox5.Dock = System.Windows.Forms.DockStyle.Top;
+			this.ultraGroupBox5.Name = "ultraGroupBox5";
+			this.ultraGroupBox5.TabIndex = 40;
+			// 
+			// ultraGroupBox6
+			// 
+			this.ultraGroupBox6.Dock = System.Windows.Forms.DockStyle.Top;
+			this.ultraGroupBox6.Name = "ultraGroupBox6";
+			this.ultraGroupBox6.TabIndex = 41;
+			// 
+			// ultraGroupBox7
+			// 
+			this.ultraGroupBox7.Dock = System.Windows.Forms.DockStyle.Top;
+			this.ultraGroupBox7.Name = "ultraGroupBox7";
+			this.ultraGroupBox7.TabIndex = 42;
+			// 
+			// tableLayoutPanel8
+			// 
+			this.tableLayoutPanel8.Dock = System.Windows.Forms.DockStyle.Top;
+			this.tableLayoutPanel8.Name = "tableLayoutPanel8";
+			this.tableLayoutPanel8.TabIndex = 43;
+			// 
+			// txtPdfFilenamePattern
+			// 
+			this.txtPdfFilenamePattern.Dock = System.Windows.Forms.DockStyle.Top;
+			this.txtPdfFilenamePattern.Name = "txtPdfFilenamePattern";
+			this.txtPdfFilenamePattern.TabIndex = 44;
+			// 
+			// ultraLabel1
+			// 
+			this.ultraLabel1.Dock = System.Windows.Forms.DockStyle.Top;
+			this.ultraLabel1.Name = "ultraLabel1";
+			this.ultraLabel1.TabIndex = 45;
+			// 
+			// chkOpenDestFolderAfterSavePdf
+			// 
+			this.chkOpenDestFolderAfterSavePdf.Dock = System.Windows.Forms.DockStyle.Top;
+			this.chkOpenDestFolderAfterSavePdf.Name = "chkOpenDestFolderAfterSavePdf";
+			this.chkOpenDestFolderAfterSavePdf.TabIndex = 46;
+			// 
+			// chkNewOrderShowDBUserSelector
+			// 
+			this.chkNewOrderShowDBUserSelector.Dock = System.Windows.Forms.DockStyle.Top;
+			this.chkNewOrderShowDBUserSelector.Name = "chkNewOrderShowDBUserSelector";
+			this.chkNewOrderShowDBUserSelector.TabIndex = 47;
+			// 
+			// chkUseEmailForBuyerOrderStatistics
+			// 
+			this.chkUseEmailForBuyerOrderStatistics.Dock = System.Windows.Forms.DockStyle.Top;
+			this.chkUseEmailForBuyerOrderStatistics.Name = "chkUseEmailForBuyerOrderStatistics";
+			this.chkUseEmailForBuyerOrderStatistics.TabIndex = 48;
+			// 
+			// ultraGroupBox8
+			// 
+			this.ultraGroupBox8.Dock = System.Windows.Forms.DockStyle.Top;
+			this.ultraGroupBox8.Name = "ultraGroupBox8";
+			this.ultraGroupBox8.TabIndex = 49;
+			// 
+			// chkAutoTrimStockItemProductCodes
+			// 
+			this.chkAutoTrimStockItemProductCodes.Dock = System.Windows.Forms.DockStyle.Top;
+			this.chkAutoTrimStockItemProductCodes.Name = "chkAutoTrimStockItemProductCodes";
+			this.chkAutoTrimStockItemProductCodes.TabIndex = 50;
+			// 
+			// chkAssignStockItemsByItemTitle
+			// 
+			this.chkAssignStockItemsByItemTitle.Dock = System.Windows.Forms.DockStyle.Top;
+			this.chkAssignStockItemsByItemTitle.Name = "chkAssignStockItemsByItemTitle";
+			this.chkAssignStockItemsByItemTitle.TabIndex = 51;
+			// 
+			// chkAssignStockItemsBySku
+			// 
+			this.chkAssignStockItemsBySku.Dock = System.Windows.Forms.DockStyle.Top;
+			this.chkAssignStockItemsBySku.Name = "chkAssignStockItemsBySku";
+			this.chkAssignStockItemsBySku.TabIndex = 52;
+			// 
+			// appStyleImagePictureBox1
+			// 
+			this.appStyleImagePictureBox1.Dock = System.Windows.Forms.DockStyle.Top;
+			this.appStyleImagePictureBox1.Name = "appStyleImagePictureBox1";
+			this.appStyleImagePictureBox1.TabIndex = 53;
+			// 
+			// panel1
+			// 
+			this.panel1.Dock = System.Windows.Forms.DockStyle.Top;
+			this.panel1.Name = "panel1";
+			this.panel1.TabIndex = 54;
+			// 
+			// appStyleImagePictureBox2
+			// 
+			this.appStyleImagePictureBox2.Dock = System.Windows.Forms.DockStyle.Top;
+			this.appStyleImagePictureBox2.Name = "appStyleImagePictureBox2";
+			this.appStyleImagePictureBox2.TabIndex = 55;
+			// 
+			// chkGenerateNextStepDocumentsForReturnedOrders
+			// 
+			this.chkGenerateNextStepDocumentsForReturnedOrders.Dock = System.Windows.Forms.DockStyle.Top;
+			this.chkGenerateNextStepDocumentsForReturnedOrders.Name = "chkGenerateNextStepDocumentsForReturnedOrders";
+			this.chkGenerateNextStepDocumentsForReturnedOrders.TabIndex = 56;
+			// 
+			// chkAssignInvoiceNrBeforePrintInvoice
+			// 
+			this.chkAssignInvoiceNrBeforePrintInvoice.Dock = System.Windows.Forms.DockStyle.Top;
+			this.chkAssignInvoiceNrBeforePrintInvoice.Name = "chkAssignInvoiceNrBeforePrintInvoice";
+			this.chkAssignInvoiceNrBeforePrintInvoice.TabIndex = 57;
+			// 
+			// grpShippingNotes
+			// 
+			this.grpShippingNotes.Dock = System.Windows.Forms.DockStyle.Top;
+			this.grpShippingNotes.Name = "grpShippingNotes";
+			this.grpShippingNotes.TabIndex = 58;
+			// 
+			// chkAutoGenerateShippingNotes
+			// 
+			this.chkAutoGenerateShippingNotes.Dock = System.Windows.Forms.DockStyle.Top;
+			this.chkAutoGenerateShippingNotes.Name = "chkAutoGenerateShippingNotes";
+			this.chkAutoGenerateShippingNotes.TabIndex = 59;
+			// 
+			// ultraGroupBox10
+			// 
+			this.ultraGroupBox10.Dock = System.Windows.Forms.DockStyle.Top;
+			this.ultraGroupBox10.Name = "ultraGroupBox10";
+			this.ultraGroupBox10.TabIndex = 60;
+			// 
+			// lblGenerateShippingNotesFilter
+			// 
+			this.lblGenerateShippingNotesFilter.Dock = System.Windows.Forms.DockStyle.Top;
+			this.lblGenerateShippingNotesFilter.Name = "lblGenerateShippingNotesFilter";
+			this.lblGenerateShippingNotesFilter.TabIndex = 61;
+			// 
+			// filterAutoGenerateShippingNotes
+			// 
+			this.filterAutoGenerateShippingNotes.Dock = System.Windows.Forms.DockStyle.Top;
+			this.filterAutoGenerateShippingNotes.Name = "filterAutoGenerateShippingNotes";
+			this.filterAutoGenerateShippingNotes.TabIndex = 62;
+			this.filterAutoGenerateShippingNotes.FilterChanged += this.FilterAutoGenerateShippingNotes_FilterChanged;
+			// 
+			// chkAutoApproveShippingNotes
+			// 
+			this.chkAutoApproveShippingNotes.Dock = System.Windows.Forms.DockStyle.Top;
+			this.chkAutoApproveShippingNotes.Name = "chkAutoApproveShippingNotes";
+			this.chkAutoApproveShippingNotes.TabIndex = 63;
+			// 
+			// ultraLabel3
+			// 
+			this.ultraLabel3.Dock = System.Windows.Forms.DockStyle.Top;
+			this.ultraLabel3.Name = "ultraLabel3";
+			this.ultraLabel3.TabIndex = 64;
+			// 
+			// ultraLabel4
+			// 
+			this.ultraLabel4.Dock = System.Windows.Forms.DockStyle.Top;
+			this.ultraLabel4.Name = "ultraLabel4";
+			this.ultraLabel4.TabIndex = 65;
+			// 
+			// neMaxWeightPerShippingParcel
+			// 
+			this.neMaxWeightPerShippingParcel.Dock = System.Windows.Forms.DockStyle.Top;
+			this.neMaxWeightPerShippingParcel.Name = "neMaxWeightPerShippingParcel";
+			this.neMaxWeightPerShippingParcel.TabIndex = 66;
+			// 
+			// chkShippingNoteHandlingEnabled
+			// 
+			this.chkShippingNoteHandlingEnabled.Dock = System.Windows.Forms.DockStyle.Top;
+			this.chkShippingNoteHandlingEnabled.Name = "chkShippingNoteHandlingEnabled";
+			this.chkShippingNoteHandlingEnabled.TabIndex = 67;
+			this.chkShippingNoteHandlingEnabled.CheckedChanged += this.chkShippingNoteHandlingEnabled_CheckedChanged;
+			// 
+			// chkSetShippedAfterCommitInFinalCheck
+			// 
+			this.chkSetShippedAfterCommitInFinalCheck.Dock = System.Windows.Forms.DockStyle.Top;
+			this.chkSetShippedAfterCommitInFinalCheck.Name = "chkSetShippedAfterCommitInFinalCheck";
+			this.chkSetShippedAfterCommitInFinalCheck.TabIndex = 68;
+			// 
+			// chkDontSetReadyForShippingIfShippingAddressIsInvalid
+			// 
+			this.chkDontSetReadyForShippingIfShippingAddressIsInvalid.Dock = System.Windows.Forms.DockStyle.Top;
+			this.chkDontSetReadyForShippingIfShippingAddressIsInvalid.Name = "chkDontSetReadyForShippingIfShippingAddressIsInvalid";
+			this.chkDontSetReadyForShippingIfShippingAddressIsInvalid.TabIndex = 69;
+			// 
+			// lnkEditCustomPaymentSettings
+			// 
+			this.lnkEditCustomPaymentSettings.Dock = System.Windows.Forms.DockStyle.Top;
+			this.lnkEditCustomPaymentSettings.Name = "lnkEditCustomPaymentSettings";
+			this.lnkEditCustomPaymentSettings.TabIndex = 70;
+			this.lnkEditCustomPaymentSettings.LinkClicked += this.LnkEditCustomPaymentSettings_LinkClicked;
+			// 
+			// grpGPRS
+			// 
+			this.grpGPRS.Dock = System.Windows.Forms.DockStyle.Top;
+			this.grpGPRS.Name = "grpGPRS";
+			this.grpGPRS.TabIndex = 71;
+			// 
+			// lnkGPRS
+			// 
+			this.lnkGPRS.Dock = System.Windows.Forms.DockStyle.Top;
+			this.lnkGPRS.Name = "lnkGPRS";
+			this.lnkGPRS.TabIndex = 72;
+			this.lnkGPRS.LinkClicked += this.lnkGPRS_LinkClicked;
+			// 
+			// OrderSettings
+			// 
+			this.Controls.Add(this.lnkGPRS);
+			this.Controls.Add(this.grpGPRS);
+			this.Controls.Add(this.lnkEditCustomPaymentSettings);
+			this.Controls.Add(this.chkDontSetReadyForShippingIfShippingAddressIsInvalid);
+			this.Controls.Add(this.chkSetShippedAfterCommitInFinalCheck);
+			this.Controls.Add(this.chkShippingNoteHandlingEnabled);
+			this.Controls.Add(this.neMaxWeightPerShippingParcel);
+			this.Controls.Add(this.ultraLabel4);
+			this.Controls.Add(this.ultraLabel3);
+			this.Controls.Add(this.chkAutoApproveShippingNotes);
+			this.Controls.Add(this.filterAutoGenerateShippingNotes);
+			this.Controls.Add(this.lblGenerateShippingNotesFilter);
+			this.Controls.Add(this.ultraGroupBox10);
+			this.Controls.Add(this.chkAutoGenerateShippingNotes);
+			this.Controls.Add(this.grpShippingNotes);
+			this.Controls.Add(this.chkAssignInvoiceNrBeforePrintInvoice);
+			this.Controls.Add(this.chkGenerateNextStepDocumentsForReturnedOrders);
+			this.Controls.Add(this.appStyleImagePictureBox2);
+			this.Controls.Add(this.panel1);
+			this.Controls.Add(this.appStyleImagePictureBox1);
+			this.Controls.Add(this.chkAssignStockItemsBySku);
+			this.Controls.Add(this.chkAssignStockItemsByItemTitle);
+			this.Controls.Add(this.chkAutoTrimStockItemProductCodes);
+			this.Controls.Add(this.ultraGroupBox8);
+			this.Controls.Add(this.chkUseEmailForBuyerOrderStatistics);
+			this.Controls.Add(this.chkNewOrderShowDBUserSelector);
+			this.Controls.Add(this.chkOpenDestFolderAfterSavePdf);
+			this.Controls.Add(this.ultraLabel1);
+			this.Controls.Add(this.txtPdfFilenamePattern);
+			this.Controls.Add(this.tableLayoutPanel8);
+			this.Controls.Add(this.ultraGroupBox7);
+			this.Controls.Add(this.ultraGroupBox6);
+			this.Controls.Add(this.ultraGroupBox5);
+			this.Controls.Add(this.ultraGroupBox4);
+			this.Controls.Add(this.ultraGroupBox3);
+			this.Controls.Add(this.lnkShowCurrencyExchangeRates);
+			this.Controls.Add(this.chkRemoveVatIfShippingAddressIsNotInEU);
+			this.Controls.Add(this.chkUseClearPriceOnRemoveVat);
+			this.Controls.Add(this.ultraGroupBox2);
+			this.Controls.Add(this.chkAssignShippingTaxFromMainService);
+			this.Controls.Add(this.ultraGroupBox1);
+			this.Controls.Add(this.ultraExpandableGroupBoxPanel1);
+			this.Controls.Add(this.grpMore);
+			this.Controls.Add(this.lnkEditCustomerBlacklist);
+			this.Controls.Add(this.chkShowObsoleteSalesView);
+			this.Controls.Add(this.chkShowOrdersFromAllSellerAccounts);
+			this.Controls.Add(this.chkDontAutoApproveOrderWithEmptySellerVatID);
+			this.Controls.Add(this.chkAssignInvoiceNrForEPOSOrders);
+			this.Controls.Add(this.grpFinalCheck);
+			this.Controls.Add(this.chkCheckShippingLabelNeededInFinalCheck);
+			this.Controls.Add(this.chkAllowCommitNotPaidOrdersInFinalCheck);
+			this.Controls.Add(this.chkAssignPaypalAddressAsShippingAddresOnPaymentAssignment);
+			this.Controls.Add(this.chkLockOrderAfterCommitInFinalCheck);
+			this.Controls.Add(this.chkPayPalAssignment_ProcessOnlyPayPalOrders);
+			this.Controls.Add(this.chkAllowOrderSplittingIfInvoiceExists);
+			this.Controls.Add(this.chkAllowCreateCrediteNoteForOrderIfNoInvoiceExists);
+			this.Controls.Add(this.chkValidateShippingAddressIsDHLCodeable);
+			this.Controls.Add(this.chkSetInvoiceDateToNowWhenInvoiceNrIsAssigned);
+			this.Controls.Add(this.chkUpdateOrderSummaryOnSaveOrder);
+			this.Controls.Add(this.chkShowDifferingPaypalAddressHint);
+			this.Controls.Add(this.chkAssignInvoiceNumberForReadyForShippingOrders);
+			this.Controls.Add(this.chkSetOrderDateWhenMarkedAsPaid);
+			this.Controls.Add(this.txtAutoApproveOrdersOnlyWhenShipToSpecifiedCountries);
+			this.Controls.Add(this.chkAutoApproveOrdersOnlyWhenShipToSpecifiedCountries);
+			this.Controls.Add(this.chkAutoApproveAllNewOrdersWithClearShippingCostsAndMultipleItems);
+			this.Controls.Add(this.chkIgnoreOldPaymentsForAutoAssignPayments);
+			this.Controls.Add(this.chkSetInvoiceDateWhenMarkedAsPaid);
+			this.Controls.Add(this.chkAssignInvoiceNrOnlyForPaidOrders);
+			this.Controls.Add(this.chkSetPaymentDateWhenManuallyMarkedAsPaid);
+			this.Controls.Add(this.chkAutoApproveAllNewOrders);
+			this.Controls.Add(this.chkAutoApproveAllNewOrdersWithClearShippingCosts);
+			this.Controls.Add(this.cboOderSummaryOptions);
+			this.Controls.Add(this.ultraLabel22);
+			this.Name = "OrderSettings";
+			this.Size = new System.Drawing.Size(500, 400);
+			this.Load += this.OrderSettings_Load;
+			this.ResumeLayout(false);
+		}
 
 		#endregion
 

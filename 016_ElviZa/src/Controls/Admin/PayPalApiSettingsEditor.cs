@@ -60,7 +60,89 @@ namespace ElviZa.Controls.Admin {
 
 		private void InitializeComponent()
 			{
-			}
+			this.components = new System.ComponentModel.Container();
+			this.txtPayPalApiSignature = new CommonControls.UltraTextEditorEx();
+			this.ultraLabel5 = new Infragistics.Win.Misc.UltraLabel();
+			this.txtPayPalApiPassword = new CommonControls.UltraTextEditorEx();
+			this.ultraLabel3 = new Infragistics.Win.Misc.UltraLabel();
+			this.txtPayPalApiUsername = new CommonControls.UltraTextEditorEx();
+			this.ultraLabel4 = new Infragistics.Win.Misc.UltraLabel();
+			this.appHelpProvider1 = new AppHelpProvider();
+			this.txtDisplayText = new CommonControls.UltraTextEditorEx();
+			this.ultraLabel1 = new Infragistics.Win.Misc.UltraLabel();
+			this.chkAktive = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
+			this.SuspendLayout();
+			// 
+			// txtPayPalApiSignature
+			// 
+			this.txtPayPalApiSignature.Dock = System.Windows.Forms.DockStyle.Top;
+			this.txtPayPalApiSignature.Name = "txtPayPalApiSignature";
+			this.txtPayPalApiSignature.TabIndex = 0;
+			// 
+			// ultraLabel5
+			// 
+			this.ultraLabel5.Dock = System.Windows.Forms.DockStyle.Top;
+			this.ultraLabel5.Name = "ultraLabel5";
+			this.ultraLabel5.TabIndex = 1;
+			// 
+			// txtPayPalApiPassword
+			// 
+			this.txtPayPalApiPassword.Dock = System.Windows.Forms.DockStyle.Top;
+			this.txtPayPalApiPassword.Name = "txtPayPalApiPassword";
+			this.txtPayPalApiPassword.TabIndex = 2;
+			// 
+			// ultraLabel3
+			// 
+			this.ultraLabel3.Dock = System.Windows.Forms.DockStyle.Top;
+			this.ultraLabel3.Name = "ultraLabel3";
+			this.ultraLabel3.TabIndex = 3;
+			// 
+			// txtPayPalApiUsername
+			// 
+			this.txtPayPalApiUsername.Dock = System.Windows.Forms.DockStyle.Top;
+			this.txtPayPalApiUsername.Name = "txtPayPalApiUsername";
+			this.txtPayPalApiUsername.TabIndex = 4;
+			// 
+			// ultraLabel4
+			// 
+			this.ultraLabel4.Dock = System.Windows.Forms.DockStyle.Top;
+			this.ultraLabel4.Name = "ultraLabel4";
+			this.ultraLabel4.TabIndex = 5;
+			// 
+			// txtDisplayText
+			// 
+			this.txtDisplayText.Dock = System.Windows.Forms.DockStyle.Top;
+			this.txtDisplayText.Name = "txtDisplayText";
+			this.txtDisplayText.TabIndex = 6;
+			// 
+			// ultraLabel1
+			// 
+			this.ultraLabel1.Dock = System.Windows.Forms.DockStyle.Top;
+			this.ultraLabel1.Name = "ultraLabel1";
+			this.ultraLabel1.TabIndex = 7;
+			// 
+			// chkAktive
+			// 
+			this.chkAktive.Dock = System.Windows.Forms.DockStyle.Top;
+			this.chkAktive.Name = "chkAktive";
+			this.chkAktive.TabIndex = 8;
+			// 
+			// PayPalApiSettingsEditor
+			// 
+			this.Controls.Add(this.chkAktive);
+			this.Controls.Add(this.ultraLabel1);
+			this.Controls.Add(this.txtDisplayText);
+			this.Controls.Add(this.ultraLabel4);
+			this.Controls.Add(this.txtPayPalApiUsername);
+			this.Controls.Add(this.ultraLabel3);
+			this.Controls.Add(this.txtPayPalApiPassword);
+			this.Controls.Add(this.ultraLabel5);
+			this.Controls.Add(this.txtPayPalApiSignature);
+			this.Name = "PayPalApiSettingsEditor";
+			this.Size = new System.Drawing.Size(500, 400);
+			this.Load += this.PayPalApiSettings_Load;
+			this.ResumeLayout(false);
+		}
 		#endregion
 
 		#region " Konstruktor "	

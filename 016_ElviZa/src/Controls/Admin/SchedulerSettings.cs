@@ -101,9 +101,24 @@ namespace ElviZa.Controls.Admin
 			
 		}
 
+		/// <summary>
+		/// Lists the scheduler's listed tasks (EbayTasks), each checked while it is switched on, and the
+		/// scheduler's own switch.
+		/// </summary>
 		private void LoadTasks()
 		{
-			
+			_LoadDone = false;
+			lstSchedule.Items.Clear();
+			chkRunScheduler.Checked = CustomerConfiguration.Default.EnableScheduler;
+			if (EbayTasks.Instance != null)
+			{
+				foreach (ScheduleTask task in EbayTasks.Instance.Scheduler.List)
+				{
+					if (task.ShowInList)
+						AddListViewItem(task).CheckState = task.Enabled ? CheckState.Checked : CheckState.Unchecked;
+				}
+			}
+			_LoadDone = true;
 		}
 
 		private UltraListViewItem AddListViewItem(ScheduleTask x_Task)
@@ -181,7 +196,8 @@ namespace ElviZa.Controls.Admin
 
 		private void buttonSelectAll_Click(object sender, EventArgs e)
 		{
-			
+			foreach (UltraListViewItem i in lstSchedule.Items)
+				i.CheckState = CheckState.Checked;
 		}
 
 		private void ulvSchedule_ItemDoubleClick(object sender, Infragistics.Win.UltraWinListView.ItemDoubleClickEventArgs e)
@@ -191,12 +207,14 @@ namespace ElviZa.Controls.Admin
 
 		private void buttonUnselAll_Click(object sender, EventArgs e)
 		{
-			
+			foreach (UltraListViewItem i in lstSchedule.Items)
+				i.CheckState = CheckState.Unchecked;
 		}
 
 		private void buttonRevertSel_Click(object sender, EventArgs e)
 		{
-			
+			foreach (UltraListViewItem i in lstSchedule.Items)
+				i.CheckState = i.CheckState == CheckState.Checked ? CheckState.Unchecked : CheckState.Checked;
 		}
 
 		private void UpdateListviewItemsState()
@@ -241,6 +259,7 @@ namespace ElviZa.Controls.Admin
 			this.lstSchedule.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.lstSchedule.Name = "lstSchedule";
 			this.lstSchedule.View = Infragistics.Win.UltraWinListView.UltraListViewStyle.Details;
+			this.lstSchedule.CheckBoxes = true;
 			this.lstSchedule.ItemCheckStateChanging += this.ulvSchedule_ItemCheckStateChanging;
 			this.lstSchedule.ItemCheckStateChanged += this.ulvSchedule_ItemCheckStateChanged;
 			this.lstSchedule.ItemSelectionChanged += this.ulvSchedule_ItemSelectionChanged;

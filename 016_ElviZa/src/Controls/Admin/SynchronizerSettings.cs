@@ -16,6 +16,7 @@ namespace ElviZa.Controls.Admin {
         /// </summary>
         private System.ComponentModel.IContainer components = null;
         private Infragistics.Win.Misc.UltraLabel lblHeader;
+        private Utils.Controls.SettingListEditor settingListEditor1;
 
         /// <summary>
         /// User ID given to Init; -1 is Init's default when the caller passes none.
@@ -24,6 +25,34 @@ namespace ElviZa.Controls.Admin {
 
         private void InitializeComponent()
             {
+                this.components = new System.ComponentModel.Container();
+                this.lblHeader = new Infragistics.Win.Misc.UltraLabel();
+                this.settingListEditor1 = new Utils.Controls.SettingListEditor();
+                this.SuspendLayout();
+                // 
+                // lblHeader
+                // 
+                this.lblHeader.Dock = System.Windows.Forms.DockStyle.Top;
+                this.lblHeader.Name = "lblHeader";
+                this.lblHeader.TabIndex = 0;
+                // 
+                // settingListEditor1
+                // 
+                this.settingListEditor1.Dock = System.Windows.Forms.DockStyle.Fill;
+                this.settingListEditor1.Name = "settingListEditor1";
+                this.settingListEditor1.TabIndex = 1;
+                this.settingListEditor1.RemoveSetting += this.settingListEditor1_RemoveSetting;
+                this.settingListEditor1.EditSetting += this.settingListEditor1_EditSetting;
+                this.settingListEditor1.AddSetting += this.settingListEditor1_AddSetting;
+                // 
+                // SynchronizerSettings
+                // 
+                this.Controls.Add(this.settingListEditor1);
+                this.Controls.Add(this.lblHeader);
+                this.Name = "SynchronizerSettings";
+                this.Size = new System.Drawing.Size(500, 400);
+                this.Load += this.SynchronizerSettings_Load;
+                this.ResumeLayout(false);
             }
 		#endregion
 

@@ -1,16 +1,32 @@
+using System;
 using System.Collections.Generic;
+using ElviZa.DAL.DatabaseSpecific;
+using ElviZa.DAL.EntityClasses;
+using ElviZa.DAL.HelperClasses;
+using SD.LLBLGen.Pro.ORMSupportClasses;
 
 namespace ElviZa.Config
 {
     /// <summary>
-    /// The local settings of this installation, as the configuration file holds them: named text
-    /// values, per user where a user id is given (0: for all users). The program's own start state
-    /// sits beside them.
+    /// The settings of this installation: named text values, per user where a user id is given (0:
+    /// for all users). Once Load has read them for an environment, they are kept in the database's
+    /// app settings (APPSETTINGS: the environment, the DbUser or none, no site, DATAKEY, DATAVALUE) and
+    /// every value set is written there at once. The program's own start state sits beside them.
     /// </summary>
     public class Settings
     {
         private static Settings _Default = new Settings();
         private readonly Dictionary<string, string> _Values = new Dictionary<string, string>();
+
+        /// <summary>
+        /// The environment the values are stored for; null while they are kept in memory only.
+        /// </summary>
+        private int? _EnvironmentId;
+
+        /// <summary>
+        /// Keys (with their user) whose value is not stored yet: set before Load, or not written.
+        /// </summary>
+        private readonly Dictionary<string, KeyValuePair<string, int>> _Unstored = new Dictionary<string, KeyValuePair<string, int>>();
 
         public static Settings Default
         {
@@ -61,14 +77,120 @@ namespace ElviZa.Config
         /// </summary>
         public void SetValue(string x_Key, string x_Value, int x_UserId)
         {
+            string l_StoreKey = GetStoreKey(x_Key, x_UserId);
+            int? l_EnvironmentId;
             lock (_Values)
             {
                 if (x_Value == null)
-                    _Values.Remove(GetStoreKey(x_Key, x_UserId));
+                    _Values.Remove(l_StoreKey);
                 else
-                    _Values[GetStoreKey(x_Key, x_UserId)] = x_Value;
+                    _Values[l_StoreKey] = x_Value;
+                _Unstored[l_StoreKey] = new KeyValuePair<string, int>(x_Key, x_UserId);
+                l_EnvironmentId = _EnvironmentId;
+            }
+            if (l_EnvironmentId != null)
+                Store(l_EnvironmentId.Value, l_StoreKey);
+        }
+
+        #region Database
+
+        /// <summary>
+        /// Reads the values stored for the environment: those for all users and, with a DbUser
+        /// (0: every user's), that user's. They replace the values held; from now on every value set
+        /// is stored for this environment.
+        /// </summary>
+        public void Load(int x_EnvironmentId, int x_DbUserId)
+        {
+            RelationPredicateBucket l_Filter = new RelationPredicateBucket(AppsettingsFields.EnvironmentID == x_EnvironmentId & AppsettingsFields.SiteID == DBNull.Value);
+            if (x_DbUserId != 0)
+                l_Filter.PredicateExpression.Add(AppsettingsFields.DbUserID == DBNull.Value | AppsettingsFields.DbUserID == 0 | AppsettingsFields.DbUserID == x_DbUserId);
+            EntityCollection<AppsettingsEntity> l_Rows = new EntityCollection<AppsettingsEntity>();
+            using (DataAccessAdapter l_Adapter = new DataAccessAdapter())
+                l_Adapter.FetchEntityCollection(l_Rows, l_Filter);
+
+            lock (_Values)
+            {
+                _Values.Clear();
+                _Unstored.Clear();
+                foreach (AppsettingsEntity l_Row in l_Rows)
+                {
+                    if (l_Row.DataValue != null)
+                        _Values[GetStoreKey(l_Row.DataKey, l_Row.DbUserID)] = l_Row.DataValue;
+                }
+                _EnvironmentId = x_EnvironmentId;
             }
         }
+
+        /// <summary>
+        /// Stores every value not stored yet (set before Load, or whose writing failed); false while
+        /// no environment is loaded or a value could not be written.
+        /// </summary>
+        public bool Save()
+        {
+            int? l_EnvironmentId;
+            List<string> l_Keys;
+            lock (_Values)
+            {
+                l_EnvironmentId = _EnvironmentId;
+                l_Keys = new List<string>(_Unstored.Keys);
+            }
+            if (l_EnvironmentId == null)
+                return false;
+            bool l_Ok = true;
+            foreach (string l_StoreKey in l_Keys)
+                l_Ok &= Store(l_EnvironmentId.Value, l_StoreKey);
+            return l_Ok;
+        }
+
+        /// <summary>
+        /// Writes the value held under the store key (none: its row is deleted) as the row of its key
+        /// and user for the environment; false, and left unstored, when the database refuses it.
+        /// </summary>
+        private bool Store(int x_EnvironmentId, string x_StoreKey)
+        {
+            KeyValuePair<string, int> l_Key;
+            string l_Value;
+            lock (_Values)
+            {
+                if (!_Unstored.TryGetValue(x_StoreKey, out l_Key))
+                    return true;
+                _Unstored.Remove(x_StoreKey);
+                _Values.TryGetValue(x_StoreKey, out l_Value);
+            }
+            try
+            {
+                RelationPredicateBucket l_Filter = new RelationPredicateBucket(AppsettingsFields.EnvironmentID == x_EnvironmentId & AppsettingsFields.SiteID == DBNull.Value & AppsettingsFields.DataKey == l_Key.Key);
+                l_Filter.PredicateExpression.Add(l_Key.Value == 0 ? (IPredicate)(AppsettingsFields.DbUserID == DBNull.Value | AppsettingsFields.DbUserID == 0) : AppsettingsFields.DbUserID == l_Key.Value);
+                using (DataAccessAdapter l_Adapter = new DataAccessAdapter())
+                {
+                    if (l_Value == null)
+                    {
+                        l_Adapter.DeleteEntitiesDirectly(typeof(AppsettingsEntity), l_Filter);
+                        return true;
+                    }
+                    EntityCollection<AppsettingsEntity> l_Rows = new EntityCollection<AppsettingsEntity>();
+                    l_Adapter.FetchEntityCollection(l_Rows, l_Filter, 1);
+                    AppsettingsEntity l_Row = l_Rows.Count > 0 ? l_Rows[0] : new AppsettingsEntity { EnvironmentID = x_EnvironmentId, DataKey = l_Key.Key };
+                    if (l_Key.Value != 0)
+                        l_Row.DbUserID = l_Key.Value;
+                    l_Row.DataValue = l_Value;
+                    l_Adapter.SaveEntity(l_Row);
+                }
+                return true;
+            }
+            catch (Exception ex)
+            {
+                System.Diagnostics.Trace.TraceError(l_Key.Key + ": " + ex.Message);
+                lock (_Values)
+                {
+                    if (!_Unstored.ContainsKey(x_StoreKey))
+                        _Unstored[x_StoreKey] = l_Key;
+                }
+                return false;
+            }
+        }
+
+        #endregion
 
         private static string GetStoreKey(string x_Key, int x_UserId)
         {
