@@ -18,9 +18,10 @@ namespace ElviZa.DHLGkv34 {
         public string country {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string); }
+                return this.countryField; }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.countryField = value;
             }
         }
         
@@ -28,9 +29,10 @@ namespace ElviZa.DHLGkv34 {
         public string countryISOCode {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string); }
+                return this.countryISOCodeField; }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.countryISOCodeField = value;
             }
         }
         
@@ -38,9 +40,10 @@ namespace ElviZa.DHLGkv34 {
         public string state {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string); }
+                return this.stateField; }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.stateField = value;
             }
         }
 
@@ -77,9 +80,10 @@ namespace ElviZa.DHLGkv34 {
         public string phone {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string); }
+                return this.phoneField; }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.phoneField = value;
             }
         }
         
@@ -87,9 +91,10 @@ namespace ElviZa.DHLGkv34 {
         public string email {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string); }
+                return this.emailField; }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.emailField = value;
             }
         }
         
@@ -97,9 +102,10 @@ namespace ElviZa.DHLGkv34 {
         public string contactPerson {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(string); }
+                return this.contactPersonField; }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.contactPersonField = value;
             }
         }
 

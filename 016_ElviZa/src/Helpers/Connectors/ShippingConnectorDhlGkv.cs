@@ -1450,7 +1450,9 @@ namespace ElviZa.Helpers.Connectors
             shopParameters.Add("ShipmentRefTimeStamp", x_Shipment.ShipmentRefTimeStamp.ToString(Utilities.UsCulture));
             // Only the reference code is URL-encoded, since it may contain characters that would
             // break the key=value format.
-            shopParameters.Add("ShipmentRefCode", HttpUtility.UrlEncode(x_Shipment.RefCode, Encoding.UTF8));
+            // (System.Net's UTF-8 encoder: System.Web's would switch the process to its web configuration under Mono,
+            // which drops the database connection the program set in memory.)
+            shopParameters.Add("ShipmentRefCode", System.Net.WebUtility.UrlEncode(x_Shipment.RefCode));
             // The shop setting is Base64-decoded, and invalid Base64 throws here. The decoded text
             // plus URL-style key=value pairs, joined by "&", go into Name3. Only the
             // non-specific-sender variant adds a "|" after the prefix.
@@ -1625,7 +1627,7 @@ namespace ElviZa.Helpers.Connectors
                     isMainRegion = true,
                     isMainRegionSpecified = true
                 },
-                Country = null,
+                Country = new CountryType() { countryISOCode = this._DhlSettings.CountryCode },
                 Communication = new CommunicationType() { email = this._DhlSettings.Email, phone = this._DhlSettings.Phone }
             };
         }
@@ -1691,7 +1693,7 @@ namespace ElviZa.Helpers.Connectors
                 },
                 City = shippingAddress1.CityName,
                 Origin = new OriginType() { Item = "", isMainRegion = true, isMainRegionSpecified = true },
-                Country = null,
+                Country = new CountryType() { countryISOCode = shippingAddress1.CountryCodeByTwoLetters },
                 Communication = new CommunicationType()
                 {
                     email = use.SafeEmailNotEmpty(shippingAddress1.Email, Resources.My_x20_AS_x20_eMail_x20_always_x20_required_x20_by_x20_DHL),
@@ -1723,7 +1725,7 @@ namespace ElviZa.Helpers.Connectors
                     },
                     City = releaseAddress.City,
                     Origin = new OriginType() { Item = "", isMainRegion = true, isMainRegionSpecified = true },
-                    Country = null,
+                    Country = new CountryType() { countryISOCode = releaseAddress.CountryCode },
                     Communication = new CommunicationType()
                     {
                         email = use.SafeEmailNotEmpty(releaseAddress.Email, Resources.My_x20_AS_x20_eMail_x20_always_x20_required_x20_by_x20_DHL),
@@ -1770,7 +1772,7 @@ namespace ElviZa.Helpers.Connectors
                     isMainRegion = false,
                     isMainRegionSpecified = false
                 },
-                Country = null,
+                Country = new CountryType() { countryISOCode = x_Address.CountryCodeByTwoLetters },
                 Communication = new CommunicationType()
                 {
                     email = use.SafeEmailNotEmpty(x_Address.Email, Resources.My_x20_AS_x20_eMail_x20_always_x20_required_x20_by_x20_DHL),
