@@ -15,7 +15,8 @@ namespace ElviZa.Tests.App
 {
 	/// <summary>
 	/// Job 19 (e-mail): the main window (FMdiMain, program assembly, Xvfb) shows the DB's mail folders as its
-	/// mail tree, and a folder opens the mail list (FMdiEmails) with that folder's mails as its MDI child.
+	/// mail tree, and a folder opens the mail list (FMdiEmails) with that folder's mails as its MDI child, the mail it
+	/// selects shown below the list.
 	/// </summary>
 	[Collection(BllTestDatabase.Collection)]
 	public class MainWindowMailFolderTests : IClassFixture<FirebirdDatabase>
@@ -33,7 +34,7 @@ namespace ElviZa.Tests.App
 			Assert.True(mgr.CreateNewFolder(ordersId, ref year));
 			string subject = "Anfrage " + Guid.NewGuid().ToString("N");
 			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
-				adapter.SaveEntity(new MailInboxEntity { MID = Guid.NewGuid(), UID = Guid.NewGuid().ToString("N"), Subject = subject, FolderId = ordersId, Read = false, Answered = false });
+				adapter.SaveEntity(new MailInboxEntity { MID = Guid.NewGuid(), UID = Guid.NewGuid().ToString("N"), Subject = subject, Body = "Ist die Lampe noch lieferbar?", FolderId = ordersId, Read = false, Answered = false });
 
 			string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ElviZa.exe");
 			Assembly program = Assembly.LoadFrom(File.Exists(exe) ? exe : Path.ChangeExtension(exe, ".dll"));
@@ -50,8 +51,14 @@ namespace ElviZa.Tests.App
 
 				Form child = Assert.Single(main.MdiChildren);
 				Assert.Equal("ElviZa.Forms.FMdiEmails", child.GetType().FullName);
-				var mails = (DataTable)((dynamic)child.GetType().GetField("ugMails", Private).GetValue(child)).DataSource;
+				dynamic grid = child.GetType().GetField("ugMails", Private).GetValue(child);
+				var mails = (DataTable)grid.DataSource;
 				Assert.Equal(subject, Assert.Single(mails.Rows.Cast<DataRow>())["Subject"]);
+
+				// The mail the list selects shows below it (the grid's selection event).
+				grid.Rows[0].Selected = true;
+				child.GetType().GetMethod("ugMails_AfterRowActivate", Private).Invoke(child, new object[] { grid, EventArgs.Empty });
+				Assert.Equal("Ist die Lampe noch lieferbar?", ((TextBox)child.GetType().GetField("txtMail", Private).GetValue(child)).Text);
 			}
 		}
 	}

@@ -179,6 +179,8 @@ namespace ElviZa.Tests.BLL
 			Assert.Contains("AuthorizationError", malformed);
 			// The help page lists the service's operations (one host per run: a second host in the process loses the test's connection string under Mono).
 			Assert.Contains(".GetOrder</td>", help);
+			// Its addresses are the operations' own, at the REST base.
+			Assert.Contains("<a href=\"http://localhost:" + port + "/api/rest/v1/orders/{ID}\">", help);
 		}
 
 		private static string Get(int x_Port, string x_Path, string x_Credentials, bool x_Encode = true)

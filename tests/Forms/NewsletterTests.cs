@@ -12,7 +12,7 @@ namespace ElviZa.Tests.Forms
 {
 	/// <summary>
 	/// Job 20 (newsletter): the summary pane SummaryPane (program assembly, Xvfb) shows a saved project with its
-	/// recipient group's name, writes an edited name back to the database when the field is left, and locks the BCC
+	/// recipient group's name, writes an edited name and subject back to the database when the field is left, and locks the BCC
 	/// field once every recipient has been sent the newsletter.
 	/// </summary>
 	[Collection(BllTestDatabase.Collection)]
@@ -53,6 +53,15 @@ namespace ElviZa.Tests.Forms
 				var stored = new NewsletterProjectEntity(project.ID);
 				using (var adapter = new DataAccessAdapter(_db.ConnectionString))
 					Assert.True(adapter.FetchEntity(stored));
+				Assert.Equal("Winter", stored.Title);
+
+				// The subject field writes the project's subject, not its name.
+				Control subject = control("txtMailSubject");
+				subject.Text = "Neu im Herbst";
+				typeof(Control).GetMethod("OnLeave", Private).Invoke(subject, new object[] { EventArgs.Empty });
+				using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+					Assert.True(adapter.FetchEntity(stored));
+				Assert.Equal("Neu im Herbst", stored.Subject);
 				Assert.Equal("Winter", stored.Title);
 
 				new NewsletterRecipientEntity { Name = "anna", DateSent = DateTime.Now, NewsletterProject = project };

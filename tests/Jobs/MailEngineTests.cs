@@ -15,7 +15,7 @@ namespace ElviZa.Tests.Jobs
 {
 	/// <summary>
 	/// Job 19 (e-mail): the program's send and receive tasks (EbayTasks.Task_SendEmails/Task_ReceiveEmails
-	/// over its MailEngine) with the account stored in the settings, against the local SMTP/POP3 servers
+	/// over its MailEngine) with the account and the e-mail rules stored in the settings, against the local SMTP/POP3 servers
 	/// of tests/Mail/start-mail-servers.sh and a Firebird test database.
 	/// </summary>
 	[Collection(BllTestDatabase.Collection)]
@@ -124,6 +124,45 @@ namespace ElviZa.Tests.Jobs
 			var inbox = new EmailMgr().GetMailsForFolder(ElviZa.BLL.Models.Globals.System_Defaults.InboxId, EmailMgr.DbLoadOptions.Default).OfType<MailInboxEntity>().ToList();
 			Assert.Equal(3, inbox.Count(m => m.Subject != null && m.Subject.EndsWith(tag)));
 			Assert.Equal(0, CountOnServer(tag));
+		}
+
+		[Fact]
+		public void AReceivedMailARuleMatchesGoesToTheRulesFolderAndTheOthersStayInTheInbox()
+		{
+			StoreAccount(25, true);
+			string tag = Guid.NewGuid().ToString("N");
+			var mgr = new EmailMgr();
+			string folderName = "Reklamationen " + tag.Substring(0, 6);
+			Assert.True(mgr.CreateNewFolder(0, ref folderName));
+			int folderId = mgr.LoadFolders().OfType<MailFoldersEntity>().Single(f => f.Folder == folderName).Id;
+			var rule = new ElviZa.Config.Data.EmailRuleSetting { ApplyToEmails = true, CondType = ElviZa.Config.Data.EmailRuleSetting.ConditionType.All,
+				Conditions = new System.Collections.Generic.List<ElviZa.Config.Data.EmailRuleSetting.EmailRuleCondition> { new ElviZa.Config.Data.EmailRuleSetting.EmailRuleCondition {
+					Active = true, Base = ElviZa.Config.Data.EmailRuleSetting.ConditionSource.Subject, Method = ElviZa.Config.Data.EmailRuleSetting.FilterMethod.BeginsWith, CompareWith = "REKLAMATION" } },
+				Actions = new System.Collections.Generic.List<ElviZa.Config.Data.EmailRuleSetting.EmailRuleAction> {
+					new ElviZa.Config.Data.EmailRuleSetting.EmailRuleAction { Active = true, ActionType = ElviZa.Config.Data.EmailRuleSetting.ActionType.MoveToFolder, FolderId = folderId },
+					new ElviZa.Config.Data.EmailRuleSetting.EmailRuleAction { Active = true, ActionType = ElviZa.Config.Data.EmailRuleSetting.ActionType.MarkAsRead } } };
+			var xml = new StringWriter();
+			new System.Xml.Serialization.XmlSerializer(typeof(System.Collections.Generic.List<ElviZa.Config.Data.EmailRuleSetting>)).Serialize(xml, new System.Collections.Generic.List<ElviZa.Config.Data.EmailRuleSetting> { rule });
+			Settings.Default.SetValue(ElviZa.BLL.Engines.EmailRuleEngine.RulesSettingKey, xml.ToString());
+			try
+			{
+				QueueMail("Reklamation " + tag);
+				QueueMail("Anfrage " + tag);
+				object tasks = NewTasks();
+				RunTask(tasks, "Task_SendEmails");
+				for (int attempt = 0; attempt < 50 && CountOnServer(tag) < 2; attempt++)
+					System.Threading.Thread.Sleep(200);
+
+				RunTask(tasks, "Task_ReceiveEmails");
+			}
+			finally { Settings.Default.SetValue(ElviZa.BLL.Engines.EmailRuleEngine.RulesSettingKey, null); }
+
+			MailInboxEntity moved = Assert.Single(mgr.GetMailsForFolder(folderId, EmailMgr.DbLoadOptions.Default).OfType<MailInboxEntity>());
+			Assert.Equal("Reklamation " + tag, moved.Subject);
+			Assert.True(moved.Read);
+			var inbox = mgr.GetMailsForFolder(ElviZa.BLL.Models.Globals.System_Defaults.InboxId, EmailMgr.DbLoadOptions.Default).OfType<MailInboxEntity>().ToList();
+			Assert.Single(inbox, m => m.Subject == "Anfrage " + tag && !m.Read);
+			Assert.DoesNotContain(inbox, m => m.Subject == "Reklamation " + tag);
 		}
 
 		[Fact]

@@ -19,7 +19,8 @@ namespace ElviZa.BLL
     /// Sending: the outbox folder's mails without a send date go out over the account's SMTP server
     /// (005 SMTP); a sent mail gets its send date, a failed one its error, try count and last try.
     /// Receiving: the account's POP3 mails whose UID is not stored yet go into the inbox folder
-    /// (with their attachments); the account decides whether they are deleted on the server.
+    /// (with their attachments), then the e-mail rules apply to each (EmailRuleEngine); the account
+    /// decides whether they are deleted on the server.
     /// </summary>
     public class MailEngine
     {
@@ -177,12 +178,14 @@ namespace ElviZa.BLL
         }
 
         /// <summary>
-        /// Fetches the account's POP3 mails not stored yet (by UID) into the inbox folder; deletes them
-        /// on the server when the account says so. Returns the number of mails stored.
+        /// Fetches the account's POP3 mails not stored yet (by UID) into the inbox folder and applies the
+        /// e-mail rules to each; deletes them on the server when the account says so. Returns the number of
+        /// mails stored.
         /// </summary>
         public int ReceiveMails(EmailAccount x_Account)
         {
             EmailMgr oEmailMgr = new EmailMgr();
+            Engines.EmailRuleEngine oRules = Global.EbaySessionMgr != null ? Global.EbaySessionMgr.EmailRuleEngine : new Engines.EmailRuleEngine(null);
             DataAccessAdapter oAdapter = new DataAccessAdapter();
             int received = 0;
             using (POP3 pop3 = new POP3(x_Account.Pop3Server, x_Account.Pop3SeverPort > 0 ? x_Account.Pop3SeverPort : 110, x_Account.Username, x_Account.Password, ToConnectionSecurity(x_Account.Pop3ConnectionSecurity)))
@@ -209,6 +212,7 @@ namespace ElviZa.BLL
                         oMail.BodyHtml = message.HTMLMessage != null ? message.HTMLMessage.Body : null;
                         oMail.DateSent = message.MessageDateTime;
                         oMail.DateReceived = DateTime.Now;
+                        oMail.SizeInMb = message.MessageSize / 1048576m;
                         oMail.OwnerAddress = x_Account.EMail;
                         oMail.FolderId = Models.Globals.System_Defaults.InboxId;
                         oMail.Read = false;
@@ -219,6 +223,7 @@ namespace ElviZa.BLL
                             byte[] data = attachment.GetBinaryData();
                             oAdapter.SaveEntity(new MailAttachmentsEntity { MessageId = oMail.MID, Filename = attachment.FileName, Filedata = data, Filesize = data.Length });
                         }
+                        oRules.ApplyRules(oMail);
                         received++;
                     }
                     // DELE takes the server's number of the message; the mails after it move up one place.

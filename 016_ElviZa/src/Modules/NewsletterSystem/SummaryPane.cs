@@ -84,11 +84,9 @@ namespace ElviZa.Modules.NewsletterSystem
         }
         private void txtMailSubject_AfterExitEditMode(object sender, EventArgs e)
         {
-            // The subject and the project name both write the project Title, so editing one also
-            // changes what the other shows after the next UpdateGui.
-            if (txtMailSubject.Text != _Project.Title)
+            if (txtMailSubject.Text != _Project.Subject)
             {
-                _Project.Title = txtMailSubject.Text;
+                _Project.Subject = txtMailSubject.Text;
                 _Project.Save();
             }
         }
@@ -151,7 +149,7 @@ namespace ElviZa.Modules.NewsletterSystem
             txtBCC.Enabled = _Project.MayBeSend;
             cboArticleList.Enabled = _Project.MayBeSend;
 
-            txtMailSubject.Text = _Project.Title;
+            txtMailSubject.Text = _Project.Subject;
             txtBCC.Text = _Project.NewsLetterBCC;
             txtProjectName.Text = _Project.Title;
 

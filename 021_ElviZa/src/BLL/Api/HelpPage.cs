@@ -143,7 +143,9 @@ namespace ElviZa.BLL.Api
       WebOperationContext bs = WebOperationContext.Current;
       // Trailing slash is trimmed so that joining with "/" in GenerateContractInfos gives
       // "base/uri", and so the prefix test in WriteSideNavigation compares like with like.
-      _BaseUrl = bs.IncomingRequest.UriTemplateMatch.BaseUri.ToString();
+      // The operations answer at the REST base, which the host publishes beside the help base
+      // (".../api/help/vN" and ".../api/rest/vN").
+      _BaseUrl = bs.IncomingRequest.UriTemplateMatch.BaseUri.ToString().Replace("/api/help/", "/api/rest/");
       if (_BaseUrl.EndsWith("/"))
         _BaseUrl = _BaseUrl.Substring(0, _BaseUrl.Length - 1);
 
@@ -691,7 +693,7 @@ namespace ElviZa.BLL.Api
         inf.MethodName = ms.Name;
         // WebGet has no Method property, so its verb is fixed as GET.
         inf.HttpAction = (wia != null) ? wia.Method : "GET";
-        inf.TemplateUrl = (_BaseUrl + "/" + uri).Replace("//", "/");
+        inf.TemplateUrl = _BaseUrl + "/" + uri.TrimStart('/');
         // The bare URL cuts the query part, for example "b/Articles?id={id}" becomes "b/Articles".
         if (inf.TemplateUrl.Contains("?"))
           inf.BareUrl = inf.TemplateUrl.Substring(0, inf.TemplateUrl.IndexOf("?"));
