@@ -24,7 +24,7 @@ namespace ElviZa.Tests.Sync
             Type dataType = program.GetType("ElviZa.Helpers.Synchronizers.Commands.UploadOrderStateData", true);
             Type lineType = program.GetType("ElviZa.Helpers.Synchronizers.Commands.UploadOrderStateTransactionData", true);
             Type listType = typeof(System.Collections.Generic.List<>).MakeGenericType(dataType);
-            object command = Activator.CreateInstance(commandType, true);
+            object command = Activator.CreateInstance(commandType, new object[] { null });
 
             IList orders = (IList)Activator.CreateInstance(listType);
             for (int i = 0; i < 2; i++)
@@ -36,7 +36,7 @@ namespace ElviZa.Tests.Sync
             }
             IList failed = (IList)Activator.CreateInstance(listType);
 
-            // The command's connector is never assigned: reaching it would throw.
+            // The command is given no connector command: reaching it would throw.
             MethodInfo upload = commandType.GetMethod("UploadPaidAndShippedState", BindingFlags.Instance | BindingFlags.NonPublic);
             upload.Invoke(command, new object[] { orders, failed, new StatusPublisherHelper(), new CancelableObject() });
             Assert.Empty(failed);

@@ -37,7 +37,7 @@ namespace ElviZa.Tests.Sync
             batch.Add(parent);
             batch.Add(inBatch);
 
-            object command = Activator.CreateInstance(commandType, true);
+            object command = Activator.CreateInstance(commandType, new object[] { null });
             IList proxies = (IList)commandType.GetMethod("CreateConnectorData", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, new object[] { batch });
             commandType.GetMethod("AssignCrossReferences", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(command, new object[] { proxies });
 

@@ -38,9 +38,10 @@ namespace ElviZa.Helpers.Synchronizers
         {
             // The setting's Format holds the SynchronizerSettingFormatKeys key of its shop or marketplace.
             // Amazon (MWS and offer-file formats) gets the Amazon synchronizer, which uses MWS only when x_ForceAmazonMWS
-            // asks for it (no caller does; the service is retired). Formats whose synchronizer is out of the build (Gambio)
-            // give null; so do Otto/Shopware 6
-            // (nothing makes their connector), VirtueMart, whose client (its constructor empty in the first
+            // asks for it (no caller does; the service is retired). Shopware 6 gets the connector synchronizer over 019's
+            // Shopware 6 connector, configured from the setting (address, API user and key). Formats whose synchronizer is
+            // out of the build (Gambio) give null; so do Otto (its connector reads seven access values that nothing
+            // fills and throws without them), VirtueMart, whose client (its constructor empty in the first
             // commit) makes no services, ePages, whose client has no address or credentials, and Shopware,
             // whose client's addresses are blanked texts: their order download would fail and stop the other shops.
             SynchronizerBase sync = null;
@@ -68,6 +69,7 @@ namespace ElviZa.Helpers.Synchronizers
             else if (IsFormat(format, SynchronizerSettingFormatKeys.Custom)) sync = new CustomSynchronizer();
             else if (IsFormat(format, SynchronizerSettingFormatKeys.Shopgate)) sync = new Synchronizers.Shopgate.ShopgateSynchronizer();
             else if (IsFormat(format, SynchronizerSettingFormatKeys.Presta)) sync = new Synchronizers.Presta.PrestaSynchronizer();
+            else if (IsFormat(format, SynchronizerSettingFormatKeys.Shopware6)) sync = new SellingPlatformConnectorSynchronizer.SellingPlatformConnectorSynchronizer(new ElviZa.Connectors.SellingPlatforms.Shopware6.Shopware6Connector(CreateSellingPlatformConnectorConfig(x_Setting)), true);
             else if (IsFormat(format, SynchronizerSettingFormatKeys.AmazonMws) || IsFormat(format, SynchronizerSettingFormatKeys.Amazon)) sync = new Synchronizers.Amazon.AmazonSynchronizer(x_ForceAmazonMWS);
             if (sync != null) sync.Init(x_Setting, x_Esm);
             return sync;
@@ -87,6 +89,18 @@ namespace ElviZa.Helpers.Synchronizers
                 if (sync != null) result.Add(sync);
             }
             return result;
+        }
+
+        /// <summary>
+        /// The connector config of the setting: its address, access data, user, sync state and the setting's other
+        /// values (SynchronizerSetting.UpdateSellingPlatformConnectorConfig).
+        /// </summary>
+        static SellingPlatformConnectorConfig CreateSellingPlatformConnectorConfig(SynchronizerSetting x_Setting)
+        {
+            var config = new SellingPlatformConnectorConfig();
+            x_Setting.UpdateSellingPlatformConnectorConfig(config);
+            config.BaseUrl = x_Setting.Url;
+            return config;
         }
 
         // Keys are GUIDs, some stored upper-case (Presta, AuktionNG, VirtueMart, Shopware 6).

@@ -7,7 +7,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Shopware6
     {
         #region Attributes
         /// <summary>
-        /// Not read by any method in this class.
+        /// The API versions Create makes a client for.
         /// </summary>
         private static int[] _SupportedApiVersions = { 1, 3, 0 };
         #endregion
@@ -22,12 +22,15 @@ namespace ElviZa.Connectors.SellingPlatforms.Shopware6
         }
 
         /// <summary>
-        /// Always returns null; callers must not assume a usable client.
+        /// The client of the shop at x_Url with the given access data, for a supported API version
+        /// (else null).
         /// </summary>
         public static Shopware6Client Create(int x_ApiVersion, bool x_Log, string x_LogFile, string x_Url,
             string x_ClientID = "", string x_ClientSecret = "")
         {
-            return null;
+            if (System.Array.IndexOf(_SupportedApiVersions, x_ApiVersion) < 0)
+                return null;
+            return new Shopware6Client(x_Log, x_LogFile, x_Url, x_ClientID, x_ClientSecret);
         }
         #endregion
     }

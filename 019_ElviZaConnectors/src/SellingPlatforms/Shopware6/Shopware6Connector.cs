@@ -16,6 +16,15 @@ namespace ElviZa.Connectors.SellingPlatforms.Shopware6
         /// <param name="x_Config">can be  null, then we use defaults</param>
         public Shopware6Connector(SellingPlatformConnectorConfig x_Config = null)
         {
+            // The shop's address and access data come with the config; the API version is the one the
+            // factory detects at that address.
+            Config = x_Config ?? new SellingPlatformConnectorConfig();
+            ExtendedConfig = new Shopware6ConnectorExtendedConfig(Config);
+            ConnectorKey = SellingPlatformConnector.SELL_PLATF_SHOPWARE6;
+            _ApiVersion = Shopware6ClientFactory.DetectApiVersion(Config.Url);
+            CommandUploadModifiedStock = new UploadModifiedStockCommand(this);
+            CommandUploadModifiedItems = new UploadModifiedItemsCommand(this);
+            CommandUploadOrderState = new UploadModifiedOrderStateCommand(this);
         }
 
         public string ConnectorKey { get; }

@@ -23,9 +23,11 @@ namespace ElviZa.Connectors.SellingPlatforms.Shopware6
         private Shopware6ConnectorHelper _ConnectorHelper;
 
         /// <summary>
-        /// The client the connector makes (null unless its API version is 3).
+        /// The client the connector makes (for API version 3), else the factory's client of the
+        /// config's shop address with its API user and key.
         /// </summary>
-        public Shopware6Client ShopClient => _ShopClient ??= CreateShopware6Client();
+        public Shopware6Client ShopClient => _ShopClient ??= CreateShopware6Client()
+            ?? Shopware6ClientFactory.Create(_ApiVersion, Config.Log, Config.LogFile, Config.Url, Config.ApiUsername, Config.ApiPassword);
 
         public Shopware6ConnectorTools Tools => _Tools ??= new Shopware6ConnectorTools();
 

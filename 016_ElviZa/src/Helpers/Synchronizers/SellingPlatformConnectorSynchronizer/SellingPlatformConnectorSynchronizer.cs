@@ -30,6 +30,16 @@ namespace ElviZa.Helpers.Synchronizers.SellingPlatformConnectorSynchronizer
     {
       _Connector                   = x_Connector;
       UrlRequired                  = x_UrlRequired;
+
+      // The connector hands its results back through the proxy; its stock, order-state and invoice
+      // commands run under the synchronizer's commands (none where the connector has none).
+      _Connector.FrameworkCommandProxy = new SpcFrameworkCommandProxy(this);
+      if (_Connector.CommandUploadModifiedStock != null)
+        CommandUploadModifiedStock = new SpcUploadModifiedStockCommand(_Connector.CommandUploadModifiedStock) { IsBeta = IsUploadModifiedStockBeta, Synchronizer = this };
+      if (_Connector.CommandUploadOrderState != null)
+        CommandUploadModifiedShippedState = new SpcUploadOrderStateCommand(_Connector.CommandUploadOrderState) { IsBeta = IsUploadOrderStateBeta, Synchronizer = this };
+      if (_Connector.CommandUploadInvoice != null)
+        CommandUploadInvoice = new SpcUploadInvoiceCommand(_Connector.CommandUploadInvoice) { Synchronizer = this };
     }
 
 

@@ -14,6 +14,10 @@ namespace ElviZa.Helpers.Synchronizers.SellingPlatformConnectorSynchronizer {
     /// </summary>
     public class SpcUploadInvoiceCommand : UploadInvoiceCommand {
         readonly IConnectorUploadInvoiceCommand _ConnectorCommand;
+
+        public SpcUploadInvoiceCommand(IConnectorUploadInvoiceCommand x_ConnectorCommand) {
+            _ConnectorCommand = x_ConnectorCommand;
+        }
         private class SpcUploadInvoiceConnectorDataProxy : IUploadInvoiceData {
             private readonly UploadInvoiceData _SynchronizerData;
             public SpcUploadInvoiceConnectorDataProxy(UploadInvoiceData x_SynchronizerData) {

@@ -15,6 +15,10 @@ namespace ElviZa.Helpers.Synchronizers.SellingPlatformConnectorSynchronizer {
     public class SpcUploadModifiedStockCommand : UploadModifiedStockCommand {
         IConnectorUploadModifiedStockCommand _ConnectorCommand;
 
+        public SpcUploadModifiedStockCommand(IConnectorUploadModifiedStockCommand x_ConnectorCommand) {
+            _ConnectorCommand = x_ConnectorCommand;
+        }
+
         private class SpcUploadItemStockDataProxy : IUploadItemStockData {
             private readonly IUploadItemStockCommandData _SynchronizerData;
             public SpcUploadItemStockDataProxy(IUploadItemStockCommandData x_SynchronizerData) {

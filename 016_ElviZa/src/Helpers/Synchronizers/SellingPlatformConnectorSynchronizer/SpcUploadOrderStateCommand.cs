@@ -16,6 +16,11 @@ namespace ElviZa.Helpers.Synchronizers.SellingPlatformConnectorSynchronizer
     {
         IConnectorUploadOrderStateCommand _ConnectorCommand;
 
+        public SpcUploadOrderStateCommand(IConnectorUploadOrderStateCommand x_ConnectorCommand)
+        {
+            _ConnectorCommand = x_ConnectorCommand;
+        }
+
         protected override void UploadPaidAndShippedState(List<UploadOrderStateData> x_UploadData, List<UploadOrderStateData> x_OutUnsuccessfulTransferred, StatusPublisherHelper x_Sph, Utils.DataTypes.CancelableObject x_CancelableObject)
         {
             // Orders with no transactions are dropped here. They are never uploaded and never

@@ -1,0 +1,51 @@
+using System;
+using System.Collections.Generic;
+using ElviZa.Config.Data;
+using ElviZa.DAL.DatabaseSpecific;
+using ElviZa.DAL.EntityClasses;
+using ElviZa.Tests.BLL;
+using ElviZa.Tests.DAL;
+using Xunit;
+
+namespace ElviZa.Tests.Sync
+{
+	/// <summary>
+	/// Job 18, the selling-platform connector synchronizer: EbayTasks.Task_SyncStock runs a Shopware 6 setting through
+	/// SynchronizerFactory's SellingPlatformConnectorSynchronizer over 019's Shopware6Connector; the shop's API (its
+	/// client-credentials token and sync API) answers on 127.0.0.1.
+	/// </summary>
+	[Collection(BllTestDatabase.Collection)]
+	public class Shopware6Tests : IClassFixture<FirebirdDatabase>
+	{
+		private readonly FirebirdDatabase _db;
+
+		public Shopware6Tests(FirebirdDatabase db) { _db = db; BllTestDatabase.Use(db); }
+
+		[Fact]
+		public void TheStockTaskSendsTheChangedStockToTheShopsProductWithTheTokenOfItsApiUser()
+		{
+			ShopConnectorStockItemMappingsEntity map;
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+			{
+				var item = new StockItemEntity { EnvID = 1, RefCode = "SW6-801", Title = "Lampe", Stock = 9, StockLastModified = DateTime.Now.AddHours(-1) };
+				adapter.SaveEntity(item, true);
+				map = new ShopConnectorStockItemMappingsEntity { ConnectorID = 1891, StockItemDBID = item.ID, ExternalItemID = "0f3c5e0a9d2b4c71a1e8b6f4d3c2a190", Quantity = 4, LastStockUpdated = DateTime.Now.AddDays(-1), Inactive = false };
+				adapter.SaveEntity(map, true);
+			}
+			var setting = new SynchronizerSetting { IsActive = true, Format = SynchronizerSettingFormatKeys.Shopware6, ConnectorID = 1891, ApiUsername = "SWIA-KEY", ApiPassword = "geheim", UploadType = UploadType.AbsoluteStock };
+
+			List<string> requests = ElviZa.Tests.Jobs.SyncTasksTests.RunTask("Task_SyncStock", setting,
+				r => r.StartsWith("POST /o-auth") ? "{\"token_type\":\"Bearer\",\"access_token\":\"tok-1\",\"expires_in\":600}" : "{}", "Authorization", "");
+
+			Assert.Equal(2, requests.Count);
+			Assert.StartsWith("POST /o-auth\nBasic " + Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes("SWIA-KEY:geheim")) + "\n", requests[0]);
+			Assert.Contains("grant_type=client_credentials", requests[0]);
+			Assert.StartsWith("POST /api/_action/sync\nBearer tok-1\n", requests[1]);
+			Assert.Contains("\"id\":\"0f3c5e0a9d2b4c71a1e8b6f4d3c2a190\"", requests[1]);
+			Assert.Contains("\"stock\":9", requests[1]);
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+				adapter.FetchEntity(map);
+			Assert.Equal(9, map.Quantity);
+		}
+	}
+}
