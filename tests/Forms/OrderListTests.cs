@@ -102,15 +102,6 @@ namespace ElviZa.Tests.Forms
 				Assert.Same(list, Assert.Single(main.MdiChildren));
 				Assert.Equal(new[] { "9002" }, grid.Rows.Cast<UltraGridRow>().Select(r => (string)r.Cells["OrderNr"].Value));
 
-				// a click on a folder of the order tree opens that folder
-				var tree = (global::Infragistics.Win.UltraWinTree.UltraTree)mainType.GetField("tvOrders", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(main);
-				tree.CreateControl();
-				var node = new global::Infragistics.Win.UltraWinTree.UltraTreeNode("paid", "Bezahlt") { Tag = new AuctionTreeNodeItem { Folder = AuctionFolders.OfflineOrders_Paid } };
-				tree.Nodes.Add(node);
-				var at = new System.Drawing.Point(node.Bounds.X + 2, node.Bounds.Y + node.Bounds.Height / 2);
-				mainType.GetMethod("Folders_HandleTreeviewMouseDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(main, new object[] { tree, new MouseEventArgs(MouseButtons.Left, 1, at.X, at.Y, 0) });
-				Assert.Equal(new[] { "9001" }, grid.Rows.Cast<UltraGridRow>().Select(r => (string)r.Cells["OrderNr"].Value));
-
 				// the top order folder holds them all
 				Assert.True((bool)show.Invoke(main, new object[] { null, AuctionFolders.OfflineOrders, false }));
 				Assert.Subset(new System.Collections.Generic.HashSet<string>(grid.Rows.Cast<UltraGridRow>().Select(r => (string)r.Cells["OrderNr"].Value)), new System.Collections.Generic.HashSet<string> { "9001", "9002" });

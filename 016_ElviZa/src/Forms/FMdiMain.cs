@@ -337,7 +337,8 @@ namespace ElviZa.Forms {
 		#region FindTreeNodeByKey
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private UltraTreeNode FindFoldersTreeNodeByKey(string x_Key) {
-			return null;
+			// The node of that key in the first folder tree that holds one.
+			return _FolderTreeViews == null ? null : _FolderTreeViews.Select(t => t.GetNodeByKey(x_Key)).FirstOrDefault(n => n != null);
 		}
 		#endregion
 		
@@ -559,7 +560,9 @@ namespace ElviZa.Forms {
 			InterProcessCommunicationEngine.Instance.ShowStockItemRequestReceived += Instance_ShowStockItemRequestReceived;
 			Utils.Error.Instance.ErrorMsg += Instance_ErrorMsg;
 			TemplateActionHelper.ShowShippingConnectorSelection += TemplateActionHelperShowShippingConnectorSelection;
+			Init();
 			FillMailFoldersTreeview();
+			_LoadDone = true;
 		}
 		#endregion
 		#endregion
@@ -571,6 +574,14 @@ namespace ElviZa.Forms {
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void Init() {
+			// The folder trees of the main menu's tabs.
+			_FolderTreeViews = new UltraTree[] { tvDashboard, tvEbay, tvOrders, tvPurchasing, tvCustomers, tvArchive };
+			FillDashboardTreeView();
+			FillEbayTreeview();
+			FillOrdersTreeview();
+			FillPurchasingTreeview();
+			FillCustomerTreeview();
+			FillArchiveTreeview();
 		}
 		#endregion
 
@@ -634,6 +645,9 @@ namespace ElviZa.Forms {
 		#region LoadMdiChildForSelectedMainMenuTab
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void LoadMdiChildForSelectedMainMenuTab(){
+			UltraTab l_Tab = tabMainMenu.SelectedTab;
+			if (l_Tab != null && MainMenuGroupHasMenuContent(l_Tab.Key))
+				ShowForm(l_Tab.Key);
 		}
 		#endregion
 
@@ -846,12 +860,34 @@ namespace ElviZa.Forms {
 		#region ShowForm
 		[MethodImpl(MethodImplOptions.NoInlining)]
         private void ShowForm(string x_sKey) {
+			// The first folder of the tab's tree: a mail folder opens its mails, another folder its list.
+			UltraTree l_Tree = GetMainMenuTree(x_sKey);
+			UltraTreeNode l_Node = l_Tree == null || l_Tree.Nodes.Count == 0 ? null : l_Tree.Nodes[0];
+			if (l_Node == null)
+				return;
+			l_Tree.ActiveNode = l_Node;
+			if (l_Tree == tvEmails) {
+				if (l_Node.Tag is int)
+					ShowForm_EmailList((int)l_Node.Tag);
+			}
+			else
+				ShowFormForFolder(l_Tree, l_Node);
 		}
 		#endregion
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private bool MainMenuGroupHasMenuContent(string x_Key){
-			return true;
+			UltraTree l_Tree = GetMainMenuTree(x_Key);
+			return l_Tree != null && l_Tree.Nodes.Count > 0;
+		}
+
+		/// <summary>
+		/// 	The folder tree on the page of the main menu's tab x_Key (the stock tab's is the purchasing tree).
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private UltraTree GetMainMenuTree(string x_Key){
+			UltraTab l_Tab = tabMainMenu.Tabs[x_Key];
+			return l_Tab == null || l_Tab.TabPage == null ? null : l_Tab.TabPage.Controls.OfType<UltraTree>().FirstOrDefault();
 		}
 		
 		#region EMailList
@@ -877,6 +913,10 @@ namespace ElviZa.Forms {
 			// The listing list is made once and kept for the window's life.
 			if (_FMdiAuctionList == null || _FMdiAuctionList.IsDisposed)
 				_FMdiAuctionList = new FMdiAuctionList();
+			if (_FMdiAuctionList.DbLoadOptions != null) {
+				_FMdiAuctionList.DbLoadOptions.AuctionFolder = x_Folder;
+				_FMdiAuctionList.DbLoadOptions.OnFolderChanged();
+			}
 			ShowMdiChildForm(_FMdiAuctionList);
 			if (x_RefreshContent)
 				_FMdiAuctionList.RefreshContent(false);
@@ -944,6 +984,9 @@ namespace ElviZa.Forms {
 		#region tabMainMenu
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void tabMainMenu_SelectedTabChanged(object sender, Infragistics.Win.UltraWinTabControl.SelectedTabChangedEventArgs e) {
+			// A tab the user selects shows its tree and opens the list of its first folder (not while the window is built).
+			if (_LoadDone && !_ProhibitShowFormOnTabMainMenuChange)
+				LoadMdiChildForSelectedMainMenuTab();
 		}
 		#endregion
 		#endregion
@@ -1213,7 +1256,8 @@ namespace ElviZa.Forms {
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public NavigationFolder GetNavigationFolderFromNode(string x_NodeKey) {
-			return null;
+			UltraTreeNode l_Node = FindFoldersTreeNodeByKey(x_NodeKey);
+			return l_Node == null ? null : l_Node.Tag as NavigationFolder;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1228,14 +1272,27 @@ namespace ElviZa.Forms {
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public bool ShowFormForFolder(object x_Sender, AuctionFolders x_Folder, bool x_ForceRefresh, bool x_UpdateMdiTabControl, CustomFilterData x_CustomFolderQuickFilter = null) {
-			// The order folders open the order list, the others their data view.
+			// The listing folders open the listing list, the dashboard folders the dashboard, the message folders the member
+			// messages, the order folders the order list, the others their data view; a folder with none opens nothing.
 			Type r_FormType = GetFormTypeForFolder(x_Folder);
+			if (r_FormType == typeof(FMdiAuctionList))
+				return ShowForm_AuctionList(x_Folder, GroupTypeCode.NotSpecified, 0, null, true);
+			if (r_FormType == typeof(FOverview))
+				return ShowForm_Dashboard(x_Folder);
+			if (r_FormType == typeof(FDataViewMessage_ReceivedInbox) || r_FormType == typeof(FDataViewMessage_SentBox))
+				return ShowForm_MemberMessage(x_Folder, 0, 0, x_ForceRefresh) != null;
 			// The stock folders show the stock list loaded (it loads only when told to).
 			if (r_FormType == typeof(ElviZa.Forms.MDI.FMdiStockItems)) {
 				ShowForm_StockItemList(x_Folder, GroupTypeCode.NotSpecified, 0, null, true);
 				return true;
 			}
-			Form r_Form = r_FormType != null ? ElviZa.Common.FormMgr.Instance.GetForm(r_FormType) : ElviZa.Common.FormMgr.Instance.GetForm(x_Folder);
+			Form r_Form;
+			try {
+				r_Form = r_FormType != null ? ElviZa.Common.FormMgr.Instance.GetForm(r_FormType) : ElviZa.Common.FormMgr.Instance.GetForm(x_Folder);
+			}
+			catch (NotSupportedException) {
+				return false;
+			}
 			// The list is told its folder (and the custom folder's filter), and loads it.
 			FBaseMdiList r_List = r_Form as FBaseMdiList;
 			if (r_List != null && r_List.DbLoadOptions != null) {
@@ -1252,16 +1309,37 @@ namespace ElviZa.Forms {
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private FBaseMdiList ShowForm_MemberMessage(long? x_EbayFolderID, int x_MemberMessageFolderDBID, bool x_ForceRefresh) {
-			return null;
+			return ShowForm_MemberMessage(AuctionFolders.Messages, x_MemberMessageFolderDBID, x_EbayFolderID ?? (long)MemberMessageSystemFolder.Inbox, x_ForceRefresh);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private FBaseMdiList ShowForm_MemberMessage(AuctionFolders x_Folder, int x_MemberMessageFolderDBID, long x_MemberMessageFolderEbayID, bool x_ForceRefresh) {
-			return null;
+			// The sent messages in the sent box's data view, the others in the inbox's; its member message load options are told the folder.
+			DataViewsViewType l_View = x_Folder == AuctionFolders.Messages_Sent || x_MemberMessageFolderEbayID == (long)MemberMessageSystemFolder.Sent
+				? DataViewsViewType.Messages_Sent_Box : DataViewsViewType.Messages_Received_Inbox;
+			FBaseMdiList r_List = (FBaseMdiList)ElviZa.Common.FormMgr.Instance.GetForm(l_View);
+			DbLoadMemberMessageOptions l_Options = r_List.DbLoadOptions as DbLoadMemberMessageOptions;
+			if (l_Options != null) {
+				l_Options.MemberMessageFolderDBID = x_MemberMessageFolderDBID;
+				l_Options.MemberMessageFolderEbayID = x_MemberMessageFolderEbayID;
+				l_Options.AuctionFolder = x_Folder;
+				l_Options.OnFolderChanged();
+			}
+			ShowMdiChildForm(r_List);
+			if (x_ForceRefresh)
+				r_List.RefreshContent(false);
+			_CurrentFolder = x_Folder;
+			return r_List;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private Type GetFormTypeForFolder(AuctionFolders x_Folder) {
+			if (x_Folder >= AuctionFolders.Items && x_Folder < AuctionFolders.Sales)
+				return typeof(FMdiAuctionList);
+			if (IsDashboardFolder(x_Folder))
+				return typeof(FOverview);
+			if (x_Folder >= AuctionFolders.Messages && x_Folder < AuctionFolders.Feedbacks)
+				return x_Folder == AuctionFolders.Messages_Sent ? typeof(FDataViewMessage_SentBox) : typeof(FDataViewMessage_ReceivedInbox);
 			if (x_Folder >= AuctionFolders.OfflineOrders && x_Folder <= AuctionFolders.OfflineOrders_CustomFolder)
 				return typeof(FMdiAppOrders);
 			if (x_Folder == AuctionFolders.StockItems || x_Folder == AuctionFolders.StockItems_Items)
@@ -1269,29 +1347,86 @@ namespace ElviZa.Forms {
 			return null;
 		}
 
+		/// <summary>
+		/// 	The document list of x_DocumentType (FMdiDocumentListBase), kept among the child forms under the type's name while it is open.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private Form GetDocumentListForm(DocumentType x_DocumentType) {
+			if (_ChildForms == null)
+				_ChildForms = new Dictionary<string, Form>();
+			Form r_Form;
+			if (!_ChildForms.TryGetValue(x_DocumentType.ToString(), out r_Form) || r_Form.IsDisposed)
+				_ChildForms[x_DocumentType.ToString()] = r_Form = new ElviZa.Forms.MDI.FMdiDocumentListBase(x_DocumentType);
+			return r_Form;
+		}
+
 		#region fill treeviews
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void FillEbayTreeview() {
+			// The listing folders (the archived ones are in the archive), the sales, the member messages and the feedbacks.
+			FillMainMenuTreeview(tvEbay, GetFolderBlockItems(AuctionFolders.Items, null, AuctionFolders.Items_Archived)
+				.Concat(GetFolderBlockItems(AuctionFolders.Sales, null, AuctionFolders.Sales_Archived))
+				.Concat(GetFolderBlockItems(AuctionFolders.Messages, null))
+				.Concat(GetFolderBlockItems(AuctionFolders.Feedbacks, null)).ToArray());
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void FillOrdersTreeview() {
+			// The order folders, then the document and payment folders that stand.
+			FillMainMenuTreeview(tvOrders, GetTreeNodesForOrdersTreeview().Concat(new AuctionTreeNodeItem[] { GetOfferFolders(), GetInvoiceCorrectionFolders(),
+				GetOrderShippingInProgressFolders(), GetShippingNotesFolders(), GetCreditNoteFolders(), GetRefundFolders(), GetReturnedOrderFolders(), GetPaymentFolders() }
+				.Where(f => f != null)).ToArray());
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void FillPurchasingTreeview() {
+			// The stock folders, the supplier orders and the suppliers.
+			FillMainMenuTreeview(tvPurchasing, GetFolderBlockItems(AuctionFolders.StockItems, null).Concat(new AuctionTreeNodeItem[] {
+				new NavigationFolder(nameof(DataViewsViewType.SupplierOrders), Translator.GetText(nameof(DataViewsViewType.SupplierOrders)), DataViewsViewType.SupplierOrders, null),
+				new NavigationFolder(nameof(DataViewsViewType.Suppliers), Translator.GetText(nameof(DataViewsViewType.Suppliers)), DataViewsViewType.Suppliers, null) }).ToArray());
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void FillCustomerTreeview() {
+			// The buyers (the archived ones are in the archive) and the eBay users.
+			FillMainMenuTreeview(tvCustomers, GetFolderBlockItems(AuctionFolders.Buyers, null, AuctionFolders.Buyers_Archived).Concat(new AuctionTreeNodeItem[] {
+				new NavigationFolder(nameof(DataViewsViewType.EbayUser), Translator.GetText(nameof(DataViewsViewType.EbayUser)), DataViewsViewType.EbayUser, null) }).ToArray());
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void FillArchiveTreeview() {
+			// The archive folder with the archived folder of each block.
+			FillMainMenuTreeview(tvArchive, new[] { AuctionFolders.Archive, AuctionFolders.Items_Archived, AuctionFolders.Sales_Archived, AuctionFolders.Buyers_Archived, AuctionFolders.OfflineOrders_Archived }
+				.Select(f => new AuctionTreeNodeItem(f == AuctionFolders.Archive ? null : nameof(AuctionFolders.Archive), f.ToString(), Translator.GetText(f.ToString()), null, f, null, f == AuctionFolders.Archive, 0)).ToArray());
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void FillDashboardTreeView() {
+			// The start page, the summary, the statistic and the dashboard views.
+			FillMainMenuTreeview(tvDashboard, Enum.GetValues(typeof(AuctionFolders)).Cast<AuctionFolders>().Where(IsDashboardFolder)
+				.Select(f => new AuctionTreeNodeItem(null, f.ToString(), Translator.GetText(f.ToString()), null, f, null)).ToArray());
+		}
+
+		/// <summary>
+		/// 	The folders of x_Top's block of hundreds (x_Top and the folders that follow it) but x_Except, x_Top under x_ParentKey and
+		/// 	each other folder under the folder whose name its name goes on from (OfflineOrders_Shipped_Paid under OfflineOrders_Shipped), else under x_Top.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private static AuctionTreeNodeItem[] GetFolderBlockItems(AuctionFolders x_Top, string x_ParentKey, params AuctionFolders[] x_Except) {
+			List<AuctionFolders> l_Block = Enum.GetValues(typeof(AuctionFolders)).Cast<AuctionFolders>()
+				.Where(f => f >= x_Top && (int)f < (int)x_Top + 100 && !x_Except.Contains(f)).ToList();
+			return l_Block.Select(f => new AuctionTreeNodeItem(
+				f == x_Top ? x_ParentKey : l_Block.Where(p => f.ToString().StartsWith(p + "_")).OrderByDescending(p => p.ToString().Length).DefaultIfEmpty(x_Top).First().ToString(),
+				f.ToString(), Translator.GetText(f.ToString()), null, f, null, f == x_Top, 0)).ToArray();
+		}
+
+		/// <summary>
+		/// 	The folders the dashboard shows: the start page, the summary, the statistic and the dashboard views.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private static bool IsDashboardFolder(AuctionFolders x_Folder) {
+			return x_Folder == AuctionFolders.StartPage || x_Folder == AuctionFolders.Summary || x_Folder == AuctionFolders.Statistic
+				|| (x_Folder >= AuctionFolders.Dashboard_ProfitOverview && x_Folder <= AuctionFolders.Dashboard_FinancialStatement);
 		}
 		#endregion
 
@@ -1308,9 +1443,13 @@ namespace ElviZa.Forms {
 		}
 
 		#region navigation folders
+		/// <summary>
+		/// 	The user's own order folders under OfflineOrders_CustomFolders: no custom folder is stored anywhere (CustomFilterData has
+		/// 	no store), so there are none.
+		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private static AuctionTreeNodeItem[] GetTreeNodesCustomOrderFoldersForAuctionsTreeview() {
-			return null;
+			return new AuctionTreeNodeItem[0];
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1320,17 +1459,21 @@ namespace ElviZa.Forms {
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private static NavigationFolder GetCreditNoteFolders() {
-			return new NavigationFolder(nameof(DataViewsViewType.CreditNotes), null, DataViewsViewType.CreditNotes, null);
+			return new NavigationFolder(nameof(DataViewsViewType.CreditNotes), Translator.GetText(nameof(DataViewsViewType.CreditNotes)), DataViewsViewType.CreditNotes, null);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private static NavigationFolder GetOfferFolders() {
-			return null;
+			return new NavigationFolder(nameof(DataViewsViewType.Offers), Translator.GetText(nameof(DataViewsViewType.Offers)), DataViewsViewType.Offers, null);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private static NavigationFolder GetPaymentFolders() {
-			return null;
+			// The payments view with a folder for each payment folder (its Ref).
+			NavigationFolder r_Folder = new NavigationFolder(nameof(DataViewsViewType.Payments), Translator.GetText(nameof(DataViewsViewType.Payments)), DataViewsViewType.Payments, null);
+			foreach (AuctionFolders f in Enum.GetValues(typeof(AuctionFolders)).Cast<AuctionFolders>().Where(f => f > AuctionFolders.Payments && f < AuctionFolders.Statistic))
+				r_Folder.CreateChild(f.ToString(), Translator.GetText(f.ToString()), null, DataViewsViewType.Payments, null, x_Ref: f);
+			return r_Folder;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1340,12 +1483,12 @@ namespace ElviZa.Forms {
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private static NavigationFolder GetRefundFolders() {
-			return null;
+			return new NavigationFolder(nameof(DataViewsViewType.Refunds), Translator.GetText(nameof(DataViewsViewType.Refunds)), DataViewsViewType.Refunds, null);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private static NavigationFolder GetReturnedOrderFolders() {
-			return null;
+			return new NavigationFolder(nameof(DataViewsViewType.ReturnedOrders), Translator.GetText(nameof(DataViewsViewType.ReturnedOrders)), DataViewsViewType.ReturnedOrders, null);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1354,35 +1497,73 @@ namespace ElviZa.Forms {
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private static NavigationFolder GetShippingNotesFolders() {
-			return new NavigationFolder(nameof(DataViewsViewType.ShippingNotes), null, DataViewsViewType.ShippingNotes, null);
+			return new NavigationFolder(nameof(DataViewsViewType.ShippingNotes), Translator.GetText(nameof(DataViewsViewType.ShippingNotes)), DataViewsViewType.ShippingNotes, null);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private static AuctionTreeNodeItem[] GetTreeNodesForOrdersTreeview() {
-			return null;
+			// The order folders (the archived ones are in the archive; OfflineOrders_CustomFolder is the folder of each custom folder) and the custom folders.
+			return GetFolderBlockItems(AuctionFolders.OfflineOrders, null, AuctionFolders.OfflineOrders_Archived, AuctionFolders.OfflineOrders_CustomFolder)
+				.Concat(GetTreeNodesCustomOrderFoldersForAuctionsTreeview()).ToArray();
 		}
 		#endregion
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void FillMainMenuTreeview(UltraTree x_UltraTree, AuctionTreeNodeItem[] x_Items, bool x_ClearNodes = true) {
+			// Each item becomes a node (key: the item's key, tag: the item) under the node of its parent key, a navigation folder with its child folders.
+			if (x_ClearNodes)
+				x_UltraTree.Nodes.Clear();
+			foreach (AuctionTreeNodeItem l_Item in x_Items) {
+				UltraTreeNode l_Parent = l_Item.ParentKey == null ? null : x_UltraTree.GetNodeByKey(l_Item.ParentKey);
+				if (l_Item is NavigationFolder)
+					AddTreeNode(l_Parent == null ? x_UltraTree.Nodes : l_Parent.Nodes, (NavigationFolder)l_Item);
+				else
+					(l_Parent == null ? x_UltraTree.Nodes : l_Parent.Nodes).Add(new UltraTreeNode(l_Item.Key, l_Item.Caption) { Tag = l_Item });
+			}
+			foreach (UltraTreeNode l_Node in x_UltraTree.Nodes)
+				FormatRootNode(l_Node);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void FormatRootNode(UltraTreeNode x_Node) {
+			// A top folder shows its folders.
+			x_Node.Expanded = true;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private static UltraTreeNode AddTreeNode(TreeNodesCollection x_ParentNodes, NavigationFolder itemEx) {
-			return null;
+			UltraTreeNode r_Node = x_ParentNodes.Add(new UltraTreeNode(itemEx.Key, itemEx.Caption) { Tag = itemEx });
+			foreach (NavigationFolder l_Child in itemEx.Childs)
+				AddTreeNode(r_Node.Nodes, l_Child);
+			return r_Node;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public bool ShowFormForFolder(object x_Sender, NavigationFolder x_Item, bool x_ForceRefresh = false) {
-			// The document folders open their lists, the others their data view.
-			Type r_FormType = x_Item.ViewType == DataViewsViewType.CreditNotes ? typeof(ElviZa.Forms.MDI.FMdiCreditNotes)
-				: x_Item.ViewType == DataViewsViewType.ShippingNotes ? typeof(ElviZa.Forms.MDI.FMdiShippingNotes)
-				: ElviZa.Common.FormMgr.Instance.GetFormType(x_Item.ViewType);
-			Form r_Form = ElviZa.Common.FormMgr.Instance.GetForm(r_FormType);
+			// The credit and shipping notes open their lists, the offers, returned orders and supplier orders the document list of their
+			// document type, the others their data view; a view with no form opens nothing.
+			Form r_Form;
+			DocumentType? l_DocumentType = x_Item.ViewType == DataViewsViewType.Offers ? DocumentType.Offer
+				: x_Item.ViewType == DataViewsViewType.ReturnedOrders ? DocumentType.ReturnedOrder
+				: x_Item.ViewType == DataViewsViewType.SupplierOrders ? DocumentType.SupplierOrder : (DocumentType?)null;
+			if (l_DocumentType != null)
+				r_Form = GetDocumentListForm(l_DocumentType.Value);
+			else {
+				try {
+					Type r_FormType = x_Item.ViewType == DataViewsViewType.CreditNotes ? typeof(ElviZa.Forms.MDI.FMdiCreditNotes)
+						: x_Item.ViewType == DataViewsViewType.ShippingNotes ? typeof(ElviZa.Forms.MDI.FMdiShippingNotes)
+						: ElviZa.Common.FormMgr.Instance.GetFormType(x_Item.ViewType);
+					r_Form = ElviZa.Common.FormMgr.Instance.GetForm(r_FormType);
+				}
+				catch (NotSupportedException) {
+					return false;
+				}
+			}
+			FBaseMdiList r_List = r_Form as FBaseMdiList;
+			if (r_List != null && r_List.DbLoadOptions != null) {
+				r_List.DbLoadOptions.NavFolder = x_Item;
+				r_List.DbLoadOptions.OnFolderChanged();
+			}
 			ShowMdiChildForm(r_Form);
 			UpdateMdiTabControlAndSelect(x_Sender, x_Item, r_Form);
 			return true;
@@ -1705,9 +1886,21 @@ namespace ElviZa.Forms {
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void ShowForm_Dashboard(UltraTreeNode x_Node){
+			AuctionTreeNodeItem l_Item = x_Node.Tag as AuctionTreeNodeItem;
+			if (l_Item != null)
+				ShowForm_Dashboard(l_Item.Folder);
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private bool ShowForm_Dashboard(AuctionFolders x_Folder){
+			// The overview's page with the dashboard in its content panel (its groups and tiles are spelled nowhere: none), loaded.
+			Form r_Form = ElviZa.Common.FormMgr.Instance.GetForm(DataViewsViewType.Overview);
+			Panel l_Content = ((FBaseMdi)r_Form).ContentPanel;
+			ElviZa.Controls.Panes.Dashboard l_Dashboard = l_Content.Controls.OfType<ElviZa.Controls.Panes.Dashboard>().FirstOrDefault();
+			if (l_Dashboard == null)
+				l_Content.Controls.Add(l_Dashboard = new ElviZa.Controls.Panes.Dashboard { Dock = DockStyle.Fill });
+			ShowMdiChildForm(r_Form);
+			l_Dashboard.RefreshContent(true);
+			_CurrentFolder = x_Folder;
 			return true;
 		}
 

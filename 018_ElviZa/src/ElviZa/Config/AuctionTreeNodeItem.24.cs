@@ -21,15 +21,18 @@ namespace ElviZa.Config
 		}
 
 		public AuctionTreeNodeItem(string ParentKey, string Key, string Caption, string x_AppStyleImageKey, AuctionFolders Folder, object Ref)
+			: this(ParentKey, Key, Caption, x_AppStyleImageKey, null, Folder, Ref, false, 0)
 		{
 		}
 
 		public AuctionTreeNodeItem(string ParentKey, string Key, string Caption, string x_AppStyleImageKey, AuctionFolders Folder, object Ref, int FeatureID)
+			: this(ParentKey, Key, Caption, x_AppStyleImageKey, null, Folder, Ref, false, FeatureID)
 		{
 
 		}
 
 		public AuctionTreeNodeItem(string ParentKey, string Key, string Caption, string x_AppStyleImageKey, AuctionFolders Folder, object Ref, bool expanded, int FeatureID)
+			: this(ParentKey, Key, Caption, x_AppStyleImageKey, null, Folder, Ref, expanded, FeatureID)
 		{
 
 		}
@@ -39,6 +42,15 @@ namespace ElviZa.Config
 			AuctionFolders x_Folder, object x_Ref,
 			bool x_Expanded, int x_FeatureID)
 		{
+			this.ParentKey = x_ParentKey;
+			this.Key = x_Key;
+			this.Caption = x_Caption;
+			this.AppStyleImageKey = x_AppStyleImageKey;
+			this.AppStyleImageKeyHasItems = x_AppStyleImageKeyHasItems;
+			this.Folder = x_Folder;
+			this.Ref = x_Ref;
+			this.Expanded = x_Expanded;
+			this.FeatureID = x_FeatureID;
 		}
 
 		/// <summary>
@@ -170,7 +182,7 @@ namespace ElviZa.Config
                                 string x_MdiTabCaption = null,
                                 int x_FeatureID = 0,
                                 object x_Ref = null)
-            : base()
+            : this(x_Key, x_Caption, "", x_ViewType, x_ParentKey, x_CreateFilterFunc, null, x_UseOwnMdiTab, x_MdiTabCaption, x_FeatureID, x_Ref)
         {
         }
 
@@ -220,6 +232,8 @@ namespace ElviZa.Config
             ViewType = x_ViewType;
             _CreateFilterFunc = x_CreateFilterFunc;
             _CreateSearchBaseFilterFunc = x_CreateSearchBaseFilterFunc;
+            _UseOwnMdiTab = x_UseOwnMdiTab;
+            _MdiTabCaption = x_MdiTabCaption;
         }
 
         /// <summary>
