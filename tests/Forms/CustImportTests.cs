@@ -21,7 +21,7 @@ namespace ElviZa.Tests.Forms
 	[Collection(BllTestDatabase.Collection)]
 	public class CustImportTests : IClassFixture<FirebirdDatabase>
 	{
-		private const string Header = "Email,Ebaybuyeruserid,CustomerNumber,Customertype,Company,Street1,HouseNr,City,Postalcode,CountryName,CustomergroupName\n";
+		private const string Header = "Email,Ebaybuyeruserid,CustomerNumber,Customertype,Company,Street1,HouseNr,City,Postalcode,CountryName,CustomergroupName,FirstName,LastName\n";
 
 		private readonly FirebirdDatabase _db;
 		public CustImportTests(FirebirdDatabase db) { _db = db; BllTestDatabase.Use(db); }
@@ -48,7 +48,7 @@ namespace ElviZa.Tests.Forms
 				Assert.False((bool)ok.Enabled);
 			}
 
-			Import(program, Header + "ci1@example.org,ci-buyer,K-7001,0,,Hauptstr,5,Berlin,10115,Deutschland,\n" +
+			Import(program, Header + "ci1@example.org,ci-buyer,K-7001,0,,Hauptstr,5,Berlin,10115,Deutschland,,Anna,Berg\n" +
 			                        "ci2@example.org,,K-7002,1,Firma Zwei,Ringweg,2,Wien,1010,Österreich,\n", false);
 
 			EbayuserEntity first = Contact("ci1@example.org"), second = Contact("ci2@example.org");
@@ -58,6 +58,8 @@ namespace ElviZa.Tests.Forms
 			AddressEntity address = Assert.Single(AddressesOf(first));
 			Assert.Equal("Hauptstr", address.Street1);
 			Assert.Equal("DE", address.CountryBasevalue);
+			Assert.Equal(new[] { "Berlin", "10115", "Anna", "Berg" }, new[] { address.CityName, address.PostalCode, address.Firstname, address.Name });
+			Assert.Equal("Firma Zwei", Assert.Single(AddressesOf(second)).Company);
 			Assert.Equal("AT", Assert.Single(AddressesOf(second)).CountryBasevalue);
 		}
 

@@ -487,6 +487,11 @@ namespace ElviZa.Helpers.Import
                                             address = NewAddress(eBayuser);
                                             MapAddressStreet1(address, row, x_ImportData.DataTable.Street1Column, x_ImportData.DataTable.HouseNrColumn);
                                             MapAddressCountry(address, row, x_ImportData.DataTable.CountryColumn, x_ImportData.DataTable.CountryNameColumn);
+                                            address.CityName = row.City;
+                                            address.PostalCode = row.Postalcode;
+                                            address.Company = row.Company;
+                                            address.Firstname = row["FirstName"] as string;
+                                            address.Name = row["LastName"] as string;
 
                                             // Only new German non-private addresses whose street
                                             // contains "Zur " or "zur ", and that are not already
