@@ -96,25 +96,35 @@ namespace ElviZa.Tests.Forms
 			Assert.Empty(CreditNotesOf(other.ApAppId));
 		}
 
-		/// <summary>The dialog with a format of that definition chosen (its format and synchronizer lists have no source here), the file
-		/// (and the synchronizer) chosen, then OK.</summary>
+		/// <summary>The dialog, the file chosen, then OK. With a synchronizer: the format the dialog offers (Amazon's credit notes, which
+		/// name a synchronizer's orders; its definition file ships nowhere, so the test's stands in) and the stored synchronizer of that
+		/// ID it lists; without: a format of that definition that reads the order number.</summary>
 		private void Import(Assembly x_Program, string x_File, string x_Definition, Guid? x_Synchronizer)
 		{
 			PropertyInfo session = x_Program.GetType("ElviZa.Web.GlobalApp").GetProperty("SessionManager", BindingFlags.Static | BindingFlags.NonPublic);
 			session.SetValue(null, new ElviZa.BLL.Managers.EbaySessionManager(null, _db.ConnectionString, null, null));
 			Type formType = x_Program.GetType("ElviZa.Forms.NonMDI.Import.FImportCreditNotes");
 			const BindingFlags Private = BindingFlags.Instance | BindingFlags.NonPublic;
+			dynamic settings = x_Program.GetType("ElviZa.Helpers.Synchronizers.Amazon.AppendSynchLog").GetProperty("Instance").GetValue(null);
+			var setting = new ElviZa.Config.Data.SynchronizerSetting("") { UniqueID = x_Synchronizer ?? Guid.Empty };
+			settings.SynchronizerSettings.Add(setting);
 			using (var form = (Form)Activator.CreateInstance(formType))
 			{
-				object format = Activator.CreateInstance(x_Program.GetType("ElviZa.Forms.NonMDI.Import.CreditNoteImportInformation"), "", x_Definition, x_Synchronizer != null);
+				settings.SynchronizerSettings.Remove(setting);
 				dynamic formats = formType.GetField("cboFormat", Private).GetValue(form);
-				formats.Items.Add(format, "");
-				formats.Value = format;
 				if (x_Synchronizer != null)
 				{
+					object format = formats.Value;
+					Assert.True((bool)format.GetType().GetProperty("NeedsSynchronizerID").GetValue(format));
+					format.GetType().GetProperty("ImportDefinitionFile").SetValue(format, x_Definition);
 					dynamic synchronizers = formType.GetField("cboSynchronizer", Private).GetValue(form);
-					synchronizers.Items.Add(x_Synchronizer.Value, "");
 					synchronizers.Value = x_Synchronizer.Value;
+				}
+				else
+				{
+					object format = Activator.CreateInstance(x_Program.GetType("ElviZa.Forms.NonMDI.Import.CreditNoteImportInformation"), "", x_Definition, false);
+					formats.Items.Add(format, "");
+					formats.Value = format;
 				}
 				dynamic files = formType.GetField("fileSelector", Private).GetValue(form);
 				files.File = x_File;

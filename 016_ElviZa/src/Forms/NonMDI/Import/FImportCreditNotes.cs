@@ -35,6 +35,8 @@ namespace ElviZa.Forms.NonMDI.Import
         {
             InitializeComponent();
             DoSetLayout();
+            FillSynchronizerComboBox();
+            FillFormatComboBox();
         }
         #endregion
 
@@ -93,6 +95,10 @@ namespace ElviZa.Forms.NonMDI.Import
         /// </summary>
         private void FillSynchronizerComboBox()
         {
+            // the stored synchronizers by their ID (an order keeps it as its ConnectorOrSynchronizerID)
+            cboSynchronizer.Items.Clear();
+            foreach (ElviZa.Config.Data.SynchronizerSetting setting in ElviZa.Helpers.Synchronizers.Amazon.AppendSynchLog.Instance.SynchronizerSettings)
+                cboSynchronizer.Items.Add(setting.UniqueID, setting.DisplayText);
         }
 
         /// <summary>
@@ -100,6 +106,11 @@ namespace ElviZa.Forms.NonMDI.Import
         /// </summary>
         private void FillFormatComboBox()
         {
+            // the credit-note import definition the program names: Amazon's, whose lines name the orders of a synchronizer
+            cboFormat.Items.Clear();
+            CreditNoteImportInformation info = new CreditNoteImportInformation("", new ElviZa.Config.Files().ImportDefinition_OrderCsv_AmazonCreditNote, true);
+            cboFormat.Items.Add(info, info.DisplayText);
+            cboFormat.SelectedIndex = 0;
         }
         #endregion
 
@@ -109,7 +120,7 @@ namespace ElviZa.Forms.NonMDI.Import
         {
             // The chosen file imported by the chosen format's definition (with the chosen synchronizer when the format needs one).
             CreditNoteImportInformation info = (CreditNoteImportInformation)cboFormat.Value;
-            Guid connectorId = info.NeedsSynchronizerID ? (Guid)cboSynchronizer.Value : Guid.Empty;
+            Guid connectorId = info.NeedsSynchronizerID ? cboSynchronizer.Value as Guid? ?? Guid.Empty : Guid.Empty;
             new ElviZa.BLL.ImportExport.CreditNoteImporter(ElviZa.Web.GlobalApp.SessionManager).ImportCreditNotesFileAsync(fileSelector.SelectedFile, info.ImportDefinitionFile, info.NeedsSynchronizerID, connectorId, _Sph);
             _ImportDone = true;
         }
