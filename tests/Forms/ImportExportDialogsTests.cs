@@ -49,6 +49,45 @@ namespace ElviZa.Tests.Forms
             Assert.Equal(2, shown.Controls.OfType<global::Infragistics.Win.UltraWinTabControl.UltraTabControl>().Single().Tabs.Count);
         }
     
+        // Job 26: the tracking-number import (ShowForm) reads the file by the format file: each row's order takes the row's
+        // tracking number and the shipping type typed in the dialog; "with a tracking number shipped" ships those; a row of
+        // an unknown order is skipped.
+        [Fact]
+        public void TrackingNumberImportGivesEachOrderItsTrackingNumberAndShipsIt()
+        {
+            var order = new ApOrdersEntity { OrderNr = "TN-1", BuyerDbID = 1, DbUserID = 1, EnvID = 1 };
+            using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+                adapter.SaveEntity(order, true);
+            string dir = Path.Combine(Path.GetTempPath(), "trackingimport_" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            string format = Path.Combine(dir, "format.xml"), data = Path.Combine(dir, "tracking.csv");
+            File.WriteAllText(format, "<DataTableMappingConfig />");
+            File.WriteAllText(data, "OrderNr,TrackingNr\nTN-1,00340434161094042557\nTN-9,00340434161094000000\n");
+            Type formType = ProgramType("ElviZa.Forms.NonMDI.Import.FTrackingNumberImport");
+            PropertyInfo session = formType.Assembly.GetType("ElviZa.Web.GlobalApp").GetProperty("SessionManager", BindingFlags.Static | BindingFlags.NonPublic);
+            session.SetValue(null, new ElviZa.BLL.Managers.EbaySessionManager(null, _db.ConnectionString, null, null));
+            const BindingFlags Private = BindingFlags.Instance | BindingFlags.NonPublic;
+            EventHandler idle = (s, e) =>
+            {
+                Form form = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType() == formType);
+                if (form == null) return;
+                Func<string, object> field = n => formType.GetField(n, Private).GetValue(form);
+                ((Control)field("txtImportFormatFile")).Text = format;
+                ((Control)field("txtImportFile")).Text = data;
+                ((Control)field("txtShippingType")).Text = "DHL Paket";
+                ((dynamic)field("chkSetImportedOrdersWithTrackingNumberToShipped")).Checked = true;
+                ((Button)formType.BaseType.BaseType.GetField("btnOk", Private).GetValue(form)).PerformClick();
+                form.Close();
+            };
+            Application.Idle += idle;
+            try { formType.GetMethod("ShowForm").Invoke(null, new object[] { null }); }
+            finally { Application.Idle -= idle; session.SetValue(null, null); Directory.Delete(dir, true); }
+
+            using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+                adapter.FetchEntity(order);
+            Assert.Equal(new object[] { "00340434161094042557", "DHL Paket", true }, new object[] { order.AppShippingTrackingNumber, order.ShippingTypeUsed, order.AppShipped });
+        }
+
         // Job 27: the export dialog, its format selector pointed at the stored export configurations, offers the
         // configuration, takes its file type, and OK writes the chosen orders to the chosen file (the included fields
         // in the user's column order).

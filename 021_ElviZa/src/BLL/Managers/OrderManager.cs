@@ -1028,17 +1028,27 @@ namespace ElviZa.BLL.Managers
 
         public bool UpdateShippingType(string x_OrderNr, string x_ShippinType, string x_ShippingServiceMainDescr)
         {
-		    return true;
+            // The document of the number takes the shipping type used and the shipping service's description; false without one.
+            int documentDBID = GetDocumentDBID(x_OrderNr);
+            return documentDBID > 0 && UpdateDocuments(new ArrayList { documentDBID }, new ApOrdersEntity { ShippingTypeUsed = x_ShippinType, ShippingServiceDescr = x_ShippingServiceMainDescr }) > 0;
         }
 
         public bool UpdateTrackingNumber(string x_OrderNr, string x_TrackingNr, string x_ShippingType, string x_ShippingCarrier)
         {
-		    return true;
+            // The document of the number takes the tracking number (unless it holds it already) with the shipping type and
+            // carrier used; false without one.
+            int documentDBID = GetDocumentDBID(x_OrderNr);
+            if (documentDBID == 0)
+                return false;
+            return TrackingNumberExists(x_OrderNr, x_TrackingNr)
+                || UpdateDocuments(new ArrayList { documentDBID }, new ApOrdersEntity { AppShippingTrackingNumber = x_TrackingNr, ShippingTypeUsed = x_ShippingType, ShippingCarrierUsed = x_ShippingCarrier }) > 0;
         }
 
         public bool TrackingNumberExists(string x_OrderNr, string x_TrackingNr)
         {
-		    return true;
+            // Whether the document of the number holds the tracking number already.
+            using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
+                return adapter.GetDbCount(new DocumentEntity(), new RelationPredicateBucket(DocumentFields.OrderNr == x_OrderNr & DocumentFields.AppShippingTrackingNumber == x_TrackingNr)) > 0;
         }
 
         public ApOrdersEntity CreateNewOrder(OrderTypeCode x_OrderType, bool x_AssignNewOrderNr, int x_SellerDBUserID = 0)

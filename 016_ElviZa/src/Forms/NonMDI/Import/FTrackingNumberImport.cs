@@ -56,7 +56,7 @@ namespace ElviZa.Forms.NonMDI.Import
             foreach (var page in new[] { this.tabPageImport, this.tabPageResult })
             {
                 this.ultraTabControl1.Controls.Add(page);
-                var tab = new Infragistics.Win.UltraWinTabControl.UltraTab(page.Name) { Text = page == this.tabPageImport ? "Import" : "Result", TabPage = page };
+                var tab = new Infragistics.Win.UltraWinTabControl.UltraTab(page.Name) { TabPage = page };
                 this.ultraTabControl1.Tabs.AddRange(new[] { tab });
             }
             this.ultraTabControl1.Dock = DockStyle.Fill;
@@ -84,6 +84,8 @@ namespace ElviZa.Forms.NonMDI.Import
         /// </summary>
         public static void ShowForm(Form x_Owner)
         {
+            using (FTrackingNumberImport f = new FTrackingNumberImport())
+                f.ShowDialog(x_Owner);
         }
         #endregion
         #endregion
@@ -102,6 +104,7 @@ namespace ElviZa.Forms.NonMDI.Import
 
         public void UpdateStatus(StatusMessage x_Msg)
         {
+            this.statusMessageList1.AddMessage(x_Msg);
         }
         #endregion
 
@@ -109,10 +112,17 @@ namespace ElviZa.Forms.NonMDI.Import
         #region Button events
         private void btnOK_Click(object sender, System.EventArgs e)
         {
+            // The import runs with the files named; its messages show on the result page.
+            if (CheckFormatFile() && CheckImportFile())
+            {
+                this.ultraTabControl1.SelectedTab = this.ultraTabControl1.Tabs[this.tabPageResult.Name];
+                DoImport();
+            }
         }
 
         private void btnCancel_Click(object sender, System.EventArgs e)
         {
+            _Cancel = true;
         }
         #endregion
 
@@ -160,12 +170,12 @@ namespace ElviZa.Forms.NonMDI.Import
 
         private bool CheckFormatFile()
         {
-            return true;
+            return System.IO.File.Exists(txtImportFormatFile.Text);
         }
 
         private bool CheckImportFile()
         {
-            return true;
+            return System.IO.File.Exists(txtImportFile.Text);
         }
         #endregion
 
@@ -210,6 +220,33 @@ namespace ElviZa.Forms.NonMDI.Import
         /// </summary>
         private void DoImport()
         {
+            // The import file read by the format file (a DataTableMappingConfig, through Utils' CSV reader); each row's
+            // order (column OrderNr) takes the row's tracking number (column TrackingNr) with the shipping type and
+            // service typed here; then the options set the imported orders (all, or those with a tracking number) shipped.
+            Utils.DataMapping.Mapping.DataTableMappingConfig config;
+            using (System.IO.StreamReader reader = System.IO.File.OpenText(txtImportFormatFile.Text))
+                config = (Utils.DataMapping.Mapping.DataTableMappingConfig)new System.Xml.Serialization.XmlSerializer(typeof(Utils.DataMapping.Mapping.DataTableMappingConfig)).Deserialize(reader);
+            _tblImported = Utils.Csv.ImportCsvFile(txtImportFile.Text, config);
+
+            ElviZa.BLL.Managers.OrderManager manager = new ElviZa.BLL.Managers.OrderManager(ElviZa.Web.GlobalApp.SessionManager);
+            System.Collections.ArrayList toShip = new System.Collections.ArrayList();
+            foreach (DataRow row in _tblImported.Rows)
+            {
+                if (_Cancel)
+                    break;
+                string orderNr = row["OrderNr"].ToString();
+                string trackingNr = _tblImported.Columns.Contains("TrackingNr") ? row["TrackingNr"].ToString() : "";
+                if (!manager.UpdateTrackingNumber(orderNr, trackingNr, txtShippingType.Text, ""))
+                {
+                    UpdateStatus(orderNr, 0, StatusPublisherResult.Negative, 0);
+                    continue;
+                }
+                manager.UpdateShippingType(orderNr, txtShippingType.Text, txtShippingServiceDescr.Text);
+                if (chkSetAllImportedOrdersToShipped.Checked || (chkSetImportedOrdersWithTrackingNumberToShipped.Checked && trackingNr.Length > 0))
+                    toShip.Add(manager.GetDocumentDBID(orderNr));
+                UpdateStatus(orderNr, 0, StatusPublisherResult.Positive, 0);
+            }
+            manager.SetShippingState(toShip, true);
         }
 
         /// <summary>
@@ -395,6 +432,8 @@ namespace ElviZa.Forms.NonMDI.Import
             this.MinimumSize = new System.Drawing.Size(490, 390);
             this.Name = "FTrackingNumberImport";
             this.Text = "Tracking number import";
+            this.btnOk.Click += new System.EventHandler(this.btnOK_Click);
+            this.btnCancel.Click += new System.EventHandler(this.btnCancel_Click);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FImport_FormClosing);
             this.Load += new System.EventHandler(this.FImport_Load);
             this.tabPageImport.ResumeLayout(false);
