@@ -158,6 +158,8 @@ namespace ElviZa.Forms.NonMDI.Import
 
     private void FOrderImport_FormClosing(object sender, FormClosingEventArgs e)
     {
+      // the format chosen is offered again next time
+      ElviZa.Properties.Settings.Default.Forms_FOrderImport_LastImportFormat = cboFormat.Value == null ? "" : cboFormat.Value.ToString();
     }
     #endregion
 
@@ -173,6 +175,8 @@ namespace ElviZa.Forms.NonMDI.Import
 
     private void InitControls()
     {
+      // the format chosen last time
+      cboFormat.Value = ElviZa.Properties.Settings.Default.Forms_FOrderImport_LastImportFormat;
     }
     #endregion
 
@@ -180,6 +184,12 @@ namespace ElviZa.Forms.NonMDI.Import
 
     private void btnSelectImportFile_Click(object sender, EventArgs e)
     {
+      using (OpenFileDialog ofd = new OpenFileDialog())
+      {
+        ofd.FileName = txtImportFile.Text;
+        if (ofd.ShowDialog(this) == DialogResult.OK)
+          txtImportFile.Text = ofd.FileName;
+      }
     }
     #endregion
 
@@ -303,13 +313,134 @@ namespace ElviZa.Forms.NonMDI.Import
     #region Clean up any resources being used.
     protected override void Dispose(bool disposing)
     {
-
+      if (disposing && components != null)
+        components.Dispose();
+      base.Dispose(disposing);
     }
     #endregion
 
     #region InitializeComponent
     private void InitializeComponent()
     {
+      this.components = new System.ComponentModel.Container();
+      this.dsOrders = new ElviZa.Data.ShopImport.OrderDataSet();
+      this.ugOrders = new Infragistics.Win.UltraWinGrid.UltraGrid();
+      this.ultraExpandableGroupBox1 = new Infragistics.Win.Misc.UltraExpandableGroupBox();
+      this.ultraExpandableGroupBoxPanel1 = new Infragistics.Win.Misc.UltraExpandableGroupBoxPanel();
+      this.ultraLabel1 = new Infragistics.Win.Misc.UltraLabel();
+      this.txtImportFile = new CommonControls.UltraTextEditorEx();
+      this.btnSelectImportFile = new CommonControls.UltraButtonEx();
+      this.ultraLabel2 = new Infragistics.Win.Misc.UltraLabel();
+      this.cboFormat = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
+      this.btnImport = new Infragistics.Win.Misc.UltraButton();
+      this.lblHint = new Infragistics.Win.Misc.UltraLabel();
+      this.lnkCmd = new Infragistics.Win.FormattedLinkLabel.UltraFormattedLinkLabel();
+      ((System.ComponentModel.ISupportInitialize)(this.ugOrders)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.cboFormat)).BeginInit();
+      this.ultraExpandableGroupBox1.SuspendLayout();
+      this.ultraExpandableGroupBoxPanel1.SuspendLayout();
+      this.SuspendLayout();
+      // 
+      // ultraExpandableGroupBox1
+      // 
+      this.ultraExpandableGroupBox1.Controls.Add(this.ultraExpandableGroupBoxPanel1);
+      this.ultraExpandableGroupBox1.Dock = System.Windows.Forms.DockStyle.Top;
+      this.ultraExpandableGroupBox1.Name = "ultraExpandableGroupBox1";
+      this.ultraExpandableGroupBox1.Size = new System.Drawing.Size(700, 90);
+      this.ultraExpandableGroupBox1.TabIndex = 0;
+      // 
+      // ultraExpandableGroupBoxPanel1
+      // 
+      this.ultraExpandableGroupBoxPanel1.Controls.Add(this.ultraLabel1);
+      this.ultraExpandableGroupBoxPanel1.Controls.Add(this.txtImportFile);
+      this.ultraExpandableGroupBoxPanel1.Controls.Add(this.btnSelectImportFile);
+      this.ultraExpandableGroupBoxPanel1.Controls.Add(this.ultraLabel2);
+      this.ultraExpandableGroupBoxPanel1.Controls.Add(this.cboFormat);
+      this.ultraExpandableGroupBoxPanel1.Controls.Add(this.btnImport);
+      this.ultraExpandableGroupBoxPanel1.Dock = System.Windows.Forms.DockStyle.Fill;
+      this.ultraExpandableGroupBoxPanel1.Name = "ultraExpandableGroupBoxPanel1";
+      // 
+      // ultraLabel1
+      // 
+      this.ultraLabel1.Location = new System.Drawing.Point(8, 12);
+      this.ultraLabel1.Name = "ultraLabel1";
+      this.ultraLabel1.Size = new System.Drawing.Size(100, 20);
+      // 
+      // txtImportFile
+      // 
+      this.txtImportFile.Location = new System.Drawing.Point(112, 10);
+      this.txtImportFile.Name = "txtImportFile";
+      this.txtImportFile.Size = new System.Drawing.Size(460, 21);
+      this.txtImportFile.TabIndex = 1;
+      // 
+      // btnSelectImportFile
+      // 
+      this.btnSelectImportFile.Location = new System.Drawing.Point(578, 9);
+      this.btnSelectImportFile.Name = "btnSelectImportFile";
+      this.btnSelectImportFile.Size = new System.Drawing.Size(30, 23);
+      this.btnSelectImportFile.TabIndex = 2;
+      this.btnSelectImportFile.Click += new System.EventHandler(this.btnSelectImportFile_Click);
+      // 
+      // ultraLabel2
+      // 
+      this.ultraLabel2.Location = new System.Drawing.Point(8, 44);
+      this.ultraLabel2.Name = "ultraLabel2";
+      this.ultraLabel2.Size = new System.Drawing.Size(100, 20);
+      // 
+      // cboFormat
+      // 
+      this.cboFormat.DropDownStyle = Infragistics.Win.DropDownStyle.DropDownList;
+      this.cboFormat.Location = new System.Drawing.Point(112, 42);
+      this.cboFormat.Name = "cboFormat";
+      this.cboFormat.Size = new System.Drawing.Size(300, 21);
+      this.cboFormat.TabIndex = 3;
+      this.cboFormat.SelectionChanged += new System.EventHandler(this.cboFormat_SelectionChanged);
+      // 
+      // btnImport
+      // 
+      this.btnImport.Location = new System.Drawing.Point(418, 40);
+      this.btnImport.Name = "btnImport";
+      this.btnImport.Size = new System.Drawing.Size(100, 25);
+      this.btnImport.TabIndex = 4;
+      this.btnImport.Click += new System.EventHandler(this.btnImport_Click);
+      // 
+      // lblHint
+      // 
+      this.lblHint.Dock = System.Windows.Forms.DockStyle.Top;
+      this.lblHint.Name = "lblHint";
+      this.lblHint.Size = new System.Drawing.Size(700, 20);
+      // 
+      // lnkCmd
+      // 
+      this.lnkCmd.Dock = System.Windows.Forms.DockStyle.Bottom;
+      this.lnkCmd.Name = "lnkCmd";
+      this.lnkCmd.Size = new System.Drawing.Size(700, 24);
+      this.lnkCmd.TabIndex = 6;
+      this.lnkCmd.LinkClicked += new Infragistics.Win.FormattedLinkLabel.LinkClickedEventHandler(this.lnkCmd_LinkClicked);
+      // 
+      // ugOrders
+      // 
+      this.ugOrders.DataSource = this.dsOrders;
+      this.ugOrders.Dock = System.Windows.Forms.DockStyle.Fill;
+      this.ugOrders.Name = "ugOrders";
+      this.ugOrders.TabIndex = 5;
+      this.ugOrders.InitializeLayout += new Infragistics.Win.UltraWinGrid.InitializeLayoutEventHandler(this.ugOrders_InitializeLayout);
+      // 
+      // FOrderImport
+      // 
+      this.ClientSize = new System.Drawing.Size(700, 500);
+      this.Controls.Add(this.ugOrders);
+      this.Controls.Add(this.lnkCmd);
+      this.Controls.Add(this.lblHint);
+      this.Controls.Add(this.ultraExpandableGroupBox1);
+      this.Name = "FOrderImport";
+      this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FOrderImport_FormClosing);
+      this.Load += new System.EventHandler(this.FOrderImport_Load);
+      ((System.ComponentModel.ISupportInitialize)(this.ugOrders)).EndInit();
+      ((System.ComponentModel.ISupportInitialize)(this.cboFormat)).EndInit();
+      this.ultraExpandableGroupBoxPanel1.ResumeLayout(false);
+      this.ultraExpandableGroupBox1.ResumeLayout(false);
+      this.ResumeLayout(false);
     }
     #endregion
     #endregion
