@@ -6,98 +6,136 @@ using System.Windows.Forms;
 using ElviZa.Config;
 using ElviZa.DAL.DatabaseSpecific;
 using ElviZa.DAL.EntityClasses;
+using ElviZa.DAL.HelperClasses;
 using ElviZa.Tests.BLL;
 using ElviZa.Tests.DAL;
 using FirebirdSql.Data.FirebirdClient;
 using Infragistics.Win.UltraWinTabControl;
+using SD.LLBLGen.Pro.ORMSupportClasses;
 using Utils.DataManipulation;
 using Xunit;
 
 namespace ElviZa.Tests.App
 {
 	/// <summary>
+	/// The start as StartUp.Main runs it, once per test run (its engines start once per process): Global.ApplicationOnStart on
+	/// a thread of its own with the API on a free port, then the main window's message loop on that thread.
+	/// </summary>
+	public sealed class StartedProgram : IDisposable
+	{
+		public readonly FirebirdDatabase Db = new FirebirdDatabase();
+		public readonly int EnvId, UserId, Port;
+		public Assembly Program;
+		public ElviZa.BLL.Managers.EbaySessionManager Session;
+		public Form Main;
+		private readonly string _Home = Path.Combine(Path.GetTempPath(), "elviza-start-" + Guid.NewGuid().ToString("N"));
+		private readonly string _OldConfig = Environment.GetEnvironmentVariable("XDG_CONFIG_HOME"), _OldData = Environment.GetEnvironmentVariable("XDG_DATA_HOME");
+		private readonly System.Threading.Thread _Thread;
+
+		public StartedProgram()
+		{
+			using (var adapter = new DataAccessAdapter(Db.ConnectionString))
+			{
+				var env = new EnvironmentEntity { Name = "Shop", ApiServerUrl = "", EnvironmentType = 0, Production = false, IsDefaultEnvironment = true };
+				adapter.SaveEntity(env, true);
+				EnvId = env.ID;
+				var user = new DbuserEntity { EBayUser = "anna", ApiTokenBasevalue = "t1", EnvironmentID = EnvId };
+				adapter.SaveEntity(user, true);
+				UserId = user.ID;
+				adapter.SaveEntity(new AppUsersEntity { Username = "start-admin", IsActive = true, IsAdmin = true, Password = ElviZa.BLL.Managers.AppUsersManager.EncryptPasswort("pw") }, true);
+				adapter.SaveEntity(new ApOrdersEntity { OrderNr = "7201", BuyerDbID = 1, DbUserID = UserId, EnvID = EnvId, CurrencyCode = "EUR" }, true);
+			}
+			Port = StartTests.WriteSettings(Db.ConnectionString, _Home);
+			Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Path.Combine(_Home, "config"));
+			Environment.SetEnvironmentVariable("XDG_DATA_HOME", Path.Combine(_Home, "data"));
+			Exception failure = null;
+			var ready = new System.Threading.ManualResetEventSlim();
+			_Thread = new System.Threading.Thread(() =>
+			{
+				try
+				{
+					string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ElviZa.exe");
+					Program = Assembly.LoadFrom(File.Exists(exe) ? exe : Path.ChangeExtension(exe, ".dll"));
+					Type global = Program.GetType("ElviZa.Global");
+					global.GetMethod("ApplicationOnStart").Invoke(null, new object[] { new string[0] });
+					Session = (ElviZa.BLL.Managers.EbaySessionManager)global.GetProperty("EbaySessionMgr").GetValue(null);
+					Main = (Form)Program.GetType("ElviZa.Forms.FMdiMain").GetMethod("GetInstance", new[] { typeof(bool) }).Invoke(null, new object[] { true });
+					Application.Idle += (sender, e) => ready.Set();
+					Application.Run(Main);
+				}
+				catch (Exception exc) { failure = exc; ready.Set(); }
+			});
+			_Thread.SetApartmentState(System.Threading.ApartmentState.STA);
+			_Thread.Start();
+			if (!ready.Wait(60000)) throw new TimeoutException("start");
+			if (failure != null)
+				System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(failure).Throw();
+		}
+
+		/// <summary>Runs x_Action on the main window's thread.</summary>
+		public void OnMainThread(Action x_Action) => Main.Invoke(x_Action);
+
+		public void Dispose()
+		{
+			if (Main != null && Main.IsHandleCreated)
+				OnMainThread(() => { ElviZa.BLL.Api.EvretroApiHost.Instance?.Stop(); Main.Close(); });
+			_Thread.Join();
+			Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", _OldConfig);
+			Environment.SetEnvironmentVariable("XDG_DATA_HOME", _OldData);
+			try { Directory.Delete(_Home, true); } catch (IOException) { }
+			Db.Dispose();
+		}
+	}
+
+	/// <summary>
 	/// The start (StartUp.Main's path): Global.ApplicationOnStart reads this computer's settings file, checks the
 	/// database, makes the session in the last (default) environment as its DbUser, and builds the main window,
 	/// which StartUp then runs; with the database settings' API port it serves the API (job 38).
 	/// </summary>
 	[Collection(BllTestDatabase.Collection)]
-	public class StartTests : IClassFixture<FirebirdDatabase>
+	public class StartTests : IClassFixture<StartedProgram>
 	{
-		private readonly FirebirdDatabase _db;
-		public StartTests(FirebirdDatabase db) { _db = db; }
+		private readonly StartedProgram _Program;
+		public StartTests(StartedProgram x_Program) { _Program = x_Program; }
 
 		[Fact]
 		public void TheStartMakesTheSessionInTheDefaultEnvironmentBuildsTheMainWindowAndServesTheApi()
 		{
-			int envId, userId;
-			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+			Assert.Equal(_Program.EnvId, _Program.Session.EnvId);
+			Assert.Equal(_Program.UserId, _Program.Session.ActiveDBUserID);
+			_Program.OnMainThread(() =>
 			{
-				var env = new EnvironmentEntity { Name = "Shop", ApiServerUrl = "", EnvironmentType = 0, Production = false, IsDefaultEnvironment = true };
-				adapter.SaveEntity(env, true);
-				envId = env.ID;
-				var user = new DbuserEntity { EBayUser = "anna", ApiTokenBasevalue = "t1", EnvironmentID = envId };
-				adapter.SaveEntity(user, true);
-				userId = user.ID;
-				adapter.SaveEntity(new AppUsersEntity { Username = "start-admin", IsActive = true, IsAdmin = true, Password = ElviZa.BLL.Managers.AppUsersManager.EncryptPasswort("pw") }, true);
-				adapter.SaveEntity(new ApOrdersEntity { OrderNr = "7201", BuyerDbID = 1, DbUserID = userId, EnvID = envId, CurrencyCode = "EUR" }, true);
-			}
-			string home = Path.Combine(Path.GetTempPath(), "elviza-start-" + Guid.NewGuid().ToString("N"));
-			int port = WriteSettings(_db.ConnectionString, home);
-			string oldConfig = Environment.GetEnvironmentVariable("XDG_CONFIG_HOME"), oldData = Environment.GetEnvironmentVariable("XDG_DATA_HOME");
-			Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Path.Combine(home, "config"));
-			Environment.SetEnvironmentVariable("XDG_DATA_HOME", Path.Combine(home, "data"));
-			try
-			{
-				// The start runs on a thread of its own, as on the program's main thread: under Mono, opening the host leaves that thread
-				// an ambient transaction which the host's Stop completes, so that no later test may run on it.
-				Exception failure = null;
-				var start = new System.Threading.Thread(() =>
-				{
-					try
-					{
-						string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ElviZa.exe");
-						Assembly program = Assembly.LoadFrom(File.Exists(exe) ? exe : Path.ChangeExtension(exe, ".dll"));
-						Type global = program.GetType("ElviZa.Global");
-						global.GetMethod("ApplicationOnStart").Invoke(null, new object[] { new string[0] });
+				Assert.True(_Program.Main.IsMdiContainer);
+				var tabs = (UltraTabControl)_Program.Main.Controls.Find("tabMainMenu", true).Single();
+				Assert.Equal("MainMenu", tabs.SelectedTab.Key);
+			});
 
-						var session = (ElviZa.BLL.Managers.EbaySessionManager)global.GetProperty("EbaySessionMgr").GetValue(null);
-						Assert.Equal(envId, session.EnvId);
-						Assert.Equal(userId, session.ActiveDBUserID);
+			// Two calls on new connections (as when the pool's have expired): the second is answered only while the adapters
+			// still have their connection string.
+			FbConnection.ClearAllPools();
+			Assert.Contains("<OrderNr>7201</OrderNr>", Request(_Program.Port, "/api/rest/v1/orders/7201", null));
+			Assert.Contains("<OrderNr>7201</OrderNr>", Request(_Program.Port, "/api/rest/v1/orders/7201", null));
+		}
 
-						var main = (Form)program.GetType("ElviZa.Forms.FMdiMain").GetMethod("GetInstance", new[] { typeof(bool) }).Invoke(null, new object[] { true });
-						Assert.NotNull(main);
-						Assert.True(main.IsMdiContainer);
-						var tabs = (UltraTabControl)main.Controls.Find("tabMainMenu", true).Single();
-						Assert.Equal("MainMenu", tabs.SelectedTab.Key);
-						main.Close();
+		/// <summary>A save on the main window's thread is stored while the API is served.</summary>
+		[Fact]
+		public void ASaveOnTheMainWindowsThreadWorksWithTheApiServed()
+		{
+			_Program.OnMainThread(() => _Program.Session.AppUsersMgr.SaveUser(new AppUsersEntity { Username = "clerk", IsActive = true }, true));
+			using (var adapter = new DataAccessAdapter(_Program.Db.ConnectionString))
+				Assert.False(adapter.FetchNewEntity<AppUsersEntity>(new RelationPredicateBucket(AppUsersFields.Username == "clerk")).IsNew);
+		}
 
-						// Two calls on new connections (as when the pool's have expired): the second is answered only while the adapters
-						// still have their connection string. They are made off this thread, whose message loop runs the host's calls as the program's does.
-						FbConnection.ClearAllPools();
-						string first = null, second = null;
-						var calls = new System.Threading.Thread(() => { first = GetOrder(port); second = GetOrder(port); });
-						calls.Start();
-						while (!calls.Join(10))
-							Application.DoEvents();
-						Assert.Contains("<OrderNr>7201</OrderNr>", first);
-						Assert.Contains("<OrderNr>7201</OrderNr>", second);
-					}
-					catch (Exception exc) { failure = exc; }
-					finally { ElviZa.BLL.Api.EvretroApiHost.Instance?.Stop(); }
-				});
-				start.SetApartmentState(System.Threading.ApartmentState.STA);
-				start.Start();
-				start.Join();
-				if (failure != null)
-					System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(failure).Throw();
-			}
-			finally
-			{
-				Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", oldConfig);
-				Environment.SetEnvironmentVariable("XDG_DATA_HOME", oldData);
-				try { Directory.Delete(home, true); } catch (IOException) { }
-				FbConnection.ClearAllPools();
-			}
+		/// <summary>An order update over the served API (its calls run on the main window's thread) stores the order's new status.</summary>
+		[Fact]
+		public void AnOrderUpdateOverTheApiIsStored()
+		{
+			string answer = Request(_Program.Port, "/api/rest/v1/orders/7201",
+				"<OrderUpdateData><OrderStatus><Comment>api</Comment><StatusCode>Completed</StatusCode></OrderStatus></OrderUpdateData>");
+			Assert.DoesNotContain("(500)", answer);
+			using (var adapter = new DataAccessAdapter(_Program.Db.ConnectionString))
+				Assert.Equal(ElviZa.DAL.TypeClasses.OrderStatusTypeCode.Completed,
+					adapter.FetchNewEntity<ApOrdersEntity>(new RelationPredicateBucket(ApOrdersFields.OrderNr == "7201")).OrderStatus);
 		}
 
 		/// <summary>Writes this computer's settings file under x_Home (the test database, the API on a free port) and returns the port.</summary>
@@ -124,11 +162,15 @@ namespace ElviZa.Tests.App
 			return port;
 		}
 
-		private static string GetOrder(int x_Port)
+		/// <summary>Gets the path from the API as the start's admin app user, or posts x_Body (XML) to it.</summary>
+		private static string Request(int x_Port, string x_Path, string x_Body)
 		{
 			var client = new System.Net.WebClient();
 			client.Headers[System.Net.HttpRequestHeader.Authorization] = "Basic " + Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes("start-admin:pw"));
-			try { return client.DownloadString("http://localhost:" + x_Port + "/api/rest/v1/orders/7201"); }
+			string url = "http://localhost:" + x_Port + x_Path;
+			if (x_Body != null)
+				client.Headers[System.Net.HttpRequestHeader.ContentType] = "application/xml";
+			try { return x_Body == null ? client.DownloadString(url) : client.UploadString(url, x_Body); }
 			catch (System.Net.WebException exc) { return exc.Message; }
 		}
 	}

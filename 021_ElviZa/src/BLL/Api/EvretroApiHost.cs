@@ -1,8 +1,10 @@
 using System;
 using System.Collections.Generic;
+using System.Runtime.ExceptionServices;
 using System.ServiceModel;
 using System.ServiceModel.Description;
 using System.ServiceModel.Web;
+using System.Threading;
 using ElviZa.BLL.Managers;
 
 namespace ElviZa.BLL.Api
@@ -66,10 +68,33 @@ namespace ElviZa.BLL.Api
         //init/destroy
         public void Serve()
         {
-            foreach (ServeApiInfo l_Info in _EvretroApisToServe)
+            // Mono's WCF serves each host's HTTP help page (ServiceDebugBehavior) on the metadata exchange binding, whose transaction
+            // flow listener opens a TransactionScope on the opening thread and keeps it until Close: the database connections of that
+            // thread would enlist in it and every save there would fail. The hosts are opened on a thread of their own, with the
+            // caller's synchronization context, so their calls are still dispatched to the caller's thread.
+            SynchronizationContext l_Context = SynchronizationContext.Current;
+            Exception l_Error = null;
+            Thread l_Opener = new Thread(() =>
             {
-                SetupService(l_Info, _Port);
-                SetupHelpService(l_Info, _Port);
+                SynchronizationContext.SetSynchronizationContext(l_Context);
+                try
+                {
+                    foreach (ServeApiInfo l_Info in _EvretroApisToServe)
+                    {
+                        SetupService(l_Info, _Port);
+                        SetupHelpService(l_Info, _Port);
+                    }
+                }
+                catch (Exception ex)
+                {
+                    l_Error = ex;
+                }
+            });
+            l_Opener.Start();
+            l_Opener.Join();
+            if (l_Error != null)
+            {
+                ExceptionDispatchInfo.Capture(l_Error).Throw();
             }
         }
 
