@@ -19,8 +19,8 @@ namespace ElviZa.Tests.Jobs
 	/// <summary>
 	/// Job 35 (backup): the program's BackupHelper backs up the database it runs on (the adapters'
 	/// connection string) through the Firebird service, restores it, and keeps the configured number
-	/// of automatic backups. The local Firebird server writes the backup files itself, so the folders
-	/// the program makes must be open to its user (umask 0 in this process).
+	/// of automatic backups. The local Firebird server writes the backup files itself, as its own user, into
+	/// the folders the program makes under the usual umask (022 in this process).
 	/// </summary>
 	[Collection(BllTestDatabase.Collection)]
 	public class BackupTests : IClassFixture<FirebirdDatabase>
@@ -30,7 +30,7 @@ namespace ElviZa.Tests.Jobs
 		private readonly FirebirdDatabase _db;
 		private static Assembly _Program;
 
-		public BackupTests(FirebirdDatabase db) { _db = db; BllTestDatabase.Use(db); umask(0); }
+		public BackupTests(FirebirdDatabase db) { _db = db; BllTestDatabase.Use(db); umask(Convert.ToUInt32("022", 8)); }
 
 		static Type ProgramType(string x_Name)
 		{

@@ -297,6 +297,7 @@ namespace ElviZa.Helpers
             try
             {
                 Directory.CreateDirectory(_DestFolder);
+                OpenFolderToDbServer(_DestFolder);
                 _DbProcessObjectCount = CountDbUserTables(DbConnectionString);
                 _ProcessedDbObjectCount = 0;
                 FbBackup backup = new FbBackup(DbConnectionString) { Verbose = true };
@@ -319,6 +320,20 @@ namespace ElviZa.Helpers
                 ElviZa.Classes.Application.bBackupRestoreInProcess = false;
             }
             return _Result.Value;
+        }
+
+        [System.Runtime.InteropServices.DllImport("libc", SetLastError = true)]
+        private static extern int chmod(string x_Path, int x_Mode);
+
+        /// <summary>
+        /// The Firebird server writes the backup file into the folder as its own user: on a Unix system the folder is
+        /// opened to every user (rwx), whatever the process's umask left out.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private static void OpenFolderToDbServer(string x_Folder)
+        {
+            if (Environment.OSVersion.Platform == PlatformID.Unix)
+                chmod(x_Folder, System.Convert.ToInt32("777", 8));
         }
 
         /// <summary>
