@@ -20,11 +20,17 @@ namespace ElviZa.Helpers
 		/// <summary>
 		/// Starts the program of x_Process again, with this process's arguments, asking for
 		/// administrator rights. Returns the new process, or null when it was not started.
+		/// A program run by a runtime (Mono: the main module is the runtime) is handed to the runtime
+		/// by its path (the first command-line argument), before its arguments.
 		/// </summary>
 		public static Process StartCopyOfProcessAsAdmin(Process x_Process)
 		{
-			var args = Environment.GetCommandLineArgs().Skip(1).Select(a => "\"" + a + "\"");
-			var info = new ProcessStartInfo(x_Process.MainModule.FileName, string.Join(" ", args))
+			var commandLine = Environment.GetCommandLineArgs();
+			var args = commandLine.Skip(1).Select(a => "\"" + a + "\"");
+			string fileName = x_Process.MainModule.FileName;
+			if (!String.Equals(System.IO.Path.GetFullPath(fileName), System.IO.Path.GetFullPath(commandLine[0]), StringComparison.OrdinalIgnoreCase))
+				args = new[] { "\"" + commandLine[0] + "\"" }.Concat(args);
+			var info = new ProcessStartInfo(fileName, string.Join(" ", args))
 			{
 				UseShellExecute = true,
 				Verb = "runas"
