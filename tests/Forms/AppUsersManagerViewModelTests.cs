@@ -15,7 +15,8 @@ namespace ElviZa.Tests.Forms
 {
 	/// <summary>
 	/// Job 23 (user administration), the user manager's view model (FAppUsersManagerViewModel, from the program assembly;
-	/// its WPF window does not run under Mono): it lists the stored users, and deleting one hands its open orders to the
+	/// its WPF window does not run under Mono): it lists the stored users, stores a new one only when its editor's checks pass,
+	/// and deleting one hands its open orders to the
 	/// admin (RelatedOpenOrdersCount, CMaintenance.AssignOpenOrdersToAdmin in Session's transaction, as the window's
 	/// DeletingUser handler does); Save removes the user from Firebird.
 	/// </summary>
@@ -37,6 +38,60 @@ namespace ElviZa.Tests.Forms
 			_Program.GetType("ElviZa.Forms.NonMDI.Admin.CMaintenance").GetMethod("AssignOpenOrdersToAdmin").Invoke(null, new object[] { args.User.Entity, false });
 			session.GetMethod("TransactionCommit").Invoke(null, null);
 			e.Cancel = false;
+		}
+
+		private readonly System.Collections.Generic.List<string> _Errors = new System.Collections.Generic.List<string>();
+
+		// The window's SaveCommand_ExecuteError: the message goes to the user.
+		private void OnSaveError(object sender, EventArgs e) => _Errors.Add(((dynamic)e).GetErrorText());
+
+		/// <summary>
+		/// A new user (the add button's command) is stored only with a name of its own and both password boxes alike (as the
+		/// editor's PasswordChanged hands them on); each refusal reaches the window's error handler.
+		/// </summary>
+		[Fact]
+		public void ANewUserIsStoredOnlyWithAFreeNameAndMatchingPasswords()
+		{
+			var esm = new EbaySessionManager(null, _db.ConnectionString, null, null);
+			string tag = Guid.NewGuid().ToString("N").Substring(0, 6);
+			esm.AppUsersMgr.SaveUser(new AppUsersEntity { Username = "kurt" + tag, IsActive = true, Password = AppUsersManager.EncryptPasswort("pw") }, true);
+			esm.AppUsersMgr.SaveUser(new AppUsersEntity { Username = "erna" + tag, IsActive = true }, true);
+			Assert.True(esm.AppUsersMgr.Login("kurt" + tag, AppUsersManager.EncryptPasswort("pw")));
+
+			string dll = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ElviZa.exe");
+			_Program = Assembly.LoadFrom(File.Exists(dll) ? dll : Path.ChangeExtension(dll, ".dll"));
+			PropertyInfo session = _Program.GetType("ElviZa.Global").GetProperty("EbaySessionMgr");
+			session.SetValue(null, esm);
+			try
+			{
+				dynamic vm = Activator.CreateInstance(_Program.GetType("ElviZa.Forms.NonMDI.Admin.FAppUsersManagerViewModel"));
+				object save = vm.SaveCommand;
+				EventInfo error = save.GetType().GetEvent("ExecuteError");
+				error.AddEventHandler(save, Delegate.CreateDelegate(error.EventHandlerType, this, GetType().GetMethod(nameof(OnSaveError), BindingFlags.Instance | BindingFlags.NonPublic)));
+				((System.Windows.Input.ICommand)vm.AddNewCommand).Execute(null);
+				dynamic user = vm.SelectedUser;
+
+				foreach (string refused in new[] { "erna" + tag, "" })
+				{
+					user.Username = refused;
+					((System.Windows.Input.ICommand)save).Execute(null);
+				}
+				user.Username = "emil" + tag;
+				user.NewPassword = "geheim";
+				user.NewPassword2 = "anders";
+				((System.Windows.Input.ICommand)save).Execute(null);
+				Assert.Equal(new[] { "erna" + tag, "", "emil" + tag }, _Errors);
+				Assert.False(esm.AppUsersMgr.Login("emil" + tag, AppUsersManager.EncryptPasswort("geheim")));
+
+				user.NewPassword2 = "geheim";
+				((System.Windows.Input.ICommand)save).Execute(null);
+				Assert.Equal(3, _Errors.Count);
+				Assert.True(esm.AppUsersMgr.Login("emil" + tag, AppUsersManager.EncryptPasswort("geheim")));
+			}
+			finally
+			{
+				session.SetValue(null, null);
+			}
 		}
 
 		[Fact]
@@ -65,11 +120,11 @@ namespace ElviZa.Tests.Forms
 				Type vmType = _Program.GetType("ElviZa.Forms.NonMDI.Admin.FAppUsersManagerViewModel");
 				object vm = Activator.CreateInstance(vmType);
 				var details = ((IEnumerable)vmType.GetProperty("Details").GetValue(vm)).Cast<object>().ToList();
-				Assert.Equal(new[] { "Admin", "dora" }, details.Select(d => (string)d.GetType().GetProperty("Username").GetValue(d)));
+				Assert.Subset(new System.Collections.Generic.HashSet<string>(details.Select(d => (string)d.GetType().GetProperty("Username").GetValue(d))), new System.Collections.Generic.HashSet<string> { "Admin", "dora" });
 
 				EventInfo deleting = vmType.GetEvent("DeletingUser");
 				deleting.AddEventHandler(vm, Delegate.CreateDelegate(deleting.EventHandlerType, this, GetType().GetMethod(nameof(OnDeletingUser), BindingFlags.Instance | BindingFlags.NonPublic)));
-				vmType.GetMethod("Delete").Invoke(vm, new[] { details[1] });
+				vmType.GetMethod("Delete").Invoke(vm, new[] { details.Single(d => (string)d.GetType().GetProperty("Username").GetValue(d) == "dora") });
 				vmType.GetMethod("Save").Invoke(vm, null);
 
 				Assert.Equal(1, _OpenOrdersSeen);

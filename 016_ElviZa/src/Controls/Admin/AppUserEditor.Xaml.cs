@@ -108,6 +108,9 @@ namespace ElviZa.Controls.Admin
 		{
 			this.txtUsername.Text = this.ViewModel.Username;
 			this.txtFullname.Text = this.ViewModel.Fullname;
+			// the password boxes start empty for each user (PasswordChanged hands that on as no new password)
+			this.txtPassword1.Clear();
+			this.txtPassword2.Clear();
 
 			if (null != this.DataContext && this.DataContext is Window)
 				(this.DataContext as Window).DialogResult = null;
@@ -117,6 +120,22 @@ namespace ElviZa.Controls.Admin
 				txtUsername.Select(0, 0);
 				txtUsername.Focus();
 			}
+		}
+
+		/// <summary>
+		/// A PasswordBox's password can not be bound: each box hands its password to the view model's new password
+		/// and its repetition.
+		/// </summary>
+		private void txtPassword1_PasswordChanged(object sender, RoutedEventArgs e)
+		{
+			if (null != this.ViewModel)
+				this.ViewModel.NewPassword = this.txtPassword1.Password;
+		}
+
+		private void txtPassword2_PasswordChanged(object sender, RoutedEventArgs e)
+		{
+			if (null != this.ViewModel)
+				this.ViewModel.NewPassword2 = this.txtPassword2.Password;
 		}
 		#endregion
 

@@ -499,10 +499,10 @@ namespace ElviZa.Controls.Admin
 		{
 			var success = true;
 
-			var isNewUser = !_Entity.IsNew;
+			var isNewUser = _Entity.IsNew;
 
 			success &= 0 < Username.Length || !isNewUser;
-			success &= _AllUsers.Any(new Func<AppUserEditorViewModel, bool>(x => x.Username == Username));
+			success &= !_AllUsers.Any(new Func<AppUserEditorViewModel, bool>(x => x != this && x.Username == Username));
 
 			if (!String.IsNullOrEmpty(this._NewPassword) || !String.IsNullOrEmpty(this._NewPassword2))
 			{

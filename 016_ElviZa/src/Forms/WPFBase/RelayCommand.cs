@@ -41,8 +41,9 @@ namespace ElviZa.Forms.WPFBase
           this._ExecuteAction();
           this.RaiseExecuted();
         }
-        catch (ValidationException)
+        catch (ValidationException e)
         {
+          this.RaiseExecuteError(e.Message, e);
         }
         catch (Exception e)
         {

@@ -3,8 +3,8 @@ using System;
 namespace ElviZa.Forms.WPFBase
 {
   /// <summary>
-  /// RelayCommand catches and ignores this exception, so a validation failure inside a command
-  /// neither raises ExecuteError nor Executed.
+  /// A validation failure inside a command: RelayCommand hands it to ExecuteError (its message for the
+  /// user), not to Executed.
   /// </summary>
   public class ValidationException : Exception 
   {
