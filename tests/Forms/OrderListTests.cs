@@ -9,13 +9,15 @@ using ElviZa.DAL.EntityClasses;
 using ElviZa.Tests.BLL;
 using ElviZa.Tests.DAL;
 using Infragistics.Win.UltraWinGrid;
+using Infragistics.Win.UltraWinToolbars;
 using Xunit;
 
 namespace ElviZa.Tests.Forms
 {
 	/// <summary>
 	/// Job 7: an order folder of the main window (program assembly, Xvfb) opens the order list on the
-	/// database; it shows the stored orders (no credit note of the same table), and the selected one is set paid in the database and the list.
+	/// database; it shows the stored orders (no credit note of the same table), and the selected one is set paid through the
+	/// list's tool in the database and the list, with the next number of the invoice range.
 	/// </summary>
 	[Collection(BllTestDatabase.Collection)]
 	public class OrderListTests : IClassFixture<FirebirdDatabase>
@@ -40,6 +42,11 @@ namespace ElviZa.Tests.Forms
 			string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ElviZa.exe");
 			Assembly program = Assembly.LoadFrom(File.Exists(exe) ? exe : Path.ChangeExtension(exe, ".dll"));
 			Type mainType = program.GetType("ElviZa.Forms.FMdiMain");
+			// the session's number ranges: the default invoice range has handed out 3040 numbers
+			PropertyInfo session = program.GetType("ElviZa.Web.GlobalApp").GetProperty("SessionManager", BindingFlags.Static | BindingFlags.NonPublic);
+			session.SetValue(null, new ElviZa.BLL.Managers.EbaySessionManager(null, _db.ConnectionString, null, null));
+			const string key = "RobustNumberRange_NumberRangeTypeInvoice_-1_CustomCode_Last";
+			Settings.Instance.SetValue(key, "3040");
 			using (var main = (Form)Activator.CreateInstance(mainType, true))
 			{
 				var show = mainType.GetMethod("ShowFormForFolder", new[] { typeof(object), typeof(AuctionFolders), typeof(bool) });
@@ -55,11 +62,16 @@ namespace ElviZa.Tests.Forms
 				list.GetType().GetMethod("ugLeft_DoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(list, new object[] { grid, EventArgs.Empty });
 				object details = list.GetType().GetField("apOrderHandling1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(list);
 				Assert.Equal("8001", ((ApOrdersEntity)details.GetType().GetProperty("Order").GetValue(details)).OrderNr);
-				list.GetType().GetMethod("SetPaymentStateForSelectedRows").Invoke(list, new object[] { true });
+				// the paid menu's "paid" tool (the manager's ToolClick)
+				var tb = (UltraToolbarsManager)list.GetType().BaseType.GetField("tb", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(list);
+				ToolBase tool = ((PopupMenuTool)tb.Tools["SetPaymentStateForSelectedRows"]).Tools["SetPaymentStateForSelectedRows.True"];
+				((Delegate)typeof(UltraToolbarsManager).GetField("ToolClick", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(tb)).DynamicInvoke(tb, new ToolClickEventArgs(tool, null));
 
 				Assert.True((bool)grid.Rows.Cast<UltraGridRow>().Single(r => (string)r.Cells["OrderNr"].Value == "8001").Cells["AppPaid"].Value);
 				list.Close();
 			}
+			session.SetValue(null, null);
+			Settings.Instance.SetValue(key, null);
 			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
 			{
 				var paid = new ApOrdersEntity(paidID);
@@ -68,7 +80,9 @@ namespace ElviZa.Tests.Forms
 				adapter.FetchEntity(other);
 				Assert.True(paid.AppPaid);
 				Assert.Equal(DateTime.Today, paid.AppPaymentReceived.Date);
+				Assert.Equal("3041", paid.InvoiceNr);
 				Assert.False(other.AppPaid);
+				Assert.True(string.IsNullOrEmpty(other.InvoiceNr));
 			}
 		}
 

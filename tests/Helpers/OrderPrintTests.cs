@@ -10,6 +10,7 @@ using ElviZa.DAL.EntityClasses;
 using ElviZa.Tests.BLL;
 using ElviZa.Tests.DAL;
 using Infragistics.Win.UltraWinGrid;
+using Infragistics.Win.UltraWinToolbars;
 using Xunit;
 
 namespace ElviZa.Tests.Helpers
@@ -57,10 +58,20 @@ namespace ElviZa.Tests.Helpers
             Type service = LoadProgram().GetType("ElviZa.Helpers.PrintJobs.PrintJobService");
             var templates = (System.Collections.Generic.Dictionary<TemplateType, TemplateInfoEntry>)service.GetProperty("Templates").GetValue(null);
             templates[TemplateType.Invoice] = new TemplateInfoEntry(TemplateType.Invoice, "Rechnung", global::eBay.SDK.Model.SiteIdEnum.Germany) { PrintTemplate = template };
-            object job = service.GetMethod("PrintOrders").Invoke(null, new object[] { TemplateType.Invoice, x_Output, output, null, new[] { x_OrderID }, 1, "" });
+            // an invoice takes its number from the session's number ranges
+            int orderID = x_OrderID;
+            object job = WithSession(() => service.GetMethod("PrintOrders").Invoke(null, new object[] { TemplateType.Invoice, x_Output, output, null, new[] { orderID }, 1, "" }));
             job.GetType().GetMethod("WaitTillFinished").Invoke(job, null);
             Assert.Equal(0, (int)job.GetType().GetProperty("ErrorCount").GetValue(job));
             return File.ReadAllText(Assert.Single(Directory.GetFiles(output)));
+        }
+
+        private T WithSession<T>(Func<T> x_Run)
+        {
+            PropertyInfo session = LoadProgram().GetType("ElviZa.Web.GlobalApp").GetProperty("SessionManager", BindingFlags.Static | BindingFlags.NonPublic);
+            session.SetValue(null, new ElviZa.BLL.Managers.EbaySessionManager(null, _db.ConnectionString, null, null));
+            try { return x_Run(); }
+            finally { session.SetValue(null, null); }
         }
 
         [Fact]
@@ -90,42 +101,70 @@ namespace ElviZa.Tests.Helpers
             Assert.Equal("Muster GmbH DE02120300000000202051", text);
         }
 
+        // The invoice template the user puts into the template folder is the order list's print tool of the type
+        // Invoice; the printed order gets the next invoice number of its range first. The order form prints into
+        // the program's temp folder, which the job makes.
         [Fact]
-        public void TheOrderListPrintsTheSelectedOrderThroughItsTemplate()
+        public void TheOrderListPrintsTheSelectedOrderThroughTheTemplateFoldersInvoiceWithItsNextInvoiceNumber()
         {
             BllTestDatabase.Use(_db);
+            var order = new ApOrdersEntity { OrderNr = "P-9", OrderTime = new DateTime(2026, 4, 1), TotalCost = 19.99m, BuyerDbID = 1, DbUserID = 1, EnvID = 1, Folder = (int)AuctionFolders.OfflineOrders_New };
             using (var adapter = new DataAccessAdapter(_db.ConnectionString))
-                adapter.SaveEntity(new ApOrdersEntity { OrderNr = "P-9", OrderTime = new DateTime(2026, 4, 1), TotalCost = 19.99m, BuyerDbID = 1, DbUserID = 1, EnvID = 1, Folder = (int)AuctionFolders.OfflineOrders_New }, true);
-            string folder = Path.Combine(Path.GetTempPath(), "OrderPrintTests-" + Guid.NewGuid().ToString("N"));
+                adapter.SaveEntity(order, true);
+            string folder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Templates"), template = Path.Combine(folder, "Invoice.vm");
             Directory.CreateDirectory(folder);
-            string template = Path.Combine(folder, "invoice.vm");
-            File.WriteAllText(template, "Rechnung $currentorder.GetString(\"ORDER_NUMBER\") vom $currentorder.GetString(\"MAIN_DATE_YMD\"): $currentorder.Get(\"TotalCost\")");
-            string output = Path.Combine(folder, "out");
-            Directory.CreateDirectory(output);
+            File.WriteAllText(template, "Rechnung $currentorder.GetString(\"InvoiceNr\") zu $currentorder.GetString(\"ORDER_NUMBER\"): $currentorder.Get(\"TotalCost\")");
+            string output = Path.Combine(Path.GetTempPath(), "Invoice_" + order.ApAppId + ".txt"), formFolder = Path.Combine(Path.GetTempPath(), "Evretro");
+            File.Delete(output);
+            if (Directory.Exists(formFolder))
+                Directory.Delete(formFolder, true);
+            const string key = "RobustNumberRange_NumberRangeTypeInvoice_-1_CustomCode_Last";
+            Settings.Instance.SetValue(key, "2041");
 
             Assembly program = LoadProgram();
-            var templates = (System.Collections.Generic.Dictionary<TemplateType, TemplateInfoEntry>)program.GetType("ElviZa.Helpers.PrintJobs.PrintJobService").GetProperty("Templates").GetValue(null);
-            templates[TemplateType.Invoice] = new TemplateInfoEntry(TemplateType.Invoice, "Rechnung", global::eBay.SDK.Model.SiteIdEnum.Germany) { PrintTemplate = template };
             Type mainType = program.GetType("ElviZa.Forms.FMdiMain");
-            using (var main = (Form)Activator.CreateInstance(mainType, true))
+            try
             {
-                var show = mainType.GetMethod("ShowFormForFolder", new[] { typeof(object), typeof(AuctionFolders), typeof(bool) });
-                Assert.True((bool)show.Invoke(main, new object[] { null, AuctionFolders.OfflineOrders_New, false }));
-                Form list = Assert.Single(main.MdiChildren);
-                var grid = (UltraGrid)list.GetType().BaseType.GetField("ugLeft", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(list);
-                grid.Selected.Rows.Clear();
-                grid.Rows.Cast<UltraGridRow>().Single(r => (string)r.Cells["OrderNr"].Value == "P-9").Selected = true;
-                list.GetType().GetMethod("PrintSelectedRows", new[] { typeof(TemplateType), typeof(TemplateOutput), typeof(string) })
-                    .Invoke(list, new object[] { TemplateType.Invoice, TemplateOutput.Export, output });
-                list.Close();
+                WithSession(() =>
+                {
+                    using (var main = (Form)Activator.CreateInstance(mainType, true))
+                    {
+                        var show = mainType.GetMethod("ShowFormForFolder", new[] { typeof(object), typeof(AuctionFolders), typeof(bool) });
+                        Assert.True((bool)show.Invoke(main, new object[] { null, AuctionFolders.OfflineOrders_New, false }));
+                        Form list = Assert.Single(main.MdiChildren);
+                        var grid = (UltraGrid)list.GetType().BaseType.GetField("ugLeft", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(list);
+                        grid.Selected.Rows.Clear();
+                        grid.Rows.Cast<UltraGridRow>().Single(r => (string)r.Cells["OrderNr"].Value == "P-9").Selected = true;
+                        // the print menu's tool of the template type (the manager's ToolClick)
+                        var tb = (UltraToolbarsManager)list.GetType().BaseType.GetField("tb", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(list);
+                        ToolBase tool = ((PopupMenuTool)tb.Tools["PrintSelectedRows"]).Tools["btnPrintFromTemplateType" + (int)TemplateType.Invoice];
+                        ((Delegate)typeof(UltraToolbarsManager).GetField("ToolClick", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(tb)).DynamicInvoke(tb, new ToolClickEventArgs(tool, null));
+                        list.Close();
+                    }
+                    Type formType = program.GetType("ElviZa.Forms.NonMDI.AuctionHandling.FOrder", true);
+                    using (var form = (Form)formType.GetMethod("ShowOrder", new[] { typeof(Form), typeof(int) }).Invoke(null, new object[] { null, order.ApAppId }))
+                        formType.GetMethod("PrintOrder", new[] { typeof(TemplateType), typeof(TemplateOutput) }).Invoke(form, new object[] { TemplateType.Invoice, TemplateOutput.Export });
+                    return 0;
+                });
+                // the jobs run on the print queue's thread
+                string formOutput = Path.Combine(formFolder, Path.GetFileName(output));
+                for (int i = 0; i < 200 && !(File.Exists(output) && File.Exists(formOutput)); i++)
+                    System.Threading.Thread.Sleep(100);
+                System.Threading.Thread.Sleep(200);
+                Assert.Matches(@"^Rechnung 0*2042 zu P-9: 19[.,]99$", File.ReadAllText(output));
+                Assert.Equal(File.ReadAllText(output), File.ReadAllText(formOutput));
             }
-            // the job runs on the print queue's thread
-            for (int i = 0; i < 200 && Directory.GetFiles(output).Length == 0; i++)
-                System.Threading.Thread.Sleep(100);
-            System.Threading.Thread.Sleep(200);
-            string text = File.ReadAllText(Assert.Single(Directory.GetFiles(output)));
-            Assert.StartsWith("Rechnung P-9 vom ", text);
-            Assert.Matches(@": 19[.,]99$", text);
+            finally
+            {
+                File.Delete(template);
+                Settings.Instance.SetValue(key, null);
+            }
+            using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+            {
+                adapter.FetchEntity(order);
+                Assert.Matches("^0*2042$", order.InvoiceNr);
+                Assert.Equal(DateTime.Today, order.InvoiceDate.Date);
+            }
         }
 
         [Fact]

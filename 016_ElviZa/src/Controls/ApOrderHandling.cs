@@ -127,10 +127,10 @@ namespace ElviZa.Controls
 			OrderDBID = _Order.ApAppId;
 		}
 
-		/// <summary>Outputs the order through the template of the type given (a queued print job).</summary>
+		/// <summary>Outputs the order through the template of the type given (a queued print job; a file into the program's temp folder).</summary>
 		public void PrintOrder(TemplateType x_TemplateType, TemplateOutput x_TemplateOutput, int x_LogId)
 		{
-			ElviZa.Helpers.PrintJobs.PrintJobService.PrintOrders(x_TemplateType, x_TemplateOutput, null, null, new[] { OrderDBID }, x_LogId);
+			ElviZa.Helpers.PrintJobs.PrintJobService.PrintOrders(x_TemplateType, x_TemplateOutput, new Config.Files().DirTemp, null, new[] { OrderDBID }, x_LogId);
 		}
 
 		public void WriteFormLayout(object x_FormHandling, string x_FormName)

@@ -984,7 +984,7 @@ namespace ElviZa.Forms
 			// reads the template tools.
 			string[] key = e.Tool.Key.Split('.');
 			bool on = key.Length > 1 && key[1] == bool.TrueString;
-			CustomTemplateProcessInfo template = EntityCustomFieldsGuiHelper.GetCustomTemplateProcessInfo(e.Tool.Key);
+			CustomTemplateProcessInfo template = EntityCustomFieldsGuiHelper.GetCustomTemplateProcessInfo(e.Tool.Key, "");
 			if (template != null)
 				PrintSelectedRows(template.TemplateType, template.TemplateOutput);
 			switch (key[0])

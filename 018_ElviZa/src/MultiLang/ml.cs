@@ -14,9 +14,12 @@ internal class ml
         ml.ResMgr = new ResourceManager(ml.GetNamespace() + "StringTable", Assembly.GetExecutingAssembly());
     }
 
+    /// <summary>
+    /// The string table is blank: every text is empty (formats and joins of it stay empty, as the template table's).
+    /// </summary>
     public static string ml_string(int StringID, string Text)
     {
-        return null;
+        return "";
     }
 
     private static string GetNamespace()

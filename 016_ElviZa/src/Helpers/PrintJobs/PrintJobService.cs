@@ -26,11 +26,46 @@ public class PrintJobService
 
     public static PrintJobService Current { get; } = new PrintJobService();
 
+    static readonly Dictionary<TemplateType, TemplateInfoEntry> _Templates = new Dictionary<TemplateType, TemplateInfoEntry>();
+    static bool _TemplateTableLoaded;
+
     /// <summary>
     /// The order templates of this installation by template type (the entries the template manager
-    /// edits; Config's TemplateInfoTable builds its defaults from localized texts, which are blank).
+    /// edits): Config's TemplateInfoTable's entries (their files checked in the template folder),
+    /// and each file of the template folder that is named after a template type (e.g. Invoice.vm,
+    /// PackingList.lst) as the print template of that type.
     /// </summary>
-    public static Dictionary<TemplateType, TemplateInfoEntry> Templates { get; } = new Dictionary<TemplateType, TemplateInfoEntry>();
+    public static Dictionary<TemplateType, TemplateInfoEntry> Templates
+    {
+        get
+        {
+            lock (_Templates)
+            {
+                if (!_TemplateTableLoaded)
+                {
+                    TemplateInfoTable table = new TemplateInfoTable(eBay.SDK.Model.SiteIdEnum.US, "");
+                    table.CheckTemplatePaths(null);
+                    foreach (TemplateInfoEntry entry in table.GetTable().Values)
+                        if (!_Templates.ContainsKey(entry.Key))
+                            _Templates.Add(entry.Key, entry);
+                    _TemplateTableLoaded = true;
+                }
+                string folder = Path.Combine(Files.ApplicationRootPath, Vars.PathDocTemplates);
+                if (Directory.Exists(folder))
+                    foreach (string file in Directory.GetFiles(folder))
+                    {
+                        string name = Path.GetFileNameWithoutExtension(file);
+                        if (!Enum.GetNames(typeof(TemplateType)).Contains(name))
+                            continue;
+                        TemplateType type = (TemplateType)Enum.Parse(typeof(TemplateType), name);
+                        if (!_Templates.TryGetValue(type, out TemplateInfoEntry entry))
+                            _Templates.Add(type, entry = new TemplateInfoEntry(type, "", eBay.SDK.Model.SiteIdEnum.US));
+                        entry.PrintTemplate = file;
+                    }
+            }
+            return _Templates;
+        }
+    }
 
     public void AddPrintJobs(params PrintJobBase[] x_Jobs)
     {
@@ -101,6 +136,7 @@ public class PrintJobService
         string template = info.GetTemplateFile(x_Job.Output);
         string extension = Path.GetExtension(template).ToLowerInvariant();
         string folder = string.IsNullOrEmpty(info.OutputFolder) ? Path.GetTempPath() : info.OutputFolder;
+        Directory.CreateDirectory(folder);
         int id = (x_Container as ListLabelOrderInfo)?.ID ?? 0;
 
         if (extension == ".lst" || extension == ".lbl" || extension == ".crd")
@@ -158,6 +194,13 @@ public class PrintJobService
     {
         if (!Templates.TryGetValue(x_TemplateType, out TemplateInfoEntry entry))
             throw new ArgumentException("no template for " + x_TemplateType);
+        // An invoice gets its invoice number before it is printed.
+        if (x_TemplateType == TemplateType.Invoice || entry.DocumentIsInvoice)
+        {
+            BLL.Managers.OrderManager manager = new BLL.Managers.OrderManager(Web.GlobalApp.SessionManager);
+            foreach (int id in x_OrderDBIDs)
+                manager.AssignNextInvoiceNumberOnPrint(manager.LoadOrder(id, false), false, true, false);
+        }
         TemplateProcessingInfo info = new TemplateProcessingInfo(entry, x_OutputFolder);
         info.TemplateFile = info.PrintTemplateFile;
         info.TemplateOutput = x_TemplateOutput;

@@ -856,11 +856,14 @@ namespace ElviZa.BLL.Managers
 
         public Int32 SetOrdersPaymentState(ArrayList x_ApOrderIdList, bool x_bPaid, bool x_SetPaymentDate)
         {
-            // Orders set paid get today as their payment date when asked.
+            // Orders set paid get today as their payment date when asked, and their invoice numbers.
             ApOrdersEntity values = new ApOrdersEntity { AppPaid = x_bPaid };
             if (x_bPaid && x_SetPaymentDate)
                 values.AppPaymentReceived = DateTime.Now;
-            return UpdateDocuments(x_ApOrderIdList, values);
+            int count = UpdateDocuments(x_ApOrderIdList, values);
+            if (x_bPaid)
+                AssignNextInvoiceNumberOnStateChange(x_ApOrderIdList);
+            return count;
         }
 
         public void SetOrderAsPaid(ApOrdersEntity x_Order, bool x_SetPaymentDate)
@@ -1201,47 +1204,87 @@ namespace ElviZa.BLL.Managers
 
         private string GetNextInvoiceNumber(ApOrdersEntity x_Order)
         {
-            return null;
+            return GetNextInvoiceNumber(x_Order.ApAppId, x_Order.OrderNr, x_Order.IsCreditNote, x_Order.DbUserID, CountryCodeType.CustomCode);
         }
 
         public void AssignNextInvoiceNumberOnStateChange(ApOrdersEntity x_Order)
         {
+            AssignNextInvoiceNumberOnStateChange(x_Order, false, true, false);
         }
 
+        /// <summary>
+        /// A paid order gets its invoice number (x_ForceAssignNextInvoiceNr: a new one, also when it has one).
+        /// </summary>
         public void AssignNextInvoiceNumberOnStateChange(ApOrdersEntity x_Order, bool x_ForceAssignNextInvoiceNr, bool x_Save, bool x_Refetch)
         {
+            if (x_Order.AppPaid)
+                AssignNextInvoiceNumber(x_Order, x_ForceAssignNextInvoiceNr, x_Save, x_Refetch);
         }
 
         public void AssignNextInvoiceNumberOnPrint(ApOrdersEntity x_Order, bool x_ForceAssignNextInvoiceNr, bool x_Save, bool x_Refetch)
         {
+            AssignNextInvoiceNumber(x_Order, x_ForceAssignNextInvoiceNr, x_Save, x_Refetch);
        	}
 
         public void AssignNextInvoiceNumberManual(ApOrdersEntity x_Order, bool x_ForceAssignNextInvoiceNr, bool x_Save, bool x_Refetch)
         {
+            AssignNextInvoiceNumber(x_Order, x_ForceAssignNextInvoiceNr, x_Save, x_Refetch);
         }
 
         private void AssignNextInvoiceNumber(ApOrdersEntity x_Order, bool x_ForceAssignNextInvoiceNr, bool x_Save, bool x_Refetch)
         {
-        } 
+            using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
+                AssignNextInvoiceNumber(x_Order, x_ForceAssignNextInvoiceNr, x_Save, x_Refetch, adapter);
+        }
+
+        /// <summary>
+        /// The order without an invoice number (any order when forced) gets the next one of its number range and
+        /// today as its invoice date; one marked to get none keeps none. True when a number was given.
+        /// </summary>
+        private bool AssignNextInvoiceNumber(ApOrdersEntity x_Order, bool x_ForceAssignNextInvoiceNr, bool x_Save, bool x_Refetch, DataAccessAdapterBase x_Adapter)
+        {
+            if (x_Order == null || x_Order.DontAssignInvoiceNr || (!x_ForceAssignNextInvoiceNr && !string.IsNullOrEmpty(x_Order.InvoiceNr)))
+                return false;
+            x_Order.InvoiceNr = GetNextInvoiceNumber(x_Order);
+            x_Order.InvoiceDate = DateTime.Now;
+            if (x_Save)
+                x_Adapter.SaveEntity(x_Order, x_Refetch);
+            return true;
+        }
 
         public bool AssignNextInvoiceNumberOnStateChange(ApOrdersEntity x_Order, bool x_OnlyIfPaid, bool x_Save, bool x_Recursive, bool x_Refetch)
         {
-            return true;
+            using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
+                return AssignNextInvoiceNumberOnStateChange(x_Order, x_OnlyIfPaid, x_Save, x_Recursive, x_Refetch, adapter);
         }
 
         public bool AssignNextInvoiceNumberOnStateChange(ApOrdersEntity x_Order, bool x_OnlyIfPaid, bool x_Save, bool x_Recursive, bool x_Refetch, DataAccessAdapterBase x_Adapter)
         {
-            return true;
+            if (x_OnlyIfPaid && !x_Order.AppPaid)
+                return false;
+            return AssignNextInvoiceNumber(x_Order, false, x_Save, x_Refetch, x_Adapter);
         }
 
+        /// <summary>
+        /// The paid ones of the orders get their invoice numbers; the number of orders that got one.
+        /// </summary>
         public int AssignNextInvoiceNumberOnStateChange(ArrayList x_OrderIdList)
         {
-            return 0;
+            int count = 0;
+            using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
+                foreach (int id in x_OrderIdList)
+                {
+                    ApOrdersEntity order = new ApOrdersEntity(id);
+                    if (adapter.FetchEntity(order) && AssignNextInvoiceNumberOnStateChange(order, true, true, false, false, adapter))
+                        count++;
+                }
+            return count;
         }
 
         private string GetNextInvoiceNumber(int x_OrderDBID, string x_OrderNr, bool x_IsCreditNote, int x_DBUserId, CountryCodeType x_Country)
         {
-            return null;
+            int runs = 0;
+            return GetNextInvoiceNumber(ref runs, x_OrderDBID, x_OrderNr, x_IsCreditNote, x_DBUserId, x_Country);
         } 
 
         /// <summary>
@@ -1250,7 +1293,20 @@ namespace ElviZa.BLL.Managers
         /// </summary>
         private string GetNextInvoiceNumber(ref int x_RecursiveRuns, int x_OrderDBID, string x_OrderNr, bool x_IsCreditNote, int x_DBUserId, CountryCodeType x_BillingAddressCountry)
         {
-            return null;
+            // The invoice range (a credit note's: the credit note range) of the seller for the country, else the
+            // seller's, else the default range (user -1); a number another document holds already is passed over.
+            NumberRangeType type = x_IsCreditNote ? NumberRangeType.CreditNoteNr : NumberRangeType.Invoice;
+            NumberRangeManager numberRangeManager = _EbaySessionManager.NumberRangeMgr;
+            CountryCodeType country = numberRangeManager.CustomNumberRangeExists(x_DBUserId, x_BillingAddressCountry, type) ? x_BillingAddressCountry : CountryCodeType.CustomCode;
+            int dbUserID = numberRangeManager.CustomNumberRangeExists(x_DBUserId, country, type) ? x_DBUserId : -1;
+            string number = numberRangeManager.GetNextNumber(dbUserID, country, x_OrderDBID, x_OrderNr, type);
+            using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
+                if (x_RecursiveRuns < 100 && adapter.GetDbCount(new DocumentEntityFactory().CreateFields(), new RelationPredicateBucket(DocumentFields.InvoiceNr == number & DocumentFields.ApAppId != x_OrderDBID)) > 0)
+                {
+                    x_RecursiveRuns++;
+                    return GetNextInvoiceNumber(ref x_RecursiveRuns, x_OrderDBID, x_OrderNr, x_IsCreditNote, x_DBUserId, x_BillingAddressCountry);
+                }
+            return number;
         }
 
         /// <summary>
