@@ -15,8 +15,8 @@ namespace ElviZa.Tests.Shipping
     /// <summary>
     /// Job 11 (DHL labels, REST): the connector the factory makes for a DhlShipmentApiEuTom setting (program assembly,
     /// loaded by path) books a shipment at DHL's parcel shipping API (its client's BasePath set to a local
-    /// server): the shipment number of the answer lands on the shipment and in the order's history, its inline label is
-    /// handed over to the status helper.
+    /// server) with the product and billing number of its setting: the shipment number of the answer lands on the
+    /// shipment and in the order's history, its inline label is handed over to the status helper.
     /// </summary>
     [Collection(BllTestDatabase.Collection)]
     public class DhlRestSendTests : IClassFixture<FirebirdDatabase>
@@ -36,6 +36,7 @@ namespace ElviZa.Tests.Shipping
             Assert.Equal(new object[] { "00340434161094015902", label }, new[] { result[0], result[1] });
             Assert.Contains("\"postalCode\":\"10115\"", (string)result[2]);
             Assert.Contains("\"refNo\":\"R-17\"", (string)result[2]);
+            Assert.Contains("\"product\":\"V01PAK\",\"billingNumber\":\"33333333330101\"", (string)result[2]);
             var history = new EntityCollection<HistoryEntity>();
             using (var adapter = new DataAccessAdapter())
                 adapter.FetchEntityCollection(history, new RelationPredicateBucket(HistoryFields.OrderDBID == order.ApAppId));
@@ -87,6 +88,8 @@ namespace ElviZa.Tests.Shipping
             dynamic sender = Activator.CreateInstance(gkv.GetNestedType("DhlGkvSender"));
             sender.Sept2020User = "user"; sender.Sept2020Signature = "secret"; sender.Lastname = "Versand"; sender.Street = "Lagerweg"; sender.StreetNr = "1";
             sender.Zip = "04109"; sender.City = "Leipzig"; sender.CountryCode = "DE";
+            sender.ProductDataNational = (dynamic)Activator.CreateInstance(gkv.GetNestedType("DhlGkvProductData"));
+            sender.ProductDataNational.AccountNr = "33333333330101";
             setting.DhlGkvSettings = sender;
             object connector = program.GetType("ElviZa.Helpers.Connectors.ShippingConnectorFactory").GetMethod("Create").Invoke(null, new object[] { setting });
 

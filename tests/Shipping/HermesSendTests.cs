@@ -4,21 +4,27 @@ using System.Collections.Generic;
 using System.IO;
 using System.Reflection;
 using ElviZa.DAL.EntityClasses;
+using ElviZa.Tests.BLL;
+using ElviZa.Tests.DAL;
 using Xunit;
 
 namespace ElviZa.Tests.Shipping
 {
     /// <summary>
-    /// Job 14 (Hermes labels): the Hermes ProPS connector (program assembly, loaded by path) logs in at the ProPS service
-    /// its program setting names (here a local one), books the shipment's order with the login's token and keeps the
-    /// order number and the label PDF the service answers.
+    /// Job 14 (Hermes labels): the Hermes ProPS connector (program assembly, loaded by path), sent from the shipping note
+    /// list, logs in with its setting's account at the ProPS service its program setting names (here a local one), books
+    /// the shipment's order with the login's token, fetches its label PDF, and the order number lands on the note.
     /// </summary>
-    public class HermesSendTests
+    [Collection(BllTestDatabase.Collection)]
+    public class HermesSendTests : IClassFixture<FirebirdDatabase>
     {
+        private readonly FirebirdDatabase _db;
+        public HermesSendTests(FirebirdDatabase db) { _db = db; }
+
         private const string Ns = "xmlns:ns=\"http://hermes_api.service.hlg.de\"";
 
         [Fact]
-        public void TheOrderNumberAndLabelOfTheServicesAnswerLandOnTheShipment()
+        public void TheOrderNumberOfTheServicesAnswerLandsOnTheNoteSentFromTheListWithTheAccountsLogin()
         {
             List<string> requests = new List<string>();
             Func<string, string> answer = x_Request =>
@@ -33,14 +39,29 @@ namespace ElviZa.Tests.Shipping
             };
             using (LocalSoapServer server = new LocalSoapServer(x_Request => answer(x_Request)))
             {
-                string[] result = Send(server.Url);
+                object[] key = PointServiceAt(ShippingNoteList.Program, server.Url, out object settings, out PropertyInfo item, out object previousUrl);
+                try
+                {
+                    dynamic setting = ShippingNoteList.NewSetting("HermesProPs", "HermesSettings", "HermesProPsConnector+HermesProPsSender", hermes =>
+                    {
+                        hermes.Username = "konto";
+                        hermes.Password = "geheim";
+                    });
 
-                Assert.Equal(new[] { "True", "04711000123456", "%PDF-1.4\n" }, result);
-                Assert.Equal(3, requests.Count);
-                Assert.Contains("<lastname>Muster</lastname>", requests[1]);
-                Assert.Contains("<parcelClass>00004</parcelClass>", requests[1]);
-                Assert.Contains("T-42</UserToken>", requests[1]);
-                Assert.Contains("<orderNo>04711000123456</orderNo>", requests[2]);
+                    DocumentEntity note = ShippingNoteList.Send(_db, setting, out int _);
+
+                    Assert.Equal("04711000123456", note.ShippingApiTrackingNr);
+                    Assert.Equal(3, requests.Count);
+                    Assert.Contains("<user>konto</user><password>geheim</password>", requests[0]);
+                    Assert.Contains("<lastname>Muster</lastname>", requests[1]);
+                    Assert.Contains("<parcelClass>00004</parcelClass>", requests[1]);
+                    Assert.Contains("T-42</UserToken>", requests[1]);
+                    Assert.Contains("<orderNo>04711000123456</orderNo>", requests[2]);
+                }
+                finally
+                {
+                    item.SetValue(settings, previousUrl, key);
+                }
             }
         }
 

@@ -1,33 +1,58 @@
 using System;
 using System.Collections;
+using System.Collections.Generic;
 using System.IO;
 using System.Reflection;
 using ElviZa.DAL.EntityClasses;
+using ElviZa.Tests.BLL;
+using ElviZa.Tests.DAL;
 using Xunit;
 
 namespace ElviZa.Tests.Shipping
 {
     /// <summary>
-    /// Job 15 (Deutsche Post stamps): the Internetmarke connector (program assembly, loaded by path) logs in at the service
-    /// its InternetmarkeWebserviceAddress setting names (here a local one), checks out the shipment's stamp as PDF with the
-    /// token of the login, and the stamp's number of the answer lands on the shipment.
+    /// Job 15 (Deutsche Post stamps): the Internetmarke connector (program assembly, loaded by path), sent from the
+    /// shipping note list, logs in at the service its InternetmarkeWebserviceAddress setting names (here a local one),
+    /// checks out the stamp for the note's receiver (the setting's address as sender) as PDF with the token of the login,
+    /// downloads the PDF from the answer's link, and the stamp's number lands on the note.
     /// </summary>
-    public class InternetmarkeSendTests
+    [Collection(BllTestDatabase.Collection)]
+    public class InternetmarkeSendTests : IClassFixture<FirebirdDatabase>
     {
+        private readonly FirebirdDatabase _db;
+        public InternetmarkeSendTests(FirebirdDatabase db) { _db = db; }
+
         private const string Answer = "<CheckoutShoppingCartPDFResponse xmlns=\"http://oneclickforapp.dpag.de/V3\"><voucherList><voucherId>A0011B2233</voucherId>"
             + "<trackId>RR123456785DE</trackId></voucherList></CheckoutShoppingCartPDFResponse>";
 
         [Fact]
-        public void TheLoginsTokenBuysTheStampAndItsVoucherIdLandsOnTheShipment()
+        public void TheLoginsTokenBuysTheStampForTheNotesReceiverAndItsVoucherIdLandsOnTheNoteSentFromTheList()
         {
-            using (LocalSoapServer server = Server())
+            string url = null;
+            List<string> requests = new List<string>();
+            using (LocalSoapServer server = new LocalSoapServer(x_Request =>
             {
+                lock (requests) requests.Add(x_Request);
+                return x_Request.StartsWith("/label.pdf") ? "%PDF-1.4\n" : LocalSoapServer.Envelope(x_Request.Contains("AuthenticateUserRequest")
+                    ? "<AuthenticateUserResponse xmlns=\"http://oneclickforapp.dpag.de/V3\"><userToken>T-42</userToken></AuthenticateUserResponse>"
+                    : Answer.Replace("</voucherList>", "</voucherList><link>" + url + "label.pdf</link>"));
+            }))
+            {
+                url = server.Url;
                 // The account's product (none chosen: 0) is one of those tracked by the voucher id (the app settings name none).
-                string[] result = Send(server.Url, 0);
+                dynamic setting = ShippingNoteList.NewSetting("Internetmarke", "InternetmarkeSettings", "ShippingConnectorInternetmarke+InternetmarkeSettings", account =>
+                {
+                    account.UserName = "user@example.org"; account.PassWord = "secret"; account.UserCompany = "Versand"; account.AdressCity = "Leipzig";
+                });
+                setting.ConnectorSetting.SetSetting("InternetmarkeWebserviceAddress", server.Url, null);
 
-                Assert.Equal(new[] { "True", "A0011B2233", "" }, result);
-                Assert.Contains("<userToken>T-42</userToken>", server.LastRequest);
-                Assert.Contains("<productCode>0</productCode>", server.LastRequest);
+                DocumentEntity note = ShippingNoteList.Send(_db, setting, out int _);
+
+                Assert.Equal("A0011B2233", note.ShippingApiTrackingNr);
+                string checkout = requests.Find(r => r.Contains("<userToken>T-42</userToken>"));
+                Assert.Contains("<productCode>0</productCode><address><sender><company>Versand</company><city>Leipzig</city></sender><receiver><firstname>Erika</firstname>"
+                    + "<lastname>Muster</lastname><company /><street>Hauptstr.</street><houseNo>12</houseNo><zip>10115</zip><city>Berlin</city><country>DE</country></receiver></address>", checkout);
+                Assert.Contains(requests, r => r.StartsWith("/label.pdf"));
             }
         }
 

@@ -17,6 +17,7 @@ namespace ElviZa.Tests.Shipping
         private const string Cer = "MIICBjCCAW+gAwIBAgIUM/F6C8Z327y2f7yCSXuXj07olgcwDQYJKoZIhvcNAQELBQAwFDESMBAGA1UEAwwJMTI3LjAuMC4xMCAXDTI2MTIxMzIyMDcwM1oYDzIxMjYxMTE5MjIwNzAzWjAUMRIwEAYDVQQDDAkxMjcuMC4wLjEwgZ8wDQYJKoZIhvcNAQEBBQADgY0AMIGJAoGBALa+yTnXXGf92sPXUzlkAQeGAkB0jy3qS+jv8jBbdMsKxakG9h/HFzwT1IQ6HG1FunwPaXutqEQFS+RRBy/zdC/yUaJ6NnkOB3Iv9S7ShagBSCf989eUqITRi8aL9csJO/Vx59km8Wg7ay8ScG0po9UX/YFaJ115dC8yEqw5rmi5AgMBAAGjUzBRMB0GA1UdDgQWBBTOtqpIC1YmBW24OshG+D70GDLnKzAfBgNVHSMEGDAWgBTOtqpIC1YmBW24OshG+D70GDLnKzAPBgNVHRMBAf8EBTADAQH/MA0GCSqGSIb3DQEBCwUAA4GBAG5YjcBlX8Im3+KYtY912BsW7mMbC4FHbltjIuhwgbu7PqPAfpsODenuwbiENMdBGTRZb2ueLur12sfK1E0IILAhZKfniJFH12wLnhEw+OCGeddmlBLegUUv4WiKeypFo0Tm/sWqBEPp3Bn6Spn7EIi0vBPT/njQQbs83iRxF/fh";
         private const string Pvk = "HvG1sAAAAAABAAAAAAAAAAAAAABUAgAABwIAAACkAABSU0EyAAQAAAEAAQC5aK45rBIyL3R5XSdagf0X1aMpbXASL2s7aPEm2edx9TsJy/WLxovRhKiU1/P9J0gBqIXSLvUvcgcOeTZ6olHyL3TzLwdR5EsFRKite2kPfLpFbRw6hNQTPBfHH/YGqcUKy3RbMPLv6EvqLY90QAKGBwFkOVPXw9r9Z1zXOcm+tic9sXeG/fyUz8tp+L9VBsYCCbswhGvX5Ss0joUlfYfcFWX6saeTkeUUfEzoILBuD3TESUo0y89zwUB+D+zUlPIfl2ryqN6WQGj70gFsFXINmKuuxlxV2hj21Xhrk5g07du4/h9giufGuV7qnZcNDZcwaJvxuF+lUm92Xd4in9rAz6EV7sB1rvu3DDq6iEluI1G5qmd8DHuEMqvxLJ6EO8nIBN1vbYnsgsrEtKVxQelNT6AcUgyHtp6H2cHXFC6TXyuD22ZycqgOLnHgITB/wIg/MYQ9nILttDM0hjwyRqyolQWF4W0ykkDyUL1aC4zZswg5USBgveYF2Y86ZIjDREclKCr53wNFsspohHFNU7UUg94vviHTqWwj46j8iYinUiSmecucSkyQGJ7ZH5hqswymsv5TB08Ddq7OUB2PTvTMYfrDBegQs2mOAcdqpbpFmXl792ZKpPU6ZWqU1G58U1TooFGAyNL407o5r8FyRML7VZkYlBjztHnn9z27RVm5hSvAgRxBhshr9V3jz9ohBko+CohyBlUBtYPNUWh4tjRs1bniRHMGPU3+zG/SwEz5mZ3YNqPtVzeCTkBIPzWgg6k=";
 
+        private static readonly System.Collections.Generic.HashSet<int> UsedPorts = new System.Collections.Generic.HashSet<int>();
         private readonly HttpListener _Listener = new HttpListener();
         private readonly RemoteCertificateCallbackScope _Trust = new RemoteCertificateCallbackScope();
         private readonly string[] _CertificateFiles;
@@ -26,10 +27,16 @@ namespace ElviZa.Tests.Shipping
 
         public LocalSoapServer(Func<string, string> x_Answer)
         {
-            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
+            // a port no server of this run had: a client's idle connection to an earlier one would be dead
+            int port;
+            do
+            {
+                TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
+                probe.Start();
+                port = ((IPEndPoint)probe.LocalEndpoint).Port;
+                probe.Stop();
+            }
+            while (!UsedPorts.Add(port));
             string dir = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), ".mono", "httplistener");
             Directory.CreateDirectory(dir);
             this._CertificateFiles = new[] { Path.Combine(dir, port + ".cer"), Path.Combine(dir, port + ".pvk") };

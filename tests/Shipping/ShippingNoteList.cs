@@ -63,6 +63,9 @@ namespace ElviZa.Tests.Shipping
 		/// </summary>
 		internal static DocumentEntity Send(FirebirdDatabase x_Db, object x_Setting, out int x_MessageBoxes, AddressEntity x_Address = null)
 		{
+			// System.Web's configuration system first, as the program's start puts it in place before the connection
+			// (Global.SetAdapterConnectionString): the web-service clients switch to it under Mono
+			System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(System.Web.HttpRuntime).TypeHandle);
 			BllTestDatabase.Use(x_Db);
 			var order = new ApOrdersEntity { OrderNr = "9" + new Random().Next(100000, 999999), OrderSourceText = "Shop", PaymentMethod = "PayPal", Approved = true, AppPaid = true, BuyerDbID = 1, DbUserID = 1, EnvID = 1, CurrencyCode = "EUR", Weight = 1.5, TotalCost = 20m };
 			AddressEntity address = x_Address ?? new AddressEntity { Firstname = "Erika", Name = "Muster", Street1 = "Hauptstr. 12", PostalCode = "10115", CityName = "Berlin", CountryBasevalue = "DE", Email = "erika@example.org", Phone = "030 1234567" };

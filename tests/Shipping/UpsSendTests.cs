@@ -4,22 +4,28 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using ElviZa.DAL.EntityClasses;
+using ElviZa.Tests.BLL;
+using ElviZa.Tests.DAL;
 using Xunit;
 
 namespace ElviZa.Tests.Shipping
 {
     /// <summary>
-    /// Job 12 (UPS labels, SOAP): the UPS connector the factory makes (program assembly, loaded by path) sends a
-    /// shipment's ShipmentRequest to the ship service its setting names (a local server); the label of the package in
-    /// the answer is written to the labels folder under the package's tracking number, beside the return data (.ret).
+    /// Job 12 (UPS labels, SOAP): the UPS connector (program assembly, loaded by path), sent from the shipping note list,
+    /// sends the note's ShipmentRequest (shipper, and a package of the note's weight while it has no parcel) to the ship
+    /// service its setting names (a local server); the tracking number lands on the note, the package's label is written
+    /// to the labels folder under the tracking number, beside the return data (.ret).
     /// Voiding marks only the shipments UPS answers with a status other than "1" as failed.
     /// </summary>
-    public class UpsSendTests
+    [Collection(BllTestDatabase.Collection)]
+    public class UpsSendTests : IClassFixture<FirebirdDatabase>
     {
+        private readonly FirebirdDatabase _db;
+        public UpsSendTests(FirebirdDatabase db) { _db = db; }
+
         [Fact]
-        public void TheLabelOfUpsAnswerIsWrittenUnderItsTrackingNumber()
+        public void TheTrackingNumberOfUpsAnswerLandsOnTheNoteSentFromTheListAndItsLabelInTheLabelsFolder()
         {
-            string dir = Path.Combine(Path.GetTempPath(), "ups-labels-" + Guid.NewGuid().ToString("N"));
             byte[] label = { 0x47, 0x49, 0x46, 0x38, 0x39, 0x61 };
             string answer = LocalSoapServer.Envelope("<ShipmentResponse xmlns=\"http://www.ups.com/XMLSchema/XOLTWS/Ship/v1.0\"><Response><ResponseStatus>"
                 + "<Code>1</Code></ResponseStatus></Response><ShipmentResults><PackageResults><ShippingLabel><GraphicImage>" + Convert.ToBase64String(label)
@@ -27,31 +33,26 @@ namespace ElviZa.Tests.Shipping
                 + "<ShipmentIdentificationNumber>1Z12345E9000000001</ShipmentIdentificationNumber></ShipmentResults></ShipmentResponse>");
             using (LocalSoapServer server = new LocalSoapServer(x_Request => answer))
             {
-                Assembly program = LoadProgram();
-                SetSetting(program, "ElviZa.SystemSettings", "UPSLabelsPath", dir);
-                SetSetting(program, "ElviZa.SystemSettings", "UPSLabelExtension", "gif");
+                Assembly program = ShippingNoteList.Program;
+                // no labels folder set: the default one in the temporary folder
+                SetSetting(program, "ElviZa.SystemSettings", "UPSLabelsPath", "");
+                SetSetting(program, "ElviZa.SystemSettings", "UPSLabelExtension", "");
                 SetSetting(program, "ElviZa.Properties.Settings", "AuctionStudio_UPSWebservice_ShipService", server.Url);
-                object connector = CreateConnector(program);
-
-                var order = new DocumentEntity { OrderNr = "S-12", OrderSourceText = "Shop", VatPercentHauptleistung = 19, BuyerUserId = "erika", ShippingAddress = new AddressEntity { Firstname = "Erika", Name = "Muster", Street1 = "Hauptstr. 12", PostalCode = "10115", CityName = "Berlin", CountryBasevalue = "DE" } };
-                Type shipmentType = program.GetType("ElviZa.Helpers.Connectors.Shipment");
-                object shipment = Activator.CreateInstance(program.GetType("ElviZa.Helpers.Connectors.OrderShipment"), order, "erika@example.org", 1, 1);
-                IList shipments = (IList)Activator.CreateInstance(typeof(System.Collections.Generic.List<>).MakeGenericType(shipmentType));
-                shipments.Add(shipment);
+                string file = Path.Combine(Path.GetTempPath(), "ElviZa", "UPS", "1Z12345E0205271688.gif");
                 try
                 {
-                    connector.GetType().GetMethod("SendShipmentsInternal").Invoke(connector, new object[] { shipments,
-                        Activator.CreateInstance(program.GetType("ElviZa.Helpers.Connectors.ShippingConnectorOptions")), new global::Utils.DataTypes.CancelableObject(), new global::Utils.Sys.StatusPublisherHelper() });
+                    DocumentEntity note = ShippingNoteList.Send(_db, CreateSetting(program), out int _);
 
-                    Assert.Equal("True|", shipmentType.GetProperty("Success").GetValue(shipment) + "|" + shipmentType.GetProperty("ErrorText").GetValue(shipment));
-                    Assert.Equal(label, File.ReadAllBytes(Path.Combine(dir, "1Z12345E0205271688.gif")));
-                    Assert.Contains("<Barcode>1Z12345E9000000001</Barcode>", File.ReadAllText(Path.Combine(dir, "1Z12345E0205271688.ret")));
-                    Assert.Contains("<ShipperNumber>12345E</ShipperNumber>", server.LastRequest);
+                    Assert.Equal("1Z12345E0205271688", note.ShippingApiTrackingNr);
+                    Assert.Equal(label, File.ReadAllBytes(file));
+                    Assert.Contains("<Barcode>1Z12345E9000000001</Barcode>", File.ReadAllText(Path.ChangeExtension(file, ".ret")));
+                    Assert.Contains("<Shipper><Address><AddressLine>Lagerweg 1</AddressLine><City>Leipzig</City><CountryCode>DE</CountryCode>", server.LastRequest);
+                    Assert.Contains("<ShipperNumber>12345E</ShipperNumber></Shipper>", server.LastRequest);
+                    Assert.Contains("<Weight>1.5</Weight></PackageWeight><PackagingType><Code>02</Code></PackagingType></Package>", server.LastRequest);
                 }
                 finally
                 {
-                    if (Directory.Exists(dir))
-                        Directory.Delete(dir, true);
+                    File.Delete(file);
                 }
             }
         }
@@ -89,19 +90,28 @@ namespace ElviZa.Tests.Shipping
         }
 
         /// <summary>
-        /// The connector the factory makes for a UPS setting with its UPSSender account.
+        /// A UPS setting with its UPSSender account.
         /// </summary>
-        private static object CreateConnector(Assembly x_Program)
+        private static object CreateSetting(Assembly x_Program)
         {
             Type ups = x_Program.GetType("ElviZa.Helpers.Connectors.UPSConnector");
             dynamic setting = Activator.CreateInstance(x_Program.GetType("ElviZa.Helpers.Connectors.ShippingConnectorSetting"));
+            setting.ID = Guid.NewGuid();
             setting.Type = (dynamic)Enum.Parse(x_Program.GetType("ElviZa.Helpers.Connectors.ShippingConnectorType"), "UPS");
             dynamic sender = Activator.CreateInstance(ups.GetNestedType("UPSSender"));
             sender.Username = "user"; sender.Password = Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes("secret")); sender.ApiKey = "KEY1";
             sender.AccountNumber = "12345E"; sender.Company = "Versand"; sender.Street = "Lagerweg 1"; sender.PostalCode = "04109"; sender.City = "Leipzig";
-            sender.Service = "11"; sender.PackageCode = "02";
+            sender.CountryCode = "DE"; sender.Service = "11"; sender.PackageCode = "02";
             setting.UpsSettings = sender;
-            return x_Program.GetType("ElviZa.Helpers.Connectors.ShippingConnectorFactory").GetMethod("Create").Invoke(null, new object[] { setting });
+            return setting;
+        }
+
+        /// <summary>
+        /// The connector the factory makes for that setting.
+        /// </summary>
+        private static object CreateConnector(Assembly x_Program)
+        {
+            return x_Program.GetType("ElviZa.Helpers.Connectors.ShippingConnectorFactory").GetMethod("Create").Invoke(null, new object[] { CreateSetting(x_Program) });
         }
 
         /// <summary>

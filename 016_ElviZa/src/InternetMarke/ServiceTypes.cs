@@ -8,6 +8,155 @@ namespace ElviZa.InternetMarke {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://oneclickforapp.dpag.de/V3")]
     public partial class AddressBinding {
+        private NamedAddress senderField;
+        
+        /// <remarks>The sender printed on the stamp (the connector setting's user and address).</remarks>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public NamedAddress sender {
+            get {
+                return this.senderField;
+            }
+            set {
+                this.senderField = value;
+            }
+        }
+        
+        private NamedAddress receiverField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public NamedAddress receiver {
+            get {
+                return this.receiverField;
+            }
+            set {
+                this.receiverField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://oneclickforapp.dpag.de/V3")]
+    public partial class NamedAddress {
+        private string salutationField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string salutation {
+            get {
+                return this.salutationField;
+            }
+            set {
+                this.salutationField = value;
+            }
+        }
+        
+        private string firstnameField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public string firstname {
+            get {
+                return this.firstnameField;
+            }
+            set {
+                this.firstnameField = value;
+            }
+        }
+        
+        private string lastnameField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public string lastname {
+            get {
+                return this.lastnameField;
+            }
+            set {
+                this.lastnameField = value;
+            }
+        }
+        
+        private string companyField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public string company {
+            get {
+                return this.companyField;
+            }
+            set {
+                this.companyField = value;
+            }
+        }
+        
+        private string streetField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        public string street {
+            get {
+                return this.streetField;
+            }
+            set {
+                this.streetField = value;
+            }
+        }
+        
+        private string houseNoField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=5)]
+        public string houseNo {
+            get {
+                return this.houseNoField;
+            }
+            set {
+                this.houseNoField = value;
+            }
+        }
+        
+        private string zipField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=6)]
+        public string zip {
+            get {
+                return this.zipField;
+            }
+            set {
+                this.zipField = value;
+            }
+        }
+        
+        private string cityField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=7)]
+        public string city {
+            get {
+                return this.cityField;
+            }
+            set {
+                this.cityField = value;
+            }
+        }
+        
+        private string countryField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=8)]
+        public string country {
+            get {
+                return this.countryField;
+            }
+            set {
+                this.countryField = value;
+            }
+        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
@@ -230,6 +379,19 @@ namespace ElviZa.InternetMarke {
                 this.productCodeField = value;
             }
         }
+        
+        private AddressBinding addressField;
+        
+        /// <remarks>The stamp's sender and receiver.</remarks>
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public AddressBinding address {
+            get {
+                return this.addressField;
+            }
+            set {
+                this.addressField = value;
+            }
+        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
@@ -256,6 +418,19 @@ namespace ElviZa.InternetMarke {
             }
             set {
                 this.voucherListField = value;
+            }
+        }
+        
+        private string linkField;
+        
+        /// <remarks>Where the bought stamps' PDF is downloaded.</remarks>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public string link {
+            get {
+                return this.linkField;
+            }
+            set {
+                this.linkField = value;
             }
         }
     }

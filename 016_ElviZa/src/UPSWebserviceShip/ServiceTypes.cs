@@ -759,6 +759,8 @@ namespace ElviZa.UPSWebserviceShip {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ups.com/XMLSchema/XOLTWS/Ship/v1.0")]
     public partial class ShipmentType {
         
+        private ShipFromType ShipperField;
+        
         private PackageType PackageField;
         
         private ServiceType ServiceField;
@@ -772,6 +774,16 @@ namespace ElviZa.UPSWebserviceShip {
         private ShipToType ShipToField;
         
         private PaymentInfoType PaymentInformationField;
+        
+        /// <remarks>The shipper: the account's sender under its account number (the same parts as ShipFrom).</remarks>
+        public ShipFromType Shipper {
+            get {
+                return this.ShipperField;
+            }
+            set {
+                this.ShipperField = value;
+            }
+        }
         
         public PackageType Package {
             get {

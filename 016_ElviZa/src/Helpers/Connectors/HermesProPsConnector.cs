@@ -246,7 +246,8 @@ namespace ElviZa.Helpers.Connectors
 
         private HermesWebservice.HermesLogin CreateLogin()
         {
-            return null;
+            // The account of the connector's Hermes setting.
+            return new HermesWebservice.HermesLogin() { user = this._HermesSettings.Username, password = this._HermesSettings.Password };
         }
 
         private HermesWebservice.propsImportOrders CreateRequestedOrders(List<Shipment> x_Shipments, StatusPublisherHelper x_Sph)

@@ -1450,9 +1450,7 @@ namespace ElviZa.Helpers.Connectors
             shopParameters.Add("ShipmentRefTimeStamp", x_Shipment.ShipmentRefTimeStamp.ToString(Utilities.UsCulture));
             // Only the reference code is URL-encoded, since it may contain characters that would
             // break the key=value format.
-            // (System.Net's UTF-8 encoder: System.Web's would switch the process to its web configuration under Mono,
-            // which drops the database connection the program set in memory.)
-            shopParameters.Add("ShipmentRefCode", System.Net.WebUtility.UrlEncode(x_Shipment.RefCode));
+            shopParameters.Add("ShipmentRefCode", HttpUtility.UrlEncode(x_Shipment.RefCode, Encoding.UTF8));
             // The shop setting is Base64-decoded, and invalid Base64 throws here. The decoded text
             // plus URL-style key=value pairs, joined by "&", go into Name3. Only the
             // non-specific-sender variant adds a "|" after the prefix.

@@ -53,7 +53,8 @@ namespace ElviZa.Helpers.Connectors
                     ElviZa.InternetMarke.ShoppingCartPDFRequestType request = new ElviZa.InternetMarke.ShoppingCartPDFRequestType()
                     {
                         userToken = userToken,
-                        productCode = this.Settings.InternetmarkeSettings.ProductID
+                        productCode = this.Settings.InternetmarkeSettings.ProductID,
+                        address = this.MapToAddress(shipment, x_Sph)
                     };
                     ElviZa.InternetMarke.ShoppingCartResponseType response = webservice.checkoutShoppingCartPDF(request);
                     this.Log(request, response);
@@ -91,14 +92,55 @@ namespace ElviZa.Helpers.Connectors
         {
         }
 
+        /// <summary>
+        /// The bought stamps' PDF, downloaded from the answer's link into the temporary folder (null without a link).
+        /// </summary>
         private string DownloadFileAndCreatePDF(ElviZa.InternetMarke.ShoppingCartResponseType x_response, StatusPublisherHelper x_Sph )
         {
-            return null;
+            if (string.IsNullOrEmpty(x_response.link))
+                return null;
+            string voucherId = x_response.voucherList != null && x_response.voucherList.Length > 0 ? x_response.voucherList[0].voucherId : "";
+            string fileName = System.IO.Path.Combine(System.IO.Path.GetTempPath(), $"Internetmarke_{voucherId}_{DateTime.Now.ToString("yyyyMMdd_HHmmss")}.pdf");
+            using (System.Net.WebClient webClient = new System.Net.WebClient())
+                webClient.DownloadFile(x_response.link, fileName);
+            return fileName;
         }
 
+        /// <summary>
+        /// The stamp's addresses: the setting's user and address send it, the shipment's receiver gets it.
+        /// </summary>
         private ElviZa.InternetMarke.AddressBinding MapToAddress(Shipment x_Shipment, StatusPublisherHelper x_Sph)
         {
-            return null;
+            InternetmarkeSettings account = this.Settings.InternetmarkeSettings;
+            string houseNo;
+            string addressAdd;
+            string street = Utils.Parser.TextParser.SeperateStreetAndAdditionalAddress(x_Shipment.ReceiverStreetLine, x_Shipment.ReceiverCountryCode == "DE", out houseNo, out addressAdd);
+            return new ElviZa.InternetMarke.AddressBinding()
+            {
+                sender = new ElviZa.InternetMarke.NamedAddress()
+                {
+                    salutation = account.UserSalutation,
+                    firstname = account.UserFirstname,
+                    lastname = account.UserLastName,
+                    company = account.UserCompany,
+                    street = account.AdressStreet,
+                    houseNo = account.AdressHousNumber,
+                    zip = account.AdressPostalCode,
+                    city = account.AdressCity,
+                    country = account.AdressCountry
+                },
+                receiver = new ElviZa.InternetMarke.NamedAddress()
+                {
+                    firstname = x_Shipment.ReceiverFirstName,
+                    lastname = x_Shipment.ReceiverLastName,
+                    company = x_Shipment.ReceiverCompanyLine,
+                    street = street,
+                    houseNo = houseNo,
+                    zip = x_Shipment.ReceiverPostalCode,
+                    city = x_Shipment.ReceiverCity,
+                    country = x_Shipment.ReceiverCountryCode
+                }
+            };
         }
 
         private string Login(ElviZa.InternetMarkeRefund.OneClickForRefundPortTypeClient x_Webservice, StatusPublisherHelper x_Sph)

@@ -164,6 +164,13 @@ namespace ElviZa.Helpers.Connectors {
         /// </summary>
         public override void SendShipmentsInternal(List<Shipment> x_Shipments, ShippingConnectorOptions x_Options, CancelableObject x_CancelObj, StatusPublisherHelper x_Sph) {
 
+            // Without a labels folder or extension set, the labels (GIF, as asked for below) go to a UPS folder in the
+            // temporary folder.
+            if (String.IsNullOrEmpty(SystemSettings.Default.UPSLabelsPath))
+                SystemSettings.Default.UPSLabelsPath = Path.Combine(Path.GetTempPath(), "ElviZa", "UPS");
+            if (String.IsNullOrEmpty(SystemSettings.Default.UPSLabelExtension))
+                SystemSettings.Default.UPSLabelExtension = "gif";
+
             // Same pattern as voiding: one web call per shipment, with cancel checked before each.
             for (int i = 0; i < x_Shipments.Count; i++) {
                 if (x_CancelObj.Cancel) break;
@@ -227,6 +234,9 @@ namespace ElviZa.Helpers.Connectors {
                                     trackingNumber += result.TrackingNumber;
                                 }
 
+                                // The packages' tracking numbers are the shipment's (they go onto its documents when it is saved).
+                                _Shipment.AssignShipmentData(base.Settings.ID, trackingNumber, this.CarrierName, ShippingConnectorType.UPS.ToString());
+
                                 // The flag comes from x_Options.ShippingOptions, not from
                                 // UPSOptions.MarkAsShipped. The tracking row is saved before
                                 // CompleteSale, so it exists even if that call throws. In that
@@ -274,6 +284,8 @@ namespace ElviZa.Helpers.Connectors {
                                         result.TrackingNumber + "." + SystemSettings.Default.UPSLabelExtension);        // filename
 
                                     System.IO.File.WriteAllBytes(fileName, result.ShippingLabel.GraphicImage);
+                                    if (_Shipment.ShippingLabelPath == null)
+                                        _Shipment.AssignShippingLabel(fileName);
 
                                     // write data, too:
                                     string ff = GeneralUtils.BuildPathWithFilename(
@@ -589,8 +601,8 @@ namespace ElviZa.Helpers.Connectors {
             x_ShipmentOrder.Service = new ServiceType();
             x_ShipmentOrder.Service.Code = _UpsSettings.Service;
 
-            // Only the first package of the order goes into the request. An order without packages
-            // sends no Package element at all.
+            // Only the first package of the order goes into the request; an order without packages
+            // sends one package of the account's packaging with the shipment's weight.
             var _Package = x_Shipment.Order.Parcels.FirstOrDefault();
             var y_ActiveOrder = x_Shipment.Order;
 
@@ -610,6 +622,14 @@ namespace ElviZa.Helpers.Connectors {
                 x_ShipmentOrder.Package.PackageWeight.Weight = _Package.Weight.ToNullString();
                 x_ShipmentOrder.Package.PackageWeight.UnitOfMeasurement = new ShipUnitOfMeasurementType();
                 x_ShipmentOrder.Package.PackageWeight.UnitOfMeasurement.Code = SystemSettings.Default.UPSPackageWeightMeasureCode;
+            } else {
+                x_ShipmentOrder.Package = new PackageType();
+                x_ShipmentOrder.Package.PackagingType = new PackagingType();
+                x_ShipmentOrder.Package.PackagingType.Code = _UpsSettings.PackageCode;
+                x_ShipmentOrder.Package.PackageWeight = new PackageWeightType();
+                x_ShipmentOrder.Package.PackageWeight.Weight = x_Shipment.Weight.ToString(CultureInfo.InvariantCulture);
+                x_ShipmentOrder.Package.PackageWeight.UnitOfMeasurement = new ShipUnitOfMeasurementType();
+                x_ShipmentOrder.Package.PackageWeight.UnitOfMeasurement.Code = SystemSettings.Default.UPSPackageWeightMeasureCode;
             }
 
             x_ShipmentOrder.ShipFrom = new ShipFromType();
@@ -624,6 +644,18 @@ namespace ElviZa.Helpers.Connectors {
             x_ShipmentOrder.ShipFrom.PhoneNumber = _UpsSettings.Phone;
             x_ShipmentOrder.ShipperNumber = _UpsSettings.AccountNumber;
             x_ShipmentOrder.ShipFrom.ShipperNumber = _UpsSettings.AccountNumber;
+
+            // The shipper: the account's sender with its country, under the account number.
+            x_ShipmentOrder.Shipper = new ShipFromType();
+            x_ShipmentOrder.Shipper.Address = new ShipAddressType();
+            x_ShipmentOrder.Shipper.Address.AddressLine = new String[1] { _UpsSettings.Street };
+            x_ShipmentOrder.Shipper.Address.City = _UpsSettings.City;
+            x_ShipmentOrder.Shipper.Address.PostalCode = _UpsSettings.PostalCode;
+            x_ShipmentOrder.Shipper.Address.CountryCode = (_UpsSettings.CountryCode + "").ToUpper();
+            x_ShipmentOrder.Shipper.CompanyName = _UpsSettings.Company;
+            x_ShipmentOrder.Shipper.Name = _UpsSettings.Firstname + " " + _UpsSettings.Name;
+            x_ShipmentOrder.Shipper.PhoneNumber = _UpsSettings.Phone;
+            x_ShipmentOrder.Shipper.ShipperNumber = _UpsSettings.AccountNumber;
 
             // The buyer's username travels as the second shipment reference.
             x_ShipmentOrder.ShippingReference2 = y_ActiveOrder.BuyerUserId;

@@ -39,6 +39,8 @@ namespace ElviZa.Connectors.Shipping.DHL.Model.ShippingAPI
         public bool AutomaticCreation { get; set; }
         public bool AutomaticPrint { get; set; }
         public string merchantShipmentNumber { get; set; }
+        /// <summary>The account DHL bills the shipment to (the setting's product account number).</summary>
+        public string billingNumber { get; set; }
         public Helpers.Connectors.DhlRest.CustomsDetails customsDetails { get; set; }
         public Shipment_ProductCode ProductCode { get; set; } = new Shipment_ProductCode();
         public string Numeric { get; set; }
@@ -344,6 +346,7 @@ namespace ElviZa.Connectors.Shipping.DHL.Client
                 _Shipment = new JObject
                 {
                     ["product"] = x_Shipment.ProductCode.AB,
+                    ["billingNumber"] = x_Shipment.billingNumber,
                     ["refNo"] = x_Shipment.merchantShipmentNumber,
                     ["shipper"] = new JObject { ["name1"] = x_Shipment.shipper?.Name1 ?? sender.Company, ["name2"] = x_Shipment.shipper?.Name2, ["addressStreet"] = sender.Street1,
                         ["postalCode"] = sender.PostalCode, ["city"] = sender.CityName, ["country"] = Iso3(x_Shipment.shipper?.CountryCode?.ISOCountryCode ?? sender.CountryCodeByTwoLetters) },

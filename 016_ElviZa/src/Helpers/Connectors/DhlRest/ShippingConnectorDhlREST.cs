@@ -641,6 +641,11 @@ namespace ElviZa.Helpers.Connectors.DhlRest
 
             shipment.shipper = shipper;
 
+            // The product and billing number (account) of the setting's product for the receiver's country.
+            ShippingConnectorDhlGkv.DhlGkvProductData productData = _DhlSettings.GetProductData(x_Shipment.ShippingAddress?.CountryCodeByTwoLetters ?? "");
+            shipment.ProductCode.AB = productData?.Type;
+            shipment.billingNumber = productData?.AccountNr;
+
             shipment.Order = x_Shipment.Order;
             shipment.ShipmentItems = x_Shipment.Items;
             shipment.Address = x_Shipment.ShippingAddress;
