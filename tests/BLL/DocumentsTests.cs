@@ -61,6 +61,29 @@ namespace ElviZa.Tests.BLL
 		}
 
 		[Fact]
+		public void OfferToAContactIsStoredWithTheNextOfferNumberAndTheContactsAddresses()
+		{
+			var contact = new EbayuserEntity { EnvironmentID = 1, SiteID = 77, UserID = "offer-contact", Email = "offer-contact@localhost", DbUserID = 1, RegistrationAddressID = 21, Buyer_ShippingAddressID = 22 };
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+				adapter.SaveEntity(contact, true);
+			const string key = "RobustNumberRange_OfferNr_-1_CustomCode_Last";
+			Settings.Instance.SetValue(key, "11");
+
+			DocumentEntity made = new OrderManager(new EbaySessionManager(null, _db.ConnectionString, null, null)).CreateOffer(1, contact.ID);
+			Settings.Instance.SetValue(key, null);
+
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+			{
+				var offer = adapter.FetchNewEntity<DocumentEntity>(new RelationPredicateBucket(DocumentFields.ApAppId == made.ApAppId));
+				Assert.Equal((short)DocumentType.Offer, offer.DocumentType);
+				Assert.Equal("12", offer.OrderNr);
+				Assert.Equal(contact.ID, offer.BuyerDbID);
+				Assert.Equal(21, offer.BillingAddressDBID);
+				Assert.Equal(22, offer.ShippingAddressID);
+			}
+		}
+
+		[Fact]
 		public void ShippingNoteOfAnOrderTakesTheNextNumberOfTheShippingNoteRangeAndRelatesToTheOrder()
 		{
 			var order = new ApOrdersEntity { OrderNr = "5002", BuyerDbID = 1, DbUserID = 1, EnvID = 1, ShippingAddressID = 9 };

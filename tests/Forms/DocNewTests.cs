@@ -18,7 +18,7 @@ namespace ElviZa.Tests.Forms
 {
 	/// <summary>
 	/// Job 8: the document editor of the credit note list recalculates the open document's sums through OrderManager,
-	/// creates a new document of its type, and stores a document set shipped (its shipping date then editable) and paid
+	/// creates a new document of its type (refused without a buyer), and stores a document set shipped (its shipping date then editable) and paid
 	/// with today's dates.
 	/// </summary>
 	[Collection(BllTestDatabase.Collection)]
@@ -111,6 +111,22 @@ namespace ElviZa.Tests.Forms
 				Assert.Equal((short)DocumentType.CreditNote, created.DocumentType);
 				Assert.Equal("", control("txtInvoiceNr").Text);
 				Assert.Equal((0m).ToString("N2"), control("txtTotalAmount").Text);
+
+				// saved without a buyer it is refused with the program's message (closed here), and nothing is stored
+				bool refused = false;
+				EventHandler idle = (s, e) =>
+				{
+					foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().FullName.Contains("MessageBox")).ToList())
+					{
+						refused = true;
+						f.Close();
+					}
+				};
+				Application.Idle += idle;
+				try { ((Button)list.GetType().BaseType.GetField("btnSave", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(list)).PerformClick(); }
+				finally { Application.Idle -= idle; }
+				Assert.True(refused);
+				Assert.True(created.IsNew);
 			});
 		}
 

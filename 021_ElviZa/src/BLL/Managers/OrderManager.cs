@@ -2109,12 +2109,29 @@ namespace ElviZa.BLL.Managers
 
         public DocumentEntity CreateOffer(int x_DbUserID, int x_ContactDBID)
         {
-            return null;
+            EbayuserEntity contact = new EbayuserEntity(x_ContactDBID);
+            using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
+                if (!adapter.FetchEntity(contact))
+                    return null;
+            return CreateOffer(x_DbUserID, contact);
         }
 
+        /// <summary>
+        /// A new offer of the seller to the contact (its buyer, with the contact's registration address to bill and its
+        /// shipping address to ship to), numbered by the next number of the offer range, stored.
+        /// </summary>
         public DocumentEntity CreateOffer(int x_DbUserID, EbayuserEntity x_Contact)
         {
-            return null;
+            DocumentEntity offer = CreateNewDocument(DocumentType.Offer);
+            offer.DbUserID = x_DbUserID;
+            offer.EnvID = x_Contact.EnvironmentID;
+            offer.BuyerDbID = x_Contact.ID;
+            offer.BillingAddressDBID = x_Contact.RegistrationAddressID;
+            offer.ShippingAddressID = x_Contact.Buyer_ShippingAddressID > 0 ? x_Contact.Buyer_ShippingAddressID : x_Contact.RegistrationAddressID;
+            offer.OrderNr = GetNextDocumentNumber(offer, NumberRangeType.OfferNr);
+            using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
+                adapter.SaveEntity(offer, true);
+            return offer;
         }
 
         public bool CreditNoteWithActivateStockBookingExists(int x_DocumentDBID)

@@ -121,11 +121,15 @@ namespace ElviZa.Controls.Editors.DocumentEditorGuiBehaviour
         }
 
         /// <summary>
-        /// The base class does not perform any validation and returns true.
+        /// A document names its buyer (the database takes none without): one without is refused with the
+        /// no-customer message.
         /// </summary>
         public virtual bool ValidateDocumentBeforeSave(DocumentEditor x_DocumentEditor, DocumentEntity x_Document)
         {
-            return true;
+            if (x_Document.BuyerDbID > 0)
+                return true;
+            MessageBox.Show(Resources.NoCustomerSelectedOkQuestion, Application.TitleShort, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            return false;
         }
 
         /// <summary>
@@ -197,7 +201,7 @@ namespace ElviZa.Controls.Editors.DocumentEditorGuiBehaviour
 
         public override bool ValidateDocumentBeforeSave(DocumentEditor x_DocumentEditor, DocumentEntity x_Document)
         {
-            return true;
+            return base.ValidateDocumentBeforeSave(x_DocumentEditor, x_Document);
         }
 
 
