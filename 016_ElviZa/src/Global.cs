@@ -76,6 +76,11 @@ namespace ElviZa
 		private static GlobalSettings _GlobalSettings = new GlobalSettings();
 
 		/// <summary>
+		/// The settings of this computer that LoadConfigFile read and SaveConfigFile/SaveGlobalSettings write.
+		/// </summary>
+		public static GlobalSettings GlobalSettings => _GlobalSettings;
+
+		/// <summary>
 		/// EbayApp, EbaySessionMgr and EbayConfig are set by ApplicationOnStart once the database
 		/// answers; the others are get-only and hold their defaults: null for references, 0 for
 		/// EnvId and DbUserId, and the zero member for SiteId.
@@ -144,7 +149,8 @@ namespace ElviZa
                 bool appServerOk = false;
                 string sMsg = "";
                 GlobalDbSettings dbSettings = _GlobalSettings.DbSettings;
-                if (!CheckDbServer(splash) || !CheckDb(dbSettings, true, dbSettings.InstallType == NetworkInstallType.NetworkClient, ref dbOk, ref appServerOk, ref sMsg))
+                // The database is tried even where its server does not answer on the port, so its error is the message shown.
+                if (!CheckDbServer(splash) | !CheckDb(dbSettings, true, dbSettings.InstallType == NetworkInstallType.NetworkClient, ref dbOk, ref appServerOk, ref sMsg))
                 {
                     ForceTerminateApplication(sMsg);
                     return;
@@ -255,8 +261,12 @@ namespace ElviZa
                 x_Settings.DbSettings = new GlobalDbSettings();
         }
 
+        /// <summary>
+        /// Writes the settings of this computer to this computer's settings file.
+        /// </summary>
         public static void SaveGlobalSettings()
         {
+            SaveConfigFile(new Files().GlobalSettings);
         }
 
         /// <summary>
@@ -311,8 +321,14 @@ namespace ElviZa
             }
         }
 
+        /// <summary>
+        /// Writes the settings of this computer to the file (its folder made if missing); the database password goes
+        /// in only encrypted (GlobalDbSettings.DbServerPasswordEnc).
+        /// </summary>
         public static void SaveConfigFile(string x_sFile)
         {
+            System.IO.Directory.CreateDirectory(System.IO.Path.GetDirectoryName(x_sFile));
+            Utils.DataManipulation.SerializeHelper.Save(x_sFile, _GlobalSettings);
         }
 
         /// <summary>

@@ -176,35 +176,34 @@ namespace ElviZa.Tests.App
 	}
 
 	[Collection(BllTestDatabase.Collection)]
-	public class ProgramStartTests : IClassFixture<FirebirdDatabase>
+	public class ProgramStartTests
 	{
-		private readonly FirebirdDatabase _db;
-		public ProgramStartTests(FirebirdDatabase db) { _db = db; }
-
-		/// <summary>The program itself (StartUp.Main, as `mono ElviZa.exe` runs it): it gets past its WPF lines and the lock, starts and serves the API, and keeps running its main window.</summary>
+		/// <summary>
+		/// The one start command (start.sh) for a new user: the program writes the settings file (the password only encrypted),
+		/// the database is made from the schema script with the default environment, a seller and the auto-login user Admin,
+		/// and ElviZa.exe (StartUp.Main) gets past its WPF lines and the lock, serves the API to Admin and keeps running.
+		/// </summary>
 		[Fact]
-		public void TheProgramStartsServesTheApiAndKeepsRunning()
+		public void TheStartCommandPreparesANewUsersStartAndRunsTheProgram()
 		{
-			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
-			{
-				var env = new EnvironmentEntity { Name = "Main", ApiServerUrl = "", EnvironmentType = 0, Production = false, IsDefaultEnvironment = true };
-				adapter.SaveEntity(env, true);
-				adapter.SaveEntity(new DbuserEntity { EBayUser = "main", ApiTokenBasevalue = "t2", EnvironmentID = env.ID }, true);
-				adapter.SaveEntity(new AppUsersEntity { Username = "main-admin", IsActive = true, IsAdmin = true, Password = ElviZa.BLL.Managers.AppUsersManager.EncryptPasswort("pw") }, true);
-			}
 			string home = Path.Combine(Path.GetTempPath(), "elviza-main-" + Guid.NewGuid().ToString("N"));
-			int port = StartTests.WriteSettings(_db.ConnectionString, home);
-
-			var info = new System.Diagnostics.ProcessStartInfo("mono", "\"" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ElviZa.exe") + "\"") { UseShellExecute = false };
+			var probe = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+			probe.Start();
+			int port = ((System.Net.IPEndPoint)probe.LocalEndpoint).Port;
+			probe.Stop();
+			var info = new System.Diagnostics.ProcessStartInfo("bash", "\"" + Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "start.sh")) + "\"") { UseShellExecute = false };
 			info.EnvironmentVariables["XDG_CONFIG_HOME"] = Path.Combine(home, "config");
 			info.EnvironmentVariables["XDG_DATA_HOME"] = Path.Combine(home, "data");
+			info.EnvironmentVariables["ELVIZA_DB"] = home + ".fdb";
+			info.EnvironmentVariables["ELVIZA_API_PORT"] = port.ToString();
+			string settingsFile = Path.Combine(home, "config", "Remotesoft", "settings.conf");
 			using (var program = System.Diagnostics.Process.Start(info))
 			{
 				try
 				{
 					string answer = null;
 					var client = new System.Net.WebClient();
-					client.Headers[System.Net.HttpRequestHeader.Authorization] = "Basic " + Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes("main-admin:pw"));
+					client.Headers[System.Net.HttpRequestHeader.Authorization] = "Basic " + Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes("Admin:"));
 					for (int i = 0; i < 240 && answer == null && !program.HasExited; i++)
 					{
 						try { answer = client.DownloadString("http://localhost:" + port + "/api/rest/v1/orders"); }
@@ -212,10 +211,25 @@ namespace ElviZa.Tests.App
 					}
 					Assert.NotNull(answer);
 					Assert.False(program.WaitForExit(3000));
+
+					GlobalDbSettings db = SerializeHelper.FromFile<GlobalSettings>(settingsFile).DbSettings;
+					Assert.NotEmpty(db.DbServerPassword);
+					Assert.DoesNotContain(db.DbServerPassword, File.ReadAllText(settingsFile));
+					using (var adapter = new DataAccessAdapter(db.GetResolvedConnectionString()))
+					{
+						var env = adapter.FetchNewEntity<EnvironmentEntity>(new RelationPredicateBucket(EnvironmentFields.IsDefaultEnvironment == true));
+						Assert.Equal(0, env.EnvironmentType);
+						Assert.False(env.Production);
+						Assert.Equal(1, adapter.GetDbCount(new ElviZa.DAL.FactoryClasses.DbuserEntityFactory().CreateFields(), null));
+					}
 				}
 				finally
 				{
 					if (!program.HasExited) program.Kill();
+					program.WaitForExit();
+					FbConnection.ClearAllPools();
+					if (File.Exists(settingsFile))
+						try { FbConnection.DropDatabase(SerializeHelper.FromFile<GlobalSettings>(settingsFile).DbSettings.GetResolvedConnectionString()); } catch (FbException) { }
 					try { Directory.Delete(home, true); } catch (IOException) { }
 				}
 			}
