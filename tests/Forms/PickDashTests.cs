@@ -21,7 +21,8 @@ namespace ElviZa.Tests.Forms
 	/// <summary>
 	/// Jobs 10/25/30/31's dialogs (program assembly, Xvfb, test DB): the synchronizer's shipping-cost
 	/// category mapping editor lists the categories the listings carry and changes the caller's mapping on OK;
-	/// the purchase automation pane saves the supplier-order quantity options as shown (the percent, not a fraction).
+	/// the purchase automation pane saves the supplier-order quantity options as shown (the percent, not a fraction);
+	/// a dashboard tile shows the rows of its query.
 	/// </summary>
 	[Collection(BllTestDatabase.Collection)]
 	public class PickDashTests : IClassFixture<FirebirdDatabase>
@@ -75,6 +76,43 @@ namespace ElviZa.Tests.Forms
 				var grid = (UltraGrid)itemType.GetField("ug", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(item);
 				Assert.Equal(2, grid.Rows.Count);
 				Assert.Equal("B", grid.Rows[1].Cells["Shop"].Value);
+			}
+			finally
+			{
+				dashboard.Dispose();
+			}
+		}
+
+		// A tile of today's credit notes (the factory's query on the program's database, its dates as parameters)
+		// shows the count its query gives.
+		[Fact]
+		public void ATileOfTodaysCreditNotesShowsTheCountItsQueryGives()
+		{
+			int today;
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+			{
+				today = 2 + adapter.GetDbCount(new ElviZa.DAL.FactoryClasses.TransactionsEntityFactory().CreateFields(), new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket(
+					ElviZa.DAL.HelperClasses.TransactionsFields.DocumentType == (short)DocumentType.CreditNote & ElviZa.DAL.HelperClasses.TransactionsFields.CreatedDate >= DateTime.Today));
+				foreach (DateTime created in new[] { DateTime.Now, DateTime.Now, DateTime.Now.AddDays(-2) })
+					adapter.SaveEntity(new TransactionsEntity { DocumentType = (short)DocumentType.CreditNote, CreatedDate = created, ItemTitle = "Returned lamp", QuantityPurchased = 1, EnvironmentID = 1, SiteID = 77 });
+			}
+			Type dashboardType = ProgramType("ElviZa.Controls.Panes.Dashboard");
+			Type itemType = dashboardType.Assembly.GetType("ElviZa.Controls.Panes.DashboardItem", true);
+			Type providerInterface = dashboardType.Assembly.GetType("ElviZa.Controls.Panes.IDashboardItemDataProvider", true);
+			object provider = dashboardType.Assembly.GetType("ElviZa.Controls.Panes.RawSqlDashboardItemDataProviderFactory", true).GetMethod("CreateCreditNoteCount", Type.EmptyTypes).Invoke(null, null);
+			Type gridOptionsType = itemType.GetNestedType("GridOptions");
+			var dashboard = (Control)Activator.CreateInstance(dashboardType);
+			try
+			{
+				object group = dashboardType.GetMethod("AddGroup").Invoke(dashboard, new object[] { "" });
+				object item = itemType.GetMethod("Create", new[] { providerInterface, itemType.GetNestedType("ViewType"), typeof(string), gridOptionsType, typeof(string), typeof(string) })
+					.Invoke(null, new[] { provider, Enum.Parse(itemType.GetNestedType("ViewType"), "Grid"), "", Activator.CreateInstance(gridOptionsType), "", "" });
+				group.GetType().GetMethod("AddItem").Invoke(group, new[] { item, 2, 1, false });
+
+				dashboardType.GetMethod("RefreshContent").Invoke(dashboard, new object[] { true });
+
+				var grid = (UltraGrid)itemType.GetField("ug", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(item);
+				Assert.Equal(today, Convert.ToInt32(Assert.Single(grid.Rows.Cast<UltraGridRow>()).Cells["Count"].Value));
 			}
 			finally
 			{
