@@ -91,6 +91,15 @@ namespace ElviZa.iloxxWebservice
         
         /// <remarks/>
         public ppvapi() {
+            this.Url = global::ElviZa.Properties.Settings.Default.AuctionStudio_de_iloxx_www_qa_ppvapi;
+        }
+        
+        /// <remarks>Books (OrderAction addOrder) or checks the request's orders; the answer carries the parcel number
+        /// and the label PDF, or iloxx's refusal.</remarks>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://iloxx.de/ppvAddOrder", RequestNamespace="http://iloxx.de/", ResponseNamespace="http://iloxx.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public ppvOrderResponse ppvAddOrder(ppvOrderRequest request) {
+            object[] results = this.Invoke("ppvAddOrder", new object[] { request });
+            return ((ppvOrderResponse)(results[0]));
         }
     }
 
@@ -99,6 +108,9 @@ namespace ElviZa.iloxxWebservice
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://iloxx.de/")]
     public partial class ppvOrderRequest {
+        
+        /// <remarks>addOrder books the orders, check only checks them.</remarks>
+        public OrderActionType OrderAction { get; set; }
         
         /// <remarks/>
         public ppvOrderRequestUser User { get; set; }
@@ -181,7 +193,14 @@ namespace ElviZa.iloxxWebservice
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://iloxx.de/")]
     public partial class ppvOrderResponse {
         
+        public AckType Ack { get; set; }
+        /// <remarks>Why iloxx refused the order (Ack Failure).</remarks>
+        public string ErrorMessage { get; set; }
         public string ClientOrderNo { get; set; }
         public string StandardPackageCode { get; set; }
+        /// <remarks>The booked parcel's number.</remarks>
+        public string ParcelNo { get; set; }
+        /// <remarks>The parcel's label.</remarks>
+        public byte[] LabelPDF { get; set; }
     }
 }

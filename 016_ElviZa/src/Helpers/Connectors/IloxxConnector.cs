@@ -70,6 +70,50 @@ namespace ElviZa.Helpers.Connectors
             Utils.DataTypes.CancelableObject x_CancelObj,
             Utils.Sys.StatusPublisherHelper x_Sph)
         {
+            ppvapi webservice = this.CreateIloxxWebservice();
+            foreach (Shipment shipment in x_Shipments)
+            {
+                if (x_CancelObj.IsCanceled())
+                    break;
+                try
+                {
+                    // One order per shipment: iloxx answers with the parcel's number and its label, or refuses it.
+                    ppvOrderRequest request = new ppvOrderRequest() { OrderAction = OrderActionType.addOrder, Data = new ppvOrderData[] { this.MapShipmentSettings(shipment) } };
+                    this.MapRequestSettings(request);
+                    this.Log("Request", this.GetLogText(request));
+
+                    ppvOrderResponse response = webservice.ppvAddOrder(request);
+                    if (response == null || response.Ack != AckType.Success || string.IsNullOrWhiteSpace(response.ParcelNo))
+                        throw new Exception("Iloxx: " + (response?.ErrorMessage ?? "no answer."));
+                    this.Log("Response", this.GetLogText(response));
+
+                    shipment.AssignShipmentData(this.Settings.ID, response.ParcelNo, this.CarrierName, ShippingConnectorType.Iloxx.ToString());
+                    if (response.LabelPDF != null && response.LabelPDF.Length > 0)
+                    {
+                        string labelFilename = System.IO.Path.Combine(System.IO.Path.GetTempPath(), $"Iloxx_{response.ParcelNo}_{DateTime.Now.ToString("yyyyMMdd_HHmmss")}.pdf");
+                        System.IO.File.WriteAllBytes(labelFilename, response.LabelPDF);
+                        shipment.AssignShippingLabel(labelFilename);
+                        if (x_Options.PrintShippingLabel && !x_CancelObj.IsCanceled())
+                            PdfHelper.PrintPdfFile(labelFilename, this.Settings.PrinterSettingCurrentMachine);
+                    }
+                    shipment.ClearShippingErrors(this.CarrierName);
+                    shipment.Success = true;
+                    if (this.Settings.MarkAsShipped)
+                    {
+                        DateTime shippingDate = x_Options.OverrideASOrderShippingDate != default(DateTime) ? x_Options.OverrideASOrderShippingDate : DateTime.Now;
+                        if (this.Settings.SetShippingDateToTomorrowAfterEnabled && shippingDate.TimeOfDay > this.Settings.SetShippingDateToTomorrowAfterTime.TimeOfDay)
+                            shippingDate = shippingDate.Date.AddDays(1);
+                        shipment.MarkAsShipped(shippingDate);
+                    }
+                }
+                catch (Exception ex)
+                {
+                    this.Log("Error", ex.Message);
+                    shipment.Success = false;
+                    shipment.AssignError(ex.Message);
+                    this.HandleShipmentBasedError(ex.Message, shipment, x_Sph);
+                }
+            }
         }
 
         public override void DeleteShipmentsInternal(
