@@ -88,11 +88,11 @@ namespace ElviZa.Tests.Forms
             Assert.Equal(new object[] { "00340434161094042557", "DHL Paket", true }, new object[] { order.AppShippingTrackingNumber, order.ShippingTypeUsed, order.AppShipped });
         }
 
-        // Job 27: the export dialog, its format selector pointed at the stored export configurations, offers the
-        // configuration, takes its file type, and OK writes the chosen orders to the chosen file (the included fields
-        // in the user's column order).
+        // Job 27: a configuration stored in the export configurations' files (the user data folder, named by the item type)
+        // is offered by the export dialog (ShowForm on orders); OK with none chosen keeps the dialog open, OK with it chosen
+        // writes the chosen orders to the chosen file (the included fields in the user's column order).
         [Fact]
-        public void ExportDialogOkWritesTheChosenOrdersWithTheSelectedConfiguration()
+        public void ExportDialogOffersTheStoredConfigurationAndOkWritesTheChosenOrders()
         {
             int chosen;
             using (var adapter = new DataAccessAdapter(_db.ConnectionString))
@@ -112,32 +112,45 @@ namespace ElviZa.Tests.Forms
 
             string dir = Path.Combine(Path.GetTempPath(), "exportdialog_" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(dir);
-            var stored = new PersistentItemManager(typeof(ExportConfig), Path.Combine(dir, "sys.xml"), Path.Combine(dir, "custom.xml"));
+            var stored = new PersistentItemManager(typeof(ExportConfig));
+            Assert.Equal(new[] { "exportconfig_custompersistentfile.xml", "exportconfig_systempersistenfile.xml" }, new[] { Path.GetFileName(stored.CustomPersistentFile), Path.GetFileName(stored.SystemPersistenFile) });
             stored.Load();
             stored.Items.Add(config);
             stored.Save();
 
             Type formType = ProgramType("ElviZa.Forms.NonMDI.Dialogs.FExportDialog");
-            var form = (Form)Activator.CreateInstance(formType);
+            const BindingFlags Private = BindingFlags.Instance | BindingFlags.NonPublic;
+            bool openWithoutConfig = false, ran = false;
+            EventHandler idle = (s, e) =>
+            {
+                Form form = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType() == formType);
+                if (form == null || ran) return;
+                ran = true;
+                var ok = (Button)formType.BaseType.GetField("btnOk", Private).GetValue(form);
+                ok.PerformClick();
+                openWithoutConfig = form.Visible;
+                dynamic selector = formType.GetField("exportFormatSelector1", Private).GetValue(form);
+                selector.SelectedExportFormatName = "Orders dialog";
+                ((dynamic)formType.GetField("fileSelector1", Private).GetValue(form)).File = Path.Combine(dir, "out.csv");
+                try { ok.PerformClick(); }
+                finally { form.Close(); }
+            };
+            Application.Idle += idle;
             try
             {
-                form.Show();
-                const BindingFlags Private = BindingFlags.Instance | BindingFlags.NonPublic;
-                dynamic selector = formType.GetField("exportFormatSelector1", Private).GetValue(form);
-                ((object)selector).GetType().GetField("_Pim", Private).SetValue(selector, stored);
-                selector.SelectedExportFormatName = "Orders dialog";
-                dynamic files = formType.GetField("fileSelector1", Private).GetValue(form);
-                Assert.Equal("csv", (string)files.DefaultExt);
-                files.File = Path.Combine(dir, "out.csv");
-                formType.GetMethod("AddIDs").Invoke(form, new object[] { new List<int> { chosen } });
-
-                formType.GetMethod("btnOK_Click", Private).Invoke(form, new object[] { null, EventArgs.Empty });
-
+                formType.GetMethod("ShowForm").Invoke(null, new object[] { null, new List<int> { chosen }, ExportConfig.ExportDataSource.Orders });
+                Assert.True(openWithoutConfig);
                 string[] lines = File.ReadAllLines(Path.Combine(dir, "out.csv")).Where(l => l.Length > 0).ToArray();
                 // The header row (Utils' CSV writer puts a space after each separator there), then its ---- line.
                 Assert.Equal(new[] { "OrderNr; Tracking", "----", "X-1;TNX-1" }, lines);
             }
-            finally { Application.DoEvents(); form.Close(); form.Dispose(); Directory.Delete(dir, true); }
+            finally
+            {
+                Application.Idle -= idle;
+                File.Delete(stored.CustomPersistentFile);
+                File.Delete(stored.SystemPersistenFile);
+                Directory.Delete(dir, true);
+            }
         }
         // Job 26: the credit-note import dialog shows its two pages on its tab control; its import definition
         // selector reads the chosen data file (the dialog's file selector) by the XML format file into a table.

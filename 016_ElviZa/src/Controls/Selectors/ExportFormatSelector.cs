@@ -84,7 +84,7 @@ namespace ElviZa.Controls.Selectors
     {
       // Looks up by name each call; returns null before Init has filled the list or when no name
       // matches.
-      get { return _ExportConfigList.FirstOrDefault(item=>((ExportConfig)item).Name==SelectedExportFormatName) as ExportConfig; }
+      get { return _ExportConfigList?.FirstOrDefault(item=>((ExportConfig)item).Name==SelectedExportFormatName) as ExportConfig; }
     }
 
     /// <summary>

@@ -57,9 +57,8 @@ namespace ElviZa.BLL.Misc
 			{ 
 				if (null == _sCustomPersistentFile)
 				{
-                    // When no path was set, the path falls back to the lower-cased user data
-                    // directory itself.
-                    _sCustomPersistentFile = Path.Combine(configuration.ApplicationUserDataDir.FullName, "").ToLower();
+                    // When no path was set, the file of the item type in the user data directory.
+                    _sCustomPersistentFile = Path.Combine(configuration.ApplicationUserDataDir.FullName, (_ElementType.Name + "_" + nameof(CustomPersistentFile) + ".xml").ToLower());
 				}
 				return(_sCustomPersistentFile); 
 			}
@@ -71,7 +70,7 @@ namespace ElviZa.BLL.Misc
 			{ 
 				if (null == _sSystemPersistenFile)
 				{
-                    _sSystemPersistenFile = Path.Combine(configuration.ApplicationUserDataDir.FullName, "").ToLower();
+                    _sSystemPersistenFile = Path.Combine(configuration.ApplicationUserDataDir.FullName, (_ElementType.Name + "_" + nameof(SystemPersistenFile) + ".xml").ToLower());
 				}
 				return(_sSystemPersistenFile); 
 			}

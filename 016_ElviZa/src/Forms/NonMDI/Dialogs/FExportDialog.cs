@@ -101,6 +101,12 @@ namespace ElviZa.Forms.NonMDI.Dialogs
 		private void btnOK_Click(object sender, EventArgs e)
 		{
 			var mainConfig = exportFormatSelector1.SelectedExportConfig;
+			// Without a configuration chosen there is nothing to export: the dialog stays open on the selector.
+			if (mainConfig == null)
+			{
+				exportFormatSelector1.Focus();
+				return;
+			}
 			
 			// Runs synchronously on the UI thread before the dialog closes.
 			DoExport(mainConfig, _ListDBIDs, fileSelector1.File);
@@ -148,20 +154,28 @@ namespace ElviZa.Forms.NonMDI.Dialogs
 			//
 			// ultraLabel24
 			//
+			this.ultraLabel24.Location = new System.Drawing.Point(8, 8);
 			this.ultraLabel24.Name = "ultraLabel24";
+			this.ultraLabel24.Size = new System.Drawing.Size(400, 20);
 			//
 			// exportFormatSelector1
 			//
+			this.exportFormatSelector1.Location = new System.Drawing.Point(8, 28);
 			this.exportFormatSelector1.Name = "exportFormatSelector1";
+			this.exportFormatSelector1.Size = new System.Drawing.Size(400, 28);
 			this.exportFormatSelector1.SelectionChanged += this.exportFormatSelector1_SelectionChanged;
 			//
 			// ultraLabel25
 			//
+			this.ultraLabel25.Location = new System.Drawing.Point(8, 64);
 			this.ultraLabel25.Name = "ultraLabel25";
+			this.ultraLabel25.Size = new System.Drawing.Size(400, 20);
 			//
 			// fileSelector1
 			//
+			this.fileSelector1.Location = new System.Drawing.Point(8, 84);
 			this.fileSelector1.Name = "fileSelector1";
+			this.fileSelector1.Size = new System.Drawing.Size(400, 28);
 			//
 			// FExportDialog
 			//
