@@ -83,5 +83,58 @@ namespace ElviZa.Tests.Forms
             Assert.True(keepPictures);
             Assert.False(autoGenerateEnabled);
         }
+
+        // Job 28: the auto-import settings list's Add opens the setting's dialog; what is typed there goes into the new
+        // setting on OK, the list stores the settings (the setting AutoImportSettings, as XML, kept in the database) and
+        // the engine watches the new setting's folder.
+        [Fact]
+        public void AnAddedSettingIsStoredAndTheEngineWatchesItsFolder()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "autoimportlist_" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            Type listType = ProgramType("ElviZa.Controls.Lists.AutoImportSettingsList");
+            Type engineType = listType.Assembly.GetType("ElviZa.Modules.AutoImport.AutoImportEngine");
+            object engine = engineType.GetProperty("Instance").GetValue(null);
+            engineType.GetMethod("Init").Invoke(engine, new object[] { new global::Utils.Sys.StatusPublisher(), -1, 0 });
+            Type config = listType.Assembly.GetType("ElviZa.Modules.AutoImport.DBConfig");
+            var settings = (System.Collections.Generic.List<AutoImportSetting>)config.GetProperty("AutoImportSettings").GetValue(config.GetProperty("Instance").GetValue(null));
+            EventHandler idle = (s, e) =>
+            {
+                Form f = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.GetType().Name == "FAutoImportSettingEditor" && x.Visible && x.DialogResult == DialogResult.None);
+                if (f == null) return;
+                var editor = Field(f, "autoImportSettingEditor1");
+                ((Control)Field(editor, "txtDisplayName")).Text = "Shop orders";
+                ((Control)Field(editor, "txtLocalFolderSelector")).Text = dir;
+                ((Button)Field(f, "btnOk")).PerformClick();
+            };
+            Application.Idle += idle;
+            AutoImportSetting added = null;
+            try
+            {
+                using (var host = new Form())
+                {
+                    var list = (Control)Activator.CreateInstance(listType);
+                    host.Controls.Add(list);
+                    host.Show();
+                    object listEditor = Field(list, "settingListEditor1");
+                    listEditor.GetType().GetMethod("btnAdd_Click", Private).Invoke(listEditor, new object[] { null, EventArgs.Empty });
+                }
+                added = Assert.Single(settings, x => x.DisplayText == "Shop orders");
+                Assert.Equal(dir, added.FileLocalPath);
+                Assert.Contains("Shop orders", (string)ElviZa.Config.Settings.Default.GetValue("AutoImportSettings"));
+                Assert.NotNull(engineType.GetMethod("GetFileSystemWatcherBySetting", Private).Invoke(engine, new object[] { added }));
+            }
+            finally
+            {
+                Application.Idle -= idle;
+                if (added != null)
+                {
+                    engineType.GetMethod("RemoveFileSystemWatchers").Invoke(engine, new object[] { added });
+                    settings.Remove(added);
+                }
+                ElviZa.Config.Settings.Default.SetValue("AutoImportSettings", null);
+                Directory.Delete(dir, true);
+            }
+        }
     }
 }

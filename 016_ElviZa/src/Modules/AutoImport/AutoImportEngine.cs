@@ -58,6 +58,8 @@ namespace ElviZa.Modules.AutoImport
             _IntervalExecutionTimer = new ThreadedIntervalExecutionTimer<AutoImportSetting>(this);
             _IntervalExecutionTimer.Init(x_WaitMinutesBeforeStartIntervalExecutionTimer, x_StatusPublisher);
 
+            // the stored settings
+            DBConfig.Instance.Load();
             DBConfig.Instance.AutoImportSettings.ToList().ForEach(s => Log("Auto-Import target folder detected (" + _Instance.GetImportTypeCaption(s.ImportType) + ": " + FileImportFilterPath(s) + ")", s, false));
 
             this.InitFileSystemWatchers(x_InitLogID);

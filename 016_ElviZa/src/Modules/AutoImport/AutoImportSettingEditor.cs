@@ -135,6 +135,74 @@ namespace ElviZa.Modules.AutoImport {
         }
 
         /// <summary>
+        /// Writes what the editor holds back into the setting shown (FAutoImportSettingEditor's OK): the fields
+        /// LoadSettings fills, each into the member it was read from.
+        /// </summary>
+        public void SaveSettings() {
+            if (_Settings != null) {
+                SaveSettings(_Settings);
+            }
+        }
+
+        private void SaveSettings(AutoImportSetting x_Setting) {
+            x_Setting.DisplayText = this.txtDisplayName.Text;
+            x_Setting.ImportMode = cboImportMode.Text;
+            x_Setting.ImportFileType = cboImportType.Text;
+            // the source names stand for the setting's Source, the mail inbox for its Mode
+            if (cboImportSources.Text == AutoImportSetting.ImportSourceMail)
+                x_Setting.Mode = AutoImportSetting.AutoImportMode.MailInbox;
+            else {
+                x_Setting.Source = (AutoImportSetting.ImportSource)Enum.Parse(typeof(AutoImportSetting.ImportSource), cboImportSources.Text);
+                if (x_Setting.Mode == AutoImportSetting.AutoImportMode.MailInbox)
+                    x_Setting.Mode = AutoImportSetting.AutoImportMode.None;
+            }
+            x_Setting.FileLocalPattern = this.txtLocalFilename.Text;
+
+            x_Setting.FtpHost = this.txtFtpServer.Text;
+            x_Setting.FtpUsername = this.txtFtpUsername.Text;
+            x_Setting.FtpPassword = this.txtFtpPassword.Text;
+
+            x_Setting.MailInboxPattern = this.txtMailInboxPattern.Text;
+            AutoImportSetting.EmailSource l_Source;
+            if (Enum.TryParse(this.cboMailInboxSource.Text, out l_Source))
+                x_Setting.MailInboxSource = l_Source;
+            AutoImportSetting.EmailSection l_Section;
+            if (Enum.TryParse(this.cboMailInboxSection.Text, out l_Section))
+                x_Setting.MailInboxSection = l_Section;
+
+            x_Setting.WebUsername = this.txtWebUsername.Text;
+            x_Setting.WebPassword = this.txtWebPassword.Text;
+            x_Setting.WebUrl = this.txtWebUrlFile.Text;
+
+            x_Setting.IsPassive = chkFtpIsPassive.CheckState == CheckState.Checked;
+            int l_Port;
+            if (int.TryParse(this.txtFtpPort.Text, out l_Port))
+                x_Setting.FtpPort = l_Port;
+
+            x_Setting.FtpDirName = this.txtFTPPathFolder.Text;
+            x_Setting.FtpFilePattern = this.txtFTPPathFile.Text;
+            ElviZa.Config.FtpProtocol l_Protocol;
+            if (Enum.TryParse(this.cboFtpProtocol.Text, out l_Protocol))
+                x_Setting.FtpProtocol = l_Protocol;
+            x_Setting.PostScript = this.txtPostScriptPath.Text;
+            x_Setting.PreScript = this.txtPreScriptPath.Text;
+            x_Setting.ImportFormat = this.txtImportFormat.Text;
+
+            x_Setting.FileLocalPath = this.txtLocalFolderSelector.Text;
+            // no interval (0) unless the interval is switched on
+            x_Setting.Intervall = this.chkUseInterval.Checked ? (int)this.numTimerInterval.Value : 0;
+
+            x_Setting.StartTime = this.udtTimeToImport.DateTime;
+            x_Setting.EndTime = this.udtMaxTime.DateTime;
+
+            x_Setting.PostAction_DeleteAfterProcessing = this.chkAfterProcessDelete.Checked;
+            x_Setting.PostAction_RenameAfterProcessing = this.chkFileRenameAfterProcess.Checked;
+            x_Setting.PostAction_RenameAfterDownload = this.chkFileRenameAfterDownload.Checked;
+            x_Setting.Active = this.chkActive.Checked;
+            x_Setting.OrderFormat = cboOrderFormats.Text;
+        }
+
+        /// <summary>
         /// The filter only offers files named exactly ImportDefinition.xslt. Any exception from the
         /// dialog is swallowed, and the text is left unchanged.
         /// </summary>

@@ -41,11 +41,12 @@ namespace ElviZa.Forms.NonMDI.Edit
         }
 
         /// <summary>
-        /// Nothing is validated here; whatever state the embedded editor holds at close is what the
-        /// caller sees.
+        /// Nothing is validated here; what the embedded editor holds at close is written into the
+        /// setting, which the caller sees.
         /// </summary>
         private void btnOK_Click(object sender, EventArgs e)
         {
+            this.autoImportSettingEditor1.SaveSettings();
             this.DialogResult = DialogResult.OK;
             this.Close();
         }
@@ -158,6 +159,8 @@ namespace ElviZa.Forms.NonMDI.Edit
             this.ClientSize = new System.Drawing.Size(464, 340);
             this.Controls.Add(this.pnlSettings);
             this.Text = "Import-Task";
+            this.btnOk.Click += new System.EventHandler(this.btnOK_Click);
+            this.btnCancel.Click += new System.EventHandler(this.btnCancel_Click);
             ((System.ComponentModel.ISupportInitialize)(this.pnlSettings)).EndInit();
             this.pnlSettings.ClientArea.ResumeLayout(false);
             this.pnlSettings.ResumeLayout(false);
