@@ -16,8 +16,8 @@ using Xunit;
 namespace ElviZa.Tests.App
 {
 	/// <summary>
-	/// The main window's commands (FMdiMain, program assembly, Xvfb): deleting the open mail folder (job 19) and starting
-	/// the remote maintenance (job 36).
+	/// The main window's commands (FMdiMain, program assembly, Xvfb): a toolbar button runs its command, the send/receive
+	/// panel queues the tasks checked in it, deleting the open mail folder (job 19), starting the remote maintenance (job 36).
 	/// </summary>
 	[Collection(BllTestDatabase.Collection)]
 	public class MainWindowCommandsTests : IClassFixture<FirebirdDatabase>
@@ -60,6 +60,54 @@ namespace ElviZa.Tests.App
 				Assert.Contains(tree.Nodes.Cast<TreeNode>(), n => n.Text == other);
 				Assert.DoesNotContain(tree.Nodes.Cast<TreeNode>(), n => n.Text == orders);
 				Application.DoEvents();
+			}
+		}
+
+		static ToolStripItem Tool(Control x_Parent, string x_Key)
+		{
+			foreach (Control c in x_Parent.Controls)
+			{
+				ToolStripItem found = c is ToolStrip strip ? Tool(strip.Items, x_Key) : Tool(c, x_Key);
+				if (found != null)
+					return found;
+			}
+			return null;
+		}
+
+		static ToolStripItem Tool(ToolStripItemCollection x_Items, string x_Key)
+		{
+			foreach (ToolStripItem item in x_Items)
+			{
+				if (item.Tag is global::Infragistics.Win.UltraWinToolbars.ToolBase tool && tool.Key == x_Key)
+					return item;
+				ToolStripItem found = item is ToolStripDropDownItem dd ? Tool(dd.DropDownItems, x_Key) : null;
+				if (found != null)
+					return found;
+			}
+			return null;
+		}
+
+		[Fact]
+		public void AToolbarButtonRunsItsCommandAndTheSendReceivePanelQueuesTheCheckedTasks()
+		{
+			Assembly program = Program();
+			Type tasksType = program.GetType("ElviZa.EbayTasks");
+			dynamic tasks = Activator.CreateInstance(tasksType);
+			string update = (string)tasksType.GetField("TaskUpdateMyEbaySellings").GetValue(null), send = (string)tasksType.GetField("TaskSendEmails").GetValue(null);
+			using (var main = (Form)Activator.CreateInstance(program.GetType("ElviZa.Forms.FMdiMain"), true))
+			{
+				Tool(main, "DoUpdateMyEbaySellings").PerformClick();
+				Assert.True((bool)tasks.Scheduler.IsQueueTask(update));
+
+				// the send/receive tool shows the panel; its button queues the options checked there
+				Tool(main, "ShowSyncOptions").PerformClick();
+				var panel = (Control)program.GetType("ElviZa.Forms.FMdiMain").GetField("ucEbaySync", Private).GetValue(main);
+				Assert.True(panel.Visible);
+				var options = panel.Controls.OfType<ListView>().Single();
+				options.Items.Cast<ListViewItem>().Single(i => i.Text == send).Checked = true;
+				Assert.False((bool)tasks.Scheduler.IsQueueTask(send));
+				((Button)panel.Controls.Find("btnSync", false).Single()).PerformClick();
+				Assert.True((bool)tasks.Scheduler.IsQueueTask(send));
 			}
 		}
 

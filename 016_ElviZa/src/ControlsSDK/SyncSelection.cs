@@ -81,6 +81,80 @@ namespace ElviZa.ControlsSDK
         /// </summary>
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
+            this.appStyleManager1 = new ElviZa.AppStyle.AppStyleManager(this.components);
+            this.ultraToolTipManager1 = new Infragistics.Win.UltraWinToolTip.UltraToolTipManager(this.components);
+            this.appHelpProvider1 = new ElviZa.Controls.AppHelpProvider();
+            this.lstSyncOptions = new Infragistics.Win.UltraWinListView.UltraListView();
+            this.chkSyncAllEBayAccounts = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
+            this.lnkCmd = new System.Windows.Forms.LinkLabel();
+            this.btnCheckAll = new CommonControls.UltraButtonEx();
+            this.btnUncheckAll = new CommonControls.UltraButtonEx();
+            this.btnSync = new CommonControls.UltraButtonEx();
+            ((System.ComponentModel.ISupportInitialize)(this.lstSyncOptions)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // lstSyncOptions
+            // 
+            this.lstSyncOptions.CheckBoxes = true;
+            this.lstSyncOptions.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.lstSyncOptions.Name = "lstSyncOptions";
+            this.lstSyncOptions.TabIndex = 0;
+            this.lstSyncOptions.View = Infragistics.Win.UltraWinListView.UltraListViewStyle.List;
+            this.lstSyncOptions.ItemCheckStateChanged += new Infragistics.Win.UltraWinListView.ItemCheckStateChangedEventHandler(this.lstSyncOptions_ItemCheckStateChanged);
+            // 
+            // chkSyncAllEBayAccounts
+            // 
+            this.chkSyncAllEBayAccounts.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.chkSyncAllEBayAccounts.Name = "chkSyncAllEBayAccounts";
+            this.chkSyncAllEBayAccounts.Size = new System.Drawing.Size(226, 20);
+            this.chkSyncAllEBayAccounts.TabIndex = 1;
+            // 
+            // lnkCmd
+            // 
+            this.lnkCmd.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.lnkCmd.Name = "lnkCmd";
+            this.lnkCmd.Size = new System.Drawing.Size(226, 16);
+            this.lnkCmd.TabIndex = 2;
+            this.lnkCmd.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.lnkCmd_LinkClicked);
+            // 
+            // btnCheckAll
+            // 
+            this.btnCheckAll.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.btnCheckAll.Name = "btnCheckAll";
+            this.btnCheckAll.Size = new System.Drawing.Size(226, 24);
+            this.btnCheckAll.TabIndex = 3;
+            this.btnCheckAll.Click += new System.EventHandler(this.btnCheckAll_Click);
+            // 
+            // btnUncheckAll
+            // 
+            this.btnUncheckAll.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.btnUncheckAll.Name = "btnUncheckAll";
+            this.btnUncheckAll.Size = new System.Drawing.Size(226, 24);
+            this.btnUncheckAll.TabIndex = 4;
+            this.btnUncheckAll.Click += new System.EventHandler(this.btnUncheckAll_Click);
+            // 
+            // btnSync
+            // 
+            this.btnSync.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.btnSync.Name = "btnSync";
+            this.btnSync.Size = new System.Drawing.Size(226, 28);
+            this.btnSync.TabIndex = 5;
+            this.btnSync.Click += new System.EventHandler(this.btnSync_Click);
+            // 
+            // SyncSelection
+            // 
+            this.Controls.Add(this.lstSyncOptions);
+            this.Controls.Add(this.chkSyncAllEBayAccounts);
+            this.Controls.Add(this.lnkCmd);
+            this.Controls.Add(this.btnCheckAll);
+            this.Controls.Add(this.btnUncheckAll);
+            this.Controls.Add(this.btnSync);
+            this.Name = "SyncSelection";
+            this.Size = new System.Drawing.Size(226, 260);
+            this.Load += new System.EventHandler(this.SyncSelection_Load);
+            ((System.ComponentModel.ISupportInitialize)(this.lstSyncOptions)).EndInit();
+            this.ResumeLayout(false);
         }
         #endregion
 
@@ -88,6 +162,15 @@ namespace ElviZa.ControlsSDK
 
         private void SyncSelection_Load(object sender, System.EventArgs e)
         {
+            FillSyncOptionsListbox();
+            RestoreSelection();
+            UpdateGUI();
+        }
+
+        private void lstSyncOptions_ItemCheckStateChanged(object sender, Infragistics.Win.UltraWinListView.ItemCheckStateChangedEventArgs e)
+        {
+            if (!_IsUpdateingCheckedState)
+                UpdateGUI();
         }
 		#endregion
 
@@ -97,6 +180,8 @@ namespace ElviZa.ControlsSDK
 		/// </summary>
 		public void UpdateGUI()
 		{
+			// Send/receive runs when an option is checked.
+			btnSync.Enabled = lstSyncOptions.Items.Any(i => i.CheckState == System.Windows.Forms.CheckState.Checked);
 		}
 
 		/// <summary>
@@ -104,6 +189,12 @@ namespace ElviZa.ControlsSDK
 		/// </summary>
 		private void FillSyncOptionsListbox()
 		{
+			// The tasks of the task table that send or receive, each shown by its caption (the task's name).
+			lstSyncOptions.Items.Clear();
+			foreach (string l_Task in new[] { EbayTasks.TaskUpdateSales, EbayTasks.TaskAddOrders, EbayTasks.TaskListItems, EbayTasks.TaskUpdatePrices,
+				EbayTasks.TaskUpdateUserDetails, EbayTasks.TaskGetCategories, EbayTasks.TaskGetFeedback, EbayTasks.TaskLeaveFeedback,
+				EbayTasks.TaskSendEmails, EbayTasks.TaskReceiveEmails, EbayTasks.TaskUpdateMemberMessages, EbayTasks.TaskSendMemberMessages })
+				lstSyncOptions.Items.Add(l_Task, new PropertyStruct { DisplayText = l_Task, PropertyName = l_Task, Tag = l_Task });
 		}
 		#endregion
 
@@ -121,14 +212,34 @@ namespace ElviZa.ControlsSDK
         #region User Actions
         private void btnSync_Click(object sender, System.EventArgs e)
         {
+            // The checked tasks are queued one by one, for the active eBay account or all of them, once the main window agrees.
+            System.Collections.ArrayList l_Tasks = new System.Collections.ArrayList(lstSyncOptions.Items
+                .Where(i => i.CheckState == System.Windows.Forms.CheckState.Checked).Select(i => ((PropertyStruct)i.Value).Tag).ToList());
+            if (l_Tasks.Count == 0 || EbayTasks.Instance == null || (Forms.FMdiMain.Instance != null && !Forms.FMdiMain.Instance.PreSendReceive()))
+                return;
+            EbayTasks.Instance.RunTasksOneByOne(l_Tasks, chkSyncAllEBayAccounts.Checked);
         }
 
         private void btnUncheckAll_Click(object sender, System.EventArgs e)
         {
+            SetCheckState(System.Windows.Forms.CheckState.Unchecked);
         }
 
         private void btnCheckAll_Click(object sender, System.EventArgs e)
         {
+            SetCheckState(System.Windows.Forms.CheckState.Checked);
+        }
+
+        /// <summary>
+        /// Checks or unchecks every option.
+        /// </summary>
+        private void SetCheckState(System.Windows.Forms.CheckState x_State)
+        {
+            _IsUpdateingCheckedState = true;
+            foreach (Infragistics.Win.UltraWinListView.UltraListViewItem l_Item in lstSyncOptions.Items)
+                l_Item.CheckState = x_State;
+            _IsUpdateingCheckedState = false;
+            UpdateGUI();
         }
 
         private void lnkCmd_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)

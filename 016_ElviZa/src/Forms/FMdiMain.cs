@@ -582,6 +582,7 @@ namespace ElviZa.Forms {
 			FillPurchasingTreeview();
 			FillCustomerTreeview();
 			FillArchiveTreeview();
+			UpdateGui_UtbMgrAppearance();
 		}
 		#endregion
 
@@ -1015,8 +1016,13 @@ namespace ElviZa.Forms {
 			tvEmails.Nodes.Clear();
 			List<MailFoldersEntity> folders = new ElviZa.BLL.EmailMgr().LoadFolders().OfType<MailFoldersEntity>().OrderBy(f => f.Position).ToList();
 			Dictionary<int, UltraTreeNode> nodes = folders.ToDictionary(f => f.Id, f => new UltraTreeNode(f.Id.ToString(), f.Folder) { Tag = f.Id });
+			// The fixed folders the mails are kept in (the inbox, MailFolders' outbox, sent and trash) come first, also while no row holds them.
+			foreach (KeyValuePair<int, string> l_System in new[] { new KeyValuePair<int, string>(ElviZa.BLL.Models.Globals.System_Defaults.InboxId, nameof(ElviZa.BLL.Models.Globals.System_Defaults.InboxId)) }
+				.Concat(Enum.GetValues(typeof(MailFolders)).Cast<MailFolders>().Select(m => new KeyValuePair<int, string>((int)m, m.ToString()))).Where(m => !nodes.ContainsKey(m.Key)))
+				tvEmails.Nodes.Add(new UltraTreeNode(l_System.Key.ToString(), Translator.GetText(l_System.Value)) { Tag = l_System.Key });
 			foreach (MailFoldersEntity f in folders)
 				(f.Parent != f.Id && nodes.ContainsKey(f.Parent) ? nodes[f.Parent].Nodes : tvEmails.Nodes).Add(nodes[f.Id]);
+			RefreshFolders_EbayMessages();
 		}
 
 		#endregion
@@ -1025,22 +1031,42 @@ namespace ElviZa.Forms {
 		#region MemberMessagefolder
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private int GetMemberMessageFolderDBID(Dictionary<long, int> x_FolderDBIDsByEbayID, MemberMessageSystemFolder x_FolderEbayID) {
-			return 0;	
+			// The stored folder of that eBay folder; 0 while none is stored.
+			int r_FolderDBID;
+			return x_FolderDBIDsByEbayID.TryGetValue((long)x_FolderEbayID, out r_FolderDBID) ? r_FolderDBID : 0;
 		}
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void RefreshFolders_EbayMessages() {
+			// eBay's member message folders of the session's DbUser under their own node of the mail tree.
+			if (Global.EbaySessionMgr == null)
+				return;
+			Dictionary<long, int> l_FolderDBIDs = Global.EbaySessionMgr.MemberMsgMgr.LoadFolderIdMappingDictionary(Global.EbaySessionMgr.ActiveDBUserID);
+			UltraTreeNode l_Root = tvEmails.Nodes.Add(nameof(DataViewsViewType.MemberMessages), Translator.GetText(nameof(DataViewsViewType.MemberMessages)));
+			AddMemberMessageNode(l_Root, GetMemberMessageFolderDBID(l_FolderDBIDs, MemberMessageSystemFolder.Inbox), (long)MemberMessageSystemFolder.Inbox,
+				Translator.GetText(nameof(MemberMessageSystemFolder.Inbox)), AppStyle.ImageKeys.MailFolder_Inbox, true);
+			AddMemberMessageNode(l_Root, GetMemberMessageFolderDBID(l_FolderDBIDs, MemberMessageSystemFolder.Sent), (long)MemberMessageSystemFolder.Sent,
+				Translator.GetText(nameof(MemberMessageSystemFolder.Sent)), AppStyle.ImageKeys.MailFolder_Sent);
+			l_Root.Expanded = true;
 		}
 		
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private UltraTreeNode AddMemberMessageNode(UltraTreeNode x_ParentNode, int x_FolderDBID, long x_EbayFolderID, string x_Caption, AppStyle.ImageKeys x_ImageKey) {
-			return null;
+			return AddMemberMessageNode(x_ParentNode, x_FolderDBID, x_EbayFolderID, x_Caption, x_ImageKey, false);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private UltraTreeNode AddMemberMessageNode(UltraTreeNode x_ParentNode, int x_FolderDBID, long x_EbayFolderID, string x_Caption, AppStyle.ImageKeys x_ImageKey, bool x_IsInbox) {
-			return null;
+			// The node keeps its folder's data under the keys MsgTreeNodeWrapper reads (eBay's own folders are system folders).
+			UltraTreeNode r_Node = x_ParentNode.Nodes.Add(new UltraTreeNode(((MemberMessageSystemFolder)x_EbayFolderID).ToString(), x_Caption));
+			r_Node.Tag = new System.Collections.Hashtable();
+			ElviZa.BLL.Wrapper.TreeNodeWrapper.MsgTreeNodeWrapper l_Folder = new ElviZa.BLL.Wrapper.TreeNodeWrapper.MsgTreeNodeWrapper(r_Node);
+			l_Folder.FolderId = x_FolderDBID;
+			l_Folder.EbayFolderID = x_EbayFolderID;
+			l_Folder.IsEbayMemberMessageFolder = true;
+			l_Folder.IsSystemFolder = true;
+			return r_Node;
 		}
 		#endregion
 		#endregion
@@ -1062,10 +1088,32 @@ namespace ElviZa.Forms {
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void tvEmails_MouseUp(object sender, MouseEventArgs e){
-			// A left click on a folder opens its mails.
+			// A left click on a folder opens its mails, on an eBay message folder its member messages; a right click on a
+			// mail folder makes it the active one and shows the folder commands.
 			UltraTreeNode node = tvEmails.GetNodeFromPoint(new Point(e.X, e.Y));
-			if (e.Button == MouseButtons.Left && node != null && node.Tag is int)
-				ShowForm_EmailList((int)node.Tag);
+			if (node != null && node.Tag is int) {
+				_ActiveMailFolderNode = node;
+				_ActiveMailFolderId = (int)node.Tag;
+				_ActiveMailFolder_IsEbayMessageFolder = false;
+				if (e.Button == MouseButtons.Left)
+					ShowForm_EmailList((int)node.Tag);
+				else if (e.Button == MouseButtons.Right)
+					utbMgr.ShowPopup(nameof(tvEmails), tvEmails.PointToScreen(e.Location));
+			}
+			else if (node != null && e.Button == MouseButtons.Left && new ElviZa.BLL.Wrapper.TreeNodeWrapper.MsgTreeNodeWrapper(node).IsEbayMemberMessageFolder) {
+				ElviZa.BLL.Wrapper.TreeNodeWrapper.MsgTreeNodeWrapper l_Folder = new ElviZa.BLL.Wrapper.TreeNodeWrapper.MsgTreeNodeWrapper(node);
+				_ActiveMailFolder_IsEbayMessageFolder = true;
+				ShowForm_MemberMessage(l_Folder.EbayFolderID, l_Folder.FolderId, false);
+			}
+		}
+
+		/// <summary>
+		/// 	A mail folder's name edited in the tree is its new name.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void tvEmails_AfterLabelEdit(object sender, NodeEventArgs e){
+			if (e.TreeNode.Tag is int)
+				new ElviZa.BLL.EmailMgr().RenameFolder((int)e.TreeNode.Tag, e.TreeNode.Text);
 		}
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1078,6 +1126,17 @@ namespace ElviZa.Forms {
 		///   Neues Maildir anlegen
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void MailFolder_CreateNew() {
+			// A folder under the active one (none: at the top) with the text lookup's name; the tree is read again and the
+			// new folder's name is edited in place.
+			string l_Caption = Translator.GetText(nameof(MailFolder_CreateNew)) ?? string.Empty;
+			ElviZa.BLL.EmailMgr l_Mgr = new ElviZa.BLL.EmailMgr();
+			if (!l_Mgr.CreateNewFolder(_ActiveMailFolderId, ref l_Caption))
+				return;
+			int l_NewId = l_Mgr.LoadFolders().OfType<MailFoldersEntity>().Where(f => f.Parent == _ActiveMailFolderId && f.Folder == l_Caption).Max(f => f.Id);
+			FillMailFoldersTreeview();
+			_ActiveMailFolderId = l_NewId;
+			_ActiveMailFolderNode = tvEmails.GetNodeByKey(l_NewId.ToString());
+			MailFolder_Rename();
 		}
 		#endregion
 		#region Ordner löschen
@@ -1092,6 +1151,12 @@ namespace ElviZa.Forms {
 		#region Ordner umbenennen
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void MailFolder_Rename() {
+			// The active folder's name is edited in the tree (tvEmails_AfterLabelEdit stores it).
+			if (_ActiveMailFolderNode == null || _ActiveMailFolderNode.TreeView != tvEmails)
+				return;
+			tvEmails.ActiveNode = _ActiveMailFolderNode;
+			tvEmails.LabelEdit = DefaultableBoolean.True;
+			tvEmails.ExecuteCommand(UltraTreeCommand.EnterEditMode);
 		}
 		#endregion
 
@@ -1115,22 +1180,93 @@ namespace ElviZa.Forms {
 		#region Tools
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void utbMgr_ToolClick(object sender, Infragistics.Win.UltraWinToolbars.ToolClickEventArgs e) {
+			// A tool's key is the name of the command it runs, or of the form it opens.
+			switch (e.Tool.Key) {
+				case nameof(DoCreateNewItemForm): DoCreateNewItemForm(ItemOpenMode.NewItem, default(ListingTypeCodeType)); break;
+				case nameof(ShowSyncOptions): ShowSyncOptions(); break;
+				case nameof(ShowForm_Export): ShowForm_Export(); break;
+				case nameof(DoShowAutoExportSettings): DoShowAutoExportSettings(); break;
+				case nameof(DoShowAutoImportSettings): DoShowAutoImportSettings(); break;
+				case nameof(DoShowEmailRulesSettings): DoShowEmailRulesSettings(); break;
+				case nameof(DoShowOrderRulesSettings): DoShowOrderRulesSettings(); break;
+				case nameof(DoShowScheduler): DoShowScheduler(); break;
+				case nameof(DoUpdateMyEbaySellings): DoUpdateMyEbaySellings(); break;
+				case nameof(DoUploadPaidAndShippedStatesToEbay): DoUploadPaidAndShippedStatesToEbay(); break;
+				case nameof(DoPublishResources): DoPublishResources(true); break;
+				case nameof(DoApplyCostPricesFromStockItemsToTransactions): DoApplyCostPricesFromStockItemsToTransactions(); break;
+				case nameof(DoAutoAssignStockItems): DoAutoAssignStockItems(); break;
+				case nameof(DoReplaceOldEbayShippingServices): DoReplaceOldEbayShippingServices(); break;
+				case nameof(GenerateConfirmationMailsAsync): GenerateConfirmationMailsAsync(false); break;
+				case nameof(ElviZa.Forms.NonMDI.FConfirmationMailGen):
+					using (ElviZa.Forms.NonMDI.FConfirmationMailGen l_Form = new ElviZa.Forms.NonMDI.FConfirmationMailGen())
+						l_Form.ShowDialog(this);
+					break;
+				case nameof(DoEditItemParagraphs): DoEditItemParagraphs(); break;
+				case nameof(ElviZa.Forms.NonMDI.Item.FEndIdenticalItems): ElviZa.Forms.NonMDI.Item.FEndIdenticalItems.ShowDialog(this); break;
+				case nameof(ElviZa.Forms.NonMDI.Item.FCategoryReplace): ElviZa.Forms.NonMDI.Item.FCategoryReplace.ShowForm(this); break;
+				case nameof(ElviZa.Forms.NonMDI.StockItem.FGPRSData): ElviZa.Forms.NonMDI.StockItem.FGPRSData.ShowForm(this); break;
+				case nameof(ElviZa.Forms.NonMDI.FFeedbackGen):
+					using (ElviZa.Forms.NonMDI.FFeedbackGen l_Form = new ElviZa.Forms.NonMDI.FFeedbackGen())
+						l_Form.ShowDialog(this);
+					break;
+				case nameof(ElviZa.Forms.NonMDI.AuctionHandling.FOrderFinalCheck): ElviZa.Forms.NonMDI.AuctionHandling.FOrderFinalCheck.ShowForm(this); break;
+				case nameof(ElviZa.Forms.NonMDI.Dialogs.FGenerateSupplierOrders): ElviZa.Forms.NonMDI.Dialogs.FGenerateSupplierOrders.ShowForm(this); break;
+				case nameof(ElviZa.Forms.NonMDI.Misc.FPrintTemplates2):
+					using (ElviZa.Forms.NonMDI.Misc.FPrintTemplates2 l_Form = new ElviZa.Forms.NonMDI.Misc.FPrintTemplates2())
+						l_Form.ShowDialog(this);
+					break;
+				case nameof(ElviZa.Forms.NonMDI.Import.FCustomerImport): ElviZa.Forms.NonMDI.Import.FCustomerImport.ShowForm(this); break;
+				case nameof(ElviZa.Forms.NonMDI.Import.FOrderImport): ElviZa.Forms.NonMDI.Import.FOrderImport.ShowForm(this); break;
+				case nameof(ElviZa.Forms.NonMDI.Import.FTrackingNumberImport): ElviZa.Forms.NonMDI.Import.FTrackingNumberImport.ShowForm(this); break;
+				case nameof(ElviZa.Forms.NonMDI.Import.FImportCreditNotes): ElviZa.Forms.NonMDI.Import.FImportCreditNotes.ShowForm(this); break;
+				case nameof(ElviZa.Common.FormMgr.CreateStartupWizzardForm):
+					using (Form l_Form = ElviZa.Common.FormMgr.CreateStartupWizzardForm(Global.EbaySessionMgr))
+						l_Form.ShowDialog(this);
+					break;
+				case nameof(DoStartRemoteMaintainance): DoStartRemoteMaintainance(); break;
+				case nameof(DoOpenUserManager): DoOpenUserManager(); break;
+				case nameof(DoUserLogout): DoUserLogout(); break;
+				case nameof(ShowHelp): ShowHelp(); break;
+				case nameof(DoTerminateApplication): DoTerminateApplication(); break;
+				case nameof(MailFolder_CreateNew): MailFolder_CreateNew(); break;
+				case nameof(MailFolder_Rename): MailFolder_Rename(); break;
+				case nameof(MailFolder_Delete): MailFolder_Delete(); break;
+			}
+		}
+
+		/// <summary>
+		/// 	Shows a settings pane in the program's dialog; what it holds is stored when the dialog is left with OK.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private bool ShowSettingsPane(UserControl x_Pane){
+			using (ElviZa.Forms.FBaseDialog l_Dialog = new ElviZa.Forms.FBaseDialog()) {
+				x_Pane.Dock = DockStyle.Fill;
+				l_Dialog.Controls.Add(x_Pane);
+				x_Pane.BringToFront();
+				if (l_Dialog.ShowDialog(this) != DialogResult.OK)
+					return false;
+				Global.SaveSettings();
+				return true;
+			}
 		}
 
 		#region DoShowAutoExportSettings
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void DoShowAutoExportSettings(){
+			ShowSettingsPane(new ElviZa.Controls.Admin.AutoExportSettingsList());
 		}
 		#endregion
 		
 		#region DoShowEmailRulesSettings
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void DoShowEmailRulesSettings(){
+			ShowSettingsPane(new ElviZa.Controls.Lists.EmailRuleList());
 		}
 		#endregion
 		#region DoShowOrderRulesSettings
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void DoShowOrderRulesSettings(){
+			ShowSettingsPane(new ElviZa.Controls.Lists.OrderRuleList());
 		}
 		#endregion
 		#region DoShowAutoBackupSettings
@@ -1141,6 +1277,7 @@ namespace ElviZa.Forms {
 		#region DoShowAutoImportSettings
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void DoShowAutoImportSettings(){
+			ShowSettingsPane(new ElviZa.Controls.Lists.AutoImportSettingsList());
 		}
 		#endregion
 		#region DoShowAutoPrintSettings
@@ -1571,9 +1708,13 @@ namespace ElviZa.Forms {
 		#endregion
 
 		#region sync and status
+		/// <summary>
+		/// 	Asked by the send/receive panel before it queues its tasks: not while the program closes, and with the configuration
+		/// 	up to date.
+		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		private bool PreSendReceive() {
-			return true;
+		internal bool PreSendReceive() {
+			return !_IsApplicationShuttingDown && UpdateConfig();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1587,6 +1728,10 @@ namespace ElviZa.Forms {
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void ShowSyncOptions() {
+			// The send/receive panel under the main menu with its options.
+			ucEbaySync.Visible = true;
+			ucEbaySync.UpdateGUI();
+			ucEbaySync.Focus();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1652,6 +1797,9 @@ namespace ElviZa.Forms {
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void UpdateGui_UtbMgrAppearance() {
+			// Each tool's caption is the text of its key.
+			foreach (ToolBase l_Tool in utbMgr.Tools)
+				l_Tool.SharedProps.Caption = Translator.GetText(l_Tool.Key);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1768,6 +1916,8 @@ namespace ElviZa.Forms {
 		#region DoEditItemParagraphs
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void DoEditItemParagraphs() {
+			using (ElviZa.Forms.NonMDI.FItemParagraphs l_Form = new ElviZa.Forms.NonMDI.FItemParagraphs())
+				l_Form.ShowDialog(this);
 		}
 		#endregion
 		#region DoPublishResources
@@ -1804,8 +1954,11 @@ namespace ElviZa.Forms {
 		#region DoShowScheduler
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void DoShowScheduler() {
-			using (ElviZa.Forms.NonMDI.Dialogs.FStopScheduler f = new ElviZa.Forms.NonMDI.Dialogs.FStopScheduler())
-				f.ShowDialog(this);
+			// The scheduler's tasks with their switches and times; kept when left with OK.
+			ElviZa.Controls.Admin.SchedulerSettings l_Pane = new ElviZa.Controls.Admin.SchedulerSettings();
+			l_Pane.Init();
+			if (ShowSettingsPane(l_Pane))
+				l_Pane.Save();
 		}
 		#endregion 
 		#region DoShowBackupDialog
@@ -1816,6 +1969,7 @@ namespace ElviZa.Forms {
 		#region DoReplaceOldEbayShippingServices
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void DoReplaceOldEbayShippingServices() {
+			Global.EbaySessionMgr.ItemMgr.ReplaceDeprecatedShippingServicesInItems(new StatusPublisherHelper(Global.EbayApp.StatusPublisher));
 		}
 		#endregion
 		#region DoResetLockings
@@ -1850,6 +2004,7 @@ namespace ElviZa.Forms {
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void DoTerminateApplication() {
+			Close(true);
 		}
 		#endregion
 		#endregion
@@ -1907,6 +2062,19 @@ namespace ElviZa.Forms {
 		#region Export
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void ShowForm_Export(){
+			// The rows selected in the list on screen (orders, stock items or listings), exported from that list's data source.
+			FBaseMdiList l_List = ActiveMdiChild as FBaseMdiList;
+			ExportConfig.ExportDataSource l_Source;
+			if (l_List is FMdiAppOrders)
+				l_Source = ExportConfig.ExportDataSource.Orders;
+			else if (l_List is ElviZa.Forms.MDI.FMdiStockItems)
+				l_Source = ExportConfig.ExportDataSource.StockItems;
+			else if (l_List is FMdiAuctionList)
+				l_Source = ExportConfig.ExportDataSource.Items;
+			else
+				return;
+			List<int> l_IDs = l_List.EntityView.ResultsGrid.Selected.Rows.Cast<Infragistics.Win.UltraWinGrid.UltraGridRow>().Select(r => System.Convert.ToInt32(r.Cells["ID"].Value)).ToList();
+			ElviZa.Forms.NonMDI.Dialogs.FExportDialog.ShowForm(this, l_IDs, l_Source).Dispose();
 		}
 		#endregion
 
@@ -2006,6 +2174,8 @@ namespace ElviZa.Forms {
 			Infragistics.Win.UltraWinTabControl.UltraTab ultraTab5 = new Infragistics.Win.UltraWinTabControl.UltraTab();
 			Infragistics.Win.UltraWinTabControl.UltraTab ultraTab6 = new Infragistics.Win.UltraWinTabControl.UltraTab();
 			Infragistics.Win.UltraWinTabControl.UltraTab ultraTab7 = new Infragistics.Win.UltraWinTabControl.UltraTab();
+			Infragistics.Win.UltraWinToolbars.UltraToolbar ultraToolbar1 = new Infragistics.Win.UltraWinToolbars.UltraToolbar(nameof(utbMgr));
+			Infragistics.Win.UltraWinToolbars.PopupMenuTool popupMenuTool1 = new Infragistics.Win.UltraWinToolbars.PopupMenuTool(nameof(tvEmails));
 			this.appStyleManager1 = new ElviZa.AppStyle.AppStyleManager(this.components);
 			this.appStylistRuntime1 = new Infragistics.Win.AppStyling.Runtime.AppStylistRuntime(this.components);
 			this.helpProviderEx1 = new ElviZa.Controls.AppHelpProvider();
@@ -2192,6 +2362,7 @@ namespace ElviZa.Forms {
 			this.tvEmails.DragDrop += new System.Windows.Forms.DragEventHandler(this.tvEmails_DragDrop);
 			this.tvEmails.DragOver += new System.Windows.Forms.DragEventHandler(this.tvEmails_DragOver);
 			this.tvEmails.MouseUp += new System.Windows.Forms.MouseEventHandler(this.tvEmails_MouseUp);
+			this.tvEmails.AfterLabelEdit += new Infragistics.Win.UltraWinTree.NodeEventHandler(this.tvEmails_AfterLabelEdit);
 			// 
 			// ultraLabel3
 			// 
@@ -2426,6 +2597,63 @@ namespace ElviZa.Forms {
 			this.utbMgr.DockWithinContainer = this;
 			this.utbMgr.DockWithinContainerBaseType = typeof(System.Windows.Forms.Form);
 			this.utbMgr.ShowFullMenusDelay = 500;
+			popupMenuTool1.Tools.AddToolRange(new string[] { nameof(MailFolder_CreateNew), nameof(MailFolder_Rename), nameof(MailFolder_Delete) });
+			this.utbMgr.Tools.AddRange(new Infragistics.Win.UltraWinToolbars.ToolBase[] {
+			new Infragistics.Win.UltraWinToolbars.ButtonTool(nameof(DoCreateNewItemForm)),
+			new Infragistics.Win.UltraWinToolbars.ButtonTool(nameof(ShowSyncOptions)),
+			new Infragistics.Win.UltraWinToolbars.ButtonTool(nameof(ShowForm_Export)),
+			new Infragistics.Win.UltraWinToolbars.ButtonTool(nameof(DoShowAutoExportSettings)),
+			new Infragistics.Win.UltraWinToolbars.ButtonTool(nameof(DoShowAutoImportSettings)),
+			new Infragistics.Win.UltraWinToolbars.ButtonTool(nameof(DoShowEmailRulesSettings)),
+			new Infragistics.Win.UltraWinToolbars.ButtonTool(nameof(DoShowOrderRulesSettings)),
+			new Infragistics.Win.UltraWinToolbars.ButtonTool(nameof(DoShowScheduler)),
+			new Infragistics.Win.UltraWinToolbars.ButtonTool(nameof(DoUpdateMyEbaySellings)),
+			new Infragistics.Win.UltraWinToolbars.ButtonTool(nameof(DoUploadPaidAndShippedStatesToEbay)),
+			new Infragistics.Win.UltraWinToolbars.ButtonTool(nameof(DoPublishResources)),
+			new Infragistics.Win.UltraWinToolbars.ButtonTool(nameof(DoApplyCostPricesFromStockItemsToTransactions)),
+			new Infragistics.Win.UltraWinToolbars.ButtonTool(nameof(DoAutoAssignStockItems)),
+			new Infragistics.Win.UltraWinToolbars.ButtonTool(nameof(DoReplaceOldEbayShippingServices)),
+			new Infragistics.Win.UltraWinToolbars.ButtonTool(nameof(GenerateConfirmationMailsAsync)),
+			new Infragistics.Win.UltraWinToolbars.ButtonTool(nameof(ElviZa.Forms.NonMDI.FConfirmationMailGen)),
+			new Infragistics.Win.UltraWinToolbars.ButtonTool(nameof(DoEditItemParagraphs)),
+			new Infragistics.Win.UltraWinToolbars.ButtonTool(nameof(ElviZa.Forms.NonMDI.Item.FEndIdenticalItems)),
+			new Infragistics.Win.UltraWinToolbars.ButtonTool(nameof(ElviZa.Forms.NonMDI.Item.FCategoryReplace)),
+			new Infragistics.Win.UltraWinToolbars.ButtonTool(nameof(ElviZa.Forms.NonMDI.StockItem.FGPRSData)),
+			new Infragistics.Win.UltraWinToolbars.ButtonTool(nameof(ElviZa.Forms.NonMDI.FFeedbackGen)),
+			new Infragistics.Win.UltraWinToolbars.ButtonTool(nameof(ElviZa.Forms.NonMDI.AuctionHandling.FOrderFinalCheck)),
+			new Infragistics.Win.UltraWinToolbars.ButtonTool(nameof(ElviZa.Forms.NonMDI.Dialogs.FGenerateSupplierOrders)),
+			new Infragistics.Win.UltraWinToolbars.ButtonTool(nameof(ElviZa.Forms.NonMDI.Misc.FPrintTemplates2)),
+			new Infragistics.Win.UltraWinToolbars.ButtonTool(nameof(ElviZa.Forms.NonMDI.Import.FCustomerImport)),
+			new Infragistics.Win.UltraWinToolbars.ButtonTool(nameof(ElviZa.Forms.NonMDI.Import.FOrderImport)),
+			new Infragistics.Win.UltraWinToolbars.ButtonTool(nameof(ElviZa.Forms.NonMDI.Import.FTrackingNumberImport)),
+			new Infragistics.Win.UltraWinToolbars.ButtonTool(nameof(ElviZa.Forms.NonMDI.Import.FImportCreditNotes)),
+			new Infragistics.Win.UltraWinToolbars.ButtonTool(nameof(ElviZa.Common.FormMgr.CreateStartupWizzardForm)),
+			new Infragistics.Win.UltraWinToolbars.ButtonTool(nameof(DoStartRemoteMaintainance)),
+			new Infragistics.Win.UltraWinToolbars.ButtonTool(nameof(DoOpenUserManager)),
+			new Infragistics.Win.UltraWinToolbars.ButtonTool(nameof(DoUserLogout)),
+			new Infragistics.Win.UltraWinToolbars.ButtonTool(nameof(ShowHelp)),
+			new Infragistics.Win.UltraWinToolbars.ButtonTool(nameof(DoTerminateApplication)),
+			new Infragistics.Win.UltraWinToolbars.ButtonTool(nameof(MailFolder_CreateNew)),
+			new Infragistics.Win.UltraWinToolbars.ButtonTool(nameof(MailFolder_Rename)),
+			new Infragistics.Win.UltraWinToolbars.ButtonTool(nameof(MailFolder_Delete)),
+			popupMenuTool1});
+			ultraToolbar1.DockedPosition = Infragistics.Win.UltraWinToolbars.DockedPosition.Top;
+			ultraToolbar1.Tools.AddToolRange(new string[] {
+			nameof(DoCreateNewItemForm), nameof(ShowSyncOptions), nameof(ShowForm_Export),
+			nameof(DoShowAutoExportSettings), nameof(DoShowAutoImportSettings), nameof(DoShowEmailRulesSettings), nameof(DoShowOrderRulesSettings), nameof(DoShowScheduler),
+			nameof(DoUpdateMyEbaySellings), nameof(DoUploadPaidAndShippedStatesToEbay), nameof(DoPublishResources), nameof(DoApplyCostPricesFromStockItemsToTransactions),
+			nameof(DoAutoAssignStockItems), nameof(DoReplaceOldEbayShippingServices), nameof(GenerateConfirmationMailsAsync), nameof(ElviZa.Forms.NonMDI.FConfirmationMailGen),
+			nameof(DoEditItemParagraphs), nameof(ElviZa.Forms.NonMDI.Item.FEndIdenticalItems), nameof(ElviZa.Forms.NonMDI.Item.FCategoryReplace), nameof(ElviZa.Forms.NonMDI.StockItem.FGPRSData),
+			nameof(ElviZa.Forms.NonMDI.FFeedbackGen), nameof(ElviZa.Forms.NonMDI.AuctionHandling.FOrderFinalCheck), nameof(ElviZa.Forms.NonMDI.Dialogs.FGenerateSupplierOrders), nameof(ElviZa.Forms.NonMDI.Misc.FPrintTemplates2),
+			nameof(ElviZa.Forms.NonMDI.Import.FCustomerImport), nameof(ElviZa.Forms.NonMDI.Import.FOrderImport), nameof(ElviZa.Forms.NonMDI.Import.FTrackingNumberImport), nameof(ElviZa.Forms.NonMDI.Import.FImportCreditNotes),
+			nameof(ElviZa.Common.FormMgr.CreateStartupWizzardForm), nameof(DoStartRemoteMaintainance), nameof(DoOpenUserManager), nameof(DoUserLogout), nameof(ShowHelp), nameof(DoTerminateApplication) });
+			ultraToolbar1.Tools[3].InstanceProps.IsFirstInGroup = true;
+			ultraToolbar1.Tools[8].InstanceProps.IsFirstInGroup = true;
+			ultraToolbar1.Tools[16].InstanceProps.IsFirstInGroup = true;
+			ultraToolbar1.Tools[24].InstanceProps.IsFirstInGroup = true;
+			ultraToolbar1.Tools[28].InstanceProps.IsFirstInGroup = true;
+			this.utbMgr.Toolbars.AddRange(new Infragistics.Win.UltraWinToolbars.UltraToolbar[] {
+			ultraToolbar1});
 			this.utbMgr.AfterToolCloseup += new Infragistics.Win.UltraWinToolbars.ToolDropdownEventHandler(this.utbMgr_AfterToolCloseup);
 			this.utbMgr.BeforeToolDropdown += new Infragistics.Win.UltraWinToolbars.BeforeToolDropdownEventHandler(this.utbMgr_BeforeToolDropdown);
 			this.utbMgr.ToolClick += new Infragistics.Win.UltraWinToolbars.ToolClickEventHandler(this.utbMgr_ToolClick);
