@@ -44,6 +44,13 @@ namespace ElviZa.Tests.Forms
 
 			string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ElviZa.exe");
 			Assembly program = Assembly.LoadFrom(File.Exists(exe) ? exe : Path.ChangeExtension(exe, ".dll"));
+			// a credit note template set up (Velocity, to a file)
+			string template = Path.Combine(Path.GetTempPath(), "DocumentListTests-" + Guid.NewGuid().ToString("N") + ".vm");
+			File.WriteAllText(template, "Gutschrift $currentorder.GetString(\"ORDER_NUMBER\")");
+			var templates = (System.Collections.Generic.Dictionary<TemplateType, TemplateInfoEntry>)program.GetType("ElviZa.Helpers.PrintJobs.PrintJobService").GetProperty("Templates").GetValue(null);
+			templates[TemplateType.Custom] = new TemplateInfoEntry(TemplateType.Custom, "Gutschrift", global::eBay.SDK.Model.SiteIdEnum.Germany) { PrintTemplate = template };
+			string output = Path.Combine(Path.GetTempPath(), "Custom_" + note.ApAppId + ".txt");
+			File.Delete(output);
 			Type mainType = program.GetType("ElviZa.Forms.FMdiMain");
 			using (var main = (Form)Activator.CreateInstance(mainType, true))
 			{
@@ -57,16 +64,14 @@ namespace ElviZa.Tests.Forms
 				UltraGridRow row = Assert.Single(grid.Rows.Cast<UltraGridRow>().Where(r => Convert.ToInt32(r.Cells["ApAppId"].Value) == note.ApAppId));
 				Assert.Equal(note.CreditNoteNr, row.Cells["CreditNoteNr"].Value);
 
-				// the selected credit note is printed through the print queue's template (Velocity, to a file)
-				string template = Path.Combine(Path.GetTempPath(), "DocumentListTests-" + Guid.NewGuid().ToString("N") + ".vm");
-				File.WriteAllText(template, "Gutschrift $currentorder.GetString(\"ORDER_NUMBER\")");
-				var templates = (System.Collections.Generic.Dictionary<TemplateType, TemplateInfoEntry>)program.GetType("ElviZa.Helpers.PrintJobs.PrintJobService").GetProperty("Templates").GetValue(null);
-				templates[TemplateType.Custom] = new TemplateInfoEntry(TemplateType.Custom, "Gutschrift", global::eBay.SDK.Model.SiteIdEnum.Germany) { PrintTemplate = template };
-				string output = Path.Combine(Path.GetTempPath(), "Custom_" + note.ApAppId + ".txt");
-				File.Delete(output);
+				// the selected credit note set paid and printed through the list's tools (the manager's ToolClick)
+				grid.Selected.Rows.Clear();
 				row.Selected = true;
-				list.GetType().BaseType.GetMethod("CreateDocumentsForSelectedRows", BindingFlags.Instance | BindingFlags.NonPublic)
-					.Invoke(list, new object[] { TemplateType.Custom, TemplateOutput.Export, false, false });
+				var tb = (UltraToolbarsManager)list.GetType().BaseType.BaseType.GetField("tb", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(list);
+				var click = (Delegate)typeof(UltraToolbarsManager).GetField("ToolClick", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(tb);
+				click.DynamicInvoke(tb, new ToolClickEventArgs(tb.Tools["DoSetPaid"], null));
+				grid.Rows.Cast<UltraGridRow>().Single(r => Convert.ToInt32(r.Cells["ApAppId"].Value) == note.ApAppId).Selected = true;
+				click.DynamicInvoke(tb, new ToolClickEventArgs(((PopupMenuTool)tb.Tools["CreateDocumentsForSelectedRows"]).Tools["btnPrintFromTemplateType" + (int)TemplateType.Custom], null));
 				list.Close();
 				// the job runs on the print queue's thread
 				for (int i = 0; i < 200 && !File.Exists(output); i++)
@@ -74,6 +79,8 @@ namespace ElviZa.Tests.Forms
 				System.Threading.Thread.Sleep(200);
 				Assert.Equal("Gutschrift " + note.OrderNr, File.ReadAllText(output));
 			}
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+				Assert.True(adapter.FetchNewEntity<DocumentEntity>(new RelationPredicateBucket(DocumentFields.ApAppId == note.ApAppId)).AppPaid);
 		}
 
 		[Fact]

@@ -34,6 +34,7 @@ namespace ElviZa.Forms.MDI {
         public FMdiCreditNotes()
             : base(ElviZa.Config.DocumentType.CreditNote)
         {
+            InitializeComponent();
         }
 
         #endregion
@@ -41,6 +42,13 @@ namespace ElviZa.Forms.MDI {
         #region Methods
         protected override void InitDocumentTypeSpecificToolbarContextMenu(ref bool x_ContinueWithNewGroup, AppUserPermissionRestrictionsCollection x_PermissionRestrictions)
         {
+            // A tool per state command, keyed by its name.
+            foreach (string key in new[] { nameof(DoSetPaid), nameof(DoSetUnPaid), nameof(DoSetIsCanceled) })
+            {
+                tb.Tools.Add(new ButtonTool(key));
+                tb.Toolbars[0].Tools.AddTool(key).InstanceProps.IsFirstInGroup = x_ContinueWithNewGroup;
+                x_ContinueWithNewGroup = false;
+            }
         }
         /// <summary>
         /// The base class also has a private tb_ToolClick. This one is a separate method, not an
@@ -48,6 +56,12 @@ namespace ElviZa.Forms.MDI {
         /// </summary>
         private void tb_ToolClick(object sender, ToolClickEventArgs e)
         {
+            switch (e.Tool.Key)
+            {
+                case nameof(DoSetPaid): DoSetPaid(); break;
+                case nameof(DoSetUnPaid): DoSetUnPaid(); break;
+                case nameof(DoSetIsCanceled): DoSetIsCanceled(); break;
+            }
         }
 
         /// <summary>
@@ -130,6 +144,7 @@ namespace ElviZa.Forms.MDI {
 
         private void InitializeComponent()
         {
+            this.tb.ToolClick += this.tb_ToolClick;
         }
 
         #endregion

@@ -137,6 +137,10 @@ namespace ElviZa.Forms.MDI {
 
         private void tb_ToolClick(object sender, ToolClickEventArgs e)
         {
+            // The print menu's tools (InitToolbarContextMenu) print the selected documents through their template.
+            CustomTemplateProcessInfo template = EntityCustomFieldsGuiHelper.GetCustomTemplateProcessInfo(e.Tool.Key, "");
+            if (template != null)
+                CreateDocumentsForSelectedRows(template.TemplateType, template.TemplateOutput, false, false);
         }
 
         private void DoQuickExport()
@@ -195,9 +199,15 @@ namespace ElviZa.Forms.MDI {
 
         private void InitToolbarContextMenu()
         {
-            // The list's toolbar; the document type adds its tools (a tool's key names its command, tb_ToolClick).
-            tb.Toolbars.Add(new UltraToolbar(_DocumentType.ToString()));
-            bool continueWithNewGroup = false;
+            // The list's toolbar with the print menu of the templates set up; the document type adds its tools (a
+            // tool's key names its command, tb_ToolClick).
+            UltraToolbar toolbar = new UltraToolbar(_DocumentType.ToString());
+            tb.Toolbars.Add(toolbar);
+            PopupMenuTool print = new PopupMenuTool(nameof(CreateDocumentsForSelectedRows));
+            tb.Tools.Add(print);
+            toolbar.Tools.AddTool(print.Key);
+            EntityCustomFieldsGuiHelper.AddPrintDocumentsMenus(print, MenuCaptions.OptionsPrefix, false);
+            bool continueWithNewGroup = true;
             InitDocumentTypeSpecificToolbarContextMenu(ref continueWithNewGroup, new AppUserPermissionRestrictionsCollection());
         }
 
