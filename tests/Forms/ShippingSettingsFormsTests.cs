@@ -151,6 +151,29 @@ namespace ElviZa.Tests.Forms
 		}
 	
 		[Fact]
+		public void OkStoresTheUpsAccountTypedIntoItsEditorsWithThePasswordCodedAsTheConnectorReadsIt()
+		{
+			var (ok, stored) = EditStoredConnector("UPS", "UpsSettings", "UPSConnector+UPSSender", "FShippingConnectorSettingsUps",
+				ups => ups.GetType().GetProperty("Username").SetValue(ups, "alt"), (dialog, program) =>
+			{
+				Type type = dialog.GetType();
+				Assert.Equal("alt", ((Control)type.GetField("txtUPSUsername", Any).GetValue(dialog)).Text);
+				((Control)type.GetField("txtUPSUsername", Any).GetValue(dialog)).Text = "neu";
+				((Control)type.GetField("txtUPSPassword", Any).GetValue(dialog)).Text = "geheim";
+				((Control)type.GetField("txtUPSAccountNumber", Any).GetValue(dialog)).Text = "12345E";
+				var service = (ComboBox)type.GetField("cbUPSService", Any).GetValue(dialog);
+				service.SelectedIndex = service.Items.Cast<object>().ToList().FindIndex(i => i.ToString() == "11");
+				DialogButton(dialog, program, "btnOk").PerformClick();
+			});
+			Assert.True(ok);
+			object ups = stored.GetType().GetProperty("UpsSettings").GetValue(stored);
+			Assert.Equal("neu", ups.GetType().GetProperty("Username").GetValue(ups));
+			Assert.Equal("geheim", global::Utils.DataManipulation.GeneralUtils.Base64Decrypt((string)ups.GetType().GetProperty("Password").GetValue(ups)));
+			Assert.Equal("12345E", ups.GetType().GetProperty("AccountNumber").GetValue(ups));
+			Assert.Equal("11", ups.GetType().GetProperty("Service").GetValue(ups));
+		}
+
+		[Fact]
 		public void OkStoresTheHermesAccountWithItsPasswordReadableAgain()
 		{
 			var (ok, stored) = EditStoredConnector("HermesProPs", "HermesSettings", "HermesProPsConnector+HermesProPsSender", "FShippingConnectorSettingsHermes",

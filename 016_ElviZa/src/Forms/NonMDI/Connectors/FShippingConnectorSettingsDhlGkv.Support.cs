@@ -70,6 +70,68 @@ namespace ElviZa.Forms.NonMDI.Connectors
         {
         }
 
+        /// <summary>
+        /// OK writes what the dialog shows back into the setting's DHL part (the fields DoDatabinding fills; a product
+        /// or choice box with nothing chosen keeps the stored value), then the base closes with OK.
+        /// </summary>
+        protected override void btnOK_Click(object sender, EventArgs e)
+        {
+            ShippingConnectorDhlGkv.DhlGkvSender l_Dhl = _Setting.DhlGkvSettings;
+            l_Dhl.ContactPerson = txtSenderContactPerson.Text;
+            l_Dhl.Firstname = txtSenderFirstname.Text;
+            l_Dhl.Lastname = txtSenderLastname.Text;
+            l_Dhl.Company = txtSenderCompany.Text;
+            l_Dhl.Street = txtSenderStreet.Text;
+            l_Dhl.StreetNr = txtSenderStreetNr.Text;
+            l_Dhl.Zip = txtSenderZip.Text;
+            l_Dhl.City = txtSenderCity.Text;
+            l_Dhl.CountryCode = cboSenderCountry.Text;
+            l_Dhl.Phone = txtSenderPhone.Text;
+            l_Dhl.Email = txtSenderEmail.Text;
+
+            l_Dhl.Username = txtUsername.Text;
+            l_Dhl.Password = txtPassword.Text;
+            l_Dhl.MasterReferenceNumber = txtMasterReferenceNumber.Text;
+            l_Dhl.BankAccountOwner = txtBankAccountOwner.Text;
+            l_Dhl.BankName = txtBankname.Text;
+            l_Dhl.IBAN = txtBankIBAN.Text;
+            l_Dhl.ProductDataNational.Type = cboNationalProductType.Value?.ToString() ?? l_Dhl.ProductDataNational.Type;
+            l_Dhl.ProductDataEurope.Type = cboEuropeProductType.Value?.ToString() ?? l_Dhl.ProductDataEurope.Type;
+            l_Dhl.ProductDataWorldWide.Type = cboWorldwideProductType.Value?.ToString() ?? l_Dhl.ProductDataWorldWide.Type;
+            l_Dhl.ProductDataNational.AccountNr = txtNationalAccountNr.Text;
+            l_Dhl.ProductDataEurope.AccountNr = txtEuropeAccountNr.Text;
+            l_Dhl.ProductDataWorldWide.AccountNr = txtWorldWideAccountNr.Text;
+            l_Dhl.ReturnLabelAccountNr = txtReturnLabelAccountNr.Text;
+            l_Dhl.SkipCreateShippingLabelsAndOnlyCreateReturnLabels = chkSkipCreateShippingLabelsAndCreateOnlyReturnLabels.Checked;
+
+            l_Dhl.NoNeighbourDelivery = chkNoNeigbourDelivery.Checked;
+            l_Dhl.Personally = chkPersonally.Checked;
+            l_Dhl.Notification = chkNotification.Checked;
+            l_Dhl.UseClosestDropPointForIntl = chkClosestDropPoint.Checked;
+            l_Dhl.CODAdditionalCharge = neCODAdditionalCharge.Value;
+            l_Dhl.UseEconomyForIntl = chkEconomy.Checked;
+            l_Dhl.UsePremiumForIntl = chkPremium.Checked;
+
+            l_Dhl.UsePremiumOnlyInCountryCodes = txtUsePremiumOnlyInCountryCodes.Text;
+            l_Dhl.IdentCheck = chkIdentCheck.Checked;
+            if (cboVisualCheckOfAge.Value is ShippingConnectorDhlGkv.DhlGkvVisualCheckOfAgeType l_VisualCheckOfAge)
+                l_Dhl.VisualCheckOfAge = l_VisualCheckOfAge;
+            l_Dhl.ParcelOutletRouting = chkParcelOutletRouting.Checked;
+            l_Dhl.RequestReturnLabel = chkRequestReturnLabel.Checked;
+            l_Dhl.RequestIntlReturnLabel = chkRequestIntlReturnLabel.Checked;
+            l_Dhl.UseSpecificSenderAddress = chkUseSpecificSenderAddress.Checked;
+            l_Dhl.DefaultPackageWeight = neDefaultPackageWeight.Value;
+            l_Dhl.MinWeight = neMinWeight.Value;
+            l_Dhl.PostalDeliveryDutyPaid = chkPostalDeliveryDutyPaid.Checked;
+            l_Dhl.ExportTypeOfGoods = cboTypeOfGoods.Value?.ToString() ?? l_Dhl.ExportTypeOfGoods;
+            l_Dhl.SignedForByRecipient = chkSignedForByRecipient.Checked;
+            l_Dhl.ExportTypeOfGoods_OtherDescr = txtTypeOfGoods_OtherDescr.Text;
+            l_Dhl.ForceExportDeclaration = chkAusfuhranmeldung.Checked;
+            l_Dhl.Endorsement = cboEndorsement.Value?.ToString() ?? l_Dhl.Endorsement;
+
+            base.btnOK_Click(sender, e);
+        }
+
         #region Windows Form Designer generated code
         /// <summary>
         /// The controls the class uses (no texts): sender, login and bank data on the first tab; products, services,
