@@ -1380,6 +1380,10 @@ namespace ElviZa.Forms {
 		#region folder navigation
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void ActivateItemFolder(AuctionFolders? x_Folder, GroupTypeCode x_GroupType, int x_GroupDBID) {
+			// The listing folder (the top one when none is given) selected in the listing tree, its list shown for the group.
+			AuctionFolders l_Folder = x_Folder ?? AuctionFolders.Items;
+			SelectTreeNode(tvEbay, l_Folder.ToString());
+			ShowForm_AuctionList(l_Folder, x_GroupType, x_GroupDBID, null, true);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1771,10 +1775,41 @@ namespace ElviZa.Forms {
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void ActivateTreeNode(UltraTree x_Treeview, string x_NodeKey) {
+			// The node selected on its tab, its folder shown.
+			UltraTreeNode l_Node = SelectTreeNode(x_Treeview, x_NodeKey);
+			if (l_Node != null)
+				ShowFormForFolder(x_Treeview, l_Node);
+		}
+
+		/// <summary>
+		/// 	Selects the tab that holds x_Treeview (opening nothing) and the node of x_NodeKey in it; null when the tree holds none.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private UltraTreeNode SelectTreeNode(UltraTree x_Treeview, string x_NodeKey) {
+			UltraTreeNode r_Node = x_Treeview.GetNodeByKey(x_NodeKey);
+			if (r_Node == null)
+				return null;
+			UltraTabPageControl l_Page = x_Treeview.Parent as UltraTabPageControl;
+			_ProhibitShowFormOnTabMainMenuChange = true;
+			try {
+				if (l_Page != null && l_Page.Tab != null)
+					tabMainMenu.SelectedTab = l_Page.Tab;
+			}
+			finally {
+				_ProhibitShowFormOnTabMainMenuChange = false;
+			}
+			x_Treeview.ActiveNode = r_Node;
+			return r_Node;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void ActivateFolder(object x_Sender, AuctionFolders x_NewFolder) {
+			// The folder's node in the tree that holds it, else the folder's list alone.
+			UltraTreeNode l_Node = FindFoldersTreeNodeByKey(x_NewFolder.ToString());
+			if (l_Node != null)
+				ActivateTreeNode((UltraTree)l_Node.TreeView, l_Node.Key);
+			else
+				ShowFormForFolder(x_Sender, x_NewFolder, false);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
