@@ -882,6 +882,25 @@ namespace ElviZa {
             }
         }
         public void Task_StockConnectorsAutoExecute(string name, object refConst, Config.Data.ScheduledTaskOptionsBase options, Config.Data.ScheduledTaskCancelObject cancelObj) {
+            // The connector of each stock (made for its type) that is active and due sends the stock's pending shipping
+            // notes; a stock's failure is reported and the others go on.
+            Utils.Sys.StatusPublisherHelper sph = new Utils.Sys.StatusPublisherHelper(Global.EbayApp?.StatusPublisher ?? new Utils.Sys.StatusPublisher());
+            DAL.HelperClasses.EntityCollection<DAL.EntityClasses.StockEntity> stocks = new DAL.HelperClasses.EntityCollection<DAL.EntityClasses.StockEntity>();
+            using (DAL.DatabaseSpecific.DataAccessAdapter adapter = new DAL.DatabaseSpecific.DataAccessAdapter())
+                adapter.FetchEntityCollection(stocks, null);
+            foreach (DAL.EntityClasses.StockEntity stock in stocks) {
+                if (cancelObj.Cancel)
+                    break;
+                Helpers.StockConnectors.StockConnectorBase connector = Helpers.StockConnectors.StockConnectorFactory.Create(stock, sph);
+                if (connector == null)
+                    continue;
+                try {
+                    if (connector.Active && connector.ShouldAutoExecute)
+                        UpdateStatus(name + ": " + stock.Name + ": " + connector.SendPendingShippingNotes(), -1);
+                } catch (Exception ex) {
+                    UpdateStatus(name + ": " + stock.Name + ": " + ex.Message, -1);
+                }
+            }
         }
         #endregion Public Functions
 

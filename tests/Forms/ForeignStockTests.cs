@@ -10,11 +10,52 @@ using Xunit;
 namespace ElviZa.Tests.Forms
 {
 	/// <summary>
-	/// Job 32: the foreign stock connector's settings editor (program assembly), on a foreign stock's stored settings.
+	/// Job 32: the foreign stock connector's settings editor (program assembly), on a foreign stock's stored settings;
+	/// the stock connectors' task.
 	/// </summary>
-	public class ForeignStockTests
+	[Collection(ElviZa.Tests.BLL.BllTestDatabase.Collection)]
+	public class ForeignStockTests : IClassFixture<ElviZa.Tests.DAL.FirebirdDatabase>
 	{
 		const BindingFlags Any = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
+
+		public ForeignStockTests(ElviZa.Tests.DAL.FirebirdDatabase db) { ElviZa.Tests.BLL.BllTestDatabase.Use(db); }
+
+		// The task "TaskStockConnectorsAutoSend" makes the connector of an AutoStore stock active in its stored settings and
+		// has it send the stock's pending shipping note: it opens the SQL Server connection its settings name (a loopback
+		// listener here, which speaks no SQL Server, so the transfer fails, is reported, and the note stays pending).
+		[Fact]
+		public void TheTaskHasAnAutoStoreStocksConnectorSendItsPendingShippingNote()
+		{
+			Assembly program = AuctionListTests.Program();
+			Type baseType = program.GetType("ElviZa.Helpers.StockConnectors.StockConnectorSettingsBase", true);
+			var listener = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+			listener.Start();
+			try
+			{
+				object settings = baseType.GetMethod("Create").Invoke(null, new object[] { StockType.AutoStore });
+				baseType.GetProperty("Active").SetValue(settings, true);
+				settings.GetType().GetProperty("DBConnectionString").SetValue(settings, "Server=127.0.0.1," + ((System.Net.IPEndPoint)listener.LocalEndpoint).Port + ";User ID=sa;Password=x;Connect Timeout=5");
+				var stock = new ElviZa.DAL.EntityClasses.StockEntity { EnvID = 1, Name = "AutoStore", StockType = (short)StockType.AutoStore, ConnectorSettings = (string)baseType.GetMethod("Serialize").Invoke(settings, null) };
+				var note = new ElviZa.DAL.EntityClasses.DocumentEntity { OrderNr = "AS-1", DocumentType = (short)DocumentType.ShippingNote, OrderTime = new DateTime(2026, 6, 1), BuyerDbID = 1, DbUserID = 1, EnvID = 1, CurrencyCode = "EUR" };
+				using (var adapter = new ElviZa.DAL.DatabaseSpecific.DataAccessAdapter())
+				{
+					adapter.SaveEntity(stock, true);
+					note.SN_StockDBID = stock.ID;
+					adapter.SaveEntity(note, true);
+				}
+				var accepted = listener.AcceptTcpClientAsync();
+
+				object tasks = Activator.CreateInstance(program.GetType("ElviZa.EbayTasks", true));
+				tasks.GetType().GetMethod("Task_StockConnectorsAutoExecute").Invoke(tasks, new object[] { "TaskStockConnectorsAutoSend", null, new ElviZa.Config.Data.ScheduledTaskOptionsBase(), new ElviZa.Config.Data.ScheduledTaskCancelObject() });
+
+				Assert.True(accepted.Wait(10000));
+				accepted.Result.Close();
+				using (var adapter = new ElviZa.DAL.DatabaseSpecific.DataAccessAdapter())
+					adapter.FetchEntity(note);
+				Assert.Equal(default(DateTime), note.TransferedToSupplierDate);
+			}
+			finally { listener.Stop(); }
+		}
 
 		// The editor shows the stored files of each way of sending and the options; what is changed in it is written
 		// into the settings on ApplyChanges and stored with them (a new invoice attachment becomes a template entry).

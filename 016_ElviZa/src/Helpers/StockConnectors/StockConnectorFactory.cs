@@ -46,6 +46,11 @@ namespace ElviZa.Helpers.StockConnectors
 						connector = new FileStockConnector(x_Stock, x_Sph);
 					}
 					break;
+				case StockType.AutoStore:
+					{
+						connector = new AutoStoreStockConnector(x_Stock, x_Sph);
+					}
+					break;
 				default:
 					{
 						connector = null;
