@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
@@ -52,6 +53,21 @@ namespace ElviZa.Tests.Modules
 				var ex = Assert.Throws<TargetInvocationException>(() => click.Invoke(gui, new object[] { null, EventArgs.Empty }));
 				Assert.Equal(typeof(Exception), ex.InnerException.GetType());
 			}
+		}
+
+		// The engine's start registers the plugins of Modules/AutoExport under their keys (the type names a setting's
+		// Type names): Actindo, the file plugin and the AFS, Vario 6 and Vario 7 database plugins (the start runs once a process).
+		[Fact]
+		public void TheEnginesStartRegistersTheFileAndDatabasePlugins()
+		{
+			Type engineType = ProgramType("ElviZa.Modules.AutoExport.AutoExportEngine");
+			object engine = engineType.GetProperty("Instance").GetValue(null);
+			FieldInfo plugins = engineType.GetField("_Plugins", BindingFlags.Instance | BindingFlags.NonPublic);
+			if (plugins.GetValue(engine) == null)
+				engineType.GetMethod("Init").Invoke(engine, new object[] { new global::Utils.Sys.StatusPublisher(), -1, 1 });
+
+			var keys = ((System.Collections.IDictionary)plugins.GetValue(engine)).Keys.Cast<string>().OrderBy(k => k);
+			Assert.Equal(new[] { "AutoExportActindoPlugin", "AutoExportAfsPlugin", "AutoExportFilePlugin", "AutoExportVario6Plugin", "AutoExportVario7Plugin" }, keys);
 		}
 
 		private static object Field(object x_Owner, string x_Name)

@@ -119,6 +119,10 @@ namespace ElviZa.Modules.AutoExport {
 
         private void InitializePlugins() {
             this.AddPlugin(new AutoExportActindoPlugin());
+            this.AddPlugin(new AutoExportFilePlugin());
+            this.AddPlugin(new Plugins.AutoExportDbPlugin.AutoExportAfsPlugin());
+            this.AddPlugin(new Plugins.AutoExportDbPlugin.AutoExportVario6Plugin());
+            this.AddPlugin(new Plugins.AutoExportDbPlugin.AutoExportVario7Plugin());
         }
         /// <summary>
         /// Keyed by the plugin's Key; adding a key that already exists throws ArgumentException.
@@ -154,6 +158,7 @@ namespace ElviZa.Modules.AutoExport {
                 x_Sph.AddStatus(StatusPublisherResult.Information, "Process started.");
 
                 IAutoExportPlugin x_Plugin = this._Plugins[x_PluginKey];
+                x_Plugin.Settings = x_Setting.TypeSpecificSettings;
                 x_Plugin.DoExport(x_Helper);
 
                 x_Helper.UpdateStatus("Process finished.");

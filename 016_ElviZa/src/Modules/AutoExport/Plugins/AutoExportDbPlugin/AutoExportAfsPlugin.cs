@@ -18,7 +18,7 @@ namespace ElviZa.Modules.AutoExport.Plugins.AutoExportDbPlugin
 
         public override string DisplayText => null;
 
-        public override string Key => null;
+        public override string Key => this.GetType().Name;
 
         /// <summary>
         /// Always true, so a connection to this database needs a user name and a password.

@@ -43,8 +43,35 @@ namespace ElviZa.Modules.AutoExport.Plugins.AutoExportDbPlugin
             return null;
         }
 
+        /// <summary>
+        /// The orders the settings select that the target database does not hold yet, each written there (address,
+        /// order head with the address, its lines with both) in a transaction of its own on the target's connection.
+        /// </summary>
         public void DoExport(AutoExportLogHelper x_Log)
         {
+            _Log = x_Log;
+            _Adapter = CreateDbAdapter();
+            using (DbConnection l_Con = _Adapter.CreateConnection(true))
+            {
+                if (!InitDbConnection(l_Con) || !CheckDatabase(l_Con))
+                    return;
+                List<string> l_Exported = GetAlreadyExportedOrderNumbers(l_Con);
+                foreach (ApOrdersEntity l_Order in LoadOrdersToExport(l_Con))
+                {
+                    if (l_Exported.Contains(l_Order.OrderNr))
+                        continue;
+                    using (DbTransaction l_Trans = l_Con.BeginTransaction())
+                    {
+                        long l_AddressID = InsertIntoAddressTable(l_Con, l_Trans, l_Order);
+                        long l_OrderID = InsertIntoOrderHeadTable(l_Con, l_Trans, l_Order, l_AddressID);
+                        int l_SalePos = 0;
+                        foreach (TransactionsEntity l_Sale in l_Order.Transactions)
+                            InsertIntoTransactionTable(l_Con, l_Trans, l_Order, l_OrderID, l_AddressID, l_Sale, ++l_SalePos);
+                        l_Trans.Commit();
+                    }
+                    _Log.UpdateStatus(l_Order.OrderNr);
+                }
+            }
         }
 
         private bool CheckTransactionRefCodesResolveable(SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection2 x_Transactions)
@@ -52,9 +79,17 @@ namespace ElviZa.Modules.AutoExport.Plugins.AutoExportDbPlugin
             return true;
         }
 
+        /// <summary>The orders the settings' filter selects, with their lines and addresses.</summary>
         public DAL.HelperClasses.EntityCollection LoadOrdersToExport(DbConnection x_Con)
         {
-            return null;
+            DAL.HelperClasses.EntityCollection l_Orders = new DAL.HelperClasses.EntityCollection(new DAL.FactoryClasses.ApOrdersEntityFactory());
+            SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPath2 l_Path = new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPath2(DAL.EntityType.ApOrdersEntity);
+            l_Path.Add(ApOrdersEntity.PrefetchPathTransactions);
+            l_Path.Add(ApOrdersEntity.PrefetchPathShippingAddress);
+            l_Path.Add(ApOrdersEntity.PrefetchPathBillingAddress);
+            using (DAL.DatabaseSpecific.DataAccessAdapter l_Adapter = new DAL.DatabaseSpecific.DataAccessAdapter())
+                l_Adapter.FetchEntityCollection(l_Orders, GetFilterFromSettings(), l_Path);
+            return l_Orders;
         }
 
         private SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket GetFilterFromSettings()
@@ -77,7 +112,9 @@ namespace ElviZa.Modules.AutoExport.Plugins.AutoExportDbPlugin
         /// </summary>
         public bool InsertIntoTransactionTable(DbConnection x_Con, DbTransaction x_Trans, ApOrdersEntity x_Order, long x_ExportedOrderId, long x_ExportedAddressId, TransactionsEntity x_Sale, int x_SalePos)
         {
-            return true;
+            // the sale as the target's line (no VAT rate is stored with a sale here)
+            AutoExportDBSaleExportData l_Sale = new AutoExportDBSaleExportData { ID = x_Sale.ID, Pos = x_SalePos, Title = x_Sale.ItemTitle, RefCode = x_Sale.Sku, Quantity = x_Sale.QuantityPurchased, Price = x_Sale.TransactionPrice };
+            return InsertIntoTransactionTable(x_Con, x_Trans, x_Order, x_ExportedOrderId, x_ExportedAddressId, l_Sale);
         }
 
         public bool GeneralteInsertIntoTransactionTableCommandFromAdjustmentAmount(DbConnection x_Con, DbTransaction x_Trans, ApOrdersEntity x_Order, long x_ExportedOrderId, long x_ExportedAddressId, int x_SalePos)
@@ -162,11 +199,11 @@ namespace ElviZa.Modules.AutoExport.Plugins.AutoExportDbPlugin
             get => null;
         }
 
-        public object Settings { get => null; set { } }
+        public object Settings { get => _Settings; set { _Settings = (AutoExportDbSetting)value; } }
 
         public object CreateEmptySetting()
         {
-            return null;
+            return new AutoExportDbSetting();
         }
 
         /// <summary>

@@ -65,7 +65,7 @@ namespace ElviZa.Modules.AutoExport.Plugins.AutoExportDbPlugin
 
         public override string Key
         {
-            get { return null; }
+            get { return this.GetType().Name; }
         }
 
         #endregion

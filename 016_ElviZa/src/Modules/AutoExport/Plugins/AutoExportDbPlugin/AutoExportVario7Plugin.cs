@@ -169,7 +169,7 @@ namespace ElviZa.Modules.AutoExport.Plugins.AutoExportDbPlugin
 
         public override String Key
         {
-            get { return null; }
+            get { return this.GetType().Name; }
         }
 
         #endregion
