@@ -56,15 +56,14 @@ namespace ElviZa.Tests.Modules
 		}
 
 		// The engine's start registers the plugins of Modules/AutoExport under their keys (the type names a setting's
-		// Type names): Actindo, the file plugin and the AFS, Vario 6 and Vario 7 database plugins (the start runs once a process).
+		// Type names): Actindo, the file plugin and the AFS, Vario 6 and Vario 7 database plugins (on an engine of its own: the program's start inits the shared one).
 		[Fact]
 		public void TheEnginesStartRegistersTheFileAndDatabasePlugins()
 		{
 			Type engineType = ProgramType("ElviZa.Modules.AutoExport.AutoExportEngine");
-			object engine = engineType.GetProperty("Instance").GetValue(null);
+			object engine = Activator.CreateInstance(engineType, true);
 			FieldInfo plugins = engineType.GetField("_Plugins", BindingFlags.Instance | BindingFlags.NonPublic);
-			if (plugins.GetValue(engine) == null)
-				engineType.GetMethod("Init").Invoke(engine, new object[] { new global::Utils.Sys.StatusPublisher(), -1, 1 });
+			engineType.GetMethod("InitializePlugins", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(engine, null);
 
 			var keys = ((System.Collections.IDictionary)plugins.GetValue(engine)).Keys.Cast<string>().OrderBy(k => k);
 			Assert.Equal(new[] { "AutoExportActindoPlugin", "AutoExportAfsPlugin", "AutoExportFilePlugin", "AutoExportVario6Plugin", "AutoExportVario7Plugin" }, keys);
