@@ -169,6 +169,11 @@ namespace ElviZa
                     EbayConfig = EbayApp.EbayConfig;
                 AppUserPermissionIdentifiersHelper.AppUsersMgr = EbaySessionMgr.AppUsersMgr;
                 Web.GlobalApp.SessionManager = EbaySessionMgr;
+                LoadSettings(0);
+                // The application user: the one logged in automatically (the auto-login user with no password), else the
+                // one the login dialog logs in; where nobody logs in, the start ends here (StartUp finds no main window).
+                if (!EbaySessionMgr.AppUsersMgr.TryAutoLoginUser() && !Forms.NonMDI.Admin.FLogin.ShowLoginDialog(splash, EbaySessionMgr.AppUsersMgr))
+                    return;
                 Modules.AutoImport.AutoImportEngine.Instance.Init(EbayApp.StatusPublisher, -1, 1);
                 Modules.AutoExport.AutoExportEngine.Instance.Init(EbayApp.StatusPublisher, -1, 1);
                 // The HTTP/WCF API (job 38): its label printing goes to the shipping connectors, and the host is
@@ -180,7 +185,6 @@ namespace ElviZa
                     BLL.Api.EvretroApiHost.Instance.Serve();
                 }
 
-                LoadSettings(0);
                 // The session's background tasks: its scheduler runs when "UsingScheduler" says so.
                 new EbayTasks().LaunchStartupTasks();
                 // The main window is made while the splash shows; StartUp then runs it (GetInstance(true)).

@@ -43,6 +43,7 @@ namespace ElviZa.Tests.App
 				adapter.SaveEntity(user, true);
 				UserId = user.ID;
 				adapter.SaveEntity(new AppUsersEntity { Username = "start-admin", IsActive = true, IsAdmin = true, Password = ElviZa.BLL.Managers.AppUsersManager.EncryptPasswort("pw") }, true);
+				adapter.SaveEntity(new AppUsersEntity { Username = "desk", IsActive = true, AutoLoggedIn = true }, true);
 				adapter.SaveEntity(new ApOrdersEntity { OrderNr = "7201", BuyerDbID = 1, DbUserID = UserId, EnvID = EnvId, CurrencyCode = "EUR" }, true);
 			}
 			Port = StartTests.WriteSettings(Db.ConnectionString, _Home);
@@ -90,7 +91,8 @@ namespace ElviZa.Tests.App
 	/// <summary>
 	/// The start (StartUp.Main's path): Global.ApplicationOnStart reads this computer's settings file, checks the
 	/// database, makes the session in the last (default) environment as its DbUser, and builds the main window,
-	/// which StartUp then runs; with the database settings' API port it serves the API (job 38).
+	/// which StartUp then runs; the auto-login user with no password is logged in; with the database settings' API port it
+	/// serves the API (job 38).
 	/// </summary>
 	[Collection(BllTestDatabase.Collection)]
 	public class StartTests : IClassFixture<StartedProgram>
@@ -103,6 +105,7 @@ namespace ElviZa.Tests.App
 		{
 			Assert.Equal(_Program.EnvId, _Program.Session.EnvId);
 			Assert.Equal(_Program.UserId, _Program.Session.ActiveDBUserID);
+			Assert.Equal("desk", _Program.Session.AppUsersMgr.CurrentUserName);
 			_Program.OnMainThread(() =>
 			{
 				Assert.True(_Program.Main.IsMdiContainer);

@@ -2030,11 +2030,13 @@ namespace ElviZa.Forms {
 			LogoutAndShowLoginDialog();
 		}
 		/// <summary>
-		/// 	Logs the current application user out. No login dialog stands in this tree, so none is shown.
+		/// 	Logs the current application user out and shows the login (FLogin); where nobody logs in, the program ends.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void LogoutAndShowLoginDialog() {
 			Global.EbaySessionMgr.AppUsersMgr.LogoutCurrentUser();
+			if (!ElviZa.Forms.NonMDI.Admin.FLogin.ShowLoginDialog(this, Global.EbaySessionMgr.AppUsersMgr))
+				this.Close();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -5,5 +5,9 @@ namespace ElviZa.Forms.NonMDI.Admin
     /// </summary>
     public class OTPResult
     {
+        /// <summary>
+        /// True once the user confirmed the one-time code (or none is asked for).
+        /// </summary>
+        public bool Verified { get; set; }
     }
 }
