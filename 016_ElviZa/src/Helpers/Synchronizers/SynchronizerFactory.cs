@@ -22,15 +22,40 @@ namespace ElviZa.Helpers.Synchronizers
         public static int AmazonSpa_EvretroAppID => 0;
 
         // ==================================================
+        /// <summary>
+        /// The SP-API connector config of an Amazon setting: the setting's values (CreateSellingPlatformConnectorConfig),
+        /// the seller (the setting's ApiId, as the Amazon MWS account holds it), the site of its marketplace and its
+        /// refresh token (ApiPassword).
+        /// </summary>
         static public SellingPlatformConnectorConfig CreateSellingPlatformConnectorConfig_AmazonSpa(SynchronizerSetting x_Setting, EbaySessionManager x_Esm)
         {
-            return null;
+            var config = CreateSellingPlatformConnectorConfig(x_Setting);
+            config.ConnectorType = SellingPlatformConnectorType.SellingPlatform;
+            config.SellingPlatformID = SellingPlatform.Amazon_Marketplace;
+            config.ConnectorConfigKey = AmazonConstants.ConnectorKeyAmazonSpApi;
+            config.SellerID = x_Setting.ApiId ?? "";
+            config.AuthenticationToken = x_Setting.ApiPassword ?? "";
+            var sites = ElviZa.Connectors.SellingPlatforms.Amazon.Helper.MarketplaceMapper.ConvertMarketplaceIDsToSites(new System.Collections.Generic.List<string> { x_Setting.Marketplace });
+            if (sites.Count > 0 && sites[0] != null)
+                config.SiteID = sites[0].ID;
+            return config;
         }
 
         // ==================================================
+        /// <summary>
+        /// The SP-API connector of an Amazon setting, its API client sending to the setting's address (the SP-API
+        /// endpoint; a setting without one leaves the client's address unset).
+        /// </summary>
         static public AmazonSPConnector CreateSellingPlatformConnector_AmazonSpa(SynchronizerSetting x_Setting, EbaySessionManager x_Esm)
         {
-            return null;
+            var connector = new AmazonSPConnector(CreateSellingPlatformConnectorConfig_AmazonSpa(x_Setting, x_Esm));
+            var client = connector.AmznConfig.CreateApiClient();
+            if (!string.IsNullOrEmpty(x_Setting.Url))
+            {
+                connector.AmznConfig.BasePath = x_Setting.Url;
+                client.Client.BaseUrl = new System.Uri(x_Setting.Url);
+            }
+            return connector;
         }
 
         // ==================================================

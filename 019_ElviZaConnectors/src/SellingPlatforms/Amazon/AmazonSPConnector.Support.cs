@@ -22,8 +22,9 @@ using Utils.Sys;
 namespace ElviZa.Connectors.SellingPlatforms.Amazon
 {
     /// <summary>
-    /// Downloads the orders as the program's order XML. The later generation's order XML is spelled
-    /// nowhere: no orders, no pages.
+    /// Downloads the orders as XML: what the orders API gives for the orders created since the
+    /// connector's last sync (its JSON as XML under "orders"). The later generation's order XML is
+    /// spelled nowhere, nor is a page or order type filter of the orders API: one page.
     /// </summary>
     internal class OrderDownloader
     {
@@ -36,8 +37,11 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon
 
         public string GetOrdersXml(StatusPublisherHelper x_Sph, CancelableObject x_CancelableObject, string x_OrderType, out int x_TotalPageCount, int x_PageNr)
         {
-            x_TotalPageCount = 0;
-            return null;
+            var orders = new Services.OrdersV0Service(_Connector.AmznConfig).ListOrdersByCreateDate(_Connector.Config.LastSyncDate, x_Sph);
+            x_TotalPageCount = orders == null ? 0 : 1;
+            if (orders == null)
+                return null;
+            return Utils.Xml.JsonToXmlConverter.ConvertJsonToXml(Newtonsoft.Json.JsonConvert.SerializeObject(orders), "orders");
         }
     }
 

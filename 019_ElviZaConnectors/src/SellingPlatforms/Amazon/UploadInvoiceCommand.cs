@@ -14,6 +14,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon
         private AmazonSPConnector _Connector = null;
         public UploadInvoiceCommand(AmazonSPConnector x_Connector)
         {
+            _Connector = x_Connector;
         }
 
         /// <summary>

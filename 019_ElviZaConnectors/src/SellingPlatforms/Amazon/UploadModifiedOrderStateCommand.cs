@@ -11,6 +11,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon
 
         public UploadModifiedOrderStateCommand(AmazonSPConnector x_Connector)
         {
+            Connector = x_Connector;
         }
 
         /// <summary>

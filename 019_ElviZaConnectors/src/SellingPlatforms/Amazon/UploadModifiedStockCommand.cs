@@ -13,6 +13,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon
 
         public UploadModifiedStockCommand(AmazonSPConnector x_Connector)
         {
+            Connector = x_Connector;
         }
 
         /// <summary>

@@ -77,7 +77,17 @@ namespace ElviZa.Helpers.Synchronizers.Amazon
             : base()
         {
             _UseMWS = x_UseMws;
+            CommandUploadModifiedStock = new AmazonUploadModifiedStockCommand() { IsBeta = IsUploadModifiedStockBeta, Synchronizer = this };
+            CommandUploadModifiedShippedState = new AmazonUploadModifiedShippedStateCommand() { IsBeta = IsUploadOrderStateBeta, Synchronizer = this };
+            CommandUploadModifiedItems = new AmazonUploadModifiedItemsCommand() { IsBeta = IsUploadModifiedItemsBeta, Synchronizer = this };
+            CommandUploadInvoice = new AmazonUploadInvoiceCommand() { Synchronizer = this };
         }
+
+        /// <summary>
+        /// The SP-API connector of the setting (SynchronizerFactory.CreateSellingPlatformConnector_AmazonSpa); null
+        /// while MWS is used.
+        /// </summary>
+        public ElviZa.Connectors.SellingPlatforms.Amazon.AmazonSPConnector SpConnector { get; private set; }
 
         public override void Init(SynchronizerSetting x_Settings, EbaySessionManager x_Esm)
         {
@@ -85,6 +95,8 @@ namespace ElviZa.Helpers.Synchronizers.Amazon
 
             _ConnectionInfo = new AmazonMWSConnectionInfo(x_Settings);
             _AmazonMarketplace = GetMarketplace(x_Settings);
+            if (!_UseMWS)
+                SpConnector = SynchronizerFactory.CreateSellingPlatformConnector_AmazonSpa(x_Settings, x_Esm);
         }
 
         public enum OrderReportType
@@ -225,6 +237,17 @@ namespace ElviZa.Helpers.Synchronizers.Amazon
 
                     // Fees need to be fetched again if they are still pending
                     new Financial(EbaySessionMgr).RefreshFeesForOrders(m_Collection);
+                }
+            }
+            // import sales through the SP-API connector: its order pages since the setting's last sync. The program's
+            // import of an order XML stands nowhere in this tree, so the pages are read and nothing is stored.
+            else if (SpConnector != null)
+            {
+                int t_PageCount = 1;
+                for (int t_Page = 0; t_Page < t_PageCount; t_Page++)
+                {
+                    if (SpConnector.DownloadOrderXML(0, Core.Settings.LastSyncDate, t_Page, out t_PageCount, x_StatusHelper) == null)
+                        break;
                 }
             }
 

@@ -15,10 +15,12 @@ namespace ElviZa.Helpers.Synchronizers.Amazon
         private AmazonMWSConnectionInfo _ConnectionInfo;
 
         /// <summary>
-        /// Empty, as the first commit leaves this command's upload: no invoice is sent.
+        /// The invoices through the SP-API connector's invoice command; those it marks transferred are successful.
         /// </summary>
         protected override void UploadInvoices(System.Collections.Generic.List<UploadInvoiceData> x_UploadData, System.Collections.Generic.List<UploadInvoiceData> x_OutSuccessfulTransferred, StatusPublisherHelper x_Sph, CancelableObject x_CancelableObject)
         {
+            new SellingPlatformConnectorSynchronizer.SpcUploadInvoiceCommand(((AmazonSynchronizer)_Synchronizer).SpConnector.CommandUploadInvoice)
+                .UploadInvoicesThroughConnector(x_UploadData, x_OutSuccessfulTransferred, x_Sph, x_CancelableObject);
         }
 	}
 }

@@ -28,9 +28,13 @@ namespace ElviZa.Helpers.Synchronizers.Amazon
 		/// </summary>
 		private AmazonSynchronizer ResolvedSynchronizer => (AmazonSynchronizer) _Synchronizer;
 
+		/// <summary>
+		/// The paid and shipped state of the setting's orders (the base command's selection) through the SP-API
+		/// connector.
+		/// </summary>
 		protected override bool Execute(StatusPublisherHelper x_Sph, CancelableObject x_CancelableObject)
 		{
-			return true;
+			return base.Execute(x_Sph, x_CancelableObject);
 		}
 
 		private bool ProcessPendingSubmittedFeeds(StatusPublisherHelper x_Sph)
@@ -41,6 +45,8 @@ namespace ElviZa.Helpers.Synchronizers.Amazon
 		protected override void UploadPaidAndShippedState(List<UploadOrderStateData> x_UploadDatas,
 			List<UploadOrderStateData> x_OutUnsuccessfulTransfered, StatusPublisherHelper x_Sph, CancelableObject x_CancelableObject)
 		{
+			new SellingPlatformConnectorSynchronizer.SpcUploadOrderStateCommand(ResolvedSynchronizer.SpConnector.CommandUploadOrderState)
+				.UploadPaidAndShippedStateThroughConnector(x_UploadDatas, x_OutUnsuccessfulTransfered, x_Sph, x_CancelableObject);
 		}
 
 		/// <summary>

@@ -30,9 +30,13 @@ namespace ElviZa.Helpers.Synchronizers.Amazon
 		/// </summary>
 		private AmazonSynchronizer ResolvedSynchronizer => (AmazonSynchronizer) _Synchronizer;
 
+		/// <summary>
+		/// The changed stock of the setting's mappings (the base command's selection), each batch through the SP-API
+		/// connector.
+		/// </summary>
 		protected override bool Execute(StatusPublisherHelper x_Sph, CancelableObject x_CancelableObject)
 		{
-			return true;
+			return base.Execute(x_Sph, x_CancelableObject);
 		}
 
 		private bool ProcessPendingSubmittedFeeds(StatusPublisherHelper x_Sph)
@@ -45,6 +49,9 @@ namespace ElviZa.Helpers.Synchronizers.Amazon
 		/// </summary>
 		protected override void UpdateItemStock(List<IUploadItemStockCommandData> x_UploadDatas, List<IUploadItemStockCommandData> x_OutUnsuccessfulTransfered, StatusPublisherHelper x_Sph, CancelableObject x_CancelableObject)
 		{
+			// The SP-API connector's stock command marks the items it transferred; the others are unsuccessful.
+			new SellingPlatformConnectorSynchronizer.SpcUploadModifiedStockCommand(ResolvedSynchronizer.SpConnector.CommandUploadModifiedStock)
+				.UpdateItemStockThroughConnector(x_UploadDatas, x_OutUnsuccessfulTransfered, x_Sph, x_CancelableObject);
 		}
 	}
 }

@@ -18,6 +18,14 @@ namespace ElviZa.Helpers.Synchronizers.SellingPlatformConnectorSynchronizer {
         public SpcUploadInvoiceCommand(IConnectorUploadInvoiceCommand x_ConnectorCommand) {
             _ConnectorCommand = x_ConnectorCommand;
         }
+
+        /// <summary>
+        /// The upload through the connector command, for a synchronizer's own invoice command that hands its
+        /// invoices to a connector (AmazonUploadInvoiceCommand).
+        /// </summary>
+        internal void UploadInvoicesThroughConnector(List<UploadInvoiceData> x_UploadData, List<UploadInvoiceData> x_OutSuccessfulTransferred, StatusPublisherHelper x_Sph, CancelableObject x_CancelableObject) {
+            UploadInvoices(x_UploadData, x_OutSuccessfulTransferred, x_Sph, x_CancelableObject);
+        }
         private class SpcUploadInvoiceConnectorDataProxy : IUploadInvoiceData {
             private readonly UploadInvoiceData _SynchronizerData;
             public SpcUploadInvoiceConnectorDataProxy(UploadInvoiceData x_SynchronizerData) {

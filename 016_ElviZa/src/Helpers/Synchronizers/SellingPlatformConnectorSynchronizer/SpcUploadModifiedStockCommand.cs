@@ -19,6 +19,14 @@ namespace ElviZa.Helpers.Synchronizers.SellingPlatformConnectorSynchronizer {
             _ConnectorCommand = x_ConnectorCommand;
         }
 
+        /// <summary>
+        /// The upload of one batch through the connector command, for a synchronizer's own stock command that
+        /// hands its batches to a connector (AmazonUploadModifiedStockCommand).
+        /// </summary>
+        internal void UpdateItemStockThroughConnector(List<IUploadItemStockCommandData> x_UploadDatas, List<IUploadItemStockCommandData> x_OutUnsuccessfulTransferred, StatusPublisherHelper x_Sph, CancelableObject x_CancelableObject) {
+            UpdateItemStock(x_UploadDatas, x_OutUnsuccessfulTransferred, x_Sph, x_CancelableObject);
+        }
+
         private class SpcUploadItemStockDataProxy : IUploadItemStockData {
             private readonly IUploadItemStockCommandData _SynchronizerData;
             public SpcUploadItemStockDataProxy(IUploadItemStockCommandData x_SynchronizerData) {

@@ -21,6 +21,15 @@ namespace ElviZa.Helpers.Synchronizers.SellingPlatformConnectorSynchronizer
             _ConnectorCommand = x_ConnectorCommand;
         }
 
+        /// <summary>
+        /// The upload through the connector command, for a synchronizer's own order-state command that hands its
+        /// orders to a connector (AmazonUploadModifiedShippedStateCommand).
+        /// </summary>
+        internal void UploadPaidAndShippedStateThroughConnector(List<UploadOrderStateData> x_UploadData, List<UploadOrderStateData> x_OutUnsuccessfulTransferred, StatusPublisherHelper x_Sph, Utils.DataTypes.CancelableObject x_CancelableObject)
+        {
+            UploadPaidAndShippedState(x_UploadData, x_OutUnsuccessfulTransferred, x_Sph, x_CancelableObject);
+        }
+
         protected override void UploadPaidAndShippedState(List<UploadOrderStateData> x_UploadData, List<UploadOrderStateData> x_OutUnsuccessfulTransferred, StatusPublisherHelper x_Sph, Utils.DataTypes.CancelableObject x_CancelableObject)
         {
             // Orders with no transactions are dropped here. They are never uploaded and never
