@@ -65,10 +65,12 @@ namespace ElviZa.Helpers.Synchronizers
             // Amazon (MWS and offer-file formats) gets the Amazon synchronizer, which uses MWS only when x_ForceAmazonMWS
             // asks for it (no caller does; the service is retired). Shopware 6 gets the connector synchronizer over 019's
             // Shopware 6 connector, configured from the setting (address, API user and key). Formats whose synchronizer is
-            // out of the build (Gambio) give null; so do Otto (its connector reads seven access values that nothing
-            // fills and throws without them), VirtueMart, whose client (its constructor empty in the first
+            // out of the build (Gambio) give null; so do Otto (its connector reads seven access values that no
+            // setting holds and throws without them; it hands out no command, and its API's requests send nothing), VirtueMart, whose client (its constructor empty in the first
             // commit) makes no services, ePages, whose client has no address or credentials, and Shopware,
             // whose client's addresses are blanked texts: their order download would fail and stop the other shops.
+            // 019's Kaufland and eBay connectors have no format key: Kaufland's REST format (HitmeisterRest) gets
+            // HitmeisterRestSynchronizer over 019's KauflandClient; the eBay connector hands out no command and downloads no order.
             SynchronizerBase sync = null;
             string format = x_Setting == null ? null : x_Setting.Format;
             if (string.IsNullOrEmpty(format)) return null;

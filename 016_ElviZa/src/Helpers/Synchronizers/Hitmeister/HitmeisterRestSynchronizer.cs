@@ -17,6 +17,7 @@ namespace ElviZa.Helpers.Synchronizers.Hitmeister
 		{
 			CommandUploadModifiedStock = new HitmeisterRestUploadModifiedStockCommand() { IsBeta = IsUploadModifiedStockBeta, Synchronizer = this };
 			CommandUploadModifiedShippedState = new HitmeisterRestUploadOrderStateCommand() { IsBeta = IsUploadOrderStateBeta, Synchronizer = this };
+			CommandUploadInvoice = new HitmeisterRestUploadInvoiceCommand() { Synchronizer = this };
 		}
 
 		/// <summary>
