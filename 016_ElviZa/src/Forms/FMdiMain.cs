@@ -1195,6 +1195,7 @@ namespace ElviZa.Forms {
 				case nameof(DoPublishResources): DoPublishResources(true); break;
 				case nameof(DoApplyCostPricesFromStockItemsToTransactions): DoApplyCostPricesFromStockItemsToTransactions(); break;
 				case nameof(DoAutoAssignStockItems): DoAutoAssignStockItems(); break;
+				case nameof(DoCreateStockItemsForAllItemsAndNonEbayTransactions): DoCreateStockItemsForAllItemsAndNonEbayTransactions(); break;
 				case nameof(DoReplaceOldEbayShippingServices): DoReplaceOldEbayShippingServices(); break;
 				case nameof(GenerateConfirmationMailsAsync): GenerateConfirmationMailsAsync(false); break;
 				case nameof(ElviZa.Forms.NonMDI.FConfirmationMailGen):
@@ -1984,6 +1985,18 @@ namespace ElviZa.Forms {
 		#region DoCreateStockItemsForAllItemsAndNonEbayTransactions
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void DoCreateStockItemsForAllItemsAndNonEbayTransactions() {
+			// The environment's listings without a stock item get one (or the one of their SKU), the transactions of its orders theirs.
+			ResultsetFields l_ItemFields = new ResultsetFields(1), l_OrderFields = new ResultsetFields(1);
+			l_ItemFields.DefineField(ItemsFields.ID, 0);
+			l_OrderFields.DefineField(ApOrdersFields.ApAppId, 0);
+			DataTable l_Items = new DataTable(), l_Orders = new DataTable();
+			using (ElviZa.DAL.DatabaseSpecific.DataAccessAdapter l_Adapter = new ElviZa.DAL.DatabaseSpecific.DataAccessAdapter()) {
+				l_Adapter.FetchTypedList(l_ItemFields, l_Items, new RelationPredicateBucket(ItemsFields.EnvironmentID == Global.EbaySessionMgr.EnvId & (ItemsFields.StockItemDBID <= 0 | ItemsFields.StockItemDBID == DBNull.Value)));
+				l_Adapter.FetchTypedList(l_OrderFields, l_Orders, new RelationPredicateBucket(ApOrdersFields.EnvID == Global.EbaySessionMgr.EnvId));
+			}
+			StatusPublisher l_Status = Global.EbayApp?.StatusPublisher;
+			Global.EbaySessionMgr.ItemMgr.CreateStockItemsFromItems(l_Items.Rows.Cast<DataRow>().Select(r => System.Convert.ToInt32(r[0])).ToList(), false, l_Status, -1);
+			Global.EbaySessionMgr.TransactionMgr.CreateStockItemsFromNonEbayTransactions(l_Orders.Rows.Cast<DataRow>().Select(r => System.Convert.ToInt32(r[0])).ToList(), l_Status, -1);
 		}
 		#endregion
 		#region DoShowScheduler
@@ -2649,6 +2662,7 @@ namespace ElviZa.Forms {
 			new Infragistics.Win.UltraWinToolbars.ButtonTool(nameof(DoPublishResources)),
 			new Infragistics.Win.UltraWinToolbars.ButtonTool(nameof(DoApplyCostPricesFromStockItemsToTransactions)),
 			new Infragistics.Win.UltraWinToolbars.ButtonTool(nameof(DoAutoAssignStockItems)),
+			new Infragistics.Win.UltraWinToolbars.ButtonTool(nameof(DoCreateStockItemsForAllItemsAndNonEbayTransactions)),
 			new Infragistics.Win.UltraWinToolbars.ButtonTool(nameof(DoReplaceOldEbayShippingServices)),
 			new Infragistics.Win.UltraWinToolbars.ButtonTool(nameof(GenerateConfirmationMailsAsync)),
 			new Infragistics.Win.UltraWinToolbars.ButtonTool(nameof(ElviZa.Forms.NonMDI.FConfirmationMailGen)),
@@ -2679,16 +2693,16 @@ namespace ElviZa.Forms {
 			nameof(DoCreateNewItemForm), nameof(ShowSyncOptions), nameof(ShowForm_Export),
 			nameof(DoShowAutoExportSettings), nameof(DoShowAutoImportSettings), nameof(DoShowEmailRulesSettings), nameof(DoShowOrderRulesSettings), nameof(DoShowScheduler),
 			nameof(DoUpdateMyEbaySellings), nameof(DoUploadPaidAndShippedStatesToEbay), nameof(DoPublishResources), nameof(DoApplyCostPricesFromStockItemsToTransactions),
-			nameof(DoAutoAssignStockItems), nameof(DoReplaceOldEbayShippingServices), nameof(GenerateConfirmationMailsAsync), nameof(ElviZa.Forms.NonMDI.FConfirmationMailGen),
+			nameof(DoAutoAssignStockItems), nameof(DoCreateStockItemsForAllItemsAndNonEbayTransactions), nameof(DoReplaceOldEbayShippingServices), nameof(GenerateConfirmationMailsAsync), nameof(ElviZa.Forms.NonMDI.FConfirmationMailGen),
 			nameof(DoEditItemParagraphs), nameof(ElviZa.Forms.NonMDI.Item.FEndIdenticalItems), nameof(ElviZa.Forms.NonMDI.Item.FCategoryReplace), nameof(ElviZa.Forms.NonMDI.StockItem.FGPRSData),
 			nameof(ElviZa.Forms.NonMDI.FFeedbackGen), nameof(ElviZa.Forms.NonMDI.AuctionHandling.FOrderFinalCheck), nameof(ElviZa.Forms.NonMDI.Dialogs.FGenerateSupplierOrders), nameof(ElviZa.Forms.NonMDI.Misc.FPrintTemplates2),
 			nameof(ElviZa.Forms.NonMDI.Import.FCustomerImport), nameof(ElviZa.Forms.NonMDI.Import.FOrderImport), nameof(ElviZa.Forms.NonMDI.Import.FTrackingNumberImport), nameof(ElviZa.Forms.NonMDI.Import.FImportCreditNotes),
 			nameof(ElviZa.Common.FormMgr.CreateStartupWizzardForm), nameof(DoStartRemoteMaintainance), nameof(DoOpenUserManager), nameof(DoUserLogout), nameof(ShowHelp), nameof(DoTerminateApplication) });
 			ultraToolbar1.Tools[3].InstanceProps.IsFirstInGroup = true;
 			ultraToolbar1.Tools[8].InstanceProps.IsFirstInGroup = true;
-			ultraToolbar1.Tools[16].InstanceProps.IsFirstInGroup = true;
-			ultraToolbar1.Tools[24].InstanceProps.IsFirstInGroup = true;
-			ultraToolbar1.Tools[28].InstanceProps.IsFirstInGroup = true;
+			ultraToolbar1.Tools[17].InstanceProps.IsFirstInGroup = true;
+			ultraToolbar1.Tools[25].InstanceProps.IsFirstInGroup = true;
+			ultraToolbar1.Tools[29].InstanceProps.IsFirstInGroup = true;
 			this.utbMgr.Toolbars.AddRange(new Infragistics.Win.UltraWinToolbars.UltraToolbar[] {
 			ultraToolbar1});
 			this.utbMgr.AfterToolCloseup += new Infragistics.Win.UltraWinToolbars.ToolDropdownEventHandler(this.utbMgr_AfterToolCloseup);
