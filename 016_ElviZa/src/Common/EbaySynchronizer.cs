@@ -1176,12 +1176,17 @@ namespace ElviZa.Common
                 info.BuyItNowPrice = new AmountType { Value = (double)x_Item.BuyItNowPrice, currencyID = x_Item.Currency, currencyIDSpecified = true };
             if (x_Item.ReservePrice > 0)
                 info.ReservePrice = new AmountType { Value = (double)x_Item.ReservePrice, currencyID = x_Item.Currency, currencyIDSpecified = true };
+            info.Regulatory = MapToGPSRRegulatoryType(x_Item, x_StockItem, x_ApiContext, x_Sph);
             return new eBay.Service.SDK.Integration.Item(x_Item.ID) { ItemInfo = info, SiteID = x_Item.SiteID, EnvironmentDBID = x_Item.EnvironmentID, UserDBID = x_Item.DbUserID };
         }
 
 
         public void InitGPSRDataProcessor(StatusPublisherHelper x_Sph)
         {
+            // The stored GPSR tables (manufacturers, safety documents) and the seller's uploaded documents.
+            _GPSRProcessor = new GPRSDataProcessor(x_Sph ?? new StatusPublisherHelper(new StatusPublisher()));
+            _GPSRProcessor.LoadFromDB(GPRSDataProcessor.GPRSType.Manufacturer);
+            _GPSRProcessor.LoadFromDB(GPRSDataProcessor.GPRSType.SaftyInfos);
         }
 
         private static string ValidateEbayString(string x_text)
@@ -1192,7 +1197,64 @@ namespace ElviZa.Common
         private RegulatoryType MapToGPSRRegulatoryType(ItemsEntity x_Item, StockItemEntity x_StockItem,
             eBay.Service.Core.Sdk.ApiContext x_ApiContext, StatusPublisherHelper x_Sph)
         {
-            return null;
+            // The GPSR data stored for the item's manufacturer, brand and SKU (German entries, as the
+            // description's GPSR block); null when none is stored.
+            if (_GPSRProcessor == null)
+                InitGPSRDataProcessor(x_Sph);
+            List<string> keys = new List<string> { x_Item.Manufacturer, x_StockItem != null ? x_StockItem.Brand : x_Item.PLD_Brand, x_Item.Sku }.Where(k => !string.IsNullOrWhiteSpace(k)).ToList();
+            if (keys.Count == 0)
+                return null;
+            GPRSManufacturer manufacturer = _GPSRProcessor.GetManufacturer(keys, "DEU");
+            GPRSDocument doc = _GPSRProcessor.GetDocument(keys, "DEU");
+            if (manufacturer == null && doc == null)
+                return null;
+
+            RegulatoryType result = new RegulatoryType();
+            if (manufacturer != null)
+            {
+                // The address's first line is the street, its last postal code and city.
+                List<string> lines = manufacturer.Address.Replace("\r\n", "\n").Split('\n').Select(l => l.Trim()).Where(l => l.Length > 0).ToList();
+                result.Manufacturer = new ManufacturerType { CompanyName = manufacturer.Name, Street1 = lines.FirstOrDefault() };
+                if (lines.Count > 2)
+                    result.Manufacturer.Street2 = string.Join(", ", lines.Skip(1).Take(lines.Count - 2));
+                if (lines.Count > 1)
+                {
+                    string[] city = lines.Last().Split(new[] { ' ' }, 2);
+                    if (city.Length == 2 && city[0].Any(char.IsDigit))
+                    {
+                        result.Manufacturer.PostalCode = city[0];
+                        result.Manufacturer.CityName = city[1].Trim();
+                    }
+                    else
+                        result.Manufacturer.CityName = lines.Last();
+                }
+            }
+            if (doc != null)
+            {
+                // Documents by the ID eBay gave their URL on upload (FGPRSData); a URL not uploaded is left out.
+                ElviZa.Helpers.Synchronizers.GPSR.UploadedDocumentContainer uploaded = _GPSRProcessor.GetUploadedDocumentContainer(EbaySessionMgr.EbayConfig.DbUser.User.EBayUser);
+                RegulatoryDocumentTypeCollection documents = new RegulatoryDocumentTypeCollection();
+                foreach (string url in doc.Downloads.Where(d => d.IsValid).SelectMany(d => d.Urls).Where(u => !string.IsNullOrWhiteSpace(u)))
+                {
+                    ElviZa.Helpers.Synchronizers.GPSR.UploadedDocument ud = uploaded.GetUploadedDocument(url);
+                    if (ud != null && !string.IsNullOrEmpty(ud.DocumentID) && !documents.Any(d => d.DocumentID == ud.DocumentID))
+                        documents.Add(new RegulatoryDocumentType { DocumentID = ud.DocumentID });
+                }
+                if (documents.Count > 0)
+                    result.Documents = documents;
+                if (doc.HazmatData != null && (doc.HazmatData.PictogrammCodes?.Count > 0 || doc.HazmatData.Statements?.Count > 0 || !string.IsNullOrWhiteSpace(doc.HazmatData.SignalWord)))
+                    result.Hazmat = new HazmatType { Component = doc.HazmatData.Component, SignalWord = doc.HazmatData.SignalWord, Pictograms = doc.HazmatData.PictogrammCodes?.ToArray(), Statements = doc.HazmatData.Statements?.ToArray() };
+                if (doc.ProductSafetyData != null && doc.ProductSafetyData.Statements?.Count > 0)
+                    result.ProductSafety = new ProductSafetyType { Component = doc.ProductSafetyData.Component, Statements = doc.ProductSafetyData.Statements?.ToArray() };
+                if (doc.EnergyEfficiency != null && !doc.EnergyEfficiency.IsEmpty)
+                    result.EnergyEfficiencyLabel = new EnergyEfficiencyType { ImageDescription = doc.EnergyEfficiency.LabelDescr, ImageURL = doc.EnergyEfficiency.LabelUrl, ProductInformationsheet = doc.EnergyEfficiency.ProductInformationImageUrl };
+                if (doc.RepairScoreResolved != null)
+                {
+                    result.RepairScore = doc.RepairScoreResolved.Value;
+                    result.RepairScoreSpecified = true;
+                }
+            }
+            return result;
         }
 
         private string UploadPictureUrlToEps(string imageurl, eBay.Service.Core.Sdk.ApiContext x_ApiContext, StatusPublisherHelper x_Sph)
@@ -2436,6 +2498,8 @@ namespace ElviZa.Common
             // answered with false and its message, not thrown.
             ItemType item = MapItemEntityToItemType(x_Item, null, ctx, null).ItemInfo;
             item.ItemID = x_Item.ItemID;
+            if (!x_UpdateGPSRData)
+                item.Regulatory = null;
             try
             {
                 if (EbaySessionMgr.ItemMgr.IsFixedPriceFormat(x_Item.ListingType))

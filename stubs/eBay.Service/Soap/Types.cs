@@ -280,6 +280,7 @@ namespace eBay.Service.Core.Soap
         public string SKU { get; set; }
         public int ConditionID { get; set; }
         [System.Xml.Serialization.XmlIgnore] public bool ConditionIDSpecified { get; set; }
+        public RegulatoryType Regulatory { get; set; }
     }
     public class ListingDesignerType
     {
@@ -392,7 +393,45 @@ namespace eBay.Service.Core.Soap
         [System.Xml.Serialization.XmlElement("NameRecommendation")] public NameRecommendationTypeCollection NameRecommendation { get; set; }
     }
     public class RegionDetailsType { }
-    public class RegulatoryType { }
+    /// <summary>The product safety (GPSR) data of a listing: manufacturer, documents, product safety and hazmat labels, energy label, repair score.</summary>
+    public class RegulatoryType
+    {
+        [System.Xml.Serialization.XmlArrayItem("Document")] public RegulatoryDocumentTypeCollection Documents { get; set; }
+        public EnergyEfficiencyType EnergyEfficiencyLabel { get; set; }
+        public HazmatType Hazmat { get; set; }
+        public ManufacturerType Manufacturer { get; set; }
+        public ProductSafetyType ProductSafety { get; set; }
+        public double RepairScore { get; set; }
+        [System.Xml.Serialization.XmlIgnore] public bool RepairScoreSpecified { get; set; }
+    }
+    public class RegulatoryDocumentType { public string DocumentID { get; set; } }
+    public class RegulatoryDocumentTypeCollection : List<RegulatoryDocumentType> { }
+    public class EnergyEfficiencyType
+    {
+        public string ImageDescription { get; set; }
+        public string ImageURL { get; set; }
+        public string ProductInformationsheet { get; set; }
+    }
+    public class HazmatType
+    {
+        public string Component { get; set; }
+        [System.Xml.Serialization.XmlArrayItem("Pictogram")] public StringCollection Pictograms { get; set; }
+        public string SignalWord { get; set; }
+        [System.Xml.Serialization.XmlArrayItem("Statement")] public StringCollection Statements { get; set; }
+    }
+    public class ManufacturerType
+    {
+        public string CityName { get; set; }
+        public string CompanyName { get; set; }
+        public string PostalCode { get; set; }
+        public string Street1 { get; set; }
+        public string Street2 { get; set; }
+    }
+    public class ProductSafetyType
+    {
+        public string Component { get; set; }
+        [System.Xml.Serialization.XmlArrayItem("Statement")] public StringCollection Statements { get; set; }
+    }
     /// <summary>The return options of a site (refund kinds, return periods, who pays the return shipping).</summary>
     public class ReturnPolicyDetailsType
     {

@@ -855,6 +855,7 @@ namespace ElviZa.Controls.Admin {
 
 		private void lnkGPRS_LinkClicked( object sender, Infragistics.Win.FormattedLinkLabel.LinkClickedEventArgs e )
             {
+			ElviZa.Forms.NonMDI.StockItem.FGPRSData.ShowForm( this.FindForm() );
             }
 
 		#region " Dispose "

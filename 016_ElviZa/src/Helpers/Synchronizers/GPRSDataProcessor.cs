@@ -308,7 +308,7 @@ namespace ElviZa.Helpers.Synchronizers
             _Sph.MethodAsync(delegate () { LoadFromDB(x_GprsType, x_ClearExisting); }, 1);
         }
 
-        private void LoadFromDB(GPRSType x_GprsType, Boolean x_ClearExisting = true)
+        internal void LoadFromDB(GPRSType x_GprsType, Boolean x_ClearExisting = true)
         {
             try
             {

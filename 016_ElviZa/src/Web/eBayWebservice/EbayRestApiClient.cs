@@ -108,16 +108,37 @@ namespace ElviZa.Web.eBayWebservice
             return response.XmlResponse.DocumentElement?.SelectSingleNode("username")?.InnerText;
         }
 
-        private EbayRestApiResponse Get(string x_Url, string x_Token)
+        /// <summary>
+        /// Has the media interface take the document at x_Url (its type and languages as eBay names them); the ID
+        /// eBay gives it, or null with eBay's message in x_Error.
+        /// </summary>
+        public string CreateDocumentFromUrl(string x_DocumentType, string x_Url, List<string> x_Languages, out string x_Error)
+        {
+            string body = Newtonsoft.Json.JsonConvert.SerializeObject(new { documentType = x_DocumentType, documentUrl = x_Url, languages = x_Languages });
+            EbayRestApiResponse response = Get(BaseUrl.Replace("://api.", "://apim.") + "commerce/media/v1_beta/document/create_document_from_url", AccessToken, body);
+            string id = (int)response.StatusCode < 300 && response.XmlResponse != null ? new EbayRestApiResponse.DocumentResponseParser(response.XmlResponse).GetDocumentID() : null;
+            x_Error = id == null ? (response.ErrorMessage ?? response.ApiLongMessage ?? response.ApiShortMessage ?? response.StatusCode.ToString()) : null;
+            return id;
+        }
+
+        /// <summary>GET x_Url; with x_Body, POST it as JSON.</summary>
+        private EbayRestApiResponse Get(string x_Url, string x_Token, string x_Body = null)
         {
             EbayRestApiResponse response = new EbayRestApiResponse();
             HttpWebRequest request = (HttpWebRequest)WebRequest.Create(x_Url);
-            request.Method = "GET";
+            request.Method = x_Body == null ? "GET" : "POST";
             request.Accept = "application/json";
             request.Headers.Add("Authorization", "Bearer " + x_Token);
             request.Headers.Add("X-EBAY-C-MARKETPLACE-ID", "EBAY_DE");
             try
             {
+                if (x_Body != null)
+                {
+                    request.ContentType = "application/json";
+                    byte[] bytes = System.Text.Encoding.UTF8.GetBytes(x_Body);
+                    using (Stream stream = request.GetRequestStream())
+                        stream.Write(bytes, 0, bytes.Length);
+                }
                 using (HttpWebResponse webResponse = (HttpWebResponse)request.GetResponse())
                     Init(response, webResponse);
             }

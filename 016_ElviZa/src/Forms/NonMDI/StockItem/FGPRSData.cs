@@ -311,8 +311,7 @@ namespace ElviZa.Forms.NonMDI.StockItem
 
 		private void UploadDocumentsAsync(StatusPublisherHelper x_Sph)
 		{
-			// Only shows and hides the progress control; the outer catch reports errors other than
-			// those the inner catch already swallows.
+			// Shows the progress control while UploadDocuments runs; the outer catch reports its errors.
 			System.Threading.Tasks.Task t = System.Threading.Tasks.Task.Factory.StartNew(() =>
 			{
 				try
@@ -328,6 +327,8 @@ namespace ElviZa.Forms.NonMDI.StockItem
 					catch
 					{
 					}
+
+					UploadDocuments(x_Sph);
 				}
 				catch(Exception ex)
 				{
@@ -351,6 +352,37 @@ namespace ElviZa.Forms.NonMDI.StockItem
 
 		private void UploadDocuments(StatusPublisherHelper x_Sph)
 		{
+			// The documents of the stored safety table not uploaded yet go to eBay's media interface by their
+			// URL; the IDs eBay gives are kept by URL for the seller, whose listings send them with their GPSR data.
+			_GprsDataProcessor.LoadFromDB(GPRSDataProcessor.GPRSType.SaftyInfos);
+			ElviZa.Helpers.Synchronizers.GPSR.UploadedDocumentContainer uploaded = _GprsDataProcessor.GetUploadedDocumentContainer(Global.EbaySessionMgr.EbayConfig.DbUser.User.EBayUser);
+			if (_EbayRestApiClient == null)
+			{
+				_EbayRestApiClient = Global.EbayApp.CreateRestClient();
+			}
+
+			foreach (DocumentUploadMetadata doc in _GprsDataProcessor.GetDocumentsForEBayUpload().Values)
+			{
+				if (uploaded.ContainsUrl(doc.Url))
+				{
+					continue;
+				}
+
+				string error;
+				string documentID = _EbayRestApiClient.CreateDocumentFromUrl(doc.DocumentType, doc.Url, doc.Languages.ConvertAll(l => l == "ENG" ? "ENGLISH" : "GERMAN"), out error);
+				if (documentID != null)
+				{
+					uploaded.Add(new ElviZa.Helpers.Synchronizers.GPSR.UploadedDocument { Url = doc.Url, DocumentID = documentID });
+					x_Sph.InsertStatusMessage(string.Format(" -> {0}: {1}", doc.Url, documentID));
+				}
+				else
+				{
+					x_Sph.InsertStatusMessage(string.Format("ERROR: {0}: {1}", doc.Url, error));
+				}
+			}
+
+			uploaded.Save();
+			x_Sph.StatusBarUpdate("GPSR document upload finished.");
 		}
 
 
