@@ -194,6 +194,10 @@ namespace ElviZa
             {
                 splash.Close();
             }
+            // The startup wizard, once the start has made the main window (a user logged in), until the user chooses not to see it again.
+            if (Forms.FMdiMain.GetInstance(true) != null && !Properties.Settings.Default.Forms_FStartupWizzard_DontShowWizzard)
+                using (Forms.NonMDI.FStartupWizzard wizard = Common.FormMgr.CreateStartupWizzardForm(EbaySessionMgr))
+                    wizard.ShowDialog();
         }
         #endregion
 

@@ -28,6 +28,8 @@ namespace ElviZa.Tests.App
 		public Assembly Program;
 		public ElviZa.BLL.Managers.EbaySessionManager Session;
 		public Form Main;
+		/// <summary>The startup wizard opened during the start (its don't-show setting unset); it is closed at once.</summary>
+		public bool WizardOpened;
 		private readonly string _Home = Path.Combine(Path.GetTempPath(), "elviza-start-" + Guid.NewGuid().ToString("N"));
 		private readonly string _OldConfig = Environment.GetEnvironmentVariable("XDG_CONFIG_HOME"), _OldData = Environment.GetEnvironmentVariable("XDG_DATA_HOME");
 		private readonly System.Threading.Thread _Thread;
@@ -58,7 +60,17 @@ namespace ElviZa.Tests.App
 					string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ElviZa.exe");
 					Program = Assembly.LoadFrom(File.Exists(exe) ? exe : Path.ChangeExtension(exe, ".dll"));
 					Type global = Program.GetType("ElviZa.Global");
+					EventHandler closeWizard = (sender, e) =>
+					{
+						foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "FStartupWizzard" && f.Visible).ToList())
+						{
+							WizardOpened = true;
+							f.Close();
+						}
+					};
+					Application.Idle += closeWizard;
 					global.GetMethod("ApplicationOnStart").Invoke(null, new object[] { new string[0] });
+					Application.Idle -= closeWizard;
 					Session = (ElviZa.BLL.Managers.EbaySessionManager)global.GetProperty("EbaySessionMgr").GetValue(null);
 					Main = (Form)Program.GetType("ElviZa.Forms.FMdiMain").GetMethod("GetInstance", new[] { typeof(bool) }).Invoke(null, new object[] { true });
 					Application.Idle += (sender, e) => ready.Set();
@@ -118,6 +130,13 @@ namespace ElviZa.Tests.App
 			FbConnection.ClearAllPools();
 			Assert.Contains("<OrderNr>7201</OrderNr>", Request(_Program.Port, "/api/rest/v1/orders/7201", null));
 			Assert.Contains("<OrderNr>7201</OrderNr>", Request(_Program.Port, "/api/rest/v1/orders/7201", null));
+		}
+
+		/// <summary>Job 37: the start opens the startup wizard while its don't-show setting is unset.</summary>
+		[Fact]
+		public void TheStartOpensTheStartupWizard()
+		{
+			Assert.True(_Program.WizardOpened);
 		}
 
 		/// <summary>A save on the main window's thread is stored while the API is served.</summary>
