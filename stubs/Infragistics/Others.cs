@@ -108,6 +108,16 @@ namespace Infragistics.Win.UltraWinExplorerBar
 		public bool Selected { get { return Owner?.SelectedGroup == this; } set { if (value && Owner != null) Owner.SelectedGroup = this; } }
 		public UltraExplorerBarContainerControl Container { get; set; }
 		public GroupSettings Settings { get; } = new GroupSettings();
+		/// <summary>The group's items; a group without a container shows them as buttons that raise the bar's ItemClick.</summary>
+		public List<UltraExplorerBarItem> Items { get; } = new List<UltraExplorerBarItem>();
+	}
+
+	public class UltraExplorerBarItem
+	{
+		public UltraExplorerBarItem() { }
+		public UltraExplorerBarItem(string key) { Key = key; }
+		public string Key { get; set; }
+		public string Text { get; set; }
 	}
 
 	public class UltraExplorerBarGroupsCollection : List<UltraExplorerBarGroup>
@@ -130,6 +140,7 @@ namespace Infragistics.Win.UltraWinExplorerBar
 		public UltraExplorerBarStyle Style { get; set; }
 		public event GroupEventHandler ActiveGroupChanged;
 		public event GroupEventHandler SelectedGroupChanged;
+		public event ItemClickEventHandler ItemClick;
 		public void BeginInit() { }
 		public void EndInit() { Build(); }
 		public UltraExplorerBarGroup SelectedGroup
@@ -150,6 +161,17 @@ namespace Infragistics.Win.UltraWinExplorerBar
 			foreach (var g in Enumerable.Reverse(Groups))
 			{
 				var group = g;
+				if (g.Container == null && g.Items.Count > 0)
+				{
+					g.Container = new UltraExplorerBarContainerControl();
+					foreach (var i in Enumerable.Reverse(g.Items))
+					{
+						var item = i;
+						var ib = new Button { Text = i.Text ?? i.Key, Name = i.Key, Dock = DockStyle.Top, FlatStyle = FlatStyle.Flat, Height = 24 };
+						ib.Click += delegate { ItemClick?.Invoke(this, new ItemEventArgs(item)); };
+						g.Container.Controls.Add(ib);
+					}
+				}
 				var b = new Button { Text = g.Text, Dock = DockStyle.Top, Visible = g.Visible, FlatStyle = FlatStyle.Flat, Height = 28 };
 				b.Click += delegate { SelectedGroup = group; };
 				g.Header = b;
@@ -186,9 +208,10 @@ namespace Infragistics.Win.UltraWinExplorerBar
 	}
 	public class ItemEventArgs : EventArgs
 	{
-		public ItemEventArgs(object item) { Item = item; }
-		public object Item { get; }
+		public ItemEventArgs(UltraExplorerBarItem item) { Item = item; }
+		public UltraExplorerBarItem Item { get; }
 	}
+	public delegate void ItemClickEventHandler(object sender, ItemEventArgs e);
 }
 
 namespace Infragistics.Win.UltraWinStatusBar

@@ -1,4 +1,6 @@
 using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using ElviZa.BLL.Managers;
 using ElviZa.DAL.DatabaseSpecific;
@@ -6,12 +8,14 @@ using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.TypeClasses;
 using ElviZa.Tests.BLL;
 using ElviZa.Tests.DAL;
+using ElviZa.Tests.Jobs;
 using Xunit;
 
 namespace ElviZa.Tests.Forms
 {
 	/// <summary>
-	/// Job 3 from the listing list (FMdiAuctionList as FMdiMain opens it): the selected listing set back to the saved state.
+	/// Job 3 from the listing list (FMdiAuctionList as FMdiMain opens it) through its toolbar's tools: the selected listing set
+	/// back to the saved state; the selected ended listing relisted (eBay's Trading API answers on 127.0.0.1).
 	/// </summary>
 	[Collection(BllTestDatabase.Collection)]
 	public class AuctionList2Tests : IClassFixture<FirebirdDatabase>
@@ -34,10 +38,36 @@ namespace ElviZa.Tests.Forms
 			int selected = NewEndedItem(session, "Zinnbecher");
 			int other = NewEndedItem(session, "Zinnschale");
 
-			AuctionListTests.RunOnSelected(AuctionListTests.Program(), session, list => list.GetType().GetMethod("DoSetItemStateToSavedForSelectedRows", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(list, null), selected);
+			AuctionListTests.RunOnSelected(AuctionListTests.Program(), session, list => AuctionListTests.ClickTool(list, "DoSetItemStateToSavedForSelectedRows"), selected);
 
 			Assert.Equal(ItemStatusTypeCode.ItemDraft, Status(selected));
 			Assert.Equal(ItemStatusTypeCode.ItemEnded, Status(other));
+		}
+
+		[Fact]
+		public void TheRelistToolRunsTheSelectedEndedListingAgainUnderEbaysNewItemId()
+		{
+			EbaySessionManager session = ScheduleTests.NewSession(_db.ConnectionString, "seller-relist-tool", out _);
+			int itemId = CloneTests.NewListedItem(session, "Messingkanne");
+			session.ItemMgr.SetItemStatus(new ArrayList { itemId }, ItemStatusTypeCode.ItemEnded);
+
+			List<string> requests = EbayTradingApiTestServer.Serve(request => "<soap:Envelope xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\"><soap:Body>"
+				+ "<RelistFixedPriceItemResponse xmlns=\"urn:ebay:apis:eBLBaseComponents\"><Ack>Success</Ack><ItemID>110066677788</ItemID></RelistFixedPriceItemResponse></soap:Body></soap:Envelope>", 1, url =>
+			{
+				session.EbayConfig.Environment.ApiServerUrl = url;
+				AuctionListTests.RunOnSelected(AuctionListTests.Program(), session, list => AuctionListTests.ClickTool(list, "DoRelistSelectedRows"), itemId);
+			});
+
+			Assert.Contains("callname=RelistFixedPriceItem", requests.Single());
+			Assert.Contains("<ItemID>110044455511</ItemID>", requests.Single());
+			Assert.Equal(ItemStatusTypeCode.ItemListed, Status(itemId));
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+			{
+				var item = new ItemsEntity(itemId);
+				Assert.True(adapter.FetchEntity(item));
+				Assert.Equal("110066677788", item.ItemID);
+				Assert.Equal("110044455511", item.RelistedItemId);
+			}
 		}
 
 		private static int NewEndedItem(EbaySessionManager x_Session, string x_Title)

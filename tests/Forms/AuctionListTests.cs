@@ -71,10 +71,23 @@ namespace ElviZa.Tests.Forms
 			}
 		}
 
-		/// <summary>Opens the list as FMdiMain does, selects x_Ids and runs the action x_Action on them.</summary>
+		/// <summary>Opens the list as FMdiMain does, selects x_Ids and clicks the list's tool x_Action (keyed by its command) on them.</summary>
 		private static void RunOnSelected(Assembly x_Program, EbaySessionManager x_Session, string x_Action, params int[] x_Ids)
 		{
-			RunOnSelected(x_Program, x_Session, list => list.GetType().GetMethod(x_Action, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(list, null), x_Ids);
+			RunOnSelected(x_Program, x_Session, list => ClickTool(list, x_Action), x_Ids);
+		}
+
+		/// <summary>A click on the list's toolbar tool x_Key: its manager raises ToolClick with that tool.</summary>
+		internal static void ClickTool(Form x_List, string x_Key)
+		{
+			Type type = x_List.GetType();
+			while (type.GetField("tb", BindingFlags.Instance | BindingFlags.NonPublic) == null)
+				type = type.BaseType;
+			var tb = (global::Infragistics.Win.UltraWinToolbars.UltraToolbarsManager)type.GetField("tb", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(x_List);
+			var tool = tb.Tools[x_Key];
+			Assert.NotNull(tool);
+			var click = (Delegate)typeof(global::Infragistics.Win.UltraWinToolbars.UltraToolbarsManager).GetField("ToolClick", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(tb);
+			click.DynamicInvoke(tb, new global::Infragistics.Win.UltraWinToolbars.ToolClickEventArgs(tool, null));
 		}
 
 		/// <summary>Opens the list as FMdiMain does, selects x_Ids and runs x_Action on the list.</summary>

@@ -30,15 +30,17 @@ namespace ElviZa.Tests.Forms
 
 		/// <summary>
 		/// Opens a new fixed-price item in the form (shown) with a session whose site 77 holds a category with one child; x_Act
-		/// acts on it while x_Dialog's modal dialog, when it shows, is handled (once) by x_OnShown.
+		/// acts on it while x_Dialog's modal dialog, when it shows, is handled (once) by x_OnShown; its Trading API is x_ApiUrl when given.
 		/// </summary>
-		private void RunInItemForm(string x_Dialog, Action<Form> x_OnShown, Action<Form> x_Act)
+		private void RunInItemForm(string x_Dialog, Action<Form> x_OnShown, Action<Form> x_Act, string x_ApiUrl = null)
 		{
 			int sellerId;
 			int envId = EbayTradingApiTestServer.NewSeller(_db.ConnectionString, "seller-catlinks", out sellerId);
 			var config = new EbayConfiguration();
 			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
 				Assert.True(config.LoadBasicConfiguration(envId, adapter));
+			if (x_ApiUrl != null)
+				config.Environment.ApiServerUrl = x_ApiUrl;
 			var session = new EbaySessionManager(null, _db.ConnectionString, config, null);
 			session.CategoryMgr.SaveCategories(new CategoryTypeCollection {
 				new CategoryType { CategoryID = "2000", CategoryName = "Uhren", CategoryLevel = 1, CategoryParentID = new[] { "2000" } },
@@ -102,6 +104,61 @@ namespace ElviZa.Tests.Forms
 
 			Assert.Equal(new[] { "Uhren" }, top);
 			Assert.Equal(new[] { "Tischuhren" }, children);
+			Assert.Equal("2001", shown);
+		}
+
+		[Fact]
+		public void TheTypedTitlesSuggestedCategoryTakenWithOkIsShownInTheSelector()
+		{
+			// The browser's suggestions link asks eBay (a Trading API answer on 127.0.0.1) for the title typed in the form;
+			// FSuggestedCategories' OK takes the selected suggestion, the browser's OK the category it then selects.
+			const string answer = "<soap:Envelope xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\"><soap:Body>"
+				+ "<GetSuggestedCategoriesResponse xmlns=\"urn:ebay:apis:eBLBaseComponents\"><Ack>Success</Ack><CategoryCount>1</CategoryCount>"
+				+ "<SuggestedCategoryArray><SuggestedCategory><Category><CategoryID>2001</CategoryID><CategoryName>Tischuhren</CategoryName>"
+				+ "<CategoryParentID>2000</CategoryParentID><CategoryParentName>Uhren</CategoryParentName></Category>"
+				+ "<PercentItemFound>70</PercentItemFound></SuggestedCategory></SuggestedCategoryArray></GetSuggestedCategoriesResponse></soap:Body></soap:Envelope>";
+			EventHandler suggestions = (s, e) =>
+			{
+				foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+					if (f.Name == "FSuggestedCategories" && f.Visible && f.DialogResult == DialogResult.None)
+					{
+						var grid = (global::Infragistics.Win.UltraWinGrid.UltraGrid)Field(f, "ugCats");
+						grid.Rows[0].Selected = true;
+						((Button)Field(f, "btnOk", f.GetType().BaseType)).PerformClick();
+					}
+			};
+			string shown = null;
+			bool linkClicked = false;
+			var requests = EbayTradingApiTestServer.Serve(request => answer, 1, url =>
+			{
+				Application.Idle += suggestions;
+				try
+				{
+					RunInItemForm("ElviZa.Forms.FCategorySelection", dialog =>
+					{
+						if (linkClicked)
+							return;
+						linkClicked = true;
+						typeof(LinkLabel).GetMethod("OnLinkClicked", Private).Invoke(Field(dialog, "lnkSuggestedCateories"), new object[] { new LinkLabelLinkClickedEventArgs(null) });
+						((Button)Field(dialog, "ok")).PerformClick();
+					}, form =>
+					{
+						((Control)Field(form, "txtTitle")).Text = "Tischuhr Messing";
+						object selector = Field(form, "categorySelector1");
+						((Control)Field(selector, "txtCategoryID")).Controls.OfType<Button>().Single().PerformClick();
+						shown = (string)selector.GetType().GetProperty("CategoryID").GetValue(selector);
+						Assert.True((bool)form.GetType().GetMethod("SaveItemForm", new[] { typeof(bool) }).Invoke(form, new object[] { false }));
+					}, url);
+				}
+				finally
+				{
+					Application.Idle -= suggestions;
+				}
+			});
+
+			string sent = Assert.Single(requests);
+			Assert.Contains("callname=GetSuggestedCategories", sent);
+			Assert.Contains("<Query>Tischuhr Messing</Query>", sent);
 			Assert.Equal("2001", shown);
 		}
 

@@ -20,7 +20,8 @@ namespace ElviZa.Tests.Forms
 {
 	/// <summary>
 	/// Job 2 in the item form (FNewItem as FMdiMain.CreateItemForm opens it, or on a stored item): closing with changes asks to
-	/// save them, "save and new" / "save as template", the fee check (eBay's VerifyAdd*) and relisting an ended listing.
+	/// save them, "save and new" / "save as template", the fee check (eBay's VerifyAdd*), relisting an ended listing, and the
+	/// form's menu: listing refuses what the fields can't send, the pictures item shows the picture pane, whose address is listed.
 	/// </summary>
 	[Collection(BllTestDatabase.Collection)]
 	public class ItemFormTests : IClassFixture<FirebirdDatabase>
@@ -150,6 +151,71 @@ namespace ElviZa.Tests.Forms
 			Assert.Contains("<Title>Wanduhr Messing</Title>", requests.Single());
 			Assert.Equal(0.85m, fee);
 			Assert.Empty(ItemsOf(envId));
+		}
+
+		/// <summary>A click on the form's menu item x_Key (its explorer bar's button of that key).</summary>
+		private static void ClickMenu(Form x_Form, string x_Key)
+		{
+			Func<Control, IEnumerable<Control>> all = null;
+			all = c => c.Controls.Cast<Control>().SelectMany(child => new[] { child }.Concat(all(child)));
+			all((Control)Field(x_Form, "barMenu")).OfType<Button>().Single(b => b.Name == x_Key).PerformClick();
+			Application.DoEvents();
+		}
+
+		[Fact]
+		public void TheMenuRefusesWhatTheFieldsCantSendAndListsTheItemWithItsPicture()
+		{
+			EbaySessionManager session = ScheduleTests.NewSession(_db.ConnectionString, "seller-itemform-menu", out int envId);
+			const string picture = "http://127.0.0.1/pictures/kaminuhr.jpg";
+			int refused = 0;
+			bool paneShown = false;
+			EventHandler idle = (s, e) =>
+			{
+				foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+					if (f.GetType().Name == "MessageBoxForm" && f.Visible && f.DialogResult == DialogResult.None)
+					{
+						refused++;
+						f.DialogResult = DialogResult.OK;
+					}
+			};
+			Application.Idle += idle;
+			List<string> requests;
+			try
+			{
+				requests = EbayTradingApiTestServer.Serve(request => Answer("AddFixedPriceItem", "<ItemID>110088877766</ItemID>"), 1, url =>
+				{
+					session.EbayConfig.Environment.ApiServerUrl = url;
+					RunInItemForm(session, 0, form =>
+					{
+						form.Show();
+						Application.DoEvents();
+						((Control)Field(form, "txtStartPrice")).Text = "zwölf";
+						ClickMenu(form, "DoListItem");
+						((Control)Field(form, "txtTitle")).Text = "Kaminuhr Messing";
+						ClickMenu(form, "DoListItem");
+						((Control)Field(form, "txtStartPrice")).Text = 12.5m.ToString();
+						ClickMenu(form, "pnlPictureControl");
+						paneShown = ((Control)Field(form, "pnlPictureControl")).Visible;
+						((Control)Field(form, "txtPictureUrl")).Text = picture;
+						ClickMenu(form, "DoListItem");
+					});
+				});
+			}
+			finally
+			{
+				Application.Idle -= idle;
+			}
+
+			Assert.Equal(2, refused);
+			Assert.True(paneShown);
+			string sent = requests.Single();
+			Assert.Contains("callname=AddFixedPriceItem", sent);
+			Assert.Contains("<Title>Kaminuhr Messing</Title>", sent);
+			Assert.Contains("<StartPrice currencyID=\"EUR\">12.5</StartPrice>", sent);
+			Assert.Contains("<PictureDetails><PictureURL>" + picture + "</PictureURL></PictureDetails>", sent);
+			ItemsEntity stored = Assert.Single(ItemsOf(envId));
+			Assert.Equal("110088877766", stored.ItemID);
+			Assert.Equal(picture, stored.Pics_PictureURLBasevalue);
 		}
 
 		[Fact]

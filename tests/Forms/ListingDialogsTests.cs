@@ -130,7 +130,7 @@ namespace ElviZa.Tests.Forms
 						closer.Start();
 						// A quit message left in the queue by an earlier test can end the first modal loop at once; a second call shows it again.
 						for (int call = 0; call < 2 && !shown; call++)
-							list.GetType().GetMethod("DoReviseItem", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(list, null);
+							AuctionListTests.ClickTool(list, "DoReviseItem");
 						list.Close();
 					}
 				}

@@ -102,7 +102,7 @@ namespace ElviZa.Tests.Forms
 			Application.Idle += idle;
 			try
 			{
-				AuctionListTests.RunOnSelected(x_Program, x_Session, list => list.GetType().GetMethod(x_Action, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(list, null), x_Ids);
+				AuctionListTests.RunOnSelected(x_Program, x_Session, list => AuctionListTests.ClickTool(list, x_Action), x_Ids);
 			}
 			finally
 			{

@@ -137,7 +137,7 @@ namespace ElviZa.Tests.Jobs
 						closer.Start();
 						// A quit message left in the queue by an earlier test can end the first modal loop at once; a second call shows it again.
 						for (int call = 0; call < 2 && shown.Count == 0; call++)
-							list.GetType().GetMethod("DoEndItem", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(list, null);
+							ElviZa.Tests.Forms.AuctionListTests.ClickTool(list, "DoEndItem");
 						list.Close();
 					}
 				}

@@ -1152,7 +1152,9 @@ namespace ElviZa.Common
         private eBay.Service.SDK.Integration.IItem MapItemEntityToItemType(ItemsEntity x_Item,
             StockItemEntity x_StockItem, eBay.Service.Core.Sdk.ApiContext x_ApiContext, StatusPublisherHelper x_Sph)
         {
-            // The listing as eBay's ItemType: title, categories, format, duration, prices, quantity, site, place.
+            // The listing as eBay's ItemType: title, categories, format, duration, prices, quantity, site, place, and
+            // its stored picture and gallery addresses (its local pictures would first go to eBay's picture service,
+            // whose address is spelled nowhere: UploadPicturesToEps stays empty).
             ItemType info = new ItemType
             {
                 Title = x_Item.Title,
@@ -1177,6 +1179,10 @@ namespace ElviZa.Common
             if (x_Item.ReservePrice > 0)
                 info.ReservePrice = new AmountType { Value = (double)x_Item.ReservePrice, currencyID = x_Item.Currency, currencyIDSpecified = true };
             info.Regulatory = MapToGPSRRegulatoryType(x_Item, x_StockItem, x_ApiContext, x_Sph);
+            StringCollection pictures = new StringCollection(x_Item.Pics_PictureURL.Where(url => !string.IsNullOrEmpty(url)));
+            string gallery = string.IsNullOrEmpty(x_Item.Pics_GalleryURL) ? null : x_Item.Pics_GalleryURL;
+            if (pictures.Count > 0 || gallery != null)
+                info.PictureDetails = new PictureDetailsType { PictureURL = pictures, GalleryURL = gallery };
             return new eBay.Service.SDK.Integration.Item(x_Item.ID) { ItemInfo = info, SiteID = x_Item.SiteID, EnvironmentDBID = x_Item.EnvironmentID, UserDBID = x_Item.DbUserID };
         }
 

@@ -98,6 +98,15 @@ namespace ElviZa.Forms
     private AppStyleManager appStyleManager1;
     private ItemDetails itemDetails1;
 
+    /// <summary>
+    /// The listing commands of the toolbar and the grid's context menu; each tool's key is the name of the method it runs.
+    /// </summary>
+    private static readonly string[] CommandKeys = new string[] { nameof(DoListThisItem), nameof(DoListThisItemNow), nameof(DoNotListThisItem),
+      nameof(DoVerifyThisItem), nameof(DoEditThisItem), nameof(DoImportThisItem), nameof(DoRefreshSelectedItemAsync), nameof(DoReviseItem),
+      nameof(DoEndItem), nameof(DoRelistSelectedRows), nameof(DontRelistSelectedItems), nameof(DoSetScheduleTime), nameof(DoSetDelayedScheduleTime),
+      nameof(DoSetItemStateToSavedForSelectedRows), nameof(CloneSelectedRows), nameof(ChangeItemTypeForSelectedRows),
+      nameof(DoCreateNewItemFromSelectedTemplate), nameof(DoCreateStockItemsForSelectedRows), nameof(DoClearErrors) };
+
     public ElviZa.BLL.Misc.DbLoadItemsOptions DbLoadOptionsResolved
     {
       get
@@ -236,6 +245,11 @@ namespace ElviZa.Forms
       // 
       // tb
       // 
+      foreach (string key in CommandKeys)
+        this.tb.Tools.Add(new Infragistics.Win.UltraWinToolbars.ButtonTool(key));
+      Infragistics.Win.UltraWinToolbars.UltraToolbar commands = new Infragistics.Win.UltraWinToolbars.UltraToolbar(nameof(FMdiAuctionList));
+      commands.Tools.AddToolRange(CommandKeys);
+      this.tb.Toolbars.Add(commands);
       this.tb.ToolClick += new Infragistics.Win.UltraWinToolbars.ToolClickEventHandler(this.tb_ToolClick);
       this.tb.BeforeToolDropdown += new Infragistics.Win.UltraWinToolbars.BeforeToolDropdownEventHandler(this.tb_BeforeToolDropdown);
       // 
@@ -513,6 +527,29 @@ namespace ElviZa.Forms
     #region auction event handlers
     private void tb_ToolClick(object sender, ToolClickEventArgs e)
     {
+      // The tool's key names the command it runs on the selected rows.
+      switch (e.Tool.Key)
+      {
+        case nameof(DoListThisItem): DoListThisItem(); break;
+        case nameof(DoListThisItemNow): DoListThisItemNow(); break;
+        case nameof(DoNotListThisItem): DoNotListThisItem(); break;
+        case nameof(DoVerifyThisItem): DoVerifyThisItem(); break;
+        case nameof(DoEditThisItem): DoEditThisItem(); break;
+        case nameof(DoImportThisItem): DoImportThisItem(); break;
+        case nameof(DoRefreshSelectedItemAsync): DoRefreshSelectedItemAsync(); break;
+        case nameof(DoReviseItem): DoReviseItem(); break;
+        case nameof(DoEndItem): DoEndItem(); break;
+        case nameof(DoRelistSelectedRows): DoRelistSelectedRows(); break;
+        case nameof(DontRelistSelectedItems): DontRelistSelectedItems(); break;
+        case nameof(DoSetScheduleTime): DoSetScheduleTime(); break;
+        case nameof(DoSetDelayedScheduleTime): DoSetDelayedScheduleTime(); break;
+        case nameof(DoSetItemStateToSavedForSelectedRows): DoSetItemStateToSavedForSelectedRows(); break;
+        case nameof(CloneSelectedRows): CloneSelectedRows(); break;
+        case nameof(ChangeItemTypeForSelectedRows): ChangeItemTypeForSelectedRows(); break;
+        case nameof(DoCreateNewItemFromSelectedTemplate): DoCreateNewItemFromSelectedTemplate(); break;
+        case nameof(DoCreateStockItemsForSelectedRows): DoCreateStockItemsForSelectedRows(); break;
+        case nameof(DoClearErrors): DoClearErrors(true); break;
+      }
     }
 
     private void btnOptions_Click(object sender, EventArgs e)
@@ -608,6 +645,10 @@ namespace ElviZa.Forms
     }
     protected override void BeforeShowGridContextMenu(PopupMenuTool menu, UIElement x_Element, ref bool x_bCancel)
     {
+      // The grid's context menu offers the toolbar's listing commands (their clicks come to tb_ToolClick).
+      foreach (string key in CommandKeys)
+        if (!menu.Tools.Exists(key))
+          menu.Tools.AddTool(key);
     }
 
     private void ugLeft_MouseEnterElement(object sender, UIElementEventArgs e)

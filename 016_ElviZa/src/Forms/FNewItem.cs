@@ -614,6 +614,8 @@ namespace ElviZa.Forms {
 			txtBinPrice.Text = _Item.BuyItNowPrice.ToString();
 			txtQuantity.Text = _Item.Quantity.ToString();
 			txtSku.Text = _Item.Sku;
+			txtPictureUrl.Text = _Item.eBayExternalImageUrl;
+			txtGalleryUrl.Text = _Item.Pics_GalleryURL;
 			InitializeComboBoxes_ListingDuration(_Item.Duration);
 			txtError.Text = _Item.ErrorMessage;
 			CleanModified();
@@ -647,8 +649,9 @@ namespace ElviZa.Forms {
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void InitializeComponent()
 		{
-			// The item's main data (title, categories, prices, quantity, duration, SKU, start) and eBay's message;
-			// the other panes' controls are not made.
+			// The item's main data (title, categories, prices, quantity, duration, SKU, start), its picture pane (picture and
+			// gallery addresses, shown by the menu's pictures item) and eBay's message, with the command menu on the left; the
+			// other panes' controls are not made.
 			this.components = new System.ComponentModel.Container();
 			this.txtTitle = new CommonControls.UltraTextEditorEx();
 			this.txtItemSubtitle = new CommonControls.UltraTextEditorEx();
@@ -666,16 +669,40 @@ namespace ElviZa.Forms {
 			foreach (Control ctrl in new Control[] { this.txtTitle, this.txtItemSubtitle, this.txtStartPrice, this.txtBinPrice, this.txtQuantity, this.txtSku })
 				ctrl.TextChanged += new System.EventHandler(this.FormDataChanged);
 			this.cboDuration.ValueChanged += new System.EventHandler(this.FormDataChanged);
+			this.txtTitle.TextChanged += new System.EventHandler(this.txtTitle_TextChanged);
+			this.pnlPictureControl = new Panel();
+			this.txtPictureUrl = new CommonControls.UltraTextEditorEx();
+			this.txtGalleryUrl = new CommonControls.UltraTextEditorEx();
+			foreach (Control ctrl in new Control[] { this.txtGalleryUrl, this.txtPictureUrl })
+			{
+				ctrl.Dock = DockStyle.Top;
+				ctrl.TextChanged += new System.EventHandler(this.FormDataChanged);
+				this.pnlPictureControl.Controls.Add(ctrl);
+			}
+			this.pnlPictureControl.Name = "pnlPictureControl";
+			this.pnlPictureControl.Dock = DockStyle.Top;
+			this.pnlPictureControl.Height = this.txtPictureUrl.Height + this.txtGalleryUrl.Height;
+			this.pnlPictureControl.Visible = false;
+			this.barMenu = new Infragistics.Win.UltraWinExplorerBar.UltraExplorerBar();
+			Infragistics.Win.UltraWinExplorerBar.UltraExplorerBarGroup commands = new Infragistics.Win.UltraWinExplorerBar.UltraExplorerBarGroup(nameof(barMenu));
+			foreach (string key in new string[] { nameof(DoListItem), nameof(DoSaveItem), nameof(DoSaveItemAndNew), nameof(DoSaveItemAsTemplate), nameof(DoCalcFees),
+				nameof(DoRelistItem), nameof(DoSelectScheduleTime), nameof(pnlPictureControl), nameof(DoEditAttributes) })
+				commands.Items.Add(new Infragistics.Win.UltraWinExplorerBar.UltraExplorerBarItem(key));
+			this.barMenu.Groups.AddRange(new Infragistics.Win.UltraWinExplorerBar.UltraExplorerBarGroup[] { commands });
+			this.barMenu.Dock = DockStyle.Left;
+			this.barMenu.Name = "barMenu";
+			this.barMenu.ItemClick += new Infragistics.Win.UltraWinExplorerBar.ItemClickEventHandler(this.barMenu_ItemClick);
 			this.txtError = new CommonControls.UltraTextEditorEx();
 			this.txtError.ReadOnly = true;
 			this.txtError.Multiline = true;
 			this.txtError.Dock = DockStyle.Fill;
 			this.Controls.Add(this.txtError);
-			foreach (Control ctrl in new Control[] { this.lblScheduleTime, this.lnkScheduleTime, this.txtSku, this.cboDuration, this.txtQuantity, this.txtBinPrice, this.txtStartPrice, this.categorySelector2, this.categorySelector1, this.txtItemSubtitle, this.txtTitle })
+			foreach (Control ctrl in new Control[] { this.pnlPictureControl, this.lblScheduleTime, this.lnkScheduleTime, this.txtSku, this.cboDuration, this.txtQuantity, this.txtBinPrice, this.txtStartPrice, this.categorySelector2, this.categorySelector1, this.txtItemSubtitle, this.txtTitle })
 			{
 				ctrl.Dock = DockStyle.Top;
 				this.Controls.Add(ctrl);
 			}
+			this.Controls.Add(this.barMenu);
 			this.ClientSize = new System.Drawing.Size(600, 400);
 			this.Name = "FNewItem";
 			this.Closing += new System.ComponentModel.CancelEventHandler(this.FNewItem_Closing);
@@ -799,6 +826,8 @@ namespace ElviZa.Forms {
 			if (cboDuration.Value is ListingDurationCodeType duration)
 				item.Duration = duration;
 			item.Sku = txtSku.Text;
+			item.eBayExternalImageUrl = txtPictureUrl.Text;
+			item.Pics_GalleryURL = txtGalleryUrl.Text;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -850,6 +879,10 @@ namespace ElviZa.Forms {
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void ActivatePanel(string panelKey)
 		{
+			// The pane of that name is shown and takes the focus.
+			Control panel = Controls[panelKey];
+			panel.Visible = true;
+			panel.SelectNextControl(null, true, true, true, false);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -944,7 +977,9 @@ namespace ElviZa.Forms {
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void UpdateGui_ItemTitle()
 		{
-
+			// The typed title is the one the category selectors ask eBay's suggestions for.
+			categorySelector1.Init(categorySelector1.SiteCode, categorySelector1.CategoryID, txtTitle.Text);
+			categorySelector2.Init(categorySelector2.SiteCode, categorySelector2.CategoryID, txtTitle.Text);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1143,6 +1178,7 @@ namespace ElviZa.Forms {
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void txtTitle_TextChanged(object sender, EventArgs e)
 		{
+			UpdateGui_ItemTitle();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1203,7 +1239,37 @@ namespace ElviZa.Forms {
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void barMenu_ItemClick(object sender,Infragistics.Win.UltraWinExplorerBar.ItemEventArgs e)
 		{
-
+			// The menu's items are keyed by the command they run (the pictures item by its pane).
+			switch (e.Item.Key)
+			{
+				case nameof(DoListItem):
+					DoListItem();
+					break;
+				case nameof(DoSaveItem):
+					DoSaveItem(false);
+					break;
+				case nameof(DoSaveItemAndNew):
+					DoSaveItemAndNew();
+					break;
+				case nameof(DoSaveItemAsTemplate):
+					DoSaveItemAsTemplate();
+					break;
+				case nameof(DoCalcFees):
+					DoCalcFees();
+					break;
+				case nameof(DoRelistItem):
+					DoRelistItem();
+					break;
+				case nameof(DoSelectScheduleTime):
+					DoSelectScheduleTime();
+					break;
+				case nameof(pnlPictureControl):
+					ActivatePanel(e.Item.Key);
+					break;
+				case nameof(DoEditAttributes):
+					DoEditAttributes(false);
+					break;
+			}
 		}
 		#endregion ' BAR MENU EVENTS '
 
@@ -1235,8 +1301,8 @@ namespace ElviZa.Forms {
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void DoListItem()
 		{
-			// Saved first, then listed on eBay; the stored answer (listed, or eBay's refusal) shows on the form.
-			if (!SaveItemForm(false))
+			// Checked and saved first, then listed on eBay; the stored answer (listed, or eBay's refusal) shows on the form.
+			if (!CheckItemAndReport() || !SaveItemForm(false))
 				return;
 			new ElviZa.Common.EbaySynchronizer(Global.EbaySessionMgr).ListPendingItemsToEBay(ElviZa.Common.EbaySynchronizer.ListPendingItemsType.List, new List<int> { _Item.ID });
 			_Item = Global.EbaySessionMgr.ItemMgr.LoadItem(_Item.ID, ElviZa.BLL.IntegrationLibrary.LoadItemOptions.None);
@@ -1247,8 +1313,8 @@ namespace ElviZa.Forms {
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void DoRelistItem()
 		{
-			// Saved, then the ended listing runs again on eBay (as the item list relists); the stored answer shows on the form.
-			if (!SaveItemForm(false))
+			// Checked and saved, then the ended listing runs again on eBay (as the item list relists); the stored answer shows on the form.
+			if (!CheckItemAndReport() || !SaveItemForm(false))
 				return;
 			new ElviZa.Common.EbaySynchronizer(Global.EbaySessionMgr).ListPendingItemsToEBay(ElviZa.Common.EbaySynchronizer.ListPendingItemsType.Relist, new List<int> { _Item.ID });
 			_Item = Global.EbaySessionMgr.ItemMgr.LoadItem(_Item.ID, ElviZa.BLL.IntegrationLibrary.LoadItemOptions.None);
@@ -1258,7 +1324,9 @@ namespace ElviZa.Forms {
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void DoCalcFees()
 		{
-			// eBay's fees for the item as entered; a refusal shows eBay's message below the controls.
+			// eBay's fees for the item as entered (once checked); a refusal shows eBay's message below the controls.
+			if (!CheckItemAndReport())
+				return;
 			GetFees();
 			txtError.Text = _Item.ErrorMessage;
 		}
@@ -1287,7 +1355,21 @@ namespace ElviZa.Forms {
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public bool CheckItem(ref string x_sReport)
-		{ return true;
+		{
+			// What the form's fields can't send: no title, a start price, buy-it-now price or quantity that is no number (an
+			// empty buy-it-now price is none). The program's texts for these faults are blank: the report gets none.
+			return !(string.IsNullOrWhiteSpace(txtTitle.Text) || !decimal.TryParse(txtStartPrice.Text, out _)
+				|| (txtBinPrice.Text.Length > 0 && !decimal.TryParse(txtBinPrice.Text, out _)) || !int.TryParse(txtQuantity.Text, out _));
+		}
+
+		/// <summary>CheckItem; a refusal shows its report.</summary>
+		private bool CheckItemAndReport()
+		{
+			string report = string.Empty;
+			if (CheckItem(ref report))
+				return true;
+			MessageBox.Show(this, report, Config.Vars.MsgboxTitle, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+			return false;
 		}
 
 
@@ -1334,7 +1416,14 @@ namespace ElviZa.Forms {
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void DoEditAttributes(bool x_ReturnPolicy)
 		{
-
+			// The item specifics dialog (its return policy page when asked) on the form's values; OK leaves its values on
+			// the item, which the form saves with it.
+			UpdateFormToItem(_Item, false);
+			if (_fItemAttributes == null)
+				_fItemAttributes = new FItemAttributesSimple();
+			_fItemAttributes.Init(_Item, x_ReturnPolicy, _Cf, _bReadOnly);
+			if (_fItemAttributes.ShowDialog(this) == DialogResult.OK)
+				_bChanged = true;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -245,6 +245,7 @@ namespace eBay.Service.Core.Soap
         public string PartnerName { get; set; }
         public BuyerPaymentMethodCodeTypeCollection PaymentMethods { get; set; }
         public string PayPalEmailAddress { get; set; }
+        public PictureDetailsType PictureDetails { get; set; }
         public bool PrivateListing { get; set; }
         [System.Xml.Serialization.XmlIgnore] public bool PrivateListingSpecified { get; set; }
         public ProductListingDetailsType ProductListingDetails { get; set; }
@@ -363,6 +364,11 @@ namespace eBay.Service.Core.Soap
     public class PaymentOptionDetailsType { }
     public class PaymentTransactionType { }
     public class PictureDetails { }
+    public class PictureDetailsType
+    {
+        public string GalleryURL { get; set; }
+        [System.Xml.Serialization.XmlElement("PictureURL")] public StringCollection PictureURL { get; set; }
+    }
     public class ProductListingDetailsType
     {
         public StringCollection Copyright { get; set; }

@@ -91,7 +91,7 @@ namespace ElviZa.Controls.Items
         private void txtCategoryID_EditorButtonClick(object sender, EditorButtonEventArgs e)
         {
             // The category browser on the selector's category; the id chosen with OK (else the shown one) is shown.
-            _CategoryID = ElviZa.Forms.FCategorySelection.ShowCategoryForm(this, CategoryID, _SiteCode, _ItemTitle);
+            _CategoryID = ElviZa.Forms.FCategorySelection.ShowCategoryForm(this, CategoryID, _SiteCode, ItemTitle);
             txtCategoryID.Text = _CategoryID;
         }
 
@@ -198,7 +198,7 @@ namespace ElviZa.Controls.Items
         {
             get
             {
-                return null;
+                return _ItemTitle;
             }
         }
         #endregion

@@ -100,6 +100,7 @@ namespace ElviZa.Forms.NonMDI
             this.ugCats.TabIndex = 1;
             this.ugCats.AfterSelectChange += new Infragistics.Win.UltraWinGrid.AfterSelectChangeEventHandler(this.ugCats_AfterSelectChange);
             this.ugCats.DoubleClickRow += new Infragistics.Win.UltraWinGrid.DoubleClickRowEventHandler(this.ugCats_DoubleClickRow);
+            this.btnOk.Click += new System.EventHandler(this.btnOk_Click);
             // 
             // FSuggestedCategories
             // 
@@ -194,7 +195,10 @@ namespace ElviZa.Forms.NonMDI
 
 		private void btnOk_Click(object sender, System.EventArgs e)
 		{
-
+			// OK takes the selected suggestion (else the active row's); with none the dialog returns no category.
+			UltraGridRow row = ugCats.Selected.Rows.Count > 0 ? ugCats.Selected.Rows[0] : ugCats.ActiveRow;
+			if (row != null)
+				_LastSelectedCategoryId = (string)row.Cells[SuggestedCategoiresColumns.CategoryID].Value;
 		}
 
 		private void btnCancel_Click(object sender, System.EventArgs e)

@@ -650,17 +650,20 @@ namespace ElviZa.BLL.Managers
         public ApOrdersEntity CreateOrder(ApOrdersEntity x_ExistingOrder, EntityCollection<TransactionsEntity> x_AvailableSales, int x_BuyerDbId)
         {
             // The sales go into the existing order, or into a new order of the buyer for the first sale's seller
-            // account and shipping address (with the next order number when a session is there); its amounts are
-            // then those of all its sales: items, shipping and handling, adjustments.
+            // account, shipping address and buyer's eBay user id (with the next order number when a session is there),
+            // in the new-orders folder; its amounts are then those of all its sales: items, shipping and handling,
+            // adjustments. Sales paid on eBay make it paid (their latest paid time, the amount they paid).
             ApOrdersEntity order = x_ExistingOrder;
             if (order == null)
             {
                 TransactionsEntity first = x_AvailableSales[0];
                 order = CreateNewOrder(OrderTypeCode.Unknown, _EbaySessionManager != null, first.DbUserID);
                 order.BuyerDbID = x_BuyerDbId;
+                order.BuyerUserId = first.BuyerID;
                 order.EnvID = first.EnvironmentID;
                 order.ShippingAddressID = first.ShippingAddressID;
                 order.ExternalRefCode = first.ExternalOrderID;
+                order.Folder = (int)AuctionFolders.OfflineOrders_New;
             }
             foreach (TransactionsEntity sale in x_AvailableSales.ToList())
             {
@@ -672,6 +675,13 @@ namespace ElviZa.BLL.Managers
             order.AdjustmentAmount = GetSumOfAdjustmentAmounts(order.Transactions);
             order.ShippingCost = order.Transactions.Sum(s => s.ShippingHandlingCosts);
             order.TotalCost = order.SubTotal + order.ShippingCost + order.AdjustmentAmount;
+            List<TransactionsEntity> paidSales = order.Transactions.Where(s => s.SellerPaidDate > DateTime.MinValue).ToList();
+            if (paidSales.Count > 0)
+            {
+                order.AppPaid = true;
+                order.AppPaymentReceived = paidSales.Max(s => s.SellerPaidDate);
+                order.AmountPaid = paidSales.Sum(s => s.AmountPaid);
+            }
             return order;
         }
 
