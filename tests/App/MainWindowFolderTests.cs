@@ -29,7 +29,7 @@ namespace ElviZa.Tests.App
 		static readonly MethodInfo OnMouseDown = typeof(Control).GetMethod("OnMouseDown", BindingFlags.Instance | BindingFlags.NonPublic);
 
 		/// <summary>The tab of the tree selected and a left click on the folder's node, as the user does it.</summary>
-		static Form Click(Form x_Main, string x_Tab, string x_Tree, string x_FolderKey)
+		internal static Form Click(Form x_Main, string x_Tab, string x_Tree, string x_FolderKey)
 		{
 			Type mainType = x_Main.GetType();
 			var tabs = (global::Infragistics.Win.UltraWinTabControl.UltraTabControl)mainType.GetField("tabMainMenu", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(x_Main);

@@ -15,8 +15,8 @@ using Xunit;
 namespace ElviZa.Tests.Forms
 {
 	/// <summary>
-	/// Job 21 (member messages): FMemberMessageDetails (program assembly, Xvfb) shows a stored buyer question (subject,
-	/// sender, body), and
+	/// Job 21 (member messages): the main window's unanswered messages folder lists a stored buyer question, whose double
+	/// click opens FMemberMessageDetails (program assembly, Xvfb) showing it (subject, sender, body), and
 	/// "answer all" stores the typed answer with its options as the question's one pending reply (its save and its send
 	/// each store it; the second replaces the first), which the member-message task sends to eBay
 	/// (MemberMessageManager.LoadPendingMessages).
@@ -56,31 +56,57 @@ namespace ElviZa.Tests.Forms
 			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
 				Assert.True(adapter.SaveEntity(question, true));
 
-			using (var form = (Form)Activator.CreateInstance(program.GetType("ElviZa.Forms.NonMDI.Details.FMemberMessageDetails", true)))
-			using (var closer = new Timer { Interval = 100 })
+			// The main window's unanswered messages folder lists the question; its double click opens it.
+			string subject = null, sender = null, body = null;
+			bool boxShown = false, answered = false;
+			EventHandler idle = (s, e) =>
 			{
+				Form form = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Name == "FMemberMessageDetails" && f.Visible);
+				if (form == null || answered)
+					return;
+				answered = true;
 				var details = (Control)form.GetType().GetField("memberMessageDetails1", Private).GetValue(form);
-				details.GetType().GetMethod("Init", new[] { typeof(int) }).Invoke(details, new object[] { question.ID });
-				Assert.Equal(question.Subject, ((Control)details.GetType().GetField("lblSubject", Private).GetValue(details)).Text);
-				Assert.Equal("Von: buyer@localhost", ((Control)details.GetType().GetField("lblMsgSender", Private).GetValue(details)).Text);
-				Assert.Equal("Geht das?", ((Control)details.GetType().GetField("txtBody", Private).GetValue(details)).Text);
-
-				((Control)details.GetType().GetField("txtAnswer", Private).GetValue(details)).Text = "Ja, nach Wien gerne.";
-				((global::Infragistics.Win.UltraWinEditors.UltraCheckEditor)details.GetType().GetField("chkDisplayToPublic", Private).GetValue(details)).Checked = false;
+				Func<string, Control> field = name => (Control)details.GetType().GetField(name, Private).GetValue(details);
+				subject = field("lblSubject").Text;
+				sender = field("lblMsgSender").Text;
+				body = field("txtBody").Text;
+				field("txtAnswer").Text = "Ja, nach Wien gerne.";
+				((global::Infragistics.Win.UltraWinEditors.UltraCheckEditor)field("chkDisplayToPublic")).Checked = false;
 				// the confirmation box is closed as soon as it shows
-				bool boxShown = false;
-				closer.Tick += (s, e) =>
+				using (var closer = new Timer { Interval = 100 })
 				{
-					foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f != form).ToList())
+					closer.Tick += (s2, e2) =>
 					{
-						boxShown = true;
-						open.Close();
-					}
-				};
-				closer.Start();
-				details.GetType().GetMethod("btnSendAll_Click", Private).Invoke(details, new object[] { null, EventArgs.Empty });
-				Assert.True(boxShown);
+						foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f != form && !f.IsMdiContainer && !f.IsMdiChild).ToList())
+						{
+							boxShown = true;
+							open.Close();
+						}
+					};
+					closer.Start();
+					details.GetType().GetMethod("btnSendAll_Click", Private).Invoke(details, new object[] { null, EventArgs.Empty });
+				}
+				form.Close();
+			};
+			Application.Idle += idle;
+			try
+			{
+				using (var main = (Form)Activator.CreateInstance(program.GetType("ElviZa.Forms.FMdiMain"), true))
+				{
+					Form view = ElviZa.Tests.App.MainWindowFolderTests.Click(main, "Listings", "tvEbay", nameof(ElviZa.Config.AuctionFolders.Messages_Unanswered));
+					var grid = (global::Infragistics.Win.UltraWinGrid.UltraGrid)view.GetType().BaseType.BaseType.GetField("ugLeft", Private).GetValue(view);
+					var row = grid.Rows.Single(r => ((MemberMessageEntity)r.ListObject).ID == question.ID);
+					view.GetType().BaseType.GetMethod("ugLeft_DoubleClickRow", Private).Invoke(view, new object[] { grid, new global::Infragistics.Win.UltraWinGrid.DoubleClickRowEventArgs(row) });
+				}
 			}
+			finally
+			{
+				Application.Idle -= idle;
+			}
+			Assert.Equal(question.Subject, subject);
+			Assert.Equal("Von: buyer@localhost", sender);
+			Assert.Equal("Geht das?", body);
+			Assert.True(boxShown);
 
 			var pending = new MemberMessageManager(null).LoadPendingMessages().Cast<MemberMessageEntity>().Where(m => m.ParentMsgDBID == question.ID).ToList();
 			MemberMessageEntity answer = Assert.Single(pending);
