@@ -52,11 +52,35 @@ namespace ElviZa.BLL
 		}
 
 		/// <summary>
-		/// No editor of an auto export stands in this tree (FMdiMain's DoShowAutoExportSettings is
-		/// empty in the first commit): nothing opens.
+		/// Opens the auto export's editor (FAutoExportSettingsEditor); x_Save adds a setting the list does not hold
+		/// yet to the application settings once the editor is left with OK.
 		/// </summary>
 		public static void OpenAutoSalesExportEditor(ISettingListItem x_Setting, bool x_Save)
 		{
+			AutoExportSetting l_Setting = (AutoExportSetting)x_Setting;
+			if (ElviZa.Forms.NonMDI.Edit.FAutoExportSettingsEditor.ShowForm(System.Windows.Forms.Form.ActiveForm, l_Setting) == System.Windows.Forms.DialogResult.OK
+				&& x_Save && !GetAutoSalesExports().Contains(l_Setting))
+				GetAutoSalesExports().Add(l_Setting);
+		}
+
+		/// <summary>
+		/// The plugin settings of the auto export: those it holds, else those kept with the application settings
+		/// (TypeSpecificSettingsBase, read as the plugin's settings type); null when it has none.
+		/// </summary>
+		public static object GetTypeSpecificSettings(AutoExportSetting x_Setting, ElviZa.Modules.AutoExport.IAutoExportPlugin x_Plugin)
+		{
+			if (x_Setting.TypeSpecificSettings == null && !string.IsNullOrEmpty(x_Setting.TypeSpecificSettingsBase))
+				x_Setting.TypeSpecificSettings = Utils.DataManipulation.SerializeHelper.FromString(System.Text.Encoding.UTF8.GetString(System.Convert.FromBase64String(x_Setting.TypeSpecificSettingsBase)), x_Plugin.CreateEmptySetting().GetType());
+			return x_Setting.TypeSpecificSettings;
+		}
+
+		/// <summary>
+		/// Gives the auto export its plugin settings, kept with the application settings as Base64 coded XML.
+		/// </summary>
+		public static void SetTypeSpecificSettings(AutoExportSetting x_Setting, object x_Settings)
+		{
+			x_Setting.TypeSpecificSettings = x_Settings;
+			x_Setting.TypeSpecificSettingsBase = x_Settings == null ? string.Empty : System.Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes(Utils.DataManipulation.SerializeHelper.ToString(x_Settings)));
 		}
 
 		public static void DeleteAutoSalesExport(AutoExportSetting x_Setting)

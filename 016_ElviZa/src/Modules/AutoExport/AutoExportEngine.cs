@@ -158,7 +158,7 @@ namespace ElviZa.Modules.AutoExport {
                 x_Sph.AddStatus(StatusPublisherResult.Information, "Process started.");
 
                 IAutoExportPlugin x_Plugin = this._Plugins[x_PluginKey];
-                x_Plugin.Settings = x_Setting.TypeSpecificSettings;
+                x_Plugin.Settings = ElviZa.BLL.BL_AutoSalesExport.GetTypeSpecificSettings(x_Setting, x_Plugin);
                 x_Plugin.DoExport(x_Helper);
 
                 x_Helper.UpdateStatus("Process finished.");
