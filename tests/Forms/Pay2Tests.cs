@@ -12,7 +12,8 @@ namespace ElviZa.Tests.Forms
 {
 	/// <summary>
 	/// Issue 13's settings screens (program assembly, Xvfb): the PayPal API settings list shows the stored
-	/// settings ("PayPalApiSettings") on Load; a new one is stored once saved from its editor, and Remove
+	/// settings ("PayPalApiSettings") on Load; a new one is stored once its editor (PayPalApiSettingsEditor in a
+	/// dialog) is left with OK, with what was typed there, and Remove
 	/// takes one out of the store at once.
 	/// </summary>
 	public class Pay2Tests
@@ -48,12 +49,27 @@ namespace ElviZa.Tests.Forms
 					IntPtr handle = view.Handle; // Mono's list view keeps a selection only once it has a handle
 					Assert.Equal("api-user", ((PayPalApiSetting)view.Items.Cast<global::Infragistics.Win.UltraWinListView.UltraListViewItem>().Single().Tag).Username);
 
-					// Add: listed, not yet stored; Edit (the add's new item is selected) stores it.
+					// Add: listed, not yet stored; Edit (the add's new item is selected) opens it in its editor, whose OK stores it.
 					editorType.GetMethod("btnAdd_Click", Private).Invoke(editor, new object[] { editor, EventArgs.Empty });
 					Assert.Equal(2, view.Items.Count);
 					Assert.Single(Stored());
-					editorType.GetMethod("btnEdit_Click", Private).Invoke(editor, new object[] { editor, EventArgs.Empty });
+					Type editorPane = ProgramType("ElviZa.Controls.Admin.PayPalApiSettingsEditor");
+					using (var timer = new Timer { Interval = 200 })
+					{
+						timer.Tick += (s, e) =>
+						{
+							Form open = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Controls.Cast<Control>().Any(x => x.GetType() == editorPane));
+							if (open == null)
+								return;
+							timer.Stop();
+							((Control)editorPane.GetField("txtPayPalApiUsername", Private).GetValue(open.Controls.Cast<Control>().First(x => x.GetType() == editorPane))).Text = "api-user-2";
+							((Button)ProgramType("ElviZa.Forms.FBaseDialog").GetField("btnOk", Private).GetValue(open)).PerformClick();
+						};
+						timer.Start();
+						editorType.GetMethod("btnEdit_Click", Private).Invoke(editor, new object[] { editor, EventArgs.Empty });
+					}
 					Assert.Equal(2, Stored().Count);
+					Assert.Contains("api-user-2", Stored().Select(s => s.Username));
 
 					view.SelectedItems.Clear();
 					view.SelectedItems.Add(view.Items.Cast<global::Infragistics.Win.UltraWinListView.UltraListViewItem>().First());

@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Generic;
 using System.Windows.Forms;
+using ElviZa.Config;
 using ElviZa.Config.Data;
 
 namespace ElviZa.Controls.Admin {
@@ -83,15 +85,39 @@ namespace ElviZa.Controls.Admin {
 
 		private void ListingSettings_Load(object sender, EventArgs e)
 		{
+			DoDataBinding();
 		}
 		#endregion
 
 		#region " Databinding "
 		/// <summary>
-		/// Connects the checkboxes and text editors on this page to the listing settings data.
+		/// Connects the checkboxes and text editors on this page to the listing settings data: each shows
+		/// the setting of its name and stores what the user changes (SettingsPaneValues).
 		/// </summary>
 		private void DoDataBinding()
 		{
+			SettingsPaneValues.Bind(new List<KeyValuePair<Control, string>>
+			{
+				SettingsPaneValues.Of(chkAutoRelistImmediately, nameof(SettingsListItemScheduler.AutoRelistImmediately)),
+				SettingsPaneValues.Of(chkAlwaysRelistIfPossible, nameof(SettingsListItemScheduler.AlwaysRelistWhenPossible)),
+				SettingsPaneValues.Of(chkAutoRelistAll_OnlyWithSameTitle, nameof(SettingsListItemScheduler.AutoRelistAll_OnlyWhenSameTitle)),
+				SettingsPaneValues.Of(chkAutoRelistAll_OnlyWithSameOptions, nameof(SettingsListItemScheduler.AutoRelistAll_OnlyWhenSameOptions)),
+				SettingsPaneValues.Of(chkAutoRelistAll_OnlyWithSamePriceGroup, nameof(SettingsListItemScheduler.AutoRelistAll_OnlyWhenSamePriceGroup)),
+				SettingsPaneValues.Of(chkAllowReservePriceForAllCategories, nameof(SettingsListItemScheduler.AllowReservePriceForAllCategories)),
+				SettingsPaneValues.Of(chkAllowBestOfferForAllCategories, nameof(SettingsListItemScheduler.AllowBestOfferForAllCategories)),
+				SettingsPaneValues.Of(txtAbortReviseItemAfterXErrors, nameof(SettingsListItemScheduler.CancleReviseItemAfterXErrors)),
+				SettingsPaneValues.Of(chkUseGeneralConditions, nameof(SettingsListItemScheduler.AlwaysUseGeneralItemConditions)),
+				SettingsPaneValues.Of(chkUploadEbayVariationInAlphabeticalOrder, nameof(Behaviour.UploadEbayVariationInAlphabeticalOrder)),
+				SettingsPaneValues.Of(chkAlwaysPublishResourcesBeforeListingItems, nameof(Behaviour.AlwaysPublishResourceBeforeListItems)),
+				SettingsPaneValues.Of(chkAlwaysSaveImagesFromDbToDiscBeforePublishingResources, nameof(Behaviour.AlwaysSaveImagesFromDbToDiscBeforePublishResoures)),
+				SettingsPaneValues.Of(txtItemImportLookbackDays, nameof(Behaviour.ImportItemsLookBackDays)),
+				SettingsPaneValues.Of(txtItemImportLookForwardDays, nameof(Behaviour.ImportItemsLookForwardDays)),
+				SettingsPaneValues.Of(chkDontImportEpsImages, nameof(Behaviour.DontImportEpsImages)),
+				SettingsPaneValues.Of(chkProcessPayPalPaymentsAlsoViaEbayApi, nameof(SettingsOrders.ProccessPayPalPaymentsAlsoViaEbayAPI)),
+				SettingsPaneValues.Of(chkDontCombineOrdersWithOrderNr, nameof(SettingsOrders.DontCombineOrdersWithInvoiceNr)),
+				SettingsPaneValues.Of(txtCombineOrdersWithinXDays, nameof(Behaviour.CombineOrdersForXDays)),
+				SettingsPaneValues.Of(chkLogEbayApi, nameof(Behaviour.LogEbayApiAccess)),
+			});
 		}
 		#endregion
 
@@ -383,6 +409,9 @@ namespace ElviZa.Controls.Admin {
 		/// </summary>
 		protected override void Dispose( bool disposing )
 		{
+			if (disposing && (components != null))
+				components.Dispose();
+			base.Dispose(disposing);
 		}
 		#endregion
 	}

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using Utils;
 using static Utils.Data;
 using Utils.Forms;
@@ -781,6 +782,7 @@ namespace ElviZa.Controls.Admin {
         /// </summary>
         private void chkShippingNoteHandlingEnabled_CheckedChanged( object sender, EventArgs e )
             {
+			UpdateGUI_ShippingNoteControlsEnabled();
             }
 
         /// <summary>
@@ -789,6 +791,11 @@ namespace ElviZa.Controls.Admin {
         /// </summary>
         private void UpdateGUI_ShippingNoteControlsEnabled()
             {
+			bool l_Enabled = chkShippingNoteHandlingEnabled.Checked;
+			chkAutoGenerateShippingNotes.Enabled = l_Enabled;
+			filterAutoGenerateShippingNotes.Enabled = l_Enabled;
+			chkAutoApproveShippingNotes.Enabled = l_Enabled;
+			neMaxWeightPerShippingParcel.Enabled = l_Enabled;
             }
 
         /// <summary>
@@ -831,6 +838,18 @@ namespace ElviZa.Controls.Admin {
 		/// </summary>
 		private void OrderSettings_Load( object sender, EventArgs e )
             {
+			_Loading = true;
+			try
+				{
+				foreach (ElviZa.Config.OrderSummaryOptionsCodeType l_Option in Enum.GetValues(typeof(ElviZa.Config.OrderSummaryOptionsCodeType)))
+					cboOderSummaryOptions.Items.Add(l_Option, l_Option.ToString());
+				DoDataBinding();
+				UpdateGUI_ShippingNoteControlsEnabled();
+				}
+			finally
+				{
+				_Loading = false;
+				}
             }
 		#endregion
 
@@ -840,6 +859,65 @@ namespace ElviZa.Controls.Admin {
 		/// </summary>
 		private void DoDataBinding()
             {
+			SettingsPaneValues.Show(Editors);
+            }
+
+		/// <summary>
+		/// The editors with the settings (Behaviour, SettingsOrders) they show and Save stores.
+		/// </summary>
+		private List<KeyValuePair<Control, string>> Editors
+            {
+			get
+				{
+				return new List<KeyValuePair<Control, string>>
+					{
+					SettingsPaneValues.Of(cboOderSummaryOptions, nameof(ElviZa.Config.SettingsOrders.OrderSummaryOptions)),
+					SettingsPaneValues.Of(chkAutoApproveAllNewOrders, nameof(ElviZa.Config.Behaviour.AutoApproveAllNewOrders)),
+					SettingsPaneValues.Of(chkAutoApproveAllNewOrdersWithClearShippingCosts, nameof(ElviZa.Config.Behaviour.AutoApproveAllNewOrdersWithClearShippingCosts)),
+					SettingsPaneValues.Of(chkAutoApproveAllNewOrdersWithClearShippingCostsAndMultipleItems, nameof(ElviZa.Config.Behaviour.AutoApproveAllNewOrdersWithClearShippingCostsAndMultipleItems)),
+					SettingsPaneValues.Of(chkAutoApproveOrdersOnlyWhenShipToSpecifiedCountries, nameof(ElviZa.Config.Behaviour.AutoApproveAllNewOrdersOnlyIfShipToSpecifiedCountry)),
+					SettingsPaneValues.Of(txtAutoApproveOrdersOnlyWhenShipToSpecifiedCountries, nameof(ElviZa.Config.Behaviour.AutoApproveAllNewOrdersOnlyIfShipToCountry)),
+					SettingsPaneValues.Of(chkDontAutoApproveOrderWithEmptySellerVatID, nameof(ElviZa.Config.SettingsOrders.DontAutoApproveOrderWithEmptySellerVatID)),
+					SettingsPaneValues.Of(chkSetPaymentDateWhenManuallyMarkedAsPaid, nameof(ElviZa.Config.Behaviour.SetPaymentDateWhenManualMarkAsPaid)),
+					SettingsPaneValues.Of(chkAssignInvoiceNrOnlyForPaidOrders, nameof(ElviZa.Config.SettingsOrders.GenerateInvoiceNrAfterPayment)),
+					SettingsPaneValues.Of(chkSetInvoiceDateWhenMarkedAsPaid, nameof(ElviZa.Config.SettingsOrders.SetInvoiceDateWhenMarkedAsPaid)),
+					SettingsPaneValues.Of(chkSetOrderDateWhenMarkedAsPaid, nameof(ElviZa.Config.SettingsOrders.SetOrderDateWhenMarkedAsPaid)),
+					SettingsPaneValues.Of(chkIgnoreOldPaymentsForAutoAssignPayments, nameof(ElviZa.Config.SettingsOrders.IgnoreOldPaymentsForAutoAssignPayments)),
+					SettingsPaneValues.Of(chkAssignInvoiceNumberForReadyForShippingOrders, nameof(ElviZa.Config.SettingsOrders.AssignInvoiceNrForReadyForShippingOrders)),
+					SettingsPaneValues.Of(chkAssignInvoiceNrForEPOSOrders, nameof(ElviZa.Config.SettingsOrders.AssignInvoiceNrForPOSOrders)),
+					SettingsPaneValues.Of(chkAssignInvoiceNrBeforePrintInvoice, nameof(ElviZa.Config.SettingsOrders.AssignInvoiceNrBeforePrintInvoice)),
+					SettingsPaneValues.Of(chkSetInvoiceDateToNowWhenInvoiceNrIsAssigned, nameof(ElviZa.Config.SettingsOrders.SetInvoiceDateToNowWhenInvoiceNrIsAssigned)),
+					SettingsPaneValues.Of(chkShowDifferingPaypalAddressHint, nameof(ElviZa.Config.SettingsOrders.ShowDifferingPaypalAddressHint)),
+					SettingsPaneValues.Of(chkAssignPaypalAddressAsShippingAddresOnPaymentAssignment, nameof(ElviZa.Config.SettingsOrders.AssignPaypalAddressAsShippingAddresOnPaymentAssignment)),
+					SettingsPaneValues.Of(chkPayPalAssignment_ProcessOnlyPayPalOrders, nameof(ElviZa.Config.SettingsOrders.AssignPayPalPaymentsOnlyToPayPalOrders)),
+					SettingsPaneValues.Of(chkUpdateOrderSummaryOnSaveOrder, nameof(ElviZa.Config.SettingsOrders.UpdateOrderSummaryOnSaveOrder)),
+					SettingsPaneValues.Of(chkValidateShippingAddressIsDHLCodeable, nameof(ElviZa.Config.SettingsOrders.ValidateShippingAddressIsDHLCodeable)),
+					SettingsPaneValues.Of(chkDontSetReadyForShippingIfShippingAddressIsInvalid, nameof(ElviZa.Config.SettingsOrders.DontSetReadyForShippingIfShippingAddressIsInvalid)),
+					SettingsPaneValues.Of(chkAllowCreateCrediteNoteForOrderIfNoInvoiceExists, nameof(ElviZa.Config.SettingsOrders.AllowCreateCrediteNoteForOrderIfNoInvoiceExists)),
+					SettingsPaneValues.Of(chkAllowOrderSplittingIfInvoiceExists, nameof(ElviZa.Config.SettingsOrders.AllowOrderSplittingIfInvoiceExists)),
+					SettingsPaneValues.Of(chkLockOrderAfterCommitInFinalCheck, nameof(ElviZa.Config.SettingsOrders.LockOrderAfterCommitInFinalCheck)),
+					SettingsPaneValues.Of(chkAllowCommitNotPaidOrdersInFinalCheck, nameof(ElviZa.Config.SettingsOrders.AllowCommitNotPaidOrdersInFinalCheck)),
+					SettingsPaneValues.Of(chkCheckShippingLabelNeededInFinalCheck, nameof(ElviZa.Config.SettingsOrders.CheckShippingLabelNeededInFinalCheck)),
+					SettingsPaneValues.Of(chkSetShippedAfterCommitInFinalCheck, nameof(ElviZa.Config.SettingsOrders.SetShippedAfterCommitInFinalCheck)),
+					SettingsPaneValues.Of(chkShowObsoleteSalesView, nameof(ElviZa.Config.SettingsOrders.ShowObsoleteSalesView)),
+					SettingsPaneValues.Of(chkShowOrdersFromAllSellerAccounts, "ShowOrdersFromAllSellerAccounts"),
+					SettingsPaneValues.Of(chkAssignShippingTaxFromMainService, nameof(ElviZa.Config.Behaviour.AssignShippingTaxFromMainService)),
+					SettingsPaneValues.Of(chkUseClearPriceOnRemoveVat, nameof(ElviZa.Config.Behaviour.UseClearPriceOnRemoveVatFromNonEuOrders)),
+					SettingsPaneValues.Of(chkRemoveVatIfShippingAddressIsNotInEU, nameof(ElviZa.Config.Behaviour.RemoveVatFromNonEuOrders)),
+					SettingsPaneValues.Of(txtPdfFilenamePattern, nameof(ElviZa.Config.Behaviour.PdfFilenamePattern)),
+					SettingsPaneValues.Of(chkOpenDestFolderAfterSavePdf, nameof(ElviZa.Config.Behaviour.OpenDestFolderAfterSavePdf)),
+					SettingsPaneValues.Of(chkNewOrderShowDBUserSelector, nameof(ElviZa.Config.Behaviour.NewOrderShowDBUserSelector)),
+					SettingsPaneValues.Of(chkUseEmailForBuyerOrderStatistics, nameof(ElviZa.Config.Behaviour.UseEmailForBuyerOrderStatistics)),
+					SettingsPaneValues.Of(chkAutoTrimStockItemProductCodes, nameof(ElviZa.Config.Behaviour.AutoTrimStockItemProductCodes)),
+					SettingsPaneValues.Of(chkAssignStockItemsByItemTitle, nameof(ElviZa.Config.Behaviour.AssignStockItemsByItemTitle)),
+					SettingsPaneValues.Of(chkAssignStockItemsBySku, nameof(ElviZa.Config.Behaviour.AssignStockItemsByItemSku)),
+					SettingsPaneValues.Of(chkGenerateNextStepDocumentsForReturnedOrders, nameof(ElviZa.Config.Behaviour.GenerateNextStepDocumentsForReturnedOrders)),
+					SettingsPaneValues.Of(chkShippingNoteHandlingEnabled, nameof(ElviZa.Config.Behaviour.ShippingNoteHandlingEnabled)),
+					SettingsPaneValues.Of(chkAutoGenerateShippingNotes, nameof(ElviZa.Config.Behaviour.AutoGenerateShippingNotes)),
+					SettingsPaneValues.Of(chkAutoApproveShippingNotes, nameof(ElviZa.Config.Behaviour.AutoApproveShippingNotes)),
+					SettingsPaneValues.Of(neMaxWeightPerShippingParcel, nameof(ElviZa.Config.SettingsOrders.MaxWeightPerShippingParcel)),
+					};
+				}
             }
 		#endregion
 
@@ -849,6 +927,7 @@ namespace ElviZa.Controls.Admin {
 		/// </summary>
 		public void Save()
             {
+			SettingsPaneValues.Store(Editors);
             }
 
 		#endregion
@@ -864,6 +943,9 @@ namespace ElviZa.Controls.Admin {
 		/// </summary>
 		protected override void Dispose( bool disposing )
             {
+			if (disposing && (components != null))
+				components.Dispose();
+			base.Dispose(disposing);
             }
 		#endregion
 

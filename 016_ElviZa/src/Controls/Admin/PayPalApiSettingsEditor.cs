@@ -15,19 +15,17 @@ namespace ElviZa.Controls.Admin {
         [Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public PayPalApiSetting Setting
             {
-            // Returns default(PayPalApiSetting), so callers get the type's default value, not
-            // _Settings.
             get
                 {
-                return default(PayPalApiSetting);
-                
+                return _Settings;
                 }
             
-            // Incoming value is not stored, so reading Setting back does not return what was
-            // assigned.
+            // A page already loaded shows the new setting at once.
             set
                 {
-                
+                _Settings = value;
+                if (Created)
+                    DoDataBinding();
                 }
             }
 		#endregion
@@ -161,10 +159,24 @@ namespace ElviZa.Controls.Admin {
 		/// </summary>
 		private void PayPalApiSettings_Load(object sender, System.EventArgs e)
             {
+			DoDataBinding();
             }
 
+		/// <summary>
+		/// Binds the fields to the setting's properties (each change written back at once); none is
+		/// bound while there is no setting.
+		/// </summary>
 		private void DoDataBinding()
             {
+			foreach (Control l_Control in new Control[] { txtDisplayText, txtPayPalApiUsername, txtPayPalApiPassword, txtPayPalApiSignature, chkAktive })
+				l_Control.DataBindings.Clear();
+			if (_Settings == null)
+				return;
+			txtDisplayText.DataBindings.Add("Text", _Settings, nameof(PayPalApiSetting.DisplayText), false, DataSourceUpdateMode.OnPropertyChanged);
+			txtPayPalApiUsername.DataBindings.Add("Text", _Settings, nameof(PayPalApiSetting.Username), false, DataSourceUpdateMode.OnPropertyChanged);
+			txtPayPalApiPassword.DataBindings.Add("Text", _Settings, nameof(PayPalApiSetting.Password), false, DataSourceUpdateMode.OnPropertyChanged);
+			txtPayPalApiSignature.DataBindings.Add("Text", _Settings, nameof(PayPalApiSetting.Signature), false, DataSourceUpdateMode.OnPropertyChanged);
+			chkAktive.CheckedBind(_Settings, nameof(PayPalApiSetting.Active));
 			}
 			
 		#region " Dispose "
@@ -173,6 +185,9 @@ namespace ElviZa.Controls.Admin {
 		/// </summary>
 		protected override void Dispose( bool disposing )
 			{
+			if (disposing && (components != null))
+				components.Dispose();
+			base.Dispose(disposing);
 			}
 		#endregion
 	}

@@ -61,13 +61,24 @@ namespace ElviZa.BLL
 		}
 
 		/// <summary>
-		/// The editor of one setting, PayPalApiSettingsEditor, is hollow in the first commit (its
-		/// Setting keeps nothing), so nothing opens; x_Save stores the setting as it is.
+		/// Opens a copy of the setting in its editor (PayPalApiSettingsEditor in a dialog); OK takes the
+		/// edited values into the setting and, with x_Save, stores it.
 		/// </summary>
 		public static void OpenPayPalApiSettingsEditor(ISettingListItem x_Setting, bool x_Save)
 		{
+			PayPalApiSetting l_Setting = (PayPalApiSetting)x_Setting;
+			PayPalApiSetting l_Copy = new PayPalApiSetting(l_Setting);
+			using (ElviZa.Forms.FBaseDialog l_Dialog = new ElviZa.Forms.FBaseDialog())
+			{
+				ElviZa.Controls.Admin.PayPalApiSettingsEditor l_Editor = new ElviZa.Controls.Admin.PayPalApiSettingsEditor { Dock = System.Windows.Forms.DockStyle.Fill, Setting = l_Copy };
+				l_Dialog.Controls.Add(l_Editor);
+				l_Editor.BringToFront();
+				if (l_Dialog.ShowDialog() != System.Windows.Forms.DialogResult.OK)
+					return;
+			}
+			l_Setting.CopyFrom(l_Copy);
 			if (x_Save)
-				SavePayPalApiSettings((PayPalApiSetting)x_Setting);
+				SavePayPalApiSettings(l_Setting);
 		}
 
 		private static void SavePayPalApiSettings(PayPalApiSetting x_Setting)

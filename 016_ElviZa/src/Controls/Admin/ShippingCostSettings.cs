@@ -1,6 +1,8 @@
 using Utils.Controls;
 using System;
+using System.Collections.Generic;
 using System.Windows.Forms;
+using ElviZa.Config;
 using ElviZa.Config.Data;
 using ElviZa.BLL.Managers;
 using ElviZa.Controls.SaleHandling;
@@ -259,6 +261,23 @@ namespace ElviZa.Controls.Admin {
 		#endregion
 		
 		private void shippingCostSettings_Load(object sender, System.EventArgs e) {	
+			SettingsPaneValues.Show(Editors);
+		}
+
+		/// <summary>
+		/// The editors with the order settings (SettingsOrders) they show and Save stores.
+		/// </summary>
+		private List<KeyValuePair<Control, string>> Editors {
+			get {
+				return new List<KeyValuePair<Control, string>> {
+					SettingsPaneValues.Of(chkUseDefaultShippingCosts, nameof(SettingsOrders.UseDefaultShippingCosts)),
+					SettingsPaneValues.Of(txtDefaultShippingCosts, nameof(SettingsOrders.DefaultShippingCosts)),
+					SettingsPaneValues.Of(txtDefaultAdditionalShippingcosts, nameof(SettingsOrders.DefaultAdditionalShippingCosts)),
+					SettingsPaneValues.Of(chkAlwaysApplyShippingDiscount, nameof(SettingsOrders.AlwaysApplyShippingDiscount)),
+					SettingsPaneValues.Of(txtMaxPackageWeightForOrders, nameof(SettingsOrders.MaxPackageWeightInKgForOrders)),
+					SettingsPaneValues.Of(txtShippingCostCategoryMaxCount, nameof(SettingsOrders.ShippingCostCategoryDataMaxCount)),
+				};
+			}
 		}
 
 		/// <summary>
@@ -279,7 +298,7 @@ namespace ElviZa.Controls.Admin {
         /// Public so the host can write the page back when the user saves.
         /// </summary>
         public void Save() {
-
+			SettingsPaneValues.Store(Editors);
 		}
 		#endregion
 
@@ -288,6 +307,9 @@ namespace ElviZa.Controls.Admin {
 		/// Override of the UserControl disposal hook.
 		/// </summary>
 		protected override void Dispose( bool disposing ) {
+			if (disposing && (components != null))
+				components.Dispose();
+			base.Dispose(disposing);
 		}
 		#endregion
 	}

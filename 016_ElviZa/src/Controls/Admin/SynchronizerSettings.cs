@@ -23,6 +23,11 @@ namespace ElviZa.Controls.Admin {
         /// </summary>
         private int _DefaultDbUserID;
 
+        /// <summary>
+        /// The synchronizer settings the page edits: a copy of the stored ones, which Save stores.
+        /// </summary>
+        private List<SynchronizerSetting> _SynchronizerSettings;
+
         private void InitializeComponent()
             {
                 this.components = new System.ComponentModel.Container();
@@ -75,6 +80,7 @@ namespace ElviZa.Controls.Admin {
 		/// </summary>
 		public void Init(BLL.Managers.EbaySessionManager x_Esm = null, int x_DefaultDbUserID = -1)
             {
+			_DefaultDbUserID = x_DefaultDbUserID;
             }
 		#endregion
 
@@ -105,6 +111,8 @@ namespace ElviZa.Controls.Admin {
 		/// <param name="e"></param>
         private void settingListEditor1_AddSetting(object sender, AddSettingEventArgs e)
             {
+			// A new setting of its own key, for the user Init was given.
+			e.Item = new SynchronizerSetting { DBUserID = _DefaultDbUserID };
             }
 		#endregion
 
@@ -114,6 +122,8 @@ namespace ElviZa.Controls.Admin {
 		/// </summary>
         private void SynchronizerSettings_Load(object sender, System.EventArgs e)
             {
+			_SynchronizerSettings = new List<SynchronizerSetting>(ElviZa.Helpers.Synchronizers.Amazon.AppendSynchLog.Instance.SynchronizerSettings);
+			settingListEditor1.Init(_SynchronizerSettings);
             }
 		#endregion
 
@@ -123,6 +133,12 @@ namespace ElviZa.Controls.Admin {
 		/// </summary>
 		public void Save()
             {
+			if (_SynchronizerSettings == null)
+				return;
+			List<SynchronizerSetting> l_Stored = ElviZa.Helpers.Synchronizers.Amazon.AppendSynchLog.Instance.SynchronizerSettings;
+			l_Stored.Clear();
+			l_Stored.AddRange(_SynchronizerSettings);
+			ElviZa.Helpers.Synchronizers.Amazon.AppendSynchLog.Instance.Save();
             }
 		#endregion
 
@@ -142,6 +158,9 @@ namespace ElviZa.Controls.Admin {
 		/// </summary>
 		protected override void Dispose( bool disposing )
 			{
+			if (disposing && (components != null))
+				components.Dispose();
+			base.Dispose(disposing);
 			}
 		#endregion
         }
