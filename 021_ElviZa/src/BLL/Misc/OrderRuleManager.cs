@@ -6,8 +6,8 @@ namespace ElviZa.BLL.Misc
     public static class OrderRuleManager
     {
         /// <summary>
-        /// The result of a test run of the stored rule with the ID. This generation stores order rules nowhere
-        /// (no table, no settings list holds OrderRuleSetting), so no rule is found and the result is empty.
+        /// The result of a test run of the stored rule with the ID (the rules are kept under the setting "OrderRules").
+        /// The tree holds no run of a rule (EbayTasks.Task_ProcessIntervalOrderRules is empty too), so the result is empty.
         /// </summary>
         public static string TestRun(int x_OrderRuleID)
         {
