@@ -63,7 +63,7 @@ namespace ElviZa.Tests.App
 			}
 		}
 
-		static ToolStripItem Tool(Control x_Parent, string x_Key)
+		internal static ToolStripItem Tool(Control x_Parent, string x_Key)
 		{
 			foreach (Control c in x_Parent.Controls)
 			{

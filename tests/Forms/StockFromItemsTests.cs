@@ -1,7 +1,11 @@
+using System;
 using System.Reflection;
+using System.Windows.Forms;
 using ElviZa.BLL.Managers;
 using ElviZa.DAL.DatabaseSpecific;
 using ElviZa.DAL.EntityClasses;
+using ElviZa.DAL.TypeClasses;
+using ElviZa.Tests.App;
 using ElviZa.Tests.BLL;
 using ElviZa.Tests.DAL;
 using Xunit;
@@ -10,7 +14,8 @@ namespace ElviZa.Tests.Forms
 {
 	/// <summary>
 	/// Job 1 from the listing list (FMdiAuctionList as FMdiMain opens it): the selected listings get stock items made
-	/// of them and are linked to them; a listing that has one already gets no second.
+	/// of them and are linked to them; a listing that has one already gets no second. The main window's tool does the
+	/// same for the order lines that are no eBay sales.
 	/// </summary>
 	[Collection(BllTestDatabase.Collection)]
 	public class StockFromItemsTests : IClassFixture<FirebirdDatabase>
@@ -58,6 +63,55 @@ namespace ElviZa.Tests.Forms
 				Assert.Equal("Zinnkrug", stockItem.Title);
 				Assert.Equal(24.5m, stockItem.SalesPrice);
 				Assert.Equal(3, stockItem.Stock);
+			}
+		}
+
+		[Fact]
+		public void TheMainWindowsToolLinksTheNonEbayOrderLinesToTheStockItemOfTheirSkuOrANewOne()
+		{
+			EbaySessionManager session;
+			int known, imported, manual, ebay;
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+			{
+				var env = new EnvironmentEntity { Name = "Production", ApiServerUrl = "http://127.0.0.1/", LastSiteId = 77 };
+				adapter.SaveEntity(env, true);
+				var config = new EbayConfiguration();
+				Assert.True(config.LoadBasicConfiguration(env.ID, adapter));
+				session = new EbaySessionManager(null, _db.ConnectionString, config, null);
+				var stockItem = new StockItemEntity { EnvID = env.ID, RefCode = "LV-7", Title = "Leuchter" };
+				adapter.SaveEntity(stockItem, true);
+				known = stockItem.ID;
+				var order = new ApOrdersEntity { OrderNr = "9101", BuyerDbID = 1, DbUserID = 1, EnvID = env.ID };
+				adapter.SaveEntity(order, true);
+				Func<TransactionSourceTypeCode, string, string, int> line = (source, sku, title) =>
+				{
+					var trans = new TransactionsEntity { OrderDBID = order.ApAppId, SourceType = source, Sku = sku, ItemTitle = title, TransactionPrice = 9.9m, CurrencyBasevalue = "EUR", QuantityPurchased = 1, EnvironmentID = env.ID, SiteID = 77 };
+					adapter.SaveEntity(trans, true);
+					return trans.ID;
+				};
+				imported = line(TransactionSourceTypeCode.Import, "LV-7", "Leuchter");
+				manual = line(TransactionSourceTypeCode.Manual, "ST-3", "Stövchen");
+				ebay = line(TransactionSourceTypeCode.Ebay, "EB-1", "Krug");
+			}
+			Assembly program = AuctionListTests.Program();
+			PropertyInfo global = program.GetType("ElviZa.Global").GetProperty("EbaySessionMgr");
+			object before = global.GetValue(null);
+			try
+			{
+				global.SetValue(null, session);
+				using (var main = (Form)Activator.CreateInstance(program.GetType("ElviZa.Forms.FMdiMain"), true))
+					MainWindowCommandsTests.Tool(main, "DoCreateStockItemsForAllItemsAndNonEbayTransactions").PerformClick();
+			}
+			finally { global.SetValue(null, before); }
+
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+			{
+				Func<int, TransactionsEntity> reload = id => { var t = new TransactionsEntity(id); Assert.True(adapter.FetchEntity(t)); return t; };
+				Assert.Equal(known, reload(imported).StockItemDBID);
+				var made = new StockItemEntity(reload(manual).StockItemDBID);
+				Assert.True(adapter.FetchEntity(made));
+				Assert.Equal(new object[] { "ST-3", "Stövchen", 9.9m, "EUR" }, new object[] { made.RefCode, made.Title, made.SalesPrice, made.CurrencyCode });
+				Assert.True(reload(ebay).StockItemDBID <= 0);
 			}
 		}
 	}

@@ -467,7 +467,35 @@ namespace ElviZa.BLL.Managers
         [MethodImpl(MethodImplOptions.NoInlining)]
         public int CreateStockItemsFromNonEbayTransactions(List<int> x_OrderDBIDs, StatusPublisher x_StatusPublisher, int x_LogId)
         {
-            return 0;
+            // Each transaction of the orders that is no eBay sale and has no stock item is linked to the one stock item of
+            // its SKU, else to a new one made of its SKU, title, price and currency. Returns the number made.
+            int created = 0;
+            int i = 0;
+            EntityCollection<TransactionsEntity> transactions = new EntityCollection<TransactionsEntity>();
+            using (ElviZa.DAL.DatabaseSpecific.DataAccessAdapter adapter = new ElviZa.DAL.DatabaseSpecific.DataAccessAdapter())
+            {
+                adapter.FetchEntityCollection(transactions, new RelationPredicateBucket(TransactionsFields.OrderDBID == x_OrderDBIDs));
+                foreach (TransactionsEntity trans in transactions)
+                {
+                    if (trans.SourceType != TransactionSourceTypeCode.Ebay && trans.StockItemDBID <= 0)
+                    {
+                        EntityCollection<StockItemEntity> sameSku = new EntityCollection<StockItemEntity>();
+                        if (!string.IsNullOrEmpty(trans.Sku))
+                            adapter.FetchEntityCollection(sameSku, new RelationPredicateBucket(StockItemFields.RefCode == trans.Sku), 2);
+                        StockItemEntity stockItem = sameSku.Count == 1 ? sameSku[0] : null;
+                        if (stockItem == null)
+                        {
+                            stockItem = new StockItemEntity { EnvID = trans.EnvironmentID, RefCode = trans.Sku, Title = trans.ItemTitle, SalesPrice = trans.TransactionPrice, CurrencyCode = trans.CurrencyBasevalue };
+                            adapter.SaveEntity(stockItem, true);
+                            created++;
+                        }
+                        trans.StockItemDBID = stockItem.ID;
+                        adapter.SaveEntity(trans, false);
+                    }
+                    x_StatusPublisher?.UpdateStatus(trans.ItemTitle, ++i * 100 / transactions.Count, null, x_LogId);
+                }
+            }
+            return created;
         }
         #endregion
 
