@@ -54,8 +54,9 @@ namespace ElviZa.Tests.Shipping
                     string request = new StreamReader(context.Request.InputStream).ReadToEnd();
                     if (request.Length > 0)
                         this.LastRequest = request;
-                    byte[] answer = Encoding.UTF8.GetBytes(x_Answer(context.Request.Url.AbsolutePath + "\n" + request));
-                    context.Response.ContentType = context.Request.Url.AbsolutePath.EndsWith(".pdf") ? "application/pdf" : "text/xml; charset=utf-8";
+                    string text = x_Answer(context.Request.Url.AbsolutePath + "\n" + request);
+                    byte[] answer = Encoding.UTF8.GetBytes(text);
+                    context.Response.ContentType = text.StartsWith("%PDF") ? "application/pdf" : text.StartsWith("{") ? "application/json" : "text/xml; charset=utf-8";
                     context.Response.OutputStream.Write(answer, 0, answer.Length);
                     context.Response.Close();
                 }

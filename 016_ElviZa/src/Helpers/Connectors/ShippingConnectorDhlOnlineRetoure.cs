@@ -1,4 +1,7 @@
+using System;
 using System.Collections.Generic;
+using System.IO;
+using ElviZa.Connectors.Shipping.DHL.Client;
 using static Utils.Data;
 using Utils.DataManipulation;
 using Utils.DataTypes;
@@ -22,6 +25,48 @@ namespace ElviZa.Helpers.Connectors
 				CancelableObject x_CancelObj,
 				StatusPublisherHelper x_Sph)
 		{
+			// Each shipment's return label is booked at DHL's returns API (the REST connector's client) with the
+			// setting's account and the receiver ID for the returning customer's country.
+			DhlOnlineRetoureSettings settings = this.Settings.DhlOnlineRetoureSettings;
+			Configuration config = new Configuration(OAuthCredentialsPath: "") { Sept2020User = settings?.Username, Sept2020Signature = settings?.Password, DebugMode = this.Settings.SaveLogs };
+			XShippingAPIClient client = new XShippingAPIClient();
+			foreach (Shipment shipment in x_Shipments)
+			{
+				if (x_CancelObj.IsCanceled())
+					break;
+				try
+				{
+					if (settings == null || settings.IsIncomplete)
+						throw new Exception("DHL: the Online Retoure account (user, password, receiver IDs) is incomplete.");
+					string receiverId;
+					if (!settings.ReceiverIdByCountryCode.TryGetValue(shipment.ReceiverCountryCode, out receiverId))
+						throw new Exception("DHL: no return receiver ID for the country " + shipment.ReceiverCountryCode + ".");
+
+					XShippingAPIClient.CreateShipmentResponse response = client.CreateReturnShipment(
+						new XShippingAPIClient.ReturnsRequestBuilder(config).WithShipment(shipment, null).WithReceiverId(receiverId).Build());
+					string shipmentNo = response.CreationState.ShipmentNumber.AB;
+					if (string.IsNullOrWhiteSpace(shipmentNo))
+						throw new Exception("DHL: " + string.Join(" ", response.CreationState.LabelData.Status.AB.statusMessage.AB));
+
+					shipment.AssignShipmentData(this.Settings.ID, shipmentNo, this.CarrierName, ShippingConnectorType.DhlOnlineRetoure.ToString());
+					if (!string.IsNullOrEmpty(response.CreationState.LabelData.AB?.B64))
+					{
+						string labelFilename = Path.Combine(Path.GetTempPath(), $"DhlRetoure_{shipmentNo}_{DateTime.Now.ToString("yyyyMMdd_HHmmss")}.pdf");
+						File.WriteAllBytes(labelFilename, Convert.FromBase64String(response.CreationState.LabelData.AB.B64));
+						shipment.AssignShippingLabel(labelFilename);
+						if (x_Options.PrintShippingLabel && !x_CancelObj.IsCanceled())
+							PdfHelper.PrintPdfFile(labelFilename, this.Settings.PrinterSettingCurrentMachine);
+					}
+					shipment.ClearShippingErrors(this.CarrierName);
+					shipment.Success = true;
+				}
+				catch (Exception ex)
+				{
+					shipment.Success = false;
+					shipment.AssignError(ex.Message);
+					this.HandleShipmentBasedError(ex.Message, shipment, x_Sph);
+				}
+			}
 		}
 		#endregion
 		#region Deleting

@@ -1,5 +1,7 @@
 using ElviZa.Helpers.Connectors.DPInternational;
+using System;
 using System.Collections.Generic;
+using System.IO;
 using Newtonsoft.Json.Linq;
 using Utils.Sys;
 using Utils.DataTypes;
@@ -136,11 +138,75 @@ namespace ElviZa.Helpers.Connectors.DPInternational
 		#region methods
 
 		/// <summary>
-		/// Empty body, so calling it sends nothing and reports no progress or failure through the
-		/// status publisher.
+		/// The connector setting's address of the service (none is given by default).
+		/// </summary>
+		private const string SettingName_DPIntlServiceUrl = "DPIntlServiceUrl";
+
+		/// <summary>
+		/// Books one item per shipment (the setting's product, its EU or non-EU code by the receiver's country) and
+		/// fetches its label; the item's barcode is the tracking number.
 		/// </summary>
 		public override void SendShipmentsInternal(List<Shipment> x_Shipments, ShippingConnectorOptions x_Options, CancelableObject x_CancelObj, StatusPublisherHelper x_Sph)
 		{
+			DPIntlSettings settings = base.Settings.DPIntlSettings ?? new DPIntlSettings();
+			DPIntlApiClient client = new DPIntlApiClient(this.ConnectorSetting.GetSettingValueString(SettingName_DPIntlServiceUrl, ""), settings.Username, settings.Password);
+			DPIntlProduct product = Products.Find(l_Product => l_Product.ID == settings.ProductID);
+			foreach (Shipment shipment in x_Shipments)
+			{
+				if (x_CancelObj.IsCanceled())
+					break;
+				try
+				{
+					if (product == null)
+						throw new Exception("Deutsche Post: no product chosen.");
+					ShippingConnectorSenderAddress sender = settings.UseSpecificSenderAddress && settings.SenderAddress != null ? settings.SenderAddress : this.GetCompanySenderAddress(shipment);
+					DPIntlApiClientResponse response = client.UploadShipment(shipment, sender, new DPIntlApiClient.UploadShipmentOptions()
+					{
+						EKP = settings.EKP,
+						ProductCode = Utils.CountryCodeHelper.IsCountryInEU(shipment.ReceiverCountryCode) ? product.ProductCodeEU : product.ProductCodeNoneEU,
+						DefaultPackageWeight = settings.DefaultPackageWeight,
+						IncreaseWeight = settings.IncreaseWeight,
+						MinWeight = settings.MinWeight
+					});
+					if (response.StatusCode != System.Net.HttpStatusCode.OK && response.StatusCode != System.Net.HttpStatusCode.Created)
+						throw new Exception("Deutsche Post: " + response.ErrorMessage);
+					string trackingNumber = response.CreateOrderResponse.BarCode ?? response.CreateOrderResponse.VoucherID;
+					if (string.IsNullOrEmpty(trackingNumber))
+						throw new Exception("Deutsche Post: the order was accepted without an item.");
+
+					shipment.AssignShipmentData(base.Settings.ID, trackingNumber, this.CarrierName, ShippingConnectorType.DPIntl.ToString());
+					string itemId = response.CreateOrderResponse.ItemID;
+					if (!string.IsNullOrEmpty(itemId))
+					{
+						string labelFilename = Path.Combine(Path.GetTempPath(), $"DPIntl_{trackingNumber}_{DateTime.Now.ToString("yyyyMMdd_HHmmss")}.pdf");
+						File.WriteAllBytes(labelFilename, client.GetLabel(itemId));
+						shipment.AssignShippingLabel(labelFilename);
+						if (x_Options.PrintShippingLabel && !x_CancelObj.IsCanceled())
+							PdfHelper.PrintPdfFile(labelFilename, base.Settings.PrinterSettingCurrentMachine);
+					}
+					shipment.ClearShippingErrors(this.CarrierName);
+					shipment.Success = true;
+					if (base.Settings.MarkAsShipped)
+						shipment.MarkAsShipped(x_Options.OverrideASOrderShippingDate != default(DateTime) ? x_Options.OverrideASOrderShippingDate : DateTime.Now);
+				}
+				catch (Exception ex)
+				{
+					shipment.Success = false;
+					shipment.AssignError(ex.Message);
+					this.HandleShipmentBasedError(ex.Message, shipment, x_Sph);
+				}
+			}
+		}
+
+		/// <summary>
+		/// The sender when the setting names none: the company of the shipment's user.
+		/// </summary>
+		private ShippingConnectorSenderAddress GetCompanySenderAddress(Shipment x_Shipment)
+		{
+			ElviZa.DAL.EntityClasses.CompanyInfoEntity companyInfo;
+			if (this.LoadAllCompanyInfosByUserDBIDs().TryGetValue(x_Shipment.DbUserID, out companyInfo))
+				return new ShippingConnectorSenderAddress(companyInfo);
+			throw new Exception("Deutsche Post: no sender address for user " + x_Shipment.DbUserID);
 		}
 
 		/// <summary>

@@ -431,6 +431,13 @@ namespace ElviZa.Connectors.Shipping.DHL.Client
                 return this;
             }
 
+            /// <summary>The account's return receiver (DHL's receiver ID for the returning customer's country).</summary>
+            public ReturnsRequestBuilder WithReceiverId(string x_ReceiverId)
+            {
+                _Request.Body["receiverId"] = x_ReceiverId;
+                return this;
+            }
+
             public Request Build()
             {
                 _Request.Path = "../returns/v1/orders?labelType=SHIPMENT_LABEL";
@@ -491,6 +498,22 @@ namespace ElviZa.Connectors.Shipping.DHL.Client
                 response.CreationState.LabelData.AB = new Document() { B64 = item["label"].Value<string>("b64"), FileFormat = item["label"].Value<string>("fileFormat") };
             ResponseItem status = new ResponseItem() { StatusCode = item["sstatus"]?.Value<int?>("statusCode") ?? 0 };
             status.statusMessage.AB.AddRange((item["validationMessages"] ?? new JArray()).Select(l_Msg => l_Msg.Value<string>("validationMessage")));
+            response.CreationState.LabelData.Status.AB = status;
+            return response;
+        }
+
+        /// <summary>
+        /// Books a return: its shipment number and the label DHL answers inline, or DHL's state with its messages.
+        /// </summary>
+        public CreateShipmentResponse CreateReturnShipment(Request x_Request)
+        {
+            JObject answer = Call(x_Request);
+            CreateShipmentResponse response = new CreateShipmentResponse();
+            response.CreationState.ShipmentNumber.AB = answer.Value<string>("shipmentNo");
+            if (answer["label"]?.Value<string>("b64") != null)
+                response.CreationState.LabelData.AB = new Document() { B64 = answer["label"].Value<string>("b64"), FileFormat = answer["label"].Value<string>("fileFormat") };
+            ResponseItem status = new ResponseItem() { StatusCode = answer["sstatus"]?.Value<int?>("statusCode") ?? answer.Value<int?>("status") ?? 0 };
+            status.statusMessage.AB.AddRange(new[] { answer["sstatus"]?.Value<string>("title"), answer["sstatus"]?.Value<string>("detail"), answer.Value<string>("detail") }.Where(l_Text => !string.IsNullOrEmpty(l_Text)));
             response.CreationState.LabelData.Status.AB = status;
             return response;
         }
