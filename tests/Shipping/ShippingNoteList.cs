@@ -59,9 +59,9 @@ namespace ElviZa.Tests.Shipping
 
 		/// <summary>
 		/// Sends the new note through the list; returns the note as the database holds it afterwards and how many message
-		/// boxes came up.
+		/// boxes came up. With x_Dialog, no connector is stored: x_Dialog gets the settings dialog the list opens to make one.
 		/// </summary>
-		internal static DocumentEntity Send(FirebirdDatabase x_Db, object x_Setting, out int x_MessageBoxes, AddressEntity x_Address = null)
+		internal static DocumentEntity Send(FirebirdDatabase x_Db, object x_Setting, out int x_MessageBoxes, AddressEntity x_Address = null, Action<Form> x_Dialog = null)
 		{
 			// System.Web's configuration system first, as the program's start puts it in place before the connection
 			// (Global.SetAdapterConnectionString): the web-service clients switch to it under Mono
@@ -86,7 +86,8 @@ namespace ElviZa.Tests.Shipping
 			Assembly program = Program;
 			Type settingsType = program.GetType("ElviZa.Helpers.Connectors.ShippingConnectorSettings");
 			object stored = Activator.CreateInstance(settingsType);
-			((IList)settingsType.GetProperty("ShippingConnectors").GetValue(stored)).Add(x_Setting);
+			if (x_Dialog == null)
+				((IList)settingsType.GetProperty("ShippingConnectors").GetValue(stored)).Add(x_Setting);
 			global::ElviZa.Config.Settings.Instance.SetValue("ShippingConnectors", SerializeHelper.ToString(stored));
 			settingsType.GetField("_Instance", Any).SetValue(null, null);
 			int boxes = 0;
@@ -96,6 +97,12 @@ namespace ElviZa.Tests.Shipping
 				{
 					boxes++;
 					f.Close();
+				}
+				Form dialog = x_Dialog == null ? null : Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name.StartsWith("FShippingConnectorSettings") && f.Visible);
+				if (dialog != null)
+				{
+					x_Dialog(dialog);
+					x_Dialog = null;
 				}
 			};
 			Type mainType = program.GetType("ElviZa.Forms.FMdiMain");

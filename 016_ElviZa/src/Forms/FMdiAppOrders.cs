@@ -748,6 +748,9 @@ namespace ElviZa.Forms
 		{
 			// The stored connector of this type; with several of it, the one the user picks.
 			List<ShippingConnectorSetting> settings = ShippingConnectorSettings.Instance.ShippingConnectors.FindAll(l_Item => l_Item.Type == x_ShippingConnectorType);
+			// None of this type stored yet: the user makes one in its settings dialog (stored on OK).
+			if (settings.Count == 0 && ElviZa.Forms.NonMDI.Connectors.FShippingConnectorSettingsBase.ShowDialog(this, new ShippingConnectorSetting() { ID = Guid.NewGuid(), Type = x_ShippingConnectorType }))
+				settings = ShippingConnectorSettings.Instance.ShippingConnectors.FindAll(l_Item => l_Item.Type == x_ShippingConnectorType);
 			if (settings.Count == 0)
 				return;
 			ShippingConnectorSetting setting = settings.Count == 1 ? settings[0] : ElviZa.Forms.NonMDI.Selectors.FShippingConnectorSelector.ShowFormDialog(this);

@@ -126,6 +126,9 @@ namespace ElviZa.Forms.MDI {
             // The stored connector of this type (with several of it, the one the user picks) sends the selected
             // shipping notes, then the list shows their new state.
             List<ShippingConnectorSetting> settings = ShippingConnectorSettings.Instance.ShippingConnectors.FindAll(l_Item => l_Item.Type == x_Connector);
+            // None of this type stored yet: the user makes one in its settings dialog (stored on OK).
+            if (settings.Count == 0 && ElviZa.Forms.NonMDI.Connectors.FShippingConnectorSettingsBase.ShowDialog(this, new ShippingConnectorSetting() { ID = System.Guid.NewGuid(), Type = x_Connector }))
+                settings = ShippingConnectorSettings.Instance.ShippingConnectors.FindAll(l_Item => l_Item.Type == x_Connector);
             if (settings.Count == 0)
                 return;
             ShippingConnectorSetting setting = settings.Count == 1 ? settings[0] : ElviZa.Forms.NonMDI.Selectors.FShippingConnectorSelector.ShowFormDialog(this);

@@ -4,6 +4,7 @@ using System;
 using System.Xml.Serialization;
 using System.ServiceModel;
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
 using Utils.DataTypes;
 using ElviZa.Connectors;
@@ -283,7 +284,6 @@ public class ShippingConnectorDPD : ShippingConnectorBase
             }
             
 
-            [XmlIgnore] // the web-service enum stands blanked (no values), so the XML serializer rejects its type
             public generalShipmentDataProduct ServiceType
             {
                 get
@@ -295,7 +295,6 @@ public class ShippingConnectorDPD : ShippingConnectorBase
                     _ServiceType = value;
                 }
             }
-            [XmlIgnore] // the web-service enum stands blanked (no values), so the XML serializer rejects its type
             public productAndServiceDataOrderType OrderType
             {
                 get
@@ -307,7 +306,6 @@ public class ShippingConnectorDPD : ShippingConnectorBase
                     _OrderType = value;
                 }
             }
-            [XmlIgnore] // the web-service enum stands blanked (no values), so the XML serializer rejects its type
             public internationalCustomsTerms CustomsTerms
             {
                 get
@@ -603,30 +601,132 @@ public class ShippingConnectorDPD : ShippingConnectorBase
                 }
             }
 	}
-	ShippingConnectorDPDSettings _DpdSettings => default(ShippingConnectorDPDSettings);
+	ShippingConnectorDPDSettings _DpdSettings => base.Settings.DpdSettings ?? new ShippingConnectorDPDSettings();
+
+	/// <summary>
+	/// The connector setting's addresses of DPD's login and shipment services (none is given by default).
+	/// </summary>
+	private const string SettingName_DpdLoginServiceUrl = "DpdLoginServiceUrl";
+	private const string SettingName_DpdShipmentServiceUrl = "DpdShipmentServiceUrl";
 
 	// OPTIONS
 	private bool _ShippingListLandscape = false;
 	private string _ShippingListPrintername = "";
 	private bool _ShippingListAutoPrint = false;
 
+	/// <summary>
+	/// Logs in once with the setting's DELIS account, then stores one order per shipment: the parcel label number DPD
+	/// answers goes onto the shipment, the labels' PDF into a file, DPD's faults onto the shipment's documents.
+	/// </summary>
 	public override void SendShipmentsInternal(List<Shipment> x_Shipments, ShippingConnectorOptions x_Options, CancelableObject x_CancelObj, StatusPublisherHelper x_Sph)
 	{
+		ShippingConnectorDPDSettings settings = this._DpdSettings;
+		ElviZa.DPDWebserviceLogin.Login login;
+		ShipmentService_3_2Client service;
+		try
+		{
+			service = this.CreateDpdShipmentService();
+			login = this.CreateDpdLoginService().getAuth(settings.DPDUsername, settings.DPDPassword, "de_DE");
+			if (login == null || string.IsNullOrEmpty(login.authToken))
+				throw new Exception("the login gave no token.");
+		}
+		catch (Exception ex)
+		{
+			// Without the login's token no order can be stored: every shipment fails with its error.
+			string errorText = "DPD: " + ex.Message;
+			foreach (Shipment shipment in x_Shipments)
+			{
+				shipment.Success = false;
+				shipment.AssignError(errorText);
+			}
+			this.HandleShipmentBasedError(errorText, x_Shipments, x_Sph);
+			return;
+		}
+
+		authentication auth = new authentication() { delisId = login.delisId ?? settings.DPDUsername, authToken = login.authToken, messageLanguage = "de_DE" };
+		foreach (Shipment shipment in x_Shipments)
+		{
+			if (x_CancelObj.IsCanceled())
+				break;
+			try
+			{
+				shipmentServiceData order = new shipmentServiceData()
+				{
+					generalShipmentData = this.MapGeneralShipmentData(shipment),
+					parcels = new[] { this.MapParcelData(shipment, x_Sph) },
+					productAndServiceData = this.MapProductAndServiceData(shipment, login)
+				};
+				storeOrdersResponseType response = service.storeOrders(auth, new printOptions() { printerLanguage = "PDF", paperFormat = "A6" }, new[] { order });
+				shipmentResponse answer = response?.shipmentResponses?.FirstOrDefault();
+				if (answer?.faults != null && answer.faults.Length > 0)
+					throw new Exception("DPD: " + string.Join(" ", answer.faults.Select(l_Fault => l_Fault.message)));
+				string parcelNo = answer?.parcelInformation?.Select(l_Parcel => l_Parcel.parcelLabelNumber).FirstOrDefault(l_Nr => !string.IsNullOrEmpty(l_Nr));
+				if (string.IsNullOrEmpty(parcelNo))
+					throw new Exception("DPD: the order was accepted without a parcel number.");
+
+				shipment.AssignShipmentData(base.Settings.ID, parcelNo, this.CarrierName, ShippingConnectorType.DPD.ToString());
+				if (response.parcellabelsPDF != null && response.parcellabelsPDF.Length > 0)
+				{
+					string labelFilename = this.SavePdfStreamAsFile(response.parcellabelsPDF, x_Sph);
+					shipment.AssignShippingLabel(labelFilename);
+					if (x_Options.PrintShippingLabel && !x_CancelObj.IsCanceled())
+						PdfHelper.PrintPdfFile(labelFilename, base.Settings.PrinterSettingCurrentMachine);
+				}
+				shipment.ClearShippingErrors(this.CarrierName);
+				shipment.Success = true;
+				if (base.Settings.MarkAsShipped)
+					shipment.MarkAsShipped(x_Options.OverrideASOrderShippingDate != default(DateTime) ? x_Options.OverrideASOrderShippingDate : DateTime.Now);
+			}
+			catch (Exception ex)
+			{
+				string errorText = ex.Message.StartsWith("DPD") ? ex.Message : "DPD: " + ex.Message;
+				shipment.Success = false;
+				shipment.AssignError(errorText);
+				this.HandleShipmentBasedError(errorText, shipment, x_Sph);
+			}
+		}
 	}
 	public override void DeleteShipmentsInternal(List<ExistingShipment> x_Shipments, CancelableObject x_CancelObj, StatusPublisherHelper x_Sph)
 	{
 	}
+	/// <summary>
+	/// The shipment's head: the order number as reference, the setting's depot and product, sender and receiver.
+	/// </summary>
 	private generalShipmentData MapGeneralShipmentData(Shipment x_Shipment)
 	{
-		return default(generalShipmentData);
+		return new generalShipmentData()
+		{
+			mpsCustomerReferenceNumber1 = x_Shipment.OrderNumber,
+			sendingDepot = this._DpdSettings.DPDDepot,
+			product = this._DpdSettings.ServiceType,
+			sender = this.MapSenderAddress(),
+			recipient = this.MapAddress(x_Shipment)
+		};
 	}
+	/// <summary>
+	/// The order's type of the setting (a consignment unless it names another).
+	/// </summary>
 	private productAndServiceData MapProductAndServiceData(Shipment x_Shipment, ElviZa.DPDWebserviceLogin.Login x_Login)
 	{
-		return default(productAndServiceData);
+		return new productAndServiceData() { orderType = this._DpdSettings.OrderType };
 	}
+	/// <summary>
+	/// One parcel with the shipment's weight (the setting's default without one) and volume, its cash on delivery.
+	/// </summary>
 	private parcel MapParcelData(Shipment x_Shipment, StatusPublisherHelper x_Sph)
 	{
-		return default(parcel);
+		parcel l_Parcel = new parcel()
+		{
+			customerReferenceNumber1 = x_Shipment.OrderNumber,
+			weight = this.ConvertToDpdWeight((double)x_Shipment.Weight, this._DpdSettings.DefaultPackageWeight),
+			cod = x_Shipment.UseCOD ? this.MapCOD(x_Shipment) : null
+		};
+		if (this._DpdSettings.DefaultPackageVolume > 0)
+		{
+			l_Parcel.volume = this._DpdSettings.DefaultPackageVolume;
+			l_Parcel.volumeSpecified = true;
+		}
+		return l_Parcel;
 	}
 	private notification MapNotification(Shipment x_Shipment)
 	{
@@ -636,21 +736,68 @@ public class ShippingConnectorDPD : ShippingConnectorBase
 	{
 		return default(proactiveNotification[]);
 	}
+	/// <summary>
+	/// The receiver: the company (or the name) first, the name second with a company.
+	/// </summary>
 	private address MapAddress(Shipment x_Shipment)
 	{
-		return default(address);
+		string l_Name = $"{x_Shipment.ReceiverFirstName} {x_Shipment.ReceiverLastName}".Trim();
+		bool l_Company = !string.IsNullOrEmpty(x_Shipment.ReceiverCompanyLine);
+		List<string> l_Lines = x_Shipment.ReceiverAddressLines;
+		return new address()
+		{
+			name1 = l_Company ? x_Shipment.ReceiverCompanyLine : l_Name,
+			name2 = l_Company ? l_Name : null,
+			street = l_Lines.Count > 0 ? l_Lines[0] : "",
+			state = string.IsNullOrEmpty(x_Shipment.ReceiverRegion) ? null : x_Shipment.ReceiverRegion,
+			country = x_Shipment.ReceiverCountryCode,
+			zipCode = this.CleanZipCode(x_Shipment.ReceiverPostalCode, x_Shipment.ReceiverCountryCode),
+			city = x_Shipment.ReceiverCity,
+			phone = string.IsNullOrEmpty(x_Shipment.ReceiverPhone1) ? null : x_Shipment.ReceiverPhone1,
+			email = string.IsNullOrEmpty(x_Shipment.ResolvedEmailAddress) ? null : x_Shipment.ResolvedEmailAddress
+		};
 	}
+	/// <summary>
+	/// The setting's sender with its DPD customer number.
+	/// </summary>
 	private address MapSenderAddress()
 	{
-		return default(address);
+		ShippingConnectorDPDSettings l_Settings = this._DpdSettings;
+		return new address()
+		{
+			name1 = $"{l_Settings.Firstname} {l_Settings.Lastname}".Trim(),
+			street = l_Settings.Street,
+			houseNo = l_Settings.StreetNr,
+			state = l_Settings.StateCode,
+			country = l_Settings.CountryCode,
+			zipCode = this.CleanZipCode(l_Settings.Zip, l_Settings.CountryCode),
+			city = l_Settings.City,
+			customerNumber = l_Settings.DPDCustomerNumber,
+			contact = l_Settings.ContactPerson,
+			phone = l_Settings.Phone,
+			fax = l_Settings.Fax,
+			email = l_Settings.Email
+		};
 	}
+	/// <summary>
+	/// The postal code as DPD takes it: without a leading country prefix ("D-", "NL-") and without blanks or dashes.
+	/// </summary>
 	public string CleanZipCode(string x_Text, string x_CountryCode)
 	{
-		return null;
+		string l_Zip = (x_Text ?? "").Trim();
+		int l_Dash = l_Zip.IndexOf('-');
+		if (l_Dash > 0 && l_Dash <= 2 && l_Zip.Substring(0, l_Dash).All(char.IsLetter))
+			l_Zip = l_Zip.Substring(l_Dash + 1);
+		return new string(l_Zip.Where(char.IsLetterOrDigit).ToArray());
 	}
+	/// <summary>
+	/// Writes the labels' PDF into a file of the temporary folder; returns its path.
+	/// </summary>
 	private string SavePdfStreamAsFile(byte[] x_Pdf, StatusPublisherHelper x_Sph)
 	{
-		return null;
+		string l_File = System.IO.Path.Combine(System.IO.Path.GetTempPath(), $"DPD_{DateTime.Now.ToString("yyyyMMdd_HHmmss_fff")}.pdf");
+		System.IO.File.WriteAllBytes(l_File, x_Pdf);
+		return l_File;
 	}
 
 	// LOGGING
@@ -674,9 +821,22 @@ public class ShippingConnectorDPD : ShippingConnectorBase
 	}
 
 	// COD
+	/// <summary>
+	/// Cash on delivery: the shipment's amount plus the setting's surcharge in cents, paid to the setting's account.
+	/// </summary>
 	private cod MapCOD(Shipment x_Shipment)
 	{
-		return default(cod);
+		ShippingConnectorDPDSettings l_Settings = this._DpdSettings;
+		return new cod()
+		{
+			amount = (int)Math.Round(((x_Shipment.CodAmount ?? 0m) + l_Settings.IncreaseCOD) * 100m),
+			currency = string.IsNullOrEmpty(x_Shipment.CurrencyCode) ? "EUR" : x_Shipment.CurrencyCode,
+			purpose = x_Shipment.OrderNumber,
+			bankCode = l_Settings.BankCode,
+			bankName = l_Settings.BankName,
+			bankAccountNumber = l_Settings.BankAccountNr,
+			bankAccountHolder = l_Settings.BankAccountOwner
+		};
 	}
 
 	// INTERNATIONAL
@@ -694,24 +854,39 @@ public class ShippingConnectorDPD : ShippingConnectorBase
 	{
 		return null;
 	}
+	/// <summary>
+	/// DPD weighs in units of 10 g: the weight in kg, or without one the default weight in grams.
+	/// </summary>
 	private int ConvertToDpdWeight(double x_WeightInKg, int x_DefaultWeightInGramm)
 	{
-		return 0;
+		return x_WeightInKg > 0 ? (int)Math.Ceiling(x_WeightInKg * 100) : (int)Math.Ceiling(x_DefaultWeightInGramm / 10.0);
 	}
 	private void AppendTrackingNumber(ApOrdersEntity x_Order, parcelInformationType[] x_ParcelInformationTypes)
 	{
 	}
+	/// <summary>
+	/// The login service at the connector setting's DpdLoginServiceUrl.
+	/// </summary>
 	public ElviZa.DPDWebserviceLogin.LoginServiceClient CreateDpdLoginService()
 	{
-		return default(ElviZa.DPDWebserviceLogin.LoginServiceClient);
+		string l_Url = base.Settings.ConnectorSetting.GetSettingValueString(SettingName_DpdLoginServiceUrl, "");
+		return new ElviZa.DPDWebserviceLogin.LoginServiceClient(CreateBinding(l_Url), new System.ServiceModel.EndpointAddress(l_Url));
 	}
 	/// <summary>
 	/// The client type name carries the service contract version, so a change of contract means a
-	/// different generated client type.
+	/// different generated client type. The shipment service at the connector setting's DpdShipmentServiceUrl.
 	/// </summary>
 	public ShipmentService_3_2Client CreateDpdShipmentService()
 	{
-		return default(ShipmentService_3_2Client);
+		string l_Url = base.Settings.ConnectorSetting.GetSettingValueString(SettingName_DpdShipmentServiceUrl, "");
+		return new ShipmentService_3_2Client(CreateBinding(l_Url), new System.ServiceModel.EndpointAddress(l_Url));
+	}
+	/// <summary>
+	/// A SOAP 1.1 binding for x_Url (over TLS for an https address), large enough for the labels' PDF.
+	/// </summary>
+	private static BasicHttpBinding CreateBinding(string x_Url)
+	{
+		return new BasicHttpBinding(x_Url.StartsWith("https", StringComparison.OrdinalIgnoreCase) ? BasicHttpSecurityMode.Transport : BasicHttpSecurityMode.None) { MaxReceivedMessageSize = int.MaxValue };
 	}
 	private void CreateDPDShippingList(ElviZa.DAL.HelperClasses.EntityCollection x_Orders, ShippingConnectorDPDSettings x_Settings, StatusPublisherHelper x_Sph)
 	{
