@@ -15,7 +15,7 @@ namespace ElviZa.Tests.Jobs
 {
 	/// <summary>
 	/// Job 4 (item pictures). No caller of the program sends a picture in this tree: EbaySynchronizer.UploadPicturesToEps
-	/// and UploadPictureUrlToEps are empty as in the first commit, and nothing loads ItemImages. The nearest path is the
+	/// and UploadPictureUrlToEps are empty as in this source, and nothing loads ItemImages. The nearest path is the
 	/// program's picture uploader itself (EbaySynchronizer hooks its BeforeExecuteCall): a local picture file goes to
 	/// eBay's picture service as the seller's API context gives it. Its service addresses are blanked in this code
 	/// (_UrlProduction/_UrlSandbox are never set), so the test gives it the address of a server on 127.0.0.1.

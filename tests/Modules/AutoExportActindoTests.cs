@@ -75,7 +75,7 @@ namespace ElviZa.Tests.Modules
 			finally
 			{
 				Application.Idle -= idle;
-				// The plugin only hides its wait window (as the first commit does): close it, so no later test meets it.
+				// The plugin only hides its wait window (as this source does): close it, so no later test meets it.
 				foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "fWaiting").ToList())
 					f.Close();
 				Application.DoEvents();

@@ -17,7 +17,7 @@ namespace ElviZa.Tests.Sync
 {
 	/// <summary>
 	/// Job 18, Magento REST synchronizer: MagentoRestUploadOrderStateCommand (016, loaded by path) on the
-	/// order documents of this tree's Firebird database. Its client, hollow as in the first commit, sends nothing.
+	/// order documents of this tree's Firebird database. Its client, hollow as in this source, sends nothing.
 	/// </summary>
 	[Collection(BllTestDatabase.Collection)]
 	public class Magento2Tests : IClassFixture<FirebirdDatabase>

@@ -15,7 +15,7 @@ namespace ElviZa.Tests.Sync
     /// Job 18, VirtueMart synchronizer: VirtuemartHelper's mapping info (016, loaded by path) loads the
     /// shop's countries through VirtuemartClient's users service (SOAP, a listener on 127.0.0.1) and
     /// its tax rates through the products service. The client's constructor sets up no service (as in
-    /// the first commit), so the test gives it the two clients; the products client answers no list.
+    /// this source), so the test gives it the two clients; the products client answers no list.
     /// </summary>
     public class VirtuemartTests
     {

@@ -2,7 +2,7 @@ using System;
 using System.Collections;
 using System.Windows.Forms;
 
-// What FBaseExplorerBar calls and this tree does not hold: its designer code (the first commit has none; the controls the class
+// What FBaseExplorerBar calls and this tree does not hold: its designer code (this source has none; the controls the class
 // uses - the left panel with its explorer bar - and its Load/Resize handlers) and BWG's list of explorer bar header objects.
 namespace ElviZa.Forms
 {

@@ -292,7 +292,7 @@ namespace ElviZa.Controls.Items
         #endregion
 
         // Written from the control's fields and handlers (no designer file in the tree); no captions:
-        // the first commit's texts are blanked. The option set holds the values 0-4 UpdateGui_PictureControls reads.
+        // the source's texts are blanked. The option set holds the values 0-4 UpdateGui_PictureControls reads.
         private void InitializeComponent()
         {
             this.pnlPictureServiceSelection = new System.Windows.Forms.Panel();

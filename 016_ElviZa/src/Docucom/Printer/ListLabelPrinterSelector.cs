@@ -1,4 +1,4 @@
-// The printer dialog of a print setting (AuctionStudio.Docucom.Printer of the first commit's using), which stands
+// The printer dialog of a print setting (AuctionStudio.Docucom.Printer of the source's using), which stands
 // nowhere in the tree: written from its caller, Controls/Selectors/PrinterSettingsSelector (the members it calls).
 using System;
 using System.Drawing.Printing;

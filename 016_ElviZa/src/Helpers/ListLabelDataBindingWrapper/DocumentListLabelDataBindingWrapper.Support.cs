@@ -21,7 +21,7 @@ using ElviZa.Helpers.TemplateEngine;
 // wrapper is of the Access-era print model: its order lines (ap_auctionshandlingsqty), auctions, print log (LL_Documents),
 // mail print entries (TP_EmailEntriesPrint), mails, PDF out adapters and Amazon order items (vgmxtrder_item) are tables
 // this DAL does not have: their types are kept in memory here, a fetch of them finds none and a save keeps them in memory.
-// Its texts, settings and template values of that model that the first commit spells nowhere are none (null, false, 0).
+// Its texts, settings and template values of that model that this source spells nowhere are none (null, false, 0).
 // They are nested in the wrapper, where its calls find them first: several names (ExportConfig, Session, Data, Log,
 // TemplateEngine.InstallInfo) stand in this tree for other things.
 namespace ElviZa.Helpers.ListLabelDataBindingWrapper

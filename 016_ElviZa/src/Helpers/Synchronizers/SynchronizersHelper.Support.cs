@@ -25,7 +25,7 @@ namespace ElviZa.Helpers.Synchronizers
                 public const int Target = 2;
             }
 
-            /// <summary>The line-break tag and the search's split sign are spelled nowhere in the first commit: none.</summary>
+            /// <summary>The line-break tag and the search's split sign are spelled nowhere in this source: none.</summary>
             public static readonly string LineBreakTag = null;
             public static readonly string SplitSign = null;
         }

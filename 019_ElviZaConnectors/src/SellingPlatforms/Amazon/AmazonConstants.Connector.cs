@@ -2,7 +2,7 @@ using System.Collections.Generic;
 
 namespace ElviZa.Connectors.SellingPlatforms.Amazon
 {
-    // Constants the connector (AmazonSPConnector) reads. The first commit spells neither region's
+    // Constants the connector (AmazonSPConnector) reads. This source spells neither region's
     // country list nor the credential-check log file: they stay empty.
     public static partial class AmazonConstants
     {

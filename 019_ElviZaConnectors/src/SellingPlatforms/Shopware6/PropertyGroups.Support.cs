@@ -45,7 +45,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Shopware6
     }
 
     /// <summary>
-    /// The property groups the connector reads from the shop. The first commit spells none of
+    /// The property groups the connector reads from the shop. This source spells none of
     /// their names, so none is read.
     /// </summary>
     public static class NovaFields

@@ -3,7 +3,7 @@ using ElviZa.Connectors.SellingPlatforms.Interfaces;
 
 // The bundle-price rules of UploadModifiedItemsCommand.PrepareAdditionalPrices, written from its
 // calls. A bundle price is a scale price of the item's default site (item count and price). The
-// first commit spells no request for the shop's existing rules and no rule condition: no existing
+// source spells no request for the shop's existing rules and no rule condition: no existing
 // rule is read (every change creates its rule) and a rule goes without a condition of its own.
 
 namespace ElviZa.Connectors.SellingPlatforms.Shopware6

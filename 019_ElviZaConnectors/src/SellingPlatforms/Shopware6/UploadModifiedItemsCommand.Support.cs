@@ -11,7 +11,7 @@ using Utils.Sys;
 // and task pipeline: what it calls stands here, written from its calls. The program hands the
 // connector no shop, item mapping, shop property or rule of the shop: they are kept in memory and
 // nothing fills them, so no site of an item names a selected shop and the command uploads nothing.
-// The first commit spells no request for a product's categories, options or sales channels, none
+// This source spells no request for a product's categories, options or sales channels, none
 // for the shop's existing rules, and no unit code, code list or brand category name: none is read.
 
 namespace ElviZa.Connectors.SellingPlatforms.Shopware6
@@ -48,14 +48,14 @@ namespace ElviZa.Connectors.SellingPlatforms.Shopware6
         }
 
         /// <summary>
-        /// The first commit spells no request to set a product inactive: nothing is sent.
+        /// This source spells no request to set a product inactive: nothing is sent.
         /// </summary>
         private static void SetItemsInactive(Shopware6Connector x_Connector, IEnumerable<IUploadedItemMappingData> x_Mappings, StatusPublisherHelper x_Sph, CancelableObject x_CancelableObject)
         {
         }
 
         /// <summary>
-        /// The first commit spells no request to delete a product: nothing is sent.
+        /// This source spells no request to delete a product: nothing is sent.
         /// </summary>
         private static void DeleteItems(Shopware6Connector x_Connector, IEnumerable<IUploadedItemMappingData> x_Mappings, StatusPublisherHelper x_Sph, CancelableObject x_CancelableObject)
         {

@@ -63,7 +63,7 @@ namespace ElviZa.Forms.NonMDI.Connectors
         private UltraLabel lblErr;
 
         /// <summary>
-        /// Init detaches and reattaches this handler around loading the stored notification flag; the first commit
+        /// Init detaches and reattaches this handler around loading the stored notification flag; this source
         /// names it there and gives it no body, so a click changes nothing but the check box.
         /// </summary>
         private void chkNotification_CheckedChanged(object sender, EventArgs e)

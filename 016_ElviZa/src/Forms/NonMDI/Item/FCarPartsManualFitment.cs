@@ -802,7 +802,7 @@ namespace ElviZa.Forms.NonMDI.Item
                         // Make/Model/Type and match only a name that spells the number.
                         filterElement.AddWithOr(new FieldCompareRangePredicate(GetField("Make"), null, tecdocManuIds));
                         filterElement.AddWithOr(new FieldCompareRangePredicate(GetField("Model"), null, tecdocModelIds));
-                        // Type ids are compared against the Type column where the first commit had TecDoc100ModelSeriesId.
+                        // Type ids are compared against the Type column (MASTERVEHICLE has no TecDoc100ModelSeriesId column).
                         filterElement.AddWithOr(new FieldCompareRangePredicate(GetField("Type"), null, tecdocTypeIds));
                     }
                     break;

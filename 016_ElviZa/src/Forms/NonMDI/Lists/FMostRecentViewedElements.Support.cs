@@ -53,7 +53,7 @@ namespace ElviZa.Forms.NonMDI.Lists
 		{
 		}
 
-		/// <summary>The designer's add button has no handler of its own in the first commit: nothing to add.</summary>
+		/// <summary>The designer's add button has no handler of its own in this source: nothing to add.</summary>
 		private void btnAdd_Click(object sender, EventArgs e)
 		{
 		}

@@ -7,7 +7,7 @@ using ICSharpCode.SharpZipLib.Zip;
 
 // The older synchronizer base's members and the order import EPagesSynchronizer (in EPagesMapping.cs) calls,
 // written from its calls over this tree's synchronizer core. The order XML's elements are wire text the
-// first commit does not spell and the ePages order import definition stands nowhere, so no order is read:
+// source does not spell and the ePages order import definition stands nowhere, so no order is read:
 // each downloaded order is reported as not imported.
 
 namespace ElviZa.Helpers.Synchronizers.EPages

@@ -174,7 +174,7 @@ namespace ElviZa.Helpers.Synchronizers.GambioREST
         }
 
         /// <summary>
-        /// The product update body is spelled nowhere in the first commit: none.
+        /// The product update body is spelled nowhere in this source: none.
         /// </summary>
         public string GetItemUpdatePatchFile(UploadItemCommandData x_Data, bool x_WithCategory, int x_Quantity, double x_SubStockPrice, ProductMappingData x_Mapping,
                                              int x_Status, int x_LanguageID, double x_VpeValue, string x_IsActive, bool x_WithTexts, bool isXml)

@@ -7,8 +7,8 @@ using Utils.Web;
 
 // PrestaClient was written on an older generation (its reply class, raw submitter, status helper and the
 // shop module's request, path and key texts). What it calls of them stands here, written from its calls.
-// The request, URL, XPath, table and key texts are spelled nowhere in the first commit: blank (none), so
-// a request has no address and fails as it would. Nothing in the first commit creates the client.
+// The request, URL, XPath, table and key texts are spelled nowhere in this source: blank (none), so
+// a request has no address and fails as it would. Nothing in this source creates the client.
 
 namespace ElviZa.Helpers.Synchronizers.Presta
 {
@@ -91,7 +91,7 @@ namespace ElviZa.Helpers.Synchronizers.Presta
     }
 
     /// <summary>
-    /// The shop module's resource names, as the client's resource enum names them: the first commit spells
+    /// The shop module's resource names, as the client's resource enum names them: this source spells
     /// them only as these names, so each is its name.
     /// </summary>
     public static class RessourceStrings

@@ -17,7 +17,7 @@ namespace ElviZa.Helpers.Synchronizers.Presta
 
         /// <summary>
         /// The older base's shared upload command: this synchronizer's Presta item command, kept here
-        /// (the first commit's constructor assigns this generation's base none).
+        /// (the source's constructor assigns this generation's base none).
         /// </summary>
         protected UploadModifiedItemsCommand UploadModifiedItemsCommand
         {
@@ -60,7 +60,7 @@ namespace ElviZa.Helpers.Synchronizers.Presta
 
         /// <summary>
         /// The older base's import of one downloaded order into the order tables. That import stands
-        /// nowhere in this tree (the shops' XML order imports are empty in the first commit as well),
+        /// nowhere in this tree (the shops' XML order imports are empty in this source as well),
         /// so the order is not imported and the last processed order ID stays where it was.
         /// </summary>
         private void ImportOrder(XmlDocument x_Order, SalesRetrievingResult x_Result, StatusPublisherHelper x_Sph)
@@ -131,7 +131,7 @@ namespace ElviZa.Helpers.Synchronizers.Presta
     }
 
     /// <summary>
-    /// The vendor's web-service account for the shop module. The first commit spells no value for
+    /// The vendor's web-service account for the shop module. This source spells no value for
     /// them: blank.
     /// </summary>
     internal static class APIKeyConstants

@@ -39,7 +39,7 @@ namespace ElviZa.Helpers.Synchronizers.SellingPlatformConnectorSynchronizer
         }
 
         /// <summary>
-        /// The older SP-API report types. The first commit spells none of these report names, so no report
+        /// The older SP-API report types. This source spells none of these report names, so no report
         /// type matches and every report is read with the default order report format.
         /// </summary>
         private static class ApiReportType

@@ -13,7 +13,7 @@ namespace ElviZa.Helpers.Synchronizers.Shopware
     /// <summary>
     /// The older members the Shopware client reads, written from its calls. Its texts - every part of the API
     /// address, the query and filter names, the XPaths into the replies and the authorization scheme - are blanked
-    /// lookups in the first commit and stay blank here, so no request has an address: the first one of each call
+    /// lookups in this source and stay blank here, so no request has an address: the first one of each call
     /// fails at runtime (WebClient.DownloadString of a relative address throws; a submission answers an error).
     /// </summary>
     public partial class ShopwareClient
@@ -58,7 +58,7 @@ namespace ElviZa.Helpers.Synchronizers.Shopware
         }
 
         /// <summary>
-        /// No delete request is spelled in the first commit: the record looked up stays in the shop, and its reply
+        /// No delete request is spelled in this source: the record looked up stays in the shop, and its reply
         /// is handed back (so DeleteItem(string) answers false).
         /// </summary>
         private ShopwareResponse DeleteItem(ShopwareResponse x_Record)

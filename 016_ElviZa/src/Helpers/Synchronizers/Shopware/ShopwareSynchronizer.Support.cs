@@ -146,7 +146,7 @@ namespace ElviZa.Helpers.Synchronizers.Shopware
 
     /// <summary>
     /// The older article uploader the commands hand their data to, over the client: stock goes through the client's
-    /// stock calls (hollow in the first commit: they send nothing and answer true), items through UploadItem with
+    /// stock calls (hollow in this source: they send nothing and answer true), items through UploadItem with
     /// the shop's categories, inactivation through SetItemInaktive.
     /// </summary>
     public class ShopwareArticleUploader

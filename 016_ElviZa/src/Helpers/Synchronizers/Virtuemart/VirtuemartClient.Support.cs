@@ -98,7 +98,7 @@ namespace ElviZa.Helpers.Synchronizers.Virtuemart
 
     /// <summary>
     /// True when the client has its services and the users service answers the login of the users login
-    /// record. The constructor makes no services (as in the first commit), so there is no connection.
+    /// record. The constructor makes no services, so there is no connection.
     /// </summary>
     public bool TestConnection() {
       string l_Perms, l_Code;

@@ -34,7 +34,7 @@ namespace ElviZa.Helpers.Synchronizers.Virtuemart
 
   /// <summary>
   /// The shop category of an item's commodity group, through VirtuemartCategoryUtil.GetOrUploadCategories,
-  /// which finds or creates it in the shop and gives its ID (hollow as in the first commit: no category, so
+  /// which finds or creates it in the shop and gives its ID (hollow as in this source: no category, so
   /// the product goes without one).
   /// </summary>
   public class VirtuemartCategoryMapper

@@ -17,7 +17,7 @@ namespace ElviZa.Helpers.Synchronizers.Xtc
 	/// Core's, the session manager the one Init was given; the script's requests go to the setting's Url with
 	/// the password in the hash type the login found (MD5 of the password, with the script's challenge for
 	/// challenge-response). Only the stock command is handed out: the item and order-state commands are empty
-	/// as in the first commit.
+	/// as in this source.
 	/// </summary>
 	partial class XtcSynchronizer
 	{

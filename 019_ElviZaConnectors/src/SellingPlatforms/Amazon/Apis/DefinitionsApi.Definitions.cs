@@ -7,7 +7,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Apis
     {
         /// <summary>
         /// The content at the schema's address, through the client's download (which returns nothing, as the
-        /// first commit has it).
+        /// source has it).
         /// </summary>
         public string DownloadFromSechemeAPI(string x_Url)
         {

@@ -6,7 +6,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Services
     {
         /// <summary>
         /// The feed options an invoice upload sends with its PDF (FeedsService.UploadInvoiceFeed). Their keys are
-        /// spelled nowhere in the first commit: none are set.
+        /// spelled nowhere in this source: none are set.
         /// </summary>
         public static FeedOptions GetInvoiceMessage(string x_InvoiceNumber, string x_OrderId, decimal x_TotalAmount, decimal x_TotalVat)
         {

@@ -26,7 +26,7 @@ namespace ElviZa.BLL.DB.DataViews
 	public static class EntitySchemaEntityTypes
 	{
 		/// <summary>The older model's entity kinds, combined as flags (Auction | Archived): above every entity type of this DAL
-		/// (the values are chosen here; the first commit spells none).</summary>
+		/// (the values are chosen here; this source spells none).</summary>
 		extension(EntityType)
 		{
 			public static EntityType Auction => (EntityType)(1 << 16);
@@ -47,7 +47,7 @@ namespace ElviZa.BLL.DB.DataViews
 
 	public partial class FieldInstance
 	{
-		/// <summary>The key's form is spelled nowhere in the first commit: none.</summary>
+		/// <summary>The key's form is spelled nowhere in this source: none.</summary>
 		public static FieldInstance FromString(string x_FieldKey)
 		{
 			return null;
