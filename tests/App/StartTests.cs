@@ -139,6 +139,22 @@ namespace ElviZa.Tests.App
 			Assert.True(_Program.WizardOpened);
 		}
 
+		/// <summary>A status message of the application's publisher (as tasks and connectors report) shows in the main window's status bar.</summary>
+		[Fact]
+		public void TheApplicationsStatusMessagesShowInTheMainWindow()
+		{
+			object app = _Program.Program.GetType("ElviZa.Global").GetProperty("EbayApp", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic).GetValue(null);
+			var publisher = (global::Utils.Sys.StatusPublisher)app.GetType().GetProperty("StatusPublisher").GetValue(app);
+			publisher.UpdateStatus("DPD: Sendung abgelehnt", -1, global::Utils.Sys.StatusPublisherResult.Error, 0);
+			string shown = null;
+			for (int i = 0; i < 50 && shown != "DPD: Sendung abgelehnt"; i++)
+			{
+				System.Threading.Thread.Sleep(100);
+				_Program.OnMainThread(() => shown = ((StatusStrip)_Program.Main.Controls.Find("sb", true).Single()).Items[0].Text);
+			}
+			Assert.Equal("DPD: Sendung abgelehnt", shown);
+		}
+
 		/// <summary>A save on the main window's thread is stored while the API is served.</summary>
 		[Fact]
 		public void ASaveOnTheMainWindowsThreadWorksWithTheApiServed()

@@ -560,6 +560,8 @@ namespace ElviZa.Forms {
 			InterProcessCommunicationEngine.Instance.ShowStockItemRequestReceived += Instance_ShowStockItemRequestReceived;
 			Utils.Error.Instance.ErrorMsg += Instance_ErrorMsg;
 			TemplateActionHelper.ShowShippingConnectorSelection += TemplateActionHelperShowShippingConnectorSelection;
+			if (Global.EbayApp?.StatusPublisher != null)
+				Global.EbayApp.StatusPublisher.StatusChanged += UpdateStatus;
 			Init();
 			FillMailFoldersTreeview();
 			_LoadDone = true;
@@ -1748,6 +1750,8 @@ namespace ElviZa.Forms {
 		private void FMdiMain_FormClosed(object sender, FormClosedEventArgs e) {
 			InterProcessCommunicationEngine.Instance.ShowStockItemRequestReceived -= Instance_ShowStockItemRequestReceived;
 			Utils.Error.Instance.ErrorMsg -= Instance_ErrorMsg;
+			if (Global.EbayApp?.StatusPublisher != null)
+				Global.EbayApp.StatusPublisher.StatusChanged -= UpdateStatus;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1756,14 +1760,23 @@ namespace ElviZa.Forms {
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void UpdateStatusListLabel(string message, int percent, StatusPublisherResult result, int id) {
+			// The last status message in the status bar.
+			sb.Panels[0].Text = message;
 		}
 
+		/// <summary>
+		/// 	The application's status messages (Global.EbayApp.StatusPublisher: tasks, connectors, commands).
+		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void UpdateStatus(StatusMessage x_Msg) {
+			UpdateStatus(x_Msg.Text, x_Msg.Percent, x_Msg.Result ?? StatusPublisherResult.Ok, x_Msg.ID);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void UpdateStatus(string message, int percent, StatusPublisherResult result, int id) {
+			// Publishers report from any thread: the status bar is written on the window's.
+			if (this.IsHandleCreated)
+				this.BeginInvoke((MethodInvoker)delegate { UpdateStatusListLabel(message, percent, result, id); });
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
