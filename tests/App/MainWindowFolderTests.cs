@@ -42,7 +42,7 @@ namespace ElviZa.Tests.App
 			return x_Main.ActiveMdiChild;
 		}
 
-		static DataRow[] Rows(Form x_List)
+		internal static DataRow[] Rows(Form x_List)
 		{
 			Type type = x_List.GetType();
 			while (type.GetField("ugLeft", BindingFlags.Instance | BindingFlags.NonPublic) == null)

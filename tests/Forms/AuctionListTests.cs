@@ -151,6 +151,29 @@ namespace ElviZa.Tests.Forms
 		}
 
 		[Fact]
+		public void EachListingFolderOfTheMainWindowListsOnlyItsOwnListings()
+		{
+			string tag = Guid.NewGuid().ToString("N").Substring(0, 8);
+			var titles = new Dictionary<string, string>();
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+				foreach (var state in new[] { Tuple.Create("Items_Saved", ItemStatusTypeCode.ItemDraft, false), Tuple.Create("Items_Active", ItemStatusTypeCode.ItemListed, false),
+					Tuple.Create("Items_Sold", ItemStatusTypeCode.ItemSold, false), Tuple.Create("Items_Unsold", ItemStatusTypeCode.ItemEnded, false),
+					Tuple.Create("Items_Templates", ItemStatusTypeCode.TemplateShow, false), Tuple.Create("Items_Archived", ItemStatusTypeCode.ItemListed, true) })
+				{
+					titles[state.Item1] = state.Item1 + " " + tag;
+					adapter.SaveEntity(new ItemsEntity { EnvironmentID = 1, DbUserID = 1, SiteID = 77, Title = titles[state.Item1], ItemStatus = state.Item2, Archived = state.Item3, StartPrice = 10m, Quantity = 1 }, true);
+				}
+
+			using (var main = (Form)Activator.CreateInstance(Program().GetType("ElviZa.Forms.FMdiMain"), true))
+				foreach (string folder in titles.Keys)
+				{
+					Form list = ElviZa.Tests.App.MainWindowFolderTests.Click(main, folder == "Items_Archived" ? "Archive" : "Listings", folder == "Items_Archived" ? "tvArchive" : "tvEbay", folder);
+					Assert.Equal("ElviZa.Forms.FMdiAuctionList", list.GetType().FullName);
+					Assert.Equal(new[] { titles[folder] }, ElviZa.Tests.App.MainWindowFolderTests.Rows(list).Select(r => (string)r["Title"]).Where(t => t.EndsWith(tag)));
+				}
+		}
+
+		[Fact]
 		public void MarkingForListingAndNotListingSetAndTakeOffTheMark()
 		{
 			EbaySessionManager session = NewSession();

@@ -12,6 +12,8 @@ using ElviZa.Connectors;
 using ElviZa.Controls;
 using ElviZa.DAL;
 using ElviZa.DAL.FactoryClasses;
+using ElviZa.DAL.HelperClasses;
+using ElviZa.DAL.TypeClasses;
 using ElviZa.DAL.TypedViewClasses;
 using ElviZa.Forms.NonMDI;
 using ElviZa.Properties;
@@ -107,11 +109,14 @@ namespace ElviZa.Forms
       nameof(DoSetItemStateToSavedForSelectedRows), nameof(CloneSelectedRows), nameof(ChangeItemTypeForSelectedRows),
       nameof(DoCreateNewItemFromSelectedTemplate), nameof(DoCreateStockItemsForSelectedRows), nameof(DoClearErrors) };
 
+    /// <summary>
+    /// The list's load options; the main window hands the clicked Items_* folder to them.
+    /// </summary>
     public ElviZa.BLL.Misc.DbLoadItemsOptions DbLoadOptionsResolved
     {
       get
       {
-        return null;
+        return (ElviZa.BLL.Misc.DbLoadItemsOptions)this.DbLoadOptions;
       }
     }
 
@@ -128,6 +133,8 @@ namespace ElviZa.Forms
       // Must run after InitializeComponent, because that call creates hlpButton; setting it
       // earlier would dereference null.
       hlpButton.HelpFile = AuctionStudioHelpFile.HelpFileNameExtension;
+      // the main window hands the clicked folder to these options (FMdiMain.ShowForm_AuctionList)
+      DbLoadOptions = new ElviZa.BLL.Misc.DbLoadItemsOptions();
     }
 
     private void InitUserPrivilegesControlHelper()
@@ -329,12 +336,52 @@ namespace ElviZa.Forms
 
     private void RefreshContent2()
     {
-      // The listings, newest first, into the left-hand grid.
+      // The listings of the folder (GetFolderFilter), newest first, into the left-hand grid.
+      SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket filter = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket(new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareSetPredicate(
+        ElviZa.DAL.HelperClasses.VwItemsFields.ID, null, ItemsFields.ID, null, SD.LLBLGen.Pro.ORMSupportClasses.SetOperator.In, GetFolderFilter(DbLoadOptionsResolved.AuctionFolder), null));
       VwItemsTypedView items = new VwItemsTypedView();
       using (ElviZa.DAL.DatabaseSpecific.DataAccessAdapter adapter = new ElviZa.DAL.DatabaseSpecific.DataAccessAdapter())
-        adapter.FetchTypedView(items, null, 0, new SD.LLBLGen.Pro.ORMSupportClasses.SortExpression(ElviZa.DAL.HelperClasses.VwItemsFields.ID | SD.LLBLGen.Pro.ORMSupportClasses.SortOperator.Descending), true);
+        adapter.FetchTypedView(items, filter, 0, new SD.LLBLGen.Pro.ORMSupportClasses.SortExpression(ElviZa.DAL.HelperClasses.VwItemsFields.ID | SD.LLBLGen.Pro.ORMSupportClasses.SortOperator.Descending), true);
       _dtAuctions = items;
       DoDataBinding(_dtAuctions);
+    }
+
+    /// <summary>
+    /// The listings of x_Folder by their stored state: Items_Archived the archived ones; the other folders only listings not archived:
+    /// Saved drafts, Pending those marked for listing, Scheduled, Active those listed (ActiveWithRules: with an automatic relist),
+    /// Sold, Unsold those ended unsold, Relistable those ended or sold and not relisted yet, Templates (TemplatesStockItems: those
+    /// of a stock item), Planned those whose listing plan is on; Items (and any other folder) all of them.
+    /// </summary>
+    private static SD.LLBLGen.Pro.ORMSupportClasses.PredicateExpression GetFolderFilter(AuctionFolders x_Folder)
+    {
+      SD.LLBLGen.Pro.ORMSupportClasses.PredicateExpression filter = new SD.LLBLGen.Pro.ORMSupportClasses.PredicateExpression(x_Folder == AuctionFolders.Items_Archived
+        ? (SD.LLBLGen.Pro.ORMSupportClasses.IPredicate)(ItemsFields.Archived == true) : (ItemsFields.Archived != true) | (ItemsFields.Archived == DBNull.Value));
+      List<ItemStatusTypeCode> states = new List<ItemStatusTypeCode>();
+      switch (x_Folder)
+      {
+        case AuctionFolders.Items_Saved: states.Add(ItemStatusTypeCode.ItemDraft); break;
+        case AuctionFolders.Items_Pending: states.Add(ItemStatusTypeCode.ItemSelected); break;
+        case AuctionFolders.Items_Scheduled: states.Add(ItemStatusTypeCode.ItemScheduled); break;
+        case AuctionFolders.Items_Active: states.Add(ItemStatusTypeCode.ItemListed); break;
+        case AuctionFolders.Items_Sold: states.Add(ItemStatusTypeCode.ItemSold); break;
+        case AuctionFolders.Items_Unsold: states.Add(ItemStatusTypeCode.ItemEnded); break;
+        case AuctionFolders.Items_Templates:
+        case AuctionFolders.Items_TemplatesStockItems: states.AddRange(new[] { ItemStatusTypeCode.TemplateShow, ItemStatusTypeCode.TemplateAllways }); break;
+        case AuctionFolders.Items_Relistable:
+          states.AddRange(new[] { ItemStatusTypeCode.ItemEnded, ItemStatusTypeCode.ItemSold });
+          filter.AddWithAnd((ItemsFields.RelistedItemDbId == DBNull.Value) | (ItemsFields.RelistedItemDbId == 0));
+          break;
+        case AuctionFolders.Items_ActiveWithRules:
+          states.Add(ItemStatusTypeCode.ItemListed);
+          filter.AddWithAnd((ItemsFields.AutoRelistWhenSoldBasevalue == (int)AutoRelistCodeType.Relist) | (ItemsFields.AutoRelistWhenUnsoldBasevalue == (int)AutoRelistCodeType.Relist));
+          break;
+        case AuctionFolders.Items_Planned: filter.AddWithAnd(ItemsFields.ListingPlanEnabled == true); break;
+      }
+      if (states.Count > 0)
+        filter.AddWithAnd(ItemsFields.DbItemStatus == states.ConvertAll(state => (int)state));
+      if (x_Folder == AuctionFolders.Items_TemplatesStockItems)
+        filter.AddWithAnd((ItemsFields.StockItemDBID != DBNull.Value) & (ItemsFields.StockItemDBID != 0));
+      return filter;
     }
 
     private bool SelectRows(List<int> x_ItemDBIDs)
