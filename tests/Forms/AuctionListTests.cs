@@ -174,6 +174,36 @@ namespace ElviZa.Tests.Forms
 		}
 
 		[Fact]
+		public void TheMultiEditToolStoresTheTypedStartPriceOnTheSelectedListings()
+		{
+			EbaySessionManager session = NewSession();
+			int first = NewItem(session, "Zinnbecher"), second = NewItem(session, "Zinnkanne"), other = NewItem(session, "Zinnschale");
+			Assembly program = Program();
+			Type editor = program.GetType("ElviZa.Forms.NonMDI.Item.FMultipleItemEditor");
+			using (var timer = new Timer { Interval = 200 })
+			{
+				// the editor opens as a dialog: the start price's change box is ticked, the price typed and OK clicked
+				timer.Tick += (s, e) =>
+				{
+					Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType() == editor && f.Visible);
+					if (dialog == null)
+						return;
+					timer.Stop();
+					((CheckBox)editor.GetField("chkChangeStartPrice", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog)).Checked = true;
+					((Control)editor.GetField("txtStartPrice", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog)).Text = "24,50";
+					((Button)editor.GetField("btnOk", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog)).PerformClick();
+				};
+				timer.Start();
+				RunOnSelected(program, session, "DoMultiEdit", first, second);
+			}
+
+			Assert.Equal(24.5m, Reload(first).StartPrice);
+			Assert.Equal(24.5m, Reload(second).StartPrice);
+			Assert.Equal("Zinnkanne", Reload(second).Title);
+			Assert.Equal(19.9m, Reload(other).StartPrice);
+		}
+
+		[Fact]
 		public void MarkingForListingAndNotListingSetAndTakeOffTheMark()
 		{
 			EbaySessionManager session = NewSession();

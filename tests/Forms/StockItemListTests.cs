@@ -191,6 +191,49 @@ namespace ElviZa.Tests.Forms
 			}
 		}
 
+		[Fact]
+		public void TheToolbarsMultiEditStoresTheTypedValueOnTheTwoSelectedStockItems()
+		{
+			var first = new StockItemEntity { EnvID = 1, RefCode = "SKU-M1", Title = "Desk fan" };
+			var second = new StockItemEntity { EnvID = 1, RefCode = "SKU-M2", Title = "Floor fan" };
+			var other = new StockItemEntity { EnvID = 1, RefCode = "SKU-M3", Title = "Ceiling fan" };
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+				foreach (var item in new[] { first, second, other })
+					adapter.SaveEntity(item, true);
+
+			Type mainType = AuctionListTests.Program().GetType("ElviZa.Forms.FMdiMain");
+			using (var main = (Form)Activator.CreateInstance(mainType, true))
+			using (var timer = new Timer { Interval = 200 })
+			{
+				mainType.GetMethod("ShowFormForFolder", new[] { typeof(object), typeof(ElviZa.Config.AuctionFolders), typeof(bool) }).Invoke(main, new object[] { null, ElviZa.Config.AuctionFolders.StockItems, false });
+				Form list = Assert.Single(main.MdiChildren);
+				var grid = (UltraGrid)list.GetType().BaseType.GetField("ugLeft", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(list);
+				foreach (UltraGridRow row in grid.Rows.Cast<UltraGridRow>().Where(r => (string)r.Cells["RefCode"].Value == "SKU-M1" || (string)r.Cells["RefCode"].Value == "SKU-M2"))
+					row.Selected = true;
+				// the multiple item editor opens as a dialog: field 1's change box is ticked, its value typed and OK clicked
+				timer.Tick += (s, e) =>
+				{
+					Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "FMultipleItemEditor" && f.Visible);
+					if (dialog == null)
+						return;
+					timer.Stop();
+					((CheckBox)dialog.GetType().GetField("chkChangeStockItemField1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog)).Checked = true;
+					((Control)dialog.GetType().GetField("txtStockItemField1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog)).Text = "Blue";
+					((Button)dialog.GetType().GetField("btnOk", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog)).PerformClick();
+				};
+				timer.Start();
+				ToolbarButton(list, "Edit_Multiedit").PerformClick();
+				list.Close();
+			}
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+				foreach (var item in new[] { first, second, other })
+					adapter.FetchEntity(item);
+			Assert.Equal("Blue", first.Field1);
+			Assert.Equal("Blue", second.Field1);
+			Assert.Equal("Floor fan", second.Title);
+			Assert.True(string.IsNullOrEmpty(other.Field1));
+		}
+
 		/// <summary>The button of the tool x_Key on the toolbar the list shows.</summary>
 		private static ToolStripItem ToolbarButton(Control x_List, string x_Key)
 		{

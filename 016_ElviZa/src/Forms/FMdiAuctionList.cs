@@ -107,7 +107,7 @@ namespace ElviZa.Forms
       nameof(DoVerifyThisItem), nameof(DoEditThisItem), nameof(DoImportThisItem), nameof(DoRefreshSelectedItemAsync), nameof(DoReviseItem),
       nameof(DoEndItem), nameof(DoRelistSelectedRows), nameof(DontRelistSelectedItems), nameof(DoSetScheduleTime), nameof(DoSetDelayedScheduleTime),
       nameof(DoSetItemStateToSavedForSelectedRows), nameof(CloneSelectedRows), nameof(ChangeItemTypeForSelectedRows),
-      nameof(DoCreateNewItemFromSelectedTemplate), nameof(DoCreateStockItemsForSelectedRows), nameof(DoClearErrors) };
+      nameof(DoCreateNewItemFromSelectedTemplate), nameof(DoCreateStockItemsForSelectedRows), nameof(DoClearErrors), nameof(DoMultiEdit) };
 
     /// <summary>
     /// The list's load options; the main window hands the clicked Items_* folder to them.
@@ -596,6 +596,7 @@ namespace ElviZa.Forms
         case nameof(DoCreateNewItemFromSelectedTemplate): DoCreateNewItemFromSelectedTemplate(); break;
         case nameof(DoCreateStockItemsForSelectedRows): DoCreateStockItemsForSelectedRows(); break;
         case nameof(DoClearErrors): DoClearErrors(true); break;
+        case nameof(DoMultiEdit): DoMultiEdit(); break;
       }
     }
 
@@ -880,6 +881,12 @@ namespace ElviZa.Forms
     #region cmd: multi edit
     private void DoMultiEdit()
     {
+      // The selected listings open in the multiple item editor; its OK stores the values entered on each of them.
+      List<int> ids = GetSelectedDBIDs("ID");
+      if (ids.Count == 0)
+        return;
+      ElviZa.Forms.NonMDI.Item.FMultipleItemEditor.ShowFormForItems(this, ids, DbLoadOptionsResolved.AuctionFolder);
+      RefreshContentInternal();
     }
     #endregion
     #region cmd: set schedule time

@@ -496,10 +496,22 @@ namespace ElviZa.Forms.NonMDI.Item
 
 		public static void ShowFormForItems(Form x_Owner, List<int> x_ItemDBIDs, AuctionFolders x_Folder)
 		{
+			// The listings of x_Folder; OK stores the values whose change box is ticked on each of them.
+			using (FMultipleItemEditor form = new FMultipleItemEditor { _Mode = MultiEditMode.Item, _AuctionFolder = x_Folder, ItemIdList = x_ItemDBIDs })
+			{
+				form.UpdateGui();
+				form.ShowDialog(x_Owner);
+			}
 		}
 
 		public static void ShowFormForStockItems(Form x_Owner, List<int> x_ItemDBIDs)
 		{
+			// The stock items; OK stores the values whose change box is ticked on each of them.
+			using (FMultipleItemEditor form = new FMultipleItemEditor { _Mode = MultiEditMode.StockItem, ItemIdList = x_ItemDBIDs })
+			{
+				form.UpdateGui();
+				form.ShowDialog(x_Owner);
+			}
 		}
 
 		/// <summary>
@@ -515,10 +527,9 @@ namespace ElviZa.Forms.NonMDI.Item
 		private List<int> _PreservedSelectedItemIds;
 
 		/// <summary>
-		/// Field initializers run before the constructor body. This instance therefore already
-		/// exists before InitializeComponent is called.
+		/// The specifics dialog is not made with the editor: it hosts WPF (WindowsFormsIntegration), which Mono has not.
 		/// </summary>
-		private FItemAttributesSimple _fItemAttributes = new FItemAttributesSimple();
+		private FItemAttributesSimple _fItemAttributes;
 		/// <summary>
 		/// No initializer, so this is null until assigned. Check for null before reading shipping
 		/// details from it.
@@ -542,10 +553,11 @@ namespace ElviZa.Forms.NonMDI.Item
 		{
 			get
 			{
-				return null;
+				return _ItemIdList;
 			}
 			set
 			{
+				_ItemIdList = value;
 			}
 		}
 
@@ -674,10 +686,20 @@ namespace ElviZa.Forms.NonMDI.Item
 
 		private void btnOk_Click(object sender, EventArgs e)
 		{
+			// The values entered, stored on each selected record; then the dialog closes.
+			_Data = new MultiEditData { Title = txtTitle.Text, SubTitle = txtSubtitle.Text, Quantity = (int)CIBool.GetDouble(txtQuantity.Text),
+				StartPrice = (decimal)CIBool.GetDouble(txtStartPrice.Text), BinPrice = (decimal)CIBool.GetDouble(txtBinPrice.Text),
+				ReservePrice = (decimal)CIBool.GetDouble(txtReservePrice.Text), VatPercent = neVatPercent.DoubleValue, Width = CIBool.GetDouble(txtWidth.Text),
+				Height = CIBool.GetDouble(txtHeight.Text), Depth = CIBool.GetDouble(txtDepth.Text), Weight = CIBool.GetDouble(txtWeight.Text) };
+			DoProcess();
+			this.DialogResult = DialogResult.OK;
+			this.Close();
 		}
 
 		private void btnCancel_Click(object sender, EventArgs e)
 		{
+			this.DialogResult = DialogResult.Cancel;
+			this.Close();
 		}
 
 		private void lnkReturnPolicy_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
@@ -709,14 +731,46 @@ namespace ElviZa.Forms.NonMDI.Item
 
 		private void DoProcess()
 		{
+			if (_Mode == MultiEditMode.StockItem)
+				DoProcessStockItems();
+			else
+				DoProcessItems();
 		}
 
 		private void DoProcessStockItems()
 		{
+			// The ticked values in one update of the selected stock items.
+			StockItemEntity values = new StockItemEntity();
+			if (chkChangeTitle.Checked) values.Title = _Data.Title;
+			if (chkChangeVatPercent.Checked) values.VatPercent = _Data.VatPercent;
+			if (chkChangeActive.Checked) values.Active = chkActive.Checked;
+			if (chkChangeWidth.Checked) values.Width = _Data.Width;
+			if (chkChangeHeight.Checked) values.Height = _Data.Height;
+			if (chkChangeDepth.Checked) values.Depth = _Data.Depth;
+			if (chkChangeWeight.Checked) values.Weight = _Data.Weight;
+			if (chkChangeStockItemField1.Checked) values.Field1 = txtStockItemField1.Text;
+			if (chkChangeStockItemField2.Checked) values.Field2 = txtStockItemField2.Text;
+			if (chkChangeStockItemField3.Checked) values.Field3 = txtStockItemField3.Text;
+			if (chkChangeStockItemField4.Checked) values.Field4 = txtStockItemField4.Text;
+			if (!values.IsDirty || _ItemIdList == null || _ItemIdList.Count == 0)
+				return;
+			using (ElviZa.DAL.DatabaseSpecific.DataAccessAdapter adapter = new ElviZa.DAL.DatabaseSpecific.DataAccessAdapter())
+				adapter.UpdateEntitiesDirectly(values, new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket(StockItemFields.ID == _ItemIdList));
 		}
 
 		private void DoProcessItems()
 		{
+			// The ticked values in one update of the selected listings (ItemManager.UpdateItems).
+			ItemsEntity values = new ItemsEntity();
+			if (chkChangeTitle.Checked) values.Title = _Data.Title;
+			if (chkChangeSubTitle.Checked) values.SubTitle = _Data.SubTitle;
+			if (chkChangeQuantity.Checked) values.Quantity = _Data.Quantity;
+			if (chkChangeStartPrice.Checked) values.StartPrice = _Data.StartPrice;
+			if (chkChangeBinPrice.Checked) values.BuyItNowPrice = _Data.BinPrice;
+			if (chkChangeReservePrice.Checked) values.ReservePrice = _Data.ReservePrice;
+			if (chkChangeVatPercent.Checked) values.VAT_Percent = _Data.VatPercent;
+			if (values.IsDirty && _ItemIdList != null && _ItemIdList.Count > 0)
+				Global.EbaySessionMgr.ItemMgr.UpdateItems(values, new System.Collections.ArrayList(_ItemIdList));
 		}
 
 		private void UpdateStatus(string x_Msg)
@@ -731,6 +785,12 @@ namespace ElviZa.Forms.NonMDI.Item
 
 		private void UpdateGui()
 		{
+			// Only the rows of the mode's records (a change box's Tag names its mode; none: both).
+			foreach (Control ctrl in tblCommon.Controls)
+			{
+				object mode = tblCommon.GetControlFromPosition(0, tblCommon.GetRow(ctrl)).Tag;
+				ctrl.Visible = mode == null || (MultiEditMode)mode == _Mode;
+			}
 		}
 
 		private void UpdateGui_Format()
@@ -790,6 +850,9 @@ namespace ElviZa.Forms.NonMDI.Item
 
 protected override void Dispose(bool disposing)
 {
+	if (disposing && components != null)
+		components.Dispose();
+	base.Dispose(disposing);
 }
 
 #region Vom Windows Form-Designer generierter Code
@@ -800,6 +863,111 @@ protected override void Dispose(bool disposing)
 /// </summary>
 private void InitializeComponent()
 {
+	// The fields a multiple edit stores, a row each: its change box and its value. The title and the VAT for both modes,
+	// the listings' subtitle, quantity and prices, the stock items' active state, measures and fields 1 to 4.
+	this.components = new System.ComponentModel.Container();
+	this.pnlMain = new System.Windows.Forms.Panel();
+	this.tblCommon = new System.Windows.Forms.TableLayoutPanel();
+	this.pnlFooter = new System.Windows.Forms.Panel();
+	this.btnOk = new Infragistics.Win.Misc.UltraButton();
+	this.btnCancel = new Infragistics.Win.Misc.UltraButton();
+	this.txtTitle = new CommonControls.UltraTextEditorEx();
+	this.txtSubtitle = new CommonControls.UltraTextEditorEx();
+	this.txtQuantity = new CommonControls.UltraTextEditorEx();
+	this.txtStartPrice = new CommonControls.UltraTextEditorEx();
+	this.txtBinPrice = new CommonControls.UltraTextEditorEx();
+	this.txtReservePrice = new CommonControls.UltraTextEditorEx();
+	this.neVatPercent = new ElviZa.Controls.Misc.NumericEditor();
+	this.chkActive = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
+	this.txtWidth = new CommonControls.UltraTextEditorEx();
+	this.txtHeight = new CommonControls.UltraTextEditorEx();
+	this.txtDepth = new CommonControls.UltraTextEditorEx();
+	this.txtWeight = new CommonControls.UltraTextEditorEx();
+	this.txtStockItemField1 = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+	this.txtStockItemField2 = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+	this.txtStockItemField3 = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+	this.txtStockItemField4 = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+	object[][] rows = new object[][] {
+		new object[] { this.chkChangeTitle = new Infragistics.Win.UltraWinEditors.UltraCheckEditor(), this.txtTitle, null },
+		new object[] { this.chkChangeSubTitle = new Infragistics.Win.UltraWinEditors.UltraCheckEditor(), this.txtSubtitle, MultiEditMode.Item },
+		new object[] { this.chkChangeQuantity = new Infragistics.Win.UltraWinEditors.UltraCheckEditor(), this.txtQuantity, MultiEditMode.Item },
+		new object[] { this.chkChangeStartPrice = new Infragistics.Win.UltraWinEditors.UltraCheckEditor(), this.txtStartPrice, MultiEditMode.Item },
+		new object[] { this.chkChangeBinPrice = new Infragistics.Win.UltraWinEditors.UltraCheckEditor(), this.txtBinPrice, MultiEditMode.Item },
+		new object[] { this.chkChangeReservePrice = new Infragistics.Win.UltraWinEditors.UltraCheckEditor(), this.txtReservePrice, MultiEditMode.Item },
+		new object[] { this.chkChangeVatPercent = new Infragistics.Win.UltraWinEditors.UltraCheckEditor(), this.neVatPercent, null },
+		new object[] { this.chkChangeActive = new Infragistics.Win.UltraWinEditors.UltraCheckEditor(), this.chkActive, MultiEditMode.StockItem },
+		new object[] { this.chkChangeWidth = new Infragistics.Win.UltraWinEditors.UltraCheckEditor(), this.txtWidth, MultiEditMode.StockItem },
+		new object[] { this.chkChangeHeight = new Infragistics.Win.UltraWinEditors.UltraCheckEditor(), this.txtHeight, MultiEditMode.StockItem },
+		new object[] { this.chkChangeDepth = new Infragistics.Win.UltraWinEditors.UltraCheckEditor(), this.txtDepth, MultiEditMode.StockItem },
+		new object[] { this.chkChangeWeight = new Infragistics.Win.UltraWinEditors.UltraCheckEditor(), this.txtWeight, MultiEditMode.StockItem },
+		new object[] { this.chkChangeStockItemField1 = new Infragistics.Win.UltraWinEditors.UltraCheckEditor(), this.txtStockItemField1, MultiEditMode.StockItem },
+		new object[] { this.chkChangeStockItemField2 = new Infragistics.Win.UltraWinEditors.UltraCheckEditor(), this.txtStockItemField2, MultiEditMode.StockItem },
+		new object[] { this.chkChangeStockItemField3 = new Infragistics.Win.UltraWinEditors.UltraCheckEditor(), this.txtStockItemField3, MultiEditMode.StockItem },
+		new object[] { this.chkChangeStockItemField4 = new Infragistics.Win.UltraWinEditors.UltraCheckEditor(), this.txtStockItemField4, MultiEditMode.StockItem } };
+	this.pnlMain.SuspendLayout();
+	this.tblCommon.SuspendLayout();
+	this.pnlFooter.SuspendLayout();
+	this.SuspendLayout();
+	// 
+	// tblCommon: the change box left, its value filling the right
+	// 
+	this.tblCommon.AutoSize = true;
+	this.tblCommon.ColumnCount = 2;
+	this.tblCommon.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 30F));
+	this.tblCommon.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
+	this.tblCommon.Dock = System.Windows.Forms.DockStyle.Top;
+	this.tblCommon.Name = "tblCommon";
+	this.neVatPercent.DecimalPlaces = 2;
+	this.neVatPercent.MinValue = 0;
+	foreach (object[] row in rows)
+	{
+		((Control)row[0]).Tag = row[2];
+		((Control)row[1]).Dock = System.Windows.Forms.DockStyle.Fill;
+		this.tblCommon.Controls.Add((Control)row[0], 0, this.tblCommon.RowCount);
+		this.tblCommon.Controls.Add((Control)row[1], 1, this.tblCommon.RowCount++);
+	}
+	// 
+	// pnlMain
+	// 
+	this.pnlMain.AutoScroll = true;
+	this.pnlMain.Controls.Add(this.tblCommon);
+	this.pnlMain.Dock = System.Windows.Forms.DockStyle.Fill;
+	this.pnlMain.Name = "pnlMain";
+	// 
+	// pnlFooter
+	// 
+	this.pnlFooter.Controls.Add(this.btnCancel);
+	this.pnlFooter.Controls.Add(this.btnOk);
+	this.pnlFooter.Dock = System.Windows.Forms.DockStyle.Bottom;
+	this.pnlFooter.Name = "pnlFooter";
+	this.pnlFooter.Size = new System.Drawing.Size(460, 40);
+	this.btnOk.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
+	this.btnOk.Location = new System.Drawing.Point(268, 8);
+	this.btnOk.Name = "btnOk";
+	this.btnOk.Size = new System.Drawing.Size(90, 26);
+	this.btnOk.Click += new System.EventHandler(this.btnOk_Click);
+	this.btnCancel.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
+	this.btnCancel.Location = new System.Drawing.Point(364, 8);
+	this.btnCancel.Name = "btnCancel";
+	this.btnCancel.Size = new System.Drawing.Size(90, 26);
+	this.btnCancel.Click += new System.EventHandler(this.btnCancel_Click);
+	// 
+	// FMultipleItemEditor
+	// 
+	this.AcceptButton = this.btnOk;
+	this.CancelButton = this.btnCancel;
+	this.ClientSize = new System.Drawing.Size(460, 480);
+	this.Controls.Add(this.pnlMain);
+	this.Controls.Add(this.pnlFooter);
+	this.pnlMain.BringToFront();
+	this.Name = "FMultipleItemEditor";
+	this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+	this.tblCommon.ResumeLayout(false);
+	this.tblCommon.PerformLayout();
+	this.pnlMain.ResumeLayout(false);
+	this.pnlMain.PerformLayout();
+	this.pnlFooter.ResumeLayout(false);
+	this.ResumeLayout(false);
 }
 
 #endregion
