@@ -343,6 +343,19 @@ namespace Infragistics.Win.UltraWinListView
 
 	public class UltraListViewMainColumn { public Sorting Sorting { get; set; } }
 
+	/// <summary>The columns of the sub items in the details view; the main column (the items' text) comes first.</summary>
+	public class UltraListViewSubItemColumnsCollection
+	{
+		readonly ListView _View;
+		internal UltraListViewSubItemColumnsCollection(ListView view) { _View = view; }
+		public int Count { get { return Math.Max(0, _View.Columns.Count - 1); } }
+		public ColumnHeader Add(string key)
+		{
+			if (_View.Columns.Count == 0) _View.Columns.Add("", 200);
+			return _View.Columns.Add(key, "", 120);
+		}
+	}
+
 	public class UltraListViewSubItem : ListViewItem.ListViewSubItem
 	{
 		public string ToolTipText { get; set; }
@@ -435,7 +448,8 @@ namespace Infragistics.Win.UltraWinListView
 
 	public class UltraListView : ListView, ISupportInitialize
 	{
-		public UltraListView() { Items = new UltraListViewItemsCollection(this); SelectedItems = new UltraListViewSelectedItemsCollection(this); base.View = System.Windows.Forms.View.Details; }
+		public UltraListView() { Items = new UltraListViewItemsCollection(this); SelectedItems = new UltraListViewSelectedItemsCollection(this); SubItemColumns = new UltraListViewSubItemColumnsCollection(this); base.View = System.Windows.Forms.View.Details; }
+		public UltraListViewSubItemColumnsCollection SubItemColumns { get; }
 		public new UltraListViewItemsCollection Items { get; }
 		public new UltraListViewSelectedItemsCollection SelectedItems { get; }
 		public UltraListViewMainColumn MainColumn { get; } = new UltraListViewMainColumn();

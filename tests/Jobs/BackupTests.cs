@@ -123,19 +123,15 @@ namespace ElviZa.Tests.Jobs
 		}
 
 		/// <summary>
-		/// The auto-backup, kept with a time of today that has come (SchedulerConfig) and switched on in the scheduler's
-		/// settings pane, is started by the scheduler of the next EbayTasks at its time; its run is kept.
+		/// The auto-backup, given a time of today that has come in the properties dialog of the scheduler's settings pane
+		/// and switched on there, is started by the scheduler of the next EbayTasks at its time; its run is kept.
 		/// </summary>
 		[Fact]
 		public void TheAutoBackupSwitchedOnForATimeIsRunByTheScheduler()
 		{
 			string folder = TempFolder();
 			Type config = ProgramType("ElviZa.BLL.SchedulerConfig");
-			dynamic stored = Activator.CreateInstance(ProgramType("ElviZa.BLL.ScheduleTask"), "AutoBackup");
-			dynamic schedule = Activator.CreateInstance(ProgramType("ElviZa.BLL.Schedule"));
-			schedule.StartTime = DateTime.Now.TimeOfDay.TotalMinutes >= 1 ? DateTime.Now.AddMinutes(-1) : DateTime.Today;
-			stored.Schedule = schedule;
-			config.GetMethod("Save").Invoke(null, new object[] { stored });
+			DateTime start = DateTime.Now.TimeOfDay.TotalMinutes >= 1 ? DateTime.Now.AddMinutes(-1) : DateTime.Today;
 			Settings.Default.SetValue(nameof(Behaviour.AutoBackupFolder), folder);
 			dynamic scheduler = null;
 			try
@@ -150,6 +146,11 @@ namespace ElviZa.Tests.Jobs
 					paneType.GetMethod("Init").Invoke(pane, null);
 					var item = ((global::Infragistics.Win.UltraWinListView.UltraListView)paneType.GetField("lstSchedule", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(pane)).Items["AutoBackup"];
 					Assert.Equal(System.Windows.Forms.CheckState.Unchecked, item.CheckState);
+					// Properties: the dialog gets the start time, its OK shows the schedule on the task's row.
+					item.Selected = true;
+					InDialog("dtpStart", d => { var picker = (System.Windows.Forms.DateTimePicker)d.Controls.Find("dtpStart", true)[0]; picker.Checked = true; picker.Value = start; },
+						() => ((System.Windows.Forms.Button)paneType.GetField("btnProperty", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(pane)).PerformClick());
+					Assert.Equal("Daily " + start.ToString("HH:mm"), ((System.Windows.Forms.ListViewItem)item).SubItems[2].Text);
 					item.CheckState = System.Windows.Forms.CheckState.Checked;
 					paneType.GetMethod("Save").Invoke(pane, null);
 				}
@@ -170,6 +171,66 @@ namespace ElviZa.Tests.Jobs
 				Settings.Default.SetValue("ScheduleTask_AutoBackup", null);
 				Settings.Default.SetValue("UsingScheduler", null);
 				try { Directory.Delete(folder, true); } catch (IOException) { }
+			}
+		}
+
+		/// <summary>
+		/// Job 35 from the main window: the backup dialog (tool DoShowBackupDialog) backs the database up into the folder
+		/// typed in it; the auto-backup settings (tool DoShowAutoBackupSettings) give the AutoBackup task its folder and
+		/// number of backups to keep. gbak restores both backups.
+		/// </summary>
+		[Fact]
+		public void TheBackupOfTheBackupDialogAndTheAutoBackupIntoTheSetFolderAreRestoredByGbak()
+		{
+			string manual = TempFolder(), auto = TempFolder();
+			try
+			{
+				using (var main = (System.Windows.Forms.Form)Activator.CreateInstance(ProgramType("ElviZa.Forms.FMdiMain"), true))
+				{
+					InDialog("txtAutoBackupFolder", d => { d.Controls.Find("txtAutoBackupFolder", true)[0].Text = auto; ((System.Windows.Forms.NumericUpDown)d.Controls.Find("numAutoBackupsToKeep", true)[0]).Value = 2; },
+						() => ElviZa.Tests.App.MainWindowCommandsTests.Tool(main, "DoShowAutoBackupSettings").PerformClick());
+					InDialog("txtBackupFolder", d => d.Controls.Find("txtBackupFolder", true)[0].Text = manual,
+						() => ElviZa.Tests.App.MainWindowCommandsTests.Tool(main, "DoShowBackupDialog").PerformClick());
+				}
+				Assert.Equal("2", Settings.Default.GetValue(nameof(Behaviour.AutoBackupNumberOfAutoBackupsToKeep)));
+				object tasks = Activator.CreateInstance(ProgramType("ElviZa.EbayTasks"));
+				object task = tasks.GetType().GetMethod("CreateAutoBackupTask", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(tasks, null);
+				task.GetType().GetMethod("Run").Invoke(task, null);
+
+				foreach (string backup in new[] { Path.Combine(manual, "Database.fbk"), Path.Combine(Directory.GetDirectories(auto).Single(), "Database.fbk") })
+				{
+					var restored = new FbConnectionStringBuilder(_db.ConnectionString) { Database = Path.Combine(Path.GetTempPath(), "elviza-gbak-" + Guid.NewGuid().ToString("N") + ".fdb") };
+					var gbak = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("gbak", "-c -user SYSDBA -password " + restored.Password + " " + backup + " 127.0.0.1:" + restored.Database) { UseShellExecute = false });
+					gbak.WaitForExit();
+					Assert.Equal(0, gbak.ExitCode);
+					FbConnection.DropDatabase(restored.ToString());
+				}
+			}
+			finally
+			{
+				Settings.Default.SetValue(nameof(Behaviour.AutoBackupFolder), null);
+				Settings.Default.SetValue(nameof(Behaviour.AutoBackupNumberOfAutoBackupsToKeep), null);
+				try { Directory.Delete(manual, true); } catch (IOException) { }
+				try { Directory.Delete(auto, true); } catch (IOException) { }
+			}
+		}
+
+		/// <summary>Runs x_Open, which opens a dialog holding the control x_Control; x_Fill fills the dialog, whose OK is then pressed.</summary>
+		internal static void InDialog(string x_Control, Action<System.Windows.Forms.Form> x_Fill, Action x_Open)
+		{
+			using (var timer = new System.Windows.Forms.Timer { Interval = 200 })
+			{
+				timer.Tick += (s, e) =>
+				{
+					var dialog = System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().LastOrDefault(f => f.Visible && f.Controls.Find(x_Control, true).Length > 0);
+					if (dialog == null)
+						return;
+					timer.Stop();
+					x_Fill(dialog);
+					((System.Windows.Forms.Button)ProgramType("ElviZa.Forms.FBaseDialog").GetField("btnOk", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog)).PerformClick();
+				};
+				timer.Start();
+				x_Open();
 			}
 		}
 

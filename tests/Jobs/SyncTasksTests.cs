@@ -42,8 +42,9 @@ namespace ElviZa.Tests.Jobs
 		}
 
 		/// <summary>Runs the task x_Task with the setting x_Setting kept as the installation's only synchronizer; gives the shop's requests
-		/// (each with the value of the header x_AuthHeader; the setting's Url is the shop's address and x_UrlEnd).</summary>
-		internal static List<string> RunTask(string x_Task, SynchronizerSetting x_Setting, Func<string, string> x_Answer, string x_AuthHeader = "Authorization", string x_UrlEnd = "/")
+		/// (each with the value of the header x_AuthHeader; the setting's Url is the shop's address and x_UrlEnd); x_Run, where given,
+		/// starts the work in place of the task.</summary>
+		internal static List<string> RunTask(string x_Task, SynchronizerSetting x_Setting, Func<string, string> x_Answer, string x_AuthHeader = "Authorization", string x_UrlEnd = "/", Action x_Run = null)
 		{
 			TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
 			probe.Start();
@@ -78,8 +79,13 @@ namespace ElviZa.Tests.Jobs
 				}) { IsBackground = true }.Start();
 				try
 				{
-					object tasks = Activator.CreateInstance(Program().GetType("ElviZa.EbayTasks", true));
-					tasks.GetType().GetMethod(x_Task, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(tasks, new object[] { x_Task, null, new ScheduledTaskOptionsBase(), new ScheduledTaskCancelObject() });
+					if (x_Run != null)
+						x_Run();
+					else
+					{
+						object tasks = Activator.CreateInstance(Program().GetType("ElviZa.EbayTasks", true));
+						tasks.GetType().GetMethod(x_Task, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(tasks, new object[] { x_Task, null, new ScheduledTaskOptionsBase(), new ScheduledTaskCancelObject() });
+					}
 				}
 				finally
 				{
@@ -187,6 +193,74 @@ namespace ElviZa.Tests.Jobs
 				adapter.FetchEntity(sale);
 			Assert.Equal(1, sale.ShippedStateSubmitted);
 			Assert.DoesNotContain(again, r => r.StartsWith("PUT"));
+		}
+
+		/// <summary>
+		/// From the send/receive panel of the main window (tool ShowSyncOptions), which lists the scheduler's tasks, the user runs
+		/// "SyncStock" and "GenerateAndSendSupplierOrders": the shop gets the changed stock, the item below its minimum stock is
+		/// ordered from its supplier.
+		/// </summary>
+		[Fact]
+		public void TheStockSyncAndTheSupplierOrdersRunFromTheSendReceivePanelDoTheirWork()
+		{
+			Map(184, 9, "701", 2, DateTime.Now.AddDays(-1));
+			int itemDBID;
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+			{
+				var supplier = new EbayuserEntity { EnvironmentID = 1, SiteID = 77, UserID = "Bulb Ltd", DbUserID = 1, Email = "orders@bulb.example" };
+				adapter.SaveEntity(supplier, true);
+				var item = new StockItemEntity { EnvID = 1, RefCode = "B-1", Title = "Bulb", Stock = 1, MinStock = 5 };
+				adapter.SaveEntity(item, true);
+				adapter.SaveEntity(new StockItemSupplierMappingEntity { StockItemDBID = item.ID, SupplierEBayUserDBID = supplier.ID, CostPriceNet = 1m });
+				itemDBID = item.ID;
+			}
+			Func<bool> ordered = () =>
+			{
+				var lines = new EntityCollection<TransactionsEntity>();
+				using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+					adapter.FetchEntityCollection(lines, new RelationPredicateBucket(TransactionsFields.StockItemDBID == itemDBID & TransactionsFields.DocumentType == (short)ElviZa.Config.DocumentType.SupplierOrder));
+				return lines.Count == 1 && lines[0].QuantityPurchased == 4;
+			};
+			PropertyInfo session = Program().GetType("ElviZa.Global").GetProperty("EbaySessionMgr");
+			object sessionBefore = session.GetValue(null);
+			session.SetValue(null, new ElviZa.BLL.Managers.EbaySessionManager(null, _db.ConnectionString, null, null));
+			ElviZa.Config.Settings.Instance.SetValue("UsingScheduler", "True");
+			List<string> requests;
+			try
+			{
+				requests = RunTask(null, WooCommerce(184, 0), r => "{\"id\":701}", x_Run: () =>
+				{
+					Type mainType = Program().GetType("ElviZa.Forms.FMdiMain");
+					dynamic tasks = Activator.CreateInstance(Program().GetType("ElviZa.EbayTasks", true));
+					try
+					{
+						using (var main = (System.Windows.Forms.Form)Activator.CreateInstance(mainType, true))
+						{
+							App.MainWindowCommandsTests.Tool(main, "ShowSyncOptions").PerformClick();
+							var panel = (System.Windows.Forms.Control)mainType.GetField("ucEbaySync", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(main);
+							var options = panel.Controls.OfType<System.Windows.Forms.ListView>().Single();
+							foreach (string task in new[] { "SyncStock", "GenerateAndSendSupplierOrders" })
+								options.Items.Cast<System.Windows.Forms.ListViewItem>().Single(i => i.Text == task).Checked = true;
+							((System.Windows.Forms.Button)panel.Controls.Find("btnSync", false).Single()).PerformClick();
+						}
+						tasks.Scheduler.Start();
+						for (int i = 0; i < 300 && !(ordered() && (bool)tasks.Scheduler.IsIdle); i++)
+							Thread.Sleep(200);
+					}
+					finally
+					{
+						tasks.Unitialize();
+					}
+				});
+			}
+			finally
+			{
+				session.SetValue(null, sessionBefore);
+				ElviZa.Config.Settings.Instance.SetValue("UsingScheduler", null);
+			}
+
+			Assert.Contains(requests, r => r.StartsWith("PUT /wp-json/wc/v2/products/701\n") && r.Contains("\"stock_quantity\":9"));
+			Assert.True(ordered());
 		}
 	}
 }

@@ -189,12 +189,13 @@ namespace ElviZa.ControlsSDK
 		/// </summary>
 		private void FillSyncOptionsListbox()
 		{
-			// The tasks of the task table that send or receive, each shown by its caption (the task's name).
+			// The scheduler's listed tasks (as the scheduler's settings pane lists them), each shown by its caption.
 			lstSyncOptions.Items.Clear();
-			foreach (string l_Task in new[] { EbayTasks.TaskUpdateSales, EbayTasks.TaskAddOrders, EbayTasks.TaskListItems, EbayTasks.TaskUpdatePrices,
-				EbayTasks.TaskUpdateUserDetails, EbayTasks.TaskGetCategories, EbayTasks.TaskGetFeedback, EbayTasks.TaskLeaveFeedback,
-				EbayTasks.TaskSendEmails, EbayTasks.TaskReceiveEmails, EbayTasks.TaskUpdateMemberMessages, EbayTasks.TaskSendMemberMessages })
-				lstSyncOptions.Items.Add(l_Task, new PropertyStruct { DisplayText = l_Task, PropertyName = l_Task, Tag = l_Task });
+			if (EbayTasks.Instance == null)
+				return;
+			foreach (BLL.ScheduleTask l_Task in EbayTasks.Instance.Scheduler.List)
+				if (l_Task.ShowInList)
+					lstSyncOptions.Items.Add(l_Task.Name, new PropertyStruct { DisplayText = l_Task.DisplayName, PropertyName = l_Task.Name, Tag = l_Task.Name });
 		}
 		#endregion
 

@@ -1192,6 +1192,8 @@ namespace ElviZa.Forms {
 				case nameof(DoShowEmailRulesSettings): DoShowEmailRulesSettings(); break;
 				case nameof(DoShowOrderRulesSettings): DoShowOrderRulesSettings(); break;
 				case nameof(DoShowScheduler): DoShowScheduler(); break;
+				case nameof(DoShowAutoBackupSettings): DoShowAutoBackupSettings(); break;
+				case nameof(DoShowBackupDialog): DoShowBackupDialog(); break;
 				case nameof(DoUpdateMyEbaySellings): DoUpdateMyEbaySellings(); break;
 				case nameof(DoUploadPaidAndShippedStatesToEbay): DoUploadPaidAndShippedStatesToEbay(); break;
 				case nameof(DoPublishResources): DoPublishResources(true); break;
@@ -1275,6 +1277,18 @@ namespace ElviZa.Forms {
 		#region DoShowAutoBackupSettings
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void DoShowAutoBackupSettings(){
+			// The auto-backup task's folder and number of backups to keep (0: all), stored when left with OK under the
+			// names of their Behaviour properties, as the task reads them.
+			TextBox l_Folder = new TextBox { Name = "txtAutoBackupFolder", Dock = DockStyle.Top, Text = ElviZa.Config.Settings.Default.GetValue(nameof(Behaviour.AutoBackupFolder)) as string ?? "" };
+			int l_Keep;
+			int.TryParse(ElviZa.Config.Settings.Default.GetValue(nameof(Behaviour.AutoBackupNumberOfAutoBackupsToKeep)) as string, out l_Keep);
+			NumericUpDown l_NumberToKeep = new NumericUpDown { Name = "numAutoBackupsToKeep", Dock = DockStyle.Top, Maximum = 1000, Value = Math.Max(0, Math.Min(1000, l_Keep)) };
+			UserControl l_Pane = new UserControl();
+			l_Pane.Controls.AddRange(new Control[] { l_NumberToKeep, l_Folder });
+			if (ShowSettingsPane(l_Pane)) {
+				ElviZa.Config.Settings.Default.SetValue(nameof(Behaviour.AutoBackupFolder), l_Folder.Text.Trim() == "" ? null : l_Folder.Text.Trim());
+				ElviZa.Config.Settings.Default.SetValue(nameof(Behaviour.AutoBackupNumberOfAutoBackupsToKeep), ((int)l_NumberToKeep.Value).ToString());
+			}
 		}
 		#endregion
 		#region DoShowAutoImportSettings
@@ -2025,6 +2039,19 @@ namespace ElviZa.Forms {
 		#region DoShowBackupDialog
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void DoShowBackupDialog() {
+			// A backup of the database now into the folder the user gives (BackupHelper's manual backup); its progress goes
+			// to the status bar, its errors are shown.
+			string l_Path;
+			using (ElviZa.Forms.FBaseDialog l_Dialog = new ElviZa.Forms.FBaseDialog()) {
+				TextBox l_Folder = new TextBox { Name = "txtBackupFolder", Dock = DockStyle.Top };
+				l_Dialog.Controls.Add(l_Folder);
+				l_Folder.BringToFront();
+				if (l_Dialog.ShowDialog(this) != DialogResult.OK || (l_Path = l_Folder.Text.Trim()) == "")
+					return;
+			}
+			BackupHelper l_Backup = new BackupHelper(l_Path, Global.EbayApp?.StatusPublisher, -1);
+			if (!l_Backup.CreateBackupAsync())
+				MessageBox.Show(this, string.Join(Environment.NewLine, l_Backup._ListBackupErrors));
 		}
 		#endregion
 		#region DoReplaceOldEbayShippingServices
@@ -2670,6 +2697,8 @@ namespace ElviZa.Forms {
 			new Infragistics.Win.UltraWinToolbars.ButtonTool(nameof(DoShowEmailRulesSettings)),
 			new Infragistics.Win.UltraWinToolbars.ButtonTool(nameof(DoShowOrderRulesSettings)),
 			new Infragistics.Win.UltraWinToolbars.ButtonTool(nameof(DoShowScheduler)),
+			new Infragistics.Win.UltraWinToolbars.ButtonTool(nameof(DoShowAutoBackupSettings)),
+			new Infragistics.Win.UltraWinToolbars.ButtonTool(nameof(DoShowBackupDialog)),
 			new Infragistics.Win.UltraWinToolbars.ButtonTool(nameof(DoUpdateMyEbaySellings)),
 			new Infragistics.Win.UltraWinToolbars.ButtonTool(nameof(DoUploadPaidAndShippedStatesToEbay)),
 			new Infragistics.Win.UltraWinToolbars.ButtonTool(nameof(DoPublishResources)),
@@ -2710,7 +2739,8 @@ namespace ElviZa.Forms {
 			nameof(DoEditItemParagraphs), nameof(ElviZa.Forms.NonMDI.Item.FEndIdenticalItems), nameof(ElviZa.Forms.NonMDI.Item.FCategoryReplace), nameof(ElviZa.Forms.NonMDI.StockItem.FGPRSData),
 			nameof(ElviZa.Forms.NonMDI.FFeedbackGen), nameof(ElviZa.Forms.NonMDI.AuctionHandling.FOrderFinalCheck), nameof(ElviZa.Forms.NonMDI.Dialogs.FGenerateSupplierOrders), nameof(ElviZa.Forms.NonMDI.Misc.FPrintTemplates2),
 			nameof(ElviZa.Forms.NonMDI.Import.FCustomerImport), nameof(ElviZa.Forms.NonMDI.Import.FOrderImport), nameof(ElviZa.Forms.NonMDI.Import.FTrackingNumberImport), nameof(ElviZa.Forms.NonMDI.Import.FImportCreditNotes),
-			nameof(ElviZa.Common.FormMgr.CreateStartupWizzardForm), nameof(DoStartRemoteMaintainance), nameof(DoOpenUserManager), nameof(DoUserLogout), nameof(ShowHelp), nameof(DoTerminateApplication) });
+			nameof(ElviZa.Common.FormMgr.CreateStartupWizzardForm), nameof(DoStartRemoteMaintainance), nameof(DoOpenUserManager), nameof(DoUserLogout), nameof(ShowHelp), nameof(DoTerminateApplication),
+			nameof(DoShowAutoBackupSettings), nameof(DoShowBackupDialog) });
 			ultraToolbar1.Tools[3].InstanceProps.IsFirstInGroup = true;
 			ultraToolbar1.Tools[8].InstanceProps.IsFirstInGroup = true;
 			ultraToolbar1.Tools[17].InstanceProps.IsFirstInGroup = true;

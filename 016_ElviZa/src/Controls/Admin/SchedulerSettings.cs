@@ -4,7 +4,9 @@ using ElviZa.Connectors;
 using ElviZa.DAL.HelperClasses;
 using Infragistics.Win.UltraWinListView;
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
+using System.Linq;
 using System.Windows.Forms;
 using Utils;
 
@@ -18,6 +20,10 @@ namespace ElviZa.Controls.Admin
 	public class SchedulerSettings : UserControl
 	{
 		private bool _LoadDone;
+		/// <summary>
+		/// The schedules given in the properties dialog, by task name (null: none); Save hands them to their tasks.
+		/// </summary>
+		private readonly Dictionary<string, Schedule> _EditedSchedules = new Dictionary<string, Schedule>();
 		private System.ComponentModel.IContainer components;
 		private Infragistics.Win.UltraWinListView.UltraListView lstSchedule;
 		private CommonControls.UltraButtonEx buttonSelectAll;
@@ -81,6 +87,8 @@ namespace ElviZa.Controls.Admin
 					ScheduleTask ti = i.Tag as ScheduleTask;
 
 					ti.Enabled = (i.CheckState == CheckState.Checked);
+					if (_EditedSchedules.ContainsKey(ti.Name))
+						ti.Schedule = _EditedSchedules[ti.Name];
 					// The false argument is passed to every task; the configuration save follows
 					// once after the loop.
 					ti.Save(false);
@@ -91,14 +99,59 @@ namespace ElviZa.Controls.Admin
             CustomerConfiguration.Default.Save();
 		}
 
-		private static string GetTaskDescription(ScheduleTask ti, bool? x_TaskEnabled)
+		/// <summary>
+		/// The task's schedule as its kind, start time of day, end time of day (where one is set) and repeat in
+		/// minutes (where it repeats); null while it has none.
+		/// </summary>
+		private static string GetTaskDescription(Schedule x_Schedule)
 		{
-			return null;
+			if (x_Schedule == null)
+				return null;
+			return x_Schedule.Type + " " + x_Schedule.StartTime.ToString("HH:mm")
+				+ (x_Schedule.EndTime != DateTime.MinValue ? " - " + x_Schedule.EndTime.ToString("HH:mm") : "")
+				+ (x_Schedule.RepeatTimeSpan > 0 ? " / " + x_Schedule.RepeatTimeSpan + " min" : "");
 		}
 
-		private void DispTaskItem(UltraListViewItem lvi, ScheduleTask ti, bool? x_TaskEnabled)
+		/// <summary>
+		/// The schedule the item's task has in this pane: the one given in its dialog, else its own.
+		/// </summary>
+		private Schedule GetSchedule(ScheduleTask ti)
 		{
-			
+			return _EditedSchedules.ContainsKey(ti.Name) ? _EditedSchedules[ti.Name] : ti.Schedule;
+		}
+
+		/// <summary>
+		/// Fills the task's row: its last start, its schedule (as this pane has it) and its next start.
+		/// </summary>
+		private void DispTaskItem(UltraListViewItem lvi, ScheduleTask x_Task, bool? x_TaskEnabled)
+		{
+			UltraListViewSubItem si;
+
+			lvi.Description = GetTaskDescription(GetSchedule(x_Task));
+			// The subitems are rebuilt from the task's dates and schedule.
+			lvi.SubItems.Clear();
+			si = new UltraListViewSubItem();
+			// A task never run gets an empty "last start" cell; dates show as e.g. "3 Mar, 2024"
+			// without time.
+			si.Text = x_Task.LastRun != null ? ((DateTime)x_Task.LastRun).ToString("d MMM, yyyy") : null;
+			si.ToolTipText = i18n.T("Letzter Start");
+			si.Appearance.TextHAlign = Infragistics.Win.HAlign.Center;
+			lvi.SubItems.Add(si);
+
+			si = new UltraListViewSubItem();
+			si.Text = lvi.Description;
+			lvi.SubItems.Add(si);
+
+			// The "next start" column is added only when a run is scheduled, so such items have
+			// one subitem fewer.
+			if (x_Task.NextScheduled != null)
+			{
+				si = new UltraListViewSubItem();
+				si.Text = ((DateTime)x_Task.NextScheduled).ToString("d MMM, yyyy HH:mm");
+				si.ToolTipText = i18n.T("Nächster Start");
+				si.Appearance.TextHAlign = Infragistics.Win.HAlign.Center;
+				lvi.SubItems.Add(si);
+			}
 		}
 
 		/// <summary>
@@ -123,33 +176,9 @@ namespace ElviZa.Controls.Admin
 
 		private UltraListViewItem AddListViewItem(ScheduleTask x_Task)
 		{
-			UltraListViewSubItem si;
-
-			// Empty subitems are cleared below so the columns are rebuilt only from the task's
-			// dates.
 			UltraListViewItem lvi = lstSchedule.Items.Add(null, x_Task.Name);
 
-			lvi.Description = GetTaskDescription(x_Task, null);
-			lvi.SubItems.Clear();
-			si = new UltraListViewSubItem();
-			// A task never run gets an empty "last start" cell; dates show as e.g. "3 Mar, 2024"
-			// without time.
-			si.Text = x_Task.LastRun != null ? ((DateTime)x_Task.LastRun).ToString("d MMM, yyyy") : null;
-			si.ToolTipText = i18n.T("Letzter Start");
-			si.Appearance.TextHAlign = Infragistics.Win.HAlign.Center;
-			lvi.SubItems.Add(si);
-
-			// The "next start" column is added only when a run is scheduled, so such items have
-			// one subitem fewer.
-			if (x_Task.NextScheduled != null)
-			{
-				si = new UltraListViewSubItem();
-				si.Text = ((DateTime)x_Task.NextScheduled).ToString("d MMM, yyyy HH:mm");
-				si.ToolTipText = i18n.T("Nächster Start");
-				si.Appearance.TextHAlign = Infragistics.Win.HAlign.Center;
-				lvi.SubItems.Add(si);
-			}
-
+			DispTaskItem(lvi, x_Task, null);
 			lvi.Tag = x_Task;
 			// The key must be unique in the list; two tasks with the same name would collide here.
 			lvi.Key = x_Task.Name;
@@ -162,9 +191,44 @@ namespace ElviZa.Controls.Admin
 			DoEditListViewItem(GetCurSelItem());
 		}
 
+		/// <summary>
+		/// Gives the item's task its schedule in a dialog: kind, start time of day (left unchecked: no schedule),
+		/// end time of day (unchecked: none) and repeat in minutes (0: once a day). Kept for Save, shown on the row.
+		/// </summary>
 		private void DoEditListViewItem(UltraListViewItem x_Item)
 		{
-			
+			ScheduleTask ti = x_Item == null ? null : x_Item.Tag as ScheduleTask;
+			if (ti == null)
+				return;
+			Schedule l_Schedule = GetSchedule(ti);
+			ComboBox cboType = new ComboBox { Name = "cboType", Dock = DockStyle.Top, DropDownStyle = ComboBoxStyle.DropDownList };
+			cboType.Items.AddRange(Enum.GetValues(typeof(ScheduleTypeEnum)).Cast<object>().ToArray());
+			cboType.SelectedItem = l_Schedule != null ? l_Schedule.Type : ScheduleTypeEnum.Daily;
+			DateTimePicker dtpStart = new DateTimePicker { Name = "dtpStart", Dock = DockStyle.Top, Format = DateTimePickerFormat.Time, ShowUpDown = true, ShowCheckBox = true };
+			dtpStart.Value = l_Schedule != null ? l_Schedule.StartTime : DateTime.Today.AddHours(DateTime.Now.Hour + 1);
+			dtpStart.Checked = l_Schedule != null;
+			DateTimePicker dtpEnd = new DateTimePicker { Name = "dtpEnd", Dock = DockStyle.Top, Format = DateTimePickerFormat.Time, ShowUpDown = true, ShowCheckBox = true };
+			dtpEnd.Value = l_Schedule != null && l_Schedule.EndTime != DateTime.MinValue ? l_Schedule.EndTime : DateTime.Today.AddHours(23);
+			dtpEnd.Checked = l_Schedule != null && l_Schedule.EndTime != DateTime.MinValue;
+			NumericUpDown numRepeat = new NumericUpDown { Name = "numRepeat", Dock = DockStyle.Top, Maximum = 1440 };
+			numRepeat.Value = l_Schedule != null && l_Schedule.RepeatTimeSpan > 0 ? l_Schedule.RepeatTimeSpan : 0;
+			using (Forms.FBaseDialog l_Dialog = new Forms.FBaseDialog())
+			{
+				Panel l_Pane = new Panel { Dock = DockStyle.Fill };
+				l_Pane.Controls.AddRange(new Control[] { numRepeat, dtpEnd, dtpStart, cboType });
+				l_Dialog.Controls.Add(l_Pane);
+				l_Pane.BringToFront();
+				if (l_Dialog.ShowDialog(FindForm()) != DialogResult.OK)
+					return;
+				_EditedSchedules[ti.Name] = !dtpStart.Checked ? null : new Schedule
+				{
+					Type = (ScheduleTypeEnum)cboType.SelectedItem,
+					StartTime = dtpStart.Value,
+					EndTime = dtpEnd.Checked ? dtpEnd.Value : DateTime.MinValue,
+					RepeatTimeSpan = numRepeat.Value > 0 ? (int)numRepeat.Value : -1
+				};
+			}
+			DispTaskItem(x_Item, ti, null);
 		}
 
 		private UltraListViewItem GetCurSelItem()
@@ -232,6 +296,17 @@ namespace ElviZa.Controls.Admin
 			return li.CheckState == CheckState.Checked;
 		}
 
+		/// <summary>
+		/// A dialog that takes the pane in gets room for it (the pane's size below what the dialog has).
+		/// </summary>
+		protected override void OnParentChanged(EventArgs e)
+		{
+			base.OnParentChanged(e);
+			Form l_Host = Parent as Form;
+			if (l_Host != null)
+				l_Host.ClientSize = new System.Drawing.Size(Math.Max(l_Host.ClientSize.Width, Width), l_Host.ClientSize.Height + Height);
+		}
+
 		protected override void Dispose(bool disposing)
 		{
 			if (disposing && (components != null))
@@ -260,6 +335,9 @@ namespace ElviZa.Controls.Admin
 			this.lstSchedule.Name = "lstSchedule";
 			this.lstSchedule.View = Infragistics.Win.UltraWinListView.UltraListViewStyle.Details;
 			this.lstSchedule.CheckBoxes = true;
+			this.lstSchedule.SubItemColumns.Add("LastRun");
+			this.lstSchedule.SubItemColumns.Add("Schedule");
+			this.lstSchedule.SubItemColumns.Add("NextRun");
 			this.lstSchedule.ItemCheckStateChanging += this.ulvSchedule_ItemCheckStateChanging;
 			this.lstSchedule.ItemCheckStateChanged += this.ulvSchedule_ItemCheckStateChanged;
 			this.lstSchedule.ItemSelectionChanged += this.ulvSchedule_ItemSelectionChanged;
@@ -297,6 +375,7 @@ namespace ElviZa.Controls.Admin
 			this.panel1.Controls.Add(this.buttonSelectAll);
 			this.panel1.Dock = System.Windows.Forms.DockStyle.Bottom;
 			this.panel1.Name = "panel1";
+			this.panel1.Size = new System.Drawing.Size(520, 28);
 			// 
 			// ultraLabel1
 			// 
@@ -321,6 +400,7 @@ namespace ElviZa.Controls.Admin
 			this.Controls.Add(this.chkRunScheduler);
 			this.Controls.Add(this.lblClientWarning);
 			this.Name = "SchedulerSettings";
+			this.Size = new System.Drawing.Size(520, 360);
 			this.panel1.ResumeLayout(false);
 			this.ResumeLayout(false);
 		}
