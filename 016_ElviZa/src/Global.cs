@@ -254,13 +254,14 @@ namespace ElviZa
         #region Settings
         /// <summary>
         /// Reads the settings stored in the database (Config.Settings, APPSETTINGS) for the session's
-        /// environment: those for all users and the DbUser's (0: every DbUser's). From then on a value
-        /// set is stored at once.
+        /// environment: those for all users and the DbUser's (0: every DbUser's), and the auto exports
+        /// kept with them. From then on a value set is stored at once.
         /// </summary>
         public static void LoadSettings(int x_UserDBID)
         {
             if (EbaySessionMgr != null)
                 ElviZa.Config.Settings.Default.Load(EbaySessionMgr.EnvId, x_UserDBID);
+            ElviZa.BLL.BL_AutoSalesExport.LoadAutoSalesExports();
         }
 
         private static void CheckGlobalSettings(GlobalSettings x_Settings)

@@ -1258,7 +1258,9 @@ namespace ElviZa.Forms {
 		#region DoShowAutoExportSettings
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void DoShowAutoExportSettings(){
-			ShowSettingsPane(new ElviZa.Controls.Admin.AutoExportSettingsList());
+			// The auto exports are edited in place; OK keeps them with the application settings.
+			if (ShowSettingsPane(new ElviZa.Controls.Admin.AutoExportSettingsList()))
+				ElviZa.BLL.BL_AutoSalesExport.SaveAutoSalesExports();
 		}
 		#endregion
 		

@@ -165,11 +165,11 @@ namespace Utils.Controls
         this.lvwSettings.Items.Clear();
         if (this._List == null)
           return;
-        // Every entry must implement ISettingListItem or the foreach cast throws; its ToString is
-        // the shown text.
+        // Every entry must implement ISettingListItem or the foreach cast throws; its DisplayText,
+        // the name the user gave it, is the shown text.
         foreach (ISettingListItem item in this._List)
         {
-          UltraListViewItem listViewItem = this.lvwSettings.Items.Add(null, item.ToString());
+          UltraListViewItem listViewItem = this.lvwSettings.Items.Add(null, item.DisplayText);
           listViewItem.Tag = item;
         }
       }
@@ -183,8 +183,8 @@ namespace Utils.Controls
     {
       foreach (UltraListViewItem listViewItem in this.lvwSettings.Items)
       {
-        if (listViewItem.Tag != null)
-          listViewItem.Value = listViewItem.Tag.ToString();
+        if (listViewItem.Tag is ISettingListItem item)
+          listViewItem.Value = item.DisplayText;
       }
     }
 

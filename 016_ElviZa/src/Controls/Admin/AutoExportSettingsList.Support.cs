@@ -87,5 +87,30 @@ namespace ElviZa.BLL
 		{
 			GetAutoSalesExports().Remove(x_Setting);
 		}
+
+		/// <summary>
+		/// The setting (Config.Settings, kept in the database's app settings) holding the auto exports as XML.
+		/// </summary>
+		public const string SettingKey = "AutoExportSettings";
+
+		/// <summary>
+		/// Keeps the auto exports as they stand with the application settings.
+		/// </summary>
+		public static void SaveAutoSalesExports()
+		{
+			ElviZa.Config.Settings.Default.SetValue(SettingKey, Utils.DataManipulation.SerializeHelper.ToString(GetAutoSalesExports()));
+		}
+
+		/// <summary>
+		/// Reads the kept auto exports into the application settings (none kept: the list stays as it is).
+		/// </summary>
+		public static void LoadAutoSalesExports()
+		{
+			string l_Xml = ElviZa.Config.Settings.Default.GetValue(SettingKey) as string;
+			if (string.IsNullOrEmpty(l_Xml))
+				return;
+			GetAutoSalesExports().Clear();
+			GetAutoSalesExports().AddRange(Utils.DataManipulation.SerializeHelper.FromString<List<AutoExportSetting>>(l_Xml));
+		}
 	}
 }

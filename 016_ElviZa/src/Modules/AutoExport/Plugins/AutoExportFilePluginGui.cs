@@ -2,6 +2,7 @@ using ElviZa.Controls.Misc;
 using ElviZa.Controls.Selectors;
 using ElviZa.Forms;
 using ElviZa.Forms.NonMDI.Misc;
+using ElviZa.Config.Data.AutoExport.Plugins;
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
@@ -54,9 +55,17 @@ namespace ElviZa.Modules.AutoExport.Plugins
         private ElviZa.Controls.Editors.FTPConnectionSettingsEditor ftpSettingsEditor1;
         private AppStyle.AppStyleManager appStyleManager1;
 
+        /// <summary>
+        /// Set while UpdateGUI fills the controls, so their change events leave the settings as they are.
+        /// </summary>
+        private bool _Updating;
+
         public AutoExportFilePluginGui()
         {
+            InitializeComponent();
         }
+
+        private AutoExportFileSetting Settings => this._Plugin?.Settings as AutoExportFileSetting;
 
         /// <summary>
         /// Browses the FTP server with the connection currently entered in ftpSettingsEditor1.
@@ -82,39 +91,163 @@ namespace ElviZa.Modules.AutoExport.Plugins
 
         private void cboExportFormat_SelectionChanged(object sender, EventArgs e)
         {
+            if (!this._Updating && this.Settings != null)
+                this.Settings.Format = this.cboExportFormat.Value as string;
         }
 
         private void folderSelector1_FolderChanged(object sender, EventArgs e)
         {
-
+            if (!this._Updating && this.Settings != null)
+                this.Settings.FilePath = this.folderSelector1.Folder;
         }
 
         private void grp_GuiUpdated(object sender, EventArgs e)
         {
+            if (!this._Updating && this.Settings != null)
+                this.Settings.ExportFile = this.grpFile.Checked;
         }
 
         public void Init(AutoExportFilePlugin x_Plugin)
         {
+            this._Plugin = x_Plugin;
+            this.UpdateGUI();
         }
 
         private void lnkEditFormat_LinkClicked(object sender, Infragistics.Win.FormattedLinkLabel.LinkClickedEventArgs e)
         {
         }
 
-        public void UpdateGUI()
+        /// <summary>
+        /// The plugin keeps this control for every editor: each one it is placed in shows the settings it gave the plugin.
+        /// </summary>
+        protected override void OnParentChanged(EventArgs e)
         {
+            base.OnParentChanged(e);
+            if (this.Parent != null)
+                this.UpdateGUI();
         }
 
+        public void UpdateGUI()
+        {
+            this.UpdateGUI(null);
+        }
+
+        /// <summary>
+        /// Shows the plugin's settings: the stored export configurations of orders to choose the format from
+        /// (x_OverrideSelection chosen in place of the setting's), whether and where the file is written.
+        /// </summary>
         public void UpdateGUI(string x_OverrideSelection)
         {
+            AutoExportFileSetting l_Settings = this.Settings;
+            if (l_Settings == null)
+                return;
+            this._Updating = true;
+            try
+            {
+                this.cboExportFormat.Items.Clear();
+                foreach (var l_Config in this._Plugin.GetAllSupportedExportConfigs())
+                    this.cboExportFormat.Items.Add(l_Config.Name, l_Config.Name);
+                this.cboExportFormat.Value = x_OverrideSelection ?? l_Settings.Format;
+                this.grpFile.Checked = l_Settings.ExportFile;
+                this.folderSelector1.Folder = l_Settings.FilePath;
+                this.bindingSource1.DataSource = l_Settings;
+            }
+            finally
+            {
+                this._Updating = false;
+            }
+            if (x_OverrideSelection != null)
+                l_Settings.Format = x_OverrideSelection;
         }
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing && this.components != null)
+                this.components.Dispose();
+            base.Dispose(disposing);
         }
 
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
+            this.bindingSource1 = new BindingSource(this.components);
+            this.ultraPanel1 = new Infragistics.Win.Misc.UltraPanel();
+            this.cboExportFormat = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
+            this.grpFile = new DynamicCheckedGroupBox();
+            this.folderSelector1 = new FolderSelector();
+            this.txtFilename = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+            this.ultraCheckEditor1 = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
+            this.ultraPanel1.ClientArea.SuspendLayout();
+            this.ultraPanel1.SuspendLayout();
+            this.grpFile.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // bindingSource1
+            // 
+            this.bindingSource1.DataSource = typeof(ElviZa.Config.Data.AutoExport.Plugins.AutoExportFileSetting);
+            // 
+            // cboExportFormat
+            // 
+            this.cboExportFormat.DropDownStyle = Infragistics.Win.DropDownStyle.DropDownList;
+            this.cboExportFormat.Location = new System.Drawing.Point(10, 10);
+            this.cboExportFormat.Name = "cboExportFormat";
+            this.cboExportFormat.Size = new System.Drawing.Size(300, 21);
+            this.cboExportFormat.TabIndex = 0;
+            this.cboExportFormat.SelectionChanged += new System.EventHandler(this.cboExportFormat_SelectionChanged);
+            // 
+            // folderSelector1
+            // 
+            this.folderSelector1.Location = new System.Drawing.Point(10, 25);
+            this.folderSelector1.Name = "folderSelector1";
+            this.folderSelector1.Size = new System.Drawing.Size(400, 21);
+            this.folderSelector1.TabIndex = 1;
+            this.folderSelector1.FolderChanged += new System.EventHandler<System.EventArgs>(this.folderSelector1_FolderChanged);
+            // 
+            // txtFilename
+            // 
+            this.txtFilename.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.bindingSource1, "Filename", true, DataSourceUpdateMode.OnPropertyChanged));
+            this.txtFilename.Location = new System.Drawing.Point(10, 55);
+            this.txtFilename.Name = "txtFilename";
+            this.txtFilename.Size = new System.Drawing.Size(400, 21);
+            this.txtFilename.TabIndex = 2;
+            // 
+            // ultraCheckEditor1
+            // 
+            this.ultraCheckEditor1.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bindingSource1, "FileOverwriteExisting", true, DataSourceUpdateMode.OnPropertyChanged));
+            this.ultraCheckEditor1.Location = new System.Drawing.Point(10, 85);
+            this.ultraCheckEditor1.Name = "ultraCheckEditor1";
+            this.ultraCheckEditor1.Size = new System.Drawing.Size(400, 20);
+            this.ultraCheckEditor1.TabIndex = 3;
+            // 
+            // grpFile
+            // 
+            this.grpFile.Controls.Add(this.folderSelector1);
+            this.grpFile.Controls.Add(this.txtFilename);
+            this.grpFile.Controls.Add(this.ultraCheckEditor1);
+            this.grpFile.Location = new System.Drawing.Point(10, 45);
+            this.grpFile.Name = "grpFile";
+            this.grpFile.Size = new System.Drawing.Size(420, 115);
+            this.grpFile.TabIndex = 1;
+            this.grpFile.GuiUpdated += new System.EventHandler(this.grp_GuiUpdated);
+            // 
+            // ultraPanel1
+            // 
+            this.ultraPanel1.ClientArea.Controls.Add(this.cboExportFormat);
+            this.ultraPanel1.ClientArea.Controls.Add(this.grpFile);
+            this.ultraPanel1.Dock = DockStyle.Fill;
+            this.ultraPanel1.Name = "ultraPanel1";
+            this.ultraPanel1.TabIndex = 0;
+            // 
+            // AutoExportFilePluginGui
+            // 
+            this.Controls.Add(this.ultraPanel1);
+            this.Name = "AutoExportFilePluginGui";
+            this.Size = new System.Drawing.Size(450, 180);
+            this.ultraPanel1.ClientArea.ResumeLayout(false);
+            this.ultraPanel1.ResumeLayout(false);
+            this.grpFile.ResumeLayout(false);
+            this.grpFile.PerformLayout();
+            this.ResumeLayout(false);
         }
     }
 }

@@ -258,6 +258,7 @@ namespace ElviZa.Config.Data.AutoExport
         public string Key
         {
             get { return _Key; }
+            set { _Key = value; }
         }
 
         public Guid UniqueID
