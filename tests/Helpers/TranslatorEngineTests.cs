@@ -80,8 +80,11 @@ namespace ElviZa.Tests.Helpers
                     Call(form, "Init", new System.Collections.Generic.List<int>(), new StockItemEntity());
                     Call(form, "InitSourceAndTarget", SiteIdEnum.DE, SiteIdEnum.UK);
                     Call(form, "btnOK_Click", null, EventArgs.Empty);
-                    Assert.Equal(DialogResult.None, form.DialogResult);
                     var publisher = (StatusPublisher)type.GetField("_StatusPublisher", Private).GetValue(form);
+                    // The engine runs off the window's thread.
+                    for (int i = 0; i < 100 && !publisher.Messages.Any(m => m.Result == StatusPublisherResult.Error); i++)
+                        System.Threading.Thread.Sleep(100);
+                    Assert.Equal(DialogResult.None, form.DialogResult);
                     Assert.Contains(publisher.Messages, m => m.Result == StatusPublisherResult.Error);
                     Call(form, "btnCancel_Click", null, EventArgs.Empty);
                     Assert.Equal(DialogResult.Abort, form.DialogResult);
@@ -119,6 +122,83 @@ namespace ElviZa.Tests.Helpers
         private readonly FirebirdDatabase _db;
         public StockItemTranslationTests(FirebirdDatabase db) { _db = db; BllTestDatabase.Use(db); }
 
+        // Job 33 against a DeepL that can't be reached (the requests go through a proxy on a closed port of this
+        // machine): the stock list's translation opens the translator on the item; after OK the window answers while
+        // the engine waits for DeepL, then shows DeepL's error on its status page; Cancel ends it as a failed translation.
+        [Fact]
+        public void AgainstAnUnreachableDeepLTheWindowAnswersAndEndsWithTheError()
+        {
+            int id;
+            using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+            {
+                var item = new StockItemEntity { EnvID = 1, RefCode = "SKU-T2", Title = "Desk lamp" };
+                adapter.SaveEntity(item, true);
+                id = item.ID;
+                adapter.SaveEntity(new StockItemDetailEntity { EnvID = 1, StockItemDBID = id, SiteID = (int)SiteIdEnum.Germany, Headline = "Eine Lampe" }, true);
+                adapter.SaveEntity(new StockItemDetailEntity { EnvID = 1, StockItemDBID = id, SiteID = (int)SiteIdEnum.US }, true);
+            }
+            var closed = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            closed.Start();
+            int port = ((System.Net.IPEndPoint)closed.LocalEndpoint).Port;
+            closed.Stop();
+            System.Net.IWebProxy proxyBefore = System.Net.WebRequest.DefaultWebProxy;
+            System.Net.WebRequest.DefaultWebProxy = new System.Net.WebProxy("127.0.0.1", port);
+            try
+            {
+                TranslatorEngineTests.WithSettings("key-1:fx", engine =>
+                {
+                    var profile = engine.Settings.GetProfile();
+                    var fields = profile.GetStockItemFieldsResolved();
+                    fields.Single(f => f.FieldKey == "Headline").Selected = true;
+                    profile.SaveFieldInfos(fields);
+                    engine.SaveSettings();
+                    Type dialog = TranslatorEngineTests.ProgramType("FTranslator");
+                    Form shown = null;
+                    int answeredWhileRunning = 0;
+                    StatusPublisher publisher = null;
+                    EventHandler idle = (s, e) =>
+                    {
+                        if (shown == null)
+                        {
+                            shown = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType() == dialog && f.Visible);
+                            if (shown == null) return;
+                            publisher = (StatusPublisher)dialog.GetField("_StatusPublisher", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(shown);
+                            ((Button)dialog.Assembly.GetType("ElviZa.Forms.FBaseDialog").GetField("btnOk", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(shown)).PerformClick();
+                        }
+                        else if (!publisher.Messages.Any(m => m.Result == StatusPublisherResult.Error))
+                            answeredWhileRunning++;
+                        else if (shown.DialogResult == DialogResult.None)
+                            TranslatorEngineTests.Call(shown, "btnCancel_Click", null, EventArgs.Empty);
+                    };
+                    var tick = new Timer { Interval = 50 };
+                    tick.Tick += delegate { };
+                    tick.Start();
+                    Application.Idle += idle;
+                    try
+                    {
+                        using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+                        {
+                            Type wrapper = dialog.Assembly.GetType("ElviZa.Forms.MDI.StockItem");
+                            var args = new object[] { Activator.CreateInstance(wrapper, id, adapter), null };
+                            int status = (int)dialog.Assembly.GetType("ElviZa.Forms.MDI.TranslaterHelper").GetMethod("Translate").Invoke(null, args);
+                            Assert.Equal(2, status); // TRANSLATION_ERROR
+                        }
+                    }
+                    finally
+                    {
+                        Application.Idle -= idle;
+                        tick.Dispose();
+                    }
+                    Assert.True(answeredWhileRunning > 5);
+                    Assert.Contains(publisher.Messages, m => m.Result == StatusPublisherResult.Error && m.Message.Length > 0);
+                });
+            }
+            finally
+            {
+                System.Net.WebRequest.DefaultWebProxy = proxyBefore;
+            }
+        }
+
         // The stock list's translation (FMdiStockItems.DoTranslate) loads each selected item with its site
         // texts and opens the translator on it; OK translates German into US English and marks the target text.
         [Fact]
@@ -137,21 +217,26 @@ namespace ElviZa.Tests.Helpers
             {
                 Type dialog = TranslatorEngineTests.ProgramType("FTranslator");
                 EventHandler idle = null;
+                bool clicked = false;
                 idle = (s, e) =>
                 {
                     foreach (Form f in Application.OpenForms)
                         if (f.GetType() == dialog)
                         {
-                            Application.Idle -= idle;
-                            // The OK button: it closes the dialog with OK unless the translation stays undone.
-                            ((Button)dialog.Assembly.GetType("ElviZa.Forms.FBaseDialog").GetField("btnOk", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f)).PerformClick();
-                            if (f.DialogResult == DialogResult.None)
+                            // The OK button: it closes the dialog with OK once translated; a translation left undone gives
+                            // the button back and the dialog stays open.
+                            var ok = (Button)dialog.Assembly.GetType("ElviZa.Forms.FBaseDialog").GetField("btnOk", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f);
+                            if (!clicked)
+                                ok.PerformClick();
+                            else if (ok.Enabled && f.DialogResult == DialogResult.None)
                                 TranslatorEngineTests.Call(f, "btnCancel_Click", null, EventArgs.Empty);
+                            clicked = true;
                             return;
                         }
                 };
                 Application.Idle += idle;
                 using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+                try
                 {
                     Type wrapper = dialog.Assembly.GetType("ElviZa.Forms.MDI.StockItem");
                     object stockItem = Activator.CreateInstance(wrapper, id, adapter);
@@ -161,6 +246,10 @@ namespace ElviZa.Tests.Helpers
                     Assert.False((bool)args[1]);
                     var entity = (StockItemEntity)wrapper.GetProperty("Entity").GetValue(stockItem);
                     Assert.Contains(entity.StockItemDetails, d => d.SiteID == (int)SiteIdEnum.US && d.TargetSi == "US" && d.UseFlag);
+                }
+                finally
+                {
+                    Application.Idle -= idle;
                 }
             });
         }

@@ -9,6 +9,7 @@ using ElviZa.Config;
 using ElviZa.DAL;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.Forms.Base;
+using ElviZa.Helpers;
 using ElviZa.Helpers.Misc;
 using ElviZa.Helpers.Translation;
 using Utils.DataTypes;
@@ -144,36 +145,61 @@ namespace ElviZa.Forms.NonMDI.Connectors.Translation
 		{
 			_SiteSource = (SiteIdEnum)cboTranslationSource.Value;
 			_SiteTarget = (SiteIdEnum)cboTranslationTarget.Value;
-			if (!DoTranslateAsync())
-			{
-				// Stays open on the status page, which shows why nothing was translated.
-				this.DialogResult = DialogResult.None;
-				ultraTabControl1.SelectedTab = ultraTabControl1.Tabs[1];
-			}
-			else
-				this.DialogResult = DialogResult.OK;
+			// The dialog answers while the translation runs; DoTranslateFinished closes it or shows why it stays open.
+			this.DialogResult = DialogResult.None;
+			btnOk.Enabled = false;
+			DoTranslateAsync();
 		}
 
-        private bool DoTranslateAsync()
+		/// <summary>
+		/// Runs the engine on a pool thread (DeepL's calls wait there, not on the window's thread) and hands
+		/// the outcome back to the window's thread.
+		/// </summary>
+        private System.Threading.Tasks.Task DoTranslateAsync()
         {
 			StatusPublisherHelper sph = new StatusPublisherHelper(_StatusPublisher);
 			_CancelableObject.Reset();
 			_Failed = false;
-			try
+			return System.Threading.Tasks.Task.Factory.StartNew(() =>
 			{
-				if (_StockItem != null)
-					return _TranslatorEngine.DoTranslate(_SiteSource, _SiteTarget, _StockItem, sph);
-				if (_TranslatorEngine.DoTranslate(_SiteSource, _SiteTarget, _Ids, _CancelableObject, sph) == 0)
-					return false;
-			}
-			catch (Exception ex)
-			{
-				_Failed = true;
-				sph.Publish(ex.InnerException ?? ex);
-				return false;
-			}
-			return true;
+				bool translated = false;
+				try
+				{
+					if (_StockItem != null)
+						translated = _TranslatorEngine.DoTranslate(_SiteSource, _SiteTarget, _StockItem, sph);
+					else
+						translated = _TranslatorEngine.DoTranslate(_SiteSource, _SiteTarget, _Ids, _CancelableObject, sph) > 0;
+				}
+				catch (Exception ex)
+				{
+					_Failed = true;
+					sph.Publish(ex.InnerException ?? ex);
+				}
+				try
+				{
+					this.InvokeIfNeeded(() => DoTranslateFinished(translated));
+				}
+				catch
+				{
+					// the dialog was closed meanwhile
+				}
+			});
         }
+
+		/// <summary>
+		/// Closes the dialog with OK once translated; else it stays open on the status page, which shows why
+		/// nothing was translated.
+		/// </summary>
+		private void DoTranslateFinished(bool x_Translated)
+		{
+			if (this.IsDisposed || _CancelableObject.Cancel)
+				return;
+			btnOk.Enabled = true;
+			if (x_Translated)
+				this.DialogResult = DialogResult.OK;
+			else
+				ultraTabControl1.SelectedTab = ultraTabControl1.Tabs[1];
+		}
         
         #region CLEANING UP
         /// <summary>
