@@ -155,17 +155,19 @@ namespace ElviZa.Tests.Helpers
                     Type dialog = TranslatorEngineTests.ProgramType("FTranslator");
                     Form shown = null;
                     int answeredWhileRunning = 0;
-                    StatusPublisher publisher = null;
+                    System.Collections.Generic.IList<StatusMessage> listed = null;
                     EventHandler idle = (s, e) =>
                     {
                         if (shown == null)
                         {
                             shown = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType() == dialog && f.Visible);
                             if (shown == null) return;
-                            publisher = (StatusPublisher)dialog.GetField("_StatusPublisher", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(shown);
+                            // the messages its status page lists
+                            object list = dialog.GetField("statusmsglist", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(shown);
+                            listed = (System.Collections.Generic.IList<StatusMessage>)list.GetType().GetField("_StatusMessageList", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(list);
                             ((Button)dialog.Assembly.GetType("ElviZa.Forms.FBaseDialog").GetField("btnOk", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(shown)).PerformClick();
                         }
-                        else if (!publisher.Messages.Any(m => m.Result == StatusPublisherResult.Error))
+                        else if (!listed.Any(m => m.Result == StatusPublisherResult.Error))
                             answeredWhileRunning++;
                         else if (shown.DialogResult == DialogResult.None)
                             TranslatorEngineTests.Call(shown, "btnCancel_Click", null, EventArgs.Empty);
@@ -190,7 +192,7 @@ namespace ElviZa.Tests.Helpers
                         tick.Dispose();
                     }
                     Assert.True(answeredWhileRunning > 5);
-                    Assert.Contains(publisher.Messages, m => m.Result == StatusPublisherResult.Error && m.Message.Length > 0);
+                    Assert.Contains(listed, m => m.Result == StatusPublisherResult.Error && m.Message.Length > 0);
                 });
             }
             finally

@@ -115,7 +115,9 @@ namespace ElviZa.Forms.NonMDI.Connectors.Translation
 			_StockItem = x_StockItem;
 			_TranslatorEngine = new TranslatorEngine();
 			_CancelableObject = new CancelableObject();
-			_StatusPublisher = new Utils.Sys.StatusPublisher(statusmsglist.UpdateStatus);
+			// The status list shows what the translation, running off the window's thread, publishes.
+			_StatusPublisher = new Utils.Sys.StatusPublisher();
+			statusmsglist.RegisterStatusPublisher(_StatusPublisher);
 			// The sites the engine has a DeepL language for (TranslatorEngine.GetLanguageCode).
 			foreach (SiteIdEnum site in new[] { SiteIdEnum.DE, SiteIdEnum.US, SiteIdEnum.UK, SiteIdEnum.France, SiteIdEnum.Italy, SiteIdEnum.Spain, SiteIdEnum.Netherlands })
 			{
