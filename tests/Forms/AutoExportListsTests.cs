@@ -30,12 +30,6 @@ namespace ElviZa.Tests.Forms
 		private readonly FirebirdDatabase _db;
 		public AutoExportListsTests(FirebirdDatabase db) { _db = db; BllTestDatabase.Use(db); }
 
-		static Assembly Program()
-		{
-			string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ElviZa.exe");
-			return Assembly.LoadFrom(File.Exists(exe) ? exe : Path.ChangeExtension(exe, ".dll"));
-		}
-
 		static object Field(object x_Owner, string x_Name)
 		{
 			for (Type t = x_Owner.GetType(); t != null; t = t.BaseType)
@@ -77,7 +71,7 @@ namespace ElviZa.Tests.Forms
 		[Fact]
 		public void TwoFileExportsMadeInTheListAreThereAgainAfterTheSettingsAreLoadedAnew()
 		{
-			Assembly program = Program();
+			Assembly program = AuctionListTests.Program();
 			Type global = program.GetType("ElviZa.Global");
 			PropertyInfo session = program.GetType("ElviZa.Web.GlobalApp").GetProperty("SessionManager", BindingFlags.Static | BindingFlags.NonPublic);
 			FieldInfo environment = typeof(Settings).GetField("_EnvironmentId", Private);
@@ -174,7 +168,7 @@ namespace ElviZa.Tests.Forms
 		[Fact]
 		public void TheAutoImportAndAutoExportListsShowEachEntryByItsName()
 		{
-			Assembly program = Program();
+			Assembly program = AuctionListTests.Program();
 			object config = program.GetType("ElviZa.Modules.AutoImport.DBConfig").GetProperty("Instance").GetValue(null);
 			var imports = (List<AutoImportSetting>)config.GetType().GetProperty("AutoImportSettings").GetValue(config);
 			List<AutoExportSetting> exports = ElviZa.BLL.Managers.Globals.Init.gApplicationManager.ApplicationSettings.AutoExportSettings;
