@@ -51,5 +51,29 @@ namespace ElviZa.Tests.Shipping
                 Assert.Contains(requests, r => r.StartsWith("/label.pdf"));
             }
         }
+
+        /// <summary>
+        /// A sender without street and no company row of the user: the connector refuses (sender settings empty) before
+        /// any request, and the list's send ends without an exception.
+        /// </summary>
+        [Fact]
+        public void AnIncompleteSenderWithoutCompanyRowIsRefusedWithoutRequest()
+        {
+            List<string> requests = new List<string>();
+            using (LocalSoapServer server = new LocalSoapServer(x_Request => { lock (requests) requests.Add(x_Request); return ""; }))
+            {
+                dynamic setting = ShippingNoteList.NewSetting("DhlGkv", "DhlGkvSettings", "ShippingConnectorDhlGkv+DhlGkvSender", sender =>
+                {
+                    sender.Username = "user"; sender.Password = "secret"; sender.Lastname = "Versand"; sender.Street = ""; sender.StreetNr = "1";
+                    sender.Zip = "04109"; sender.City = "Leipzig"; sender.CountryCode = "DE";
+                });
+                setting.ConnectorSetting.SetSetting("DhlTestWebserviceAddress", server.Url, null);
+
+                DocumentEntity note = ShippingNoteList.Send(_db, setting, out int _);
+
+                Assert.Equal("", note.ShippingApiTrackingNr ?? "");
+                Assert.Empty(requests);
+            }
+        }
     }
 }

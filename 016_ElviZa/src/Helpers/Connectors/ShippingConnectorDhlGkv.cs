@@ -2056,8 +2056,8 @@ namespace ElviZa.Helpers.Connectors
                 CompanyInfoEntity companyInfo = new CompanyInfoService(ADFS_OperationalUserContext.GetUserContext()).ReadCompanyInfo(false);
                 string senderError;
                 this.CheckSender(companyInfo, out senderError);
-                this.Log(new Exception(Resources.LogMessageDhl_ConnectorSettingsEmpty + " " + senderError), Resources.LogMessageDhl_SenderRef + companyInfo.ERPCode);
-                x_Sph.UpdateLogAction(StatusPublisherHelper.PublisherLoggingAction.ALL, companyInfo.Company, StatusPublisherHelper.PublisherLoggingLevel.LOG_WARN, Resources.ConnectorDhlSenderSettingsEmpty, Resources.DhlCaption);
+                this.Log(new Exception(Resources.LogMessageDhl_ConnectorSettingsEmpty + " " + senderError), Resources.LogMessageDhl_SenderRef + companyInfo?.ERPCode);
+                x_Sph.UpdateLogAction(StatusPublisherHelper.PublisherLoggingAction.ALL, companyInfo?.Company, StatusPublisherHelper.PublisherLoggingLevel.LOG_WARN, Resources.ConnectorDhlSenderSettingsEmpty, Resources.DhlCaption);
                 return false;
             }
             return true;
