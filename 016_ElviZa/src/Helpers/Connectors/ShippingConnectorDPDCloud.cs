@@ -51,7 +51,7 @@ namespace ElviZa.Helpers.Connectors
 		/// <summary>
 		/// The connector's setting of another address of the cloud service (e.g. a test system).
 		/// </summary>
-		private const string SETTING_NAME_SERVICE_URL = "DpdCloudServiceUrl";
+		internal const string SETTING_NAME_SERVICE_URL = "DpdCloudServiceUrl";
 
 		/// <summary>
 		/// The product and endorsement codes the order data names.

@@ -174,7 +174,7 @@ namespace ElviZa.Helpers.Connectors
         /// <summary>
         /// The connector's setting of the service's address (none is given by default).
         /// </summary>
-        private const string SettingName_InternetmarkeWebserviceAddress = "InternetmarkeWebserviceAddress";
+        internal const string SettingName_InternetmarkeWebserviceAddress = "InternetmarkeWebserviceAddress";
 
         public ElviZa.InternetMarkeRefund.OneClickForRefundPortTypeClient CreateRefundWebService()
         {

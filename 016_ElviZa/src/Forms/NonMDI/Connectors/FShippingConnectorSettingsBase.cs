@@ -67,6 +67,11 @@ namespace ElviZa.Forms.NonMDI.Connectors
                 case ShippingConnectorType.DhlOnlineRetoure: return new FShippingConnectorSettingsDhlOnlineRetoure();
                 case ShippingConnectorType.AmazonMerchantFulfillment: return new FShippingConnectorSettingsAmazonMerchantFulfillment();
                 case ShippingConnectorType.DhlGkv: return new FShippingConnectorSettingsDhlGkv();
+                case ShippingConnectorType.DhlShipmentApiEuTom:
+                case ShippingConnectorType.DPDCloud:
+                case ShippingConnectorType.Internetmarke:
+                case ShippingConnectorType.BRIRODOR:
+                case ShippingConnectorType.BrirodorLabelApi: return new FShippingConnectorSettingsFields();
                 default: return null;
             }
         }
