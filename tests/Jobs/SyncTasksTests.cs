@@ -70,6 +70,7 @@ namespace ElviZa.Tests.Jobs
 							lock (requests) requests.Add(request);
 							byte[] body = Encoding.UTF8.GetBytes(x_Answer(request));
 							ctx.Response.ContentType = "application/json; charset=utf-8";
+							ctx.Response.ContentLength64 = body.Length;
 							ctx.Response.OutputStream.Write(body, 0, body.Length);
 							ctx.Response.Close();
 						}

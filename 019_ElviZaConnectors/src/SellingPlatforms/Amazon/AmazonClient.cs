@@ -452,8 +452,9 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon
                             || (response.ContentType != null && response.Content.StartsWith("["))
                             || (response.ContentType != null && response.Content.StartsWith("{")))
                         {
-                            result = Deserialize(response, null);
-                            if (result == null)
+                            // The answer parsed only to look for its errors: the call's result stays the response.
+                            var parsed = Deserialize(response, null);
+                            if (parsed == null)
                             {
                                 // Valid result comes in as a Jobject normally.
                                 if (sph_set)
@@ -465,7 +466,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon
                             }
                             else
                             {
-                                var x_Result = result as JObject;
+                                var x_Result = parsed as JObject;
                                 if (x_Result != null && x_Result.ContainsKey("errors"))
                                 {
                                     if (sph_set)

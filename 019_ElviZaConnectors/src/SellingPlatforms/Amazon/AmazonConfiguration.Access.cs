@@ -7,10 +7,13 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon
         /// </summary>
         public AmazonDataContainer DC { get; set; } = new AmazonDataContainer();
 
+        private string _AccessToken;
+
         /// <summary>
-        /// The access token the calls send as x-amz-access-token.
+        /// The access token the calls send as x-amz-access-token: the connector's authentication token (the
+        /// setting's API password) unless another is set.
         /// </summary>
-        public string AccessToken { get; set; }
+        public string AccessToken { get { return _AccessToken ?? Config?.AuthenticationToken; } set { _AccessToken = value; } }
 
         public string AWSAccessKey => AccessToken;
 
@@ -37,7 +40,11 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon
 
     public class AmazonAccountConfig
     {
-        public bool UseSpApi { get; set; } = true;
+        /// <summary>
+        /// Whether each call is also signed with STS credentials of the role below. No setting holds a role, so off:
+        /// the calls carry the access token.
+        /// </summary>
+        public bool UseSpApi { get; set; }
 
         /// <summary>
         /// The role the STS credentials are taken for.

@@ -13,18 +13,19 @@ using Utils.Sys;
 // AmazonSPConnector was written on a later generation of this SP-API client: the processors it hands
 // its work to (orders, OAuth, health check, listings, reports, mail notice), their result shapes and the
 // program's product-import/export tools stand nowhere in this tree under any name. What the connector
-// calls of them stands here, written from its calls, only the members called. This tree's SP-API calls
-// return nothing (their bodies are blank), the OAuth address is blank, the product type resource is blank
-// and ElviZa.Connectors reaches no database (015 has no ProductImportHistory table): so the processors
-// hand back no result (null) where the later generation fetched one, and the connector's jobs fail at
-// runtime there as a request with no address would.
+// calls of them stands here, written from its calls, only the members called. The orders are downloaded
+// through the orders API; beyond that, the SP-API calls the other processors would make are blank here, the
+// OAuth address is blank, the product type resource is blank and ElviZa.Connectors reaches no database (015
+// has no ProductImportHistory table): so those processors hand back no result (null) where the later
+// generation fetched one, and the connector's jobs fail at runtime there as a request with no address would.
 
 namespace ElviZa.Connectors.SellingPlatforms.Amazon
 {
     /// <summary>
-    /// Downloads the orders as XML: what the orders API gives for the orders created since the
-    /// connector's last sync (its JSON as XML under "orders"). The later generation's order XML is
-    /// spelled nowhere, nor is a page or order type filter of the orders API: one page.
+    /// Downloads the orders as XML: the orders the orders API gives for the connector's marketplace, created since
+    /// its last sync, each with its lines (its JSON as XML: an Order element per order under "orders", an OrderItems
+    /// element per line in it). The later generation's order XML is spelled nowhere, nor is a page or order type
+    /// filter of the orders API: one page.
     /// </summary>
     internal class OrderDownloader
     {
@@ -37,11 +38,19 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon
 
         public string GetOrdersXml(StatusPublisherHelper x_Sph, CancelableObject x_CancelableObject, string x_OrderType, out int x_TotalPageCount, int x_PageNr)
         {
-            var orders = new Services.OrdersV0Service(_Connector.AmznConfig).ListOrdersByCreateDate(_Connector.Config.LastSyncDate, x_Sph);
+            var service = new Services.OrdersV0Service(_Connector.AmznConfig);
+            var orders = service.ListOrdersByCreateDate(_Connector.Config.LastSyncDate, x_Sph, new List<string> { _Connector.MarketplaceID });
             x_TotalPageCount = orders == null ? 0 : 1;
             if (orders == null)
                 return null;
-            return Utils.Xml.JsonToXmlConverter.ConvertJsonToXml(Newtonsoft.Json.JsonConvert.SerializeObject(orders), "orders");
+            var list = new Newtonsoft.Json.Linq.JArray();
+            foreach (var order in orders.Payload?.Orders ?? new List<Models.OrdersV0.Order>())
+            {
+                var json = Newtonsoft.Json.Linq.JObject.FromObject(order);
+                json["OrderItems"] = Newtonsoft.Json.Linq.JArray.FromObject(service.GetOrderItems(order.AmazonOrderId)?.Payload?.OrderItems ?? new List<Models.OrdersV0.OrderItem>());
+                list.Add(json);
+            }
+            return Utils.Xml.JsonToXmlConverter.ConvertJsonToXml(new Newtonsoft.Json.Linq.JObject { ["Order"] = list }.ToString(), "orders");
         }
     }
 

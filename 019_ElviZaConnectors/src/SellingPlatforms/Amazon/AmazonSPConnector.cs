@@ -42,6 +42,11 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon
         public SellingPlatformConnectorConfig Config { get; set; }
         public AmazonConfiguration AmznConfig { get => _configAmzn; set => _configAmzn = value; }
 
+        /// <summary>
+        /// The marketplace of the connector's site, which its orders, feeds and invoices name.
+        /// </summary>
+        internal string MarketplaceID => MarketplaceMapper.ConvertToMarketplaceID(SellingPlatformSite.GetFromID(Config.SiteID));
+
 
         public IConnectorUploadModifiedStockCommand CommandUploadModifiedStock
         {

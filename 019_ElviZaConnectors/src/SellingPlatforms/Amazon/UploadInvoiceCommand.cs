@@ -18,11 +18,20 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon
         }
 
         /// <summary>
-        /// Receives the invoices together with a status publisher and a cancel object.
+        /// Each invoice's PDF as an invoice feed (UPLOAD_VAT_INVOICE) of the connector's marketplace for its Amazon order
+        /// (the external reference); an invoice counts as transferred when its feed was created. One without a PDF is
+        /// not sent.
         /// </summary>
         public void UploadInvoices(IEnumerable<IUploadInvoiceData> x_UploadData, StatusPublisherHelper x_Sph, CancelableObject x_CancelableObject)
         {
-
+            foreach (IUploadInvoiceData invoice in x_UploadData)
+            {
+                byte[] pdf = invoice.CreateInvoicePDF();
+                if (pdf == null)
+                    continue;
+                invoice.SuccessfulTransferred = new Services.FeedsService(_Connector.AmznConfig)
+                    .UploadInvoiceFeed(pdf, invoice.InvoiceNr, invoice.ExternalRefCode, invoice.TotalCost, invoice.VatAmount, _Connector.MarketplaceID)?.Data?.FeedId != null;
+            }
         }
 
     }

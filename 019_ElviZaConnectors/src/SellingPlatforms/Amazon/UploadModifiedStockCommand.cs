@@ -1,5 +1,7 @@
 using System.Collections.Generic;
 using ElviZa.Connectors.SellingPlatforms.Amazon.Helper;
+using ElviZa.Connectors.SellingPlatforms.Amazon.Models.Feeds.XML;
+using ElviZa.Connectors.SellingPlatforms.Amazon.Services;
 using ElviZa.Connectors.SellingPlatforms.Interfaces;
 using Utils.DataTypes;
 using Utils.Sys;
@@ -27,8 +29,26 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon
 
 
 
+        /// <summary>
+        /// The items' stock as one inventory feed (POST_INVENTORY_AVAILABILITY_DATA) of the connector's marketplace: a
+        /// message per item with its SKU and quantity. The items count as transferred when the feed was created.
+        /// </summary>
         public void UpdateItemStock(IEnumerable<IUploadItemStockData> x_UploadData, StatusPublisherHelper x_Sph, CancelableObject x_CancelableObject)
         {
+            List<IUploadItemStockData> items = new List<IUploadItemStockData>(x_UploadData);
+            if (items.Count == 0)
+                return;
+            var envelope = new AmazonEnvelope<InventoryMessage>
+            {
+                Header = new Header { DocumentVersion = Connector.AmznConfig.DC.SellingPlatform.AmazonConfig.DocumentVersion, MerchantIdentifier = Connector.Config.SellerID },
+                MessageType = "Inventory",
+                Message = new List<InventoryMessage>()
+            };
+            foreach (IUploadItemStockData item in items)
+                envelope.Message.Add(new InventoryMessage { MessageID = envelope.Message.Count + 1, OperationType = "Update", Inventory = new Inventory { SKU = item.Sku, Quantity = item.Stock } });
+            bool created = new FeedsService(Connector.AmznConfig).SubmitSKUQuantityUpdateFeed(envelope, new List<string> { Connector.MarketplaceID })?.Data?.FeedId != null;
+            foreach (IUploadItemStockData item in items)
+                item.SuccessfulTransferred = created;
         }
 
         public void UpdateItemStockUsingXML(IEnumerable<IUploadItemStockData> x_UploadData, StatusPublisherHelper x_Sph, CancelableObject x_CancelableObject)

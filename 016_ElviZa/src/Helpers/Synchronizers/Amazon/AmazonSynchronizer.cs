@@ -239,16 +239,52 @@ namespace ElviZa.Helpers.Synchronizers.Amazon
                     new Financial(EbaySessionMgr).RefreshFeesForOrders(m_Collection);
                 }
             }
-            // import sales through the SP-API connector: its order pages since the setting's last sync. The program's
-            // import of an order XML stands nowhere in this tree, so the pages are read and nothing is stored.
+            // import sales through the SP-API connector: its order pages since the last sync, each order line a sale of
+            // the setting's DbUser (a line imported before, same order and line id, is left as it is); the newest
+            // order's purchase date is kept as the next start.
             else if (SpConnector != null)
             {
+                DbuserEntity t_Seller = new DbuserEntity(Core.Settings.DBUserID);
+                using (var t_Adapter = new ElviZa.DAL.DatabaseSpecific.DataAccessAdapter())
+                    t_Adapter.FetchEntity(t_Seller);
+                TransactionManager t_TransMgr = new TransactionManager(EbaySessionMgr);
+                DateTime t_Newest = SpConnector.Config.LastSyncDate = Core.GetLastSyncDate();
+                o_NewSalesCount = 0;
                 int t_PageCount = 1;
                 for (int t_Page = 0; t_Page < t_PageCount; t_Page++)
                 {
-                    if (SpConnector.DownloadOrderXML(0, Core.Settings.LastSyncDate, t_Page, out t_PageCount, x_StatusHelper) == null)
+                    string t_Xml = SpConnector.DownloadOrderXML(0, t_Newest, t_Page, out t_PageCount, x_StatusHelper);
+                    if (t_Xml == null)
                         break;
+                    System.Xml.XmlDocument t_Doc = new System.Xml.XmlDocument();
+                    t_Doc.LoadXml(t_Xml);
+                    foreach (System.Xml.XmlNode t_Order in t_Doc.SelectNodes("/orders/Order"))
+                    {
+                        string t_OrderId = t_Order.SelectSingleNode("AmazonOrderId")?.InnerText;
+                        DateTime t_Purchased = t_Order.SelectSingleNode("PurchaseDate") == null ? DateTime.Now : System.Xml.XmlConvert.ToDateTime(t_Order.SelectSingleNode("PurchaseDate").InnerText, System.Xml.XmlDateTimeSerializationMode.Local);
+                        if (t_Purchased > t_Newest)
+                            t_Newest = t_Purchased;
+                        foreach (System.Xml.XmlNode t_Line in t_Order.SelectNodes("OrderItems"))
+                        {
+                            string t_LineId = t_Line.SelectSingleNode("OrderItemId")?.InnerText;
+                            if (t_TransMgr.GetTransactionDBIDs(new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket(TransactionsFields.ExternalOrderID == t_OrderId & TransactionsFields.TransactionID == t_LineId & TransactionsFields.SourceType == (int)ElviZa.DAL.TypeClasses.TransactionSourceTypeCode.Import)).Count > 0)
+                                continue;
+                            decimal t_Price;
+                            decimal.TryParse(t_Line.SelectSingleNode("ItemPrice/Amount")?.InnerText, System.Globalization.NumberStyles.Any, System.Globalization.CultureInfo.InvariantCulture, out t_Price);
+                            int t_Quantity;
+                            int.TryParse(t_Line.SelectSingleNode("QuantityOrdered")?.InnerText, out t_Quantity);
+                            t_TransMgr.SaveTransaction(new TransactionsEntity
+                            {
+                                SourceType = ElviZa.DAL.TypeClasses.TransactionSourceTypeCode.Import, EnvironmentID = t_Seller.EnvironmentID, DbUserID = t_Seller.ID, SiteID = (int)Core.Settings.Site,
+                                ExternalOrderID = t_OrderId, TransactionID = t_LineId, ItemID = t_Line.SelectSingleNode("ASIN")?.InnerText, Sku = t_Line.SelectSingleNode("SellerSKU")?.InnerText,
+                                ItemTitle = t_Line.SelectSingleNode("Title")?.InnerText, QuantityPurchased = t_Quantity, AmountPaid = t_Price, TransactionPrice = t_Quantity > 0 ? t_Price / t_Quantity : t_Price,
+                                CreatedDate = t_Purchased, BuyerID = t_Order.SelectSingleNode("BuyerInfo/BuyerEmail")?.InnerText
+                            }, true);
+                            o_NewSalesCount++;
+                        }
+                    }
                 }
+                Core.SaveLastSyncDate(t_Newest);
             }
 
             // Always returns 0; the new-sales count is kept in o_NewSalesCount instead.

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using RestSharp;
 using Utils.Sys;
 using Utils.Web;
@@ -55,10 +56,10 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Apis
         /// <returns>ApiResponse (CreateFeedResponse)</returns>
         public ApiResponse<CreateFeedResponse> CreateFeed(CreateFeedSpecification body)
         {
-            // The specification is not read. Because no feed id is produced, callers following the
-            // documented create-document then create-feed order get the default value at this
-            // step.
-            return default;
+            // verify the required parameter 'body' is set
+            if (body == null)
+                throw new AmazonApiException(400, "Missing required parameter 'body' when calling FeedsApi->CreateFeed");
+            return CallFeedsApi<CreateFeedResponse>("CreateFeed", "/feeds/2021-06-30/feeds", Method.POST, new Dictionary<String, String>(), body);
         }
 
         /// <summary>
@@ -70,9 +71,10 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Apis
         /// <returns>ApiResponse (CreateFeedDocumentResponse)</returns>
         public ApiResponse<CreateFeedDocumentResponse> CreateFeedDocument(CreateFeedDocumentSpecification body)
         {
-            // No upload URL or encryption details are returned. A caller that goes on to encrypt
-            // and upload must handle the default value first.
-            return default;
+            // verify the required parameter 'body' is set
+            if (body == null)
+                throw new AmazonApiException(400, "Missing required parameter 'body' when calling FeedsApi->CreateFeedDocument");
+            return CallFeedsApi<CreateFeedDocumentResponse>("CreateFeedDocument", "/feeds/2021-06-30/documents", Method.POST, new Dictionary<String, String>(), body);
         }
 
         /// <summary>
@@ -85,9 +87,12 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Apis
         /// <returns>ApiResponse (Feed)</returns>
         public ApiResponse<Feed> GetFeed(string feedId, StatusPublisherHelper x_Sph = null, AmazonCallOptions calloptions = null)
         {
-            // x_Sph and calloptions are optional and unused here. The result is always the default
-            // value, so no resultDocumentId is available.
-            return default;
+            // verify the required parameter 'feedId' is set
+            if (feedId == null)
+                throw new AmazonApiException(400, "Missing required parameter 'feedId' when calling FeedsApi->GetFeed");
+            var localVarPathParams = new Dictionary<String, String>();
+            localVarPathParams.Add("feedId", Configuration.ApiClient.ParameterToString(feedId)); // path parameter
+            return CallFeedsApi<Feed>("GetFeed", "/feeds/2021-06-30/feeds/{feedId}", Method.GET, localVarPathParams, null, calloptions);
         }
 
         /// <summary>
@@ -98,9 +103,12 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Apis
         /// <returns>ApiResponse (FeedDocument)</returns>
         public ApiResponse<FeedDocument> GetFeedDocument(string feedDocumentId)
         {
-            // Always the default value, so there is no document URL or compression setting to pass
-            // to DownloadFeedDocument.
-            return default;
+            // verify the required parameter 'feedDocumentId' is set
+            if (feedDocumentId == null)
+                throw new AmazonApiException(400, "Missing required parameter 'feedDocumentId' when calling FeedsApi->GetFeedDocument");
+            var localVarPathParams = new Dictionary<String, String>();
+            localVarPathParams.Add("feedDocumentId", Configuration.ApiClient.ParameterToString(feedDocumentId)); // path parameter
+            return CallFeedsApi<FeedDocument>("GetFeedDocument", "/feeds/2021-06-30/documents/{feedDocumentId}", Method.GET, localVarPathParams, null);
         }
 
         /// <summary>
@@ -133,6 +141,32 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Apis
         /// <param name="log">Write log or not.</param>
         public void UploadFeedDocument<T>(string url, T obj, string contentType, bool log)
         {
+            // The content as the feed type has it: bytes as they are, text as UTF-8, an XML feed's envelope through the
+            // XML serializer, other objects as JSON; PUT to the document's address with no other header than its type.
+            byte[] content;
+            if (obj is byte[] bytes)
+                content = bytes;
+            else if (obj is string text)
+                content = System.Text.Encoding.UTF8.GetBytes(text);
+            else if (contentType != null && contentType.Contains("xml"))
+            {
+                using (var stream = new System.IO.MemoryStream())
+                using (var writer = new System.IO.StreamWriter(stream, new System.Text.UTF8Encoding(false)))
+                {
+                    new System.Xml.Serialization.XmlSerializer(obj.GetType()).Serialize(writer, obj);
+                    writer.Flush();
+                    content = stream.ToArray();
+                }
+            }
+            else
+                content = System.Text.Encoding.UTF8.GetBytes(Configuration.ApiClient.SerializeJson(obj));
+            if (log)
+                Debug.Spam($">>>> UploadFeedDocument: {url} ({content.Length} bytes)");
+            using (var client = new System.Net.WebClient())
+            {
+                client.Headers[System.Net.HttpRequestHeader.ContentType] = contentType;
+                client.UploadData(url, "PUT", content);
+            }
         }
 
         /// <summary>
@@ -146,9 +180,20 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Apis
         /// <returns>A ApiResponse response.</returns>
         public ApiResponse<T> DownloadFeedDocument<T>(string url, bool log, FeedDocument.CompressionAlgorithmEnum? compressionAlgorithm = null)
         {
-            // Nothing is fetched or decompressed for any url or compressionAlgorithm. The result
-            // is the default value of ApiResponse<T>.
-            return default;
+            // The document at its address, unzipped when it is GZIP compressed; an XML document read by the XML
+            // serializer, another as JSON.
+            byte[] content;
+            using (var client = new System.Net.WebClient())
+                content = client.DownloadData(url);
+            string text = compressionAlgorithm == FeedDocument.CompressionAlgorithmEnum.GZIP
+                ? new System.IO.StreamReader(new System.IO.Compression.GZipStream(new System.IO.MemoryStream(content), System.IO.Compression.CompressionMode.Decompress)).ReadToEnd()
+                : System.Text.Encoding.UTF8.GetString(content);
+            if (log)
+                Debug.Spam($">>>> DownloadFeedDocument: {url}: {text}");
+            T data = text.TrimStart().StartsWith("<")
+                ? (T)new System.Xml.Serialization.XmlSerializer(typeof(T)).Deserialize(new System.IO.StringReader(text))
+                : Newtonsoft.Json.JsonConvert.DeserializeObject<T>(text);
+            return new ApiResponse<T>((int)System.Net.HttpStatusCode.OK, new Dictionary<String, String>(), data);
         }
 
         /// <summary>
@@ -193,6 +238,54 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Apis
         {
             // Returns the default value, not the jsonFeedType field.
             return default;
+        }
+
+        /// <summary>
+        /// Sends one feeds call as the generated APIs beside do: JSON in and out, the access token header, the exception factory.
+        /// </summary>
+        private ApiResponse<T> CallFeedsApi<T>(string operation, string localVarPath, Method method, Dictionary<String, String> localVarPathParams, Object localVarPostBody, AmazonCallOptions callOptions = null)
+        {
+            var localVarQueryParams = new List<KeyValuePair<String, String>>();
+            var localVarHeaderParams = new Dictionary<String, String>(Configuration.DefaultHeader);
+            var localVarFormParams = new Dictionary<String, String>();
+            var localVarFileParams = new Dictionary<String, FileParameter>();
+
+            // to determine the Content-Type header
+            String[] localVarHttpContentTypes = new String[] {
+                "application/json"
+            };
+            String localVarHttpContentType = Configuration.ApiClient.SelectHeaderContentType(localVarHttpContentTypes);
+
+            // to determine the Accept header
+            String[] localVarHttpHeaderAccepts = new String[] {
+                "application/json"
+            };
+            String localVarHttpHeaderAccept = Configuration.ApiClient.SelectHeaderAccept(localVarHttpHeaderAccepts);
+            if (localVarHttpHeaderAccept != null)
+                localVarHeaderParams.Add("Accept", localVarHttpHeaderAccept);
+
+            // authentication (AWSAuthentication) required
+            if (!String.IsNullOrEmpty(Configuration.AWSAccessKey))
+            {
+                localVarHeaderParams["x-amz-access-token"] = Configuration.AWSAccessKey;
+            }
+
+            // make the HTTP request
+            IRestResponse localVarResponse = (IRestResponse)Configuration.ApiClient.CallApi(localVarPath,
+                method, localVarQueryParams, localVarPostBody, localVarHeaderParams, localVarFormParams, localVarFileParams,
+                localVarPathParams, localVarHttpContentType, calloptions: callOptions);
+
+            int localVarStatusCode = (int)localVarResponse.StatusCode;
+
+            if (ExceptionFactory != null)
+            {
+                Exception exception = ExceptionFactory(operation, localVarResponse);
+                if (exception != null) throw exception;
+            }
+
+            return new ApiResponse<T>(localVarStatusCode,
+                localVarResponse.Headers.ToDictionary(x => x.Name, x => string.Join(",", x.Value)),
+                (T)Configuration.ApiClient.Deserialize(localVarResponse, typeof(T)));
         }
     }
 }

@@ -1,4 +1,5 @@
 #pragma warning disable CS0168, CS1587, CS1591
+using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Web;
@@ -34,10 +35,12 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Apis
         /// <returns>ApiResponse of GetOrderResponse</returns>
         public ApiResponse<GetOrderResponse> GetOrder(string orderId)
         {
-            // This body always returns null and makes no request, so callers must check for null
-            // before reading the response or its data; the order identifier is not checked, and an
-            // empty or null value causes no exception here.
-            return null;
+            // verify the required parameter 'orderId' is set
+            if (orderId == null)
+                throw new AmazonApiException(400, "Missing required parameter 'orderId' when calling OrdersV0Api->GetOrder");
+            var localVarPathParams = new Dictionary<String, String>();
+            localVarPathParams.Add("orderId", Configuration.ApiClient.ParameterToString(orderId)); // path parameter
+            return CallOrdersApi<GetOrderResponse>("GetOrder", "/orders/v0/orders/{orderId}", localVarPathParams, new List<KeyValuePair<String, String>>());
         }
 
         /// <summary>
@@ -51,9 +54,12 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Apis
         /// <returns>ApiResponse of GetOrderAddressResponse</returns>
         public ApiResponse<GetOrderAddressResponse> GetOrderAddress(string orderId)
         {
-            // Like GetOrder, this always returns null and sends nothing, so any caller expecting a
-            // shipping address has to treat null as the result and guard against it.
-            return null;
+            // verify the required parameter 'orderId' is set
+            if (orderId == null)
+                throw new AmazonApiException(400, "Missing required parameter 'orderId' when calling OrdersV0Api->GetOrderAddress");
+            var localVarPathParams = new Dictionary<String, String>();
+            localVarPathParams.Add("orderId", Configuration.ApiClient.ParameterToString(orderId)); // path parameter
+            return CallOrdersApi<GetOrderAddressResponse>("GetOrderAddress", "/orders/v0/orders/{orderId}/address", localVarPathParams, new List<KeyValuePair<String, String>>());
         }
 
         /// <summary>
@@ -67,9 +73,12 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Apis
         /// <returns>ApiResponse of GetOrderBuyerInfoResponse</returns>
         public ApiResponse<GetOrderBuyerInfoResponse> GetOrderBuyerInfo(string orderId)
         {
-            // This always returns null, so buyer information is never available through this path,
-            // and callers should handle the null instead of dereferencing it.
-            return null;
+            // verify the required parameter 'orderId' is set
+            if (orderId == null)
+                throw new AmazonApiException(400, "Missing required parameter 'orderId' when calling OrdersV0Api->GetOrderBuyerInfo");
+            var localVarPathParams = new Dictionary<String, String>();
+            localVarPathParams.Add("orderId", Configuration.ApiClient.ParameterToString(orderId)); // path parameter
+            return CallOrdersApi<GetOrderBuyerInfoResponse>("GetOrderBuyerInfo", "/orders/v0/orders/{orderId}/buyerInfo", localVarPathParams, new List<KeyValuePair<String, String>>());
         }
 
         /// <summary>
@@ -84,10 +93,14 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Apis
         /// <returns>ApiResponse of GetOrderItemsResponse</returns>
         public ApiResponse<GetOrderItemsResponse> GetOrderItems(string orderId, string nextToken = null)
         {
-            // This always returns null whether or not a next token is passed, so a paging loop
-            // that stops only when the next token is empty must stop on a null response as well,
-            // or it will throw when reading it.
-            return null;
+            // verify the required parameter 'orderId' is set
+            if (orderId == null)
+                throw new AmazonApiException(400, "Missing required parameter 'orderId' when calling OrdersV0Api->GetOrderItems");
+            var localVarPathParams = new Dictionary<String, String>();
+            localVarPathParams.Add("orderId", Configuration.ApiClient.ParameterToString(orderId)); // path parameter
+            var localVarQueryParams = new List<KeyValuePair<String, String>>();
+            if (nextToken != null) localVarQueryParams.Add(new KeyValuePair<String, String>("NextToken", Configuration.ApiClient.ParameterToString(nextToken))); // query parameter
+            return CallOrdersApi<GetOrderItemsResponse>("GetOrderItems", "/orders/v0/orders/{orderId}/orderItems", localVarPathParams, localVarQueryParams);
         }
 
         /// <summary>
@@ -134,13 +147,78 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Apis
         /// <returns>ApiResponse of GetOrdersResponse</returns>
         public ApiResponse<GetOrdersResponse> GetOrders(IList<string> marketplaceIds, string createdAfter = null, string createdBefore = null, string lastUpdatedAfter = null, string lastUpdatedBefore = null, List<string> orderStatuses = null, List<string> fulfillmentChannels = null, List<string> paymentMethods = null, string buyerEmail = null, string sellerOrderId = null, int? maxResultsPerPage = null, List<string> easyShipShipmentStatuses = null, string nextToken = null, List<string> amazonOrderIds = null, string actualFulfillmentSupplySourceId = null, bool? isISPU = null, string storeChainStoreId = null)
         {
-            // This always returns null, and none of the filters are checked here. The rule that
-            // CreatedAfter or LastUpdatedAfter must be set is not applied, nor is the range of 1
-            // to 100 for maxResultsPerPage. Callers looping until no next token comes back must
-            // also stop on null.
-            return null;
+            // The query parameters under their SP-API names; lists go comma-separated, unset ones are left out.
+            var localVarQueryParams = new List<KeyValuePair<String, String>>();
+            var localVarQuery = new List<KeyValuePair<String, Object>>
+            {
+                new KeyValuePair<String, Object>("MarketplaceIds", marketplaceIds),
+                new KeyValuePair<String, Object>("CreatedAfter", createdAfter),
+                new KeyValuePair<String, Object>("CreatedBefore", createdBefore),
+                new KeyValuePair<String, Object>("LastUpdatedAfter", lastUpdatedAfter),
+                new KeyValuePair<String, Object>("LastUpdatedBefore", lastUpdatedBefore),
+                new KeyValuePair<String, Object>("OrderStatuses", orderStatuses),
+                new KeyValuePair<String, Object>("FulfillmentChannels", fulfillmentChannels),
+                new KeyValuePair<String, Object>("PaymentMethods", paymentMethods),
+                new KeyValuePair<String, Object>("BuyerEmail", buyerEmail),
+                new KeyValuePair<String, Object>("SellerOrderId", sellerOrderId),
+                new KeyValuePair<String, Object>("MaxResultsPerPage", maxResultsPerPage),
+                new KeyValuePair<String, Object>("EasyShipShipmentStatuses", easyShipShipmentStatuses),
+                new KeyValuePair<String, Object>("NextToken", nextToken),
+                new KeyValuePair<String, Object>("AmazonOrderIds", amazonOrderIds),
+                new KeyValuePair<String, Object>("ActualFulfillmentSupplySourceId", actualFulfillmentSupplySourceId),
+                new KeyValuePair<String, Object>("IsISPU", isISPU),
+                new KeyValuePair<String, Object>("StoreChainStoreId", storeChainStoreId),
+            };
+            foreach (var param in localVarQuery)
+                if (param.Value != null) localVarQueryParams.Add(new KeyValuePair<String, String>(param.Key, Configuration.ApiClient.ParameterToString(param.Value))); // query parameter
+            return CallOrdersApi<GetOrdersResponse>("GetOrders", "/orders/v0/orders", new Dictionary<String, String>(), localVarQueryParams);
         }
 
+        /// <summary>
+        /// Sends one GET of the orders API as the generated APIs beside do: JSON out, the access token header, the exception factory.
+        /// </summary>
+        private ApiResponse<T> CallOrdersApi<T>(string operation, string localVarPath, Dictionary<String, String> localVarPathParams, List<KeyValuePair<String, String>> localVarQueryParams)
+        {
+            var localVarHeaderParams = new Dictionary<String, String>(Configuration.DefaultHeader);
+            var localVarFormParams = new Dictionary<String, String>();
+            var localVarFileParams = new Dictionary<String, FileParameter>();
+
+            // to determine the Content-Type header
+            String[] localVarHttpContentTypes = new String[] {
+            };
+            String localVarHttpContentType = Configuration.ApiClient.SelectHeaderContentType(localVarHttpContentTypes);
+
+            // to determine the Accept header
+            String[] localVarHttpHeaderAccepts = new String[] {
+                "application/json"
+            };
+            String localVarHttpHeaderAccept = Configuration.ApiClient.SelectHeaderAccept(localVarHttpHeaderAccepts);
+            if (localVarHttpHeaderAccept != null)
+                localVarHeaderParams.Add("Accept", localVarHttpHeaderAccept);
+
+            // authentication (AWSAuthentication) required
+            if (!String.IsNullOrEmpty(Configuration.AWSAccessKey))
+            {
+                localVarHeaderParams["x-amz-access-token"] = Configuration.AWSAccessKey;
+            }
+
+            // make the HTTP request
+            IRestResponse localVarResponse = (IRestResponse)Configuration.ApiClient.CallApi(localVarPath,
+                Method.GET, localVarQueryParams, null, localVarHeaderParams, localVarFormParams, localVarFileParams,
+                localVarPathParams, localVarHttpContentType);
+
+            int localVarStatusCode = (int)localVarResponse.StatusCode;
+
+            if (ExceptionFactory != null)
+            {
+                Exception exception = ExceptionFactory(operation, localVarResponse);
+                if (exception != null) throw exception;
+            }
+
+            return new ApiResponse<T>(localVarStatusCode,
+                localVarResponse.Headers.ToDictionary(x => x.Name, x => string.Join(",", x.Value)),
+                (T)Configuration.ApiClient.Deserialize(localVarResponse, typeof(T)));
+        }
     }
 }
 #pragma warning restore CS0168, CS1587, CS1591

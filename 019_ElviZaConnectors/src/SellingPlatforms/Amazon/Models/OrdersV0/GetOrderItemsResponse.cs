@@ -23,6 +23,8 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.OrdersV0
         /// <param name="errors">errors.</param>
         public GetOrderItemsResponse(OrderItemsList payload = default(OrderItemsList), ElviZa.Connectors.SellingPlatforms.Amazon.Models.Shared.ErrorList errors = default(ElviZa.Connectors.SellingPlatforms.Amazon.Models.Shared.ErrorList))
         {
+            this.Payload = payload;
+            this.Errors = errors;
         }
 		
         /// <summary>

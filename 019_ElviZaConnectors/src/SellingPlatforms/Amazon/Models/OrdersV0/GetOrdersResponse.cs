@@ -22,6 +22,8 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.OrdersV0
         /// <param name="errors">errors.</param>
         public GetOrdersResponse(OrdersList payload = default(OrdersList), ElviZa.Connectors.SellingPlatforms.Amazon.Models.Shared.ErrorList errors = default(ElviZa.Connectors.SellingPlatforms.Amazon.Models.Shared.ErrorList))
         {
+            this.Payload = payload;
+            this.Errors = errors;
         }
 		
         /// <summary>
