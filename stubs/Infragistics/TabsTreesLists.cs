@@ -55,7 +55,8 @@ namespace Infragistics.Win.UltraWinTabControl
 	{
 		public UltraTab Tab { get; internal set; }
 	}
-	public class UltraTabSharedControlsPage : Panel { }
+	/// <summary>Holds the controls every tab shows (the selected tab's page takes them); not shown itself.</summary>
+	public class UltraTabSharedControlsPage : Panel { public UltraTabSharedControlsPage() { Visible = false; } }
 	public class UltraTabStripControl : UltraTabControl { }
 
 	public class SelectedTabChangedEventArgs : EventArgs
