@@ -11,6 +11,7 @@ using ElviZa.DAL.HelperClasses;
 using ElviZa.Tests.BLL;
 using ElviZa.Tests.DAL;
 using Infragistics.Win.UltraWinGrid;
+using Infragistics.Win.UltraWinTabControl;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using Xunit;
 
@@ -18,8 +19,8 @@ namespace ElviZa.Tests.Forms
 {
 	/// <summary>
 	/// Job 8: the document editor of the credit note list recalculates the open document's sums through OrderManager,
-	/// creates a new document of its type (refused without a buyer), and stores a document set shipped (its shipping date then editable) and paid
-	/// with today's dates.
+	/// creates a new document of its type (on an empty list too), stored with its buyer (the picked customer, else the new
+	/// contact of the typed address), and stores a document set shipped (its shipping date then editable) and paid with today's dates.
 	/// </summary>
 	[Collection(BllTestDatabase.Collection)]
 	public class DocNewTests : IClassFixture<FirebirdDatabase>
@@ -44,32 +45,64 @@ namespace ElviZa.Tests.Forms
 		}
 
 		/// <summary>The credit note list (as the main window opens it) with the given credit note open in its editor.</summary>
-		private static void WithCreditNoteInEditor(int x_DocumentDBID, Action<Form, object, Func<string, Control>> x_Test)
+		private void WithCreditNoteInEditor(int x_DocumentDBID, Action<Form, object, Func<string, Control>> x_Test)
 		{
-			string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ElviZa.exe");
-			Assembly program = Assembly.LoadFrom(File.Exists(exe) ? exe : Path.ChangeExtension(exe, ".dll"));
-			Type mainType = program.GetType("ElviZa.Forms.FMdiMain");
-			using (var main = (Form)Activator.CreateInstance(mainType, true))
+			WithDocumentList("GetCreditNoteFolders", (list, grid, editor, control) =>
 			{
-				object folder = mainType.GetMethod("GetCreditNoteFolders", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null);
-				mainType.GetMethod("ShowFormForFolder", new[] { typeof(object), folder.GetType(), typeof(bool) }).Invoke(main, new object[] { null, folder, false });
-				Form list = Assert.Single(main.MdiChildren);
-				var grid = (UltraGrid)list.GetType().BaseType.BaseType.GetField("ugLeft", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(list);
 				UltraGridRow row = grid.Rows.Cast<UltraGridRow>().Single(r => Convert.ToInt32(r.Cells["ApAppId"].Value) == x_DocumentDBID);
 				grid.Selected.Rows.Clear();
 				grid.ActiveRow = row;
 				row.Selected = true;
-				object editor = list.GetType().BaseType.GetField("documentEditor1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(list);
+				x_Test(list, editor, control);
+			});
+		}
+
+		/// <summary>
+		/// The document list of the main window's folder x_Folders names (its grid, its editor), in a session of seller 1
+		/// in a stored environment.
+		/// </summary>
+		private void WithDocumentList(string x_Folders, Action<Form, UltraGrid, object, Func<string, Control>> x_Test)
+		{
+			string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ElviZa.exe");
+			Assembly program = Assembly.LoadFrom(File.Exists(exe) ? exe : Path.ChangeExtension(exe, ".dll"));
+			Type mainType = program.GetType("ElviZa.Forms.FMdiMain");
+			PropertyInfo session = program.GetType("ElviZa.Web.GlobalApp").GetProperty("SessionManager", BindingFlags.Static | BindingFlags.NonPublic);
+			object before = session.GetValue(null);
+			var environment = new EnvironmentEntity { Name = "Docs", ApiServerUrl = "http://127.0.0.1/", LastSiteId = 77, HomeSiteId = 77 };
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+				adapter.SaveEntity(environment, true);
+			var manager = new EbaySessionManager(null, _db.ConnectionString, null, null) { ActiveDBUserID = 1 };
+			manager.EnvironmentMgr.EnvironmentItem = environment;
+			session.SetValue(null, manager);
+			using (var main = (Form)Activator.CreateInstance(mainType, true))
+			{
+				object folder = mainType.GetMethod(x_Folders, BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null);
+				mainType.GetMethod("ShowFormForFolder", new[] { typeof(object), folder.GetType(), typeof(bool) }).Invoke(main, new object[] { null, folder, false });
+				Form list = Assert.Single(main.MdiChildren);
+				Type listBase = list.GetType();
+				while (listBase.Name != "FMdiDocumentListBase")
+					listBase = listBase.BaseType;
+				var grid = (UltraGrid)listBase.BaseType.GetField("ugLeft", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(list);
+				object editor = listBase.GetField("documentEditor1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(list);
 				Func<string, Control> control = name => (Control)editor.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(editor);
 				try
 				{
-					x_Test(list, editor, control);
+					x_Test(list, grid, editor, control);
 				}
 				finally
 				{
 					list.Close();
+					session.SetValue(null, before);
 				}
 			}
+		}
+
+		private static void ClickSave(Form x_List)
+		{
+			Type listBase = x_List.GetType();
+			while (listBase.Name != "FMdiDocumentListBase")
+				listBase = listBase.BaseType;
+			((Button)listBase.GetField("btnSave", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(x_List)).PerformClick();
 		}
 
 		[Fact]
@@ -88,7 +121,7 @@ namespace ElviZa.Tests.Forms
 			{
 				((Button)control("btnRecalcDocumentSummaries")).PerformClick();
 				Assert.Equal((37.5m).ToString("N2"), control("txtTotalAmount").Text);
-				((Button)list.GetType().BaseType.GetField("btnSave", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(list)).PerformClick();
+				ClickSave(list);
 			});
 
 			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
@@ -100,34 +133,87 @@ namespace ElviZa.Tests.Forms
 		}
 
 		[Fact]
-		public void NewInTheCreditNoteEditorShowsANewEmptyCreditNote()
+		public void ANewCreditNoteWithATypedAddressIsStoredWithTheNewContactOfThatAddressAsItsBuyer()
 		{
 			DocumentEntity note = CreateCreditNoteWithOneLine("9202");
+			DocumentEntity created = null;
 			WithCreditNoteInEditor(note.ApAppId, (list, editor, control) =>
 			{
 				((Button)control("btnNew")).PerformClick();
-				var created = (DocumentEntity)editor.GetType().GetProperty("Document").GetValue(editor);
+				created = (DocumentEntity)editor.GetType().GetProperty("Document").GetValue(editor);
 				Assert.True(created.IsNew);
 				Assert.Equal((short)DocumentType.CreditNote, created.DocumentType);
 				Assert.Equal("", control("txtInvoiceNr").Text);
 				Assert.Equal((0m).ToString("N2"), control("txtTotalAmount").Text);
 
-				// saved without a buyer it is refused with the program's message (closed here), and nothing is stored
-				bool refused = false;
-				EventHandler idle = (s, e) =>
-				{
-					foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().FullName.Contains("MessageBox")).ToList())
-					{
-						refused = true;
-						f.Close();
-					}
-				};
-				Application.Idle += idle;
-				try { ((Button)list.GetType().BaseType.GetField("btnSave", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(list)).PerformClick(); }
-				finally { Application.Idle -= idle; }
-				Assert.True(refused);
-				Assert.True(created.IsNew);
+				// the user types the billing address on the address tab and saves
+				((UltraTabControl)control("ultraTabControl1")).Tabs[2].Selected = true;
+				Control address = control("addressEditor1");
+				DocEdit2Tests.Field(address, "txtName").Text = "Hofmann";
+				DocEdit2Tests.Field(address, "txtStreet1").Text = "Birkenweg 7";
+				ClickSave(list);
 			});
+			Assert.False(created.IsNew);
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+			{
+				var stored = adapter.FetchNewEntity<DocumentEntity>(new RelationPredicateBucket(DocumentFields.ApAppId == created.ApAppId));
+				var buyer = adapter.FetchNewEntity<EbayuserEntity>(new RelationPredicateBucket(EbayuserFields.ID == stored.BuyerDbID));
+				Assert.True(buyer.BuyerContact);
+				Assert.Equal(stored.BillingAddressDBID, buyer.RegistrationAddressID);
+				Assert.Equal("Birkenweg 7", adapter.FetchNewEntity<AddressEntity>(new RelationPredicateBucket(AddressFields.ID == buyer.RegistrationAddressID)).Street1);
+			}
+		}
+
+		[Fact]
+		public void NewOnTheEmptyOfferListMakesAnOfferStoredWithThePickedCustomerAsItsBuyer()
+		{
+			int customerDBID;
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+			{
+				var customer = new EbayuserEntity { EnvironmentID = 1, SiteID = 77, UserID = "lindner", DbUserID = 1, BuyerContact = true };
+				adapter.SaveEntity(customer, true);
+				var address = new AddressEntity { EnvironmentID = 1, Name = "Lindner", Street1 = "Ahornweg 3", PostalCode = "04109", CityName = "Leipzig", CountryBasevalue = "DE" };
+				adapter.SaveEntity(address, true);
+				adapter.SaveEntity(new TransactionsEntity { BuyerDBID = customer.ID, AddressDBID = address.ID, ItemTitle = "Lamp", QuantityPurchased = 1, TransactionPrice = 10m, EnvironmentID = 1, SiteID = 77 }, true);
+				customerDBID = customer.ID;
+			}
+			// the user picks the customer's address in the address list and presses OK
+			EventHandler idle = (s, e) =>
+			{
+				foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+					if (f.GetType().Name == "ofrmCustomerAddressList" && f.Visible && f.DialogResult == DialogResult.None)
+					{
+						var addresses = (ListBox)DocEdit2Tests.Field(f, "_List");
+						addresses.SelectedIndex = addresses.Items.Cast<object>().ToList().FindIndex(r => r.ToString().Contains("Ahornweg 3"));
+						((Button)DocEdit2Tests.Field(f, "_Ok")).PerformClick();
+					}
+			};
+			DocumentEntity created = null;
+			Application.Idle += idle;
+			try
+			{
+				WithDocumentList("GetOfferFolders", (list, grid, editor, control) =>
+				{
+					Assert.Empty(grid.Rows);
+					((Button)control("btnNew")).PerformClick();
+					created = (DocumentEntity)editor.GetType().GetProperty("Document").GetValue(editor);
+					Assert.Equal((short)DocumentType.Offer, created.DocumentType);
+					((UltraTabControl)control("ultraTabControl1")).Tabs[2].Selected = true;
+					typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(DocEdit2Tests.Field(control("addressEditor1"), "btnSelectAddress"), new object[] { EventArgs.Empty });
+					ClickSave(list);
+				});
+			}
+			finally
+			{
+				Application.Idle -= idle;
+			}
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+			{
+				var stored = adapter.FetchNewEntity<DocumentEntity>(new RelationPredicateBucket(DocumentFields.ApAppId == created.ApAppId));
+				Assert.Equal((short)DocumentType.Offer, stored.DocumentType);
+				Assert.Equal(customerDBID, stored.BuyerDbID);
+				Assert.Equal("Ahornweg 3", adapter.FetchNewEntity<AddressEntity>(new RelationPredicateBucket(AddressFields.ID == stored.BillingAddressDBID)).Street1);
+			}
 		}
 
 		[Fact]
@@ -142,7 +228,7 @@ namespace ElviZa.Tests.Forms
 				click.Invoke(control("chkShipped"), new object[] { EventArgs.Empty });
 				Assert.True(control("dtpShippingDate").Enabled);
 				click.Invoke(control("chkPaid"), new object[] { EventArgs.Empty });
-				((Button)list.GetType().BaseType.GetField("btnSave", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(list)).PerformClick();
+				ClickSave(list);
 			});
 			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
 			{

@@ -198,6 +198,8 @@ namespace ElviZa.Controls.Editors
                                     this.txtStreet1.Text = x_SelectedTransactions.First().Address.Street1;
                                     this.txtStreet2.Text = x_SelectedTransactions.First().Address.Street2;
                                     this.txtZip.Text = x_SelectedTransactions.First().Address.PostalCode;
+                                    // the picked customer is the document's buyer
+                                    this._Document.BuyerDbID = x_SelectedTransactions.First().BuyerDBID;
                                 }
                                 catch (Exception)
                                 {
@@ -226,6 +228,7 @@ namespace ElviZa.Controls.Editors
                                     this.txtStreet1.Text = x_Transaction.Address.Street1;
                                     this.txtStreet2.Text = x_Transaction.Address.Street2;
                                     this.txtZip.Text = x_Transaction.Address.PostalCode;
+                                    this._Document.BuyerDbID = x_Transaction.BuyerDBID;
                                 }
                             }
                         }

@@ -535,9 +535,38 @@ namespace ElviZa.Controls.Editors
         {
             // A new document of the editor's type, as the manager creates one, in place of the shown one (whose unsaved
             // changes the handlers save or keep first).
+            // The document and its addresses are the session's seller's, in its environment.
             if (_GuiBehaviourSetting == null || !CheckForDiscardChanges())
                 return;
-            InitDocument(new ElviZa.BLL.Managers.OrderManager(ElviZa.Web.GlobalApp.SessionManager).CreateNewDocument(_GuiBehaviourSetting.DocumentType));
+            ElviZa.BLL.Managers.EbaySessionManager session = ElviZa.Web.GlobalApp.SessionManager;
+            DocumentEntity document = new ElviZa.BLL.Managers.OrderManager(session).CreateNewDocument(_GuiBehaviourSetting.DocumentType);
+            document.DbUserID = session.ActiveDBUserID;
+            document.EnvID = session.EnvId;
+            document.BillingAddress = new AddressEntity { EnvironmentID = session.EnvId };
+            document.ShippingAddress = new AddressEntity { EnvironmentID = session.EnvId };
+            InitDocument(document);
+        }
+
+        /// <summary>
+        /// A document with no customer picked (AddressEditor's select button) has the new buyer contact its typed billing
+        /// address makes (EbayUserManager.CreateNewContact) as its buyer: the contact of the document's seller, in its
+        /// environment, with the billing address as its registration address.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void AssignNewContactAsBuyer()
+        {
+            ElviZa.BLL.Managers.EbaySessionManager session = ElviZa.Web.GlobalApp.SessionManager;
+            ElviZa.BLL.Managers.EbayUserManager contacts = new ElviZa.BLL.Managers.EbayUserManager(session);
+            EbayuserEntity contact = contacts.CreateNewContact(EbayUsersUserType.Customer);
+            contact.EnvironmentID = _Document.EnvID;
+            contact.SiteID = ElviZa.BLL.Managers.MarketplaceUtils.GetActiveMarketplace(session);
+            contact.DbUserID = _Document.DbUserID;
+            contact.UserID = string.Empty;
+            contact.RegistrationAddress = _Document.BillingAddress;
+            foreach (AddressEntity address in contact.Addresses)
+                address.EnvironmentID = contact.EnvironmentID;
+            contacts.Save(contact, true);
+            _Document.BuyerDbID = contact.ID;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -823,6 +852,8 @@ namespace ElviZa.Controls.Editors
             bs?.EndEdit();
             if (_GuiBehaviourSetting != null && !_GuiBehaviourSetting.ValidateDocumentBeforeSave(this, _Document))
                 return false;
+            if (_Document.BuyerDbID <= 0)
+                AssignNewContactAsBuyer();
             using (var adapter = new ElviZa.DAL.DatabaseSpecific.DataAccessAdapter())
                 adapter.SaveEntity(_Document, true, true);
             // a shipping note's parcels (an added parcel leaves the parcel editor's IsDirty unset; unchanged parcels write nothing)

@@ -82,8 +82,9 @@ namespace ElviZa.Helpers
 namespace ElviZa.Controls.Editors
 {
     /// <summary>
-    /// The document buyer's addresses (one row per transaction of the buyer) to pick from; AddressEditor's select button
-    /// opens it. Init shows the dialog and tells whether the user picked with OK.
+    /// The document buyer's addresses (one row per transaction of the buyer; for a document with no buyer yet, of every
+    /// customer) to pick from; AddressEditor's select button opens it. Init shows the dialog and tells whether the user
+    /// picked with OK.
     /// </summary>
     public class FormCustomerAddressList : Form
     {
@@ -113,7 +114,7 @@ namespace ElviZa.Controls.Editors
             var transactions = new EntityCollection<TransactionsEntity>();
             var path = new PrefetchPath2(ElviZa.DAL.EntityType.TransactionsEntity) { TransactionsEntity.PrefetchPathAddress };
             using (var adapter = new ElviZa.DAL.DatabaseSpecific.DataAccessAdapter())
-                adapter.FetchEntityCollection(transactions, new RelationPredicateBucket(TransactionsFields.BuyerDBID == x_Document.BuyerDbID), 0, null, path);
+                adapter.FetchEntityCollection(transactions, new RelationPredicateBucket(x_Document.BuyerDbID > 0 ? TransactionsFields.BuyerDBID == x_Document.BuyerDbID : TransactionsFields.BuyerDBID > 0), 0, null, path);
             foreach (TransactionsEntity transaction in transactions.Where(t => t.Address != null))
                 _List.Items.Add(new AddressRow { Transaction = transaction });
             return this.ShowDialog() == DialogResult.OK && _List.SelectedItems.Count > 0;

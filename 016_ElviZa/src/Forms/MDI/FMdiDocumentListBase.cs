@@ -77,6 +77,8 @@ namespace ElviZa.Forms.MDI {
         {
             _DocumentType = x_DocumentType;
             InitializeComponent();
+            // The editor works on the list's type from the start: New makes a document of it on an empty list too.
+            documentEditor1.SetupForDocumentType(x_DocumentType);
             InitToolbarContextMenu();
             Load += delegate { OnLoad(); };
         }

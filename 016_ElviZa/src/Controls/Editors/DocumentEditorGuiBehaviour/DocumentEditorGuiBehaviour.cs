@@ -121,15 +121,11 @@ namespace ElviZa.Controls.Editors.DocumentEditorGuiBehaviour
         }
 
         /// <summary>
-        /// A document names its buyer (the database takes none without): one without is refused with the
-        /// no-customer message.
+        /// The base class does not perform any validation and returns true.
         /// </summary>
         public virtual bool ValidateDocumentBeforeSave(DocumentEditor x_DocumentEditor, DocumentEntity x_Document)
         {
-            if (x_Document.BuyerDbID > 0)
-                return true;
-            MessageBox.Show(Resources.NoCustomerSelectedOkQuestion, Application.TitleShort, MessageBoxButtons.OK, MessageBoxIcon.Warning);
-            return false;
+            return true;
         }
 
         /// <summary>
