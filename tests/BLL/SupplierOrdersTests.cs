@@ -114,25 +114,8 @@ namespace ElviZa.Tests.BLL
 					adapter.FetchEntityCollection(lines, new RelationPredicateBucket(TransactionsFields.StockItemDBID == itemDBID & TransactionsFields.DocumentType == (short)DocumentType.SupplierOrder));
 				return lines.ToList();
 			};
-			string dll = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ElviZa.exe");
-			Assembly program = Assembly.LoadFrom(File.Exists(dll) ? dll : Path.ChangeExtension(dll, ".dll"));
-			PropertyInfo session = program.GetType("ElviZa.Global").GetProperty("EbaySessionMgr");
-			object sessionBefore = session.GetValue(null);
-			session.SetValue(null, new EbaySessionManager(null, _db.ConnectionString, null, null));
-			Settings.Instance.SetValue("UsingScheduler", "True");
-			dynamic tasks = Activator.CreateInstance(program.GetType("ElviZa.EbayTasks", true));
-			try
-			{
-				tasks.QueueTask(new List<string> { "GenerateAndSendSupplierOrders" }, null);
-				tasks.LaunchStartupTasks();
-				for (int i = 0; i < 100 && (ordered().Count == 0 || !(bool)tasks.Scheduler.IsIdle); i++)
-					Thread.Sleep(200);
-			}
-			finally
-			{
-				tasks.Unitialize();
-				session.SetValue(null, sessionBefore);
-			}
+			Assembly program = Program();
+			RunSupplierOrdersTask(1, () => ordered().Count > 0);
 
 			// No quantity options with the task: back to the minimum stock.
 			TransactionsEntity line = Assert.Single(ordered());
@@ -223,6 +206,59 @@ namespace ElviZa.Tests.BLL
 			Assert.Equal(1, connector.SendPendingSupplierOrders());
 			Assert.Contains("9783498020002ISBN-13", File.ReadAllText(Assert.Single(Directory.GetFiles(folder))));
 			Directory.Delete(folder, true);
+		}
+
+		[Fact]
+		public void ASecondRunOfTheSupplierOrdersTaskOrdersNothingTheOpenOrderCovers()
+		{
+			int itemDBID;
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+			{
+				var supplier = new EbayuserEntity { EnvironmentID = 1, SiteID = 77, UserID = "Wire Ltd", DbUserID = 1, Email = "orders@wire.example" };
+				adapter.SaveEntity(supplier, true);
+				var item = new StockItemEntity { EnvID = 1, RefCode = "W-1", Title = "Wire", Stock = 2, MinStock = 7 };
+				adapter.SaveEntity(item, true);
+				adapter.SaveEntity(new StockItemSupplierMappingEntity { StockItemDBID = item.ID, SupplierEBayUserDBID = supplier.ID, CostPriceNet = 3m });
+				itemDBID = item.ID;
+			}
+			var lines = new EntityCollection<TransactionsEntity>();
+
+			// the second run while the first run's order is sent but not received
+			RunSupplierOrdersTask(2, () => true);
+
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+				adapter.FetchEntityCollection(lines, new RelationPredicateBucket(TransactionsFields.StockItemDBID == itemDBID & TransactionsFields.DocumentType == (short)DocumentType.SupplierOrder));
+			Assert.Equal(5, Assert.Single(lines).QuantityPurchased);
+		}
+
+		/// <summary>
+		/// The program's task "GenerateAndSendSupplierOrders" queued x_Runs times, one after the other, in a session on the test
+		/// database; each run until x_Done and the scheduler is idle.
+		/// </summary>
+		private void RunSupplierOrdersTask(int x_Runs, Func<bool> x_Done)
+		{
+			Assembly program = Program();
+			PropertyInfo session = program.GetType("ElviZa.Global").GetProperty("EbaySessionMgr");
+			object sessionBefore = session.GetValue(null);
+			session.SetValue(null, new EbaySessionManager(null, _db.ConnectionString, null, null));
+			Settings.Instance.SetValue("UsingScheduler", "True");
+			dynamic tasks = Activator.CreateInstance(program.GetType("ElviZa.EbayTasks", true));
+			try
+			{
+				for (int run = 0; run < x_Runs; run++)
+				{
+					tasks.QueueTask(new List<string> { "GenerateAndSendSupplierOrders" }, null);
+					if (run == 0)
+						tasks.LaunchStartupTasks();
+					for (int i = 0; i < 100 && (!x_Done() || !(bool)tasks.Scheduler.IsIdle); i++)
+						Thread.Sleep(200);
+				}
+			}
+			finally
+			{
+				tasks.Unitialize();
+				session.SetValue(null, sessionBefore);
+			}
 		}
 
 		private static Assembly Program()

@@ -2097,7 +2097,14 @@ namespace ElviZa.BLL.Managers
 
         private static int GetSupplierOrderQuantity(StockItemEntity x_Item, SupplierOrdersGenerationOptions x_Options, DataAccessAdapterBase x_Adapter)
         {
-            int quantity = x_Item.MinStock - x_Item.Stock;
+            // What the item's supplier orders not yet received (not set shipped, i.e. delivered, nor canceled) bring is not ordered again.
+            EntityCollection<TransactionsEntity> onOrder = new EntityCollection<TransactionsEntity>();
+            RelationPredicateBucket open = new RelationPredicateBucket(TransactionsFields.StockItemDBID == x_Item.ID & DocumentFields.DocumentType == (short)DocumentType.SupplierOrder
+                & (DocumentFields.AppShipped == DBNull.Value | DocumentFields.AppShipped == false) & (DocumentFields.IsCanceled == DBNull.Value | DocumentFields.IsCanceled == false));
+            open.Relations.Add(TransactionsEntity.Relations.DocumentEntityUsingOrderDBID);
+            x_Adapter.FetchEntityCollection(onOrder, open);
+            int ordered = onOrder.Sum(t => t.QuantityPurchased);
+            int quantity = x_Item.MinStock - x_Item.Stock - ordered;
             if (x_Options == null || !(x_Options.SetQuantityByMinStock || x_Options.SetQuantityByReorderQuantity || x_Options.SetQuantityBySaleHistory))
                 return quantity;
             quantity = 0;
@@ -2114,7 +2121,7 @@ namespace ElviZa.BLL.Managers
                 decimal perDay = sales.Sum(t => t.QuantityPurchased) / (decimal)(to - from).Days;
                 quantity = Math.Max(quantity, (int)Math.Ceiling(perDay * x_Options.ForDaysInFuture) - x_Item.Stock);
             }
-            return quantity;
+            return quantity - ordered;
         }
 
         public DocumentEntity CreateOffer(int x_DbUserID, int x_ContactDBID)
