@@ -22,7 +22,7 @@ namespace ElviZa.Tests.Forms
 	/// Jobs 10/25/30/31's dialogs (program assembly, Xvfb, test DB): the synchronizer's shipping-cost
 	/// category mapping editor lists the categories the listings carry and changes the caller's mapping on OK;
 	/// the purchase automation pane saves the supplier-order quantity options as shown (the percent, not a fraction);
-	/// a dashboard tile shows the rows of its query.
+	/// a dashboard tile shows the rows of its query; each dashboard folder of the main window shows its tiles.
 	/// </summary>
 	[Collection(BllTestDatabase.Collection)]
 	public class PickDashTests : IClassFixture<FirebirdDatabase>
@@ -118,6 +118,45 @@ namespace ElviZa.Tests.Forms
 			{
 				dashboard.Dispose();
 			}
+		}
+
+		/// <summary>x_Control and every control inside it.</summary>
+		private static IEnumerable<Control> Descendants(Control x_Control)
+		{
+			return new[] { x_Control }.Concat(x_Control.Controls.Cast<Control>().SelectMany(Descendants));
+		}
+
+		// Each dashboard folder of the main window's MainMenu tab (clicked in its tree) shows its tiles, none failing,
+		// each with the rows of its query: today's counts on the start page, this month's sales in the summary, the stock
+		// value of a category in the distribution.
+		[Fact]
+		public void EachDashboardFolderShowsItsTilesWithTheRowsOfTheirQueries()
+		{
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+			{
+				adapter.SaveEntity(new TransactionsEntity { DocumentType = (short)DocumentType.Order, CreatedDate = DateTime.Now, ItemTitle = "Vase", QuantityPurchased = 2, TransactionPrice = 15m, CurrencyBasevalue = "EUR", BuyerDBID = 4711, EnvironmentID = 1, SiteID = 77 });
+				adapter.SaveEntity(new StockItemEntity { EnvID = 1, RefCode = "DASH-1", Title = "Vase", Stock = 4, CostPrice = 2.5m, GroupDBID = 9187, DateCreated = DateTime.Now });
+			}
+			Type itemType = ProgramType("ElviZa.Controls.Panes.DashboardItem");
+			BindingFlags own = BindingFlags.Instance | BindingFlags.NonPublic;
+			var tiles = new Dictionary<AuctionFolders, List<Control>>();
+			using (var main = (Form)Activator.CreateInstance(itemType.Assembly.GetType("ElviZa.Forms.FMdiMain"), true))
+				foreach (AuctionFolders folder in new[] { AuctionFolders.StartPage, AuctionFolders.Summary, AuctionFolders.Statistic, AuctionFolders.Dashboard_ProfitOverview, AuctionFolders.Dashboard_ProfitDistribution,
+					AuctionFolders.Dashboard_ProfitCustomerProportion, AuctionFolders.Dashboard_ProfitProfit, AuctionFolders.Dashboard_FinancialStatement })
+				{
+					Form overview = ElviZa.Tests.App.MainWindowFolderTests.Click(main, "MainMenu", "tvDashboard", folder.ToString());
+					tiles[folder] = Descendants(overview).Where(c => c.GetType() == itemType).ToList();
+					Assert.NotEmpty(tiles[folder]);
+					Assert.All(tiles[folder], t => Assert.Equal("Error", ((Control)itemType.GetField("lblErrorMessage", own).GetValue(t)).Text));
+				}
+			Func<Control, System.Data.DataTable> rows = t => (System.Data.DataTable)((UltraGrid)itemType.GetField("ug", own).GetValue(t)).DataSource;
+
+			// the start page: today's completed sales, customers, returned orders and credit notes, each a number
+			Assert.Equal(4, tiles[AuctionFolders.StartPage].Count);
+			Assert.All(tiles[AuctionFolders.StartPage], t => int.Parse(((Control)itemType.GetField("lnk", own).GetValue(t)).Text));
+			System.Data.DataRow month = rows(tiles[AuctionFolders.Summary][0]).Rows.Cast<System.Data.DataRow>().Single(r => Convert.ToInt32(r["Year"]) == DateTime.Now.Year && Convert.ToInt32(r["Month"]) == DateTime.Now.Month && Convert.ToString(r["Currency"]).Trim() == "EUR");
+			Assert.True(Convert.ToDecimal(month["Value"]) >= 30m);
+			Assert.Contains(rows(tiles[AuctionFolders.Dashboard_ProfitDistribution][0]).Rows.Cast<System.Data.DataRow>(), r => Convert.ToInt32(r["Category"]) == 9187 && Convert.ToDecimal(r["Value"]) == 10m);
 		}
 
 		[Fact]

@@ -2139,13 +2139,59 @@ namespace ElviZa.Forms {
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private bool ShowForm_Dashboard(AuctionFolders x_Folder){
-			// The overview's page with the dashboard in its content panel (its groups and tiles are spelled nowhere: none), loaded.
+			// The overview's page with the folder's dashboard in its content panel: the tiles whose makers the folder's name
+			// names (sales per month, customers new and existing, stock value, today's counts, bank balances), loaded.
 			Form r_Form = ElviZa.Common.FormMgr.Instance.GetForm(DataViewsViewType.Overview);
 			Panel l_Content = ((FBaseMdi)r_Form).ContentPanel;
-			ElviZa.Controls.Panes.Dashboard l_Dashboard = l_Content.Controls.OfType<ElviZa.Controls.Panes.Dashboard>().FirstOrDefault();
-			if (l_Dashboard == null)
-				l_Content.Controls.Add(l_Dashboard = new ElviZa.Controls.Panes.Dashboard { Dock = DockStyle.Fill });
+			foreach (ElviZa.Controls.Panes.Dashboard l_Old in l_Content.Controls.OfType<ElviZa.Controls.Panes.Dashboard>().ToList())
+				l_Old.Dispose();
+			ElviZa.Controls.Panes.Dashboard l_Dashboard = new ElviZa.Controls.Panes.Dashboard { Dock = DockStyle.Fill };
+			l_Content.Controls.Add(l_Dashboard);
 			ShowMdiChildForm(r_Form);
+			string l_Empty = Translator.GetTranslation("Keine Daten", "No data");
+			Func<ElviZa.Controls.Panes.IDashboardItemDataProvider, string, ElviZa.Controls.Panes.DashboardItem> l_Grid = (p, h) => ElviZa.Controls.Panes.DashboardItem.Create(p, ElviZa.Controls.Panes.DashboardItem.ViewType.Grid, h, new ElviZa.Controls.Panes.DashboardItem.GridOptions(), l_Empty);
+			Func<ElviZa.Controls.Panes.IDashboardItemDataProvider, string, ElviZa.Controls.Panes.DashboardItem> l_Text = (p, h) => ElviZa.Controls.Panes.DashboardItem.Create(p, ElviZa.Controls.Panes.DashboardItem.ViewType.Text, h, new ElviZa.Controls.Panes.DashboardItem.TextOptions(), l_Empty);
+			Func<ElviZa.Controls.Panes.DashboardItem> l_SalesPerMonth = () => l_Grid(ElviZa.Controls.Panes.RawSqlDashboardItemDataProviderFactory.CreateSalesChartPerMonthForCurrentAndLastYear(), Translator.GetTranslation("Umsatz pro Monat (dieses und letztes Jahr)", "Sales per month (this and last year)"));
+			Func<ElviZa.Controls.Panes.DashboardItem> l_NewOrExisting = () => l_Grid(ElviZa.Controls.Panes.RawSqlDashboardItemDataProviderFactory.CreateOrdersByNewAndExistingCustomersLastMonth(30), Translator.GetTranslation("Verkäufe an neue und bestehende Kunden (30 Tage)", "Sales to new and existing customers (30 days)"));
+			Func<ElviZa.Controls.Panes.DashboardItem> l_StockValue = () => l_Grid(ElviZa.Controls.Panes.RawSqlDashboardItemDataProviderFactory.CreateStockInventoryValueByCategory(), Translator.GetTranslation("Lagerwert pro Warengruppe", "Stock value per category"));
+			Func<ElviZa.Controls.Panes.DashboardItem> l_CustomersToday = () => l_Text(ElviZa.Controls.Panes.RawSqlDashboardItemDataProviderFactory.CreateCustomersCount(), Translator.GetTranslation("Kunden heute", "Customers today"));
+			var l_Groups = new List<KeyValuePair<string, ElviZa.Controls.Panes.DashboardItem[]>>();
+			switch (x_Folder) {
+				case AuctionFolders.StartPage:
+					l_Groups.Add(new KeyValuePair<string, ElviZa.Controls.Panes.DashboardItem[]>(Translator.GetTranslation("Heute", "Today"), new[] {
+						l_Text(ElviZa.Controls.Panes.RawSqlDashboardItemDataProviderFactory.CreateOrdersCount(), Translator.GetTranslation("Abgeschlossene Verkäufe", "Completed sales")), l_CustomersToday(),
+						l_Text(ElviZa.Controls.Panes.RawSqlDashboardItemDataProviderFactory.CreateReturnedOrdersCount(), Translator.GetTranslation("Retouren", "Returned orders")),
+						l_Text(ElviZa.Controls.Panes.RawSqlDashboardItemDataProviderFactory.CreateCreditNoteCount(), Translator.GetTranslation("Gutschriften", "Credit notes")) }));
+					break;
+				case AuctionFolders.Summary:
+					l_Groups.Add(new KeyValuePair<string, ElviZa.Controls.Panes.DashboardItem[]>(Translator.GetTranslation("Zusammenfassung", "Summary"), new[] { l_SalesPerMonth(), l_StockValue() }));
+					break;
+				case AuctionFolders.Statistic:
+					l_Groups.Add(new KeyValuePair<string, ElviZa.Controls.Panes.DashboardItem[]>(Translator.GetTranslation("Statistik", "Statistic"), new[] { l_SalesPerMonth(), l_NewOrExisting() }));
+					break;
+				case AuctionFolders.Dashboard_ProfitOverview:
+				case AuctionFolders.Dashboard_ProfitProfit:
+					l_Groups.Add(new KeyValuePair<string, ElviZa.Controls.Panes.DashboardItem[]>(Translator.GetTranslation("Umsatz", "Sales"), new[] { l_SalesPerMonth() }));
+					break;
+				case AuctionFolders.Dashboard_ProfitDistribution:
+					l_Groups.Add(new KeyValuePair<string, ElviZa.Controls.Panes.DashboardItem[]>(Translator.GetTranslation("Verteilung", "Distribution"), new[] { l_StockValue(),
+						l_Grid(ElviZa.Controls.Panes.RawSqlDashboardItemDataProviderFactory.CreateTopValueOfGoodsStockItems(), Translator.GetTranslation("Artikel mit dem höchsten Warenwert", "Goods of the highest value")) }));
+					break;
+				case AuctionFolders.Dashboard_ProfitCustomerProportion:
+					l_Groups.Add(new KeyValuePair<string, ElviZa.Controls.Panes.DashboardItem[]>(Translator.GetTranslation("Kundenanteil", "Customer proportion"), new[] { l_NewOrExisting(), l_CustomersToday() }));
+					break;
+				case AuctionFolders.Dashboard_FinancialStatement:
+					l_Groups.Add(new KeyValuePair<string, ElviZa.Controls.Panes.DashboardItem[]>(Translator.GetTranslation("Finanzstatus", "Financial statement"), new[] {
+						l_Grid(new ElviZa.Controls.Panes.SubsemblyBankingDashboardItemDataProvider(ElviZa.Controls.Panes.SubsemblyBankingDashboardItemDataProvider.ViewMode.SaldoPerBank), Translator.GetTranslation("Kontostand pro Bank", "Balance per bank")),
+						l_Grid(new ElviZa.Controls.Panes.SubsemblyBankingDashboardItemDataProvider(ElviZa.Controls.Panes.SubsemblyBankingDashboardItemDataProvider.ViewMode.SaldoPerMonth) { LoadDate = DateTime.Today.AddMonths(-11) }, Translator.GetTranslation("Kontostand pro Monat", "Balance per month")),
+						l_StockValue() }));
+					break;
+			}
+			foreach (KeyValuePair<string, ElviZa.Controls.Panes.DashboardItem[]> l_Group in l_Groups) {
+				ElviZa.Controls.Panes.DashboardGroup l_DashboardGroup = l_Dashboard.AddGroup(l_Group.Key);
+				foreach (ElviZa.Controls.Panes.DashboardItem l_Item in l_Group.Value)
+					l_DashboardGroup.AddItem(l_Item, l_Item.PresentationMode == ElviZa.Controls.Panes.PresentationMode.Text ? 1 : 3, l_Item.PresentationMode == ElviZa.Controls.Panes.PresentationMode.Text ? 1 : 2);
+			}
 			l_Dashboard.RefreshContent(true);
 			_CurrentFolder = x_Folder;
 			return true;
