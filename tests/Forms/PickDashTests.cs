@@ -153,7 +153,7 @@ namespace ElviZa.Tests.Forms
 
 			// the start page: today's completed sales, customers, returned orders and credit notes, each a number
 			Assert.Equal(4, tiles[AuctionFolders.StartPage].Count);
-			Assert.All(tiles[AuctionFolders.StartPage], t => int.Parse(((Control)itemType.GetField("lnk", own).GetValue(t)).Text));
+			Assert.All(tiles[AuctionFolders.StartPage], t => Convert.ToInt32(Assert.Single(rows(t).Rows.Cast<System.Data.DataRow>())["Count"]));
 			System.Data.DataRow month = rows(tiles[AuctionFolders.Summary][0]).Rows.Cast<System.Data.DataRow>().Single(r => Convert.ToInt32(r["Year"]) == DateTime.Now.Year && Convert.ToInt32(r["Month"]) == DateTime.Now.Month && Convert.ToString(r["Currency"]).Trim() == "EUR");
 			Assert.True(Convert.ToDecimal(month["Value"]) >= 30m);
 			Assert.Contains(rows(tiles[AuctionFolders.Dashboard_ProfitDistribution][0]).Rows.Cast<System.Data.DataRow>(), r => Convert.ToInt32(r["Category"]) == 9187 && Convert.ToDecimal(r["Value"]) == 10m);

@@ -2150,18 +2150,17 @@ namespace ElviZa.Forms {
 			ShowMdiChildForm(r_Form);
 			string l_Empty = Translator.GetTranslation("Keine Daten", "No data");
 			Func<ElviZa.Controls.Panes.IDashboardItemDataProvider, string, ElviZa.Controls.Panes.DashboardItem> l_Grid = (p, h) => ElviZa.Controls.Panes.DashboardItem.Create(p, ElviZa.Controls.Panes.DashboardItem.ViewType.Grid, h, new ElviZa.Controls.Panes.DashboardItem.GridOptions(), l_Empty);
-			Func<ElviZa.Controls.Panes.IDashboardItemDataProvider, string, ElviZa.Controls.Panes.DashboardItem> l_Text = (p, h) => ElviZa.Controls.Panes.DashboardItem.Create(p, ElviZa.Controls.Panes.DashboardItem.ViewType.Text, h, new ElviZa.Controls.Panes.DashboardItem.TextOptions(), l_Empty);
 			Func<ElviZa.Controls.Panes.DashboardItem> l_SalesPerMonth = () => l_Grid(ElviZa.Controls.Panes.RawSqlDashboardItemDataProviderFactory.CreateSalesChartPerMonthForCurrentAndLastYear(), Translator.GetTranslation("Umsatz pro Monat (dieses und letztes Jahr)", "Sales per month (this and last year)"));
 			Func<ElviZa.Controls.Panes.DashboardItem> l_NewOrExisting = () => l_Grid(ElviZa.Controls.Panes.RawSqlDashboardItemDataProviderFactory.CreateOrdersByNewAndExistingCustomersLastMonth(30), Translator.GetTranslation("Verkäufe an neue und bestehende Kunden (30 Tage)", "Sales to new and existing customers (30 days)"));
 			Func<ElviZa.Controls.Panes.DashboardItem> l_StockValue = () => l_Grid(ElviZa.Controls.Panes.RawSqlDashboardItemDataProviderFactory.CreateStockInventoryValueByCategory(), Translator.GetTranslation("Lagerwert pro Warengruppe", "Stock value per category"));
-			Func<ElviZa.Controls.Panes.DashboardItem> l_CustomersToday = () => l_Text(ElviZa.Controls.Panes.RawSqlDashboardItemDataProviderFactory.CreateCustomersCount(), Translator.GetTranslation("Kunden heute", "Customers today"));
+			Func<ElviZa.Controls.Panes.DashboardItem> l_CustomersToday = () => l_Grid(ElviZa.Controls.Panes.RawSqlDashboardItemDataProviderFactory.CreateCustomersCount(), Translator.GetTranslation("Kunden heute", "Customers today"));
 			var l_Groups = new List<KeyValuePair<string, ElviZa.Controls.Panes.DashboardItem[]>>();
 			switch (x_Folder) {
 				case AuctionFolders.StartPage:
 					l_Groups.Add(new KeyValuePair<string, ElviZa.Controls.Panes.DashboardItem[]>(Translator.GetTranslation("Heute", "Today"), new[] {
-						l_Text(ElviZa.Controls.Panes.RawSqlDashboardItemDataProviderFactory.CreateOrdersCount(), Translator.GetTranslation("Abgeschlossene Verkäufe", "Completed sales")), l_CustomersToday(),
-						l_Text(ElviZa.Controls.Panes.RawSqlDashboardItemDataProviderFactory.CreateReturnedOrdersCount(), Translator.GetTranslation("Retouren", "Returned orders")),
-						l_Text(ElviZa.Controls.Panes.RawSqlDashboardItemDataProviderFactory.CreateCreditNoteCount(), Translator.GetTranslation("Gutschriften", "Credit notes")) }));
+						l_Grid(ElviZa.Controls.Panes.RawSqlDashboardItemDataProviderFactory.CreateOrdersCount(), Translator.GetTranslation("Abgeschlossene Verkäufe", "Completed sales")), l_CustomersToday(),
+						l_Grid(ElviZa.Controls.Panes.RawSqlDashboardItemDataProviderFactory.CreateReturnedOrdersCount(), Translator.GetTranslation("Retouren", "Returned orders")),
+						l_Grid(ElviZa.Controls.Panes.RawSqlDashboardItemDataProviderFactory.CreateCreditNoteCount(), Translator.GetTranslation("Gutschriften", "Credit notes")) }));
 					break;
 				case AuctionFolders.Summary:
 					l_Groups.Add(new KeyValuePair<string, ElviZa.Controls.Panes.DashboardItem[]>(Translator.GetTranslation("Zusammenfassung", "Summary"), new[] { l_SalesPerMonth(), l_StockValue() }));
@@ -2189,8 +2188,11 @@ namespace ElviZa.Forms {
 			}
 			foreach (KeyValuePair<string, ElviZa.Controls.Panes.DashboardItem[]> l_Group in l_Groups) {
 				ElviZa.Controls.Panes.DashboardGroup l_DashboardGroup = l_Dashboard.AddGroup(l_Group.Key);
+				// the start page's counts small, the other tiles larger
 				foreach (ElviZa.Controls.Panes.DashboardItem l_Item in l_Group.Value)
-					l_DashboardGroup.AddItem(l_Item, l_Item.PresentationMode == ElviZa.Controls.Panes.PresentationMode.Text ? 1 : 3, l_Item.PresentationMode == ElviZa.Controls.Panes.PresentationMode.Text ? 1 : 2);
+					l_DashboardGroup.AddItem(l_Item, x_Folder == AuctionFolders.StartPage ? 2 : 3, x_Folder == AuctionFolders.StartPage ? 1 : 2);
+				// the group as high as its header and tiles (the next group goes below it)
+				l_DashboardGroup.Height = 30 + l_DashboardGroup.GetPreferredSize(new Size(l_DashboardGroup.Width, 0)).Height;
 			}
 			l_Dashboard.RefreshContent(true);
 			_CurrentFolder = x_Folder;
