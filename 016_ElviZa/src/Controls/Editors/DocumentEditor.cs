@@ -406,7 +406,7 @@ namespace ElviZa.Controls.Editors
             this.shipmentParcelEditor1 = new ShipmentParcelEditor { Name = "shipmentParcelEditor1", Location = new System.Drawing.Point(320, 10), Visible = false };
             this.transactionsListInOrder = new Controls.Lists.DocumentEditorTransactionsList { Name = "transactionsListInOrder", Dock = DockStyle.Fill };
             this.addressEditor1 = new Controls.Editors.AddressEditor { Name = "addressEditor1", Location = new System.Drawing.Point(0, 0) };
-            this.addressEditor2 = new Controls.Editors.AddressEditor { Name = "addressEditor2", Location = new System.Drawing.Point(350, 0) };
+            this.addressEditor2 = new Controls.Editors.AddressEditor { Name = "addressEditor2", Location = new System.Drawing.Point(400, 0) };
             this.ultraTabPageControl1.Controls.AddRange(new Control[] { this.lnkOrderNr, this.txtOrderNr, this.lnkInvoiceNr, this.txtInvoiceNr, this.lblOrderTime, this.dtpOrderTime, this.lblTotalAmount, this.txtTotalAmount, this.chkPaid, this.chkShipped, this.chkIsCanceled, this.txtNotes, this.shipmentParcelEditor1 });
             this.btnNew = new CommonControls.UltraButtonEx { Name = "btnNew", Location = new System.Drawing.Point(10, 230) };
             this.btnRecalcDocumentSummaries = new CommonControls.UltraButtonEx { Name = "btnRecalcDocumentSummaries", Location = new System.Drawing.Point(120, 230) };
