@@ -872,6 +872,15 @@ namespace ElviZa {
         }
 
         public void Task_ProcessIntervalOrderRules(string name, object refConst, Config.Data.ScheduledTaskOptionsBase options, Config.Data.ScheduledTaskCancelObject cancelObj) {
+            // The order rules that are due apply their update to the orders they select; the mails a rule names are
+            // generated for its orders.
+            if (Global.EbaySessionMgr != null) {
+                foreach (KeyValuePair<Config.Data.OrderRuleSetting, List<int>> run in BLL.Misc.OrderRuleManager.ProcessDueRules(Global.EbaySessionMgr.OrderMgr, DateTime.Now)) {
+                    if (run.Key.UpdateData != null && run.Key.UpdateData.GenerateMail && run.Value.Count > 0)
+                        BLL.ConfirmationMailGenerator.Generate(run.Key.UpdateData.GenerateMailType, run.Value);
+                    UpdateStatus(name + ": " + run.Key.DisplayText + ": " + run.Value.Count, -1);
+                }
+            }
         }
         
         public void Task_GenerateFollowingDocuments(string name, object refConst, Config.Data.ScheduledTaskOptionsBase options, Config.Data.ScheduledTaskCancelObject cancelObj) {

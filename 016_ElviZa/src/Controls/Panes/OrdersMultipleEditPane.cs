@@ -42,6 +42,8 @@ namespace ElviZa.Controls.Panes
         }
         private void FillSendMailTemplateComboBox()
         {
+            if (cboGenerateMailType.Items.Count == 0)
+                cboGenerateMailType.Items.AddEnum(typeof(TemplateType), null);
         }
         /// <summary>
         /// Clears the selector after every selection change, so the selector never keeps a current
@@ -57,12 +59,89 @@ namespace ElviZa.Controls.Panes
         public void DisableGenerateMailOption(bool x_Disable) { }
 
 
+        /// <summary>
+        /// Shows the choices: each option's check box with its value.
+        /// </summary>
         public void Init(ElviZa.Config.OrdersMultipleEditData x_UpdateData)
         {
+            _UpdateData = x_UpdateData;
+            _IsInnerChange = true;
+            FillSendMailTemplateComboBox();
+            chkShippingCosts.Checked = x_UpdateData.UpdateShippingCosts;
+            txtShippingCosts.MoneyValue = x_UpdateData.UpdateShippingCostsValue;
+            chkActualShippingCosts.Checked = x_UpdateData.UpdateActualShippingCosts;
+            txtActualShippingCosts.MoneyValue = x_UpdateData.UpdateActualShippingCostsValue;
+            chkSellerAccount.Checked = x_UpdateData.UpdateSellerAccount;
+            cboSellerAccount.Value = x_UpdateData.UpdateSellerAccountDbUserId;
+            chkStatusReset.Checked = x_UpdateData.UpdateStatusReset;
+            chkStatusResetInvoiceUpload.Checked = x_UpdateData.UpdateStatusResetInvoiceUpload;
+            chkFeedbackReset.Checked = x_UpdateData.UpdateFeedbackReset;
+            chkUpdateAllOrdersWithSameVatPercent.Checked = x_UpdateData.UpdateAllOrdersWithSameVatPercent;
+            txtVatPercentForAllOrders.Text = x_UpdateData.UpdateAllOrdersWithSameVatPercentValue.ToString();
+            chkUpdateVatPercentForShippingCosts.Checked = x_UpdateData.UpdateVatPercentShippingCosts;
+            txtVatPercentShippingCosts.Text = x_UpdateData.UpdateVatPercentShippingCostsValue.ToString();
+            chkUpdateAllOrdersWithNoVatPercent.Checked = x_UpdateData.UpdateVatPercentForOrdersWhitNoVat;
+            txtVatPercentForOrdersWhitNoVat.Text = x_UpdateData.UpdateVatPercentForOrdersWhitNoVatValue.ToString();
+            chkUpdateVatPercentForAdjustmentAmount.Checked = x_UpdateData.UpdateVatPercentAdjustmentAmount;
+            txtVatPercentAdjustmentAmount.Text = x_UpdateData.UpdateVatPercentAdjustmentAmountValue.ToString();
+            chkUpdateVatPercentInOrderDetails.Checked = x_UpdateData.UpdateVatPercentInOrderDetails;
+            chkDontUpdateShippingCostAndAdjustmentAmountVatPercentByHauptleistung.Checked = !x_UpdateData.UpdateVatPercentShippingCostAndAdjustmentAmountByHauptleistung;
+            chkUpdateVatPercentByTaxSettings.Checked = x_UpdateData.UpdateVatPercentByTaxSettings;
+            chkSellerVatID.Checked = x_UpdateData.UpdateSellerVatID;
+            sellerVatIDSelector1.Init(x_UpdateData.SellerVatID);
+            grpAddTransaction.Checked = x_UpdateData.AddTransaction;
+            txtAddTransactionTitle.Text = x_UpdateData.AddTransactionTitle ?? "";
+            txtAddTransactionQuantity.IntValue = x_UpdateData.AddTransactionQuantity;
+            txtAddTransactionPrice.MoneyValue = x_UpdateData.AddTransactionPrice;
+            chkGenerateMail.Checked = x_UpdateData.GenerateMail;
+            cboGenerateMailType.Value = x_UpdateData.GenerateMailType;
+            chkCreateCreditNote.Checked = x_UpdateData.CreateCreditNote;
+            chkCreateCreditNoteWithOrderCopy.Checked = x_UpdateData.CreateCreditNoteWithOrderCopy;
+            chkCreateCreditNoteOnlyIfNoneExists.Checked = x_UpdateData.CreateCreditNoteOnlyIfNoneExists;
+            _IsInnerChange = false;
         }
 
+        /// <summary>
+        /// Writes the choices shown back into the data given to Init (a VAT rate that is no number: 0).
+        /// </summary>
         public void Save()
         {
+            double l_Rate;
+            _UpdateData.UpdateShippingCosts = chkShippingCosts.Checked;
+            _UpdateData.UpdateShippingCostsValue = txtShippingCosts.MoneyValue;
+            _UpdateData.UpdateActualShippingCosts = chkActualShippingCosts.Checked;
+            _UpdateData.UpdateActualShippingCostsValue = txtActualShippingCosts.MoneyValue;
+            _UpdateData.UpdateSellerAccount = chkSellerAccount.Checked;
+            if (cboSellerAccount.Value is int)
+                _UpdateData.UpdateSellerAccountDbUserId = (int)cboSellerAccount.Value;
+            _UpdateData.UpdateStatusReset = chkStatusReset.Checked;
+            _UpdateData.UpdateStatusResetInvoiceUpload = chkStatusResetInvoiceUpload.Checked;
+            _UpdateData.UpdateFeedbackReset = chkFeedbackReset.Checked;
+            _UpdateData.UpdateAllOrdersWithSameVatPercent = chkUpdateAllOrdersWithSameVatPercent.Checked;
+            _UpdateData.UpdateAllOrdersWithSameVatPercentValue = double.TryParse(txtVatPercentForAllOrders.Text, out l_Rate) ? l_Rate : 0;
+            _UpdateData.UpdateVatPercentShippingCosts = chkUpdateVatPercentForShippingCosts.Checked;
+            _UpdateData.UpdateVatPercentShippingCostsValue = double.TryParse(txtVatPercentShippingCosts.Text, out l_Rate) ? l_Rate : 0;
+            _UpdateData.UpdateVatPercentForOrdersWhitNoVat = chkUpdateAllOrdersWithNoVatPercent.Checked;
+            _UpdateData.UpdateVatPercentForOrdersWhitNoVatValue = double.TryParse(txtVatPercentForOrdersWhitNoVat.Text, out l_Rate) ? l_Rate : 0;
+            _UpdateData.UpdateVatPercentAdjustmentAmount = chkUpdateVatPercentForAdjustmentAmount.Checked;
+            _UpdateData.UpdateVatPercentAdjustmentAmountValue = double.TryParse(txtVatPercentAdjustmentAmount.Text, out l_Rate) ? l_Rate : 0;
+            _UpdateData.UpdateVatPercentInOrderDetails = chkUpdateVatPercentInOrderDetails.Checked;
+            _UpdateData.UpdateVatPercentShippingCostAndAdjustmentAmountByHauptleistung = !chkDontUpdateShippingCostAndAdjustmentAmountVatPercentByHauptleistung.Checked;
+            _UpdateData.UpdateVatPercentByTaxSettings = chkUpdateVatPercentByTaxSettings.Checked;
+            _UpdateData.UpdateSellerVatID = chkSellerVatID.Checked;
+            _UpdateData.SellerVatID = sellerVatIDSelector1.SelectedSellerVatID;
+            _UpdateData.AddTransaction = grpAddTransaction.Checked;
+            if (stockItemSelector1.StockItemDBID > 0)
+                _UpdateData.AddTransactionStockItemDBID = stockItemSelector1.StockItemDBID;
+            _UpdateData.AddTransactionTitle = txtAddTransactionTitle.Text;
+            _UpdateData.AddTransactionQuantity = txtAddTransactionQuantity.IntValue;
+            _UpdateData.AddTransactionPrice = txtAddTransactionPrice.MoneyValue;
+            _UpdateData.GenerateMail = chkGenerateMail.Checked;
+            if (cboGenerateMailType.Value is TemplateType)
+                _UpdateData.GenerateMailType = (TemplateType)cboGenerateMailType.Value;
+            _UpdateData.CreateCreditNote = chkCreateCreditNote.Checked;
+            _UpdateData.CreateCreditNoteWithOrderCopy = chkCreateCreditNoteWithOrderCopy.Checked;
+            _UpdateData.CreateCreditNoteOnlyIfNoneExists = chkCreateCreditNoteOnlyIfNoneExists.Checked;
         }
 
         #region tax settings

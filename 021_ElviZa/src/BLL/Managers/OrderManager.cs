@@ -1125,7 +1125,10 @@ namespace ElviZa.BLL.Managers
 
         public TransactionsEntity CreateNewTransactionForDocument(DocumentEntity x_Document)
         {
-		    return null;
+            // A new line of the document (its seller account, buyer, environment and site), added to its lines.
+            TransactionsEntity sale = new TransactionsEntity { DbUserID = x_Document.DbUserID, BuyerDBID = x_Document.BuyerDbID, EnvironmentID = x_Document.EnvID, SiteID = x_Document.SiteId };
+            x_Document.Transactions.Add(sale);
+            return sale;
         }
 
         public string GetHighestUsedInvoiceNumber(string x_Prefix)
@@ -1615,6 +1618,23 @@ namespace ElviZa.BLL.Managers
 		public void UpdateVatPercentInOrders(List<int> x_OrderDBIDs, bool x_UpdateTransactions, double? x_VatPercentShippingCosts,
 					double? x_OverriceVatPercentTransactions, double? x_OverrideVatPercentTransactionsWithNoVat, double? x_VatPercentAdjustmentAmount, StatusPublisher x_StatusPublisher)
         {
+            // The rates given for the orders' shipping costs and adjustment amount; with x_UpdateTransactions their lines
+            // get the overriding rate, or (without one) those without a rate get x_OverrideVatPercentTransactionsWithNoVat.
+            ApOrdersEntity values = new ApOrdersEntity();
+            if (x_VatPercentShippingCosts.HasValue)
+                values.VatPercentShippingCosts = x_VatPercentShippingCosts.Value;
+            if (x_VatPercentAdjustmentAmount.HasValue)
+                values.VatPercentAdjustmentAmount = x_VatPercentAdjustmentAmount.Value;
+            if (values.IsDirty)
+                UpdateDocuments(new ArrayList(x_OrderDBIDs), values);
+            double? rate = x_OverriceVatPercentTransactions ?? x_OverrideVatPercentTransactionsWithNoVat;
+            if (!x_UpdateTransactions || rate == null)
+                return;
+            RelationPredicateBucket lines = new RelationPredicateBucket(TransactionsFields.OrderDBID == x_OrderDBIDs);
+            if (x_OverriceVatPercentTransactions == null)
+                lines.PredicateExpression.AddWithAnd(TransactionsFields.VATPercent == DBNull.Value | TransactionsFields.VATPercent == 0);
+            using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
+                adapter.UpdateEntitiesDirectly(new TransactionsEntity { VATPercent = rate }, lines);
 		}
 
         private PredicateExpression CreateUpdateRestriction(ApOrdersEntity x_Order)

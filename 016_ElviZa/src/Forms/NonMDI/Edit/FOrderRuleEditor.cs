@@ -113,10 +113,14 @@ namespace ElviZa.Forms.NonMDI.Edit
 
         private void FillXDaysAfterComboBox()
         {
+            // the days after payment (shipping) an X-days rule waits: 0 to 60
+            for (int l_Days = 0; l_Days <= 60; l_Days++)
+                this.cboXDaysAfter.Items.Add(l_Days, l_Days.ToString());
         }
 
         private void FillProcessTimeComboBox()
         {
+            this.cboProcessTime.Items.AddEnum(typeof(OrderRuleProcessTimeType), null);
         }
 
         private void btnCancel_Click(object sender, EventArgs e)
@@ -157,6 +161,12 @@ namespace ElviZa.Forms.NonMDI.Edit
             this.FillProcessTimeComboBox();
             this.FillXDaysAfterComboBox();
 
+            // the rule's name (a new rule keeps the box's text), its flags, days after, schedule and update data
+            if (x_Setting.DisplayText != null)
+                this.txtName.Text = x_Setting.DisplayText;
+            ElviZa.Helpers.Misc.ObjectValueConnector.ConnectObjectToControls(this, x_Setting);
+            this.ordersMultipleEditPane1.Init(x_Setting.UpdateData ?? (x_Setting.UpdateData = new ElviZa.Config.OrdersMultipleEditData()));
+
             // Calls the handlers directly so the enabled states match the loaded values, since
             // CheckedChanged does not fire for values already set.
             this.chkActive_CheckedChanged(this, new EventArgs());
@@ -180,8 +190,14 @@ namespace ElviZa.Forms.NonMDI.Edit
                 return;
             }
 
-            // EndEdit commits the pending edits on the bound controls to the setting before OK
+            // The edits go into the setting: the bound process time, the name, the controls named after the
+            // setting's properties (flags, days after, schedule) and the update data. EndEdit commits them before OK
             // closes the dialog.
+            foreach (Binding l_Binding in this.cboProcessTime.DataBindings)
+                l_Binding.WriteValue();
+            this._Setting.DisplayText = this.txtName.Text;
+            ElviZa.Helpers.Misc.ObjectValueConnector.ApplyControlValuesToObject(this, this._Setting);
+            this.ordersMultipleEditPane1.Save();
             this.bs.EndEdit();
 
             this.DialogResult = DialogResult.OK;

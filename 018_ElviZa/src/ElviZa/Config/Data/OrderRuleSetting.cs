@@ -73,8 +73,9 @@ namespace ElviZa.Config.Data
         }
 
         /// <summary>
-        /// A unique ID for this setting.
+        /// A unique ID for this setting; not stored with the rules (the XML serializer sets no private setter).
         /// </summary>
+        [XmlIgnore]
         public Guid UniqueID
         {
             get { return m_UniqueID; }

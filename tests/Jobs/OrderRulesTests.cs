@@ -1,0 +1,118 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using ElviZa.BLL.Managers;
+using ElviZa.Config;
+using ElviZa.DAL.DatabaseSpecific;
+using ElviZa.DAL.EntityClasses;
+using ElviZa.Tests.BLL;
+using ElviZa.Tests.DAL;
+using Infragistics.Win.UltraWinEditors;
+using LLBLGenFilterOperator = Utils.LLBLGenFilterOperator;
+using Xunit;
+
+namespace ElviZa.Tests.Jobs
+{
+	/// <summary>
+	/// Job 7's order rules: a rule added in the order rule list (FMdiMain's DoShowOrderRulesSettings pane: its filter in
+	/// the filter dialog, name, active, interval, days and new shipping costs in the rule editor) is stored and there
+	/// again when a new session loads the settings; its test run lists the order it selects; the task
+	/// "ProcessIntervalOrderRules" gives that order the shipping costs and leaves the other alone.
+	/// </summary>
+	[Collection(BllTestDatabase.Collection)]
+	public class OrderRulesTests : IClassFixture<FirebirdDatabase>
+	{
+		const BindingFlags Private = BindingFlags.Instance | BindingFlags.NonPublic;
+		private readonly FirebirdDatabase _db;
+		public OrderRulesTests(FirebirdDatabase db) { _db = db; BllTestDatabase.Use(db); }
+
+		static object Field(object x_Owner, string x_Name) => x_Owner.GetType().GetField(x_Name, Private).GetValue(x_Owner);
+
+		[Fact]
+		public void ARuleMadeInTheListIsKeptListsItsOrderInTheTestRunAndTheTaskChangesIt()
+		{
+			string dll = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ElviZa.dll");
+			Assembly program = Assembly.LoadFrom(File.Exists(dll) ? dll : Path.ChangeExtension(dll, ".exe"));
+			Type global = program.GetType("ElviZa.Global");
+			FieldInfo environment = typeof(Settings).GetField("_EnvironmentId", Private);
+			int envId = EbayTradingApiTestServer.NewSeller(_db.ConnectionString, "seller58", out int sellerId);
+			Action newSession = () =>
+			{
+				var config = new EbayConfiguration();
+				using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+					Assert.True(config.LoadBasicConfiguration(envId, adapter));
+				global.GetProperty("EbaySessionMgr").SetValue(null, new EbaySessionManager(null, _db.ConnectionString, config, null));
+				global.GetMethod("LoadSettings", new[] { typeof(int) }).Invoke(null, new object[] { 0 });
+			};
+			Func<string, ApOrdersEntity> order = x_Nr =>
+			{
+				var stored = new ApOrdersEntity(new ElviZa.BLL.Managers.OrderManager(null).GetDocumentDBID(x_Nr));
+				using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+					adapter.FetchEntity(stored);
+				return stored;
+			};
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+				foreach (string nr in new[] { "R-1001", "R-1002" })
+					adapter.SaveEntity(new ApOrdersEntity { OrderNr = nr, ShippingCost = 1m, BuyerDbID = 1, DbUserID = sellerId, EnvID = envId }, true);
+			try
+			{
+				newSession();
+				using (var timer = new Timer { Interval = 200 })
+				using (var form = new Form())
+				{
+					timer.Tick += (s, e) =>
+					{
+						Form open = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && (f.Name == "SearchFilterForm" || f.Name == "FOrderRuleEditor"));
+						if (open == null)
+							return;
+						Button ok = (Button)program.GetType("ElviZa.Forms.FBaseDialog").GetField("btnOk", Private).GetValue(open);
+						if (open.Name == "SearchFilterForm")
+							((DataGridView)Field(open, "dgvFilter")).Rows.Add("OrderNr", LLBLGenFilterOperator.Equal, "R-1001");
+						else
+						{
+							timer.Stop();
+							((Control)Field(open, "txtName")).Text = "Porto";
+							((UltraCheckEditor)Field(open, "chkActive")).Checked = true;
+							((UltraComboEditor)Field(open, "cboProcessTime")).Value = ElviZa.Config.Data.OrderRuleProcessTimeType.Interval;
+							object schedule = Field(open, "scheduleSettingsEditor1");
+							foreach (string day in new[] { "Monday", "Tuesday", "Wednesday", "Thursday", "Friday", "Saturday", "Sunday" })
+								((UltraCheckEditor)Field(schedule, "chkSchedule" + day)).Checked = true;
+							object pane = Field(open, "ordersMultipleEditPane1");
+							((UltraCheckEditor)Field(pane, "chkShippingCosts")).Checked = true;
+							((dynamic)Field(pane, "txtShippingCosts")).MoneyValue = 4.95m;
+						}
+						ok.PerformClick();
+					};
+					timer.Start();
+					var list = (UserControl)Activator.CreateInstance(program.GetType("ElviZa.Controls.Lists.OrderRuleList", true));
+					form.Controls.Add(list);
+					form.Show();
+					typeof(global::Utils.Controls.SettingListEditor).GetMethod("btnAdd_Click", Private).Invoke(Field(list, "settingListEditor1"), new object[] { null, EventArgs.Empty });
+				}
+
+				// The process ends: the settings held in memory are gone.
+				environment.SetValue(Settings.Instance, null);
+				newSession();
+				var rule = Assert.Single(ElviZa.BLL.Misc.OrderRuleManager.LoadRules());
+				Assert.Equal("Porto", rule.DisplayText);
+				Assert.Equal("R-1001", ElviZa.BLL.Misc.OrderRuleManager.TestRun(rule.ID));
+				Assert.Equal(1m, order("R-1001").ShippingCost);
+
+				EbayTradingApiTestServer.RunTasks(_db.ConnectionString, envId, r => "", tasks => tasks.QueueTask(new List<string> { "ProcessIntervalOrderRules" }, null),
+					() => order("R-1001").ShippingCost != 1m);
+				Assert.Equal(4.95m, order("R-1001").ShippingCost);
+				Assert.Equal(1m, order("R-1002").ShippingCost);
+				Assert.NotEqual(DateTime.MinValue, Assert.Single(ElviZa.BLL.Misc.OrderRuleManager.LoadRules()).LastExecution);
+			}
+			finally
+			{
+				Settings.Instance.SetValue(ElviZa.BLL.Misc.OrderRuleManager.RulesSettingKey, null);
+				environment.SetValue(Settings.Instance, null);
+				global.GetProperty("EbaySessionMgr").SetValue(null, null);
+			}
+		}
+	}
+}
