@@ -318,7 +318,7 @@ namespace ElviZa.Forms.NonMDI.Edit
             // 
             // lnkEditCustomFilter
             // 
-            this.lnkEditCustomFilter.Location = new System.Drawing.Point(16, 235);
+            this.lnkEditCustomFilter.Location = new System.Drawing.Point(8, 33);
             this.lnkEditCustomFilter.Name = "lnkEditCustomFilter";
             this.lnkEditCustomFilter.Size = new System.Drawing.Size(392, 13);
             this.lnkEditCustomFilter.TabIndex = 0;
@@ -332,8 +332,7 @@ namespace ElviZa.Forms.NonMDI.Edit
             // 
             // ordersMultipleEditPane1
             // 
-            this.ordersMultipleEditPane1.AutoSize = true;
-            this.ordersMultipleEditPane1.Dock = System.Windows.Forms.DockStyle.Left;
+            this.ordersMultipleEditPane1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ordersMultipleEditPane1.Location = new System.Drawing.Point(0, 0);
             this.ordersMultipleEditPane1.Name = "ordersMultipleEditPane1";
             this.ordersMultipleEditPane1.Padding = new System.Windows.Forms.Padding(3);
@@ -352,7 +351,7 @@ namespace ElviZa.Forms.NonMDI.Edit
             this.ultraPanel1.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.ultraPanel1.Location = new System.Drawing.Point(4, 35);
             this.ultraPanel1.Name = "ultraPanel1";
-            this.ultraPanel1.Size = new System.Drawing.Size(646, 397);
+            this.ultraPanel1.Size = new System.Drawing.Size(646, 470);
             this.ultraPanel1.TabIndex = 7;
             // 
             // ultraFlowLayoutManager1
@@ -421,12 +420,13 @@ namespace ElviZa.Forms.NonMDI.Edit
             // 
             // lnkExecute
             // 
+            this.lnkExecute.Dock = System.Windows.Forms.DockStyle.Top;
             this.lnkExecute.Location = new System.Drawing.Point(4, 5);
             this.lnkExecute.Name = "lnkExecute";
             this.lnkExecute.Size = new System.Drawing.Size(275, 18);
             this.lnkExecute.TabIndex = 0;
             this.lnkExecute.TabStop = true;
-            this.lnkExecute.Text = "Execute this order rule now";
+            this.lnkExecute.Text = "<a href=\"#\">Execute this order rule now</a>";
             this.lnkExecute.LinkClicked += new Infragistics.Win.FormattedLinkLabel.LinkClickedEventHandler(this.lnkExecute_LinkClicked);
             // 
             // tableLayoutPanel1
@@ -447,7 +447,7 @@ namespace ElviZa.Forms.NonMDI.Edit
             this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle());
             this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle());
             this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 8F));
-            this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 75F));
             this.tableLayoutPanel1.Size = new System.Drawing.Size(646, 257);
             this.tableLayoutPanel1.TabIndex = 8;
             // 
@@ -504,7 +504,7 @@ namespace ElviZa.Forms.NonMDI.Edit
             this.scheduleSettingsEditor1.Name = "scheduleSettingsEditor1";
             this.scheduleSettingsEditor1.Recurrence = ((Infragistics.Win.UltraWinSchedule.RecurrenceType)((Infragistics.Win.UltraWinSchedule.RecurrenceType.Daily | Infragistics.Win.UltraWinSchedule.RecurrenceType.Weekly)));
             this.tableLayoutPanel1.SetRowSpan(this.scheduleSettingsEditor1, 3);
-            this.scheduleSettingsEditor1.Size = new System.Drawing.Size(85, 186);
+            this.scheduleSettingsEditor1.Size = new System.Drawing.Size(376, 200);
             this.scheduleSettingsEditor1.TabIndex = 3;
             this.scheduleSettingsEditor1.TopLine = false;
             // 
@@ -524,7 +524,8 @@ namespace ElviZa.Forms.NonMDI.Edit
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(8F, 16F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(654, 602);
+            this.ClientSize = new System.Drawing.Size(940, 800);
+            this.Padding = new System.Windows.Forms.Padding(4, 58, 4, 0);
             this.Controls.Add(this.ultraPanel1);
             this.Controls.Add(this.tableLayoutPanel1);
             this.Controls.Add(this.chkActive);

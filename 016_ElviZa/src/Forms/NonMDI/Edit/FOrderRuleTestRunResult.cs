@@ -37,6 +37,7 @@ namespace ElviZa.Forms.NonMDI.Edit
             // 
             this.ClientSize = new System.Drawing.Size(560, 400);
             this.Controls.Add(this.txtResult);
+            this.Controls.SetChildIndex(this.txtResult, 0);
             this.Name = "FOrderRuleTestRunResult";
             this.Text = "";
             this.ResumeLayout(false);

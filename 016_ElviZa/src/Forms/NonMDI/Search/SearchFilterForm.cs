@@ -49,7 +49,7 @@ namespace ElviZa.Forms.NonMDI.Search
 
             if (_Filter != null)
                 foreach (LLBLGenFilter l_Line in _Filter)
-                    if (l_Line.GroupFilterList == null && colField.Items.Contains(l_Line.ColumnName))
+                    if ((l_Line.GroupFilterList == null || l_Line.GroupFilterList.Count == 0) && colField.Items.Contains(l_Line.ColumnName))
                         dgvFilter.Rows.Add(l_Line.ColumnName, l_Line.FilterOperator, l_Line.Value);
         }
 
@@ -61,7 +61,7 @@ namespace ElviZa.Forms.NonMDI.Search
             LLBLGenFilterList l_Result = new LLBLGenFilterList();
             if (_Filter != null)
                 foreach (LLBLGenFilter l_Line in _Filter)
-                    if (l_Line.GroupFilterList != null || !colField.Items.Contains(l_Line.ColumnName))
+                    if ((l_Line.GroupFilterList != null && l_Line.GroupFilterList.Count > 0) || !colField.Items.Contains(l_Line.ColumnName))
                         l_Result.Add(l_Line);
 
             foreach (DataGridViewRow l_Row in dgvFilter.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow && r.Cells[0].Value != null))

@@ -260,6 +260,14 @@ namespace ElviZa.Config.Data
         #endregion
 
         /// <summary>
+        /// The rule's name, as the order rule list shows it.
+        /// </summary>
+        public override string ToString()
+        {
+            return this.DisplayText ?? string.Empty;
+        }
+
+        /// <summary>
         /// Copy the contents of x_Setting to this instance.
         /// </summary>
         public void CopyFrom(OrderRuleSetting x_Setting)
