@@ -114,5 +114,34 @@ namespace ElviZa.Tests.Jobs
 				global.GetProperty("EbaySessionMgr").SetValue(null, null);
 			}
 		}
+
+		// An interval rule with ExecuteOnlyOnce changes an order it selects once: the next run finds it done.
+		[Fact]
+		public void ARuleToRunOnlyOnceDoesNotChangeTheSameOrderAgain()
+		{
+			int orderId;
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+			{
+				var stored = new ApOrdersEntity { OrderNr = "R-2001", ShippingCost = 1m, BuyerDbID = 1, DbUserID = 1, EnvID = 1 };
+				adapter.SaveEntity(stored, true);
+				orderId = stored.ApAppId;
+			}
+			var filter = new global::Utils.LLBLGenFilterList();
+			filter.Add(new global::Utils.LLBLGenFilter("ApOrdersEntity", "OrderNr", LLBLGenFilterOperator.Equal, "R-2001"));
+			var rule = new ElviZa.Config.Data.OrderRuleSetting { ID = 3, Active = true, ExecuteOnlyOnce = true, FilterList = filter, ScheduleIntervalInMinutes = 5,
+				ProcessTimeType = ElviZa.Config.Data.OrderRuleProcessTimeType.Interval, ScheduleDOW = (ElviZa.Config.Data.ScheduleDayOfWeek)127,
+				UpdateData = new OrdersMultipleEditData { UpdateShippingCosts = true, UpdateShippingCostsValue = 2m } };
+			Settings.Instance.SetValue(ElviZa.BLL.Misc.OrderRuleManager.RulesSettingKey, global::Utils.DataManipulation.SerializeHelper.ToString(new List<ElviZa.Config.Data.OrderRuleSetting> { rule }));
+			try
+			{
+				var orders = new EbaySessionManager(null, _db.ConnectionString, null, null).OrderMgr;
+				Assert.Equal(new[] { orderId }, ElviZa.BLL.Misc.OrderRuleManager.ProcessDueRules(orders, DateTime.Now).Values.Single());
+				Assert.Empty(ElviZa.BLL.Misc.OrderRuleManager.ProcessDueRules(orders, DateTime.Now.AddMinutes(10)).Values.Single());
+			}
+			finally
+			{
+				Settings.Instance.SetValue(ElviZa.BLL.Misc.OrderRuleManager.RulesSettingKey, null);
+			}
+		}
 	}
 }
