@@ -67,12 +67,14 @@ namespace ElviZa.Controls.Panes
             _UpdateData = x_UpdateData;
             _IsInnerChange = true;
             FillSendMailTemplateComboBox();
+            txtShippingCosts.DecimalPlaces = txtActualShippingCosts.DecimalPlaces = txtAddTransactionPrice.DecimalPlaces = 2;
             chkShippingCosts.Checked = x_UpdateData.UpdateShippingCosts;
             txtShippingCosts.MoneyValue = x_UpdateData.UpdateShippingCostsValue;
             chkActualShippingCosts.Checked = x_UpdateData.UpdateActualShippingCosts;
             txtActualShippingCosts.MoneyValue = x_UpdateData.UpdateActualShippingCostsValue;
             chkSellerAccount.Checked = x_UpdateData.UpdateSellerAccount;
-            cboSellerAccount.Value = x_UpdateData.UpdateSellerAccountDbUserId;
+            if (Global.EbaySessionMgr != null)
+                DbUserEntry.FillUltraCombo_API(cboSellerAccount, x_UpdateData.UpdateSellerAccountDbUserId);
             chkStatusReset.Checked = x_UpdateData.UpdateStatusReset;
             chkStatusResetInvoiceUpload.Checked = x_UpdateData.UpdateStatusResetInvoiceUpload;
             chkFeedbackReset.Checked = x_UpdateData.UpdateFeedbackReset;
@@ -112,8 +114,8 @@ namespace ElviZa.Controls.Panes
             _UpdateData.UpdateActualShippingCosts = chkActualShippingCosts.Checked;
             _UpdateData.UpdateActualShippingCostsValue = txtActualShippingCosts.MoneyValue;
             _UpdateData.UpdateSellerAccount = chkSellerAccount.Checked;
-            if (cboSellerAccount.Value is int)
-                _UpdateData.UpdateSellerAccountDbUserId = (int)cboSellerAccount.Value;
+            if (cboSellerAccount.SelectedItemTag() is DbUserEntry)
+                _UpdateData.UpdateSellerAccountDbUserId = ((DbUserEntry)cboSellerAccount.SelectedItemTag()).ID;
             _UpdateData.UpdateStatusReset = chkStatusReset.Checked;
             _UpdateData.UpdateStatusResetInvoiceUpload = chkStatusResetInvoiceUpload.Checked;
             _UpdateData.UpdateFeedbackReset = chkFeedbackReset.Checked;
