@@ -283,7 +283,10 @@ namespace Infragistics.Win.UltraWinToolbars
 		public void BeginInit() { _Initializing = true; }
 		public void EndInit() { _Initializing = false; Rebuild(); }
 
-		/// <summary>Puts one ToolStrip per visible toolbar into the dock area of its side.</summary>
+		/// <summary>
+		/// Puts one ToolStrip per visible toolbar into the dock area of its side, each in a row (a column at the left and
+		/// right) of its own, the area as high as its strips; tools that don't fit go into the strip's overflow menu.
+		/// </summary>
 		internal void Rebuild()
 		{
 			if (_Initializing) return;
@@ -296,12 +299,18 @@ namespace Infragistics.Win.UltraWinToolbars
 				var vertical = area.DockedPosition == DockedPosition.Left || area.DockedPosition == DockedPosition.Right;
 				foreach (var tb in Toolbars.Where(t => t.Visible && t.DockedPosition == area.DockedPosition).OrderByDescending(t => t.DockedRow))
 				{
-					var strip = new ToolStrip { Text = tb.Text, Dock = vertical ? DockStyle.Fill : DockStyle.Top, GripStyle = ToolStripGripStyle.Hidden, ImageList = ImageListSmall, LayoutStyle = vertical ? ToolStripLayoutStyle.VerticalStackWithOverflow : ToolStripLayoutStyle.HorizontalStackWithOverflow };
+					var strip = new ToolbarStrip { Text = tb.Text, Dock = vertical ? DockStyle.Left : DockStyle.Top, GripStyle = ToolStripGripStyle.Hidden, ImageList = ImageListSmall, LayoutStyle = vertical ? ToolStripLayoutStyle.VerticalStackWithOverflow : ToolStripLayoutStyle.HorizontalStackWithOverflow };
 					AddItems(strip.Items, tb.Tools, false);
 					area.Controls.Add(strip);
 				}
 				area.ResumeLayout();
 			}
+		}
+
+		/// <summary>A toolbar's strip, laid out twice each time: Mono places the tools that come back from the overflow only on a second pass, over the others until then.</summary>
+		sealed class ToolbarStrip : ToolStrip
+		{
+			protected override void OnLayout(LayoutEventArgs e) { base.OnLayout(e); base.OnLayout(e); }
 		}
 
 		/// <summary>Shows the popup menu tool of that key as a context menu at the screen point; nothing when the manager holds no such tool.</summary>

@@ -155,6 +155,25 @@ namespace ElviZa.Tests.App
 			Assert.Equal("DPD: Sendung abgelehnt", shown);
 		}
 
+		/// <summary>The main window's toolbar stands in a row of its top dock area: its tools (those that fit; the others in its overflow menu) side by side, none over another or out of the area.</summary>
+		[Fact]
+		public void TheMainWindowsToolbarStandsInARowOfItsDockArea()
+		{
+			_Program.OnMainThread(() =>
+			{
+				Control area = _Program.Main.Controls.Find("_FMdiMain_Toolbars_Dock_Area_Top", false).Single();
+				var tools = area.Controls.OfType<ToolStrip>().SelectMany(strip => strip.Items.Cast<ToolStripItem>()
+					.Where(i => i.Available && !(i is ToolStripSeparator) && i.Placement == ToolStripItemPlacement.Main)
+					.Select(i => new { i.Text, Bounds = new System.Drawing.Rectangle(strip.Left + i.Bounds.X, strip.Top + i.Bounds.Y, i.Width, i.Height) })).ToList();
+				Assert.Contains(tools, t => t.Text == "DoCreateNewItemForm");
+				foreach (var tool in tools)
+				{
+					Assert.True(area.ClientRectangle.Contains(tool.Bounds), tool.Text + " " + tool.Bounds + " out of " + area.ClientRectangle);
+					Assert.DoesNotContain(tools, t => t != tool && t.Bounds.IntersectsWith(tool.Bounds));
+				}
+			});
+		}
+
 		/// <summary>A save on the main window's thread is stored while the API is served.</summary>
 		[Fact]
 		public void ASaveOnTheMainWindowsThreadWorksWithTheApiServed()
