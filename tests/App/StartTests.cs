@@ -174,6 +174,38 @@ namespace ElviZa.Tests.App
 			});
 		}
 
+		/// <summary>Jobs 2, 4, 5: the main window's new-item tool opens the item form with its title, price and quantity fields on top, where they are typed into.</summary>
+		[Fact]
+		public void TheNewItemToolOpensTheItemFormWithItsFieldsOnTop()
+		{
+			_Program.OnMainThread(() =>
+			{
+				MainWindowCommandsTests.Tool(_Program.Main, "DoCreateNewItemForm").PerformClick();
+				Form item = Application.OpenForms.Cast<Form>().Single(f => f.GetType().Name == "FNewItem");
+				try
+				{
+					Application.DoEvents();
+					foreach (string field in new[] { "txtTitle", "txtStartPrice", "txtQuantity" })
+						Assert.True(IsOnTop(item, (Control)item.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(item)), field);
+				}
+				finally
+				{
+					item.Close();
+					item.Dispose();
+				}
+			});
+		}
+
+		/// <summary>Whether a click in the middle of x_Control reaches it (or a control inside it), no other control of x_Form lying over it.</summary>
+		private static bool IsOnTop(Form x_Form, Control x_Control)
+		{
+			System.Drawing.Point point = x_Control.PointToScreen(new System.Drawing.Point(x_Control.Width / 2, x_Control.Height / 2));
+			Control at = x_Form;
+			for (Control child; (child = at.GetChildAtPoint(at.PointToClient(point), GetChildAtPointSkip.Invisible)) != null; )
+				at = child;
+			return at == x_Control || x_Control.Contains(at);
+		}
+
 		/// <summary>A save on the main window's thread is stored while the API is served.</summary>
 		[Fact]
 		public void ASaveOnTheMainWindowsThreadWorksWithTheApiServed()

@@ -651,7 +651,7 @@ namespace ElviZa.Forms {
 		{
 			// The item's main data (title, categories, prices, quantity, duration, SKU, start), its picture pane (picture and
 			// gallery addresses, shown by the menu's pictures item) and eBay's message, with the command menu on the left; the
-			// other panes' controls are not made.
+			// other panes' controls are not made. They lie in FBase's client area, which fills the form.
 			this.components = new System.ComponentModel.Container();
 			this.txtTitle = new CommonControls.UltraTextEditorEx();
 			this.txtItemSubtitle = new CommonControls.UltraTextEditorEx();
@@ -696,13 +696,14 @@ namespace ElviZa.Forms {
 			this.txtError.ReadOnly = true;
 			this.txtError.Multiline = true;
 			this.txtError.Dock = DockStyle.Fill;
-			this.Controls.Add(this.txtError);
+			this.ClientArea.Dock = DockStyle.Fill;
+			this.ClientArea.Controls.Add(this.txtError);
 			foreach (Control ctrl in new Control[] { this.pnlPictureControl, this.lblScheduleTime, this.lnkScheduleTime, this.txtSku, this.cboDuration, this.txtQuantity, this.txtBinPrice, this.txtStartPrice, this.categorySelector2, this.categorySelector1, this.txtItemSubtitle, this.txtTitle })
 			{
 				ctrl.Dock = DockStyle.Top;
-				this.Controls.Add(ctrl);
+				this.ClientArea.Controls.Add(ctrl);
 			}
-			this.Controls.Add(this.barMenu);
+			this.ClientArea.Controls.Add(this.barMenu);
 			this.ClientSize = new System.Drawing.Size(600, 400);
 			this.Name = "FNewItem";
 			this.Closing += new System.ComponentModel.CancelEventHandler(this.FNewItem_Closing);
@@ -880,7 +881,7 @@ namespace ElviZa.Forms {
 		private void ActivatePanel(string panelKey)
 		{
 			// The pane of that name is shown and takes the focus.
-			Control panel = Controls[panelKey];
+			Control panel = ClientArea.Controls[panelKey];
 			panel.Visible = true;
 			panel.SelectNextControl(null, true, true, true, false);
 		}
