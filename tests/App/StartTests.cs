@@ -196,6 +196,34 @@ namespace ElviZa.Tests.App
 			});
 		}
 
+		/// <summary>Job 1: the stock items folder opens the stock list with its grid's rows beside the edit pane and its buttons, in the list's right pane.</summary>
+		[Fact]
+		public void TheStockListShowsItsGridBesideTheEditPane()
+		{
+			using (var adapter = new DataAccessAdapter(_Program.Db.ConnectionString))
+				adapter.SaveEntity(new StockItemEntity { EnvID = _Program.EnvId, RefCode = "SKU-BESIDE", Title = "Wandlampe", Stock = 1 }, true);
+			_Program.OnMainThread(() =>
+			{
+				Form stock = MainWindowFolderTests.Click(_Program.Main, "StockItems", "tvPurchasing", nameof(AuctionFolders.StockItems_Items));
+				try
+				{
+					Application.DoEvents();
+					Func<Type, string, Control> field = (type, name) => (Control)type.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(stock);
+					Control right = field(stock.GetType().BaseType, "pnlRight");
+					Assert.Contains(MainWindowFolderTests.Rows(stock), r => (string)r["RefCode"] == "SKU-BESIDE");
+					Assert.True(IsOnTop(stock, field(stock.GetType().BaseType, "ugLeft")));
+					Assert.True(right.Contains(field(stock.GetType(), "stockItemDetails1")));
+					Assert.True(right.Contains(field(stock.GetType(), "ultraPanel1")));
+				}
+				finally
+				{
+					stock.Close();
+					var tabs = (UltraTabControl)_Program.Main.Controls.Find("tabMainMenu", true).Single();
+					tabs.SelectedTab = tabs.Tabs["MainMenu"];
+				}
+			});
+		}
+
 		/// <summary>Whether a click in the middle of x_Control reaches it (or a control inside it), no other control of x_Form lying over it.</summary>
 		private static bool IsOnTop(Form x_Form, Control x_Control)
 		{

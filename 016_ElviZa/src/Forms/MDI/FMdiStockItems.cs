@@ -1188,6 +1188,7 @@ namespace ElviZa.Forms.MDI
 			this.ultraPanel1.ClientArea.Controls.Add(this.btnNew);
 			this.ultraPanel1.ClientArea.Controls.Add(this.btnSave);
 			this.ultraPanel1.ClientArea.Controls.Add(this.btnReset);
+			this.ultraPanel1.Dock = System.Windows.Forms.DockStyle.Bottom;
 			this.ultraPanel1.Location = new System.Drawing.Point(5, 536);
 			this.ultraPanel1.Name = "ultraPanel1";
 			this.ultraPanel1.Size = new System.Drawing.Size(673, 56);
@@ -1216,6 +1217,7 @@ namespace ElviZa.Forms.MDI
 			this.stockItemDetails1.DataGridHeight = 550;
 			this.stockItemDetails1.EbayDigitalDownload = false;
 			this.stockItemDetails1.IgnoreSettings = ElviZa.Controls.Items.IgnoreSettings.Nothing;
+			this.stockItemDetails1.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.stockItemDetails1.Location = new System.Drawing.Point(5, 5);
 			this.stockItemDetails1.Name = "stockItemDetails1";
 			this.stockItemDetails1.ParentForm = this;
@@ -1230,12 +1232,10 @@ namespace ElviZa.Forms.MDI
 			// 
 			this.BackColor = System.Drawing.Color.Transparent;
 			this.ClientSize = new System.Drawing.Size(686, 690);
-			this.Controls.Add(this.ultraPanel1);
-			this.Controls.Add(this.stockItemDetails1);
+			this.pnlRight.ClientArea.Controls.Add(this.stockItemDetails1);
+			this.pnlRight.ClientArea.Controls.Add(this.ultraPanel1);
 			this.Name = "FMdiStockItems";
 			this.Text = "Items";
-			this.Controls.SetChildIndex(this.stockItemDetails1, 0);
-			this.Controls.SetChildIndex(this.ultraPanel1, 0);
 			this.ultraPanel1.ClientArea.ResumeLayout(false);
 			this.ultraPanel1.ResumeLayout(false);
 			this.ResumeLayout(false);
