@@ -16,26 +16,20 @@ namespace ElviZa.Tests.Modules
 	public class TerminalServerClientLauncherTests
 	{
 		/// <summary>
-		/// The start's relaunch asking for administrator rights (any argument, not started as admin) starts the program
-		/// itself: under Mono the runtime with the program's path before the arguments. The copy here only tells the
-		/// runtime's version (MONO_ENV_OPTIONS), so it runs nothing.
+		/// The start's relaunch asking for administrator rights (any argument, not started as admin; StartUp.Main) starts no copy
+		/// where "runas" elevates nothing (Mono on Linux), so the start goes on in this process. A copy started all the same only
+		/// tells the runtime's version (MONO_ENV_OPTIONS), so it runs nothing.
 		/// </summary>
 		[Fact]
-		public void TheRelaunchAsAdminStartsTheProgramInItsRuntime()
+		public void TheRelaunchAsAdminStartsNoCopyWhereRunasCannotElevate()
 		{
 			string dll = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ElviZa.dll");
 			Type helper = Assembly.LoadFrom(File.Exists(dll) ? dll : Path.ChangeExtension(dll, ".exe")).GetType("ElviZa.Helpers.ApplicationHelper");
-			string[] commandLine = Environment.GetCommandLineArgs();
 			string oldOptions = Environment.GetEnvironmentVariable("MONO_ENV_OPTIONS");
 			Environment.SetEnvironmentVariable("MONO_ENV_OPTIONS", "--version");
 			try
 			{
-				using (var copy = (System.Diagnostics.Process)helper.GetMethod("StartCopyOfProcessAsAdmin").Invoke(null, new object[] { System.Diagnostics.Process.GetCurrentProcess() }))
-				{
-					Assert.True(copy.WaitForExit(60000));
-					Assert.Equal(System.Diagnostics.Process.GetCurrentProcess().MainModule.FileName, copy.StartInfo.FileName);
-					Assert.StartsWith("\"" + commandLine[0] + "\" \"" + commandLine[1] + "\"", copy.StartInfo.Arguments);
-				}
+				Assert.Null(helper.GetMethod("StartCopyOfProcessAsAdmin").Invoke(null, new object[] { System.Diagnostics.Process.GetCurrentProcess() }));
 			}
 			finally
 			{

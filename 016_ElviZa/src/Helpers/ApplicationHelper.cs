@@ -19,12 +19,15 @@ namespace ElviZa.Helpers
 
 		/// <summary>
 		/// Starts the program of x_Process again, with this process's arguments, asking for
-		/// administrator rights. Returns the new process, or null when it was not started.
+		/// administrator rights. Returns the new process, or null when it was not started: outside
+		/// Windows (Mono on Linux) "runas" elevates nothing, so no copy is started there.
 		/// A program run by a runtime (Mono: the main module is the runtime) is handed to the runtime
 		/// by its path (the first command-line argument), before its arguments.
 		/// </summary>
 		public static Process StartCopyOfProcessAsAdmin(Process x_Process)
 		{
+			if (Environment.OSVersion.Platform != PlatformID.Win32NT)
+				return null;
 			var commandLine = Environment.GetCommandLineArgs();
 			var args = commandLine.Skip(1).Select(a => "\"" + a + "\"");
 			string fileName = x_Process.MainModule.FileName;
