@@ -225,7 +225,7 @@ namespace ElviZa.Tests.App
 		}
 
 		/// <summary>Whether a click in the middle of x_Control reaches it (or a control inside it), no other control of x_Form lying over it.</summary>
-		private static bool IsOnTop(Form x_Form, Control x_Control)
+		internal static bool IsOnTop(Form x_Form, Control x_Control)
 		{
 			System.Drawing.Point point = x_Control.PointToScreen(new System.Drawing.Point(x_Control.Width / 2, x_Control.Height / 2));
 			Control at = x_Form;

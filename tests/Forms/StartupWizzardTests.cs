@@ -129,5 +129,31 @@ namespace ElviZa.Tests.Forms
 				Settings.Default.SetValue("EmailAccounts", accountsBefore);
 			}
 		}
+
+		/// <summary>The wizard's pages lie on top in its form: Next leads to the company data page, where a click on a field reaches it.</summary>
+		[Fact]
+		public void AClickOnTheCompanyPagesFieldReachesIt()
+		{
+			string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ElviZa.exe");
+			Assembly program = Assembly.LoadFrom(File.Exists(exe) ? exe : Path.ChangeExtension(exe, ".dll"));
+			var esm = new EbaySessionManager(null, _db.ConnectionString, null, null);
+			PropertyInfo webSession = program.GetType("ElviZa.Web.GlobalApp").GetProperty("SessionManager", BindingFlags.Static | BindingFlags.NonPublic);
+			webSession.SetValue(null, esm);
+			try
+			{
+				using (var wizard = (Form)Activator.CreateInstance(program.GetType("ElviZa.Forms.NonMDI.FStartupWizzard", true), esm))
+				{
+					wizard.Show();
+					Application.DoEvents();
+					object control = Field(wizard, "wizard1");
+					for (int i = 0; i < 3 && control.GetType().GetProperty("Page").GetValue(control) != Field(wizard, "wpCompanyInfo"); i++)
+						((Button)Field(control, "btnNext")).PerformClick();
+					Application.DoEvents();
+					var fields = (Control)Field(Field(wizard, "companyInfo1"), "tblFields");
+					Assert.True(App.StartTests.IsOnTop(wizard, fields.Controls["Company"]));
+				}
+			}
+			finally { webSession.SetValue(null, null); }
+		}
 	}
 }

@@ -481,10 +481,11 @@ namespace ElviZa.Forms.NonMDI
             this.wizard1.CloseFromCancel += new System.ComponentModel.CancelEventHandler(this.wizard1_CloseFromCancel);
             this.wizard1.Click += new System.EventHandler(this.wizard1_Click);
             // 
-            // FStartupWizzard
+            // FStartupWizzard: the wizard lies in FBase's client area, which fills the form
             // 
             this.ClientSize = new System.Drawing.Size(640, 480);
-            this.Controls.Add(this.wizard1);
+            this.ClientArea.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.ClientArea.Controls.Add(this.wizard1);
             this.Name = "FStartupWizzard";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Closing += new System.ComponentModel.CancelEventHandler(this.FStartupWizzard_Closing);
