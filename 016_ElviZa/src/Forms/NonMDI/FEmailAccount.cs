@@ -240,7 +240,8 @@ namespace ElviZa.Forms.NonMDI
 			this.btnOk.DialogResult = System.Windows.Forms.DialogResult.None;
 			this.btnOk.Click += new System.EventHandler(this.btnOk_Click);
 			this.btnCancel.Click += new System.EventHandler(this.btnCancel_Click);
-			this.Controls.AddRange(new System.Windows.Forms.Control[] { this.label18, this.label11, this.label17, this.label1, this.label3, this.label13, this.label2, this.label16, this.label15, this.ultraLabel4, this.txtEmailDisplayname, this.txtEmailAddress, this.txtEmailSmtpServer, this.cboSmtpAuthMode, this.cboSmtpConnectionSecurity, this.txtEmailPop3Server, this.cboPopConnectionSecurity, this.txtEmailLogin, this.txtEmailPassword, this.txtSendCopiesTo, this.txtSmtpServerPort, this.txtPop3ServerPort, this.chkDeleteEmails, this.lnkCmd });
+			this.ClientArea.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.ClientArea.Controls.AddRange(new System.Windows.Forms.Control[] { this.label18, this.label11, this.label17, this.label1, this.label3, this.label13, this.label2, this.label16, this.label15, this.ultraLabel4, this.txtEmailDisplayname, this.txtEmailAddress, this.txtEmailSmtpServer, this.cboSmtpAuthMode, this.cboSmtpConnectionSecurity, this.txtEmailPop3Server, this.cboPopConnectionSecurity, this.txtEmailLogin, this.txtEmailPassword, this.txtSendCopiesTo, this.txtSmtpServerPort, this.txtPop3ServerPort, this.chkDeleteEmails, this.lnkCmd });
 			this.ClientSize = new System.Drawing.Size(410, 430);
 			this.Name = "FEmailAccount";
 			this.ResumeLayout(false);
