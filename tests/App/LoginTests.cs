@@ -33,6 +33,7 @@ namespace ElviZa.Tests.App
 
 			int refused = 0;
 			string userAtRefusal = null;
+			bool? cancelOnTop = null;
 			EventHandler idle = (s, e) =>
 			{
 				foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
@@ -44,6 +45,7 @@ namespace ElviZa.Tests.App
 					}
 					else if (f.GetType() == login && f.Visible && f.DialogResult == DialogResult.None && !Application.OpenForms.Cast<Form>().Any(m => m.GetType().FullName.Contains("MessageBox")))
 					{
+						cancelOnTop = cancelOnTop ?? StartTests.IsOnTop(f, Field(f, "btnCancel"));
 						Field(f, "txtUsername").Text = "anna";
 						Field(f, "txtPassword").Text = refused == 0 ? "wrong" : "secret";
 						((Button)Field(f, "btnOk")).PerformClick();
@@ -58,6 +60,7 @@ namespace ElviZa.Tests.App
 			{
 				Application.Idle -= idle;
 			}
+			Assert.True(cancelOnTop, "the login's buttons lie under nothing");
 			Assert.Equal(1, refused);
 			Assert.Equal("", userAtRefusal);
 			Assert.Equal("anna", users.CurrentUserName);

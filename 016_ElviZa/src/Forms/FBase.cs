@@ -288,6 +288,10 @@ namespace ElviZa.Forms
 
     private void FBase_Load(object sender, EventArgs e)
     {
+      // The template's client area and toolbar container show only where the form puts its controls into them;
+      // empty, they would lie over the controls the form holds itself.
+      ClientArea.Visible = ClientArea.Controls.Count > 0;
+      ToolbarContainer.Visible = ToolbarContainer.Controls.Count > 0;
     }
 
     private void FBase_FormClosing(object sender, FormClosingEventArgs e)
