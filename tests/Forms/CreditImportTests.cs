@@ -66,7 +66,8 @@ namespace ElviZa.Tests.Forms
 			}
 		}
 
-		// A format that needs a synchronizer: the row's ItemId names the external order id of an order of the chosen synchronizer.
+		// The format the dialog offers, by its shipped definition, needs a synchronizer: the row's ItemId names the external order id
+		// of an order of the chosen synchronizer.
 		[Fact]
 		public void AnItemIdNamesTheExternalOrderOfTheChosenSynchronizer()
 		{
@@ -83,13 +84,12 @@ namespace ElviZa.Tests.Forms
 			}
 			string dir = Path.Combine(Path.GetTempPath(), "creditimport_" + Guid.NewGuid().ToString("N"));
 			Directory.CreateDirectory(dir);
-			string definition = Path.Combine(dir, "definition.xml"), data = Path.Combine(dir, "notes.csv");
-			File.WriteAllText(definition, "<DataTableMappingConfig />");
+			string data = Path.Combine(dir, "notes.csv");
 			File.WriteAllText(data, "ItemId,Comment,Sku,Quantity\nEXT-8621,,CI-2,1\n");
 
 			string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ElviZa.exe");
 			Assembly program = Assembly.LoadFrom(File.Exists(exe) ? exe : Path.ChangeExtension(exe, ".dll"));
-			try { Import(program, data, definition, connector); }
+			try { Import(program, data, null, connector); }
 			finally { Directory.Delete(dir, true); }
 
 			Assert.Single(CreditNotesOf(order.ApAppId));
@@ -97,8 +97,8 @@ namespace ElviZa.Tests.Forms
 		}
 
 		/// <summary>The dialog, the file chosen, then OK. With a synchronizer: the format the dialog offers (Amazon's credit notes, which
-		/// name a synchronizer's orders; its definition file ships nowhere, so the test's stands in) and the stored synchronizer of that
-		/// ID it lists; without: a format of that definition that reads the order number.</summary>
+		/// name a synchronizer's orders, by the definition shipped beside the program) and the stored synchronizer of that ID it lists;
+		/// without: a format of the test's definition that reads the order number.</summary>
 		private void Import(Assembly x_Program, string x_File, string x_Definition, Guid? x_Synchronizer)
 		{
 			PropertyInfo session = x_Program.GetType("ElviZa.Web.GlobalApp").GetProperty("SessionManager", BindingFlags.Static | BindingFlags.NonPublic);
@@ -116,7 +116,7 @@ namespace ElviZa.Tests.Forms
 				{
 					object format = formats.Value;
 					Assert.True((bool)format.GetType().GetProperty("NeedsSynchronizerID").GetValue(format));
-					format.GetType().GetProperty("ImportDefinitionFile").SetValue(format, x_Definition);
+					Assert.Equal(new ElviZa.Config.Files().ImportDefinition_OrderCsv_AmazonCreditNote, format.GetType().GetProperty("ImportDefinitionFile").GetValue(format));
 					dynamic synchronizers = formType.GetField("cboSynchronizer", Private).GetValue(form);
 					synchronizers.Value = x_Synchronizer.Value;
 				}

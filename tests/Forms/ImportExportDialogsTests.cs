@@ -152,6 +152,68 @@ namespace ElviZa.Tests.Forms
                 Directory.Delete(dir, true);
             }
         }
+        // Job 26: the order import (ShowForm, as the main window's tool opens it) offers each order import definition that
+        // lies beside the program; Import reads the chosen file through the chosen definition (a style sheet making the
+        // shop's file into the order XML) and shows its orders; the link imports them as new orders with their lines,
+        // buyer and shipping address.
+        [Fact]
+        public void OrderImportReadsAShopFileThroughItsDefinitionAndTheLinkImportsItsOrders()
+        {
+            string definition = new ElviZa.Config.Files().ImportDefinition_Orders_Hood;
+            Directory.CreateDirectory(Path.GetDirectoryName(definition));
+            File.WriteAllText(definition, "<xsl:stylesheet version=\"1.0\" xmlns:xsl=\"http://www.w3.org/1999/XSL/Transform\"><xsl:template match=\"/shop\"><Orders>"
+                + "<xsl:for-each select=\"sale\"><Order><OrderNr><xsl:value-of select=\"@id\"/></OrderNr><OrderCurrency>EUR</OrderCurrency><Email><xsl:value-of select=\"@mail\"/></Email>"
+                + "<ShippingHandlingCosts><xsl:value-of select=\"@freight\"/></ShippingHandlingCosts><ShippingAddress><Name><xsl:value-of select=\"@name\"/></Name><Street1><xsl:value-of select=\"@street\"/></Street1></ShippingAddress>"
+                + "<xsl:for-each select=\"line\"><OrderItem><ItemNr><xsl:value-of select=\"@sku\"/></ItemNr><Quantity><xsl:value-of select=\"@qty\"/></Quantity><UnitPrice><xsl:value-of select=\"@price\"/></UnitPrice></OrderItem></xsl:for-each>"
+                + "</Order></xsl:for-each></Orders></xsl:template></xsl:stylesheet>");
+            string data = Path.Combine(Path.GetTempPath(), "orderimport_" + Guid.NewGuid().ToString("N") + ".xml");
+            string id = "HO-" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            File.WriteAllText(data, "<shop><sale id=\"" + id + "\" mail=\"oi@example.org\" freight=\"4.90\" name=\"Berg\" street=\"Hafenweg 3\">"
+                + "<line sku=\"OI-1\" qty=\"2\" price=\"10.50\"/><line sku=\"OI-2\" qty=\"1\" price=\"3\"/></sale></shop>");
+
+            Type formType = ProgramType("ElviZa.Forms.NonMDI.Import.FOrderImport");
+            PropertyInfo session = formType.Assembly.GetType("ElviZa.Web.GlobalApp").GetProperty("SessionManager", BindingFlags.Static | BindingFlags.NonPublic);
+            session.SetValue(null, new ElviZa.BLL.Managers.EbaySessionManager(null, _db.ConnectionString, null, null));
+            const BindingFlags Private = BindingFlags.Instance | BindingFlags.NonPublic;
+            try
+            {
+                formType.GetMethod("ShowForm").Invoke(null, new object[] { null });
+                Form form = Application.OpenForms.Cast<Form>().Single(f => f.GetType() == formType);
+                try
+                {
+                    Func<string, object> field = n => formType.GetField(n, Private).GetValue(form);
+                    dynamic formats = field("cboFormat");
+                    foreach (dynamic item in formats.Items)
+                        if (item.DisplayText == "Hood")
+                            formats.SelectedItem = item;
+                    ((Control)field("txtImportFile")).Text = data;
+                    ((Button)field("btnImport")).PerformClick();
+                    dynamic link = field("lnkCmd");
+                    link.SelectedLinkRegion.Tag = "ImportOrders";
+                    formType.GetMethod("lnkCmd_LinkClicked", Private).Invoke(form, new object[] { null, null });
+                }
+                finally { form.Close(); }
+            }
+            finally { session.SetValue(null, null); File.Delete(definition); File.Delete(data); }
+
+            using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+            {
+                var orders = new ElviZa.DAL.HelperClasses.EntityCollection<ApOrdersEntity>();
+                adapter.FetchEntityCollection(orders, new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket(ElviZa.DAL.HelperClasses.ApOrdersFields.ExternalRefCode == id));
+                ApOrdersEntity order = Assert.Single(orders);
+                Assert.Equal(new object[] { "EUR", "oi@example.org", 24m, 4.9m + 24m }, new object[] { order.CurrencyCode, order.Email, order.SubTotal, order.TotalCost });
+                var lines = new ElviZa.DAL.HelperClasses.EntityCollection<TransactionsEntity>();
+                adapter.FetchEntityCollection(lines, new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket(ElviZa.DAL.HelperClasses.TransactionsFields.OrderDBID == order.ApAppId));
+                Assert.Equal(new[] { "OI-1:2", "OI-2:1" }, lines.Select(l => l.Sku + ":" + l.QuantityPurchased).OrderBy(x => x));
+                var address = new AddressEntity(order.ShippingAddressID);
+                Assert.True(adapter.FetchEntity(address));
+                Assert.Equal(new[] { "Berg", "Hafenweg 3" }, new[] { address.Name, address.Street1 });
+                var buyer = new EbayuserEntity(order.BuyerDbID);
+                Assert.True(adapter.FetchEntity(buyer));
+                Assert.Equal("oi@example.org", buyer.Email);
+            }
+        }
+
         // Job 26: the credit-note import dialog shows its two pages on its tab control; its import definition
         // selector reads the chosen data file (the dialog's file selector) by the XML format file into a table.
         [Fact]

@@ -82,7 +82,7 @@ namespace ElviZa.Helpers.Import
         /// A new customer contact (a buyer contact, as the order imports make them) of the database's default
         /// environment (else its first; 0 when it holds none) and that environment's home site: this table needs both.
         /// </summary>
-        private static EbayuserEntity NewCustomer()
+        internal static EbayuserEntity NewCustomer()
         {
             var environments = new EntityCollection<EnvironmentEntity>();
             using (var adapter = new DataAccessAdapter())
@@ -93,7 +93,7 @@ namespace ElviZa.Helpers.Import
         }
 
         /// <summary>A new address of the contact's environment and site (this table needs the environment).</summary>
-        private static AddressEntity NewAddress(EbayuserEntity x_EbayUser)
+        internal static AddressEntity NewAddress(EbayuserEntity x_EbayUser)
         {
             return new AddressEntity { EnvironmentID = x_EbayUser.EnvironmentID, SiteID = x_EbayUser.SiteID };
         }

@@ -1,4 +1,8 @@
 using System;
+using System.Data;
+using System.Globalization;
+using System.IO;
+using System.Reflection;
 
 using System.Xml.Xsl;
 using System.Xml.XPath;
@@ -175,8 +179,22 @@ namespace ElviZa.Forms.NonMDI.Import
 
     private void InitControls()
     {
-      // the format chosen last time
+      // The formats: the order XML itself (2), and each order import definition of Files that lies beside the
+      // program (3: a style sheet that makes a shop's order file into the order XML), its file kept with it.
+      cboFormat.Items.Clear();
+      cboFormat.Items.Add(2, "Orders XML");
+      ElviZa.Config.Files files = new ElviZa.Config.Files();
+      foreach (PropertyInfo definition in typeof(ElviZa.Config.Files).GetProperties())
+      {
+        string file = definition.Name.StartsWith("ImportDefinition_Orders_") ? (string)definition.GetValue(files) : null;
+        if (file != null && File.Exists(file))
+          cboFormat.Items.Add(new ValueListItem(3, definition.Name.Substring("ImportDefinition_Orders_".Length)) { Tag = file });
+      }
+
+      // the format chosen last time, else the first
       cboFormat.Value = ElviZa.Properties.Settings.Default.Forms_FOrderImport_LastImportFormat;
+      if (cboFormat.SelectedIndex < 0)
+        cboFormat.SelectedIndex = 0;
     }
     #endregion
 
@@ -207,6 +225,7 @@ namespace ElviZa.Forms.NonMDI.Import
       switch(lnkCmd.SelectedLinkRegion.Tag.ToString())
       {
         case "ImportOrders":
+          ImportOrders();
           break;
 
       }
@@ -223,22 +242,141 @@ namespace ElviZa.Forms.NonMDI.Import
     /// </summary>
     private void btnImport_Click(object sender, EventArgs e)
     {
-      switch(int.Parse(cboFormat.Value.ToString()))
+      // The chosen file read by the chosen format into the order data set (orders, their addresses and items), then shown.
+      string xml = null;
+      try
       {
-        case 2:
-          break;
-        case 3:
-          break;
-        case 4:
-          break;
+        switch(int.Parse(cboFormat.Value.ToString()))
+        {
+          case 2:
+            xml = File.ReadAllText(txtImportFile.Text);
+            break;
+          case 3:
+            xml = TransformXml(GetSelectedFormatFile(), txtImportFile.Text);
+            break;
+          case 4:
+            break;
+        }
+        dsOrders.Reset();
+        if (xml != null)
+          dsOrders.ReadXml(new StringReader(xml));
+        ShowPreview();
+      }
+      catch (Exception ex)
+      {
+        UpdateStatusMessage(ex.Message, StatusPublisherResult.Error);
       }
     }
     #endregion
 
     #region ShowPreview
 
+    /// <summary>
+    /// The orders read, each with its addresses and items below it, and the link that imports them.
+    /// </summary>
     private void ShowPreview()
     {
+      DataTable orders = dsOrders.Tables["Order"];
+      ugOrders.SetDataBinding(dsOrders, orders == null ? null : orders.TableName);
+      int count = orders == null ? 0 : orders.Rows.Count;
+      UpdateStatusMessage(count + " orders", count > 0 ? StatusPublisherResult.Ok : StatusPublisherResult.Negative);
+      lnkCmd.Value = count > 0 ? "<a href=\"ImportOrders\">Import orders</a>" : "";
+    }
+    #endregion
+
+    #region ImportOrders
+
+    /// <summary>
+    /// The orders shown (those chosen where the file has SysSelected) as new orders (OrderManager.CreateOrder, the next
+    /// order number, the new-orders folder): the file's order number is the external one; each item a line, the order's
+    /// shipping costs and adjustment on its first line; the buyer a new customer contact, the addresses new addresses
+    /// (the address columns named as the address fields are taken over).
+    /// </summary>
+    private void ImportOrders()
+    {
+      DataTable orders = dsOrders.Tables["Order"];
+      ElviZa.BLL.Managers.OrderManager manager = new ElviZa.BLL.Managers.OrderManager(GlobalApp.SessionManager);
+      _Orders = new EntityCollection(new ElviZa.DAL.FactoryClasses.ApOrdersEntityFactory());
+      foreach (DataRow row in orders.Rows)
+      {
+        if (orders.Columns.Contains(ImportedOrdersColumns.SysSelected) && !row.IsNull(ImportedOrdersColumns.SysSelected) && !bool.Parse(row[ImportedOrdersColumns.SysSelected].ToString()))
+          continue;
+
+        EbayuserEntity buyer = ElviZa.Helpers.Import.CustomerImporter.NewCustomer();
+        buyer.UserID = Value(row, ImportedOrdersColumns.Username);
+        buyer.Email = Value(row, ImportedOrdersColumns.Email);
+        buyer.CustomerNr = Value(row, ImportedOrdersColumns.CustomerNr);
+        using (DataAccessAdapter adapter = new DataAccessAdapter())
+          adapter.SaveEntity(buyer, true);
+
+        DateTime orderTime;
+        if (!DateTime.TryParse(Value(row, ImportedOrdersColumns.OrderTime), CultureInfo.InvariantCulture, DateTimeStyles.None, out orderTime))
+          orderTime = DateTime.Now;
+        EntityCollection<TransactionsEntity> sales = new EntityCollection<TransactionsEntity>();
+        foreach (DataRow item in orders.ChildRelations.Contains(ImportedOrdersColumns.Order_OrderItem) ? row.GetChildRows(ImportedOrdersColumns.Order_OrderItem) : new DataRow[0])
+          sales.Add(new TransactionsEntity
+          {
+            SourceType = ElviZa.DAL.TypeClasses.TransactionSourceTypeCode.Import, EnvironmentID = buyer.EnvironmentID, SiteID = buyer.SiteID,
+            DbUserID = GlobalApp.SessionManager.ActiveDBUserID, BuyerID = buyer.UserID, ExternalOrderID = Value(row, ImportedOrdersColumns.OrderNr), CreatedDate = orderTime,
+            Sku = Value(item, OrderItemColumns.ItemNr), ItemID = Value(item, OrderItemColumns.ExternalItemNr), ItemTitle = Value(item, OrderItemColumns.Description_Short),
+            Variant = Value(item, OrderItemColumns.Variant), QuantityPurchased = (int)Amount(item, OrderItemColumns.Quantity),
+            TransactionPrice = Amount(item, OrderItemColumns.UnitPrice), VATPercent = (double)Amount(item, OrderItemColumns.SalesTaxPercent),
+            CustomField1 = Value(item, OrderItemColumns.CustomField1), CustomField2 = Value(item, OrderItemColumns.CustomField2), CustomField3 = Value(item, OrderItemColumns.CustomField3),
+          });
+        if (sales.Count == 0)
+          continue;
+        sales[0].ShippingHandlingCosts = Amount(row, ImportedOrdersColumns.ShippingHandlingCosts);
+        sales[0].AdjustAmount = Amount(row, ImportedOrdersColumns.AdjustmentAmount);
+
+        ApOrdersEntity order = manager.CreateOrder(null, sales, buyer.ID);
+        order.OrderTime = orderTime;
+        order.CurrencyCode = Value(row, ImportedOrdersColumns.OrderCurrency);
+        order.Email = buyer.Email;
+        order.VatID = Value(row, ImportedOrdersColumns.VATID);
+        order.BuyerMessage = Value(row, ImportedOrdersColumns.Comment);
+        order.ExternalPaymentMethod = Value(row, ImportedOrdersColumns.PaymentMethod);
+        order.ShippingServiceDescr = Value(row, ImportedOrdersColumns.ShippingServiceSelected);
+        order.CustomField1 = Value(row, ImportedOrdersColumns.CustomField1);
+        order.CustomField2 = Value(row, ImportedOrdersColumns.CustomField2);
+        order.CustomField3 = Value(row, ImportedOrdersColumns.CustomField3);
+        order.ShippingAddressID = SaveAddress(row, ImportedOrdersColumns.Order_ShippingAddress, buyer);
+        order.BillingAddressDBID = SaveAddress(row, ImportedOrdersColumns.Order_BillingAddress, buyer);
+        manager.SaveOrder(order, null);
+        _Orders.Add(order);
+      }
+      UpdateStatusMessage(_Orders.Count + " orders imported", StatusPublisherResult.Positive);
+    }
+
+    /// <summary>The column's text in the row; empty where the file has no such column.</summary>
+    private static string Value(DataRow x_Row, string x_Column)
+    {
+      return x_Row.Table.Columns.Contains(x_Column) ? x_Row[x_Column].ToString() : "";
+    }
+
+    /// <summary>The column's number in the row (a point as decimal char); 0 where it has none.</summary>
+    private static decimal Amount(DataRow x_Row, string x_Column)
+    {
+      decimal value;
+      return decimal.TryParse(Value(x_Row, x_Column), NumberStyles.Any, CultureInfo.InvariantCulture, out value) ? value : 0m;
+    }
+
+    /// <summary>The order's address of the relation as a new address of the buyer (its key); 0 where the order has none.</summary>
+    private static int SaveAddress(DataRow x_Order, string x_Relation, EbayuserEntity x_Buyer)
+    {
+      if (!x_Order.Table.ChildRelations.Contains(x_Relation))
+        return 0;
+      foreach (DataRow row in x_Order.GetChildRows(x_Relation))
+      {
+        AddressEntity address = ElviZa.Helpers.Import.CustomerImporter.NewAddress(x_Buyer);
+        address.EBayUserDBID = x_Buyer.ID;
+        foreach (DataColumn column in row.Table.Columns)
+          if (address.Fields[column.ColumnName] != null && address.Fields[column.ColumnName].DataType == typeof(string))
+            address.SetNewFieldValue(column.ColumnName, row[column].ToString());
+        using (DataAccessAdapter adapter = new DataAccessAdapter())
+          adapter.SaveEntity(address, true);
+        return address.ID;
+      }
+      return 0;
     }
     #endregion
 
@@ -272,14 +410,27 @@ namespace ElviZa.Forms.NonMDI.Import
     #region TransformXmlExternal
     public string TransformXmlExternal(string x_XsltFile, string x_SourceXmlFile)
     {
-      return null;
+      // the text of the result without the byte order mark its writer puts first
+      return new ElviZa.Utility.XslTransformUtils().Transform(x_XsltFile, x_SourceXmlFile).TrimStart('\uFEFF');
     }
     #endregion
 
     #region TransformXmlInternalViaFile
     public string TransformXmlInternalViaFile(string x_XsltFile, string x_SourceXmlFile)
     {
-      return null;
+      // the style sheet run on the source into a temporary file, whose text is the result
+      XslCompiledTransform transform = new XslCompiledTransform();
+      transform.Load(x_XsltFile);
+      string result = Path.GetTempFileName();
+      try
+      {
+        transform.Transform(x_SourceXmlFile, result);
+        return File.ReadAllText(result);
+      }
+      finally
+      {
+        File.Delete(result);
+      }
     }
     #endregion
 
@@ -292,13 +443,15 @@ namespace ElviZa.Forms.NonMDI.Import
     #region GetSelectedFormatFile
     private string GetSelectedFormatFile()
     {
-      return null;
+      return cboFormat.SelectedItem == null ? null : cboFormat.SelectedItem.Tag as string;
     }
     #endregion
 
     #region UpdateStatusMessage
     private void UpdateStatusMessage(string x_Text, StatusPublisherResult x_Result)
     {
+      lblHint.Text = x_Text;
+      lblHint.ForeColor = x_Result == StatusPublisherResult.Error ? System.Drawing.Color.Red : System.Drawing.SystemColors.ControlText;
     }
     #endregion
 
