@@ -214,6 +214,85 @@ namespace ElviZa.Tests.Forms
             }
         }
 
+        // Job 27: with no export configuration stored (a new user), the export dialog (ShowForm on the selected orders, as
+        // the main window's ShowForm_Export opens it) opens the configuration editor from its selector's edit button; its
+        // new link asks the name, makes the configuration of the orders with their export fields and stores it; back in
+        // the dialog it is chosen, and OK writes the two selected orders to the file.
+        [Fact]
+        public void ANewUsersConfigurationMadeInTheEditorExportsTheSelectedOrders()
+        {
+            var ids = new List<int>();
+            string tag = Guid.NewGuid().ToString("N").Substring(0, 6);
+            using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+                foreach (string nr in new[] { "EA-1", "EA-2", "EA-3" })
+                {
+                    var order = new ApOrdersEntity { OrderNr = nr + tag, BuyerDbID = 1, DbUserID = 1, EnvID = 1 };
+                    adapter.SaveEntity(order, true);
+                    ids.Add(order.ApAppId);
+                }
+            var stored = new PersistentItemManager(typeof(ExportConfig));
+            File.Delete(stored.CustomPersistentFile);
+            File.Delete(stored.SystemPersistenFile);
+            string file = Path.Combine(Path.GetTempPath(), "newexport_" + tag + ".csv");
+
+            Type formType = ProgramType("ElviZa.Forms.NonMDI.Dialogs.FExportDialog");
+            Assembly program = formType.Assembly;
+            const BindingFlags Private = BindingFlags.Instance | BindingFlags.NonPublic;
+            bool ran = false;
+            Exception failure = null;
+            Func<Form, string, object> field = (f, n) => { for (Type t = f.GetType(); t != null; t = t.BaseType) { var fi = t.GetField(n, Private); if (fi != null) return fi.GetValue(f); } return null; };
+            EventHandler idle = (s, e) =>
+            {
+                // the innermost dialog: the name dialog, else the editor once it shows a configuration, else the export dialog
+                Form top = Application.OpenForms.Cast<Form>().Where(f => f.Visible).OrderBy(f => f.GetType().Name == "FExportConfigMetaData" ? 0 : f.GetType().Name == "FExportDialog" ? 2 : 1).FirstOrDefault();
+                if (top == null || failure != null || top.GetType().Name == "ExportConfigManageListForm" && field(top, "_ExportConfig") == null)
+                    return;
+                try
+                {
+                switch (top.GetType().Name)
+                {
+                    case "FExportDialog":
+                        if (ran) return;
+                        ran = true;
+                        dynamic selector = field(top, "exportFormatSelector1");
+                        var combo = (global::Infragistics.Win.UltraWinEditors.UltraComboEditor)((object)selector).GetType().GetField("cboExportConfig", Private).GetValue(selector);
+                        ((object)selector).GetType().GetMethod("cboExportConfig_EditorButtonClick", Private)
+                            .Invoke(selector, new object[] { combo, new global::Infragistics.Win.UltraWinEditors.EditorButtonEventArgs(combo.ButtonsRight["Edit"], null) });
+                        ((dynamic)field(top, "fileSelector1")).File = file;
+                        ((Button)field(top, "btnOk")).PerformClick();
+                        break;
+                    case "FExportConfigMetaData":
+                        ((Control)field(top, "txtName")).Text = "My orders";
+                        ((Button)field(top, "btnOk")).PerformClick();
+                        break;
+                    case "ExportConfigManageListForm":
+                        ((Button)field(top, "btnOk")).PerformClick();
+                        break;
+                }
+                }
+                catch (Exception ex) { failure = ex; top.Close(); }
+            };
+            Application.Idle += idle;
+            try
+            {
+                formType.GetMethod("ShowForm").Invoke(null, new object[] { null, new List<int> { ids[0], ids[2] }, ExportConfig.ExportDataSource.Orders });
+                Assert.True(failure == null, failure?.ToString());
+                stored.Load();
+                var config = (ExportConfig)Assert.Single(stored.Items);
+                Assert.Equal(new object[] { "My orders", ExportConfig.ExportDataSource.Orders }, new object[] { config.Name, config.DataToExport });
+                string text = File.ReadAllText(file);
+                Assert.Contains("EA-1" + tag, text);
+                Assert.Contains("EA-3" + tag, text);
+                Assert.DoesNotContain("EA-2" + tag, text);
+            }
+            finally
+            {
+                Application.Idle -= idle;
+                File.Delete(stored.CustomPersistentFile);
+                File.Delete(stored.SystemPersistenFile);
+                File.Delete(file);
+            }
+        }
         // Job 26: the credit-note import dialog shows its two pages on its tab control; its import definition
         // selector reads the chosen data file (the dialog's file selector) by the XML format file into a table.
         [Fact]

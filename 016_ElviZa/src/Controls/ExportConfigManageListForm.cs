@@ -8,8 +8,6 @@ namespace ElviZa.Controls
     /// </summary>
     public class ExportConfigManageListForm : ElviZa.Forms.NonMDI.FExportConfig
     {
-        public ExportConfig.ExportDataSource DataToExport { get; set; }
-
         public void Init(PersistentItemManager x_Pim, ExportConfig x_ExportConfig)
         {
             Init(x_ExportConfig, null, x_Pim);

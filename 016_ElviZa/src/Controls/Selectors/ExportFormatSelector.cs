@@ -27,20 +27,16 @@ namespace ElviZa.Controls.Selectors
       {
         case "Edit":
           {
-            // The Edit button does nothing when no config matches the selected name.
+            // With no config selected the editor starts with a new one.
             ExportConfig ec=SelectedExportConfig;
-            if(ec!=null)
+            using(var f=new ExportConfigManageListForm())
             {
-              using(var f=new ExportConfigManageListForm())
-              {
-                f.Init(_Pim,ec);
-                f.DataToExport=_DataToExport;
-                f.ShowDialog(this);
-                // The list is reloaded after the dialog because it may have added, renamed or
-                // removed configs.
-                _ExportConfigList=GlobalListLists.GetList_ListMgrExportFormats(_Pim);
-                FillExportConfigCombobox();
-              }
+              f.Init(_Pim,ec);
+              f.DataToExport=_DataToExport;
+              f.ShowDialog(this);
+              // The list is reloaded after the dialog because it may have added, renamed or
+              // removed configs; the config it showed last is selected.
+              UpdateExportConfigCombobox(f.ExportConfigName);
             }
             break;
           }

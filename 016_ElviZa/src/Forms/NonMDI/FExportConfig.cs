@@ -60,7 +60,17 @@ namespace ElviZa.Forms.NonMDI
 		public FExportConfig()
 		{
 			InitializeComponent();
+			// the command links, each link's data the command lnkCmd_LinkClicked runs
+			lnkCmd.Text = "New | Copy | Rename | Delete";
+			lnkCmd.Links.Clear();
+			foreach (string cmd in new[] { "New", "Copy", "Rename", "Delete" })
+				lnkCmd.Links.Add(lnkCmd.Text.IndexOf(cmd), cmd.Length, cmd);
 		}
+
+		/// <summary>
+		/// The data the list exports: a new configuration is made for it; for the active list its data source is asked.
+		/// </summary>
+		public ExportConfig.ExportDataSource DataToExport { get; set; } = ExportConfig.ExportDataSource.ActiveList;
 		
 		private void lnkUserSpecificData_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
 		{
@@ -422,7 +432,7 @@ namespace ElviZa.Forms.NonMDI
 		{
 			get
 			{
-				return null;
+				return _ExportConfig == null ? null : _ExportConfig.Name;
 			}
 		}
 		#endregion
@@ -473,6 +483,13 @@ namespace ElviZa.Forms.NonMDI
 
 		private void lnkCmd_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
 		{
+			switch (e.Link.LinkData as string)
+			{
+				case "New": DoCreateNew(); break;
+				case "Copy": DoCopy(); break;
+				case "Rename": DoRename(); break;
+				case "Delete": DoDelete(); break;
+			}
 		}
 
 		bool CheckExportItemEditable()
@@ -480,48 +497,119 @@ namespace ElviZa.Forms.NonMDI
 			return true;
 		}
 
+		/// <summary>
+		/// x_OldName, numbered " (2)", " (3)", ... until no stored configuration has it.
+		/// </summary>
 		string GetNewName(string x_OldName)
 		{
-			return null;
+			string name = x_OldName;
+			for (int i = 2; _Pim.Items.Exists(item => item.Name == name); i++)
+				name = x_OldName + " (" + i + ")";
+			return name;
 		}
 		
 		void DoCreateNew()
 		{
+			DoCreateNew(DataToExport == ExportConfig.ExportDataSource.ActiveList);
 		}
 
+		/// <summary>
+		/// A configuration of the name (and data source) asked, with the fields of its data source, stored and shown.
+		/// </summary>
 		void DoCreateNew(bool x_ShowDataSourcesCombo)
 		{
+			using (FExportConfigMetaData f = new FExportConfigMetaData())
+			{
+				ExportConfig.ExportDataSource source = !x_ShowDataSourcesCombo ? DataToExport : _ExportConfig != null ? _ExportConfig.DataToExport : ExportConfig.ExportDataSource.Orders;
+				f.Init(_Pim, x_ShowDataSourcesCombo, source);
+				if (f.ShowDialog(this) != DialogResult.OK)
+					return;
+				if (_ExportConfig != null)
+					UpdateValues();
+				_ExportConfig = new ExportConfig { Name = f.ExportConfigName, DataToExport = f.ExportDataSource };
+				_ExportConfig.CheckExportFields();
+				_Pim.Items.Add(_ExportConfig);
+			}
+			DoSave(false);
 		}
 
+		/// <summary>
+		/// A copy of the configuration under a new name (a user item), stored and shown.
+		/// </summary>
 		void DoCopy()
 		{
+			UpdateValues();
+			PersistentItem[] copy;
+			using (System.IO.MemoryStream ms = new System.IO.MemoryStream())
+			{
+				SoapSerializer.Serialize(typeof(ExportConfig), ms, new PersistentItemCollection(new PersistentItem[] { _ExportConfig }));
+				ms.Position = 0;
+				SoapSerializer.Deserialize(typeof(ExportConfig), ms, out copy);
+			}
+			_ExportConfig = (ExportConfig)copy[0];
+			_ExportConfig.Name = GetNewName(_ExportConfig.Name);
+			_ExportConfig.IsSystemItem = false;
+			_Pim.Items.Add(_ExportConfig);
+			DoSave(false);
 		}
 
 		void DoRename()
 		{
+			using (FExportConfigMetaData f = new FExportConfigMetaData())
+			{
+				f.Init(_Pim, false, _ExportConfig.DataToExport);
+				f.ExportConfigName = _ExportConfig.Name;
+				if (f.ShowDialog(this) != DialogResult.OK)
+					return;
+				UpdateValues();
+				_ExportConfig.Name = f.ExportConfigName;
+			}
+			DoSave(false);
 		}
 
+		/// <summary>
+		/// Stores the configurations; x_SmartSave takes the values of the boxes into the shown one first.
+		/// </summary>
 		void DoSave(bool x_SmartSave)
 		{
+			if (x_SmartSave)
+				UpdateValues();
+			_Pim.Save();
+			UpdateGui();
 		}
 
+		/// <summary>
+		/// Removes the configuration from the stored ones and shows the first one left; with none left the dialog closes.
+		/// </summary>
 		void DoDelete()
 		{
+			_Pim.Items.Remove(_ExportConfig);
+			_ExportConfig = _Pim.Items.Count > 0 ? (ExportConfig)_Pim.Items[0] : null;
+			_Pim.Save();
+			if (_ExportConfig == null)
+				this.DialogResult = DialogResult.Cancel;
+			else
+				UpdateGui();
 		}
 		#endregion
 
 		#region FExportConfig_Load
 		private void FExportConfig_Load(object sender, System.EventArgs e)
 		{
-			UpdateGui();
+			// opened with no configuration: a new one is made first; without one the dialog closes
+			if (_ExportConfig == null)
+				DoCreateNew();
+			if (_ExportConfig == null)
+				this.DialogResult = DialogResult.Cancel;
+			else
+				UpdateGui();
 		}
 		#endregion
 
 		#region Button handlers
 		private void btnOk_Click(object sender, System.EventArgs e)
 		{
-			UpdateValues();
-			_Pim.Save();
+			DoSave(true);
 		}
 
 		private void btnCancel_Click(object sender, System.EventArgs e)

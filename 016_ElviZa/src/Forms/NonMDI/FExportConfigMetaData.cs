@@ -21,15 +21,20 @@ namespace ElviZa.Forms.NonMDI
 		private Infragistics.Win.UltraWinEditors.UltraComboEditor cboSource;
 		private Infragistics.Win.Misc.UltraLabel lblError;
 		private System.Windows.Forms.Label lblExportDataSources;
+		private ExportConfig.ExportDataSource _ExportDataSource;
 
 		public FExportConfigMetaData()
 		{
+			InitializeComponent();
 		}
 		/// <summary>
 		/// Clean up any resources being used.
 		/// </summary>
 		protected override void Dispose( bool disposing )
 		{
+			if (disposing && components != null)
+				components.Dispose();
+			base.Dispose(disposing);
 		}
 
 		#region Windows Form Designer generated code
@@ -40,6 +45,64 @@ namespace ElviZa.Forms.NonMDI
 		/// </summary>
 		private void InitializeComponent()
 		{
+			this.ultraLabel9 = new Infragistics.Win.Misc.UltraLabel();
+			this.txtName = new CommonControls.UltraTextEditorEx();
+			this.lblExportDataSources = new System.Windows.Forms.Label();
+			this.cboSource = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
+			this.lblError = new Infragistics.Win.Misc.UltraLabel();
+			((System.ComponentModel.ISupportInitialize)(this.cboSource)).BeginInit();
+			this.SuspendLayout();
+			// 
+			// ultraLabel9
+			// 
+			this.ultraLabel9.Location = new System.Drawing.Point(8, 14);
+			this.ultraLabel9.Name = "ultraLabel9";
+			this.ultraLabel9.Size = new System.Drawing.Size(96, 20);
+			// 
+			// txtName
+			// 
+			this.txtName.Location = new System.Drawing.Point(108, 12);
+			this.txtName.Name = "txtName";
+			this.txtName.Size = new System.Drawing.Size(190, 21);
+			this.txtName.TabIndex = 0;
+			// 
+			// lblExportDataSources
+			// 
+			this.lblExportDataSources.Location = new System.Drawing.Point(8, 46);
+			this.lblExportDataSources.Name = "lblExportDataSources";
+			this.lblExportDataSources.Size = new System.Drawing.Size(96, 20);
+			// 
+			// cboSource
+			// 
+			this.cboSource.DropDownStyle = Infragistics.Win.DropDownStyle.DropDownList;
+			this.cboSource.Location = new System.Drawing.Point(108, 44);
+			this.cboSource.Name = "cboSource";
+			this.cboSource.Size = new System.Drawing.Size(190, 21);
+			this.cboSource.TabIndex = 1;
+			// 
+			// lblError
+			// 
+			this.lblError.Location = new System.Drawing.Point(8, 78);
+			this.lblError.Name = "lblError";
+			this.lblError.Size = new System.Drawing.Size(290, 40);
+			this.lblError.Visible = false;
+			// 
+			// btnOk
+			// 
+			this.btnOk.Click += new System.EventHandler(this.btnOk_Click);
+			// 
+			// FExportConfigMetaData
+			// 
+			this.ClientSize = new System.Drawing.Size(308, 170);
+			this.Controls.Add(this.ultraLabel9);
+			this.Controls.Add(this.txtName);
+			this.Controls.Add(this.lblExportDataSources);
+			this.Controls.Add(this.cboSource);
+			this.Controls.Add(this.lblError);
+			this.Name = "FExportConfigMetaData";
+			this.Load += new System.EventHandler(this.FExportConfigMetaData_Load);
+			((System.ComponentModel.ISupportInitialize)(this.cboSource)).EndInit();
+			this.ResumeLayout(false);
 		}
 
 		#endregion
@@ -52,16 +115,25 @@ namespace ElviZa.Forms.NonMDI
 		/// </summary>
 		public void Init(ElviZa.BLL.Misc.PersistentItemManager x_Pim, bool x_ShowExportDataSources, ExportConfig.ExportDataSource x_ExportDataSource)
 		{
+			// the data sources that have an export view, the given one chosen; shown only when asked for
+			_Pim = x_Pim;
+			_ExportDataSource = x_ExportDataSource;
+			cboSource.Items.Clear();
+			foreach (ExportConfig.ExportDataSource source in ExportConfig.GetAvailableExportDataSources())
+				cboSource.Items.Add(source, source.ToString());
+			cboSource.Value = x_ExportDataSource;
+			cboSource.Visible = lblExportDataSources.Visible = x_ShowExportDataSources;
 		}
 
 		public string ExportConfigName 
 		{ 
 			get
 			{
-				return null;
+				return txtName.Text.Trim();
 			}
 			set
 			{
+				txtName.Text = value;
 			}
 		} 
 
@@ -69,7 +141,7 @@ namespace ElviZa.Forms.NonMDI
 		{
 			get
 			{
-				return default(ExportConfig.ExportDataSource);
+				return cboSource.Visible && cboSource.Value is ExportConfig.ExportDataSource ? (ExportConfig.ExportDataSource)cboSource.Value : _ExportDataSource;
 			}
 		}
 		#endregion
@@ -78,11 +150,18 @@ namespace ElviZa.Forms.NonMDI
 
 		private void btnOk_Click(object sender, System.EventArgs e)
 		{
+			// the dialog stays open while the name is empty or taken
+			if (!CheckConfigName())
+				this.DialogResult = DialogResult.None;
 		}
 
 		bool CheckConfigName()
 		{
-			return true;
+			string name = ExportConfigName;
+			bool ok = name.Length > 0 && (_Pim == null || _Pim.Items == null || !_Pim.Items.Exists(item => item.Name == name));
+			lblError.Text = ok ? "" : (name.Length == 0 ? "A name is needed." : "The name is taken: " + name);
+			lblError.Visible = !ok;
+			return ok;
 		}
 
 		#endregion 

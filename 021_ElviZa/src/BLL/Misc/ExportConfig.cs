@@ -75,11 +75,15 @@ namespace ElviZa.BLL.Misc
                     }
 
                 /// <summary>
-                /// Returns null rather than an empty list.
+                /// The data sources that have an export view (the documents have none).
                 /// </summary>
                 public static ArrayList GetAvailableExportDataSources()
                     {
-                    return null;
+                    ArrayList sources = new ArrayList();
+                    foreach (ExportDataSource source in Enum.GetValues(typeof(ExportDataSource)))
+                        if (new ExportConfig { DataToExport = source }.GetDataTableToExport() != null)
+                            sources.Add(source);
+                    return sources;
                     }
 
                 public ExportConfig()
@@ -183,8 +187,24 @@ namespace ElviZa.BLL.Misc
 
                 #endregion
 
+                /// <summary>
+                /// Lists each field of the data source's export view that the configuration does not list yet, after
+                /// the listed ones; a configuration that lists none yet gets them all included.
+                /// </summary>
                 public void CheckExportFields()
                     {
+                    IEntityFields2 fields = GetFieldsInfoToExport();
+                    if (fields == null)
+                        return;
+                    bool include = _ExportFields.Count == 0;
+                    for (int i = 0; i < fields.Count; i++)
+                        {
+                        bool listed = false;
+                        foreach (ExportField field in _ExportFields)
+                            listed |= string.Equals(field.FieldName, fields[i].Name, StringComparison.OrdinalIgnoreCase);
+                        if (!listed)
+                            _ExportFields.Add(new ExportField(include, fields[i].Name, null, "", null, null, i, _ExportFields.Count, false, false, null));
+                        }
                     }
 
                 private IEntityField2 CreateField(string x_FieldName)

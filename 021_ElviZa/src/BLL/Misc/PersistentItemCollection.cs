@@ -21,11 +21,13 @@ namespace ElviZa.BLL.Misc
         }
 
         /// <summary>
-        /// Drops the empty slots a file may leave.
+        /// Drops the empty slots a file may leave, and each item whose name an earlier item has (both files hold every
+        /// item saved, so the custom file's copy, loaded first, stays).
         /// </summary>
         public void Trimm()
         {
-            RemoveAll(item => item == null);
+            var names = new HashSet<string>();
+            RemoveAll(item => item == null || !names.Add(item.Name));
             TrimExcess();
         }
     }
