@@ -42,10 +42,29 @@ namespace ElviZa.Controls.Selectors
 
         private void txtFile_KeyUp(object sender, KeyEventArgs e)
         {
+            // the file typed
+            if (txtFile.Text != (_File ?? ""))
+            {
+                _File = txtFile.Text;
+                OnSelectedFileChanged(EventArgs.Empty);
+            }
         }
 
         private void txtFile_EditorButtonClick(object sender, Infragistics.Win.UltraWinEditors.EditorButtonEventArgs e)
         {
+            // the file chosen in the open or save dialog of the mode, by the filter and extension, from the file's folder
+            using (FileDialog dialog = Mode == FileSelectorMode.Save ? (FileDialog)new SaveFileDialog() : new OpenFileDialog())
+            {
+                dialog.Filter = _FileFilter;
+                dialog.DefaultExt = _DefaultExt;
+                dialog.FileName = _File;
+                dialog.InitialDirectory = _DefaultInitialFolder;
+                if (dialog.ShowDialog(this) == DialogResult.OK)
+                {
+                    File = dialog.FileName;
+                    OnSelectedFileChanged(EventArgs.Empty);
+                }
+            }
         }
 
         /****** File ************************************************************/
@@ -53,7 +72,11 @@ namespace ElviZa.Controls.Selectors
         public string File
         {
             get { return _File; }
-            set { _File = value; }
+            set
+            {
+                _File = value;
+                txtFile.Text = value ?? "";
+            }
         }
 
         public enum FileSelectorMode
@@ -97,14 +120,17 @@ namespace ElviZa.Controls.Selectors
         {
             add
             {
+                SelectedFileChangedEventHandlerDelegate += value;
             }
             remove
             {
+                SelectedFileChangedEventHandlerDelegate -= value;
             }
         }
 
         protected virtual void OnSelectedFileChanged(EventArgs e)
         {
+            SelectedFileChangedEventHandlerDelegate?.Invoke(this, e);
         }
 
         private SelectedFileChangedEventHandler SelectedFileChangedEventHandlerDelegate;
@@ -154,6 +180,9 @@ namespace ElviZa.Controls.Selectors
         /// <param name="disposing">True, wenn verwaltete Ressourcen gelöscht werden sollen; andernfalls False.</param>
         protected override void Dispose(bool disposing)
         {
+            if (disposing && components != null)
+                components.Dispose();
+            base.Dispose(disposing);
         }
 
         /// <summary> 
@@ -161,6 +190,30 @@ namespace ElviZa.Controls.Selectors
         /// </summary>
         private void InitializeComponent()
         {
+            Infragistics.Win.UltraWinEditors.EditorButton editorButtonBrowse = new Infragistics.Win.UltraWinEditors.EditorButton("Browse");
+            this.txtFile = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+            ((System.ComponentModel.ISupportInitialize)(this.txtFile)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // txtFile
+            // 
+            editorButtonBrowse.Text = "...";
+            this.txtFile.ButtonsRight.Add(editorButtonBrowse);
+            this.txtFile.Dock = System.Windows.Forms.DockStyle.Top;
+            this.txtFile.Name = "txtFile";
+            this.txtFile.Size = new System.Drawing.Size(300, 21);
+            this.txtFile.TabIndex = 0;
+            this.txtFile.EditorButtonClick += new Infragistics.Win.UltraWinEditors.EditorButtonEventHandler(this.txtFile_EditorButtonClick);
+            this.txtFile.KeyUp += new System.Windows.Forms.KeyEventHandler(this.txtFile_KeyUp);
+            // 
+            // FileSelector
+            // 
+            this.Controls.Add(this.txtFile);
+            this.Name = "FileSelector";
+            this.Size = new System.Drawing.Size(300, 28);
+            this.Load += new System.EventHandler(this.FileSelector_Load);
+            ((System.ComponentModel.ISupportInitialize)(this.txtFile)).EndInit();
+            this.ResumeLayout(false);
         }
 
         #endregion

@@ -586,13 +586,16 @@ namespace ElviZa.Forms.NonMDI.Import
       this.Controls.Add(this.lnkCmd);
       this.Controls.Add(this.lblHint);
       this.Controls.Add(this.ultraExpandableGroupBox1);
+      // the base form's empty client area and toolbar panels go below the form's own controls
+      this.ClientArea.SendToBack();
+      this.ToolbarContainer.SendToBack();
       this.Name = "FOrderImport";
       this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FOrderImport_FormClosing);
       this.Load += new System.EventHandler(this.FOrderImport_Load);
       ((System.ComponentModel.ISupportInitialize)(this.ugOrders)).EndInit();
       ((System.ComponentModel.ISupportInitialize)(this.cboFormat)).EndInit();
       this.ultraExpandableGroupBoxPanel1.ResumeLayout(false);
-      this.ultraExpandableGroupBox1.ResumeLayout(false);
+      this.ultraExpandableGroupBox1.ResumeLayout(true);
       this.ResumeLayout(false);
     }
     #endregion
