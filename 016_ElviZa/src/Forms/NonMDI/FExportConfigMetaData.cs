@@ -94,11 +94,13 @@ namespace ElviZa.Forms.NonMDI
 			// FExportConfigMetaData
 			// 
 			this.ClientSize = new System.Drawing.Size(308, 170);
-			this.Controls.Add(this.ultraLabel9);
-			this.Controls.Add(this.txtName);
-			this.Controls.Add(this.lblExportDataSources);
-			this.Controls.Add(this.cboSource);
-			this.Controls.Add(this.lblError);
+			// the controls lie in FBase's client area, which fills the form above the dialog's footer
+			this.ClientArea.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.ClientArea.Controls.Add(this.ultraLabel9);
+			this.ClientArea.Controls.Add(this.txtName);
+			this.ClientArea.Controls.Add(this.lblExportDataSources);
+			this.ClientArea.Controls.Add(this.cboSource);
+			this.ClientArea.Controls.Add(this.lblError);
 			this.Name = "FExportConfigMetaData";
 			this.Load += new System.EventHandler(this.FExportConfigMetaData_Load);
 			((System.ComponentModel.ISupportInitialize)(this.cboSource)).EndInit();

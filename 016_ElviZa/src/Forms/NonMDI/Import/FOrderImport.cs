@@ -582,13 +582,12 @@ namespace ElviZa.Forms.NonMDI.Import
       // FOrderImport
       // 
       this.ClientSize = new System.Drawing.Size(700, 500);
-      this.Controls.Add(this.ugOrders);
-      this.Controls.Add(this.lnkCmd);
-      this.Controls.Add(this.lblHint);
-      this.Controls.Add(this.ultraExpandableGroupBox1);
-      // the base form's empty client area and toolbar panels go below the form's own controls
-      this.ClientArea.SendToBack();
-      this.ToolbarContainer.SendToBack();
+      // the controls lie in FBase's client area, which fills the form
+      this.ClientArea.Dock = System.Windows.Forms.DockStyle.Fill;
+      this.ClientArea.Controls.Add(this.ugOrders);
+      this.ClientArea.Controls.Add(this.lnkCmd);
+      this.ClientArea.Controls.Add(this.lblHint);
+      this.ClientArea.Controls.Add(this.ultraExpandableGroupBox1);
       this.Name = "FOrderImport";
       this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FOrderImport_FormClosing);
       this.Load += new System.EventHandler(this.FOrderImport_Load);
