@@ -183,9 +183,6 @@ namespace ElviZa.Forms.NonMDI.Dialogs
 			this.Controls.Add(this.exportFormatSelector1);
 			this.Controls.Add(this.ultraLabel25);
 			this.Controls.Add(this.fileSelector1);
-			// FBase's empty client area and toolbar panels lie below the dialog's controls (ShowForm finds the selector among them)
-			this.ClientArea.SendToBack();
-			this.ToolbarContainer.SendToBack();
 			this.btnOK.Click += new System.EventHandler(this.btnOK_Click);
 			this.btnCancel.Click += new System.EventHandler(this.btnCancel_Click);
 			this.ClientSize = new System.Drawing.Size(420, 216);
