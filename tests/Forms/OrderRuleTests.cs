@@ -4,6 +4,8 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using ElviZa.Config.Data;
+using ElviZa.Tests.BLL;
+using ElviZa.Tests.DAL;
 using Utils;
 using Xunit;
 
@@ -14,9 +16,12 @@ namespace ElviZa.Tests.Forms
 	/// the rule's filter on the order fields of its filter view (SearchFilterForm), and the filter edited there becomes
 	/// the rule's filter, shown as the hint of the editor's filter link; OK confirms the editor.
 	/// </summary>
-	public class OrderRuleTests
+	public class OrderRuleTests : IClassFixture<FirebirdDatabase>
 	{
 		private const BindingFlags Private = BindingFlags.Instance | BindingFlags.NonPublic;
+
+		// The editor's update pane lists the database's seller accounts.
+		public OrderRuleTests(FirebirdDatabase db) { BllTestDatabase.Use(db); }
 
 		[Fact]
 		public void OrderRuleEditorEditsTheRulesFilterOnTheOrderFieldsAndShowsItAsHint()
