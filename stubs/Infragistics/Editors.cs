@@ -149,8 +149,8 @@ namespace Infragistics.Win.UltraWinEditors
 		{
 			Items = new ValueListItemsCollection();
 			Items.Changed += delegate { SyncItems(); };
-			ButtonsRight = new EditorButtonsCollection(null, DockStyle.Right, null);
-			ButtonsLeft = new EditorButtonsCollection(null, DockStyle.Left, null);
+			ButtonsRight = new EditorButtonsCollection(this, DockStyle.Right, OnButtonClick);
+			ButtonsLeft = new EditorButtonsCollection(this, DockStyle.Left, OnButtonClick);
 			base.DropDownStyle = ComboBoxStyle.DropDown;
 		}
 		// The editor takes a transparent back colour (the designer sets one), as the suite's editors
@@ -174,6 +174,9 @@ namespace Infragistics.Win.UltraWinEditors
 			foreach (var i in Items) base.Items.Add(i);
 			EndUpdate();
 		}
+		void OnButtonClick(EditorButtonBase b) { EditorButtonClick?.Invoke(this, new EditorButtonEventArgs(b, null)); }
+		/// <summary>The editor buttons dock left of the drop down arrow, which the combo box draws at the right of its client area.</summary>
+		public override Rectangle DisplayRectangle { get { var r = base.DisplayRectangle; r.Width -= SystemInformation.VerticalScrollBarWidth; return r; } }
 		public new ValueListItemsCollection Items { get; }
 		public EditorButtonsCollection ButtonsRight { get; }
 		public EditorButtonsCollection ButtonsLeft { get; }

@@ -293,6 +293,41 @@ namespace ElviZa.Tests.Forms
                 File.Delete(file);
             }
         }
+        // Job 27: the export dialog (ShowForm, as the main window's ShowForm_Export opens it) shows its format combo's edit
+        // button; a click on it opens the configuration editor.
+        [Fact]
+        public void TheFormatCombosShownEditButtonOpensTheConfigurationEditor()
+        {
+            Type formType = ProgramType("ElviZa.Forms.NonMDI.Dialogs.FExportDialog");
+            Type editorType = formType.Assembly.GetType("ElviZa.Forms.NonMDI.FExportConfig");
+            const BindingFlags Private = BindingFlags.Instance | BindingFlags.NonPublic;
+            bool clicked = false, opened = false;
+            Exception failure = null;
+            EventHandler idle = (s, e) =>
+            {
+                // the newest dialog: the editor (or the name dialog it asks first) is closed, then the export dialog
+                Form top = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible);
+                opened |= Application.OpenForms.Cast<Form>().Any(f => editorType.IsInstanceOfType(f));
+                if (top == null || top.GetType() != formType && !opened)
+                    return;
+                if (top.GetType() != formType || clicked)
+                {
+                    top.Close();
+                    return;
+                }
+                clicked = true;
+                object selector = formType.GetField("exportFormatSelector1", Private).GetValue(top);
+                var combo = (Control)selector.GetType().GetField("cboExportConfig", Private).GetValue(selector);
+                try { combo.Controls.OfType<Button>().Single(b => b.Visible).PerformClick(); }
+                catch (Exception ex) { failure = ex; top.Close(); }
+            };
+            Application.Idle += idle;
+            try { formType.GetMethod("ShowForm").Invoke(null, new object[] { null, new List<int>(), ExportConfig.ExportDataSource.Orders }); }
+            finally { Application.Idle -= idle; }
+
+            Assert.True(failure == null, failure?.ToString());
+            Assert.True(opened);
+        }
         // Job 26: the credit-note import dialog shows its two pages on its tab control; its import definition
         // selector reads the chosen data file (the dialog's file selector) by the XML format file into a table.
         [Fact]
