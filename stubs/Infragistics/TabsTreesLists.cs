@@ -557,7 +557,7 @@ namespace Infragistics.Win.FormattedLinkLabel
 	}
 	public delegate void LinkClickedEventHandler(object sender, LinkClickedEventArgs e);
 
-	/// <summary>A label of formatted text: the tags are dropped for display, each &lt;a href&gt; becomes a link.</summary>
+	/// <summary>A label of formatted text: the tags are dropped for display, each &lt;a&gt; becomes a link to its href.</summary>
 	public class UltraFormattedLinkLabel : LinkLabel, ISupportInitialize
 	{
 		public void BeginInit() { }
@@ -567,9 +567,10 @@ namespace Infragistics.Win.FormattedLinkLabel
 		public event EventHandler ValueChanged;
 		public new event LinkClickedEventHandler LinkClicked;
 		public object Value { get { return _Value; } set { Show(value == null ? null : value.ToString()); } }
-		public override string Text { get { return _Value ?? ""; } set { Show(value); } }
-		public string FormattedText { get { return Text; } set { Show(value); } }
-		public string HtmlFormattedText { get { return Text; } set { Show(value); } }
+		/// <summary>The text shown, tags dropped (Mono's LinkLabel paints and places its links by Text); Value keeps the formatted text.</summary>
+		public override string Text { get { return base.Text; } set { Show(value); } }
+		public string FormattedText { get { return _Value ?? ""; } set { Show(value); } }
+		public string HtmlFormattedText { get { return _Value ?? ""; } set { Show(value); } }
 		public new FormattedLinkCollection Links { get; } = new FormattedLinkCollection();
 		public LinkRegion SelectedLinkRegion { get; } = new LinkRegion();
 		public AppearanceBase Appearance { get { return _Appearance ?? (_Appearance = AppearanceBase.Attach(this, new Appearance())); } set { _Appearance = AppearanceBase.Attach(this, value); } }
@@ -590,7 +591,8 @@ namespace Infragistics.Win.FormattedLinkLabel
 		public Font TrackActiveLinkFont { get; set; }
 		public UnderlineStyle TrackActiveLinkUnderline { get; set; }
 
-		static readonly Regex Anchor = new Regex("<a\\s+[^>]*href\\s*=\\s*[\"']([^\"']*)[\"'][^>]*>(.*?)</a>", RegexOptions.IgnoreCase | RegexOptions.Singleline);
+		static readonly Regex Anchor = new Regex("<a\\b([^>]*)>(.*?)</a>", RegexOptions.IgnoreCase | RegexOptions.Singleline);
+		static readonly Regex Href = new Regex("href\\s*=\\s*[\"']([^\"']*)[\"']", RegexOptions.IgnoreCase);
 		static readonly Regex Break = new Regex("<br\\s*/?>|</p>", RegexOptions.IgnoreCase);
 		static readonly Regex Tag = new Regex("<[^>]+>");
 
@@ -606,7 +608,8 @@ namespace Infragistics.Win.FormattedLinkLabel
 			{
 				text.Append(Plain(s.Substring(pos, m.Index - pos)));
 				string label = Plain(m.Groups[2].Value);
-				links.Add(Tuple.Create(text.Length, label.Length, System.Net.WebUtility.HtmlDecode(m.Groups[1].Value)));
+				Match href = Href.Match(m.Groups[1].Value);
+				links.Add(Tuple.Create(text.Length, label.Length, href.Success ? System.Net.WebUtility.HtmlDecode(href.Groups[1].Value) : null));
 				text.Append(label);
 				pos = m.Index + m.Length;
 			}

@@ -214,6 +214,47 @@ namespace ElviZa.Tests.Forms
             }
         }
 
+        // Job 26: the order import's link shows its text without the markup, and a click on its last letter raises
+        // LinkClicked with its href.
+        [Fact]
+        public void OrderImportsLinkShowsItsTextAndAClickOnItsLastLetterGivesItsHref()
+        {
+            string data = Path.Combine(Path.GetTempPath(), "orderlink_" + Guid.NewGuid().ToString("N") + ".xml");
+            File.WriteAllText(data, "<Orders><Order><OrderNr>OL-" + Guid.NewGuid().ToString("N").Substring(0, 8) + "</OrderNr></Order></Orders>");
+            Type formType = ProgramType("ElviZa.Forms.NonMDI.Import.FOrderImport");
+            PropertyInfo session = formType.Assembly.GetType("ElviZa.Web.GlobalApp").GetProperty("SessionManager", BindingFlags.Static | BindingFlags.NonPublic);
+            session.SetValue(null, new ElviZa.BLL.Managers.EbaySessionManager(null, _db.ConnectionString, null, null));
+            const BindingFlags Private = BindingFlags.Instance | BindingFlags.NonPublic;
+            string shown = null, href = null;
+            try
+            {
+                formType.GetMethod("ShowForm").Invoke(null, new object[] { null });
+                Form form = Application.OpenForms.Cast<Form>().Single(f => f.GetType() == formType);
+                try
+                {
+                    Func<string, object> field = n => formType.GetField(n, Private).GetValue(form);
+                    ((dynamic)field("cboFormat")).SelectedIndex = 0;
+                    ((Control)field("txtImportFile")).Text = data;
+                    ((Button)field("btnImport")).PerformClick();
+                    var link = (global::Infragistics.Win.FormattedLinkLabel.UltraFormattedLinkLabel)field("lnkCmd");
+                    shown = link.Text;
+                    link.LinkClicked += (s, e) => href = e.LinkRef;
+                    Application.DoEvents();
+                    int last;
+                    using (var g = link.CreateGraphics())
+                        last = (int)g.MeasureString(shown, link.Font).Width - 3;
+                    var at = new MouseEventArgs(MouseButtons.Left, 1, last, link.Font.Height / 2, 0);
+                    typeof(Control).GetMethod("OnMouseDown", Private).Invoke(link, new object[] { at });
+                    typeof(Control).GetMethod("OnMouseUp", Private).Invoke(link, new object[] { at });
+                }
+                finally { form.Close(); }
+            }
+            finally { session.SetValue(null, null); File.Delete(data); }
+
+            Assert.Equal("Import orders", shown);
+            Assert.Equal("ImportOrders", href);
+        }
+
         // Job 27: with no export configuration stored (a new user), the export dialog (ShowForm on the selected orders, as
         // the main window's ShowForm_Export opens it) opens the configuration editor from its selector's edit button; its
         // new link asks the name, makes the configuration of the orders with their export fields and stores it; back in
