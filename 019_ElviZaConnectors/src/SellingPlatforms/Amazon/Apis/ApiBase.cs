@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using RestSharp;
 
 namespace ElviZa.Connectors.SellingPlatforms.Amazon.Apis
@@ -43,6 +45,53 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Apis
         {
             // Throws a NullReferenceException if Configuration or its ApiClient is null.
             return this.Configuration.ApiClient.Client.BaseUrl.ToString();
+        }
+
+        /// <summary>
+        /// Sends one call of the SP-API as the generated APIs do: JSON in and out, the access token header, the exception factory.
+        /// </summary>
+        protected ApiResponse<T> CallSpApi<T>(string operation, string localVarPath, Method method, Dictionary<String, String> localVarPathParams, List<KeyValuePair<String, String>> localVarQueryParams, Object localVarPostBody, AmazonCallOptions callOptions = null)
+        {
+            var localVarHeaderParams = new Dictionary<String, String>(Configuration.DefaultHeader);
+            var localVarFormParams = new Dictionary<String, String>();
+            var localVarFileParams = new Dictionary<String, FileParameter>();
+
+            // to determine the Content-Type header
+            String[] localVarHttpContentTypes = new String[] {
+                "application/json"
+            };
+            String localVarHttpContentType = Configuration.ApiClient.SelectHeaderContentType(localVarHttpContentTypes);
+
+            // to determine the Accept header
+            String[] localVarHttpHeaderAccepts = new String[] {
+                "application/json"
+            };
+            String localVarHttpHeaderAccept = Configuration.ApiClient.SelectHeaderAccept(localVarHttpHeaderAccepts);
+            if (localVarHttpHeaderAccept != null)
+                localVarHeaderParams.Add("Accept", localVarHttpHeaderAccept);
+
+            // authentication (AWSAuthentication) required
+            if (!String.IsNullOrEmpty(Configuration.AWSAccessKey))
+            {
+                localVarHeaderParams["x-amz-access-token"] = Configuration.AWSAccessKey;
+            }
+
+            // make the HTTP request
+            IRestResponse localVarResponse = (IRestResponse)Configuration.ApiClient.CallApi(localVarPath,
+                method, localVarQueryParams, localVarPostBody, localVarHeaderParams, localVarFormParams, localVarFileParams,
+                localVarPathParams, localVarHttpContentType, calloptions: callOptions);
+
+            int localVarStatusCode = (int)localVarResponse.StatusCode;
+
+            if (ExceptionFactory != null)
+            {
+                Exception exception = ExceptionFactory(operation, localVarResponse);
+                if (exception != null) throw exception;
+            }
+
+            return new ApiResponse<T>(localVarStatusCode,
+                localVarResponse.Headers.ToDictionary(x => x.Name, x => string.Join(",", x.Value)),
+                (T)Configuration.ApiClient.Deserialize(localVarResponse, typeof(T)));
         }
     }
 }

@@ -59,7 +59,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Apis
             // verify the required parameter 'body' is set
             if (body == null)
                 throw new AmazonApiException(400, "Missing required parameter 'body' when calling FeedsApi->CreateFeed");
-            return CallFeedsApi<CreateFeedResponse>("CreateFeed", "/feeds/2021-06-30/feeds", Method.POST, new Dictionary<String, String>(), body);
+            return CallSpApi<CreateFeedResponse>("CreateFeed", "/feeds/2021-06-30/feeds", Method.POST, new Dictionary<String, String>(), new List<KeyValuePair<String, String>>(), body);
         }
 
         /// <summary>
@@ -74,7 +74,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Apis
             // verify the required parameter 'body' is set
             if (body == null)
                 throw new AmazonApiException(400, "Missing required parameter 'body' when calling FeedsApi->CreateFeedDocument");
-            return CallFeedsApi<CreateFeedDocumentResponse>("CreateFeedDocument", "/feeds/2021-06-30/documents", Method.POST, new Dictionary<String, String>(), body);
+            return CallSpApi<CreateFeedDocumentResponse>("CreateFeedDocument", "/feeds/2021-06-30/documents", Method.POST, new Dictionary<String, String>(), new List<KeyValuePair<String, String>>(), body);
         }
 
         /// <summary>
@@ -92,7 +92,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Apis
                 throw new AmazonApiException(400, "Missing required parameter 'feedId' when calling FeedsApi->GetFeed");
             var localVarPathParams = new Dictionary<String, String>();
             localVarPathParams.Add("feedId", Configuration.ApiClient.ParameterToString(feedId)); // path parameter
-            return CallFeedsApi<Feed>("GetFeed", "/feeds/2021-06-30/feeds/{feedId}", Method.GET, localVarPathParams, null, calloptions);
+            return CallSpApi<Feed>("GetFeed", "/feeds/2021-06-30/feeds/{feedId}", Method.GET, localVarPathParams, new List<KeyValuePair<String, String>>(), null, calloptions);
         }
 
         /// <summary>
@@ -108,7 +108,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Apis
                 throw new AmazonApiException(400, "Missing required parameter 'feedDocumentId' when calling FeedsApi->GetFeedDocument");
             var localVarPathParams = new Dictionary<String, String>();
             localVarPathParams.Add("feedDocumentId", Configuration.ApiClient.ParameterToString(feedDocumentId)); // path parameter
-            return CallFeedsApi<FeedDocument>("GetFeedDocument", "/feeds/2021-06-30/documents/{feedDocumentId}", Method.GET, localVarPathParams, null);
+            return CallSpApi<FeedDocument>("GetFeedDocument", "/feeds/2021-06-30/documents/{feedDocumentId}", Method.GET, localVarPathParams, new List<KeyValuePair<String, String>>(), null);
         }
 
         /// <summary>
@@ -238,54 +238,6 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Apis
         {
             // Returns the default value, not the jsonFeedType field.
             return default;
-        }
-
-        /// <summary>
-        /// Sends one feeds call as the generated APIs beside do: JSON in and out, the access token header, the exception factory.
-        /// </summary>
-        private ApiResponse<T> CallFeedsApi<T>(string operation, string localVarPath, Method method, Dictionary<String, String> localVarPathParams, Object localVarPostBody, AmazonCallOptions callOptions = null)
-        {
-            var localVarQueryParams = new List<KeyValuePair<String, String>>();
-            var localVarHeaderParams = new Dictionary<String, String>(Configuration.DefaultHeader);
-            var localVarFormParams = new Dictionary<String, String>();
-            var localVarFileParams = new Dictionary<String, FileParameter>();
-
-            // to determine the Content-Type header
-            String[] localVarHttpContentTypes = new String[] {
-                "application/json"
-            };
-            String localVarHttpContentType = Configuration.ApiClient.SelectHeaderContentType(localVarHttpContentTypes);
-
-            // to determine the Accept header
-            String[] localVarHttpHeaderAccepts = new String[] {
-                "application/json"
-            };
-            String localVarHttpHeaderAccept = Configuration.ApiClient.SelectHeaderAccept(localVarHttpHeaderAccepts);
-            if (localVarHttpHeaderAccept != null)
-                localVarHeaderParams.Add("Accept", localVarHttpHeaderAccept);
-
-            // authentication (AWSAuthentication) required
-            if (!String.IsNullOrEmpty(Configuration.AWSAccessKey))
-            {
-                localVarHeaderParams["x-amz-access-token"] = Configuration.AWSAccessKey;
-            }
-
-            // make the HTTP request
-            IRestResponse localVarResponse = (IRestResponse)Configuration.ApiClient.CallApi(localVarPath,
-                method, localVarQueryParams, localVarPostBody, localVarHeaderParams, localVarFormParams, localVarFileParams,
-                localVarPathParams, localVarHttpContentType, calloptions: callOptions);
-
-            int localVarStatusCode = (int)localVarResponse.StatusCode;
-
-            if (ExceptionFactory != null)
-            {
-                Exception exception = ExceptionFactory(operation, localVarResponse);
-                if (exception != null) throw exception;
-            }
-
-            return new ApiResponse<T>(localVarStatusCode,
-                localVarResponse.Headers.ToDictionary(x => x.Name, x => string.Join(",", x.Value)),
-                (T)Configuration.ApiClient.Deserialize(localVarResponse, typeof(T)));
         }
     }
 }

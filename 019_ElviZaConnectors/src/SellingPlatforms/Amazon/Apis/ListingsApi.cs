@@ -210,7 +210,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Apis
             var localVarQueryParams = new List<KeyValuePair<String, String>>();
             localVarQueryParams.Add(new KeyValuePair<String, String>("marketplaceIds", Configuration.ApiClient.ParameterToString(marketplaceIds))); // query parameter
             if (issueLocale != null) localVarQueryParams.Add(new KeyValuePair<String, String>("issueLocale", Configuration.ApiClient.ParameterToString(issueLocale))); // query parameter
-            return CallListingsApi<ListingsItemSubmissionResponse>("DeleteListingsItem", "/listings/2021-08-01/items/{sellerId}/{sku}", Method.DELETE, localVarPathParams, localVarQueryParams, null);
+            return CallSpApi<ListingsItemSubmissionResponse>("DeleteListingsItem", "/listings/2021-08-01/items/{sellerId}/{sku}", Method.DELETE, localVarPathParams, localVarQueryParams, null);
         }
 
         /// <summary>
@@ -224,7 +224,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Apis
             localVarQueryParams.Add(new KeyValuePair<String, String>("marketplaceIds", Configuration.ApiClient.ParameterToString(marketplaceIds))); // query parameter
             if (issueLocale != null) localVarQueryParams.Add(new KeyValuePair<String, String>("issueLocale", Configuration.ApiClient.ParameterToString(issueLocale))); // query parameter
             if (includedData != null) localVarQueryParams.Add(new KeyValuePair<String, String>("includedData", Configuration.ApiClient.ParameterToString(includedData))); // query parameter
-            return CallListingsApi<Item>("GetListingsItem", "/listings/2021-08-01/items/{sellerId}/{sku}", Method.GET, localVarPathParams, localVarQueryParams, null);
+            return CallSpApi<Item>("GetListingsItem", "/listings/2021-08-01/items/{sellerId}/{sku}", Method.GET, localVarPathParams, localVarQueryParams, null);
         }
 
         /// <summary>
@@ -238,7 +238,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Apis
                 throw new AmazonApiException(400, "Missing required parameter 'body' when calling ListingsApi->PatchListingsItem");
             var localVarPathParams = ItemPathParams("PatchListingsItem", sellerId, sku, marketplaceIds);
             var localVarQueryParams = SubmissionQueryParams(marketplaceIds, includedData, mode, issueLocale);
-            return CallListingsApi<ListingsItemSubmissionResponse>("PatchListingsItem", "/listings/2021-08-01/items/{sellerId}/{sku}", Method.PATCH, localVarPathParams, localVarQueryParams, body);
+            return CallSpApi<ListingsItemSubmissionResponse>("PatchListingsItem", "/listings/2021-08-01/items/{sellerId}/{sku}", Method.PATCH, localVarPathParams, localVarQueryParams, body);
         }
 
         /// <summary>
@@ -252,7 +252,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Apis
                 throw new AmazonApiException(400, "Missing required parameter 'body' when calling ListingsApi->PutListingsItem");
             var localVarPathParams = ItemPathParams("PutListingsItem", sellerId, sku, marketplaceIds);
             var localVarQueryParams = SubmissionQueryParams(marketplaceIds, includedData, mode, issueLocale);
-            return CallListingsApi<ListingsItemSubmissionResponse>("PutListingsItem", "/listings/2021-08-01/items/{sellerId}/{sku}", Method.PUT, localVarPathParams, localVarQueryParams, body);
+            return CallSpApi<ListingsItemSubmissionResponse>("PutListingsItem", "/listings/2021-08-01/items/{sellerId}/{sku}", Method.PUT, localVarPathParams, localVarQueryParams, body);
         }
 
         /// <summary>
@@ -292,7 +292,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Apis
             };
             foreach (var param in localVarQuery)
                 if (param.Value != null) localVarQueryParams.Add(new KeyValuePair<String, String>(param.Key, Configuration.ApiClient.ParameterToString(param.Value))); // query parameter
-            return CallListingsApi<ItemSearchResults>("SearchListingsItems", "/listings/2021-08-01/items/{sellerId}", Method.GET, localVarPathParams, localVarQueryParams, null, callOptions);
+            return CallSpApi<ItemSearchResults>("SearchListingsItems", "/listings/2021-08-01/items/{sellerId}", Method.GET, localVarPathParams, localVarQueryParams, null, callOptions);
         }
 
         /// <summary>
@@ -323,53 +323,6 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Apis
             if (mode != null) localVarQueryParams.Add(new KeyValuePair<String, String>("mode", Configuration.ApiClient.ParameterToString(mode))); // query parameter
             if (issueLocale != null) localVarQueryParams.Add(new KeyValuePair<String, String>("issueLocale", Configuration.ApiClient.ParameterToString(issueLocale))); // query parameter
             return localVarQueryParams;
-        }
-
-        /// <summary>
-        /// Sends one listings call as the generated APIs beside do: JSON in and out, the access token header, the exception factory.
-        /// </summary>
-        private ApiResponse<T> CallListingsApi<T>(string operation, string localVarPath, Method method, Dictionary<String, String> localVarPathParams, List<KeyValuePair<String, String>> localVarQueryParams, Object localVarPostBody, AmazonCallOptions callOptions = null)
-        {
-            var localVarHeaderParams = new Dictionary<String, String>(Configuration.DefaultHeader);
-            var localVarFormParams = new Dictionary<String, String>();
-            var localVarFileParams = new Dictionary<String, FileParameter>();
-
-            // to determine the Content-Type header
-            String[] localVarHttpContentTypes = new String[] {
-                "application/json"
-            };
-            String localVarHttpContentType = Configuration.ApiClient.SelectHeaderContentType(localVarHttpContentTypes);
-
-            // to determine the Accept header
-            String[] localVarHttpHeaderAccepts = new String[] {
-                "application/json"
-            };
-            String localVarHttpHeaderAccept = Configuration.ApiClient.SelectHeaderAccept(localVarHttpHeaderAccepts);
-            if (localVarHttpHeaderAccept != null)
-                localVarHeaderParams.Add("Accept", localVarHttpHeaderAccept);
-
-            // authentication (AWSAuthentication) required
-            if (!String.IsNullOrEmpty(Configuration.AWSAccessKey))
-            {
-                localVarHeaderParams["x-amz-access-token"] = Configuration.AWSAccessKey;
-            }
-
-            // make the HTTP request
-            IRestResponse localVarResponse = (IRestResponse)Configuration.ApiClient.CallApi(localVarPath,
-                method, localVarQueryParams, localVarPostBody, localVarHeaderParams, localVarFormParams, localVarFileParams,
-                localVarPathParams, localVarHttpContentType, calloptions: callOptions);
-
-            int localVarStatusCode = (int)localVarResponse.StatusCode;
-
-            if (ExceptionFactory != null)
-            {
-                Exception exception = ExceptionFactory(operation, localVarResponse);
-                if (exception != null) throw exception;
-            }
-
-            return new ApiResponse<T>(localVarStatusCode,
-                localVarResponse.Headers.ToDictionary(x => x.Name, x => string.Join(",", x.Value)),
-                (T)Configuration.ApiClient.Deserialize(localVarResponse, typeof(T)));
         }
     }
 }

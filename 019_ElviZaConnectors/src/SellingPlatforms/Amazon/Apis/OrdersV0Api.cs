@@ -40,7 +40,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Apis
                 throw new AmazonApiException(400, "Missing required parameter 'orderId' when calling OrdersV0Api->GetOrder");
             var localVarPathParams = new Dictionary<String, String>();
             localVarPathParams.Add("orderId", Configuration.ApiClient.ParameterToString(orderId)); // path parameter
-            return CallOrdersApi<GetOrderResponse>("GetOrder", "/orders/v0/orders/{orderId}", localVarPathParams, new List<KeyValuePair<String, String>>());
+            return CallSpApi<GetOrderResponse>("GetOrder", "/orders/v0/orders/{orderId}", Method.GET, localVarPathParams, new List<KeyValuePair<String, String>>(), null);
         }
 
         /// <summary>
@@ -59,7 +59,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Apis
                 throw new AmazonApiException(400, "Missing required parameter 'orderId' when calling OrdersV0Api->GetOrderAddress");
             var localVarPathParams = new Dictionary<String, String>();
             localVarPathParams.Add("orderId", Configuration.ApiClient.ParameterToString(orderId)); // path parameter
-            return CallOrdersApi<GetOrderAddressResponse>("GetOrderAddress", "/orders/v0/orders/{orderId}/address", localVarPathParams, new List<KeyValuePair<String, String>>());
+            return CallSpApi<GetOrderAddressResponse>("GetOrderAddress", "/orders/v0/orders/{orderId}/address", Method.GET, localVarPathParams, new List<KeyValuePair<String, String>>(), null);
         }
 
         /// <summary>
@@ -78,7 +78,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Apis
                 throw new AmazonApiException(400, "Missing required parameter 'orderId' when calling OrdersV0Api->GetOrderBuyerInfo");
             var localVarPathParams = new Dictionary<String, String>();
             localVarPathParams.Add("orderId", Configuration.ApiClient.ParameterToString(orderId)); // path parameter
-            return CallOrdersApi<GetOrderBuyerInfoResponse>("GetOrderBuyerInfo", "/orders/v0/orders/{orderId}/buyerInfo", localVarPathParams, new List<KeyValuePair<String, String>>());
+            return CallSpApi<GetOrderBuyerInfoResponse>("GetOrderBuyerInfo", "/orders/v0/orders/{orderId}/buyerInfo", Method.GET, localVarPathParams, new List<KeyValuePair<String, String>>(), null);
         }
 
         /// <summary>
@@ -100,7 +100,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Apis
             localVarPathParams.Add("orderId", Configuration.ApiClient.ParameterToString(orderId)); // path parameter
             var localVarQueryParams = new List<KeyValuePair<String, String>>();
             if (nextToken != null) localVarQueryParams.Add(new KeyValuePair<String, String>("NextToken", Configuration.ApiClient.ParameterToString(nextToken))); // query parameter
-            return CallOrdersApi<GetOrderItemsResponse>("GetOrderItems", "/orders/v0/orders/{orderId}/orderItems", localVarPathParams, localVarQueryParams);
+            return CallSpApi<GetOrderItemsResponse>("GetOrderItems", "/orders/v0/orders/{orderId}/orderItems", Method.GET, localVarPathParams, localVarQueryParams, null);
         }
 
         /// <summary>
@@ -171,53 +171,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Apis
             };
             foreach (var param in localVarQuery)
                 if (param.Value != null) localVarQueryParams.Add(new KeyValuePair<String, String>(param.Key, Configuration.ApiClient.ParameterToString(param.Value))); // query parameter
-            return CallOrdersApi<GetOrdersResponse>("GetOrders", "/orders/v0/orders", new Dictionary<String, String>(), localVarQueryParams);
-        }
-
-        /// <summary>
-        /// Sends one GET of the orders API as the generated APIs beside do: JSON out, the access token header, the exception factory.
-        /// </summary>
-        private ApiResponse<T> CallOrdersApi<T>(string operation, string localVarPath, Dictionary<String, String> localVarPathParams, List<KeyValuePair<String, String>> localVarQueryParams)
-        {
-            var localVarHeaderParams = new Dictionary<String, String>(Configuration.DefaultHeader);
-            var localVarFormParams = new Dictionary<String, String>();
-            var localVarFileParams = new Dictionary<String, FileParameter>();
-
-            // to determine the Content-Type header
-            String[] localVarHttpContentTypes = new String[] {
-            };
-            String localVarHttpContentType = Configuration.ApiClient.SelectHeaderContentType(localVarHttpContentTypes);
-
-            // to determine the Accept header
-            String[] localVarHttpHeaderAccepts = new String[] {
-                "application/json"
-            };
-            String localVarHttpHeaderAccept = Configuration.ApiClient.SelectHeaderAccept(localVarHttpHeaderAccepts);
-            if (localVarHttpHeaderAccept != null)
-                localVarHeaderParams.Add("Accept", localVarHttpHeaderAccept);
-
-            // authentication (AWSAuthentication) required
-            if (!String.IsNullOrEmpty(Configuration.AWSAccessKey))
-            {
-                localVarHeaderParams["x-amz-access-token"] = Configuration.AWSAccessKey;
-            }
-
-            // make the HTTP request
-            IRestResponse localVarResponse = (IRestResponse)Configuration.ApiClient.CallApi(localVarPath,
-                Method.GET, localVarQueryParams, null, localVarHeaderParams, localVarFormParams, localVarFileParams,
-                localVarPathParams, localVarHttpContentType);
-
-            int localVarStatusCode = (int)localVarResponse.StatusCode;
-
-            if (ExceptionFactory != null)
-            {
-                Exception exception = ExceptionFactory(operation, localVarResponse);
-                if (exception != null) throw exception;
-            }
-
-            return new ApiResponse<T>(localVarStatusCode,
-                localVarResponse.Headers.ToDictionary(x => x.Name, x => string.Join(",", x.Value)),
-                (T)Configuration.ApiClient.Deserialize(localVarResponse, typeof(T)));
+            return CallSpApi<GetOrdersResponse>("GetOrders", "/orders/v0/orders", Method.GET, new Dictionary<String, String>(), localVarQueryParams, null);
         }
     }
 }
