@@ -127,14 +127,22 @@ namespace ElviZa.Tests.Forms
 		}
 
 		// Each dashboard folder of the main window's MainMenu tab (clicked in its tree) shows its tiles, none failing,
-		// each with the rows of its query: today's counts on the start page, this month's sales in the summary, the stock
+		// each with the rows of its query: today's counts on the start page, this month's sales (no other document's lines) in the summary, the stock
 		// value of a category in the distribution.
 		[Fact]
 		public void EachDashboardFolderShowsItsTilesWithTheRowsOfTheirQueries()
 		{
 			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
 			{
-				adapter.SaveEntity(new TransactionsEntity { DocumentType = (short)DocumentType.Order, CreatedDate = DateTime.Now, ItemTitle = "Vase", QuantityPurchased = 2, TransactionPrice = 15m, CurrencyBasevalue = "EUR", BuyerDBID = 4711, EnvironmentID = 1, SiteID = 77 });
+				// this month's sales in a currency of their own: an order line, an imported sale (no document type), and
+				// the lines of a credit note and a supplier order, which are no sales
+				foreach (DocumentType? type in new DocumentType?[] { DocumentType.Order, null, DocumentType.CreditNote, DocumentType.SupplierOrder })
+				{
+					var line = new TransactionsEntity { CreatedDate = DateTime.Now, ItemTitle = "Vase", QuantityPurchased = 2, TransactionPrice = type == null ? 6.25m : 15m, CurrencyBasevalue = "XDS", BuyerDBID = 4711, EnvironmentID = 1, SiteID = 77 };
+					if (type != null)
+						line.DocumentType = (short)type;
+					adapter.SaveEntity(line);
+				}
 				adapter.SaveEntity(new StockItemEntity { EnvID = 1, RefCode = "DASH-1", Title = "Vase", Stock = 4, CostPrice = 2.5m, GroupDBID = 9187, DateCreated = DateTime.Now });
 			}
 			Type itemType = ProgramType("ElviZa.Controls.Panes.DashboardItem");
@@ -154,8 +162,8 @@ namespace ElviZa.Tests.Forms
 			// the start page: today's completed sales, customers, returned orders and credit notes, each a number
 			Assert.Equal(4, tiles[AuctionFolders.StartPage].Count);
 			Assert.All(tiles[AuctionFolders.StartPage], t => Convert.ToInt32(Assert.Single(rows(t).Rows.Cast<System.Data.DataRow>())["Count"]));
-			System.Data.DataRow month = rows(tiles[AuctionFolders.Summary][0]).Rows.Cast<System.Data.DataRow>().Single(r => Convert.ToInt32(r["Year"]) == DateTime.Now.Year && Convert.ToInt32(r["Month"]) == DateTime.Now.Month && Convert.ToString(r["Currency"]).Trim() == "EUR");
-			Assert.True(Convert.ToDecimal(month["Value"]) >= 30m);
+			System.Data.DataRow month = rows(tiles[AuctionFolders.Summary][0]).Rows.Cast<System.Data.DataRow>().Single(r => Convert.ToInt32(r["Year"]) == DateTime.Now.Year && Convert.ToInt32(r["Month"]) == DateTime.Now.Month && Convert.ToString(r["Currency"]).Trim() == "XDS");
+			Assert.Equal(42.5m, Convert.ToDecimal(month["Value"]));
 			Assert.Contains(rows(tiles[AuctionFolders.Dashboard_ProfitDistribution][0]).Rows.Cast<System.Data.DataRow>(), r => Convert.ToInt32(r["Category"]) == 9187 && Convert.ToDecimal(r["Value"]) == 10m);
 		}
 

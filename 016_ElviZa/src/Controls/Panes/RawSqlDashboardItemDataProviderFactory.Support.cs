@@ -56,8 +56,9 @@ namespace ElviZa.Controls.Panes
         }
 
         /// <summary>
-        /// Sales (price times quantity) per year, month and currency; canceled sales are left out.
-        /// Both bounds are inclusive.
+        /// Sales (price times quantity) per year, month and currency; canceled sales and the lines of other
+        /// documents (credit notes, returned and supplier orders, ...) are left out: a sale's line has the type Order,
+        /// or none where it was imported. Both bounds are inclusive.
         /// </summary>
         public static RawSqlDashboardItemDataProvider CreateSalesChartPerMonthForPeriod(DateTime x_Start, DateTime x_End)
         {
@@ -66,12 +67,14 @@ namespace ElviZa.Controls.Panes
             sqlBuilder.Append(" SUM(\"TRANSACTIONPRICE\" * \"QUANTITYPURCHASED\") AS \"" + Columns.Value + "\", \"CURRENCYCODE\" AS \"" + Columns.Currency + "\"");
             sqlBuilder.Append(" FROM \"TRANSACTIONS\"");
             sqlBuilder.Append(" WHERE \"CREATEDDATE\" >= @Start AND \"CREATEDDATE\" <= @End AND \"ISCANCELED\" IS DISTINCT FROM @Canceled");
+            sqlBuilder.Append(" AND COALESCE(\"DOCUMENTTYPE\", @Sale) = @Sale");
             sqlBuilder.Append(" GROUP BY 1, 2, 4 ORDER BY 1, 2");
 
             var dp = new RawSqlDashboardItemDataProvider(sqlBuilder.ToString());
             dp.Parameters.Add(new RawSqlDashboardItemDataProviderParameter("Start", x_Start));
             dp.Parameters.Add(new RawSqlDashboardItemDataProviderParameter("End", x_End));
             dp.Parameters.Add(new RawSqlDashboardItemDataProviderParameter("Canceled", "Y"));
+            dp.Parameters.Add(new RawSqlDashboardItemDataProviderParameter("Sale", (int)DocumentType.Order));
             return dp;
         }
 
