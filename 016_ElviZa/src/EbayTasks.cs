@@ -459,11 +459,17 @@ namespace ElviZa {
         /// the task is cancelled.</param>
         private void Task_GenerateAndSendSupplierOrders(string name, object refConst, Config.Data.ScheduledTaskOptionsBase options, Config.Data.ScheduledTaskCancelObject cancelObj) {
             // The supplier orders of the stock items below their minimum stock, numbered and saved; the quantity options
-            // come with the task's reference data (none: back to the minimum stock). Each of their suppliers then gets its
-            // pending supplier orders through the connector SupplierConnectorFactory picks by the supplier's connector type
-            // (e-mail, or Bratavan's order file).
+            // come with the task's reference data (none: back to the minimum stock). Each supplier with pending supplier
+            // orders (not sent yet, those of this run and those made before, e.g. in FGenerateSupplierOrders) then gets
+            // them through the connector SupplierConnectorFactory picks by the supplier's connector type (e-mail, or
+            // Bratavan's order file).
             if (Global.EbaySessionMgr != null) {
-                DAL.HelperClasses.EntityCollection<DAL.EntityClasses.DocumentEntity> orders = Global.EbaySessionMgr.OrderMgr.GenerateSupplierOrders(true, refConst as Config.Data.SupplierOrdersGenerationOptions, true);
+                Global.EbaySessionMgr.OrderMgr.GenerateSupplierOrders(true, refConst as Config.Data.SupplierOrdersGenerationOptions, true);
+                DAL.HelperClasses.EntityCollection<DAL.EntityClasses.DocumentEntity> orders = new DAL.HelperClasses.EntityCollection<DAL.EntityClasses.DocumentEntity>();
+                using (DAL.DatabaseSpecific.DataAccessAdapter adapter = new DAL.DatabaseSpecific.DataAccessAdapter()) {
+                    adapter.FetchEntityCollection(orders, new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket(DAL.HelperClasses.DocumentFields.DocumentType == (short)Config.DocumentType.SupplierOrder
+                        & DAL.HelperClasses.DocumentFields.TransferedToSupplierDate == DBNull.Value));
+                }
                 foreach (int supplierDBID in orders.Select(o => o.BuyerDbID).Distinct()) {
                     DAL.EntityClasses.EbayuserEntity supplier = new DAL.EntityClasses.EbayuserEntity(supplierDBID);
                     bool found;

@@ -115,7 +115,7 @@ namespace ElviZa.Tests.BLL
 				return lines.ToList();
 			};
 			Assembly program = Program();
-			RunSupplierOrdersTask(1, () => ordered().Count > 0);
+			RunSupplierOrdersTask(_db.ConnectionString, 1, () => ordered().Count > 0);
 
 			// No quantity options with the task: back to the minimum stock.
 			TransactionsEntity line = Assert.Single(ordered());
@@ -224,7 +224,7 @@ namespace ElviZa.Tests.BLL
 			var lines = new EntityCollection<TransactionsEntity>();
 
 			// the second run while the first run's order is sent but not received
-			RunSupplierOrdersTask(2, () => true);
+			RunSupplierOrdersTask(_db.ConnectionString, 2, () => true);
 
 			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
 				adapter.FetchEntityCollection(lines, new RelationPredicateBucket(TransactionsFields.StockItemDBID == itemDBID & TransactionsFields.DocumentType == (short)DocumentType.SupplierOrder));
@@ -232,15 +232,15 @@ namespace ElviZa.Tests.BLL
 		}
 
 		/// <summary>
-		/// The program's task "GenerateAndSendSupplierOrders" queued x_Runs times, one after the other, in a session on the test
-		/// database; each run until x_Done and the scheduler is idle.
+		/// The program's task "GenerateAndSendSupplierOrders" queued x_Runs times, one after the other, in a session on the
+		/// database x_ConnectionString; each run until x_Done and the scheduler is idle.
 		/// </summary>
-		private void RunSupplierOrdersTask(int x_Runs, Func<bool> x_Done)
+		internal static void RunSupplierOrdersTask(string x_ConnectionString, int x_Runs, Func<bool> x_Done)
 		{
 			Assembly program = Program();
 			PropertyInfo session = program.GetType("ElviZa.Global").GetProperty("EbaySessionMgr");
 			object sessionBefore = session.GetValue(null);
-			session.SetValue(null, new EbaySessionManager(null, _db.ConnectionString, null, null));
+			session.SetValue(null, new EbaySessionManager(null, x_ConnectionString, null, null));
 			Settings.Instance.SetValue("UsingScheduler", "True");
 			dynamic tasks = Activator.CreateInstance(program.GetType("ElviZa.EbayTasks", true));
 			try

@@ -19,7 +19,8 @@ namespace ElviZa.Tests.Forms
 {
 	/// <summary>
 	/// Job 31: FGenerateSupplierOrders (program assembly, Xvfb, test DB) suggests a stock item below its minimum stock from
-	/// its supplier, and OK saves the supplier order for the quantity shown in the grid.
+	/// its supplier, and OK saves the supplier order for the quantity shown in the grid; the next run of the supplier-order
+	/// task sends it and orders the item no more.
 	/// </summary>
 	[Collection(BllTestDatabase.Collection)]
 	public class GenerateSupplierOrdersTests : IClassFixture<FirebirdDatabase>
@@ -33,7 +34,7 @@ namespace ElviZa.Tests.Forms
 			int supplierDBID, lowItemDBID, highItemDBID;
 			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
 			{
-				var supplier = new EbayuserEntity { EnvironmentID = 1, SiteID = 77, UserID = "Nails Ltd", DbUserID = 1 };
+				var supplier = new EbayuserEntity { EnvironmentID = 1, SiteID = 77, UserID = "Nails Ltd", DbUserID = 1, Email = "orders@nails.example" };
 				adapter.SaveEntity(supplier, true);
 				var low = new StockItemEntity { EnvID = 1, RefCode = "N-1", Title = "Nails", Stock = 1, MinStock = 6 };
 				var high = new StockItemEntity { EnvID = 1, RefCode = "S-1", Title = "Screws", Stock = 9, MinStock = 6 };
@@ -97,6 +98,20 @@ namespace ElviZa.Tests.Forms
 				Assert.Equal(2.5m, line.TransactionPrice);
 				Assert.Equal("NL-N-1", line.Sku);
 			}
+
+			var mails = new EntityCollection<MailOutboxEntity>();
+			Func<int> sent = () =>
+			{
+				mails.Clear();
+				using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+					adapter.FetchEntityCollection(mails, new RelationPredicateBucket(MailOutboxFields.EbayUserDBID == supplierDBID));
+				return mails.Count;
+			};
+			SupplierOrdersTests.RunSupplierOrdersTask(_db.ConnectionString, 1, () => sent() > 0);
+			Assert.Equal("orders@nails.example", Assert.Single(mails).To);
+			Assert.Contains("8 x NL-N-1", mails[0].Body);
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+				Assert.Equal(1, adapter.GetDbCount(new ElviZa.DAL.FactoryClasses.DocumentEntityFactory().CreateFields(), new RelationPredicateBucket(DocumentFields.BuyerDbID == supplierDBID & DocumentFields.DocumentType == (short)DocumentType.SupplierOrder)));
 		}
 	}
 }
