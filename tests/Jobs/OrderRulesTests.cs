@@ -143,5 +143,44 @@ namespace ElviZa.Tests.Jobs
 				Settings.Instance.SetValue(ElviZa.BLL.Misc.OrderRuleManager.RulesSettingKey, null);
 			}
 		}
+
+		// The task runs a rule giving shipping costs and adjustment amount the main line's VAT rate (the line of the
+		// largest amount, not of the highest price) and making a credit note with a copy of the order; "R-3001-1" is taken.
+		[Fact]
+		public void TheTaskGivesTheShippingCostsTheMainLinesVatAndMakesACreditNoteWithANumberedOrderCopy()
+		{
+			int envId = EbayTradingApiTestServer.NewSeller(_db.ConnectionString, "seller65", out int sellerId), orderId;
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+			{
+				var stored = new ApOrdersEntity { OrderNr = "R-3001", ShippingCost = 4m, VatPercentShippingCosts = 19, BuyerDbID = 1, DbUserID = sellerId, EnvID = envId };
+				adapter.SaveEntity(stored, true);
+				orderId = stored.ApAppId;
+				adapter.SaveEntity(new TransactionsEntity { OrderDBID = orderId, ItemTitle = "Cups", QuantityPurchased = 10, TransactionPrice = 5m, VATPercent = 7, EnvironmentID = envId, SiteID = 77 }, true);
+				adapter.SaveEntity(new TransactionsEntity { OrderDBID = orderId, ItemTitle = "Pot", QuantityPurchased = 1, TransactionPrice = 30m, VATPercent = 19, EnvironmentID = envId, SiteID = 77 }, true);
+				adapter.SaveEntity(new ApOrdersEntity { OrderNr = "R-3001-1", BuyerDbID = 1, DbUserID = sellerId, EnvID = envId }, true);
+			}
+			var filter = new global::Utils.LLBLGenFilterList();
+			filter.Add(new global::Utils.LLBLGenFilter("ApOrdersEntity", "OrderNr", LLBLGenFilterOperator.Equal, "R-3001"));
+			var rule = new ElviZa.Config.Data.OrderRuleSetting { ID = 4, Active = true, FilterList = filter, ScheduleIntervalInMinutes = 5,
+				ProcessTimeType = ElviZa.Config.Data.OrderRuleProcessTimeType.Interval, ScheduleDOW = (ElviZa.Config.Data.ScheduleDayOfWeek)127,
+				UpdateData = new OrdersMultipleEditData { UpdateVatPercentShippingCostAndAdjustmentAmountByHauptleistung = true, CreateCreditNote = true, CreateCreditNoteWithOrderCopy = true } };
+			Settings.Instance.SetValue(ElviZa.BLL.Misc.OrderRuleManager.RulesSettingKey, global::Utils.DataManipulation.SerializeHelper.ToString(new List<ElviZa.Config.Data.OrderRuleSetting> { rule }));
+			var orders = new OrderManager(null);
+			try
+			{
+				EbayTradingApiTestServer.RunTasks(_db.ConnectionString, envId, r => "", tasks => tasks.QueueTask(new List<string> { "ProcessIntervalOrderRules" }, null),
+					() => orders.GetDocumentDBID("R-3001-2") > 0);
+			}
+			finally
+			{
+				Settings.Instance.SetValue(ElviZa.BLL.Misc.OrderRuleManager.RulesSettingKey, null);
+			}
+			ApOrdersEntity order = orders.LoadOrder(orderId, true), copy = orders.LoadOrder(orders.GetDocumentDBID("R-3001-2"), true);
+			Assert.Equal(7, order.VatPercentShippingCosts);
+			Assert.Equal(7, order.VatPercentAdjustmentAmount);
+			Assert.Single(orders.GetRelatedDocumentDBIDs(orderId, DocumentsRelationType.CreditOrder));
+			Assert.Equal(new[] { "Cups", "Pot" }, copy.Transactions.Select(t => t.ItemTitle).OrderBy(t => t));
+			Assert.Equal(7, copy.VatPercentShippingCosts);
+		}
 	}
 }

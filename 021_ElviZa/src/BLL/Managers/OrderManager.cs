@@ -1330,9 +1330,16 @@ namespace ElviZa.BLL.Managers
             return null;
         }
 
+        /// <summary>
+        /// The number of a copy of the order: the original's number with the first copy number ("-1", "-2", ...) that no
+        /// document holds yet.
+        /// </summary>
         public string GetNextOrderCopyNr(string x_OriginalOrderNr)
         { 
-            return null;
+            int copyNr = 1;
+            while (GetDocumentDBID(x_OriginalOrderNr + "-" + copyNr) > 0)
+                copyNr++;
+            return x_OriginalOrderNr + "-" + copyNr;
         }
 
         public string GetLastOrderNumber()
@@ -1933,25 +1940,46 @@ namespace ElviZa.BLL.Managers
 		{
 		}
 
+        /// <summary>
+        /// The VAT rate of the document's main service: that of its line with the largest amount (price times quantity);
+        /// 0 without lines.
+        /// </summary>
         public decimal GetVatPercentHauptleistung(DocumentEntity x_Document)
         {
-            return (0);
+            TransactionsEntity mainLine = x_Document.Transactions.OrderByDescending(s => s.TransactionPrice * s.QuantityPurchased).FirstOrDefault();
+            return (decimal)(mainLine?.VATPercent ?? 0);
         }
 
         public void UpdateVatPercentAdjustmentAmounts(IEntityCollection2 x_Orders, bool x_Force)
         {
+            foreach (DocumentEntity document in x_Orders)
+                UpdateVatPercentAdjustmentAmounts(document, x_Force);
         }
 
+        /// <summary>
+        /// The adjustment amount takes the VAT rate of the main service (GetVatPercentHauptleistung) where it has none
+        /// yet, with x_Force always; the document is not saved.
+        /// </summary>
         public void UpdateVatPercentAdjustmentAmounts(DocumentEntity x_Document, bool x_Force)
         {
+            if (x_Force || x_Document.VatPercentAdjustmentAmount == 0)
+                x_Document.VatPercentAdjustmentAmount = (double)GetVatPercentHauptleistung(x_Document);
         }
 
         public void UpdateVatPercentShippingCostsWithHauptleistung(IEntityCollection2 x_Documents, bool x_Force)
         {
+            foreach (DocumentEntity document in x_Documents)
+                UpdateVatPercentShippingCostsWithHauptleistung(document, x_Force);
         }
 
+        /// <summary>
+        /// The shipping costs take the VAT rate of the main service (GetVatPercentHauptleistung) where they have none
+        /// yet, with x_Force always; the document is not saved.
+        /// </summary>
         public void UpdateVatPercentShippingCostsWithHauptleistung(DocumentEntity x_Document, bool x_Force)
         {
+            if (x_Force || x_Document.VatPercentShippingCosts == 0)
+                x_Document.VatPercentShippingCosts = (double)GetVatPercentHauptleistung(x_Document);
         }
 
         public int DecryptOrderIDForEmail(String x_EncryptedID)
