@@ -89,6 +89,7 @@ namespace ElviZa.Forms.NonMDI
 			// 
 			// btnOk
 			// 
+			this.btnOk.DialogResult = System.Windows.Forms.DialogResult.None;
 			this.btnOk.Click += new System.EventHandler(this.btnOk_Click);
 			// 
 			// FExportConfigMetaData
@@ -152,9 +153,9 @@ namespace ElviZa.Forms.NonMDI
 
 		private void btnOk_Click(object sender, System.EventArgs e)
 		{
-			// the dialog stays open while the name is empty or taken
-			if (!CheckConfigName())
-				this.DialogResult = DialogResult.None;
+			// the dialog stays open while the name is empty or taken (its OK button sets no result: under Mono that closes it at once)
+			if (CheckConfigName())
+				CloseOK();
 		}
 
 		bool CheckConfigName()

@@ -55,18 +55,15 @@ namespace ElviZa.Forms.NonMDI.Dialogs
 		{
 			FExportDialog f = new FExportDialog();
 			
-			// Only the Orders source re-initialises the format selector; it is searched among the
+			// The format selector offers the configurations of the given source; it is searched among the
 			// form's direct controls and only the first one is initialised.
-			if (x_DataSource == ExportConfig.ExportDataSource.Orders)
+			foreach (Control ctrl in f.Controls)
 			{
-				foreach (Control ctrl in f.Controls)
+				if (ctrl is ExportFormatSelector)
 				{
-					if (ctrl is ExportFormatSelector)
-					{
-						var efs = (ExportFormatSelector)ctrl;
-						efs.Init(x_DataSource);
-						break;
-					}
+					var efs = (ExportFormatSelector)ctrl;
+					efs.Init(x_DataSource);
+					break;
 				}
 			}
 
@@ -183,6 +180,8 @@ namespace ElviZa.Forms.NonMDI.Dialogs
 			this.Controls.Add(this.exportFormatSelector1);
 			this.Controls.Add(this.ultraLabel25);
 			this.Controls.Add(this.fileSelector1);
+			// OK closes the dialog itself once it has exported (a result set by the button would close it under Mono at once)
+			this.btnOK.DialogResult = System.Windows.Forms.DialogResult.None;
 			this.btnOK.Click += new System.EventHandler(this.btnOK_Click);
 			this.btnCancel.Click += new System.EventHandler(this.btnCancel_Click);
 			this.ClientSize = new System.Drawing.Size(420, 216);
