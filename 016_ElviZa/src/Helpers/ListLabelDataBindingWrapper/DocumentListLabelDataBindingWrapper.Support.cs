@@ -41,13 +41,14 @@ namespace ElviZa.Helpers.ListLabelDataBindingWrapper
 		}
 
 		/// <summary>
-		/// The document's data provider: the older schema's document tables stand nowhere in this DAL, so it holds no
-		/// master table and the filter selects nothing.
+		/// The document's data provider: the older schema's document tables stand nowhere in this DAL, so its master table
+		/// is of this DAL's documents, the orders the filter selects.
 		/// </summary>
 		internal class LLBLGenDataProvider : ElviZa.Helpers.ListLabelDataProvider.LLBLGenListLabelDataProvider
 		{
 			public LLBLGenDataProvider(RelationPredicateBucket x_Filter)
 			{
+				this.SetMasterEntity(EntityType.ApOrdersEntity, x_Filter);
 			}
 		}
 

@@ -612,6 +612,28 @@ namespace ElviZa.Helpers.ListLabelDataBindingWrapper {
         }
 
         /// <summary>
+        /// Creates the invoice PDF of an order as for a mail attachment: the invoice template printed with the order into
+        /// a file of its temporary folder, the PDF exported from it
+        /// </summary>
+        /// <param name="x_OrderDBID">the DBID of the order</param>
+        /// <returns>the bytes of the PDF (its files deleted), null without an invoice template</returns>
+        public byte[] CreateInvoicePdf(int x_OrderDBID) {
+            TemplateInfoEntry docTemplateInfo = TemplateEngine.InstallInfo.Instance.GetTemplate(TemplateType.Invoice, TemplateOutput.PrintDocument);
+            if (docTemplateInfo == null)
+                return null;
+            string tmpFilePath = Path.Combine(docTemplateInfo.TemporaryFolderPath, "Invoice_" + x_OrderDBID + "_" + Guid.NewGuid().ToString("N"));
+            this.PrepareListLabelForPrint(this.CreateDataProvider(new RelationPredicateBucket(ApOrdersFields.ApAppId == x_OrderDBID)), docTemplateInfo.PrintTemplate, TemplateOutput.File, tmpFilePath, 0);
+            this.ListLabel.Print();
+
+            /* Export PDF */
+            string exportOutPath = this.ExportPdf(tmpFilePath);
+            byte[] pdf = File.ReadAllBytes(exportOutPath);
+            File.Delete(exportOutPath);
+            File.Delete(tmpFilePath);
+            return pdf;
+        }
+
+        /// <summary>
         /// Creates email for the specified document, saves it and creates ans saves the attachment
         /// </summary>
         /// <param name="x_TempPath">path to temp output folder for the attachmebt</param>

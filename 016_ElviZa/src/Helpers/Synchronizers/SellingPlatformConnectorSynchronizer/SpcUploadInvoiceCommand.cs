@@ -45,10 +45,10 @@ namespace ElviZa.Helpers.Synchronizers.SellingPlatformConnectorSynchronizer {
             public DateTime OrderTime { get { return SynchronizerData.OrderTime; } }
             public string Email { get { return SynchronizerData.Email; } }
             /// <summary>
-            /// No PDF is produced here; the connector always receives null.
+            /// The PDF of the synchronizer data's invoice.
             /// </summary>
             public byte[] CreateInvoicePDF() {
-                return null;
+                return SynchronizerData.CreateInvoicePDF();
             }
             /// <summary>
             /// Starts false so an invoice the connector never marks counts as not sent.
