@@ -53,7 +53,7 @@ namespace ElviZa.Tests.Sync
 					adapter.SaveEntity(new TransactionsEntity { SourceType = ElviZa.DAL.TypeClasses.TransactionSourceTypeCode.Import, EnvironmentID = envId, DbUserID = sellerId, SiteID = 77, OrderDBID = order.ApAppId, ExternalOrderID = order.ExternalRefCode, TransactionID = nr, QuantityPurchased = 1 });
 					orders.Add(order);
 				}
-			var setting = new SynchronizerSetting { IsActive = true, Format = SynchronizerSettingFormatKeys.AmazonMws, ConnectorID = 1904, ApiId = "A2SELLER", Marketplace = "A1PA6795UKMFR9", DBUserID = sellerId, ApiPassword = "Atza|token" };
+			var setting = new SynchronizerSetting { DisplayText = "Amazon DE", IsActive = true, Format = SynchronizerSettingFormatKeys.AmazonMws, ConnectorID = 1904, ApiId = "A2SELLER", Marketplace = "A1PA6795UKMFR9", DBUserID = sellerId, ApiPassword = "Atza|token" };
 			string templates = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Templates"), template = Path.Combine(templates, "Invoice.lst");
 			Directory.CreateDirectory(templates);
 			File.WriteAllText(template, "");
@@ -133,7 +133,7 @@ namespace ElviZa.Tests.Sync
 			Assert.Contains("InvoiceNr=R-1\t", uploads[0]);
 			Assert.Contains("InvoiceNr=R-2\t", uploads[1]);
 			Assert.Equal((short)OrderInvoiceUpdateState.ErrorRetry1, refusedState);
-			Assert.Contains(errors, e => e.Contains("the invoice R-2 of order A-2 was not accepted"));
+			Assert.Contains(errors, e => e == "Amazon DE: the invoice R-2 of order A-2 was not accepted");
 			// The next run sends only the refused invoice; then both orders are done.
 			Assert.Contains("InvoiceNr=R-2\t", second.Single(r => r.StartsWith("PUT")));
 			Assert.Equal(new[] { (short)OrderInvoiceUpdateState.Done, (short)OrderInvoiceUpdateState.Done, (short)OrderInvoiceUpdateState.None }, new[] { state(0), state(1), state(2) });
