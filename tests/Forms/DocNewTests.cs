@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -12,6 +13,7 @@ using ElviZa.Tests.BLL;
 using ElviZa.Tests.DAL;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinTabControl;
+using Infragistics.Win.UltraWinToolbars;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using Xunit;
 
@@ -20,7 +22,7 @@ namespace ElviZa.Tests.Forms
 	/// <summary>
 	/// Job 8: the document editor of the credit note list recalculates the open document's sums through OrderManager,
 	/// creates a new document of its type (on an empty list too), stored with its buyer (the picked customer, else the new
-	/// contact of the typed address), and stores a document set shipped (its shipping date then editable) and paid with today's dates.
+	/// contact of the typed address) and the lines typed into it (shown with their total), and stores a document set shipped (its shipping date then editable) and paid with today's dates.
 	/// </summary>
 	[Collection(BllTestDatabase.Collection)]
 	public class DocNewTests : IClassFixture<FirebirdDatabase>
@@ -165,7 +167,7 @@ namespace ElviZa.Tests.Forms
 		}
 
 		[Fact]
-		public void NewOnTheEmptyOfferListMakesAnOfferStoredWithThePickedCustomerAsItsBuyer()
+		public void NewOnTheEmptyOfferListMakesAnOfferStoredWithThePickedCustomerAsItsBuyerAndTheLinesTypedIntoIt()
 		{
 			int customerDBID;
 			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
@@ -177,7 +179,9 @@ namespace ElviZa.Tests.Forms
 				adapter.SaveEntity(new TransactionsEntity { BuyerDBID = customer.ID, AddressDBID = address.ID, ItemTitle = "Lamp", QuantityPurchased = 1, TransactionPrice = 10m, EnvironmentID = 1, SiteID = 77 }, true);
 				customerDBID = customer.ID;
 			}
-			// the user picks the customer's address in the address list and presses OK
+			// the user picks the customer's address in the address list and presses OK, then types each line into the line
+			// editor and presses OK
+			var typed = new Queue<Tuple<string, int, decimal>>(new[] { Tuple.Create("Tisch", 2, 49.90m), Tuple.Create("Stuhl", 4, 19.90m) });
 			EventHandler idle = (s, e) =>
 			{
 				foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
@@ -186,6 +190,14 @@ namespace ElviZa.Tests.Forms
 						var addresses = (ListBox)DocEdit2Tests.Field(f, "_List");
 						addresses.SelectedIndex = addresses.Items.Cast<object>().ToList().FindIndex(r => r.ToString().Contains("Ahornweg 3"));
 						((Button)DocEdit2Tests.Field(f, "_Ok")).PerformClick();
+					}
+					else if (f.GetType().Name == "TransactionEditor" && f.Visible && f.DialogResult == DialogResult.None)
+					{
+						Tuple<string, int, decimal> line = typed.Dequeue();
+						((TextBox)DocEdit2Tests.Field(f, "_Title")).Text = line.Item1;
+						((NumericUpDown)DocEdit2Tests.Field(f, "_Quantity")).Value = line.Item2;
+						((NumericUpDown)DocEdit2Tests.Field(f, "_Price")).Value = line.Item3;
+						f.Controls.OfType<Button>().Single().PerformClick();
 					}
 			};
 			DocumentEntity created = null;
@@ -200,6 +212,15 @@ namespace ElviZa.Tests.Forms
 					Assert.Equal((short)DocumentType.Offer, created.DocumentType);
 					((UltraTabControl)control("ultraTabControl1")).Tabs[2].Selected = true;
 					typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(DocEdit2Tests.Field(control("addressEditor1"), "btnSelectAddress"), new object[] { EventArgs.Empty });
+					// the lines tab's tool for a new line, twice
+					((UltraTabControl)control("ultraTabControl1")).Tabs[1].Selected = true;
+					Control lines = control("transactionsListInOrder");
+					var tb = (UltraToolbarsManager)lines.GetType().GetField("tb", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(lines);
+					var click = (Delegate)typeof(UltraToolbarsManager).GetField("ToolClick", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(tb);
+					click.DynamicInvoke(tb, new ToolClickEventArgs(tb.Tools["btnCreateEmptyReceivable"], null));
+					click.DynamicInvoke(tb, new ToolClickEventArgs(tb.Tools["btnCreateEmptyReceivable"], null));
+					Assert.Equal(new[] { "Tisch", "Stuhl" }, ((UltraGrid)DocEdit2Tests.Field(lines, "ug")).Rows.Cast<UltraGridRow>().Select(r => (string)r.Cells["ItemTitle"].Value));
+					Assert.Equal((179.40m).ToString("N2"), control("txtTotalAmount").Text);
 					ClickSave(list);
 				});
 			}
@@ -213,6 +234,10 @@ namespace ElviZa.Tests.Forms
 				Assert.Equal((short)DocumentType.Offer, stored.DocumentType);
 				Assert.Equal(customerDBID, stored.BuyerDbID);
 				Assert.Equal("Ahornweg 3", adapter.FetchNewEntity<AddressEntity>(new RelationPredicateBucket(AddressFields.ID == stored.BillingAddressDBID)).Street1);
+				var lines = new EntityCollection<TransactionsEntity>();
+				adapter.FetchEntityCollection(lines, new RelationPredicateBucket(TransactionsFields.OrderDBID == created.ApAppId));
+				Assert.Equal(new[] { "Stuhl 4 19.90", "Tisch 2 49.90" }, lines.Select(t => t.ItemTitle + " " + t.QuantityPurchased + " " + t.TransactionPrice.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture)).OrderBy(t => t));
+				Assert.All(lines, t => Assert.Equal((short)DocumentType.Offer, t.DocumentType));
 			}
 		}
 

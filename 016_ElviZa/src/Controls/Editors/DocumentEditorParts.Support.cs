@@ -474,7 +474,7 @@ namespace ElviZa.Controls.Lists
         }
     }
 
-    /// <summary>Edits a document line (title, quantity, gross unit price); Init with no line builds a new one.</summary>
+    /// <summary>Edits a document line (title, quantity, gross unit price); Init with no line builds a new one, the session's seller's in its environment and marketplace.</summary>
     public class TransactionEditor : Form
     {
         private readonly TextBox _Title = new TextBox { Dock = DockStyle.Top };
@@ -501,7 +501,8 @@ namespace ElviZa.Controls.Lists
 
         public void Init(TransactionEditMode x_EditMode, TransactionsEntity x_Transaction, bool x_New = false)
         {
-            this.Transaction = x_Transaction ?? new TransactionsEntity();
+            this.Transaction = x_Transaction ?? new TransactionsEntity { DbUserID = ElviZa.Web.GlobalApp.SessionManager.ActiveDBUserID, EnvironmentID = ElviZa.Web.GlobalApp.SessionManager.EnvId,
+                SiteID = ElviZa.BLL.Managers.MarketplaceUtils.GetActiveMarketplace(ElviZa.Web.GlobalApp.SessionManager) };
             _Title.Text = this.Transaction.ItemTitle;
             _Quantity.Value = Math.Max(0, this.Transaction.QuantityPurchased);
             _Price.Value = this.Transaction.TransactionPrice;

@@ -276,17 +276,22 @@ namespace ElviZa.Controls.Lists {
                 case "btnCreateEmptyReceivable":
                 {
                     // Build new transaction from scratch
+                    TransactionsEntity traNew;
                     using (TransactionEditor transactionEditor = new TransactionEditor()) {
-                        // The editor builds the new transaction itself. This control adds nothing
-                        // to _Transactions, and no TransactionModified event is raised here, only
-                        // a local save and a reload.
+                        // The editor builds the new transaction itself; after OK it is added to
+                        // _Transactions like a template's copy.
                         transactionEditor.Init(TransactionEditMode.NoMatchingItemEditMode, null, true);
                         if (transactionEditor.ShowDialog() != DialogResult.OK) {
                             return;
                         }
+                        traNew = transactionEditor.Transaction;
                     }
 
+                    traNew.DocumentType = (short) _GuiBehaviour.DocumentType;
+                    _Transactions.Add(traNew);
+
                     _GuiBehaviour.DoLocalSaving();
+                    OnTransactionModified(new TransactionModifiedEventArgs(traNew));
 
                     RefreshData();
                 }
