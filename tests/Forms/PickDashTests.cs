@@ -167,6 +167,45 @@ namespace ElviZa.Tests.Forms
 			Assert.Contains(rows(tiles[AuctionFolders.Dashboard_ProfitDistribution][0]).Rows.Cast<System.Data.DataRow>(), r => Convert.ToInt32(r["Category"]) == 9187 && Convert.ToDecimal(r["Value"]) == 10m);
 		}
 
+		// The customer proportion folder's tile of sales to new and existing customers counts sales lines only: a buyer whose
+		// only earlier line is a credit note's is new; the lines of returned orders, credit notes and supplier orders are no sales.
+		[Fact]
+		public void TheCustomerProportionTileCountsTheSalesLinesOfNewAndExistingBuyersOnly()
+		{
+			Type itemType = ProgramType("ElviZa.Controls.Panes.DashboardItem");
+			using (var main = (Form)Activator.CreateInstance(itemType.Assembly.GetType("ElviZa.Forms.FMdiMain"), true))
+			{
+				// the sales lines the tile counts for new (0) and existing (1) buyers
+				Func<int[]> counts = () =>
+				{
+					Form overview = ElviZa.Tests.App.MainWindowFolderTests.Click(main, "MainMenu", "tvDashboard", AuctionFolders.Dashboard_ProfitCustomerProportion.ToString());
+					var table = (System.Data.DataTable)((UltraGrid)itemType.GetField("ug", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Descendants(overview).First(c => c.GetType() == itemType))).DataSource;
+					return new[] { 0, 1 }.Select(existing => table == null ? 0 : table.Rows.Cast<System.Data.DataRow>().Where(r => Convert.ToInt32(r["ExistingCustomer"]) == existing).Sum(r => Convert.ToInt32(r["Count"]))).ToArray();
+				};
+				int[] before = counts();
+				using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+				{
+					// buyer 86101 had a credit note last year, buyer 86102 a sale; this month each buys twice (86102 once imported),
+					// and 86102 returns an order and gets a credit note; a supplier order has no buyer
+					var lines = new[] { Tuple.Create(86101, (DocumentType?)DocumentType.CreditNote, -400), Tuple.Create(86102, (DocumentType?)DocumentType.Order, -400),
+						Tuple.Create(86101, (DocumentType?)DocumentType.Order, 0), Tuple.Create(86101, (DocumentType?)DocumentType.Order, 0), Tuple.Create(86102, (DocumentType?)DocumentType.Order, 0),
+						Tuple.Create(86102, (DocumentType?)null, 0), Tuple.Create(86102, (DocumentType?)DocumentType.ReturnedOrder, 0), Tuple.Create(86102, (DocumentType?)DocumentType.CreditNote, 0),
+						Tuple.Create(0, (DocumentType?)DocumentType.SupplierOrder, 0) };
+					foreach (Tuple<int, DocumentType?, int> l in lines)
+					{
+						var line = new TransactionsEntity { CreatedDate = DateTime.Now.AddDays(l.Item3), ItemTitle = "Stuhl", QuantityPurchased = 1, TransactionPrice = 19.9m, EnvironmentID = 1, SiteID = 77 };
+						if (l.Item1 != 0)
+							line.BuyerDBID = l.Item1;
+						if (l.Item2 != null)
+							line.DocumentType = (short)l.Item2;
+						adapter.SaveEntity(line);
+					}
+				}
+				int[] after = counts();
+				Assert.Equal(new[] { 2, 2 }, after.Zip(before, (a, b) => a - b));
+			}
+		}
+
 		[Fact]
 		public void TheStopSchedulerDialogListsTheQueueAndOnOkPausesTheSchedulerAndEmptiesItsQueue()
 		{

@@ -79,19 +79,21 @@ namespace ElviZa.Controls.Panes
         }
 
         /// <summary>
-        /// Sales since x_Start, counted apart for buyers who bought before x_Start (ExistingCustomer 1)
-        /// and for those who did not (0).
+        /// Sales lines since x_Start, counted apart for buyers who bought before x_Start (ExistingCustomer 1)
+        /// and for those who did not (0); as in CreateSalesChartPerMonthForPeriod, a sale's line has the type
+        /// Order, or none where it was imported.
         /// </summary>
         public static RawSqlDashboardItemDataProvider CreateOrdersNewOrExistingCustomersFromDate(DateTime x_Start)
         {
             var sqlBuilder = new StringBuilder();
             sqlBuilder.Append("SELECT \"" + Columns.ExistingCustomer + "\", COUNT(*) AS \"" + Columns.Count + "\" FROM");
-            sqlBuilder.Append(" (SELECT CASE WHEN EXISTS (SELECT 1 FROM \"TRANSACTIONS\" \"Earlier\" WHERE \"Earlier\".\"BUYERDBID\" = \"TRANSACTIONS\".\"BUYERDBID\" AND \"Earlier\".\"CREATEDDATE\" < @Start) THEN 1 ELSE 0 END AS \"" + Columns.ExistingCustomer + "\"");
-            sqlBuilder.Append(" FROM \"TRANSACTIONS\" WHERE \"TRANSACTIONS\".\"CREATEDDATE\" >= @Start) \"Sales\"");
+            sqlBuilder.Append(" (SELECT CASE WHEN EXISTS (SELECT 1 FROM \"TRANSACTIONS\" \"Earlier\" WHERE \"Earlier\".\"BUYERDBID\" = \"TRANSACTIONS\".\"BUYERDBID\" AND \"Earlier\".\"CREATEDDATE\" < @Start AND COALESCE(\"Earlier\".\"DOCUMENTTYPE\", @Sale) = @Sale) THEN 1 ELSE 0 END AS \"" + Columns.ExistingCustomer + "\"");
+            sqlBuilder.Append(" FROM \"TRANSACTIONS\" WHERE \"TRANSACTIONS\".\"CREATEDDATE\" >= @Start AND COALESCE(\"TRANSACTIONS\".\"DOCUMENTTYPE\", @Sale) = @Sale) \"Sales\"");
             sqlBuilder.Append(" GROUP BY \"" + Columns.ExistingCustomer + "\"");
 
             var dp = new RawSqlDashboardItemDataProvider(sqlBuilder.ToString());
             dp.Parameters.Add(new RawSqlDashboardItemDataProviderParameter("Start", x_Start));
+            dp.Parameters.Add(new RawSqlDashboardItemDataProviderParameter("Sale", (int)DocumentType.Order));
             return dp;
         }
 
