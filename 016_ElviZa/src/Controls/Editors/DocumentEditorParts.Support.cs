@@ -501,8 +501,8 @@ namespace ElviZa.Controls.Lists
 
         public void Init(TransactionEditMode x_EditMode, TransactionsEntity x_Transaction, bool x_New = false)
         {
-            this.Transaction = x_Transaction ?? new TransactionsEntity { DbUserID = ElviZa.Web.GlobalApp.SessionManager.ActiveDBUserID, EnvironmentID = ElviZa.Web.GlobalApp.SessionManager.EnvId,
-                SiteID = ElviZa.BLL.Managers.MarketplaceUtils.GetActiveMarketplace(ElviZa.Web.GlobalApp.SessionManager) };
+            ElviZa.BLL.Managers.EbaySessionManager session = ElviZa.Web.GlobalApp.SessionManager;
+            this.Transaction = x_Transaction ?? new TransactionsEntity { DbUserID = session.ActiveDBUserID, EnvironmentID = session.EnvId, SiteID = ElviZa.BLL.Managers.MarketplaceUtils.GetActiveMarketplace(session) };
             _Title.Text = this.Transaction.ItemTitle;
             _Quantity.Value = Math.Max(0, this.Transaction.QuantityPurchased);
             _Price.Value = this.Transaction.TransactionPrice;
