@@ -859,6 +859,8 @@ namespace Infragistics.Win.UltraWinGrid
 		internal IList List;
 		IBindingList _Notifying;
 		bool _Binding, _LayoutPending;
+		/// <summary>From the view's mouse down to its cell mouse down: an edit begun there is begun by the click itself.</summary>
+		bool _ClickBeginsEdit;
 		int _LastActiveRow = -1;
 
 		public UltraGrid()
@@ -891,7 +893,8 @@ namespace Infragistics.Win.UltraWinGrid
 			View.CellBeginEdit += (s, e) =>
 			{
 				var c = CellAt(e.RowIndex, e.ColumnIndex);
-				if (c == null || Activation(c) != UltraWinGrid.Activation.AllowEdit || EffectiveOverride(o => o.AllowUpdate) == DefaultableBoolean.False) { e.Cancel = true; return; }
+				// A click edits only where the layout's cell click action edits (EditOnEnter); elsewhere typing or F2 does.
+				if (c == null || (_ClickBeginsEdit && View.EditMode != DataGridViewEditMode.EditOnEnter) || Activation(c) != UltraWinGrid.Activation.AllowEdit || EffectiveOverride(o => o.AllowUpdate) == DefaultableBoolean.False) { e.Cancel = true; return; }
 				BeforeEnterEditMode?.Invoke(this, e);
 			};
 			View.CellValidating += (s, e) =>
@@ -941,8 +944,9 @@ namespace Infragistics.Win.UltraWinGrid
 			View.KeyPress += (s, e) => OnKeyPress(e);
 			View.MouseClick += (s, e) => OnMouseClick(e);
 			View.MouseDoubleClick += (s, e) => OnMouseDoubleClick(e);
-			View.MouseDown += (s, e) => { IsMouseDown = true; OnMouseDown(e); };
-			View.MouseUp += (s, e) => { IsMouseDown = false; OnMouseUp(e); };
+			View.MouseDown += (s, e) => { IsMouseDown = _ClickBeginsEdit = true; OnMouseDown(e); };
+			View.CellMouseDown += (s, e) => _ClickBeginsEdit = false;
+			View.MouseUp += (s, e) => { IsMouseDown = _ClickBeginsEdit = false; OnMouseUp(e); };
 			View.MouseMove += (s, e) => { EnterElementAt(e.Location); OnMouseMove(e); };
 			View.DoubleClick += (s, e) => OnDoubleClick(e);
 			View.Click += (s, e) => OnClick(e);

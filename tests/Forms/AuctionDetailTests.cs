@@ -1,5 +1,8 @@
+using System.Diagnostics;
+using System.Drawing;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using ElviZa.BLL.Managers;
 using ElviZa.DAL.DatabaseSpecific;
@@ -65,6 +68,19 @@ namespace ElviZa.Tests.Forms
 			return x_Grid.Rows.Cast<UltraGridRow>().SingleOrDefault(r => (int)r.Cells["ID"].Value == x_ItemDBID);
 		}
 
+		/// <summary>Double-clicks the middle of the view's current cell through the X server (xdotool), as a user's mouse does.</summary>
+		private static void DoubleClickCurrentCell(DataGridView x_View)
+		{
+			Application.DoEvents();
+			Rectangle cell = x_View.GetCellDisplayRectangle(x_View.CurrentCell.ColumnIndex, x_View.CurrentCell.RowIndex, false);
+			Point at = x_View.PointToScreen(new Point(cell.X + cell.Width / 2, cell.Y + cell.Height / 2));
+			using (Process xdotool = Process.Start(new ProcessStartInfo("xdotool", $"mousemove {at.X} {at.Y} click --repeat 2 --delay 80 1") { UseShellExecute = false }))
+				while (!xdotool.WaitForExit(10))
+					Application.DoEvents();
+			for (int i = 0; i < 50; i++, Thread.Sleep(10))
+				Application.DoEvents();
+		}
+
 		[Fact]
 		public void ARefreshedRowShowsTheStoredChangeAndANewListingOnlyWhenAsked()
 		{
@@ -99,12 +115,15 @@ namespace ElviZa.Tests.Forms
 
 			AuctionListTests.RunOnSelected(AuctionListTests.Program(), session, list =>
 			{
-				UltraGridRow row = Row(Grid(list), itemId);
-				list.GetType().GetMethod("ugLeft_DoubleClickCell", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(list, new object[] { Grid(list), new DoubleClickCellEventArgs(row.Cells["Title"]) });
+				// The active row, double-clicked on its current cell with the X server's mouse.
+				list.MdiParent.Show();
+				Row(Grid(list), itemId).Activate();
+				DoubleClickCurrentCell(Grid(list).Controls.OfType<DataGridView>().Single());
 				Form editor = Assert.Single(Application.OpenForms.Cast<Form>().Where(f => f.GetType().FullName == "ElviZa.Forms.FNewItem"));
 				try
 				{
 					Assert.Equal("Messingleuchter", ((Control)editor.GetType().GetField("txtTitle", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(editor)).Text);
+					Assert.False(Grid(list).Controls.OfType<DataGridView>().Single().IsCurrentCellInEditMode);
 				}
 				finally
 				{
