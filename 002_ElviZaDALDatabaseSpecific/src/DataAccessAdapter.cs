@@ -277,9 +277,8 @@ namespace ElviZa.DAL.DatabaseSpecific
 			// Every adapter supplies its own TypeDefaultValue, so unset non-nullable fields read
 			// back as the values from GetDefaultValue.
 			this.TypeDefaultValueSupplier = new TypeDefaultValue();
-			// A value of -1 is passed through as the command timeout; what it means is left to the
-			// base class and provider.
-			this.CommandTimeOut = -1;
+			// The provider's own default command timeout is passed through as the command timeout.
+			this.CommandTimeOut = new OleDbCommand().CommandTimeout;
 		}
 
 
