@@ -647,8 +647,8 @@ namespace jallaTia.Net.Mail
 					name = WordCodec.EncodeLine(name, MimeEncoding.QuotedPrintable, charset, 45, true, "\t");
 
 					// Quoting is needed when the encoded words still contain characters outside
-					// dot-atom text.
-					if(CharacterSets.HasInvalidChars(name, CharacterSets.DotAtomText))
+					// dot-atom text and the whitespace between words.
+					if(CharacterSets.HasInvalidChars(name, CharacterSets.DotAtomText + " \t\r\n"))
 					{
 						name = "\"" + CharacterSets.MakeQuotedPair(name, "\"\\") + "\""; 
 					}

@@ -122,6 +122,22 @@ namespace ElviZa.Tests.Mail
 		}
 
 		[Fact]
+		public void LongNonAsciiRecipientNameIsSentAsEncodedWordsOutsideQuotes()
+		{
+			string name = "Jürgen Müller-Lüdenscheidt Großhandel für Bürobedarf";
+			MailMessage message = NewMessage("name", "body");
+			message.To.Clear();
+			message.To.Add(name, User + "@localhost");
+
+			// RFC 2047: mail programs leave encoded words inside a quoted string undecoded
+			byte[] mime = message.GetBinaryMime(true);
+			Assert.DoesNotContain("\"=?", Encoding.ASCII.GetString(mime));
+			MailMessage parsed = new MailMessage();
+			parsed.SetBinaryMime(mime);
+			Assert.Equal(name, parsed.To[0].Name);
+		}
+
+		[Fact]
 		public void SslAndDirectSendStayBehindTheLicenceCheck()
 		{
 			Assert.Throws<LicenseException>(() => new SMTP("127.0.0.1", 465, "", "", ConnectionSecurity.SslSocket));
