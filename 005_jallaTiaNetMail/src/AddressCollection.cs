@@ -406,6 +406,7 @@ namespace jallaTia.Net.Mail
 			}
 			catch(System.Exception ex){
 				devMailLogger.WriteToLog("ERROR: {0}", ex);
+				throw;
 			}
 			return this;
 		}
