@@ -450,8 +450,12 @@ namespace jallaTia.Net.Mail {
 		/// </summary>
 		public void LoadFromFile(string fileName) {
             FileStream fs=new FileStream(fileName,System.IO.FileMode.Open,System.IO.FileAccess.Read);
-			LoadFromStream(fs);
-			fs.Close();
+			try {
+				LoadFromStream(fs);
+			}
+			finally {
+				fs.Close();
+			}
             // This must follow LoadFromStream, which resets the content type. The type taken from
             // the extension is then used to choose the encoding.
             m_innerPart.m_contentType=MimeInfo.GetMimeType(Path.GetExtension(fileName));
