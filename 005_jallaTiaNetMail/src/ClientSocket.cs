@@ -25,7 +25,7 @@ namespace jallaTia.Net.Mail
 		private StreamWriter		m_writer=null;
 		internal SslStream			m_sslStream=null;
 		internal ConnectionSecurity m_connectionSecurity = ConnectionSecurity.None;
-		internal bool				m_verifyServerCertificate = false;
+		internal bool				m_verifyServerCertificate = true;
         internal Certificate[]      m_clientCertificates = null;
 		internal CertificateStore	m_trustedRootStore = null;
 		internal SslProtocolType	m_sslProtocolType = SslProtocolType.Sslv3 | SslProtocolType.Tls;
