@@ -33,6 +33,14 @@ namespace jallaTia.Net.Mail.Codecs
 		{
 		}
 
+		private static byte[] ComputeHash(byte[] data)
+		{
+			lock (m_md5CSP)
+			{
+				return m_md5CSP.ComputeHash(data);
+			}
+		}
+
 		/// <summary>
 		/// Calculates MD5 hash
 		/// </summary>
@@ -42,7 +50,7 @@ namespace jallaTia.Net.Mail.Codecs
 		{
 			// This uses the system default code page, unlike the digest methods, which use Latin-1
 			// or UTF-8.
-			return HexEncode(m_md5CSP.ComputeHash(System.Text.Encoding.Default.GetBytes(message)));
+			return HexEncode(ComputeHash(System.Text.Encoding.Default.GetBytes(message)));
 		}
 
         /// <summary>
@@ -66,12 +74,12 @@ namespace jallaTia.Net.Mail.Codecs
             byte[] a1_b = ComputeMD5DigestA1(username, realm, password, nonce, cnonce, authzid, charset);
             // Per the digest's HEX(H(A1)) term, A1 is hashed and then written as 32 lowercase hex
             // characters.
-            string ha1 = HexEncode(m_md5CSP.ComputeHash(a1_b));
+            string ha1 = HexEncode(ComputeHash(a1_b));
 
             /* A2       = "AUTHENTICATE:" digest-uri-value [ ":" "00000000000000000000000000000000" ] */
 
             byte[] a2_b = ComputeMD5DigestA2(qop, digesturi, charset);
-            string ha2 = HexEncode(m_md5CSP.ComputeHash(a2_b));
+            string ha2 = HexEncode(ComputeHash(a2_b));
 
             /* HEX(H(HEX(H(A1)) ":" nonce-value ":" nc-value ":" cnonce-value ":" response-qop-value ":" HEX(H(A2)))) */
 
@@ -81,7 +89,7 @@ namespace jallaTia.Net.Mail.Codecs
             // including null, selects ISO-8859-1.
             Encoding enc = (charset == "utf-8" ? Encoding.UTF8 : m_iso8859_1);
 
-            return HexEncode(m_md5CSP.ComputeHash(enc.GetBytes(response)));
+            return HexEncode(ComputeHash(enc.GetBytes(response)));
         }
 
 		/// <summary>
@@ -107,7 +115,7 @@ namespace jallaTia.Net.Mail.Codecs
 			byte[] a_d = ConcatBytes(ac, token_b1, realm_b, token_b2, acpasswd);
 			// The raw 16-byte hash goes into A1, not its hex form. Using the hex form would
 			// produce a different response.
-			byte[] la_d = m_md5CSP.ComputeHash(a_d);
+			byte[] la_d = ComputeHash(a_d);
 
 			// The ":authzid" part is appended only when authzid is not null. An empty string still
 			// adds a trailing ":".

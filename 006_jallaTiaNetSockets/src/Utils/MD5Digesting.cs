@@ -85,7 +85,7 @@ namespace jallaTia.Net.Sockets.Utils
 		{
 			// Encoding.Default is the machine's ANSI code page, so the hash of non-ASCII text
 			// depends on the system. The digest helpers below use iso-8859-1 or UTF-8 instead.
-			return MD5Digesting.HexEncode(m_md5CSP.ComputeHash(Encoding.Default.GetBytes(message)));
+			return MD5Digesting.HexEncode(ComputeHash(Encoding.Default.GetBytes(message)));
 		}
 
 		/// <summary>
@@ -108,9 +108,9 @@ namespace jallaTia.Net.Sockets.Utils
 		public static string ComputeMD5DigestResponse(string username,string realm,string password,string nonce,string cnonce,int ncvalue,string authzid,string qop,string digesturi,string charset)
 		{
 			byte[] a1 = MD5Digesting.ComputeMD5DigestA1(username,realm,password,nonce,cnonce,authzid,charset);
-			string ha1 = MD5Digesting.HexEncode(m_md5CSP.ComputeHash(a1));
+			string ha1 = MD5Digesting.HexEncode(ComputeHash(a1));
 			byte[] a2 = MD5Digesting.ComputeMD5DigestA2(qop,digesturi,charset);
-			string ha2 = MD5Digesting.HexEncode(m_md5CSP.ComputeHash(a2));
+			string ha2 = MD5Digesting.HexEncode(ComputeHash(a2));
 
 			// Response is hex(MD5(HA1:nonce:nc:cnonce:qop:HA2)). HA1 and HA2 are each 32 lowercase
 			// hex characters, and nc is written as eight lowercase hex digits, so 1 becomes
@@ -118,7 +118,7 @@ namespace jallaTia.Net.Sockets.Utils
 			string val           = String.Format("{0}:{1}:{2:x8}:{3}:{4}:{5}",
 				ha1,nonce,ncvalue,cnonce,qop,ha2);
 			Encoding enc = (charset == "utf-8" ? Encoding.UTF8 : m_iso8859_1);
-			return MD5Digesting.HexEncode(m_md5CSP.ComputeHash(enc.GetBytes(val)));
+			return MD5Digesting.HexEncode(ComputeHash(enc.GetBytes(val)));
 		}
 
 		/// <summary>
@@ -142,7 +142,7 @@ namespace jallaTia.Net.Sockets.Utils
 			// 0x3a is the colon, so the inner hash covers username:realm:password. Its 16 raw
 			// bytes, not their hex form, begin A1.
 			byte[] user_realm_pw = MD5Digesting.ConcatBytes(user,new byte[]{0x3a},rlm,new byte[]{0x3a},pass);
-			byte[] hash = m_md5CSP.ComputeHash(user_realm_pw);
+			byte[] hash = ComputeHash(user_realm_pw);
 			// authzid is appended only when it is not null. An empty string still adds a trailing
 			// colon.
 			if(authzid == null){
@@ -348,6 +348,13 @@ namespace jallaTia.Net.Sockets.Utils
 		}
 
 		static MD5 m_md5CSP = new MD5CryptoServiceProvider();
+		// The shared instance is not thread-safe, so hashes are computed one at a time.
+		private static byte[] ComputeHash(byte[] data)
+		{
+			lock(m_md5CSP){
+				return m_md5CSP.ComputeHash(data);
+			}
+		}
 		/// <summary>
 		/// iso-8859-1 maps each character from 0 to 255 to exactly one byte, so the encoded length
 		/// equals the string length.
