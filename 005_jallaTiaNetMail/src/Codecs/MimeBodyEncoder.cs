@@ -48,6 +48,9 @@ namespace jallaTia.Net.Mail.Codecs
 							// Each line is decoded separately. A line that fails is logged and
 							// skipped, and decoding goes on with the next line.
 							line = Encoding.ASCII.GetBytes(srReader.ReadLine());
+							if(line.Length > dec64.Length){
+								dec64 = new byte[line.Length];
+							}
 							if(line.Length > 0){							
 								read = transform.TransformBlock(line,0,line.Length,dec64,0);
 								dest.Write(dec64,0,read);
@@ -80,7 +83,7 @@ namespace jallaTia.Net.Mail.Codecs
 					while(srReader.Peek() > -1){
 						string uuEncodedLine = srReader.ReadLine().Trim();
 						// skip 'begin ###' and 'end' tokens
-						if(!uuEncodedLine.StartsWith("begin 6")){
+						if(!uuEncodedLine.StartsWith("begin ")){
 							if(uuEncodedLine.StartsWith("end")){ 
 								break;
 							}
