@@ -153,7 +153,6 @@ namespace jallaTia.Net.Mail.Codecs
 				htmlClosingTags.Add("flushleft",10);
 				htmlClosingTags.Add("flushright",11);
 				htmlClosingTags.Add("flushboth",12);
-				m_CloseTable = htmlClosingTags;
 
 				if(m_OpenTable == null){
 					Hashtable htmlOpeningTags = new Hashtable(28,0.5f);
@@ -174,6 +173,8 @@ namespace jallaTia.Net.Mail.Codecs
 					htmlOpeningTags.Add("flushboth",13);
 					m_OpenTable = htmlOpeningTags;
 				}
+				System.Threading.Thread.MemoryBarrier();
+				m_CloseTable = htmlClosingTags;
 			}
 
 			switch (command.m_token.Type)
