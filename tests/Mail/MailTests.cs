@@ -138,6 +138,14 @@ namespace ElviZa.Tests.Mail
 		}
 
 		[Fact]
+		public void RtfBodyToTextKeepsTheTextAfterGeneratorAndPictureGroupsAndEscapedBraces()
+		{
+			Assert.Equal("Hello {world}\r\nThank you", new jallaTia.Net.Mail.Codecs.RtfCodec().ToText(
+				@"{\rtf1{\*\generator Riched20;}Hello \{world\}{\pict\pngblip{\*\blipuid 1a2b}89504e47}\par Thank"
+				+ @"{\*\shppict{\pict\pngblip{\*\blipuid 3c4d}89504e47}} you}"));
+		}
+
+		[Fact]
 		public void SslAndDirectSendStayBehindTheLicenceCheck()
 		{
 			Assert.Throws<LicenseException>(() => new SMTP("127.0.0.1", 465, "", "", ConnectionSecurity.SslSocket));

@@ -295,11 +295,24 @@ namespace jallaTia.Net.Mail.Codecs
 						handleCommand(command.ToString());
 						return;
 					case '\\': 
+						if( command.Length == 1 )
+						{
+							m_writer.Write( nch );
+							return;
+						}
+						int pos = m_rtfReader.Pos;
 						handleCommand(command.ToString());
+						if( m_rtfReader.Pos != pos ) //the command read its whole group
+							return;
 						readCommand(nch);
 						return;
 					case '{': //command was enclosed in {}
 					case '}': 
+						if( command.Length == 1 )
+						{
+							m_writer.Write( nch );
+							return;
+						}
 						m_rtfReader.UnGet();
 						handleCommand(command.ToString());
 						return;
@@ -642,6 +655,7 @@ namespace jallaTia.Net.Mail.Codecs
 							for( imageIndex = 0 ; imageIndex < imageString.ToString().Length ; imageIndex += 2 )
 								image[imageIndex / 2] = Byte.Parse( imageData.Substring( imageIndex, /* length: */ 2 ), NumberStyles.HexNumber );
 
+							m_rtfReader.UnGet();
 							return image;
 						}
 						break;
@@ -735,7 +749,11 @@ namespace jallaTia.Net.Mail.Codecs
 				fsindex = command.IndexOf( @"\", index );
 
 				if( fsindex <= 0 )
-					fsindex = command.Length - 1;
+				{
+					fsindex = index;
+					while( fsindex < command.Length && Char.IsDigit( command[fsindex] ) )
+						fsindex++;
+				}
 
 				fsString = command.Substring( index, fsindex - index );
 
@@ -927,7 +945,7 @@ namespace jallaTia.Net.Mail.Codecs
 					charset = charset.Substring( 0,charset.IndexOf( " " ) );
 					((RtfFont) m_fontTable[m_fontNum]).Name = name.Replace( ";", "" ).Trim();
 
-					if( m_fontNum == 0 )
+					if( m_html && m_fontNum == 0 )
 						m_writer.Write( "<font face=\"" + htmlEncode( ((RtfFont)m_fontTable[m_fontNum]).Name ) + "\">" );
 
 				}
@@ -996,6 +1014,7 @@ namespace jallaTia.Net.Mail.Codecs
 							m_rtfReader.UnGet();
 
 						readPicture();
+						return;
 					}
 
 					if( fifteenCharString == "pngblip" )
@@ -1004,6 +1023,7 @@ namespace jallaTia.Net.Mail.Codecs
 							m_rtfReader.UnGet();
 
 						readPicture();
+						return;
 					}
 				}
 
