@@ -419,9 +419,10 @@ namespace jallaTia.Net.Mail.DSN
 
 				// validate position of the third part
 				if ((m_originalMessagePart == null) ||
-					(m_originalMessagePart.lowContentType.IndexOf("message/rfc822") < 0) ||
+					(m_originalMessagePart.lowContentType.IndexOf("message/rfc822") < 0) &&
 					(m_originalMessagePart.lowContentType.IndexOf("text/rfc822-headers") < 0))
 				{
+					m_originalMessagePart = null;
 					foreach (MailPart msgPart in m_envelopeMessage.m_subParts)
 					{
 						if (msgPart.lowContentType.IndexOf("message/rfc822") >= 0)
