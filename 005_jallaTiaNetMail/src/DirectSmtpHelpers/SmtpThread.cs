@@ -142,6 +142,8 @@ namespace jallaTia.Net.Mail.DirectSmtpHelpers
 					}
 				}
 
+				// No server completed the send, so recipient status from a failed session is not used.
+				m_recipientStatusValid = false;
 				return false;
 			}
 			finally
@@ -213,7 +215,7 @@ namespace jallaTia.Net.Mail.DirectSmtpHelpers
 		internal void SmtpRecipientStatusEvent(object sender, SMTPRecipientStatusEventArgs e)
 		{
 			// Any status event means the server has given a verdict per recipient, so the finally
-			// block in Send uses its accepted and refused lists.
+			// block in Send uses its accepted and refused lists if the send completes.
 			m_recipientStatusValid = true;
 		}
 		internal void SmtpConnectEvent(object sender, EventArgs e)
