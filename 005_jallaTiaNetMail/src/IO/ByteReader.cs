@@ -95,6 +95,7 @@ namespace jallaTia.Net.Mail.IO
                     }
                     else
                     {
+                        GetNext();
                         UnGet();
                         UnGet();
                     }
