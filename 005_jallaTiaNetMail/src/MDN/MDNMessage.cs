@@ -494,8 +494,9 @@ namespace jallaTia.Net.Mail.MDN
           }
         }
 
-        if(m_originalMessagePart == null || m_originalMessagePart.lowContentType.IndexOf("message/rfc822") < 0 || m_originalMessagePart.lowContentType.IndexOf("text/rfc822-headers") < 0 ) 
+        if(m_originalMessagePart == null || (m_originalMessagePart.lowContentType.IndexOf("message/rfc822") < 0 && m_originalMessagePart.lowContentType.IndexOf("text/rfc822-headers") < 0) ) 
         {
+          m_originalMessagePart = null;
           // The first part that is either a full message or a headers-only message wins, so their
           // order in the envelope decides which is used.
           foreach(MailPart mp in m_envelopeMessage.m_subParts) 
