@@ -182,7 +182,9 @@ namespace jallaTia.Net.Mail
     /// <returns>The position where the appended mailpart is placed in the collection.</returns>
     public int Add(MailPart mailPart)
     {
-      // Single adds do not set the modified flag, unlike the range methods below.
+      // Single adds set the modified flag, like the range methods below.
+      m_modified = true;
+
       return InnerList.Add(mailPart);
     }
 
@@ -211,7 +213,9 @@ namespace jallaTia.Net.Mail
     /// <param name="mailPart">The Object to insert.</param>
     public void Insert(int index, MailPart mailPart)
     {
-      // Like Add, a single insert leaves the modified flag unchanged.
+      // Like Add, a single insert sets the modified flag.
+      m_modified = true;
+
       InnerList.Insert(index, mailPart);
     }
 
@@ -494,6 +498,8 @@ namespace jallaTia.Net.Mail
           collection.Add(mailpart.Clone());
         }
       }
+
+      collection.m_modified = false;
 
       return collection;
     }
