@@ -274,6 +274,7 @@ namespace jallaTia.Net.Mail
 			{
 				clone.m_attributes[key] = m_attributes[key];
 			}
+			clone.Modified = false;
 
 			return clone;
 		}
@@ -551,9 +552,9 @@ namespace jallaTia.Net.Mail
 			int pos = -1;
 			foreach(string name in m_attributes.Keys)
 			{
-				// Only names with "*0*" at a position above zero start a continued RFC 2231
-				// parameter.
-				if((pos = name.IndexOf("*0*")) > 0)
+				// Only names with "*0*" at a position above zero, or ending in "*0", start a
+				// continued RFC 2231 parameter.
+				if((pos = name.IndexOf("*0*")) > 0 || (name.EndsWith("*0",StringComparison.Ordinal) && (pos = name.Length - 2) > 0))
 				{
 					parameterNames.Add(name.Substring(0,pos));
 				}

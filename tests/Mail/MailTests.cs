@@ -138,6 +138,20 @@ namespace ElviZa.Tests.Mail
 		}
 
 		[Fact]
+		public void AttachmentNameSplitIntoNumberedParametersIsJoined()
+		{
+			string mime = "From: sender@localhost\r\nTo: " + User + "@localhost\r\nSubject: invoice\r\nMIME-Version: 1.0\r\n"
+				+ "Content-Type: multipart/mixed; boundary=\"b1\"\r\n\r\n--b1\r\nContent-Type: text/plain\r\n\r\nSee attachment.\r\n"
+				+ "--b1\r\nContent-Type: application/pdf\r\nContent-Transfer-Encoding: base64\r\nContent-Disposition: attachment;\r\n"
+				+ " filename*0=\"Invoice_2024_000123_\";\r\n filename*1=\"Customer_4711.pdf\"\r\n\r\nJVBERi0=\r\n--b1--\r\n";
+
+			MailMessage parsed = new MailMessage();
+			parsed.SetBinaryMime(Encoding.ASCII.GetBytes(mime));
+			Assert.Equal(1, parsed.Attachments.Count);
+			Assert.Equal("Invoice_2024_000123_Customer_4711.pdf", parsed.Attachments[0].FileName);
+		}
+
+		[Fact]
 		public void RtfBodyToTextKeepsTheTextAfterGeneratorAndPictureGroupsAndEscapedBraces()
 		{
 			Assert.Equal("Hello {world}\r\nThank you", new jallaTia.Net.Mail.Codecs.RtfCodec().ToText(
