@@ -2451,9 +2451,8 @@ devMail.Net is not the sender of this email nor responsible for the content.";
         /// <summary>Serializes the MailPart and saves the result to a specified file as an XML document.</summary>
         public void SaveXml(string fileName)
         {
-			FileStream stream = new FileStream(fileName, FileMode.Create, FileAccess.Write);
-			SaveXml(stream);
-			stream.Close();
+            using (FileStream stream = new FileStream(fileName, FileMode.Create, FileAccess.Write))
+                SaveXml(stream);
         }
 
         /// <summary>Populates the MailPart object with the XML representation of a MailPart instance.</summary>
@@ -2487,9 +2486,8 @@ devMail.Net is not the sender of this email nor responsible for the content.";
         /// <summary>Populates the MailPart with the XML representation of an Item loaded from a file.</summary>
         public void LoadXml(string fileName)
         {
-			FileStream stream = new FileStream(fileName, FileMode.Open, FileAccess.Read);
-			LoadXml(stream);
-			stream.Close();
+            using (FileStream stream = new FileStream(fileName, FileMode.Open, FileAccess.Read))
+                LoadXml(stream);
         }
 
 		/// <summary>Populates the MailPart with the XML representation of an Item loaded from a specified XML MIME node structure.</summary>

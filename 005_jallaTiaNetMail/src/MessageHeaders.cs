@@ -126,7 +126,8 @@ namespace jallaTia.Net.Mail
 
             set
             {
-                // Writes straight to the inner list without setting m_modified.
+                // Writes straight to the inner list and sets m_modified.
+                m_modified = true;
                 InnerList[index] = value;
             }
         }
@@ -1396,12 +1397,16 @@ namespace jallaTia.Net.Mail
         /// <param name="fileName">File name with path what to load.</param>
         public void LoadFromFile(string fileName)
         {
-            // The stream is not closed if LoadFromStream throws.
+            // The stream is closed even if LoadFromStream throws.
             FileStream fs = new FileStream(fileName,FileMode.Open,FileAccess.Read);
-
-            LoadFromStream(fs);
-
-            fs.Close();
+            try
+            {
+                LoadFromStream(fs);
+            }
+            finally
+            {
+                fs.Close();
+            }
         }
 
         #endregion
@@ -1793,10 +1798,14 @@ namespace jallaTia.Net.Mail
         public void SaveXml(string fileName)
         {
             FileStream fs = new FileStream(fileName,System.IO.FileMode.Create,FileAccess.Write);
-
-            this.SaveXml(fs);
-            
-            fs.Close();
+            try
+            {
+                this.SaveXml(fs);
+            }
+            finally
+            {
+                fs.Close();
+            }
         }
         
         /// <summary>
@@ -1830,10 +1839,14 @@ namespace jallaTia.Net.Mail
         public void LoadXml(string fileName)
         {
             FileStream fs = new FileStream(fileName,System.IO.FileMode.Open,FileAccess.Read);
-
-            LoadXml(fs);
-            
-            fs.Close();
+            try
+            {
+                LoadXml(fs);
+            }
+            finally
+            {
+                fs.Close();
+            }
         }
 
         /// <summary>
