@@ -956,14 +956,15 @@ namespace jallaTia.Net.Mail
 
 		protected virtual void Dispose(bool disposing)
 		{
+			#region disconnect gracefully
+			DisconnectGracefully();
+			#endregion disconnect gracefully
+
 			#region disposing
 			if(disposing && m_logger != null)
 				m_logger.Close();
             #endregion
 
-            #region disconnect gracefully
-            DisconnectGracefully();
-            #endregion disconnect gracefully
 		}
 		#endregion
 
@@ -1807,7 +1808,7 @@ namespace jallaTia.Net.Mail
                 m_popClient.ReadLineNormal();
                 WriteLineToLog("{0}\tRx: {1}", DateTime.Now, m_popClient.LastServerResponse);
 				
-                if(!this.CheckLastResponse())
+                if(!m_popClient.LastServerResponse.StartsWith("+"))
 					throw new POP3LoginException(string.Format("Unable to login. Server response: {0}.",  m_popClient.LastServerResponse));
 
 				while(true)
@@ -1974,6 +1975,7 @@ namespace jallaTia.Net.Mail
 				if(mech != POP3AuthenticationMode.UserPass && m_tryUserPassAuthMech)
 				{
 					this.EstablishConnection(true);
+					StartTLS();
 					AuthUserPass();
 				}
 				else
@@ -2146,11 +2148,14 @@ namespace jallaTia.Net.Mail
 					throw new POP3Exception(string.Format("Invalid state for DELE command. Current state is \"{0}\".", m_state));
 				
 				bool success				= true;
+				int totalMessages			= NumberOfMessages + m_removedMessages.Count;
 
 				if(m_messagesCache.Count == 0)
 				{
-					for(int i = 1; i <= NumberOfMessages; i++)
+					for(int i = 1; i <= totalMessages; i++)
 					{
+						if(m_removedMessages.Contains(i))
+							continue;
 						m_popClient.SendCommand("DELE {0}", i);
                         WriteLineToLog("{0}\tTx: {1}", DateTime.Now, m_popClient.LastClientRequest);
 						
@@ -2170,7 +2175,7 @@ namespace jallaTia.Net.Mail
 				else
 				{
 				
-					for(int i = 1; i <= NumberOfMessages; i++)
+					for(int i = 1; i <= totalMessages; i++)
 					{
 						if(m_removedMessages.Contains(i))
 						{
@@ -2567,8 +2572,15 @@ namespace jallaTia.Net.Mail
 		public bool DownloadRawMessage(int pop3Index, string fileName, Encoding encoding)
 		{
 			StreamWriter sw = new StreamWriter(fileName, false, encoding);
-			bool success = DownloadRawMessage(pop3Index, sw);
-			sw.Flush();
+			bool success;
+			try
+			{
+				success = DownloadRawMessage(pop3Index, sw);
+			}
+			finally
+			{
+				sw.Close();
+			}
 			return success;
 		}
 
@@ -2800,8 +2812,15 @@ namespace jallaTia.Net.Mail
 		public bool DownloadRawHeader(int pop3Index, string fileName, Encoding encoding)
 		{
 			StreamWriter sw = new StreamWriter(fileName, false, encoding);
-			bool success = DownloadRawHeader(pop3Index, sw);
-			sw.Flush();
+			bool success;
+			try
+			{
+				success = DownloadRawHeader(pop3Index, sw);
+			}
+			finally
+			{
+				sw.Close();
+			}
 			return success; 
 		}
 
@@ -3238,10 +3257,12 @@ namespace jallaTia.Net.Mail
         internal int GetMessageIndex(int clientIndex)
         {
             clientIndex++;
-            for (int i = 0; i < m_removedMessages.Count; i++)
+            ArrayList removed = new ArrayList(m_removedMessages);
+            removed.Sort();
+            for (int i = 0; i < removed.Count; i++)
             {
-                if ((int)m_removedMessages[i] <= clientIndex)
-                    if (!HasCacheMessage((int)m_removedMessages[i]))
+                if ((int)removed[i] <= clientIndex)
+                    if (!HasCacheMessage((int)removed[i]))
                         clientIndex++;
             }
 
@@ -3254,7 +3275,7 @@ namespace jallaTia.Net.Mail
         /// <param name="pop3Index">Message index in POP3 server.</param>
         private void CheckPop3MessageIndex(int pop3Index)
         {
-            if (pop3Index < 1 && pop3Index > NumberOfMessages + m_removedMessages.Count)
+            if (pop3Index < 1 || pop3Index > NumberOfMessages + m_removedMessages.Count)
                 throw new POP3Exception("No such message exists!");
         }
         
@@ -3387,8 +3408,8 @@ namespace jallaTia.Net.Mail
                     return ((StringWriter)m_logger).GetStringBuilder().ToString();
                 else
                 {
-                    StreamReader reader = new StreamReader(m_logFile);
-                    return reader.ReadToEnd();
+                    using (StreamReader reader = new StreamReader(new FileStream(m_logFile, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
+                        return reader.ReadToEnd();
                 }
             }
             else

@@ -121,6 +121,73 @@ namespace ElviZa.Tests.Mail
 			Assert.Equal(body, parsed.Body.TrimEnd('\r', '\n'));
 		}
 
+		/// <summary>Sends the number of messages and waits until the mailbox holds them.</summary>
+		static void SendAndWait(int count)
+		{
+			string tag = Guid.NewGuid().ToString("N");
+			SMTP smtp = new SMTP("127.0.0.1", 25);
+			smtp.DisableExceptions = false;
+			for (int i = 0; i < count; i++)
+				Assert.True(smtp.SendMessage(NewMessage("Mailbox " + i + " " + tag, "body")), smtp.LastError);
+			for (int attempt = 0; attempt < 50; attempt++)
+			{
+				int found = 0;
+				using (POP3 pop3 = OpenMailbox())
+				{
+					for (int i = 0; i < pop3.Count; i++)
+						if (pop3[i].Subject.EndsWith(tag))
+							found++;
+					pop3.Disconnect();
+				}
+				if (found == count)
+					return;
+				System.Threading.Thread.Sleep(200);
+			}
+			Assert.Fail("the sent messages did not arrive");
+		}
+
+		[Fact]
+		public void DeletingAllMessagesAfterOneOfThemSucceeds()
+		{
+			SendAndWait(3);
+			using (POP3 pop3 = OpenMailbox())
+			{
+				try
+				{
+					Assert.True(pop3.DeleteMessage(2, false), pop3.LastError);
+					Assert.True(pop3.DeleteAllMessages(false), pop3.LastError);
+				}
+				finally
+				{
+					// nothing is deleted on the server
+					pop3.Reset();
+					pop3.Disconnect();
+				}
+			}
+		}
+
+		[Fact]
+		public void AfterDeletingAHigherMessageThenALowerOneTheListHoldsTheNextMessages()
+		{
+			SendAndWait(4);
+			using (POP3 pop3 = OpenMailbox())
+			{
+				try
+				{
+					string second = pop3[1].UID, fourth = pop3[3].UID;
+					Assert.True(pop3.DeleteMessage(3, false), pop3.LastError);
+					Assert.True(pop3.DeleteMessage(1, false), pop3.LastError);
+					Assert.Equal(second, pop3[0].UID);
+					Assert.Equal(fourth, pop3[1].UID);
+				}
+				finally
+				{
+					pop3.Reset();
+					pop3.Disconnect();
+				}
+			}
+		}
+
 		[Fact]
 		public void LongNonAsciiRecipientNameIsSentAsEncodedWordsOutsideQuotes()
 		{
