@@ -91,6 +91,8 @@ namespace jallaTia.Net.Mail.Parsing
                 next = RFC822Parser.Peek(tokens);
                 if (next.Type == RFC822TokenType.AtChar)
                 {
+                  RFC822Parser.Next(tokens);
+                  RFC822Parser.SkipWhiteSpace(tokens);
                   domain = RFC822Parser.ReadPhrase(tokens);
                   next = RFC822Parser.Peek(tokens);
                 }
@@ -213,7 +215,7 @@ namespace jallaTia.Net.Mail.Parsing
             address = Parse(tokenStack);
           }
           else
-            address.m_displayName = RFC822Lexer.Join(" ", first).Trim(new char[] {' ', '\t'});
+            address.m_displayName = RFC822Lexer.Join("", first).Trim(new char[] {' ', '\t'});
 
           RFC822Parser.SkipTrailings(tokens);
 
