@@ -152,7 +152,7 @@ namespace jallaTia.Net.Mail.Parsing
             // brackets.
             string domainLiteral = this.ReadDomainLiteral();
 
-            return new RFC822Token(RFC822TokenType.DomainLiteral,m_pReader.Pos,m_pReader.Pos,domainLiteral);
+            return new RFC822Token(RFC822TokenType.DomainLiteral,offset,m_pReader.Pos,domainLiteral);
           }
           // Colon
           else if(ch == ':'){
@@ -440,6 +440,7 @@ namespace jallaTia.Net.Mail.Parsing
                 char nextChar = m_pReader.Peek();
                 
                 if(nextChar == '"'){
+                    m_pReader.GetNext();
                     if(appendSpace){
                         result.Append(' ');
                     }
