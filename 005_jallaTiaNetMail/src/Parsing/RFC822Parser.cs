@@ -87,6 +87,9 @@ namespace jallaTia.Net.Mail.Parsing
 				ar.AddRange(ReadPhrase(tokens));
 
 				phrase = (RFC822Token[])ar.ToArray(typeof(RFC822Token));
+
+				// Skip comments,etc.
+				RFC822Parser.SkipTrailings(tokens,false);
 			}
 
 			// Filter out comments
@@ -509,9 +512,9 @@ namespace jallaTia.Net.Mail.Parsing
 			RFC822Token[] val = RFC822Parser.ReadUntil(tokens,RFC822TokenType.Slash,false,false);
 			val = RFC822Lexer.FilterTokens(val,RFC822TokenType.QuotedString | RFC822TokenType.DotAtom | RFC822TokenType.DomainLiteral);
 
-			// Enum names use underscores where the header uses hyphens. Whether a hyphenated value
-			// matches depends on how the lexer splits and joins tokens.
-			retVal.m_dispositionModeAction = (DispositionModeAction)RFC822Parser.TryToParse(typeof(DispositionModeAction),RFC822Lexer.Join("",val),DispositionModeAction.Automatic_Action);
+			// Enum names use underscores where the header uses hyphens, so hyphens are mapped to
+			// underscores before matching.
+			retVal.m_dispositionModeAction = (DispositionModeAction)RFC822Parser.TryToParse(typeof(DispositionModeAction),RFC822Lexer.Join("",val).Replace('-','_'),DispositionModeAction.Automatic_Action);
 
 			// optional
 			if(RFC822Parser.Peek(tokens).m_type == RFC822TokenType.Slash){
@@ -519,7 +522,7 @@ namespace jallaTia.Net.Mail.Parsing
 
 				val = RFC822Parser.ReadUntil(tokens,RFC822TokenType.SemiColon,false,false);
 				val = RFC822Lexer.FilterTokens(val,RFC822TokenType.QuotedString | RFC822TokenType.DotAtom | RFC822TokenType.DomainLiteral);
-				retVal.m_dispositionModeSending = (DispositionModeSending)RFC822Parser.TryToParse(typeof(DispositionModeSending),RFC822Lexer.Join("",val),DispositionModeSending.MDN_Sent_Automatically);
+				retVal.m_dispositionModeSending = (DispositionModeSending)RFC822Parser.TryToParse(typeof(DispositionModeSending),RFC822Lexer.Join("",val).Replace('-','_'),DispositionModeSending.MDN_Sent_Automatically);
 				
 				// optional
 				if(RFC822Parser.Peek(tokens).m_type == RFC822TokenType.SemiColon){
