@@ -35,10 +35,9 @@ namespace jallaTia.Net.Mail.Parsing
                         char peek = m_reader.Peek();
                         if(peek == '<'){
                             int start = m_reader.Pos;
-                            // ReadContent steps back one character first, so passing GetNext here
-                            // restarts at the second "<". That "<" is then read as an ordinary
-                            // character.
-                            string nextText = this.ReadContent(m_reader.GetNext());
+                            // ReadContent steps back one character first, so it restarts at the
+                            // first "<" and reads the "<<" pair as one ordinary character.
+                            string nextText = this.ReadContent(peek);
                             return new RichtextToken(RichtextTokenType.Content,start,m_reader.Pos,nextText);
                         }
                         else if(peek == '/'){
@@ -134,7 +133,7 @@ namespace jallaTia.Net.Mail.Parsing
             // input.
             System.Text.StringBuilder retVal = new System.Text.StringBuilder();
             if(ch != '/'){
-                retVal.Append(ch);
+                retVal.Append(char.ToLower(ch,MailUtils.EnglishCulture));
             }
 
             while(!m_reader.Eof()){
