@@ -1264,8 +1264,6 @@ namespace jallaTia.Net.Mail
 
 			if(CheckLine(m_lastResponse, ReplyConstants.ServerChallenge))
 			{
-				m_authenticationMode = SMTPAuthenticationMode.Login;
-
 				//send username
 				m_smtpClient.SendCommand(Convert.ToBase64String(System.Text.Encoding.Default.GetBytes(username)));
 
@@ -1391,6 +1389,8 @@ namespace jallaTia.Net.Mail
 
 			if(CheckLine(m_lastResponse, "5")) // If the server did not recognize the EHLO command, another command is required.
 			{
+				SetupCapabilities();
+
 				m_authList.Add("login");
 
 				m_smtpClient.SendCommand("HELO {0}", m_helloString);
@@ -2568,8 +2568,15 @@ namespace jallaTia.Net.Mail
 				}
 				else
 				{
-					jallaTia.Net.Mail.IO.MessageReader log = new jallaTia.Net.Mail.IO.MessageReader(m_logFile);
-					return log.ReadToEnd();
+					jallaTia.Net.Mail.IO.MessageReader log = new jallaTia.Net.Mail.IO.MessageReader(new FileStream(m_logFile, FileMode.Open, FileAccess.Read, FileShare.ReadWrite), MailUtils.ANSIEncoding);
+					try
+					{
+						return log.ReadToEnd();
+					}
+					finally
+					{
+						log.Close();
+					}
 				}
 			}
 			else
