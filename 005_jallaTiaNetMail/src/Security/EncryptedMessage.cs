@@ -26,6 +26,8 @@ namespace jallaTia.Net.Mail.Security
 
 		internal EnvelopedCmsMessage m_cmsMessage = null;
 
+		private Exception m_parseError = null;
+
 		#endregion
 
 
@@ -115,6 +117,8 @@ namespace jallaTia.Net.Mail.Security
 
 		public void Reset()
 		{
+			m_parseError = null;
+
 			// Decode the encrypted message
 			//
 			if ( IsEncryptedMessage(this) )
@@ -123,9 +127,10 @@ namespace jallaTia.Net.Mail.Security
 				{
 					m_cmsMessage = new EnvelopedCmsMessage(this.GetBinaryBody());
 				}
-				catch
+				catch ( Exception ex )
 				{
 					m_cmsMessage = null;
+					m_parseError = ex;
 				}
 			}
 			else
@@ -141,6 +146,11 @@ namespace jallaTia.Net.Mail.Security
 
 		public MailMessage Decrypt(CmsRecipientInfo recipient, CertificateCollection extraStore)
 		{
+			if ( m_parseError != null )
+			{
+				throw new SMimeException("Encrypted message could not be decoded.", m_parseError);
+			}
+
 			if ( m_cmsMessage != null )
 			{
 				// Decrypt the message
@@ -181,6 +191,11 @@ namespace jallaTia.Net.Mail.Security
 		public MailMessage DecryptForAny(CertificateCollection extraStore)
 		{
 			this.Reset();
+
+			if ( m_parseError != null )
+			{
+				throw new SMimeException("Encrypted message could not be decoded.", m_parseError);
+			}
 
 			if ( m_cmsMessage != null )
 			{
