@@ -93,6 +93,7 @@ namespace jallaTia.Net.Mail.Security.Utils
 		#region CopyRfc822Headers 
 		internal static void CopyRfc822Headers(MailPart source, MailPart dest, bool deleteFromSource)
 		{
+			Hashtable cleared = new Hashtable();
 			for(int ix = 0; ix < source.Headers.Count ;)
 			{
 				// The name is lowercased and trimmed once here; the same form drives both the
@@ -100,9 +101,13 @@ namespace jallaTia.Net.Mail.Security.Utils
 				string fieldT = ToLowerTrim(source.Headers[ix].Name);
 				if (IsRFC822Field(fieldT) == true)
 				{
-					// Any existing field of the same name in dest is removed first, so dest ends
-					// up with one copy taken from source rather than a duplicate.
-					dest.Headers.Remove(fieldT);
+					// Any field of the same name already in dest is removed before the first copy,
+					// so dest ends up with the copies taken from source rather than duplicates.
+					if (!cleared.ContainsKey(fieldT))
+					{
+						cleared[fieldT] = true;
+						dest.Headers.Remove(fieldT);
+					}
 
 					dest.Headers.Add(source.Headers[ix].Clone());
 					// When removing from source, ix is not advanced, because RemoveAt shifts the
