@@ -153,7 +153,7 @@ namespace jallaTia.Net.Mail.TNEF
 			"{\\f0\\fnil \\froman \\fswiss \\fmodern \\fscript " +
 			"\\fdecor MS Sans SerifSymbolArialTimes New RomanCourier" +
 			"{\\colortbl\\red0\\green0\\blue0" +
-			"\n\r\\par \\pard\\plain\\f0\\fs20\\b\\i\\u\\tab\\tx");
+			"\r\n\\par \\pard\\plain\\f0\\fs20\\b\\i\\u\\tab\\tx");
 
 
 		/// <summary>
@@ -187,12 +187,12 @@ namespace jallaTia.Net.Mail.TNEF
 			
 			switch(magic){ // determine the compression type
 			case 0x414c454d: // uncompressed				
-				// In the uncompressed form the data is copied starting 4 bytes past the header.
-				if(uncompressedSize > compressed.Length - (index + 4)){
+				// In the uncompressed form the data is copied starting right after the header.
+				if(uncompressedSize > compressed.Length - index){
 					throw new ArgumentException("<compressed> invalid uncompressed RTF size.");
 				}
 				paddedUncompressed = new byte[uncompressedSize];
-				Buffer.BlockCopy(compressed,index+4,paddedUncompressed,outputPos,uncompressedSize);
+				Buffer.BlockCopy(compressed,index,paddedUncompressed,outputPos,uncompressedSize);
 				break;
 			case 0x75465a4c: // compressed
 
