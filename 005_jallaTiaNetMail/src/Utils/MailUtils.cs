@@ -213,9 +213,11 @@ namespace jallaTia.Net.Mail.Utils
 				if(retVal.CodePage == 65001){
 					retVal = new UTF8Encoding(false);
 				}
-				// Hashtable.Add throws if another thread has added the same name in between. The
-				// catch then returns Encoding.Default for that call.
-				m_encodingsCache.Add(charset,retVal);
+				// Writes are serialized; a name added by another thread in between is overwritten
+				// with an equal encoding.
+				lock(m_encodingsCache.SyncRoot){
+					m_encodingsCache[charset] = retVal;
+				}
 
 				// Return encoding
 				return retVal;
