@@ -84,6 +84,7 @@ namespace jallaTia.Net.Mail
 				// The registry default is false, while the field initializer is true. Once the key
 				// exists, a missing value turns the system event log off.
 				UseSystemEventLog = (bool) regKey.GetValue("UseSystemEventLog", false);
+				regKey.Close();
 			}
 			catch (Exception)
 			{
@@ -103,7 +104,7 @@ namespace jallaTia.Net.Mail
 				finally
 				{
 					// Only the key opened in the fallback branch is closed here; a key opened in
-					// the first try is left open when that branch succeeds.
+					// the first try is closed at the end of that branch when it succeeds.
 					if (regKey != null)
 						regKey.Close();
 				}
