@@ -119,7 +119,7 @@ namespace jallaTia.Net.Sockets
 
 			// Layout: version, command, 2-byte port, 4-byte IPv4, user id, NUL. That is 9 bytes
 			// plus the user id, e.g. user "bob" gives 12 bytes.
-			byte[] req = new byte[9 + userId.Length];
+			byte[] req = new byte[9 + Encoding.Default.GetByteCount(userId)];
 			req[0] = 4;
 			req[1] = (byte)command;
 			// Network byte order, e.g. port 8080 (0x1F90) is written as 0x1F then 0x90.
@@ -145,7 +145,7 @@ namespace jallaTia.Net.Sockets
 			if (inUserId != null && inUserId.Length > 0)
 			{
 				Buffer.BlockCopy(inUserId, 0, req, 8, inUserId.Length);
-				req[8 + userId.Length] = 0;
+				req[8 + inUserId.Length] = 0;
 			}
 			else
 			{
@@ -169,17 +169,17 @@ namespace jallaTia.Net.Sockets
 
 			// For SOCKS4a the destination is the host name appended after the user id, not the
 			// address field.
-			IPEndPoint ep = new IPEndPoint(1,port);
+			IPEndPoint ep = new IPEndPoint(new IPAddress(new byte[] { 0, 0, 0, 1 }), port);
 
 			byte[] req = CreateNegotiationMessage(ep, userId, command);
 
 			// Holds the base request, the host bytes and one NUL. E.g. empty user id and
 			// "example.org" (11 chars) give 9 + 11 + 1 = 21 bytes.
-			byte[] r = new byte[req.Length + host.Length + 1];
+			byte[] inHost = Encoding.Default.GetBytes(host);
+			byte[] r = new byte[req.Length + inHost.Length + 1];
 
 			Buffer.BlockCopy(req, 0, r, 0, req.Length);
 
-			byte[] inHost = Encoding.Default.GetBytes(host);
 			if (inHost != null && inHost.Length > 0)
 			{
 				Buffer.BlockCopy(inHost, 0, r, req.Length, inHost.Length);
