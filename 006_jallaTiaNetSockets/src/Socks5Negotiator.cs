@@ -222,17 +222,19 @@ namespace jallaTia.Net.Sockets
 			ms.WriteByte(0x01);
 			// Layout: version 1, username length, username, password length, password. E.g.
 			// "bob"/"pw" gives 01 03 b o b 02 p w, 8 bytes.
-			ms.WriteByte((byte)username.Length);
+			byte[] userBytes = Encoding.Default.GetBytes(username);
+			ms.WriteByte((byte)userBytes.Length);
 
 			if (username.Length > 0)
 			{
-				ms.Write(Encoding.Default.GetBytes(username), 0, username.Length % 0x100);
+				ms.Write(userBytes, 0, userBytes.Length % 0x100);
 			}
 
-			ms.WriteByte((byte)password.Length);
+			byte[] passBytes = Encoding.Default.GetBytes(password);
+			ms.WriteByte((byte)passBytes.Length);
 			if (password.Length > 0)
 			{
-				ms.Write(Encoding.Default.GetBytes(password), 0, password.Length % 0x100);
+				ms.Write(passBytes, 0, passBytes.Length % 0x100);
 			}
 
 			// MemoryStream.ToArray still returns the contents after Close.
@@ -296,15 +298,15 @@ namespace jallaTia.Net.Sockets
 			
 			// Layout: version, command, reserved, type 0x03, length byte, name, 2-byte port, i.e.
 			// 7 plus the name length. E.g. "example.org" gives 18 bytes.
-			byte[] req = new byte[7 + host.Length];
+			byte[] inHost = Encoding.Default.GetBytes(host);
+			byte[] req = new byte[7 + inHost.Length];
 			req[0] = 0x05;
 			req[1] = (byte)command;
 			req[2] = 0x00;
 			req[3] = 0x03;	// domain name
 			// The name length fits in a single byte.
-			req[4] = (byte)host.Length;
+			req[4] = (byte)inHost.Length;
 			
-			byte[] inHost = Encoding.Default.GetBytes(host);
 			if (inHost != null && inHost.Length > 0)
 			{
 				Buffer.BlockCopy(inHost, 0, req, 5, inHost.Length);
