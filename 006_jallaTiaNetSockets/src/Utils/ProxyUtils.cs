@@ -67,7 +67,18 @@ namespace jallaTia.Net.Sockets.Utils
 		{
 			string address = host;
 			int port    = defaultPort;
-			if((string.Empty + host).IndexOf(":") >= 0){
+			if((string.Empty + host).StartsWith("[") && host.IndexOf("]") > 0){
+				// "[address]" or "[address]:port" carries an IPv6 literal, whose colons are not port separators.
+				address = host.Substring(1,host.IndexOf("]") - 1);
+				Match pm = Regex.Match(host.Substring(host.IndexOf("]") + 1),@"^:(?<port>[0-9]+)");
+				if(pm.Success){
+					port = Int32.Parse(pm.Groups["port"].Value);
+				}
+			}
+			else if(Uri.CheckHostName(string.Empty + host) == UriHostNameType.IPv6){
+				// A bare IPv6 literal carries no port and is used whole.
+			}
+			else if((string.Empty + host).IndexOf(":") >= 0){
 				// "host:80" gives host and 80, and "host:" keeps defaultPort. When several :digits
 				// groups repeat, the last one supplies the port. Int32.Parse throws
 				// OverflowException for digit strings too large for an int.
