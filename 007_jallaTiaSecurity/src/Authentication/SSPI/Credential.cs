@@ -29,11 +29,16 @@ namespace jallaTia.Security.Authentication.SSPI
 
             // The identity block is freed only after this call, because AcquireCredentialsHandle
             // reads it while acquiring.
-            this.Initialize(package, credentialType, handle.Handle);
-
-            // Cleanup
-            authData.Destroy(handle.Handle);
-            handle.Dispose();
+            try
+            {
+                this.Initialize(package, credentialType, handle.Handle);
+            }
+            finally
+            {
+                // Cleanup
+                authData.Destroy(handle.Handle);
+                handle.Dispose();
+            }
         }
         /// <summary>
         /// Passing no authentication data makes the package use the credentials of the current
@@ -101,11 +106,16 @@ namespace jallaTia.Security.Authentication.SSPI
             // because AcquireCredentialsHandle reads them during the call. They are released only
             // after it.
             GlobalHandle authHandle = data.GetHandle();
-            this.Initialize(m_securityPackage, credentialType, authHandle.Handle);
-
-            // Cleanup
-            authHandle.Dispose();
-            handle.Dispose();
+            try
+            {
+                this.Initialize(m_securityPackage, credentialType, authHandle.Handle);
+            }
+            finally
+            {
+                // Cleanup
+                authHandle.Dispose();
+                handle.Dispose();
+            }
         }
 
         /// <summary>
