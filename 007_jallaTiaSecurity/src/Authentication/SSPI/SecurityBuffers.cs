@@ -135,9 +135,18 @@ namespace jallaTia.Security.Authentication.SSPI
 			if (totalSize > 0)
 			{
 				byte[]		token		= new byte[totalSize];
-				// The data is taken as one run starting right after the SecBuffer array, in the
-				// GetHandle layout. Example: buffers of 16 and 32 bytes give one 48-byte copy.
-				Marshal.Copy( new IntPtr( ptr.ToInt64() + offset ), token, 0, totalSize );
+				// Each buffer's data is taken from its own pointer and appended in order.
+				// Example: buffers of 16 and 32 bytes give a 48-byte token.
+				int tokenOffset = 0;
+				for ( int x=0; x<secBufferDesc.NumberOfBuffers; x++ )
+				{
+					SecBuffer secBuffer = SecBuffer.FromIntPtr(new IntPtr(ptr.ToInt64() + SecBufferDesc.Size + x * SecBuffer.Size));
+					if ( secBuffer.Length > 0 && secBuffer.Buffer != IntPtr.Zero )
+					{
+						Marshal.Copy( secBuffer.Buffer, token, tokenOffset, secBuffer.Length );
+						tokenOffset += secBuffer.Length;
+					}
+				}
 				
 				// return it
 				return token;
