@@ -275,7 +275,7 @@ namespace jallaTia.Security.Authentication.SSPI
 			GCHandle hSignature = GCHandle.Alloc( signature, GCHandleType.Pinned );
 
 			// create buffers
-			SecBufferDesc msg = new SecBufferDesc(Secur32.SecBufferVersion,1);
+			SecBufferDesc msg = new SecBufferDesc(Secur32.SecBufferVersion,2);
 			SecBuffer buffMessage = new SecBuffer( messageSize, SecurityBufferType.Data, hMessage.AddrOfPinnedObject() );
 			SecBuffer buffSignature = new SecBuffer( contextSizes.MaxSignature, SecurityBufferType.Token, hSignature.AddrOfPinnedObject() );
 
@@ -350,8 +350,8 @@ namespace jallaTia.Security.Authentication.SSPI
 			GCHandle hSignature = GCHandle.Alloc( pSignature, GCHandleType.Pinned );
 
 			// create buffers
-			SecBufferDesc msg = new SecBufferDesc(Secur32.SecBufferVersion,1);
-			SecBuffer buffMessage = new SecBuffer( messageLength, SecurityBufferType.Data, hMessage.AddrOfPinnedObject() );
+			SecBufferDesc msg = new SecBufferDesc(Secur32.SecBufferVersion,2);
+			SecBuffer buffMessage = new SecBuffer( message.Length, SecurityBufferType.Data, hMessage.AddrOfPinnedObject() );
 			SecBuffer buffSignature = new SecBuffer( pSignature.Length, SecurityBufferType.Token, hSignature.AddrOfPinnedObject() );
 
 			// put buffers in unmanaged memory
@@ -369,7 +369,7 @@ namespace jallaTia.Security.Authentication.SSPI
 				if ( status != SecurityStatus.Ok )
 					throw new SSPIException( String.Format("VerifySignature failed. Error: {0:x8}", (int)status ), (int)status );
 
-				return (byte[])signedMessage.Clone();
+				return message;
 			}
 			finally
 			{
