@@ -250,7 +250,7 @@ namespace jallaTia.Security.Authentication.SSPI.Unmanaged
 
         // Security package errors
 
-        public const UInt32 SEC_E_BAD_PKGID               = 0x00090316;
+        public const UInt32 SEC_E_BAD_PKGID               = 0x80090316;
         public const UInt32 SEC_E_CONTEXT_EXPIRED         = 0x80090317;
         /// <summary>
         /// This value differs from SEC_E_CONTEXT_EXPIRED only in the top bit. The top bit set means
