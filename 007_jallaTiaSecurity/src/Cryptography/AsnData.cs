@@ -89,7 +89,7 @@ namespace jallaTia.Security.Cryptography
 			if(m_oid == null || m_data == null || m_data.Length == 0) return null;
 
 			int length = 0;
-			GlobalHandle handle = CAPI.DecodeASNStruct(m_data, m_oid.Value, ref length);
+			using (GlobalHandle handle = CAPI.DecodeASNStruct(m_data, m_oid.Value, ref length))
 			if(!handle.IsInvalid)
 			{
 				switch(m_oid.Value)
