@@ -140,9 +140,9 @@ namespace jallaTia.Security.Cryptography.CMS {
 
 				
 				// Chain elements run from the end certificate toward the root, so ExceptRoot drops
-				// the last one; e.g. a 3-element chain adds elements 0 and 1.
+				// the last one unless it is the only one; e.g. a 3-element chain adds elements 0 and 1.
 				int stopPosition =	certificateChain.Elements.Count;
-				if (this.CertificateInclusion == IncludeCertificateAs.ExceptRoot) stopPosition--;
+				if (this.CertificateInclusion == IncludeCertificateAs.ExceptRoot && stopPosition > 1) stopPosition--;
 
 				for (int i = 0 ; i < stopPosition; i++) {
 					result.Add(certificateChain.Elements[i].Certificate);
