@@ -153,6 +153,7 @@ namespace jallaTia.Security.Cryptography.CMS
 
 
             GlobalHandle dssParamsHandle = GlobalHandle.NullHandle;
+            try {
 
             // DSS certificates requires the algorithm parameters to be set in the context's SubjectPublicKeyInfo.
             // CryptMsgVerifyCountersignatureEncodedEx doesn't do that so we need to make sure parameters is there.
@@ -160,8 +161,7 @@ namespace jallaTia.Security.Cryptography.CMS
                 bool groupNeeded = false;
                 
                 // The parameters count as absent when they are empty, have no buffer, or start
-                // with 5. In the last case the first four bytes of the encoded parameters are read
-                // as a little-endian integer.
+                // with 5. In the last case only the first byte of the encoded parameters is read.
                 if (signingCertificate.m_certInfo.SubjectPublicKeyInfo.Algorithm.Parameters.cbData == 0) {
                     groupNeeded = true;
                 }
@@ -169,7 +169,7 @@ namespace jallaTia.Security.Cryptography.CMS
                 {
                     groupNeeded = true;
                 }
-                else if (Marshal.ReadInt32(signingCertificate.m_certInfo.SubjectPublicKeyInfo.Algorithm.Parameters.pbData) == 5)
+                else if (Marshal.ReadByte(signingCertificate.m_certInfo.SubjectPublicKeyInfo.Algorithm.Parameters.pbData) == 5)
                 {
                     groupNeeded = true;
                 }
@@ -236,9 +236,11 @@ namespace jallaTia.Security.Cryptography.CMS
                     throw new CryptographicException(string.Format(CultureInfo.InvariantCulture, "Unable to verify signature. Error: {0:x8}", Marshal.GetLastWin32Error()));
             }
 
-            // This is only reached when verification succeeds. If any call above throws, the DSS
-            // parameter buffer is not disposed here.
-            dssParamsHandle.Dispose();
+            }
+            finally {
+                // The DSS parameter buffer is released whether or not verification succeeds.
+                dssParamsHandle.Dispose();
+            }
 
             // Verify signing certificate.
             if (verifySigningCertificate) {
