@@ -588,6 +588,7 @@ namespace jallaTia.Security.Cryptography.CMS
 
             IntPtr providerHandleRaw = IntPtr.Zero;
             CAPICProvHandle providerHandle = CAPICProvHandle.NullHandle;
+            bool releaseProvider = true;
             // The base provider is swapped for the enhanced or strong RSA provider on the same key
             // container, which is needed when the session key uses an algorithm or key length the
             // base provider cannot handle. For any other provider, or when neither acquire
@@ -611,11 +612,9 @@ namespace jallaTia.Security.Cryptography.CMS
                 if (CAPI.CryptAcquireCertificatePrivateKey(decryptingCert.m_handle, CAPIConstants.CRYPT_ACQUIRE_USE_PROV_INFO_FLAG | CAPIConstants.CRYPT_ACQUIRE_COMPARE_KEY_FLAG, IntPtr.Zero, ref providerHandleRaw, ref keySpec, ref objectsToFree))
                 {
                     providerHandle = new CAPICProvHandle(providerHandleRaw);
-                    // The provider is owned by the caller here, and SuppressFinalize stops the
-                    // finalizer from closing it while the message still uses the key. The handle
-                    // is therefore not released by this method.
-                    if (objectsToFree != 0)
-                        GC.SuppressFinalize(providerHandle);
+                    // A provider cached with the certificate (objectsToFree zero) is shared and
+                    // stays open; a caller-owned one is released once the content is read.
+                    releaseProvider = objectsToFree != 0;
                 }
                 else
                 {
@@ -627,6 +626,8 @@ namespace jallaTia.Security.Cryptography.CMS
                 providerHandle = new CAPICProvHandle(providerHandleRaw);
             }
 
+            try
+            {
             // Any recipient that is neither key agreement nor key transport gets no decrypt
             // control, and only the content read below is done.
             if (recipient is CmsKeyAgreementRecipientInfo)
@@ -687,6 +688,12 @@ namespace jallaTia.Security.Cryptography.CMS
             Oid contentType = CmsMessage.GetContentType(m_messageHandle);
             byte[] contentData = CmsMessage.GetMessageParameter(m_messageHandle, CryptMessageParameters.CMSG_CONTENT, 0);
             m_content = new CmsContent(contentType, contentData);
+            }
+            finally
+            {
+                if (releaseProvider)
+                    providerHandle.Dispose();
+            }
         }
 
         internal override void OpenMessageToDecode(byte[] encodedMessage)
