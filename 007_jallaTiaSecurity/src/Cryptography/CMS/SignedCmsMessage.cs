@@ -303,6 +303,9 @@ namespace jallaTia.Security.Cryptography.CMS
 					throw new CryptographicException(String.Format(CultureInfo.CurrentCulture, "Unable to open message handle. Error: {0:x8}", Marshal.GetLastWin32Error()));
 				}
 				CAPIMsgHandle	msgHandle		= new CAPIMsgHandle(pHandle);
+				byte[]			newMessage;
+				try
+				{
 				if(m_content.m_content != null || m_content.m_content.Length > 0)
 				{
 					if(!UpdateMessageContent(msgHandle, m_content.m_content, true))
@@ -312,8 +315,12 @@ namespace jallaTia.Security.Cryptography.CMS
 				}
 				// The content parameter of the temporary encode handle holds the full encoded
 				// signed message. It is used as the new message once that handle is disposed.
-				byte[]			newMessage	= GetMessageParameter(msgHandle, CAPI.CMSG_CONTENT_PARAM, 0);
-				msgHandle.Dispose();
+				newMessage	= GetMessageParameter(msgHandle, CAPI.CMSG_CONTENT_PARAM, 0);
+				}
+				finally
+				{
+					msgHandle.Dispose();
+				}
 				OpenMessageToDecode(newMessage);
 			}
 			finally
@@ -424,8 +431,9 @@ namespace jallaTia.Security.Cryptography.CMS
 			foreach(Certificate one in certificates)
 			{
 				if(	one.HasPrivateKey &&
-					(one.IntendedKeyUsages & CertificateKeyUsage.NonRepudiation) == 0 &&
-					(one.IntendedKeyUsages & CertificateKeyUsage.DigitalSignature) == 0)
+					(one.IntendedKeyUsages == CertificateKeyUsage.None ||
+					(one.IntendedKeyUsages & CertificateKeyUsage.NonRepudiation) != 0 ||
+					(one.IntendedKeyUsages & CertificateKeyUsage.DigitalSignature) != 0))
 				{
 					coll.Add(one);
 				}
