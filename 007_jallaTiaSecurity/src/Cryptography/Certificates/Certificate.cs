@@ -423,7 +423,7 @@ namespace jallaTia.Security.Cryptography.Certificates {
 			if (((certificate == null) || (certificate.m_handle == System.IntPtr.Zero))) {
 				return null;
 			}
-			return new System.Security.Cryptography.X509Certificates.X509Certificate(jallaTia.Security.Cryptography.Unmanaged.CAPI.CertDuplicateCertificateContext(certificate.m_handle));
+			return new System.Security.Cryptography.X509Certificates.X509Certificate(certificate.m_handle);
 		}
 		
 		public static explicit operator Certificate(System.Security.Cryptography.X509Certificates.X509Certificate x509Certificate) {
@@ -518,6 +518,13 @@ namespace jallaTia.Security.Cryptography.Certificates {
 		}
 		
 		public void Clear() {
+			if ((this.m_handle != System.IntPtr.Zero)) {
+				jallaTia.Security.Cryptography.Unmanaged.CAPI.CertFreeCertificateContext(this.m_handle);
+				this.m_handle = System.IntPtr.Zero;
+			}
+			this.m_privateKey = null;
+			this.m_extensions = null;
+			this.m_enhancedUsages = null;
 		}
 		
 		public virtual void Import(byte[] rawCertificate) {
@@ -536,6 +543,8 @@ namespace jallaTia.Security.Cryptography.Certificates {
 				case CertificateContentType.Pkcs7 :
 					this.LoadRawCertificate(rawCert);
 					return;
+				default :
+					throw new CertificateException("Unable to load the specified certificate.");
 			}
 		}
 		
@@ -549,6 +558,8 @@ namespace jallaTia.Security.Cryptography.Certificates {
 				if ((this.m_handle == System.IntPtr.Zero)) {
 					throw new CertificateException("Unable to load the specified certificate.");
 				}
+				this.m_context = ((CAPICertContext)(System.Runtime.InteropServices.Marshal.PtrToStructure(this.m_handle, typeof(CAPICertContext))));
+				this.m_certInfo = ((CAPICertInfo)(System.Runtime.InteropServices.Marshal.PtrToStructure(this.m_context.pCertInfo, typeof(CAPICertInfo))));
 			}
 			finally {
 				pinnedBuffer.Free();
@@ -822,7 +833,7 @@ namespace jallaTia.Security.Cryptography.Certificates {
 		}
 		
 		public virtual int GetPublicKeyLength() {
-			return jallaTia.Security.Cryptography.Unmanaged.CAPI.CertGetPublicKeyLength(X509_OR_PKCS7, new System.IntPtr((((System.IntPtr)(this.m_context.pCertInfo)).ToInt64() + 56)));
+			return jallaTia.Security.Cryptography.Unmanaged.CAPI.CertGetPublicKeyLength(X509_OR_PKCS7, new System.IntPtr((((System.IntPtr)(this.m_context.pCertInfo)).ToInt64() + System.Runtime.InteropServices.Marshal.OffsetOf(typeof(CAPICertInfo), "SubjectPublicKeyInfo").ToInt64())));
 		}
 		
 		internal virtual bool CertificateHasPrivateKey() {
@@ -934,7 +945,7 @@ namespace jallaTia.Security.Cryptography.Certificates {
 					if (jallaTia.Security.Cryptography.Unmanaged.CAPI.CryptGetProvParam(cspHandle, 36, pProvParamData, ref pProvParamDataSize, 0)) {
 						byte[] keyFilename = new byte[pProvParamDataSize];
 						System.Runtime.InteropServices.Marshal.Copy(pProvParamData, keyFilename, 0, pProvParamDataSize);
-						return System.Text.Encoding.ASCII.GetString(keyFilename);
+						return System.Text.Encoding.ASCII.GetString(keyFilename).TrimEnd('\0');
 					}
 				}
 				return null;
@@ -1019,7 +1030,7 @@ namespace jallaTia.Security.Cryptography.Certificates {
 		}
 		
 		public static Certificate CreateFromPFXContent(byte[] pfxPackage, string password, bool exportable, PFXPrivateKeysLocation privateKeyLocation) {
-			return CertificateStore.CreateFromPFXContent(pfxPackage, password, false, privateKeyLocation).FindFirstCertificate();
+			return CertificateStore.CreateFromPFXContent(pfxPackage, password, exportable, privateKeyLocation).FindFirstCertificate();
 		}
 		
 		public static Certificate CreateFromCerFile(string fileName) {
@@ -1053,8 +1064,8 @@ namespace jallaTia.Security.Cryptography.Certificates {
 		}
 		
 		private static string ExtractCertificateContentFromPem(string pemContent, string certificateType) {
-			System.Text.RegularExpressions.Match pemData = System.Text.RegularExpressions.Regex.Match(pemContent, string.Format("-----BEGIN {0}-----\r\n(?<content>.*)\r\n-----END {0}-----", certificateType), (System.Text.RegularExpressions.RegexOptions.Compiled 
-							| System.Text.RegularExpressions.RegexOptions.IgnoreCase));
+			System.Text.RegularExpressions.Match pemData = System.Text.RegularExpressions.Regex.Match(pemContent, string.Format("-----BEGIN {0}-----\r?\n(?<content>.*?)\r?\n-----END {0}-----", certificateType), (System.Text.RegularExpressions.RegexOptions.Compiled 
+							| System.Text.RegularExpressions.RegexOptions.IgnoreCase | System.Text.RegularExpressions.RegexOptions.Singleline));
 			if (pemData.Success) {
 				return pemData.Groups["content"].Value;
 			}
