@@ -322,13 +322,18 @@ namespace jallaTia.Security.Cryptography.Certificates
             {
                 // MakeChain always passes false, so a failed build reaches its callers as an
                 // HRESULT and not as an exception.
+                int hrError = Marshal.GetHRForLastWin32Error();
+                requestedUsagePolicyHandle.Dispose();
+                requestedIssuancePolicyHandle.Dispose();
+                verificationTimeHandle.Dispose();
+
                 if (!throwExceptions)
                 {
-                    return Marshal.GetHRForLastWin32Error();
+                    return hrError;
                 }
                 
-                throw new CertificateException(string.Format("Unable to build certificate chain.", 
-                    Marshal.GetHRForLastWin32Error()));
+                throw new CertificateException(string.Format("Unable to build certificate chain. {0}", 
+                    hrError));
             }
             
             // These buffers are released only after the call because CryptoAPI reads them during
@@ -355,9 +360,10 @@ namespace jallaTia.Security.Cryptography.Certificates
             CertificateRevocationMode revocationMode, CertificateRevocationType revocationType, 
             DateTime verificationTime, TimeSpan timeout)
         {
-            // The mapped revocation flags are ORed into the current options, so flags set by an
-            // earlier call stay set on this instance.
-            m_chainOptions |= MapOptions(revocationMode, revocationType);
+            // Revocation flags from an earlier call are cleared before the mapped flags are ORed
+            // into the current options.
+            m_chainOptions = (m_chainOptions & ~(CertificateChainOptions.RevocationCheckCacheOnly |
+                CertificateChainOptions.RevocationCheckEndCert)) | MapOptions(revocationMode, revocationType);
             m_verificationTime = verificationTime;
             m_urlRetrievalTimeout = timeout;
             
