@@ -20,11 +20,11 @@ namespace jallaTia.Security.Cryptography
       {
          CAPIOIDInfo oidInfo					= CryptoUtils.GetOIDInfo(CAPI.CRYPT_OID_INFO_OID_KEY, oid);
          // When the string is not found as an identifier it is retried as a friendly name; the
-         // string itself is still stored as the identifier.
+         // string itself is stored as the identifier only when neither lookup succeeds.
          if(oidInfo.pszOID == null)
          {
             oidInfo							= CryptoUtils.GetOIDInfo(CAPI.CRYPT_OID_INFO_NAME_KEY, oid);
-            this.m_oid						= oid;
+            this.m_oid						= (oidInfo.pszOID != null) ? oidInfo.pszOID : oid;
             this.m_friendlyName				= oidInfo.pwszName;
          }
          else
