@@ -227,6 +227,7 @@ namespace jallaTia.Security.Cryptography
                 // area, so positions stay aligned with InnerList.
                 Marshal.WriteIntPtr(pOid, pStart);
                 pOid = (IntPtr)((long)pOid + sizeOfPtr);
+                Marshal.WriteByte(pStart, 0);
 
                 if (oid != null && oid.m_oid != null)
                 {
@@ -234,6 +235,7 @@ namespace jallaTia.Security.Cryptography
                     // m_oid.Length used when sizing.
                     byte[] bOidAscii = Encoding.ASCII.GetBytes(oid.m_oid);
                     Marshal.Copy(bOidAscii, 0, pStart, bOidAscii.Length);
+                    Marshal.WriteByte(pStart, bOidAscii.Length, 0);
                     // Skips past the copied bytes plus the one extra byte reserved for each entry
                     // in the sizing loop.
                     pStart = (IntPtr)((long)pStart + (bOidAscii.Length + 1));
