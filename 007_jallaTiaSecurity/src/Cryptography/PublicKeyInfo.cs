@@ -313,7 +313,10 @@ namespace jallaTia.Security.Cryptography
 		{
 			if(fileName==null)
 				throw new ArgumentNullException("fileName");
-			return GetRSAParametersFromSNPair(File.OpenRead(fileName));
+			using (Stream stream=File.OpenRead(fileName))
+			{
+				return GetRSAParametersFromSNPair(stream);
+			}
 		}
 		public static RSAParameters 	GetRSAParametersFromSNPair(BinaryReader reader)
 		{
