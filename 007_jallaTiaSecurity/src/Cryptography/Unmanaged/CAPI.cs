@@ -688,8 +688,12 @@ namespace jallaTia.Security.Cryptography.Unmanaged
             new IntPtr(0),
             new IntPtr(0),
             new IntPtr(0)))
-                throw new CryptographicException(Marshal.GetLastWin32Error());
-            // The blob handle is disposed only on the success path. The function returns the raw
+            {
+                int error = Marshal.GetLastWin32Error();
+                handle.Dispose();
+                throw new CryptographicException(error);
+            }
+            // The blob handle is disposed on both the failure and the success path. The function returns the raw
             // content type flags from CryptQueryObject.
             handle.Dispose();
             return contentType;        
@@ -844,7 +848,7 @@ namespace jallaTia.Security.Cryptography.Unmanaged
             // shown as eight hex digits. Larger values are read as a pointer to an ANSI object
             // identifier string. The resulting text is used only in error messages, but it
             // dereferences the pointer, so a small value that is not a code must never be passed.
-            String oidString = structType.ToInt64() >= 1000 ?
+            String oidString = structType.ToInt64() < 1000 ?
                 string.Format("{0:x8}", structType.ToInt32()) :
                 Marshal.PtrToStringAnsi(structType) ;
 
@@ -886,6 +890,7 @@ namespace jallaTia.Security.Cryptography.Unmanaged
             decodedPtr.Handle,
             ref size)) 
             {
+                decodedPtr.Dispose();
                 throw new CryptographicException(string.Format("Unable to decode ASN.1 Structure whose object id is {0}.", oidString ));
             }
 
