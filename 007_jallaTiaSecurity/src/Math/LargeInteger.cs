@@ -317,7 +317,7 @@ namespace jallaTia.Security.Math {
             if(a.IsZero()) return (!b.IsZero()) && (b.m_sign < 0);
             if(b.IsZero()) return (!a.IsZero()) && (a.m_sign > 0);
 
-            if(a.m_sign == b.m_sign) return MathUtils.Compare(a.m_magnitude, b.m_magnitude) == 1;
+            if(a.m_sign == b.m_sign) return (a.m_sign > 0) ? (MathUtils.Compare(a.m_magnitude, b.m_magnitude) > 0) : (MathUtils.Compare(a.m_magnitude, b.m_magnitude) < 0);
             else return a.m_sign > 0;
         } // public static bool operator > (LargeInteger a, LargeInteger b)
 
