@@ -106,10 +106,10 @@ namespace jallaTia.Security.Math
                 b != null ? b.Length : 0);
             if (length == 0)
                 return new byte[1];
-            // The sign of each operand is read from its top bit whatever the signed flag says. A
-            // leading byte of 0x80 or more is padded with 0xFF.
-            a = a != null && (a[0] & 0x80) > 0 ? PadLeft(a, length, 0xFF) : PadLeft(a, length, 0);
-            b = b != null && (b[0] & 0x80) > 0 ? PadLeft(b, length, 0xFF) : PadLeft(b, length, 0);
+            // The sign of each operand is read from its top bit when the signed flag is set. A
+            // leading byte of 0x80 or more is then padded with 0xFF.
+            a = signed && a != null && a.Length > 0 && (a[0] & 0x80) > 0 ? PadLeft(a, length, 0xFF) : PadLeft(a, length, 0);
+            b = signed && b != null && b.Length > 0 && (b[0] & 0x80) > 0 ? PadLeft(b, length, 0xFF) : PadLeft(b, length, 0);
             var carry = 0;
             // carry holds the full byte sum, up to 0xFF + 0xFF + 1 = 0x1FF, so carry >> 8 is the
             // next carry bit.
@@ -175,10 +175,13 @@ namespace jallaTia.Security.Math
                 carry >>= 32;
                 i--;
             }
-            // Only one leftover borrow is applied. After the loop i points at the word just above
-            // b's span, and if that word is 0 the borrow would need to ripple further.
-            if (carry == 0)
-                x[i] = x[i] - 1u;
+            // The leftover borrow ripples upward. After the loop i points at the word just above
+            // b's span, and each word that was 0 passes the borrow on to the next.
+            while (carry == 0)
+            {
+                carry = x[i] == 0 ? 0 : 1;
+                x[i--] -= 1u;
+            }
             return TrimStart(x);
         }
 
@@ -214,10 +217,14 @@ namespace jallaTia.Security.Math
                 i--;
                 length--;
             }
-            // The final carry is added to a single word only. If that word is already 0xFFFFFFFF
-            // the carry is lost rather than rippled upward.
-            if (carry > 0)
-                x[length] = x[length] + (uint)carry;
+            // The final carry ripples upward through any words that overflow. The extra leading
+            // word always absorbs it.
+            while (carry > 0)
+            {
+                carry = (long)x[length] + carry;
+                x[length--] = (uint)carry;
+                carry >>= 32;
+            }
             return TrimStart(x);
         }
 
@@ -578,9 +585,9 @@ namespace jallaTia.Security.Math
             }
             else
             {
-                // b > a compares signed values, so a negative a with a positive b of smaller size
-                // can still take this path with quotient 0.
-                if (b > a)
+                // The magnitudes are compared, so only a divisor larger in size than the dividend
+                // takes this path with quotient 0.
+                if (Compare(b.m_magnitude, a.m_magnitude) > 0)
                     return new LargeInteger[] { 0, a };
                 if (b == a)
                     return new LargeInteger[] { 1, 0 };
@@ -876,11 +883,12 @@ namespace jallaTia.Security.Math
                 return 1;
             if (elementsB > elementsA)
                 return -1;
-            // Only the leading words are compared. Equal lengths with equal top words return 0
-            // even if lower words differ.
-            var result = a[startA] - (long)b[startB];
-            if (result != 0)
-                return result > 0 ? 1 : -1;
+            // Equal lengths are compared word by word from the top.
+            for (int i = startA, j = startB; i <= endA; i++, j++)
+            {
+                if (a[i] != b[j])
+                    return a[i] > b[j] ? 1 : -1;
+            }
             return 0;
         }
 
