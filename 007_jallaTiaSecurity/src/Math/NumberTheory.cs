@@ -202,8 +202,8 @@ namespace jallaTia.Security.Math
 			if(rtemp.m_sign < 0)
 			{
 				//if negative, then add 1*b^k+1 to our number to make it positive
-				uint[] negBump = new uint[k_plus_one];
-				// Setting the most significant of k+1 words lifts a negative difference back above
+				uint[] negBump = new uint[k_plus_one+1];
+				// Setting the most significant of k+2 words lifts a negative difference back above
 				// zero.
 				negBump[0] = 1;
 				rtemp += new LargeInteger(1, negBump);
