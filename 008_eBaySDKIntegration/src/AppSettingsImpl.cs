@@ -86,8 +86,11 @@ namespace eBay.SDK.Integration
 			}
 			finally
 			{
-				conn.Close();
-				conn.Dispose();
+				if (conn != null)
+				{
+					conn.Close();
+					conn.Dispose();
+				}
 			}
 			
 			return ret;

@@ -194,8 +194,11 @@ namespace eBay.SDK.Integration
 			}
 			finally
 			{
-				conn.Close();
-				conn.Dispose();
+				if (conn != null)
+				{
+					conn.Close();
+					conn.Dispose();
+				}
 			}
 			return users;
 		}
@@ -225,8 +228,11 @@ namespace eBay.SDK.Integration
 			}
 			finally
 			{
-				conn.Close();
-				conn.Dispose();
+				if (conn != null)
+				{
+					conn.Close();
+					conn.Dispose();
+				}
 			}
 			return user;
 		}
@@ -314,7 +320,8 @@ namespace eBay.SDK.Integration
 			}
 			finally
 			{
-				conn.Close();
+				if (conn != null)
+					conn.Close();
 			}
 			return appUserId;
 		}

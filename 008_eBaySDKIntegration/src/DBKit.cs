@@ -102,9 +102,9 @@ namespace eBay.SDK.Integration
             }
             finally
             {
-                // If GetConnection throws, conn is still null here and Close throws a
-                // NullReferenceException that hides the first error.
-                conn.Close();
+                // If GetConnection throws, conn is still null here, so Close is
+                // skipped and the first error propagates.
+                if (conn != null) conn.Close();
             }
             return rowAffected;
         }
@@ -129,7 +129,7 @@ namespace eBay.SDK.Integration
             }
             finally
             {
-                conn.Close();
+                if (conn != null) conn.Close();
             }
         }
         
@@ -217,7 +217,7 @@ namespace eBay.SDK.Integration
             }
             finally
             {
-                conn.Close();
+                if (conn != null) conn.Close();
             }
             return ds;
         }

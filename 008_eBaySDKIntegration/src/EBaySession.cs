@@ -359,8 +359,11 @@ namespace eBay.SDK.Integration
             }
             finally
             {
-                conn.Close();
-                conn.Dispose();
+                if (conn != null)
+                {
+                    conn.Close();
+                    conn.Dispose();
+                }
             }
             return appItemIds;
         }
@@ -994,8 +997,11 @@ namespace eBay.SDK.Integration
 			}
 			finally
 			{
-				conn.Close();
-				conn.Dispose();
+				if (conn != null)
+				{
+					conn.Close();
+					conn.Dispose();
+				}
 			}
 		}
 
@@ -1151,8 +1157,11 @@ namespace eBay.SDK.Integration
             }
             finally
             {
-                conn.Close();
-                conn.Dispose();
+                if (conn != null)
+                {
+                    conn.Close();
+                    conn.Dispose();
+                }
             }
         }
         #endregion
@@ -1324,8 +1333,11 @@ namespace eBay.SDK.Integration
 			}
 			finally
 			{
-				conn.Close();
-				conn.Dispose();
+				if (conn != null)
+				{
+					conn.Close();
+					conn.Dispose();
+				}
 			}
 
 			return result;
@@ -1353,8 +1365,11 @@ namespace eBay.SDK.Integration
             }
             finally
             {
-                conn.Close();
-                conn.Dispose();
+                if (conn != null)
+                {
+                    conn.Close();
+                    conn.Dispose();
+                }
             }
         }
 
@@ -1451,8 +1466,11 @@ namespace eBay.SDK.Integration
             }
             finally
             {
-                conn.Close();
-                conn.Dispose();
+                if (conn != null)
+                {
+                    conn.Close();
+                    conn.Dispose();
+                }
             }
 
             return coll;
@@ -1476,8 +1494,11 @@ namespace eBay.SDK.Integration
             }
             finally
             {
-                conn.Close();
-                conn.Dispose();
+                if (conn != null)
+                {
+                    conn.Close();
+                    conn.Dispose();
+                }
             }
 
             return count;
@@ -1503,8 +1524,11 @@ namespace eBay.SDK.Integration
             }
             finally
             {
-                conn.Close();
-                conn.Dispose();
+                if (conn != null)
+                {
+                    conn.Close();
+                    conn.Dispose();
+                }
             }
 
             return count;
@@ -1765,8 +1789,11 @@ namespace eBay.SDK.Integration
             }
             finally
             {
-                conn.Close();
-                conn.Dispose();
+                if (conn != null)
+                {
+                    conn.Close();
+                    conn.Dispose();
+                }
             }
 
             return buyerAppData.AppBuyerId;
@@ -2174,8 +2201,11 @@ namespace eBay.SDK.Integration
 			}
 			finally
 			{
-				conn.Close();
-				conn.Dispose();
+				if (conn != null)
+				{
+					conn.Close();
+					conn.Dispose();
+				}
 			}
 			return ret;
 		}
@@ -2204,8 +2234,11 @@ namespace eBay.SDK.Integration
             }
             finally
             {
-                conn.Close();
-                conn.Dispose();
+                if (conn != null)
+                {
+                    conn.Close();
+                    conn.Dispose();
+                }
             }
             return appSaleIds;
         }
@@ -2232,8 +2265,11 @@ namespace eBay.SDK.Integration
             }
             finally
             {
-                conn.Close();
-                conn.Dispose();
+                if (conn != null)
+                {
+                    conn.Close();
+                    conn.Dispose();
+                }
             }
             return saleId;
         }
@@ -2328,8 +2364,11 @@ namespace eBay.SDK.Integration
 			}
 			finally
 			{
-				conn.Close();
-				conn.Dispose();
+				if (conn != null)
+				{
+					conn.Close();
+					conn.Dispose();
+				}
 			}
 		}
 
@@ -2429,8 +2468,10 @@ namespace eBay.SDK.Integration
             }
             finally
             {
-                dr.Close();
-                conn.Close();
+                if (dr != null)
+                    dr.Close();
+                if (conn != null)
+                    conn.Close();
             }
 
             return financeOffer;
@@ -2476,8 +2517,10 @@ namespace eBay.SDK.Integration
             }
             finally
             {
-                dr.Close();
-                conn.Close();
+                if (dr != null)
+                    dr.Close();
+                if (conn != null)
+                    conn.Close();
             }
 
             return ret;

@@ -1590,7 +1590,8 @@ try
 }
 finally
 {
-	adoConnection.Close();
+	if (adoConnection != null)
+		adoConnection.Close();
 }
 }
 
@@ -2289,7 +2290,8 @@ try
 }
 finally
 {
-	adoConnection.Close();
+	if (adoConnection != null)
+		adoConnection.Close();
 }
 }
 

@@ -355,8 +355,11 @@ namespace eBay.SDK.Integration
 			}
 			finally
 			{
-				connection.Close();
-				connection.Dispose();
+				if (connection != null)
+				{
+					connection.Close();
+					connection.Dispose();
+				}
 			}
 			// Only a completed read is cached; an empty result is cached too, as an empty
 			// collection.
@@ -408,8 +411,11 @@ namespace eBay.SDK.Integration
 			}
 			finally
 			{
-				connection.Close();
-				connection.Dispose();
+				if (connection != null)
+				{
+					connection.Close();
+					connection.Dispose();
+				}
 			}
 
 			return c;
@@ -683,8 +689,11 @@ namespace eBay.SDK.Integration
 			}
 			finally
 			{
-				connection.Close();
-				connection.Dispose();
+				if (connection != null)
+				{
+					connection.Close();
+					connection.Dispose();
+				}
 			}
 			return csc;
 		}
@@ -721,8 +730,11 @@ namespace eBay.SDK.Integration
 			}
 			finally
 			{
-			    connection.Close();
-				connection.Dispose();
+			    if (connection != null)
+			    {
+				    connection.Close();
+					connection.Dispose();
+			    }
 			}
 			return cs;
 		}

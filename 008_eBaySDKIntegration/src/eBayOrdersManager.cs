@@ -110,8 +110,11 @@ namespace eBay.SDK.Integration
 			}
 			finally
 			{
-				conn.Close();
-				conn.Dispose();
+				if (conn != null)
+				{
+					conn.Close();
+					conn.Dispose();
+				}
 			}
 
 			return ids;
@@ -219,8 +222,11 @@ namespace eBay.SDK.Integration
 			}
 			finally
 			{
-				conn.Close();
-				conn.Dispose();
+				if (conn != null)
+				{
+					conn.Close();
+					conn.Dispose();
+				}
 			}
 
 			return ids;
@@ -269,8 +275,11 @@ namespace eBay.SDK.Integration
 			}
 			finally
 			{
-				conn.Close();
-				conn.Dispose();
+				if (conn != null)
+				{
+					conn.Close();
+					conn.Dispose();
+				}
 			}
 		}
 		#endregion
@@ -505,8 +514,11 @@ namespace eBay.SDK.Integration
 			}
 			finally
 			{
-				conn.Close();
-				conn.Dispose();
+				if (conn != null)
+				{
+					conn.Close();
+					conn.Dispose();
+				}
 			}
 
 			return count;
