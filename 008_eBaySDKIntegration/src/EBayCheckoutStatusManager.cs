@@ -67,6 +67,7 @@ namespace eBay.SDK.Integration
             // handed the converted value and not DBNull.
             cs.ShippingAddress = Address.FromXml(address);
             cs.InsuranceWanted = DBUtil.DB_Bool(row["InsuranceWanted"]);
+            cs.InsuranceTotal = DBUtil.DB_decimal(row["InsuranceTotal"]);
             // These two are cast straight to decimal, so a null in either column throws; the last
             // three go through the DBUtil helpers instead.
             cs.SalesTaxAmount = (decimal) row["SalesTaxAmount"];
