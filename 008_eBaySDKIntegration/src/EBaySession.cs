@@ -848,7 +848,7 @@ namespace eBay.SDK.Integration
             {
                 attrsXml = ((eBay.SDK.Model.Attributes.Attributes)item.Attributes).ToXml();
             }
-            if (item.Checkout.Details.ShippingDetails != null)
+            if (item.Checkout.Details != null && item.Checkout.Details.ShippingDetails != null)
             {
                 shippingXml = eBay.SDK.Model.Sale.ShippingDetails.ToXml(item.Checkout.Details.ShippingDetails, ApiCallSession.ApiCallCommon.CompatibilityLevel);
             }
@@ -928,7 +928,7 @@ namespace eBay.SDK.Integration
                 mAppEnvId,
                 attrsXml,
                 (int) item.ShippingOptions.WhoPaysShipping,
-                (int) item.Checkout.Details.ShippingRateType,
+                item.Checkout.Details != null ? (int) item.Checkout.Details.ShippingRateType : 0,
                 shippingXml,
                 item.SecondChanceEligible,
                 item.OriginalItemId,
@@ -1223,6 +1223,10 @@ namespace eBay.SDK.Integration
             ILoadItemOptions options = new LoadItemOptions();
             
             IItemCollection coll = new ItemCollection();
+            if (appItemIdList.Count == 0)
+            {
+                return coll;
+            }
             DataSet ds = LoadItemSetToDS(appItemIdList, options);
             for (int i = 0; i < ds.Tables[0].Rows.Count; i++)
             {
@@ -1681,9 +1685,18 @@ namespace eBay.SDK.Integration
 
         public int SaveBuyer(IUser user)
         {
-			// Without buyer app data, a blank BuyerAppData is used, with AppBuyerId 0, so the
-			// lookup below decides between insert and update.
+			// Without buyer app data, the stored record of this user's buyer is used when present,
+			// otherwise a blank BuyerAppData with AppBuyerId 0. The lookup below decides between
+			// insert and update.
 			IBuyerAppData buyerAppData = user.AppData is IBuyerAppData ? (IBuyerAppData) user.AppData : new BuyerAppData();
+			if (user.AppData == null)
+			{
+				IUser storedUser = LoadBuyer(user.UserId);
+				if (storedUser != null && ((IBuyerAppData) storedUser.AppData).AppUserId == mAppUserId)
+				{
+					buyerAppData = (IBuyerAppData) storedUser.AppData;
+				}
+			}
 
             OleDbConnection conn = null;
 
@@ -2626,9 +2639,8 @@ namespace eBay.SDK.Integration
         internal static object DeSerializeFromXml(string xmlText)
         {
             System.IO.MemoryStream ms = new System.IO.MemoryStream();
-            // The text is encoded as ASCII, so any characters outside ASCII do not survive the
-            // round trip.
-            byte[] bytes = System.Text.Encoding.ASCII.GetBytes(xmlText);
+            // The text is encoded as UTF-8, matching the encoding SerializeToXml reads.
+            byte[] bytes = System.Text.Encoding.UTF8.GetBytes(xmlText);
             ms.Write(bytes, 0, bytes.Length);
             ms.Seek(0, System.IO.SeekOrigin.Begin);
             System.Runtime.Serialization.Formatters.Soap.SoapFormatter formatter = new System.Runtime.Serialization.Formatters.Soap.SoapFormatter();
