@@ -390,7 +390,11 @@ public virtual bool SynchronizeCategories(SiteIdEnum siteId, bool forceUpdate)
             mAppSettings.SetString("MinimumReservePrice", minReservePrice.ToString(),
                 mAppEnvId, mAppUserId, siteId);
         }
-        catch {}
+        catch (Exception ex)
+        {
+            UpdateStatus(ex.Message, 20);
+            needUpdate = cats != null;
+        }
 
         if (cats != null)
         {		
@@ -1015,7 +1019,11 @@ try {
 	{
 		tmpFile = mImgHelper.GetTempImagePath(item, cnt, "LIT");
 		img = mImgHelper.ExtractFromItemImage(info);
-		img.Save(tmpFile, ImageFormat.Jpeg);
+		try {
+			img.Save(tmpFile, ImageFormat.Jpeg);
+		} finally {
+			img.Dispose();
+		}
 		storageImgFiles.Add(tmpFile);
 
 		++cnt;
@@ -1064,6 +1072,10 @@ aic = api;
 	catch(SdkException e)
 	{
 		appData.AppError = e.Message;
+	}
+	finally
+	{
+		CleanTempImageFiles(api.PictureFiles);
 	}
 }
 
@@ -2116,7 +2128,7 @@ try {
 	
 					// Presets 2Ch items minimum price to start price in order to avoid zero fees estimation
 					if (itemAppData.AppStatus == AppStatusEnum.Sold
-					    &&itemAppData.AppStatus == AppStatusEnum.Unsold)
+					    || itemAppData.AppStatus == AppStatusEnum.Unsold)
 					{
 					    item.MinimumToBid = item.StartPrice;
 					}
@@ -2164,8 +2176,7 @@ try {
 					UpdateStatus(msg, 0);
 				}
 			}
-			// PageNumber advances only when the page succeeded. After a failure the loop condition
-			// is tested again with the same page number.
+			// PageNumber advances after every page. A failed page is reported and skipped below.
 			api.PageNumber++;
 
 		}
@@ -2176,6 +2187,7 @@ try {
 				api.PageNumber,
 				e.GetType().Name, e.Message);
 			UpdateStatus(msg, 0);
+			api.PageNumber++;
 		}
 	} while (api.PageNumber - 1 < totalPages);
 
@@ -2303,7 +2315,7 @@ finally
 /// </summary>
 public int ImportItemsAttributesFromEBay(SiteIdEnum siteId)
 {
-UpdateStatus(String.Format("Importing item Attributes data for ...",
+UpdateStatus(String.Format("Importing item Attributes data for {0}...",
     ((SiteIdEnum)siteId).ToString()), 50);
 int updated = 0;
 int errorCount = 0;
@@ -2346,6 +2358,7 @@ foreach (DataRow row in ds.Tables[0].Rows)
 		// Call eBay to get attributes	
 		try
 		{
+		    item = GetItemFromEBayNoSave(item.ItemId, null);
 		    if (SyncItemAttributesAndProdInfo(item))
 			{
 				Attributes attribute = (Attributes)item.Attributes;
