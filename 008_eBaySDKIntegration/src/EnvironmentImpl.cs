@@ -584,7 +584,10 @@ namespace eBay.SDK.Integration
 			}
 			finally
 			{
-			    connection.Close();
+				if (connection != null)
+				{
+				    connection.Close();
+				}
 			}
 		}
 
