@@ -79,6 +79,7 @@ namespace eBay.SDK.Integration
                 ms = new MemoryStream();
                 ms.Write(buffer, 0, itemImg.Length);
                 ms.Flush();
+                ms.Position = 0;
             }
 
             // Image.FromStream needs the stream to stay open for the image's lifetime, so the
