@@ -50,6 +50,8 @@ namespace eBay.Service.SDK.Integration
             // Feedback will throw InvalidCastException here.
             Feedback feedback = (Feedback)obj;
             int rowsAffected;
+            try
+            {
             // DBID starts at -1 on a new Feedback, so a negative value marks an object that has
             // never been stored.
             if (feedback.DBID < 0)
@@ -77,7 +79,7 @@ namespace eBay.Service.SDK.Integration
                 if (rowsAffected <= 0)
                 {
                     // The connection is closed on this early return as well. An exception thrown
-                    // anywhere in the method skips every close call.
+                    // while saving closes it in the catch below.
                     m_DataStore.CloseDbConnection(dbConnection);
                     return 0;
                 }
@@ -85,6 +87,12 @@ namespace eBay.Service.SDK.Integration
                 // one row.
                 m_Mapper.mapToDataRow(feedback, dsFeedback.feedbacks.Rows[0]);
                 rowsAffected = oleDBAdapter.Update(dsFeedback);
+            }
+            }
+            catch
+            {
+                m_DataStore.CloseDbConnection(dbConnection);
+                throw;
             }
             
             m_DataStore.CloseDbConnection(dbConnection);
