@@ -39,6 +39,8 @@ namespace eBay.Service.SDK.Integration
             OleDbConnection dbConnection = m_DataStore.GetDbConnection();
             OleDbDataAdapter oleDBAdapter = eBay.Service.SDK.Integration.DBUtils.CloneOleDbAdapter(OLEDB_Adapter, dbConnection);
             
+            try
+            {
             FinanceOffer financeOffer = (FinanceOffer)obj;
             int rowsAffected;
             if (financeOffer.DBID < 0)
@@ -72,6 +74,12 @@ namespace eBay.Service.SDK.Integration
             
             m_DataStore.CloseDbConnection(dbConnection);
             return rowsAffected;
+            }
+            catch
+            {
+                m_DataStore.CloseDbConnection(dbConnection);
+                throw;
+            }
         }
 
         public override object LoadObject(int dbId, bool withoutDependentObjects)
@@ -219,8 +227,16 @@ namespace eBay.Service.SDK.Integration
             param1.Value = siteId;
             dbCommand.Parameters.Add(param1);
 
-            int rowsAffected = dbCommand.ExecuteNonQuery();
-            m_DataStore.CloseDbConnection(dbConnection);
+            int rowsAffected;
+            try
+            {
+                rowsAffected = dbCommand.ExecuteNonQuery();
+            }
+            finally
+            {
+                dbCommand.Dispose();
+                m_DataStore.CloseDbConnection(dbConnection);
+            }
             return rowsAffected;
         }
         public IeBaySession eBaySession
