@@ -70,6 +70,7 @@ namespace eBay.Service.SDK.Integration
                 {
                     // An unsaved item with no ItemInfo has nothing to store, so no row is written
                     // and 0 is returned.
+                    m_DataStore.CloseDbConnection(conn);
                     return 0;
                 }
                 //save the related data first to get their DBIDs
@@ -193,6 +194,7 @@ namespace eBay.Service.SDK.Integration
                 rows = set.items.Rows.Count;
                 if (rows <= 0)
                 {
+                    m_DataStore.CloseDbConnection(conn);
                     return 0;
                 }
                 
@@ -309,8 +311,7 @@ namespace eBay.Service.SDK.Integration
                 rows = localadapter.Update(set);
                 
             }
-            // The connection is closed only on paths that reach here; the early returns above
-            // leave it to the data store.
+            // The connection is closed here; the early returns above close it themselves.
             m_DataStore.CloseDbConnection(conn);
             return rows;
         } // SaveObject()
@@ -359,23 +360,32 @@ namespace eBay.Service.SDK.Integration
             {
                 ListingDetail listingdetail = (ListingDetail)m_eBaySession.GetListingDetailFactory().
                     LoadObject(item.ListingDetailDBID);
-                // If the stored DBID has no matching row, LoadObject returns null here and this
-                // line throws.
-                item.ItemInfo.ListingDetails = listingdetail.ListingDetailInfo;
+                // If the stored DBID has no matching row, LoadObject returns null here and the
+                // section is left unset.
+                if (listingdetail != null)
+                {
+                    item.ItemInfo.ListingDetails = listingdetail.ListingDetailInfo;
+                }
             }
             //selling status
             if (item.SellingStatusDBID >= 0)
             {
                 SellingStatus sellingstatus = (SellingStatus)m_eBaySession.GetSellingStatusFactory().
                     LoadObject(item.SellingStatusDBID);
-                item.ItemInfo.SellingStatus = sellingstatus.SellingStatusInfo;
+                if (sellingstatus != null)
+                {
+                    item.ItemInfo.SellingStatus = sellingstatus.SellingStatusInfo;
+                }
             }
             //shipping detail
             if (item.ShippingDetailDBID >= 0)
             {
                 ShippingDetail shippingdetail = (ShippingDetail)m_eBaySession.GetShippingDetailFactory().
                     LoadObject(item.ShippingDetailDBID);
-                item.ItemInfo.ShippingDetails = shippingdetail.ShippingDetailInfo;
+                if (shippingdetail != null)
+                {
+                    item.ItemInfo.ShippingDetails = shippingdetail.ShippingDetailInfo;
+                }
             }
             //attribute set
             IAttributeSet attributeset = (IAttributeSet)m_eBaySession.GetAttributeFactory().LoadObject(item.DBID,
@@ -402,6 +412,7 @@ namespace eBay.Service.SDK.Integration
             int rows = set.items.Rows.Count;
             if (rows <= 0)
             {
+                m_DataStore.CloseDbConnection(conn);
                 return 0;
             }
             // Children are deleted first, using the DBIDs stored in the row, and only links that
