@@ -81,6 +81,8 @@ namespace eBay.Service.SDK.Integration.Mappings
 			MappingProperty mp = null;
 			Mapping maps = null;
 			XmlTextReader mappingConfigStream = new XmlTextReader(this.m_MappingFile);
+			try
+			{
 			// With no resolver, external DTDs and entities are never fetched while the file is
 			// read.
 			mappingConfigStream.XmlResolver = null;
@@ -92,8 +94,10 @@ namespace eBay.Service.SDK.Integration.Mappings
 			{
 				throw new System.Xml.XmlException("Mapping Configuration XML does not have the <Mappings> root element!");
 			}
-			while(mappingConfigStream.Read())
+			bool onNextNode = false;
+			while(onNextNode || mappingConfigStream.Read())
 			{
+				onNextNode = false;
 				if(mappingConfigStream.NodeType == XmlNodeType.Element && mappingConfigStream.Name.Equals("Mapping"))
 				{ 
 					maps = new Mapping();
@@ -144,6 +148,7 @@ namespace eBay.Service.SDK.Integration.Mappings
 					// closing Property tag. That text is the data row column name, so Property
 					// attributes must be read before this call.
 					String dataRowName = mappingConfigStream.ReadElementString("Property");
+					onNextNode = true;
 					// The marker "(SameNameInDB)" means the column has the same name as the
 					// property, e.g. Name "Title" gives DataRowName "Title".
 					if (dataRowName.Equals("(SameNameInDB)"))
@@ -157,6 +162,11 @@ namespace eBay.Service.SDK.Integration.Mappings
 				} 
 			} // end-while 
 			return result;
+			}
+			finally
+			{
+				mappingConfigStream.Close();
+			}
 		}
 
 		/// <summary>
