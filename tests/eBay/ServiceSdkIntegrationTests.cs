@@ -60,6 +60,25 @@ namespace ElviZa.Tests.eBay
         }
 
         [Fact]
+        public void ShippingOptionsBehindAnEmptyFirstOptionSurviveTheirDataSet()
+        {
+            var shipping = new ShippingDetail { ItemID = "111", ShippingDetailInfo = new ShippingDetailsType {
+                ShippingServiceOptions = new ShippingServiceOptionsTypeCollection { new ShippingServiceOptionsType(),
+                    new ShippingServiceOptionsType { ShippingService = (ShippingServiceCodeType)3, ShippingServiceSpecified = true,
+                        ShippingServiceCost = new AmountType { Value = 4.9, currencyID = CurrencyCodeType.USD } } },
+                InternationalShippingServiceOption = new InternationalShippingServiceOptionsTypeCollection { new InternationalShippingServiceOptionsType(),
+                    new InternationalShippingServiceOptionsType { ShippingServiceCost = new AmountType { Value = 15, currencyID = CurrencyCodeType.USD } } } } };
+            var row = new DataSetShippingDetail().shippingdetails.NewRow();
+            new ShippingDetailMapper().mapToDataRow(shipping, row);
+            var back = new ShippingDetail();
+            new ShippingDetailMapper().mapFromDataRow(row, back);
+
+            Assert.Equal((ShippingServiceCodeType)3, back.ShippingDetailInfo.ShippingServiceOptions[1].ShippingService);
+            Assert.Equal(4.9, back.ShippingDetailInfo.ShippingServiceOptions[1].ShippingServiceCost.Value);
+            Assert.Equal(15, back.ShippingDetailInfo.InternationalShippingServiceOption[1].ShippingServiceCost.Value);
+        }
+
+        [Fact]
         public void MapperRejectsARowOfAnotherTable()
         {
             var row = new DataSetTransaction().transactions.NewRow();

@@ -887,9 +887,9 @@ namespace eBay.Service.SDK.Integration.Mappings
                 {
                     result.ShippingDetailInfo.ShippingServiceOptions = new eBay.Service.Core.Soap.ShippingServiceOptionsTypeCollection();
                 }
-                // Add appends a single element. Index 1 exists afterwards only if index 0 already
-                // did, so the SSO1 blocks have to run before these.
-                if (result.ShippingDetailInfo.ShippingServiceOptions.Count <= 1)
+                // Add appends a single element per pass, so the loop pads the list until index 1
+                // exists.
+                while (result.ShippingDetailInfo.ShippingServiceOptions.Count <= 1)
                 {
                     result.ShippingDetailInfo.ShippingServiceOptions.Add(new eBay.Service.Core.Soap.ShippingServiceOptionsType());
                 }
@@ -917,7 +917,7 @@ namespace eBay.Service.SDK.Integration.Mappings
                 {
                     result.ShippingDetailInfo.ShippingServiceOptions = new eBay.Service.Core.Soap.ShippingServiceOptionsTypeCollection();
                 }
-                if (result.ShippingDetailInfo.ShippingServiceOptions.Count <= 1)
+                while (result.ShippingDetailInfo.ShippingServiceOptions.Count <= 1)
                 {
                     result.ShippingDetailInfo.ShippingServiceOptions.Add(new eBay.Service.Core.Soap.ShippingServiceOptionsType());
                 }
@@ -944,7 +944,7 @@ namespace eBay.Service.SDK.Integration.Mappings
                 {
                     result.ShippingDetailInfo.ShippingServiceOptions = new eBay.Service.Core.Soap.ShippingServiceOptionsTypeCollection();
                 }
-                if (result.ShippingDetailInfo.ShippingServiceOptions.Count <= 1)
+                while (result.ShippingDetailInfo.ShippingServiceOptions.Count <= 1)
                 {
                     result.ShippingDetailInfo.ShippingServiceOptions.Add(new eBay.Service.Core.Soap.ShippingServiceOptionsType());
                 }
@@ -970,7 +970,7 @@ namespace eBay.Service.SDK.Integration.Mappings
                 {
                     result.ShippingDetailInfo.ShippingServiceOptions = new eBay.Service.Core.Soap.ShippingServiceOptionsTypeCollection();
                 }
-                if (result.ShippingDetailInfo.ShippingServiceOptions.Count <= 1)
+                while (result.ShippingDetailInfo.ShippingServiceOptions.Count <= 1)
                 {
                     result.ShippingDetailInfo.ShippingServiceOptions.Add(new eBay.Service.Core.Soap.ShippingServiceOptionsType());
                 }
@@ -996,9 +996,9 @@ namespace eBay.Service.SDK.Integration.Mappings
                 {
                     result.ShippingDetailInfo.ShippingServiceOptions = new eBay.Service.Core.Soap.ShippingServiceOptionsTypeCollection();
                 }
-                // Index 2 is reachable only when indexes 0 and 1 already exist; the same
-                // one-element Add rule applies as for slot 2.
-                if (result.ShippingDetailInfo.ShippingServiceOptions.Count <= 2)
+                // The list is padded one element per pass until index 2 exists, as for
+                // slot 2.
+                while (result.ShippingDetailInfo.ShippingServiceOptions.Count <= 2)
                 {
                     result.ShippingDetailInfo.ShippingServiceOptions.Add(new eBay.Service.Core.Soap.ShippingServiceOptionsType());
                 }
@@ -1024,7 +1024,7 @@ namespace eBay.Service.SDK.Integration.Mappings
                 {
                     result.ShippingDetailInfo.ShippingServiceOptions = new eBay.Service.Core.Soap.ShippingServiceOptionsTypeCollection();
                 }
-                if (result.ShippingDetailInfo.ShippingServiceOptions.Count <= 2)
+                while (result.ShippingDetailInfo.ShippingServiceOptions.Count <= 2)
                 {
                     result.ShippingDetailInfo.ShippingServiceOptions.Add(new eBay.Service.Core.Soap.ShippingServiceOptionsType());
                 }
@@ -1051,7 +1051,7 @@ namespace eBay.Service.SDK.Integration.Mappings
                 {
                     result.ShippingDetailInfo.ShippingServiceOptions = new eBay.Service.Core.Soap.ShippingServiceOptionsTypeCollection();
                 }
-                if (result.ShippingDetailInfo.ShippingServiceOptions.Count <= 2)
+                while (result.ShippingDetailInfo.ShippingServiceOptions.Count <= 2)
                 {
                     result.ShippingDetailInfo.ShippingServiceOptions.Add(new eBay.Service.Core.Soap.ShippingServiceOptionsType());
                 }
@@ -1077,7 +1077,7 @@ namespace eBay.Service.SDK.Integration.Mappings
                 {
                     result.ShippingDetailInfo.ShippingServiceOptions = new eBay.Service.Core.Soap.ShippingServiceOptionsTypeCollection();
                 }
-                if (result.ShippingDetailInfo.ShippingServiceOptions.Count <= 2)
+                while (result.ShippingDetailInfo.ShippingServiceOptions.Count <= 2)
                 {
                     result.ShippingDetailInfo.ShippingServiceOptions.Add(new eBay.Service.Core.Soap.ShippingServiceOptionsType());
                 }
@@ -1214,8 +1214,8 @@ namespace eBay.Service.SDK.Integration.Mappings
                 {
                     result.ShippingDetailInfo.InternationalShippingServiceOption = new eBay.Service.Core.Soap.InternationalShippingServiceOptionsTypeCollection();
                 }
-                // Appends one element; index 1 needs index 0 to exist already.
-                if (result.ShippingDetailInfo.InternationalShippingServiceOption.Count <= 1)
+                // Pads the list one element per pass until index 1 exists.
+                while (result.ShippingDetailInfo.InternationalShippingServiceOption.Count <= 1)
                 {
                     result.ShippingDetailInfo.InternationalShippingServiceOption.Add(new eBay.Service.Core.Soap.InternationalShippingServiceOptionsType());
                 }
@@ -1241,7 +1241,7 @@ namespace eBay.Service.SDK.Integration.Mappings
                 {
                     result.ShippingDetailInfo.InternationalShippingServiceOption = new eBay.Service.Core.Soap.InternationalShippingServiceOptionsTypeCollection();
                 }
-                if (result.ShippingDetailInfo.InternationalShippingServiceOption.Count <= 1)
+                while (result.ShippingDetailInfo.InternationalShippingServiceOption.Count <= 1)
                 {
                     result.ShippingDetailInfo.InternationalShippingServiceOption.Add(new eBay.Service.Core.Soap.InternationalShippingServiceOptionsType());
                 }
@@ -1268,7 +1268,7 @@ namespace eBay.Service.SDK.Integration.Mappings
                 {
                     result.ShippingDetailInfo.InternationalShippingServiceOption = new eBay.Service.Core.Soap.InternationalShippingServiceOptionsTypeCollection();
                 }
-                if (result.ShippingDetailInfo.InternationalShippingServiceOption.Count <= 1)
+                while (result.ShippingDetailInfo.InternationalShippingServiceOption.Count <= 1)
                 {
                     result.ShippingDetailInfo.InternationalShippingServiceOption.Add(new eBay.Service.Core.Soap.InternationalShippingServiceOptionsType());
                 }
@@ -1294,7 +1294,7 @@ namespace eBay.Service.SDK.Integration.Mappings
                 {
                     result.ShippingDetailInfo.InternationalShippingServiceOption = new eBay.Service.Core.Soap.InternationalShippingServiceOptionsTypeCollection();
                 }
-                if (result.ShippingDetailInfo.InternationalShippingServiceOption.Count <= 1)
+                while (result.ShippingDetailInfo.InternationalShippingServiceOption.Count <= 1)
                 {
                     result.ShippingDetailInfo.InternationalShippingServiceOption.Add(new eBay.Service.Core.Soap.InternationalShippingServiceOptionsType());
                 }
@@ -1320,8 +1320,8 @@ namespace eBay.Service.SDK.Integration.Mappings
                 {
                     result.ShippingDetailInfo.InternationalShippingServiceOption = new eBay.Service.Core.Soap.InternationalShippingServiceOptionsTypeCollection();
                 }
-                // Appends one element; index 2 needs indexes 0 and 1 to exist already.
-                if (result.ShippingDetailInfo.InternationalShippingServiceOption.Count <= 2)
+                // Pads the list one element per pass until index 2 exists.
+                while (result.ShippingDetailInfo.InternationalShippingServiceOption.Count <= 2)
                 {
                     result.ShippingDetailInfo.InternationalShippingServiceOption.Add(new eBay.Service.Core.Soap.InternationalShippingServiceOptionsType());
                 }
@@ -1347,7 +1347,7 @@ namespace eBay.Service.SDK.Integration.Mappings
                 {
                     result.ShippingDetailInfo.InternationalShippingServiceOption = new eBay.Service.Core.Soap.InternationalShippingServiceOptionsTypeCollection();
                 }
-                if (result.ShippingDetailInfo.InternationalShippingServiceOption.Count <= 2)
+                while (result.ShippingDetailInfo.InternationalShippingServiceOption.Count <= 2)
                 {
                     result.ShippingDetailInfo.InternationalShippingServiceOption.Add(new eBay.Service.Core.Soap.InternationalShippingServiceOptionsType());
                 }
@@ -1374,7 +1374,7 @@ namespace eBay.Service.SDK.Integration.Mappings
                 {
                     result.ShippingDetailInfo.InternationalShippingServiceOption = new eBay.Service.Core.Soap.InternationalShippingServiceOptionsTypeCollection();
                 }
-                if (result.ShippingDetailInfo.InternationalShippingServiceOption.Count <= 2)
+                while (result.ShippingDetailInfo.InternationalShippingServiceOption.Count <= 2)
                 {
                     result.ShippingDetailInfo.InternationalShippingServiceOption.Add(new eBay.Service.Core.Soap.InternationalShippingServiceOptionsType());
                 }
@@ -1400,7 +1400,7 @@ namespace eBay.Service.SDK.Integration.Mappings
                 {
                     result.ShippingDetailInfo.InternationalShippingServiceOption = new eBay.Service.Core.Soap.InternationalShippingServiceOptionsTypeCollection();
                 }
-                if (result.ShippingDetailInfo.InternationalShippingServiceOption.Count <= 2)
+                while (result.ShippingDetailInfo.InternationalShippingServiceOption.Count <= 2)
                 {
                     result.ShippingDetailInfo.InternationalShippingServiceOption.Add(new eBay.Service.Core.Soap.InternationalShippingServiceOptionsType());
                 }
