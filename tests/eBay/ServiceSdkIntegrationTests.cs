@@ -79,6 +79,23 @@ namespace ElviZa.Tests.eBay
         }
 
         [Fact]
+        public void TransactionAmountsKeepTheCurrencyOfTheirRow()
+        {
+            var transaction = new Transaction { ItemID = "112", CurrencyCode = "EUR" };
+            transaction.TransactionInfo = new TransactionType { TransactionID = "9002",
+                TransactionPrice = new AmountType { Value = 24.5, currencyID = CurrencyCodeType.EUR },
+                AmountPaid = new AmountType { Value = 29.4, currencyID = CurrencyCodeType.EUR } };
+            var row = new DataSetTransaction().transactions.NewRow();
+            new TransactionMapper().mapToDataRow(transaction, row);
+            var back = new Transaction();
+            new TransactionMapper().mapFromDataRow(row, back);
+
+            Assert.Equal(24.5, back.TransactionInfo.TransactionPrice.Value);
+            Assert.Equal(CurrencyCodeType.EUR, back.TransactionInfo.TransactionPrice.currencyID);
+            Assert.Equal(CurrencyCodeType.EUR, back.TransactionInfo.AmountPaid.currencyID);
+        }
+
+        [Fact]
         public void MapperRejectsARowOfAnotherTable()
         {
             var row = new DataSetTransaction().transactions.NewRow();

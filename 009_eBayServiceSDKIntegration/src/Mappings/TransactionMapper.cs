@@ -15,6 +15,11 @@ namespace eBay.Service.SDK.Integration.Mappings
 	{
 		public TransactionMapper() { }
 
+		private static string currencyOf(DataSetTransaction.transactionsRow row)
+		{
+			return row.IsCurrencyCodeNull() ? "USD" : row.CurrencyCode;
+		}
+
 		#region mapping
 		
           
@@ -115,10 +120,10 @@ namespace eBay.Service.SDK.Integration.Mappings
 		            objTransaction.TransactionInfo = new TransactionType();
 		        }
                 
-		        // Every amount read from the row is tagged "USD", whatever the row's CurrencyCode
-		        // column holds. Going the other way, mapToDataRow stores only the number, so this
-		        // tag is not kept in the database.
-		        objTransaction.TransactionInfo.AmountPaid  = MappingUtils.convertDecimalToAmount(objTransactionrow.AmountPaid,"USD");
+		        // Every amount read from the row is tagged with the row's CurrencyCode, or "USD"
+		        // when that column is null. Going the other way, mapToDataRow stores only the number;
+		        // the currency is kept in the CurrencyCode column.
+		        objTransaction.TransactionInfo.AmountPaid  = MappingUtils.convertDecimalToAmount(objTransactionrow.AmountPaid,currencyOf(objTransactionrow));
 		    }
             else if(objTransaction.TransactionInfo != null)
 		    {
@@ -154,7 +159,7 @@ namespace eBay.Service.SDK.Integration.Mappings
 		    //CurrencyCode value
 		    if ((!objTransactionrow.IsCurrencyCodeNull()))
 		    {    
-		        // CurrencyCode is copied as text; it does not affect the "USD" tag used on the
+		        // CurrencyCode is copied as text; it also gives the currency tag used on the
 		        // amount fields.
 		        objTransaction.CurrencyCode = objTransactionrow.CurrencyCode; 
 		    }
@@ -175,7 +180,7 @@ namespace eBay.Service.SDK.Integration.Mappings
 		            objTransaction.TransactionInfo = new TransactionType();
 		        }
                 
-		        objTransaction.TransactionInfo.ConvertedAmountPaid  = MappingUtils.convertDecimalToAmount(objTransactionrow.ConvertedAmountPaid,"USD");
+		        objTransaction.TransactionInfo.ConvertedAmountPaid  = MappingUtils.convertDecimalToAmount(objTransactionrow.ConvertedAmountPaid,currencyOf(objTransactionrow));
 		    }
             else if(objTransaction.TransactionInfo != null)
 		    {
@@ -191,7 +196,7 @@ namespace eBay.Service.SDK.Integration.Mappings
 		            objTransaction.TransactionInfo = new TransactionType();
 		        }
                 
-		        objTransaction.TransactionInfo.ConvertedTransactionPrice  = MappingUtils.convertDecimalToAmount(objTransactionrow.ConvertedTransactionPrice,"USD");
+		        objTransaction.TransactionInfo.ConvertedTransactionPrice  = MappingUtils.convertDecimalToAmount(objTransactionrow.ConvertedTransactionPrice,currencyOf(objTransactionrow));
 		    }
             else if(objTransaction.TransactionInfo != null)
 		    {
@@ -389,7 +394,7 @@ namespace eBay.Service.SDK.Integration.Mappings
 		            objTransaction.TransactionInfo = new TransactionType();
 		        }
                 
-		        objTransaction.TransactionInfo.TransactionPrice  = MappingUtils.convertDecimalToAmount(objTransactionrow.TransactionPrice,"USD");
+		        objTransaction.TransactionInfo.TransactionPrice  = MappingUtils.convertDecimalToAmount(objTransactionrow.TransactionPrice,currencyOf(objTransactionrow));
 		    }
             else if(objTransaction.TransactionInfo != null)
 		    {
@@ -421,7 +426,7 @@ namespace eBay.Service.SDK.Integration.Mappings
 		            objTransaction.TransactionInfo = new TransactionType();
 		        }
                 
-		        objTransaction.TransactionInfo.AdjustmentAmount  = MappingUtils.convertDecimalToAmount(objTransactionrow.AdjustAmount,"USD");
+		        objTransaction.TransactionInfo.AdjustmentAmount  = MappingUtils.convertDecimalToAmount(objTransactionrow.AdjustAmount,currencyOf(objTransactionrow));
 		    }
             else if(objTransaction.TransactionInfo != null)
 		    {
@@ -437,7 +442,7 @@ namespace eBay.Service.SDK.Integration.Mappings
 		            objTransaction.TransactionInfo = new TransactionType();
 		        }
                 
-		        objTransaction.TransactionInfo.ConvertedAdjustmentAmount  = MappingUtils.convertDecimalToAmount(objTransactionrow.ConvertedAdjustAmount,"USD");
+		        objTransaction.TransactionInfo.ConvertedAdjustmentAmount  = MappingUtils.convertDecimalToAmount(objTransactionrow.ConvertedAdjustAmount,currencyOf(objTransactionrow));
 		    }
             else if(objTransaction.TransactionInfo != null)
 		    {
