@@ -80,6 +80,7 @@ namespace eBay.Service.SDK.Integration
 				if (sellingstatus.SellingStatusInfo == null) 
 				{ 
 					// Nothing to save in this SellingStatus object 
+					this.m_DataStore.CloseDbConnection(dbConn); 
 					return 0; 
 				} 
 				// Insert a new record 
@@ -101,19 +102,20 @@ namespace eBay.Service.SDK.Integration
 				// UPDATE; a newly added row would be sent as an INSERT.
 				da.Fill(ds); 
 				rc = ds.sellingstatus.Rows.Count; 
-				// An unknown DBID returns 0 from here without reaching CloseDbConnection below.
+				// An unknown DBID closes the connection and returns 0 from here.
 				if(rc <= 0) 
 				{ 
 					// the record doesn't exist 
 					// Strictly speaking, this is an error 
+					this.m_DataStore.CloseDbConnection(dbConn); 
 					return 0; 
 				} 
 				// Update existing record 
 				m_Mapper.mapToDataRow(sellingstatus, ds.sellingstatus.Rows[0]);
 				rc = da.Update(ds); 
 			} 
-			// This close is reached only on a normal exit; an exception from Fill or Update, or
-			// the early return above, skips it.
+			// This close is reached only on a normal exit; an exception from Fill or Update
+			// skips it.
 			this.m_DataStore.CloseDbConnection(dbConn); 
 			return rc; 
 		} 
@@ -166,11 +168,12 @@ namespace eBay.Service.SDK.Integration
 			da.SelectCommand.Parameters["ID"].Value = dbId;
 			da.Fill(ds); 
 			rc = ds.sellingstatus.Rows.Count;
-			// When no row matches, 0 is returned and the connection opened above is not closed.
+			// When no row matches, the connection opened above is closed and 0 is returned.
 			if(rc <= 0) 
 			{ 
 				// the record doesn't exist 
 				// Strictly speaking, this is an error 
+				this.m_DataStore.CloseDbConnection(dbConn); 
 				return 0; 
 			} 
 			// Delete only marks the row; Update then sends the DELETE and returns the affected row
