@@ -89,11 +89,12 @@ namespace eBay.Service.SDK.Integration
 				da.SelectCommand.Parameters["ID"].Value = shippingdetail.DBID;
 				da.Fill(ds);
 				rc = ds.shippingdetails.Rows.Count;
-				// An unknown DBID returns 0 without reaching CloseDbConnection.
+				// An unknown DBID closes the connection and returns 0.
 				if(rc <= 0)
 				{
 					// the record doesn't exist
 					// Strictly speaking, this is an error
+					this.m_DataStore.CloseDbConnection(dbConn);
 					return 0;
 				}
 				// Update existing record
@@ -148,11 +149,12 @@ namespace eBay.Service.SDK.Integration
 			da.SelectCommand.Parameters["ID"].Value = dbId;
 			da.Fill(ds);
 			rc = ds.shippingdetails.Rows.Count;
-			// A missing row returns 0 here, and the connection is not closed on this path.
+			// A missing row returns 0 here, after the connection is closed.
 			if(rc <= 0)
 			{
 				// the record doesn't exist
 				// Strictly speaking, this is an error
+				this.m_DataStore.CloseDbConnection(dbConn);
 				return 0;
 			}
 			ds.shippingdetails.Rows[0].Delete();
