@@ -69,6 +69,7 @@ namespace eBay.Service.SDK.Integration
 				if (transaction.TransactionInfo == null)
 				{
 					// Nothing to save in this Transaction object
+					this.m_DataStore.CloseDbConnection(dbConn);
 					return 0;
 				}
 				// The shipping detail is saved before the transaction row, so its new DBID is
@@ -106,12 +107,12 @@ namespace eBay.Service.SDK.Integration
 				da.SelectCommand.Parameters["ID"].Value = transaction.DBID;
 				da.Fill(ds);
 				rc = ds.transactions.Rows.Count;
-				// An unknown DBID returns 0 before any shipping detail is touched, and the
-				// connection stays open.
+				// An unknown DBID returns 0 before any shipping detail is touched.
 				if(rc <= 0)
 				{
 					// the record doesn't exist
 					// Strictly speaking, this is an error
+					this.m_DataStore.CloseDbConnection(dbConn);
 					return 0;
 				}
 				if (!withoutDependentObjects && transaction.TransactionInfo != null)
@@ -205,6 +206,7 @@ namespace eBay.Service.SDK.Integration
 			{
 				// the record doesn't exist
 				// Strictly speaking, this is an error
+				this.m_DataStore.CloseDbConnection(dbConn);
 				return 0;
 			}
 			if (!withoutDependentObjects)
