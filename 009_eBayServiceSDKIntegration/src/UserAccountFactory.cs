@@ -42,6 +42,9 @@ namespace eBay.Service.SDK.Integration
 
 			UserAccount           userAccount		= (UserAccount)obj;
 			int                   recordsAffected;
+
+			try
+			{
         
 			// Check if we are saving for the first time 
 			if (userAccount.DBID < 0)
@@ -88,6 +91,12 @@ namespace eBay.Service.SDK.Integration
 				// Update the table
 				recordsAffected = targetDataAdapter.Update(dataSetUserAcct);
 			}
+			}
+			catch
+			{
+				m_DataStore.CloseDbConnection(dbConnection);
+				throw;
+			}
 
 			// Let's close the connection here.
 			m_DataStore.CloseDbConnection(dbConnection);
@@ -111,11 +120,16 @@ namespace eBay.Service.SDK.Integration
 			targetDataAdapter.SelectCommand.Parameters["ID"].Value = dbId;
             
 			// Fill the DataSet first
-			targetDataAdapter.Fill(dataSetUserAcct);
-
-			// The connection is closed before mapping, because the filled DataSet does not need
-			// it.
-			m_DataStore.CloseDbConnection(dbConnection);
+			try
+			{
+				targetDataAdapter.Fill(dataSetUserAcct);
+			}
+			finally
+			{
+				// The connection is closed before mapping, because the filled DataSet does not need
+				// it.
+				m_DataStore.CloseDbConnection(dbConnection);
+			}
       
 			// Grab the record from database
 			int NumberOfRows = dataSetUserAcct.dbuser.Rows.Count;
