@@ -79,6 +79,7 @@ namespace Infragistics.UltraChart.Data.Series
         private string _Key = "";
 		private string _Label = "";
 		private ArrayList ListChangedDelegates = new ArrayList();
+		private DataView ListChangedView;
 
 		#region Constructors
 
@@ -255,6 +256,7 @@ namespace Infragistics.UltraChart.Data.Series
                 {
 					view.ListChanged += value;
 					this.ListChangedDelegates.Add(value);
+					this.ListChangedView = view;
 				}
 			}
 			remove
@@ -272,9 +274,9 @@ namespace Infragistics.UltraChart.Data.Series
 
 		internal void ClearListChangedEventHandlers()
 		{
-            // Handlers are detached from the current source's view; the list is cleared even when
+            // Handlers are detached from the view they were attached to; the list is cleared even when
             // there is no view.
-            DataView view = this.GetSourceDataView();
+            DataView view = this.ListChangedView;
 			if (view != null)
 			{
 				foreach (System.ComponentModel.ListChangedEventHandler value in this.ListChangedDelegates)
@@ -282,9 +284,9 @@ namespace Infragistics.UltraChart.Data.Series
 					view.ListChanged -= value;
 				}
 			}
-			// The list is always emptied, so handlers on a view that is no longer the source are
-			// forgotten.
+			// The list is always emptied, together with the view it was attached to.
 			this.ListChangedDelegates.Clear();
+			this.ListChangedView = null;
 		}
 
         private void BindingListChanged(object sender, System.ComponentModel.ListChangedEventArgs e)
