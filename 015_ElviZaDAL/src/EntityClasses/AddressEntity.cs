@@ -731,6 +731,7 @@ namespace ElviZa.DAL.EntityClasses
 			catch (Exception ex)
 			{
 				Trace.WriteLine(ex.Message);
+				throw;
 			}
 		}
 		

@@ -268,9 +268,9 @@ namespace ElviZa.DAL.EntityClasses
 			}
 			catch (Exception e)
 			{
-				// An exception from either step is written to the trace listeners and is not
-				// rethrown from this method.
+				// An exception from either step is written to the trace listeners and rethrown.
 				Trace.WriteLine(e.Message);
+				throw;
 			}
 		}
 

@@ -1027,6 +1027,7 @@ namespace ElviZa.DAL.EntityClasses
 		    catch (System.Exception e)
 		    {
 		        System.Diagnostics.Trace.WriteLine(e.Message);
+		        throw;
 		    }
 		}
 	}

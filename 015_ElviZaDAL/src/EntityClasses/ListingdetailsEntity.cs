@@ -405,8 +405,7 @@ namespace ElviZa.DAL.EntityClasses {
 		protected override void OnBeforeEntitySave()
         {
             // Any exception raised here, including one from the base hook, is written to trace
-            // output as its message only and is not rethrown, so the save goes on. If the Ts
-            // assignment throws, base.OnBeforeEntitySave is skipped.
+            // output as its message only and rethrown, so the save does not go on.
             try
             {
                 // The check runs before Ts is assigned, because assigning Ts would itself make the
@@ -423,6 +422,7 @@ namespace ElviZa.DAL.EntityClasses {
             catch (System.Exception ex)
             {
                 System.Diagnostics.Trace.WriteLine(ex.Message);
+                throw;
             }
         }
 

@@ -620,6 +620,7 @@ namespace ElviZa.DAL.EntityClasses
 			catch (Exception ex)
 			{
 				Trace.WriteLine(ex.Message);
+				throw;
 			}
 		}
 		// __LLBLGENPRO_USER_CODE_REGION_END
