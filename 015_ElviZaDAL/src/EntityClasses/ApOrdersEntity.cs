@@ -169,6 +169,7 @@ namespace ElviZa.DAL.EntityClasses
 			catch (Exception ex)
 			{
 				System.Diagnostics.Trace.WriteLine(ex.Message);
+				throw;
 			}
 		}
 
