@@ -497,9 +497,10 @@ namespace ElviZa.DAL.EntityClasses
 			}
 			catch (Exception ex)
 			{
-				// Any exception here, including one from the base hook, is only written to the
-				// trace and not rethrown, so the save carries on.
+				// Any exception here, including one from the base hook, is written to the
+				// trace and rethrown, so the save does not carry on.
 				System.Diagnostics.Trace.WriteLine(ex.Message);
+				throw;
 			}
 		}
 		#endregion
