@@ -1886,8 +1886,7 @@ namespace ElviZa.DAL.EntityClasses
 		/// </summary>
 		protected override void OnBeforeEntitySave()
 		{
-			// Any exception thrown here is written to the trace and not rethrown, so the caller
-			// never sees it.
+			// Any exception thrown here is written to the trace and then rethrown to the caller.
 			try
 			{
 			// Ts changes only when IsDirty is true. Saving an unchanged entity keeps its current
@@ -1904,6 +1903,7 @@ namespace ElviZa.DAL.EntityClasses
 				// Only the message is traced. The stack trace and inner exceptions are not
 				// recorded.
 				System.Diagnostics.Trace.WriteLine(ex.Message);
+				throw;
 			}
 		}
 
