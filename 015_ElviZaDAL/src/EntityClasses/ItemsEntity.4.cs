@@ -427,15 +427,15 @@ namespace ElviZa.DAL.EntityClasses
 		public virtual eBay.Service.Core.Soap.CurrencyCodeType Currency
 		{
 		    get { 
-		        // Same exact-name check as BuyerProtection. A stored "usd" fails it, because the
-		        // case differs.
-		        if (System.Enum.IsDefined(typeof(eBay.Service.Core.Soap.CurrencyCodeType), CurrencyBasevalue))
+		        // Unlike BuyerProtection, the name check ignores case, so a stored "usd" reads as
+		        // USD.
+		        if (System.Array.Exists(System.Enum.GetNames(typeof(eBay.Service.Core.Soap.CurrencyCodeType)), n => string.Equals(n, CurrencyBasevalue, System.StringComparison.OrdinalIgnoreCase)))
 		        {
 		            return (eBay.Service.Core.Soap.CurrencyCodeType)System.Enum.Parse(typeof(eBay.Service.Core.Soap.CurrencyCodeType), CurrencyBasevalue, true);
 		        }
 		        else
 		        {
-		            // Unknown, differently cased or unparsable stored currency reads as USD.
+		            // Unknown or unparsable stored currency reads as USD.
 		            // Saving the entity after such a read writes "USD" only if this setter is
 		            // called.
 		            return (eBay.Service.Core.Soap.CurrencyCodeType)eBay.Service.Core.Soap.CurrencyCodeType.USD;

@@ -556,7 +556,7 @@ namespace ElviZa.DAL.EntityClasses
 		{
 			get
 			{
-				if (Enum.IsDefined(typeof(CurrencyCodeType), CurrencyCode))
+				if (Array.Exists(Enum.GetNames(typeof(CurrencyCodeType)), n => string.Equals(n, CurrencyCode, StringComparison.OrdinalIgnoreCase)))
 				{
 					return (CurrencyCodeType)Enum.Parse(typeof(CurrencyCodeType), CurrencyCode, true);
 				}

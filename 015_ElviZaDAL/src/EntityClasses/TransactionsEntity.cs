@@ -1441,14 +1441,14 @@ namespace ElviZa.DAL.EntityClasses
 		}
 
 		/// <summary>
-		/// Currency is stored as the enum name. An unknown or case-mismatched name reads as
+		/// Currency is stored as the enum name, read whatever its case. An unknown name reads as
 		/// CustomCode, as with Deposit.
 		/// </summary>
 		public eBay.Service.Core.Soap.CurrencyCodeType CurrencyCode 
 		{
 			get 
 			{
-				if (Enum.IsDefined(typeof(eBay.Service.Core.Soap.CurrencyCodeType), this.CurrencyBasevalue))
+				if (Array.Exists(Enum.GetNames(typeof(eBay.Service.Core.Soap.CurrencyCodeType)), n => string.Equals(n, this.CurrencyBasevalue, StringComparison.OrdinalIgnoreCase)))
 				{
 					return (eBay.Service.Core.Soap.CurrencyCodeType)Enum.Parse(typeof(eBay.Service.Core.Soap.CurrencyCodeType), this.CurrencyBasevalue, true);
 				}
