@@ -200,6 +200,28 @@ namespace ElviZa.Tests.DAL
 		}
 
 		[Fact]
+		public void ABookStatusSavedWithItsStockLocationKeepsItsItemAndStoresTheLocation()
+		{
+			using (var adapter = Adapter())
+			{
+				var item = NewItem(51, "B-1", "Booked");
+				adapter.SaveEntity(item);
+				adapter.SaveEntity(new StockLocationEntity { EnvID = 51, Caption = "Shelf A" });
+				var location = new StockLocationEntity { EnvID = 51, Caption = "Shelf B" };
+				adapter.SaveEntity(location);
+
+				var status = new TransactionBookStatusEntity { TransactionDBID = 1, StockItemDBID = item.ID, StockReserved = 2 };
+				status.StockLocation = location;
+				Assert.True(adapter.SaveEntity(status));
+
+				var fetched = new TransactionBookStatusEntity(status.ID);
+				adapter.FetchEntity(fetched);
+				Assert.Equal(item.ID, fetched.StockItemDBID);
+				Assert.Equal(location.ID, fetched.StockLocationDBID);
+			}
+		}
+
+		[Fact]
 		public void DeleteRemovesOneRow()
 		{
 			using (var adapter = Adapter())

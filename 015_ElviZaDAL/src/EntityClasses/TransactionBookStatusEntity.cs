@@ -51,9 +51,9 @@ namespace ElviZa.DAL.EntityClasses
 				// Same pattern, keyed on StockItemStockMappingDBID. This foreign key is an Int64,
 				// unlike the Int32 keys of the other navigators.
 				AddNavigatorMetaData<TransactionBookStatusEntity, StockItemStockMappingEntity>("StockItemStockMapping", "TransactionBookStatus", (a, b) => { a._stockItemStockMapping = b; }, (a) => a._stockItemStockMapping, (a, b) => a.StockItemStockMapping = b, ElviZa.DAL.RelationClasses.StaticTransactionBookStatusRelations.StockItemStockMappingEntityUsingStockItemStockMappingDBIDStatic, () => new ElviZa.DAL.RelationClasses.TransactionBookStatusRelations().StockItemStockMappingEntityUsingStockItemStockMappingDBID, null, new int[] { (int)TransactionBookStatusFieldIndex.StockItemStockMappingDBID }, null, true, (int)ElviZa.DAL.EntityType.StockItemStockMappingEntity);
-				// Registered against the StockItemDBID field index. Setting StockLocation
-				// therefore syncs that field, not StockLocationDBID.
-				AddNavigatorMetaData<TransactionBookStatusEntity, StockLocationEntity>("StockLocation", "TransactionBookStatus", (a, b) => { a._stockLocation = b; }, (a) => a._stockLocation, (a, b) => a.StockLocation = b, ElviZa.DAL.RelationClasses.StaticTransactionBookStatusRelations.StockLocationEntityUsingStockItemDBIDStatic, () => new ElviZa.DAL.RelationClasses.TransactionBookStatusRelations().StockLocationEntityUsingStockItemDBID, null, new int[] { (int)TransactionBookStatusFieldIndex.StockItemDBID }, null, true, (int)ElviZa.DAL.EntityType.StockLocationEntity);
+				// Registered against the StockLocationDBID field index. Setting StockLocation
+				// therefore syncs that field.
+				AddNavigatorMetaData<TransactionBookStatusEntity, StockLocationEntity>("StockLocation", "TransactionBookStatus", (a, b) => { a._stockLocation = b; }, (a) => a._stockLocation, (a, b) => a.StockLocation = b, ElviZa.DAL.RelationClasses.StaticTransactionBookStatusRelations.StockLocationEntityUsingStockLocationDBIDStatic, () => new ElviZa.DAL.RelationClasses.TransactionBookStatusRelations().StockLocationEntityUsingStockLocationDBID, null, new int[] { (int)TransactionBookStatusFieldIndex.StockLocationDBID }, null, true, (int)ElviZa.DAL.EntityType.StockLocationEntity);
 				// Same pattern for Transactions, keyed on TransactionDBID.
 				AddNavigatorMetaData<TransactionBookStatusEntity, TransactionsEntity>("Transactions", "TransactionBookStatus", (a, b) => { a._transactions = b; }, (a) => a._transactions, (a, b) => a.Transactions = b, ElviZa.DAL.RelationClasses.StaticTransactionBookStatusRelations.TransactionsEntityUsingTransactionDBIDStatic, () => new ElviZa.DAL.RelationClasses.TransactionBookStatusRelations().TransactionsEntityUsingTransactionDBID, null, new int[] { (int)TransactionBookStatusFieldIndex.TransactionDBID }, null, true, (int)ElviZa.DAL.EntityType.TransactionsEntity);
 			}
@@ -281,8 +281,8 @@ namespace ElviZa.DAL.EntityClasses
 		public virtual System.Int32 StockItemDBID
 		{
 			get { return (System.Int32)GetValue((int)TransactionBookStatusFieldIndex.StockItemDBID, true); }
-			// StockItemDBID is the foreign key shared by the StockItem and StockLocation
-			// navigators, so setting either related entity writes this field.
+			// StockItemDBID is the foreign key of the StockItem navigator, so setting that
+			// related entity writes this field.
 			set	{ SetValue((int)TransactionBookStatusFieldIndex.StockItemDBID, value); }
 		}
 
@@ -323,7 +323,7 @@ namespace ElviZa.DAL.EntityClasses
 		public virtual StockLocationEntity StockLocation
 		{
 			get { return _stockLocation; }
-			// Syncs through the StockItemDBID index registered for this navigator.
+			// Syncs through the StockLocationDBID index registered for this navigator.
 			set { SetSingleRelatedEntityNavigator(value, "StockLocation"); }
 		}
 

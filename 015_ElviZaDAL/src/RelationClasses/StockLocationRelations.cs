@@ -49,14 +49,13 @@ namespace ElviZa.DAL.RelationClasses
 		}
 
 		/// <summary>
-		/// Returns a new IEntityRelation object, between StockLocationEntity and TransactionBookStatusEntity over the 1:n relation they have, using the relation between the fields: StockLocation.ID - TransactionBookStatus.StockItemDBID
+		/// Returns a new IEntityRelation object, between StockLocationEntity and TransactionBookStatusEntity over the 1:n relation they have, using the relation between the fields: StockLocation.ID - TransactionBookStatus.StockLocationDBID
 		/// </summary>
-		public virtual SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation TransactionBookStatusEntityUsingStockItemDBID
+		public virtual SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation TransactionBookStatusEntityUsingStockLocationDBID
 		{
-			// This joins StockLocation.ID to TransactionBookStatus.StockItemDBID, a column whose
-			// name says stock item. Queries through this relation filter transaction book statuses
-			// by that column's value, matched as a location ID.
-			get { return ElviZa.DAL.HelperClasses.ModelInfoProviderSingleton.GetInstance().CreateRelation<SD.LLBLGen.Pro.ORMSupportClasses.EntityField2>(SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany, "TransactionBookStatus", true, new[] { ElviZa.DAL.HelperClasses.StockLocationFields.ID, ElviZa.DAL.HelperClasses.TransactionBookStatusFields.StockItemDBID }); }
+			// This is the reverse of
+			// TransactionBookStatusRelations.StockLocationEntityUsingStockLocationDBID.
+			get { return ElviZa.DAL.HelperClasses.ModelInfoProviderSingleton.GetInstance().CreateRelation<SD.LLBLGen.Pro.ORMSupportClasses.EntityField2>(SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany, "TransactionBookStatus", true, new[] { ElviZa.DAL.HelperClasses.StockLocationFields.ID, ElviZa.DAL.HelperClasses.TransactionBookStatusFields.StockLocationDBID }); }
 		}
 
 		/// <summary>
@@ -93,7 +92,7 @@ namespace ElviZa.DAL.RelationClasses
 		internal static readonly SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation PickItemEntityUsingStockLocationToDBIDStatic = new StockLocationRelations().PickItemEntityUsingStockLocationToDBID;
 		internal static readonly SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation StockItemHistoryEntityUsingStockLocationDBIDStatic = new StockLocationRelations().StockItemHistoryEntityUsingStockLocationDBID;
 		internal static readonly SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation StockItemStockMappingEntityUsingStockLocationDBIDStatic = new StockLocationRelations().StockItemStockMappingEntityUsingStockLocationDBID;
-		internal static readonly SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation TransactionBookStatusEntityUsingStockItemDBIDStatic = new StockLocationRelations().TransactionBookStatusEntityUsingStockItemDBID;
+		internal static readonly SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation TransactionBookStatusEntityUsingStockLocationDBIDStatic = new StockLocationRelations().TransactionBookStatusEntityUsingStockLocationDBID;
 		internal static readonly SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation EnvironmentEntityUsingEnvIDStatic = new StockLocationRelations().EnvironmentEntityUsingEnvID;
 		internal static readonly SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation StockEntityUsingStockDBIDStatic = new StockLocationRelations().StockEntityUsingStockDBID;
 	}

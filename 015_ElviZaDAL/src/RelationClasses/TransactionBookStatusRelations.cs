@@ -32,15 +32,13 @@ namespace ElviZa.DAL.RelationClasses
 			}
 		}
 
-		/// <summary>Returns a new IEntityRelation object, between TransactionBookStatusEntity and StockLocationEntity over the m:1 relation they have, using the relation between the fields: TransactionBookStatus.StockItemDBID - StockLocation.Id</summary>
-		public virtual IEntityRelation StockLocationEntityUsingStockItemDBID
+		/// <summary>Returns a new IEntityRelation object, between TransactionBookStatusEntity and StockLocationEntity over the m:1 relation they have, using the relation between the fields: TransactionBookStatus.StockLocationDBID - StockLocation.Id</summary>
+		public virtual IEntityRelation StockLocationEntityUsingStockLocationDBID
 		{
 			get
 			{
-				// This relation joins on StockItemDBID, the same foreign-key field used by the
-				// StockItem relation. A single StockItemDBID value is therefore matched against
-				// both StockItem.ID and StockLocation.ID.
-				return ModelInfoProviderSingleton.GetInstance().CreateRelation<EntityField2>(RelationType.ManyToOne, "StockLocation", false, new[] { StockLocationFields.ID, TransactionBookStatusFields.StockItemDBID });
+				// This relation joins on StockLocationDBID, its own foreign-key field.
+				return ModelInfoProviderSingleton.GetInstance().CreateRelation<EntityField2>(RelationType.ManyToOne, "StockLocation", false, new[] { StockLocationFields.ID, TransactionBookStatusFields.StockLocationDBID });
 			}
 		}
 
@@ -67,7 +65,7 @@ namespace ElviZa.DAL.RelationClasses
 		/// </summary>
 		internal static readonly IEntityRelation StockItemEntityUsingStockItemDBIDStatic = new TransactionBookStatusRelations().StockItemEntityUsingStockItemDBID;
 		internal static readonly IEntityRelation StockItemStockMappingEntityUsingStockItemStockMappingDBIDStatic = new TransactionBookStatusRelations().StockItemStockMappingEntityUsingStockItemStockMappingDBID;
-		internal static readonly IEntityRelation StockLocationEntityUsingStockItemDBIDStatic = new TransactionBookStatusRelations().StockLocationEntityUsingStockItemDBID;
+		internal static readonly IEntityRelation StockLocationEntityUsingStockLocationDBIDStatic = new TransactionBookStatusRelations().StockLocationEntityUsingStockLocationDBID;
 		internal static readonly IEntityRelation TransactionsEntityUsingTransactionDBIDStatic = new TransactionBookStatusRelations().TransactionsEntityUsingTransactionDBID;
 	}
 }
