@@ -167,9 +167,9 @@ namespace ElviZa.DAL.TypedViewClasses
 			System.Collections.Hashtable Tries_CustomProperties = new System.Collections.Hashtable();
 			Tries_CustomProperties.Add("Description", @"");
 			_fieldsCustomProperties.Add("Tries", Tries_CustomProperties);
-			// Unlike the fields above, OrderAppShippingDate's table gets no "Description" entry,
-			// so a lookup of that key on it yields null.
+			// Like the fields above, OrderAppShippingDate's table gets a "Description" entry.
 			System.Collections.Hashtable OrderAppShippingDate_CustomProperties = new System.Collections.Hashtable();
+			OrderAppShippingDate_CustomProperties.Add("Description", @"");
 			_fieldsCustomProperties.Add("OrderAppShippingDate", OrderAppShippingDate_CustomProperties);
 		}
 		
