@@ -79,12 +79,12 @@ public class VwStockItemsTypedView : TypedViewBase<VwStockItemsRow>, ITypedView2
 	/// <param name="context">The context.</param>
 	protected VwStockItemsTypedView(SerializationInfo info, StreamingContext context) : base(info, context)
 	{
-		// This constructor bypasses InitClass, so the typed column fields are not built here. With
-		// Fast optimization, InitMembers rebinds them by name to the columns the base restored
-		// from the stream. On the other path this constructor leaves them unset.
-		if(SerializationHelper.Optimization == SerializationOptimization.Fast)
+		// This constructor bypasses InitClass, so the typed column fields are not built here.
+		// Without Fast optimization, InitMembers rebinds them by name to the columns the base
+		// restored from the stream.
+		if(SerializationHelper.Optimization != SerializationOptimization.Fast)
 		{
-			// deserialization optimization is on and all required information is present. Call InitMembers so all
+			// deserialization optimization is off and all required information is present. Call InitMembers so all
 			// members which are used for deserialization are initialized
 			InitMembers();
 		}
