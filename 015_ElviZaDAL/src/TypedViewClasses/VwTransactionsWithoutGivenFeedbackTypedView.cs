@@ -163,8 +163,9 @@ namespace ElviZa.DAL.TypedViewClasses
 			fieldHashtable.Add("Description", @"");
 			_fieldsCustomProperties.Add("FeedbackReceived", fieldHashtable);
 			fieldHashtable = new System.Collections.Hashtable();
-			// This field's table is added with no Description entry, so a lookup of that key on
-			// AppShipped returns null.
+			// This field's table carries the same Description entry as every other field, so a
+			// lookup of that key on AppShipped returns an empty string.
+			fieldHashtable.Add("Description", @"");
 			_fieldsCustomProperties.Add("AppShipped", fieldHashtable);
 		}
 		
