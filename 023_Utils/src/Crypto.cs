@@ -49,8 +49,9 @@ namespace Utils
 
 		public static void Encrypt(string fileIn, string fileOut, string Password)
 		{
-			FileStream fin = new FileStream(fileIn, FileMode.Open, FileAccess.Read);
-			FileStream fout = new FileStream(fileOut, FileMode.OpenOrCreate, FileAccess.Write);
+			using (FileStream fin = new FileStream(fileIn, FileMode.Open, FileAccess.Read))
+			using (FileStream fout = new FileStream(fileOut, FileMode.OpenOrCreate, FileAccess.Write))
+			{
 			fout.SetLength(0);		// ensure the file is empty
 			byte[] clearData = new byte[1024];
 			int bytesRead = 0;
@@ -82,6 +83,7 @@ namespace Utils
 			catch (Exception ex)
 			{
 				Console.WriteLine("Error: " + ex.Message);
+			}
 			}
 		}
 
@@ -125,8 +127,9 @@ namespace Utils
 
 		public static void Decrypt(string fileIn, string fileOut, string Password)
 		{
-			FileStream fin = new FileStream(fileIn, FileMode.Open, FileAccess.Read);
-			FileStream fout = new FileStream(fileOut, FileMode.OpenOrCreate, FileAccess.Write);
+			using (FileStream fin = new FileStream(fileIn, FileMode.Open, FileAccess.Read))
+			using (FileStream fout = new FileStream(fileOut, FileMode.OpenOrCreate, FileAccess.Write))
+			{
 			fout.SetLength(0);		// ensure the file is empty
 			byte[] cipherData = new byte[1024];
 			int bytesRead = 0;
@@ -158,6 +161,7 @@ namespace Utils
 			catch (Exception ex)
 			{
 				Console.WriteLine("Error: " + ex.Message);
+			}
 			}
 		}
 	}

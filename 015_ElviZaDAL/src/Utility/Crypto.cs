@@ -112,7 +112,10 @@ namespace ElviZa.DAL.Utility
 		{
 			// The output file is created or truncated before anything is read.
 			FileStream source = new FileStream(fileIn, FileMode.Open, FileAccess.Read);
-			FileStream destination = new FileStream(fileOut, FileMode.Create, FileAccess.Write);
+			FileStream destination = null;
+			try
+			{
+			destination = new FileStream(fileOut, FileMode.Create, FileAccess.Write);
 
 			byte[] salt = System.Text.Encoding.ASCII.GetBytes(Password);
 
@@ -142,7 +145,13 @@ namespace ElviZa.DAL.Utility
 
 			// Close everything
 			cs.Close();
-			source.Close();
+			}
+			finally
+			{
+				if (destination != null)
+					destination.Close();
+				source.Close();
+			}
 		}
 		#endregion
 
@@ -237,7 +246,10 @@ namespace ElviZa.DAL.Utility
 			// This mirrors the file Encrypt step for step: same key and IV order, same buffer
 			// loop.
 			FileStream source = new FileStream(fileIn, FileMode.Open, FileAccess.Read);
-			FileStream destination = new FileStream(fileOut, FileMode.Create, FileAccess.Write);
+			FileStream destination = null;
+			try
+			{
+			destination = new FileStream(fileOut, FileMode.Create, FileAccess.Write);
 
 			byte[] salt = System.Text.Encoding.ASCII.GetBytes(Password);
 
@@ -264,7 +276,13 @@ namespace ElviZa.DAL.Utility
 
             // Close everything
  			cs.Close();
-			source.Close();
+			}
+			finally
+			{
+				if (destination != null)
+					destination.Close();
+				source.Close();
+			}
         }
 		#endregion
 
