@@ -26,7 +26,7 @@ namespace Utils
 
         #region singleton
 
-        private static DeferedFileWriter _Instance;
+        private static DeferedFileWriter _Instance = new DeferedFileWriter();
         public static DeferedFileWriter Instance
         {
             get

@@ -15,7 +15,7 @@ namespace ElviZa.DAL.Utility
 	{
 		#region Instance Variables
 
-		private static DeferedFileWriter _Instance;
+		private static DeferedFileWriter _Instance = new DeferedFileWriter();
 		/// <summary>
 		/// Keys are lower-cased paths, so paths that differ only in case share one entry.
 		/// </summary>
