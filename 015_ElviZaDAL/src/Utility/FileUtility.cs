@@ -45,9 +45,11 @@ namespace ElviZa.DAL.Utility
                 { 
                     File.Delete(x_sFile); 
                 }
-                StreamWriter Writer = new StreamWriter(x_sFile, x_bAppend, System.Text.Encoding.Default);
-                Writer.Write(x_sContent);
-                Writer.Close();
+                using (StreamWriter Writer = new StreamWriter(x_sFile, x_bAppend, System.Text.Encoding.Default))
+                {
+                    Writer.Write(x_sContent);
+                    Writer.Close();
+                }
                 return true;
             }
             catch (Exception Ex)
@@ -75,9 +77,16 @@ namespace ElviZa.DAL.Utility
                 {
                     Writer = new StreamWriter(x_sFile, x_bAppend);
                 }
-                Writer.Write(x_sContent);
-                // Close flushes the buffered text to disk.
-                Writer.Close();
+                try
+                {
+                    Writer.Write(x_sContent);
+                    // Close flushes the buffered text to disk.
+                    Writer.Close();
+                }
+                finally
+                {
+                    Writer.Dispose();
+                }
                 return true;
             }
             catch (Exception Ex)
