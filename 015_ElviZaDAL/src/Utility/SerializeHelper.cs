@@ -80,16 +80,18 @@ namespace ElviZa.DAL.Utility {
 				}
 				if (x_Type == null) x_Type = x_SerializeableObject.GetType();
 
-				// Sollte die Datei schon vorhanden sein, lösche diese forceful
-				if (File.Exists(x_sFile)) {
-					File.Delete(x_sFile);
-				}
-
-				using (StreamWriter writer = new StreamWriter(x_sFile, false, System.Text.Encoding.GetEncoding("utf-16"))) {
+				MemoryStream buffer = new MemoryStream();
+				using (StreamWriter writer = new StreamWriter(buffer, System.Text.Encoding.GetEncoding("utf-16"))) {
 					XmlSerializer serializer = new XmlSerializer(x_Type);
 					serializer.Serialize(writer, x_SerializeableObject);
 					writer.Close();
 				}
+
+				// Sollte die Datei schon vorhanden sein, lösche diese forceful
+				if (File.Exists(x_sFile)) {
+					File.Delete(x_sFile);
+				}
+				File.WriteAllBytes(x_sFile, buffer.ToArray());
 			}
 			// Fehler loggen und weiterreichen.
 			catch (Exception x) {

@@ -259,24 +259,13 @@ namespace Utils.DataManipulation
 
             XmlSerializer xmlSerializer = new XmlSerializer(x_SerializeableObject.GetType());
 
-            // /////////////////////////////////////////////////////////
-            // öffne den zu schreibenden Stream
-            // /////////////////////////////////////////////////////////
-            StreamWriter streamWriter = null;
+            // /////////////////////////////////
+            // serialisiere in den Speicher, so bleibt eine vorhandene Datei bei einem Fehler erhalten
+            // /////////////////////////////////
+            MemoryStream buffer = new MemoryStream();
+            StreamWriter streamWriter = new StreamWriter(buffer);
             try
             {
-                streamWriter = new StreamWriter(x_sFile);
-            }
-            catch
-            {
-                throw new MException(Resources.Resource.NoResultMessage + "\r\n" + Resources.Resource.RessourcesNotSaved + "\r\n\r\n" + x_sFile);
-            }
-
-            try
-            {
-                // /////////////////////////////////
-                // serialisiere und schließe Datei
-                // /////////////////////////////////
                 xmlSerializer.Serialize(streamWriter, x_SerializeableObject);
             }
             catch (Exception ex)
@@ -285,6 +274,18 @@ namespace Utils.DataManipulation
             }
 
             streamWriter.Close();
+
+            // /////////////////////////////////////////////////////////
+            // schreibe die Datei
+            // /////////////////////////////////////////////////////////
+            try
+            {
+                File.WriteAllBytes(x_sFile, buffer.ToArray());
+            }
+            catch
+            {
+                throw new MException(Resources.Resource.NoResultMessage + "\r\n" + Resources.Resource.RessourcesNotSaved + "\r\n\r\n" + x_sFile);
+            }
         }
 
         public static void Save(string x_sFile, object x_SerializeableObject, Type x_Type)
@@ -297,24 +298,13 @@ namespace Utils.DataManipulation
 
             XmlSerializer xmlSerializer = new XmlSerializer(x_Type);
 
-            // /////////////////////////////////////////////////////////
-            // öffne den zu schreibenden Stream
-            // /////////////////////////////////////////////////////////
-            StreamWriter streamWriter = null;
+            // /////////////////////////////////
+            // serialisiere in den Speicher, so bleibt eine vorhandene Datei bei einem Fehler erhalten
+            // /////////////////////////////////
+            MemoryStream buffer = new MemoryStream();
+            StreamWriter streamWriter = new StreamWriter(buffer);
             try
             {
-                streamWriter = new StreamWriter(x_sFile);
-            }
-            catch (Exception ex)
-            {
-                throw new MException(ex);
-            }
-
-            try
-            {
-                // /////////////////////////////////
-                // serialisiere und schließe Datei
-                // /////////////////////////////////
                 xmlSerializer.Serialize(streamWriter, x_SerializeableObject, null);
             }
             catch (Exception ex)
@@ -323,6 +313,18 @@ namespace Utils.DataManipulation
             }
 
             streamWriter.Close();
+
+            // /////////////////////////////////////////////////////////
+            // schreibe die Datei
+            // /////////////////////////////////////////////////////////
+            try
+            {
+                File.WriteAllBytes(x_sFile, buffer.ToArray());
+            }
+            catch (Exception ex)
+            {
+                throw new MException(ex);
+            }
         }
 
         public static object ShowOpenDialog(Type x_Type, string x_Title, string x_DefaultFile, string x_Filter)
