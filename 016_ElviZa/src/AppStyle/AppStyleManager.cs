@@ -272,6 +272,11 @@ namespace ElviZa.AppStyle
         }
         protected override void Dispose(bool disposing)
         {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
         }
         #endregion
 
