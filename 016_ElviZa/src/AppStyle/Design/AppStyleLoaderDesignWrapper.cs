@@ -8,7 +8,7 @@ namespace ElviZa.AppStyle.Design
 {
     public class AppStyleLoaderDesignWrapper
     {
-        private static AppStyleLoaderDesignWrapper _Instance = null;
+        private static AppStyleLoaderDesignWrapper _Instance = new AppStyleLoaderDesignWrapper();
 
         public static AppStyleLoaderDesignWrapper Instance
         {
