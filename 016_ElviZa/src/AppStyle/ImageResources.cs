@@ -29,7 +29,7 @@ namespace ElviZa.AppStyle
                 /// Lets XAML pass the key positionally, as in {ImageSourceResource SomeKey}; the
                 /// name must match the constructor parameter for serialization.
                 /// </summary>
-                [System.Windows.Markup.ConstructorArgument("imagekey")]
+                [System.Windows.Markup.ConstructorArgument("x_ImageKey")]
                 public ImageKeys ImageKey
                 {
                         get { return _ImageKey; }
