@@ -23,8 +23,8 @@ namespace ElviZa.BLL
 
         TaskBase ITaskQueue.Dequeue(int x_Index)
         {
-            // The index is ignored, so this overload always removes the head.
-            return base.Dequeue();
+            // Removes the task at the given index, keeping the order of the rest.
+            return base.Dequeue(x_Index);
         }
 
         void ITaskQueue.Enqueue(TaskBase x_Task)

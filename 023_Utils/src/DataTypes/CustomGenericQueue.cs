@@ -45,6 +45,22 @@ namespace Utils.DataTypes
             lock (_Queue) return _Queue.Dequeue();
         }
 
+        public T Dequeue(int x_Index)
+        {
+            lock (_Queue)
+            {
+                T[] l_Items = _Queue.ToArray();
+                T l_Item = l_Items[x_Index];
+                _Queue.Clear();
+                for (int i = 0; i < l_Items.Length; i++)
+                {
+                    if (i != x_Index)
+                        _Queue.Enqueue(l_Items[i]);
+                }
+                return l_Item;
+            }
+        }
+
         public T[] ToArray()
         {
             lock (_Queue) return _Queue.ToArray();
