@@ -53,7 +53,7 @@ namespace ElviZa.BLL
             if (_Tasks.Count > 0 && x_Index < _Tasks.Count)
             {
                 TaskBase task = _Tasks[x_Index];
-                _Tasks.Remove(task);
+                _Tasks.RemoveAt(x_Index);
                 return task;
             }
             return null;
