@@ -330,7 +330,8 @@ namespace ElviZa.Common
 		/// <param name="x_form"></param>
 		public static void ShowMdiChildForm(Form x_form)
 		{
-			ShowMdiChildForm(x_form, FormMgr.Instance.MdiParentForm);
+			// Without an MdiParentForm (nothing sets it) the main window is the parent.
+			ShowMdiChildForm(x_form, FormMgr.Instance.MdiParentForm ?? FMain.Instance);
 		}
 
 		public static void ShowMdiChildForm(Form x_form, Form x_parentForm)
@@ -381,9 +382,11 @@ namespace ElviZa.Common
 			if (act == null)
 				return;
 
-			// Assumes the form already has an MdiParent, which is only true once it has been shown
-			// through ShowMdiChildForm.
-			if (!act.MdiParent.Focused)
+			// A form without an MdiParent has not been shown through ShowMdiChildForm yet, so it
+			// is shown here first.
+			if (act.MdiParent == null)
+				ShowMdiChildForm(act);
+			else if (!act.MdiParent.Focused)
 				act.BringToFront();
 
 			if (act.EntityView != null)
@@ -425,7 +428,9 @@ namespace ElviZa.Common
 			if (act == null)
 				return;
 
-			if (!act.MdiParent.Focused)
+			if (act.MdiParent == null)
+				ShowMdiChildForm(act);
+			else if (!act.MdiParent.Focused)
 				act.BringToFront();
 
 			// Unlike ShowSalesForm, EntityView is not checked for null here, so the form must
@@ -460,7 +465,9 @@ namespace ElviZa.Common
 			if (frmAuctionsMdi == null)
 				return;
 
-			if (!frmAuctionsMdi.MdiParent.Focused)
+			if (frmAuctionsMdi.MdiParent == null)
+				ShowMdiChildForm(frmAuctionsMdi);
+			else if (!frmAuctionsMdi.MdiParent.Focused)
 				frmAuctionsMdi.BringToFront();
 
 			frmAuctionsMdi.EntityView.FilterGridDataByID(itemId);
