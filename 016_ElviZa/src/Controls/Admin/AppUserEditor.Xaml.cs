@@ -106,6 +106,8 @@ namespace ElviZa.Controls.Admin
 
 		private void AppUserEditor_ViewModelChanged(object sender, EventArgs e)
 		{
+			if (null == this.ViewModel)
+				return;
 			this.txtUsername.Text = this.ViewModel.Username;
 			this.txtFullname.Text = this.ViewModel.Fullname;
 			// the password boxes start empty for each user (PasswordChanged hands that on as no new password)
