@@ -86,5 +86,36 @@ namespace ElviZa.Tests.Controls
 				session.SetValue(null, null);
 			}
 		}
+
+		/// <summary>
+		/// The scheduler's settings pane (tool DoShowScheduler) keeps its run switch as set: cleared and saved, the
+		/// scheduler is off ("UsingScheduler" false) for the next start.
+		/// </summary>
+		[Fact]
+		public void TheSchedulerPaneKeepsItsRunSwitchCleared()
+		{
+			string dll = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ElviZa.dll");
+			Assembly program = Assembly.LoadFrom(File.Exists(dll) ? dll : Path.ChangeExtension(dll, ".exe"));
+			Type paneType = program.GetType("ElviZa.Controls.Admin.SchedulerSettings", true);
+			try
+			{
+				using (var form = new Form())
+				{
+					var pane = (UserControl)Activator.CreateInstance(paneType);
+					form.Controls.Add(pane);
+					form.Show();
+					paneType.GetMethod("Init").Invoke(pane, null);
+					var run = (UltraCheckEditor)Field(pane, "chkRunScheduler");
+					Assert.True(run.Checked);
+					run.Checked = false;
+					paneType.GetMethod("Save").Invoke(pane, null);
+				}
+				Assert.Equal("False", Convert.ToString(Settings.Instance.GetValue("UsingScheduler")));
+			}
+			finally
+			{
+				Settings.Instance.SetValue("UsingScheduler", null);
+			}
+		}
 	}
 }

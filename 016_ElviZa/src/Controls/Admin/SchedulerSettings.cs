@@ -67,16 +67,16 @@ namespace ElviZa.Controls.Admin
 		}
 
 		/// <summary>
-		/// Always true regardless of chkRunScheduler.
+		/// Reflects the state of chkRunScheduler.
 		/// </summary>
 		public bool RunScheduler
 		{
-			get { return true; }
+			get { return chkRunScheduler.Checked; }
 		}
 
 		/// <summary>
-		/// Writes each task's checked state back and saves it, then switches the scheduler on in
-		/// the customer configuration unconditionally.
+		/// Writes each task's checked state back and saves it, then stores the scheduler switch in
+		/// the customer configuration as chosen in chkRunScheduler.
 		/// </summary>
 		public void Save()
 		{
@@ -95,7 +95,7 @@ namespace ElviZa.Controls.Admin
 				}
 			}
 
-			CustomerConfiguration.Default.EnableScheduler = true;
+			CustomerConfiguration.Default.EnableScheduler = chkRunScheduler.Checked;
             CustomerConfiguration.Default.Save();
 		}
 
