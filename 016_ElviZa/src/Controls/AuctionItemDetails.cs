@@ -67,6 +67,14 @@ namespace ElviZa.Controls
 
 		protected override void Dispose( bool disposing )
 		{
+			if( disposing )
+			{
+				if( components != null )
+				{
+					components.Dispose();
+				}
+			}
+			base.Dispose( disposing );
 		}
 
 		#region Component Designer generated code
