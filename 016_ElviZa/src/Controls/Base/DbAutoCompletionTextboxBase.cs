@@ -133,7 +133,7 @@ namespace ElviZa.Controls.Base
 		{
 			get
 			{
-				if (ValueHelper.TrimNull(this.cbo.Text.ToString()).Length > 0)
+				if (ValueHelper.TrimNull(this.cbo.Text.ToString()).Length > 0 && this.cbo.Value != null)
 				{
 					return ValueHelper.TrimNull(this.cbo.Value.ToString(), -1);
 				}
@@ -207,9 +207,15 @@ namespace ElviZa.Controls.Base
 
 					_LoadingData = true;
 
-					List<AutoCompletionItem> lstDataSource = LoadAutoCompleteDataAsync(strSearchText);
-
-					_LoadingData = false;
+					List<AutoCompletionItem> lstDataSource;
+					try
+					{
+						lstDataSource = LoadAutoCompleteDataAsync(strSearchText);
+					}
+					finally
+					{
+						_LoadingData = false;
+					}
 
 					if (lstDataSource != null)
 					{
