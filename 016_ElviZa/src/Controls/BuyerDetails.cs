@@ -245,6 +245,9 @@ namespace ElviZa.Controls
 
     protected override void Dispose( bool disposing )
     {
+      if( disposing && components != null )
+        components.Dispose();
+      base.Dispose( disposing );
     }
 
     #region Component Designer generated code

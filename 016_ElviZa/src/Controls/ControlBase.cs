@@ -40,6 +40,12 @@ namespace ElviZa.Controls
 
 		protected override void Dispose( bool disposing )
 		{
+			if( disposing )
+			{
+				if( components != null )
+					components.Dispose();
+			}
+			base.Dispose( disposing );
 		}
 
 		#endregion

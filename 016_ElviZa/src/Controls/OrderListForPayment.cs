@@ -47,6 +47,9 @@ namespace ElviZa.Controls
 
     protected override void Dispose(bool disposing)
     {
+      if (disposing && components != null)
+        components.Dispose();
+      base.Dispose(disposing);
     }
 
     private void InitializeComponent()
