@@ -41,6 +41,7 @@ namespace ElviZa.Controls
 
 		protected override void Dispose( bool disposing )
 		{
+			base.Dispose( disposing );
 		}
 
 		#endregion
