@@ -117,6 +117,47 @@ namespace ElviZa.Tests.Forms
 			}
 			finally { form.Close(); form.Dispose(); }
 		}
+
+		/// <summary>
+		/// With no length limit (MaxLength 0, as the stock item pane's fields have) the box is not marked and its
+		/// label's link opens the internal editor with the box's text.
+		/// </summary>
+		[Fact]
+		public void WithoutALimitTheBoxIsNotMarkedAndItsLinkOpensTheInternalEditor()
+		{
+			string dll = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ElviZa.dll");
+			Assembly program = Assembly.LoadFrom(File.Exists(dll) ? dll : Path.ChangeExtension(dll, ".exe"));
+			Type boxType = program.GetType("ElviZa.Controls.Editors.HtmlFieldTextBox", true);
+			var form = new Form();
+			string shown = null;
+			try
+			{
+				var box = (Control)Activator.CreateInstance(boxType);
+				form.Controls.Add(box);
+				form.Show();
+				box.Text = "<b>ohne Grenze</b>";
+				var inner = (global::Infragistics.Win.UltraWinEditors.UltraTextEditor)boxType.GetField("txtHtmlCode", Private).GetValue(box);
+				Assert.NotEqual(Color.Red.ToArgb(), inner.Appearance.BackColor.ToArgb());
+
+				var label = (LinkLabel)boxType.GetField("lnkCmd", Private).GetValue(box);
+				using (var timer = new Timer { Interval = 200 })
+				{
+					timer.Tick += (s, e) =>
+					{
+						Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != form && f.Controls.Find("txtHtml", true).Length > 0);
+						if (dialog == null)
+							return;
+						timer.Stop();
+						shown = dialog.Controls.Find("txtHtml", true)[0].Text;
+						dialog.Close();
+					};
+					timer.Start();
+					typeof(LinkLabel).GetMethod("OnLinkClicked", Private).Invoke(label, new object[] { new LinkLabelLinkClickedEventArgs(label.Links[0]) });
+				}
+				Assert.Equal("<b>ohne Grenze</b>", shown);
+			}
+			finally { form.Close(); form.Dispose(); }
+		}
 	}
 
 	/// <summary>

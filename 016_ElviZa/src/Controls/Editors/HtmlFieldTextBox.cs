@@ -49,9 +49,9 @@ namespace ElviZa.Controls.Editors
         {
             AppStyleManager asm = (this.FindForm() as ProgramInstaller)?.asm;
 
-            // With MaxLength 0 any non-empty text exceeds the limit here, so a zero limit shows
-            // the over-length state as soon as text exists.
-            if (txtHtmlCode.Text.Length > this.MaxLength)
+            // A MaxLength of 0 means no limit, so only a positive limit can show the over-length
+            // state.
+            if (this.MaxLength > 0 && txtHtmlCode.Text.Length > this.MaxLength)
             {
                 txtHtmlCode.Appearance.BackColorAlpha = Infragistics.Win.Alpha.Transparent;
                 txtHtmlCode.Appearance.BackColor = System.Drawing.Color.Red;
@@ -64,7 +64,7 @@ namespace ElviZa.Controls.Editors
             {
                 // Under the limit the label goes back to the editor link text; the box colour is
                 // reset only when a style manager is found on the form and active.
-                lnkCmd.Text = $"<p color=\"#{this.ForeColor.ToArgb().ToString("X2").Substring(2)}\">[ {Translator.GetTranslation("Editor", "Editor")} ]</p>";
+                lnkCmd.Text = $"<p color=\"#{this.ForeColor.ToArgb().ToString("X2").Substring(2)}\">[ <a href=\"EditInternal\">{Translator.GetTranslation("Editor", "Editor")}</a> ]</p>";
 
                 if (asm != null)
                 {
@@ -103,7 +103,7 @@ namespace ElviZa.Controls.Editors
                 // Suppressing the key press stops the inner box from also pasting the clipboard.
                 e.SuppressKeyPress = true;
 
-                if (txtHtmlCode.Text.Length >= this.MaxLength)
+                if (this.MaxLength > 0 && txtHtmlCode.Text.Length >= this.MaxLength)
                 {
                     MessageBox.Show(Translator.GetTranslation("Des Text-Feld ist bereits bis auf das Maximale gefüllt. Sie müssen deshalb erst überflüssigen Text entfernen, bevor Sie hier einfügen können.", "The text field is already filled to the maximum. Therefore you must first remove excess text before you can paste here."), Translator.GetTranslation("Einfügen nicht möglich", "Paste not possible"), MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
                 }
@@ -119,7 +119,7 @@ namespace ElviZa.Controls.Editors
                         // and selected text stays.
                         string s = this.txtHtmlCode.Text.Insert(this.txtHtmlCode.SelectionStart, Clipboard.GetText());
 
-                        if (s.Length > this.MaxLength)
+                        if (this.MaxLength > 0 && s.Length > this.MaxLength)
                         {
                             // Truncation keeps the first MaxLength characters, e.g. limit 10,
                             // existing 8, paste 5 gives 13 and keeps 10.
@@ -141,7 +141,7 @@ namespace ElviZa.Controls.Editors
             {
                 // Key values 8 and 46 are Backspace and Delete, so deleting keys do not turn the
                 // box red at the limit.
-                if (txtHtmlCode.Text.Length >= this.MaxLength && e.KeyValue != 8 && e.KeyValue != 46)
+                if (this.MaxLength > 0 && txtHtmlCode.Text.Length >= this.MaxLength && e.KeyValue != 8 && e.KeyValue != 46)
                 {
                     txtHtmlCode.Appearance.BackColorAlpha = Infragistics.Win.Alpha.Transparent;
                     txtHtmlCode.Appearance.BackColor = System.Drawing.Color.Red;
@@ -213,6 +213,8 @@ namespace ElviZa.Controls.Editors
                         this.txtHtmlCode.Text = x_Html;
                     }
 
+                    frm.Dispose();
+
                     this.txtHtmlCode.LostFocus += new System.EventHandler(this.txtHtmlCode_TextChanged);
                 }
             }
@@ -242,9 +244,9 @@ namespace ElviZa.Controls.Editors
 
                     if (ofd.ShowDialog() == DialogResult.OK)
                     {
-                        // The extension check is case-sensitive, so a file named "PAGE.HTML" is
-                        // skipped silently.
-                        if (ofd.Filter == "HTML-Dokumente (*.html)|*.html" && Path.GetExtension(ofd.FileName) == ".html")
+                        // The extension check ignores case, so a file named "PAGE.HTML" is
+                        // accepted too.
+                        if (ofd.Filter == "HTML-Dokumente (*.html)|*.html" && Path.GetExtension(ofd.FileName).Equals(".html", StringComparison.OrdinalIgnoreCase))
                         {
                             string x_Content = CommonHelper.LoadTextFile(Path.GetFullPath(ofd.FileName), System.Text.Encoding.Unicode);
 
@@ -326,7 +328,7 @@ namespace ElviZa.Controls.Editors
                     }
                     else
                     {
-                        if (this.txtHtmlCode.Text.Length <= this.MaxLength)
+                        if (this.MaxLength == 0 || this.txtHtmlCode.Text.Length <= this.MaxLength)
                         {
                             if (this._ExternalHtmlEditor != null)
                             {
@@ -411,6 +413,12 @@ namespace ElviZa.Controls.Editors
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing && this._ExternalHtmlEditor != null)
+            {
+                this._ExternalHtmlEditor.FileChanged -= this._ExternalHtmlEditor_FileChanged;
+                this._ExternalHtmlEditor.StopWatcher();
+            }
+
             if (disposing && (this.components != null))
             {
                 this.components.Dispose();
