@@ -348,7 +348,7 @@ namespace ElviZa.Controls.Editors
             this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
             this.tableLayoutPanel1.Controls.Add(this.tbOpacity, 1, 5);
             this.tableLayoutPanel1.Controls.Add(this.ultraLabel5, 0, 5);
-            this.tableLayoutPanel1.Controls.Add(this.ultraPanel1, 0, 3);
+            this.tableLayoutPanel1.Controls.Add(this.ultraPanel1, 0, 8);
             this.tableLayoutPanel1.Controls.Add(this.ultraLabel3, 0, 1);
             this.tableLayoutPanel1.Controls.Add(this.cboVAlign, 1, 0);
             this.tableLayoutPanel1.Controls.Add(this.ultraLabel2, 0, 0);
