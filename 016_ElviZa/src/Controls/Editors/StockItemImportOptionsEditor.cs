@@ -190,8 +190,10 @@ namespace ElviZa.Controls.Editors
             x_Options.RunStockUpdateAfterImport = chkRunStockUpdateAfterImport.Checked;
             x_Options.SetNotUpdatedStockItemsToInactive = chkSetNotUpdatedStockItemsToInactive.Checked;
             x_Options.AutoGenerateItemsAfterImport = chkAutoGenerateEbayItemsAfterImport.Checked;
-            // Both combo boxes need a selection, or SelectedItem is null here.
-            x_Options.StockName = ((ElviZa.Entity.Classes.BdfcStock)cboStock.SelectedItem.DataValue).StockName;
+            // The site combo box needs a selection, or SelectedItem is null here. With no stock
+            // location listed for the site, the stock name keeps its previous value.
+            if (cboStock.SelectedItem != null)
+                x_Options.StockName = ((ElviZa.Entity.Classes.BdfcStock)cboStock.SelectedItem.DataValue).StockName;
             x_Options.KeepExistingProperties = chkKeepExistingProperties.Checked;         
             x_Options.DefaultSite = (SiteCodeType)((EbaySiteItem)cboSite.SelectedItem.DataValue).SiteId;
         }
