@@ -35,6 +35,11 @@ namespace ElviZa.Controls.Items
 
     protected override void Dispose(bool disposing)
     {
+        if (disposing && components != null)
+        {
+            components.Dispose();
+        }
+        base.Dispose(disposing);
     }
 
     private void InitializeComponent()
