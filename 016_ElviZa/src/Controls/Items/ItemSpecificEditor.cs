@@ -3,6 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Globalization;
 using System.Windows.Forms;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
@@ -110,7 +111,11 @@ namespace ElviZa.Controls.Items
         }
         private void clbValues_ItemCheck(object sender, ItemCheckEventArgs e)
         {
-            OnSelectionChanged(EventArgs.Empty);
+            // ItemCheck fires before the check state changes, so raise the event once it is applied.
+            if (IsHandleCreated)
+                BeginInvoke(new MethodInvoker(() => OnSelectionChanged(EventArgs.Empty)));
+            else
+                OnSelectionChanged(EventArgs.Empty);
         }
         #endregion
 
@@ -258,7 +263,7 @@ namespace ElviZa.Controls.Items
                     DateTime startDateTime;
                     // Only a single selected value that parses as a date is used; otherwise the
                     // editor starts at the current time.
-                    if (_SelectedValues != null && _SelectedValues.Count == 1 && DateTime.TryParse((string)_SelectedValues[0], out startDateTime))
+                    if (_SelectedValues != null && _SelectedValues.Count == 1 && ((_DateTimeDefaultFormatString != null && DateTime.TryParseExact((string)_SelectedValues[0], _DateTimeDefaultFormatString, CultureInfo.InvariantCulture, DateTimeStyles.None, out startDateTime)) || DateTime.TryParse((string)_SelectedValues[0], out startDateTime)))
                         ultraDateTimeEditor1.Value = startDateTime;
                     else
                         ultraDateTimeEditor1.Value = DateTime.Now;
@@ -300,10 +305,9 @@ namespace ElviZa.Controls.Items
                 // gibt es eine überschneidung zwischen den relatedFormValues und der SelectedValues
                 foreach (ValueRecommendationType vals in _RelationValues)
                 {
-                    // Reads the parent's current control state through ItemSpecificValues, which
-                    // can throw when a chosen value holds a space or comma; _SelectedValues is
-                    // only used as a non-null guard.
-                    if (_RelatedParentEditor.ItemSpecificValues.Contains(vals.Value))
+                    // Reads the parent's current control state without the spaces and comma
+                    // check; _SelectedValues is only used as a non-null guard.
+                    if (_RelatedParentEditor.GetCurrentValuesUnchecked().Contains(vals.Value))
                     {
                         bFoundvalid = true;
                         break;
@@ -313,6 +317,27 @@ namespace ElviZa.Controls.Items
             // Stays disabled when the parent has no selected values or no relation values were
             // set, so a child starts usable until the parent first raises SelectionChanged.
             Enabled = bFoundvalid;
+        }
+
+        /// <summary>
+        /// Reads the currently chosen values without the spaces and comma check.
+        /// </summary>
+        private List<string> GetCurrentValuesUnchecked()
+        {
+            List<string> list = new List<string>();
+            if (_EditorType == ItemSpecificsValueEditorType.SingleSelect)
+            {
+                if (cboValue.Text.Trim().Length > 0 && cboValue.Text != "<keine Wahl>")
+                    list.Add(cboValue.Text.EbTrim());
+            }
+            else if (_EditorType == ItemSpecificsValueEditorType.MultiSelect)
+            {
+                foreach (ItemSpecificsValue value in clbValues.CheckedItems)
+                    list.Add(value.Value.EbTrim());
+            }
+            else
+                return ItemSpecificValues;
+            return list;
         }
 
 
@@ -545,6 +570,8 @@ namespace ElviZa.Controls.Items
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing && _RelatedParentEditor != null)
+                _RelatedParentEditor.SelectionChanged -= _RelatedParentEditor_SelectionChanged;
             if (disposing && (components != null))
             {
                 components.Dispose();
