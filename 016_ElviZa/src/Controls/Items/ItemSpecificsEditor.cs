@@ -377,8 +377,12 @@ namespace ElviZa.Controls.Items
         {
             if (_ItemSpecificEditors.ContainsKey(x_ItemSpecificCaption))
             {
-                pnlEditors.ClientArea.Controls.Remove(_ItemSpecificEditors[x_ItemSpecificCaption]);
+                ItemSpecificEditor editor = _ItemSpecificEditors[x_ItemSpecificCaption];
+                pnlEditors.ClientArea.Controls.Remove(editor);
                 _ItemSpecificEditors.Remove(x_ItemSpecificCaption);
+                editor.Remove -= editor_Remove;
+                editor.ChangingCaption -= editor_ChangingCaption;
+                editor.Dispose();
             }
             if (x_ReOrderControls)
                 AutoOrderControls();
