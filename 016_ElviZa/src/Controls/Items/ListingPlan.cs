@@ -133,8 +133,9 @@ namespace ElviZa.Controls.Items
                 col1.Add(new ValueListItem(DayOfWeek.Saturday, CultureManager.Translate("Saturday", "common")));
                 col1.Add(new ValueListItem(DayOfWeek.Sunday, CultureManager.Translate("Sunday", "common")));
 
-                // The weekdays list is not cleared first, so a second Init call adds all seven
+                // The weekdays list is cleared first, so a second Init call does not add the
                 // days again.
+                clbWeekdays.Items.Clear();
                 clbWeekdays.Items.AddRangeEx(col1);
 
                 for (int i = 0; i < clbWeekdays.Items.Count; i++)
