@@ -195,6 +195,14 @@ namespace ElviZa.Controls.Items
 
 		protected override void Dispose( bool disposing )
 		{
+			if( disposing )
+			{
+				if( components != null )
+				{
+					components.Dispose();
+				}
+			}
+			base.Dispose( disposing );
 		}
 
 		#region Windows Form Designer generated code
