@@ -83,7 +83,7 @@ namespace ElviZa.Controls.Items
             }
         }
 
-        [DefaultValue(true)]
+        [DefaultValue(false)]
         public bool AllowEdit
         {
             get
