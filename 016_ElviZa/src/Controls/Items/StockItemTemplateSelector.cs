@@ -66,9 +66,10 @@ namespace ElviZa.Controls.Items
                 cboTemplate.Items.Add(new ValueListItem(sti.StockItemTemplateDBID, strTitle));
             }
 
-            // Selecting index 0 throws if no template was fetched. The combo sorts ascending, so
+            // Index 0 is only selected if a template was fetched. The combo sorts ascending, so
             // index 0 is the first item by label, not by fetch order.
-            cboTemplate.SelectedIndex = 0;
+            if (cboTemplate.Items.Count > 0)
+                cboTemplate.SelectedIndex = 0;
             
             // The handler is attached after the initial selection, so that selection does not
             // notify the parent; each Load adds the handler again.
