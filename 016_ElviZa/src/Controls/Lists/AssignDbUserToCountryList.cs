@@ -86,9 +86,8 @@ namespace ElviZa.Controls.Lists
                     }
                     else
                     {
-                        // Leaving an Active cell whose value is true is cancelled, so focus stays
-                        // on that cell until it is set back to false.
-                        e.Cancel = true;
+                        // Leaving an Active cell whose value is true is allowed; the codes are kept.
+                        e.Cancel = false;
                     }
                 }
             }
@@ -120,12 +119,13 @@ namespace ElviZa.Controls.Lists
 
         /// <summary>
         /// Checks every user's codes against the country resolver and strips the codes that do not
-        /// resolve. Returns false only when the user answers No. The rows are already changed
-        /// before the question is asked, so a No does not undo the removal.
+        /// resolve. Returns false only when the user answers No. The rows are only changed after
+        /// the user answers, so a No keeps the original entries.
         /// </summary>
         private bool CheckIfCountryCodeIsInavlidAndAskToUpdateCorrupt()
         {
             string x_UnresolveableCountryCodes = "";
+            Dictionary<UserCountryData, string> x_CleanedCountryCodes = new Dictionary<UserCountryData, string>();
 
             if (_AssignDbUserList != null && _AssignDbUserList.Count > 0)
             {
@@ -150,14 +150,13 @@ namespace ElviZa.Controls.Lists
 
                         if (x_UnresolveableCountries.Count > 0)
                         {
-                            // Keeps the user's original code string for the message, because the
-                            // next line overwrites CountryCodes.
+                            // Keeps the user's original code string for the message; the cleaned
+                            // codes are applied only after the user agrees.
                             x_UnresolveableCountryCodes = x_UnresolveableCountryCodes + x_UserCountryData.DbUser + ":\n\n" + x_UserCountryData.CountryCodes + "\n\n";
 
-                            // The bad codes are passed on as one ", "-joined string, so
-                            // RemoveUnresolveableCountries tests them with a substring check
-                            // rather than matching whole entries.
-                            x_UserCountryData.CountryCodes = RemoveUnresolveableCountries(x_UserCountryData.CountryCodes, string.Join(", ", x_UnresolveableCountries));
+                            // The bad codes are passed on as one ", "-joined string, which
+                            // RemoveUnresolveableCountries splits again to match whole entries.
+                            x_CleanedCountryCodes[x_UserCountryData] = RemoveUnresolveableCountries(x_UserCountryData.CountryCodes, string.Join(", ", x_UnresolveableCountries));
 
                         }
                     }
@@ -177,19 +176,24 @@ namespace ElviZa.Controls.Lists
                 }
             }
 
+            foreach (KeyValuePair<UserCountryData, string> x_Cleaned in x_CleanedCountryCodes)
+            {
+                x_Cleaned.Key.CountryCodes = x_Cleaned.Value;
+            }
+
             return true;
         }
 
         /// <summary>
-        /// Drops every code whose trimmed text appears anywhere inside the joined bad-code string.
-        /// Example: with "XX, Y" as the bad string, a valid code "X" would also be dropped, because
-        /// "X" is a substring of it.
+        /// Drops every code whose trimmed text equals one entry of the joined bad-code string.
+        /// Example: with "XX, Y" as the bad string, a valid code "X" is kept.
         /// </summary>
         private string RemoveUnresolveableCountries(string x_CountryCodes, string x_UnresolveableCountries)
         {
             List<string> x_SplittedCountryCodes = ElviZa.Base.ObjectHelpers.UtilsHelper.SplittCountryCollectionCodes(x_CountryCodes);
 
-            x_SplittedCountryCodes = x_SplittedCountryCodes.Where(l => !x_UnresolveableCountries.Contains(l.Trim())).ToList();
+            List<string> x_BadCodes = x_UnresolveableCountries.Split(',').Select(c => c.Trim()).ToList();
+            x_SplittedCountryCodes = x_SplittedCountryCodes.Where(l => !x_BadCodes.Contains(l.Trim())).ToList();
 
             string lt_Result = ElviZa.Base.ObjectHelpers.UtilsHelper.JoinCountryCollection(x_SplittedCountryCodes, true);
 
@@ -294,8 +298,8 @@ namespace ElviZa.Controls.Lists
                         x_Row.Appearance.AlphaLevel = 160;
 
                         x_Row.Cells[Columns.CountryCodes].Activation = Infragistics.Win.UltraWinGrid.Activation.AllowEdit;
-                        // NullText is set on the whole column, so the hint from the last
-                        // initialized row applies to every empty cell in that column.
+                        // NullText is set on the whole column; every row sets the same hint
+                        // while any active user has no codes (GetCountryCodesNullText).
                         x_Row.Cells[Columns.CountryCodes].Column.NullText = ElviZa.Base.Localization.Translate("ActiveUserWithoutCountryCodes");
 
                     }
@@ -303,7 +307,7 @@ namespace ElviZa.Controls.Lists
                     {
                         x_Row.Appearance.ResetAlphaLevel();
                         x_Row.Cells[Columns.CountryCodes].Activation = Infragistics.Win.UltraWinGrid.Activation.NoEdit;
-                        x_Row.Cells[Columns.CountryCodes].Column.NullText = null;
+                        x_Row.Cells[Columns.CountryCodes].Column.NullText = GetCountryCodesNullText();
 
                     }
 
@@ -311,13 +315,19 @@ namespace ElviZa.Controls.Lists
                 else
                 {
                     x_Row.Appearance.AlphaLevel = 120;
-                    x_Row.Cells[Columns.CountryCodes].Column.NullText = null;
+                    x_Row.Cells[Columns.CountryCodes].Column.NullText = GetCountryCodesNullText();
                     x_Row.Cells[Columns.CountryCodes].Activation = Infragistics.Win.UltraWinGrid.Activation.NoEdit;
                 }
 
 
 
             }
+        }
+
+        private string GetCountryCodesNullText()
+        {
+            bool x_AnyWithoutCodes = _AssignDbUserList != null && _AssignDbUserList.Any(d => d.Active && string.IsNullOrEmpty(d.CountryCodes));
+            return x_AnyWithoutCodes ? ElviZa.Base.Localization.Translate("ActiveUserWithoutCountryCodes") : null;
         }
 
         #region Designer Generated Code
