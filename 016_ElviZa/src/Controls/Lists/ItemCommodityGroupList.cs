@@ -98,9 +98,11 @@ namespace ElviZa.Controls.Lists
 								"Concurrency-Fehler beim Speichern", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 							return;
 						}
-						catch (Exception)
+						catch (Exception ex)
 						{
 							trx.Rollback();
+							MessageBox.Show(ex.Message,
+								"Fehler beim Speichern", MessageBoxButtons.OK, MessageBoxIcon.Error);
 						}
 					}
 				}
