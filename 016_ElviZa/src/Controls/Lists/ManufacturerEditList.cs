@@ -73,9 +73,22 @@ namespace ElviZa.Controls.Lists
             }
             ManufacturerCollection manufacturerCollection = new ManufacturerCollection();
             manufacturerCollection.GetMulti(null);
+            if (x_ShowNoManufacturer == true)
+            {
+                manufacturerCollection.Add(_NoManufacturer);
+            }
             _Manufacturers = manufacturerCollection;
 
             ug.SetDataBinding(manufacturerCollection, null);
+
+            foreach (UltraGridRow row in ug.Rows)
+            {
+                if (((ManufacturerEntity)row.ListObject).ManufacturerDBID == x_SelectedManufacturerDBID)
+                {
+                    ug.ActiveRow = row;
+                    break;
+                }
+            }
         }
         #endregion
         #region Events
@@ -102,6 +115,7 @@ namespace ElviZa.Controls.Lists
                     return;
                 }
 
+                ((ManufacturerEntity)ug.Selected.Rows[0].ListObject).Delete();
                 e.DisplayPromptMsg = false;
                 e.Cancel = false;
             }
