@@ -130,10 +130,26 @@ namespace ElviZa.Controls.Lists
             if (drMsg == DialogResult.Yes)
             {
                 _ListTicketNoteData.Remove(x_Note);
+                RemoveNotePane(this.pnlNoteList.ClientArea.Controls, x_Note);
+                RemoveNotePane(this.pnlCreateTicketNote.ClientArea.Controls, x_Note);
             }
             UpdateGUI();
 
 
+        }
+
+        private void RemoveNotePane(Control.ControlCollection x_Controls, ElviZa.BLL.Data.DataClasses.TicketNoteData x_Note)
+        {
+            foreach (Control ctrl in x_Controls)
+            {
+                Controls.DynamicPanes.TicketNoteDynamicPane tndp = ctrl as Controls.DynamicPanes.TicketNoteDynamicPane;
+                if (tndp != null && tndp.TicketNoteDataObject == x_Note)
+                {
+                    x_Controls.Remove(tndp);
+                    tndp.Dispose();
+                    return;
+                }
+            }
         }
 
         private void TicketNotePane_DeleteNote(object sender, EventArgs e)
