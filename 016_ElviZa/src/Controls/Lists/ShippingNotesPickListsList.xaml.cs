@@ -230,6 +230,9 @@ namespace ElviZa.Controls.Lists
 
 		public ShippingNotesPickListsList()
 		{
+			InitializeComponent();
+			this.ViewModel = new ShippingNotesPickListsListViewModel();
+			this.DataContext = this.ViewModel;
 		}
 
 		#endregion
