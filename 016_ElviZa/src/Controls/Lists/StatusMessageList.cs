@@ -48,6 +48,7 @@ namespace ElviZa.Controls.Lists {
 		private string _LogFileName;
 		private bool _AutoCleanStatusList;
 		private bool _HideVerboseInitValue;
+		private bool _ShowProgressBar;
 
 		private System.ComponentModel.IContainer components;
 		private UltraGrid ugLog;
@@ -86,13 +87,13 @@ namespace ElviZa.Controls.Lists {
 		#region Properties
 
 		/// <summary>
-		/// Delegates to the panel's Visible flag, so the panel itself holds the value. It starts
+		/// Keeps the value in a field and passes it on to the panel's Visible flag. The panel starts
 		/// hidden in InitializeComponent.
 		/// </summary>
 		[DefaultValue(false)]
 		public bool ShowProgressBar {
-			get { return pnlProgress.Visible; }
-			set { pnlProgress.Visible = value; }
+			get { return _ShowProgressBar; }
+			set { _ShowProgressBar = value; pnlProgress.Visible = value; }
 		}
 
 		[DefaultValue(false)]
