@@ -105,16 +105,17 @@ namespace ElviZa.Controls.Lists
 
         #region Data Loading
         /// <summary>
-        /// Loads in the background with a fresh cancel token each time; errors are swallowed and
-        /// the grid keeps its old data.
+        /// Loads in the background with a fresh cancel token each time; errors are shown to the
+        /// user and the grid keeps its old data.
         /// </summary>
         public void InitAsync(int x_StockItemDBID)
         {
             _CancelObject = new CancelableObject();
+            CancelableObject x_CancelObject = _CancelObject;
 
             LongRunningOperationArgument x_CancelOperationArgument = new LongRunningOperationArgument(_CancelObject, x_StockItemDBID);
 
-            LongRunningOperationHandler.Run(this, x_Argument => GetStockItemHistoryRowsForStockItemDBIDs(x_StockItemDBID), x_Result => DoDataBinding(x_Result), x_Error => { }, x_CancelOperationArgument);
+            LongRunningOperationHandler.Run(this, x_Argument => GetStockItemHistoryRowsForStockItemDBIDs(x_StockItemDBID), x_Result => { if (x_CancelObject == _CancelObject) DoDataBinding(x_Result); }, x_Error => { if (x_CancelObject == _CancelObject) MessageBox.Show(this, Convert.ToString(x_Error)); }, x_CancelOperationArgument);
         }
 
         /// <summary>
@@ -432,7 +433,7 @@ namespace ElviZa.Controls.Lists
 
         /// <summary>
         /// Double-clicking a Hint cell opens it in the read-only viewer. With unsaved editor text,
-        /// the first attempt only sets the flag and returns, and later attempts skip the check.
+        /// the attempt returns without opening the viewer.
         /// </summary>
         private void ugHistory_MouseDoubleClick(object sender, MouseEventArgs e)
         {
@@ -454,8 +455,6 @@ namespace ElviZa.Controls.Lists
             {
                 if (TextEditor.Instance.DocumentHasChanged)
                 {
-                    this._PreventCheckTextEditorHasChanged = true;
-
                     return;
                 }
             }
@@ -464,14 +463,13 @@ namespace ElviZa.Controls.Lists
 
             string x_HintText ="";
 
-                if (ultraToolbarsManager1.Toolbars[0].Tools[UltraGridHelper.ToolKeyShowGroupedView].SharedProps.Visible == false)
+                if (ultraToolbarsManager1.Toolbars[0].Tools[UltraGridHelper.ToolKeyShowGroupedView].SharedProps.Visible == false || (x_Row.Cells[Columns.ColHint].Value is int[]) == false)
                 {
                     x_HintText = x_Row.Cells[Columns.ColHint].Value as string;
                 }
                 else
                 {
-                   // In grouped mode the cell value must be an int array, or the cast throws. Each
-                   // number goes on its own line.
+                   // In grouped mode an int array value is listed with each number on its own line.
                    int [] x_GroupedItems =(int []) x_Row.Cells[Columns.ColHint].Value;
                     foreach (int x_HintIndex in x_GroupedItems)
                     {
