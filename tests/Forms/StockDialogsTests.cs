@@ -207,6 +207,37 @@ namespace ElviZa.Tests.Forms
 		}
 
 		[Fact]
+		public void ALoweredQuantityStaysLoweredWhenTheListIsSearchedAgain()
+		{
+			var store = new StockEntity { EnvID = 1, Name = "Depot" };
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+				adapter.SaveEntity(store, true);
+			var shelf = new StockLocationEntity { EnvID = 1, StockDBID = store.ID, Caption = "Shelf Q" };
+			var item = new StockItemEntity { EnvID = 1, RefCode = "SKU-QS", Title = "Plug", Stock = 10 };
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+			{
+				adapter.SaveEntity(shelf, true);
+				adapter.SaveEntity(item, true);
+				adapter.SaveEntity(new StockItemStockMappingEntity { EnvID = 1, StockItemDBID = item.ID, StockLocationDBID = shelf.ID, Stock = 10 });
+			}
+
+			Type listType = ProgramType("ElviZa.Controls.Lists.StockItemQuantityAndStockDepotList");
+			const BindingFlags priv = BindingFlags.Instance | BindingFlags.NonPublic;
+			using (var list = (Control)Activator.CreateInstance(listType))
+			{
+				listType.GetMethod("Init").Invoke(list, new object[] { item });
+				var grid = (UltraGrid)listType.GetField("ug", priv).GetValue(list);
+				Func<UltraGridRow> shelfRow = () => grid.Rows.Cast<UltraGridRow>().Single(r => (string)r.Cells["StockLocationName"].Value == "Shelf Q");
+				shelfRow().Cells["QuantityInStock"].Value = 7;
+				var search = (Control)listType.GetField("txtSearch", priv).GetValue(list);
+				search.Text = "SKU-QS";
+				listType.GetMethod("txtSearch_KeyUp", priv).Invoke(list, new object[] { search, new KeyEventArgs(Keys.Enter) });
+				Assert.Equal(7, (int)shelfRow().Cells["QuantityInStock"].Value);
+				Assert.True((bool)listType.GetProperty("HasChanges").GetValue(list));
+			}
+		}
+
+		[Fact]
 		public void TheListOfStockItemsWithItemsShowsOnlyTheChosenItemsWithAListingInACheckedState()
 		{
 			int listedId, endedId, otherId;

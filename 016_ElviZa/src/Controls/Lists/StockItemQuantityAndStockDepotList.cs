@@ -25,8 +25,8 @@ namespace ElviZa.Controls.Lists {
 
         /// <summary>
         /// One location's quantity: Stock is the value loaded at Init, and StockOld is the value
-        /// last written back. Example: Stock 10, StockOld 7 gives StockChange 3, meaning 3 still
-        /// have to be re-applied to a reloaded row.
+        /// last written back. Example: Stock 10, StockOld 7 gives StockChange -3, meaning a
+        /// decrease of 3 still has to be re-applied to a reloaded row.
         /// </summary>
         private class StockChangeCacheItem {
             public StockChangeCacheItem(int x_StockDBID, string x_StockName, int x_StockLocationDBID,
@@ -55,7 +55,7 @@ namespace ElviZa.Controls.Lists {
             public bool StockIsNotAvailableForSale { get; }
 
             public int StockChange {
-                get { return Stock - StockOld; }
+                get { return StockOld - Stock; }
             }
         }
 
@@ -165,6 +165,7 @@ namespace ElviZa.Controls.Lists {
                         dtRow[StockItemStockLocationEntityView.Cols.StockLocationName] = cachedData.StockLocationName;
                         dtRow[StockItemsFields.QuantityInStock.Name] = cachedData.Stock;
                         dtRow[StockItemsFields.QuantityInStockOld.Name] = cachedData.StockOld;
+                        dtRow[StockLocationsFields.NoSaleAllowed.Name] = cachedData.StockIsNotAvailableForSale;
                         x_CurrentView.Rows.Add(dtRow);
                     }
                     else
@@ -174,8 +175,8 @@ namespace ElviZa.Controls.Lists {
 
                 #endregion
 
-                // After applying, StockOld is set to Stock, so StockChange becomes 0. Applying
-                // twice to the same table therefore does not add the delta twice.
+                // The cache keeps the change after applying, so HasChanges still reports it; each
+                // reload records the shown quantities again before it is applied.
                 foreach (DataRow row in x_CurrentView.Rows) {
                     StockChangeCacheItem cacheHit = _Cache[row.Field<int>(StockLocationsFields.StockLocationID.Name)];
 
@@ -186,7 +187,6 @@ namespace ElviZa.Controls.Lists {
                         row[StockItemsFields.QuantityInStock.Name] =
                             row.Field<int>(StockItemsFields.QuantityInStock.Name) + change;
                         row[StockItemsFields.QuantityInStockOld.Name] = cacheHit.StockOld;
-                        cacheHit.StockOld = cacheHit.Stock;
                     }
                 }
             }
@@ -261,19 +261,16 @@ namespace ElviZa.Controls.Lists {
                 if (_LastSearchText != txtSearch.Text) {
                     _LastSearchText = txtSearch.Text;
                     if (_ShouldReloadContent) {
-                        // Commits the pending cell edit to the table before it is replaced by the
-                        // reload.
-                        ug.UpdateData();
-                        LoadContentAsync(txtSearch.Text);
-                        _StockChangeCache.ApplyCachedStockChanges(_DataSource, true);
+                        if (LoadContentAsync(txtSearch.Text) != null)
+                            _StockChangeCache.ApplyCachedStockChanges(_DataSource, true);
                     }
                     else {
                         if (CurrentStockItem.Name.ToUpper().Contains(txtSearch.Text.Trim().ToUpper()) ||
                             CurrentStockItem.Number == txtSearch.Text.Trim() ||
                             (string.IsNullOrEmpty(CurrentStockItem.EAN) == false &&
                              CurrentStockItem.EAN.Trim() == txtSearch.Text.Trim())) {
-                            LoadContent(txtSearch.Text);
-                            _StockChangeCache.ApplyCachedStockChanges(_DataSource, true);
+                            if (LoadContent(txtSearch.Text) != null)
+                                _StockChangeCache.ApplyCachedStockChanges(_DataSource, true);
                         }
                     }
 
@@ -283,12 +280,14 @@ namespace ElviZa.Controls.Lists {
         }
 
         private void txtSearch_EditorButtonClick(object sender, EditorButtonEventArgs e) {
+            DataTable loaded;
             if (_ShouldReloadContent)
-                LoadContentAsync("");
+                loaded = LoadContentAsync("");
             else
-                LoadContent("");
+                loaded = LoadContent("");
 
-            _StockChangeCache.ApplyCachedStockChanges(_DataSource, true);
+            if (loaded != null)
+                _StockChangeCache.ApplyCachedStockChanges(_DataSource, true);
         }
 
         private void ug_CellDataError(object sender, CellDataErrorEventArgs e) {
@@ -363,6 +362,12 @@ namespace ElviZa.Controls.Lists {
         /// handle null.
         /// </summary>
         private DataTable LoadContent(string x_SearchText) {
+            // Commits the pending cell edit to the table and records it in the cache before the
+            // table is replaced by the reload.
+            ug.UpdateData();
+            if (_DataSource != null && _StockChangeCache.InitDone)
+                _StockChangeCache.UpdateCache(_DataSource);
+
             try {
                 ug.BeginUpdate();
 
@@ -433,7 +438,7 @@ namespace ElviZa.Controls.Lists {
         /// <summary>
         /// Warns when the total differs from the baseline. With a stock item, only for-sale
         /// locations are compared, and without one, all locations are. On Cancel, every shown row's
-        /// quantity is set back to the cached StockOld. Nothing is written to the database here.
+        /// quantity is set back to the cached Stock. Nothing is written to the database here.
         /// </summary>
         public void Save() {
             int? primaryKey = null;
@@ -457,7 +462,7 @@ namespace ElviZa.Controls.Lists {
                             Int32.Parse(row[StockItemStockLocationEntityView.Cols.StockLocationDBID].ToString());
                         foreach (StockChangeCacheItem changeCacheItem in _StockChangeCache.All) {
                             if (changeCacheItem.StockLocationDBID == stockLocationId)
-                                row[StockItemsFields.QuantityInStock.Name] = changeCacheItem.StockOld;
+                                row[StockItemsFields.QuantityInStock.Name] = changeCacheItem.Stock;
                         }
                     }
             }
