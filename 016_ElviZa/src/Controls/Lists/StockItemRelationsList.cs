@@ -253,9 +253,9 @@ namespace ElviZa.Controls.Lists
 
         private void ug_DoubleClickCell(object sender, DoubleClickCellEventArgs e)
         {
-            // Only a double-click on the related-id column opens the related stock item for
+            // Only a double-click on the ref-code column opens the related stock item for
             // editing.
-            if(e.Cell.Column.Key == StockItemRelationCols.RelatedStockItemDBID)
+            if(e.Cell.Column.Key == StockItemRelationCols.RefCode)
             {
                 StockItemRelationInfo rowData = (StockItemRelationInfo)e.Cell.Row.ListObject;
                 General.EditHelper.EditStockItem(rowData.RelatedStockItemDBID);
