@@ -39,6 +39,7 @@ namespace ElviZa.Controls.Lists
 		{
 			this.DoDeleteSelectedVariations();
 			e.DisplayPromptMsg = false;
+			e.Cancel = true;
 		}
 
 		/// <summary>
