@@ -115,6 +115,11 @@ namespace ElviZa.Controls
 
     protected override void Dispose(bool disposing)
     {
+      if (disposing && components != null)
+      {
+        components.Dispose();
+      }
+      base.Dispose(disposing);
     }
 
     private void InitializeComponent()

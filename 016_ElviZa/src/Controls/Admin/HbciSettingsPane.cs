@@ -93,6 +93,9 @@ namespace ElviZa.Controls.Admin {
 		/// from finalization.
 		/// </summary>
 		protected override void Dispose( bool disposing ) {
+			if (disposing && (components != null))
+				components.Dispose();
+			base.Dispose(disposing);
 		}
 	}
 }

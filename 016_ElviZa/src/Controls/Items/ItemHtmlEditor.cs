@@ -146,6 +146,9 @@ namespace ElviZa.Controls.Items
 
     protected override void Dispose(bool disposing)
     {
+        if (disposing && (components != null))
+            components.Dispose();
+        base.Dispose(disposing);
     }
 
     private void InitializeComponent()

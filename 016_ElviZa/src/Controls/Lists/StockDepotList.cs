@@ -160,6 +160,11 @@ namespace ElviZa.Controls.Lists
 
 		protected override void Dispose(bool disposing)
 		{
+			if (disposing && (components != null))
+			{
+				components.Dispose();
+			}
+			base.Dispose(disposing);
 		}
 
 		#endregion Overridden methods
