@@ -53,5 +53,25 @@ namespace ElviZa.Tests.Jobs
 			Assert.Equal("MultiProviderDashboardItemDataProvider: Orders", output.TableName);
 			Assert.Equal(2, sales.DataSet.Tables.Count);
 		}
+
+		[Fact]
+		public void ASingleProvidersTableInNoSetIsHandedToTheItem()
+		{
+			var multi = new MultiProviderDashboardItemDataProvider();
+			multi.DataLoaded += (s, e) => e.Output = e.Data.Tables[e.Data.Tables.Count - 1];
+			multi.Providers = new List<IDashboardItemDataProvider> { new TableProvider(new DataTable("Sales")) };
+			Assert.Equal("Sales", multi.LoadData(true).TableName);
+		}
+
+		[Fact]
+		public void TwoProvidersOfOneClassWithSideTablesOfOneNameAreMerged()
+		{
+			var multi = new MultiProviderDashboardItemDataProvider();
+			List<string> names = null;
+			multi.DataLoaded += (s, e) => names = e.Data.Tables.Cast<DataTable>().Select(t => t.TableName).ToList();
+			multi.Providers = new List<IDashboardItemDataProvider> { new TableProvider(InSet("Sales", "Detail")), new TableProvider(InSet("Orders", "Detail")) };
+			multi.LoadData(true);
+			Assert.Equal(new[] { "TableProvider: Detail", "TableProvider: Detail (2)", "MultiProviderDashboardItemDataProvider: Orders" }, names);
+		}
 	}
 }

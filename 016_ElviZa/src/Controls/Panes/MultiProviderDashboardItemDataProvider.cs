@@ -99,10 +99,15 @@ namespace ElviZa.Controls.Panes {
             if (m_Providers != null && m_Providers.Count > 0) {
 
                 // A single provider's whole DataSet is passed on unchanged, without copying or
-                // renaming its tables.
+                // renaming its tables; a table in no DataSet is passed on as a copy in a new one.
                 if (m_Providers.Count == 1) {
                     DataTable singleResult = m_Providers[0].LoadData(x_ForceReload);
-                    return RaiseDataLoaded(singleResult != null ? singleResult.DataSet : null);
+                    DataSet singleData = singleResult != null ? singleResult.DataSet : null;
+                    if (singleResult != null && singleData == null) {
+                        singleData = new DataSet();
+                        singleData.Tables.Add(singleResult.Copy());
+                    }
+                    return RaiseDataLoaded(singleData);
                 }
 
                 DataSet combinedData = new DataSet();
@@ -132,10 +137,15 @@ namespace ElviZa.Controls.Panes {
                                 continue;
                             }
                             DataTable tableCopy = dataTable.Copy();
-                            // Prefixing the provider type name keeps names unique across
-                            // providers, e.g. "XProvider: Sales", since DataSet rejects duplicate
-                            // table names.
-                            tableCopy.TableName = provider.GetType().Name + ": " + dataTable.TableName;
+                            // Prefixing the provider type name, plus a number when that name is
+                            // already taken, keeps names unique across providers, e.g.
+                            // "XProvider: Sales", since DataSet rejects duplicate table names.
+                            string tableName = provider.GetType().Name + ": " + dataTable.TableName;
+                            int suffix = 2;
+                            while (combinedData.Tables.Contains(tableName)) {
+                                tableName = provider.GetType().Name + ": " + dataTable.TableName + " (" + suffix++ + ")";
+                            }
+                            tableCopy.TableName = tableName;
                             combinedData.Tables.Add(tableCopy);
                         }
 
