@@ -149,8 +149,8 @@ namespace ElviZa.Controls.Panes
 			// This call is required by the Windows.Forms Designer.
 			InitializeComponent();
 			
-			// Replaces the designer's component container, so components added during
-			// InitializeComponent are no longer owned by it.
+			// Creates the component container only when InitializeComponent did not create one.
+			if (components == null)
 			components = new System.ComponentModel.Container();                
 			       
 			// Each lambda routes the public event to the protected handler of the same name; the
@@ -761,20 +761,19 @@ namespace ElviZa.Controls.Panes
 				// Save in current folder as the currently selected photos              
 				foreach (PhotoListItem item in lvwPictures.SelectedItems) 
 				{
-					// Every pass saves SelectedPhoto, the first selected item, rather than the
-					// loop item.
-					PhotoListItem photoListItem = SelectedPhoto;
+					// Every pass saves the loop item.
+					PhotoListItem photoListItem = item;
 
                     photoViewer.ApplyCommand(PhotoAction.AssignWatermark?? PhotoAction.AssignWatermark);
 					// Saved as JPEG at the manager's quality whatever the file's extension.
 					photoViewer.Image.Save(photoListItem.FilePath, ImageMgr.GetImageCodecInfo("image/jpeg"), ImageMgr.quality);
 
 					photoListItem.Settings.TileSettings.ImageBackground = null;
-					photoListItem.Tag = null;
 					UpdatePhoto(photoListItem);
 
 					// we need to refresh the edits back in the database
-                    PhotoLibrary entity = ((ArrayList)SelectedPhoto.Tag)[0] as PhotoLibrary;
+                    PhotoLibrary entity = ((ArrayList)photoListItem.Tag)[0] as PhotoLibrary;
+					photoListItem.Tag = null;
 
                     // Stamps the library entity with the modified time so the database matches the
                     // saved file.
@@ -789,8 +788,8 @@ namespace ElviZa.Controls.Panes
 
                 photoViewer.Image.Save(photoListItem.FilePath, ImageMgr.GetImageCodecInfo("image/jpeg"), ImageMgr.quality);
                 photoListItem.Settings.TileSettings.ImageBackground = null;
-                photoListItem.Tag = null;
                 UpdatePhoto(photoListItem);
+                photoListItem.Tag = null;
 			}
 			
 			// In locked mode the edit is discarded after saving so the undo stack does not hold
@@ -895,6 +894,12 @@ namespace ElviZa.Controls.Panes
             {
                 DisableForm(formMain, true);
                 formMain.Cursor = Cursors.Default;
+
+                if (e.Error != null)
+                {
+                    log.Error("Deleting photos failed", e.Error);
+                    return;
+                }
 
                 // The filename list is requeried on completion, after all files and records are
                 // gone, and only then is PhotosDeleted raised.
@@ -1041,12 +1046,12 @@ namespace ElviZa.Controls.Panes
 			// Throw the event down to the parent
 			if (lvwPictures.SelectedItems.Count > 0)
 			{
+				int index = lvwPictures.SelectedItems[0].Index;
 				// Remove selection of all but the one we are opening
 				for (int i=0; i<lvwPictures.Items.Count; ++i)
 				{
-					// All items are deselected before the open event, unlike OpenPhotoAtIndex,
-					// which keeps one selected.
-					lvwPictures.Items[i].Selected = false;
+					// Every item but the first selected one is deselected before the open event.
+					lvwPictures.Items[i].Selected = (i == index);
                     lvwPictures.Items[i].IsDeleted = false;
 				}
                 // Raise the open event for this control
@@ -1416,10 +1421,11 @@ namespace ElviZa.Controls.Panes
             // Enter (character 13) opens the photo the same way as a double-click.
             if (e.KeyChar == 13)
             {
+                int index = lvwPictures.SelectedItems.Count > 0 ? lvwPictures.SelectedItems[0].Index : -1;
                 // Remove selection of all but the one we are opening
                 for (int i = 0; i < lvwPictures.Items.Count; ++i)
                 {
-                    lvwPictures.Items[i].Selected = false;
+                    lvwPictures.Items[i].Selected = (i == index);
                     lvwPictures.Items[i].IsDeleted = false;
                 }
 
