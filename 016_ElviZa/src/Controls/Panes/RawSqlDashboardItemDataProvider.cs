@@ -100,9 +100,8 @@ namespace ElviZa.Controls.Panes
 
             append("SELECT");
             append("   \"Orders\".\"OrderShop\" AS \"" + Columns.ShopName + "\", \"Orders\".\"OrderFrom\" AS \"" + Columns.MarketplaceName + "\",");
-            // MAX picks one currency per shop and marketplace. Mixed currencies are summed
-            // together.
-            append("    SUM(\"VALUE\") AS \"" + Columns.Value + "\", MAX(\"Orders\".\"OrderCurrency\") AS \"" + Columns.Currency + "\"");
+            // Currency is part of the grouping, so each currency is summed separately.
+            append("    SUM(\"VALUE\") AS \"" + Columns.Value + "\", \"Orders\".\"OrderCurrency\" AS \"" + Columns.Currency + "\"");
             append("FROM");
             append("(");
             append("   SELECT \"Orders\".\"OrderId\", \"Orders\".\"OrderShop\", \"Orders\".\"OrderFrom\", \"Orders\".\"OrderCurrency\",");
@@ -117,7 +116,7 @@ namespace ElviZa.Controls.Panes
             append("   WHERE \"Orders\".\"OrderPurchaseDate\" >= @Start AND \"Orders\".\"OrderPurchaseDate\" <= @End AND \"Orders\".\"OrderStatus\" NOT LIKE 'Canceled' AND \"Orders\".\"OrderStatus\" NOT LIKE 'Pending'");
             append("   GROUP BY \"Orders\".\"OrderId\"");
             append(") \"Orders\"");
-            append("GROUP BY \"Orders\".\"OrderShop\", \"Orders\".\"OrderFrom\"");
+            append("GROUP BY \"Orders\".\"OrderShop\", \"Orders\".\"OrderFrom\", \"Orders\".\"OrderCurrency\"");
             append("ORDER BY SUM(\"VALUE\") DESC");
 
             var dp = new RawSqlDashboardItemDataProvider(sqlBuilder.ToString());
@@ -128,7 +127,7 @@ namespace ElviZa.Controls.Panes
         }
 
         /// <summary>
-        /// Chart version of the shop and marketplace sales. Unlike the query above, currency is
+        /// Chart version of the shop and marketplace sales. As in the query above, currency is
         /// part of the grouping, so one shop and marketplace pair can give several rows.
         /// </summary>
         public static RawSqlDashboardItemDataProvider CreateSalesChartPerShopAndMarketplaceFromDate(DateTime x_Start, DateTime x_End)
