@@ -107,7 +107,7 @@ namespace ElviZa.Controls.Panes
           // On the plain path Pattern must be non-empty, because String.Replace throws
           // ArgumentException for an empty search string.
           string l_NewLineStrippedBack = (x_Options.UseRegEx)
-                                  ? (System.Text.RegularExpressions.Regex.Replace(l_LineStrippedBack,
+                                  ? (RegExReplaceOrKeep(l_LineStrippedBack,
                                                                   x_Options.RegExPattern,
                                                                   x_Options.ReplaceWithText))
                                   : l_LineStrippedBack.Replace(x_Options.Pattern,
@@ -122,7 +122,7 @@ namespace ElviZa.Controls.Panes
 
         // no modified-state if there is no modification indeed
         if (x_ItemReplacedCount > 0)
-          x_Text = l_NewText.TrimEnd('\r','\n');
+          x_Text = l_NewText.Substring(0, l_NewText.Length - 2);
       }
 
       return x_Text;
@@ -149,6 +149,18 @@ namespace ElviZa.Controls.Panes
     }
 
     // Private Methods (1) 
+
+    private static string RegExReplaceOrKeep(string x_Line, string x_Pattern, string x_Replacement)
+    {
+      try
+      {
+        return System.Text.RegularExpressions.Regex.Replace(x_Line, x_Pattern, x_Replacement);
+      }
+      catch (ArgumentException)
+      {
+        return x_Line;
+      }
+    }
 
     private string GetRegExPattern()
     {
