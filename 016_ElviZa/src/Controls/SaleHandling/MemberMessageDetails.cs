@@ -133,13 +133,13 @@ namespace ElviZa.Controls.SaleHandling
 		#region Methods
 
 		/// <summary>
-		/// Only "about:blank" may load inside the embedded browser, so blanking the view still
-		/// works. Every other navigation is cancelled, so links in a message never open inside this
-		/// control.
+		/// Only "about:blank" and the file from WriteHtmlToFile may load inside the embedded browser,
+		/// so blanking the view and showing the message still work. Every other navigation is
+		/// cancelled, so links in a message never open inside this control.
 		/// </summary>
 		private void WebBrowser1_Navigating(object sender, WebBrowserNavigatingEventArgs e)
 		{
-			if (e.Url.OriginalString == "about:blank")
+			if (e.Url.OriginalString == "about:blank" || (e.Url.IsFile && IsExternalLink(e.Url)))
 			{
 				return;
 			}
