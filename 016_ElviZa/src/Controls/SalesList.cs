@@ -66,6 +66,11 @@ namespace ElviZa.Controls
 
     protected override void Dispose(bool disposing)
     {
+      if (disposing && components != null)
+      {
+        components.Dispose();
+      }
+      base.Dispose(disposing);
     }
 
     protected override void OnLoad(EventArgs e)
