@@ -864,6 +864,9 @@ namespace ElviZa.Controls.Selectors
     [MethodImpl(MethodImplOptions.NoInlining)]
     protected override void Dispose(bool disposing)
     {
+      if (disposing && components != null)
+        components.Dispose();
+      base.Dispose(disposing);
     }
 
     #endregion Method: Dispose
