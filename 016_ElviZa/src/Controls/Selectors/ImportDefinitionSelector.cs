@@ -44,8 +44,8 @@ namespace ElviZa.Controls.Selectors
     public DataTable DataTableTemplate
     {
       get { 
-            // Created on first read so the getter never returns null. That read alone is enough
-            // for CreateDestinationTable to treat a template as defined.
+            // Created on first read so the getter never returns null. A template without columns
+            // is not treated as defined by CreateDestinationTable.
             if (_DataTableTemplate == null)
                 _DataTableTemplate = new DataTable();
             return _DataTableTemplate; 
@@ -309,9 +309,9 @@ namespace ElviZa.Controls.Selectors
     {
       // delivery destination template
       DataTable destinationTableTemplate = _DataTableTemplate;
-      // Tests the field, not the property. Once DataTableTemplate has been read or assigned, that
-      // table is used and the format file is not consulted for columns.
-      if (this._DataTableTemplate == null)
+      // Tests the field, not the property. Once DataTableTemplate has been assigned or given
+      // columns, that table is used and the format file is not consulted for columns.
+      if (this._DataTableTemplate == null || this._DataTableTemplate.Columns.Count == 0)
       {
         // create regular external source table from format configuration file
         DataTableFlatFileImportConfig diconfig = new DataTableFlatFileImportConfig();
