@@ -320,11 +320,12 @@ namespace ElviZa.Controls.Selectors
       tvwTables.EndUpdate();
 
       // Selecting the first child happens while the guard is still on, so the column list is not
-      // filled by this selection.
+      // filled by this selection but once, after the guard is off.
       if(Root.Nodes.Count>0)
         Root.Nodes[0].Selected=true;
       _TreeViewInitialized=true;
       _InitializingTreeView=false;
+      FillColumnListbox();
     }
 
     void FillTreeView(TreeNodesCollection x_Nodes,EntityInstance x_Entity,String x_ItemName,String x_ItemCaption)
