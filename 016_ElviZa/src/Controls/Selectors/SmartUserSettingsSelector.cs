@@ -86,13 +86,17 @@ namespace ElviZa.Controls.Selectors
     {
       if (ultraCombo1.Rows.Count != 0)
       {
-        var bo = false;
+        var bo = true;
         if (chkUseCommonSettings.CheckedState == CheckState.Checked)
-          bo = true;
-        // Always writes to row 0, whichever row is selected. Any state other than Checked writes
-        // false, and Update commits the cell to the bound UserSettingInfo.
-        ultraCombo1.Rows[0].Cells["UseUserSettings"].Value = bo;
-        ultraCombo1.Rows[0].Update();
+          bo = false;
+        // Writes to the row of the selected user. Checked (common settings) writes false, any
+        // other state true, and Update commits the cell to the bound UserSettingInfo.
+        var row = ultraCombo1.Rows.Cast<UltraGridRow>().FirstOrDefault(r => r.ListObject == _SelectedUserSettingInfo);
+        if (row != null)
+        {
+          row.Cells["UseUserSettings"].Value = bo;
+          row.Update();
+        }
       }
     }
 
@@ -113,7 +117,8 @@ namespace ElviZa.Controls.Selectors
           {
             _SelectedUserSettingInfo = userInfo;
             // UseUserSettings true shows Indeterminate, false shows Checked. Setting CheckedState
-            // here raises CheckedChanged, which then writes into row 0.
+            // here raises CheckedChanged, which then writes the same value into the selected
+            // user's row.
             chkUseCommonSettings.CheckedState = userInfo.UseUserSettings
                 ? CheckState.Indeterminate
                 : CheckState.Checked;
@@ -201,10 +206,10 @@ namespace ElviZa.Controls.Selectors
 
     public void SaveUserSetting(object value)
     {
-      // Only a selected entry with UserDBID 0 is stored per user. No rows, no selection, or any
-      // non-zero ID stores for all users: ID 0 calls SetUserSetting(0, …), ID 7 calls
+      // Only a selected entry with a non-zero UserDBID is stored per user. No rows, no selection, or
+      // ID 0 stores for all users: ID 7 calls SetUserSetting(7, …), ID 0 calls
       // SetAllUserSettings.
-      var all = ultraCombo1.Rows.Count == 0 || _SelectedUserSettingInfo == null || _SelectedUserSettingInfo.UserDBID != 0;
+      var all = ultraCombo1.Rows.Count == 0 || _SelectedUserSettingInfo == null || _SelectedUserSettingInfo.UserDBID == 0;
       if (!all)
       {
         _SmartSettings.SetUserSetting(_SelectedUserSettingInfo.UserDBID, _SmartSettingsKey, value);
