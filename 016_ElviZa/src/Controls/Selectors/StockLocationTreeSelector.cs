@@ -191,8 +191,8 @@ namespace ElviZa.Controls.Selectors
 		}
 
 		/// <summary>
-		/// Matches stocks whose path contains the parent id between dots. For example, id 7 gives
-		/// "%.7.%", which matches ".3.7.12.". Site-location matches exclude the parent stock itself
+		/// Matches stocks whose path ends with the parent id between dots. For example, id 7 gives
+		/// "%.7.", which matches ".3.7.". Site-location matches exclude the parent stock itself
 		/// so it does not appear as its own child.
 		/// </summary>
 		private void LoadContent(UltraTreeNode x_ParentNode, int x_StockDBID, string x_ParentPath)
@@ -214,10 +214,10 @@ namespace ElviZa.Controls.Selectors
 				.From(qf.Stock.LeftJoin(qf.StockLocation).On(StockFields.ID == StockLocationFields.StockDBID))
 				.Where
 					(
-						(StockFields.Path.Like("%." + x_StockDBID + ".%"))
+						(StockFields.Path.Like("%." + x_StockDBID + "."))
 						.Or
 						(
-							(SiteLocationFields.Path.Like("%." + x_StockDBID + ".%"))
+							(SiteLocationFields.Path.Like("%." + x_StockDBID + "."))
 							.And(StockFields.ID != x_StockDBID)
 						)
 					)
