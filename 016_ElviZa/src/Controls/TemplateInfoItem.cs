@@ -85,6 +85,14 @@ namespace ElviZa.Controls
 		#region Dispose / InitComponent / Resize
 		protected override void Dispose( bool disposing )
 		{
+			if( disposing )
+			{
+				if( components != null )
+				{
+					components.Dispose();
+				}
+			}
+			base.Dispose( disposing );
 		}
 
 		private void InitializeComponent()
