@@ -76,6 +76,9 @@ namespace ElviZa.Forms.NonMDI
 
 		protected override void Dispose(bool disposing)
 		{
+			if (disposing && (components != null))
+				components.Dispose();
+			base.Dispose(disposing);
 		}
 		#endregion
 

@@ -198,7 +198,9 @@ namespace ElviZa.Forms.NonMDI
 		/// </summary>
 		protected override void Dispose( bool disposing )
 		{
-			
+			if (disposing && (components != null))
+				components.Dispose();
+			base.Dispose(disposing);
 		}
 
 		#region Component Designer generated code
