@@ -147,6 +147,8 @@ namespace ElviZa.Forms
     /// <param name="disposing">true to release both managed and unmanaged resources; false to release only unmanaged resources.</param>
     protected override void Dispose(bool disposing)
     {
+      if (disposing && (components != null))
+        components.Dispose();
       base.Dispose(disposing);
     }
 
@@ -339,7 +341,7 @@ namespace ElviZa.Forms
     {
       get
       {
-        return true;
+        return this._bAutoSaveAndRestoreFormLocation;
       }
       set
       {

@@ -68,6 +68,9 @@ namespace ElviZa.Forms.NonMDI
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing && (components != null))
+                components.Dispose();
+            base.Dispose(disposing);
         }
 
         #endregion Dispose

@@ -124,6 +124,9 @@ namespace ElviZa.Forms.NonMDI.Misc
 		#region - - -	Dispose	- - -
 		protected override void Dispose(bool disposing)
 		{
+			if (disposing && (components != null))
+				components.Dispose();
+			base.Dispose(disposing);
 		} // End of Dispose
 		#endregion - - -	Dispose	- - -
 		#endregion - - -	Clean Up Code	- - -
