@@ -39,6 +39,7 @@ namespace ElviZa.Forms
       set
       {
         this._HelpFileTopicUrl = value;
+        this.pbHelpFileDirectLink.Visible = !String.IsNullOrEmpty(value);
       }
     }
 
@@ -69,7 +70,8 @@ namespace ElviZa.Forms
 
       // damit der Footer nicht am unteren Rand des Client-Arae liegt, sondern näher am Rand
       this.pnlSpacerFooter.BorderStyle = UIElementBorderStyle.None;
-      this.pnlSpacerFooter.BackColor = Color.Red;
+      this.pnlSpacerFooter.BackColor = this.BackColor;
+      this.pbHelpFileDirectLink.Visible = !String.IsNullOrEmpty(this._HelpFileTopicUrl);
 
     }
 
