@@ -957,6 +957,7 @@ namespace ElviZa.Forms
                 this._SearchFilter = frm.SearchFilter;
 				this.RefreshContent();
 			}
+			frm.Dispose();
 		}
 
 		/// <summary>
