@@ -234,6 +234,32 @@ namespace ElviZa.Tests.Forms
 			Assert.True(string.IsNullOrEmpty(other.Field1));
 		}
 
+		[Fact]
+		public void TheToolbarsCloneStoresACopyOfTheStockItemShownInThePane()
+		{
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+				adapter.SaveEntity(new StockItemEntity { EnvID = 1, RefCode = "SKU-C1", Title = "Desk clock", Stock = 2 }, true);
+
+			Type mainType = AuctionListTests.Program().GetType("ElviZa.Forms.FMdiMain");
+			using (var main = (Form)Activator.CreateInstance(mainType, true))
+			{
+				mainType.GetMethod("ShowFormForFolder", new[] { typeof(object), typeof(ElviZa.Config.AuctionFolders), typeof(bool) }).Invoke(main, new object[] { null, ElviZa.Config.AuctionFolders.StockItems, false });
+				Form list = Assert.Single(main.MdiChildren);
+				var grid = (UltraGrid)list.GetType().BaseType.GetField("ugLeft", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(list);
+				UltraGridRow row = grid.Rows.Cast<UltraGridRow>().Single(r => (string)r.Cells["RefCode"].Value == "SKU-C1");
+				grid.ActiveRow = row;
+				row.Selected = true;
+
+				ToolbarButton(list, "Edit_CloneAndNew").PerformClick();
+				list.Close();
+			}
+			var copies = new ElviZa.DAL.HelperClasses.EntityCollection<StockItemEntity>();
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+				adapter.FetchEntityCollection(copies, new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket(ElviZa.DAL.HelperClasses.StockItemFields.RefCode == "SKU-C1"));
+			Assert.Equal(2, copies.Count);
+			Assert.All(copies, c => Assert.Equal("Desk clock", c.Title));
+		}
+
 		/// <summary>The button of the tool x_Key on the toolbar the list shows.</summary>
 		private static ToolStripItem ToolbarButton(Control x_List, string x_Key)
 		{

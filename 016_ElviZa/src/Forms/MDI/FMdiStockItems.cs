@@ -288,7 +288,8 @@ namespace ElviZa.Forms.MDI
       base.RefreshContentInternal();
 
       // Refresh The Data
-      StockItemDataLoader dl = new StockItemDataLoader(this.DbLoadOptionsResolved, this.Connection, this.PageParameters.FormClass);
+      using (StockItemDataLoader dl = new StockItemDataLoader(this.DbLoadOptionsResolved, this.Connection, this.PageParameters.FormClass))
+      {
       if (this._ActiveDBID > 0)
         dl.ItemDBID = this._ActiveDBID;
 
@@ -308,6 +309,7 @@ namespace ElviZa.Forms.MDI
       else
       {      
         RefreshContentWithDb(dl);
+      }
       }
     }
 
@@ -362,7 +364,7 @@ namespace ElviZa.Forms.MDI
             if (ugr != null)
             {
               // Item
-              DataRow row = source.Rows[ugr.Index];
+              DataRow row = ((DataRowView)ugr.ListObject).Row;
               DataRow changedItem = null;
               foreach (DataRow tmpChanged in changedItems.Rows)
               {
@@ -371,6 +373,8 @@ namespace ElviZa.Forms.MDI
                   changedItem = tmpChanged;
                 }
               }
+              if (changedItem == null)
+                continue;
               // Remove item if filters don't fit
               if (DbLoadOptionsResolved.UseFilters &&
                 DbLoadOptionsResolved.Filters.Fits(new DataRow[] { changedItem }).Length==0)
@@ -972,7 +976,7 @@ namespace ElviZa.Forms.MDI
 						}
 						else
 						{
-							stockItemDetails1.Save();
+							sa.Save();
 						}
 						successCount++;
 						break;
@@ -1072,10 +1076,10 @@ namespace ElviZa.Forms.MDI
     #region CloneStockItems
     private void DoCloneStockItems(bool x_OpenItemForEditing)
     {
-      if (this.SaveStockItemIfNessesarry())
+      if (this.SaveStockItemIfNessesarry() || this.stockItemDetails1.ItemDBID > 0)
       {
 				// Any pending edit is saved before cloning, so the clone copies what is stored.
-				// Cloning is skipped entirely when nothing needed saving.
+				// Cloning is skipped when no stored item is shown and nothing was saved.
 				int clonedID = ((FMain)this.MdiParent).CreateNewStockItemTemplate_FromOtherTemplate(this.stockItemDetails1.ItemDBID, x_OpenItemForEditing);
         if (clonedID > 0)
         {
