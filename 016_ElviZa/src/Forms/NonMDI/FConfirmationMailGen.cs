@@ -51,6 +51,9 @@ namespace ElviZa.Forms.NonMDI
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing && (components != null))
+                components.Dispose();
+            base.Dispose(disposing);
         }
 
         #region Windows Form Designer generated code

@@ -24,6 +24,9 @@ namespace ElviZa.Forms.NonMDI
 		/// </summary>
 		protected override void Dispose( bool disposing )
 		{
+			if (disposing && (components != null))
+				components.Dispose();
+			base.Dispose(disposing);
 		}
 
 

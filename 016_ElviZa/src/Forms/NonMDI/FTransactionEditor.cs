@@ -295,6 +295,9 @@ namespace ElviZa.Forms.NonMDI
 		#region Infrastructure
 		protected override void Dispose( bool disposing )
 		{
+			if (disposing && (components != null))
+				components.Dispose();
+			base.Dispose(disposing);
 		}
 
 		/// <summary>

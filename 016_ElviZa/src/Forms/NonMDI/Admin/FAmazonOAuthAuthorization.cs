@@ -123,6 +123,9 @@ namespace ElviZa.Forms.NonMDI.Admin
         /// </summary>
 		protected override void Dispose(bool disposing)
         {
+			if (disposing && (components != null))
+				components.Dispose();
+			base.Dispose(disposing);
 		}
         #endregion
         #region Component Designer generated code

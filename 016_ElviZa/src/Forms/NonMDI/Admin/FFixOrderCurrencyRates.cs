@@ -189,6 +189,9 @@ namespace ElviZa.Forms.NonMDI.Admin
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected override void Dispose(bool disposing)
         {
+            if (disposing && (components != null))
+                components.Dispose();
+            base.Dispose(disposing);
         }
 
         /// <summary>

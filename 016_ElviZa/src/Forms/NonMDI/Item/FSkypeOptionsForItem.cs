@@ -67,6 +67,9 @@ namespace ElviZa.Forms.NonMDI.Item
 
 		protected override void Dispose(bool disposing)
 		{
+			if (disposing && (components != null))
+				components.Dispose();
+			base.Dispose(disposing);
 		}
 	}
 }

@@ -59,6 +59,9 @@ namespace ElviZa.Forms.NonMDI.Selectors
         #region Dispose, Windows Form Designer generated code
         protected override void Dispose(bool disposing)
         {
+            if (disposing && (components != null))
+                components.Dispose();
+            base.Dispose(disposing);
         }
 
         /// <summary>
