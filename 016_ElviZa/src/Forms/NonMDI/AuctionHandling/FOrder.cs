@@ -24,6 +24,10 @@ namespace ElviZa.Forms.NonMDI.AuctionHandling
         /// counts.
         /// </summary>
         private bool _IsRefreshFolderCountRequired;
+        /// <summary>
+        /// Set by SaveOrder to tell whether the last save completed without an error.
+        /// </summary>
+        private bool _IsSaveSucceeded;
 
         #region Contructor
         public FOrder()
@@ -259,7 +263,8 @@ namespace ElviZa.Forms.NonMDI.AuctionHandling
         private void btnOK_Click(object sender, EventArgs e)
         {
             SaveOrder();
-            HideForm();
+            if (_IsSaveSucceeded)
+                HideForm();
         }
 
         /// <summary>
@@ -268,9 +273,10 @@ namespace ElviZa.Forms.NonMDI.AuctionHandling
         /// </summary>
         private void btnApply_Click(object sender, EventArgs e)
         {
+            bool r_WasNewOrder = _IsNewOrder;
             SaveOrder();
 
-            if (_IsNewOrder)
+            if (r_WasNewOrder && _IsSaveSucceeded)
                 LoadData(Instance.apOrderHandling1.OrderDBID, false);
         }
 
@@ -323,9 +329,11 @@ namespace ElviZa.Forms.NonMDI.AuctionHandling
         /// </summary>
         private void SaveOrder()
         {
+            _IsSaveSucceeded = false;
             try
             {
                 apOrderHandling1.SaveOrderData(_IsNewOrder);
+                _IsSaveSucceeded = true;
 
                 if (_IsNewOrder)
                 {
