@@ -113,5 +113,44 @@ namespace ElviZa.Tests.Forms
 			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
 				Assert.Equal(1, adapter.GetDbCount(new ElviZa.DAL.FactoryClasses.DocumentEntityFactory().CreateFields(), new RelationPredicateBucket(DocumentFields.BuyerDbID == supplierDBID & DocumentFields.DocumentType == (short)DocumentType.SupplierOrder)));
 		}
+
+		[Fact]
+		public void EnterInTheGridKeepsTheQuantityTypedIntoTheRow()
+		{
+			int itemDBID;
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+			{
+				var supplier = new EbayuserEntity { EnvironmentID = 1, SiteID = 77, UserID = "Bolts Ltd", DbUserID = 1, Email = "orders@bolts.example" };
+				adapter.SaveEntity(supplier, true);
+				var item = new StockItemEntity { EnvID = 1, RefCode = "B-1", Title = "Bolts", Stock = 1, MinStock = 6 };
+				adapter.SaveEntity(item, true);
+				adapter.SaveEntity(new StockItemSupplierMappingEntity { StockItemDBID = item.ID, SupplierEBayUserDBID = supplier.ID, SupplierItemSku = "BL-1", CostPriceNet = 1.5m });
+				itemDBID = item.ID;
+			}
+			Assembly program = AuctionListTests.Program();
+			PropertyInfo session = program.GetType("ElviZa.Global").GetProperty("EbaySessionMgr");
+			object before = session.GetValue(null);
+			session.SetValue(null, new EbaySessionManager(null, _db.ConnectionString, null, null));
+			Type formType = program.GetType("ElviZa.Forms.NonMDI.Dialogs.FGenerateSupplierOrders", true);
+			var form = (Form)Activator.CreateInstance(formType);
+			try
+			{
+				BindingFlags own = BindingFlags.Instance | BindingFlags.NonPublic;
+				formType.GetMethod("FGenerateSupplierOrders_Load", own).Invoke(form, new object[] { form, EventArgs.Empty });
+				formType.GetMethod("UpdateTransactionQuantities", own).Invoke(form, new object[] { new SupplierOrdersGenerationOptions { AllItems = false, StockItemDBIDs = new List<int> { itemDBID } } });
+				var grid = (UltraGrid)formType.GetField("ug", own).GetValue(form);
+				UltraGridRow row = Assert.Single(grid.Rows.Cast<UltraGridRow>());
+
+				// a quantity typed into the row, then Enter pressed in the grid
+				row.Cells["Quantity"].Value = 8;
+				typeof(Control).GetMethod("OnKeyDown", own).Invoke(grid, new object[] { new KeyEventArgs(Keys.Enter) });
+				Assert.Equal(8, Convert.ToInt32(row.Cells["Quantity"].Value));
+			}
+			finally
+			{
+				session.SetValue(null, before);
+				form.Dispose();
+			}
+		}
 	}
 }

@@ -146,7 +146,7 @@ namespace ElviZa.Forms.NonMDI.Dialogs
 		/// </summary>
 		private void DataSourceConvertCostPriceFromGrossToNet()
 		{
-			foreach (UltraGridRow row in ug.Rows)
+			foreach (UltraGridRow row in DataRows(ug.Rows))
 			{
 				decimal grossCostPrice = Convert.ToDecimal(row.Cells["AssignedSupplierCostPrice"].Value);
 				row.Cells["AssignedSupplierCostPrice"].Value = Prices.GetNetPrice(grossCostPrice);
@@ -159,11 +159,20 @@ namespace ElviZa.Forms.NonMDI.Dialogs
 		/// </summary>
 		private void DataSourceConvertCostPriceFromNetToGross()
 		{
-			foreach (UltraGridRow row in ug.Rows)
+			foreach (UltraGridRow row in DataRows(ug.Rows))
 			{
 				decimal netCostPrice = Convert.ToDecimal(row.Cells["AssignedSupplierCostPrice"].Value);
 				row.Cells["AssignedSupplierCostPrice"].Value = Prices.GetGrossPrice(netCostPrice);
 			}
+		}
+
+		/// <summary>
+		/// The grid's data rows, also those under group-by rows: when the grid is grouped, its
+		/// Rows hold only the group-by rows.
+		/// </summary>
+		private static IEnumerable<UltraGridRow> DataRows(RowsCollection x_Rows)
+		{
+			return x_Rows.Cast<UltraGridRow>().SelectMany(r => r is UltraGridGroupByRow ? DataRows(((UltraGridGroupByRow)r).Rows) : new[] { r });
 		}
 
 		private void ChangeTotalCostColumnHeader(string x_Caption)
@@ -236,16 +245,19 @@ namespace ElviZa.Forms.NonMDI.Dialogs
 		}
 
 		/// <summary>
-		/// Ctrl+A, Enter and Return all zero every Quantity and unlock the column for editing.
+		/// Ctrl+A zeroes every Quantity; Ctrl+A, Enter and Return unlock the column for editing.
 		/// </summary>
 		private void ug_KeyDown(object sender, KeyEventArgs e)
 		{
 			//Strg + A
 			if ((e.Control && e.KeyCode == Keys.A) || e.KeyCode == Keys.Enter || e.KeyCode == Keys.Return)
 			{
-				foreach (UltraGridRow row in ug.Rows)
+				if (e.Control && e.KeyCode == Keys.A)
 				{
-					row.Cells["Quantity"].Value = 0;
+					foreach (UltraGridRow row in DataRows(ug.Rows))
+					{
+						row.Cells["Quantity"].Value = 0;
+					}
 				}
 
 				ug.DisplayLayout.Bands[0].Columns["Quantity"].CellActivation = Activation.AllowEdit;
@@ -312,7 +324,7 @@ namespace ElviZa.Forms.NonMDI.Dialogs
 
 				Dictionary<int, GenerateSupplierOrderUserInputData> _UserInputByStockItemDBID = GetUserInputDataByStockItemDBID();
 
-				foreach (UltraGridRow row in ug.Rows)
+				foreach (UltraGridRow row in DataRows(ug.Rows))
 				{
 					// Group-by and filtered-out rows are skipped, matching
 					// GetUserInputDataByStockItemDBID, so every looked-up key exists.
@@ -381,7 +393,7 @@ namespace ElviZa.Forms.NonMDI.Dialogs
 		{
 			Dictionary<int, GenerateSupplierOrderUserInputData> _UserInputByStockItemDBID = new Dictionary<int, GenerateSupplierOrderUserInputData>();
 
-			foreach (UltraGridRow row in ug.Rows)
+			foreach (UltraGridRow row in DataRows(ug.Rows))
 			{
 				if (!row.IsGroupByRow && !row.IsFilteredOut)
 				{
@@ -465,6 +477,7 @@ namespace ElviZa.Forms.NonMDI.Dialogs
 			}
 			catch (Exception e)
 			{
+				this.Invoke(new MethodInvoker(() => MsgBox.Info(e.Message)));
 			}
 		}
 
