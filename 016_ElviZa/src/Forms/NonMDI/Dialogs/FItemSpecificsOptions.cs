@@ -99,11 +99,13 @@ namespace ElviZa.Forms.NonMDI.Dialogs
 
 		public static List<int> ShowDialog(Form x_Owner, List<int> x_UsedMarketplaceIDList)
 		{
-			FItemSpecificsOptions f = new FItemSpecificsOptions();
-			f.Init(x_UsedMarketplaceIDList);
+			using (FItemSpecificsOptions f = new FItemSpecificsOptions())
+			{
+				f.Init(x_UsedMarketplaceIDList);
 
-			// The list is returned only on OK; on cancel the caller gets null, not the input.
-			return f.ShowDialog(x_Owner) == DialogResult.OK ? f._UsedMarketplaceIDList : null;
+				// The list is returned only on OK; on cancel the caller gets null, not the input.
+				return f.ShowDialog(x_Owner) == DialogResult.OK ? f._UsedMarketplaceIDList : null;
+			}
 		}
 		#endregion
 
@@ -182,9 +184,9 @@ namespace ElviZa.Forms.NonMDI.Dialogs
 			// Column 0 is taken to be Assign; reordering the columns breaks this handler.
 			if (e.Cell.Column.Index == 0)
 			{
-				// The value read here is the state before the click is applied, and it is copied
-				// to all rows.
-				var checkedOrUnchecked = (bool)e.Cell.Value;
+				// The value read here is the state before the click is applied, so its inverse is
+				// copied to all rows.
+				var checkedOrUnchecked = !(bool)e.Cell.Value;
 				var marketplace = (MarketplaceInfos)e.Cell.Row.ListObject;
 
 				switch (marketplace.MarketplaceID)
