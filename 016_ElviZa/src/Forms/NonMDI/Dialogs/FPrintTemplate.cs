@@ -76,11 +76,13 @@ namespace ElviZa.Forms.NonMDI.Dialogs
 
 		public static void ShowForm(Form x_Owner, PrintSourceType x_PrintSource, List<int> x_DBIDs, bool x_PrintOnServer = false)
 		{
-			FPrintTemplate f = new FPrintTemplate();
-			// Set before Init so the options flag is in place when the dialog shows.
-			f._ShowPrintOptions = true;
-			f.Init(x_PrintSource, x_DBIDs, x_PrintOnServer);
-			f.ShowDialog(x_Owner);
+			using (FPrintTemplate f = new FPrintTemplate())
+			{
+				// Set before Init so the options flag is in place when the dialog shows.
+				f._ShowPrintOptions = true;
+				f.Init(x_PrintSource, x_DBIDs, x_PrintOnServer);
+				f.ShowDialog(x_Owner);
+			}
 		}
 
 		private void btnOK_Click(object sender, EventArgs e)
