@@ -128,7 +128,7 @@ namespace ElviZa.Forms.NonMDI.Dialogs
         {
             set
             {
-                this._SyncPaidState = value;
+                this.chkSyncPaidState.Checked = this._SyncPaidState = value;
             }
             get
             {
@@ -142,7 +142,7 @@ namespace ElviZa.Forms.NonMDI.Dialogs
         {
             set
             {
-                this._SyncShippedState = value;
+                this.chkSyncShippedState.Checked = this._SyncShippedState = value;
             }
             get
             {
