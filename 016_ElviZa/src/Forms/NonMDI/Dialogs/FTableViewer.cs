@@ -90,6 +90,7 @@ namespace ElviZa.Forms.NonMDI.Dialogs
 			this.btnOK.Size = new System.Drawing.Size(96, 24);
 			this.btnOK.TabIndex = 0;
 			this.btnOK.Text = "OK";
+			this.btnOK.Click += new System.EventHandler(this.btnOK_Click);
 			// 
 			// ug
 			// 
@@ -144,7 +145,9 @@ namespace ElviZa.Forms.NonMDI.Dialogs
 			f.ug.DataSource = x_Table;
 
 			f.MainForm = x_Owner;
-			return f.ShowDialog(x_Owner);
+			DialogResult result = f.ShowDialog(x_Owner);
+			f.Dispose();
+			return result;
 		}
 
 		/// <summary>
@@ -174,6 +177,7 @@ namespace ElviZa.Forms.NonMDI.Dialogs
 
 		private void btnOK_Click(object sender, EventArgs e)
 		{
+			this.DialogResult = DialogResult.OK;
 		}
 
 		private void btnCancel_Click(object sender, EventArgs e)
