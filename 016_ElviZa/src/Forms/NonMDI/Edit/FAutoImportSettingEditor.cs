@@ -20,9 +20,11 @@ namespace ElviZa.Forms.NonMDI.Edit
         /// </summary>
         public static DialogResult ShowForm(IWin32Window x_Owner, AutoImportSetting x_Setting)
         {
-            FAutoImportSettingEditor frm = new FAutoImportSettingEditor();
-            frm.autoImportSettingEditor1.AutoImportSetting = x_Setting;
-            return frm.ShowDialog(x_Owner);
+            using (FAutoImportSettingEditor frm = new FAutoImportSettingEditor())
+            {
+                frm.autoImportSettingEditor1.AutoImportSetting = x_Setting;
+                return frm.ShowDialog(x_Owner);
+            }
         }
 
         public FAutoImportSettingEditor()
