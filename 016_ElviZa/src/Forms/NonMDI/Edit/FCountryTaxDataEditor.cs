@@ -32,10 +32,12 @@ namespace ElviZa.Forms.NonMDI.Edit
         /// </summary>
         public static bool ShowFormDialog(Form x_Owner, IEnumerable<TaxClassEntity> x_TaxClasses, CountryTaxData x_CountryTaxData, bool x_CanChangeCountry, List<eBay.Service.Core.Soap.CountryCodeType> x_ExistingCountries = null)
         {
-            FCountryTaxDataEditor f = new FCountryTaxDataEditor();
-            f.Init(x_TaxClasses, x_CountryTaxData, x_CanChangeCountry, x_ExistingCountries);
-            // Returns true only if the dialog closed with OK.
-            return f.ShowDialog(x_Owner) == DialogResult.OK;
+            using (FCountryTaxDataEditor f = new FCountryTaxDataEditor())
+            {
+                f.Init(x_TaxClasses, x_CountryTaxData, x_CanChangeCountry, x_ExistingCountries);
+                // Returns true only if the dialog closed with OK.
+                return f.ShowDialog(x_Owner) == DialogResult.OK;
+            }
         }
 
         #endregion
@@ -136,6 +138,7 @@ namespace ElviZa.Forms.NonMDI.Edit
 
             if (x_CanChangeCountry)
             {
+                this.cboCountry.Value = x_CountryTaxData.Country;
                 this.cboCountry.Enabled = true;
             }
             else
@@ -233,6 +236,10 @@ namespace ElviZa.Forms.NonMDI.Edit
             // A single Replace pass collapses each pair of spaces. Example: "DE  123" becomes "DE
             // 123", while four spaces become two.
             _CountryTaxData.SellerVatID = this.txtSellerVatID.Text.Replace(@"  ", " ").TrimSafe();
+            if (_CanChangeCountry && this.cboCountry.Value != null)
+            {
+                _CountryTaxData.Country = (eBay.Service.Core.Soap.CountryCodeType)this.cboCountry.Value;
+            }
             // Every space is removed from the mapping text, not only leading and trailing ones.
             _CountryTaxData.ShippingOriginWarehouseCodeAdditionalMapping = this.txtShippingOriginWarehouseCodeAdditionalMapping.Text.Replace(@" ", string.Empty).TrimSafe();
 
