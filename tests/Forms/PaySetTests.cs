@@ -20,7 +20,7 @@ namespace ElviZa.Tests.Forms
 {
 	/// <summary>
 	/// FCustomPaymentSettingsEditor (program assembly, Xvfb, test DB): lists one row per payment type, and OK saves the
-	/// changed ones as app settings rows (Config's CustomPaymentTypeSettings) once its wait screen is closed.
+	/// changed ones as app settings rows (Config's CustomPaymentTypeSettings) under its wait screen, which then closes.
 	/// </summary>
 	[Collection(BllTestDatabase.Collection)]
 	public class PaySetTests : IClassFixture<FirebirdDatabase>
@@ -52,11 +52,6 @@ namespace ElviZa.Tests.Forms
 				cash.Cells["SendFirstReminderAfterDays"].Value = "3";
 				typeof(Control).GetMethod("OnClick", own).Invoke(program.GetType("ElviZa.Forms.FBaseDialog").GetField("btnOk", own).GetValue(form), new object[] { EventArgs.Empty });
 				Assert.Equal(DialogResult.OK, form.DialogResult);
-
-				// The save runs on its own thread once the wait screen it shows there is closed.
-				Form waitScreen = WaitFor(() => OpenForms().FirstOrDefault(f => f.GetType().Name == "FWaitScreen" && f.IsHandleCreated));
-				Assert.NotNull(waitScreen);
-				waitScreen.BeginInvoke((Action)waitScreen.Close);
 			}
 			finally
 			{
@@ -71,6 +66,8 @@ namespace ElviZa.Tests.Forms
 				return l_Rows.Count == 2 ? l_Rows.OrderBy(r => r.DataKey).ToList() : null;
 			});
 			Assert.NotNull(stored);
+			// The save runs on its own thread under the wait screen it shows there, which it closes when done.
+			Assert.NotNull(WaitFor(() => OpenForms().Any(f => f.GetType().Name == "FWaitScreen") ? null : "closed"));
 			Assert.Equal(new[] { "CustomPaymentType.Cash", "CustomPaymentType.Paypal" }, stored.Select(r => r.DataKey));
 			CustomPaymentTypeSettings cashSettings = SerializeHelper.FromString<CustomPaymentTypeSettings>(stored[0].DataValue);
 			CustomPaymentTypeSettings paypalSettings = SerializeHelper.FromString<CustomPaymentTypeSettings>(stored[1].DataValue);

@@ -202,14 +202,41 @@ namespace ElviZa.Forms.NonMDI.Edit
         }
         private void UpdateIsReadyForShippingWithCustompaymentsAsync(List<PaymentType> x_PaymentTypes)
         {
-            // Application.Run shows the wait screen on the task's own thread and returns only once
-            // that form closes, so the save starts after that.
+            // Application.Run shows the wait screen on the task's own thread; the save runs once
+            // that form is shown and then closes it.
             System.Threading.Tasks.Task.Factory.StartNew(() =>
             {
-                System.Windows.Forms.Application.EnableVisualStyles();
-                System.Windows.Forms.Application.SetCompatibleTextRenderingDefault(false);
-                System.Windows.Forms.Application.Run(new ElviZa.FWaitScreen("Saving payment types on database ...", false));
-                UpdateIsReadyForShippingWithCustomPayments(x_PaymentTypes);
+                try
+                {
+                    System.Windows.Forms.Application.EnableVisualStyles();
+                    System.Windows.Forms.Application.SetCompatibleTextRenderingDefault(false);
+                    Exception saveError = null;
+                    var waitScreen = new ElviZa.FWaitScreen("Saving payment types on database ...", false);
+                    waitScreen.Shown += (s, a) =>
+                    {
+                        try
+                        {
+                            UpdateIsReadyForShippingWithCustomPayments(x_PaymentTypes);
+                        }
+                        catch (Exception ex)
+                        {
+                            saveError = ex;
+                        }
+                        finally
+                        {
+                            waitScreen.Close();
+                        }
+                    };
+                    System.Windows.Forms.Application.Run(waitScreen);
+                    if (saveError != null)
+                    {
+                        throw saveError;
+                    }
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(ex.Message, "Saving payment types failed", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
             });
         }
         private void UpdateIsReadyForShippingWithCustomPayments(List<PaymentType> x_PaymentTypes)
