@@ -40,9 +40,11 @@ namespace ElviZa.Forms.NonMDI.Edit
 
 		public static void ShowForm(Form x_Owner)
 		{
-			FCustomerBlacklistEditor dialog = new FCustomerBlacklistEditor();
-			dialog.Init();
-			dialog.ShowDialog(x_Owner);
+			using (FCustomerBlacklistEditor dialog = new FCustomerBlacklistEditor())
+			{
+				dialog.Init();
+				dialog.ShowDialog(x_Owner);
+			}
 		}
 
 		#endregion
@@ -93,10 +95,9 @@ namespace ElviZa.Forms.NonMDI.Edit
 			if (ug.ActiveCell == null || ug.ActiveCell.Column.Key.ToLower() != Cols.Name.ToLower())
 				return;
 
-			// The loop shows one warning per existing entry whose name equals the cell text. Since
-			// the row being edited is itself in the list, its own old value can match too, so the
-			// same name may trigger the warning more than once.
-			foreach (var obj in _DataSource.Where(i => i.Name == ug.ActiveCell.Text))
+			// A single warning is shown if another entry (not the row being edited) already has
+			// the name in the cell text.
+			foreach (var obj in _DataSource.Where(i => !ReferenceEquals(i, ug.ActiveCell.Row.ListObject) && i.Name == ug.ActiveCell.Text).Take(1))
 			{
 				using (FMsgBox msg = new FMsgBox($"Der Benutzername existiert bereits.", "Warnung", $"Dieser Benutzername exisitiert bereits.{Environment.NewLine}Anfragen für bereits vorhande Benutzer werden automatisch abgelehnt.", MsgBoxButtons.OK, MsgBoxImage.Warning))
 				{
