@@ -221,6 +221,32 @@ namespace ElviZa.Tests.Forms
 			Assert.Equal("DE123", order.SellerVatID);
 		}
 
+		// FOrderDbUserEditor on an order that needs a seller VAT id (the seller keeps tax data for a country): OK keeps the order's id.
+		[Fact]
+		public void TheDbUserDialogKeepsTheSellerVatIDOfAnOrderThatNeedsOne()
+		{
+			var order = new ApOrdersEntity { OrderNr = "7402", SellerVatID = "DE456" };
+			var country = new ElviZa.Config.Data.CountryTaxData { Country = global::eBay.Service.Core.Soap.CountryCodeType.DE, IsActive = true, SellerVatID = "DE456" };
+			Type dialog = ProgramType("ElviZa.Forms.NonMDI.Edit.FOrderDbUserEditor");
+			PropertyInfo session = dialog.Assembly.GetType("ElviZa.Global").GetProperty("EbaySessionMgr");
+			object before = session.GetValue(null);
+			session.SetValue(null, new EbaySessionManager(null, _db.ConnectionString, null, null));
+			ElviZa.Config.User.CfCountry.Add(country);
+			var form = (Form)Activator.CreateInstance(dialog);
+			try
+			{
+				dialog.GetMethod("Init").Invoke(form, new object[] { order });
+				dialog.GetMethod("btnOk_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty });
+			}
+			finally
+			{
+				ElviZa.Config.User.CfCountry.Remove(country);
+				session.SetValue(null, before);
+				form.Dispose();
+			}
+			Assert.Equal("DE456", order.SellerVatID);
+		}
+
 		// OrdersMultipleEditPane's copy-field tab (CopyFieldSettingEditorsList): Init stacks one editor per setting, the Add link one more.
 		[Fact]
 		public void TheMultipleEditPaneStacksACopyFieldEditorPerSetting()

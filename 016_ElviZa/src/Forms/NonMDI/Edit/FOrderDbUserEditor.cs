@@ -34,9 +34,11 @@ namespace ElviZa.Forms.NonMDI.Edit
 		/// <param name="x_Owner">Owner Form</param>
 		public static void ShowFormDialog(Form x_Owner, ApOrdersEntity x_Order)
 		{
-			FOrderDbUserEditor dialog = new FOrderDbUserEditor();
-			dialog.Init(x_Order);
-			dialog.ShowDialog(x_Owner);
+			using (FOrderDbUserEditor dialog = new FOrderDbUserEditor())
+			{
+				dialog.Init(x_Order);
+				dialog.ShowDialog(x_Owner);
+			}
 		}
 		
 		public FOrderDbUserEditor()
@@ -64,11 +66,12 @@ namespace ElviZa.Forms.NonMDI.Edit
 
 			FillDbUserComboBox();
 
-			// The label and the selector share one visibility flag, so the label's visibility
+			// The label and the selector share one visibility flag, so the same flag
 			// decides below whether the selector gets initialised.
-			lblSellerVatID.Visible = sellerVatIDSelector1.Visible = x_Order.CheckRequiresSellerVatID();
+			bool requiresSellerVatID = x_Order.CheckRequiresSellerVatID();
+			lblSellerVatID.Visible = sellerVatIDSelector1.Visible = requiresSellerVatID;
 
-			if (lblSellerVatID.Visible)
+			if (requiresSellerVatID)
 				sellerVatIDSelector1.Init(x_Order);
 		}
 
