@@ -104,7 +104,7 @@ namespace ElviZa.Forms.NonMDI.Edit
 					// appears in quantity order.
 					ug.DisplayLayout.Bands[0].SortedColumns.Clear();
 					ug.DisplayLayout.Bands[0].SortedColumns.Add(ug.DisplayLayout.Bands[0].Columns[StockItemScalePriceFields.MinSaleQuantity.Name],
-						false, true);
+						false, false);
 				});
 			}
 		}
@@ -144,8 +144,8 @@ namespace ElviZa.Forms.NonMDI.Edit
 
 			// Any existing tier that already uses the entered quantity is moved to a free value
 			// above it. For example, with tiers 1, 11, 21, entering 11 again moves the old 11 row:
-			// the start is 31, and since 31 - 11 is not below 10, the start advances to each row's
-			// quantity plus 10 as the walk goes on.
+			// the start is 31, and since 31 - 11 is not below 10, the start advances to a row's
+			// quantity plus 10 only when that is higher, so the old 11 row moves to 31.
 			StockItemScalePriceEntry currentScalePrice = _DataSource.OrderByDescending(i => i.MinSaleQuantity).FirstOrDefault();
 
 			int iNewMinSaleQuantity = 1;
@@ -163,12 +163,12 @@ namespace ElviZa.Forms.NonMDI.Edit
 				if (iNewMinSaleQuantity - newMinSaleQuantity < 10)
 					iNewMinSaleQuantity += 10;
 				else
-					iNewMinSaleQuantity = sp.MinSaleQuantity + 10;
+					iNewMinSaleQuantity = Math.Max(iNewMinSaleQuantity, sp.MinSaleQuantity + 10);
 			});
 
 			ug.DisplayLayout.Bands[0].SortedColumns.Clear();
 			ug.DisplayLayout.Bands[0].SortedColumns.Add(ug.DisplayLayout.Bands[0].Columns[StockItemScalePriceFields.MinSaleQuantity.Name],
-				false, true);
+				false, false);
 		}
 
 		private void ug_CellDataError(object sender, CellDataErrorEventArgs e)
