@@ -44,13 +44,15 @@ namespace ElviZa.Forms.NonMDI
         /// </summary>
         public static OAuthCallBackData ShowDialog(Form x_Owner, string x_AmazonOAuthAuthorizationUrl)
         {
-            FAmazonOAuthBrowser f = new FAmazonOAuthBrowser();
-            // Init always returns true, so the dialog is always shown.
-            if (f.Init(x_AmazonOAuthAuthorizationUrl))
+            using (FAmazonOAuthBrowser f = new FAmazonOAuthBrowser())
             {
-                f.ShowDialog(x_Owner);
+                // Init always returns true, so the dialog is always shown.
+                if (f.Init(x_AmazonOAuthAuthorizationUrl))
+                {
+                    f.ShowDialog(x_Owner);
+                }
+                return f.Result;
             }
-            return f.Result;
         }
 
         /// <summary>
@@ -86,9 +88,12 @@ namespace ElviZa.Forms.NonMDI
             }
             else
             {
-                // _WebViewInitErrorHelper is never assigned in this class, so this call relies on
-                // it being set elsewhere.
-                _WebViewInitErrorHelper.ProcessWebView2InitError(false, e.InitializationException);
+                // _WebViewInitErrorHelper is never assigned in this class, so the error is shown
+                // directly when it is not set.
+                if (_WebViewInitErrorHelper != null)
+                    _WebViewInitErrorHelper.ProcessWebView2InitError(false, e.InitializationException);
+                else
+                    ShowError(e.InitializationException?.Message ?? "WebView2 initialization failed.");
             }
         }
 
@@ -458,9 +463,9 @@ namespace ElviZa.Forms.NonMDI
                         if (string.Equals(AmazonOAuthUrlParam.mws_auth_token, key, StringComparison.OrdinalIgnoreCase))
                             continue; //skip
 
-                        // Any key not matched above lands here, so the last unrecognised key wins;
-                        // for example ?spapi_oauth_code=abc&foo=x leaves OAuth_Code as "x".
-                        OAuth_Code = values[key];
+                        // Only the authorization code key sets OAuth_Code; other keys are ignored.
+                        if (string.Equals(AmazonOAuthUrlParam.spapi_oauth_code, key, StringComparison.OrdinalIgnoreCase))
+                            OAuth_Code = values[key];
                     }
                 }
             }
