@@ -49,9 +49,11 @@ namespace ElviZa.Forms.NonMDI
         /// </summary>
         public static bool ShowDialog(Form x_Owner, BLL.Managers.EbaySessionManager x_ESM, string x_eBayUserId)
         {
-            FAquireTokenOAuth f = new FAquireTokenOAuth();
-            if (f.Init(x_ESM, x_eBayUserId))
-                f.ShowDialog(x_Owner);
+            using (FAquireTokenOAuth f = new FAquireTokenOAuth())
+            {
+                if (f.Init(x_ESM, x_eBayUserId))
+                    f.ShowDialog(x_Owner);
+            }
             return true;
         }
 
@@ -88,7 +90,11 @@ namespace ElviZa.Forms.NonMDI
             }
             else
             {
-                _WebViewInitErrorHelper.ProcessWebView2InitError(false, e.InitializationException);
+                this.IsErrorAppeared = true;
+                if (_WebViewInitErrorHelper != null)
+                    _WebViewInitErrorHelper.ProcessWebView2InitError(false, e.InitializationException);
+                else
+                    ShowError(e.InitializationException.Message);
             }
         }
 
@@ -134,6 +140,9 @@ namespace ElviZa.Forms.NonMDI
             catch (Exception ex)
             {
                 Debug.WriteLine(ex);
+                this.IsErrorAppeared = true;
+                this.DLG_Result = DialogResult.Cancel;
+                this.Close();
             }
         }
 
@@ -179,6 +188,7 @@ namespace ElviZa.Forms.NonMDI
             // closes with Cancel.
             if (url.Contains("https://signin.ebay.com/ws/eBayISAPI.dll"))
             {
+                this.IsUserCanceled = true;
                 this.DLG_Result = DialogResult.Cancel;
                 this.Close();
             }
@@ -265,6 +275,7 @@ namespace ElviZa.Forms.NonMDI
 
         private void CloseWindow()
         {
+            this.IsUserCanceled = true;
             this.Close();
         }
 
