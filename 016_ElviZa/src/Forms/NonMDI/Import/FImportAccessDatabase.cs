@@ -234,11 +234,11 @@ namespace ElviZa.Forms.NonMDI.Import
 		{
 			// Progress updaten
 			if (this.InvokeRequired)
-				this.Invoke(new UpdateProgressDelegate(this.UpdateProgress), new object[] { x_Progress });
+				this.BeginInvoke(new UpdateProgressDelegate(this.UpdateProgress), new object[] { x_Progress });
 			else
 			{
-				// Reached on the UI thread only; calls from the worker go through a synchronous
-				// Invoke, so the worker waits until the value is set.
+				// Reached on the UI thread only; calls from the worker are posted asynchronously
+				// with BeginInvoke, so the worker does not wait until the value is set.
 				progressBar1.Value = x_Progress;
 			}
 		}
