@@ -140,6 +140,7 @@ namespace ElviZa.Forms.NonMDI.Info
             this.Controls.Add(this.pictureBox1);
             this.Controls.Add(this.label1);
             this.Controls.Add(this.btnClose);
+            this.Controls.Add(this.ultraFormattedLinkLabel1);
             this.MaxGrowBottom = 112;
             this.MaximizeBox = false;
             this.MinimizeBox = false;
