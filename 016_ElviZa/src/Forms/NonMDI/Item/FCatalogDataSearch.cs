@@ -34,15 +34,14 @@ namespace ElviZa.Forms.NonMDI.Item {
             public EbayProductInfo(Web.eBayWebservice.EbayRestApiResponse.CatalogProduct x_Product)
             {
                 // A null product leaves every property at its default instead of throwing.
-                // MetaData and Assets are not null-checked, so a product without metadata still
-                // throws here.
+                // A product without metadata or assets keeps a null Title or PictureUrl.
                 if (x_Product != null)
                 {
-                    this.Title = x_Product.MetaData.Title;
+                    this.Title = x_Product.MetaData?.Title;
                     this.EPID = x_Product.EPID;
                     // Only the first asset is used as the thumbnail. With no assets, PictureUrl
                     // stays null and the cell shows nothing.
-                    if (x_Product.MetaData.Assets.Count > 0)
+                    if (x_Product.MetaData?.Assets?.Count > 0)
                         this.PictureUrl = x_Product.MetaData.Assets[0].VariantURL;
                 }
             }
@@ -198,8 +197,8 @@ namespace ElviZa.Forms.NonMDI.Item {
         /// <returns>DialogResult.</returns>
         public static DialogResult ShowDialog(Form x_Owner, SiteCodeType x_Site, ref string x_ProductID)
         {
-            // Returns the raw ProductID unchanged on OK. Nothing in this form ever writes
-            // _strProductID, so OK hands back the value that was passed in.
+            // On OK returns the EPID of the chosen product, or the ProductID passed in when no
+            // product is set.
             DialogResult result;
             using (FCatalogDataSearch frm = new FCatalogDataSearch())
             {
@@ -208,7 +207,7 @@ namespace ElviZa.Forms.NonMDI.Item {
                 result = frm.ShowDialog(x_Owner);
                 if (result == DialogResult.OK)
                 {
-                    x_ProductID = frm.ProductID;
+                    x_ProductID = frm.Product != null ? frm.Product.EPID.ToString() : frm.ProductID;
                 }
             }
             return result;
@@ -337,15 +336,14 @@ namespace ElviZa.Forms.NonMDI.Item {
 
         /// <summary>
         /// Text changed on the filter text box.
-        /// Selects the first row of the grid.
+        /// Clears the grid selection, because the rows belong to the previous query.
         /// </summary>
         private void ultraTextEditor1_ValueChanged(object sender, EventArgs e)
         {
             try
             {
-                // Rows[0] is only touched when rows exist, because an empty grid has no first row
-                // to select.
-                if (ultraGrid1.Rows.Count > 0) ultraGrid1.Rows[0].Selected = true;
+                // No row stays selected, so Enter cannot confirm a result of the old query.
+                ultraGrid1.Selected.Rows.Clear();
             }
             catch (System.Exception ex)
             {
