@@ -118,6 +118,30 @@ namespace ElviZa.Tests.Forms
 		}
 
 		[Fact]
+		public void TheCopyFieldOperationEditorKeepsTheStoredImageFolderOnOk()
+		{
+			Type dialogType = Program().GetType("ElviZa.Forms.NonMDI.Item.FCopyFileOperationEditor", true);
+			var setting = new CopyFieldSetting { Operation = CopyFieldOperation.SaveImage, SaveImageBasePath = "/srv/bilder" };
+			using (var timer = new Timer { Interval = 200 })
+			{
+				timer.Tick += (s, e) =>
+				{
+					Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType() == dialogType);
+					if (dialog == null)
+						return;
+					timer.Stop();
+					try { dialogType.GetMethod("btnOk_Click", Private).Invoke(dialog, new object[] { null, EventArgs.Empty }); }
+					finally { dialog.Close(); }
+				};
+				timer.Start();
+				dialogType.GetMethod("ShowDialog", new[] { typeof(Form), typeof(CopyFieldSetting), typeof(Type), typeof(Type), typeof(string) })
+					.Invoke(null, new object[] { null, setting, Program().GetType("ElviZa.Controls.ImageFile", true), typeof(string), "" });
+			}
+			Assert.Equal(CopyFieldOperation.SaveImage, setting.Operation);
+			Assert.Equal("/srv/bilder", setting.SaveImageBasePath);
+		}
+
+		[Fact]
 		public void TheEndIdenticalItemsDialogGroupsTheListedFixedPriceItemsAndEndsAllButTheFirstOnOk()
 		{
 			var ids = new List<int>();

@@ -72,10 +72,11 @@ namespace ElviZa.Forms.NonMDI.Item {
         /// loads the setting.
         /// </summary>
         public static DialogResult ShowDialog(Form x_Owner, CopyFieldSetting x_Setting, Type x_FromType, Type x_ToType, string x_Title) {
-            FCopyFileOperationEditor frm = new FCopyFileOperationEditor();
-            frm.Text = x_Title;
-            frm.Init(x_Setting, x_FromType, x_ToType);
-            return frm.ShowDialog();
+            using (FCopyFileOperationEditor frm = new FCopyFileOperationEditor()) {
+                frm.Text = x_Title;
+                frm.Init(x_Setting, x_FromType, x_ToType);
+                return frm.ShowDialog();
+            }
         }
 
         public FCopyFileOperationEditor() {
@@ -135,8 +136,10 @@ namespace ElviZa.Forms.NonMDI.Item {
             }
             //Special fields
             switch (x_Setting.Operation) {
-                case CopyFieldOperation.Copy:
                 case CopyFieldOperation.SaveImage:
+                    ultraTextEditor3.Text = x_Setting.OperationText;
+                    break;
+                case CopyFieldOperation.Copy:
                 case CopyFieldOperation.UploadAsEbayImage:
                 case CopyFieldOperation.UploadAndReturnAllEbayImageURLs:
                     break;
@@ -174,7 +177,7 @@ namespace ElviZa.Forms.NonMDI.Item {
         /// keep their earlier values on the setting. Both copy conditions are always written.
         /// </summary>
         private void btnOk_Click(object sender, EventArgs e) {
-            switch ((CopyFieldOperation) this.cboOperation.SelectedItem.DataValue) {
+            if (this.cboOperation.SelectedItem != null) switch ((CopyFieldOperation) this.cboOperation.SelectedItem.DataValue) {
                 case CopyFieldOperation.Copy:
                     _Setting.Operation = CopyFieldOperation.Copy;
                     break;
