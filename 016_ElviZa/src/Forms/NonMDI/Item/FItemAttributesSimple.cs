@@ -32,7 +32,7 @@ namespace ElviZa.Forms.NonMDI.Item
     private bool _IgnoreMissingCatgories = false;
     public bool IgnoreMissingCatgories
     {
-      get { return true; }
+      get { return _IgnoreMissingCatgories; }
       set { _IgnoreMissingCatgories = value; }
     }
 
