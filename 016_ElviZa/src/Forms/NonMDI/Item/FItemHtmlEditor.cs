@@ -118,6 +118,7 @@ namespace ElviZa.Forms.NonMDI.Item {
             this.ClientSize = new System.Drawing.Size(748, 480);
             this.Controls.Add(this.htmlEditor1);
             base.Name = "FItemHtmlEditor";
+            this.Controls.SetChildIndex(this.htmlEditor1, 0);
             this.tabPage1.ResumeLayout(false);
             base.ResumeLayout(false);
         }
