@@ -247,6 +247,7 @@ namespace ElviZa.Forms.NonMDI.Item
                 // Setting DialogResult closes a modal form. Any exception before this line leaves
                 // the form open with only a trace entry.
                 DialogResult = DialogResult.OK;
+                this.Close();
             }
             catch (Exception ex)
             {
@@ -334,9 +335,10 @@ namespace ElviZa.Forms.NonMDI.Item
         {
             string lsTagValue = this.lnkNavBottom.Tag is string ? (string)this.lnkNavBottom.Tag : "";
 
-            if (this.tabItemVariations.Tabs.Exists(lsTagValue))
+            var lTab = this.tabItemVariations.Tabs.Cast<UltraTab>().FirstOrDefault(t => t.Text == lsTagValue);
+            if (lTab != null)
             {
-                this.tabItemVariations.ActiveTab = this.tabItemVariations.Tabs[lsTagValue];
+                this.tabItemVariations.ActiveTab = lTab;
             }
         }
 
