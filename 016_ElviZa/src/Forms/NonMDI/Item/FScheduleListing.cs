@@ -60,6 +60,7 @@ namespace ElviZa.Forms.NonMDI.Item
       optScheduleType.Items.Add(ItemScheduleType.Now, "Sofort starten");
       optScheduleType.Items.Add(ItemScheduleType.Scheduled, "Starten nach Zeitplan");
       optScheduleType.Items.Add(ItemScheduleType.Intervall, "Wöchentlich starten");
+      optScheduleType.CheckedIndex = 0;
     }
 
     private void FScheduleListing_Load(object sender, EventArgs e)
