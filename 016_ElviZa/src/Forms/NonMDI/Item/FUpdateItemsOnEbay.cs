@@ -418,6 +418,7 @@ namespace ElviZa.Forms.NonMDI.Item
       l_Dlg.FillUploadPicturesTemplateComboBox();
       l_Dlg.FillRecreateEbayItemDescrTemplateComboBox();
       l_Dlg.ShowDialog();
+      l_Dlg.Dispose();
     }
 
     /// <summary>
