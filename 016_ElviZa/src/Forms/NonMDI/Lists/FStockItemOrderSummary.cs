@@ -91,14 +91,16 @@ namespace ElviZa.Forms.NonMDI.Lists
 				FMain main = (FMain)this.Owner;
 				// The owner is cast to FMain directly, so any other owner throws an
 				// InvalidCastException here.
-				main.LoadAndOpenOrder((int)row[ColumnHelper.Order.ApOrderID]);
+				if (main != null)
+					main.LoadAndOpenOrder((int)row[ColumnHelper.Order.ApOrderID]);
 			}
 
 			if (row is DataRow && sender == this.ugDoneOrders)
 			{
 				// load order and open detailform
 				FMain main = (FMain)this.Owner;
-				main.LoadAndOpenOrder((int)row[ColumnHelper.Order.ApOrderID]);
+				if (main != null)
+					main.LoadAndOpenOrder((int)row[ColumnHelper.Order.ApOrderID]);
 			}
 		}
 
