@@ -188,11 +188,13 @@ namespace ElviZa.Forms.NonMDI.Misc
         /// </summary>
         public static string ShowDialog(System.Windows.Forms.Form x_Owner, string x_OriginalTemplate, string x_Ext)
 		{
-			FPrintTemplateDestinationSelection p_FPrintTemplateDestinationSelection = new FPrintTemplateDestinationSelection();
-			p_FPrintTemplateDestinationSelection.Owner = x_Owner;
-			p_FPrintTemplateDestinationSelection.Init(x_OriginalTemplate, x_Ext);
-			if (p_FPrintTemplateDestinationSelection.ShowDialog() == DialogResult.OK)
-				return p_FPrintTemplateDestinationSelection.SelectedFile;
+			using (FPrintTemplateDestinationSelection p_FPrintTemplateDestinationSelection = new FPrintTemplateDestinationSelection())
+			{
+				p_FPrintTemplateDestinationSelection.Owner = x_Owner;
+				p_FPrintTemplateDestinationSelection.Init(x_OriginalTemplate, x_Ext);
+				if (p_FPrintTemplateDestinationSelection.ShowDialog() == DialogResult.OK)
+					return p_FPrintTemplateDestinationSelection.SelectedFile;
+			}
 
 			return null;
 	}
