@@ -70,6 +70,7 @@ namespace ElviZa.Forms.NonMDI.Misc {
             } else {
                 this.listLabelPreviewControl1.Visible = true;
                 this.ultraSplitter1.Visible = true;
+                this.UpdatePreview();
             }
             this.UpdateGUI_TooglePreviewCaption();
         }
