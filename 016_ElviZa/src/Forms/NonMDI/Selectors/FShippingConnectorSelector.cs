@@ -163,7 +163,8 @@ namespace ElviZa.Forms.NonMDI.Selectors
             {
                 // The display text column is only added when the shared layout helper reports that
                 // the layout was newly initialized.
-                ug.DisplayLayout.Bands[0].Columns.Add(Cols.DisplayText);
+                if (!ug.DisplayLayout.Bands[0].Columns.Exists(Cols.DisplayText))
+                    ug.DisplayLayout.Bands[0].Columns.Add(Cols.DisplayText);
                 HelperBLL.Forms.ugInitializeLayout_InitColumn(ug, sender, e);
             }
         }
