@@ -118,8 +118,8 @@ namespace ElviZa.Forms.NonMDI.StockItem
 		private void FGPRSData_Load(object sender, EventArgs e)
 		{
 			// Forces the dialog to stay on top and open centred, whatever the designer values say.
-			ObjectHelper.SetValue(this.TopMost, true);
-			ObjectHelper.SetValue(this.StartPosition, FormStartPosition.CenterScreen);
+			this.TopMost = true;
+			this.StartPosition = FormStartPosition.CenterScreen;
 
 			// Created in Load rather than the constructor, so the processor exists before any link
 			// can be clicked.
@@ -165,7 +165,7 @@ namespace ElviZa.Forms.NonMDI.StockItem
 		private void ValidateGPSRDataAsync(CancelableObject x_CancelableObject, StatusPublisherHelper sph)
 		{
 			// Runs on a pool thread; every touch of a control goes through InvokeIfNeeded, and the
-			// task is not awaited, so exceptions thrown inside it are not reported here.
+			// task is not awaited; a continuation reports exceptions thrown inside it.
 			System.Threading.Tasks.Task t = System.Threading.Tasks.Task.Factory.StartNew(() =>
 			{
 				try
@@ -202,8 +202,8 @@ namespace ElviZa.Forms.NonMDI.StockItem
 					{
 						foreach (DataRow drPersons in dtAllPersons.Rows)
 						{
-							// Cancellation is checked once per person row, so a cancelled run
-							// stops before the next row, not in the middle of one.
+							// Cancellation is checked before each person row and again before its
+							// messages are written, so a cancelled run writes nothing more.
 							if (x_CancelableObject.Cancel)
 							{
 								return;
@@ -212,6 +212,11 @@ namespace ElviZa.Forms.NonMDI.StockItem
 							GPRSDataProcessorSettings gprsParam = new GPRSDataProcessorSettings(drCountry, drPersons);
 
 							GPRSDataProcessorResult gprsResult = _GprsDataProcessor.ValidateGprsData(gprsParam);
+
+							if (x_CancelableObject.Cancel)
+							{
+								return;
+							}
 
 							// Both branches write the same separator and country header, so every
 							// person row gets its own block in the list.
@@ -228,7 +233,7 @@ namespace ElviZa.Forms.NonMDI.StockItem
 									statusMessageList1.AddColumn(sColumn);
 								}
 
-								sph.InsertStatusMessage(string.Format(" -> {0} GPSR Prüfung nach Hersteller, Ort: {1}, {2}", gprsParam.PXGprsPersonsRow.X_PERSON_LOCATION, gprsParam.PXGprsPersonsRow.X_MANUFACTURER, gprsParam.PXGprsPersonsRow.X_PERSON_LOCATION));
+								sph.InsertStatusMessage(string.Format(" -> {0} GPSR Prüfung nach Hersteller, Ort: {1}, {2}", drCountry["X_COUNTRY_CODE"].ToString(), gprsParam.PXGprsPersonsRow.X_MANUFACTURER, gprsParam.PXGprsPersonsRow.X_PERSON_LOCATION));
 								sph.InsertStatusMessage(string.Format(" -> {0} Betroffene Richtlinien: {1}", gprsResult.FailedRuleCount, gprsResult.FailedRulePrompts));
 								sph.InsertStatusMessage(gprsResult.IssuseObject as List<string>);
 							}
@@ -268,6 +273,11 @@ namespace ElviZa.Forms.NonMDI.StockItem
 
 							GPRSDataProcessorResult gprsResult = _GprsDataProcessor.ValidateEUGprsData(gprsParam);
 
+							if (x_CancelableObject.Cancel)
+							{
+								return;
+							}
+
 							if (gprsResult.IssueCount > 0)
 							{
 								sph.InsertStatusMessage(string.Format(" -> {0} ==========================================================", drEU["X_COUNTRY_CODE"].ToString()));
@@ -278,7 +288,7 @@ namespace ElviZa.Forms.NonMDI.StockItem
 									statusMessageList1.AddColumn(sColumn);
 								}
 
-								sph.InsertStatusMessage(string.Format(" -> {0} GPSR Prüfung nach Hersteller, Ort: {1}, {2}", gprsParam.PXGprsPersonsRow.X_PERSON_LOCATION, gprsParam.PXGprsPersonsRow.X_MANUFACTURER, gprsParam.PXGprsPersonsRow.X_PERSON_LOCATION));
+								sph.InsertStatusMessage(string.Format(" -> {0} GPSR Prüfung nach Hersteller, Ort: {1}, {2}", drEU["X_COUNTRY_CODE"].ToString(), gprsParam.PXGprsPersonsRow.X_MANUFACTURER, gprsParam.PXGprsPersonsRow.X_PERSON_LOCATION));
 								sph.InsertStatusMessage(string.Format(" -> {0} Betroffene Richtlinien: {1}", gprsResult.FailedRuleCount, gprsResult.FailedRulePrompts));
 								sph.InsertStatusMessage(gprsResult.IssuseObject as List<string>);
 							}
@@ -307,6 +317,23 @@ namespace ElviZa.Forms.NonMDI.StockItem
 				{
 				}
 			});
+
+			t.ContinueWith(ft =>
+			{
+				Exception ex = ft.Exception.GetBaseException();
+				sph.StatusBarWarning(string.Format("ERROR({0}): {1}", ex.Source, ex.Message));
+
+				try
+				{
+					this.InvokeIfNeeded(() =>
+					{
+						progressControl.Visible = false;
+					});
+				}
+				catch
+				{
+				}
+			}, System.Threading.Tasks.TaskContinuationOptions.OnlyOnFaulted);
 		}
 
 		private void UploadDocumentsAsync(StatusPublisherHelper x_Sph)
