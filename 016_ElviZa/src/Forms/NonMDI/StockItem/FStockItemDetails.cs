@@ -76,11 +76,12 @@ namespace ElviZa.Forms.NonMDI.StockItem
 		//---------------------------------------------------------------------------------------------
 		public static bool ShowFormDialog(Form x_Owner, int x_StockItemDBID)
 		{
-			FStockItemDetails f = new FStockItemDetails();
-			f.stockItemDetails1.StockItemDBID = x_StockItemDBID;
-			// True only for an OK result; since OK does not set DialogResult itself, this depends
-			// on the control or the base class setting it.
-			return (f.ShowDialog(x_Owner) == DialogResult.OK);
+			using (FStockItemDetails f = new FStockItemDetails()) {
+				f.stockItemDetails1.StockItemDBID = x_StockItemDBID;
+				// True only for an OK result; since OK does not set DialogResult itself, this depends
+				// on the control or the base class setting it.
+				return (f.ShowDialog(x_Owner) == DialogResult.OK);
+			}
 		}
 
 		//---------------------------------------------------------------------------------------------
@@ -93,7 +94,11 @@ namespace ElviZa.Forms.NonMDI.StockItem
 				f = new FStockItemDetails();
 			}
 			f.stockItemDetails1.StockItemDBID = x_StockItemDBID;
-			f.Show(x_Owner);
+			if (f.Visible) {
+				f.Activate();
+			} else {
+				f.Show(x_Owner);
+			}
 
 			return f;
 		}
