@@ -145,11 +145,21 @@ namespace ElviZa.Forms.NonMDI.Test
         }
 
         /// <summary>
-        /// Items are added directly to Items; if the combo box already has an ItemsSource, WPF
-        /// throws here.
+        /// Items are added directly to Items; if the combo box already has an ItemsSource, they are
+        /// placed in front of it in a composite collection.
         /// </summary>
         private ComboBox WithAddedItems(ComboBox x_Cmb, params Object[] x_ItemValues)
         {
+            if (x_Cmb.ItemsSource != null)
+            {
+                CompositeCollection r_Items = new CompositeCollection();
+                foreach (Object r_ItemValue in x_ItemValues)
+                    r_Items.Add(r_ItemValue);
+                r_Items.Add(new CollectionContainer() { Collection = x_Cmb.ItemsSource });
+                x_Cmb.ItemsSource = r_Items;
+                return x_Cmb;
+            }
+
             foreach (Object r_ItemValue in x_ItemValues)
                 x_Cmb.Items.Add(r_ItemValue);
 
