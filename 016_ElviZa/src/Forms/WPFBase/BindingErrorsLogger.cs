@@ -91,6 +91,7 @@ namespace ElviZa.Forms.WPFBase
             // Throws on the trace callback, so a binding failure becomes a BindingErrorException
             // instead of silent trace output. The buffer is never cleared, so every later
             // WriteLine throws again.
+            _AssertBuffer.AppendLine(message);
             throw new BindingErrorException(_AssertBuffer.ToString());
           }
         }));
