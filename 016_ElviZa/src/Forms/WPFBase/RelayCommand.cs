@@ -26,7 +26,11 @@ namespace ElviZa.Forms.WPFBase
 
     #region ICommand Members
 
-    public event EventHandler CanExecuteChanged;
+    public event EventHandler CanExecuteChanged
+    {
+      add { CommandManager.RequerySuggested += value; }
+      remove { CommandManager.RequerySuggested -= value; }
+    }
     public bool CanExecute(object x_Parameter)
     {
       return this._CanExecuteAction == null || this._CanExecuteAction();
@@ -118,7 +122,11 @@ namespace ElviZa.Forms.WPFBase
 
     #region ICommand Members
 
-    public event EventHandler CanExecuteChanged;
+    public event EventHandler CanExecuteChanged
+    {
+      add { CommandManager.RequerySuggested += value; }
+      remove { CommandManager.RequerySuggested -= value; }
+    }
     public bool CanExecute(object x_Parameter)
     {
       return this._CanExecuteAction == null || this._CanExecuteAction((T)x_Parameter);
@@ -140,8 +148,16 @@ namespace ElviZa.Forms.WPFBase
 #if TEST
           System.Diagnostics.Debug.WriteLine(e);
 #endif
+          this.RaiseExecuteError(e.Message);
         }
       }
+    }
+
+    public event EventHandler<RelayCommand.ExecuteExceptionEventArgs> ExecuteError;
+    private void RaiseExecuteError(string x_ErrorMessage)
+    {
+      if (this.ExecuteError != null)
+        this.ExecuteError(this, new RelayCommand.ExecuteExceptionEventArgs(x_ErrorMessage));
     }
 
 
