@@ -81,10 +81,10 @@ namespace ElviZa.Forms.WPFBase
     
     string IViewModelValidation.GetCombinedErrorMessage(string x_ErrorPrefix, string x_ErrorPostfix)
     {
-      // Throws when SetError has never been called, because the dictionary is still null at that
-      // point.
+      // When SetError has never been called, the dictionary is still null and is treated as empty
+      // at that point.
       var allErrors =
-      	from e in this._ErrorMessagesByPropertyName
+      	from e in this._ErrorMessagesByPropertyName ?? new Dictionary<string, ErrorMessageCollection>()
       	where e.Value.Count > 0
       	select e;
 
