@@ -166,7 +166,7 @@ namespace ElviZa.Forms.WPFBase
 
         /// <summary>
         /// Returns the real window handle once SourceInitialized has run. Before that it returns
-        /// the module's HINSTANCE instead of a window handle.
+        /// IntPtr.Zero, meaning no window.
         /// </summary>
         IntPtr FormsWin.IWin32Window.Handle
         {
@@ -174,20 +174,19 @@ namespace ElviZa.Forms.WPFBase
             {
                 if (this._HwndSource != null)
                     return this._HwndSource.Handle;
-                return Marshal.GetHINSTANCE(this.GetType().Module);
+                return IntPtr.Zero;
             }
         }
 
         #endregion
 
         /// <summary>
-        /// Base.OnApplyTemplate is not called. Every template application resets the two shadow
-        /// properties to their defaults.
+        /// Base.OnApplyTemplate is called. Template application keeps the values already set on
+        /// the two shadow properties.
         /// </summary>
         public override void OnApplyTemplate()
         {
-            this.ResizeMode = ResizeMode.CanResize;
-            this.WindowStyle = WindowStyle.SingleBorderWindow;
+            base.OnApplyTemplate();
         }
 
         protected override void OnInitialized(EventArgs e)
