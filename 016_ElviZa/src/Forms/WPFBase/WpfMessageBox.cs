@@ -57,9 +57,9 @@ namespace ElviZa.Forms.WPFBase
 		{
 			var w = new WpfMessageBox();
 			w.Init(x_Content, x_Caption, x_Button, x_Icon, x_DefaultResult);
-			if (x_Owner != null)
+			if (x_Owner is FrameworkElement)
 			{
-				// An owner that is not a FrameworkElement arrives here as null, so the box opens
+				// An owner that is not a FrameworkElement is skipped, so the box opens
 				// without an owner in that case.
 				w.SetOwner(x_Owner as FrameworkElement);
 			}
@@ -183,12 +183,31 @@ namespace ElviZa.Forms.WPFBase
 		}
 
 		/// <summary>
-		/// Runs after Init, so on load focus moves to the OK button whatever default Init chose.
+		/// Runs after Init, so on load focus moves to the button that Init chose.
 		/// </summary>
 		private void WBase_Loaded(object sender, RoutedEventArgs e)
 		{
-			btnOk.Focus();
-			Keyboard.Focus(btnOk);
+			UIElement target = ResolveFocusButton();
+			target.Focus();
+			Keyboard.Focus(target);
+		}
+
+		private UIElement ResolveFocusButton()
+		{
+			switch (this._DefaultMsgBoxResult)
+			{
+				case MessageBoxResult.OK: return this.btnOk;
+				case MessageBoxResult.Cancel: return this.btnCancel;
+				case MessageBoxResult.Yes: return this.btnYes;
+				case MessageBoxResult.No: return this.btnNo;
+			}
+			switch (this._Button)
+			{
+				case MessageBoxButton.OKCancel: return this.btnCancel;
+				case MessageBoxButton.YesNo: return this.btnYes;
+				case MessageBoxButton.YesNoCancel: return this.btnCancel;
+				default: return this.btnOk;
+			}
 		}
 
 	}
