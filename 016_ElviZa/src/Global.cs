@@ -1288,6 +1288,7 @@ namespace ElviZa
                     // earlier version stored for this application. If no earlier version exists,
                     // the current values stay unchanged.
                     Properties.Settings.Default.Upgrade();
+                    Properties.Settings.Default.Setting_UpgradeRequired = false;
 				}
 
 				// Now save the updated settings
