@@ -488,12 +488,13 @@ namespace ElviZa.Helpers
                             return;
                         }
 
-                        // A change on a tool without an explicit restriction entry shows an error
-                        // instead of re-applying the restrictions.
+                        // A change on a tool without an explicit restriction entry re-applies the
+                        // restrictions and also shows an error.
                         if (wi.GetToolbarInfo().Restrictions.Any(delegate(ControlIdentPermissionRightPair rest) { return rest.ControlIdentifier == tool.Key; }))
                             UpdateToolbarToolsWithRestrictions(toolbar, (WatchToolbarInfo)wi);
                         else
                         {
+                            UpdateToolbarToolsWithRestrictions(toolbar, (WatchToolbarInfo)wi);
                             Helpers.ErrorDialog.ShowError("Permission restriction check coulnt find a match for the tool with key:\n\r "
                             + tool.Key,
                             "Error in Logic: Benutzerrechtsprüfung für Tool", true);
