@@ -150,7 +150,7 @@ namespace ElviZa.Helpers
 		public void ActivateLockedApplication()
 		{
 			var pid = GetLockingProcessId();
-			Process pr = Process.GetProcessById(pid);
+			Process pr = Process.GetProcesses().FirstOrDefault(prc => prc.Id == pid);
 			if (pr != null)
 			{
 				// MainWindowHandle is zero when the other process has no visible main window.
