@@ -299,10 +299,11 @@ namespace ElviZa.Helpers.Automation
                     if (order == null)
                         continue;
 
-                    // The same parcel list is computed again for every order in the loop. Parcels
-                    // are not narrowed to the current order unless one of the shipped-state
-                    // branches below applies.
+                    // The parcel list is computed again for every order in the loop and narrowed
+                    // to the parcels of the current order.
                     List<int> parcelIDsToSubmit = GetParcelDBIDsToProcess(x_ParcelDBIDs, filter);
+                    parcelIDsToSubmit = GetParcelDBIDsToProcess(parcelIDsToSubmit,
+                        (LLBLGenFilterList)(ParcelEntity.Relations.EbaysaleEntityUsingOrderFk.CreateFilter() & (int)id));
 
                     #region Filter only non-shipped parcels
 
@@ -312,7 +313,7 @@ namespace ElviZa.Helpers.Automation
                     if (x_Action.Submitter_ShippingConnectorSubmitToParcel == TemplateActionInfo.AllowShippingConnectorSubmission.ParcelWasShipped)
                         // Filter only parcels that were already shipped
                     {
-                        parcelIDsToSubmit = GetRelatedOrderDBIDsFromDocumentDBIDs(parcelIDsToSubmit.ToList(),
+                        parcelIDsToSubmit = GetParcelDBIDsToProcess(parcelIDsToSubmit.ToList(),
                             (LLBLGenFilterList)((ParcelEntity.Relations.EbaysaleEntityUsingOrderFk.CreateFilter() &
                                                  (int)id) &
                                                 (ParcelEntity.Relations.ShippingconnectorShipmentEntityUsingOrderFk
@@ -329,7 +330,7 @@ namespace ElviZa.Helpers.Automation
                     else if (x_Action.Submitter_ShippingConnectorSubmitToParcel == TemplateActionInfo.AllowShippingConnectorSubmission.ParcelWasNotShipped)
                         // Filter only parcels that were NOT already shipped
                     {
-                        parcelIDsToSubmit = GetRelatedOrderDBIDsFromDocumentDBIDs(parcelIDsToSubmit.ToList(),
+                        parcelIDsToSubmit = GetParcelDBIDsToProcess(parcelIDsToSubmit.ToList(),
                             (LLBLGenFilterList)((ParcelEntity.Relations.EbaysaleEntityUsingOrderFk.CreateFilter() &
                                                  (int)id) &
                                                 (ParcelEntity.Relations.ShippingconnectorShipmentEntityUsingOrderFk
