@@ -27,8 +27,16 @@ namespace ElviZa.Helpers.Connectors
         /// </summary>
         public ShippingConnectorInternetmarke.InternetMarkeProductInfoList GetInternetmarkeProductList()
         {
-            getProductListResponse1 response = this.CreateWebservice().getProductList();
-            return new ShippingConnectorInternetmarke.InternetMarkeProductInfoList(response.ProductList);
+            ProdWSPortTypeClient ws = this.CreateWebservice();
+            try
+            {
+                getProductListResponse1 response = ws.getProductList();
+                return new ShippingConnectorInternetmarke.InternetMarkeProductInfoList(response.ProductList);
+            }
+            finally
+            {
+                CloseWebservice(ws);
+            }
         }
 
         /// <summary>
@@ -36,7 +44,15 @@ namespace ElviZa.Helpers.Connectors
         /// </summary>
         public async Task<ShippingConnectorInternetmarke.InternetMarkeProductInfoList> GetInternetmarkeProductListAsync()
         {
-            return new ShippingConnectorInternetmarke.InternetMarkeProductInfoList((await this.CreateWebservice().getProductListAsync()).ProductList);
+            ProdWSPortTypeClient ws = this.CreateWebservice();
+            try
+            {
+                return new ShippingConnectorInternetmarke.InternetMarkeProductInfoList((await ws.getProductListAsync()).ProductList);
+            }
+            finally
+            {
+                CloseWebservice(ws);
+            }
         }
 
         #endregion
@@ -53,6 +69,26 @@ namespace ElviZa.Helpers.Connectors
             ws.Endpoint.Address = new System.ServiceModel.EndpointAddress(this._PRODWS_URL);
 
             return ws;
+        }
+
+        /// <summary>
+        /// close a ws client, aborting it if it cannot be closed cleanly
+        /// </summary>
+        private static void CloseWebservice(ProdWSPortTypeClient ws)
+        {
+            if (ws.State == System.ServiceModel.CommunicationState.Faulted)
+            {
+                ws.Abort();
+                return;
+            }
+            try
+            {
+                ws.Close();
+            }
+            catch (Exception)
+            {
+                ws.Abort();
+            }
         }
 
         #endregion
