@@ -83,6 +83,15 @@ namespace ElviZa.Tests.BLL
 		}
 
 		[Fact]
+		public void AStatementLongerThanTheBackendsPipeHoldsIsImported()
+		{
+			string[] records = Enumerable.Range(0, 400).Select(i => Credit.Replace("7001", "7001-" + i)).ToArray();
+			var import = System.Threading.Tasks.Task.Run(() => ImportViaBackend(records));
+			Assert.True(import.Wait(120000));
+			Assert.Equal(400, import.Result);
+		}
+
+		[Fact]
 		public void AnAccountTheSettingsPaneKeepsIsImportedByTheQueuedTask()
 		{
 			string id = System.Guid.NewGuid().ToString("N");

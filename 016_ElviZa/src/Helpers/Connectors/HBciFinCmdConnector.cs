@@ -187,7 +187,7 @@ namespace ElviZa.Helpers.Connectors {
             bool x_Success = false;
             int x_ExitCode = -1;
             try {
-                Process p = Process.Start(_PInfo);
+                using (Process p = Process.Start(_PInfo)) {
 
                 var y_Profiles = new List<string>();
 
@@ -206,6 +206,7 @@ namespace ElviZa.Helpers.Connectors {
 
                 x_Success = true;
                 return y_Profiles;
+                }
             } catch (Exception ex) {
                 SystemMonitor.OperationError("GetFinCmdProfiles() " + ex.Message, ex, true);
             } finally {
@@ -442,11 +443,11 @@ namespace ElviZa.Helpers.Connectors {
             int x_ExitCode = -1;
             String x_Error = "";
             try {
-                Process x_Process = Process.Start(x_PInfo);
-                x_Process.WaitForExit();
-
+                using (Process x_Process = Process.Start(x_PInfo)) {
+                var x_ErrorTask = x_Process.StandardError.ReadToEndAsync();
                 string sOutput = x_Process.StandardOutput.ReadToEnd();
-                string sError = x_Process.StandardError.ReadToEnd();
+                string sError = x_ErrorTask.Result;
+                x_Process.WaitForExit();
 
                 // Output is parsed before the exit code is read, and the exit code is not checked,
                 // so whatever the backend printed is saved.
@@ -454,6 +455,7 @@ namespace ElviZa.Helpers.Connectors {
 
                 x_ExitCode = x_Process.ExitCode;
                 x_Success = true;
+                }
             } catch (Exception ex) {
                 x_Error = ex.Message;
                 SystemMonitor.OperationError("HBci ImportPaymentsViaMT940() " + ex.Message, ex, true);
@@ -543,16 +545,17 @@ namespace ElviZa.Helpers.Connectors {
             int x_ExitCode = -1;
             String x_Error = "";
             try {
-                Process x_Process = Process.Start(x_PInfo);
-                x_Process.WaitForExit();
-
+                using (Process x_Process = Process.Start(x_PInfo)) {
+                var x_ErrorTask = x_Process.StandardError.ReadToEndAsync();
                 string sOutput = x_Process.StandardOutput.ReadToEnd();
-                string sError = x_Process.StandardError.ReadToEnd();
+                string sError = x_ErrorTask.Result;
+                x_Process.WaitForExit();
 
                 x_RetrievedPayments = SaveMT940Payments(x_Settings, sOutput, sError, x_StatusPublisherHelper);
 
                 x_ExitCode = x_Process.ExitCode;
                 x_Success = true;
+                }
             } catch (Exception ex) {
                 x_Error = ex.Message;
                 SystemMonitor.OperationError("HBci ImportSubsemblyBankingPaymentsViaMT940() " + ex.Message, ex, true);
@@ -705,11 +708,12 @@ namespace ElviZa.Helpers.Connectors {
             int x_ExitCode = -1;
             String x_Error = "";
             try {
-                Process p = Process.Start(_PInfo);
-                p.WaitForExit();
-
+                using (Process p = Process.Start(_PInfo)) {
+                var y_ErrorTask = p.StandardError.ReadToEndAsync();
                 string sOutput = p.StandardOutput.ReadToEnd();
-                string sError = p.StandardError.ReadToEnd();
+                string sError = y_ErrorTask.Result;
+                p.WaitForExit();
+                x_ExitCode = p.ExitCode;
 
                 // Output goes to the account's DataDownloadDir, UTF-8 without a byte order mark,
                 // overwriting a file of the same name.
@@ -720,8 +724,7 @@ namespace ElviZa.Helpers.Connectors {
                 }
 
                 // Any text on stderr counts as failure, even with exit code 0, and errors.txt is
-                // overwritten each time. The exception comes before ExitCode is read, so the log
-                // shows -1.
+                // overwritten each time. ExitCode is read before this check, so the log shows it.
                 if (!string.IsNullOrEmpty(sError)) {
                     string sLogFilename = Path.Combine(SystemSettings.Default.HbciCsvDownloadTargetDir, "errors.txt");
 
@@ -730,8 +733,12 @@ namespace ElviZa.Helpers.Connectors {
                     throw new Exception(sError);
                 }
 
-                x_ExitCode = p.ExitCode;
+                if (x_ExitCode != 0) {
+                    throw new Exception(GetErrorTextFromSubsemblyBankingExitCode(_Settings, x_ExitCode));
+                }
+
                 x_Success = true;
+                }
             } catch (Exception ex) {
                 x_Error = ex.Message;
                 SystemMonitor.OperationError("HBci GetPayments() " + ex.Message, ex, true);
@@ -743,7 +750,7 @@ namespace ElviZa.Helpers.Connectors {
 
                     if (x_StatusPublisherHelper.PostStatus) {
                         string text = "";
-                        if (x_ExitCode >= 0 && x_ExitCode <= 11) {
+                        if (x_ExitCode > 0 && x_ExitCode <= 11) {
                             text = GetErrorTextFromSubsemblyBankingExitCode(_Settings, x_ExitCode);
                         } else {
                             text = x_ErrorText;
