@@ -292,14 +292,12 @@ namespace ElviZa.Helpers.Connectors
 
             Utils.Log.LoggingManager lm = new Utils.Log.LoggingManager("IloxxConnector\\");
 
-            // The log root depends on the OS version: Major and Minor are joined with a comma and
-            // parsed as a decimal, so 6.2 or higher uses CommonApplicationData and anything lower
-            // uses ApplicationData. The parse follows the current culture, so where a comma is not
-            // the decimal separator it can fail and fall back to ApplicationData.
+            // The log root depends on the OS version: 6.2 or higher uses CommonApplicationData and
+            // anything lower uses ApplicationData.
             if (!lm.WriteIntoLogfile((DateTime.Now.ToString("dd.MM.yyyy, HH:mm, ss") +
                 " | " + x_Header + "#" + GeneralHelper.Logging.Disclaimer + "#" + x_Message + "#" + "-".CreateString(250))
                     .AppendCarriageReturn(),
-                (decimal.TryParse(Environment.OSVersion.Version.Major.ToString() + "," + Environment.OSVersion.Version.Minor.ToString(), out decimal l_OSVersion) && (l_OSVersion >= 6.2m) ?
+                (Environment.OSVersion.Version >= new Version(6, 2) ?
                     Environment.SpecialFolder.CommonApplicationData : Environment.SpecialFolder.ApplicationData)))
             { }
         }
