@@ -220,7 +220,7 @@ namespace ElviZa.Helpers.Connectors
             // CountryOfOrigin throws a NullReferenceException here rather than the export error
             // below.
             var v_CountryOfOrigin = x_StockItem.CountryOfOrigin.Trim();
-            if (v_CountryOfOrigin == "") throw new Exception("Error: Country of origin must be specified when products are exported.");
+            if (v_CountryOfOrigin == "" && !x_StockItem.CustomPropertyCollection.Any(p => p.Fieldname == "COO")) throw new Exception("Error: Country of origin must be specified when products are exported.");
 
             // Fallback source: a custom property named "COO" is used only when the stock item's
             // own field is not two characters long. Only the first matching property is read.
