@@ -85,8 +85,10 @@ namespace ElviZa.Helpers.Connectors
 
                     foreach (DocumentEntity d in s.Documents)
                     {
-                        // Each document starts again from the base URL, so only the last
-                        // document's link survives unless the batch check adds it first.
+                        // Each document starts again from the base URL; a link still pending from
+                        // the previous document is kept before it is replaced.
+                        if (url != null)
+                            urls.Add(url);
                         url = this._DhlRetoureSettings.RetoureBaseUrlByCountryCode[s.ReceiverCountryCode.ToString()];
 
                         url += "?fname=" + WebUtility.UrlEncode(s.ReceiverFirstName);
@@ -103,8 +105,8 @@ namespace ElviZa.Helpers.Connectors
                         url += "&ref=" + WebUtility.UrlEncode(s.OrderNumber);
 
                         count++;
-                        // The check is count > max, so with MaxUrls 2 a link is added on the third
-                        // document; with MaxUrls 0 every document adds its own link.
+                        // Past MaxUrls documents (count > max) the link is added at once rather than
+                        // with the next document; either way each document's link is kept.
                         if (count > x_MaxUrlsToCreate)
                         {
                             urls.Add(url);
