@@ -100,7 +100,10 @@ namespace ElviZa.Helpers.Connectors {
                 } catch (Exception ex) {
                     this.Log(ex);
 
-                    // With PostStatus off, the exception only goes to UPS.log. The shipment is not
+                    _Shipment.Success = false;
+                    _Shipment.ErrorText = ex.Message;
+
+                    // With PostStatus off, the exception only goes to UPS.log. The shipment is
                     // marked as failed and the loop continues.
                     if (x_Sph.PostStatus) {
                         // A failure within the last five shipments, or any failure while
@@ -239,9 +242,9 @@ namespace ElviZa.Helpers.Connectors {
 
                                 // The flag comes from x_Options.ShippingOptions, not from
                                 // UPSOptions.MarkAsShipped. The tracking row is saved before
-                                // CompleteSale, so it exists even if that call throws. In that
-                                // case the catch below marks the shipment as failed although UPS
-                                // has already created it.
+                                // CompleteSale, so it exists even if that call throws. A failure
+                                // of that call is only logged, so the labels of the already
+                                // created shipment are still written.
                                 if (base.Settings.MarkAsShipped) {
                                     Tracking tracking = new Tracking(_Shipment.Order, trackingNumber);
                                     tracking.Save();
@@ -251,11 +254,15 @@ namespace ElviZa.Helpers.Connectors {
 
                                     var y_ShipmentCarrierType = Helpers.Tools.eBayToolsHelper.GetShipmentCarrierTypeFromString("UPS");
 
-                                    eBayMediator.CompleteSale(
-                                        _Shipment.Order,
-                                        _TrackingList,
-                                        AppTools.GetActiveTradingSeller(),
-                                        y_ShipmentCarrierType);
+                                    try {
+                                        eBayMediator.CompleteSale(
+                                            _Shipment.Order,
+                                            _TrackingList,
+                                            AppTools.GetActiveTradingSeller(),
+                                            y_ShipmentCarrierType);
+                                    } catch (Exception y_Ex) {
+                                        this.Log(y_Ex);
+                                    }
                                 }
 
                                 // This text is built once per shipment and extended again for
@@ -397,8 +404,13 @@ namespace ElviZa.Helpers.Connectors {
                     #endregion Process response
                 } catch (SoapException soapException) {
                     // SoapException derives from Exception, so this handler has to stay before the
-                    // general one to be reached. Unlike the general handler, it writes nothing to
+                    // general one to be reached. Like the general handler, it writes the error to
                     // UPS.log.
+                    this.Log(soapException);
+
+                    _Shipment.Success = false;
+                    _Shipment.ErrorText = soapException.Message;
+
                     if (x_Sph.PostStatus) {
                         if ((i + 5 >= x_Shipments.Count)
                             || (SystemSettings.Default.ShowShipmentExceptionDetailsDialog == true)) {
@@ -407,7 +419,7 @@ namespace ElviZa.Helpers.Connectors {
                             // message, one per line. It becomes both the status entry and the
                             // shipment's ErrorText.
                             string y_Text =
-                                soapException.Detail.InnerText + "\r\n" +
+                                (soapException.Detail != null ? soapException.Detail.InnerText : "") + "\r\n" +
                                 soapException.InnerException + "\r\n" +
                                 soapException.Message;
 
@@ -436,7 +448,7 @@ namespace ElviZa.Helpers.Connectors {
 
                         } else {
                             string y_Text =
-                                soapException.Detail.InnerText + "\r\n" +
+                                (soapException.Detail != null ? soapException.Detail.InnerText : "") + "\r\n" +
                                 soapException.InnerException + "\r\n" +
                                 soapException.Message;
 
@@ -462,6 +474,9 @@ namespace ElviZa.Helpers.Connectors {
                     }
                 } catch (Exception ex) {
                     this.Log(ex);
+
+                    _Shipment.Success = false;
+                    _Shipment.ErrorText = ex.Message;
 
                     if (x_Sph.PostStatus) {
                         if ((i + 5 >= x_Shipments.Count)
@@ -634,9 +649,10 @@ namespace ElviZa.Helpers.Connectors {
 
             x_ShipmentOrder.ShipFrom = new ShipFromType();
             x_ShipmentOrder.ShipFrom.Address = new ShipAddressType();
-            // ShipFrom gets no CountryCode from the account settings. It is set only in the
-            // zero-tax branch below, and only when the mapped address has a code.
+            // ShipFrom takes its CountryCode from the account settings. The zero-tax branch below
+            // replaces it only when the mapped address has a code.
             x_ShipmentOrder.ShipFrom.Address.AddressLine = new String[1] { _UpsSettings.Street };
+            x_ShipmentOrder.ShipFrom.Address.CountryCode = _UpsSettings.CountryCode;
             x_ShipmentOrder.ShipFrom.Address.City = _UpsSettings.City;
             x_ShipmentOrder.ShipFrom.Address.PostalCode = _UpsSettings.PostalCode;
             x_ShipmentOrder.ShipFrom.CompanyName = _UpsSettings.Company;
@@ -673,7 +689,7 @@ namespace ElviZa.Helpers.Connectors {
 
             // For orders with a tax rate of exactly 0, the sender address is replaced by the mail
             // company address (CompanyInfo) in BaseCountryCode, if there is one. Street, city and postal code are
-            // replaced even when that entry has no code; the country code then stays unset.
+            // replaced even when that entry has no code; the country code then stays as set above.
             if (y_ActiveOrder.VatPercentHauptleistung == 0) {
                 var y_MailAddress = LoadAllCompanyInfosByUserDBIDs().Values.FirstOrDefault(l_Info => String.Equals(l_Info.CountryBaseValue, SystemSettings.Default.BaseCountryCode, StringComparison.OrdinalIgnoreCase));
 
