@@ -185,10 +185,13 @@ namespace ElviZa.Helpers
     /// </summary>
     private void Load(string x_Group)
     {
-      if (_LoadedGroups.Contains(x_Group))
-        return;
-      OnLoadGroup(new LoadGroupEventArgs(x_Group));
-      _LoadedGroups.Add(x_Group);
+      lock (_LoadedGroups)
+      {
+        if (_LoadedGroups.Contains(x_Group))
+          return;
+        OnLoadGroup(new LoadGroupEventArgs(x_Group));
+        _LoadedGroups.Add(x_Group);
+      }
     }
 
 
