@@ -214,6 +214,12 @@ namespace ElviZa.Helpers
         #endregion
         public void Dispose()
         {
+            if (_FWait != null)
+            {
+                _FWait.Canceled -= CancelObject_Canceled;
+                _FWait.Dispose();
+                _FWait = null;
+            }
         }
     }
 }
