@@ -54,13 +54,14 @@ namespace ElviZa.Helpers
     /// </summary>
     public void StartExternalHtmlEditor()
     {      
-      System.Diagnostics.Process p = new System.Diagnostics.Process();
-
-      p.StartInfo.FileName = this.PathHtmlEditor;
-      // The path is wrapped in quotes so a document path containing spaces reaches the editor as
-      // one argument.
-      p.StartInfo.Arguments = "\"" + this.PathHtmlDoc + "\"";
-      p.Start();      
+      using (System.Diagnostics.Process p = new System.Diagnostics.Process())
+      {
+        p.StartInfo.FileName = this.PathHtmlEditor;
+        // The path is wrapped in quotes so a document path containing spaces reaches the editor as
+        // one argument.
+        p.StartInfo.Arguments = "\"" + this.PathHtmlDoc + "\"";
+        p.Start();
+      }
     }
 
 
