@@ -102,10 +102,10 @@ internal class OrderFormatterBase : FormatterBase
                 // skipped.
                 if (ug.DisplayLayout.Bands[0].Override.CellAppearance.BackColor != SystemColors.Info)
                 {
-                    // The cell values are cast directly to string, so a DBNull order id throws
-                    // here.
-                    OrderStatusInfo osi1 = Program.ViewAccess.GetOrderStatusInfo((string)e.Row.Cells["FX_EBayOrderIdDetail"].Value);
-                    OrderStatusInfo osi2 = Program.ViewAccess.GetOrderStatusInfo((string)e.Row.Cells["FX_EBayOrderId"].Value);
+                    // The cell values are cast to string, with a null order id read as an empty
+                    // string.
+                    OrderStatusInfo osi1 = Program.ViewAccess.GetOrderStatusInfo((string)e.Row.Cells["FX_EBayOrderIdDetail"].Value.NVL(""));
+                    OrderStatusInfo osi2 = Program.ViewAccess.GetOrderStatusInfo((string)e.Row.Cells["FX_EBayOrderId"].Value.NVL(""));
 
                     if (osi1.FlagCount > 0)
                     {
@@ -134,8 +134,8 @@ internal class OrderFormatterBase : FormatterBase
             {
                 if (ug.DisplayLayout.Bands[1].Override.CellAppearance.BackColor != SystemColors.Info)
                 {
-                    OrderStatusInfo osi1 = Program.ViewAccess.GetOrderStatusInfo((string)e.Row.Cells["FO_EBayOrderIdDetail"].Value);
-                    OrderStatusInfo osi2 = Program.ViewAccess.GetOrderStatusInfo((string)e.Row.Cells["FO_EBayOrderId"].Value);
+                    OrderStatusInfo osi1 = Program.ViewAccess.GetOrderStatusInfo((string)e.Row.Cells["FO_EBayOrderIdDetail"].Value.NVL(""));
+                    OrderStatusInfo osi2 = Program.ViewAccess.GetOrderStatusInfo((string)e.Row.Cells["FO_EBayOrderId"].Value.NVL(""));
 
                     if (osi1.FlagCount > 0)
                     {
