@@ -118,7 +118,7 @@ namespace ElviZa.Helpers
       // Reads the stream back after rewinding it. The StreamReader uses UTF-8 unless it finds a
       // byte-order mark.
       System.IO.MemoryStream ms = new MemoryStream();
-      _doc.Save(ms);
+      _doc.Save(ms, Encoding.UTF8);
       ms.Seek(0, System.IO.SeekOrigin.Begin);
       System.IO.StreamReader sr = new StreamReader(ms);
       string sHtml = sr.ReadToEnd();
