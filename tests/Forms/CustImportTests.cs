@@ -76,6 +76,22 @@ namespace ElviZa.Tests.Forms
 			Assert.Equal("K-7004", Assert.Single(contacts).CustomerNr);
 		}
 
+		[Fact]
+		public void WithUpdateByEmailALineWithoutEmailMakesANewContact()
+		{
+			Assembly program = Program();
+			Import(program, Header + ",,K-7005,1,Firma Fuenf,Parkweg,5,Bonn,53111,Deutschland,\n", false);
+			int before = ContactCount();
+			Import(program, Header + ",,K-7006,1,Firma Sechs,Parkweg,6,Bonn,53111,Deutschland,\n", true);
+			Assert.Equal(before + 1, ContactCount());
+		}
+
+		private int ContactCount()
+		{
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+				return adapter.GetDbCount(new EbayuserEntity(), null);
+		}
+
 		/// <summary>The dialog opened on the format file, OK on the import file with "update existing customers by e-mail" as given.</summary>
 		private static void Import(Assembly x_Program, string x_Csv, bool x_UpdateByEmail)
 		{

@@ -38,8 +38,8 @@ namespace ElviZa.Helpers.Import
         public int Skippedcounter { get; set; }
         public int ProcessedRows { get; set; }
         /// <summary>
-        /// This is the denominator for progress. Nothing shown here sets it, so if it stays 0 the
-        /// progress value divides by zero and becomes infinity or NaN.
+        /// This is the denominator for progress. ImportCustomers sets it to the number of loaded
+        /// rows.
         /// </summary>
         public int RowsToProcess { get; set; }
 
@@ -253,6 +253,7 @@ namespace ElviZa.Helpers.Import
             x_ImportData.ProcessedRows = 0;
             x_ImportData.Skippedcounter = 0;
             x_ImportData.UpdateCounter = 0;
+            x_ImportData.RowsToProcess = x_ImportData.DataTable.Rows.Count;
 
             var listTableRows = new List<CustomersDataTableRow>();
 
@@ -336,15 +337,14 @@ namespace ElviZa.Helpers.Import
                                     EbayuserEntity eBayuser = null;
 
                                     // Search for existing users by email - if email is given - And given parameter was set!
-                                    if (x_Options.UpdateExistingCustomersByEmail)
+                                    if (x_Options.UpdateExistingCustomersByEmail && !string.IsNullOrEmpty(row.Email))
                                     {
                                         // Update only if given user id not exists
 
                                         var filter = new PredicateExpression();
 
-                                        // Compares against row.Email even when the email is empty,
-                                        // so an empty email can match an existing user who also
-                                        // has an empty email.
+                                        // Only runs when the row has an email, so an empty email
+                                        // never matches an existing user.
                                         filter.AddWithAnd(new FieldCompareValuePredicate(
                                                                                          EbayuserFields.Email,
                                                                                          null, ComparisonOperator.Equal,
@@ -365,11 +365,11 @@ namespace ElviZa.Helpers.Import
 
                                         var filter = new PredicateExpression();
 
-                                        // Private customers without a customer number add no
+                                        // Rows without a customer number add no
                                         // condition and skip the lookup. An empty filter would
                                         // otherwise return every user.
-                                        if (row.Customertype != (int) CustomerType.Customer_Private ||
-                                            !(row.CustomerNumber is null))
+                                        if ((row.Customertype != (int) CustomerType.Customer_Private ||
+                                            !(row.CustomerNumber is null)) && !string.IsNullOrWhiteSpace(row.CustomerNumber))
                                             filter.AddWithAnd(new FieldCompareValuePredicate(
                                                                                              EbayuserFields.
                                                                                                  CustomerNr,
@@ -390,6 +390,7 @@ namespace ElviZa.Helpers.Import
 
                                     AddressEntity address = null;
 
+                                    bool bNewUser = eBayuser == null;
                                     if (eBayuser == null)
                                         // No user was found - create a new one!
                                         eBayuser = NewCustomer();
@@ -402,10 +403,14 @@ namespace ElviZa.Helpers.Import
 
                                     if (eBayuser != null)
                                     {
+                                        if (bNewUser)
+                                            x_ImportData.InsertCounter++;
+                                        else
+                                            x_ImportData.UpdateCounter++;
+                                        x_ImportData.ProcessedRows++;
+
                                         // Progress is reported only when InsertCounter is a
-                                        // multiple of 10. Nothing here increments InsertCounter or
-                                        // ProcessedRows for imported rows, so every imported row
-                                        // reports with the same values.
+                                        // multiple of 10.
                                         if (x_ImportData.InsertCounter % 10 == 0)
                                             if (x_StatusPublisher != null)
                                                 x_StatusPublisher.Update(x_ImportData.ProcessedRows /
@@ -422,7 +427,7 @@ namespace ElviZa.Helpers.Import
                                         // Traders and forwarders also match on company. Private
                                         // customers do not, because they have no company. Any
                                         // other type value throws, which ends the block.
-                                        switch ((CustomerType)(row.Customertype))
+                                        switch ((CustomerType)(eBayuser.Customertype))
                                         {
                                             case CustomerType.Customer_Private:
                                                 // Dont filter by company name - since private users have no company name. This would lead to an error
@@ -480,9 +485,10 @@ namespace ElviZa.Helpers.Import
                                         address = listEntitiesNewAddress.Count > 0 ? listEntitiesNewAddress[0] : null;
 
 
-                                        // An existing matching address is left as it is and is not
-                                        // linked to this user again.
-                                        if (address == null)
+                                        // For an existing user, an existing matching address is left
+                                        // as it is and is not linked again; a new user always gets a
+                                        // new address.
+                                        if (address == null || bNewUser)
                                         {
                                             address = NewAddress(eBayuser);
                                             MapAddressStreet1(address, row, x_ImportData.DataTable.Street1Column, x_ImportData.DataTable.HouseNrColumn);
@@ -503,7 +509,7 @@ namespace ElviZa.Helpers.Import
                                                   address.AddressVerificationState !=
                                                   (int) AddressVerificationState.VerifiedByEvsaZa)) &&
                                                 (address.Street1.Contains("Zur ") || address.Street1.Contains("zur ")) &&
-                                                (CustomerType) address.Customertype != CustomerType.Customer_Private
+                                                (CustomerType) eBayuser.Customertype != CustomerType.Customer_Private
                                             )
                                             {
                                                 address.AddressVerificationState =
@@ -546,6 +552,7 @@ namespace ElviZa.Helpers.Import
                 catch (Exception e)
                 {
                     Debug.WriteLine(e);
+                    LogManager.AddLogEntry("ErrorDuringCustomerImport", e);
                     return false;
                 }
             }
@@ -556,7 +563,7 @@ namespace ElviZa.Helpers.Import
 
         /// <summary>
         /// Copies row values onto the user. Customertype is auto-detected first, then overwritten
-        /// by the row's own value further down, so the row value always wins.
+        /// by the row's own value further down when the row sets a non-zero type.
         /// </summary>
         private bool MapCustomerImportData(EbayuserEntity x_eBayuser, CustomersDataTableRow x_Row)
         {
@@ -613,7 +620,8 @@ namespace ElviZa.Helpers.Import
             x_eBayuser.Paypalstatus = x_Row.PaypalStatus;
             x_eBayuser.Telephonenr = x_Row.TelephoneNr;
             x_eBayuser.Faxnr = x_Row.FaxNr;
-            x_eBayuser.Customertype = x_Row.Customertype;
+            if (x_Row.Customertype != 0)
+                x_eBayuser.Customertype = x_Row.Customertype;
             x_eBayuser.WarningLevel = x_Row.WarningLevel;
             x_eBayuser.DeliveryRank = x_Row.DeliveryRank;
             x_eBayuser.RiskClass = x_Row.RiskClass;
