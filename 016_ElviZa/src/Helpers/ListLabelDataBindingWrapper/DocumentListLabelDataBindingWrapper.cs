@@ -316,11 +316,13 @@ namespace ElviZa.Helpers.ListLabelDataBindingWrapper {
             List<DocumentPrintInfo> ll_DocumentInfos = documentPrintInfos;
 
             /*Add to Printlog in case OrderID has been printed in the past, else create release comment */
+            try {
             for (int i = 0; i < ll_DocumentInfos.Count; i++)
             {
                 // With merged PDFs, nothing is written to the print log, there is no reprint
                 // prompt, and x_ApOrderIds is left unchanged.
                 if (!x_MergePDFs){
+                    int idx = x_ApOrderIds.IndexOf(ll_DocumentInfos[i].HandlingID);
                     IEntity logEntity = (IEntity)EntitySchema.CreateEntityUsingFactory("LL_Documents");
                     logEntity.Fields["DocumentNr"].CurrentValue = Data.GetPrintDocumentID(ll_DocumentInfos[i].OrderNr);
                     logEntity.Fields["PrintTime"].CurrentValue = DateTime.Now;
@@ -354,12 +356,12 @@ namespace ElviZa.Helpers.ListLabelDataBindingWrapper {
                         ReturnValue saveResult = new ReturnValue();
 
                         if (logEntity.Save()){
-                            // x_ApOrderIds is rewritten in place at position i, as "{ids|logId}"
+                            // x_ApOrderIds is rewritten in place at the entry's position, as "{ids|logId}"
                             // on success or "{ids}" on failure. The method returns the same list.
-                            x_ApOrderIds[i] = "{" + this.FormatIDsToPrint(x_ApOrderIds[i]) + "|" + logEntity.PrimaryKeyFields[0].CurrentValue + "}";
+                            x_ApOrderIds[idx] = "{" + this.FormatIDsToPrint(x_ApOrderIds[idx]) + "|" + logEntity.PrimaryKeyFields[0].CurrentValue + "}";
                         }
                         else{
-                            x_ApOrderIds[i] = "{" + this.FormatIDsToPrint(x_ApOrderIds[i]) + "}";
+                            x_ApOrderIds[idx] = "{" + this.FormatIDsToPrint(x_ApOrderIds[idx]) + "}";
                             ErrorReport.ReportError(saveResult.Description, WF.GetWinForm(null, this.GetType().Name), "Speichern des Protokolls");
                         }
                     }
@@ -377,17 +379,17 @@ namespace ElviZa.Helpers.ListLabelDataBindingWrapper {
                             ReturnValue saveResult = new ReturnValue();
 
                             if (logEntity.Save())
-                                x_ApOrderIds[i] = "{" + this.FormatIDsToPrint(x_ApOrderIds[i]) + "|" + logEntity.PrimaryKeyFields[0].CurrentValue + "}";
+                                x_ApOrderIds[idx] = "{" + this.FormatIDsToPrint(x_ApOrderIds[idx]) + "|" + logEntity.PrimaryKeyFields[0].CurrentValue + "}";
                             else
                             {
-                                x_ApOrderIds[i] = "{" + this.FormatIDsToPrint(x_ApOrderIds[i]) + "}";
+                                x_ApOrderIds[idx] = "{" + this.FormatIDsToPrint(x_ApOrderIds[idx]) + "}";
                                 ErrorReport.ReportError(saveResult.Description, WF.GetWinForm(null, this.GetType().Name), "Speichern des Protokolls");
                             }
                         }
                         else{
                             // When the reprint is declined, nothing is printed or saved. The entry
                             // is tagged with the first existing log row's DBID.
-                            x_ApOrderIds[i] = "{" + this.FormatIDsToPrint(x_ApOrderIds[i]) + "|" + countPrintedDocument[0].DBID + "}" ;
+                            x_ApOrderIds[idx] = "{" + this.FormatIDsToPrint(x_ApOrderIds[idx]) + "|" + countPrintedDocument[0].DBID + "}" ;
                         }
                     }
                 }
@@ -396,10 +398,12 @@ namespace ElviZa.Helpers.ListLabelDataBindingWrapper {
                 }
             }
 
+            } finally {
             // printProcessor stays null when nothing was printed, e.g. on an empty list or when
             // every reprint was declined.
             if (printProcessor != null)
                 printProcessor.Dispose();
+            }
 
             return x_ApOrderIds;
         }
@@ -450,10 +454,11 @@ namespace ElviZa.Helpers.ListLabelDataBindingWrapper {
                     this.MultibleMasterTableItemsPerPage = false;
 
                     /* Filter masterTables we already printed by checking the table 'TP_EmailEntriesPrint' */
-                    List<int> dbIDs = (from info in printInfos where DbUtils.GetEntityByUniqueConstraint<TpEmailEntriesPrintEntity>(Session.Instance.ConnectionInfo, TpEmailEntriesPrintFields.OrderId == info.OrderDBID & TpEmailEntriesPrintFields.EmailTypeId == x_Options.GetEntityEmailType(docTemplateInfo)) == null && info.MailToEmail != null && info.DbUserID > 0 select info.DbUserID).ToList();
+                    List<DocumentPrintInfo> infosToMail = (from info in printInfos where DbUtils.GetEntityByUniqueConstraint<TpEmailEntriesPrintEntity>(Session.Instance.ConnectionInfo, TpEmailEntriesPrintFields.OrderId == info.OrderDBID & TpEmailEntriesPrintFields.EmailTypeId == x_Options.GetEntityEmailType(docTemplateInfo)) == null && info.MailToEmail != null && info.DbUserID > 0 select info).ToList();
+                    List<int> dbIDs = infosToMail.Select((item) => item.DbUserID).ToList();
                     StatusPublisherHelper.ReportProgress(x_Sph, 30, "{\"process\": \"Documents\", \"debug\":[" + string.Join(",", dbIDs) + "]}");
-                    // dbIDs only decides whether anything is rendered. The loop below runs over
-                    // every entry of printInfos.
+                    // dbIDs decides whether anything is rendered. The loop below runs over
+                    // the selected entries only.
                     if (dbIDs.Count > 0) {
                         combit.Reporting.DataProviders.IDataProvider dataProvider = this.CreateDataProvider(dbIDs);
                         if (dataProvider != null) {
@@ -471,7 +476,7 @@ namespace ElviZa.Helpers.ListLabelDataBindingWrapper {
 
                             int cnt = 0;
                             /* Create email for each print info */
-                            foreach (DocumentPrintInfo info in printInfos) {
+                            foreach (DocumentPrintInfo info in infosToMail) {
 
                                 // Each order has its own try block, so one failure is logged and
                                 // the rest go on. cnt is advanced in finally, so progress still
@@ -992,6 +997,7 @@ namespace ElviZa.Helpers.ListLabelDataBindingWrapper {
                 info.SiteId = entity.KsCountryRelatedBySiteId != null  ? (int)entity.KsCountryRelatedBySiteId.SpecKeyCountriesID : 0;
                 info.DbUserID = entity.QmCustomersId;
                 info.OrderDBID = entity.ApAuctionID;
+                info.HandlingID = entity.ApAuctionshandlingsqtyId;
                 info.BuyerDBID = entity.AbUserID;
                 info.OrderNr = entity.ApAuctionsEntity.AktionsNr;
                 info.FirstTransactionID = entity.AbTranzaktionID;
@@ -1020,7 +1026,7 @@ namespace ElviZa.Helpers.ListLabelDataBindingWrapper {
                 
                 
                 /* Try to get mail to email */
-                if(entity.ApAuctionsEntity.VgmxtrderItemSaleType == 15)
+                if(entity.ApAuctionsEntity.VgmxtrderItemSaleType == 15 && entity.ApAuctionsEntity.QmCustomersEntity != null && entity.ApAuctionsEntity.QmCustomersEntity.QmAddressRelatedByAddressId != null)
                 {
                     VgmxtrderItemEntity amazonItemEntity;
                     amazonItemEntity =  DbUtils.GetEntityByUniqueConstraint<VgmxtrderItemEntity>(Session.Instance.ConnectionInfo, DbUtils.CreateUniqueConstraintFilter(VgmxtrderItemFields.VgmxtrderItemId, VgmxtrderItemFields.ExtForeignCode, entity.ApAuctionsEntity.QmCustomersEntity.QmAddressRelatedByAddressId.Email));
@@ -1077,6 +1083,7 @@ namespace ElviZa.Helpers.ListLabelDataBindingWrapper {
             public int SiteId { get; set; }
             public int DbUserID { get; set; }
             public int OrderDBID { get; set; }
+            public int HandlingID { get; set; }
             public int BuyerDBID { get; set; }
             public string OrderNr { get; set; }
             public string MailToEmail { get; set; }
