@@ -622,7 +622,7 @@ namespace ElviZa.Helpers.ListLabelDataBindingWrapper
 		{
 			// Each captured src value is replaced everywhere in the HTML, and every image is
 			// labelled PNG whatever its actual type.
-			var imagesRelativePaths = RegexHelper.GetRegexGroupList(x_HtmlContent, @".*src=""(?<relativePath>[^""].*)""");
+			var imagesRelativePaths = RegexHelper.GetRegexGroupList(x_HtmlContent, @"src=""(?<relativePath>[^""]+)""");
 			foreach (var imageRelativePath in imagesRelativePaths)
 			{
 				// A missing image file throws here; the relative path is resolved against the
@@ -758,9 +758,15 @@ namespace ElviZa.Helpers.ListLabelDataBindingWrapper
 				FilterExpression = new PredicateExpression();
 				FilterExpression.AddWithAnd(StockItemFields.ID.NotEqual(0));
 			}
+			else if (x_DBIDs.Count == 0)
+			{
+				// An empty list matches no stock item.
+				FilterExpression = new PredicateExpression(StockItemFields.ID.Equal(0));
+				FilterExpression.AddWithAnd(StockItemFields.ID.NotEqual(0));
+			}
 			else
 			{
-				// One OR term per id; an empty list produces an expression with no terms.
+				// One OR term per id.
 				FilterExpression = (from x in x_DBIDs select StockItemFields.ID.Equal(x)).ToPredicateExpression(PredicateExpressionOperator.Or);
 			}
 			return this.CreateDataProvider(new RelationPredicateBucket(FilterExpression));
