@@ -94,8 +94,8 @@ namespace ElviZa.Helpers.ListLabelDataProvider
 
         public override string ToString()
         {
-            // Throws if any column content is null.
-            return "Child of: " + _ParentTable.ToString() + " [" + String.Join(",", _Columns.Select(x => x.Content.ToString()).ToArray()) + "]";
+            // Null column content is shown as an empty string.
+            return "Child of: " + _ParentTable.ToString() + " [" + String.Join(",", _Columns.Select(x => x.Content == null ? String.Empty : x.Content.ToString()).ToArray()) + "]";
         }
     }
 }
