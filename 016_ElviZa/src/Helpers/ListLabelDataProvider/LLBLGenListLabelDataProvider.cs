@@ -49,11 +49,11 @@ namespace ElviZa.Helpers.ListLabelDataProvider
             ITable parentTable = _Tables.Where(x => ((LLBLGenTableQueryWrapper)x).TableName == x_Relation.PkEntityName).Single();
             ITable childTable = _Tables.Where(x => ((LLBLGenTableQueryWrapper)x).TableName == x_ViewType.ToString()).Single();
 
-            // Columns are matched by substring of the field name, so a relation column list can
-            // pick up more columns than the key fields, for example prefixed inline copies.
+            // Columns are matched by exact field name, so a relation column list holds only the
+            // key fields and not, for example, prefixed inline copies.
             _Relations.Add(new TableRelation("REL_" + parentTable.TableName + "_" + childTable.TableName, parentTable.TableName, childTable.TableName,
-                                             parentTable.Columns.Where(col => x_Relation.GetPKEntityFieldCoreFromEntityRelation().Any(pkfld => col.ColumnName.Contains(pkfld.Name))).ToArray(),
-                                             childTable.Columns.Where(col => x_Relation.GetFKEntityFieldCoreFromEntityRelation().Any(fkfld => col.ColumnName.Contains(fkfld.Name))).ToArray()));
+                                             parentTable.Columns.Where(col => x_Relation.GetPKEntityFieldCoreFromEntityRelation().Any(pkfld => col.ColumnName == pkfld.Name)).ToArray(),
+                                             childTable.Columns.Where(col => x_Relation.GetFKEntityFieldCoreFromEntityRelation().Any(fkfld => col.ColumnName == fkfld.Name)).ToArray()));
 
             LLBLGenTableQueryWrapper tableWrapper = (LLBLGenTableQueryWrapper)childTable;
             // The PK entity name must parse as an EntityType, otherwise Enum.Parse throws; its
@@ -72,8 +72,8 @@ namespace ElviZa.Helpers.ListLabelDataProvider
             ITable childTable = _Tables.Where(x => ((LLBLGenTableQueryWrapper)x).TableName == x_EntityType.ToString()).Single();
 
             _Relations.Add(new TableRelation("REL_" + parentTable.TableName + "_" + childTable.TableName, parentTable.TableName, childTable.TableName,
-                                             parentTable.Columns.Where(col => x_Relation.GetPKEntityFieldCoreFromEntityRelation().Any(pkfld => col.ColumnName.Contains(pkfld.Name))).ToArray(),
-                                             childTable.Columns.Where(col => x_Relation.GetFKEntityFieldCoreFromEntityRelation().Any(fkfld => col.ColumnName.Contains(fkfld.Name))).ToArray()));
+                                             parentTable.Columns.Where(col => x_Relation.GetPKEntityFieldCoreFromEntityRelation().Any(pkfld => col.ColumnName == pkfld.Name)).ToArray(),
+                                             childTable.Columns.Where(col => x_Relation.GetFKEntityFieldCoreFromEntityRelation().Any(fkfld => col.ColumnName == fkfld.Name)).ToArray()));
 
             LLBLGenTableQueryWrapper tableWrapper = (LLBLGenTableQueryWrapper)childTable;
             tableWrapper.AddInlineRelation((EntityType)Enum.Parse(typeof(EntityType), x_Relation.PkEntityName), x_Relation);
