@@ -94,7 +94,9 @@ namespace ElviZa.Helpers.ListLabelDataProvider
         /// </summary>
         public void Dispose()
         {
+            _DataReader.Close();
             _Adapter.CloseConnection();
+            _Adapter.Dispose();
         }
 
         #endregion
@@ -153,7 +155,9 @@ namespace ElviZa.Helpers.ListLabelDataProvider
         /// </summary>
         public void Reset()
         {
+            _DataReader.Close();
             _Adapter.CloseConnection();
+            _Adapter.Dispose();
             LoadDataReader();
         }
 
