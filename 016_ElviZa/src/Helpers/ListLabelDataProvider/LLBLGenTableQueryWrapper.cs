@@ -73,6 +73,9 @@ namespace ElviZa.Helpers.ListLabelDataProvider
             // Prefix example: for Customer, a field Name becomes column "Customer_Name", avoiding
             // clashes with the child's own columns.
             AddEntityFields(x_EntityType, x_EntityType.ToString() + "_", x_Relation.PkEntityName);
+            // A copy: the fixed filter may be the master table's, which must not get this join.
+            _FixedFilter = CopyOf(_FixedFilter);
+            _FixedFilter.Relations.Add(x_Relation);
         }
 
         public void AddExpressionField(string x_FieldName, Type x_DataType, ExpressionFieldCallbackDelegate x_CallBack)
@@ -103,8 +106,7 @@ namespace ElviZa.Helpers.ListLabelDataProvider
 
             // Single() throws when the column name is unknown.
             IEntityField2 field = _Fields.Where(currField => currField.ColumnName == expression[0]).Single().EntityField;
-            // Stored in _Filter, which GetEnumerator does not pass on; only _FixedFilter reaches
-            // the query.
+            // Stored in _Filter, which GetEnumerator combines with _FixedFilter for the query.
             _Filter.PredicateExpression.Add(new FieldCompareValuePredicate(field, null, ComparisonOperator.Equal, constValue));
         }
 
@@ -230,7 +232,29 @@ namespace ElviZa.Helpers.ListLabelDataProvider
 
         public IEnumerator<ITableRow> GetEnumerator()
         {
-            return new LLBLGenQueryExecuter(_DataProvider, this, _Fields, _ExpressionCallbackFields, _FixedFilter, _Sorter);
+            return new LLBLGenQueryExecuter(_DataProvider, this, _Fields, _ExpressionCallbackFields, GetQueryFilter(), _Sorter);
+        }
+
+        private RelationPredicateBucket GetQueryFilter()
+        {
+            if (_Filter.PredicateExpression.Count == 0)
+                return _FixedFilter;
+            RelationPredicateBucket combined = CopyOf(_FixedFilter);
+            combined.PredicateExpression.Add(_Filter.PredicateExpression);
+            return combined;
+        }
+
+        private static RelationPredicateBucket CopyOf(RelationPredicateBucket x_Bucket)
+        {
+            RelationPredicateBucket copy = new RelationPredicateBucket();
+            if (x_Bucket != null)
+            {
+                foreach (IEntityRelation relation in x_Bucket.Relations)
+                    copy.Relations.Add(relation);
+                if (x_Bucket.PredicateExpression.Count > 0)
+                    copy.PredicateExpression.Add(x_Bucket.PredicateExpression);
+            }
+            return copy;
         }
 
         #endregion
