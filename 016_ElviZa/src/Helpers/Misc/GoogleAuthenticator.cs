@@ -116,9 +116,11 @@ namespace ElviZa.Helpers.Misc
 				Array.Reverse(counterBytes);
 			}
 
-			var hmac = new HMACSHA1(key);
-
-			var hash = hmac.ComputeHash(counterBytes);
+			byte[] hash;
+			using (var hmac = new HMACSHA1(key))
+			{
+				hash = hmac.ComputeHash(counterBytes);
+			}
 
 			// The low 4 bits of the last hash byte pick the offset (0 to 15), so offset + 3 stays
 			// within the 20-byte SHA-1 hash.
