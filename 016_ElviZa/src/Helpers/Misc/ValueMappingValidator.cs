@@ -42,7 +42,7 @@ namespace ElviZa.Helpers.Misc
 			var foundkeys = this._Validkeys.Where(s => s.StartsWith(parentkey)).ToList();
 			foreach (string foundkey in foundkeys)
 			{
-				if (foundkey.EndsWith(value))
+				if (foundkey == value)
 				{
 					isValidValue = true;
 					break;
@@ -60,12 +60,14 @@ namespace ElviZa.Helpers.Misc
 		public void RemoveInvalidValuesFromList(ValueMappingHelper.ValueMappingGroupNameCode groupName, string language, List<string> values, StringBuilder sbResult = null)
 		{
 			bool bModified;
+			bool bRemoved;
 			string strValue;
 
 			string parentkey = ValueMappingHelper.GetKey(groupName);
 			for (int i = 0; i < values.Count; i++)
 			{
 				bModified = false;
+				bRemoved = false;
 				strValue = values[i];
 
 				// Add the group and language prefix to values without it
@@ -107,12 +109,13 @@ namespace ElviZa.Helpers.Misc
 					// Step back so the entry moved into slot i is not skipped.
 					i--;
 					bModified = true;
+					bRemoved = true;
 				}
 
 				// Check against the known mappings
-				if (bModified == false)
+				if (bRemoved == false && values[i] != "")
 				{
-					// Values prefixed or already removed above skip this check.
+					// Values already removed above and empty strings skip this check.
 					if (!this.IsValidValue(groupName, language, values[i]))
 					{
 						values.RemoveAt(i);
