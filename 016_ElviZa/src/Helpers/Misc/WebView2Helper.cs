@@ -50,6 +50,10 @@ namespace ElviZa.Helpers.Misc
 			{
 				MessageBox.Show(form, "MicrosoftEdgeWebView2RuntimeInstallerRuntimeInstallerX64.exe" + Environment.NewLine + ex.Message);
 			}
+			finally
+			{
+				form.Dispose();
+			}
 		}
 		public static InstallInfo GetInfo()
 		{
@@ -67,19 +71,23 @@ namespace ElviZa.Helpers.Misc
 			{
 				string productVersion = null;
 
-				// The matching registry view is opened so the 64-bit key is read on 64-bit
-				// Windows.
-				var hklm = RegistryKey.OpenBaseKey(RegistryHive.LocalMachine, Environment.Is64BitOperatingSystem ? RegistryView.Registry64 : RegistryView.Registry32);
+				// The 32-bit registry view is opened, where the machine-wide install registers its
+				// version.
+				var hklm = RegistryKey.OpenBaseKey(RegistryHive.LocalMachine, RegistryView.Registry32);
 
 				RegistryKey webView2Subkey;
 				webView2Subkey = hklm.OpenSubKey("SOFTWARE\\Microsoft\\EdgeUpdate\\Clients\\{F3017226-FE2A-4295-8BDF-00C3A9A7E4C5}");
 				productVersion = (string)webView2Subkey?.GetValue("pv");
+				webView2Subkey?.Dispose();
+				hklm.Dispose();
 				// Machine-wide install is checked first, then a per-user one.
 				if (string.IsNullOrEmpty(productVersion))
 				{
 					var hkcu = RegistryKey.OpenBaseKey(RegistryHive.CurrentUser, Environment.Is64BitOperatingSystem ? RegistryView.Registry64 : RegistryView.Registry32);
 					webView2Subkey = hkcu.OpenSubKey("Software\\Microsoft\\EdgeUpdate\\Clients\\{F3017226-FE2A-4295-8BDF-00C3A9A7E4C5}");
 					productVersion = (string)webView2Subkey?.GetValue("pv");
+					webView2Subkey?.Dispose();
+					hkcu.Dispose();
 				}
 				return productVersion;
 			}
@@ -170,6 +178,7 @@ namespace ElviZa.Helpers.Misc
 					form.ShowDialog(x_Owner);
 				}
 				LastErrorDisplayDate = DateTime.Today;
+				form.Dispose();
 			}
 		}
 	}
