@@ -63,19 +63,20 @@ namespace ElviZa.Helpers
 					return;
 				}
 
-				// The field is assigned before InitEngine runs, so another thread that passes the
-				// unlocked check can see an engine whose initialisation has not finished.
-				_FListLabelEngine = new FListLabelEngine();
-				_FListLabelEngine.InitEngine();
+				// The field is assigned only after InitEngine has run, so another thread that passes
+				// the unlocked check never sees an engine whose initialisation has not finished.
+				FListLabelEngine engine = new FListLabelEngine();
+				engine.InitEngine();
 				// The engine form is only a host for List & Label and is kept out of view.
-				_FListLabelEngine.Hide();
+				engine.Hide();
+				_FListLabelEngine = engine;
 			}
 		}
 
 
 		private static object _LockObject = new object();
 
-		private static FListLabelEngine _FListLabelEngine = null;
+		private static volatile FListLabelEngine _FListLabelEngine = null;
 
 		private static readonly ILog log =
 			LogManager.GetLogger(System.Reflection.MethodBase.GetCurrentMethod().DeclaringType);
