@@ -16,6 +16,7 @@ public class JobGroup
     protected int _LogId;
     bool _DeferFinish;
     bool _IsClosed;
+    bool _GroupFinishedRaised;
 
     protected List<PrintJobBase> _PrintJobList;
 
@@ -76,7 +77,7 @@ public class JobGroup
     {
         lock (this)
         {
-            if (!_IsClosed) return;
+            if (!_IsClosed || _GroupFinishedRaised) return;
             // While DeferFinish is set, completion is suppressed, and nothing here retries it once
             // the flag is cleared.
             if (DeferFinish) return;
@@ -85,6 +86,7 @@ public class JobGroup
             {
                 if (!x_Job2.IsFinished) return;
             }
+            _GroupFinishedRaised = true;
             GroupFinished();
         }
     }
