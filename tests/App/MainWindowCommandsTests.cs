@@ -142,7 +142,7 @@ namespace ElviZa.Tests.App
 
 					for (int i = 0; i < 50 && !File.Exists(mark); i++)
 						Thread.Sleep(100);
-					Assert.Equal("-asyncstart -start_minimized", File.ReadAllText(mark).Trim());
+					Assert.Equal("-asyncstart", File.ReadAllText(mark).Trim());
 					lock (messages)
 					{
 						Assert.StartsWith("Teamviewer is not installed in ", messages[0]);

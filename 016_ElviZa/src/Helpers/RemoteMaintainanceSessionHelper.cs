@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 using System.Diagnostics;
 using System.IO;
 using System.Net;
@@ -70,16 +71,16 @@ namespace ElviZa.Helpers
 			}
 
 			string tvpath = ApplicationFileSystemManager.TeamViewerPath;
-			// -start_minimized is always passed, whatever x_StartMinimized says; that flag only
+			// -start_minimized is passed only when x_StartMinimized is set; that flag also
 			// sets the window style.
-			string tvargs = $"{ApplicationFileSystemManager.TeamViewerArgumentsInstalled} -asyncstart -start_minimized";
+			string tvargs = $"{ApplicationFileSystemManager.TeamViewerArgumentsInstalled} -asyncstart{(x_StartMinimized ? " -start_minimized" : "")}";
 
 			string st = tvpath + "/" + ApplicationFileSystemManager.TeamViewerFilename;
 			if (File.Exists(st) == false)
 			{
 				x_Sph.UpdateStatus("Teamviewer is not installed in " + st);
 				tvpath = ApplicationFileSystemManager.TeamViewerPathPortable;
-				tvargs = $"{ApplicationFileSystemManager.TeamViewerArgributesPortable} -asyncstart -start_minimized";
+				tvargs = $"{ApplicationFileSystemManager.TeamViewerArgributesPortable} -asyncstart{(x_StartMinimized ? " -start_minimized" : "")}";
 			}
 
 			st = tvpath + "/" + ApplicationFileSystemManager.TeamViewerFilename;
@@ -123,10 +124,16 @@ namespace ElviZa.Helpers
 			foreach (Process process in processList)
 			{
 				// MainModule can throw for processes this process cannot access, for example ones
-				// of another bitness.
-				if (process.MainModule.FileName.StartsWith(ApplicationFileSystemManager.TeamViewerPath, StringComparison.OrdinalIgnoreCase))
+				// of another bitness; such processes are skipped.
+				try
 				{
-					return process;
+					if (process.MainModule.FileName.StartsWith(ApplicationFileSystemManager.TeamViewerPath, StringComparison.OrdinalIgnoreCase))
+					{
+						return process;
+					}
+				}
+				catch (Win32Exception)
+				{
 				}
 			}
 			return null;
@@ -176,9 +183,8 @@ namespace ElviZa.Helpers
 				StringBuilder lpszClass = new StringBuilder(256);
 				StringBuilder window = new StringBuilder(256);
 				SendMessage(id, (uint)WindowsMessages.WM_GETTEXT, new IntPtr(lpszClass.Capacity), lpszClass);
-				// WM_GETTEXTLENGTH does not fill the buffer, so the window text logged here stays
-				// empty.
-				SendMessage(id, (uint)WindowsMessages.WM_GETTEXTLENGTH, new IntPtr(window.Capacity), window);
+				// WM_GETTEXT fills the buffer with the window text logged here.
+				SendMessage(id, (uint)WindowsMessages.WM_GETTEXT, new IntPtr(window.Capacity), window);
 
 				BLL.Managers.Logger.Log(LogLevel.DEBUG, "lpszClass,window,Text: " + lpszClass.ToString() + ", " + window.ToString() +
 				                                                     ", " + GetWindowRawText(id));
@@ -218,9 +224,8 @@ namespace ElviZa.Helpers
 
 			//Get the size of the string required to hold the window title (including trailing null.)
 			int titleSize = SendMessage(x_Handle, (uint)WindowsMessages.WM_GETTEXTLENGTH, IntPtr.Zero, IntPtr.Zero).ToInt32();
-			// The reported length does not include the terminating null, but the initial 256
-			// capacity usually covers it.
-			windowText.EnsureCapacity(titleSize);
+			// The reported length does not include the terminating null, so one is added.
+			windowText.EnsureCapacity(titleSize + 1);
 
 			//Get the title...
 			SendMessage(x_Handle, (uint)WindowsMessages.WM_GETTEXT, new IntPtr(windowText.Capacity), windowText);
