@@ -174,7 +174,7 @@ namespace ElviZa.Helpers
             string extRefCode;
 
             // get relevant data of plausibility check
-            using (StreamReader sr = new StreamReader(pathToCSV))
+            using (StreamReader sr = new StreamReader(new FileStream(pathToCSV, FileMode.Open, FileAccess.Read, FileShare.Read, 4096, FileOptions.DeleteOnClose)))
             {
                 ExternalOrderData extDpOrder = new ExternalOrderData();
                 extDpOrder.ImportCsvLine(sr.ReadLine());
@@ -299,7 +299,7 @@ namespace ElviZa.Helpers
                 }
             }
             // get relevant data of plausibility check
-            using (StreamReader sr = new StreamReader(pathToCSV))
+            using (StreamReader sr = new StreamReader(new FileStream(pathToCSV, FileMode.Open, FileAccess.Read, FileShare.Read, 4096, FileOptions.DeleteOnClose)))
             {
                 ExternalOrderData extDpOrder = new ExternalOrderData();
                 extDpOrder.ImportCsvLine(sr.ReadLine());
@@ -561,7 +561,7 @@ namespace ElviZa.Helpers
             this._ForeignShippingAdresses.Add(new ForeignShippingEntry()
             {
                 // choose API date or real order create date (both should be the same)
-                DateCreated = x_Order.OrdersDateCreated.HasValue ? x_Order.OrdersDateCreated.Value.ToString("dd.MM.yyyy") : x_Order.OrderDate.HasValue ? x_Order.OrderDate.Value.ToString("dd.MM.yyyy") : m_ExternalOrderData[0].DateCreated.ToString("dd.MM.yyyy"),
+                DateCreated = x_Order.OrdersDateCreated.HasValue ? x_Order.OrdersDateCreated.Value.ToString("dd.MM.yyyy") : x_Order.OrderDate.HasValue ? x_Order.OrderDate.Value.ToString("dd.MM.yyyy") : m_ExternalOrderData.Find(e => e.DbId.Equals(m_OrderDBIDsToPrint[m_OrderDBIDsToPrint.Count - 1])).DateCreated.ToString("dd.MM.yyyy"),
 
                 ExternalRefCode = x_Order.ExternalRefCode,
                 Name = x_Order.OrdersFirstname + " " + x_Order.OrdersLastname,
@@ -602,8 +602,7 @@ namespace ElviZa.Helpers
                 // Any not-located code marks the report as having an error.
                 this.m_ErrorReportHasError = true;
 
-                if ((i + 1) != this.m_UnlocatedRefCodes.Count)
-                    notLocatedReferenceCodes += (notLocatedReferenceCodes.Length == 0 ? "" : ", ") + item;
+                notLocatedReferenceCodes += (notLocatedReferenceCodes.Length == 0 ? "" : ", ") + item;
             }
 
             if (notLocatedReferenceCodes != "")
