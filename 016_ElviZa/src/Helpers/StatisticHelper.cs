@@ -67,11 +67,13 @@ namespace ElviZa.Helpers
         /// </summary>
         public void LoadDayOfWeekStatistic(GroubByField x_GroubBy, string x_HavingFilter, DateTime x_DateFrom, DateTime x_DateTo)
         {
-            // The wait cursor is restored only if no step throws, because there is no finally
-            // block around this body.
+            // The wait cursor is restored and the critical region ended even if a step throws,
+            // because a finally block surrounds this body.
             Thread.BeginCriticalRegion();
             Cursor c = Cursor.Current;
             Cursor.Current = Cursors.WaitCursor;
+            try
+            {
 
             _dt = null;
 
@@ -104,9 +106,12 @@ namespace ElviZa.Helpers
 
             RefreshGrid();
             RefreshChart();
-
+            }
+            finally
+            {
             Cursor.Current = c;
             Thread.EndCriticalRegion();
+            }
         }
 
         public void LoadHourStatistic(GroubByField x_GroubBy, string x_HavingFilter, DateTime x_DateFrom, DateTime x_DateTo)
@@ -114,6 +119,8 @@ namespace ElviZa.Helpers
             Thread.BeginCriticalRegion();
             Cursor c = Cursor.Current;
             Cursor.Current = Cursors.WaitCursor;
+            try
+            {
 
             _dt = null;
 
@@ -159,9 +166,12 @@ namespace ElviZa.Helpers
 
             RefreshGrid();
             RefreshChart();
-
+            }
+            finally
+            {
             Cursor.Current = c;
             Thread.EndCriticalRegion();
+            }
         }
 
         private DataAccessAdapterBase CreateDataAccessAdapter()
@@ -287,8 +297,9 @@ namespace ElviZa.Helpers
             // view.
             _Loaded = false;
             _UltraGridControl.DataSource = _View;
-            // A new handler is attached on every refresh, so repeated loads stack handlers. The
+            // The handler is detached before it is attached, so only one stays attached. The
             // _Loaded flag keeps only the first call per load doing the work.
+            _UltraGridControl.InitializeLayout -= new InitializeLayoutEventHandler(_UltraGridControl_InitializeLayout);
             _UltraGridControl.InitializeLayout += new InitializeLayoutEventHandler(_UltraGridControl_InitializeLayout);
             Cursor.Current = c;
             Thread.EndCriticalRegion();
@@ -364,9 +375,9 @@ namespace ElviZa.Helpers
                 _UltraGridBand.Columns[CaptionColumnIndex].Header.Caption = "Caption";
 
                 _UltraGridControl.DataSource = _View;
-                // Column 0 is skipped. Column i takes caption i-1, so a view with more columns
-                // than captions plus one would index past the list.
-                for (int i = 1; i < _UltraGridBand.Columns.Count; i++)
+                // Column 0 is skipped. Column i takes caption i-1, and columns beyond the
+                // captions keep their own headers.
+                for (int i = 1; i < _UltraGridBand.Columns.Count && i <= _AvailableColumns.Count; i++)
                 {
 
 
