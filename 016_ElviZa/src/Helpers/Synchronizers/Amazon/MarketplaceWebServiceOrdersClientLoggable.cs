@@ -56,6 +56,7 @@ namespace ElviZa.Helpers.Synchronizers.Amazon
             }
 
             T result;
+            WebException x_Error = null;
             try
             {
                 using (var httpResponse = conn.GetResponse() as HttpWebResponse)
@@ -82,10 +83,14 @@ namespace ElviZa.Helpers.Synchronizers.Amazon
                 // The error is published for every WebException, including those that are not
                 // retried.
                 LogResponse(ex);
+                x_Error = ex;
                 if (ex.Status == System.Net.WebExceptionStatus.ProtocolError)
                 {
                     HttpWebResponse httpResponse = ex.Response as HttpWebResponse;
-                    if (httpResponse != null && httpResponse.StatusCode == HttpStatusCode.ServiceUnavailable)
+                    var x_StatusCode = httpResponse != null ? httpResponse.StatusCode : (HttpStatusCode?)null;
+                    if (ex.Response != null)
+                        ex.Response.Close();
+                    if (x_StatusCode == HttpStatusCode.ServiceUnavailable)
                     {
                         // Each wait lasts about 90 seconds, one status update per second. For
                         // example, 3 retries block the calling thread for about 270 seconds.
@@ -115,7 +120,7 @@ namespace ElviZa.Helpers.Synchronizers.Amazon
             // 503. Exceptions of other types propagate without reaching it.
             LogCall("Invoke", "skipped", x_Parameters["Action"]);
 
-            throw new Exception("Unable to recieve response");
+            throw new Exception("Unable to recieve response", x_Error);
         }
 
         private void LogCall(string x_CallName, string x_Status, string x_Information)
