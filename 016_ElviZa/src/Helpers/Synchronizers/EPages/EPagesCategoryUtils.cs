@@ -32,8 +32,8 @@ namespace ElviZa.Helpers.Synchronizers.EPages
             foreach (XmlNode item in x_CategoryData.SelectNodes("groups[not(ancestor::include)]//path[position()<last()]/name"))
             {
                 // The level is the count of child nodes of the first non-first name element; if no
-                // such element exists, SelectSingleNode returns null and this line throws.
-                int index = item.SelectSingleNode("name[position()>1]").SelectNodes("child::node()").Count;
+                // such element exists, the level is 0.
+                int index = item.SelectSingleNode("name[position()>1]")?.SelectNodes("child::node()").Count ?? 0;
                 CategoryData node = new CategoryData()
                 {
                     Name = item.InnerText,
@@ -43,6 +43,9 @@ namespace ElviZa.Helpers.Synchronizers.EPages
                     ID = item.SelectSingleNode("../@id")?.Value,
                     ParentCategoryID = item.SelectSingleNode("../@parent_id")?.Value
                 };
+                // Only the categories whose parent is x_Parent are taken here, so the recursion
+                // below ends.
+                if (node.ParentCategoryID != x_Parent.ID) continue;
 
                 // Children are keyed by name, so a second category with the same name merges into
                 // the first one, and the ID seen last wins.
