@@ -111,6 +111,7 @@ namespace ElviZa.Helpers.Synchronizers.EPages
             string originalSourceExtension = x_Image.Filename.GetExtension().ToLower();
             if (originalSourceExtension.Contains(".jpg"))
             {
+                originalSourceExtension = ".jpg";
                 fileName += ".jpg";
             }
             else
