@@ -297,6 +297,11 @@ namespace ElviZa.Helpers.Synchronizers.EPages
                         }
                     }
                 }
+                catch (Exception ex)
+                {
+                    XSLog.Error("Order import failed for file " + filename.GetFileName() + ": " + ex.Message);
+                    warningCount++;
+                }
                 finally
                 {
                     // Each extracted file is deleted even when the import throws, so leftovers are
