@@ -153,6 +153,7 @@ namespace ElviZa.Helpers.Synchronizers
                 catch (Exception cce)
                 {
                     Log(cce);
+                    MessageBox.Show(x_Parent, String.Format("Template file could not be extracted in directory:\r\n{0}\r\n\r\n{1}", dir, cce.Message), "Information...", MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1);
                 }
             }
         }
@@ -471,8 +472,8 @@ namespace ElviZa.Helpers.Synchronizers
                             if (d.IsValid)
                             {
                                 // The resolved document type is added to the same list as the
-                                // URLs, so it is rendered as a line of its own, or in HTML as an
-                                // anchor whose text and href are that label.
+                                // URLs, so it is rendered as a line of its own; in HTML it stays
+                                // plain text because only http(s) URLs become anchors.
                                 urls.Add(d.DocumentTypeResolved);
                                 for (int i = 0; i < d.Urls.Count; i++)
                                 {
@@ -638,7 +639,8 @@ namespace ElviZa.Helpers.Synchronizers
                     if (!x_FormatAsHtml) sb.Append("\r\n");
                     else sb.Append("<br />");
                 }
-                if (x_FormatAsHtml)
+                Uri link;
+                if (x_FormatAsHtml && Uri.TryCreate(url, UriKind.Absolute, out link) && (link.Scheme == Uri.UriSchemeHttp || link.Scheme == Uri.UriSchemeHttps))
                 {
                     sb.Append(String.Format("<a href=\"{0}\">{1}</a>", url, url));
                 }
@@ -861,6 +863,13 @@ namespace ElviZa.Helpers.Synchronizers
             return url != null && UtilsHelper.IsValidHttpUrl(url.Trim(), false) ? url.Trim() : "";
         }
 
+        private static String AppendValue(Object x_Existing, String x_Value)
+        {
+            String existing = x_Existing as String ?? "";
+            if (String.IsNullOrEmpty(x_Value)) return existing;
+            return existing.Length > 0 ? existing + "," + x_Value : x_Value;
+        }
+
         /// <summary>
         /// Returns null: the table is only assigned later, inside the async delegate.
         /// </summary>
@@ -993,10 +1002,9 @@ namespace ElviZa.Helpers.Synchronizers
         {
             String error = "";
 
-            // When a column count is given, it must match exactly. Tables created with an Error
-            // column therefore have one column too many, unless the field list already includes
-            // it.
-            if ((x_OnlyCheckNumberOfColumns > 0 && dt.Columns.Count != x_OnlyCheckNumberOfColumns) ||
+            // When a column count is given, the table must have at least that many columns, so
+            // tables created with an extra Error column are accepted.
+            if ((x_OnlyCheckNumberOfColumns > 0 && dt.Columns.Count < x_OnlyCheckNumberOfColumns) ||
                 x_OnlyCheckNumberOfColumns == 0 && dt.Columns.Count < x_RequiredColumnNames.Count)
             {
                 error = String.Format("dt.Columns.Count ({0}) != x_RequiredColumnNames.Count ({1})", dt.Columns.Count, x_RequiredColumnNames.Count);
@@ -1167,17 +1175,17 @@ namespace ElviZa.Helpers.Synchronizers
                 foreach (var d in _GPRS.DocumentsBySkuLanguage.Values)
                 {
                     DataRow dr = dtdoc.NewRow();
-                    // A single row holds one download. Each later download overwrites the earlier
-                    // ones, so only the last one is checked.
+                    // A single row holds all downloads; their values are joined with commas, so
+                    // every download is checked.
                     foreach (var x in d.Downloads)
                     {
-                        _Sph.MethodSync(delegate () { dr["docs_downloadtype"] = x.DocumentType; });
+                        _Sph.MethodSync(delegate () { dr["docs_downloadtype"] = AppendValue(dr["docs_downloadtype"], x.DocumentType); });
 
                         for (int i = 0; i < 3; i++)
                         {
                             // Throws when a download has fewer than three URLs; that exception
                             // ends the whole validation through the outer catch.
-                            _Sph.MethodSync(delegate () { dr["docs_downloadurl" + (i + 1).ToString()] = x.Urls[i]; });
+                            _Sph.MethodSync(delegate () { String col = "docs_downloadurl" + (i + 1).ToString(); dr[col] = AppendValue(dr[col], x.Urls[i]); });
                         }
                     }
                     _Sph.MethodSync(delegate () { dr["sku"] = d.SKU; });
@@ -1215,11 +1223,11 @@ namespace ElviZa.Helpers.Synchronizers
                             foreach (String url in new List<String> { uploaded.Url })
                             {
                                 // Copied into a local so that each delegate captures its own URL.
-                                // The check compares the URL against manufacturer names.
+                                // The check looks the URL up among the document download URLs.
                                 String u = url;
                                 ValidateGPSRData(x_CancelableObject, result, delegate ()
                                 {
-                                    var mr = dtman.AsEnumerable().Where(r => ((String)r["name"]).ToLower().Equals(u.ToLower()));
+                                    var mr = _GPRS.DocumentsBySkuLanguage.Values.Where(doc => doc.Downloads.Any(dl => dl.Urls != null && dl.Urls.Any(du => du != null && du.ToLower().Equals(u.ToLower()))));
                                     return (mr.Count() > 0);
                                 }, String.Format("ExistInManufacturerList({0})", u), false);
                             }
@@ -1305,27 +1313,27 @@ namespace ElviZa.Helpers.Synchronizers
                 {
                     int flag = 0;
                     var m = dtdoc.AsEnumerable().Where(r => ( 
-                    r["docs_downloadurl1"].Equals(""))
-                    && r["docs_downloadurl2"].Equals("") && r["docs_downloadurl3"].Equals(""));
+                    r["docs_downloadurl1"].ToString().Equals(""))
+                    && r["docs_downloadurl2"].ToString().Equals("") && r["docs_downloadurl3"].ToString().Equals(""));
                     flag = m.ToList().Count();
                     return (flag == 0);
                 }, "ContainsNoDownloadUrl", true);
 
                 ValidateGPSRData(x_CancelableObject, result, delegate ()
                 {
-                    var m = dtdoc.AsEnumerable().Where(r => ((String)r["docs_downloadurl1"]).Length > 0 && ((String)r["docs_downloadurl1"]).IndexOf(' ') > -1);
+                    var m = dtdoc.AsEnumerable().Where(r => r["docs_downloadurl1"].ToString().Length > 0 && r["docs_downloadurl1"].ToString().IndexOf(' ') > -1);
                     return (m.Count() == 0);
                 }, "DocsDownloadurl1ContainsEmptySpaceInURL", false);
 
                 ValidateGPSRData(x_CancelableObject, result, delegate ()
                 {
-                    var m = dtdoc.AsEnumerable().Where(r => ((String)r["docs_downloadurl2"]).Length > 0 && ((String)r["docs_downloadurl2"]).IndexOf(' ') > -1);
+                    var m = dtdoc.AsEnumerable().Where(r => r["docs_downloadurl2"].ToString().Length > 0 && r["docs_downloadurl2"].ToString().IndexOf(' ') > -1);
                     return (m.Count() == 0);
                 }, "DocsDownloadurl2ContainsEmptySpaceInURL", false);
 
                 ValidateGPSRData(x_CancelableObject, result, delegate ()
                 {
-                    var m = dtdoc.AsEnumerable().Where(r => ((String)r["docs_downloadurl3"]).Length > 0 && ((String)r["docs_downloadurl3"]).IndexOf(' ') > -1);
+                    var m = dtdoc.AsEnumerable().Where(r => r["docs_downloadurl3"].ToString().Length > 0 && r["docs_downloadurl3"].ToString().IndexOf(' ') > -1);
                     return (m.Count() == 0);
                 }, "DocsDownloadurl3ContainsEmptySpaceInURL", false);
 
