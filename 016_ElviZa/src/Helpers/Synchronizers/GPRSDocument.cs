@@ -104,8 +104,8 @@ namespace ElviZa.Helpers.Synchronizers
         }
 
         /// <summary>
-        /// True only when the first download is invalid and every text and list field is blank. It
-        /// throws on null sub-objects or null strings.
+        /// True only when the first download is invalid and every text and list field is blank. Null
+        /// sub-objects and null strings count as blank.
         /// </summary>
         public Boolean IsEmpty
         {
@@ -113,16 +113,18 @@ namespace ElviZa.Helpers.Synchronizers
             {
                 return !(Downloads != null && Downloads.Count > 0 &&
                          Downloads[0].IsValid) &&
-                       HazmatData.SignalWord.UrlDecode().Trim().Length == 0 &&
+                       (HazmatData == null ||
+                        ((HazmatData.SignalWord ?? String.Empty).UrlDecode().Trim().Length == 0 &&
                        (HazmatData.Statements == null ||
                         (HazmatData.Statements != null && HazmatData.Statements.Count == 0)) &&
                        (HazmatData.PictogrammCodes == null ||
-                        (HazmatData.PictogrammCodes != null && HazmatData.PictogrammCodes.Count == 0)) &&
-                       (ProductSafetyData.Statements == null ||
+                        (HazmatData.PictogrammCodes != null && HazmatData.PictogrammCodes.Count == 0)))) &&
+                       (ProductSafetyData == null || ProductSafetyData.Statements == null ||
                         (ProductSafetyData.Statements != null && ProductSafetyData.Statements.Count == 0)) &&
-                       EnergyEfficiency.LabelDescr.UrlDecode().Trim().Length == 0 &&
-                       PublicComment.UrlDecode().Trim().Length == 0 &&
-                       RepairScore.UrlDecode().Trim().Length == 0;
+                       (EnergyEfficiency == null ||
+                        (EnergyEfficiency.LabelDescr ?? String.Empty).UrlDecode().Trim().Length == 0) &&
+                       (PublicComment ?? String.Empty).UrlDecode().Trim().Length == 0 &&
+                       (RepairScore ?? String.Empty).UrlDecode().Trim().Length == 0;
             }
         }
         #endregion
