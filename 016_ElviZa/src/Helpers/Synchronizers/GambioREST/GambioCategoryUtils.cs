@@ -19,8 +19,8 @@ namespace ElviZa.Helpers.Synchronizers.GambioREST
 		public void CollectCategoryData(XmlDocument x_CategoryData)
 		{
 			//Gambio Main Categories Pattern (Root-Category):
-			//  1.Ebayv3CatLevel.CatLevel == 1) && ( 2.Ebayv3CatLevel.CatLevel >= 2
-			var node1 = (from XmlNode node in x_CategoryData.SelectNodes("/Node[Ebayv3Header/Ebayv3Ack=\"Success\"]/Ebayv3Categories/Ebayv3Category[(Ebayv3CatLevel [1]/Ebayv3CatLevel=\"1\") and (Ebayv3CatLevel [2]/Ebayv3CatLevel>=\"2\") and (Ebayv3LeafCategory=\"true\")]")
+			//  1.Ebayv3CatLevel.CatLevel == 1) && ( 2.Ebayv3CatLevel.CatLevel > 3 (levels 2 and 3 are collected below)
+			var node1 = (from XmlNode node in x_CategoryData.SelectNodes("/Node[Ebayv3Header/Ebayv3Ack=\"Success\"]/Ebayv3Categories/Ebayv3Category[(Ebayv3CatLevel [1]/Ebayv3CatLevel=\"1\") and (Ebayv3CatLevel [2]/Ebayv3CatLevel>\"3\") and (Ebayv3LeafCategory=\"true\")]")
 						 select new CategoryData()
 						 {
 						 	// Fields are read by child position: index 1 is the name, 2 the ID, 5
