@@ -683,10 +683,10 @@ namespace ElviZa.Helpers.Synchronizers.GambioREST
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         public static string MapVatPercentToTaxClassId(string x_TaxClassIdMapping, double x_VatPercent)
         {
-            // double.Parse uses the current culture, so "19.00" can parse to a different number
-            // under a comma-decimal culture.
+            // double.Parse uses the invariant culture, so "19.00" parses to the same number
+            // under any culture.
             JProperty jProperty = ((JObject)JToken.Parse(x_TaxClassIdMapping)).Properties().Where(
-                (Func<JProperty, bool>)(x => double.Parse(x.Value.Value<string>("tax_value")) == x_VatPercent)).FirstOrDefault();
+                (Func<JProperty, bool>)(x => double.Parse(x.Value.Value<string>("tax_value"), System.Globalization.CultureInfo.InvariantCulture) == x_VatPercent)).FirstOrDefault();
             if (jProperty != null)
                 return jProperty.Value.Value<string>("id");
             else
