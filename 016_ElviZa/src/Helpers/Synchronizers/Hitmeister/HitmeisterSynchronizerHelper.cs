@@ -74,11 +74,14 @@ namespace ElviZa.Helpers.Synchronizers.Hitmeister
                 // errors; the catch then keeps the exception message.
                 try
                 {
-                    Stream respStream = wex.Response.GetResponseStream();
-                    StreamReader read = new StreamReader(respStream);
-                    // The body of the error response replaces the exception message, so the
-                    // returned text is whatever the service sent, possibly JSON or HTML.
-                    message = read.ReadToEnd();
+                    using (WebResponse response = wex.Response)
+                    using (Stream respStream = response.GetResponseStream())
+                    using (StreamReader read = new StreamReader(respStream))
+                    {
+                        // The body of the error response replaces the exception message, so the
+                        // returned text is whatever the service sent, possibly JSON or HTML.
+                        message = read.ReadToEnd();
+                    }
                 }
                 catch
                 {
