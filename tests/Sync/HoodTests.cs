@@ -95,6 +95,26 @@ namespace ElviZa.Tests.Sync
         }
 
         [Fact]
+        public void CategoriesWhoseNameAndParentRunTogetherAlikeAreBothKept()
+        {
+            Type catType = Program().GetType("ElviZa.Helpers.Synchronizers.Hood.HoodCategory", true);
+            Type utilType = Program().GetType("ElviZa.Helpers.Synchronizers.Hood.HoodCategoryMappingUtil", true);
+            object util = Activator.CreateInstance(utilType);
+            object[] cats = new[] { Tuple.Create(1, "A1", 2), Tuple.Create(3, "A", 12) }.Select(c =>
+            {
+                object cat = Activator.CreateInstance(catType);
+                catType.GetProperty("ID").SetValue(cat, c.Item1);
+                catType.GetProperty("Name").SetValue(cat, c.Item2);
+                catType.GetProperty("ParentID").SetValue(cat, c.Item3);
+                utilType.GetMethod("AddHoodCategory").Invoke(util, new[] { cat });
+                return cat;
+            }).ToArray();
+
+            Assert.Same(cats[0], utilType.GetMethod("GetHoodCategoryFromName").Invoke(util, new object[] { "A1", 2 }));
+            Assert.Same(cats[1], utilType.GetMethod("GetHoodCategoryFromName").Invoke(util, new object[] { "A", 12 }));
+        }
+
+        [Fact]
         public void AnOrderStateTheShopRefusesStopsTheBatch()
         {
             Type dataType = Program().GetType("ElviZa.Helpers.Synchronizers.Commands.UploadOrderStateData", true);

@@ -123,12 +123,15 @@ namespace ElviZa.Helpers.Synchronizers.Hood
 
         public void AddHoodCategory(HoodCategory cat)
         {
-            // The category goes into the list before the dictionaries are checked, so a duplicate
-            // ID or key throws and leaves the list and dictionaries out of step.
-            m_HoodCategories.Add(cat);
+            // A duplicate ID or key throws before anything is added, so the list and
+            // dictionaries stay in step.
+            string key = GetCategoryUniqueKey(cat);
+            if (_HtHoodCategoryByID.ContainsKey(cat.ID) || _HtHoodCategoryByNameAndParentID.ContainsKey(key))
+                throw new ArgumentException("A category with the same ID or name and parent ID already exists.");
 
             _HtHoodCategoryByID.Add(cat.ID, cat);
-            _HtHoodCategoryByNameAndParentID.Add(GetCategoryUniqueKey(cat), cat);
+            _HtHoodCategoryByNameAndParentID.Add(key, cat);
+            m_HoodCategories.Add(cat);
         }
 
         private string GetCategoryUniqueKey(HoodCategory cat)
@@ -144,9 +147,9 @@ namespace ElviZa.Helpers.Synchronizers.Hood
         /// <param name="x_ParentID"></param>
         private string GetCategoryUniqueKey(string x_Name, int x_ParentID)
         {            
-            // The name and ID are joined with no separator, so ("A1", 2) and ("A", 12) both give
-            // "a12" and clash. ToLower follows the current culture.
-            string key = (x_Name + x_ParentID.ToString()).ToLower();
+            // The parent ID comes first, followed by a separator and the name, so distinct pairs
+            // give distinct keys. ToLower follows the current culture.
+            string key = (x_ParentID.ToString() + "|" + x_Name).ToLower();
             return key;
         }
 
