@@ -372,9 +372,8 @@ namespace ElviZa.Helpers.Synchronizers.Hood
                 variationNode.AppendChild(priceNode);
 
                 var verifiedImageList = new HoodSynchronizer().VerifyImageListLimits(variation.ItemData.ImageUrls); // keep image list within the limits
-                // Splitting an empty list gives one empty string, so one empty image-url is still
-                // written.
-                var images = verifiedImageList.Split('\x1F'); // image list to string array
+                // Empty entries are dropped, so an empty list writes no image-url.
+                var images = verifiedImageList.Split(new[] { '\x1F' }, StringSplitOptions.RemoveEmptyEntries); // image list to string array
                 XmlNode imagesNode = x_Doc.CreateNode(XmlNodeType.Element, "images", "");
 
                 foreach (var image in images) // for each img
