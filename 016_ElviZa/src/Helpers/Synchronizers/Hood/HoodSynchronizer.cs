@@ -454,9 +454,9 @@ namespace ElviZa.Helpers.Synchronizers.Hood
                 if (response.ErrorMessage != null)
                     continue;
 
-                // The indexer is called with an id that was added precisely because ContainsKey
-                // was false, so it throws KeyNotFoundException.
-                Synchronizers.Infrastructure.CategoryPairData t_Data = ResolvedSynchronizer._CategoryMapping[id];
+                // The id was added because ContainsKey was false, so the default value is used
+                // when no entry exists for it.
+                Synchronizers.Infrastructure.CategoryPairData t_Data = ResolvedSynchronizer._CategoryMapping.ContainsKey(id) ? ResolvedSynchronizer._CategoryMapping[id] : default(Synchronizers.Infrastructure.CategoryPairData);
 
                 Hashtable t_Hash = new Hashtable();
                 foreach (HoodCategory category in response.Categories)
