@@ -103,23 +103,31 @@ namespace ElviZa.Helpers.Synchronizers.Magento
         }
 
         /// <summary>
-        /// This is a linear scan in list order. The first category whose own group or parent group
-        /// matches wins, so a child can be returned for its parent's group. Returns 0 when nothing
+        /// This is a linear scan in list order. The first category whose own group matches wins;
+        /// failing that, the first whose parent group matches, so a child can be returned for its
+        /// parent's group when the group has no category of its own. Returns 0 when nothing
         /// matches, and also for categories added without a shop ID.
         /// </summary>
         public int GetMagentoCategoryIdFromAuctionStudioGroupID(int x_AuctionStudioGroupDBID)
         {
+            int iParentMatchID = 0;
+            bool bParentMatchFound = false;
             foreach (MagentoCategory magentoCategory in _MagentoCategories)
             {
                 bool bParentIsEqual = magentoCategory.ParentGroupDBID == x_AuctionStudioGroupDBID;
                 bool bIDIsEqual = magentoCategory.GroupDBID == x_AuctionStudioGroupDBID;
-                if (bIDIsEqual || bParentIsEqual)
+                if (bIDIsEqual)
                 {
                     return magentoCategory.ID;
                 }
+                if (bParentIsEqual && !bParentMatchFound)
+                {
+                    iParentMatchID = magentoCategory.ID;
+                    bParentMatchFound = true;
+                }
             }
 
-            return 0;
+            return iParentMatchID;
         }
 
         /// <summary>
