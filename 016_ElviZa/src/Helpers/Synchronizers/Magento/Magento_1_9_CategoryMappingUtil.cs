@@ -57,11 +57,14 @@ namespace ElviZa.Helpers.Synchronizers.Magento
             Magento_1_9_Category tmpCat = new Magento_1_9_Category();
 
             tmpCat.ID = x_MagentoChildCategory.category_id;
+            tmpCat.Name = x_MagentoChildCategory.name;
+            tmpCat.ParentID = Convert.ToInt32(x_MagentoChildCategory.parent_id);
             // The value is looked up through the synchronizer's own CategoryMappingUtil.
-            // Categories loaded here are added only to the list, not to the name and parent lookup
-            // table.
-            tmpCat.ParentGroupDBID = _Synchronizer.CategoryMappingUtil.GetElviZaCategoryGroupIDFromMagentoCategoryID(tmpCat.ID);
+            // Categories loaded here are added to the list and to both lookup tables.
+            tmpCat.GroupDBID = _Synchronizer.CategoryMappingUtil.GetElviZaCategoryGroupIDFromMagentoCategoryID(tmpCat.ID);
             _MagentoCategories.Add(tmpCat);
+            _HtMagentoCategoryByID[tmpCat.ID] = tmpCat;
+            _HtMagentoCategoryByNameAndParentID[GetCategoryUniqueKey(tmpCat)] = tmpCat;
 
 
             if ((x_MagentoChildCategory.children != null) && (x_MagentoChildCategory.children.Count() > 0))
@@ -117,8 +120,7 @@ namespace ElviZa.Helpers.Synchronizers.Magento
         /// </summary>
         public Magento_1_9_Category GetMagentoCategoryFromName(string x_CategoryName, int x_ParentId)
         {
-            // Only finds categories added through AddMissingMagentoCategory, because the tree
-            // loader does not fill this table.
+            // Finds categories loaded from the tree or added through AddMissingMagentoCategory.
             if (_HtMagentoCategoryByNameAndParentID.ContainsKey(GetCategoryUniqueKey(x_CategoryName,x_ParentId)))
             {
                 return _HtMagentoCategoryByNameAndParentID[GetCategoryUniqueKey(x_CategoryName, x_ParentId)];
