@@ -23,8 +23,8 @@ namespace ElviZa.Helpers.Synchronizers.MagentoREST
         public int RootCategoryExternalID { get => fRootCategoryExternalID; private set => fRootCategoryExternalID = value; }
 
         /// <summary>
-        /// Returns the shop IDs of groups that already had a mapping; groups uploaded by this call
-        /// are not added to the returned list.
+        /// Returns the shop IDs of groups that already had a mapping, together with the IDs of
+        /// groups uploaded by this call.
         /// </summary>
         public List<int> GetOrUploadCategories(MagentoRestClient x_Client, IEnumerable<int> x_GroupDBIDs)
         {
@@ -37,6 +37,14 @@ namespace ElviZa.Helpers.Synchronizers.MagentoREST
                 if (magentoID == null)
                 {
                     this.UploadCategory(x_Client, groupID);
+
+                    // Just created, so not yet in the tree read last.
+                    magentoID = this.GetMagentoID(groupID, false);
+
+                    if (magentoID != null)
+                    {
+                        uploadedIDs.Add(magentoID.Value);
+                    }
                 }
                 else
                 {
