@@ -46,7 +46,12 @@ namespace ElviZa.Helpers.Synchronizers.Presta
                 XmlDocument doc = new XmlDocument();
                 doc.XmlResolver = null;
                 doc.LoadXml(x_Xml);
-                return doc.SelectSingleNode("//" + x_Path);
+                return GetNodeFromXml(doc, x_Path);
+            }
+
+            public static XmlNode GetNodeFromXml(XmlNode x_Node, string x_Path)
+            {
+                return string.IsNullOrEmpty(x_Path) ? null : x_Node.SelectSingleNode("//" + x_Path);
             }
         }
     }

@@ -93,16 +93,20 @@ namespace ElviZa.Helpers.Synchronizers.Presta
             // before.
             string xml = x_Cache.DownloadXml(url, false);
             XmlDocument orderXmlDoc = LoadXmlDocument(xml, x_Sph);
+            // When loading failed, the error has been published and an empty result is returned.
+            if (orderXmlDoc == null)
+            {
+                return string.Empty;
+            }
 
             // A single-order response and a list response have different roots, so the list path
             // is tried when the single path finds nothing.
-            var orderRootNode = Xml.GetNodeFromXml(orderXmlDoc.OuterXml, PrestaXmlPaths.SingleOrder);
+            var orderRootNode = Xml.GetNodeFromXml(orderXmlDoc, PrestaXmlPaths.SingleOrder);
             if (orderRootNode == null)
             {
-                orderRootNode = Xml.GetNodeFromXml(orderXmlDoc.OuterXml, PrestaXmlPaths.Orders);
+                orderRootNode = Xml.GetNodeFromXml(orderXmlDoc, PrestaXmlPaths.Orders);
             }
 
-            // When loading failed, orderXmlDoc is null and OuterXml throws before enrichment runs.
             FetchProductsForOrderRows(orderRootNode, x_Cache, x_OrderID, x_Sph);
             string resultXml = orderXmlDoc.OuterXml;
             return resultXml;
