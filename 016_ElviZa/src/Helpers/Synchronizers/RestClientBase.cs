@@ -155,15 +155,14 @@ namespace ElviZa.Helpers.Synchronizers
         }
 
         /// <summary>
-        /// Whitespace-only or null text sends no body. Encoding.Default is the system ANSI code
-        /// page, so characters outside it do not survive.
+        /// Whitespace-only or null text sends no body. The text is encoded as UTF-8.
         /// </summary>
         protected T SubmitContent(string x_Url, string x_PostData, RestClientMethod x_Method, bool x_PreventLog = false, string x_ContentType = "application/json")
         {
             byte[] data = null;
             if (string.IsNullOrWhiteSpace(x_PostData) == false)
             {
-                data = Encoding.Default.GetBytes(x_PostData);
+                data = Encoding.UTF8.GetBytes(x_PostData);
             }
             return SubmitContent(x_Url, data, x_Method, x_PreventLog, x_ContentType);
         }
@@ -213,11 +212,10 @@ namespace ElviZa.Helpers.Synchronizers
                         // Unlike the dictionary overload, this log call does not check Log or
                         // LogFile itself; LogRequest does that check.
                         if (x_PreventLog == false)
-                            LogRequest(x_Method, url, Encoding.Default.GetString(x_PostData));
+                            LogRequest(x_Method, url, Encoding.UTF8.GetString(x_PostData));
 
-                        var reqStream = request.GetRequestStream();
-                        reqStream.Write(x_PostData, 0, x_PostData.Length);
-                        reqStream.Close();
+                        using (var reqStream = request.GetRequestStream())
+                            reqStream.Write(x_PostData, 0, x_PostData.Length);
                     }
 
                     // get
@@ -242,6 +240,7 @@ namespace ElviZa.Helpers.Synchronizers
                     if (ex.Message.Contains("401"))
                     {
                         // retry and request a new token.
+                        ex.Response?.Dispose();
                         this.Login();
                         continue;
                     }
@@ -329,19 +328,19 @@ namespace ElviZa.Helpers.Synchronizers
             HttpWebResponse wr;
             try
             {
-                Stream reqStream = request.GetRequestStream();
-
-                // Extra fields follow the file data and come before the closing footer; this order
-                // has to stay the same as the size calculated above.
-                reqStream.Write(header, 0, header.Length);
-                reqStream.Write(x_Data, 0, x_Data.Length);
-                if (x_AdditionalValues != null)
+                using (Stream reqStream = request.GetRequestStream())
                 {
-                    foreach (var pair in x_AdditionalValues)
-                        reqStream.Write(Encoding.ASCII.GetBytes("\r\n--" + boundary + "\r\nContent-Disposition: form-data; name=\"" + pair.Key + "\"\r\n\r\n" + pair.Value), 0, Encoding.ASCII.GetByteCount("\r\n--" + boundary + "\r\nContent-Disposition: form-data; name=\"" + pair.Key + "\"\r\n\r\n" + pair.Value));
+                    // Extra fields follow the file data and come before the closing footer; this order
+                    // has to stay the same as the size calculated above.
+                    reqStream.Write(header, 0, header.Length);
+                    reqStream.Write(x_Data, 0, x_Data.Length);
+                    if (x_AdditionalValues != null)
+                    {
+                        foreach (var pair in x_AdditionalValues)
+                            reqStream.Write(Encoding.ASCII.GetBytes("\r\n--" + boundary + "\r\nContent-Disposition: form-data; name=\"" + pair.Key + "\"\r\n\r\n" + pair.Value), 0, Encoding.ASCII.GetByteCount("\r\n--" + boundary + "\r\nContent-Disposition: form-data; name=\"" + pair.Key + "\"\r\n\r\n" + pair.Value));
+                    }
+                    reqStream.Write(footer, 0, footer.Length);
                 }
-                reqStream.Write(footer, 0, footer.Length);
-                reqStream.Close();
 
                 wr = (HttpWebResponse)request.GetResponse();
                 using (var sr = new StreamReader(wr.GetResponseStream()))
@@ -359,8 +358,15 @@ namespace ElviZa.Helpers.Synchronizers
                 // log the exception
                 LogException(ex);
 
-                // in case of an error: set the response to an empty state
-                result.Init(ex);
+                if (ex.Response != null)
+                {
+                    using (var r = (HttpWebResponse)ex.Response)
+                        result.Init(r);
+                    LogResponse(result);
+                }
+                else
+                    // in case of an error: set the response to an empty state
+                    result.Init(ex);
             }
             return result;
         }
@@ -406,7 +412,7 @@ namespace ElviZa.Helpers.Synchronizers
             req.PreAuthenticate = true;
             req.Method = RestClientMethod.GET.ToString();
 
-            HttpWebResponse resp = (HttpWebResponse)req.GetResponse();
+            using (HttpWebResponse resp = (HttpWebResponse)req.GetResponse())
             if (resp.StatusCode == HttpStatusCode.OK)
             {
                 using (var sr = resp.GetResponseStream())
