@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Specialized;
+using System.IO;
 using System.Linq;
 using System.Net;
 using System.Xml;
@@ -118,12 +119,12 @@ namespace ElviZa.Helpers.Synchronizers
         }
 
         /// <summary>
-        /// The string passed on is the response URI, not the body, so error parsing sees the URL
-        /// text and no JSON or XML is parsed from it.
+        /// The body is read from the response stream and parsed according to its Content-Type.
         /// </summary>
         public void Init(HttpWebResponse x_Response)
         {
-            Init(x_Response.ResponseUri.ToString(), x_Response.StatusCode, x_Response.Headers);
+            using (var reader = new StreamReader(x_Response.GetResponseStream()))
+                Init(reader.ReadToEnd(), x_Response.StatusCode, x_Response.Headers);
         }
 
         /// <summary>
