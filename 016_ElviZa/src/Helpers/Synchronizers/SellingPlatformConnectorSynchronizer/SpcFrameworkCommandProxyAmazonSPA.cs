@@ -426,10 +426,9 @@ namespace ElviZa.Helpers.Synchronizers.SellingPlatformConnectorSynchronizer
                     else
                     {//add new
 
-                        // Indexing throws KeyNotFoundException when AppliesToSKU has no
-                        // orientation entry. New mappings are created only for items of type
-                        // "standard".
-                        if (ExistingMappingOrientation[s.AppliesToSKU].ItemType == "standard")
+                        // Results whose AppliesToSKU has no orientation entry are skipped. New
+                        // mappings are created only for items of type "standard".
+                        if (s.AppliesToSKU != null && ExistingMappingOrientation.ContainsKey(s.AppliesToSKU) && ExistingMappingOrientation[s.AppliesToSKU].ItemType == "standard")
                         {
                             ShopConnectorStockItemMappingsEntity NewMappingData = new ShopConnectorStockItemMappingsEntity();
                             NewMappingData.MappingTable = s.MappingTable;
