@@ -154,6 +154,25 @@ namespace ElviZa.Tests.Sync
 		}
 
 		[Fact]
+		public void AnItemsWeightIsSentWithADecimalPointUnderAGermanCulture()
+		{
+			object command = Command("ShopgateUploadItemCommand");
+			IList data = List("UploadItemCommandData"), failed = List("UploadItemCommandData");
+			data.Add(UploadData(new StockItemEntity { ID = 5, Title = "Lampe", Active = true, Weight = 1.5 }));
+			var culture = Thread.CurrentThread.CurrentCulture;
+			Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+			try
+			{
+				NameValueCollection query = Assert.Single(Run(Accepted, sph => Invoke(command, "UploadItem", data, failed, sph)));
+				Assert.Equal("1.5", query["weight"]);
+			}
+			finally
+			{
+				Thread.CurrentThread.CurrentCulture = culture;
+			}
+		}
+
+		[Fact]
 		public void AShippedOrderSendsOneNumberedTrackingFieldPerLine()
 		{
 			object command = Command("ShopgateUploadOrderStateCommand");

@@ -44,13 +44,14 @@ namespace ElviZa.Helpers.Synchronizers.Shopgate
     {
       // The fields go into the URL, not a body, so long descriptions make long request URLs.
       var request             = WebRequest.Create("https://api.shopgate.com/merchant/?" + GetPostData(x_Data));
-      var response            = (HttpWebResponse)request.GetResponse();
-
-      var responseStream      = response.GetResponseStream();
-      if (responseStream == null)
-        return "";
-      var responseStreamReader = new StreamReader(responseStream);
-      return responseStreamReader.ReadToEnd();
+      using (var response            = (HttpWebResponse)request.GetResponse())
+      {
+        var responseStream      = response.GetResponseStream();
+        if (responseStream == null)
+          return "";
+        using (var responseStreamReader = new StreamReader(responseStream))
+          return responseStreamReader.ReadToEnd();
+      }
     }
 
     /// <summary>
@@ -147,9 +148,9 @@ namespace ElviZa.Helpers.Synchronizers.Shopgate
         {"image3",                "" + (x_Data.StockItem.Images.Length > 2 ? x_Data.StockItem.Images[2].Url : "")},
         {"image4",                "" + (x_Data.StockItem.Images.Length > 3 ? x_Data.StockItem.Images[3].Url : "")},
         {"image5",                "" + (x_Data.StockItem.Images.Length > 4 ? x_Data.StockItem.Images[4].Url : "")},
-        {"weight",                "" + (x_Data.StockItem.Weight > 0 ? x_Data.StockItem.Weight.ToString() : "")},
+        {"weight",                "" + (x_Data.StockItem.Weight > 0 ? x_Data.StockItem.Weight.ToString().Replace(",", ".") : "")},
         {"category1",             "" + x_Data.SellingPlatformProduct.CategorySpecifics.Value},
-        {"tax_percent",           "" + x_Data.SellingPlatformProduct.TaxPercent},
+        {"tax_percent",           "" + x_Data.SellingPlatformProduct.TaxPercent.ToString().Replace(",", ".")},
       };
 
       // j counts added entries and stops at five; i walks all related items, so skipped
@@ -164,10 +165,9 @@ namespace ElviZa.Helpers.Synchronizers.Shopgate
         }
       }
 
-      // Inactive variations are left out of the groups, but the values on the next line are taken
-      // from all variations, so the two lists can differ in length.
+      // Inactive variations are left out of both the groups and the values on the next line.
       var variations = x_Data.StockItem.ItemVariations.Where(vd => vd.Active).Select(vd => string.Join(",", vd.Specifics.Select(vs => vs.Name +":"+ vs.Value)));
-      var variationValues = x_Data.StockItem.ItemVariations.SelectMany(v => v.Specifics).Select(v => string.Join("|", v.Values));
+      var variationValues = x_Data.StockItem.ItemVariations.Where(vd => vd.Active).SelectMany(v => v.Specifics).Select(v => string.Join("|", v.Values));
 
       p.Add("attribute_groups", string.Join(";", variations));
 
