@@ -270,10 +270,10 @@ namespace ElviZa.Helpers.Synchronizers.Shopware
 
         public static string MapCategoryToXml(CategoryMappingUtil.CategoryData x_CategoryData)
         {
-            // Only the name is XML- and backslash-escaped. The meta fields are inserted raw, so
-            // quotes in a name produce invalid JSON.
-            return $"{{\"name\":\"{StringEscapeCharacters.EscapeBackSlash.Convert(XmlWriter.XmlEscape(x_CategoryData.Name))}\"," +
-                   $"\"metaTitle\":\"{x_CategoryData.Name}\",\"metaKeywords\":\"{x_CategoryData.Name}\",\"metaDescription\":\"{x_CategoryData.Name}\"," +
+            // The name and the meta fields are XML- and backslash-escaped.
+            string name = StringEscapeCharacters.EscapeBackSlash.Convert(XmlWriter.XmlEscape(x_CategoryData.Name));
+            return $"{{\"name\":\"{name}\"," +
+                   $"\"metaTitle\":\"{name}\",\"metaKeywords\":\"{name}\",\"metaDescription\":\"{name}\"," +
                    $"\"internalId\":\"{x_CategoryData.InternalID}\",\"active\":true}}";
         }
 
@@ -339,8 +339,8 @@ namespace ElviZa.Helpers.Synchronizers.Shopware
 
         public static string MapErrorMessage(string x_ErrorMessage)
         {
-            // The message is not escaped; quotes in it produce invalid JSON.
-            return $"{{\"data\":{{\"error\":{{\"message\":\"{x_ErrorMessage}\"}}}}}}";
+            // The message is JSON-escaped by the serializer.
+            return JsonConvert.SerializeObject(new { data = new { error = new { message = x_ErrorMessage } } });
         }
 
         /// <summary>
