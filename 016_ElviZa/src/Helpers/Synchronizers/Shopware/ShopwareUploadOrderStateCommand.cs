@@ -41,6 +41,7 @@ namespace ElviZa.Helpers.Synchronizers.Shopware
             
             // upload shipped for all elements where shipping != invalid time
             UploadOrderState(subSetShipped, successfulShipped, x_Sph, x_CancelableObject);
+            x_OutUnsuccessfulTransfered.AddRange(successfulShipped);
             // Matching is done by OrderID, so a shipped order that failed goes into the second
             // pass.
             withoutShipped.AddRange(subSetShipped.FindAll(v => successfulShipped.Exists(v2 => v.OrderID == v2.OrderID) == false));
@@ -50,11 +51,11 @@ namespace ElviZa.Helpers.Synchronizers.Shopware
             // if there are upload data that were not uploaded with a separate shipped state call, upload paid and shipped. Readonly duplicated data (e.g. ShipmentDateTime) will be ignored while writing
             if( withoutShipped.Count > 0 )
             {                
-                // Adds the second-pass orders to the output list, skipping any OrderID already in
-                // it. UploadOrderState then adds the successes again, so the same order can appear
-                // twice.
-                x_OutUnsuccessfulTransfered.AddRange(withoutShipped.FindAll(v => x_OutUnsuccessfulTransfered.Exists(v2 => v.OrderID == v2.OrderID) == false));
-                UploadOrderState(withoutShipped, x_OutUnsuccessfulTransfered, x_Sph, x_CancelableObject);
+                // Adds the second-pass orders that were sent successfully to the output list,
+                // skipping any OrderID already in it.
+                List<UploadOrderStateData> successfulWithout = new List<UploadOrderStateData>();
+                UploadOrderState(withoutShipped, successfulWithout, x_Sph, x_CancelableObject);
+                x_OutUnsuccessfulTransfered.AddRange(successfulWithout.FindAll(v => x_OutUnsuccessfulTransfered.Exists(v2 => v.OrderID == v2.OrderID) == false));
             }
         }
 
