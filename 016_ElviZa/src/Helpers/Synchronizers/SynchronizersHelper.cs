@@ -416,7 +416,7 @@ namespace ElviZa.Helpers.Synchronizers
                             switch (paymentfilter)
                             {
                                 // "-2" means any order with a payment transaction of this payment
-                                // method; the predicate is the subquery or its negated form.
+                                // method; the predicate is the subquery.
                                 case "-2":
                                     bPaymentFilterOK = true;
                                     var filterExpression = new SqlInExpressionSearch(ApApiFieldEntity.PaymentMethod,
@@ -431,7 +431,7 @@ namespace ElviZa.Helpers.Synchronizers
                                                           AliasImplementation.FixAlias,
                                                           false);
 
-                                    predicate.Add(filterExpression.ToPredicateExpression(true) || filterExpression.ToPredicateExpression(false));
+                                    predicate.Add(filterExpression.ToPredicateExpression(true));
                                     break;
                                 // "-1" means an order that has a payment transaction row with this
                                 // payment method ID.
@@ -503,8 +503,9 @@ namespace ElviZa.Helpers.Synchronizers
                                     {
                                         to_check = to_check.Replace(";", AppConst.SplitSign);
                                     }
-                                    // With no IDs found, to_check is empty and Substring throws.
-                                    to_check = to_check.Substring(0, to_check.Length - 1);
+                                    // With no IDs found, to_check stays empty.
+                                    if (to_check.Length > 0)
+                                        to_check = to_check.Substring(0, to_check.Length - 1);
 
                                     ElviZa.Tools.DynamicPredicateExpression pOrderHasPayed = ElviZa.Tools.SqlSearch.ExpressionFromSqlSearch(MonitorPaymentTransactionFields.PaymentMethodId,
                                         typeof(MonitorPaymentTransactionEntity),
@@ -599,7 +600,7 @@ namespace ElviZa.Helpers.Synchronizers
         }
 
         /// <summary>
-        /// Returns the URI of the error response, not its body; null when there is no response.
+        /// Returns the body of the error response; null when there is no response.
         /// </summary>
         public static string GetWebExceptionResponse(WebException x_Ex)
         {
@@ -609,7 +610,8 @@ namespace ElviZa.Helpers.Synchronizers
             {
                 using (var r = (HttpWebResponse)x_Ex.Response)
                 {
-                    res = r.ResponseUri.ToString();
+                    using (var reader = new System.IO.StreamReader(r.GetResponseStream()))
+                        res = reader.ReadToEnd();
                     resExists = true;
                 }
             }
