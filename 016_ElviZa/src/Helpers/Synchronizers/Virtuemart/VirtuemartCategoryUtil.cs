@@ -18,12 +18,23 @@ namespace ElviZa.Helpers.Synchronizers.Virtuemart {
     }
 
     public void ProcessCollectedCategories() {
-      // Null parent IDs sort first, so top-level categories come before their children. With
+      // Categories are ordered by depth in the tree, so every parent comes before its children. With
       // string IDs "10" sorts before "9".
-      List<CategoryData> cat = KnownCategoriesData.OrderBy(c => c.ParentIdExternal).ToList();
+      List<CategoryData> cat = KnownCategoriesData.OrderBy(c => Depth(c, KnownCategoriesData)).ThenBy(c => c.ParentIdExternal).ToList();
       // Refills the same list so existing references to KnownCategoriesData see the new order.
       KnownCategoriesData.Clear();
       KnownCategoriesData.AddRange(cat);
+    }
+
+    private int Depth(CategoryData x_Cat, List<CategoryData> x_All) {
+      int depth = 0;
+      CategoryData current = x_Cat;
+      while (current != null && current.ParentIdExternal != null && depth < x_All.Count) {
+        CategoryData child = current;
+        current = x_All.FirstOrDefault(c => Equals(c.IdExternal, child.ParentIdExternal));
+        depth++;
+      }
+      return depth;
     }
 
     public string GetOrUploadCategories(VirtuemartClient x_Client, int x_GroupDBID) {
