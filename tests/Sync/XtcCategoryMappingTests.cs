@@ -34,5 +34,18 @@ namespace ElviZa.Tests.Sync
                 .Select(c => (int)c.GetType().GetProperty("ID").GetValue(c)).ToArray();
             Assert.Equal(new[] { 5, 7 }, upload);
         }
+
+        [Fact]
+        public void AfterAResetTheSameCategoriesAreReadAgain()
+        {
+            string dll = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ElviZa.dll");
+            Type utilType = Assembly.LoadFrom(File.Exists(dll) ? dll : Path.ChangeExtension(dll, ".exe")).GetType("ElviZa.Helpers.Synchronizers.Xtc.XtcCategoryMappingUtil", true);
+            object util = Activator.CreateInstance(utilType);
+            string xml = "<XtcCategoryListContainer><Categories><XtcCategory><ID>5</ID><ParentID>0</ParentID><Name>a</Name></XtcCategory></Categories></XtcCategoryListContainer>";
+            utilType.GetMethod("AddXtcCategories").Invoke(util, new object[] { xml });
+            utilType.GetMethod("Reset").Invoke(util, null);
+            utilType.GetMethod("AddXtcCategories").Invoke(util, new object[] { xml });
+            Assert.Single((IEnumerable)utilType.GetMethod("GetCategoriesForUpload").Invoke(util, null));
+        }
     }
 }

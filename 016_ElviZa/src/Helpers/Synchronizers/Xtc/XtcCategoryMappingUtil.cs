@@ -56,8 +56,8 @@ namespace ElviZa.Helpers.Synchronizers.Xtc
   }
 
   /// <summary>
-  /// Empties the list and both lookups and clears the download flag. It leaves _MaxXtcCategoryID
-  /// unchanged.
+  /// Empties the list and both lookups and clears the download flag. It also sets _MaxXtcCategoryID
+  /// back to zero.
   /// </summary>
   public void Reset()
   {
@@ -65,6 +65,7 @@ namespace ElviZa.Helpers.Synchronizers.Xtc
    htXtcCategoryByID = new Dictionary<Int32, XtcCategory>();
    htXtcCategoryByNameAndParentID = new Dictionary<string, XtcCategory>();
    _XtcCategoriesDownloadFinished = false;
+   _MaxXtcCategoryID = 0;
   }
 
   /// <summary>
