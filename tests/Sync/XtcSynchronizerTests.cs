@@ -8,7 +8,7 @@ namespace ElviZa.Tests.Sync
 {
     /// <summary>
     /// Job 18, xt:Commerce synchronizer: the shop script's key=value reply as XtcResponse (016, loaded by path)
-    /// reads it - the script version, the shop language of each site (two-digit site in lang[..]); a reply it
+    /// reads it - the script version, the shop language of each site (the site in lang[..]); a reply it
     /// cannot read becomes an UNKNOWN error carrying the whole reply.
     /// </summary>
     public class XtcSynchronizerTests
@@ -40,6 +40,15 @@ namespace ElviZa.Tests.Sync
             Assert.True((bool)Prop(failed, "IsError"));
             Assert.Equal("UNKNOWN", Prop(failed, "ErrorCode"));
             Assert.Equal(unreadable, Prop(failed, "ErrorMessage"));
+        }
+
+        [Fact]
+        public void AOneDigitSiteAndAChallengeWithoutCarriageReturnAreReadWhole()
+        {
+            object reply = Activator.CreateInstance(ResponseType(), "err_code=OK\npassword_challenge=abc\nlang[5]=2\n", null);
+            Assert.False((bool)Prop(reply, "IsError"));
+            Assert.Equal("abc", Prop(reply, "PasswordChallange"));
+            Assert.Equal(new Dictionary<int, int> { { 5, 2 } }, (Dictionary<int, int>)Prop(reply, "LanguageIdBySiteId"));
         }
     }
 }

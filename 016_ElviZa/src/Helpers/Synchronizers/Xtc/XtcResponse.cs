@@ -133,7 +133,7 @@ namespace ElviZa.Helpers.Synchronizers.Xtc
                     }
                     else if (tResponse.StartsWith(XtcResponseKeys.ERR_MESSAGE))
                     {
-                        _ErrorMessage = tResponse.Split('=')[1].Trim(new char[] { '\r' });
+                        _ErrorMessage = tResponse.Substring(tResponse.IndexOf('=') + 1).Trim(new char[] { '\r' });
                     }
                     else if (tResponse.StartsWith(XtcResponseKeys.PRODUCTS_ID))
                     {
@@ -167,9 +167,8 @@ namespace ElviZa.Helpers.Synchronizers.Xtc
                     {
 
                         string tString = tResponse.Split('=')[1];
-                        // Drops the last character, which assumes the line ends in '\r'; an empty
-                        // value throws and ends up in the catch.
-                        _PasswordChallange = tString.Substring(0, tString.Length - 1);
+                        // Removes a trailing '\r' from the value, if present.
+                        _PasswordChallange = tString.Trim(new char[] { '\r' });
                     }
                     else if (tResponse.StartsWith(XtcResponseKeys.LANGUAGE))
                     {
@@ -237,9 +236,8 @@ namespace ElviZa.Helpers.Synchronizers.Xtc
 		private int ExtractSiteIdFromKey(string x_Key)
 		{
 			x_Key = x_Key.Trim(new char[] { '\n', '\r' });
-			// Reads exactly two digits after '['; for example "lang[77]" gives 77. One-digit or
-			// three-digit IDs fail or are misread.
-			return Convert.ToInt32(x_Key.Substring(x_Key.IndexOf('[') + 1, 2));
+			// Reads the digits between '[' and ']'; for example "lang[77]" gives 77.
+			return Convert.ToInt32(x_Key.Substring(x_Key.IndexOf('[') + 1, x_Key.IndexOf(']') - x_Key.IndexOf('[') - 1));
 		}
 
 		#endregion
