@@ -133,12 +133,11 @@ namespace ElviZa.Helpers.TemplateEngine.ListLabelDataProvider
         }
 
         /// <summary>
-        /// Reports zero rows even though counting is advertised, regardless of how many items the
-        /// list holds.
+        /// Reports as many rows as the list holds items.
         /// </summary>
         public int Count
         {
-            get { return 0; }
+            get { return _DataList.Count; }
         }
 
         public string TableName
