@@ -225,11 +225,9 @@ namespace ElviZa.Helpers.TemplateEngine
 		/// <returns></returns>
 		public string GetStringLeftPadded(string x_Value, int x_MinLength, int x_MaxLength, string x_PadChar)
 		{
-			// The value is padded on the right up to x_MinLength, so a short value gets its fill
-			// characters after the text. Left padding only applies to the remainder up to
-			// x_MaxLength. Example: "7", min 3, max 5, pad "0" gives "007" from the right step?
-			// No: "700" then "00700".
-			string strValue = x_Value.PadRight(x_MinLength, char.Parse(x_PadChar));
+			// The value is padded on the left up to x_MinLength, and then on the left up to
+			// x_MaxLength. Example: "7", min 3, max 5, pad "0" gives "007" and then "00007".
+			string strValue = x_Value.PadLeft(x_MinLength, char.Parse(x_PadChar));
 			if(strValue.Length > x_MaxLength)
 			{
 				return strValue.Substring(0, x_MaxLength);
@@ -895,18 +893,18 @@ namespace ElviZa.Helpers.TemplateEngine
                 {
                     return compareValue;
                 }
-                //reverse the polarity
+                //numeric keys
                 else if ((_SortOrder == "ASC") && (IsNumericType(cix)) && (IsNumericType(ciy)))
                 {
-                    return compareValue*(-1);
+                    return compareValue;
                 }
-                else if ((_SortOrder == "ASC") && (!IsNumericType(cix)) || (!IsNumericType(ciy)))
+                else if ((_SortOrder == "ASC") && ((!IsNumericType(cix)) || (!IsNumericType(ciy))))
                 {
                     return compareValue;
                 }
                 else if (_SortOrder == "DESC")
                 {
-                    return compareValue;
+                    return compareValue*(-1);
                 }
              }
             // Any sort order other than "ASC" or "DESC" also yields 0 here for non-null values.
@@ -1047,6 +1045,7 @@ namespace ElviZa.Helpers.TemplateEngine
 			// A main template with an invoice template marks the invoice as attached, and any main
 			// template makes the info valid.
 			if(templateFile != null && templateFile.Length > 0) {
+				this.TemplateFile = templateFile;
                 // Temporary hack to enable Zugferd-Templates
 				if(ifInvoiceTemplateFile != null && ifInvoiceTemplateFile.Length > 0)
                 {
