@@ -55,7 +55,7 @@ namespace ElviZa.Helpers.TemplateEngine
                 return "WarehouseCarrierLocationInfo";
             }
 			// For Items
-			else if (x_Element.Contains("ItemInfo"))
+			else if (x_Element.Contains("ItemInfo") && !x_Element.Contains("StockItemInfo"))
 			{
 				return "ItemInfo";
 			}
