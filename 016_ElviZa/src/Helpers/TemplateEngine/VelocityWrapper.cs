@@ -72,9 +72,10 @@ namespace ElviZa.Helpers.TemplateEngine
             VelocityContext context = Converters.Converter.ConvertUsingVelocity(x_DocumentType, x_DocumentEnumerator);
 
             // Only this entry point resolves the template name to a full path under the reports
-            // folder; the others take the path as given and initialise the engine with the shared
+            // folder; the others take the path as given. All initialise the engine with the shared
             // macro folders.
             x_TemplateFile = new TemplateTextProvider().GetTemplateFullPathToFile(x_TemplateFile, TemplateProviderRequestType.Reports);
+            InitVelocityEngine(_VE, x_TemplateFile);
 
             // No output encoding is passed here, unlike the other file-based entry points, so the
             // output file's extension does not choose one.
@@ -167,10 +168,10 @@ namespace ElviZa.Helpers.TemplateEngine
 
         private string PreprocessTemplate(string x_TemplateContent, bool x_ConvertEnclosedParameters = true)
         {
-            // The greedy match runs to the last closing brace on a line, so two placeholders on
-            // one line, e.g. "${a} ${b}", are captured as one parameter "a} ${b".
+            // The lazy match stops at the first closing brace, so two placeholders on one line,
+            // e.g. "${a} ${b}", are captured as separate parameters.
             if (x_ConvertEnclosedParameters)
-                x_TemplateContent = Regex.Replace(x_TemplateContent, @"\${(?<ParameterDefinition>.*)}", "$(${${<ParameterDefinition>})");
+                x_TemplateContent = Regex.Replace(x_TemplateContent, @"\${(?<ParameterDefinition>.*?)}", "$(${${<ParameterDefinition>})");
             return x_TemplateContent;
         }
 
@@ -238,9 +239,8 @@ namespace ElviZa.Helpers.TemplateEngine
             VelocityContext context = new VelocityContext();
             AddVelocityObjectForEntity(context, x_Entity);
 
-            // Throws on an empty script, because the first character is taken before the length is
-            // checked.
-            if (Tools.StringIsBOM(x_ScriptContent.Substring(0, 1)))
+            // A leading byte order mark is removed; an empty script is left as it is.
+            if (x_ScriptContent.Length > 0 && Tools.StringIsBOM(x_ScriptContent.Substring(0, 1)))
             {
                 x_ScriptContent = x_ScriptContent.Substring(1);
             }
@@ -286,7 +286,7 @@ namespace ElviZa.Helpers.TemplateEngine
         {
             // Rewrites "$\name$" placeholders into the engine's formal reference form before
             // rendering.
-            x_TemplateContent = Regex.Replace(x_TemplateContent, @"\$\\(?<ParameterDefinition>.*)\$", "$(${\\${<ParameterDefinition>})");
+            x_TemplateContent = Regex.Replace(x_TemplateContent, @"\$\\(?<ParameterDefinition>.*?)\$", "$(${\\${<ParameterDefinition>})");
 
             StringReader x_SR = new StringReader(x_TemplateContent);
 
