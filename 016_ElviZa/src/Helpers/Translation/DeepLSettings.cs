@@ -43,7 +43,7 @@ namespace ElviZa.Helpers.Translation
     /// <summary>
     /// List of Setting Profiles
     /// </summary>
-    public List<DeepLProfile> Profiles { get; set; }
+    public List<DeepLProfile> Profiles { get; set; } = new List<DeepLProfile>();
 
     /// <summary>
     /// Get a profile from the DeepLSettings or create new one with given name
