@@ -29,6 +29,12 @@ namespace ElviZa.Tests.Helpers
             Assert.Equal(LanguageCode.German, TranslatorEngine.GetLanguageCode(SiteIdEnum.DE, false));
             Assert.Equal(LanguageCode.EnglishBritish, TranslatorEngine.GetLanguageCode(SiteIdEnum.Poland, false));
         }
+
+        [Fact]
+        public void ACustomCodeTargetIsBritishEnglish()
+        {
+            Assert.Equal(LanguageCode.EnglishBritish, TranslatorEngine.GetLanguageCode(SiteIdEnum.CustomCode, false));
+        }
     
         private const BindingFlags Private = BindingFlags.Instance | BindingFlags.NonPublic;
 

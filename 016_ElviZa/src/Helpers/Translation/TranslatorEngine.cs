@@ -53,7 +53,8 @@ namespace ElviZa.Helpers.Translation
         if (x_StockItemDBIDs.Count > 0)
         {
           // Instantiate the Translator with a not nul/empty Model.AuthenticationKey
-          var translator = new Translator(Settings.AuthKey);
+          using (var translator = new Translator(Settings.AuthKey))
+          {
 
           DeepL.TextTranslateOptions textTranslateOptions = GetTextTranslationOptions();
 
@@ -89,6 +90,7 @@ namespace ElviZa.Helpers.Translation
               break; // <-- jump out of loop
             }
           }
+          }
         }
       }
       return countTranslations;
@@ -112,7 +114,8 @@ namespace ElviZa.Helpers.Translation
         if (x_StockItem != null)
         {
           // Instantiate the Translator with a not nul/empty Model.AuthenticationKey
-          var translator = new Translator(Settings.AuthKey);
+          using (var translator = new Translator(Settings.AuthKey))
+          {
 
           DeepL.TextTranslateOptions textTranslateOptions = GetTextTranslationOptions();
 
@@ -131,6 +134,7 @@ namespace ElviZa.Helpers.Translation
           {
             // will be dealt with by the StatusPublisher
             throw exe;
+          }
           }
         }
       }
@@ -321,9 +325,9 @@ namespace ElviZa.Helpers.Translation
         case SiteIdEnum.France:
           result = LanguageCode.French;
           break;
-        // Custom code sites map to plain English for both source and target.
+        // Custom code sites map to plain English as source and British English as target.
         case SiteIdEnum.CustomCode:
-          result = LanguageCode.English;
+          result = (x_IsSource) ? LanguageCode.English : LanguageCode.EnglishBritish;
           break;
         default:
           // Unlisted sites fall back to English, British when used as target.
