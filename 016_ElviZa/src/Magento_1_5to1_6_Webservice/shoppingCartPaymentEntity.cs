@@ -52,6 +52,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.payment_idField = value;
+                this.RaisePropertyChanged("payment_id");
             }
         }
         
@@ -62,6 +63,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.created_atField = value;
+                this.RaisePropertyChanged("created_at");
             }
         }
         
@@ -72,6 +74,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.updated_atField = value;
+                this.RaisePropertyChanged("updated_at");
             }
         }
 
@@ -82,6 +85,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.methodField = value;
+                this.RaisePropertyChanged("method");
             }
         }
         
@@ -92,6 +96,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.cc_typeField = value;
+                this.RaisePropertyChanged("cc_type");
             }
         }
         
@@ -102,6 +107,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.cc_number_encField = value;
+                this.RaisePropertyChanged("cc_number_enc");
             }
         }
         
@@ -112,6 +118,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.cc_last4Field = value;
+                this.RaisePropertyChanged("cc_last4");
             }
         }
         
@@ -122,6 +129,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.cc_cid_encField = value;
+                this.RaisePropertyChanged("cc_cid_enc");
             }
         }
         
@@ -132,6 +140,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.cc_ownerField = value;
+                this.RaisePropertyChanged("cc_owner");
             }
         }
         
@@ -142,6 +151,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.cc_exp_monthField = value;
+                this.RaisePropertyChanged("cc_exp_month");
             }
         }
         
@@ -152,6 +162,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.cc_exp_yearField = value;
+                this.RaisePropertyChanged("cc_exp_year");
             }
         }
         
@@ -162,6 +173,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.cc_ss_ownerField = value;
+                this.RaisePropertyChanged("cc_ss_owner");
             }
         }
         
@@ -172,6 +184,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.cc_ss_start_monthField = value;
+                this.RaisePropertyChanged("cc_ss_start_month");
             }
         }
         
@@ -182,6 +195,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.cc_ss_start_yearField = value;
+                this.RaisePropertyChanged("cc_ss_start_year");
             }
         }
         
@@ -192,6 +206,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.cc_ss_issueField = value;
+                this.RaisePropertyChanged("cc_ss_issue");
             }
         }
         
@@ -202,6 +217,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.po_numberField = value;
+                this.RaisePropertyChanged("po_number");
             }
         }
         
@@ -212,6 +228,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.additional_dataField = value;
+                this.RaisePropertyChanged("additional_data");
             }
         }
         
@@ -222,6 +239,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.additional_informationField = value;
+                this.RaisePropertyChanged("additional_information");
             }
         }
 
