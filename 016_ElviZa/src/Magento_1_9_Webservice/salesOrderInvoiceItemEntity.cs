@@ -78,6 +78,7 @@ namespace ElviZa.Magento_1_9_Webservice
             set
             {
                 this.increment_idField = value;
+                this.RaisePropertyChanged("increment_id");
             }
         }
 
@@ -91,6 +92,7 @@ namespace ElviZa.Magento_1_9_Webservice
             set
             {
                 this.parent_idField = value;
+                this.RaisePropertyChanged("parent_id");
             }
         }
 
@@ -104,6 +106,7 @@ namespace ElviZa.Magento_1_9_Webservice
             set
             {
                 this.created_atField = value;
+                this.RaisePropertyChanged("created_at");
             }
         }
 
@@ -117,6 +120,7 @@ namespace ElviZa.Magento_1_9_Webservice
             set
             {
                 this.updated_atField = value;
+                this.RaisePropertyChanged("updated_at");
             }
         }
 
@@ -130,6 +134,7 @@ namespace ElviZa.Magento_1_9_Webservice
             set
             {
                 this.is_activeField = value;
+                this.RaisePropertyChanged("is_active");
             }
         }
 
@@ -143,6 +148,7 @@ namespace ElviZa.Magento_1_9_Webservice
             set
             {
                 this.weee_tax_appliedField = value;
+                this.RaisePropertyChanged("weee_tax_applied");
             }
         }
 
@@ -156,6 +162,7 @@ namespace ElviZa.Magento_1_9_Webservice
             set
             {
                 this.qtyField = value;
+                this.RaisePropertyChanged("qty");
             }
         }
 
@@ -169,6 +176,7 @@ namespace ElviZa.Magento_1_9_Webservice
             set
             {
                 this.costField = value;
+                this.RaisePropertyChanged("cost");
             }
         }
 
@@ -182,6 +190,7 @@ namespace ElviZa.Magento_1_9_Webservice
             set
             {
                 this.priceField = value;
+                this.RaisePropertyChanged("price");
             }
         }
 
@@ -195,6 +204,7 @@ namespace ElviZa.Magento_1_9_Webservice
             set
             {
                 this.tax_amountField = value;
+                this.RaisePropertyChanged("tax_amount");
             }
         }
 
@@ -208,6 +218,7 @@ namespace ElviZa.Magento_1_9_Webservice
             set
             {
                 this.row_totalField = value;
+                this.RaisePropertyChanged("row_total");
             }
         }
 
@@ -221,6 +232,7 @@ namespace ElviZa.Magento_1_9_Webservice
             set
             {
                 this.base_priceField = value;
+                this.RaisePropertyChanged("base_price");
             }
         }
 
@@ -234,6 +246,7 @@ namespace ElviZa.Magento_1_9_Webservice
             set
             {
                 this.base_tax_amountField = value;
+                this.RaisePropertyChanged("base_tax_amount");
             }
         }
 
@@ -247,6 +260,7 @@ namespace ElviZa.Magento_1_9_Webservice
             set
             {
                 this.base_row_totalField = value;
+                this.RaisePropertyChanged("base_row_total");
             }
         }
 
@@ -260,6 +274,7 @@ namespace ElviZa.Magento_1_9_Webservice
             set
             {
                 this.base_weee_tax_applied_amountField = value;
+                this.RaisePropertyChanged("base_weee_tax_applied_amount");
             }
         }
 
@@ -273,6 +288,7 @@ namespace ElviZa.Magento_1_9_Webservice
             set
             {
                 this.base_weee_tax_applied_row_amountField = value;
+                this.RaisePropertyChanged("base_weee_tax_applied_row_amount");
             }
         }
 
@@ -286,6 +302,7 @@ namespace ElviZa.Magento_1_9_Webservice
             set
             {
                 this.weee_tax_applied_amountField = value;
+                this.RaisePropertyChanged("weee_tax_applied_amount");
             }
         }
 
@@ -299,6 +316,7 @@ namespace ElviZa.Magento_1_9_Webservice
             set
             {
                 this.weee_tax_applied_row_amountField = value;
+                this.RaisePropertyChanged("weee_tax_applied_row_amount");
             }
         }
 
@@ -312,6 +330,7 @@ namespace ElviZa.Magento_1_9_Webservice
             set
             {
                 this.weee_tax_dispositionField = value;
+                this.RaisePropertyChanged("weee_tax_disposition");
             }
         }
 
@@ -325,6 +344,7 @@ namespace ElviZa.Magento_1_9_Webservice
             set
             {
                 this.weee_tax_row_dispositionField = value;
+                this.RaisePropertyChanged("weee_tax_row_disposition");
             }
         }
 
@@ -338,6 +358,7 @@ namespace ElviZa.Magento_1_9_Webservice
             set
             {
                 this.base_weee_tax_dispositionField = value;
+                this.RaisePropertyChanged("base_weee_tax_disposition");
             }
         }
 
@@ -351,6 +372,7 @@ namespace ElviZa.Magento_1_9_Webservice
             set
             {
                 this.base_weee_tax_row_dispositionField = value;
+                this.RaisePropertyChanged("base_weee_tax_row_disposition");
             }
         }
 
@@ -364,6 +386,7 @@ namespace ElviZa.Magento_1_9_Webservice
             set
             {
                 this.skuField = value;
+                this.RaisePropertyChanged("sku");
             }
         }
 
@@ -377,6 +400,7 @@ namespace ElviZa.Magento_1_9_Webservice
             set
             {
                 this.nameField = value;
+                this.RaisePropertyChanged("name");
             }
         }
 
@@ -390,6 +414,7 @@ namespace ElviZa.Magento_1_9_Webservice
             set
             {
                 this.order_item_idField = value;
+                this.RaisePropertyChanged("order_item_id");
             }
         }
 
@@ -403,6 +428,7 @@ namespace ElviZa.Magento_1_9_Webservice
             set
             {
                 this.product_idField = value;
+                this.RaisePropertyChanged("product_id");
             }
         }
 
@@ -416,6 +442,7 @@ namespace ElviZa.Magento_1_9_Webservice
             set
             {
                 this.item_idField = value;
+                this.RaisePropertyChanged("item_id");
             }
         }
         public event PropertyChangedEventHandler PropertyChanged;
