@@ -80,7 +80,7 @@ namespace ElviZa.Modules.AutoExport {
 
         /// <summary>
         /// The request's SettingName names a setting Key. If no setting matches, First()
-        /// throws, and the empty catch drops the request without a status entry.
+        /// throws, and the catch reports the exception as a status entry.
         /// </summary>
         private void Instance_AutoExportRequestReceived(object sender, AutoExportRequestReceivedEventArgs e) {
             try {
@@ -94,7 +94,8 @@ namespace ElviZa.Modules.AutoExport {
                     var x_ThreadedExecution = new ThreadedExecution<AutoExportEngine, AutoExportSetting>(this, x_ExportSetting, x_Sph);
                     var x_Task = x_ThreadedExecution.StartAsync();
                 }
-            } catch (Exception) {
+            } catch (Exception ex) {
+                new StatusPublisherHelper(this._StatusPublisher, 99).AddStatus(ex, string.Empty);
             }
         }
 
