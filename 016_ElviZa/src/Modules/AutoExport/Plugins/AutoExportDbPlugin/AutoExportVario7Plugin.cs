@@ -143,12 +143,14 @@ namespace ElviZa.Modules.AutoExport.Plugins.AutoExportDbPlugin
                 builder.AddString("Name1");
                 builder.SetFrom("Adressen");
                 builder.SetExtraWhere("WHERE Haupt_Filiale=\'J\'");
-                DbCommand cmd = builder.CreateCommand();
-                IEnumerator<IEntity2> it = PersistenceManager.Instance.BlockingGetIterator(null, builder.CreateDynamicListQuery(), cmd);
-                if (it.MoveNext())
+                using (DbCommand cmd = builder.CreateCommand())
+                using (IEnumerator<IEntity2> it = PersistenceManager.Instance.BlockingGetIterator(null, builder.CreateDynamicListQuery(), cmd))
                 {
-                    DynamicListResultRow ret = (DynamicListResultRow)it.Current;
-                    this._Fil = new VarioFilialInfo((int)ret[0], ret.GetString(0), ret.GetString(1));
+                    if (it.MoveNext())
+                    {
+                        DynamicListResultRow ret = (DynamicListResultRow)it.Current;
+                        this._Fil = new VarioFilialInfo((int)ret[0], ret.GetString(1), ret.GetString(2));
+                    }
                 }
             }
 
