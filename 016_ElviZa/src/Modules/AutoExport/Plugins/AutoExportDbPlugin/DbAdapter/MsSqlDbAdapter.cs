@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data.Common;
+using System.Data.SqlClient;
 using Utils.DB;
 
 namespace ElviZa.Modules.AutoExport.Plugins.AutoExportDbPlugin.DbAdapter
@@ -46,7 +47,20 @@ namespace ElviZa.Modules.AutoExport.Plugins.AutoExportDbPlugin.DbAdapter
         #region Create / Get Database Connection
         public override DbConnection CreateConnection(bool x_Open)
         {
-            DbConnection con = null;
+            SqlConnectionStringBuilder builder = new SqlConnectionStringBuilder();
+            builder.DataSource = String.IsNullOrEmpty(this.InstanceName) ? (this.Host ?? String.Empty) : this.Host + "\\" + this.InstanceName;
+            builder.InitialCatalog = this.Database ?? String.Empty;
+            if (String.IsNullOrEmpty(this.User))
+            {
+                builder.IntegratedSecurity = true;
+            }
+            else
+            {
+                builder.UserID = this.User;
+                builder.Password = this.Password ?? String.Empty;
+            }
+
+            DbConnection con = new SqlConnection(builder.ConnectionString);
 
             if (x_Open)
             {
