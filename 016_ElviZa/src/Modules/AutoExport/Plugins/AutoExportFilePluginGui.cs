@@ -87,6 +87,7 @@ namespace ElviZa.Modules.AutoExport.Plugins
             // ShowDialog blocks until the picker closes, so the FormClosing handler has already
             // run by the time this returns.
             f.ShowDialog();
+            f.Dispose();
         }
 
         private void cboExportFormat_SelectionChanged(object sender, EventArgs e)
