@@ -88,6 +88,8 @@ namespace ElviZa.Tests.Modules
 			{
 				var other = Path.Combine(dir, "notes.txt");
 				var file = Path.Combine(dir, "orders.csv");
+				setting.ImportFormat = Path.Combine(dir, "format.xml");
+				File.WriteAllText(setting.ImportFormat, "<Format />");
 				File.WriteAllText(other, "not for this setting");
 				File.WriteAllText(file, "OrderNr;Name\n1;Test\n");
 				object engine = Instance();
@@ -97,6 +99,26 @@ namespace ElviZa.Tests.Modules
 
 				Assert.False(File.Exists(file));
 				Assert.True(File.Exists(other));
+			}
+			finally
+			{
+				Directory.Delete(dir, true);
+			}
+		}
+
+		[Fact]
+		public void AFileWhoseImportFailsStaysInTheFolder()
+		{
+			// The import throws (the setting names no import format), so the after-processing action must not delete the file.
+			var dir = Path.Combine(Path.GetTempPath(), "autoimport_" + Guid.NewGuid().ToString("N"));
+			var setting = NewSetting(dir, AutoImportSetting.AutoImportMode.FileWatcher);
+			try
+			{
+				var file = Path.Combine(dir, "orders.csv");
+				File.WriteAllText(file, "OrderNr;Name\n1;Test\n");
+				Engine().GetMethod("DoImportFiles", Private).Invoke(Instance(), new object[] { new List<string> { file }, setting, new StatusPublisher().CreateStatusPublisherHelper() });
+
+				Assert.True(File.Exists(file));
 			}
 			finally
 			{

@@ -23,6 +23,7 @@ namespace ElviZa.Modules.AutoImport
         private StatusPublisher _StatusPublisher;
         private List<AutoImportFileSystemWatcher> _FileSystemWatchers;
         private bool _bAbort;
+        private readonly object _ImportLock = new object();
         private static AutoImportEngine _Instance;
         private bool _IsAutoImportAllowed;
         private DateTime _LastLoginCheck;
@@ -165,13 +166,16 @@ namespace ElviZa.Modules.AutoImport
             {
                 if (!this.IsAutoImportAllowed(x_Sph)) return;
 
-                var filesToImport = this.GetFilesToImport(x_Setting, x_Sph);
+                lock (_ImportLock)
+                {
+                    var filesToImport = this.GetFilesToImport(x_Setting, x_Sph);
 
-                this.DoImportFiles(filesToImport, x_Setting, x_Sph);
+                    this.DoImportFiles(filesToImport, x_Setting, x_Sph);
+                }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                //do nothing..
+                Log("DoExecute() " + ex.Message, x_Setting, true);
             }            
         }
 
@@ -255,8 +259,10 @@ namespace ElviZa.Modules.AutoImport
         {
             foreach (string f in x_Files)
             {
+                if (_bAbort) break;
                 this.DoImportFileInternal(f, x_Setting, x_Sph);
             }
+            _bAbort = false;
         }
 
         private void DoAfterProcessingAction(string x_File, AutoImportSetting x_Setting, StatusPublisherHelper x_Sph)
@@ -313,6 +319,7 @@ namespace ElviZa.Modules.AutoImport
                     catch (Exception ex)
                     {
                         Log(ex.Message, x_Setting, true);
+                        return;
                     }
                 }
                 else
