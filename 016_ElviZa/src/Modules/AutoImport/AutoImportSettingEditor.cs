@@ -25,6 +25,10 @@ namespace ElviZa.Modules.AutoImport {
         /// LoadSettings sets it.
         /// </summary>
         private bool _DontUpdateVisibility = false;
+        /// <summary>
+        /// The ToolTip shown by the last connection test; it is disposed when the next test starts.
+        /// </summary>
+        private ToolTip _TestToolTip = null;
 
         #endregion Fields
 
@@ -593,7 +597,9 @@ namespace ElviZa.Modules.AutoImport {
         /// connection and its details are dropped. A new balloon ToolTip is created on every click.
         /// </summary>
         private void lblFtpTestConnection_LinkClicked(object sender, Infragistics.Win.FormattedLinkLabel.LinkClickedEventArgs e) {
+            _TestToolTip?.Dispose();
             ToolTip t = new ToolTip();
+            _TestToolTip = t;
 
             string szClient = "";
             try {
