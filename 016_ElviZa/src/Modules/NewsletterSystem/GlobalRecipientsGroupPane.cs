@@ -31,7 +31,7 @@ namespace ElviZa.Modules.NewsletterSystem
             // Writing the grid back right after a click on the Active column makes the checkbox
             // state reach the data source at once, so GetSelectedGroups sees it without the user
             // leaving the cell.
-            if (e.Cell != null && e.Cell.Column != null && e.Cell.Column.Key == UnboundCols.Active)
+            if (e.Cell != null && e.Cell.Column != null && e.Cell.Column.Key == "ArrangedReceiverGroupIsActive")
                 ug.UpdateData();
         }
 
@@ -99,11 +99,11 @@ namespace ElviZa.Modules.NewsletterSystem
 
                 if (!_Project.IsNew)
                 {
-                    // AcceptChanges runs before the project save, so the group's own pending
-                    // changes are marked as accepted at that point.
-                    x_Group.AcceptChanges();
+                    // AcceptChanges runs after the project save, so the group's own pending
+                    // changes are marked as accepted once they are written.
                     x_Group.GetMetaData().Container = x_Group;
                     _Project.Save();
+                    x_Group.AcceptChanges();
                 }
             }
         }
