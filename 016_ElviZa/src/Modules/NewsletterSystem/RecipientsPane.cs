@@ -122,6 +122,8 @@ namespace ElviZa.Modules.NewsletterSystem
             switch (x_SelectedGroup)
             {
                 case "Alle Empfänger":
+                    using (var adapter = new ElviZa.DAL.DatabaseSpecific.DataAccessAdapter())
+                        adapter.FetchEntityCollection(cl, null);
                     var res = cl as IEnumerable;
                     var ret = new List<int>();
                     foreach (NewsletterRecipientEntity entity in res)
