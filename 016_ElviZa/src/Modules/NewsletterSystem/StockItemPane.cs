@@ -34,9 +34,8 @@ namespace ElviZa.Modules.NewsletterSystem
 
         private void lnkShowArticles_LinkClicked(object sender, Infragistics.Win.FormattedLinkLabel.LinkClickedEventArgs e)
         {
-            // The panel only opens while the link still shows the translated "show articles" text;
-            // any other text hides it.
-            if (lnkShowArticles.Text == Translator.GetText("C_ShowArticles"))
+            // Each click toggles the panel: a hidden panel opens, a visible one hides.
+            if (!pnlProjectArticle.Visible)
                 pnlProjectArticle.Visible = true;
             else
                 pnlProjectArticle.Visible = false;
@@ -145,22 +144,28 @@ namespace ElviZa.Modules.NewsletterSystem
             ugBand1.Columns["ArticleManufacturerID"].Header.Caption = Translator.GetText("C_ArticleManufacturerID");
 
             //Startup DropDown Group
-            ValueList ddManufacturer = ugArticle.DisplayLayout.ValueLists.Add(@"ManufacturerList");
-
-            TypedListDAO dao = new TypedListDAO();
-            DataTable tmpDataTable;
-            tmpDataTable = dao.GetManufacturerList();
-            ValueListItem tmpValueListItem;
-
-            // Each manufacturer row becomes one dropdown item showing the company and holding the
-            // id as a string.
-            foreach (DataRow tmpRow in tmpDataTable.Rows)
+            ValueList ddManufacturer;
+            if (ugArticle.DisplayLayout.ValueLists.Exists(@"ManufacturerList"))
+                ddManufacturer = ugArticle.DisplayLayout.ValueLists[@"ManufacturerList"];
+            else
             {
-                tmpValueListItem = new ValueListItem();
-                tmpValueListItem.ValueListItemText = tmpRow["Company"].ToString();
-                tmpValueListItem.DataValue = tmpRow["ID"].ToString();
+                ddManufacturer = ugArticle.DisplayLayout.ValueLists.Add(@"ManufacturerList");
 
-                ddManufacturer.ValueListItems.Add(tmpValueListItem);
+                TypedListDAO dao = new TypedListDAO();
+                DataTable tmpDataTable;
+                tmpDataTable = dao.GetManufacturerList();
+                ValueListItem tmpValueListItem;
+
+                // Each manufacturer row becomes one dropdown item showing the company and holding the
+                // id as a string.
+                foreach (DataRow tmpRow in tmpDataTable.Rows)
+                {
+                    tmpValueListItem = new ValueListItem();
+                    tmpValueListItem.ValueListItemText = tmpRow["Company"].ToString();
+                    tmpValueListItem.DataValue = tmpRow["ID"].ToString();
+
+                    ddManufacturer.ValueListItems.Add(tmpValueListItem);
+                }
             }
 
             ugBand1.Columns["ArticleManufacturerID"].ValueList = ddManufacturer;
