@@ -41,16 +41,20 @@ namespace ElviZa.SDKHelpers
         }
 
         /// <summary>
-        /// The response field is not written by GetObjectData nor read back here, so Response is
-        /// null after deserialization.
+        /// The response field is written by GetObjectData and read back here when it is present.
         /// </summary>
         protected UploadSiteHostedPictureException(SerializationInfo info, StreamingContext context)
             : base(info, context)
-        { }
+        {
+            foreach (SerializationEntry entry in info)
+                if (entry.Name == "Response")
+                    _sResponse = entry.Value as string;
+        }
 
         public override void GetObjectData(SerializationInfo info, StreamingContext context)
         {
             base.GetObjectData(info, context);
+            info.AddValue("Response", _sResponse);
         }
 
         /// <summary>
