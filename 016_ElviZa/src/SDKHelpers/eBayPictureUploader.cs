@@ -38,8 +38,8 @@ namespace ElviZa.SDKHelpers
         }
 
         /// <summary>
-        /// Counts retries across recursive calls and is never reset on this instance, so the budget
-        /// is shared by every later upload made with the same uploader.
+        /// Counts retries across recursive calls and is reset after a successful response, so each
+        /// later upload made with the same uploader starts with a full budget.
         /// </summary>
         private int _RetryInRowTotalCount = 0;
 
@@ -149,22 +149,24 @@ namespace ElviZa.SDKHelpers
                 RaiseBeforeExecuteCall(this);
 
                 wrWebResponse = request.GetResponse();
+                _RetryInRowTotalCount = 0;
             }
             catch (WebException e)
             {
                 // Retry?
                 if (_RetryInRowTotalCount < _MaxRetriesInRowTotal && (e.Status == WebExceptionStatus.ProtocolError || e.Status == WebExceptionStatus.ProxyNameResolutionFailure || e.Status == WebExceptionStatus.ConnectFailure || e.Status == WebExceptionStatus.KeepAliveFailure || e.Status == WebExceptionStatus.Timeout))
                 {
+                    if (e.Response != null)
+                        e.Response.Close();
                     ++_RetryInRowTotalCount;
                     return UploadPicturesInternal(imagefile, imagedata, x_AdditionalLogText);
                 }
                 // Cannot retry
+                // A fast name-resolution failure clears the custom DNS setting.
+                if (e.Status == WebExceptionStatus.NameResolutionFailure)
+                    CheckEbayDNSErrorOnEPSUpload(dtRequestStart);
                 if (e.Status == WebExceptionStatus.ProtocolError)
                 {
-                    // Runs before the status code is read, so a fast failure can clear the custom
-                    // DNS setting even on an HTTP error response.
-                    CheckEbayDNSErrorOnEPSUpload(dtRequestStart);
-
                     //Use ProtocolError to get http status code.If this fails, it means that this
                     //is a true protocol error and not only the http error code and rethrow.
                     HttpWebResponse httpWebResponse = (HttpWebResponse)e.Response;
@@ -176,6 +178,7 @@ namespace ElviZa.SDKHelpers
                             // rethrown.
                             if (_RetryInRowTotalCount >= _MaxRetriesInRowTotal + _MaxRetries)
                                 throw;
+                            httpWebResponse.Close();
                             ++_RetryInRowTotalCount;
                             return UploadPicturesInternal(imagefile, imagedata, x_AdditionalLogText);
                         default : throw;
