@@ -57,10 +57,17 @@ namespace System.Windows.Forms
             UltraMessageBox._UltraFormManager = new Infragistics.Win.UltraWinForm.UltraFormManager();
             // The instance registers itself as its own creation filter; both filter methods leave
             // element creation unchanged.
-            UltraMessageBox._UltraFormManager.UIElement.ElementCreationFilter = UltraMessageBox;
-            dr = ((UltraMessageBoxManager)UltraMessageBox).Show(messageBoxInfo);
-            // A new form manager is made for each box and disposed after the modal dialog closes.
-            UltraMessageBox._UltraFormManager.Dispose();
+            try
+            {
+                UltraMessageBox._UltraFormManager.UIElement.ElementCreationFilter = UltraMessageBox;
+                dr = ((UltraMessageBoxManager)UltraMessageBox).Show(messageBoxInfo);
+            }
+            finally
+            {
+                // A new form manager is made for each box; it and the box manager are disposed after the modal dialog closes.
+                UltraMessageBox._UltraFormManager.Dispose();
+                UltraMessageBox.Dispose();
+            }
 
             return dr;
         }
