@@ -59,7 +59,7 @@ namespace ElviZa.Virtuemart_Orders {
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         AddShippingRateResponse AddShippingRate(AddShippingRateRequest request);
         
-        [System.ServiceModel.OperationContractAttribute(Action="http://www.virtuemart.net/VM_Order/AddShippingRate", ReplyAction="*")]
+        [System.ServiceModel.OperationContractAttribute(Action="http://www.virtuemart.net/VM_Order/AddShippingMethod", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         AddShippingMethodResponse AddShippingMethod(AddShippingMethodRequest request);
         
