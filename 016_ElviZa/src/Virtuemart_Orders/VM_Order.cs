@@ -13,7 +13,7 @@ namespace ElviZa.Virtuemart_Orders {
     public interface VM_Order {
 
         // CODEGEN: Generating message contract since the wrapper name (getAllOrdersRequest) of message getAllOrdersRequest does not match the default value (getAllOrders)
-        [System.ServiceModel.OperationContractAttribute ( Action = "urn:XmlVirtuemart#getOrders", ReplyAction = "*" )]
+        [System.ServiceModel.OperationContractAttribute ( Action = "urn:XmlVirtuemart#getAllOrders", ReplyAction = "*" )]
         [System.ServiceModel.XmlSerializerFormatAttribute ( SupportFaults = true )]
         getAllOrdersResponse getAllOrders ( getAllOrdersRequest request );
 
