@@ -58,6 +58,7 @@ namespace ElviZa.Virtuemart_Products {
             }
             set {
                 this.product_idField = value;
+                this.RaisePropertyChanged("product_id");
             }
         }
         
@@ -68,6 +69,7 @@ namespace ElviZa.Virtuemart_Products {
             }
             set {
                 this.virtuemart_vendor_idField = value;
+                this.RaisePropertyChanged("virtuemart_vendor_id");
             }
         }
 
@@ -78,6 +80,7 @@ namespace ElviZa.Virtuemart_Products {
             }
             set {
                 this.product_parent_idField = value;
+                this.RaisePropertyChanged("product_parent_id");
             }
         }
 
@@ -88,6 +91,7 @@ namespace ElviZa.Virtuemart_Products {
             }
             set {
                 this.product_skuField = value;
+                this.RaisePropertyChanged("product_sku");
             }
         }
 
@@ -98,6 +102,7 @@ namespace ElviZa.Virtuemart_Products {
             }
             set {
                 this.product_nameField = value;
+                this.RaisePropertyChanged("product_name");
             }
         }
 
@@ -108,6 +113,7 @@ namespace ElviZa.Virtuemart_Products {
             }
             set {
                 this.slugField = value;
+                this.RaisePropertyChanged("slug");
             }
         }
 
@@ -118,6 +124,7 @@ namespace ElviZa.Virtuemart_Products {
             }
             set {
                 this.product_s_descField = value;
+                this.RaisePropertyChanged("product_s_desc");
             }
         }
 
@@ -128,6 +135,7 @@ namespace ElviZa.Virtuemart_Products {
             }
             set {
                 this.product_descField = value;
+                this.RaisePropertyChanged("product_desc");
             }
         }
 
@@ -138,6 +146,7 @@ namespace ElviZa.Virtuemart_Products {
             }
             set {
                 this.product_weightField = value;
+                this.RaisePropertyChanged("product_weight");
             }
         }
 
@@ -148,6 +157,7 @@ namespace ElviZa.Virtuemart_Products {
             }
             set {
                 this.product_weight_uomField = value;
+                this.RaisePropertyChanged("product_weight_uom");
             }
         }
 
@@ -158,6 +168,7 @@ namespace ElviZa.Virtuemart_Products {
             }
             set {
                 this.product_lengthField = value;
+                this.RaisePropertyChanged("product_length");
             }
         }
 
@@ -168,6 +179,7 @@ namespace ElviZa.Virtuemart_Products {
             }
             set {
                 this.product_widthField = value;
+                this.RaisePropertyChanged("product_width");
             }
         }
 
@@ -178,6 +190,7 @@ namespace ElviZa.Virtuemart_Products {
             }
             set {
                 this.product_heightField = value;
+                this.RaisePropertyChanged("product_height");
             }
         }
 
@@ -188,6 +201,7 @@ namespace ElviZa.Virtuemart_Products {
             }
             set {
                 this.product_lwh_uomField = value;
+                this.RaisePropertyChanged("product_lwh_uom");
             }
         }
 
@@ -198,6 +212,7 @@ namespace ElviZa.Virtuemart_Products {
             }
             set {
                 this.product_urlField = value;
+                this.RaisePropertyChanged("product_url");
             }
         }
 
@@ -208,6 +223,7 @@ namespace ElviZa.Virtuemart_Products {
             }
             set {
                 this.product_in_stockField = value;
+                this.RaisePropertyChanged("product_in_stock");
             }
         }
 
@@ -218,6 +234,7 @@ namespace ElviZa.Virtuemart_Products {
             }
             set {
                 this.low_stock_notificationField = value;
+                this.RaisePropertyChanged("low_stock_notification");
             }
         }
 
@@ -228,6 +245,7 @@ namespace ElviZa.Virtuemart_Products {
             }
             set {
                 this.product_available_dateField = value;
+                this.RaisePropertyChanged("product_available_date");
             }
         }
 
@@ -238,6 +256,7 @@ namespace ElviZa.Virtuemart_Products {
             }
             set {
                 this.product_availabilityField = value;
+                this.RaisePropertyChanged("product_availability");
             }
         }
 
@@ -248,6 +267,7 @@ namespace ElviZa.Virtuemart_Products {
             }
             set {
                 this.product_specialField = value;
+                this.RaisePropertyChanged("product_special");
             }
         }
 
@@ -258,6 +278,7 @@ namespace ElviZa.Virtuemart_Products {
             }
             set {
                 this.ship_code_idField = value;
+                this.RaisePropertyChanged("ship_code_id");
             }
         }
 
@@ -268,6 +289,7 @@ namespace ElviZa.Virtuemart_Products {
             }
             set {
                 this.product_salesField = value;
+                this.RaisePropertyChanged("product_sales");
             }
         }
 
@@ -278,6 +300,7 @@ namespace ElviZa.Virtuemart_Products {
             }
             set {
                 this.product_unitField = value;
+                this.RaisePropertyChanged("product_unit");
             }
         }
 
@@ -288,6 +311,7 @@ namespace ElviZa.Virtuemart_Products {
             }
             set {
                 this.product_packagingField = value;
+                this.RaisePropertyChanged("product_packaging");
             }
         }
 
@@ -298,6 +322,7 @@ namespace ElviZa.Virtuemart_Products {
             }
             set {
                 this.product_orderedField = value;
+                this.RaisePropertyChanged("product_ordered");
             }
         }
 
@@ -308,6 +333,7 @@ namespace ElviZa.Virtuemart_Products {
             }
             set {
                 this.hitsField = value;
+                this.RaisePropertyChanged("hits");
             }
         }
 
@@ -318,6 +344,7 @@ namespace ElviZa.Virtuemart_Products {
             }
             set {
                 this.intnotesField = value;
+                this.RaisePropertyChanged("intnotes");
             }
         }
 
@@ -328,6 +355,7 @@ namespace ElviZa.Virtuemart_Products {
             }
             set {
                 this.metadescField = value;
+                this.RaisePropertyChanged("metadesc");
             }
         }
 
@@ -338,6 +366,7 @@ namespace ElviZa.Virtuemart_Products {
             }
             set {
                 this.metakeyField = value;
+                this.RaisePropertyChanged("metakey");
             }
         }
 
@@ -348,6 +377,7 @@ namespace ElviZa.Virtuemart_Products {
             }
             set {
                 this.metarobotField = value;
+                this.RaisePropertyChanged("metarobot");
             }
         }
 
@@ -358,6 +388,7 @@ namespace ElviZa.Virtuemart_Products {
             }
             set {
                 this.metaauthorField = value;
+                this.RaisePropertyChanged("metaauthor");
             }
         }
 
@@ -368,6 +399,7 @@ namespace ElviZa.Virtuemart_Products {
             }
             set {
                 this.layoutField = value;
+                this.RaisePropertyChanged("layout");
             }
         }
 
@@ -378,6 +410,7 @@ namespace ElviZa.Virtuemart_Products {
             }
             set {
                 this.publishedField = value;
+                this.RaisePropertyChanged("published");
             }
         }
 
@@ -388,6 +421,7 @@ namespace ElviZa.Virtuemart_Products {
             }
             set {
                 this.product_categoriesField = value;
+                this.RaisePropertyChanged("product_categories");
             }
         }
 
@@ -398,6 +432,7 @@ namespace ElviZa.Virtuemart_Products {
             }
             set {
                 this.manufacturer_idField = value;
+                this.RaisePropertyChanged("manufacturer_id");
             }
         }
 
@@ -408,6 +443,7 @@ namespace ElviZa.Virtuemart_Products {
             }
             set {
                 this.product_paramsField = value;
+                this.RaisePropertyChanged("product_params");
             }
         }
 
@@ -418,6 +454,7 @@ namespace ElviZa.Virtuemart_Products {
             }
             set {
                 this.img_uriField = value;
+                this.RaisePropertyChanged("img_uri");
             }
         }
 
@@ -428,6 +465,7 @@ namespace ElviZa.Virtuemart_Products {
             }
             set {
                 this.img_thumb_uriField = value;
+                this.RaisePropertyChanged("img_thumb_uri");
             }
         }
 
@@ -438,6 +476,7 @@ namespace ElviZa.Virtuemart_Products {
             }
             set {
                 this.sharedField = value;
+                this.RaisePropertyChanged("shared");
             }
         }
 
@@ -448,6 +487,7 @@ namespace ElviZa.Virtuemart_Products {
             }
             set {
                 this.orderingField = value;
+                this.RaisePropertyChanged("ordering");
             }
         }
 
@@ -458,6 +498,7 @@ namespace ElviZa.Virtuemart_Products {
             }
             set {
                 this.customtitleField = value;
+                this.RaisePropertyChanged("customtitle");
             }
         }
 
@@ -468,6 +509,7 @@ namespace ElviZa.Virtuemart_Products {
             }
             set {
                 this.shopper_group_idsField = value;
+                this.RaisePropertyChanged("shopper_group_ids");
             }
         }
 
@@ -479,6 +521,7 @@ namespace ElviZa.Virtuemart_Products {
             }
             set {
                 this.pricesField = value;
+                this.RaisePropertyChanged("prices");
             }
         }
 
@@ -489,6 +532,7 @@ namespace ElviZa.Virtuemart_Products {
             }
             set {
                 this.product_gtinField = value;
+                this.RaisePropertyChanged("product_gtin");
             }
         }
 
@@ -499,6 +543,7 @@ namespace ElviZa.Virtuemart_Products {
             }
             set {
                 this.product_mpnField = value;
+                this.RaisePropertyChanged("product_mpn");
             }
         }
 
