@@ -28,6 +28,7 @@ namespace ElviZa.Virtuemart_Products {
             }
             set {
                 this.product_idField = value;
+                this.RaisePropertyChanged("product_id");
             }
         }
         
@@ -39,12 +40,17 @@ namespace ElviZa.Virtuemart_Products {
             }
             set {
                 this.product_in_stockField = value;
+                this.RaisePropertyChanged("product_in_stock");
             }
         }
         
         public event PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
 }
