@@ -159,7 +159,7 @@ namespace ElviZa.Virtuemart_Products {
         GetCustomsFieldsResponse GetCustomsFields(GetCustomsFieldsRequest request);
         
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        [System.ServiceModel.OperationContractAttribute(Action="http://www.virtuemart.net/VM_Product/GetCustomsFields", ReplyAction="*")]
+        [System.ServiceModel.OperationContractAttribute(Action="http://www.virtuemart.net/VM_Product/DeleteMediaProduct", ReplyAction="*")]
         DeleteMediaProductResponse DeleteMediaProduct(DeleteMediaProductRequest request);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://www.virtuemart.net/VM_Product/AddCustomField", ReplyAction="*")]
