@@ -46,21 +46,21 @@ namespace ElviZa.Web
             // the two can disagree.
             if (Message.Contains("<!--HTML-->"))
             {
-                Message = Message.Replace("<!--HTML-->", "");
-                Message = Message.Replace("\r", "");
+                string sHtml = Message.Replace("<!--HTML-->", "");
+                sHtml = sHtml.Replace("\r", "");
                 // Carriage returns are removed first so CRLF becomes one break, not two.
-                Message = Message.Replace("\n", "<br />");
+                sHtml = sHtml.Replace("\n", "<br />");
                 // Plain rules become a drawn double line.
-                Message = Message.Replace("<hr />", "<div style=\"height:0px; width:100%; border-top:1px solid #000; border-bottom:1px solid #000; margin-top:10px; margin-bottom:10px;\"></div>");
+                sHtml = sHtml.Replace("<hr />", "<div style=\"height:0px; width:100%; border-top:1px solid #000; border-bottom:1px solid #000; margin-top:10px; margin-bottom:10px;\"></div>");
 
                 if (x_AddEvretroStyle == true)
                 {
-                    return @"<div class=""Evretro"" style=""background-color:#fff;"">" + Message + "</div>";
+                    return @"<div class=""Evretro"" style=""background-color:#fff;"">" + sHtml + "</div>";
                 }
                 else
                 {
                     // Without the styled wrapper the text is wrapped in a bare html element.
-                    return "<html>" + Message + "</html>";
+                    return "<html>" + sHtml + "</html>";
                 }
             }
             else
