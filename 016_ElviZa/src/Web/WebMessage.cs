@@ -122,8 +122,8 @@ namespace ElviZa.Web {
     }
 
     /// <summary>
-    /// Any exception from serialization or encryption gives an empty string, so callers cannot tell
-    /// a failed encryption from a message with no container.
+    /// Any exception from serialization or encryption is logged and rethrown; an empty string means
+    /// only that the message has no container.
     /// </summary>
     [MethodImpl(MethodImplOptions.NoInlining)]
     internal string GetEncryptedXml(string x_EncryptionKey) {
@@ -133,8 +133,9 @@ namespace ElviZa.Web {
         var sXml = GetXml();
         return Http.EncryptString(sXml, x_EncryptionKey);
       }
-      catch (Exception) {
-        return string.Empty;
+      catch (Exception exc) {
+        log.Error("while: GetEncryptedXml\n" + exc);
+        throw;
       }
     }
 
