@@ -42,22 +42,17 @@ namespace ElviZa.Web
                     if (_LastClean.AddMinutes(15) > DateTime.Now)
                     {
                         int nErrorCount = 0;
-                        int nIdx = 0;
+                        // Every entry is counted, and the divisor below uses all of them.
                         foreach(bool b in _lstCalls)
                         {
-                            // Counting skips the last two entries, while the divisor below leaves
-                            // out only one.
-                            if (++nIdx < _lstCalls.Count-1)
-                            {
-                                if (b == false)
-                                    nErrorCount++;
-                            }
+                            if (b == false)
+                                nErrorCount++;
                         }
 
-                        // Example: 6 calls with 3 counted failures gives 3 / 5 = 0.6, which counts
-                        // as defect. With one call the divisor is 0 and the result is NaN or
-                        // infinity, not an exception.
-                        if (nErrorCount * 1.0f / (_lstCalls.Count-1) > 0.4f) // 40% and more error rate
+                        // Example: 6 calls with 3 counted failures gives 3 / 6 = 0.5, which counts
+                        // as defect. With no calls the divisor is 0 and the result is NaN,
+                        // not an exception.
+                        if (nErrorCount * 1.0f / _lstCalls.Count > 0.4f) // 40% and more error rate
                         {
                             return true;
                         }
