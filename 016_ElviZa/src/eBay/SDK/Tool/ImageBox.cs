@@ -223,6 +223,7 @@ namespace eBay.SDK.Tool
       public virtual void SetImage(byte[] bytes)
       {
          this.bytes = bytes;
+         this.image = null;
 
          sourceType = ImageSourceType.File;
       }
@@ -242,6 +243,7 @@ namespace eBay.SDK.Tool
          fs.Read(bytes, 0, bytes.Length);
          fs.Close();
          this.bytes = bytes;
+         this.image = null;
       }
 
       public virtual void SetImage(Image image)
@@ -257,6 +259,10 @@ namespace eBay.SDK.Tool
       {
          // Goes through ImageSource so the cached image is rebuilt from bytes after a Reset or
          // Hide.
+         if (bytes != null && this.image == ResourceUtility.EbayListingStudioIcon)
+         {
+            this.image = null;
+         }
          this.image = ImageSource;
          
          pictureBox.Image = this.ScaleImage(this.image);
