@@ -84,6 +84,7 @@ namespace eBay.SDK.Tool
       {
          MemoryStream ms = new MemoryStream();
          image.Save(ms, format);
+         ms.Position = 0;
          return ms;
       }
 
@@ -93,10 +94,9 @@ namespace eBay.SDK.Tool
          MemoryStream stream = new MemoryStream(buffer, 0, buffer.Length, true, true);
          try
          {
-            // The stream is left open only on failure; GDI+ may need the source stream kept alive
+            // The stream is left open; GDI+ may need the source stream kept alive
             // for the image's lifetime.
             Image image = Image.FromStream(stream);
-            stream.Close();         
             return image;
          }
          catch
@@ -108,8 +108,22 @@ namespace eBay.SDK.Tool
       public static Image FileToImage(string file)
       {
          FileStream fs = new FileStream(file, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
-         Image img = Image.FromStream(fs);
-         fs.Close();
+         byte[] data;
+         try
+         {
+            data = new byte[fs.Length];
+            int read = 0;
+            int n;
+            while (read < data.Length && (n = fs.Read(data, read, data.Length - read)) > 0)
+            {
+               read += n;
+            }
+         }
+         finally
+         {
+            fs.Close();
+         }
+         Image img = Image.FromStream(new MemoryStream(data));
          return img;
       }
 
@@ -126,11 +140,12 @@ namespace eBay.SDK.Tool
       public static string BytesToFile(byte[] bytes, string file)
       {
          file += "\\" + NewFileName();
-         // The timestamp has one-second resolution, so two writes in the same second collide; an
-         // existing file is moved to a bare name in the current directory first.
-         if (File.Exists(file))
+         // The timestamp has one-second resolution, so two writes in the same second collide; a
+         // number is then appended to the new name.
+         string baseFile = file;
+         for (int i = 1; File.Exists(file); i++)
          {
-            File.Move(file, NewFileName());
+            file = baseFile + i;
          }
 
          // CreateNew throws if the file still exists.
@@ -146,7 +161,10 @@ namespace eBay.SDK.Tool
       {
          DebugUtil.Assert(file != null, "Bad argument");
 
-         return ImageToBytes(FileToImage(file), format);
+         using (Image image = FileToImage(file))
+         {
+            return ImageToBytes(image, format);
+         }
       }
 
       public static Image ScaleImage(Image image, int percent)
@@ -186,9 +204,9 @@ namespace eBay.SDK.Tool
       public static string NewFileName(string ext)
       {
          DateTime time = DateTime.Now;
-         // Uses a 12-hour "hh" with no AM/PM, so the same name repeats twelve hours apart; an
+         // Uses a 24-hour "HH"; an
          // empty extension leaves a trailing dot.
-         return time.ToString("yyyy-MM-dd[hh-mm-ss]") + "." + ext;
+         return time.ToString("yyyy-MM-dd[HH-mm-ss]") + "." + ext;
       }
    }
 }
