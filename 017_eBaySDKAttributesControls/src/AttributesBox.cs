@@ -122,6 +122,7 @@ namespace eBay.SDK.Attributes.Controls
 					{
 						if( value == false )
 						{
+							UpdateDataFromGUI();
 							string sum = DigestAttributeSetCollection(mAttrSets);
 							mBeginSum = sum;
 						}
@@ -589,9 +590,10 @@ namespace eBay.SDK.Attributes.Controls
 			string resPath = "eBay.SDK.Attributes.Controls.Resources." + resName;
 			Assembly asm = typeof(AttributesBox).Assembly;
 			Stream s = asm.GetManifestResourceStream(resPath);
-			StreamReader sr = new StreamReader(s);
-
-			return sr.ReadToEnd();
+			using( StreamReader sr = new StreamReader(s) )
+			{
+				return sr.ReadToEnd();
+			}
 		}
 
 		private static string DigestAttributeSet(ACoreSdkModelAttr.IAttributeSet attrSet)
