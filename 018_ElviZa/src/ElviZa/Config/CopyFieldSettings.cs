@@ -228,7 +228,7 @@ namespace ElviZa.Config
         /// <returns></returns>
         public static bool operator ==(CopyFieldAllowedField a, CopyFieldAllowedField b)
         {
-            return true;
+            return ReferenceEquals(a, b) || (!ReferenceEquals(a, null) && !ReferenceEquals(b, null) && a.Equals(b));
         }
 
         /// <summary>
@@ -239,7 +239,7 @@ namespace ElviZa.Config
         /// <returns></returns>
         public static bool operator !=(CopyFieldAllowedField a, CopyFieldAllowedField b)
         {
-            return true;
+            return !(a == b);
         }
     }
 }
