@@ -23,12 +23,12 @@ namespace ElviZa.Config.Data.AutoExport
         public AutoExportSetting(AutoExportSetting x_other)
         {
             // Copy constructor: every field comes from the source, including _uid, so the copy
-            // keeps the same UniqueID. Only these four fields are copied; Type, Active, schedule
-            // flags, times, Events, commands and settings objects stay at their field defaults.
+            // keeps the same UniqueID. The remaining data is taken over via CopyFrom.
             _Key = x_other._Key;
             _DisplayText = x_other._DisplayText;
             _uid = x_other._uid;
             _Interval = x_other._Interval;
+            CopyFrom(x_other);
         }
 
         /// <summary>
@@ -271,8 +271,7 @@ namespace ElviZa.Config.Data.AutoExport
         #region ISettingWithTimeIntervalData Members
 
         /// <summary>
-        /// Uses the copy constructor, so the returned copy holds only Key, DisplayText, UniqueID
-        /// and interval; all other settings are at their defaults.
+        /// Uses the copy constructor, so the returned copy holds the data copied by CopyFrom.
         /// </summary>
         public ISettingWithTimeIntervalData CreateCopy()
         {
