@@ -107,6 +107,7 @@ namespace ElviZa.Config.Data
             // Only rows whose ParentContinent is "Europe" are accepted; all others are ignored
             // without notice.
             if (x_CountrySpecificShippingRate.ParentContinent != "Europe") return;
+            if (ShippingRateTableRows == null) ShippingRateTableRows = new List<EBayShippingRateTableRow>();
             try
             {
                 ShippingRateTableRows.Add(x_CountrySpecificShippingRate);
