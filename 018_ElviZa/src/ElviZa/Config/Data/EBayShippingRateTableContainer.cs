@@ -45,10 +45,9 @@ namespace ElviZa.Config.Data
                 }
                 foreach (EBayShippingRateTableRow v_RowToChange in x_RowsToSave)
                 {
-                    // This lookup ignores v_RowToChange and returns the first kept row, so every
-                    // iteration writes into that same row.
+                    // This lookup returns the kept row that matches v_RowToChange by reference.
                     EBayShippingRateTableRow l_RowToChange =
-                        l_RetVal.ShippingRateTableRows.Find(item => x_RowsToSave.Contains(item));
+                        l_RetVal.ShippingRateTableRows.Find(item => item == v_RowToChange);
                     if (l_RowToChange != null)
                     {
                         l_RowToChange.ShippingCostsEconomy = v_RowToChange.ShippingCostsEconomy;
@@ -110,9 +109,9 @@ namespace ElviZa.Config.Data
                     }
                 }
 
-                // Starting value for the minimum search; a row costing more than 123 in the chosen
-                // service is never selected.
-                double l_ForceValue = 123;
+                // Starting value for the minimum search; any row cost in the chosen service can be
+                // selected.
+                double l_ForceValue = double.MaxValue;
                 string l_Continent = "";
                 string l_Country = "";
                 foreach (EBayShippingRateTableRow l_Row in l_CorrectItems)
@@ -157,7 +156,7 @@ namespace ElviZa.Config.Data
                     }
                 }
 
-                // No row at or below 123 was found, so no cost can be given.
+                // No matching row was found, so no cost can be given.
                 if (l_Continent == string.Empty) return null;
                 else
                 {
