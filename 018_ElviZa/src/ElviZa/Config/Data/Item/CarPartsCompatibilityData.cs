@@ -408,9 +408,9 @@ namespace ElviZa.Config.Data.Item
         {
             // Vehicle fields start at column 9; the line must split into exactly 20 parts.
             const int MakeIndex = 9;
-            // RemoveEmptyEntries drops empty fields, so a line with blanks collapses and shifts
-            // later columns or fails the count check of 20.
-            string[] lineParts = x_LineData.Split(new string[]{"~"}, StringSplitOptions.RemoveEmptyEntries);
+            // Empty fields are kept, so a line with blanks keeps its columns in place for the
+            // count check of 20.
+            string[] lineParts = x_LineData.Split(new string[]{"~"}, StringSplitOptions.None);
             if (lineParts.Length == 20)
             {
                 x_VehicleData.Make = lineParts[MakeIndex + 0];
