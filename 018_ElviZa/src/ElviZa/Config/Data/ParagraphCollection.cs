@@ -259,10 +259,9 @@ namespace ElviZa.Config.Data
         /// <param name="x_Node"></param>
         public void ReadXml(XmlNode x_Node)
         {
-            // The XPath starts with "//", so it searches the whole document from the root, not
-            // only below x_Node. If a document holds several ParagraphCollection elements,
-            // paragraphs from all of them are added.
-            XmlNodeList xmlNodes = x_Node.SelectNodes("//ParagraphCollection/ParagraphCollection.Paragraph");
+            // The XPath is relative, so only the ParagraphCollection element directly below
+            // x_Node is searched.
+            XmlNodeList xmlNodes = x_Node.SelectNodes("ParagraphCollection/ParagraphCollection.Paragraph");
             // Read paragraphs are appended to the existing items without clearing first, so
             // reading twice duplicates them.
             foreach (XmlNode xmlNode in xmlNodes)
@@ -276,7 +275,8 @@ namespace ElviZa.Config.Data
 
             // The flag is only assigned when ReadValue returns true. Otherwise the current value
             // is kept.
-            if (SerializerHelper.Instance.ReadValue<bool>(x_Node, "UseParagraphComments", out bParagraphComments))
+            XmlNode xmlCollectionNode = x_Node.SelectSingleNode("ParagraphCollection");
+            if (xmlCollectionNode != null && SerializerHelper.Instance.ReadValue<bool>(xmlCollectionNode, "UseParagraphComments", out bParagraphComments))
                 this.UseParagraphComments = bParagraphComments;
 
 
