@@ -225,9 +225,9 @@ namespace ElviZa.Config.Data {
 
         /// <summary>
         /// Copies every setting into a new instance that gets its own Key and UniqueID and a "
-        /// Copy" suffix on the name. Filter, FilterStockUpload and both mapping dictionaries are
-        /// assigned by reference, so editing them through the copy also changes the source. Only
-        /// ImageOverlay is cloned separately. A new property has to be added here, or copies
+        /// Copy" suffix on the name. Both mapping dictionaries are
+        /// assigned by reference, so editing them through the copy also changes the source.
+        /// ImageOverlay, Filter and FilterStockUpload are cloned separately. A new property has to be added here, or copies
         /// silently fall back to its Init default.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -285,9 +285,9 @@ namespace ElviZa.Config.Data {
             set.AmazonFBADontReduceStockItemsStock = AmazonFBADontReduceStockItemsStock;
             set.AmazonIsMarketplaceAccount = AmazonIsMarketplaceAccount;
             set.AmazonReportScheduleInterval = AmazonReportScheduleInterval;
-            // Same list instance as the source, not a copy.
-            set.Filter = Filter;
-            set.FilterStockUpload = FilterStockUpload;
+            // Independent copies of the source lists, not the same instances.
+            set.Filter = CloneFilterList(Filter);
+            set.FilterStockUpload = CloneFilterList(FilterStockUpload);
             set.AmazonLastFBABigReportRequest = AmazonLastFBABigReportRequest;
             set.Mandator = Mandator;
             set.UpdateItemsOnlyToSpecifiedMandator = UpdateItemsOnlyToSpecifiedMandator;
@@ -346,6 +346,21 @@ namespace ElviZa.Config.Data {
             set.UploadVariationDataAsCustomItemSpecifics = UploadVariationDataAsCustomItemSpecifics;
             set.UpdateSalePrice = UpdateSalePrice;
             return set;
+        }
+
+        private static LLBLGenFilterList CloneFilterList(LLBLGenFilterList x_List)
+        {
+            if (x_List == null)
+                return null;
+            XmlSerializer serializer = new XmlSerializer(typeof(LLBLGenFilterList));
+            using (StringWriter writer = new StringWriter())
+            {
+                serializer.Serialize(writer, x_List);
+                using (StringReader reader = new StringReader(writer.ToString()))
+                {
+                    return (LLBLGenFilterList)serializer.Deserialize(reader);
+                }
+            }
         }
 
         /// <summary>
