@@ -87,9 +87,9 @@ namespace ElviZa.Config.Data
         public override string ToString()
         {
             // Description is appended only for a non-zero rate; the zero check compares against
-            // "0,00", which only matches in cultures using a comma decimal separator. Example: 19
+            // zero formatted the same way in the current culture. Example: 19
             // with "Standard" gives "19,00 - Standard" in German.
-            return _VatPercent.ToString("N2") + (!string.IsNullOrEmpty(_Description) && _VatPercent.ToString("N2") != "0,00" ? " - " + _Description : string.Empty);
+            return _VatPercent.ToString("N2") + (!string.IsNullOrEmpty(_Description) && _VatPercent.ToString("N2") != (0.0).ToString("N2") ? " - " + _Description : string.Empty);
         }
 
         #endregion
