@@ -66,8 +66,7 @@ namespace ElviZa.Config
 
 		/// <summary>
 		/// Returns how many edit options are switched on, each counting as one. Only the flags
-		/// tested below take part, so UpdateStatusReset and UpdateAllOrdersWithSameVatPercent never
-		/// change the result. Example: shipping costs, seller VAT number and two overwrite copy
+		/// tested below take part. Example: shipping costs, seller VAT number and two overwrite copy
 		/// settings give 3.
 		/// </summary>
 		public int GetFieldCountToEdit()
@@ -76,8 +75,10 @@ namespace ElviZa.Config
 			if (UpdateShippingCosts) count++;
 			if (UpdateActualShippingCosts) count++;
 			if (UpdateSellerAccount) count++;
+			if (UpdateStatusReset) count++;
 			if (UpdateStatusResetInvoiceUpload) count++;
 			if (UpdateFeedbackReset) count++;
+			if (UpdateAllOrdersWithSameVatPercent) count++;
 			if (UpdateVatPercentShippingCosts) count++;
 			if (UpdateVatPercentForOrdersWhitNoVat) count++;
 			if (UpdateVatPercentAdjustmentAmount) count++;
