@@ -26,13 +26,13 @@ namespace ElviZa.Config
 		public static string FileDialogImageFilter {
 			get {
 				string s = "";
-				// Joins the extensions as "*.ext" separated by commas, then trims the trailing
-				// comma. The same list is used for both the label and the pattern of the file
+				// Joins the extensions as "*.ext" separated by semicolons, then trims the trailing
+				// semicolon. The same list is used for both the label and the pattern of the file
 				// dialog filter.
 				for (int i = 0; i < Vars.PhotoFormats.Length; ++i) {
-					s += "*." + Vars.PhotoFormats[i] + ",";
+					s += "*." + Vars.PhotoFormats[i] + ";";
 				}
-				s = s.Trim(',');
+				s = s.Trim(';');
 				return "Image files (" + s + ")|" + s;
 			}
 		}
