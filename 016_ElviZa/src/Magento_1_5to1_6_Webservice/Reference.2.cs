@@ -75,6 +75,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.nameField = value;
+                this.RaisePropertyChanged("name");
             }
         }
         
@@ -85,6 +86,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.is_activeField = value;
+                this.RaisePropertyChanged("is_active");
             }
         }
         [SoapIgnoreAttribute()]
@@ -101,6 +103,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.positionField = value;
+                this.RaisePropertyChanged("position");
             }
         }
         [SoapIgnoreAttribute()]
@@ -116,6 +119,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.available_sort_byField = value;
+                this.RaisePropertyChanged("available_sort_by");
             }
         }
         
@@ -126,6 +130,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.custom_designField = value;
+                this.RaisePropertyChanged("custom_design");
             }
         }
         
@@ -136,6 +141,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.custom_design_applyField = value;
+                this.RaisePropertyChanged("custom_design_apply");
             }
         }
         [SoapIgnoreAttribute()]
@@ -151,6 +157,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.custom_design_fromField = value;
+                this.RaisePropertyChanged("custom_design_from");
             }
         }
         
@@ -161,6 +168,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.custom_design_toField = value;
+                this.RaisePropertyChanged("custom_design_to");
             }
         }
         
@@ -171,6 +179,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.custom_layout_updateField = value;
+                this.RaisePropertyChanged("custom_layout_update");
             }
         }
         
@@ -181,6 +190,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.default_sort_byField = value;
+                this.RaisePropertyChanged("default_sort_by");
             }
         }
         
@@ -191,6 +201,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.descriptionField = value;
+                this.RaisePropertyChanged("description");
             }
         }
         
@@ -201,6 +212,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.display_modeField = value;
+                this.RaisePropertyChanged("display_mode");
             }
         }
         
@@ -211,6 +223,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.is_anchorField = value;
+                this.RaisePropertyChanged("is_anchor");
             }
         }
         [SoapIgnoreAttribute()]
@@ -226,6 +239,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.landing_pageField = value;
+                this.RaisePropertyChanged("landing_page");
             }
         }
         [SoapIgnoreAttribute()]
@@ -241,6 +255,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.meta_descriptionField = value;
+                this.RaisePropertyChanged("meta_description");
             }
         }
         
@@ -251,6 +266,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.meta_keywordsField = value;
+                this.RaisePropertyChanged("meta_keywords");
             }
         }
         
@@ -261,6 +277,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.meta_titleField = value;
+                this.RaisePropertyChanged("meta_title");
             }
         }
         
@@ -271,6 +288,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.page_layoutField = value;
+                this.RaisePropertyChanged("page_layout");
             }
         }
         
@@ -281,6 +299,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.url_keyField = value;
+                this.RaisePropertyChanged("url_key");
             }
         }
         
@@ -291,6 +310,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.include_in_menuField = value;
+                this.RaisePropertyChanged("include_in_menu");
             }
         }
         [SoapIgnoreAttribute()]
@@ -390,6 +410,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.category_idField = value;
+                this.RaisePropertyChanged("category_id");
             }
         }
         
@@ -400,6 +421,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.is_activeField = value;
+                this.RaisePropertyChanged("is_active");
             }
         }
         
@@ -410,6 +432,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.positionField = value;
+                this.RaisePropertyChanged("position");
             }
         }
         
@@ -420,6 +443,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.levelField = value;
+                this.RaisePropertyChanged("level");
             }
         }
         
@@ -430,6 +454,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.parent_idField = value;
+                this.RaisePropertyChanged("parent_id");
             }
         }
         
@@ -440,6 +465,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.all_childrenField = value;
+                this.RaisePropertyChanged("all_children");
             }
         }
         
@@ -450,6 +476,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.childrenField = value;
+                this.RaisePropertyChanged("children");
             }
         }
         
@@ -460,6 +487,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.created_atField = value;
+                this.RaisePropertyChanged("created_at");
             }
         }
         
@@ -470,6 +498,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.updated_atField = value;
+                this.RaisePropertyChanged("updated_at");
             }
         }
         
@@ -480,6 +509,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.nameField = value;
+                this.RaisePropertyChanged("name");
             }
         }
         
@@ -490,6 +520,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.url_keyField = value;
+                this.RaisePropertyChanged("url_key");
             }
         }
         
@@ -500,6 +531,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.descriptionField = value;
+                this.RaisePropertyChanged("description");
             }
         }
         
@@ -510,6 +542,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.meta_titleField = value;
+                this.RaisePropertyChanged("meta_title");
             }
         }
         
@@ -520,6 +553,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.meta_keywordsField = value;
+                this.RaisePropertyChanged("meta_keywords");
             }
         }
         
@@ -530,6 +564,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.meta_descriptionField = value;
+                this.RaisePropertyChanged("meta_description");
             }
         }
         
@@ -540,6 +575,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.pathField = value;
+                this.RaisePropertyChanged("path");
             }
         }
         
@@ -550,6 +586,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.url_pathField = value;
+                this.RaisePropertyChanged("url_path");
             }
         }
         
@@ -560,6 +597,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.children_countField = value;
+                this.RaisePropertyChanged("children_count");
             }
         }
         [SoapIgnoreAttribute()]
@@ -575,6 +613,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.display_modeField = value;
+                this.RaisePropertyChanged("display_mode");
             }
         }
         
@@ -585,6 +624,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.is_anchorField = value;
+                this.RaisePropertyChanged("is_anchor");
             }
         }
         [SoapIgnoreAttribute()]
@@ -600,6 +640,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.available_sort_byField = value;
+                this.RaisePropertyChanged("available_sort_by");
             }
         }
         
@@ -610,6 +651,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.custom_designField = value;
+                this.RaisePropertyChanged("custom_design");
             }
         }
         
@@ -620,6 +662,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.custom_design_applyField = value;
+                this.RaisePropertyChanged("custom_design_apply");
             }
         }
         
@@ -630,6 +673,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.custom_design_fromField = value;
+                this.RaisePropertyChanged("custom_design_from");
             }
         }
         
@@ -640,6 +684,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.custom_design_toField = value;
+                this.RaisePropertyChanged("custom_design_to");
             }
         }
         
@@ -650,6 +695,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.page_layoutField = value;
+                this.RaisePropertyChanged("page_layout");
             }
         }
         
@@ -660,6 +706,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.custom_layout_updateField = value;
+                this.RaisePropertyChanged("custom_layout_update");
             }
         }
         
@@ -670,6 +717,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.default_sort_byField = value;
+                this.RaisePropertyChanged("default_sort_by");
             }
         }
         
@@ -680,6 +728,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.landing_pageField = value;
+                this.RaisePropertyChanged("landing_page");
             }
         }
         [SoapIgnoreAttribute()]
@@ -727,6 +776,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.category_idField = value;
+                this.RaisePropertyChanged("category_id");
             }
         }
         
@@ -737,6 +787,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.parent_idField = value;
+                this.RaisePropertyChanged("parent_id");
             }
         }
         
@@ -747,6 +798,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.nameField = value;
+                this.RaisePropertyChanged("name");
             }
         }
         
@@ -757,6 +809,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.is_activeField = value;
+                this.RaisePropertyChanged("is_active");
             }
         }
         
@@ -767,6 +820,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.positionField = value;
+                this.RaisePropertyChanged("position");
             }
         }
         
@@ -777,6 +831,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.levelField = value;
+                this.RaisePropertyChanged("level");
             }
         }
         
