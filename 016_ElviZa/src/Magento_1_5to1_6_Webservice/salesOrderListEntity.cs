@@ -362,6 +362,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.increment_idField = value;
+                this.RaisePropertyChanged("increment_id");
             }
         }
         
@@ -371,6 +372,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.store_idField = value;
+                this.RaisePropertyChanged("store_id");
             }
         }
         
@@ -404,6 +406,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.customer_idField = value;
+                this.RaisePropertyChanged("customer_id");
             }
         }
         
@@ -437,6 +440,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.discount_amountField = value;
+                this.RaisePropertyChanged("discount_amount");
             }
         }
         
@@ -446,6 +450,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.subtotalField = value;
+                this.RaisePropertyChanged("subtotal");
             }
         }
         
@@ -467,6 +472,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.total_paidField = value;
+                this.RaisePropertyChanged("total_paid");
             }
         }
         
@@ -476,6 +482,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.total_refundedField = value;
+                this.RaisePropertyChanged("total_refunded");
             }
         }
         
@@ -485,6 +492,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.total_qty_orderedField = value;
+                this.RaisePropertyChanged("total_qty_ordered");
             }
         }
         
@@ -494,6 +502,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.total_canceledField = value;
+                this.RaisePropertyChanged("total_canceled");
             }
         }
         
@@ -503,6 +512,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.total_invoicedField = value;
+                this.RaisePropertyChanged("total_invoiced");
             }
         }
         
@@ -512,6 +522,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.total_online_refundedField = value;
+                this.RaisePropertyChanged("total_online_refunded");
             }
         }
         
@@ -521,6 +532,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.total_offline_refundedField = value;
+                this.RaisePropertyChanged("total_offline_refunded");
             }
         }
         
@@ -554,6 +566,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.base_discount_amountField = value;
+                this.RaisePropertyChanged("base_discount_amount");
             }
         }
         
@@ -563,6 +576,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.base_subtotalField = value;
+                this.RaisePropertyChanged("base_subtotal");
             }
         }
         
@@ -584,6 +598,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.base_total_paidField = value;
+                this.RaisePropertyChanged("base_total_paid");
             }
         }
         
@@ -593,6 +608,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.base_total_refundedField = value;
+                this.RaisePropertyChanged("base_total_refunded");
             }
         }
         
@@ -602,6 +618,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.base_total_qty_orderedField = value;
+                this.RaisePropertyChanged("base_total_qty_ordered");
             }
         }
         
@@ -611,6 +628,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.base_total_canceledField = value;
+                this.RaisePropertyChanged("base_total_canceled");
             }
         }
         
@@ -620,6 +638,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.base_total_invoicedField = value;
+                this.RaisePropertyChanged("base_total_invoiced");
             }
         }
         
@@ -629,6 +648,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.base_total_online_refundedField = value;
+                this.RaisePropertyChanged("base_total_online_refunded");
             }
         }
         
@@ -638,6 +658,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.base_total_offline_refundedField = value;
+                this.RaisePropertyChanged("base_total_offline_refunded");
             }
         }
         
@@ -647,6 +668,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.billing_address_idField = value;
+                this.RaisePropertyChanged("billing_address_id");
             }
         }
         
@@ -656,6 +678,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.billing_firstnameField = value;
+                this.RaisePropertyChanged("billing_firstname");
             }
         }
         
@@ -677,6 +700,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.shipping_address_idField = value;
+                this.RaisePropertyChanged("shipping_address_id");
             }
         }
         
@@ -686,6 +710,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.shipping_firstnameField = value;
+                this.RaisePropertyChanged("shipping_firstname");
             }
         }
         
@@ -731,6 +756,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.store_to_base_rateField = value;
+                this.RaisePropertyChanged("store_to_base_rate");
             }
         }
         
@@ -740,6 +766,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.store_to_order_rateField = value;
+                this.RaisePropertyChanged("store_to_order_rate");
             }
         }
         
@@ -749,6 +776,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.base_to_global_rateField = value;
+                this.RaisePropertyChanged("base_to_global_rate");
             }
         }
         
@@ -758,6 +786,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.base_to_order_rateField = value;
+                this.RaisePropertyChanged("base_to_order_rate");
             }
         }
         
@@ -779,6 +808,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.store_nameField = value;
+                this.RaisePropertyChanged("store_name");
             }
         }
         
@@ -788,6 +818,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.remote_ipField = value;
+                this.RaisePropertyChanged("remote_ip");
             }
         }
         
@@ -821,6 +852,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.applied_rule_idsField = value;
+                this.RaisePropertyChanged("applied_rule_ids");
             }
         }
         
@@ -830,6 +862,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.global_currency_codeField = value;
+                this.RaisePropertyChanged("global_currency_code");
             }
         }
         
@@ -839,6 +872,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.base_currency_codeField = value;
+                this.RaisePropertyChanged("base_currency_code");
             }
         }
         
@@ -848,6 +882,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.store_currency_codeField = value;
+                this.RaisePropertyChanged("store_currency_code");
             }
         }
         
@@ -857,6 +892,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.order_currency_codeField = value;
+                this.RaisePropertyChanged("order_currency_code");
             }
         }
         
@@ -866,6 +902,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.shipping_methodField = value;
+                this.RaisePropertyChanged("shipping_method");
             }
         }
         
@@ -875,6 +912,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.shipping_descriptionField = value;
+                this.RaisePropertyChanged("shipping_description");
             }
         }
         
@@ -896,6 +934,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.customer_firstnameField = value;
+                this.RaisePropertyChanged("customer_firstname");
             }
         }
         
@@ -917,6 +956,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.quote_idField = value;
+                this.RaisePropertyChanged("quote_id");
             }
         }
         
@@ -926,6 +966,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.is_virtualField = value;
+                this.RaisePropertyChanged("is_virtual");
             }
         }
         
@@ -935,6 +976,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.customer_group_idField = value;
+                this.RaisePropertyChanged("customer_group_id");
             }
         }
         
@@ -944,6 +986,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.customer_note_notifyField = value;
+                this.RaisePropertyChanged("customer_note_notify");
             }
         }
         
@@ -965,6 +1008,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.email_sentField = value;
+                this.RaisePropertyChanged("email_sent");
             }
         }
         
@@ -974,6 +1018,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.order_idField = value;
+                this.RaisePropertyChanged("order_id");
             }
         }
         
@@ -983,6 +1028,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.gift_message_idField = value;
+                this.RaisePropertyChanged("gift_message_id");
             }
         }
         
@@ -992,6 +1038,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.coupon_codeField = value;
+                this.RaisePropertyChanged("coupon_code");
             }
         }
         
@@ -1001,6 +1048,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.protect_codeField = value;
+                this.RaisePropertyChanged("protect_code");
             }
         }
         
@@ -1010,6 +1058,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.base_discount_canceledField = value;
+                this.RaisePropertyChanged("base_discount_canceled");
             }
         }
         
@@ -1019,6 +1068,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.base_discount_invoicedField = value;
+                this.RaisePropertyChanged("base_discount_invoiced");
             }
         }
         
@@ -1028,6 +1078,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.base_discount_refundedField = value;
+                this.RaisePropertyChanged("base_discount_refunded");
             }
         }
         
@@ -1037,6 +1088,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.base_shipping_canceledField = value;
+                this.RaisePropertyChanged("base_shipping_canceled");
             }
         }
         
@@ -1046,6 +1098,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.base_shipping_invoicedField = value;
+                this.RaisePropertyChanged("base_shipping_invoiced");
             }
         }
         
@@ -1055,6 +1108,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.base_shipping_refundedField = value;
+                this.RaisePropertyChanged("base_shipping_refunded");
             }
         }
         
@@ -1064,6 +1118,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.base_shipping_tax_amountField = value;
+                this.RaisePropertyChanged("base_shipping_tax_amount");
             }
         }
         
@@ -1073,6 +1128,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.base_shipping_tax_refundedField = value;
+                this.RaisePropertyChanged("base_shipping_tax_refunded");
             }
         }
         
@@ -1082,6 +1138,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.base_subtotal_canceledField = value;
+                this.RaisePropertyChanged("base_subtotal_canceled");
             }
         }
         
@@ -1091,6 +1148,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.base_subtotal_invoicedField = value;
+                this.RaisePropertyChanged("base_subtotal_invoiced");
             }
         }
         
@@ -1100,6 +1158,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.base_subtotal_refundedField = value;
+                this.RaisePropertyChanged("base_subtotal_refunded");
             }
         }
         
@@ -1109,6 +1168,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.base_tax_canceledField = value;
+                this.RaisePropertyChanged("base_tax_canceled");
             }
         }
         
@@ -1118,6 +1178,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.base_tax_invoicedField = value;
+                this.RaisePropertyChanged("base_tax_invoiced");
             }
         }
         
@@ -1127,6 +1188,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.base_tax_refundedField = value;
+                this.RaisePropertyChanged("base_tax_refunded");
             }
         }
         
@@ -1136,6 +1198,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.base_total_invoiced_costField = value;
+                this.RaisePropertyChanged("base_total_invoiced_cost");
             }
         }
         
@@ -1145,6 +1208,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.discount_canceledField = value;
+                this.RaisePropertyChanged("discount_canceled");
             }
         }
         
@@ -1154,6 +1218,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.discount_invoicedField = value;
+                this.RaisePropertyChanged("discount_invoiced");
             }
         }
         
@@ -1163,6 +1228,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.discount_refundedField = value;
+                this.RaisePropertyChanged("discount_refunded");
             }
         }
         
@@ -1172,6 +1238,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.shipping_canceledField = value;
+                this.RaisePropertyChanged("shipping_canceled");
             }
         }
         
@@ -1181,6 +1248,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.shipping_invoicedField = value;
+                this.RaisePropertyChanged("shipping_invoiced");
             }
         }
         
@@ -1190,6 +1258,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.shipping_refundedField = value;
+                this.RaisePropertyChanged("shipping_refunded");
             }
         }
         
@@ -1199,6 +1268,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.shipping_tax_amountField = value;
+                this.RaisePropertyChanged("shipping_tax_amount");
             }
         }
         
@@ -1208,6 +1278,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.shipping_tax_refundedField = value;
+                this.RaisePropertyChanged("shipping_tax_refunded");
             }
         }
         
@@ -1217,6 +1288,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.subtotal_canceledField = value;
+                this.RaisePropertyChanged("subtotal_canceled");
             }
         }
         
@@ -1226,6 +1298,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.subtotal_invoicedField = value;
+                this.RaisePropertyChanged("subtotal_invoiced");
             }
         }
         
@@ -1235,6 +1308,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.subtotal_refundedField = value;
+                this.RaisePropertyChanged("subtotal_refunded");
             }
         }
         
@@ -1244,6 +1318,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.tax_canceledField = value;
+                this.RaisePropertyChanged("tax_canceled");
             }
         }
         
@@ -1253,6 +1328,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.tax_invoicedField = value;
+                this.RaisePropertyChanged("tax_invoiced");
             }
         }
         
@@ -1262,6 +1338,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.tax_refundedField = value;
+                this.RaisePropertyChanged("tax_refunded");
             }
         }
         
@@ -1271,6 +1348,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.can_ship_partiallyField = value;
+                this.RaisePropertyChanged("can_ship_partially");
             }
         }
         
@@ -1280,6 +1358,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.can_ship_partially_itemField = value;
+                this.RaisePropertyChanged("can_ship_partially_item");
             }
         }
         
@@ -1289,6 +1368,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.edit_incrementField = value;
+                this.RaisePropertyChanged("edit_increment");
             }
         }
         
@@ -1298,6 +1378,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.forced_do_shipment_with_invoiceField = value;
+                this.RaisePropertyChanged("forced_do_shipment_with_invoice");
             }
         }
         
@@ -1307,6 +1388,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.payment_authorization_expirationField = value;
+                this.RaisePropertyChanged("payment_authorization_expiration");
             }
         }
         
@@ -1316,6 +1398,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.paypal_ipn_customer_notifiedField = value;
+                this.RaisePropertyChanged("paypal_ipn_customer_notified");
             }
         }
         
@@ -1325,6 +1408,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.quote_address_idField = value;
+                this.RaisePropertyChanged("quote_address_id");
             }
         }
         
@@ -1334,6 +1418,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.adjustment_negativeField = value;
+                this.RaisePropertyChanged("adjustment_negative");
             }
         }
         
@@ -1343,6 +1428,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.adjustment_positiveField = value;
+                this.RaisePropertyChanged("adjustment_positive");
             }
         }
         
@@ -1352,6 +1438,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.base_adjustment_negativeField = value;
+                this.RaisePropertyChanged("base_adjustment_negative");
             }
         }
         
@@ -1361,6 +1448,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.base_adjustment_positiveField = value;
+                this.RaisePropertyChanged("base_adjustment_positive");
             }
         }
         
@@ -1370,6 +1458,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.base_shipping_discount_amountField = value;
+                this.RaisePropertyChanged("base_shipping_discount_amount");
             }
         }
         
@@ -1379,6 +1468,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.base_subtotal_incl_taxField = value;
+                this.RaisePropertyChanged("base_subtotal_incl_tax");
             }
         }
         
@@ -1388,6 +1478,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.base_total_dueField = value;
+                this.RaisePropertyChanged("base_total_due");
             }
         }
         
@@ -1397,6 +1488,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.payment_authorization_amountField = value;
+                this.RaisePropertyChanged("payment_authorization_amount");
             }
         }
         
@@ -1406,6 +1498,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.shipping_discount_amountField = value;
+                this.RaisePropertyChanged("shipping_discount_amount");
             }
         }
         
@@ -1415,6 +1508,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.subtotal_incl_taxField = value;
+                this.RaisePropertyChanged("subtotal_incl_tax");
             }
         }
         
@@ -1424,6 +1518,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.total_dueField = value;
+                this.RaisePropertyChanged("total_due");
             }
         }
         
@@ -1433,6 +1528,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.customer_dobField = value;
+                this.RaisePropertyChanged("customer_dob");
             }
         }
         
@@ -1466,6 +1562,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.customer_suffixField = value;
+                this.RaisePropertyChanged("customer_suffix");
             }
         }
         
@@ -1475,6 +1572,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.customer_taxvatField = value;
+                this.RaisePropertyChanged("customer_taxvat");
             }
         }
         
@@ -1484,6 +1582,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.discount_descriptionField = value;
+                this.RaisePropertyChanged("discount_description");
             }
         }
         
@@ -1493,6 +1592,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.ext_customer_idField = value;
+                this.RaisePropertyChanged("ext_customer_id");
             }
         }
         
@@ -1502,6 +1602,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.ext_order_idField = value;
+                this.RaisePropertyChanged("ext_order_id");
             }
         }
         
@@ -1511,6 +1612,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.hold_before_stateField = value;
+                this.RaisePropertyChanged("hold_before_state");
             }
         }
         
@@ -1520,6 +1622,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.hold_before_statusField = value;
+                this.RaisePropertyChanged("hold_before_status");
             }
         }
         
@@ -1529,6 +1632,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.original_increment_idField = value;
+                this.RaisePropertyChanged("original_increment_id");
             }
         }
         
@@ -1538,6 +1642,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.relation_child_idField = value;
+                this.RaisePropertyChanged("relation_child_id");
             }
         }
         
@@ -1547,6 +1652,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.relation_child_real_idField = value;
+                this.RaisePropertyChanged("relation_child_real_id");
             }
         }
         
@@ -1556,6 +1662,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.relation_parent_idField = value;
+                this.RaisePropertyChanged("relation_parent_id");
             }
         }
         
@@ -1565,6 +1672,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.relation_parent_real_idField = value;
+                this.RaisePropertyChanged("relation_parent_real_id");
             }
         }
         
@@ -1574,6 +1682,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.x_forwarded_forField = value;
+                this.RaisePropertyChanged("x_forwarded_for");
             }
         }
         
@@ -1583,6 +1692,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.customer_noteField = value;
+                this.RaisePropertyChanged("customer_note");
             }
         }
         
@@ -1592,6 +1702,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.total_item_countField = value;
+                this.RaisePropertyChanged("total_item_count");
             }
         }
         
@@ -1601,6 +1712,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.customer_genderField = value;
+                this.RaisePropertyChanged("customer_gender");
             }
         }
         
@@ -1610,6 +1722,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.hidden_tax_amountField = value;
+                this.RaisePropertyChanged("hidden_tax_amount");
             }
         }
         
@@ -1619,6 +1732,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.base_hidden_tax_amountField = value;
+                this.RaisePropertyChanged("base_hidden_tax_amount");
             }
         }
         
@@ -1628,6 +1742,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.shipping_hidden_tax_amountField = value;
+                this.RaisePropertyChanged("shipping_hidden_tax_amount");
             }
         }
         
@@ -1637,6 +1752,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.base_shipping_hidden_tax_amountField = value;
+                this.RaisePropertyChanged("base_shipping_hidden_tax_amount");
             }
         }
         
@@ -1646,6 +1762,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.hidden_tax_invoicedField = value;
+                this.RaisePropertyChanged("hidden_tax_invoiced");
             }
         }
         
@@ -1655,6 +1772,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.base_hidden_tax_invoicedField = value;
+                this.RaisePropertyChanged("base_hidden_tax_invoiced");
             }
         }
         
@@ -1664,6 +1782,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.hidden_tax_refundedField = value;
+                this.RaisePropertyChanged("hidden_tax_refunded");
             }
         }
         
@@ -1673,6 +1792,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.base_hidden_tax_refundedField = value;
+                this.RaisePropertyChanged("base_hidden_tax_refunded");
             }
         }
         
@@ -1682,6 +1802,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.shipping_incl_taxField = value;
+                this.RaisePropertyChanged("shipping_incl_tax");
             }
         }
         
@@ -1691,6 +1812,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.base_shipping_incl_taxField = value;
+                this.RaisePropertyChanged("base_shipping_incl_tax");
             }
         }
         
@@ -1700,6 +1822,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.base_customer_balance_amountField = value;
+                this.RaisePropertyChanged("base_customer_balance_amount");
             }
         }
         
@@ -1709,6 +1832,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.customer_balance_amountField = value;
+                this.RaisePropertyChanged("customer_balance_amount");
             }
         }
         
@@ -1718,6 +1842,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.base_customer_balance_invoicedField = value;
+                this.RaisePropertyChanged("base_customer_balance_invoiced");
             }
         }
         
@@ -1727,6 +1852,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.customer_balance_invoicedField = value;
+                this.RaisePropertyChanged("customer_balance_invoiced");
             }
         }
         
@@ -1736,6 +1862,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.base_customer_balance_refundedField = value;
+                this.RaisePropertyChanged("base_customer_balance_refunded");
             }
         }
         
@@ -1745,6 +1872,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.customer_balance_refundedField = value;
+                this.RaisePropertyChanged("customer_balance_refunded");
             }
         }
         
@@ -1754,6 +1882,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.base_customer_balance_total_refundedField = value;
+                this.RaisePropertyChanged("base_customer_balance_total_refunded");
             }
         }
         
@@ -1763,6 +1892,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.customer_balance_total_refundedField = value;
+                this.RaisePropertyChanged("customer_balance_total_refunded");
             }
         }
         
@@ -1772,6 +1902,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.gift_cardsField = value;
+                this.RaisePropertyChanged("gift_cards");
             }
         }
         
@@ -1781,6 +1912,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.base_gift_cards_amountField = value;
+                this.RaisePropertyChanged("base_gift_cards_amount");
             }
         }
         
@@ -1790,6 +1922,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.gift_cards_amountField = value;
+                this.RaisePropertyChanged("gift_cards_amount");
             }
         }
         
@@ -1799,6 +1932,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.base_gift_cards_invoicedField = value;
+                this.RaisePropertyChanged("base_gift_cards_invoiced");
             }
         }
         
@@ -1808,6 +1942,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.gift_cards_invoicedField = value;
+                this.RaisePropertyChanged("gift_cards_invoiced");
             }
         }
         
@@ -1817,6 +1952,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.base_gift_cards_refundedField = value;
+                this.RaisePropertyChanged("base_gift_cards_refunded");
             }
         }
         
@@ -1826,6 +1962,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.gift_cards_refundedField = value;
+                this.RaisePropertyChanged("gift_cards_refunded");
             }
         }
         
@@ -1835,6 +1972,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.reward_points_balanceField = value;
+                this.RaisePropertyChanged("reward_points_balance");
             }
         }
         
@@ -1844,6 +1982,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.base_reward_currency_amountField = value;
+                this.RaisePropertyChanged("base_reward_currency_amount");
             }
         }
         
@@ -1853,6 +1992,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.reward_currency_amountField = value;
+                this.RaisePropertyChanged("reward_currency_amount");
             }
         }
         
@@ -1862,6 +2002,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.base_reward_currency_amount_invoicedField = value;
+                this.RaisePropertyChanged("base_reward_currency_amount_invoiced");
             }
         }
         
@@ -1871,6 +2012,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.reward_currency_amount_invoicedField = value;
+                this.RaisePropertyChanged("reward_currency_amount_invoiced");
             }
         }
         
@@ -1880,6 +2022,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.base_reward_currency_amount_refundedField = value;
+                this.RaisePropertyChanged("base_reward_currency_amount_refunded");
             }
         }
         
@@ -1889,6 +2032,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.reward_currency_amount_refundedField = value;
+                this.RaisePropertyChanged("reward_currency_amount_refunded");
             }
         }
         
@@ -1898,6 +2042,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.reward_points_balance_refundedField = value;
+                this.RaisePropertyChanged("reward_points_balance_refunded");
             }
         }
         
@@ -1907,6 +2052,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.reward_points_balance_to_refundField = value;
+                this.RaisePropertyChanged("reward_points_balance_to_refund");
             }
         }
         
@@ -1916,6 +2062,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.reward_salesrule_pointsField = value;
+                this.RaisePropertyChanged("reward_salesrule_points");
             }
         }
         
@@ -1925,6 +2072,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.firstnameField = value;
+                this.RaisePropertyChanged("firstname");
             }
         }
         
