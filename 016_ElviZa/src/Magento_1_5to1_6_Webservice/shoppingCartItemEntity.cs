@@ -187,6 +187,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.item_idField = value;
+                this.RaisePropertyChanged("item_id");
             }
         }
         
@@ -197,6 +198,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.created_atField = value;
+                this.RaisePropertyChanged("created_at");
             }
         }
         
@@ -207,6 +209,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.updated_atField = value;
+                this.RaisePropertyChanged("updated_at");
             }
         }
         
@@ -217,6 +220,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.product_idField = value;
+                this.RaisePropertyChanged("product_id");
             }
         }
         
@@ -227,6 +231,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.store_idField = value;
+                this.RaisePropertyChanged("store_id");
             }
         }
         
@@ -237,6 +242,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.parent_item_idField = value;
+                this.RaisePropertyChanged("parent_item_id");
             }
         }
         
@@ -247,6 +253,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.is_virtualField = value;
+                this.RaisePropertyChanged("is_virtual");
             }
         }
         
@@ -258,6 +265,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.is_virtualFieldSpecified = value;
+                this.RaisePropertyChanged("is_virtualSpecified");
             }
         }
         
@@ -268,6 +276,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.skuField = value;
+                this.RaisePropertyChanged("sku");
             }
         }
         
@@ -278,6 +287,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.nameField = value;
+                this.RaisePropertyChanged("name");
             }
         }
         
@@ -288,6 +298,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.descriptionField = value;
+                this.RaisePropertyChanged("description");
             }
         }
         
@@ -298,6 +309,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.applied_rule_idsField = value;
+                this.RaisePropertyChanged("applied_rule_ids");
             }
         }
         
@@ -308,6 +320,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.additional_dataField = value;
+                this.RaisePropertyChanged("additional_data");
             }
         }
         
@@ -318,6 +331,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.free_shippingField = value;
+                this.RaisePropertyChanged("free_shipping");
             }
         }
         
@@ -328,6 +342,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.is_qty_decimalField = value;
+                this.RaisePropertyChanged("is_qty_decimal");
             }
         }
         
@@ -338,6 +353,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.no_discountField = value;
+                this.RaisePropertyChanged("no_discount");
             }
         }
         
@@ -348,6 +364,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.weightField = value;
+                this.RaisePropertyChanged("weight");
             }
         }
         
@@ -359,6 +376,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.weightFieldSpecified = value;
+                this.RaisePropertyChanged("weightSpecified");
             }
         }
         
@@ -369,6 +387,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.qtyField = value;
+                this.RaisePropertyChanged("qty");
             }
         }
         
@@ -380,6 +399,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.qtyFieldSpecified = value;
+                this.RaisePropertyChanged("qtySpecified");
             }
         }
         
@@ -390,6 +410,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.priceField = value;
+                this.RaisePropertyChanged("price");
             }
         }
         
@@ -401,6 +422,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.priceFieldSpecified = value;
+                this.RaisePropertyChanged("priceSpecified");
             }
         }
         
@@ -411,6 +433,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.base_priceField = value;
+                this.RaisePropertyChanged("base_price");
             }
         }
         
@@ -422,6 +445,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.base_priceFieldSpecified = value;
+                this.RaisePropertyChanged("base_priceSpecified");
             }
         }
         
@@ -432,6 +456,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.custom_priceField = value;
+                this.RaisePropertyChanged("custom_price");
             }
         }
         
@@ -443,6 +468,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.custom_priceFieldSpecified = value;
+                this.RaisePropertyChanged("custom_priceSpecified");
             }
         }
         
@@ -453,6 +479,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.discount_percentField = value;
+                this.RaisePropertyChanged("discount_percent");
             }
         }
         
@@ -464,6 +491,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.discount_percentFieldSpecified = value;
+                this.RaisePropertyChanged("discount_percentSpecified");
             }
         }
         
@@ -474,6 +502,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.discount_amountField = value;
+                this.RaisePropertyChanged("discount_amount");
             }
         }
         
@@ -485,6 +514,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.discount_amountFieldSpecified = value;
+                this.RaisePropertyChanged("discount_amountSpecified");
             }
         }
         
@@ -495,6 +525,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.base_discount_amountField = value;
+                this.RaisePropertyChanged("base_discount_amount");
             }
         }
         
@@ -506,6 +537,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.base_discount_amountFieldSpecified = value;
+                this.RaisePropertyChanged("base_discount_amountSpecified");
             }
         }
         
@@ -516,6 +548,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.tax_percentField = value;
+                this.RaisePropertyChanged("tax_percent");
             }
         }
         
@@ -527,6 +560,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.tax_percentFieldSpecified = value;
+                this.RaisePropertyChanged("tax_percentSpecified");
             }
         }
         
@@ -537,6 +571,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.tax_amountField = value;
+                this.RaisePropertyChanged("tax_amount");
             }
         }
         
@@ -548,6 +583,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.tax_amountFieldSpecified = value;
+                this.RaisePropertyChanged("tax_amountSpecified");
             }
         }
         
@@ -558,6 +594,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.base_tax_amountField = value;
+                this.RaisePropertyChanged("base_tax_amount");
             }
         }
         
@@ -569,6 +606,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.base_tax_amountFieldSpecified = value;
+                this.RaisePropertyChanged("base_tax_amountSpecified");
             }
         }
         
@@ -579,6 +617,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.row_totalField = value;
+                this.RaisePropertyChanged("row_total");
             }
         }
         
@@ -590,6 +629,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.row_totalFieldSpecified = value;
+                this.RaisePropertyChanged("row_totalSpecified");
             }
         }
         
@@ -600,6 +640,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.base_row_totalField = value;
+                this.RaisePropertyChanged("base_row_total");
             }
         }
         
@@ -611,6 +652,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.base_row_totalFieldSpecified = value;
+                this.RaisePropertyChanged("base_row_totalSpecified");
             }
         }
         
@@ -621,6 +663,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.row_total_with_discountField = value;
+                this.RaisePropertyChanged("row_total_with_discount");
             }
         }
         
@@ -632,6 +675,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.row_total_with_discountFieldSpecified = value;
+                this.RaisePropertyChanged("row_total_with_discountSpecified");
             }
         }
         
@@ -642,6 +686,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.row_weightField = value;
+                this.RaisePropertyChanged("row_weight");
             }
         }
         
@@ -653,6 +698,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.row_weightFieldSpecified = value;
+                this.RaisePropertyChanged("row_weightSpecified");
             }
         }
         
@@ -663,6 +709,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.product_typeField = value;
+                this.RaisePropertyChanged("product_type");
             }
         }
         
@@ -673,6 +720,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.base_tax_before_discountField = value;
+                this.RaisePropertyChanged("base_tax_before_discount");
             }
         }
         
@@ -684,6 +732,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.base_tax_before_discountFieldSpecified = value;
+                this.RaisePropertyChanged("base_tax_before_discountSpecified");
             }
         }
         
@@ -694,6 +743,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.tax_before_discountField = value;
+                this.RaisePropertyChanged("tax_before_discount");
             }
         }
         
@@ -705,6 +755,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.tax_before_discountFieldSpecified = value;
+                this.RaisePropertyChanged("tax_before_discountSpecified");
             }
         }
         
@@ -715,6 +766,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.original_custom_priceField = value;
+                this.RaisePropertyChanged("original_custom_price");
             }
         }
         
@@ -726,6 +778,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.original_custom_priceFieldSpecified = value;
+                this.RaisePropertyChanged("original_custom_priceSpecified");
             }
         }
         
@@ -736,6 +789,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.base_costField = value;
+                this.RaisePropertyChanged("base_cost");
             }
         }
         
@@ -747,6 +801,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.base_costFieldSpecified = value;
+                this.RaisePropertyChanged("base_costSpecified");
             }
         }
         
@@ -757,6 +812,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.price_incl_taxField = value;
+                this.RaisePropertyChanged("price_incl_tax");
             }
         }
         
@@ -768,6 +824,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.price_incl_taxFieldSpecified = value;
+                this.RaisePropertyChanged("price_incl_taxSpecified");
             }
         }
         
@@ -778,6 +835,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.base_price_incl_taxField = value;
+                this.RaisePropertyChanged("base_price_incl_tax");
             }
         }
         
@@ -789,6 +847,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.base_price_incl_taxFieldSpecified = value;
+                this.RaisePropertyChanged("base_price_incl_taxSpecified");
             }
         }
         
@@ -799,6 +858,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.row_total_incl_taxField = value;
+                this.RaisePropertyChanged("row_total_incl_tax");
             }
         }
         
@@ -810,6 +870,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.row_total_incl_taxFieldSpecified = value;
+                this.RaisePropertyChanged("row_total_incl_taxSpecified");
             }
         }
         
@@ -820,6 +881,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.base_row_total_incl_taxField = value;
+                this.RaisePropertyChanged("base_row_total_incl_tax");
             }
         }
         
@@ -831,6 +893,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.base_row_total_incl_taxFieldSpecified = value;
+                this.RaisePropertyChanged("base_row_total_incl_taxSpecified");
             }
         }
         
@@ -841,6 +904,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.gift_message_idField = value;
+                this.RaisePropertyChanged("gift_message_id");
             }
         }
         
@@ -851,6 +915,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.gift_messageField = value;
+                this.RaisePropertyChanged("gift_message");
             }
         }
         
@@ -861,6 +926,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.gift_message_availableField = value;
+                this.RaisePropertyChanged("gift_message_available");
             }
         }
         
@@ -871,6 +937,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.weee_tax_appliedField = value;
+                this.RaisePropertyChanged("weee_tax_applied");
             }
         }
         
@@ -882,6 +949,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.weee_tax_appliedFieldSpecified = value;
+                this.RaisePropertyChanged("weee_tax_appliedSpecified");
             }
         }
         
@@ -892,6 +960,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.weee_tax_applied_amountField = value;
+                this.RaisePropertyChanged("weee_tax_applied_amount");
             }
         }
         
@@ -903,6 +972,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.weee_tax_applied_amountFieldSpecified = value;
+                this.RaisePropertyChanged("weee_tax_applied_amountSpecified");
             }
         }
         
@@ -913,6 +983,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.weee_tax_applied_row_amountField = value;
+                this.RaisePropertyChanged("weee_tax_applied_row_amount");
             }
         }
         
@@ -924,6 +995,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.weee_tax_applied_row_amountFieldSpecified = value;
+                this.RaisePropertyChanged("weee_tax_applied_row_amountSpecified");
             }
         }
         
@@ -934,6 +1006,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.base_weee_tax_applied_amountField = value;
+                this.RaisePropertyChanged("base_weee_tax_applied_amount");
             }
         }
         
@@ -945,6 +1018,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.base_weee_tax_applied_amountFieldSpecified = value;
+                this.RaisePropertyChanged("base_weee_tax_applied_amountSpecified");
             }
         }
         
@@ -955,6 +1029,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.base_weee_tax_applied_row_amountField = value;
+                this.RaisePropertyChanged("base_weee_tax_applied_row_amount");
             }
         }
         
@@ -966,6 +1041,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.base_weee_tax_applied_row_amountFieldSpecified = value;
+                this.RaisePropertyChanged("base_weee_tax_applied_row_amountSpecified");
             }
         }
         
@@ -976,6 +1052,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.weee_tax_dispositionField = value;
+                this.RaisePropertyChanged("weee_tax_disposition");
             }
         }
         
@@ -987,6 +1064,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.weee_tax_dispositionFieldSpecified = value;
+                this.RaisePropertyChanged("weee_tax_dispositionSpecified");
             }
         }
         
@@ -997,6 +1075,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.weee_tax_row_dispositionField = value;
+                this.RaisePropertyChanged("weee_tax_row_disposition");
             }
         }
         
@@ -1008,6 +1087,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.weee_tax_row_dispositionFieldSpecified = value;
+                this.RaisePropertyChanged("weee_tax_row_dispositionSpecified");
             }
         }
         
@@ -1018,6 +1098,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.base_weee_tax_dispositionField = value;
+                this.RaisePropertyChanged("base_weee_tax_disposition");
             }
         }
         
@@ -1029,6 +1110,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.base_weee_tax_dispositionFieldSpecified = value;
+                this.RaisePropertyChanged("base_weee_tax_dispositionSpecified");
             }
         }
         
@@ -1039,6 +1121,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.base_weee_tax_row_dispositionField = value;
+                this.RaisePropertyChanged("base_weee_tax_row_disposition");
             }
         }
         
@@ -1050,6 +1133,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.base_weee_tax_row_dispositionFieldSpecified = value;
+                this.RaisePropertyChanged("base_weee_tax_row_dispositionSpecified");
             }
         }
         
@@ -1060,6 +1144,7 @@ namespace ElviZa.Magento_1_5to1_6_Webservice {
             }
             set {
                 this.tax_class_idField = value;
+                this.RaisePropertyChanged("tax_class_id");
             }
         }
         
