@@ -29,6 +29,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.labelField = value;
+                this.RaisePropertyChanged("label");
             }
         }
         
@@ -39,6 +40,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.orderField = value;
+                this.RaisePropertyChanged("order");
             }
         }
         
@@ -49,6 +51,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.is_defaultField = value;
+                this.RaisePropertyChanged("is_default");
             }
         }
         
@@ -123,6 +126,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.scopeField = value;
+                this.RaisePropertyChanged("scope");
             }
         }
         
@@ -133,6 +137,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.default_valueField = value;
+                this.RaisePropertyChanged("default_value");
             }
         }
         
@@ -143,6 +148,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.is_uniqueField = value;
+                this.RaisePropertyChanged("is_unique");
             }
         }
         
@@ -154,6 +160,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.is_uniqueFieldSpecified = value;
+                this.RaisePropertyChanged("is_uniqueSpecified");
             }
         }
         
@@ -164,6 +171,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.is_requiredField = value;
+                this.RaisePropertyChanged("is_required");
             }
         }
         
@@ -175,6 +183,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.is_requiredFieldSpecified = value;
+                this.RaisePropertyChanged("is_requiredSpecified");
             }
         }
         
@@ -185,6 +194,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.apply_toField = value;
+                this.RaisePropertyChanged("apply_to");
             }
         }
         
@@ -195,6 +205,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.is_configurableField = value;
+                this.RaisePropertyChanged("is_configurable");
             }
         }
         
@@ -206,6 +217,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.is_configurableFieldSpecified = value;
+                this.RaisePropertyChanged("is_configurableSpecified");
             }
         }
         
@@ -216,6 +228,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.is_searchableField = value;
+                this.RaisePropertyChanged("is_searchable");
             }
         }
         
@@ -227,6 +240,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.is_searchableFieldSpecified = value;
+                this.RaisePropertyChanged("is_searchableSpecified");
             }
         }
         
@@ -237,6 +251,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.is_visible_in_advanced_searchField = value;
+                this.RaisePropertyChanged("is_visible_in_advanced_search");
             }
         }
         
@@ -248,6 +263,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.is_visible_in_advanced_searchFieldSpecified = value;
+                this.RaisePropertyChanged("is_visible_in_advanced_searchSpecified");
             }
         }
         
@@ -258,6 +274,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.is_comparableField = value;
+                this.RaisePropertyChanged("is_comparable");
             }
         }
         
@@ -269,6 +286,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.is_comparableFieldSpecified = value;
+                this.RaisePropertyChanged("is_comparableSpecified");
             }
         }
         
@@ -279,6 +297,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.is_used_for_promo_rulesField = value;
+                this.RaisePropertyChanged("is_used_for_promo_rules");
             }
         }
         
@@ -290,6 +309,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.is_used_for_promo_rulesFieldSpecified = value;
+                this.RaisePropertyChanged("is_used_for_promo_rulesSpecified");
             }
         }
         
@@ -300,6 +320,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.is_visible_on_frontField = value;
+                this.RaisePropertyChanged("is_visible_on_front");
             }
         }
         
@@ -311,6 +332,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.is_visible_on_frontFieldSpecified = value;
+                this.RaisePropertyChanged("is_visible_on_frontSpecified");
             }
         }
         
@@ -321,6 +343,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.used_in_product_listingField = value;
+                this.RaisePropertyChanged("used_in_product_listing");
             }
         }
         
@@ -332,6 +355,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.used_in_product_listingFieldSpecified = value;
+                this.RaisePropertyChanged("used_in_product_listingSpecified");
             }
         }
         
@@ -342,6 +366,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.additional_fieldsField = value;
+                this.RaisePropertyChanged("additional_fields");
             }
         }
         
@@ -352,6 +377,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.frontend_labelField = value;
+                this.RaisePropertyChanged("frontend_label");
             }
         }
         
@@ -384,6 +410,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.store_idField = value;
+                this.RaisePropertyChanged("store_id");
             }
         }
         
@@ -394,6 +421,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.labelField = value;
+                this.RaisePropertyChanged("label");
             }
         }
         
@@ -476,6 +504,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.attribute_idField = value;
+                this.RaisePropertyChanged("attribute_id");
             }
         }
         
@@ -486,6 +515,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.attribute_codeField = value;
+                this.RaisePropertyChanged("attribute_code");
             }
         }
         
@@ -496,6 +526,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.frontend_inputField = value;
+                this.RaisePropertyChanged("frontend_input");
             }
         }
         
@@ -506,6 +537,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.scopeField = value;
+                this.RaisePropertyChanged("scope");
             }
         }
         
@@ -516,6 +548,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.default_valueField = value;
+                this.RaisePropertyChanged("default_value");
             }
         }
         
@@ -526,6 +559,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.is_uniqueField = value;
+                this.RaisePropertyChanged("is_unique");
             }
         }
         
@@ -537,6 +571,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.is_uniqueFieldSpecified = value;
+                this.RaisePropertyChanged("is_uniqueSpecified");
             }
         }
         
@@ -547,6 +582,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.is_requiredField = value;
+                this.RaisePropertyChanged("is_required");
             }
         }
         
@@ -558,6 +594,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.is_requiredFieldSpecified = value;
+                this.RaisePropertyChanged("is_requiredSpecified");
             }
         }
         
@@ -568,6 +605,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.apply_toField = value;
+                this.RaisePropertyChanged("apply_to");
             }
         }
         
@@ -578,6 +616,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.is_configurableField = value;
+                this.RaisePropertyChanged("is_configurable");
             }
         }
         
@@ -589,6 +628,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.is_configurableFieldSpecified = value;
+                this.RaisePropertyChanged("is_configurableSpecified");
             }
         }
         
@@ -599,6 +639,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.is_searchableField = value;
+                this.RaisePropertyChanged("is_searchable");
             }
         }
         
@@ -610,6 +651,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.is_searchableFieldSpecified = value;
+                this.RaisePropertyChanged("is_searchableSpecified");
             }
         }
         
@@ -620,6 +662,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.is_visible_in_advanced_searchField = value;
+                this.RaisePropertyChanged("is_visible_in_advanced_search");
             }
         }
         
@@ -631,6 +674,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.is_visible_in_advanced_searchFieldSpecified = value;
+                this.RaisePropertyChanged("is_visible_in_advanced_searchSpecified");
             }
         }
         
@@ -641,6 +685,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.is_comparableField = value;
+                this.RaisePropertyChanged("is_comparable");
             }
         }
         
@@ -652,6 +697,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.is_comparableFieldSpecified = value;
+                this.RaisePropertyChanged("is_comparableSpecified");
             }
         }
         
@@ -662,6 +708,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.is_used_for_promo_rulesField = value;
+                this.RaisePropertyChanged("is_used_for_promo_rules");
             }
         }
         
@@ -673,6 +720,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.is_used_for_promo_rulesFieldSpecified = value;
+                this.RaisePropertyChanged("is_used_for_promo_rulesSpecified");
             }
         }
         
@@ -683,6 +731,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.is_visible_on_frontField = value;
+                this.RaisePropertyChanged("is_visible_on_front");
             }
         }
         
@@ -694,6 +743,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.is_visible_on_frontFieldSpecified = value;
+                this.RaisePropertyChanged("is_visible_on_frontSpecified");
             }
         }
         
@@ -704,6 +754,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.used_in_product_listingField = value;
+                this.RaisePropertyChanged("used_in_product_listing");
             }
         }
         
@@ -715,6 +766,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.used_in_product_listingFieldSpecified = value;
+                this.RaisePropertyChanged("used_in_product_listingSpecified");
             }
         }
         
@@ -725,6 +777,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.additional_fieldsField = value;
+                this.RaisePropertyChanged("additional_fields");
             }
         }
         
@@ -735,6 +788,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.optionsField = value;
+                this.RaisePropertyChanged("options");
             }
         }
         
@@ -745,6 +799,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.frontend_labelField = value;
+                this.RaisePropertyChanged("frontend_label");
             }
         }
         
@@ -777,6 +832,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.labelField = value;
+                this.RaisePropertyChanged("label");
             }
         }
         
@@ -787,6 +843,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.valueField = value;
+                this.RaisePropertyChanged("value");
             }
         }
         
