@@ -33,6 +33,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.category_idField = value;
+                this.RaisePropertyChanged("category_id");
             }
         }
         
@@ -43,6 +44,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.parent_idField = value;
+                this.RaisePropertyChanged("parent_id");
             }
         }
         
@@ -53,6 +55,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.nameField = value;
+                this.RaisePropertyChanged("name");
             }
         }
         
@@ -63,6 +66,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.is_activeField = value;
+                this.RaisePropertyChanged("is_active");
             }
         }
         
@@ -73,6 +77,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.positionField = value;
+                this.RaisePropertyChanged("position");
             }
         }
         
@@ -83,6 +88,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.levelField = value;
+                this.RaisePropertyChanged("level");
             }
         }
         
@@ -93,6 +99,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.childrenField = value;
+                this.RaisePropertyChanged("children");
             }
         }
         
@@ -135,6 +142,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.category_idField = value;
+                this.RaisePropertyChanged("category_id");
             }
         }
         
@@ -145,6 +153,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.parent_idField = value;
+                this.RaisePropertyChanged("parent_id");
             }
         }
         
@@ -155,6 +164,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.nameField = value;
+                this.RaisePropertyChanged("name");
             }
         }
         
@@ -165,6 +175,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.positionField = value;
+                this.RaisePropertyChanged("position");
             }
         }
         
@@ -175,6 +186,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.levelField = value;
+                this.RaisePropertyChanged("level");
             }
         }
         
@@ -185,6 +197,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.childrenField = value;
+                this.RaisePropertyChanged("children");
             }
         }
         
@@ -253,6 +266,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.cityField = value;
+                this.RaisePropertyChanged("city");
             }
         }
         
@@ -263,6 +277,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.companyField = value;
+                this.RaisePropertyChanged("company");
             }
         }
         
@@ -273,6 +288,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.country_idField = value;
+                this.RaisePropertyChanged("country_id");
             }
         }
         
@@ -283,6 +299,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.faxField = value;
+                this.RaisePropertyChanged("fax");
             }
         }
         
@@ -293,6 +310,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.firstnameField = value;
+                this.RaisePropertyChanged("firstname");
             }
         }
         
@@ -303,6 +321,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.lastnameField = value;
+                this.RaisePropertyChanged("lastname");
             }
         }
         
@@ -313,6 +332,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.middlenameField = value;
+                this.RaisePropertyChanged("middlename");
             }
         }
         
@@ -323,6 +343,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.postcodeField = value;
+                this.RaisePropertyChanged("postcode");
             }
         }
         
@@ -333,6 +354,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.prefixField = value;
+                this.RaisePropertyChanged("prefix");
             }
         }
         
@@ -343,6 +365,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.region_idField = value;
+                this.RaisePropertyChanged("region_id");
             }
         }
         
@@ -354,6 +377,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.region_idFieldSpecified = value;
+                this.RaisePropertyChanged("region_idSpecified");
             }
         }
         
@@ -364,6 +388,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.regionField = value;
+                this.RaisePropertyChanged("region");
             }
         }
         
@@ -374,6 +399,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.streetField = value;
+                this.RaisePropertyChanged("street");
             }
         }
         
@@ -384,6 +410,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.suffixField = value;
+                this.RaisePropertyChanged("suffix");
             }
         }
         
@@ -394,6 +421,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.telephoneField = value;
+                this.RaisePropertyChanged("telephone");
             }
         }
         
@@ -404,6 +432,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.is_default_billingField = value;
+                this.RaisePropertyChanged("is_default_billing");
             }
         }
         
@@ -415,6 +444,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.is_default_billingFieldSpecified = value;
+                this.RaisePropertyChanged("is_default_billingSpecified");
             }
         }
         
@@ -425,6 +455,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.is_default_shippingField = value;
+                this.RaisePropertyChanged("is_default_shipping");
             }
         }
         
@@ -436,6 +467,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.is_default_shippingFieldSpecified = value;
+                this.RaisePropertyChanged("is_default_shippingSpecified");
             }
         }
         
@@ -514,6 +546,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.customer_address_idField = value;
+                this.RaisePropertyChanged("customer_address_id");
             }
         }
         
@@ -525,6 +558,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.customer_address_idFieldSpecified = value;
+                this.RaisePropertyChanged("customer_address_idSpecified");
             }
         }
         
@@ -535,6 +569,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.created_atField = value;
+                this.RaisePropertyChanged("created_at");
             }
         }
         
@@ -545,6 +580,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.updated_atField = value;
+                this.RaisePropertyChanged("updated_at");
             }
         }
         
@@ -555,6 +591,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.increment_idField = value;
+                this.RaisePropertyChanged("increment_id");
             }
         }
         
@@ -565,6 +602,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.cityField = value;
+                this.RaisePropertyChanged("city");
             }
         }
         
@@ -575,6 +613,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.companyField = value;
+                this.RaisePropertyChanged("company");
             }
         }
         
@@ -585,6 +624,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.country_idField = value;
+                this.RaisePropertyChanged("country_id");
             }
         }
         
@@ -595,6 +635,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.faxField = value;
+                this.RaisePropertyChanged("fax");
             }
         }
         
@@ -605,6 +646,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.firstnameField = value;
+                this.RaisePropertyChanged("firstname");
             }
         }
         
@@ -615,6 +657,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.lastnameField = value;
+                this.RaisePropertyChanged("lastname");
             }
         }
         
@@ -625,6 +668,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.middlenameField = value;
+                this.RaisePropertyChanged("middlename");
             }
         }
         
@@ -635,6 +679,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.postcodeField = value;
+                this.RaisePropertyChanged("postcode");
             }
         }
         
@@ -645,6 +690,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.prefixField = value;
+                this.RaisePropertyChanged("prefix");
             }
         }
         
@@ -655,6 +701,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.regionField = value;
+                this.RaisePropertyChanged("region");
             }
         }
         
@@ -665,6 +712,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.region_idField = value;
+                this.RaisePropertyChanged("region_id");
             }
         }
         
@@ -676,6 +724,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.region_idFieldSpecified = value;
+                this.RaisePropertyChanged("region_idSpecified");
             }
         }
         
@@ -686,6 +735,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.streetField = value;
+                this.RaisePropertyChanged("street");
             }
         }
         
@@ -696,6 +746,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.suffixField = value;
+                this.RaisePropertyChanged("suffix");
             }
         }
         
@@ -706,6 +757,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.telephoneField = value;
+                this.RaisePropertyChanged("telephone");
             }
         }
         
@@ -716,6 +768,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.is_default_billingField = value;
+                this.RaisePropertyChanged("is_default_billing");
             }
         }
         
@@ -727,6 +780,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.is_default_billingFieldSpecified = value;
+                this.RaisePropertyChanged("is_default_billingSpecified");
             }
         }
         
@@ -737,6 +791,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.is_default_shippingField = value;
+                this.RaisePropertyChanged("is_default_shipping");
             }
         }
         
@@ -748,6 +803,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.is_default_shippingFieldSpecified = value;
+                this.RaisePropertyChanged("is_default_shippingSpecified");
             }
         }
         
@@ -782,6 +838,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.customer_group_idField = value;
+                this.RaisePropertyChanged("customer_group_id");
             }
         }
         
@@ -792,6 +849,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.customer_group_codeField = value;
+                this.RaisePropertyChanged("customer_group_code");
             }
         }
         
