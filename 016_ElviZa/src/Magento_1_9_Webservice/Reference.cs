@@ -57,6 +57,7 @@ public class salesOrderPaymentEntity : object, System.ComponentModel.INotifyProp
         }
         set {
             this.increment_idField = value;
+            this.RaisePropertyChanged("increment_id");
         }
     }
     
@@ -67,6 +68,7 @@ public class salesOrderPaymentEntity : object, System.ComponentModel.INotifyProp
         }
         set {
             this.parent_idField = value;
+            this.RaisePropertyChanged("parent_id");
         }
     }
     
@@ -77,6 +79,7 @@ public class salesOrderPaymentEntity : object, System.ComponentModel.INotifyProp
         }
         set {
             this.created_atField = value;
+            this.RaisePropertyChanged("created_at");
         }
     }
     
@@ -87,6 +90,7 @@ public class salesOrderPaymentEntity : object, System.ComponentModel.INotifyProp
         }
         set {
             this.updated_atField = value;
+            this.RaisePropertyChanged("updated_at");
         }
     }
     
@@ -97,6 +101,7 @@ public class salesOrderPaymentEntity : object, System.ComponentModel.INotifyProp
         }
         set {
             this.is_activeField = value;
+            this.RaisePropertyChanged("is_active");
         }
     }
     
@@ -107,6 +112,7 @@ public class salesOrderPaymentEntity : object, System.ComponentModel.INotifyProp
         }
         set {
             this.amount_orderedField = value;
+            this.RaisePropertyChanged("amount_ordered");
         }
     }
     
@@ -117,6 +123,7 @@ public class salesOrderPaymentEntity : object, System.ComponentModel.INotifyProp
         }
         set {
             this.shipping_amountField = value;
+            this.RaisePropertyChanged("shipping_amount");
         }
     }
     
@@ -127,6 +134,7 @@ public class salesOrderPaymentEntity : object, System.ComponentModel.INotifyProp
         }
         set {
             this.base_amount_orderedField = value;
+            this.RaisePropertyChanged("base_amount_ordered");
         }
     }
     
@@ -137,6 +145,7 @@ public class salesOrderPaymentEntity : object, System.ComponentModel.INotifyProp
         }
         set {
             this.base_shipping_amountField = value;
+            this.RaisePropertyChanged("base_shipping_amount");
         }
     }
     
@@ -147,6 +156,7 @@ public class salesOrderPaymentEntity : object, System.ComponentModel.INotifyProp
         }
         set {
             this.methodField = value;
+            this.RaisePropertyChanged("method");
         }
     }
     
@@ -157,6 +167,7 @@ public class salesOrderPaymentEntity : object, System.ComponentModel.INotifyProp
         }
         set {
             this.po_numberField = value;
+            this.RaisePropertyChanged("po_number");
         }
     }
     
@@ -167,6 +178,7 @@ public class salesOrderPaymentEntity : object, System.ComponentModel.INotifyProp
         }
         set {
             this.cc_typeField = value;
+            this.RaisePropertyChanged("cc_type");
         }
     }
     
@@ -177,6 +189,7 @@ public class salesOrderPaymentEntity : object, System.ComponentModel.INotifyProp
         }
         set {
             this.cc_number_encField = value;
+            this.RaisePropertyChanged("cc_number_enc");
         }
     }
     
@@ -187,6 +200,7 @@ public class salesOrderPaymentEntity : object, System.ComponentModel.INotifyProp
         }
         set {
             this.cc_last4Field = value;
+            this.RaisePropertyChanged("cc_last4");
         }
     }
     
@@ -197,6 +211,7 @@ public class salesOrderPaymentEntity : object, System.ComponentModel.INotifyProp
         }
         set {
             this.cc_ownerField = value;
+            this.RaisePropertyChanged("cc_owner");
         }
     }
     
@@ -207,6 +222,7 @@ public class salesOrderPaymentEntity : object, System.ComponentModel.INotifyProp
         }
         set {
             this.cc_exp_monthField = value;
+            this.RaisePropertyChanged("cc_exp_month");
         }
     }
     
@@ -217,6 +233,7 @@ public class salesOrderPaymentEntity : object, System.ComponentModel.INotifyProp
         }
         set {
             this.cc_exp_yearField = value;
+            this.RaisePropertyChanged("cc_exp_year");
         }
     }
     
@@ -227,6 +244,7 @@ public class salesOrderPaymentEntity : object, System.ComponentModel.INotifyProp
         }
         set {
             this.cc_ss_start_monthField = value;
+            this.RaisePropertyChanged("cc_ss_start_month");
         }
     }
     
@@ -237,6 +255,7 @@ public class salesOrderPaymentEntity : object, System.ComponentModel.INotifyProp
         }
         set {
             this.cc_ss_start_yearField = value;
+            this.RaisePropertyChanged("cc_ss_start_year");
         }
     }
     
@@ -247,6 +266,7 @@ public class salesOrderPaymentEntity : object, System.ComponentModel.INotifyProp
         }
         set {
             this.payment_idField = value;
+            this.RaisePropertyChanged("payment_id");
         }
     }
     public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
@@ -388,6 +408,7 @@ public class salesOrderItemEntity : object, System.ComponentModel.INotifyPropert
         }
         set {
             this.item_idField = value;
+            this.RaisePropertyChanged("item_id");
         }
     }
     
@@ -398,6 +419,7 @@ public class salesOrderItemEntity : object, System.ComponentModel.INotifyPropert
         }
         set {
             this.order_idField = value;
+            this.RaisePropertyChanged("order_id");
         }
     }
     
@@ -408,6 +430,7 @@ public class salesOrderItemEntity : object, System.ComponentModel.INotifyPropert
         }
         set {
             this.quote_item_idField = value;
+            this.RaisePropertyChanged("quote_item_id");
         }
     }
     
@@ -418,6 +441,7 @@ public class salesOrderItemEntity : object, System.ComponentModel.INotifyPropert
         }
         set {
             this.created_atField = value;
+            this.RaisePropertyChanged("created_at");
         }
     }
     
@@ -428,6 +452,7 @@ public class salesOrderItemEntity : object, System.ComponentModel.INotifyPropert
         }
         set {
             this.updated_atField = value;
+            this.RaisePropertyChanged("updated_at");
         }
     }
     
@@ -438,6 +463,7 @@ public class salesOrderItemEntity : object, System.ComponentModel.INotifyPropert
         }
         set {
             this.product_idField = value;
+            this.RaisePropertyChanged("product_id");
         }
     }
     
@@ -448,6 +474,7 @@ public class salesOrderItemEntity : object, System.ComponentModel.INotifyPropert
         }
         set {
             this.product_typeField = value;
+            this.RaisePropertyChanged("product_type");
         }
     }
     
@@ -458,6 +485,7 @@ public class salesOrderItemEntity : object, System.ComponentModel.INotifyPropert
         }
         set {
             this.product_optionsField = value;
+            this.RaisePropertyChanged("product_options");
         }
     }
     
@@ -468,6 +496,7 @@ public class salesOrderItemEntity : object, System.ComponentModel.INotifyPropert
         }
         set {
             this.weightField = value;
+            this.RaisePropertyChanged("weight");
         }
     }
     
@@ -478,6 +507,7 @@ public class salesOrderItemEntity : object, System.ComponentModel.INotifyPropert
         }
         set {
             this.is_virtualField = value;
+            this.RaisePropertyChanged("is_virtual");
         }
     }
     
@@ -488,6 +518,7 @@ public class salesOrderItemEntity : object, System.ComponentModel.INotifyPropert
         }
         set {
             this.skuField = value;
+            this.RaisePropertyChanged("sku");
         }
     }
     
@@ -498,6 +529,7 @@ public class salesOrderItemEntity : object, System.ComponentModel.INotifyPropert
         }
         set {
             this.nameField = value;
+            this.RaisePropertyChanged("name");
         }
     }
     
@@ -508,6 +540,7 @@ public class salesOrderItemEntity : object, System.ComponentModel.INotifyPropert
         }
         set {
             this.applied_rule_idsField = value;
+            this.RaisePropertyChanged("applied_rule_ids");
         }
     }
     
@@ -518,6 +551,7 @@ public class salesOrderItemEntity : object, System.ComponentModel.INotifyPropert
         }
         set {
             this.free_shippingField = value;
+            this.RaisePropertyChanged("free_shipping");
         }
     }
     
@@ -528,6 +562,7 @@ public class salesOrderItemEntity : object, System.ComponentModel.INotifyPropert
         }
         set {
             this.is_qty_decimalField = value;
+            this.RaisePropertyChanged("is_qty_decimal");
         }
     }
     
@@ -538,6 +573,7 @@ public class salesOrderItemEntity : object, System.ComponentModel.INotifyPropert
         }
         set {
             this.no_discountField = value;
+            this.RaisePropertyChanged("no_discount");
         }
     }
     
@@ -548,6 +584,7 @@ public class salesOrderItemEntity : object, System.ComponentModel.INotifyPropert
         }
         set {
             this.qty_canceledField = value;
+            this.RaisePropertyChanged("qty_canceled");
         }
     }
     
@@ -558,6 +595,7 @@ public class salesOrderItemEntity : object, System.ComponentModel.INotifyPropert
         }
         set {
             this.qty_invoicedField = value;
+            this.RaisePropertyChanged("qty_invoiced");
         }
     }
     
@@ -568,6 +606,7 @@ public class salesOrderItemEntity : object, System.ComponentModel.INotifyPropert
         }
         set {
             this.qty_orderedField = value;
+            this.RaisePropertyChanged("qty_ordered");
         }
     }
     
@@ -578,6 +617,7 @@ public class salesOrderItemEntity : object, System.ComponentModel.INotifyPropert
         }
         set {
             this.qty_refundedField = value;
+            this.RaisePropertyChanged("qty_refunded");
         }
     }
     
@@ -588,6 +628,7 @@ public class salesOrderItemEntity : object, System.ComponentModel.INotifyPropert
         }
         set {
             this.qty_shippedField = value;
+            this.RaisePropertyChanged("qty_shipped");
         }
     }
     
@@ -598,6 +639,7 @@ public class salesOrderItemEntity : object, System.ComponentModel.INotifyPropert
         }
         set {
             this.costField = value;
+            this.RaisePropertyChanged("cost");
         }
     }
     
@@ -608,6 +650,7 @@ public class salesOrderItemEntity : object, System.ComponentModel.INotifyPropert
         }
         set {
             this.priceField = value;
+            this.RaisePropertyChanged("price");
         }
     }
     
@@ -618,6 +661,7 @@ public class salesOrderItemEntity : object, System.ComponentModel.INotifyPropert
         }
         set {
             this.base_priceField = value;
+            this.RaisePropertyChanged("base_price");
         }
     }
     
@@ -628,6 +672,7 @@ public class salesOrderItemEntity : object, System.ComponentModel.INotifyPropert
         }
         set {
             this.original_priceField = value;
+            this.RaisePropertyChanged("original_price");
         }
     }
     
@@ -638,6 +683,7 @@ public class salesOrderItemEntity : object, System.ComponentModel.INotifyPropert
         }
         set {
             this.base_original_priceField = value;
+            this.RaisePropertyChanged("base_original_price");
         }
     }
     
@@ -648,6 +694,7 @@ public class salesOrderItemEntity : object, System.ComponentModel.INotifyPropert
         }
         set {
             this.tax_percentField = value;
+            this.RaisePropertyChanged("tax_percent");
         }
     }
     
@@ -658,6 +705,7 @@ public class salesOrderItemEntity : object, System.ComponentModel.INotifyPropert
         }
         set {
             this.tax_amountField = value;
+            this.RaisePropertyChanged("tax_amount");
         }
     }
     
@@ -668,6 +716,7 @@ public class salesOrderItemEntity : object, System.ComponentModel.INotifyPropert
         }
         set {
             this.base_tax_amountField = value;
+            this.RaisePropertyChanged("base_tax_amount");
         }
     }
     
@@ -678,6 +727,7 @@ public class salesOrderItemEntity : object, System.ComponentModel.INotifyPropert
         }
         set {
             this.tax_invoicedField = value;
+            this.RaisePropertyChanged("tax_invoiced");
         }
     }
     
@@ -688,6 +738,7 @@ public class salesOrderItemEntity : object, System.ComponentModel.INotifyPropert
         }
         set {
             this.base_tax_invoicedField = value;
+            this.RaisePropertyChanged("base_tax_invoiced");
         }
     }
     
@@ -698,6 +749,7 @@ public class salesOrderItemEntity : object, System.ComponentModel.INotifyPropert
         }
         set {
             this.discount_percentField = value;
+            this.RaisePropertyChanged("discount_percent");
         }
     }
     
@@ -708,6 +760,7 @@ public class salesOrderItemEntity : object, System.ComponentModel.INotifyPropert
         }
         set {
             this.discount_amountField = value;
+            this.RaisePropertyChanged("discount_amount");
         }
     }
     
@@ -718,6 +771,7 @@ public class salesOrderItemEntity : object, System.ComponentModel.INotifyPropert
         }
         set {
             this.base_discount_amountField = value;
+            this.RaisePropertyChanged("base_discount_amount");
         }
     }
     
@@ -728,6 +782,7 @@ public class salesOrderItemEntity : object, System.ComponentModel.INotifyPropert
         }
         set {
             this.discount_invoicedField = value;
+            this.RaisePropertyChanged("discount_invoiced");
         }
     }
     
@@ -738,6 +793,7 @@ public class salesOrderItemEntity : object, System.ComponentModel.INotifyPropert
         }
         set {
             this.base_discount_invoicedField = value;
+            this.RaisePropertyChanged("base_discount_invoiced");
         }
     }
     
@@ -748,6 +804,7 @@ public class salesOrderItemEntity : object, System.ComponentModel.INotifyPropert
         }
         set {
             this.amount_refundedField = value;
+            this.RaisePropertyChanged("amount_refunded");
         }
     }
     
@@ -758,6 +815,7 @@ public class salesOrderItemEntity : object, System.ComponentModel.INotifyPropert
         }
         set {
             this.base_amount_refundedField = value;
+            this.RaisePropertyChanged("base_amount_refunded");
         }
     }
     
@@ -768,6 +826,7 @@ public class salesOrderItemEntity : object, System.ComponentModel.INotifyPropert
         }
         set {
             this.row_totalField = value;
+            this.RaisePropertyChanged("row_total");
         }
     }
     
@@ -778,6 +837,7 @@ public class salesOrderItemEntity : object, System.ComponentModel.INotifyPropert
         }
         set {
             this.base_row_totalField = value;
+            this.RaisePropertyChanged("base_row_total");
         }
     }
     
@@ -788,6 +848,7 @@ public class salesOrderItemEntity : object, System.ComponentModel.INotifyPropert
         }
         set {
             this.row_invoicedField = value;
+            this.RaisePropertyChanged("row_invoiced");
         }
     }
     
@@ -798,6 +859,7 @@ public class salesOrderItemEntity : object, System.ComponentModel.INotifyPropert
         }
         set {
             this.base_row_invoicedField = value;
+            this.RaisePropertyChanged("base_row_invoiced");
         }
     }
     
@@ -808,6 +870,7 @@ public class salesOrderItemEntity : object, System.ComponentModel.INotifyPropert
         }
         set {
             this.row_weightField = value;
+            this.RaisePropertyChanged("row_weight");
         }
     }
     
@@ -818,6 +881,7 @@ public class salesOrderItemEntity : object, System.ComponentModel.INotifyPropert
         }
         set {
             this.gift_message_idField = value;
+            this.RaisePropertyChanged("gift_message_id");
         }
     }
     
@@ -828,6 +892,7 @@ public class salesOrderItemEntity : object, System.ComponentModel.INotifyPropert
         }
         set {
             this.gift_messageField = value;
+            this.RaisePropertyChanged("gift_message");
         }
     }
     
@@ -838,6 +903,7 @@ public class salesOrderItemEntity : object, System.ComponentModel.INotifyPropert
         }
         set {
             this.gift_message_availableField = value;
+            this.RaisePropertyChanged("gift_message_available");
         }
     }
     
@@ -848,6 +914,7 @@ public class salesOrderItemEntity : object, System.ComponentModel.INotifyPropert
         }
         set {
             this.base_tax_before_discountField = value;
+            this.RaisePropertyChanged("base_tax_before_discount");
         }
     }
     
@@ -858,6 +925,7 @@ public class salesOrderItemEntity : object, System.ComponentModel.INotifyPropert
         }
         set {
             this.tax_before_discountField = value;
+            this.RaisePropertyChanged("tax_before_discount");
         }
     }
     
@@ -868,6 +936,7 @@ public class salesOrderItemEntity : object, System.ComponentModel.INotifyPropert
         }
         set {
             this.weee_tax_appliedField = value;
+            this.RaisePropertyChanged("weee_tax_applied");
         }
     }
     
@@ -878,6 +947,7 @@ public class salesOrderItemEntity : object, System.ComponentModel.INotifyPropert
         }
         set {
             this.weee_tax_applied_amountField = value;
+            this.RaisePropertyChanged("weee_tax_applied_amount");
         }
     }
     
@@ -888,6 +958,7 @@ public class salesOrderItemEntity : object, System.ComponentModel.INotifyPropert
         }
         set {
             this.weee_tax_applied_row_amountField = value;
+            this.RaisePropertyChanged("weee_tax_applied_row_amount");
         }
     }
     
@@ -898,6 +969,7 @@ public class salesOrderItemEntity : object, System.ComponentModel.INotifyPropert
         }
         set {
             this.base_weee_tax_applied_amountField = value;
+            this.RaisePropertyChanged("base_weee_tax_applied_amount");
         }
     }
     
@@ -908,6 +980,7 @@ public class salesOrderItemEntity : object, System.ComponentModel.INotifyPropert
         }
         set {
             this.base_weee_tax_applied_row_amountField = value;
+            this.RaisePropertyChanged("base_weee_tax_applied_row_amount");
         }
     }
     
@@ -918,6 +991,7 @@ public class salesOrderItemEntity : object, System.ComponentModel.INotifyPropert
         }
         set {
             this.weee_tax_dispositionField = value;
+            this.RaisePropertyChanged("weee_tax_disposition");
         }
     }
     
@@ -928,6 +1002,7 @@ public class salesOrderItemEntity : object, System.ComponentModel.INotifyPropert
         }
         set {
             this.weee_tax_row_dispositionField = value;
+            this.RaisePropertyChanged("weee_tax_row_disposition");
         }
     }
     
@@ -938,6 +1013,7 @@ public class salesOrderItemEntity : object, System.ComponentModel.INotifyPropert
         }
         set {
             this.base_weee_tax_dispositionField = value;
+            this.RaisePropertyChanged("base_weee_tax_disposition");
         }
     }
     
@@ -948,6 +1024,7 @@ public class salesOrderItemEntity : object, System.ComponentModel.INotifyPropert
         }
         set {
             this.base_weee_tax_row_dispositionField = value;
+            this.RaisePropertyChanged("base_weee_tax_row_disposition");
         }
     }
     public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
