@@ -34,6 +34,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.product_idField = value;
+                this.RaisePropertyChanged("product_id");
             }
         }
         
@@ -43,6 +44,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.skuField = value;
+                this.RaisePropertyChanged("sku");
             }
         }
         
@@ -52,6 +54,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.qtyField = value;
+                this.RaisePropertyChanged("qty");
             }
         }
         
@@ -61,6 +64,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.is_in_stockField = value;
+                this.RaisePropertyChanged("is_in_stock");
             }
         }
         
@@ -112,6 +116,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.qtysField = value;
+                this.RaisePropertyChanged("qtys");
             }
         }
         
@@ -121,6 +126,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.shipping_amountField = value;
+                this.RaisePropertyChanged("shipping_amount");
             }
         }
         
@@ -131,6 +137,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.shipping_amountFieldSpecified = value;
+                this.RaisePropertyChanged("shipping_amountSpecified");
             }
         }
         
@@ -140,6 +147,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.adjustment_positiveField = value;
+                this.RaisePropertyChanged("adjustment_positive");
             }
         }
         
@@ -150,6 +158,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.adjustment_positiveFieldSpecified = value;
+                this.RaisePropertyChanged("adjustment_positiveSpecified");
             }
         }
         
@@ -159,6 +168,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.adjustment_negativeField = value;
+                this.RaisePropertyChanged("adjustment_negative");
             }
         }
         
@@ -169,6 +179,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.adjustment_negativeFieldSpecified = value;
+                this.RaisePropertyChanged("adjustment_negativeSpecified");
             }
         }
         
@@ -210,6 +221,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.order_item_idField = value;
+                this.RaisePropertyChanged("order_item_id");
             }
         }
         
@@ -219,6 +231,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.qtyField = value;
+                this.RaisePropertyChanged("qty");
             }
         }
         
@@ -268,6 +281,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.parent_idField = value;
+                this.RaisePropertyChanged("parent_id");
             }
         }
         
@@ -277,6 +291,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.created_atField = value;
+                this.RaisePropertyChanged("created_at");
             }
         }
         
@@ -286,6 +301,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.commentField = value;
+                this.RaisePropertyChanged("comment");
             }
         }
         
@@ -295,6 +311,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.is_customer_notifiedField = value;
+                this.RaisePropertyChanged("is_customer_notified");
             }
         }
         
@@ -304,6 +321,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.comment_idField = value;
+                this.RaisePropertyChanged("comment_id");
             }
         }
         
@@ -313,6 +331,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.is_visible_on_frontField = value;
+                this.RaisePropertyChanged("is_visible_on_front");
             }
         }
         
@@ -416,6 +435,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.item_idField = value;
+                this.RaisePropertyChanged("item_id");
             }
         }
         
@@ -425,6 +445,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.parent_idField = value;
+                this.RaisePropertyChanged("parent_id");
             }
         }
         
@@ -434,6 +455,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.weee_tax_applied_row_amountField = value;
+                this.RaisePropertyChanged("weee_tax_applied_row_amount");
             }
         }
         
@@ -443,6 +465,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.base_priceField = value;
+                this.RaisePropertyChanged("base_price");
             }
         }
         
@@ -452,6 +475,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.base_weee_tax_row_dispositionField = value;
+                this.RaisePropertyChanged("base_weee_tax_row_disposition");
             }
         }
         
@@ -461,6 +485,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.tax_amountField = value;
+                this.RaisePropertyChanged("tax_amount");
             }
         }
         
@@ -470,6 +495,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.base_weee_tax_applied_amountField = value;
+                this.RaisePropertyChanged("base_weee_tax_applied_amount");
             }
         }
         
@@ -479,6 +505,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.weee_tax_row_dispositionField = value;
+                this.RaisePropertyChanged("weee_tax_row_disposition");
             }
         }
         
@@ -488,6 +515,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.base_row_totalField = value;
+                this.RaisePropertyChanged("base_row_total");
             }
         }
         
@@ -497,6 +525,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.discount_amountField = value;
+                this.RaisePropertyChanged("discount_amount");
             }
         }
         
@@ -506,6 +535,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.row_totalField = value;
+                this.RaisePropertyChanged("row_total");
             }
         }
         
@@ -515,6 +545,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.weee_tax_applied_amountField = value;
+                this.RaisePropertyChanged("weee_tax_applied_amount");
             }
         }
         
@@ -524,6 +555,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.base_discount_amountField = value;
+                this.RaisePropertyChanged("base_discount_amount");
             }
         }
         
@@ -533,6 +565,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.base_weee_tax_dispositionField = value;
+                this.RaisePropertyChanged("base_weee_tax_disposition");
             }
         }
         
@@ -542,6 +575,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.price_incl_taxField = value;
+                this.RaisePropertyChanged("price_incl_tax");
             }
         }
         
@@ -551,6 +585,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.base_tax_amountField = value;
+                this.RaisePropertyChanged("base_tax_amount");
             }
         }
         
@@ -560,6 +595,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.weee_tax_dispositionField = value;
+                this.RaisePropertyChanged("weee_tax_disposition");
             }
         }
         
@@ -569,6 +605,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.base_price_incl_taxField = value;
+                this.RaisePropertyChanged("base_price_incl_tax");
             }
         }
         
@@ -578,6 +615,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.qtyField = value;
+                this.RaisePropertyChanged("qty");
             }
         }
         
@@ -587,6 +625,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.base_costField = value;
+                this.RaisePropertyChanged("base_cost");
             }
         }
         
@@ -596,6 +635,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.base_weee_tax_applied_row_amountField = value;
+                this.RaisePropertyChanged("base_weee_tax_applied_row_amount");
             }
         }
         
@@ -605,6 +645,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.priceField = value;
+                this.RaisePropertyChanged("price");
             }
         }
         
@@ -614,6 +655,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.base_row_total_incl_taxField = value;
+                this.RaisePropertyChanged("base_row_total_incl_tax");
             }
         }
         
@@ -623,6 +665,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.row_total_incl_taxField = value;
+                this.RaisePropertyChanged("row_total_incl_tax");
             }
         }
         
@@ -632,6 +675,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.product_idField = value;
+                this.RaisePropertyChanged("product_id");
             }
         }
         
@@ -641,6 +685,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.order_item_idField = value;
+                this.RaisePropertyChanged("order_item_id");
             }
         }
         
@@ -650,6 +695,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.additional_dataField = value;
+                this.RaisePropertyChanged("additional_data");
             }
         }
         
@@ -659,6 +705,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.descriptionField = value;
+                this.RaisePropertyChanged("description");
             }
         }
         
@@ -668,6 +715,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.weee_tax_appliedField = value;
+                this.RaisePropertyChanged("weee_tax_applied");
             }
         }
         
@@ -677,6 +725,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.skuField = value;
+                this.RaisePropertyChanged("sku");
             }
         }
         
@@ -686,6 +735,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.nameField = value;
+                this.RaisePropertyChanged("name");
             }
         }
         
@@ -695,6 +745,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.hidden_tax_amountField = value;
+                this.RaisePropertyChanged("hidden_tax_amount");
             }
         }
         
@@ -704,6 +755,7 @@ namespace ElviZa.Magento_1_9_Webservice {
             }
             set {
                 this.base_hidden_tax_amountField = value;
+                this.RaisePropertyChanged("base_hidden_tax_amount");
             }
         }
         
