@@ -40,6 +40,7 @@ namespace ElviZa.Magento_1_9_Webservice
             set
             {
                 this.increment_idField = value;
+                this.RaisePropertyChanged("increment_id");
             }
         }
 
@@ -53,6 +54,7 @@ namespace ElviZa.Magento_1_9_Webservice
             set
             {
                 this.parent_idField = value;
+                this.RaisePropertyChanged("parent_id");
             }
         }
 
@@ -66,6 +68,7 @@ namespace ElviZa.Magento_1_9_Webservice
             set
             {
                 this.created_atField = value;
+                this.RaisePropertyChanged("created_at");
             }
         }
 
@@ -79,6 +82,7 @@ namespace ElviZa.Magento_1_9_Webservice
             set
             {
                 this.updated_atField = value;
+                this.RaisePropertyChanged("updated_at");
             }
         }
 
@@ -92,6 +96,7 @@ namespace ElviZa.Magento_1_9_Webservice
             set
             {
                 this.is_activeField = value;
+                this.RaisePropertyChanged("is_active");
             }
         }
 
@@ -105,6 +110,7 @@ namespace ElviZa.Magento_1_9_Webservice
             set
             {
                 this.commentField = value;
+                this.RaisePropertyChanged("comment");
             }
         }
 
@@ -118,6 +124,7 @@ namespace ElviZa.Magento_1_9_Webservice
             set
             {
                 this.is_customer_notifiedField = value;
+                this.RaisePropertyChanged("is_customer_notified");
             }
         }
 
@@ -131,6 +138,7 @@ namespace ElviZa.Magento_1_9_Webservice
             set
             {
                 this.comment_idField = value;
+                this.RaisePropertyChanged("comment_id");
             }
         }
         public event PropertyChangedEventHandler PropertyChanged;
