@@ -92,6 +92,7 @@ namespace ElviZa.Magento_1_9_Webservice
             set
             {
                 this.increment_idField = value;
+                this.RaisePropertyChanged("increment_id");
             }
         }
 
@@ -105,6 +106,7 @@ namespace ElviZa.Magento_1_9_Webservice
             set
             {
                 this.parent_idField = value;
+                this.RaisePropertyChanged("parent_id");
             }
         }
 
@@ -118,6 +120,7 @@ namespace ElviZa.Magento_1_9_Webservice
             set
             {
                 this.store_idField = value;
+                this.RaisePropertyChanged("store_id");
             }
         }
 
@@ -131,6 +134,7 @@ namespace ElviZa.Magento_1_9_Webservice
             set
             {
                 this.created_atField = value;
+                this.RaisePropertyChanged("created_at");
             }
         }
 
@@ -144,6 +148,7 @@ namespace ElviZa.Magento_1_9_Webservice
             set
             {
                 this.updated_atField = value;
+                this.RaisePropertyChanged("updated_at");
             }
         }
 
@@ -157,6 +162,7 @@ namespace ElviZa.Magento_1_9_Webservice
             set
             {
                 this.is_activeField = value;
+                this.RaisePropertyChanged("is_active");
             }
         }
 
@@ -170,6 +176,7 @@ namespace ElviZa.Magento_1_9_Webservice
             set
             {
                 this.global_currency_codeField = value;
+                this.RaisePropertyChanged("global_currency_code");
             }
         }
 
@@ -183,6 +190,7 @@ namespace ElviZa.Magento_1_9_Webservice
             set
             {
                 this.base_currency_codeField = value;
+                this.RaisePropertyChanged("base_currency_code");
             }
         }
 
@@ -196,6 +204,7 @@ namespace ElviZa.Magento_1_9_Webservice
             set
             {
                 this.store_currency_codeField = value;
+                this.RaisePropertyChanged("store_currency_code");
             }
         }
 
@@ -209,6 +218,7 @@ namespace ElviZa.Magento_1_9_Webservice
             set
             {
                 this.order_currency_codeField = value;
+                this.RaisePropertyChanged("order_currency_code");
             }
         }
 
@@ -222,6 +232,7 @@ namespace ElviZa.Magento_1_9_Webservice
             set
             {
                 this.store_to_base_rateField = value;
+                this.RaisePropertyChanged("store_to_base_rate");
             }
         }
 
@@ -235,6 +246,7 @@ namespace ElviZa.Magento_1_9_Webservice
             set
             {
                 this.store_to_order_rateField = value;
+                this.RaisePropertyChanged("store_to_order_rate");
             }
         }
 
@@ -248,6 +260,7 @@ namespace ElviZa.Magento_1_9_Webservice
             set
             {
                 this.base_to_global_rateField = value;
+                this.RaisePropertyChanged("base_to_global_rate");
             }
         }
 
@@ -261,6 +274,7 @@ namespace ElviZa.Magento_1_9_Webservice
             set
             {
                 this.base_to_order_rateField = value;
+                this.RaisePropertyChanged("base_to_order_rate");
             }
         }
 
@@ -274,6 +288,7 @@ namespace ElviZa.Magento_1_9_Webservice
             set
             {
                 this.subtotalField = value;
+                this.RaisePropertyChanged("subtotal");
             }
         }
 
@@ -287,6 +302,7 @@ namespace ElviZa.Magento_1_9_Webservice
             set
             {
                 this.base_subtotalField = value;
+                this.RaisePropertyChanged("base_subtotal");
             }
         }
 
@@ -300,6 +316,7 @@ namespace ElviZa.Magento_1_9_Webservice
             set
             {
                 this.base_grand_totalField = value;
+                this.RaisePropertyChanged("base_grand_total");
             }
         }
 
@@ -313,6 +330,7 @@ namespace ElviZa.Magento_1_9_Webservice
             set
             {
                 this.discount_amountField = value;
+                this.RaisePropertyChanged("discount_amount");
             }
         }
 
@@ -326,6 +344,7 @@ namespace ElviZa.Magento_1_9_Webservice
             set
             {
                 this.base_discount_amountField = value;
+                this.RaisePropertyChanged("base_discount_amount");
             }
         }
 
@@ -339,6 +358,7 @@ namespace ElviZa.Magento_1_9_Webservice
             set
             {
                 this.shipping_amountField = value;
+                this.RaisePropertyChanged("shipping_amount");
             }
         }
 
@@ -352,6 +372,7 @@ namespace ElviZa.Magento_1_9_Webservice
             set
             {
                 this.base_shipping_amountField = value;
+                this.RaisePropertyChanged("base_shipping_amount");
             }
         }
 
@@ -365,6 +386,7 @@ namespace ElviZa.Magento_1_9_Webservice
             set
             {
                 this.tax_amountField = value;
+                this.RaisePropertyChanged("tax_amount");
             }
         }
 
@@ -378,6 +400,7 @@ namespace ElviZa.Magento_1_9_Webservice
             set
             {
                 this.base_tax_amountField = value;
+                this.RaisePropertyChanged("base_tax_amount");
             }
         }
 
@@ -391,6 +414,7 @@ namespace ElviZa.Magento_1_9_Webservice
             set
             {
                 this.billing_address_idField = value;
+                this.RaisePropertyChanged("billing_address_id");
             }
         }
 
@@ -404,6 +428,7 @@ namespace ElviZa.Magento_1_9_Webservice
             set
             {
                 this.billing_firstnameField = value;
+                this.RaisePropertyChanged("billing_firstname");
             }
         }
 
@@ -417,6 +442,7 @@ namespace ElviZa.Magento_1_9_Webservice
             set
             {
                 this.billing_lastnameField = value;
+                this.RaisePropertyChanged("billing_lastname");
             }
         }
 
@@ -430,6 +456,7 @@ namespace ElviZa.Magento_1_9_Webservice
             set
             {
                 this.order_idField = value;
+                this.RaisePropertyChanged("order_id");
             }
         }
 
@@ -443,6 +470,7 @@ namespace ElviZa.Magento_1_9_Webservice
             set
             {
                 this.order_increment_idField = value;
+                this.RaisePropertyChanged("order_increment_id");
             }
         }
 
@@ -456,6 +484,7 @@ namespace ElviZa.Magento_1_9_Webservice
             set
             {
                 this.order_created_atField = value;
+                this.RaisePropertyChanged("order_created_at");
             }
         }
 
@@ -469,6 +498,7 @@ namespace ElviZa.Magento_1_9_Webservice
             set
             {
                 this.stateField = value;
+                this.RaisePropertyChanged("state");
             }
         }
 
@@ -482,6 +512,7 @@ namespace ElviZa.Magento_1_9_Webservice
             set
             {
                 this.grand_totalField = value;
+                this.RaisePropertyChanged("grand_total");
             }
         }
 
@@ -495,6 +526,7 @@ namespace ElviZa.Magento_1_9_Webservice
             set
             {
                 this.invoice_idField = value;
+                this.RaisePropertyChanged("invoice_id");
             }
         }
 
@@ -508,6 +540,7 @@ namespace ElviZa.Magento_1_9_Webservice
             set
             {
                 this.itemsField = value;
+                this.RaisePropertyChanged("items");
             }
         }
 
@@ -521,6 +554,7 @@ namespace ElviZa.Magento_1_9_Webservice
             set
             {
                 this.commentsField = value;
+                this.RaisePropertyChanged("comments");
             }
         }
         public event PropertyChangedEventHandler PropertyChanged;
