@@ -34,11 +34,10 @@ namespace ElviZa.Modules.AutoExport.Plugins.AutoExportDbPlugin
             builder.AddInt("fk_version");
             builder.SetFrom("filiale");
             builder.SetExtraWhere("WHERE VPK_FILIALE=1");
-            DbCommand cmd = builder.CreateCommand();
-
             string version = "599";
 
-            IEnumerator<IEntity2> enumerator = PersistenceManager.Instance.BlockingGetIterator(builder.CreateDynamicListQuery(), cmd);
+            using (DbCommand cmd = builder.CreateCommand())
+            using (IEnumerator<IEntity2> enumerator = PersistenceManager.Instance.BlockingGetIterator(builder.CreateDynamicListQuery(), cmd))
             // Only the first row returned is used.
             if (enumerator.MoveNext())
             {
