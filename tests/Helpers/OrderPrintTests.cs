@@ -92,6 +92,14 @@ namespace ElviZa.Tests.Helpers
         }
 
         [Fact]
+        public void AShortValueIsLeftPaddedToItsWidth()
+        {
+            string text = Print("invoice.vm", "#foreach($sale in $currentorder.SalesInfoList)$sale.GetStringLeftPadded(\"Sku\", 5)#end", TemplateOutput.Export, out _, 1,
+                new TransactionsEntity { OrderPos = 1, ItemTitle = "Lamp", Sku = "L-1", QuantityPurchased = 2, EnvironmentID = 1, SiteID = 77 });
+            Assert.Equal("  L-1", text);
+        }
+
+        [Fact]
         public void TheSellersCompanyInfoReachesTheTemplate()
         {
             BllTestDatabase.Use(_db);
