@@ -162,7 +162,7 @@ namespace ElviZa.Helpers.TemplateEngine
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public string GetStringLeftPadded(string x_Key, int x_MinLength, int x_MaxLength, string x_PadChar)
 		{
-            string value = GetValue(x_Key).ToString().PadRight(x_MinLength, x_PadChar[0]);
+            string value = GetValue(x_Key).ToString().PadLeft(x_MinLength, x_PadChar[0]);
             return (value.Length > x_MaxLength ? value.Substring(0, x_MaxLength) : value).PadLeft(x_MaxLength, x_PadChar[0]);
 		}
 	}
