@@ -350,10 +350,9 @@ namespace ElviZa.Helpers.TemplateEngine
 		public string GetStringLeftPadded(string x_Key, int x_MinLength, int x_MaxLength, string x_PadChar)
 		{
 			CheckEntry(x_Key);
-			// The minimum-length fill goes on the right, and only the step up to x_MaxLength pads
-			// on the left. With min equal to max, as in the two-argument overload, the value ends
-			// up left-aligned.
-			string value = this[x_Key].ToString().PadRight(x_MinLength, x_PadChar[0]);
+			// The value is padded on the left up to x_MinLength, and then on the left up to
+			// x_MaxLength.
+			string value = this[x_Key].ToString().PadLeft(x_MinLength, x_PadChar[0]);
 			if (value.Length > x_MaxLength)
 			{
 				value = value.Substring(0, x_MaxLength);
