@@ -110,8 +110,6 @@ namespace ElviZa.Web
 
             foreach (NotifyMessage AsMsg in this)
             {
-                // Each call changes the message text in place, so calling this twice does not give
-                // the same output.
                 AsRet += AsMsg.GenerateHtml();
             }
 
