@@ -58,6 +58,7 @@ namespace ElviZa.Virtuemart_Products {
             }
             set {
                 this.virtuemart_custom_idField = value;
+                this.RaisePropertyChanged("virtuemart_custom_id");
             }
         }
         
@@ -69,6 +70,7 @@ namespace ElviZa.Virtuemart_Products {
             }
             set {
                 this.custom_parent_idField = value;
+                this.RaisePropertyChanged("custom_parent_id");
             }
         }
         
@@ -80,6 +82,7 @@ namespace ElviZa.Virtuemart_Products {
             }
             set {
                 this.admin_onlyField = value;
+                this.RaisePropertyChanged("admin_only");
             }
         }
         
@@ -91,6 +94,7 @@ namespace ElviZa.Virtuemart_Products {
             }
             set {
                 this.custom_titleField = value;
+                this.RaisePropertyChanged("custom_title");
             }
         }
         
@@ -102,6 +106,7 @@ namespace ElviZa.Virtuemart_Products {
             }
             set {
                 this.custom_tipField = value;
+                this.RaisePropertyChanged("custom_tip");
             }
         }
         
@@ -113,6 +118,7 @@ namespace ElviZa.Virtuemart_Products {
             }
             set {
                 this.custom_valueField = value;
+                this.RaisePropertyChanged("custom_value");
             }
         }
         
@@ -124,6 +130,7 @@ namespace ElviZa.Virtuemart_Products {
             }
             set {
                 this.custom_field_descField = value;
+                this.RaisePropertyChanged("custom_field_desc");
             }
         }
         
@@ -135,6 +142,7 @@ namespace ElviZa.Virtuemart_Products {
             }
             set {
                 this.field_typeField = value;
+                this.RaisePropertyChanged("field_type");
             }
         }
         
@@ -146,6 +154,7 @@ namespace ElviZa.Virtuemart_Products {
             }
             set {
                 this.is_listField = value;
+                this.RaisePropertyChanged("is_list");
             }
         }
         
@@ -157,6 +166,7 @@ namespace ElviZa.Virtuemart_Products {
             }
             set {
                 this.is_hiddenField = value;
+                this.RaisePropertyChanged("is_hidden");
             }
         }
         
@@ -168,6 +178,7 @@ namespace ElviZa.Virtuemart_Products {
             }
             set {
                 this.is_cart_attributeField = value;
+                this.RaisePropertyChanged("is_cart_attribute");
             }
         }
         
@@ -179,6 +190,7 @@ namespace ElviZa.Virtuemart_Products {
             }
             set {
                 this.publishedField = value;
+                this.RaisePropertyChanged("published");
             }
         }
         
@@ -190,6 +202,7 @@ namespace ElviZa.Virtuemart_Products {
             }
             set {
                 this.virtuemart_vendor_idField = value;
+                this.RaisePropertyChanged("virtuemart_vendor_id");
             }
         }
         
@@ -201,6 +214,7 @@ namespace ElviZa.Virtuemart_Products {
             }
             set {
                 this.custom_jplugin_idField = value;
+                this.RaisePropertyChanged("custom_jplugin_id");
             }
         }
         
@@ -212,6 +226,7 @@ namespace ElviZa.Virtuemart_Products {
             }
             set {
                 this.custom_elementField = value;
+                this.RaisePropertyChanged("custom_element");
             }
         }
         
@@ -223,6 +238,7 @@ namespace ElviZa.Virtuemart_Products {
             }
             set {
                 this.layout_posField = value;
+                this.RaisePropertyChanged("layout_pos");
             }
         }
         
@@ -234,12 +250,17 @@ namespace ElviZa.Virtuemart_Products {
             }
             set {
                 this.custom_paramsField = value;
+                this.RaisePropertyChanged("custom_params");
             }
         }
         
         public event PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
+            PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new PropertyChangedEventArgs(propertyName));
+            }
         }
     }
 }
