@@ -49,6 +49,7 @@ namespace ElviZa.Virtuemart_Products {
             }
             set {
                 this.virtuemart_customfield_idField = value;
+                this.RaisePropertyChanged("virtuemart_customfield_id");
             }
         }
         
@@ -60,6 +61,7 @@ namespace ElviZa.Virtuemart_Products {
             }
             set {
                 this.virtuemart_product_idField = value;
+                this.RaisePropertyChanged("virtuemart_product_id");
             }
         }
         
@@ -71,6 +73,7 @@ namespace ElviZa.Virtuemart_Products {
             }
             set {
                 this.virtuemart_custom_idField = value;
+                this.RaisePropertyChanged("virtuemart_custom_id");
             }
         }
         
@@ -82,6 +85,7 @@ namespace ElviZa.Virtuemart_Products {
             }
             set {
                 this.customfield_valueField = value;
+                this.RaisePropertyChanged("customfield_value");
             }
         }
         
@@ -93,6 +97,7 @@ namespace ElviZa.Virtuemart_Products {
             }
             set {
                 this.customfield_priceField = value;
+                this.RaisePropertyChanged("customfield_price");
             }
         }
         
@@ -104,6 +109,7 @@ namespace ElviZa.Virtuemart_Products {
             }
             set {
                 this.disablerField = value;
+                this.RaisePropertyChanged("disabler");
             }
         }
         
@@ -115,6 +121,7 @@ namespace ElviZa.Virtuemart_Products {
             }
             set {
                 this.overrideField = value;
+                this.RaisePropertyChanged("override");
             }
         }
         
@@ -126,6 +133,7 @@ namespace ElviZa.Virtuemart_Products {
             }
             set {
                 this.customfield_paramsField = value;
+                this.RaisePropertyChanged("customfield_params");
             }
         }
         
@@ -137,6 +145,7 @@ namespace ElviZa.Virtuemart_Products {
             }
             set {
                 this.product_skuField = value;
+                this.RaisePropertyChanged("product_sku");
             }
         }
         
@@ -148,6 +157,7 @@ namespace ElviZa.Virtuemart_Products {
             }
             set {
                 this.product_gtinField = value;
+                this.RaisePropertyChanged("product_gtin");
             }
         }
         
@@ -159,6 +169,7 @@ namespace ElviZa.Virtuemart_Products {
             }
             set {
                 this.product_mpnField = value;
+                this.RaisePropertyChanged("product_mpn");
             }
         }
         
@@ -170,12 +181,17 @@ namespace ElviZa.Virtuemart_Products {
             }
             set {
                 this.publishedField = value;
+                this.RaisePropertyChanged("published");
             }
         }
         
         public event PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
+            PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new PropertyChangedEventArgs(propertyName));
+            }
         }
     }
 }
