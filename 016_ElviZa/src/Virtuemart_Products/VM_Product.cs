@@ -49,6 +49,7 @@ namespace ElviZa.Virtuemart_Products {
             }
             set {
                 this.virtuemart_media_idField = value;
+                this.RaisePropertyChanged("virtuemart_media_id");
             }
         }
         
@@ -60,6 +61,7 @@ namespace ElviZa.Virtuemart_Products {
             }
             set {
                 this.virtuemart_vendor_idField = value;
+                this.RaisePropertyChanged("virtuemart_vendor_id");
             }
         }
         
@@ -71,6 +73,7 @@ namespace ElviZa.Virtuemart_Products {
             }
             set {
                 this.file_titleField = value;
+                this.RaisePropertyChanged("file_title");
             }
         }
         
@@ -82,6 +85,7 @@ namespace ElviZa.Virtuemart_Products {
             }
             set {
                 this.file_descriptionField = value;
+                this.RaisePropertyChanged("file_description");
             }
         }
         
@@ -93,6 +97,7 @@ namespace ElviZa.Virtuemart_Products {
             }
             set {
                 this.file_metaField = value;
+                this.RaisePropertyChanged("file_meta");
             }
         }
         
@@ -104,6 +109,7 @@ namespace ElviZa.Virtuemart_Products {
             }
             set {
                 this.file_mimetypeField = value;
+                this.RaisePropertyChanged("file_mimetype");
             }
         }
         
@@ -115,6 +121,7 @@ namespace ElviZa.Virtuemart_Products {
             }
             set {
                 this.file_typeField = value;
+                this.RaisePropertyChanged("file_type");
             }
         }
         
@@ -126,6 +133,7 @@ namespace ElviZa.Virtuemart_Products {
             }
             set {
                 this.file_urlField = value;
+                this.RaisePropertyChanged("file_url");
             }
         }
         
@@ -137,6 +145,7 @@ namespace ElviZa.Virtuemart_Products {
             }
             set {
                 this.file_url_thumbField = value;
+                this.RaisePropertyChanged("file_url_thumb");
             }
         }
         
@@ -148,6 +157,7 @@ namespace ElviZa.Virtuemart_Products {
             }
             set {
                 this.file_is_product_imageField = value;
+                this.RaisePropertyChanged("file_is_product_image");
             }
         }
         
@@ -159,6 +169,7 @@ namespace ElviZa.Virtuemart_Products {
             }
             set {
                 this.file_is_downloadableField = value;
+                this.RaisePropertyChanged("file_is_downloadable");
             }
         }
         
@@ -170,6 +181,7 @@ namespace ElviZa.Virtuemart_Products {
             }
             set {
                 this.file_is_forSaleField = value;
+                this.RaisePropertyChanged("file_is_forSale");
             }
         }
         
@@ -181,6 +193,7 @@ namespace ElviZa.Virtuemart_Products {
             }
             set {
                 this.file_paramsField = value;
+                this.RaisePropertyChanged("file_params");
             }
         }
         
@@ -192,6 +205,7 @@ namespace ElviZa.Virtuemart_Products {
             }
             set {
                 this.orderingField = value;
+                this.RaisePropertyChanged("ordering");
             }
         }
         
@@ -203,6 +217,7 @@ namespace ElviZa.Virtuemart_Products {
             }
             set {
                 this.sharedField = value;
+                this.RaisePropertyChanged("shared");
             }
         }
         
@@ -214,6 +229,7 @@ namespace ElviZa.Virtuemart_Products {
             }
             set {
                 this.publishedField = value;
+                this.RaisePropertyChanged("published");
             }
         }
         
@@ -225,6 +241,7 @@ namespace ElviZa.Virtuemart_Products {
             }
             set {
                 this.attachValueField = value;
+                this.RaisePropertyChanged("attachValue");
             }
         }
         
@@ -272,6 +289,7 @@ namespace ElviZa.Virtuemart_Products {
             }
             set {
                 this.review_idField = value;
+                this.RaisePropertyChanged("review_id");
             }
         }
         
@@ -283,6 +301,7 @@ namespace ElviZa.Virtuemart_Products {
             }
             set {
                 this.product_idField = value;
+                this.RaisePropertyChanged("product_id");
             }
         }
         
@@ -294,6 +313,7 @@ namespace ElviZa.Virtuemart_Products {
             }
             set {
                 this.commentField = value;
+                this.RaisePropertyChanged("comment");
             }
         }
         
@@ -305,6 +325,7 @@ namespace ElviZa.Virtuemart_Products {
             }
             set {
                 this.review_okField = value;
+                this.RaisePropertyChanged("review_ok");
             }
         }
         
@@ -316,6 +337,7 @@ namespace ElviZa.Virtuemart_Products {
             }
             set {
                 this.review_ratesField = value;
+                this.RaisePropertyChanged("review_rates");
             }
         }
         
@@ -327,6 +349,7 @@ namespace ElviZa.Virtuemart_Products {
             }
             set {
                 this.review_ratingcountField = value;
+                this.RaisePropertyChanged("review_ratingcount");
             }
         }
         
@@ -338,6 +361,7 @@ namespace ElviZa.Virtuemart_Products {
             }
             set {
                 this.review_ratingField = value;
+                this.RaisePropertyChanged("review_rating");
             }
         }
         
@@ -349,6 +373,7 @@ namespace ElviZa.Virtuemart_Products {
             }
             set {
                 this.lastipField = value;
+                this.RaisePropertyChanged("lastip");
             }
         }
         
@@ -360,6 +385,7 @@ namespace ElviZa.Virtuemart_Products {
             }
             set {
                 this.publishedField = value;
+                this.RaisePropertyChanged("published");
             }
         }
         
@@ -405,6 +431,7 @@ namespace ElviZa.Virtuemart_Products {
             }
             set {
                 this.rating_idField = value;
+                this.RaisePropertyChanged("rating_id");
             }
         }
         
@@ -416,6 +443,7 @@ namespace ElviZa.Virtuemart_Products {
             }
             set {
                 this.product_idField = value;
+                this.RaisePropertyChanged("product_id");
             }
         }
         
@@ -427,6 +455,7 @@ namespace ElviZa.Virtuemart_Products {
             }
             set {
                 this.product_nameField = value;
+                this.RaisePropertyChanged("product_name");
             }
         }
         
@@ -438,6 +467,7 @@ namespace ElviZa.Virtuemart_Products {
             }
             set {
                 this.product_skuField = value;
+                this.RaisePropertyChanged("product_sku");
             }
         }
         
@@ -449,6 +479,7 @@ namespace ElviZa.Virtuemart_Products {
             }
             set {
                 this.ratesField = value;
+                this.RaisePropertyChanged("rates");
             }
         }
         
@@ -460,6 +491,7 @@ namespace ElviZa.Virtuemart_Products {
             }
             set {
                 this.ratingcountField = value;
+                this.RaisePropertyChanged("ratingcount");
             }
         }
         
@@ -471,6 +503,7 @@ namespace ElviZa.Virtuemart_Products {
             }
             set {
                 this.ratingField = value;
+                this.RaisePropertyChanged("rating");
             }
         }
         
@@ -482,6 +515,7 @@ namespace ElviZa.Virtuemart_Products {
             }
             set {
                 this.publishedField = value;
+                this.RaisePropertyChanged("published");
             }
         }
         
@@ -517,6 +551,7 @@ namespace ElviZa.Virtuemart_Products {
             }
             set {
                 this.file_nameField = value;
+                this.RaisePropertyChanged("file_name");
             }
         }
         
@@ -528,6 +563,7 @@ namespace ElviZa.Virtuemart_Products {
             }
             set {
                 this.file_urlField = value;
+                this.RaisePropertyChanged("file_url");
             }
         }
         
@@ -539,6 +575,7 @@ namespace ElviZa.Virtuemart_Products {
             }
             set {
                 this.realpathField = value;
+                this.RaisePropertyChanged("realpath");
             }
         }
         
