@@ -45,6 +45,7 @@ namespace ElviZa.Virtuemart_Products {
             }
             set {
                 this.virtuemart_worldzone_idField = value;
+                this.RaisePropertyChanged("virtuemart_worldzone_id");
             }
         }
         
@@ -56,6 +57,7 @@ namespace ElviZa.Virtuemart_Products {
             }
             set {
                 this.virtuemart_vendor_idField = value;
+                this.RaisePropertyChanged("virtuemart_vendor_id");
             }
         }
         
@@ -67,6 +69,7 @@ namespace ElviZa.Virtuemart_Products {
             }
             set {
                 this.zone_nameField = value;
+                this.RaisePropertyChanged("zone_name");
             }
         }
         
@@ -78,6 +81,7 @@ namespace ElviZa.Virtuemart_Products {
             }
             set {
                 this.zone_costField = value;
+                this.RaisePropertyChanged("zone_cost");
             }
         }
         
@@ -89,6 +93,7 @@ namespace ElviZa.Virtuemart_Products {
             }
             set {
                 this.zone_limitField = value;
+                this.RaisePropertyChanged("zone_limit");
             }
         }
         
@@ -100,6 +105,7 @@ namespace ElviZa.Virtuemart_Products {
             }
             set {
                 this.zone_descriptionField = value;
+                this.RaisePropertyChanged("zone_description");
             }
         }
         
@@ -111,6 +117,7 @@ namespace ElviZa.Virtuemart_Products {
             }
             set {
                 this.zone_tax_rateField = value;
+                this.RaisePropertyChanged("zone_tax_rate");
             }
         }
         
@@ -122,6 +129,7 @@ namespace ElviZa.Virtuemart_Products {
             }
             set {
                 this.orderingField = value;
+                this.RaisePropertyChanged("ordering");
             }
         }
         
@@ -133,6 +141,7 @@ namespace ElviZa.Virtuemart_Products {
             }
             set {
                 this.sharedField = value;
+                this.RaisePropertyChanged("shared");
             }
         }
         
@@ -144,12 +153,17 @@ namespace ElviZa.Virtuemart_Products {
             }
             set {
                 this.publishedField = value;
+                this.RaisePropertyChanged("published");
             }
         }
         
         public event PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
+            PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new PropertyChangedEventArgs(propertyName));
+            }
         }
     }
 }
