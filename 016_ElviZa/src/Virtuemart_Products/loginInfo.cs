@@ -33,6 +33,7 @@ namespace ElviZa.Virtuemart_Products {
             }
             set {
                 this.loginField = value;
+                this.RaisePropertyChanged("login");
             }
         }
         
@@ -44,6 +45,7 @@ namespace ElviZa.Virtuemart_Products {
             }
             set {
                 this.passwordField = value;
+                this.RaisePropertyChanged("password");
             }
         }
         
@@ -55,6 +57,7 @@ namespace ElviZa.Virtuemart_Products {
             }
             set {
                 this.isEncryptedField = value;
+                this.RaisePropertyChanged("isEncrypted");
             }
         }
         
@@ -66,12 +69,17 @@ namespace ElviZa.Virtuemart_Products {
             }
             set {
                 this.langField = value;
+                this.RaisePropertyChanged("lang");
             }
         }
         
         public event PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
+            PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new PropertyChangedEventArgs(propertyName));
+            }
         }
     }
 }
