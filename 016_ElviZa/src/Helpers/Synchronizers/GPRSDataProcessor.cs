@@ -639,8 +639,7 @@ namespace ElviZa.Helpers.Synchronizers
                     if (!x_FormatAsHtml) sb.Append("\r\n");
                     else sb.Append("<br />");
                 }
-                Uri link;
-                if (x_FormatAsHtml && Uri.TryCreate(url, UriKind.Absolute, out link) && (link.Scheme == Uri.UriSchemeHttp || link.Scheme == Uri.UriSchemeHttps))
+                if (x_FormatAsHtml && UtilsHelper.IsValidHttpUrl(url, false))
                 {
                     sb.Append(String.Format("<a href=\"{0}\">{1}</a>", url, url));
                 }

@@ -286,8 +286,8 @@ namespace ElviZa.Config.Data {
             set.AmazonIsMarketplaceAccount = AmazonIsMarketplaceAccount;
             set.AmazonReportScheduleInterval = AmazonReportScheduleInterval;
             // Independent copies of the source lists, not the same instances.
-            set.Filter = CloneFilterList(Filter);
-            set.FilterStockUpload = CloneFilterList(FilterStockUpload);
+            set.Filter = Filter != null ? (LLBLGenFilterList)Utils.DataManipulation.SerializeHelper.Clone(Filter) : null;
+            set.FilterStockUpload = FilterStockUpload != null ? (LLBLGenFilterList)Utils.DataManipulation.SerializeHelper.Clone(FilterStockUpload) : null;
             set.AmazonLastFBABigReportRequest = AmazonLastFBABigReportRequest;
             set.Mandator = Mandator;
             set.UpdateItemsOnlyToSpecifiedMandator = UpdateItemsOnlyToSpecifiedMandator;
@@ -346,21 +346,6 @@ namespace ElviZa.Config.Data {
             set.UploadVariationDataAsCustomItemSpecifics = UploadVariationDataAsCustomItemSpecifics;
             set.UpdateSalePrice = UpdateSalePrice;
             return set;
-        }
-
-        private static LLBLGenFilterList CloneFilterList(LLBLGenFilterList x_List)
-        {
-            if (x_List == null)
-                return null;
-            XmlSerializer serializer = new XmlSerializer(typeof(LLBLGenFilterList));
-            using (StringWriter writer = new StringWriter())
-            {
-                serializer.Serialize(writer, x_List);
-                using (StringReader reader = new StringReader(writer.ToString()))
-                {
-                    return (LLBLGenFilterList)serializer.Deserialize(reader);
-                }
-            }
         }
 
         /// <summary>
