@@ -54,8 +54,8 @@ namespace eBay.SDK.Model
                 {
                     // A negative value borrows from Days. For example, -5 hours gives Days -1 and
                     // Hours 24 + (-5) = 19.
-                    Days += value / 24 - 1;
-                    Hours = 24 + value % 24;
+                    Days += (value - 23) / 24;
+                    Hours = (value % 24 + 24) % 24;
                 }
             }
 		}
@@ -73,8 +73,8 @@ namespace eBay.SDK.Model
                 {
                     // Borrows from Hours in the same way, so -5 minutes becomes one hour less and
                     // 55 minutes.
-                    Hours += value / 60 - 1;
-                    Minutes = 60 + value % 60;
+                    Hours += (value - 59) / 60;
+                    Minutes = (value % 60 + 60) % 60;
                 }
             }
 		}
@@ -92,8 +92,8 @@ namespace eBay.SDK.Model
                 {
                     // -5 seconds takes one minute off Minutes and stores 55 seconds. The borrow
                     // can carry up through Hours to Days.
-                    Minutes += value / 60 - 1;
-                    Seconds = 60 + value % 60;
+                    Minutes += (value - 59) / 60;
+                    Seconds = (value % 60 + 60) % 60;
                 }
             }
 		}
