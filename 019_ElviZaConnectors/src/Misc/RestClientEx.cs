@@ -341,9 +341,9 @@ namespace ElviZa.Connectors.Misc
                bool skip = false;
                if ( _SkipHeadersInLogging != null && _SkipHeadersInLogging.Count > 0 )
                {
-                  // A header is masked when any skip entry contains its name, ignoring case, so
+                  // A header is masked when its name contains any skip entry, ignoring case, so
                   // "Authorization" also hides "authorization".
-                  skip = _SkipHeadersInLogging.Any( x => x.ContainsAsciiIgnoreCase( p.Name ) );
+                  skip = _SkipHeadersInLogging.Any( x => p.Name.ContainsAsciiIgnoreCase( x ) );
                }
                if ( skip )
                {
@@ -381,18 +381,22 @@ namespace ElviZa.Connectors.Misc
                }
                else
                {
-                  // The body is written only when maskLength ends up equal to the original length;
-                  // in every other case a warning is logged in its place.
-                  maskLength += value.Length - 3;
+                  // The body is written only when the masked length plus maskLength equals the original
+                  // length; in every other case a warning is logged in its place.
+                  maskLength = 0;
                   int valLength = value.Length;
                   var body = value;
                   foreach ( var item in MaskOutInLogs )
                   {
+                     for ( int i = body.IndexOf( item, StringComparison.OrdinalIgnoreCase ); item.Length > 0 && i >= 0; i = body.IndexOf( item, i + item.Length, StringComparison.OrdinalIgnoreCase ) )
+                     {
+                        maskLength += item.Length - 3;
+                     }
                      body = body.ReplaceIgnoreCase( item, "***" );
                   }
                   // Body lines go straight into the log, so they come before the other parameters,
                   // which are collected in sParameters and appended at the end.
-                  if ( maskLength != valLength )
+                  if ( body.Length + maskLength != valLength )
                   {
                      log.AppendLine( "WARNING: no body logged, no valid extracted masking property value may exist." );
                   }
