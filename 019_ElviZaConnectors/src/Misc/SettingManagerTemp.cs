@@ -81,9 +81,9 @@ namespace ElviZa.Connectors.Misc
             return x_DefaultValue;
          }
 
-         // Only the first line is returned; an empty file yields null, not the default value.
-         string value = File.ReadAllLines( filepath ).FirstOrDefault();
-         return value;
+         // The whole file is returned; an empty file yields null, not the default value.
+         string value = File.ReadAllText( filepath );
+         return value.Length == 0 ? null : value;
       }
 
       void ISellingPlatformConnectorSettingManager.SaveSetting( string x_Key,
