@@ -1,6 +1,7 @@
 using ElviZa.Connectors.SellingPlatforms.Interfaces;
 using ElviZa.Connectors.SellingPlatforms.Shopware6;
 using Utils.Sys;
+using System.Linq;
 
 namespace ElviZa.Connectors.Misc
 {
@@ -44,9 +45,9 @@ namespace ElviZa.Connectors.Misc
 
       private static string GetItemCaption( IUploadItemData x_ItemData )
       {
-         // Title[0] is read without any check, so an empty title list throws here, even on the
-         // failure path. The opening parenthesis before "price" is never closed in the output.
-         return $"item - ext. id = {x_ItemData.ExternalItemId}, SKU nr. = {(x_ItemData.ItemNumber == null ? "N/A" : x_ItemData.ItemNumber)}, Title = '{(x_ItemData.Title[ 0 ].Title == null ? "N/A" : x_ItemData.Title[ 0 ].Title)}' (price = {x_ItemData.GrossAmountEUR.ToStringGerman()} EUR";
+         // An empty title list is shown as "N/A", like a missing first title.
+         // The opening parenthesis before "price" is never closed in the output.
+         return $"item - ext. id = {x_ItemData.ExternalItemId}, SKU nr. = {(x_ItemData.ItemNumber == null ? "N/A" : x_ItemData.ItemNumber)}, Title = '{(x_ItemData.Title.FirstOrDefault()?.Title == null ? "N/A" : x_ItemData.Title[ 0 ].Title)}' (price = {x_ItemData.GrossAmountEUR.ToStringGerman()} EUR";
       }
 
 
