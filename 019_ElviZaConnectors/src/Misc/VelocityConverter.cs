@@ -86,19 +86,19 @@ namespace ElviZa.Connectors.Misc
 			// and substitute expression
 			// $soap.Conent.HCore.eBay.soapenv.Body.GetItemResponse.Item.SKU.Trim()
 			// with
-			// $helper.Trim($soap.Conent.HCore.eBay.soapenv.Body.GetItemResponse.Item.SKU, "'")
+			// $helper.Trim($soap.Conent.HCore.eBay.soapenv.Body.GetItemResponse.Item.SKU, "")
 
 			var regEx = new Regex($@"#set\(\$(?<VariableName>.+)=(?<Expression>\$?.*(\.Trim\()(?<TrimChar>.*)\))\)");
 			var m = regEx.Match(x_TemplateContent);
 
 			while (m.Success)
             {
-				var res = "$" + m.Groups["Expression"].Value;
-				res = res.Replace("Trim(", "helper.Trim(");
+				var res = m.Groups["Expression"].Value;
+				res = Regex.Replace(res, @"^(?<Expr>.*)\.Trim\(", "$$helper.Trim(${Expr}, ");
 				res = Regex.Replace(res, @"(,)(\s+)?(?<TrimChar>.*)(?=\)$)", delegate (Match match)
 				{
 					var charToTrim = match.Groups["TrimChar"].Value;
-					return $@"',' {charToTrim}";
+					return charToTrim.Length == 0 ? ", \"\"" : $@", {charToTrim}";
 
 				});
 
