@@ -84,12 +84,12 @@ namespace ElviZa.Connectors.Misc
 		public string ExtractStreetNumber(object x_StreetNameWithNr)
 		{
 			var s = x_StreetNameWithNr == null ? string.Empty : x_StreetNameWithNr.ToString();
-			// Matches from the last non-space, non-digit character onward, so "East str. 445"
-			// yields ". 445" after trimming; with no digits only the final character matches.
-			var regEx = new Regex(@"[^\d\s]([\d]+.*)?$");
+			// Matches the last non-space, non-digit character and the number after it, so
+			// "East str. 445" yields "445"; with no digits the number is empty.
+			var regEx = new Regex(@"[^\d\s](\s*[\d]+.*)?$");
 			var m = regEx.Match(s);
 
-			return m.Success ? m.Value.Trim() : string.Empty;
+			return m.Success ? m.Groups[1].Value.Trim() : string.Empty;
 		}
 
 		public string StringJoin(string x_Separator, IEnumerable x_Strings)
@@ -142,9 +142,9 @@ namespace ElviZa.Connectors.Misc
 			if (x_Value == null)
 				return 0;
 
-			// Dots become commas before parsing with the current culture, so "12.50" only parses
-			// as 12.5 where the comma is the decimal separator; unparseable input gives 0.
-			var res = decimal.TryParse($"{x_Value}".Replace('.', ','), out var tmp);
+			// Commas become dots before parsing with the invariant culture, so "12.50" and "12,50"
+			// both parse as 12.5; unparseable input gives 0.
+			var res = decimal.TryParse($"{x_Value}".Replace(',', '.'), System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out var tmp);
 
 			return res ? tmp : 0;
 		}
