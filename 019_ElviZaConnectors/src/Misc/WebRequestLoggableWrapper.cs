@@ -253,7 +253,11 @@ namespace ElviZa.Connectors.Misc
 			RequestStream.Position = 0;
 
 			if (Request.Method.ToLower().Trim() != "get")
-				Request.GetRequestStream().CopyTo(RequestStream);
+			{
+				var originalRequestStream = Request.GetRequestStream();
+				if (originalRequestStream.CanRead)
+					originalRequestStream.CopyTo(RequestStream);
+			}
 
 			// Depends on a non-public member of the concrete request type; a type without it
 			// throws here.
@@ -293,7 +297,8 @@ namespace ElviZa.Connectors.Misc
 
 			// The network stream is read fully here; the response is then given the memory copy
 			// through a non-public setter so callers can still read the body.
-			response.GetResponseStream().CopyTo(ResponseStream);
+			using (var networkStream = response.GetResponseStream())
+				networkStream.CopyTo(ResponseStream);
 
 			var rscContent = ReadStream(ResponseStream);
 
