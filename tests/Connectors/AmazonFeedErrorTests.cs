@@ -1,4 +1,9 @@
+using System;
 using System.Collections.Generic;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading;
 using ElviZa.Connectors.SellingPlatforms.Amazon.Helper;
 using ElviZa.Connectors.SellingPlatforms.Amazon.Models.Feeds.XML;
 using ElviZa.Connectors.SellingPlatforms.Amazon.Models.JsonListingFeed;
@@ -57,6 +62,52 @@ namespace ElviZa.Tests.Connectors
 
             Assert.Equal("A13V1IB3VIYZZH", config.GetMarketplaceIDByBuyerEmail("buyer@marketplace.amazon.fr"));
             Assert.Equal("X", config.GetMarketplaceIDByBuyerEmail("buyer@example.invalid", "X"));
+        }
+    }
+}
+
+namespace ElviZa.Tests.Connectors
+{
+    public class AmazonClientTests
+    {
+        /// <summary>
+        /// An SP-API answer sent chunked (no Content-Length header) is the call's answer, as one sent with its length.
+        /// </summary>
+        [Fact]
+        public void CallApi_TakesAChunkedAnswer()
+        {
+            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            const string orders = "{\"payload\":{\"Orders\":[]}}";
+            using (HttpListener listener = new HttpListener())
+            {
+                listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
+                listener.Start();
+                new Thread(() =>
+                {
+                    try
+                    {
+                        HttpListenerContext ctx = listener.GetContext();
+                        byte[] body = Encoding.UTF8.GetBytes(orders);
+                        ctx.Response.ContentType = "application/json; charset=utf-8";
+                        ctx.Response.SendChunked = true;
+                        ctx.Response.OutputStream.Write(body, 0, body.Length);
+                        ctx.Response.Close();
+                    }
+                    catch (HttpListenerException) { }
+                    catch (ObjectDisposedException) { }
+                }) { IsBackground = true }.Start();
+                var client = new ElviZa.Connectors.SellingPlatforms.Amazon.AmazonClient(new ElviZa.Connectors.SellingPlatforms.Amazon.AmazonConfiguration());
+                client.Client.BaseUrl = new Uri("http://127.0.0.1:" + port + "/");
+
+                var response = (RestSharp.IRestResponse)client.CallApi("/orders/v0/orders", RestSharp.Method.GET, new List<KeyValuePair<string, string>>(), null, new Dictionary<string, string>(),
+                    new Dictionary<string, string>(), new Dictionary<string, RestSharp.FileParameter>(), new Dictionary<string, string>(), "application/json");
+
+                Assert.Equal(HttpStatusCode.OK, response.StatusCode);
+                Assert.Equal(orders, response.Content);
+            }
         }
     }
 }

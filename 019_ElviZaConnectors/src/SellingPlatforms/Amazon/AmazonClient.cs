@@ -198,6 +198,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon
             StatusPublisherHelper x_Sph = null, AmazonCallOptions calloptions = null)
         {
             var request = (RestRequest)this.PrepareRequest(path, method, queryParams, postBody, headerParams, formParams, fileParams, pathParams, contentType);
+            var unsignedParameters = request.Parameters.ToList();
             request.OnBeforeDeserialization = delegate (IRestResponse resp)
             {
                 if (resp != null && resp.ContentType != null)
@@ -258,7 +259,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon
             {
                 if (sph_set)
                 {
-                    if (tries++ % 60 == 0)
+                    if (tries % 60 == 0)
                     {
                         x_Sph.Publish(
                             $"[TIMING] Issue with {path}/{method.ToString()}: tries = {tries}, elapsed: {stopWatch.Elapsed}\r\nTimeout = {Configuration.TimeoutMS}, tusedMS = {tusedMs}");
@@ -359,6 +360,8 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon
                 var watch0 = System.Diagnostics.Stopwatch.StartNew();
                 try
                 {
+                    request.Parameters.Clear();
+                    request.Parameters.AddRange(unsignedParameters);
                     response = Client.Execute(SignRequest(request, withPII));
                     result = response;
                 }
@@ -430,7 +433,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon
                         }
                         tries = 0;
                     }
-                    else if (response.ContentLength == -1)  // Add handling for http error.
+                    else if (response.ContentLength == -1 && response.ResponseStatus != ResponseStatus.Completed)  // Add handling for http error.
                     {
                         if (sph_set)
                         {
@@ -485,7 +488,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon
                         }
                         else if (response.ContentType != null && response.ContentType.StartsWith("text/xml"))
                         {
-
+                            keepRunning = false;
                         }
                         else
                         {
@@ -496,7 +499,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon
                                     var resultEnvelope = Serializer.Deserialize<AmazonEnvelope>(response.Content);
                                     var resultEnvelopeResult = resultEnvelope?.Header?.DocumentVersion;
 
-                                    if (!resultEnvelopeResult.StartsWith(this.Configuration.DC.SellingPlatform.AmazonConfig.DocumentVersion))
+                                    if (resultEnvelopeResult == null || !resultEnvelopeResult.StartsWith(this.Configuration.DC.SellingPlatform.AmazonConfig.DocumentVersion))
                                     {
                                         if (sph_set)
                                         {
@@ -525,6 +528,10 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon
 
                                     tries = 0;
                                 }
+                            }
+                            else
+                            {
+                                keepRunning = false;
                             }
                         }
 
