@@ -335,13 +335,14 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon
             var x_SourcePlatformSitesList = GetSupportedSites();
 
             var dictionaryAll = new Dictionary<string, Dictionary<string, List<string>>>();
+            var originalSiteId = Config.SiteID;
 
             foreach (var j in x_SourcePlatformSitesList)
             {
                 AmazonLogInfoMessage(x_Sph, $"Starting for siteid {j.ID} {j.Name}");
 
                 // config is the same object as Config, so changing SiteID here changes the
-                // connector's own site for every later call.
+                // connector's own site until it is restored after the loop.
                 var config = Config;
                 config.SiteID = j.ID;
                 var amznConfigCopy = new AmazonConfiguration(config);
@@ -378,6 +379,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon
                     dictionaryForMarketplaceId.Add(reporttype, report);
                 }
             }
+            Config.SiteID = originalSiteId;
 
 
             AmazonLogInfoMessage(x_Sph, "Total time needed in minutes to get all products for all marketplaces " + dictionaryAll.Count + " pages: " + watch.Elapsed.TotalMinutes);
@@ -480,6 +482,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon
             var pageNr = 0;
 
             var firstRequestDone = false;
+            var lastPageFetched = false;
 
             var processor = new ListingProcessor(AmznConfig);
 
@@ -513,6 +516,11 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon
                     ProductImportTools.InsertIntoProductImportHistory(mapping);
                 }
 
+                if (lastPageFetched)
+                {
+                    break;
+                }
+
 
 
 
@@ -520,10 +528,11 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon
 
                 AmazonLogInfoMessage(x_Sph, $"pagenr {pageNr}. total number of items {response.TotalCount}");
 
-                // continue jumps to the loop condition; with firstRequestDone still false the loop
-                // ends after the first page without a token.
+                // continue jumps to the loop condition; the page without a token is inserted on
+                // the next pass, which then ends the loop.
                 if (response.NextToken == null)
                 {
+                    lastPageFetched = true;
                     continue;
                 }
 
@@ -531,7 +540,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon
                 // Page size of 20 is assumed for the progress figure, e.g. page 3 reports 60 done.
                 AmazonLogInfoMessage(x_Sph, $"pagenr {pageNr}.Got nexttoken {response.NextToken}." + pageNr * 20 + " done. Left to go: Unknown. But latter.");
                 pageNr = pageNr + 1;
-            } while (firstRequestDone && response.NextToken != null && response.Payload.Count != 0);
+            } while ((firstRequestDone || lastPageFetched) && response.Payload.Count != 0);
 
             AmazonLogInfoMessage(x_Sph, $"pagenr {pageNr}. Done  | Final number of items  {report.TotalCount} | Elapsed minutes {watch.Elapsed.TotalMinutes}");
 
