@@ -97,7 +97,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Helper
                     {
                         // Takes the text inside the first braces after the word "attribute" in the
                         // description, not in the info value.
-                        var regex = new Regex(@"\b(attribute)+.*?\{+(?<propname>.*?)+\}");
+                        var regex = new Regex(@"\battribute.*?\{+(?<propname>[^{}]*)\}");
                         Match match = regex.Match(item.Results.ResultDescription);
                         Group group = match.Groups["propname"];
                         if (group.Success && group.Value.Length > 0)
@@ -113,8 +113,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Helper
         }
 
         /// <summary>
-        /// Keyed by seller SKU. A second error for the same SKU makes Add throw, so each SKU must
-        /// appear at most once among the error results.
+        /// Keyed by seller SKU. Only the first error for each SKU is kept.
         /// </summary>
         public static Dictionary<string, AmazonSubmittedFeedError> GetErrorMessagesByMessageId(IList<FeedDocumentResultMessage> x_Result)
         {
@@ -126,7 +125,8 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Helper
 
                 var errItem = new AmazonSubmittedFeedError();
                 errItem.ErrorCode = item.Results.ResultMessageCode;
-                ret.Add(itemSku, errItem);
+                if (!ret.ContainsKey(itemSku))
+                    ret.Add(itemSku, errItem);
             }
 
             return ret;
@@ -185,9 +185,8 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Helper
 
             var valueRegex = new Regex(x_ValueSepeartors);
             var valueMatches = valueRegex.Matches(valueGroup.Captures[0].Value);
-            // GetGroupNames lists the implicit group "0" first, so the values are whole separator
-            // matches unless that order changes.
-            var nameGroup = valueRegex.GetGroupNames().FirstOrDefault();
+            // The first named group of the separator pattern supplies the values.
+            var nameGroup = valueRegex.GetGroupNames().FirstOrDefault(n => !n.All(char.IsDigit));
 
             if (nameGroup == null)
                 return null;
