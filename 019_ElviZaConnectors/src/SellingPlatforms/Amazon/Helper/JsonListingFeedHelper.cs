@@ -428,14 +428,14 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Helper
                     {   
                         if(property.p.Contains("#1"))
                         {
-                            msg.Attributes.Add(property.p[0], new JArray
+                            msg.Attributes[property.p[0]] = new JArray
                             {
                                 new JObject()
                                 {
                                     {"value", property.v.ToString()},
                                     {"marketplace_id", siteid.ToMarketPlaceId() }
                                 }
-                            });
+                            };
                         }
                     }                    
                 }
@@ -707,14 +707,14 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Helper
                     {
                         if (property.p.Contains("#1"))
                         {
-                            msg.Attributes.Add(property.p[0], new JArray
+                            msg.Attributes[property.p[0]] = new JArray
                             {
                                 new JObject()
                                 {
                                     {"value", property.v.ToString()},
                                     {"marketplace_id", siteid.ToMarketPlaceId() }
                                 }
-                            });
+                            };
                         }
                     }
                 }
@@ -785,8 +785,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Helper
         }
 
         /// <summary>
-        /// Returns a one-element array wrapping the offer object; the caller adds that whole array
-        /// as a single entry.
+        /// Returns the offer object; the caller adds it as a single entry.
         /// </summary>
         private static dynamic CreatePurchaseableOffer(string marketplaceid, string currency, decimal price, string audience = "ALL", DateTime? startat = null
             , DateTime? endat = null, decimal? discountedPrice = null, DateTime? discountStartAt = null
@@ -843,12 +842,12 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Helper
                                 {
                                     { "start_at", new JObject()
                                         {
-                                            { "value", discountStartAt != null ? discountStartAt.Value.ToString("yyyy-MM-ddTHH:mm:ssZ") : DateTime.Now.ToString("yyyy-MM-ddTHH:mm:ssZ") }
+                                            { "value", discountStartAt != null ? discountStartAt.Value.ToString("yyyy-MM-ddTHH:mm:ssZ") : DateTime.UtcNow.ToString("yyyy-MM-ddTHH:mm:ssZ") }
                                         }
                                     },
                                     { "end_at", new JObject()
                                         {
-                                            { "value", discountEndAt != null ? discountEndAt.Value.ToString("yyyy-MM-ddTHH:mm:ssZ") : DateTime.Now.AddMonths(3).ToString("yyyy-MM-ddTHH:mm:ssZ") }
+                                            { "value", discountEndAt != null ? discountEndAt.Value.ToString("yyyy-MM-ddTHH:mm:ssZ") : DateTime.UtcNow.AddMonths(3).ToString("yyyy-MM-ddTHH:mm:ssZ") }
                                         }
                                     },
                                     { "value_with_tax",  discountedPrice.Value }
@@ -886,7 +885,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Helper
                     }
                 },
             };
-            return offer;
+            return offer[0];
         }
         #endregion
 
@@ -922,7 +921,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Helper
 
             if(attributesChild["parentage_level"] != null)
             {
-                attributesChild["parentage_level"][0]["value"]["value"] = "parent";
+                attributesChild["parentage_level"][0]["value"]["value"] = "child";
                 attributesChild["parentage_level"][0]["value"]["marketplace_id"] = marketplaceid;
                 // The language tag comes from the first site with this marketplace id. An unknown
                 // id gives the default site, which may yield a null tag.
