@@ -29,7 +29,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Helper
             _MarketplaceList.Add(new MarketplaceData() { Site = SellingPlatformSite.India, CountryCode = "IN", MarketplaceID = "A21TJRUUN4KGV", LanguageTag = "hi-IN" });
             // Marketplaces without a site value share NONE, so site-based lookups for NONE return
             // the TR entry, which comes first.
-            _MarketplaceList.Add(new MarketplaceData() { Site = SellingPlatformSite.NONE, CountryCode = "TR", MarketplaceID = "A33AVAJ2PDY3EV", LanguageTag = "tr.TR" });
+            _MarketplaceList.Add(new MarketplaceData() { Site = SellingPlatformSite.NONE, CountryCode = "TR", MarketplaceID = "A33AVAJ2PDY3EV", LanguageTag = "tr-TR" });
             _MarketplaceList.Add(new MarketplaceData() { Site = SellingPlatformSite.NONE, CountryCode = "SA", MarketplaceID = "A17E79C6D8DWNP", LanguageTag = "ar-SA" });
             _MarketplaceList.Add(new MarketplaceData() { Site = SellingPlatformSite.NONE, CountryCode = "AE", MarketplaceID = "A2VIGQ35RCS4UG", LanguageTag = "ar-AE" });
             _MarketplaceList.Add(new MarketplaceData() { Site = SellingPlatformSite.US, CountryCode = "US", MarketplaceID = "ATVPDKIKX0DER", LanguageTag = "en-US" });
