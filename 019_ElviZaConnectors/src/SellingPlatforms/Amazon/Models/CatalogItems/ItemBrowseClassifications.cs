@@ -50,7 +50,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.CatalogItems
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            return true;
+            return this.Equals(input as ItemBrowseClassifications);
         }
 
         /// <summary>
@@ -60,7 +60,10 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.CatalogItems
         /// <returns>Boolean</returns>
         public bool Equals(ItemBrowseClassifications input)
         {
-            return true;
+            if (input == null)
+                return false;
+
+            return base.Equals(input);
         }
 
         /// <summary>

@@ -52,7 +52,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.CatalogItems
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            return true;
+            return this.Equals(input as ItemIdentifiers);
         }
 
         /// <summary>
@@ -62,7 +62,10 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.CatalogItems
         /// <returns>Boolean</returns>
         public bool Equals(ItemIdentifiers input)
         {
-            return true;
+            if (input == null)
+                return false;
+
+            return base.Equals(input);
         }
 
         /// <summary>
