@@ -210,13 +210,13 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.FbaOutbound
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override bool Equals(object input)
         {
-            return true;
+            return this.Equals(input as FulfillmentOrderItem);
         }
     
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool Equals(FulfillmentOrderItem input)
         {
-            return true;
+            return input != null;
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -41,12 +41,19 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.FbaOutbound
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override bool Equals(object input)
         {
-            return true;
+            return this.Equals(input as FulfillmentOrderItemList);
         }
     
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool Equals(FulfillmentOrderItemList input)
         {
+            if (input == null) return false;
+            if (ReferenceEquals(this, input)) return true;
+            if (this.Count != input.Count) return false;
+            for (int i = 0; i < this.Count; i++)
+            {
+                if (!object.Equals(this[i], input[i])) return false;
+            }
             return true;
         }
         
