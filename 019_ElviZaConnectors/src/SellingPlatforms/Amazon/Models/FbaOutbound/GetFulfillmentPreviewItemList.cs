@@ -70,7 +70,9 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.FbaOutbound
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public bool Equals(GetFulfillmentPreviewItemList input)
         {
-            return true;
+            if (input == null)
+                return false;
+            return System.Linq.Enumerable.SequenceEqual(this, input);
         }
 
         /// <summary>
