@@ -41,7 +41,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.Feeds
             if (input == null)
                 return false;
 
-            return true;
+            return this.FeedId == input.FeedId && this.ProcessingStatus == input.ProcessingStatus && this.ResultFeedDocumentId == input.ResultFeedDocumentId;
         }
 
         public override int GetHashCode()

@@ -66,11 +66,11 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.Feeds
         /// <returns>Boolean</returns>
         public bool Equals(FeedList input)
         {
-            // The element contents are not compared, so any non-null FeedList passes this check.
+            // The feeds are compared element by element, in order.
             if (input == null)
                 return false;
 
-            return true;
+            return ReferenceEquals(this, input) || this.SequenceEqual(input);
         }
 
         /// <summary>
@@ -80,7 +80,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.Feeds
         public override int GetHashCode()
         {
                 // A constant hash keeps equal instances in the same bucket, which the
-                // contents-independent Equals requires.
+                // Equals contract requires.
                 return 0;
         }
 
