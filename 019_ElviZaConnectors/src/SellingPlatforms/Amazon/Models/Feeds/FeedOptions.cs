@@ -64,11 +64,12 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.Feeds
         /// <returns>Boolean</returns>
         public bool Equals(FeedOptions input)
         {
-            // Entries are not compared, so any non-null FeedOptions passes this check.
+            // Two instances are equal when they hold the same keys with the same values.
             if (input == null)
                 return false;
  
-            return true;
+            return this.Count == input.Count &&
+                this.All(kv => input.TryGetValue(kv.Key, out var value) && value == kv.Value);
         }
 
         /// <summary>
@@ -77,7 +78,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.Feeds
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-                // A constant hash matches the contents-independent Equals, so equal instances
+                // A constant hash is consistent with Equals, so equal instances
                 // always share a hash.
                 return 0;
         }
