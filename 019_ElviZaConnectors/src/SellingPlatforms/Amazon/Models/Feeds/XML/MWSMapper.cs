@@ -93,7 +93,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.Feeds.XML
             prod.StandardPrice = new()
             {
                 Currency = x_UsedSiteID.BaseCurrencyIso,
-                Value = minBidIncrement.ToString()
+                Value = minBidIncrement.ToString(System.Globalization.CultureInfo.InvariantCulture)
             };
 
             return prod;
