@@ -73,7 +73,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.MerchantFulfillmentAp
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            return true;
+            return this.Equals(input as GetEligibleShipmentServicesResponse);
         }
 
         /// <summary>
@@ -83,7 +83,20 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.MerchantFulfillmentAp
         /// <returns>Boolean</returns>
         public bool Equals(GetEligibleShipmentServicesResponse input)
         {
-            return true;
+            if (input == null)
+                return false;
+
+            return 
+                (
+                    this.Payload == input.Payload ||
+                    (this.Payload != null &&
+                    this.Payload.Equals(input.Payload))
+                ) && 
+                (
+                    this.Errors == input.Errors ||
+                    (this.Errors != null &&
+                    this.Errors.Equals(input.Errors))
+                );
         }
 
         /// <summary>

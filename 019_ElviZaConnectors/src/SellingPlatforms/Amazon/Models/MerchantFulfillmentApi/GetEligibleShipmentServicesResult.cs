@@ -96,7 +96,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.MerchantFulfillmentAp
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            return true;
+            return this.Equals(input as GetEligibleShipmentServicesResult);
         }
 
         /// <summary>
@@ -106,7 +106,13 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.MerchantFulfillmentAp
         /// <returns>Boolean</returns>
         public bool Equals(GetEligibleShipmentServicesResult input)
         {
-            return true;
+            if (input == null)
+                return false;
+
+            return object.Equals(this.ShippingServiceList, input.ShippingServiceList) &&
+                object.Equals(this.RejectedShippingServiceList, input.RejectedShippingServiceList) &&
+                object.Equals(this.TemporarilyUnavailableCarrierList, input.TemporarilyUnavailableCarrierList) &&
+                object.Equals(this.TermsAndConditionsNotAcceptedCarrierList, input.TermsAndConditionsNotAcceptedCarrierList);
         }
 
         /// <summary>

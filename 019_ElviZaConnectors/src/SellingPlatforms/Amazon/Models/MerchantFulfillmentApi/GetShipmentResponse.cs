@@ -70,7 +70,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.MerchantFulfillmentAp
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            return true;
+            return this.Equals(input as GetShipmentResponse);
         }
 
         /// <summary>
@@ -80,7 +80,10 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.MerchantFulfillmentAp
         /// <returns>Boolean</returns>
         public bool Equals(GetShipmentResponse input)
         {
-            return true;
+            if (input == null)
+                return false;
+
+            return object.Equals(this.Payload, input.Payload) && object.Equals(this.Errors, input.Errors);
         }
 
         /// <summary>

@@ -114,7 +114,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.MerchantFulfillmentAp
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            return true;
+            return this.Equals(input as Item);
         }
 
         /// <summary>
@@ -124,7 +124,13 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.MerchantFulfillmentAp
         /// <returns>Boolean</returns>
         public bool Equals(Item input)
         {
-            return true;
+            if (input == null)
+                return false;
+
+            return this.OrderItemId == input.OrderItemId && this.Quantity == input.Quantity &&
+                object.Equals(this.ItemWeight, input.ItemWeight) && this.ItemDescription == input.ItemDescription &&
+                object.Equals(this.TransparencyCodeList, input.TransparencyCodeList) &&
+                object.Equals(this.ItemLevelSellerInputsList, input.ItemLevelSellerInputsList);
         }
 
         /// <summary>
