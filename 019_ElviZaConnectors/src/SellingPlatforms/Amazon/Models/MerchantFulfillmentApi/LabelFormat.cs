@@ -41,7 +41,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.MerchantFulfillmentAp
             if (input == null)
                 return false;
 
-            return true;
+            return this.StockFormatCode == input.StockFormatCode;
         }
 
         public override int GetHashCode()

@@ -55,7 +55,10 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.MerchantFulfillmentAp
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            return true;
+            var other = input as LabelFormatList;
+            if (other == null)
+                return false;
+            return System.Linq.Enumerable.SequenceEqual(this, other);
         }
 
         /// <summary>
@@ -65,7 +68,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.MerchantFulfillmentAp
         /// <returns>Boolean</returns>
         public bool Equals(LabelFormatList input)
         {
-            return true;
+            return input != null && System.Linq.Enumerable.SequenceEqual(this, input);
         }
 
         /// <summary>
