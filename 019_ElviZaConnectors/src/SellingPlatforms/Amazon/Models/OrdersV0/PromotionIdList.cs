@@ -48,7 +48,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.OrdersV0
         public override bool Equals(object input)
         {
             
-            return true;
+            return this.Equals(input as PromotionIdList);
         }
 
         /// <summary>
@@ -59,7 +59,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.OrdersV0
         public bool Equals(PromotionIdList input)
         {
             
-            return true;
+            return input != null && (ReferenceEquals(this, input) || System.Linq.Enumerable.SequenceEqual(this, input));
         }
 
         /// <summary>
@@ -69,8 +69,8 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.OrdersV0
         public override int GetHashCode()
         {
             
-            // Equals treats every pair of instances as equal, so every instance must return the
-            // same hash code; changing one without the other breaks hashed collections.
+            // Every instance returns the same hash code, which stays consistent with Equals;
+            // changing one without the other breaks hashed collections.
             int hashCode = 0;
             return hashCode;
         }
