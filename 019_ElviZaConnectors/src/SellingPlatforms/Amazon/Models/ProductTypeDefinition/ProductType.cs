@@ -72,7 +72,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.ProductTypeDefinition
             null => false,
             { } when Name != input.Name && (Name == null || !Name.Equals (input.Name)) => false,
             { } when DisplayName != input.DisplayName && (DisplayName == null || !DisplayName.Equals (input.DisplayName)) => false,
-            { } when MarketplaceIds != input.MarketplaceIds && (MarketplaceIds == null || !MarketplaceIds.SequenceEqual (input.MarketplaceIds)) => false,
+            { } when MarketplaceIds != input.MarketplaceIds && (MarketplaceIds == null || input.MarketplaceIds == null || !MarketplaceIds.SequenceEqual (input.MarketplaceIds)) => false,
             _ => true
         };
 
