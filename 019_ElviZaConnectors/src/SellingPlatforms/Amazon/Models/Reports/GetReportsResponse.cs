@@ -96,7 +96,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.Reports
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            return true;
+            return this.Equals(input as GetReportsResponse);
         }
 
         /// <summary>
@@ -106,7 +106,18 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.Reports
         /// <returns>Boolean</returns>
         public bool Equals(GetReportsResponse input)
         {
-            return true;
+            if (input == null)
+                return false;
+
+            return
+                (
+                    this.Reports == input.Reports ||
+                    (this.Reports != null && this.Reports.Equals(input.Reports))
+                ) &&
+                (
+                    this.NextToken == input.NextToken ||
+                    (this.NextToken != null && this.NextToken.Equals(input.NextToken))
+                );
         }
 
         /// <summary>

@@ -41,7 +41,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.Reports
             if (input == null)
                 return false;
 
-            return true;
+            return this.SequenceEqual(input);
         }
 
         public override int GetHashCode()
