@@ -3,6 +3,7 @@ using Newtonsoft.Json.Converters;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
+using System.Linq;
 using System.Runtime.Serialization;
 
 namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.Reports
@@ -296,7 +297,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.Reports
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            return true;
+            return this.Equals(input as Report);
         }
 
         /// <summary>
@@ -306,7 +307,23 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.Reports
         /// <returns>Boolean</returns>
         public bool Equals(Report input)
         {
-            return true;
+            if (input == null)
+                return false;
+
+            return
+                (this.MarketplaceIds == input.MarketplaceIds ||
+                 (this.MarketplaceIds != null && input.MarketplaceIds != null &&
+                  this.MarketplaceIds.SequenceEqual(input.MarketplaceIds))) &&
+                this.ReportId == input.ReportId &&
+                this.ReportType == input.ReportType &&
+                this.DataStartTime == input.DataStartTime &&
+                this.DataEndTime == input.DataEndTime &&
+                this.ReportScheduleId == input.ReportScheduleId &&
+                this.CreatedTime == input.CreatedTime &&
+                this.ProcessingStatus == input.ProcessingStatus &&
+                this.ProcessingStartTime == input.ProcessingStartTime &&
+                this.ProcessingEndTime == input.ProcessingEndTime &&
+                this.ReportDocumentId == input.ReportDocumentId;
         }
 
         /// <summary>
