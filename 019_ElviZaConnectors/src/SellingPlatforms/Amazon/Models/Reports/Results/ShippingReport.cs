@@ -14,7 +14,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.Reports.Results
     {
         public string OrderId { get; set; }
         /// <summary>
-        /// Filled from the merchant-order-id column; a blank or non-numeric value there fails the
+        /// Filled from the order-item-id column; a blank or non-numeric value there fails the
         /// row's conversion because long has no empty state.
         /// </summary>
         public long OrderItemId { get; set; }

@@ -14,9 +14,8 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.Reports.Results
         public ShippingReportMap()
         {
             this.Map(x => x.OrderId).Index(0).Name("amazon-order-id");
-            // The merchant-order-id column feeds the long OrderItemId, so any row whose merchant
-            // id is empty or alphanumeric throws during reading.
-            this.Map(x => x.OrderItemId).Index(1).Name("merchant-order-id");
+            // The order-item-id column feeds the long OrderItemId.
+            this.Map(x => x.OrderItemId).Index(1).Name("order-item-id");
             this.Map(x => x.PurchaseDate).Index(2).Name("purchase-date");
             this.Map(x => x.PaymentsDate).Index(3).Name("payments-date");
             this.Map(x => x.BuyerEmail).Index(4).Name("buyer-email");
