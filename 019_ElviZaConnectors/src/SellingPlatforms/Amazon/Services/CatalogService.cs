@@ -75,10 +75,9 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Services
                             skusupcdone.Add(sku);
                         }
 
-                        // Item codes are taken from the input rows, not from the search result. A
-                        // null item code would throw here, and the catch below would then drop the
-                        // rest of this group.
-                        var asins = group.Select(g => g.ASIN).Distinct();
+                        // Item codes are taken from the input rows, not from the search result.
+                        // Rows without an item code are passed over here.
+                        var asins = group.Select(g => g.ASIN).Where(a => a != null).Distinct();
                         foreach (var asin in asins)
                         {
                             if (!catatlogItems.ContainsKey(asin))
@@ -114,7 +113,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Services
                                 catatlogItems[sku] = item;
                         }
 
-                        var asins = group.Select(g => g.ASIN).Distinct();
+                        var asins = group.Select(g => g.ASIN).Where(a => a != null).Distinct();
                         foreach (var asin in asins)
                         {
                             if (!catatlogItems.ContainsKey(asin))
