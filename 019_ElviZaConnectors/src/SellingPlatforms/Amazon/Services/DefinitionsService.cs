@@ -71,7 +71,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Services
                 {
                     x_Sph.SendStatus(Utils.Sys.TraceEventType.Information, 0, $"Process ProductType {producttype}");
                     // One definition request per product type. A failure here, or a null
-                    // ProductTypeVersion, is swallowed by the outer catch and the loop moves on.
+                    // ProductTypeVersion, is reported by the outer catch and the loop moves on.
                     var definition = DefinitionsApi.GetDefinitionsProductType(producttype, marketplaceIds);
                     var productTypeVersion = definition.ProductTypeVersion;
 
@@ -103,8 +103,8 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Services
                             filename = $"{producttype}_{definition.ProductTypeVersion.Version}_{definition.ProductTypeVersion.ReleaseCandidate}.schema.json";
 
                             // The second download uses the link with "com" replaced by "com/prod".
-                            // Every "com" in the link is replaced, not just the host part.
-                            var contentaftervariation = DefinitionsApi.DownloadFromSechemeAPI(definition.Schema.Link.Resource.Replace("com","com/prod"));
+                            // Only the first "com" in the link, in the host part, is replaced.
+                            var contentaftervariation = DefinitionsApi.DownloadFromSechemeAPI(new System.Text.RegularExpressions.Regex("com").Replace(definition.Schema.Link.Resource, "com/prod", 1));
 
                             // The content is parsed and re-indented, so a body that is not JSON
                             // throws and is recorded as a warning below.
@@ -132,7 +132,13 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Services
                 }
                 catch (Exception x)
                 {
-                    //ignore and continu loop
+                    //report and continu loop
+                    x_Sph.SendStatus(Utils.Sys.TraceEventType.Information, 0, $"Unable to get ProductType definition {producttype} - {x.Message}");
+                    if (requirement != null)
+                    {
+                        requirement.AddRequirement(requirement.AddinfoRequirement("1", "warning"
+                                , $"Unable to get ProductType definition  {producttype} - {x.Message}", null));
+                    }
                 }
             }
             x_Sph.SendStatus(Utils.Sys.TraceEventType.Information, 0, "End process download all definitions ");
