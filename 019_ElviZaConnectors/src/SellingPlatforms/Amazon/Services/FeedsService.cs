@@ -368,9 +368,10 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Services
             }
             catch (Exception ex)
             {
-                // Any exception during polling or download is swallowed after triggering the
-                // debugger hook, and an empty response is returned.
+                // Any exception during polling or download triggers the debugger hook and is
+                // then passed on to the caller.
                 Utils.Sys.ProgramInfo.TriggerDebugger();
+                throw;
             }
 
             return new ApiResponse<JsonFeedProcessingReport>();
