@@ -147,6 +147,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Services
             ItemSearchResults resulttarget;
             // The first page object is also the accumulator. Later pages are appended into it, and
             // the same reference is returned.
+            string startPageToken = options?.PageToken;
             resulttarget = resultsource = CatalogAPI.SearchCatalogItems(sellerId, marketplaceIds, identifiers, identifiersType, options);
             if (resultsource != null && resultsource.NumberOfResults > 0)
             {
@@ -154,14 +155,16 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Services
                 // without a token ends the loop.
                 while (resultsource.NumberOfResults > 0 && resultsource.Pagination != null && string.IsNullOrWhiteSpace(resultsource.Pagination.NextToken) == false)
                 {
-                    // The caller's options object is changed in place, so its PageToken keeps the
-                    // last token after this call returns.
+                    // The caller's options object is changed in place; its PageToken is put back
+                    // after the last page.
                     options = options == null ? new CatalogApi.SearchCatalogOptions() : options;
                     options.PageToken = resultsource.Pagination.NextToken;
                     resultsource = CatalogAPI.SearchCatalogItems(sellerId, marketplaceIds, identifiers, identifiersType, options);
                     MergeResults(resultsource, resulttarget);                 
                 }
             }
+            if (options != null)
+                options.PageToken = startPageToken;
             return resulttarget;
         }
 
@@ -178,6 +181,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Services
             ItemSearchResults resulttarget;
             // Same paging as the identifier overload, without identifier filtering. The first page
             // doubles as the accumulator.
+            string startPageToken = options?.PageToken;
             resulttarget = resultsource = CatalogAPI.SearchCatalogItems(sellerId, marketplaceIds, options);
             if (resultsource != null && resultsource.NumberOfResults > 0)
             {
@@ -189,6 +193,8 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Services
                     MergeResults(resultsource, resulttarget);
                 }
             }
+            if (options != null)
+                options.PageToken = startPageToken;
             return resulttarget;
         }
 

@@ -40,6 +40,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Services
         {
             ItemSearchResults resultsource;
             ItemSearchResults resulttarget;
+            string startPageToken = options?.PageToken;
             resulttarget = resultsource = ListingAPI.SearchListingsItems(sellerId, marketplaceIds, identifiers, identifiersType, options);
             if (resultsource != null && resultsource.Items != null && resultsource.Items.Count > 0)
             {
@@ -72,6 +73,8 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Services
                     MergeResults(resultsource, resulttarget);
                 }
             }
+            if (options != null)
+                options.PageToken = startPageToken;
             return resulttarget;
         }
         /// <summary>
@@ -84,6 +87,8 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Services
         
             // Retries the whole search from the first page on failure: up to 15 retries, 1 second
             // between retries, 500 ms sleep setting.
+            var startOptions = options;
+            string startPageToken = options?.PageToken;
             var sr = new SafeRunner();
             if (sph != null)
                 sr.SetStatusPublisher(sph);
@@ -97,6 +102,9 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Services
                 {
                     ItemSearchResults resulttarget = null;
                     ItemSearchResults resultsource;
+                    options = startOptions;
+                    if (options != null)
+                        options.PageToken = startPageToken;
 
                     // Unlike SearchListingsItems, a page failure here has no per-page retry. The
                     // runner restarts the whole paged search.
@@ -105,15 +113,16 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Services
                     {
                         while (resultsource.Items.Count > 0 && resultsource.PageToken != null && string.IsNullOrWhiteSpace(resultsource.PageToken) == false)
                         {
-                            // options is captured by the lambda. A retry reuses the PageToken left
-                            // by the failed attempt, so it can resume mid-list rather than at page
-                            // one.
+                            // options is captured by the lambda. Its PageToken is reset at the
+                            // start of each attempt, so a retry starts again at page one.
                             options = options == null ? new ListingsApi.SearchListingItemsOptions() : options;
                             options.PageToken = resultsource.PageToken;
                             resultsource = ListingAPI.SearchListingsItems(sellerId, marketplaceIds, options);                      
                             MergeResults(resultsource, resulttarget);
                         }
                     }
+                    if (startOptions != null)
+                        startOptions.PageToken = startPageToken;
                     return resulttarget;
                 })
                 .Run();
@@ -133,6 +142,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Services
             ItemSearchResults resulttarget;
             // First page is the accumulator; pages are merged into it until an empty page or no
             // token.
+            string startPageToken = options?.PageToken;
             resulttarget = resultsource = ListingAPI.SearchListingsItems(sellerId, marketplaceIds, options);
             if (resultsource != null && resultsource.Items!=null && resultsource.Items.Count > 0)
             {
@@ -144,6 +154,8 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Services
                     MergeResults(resultsource, resulttarget);
                 }
             }
+            if (options != null)
+                options.PageToken = startPageToken;
             return resulttarget;
         }
 
