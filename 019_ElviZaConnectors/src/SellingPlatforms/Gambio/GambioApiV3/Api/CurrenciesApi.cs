@@ -104,7 +104,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Api
             // Awaits the full response and keeps only Data, so the status code and headers are
             // dropped. Call GetCurrenciesAsyncWithHttpInfo when those are needed.
             var localVarResponse = await GetCurrenciesAsyncWithHttpInfo(fields, page, perPage, sort);
-            return localVarResponse.Data;
+            return localVarResponse?.Data;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -131,7 +131,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Api
             // Same unwrapping as GetCurrenciesAsync: only Data reaches the caller, and the HTTP
             // details stay in the discarded ApiResponse.
             var localVarResponse = await GetCurrencyByIdAsyncWithHttpInfo(currencyId);
-            return localVarResponse.Data;
+            return localVarResponse?.Data;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
