@@ -172,7 +172,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Client
         /// Gets the default configuration.
         /// </summary>
         /// <value>Configuration.</value>
-        public Configuration Default => null;
+        public Configuration Default => _globalConfiguration;
 
         /// <summary>
         /// Add Api Key Header.

@@ -43,7 +43,17 @@ namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Client
         /// Gets or sets the default Configuration.
         /// </summary>
         /// <value>Configuration.</value>
-        public static Configuration Default { get; set; }
+        public static Configuration Default
+        {
+            get { return _globalConfiguration; }
+            set
+            {
+                lock (GlobalConfigSync)
+                {
+                    _globalConfiguration = value;
+                }
+            }
+        }
         #endregion
 
         /// <summary>
