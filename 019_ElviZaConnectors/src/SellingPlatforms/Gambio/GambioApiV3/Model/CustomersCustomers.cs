@@ -43,7 +43,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override bool Equals(object input)
         {
-            return true;
+            return this.Equals(input as CustomersCustomers);
         }
 
         /// <summary>
@@ -54,7 +54,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool Equals(CustomersCustomers input)
         {
-            return true;
+            return input != null && System.Linq.Enumerable.SequenceEqual(this, input);
         }
 
         /// <summary>

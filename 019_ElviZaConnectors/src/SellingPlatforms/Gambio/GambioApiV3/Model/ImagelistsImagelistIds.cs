@@ -44,7 +44,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public override bool Equals(object input)
         {
-            return true;
+            return this.Equals(input as ImagelistsImagelistIds);
         }
 
         /// <summary>
@@ -55,7 +55,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public bool Equals(ImagelistsImagelistIds input)
         {
-            return true;
+            return input != null && (ReferenceEquals(this, input) || System.Linq.Enumerable.SequenceEqual(this, input));
         }
 
         /// <summary>

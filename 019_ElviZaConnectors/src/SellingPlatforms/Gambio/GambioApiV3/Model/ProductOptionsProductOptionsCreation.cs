@@ -37,7 +37,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
         [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
-        public override bool Equals(object input) { return true; }
+        public override bool Equals(object input) { return this.Equals(input as ProductOptionsProductOptionsCreation); }
 
         /// <summary>
         /// Returns true if ProductOptionsProductOptionsCreation instances are equal
@@ -45,7 +45,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model
         /// <param name="input">Instance of ProductOptionsProductOptionsCreation to be compared</param>
         /// <returns>Boolean</returns>
         [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
-        public bool Equals(ProductOptionsProductOptionsCreation input) { return true; }
+        public bool Equals(ProductOptionsProductOptionsCreation input) { return input != null && (ReferenceEquals(this, input) || System.Linq.Enumerable.SequenceEqual(this, input)); }
 
         /// <summary>
         /// Gets the hash code
