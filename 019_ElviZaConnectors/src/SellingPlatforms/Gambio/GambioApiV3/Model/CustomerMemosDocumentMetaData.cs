@@ -67,7 +67,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override bool Equals(object input)
         {
-            return true;
+            return this.Equals(input as CustomerMemosDocumentMetaData);
         }
 
         /// <summary>
@@ -78,7 +78,10 @@ namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool Equals(CustomerMemosDocumentMetaData input)
         {
-            return true;
+            if (input == null)
+                return false;
+
+            return object.Equals(this.Links, input.Links);
         }
 
         /// <summary>

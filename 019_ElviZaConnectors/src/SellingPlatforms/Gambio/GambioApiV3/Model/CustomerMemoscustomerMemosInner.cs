@@ -128,7 +128,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override bool Equals(object input)
         {
-            return true;
+            return this.Equals(input as CustomerMemoscustomerMemosInner);
         }
 
         /// <summary>
@@ -139,7 +139,14 @@ namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool Equals(CustomerMemoscustomerMemosInner input)
         {
-            return true;
+            if (input == null)
+                return false;
+
+            return object.Equals(this.Id, input.Id) &&
+                object.Equals(this.CreatorId, input.CreatorId) &&
+                object.Equals(this.Content, input.Content) &&
+                object.Equals(this.CreationTime, input.CreationTime) &&
+                object.Equals(this.UpdatedAtTime, input.UpdatedAtTime);
         }
 
         /// <summary>

@@ -81,7 +81,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override bool Equals(object input)
         {
-            return true;
+            return this.Equals(input as CustomerMemosdocumentMetaDataLinks);
         }
 
         /// <summary>
@@ -92,7 +92,11 @@ namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool Equals(CustomerMemosdocumentMetaDataLinks input)
         {
-            return true;
+            if (input == null)
+                return false;
+
+            return object.Equals(this.Customer, input.Customer) &&
+                object.Equals(this.Memos, input.Memos);
         }
 
         /// <summary>

@@ -120,7 +120,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override bool Equals(object input)
         {
-            return true;
+            return this.Equals(input as CustomerscustomerPersonalInformation);
         }
 
         /// <summary>
@@ -131,7 +131,35 @@ namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool Equals(CustomerscustomerPersonalInformation input)
         {
-            return true;
+            if (input == null)
+                return false;
+
+            return 
+                (
+                    this.Gender == input.Gender ||
+                    (this.Gender != null &&
+                    this.Gender.Equals(input.Gender))
+                ) && 
+                (
+                    this.FirstName == input.FirstName ||
+                    (this.FirstName != null &&
+                    this.FirstName.Equals(input.FirstName))
+                ) && 
+                (
+                    this.LastName == input.LastName ||
+                    (this.LastName != null &&
+                    this.LastName.Equals(input.LastName))
+                ) && 
+                (
+                    this.DateOfBirth == input.DateOfBirth ||
+                    (this.DateOfBirth != null &&
+                    this.DateOfBirth.Equals(input.DateOfBirth))
+                ) && 
+                (
+                    this.CustomerNumber == input.CustomerNumber ||
+                    (this.CustomerNumber != null &&
+                    this.CustomerNumber.Equals(input.CustomerNumber))
+                );
         }
 
         /// <summary>
