@@ -166,7 +166,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override bool Equals(object input)
         {
-            return true;
+            return this.Equals(input as CustomerscustomersInner);
         }
 
         /// <summary>
@@ -177,7 +177,17 @@ namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool Equals(CustomerscustomersInner input)
         {
-            return true;
+            if (input == null)
+                return false;
+
+            return this.Id == input.Id &&
+                this.CustomerGroup == input.CustomerGroup &&
+                this.IsGuestAccount == input.IsGuestAccount &&
+                this.IsFavorite == input.IsFavorite &&
+                object.Equals(this.PersonalInformation, input.PersonalInformation) &&
+                object.Equals(this.ContactInformation, input.ContactInformation) &&
+                object.Equals(this.BusinessInformation, input.BusinessInformation) &&
+                this.Credit == input.Credit;
         }
 
         /// <summary>
