@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Linq;
 using System.Runtime.Serialization;
 using System.Security.Cryptography;
 using System.ComponentModel.DataAnnotations;
@@ -78,7 +79,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public override bool Equals(object input)
         {
-            return true;
+            return this.Equals(input as ImageListsImageList);
         }
 
         /// <summary>
@@ -89,7 +90,12 @@ namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public bool Equals(ImageListsImageList input)
         {
-            return true;
+            if (input == null)
+                return false;
+            return this.Id == input.Id &&
+                this.Name == input.Name &&
+                (this.Images == input.Images ||
+                    (this.Images != null && input.Images != null && this.Images.SequenceEqual(input.Images)));
         }
 
         /// <summary>
