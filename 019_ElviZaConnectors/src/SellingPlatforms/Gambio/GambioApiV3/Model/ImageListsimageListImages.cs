@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Linq;
 using System.Runtime.Serialization;
 using System.Security.Cryptography;
 using System.ComponentModel.DataAnnotations;
@@ -101,7 +102,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public override bool Equals(object input)
         {
-            return true;
+            return this.Equals(input as ImageListsimageListImages);
         }
 
         /// <summary>
@@ -112,7 +113,30 @@ namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public bool Equals(ImageListsimageListImages input)
         {
-            return true;
+            if (input == null)
+                return false;
+
+            return
+                (
+                    this.RelativePath == input.RelativePath ||
+                    (this.RelativePath != null && this.RelativePath.Equals(input.RelativePath))
+                ) &&
+                (
+                    this.Url == input.Url ||
+                    (this.Url != null && this.Url.Equals(input.Url))
+                ) &&
+                (
+                    this.Titles == input.Titles ||
+                    (this.Titles != null && input.Titles != null && this.Titles.SequenceEqual(input.Titles))
+                ) &&
+                (
+                    this.AltTitles == input.AltTitles ||
+                    (this.AltTitles != null && input.AltTitles != null && this.AltTitles.SequenceEqual(input.AltTitles))
+                ) &&
+                (
+                    this.SortOrder == input.SortOrder ||
+                    (this.SortOrder != null && this.SortOrder.Equals(input.SortOrder))
+                );
         }
 
         /// <summary>

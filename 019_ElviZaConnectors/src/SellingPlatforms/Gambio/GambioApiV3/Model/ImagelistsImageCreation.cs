@@ -94,7 +94,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public override bool Equals(object input)
         {
-            return true;
+            return this.Equals(input as ImagelistsImageCreation);
         }
 
         /// <summary>
@@ -105,7 +105,13 @@ namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public bool Equals(ImagelistsImageCreation input)
         {
-            return true;
+            if (input == null)
+                return false;
+
+            return this.SortOrder == input.SortOrder &&
+                this.RelativePath == input.RelativePath &&
+                (this.Titles == input.Titles || (this.Titles != null && input.Titles != null && System.Linq.Enumerable.SequenceEqual(this.Titles, input.Titles))) &&
+                (this.AltTitles == input.AltTitles || (this.AltTitles != null && input.AltTitles != null && System.Linq.Enumerable.SequenceEqual(this.AltTitles, input.AltTitles)));
         }
 
         /// <summary>
