@@ -65,7 +65,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model {
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            return false;
+            return this.Equals(input as OptionsOptionIdsResponse);
         }
 
         /// <summary>
@@ -75,7 +75,20 @@ namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model {
         /// <returns>Boolean</returns>
         public bool Equals(OptionsOptionIdsResponse input)
         {
-            return false;
+            if (input == null)
+                return false;
+
+            return 
+                (
+                    this.Data == input.Data ||
+                    (this.Data != null &&
+                    this.Data.Equals(input.Data))
+                ) && 
+                (
+                    this.Meta == input.Meta ||
+                    (this.Meta != null &&
+                    this.Meta.Equals(input.Meta))
+                );
         }
 
 
