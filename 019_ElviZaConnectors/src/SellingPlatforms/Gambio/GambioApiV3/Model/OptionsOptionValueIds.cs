@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Linq;
 using System.Runtime.Serialization;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
@@ -47,7 +48,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            return true;
+            return this.Equals(input as OptionsOptionValueIds);
         }
 
         /// <summary>
@@ -57,7 +58,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model
         /// <returns>Boolean</returns>
         public bool Equals(OptionsOptionValueIds input)
         {
-            return true;
+            return input != null && this.SequenceEqual(input);
         }
 
         /// <summary>
