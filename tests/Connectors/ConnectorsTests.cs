@@ -45,6 +45,17 @@ namespace ElviZa.Tests.Connectors
 
             Assert.True(JToken.DeepEquals(JObject.Parse(json), JObject.Parse(model.ToJson())));
         }
+
+        [Fact]
+        public void GambioResponse_ReadFromApiJsonKeepsDataAndMeta()
+        {
+            const string json = "{\"data\":[3,4],\"_meta\":{\"links\":[\"https://shop.example/api.php/v3/options/7/values\"]}}";
+
+            var response = JsonConvert.DeserializeObject<OptionsOptionValueIdsResponse>(json);
+
+            Assert.Equal(new int?[] { 3, 4 }, response.Data);
+            Assert.Equal(new[] { "https://shop.example/api.php/v3/options/7/values" }, response.Meta.Links);
+        }
     }
 
     public class VelocityConverterTests

@@ -20,6 +20,8 @@ namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model
         /// </summary>
         public CurrenciesCurrenciesResponse(CurrenciesCurrencies data = default(CurrenciesCurrencies), CurrenciesCollectionMetaData meta = default(CurrenciesCollectionMetaData))
         {
+            this.Data = data;
+            this.Meta = meta;
         }
         /// <summary>
         /// Gets or Sets Data

@@ -20,6 +20,8 @@ namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model
         /// </summary>
         public CustomerAddonValuesCustomerAddonValueResponse(CustomerAddonValuesCustomerAddonValue data = default(CustomerAddonValuesCustomerAddonValue), CustomerAddonValuesDocumentMetaData meta = default(CustomerAddonValuesDocumentMetaData))
         {
+            this.Data = data;
+            this.Meta = meta;
         }
         /// <summary>
         /// Gets or Sets Data

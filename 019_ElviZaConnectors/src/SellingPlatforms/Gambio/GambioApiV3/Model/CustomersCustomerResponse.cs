@@ -20,6 +20,8 @@ namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model
         /// </summary>
         public CustomersCustomerResponse(CustomersCustomer data = default(CustomersCustomer), CustomersDocumentMetaData meta = default(CustomersDocumentMetaData))
         {
+            this.Data = data;
+            this.Meta = meta;
         }
         /// <summary>
         /// Gets or Sets Data

@@ -20,6 +20,8 @@ namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model
         /// </summary>
         public CustomersCustomersResponse(CustomersCustomers data = default(CustomersCustomers), CustomersCollectionMetaData meta = default(CustomersCollectionMetaData))
         {
+            this.Data = data;
+            this.Meta = meta;
         }
         /// <summary>
         /// Gets or Sets Data

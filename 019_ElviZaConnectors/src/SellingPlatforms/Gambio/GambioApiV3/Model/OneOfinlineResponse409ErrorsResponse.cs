@@ -18,6 +18,8 @@ namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model
         /// <param name="meta">meta.</param>
         public OneOfinlineResponse409ErrorsResponse(OneOfinlineResponse409Errors errors = default(OneOfinlineResponse409Errors), Object meta = default(Object))
         {
+            this.Errors = errors;
+            this.Meta = meta;
         }
         
         /// <summary>

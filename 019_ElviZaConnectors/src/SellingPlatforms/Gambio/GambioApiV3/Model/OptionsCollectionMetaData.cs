@@ -21,6 +21,11 @@ namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model
         /// <param name="links">links.</param>
         public OptionsCollectionMetaData(int? totalItems = default(int?), int? totalPages = default(int?), int? perPage = default(int?), int? page = default(int?), OptionsCollectionMetaData links = default(OptionsCollectionMetaData))
         {
+            this.TotalItems = totalItems;
+            this.TotalPages = totalPages;
+            this.PerPage = perPage;
+            this.Page = page;
+            this.Links = links;
         }
         
         /// <summary>

@@ -33,6 +33,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model
         /// <param name="links">links.</param>
         public OptionsCreationMetaData(List<string> links = default(List<string>))
         {
+            this.Links = links;
         }
 
         /// <summary>

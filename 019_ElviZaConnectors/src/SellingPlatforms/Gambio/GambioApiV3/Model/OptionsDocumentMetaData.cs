@@ -33,6 +33,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model
         /// <param name="links">links.</param>
         public OptionsDocumentMetaData(Object links = default(Object))
         {
+            this.Links = links;
         }
 
         /// <summary>

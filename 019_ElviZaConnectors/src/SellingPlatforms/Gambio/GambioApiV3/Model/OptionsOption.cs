@@ -81,6 +81,11 @@ namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model
         /// <param name="values">Values.</param>
         public OptionsOption(Nullable<int> id = default(Nullable<int>), TypeEnum type = default(TypeEnum), Nullable<int> sortOrder = 1, List<OptionsoptionDetails> details = default(List<OptionsoptionDetails>), List<OptionsOptionValue> values = default(List<OptionsOptionValue>))
         {
+            this.Id = id;
+            this.Type = type;
+            this.SortOrder = sortOrder;
+            this.Details = details;
+            this.Values = values;
         }
 
         /// <summary>

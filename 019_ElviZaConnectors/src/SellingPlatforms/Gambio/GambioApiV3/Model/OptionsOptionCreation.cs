@@ -79,6 +79,9 @@ namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model
         /// <param name="details">Details.</param>
         public OptionsOptionCreation(TypeEnum type = default(TypeEnum), Nullable<int> sortOrder = 1, List<OptionsoptionDetails> details = default(List<OptionsoptionDetails>))
         {
+            this.Type = type;
+            this.SortOrder = sortOrder;
+            this.Details = details;
         }
 
         /// <summary>

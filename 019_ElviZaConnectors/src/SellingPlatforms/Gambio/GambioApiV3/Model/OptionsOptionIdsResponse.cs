@@ -18,6 +18,8 @@ namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model {
         /// <param name="meta">meta.</param>
         public OptionsOptionIdsResponse(OptionsOptionIds data = default(OptionsOptionIds), OptionsCreationMetaData meta = default(OptionsCreationMetaData))
         {
+            this.Data = data;
+            this.Meta = meta;
         }
         
         /// <summary>

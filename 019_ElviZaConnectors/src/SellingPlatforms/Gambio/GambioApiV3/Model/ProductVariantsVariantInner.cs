@@ -117,6 +117,23 @@ namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model
         /// <param name="imageListId">ID of the image list. (default to null).</param>
         public ProductVariantsVariantInner(int? id = null, List<object> combination = null, int? sortOrder = null, string modelNumber = null, string gTIN = null, string aSIN = null, string eAN = null, StockTypeEnum stockType = default(StockTypeEnum), double? stock = null, WeightTypeEnum weightType = default(WeightTypeEnum), double? weight = null, PriceTypeEnum priceType = default(PriceTypeEnum), double? price = null, double? vpeScalarValue = null, int? vpeUnitId = null, int? deliveryTimeId = null, int? imageListId = null)
         {
+            this.Id = id;
+            this.Combination = combination;
+            this.SortOrder = sortOrder;
+            this.ModelNumber = modelNumber;
+            this.GTIN = gTIN;
+            this.ASIN = aSIN;
+            this.EAN = eAN;
+            this.StockType = stockType;
+            this.Stock = stock;
+            this.WeightType = weightType;
+            this.Weight = weight;
+            this.PriceType = priceType;
+            this.Price = price;
+            this.VpeScalarValue = vpeScalarValue;
+            this.VpeUnitId = vpeUnitId;
+            this.DeliveryTimeId = deliveryTimeId;
+            this.ImageListId = imageListId;
         }
         
         /// <summary>

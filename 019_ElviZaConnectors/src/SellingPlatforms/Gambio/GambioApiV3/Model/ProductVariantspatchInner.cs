@@ -117,6 +117,23 @@ namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model
         /// <param name="imageListId">imageListId.</param>
         public ProductVariantspatchInner(int? id = default(int?), List<object> combination = default(List<object>), int? sortOrder = default(int?), string modelNumber = default(string), string gTIN = default(string), string aSIN = default(string), string eAN = default(string), StockTypeEnum? stockType = default(StockTypeEnum?), double? stock = default(double?), WeightTypeEnum? weightType = default(WeightTypeEnum?), double? weight = default(double?), PriceTypeEnum? priceType = default(PriceTypeEnum?), double? price = default(double?), double? vpeScalarValue = default(double?), int? vpeUnitId = default(int?), int? deliveryTimeId = default(int?), int? imageListId = default(int?))
         {
+            this.Id = id;
+            this.Combination = combination;
+            this.SortOrder = sortOrder;
+            this.ModelNumber = modelNumber;
+            this.GTIN = gTIN;
+            this.ASIN = aSIN;
+            this.EAN = eAN;
+            this.StockType = stockType;
+            this.Stock = stock;
+            this.WeightType = weightType;
+            this.Weight = weight;
+            this.PriceType = priceType;
+            this.Price = price;
+            this.VpeScalarValue = vpeScalarValue;
+            this.VpeUnitId = vpeUnitId;
+            this.DeliveryTimeId = deliveryTimeId;
+            this.ImageListId = imageListId;
         }
 
         /// <summary>

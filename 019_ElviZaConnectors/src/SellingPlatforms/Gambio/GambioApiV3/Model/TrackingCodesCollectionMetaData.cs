@@ -25,6 +25,11 @@ namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model
         [MethodImpl(MethodImplOptions.NoInlining)]
         public TrackingCodesCollectionMetaData(int? totalItems = default(int?), int? totalPages = default(int?), int? perPage = default(int?), int? page = default(int?), WithdrawalscollectionMetaDataLinks links = default(WithdrawalscollectionMetaDataLinks))
         {
+            this.TotalItems = totalItems;
+            this.TotalPages = totalPages;
+            this.PerPage = perPage;
+            this.Page = page;
+            this.Links = links;
         }
         
         /// <summary>

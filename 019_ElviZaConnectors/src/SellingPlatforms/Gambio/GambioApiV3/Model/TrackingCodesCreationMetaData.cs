@@ -21,6 +21,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model
         [MethodImpl(MethodImplOptions.NoInlining)]
         public TrackingCodesCreationMetaData(List<string> links = default(List<string>))
         {
+            this.Links = links;
         }
         
         /// <summary>

@@ -21,6 +21,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model
         [MethodImpl(MethodImplOptions.NoInlining)]
         public TrackingCodesDocumentMetaData(object links = default(object))
         {
+            this.Links = links;
         }
         
         /// <summary>

@@ -26,6 +26,12 @@ namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model
         [MethodImpl(MethodImplOptions.NoInlining)]
         public TrackingCodesParcelServiceDetails(int? id = default(int?), string languageCode = default(string), string name = default(string), string url = default(string), string comment = default(string), string shipmentType = default(string))
         {
+            this.Id = id;
+            this.LanguageCode = languageCode;
+            this.Name = name;
+            this.Url = url;
+            this.Comment = comment;
+            this.ShipmentType = shipmentType;
         }
         
         /// <summary>

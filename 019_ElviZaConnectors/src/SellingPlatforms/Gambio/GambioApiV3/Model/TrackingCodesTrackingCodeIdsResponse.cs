@@ -18,6 +18,8 @@ namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model {
         /// <param name="meta">meta.</param>
         public TrackingCodesTrackingCodeIdsResponse(TrackingCodesTrackingCodeIds data = default(TrackingCodesTrackingCodeIds), TrackingCodesCreationMetaData meta = default(TrackingCodesCreationMetaData))
         {
+            this.Data = data;
+            this.Meta = meta;
         }
         
         /// <summary>

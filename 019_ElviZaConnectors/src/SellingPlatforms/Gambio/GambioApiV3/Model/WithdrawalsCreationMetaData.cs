@@ -19,6 +19,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model {
         /// </summary>
         /// <param name="links">Links.</param>
         public WithdrawalsCreationMetaData(List<string> links = default(List<string>)) {
+            this.Links = links;
         }
 
         /// <summary>

@@ -22,6 +22,10 @@ namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model {
         /// <param name="city">City.</param>
         /// <param name="country">Country.</param>
         public WithdrawalsCustomerAddress(string street = default(string), string postcode = default(string), string city = default(string), string country = default(string)) {
+            this.Street = street;
+            this.Postcode = postcode;
+            this.City = city;
+            this.Country = country;
         }
 
         /// <summary>

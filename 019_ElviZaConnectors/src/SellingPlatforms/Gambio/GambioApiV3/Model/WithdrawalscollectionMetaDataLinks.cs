@@ -23,6 +23,10 @@ namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model {
         /// <param name="nextPage">NextPage.</param>
         /// <param name="lastPage">LastPage.</param>
         public WithdrawalscollectionMetaDataLinks(string firstPage = default(string), string previousPage = default(string), string nextPage = default(string), string lastPage = default(string)) {
+            this.FirstPage = firstPage;
+            this.PreviousPage = previousPage;
+            this.NextPage = nextPage;
+            this.LastPage = lastPage;
         }
 
         /// <summary>
