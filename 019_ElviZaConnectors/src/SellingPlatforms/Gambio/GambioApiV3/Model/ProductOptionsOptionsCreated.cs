@@ -2,6 +2,7 @@
 
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Runtime.Serialization;
 using System.ComponentModel.DataAnnotations;
 
@@ -39,7 +40,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            return true;
+            return this.Equals(input as ProductOptionsOptionsCreated);
         }
 
         /// <summary>
@@ -49,7 +50,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model
         /// <returns>Boolean</returns>
         public bool Equals(ProductOptionsOptionsCreated input)
         {
-            return true;
+            return input != null && (ReferenceEquals(this, input) || this.SequenceEqual(input));
         }
         /// <summary>
         /// Gets the hash code
