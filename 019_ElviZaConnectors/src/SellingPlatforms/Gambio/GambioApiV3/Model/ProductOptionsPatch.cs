@@ -39,7 +39,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            return true;
+            return this.Equals(input as ProductOptionsPatch);
         }
 
         /// <summary>
@@ -49,6 +49,13 @@ namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model
         /// <returns>Boolean</returns>
         public bool Equals(ProductOptionsPatch input)
         {
+            if (input == null || this.Count != input.Count)
+                return false;
+            for (int i = 0; i < this.Count; i++)
+            {
+                if (!object.Equals(this[i], input[i]))
+                    return false;
+            }
             return true;
         }
         /// <summary>
