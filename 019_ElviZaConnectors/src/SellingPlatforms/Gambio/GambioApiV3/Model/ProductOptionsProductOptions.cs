@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
+using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Runtime.Serialization;
 
@@ -37,7 +38,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
         [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
-        public override bool Equals(object input) { return true; }
+        public override bool Equals(object input) { return this.Equals(input as ProductOptionsProductOptions); }
 
         /// <summary>
         /// Returns true if ProductOptionsProductOptions instances are equal
@@ -45,7 +46,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model
         /// <param name="input">Instance of ProductOptionsProductOptions to be compared</param>
         /// <returns>Boolean</returns>
         [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
-        public bool Equals(ProductOptionsProductOptions input) { return true; }
+        public bool Equals(ProductOptionsProductOptions input) { return input != null && (ReferenceEquals(this, input) || this.SequenceEqual(input)); }
 
         /// <summary>
         /// Gets the hash code
