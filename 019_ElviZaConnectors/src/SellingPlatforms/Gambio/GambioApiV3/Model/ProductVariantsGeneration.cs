@@ -49,7 +49,7 @@ public string ToJson()
   [MethodImpl(MethodImplOptions.NoInlining)]
 public override bool Equals(object input)
   {
-    return default(bool);
+    return this.Equals(input as ProductVariantsGeneration);
   }
 
   /// <summary>
@@ -62,7 +62,14 @@ public bool Equals(ProductVariantsGeneration input)
   {
     // Equality for a list-derived model comes down to comparing the combinations it contains,
     // since the class declares no other state.
-    return default(bool);
+    if (input == null) return false;
+    if (ReferenceEquals(this, input)) return true;
+    if (this.Count != input.Count) return false;
+    for (int i = 0; i < this.Count; i++)
+    {
+      if (!object.Equals(this[i], input[i])) return false;
+    }
+    return true;
   }
 
     /// <summary>
