@@ -39,7 +39,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            return true;
+            return this.Equals(input as ProductVariantsPatch);
         }
 
         /// <summary>
@@ -49,7 +49,9 @@ namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model
         /// <returns>Boolean</returns>
         public bool Equals(ProductVariantsPatch input)
         {
-            return true;
+            if (input == null)
+                return false;
+            return System.Linq.Enumerable.SequenceEqual(this, input);
         }
 
         /// <summary>
