@@ -39,7 +39,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            return true;
+            return this.Equals(input as ProductVariantsVariantsCreated);
         }
 
         /// <summary>
@@ -49,7 +49,9 @@ namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model
         /// <returns>Boolean</returns>
         public bool Equals(ProductVariantsVariantsCreated input)
         {
-            return true;
+            if (input == null)
+                return false;
+            return ReferenceEquals(this, input) || System.Linq.Enumerable.SequenceEqual(this, input);
         }
 
         /// <summary>
