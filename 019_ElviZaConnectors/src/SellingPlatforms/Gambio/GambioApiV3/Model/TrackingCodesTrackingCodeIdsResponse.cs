@@ -67,7 +67,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model {
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            return false;
+            return this.Equals(input as TrackingCodesTrackingCodeIdsResponse);
         }
 
         /// <summary>
@@ -77,7 +77,20 @@ namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model {
         /// <returns>Boolean</returns>
         public bool Equals(TrackingCodesTrackingCodeIdsResponse input)
         {
-            return false;
+            if (input == null)
+                return false;
+
+            return 
+                (
+                    this.Data == input.Data ||
+                    (this.Data != null &&
+                    this.Data.Equals(input.Data))
+                ) && 
+                (
+                    this.Meta == input.Meta ||
+                    (this.Meta != null &&
+                    this.Meta.Equals(input.Meta))
+                );
         }
 
 
