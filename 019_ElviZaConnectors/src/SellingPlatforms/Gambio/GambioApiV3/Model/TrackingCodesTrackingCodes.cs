@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Linq;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using System.Runtime.Serialization;
@@ -28,12 +29,14 @@ namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model
 
         public override bool Equals(object input)
         {
-            return true;
+            return this.Equals(input as TrackingCodesTrackingCodes);
         }
 
         public bool Equals(TrackingCodesTrackingCodes input)
         {
-            return true;
+            if (input == null)
+                return false;
+            return ReferenceEquals(this, input) || this.SequenceEqual(input);
         }
 
         /// <summary>
