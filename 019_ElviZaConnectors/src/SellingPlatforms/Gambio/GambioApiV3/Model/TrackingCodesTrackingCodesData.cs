@@ -28,11 +28,22 @@ namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model
 
         public override bool Equals(object input)
         {
-            return true;
+            return this.Equals(input as TrackingCodesTrackingCodesData);
         }
 
         public bool Equals(TrackingCodesTrackingCodesData input)
         {
+            if (input == null)
+                return false;
+            if (ReferenceEquals(this, input))
+                return true;
+            if (this.Count != input.Count)
+                return false;
+            for (int i = 0; i < this.Count; i++)
+            {
+                if (!object.Equals(this[i], input[i]))
+                    return false;
+            }
             return true;
         }
 
