@@ -115,7 +115,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public override bool Equals(object input) { return true; }
+        public override bool Equals(object input) { return this.Equals(input as WithdrawalsCustomerDetails); }
 
         /// <summary>
         /// Returns true if WithdrawalsCustomerDetails instances are equal
@@ -123,7 +123,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model
         /// <param name="input">Instance of WithdrawalsCustomerDetails to be compared</param>
         /// <returns>Boolean</returns>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public bool Equals(WithdrawalsCustomerDetails input) { return true; }
+        public bool Equals(WithdrawalsCustomerDetails input) { return input != null && this.Id == input.Id && this.Gender == input.Gender && this.FirstName == input.FirstName && this.LastName == input.LastName && object.Equals(this.Address, input.Address) && this.Email == input.Email; }
 
         /// <summary>
         /// Gets the hash code

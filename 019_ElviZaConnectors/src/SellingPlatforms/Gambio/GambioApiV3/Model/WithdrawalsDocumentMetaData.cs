@@ -58,7 +58,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public override bool Equals(object input) { return true; }
+        public override bool Equals(object input) { return this.Equals(input as WithdrawalsDocumentMetaData); }
 
         /// <summary>
         /// Returns true if WithdrawalsDocumentMetaData instances are equal
@@ -66,7 +66,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model
         /// <param name="input">Instance of WithdrawalsDocumentMetaData to be compared</param>
         /// <returns>Boolean</returns>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public bool Equals(WithdrawalsDocumentMetaData input) { return true; }
+        public bool Equals(WithdrawalsDocumentMetaData input) { return input != null && object.Equals(this.Links, input.Links); }
 
         /// <summary>
         /// Gets the hash code

@@ -71,7 +71,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public override bool Equals(object input) { return true; }
+        public override bool Equals(object input) { return this.Equals(input as WithdrawalsOrderDetails); }
 
         /// <summary>
         /// Returns true if WithdrawalsOrderDetails instances are equal
@@ -79,7 +79,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Model
         /// <param name="input">Instance of WithdrawalsOrderDetails to be compared</param>
         /// <returns>Boolean</returns>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public bool Equals(WithdrawalsOrderDetails input) { return true; }
+        public bool Equals(WithdrawalsOrderDetails input) { return input != null && this.Id == input.Id && this.CreationDate == input.CreationDate && this.DeliveryDate == input.DeliveryDate; }
 
         /// <summary>
         /// Gets the hash code
