@@ -90,7 +90,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Gambio
 
 		/// <summary>
 		/// Example: price 5, 250 units sold, base 1000 of the same unit gives factor 4 and a base
-		/// price of 1.25. If the factor is 0, 0 is returned.
+		/// price of 20. If the factor is 0, 0 is returned.
 		/// </summary>
 		public static decimal GetBasicPrice(decimal x_Price, decimal x_UnitsPerSoldItem, decimal x_UnitsForBasicPrice, string x_UnitnameForBasicPrice, string x_Unitname)
 		{
@@ -99,7 +99,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Gambio
 			decimal basicPriceFactor = ElviZa.Connectors.SellingPlatforms.Gambio.GambioHelper.GetBasicPriceFactor(x_UnitsPerSoldItem, x_UnitsForBasicPrice, x_UnitnameForBasicPrice, x_Unitname);
 			if (basicPriceFactor != 0)
 			{
-				basicPrice = x_Price / basicPriceFactor;
+				basicPrice = x_Price * basicPriceFactor;
 			}
 
 			return basicPrice;
