@@ -161,7 +161,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Kaufland
 
 				// The JSON text sits as inner text of the root element that GetOrder's XML
 				// conversion produced.
-				string content = doc.DocumentElement.InnerXml;
+				string content = doc.DocumentElement.InnerText;
 				str_OrderXML += Utils.Xml.JsonToXmlConverter.ConvertJsonToXml(content, "order");
 			}
 
@@ -194,7 +194,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Kaufland
 			string strTemp = System.IO.File.ReadAllText(strLocltResources);
 
 			Encoding enc1 = Encoding.GetEncoding(1252);
-			string strResources = Encoding.UTF8.GetString(Encoding.Convert(Encoding.UTF8, enc1, Encoding.UTF8.GetBytes(strTemp)));
+			string strResources = enc1.GetString(Encoding.Convert(Encoding.UTF8, enc1, Encoding.UTF8.GetBytes(strTemp)));
 
 			var strParseData = x_Json.Split(new string[] { "***POST***" }, StringSplitOptions.None);
 			dynamic curretnOrder = Newtonsoft.Json.JsonConvert.DeserializeObject(strParseData[0]);
@@ -226,7 +226,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Kaufland
 
 							if(webSite.Contains("_"))
 							{
-								var c = webSite.Split(new string[] { "_" }, StringSplitOptions.None);
+								var c = webSite.Split(new string[] { "_" }, 2, StringSplitOptions.None);
 
 								var site = c[1].ToLower();
 
