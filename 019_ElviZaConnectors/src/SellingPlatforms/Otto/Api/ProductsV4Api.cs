@@ -120,7 +120,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Api
             // Awaits the WithHttpInfo variant with the same arguments and returns only its Data,
             // so the status code and headers of the response are not passed on to the caller.
             ElviZa.Connectors.SellingPlatforms.Otto.Client.ApiResponse<ElviZa.Connectors.SellingPlatforms.Otto.Model.ProductProcessProgressProductsV4> localVarResponse = await ProductsV4CreateOrUpdateProductVariationsAsyncWithHttpInfo(body, xRequestTimestamp);
-            return localVarResponse.Data;
+            return localVarResponse?.Data;
 
         }
 
@@ -169,7 +169,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Api
             // Keeps only Data from the full response, so callers that need the status or headers
             // should call the WithHttpInfo variant.
             ElviZa.Connectors.SellingPlatforms.Otto.Client.ApiResponse<ElviZa.Connectors.SellingPlatforms.Otto.Model.ProductProcessResultProductsV4> localVarResponse = await ProductsV4FailedByProcessIdAsyncWithHttpInfo(processUuid);
-            return localVarResponse.Data;
+            return localVarResponse?.Data;
 
         }
 
@@ -232,7 +232,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Api
             // The optional filters, page and limit are forwarded in the same order; changing one
             // signature without the other would mismatch the positional arguments.
             ElviZa.Connectors.SellingPlatforms.Otto.Client.ApiResponse<ElviZa.Connectors.SellingPlatforms.Otto.Model.ActiveStatusListResponseProductsV4> localVarResponse = await ProductsV4GetActiveStatusAsyncWithHttpInfo(sku, productReference, category, brandId, page, limit);
-            return localVarResponse.Data;
+            return localVarResponse?.Data;
 
         }
 
@@ -300,7 +300,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Api
             // The four conditional header values are forwarded positionally before page and limit,
             // so their order here must match the WithHttpInfo signature.
             ElviZa.Connectors.SellingPlatforms.Otto.Client.ApiResponse<ElviZa.Connectors.SellingPlatforms.Otto.Model.BrandListResponseProductsV4> localVarResponse = await ProductsV4GetBrandsAsyncWithHttpInfo(ifMatch, ifNoneMatch, ifModifiedSince, ifUnmodifiedSince, page, limit);
-            return localVarResponse.Data;
+            return localVarResponse?.Data;
 
         }
 
@@ -359,7 +359,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Api
             // Page, limit and category are forwarded positionally in this order, which differs
             // from the order used by the other list calls.
             ElviZa.Connectors.SellingPlatforms.Otto.Client.ApiResponse<ElviZa.Connectors.SellingPlatforms.Otto.Model.CategoryGroupsProductsV4> localVarResponse = await ProductsV4GetCategoryGroupsAsyncWithHttpInfo(page, limit, category);
-            return localVarResponse.Data;
+            return localVarResponse?.Data;
 
         }
 
@@ -426,7 +426,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Api
             // The sku null check lives in the WithHttpInfo variant, so a null sku passed here is
             // rejected there with an ApiException carrying 400.
             ElviZa.Connectors.SellingPlatforms.Otto.Client.ApiResponse<ElviZa.Connectors.SellingPlatforms.Otto.Model.ContentChangesApiResultProductsV4> localVarResponse = await ProductsV4GetContentChangesAsyncWithHttpInfo(sku, fromDate, page, limit);
-            return localVarResponse.Data;
+            return localVarResponse?.Data;
 
         }
 
@@ -490,7 +490,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Api
             // Unlike the single-sku overload, this one takes a list of skus and has no required
             // argument, so a null list is forwarded unchanged.
             ElviZa.Connectors.SellingPlatforms.Otto.Client.ApiResponse<ElviZa.Connectors.SellingPlatforms.Otto.Model.ContentChangesApiResultProductsV4> localVarResponse = await ProductsV4GetContentChanges2AsyncWithHttpInfo(sku, fromDate, page, limit);
-            return localVarResponse.Data;
+            return localVarResponse?.Data;
 
         }
 
@@ -549,7 +549,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Api
             // A null sku is rejected by the awaited variant with an ApiException carrying 400
             // before Data is read.
             ElviZa.Connectors.SellingPlatforms.Otto.Client.ApiResponse<ElviZa.Connectors.SellingPlatforms.Otto.Model.MarketPlaceStatusProductsV4> localVarResponse = await ProductsV4GetMarketPlaceStatusAsyncWithHttpInfo(sku);
-            return localVarResponse.Data;
+            return localVarResponse?.Data;
 
         }
 
@@ -626,7 +626,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Api
             // after page and limit, so the order must stay aligned with the WithHttpInfo
             // signature.
             ElviZa.Connectors.SellingPlatforms.Otto.Client.ApiResponse<ElviZa.Connectors.SellingPlatforms.Otto.Model.MarketPlaceStatusApiResultProductsV4> localVarResponse = await ProductsV4GetMarketPlaceStatusListAsyncWithHttpInfo(sku, productReference, category, brandId, fromDate, page, limit, marketPlaceStatus, sortOrder);
-            return localVarResponse.Data;
+            return localVarResponse?.Data;
 
         }
 
@@ -695,7 +695,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Api
         public async System.Threading.Tasks.Task<ElviZa.Connectors.SellingPlatforms.Otto.Model.ProductVariationApiResultProductsV4> ProductsV4GetPartnerProductsAsync(string sku = default(string), string productReference = default(string), string category = default(string), string brandId = default(string), int? page = default(int?), int? limit = default(int?))
         {
             ElviZa.Connectors.SellingPlatforms.Otto.Client.ApiResponse<ElviZa.Connectors.SellingPlatforms.Otto.Model.ProductVariationApiResultProductsV4> localVarResponse = await ProductsV4GetPartnerProductsAsyncWithHttpInfo(sku, productReference, category, brandId, page, limit);
-            return localVarResponse.Data;
+            return localVarResponse?.Data;
 
         }
 
@@ -756,7 +756,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Api
             // A null sku is rejected by the awaited variant with an ApiException carrying 400
             // before Data is read.
             ElviZa.Connectors.SellingPlatforms.Otto.Client.ApiResponse<ElviZa.Connectors.SellingPlatforms.Otto.Model.ProductVariationProductsV4> localVarResponse = await ProductsV4GetProductVariationAsyncWithHttpInfo(sku);
-            return localVarResponse.Data;
+            return localVarResponse?.Data;
 
         }
 
@@ -816,7 +816,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Api
             // A null sku is rejected by the awaited variant with an ApiException carrying 400
             // before Data is read.
             ElviZa.Connectors.SellingPlatforms.Otto.Client.ApiResponse<ElviZa.Connectors.SellingPlatforms.Otto.Model.SkuPricingProductsV4> localVarResponse = await ProductsV4GetProductVariationPriceAsyncWithHttpInfo(sku);
-            return localVarResponse.Data;
+            return localVarResponse?.Data;
 
         }
 
@@ -881,7 +881,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Api
         public async System.Threading.Tasks.Task<ElviZa.Connectors.SellingPlatforms.Otto.Model.PriceApiResultProductsV4> ProductsV4GetProductVariationPricesAsync(string sku = default(string), string productReference = default(string), string category = default(string), string brandId = default(string), int? page = default(int?), int? limit = default(int?))
         {
             ElviZa.Connectors.SellingPlatforms.Otto.Client.ApiResponse<ElviZa.Connectors.SellingPlatforms.Otto.Model.PriceApiResultProductsV4> localVarResponse = await ProductsV4GetProductVariationPricesAsyncWithHttpInfo(sku, productReference, category, brandId, page, limit);
-            return localVarResponse.Data;
+            return localVarResponse?.Data;
 
         }
 
@@ -942,7 +942,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Api
             // A null sku is rejected by the awaited variant with an ApiException carrying 400
             // before Data is read.
             ElviZa.Connectors.SellingPlatforms.Otto.Client.ApiResponse<ElviZa.Connectors.SellingPlatforms.Otto.Model.ActiveStatusProductsV4> localVarResponse = await ProductsV4GetVariationActiveStatusAsyncWithHttpInfo(sku);
-            return localVarResponse.Data;
+            return localVarResponse?.Data;
 
         }
 
@@ -992,7 +992,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Api
         public async System.Threading.Tasks.Task<ElviZa.Connectors.SellingPlatforms.Otto.Model.ProductProcessProgressProductsV4> ProductsV4ProgressByProcessIdAsync(string processUuid)
         {
             ElviZa.Connectors.SellingPlatforms.Otto.Client.ApiResponse<ElviZa.Connectors.SellingPlatforms.Otto.Model.ProductProcessProgressProductsV4> localVarResponse = await ProductsV4ProgressByProcessIdAsyncWithHttpInfo(processUuid);
-            return localVarResponse.Data;
+            return localVarResponse?.Data;
 
         }
 
@@ -1038,7 +1038,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Api
         public async System.Threading.Tasks.Task<ElviZa.Connectors.SellingPlatforms.Otto.Model.ProductProcessResultProductsV4> ProductsV4SucceededByProcessIdAsync(string processUuid)
         {
             ElviZa.Connectors.SellingPlatforms.Otto.Client.ApiResponse<ElviZa.Connectors.SellingPlatforms.Otto.Model.ProductProcessResultProductsV4> localVarResponse = await ProductsV4SucceededByProcessIdAsyncWithHttpInfo(processUuid);
-            return localVarResponse.Data;
+            return localVarResponse?.Data;
 
         }
 
@@ -1084,7 +1084,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Api
         public async System.Threading.Tasks.Task<ElviZa.Connectors.SellingPlatforms.Otto.Model.ProductProcessResultProductsV4> ProductsV4UnchangedByProcessIdAsync(string processUuid)
         {
             ElviZa.Connectors.SellingPlatforms.Otto.Client.ApiResponse<ElviZa.Connectors.SellingPlatforms.Otto.Model.ProductProcessResultProductsV4> localVarResponse = await ProductsV4UnchangedByProcessIdAsyncWithHttpInfo(processUuid);
-            return localVarResponse.Data;
+            return localVarResponse?.Data;
 
         }
 
@@ -1135,7 +1135,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Api
             // The body and the optional timestamp are forwarded in the same order as the
             // WithHttpInfo signature expects.
             ElviZa.Connectors.SellingPlatforms.Otto.Client.ApiResponse<ElviZa.Connectors.SellingPlatforms.Otto.Model.ProductProcessProgressProductsV4> localVarResponse = await ProductsV4UpdateActiveStatusAsyncWithHttpInfo(body, xRequestTimestamp);
-            return localVarResponse.Data;
+            return localVarResponse?.Data;
 
         }
 
@@ -1187,7 +1187,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Api
             // The body and the optional timestamp are forwarded in the same order as the
             // WithHttpInfo signature expects.
             ElviZa.Connectors.SellingPlatforms.Otto.Client.ApiResponse<ElviZa.Connectors.SellingPlatforms.Otto.Model.ProductProcessProgressProductsV4> localVarResponse = await ProductsV4UpdateProductVariationPricesAsyncWithHttpInfo(body, xRequestTimestamp);
-            return localVarResponse.Data;
+            return localVarResponse?.Data;
 
         }
 
