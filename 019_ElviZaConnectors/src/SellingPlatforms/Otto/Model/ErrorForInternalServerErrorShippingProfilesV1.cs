@@ -77,7 +77,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         [MethodImpl(MethodImplOptions.NoInlining)]
     public override bool Equals(object input)
         {
-            return true;
+            return this.Equals(input as ErrorForInternalServerErrorShippingProfilesV1);
         }
 
         /// <summary>
@@ -88,7 +88,11 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         [MethodImpl(MethodImplOptions.NoInlining)]
     public bool Equals(ErrorForInternalServerErrorShippingProfilesV1 input)
         {
-            return true;
+            if (input == null)
+                return false;
+
+            return string.Equals(this.Detail, input.Detail) &&
+                string.Equals(this.Logref, input.Logref);
         }
 
         /// <summary>
