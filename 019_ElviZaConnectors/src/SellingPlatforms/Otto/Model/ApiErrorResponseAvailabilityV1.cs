@@ -3,6 +3,7 @@ using Newtonsoft.Json.Converters;
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Linq;
 using System.Runtime.Serialization;
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.CompilerServices;
@@ -73,7 +74,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override bool Equals(object input)
         {
-            return true;
+            return this.Equals(input as ApiErrorResponseAvailabilityV1);
         }
 
         /// <summary>
@@ -84,7 +85,11 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool Equals(ApiErrorResponseAvailabilityV1 input)
         {
-            return true;
+            if (input == null)
+                return false;
+
+            return this._errors == input._errors ||
+                (this._errors != null && input._errors != null && this._errors.SequenceEqual(input._errors));
         }
 
         /// <summary>

@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Linq;
 using System.Runtime.Serialization;
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.CompilerServices;
@@ -101,7 +102,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         [MethodImpl(MethodImplOptions.NoInlining)]
     public override bool Equals(object input)
         {
-            return true;
+            return this.Equals(input as ErrorDetailsForMultiStatusAvailabilityV1);
         }
 
         /// <summary>
@@ -112,7 +113,31 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         [MethodImpl(MethodImplOptions.NoInlining)]
     public bool Equals(ErrorDetailsForMultiStatusAvailabilityV1 input)
         {
-            return true;
+            if (input == null)
+                return false;
+
+            return
+                (
+                    this.Type == input.Type ||
+                    (this.Type != null &&
+                    this.Type.Equals(input.Type))
+                ) &&
+                (
+                    this.Title == input.Title ||
+                    (this.Title != null &&
+                    this.Title.Equals(input.Title))
+                ) &&
+                (
+                    this.Status == input.Status ||
+                    (this.Status != null &&
+                    this.Status.Equals(input.Status))
+                ) &&
+                (
+                    this.ValidationErrors == input.ValidationErrors ||
+                    (this.ValidationErrors != null &&
+                    input.ValidationErrors != null &&
+                    this.ValidationErrors.SequenceEqual(input.ValidationErrors))
+                );
         }
 
         /// <summary>
