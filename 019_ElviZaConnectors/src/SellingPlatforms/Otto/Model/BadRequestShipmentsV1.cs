@@ -87,7 +87,10 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         [MethodImpl(MethodImplOptions.NoInlining)]
 		public override bool Equals(object input)
         {
-            return true;
+            var other = input as BadRequestShipmentsV1;
+            if (other == null)
+                return false;
+            return ReferenceEquals(this, other) || object.Equals(this.errors, other.errors);
         }
 
         /// <summary>
@@ -98,7 +101,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         [MethodImpl(MethodImplOptions.NoInlining)]
 		public bool Equals(BadRequestShipmentsV1 input)
         {
-            return true;
+            return this.Equals((object)input);
         }
 
         /// <summary>
