@@ -110,7 +110,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         [MethodImpl(MethodImplOptions.NoInlining)]
 		public override bool Equals(object input)
         {
-            return true;
+            return this.Equals(input as BenefitReceiptsV3);
         }
 
         /// <summary>
@@ -121,7 +121,20 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         [MethodImpl(MethodImplOptions.NoInlining)]
 		public bool Equals(BenefitReceiptsV3 input)
         {
-            return true;
+            if (input == null)
+                return false;
+
+            return 
+                (
+                    this.Id == input.Id ||
+                    (this.Id != null &&
+                    this.Id.Equals(input.Id))
+                ) && 
+                (
+                    this.Description == input.Description ||
+                    (this.Description != null &&
+                    this.Description.Equals(input.Description))
+                );
         }
 
         /// <summary>

@@ -59,7 +59,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            return true;
+            return this.Equals(input as CustomerReceiptsV3);
         }
 
         /// <summary>
@@ -69,7 +69,11 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>Boolean</returns>
         public bool Equals(CustomerReceiptsV3 input)
         {
-            return true;
+            if (input == null)
+                return false;
+
+            return this.InvoiceAddress == input.InvoiceAddress ||
+                (this.InvoiceAddress != null && this.InvoiceAddress.Equals(input.InvoiceAddress));
         }
 
         /// <summary>

@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Linq;
 using System.Runtime.Serialization;
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.CompilerServices;
@@ -91,7 +92,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override bool Equals(object input)
         {
-            return true;
+            return this.Equals(input as InitialDeliveryFeeOrdersV4);
         }
 
         /// <summary>
@@ -102,7 +103,13 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool Equals(InitialDeliveryFeeOrdersV4 input)
         {
-            return true;
+            if (input == null)
+                return false;
+
+            return Equals(this.DeliveryFeeAmount, input.DeliveryFeeAmount) &&
+                Equals(this.Name, input.Name) &&
+                (this.PositionItemIds == input.PositionItemIds || (this.PositionItemIds != null && input.PositionItemIds != null && this.PositionItemIds.SequenceEqual(input.PositionItemIds))) &&
+                Equals(this.VatRate, input.VatRate);
         }
 
         /// <summary>

@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Linq;
 using System.Runtime.Serialization;
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.CompilerServices;
@@ -114,7 +115,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override bool Equals(object input)
         {
-            return true;
+            return this.Equals(input as InitialDiscountOrdersV4);
         }
 
         /// <summary>
@@ -125,7 +126,15 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool Equals(InitialDiscountOrdersV4 input)
         {
-            return true;
+            if (input == null)
+                return false;
+
+            return Equals(this.DiscountAmount, input.DiscountAmount) &&
+                Equals(this.DiscountId, input.DiscountId) &&
+                Equals(this.DiscountName, input.DiscountName) &&
+                Equals(this.Name, input.Name) &&
+                (this.PositionItemIds == input.PositionItemIds || (this.PositionItemIds != null && input.PositionItemIds != null && this.PositionItemIds.SequenceEqual(input.PositionItemIds))) &&
+                Equals(this.VatRate, input.VatRate);
         }
 
         /// <summary>

@@ -61,7 +61,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override bool Equals(object input)
         {
-            return true;
+            return this.Equals(input as InternalServerErrorAddPositionItemByShipmentIdShipmentsV1);
         }
 
         /// <summary>
@@ -72,7 +72,10 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool Equals(InternalServerErrorAddPositionItemByShipmentIdShipmentsV1 input)
         {
-            return true;
+            if (input == null)
+                return false;
+
+            return Equals(this.Errors, input.Errors);
         }
 
         /// <summary>

@@ -113,7 +113,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            return true;
+            return this.Equals(input as PackingUnitProductsV4);
         }
 
         /// <summary>
@@ -123,7 +123,13 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>Boolean</returns>
         public bool Equals(PackingUnitProductsV4 input)
         {
-            return true;
+            if (input == null)
+                return false;
+
+            return Equals(this._weight, input._weight) &&
+                Equals(this._width, input._width) &&
+                Equals(this._height, input._height) &&
+                Equals(this._length, input._length);
         }
 
         /// <summary>

@@ -62,7 +62,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            return true;
+            return this.Equals(input as PartialRefundDetailsReceiptsV3);
         }
 
         /// <summary>
@@ -72,7 +72,10 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>Boolean</returns>
         public bool Equals(PartialRefundDetailsReceiptsV3 input)
         {
-            return true;
+            if (input == null)
+                return false;
+
+            return Equals(this._benefit, input._benefit);
         }
 
         /// <summary>

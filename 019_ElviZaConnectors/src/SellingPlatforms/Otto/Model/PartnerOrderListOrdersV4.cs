@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Linq;
 using System.Runtime.Serialization;
 using System.ComponentModel.DataAnnotations;
 
@@ -78,7 +79,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            return true;
+            return this.Equals(input as PartnerOrderListOrdersV4);
         }
 
         /// <summary>
@@ -88,7 +89,11 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>Boolean</returns>
         public bool Equals(PartnerOrderListOrdersV4 input)
         {
-            return true;
+            if (input == null)
+                return false;
+
+            return (this._links == input._links || (this._links != null && input._links != null && this._links.SequenceEqual(input._links))) &&
+                (this._resources == input._resources || (this._resources != null && input._resources != null && this._resources.SequenceEqual(input._resources)));
         }
 
         /// <summary>

@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Linq;
 using System.Runtime.Serialization;
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.CompilerServices;
@@ -362,7 +363,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         {
             // Must agree with the typed Equals overload below, so that comparing through an object
             // reference and through the typed reference gives the same result.
-            return true;
+            return this.Equals(input as ProductVariationProductsV3);
         }
 
         /// <summary>
@@ -373,7 +374,23 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool Equals(ProductVariationProductsV3 input)
         {
-            return true;
+            if (input == null)
+                return false;
+
+            return Equals(this._productReference, input._productReference) &&
+                Equals(this._sku, input._sku) &&
+                Equals(this._ean, input._ean) &&
+                Equals(this._pzn, input._pzn) &&
+                Equals(this._mpn, input._mpn) &&
+                Equals(this._moin, input._moin) &&
+                Equals(this._releaseDate, input._releaseDate) &&
+                Equals(this._productDescription, input._productDescription) &&
+                (this._mediaAssets == input._mediaAssets || (this._mediaAssets != null && input._mediaAssets != null && this._mediaAssets.SequenceEqual(input._mediaAssets))) &&
+                Equals(this._order, input._order) &&
+                Equals(this._delivery, input._delivery) &&
+                Equals(this._pricing, input._pricing) &&
+                Equals(this._logistics, input._logistics) &&
+                Equals(this._productSafety, input._productSafety);
         }
 
         /// <summary>
