@@ -134,7 +134,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         [MethodImpl(MethodImplOptions.NoInlining)]
 		public override bool Equals(object input)
         {
-            return true;
+            return this.Equals(input as BrandListLinkProductsV3);
         }
 
         /// <summary>
@@ -145,7 +145,10 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         [MethodImpl(MethodImplOptions.NoInlining)]
 		public bool Equals(BrandListLinkProductsV3 input)
         {
-            return true;
+            if (input == null)
+                return false;
+
+            return this.rel == input.rel && string.Equals(this.href, input.href);
         }
 
         /// <summary>
