@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Linq;
 using System.Runtime.Serialization;
 using System.ComponentModel.DataAnnotations;
 
@@ -79,8 +80,8 @@ public virtual string ToJson()
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 public override bool Equals(object input)
         {
-            // Any two pages, or a page and null, compare equal.
-            return true;
+            // Only another page with the same changes and links is equal.
+            return this.Equals(input as ContentChangesApiResultProductsV4);
         }
 
         /// <summary>
@@ -91,8 +92,23 @@ public override bool Equals(object input)
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 public bool Equals(ContentChangesApiResultProductsV4 input)
         {
-            // Equal for every pair of instances, regardless of their changes or links.
-            return true;
+            // Pages compare equal when their changes and links match.
+            if (input == null)
+                return false;
+
+            return 
+                (
+                    this.ContentChanges == input.ContentChanges ||
+                    (this.ContentChanges != null &&
+                    input.ContentChanges != null &&
+                    this.ContentChanges.SequenceEqual(input.ContentChanges))
+                ) && 
+                (
+                    this.Links == input.Links ||
+                    (this.Links != null &&
+                    input.Links != null &&
+                    this.Links.SequenceEqual(input.Links))
+                );
         }
 
         /// <summary>
@@ -102,7 +118,7 @@ public bool Equals(ContentChangesApiResultProductsV4 input)
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 public override int GetHashCode()
         {
-            // Always zero, which stays consistent with every instance being equal.
+            // Always zero, which keeps the rule that equal pages share a hash code.
             int hashCode = 0;
             return hashCode;
         }
