@@ -104,8 +104,8 @@ public virtual string ToJson()
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 public override bool Equals(object input)
         {
-            // Every link equals any other object, including null.
-            return true;
+            // Only another link with the same rel and href is equal.
+            return this.Equals(input as ContentChangesLinkProductsV3);
         }
 
         /// <summary>
@@ -116,9 +116,20 @@ public override bool Equals(object input)
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 public bool Equals(ContentChangesLinkProductsV3 input)
         {
-            // Links with different rel or href values compare equal, so duplicates cannot be
-            // removed by equality.
-            return true;
+            // Links compare equal when rel and href match.
+            if (input == null)
+                return false;
+
+            return 
+                (
+                    this.Rel == input.Rel ||
+                    this.Rel.Equals(input.Rel)
+                ) && 
+                (
+                    this.Href == input.Href ||
+                    (this.Href != null &&
+                    this.Href.Equals(input.Href))
+                );
         }
 
         /// <summary>
@@ -128,7 +139,7 @@ public bool Equals(ContentChangesLinkProductsV3 input)
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 public override int GetHashCode()
         {
-            // A zero hash for every link is consistent with all links comparing equal.
+            // A zero hash for every link keeps the rule that equal links share a hash code.
             int hashCode = 0;
             return hashCode;
         }
