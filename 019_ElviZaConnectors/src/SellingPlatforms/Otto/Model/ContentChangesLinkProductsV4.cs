@@ -103,8 +103,8 @@ public virtual string ToJson()
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 public override bool Equals(object input)
         {
-            // Any argument, including null, is reported as equal.
-            return true;
+            // Only another link with the same rel and href is reported as equal.
+            return this.Equals(input as ContentChangesLinkProductsV4);
         }
 
         /// <summary>
@@ -115,9 +115,10 @@ public override bool Equals(object input)
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 public bool Equals(ContentChangesLinkProductsV4 input)
         {
-            // Links that differ in rel or href compare equal, so equality cannot separate the
-            // self, prev and next links.
-            return true;
+            // Links compare equal only when both rel and href match.
+            if (input == null)
+                return false;
+            return this.Rel == input.Rel && this.Href == input.Href;
         }
 
         /// <summary>
@@ -127,7 +128,7 @@ public bool Equals(ContentChangesLinkProductsV4 input)
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 public override int GetHashCode()
         {
-            // The constant hash matches the rule that every instance is equal to every other.
+            // The constant hash keeps the rule that equal instances share a hash code.
             int hashCode = 0;
             return hashCode;
         }
