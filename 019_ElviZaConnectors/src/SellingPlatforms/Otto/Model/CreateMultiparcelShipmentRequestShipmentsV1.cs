@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Linq;
 using System.Runtime.Serialization;
 using System.ComponentModel.DataAnnotations;
 
@@ -51,8 +52,13 @@ public string ToJson()
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 public override bool Equals(object input)
         {
-            // Reports equality for any argument, including null and objects of other types.
-            return true;
+            // Reports equality only for another list of the same type holding equal parcels in the same order.
+            var other = input as CreateMultiparcelShipmentRequestShipmentsV1;
+            if (other == null)
+            {
+                return false;
+            }
+            return ReferenceEquals(this, other) || this.SequenceEqual(other);
         }
 
         /// <summary>
@@ -63,9 +69,8 @@ public override bool Equals(object input)
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 public bool Equals(CreateMultiparcelShipmentRequestShipmentsV1 input)
         {
-            // Any two instances compare equal whatever parcels they hold, so this type cannot tell
-            // shipment lists apart.
-            return true;
+            // Only another list holding equal parcels in the same order compares equal.
+            return this.Equals((object)input);
         }
 
         /// <summary>
@@ -75,8 +80,7 @@ public bool Equals(CreateMultiparcelShipmentRequestShipmentsV1 input)
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 public override int GetHashCode()
         {
-            // A constant hash keeps the rule that equal objects share a hash code, since every
-            // instance compares equal.
+            // A constant hash keeps the rule that equal objects share a hash code.
             int hashCode = 0;
             return hashCode;
         }
