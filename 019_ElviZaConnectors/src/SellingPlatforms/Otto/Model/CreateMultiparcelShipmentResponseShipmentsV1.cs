@@ -19,7 +19,10 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 public CreateMultiparcelShipmentResponseShipmentsV1(string multiParcelShipmentId = default(string))
         {
+            this.MultiParcelShipmentId = multiParcelShipmentId;
         }
+
+        private string _multiParcelShipmentId;
         
         /// <summary>
         /// Multiparcel shipment ID.
@@ -27,14 +30,13 @@ public CreateMultiparcelShipmentResponseShipmentsV1(string multiParcelShipmentId
         /// <value>Multiparcel shipment ID.</value>
         [DataMember(Name="multiParcelShipmentId", EmitDefaultValue=false)]
 public string MultiParcelShipmentId {
-            // The getter always returns null, whatever was passed to the constructor or the
-            // setter.
+            // The getter returns the value passed to the constructor or the setter.
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            get { return default; }
-            // The setter discards its value, so an ID read from a response is not kept on this
+            get { return _multiParcelShipmentId; }
+            // The setter keeps its value, so an ID read from a response is stored on this
             // object.
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            set { }
+            set { _multiParcelShipmentId = value; }
         }
         /// <summary>
         /// Returns the string presentation of the object
@@ -67,8 +69,8 @@ public virtual string ToJson()
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 public override bool Equals(object input)
         {
-            // Returns true for every argument, including null and unrelated types.
-            return true;
+            // Returns false for null and unrelated types.
+            return this.Equals(input as CreateMultiparcelShipmentResponseShipmentsV1);
         }
 
         /// <summary>
@@ -79,9 +81,10 @@ public override bool Equals(object input)
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 public bool Equals(CreateMultiparcelShipmentResponseShipmentsV1 input)
         {
-            // Two responses with different shipment IDs still compare equal, so this cannot be
-            // used to detect a changed ID.
-            return true;
+            // Two responses compare equal only when their shipment IDs match.
+            if (input == null)
+                return false;
+            return this.MultiParcelShipmentId == input.MultiParcelShipmentId;
         }
 
         /// <summary>
@@ -91,8 +94,7 @@ public bool Equals(CreateMultiparcelShipmentResponseShipmentsV1 input)
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 public override int GetHashCode()
         {
-            // Every instance hashes to zero, which matches Equals treating all instances as equal;
-            // in a hash set, all responses collapse to a single entry.
+            // Every instance hashes to zero, which keeps the rule that equal objects share a hash code.
             int hashCode = 0;
             return hashCode;
         }
