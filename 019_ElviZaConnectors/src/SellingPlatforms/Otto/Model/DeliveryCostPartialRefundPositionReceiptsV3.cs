@@ -46,7 +46,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            return true;
+            return this.Equals(input as DeliveryCostPartialRefundPositionReceiptsV3);
         }
 
         /// <summary>
@@ -56,7 +56,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>Boolean</returns>
         public bool Equals(DeliveryCostPartialRefundPositionReceiptsV3 input)
         {
-            return true;
+            return input != null;
         }
 
         /// <summary>

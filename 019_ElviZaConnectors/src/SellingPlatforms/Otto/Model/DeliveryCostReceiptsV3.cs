@@ -2,6 +2,7 @@ using System;
 using System.Runtime.Serialization;
 using System.Collections.Generic;
 using System.Collections;
+using System.Linq;
 using System.ComponentModel.DataAnnotations;
 using Newtonsoft.Json.Converters;
 using Newtonsoft.Json;
@@ -143,7 +144,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            return true;
+            return this.Equals(input as DeliveryCostReceiptsV3);
         }
 
         /// <summary>
@@ -153,7 +154,35 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>Boolean</returns>
         public bool Equals(DeliveryCostReceiptsV3 input)
         {
-            return true;
+            if (input == null)
+                return false;
+
+            return 
+                (
+                    this.LineNumber == input.LineNumber ||
+                    (this.LineNumber != null &&
+                    this.LineNumber.Equals(input.LineNumber))
+                ) && 
+                (
+                    this.DeliveryCostType == input.DeliveryCostType ||
+                    this.DeliveryCostType.Equals(input.DeliveryCostType)
+                ) && 
+                (
+                    this.UnitPrice == input.UnitPrice ||
+                    (this.UnitPrice != null &&
+                    this.UnitPrice.Equals(input.UnitPrice))
+                ) && 
+                (
+                    this.PositionSum == input.PositionSum ||
+                    (this.PositionSum != null &&
+                    this.PositionSum.Equals(input.PositionSum))
+                ) && 
+                (
+                    this.PriceModifications == input.PriceModifications ||
+                    (this.PriceModifications != null &&
+                    input.PriceModifications != null &&
+                    this.PriceModifications.SequenceEqual(input.PriceModifications))
+                );
         }
 
         /// <summary>
