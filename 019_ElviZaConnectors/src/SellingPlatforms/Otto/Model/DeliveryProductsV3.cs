@@ -111,7 +111,8 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            return true;
+            var other = input as DeliveryProductsV3;
+            return other != null && this.Type == other.Type && this.DeliveryTime == other.DeliveryTime;
         }
 
         /// <summary>
@@ -121,7 +122,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <returns>Boolean</returns>
         public bool Equals(DeliveryProductsV3 input)
         {
-            return true;
+            return this.Equals((object)input);
         }
 
         /// <summary>
