@@ -106,7 +106,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         [MethodImpl(MethodImplOptions.NoInlining)]
     public override bool Equals(object input)
         {
-            return true;
+            return this.Equals(input as ErrorDescriptionShipmentsV1);
         }
 
         /// <summary>
@@ -117,7 +117,13 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         [MethodImpl(MethodImplOptions.NoInlining)]
     public bool Equals(ErrorDescriptionShipmentsV1 input)
         {
-            return true;
+            if (input == null)
+                return false;
+
+            return string.Equals(this.Title, input.Title) &&
+                string.Equals(this.Detail, input.Detail) &&
+                string.Equals(this.Path, input.Path) &&
+                string.Equals(this.JsonPath, input.JsonPath);
         }
 
         /// <summary>
