@@ -21,6 +21,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <param name="errors">errors.</param>
         public FailedDependencyPriceReductionsV1(APIErrorResponsePriceReductionsV1 errors = default(APIErrorResponsePriceReductionsV1))
         {
+            this.Errors = errors;
         }
 
         /// <summary>
