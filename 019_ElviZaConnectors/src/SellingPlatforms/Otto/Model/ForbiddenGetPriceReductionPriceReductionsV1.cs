@@ -20,6 +20,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <param name="errors">errors.</param>
         public ForbiddenGetPriceReductionPriceReductionsV1(APIErrorResponsePriceReductionsV1 errors = default(APIErrorResponsePriceReductionsV1))
         {
+            this.Errors = errors;
         }
 
         /// <summary>
