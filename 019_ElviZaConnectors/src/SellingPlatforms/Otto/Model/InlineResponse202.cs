@@ -32,7 +32,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// </summary>
         /// <value>OK</value>
         [DataMember(Name = "message", EmitDefaultValue = false)]
-        public string Message { [MethodImpl(MethodImplOptions.NoInlining)] get { return default(string); } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+        public string Message { [MethodImpl(MethodImplOptions.NoInlining)] get { return this.message; } [MethodImpl(MethodImplOptions.NoInlining)] set { this.message = value; } }
 
         /// <summary>
         /// Returns the string presentation of the object
@@ -62,7 +62,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override bool Equals(object input)
         {
-            return true;
+            return this.Equals(input as InlineResponse202);
         }
 
         /// <summary>
@@ -73,7 +73,11 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool Equals(InlineResponse202 input)
         {
-            return true;
+            if (input == null)
+                return false;
+
+            return this.Message == input.Message ||
+                (this.Message != null && this.Message.Equals(input.Message));
         }
 
         /// <summary>
