@@ -44,6 +44,10 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         [MethodImpl(MethodImplOptions.NoInlining)]
         public APIErrorResponseForBadRequestAvailabilityV1(string type = default(string), string title = default(string), decimal? status = default(decimal?), List<ErrorForUnknownSkuAvailabilityV1> validationErrors = default(List<ErrorForUnknownSkuAvailabilityV1>))
         {
+            this.Type = type;
+            this.Title = title;
+            this.Status = status;
+            this.ValidationErrors = validationErrors;
         }
 
         /// <summary>

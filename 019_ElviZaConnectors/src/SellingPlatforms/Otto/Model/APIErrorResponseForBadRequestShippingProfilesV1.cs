@@ -45,6 +45,10 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         [MethodImpl(MethodImplOptions.NoInlining)]
         public APIErrorResponseForBadRequestShippingProfilesV1(string type = default(string), string title = default(string), decimal? status = default(decimal?), List<ErrorWithBadRequestSuggestionsShippingProfilesV1> validationErrors = default(List<ErrorWithBadRequestSuggestionsShippingProfilesV1>))
         {
+            this.Type = type;
+            this.Title = title;
+            this.Status = status;
+            this.ValidationErrors = validationErrors;
         }
 
         /// <summary>

@@ -20,6 +20,9 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <param name="zipCode">zipCode.</param>
         public AddressShipmentsV1(string city = default(string), string countryCode = default(string), string zipCode = default(string))
         {
+            this.City = city;
+            this.CountryCode = countryCode;
+            this.ZipCode = zipCode;
         }
         
         /// <summary>

@@ -19,6 +19,8 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <param name="currency">currency.</param>
         public AllOfPriceReceiptsV3Net(decimal? amount = default(decimal?), string currency = default(string))
         {
+            this.Amount = amount;
+            this.Currency = currency;
         }
         
         /// <summary>

@@ -76,6 +76,8 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         [MethodImpl(MethodImplOptions.NoInlining)]
 		public BrandListLinkProductsV3(RelEnum? rel = default(RelEnum?), string href = default(string))
         {
+            this.Rel = rel;
+            this.Href = href;
         }
 
         /// <summary>

@@ -26,6 +26,14 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <param name="AdditionalRequirements">AdditionalRequirements.</param>
         public CategoryGroupProductsV3(string categoryGroup = default(string), List<string> categories = default(List<string>), List<string> variationThemes = default(List<string>), string title = default(string), List<AttributeDefinitionProductsV3> attributes = default(List<AttributeDefinitionProductsV3>), DateTime? createdAt = default(DateTime?), DateTime? lastModified = default(DateTime?), List<AdditionalRequirementProductsV3> additionalRequirements = default(List<AdditionalRequirementProductsV3>))
         {
+            this.CategoryGroup = categoryGroup;
+            this.Categories = categories;
+            this.VariationThemes = variationThemes;
+            this.Title = title;
+            this.Attributes = attributes;
+            this.CreatedAt = createdAt;
+            this.LastModified = lastModified;
+            this.AdditionalRequirements = additionalRequirements;
         }
 
         /// <summary>

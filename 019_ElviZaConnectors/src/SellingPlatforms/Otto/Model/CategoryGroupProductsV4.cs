@@ -26,6 +26,14 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <param name="AdditionalRequirements">AdditionalRequirements.</param>
         public CategoryGroupProductsV4(string categoryGroup = default(string), List<string> categories = default(List<string>), List<string> variationThemes = default(List<string>), string title = default(string), List<AttributeDefinitionProductsV4> attributes = default(List<AttributeDefinitionProductsV4>), DateTime? createdAt = default(DateTime?), DateTime? lastModified = default(DateTime?), List<AdditionalRequirementProductsV4> additionalRequirements = default(List<AdditionalRequirementProductsV4>))
         {
+            this.CategoryGroup = categoryGroup;
+            this.Categories = categories;
+            this.VariationThemes = variationThemes;
+            this.Title = title;
+            this.Attributes = attributes;
+            this.CreatedAt = createdAt;
+            this.LastModified = lastModified;
+            this.AdditionalRequirements = additionalRequirements;
         }
 
         /// <summary>

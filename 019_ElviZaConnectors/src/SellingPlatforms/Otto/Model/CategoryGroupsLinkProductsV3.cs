@@ -51,6 +51,8 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <param name="Href">Href.</param>
         public CategoryGroupsLinkProductsV3(RelEnum? rel = default(RelEnum?), string href = default(string))
         {
+            this.Rel = rel;
+            this.Href = href;
         }
 
         /// <summary>

@@ -22,6 +22,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <param name="invoiceAddress">InvoiceAddress.</param>
         public CustomerReceiptsV3(AddressReceiptsV3 invoiceAddress = default)
         {
+            this.InvoiceAddress = invoiceAddress;
         }
 
         /// <summary>

@@ -21,6 +21,8 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         [MethodImpl(MethodImplOptions.NoInlining)]
                 public ErrorForInternalServerErrorShippingProfilesV1(string detail = default(string), string logref = default(string))
         {
+            this.Detail = detail;
+            this.Logref = logref;
         }
         
         /// <summary>

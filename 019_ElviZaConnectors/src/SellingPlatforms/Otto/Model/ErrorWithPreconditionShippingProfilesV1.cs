@@ -22,6 +22,8 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         /// <param name="logref">A log reference to the error and request..</param>
         public ErrorWithPreconditionShippingProfilesV1(string detail = default(string), string logref = default(string))
         {
+            this.Detail = detail;
+            this.Logref = logref;
         }
 
         /// <summary>

@@ -16,6 +16,8 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         [MethodImpl(MethodImplOptions.NoInlining)]
         public LogisticsProductsV3(int? packingUnitCount = default(int?), List<PackingUnitProductsV3> packingUnits = default(List<PackingUnitProductsV3>))
         {
+            this.PackingUnitCount = packingUnitCount;
+            this.PackingUnits = packingUnits;
         }
         
         /// <summary>

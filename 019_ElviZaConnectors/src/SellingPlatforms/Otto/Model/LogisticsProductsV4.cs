@@ -16,6 +16,8 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         [MethodImpl(MethodImplOptions.NoInlining)]
         public LogisticsProductsV4(int? packingUnitCount = default(int?), List<PackingUnitProductsV4> packingUnits = default(List<PackingUnitProductsV4>))
         {
+            this.PackingUnitCount = packingUnitCount;
+            this.PackingUnits = packingUnits;
         }
         
         /// <summary>

@@ -88,6 +88,8 @@ using System.ComponentModel.DataAnnotations;
         /// <param name="location">A url to where the document or other media asset resides. You retrieve it from Supply Chain Toolbox v3 Media (required).</param>
         public MediaAssetProductsV3(TypeEnum type = default(TypeEnum), string location = default(string))
         {
+            this.Type = type;
+            this.Location = location;
         }
         
         /// <summary>

@@ -88,6 +88,8 @@ using System.ComponentModel.DataAnnotations;
         /// <param name="location">A URL to access the media asset. Media assets are retrieved from the Supply Chain Toolbox v3 Media (required).</param>
         public MediaAssetProductsV4(TypeEnum type = default(TypeEnum), string location = default(string))
         {
+            this.Type = type;
+            this.Location = location;
         }
         
         /// <summary>

@@ -20,6 +20,8 @@ using System.ComponentModel.DataAnnotations;
         /// <param name="ottoWarehouseID">ottoWarehouseID.</param>
         public MisdirectedStatusDataReturnsV3(string orderNumber = default(string), string ottoWarehouseID = default(string))
         {
+            this.OrderNumber = orderNumber;
+            this.OttoWarehouseID = ottoWarehouseID;
         }
         
         /// <summary>

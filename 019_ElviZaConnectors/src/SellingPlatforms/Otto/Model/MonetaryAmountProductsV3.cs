@@ -20,6 +20,8 @@ using System.ComponentModel.DataAnnotations;
         /// <param name="currency">ISO 4217 currency code for the amount.</param>
         public MonetaryAmountProductsV3(decimal? amount = default(decimal?), string currency = default(string))
         {
+            this.Amount = amount;
+            this.Currency = currency;
         }
         
         /// <summary>

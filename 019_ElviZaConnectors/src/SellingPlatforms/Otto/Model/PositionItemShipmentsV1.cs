@@ -21,6 +21,9 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public PositionItemShipmentsV1(Guid? positionItemId = default(Guid?), Guid? salesOrderId = default(Guid?), ReturnTrackingKeyShipmentsV1 returnTrackingKey = default(ReturnTrackingKeyShipmentsV1))
         {
+            this.PositionItemId = positionItemId;
+            this.SalesOrderId = salesOrderId;
+            this.ReturnTrackingKey = returnTrackingKey;
         }
         
         /// <summary>

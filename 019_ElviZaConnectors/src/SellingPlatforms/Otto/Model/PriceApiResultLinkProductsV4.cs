@@ -58,6 +58,8 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public PriceApiResultLinkProductsV4(RelEnum? rel = default(RelEnum?), string href = default(string))
         {
+            this.Rel = rel;
+            this.Href = href;
         }
         
         /// <summary>

@@ -20,6 +20,8 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public PriceApiResultProductsV3(List<SkuPricingProductsV3> variationPrices = default(List<SkuPricingProductsV3>), List<PriceApiResultLinkProductsV3> links = default(List<PriceApiResultLinkProductsV3>))
         {
+            this.VariationPrices = variationPrices;
+            this.Links = links;
         }
         
         /// <summary>

@@ -18,7 +18,8 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         [MethodImpl(MethodImplOptions.NoInlining)]
         public ProductVariationApiResultProductsV4(List<ProductVariationProductsV4> productVariations = null, List<LinkProductsV4> links = null)
         {
-            
+            this.ProductVariations = productVariations;
+            this.Links = links;
         }
         /// <summary>
         /// Backing field for the page's variations; null and an empty list are different states and

@@ -19,7 +19,20 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         [MethodImpl(MethodImplOptions.NoInlining)]
         public ProductVariationProductsV3(string productReference = null, string sku = null, string ean = null, string pzn = null, string mpn = null, string moin = null, DateTime? releaseDate = null, ProductDescriptionProductsV3 productDescription = null, List<MediaAssetProductsV3> mediaAssets = null, OrderProductsV3 order = null, DeliveryProductsV3 delivery = null, PricingProductsV3 pricing = null, LogisticsProductsV3 logistics = null, ProductSafetyProductsV3 productSafety = null)
         {
-            
+            this.ProductReference = productReference;
+            this.Sku = sku;
+            this.Ean = ean;
+            this.Pzn = pzn;
+            this.Mpn = mpn;
+            this.Moin = moin;
+            this.ReleaseDate = releaseDate;
+            this.ProductDescription = productDescription;
+            this.MediaAssets = mediaAssets;
+            this.Order = order;
+            this.Delivery = delivery;
+            this.Pricing = pricing;
+            this.Logistics = logistics;
+            this.ProductSafety = productSafety;
         }
         /// <summary>
         /// The identifier fields each carry their own DataMember name, and those names are the keys
