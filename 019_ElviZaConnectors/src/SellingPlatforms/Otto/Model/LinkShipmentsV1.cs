@@ -16,6 +16,8 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         [MethodImpl(MethodImplOptions.NoInlining)]
         public LinkShipmentsV1(string href = default(string), string rel = default(string))
         {
+            this.Href = href;
+            this.Rel = rel;
         }
         
         /// <summary>
