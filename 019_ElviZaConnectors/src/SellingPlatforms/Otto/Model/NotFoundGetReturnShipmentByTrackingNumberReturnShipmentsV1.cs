@@ -17,7 +17,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model {
     /// <param name="Errors">Errors.</param>
     public NotFoundGetReturnShipmentByTrackingNumberReturnShipmentsV1(ErrorDescriptionReturnShipmentsV1 errors = default(ErrorDescriptionReturnShipmentsV1))
     {
-      
+      this.Errors = errors;
     }
     
     /// <summary>

@@ -17,7 +17,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model {
     /// <param name="Errors">Errors.</param>
     public NotFoundGetShipmentByTrackingNumberShipmentsV1(ErrorDescriptionShipmentsV1 errors = default(ErrorDescriptionShipmentsV1))
     {
-      
+      this.Errors = errors;
     }
     
     /// <summary>
