@@ -17,7 +17,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model {
     /// <param name="Errors">Errors.</param>
     public NotFoundPriceReductionForPositionItemIdPriceReductionsV1(APIErrorResponsePriceReductionsV1 errors = default(APIErrorResponsePriceReductionsV1))
     {
-      
+      this.Errors = errors;
     }
     
     /// <summary>
