@@ -99,7 +99,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public override bool Equals(object input)
         {
-            return true;
+            return this.Equals(input as PositionItemShipmentsV1);
         }
 
         /// <summary>
@@ -110,7 +110,10 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public bool Equals(PositionItemShipmentsV1 input)
         {
-            return true;
+            return input != null &&
+                this.PositionItemId == input.PositionItemId &&
+                this.SalesOrderId == input.SalesOrderId &&
+                object.Equals(this.ReturnTrackingKey, input.ReturnTrackingKey);
         }
 
         /// <summary>
