@@ -105,7 +105,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public override bool Equals(object input)
         {
-            return true;
+            return this.Equals(input as PriceApiResultLinkProductsV3);
         }
 
         /// <summary>
@@ -116,7 +116,11 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public bool Equals(PriceApiResultLinkProductsV3 input)
         {
-            return true;
+            if (input == null)
+                return false;
+
+            return this.Rel == input.Rel &&
+                string.Equals(this.Href, input.Href);
         }
 
         /// <summary>
