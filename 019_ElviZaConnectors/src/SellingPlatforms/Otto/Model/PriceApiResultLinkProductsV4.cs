@@ -105,7 +105,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public override bool Equals(object input)
         {
-            return true;
+            return this.Equals(input as PriceApiResultLinkProductsV4);
         }
 
         /// <summary>
@@ -116,7 +116,18 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public bool Equals(PriceApiResultLinkProductsV4 input)
         {
-            return true;
+            if (input == null)
+                return false;
+
+            return 
+                (
+                    this.Rel == input.Rel ||
+                    (this.Rel != null && this.Rel.Equals(input.Rel))
+                ) && 
+                (
+                    this.Href == input.Href ||
+                    (this.Href != null && this.Href.Equals(input.Href))
+                );
         }
 
         /// <summary>
