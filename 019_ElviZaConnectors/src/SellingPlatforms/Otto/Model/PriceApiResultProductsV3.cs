@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Linq;
 using System.Runtime.Serialization;
 using System.ComponentModel.DataAnnotations;
 
@@ -81,7 +82,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public override bool Equals(object input)
         {
-            return true;
+            return this.Equals(input as PriceApiResultProductsV3);
         }
 
         /// <summary>
@@ -92,7 +93,20 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public bool Equals(PriceApiResultProductsV3 input)
         {
-            return true;
+            if (input == null)
+                return false;
+
+            return 
+                (
+                    VariationPrices == input.VariationPrices ||
+                    (VariationPrices != null && input.VariationPrices != null &&
+                    VariationPrices.SequenceEqual(input.VariationPrices))
+                ) && 
+                (
+                    Links == input.Links ||
+                    (Links != null && input.Links != null &&
+                    Links.SequenceEqual(input.Links))
+                );
         }
 
         /// <summary>
