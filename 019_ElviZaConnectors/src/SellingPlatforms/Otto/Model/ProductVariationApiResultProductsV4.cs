@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Linq;
 using System.Runtime.Serialization;
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.CompilerServices;
@@ -38,12 +39,12 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-    return null;
+    return _productVariations;
 }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
-    
+    _productVariations = value;
 }
         }
             
@@ -63,12 +64,12 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-    return null;
+    return _links;
 }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
-    
+    _links = value;
 }
         }
             
@@ -102,7 +103,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         {
             // Any change here must stay consistent with GetHashCode, because hashed collections
             // rely on equal objects giving equal hashes.
-            return true;
+            return this.Equals(input as ProductVariationApiResultProductsV4);
         }
 
         /// <summary>
@@ -113,7 +114,14 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool Equals(ProductVariationApiResultProductsV4 input)
         {
-            return true;
+            if (input == null)
+                return false;
+            return (this.ProductVariations == input.ProductVariations ||
+                    (this.ProductVariations != null && input.ProductVariations != null &&
+                     this.ProductVariations.SequenceEqual(input.ProductVariations))) &&
+                   (this.Links == input.Links ||
+                    (this.Links != null && input.Links != null &&
+                     this.Links.SequenceEqual(input.Links)));
         }
 
         /// <summary>
