@@ -128,7 +128,8 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
                 if (this.Sku != null)
                     hashCode = hashCode * 59 + this.Sku.GetHashCode();
                 if (this.Links != null)
-                    hashCode = hashCode * 59 + this.Links.GetHashCode();
+                    foreach (var link in this.Links)
+                        hashCode = hashCode * 59 + (link == null ? 0 : link.GetHashCode());
                 return hashCode;
             }
         }

@@ -133,12 +133,23 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Model
                 // response with both lists null hashes to 41.
                 int hashCode = 41;
                 if (this.Results != null)
-                    hashCode = hashCode * 59 + this.Results.GetHashCode();
+                    hashCode = hashCode * 59 + ListHash(this.Results);
                 if (this.Errors != null)
-                    hashCode = hashCode * 59 + this.Errors.GetHashCode();
+                    hashCode = hashCode * 59 + ListHash(this.Errors);
                 return hashCode;
             }
 
+        }
+
+        private static int ListHash<T>(List<T> list)
+        {
+            unchecked
+            {
+                int hash = 41;
+                foreach (var item in list)
+                    hash = hash * 59 + (item == null ? 0 : item.GetHashCode());
+                return hash;
+            }
         }
 
         /// <summary>
