@@ -122,10 +122,10 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto
             catch (Exception ex)
             {
                 // LogError defaults to throwException true, but that only adds a trace line, so
-                // this path returns an empty string and does not throw.
+                // the exception is rethrown here.
                 ottoLogger.LogError(ex);
 
-                return string.Empty;
+                throw;
             }
         }
 
