@@ -29,7 +29,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Shopware6
             S10,
             S25,
             S50,
-            76,
+            S75,
             S100,
             S500
         };
