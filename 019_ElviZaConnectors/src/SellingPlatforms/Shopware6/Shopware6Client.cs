@@ -35,9 +35,8 @@ namespace ElviZa.Connectors.SellingPlatforms.Shopware6
             // Get bearer token
             ILogViewerService xl_Logger = new NullLogViewerService();
 
-            // If obtaining the token fails, the error is logged and the constructor returns early,
-            // leaving a client with no Authorization header and no JSON handler; every later call
-            // then goes out unauthenticated.
+            // If obtaining the token fails, the error is logged and rethrown, so no client without
+            // an Authorization header is handed out.
             Utils.Sys.TokenStore.Token xl_Token = null;
             try
             {
@@ -50,7 +49,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Shopware6
                 Utils.Sys.OperatingSystem.LogTraceEvent((x_Log == true) ? x_LogFile : "", ElviZa.Connectors.AppEventCode.Shopware6Client,
                     String.Format("Error! Could not obtain access token. Perhaps Client ID or Client Secret might be wrong? Original error was: {0}", e1.Message),
                     Utils.Sys.OperatingSystem.EventType.ERROR, true, null);
-                return;
+                throw;
             }
             Utils.Sys.OperatingSystem.LogTraceEvent((x_Log == true) ? x_LogFile : "", ElviZa.Connectors.AppEventCode.Shopware6Client,
                 String.Format("{0}: Access Token returned.", SellingPlatformConnector.SELL_PLATF_SHOPWARE6),
@@ -402,7 +401,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Shopware6
                 string ruleID = (string)rule["id"];
 
                 if (ruleID != null && ruleName != null)
-                    xl_RulesIDByName.Add(ruleName, ruleID);
+                    xl_RulesIDByName[ruleName] = ruleID;
             }
 
             return xl_RulesIDByName;
@@ -512,7 +511,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Shopware6
             {
                 n = string.Join(".", ff.Take(ff.Count() - 1)),
                 ext = ff.LastOrDefault(),
-                mime = !string.IsNullOrEmpty(ff.LastOrDefault()) ? MimeMapping.GetMimeMapping(ff.LastOrDefault().ToUpper() + " File") : null
+                mime = !string.IsNullOrEmpty(ff.LastOrDefault()) ? MimeMapping.GetMimeMapping("file." + ff.LastOrDefault()) : null
             }).Select(p => new
             {
                 filename = p.n,
@@ -591,8 +590,8 @@ namespace ElviZa.Connectors.SellingPlatforms.Shopware6
             // Path.GetExtension includes the dot, and Replace removes every dot, for example
             // "pic.jpg" gives "jpg".
             xl_Request.AddParameter("extension", Path.GetExtension(x_FileName).Replace(".", ""), ParameterType.QueryString);
-            // The name is URL-encoded explicitly before being added as a query parameter.
-            xl_Request.AddParameter("fileName", HttpUtility.UrlEncode(Path.GetFileNameWithoutExtension(x_FileName)), ParameterType.QueryString);
+            // The name is added as a query parameter; the client encodes it.
+            xl_Request.AddParameter("fileName", Path.GetFileNameWithoutExtension(x_FileName), ParameterType.QueryString);
 
             xl_Request.AddParameter("application/octet-stream", x_ImageData, ParameterType.RequestBody);
 
@@ -644,7 +643,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Shopware6
                         ProductVersionID = (string)product["product"]["versionId"],
                         ProductStreamID = (string)product["product"]["productStreamId"],
                         Description = (string)product["product"]["translated"]["description"],
-                        IsCloseout = (bool)product["product"]["markAsTopseller"],
+                        IsCloseout = (bool)product["product"]["isCloseout"],
                         IsShippingFree = (bool)product["product"]["shippingFree"],
                         IsRestockable = (bool)product["product"]["restockTime"],
                         Weight = (double)product["product"]["weight"],
@@ -972,9 +971,8 @@ namespace ElviZa.Connectors.SellingPlatforms.Shopware6
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Reliability", "S2259:Null pointers should not be dereferenced", Justification = "Reviewed. Ok.")]
         private void HandleErrorResponse(IRestResponse x_Response)
         {
-            // Statuses of 300 and above throw. A status of 0 from a transport failure passes this
-            // check silently.
-            if ((int)x_Response.StatusCode >= 300)
+            // Statuses of 300 and above throw, as does a status of 0 from a transport failure.
+            if ((int)x_Response.StatusCode >= 300 || x_Response.StatusCode == 0)
             {
                 // The transport error message is used first; otherwise the message comes from the
                 // JSON errors.
@@ -1078,7 +1076,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Shopware6
             int xl_Page = 0;
             // Each loop pass fetches one page and stops once limit × page reaches meta.total; for
             // example, a total of 600 takes pages 1 to 3.
-            const int xl_Limit = 250;
+            int xl_Limit = (x_QueryParams != null && x_QueryParams.ContainsKey("limit")) ? Convert.ToInt32(x_QueryParams["limit"]) : 250;
             JObject xl_Json;
             do
             {
