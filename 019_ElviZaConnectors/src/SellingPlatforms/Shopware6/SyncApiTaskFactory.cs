@@ -70,7 +70,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Shopware6
 							id = ap.ID ?? CreateUUID(),
 							productId = "@{" + $"{sProductID}.data.id" + "}",
 							ruleId = "@{" + ap.Task.Id + ".data.id}",
-							price = new { currencyId = "b7d2554b0ce847cd82f3ac9bd1c0dfca", gross = p.Price, net = p.Price - dVat },
+							price = new { currencyId = "b7d2554b0ce847cd82f3ac9bd1c0dfca", gross = p.Price, net = Math.Round((double)p.Price / ((100 + x_ShopData.ProductTaxRate) / 100), 2) },
 							quantityStart = p.QuantityStart,
 							quantityEnd = p.QuantityEnd,
 						};
