@@ -86,9 +86,9 @@ namespace ElviZa.Connectors.SellingPlatforms.Shopware6
 
 							if (SyncApiTaskFactory.TryCalcReferenceUnit(x_UploadData, out decimal dReferenceUnit))
 							{
-								// The unit property is used without a null check. A null value
-								// throws here before the "SET" fallback can apply.
-								switch (x_UploadData.ItemProperties["x-ID 31000011"].ToUpper() ?? "SET")
+								// The unit property may be null. A null value
+								// falls back to "SET".
+								switch (x_UploadData.ItemProperties["x-ID 31000011"]?.ToUpper() ?? "SET")
 								{
 									case "KG":
 									case "TO":
@@ -150,7 +150,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Shopware6
 								// three properties is set. A value in property 90150 overrides
 								// both.
 								x_UploadData.ItemProperties["x-ID 90151"] = $"{x_UploadData.ItemProperties["x-ID 31000011"].ToDecimal() * x_UploadData.ItemProperties["x-ID 31000012"].ToDecimal() * x_UploadData.ItemProperties["x-ID 31000020"].ToDecimal()}" +
-								$" {ItemUnitCode.CodeValues.First(cd => x_UploadData.ItemProperties["x-ID 31000011"] == cd).OriginalName}";
+								$" {ItemUnitCode.CodeValues.FirstOrDefault(cd => x_UploadData.ItemProperties["x-ID 31000011"] == cd)?.OriginalName}";
 							}
 							if (!String.IsNullOrWhiteSpace(x_UploadData.ItemProperties["x-ID 90150"]))
 							{
@@ -231,7 +231,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Shopware6
 									// Only identical products whose variant options match exactly
 									// share their sales channels and categories. With no options,
 									// every product that shares the link matches.
-									if (lsOptionsByFilter.Count == 0 || lsOptionsByFilter.SequenceEqual(((x_UploadData.GetMappingData(_Connector.ConnectorHelper).Origin) is ExistingProduct p) ? _Connector.Setting.GetVariantsFromOptions(p) : new List<string>()))
+									if (lsOptionsByFilter.Count == 0 || lsOptionsByFilter.SequenceEqual((_Connector.Tools.GetExistingProducts().Map()[itemId] is ExistingProduct p) ? _Connector.Setting.GetVariantsFromOptions(p) : new List<string>()))
 									{
 										//check option for variations
 										// Get sales channel of the identical uploaded product
