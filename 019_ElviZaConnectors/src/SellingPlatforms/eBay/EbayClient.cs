@@ -403,7 +403,7 @@ namespace ElviZa.Connectors.SellingPlatforms.eBay
                     result.Add("X-EBAY-API-CALL-NAME", "AddItem");
 
                 //# compute the SHA-256 digest used in the signature-input
-                result.Add(HeaderConsts.ContentDigest, $"sha-256=:{ComputeContentHash(JsonConvert.SerializeObject(content))}:");
+                result.Add(HeaderConsts.ContentDigest, $"sha-256=:{ComputeContentHash(content as string ?? JsonConvert.SerializeObject(content))}:");
 
                 //# compute and attach sig1 headers
                 result.Add(HeaderConsts.SignatureInput, SignSignature(PrivateKey, result, method, uri));
@@ -479,11 +479,13 @@ namespace ElviZa.Connectors.SellingPlatforms.eBay
             // Convert string to bytes
             var reqData = new UTF8Encoding().GetBytes(content);
             // sha256 hash
-            var hasher = new SHA256Cng();
-            var digest = hasher.ComputeHash(reqData);
+            using (var hasher = new SHA256Cng())
+            {
+                var digest = hasher.ComputeHash(reqData);
 
-            // base64 encode
-            return Convert.ToBase64String(digest);
+                // base64 encode
+                return Convert.ToBase64String(digest);
+            }
         }
                 
         /// <summary>
