@@ -23,11 +23,11 @@ namespace ElviZa.Connectors.SellingPlatforms.eBay
         EbayClient _ebayClient;
 
         /// <summary>
-        /// The config is not stored here; Config must be set before GetEbayClient, or _Config is
-        /// null.
+        /// The config is stored here; setting Config later replaces it.
         /// </summary>
         public EbayConnector(SellingPlatformConnectorConfig x_Config)
         {
+            _Config = x_Config;
         }
 
         public string ConnectorKey
