@@ -390,7 +390,7 @@ namespace ElviZa.Connectors.Shipping.DHL.Model.ShippingAPI
                 if (this.ConsigneeCustomsRef != null)
                     hashCode = hashCode * 59 + this.ConsigneeCustomsRef.GetHashCode();
                 if (this.Items != null)
-                    hashCode = hashCode * 59 + this.Items.GetHashCode();
+                    hashCode = this.Items.Aggregate(hashCode, (h, c) => h * 59 + (c != null ? c.GetHashCode() : 0));
                 return hashCode;
             }
         }
