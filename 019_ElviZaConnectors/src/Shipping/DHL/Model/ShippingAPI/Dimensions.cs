@@ -195,7 +195,7 @@ namespace ElviZa.Connectors.Shipping.DHL.Model.ShippingAPI
             }
 
             // Height (double) minimum
-            if (this.Height < (int?)0.01)
+            if (this.Height < 0.01)
             {
                 // Each bound is checked separately and yields its own result, so one call can
                 // report several fields.
@@ -209,7 +209,7 @@ namespace ElviZa.Connectors.Shipping.DHL.Model.ShippingAPI
             }
 
             // Length (double) minimum
-            if (this.Length < (int?)0.01)
+            if (this.Length < 0.01)
             {
                 yield return new System.ComponentModel.DataAnnotations.ValidationResult("Invalid value for Length, must be a value greater than or equal to 0.01.", new [] { "Length" });
             }
@@ -221,7 +221,7 @@ namespace ElviZa.Connectors.Shipping.DHL.Model.ShippingAPI
             }
 
             // Width (double) minimum
-            if (this.Width < (int?)0.01)
+            if (this.Width < 0.01)
             {
                 yield return new System.ComponentModel.DataAnnotations.ValidationResult("Invalid value for Width, must be a value greater than or equal to 0.01.", new [] { "Width" });
             }
