@@ -89,7 +89,8 @@ namespace ElviZa.Connectors.Shipping.Internetmarke.Model
             {
                 int hashCode = 41;
                 if (this.ImageLink != null)
-                    hashCode = hashCode * 59 + this.ImageLink.GetHashCode();
+                    foreach (var item in this.ImageLink)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -149,10 +149,11 @@ namespace ElviZa.Connectors.Shipping.Internetmarke.Model
                     hashCode = hashCode * 59 + this.PrivateCatalog.GetHashCode();
                 if (this.PublicCatalog != null)
                     hashCode = hashCode * 59 + this.PublicCatalog.GetHashCode();
-                // This adds the hash of the List object itself, which comes from
-                // List<T>.GetHashCode and not from its items.
+                // For PageFormats each item's hash is added in list order, matching the
+                // item-by-item comparison in Equals.
                 if (this.PageFormats != null)
-                    hashCode = hashCode * 59 + this.PageFormats.GetHashCode();
+                    foreach (var pageFormat in this.PageFormats)
+                        hashCode = hashCode * 59 + (pageFormat == null ? 0 : pageFormat.GetHashCode());
                 if (this.ContractProducts != null)
                     hashCode = hashCode * 59 + this.ContractProducts.GetHashCode();
                 return hashCode;

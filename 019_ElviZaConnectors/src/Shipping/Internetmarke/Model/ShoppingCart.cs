@@ -93,7 +93,8 @@ namespace ElviZa.Connectors.Shipping.Internetmarke.Model
                 if (this.ShopOrderId != null)
                     hashCode = hashCode * 59 + this.ShopOrderId.GetHashCode();
                 if (this.VoucherList != null)
-                    hashCode = hashCode * 59 + this.VoucherList.GetHashCode();
+                    foreach (var item in this.VoucherList)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }
