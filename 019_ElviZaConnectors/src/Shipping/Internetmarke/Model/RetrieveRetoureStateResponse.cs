@@ -96,11 +96,15 @@ namespace ElviZa.Connectors.Shipping.Internetmarke.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // Seed 41. A non-null list gives 41*59 + hash of the List object = 2419 + that
-                // hash. A null list leaves 41.
+                // Seed 41. A non-null list folds in 59 once, then each item's hash in order
+                // (0 for a null item). A null list leaves 41.
                 int hashCode = 41;
                 if (this._RetrieveRetoureStateResponse != null)
-                    hashCode = hashCode * 59 + this._RetrieveRetoureStateResponse.GetHashCode();
+                {
+                    hashCode = hashCode * 59;
+                    foreach (var item in this._RetrieveRetoureStateResponse)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
+                }
                 return hashCode;
             }
         }
