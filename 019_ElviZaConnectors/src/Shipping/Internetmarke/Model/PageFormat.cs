@@ -142,7 +142,7 @@ namespace ElviZa.Connectors.Shipping.Internetmarke.Model
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            return true;
+            return this.Equals(input as PageFormat);
         }
 
         /// <summary>
@@ -152,7 +152,16 @@ namespace ElviZa.Connectors.Shipping.Internetmarke.Model
         /// <returns>Boolean</returns>
         public bool Equals(PageFormat input)
         {
-            return true;
+            if (input == null)
+                return false;
+
+            return object.Equals(this.Id, input.Id) &&
+                object.Equals(this.IsAddressPossible, input.IsAddressPossible) &&
+                object.Equals(this.IsImagePossible, input.IsImagePossible) &&
+                object.Equals(this.Name, input.Name) &&
+                object.Equals(this.Description, input.Description) &&
+                object.Equals(this.PageType, input.PageType) &&
+                object.Equals(this.PageLayout, input.PageLayout);
         }
 
         /// <summary>

@@ -114,7 +114,7 @@ namespace ElviZa.Connectors.Shipping.Internetmarke.Model
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            return true;
+            return this.Equals(input as PageLayout);
         }
 
         /// <summary>
@@ -124,7 +124,14 @@ namespace ElviZa.Connectors.Shipping.Internetmarke.Model
         /// <returns>Boolean</returns>
         public bool Equals(PageLayout input)
         {
-            return true;
+            if (input == null)
+                return false;
+
+            return object.Equals(this.Size, input.Size) &&
+                object.Equals(this.Orientation, input.Orientation) &&
+                object.Equals(this.LabelSpacing, input.LabelSpacing) &&
+                object.Equals(this.LabelCount, input.LabelCount) &&
+                object.Equals(this.Margin, input.Margin);
         }
 
         /// <summary>

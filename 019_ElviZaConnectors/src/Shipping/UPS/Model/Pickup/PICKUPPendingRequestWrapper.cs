@@ -64,7 +64,7 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Pickup
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override bool Equals(object input)
         {
-            return true;
+            return this.Equals(input as PICKUPPendingRequestWrapper);
         }
 
         /// <summary>
@@ -75,7 +75,10 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Pickup
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool Equals(PICKUPPendingRequestWrapper input)
         {
-            return true;
+            if (input == null)
+                return false;
+
+            return object.Equals(this.PickupPendingStatusRequest, input.PickupPendingStatusRequest);
         }
 
         /// <summary>

@@ -64,7 +64,7 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Pickup
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            return true;
+            return this.Equals(input as PICKUPRequestWrapper);
         }
 
         /// <summary>
@@ -74,7 +74,15 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Pickup
         /// <returns>Boolean</returns>
         public bool Equals(PICKUPRequestWrapper input)
         {
-            return true;
+            if (input == null)
+                return false;
+
+            return 
+                (
+                    this.PickupRateRequest == input.PickupRateRequest ||
+                    (this.PickupRateRequest != null &&
+                    this.PickupRateRequest.Equals(input.PickupRateRequest))
+                );
         }
 
         /// <summary>

@@ -77,7 +77,7 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Pickup
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override bool Equals(object input)
         {
-            return true;
+            return this.Equals(input as PickupGetServiceCenterFacilitiesResponse);
         }
 
         /// <summary>
@@ -88,7 +88,11 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Pickup
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool Equals(PickupGetServiceCenterFacilitiesResponse input)
         {
-            return true;
+            if (input == null)
+                return false;
+
+            return object.Equals(this.Response, input.Response) &&
+                object.Equals(this.ServiceCenterLocation, input.ServiceCenterLocation);
         }
 
         /// <summary>

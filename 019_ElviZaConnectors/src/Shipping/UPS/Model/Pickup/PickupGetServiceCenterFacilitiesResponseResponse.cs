@@ -91,7 +91,7 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Pickup
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override bool Equals(object input)
         {
-            return true;
+            return this.Equals(input as PickupGetServiceCenterFacilitiesResponseResponse);
         }
 
         /// <summary>
@@ -102,7 +102,12 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Pickup
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool Equals(PickupGetServiceCenterFacilitiesResponseResponse input)
         {
-            return true;
+            if (input == null)
+                return false;
+
+            return object.Equals(this.ResponseStatus, input.ResponseStatus) &&
+                object.Equals(this.Alert, input.Alert) &&
+                object.Equals(this.TransactionReference, input.TransactionReference);
         }
 
         /// <summary>

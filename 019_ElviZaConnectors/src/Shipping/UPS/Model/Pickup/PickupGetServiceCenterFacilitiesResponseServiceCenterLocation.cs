@@ -75,7 +75,7 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Pickup
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override bool Equals(object input)
         {
-            return true;
+            return this.Equals(input as PickupGetServiceCenterFacilitiesResponseServiceCenterLocation);
         }
 
         /// <summary>
@@ -86,7 +86,7 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Pickup
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool Equals(PickupGetServiceCenterFacilitiesResponseServiceCenterLocation input)
         {
-            return true;
+            return input != null;
         }
 
         /// <summary>
