@@ -247,7 +247,7 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Pickup {
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            return true;
+            return this.Equals(input as PickupCreationRequest);
         }
 
         /// <summary>
@@ -257,7 +257,7 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Pickup {
         /// <returns>Boolean</returns>
         public bool Equals(PickupCreationRequest input)
         {
-            return true;
+            return input != null;
         }
 		
         /// <summary>
