@@ -87,7 +87,7 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Pickup {
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            return true;
+            return this.Equals(input as PickupCreationRequestFreightOptions);
         }
 
         /// <summary>
@@ -97,7 +97,14 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Pickup {
         /// <returns>Boolean</returns>
         public bool Equals(PickupCreationRequestFreightOptions input)
         {
-            return true;
+            if (input == null)
+                return false;
+
+            return Object.Equals(this.ShipmentServiceOptions, input.ShipmentServiceOptions) &&
+                Object.Equals(this.OriginServiceCenterCode, input.OriginServiceCenterCode) &&
+                Object.Equals(this.OriginServiceCountryCode, input.OriginServiceCountryCode) &&
+                Object.Equals(this.DestinationAddress, input.DestinationAddress) &&
+                Object.Equals(this.ShipmentDetail, input.ShipmentDetail);
         }
 		
         /// <summary>
