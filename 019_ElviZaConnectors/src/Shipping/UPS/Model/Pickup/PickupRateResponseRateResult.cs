@@ -217,7 +217,7 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Pickup
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            return true;
+            return this.Equals(input as PickupRateResponseRateResult);
         }
 
         /// <summary>
@@ -227,7 +227,60 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Pickup
         /// <returns>Boolean</returns>
         public bool Equals(PickupRateResponseRateResult input)
         {
-            return true;
+            if (input == null)
+                return false;
+
+            return 
+                (
+                    this.Disclaimer == input.Disclaimer ||
+                    (this.Disclaimer != null &&
+                    this.Disclaimer.Equals(input.Disclaimer))
+                ) && 
+                (
+                    this.RateType == input.RateType ||
+                    (this.RateType != null &&
+                    this.RateType.Equals(input.RateType))
+                ) && 
+                (
+                    this.CurrencyCode == input.CurrencyCode ||
+                    (this.CurrencyCode != null &&
+                    this.CurrencyCode.Equals(input.CurrencyCode))
+                ) && 
+                (
+                    this.ChargeDetail == input.ChargeDetail ||
+                    (this.ChargeDetail != null &&
+                    this.ChargeDetail.Equals(input.ChargeDetail))
+                ) && 
+                (
+                    this.TaxCharges == input.TaxCharges ||
+                    (this.TaxCharges != null &&
+                    this.TaxCharges.Equals(input.TaxCharges))
+                ) && 
+                (
+                    this.TotalTax == input.TotalTax ||
+                    (this.TotalTax != null &&
+                    this.TotalTax.Equals(input.TotalTax))
+                ) && 
+                (
+                    this.GrandTotalOfAllCharge == input.GrandTotalOfAllCharge ||
+                    (this.GrandTotalOfAllCharge != null &&
+                    this.GrandTotalOfAllCharge.Equals(input.GrandTotalOfAllCharge))
+                ) && 
+                (
+                    this.GrandTotalOfAllIncentedCharge == input.GrandTotalOfAllIncentedCharge ||
+                    (this.GrandTotalOfAllIncentedCharge != null &&
+                    this.GrandTotalOfAllIncentedCharge.Equals(input.GrandTotalOfAllIncentedCharge))
+                ) && 
+                (
+                    this.PreTaxTotalCharge == input.PreTaxTotalCharge ||
+                    (this.PreTaxTotalCharge != null &&
+                    this.PreTaxTotalCharge.Equals(input.PreTaxTotalCharge))
+                ) && 
+                (
+                    this.PreTaxTotalIncentedCharge == input.PreTaxTotalIncentedCharge ||
+                    (this.PreTaxTotalIncentedCharge != null &&
+                    this.PreTaxTotalIncentedCharge.Equals(input.PreTaxTotalIncentedCharge))
+                );
         }
 
         /// <summary>
