@@ -99,7 +99,7 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Pickup
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            return true;
+            return this.Equals(input as PickupRateResponseResponse);
         }
 
         /// <summary>
@@ -109,7 +109,10 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Pickup
         /// <returns>Boolean</returns>
         public bool Equals(PickupRateResponseResponse input)
         {
-            return true;
+            return input != null &&
+                object.Equals(this.ResponseStatus, input.ResponseStatus) &&
+                object.Equals(this.Alert, input.Alert) &&
+                object.Equals(this.TransactionReference, input.TransactionReference);
         }
 
         /// <summary>
