@@ -81,7 +81,7 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Pickup
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            return true;
+            return this.Equals(input as PickupRateResponseWeekendServiceTerritory);
         }
 
         /// <summary>
@@ -91,7 +91,9 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Pickup
         /// <returns>Boolean</returns>
         public bool Equals(PickupRateResponseWeekendServiceTerritory input)
         {
-            return true;
+            if (input == null)
+                return false;
+            return string.Equals(this.SatWST, input.SatWST) && string.Equals(this.SunWST, input.SunWST);
         }
 
         /// <summary>
