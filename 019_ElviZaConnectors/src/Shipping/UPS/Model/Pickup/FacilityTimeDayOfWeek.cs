@@ -39,6 +39,13 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Pickup
         /// <param name="LastDrop">LastDrop.</param>
         public FacilityTimeDayOfWeek(string day = default(string), string earliestDropOfforPickup = default(string), string latestDropOfforPickup = default(string), string openHours = default(string), string closeHours = default(string), string prepTime = default(string), string lastDrop = default(string))
         {
+            this.Day = day;
+            this.EarliestDropOfforPickup = earliestDropOfforPickup;
+            this.LatestDropOfforPickup = latestDropOfforPickup;
+            this.OpenHours = openHours;
+            this.CloseHours = closeHours;
+            this.PrepTime = prepTime;
+            this.LastDrop = lastDrop;
         }
 
         /// <summary>

@@ -36,6 +36,10 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Pickup
         /// <param name="CountryCode">CountryCode.</param>
         public FreightOptionsDestinationAddress(string city = default(string), string stateProvince = default(string), string postalCode = default(string), string countryCode = default(string))
         {
+            this.City = city;
+            this.StateProvince = stateProvince;
+            this.PostalCode = postalCode;
+            this.CountryCode = countryCode;
         }
 
         /// <summary>

@@ -34,6 +34,8 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Pickup
         /// <param name="PalletInformation">PalletInformation.</param>
         public FreightOptionsShipmentDetail(string hazmatIndicator = default(string), ShipmentDetailPalletInformation palletInformation = default(ShipmentDetailPalletInformation))
         {
+            this.HazmatIndicator = hazmatIndicator;
+            this.PalletInformation = palletInformation;
         }
 
         /// <summary>

@@ -35,6 +35,9 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Pickup
         /// <param name="HoldForPickupIndicator">HoldForPickupIndicator.</param>
         public FreightOptionsShipmentServiceOptions(string originLiftGateIndicator = default(string), string dropoffAtUPSFacilityIndicator = default(string), string holdForPickupIndicator = default(string))
         {
+            this.OriginLiftGateIndicator = originLiftGateIndicator;
+            this.DropoffAtUPSFacilityIndicator = dropoffAtUPSFacilityIndicator;
+            this.HoldForPickupIndicator = holdForPickupIndicator;
         }
 
         /// <summary>

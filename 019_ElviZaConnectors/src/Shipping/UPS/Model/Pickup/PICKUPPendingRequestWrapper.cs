@@ -21,6 +21,7 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Pickup
         [MethodImpl(MethodImplOptions.NoInlining)]
         public PICKUPPendingRequestWrapper(PickupPendingStatusRequest pickupPendingStatusRequest = default(PickupPendingStatusRequest))
         {
+            this.PickupPendingStatusRequest = pickupPendingStatusRequest;
         }
         /// <summary>
         /// Gets or Sets PickupPendingStatusRequest

@@ -20,6 +20,7 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Pickup
         /// <param name="pickupGetPoliticalDivision1ListRequest">PickupGetPoliticalDivision1ListRequest.</param>
         public PICKUPPolDivRequestWrapper(PickupGetPoliticalDivision1ListRequest pickupGetPoliticalDivision1ListRequest = default(PickupGetPoliticalDivision1ListRequest))
         {
+            this.PickupGetPoliticalDivision1ListRequest = pickupGetPoliticalDivision1ListRequest;
         }
         
         /// <summary>

@@ -20,6 +20,7 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Pickup
         /// <param name="pickupGetPoliticalDivision1ListResponse">PickupGetPoliticalDivision1ListResponse.</param>
         public PICKUPPolDivResponseWrapper(PickupGetPoliticalDivision1ListResponse pickupGetPoliticalDivision1ListResponse = default(PickupGetPoliticalDivision1ListResponse))
         {
+            this.PickupGetPoliticalDivision1ListResponse = pickupGetPoliticalDivision1ListResponse;
         }
         
         /// <summary>

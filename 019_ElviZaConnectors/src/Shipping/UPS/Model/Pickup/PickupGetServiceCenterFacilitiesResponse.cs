@@ -22,6 +22,8 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Pickup
         [MethodImpl(MethodImplOptions.NoInlining)]
         public PickupGetServiceCenterFacilitiesResponse(PickupGetServiceCenterFacilitiesResponseResponse response = default(PickupGetServiceCenterFacilitiesResponseResponse), PickupGetServiceCenterFacilitiesResponseServiceCenterLocation serviceCenterLocation = default(PickupGetServiceCenterFacilitiesResponseServiceCenterLocation))
         {
+            this.Response = response;
+            this.ServiceCenterLocation = serviceCenterLocation;
         }
         /// <summary>
         /// Gets or Sets Response

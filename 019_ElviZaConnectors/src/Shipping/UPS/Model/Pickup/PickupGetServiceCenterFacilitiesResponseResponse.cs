@@ -24,6 +24,9 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Pickup
         [MethodImpl(MethodImplOptions.NoInlining)]
         public PickupGetServiceCenterFacilitiesResponseResponse(ResponseResponseStatus responseStatus = default(ResponseResponseStatus), ResponseAlert alert = default(ResponseAlert), ResponseTransactionReference transactionReference = default(ResponseTransactionReference))
         {
+            this.ResponseStatus = responseStatus;
+            this.Alert = alert;
+            this.TransactionReference = transactionReference;
         }
         /// <summary>
         /// Gets or Sets ResponseStatus

@@ -28,6 +28,15 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Pickup
         /// <param name="referenceNumber">ReferenceNumber.</param>
         public PickupPendingStatusResponsePendingStatus(string pickupType = default(string), string serviceDate = default(string), string pRN = default(string), string gWNStatusCode = default(string), string onCallStatusCode = default(string), string pickupStatusMessage = default(string), string billingCode = default(string), string contactName = default(string), string referenceNumber = default(string))
         {
+            this.PickupType = pickupType;
+            this.ServiceDate = serviceDate;
+            this.PRN = pRN;
+            this.GWNStatusCode = gWNStatusCode;
+            this.OnCallStatusCode = onCallStatusCode;
+            this.PickupStatusMessage = pickupStatusMessage;
+            this.BillingCode = billingCode;
+            this.ContactName = contactName;
+            this.ReferenceNumber = referenceNumber;
         }
         
         /// <summary>

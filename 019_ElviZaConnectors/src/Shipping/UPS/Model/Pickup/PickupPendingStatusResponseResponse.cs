@@ -23,6 +23,9 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Pickup
         /// <param name="transactionReference">TransactionReference.</param>
         public PickupPendingStatusResponseResponse(ResponseResponseStatus responseStatus = default(ResponseResponseStatus), ResponseAlert alert = default(ResponseAlert), ResponseTransactionReference transactionReference = default(ResponseTransactionReference))
         {
+            this.ResponseStatus = responseStatus;
+            this.Alert = alert;
+            this.TransactionReference = transactionReference;
         }
         
         /// <summary>

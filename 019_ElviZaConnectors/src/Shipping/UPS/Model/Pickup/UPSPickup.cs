@@ -21,6 +21,7 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Pickup
         PickupRateResponse _PickupRateResponse { get;  set; }
         public PICKUPResponseWrapper(PickupRateResponse pickupRateResponse = default(PickupRateResponse))
         {
+            this.PickupRateResponse = pickupRateResponse;
         }
 
         /// <summary>
@@ -53,7 +54,9 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Pickup
         /// <returns>Boolean</returns>
         public bool Equals(PICKUPResponseWrapper input)
         {
-            return true;
+            if (input == null)
+                return false;
+            return object.Equals(this.PickupRateResponse, input.PickupRateResponse);
         }
 
         /// <summary>
@@ -86,6 +89,7 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Pickup
         PickupGetServiceCenterFacilitiesRequest _PickupGetServiceCenterFacilitiesRequest { get;  set; }
         public PICKUPServCenterRequestWrapper(PickupGetServiceCenterFacilitiesRequest pickupGetServiceCenterFacilitiesRequest = default(PickupGetServiceCenterFacilitiesRequest))
         {
+            this.PickupGetServiceCenterFacilitiesRequest = pickupGetServiceCenterFacilitiesRequest;
         }
 
         /// <summary>
@@ -117,7 +121,9 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Pickup
         /// <returns>Boolean</returns>
         public bool Equals(PICKUPServCenterRequestWrapper input)
         {
-            return true;
+            if (input == null)
+                return false;
+            return object.Equals(this.PickupGetServiceCenterFacilitiesRequest, input.PickupGetServiceCenterFacilitiesRequest);
         }
 
         /// <summary>
@@ -150,6 +156,7 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Pickup
         PickupGetServiceCenterFacilitiesResponse _PickupGetServiceCenterFacilitiesResponse { get;  set; }
         public PICKUPServCenterResponseWrapper(PickupGetServiceCenterFacilitiesResponse pickupGetServiceCenterFacilitiesResponse = default(PickupGetServiceCenterFacilitiesResponse))
         {
+            this.PickupGetServiceCenterFacilitiesResponse = pickupGetServiceCenterFacilitiesResponse;
         }
 
         /// <summary>
@@ -181,7 +188,9 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Pickup
         /// <returns>Boolean</returns>
         public bool Equals(PICKUPServCenterResponseWrapper input)
         {
-            return true;
+            if (input == null)
+                return false;
+            return object.Equals(this.PickupGetServiceCenterFacilitiesResponse, input.PickupGetServiceCenterFacilitiesResponse);
         }
 
         /// <summary>
@@ -223,6 +232,11 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Pickup
         string _TaxAmount { get;  set; }
         public RateResultChargeDetail(string chargeCode = default(string), string chargeDescription = default(string), string chargeAmount = default(string), string incentedAmount = default(string), string taxAmount = default(string))
         {
+            this.ChargeCode = chargeCode;
+            this.ChargeDescription = chargeDescription;
+            this.ChargeAmount = chargeAmount;
+            this.IncentedAmount = incentedAmount;
+            this.TaxAmount = taxAmount;
         }
 
         /// <summary>
@@ -271,7 +285,13 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Pickup
         /// <returns>Boolean</returns>
         public bool Equals(RateResultChargeDetail input)
         {
-            return true;
+            if (input == null)
+                return false;
+            return this.ChargeCode == input.ChargeCode &&
+                this.ChargeDescription == input.ChargeDescription &&
+                this.ChargeAmount == input.ChargeAmount &&
+                this.IncentedAmount == input.IncentedAmount &&
+                this.TaxAmount == input.TaxAmount;
         }
 
         /// <summary>
@@ -306,6 +326,8 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Pickup
         string _Description { get;  set; }
         public RateResultDisclaimer(string code = default(string), string description = default(string))
         {
+            this.Code = code;
+            this.Description = description;
         }
 
         [DataMember(Name = "Code", EmitDefaultValue = false)]
@@ -337,7 +359,10 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Pickup
         /// <returns>Boolean</returns>
         public bool Equals(RateResultDisclaimer input)
         {
-            return true;
+            if (input == null)
+                return false;
+            return this.Code == input.Code &&
+                this.Description == input.Description;
         }
 
         /// <summary>

@@ -31,7 +31,8 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Ship
         [MethodImpl(MethodImplOptions.NoInlining)]
         public CommodityNMFC(string primeCode = default(string), string subCode = default(string))
         {
-
+            this.PrimeCode = primeCode;
+            this.SubCode = subCode;
         }
         
         /// <summary>

@@ -32,7 +32,9 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Ship
         [MethodImpl(MethodImplOptions.NoInlining)]
         public ContactsForwardAgent(string companyName = default(string), string taxIdentificationNumber = default(string), ForwardAgentAddress address = default(ForwardAgentAddress))
         {
-            
+            this.CompanyName = companyName;
+            this.TaxIdentificationNumber = taxIdentificationNumber;
+            this.Address = address;
         }
         /// <summary>
         /// Gets or Sets CompanyName

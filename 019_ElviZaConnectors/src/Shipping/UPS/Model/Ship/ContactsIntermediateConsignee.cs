@@ -31,7 +31,8 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Ship
         [MethodImpl(MethodImplOptions.NoInlining)]
         public ContactsIntermediateConsignee(string companyName = default(string), IntermediateConsigneeAddress address = default(IntermediateConsigneeAddress))
         {
-            
+            this.CompanyName = companyName;
+            this.Address = address;
         }
         /// <summary>
         /// Gets or Sets CompanyName

@@ -36,7 +36,13 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Ship
         [MethodImpl(MethodImplOptions.NoInlining)]
         public ContactsProducer(string option = default(string), string companyName = default(string), string taxIdentificationNumber = default(string), ProducerAddress address = default(ProducerAddress), string attentionName = default(string), ProducerPhone phone = default(ProducerPhone), string eMailAddress = default(string))
         {
-            
+            this.Option = option;
+            this.CompanyName = companyName;
+            this.TaxIdentificationNumber = taxIdentificationNumber;
+            this.Address = address;
+            this.AttentionName = attentionName;
+            this.Phone = phone;
+            this.EMailAddress = eMailAddress;
         }
         
         /// <summary>
