@@ -118,10 +118,11 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Ship
                     hashCode = hashCode * 59 + this.CN22OtherDescription.GetHashCode();
                 if (this.FoldHereText != null)
                     hashCode = hashCode * 59 + this.FoldHereText.GetHashCode();
-                // This hashes the list reference, not its items, so lists with equal content can
-                // give different hashes.
+                // This hashes each item rather than the list reference, so lists with equal content
+                // give equal hashes.
                 if (this.CN22Content != null)
-                    hashCode = hashCode * 59 + this.CN22Content.GetHashCode();
+                    foreach (var item in this.CN22Content)
+                        hashCode = hashCode * 59 + (item != null ? item.GetHashCode() : 0);
                 return hashCode;
             }
         }
