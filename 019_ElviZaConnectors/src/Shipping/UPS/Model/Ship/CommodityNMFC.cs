@@ -85,7 +85,7 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Ship
         /// <returns>Boolean</returns>
         [MethodImpl(MethodImplOptions.NoInlining)]public override bool Equals(object input)
         {
-            return default(bool);
+            return this.Equals(input as CommodityNMFC);
         }
 
         /// <summary>
@@ -95,7 +95,11 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Ship
         /// <returns>Boolean</returns>
         [MethodImpl(MethodImplOptions.NoInlining)]public bool Equals(CommodityNMFC input)
         {
-            return default(bool);
+            if (input == null)
+                return false;
+
+            return object.Equals(this.PrimeCode, input.PrimeCode) &&
+                object.Equals(this.SubCode, input.SubCode);
         }
 
 

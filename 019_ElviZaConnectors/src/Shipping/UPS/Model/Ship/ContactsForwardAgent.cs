@@ -96,7 +96,7 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Ship
         /// <returns>Boolean</returns>
         [MethodImpl(MethodImplOptions.NoInlining)]public override bool Equals(object input)
         {
-            return default(bool);
+            return this.Equals(input as ContactsForwardAgent);
         }
 
         /// <summary>
@@ -106,7 +106,12 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Ship
         /// <returns>Boolean</returns>
         [MethodImpl(MethodImplOptions.NoInlining)]public bool Equals(ContactsForwardAgent input)
         {
-            return default(bool);
+            if (input == null)
+                return false;
+
+            return object.Equals(this.CompanyName, input.CompanyName) &&
+                object.Equals(this.TaxIdentificationNumber, input.TaxIdentificationNumber) &&
+                object.Equals(this.Address, input.Address);
         }
 
 

@@ -82,7 +82,7 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Ship
         /// <returns>Boolean</returns>
         [MethodImpl(MethodImplOptions.NoInlining)]public override bool Equals(object input)
         {
-            return default(bool);
+            return this.Equals(input as ContactsIntermediateConsignee);
         }
 
         /// <summary>
@@ -92,7 +92,11 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Ship
         /// <returns>Boolean</returns>
         [MethodImpl(MethodImplOptions.NoInlining)]public bool Equals(ContactsIntermediateConsignee input)
         {
-            return default(bool);
+            if (input == null)
+                return false;
+
+            return object.Equals(this.CompanyName, input.CompanyName) &&
+                object.Equals(this.Address, input.Address);
         }
 
 

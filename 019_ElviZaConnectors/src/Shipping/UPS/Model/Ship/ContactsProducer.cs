@@ -147,7 +147,7 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Ship
         /// <returns>Boolean</returns>
         [MethodImpl(MethodImplOptions.NoInlining)]public override bool Equals(object input)
         {
-            return default(bool);
+            return this.Equals(input as ContactsProducer);
         }
 
         /// <summary>
@@ -157,7 +157,16 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Ship
         /// <returns>Boolean</returns>
         [MethodImpl(MethodImplOptions.NoInlining)]public bool Equals(ContactsProducer input)
         {
-            return default(bool);
+            if (input == null)
+                return false;
+
+            return object.Equals(this.Option, input.Option) &&
+                object.Equals(this.CompanyName, input.CompanyName) &&
+                object.Equals(this.TaxIdentificationNumber, input.TaxIdentificationNumber) &&
+                object.Equals(this.Address, input.Address) &&
+                object.Equals(this.AttentionName, input.AttentionName) &&
+                object.Equals(this.Phone, input.Phone) &&
+                object.Equals(this.EMailAddress, input.EMailAddress);
         }
 
 

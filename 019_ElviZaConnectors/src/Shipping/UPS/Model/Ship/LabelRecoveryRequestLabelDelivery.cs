@@ -103,7 +103,7 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Ship
         [MethodImpl(MethodImplOptions.NoInlining)]
 		public override bool Equals(object input)
         {
-            return default(bool);
+            return this.Equals(input as LabelRecoveryRequestLabelDelivery);
         }
 
         /// <summary>
@@ -114,7 +114,11 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Ship
         [MethodImpl(MethodImplOptions.NoInlining)]
 		public bool Equals(LabelRecoveryRequestLabelDelivery input)
         {
-            return default(bool);
+            if (input == null)
+                return false;
+
+            return object.Equals(this.LabelLinkIndicator, input.LabelLinkIndicator) &&
+                object.Equals(this.ResendEMailIndicator, input.ResendEMailIndicator);
         }
 
         /// <summary>

@@ -129,7 +129,7 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Ship
         [MethodImpl(MethodImplOptions.NoInlining)]
 		public override bool Equals(object input)
         {
-            return default(bool);
+            return this.Equals(input as LabelRecoveryRequestLabelSpecification);
         }
 
         /// <summary>
@@ -140,7 +140,12 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Ship
         [MethodImpl(MethodImplOptions.NoInlining)]
 		public bool Equals(LabelRecoveryRequestLabelSpecification input)
         {
-            return default(bool);
+            if (input == null)
+                return false;
+
+            return object.Equals(this.HTTPUserAgent, input.HTTPUserAgent) &&
+                object.Equals(this.LabelImageFormat, input.LabelImageFormat) &&
+                object.Equals(this.LabelStockSize, input.LabelStockSize);
         }
 
         /// <summary>

@@ -101,7 +101,7 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Ship
         [MethodImpl(MethodImplOptions.NoInlining)]
 		public override bool Equals(object input)
         {
-            return default(bool);
+            return this.Equals(input as LabelRecoveryRequestReferenceValues);
         }
 
         /// <summary>
@@ -112,7 +112,20 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Ship
         [MethodImpl(MethodImplOptions.NoInlining)]
 		public bool Equals(LabelRecoveryRequestReferenceValues input)
         {
-            return default(bool);
+            if (input == null)
+                return false;
+
+            return
+                (
+                    this.ReferenceNumber == input.ReferenceNumber ||
+                    (this.ReferenceNumber != null &&
+                    this.ReferenceNumber.Equals(input.ReferenceNumber))
+                ) &&
+                (
+                    this.ShipperNumber == input.ShipperNumber ||
+                    (this.ShipperNumber != null &&
+                    this.ShipperNumber.Equals(input.ShipperNumber))
+                );
         }
 
         /// <summary>

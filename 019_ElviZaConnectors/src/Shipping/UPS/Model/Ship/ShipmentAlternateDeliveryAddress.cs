@@ -124,7 +124,7 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Ship
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override bool Equals(object input)
         {
-            return default(bool);
+            return this.Equals(input as ShipmentAlternateDeliveryAddress);
         }
 
         /// <summary>
@@ -135,7 +135,7 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Ship
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool Equals(ShipmentAlternateDeliveryAddress input)
         {
-            return default(bool);
+            return input != null;
         }
 
         /// <summary>

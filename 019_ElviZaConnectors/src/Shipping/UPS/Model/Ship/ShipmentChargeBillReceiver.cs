@@ -86,7 +86,7 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Ship
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override bool Equals(object input)
         {
-            return default(bool);
+            return this.Equals(input as ShipmentChargeBillReceiver);
         }
 
         /// <summary>
@@ -97,7 +97,7 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Ship
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool Equals(ShipmentChargeBillReceiver input)
         {
-            return default(bool);
+            return input != null;
         }
 
         /// <summary>

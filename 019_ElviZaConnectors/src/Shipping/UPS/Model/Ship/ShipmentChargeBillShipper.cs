@@ -107,7 +107,7 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Ship
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override bool Equals(object input)
         {
-            return default(bool);
+            return this.Equals(input as ShipmentChargeBillShipper);
         }
 
         /// <summary>
@@ -118,7 +118,7 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Ship
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool Equals(ShipmentChargeBillShipper input)
         {
-            return default(bool);
+            return input != null;
         }
 
         /// <summary>
