@@ -128,7 +128,7 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Ship
         [MethodImpl(MethodImplOptions.NoInlining)]
 		public override bool Equals(object input)
         {
-            return default(bool);
+            return this.Equals(input as LabelRecoveryRequestRequest);
         }
 
         /// <summary>
@@ -139,7 +139,25 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Ship
         [MethodImpl(MethodImplOptions.NoInlining)]
 		public bool Equals(LabelRecoveryRequestRequest input)
         {
-            return default(bool);
+            if (input == null)
+                return false;
+
+            return 
+                (
+                    this.SubVersion == input.SubVersion ||
+                    (this.SubVersion != null &&
+                    this.SubVersion.Equals(input.SubVersion))
+                ) && 
+                (
+                    this.RequestOption == input.RequestOption ||
+                    (this.RequestOption != null &&
+                    this.RequestOption.Equals(input.RequestOption))
+                ) && 
+                (
+                    this.TransactionReference == input.TransactionReference ||
+                    (this.TransactionReference != null &&
+                    this.TransactionReference.Equals(input.TransactionReference))
+                );
         }
 
         /// <summary>
