@@ -453,7 +453,7 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Ship
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override bool Equals(object input)
         {
-            return true;
+            return Equals(input as PackageServiceOptionsHazMat);
         }
 
         /// <summary>
@@ -464,7 +464,22 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Ship
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool Equals(PackageServiceOptionsHazMat input)
         {
-            return true;
+            if (input == null) return false;
+            return string.Equals(PackagingTypeQuantity, input.PackagingTypeQuantity) && string.Equals(RecordIdentifier1, input.RecordIdentifier1) &&
+                   string.Equals(RecordIdentifier2, input.RecordIdentifier2) && string.Equals(RecordIdentifier3, input.RecordIdentifier3) &&
+                   string.Equals(SubRiskClass, input.SubRiskClass) && string.Equals(ADRItemNumber, input.ADRItemNumber) &&
+                   string.Equals(ADRPackingGroupLetter, input.ADRPackingGroupLetter) && string.Equals(TechnicalName, input.TechnicalName) &&
+                   string.Equals(HazardLabelRequired, input.HazardLabelRequired) && string.Equals(ClassDivisionNumber, input.ClassDivisionNumber) &&
+                   string.Equals(ReferenceNumber, input.ReferenceNumber) && string.Equals(Quantity, input.Quantity) &&
+                   string.Equals(UOM, input.UOM) && string.Equals(PackagingType, input.PackagingType) &&
+                   string.Equals(IDNumber, input.IDNumber) && string.Equals(ProperShippingName, input.ProperShippingName) &&
+                   string.Equals(AdditionalDescription, input.AdditionalDescription) && string.Equals(PackagingGroupType, input.PackagingGroupType) &&
+                   string.Equals(PackagingInstructionCode, input.PackagingInstructionCode) && string.Equals(EmergencyPhone, input.EmergencyPhone) &&
+                   string.Equals(EmergencyContact, input.EmergencyContact) && string.Equals(ReportableQuantity, input.ReportableQuantity) &&
+                   string.Equals(RegulationSet, input.RegulationSet) && string.Equals(TransportationMode, input.TransportationMode) &&
+                   string.Equals(CommodityRegulatedLevelCode, input.CommodityRegulatedLevelCode) && string.Equals(TransportCategory, input.TransportCategory) &&
+                   string.Equals(TunnelRestrictionCode, input.TunnelRestrictionCode) && string.Equals(ChemicalRecordIdentifier, input.ChemicalRecordIdentifier) &&
+                   string.Equals(LocalTechnicalName, input.LocalTechnicalName) && string.Equals(LocalProperShippingName, input.LocalProperShippingName);
         }
 
         /// <summary>
