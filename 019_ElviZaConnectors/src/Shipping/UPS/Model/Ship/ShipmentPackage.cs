@@ -382,10 +382,11 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Ship
                     hashCode = hashCode * 59 + this.OversizeIndicator.GetHashCode();
                 if (this.MinimumBillableWeightIndicator != null)
                     hashCode = hashCode * 59 + this.MinimumBillableWeightIndicator.GetHashCode();
-                // This uses the list object's own GetHashCode, which the list type supplies, not a
-                // combination of the items' hashes.
+                // This combines the items' hashes in list order, matching the item comparison
+                // in Equals.
                 if (this.ReferenceNumber != null)
-                    hashCode = hashCode * 59 + this.ReferenceNumber.GetHashCode();
+                    foreach (var item in this.ReferenceNumber)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalHandlingIndicator != null)
                     hashCode = hashCode * 59 + this.AdditionalHandlingIndicator.GetHashCode();
                 if (this.SimpleRate != null)

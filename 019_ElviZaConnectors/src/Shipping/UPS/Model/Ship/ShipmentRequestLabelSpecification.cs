@@ -84,7 +84,7 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Ship {
             }
 
             /// <summary>
-            /// Mixes the fields' hash codes; the instruction list hashes as its reference, not by its items.
+            /// Mixes the fields' hash codes; the instruction list hashes by its items, in order.
             /// </summary>
             public override int GetHashCode()
             {
@@ -98,7 +98,8 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Ship {
                 if (this.LabelStockSize != null)
                     hashCode = hashCode * 59 + this.LabelStockSize.GetHashCode();
                 if (this.Instruction != null)
-                    hashCode = hashCode * 59 + this.Instruction.GetHashCode();
+                    foreach (var item in this.Instruction)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.CharacterSet != null)
                     hashCode = hashCode * 59 + this.CharacterSet.GetHashCode();
                 return hashCode;

@@ -428,16 +428,15 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Ship
                     hashCode = hashCode * 59 + this.MIDualReturnShipmentKey.GetHashCode();
                 if (this.BarCodeImage != null)
                     hashCode = hashCode * 59 + this.BarCodeImage.GetHashCode();
-                // The list is folded in with List.GetHashCode, which depends on the list object
-                // rather than its items, so two instances that Equals reports equal through
-                // SequenceEqual can still produce different hashes. Keep that in mind before using
-                // these as dictionary or set keys.
+                // The list is folded in item by item, in order, as Equals compares it through
+                // SequenceEqual.
                 if (this.PackageResults != null)
-                    hashCode = hashCode * 59 + this.PackageResults.GetHashCode();
-                // Same as above: the hash of the control log receipt list comes from the list
-                // object rather than its contents.
+                    foreach (var item in this.PackageResults)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
+                // Same as above: the control log receipt list is folded in item by item.
                 if (this.ControlLogReceipt != null)
-                    hashCode = hashCode * 59 + this.ControlLogReceipt.GetHashCode();
+                    foreach (var item in this.ControlLogReceipt)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Form != null)
                     hashCode = hashCode * 59 + this.Form.GetHashCode();
                 if (this.CODTurnInPage != null)
