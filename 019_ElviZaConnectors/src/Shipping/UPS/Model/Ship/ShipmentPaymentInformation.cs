@@ -123,9 +123,10 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Ship
                 // The seed is 41, and each non-null field adds its hash after multiplying by 59.
                 // With both fields null, the result stays 41.
                 int hashCode = 41;
-                // This hashes the list object itself, not its charges.
+                // This hashes each charge in list order, not the list object itself.
                 if (this.ShipmentCharge != null)
-                    hashCode = hashCode * 59 + this.ShipmentCharge.GetHashCode();
+                    foreach (var charge in this.ShipmentCharge)
+                        hashCode = hashCode * 59 + (charge == null ? 0 : charge.GetHashCode());
                 if (this.SplitDutyVATIndicator != null)
                     hashCode = hashCode * 59 + this.SplitDutyVATIndicator.GetHashCode();
                 return hashCode;
