@@ -650,10 +650,9 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Ship
                     hash = hash * 59 + this.ShipmentRatingOptions.GetHashCode();
                 if (this.MovementReferenceNumber != null)
                     hash = hash * 59 + this.MovementReferenceNumber.GetHashCode();
-                // The list properties contribute the list object's own GetHashCode, not a hash
-                // built from their elements.
+                // The list properties contribute a hash built from their elements, in order.
                 if (this.ReferenceNumber != null)
-                    hash = hash * 59 + this.ReferenceNumber.GetHashCode();
+                    hash = hash * 59 + ListHash(this.ReferenceNumber);
                 if (this.Service != null)
                     hash = hash * 59 + this.Service.GetHashCode();
                 if (this.InvoiceLineTotal != null)
@@ -677,7 +676,7 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Ship
                 if (this.IrregularIndicator != null)
                     hash = hash * 59 + this.IrregularIndicator.GetHashCode();
                 if (this.ShipmentIndicationType != null)
-                    hash = hash * 59 + this.ShipmentIndicationType.GetHashCode();
+                    hash = hash * 59 + ListHash(this.ShipmentIndicationType);
                 if (this.MIDualReturnShipmentKey != null)
                     hash = hash * 59 + this.MIDualReturnShipmentKey.GetHashCode();
                 if (this.MIDualReturnShipmentIndicator != null)
@@ -699,7 +698,18 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Ship
                 if (this.ShipmentDate != null)
                     hash = hash * 59 + this.ShipmentDate.GetHashCode();
                 if (this.Package != null)
-                    hash = hash * 59 + this.Package.GetHashCode();
+                    hash = hash * 59 + ListHash(this.Package);
+                return hash;
+            }
+        }
+
+        private static int ListHash<T>(List<T> list)
+        {
+            unchecked
+            {
+                int hash = 41;
+                foreach (var item in list)
+                    hash = hash * 59 + (item == null ? 0 : item.GetHashCode());
                 return hash;
             }
         }
