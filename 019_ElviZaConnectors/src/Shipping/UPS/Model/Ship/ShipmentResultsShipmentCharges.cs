@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Linq;
 using System.Runtime.Serialization;
 using System.ComponentModel.DataAnnotations;
 using Newtonsoft.Json;
@@ -123,7 +124,7 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Ship
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            return default;
+            return this.Equals(input as ShipmentResultsShipmentCharges);
         }
 
         /// <summary>
@@ -133,7 +134,20 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Ship
         /// <returns>Boolean</returns>
         public bool Equals(ShipmentResultsShipmentCharges input)
         {
-            return default;
+            if (input == null)
+                return false;
+            if (ReferenceEquals(this, input))
+                return true;
+            return object.Equals(this.RateChart, input.RateChart) &&
+                object.Equals(this.BaseServiceCharge, input.BaseServiceCharge) &&
+                object.Equals(this.TransportationCharges, input.TransportationCharges) &&
+                (this.ItemizedCharges == input.ItemizedCharges ||
+                    (this.ItemizedCharges != null && input.ItemizedCharges != null &&
+                    this.ItemizedCharges.SequenceEqual(input.ItemizedCharges))) &&
+                object.Equals(this.ServiceOptionsCharges, input.ServiceOptionsCharges) &&
+                object.Equals(this.TaxCharges, input.TaxCharges) &&
+                object.Equals(this.TotalCharges, input.TotalCharges) &&
+                object.Equals(this.TotalChargesWithTaxes, input.TotalChargesWithTaxes);
         }
 
         /// <summary>
