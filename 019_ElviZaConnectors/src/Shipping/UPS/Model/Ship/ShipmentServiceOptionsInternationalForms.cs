@@ -699,7 +699,7 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Ship
                 // Null members are skipped rather than folded in as zero. An instance with every
                 // member null therefore hashes to the seed, 41.
                 if (this.FormType != null)
-                    hashCode = hashCode * 59 + this.FormType.GetHashCode();
+                    hashCode = hashCode * 59 + SequenceHashCode(this.FormType);
                 if (this.UserCreatedForm != null)
                     hashCode = hashCode * 59 + this.UserCreatedForm.GetHashCode();
                 if (this.UPSPremiumCareForm != null)
@@ -714,10 +714,10 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Ship
                     hashCode = hashCode * 59 + this.EEIFilingOption.GetHashCode();
                 if (this.Contacts != null)
                     hashCode = hashCode * 59 + this.Contacts.GetHashCode();
-                // The hash of a List comes from List.GetHashCode, which Newtonsoft and the
-                // framework do not override for element contents.
+                // The hash of a List is built from its elements in order, matching the
+                // element-by-element comparison in Equals.
                 if (this.Product != null)
-                    hashCode = hashCode * 59 + this.Product.GetHashCode();
+                    hashCode = hashCode * 59 + SequenceHashCode(this.Product);
                 if (this.InvoiceNumber != null)
                     hashCode = hashCode * 59 + this.InvoiceNumber.GetHashCode();
                 if (this.InvoiceDate != null)
@@ -781,6 +781,20 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Ship
                 // Reordering the steps above changes the value this method returns, because each
                 // step multiplies everything folded in before it.
                 return hashCode;
+            }
+        }
+
+        /// <summary>
+        /// Gets a hash code built from the elements of a list, in order
+        /// </summary>
+        private static int SequenceHashCode<T>(List<T> items)
+        {
+            unchecked
+            {
+                int hash = 41;
+                foreach (T item in items)
+                    hash = hash * 59 + (item == null ? 0 : item.GetHashCode());
+                return hash;
             }
         }
 
