@@ -330,10 +330,10 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Ship {
           hashCode = hashCode * 59 + this.DeliverToAddresseeOnlyIndicator.GetHashCode();
         if (this.DirectDeliveryOnlyIndicator != null)
           hashCode = hashCode * 59 + this.DirectDeliveryOnlyIndicator.GetHashCode();
-        // The list is hashed through List's own GetHashCode, not item by item as Equals compares
-        // it.
+        // The list is hashed item by item, in order, as Equals compares it.
         if (this.Notification != null)
-          hashCode = hashCode * 59 + this.Notification.GetHashCode();
+          foreach (var item in this.Notification)
+            hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
         if (this.LabelDelivery != null)
           hashCode = hashCode * 59 + this.LabelDelivery.GetHashCode();
         if (this.InternationalForms != null)
@@ -350,9 +350,10 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Ship {
           hashCode = hashCode * 59 + this.CommercialInvoiceRemovalIndicator.GetHashCode();
         if (this.UPScarbonneutralIndicator != null)
           hashCode = hashCode * 59 + this.UPScarbonneutralIndicator.GetHashCode();
-        // Like Notification above, this hashes the list object itself rather than its items.
+        // Like Notification above, this hashes the list's items rather than the list object itself.
         if (this.PreAlertNotification != null)
-          hashCode = hashCode * 59 + this.PreAlertNotification.GetHashCode();
+          foreach (var item in this.PreAlertNotification)
+            hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
         if (this.ExchangeForwardIndicator != null)
           hashCode = hashCode * 59 + this.ExchangeForwardIndicator.GetHashCode();
         if (this.HoldForPickupIndicator != null)
