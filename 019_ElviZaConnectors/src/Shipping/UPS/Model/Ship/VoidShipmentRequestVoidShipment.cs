@@ -133,10 +133,9 @@ namespace ElviZa.Connectors.Shipping.UPS.Model.Ship
                     hashCode = hashCode * 59 + this.ShippingHistoryUserKey.GetHashCode();
                 if (this.ShipmentIdentificationNumber != null)
                     hashCode = hashCode * 59 + this.ShipmentIdentificationNumber.GetHashCode();
-                // For the list this is List.GetHashCode, which is based on the list instance, not
-                // its elements.
+                // For the list the member hash combines the hashes of its elements, in order.
                 if (this.TrackingNumber != null)
-                    hashCode = hashCode * 59 + this.TrackingNumber.GetHashCode();
+                    hashCode = hashCode * 59 + this.TrackingNumber.Aggregate(17, (h, s) => h * 31 + (s == null ? 0 : s.GetHashCode()));
                 return hashCode;
             }
         }
