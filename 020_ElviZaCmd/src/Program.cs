@@ -35,8 +35,12 @@ namespace ElviZa.Cmd
 
                 Program.Transform(sXslt, sInFileName, sOutFileName);
             }
-            catch (Exception)
+            catch (Exception x_ex)
             {
+                Environment.ExitCode = 1;
+                string sErrFile = GetValue(args, "-error:", true);
+                if (!string.IsNullOrEmpty(sErrFile))
+                    WritePlainTextFile(sErrFile, x_ex.ToString(), false, null);
             }
         }
 
@@ -115,8 +119,14 @@ namespace ElviZa.Cmd
                     oStreamWriter = new StreamWriter(x_sFile, x_bAppend, x_Encoding);
                 else
                     oStreamWriter = new StreamWriter(x_sFile, x_bAppend);
-                oStreamWriter.Write(x_sContent);
-                oStreamWriter.Close();
+                try
+                {
+                    oStreamWriter.Write(x_sContent);
+                }
+                finally
+                {
+                    oStreamWriter.Close();
+                }
                 return true;
             }
             catch (Exception x_ex)

@@ -50,6 +50,15 @@ namespace ElviZa.Tests.Cmd
         }
 
         [Fact]
+        public void CommandLineWithMissingInputFileFailsAndWritesTheErrorFile()
+        {
+            string error = Path.Combine(dir, "e.txt");
+            int code = Run("-xslt:" + Path.Combine(dir, "t.xslt"), "-in:" + Path.Combine(dir, "missing.xml"), "-out:" + Path.Combine(dir, "b.xml"), "-error:" + error);
+            Assert.Equal(1, code);
+            Assert.Contains("missing.xml", File.ReadAllText(error));
+        }
+
+        [Fact]
         public void XslTransformUtilsReturnsTheTransformedTextOfEachInput()
         {
             File.WriteAllText(Path.Combine(dir, "c.xml"), "<order id=\"Z1\"><item price=\"1\"/></order>");
