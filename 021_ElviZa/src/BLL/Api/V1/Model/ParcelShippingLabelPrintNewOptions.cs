@@ -107,15 +107,17 @@ namespace ElviZa.BLL.Api.V1.Model
         public string MultiPageArrangement { get; set; }
 
         /// <summary>
-        /// This has no DataMember, so the data contract serializer neither reads nor writes it. It
-        /// keeps its default of 0 after deserialization.
+        /// This is a DataMember, so the data contract serializer reads and writes it. An omitted
+        /// element deserializes as 0.
         /// </summary>
+        [System.Runtime.Serialization.DataMemberAttribute]
         [HelpPageDataMemberDescription("Multipage-Druck Anzahl der Spalten")]
         public int MultiPageCols { get; set; }
 
         /// <summary>
-        /// This has no DataMember either, so it is not part of the serialized contract.
+        /// This is a DataMember as well, so it is part of the serialized contract.
         /// </summary>
+        [System.Runtime.Serialization.DataMemberAttribute]
         [HelpPageDataMemberDescription("Multipage-Druck Anzahl der Zeilen")]
         public int MultiPageRows { get; set; }
     }
