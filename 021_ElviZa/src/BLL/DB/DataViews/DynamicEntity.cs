@@ -141,9 +141,9 @@ namespace ElviZa.BLL.DB.DataViews
         /// </summary>
         public void CopyCustomFieldProperties(EntityDefinition x_EntityDefinition)
         {
-            // Reads the field from this definition, not from the argument, so the values written
-            // back are the ones it already holds; the argument is never read.
-            FieldDefinition lo_Field = m_Fields.GetByFieldName("AuctionCategoryPathView");
+            // Reads the field from the argument and writes its values into the matching field
+            // of this definition.
+            FieldDefinition lo_Field = x_EntityDefinition.m_Fields.GetByFieldName("AuctionCategoryPathView");
             if (lo_Field != null)
             {
                 SetCustomFieldProperties(lo_Field.Name, lo_Field.DbFieldName, 
