@@ -28,7 +28,8 @@ namespace ElviZa.BLL.DB.DataViews
         /// </summary>
         public EntityDefinitionList ParentEntities { get; set; } = new EntityDefinitionList();
 
-        private static EntitySchema _Instance = null;
+        private static volatile EntitySchema _Instance = null;
+        private static readonly object _InstanceLock = new object();
 
         #endregion
 
@@ -37,9 +38,8 @@ namespace ElviZa.BLL.DB.DataViews
         }
 
         /// <summary>
-        /// Lazy initialisation without locking; two threads reaching this at once can each build an
-        /// instance and one assignment wins. SetCustomProperties runs before the instance is
-        /// returned, but _Instance is already visible to other callers while it runs.
+        /// Lazy initialisation under a lock; only one instance is built. SetCustomProperties runs
+        /// before the instance is published, so other callers never see it half configured.
         /// </summary>
         public static EntitySchema Instance
         {
@@ -48,10 +48,17 @@ namespace ElviZa.BLL.DB.DataViews
                 if (_Instance != null)
                     return _Instance;
 
-                _Instance = new EntitySchema();
-                // Requires ParentEntities to already contain the archived and active auction and
-                // archived order definitions; Get throws otherwise.
-                _Instance.SetCustomProperties();
+                lock (_InstanceLock)
+                {
+                    if (_Instance == null)
+                    {
+                        EntitySchema loSchema = new EntitySchema();
+                        // Requires ParentEntities to already contain the archived and active auction and
+                        // archived order definitions; Get throws otherwise.
+                        loSchema.SetCustomProperties();
+                        _Instance = loSchema;
+                    }
+                }
 
                 // return singleton
                 return EntitySchema._Instance;
