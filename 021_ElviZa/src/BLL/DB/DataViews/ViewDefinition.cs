@@ -187,7 +187,7 @@ namespace ElviZa.BLL.DB.DataViews
             reader = vec.GetMultiAsDataReader(x_PageNumber, x_PageSize, x_SortClauses, true, x_Filter, _Relations, _ResultSetFields);
 
             // Fill up the resulting table
-            if (reader != null) tblReturn.Load(reader);
+            using (reader) { if (reader != null) tblReturn.Load(reader); }
 
 
             return tblReturn;
@@ -260,7 +260,7 @@ namespace ElviZa.BLL.DB.DataViews
 
                 // Fill up the resulting table
                 DataTable tableFixed = new DataTable();
-                if (reader != null) tableFixed.Load(reader);
+                using (reader) { if (reader != null) tableFixed.Load(reader); }
 
                 // this bastard doesn't support multiple pk's - well we could merge them but not worth the effort for existing (since we need sortability)
                 tableFixed.PrimaryKey = new DataColumn[] { tableFixed.Columns[_FieldPK.Alias] };
@@ -307,7 +307,7 @@ namespace ElviZa.BLL.DB.DataViews
 
                 // Fill up the resulting table
                 DataTable tableReturn = new DataTable();
-                if (reader != null) tableReturn.Load(reader);
+                using (reader) { if (reader != null) tableReturn.Load(reader); }
 
                 return tableReturn;
             }
@@ -326,8 +326,8 @@ namespace ElviZa.BLL.DB.DataViews
         [Obsolete("This code is depricated by SQL re-write it is no longer used to support views initiated with database=null")]
         public void ConvertFilterPredicateExpression(IPredicateExpression x_FilterAsPredicateExpression)
         {
-            // This only needs two or more entries, but it then indexes entry 16.
-            if (x_FilterAsPredicateExpression.Count >= 2)
+            // Entry 16 is indexed, so at least seventeen entries are needed.
+            if (x_FilterAsPredicateExpression.Count > 16)
             {
                 IPredicateExpression expF16 = x_FilterAsPredicateExpression[16] as IPredicateExpression;
                 if (expF16 != null)
