@@ -56,7 +56,7 @@ namespace ElviZa.BLL.Data.DataClasses.DHLMeinPaket {
         
         private string[] messageField;
         
-        private string[][] warningField;
+        private string[] warningField;
         
         /// <remarks/>
         public consignmentRef cancellation {
@@ -121,7 +121,7 @@ namespace ElviZa.BLL.Data.DataClasses.DHLMeinPaket {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlArrayItemAttribute("message", typeof(string), IsNullable=false)]
-        public string[][] warning {
+        public string[] warning {
             get {
                 return this.warningField;
             }
