@@ -177,8 +177,8 @@ namespace ElviZa.BLL
             try
             {
                 // Everything after the folder change is inside one try, so any exception that
-                // escapes ends the work for this folder and its subfolders. bRetVal is returned as
-                // it was when that happened.
+                // escapes ends the work for this folder and its subfolders. bRetVal is then
+                // returned as false.
                 _Ftp.ChangeFolder(currentFtpFolder);
 
                 string[] arrAllFiles = Directory.GetFiles(x_sLocalFolder);
@@ -196,10 +196,11 @@ namespace ElviZa.BLL
                     bool bFtpFileExists = _Ftp.Exists(new PaxBLW.FtpFileInfo(lfi.Name,ftpDir));
 
                     // In quick mode a file missing on the server is uploaded directly. The
-                    // no-out-parameter Upload overload is used and its result is not checked.
+                    // no-out-parameter Upload overload is used and its result is kept in bRetVal.
                     if (!bFtpFileExists && x_bQuickCheck)
                     {
-                        _Ftp.Upload(file, serverFileName, false);
+                        x_FilesCnt += 1;
+                        bRetVal = _Ftp.Upload(file, serverFileName, false) && bRetVal;
                     }
                     else
                     {
@@ -235,9 +236,10 @@ namespace ElviZa.BLL
                                 }
                                 catch (Exception e)
                                 {
-                                    // An upload exception is recorded only in _sLog. bRetVal is
-                                    // not changed by it.
+                                    // An upload exception is recorded in _sLog and sets bRetVal
+                                    // to false.
                                     _sLog += String.Format("   ERROR Uploading file '{0}' to '{1}': {2} \n", file, ftpDir, e.Message);
+                                    bRetVal = false;
                                 }
 
                                 if (x_statusPublisher != null)
@@ -298,10 +300,9 @@ namespace ElviZa.BLL
                         bool bFound = false;
                         foreach (string sLocalFile2 in liAllFiles)
                         {
-                            // A remote file counts as present when any local full path contains
-                            // its name, ignoring case. Example: remote "A.JPG" matches local
-                            // "C:\x\data.jpg".
-                            if (sLocalFile2.ToUpper().Contains(sTempFtpFilename))
+                            // A remote file counts as present when a local file has the same
+                            // name, ignoring case.
+                            if (Path.GetFileName(sLocalFile2).ToUpper() == Path.GetFileName(sTempFtpFilename))
                             {
                                 bFound = true;
                                 break;
@@ -368,8 +369,8 @@ namespace ElviZa.BLL
                     _Ftp.CurrentFolderName = ftpDir;
 
                     // Recursion is called left of && so every subfolder is processed even after a
-                    // failure. x_sRemoteRootFolder is passed unchanged.
-                    bRetVal = DuplicateLocalFolderToFtpEx(x_sRemoteRootFolder, localSubdir, x_LastSyncDate, x_bQuickCheck, x_FilesCnt, x_statusPublisher, x_LogId, x_Adapter) && bRetVal;
+                    // failure. ftpDir is passed as the remote folder.
+                    bRetVal = DuplicateLocalFolderToFtpEx(ftpDir, localSubdir, x_LastSyncDate, x_bQuickCheck, x_FilesCnt, x_statusPublisher, x_LogId, x_Adapter) && bRetVal;
 
 
                     _Ftp.CurrentFolderName = currentFtpFolder;
@@ -394,9 +395,9 @@ namespace ElviZa.BLL
                     bool bFound = false;
                     foreach (string sLocalFolder2 in liAllDirs)
                     {
-                        // The same case-insensitive substring rule as for files applies to
-                        // folders, checked against local full paths.
-                        if (sLocalFolder2.ToUpper().Contains(sTempFtpFolder))
+                        // The same case-insensitive name rule as for files applies to
+                        // folders, checked against local folder names.
+                        if (Path.GetFileName(sLocalFolder2).ToUpper() == Path.GetFileName(sTempFtpFolder.TrimEnd('/')))
                         {
                             bFound = true;
                             break;
@@ -433,6 +434,7 @@ namespace ElviZa.BLL
             }
             catch (Exception exc)
             {
+                bRetVal = false;
                 if (_TraceFtp.TraceError)
                 {
                     log.Error(String.Format("FtpSync[{0}]: Exception duplicating folder: folder='{1}' x_sRemoteFolder='{2}' : {3}", System.Threading.Thread.CurrentThread.ManagedThreadId, x_sLocalFolder, x_sRemoteRootFolder, exc.Message));
