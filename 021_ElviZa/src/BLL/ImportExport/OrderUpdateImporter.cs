@@ -188,14 +188,20 @@ namespace ElviZa.BLL.ImportExport
 				_SWriter.Close();
 
 				TextReader tr = new StreamReader(AppSettings.XSLTDir + "\\temp.xml", Encoding.GetEncoding(WindowsCodePages.Windows_1252));
-				XmlTextReader reader = new XmlTextReader(tr);
-				// With no resolver, external DTDs and entities in the input are not loaded.
-				reader.XmlResolver = null;
+				try
+				{
+					XmlTextReader reader = new XmlTextReader(tr);
+					// With no resolver, external DTDs and entities in the input are not loaded.
+					reader.XmlResolver = null;
 
-				xslt.Transform(reader, argslist, sw);
-				tr.Close();
+					xslt.Transform(reader, argslist, sw);
+				}
+				finally
+				{
+					tr.Close();
+					File.Delete(AppSettings.XSLTDir + "\\temp.xml");
+				}
 				sw.Close();
-				File.Delete(AppSettings.XSLTDir + "\\temp.xml");
 				string result = sw.ToString();
 			}
 
@@ -235,13 +241,19 @@ namespace ElviZa.BLL.ImportExport
 				_SWriter.Close();
 
 				TextReader tr = new StreamReader(AppSettings.XSLTDir + "\\temp.xml", Encoding.GetEncoding(WindowsCodePages.Windows_1252));
-				XmlTextReader reader = new XmlTextReader(tr);
-				reader.XmlResolver = null;
+				try
+				{
+					XmlTextReader reader = new XmlTextReader(tr);
+					reader.XmlResolver = null;
 
-				xslt.Transform(reader, argslist, sw);
-				tr.Close();
+					xslt.Transform(reader, argslist, sw);
+				}
+				finally
+				{
+					tr.Close();
+					File.Delete(AppSettings.XSLTDir + "\\temp.xml");
+				}
 				sw.Close();
-				File.Delete(AppSettings.XSLTDir + "\\temp.xml");
 				string result = sw.ToString();
 			}
 			return 0;
@@ -339,14 +351,20 @@ namespace ElviZa.BLL.ImportExport
 			_SWriter.Close();
 
 			TextReader tr = new StreamReader(AppSettings.XSLTDir + "\\temp.xml", Encoding.GetEncoding(WindowsCodePages.Windows_1252));
-			XmlTextReader reader = new XmlTextReader(tr);
-			// With no resolver, external DTDs and entities in the input are not loaded.
-			reader.XmlResolver = null;
+			try
+			{
+				XmlTextReader reader = new XmlTextReader(tr);
+				// With no resolver, external DTDs and entities in the input are not loaded.
+				reader.XmlResolver = null;
 
-			xslt.Transform(reader, argslist, sw);
-			tr.Close();
+				xslt.Transform(reader, argslist, sw);
+			}
+			finally
+			{
+				tr.Close();
+				File.Delete(AppSettings.XSLTDir + "\\temp.xml");
+			}
 			sw.Close();
-			File.Delete(AppSettings.XSLTDir + "\\temp.xml");
 			string result = sw.ToString();
 			// The XSLT output must be an XML document whose records map to rows named as in
 			// ImportTableColumns.
@@ -372,12 +390,18 @@ namespace ElviZa.BLL.ImportExport
 			// No encoding is given, so the reader uses UTF-8 unless a byte order mark says
 			// otherwise.
 			TextReader tr = new StreamReader(x_FileToImport);
-			XmlTextReader reader = new XmlTextReader(tr);
-			// With no resolver, external DTDs and entities in the input are not loaded.
-			reader.XmlResolver = null;
+			try
+			{
+				XmlTextReader reader = new XmlTextReader(tr);
+				// With no resolver, external DTDs and entities in the input are not loaded.
+				reader.XmlResolver = null;
 
-			xslt.Transform(reader, argslist, sw);
-			tr.Close();
+				xslt.Transform(reader, argslist, sw);
+			}
+			finally
+			{
+				tr.Close();
+			}
 			sw.Close();
 			string result = sw.ToString();
 			DataTable importData = result.ConvertXmlDocumentToDataTable();
@@ -418,7 +442,7 @@ namespace ElviZa.BLL.ImportExport
 
 			// Comparison is exact and case-sensitive, so "ab1" and "AB1" count as different
 			// parcels.
-			if (this.TrackingNumberExists(x_Doc, sTrackingNumber) == false)
+			if (string.IsNullOrEmpty(sTrackingNumber) == false && this.TrackingNumberExists(x_Doc, sTrackingNumber) == false)
 				this.AssignShippingData(x_Doc, sTrackingNumber, sShippingCarrier, sShippingType);
 
 			#endregion
