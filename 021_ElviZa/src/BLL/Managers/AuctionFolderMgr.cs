@@ -55,7 +55,7 @@ namespace ElviZa.BLL.Managers
             iCount = GetEbayUsersCount(x_Options);
             break;
           case FolderTypes.Commodities:
-            iCount = GetItemsCount(x_Options, DBConstants.C_INT_NULL);
+            iCount = (int)(LLBLGenProUtils.GetEntitiesCountFromFolder(_EbaySessionMgr.DBConnector.Adapter, GetStockItemEntityFilter(x_Options, DBConstants.C_INT_NULL)));
             break;
           case FolderTypes.MemberMessages:
             iCount = GetMemberMessagesCount(x_Options);
@@ -317,7 +317,7 @@ namespace ElviZa.BLL.Managers
 
     private int GetMemberMessagesCount(DbLoadOptions x_Options)
     {
-      return (int)(LLBLGenProUtils.GetEntitiesCountFromFolder(_EbaySessionMgr.DBConnector.Adapter, GetMemberMessagesFilter(x_Options, DBConstants.C_INT_NULL, DBConstants.C_INT_NULL)));
+      return (int)(LLBLGenProUtils.GetEntitiesCountFromFolder(_EbaySessionMgr.DBConnector.Adapter, GetFilterForMemberMessageEntities(x_Options, DBConstants.C_INT_NULL, DBConstants.C_INT_NULL)));
     }
 
     private DataTable GetMemberMessages(DbLoadOptions x_Options, ISortExpression x_SortClauses, int x_PageNumber, int x_PageSize)
