@@ -151,7 +151,7 @@ namespace ElviZa.BLL.Managers
       //abspeichern
       _EbaySessionMgr.ItemMgr.SaveItem(x_OrgItem);
       //speichern der DBIDs von original und kopie in Liste, die bei der letzten AutoRelistId zurückgegeben wird
-      lock (_LockObj)
+      lock (_AutoRelistedItemDBIDs)
       {
         AutoRelistedItemDBIDs.Add(x_OrgItem.ID);
         AutoRelistedOrgItemDBIDs.Add(x_OrgItem.OrgItemDBID);
