@@ -73,11 +73,12 @@ namespace ElviZa.BLL.Managers
                     {
                         if (_Instance == null)
                         {
-                            _Instance = new CustomCaptionManager();
+                            var oInstance = new CustomCaptionManager();
                             // Defaults are filled before the instance is returned, so callers
                             // never see empty collections. Loading saved captions is a separate
                             // step through Load.
-                            _Instance.ResetToDefaults();
+                            oInstance.ResetToDefaults();
+                            _Instance = oInstance;
                         }
                     }
                 }
@@ -137,7 +138,8 @@ namespace ElviZa.BLL.Managers
             switch (x_TemplateType)
             {
                 case TemplateType.ADDORDER:
-                    strKeyPrefix = Captions.Prefix_Order;
+                    // Order document keys are stored without a transaction prefix.
+                    strKeyPrefix = "";
                     break;
                 case TemplateType.ADDOFFER:
                     strKeyPrefix = Captions.Prefix_Offer;
@@ -158,27 +160,27 @@ namespace ElviZa.BLL.Managers
                     throw new Exception("GetResolvedCaption(): x_TemplateType '" + x_TemplateType.ToString() + "' is not defined");
             }
 
-            // The suffix selects the document slot, TOTAL through INVOICE mapping to _Doc1 through
-            // _Doc6. Any other document type throws.
+            // The suffix selects the document slot, TOTAL through INVOICE mapping to Templates_Doc1
+            // through Templates_Doc6. Any other document type throws.
             switch (x_DocumentType)
             {
                 case DocumentType.TOTAL:
-                    strKeySuffix = "_Doc1";
+                    strKeySuffix = "Templates_Doc1";
                     break;
                 case DocumentType.ITEM:
-                    strKeySuffix = "_Doc2";
+                    strKeySuffix = "Templates_Doc2";
                     break;
                 case DocumentType.PICK:
-                    strKeySuffix = "_Doc3";
+                    strKeySuffix = "Templates_Doc3";
                     break;
                 case DocumentType.COLLECT:
-                    strKeySuffix = "_Doc4";
+                    strKeySuffix = "Templates_Doc4";
                     break;
                 case DocumentType.DELIVERY:
-                    strKeySuffix = "_Doc5";
+                    strKeySuffix = "Templates_Doc5";
                     break;
                 case DocumentType.INVOICE:
-                    strKeySuffix = "_Doc6";
+                    strKeySuffix = "Templates_Doc6";
                     break;
                 default:
                     throw new Exception("GetResolvedCaption(): x_DocumentType '" + x_DocumentType.ToString() + "' is not defined");
