@@ -41,8 +41,8 @@ namespace ElviZa.BLL.Managers
 
 
 		/// <summary>
-		/// Leaves DisplayName, Value, SiteId and SortId at their defaults, so ToString fails until
-		/// DisplayName is assigned.
+		/// Leaves DisplayName, Value, SiteId and SortId at their defaults, so ToString returns an empty
+		/// string until DisplayName is assigned.
 		/// </summary>
 		public DbResourceItem(string x_sResourceGroup, string x_sResourceName, string x_sResourceId) 
 		{
@@ -84,9 +84,9 @@ namespace ElviZa.BLL.Managers
 
 		public override string ToString()
 		{
-			// Throws when DisplayName is null, because ToString is called on it; the two shorter
+			// Returns an empty string when DisplayName is null; the two shorter
 			// constructors leave it unset.
-			return this.DisplayName.ToString();
+			return this.DisplayName == null ? string.Empty : this.DisplayName;
 		}
 
 		#region accessors
