@@ -55,6 +55,19 @@ namespace ElviZa.Tests.Jobs
 				Assert.False(mgr.FeedbackToBuyerExists(90008, adapter));
 		}
 
+		[Fact]
+		public void ASaleWithoutFeedbackKeepsItsPlaceholdersWhenLoadedAgain()
+		{
+			var mgr = new FeedbackManager(new EbaySessionManager(null, _db.ConnectionString, null, null));
+
+			var first = mgr.LoadFeedback(90009, FeedbackRoleEnum.Buyer);
+			var again = mgr.LoadFeedback(90009, FeedbackRoleEnum.Buyer);
+
+			Assert.NotNull(again);
+			Assert.Same(first, again);
+			Assert.NotNull(mgr.LoadFeedback(90009, FeedbackRoleEnum.Seller));
+		}
+
 		private const string Envelope = "<soap:Envelope xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\"><soap:Body>{0}</soap:Body></soap:Envelope>";
 
 		private TransactionsEntity NewSale(DataAccessAdapter x_Adapter, int x_EnvId, int x_SellerId, string x_ItemId, string x_TransactionId, DocumentEntity x_Order = null)

@@ -80,7 +80,10 @@ namespace ElviZa.BLL.Managers
 			new DataAccessAdapter().FetchEntityCollection(e, new RelationPredicateBucket(FeedbacksFields.AppSaleId == x_SaleId));
 
 			// Placeholders are created only when the database has none and the sale is not cached
-			// yet. On a repeat call for such a sale an empty collection is returned.
+			// yet. On a repeat call for such a sale the cached placeholder collection is returned.
+			EntityCollection cached = _htFeedbacks[x_SaleId.ToString()] as EntityCollection;
+			if (e.Count == 0 && cached != null)
+				return cached;
 			if (e.Count == 0 && !_htFeedbacks.ContainsKey(x_SaleId.ToString()))
 			{
 				FeedbacksEntity uFeedback = new FeedbacksEntity();
@@ -222,12 +225,17 @@ namespace ElviZa.BLL.Managers
 				context["VersionChangedByUserId"] = Globals.Init.gApplicationManager.LoggedOnUserId;
 			}
 
-			r = x_Adapter.SaveEntity(x_Feedback, false);
-
-			//INFO End the context
-			using (var context = FeedbacksEntity.ObtainContext())
+			try
 			{
-				context["VersionChangedByUserId"] = nVersionChangedByUserId;
+				r = x_Adapter.SaveEntity(x_Feedback, false);
+			}
+			finally
+			{
+				//INFO End the context
+				using (var context = FeedbacksEntity.ObtainContext())
+				{
+					context["VersionChangedByUserId"] = nVersionChangedByUserId;
+				}
 			}
 
 			return r;
