@@ -65,10 +65,9 @@ namespace ElviZa.BLL.Managers
                             {
                                 if (bGalleryIncluded)
                                 {
-                                    // This compares the item's listing type, not its gallery
-                                    // option, against the Gallery value, so the two enums have to
-                                    // keep their numeric values in step.
-                                    if (x_Item.Get_itmLSTTYP() == (int)GalleryTypeCodeType.Gallery)
+                                    // This compares the item's gallery option against the
+                                    // Gallery value.
+                                    if ((int)x_Item.Get_itmGALRYop() == (int)GalleryTypeCodeType.Gallery)
                                         continue;
                                     else
                                     {
@@ -281,7 +280,7 @@ namespace ElviZa.BLL.Managers
                 info.PrimaryCategory = (string)row[ItemsFields.itmCATIDS.Name];
                 info.VariationCount = (int)row[ItemsFields.itmVARTN.Name];
                 // A lot size of 0 is used when the joined value is missing.
-                info.LotSize = ElviZa.Helper.GetValueFromDataRow((int)row[ItemShippingMethodFields.itmLOTSZ.Name], 0);
+                info.LotSize = ElviZa.Helper.GetValueFromDataRow(row[ItemShippingMethodFields.itmLOTSZ.Name], 0);
                 info.GalleryType = (GalleryTypeCodeType)(int)row[ItemsFields.itmGALRYop.Name];
 
                 info.ListingType = (ListingTypeCodeType)(int)row[ItemsFields.itmLSTTYP.Name];
@@ -332,7 +331,7 @@ namespace ElviZa.BLL.Managers
                     // The ad type counts as 0 when the column was not selected, so no enhancement
                     // is added from it.
                     int hpf_ad_type = dataTable.Columns.Contains(ItemsFields.hstpgfxtr.Name)
-                        ? ElviZa.Helper.GetValueFromDataRow((int)row[ItemsFields.hstpgfxtr.Name], (int)0)
+                        ? ElviZa.Helper.GetValueFromDataRow(row[ItemsFields.hstpgfxtr.Name], (int)0)
                         : 0;
                     if( hpf_ad_type > 0 )
                     {
