@@ -159,7 +159,7 @@ namespace ElviZa.BLL.Managers
 				  , new FieldDefinition("ItemsWithCost", "Items with cost", StatisticTransactionFieldIndex.ItemsWithCost.ToString(), AggregateFunction.Sum, null)
 
 				  //Percentage values
-				  , new FieldDefinition(StatisticTransactionFieldIndex.BuyerPointsCost, "BuyerPointsCost %", "BuyerPointsCost %", AggregateFunction.Avg)
+				  , new FieldDefinition(StatisticTransactionFieldIndex.TotalCost, "TotalCost %", "TotalCost %", AggregateFunction.Avg, new DivideExpression(new FieldAliasExpression(StatisticTransactionFieldIndex.TotalCost.ToString()), new FieldAliasExpression(StatisticTransactionFieldIndex.SalesPrice.ToString())))
 				
 				  , new FieldDefinition(StatisticTransactionFieldIndex.ShippingCost, "ShippingCost %", "ShippingCost %", AggregateFunction.Avg, new DivideExpression(new FieldAliasExpression(StatisticTransactionFieldIndex.ShippingCost.ToString()), new FieldAliasExpression(StatisticTransactionFieldIndex.SalesPrice.ToString())))
 				  , new FieldDefinition(StatisticTransactionFieldIndex.BuyerPointsCost, "BuyerPointsCost %", "BuyerPointsCost %", AggregateFunction.Avg, new DivideExpression(new FieldAliasExpression(StatisticTransactionFieldIndex.BuyerPointsCost.ToString()), new FieldAliasExpression(StatisticTransactionFieldIndex.SalesPrice.ToString())))
