@@ -80,12 +80,13 @@ namespace ElviZa.BLL.Managers
                 fullPath = Assembly.GetAssembly(this.GetType()).Location +
                             Path.DirectorySeparatorChar + "..\\..\\" + resourcePath + "\\" + resourceDataFile;
 
-                // If Deserialize throws, the stream is never closed, because Close is outside any
-                // finally block.
-                FileStream fileStream = new FileStream(fullPath, FileMode.Open);
-                BinaryFormatter formatter = new BinaryFormatter();
-                resources = (IResourceCollection)formatter.Deserialize(fileStream);
-                fileStream.Close();
+                // The stream is disposed when the using block ends, also when Deserialize throws.
+                using (FileStream fileStream = new FileStream(fullPath, FileMode.Open))
+                {
+                    BinaryFormatter formatter = new BinaryFormatter();
+                    resources = (IResourceCollection)formatter.Deserialize(fileStream);
+                    fileStream.Close();
+                }
                 _ResourceCache.Add(sResourceKey, resources);
 
             }
