@@ -567,11 +567,10 @@ namespace ElviZa.BLL.Managers
 
             foreach (DbResourceEntity res in resources)
             {
-                // If sidSITEs is null and the site is not global, the cast to SiteCodeType throws.
-                // This is because the null check only covers the global case.
+                // A resource without a site only matches the global site.
                 if (res.itmDBUSR == null &&
                     ((x_Site == SiteCodeType.IncludeGlobalIDs && res.sidSITEs == null) ||
-                     ((SiteCodeType)res.sidSITEs == x_Site)))
+                     (res.sidSITEs != null && (SiteCodeType)res.sidSITEs == x_Site)))
                 {
                     foreach (DbResourceItemEntity resI in res.ResourceItemCollection)
                     {
