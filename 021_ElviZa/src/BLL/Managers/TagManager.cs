@@ -53,6 +53,8 @@ namespace ElviZa.BLL.Managers {
             RelationPredicateBucket filter = new RelationPredicateBucket();
             filter.PredicateExpression.Add(TagOrderMappingFields.TagDBID == x_TagID);
 
+            if (x_OrderDBIDs.Count == 0) { return new EntityCollection<TagOrderMappingEntity>(); }
+
             PredicateExpression orderDBIDs = new PredicateExpression();
             foreach (int orderDBID in x_OrderDBIDs) {
                 orderDBIDs.AddWithOr(TagOrderMappingFields.OrderDBID == orderDBID);
