@@ -22,12 +22,13 @@ namespace ElviZa.BLL.Misc
 		#region -> delete items
 
 		/// <summary>
-		/// Deletes every addressee row with an empty collection as template, then removes counter
+		/// Loads every addressee row and deletes it, then removes counter
 		/// entity 1.
 		/// </summary>
 		public void DeleteItems(DataAccessAdapterBase x_Adapter)
 		{
 			AddresseeCollection loAddresseeColl = new AddresseeCollection();
+			x_Adapter.FetchEntityCollection(loAddresseeColl, null);
 			x_Adapter.DeleteEntityCollection(loAddresseeColl);
 			x_Adapter.DeleteEntity(new CounterEntity(1));
 		}	
@@ -118,6 +119,7 @@ namespace ElviZa.BLL.Misc
 		public void DeleteAllItemDependingData(DataAccessAdapterBase x_Adapter)
 		{
 			AddresseeCollection loAddresseeColl = new AddresseeCollection();
+			x_Adapter.FetchEntityCollection(loAddresseeColl, null);
 			x_Adapter.DeleteEntityCollection(loAddresseeColl);
 			x_Adapter.DeleteEntity(new CounterEntity(1));
 		}
@@ -140,18 +142,23 @@ namespace ElviZa.BLL.Misc
 			// all depending data will be deleted, too.
 
 			HTDBAUserRolesCollection loCollection1 = new HTDBAUserRolesCollection();
+			x_Adapter.FetchEntityCollection(loCollection1, null);
 			x_Adapter.DeleteEntityCollection(loCollection1);
 
 			HTDBAUserCollection loCollection2 = new HTDBAUserCollection();
+			x_Adapter.FetchEntityCollection(loCollection2, null);
 			x_Adapter.DeleteEntityCollection(loCollection2);
 
 			// ensure that dbid is set to 1 for htdba rolllback with delete transaction
 			string lsSql = "select count(*) from htdba_user";			
 			// Runs without a transaction; entity 1 is deleted only when the table is already
 			// empty.
-			if (Convert.ToInt32(DbUtil.CreateCommand(x_Adapter.Connection, null, lsSql).ExecuteScalar()) == 0)
+			using (var loCmd = DbUtil.CreateCommand(x_Adapter.Connection, null, lsSql))
 			{
-				x_Adapter.DeleteEntity(new HTDBAUserEntity(1));
+				if (Convert.ToInt32(loCmd.ExecuteScalar()) == 0)
+				{
+					x_Adapter.DeleteEntity(new HTDBAUserEntity(1));
+				}
 			}
 
 			// Redefining dbid as auto_increment follows every delete, so it runs even when users
