@@ -14,7 +14,7 @@ namespace ElviZa.BLL.Misc
         public static int RunUpdate(IDbConnection conn, IDbTransaction trans, string query)
 		{
 			// Create and prepare an SQL statement.
-            IDbCommand cmd = DbUtil.CreateCommand(conn, trans, query);
+            using (IDbCommand cmd = DbUtil.CreateCommand(conn, trans, query))
 			// Runs the query without parameters and without catching errors.
 			return cmd.ExecuteNonQuery();
 		}	
@@ -40,7 +40,7 @@ namespace ElviZa.BLL.Misc
         /// </summary>
         public static int RunUpdate(IDbConnection conn, IDbTransaction trans, string query, bool ignoreException, params object[] param)
 		{
-            IDbCommand cmd = DbUtil.CreateCommand(conn, trans, query, param);
+            using (IDbCommand cmd = DbUtil.CreateCommand(conn, trans, query, param))
             try 
             {
                 return cmd.ExecuteNonQuery();    
@@ -107,9 +107,9 @@ namespace ElviZa.BLL.Misc
         //add index using a unique field
         public static void AddIndex(IDbConnection conn, IDbTransaction trans, string table, string indexname, string column, bool x_Unique, bool primary, bool ignoreErrors)
 		{
-			// With primary set, the text holds both "primary key" and UNIQUE or INDEX before the
+			// With primary set, the text holds "primary key" in place of UNIQUE or INDEX before the
 			// name.
-			string query = "ALTER TABLE " + table + "  ADD " + (primary? "primary key ":" ") + (x_Unique? "UNIQUE ": "INDEX ") + indexname + "(" + column + ")" ;
+			string query = "ALTER TABLE " + table + "  ADD " + (primary? "primary key " : (x_Unique? "UNIQUE ": "INDEX ")) + indexname + "(" + column + ")" ;
 			DbUtil.RunUpdate(conn, trans, query, ignoreErrors);
 		}
 
