@@ -213,11 +213,18 @@ namespace ElviZa.BLL.Misc
             public IdenticalFixedPriceItemsByHash HashItems { get; set; }
 
             /// <summary>
-            /// Any two option objects compare equal, even against null or another type. GetHashCode
-            /// is not overridden to match, so hash-based collections keyed on these options behave
-            /// inconsistently.
+            /// Two option objects compare equal when all their criteria match. Null or another type
+            /// never compares equal. GetHashCode is built from the same criteria.
             /// </summary>
-            public override bool Equals(object obj) => true;
+            public override bool Equals(object obj) => obj is GetIdenticalFixedPriceItemsOptions o
+                && o.EbayUserMustBeIdentical == EbayUserMustBeIdentical
+                && o.TitleMustBeIdentical == TitleMustBeIdentical
+                && o.PriceMustBeIdentical == PriceMustBeIdentical
+                && o.SkuMustBeIdentical == SkuMustBeIdentical
+                && o.StockItemDBIDMustBeIdentical == StockItemDBIDMustBeIdentical;
+
+            public override int GetHashCode() => (EbayUserMustBeIdentical ? 1 : 0) | (TitleMustBeIdentical ? 2 : 0)
+                | (PriceMustBeIdentical ? 4 : 0) | (SkuMustBeIdentical ? 8 : 0) | (StockItemDBIDMustBeIdentical ? 16 : 0);
             }
 
         // helper class for DbUtilFb.GetIdenticalFixedPriceItemsByHash
