@@ -76,9 +76,8 @@ namespace ElviZa.BLL.Misc
 
 		private void EnsureCapacity(int minimum)
 		{
-            // The Capacity setter returns without allocating while the array is null, so the array
-            // has to be created here first. Otherwise the store that follows would hit a null
-            // array.
+            // A null array is created here first at the requested size, so the store that follows
+            // never hits a null array.
             if (_array == null)
                 _array = new ExportField[minimum];
 
@@ -480,7 +479,7 @@ namespace ElviZa.BLL.Misc
 				if (value < _count)
 					throw new ArgumentOutOfRangeException("Invalid Capacity Value!");
                 else
-                if(_array != null)
+                if(_array != null || value > 0)
                 {
 				    // Setting the same capacity again neither reallocates nor bumps the version.
 				    if (value != Capacity)
@@ -1347,10 +1346,11 @@ namespace ElviZa.BLL.Misc
 			/// <param name="value">A valid <see cref="ExportField"/> object to check against.</param>
 			private void CheckUnique(int index, ExportField value)
 			{
-				// This overload checks every current element, including the one at the target
-				// index, comparing Tag with ==. Writing an element back over a slot that already
-				// holds its Tag therefore throws ArgumentException.
-				try { foreach (ExportField item in this) if (item.Tag == value.Tag) throw new ArgumentException("Duplicate Object Instance Is Not Permitted!"); }
+				// This overload checks every current element except the one at the target index,
+				// comparing Tag with ==. Writing an element back over a slot that already holds its
+				// Tag is therefore allowed.
+				int ipBy = -1;
+				try { foreach (ExportField item in this) if (++ipBy != index && item.Tag == value.Tag) throw new ArgumentException("Duplicate Object Instance Is Not Permitted!"); }
                 catch (InvalidOperationException ioe){ throw ioe; }
 			}
 			#endregion
@@ -1431,13 +1431,13 @@ namespace ElviZa.BLL.Misc
 			/// Adds the elements of another collection to the end of the collection.
 			/// </summary>
 			/// <param name="collection">The collection containing the elements to be added.</param>
-			public override void AddRange(ExportFields collection) { _collection.AddRange(collection); }
+			public override void AddRange(ExportFields collection) { if (collection != null) foreach (ExportField item in collection) CheckUnique(item); _collection.AddRange(collection); }
 
 			/// <summary>
 			/// Adds the elements of another collection to the end of the collection.
 			/// </summary>
 			/// <param name="array">The collection containing the elements to be added.</param>
-			public override void AddRange(ExportField[] array) { _collection.AddRange(array); }
+			public override void AddRange(ExportField[] array) { if (array != null) foreach (ExportField item in array) CheckUnique(item); _collection.AddRange(array); }
 
 			/// <summary>
 			/// Searches the entire collection of a sorted collection for an element using a binary search algorithm and returns the zero-based index of the element.
