@@ -21,7 +21,7 @@ namespace ElviZa.BLL.Misc
 
         /// <summary> CTor</summary>
         public FieldCompareValueIgnoreCasePredicate(IEntityField field, ComparisonOperator comparisonOperator)
-            : this(field, null, comparisonOperator, null, null, false)
+            : this(field, null, comparisonOperator, field?.CurrentValue, null, false)
         {
         }
 
@@ -51,7 +51,7 @@ namespace ElviZa.BLL.Misc
 
         /// <summary> CTor</summary>
         public FieldCompareValueIgnoreCasePredicate(IEntityFieldCore field, IFieldPersistenceInfo persistenceInfo, ComparisonOperator comparisonOperator)
-            : this(field, persistenceInfo, comparisonOperator, null, null, false)
+            : this(field, persistenceInfo, comparisonOperator, field?.CurrentValue, null, false)
         {
         }
 
@@ -80,8 +80,8 @@ namespace ElviZa.BLL.Misc
         }
 
         /// <summary>
-        /// Overrides the base Value. Reads take Field.CurrentValue, not the value given to a
-        /// constructor, so the predicate follows whatever the field holds when it is read.
+        /// Overrides the base Value. Reads take the value given to a constructor or the setter,
+        /// so the predicate compares against the search value, not the field's current value.
         /// </summary>
         public override object Value
         {
@@ -89,18 +89,19 @@ namespace ElviZa.BLL.Misc
             {
                 // Only strings are lowercased. ToLower uses the current culture, so the result can
                 // differ between machine locales.
-                if (this.Field.CurrentValue is string)
+                if (base.Value is string)
                 {
-                    return ((string)this.Field.CurrentValue).ToLower();
+                    return ((string)base.Value).ToLower();
                 }
                 else
                 {
                     // Numbers, dates, null and other non-string values pass through unchanged.
-                    return this.Field.CurrentValue;
+                    return base.Value;
                 }
             }
             set
             {
+                base.Value = value;
             }
         }
     }
