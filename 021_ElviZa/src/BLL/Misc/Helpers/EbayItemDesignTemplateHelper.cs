@@ -239,8 +239,8 @@ namespace ElviZa.BLL.Misc.Helpers
         ReplacePlaceholderInDescription(sb, DESIGNTEMPLATE_SI_PLACEHOLDER_PREFIX, ContentAreaInfo.StartPrice, Currency.LongToString(x_Sid.StartPrice));
       }
 
-      ReplacePlaceholderInDescription(sb, DESIGNTEMPLATE_SI_PLACEHOLDER_PREFIX, ContentAreaInfo.BuyItNowPrice, Currency.LongToString(x_Sid.BuyItNowPrice));
-      ReplacePlaceholderInDescription(sb, DESIGNTEMPLATE_SI_PLACEHOLDER_PREFIX, ContentAreaInfo.ShopPrice, Currency.LongToString(x_Sid.ShopPrice));
+      ReplacePlaceholderInDescription(sb, DESIGNTEMPLATE_SI_PLACEHOLDER_PREFIX, ContentAreaInfo.BuyItNowPrice, Currency.LongToString(x_Item.Mode == ItemsEntity.ItemMode.Fixed ? x_Sid.FixedPrice : x_Sid.BuyItNowPrice));
+      ReplacePlaceholderInDescription(sb, DESIGNTEMPLATE_SI_PLACEHOLDER_PREFIX, ContentAreaInfo.ShopPrice, Currency.LongToString(x_Item.Mode == ItemsEntity.ItemMode.Fixed ? x_Sid.FixedPrice : x_Sid.ShopPrice));
 
       ReplacePlaceholderInDescription(sb, DESIGNTEMPLATE_SI_PLACEHOLDER_PREFIX, ContentAreaInfo.StockItemTitle, x_StockItem.ShortDescription);
       ReplacePlaceholderInDescription(sb, DESIGNTEMPLATE_SI_PLACEHOLDER_PREFIX, ContentAreaInfo.StockItemRefCode, x_StockItem.StockItemCode);
@@ -291,12 +291,13 @@ namespace ElviZa.BLL.Misc.Helpers
       // the value it had on entry, whatever the steps in between set.
       DateTime? dtLastProcessed = x_ItemToUpdate.LastProcessed;
 
-      ReplaceItemPlaceholderInDescription(sb, x_ItemToUpdate);
-
-      x_ItemToUpdate.HtmlDetails = sb.ToString();
       // The mobile short description comes from the application-wide mobile template, not from the
       // stock item template. It is resolved separately into ShortDescriptionEbay.
       ResolveAndAssignMobileShortDescrToItem(x_ItemToUpdate, _Esm.AppDataHolder.AppSettings.ItemMobileDescription, x_StockItem, x_Sid);
+
+      ReplaceItemPlaceholderInDescription(sb, x_ItemToUpdate);
+
+      x_ItemToUpdate.HtmlDetails = sb.ToString();
 
       x_ItemToUpdate.LastProcessed = dtLastProcessed;
 
