@@ -297,10 +297,13 @@ namespace ElviZa.BLL.Misc.Helpers
             while (count < _ThreadHelperList.Count)
             {
                 count = 0;
-                foreach (ThreadHelper th in _ThreadHelperList)
+                lock (_ThreadHelperList)
                 {
-                    if(th.IsDone)
-                        count++;
+                    foreach (ThreadHelper th in _ThreadHelperList)
+                    {
+                        if(th.IsDone)
+                            count++;
+                    }
                 }
 
                 Thread.Sleep(x_ms);
@@ -319,8 +322,9 @@ namespace ElviZa.BLL.Misc.Helpers
                     doneThreads.Add(th);
             }
 
-            foreach (ThreadHelper th in doneThreads)
-                _ThreadHelperList.Remove(th);
+            lock (_ThreadHelperList)
+                foreach (ThreadHelper th in doneThreads)
+                    _ThreadHelperList.Remove(th);
         }
 
         /// <summary>
@@ -337,7 +341,7 @@ namespace ElviZa.BLL.Misc.Helpers
                 newUrl = Regex.Replace(x_Url, @"(.*)_0(\.jpg|\.png|\.gif)", @"$1" + s, RegexOptions.IgnoreCase);
                 try
                 {
-                    byte[] buffer = DownloadData(newUrl, x_Wc);
+                    byte[] buffer = DownloadData("http://" + newUrl, x_Wc);
                     x_Url = newUrl;
                     continue;
                 }
@@ -426,13 +430,16 @@ namespace ElviZa.BLL.Misc.Helpers
                                     var quickHash = MyHelper.QuickHashFromFile(destFile);
                                     // A local file whose quick hash was already seen in this run
                                     // counts as present, so no HEAD request is made for it.
-                                    if (_htImageInfoByUrl.ContainsKey(quickHash))
+                                    bool knownHash;
+                                    lock (_htImageInfoByUrl)
+                                        knownHash = _htImageInfoByUrl.ContainsKey(quickHash);
+                                    if (knownHash)
                                     {
                                         statusCode = 200;
                                     }
                                     else
                                     {
-                                        if (Url.StartsWith("http://i.ebayimg.com") && fi.Length == 0)
+                                        if (Url.StartsWith("http://i.ebayimg.com") && fi.Length > 0)
                                         {
                                             wc.HeadOnly = true;
                                             int maxtries = 3;
@@ -451,7 +458,7 @@ namespace ElviZa.BLL.Misc.Helpers
                                                         // After three failed HEAD tries the HTTP status is
                                                         // kept; a non-200 status forces a fresh download
                                                         // below.
-                                                        statusCode = (int)((HttpWebResponse)wex.Response).StatusCode;
+                                                        statusCode = wex.Response is HttpWebResponse ? (int)((HttpWebResponse)wex.Response).StatusCode : 0;
                                                         break;
                                                     }
                                                     Thread.Sleep(300);
@@ -540,7 +547,8 @@ namespace ElviZa.BLL.Misc.Helpers
 
                                 currentitem.ExistingImagesDBIDs.Add(sim.AddImageFromFile(destFile, currentitem.ItemDBID));
 
-                                ImagesSaved++;
+                                lock (this)
+                                    ImagesSaved++;
 
 
                                 switch (_Itemtype)
@@ -566,7 +574,8 @@ namespace ElviZa.BLL.Misc.Helpers
                             }
                             catch (Exception x)
                             {
-                                ImagesFailed++;
+                                lock (this)
+                                    ImagesFailed++;
                                 currentitem.FailedDownloads++;
                                 lock (ItemIDsWithFailedDownloads)
                                     ItemIDsWithFailedDownloads.Add(currentitem.ItemID);
@@ -838,14 +847,14 @@ namespace ElviZa.BLL.Misc.Helpers
                     string filename = GetImageDestinationFolder() + @"\" + MyHelper.UniqueFilename($"{hosts[1]}_{uri.Segments.Last()}", need_unique);
                     // Remote names are forced to a _800M.jpg ending, e.g. "pic.png" becomes
                     // "pic_800M.jpg".
-                    filename = filename.ToLower().EndsWith(".jpg") ? filename.Replace(".jpg", "_800M.jpg") : filename.ToLower().EndsWith(".jpeg") ? filename.Replace(".jpeg", "_800M.jpg") : filename.ToLower().EndsWith(".png") ? filename.Replace(".png", "_800M.jpg") : filename.ToLower().EndsWith(".gif") ? filename.Replace(".gif", "_800M.jpg") : filename + "_800M.jpg";
+                    filename = filename.ToLower().EndsWith(".jpg") ? filename.Substring(0, filename.Length - 4) + "_800M.jpg" : filename.ToLower().EndsWith(".jpeg") ? filename.Substring(0, filename.Length - 5) + "_800M.jpg" : filename.ToLower().EndsWith(".png") ? filename.Substring(0, filename.Length - 4) + "_800M.jpg" : filename.ToLower().EndsWith(".gif") ? filename.Substring(0, filename.Length - 4) + "_800M.jpg" : filename + "_800M.jpg";
 
                     return filename;
                 }
                 else
                 {
                     string filename = GetImageDestinationFolder() + @"\" + MyHelper.UniqueFilename($"{uri.Segments.Last()}", need_unique);
-                    filename = filename.ToLower().EndsWith(".jpg") ? filename.Replace(".jpg", "_800M.jpg") : filename.ToLower().EndsWith(".jpeg") ? filename.Replace(".jpeg", "_800M.jpg") : filename.ToLower().EndsWith(".png") ? filename.Replace(".png", "_800M.jpg") : filename.ToLower().EndsWith(".gif") ? filename.Replace(".gif", "_800M.jpg") : filename + "_800M.jpg";
+                    filename = filename.ToLower().EndsWith(".jpg") ? filename.Substring(0, filename.Length - 4) + "_800M.jpg" : filename.ToLower().EndsWith(".jpeg") ? filename.Substring(0, filename.Length - 5) + "_800M.jpg" : filename.ToLower().EndsWith(".png") ? filename.Substring(0, filename.Length - 4) + "_800M.jpg" : filename.ToLower().EndsWith(".gif") ? filename.Substring(0, filename.Length - 4) + "_800M.jpg" : filename + "_800M.jpg";
                     return filename;
                 }
             }
@@ -916,7 +925,9 @@ namespace ElviZa.BLL.Misc.Helpers
         public byte[] DownloadData(string x_Url, WebClient wc)
         {
             // check if caller supplied a webclient
-            using (WebClient cli = wc ?? new WebClient())
+            if (wc != null)
+                return wc.DownloadData(x_Url);
+            using (WebClient cli = new WebClient())
             {
                 return cli.DownloadData(x_Url);
             }
