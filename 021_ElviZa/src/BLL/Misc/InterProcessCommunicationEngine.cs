@@ -14,10 +14,10 @@ namespace ElviZa.BLL.Misc
     public class InterProcessCommunicationEngine : NativeWindow, IDisposable
     {
         /// <summary>
-        /// Both sender and receiver derive the message id from this string, so copies that use
-        /// different strings cannot reach each other.
+        /// Both sender and receiver register a window message from this string.
         /// </summary>
         public const string IPCIdentifier = "EVRETRO_IPC";
+        private const int WM_COPYDATA = 0x004A;
         private static InterProcessCommunicationEngine _Instance;
         
         private ThreadHelper _ThMessageLoop;
@@ -77,7 +77,7 @@ namespace ElviZa.BLL.Misc
         protected override void WndProc(ref Message m)
         {
             // Any other message falls through to the default handling below.
-            if (m.Msg == Interop.RegisterMessage(IPCIdentifier).ToInt32())
+            if (m.Msg == WM_COPYDATA)
             {
                 IPCRequest TMPIPCRequest = new IPCRequest();
                 if (m.LParam != IntPtr.Zero)
@@ -107,7 +107,7 @@ namespace ElviZa.BLL.Misc
                 
                 HandelIPCRequestResult result = HandleIPCRequest(TMPIPCRequest);
 
-                if (TMPIPCRequest.Type == IPCRequestType.ShowDocument && result != null)
+                if (result != null)
                 {
                     // The form handle is narrowed to 32 bits before it becomes the message result.
                     m.Result = new IntPtr(result.FormHandle.ToInt32());
@@ -217,7 +217,7 @@ namespace ElviZa.BLL.Misc
 
                 // SendMessage blocks until the receiver's WndProc returns, so the buffers can only
                 // be freed after this call.
-                pResult = Interop.SendMessage(ptr, Interop.RegisterMessage(IPCIdentifier).ToInt32(), IntPtr.Zero, pLParam);
+                pResult = Interop.SendMessage(ptr, WM_COPYDATA, IntPtr.Zero, pLParam);
 
                 // Frees both buffers in the sender once the receiver has finished reading them.
                 Marshal.FreeCoTaskMem(pLParam);
