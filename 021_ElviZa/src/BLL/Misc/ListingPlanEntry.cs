@@ -126,7 +126,7 @@ namespace ElviZa.BLL.Misc
             if (!entry.Weekdays.Contains(StartDate.DayOfWeek))
                 return false;
 
-            return (entry.StartDate.TimeOfDay == StartTime.TimeOfDay &&
+            return (entry.StartTime.TimeOfDay == StartTime.TimeOfDay &&
                     entry.EndTime.TimeOfDay == EndTime.TimeOfDay);
         }
 
@@ -140,7 +140,7 @@ namespace ElviZa.BLL.Misc
 
             StringBuilder sb = new StringBuilder();
             // Walks a copy of the list, so changing the list does not affect this loop.
-            foreach (DayOfWeek day in _Weekdays.ToArray())
+            foreach (DayOfWeek day in (_Weekdays ?? new List<DayOfWeek>()).ToArray())
     	    {
                 sb.Append(day.ToString() + ", ");
     	    }
