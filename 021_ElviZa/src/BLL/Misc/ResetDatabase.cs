@@ -194,10 +194,10 @@ namespace ElviZa.BLL.Misc
                 // CustomerProfiles
                 AccessDaoGuards.PreservePartnerDataDao = AccessDaoGuards.PreservePartnerDataDaoVariants.NothingExceptPaymentMethods;
                 EntityCollection ecc = new EntityCollection(new CustomerProfileEntityFactory());
-				// When both environments are being cleared nothing is deleted from the customer
-				// profiles.
+				// When both environments are being cleared all customer profiles are deleted.
 				if (x_bDeleteSandboxCategories && x_bDeleteProductionCategories)
 				{
+					ResetDbDao.DeleteEntityCollection(ecc);
 				}
 				else if (x_bDeleteSandboxCategories)
 				{
