@@ -307,6 +307,7 @@ namespace ElviZa.BLL.Misc
                         if (x_CancelableObject.IsCancelingRequested)
                         {
                             tr.RollBackTransaction();
+                            return 0;
                         }
                         else
                         {
@@ -366,6 +367,7 @@ namespace ElviZa.BLL.Misc
 			{
 				AuctionStudioConnection con = AuctionStudioConnection.GetConnection();
                 con.StartTransaction(IsolationLevel.ReadCommitted, "Delete_StockLocation");
+                int iPassDone = 0;
                 try
                 {
                     try
@@ -397,6 +399,7 @@ namespace ElviZa.BLL.Misc
                             dao.Delete(con, sle);
 
                             iAlreadyDone++;
+                            iPassDone++;
 
                             OnProgress(new ProgressEventArgs(iTotalSlc, iAlreadyDone));
                         }
@@ -414,6 +417,7 @@ namespace ElviZa.BLL.Misc
                             // On cancellation this pass is undone, but passes already committed
                             // stay deleted while iAlreadyDone still counts them.
                             con.RollbackTransaction();
+                            iAlreadyDone -= iPassDone;
                         }
                     }
                     catch (Exception ex)
@@ -502,6 +506,7 @@ namespace ElviZa.BLL.Misc
             catch (Exception ex)
             {
                 log4netLogger.Logger().Error("Previous Mistakes in Stockloc?", ex);
+                throw;
             }
             return (l);
         }
