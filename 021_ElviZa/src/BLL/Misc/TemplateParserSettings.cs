@@ -406,9 +406,11 @@ namespace ElviZa.BLL.Misc
 				}
 				
 				if (sStyle == null) sStyle = Enum.GetNames(typeof(GradientStyle))[0];
-				// Enum.Parse is case-sensitive. GetColorString lower-cases text without '#', so a
-				// value like "vert" throws here.
-				this.Style = (GradientStyle)Enum.Parse(typeof(GradientStyle), sStyle);
+				// The style is the last GradientStyle name found in the setting, in any case.
+				// Without one, the first name, Horz, is used.
+				this.Style = (GradientStyle)FindName(typeof(GradientStyle), x_sOption, GradientStyle.Horz);
+				sStyle = this.Style.ToString();
+				this.IsValid = true;
 
 				GradientOrigin[] aryTemp =
 					new GradientOrigin[] { GradientOrigin.Start, GradientOrigin.Middle, GradientOrigin.End };
@@ -422,14 +424,14 @@ namespace ElviZa.BLL.Misc
 				else
 				{	// get range
                     sOrigin = x_sOption.Replace(sStyle, "").Replace(" ", "");
-                    // Both pieces are read after splitting on ','. If there is no comma, index 1
-                    // throws. A later non-empty piece overrides an earlier one.
-                    string[] sOriginColors = { sOrigin.Split(',')[0], sOrigin.Split(',')[1] };
+                    // Every piece after splitting on ',' is read. A later piece that names an
+                    // origin overrides an earlier one.
+                    string[] sOriginColors = sOrigin.Split(',');
                     foreach (string sColor in sOriginColors)
 					{
 						if (sColor.Length > 0)
 						{	// set positions of colors
-							Position = (GradientOrigin)Enum.Parse( typeof( GradientOrigin ), sColor );
+							Position = (GradientOrigin)FindName( typeof( GradientOrigin ), sColor, Position );
 						}
 					}
 					
@@ -454,7 +456,7 @@ namespace ElviZa.BLL.Misc
 				// file exists, different colors with the same sizes reuse it.
 				string sResult = this.GetFilePath(x_sFolder, width, height, pixelsBefore, pixelsAfter, false);
 
-				// IsValid is never set in the constructor, so it stays false and the path is
+				// IsValid is set once the setting has been parsed. While it is false, the path is
 				// returned without drawing anything.
 				if (this.IsValid == false)
 				{	// no gradient set
@@ -464,9 +466,10 @@ namespace ElviZa.BLL.Misc
 				bool bCreating = !File.Exists(sResult);
 				if ( bCreating )
 				{	// create bitmap
-					Bitmap bmpGradient = new Bitmap( width, height );
+					using (Bitmap bmpGradient = new Bitmap( width, height ))
 
-					Graphics grapGradient = Graphics.FromImage (bmpGradient);
+					using (Graphics grapGradient = Graphics.FromImage (bmpGradient))
+					{
 
 					bool bLinearOrNot = this.Style.Equals( GradientStyle.Vert );
 
@@ -474,7 +477,10 @@ namespace ElviZa.BLL.Misc
                     
 					// For Vert, the brush runs diagonally to the bottom-right corner. Otherwise it
 					// runs straight down.
-					grapGradient.FillRectangle( new LinearGradientBrush( new Point ( 0, 0), new Point( ( bLinearOrNot ? bmpGradient.Width : 0 ), bmpGradient.Height), this.GetColor(this.Color1), this.GetColor(this.Color2) ), rectDraw );
+					using (LinearGradientBrush brushGradient = new LinearGradientBrush( new Point ( 0, 0), new Point( ( bLinearOrNot ? bmpGradient.Width : 0 ), bmpGradient.Height), this.GetColor(this.Color1), this.GetColor(this.Color2) ))
+					{
+						grapGradient.FillRectangle( brushGradient, rectDraw );
+					}
 
 					// build strips
 					for( int y = 0; y < pixelsBefore; y++ )
@@ -513,6 +519,7 @@ namespace ElviZa.BLL.Misc
 					}
 
 					bmpGradient.Save( sResult );
+					}
 				}
 
 				// A second path form is returned when the file is new or overwrite is set. If the
@@ -522,6 +529,26 @@ namespace ElviZa.BLL.Misc
 					sResult = this.GetFilePath(x_sFolder, width, height, pixelsBefore, pixelsAfter, true);
 				}
 				return sResult;
+			}
+
+			/// <summary>
+			/// Gets the last name of the enum type found in the text, ignoring case.
+			/// </summary>
+			/// <param name="x_tEnum">The enum type.</param>
+			/// <param name="x_sText">The text.</param>
+			/// <param name="x_oDefault">The value used when no name is found.</param>
+			/// <returns></returns>
+			private static object FindName( Type x_tEnum, string x_sText, object x_oDefault )
+			{
+				object oResult = x_oDefault;
+				foreach (string sName in Enum.GetNames(x_tEnum))
+				{
+					if (x_sText.IndexOf(sName, StringComparison.OrdinalIgnoreCase) > -1)
+					{
+						oResult = Enum.Parse(x_tEnum, sName);
+					}
+				}
+				return oResult;
 			}
 
 			/// <summary>
