@@ -100,9 +100,6 @@ namespace ElviZa.BLL.Misc
 					}
 					while (startIntervalDate != x_From);
 				}
-                // Both branches are reversed. Descending windows end up in ascending time order,
-                // and ascending windows end up latest first.
-                liResult.Reverse();
             }
             else
             {   // request is already in allowed interval length - don't split
