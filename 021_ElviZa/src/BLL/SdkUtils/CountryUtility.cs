@@ -63,7 +63,7 @@ namespace ElviZa.BLL.SdkUtils
 
 				//Ireland
 				case 205:
-					return CountryCodeType.GB;
+					return CountryCodeType.IE;
 
 				//Maloysia
 				case 207:
@@ -157,7 +157,7 @@ namespace ElviZa.BLL.SdkUtils
 
 				//Ireland
 				case SiteCodeType.Ireland: 
-					return CountryCodeType.GB;
+					return CountryCodeType.IE;
 
 				//Malaysia
 				case SiteCodeType.Malaysia: 
