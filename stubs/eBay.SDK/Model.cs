@@ -13,7 +13,7 @@ using eBay.SDK.Util;
 namespace eBay.SDK.Model
 {
     // eBay site IDs as the program stores them (77 is Germany, 0 the US); DE is the short name of Germany.
-    public enum SiteIdEnum { None=-1, US=0, Canada=2, UK=3, Australia=15, Austria=16, Belgium_French=23, France=71, Germany=77, DE=77, Italy=101, eBayMotors=100, Belgium_Dutch=123, Netherlands=146, Spain=186, Switzerland=193, Taiwan=196, HongKong=201, India=203, Malaysia=207, CanadaFrench=210, Philippines=211, Poland=212, Singapore=216, Sweden=218, China=223, KoreaSouth=224, CustomCode=-2 }
+    public enum SiteIdEnum { None=-1, US=0, Canada=2, UK=3, Australia=15, Austria=16, Belgium_French=23, France=71, Germany=77, DE=77, Italy=101, eBayMotors=100, Belgium_Dutch=123, Netherlands=146, Spain=186, Switzerland=193, Taiwan=196, HongKong=201, India=203, Ireland=205, Malaysia=207, CanadaFrench=210, Philippines=211, Poland=212, Singapore=216, Sweden=218, China=223, KoreaSouth=224, CustomCode=-2 }
     public enum CountryCodeEnum { DE }
     public enum CurrencyEnum { Default, USD, USDollar=1, CAD, GBP, AUD, EUR }
     public interface IAddress

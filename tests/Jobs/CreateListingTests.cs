@@ -219,5 +219,23 @@ namespace ElviZa.Tests.Jobs
 			Assert.Equal(ItemStatusTypeCode.ItemDraft, draftAfter.ItemStatus);
 			Assert.True(string.IsNullOrEmpty(draftAfter.ItemID));
 		}
+
+		[Fact]
+		public void ANewItemOnTheIrishSiteAndItsCopyStayOnTheIrishSiteInIrelandAndEuro()
+		{
+			EbaySessionManager session = NewSession();
+			session.EbayConfig.SetCurrentSite(global::eBay.SDK.Model.SiteIdEnum.Ireland);
+			int fromTemplate = 0;
+			global::eBay.Migration.Item item = session.ItemMgr.LoadItem(0, ItemOpenMode.NewItem, ListingTypeCodeType.FixedPriceItem, LoadItemOptions.None, ref fromTemplate);
+			Assert.Equal(205, item.SiteID);
+			Assert.Equal(CountryCodeType.IE, item.Country);
+			Assert.Equal(CurrencyCodeType.EUR, item.Currency);
+			item.Title = "Zinnteller";
+			Assert.NotEqual(0, session.ItemMgr.SaveItem(item));
+
+			global::eBay.Migration.Item copy = session.ItemMgr.LoadItem(item.ID, ItemOpenMode.NewItem, ListingTypeCodeType.FixedPriceItem, LoadItemOptions.None, ref fromTemplate);
+			Assert.Equal(205, copy.SiteID);
+			Assert.Equal(CountryCodeType.IE, copy.Country);
+		}
 	}
 }

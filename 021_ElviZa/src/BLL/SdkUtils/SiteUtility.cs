@@ -163,7 +163,7 @@ namespace ElviZa.BLL.SdkUtils
                 case (int)SiteValueOldEnum.US:
                     return SiteCodeType.US;
                 case (int)SiteValueOldEnum.Ireland:
-                    return SiteCodeType.eBayMotors;
+                    return SiteCodeType.Ireland;
                 case (int)SiteValueOldEnum.NewZealand:
                     return SiteCodeType.Australia;
                 case (int)SiteValueOldEnum.Poland:
@@ -252,7 +252,7 @@ namespace ElviZa.BLL.SdkUtils
                         result.Add(SiteCodeType.US);
                         break;
                     case (int)SiteValueOldEnum.Ireland:
-                        result.Add(SiteCodeType.eBayMotors);
+                        result.Add(SiteCodeType.Ireland);
                         break;
                     case (int)SiteValueOldEnum.NewZealand:
                         result.Add(SiteCodeType.Australia);
@@ -338,7 +338,7 @@ namespace ElviZa.BLL.SdkUtils
                 case (int)SiteValueOldEnum.US:
                     return SiteIdEnum.US;
                 case (int)SiteValueOldEnum.Ireland:
-                    return SiteIdEnum.eBayMotors;
+                    return SiteIdEnum.Ireland;
                 case (int)SiteValueOldEnum.NewZealand:
                     return SiteIdEnum.Australia;
                 case (int)SiteValueOldEnum.Poland:
@@ -407,6 +407,8 @@ namespace ElviZa.BLL.SdkUtils
                     return SiteIdEnum.US;
                 case SiteCodeType.KoreaSouth:
                     return SiteIdEnum.KoreaSouth;
+                case SiteCodeType.Ireland:
+                    return SiteIdEnum.Ireland;
                 case SiteCodeType.Poland:
                     return SiteIdEnum.Poland;
                 case SiteCodeType.Sweden:
@@ -473,7 +475,9 @@ namespace ElviZa.BLL.SdkUtils
                 case SiteIdEnum.US:
                     return (int)SiteValueOldEnum.US;
                 case SiteIdEnum.KoreaSouth:
-                    return (int)SiteValueOldEnum.Malaysia;
+                    return (int)SiteIdEnum.KoreaSouth;
+                case SiteIdEnum.Ireland:
+                    return (int)SiteValueOldEnum.Ireland;
                 case SiteIdEnum.Poland:
                     return (int)SiteValueOldEnum.Poland;
                 case SiteIdEnum.Sweden:
@@ -539,6 +543,8 @@ namespace ElviZa.BLL.SdkUtils
                     return (int)SiteValueOldEnum.UnitedKingdom;
                 case SiteCodeType.US:
                     return (int)SiteValueOldEnum.US;
+                case SiteCodeType.Ireland:
+                    return (int)SiteValueOldEnum.Ireland;
                 case SiteCodeType.Poland:
                     return (int)SiteValueOldEnum.Poland;
                 case SiteCodeType.Sweden:
