@@ -297,9 +297,10 @@ namespace ElviZa.BLL.Web.PayPal
 
             response = this.CallTransactionSearch(StartDate, param);
 
-            // Appends the long messages of the response after the result of CheckErrors, joined
-            // with the given delimiter.
-            return this.CheckErrors(response) + GetErrors(response, true, delimiter);
+            // CheckErrors validates the response; the long messages are returned joined with the
+            // given delimiter.
+            this.CheckErrors(response);
+            return GetErrors(response, true, delimiter);
         }
 
         public System.Data.DataTable RunTransactionSearchTable(DateTime StartDate, TransactionSearchParam param)
