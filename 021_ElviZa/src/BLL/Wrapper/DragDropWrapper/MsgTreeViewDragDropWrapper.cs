@@ -79,9 +79,9 @@ namespace ElviZa.BLL.Wrapper.DragDropWrapper {
       public readonly List<Int32> listMsgDBIDs;
       public readonly Boolean IsMemberMessageFolder;
       /// <summary>
-      /// Readonly and never assigned, so handlers cannot set it and it always reads false.
+      /// Handlers set this to true to cancel moving the dragged messages.
       /// </summary>
-      public readonly bool Cancel;
+      public bool Cancel;
     }
 
     #endregion
