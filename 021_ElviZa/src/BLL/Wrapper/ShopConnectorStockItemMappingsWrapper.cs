@@ -33,7 +33,7 @@ namespace ElviZa.BLL.Wrapper {
          var s = Serializer.Deserialize<List<StockItemListingError>>(
             Mapping.ListingError_Data, x_HandleException: x_Ex =>
             new Logger(this).Write(Severity.DbWriteOrRetrievalError,
-               $@"Error deserializing from ShopConnectorStockItemMappingsEntity.StockItemListingErrors: []"));
+               $@"Error deserializing from ShopConnectorStockItemMappingsEntity.StockItemListingErrors: [{Mapping.ListingError_Data}] {x_Ex}"));
 
          return s ?? new List<StockItemListingError>();
       }
