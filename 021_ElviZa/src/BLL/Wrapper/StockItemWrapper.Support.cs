@@ -71,13 +71,6 @@ namespace ElviZa.BLL.Wrapper {
 		}
 	}
 
-	public static class NullChecker {
-		/// <summary>Logs that x_Name is null when it is.</summary>
-		public static void LogIfNull(string x_Name) {
-			if (x_Name == null) new Logger(typeof(NullChecker)).Write("null");
-		}
-	}
-
 	/// <summary>
 	/// Fetches the entities its filter and sorts name (the entity of their first field) with a new adapter. The stock
 	/// item's images: ApImages has no item, folder or sort position column here, so their query fails at runtime.

@@ -394,7 +394,9 @@ namespace ElviZa.BLL.Wrapper {
 		/// </summary>
 		public void SetEbayStoreData(EbayStoreDataElementList x_EbayStoreDataElements) {
 			var depiction = new { Function = MethodBase.GetCurrentMethod().FormatMethodSignature(new { x_EbayStoreDataElements }) };
-			NullChecker.LogIfNull(depiction.Function + ": x_EbayStoreDataElement");
+			if (x_EbayStoreDataElements == null) {
+				new Logger(this).Write(depiction.Function + ": x_EbayStoreDataElement is null");
+			}
 			StockItem.EbayStoreCategoryData = x_EbayStoreDataElements == null
 				? ""
 				: Serializer.Serialize(x_EbayStoreDataElements.ToArray());
