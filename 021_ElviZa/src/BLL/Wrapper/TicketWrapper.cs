@@ -54,7 +54,7 @@ namespace ElviZa.BLL.Wrapper {
             ticketNoteData.FillFromXmlNode(xmlN);
             list.Add(ticketNoteData);
           }
-        } catch { }
+        } catch { throw; }
       }
       return list;
     }
