@@ -50,7 +50,11 @@ namespace ElviZa.DAL.TypeClasses
 				Values = new List<ItemVariationSpecValue>()
 			};
 
-			// Throws when VariationSpecs is null; the list must be assigned first.
+			// The spec list is created on first use when it is still null.
+			if (this.VariationSpecs == null)
+			{
+				this.VariationSpecs = new List<ItemVariationSpec>();
+			}
 			this.VariationSpecs.Add(vVariationSpec);
 
 			return (vVariationSpec);
@@ -93,6 +97,11 @@ namespace ElviZa.DAL.TypeClasses
 
 		public ItemVariationSpec GetVariationSpec(string x_VariationName)
 		{
+			if (this.VariationSpecs == null)
+			{
+				return (null);
+			}
+
 			foreach (ItemVariationSpec vVariationSpec in this.VariationSpecs)
 			{
 				// Names match case-sensitively, so "Color" and "color" are separate specs.
