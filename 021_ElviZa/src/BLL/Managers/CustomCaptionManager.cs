@@ -165,22 +165,22 @@ namespace ElviZa.BLL.Managers
             switch (x_DocumentType)
             {
                 case DocumentType.TOTAL:
-                    strKeySuffix = "Templates_Doc1";
+                    strKeySuffix = Captions.Templates_Doc1;
                     break;
                 case DocumentType.ITEM:
-                    strKeySuffix = "Templates_Doc2";
+                    strKeySuffix = Captions.Templates_Doc2;
                     break;
                 case DocumentType.PICK:
-                    strKeySuffix = "Templates_Doc3";
+                    strKeySuffix = Captions.Templates_Doc3;
                     break;
                 case DocumentType.COLLECT:
-                    strKeySuffix = "Templates_Doc4";
+                    strKeySuffix = Captions.Templates_Doc4;
                     break;
                 case DocumentType.DELIVERY:
-                    strKeySuffix = "Templates_Doc5";
+                    strKeySuffix = Captions.Templates_Doc5;
                     break;
                 case DocumentType.INVOICE:
-                    strKeySuffix = "Templates_Doc6";
+                    strKeySuffix = Captions.Templates_Doc6;
                     break;
                 default:
                     throw new Exception("GetResolvedCaption(): x_DocumentType '" + x_DocumentType.ToString() + "' is not defined");

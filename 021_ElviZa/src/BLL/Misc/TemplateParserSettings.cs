@@ -467,7 +467,6 @@ namespace ElviZa.BLL.Misc
 				if ( bCreating )
 				{	// create bitmap
 					using (Bitmap bmpGradient = new Bitmap( width, height ))
-
 					using (Graphics grapGradient = Graphics.FromImage (bmpGradient))
 					{
 
