@@ -431,6 +431,7 @@ namespace Amazon
         merchantIntfc.RequestSoapContext.Attachments.Add(docAttach);
 
         SellerCentralAPI.ReferencedBinary productDataRef = new SellerCentralAPI.ReferencedBinary();
+        productDataRef.location = docAttach.Id;
 
         SellerCentralAPI.DocumentSubmissionResponse productDataSub = merchantIntfc.postDocument(m, "_POST_PRODUCT_DATA_", productDataRef);
         Console.WriteLine("Batch reference = " + productDataSub.documentTransactionID);
@@ -452,6 +453,7 @@ namespace Amazon
       }
       catch (Exception)
       {
+        throw;
       }
     }
     /// <summary>
@@ -505,6 +507,7 @@ namespace Amazon
       }
       catch (Exception)
       {
+        throw;
       }
     }
   }
