@@ -24,7 +24,7 @@ namespace Amazon.SellerCentralAPI {
                 this.Url = (urlSetting + "");
             }
             else {
-                this.Url = "http://merchant-api.amazon.com/gateway/merchant-interface-dime/";
+                this.Url = "https://merchant-api.amazon.com/gateway/merchant-interface-dime/";
             }
         }
         
