@@ -71,8 +71,8 @@ namespace Utils.Controls
 			}
 			else
 			{
-				// Without Control, a key found in the table is raised as a key press on this
-				// control.
+				// Without Control, a letter or digit key found in the table is raised as a key press
+				// on this control.
 				bool bFound = false;
 				for(int i = 0; i < aKeys.Length; i++)
 				{
@@ -83,7 +83,7 @@ namespace Utils.Controls
 					}
 				}
 
-				if(bFound)
+				if(bFound && char.IsLetterOrDigit((char) e.KeyValue))
 				{
 					e.IsInputKey = true;
 					base.OnKeyPress(new KeyPressEventArgs((char) e.KeyValue));
@@ -158,12 +158,12 @@ namespace Utils.Controls
 		}
 
 		/// <summary>
-		/// Goes to a blank page first so that Document exists to write the markup into.
+		/// Goes to a blank page first, then hands the markup to the browser as its document text.
 		/// </summary>
 		public void LoadHtml(string x_Html)
 		{
 			webBrowser.Navigate("about:blank");
-			webBrowser.Document.Write(x_Html);
+			webBrowser.DocumentText = x_Html;
 		}
 
 		/// <summary>
