@@ -166,7 +166,7 @@ namespace Utils.Controls
 		#endregion
 
 		/// <summary>
-		/// Empties the list and unhooks MouseUp; the labels stay parented to this control.
+		/// Empties the list, unhooks MouseUp and takes the labels off this control.
 		/// </summary>
 		public void Clear()
 		{
@@ -177,6 +177,8 @@ namespace Utils.Controls
 				linkItemsByCaption = (Hashtable) _LinkItems[index];
 				
 				((LinkLabel) linkItemsByCaption["label"]).MouseUp -= new MouseEventHandler(link_MouseUp);
+				this.Controls.Remove((LinkLabel) linkItemsByCaption["label"]);
+				((LinkLabel) linkItemsByCaption["label"]).Dispose();
 			}
 			
 			_LinkItems.Clear();
@@ -232,7 +234,7 @@ namespace Utils.Controls
 		}
 
 		/// <summary>
-		/// Removes only the first item whose key is equal; the label is not taken off this control.
+		/// Removes only the first item whose key is equal and takes its label off this control.
 		/// </summary>
 		public void RemoveLink(object key)
 		{
@@ -246,7 +248,13 @@ namespace Utils.Controls
 				{
 					((LinkLabel) linkItemsByCaption["label"]).MouseUp -= new MouseEventHandler(link_MouseUp);
 
+					((LinkLabel) linkItemsByCaption["label"]).Click -= new EventHandler(link_Click);
+					((LinkLabel) linkItemsByCaption["label"]).DoubleClick -= new EventHandler(link_DoubleClick);
+					this.Controls.Remove((LinkLabel) linkItemsByCaption["label"]);
+					((LinkLabel) linkItemsByCaption["label"]).Dispose();
+
 					_LinkItems.Remove(linkItemsByCaption);
+					PlaceLinkLabels();
 					break;
 				}
 			}
