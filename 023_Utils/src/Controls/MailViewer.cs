@@ -1077,12 +1077,13 @@ namespace Utils.Controls {
 					this.htmlEditor.BringToFront();
 
 					String tmpFile2;
+					String sBodyHtml = this._sBodyHtml;
 					if (this._MsgType == MsgType.Inbox) {
 						this.htmlEditor.LoadDataAsHTML(_sBodyHtml);
 					} else {//outbox
-						// Without HTML editing, an outbox body is built from the plain text, saved
-						// to a new temp .html file, and _sBodyHtml then holds that file's path
-						// instead of markup.
+						// Without HTML editing, an outbox body is built from the plain text and saved
+						// to a new temp .html file; _sBodyHtml holds that file's path only while
+						// saving.
 						if (AllowHtmlEdit) {
 							this.htmlEditor.LoadDataAsHTML(_sBodyHtml);
 						} else {
@@ -1093,6 +1094,9 @@ namespace Utils.Controls {
 							
 							
 							
+							// The previous temp file is deleted before a new one is written.
+							if (System.IO.File.Exists(this._sTmpFile))
+								System.IO.File.Delete(this._sTmpFile);
 							tmpFile2 = SecureString.TempFilename(null, ".html");
 
 							this._sBodyHtml = Gui.ApplicationFileSystem.CombinePath(
@@ -1106,6 +1110,7 @@ namespace Utils.Controls {
 						// The temp path is kept so the navigating handler can delete the file
 						// later.
 						this._sTmpFile = this._sBodyHtml;
+						this._sBodyHtml = sBodyHtml;
 
 					}
 						
@@ -1123,15 +1128,15 @@ namespace Utils.Controls {
 					this.htmlEditor.BringToFront();
 
 					if (this._MsgType == MsgType.Inbox) {
-						// A modified document is reloaded from _sBodyHtml treated as a path or
-						// address; otherwise the decoded HTML text is loaded as the document.
+						// A modified document is saved to a new temp file and shown from there;
+						// otherwise the decoded HTML text is loaded as the document.
 						if (this.htmlEditor.DocumentModified)
-							this.htmlEditor.Navigate(this._sBodyHtml); // HTML-Source
+							this.ShowModifiedDocument(); // HTML-Source
 						else
 							this.htmlEditor.LoadDataAsHTML(this.ConvertText2Html(HttpUtility.HtmlDecode(this._sBodyHtml.Trim())));
 					} else { //Outbox
 						if (this.htmlEditor.DocumentModified)
-							this.htmlEditor.Navigate(this._sBodyHtml); // HTML-Source
+							this.ShowModifiedDocument(); // HTML-Source
 						else
 							this.htmlEditor.LoadDataAsHTML(this.ConvertText2Html(HttpUtility.HtmlDecode(this._sBodyHtml.Trim())));
 					}
@@ -1201,6 +1206,7 @@ namespace Utils.Controls {
 					// style shows the plus/minus image.
 					if (this.linkListAttachments.AttachmentsExist) {
 						this.linkListAttachments.Visible = true;
+						this.tb.Tools["ToolbarMessageOutboxEditPaperclip"].SharedProps.Visible = true;
 						this.linkListAttachments.Image = PlusMinusTool.Image1;
 					} else {
 						this.linkListAttachments.Visible = false;
@@ -1239,6 +1245,23 @@ namespace Utils.Controls {
 			// back.
 			if (this.htmlEditor.DocumentModified)
 				_bDirtyMsg = true;
+		}
+
+
+		/// <summary>
+		/// Saves the modified document to a new temp file, in place of the previous one, and shows
+		/// it from there.
+		/// </summary>
+		private void ShowModifiedDocument() {
+			this.UpdateHtmlFromWebBrowser();
+			if (System.IO.File.Exists(this._sTmpFile))
+				System.IO.File.Delete(this._sTmpFile);
+			Gui.ApplicationFileSystem.GetDirectoryAndCreate(Gui.ApplicationFileSystem.InternetCacheApplicationTempHistory);
+			this._sTmpFile = Gui.ApplicationFileSystem.CombinePath(
+				Gui.ApplicationFileSystem.InternetCacheApplicationTempHistory,
+				SecureString.TempFilename(null, ".html"));
+			this.htmlEditor.SaveDocument(this._sTmpFile);
+			this.htmlEditor.Navigate(this._sTmpFile);
 		}
 
 		#endregion
@@ -1660,19 +1683,21 @@ namespace Utils.Controls {
                 case "open":
 					break;
                 case "saveas":
-					// Saves to _sBodyHtml, which is a file path only after the outbox preview path
-					// has replaced it.
-					this.htmlEditor.SaveDocument(this._sBodyHtml);
+					// Asks the user for a file and saves the current document there.
+					using (SaveFileDialog dlgSave = new SaveFileDialog()) {
+						if (dlgSave.ShowDialog(this) == DialogResult.OK)
+							this.htmlEditor.SaveDocument(dlgSave.FileName);
+					}
 					break;
                 case "save":
 					this.UpdateHtmlFromWebBrowser();
                 	this.OnChanged(EventArgs.Empty);
                 	break;
                 case "refresh":
-					// A refresh counts as an edit and reloads every control, clearing attachments.
+					// A refresh counts as an edit and reloads every control, keeping attachments.
 					_bDirtyMsg = true;
 					_bDirtyHeader = true;
-					UpdateAllMailControls(true);
+					UpdateAllMailControls(false);
 					break;
                 default:
                 	break;
@@ -1764,10 +1789,12 @@ namespace Utils.Controls {
 				foreach (ControlRow ctrlrow in _ControlRows) {
 					// Width is measured in 10-point Tahoma plus 8 pixels of padding, whatever font
 					// the labels use.
-					intColwidth = g.MeasureString(ctrlrow.LabelControl.Text, new Font("Tahoma", 10.0F)).ToSize().Width + 8;
+					using (Font fntMeasure = new Font("Tahoma", 10.0F))
+						intColwidth = g.MeasureString(ctrlrow.LabelControl.Text, fntMeasure).ToSize().Width + 8;
 					if (intColwidth > intMaxWidth)
 						intMaxWidth = intColwidth;
 				}
+				g.Dispose();
 
 				foreach (ControlRow ctrlrow in _ControlRows) {
 					if (ctrlrow.Hidden) continue;
@@ -1863,8 +1890,9 @@ namespace Utils.Controls {
 		/// Handles TextChanged of PlainText EditBox
 		/// </summary>
 		private void txtPlaintext_TextChanged(object sender, System.EventArgs e) {
-			// Any text change marks the body dirty, including text set in code by
-			// UpdateMessageBodyControls.
+			// Only changes made while the plain-text box has the focus mark the body dirty;
+			// text set in code by UpdateMessageBodyControls does not.
+			if (!this.txtPlaintext.ContainsFocus) return;
 			_bDirtyMsg=true;
 			OnChanged(EventArgs.Empty);
 		}
@@ -1916,8 +1944,9 @@ namespace Utils.Controls {
 		/// dispatching events if the data was dirty (either by user action or API)
 		/// </summary>
 		private void linkListAttachments_Click(object sender, LinkList.ClickEventArgs args) {
-			// Selecting an attachment clears the editor's modified flag, so IsDirty no longer
-			// counts editor changes.
+			// Selecting an attachment first takes editor changes into the body dirty flag,
+			// then clears the editor's modified flag.
+			this.UpdateHtmlFromWebBrowser();
 			this.htmlEditor.ResetDocumentModified();
 		}
 
