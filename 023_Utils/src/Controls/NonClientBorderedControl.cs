@@ -80,9 +80,11 @@ namespace Utils.Controls
 			// Handle just the messages where the non-client area requires repainting
 			switch (m.Msg) {
 				case NativeMethods.WM_NCACTIVATE:
-				// These non-client paint messages are swallowed and not passed to the base
-				// procedure, so nothing is drawn in the non-client area.
+				// These non-client paint messages are passed to the base procedure first,
+				// then the flat border is drawn in the non-client area.
 				case NativeMethods.WM_NCPAINT: {
+					base.WndProc(ref m);
+					DrawFlatNCBorder(ref m);
 				} break;
 
 				default: {
