@@ -13,6 +13,13 @@ namespace Utils.Controls
     {
         private ToolTip toolTip = new ToolTip();
 
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+                this.toolTip.Dispose();
+            base.Dispose(disposing);
+        }
+
         protected override void OnMouseMove(MouseEventArgs e)
         {
             base.OnMouseMove(e);
