@@ -11,7 +11,7 @@ namespace Utils.Controls.WPF
     /// </summary>
     public class DataGridOneClickCheckBoxColumn : cc.DataGridCheckBoxColumn
     {
-        public static DependencyProperty CheckBoxContentProperty = DependencyProperty.Register("CheckBoxContent", typeof(string), typeof(DataGridOneClickCheckBoxColumn), new FrameworkPropertyMetadata());
+        public static DependencyProperty CheckBoxContentProperty = DependencyProperty.Register("CheckBoxContent", typeof(object), typeof(DataGridOneClickCheckBoxColumn), new FrameworkPropertyMetadata());
 
         protected override FrameworkElement GenerateElement(cc.DataGridCell cell, object dataItem)
         {
