@@ -95,72 +95,79 @@ namespace Utils
             htCountryInfoByAirportCode = new Dictionary<string, CountryInfo>();
 
             // 2-letter code, 3-letter code, numeric code
-            TextReader trIsoCodes = new StreamReader(FilesAndFolder.CountryCodesFilePath);
-            string strLine = trIsoCodes.ReadLine();
-
-            while (strLine != null)
+            string strLine;
+            using (TextReader trIsoCodes = new StreamReader(FilesAndFolder.CountryCodesFilePath))
             {
-                if (strLine.StartsWith(";") == false)
-                {
-                    // we are only interested in these fields:
-                    // name Name =, Code2Letter =, Code3Letter = , CodeNumeric =
-
-                    char[] achDelimiter = { '\t' };
-                    string[] astrTokens = strLine.Split(achDelimiter);
-
-                    CountryInfo ci = new CountryInfo();
-                    ci.Name = astrTokens[14];
-                    ci.Code2Letter = astrTokens[0];
-                    ci.Code3Letter = astrTokens[1];
-                    ci.CodeNumeric = astrTokens[2];
-
-                    _CountryInfos.Add(ci);
-
-                    htCountryInfoBy2LetterCode.Add(ci.Code2Letter, ci);
-                    htCountryInfoBy3LetterCode.Add(ci.Code3Letter, ci);
-                    htCountryInfoByNumericCode.Add(ci.CodeNumeric, ci);
-                    htCountryInfoByName.Add(ci.Name, ci);
-                }
                 strLine = trIsoCodes.ReadLine();
+
+                while (strLine != null)
+                {
+                    if (strLine.StartsWith(";") == false)
+                    {
+                        // we are only interested in these fields:
+                        // name Name =, Code2Letter =, Code3Letter = , CodeNumeric =
+
+                        char[] achDelimiter = { '\t' };
+                        string[] astrTokens = strLine.Split(achDelimiter);
+
+                        CountryInfo ci = new CountryInfo();
+                        ci.Name = astrTokens[14];
+                        ci.Code2Letter = astrTokens[0];
+                        ci.Code3Letter = astrTokens[1];
+                        ci.CodeNumeric = astrTokens[2];
+
+                        _CountryInfos.Add(ci);
+
+                        htCountryInfoBy2LetterCode.Add(ci.Code2Letter, ci);
+                        htCountryInfoBy3LetterCode.Add(ci.Code3Letter, ci);
+                        htCountryInfoByNumericCode.Add(ci.CodeNumeric, ci);
+                        htCountryInfoByName.Add(ci.Name, ci);
+                    }
+                    strLine = trIsoCodes.ReadLine();
+                }
             }
 
             // airport code, 2-letter code, numeric code, name
-            TextReader trAirports = new StreamReader(FilesAndFolder.AirportCodesFilePath);
-            strLine = trAirports.ReadLine();
-
-            while (strLine != null)
+            using (TextReader trAirports = new StreamReader(FilesAndFolder.AirportCodesFilePath))
             {
-                if (strLine.StartsWith(";") == false)
-                {
-                    char[] achDelimiter = { '\t' };
-                    string[] astrTokens = strLine.Split(achDelimiter);
-
-                    CountryInfo ci = new CountryInfo();
-                    ci.Code2Letter = astrTokens[1];
-                    ci.CodeNumeric = astrTokens[2];
-                    ci.Name = astrTokens[3];
-
-                    ci = (CountryInfo)htCountryInfoBy2LetterCode[ci.Code2Letter];
-
-                    htCountryInfoByAirportCode[astrTokens[0]] = ci;
-                }
                 strLine = trAirports.ReadLine();
+
+                while (strLine != null)
+                {
+                    if (strLine.StartsWith(";") == false)
+                    {
+                        char[] achDelimiter = { '\t' };
+                        string[] astrTokens = strLine.Split(achDelimiter);
+
+                        CountryInfo ci = new CountryInfo();
+                        ci.Code2Letter = astrTokens[1];
+                        ci.CodeNumeric = astrTokens[2];
+                        ci.Name = astrTokens[3];
+
+                        ci = (CountryInfo)htCountryInfoBy2LetterCode[ci.Code2Letter];
+
+                        htCountryInfoByAirportCode[astrTokens[0]] = ci;
+                    }
+                    strLine = trAirports.ReadLine();
+                }
             }
 
             // currency codes
-            TextReader trCurrencyCodes = new StreamReader(FilesAndFolder.CurrencyCodesFilePath);
-            strLine = trCurrencyCodes.ReadLine();
-
-            while (strLine != null)
+            using (TextReader trCurrencyCodes = new StreamReader(FilesAndFolder.CurrencyCodesFilePath))
             {
-                if (strLine.StartsWith(";") == false)
-                {
-                    string[] astrTokens = strLine.Split('\t');
-                    CountryInfo ci = (CountryInfo)htCountryInfoBy2LetterCode[astrTokens[1]];
-
-                    ci.CurrencyCode = astrTokens[0];
-                }
                 strLine = trCurrencyCodes.ReadLine();
+
+                while (strLine != null)
+                {
+                    if (strLine.StartsWith(";") == false)
+                    {
+                        string[] astrTokens = strLine.Split('\t');
+                        CountryInfo ci = (CountryInfo)htCountryInfoBy2LetterCode[astrTokens[1]];
+
+                        ci.CurrencyCode = astrTokens[0];
+                    }
+                    strLine = trCurrencyCodes.ReadLine();
+                }
             }
 
         }
@@ -247,7 +254,7 @@ namespace Utils
                 ||
                 string.Compare(x_CountryBaseValue, "AT", true) == 0 // Oesterreich
                 ||
-                string.Compare(x_CountryBaseValue, "BY", true) == 0 // Belgium
+                string.Compare(x_CountryBaseValue, "BE", true) == 0 // Belgium
                 ||
                 string.Compare(x_CountryBaseValue, "IE", true) == 0 // Ireland
                 ||
@@ -263,7 +270,7 @@ namespace Utils
                 ||
                 string.Compare(x_CountryBaseValue, "GR", true) == 0 // Greece
                 ||
-                string.Compare(x_CountryBaseValue, "I", true) == 0 // Italy
+                string.Compare(x_CountryBaseValue, "IT", true) == 0 // Italy
                 ||
                 string.Compare(x_CountryBaseValue, "LU", true) == 0 // Luxembourg
                 ||
@@ -271,13 +278,13 @@ namespace Utils
                 ||
                 string.Compare(x_CountryBaseValue, "NL", true) == 0 // Netherland
                 ||
-                string.Compare(x_CountryBaseValue, "P", true) == 0 // Portugal
+                string.Compare(x_CountryBaseValue, "PT", true) == 0 // Portugal
                 ||
                 string.Compare(x_CountryBaseValue, "RE", true) == 0 // La Runion
                 ||
                 string.Compare(x_CountryBaseValue, "SF", true) == 0 // South Finland
                 ||
-                string.Compare(x_CountryBaseValue, "SWE", true) == 0 // Sweden
+                string.Compare(x_CountryBaseValue, "SE", true) == 0 // Sweden
                 ||
                 string.Compare(x_CountryBaseValue, "CH", true) == 0 // Switzerland
                 ||
@@ -325,7 +332,9 @@ namespace Utils
                 ||
                 string.Compare(x_CountryBaseValue, "AT", true) == 0 // Oesterreich
                 ||
-                string.Compare(x_CountryBaseValue, "BY", true) == 0 // Belgium
+                string.Compare(x_CountryBaseValue, "BE", true) == 0 // Belgium
+                ||
+                string.Compare(x_CountryBaseValue, "BY", true) == 0 // Belarus
                 ||
                 string.Compare(x_CountryBaseValue, "IE", true) == 0 // Ireland
                 ||

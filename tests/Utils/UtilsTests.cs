@@ -77,6 +77,12 @@ namespace ElviZa.Tests.Utils
         }
 
         [Fact]
+        public void ItalyIsInTheEU()
+        {
+            Assert.True(CountryCodeHelper.IsCountryInEU("IT"));
+        }
+
+        [Fact]
         public void StatusFromWorkerReachesSubscriber()
         {
             var publisher = new StatusPublisher();
