@@ -36,7 +36,11 @@ namespace Utils
                 int height = x_Ctrl.Height + (itemheight * x_NewHeight);
 
                 // Set new height
-                SendMessage(x_Ctrl.Handle, MessageConstants.CB_SETITEMHEIGHT, 0, height);
+                ComboBox combo = x_Ctrl as ComboBox;
+                if (combo != null)
+                {
+                    combo.DropDownHeight = height;
+                }
             }
         }
 
