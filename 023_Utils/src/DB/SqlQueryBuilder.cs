@@ -266,7 +266,7 @@ namespace Utils.DB
                     // Room for the marker comes out of the kept part. For example, x_MaxLength 10
                     // and a 20-character value keep the first 7 characters plus "...", 10 in all.
                     iLeft = x_MaxLength - asRight.Length;
-                    iRet = iLeft + x_MaxLength;
+                    iRet = iLeft + asRight.Length;
                     if (iRet > iLength)
                     {
                         iRet = iRet - iLength;
@@ -425,13 +425,6 @@ namespace Utils.DB
                 osParamName.Append(_WrapColumnChar);
                 osParamSql.Append(GetSqlParameterName(((KeyValuePair<string, object>)oEnumerator.Current).Key));
             }
-            // x_Append lands inside the closing parenthesis of VALUES, after the last parameter
-            // name.
-            if (!string.IsNullOrEmpty(x_Append))
-            {
-                osParamSql.Append(' ');
-                osParamSql.Append(x_Append);
-            }
             osSql = new StringBuilder();
             osSql.Append("INSERT INTO ");
             osSql.Append(_WrapTableChar);
@@ -442,6 +435,12 @@ namespace Utils.DB
             osSql.Append(") VALUES (");
             osSql.Append(osParamSql.ToString());
             osSql.Append(")");
+            // x_Append is added after the closing parenthesis of VALUES.
+            if (!string.IsNullOrEmpty(x_Append))
+            {
+                osSql.Append(' ');
+                osSql.Append(x_Append);
+            }
             oDbCommand = CreateCommand(x_Con, x_Trans, osSql.ToString());
             return oDbCommand;
         }
