@@ -56,6 +56,7 @@ namespace Utils{
       var lnTotalCount = x_List.Count;
 
       foreach( string fkItem in x_List ){
+        if( lnIndexList >= fcReturn.Length ) Array.Resize( ref fcReturn, lnIndexList + 1 );
         foListCurrent = fcReturn[lnIndexList];
         if( foListCurrent == null ){
           fcReturn[lnIndexList] = foListCurrent = new ArrayList();
@@ -70,6 +71,7 @@ namespace Utils{
           lnItemCount = 0;
 
           if( x_AllowDuplicates && ( lnTotalCount > 0 ) ){
+            if( lnIndexList >= fcReturn.Length ) Array.Resize( ref fcReturn, lnIndexList + 1 );
             foListCurrent = fcReturn[lnIndexList] = new ArrayList();
             int lnStartIndex = lnIndexList * x_MaxItemsPerList - 1;
             int lnStopIndex = lnStartIndex + x_MaxItemsPerList;
@@ -110,6 +112,7 @@ namespace Utils{
       var lnTotalCount = x_List.Count;
 
       foreach( T fkItem in x_List ){
+        if( lnIndexList >= fcReturn.Length ) Array.Resize( ref fcReturn, lnIndexList + 1 );
         foActList = fcReturn[lnIndexList];
         if( foActList == null ){
           fcReturn[lnIndexList] = foActList = new List<T>();
@@ -123,6 +126,7 @@ namespace Utils{
           lnItemCount = 0;
 
           if( x_AllowDuplicates && ( lnTotalCount > 0 ) ){
+            if( lnIndexList >= fcReturn.Length ) Array.Resize( ref fcReturn, lnIndexList + 1 );
             foActList = fcReturn[lnIndexList] = new List<T>();
             int lnStartIndex = lnIndexList * x_MaxItemsPerList - 1;
             int lnStopIndex = lnStartIndex + x_MaxItemsPerList;
@@ -284,7 +288,7 @@ namespace Utils{
       fsReturn = fsReturn.Replace( ".", "" ); // entferne immer den Punkt als Tausendertrenner
       fsReturn = fsReturn.Replace( ",", x_sDecimalChar ); // ändere immer das Komma als Dezimaltrenner
 
-      fsReturn = RemoveAllExeptDigits( fsReturn );
+      fsReturn = string.Join( x_sDecimalChar, fsReturn.Split( new[]{ x_sDecimalChar }, StringSplitOptions.None ).Select( s => RemoveAllExeptDigits( s ) ) );
 
       return fsReturn;
     }
@@ -407,6 +411,7 @@ namespace Utils{
 
     public static bool ContainsHtml( string x_Content ){
       // check text only if it is really a text
+      if( x_Content == null || !x_Content.Contains( "<" ) || !x_Content.Contains( ">" ) ) return false;
       if( x_Content != null && x_Content.Contains( "<" ) && x_Content.Contains( ">" ) ){
         // first step remove all matches <...></...>
         var fsVpContent = x_Content;
@@ -426,7 +431,7 @@ namespace Utils{
               if( fsVpContentNew.Length != fsVpContent.Length ){
                 flRemoveCount++;
               }
-              flStartCount = liRegExpEnd;
+              flStartCount = Math.Min( liRegExpStart, fsVpContentNew.Length );
               fsVpContent = fsVpContentNew;
             }
           }
@@ -1004,7 +1009,7 @@ namespace Utils{
       if( fsGuid == null )
         fguidReturn = new Guid();
       else
-        fguidReturn = new Guid( fsGuid );
+        Guid.TryParse( fsGuid, out fguidReturn );
       return fguidReturn;
     }
 
@@ -1072,7 +1077,7 @@ namespace Utils{
     }
 
     public static string CutStringOrNullIfEmpty( string x_Text, int x_MaxLen = 0 ){
-      return IsEmpty( x_Text ) ? null : CutString( x_Text, x_MaxLen );
+      return IsEmpty( x_Text ) ? null : ( x_MaxLen > 0 ? CutString( x_Text, x_MaxLen ) : x_Text );
     }
 
     public static string CutString( string x_Text, int x_MaxLen ){
@@ -1378,7 +1383,7 @@ namespace Utils{
     public static string ReplaceGermanUmlautsAndRemoveSpecialCharsExceptSpace( string x_Text ){
       // liste der umlaute gibt es hier: http://de.wikipedia.org/wiki/Umlaut
       char[] fcUmlautsChars = { 'ä', 'ö', 'ü', 'Ä', 'Ö', '\u00DF', 'Ü', '\u00f6', '\u00f6', '\u00fc', '\u00df' };
-      char[] fcUmlauts = { 'a', 'o', 'u', 'A', 'O', ' ', 'U', '\u00f6', '\u00f6', '\u00fc', '\u00df' };
+      char[] fcUmlauts = { 'a', 'o', 'u', 'A', 'O', '\u00DF', 'U', '\u00f6', '\u00f6', '\u00fc', '\u00df' };
       string fsReturn = "";
 
       for( int i = 0; i < x_Text.Length; ++i ){
@@ -1402,9 +1407,9 @@ namespace Utils{
       var fsText = x_bIgnoreCase ? x_sText.ToLower() : x_sText;
       var fsRemoveTrailingText = x_bIgnoreCase ? x_sRemoveTrailingText.ToLower() : x_sRemoveTrailingText;
 
-      // entferne " (Stääädt)" vom Ende des Types
+      // entferne " (Stääädt)" vom Anfang des Types
       var fliPosCountry = fsText.IndexOf( fsRemoveTrailingText );
-      if( fliPosCountry >= 0 ) x_sText = x_sText.Substring( 0, fliPosCountry );
+      if( fliPosCountry >= 0 ) x_sText = x_sText.Substring( fliPosCountry + fsRemoveTrailingText.Length );
 
       return x_sText;
     }
@@ -1584,7 +1589,7 @@ namespace Utils{
         var flParts = flLoopMax > flMaxParts ? flMaxParts : flLoopMax;
         var flRemainingLength = flParts - 1;
 
-        var flPartsToCompare = Math.Min( x_NumberOfPartsToCompare, 3 ); // hint: hard-cutted to 3, e.g. mbi is 4
+        var flPartsToCompare = Math.Min( flMaxParts, 3 ); // hint: hard-cutted to 3, e.g. mbi is 4
         if( flMaxParts == int.MaxValue ) flPartsToCompare = Math.Max( flCurrentVersionLen, flLatestVersionLen );
 
         for( int i = 0; i < flPartsToCompare; i++ ){
@@ -1887,7 +1892,7 @@ namespace Utils{
 
     public static int ConvertDateTimeToUnixTime( DateTime x_DateTime ){
       var fdStartTime = new DateTime( 1970, 1, 1, 0, 0, 0, DateTimeKind.Utc );
-      var fdNow = x_DateTime;
+      var fdNow = x_DateTime.Kind == DateTimeKind.Local ? x_DateTime.ToUniversalTime() : x_DateTime;
       var fdDiff = fdNow - fdStartTime;
 
       return (int)fdDiff.TotalSeconds;

@@ -83,6 +83,12 @@ namespace ElviZa.Tests.Utils
         }
 
         [Fact]
+        public void SharpSStaysInTheWord()
+        {
+            Assert.Equal("Straße", global::Utils.Data.ReplaceGermanUmlautsAndRemoveSpecialCharsExceptSpace("Straße"));
+        }
+
+        [Fact]
         public void StatusFromWorkerReachesSubscriber()
         {
             var publisher = new StatusPublisher();
