@@ -39,18 +39,20 @@ namespace Utils.DataConverter.vCard
 
                 // "begin:vcard" must be the whole line, case ignored. Any other "begin:" line sets
                 // card to null, so the lines that follow are skipped until the next card starts.
+                // Only lines that start with "begin:" count as a begin line.
                 if (Tools.OrdinalIgnoreCaseEquals(line, "begin:vcard"))
                 {
                     card = new vCard();
                     this.Add(card);
                 }
-                else if (Tools.OrdinalIgnoreCaseContains(line, "begin:"))
+                else if (line.StartsWith("begin:", StringComparison.OrdinalIgnoreCase))
                 {
                     card = null;
                 }
                 else if (Tools.OrdinalIgnoreCaseContains(line,"end:vcard"))
                 {
-                    card.IsNew = false;
+                    if (card != null)
+                        card.IsNew = false;
                 }
                 else if (card != null)
                 {
@@ -66,10 +68,10 @@ namespace Utils.DataConverter.vCard
                         string name = nameValueParts[0];
 
                         string parametes = "";
-                        // Parameters are kept only when the name part holds exactly one ';'.
-                        if (nameValueParts.Length == 2)
+                        // Parameters are everything in the name part after the first ';'.
+                        if (nameValueParts.Length >= 2)
                         {
-                            parametes = nameValueParts[1];
+                            parametes = nameValuePart.Substring(name.Length + 1);
                         }
 
                         string value = lineParts[1];
