@@ -67,6 +67,19 @@ namespace ElviZa.Tests.Utils
         }
 
         [Fact]
+        public void HashtableIsSerializedAndReadBack()
+        {
+            var table = new System.Collections.Hashtable { { "front", 2 } };
+            using (var stream = new MemoryStream())
+            {
+                DictionarySerializer.Serialize(table, stream);
+                stream.Position = 0;
+
+                Assert.Equal(2, DictionarySerializer.Deserialize(stream)["front"]);
+            }
+        }
+
+        [Fact]
         public void EncryptedPasswordDecryptsOnlyWithItsKey()
         {
             string cipher = Crypto.Encrypt("masterkey", "key1");

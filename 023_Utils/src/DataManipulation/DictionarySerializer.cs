@@ -122,7 +122,8 @@ namespace Utils.DataManipulation
 
             // find the concrete generic data types in use by the underlying dictionary
             // and assign them as attributes of the output XML
-            var dictionaryGenericTypes = this.dictionary.GetType().GetInterfaces()[0].GetGenericArguments();
+            var dictionaryInterface = Array.Find(this.dictionary.GetType().GetInterfaces(), i => i.IsGenericType && i.GetGenericTypeDefinition() == typeof(System.Collections.Generic.IDictionary<,>));
+            var dictionaryGenericTypes = dictionaryInterface != null ? dictionaryInterface.GetGenericArguments() : new[] { typeof(object), typeof(object) };
             writer.WriteAttributeString("KeyType", dictionaryGenericTypes[0].AssemblyQualifiedName);
             writer.WriteAttributeString("ValueType", dictionaryGenericTypes[1].AssemblyQualifiedName);
             var keySerializer = new XmlSerializer(dictionaryGenericTypes[0]);
