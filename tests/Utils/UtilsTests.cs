@@ -67,6 +67,24 @@ namespace ElviZa.Tests.Utils
         }
 
         [Fact]
+        public void HashOfFileHeldOpenByWriter()
+        {
+            string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".log");
+            try
+            {
+                File.WriteAllText(file, "abc");
+                using (new FileStream(file, FileMode.Open, FileAccess.ReadWrite, FileShare.ReadWrite))
+                {
+                    Assert.Equal("900150983CD24FB0D6963F7D28E17F72", Hash.ComputeMD5FileHash(file));
+                }
+            }
+            finally
+            {
+                File.Delete(file);
+            }
+        }
+
+        [Fact]
         public void HashtableIsSerializedAndReadBack()
         {
             var table = new System.Collections.Hashtable { { "front", 2 } };

@@ -15,7 +15,7 @@ namespace Utils.DataManipulation
 
         public static string ComputeMD5FileHash(string filePath)
         {
-            using (FileStream fs = File.Open(filePath, FileMode.Open))
+            using (FileStream fs = File.Open(filePath, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
             using (HashAlgorithm hashAlgorithm = new MD5CryptoServiceProvider())
             {
                 byte[] hash = hashAlgorithm.ComputeHash(fs);
@@ -120,7 +120,7 @@ namespace Utils.DataManipulation
 
         public static string ComputeSHA1FileHash(string filePath)
         {
-            using (FileStream fs = File.Open(filePath, FileMode.Open))
+            using (FileStream fs = File.Open(filePath, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
             using (HashAlgorithm hashAlgorithm = new SHA1CryptoServiceProvider())
             {
                 byte[] hash = hashAlgorithm.ComputeHash(fs);
