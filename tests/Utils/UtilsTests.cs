@@ -67,6 +67,14 @@ namespace ElviZa.Tests.Utils
         }
 
         [Fact]
+        public void NumbersSharingLeadingDigitsSortByValue()
+        {
+            var comparer = new NaturalStringSortComparer();
+
+            Assert.True(comparer.Compare("Item 12", "Item 100") < 0);
+        }
+
+        [Fact]
         public void HashOfFileHeldOpenByWriter()
         {
             string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".log");

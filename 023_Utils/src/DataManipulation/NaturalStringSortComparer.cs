@@ -26,7 +26,10 @@ namespace Utils.DataManipulation
                 if (c1 != c2)
                 {
                     if (Char.IsDigit(c1) && Char.IsDigit(c2))
+                    {
+                        while (i1 > 0 && Char.IsDigit(x[i1 - 1])) { --i1; --i2; }
                         return CompareNum(x, ref i1, y, ref i2);
+                    }
 
                     return c1 < c2 ? -1 : 1;
                 }
@@ -51,16 +54,21 @@ namespace Utils.DataManipulation
             i1 = end1 - 1;
             int start2 = i2;
             i2 = end2 - 1;
-            int nzLength1 = end1 - nzStart1, nzLength2 = end2 - nzStart2;
+            int intEnd1 = s1.IndexOf('.', start1, end1 - start1), intEnd2 = s2.IndexOf('.', start2, end2 - start2);
+            if (intEnd1 < 0) intEnd1 = end1;
+            if (intEnd2 < 0) intEnd2 = end2;
+            int nzLength1 = Math.Max(0, intEnd1 - nzStart1), nzLength2 = Math.Max(0, intEnd2 - nzStart2);
+            int from1 = intEnd1 - nzLength1, from2 = intEnd2 - nzLength2;
 
             // compare length... 3 == 003 but 003 < 15 < 100 == 100.0
             if (nzLength1 < nzLength2) return -1;
             if (nzLength1 > nzLength2) return 1;
 
             // compare all non zero digits
-            for (int j1 = nzStart1, j2 = nzStart2; j1 <= i1; ++j1, ++j2)
+            for (int j1 = from1, j2 = from2; j1 <= i1 && j2 <= i2; ++j1, ++j2)
                 if (s1[j1] != s2[j2])
                     return s1[j1] < s2[j2] ? -1 : 1;
+            if (end1 - from1 != end2 - from2) return end1 - from1 < end2 - from2 ? -1 : 1;
 
             // compare until different lengths or decimal point
             for (++i1, ++i2; i1 < end1 && i2 < end2; ++i1, ++i2)
