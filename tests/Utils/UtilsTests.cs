@@ -93,6 +93,23 @@ namespace ElviZa.Tests.Utils
         }
 
         [Fact]
+        public void ExtraDecimalIsReadInvariantUnderGermanCulture()
+        {
+            var culture = Thread.CurrentThread.CurrentCulture;
+            try
+            {
+                Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+                SettingsFile loaded = SerializeHelper.FromString<SettingsFile>("<SettingsFile><Name>server1</Name><Price>2.5</Price></SettingsFile>");
+
+                Assert.Equal(2.5m, loaded.GetValueFromAny("Price", 0m));
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
+            }
+        }
+
+        [Fact]
         public void HashtableIsSerializedAndReadBack()
         {
             var table = new System.Collections.Hashtable { { "front", 2 } };

@@ -41,7 +41,7 @@ namespace Utils.DataManipulation
 
                 try
                 {
-                    return (T)Convert.ChangeType(child.InnerText, typeof(T));
+                    return (T)Convert.ChangeType(child.InnerText, typeof(T), System.Globalization.CultureInfo.InvariantCulture);
                 }
                 catch
                 {
