@@ -66,7 +66,8 @@ namespace Utils.DataManipulation
 
         public void ExtractFiles(string x_ArchivePath, string x_DestinationFolder, string x_Password, params string[] x_ExtractFileRelPaths)
         {
-            SevenZip.SevenZipExtractor sevenZipExtractor = new SevenZip.SevenZipExtractor(x_ArchivePath);
+            using (SevenZip.SevenZipExtractor sevenZipExtractor = new SevenZip.SevenZipExtractor(x_ArchivePath))
+            {
 
             if (!string.IsNullOrWhiteSpace(x_Password))
             {
@@ -81,6 +82,7 @@ namespace Utils.DataManipulation
                     sevenZipExtractor.ExtractArchive(x_DestinationFolder);
                 else
                     sevenZipExtractor.ExtractFiles(x_DestinationFolder, x_ExtractFileRelPaths);
+            }
             }
         }
 
