@@ -83,7 +83,8 @@ namespace Utils.DataManipulation
             string sProgramPath = _SubsemblyBankingPath;
 
             //Create process
-            Process pProcess = new Process();
+            using (Process pProcess = new Process())
+            {
 
             //Path and file name of the program to run
             pProcess.StartInfo.FileName = sProgramPath;
@@ -105,6 +106,7 @@ namespace Utils.DataManipulation
             if (pProcess.ExitCode > 0)
             {
                 throw new Exception("There was an uncatched exception in SubsemblyBanking!\r\n" + GetErrorTextFromSubsemblyBankingExitCode(pProcess.ExitCode));
+            }
             }
         }
 
