@@ -75,6 +75,12 @@ namespace ElviZa.Tests.Utils
         }
 
         [Fact]
+        public void TextSearcherFindsPatternInsideText()
+        {
+            Assert.Equal(6, new TextSearcher("axle").Search("front axle", 0));
+        }
+
+        [Fact]
         public void HashOfFileHeldOpenByWriter()
         {
             string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".log");

@@ -6,15 +6,17 @@ namespace Utils.DataManipulation
     {
         protected TextSearcherHashTable PatternCharShifts = new TextSearcherHashTable();
 
-        private int[] OtherCharShifts = new int[256];
+        private int[] OtherCharShifts = new int[char.MaxValue + 1];
         private int PatternLength = 0;
+        private string SearchPattern = "";
 
         public TextSearcher(string Pattern)
         {
             int i;
 
             PatternLength = Pattern.Length;
-            for (i = 0; i <= 255; i++)
+            SearchPattern = Pattern;
+            for (i = 0; i < OtherCharShifts.Length; i++)
             {
                 OtherCharShifts[i] = PatternLength;
             }
@@ -50,7 +52,7 @@ namespace Utils.DataManipulation
             string Pattern;
 
             //Setup for searching:
-            Pattern = string.Copy(Text);
+            Pattern = SearchPattern;
             BMBadCharShifts = OtherCharShifts;
             TextLength = Text.Length;
             BMPosition = StartPos;
