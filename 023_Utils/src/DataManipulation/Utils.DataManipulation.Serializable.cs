@@ -25,7 +25,7 @@ namespace Utils.DataManipulation
         { }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public SerializableList(IEnumerable<T> x_Collection)
+        public SerializableList(IEnumerable<T> x_Collection) : base(x_Collection)
         { }
 
         #endregion // .ctor
