@@ -8,6 +8,8 @@ namespace Utils.DataManipulation
         private XmlWriter _BaseWriter;
         private bool _OmitNamespaces;        
         private bool _OmitRootNode;
+        private bool _OmitXmlTypeDeclaration;
+        private bool _SkipAttribute;
         private int _CurrentElementLevel;
 
         public XmlWriterEx(XmlWriter x_BaseWriter, bool x_OmitXmlTypeDeclaration = false, bool x_OmitNamespaces = false, bool x_OmitRootNode = false)
@@ -15,6 +17,7 @@ namespace Utils.DataManipulation
             _BaseWriter = x_BaseWriter;
             _OmitNamespaces = x_OmitNamespaces;            
             _OmitRootNode = x_OmitRootNode;
+            _OmitXmlTypeDeclaration = x_OmitXmlTypeDeclaration;
             _CurrentElementLevel = 0;            
         }
 
@@ -65,6 +68,12 @@ namespace Utils.DataManipulation
 
         public override void WriteEndAttribute()
         {
+            if (_SkipAttribute)
+            {
+                _SkipAttribute = false;
+                return;
+            }
+
             _BaseWriter.WriteEndAttribute();
         }
 
@@ -75,7 +84,8 @@ namespace Utils.DataManipulation
 
         public override void WriteEndElement()
         {
-            _BaseWriter.WriteEndElement();
+            if (!(_OmitRootNode && _CurrentElementLevel == 1))
+                _BaseWriter.WriteEndElement();
 
             if (--_CurrentElementLevel == 0)
             {
@@ -90,7 +100,8 @@ namespace Utils.DataManipulation
 
         public override void WriteFullEndElement()
         {
-            _BaseWriter.WriteFullEndElement();
+            if (!(_OmitRootNode && _CurrentElementLevel == 1))
+                _BaseWriter.WriteFullEndElement();
 
             if (--_CurrentElementLevel == 0)
             {
@@ -115,17 +126,25 @@ namespace Utils.DataManipulation
 
         public override void WriteStartAttribute(string prefix, string localName, string ns)
         {
+            if (_OmitRootNode && _CurrentElementLevel == 1)
+            {
+                _SkipAttribute = true;
+                return;
+            }
+
             _BaseWriter.WriteStartAttribute(prefix, localName, ns);
         }
 
         public override void WriteStartDocument(bool standalone)
         {
-            _BaseWriter.WriteStartDocument(standalone);
+            if (!_OmitXmlTypeDeclaration)
+                _BaseWriter.WriteStartDocument(standalone);
         }
 
         public override void WriteStartDocument()
         {
-            _BaseWriter.WriteStartDocument();
+            if (!_OmitXmlTypeDeclaration)
+                _BaseWriter.WriteStartDocument();
         }
 
         public override void WriteStartElement(string prefix, string localName, string ns)
@@ -133,6 +152,11 @@ namespace Utils.DataManipulation
             if (_CurrentElementLevel++ == 0)
             {
                 WriteWhitespace(Environment.NewLine);
+            }
+
+            if (_OmitRootNode && _CurrentElementLevel == 1)
+            {
+                return;
             }
 
             _BaseWriter.WriteStartElement((_OmitNamespaces ? string.Empty : prefix), localName, (_OmitNamespaces ? string.Empty : ns));
@@ -148,6 +172,11 @@ namespace Utils.DataManipulation
 
         public override void WriteString(string text)
         {
+            if (_SkipAttribute)
+            {
+                return;
+            }
+
             _BaseWriter.WriteString(text);
         }
 
