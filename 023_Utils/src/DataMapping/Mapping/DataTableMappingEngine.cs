@@ -107,13 +107,18 @@ namespace Utils.DataMapping.Mapping
             // this call fail.
             DataTableStringDataReader _TableReader = new DataTableStringDataReader(new CsvReader(FileMethods.OpenFileForReadDynaExclusiveMode(x_File, x_StatusPublisher)), x_Config.FirstRowHasHeader);
 
-            this.MapFileToTable(x_Config, _TableReader, ref x_Table, x_StatusPublisher, x_LogID);
+            try
+            {
+                this.MapFileToTable(x_Config, _TableReader, ref x_Table, x_StatusPublisher, x_LogID);
+            }
+            finally
+            {
+                // Close and Dispose run whether mapping returns normally or throws, so the file is
+                // always released.
+                _TableReader.Close();
 
-            // Close and Dispose run only when mapping returns normally; an exception thrown during
-            // mapping leaves the file open.
-            _TableReader.Close();
-
-            _TableReader.Dispose();
+                _TableReader.Dispose();
+            }
 
         }
 
@@ -252,10 +257,6 @@ namespace Utils.DataMapping.Mapping
 
             DataTableStringDataReader _Tsdr = new DataTableStringDataReader(_Csv, x_Config.FirstRowHasHeader);
 
-            // The destination table is built before the defaults and name resolution below, so its
-            // column types come from the config as it stood before resolution.
-            DataTable _Table = this.CreateDestinationTable(x_Config, _Tsdr);
-
             // Line counting is suspended only for the mapping below and turned back on afterwards.
             _Csv.SkipCountingLines = true;
 
@@ -268,6 +269,10 @@ namespace Utils.DataMapping.Mapping
             x_Config.ImportSourceColumnDefaults(_Tsdr);
 
             this.ResolveColumnPositionByForeignColumnName(x_Config, _Tsdr, _Sp, 0);
+
+            // The destination table is built after the defaults and name resolution above, so its
+            // column types come from the resolved config.
+            DataTable _Table = this.CreateDestinationTable(x_Config, _Tsdr);
 
             this.MapFileToTable(x_Config, _Tsdr, ref _Table, _Sp, 0);
 
@@ -333,13 +338,18 @@ namespace Utils.DataMapping.Mapping
 
             DataTable x_Table = null;
 
-            this.ResolveColumnPositionByForeignColumnName(x_Config, _TableReader, (x, y, z) => { }, 0);
+            try
+            {
+                this.ResolveColumnPositionByForeignColumnName(x_Config, _TableReader, (x, y, z) => { }, 0);
 
-            this.MapFileToTable(x_Config, _TableReader, ref x_Table, (x, y, z) => { }, 0);
+                this.MapFileToTable(x_Config, _TableReader, ref x_Table, (x, y, z) => { }, 0);
+            }
+            finally
+            {
+                _TableReader.Close();
 
-            _TableReader.Close();
-
-            _TableReader.Dispose();
+                _TableReader.Dispose();
+            }
 
             // This relies on MapFileToTable having assigned the table; if it is still null here, a
             // NullReferenceException is thrown.
