@@ -139,6 +139,17 @@ namespace ElviZa.Tests.Utils
         }
 
         [Fact]
+        public void MapEntrySetThroughIndexerIsFoundByItsValue()
+        {
+            var map = new global::Utils.DataTypes.Map<int, string>();
+            map.Add(1, "A");
+            map.ValueByKey[1] = "B";
+
+            Assert.Equal(1, map.KeyByValue["B"]);
+            Assert.False(map.KeyByValue.Contains("A"));
+        }
+
+        [Fact]
         public void ItalyIsInTheEU()
         {
             Assert.True(CountryCodeHelper.IsCountryInEU("IT"));

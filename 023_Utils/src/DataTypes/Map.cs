@@ -37,12 +37,23 @@ namespace Utils.DataTypes
             private readonly Dictionary<T3, T4> _Dictionary;
 
             /// <summary>
+            /// Holds the Map's dictionary of the opposite direction, kept in step by the setter.
+            /// </summary>
+            private readonly Dictionary<T4, T3> _Reverse;
+
+            /// <summary>
             /// Initialize instance of indexer.
             /// </summary>
             /// <param name="x_Dictionary">the value that the instance applies to.</param>
             public Indexer(Dictionary<T3, T4> x_Dictionary)
             {
                 this._Dictionary = x_Dictionary;
+            }
+
+            internal Indexer(Dictionary<T3, T4> x_Dictionary, Dictionary<T4, T3> x_Reverse)
+                : this(x_Dictionary)
+            {
+                this._Reverse = x_Reverse;
             }
 
             /// <summary>
@@ -59,7 +70,15 @@ namespace Utils.DataTypes
                 }
                 set
                 {
+                    T4 old;
+                    T3 oldIndex;
+                    if (_Reverse != null && _Dictionary.TryGetValue(x_Index, out old))
+                        _Reverse.Remove(old);
+                    if (_Reverse != null && _Reverse.TryGetValue(value, out oldIndex))
+                        _Dictionary.Remove(oldIndex);
                     _Dictionary[x_Index] = value;
+                    if (_Reverse != null)
+                        _Reverse[value] = x_Index;
                     return;
                 }
             }
@@ -87,8 +106,8 @@ namespace Utils.DataTypes
             // because each value is a key of _KeyByValue.
             _ValueByKey = new Dictionary<T1, T2>();
             _KeyByValue = new Dictionary<T2, T1>();
-            ValueByKey = new Indexer<T1, T2>(_ValueByKey);
-            KeyByValue = new Indexer<T2, T1>(_KeyByValue);
+            ValueByKey = new Indexer<T1, T2>(_ValueByKey, _KeyByValue);
+            KeyByValue = new Indexer<T2, T1>(_KeyByValue, _ValueByKey);
         }
 
         /// <summary>
