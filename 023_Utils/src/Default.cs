@@ -20,7 +20,6 @@ namespace Utils
             {
                 try
                 {
-                    if (value.IfNullOrEmpty(null) != null)
                     {
                         string DefaulLoggingFolder = System.IO.Path.Combine(Utilities.GetInstance().ApplicationFolder, "Logs");
                         // The last segment of ApplicationPath becomes a subfolder: D:\Logs with
