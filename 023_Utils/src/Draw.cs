@@ -63,10 +63,13 @@ namespace Utils
             // Width and height shrink by one so the right and bottom lines stay inside rect. A
             // 10×10 rect at 0,0 gets its lines at x and y 0 and 9.
             Rectangle r = new Rectangle(rect.X, rect.Y, rect.Width - 1, rect.Height - 1);
-            graphics.DrawLine(new Pen(color), new Point(r.X, r.Y), new Point(r.X + r.Width, r.Y));
-            graphics.DrawLine(new Pen(color), new Point(r.X, r.Y), new Point(r.X, r.Y + r.Height));
-            graphics.DrawLine(new Pen(color), new Point(r.X + r.Width, r.Y), new Point(r.X + r.Width, r.Y + r.Height));
-            graphics.DrawLine(new Pen(color), new Point(r.X, r.Y + r.Height), new Point(r.X + r.Width, r.Y + r.Height));
+            using (Pen pen = new Pen(color))
+            {
+                graphics.DrawLine(pen, new Point(r.X, r.Y), new Point(r.X + r.Width, r.Y));
+                graphics.DrawLine(pen, new Point(r.X, r.Y), new Point(r.X, r.Y + r.Height));
+                graphics.DrawLine(pen, new Point(r.X + r.Width, r.Y), new Point(r.X + r.Width, r.Y + r.Height));
+                graphics.DrawLine(pen, new Point(r.X, r.Y + r.Height), new Point(r.X + r.Width, r.Y + r.Height));
+            }
         }
         #endregion
     }
