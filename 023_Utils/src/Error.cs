@@ -97,12 +97,13 @@ namespace Utils
 				{
 					if (_WebEx.Response != null)
 					{
-						// The reader and stream are not disposed here, so the response stream
-						// stays open until it is collected.
-						System.IO.Stream _Stream = _WebEx.Response.GetResponseStream();
-						System.IO.StreamReader _Reader = new System.IO.StreamReader(_Stream);
-						string _Content = _Reader.ReadToEnd();
-						return _Content;
+						// The reader and stream are disposed once the body has been read.
+						using (System.IO.Stream _Stream = _WebEx.Response.GetResponseStream())
+						using (System.IO.StreamReader _Reader = new System.IO.StreamReader(_Stream))
+						{
+							string _Content = _Reader.ReadToEnd();
+							return _Content;
+						}
 					}
 				}
 			}
@@ -172,31 +173,32 @@ namespace Utils
 				// File.CreateText truncates an existing file, so each call replaces the previous
 				// log rather than appending. The name is joined straight onto AppPath(), so it
 				// must be a bare file name or a path relative to that folder.
-				System.IO.StreamWriter _Writer = System.IO.File.CreateText(FileUtils.AppPath() + x_LogFileName);
-				_Writer.Write(x_Description + Environment.NewLine);
-				if (x_Ex != null)
+				using (System.IO.StreamWriter _Writer = System.IO.File.CreateText(FileUtils.AppPath() + x_LogFileName))
 				{
-					_Writer.Write("Exception Message: " + Environment.NewLine);
-					_Writer.Write(x_Ex.Message + Environment.NewLine);
-					string _WebExceptionResponse = GetWebExceptionResponse(x_Ex);
-					// A body that is null or empty is skipped so the log gets no empty
-					// "Webserver's Error Response" section.
-					if ((_WebExceptionResponse != null)&&(_WebExceptionResponse.Length > 0))
+					_Writer.Write(x_Description + Environment.NewLine);
+					if (x_Ex != null)
 					{
-						_Writer.Write(Environment.NewLine + "Webserver's Error Response: " + Environment.NewLine);
-						_Writer.Write(_WebExceptionResponse + Environment.NewLine + Environment.NewLine);
+						_Writer.Write("Exception Message: " + Environment.NewLine);
+						_Writer.Write(x_Ex.Message + Environment.NewLine);
+						string _WebExceptionResponse = GetWebExceptionResponse(x_Ex);
+						// A body that is null or empty is skipped so the log gets no empty
+						// "Webserver's Error Response" section.
+						if ((_WebExceptionResponse != null)&&(_WebExceptionResponse.Length > 0))
+						{
+							_Writer.Write(Environment.NewLine + "Webserver's Error Response: " + Environment.NewLine);
+							_Writer.Write(_WebExceptionResponse + Environment.NewLine + Environment.NewLine);
+						}
+						_Writer.Write("Stack Trace:" + Environment.NewLine);
+						_Writer.Write(x_Ex.StackTrace + Environment.NewLine);
 					}
-					_Writer.Write("Stack Trace:" + Environment.NewLine);
-					_Writer.Write(x_Ex.StackTrace + Environment.NewLine);
+					_Writer.Write("Application Version: " + GetAppVersion() + Environment.NewLine);
+					// The depth of 4 counts stack frames up from the helper, so adding or removing a
+					// wrapper between the caller and this method shifts which class and method are
+					// reported.
+					_Writer.Write("Class/Method: " + ErrorHelper.GetCallerClassMethod(4));
+					// The writer is closed when the block is left, also when a write throws.
+					_Writer.Close();
 				}
-				_Writer.Write("Application Version: " + GetAppVersion() + Environment.NewLine);
-				// The depth of 4 counts stack frames up from the helper, so adding or removing a
-				// wrapper between the caller and this method shifts which class and method are
-				// reported.
-				_Writer.Write("Class/Method: " + ErrorHelper.GetCallerClassMethod(4));
-				// Close is only reached when no write throws; if one does, the writer is left open
-				// while the catch reports the failure.
-				_Writer.Close();
 			}
 			catch (Exception x_InwardEx)
 			{
@@ -392,7 +394,7 @@ namespace Utils
 				// FileUtils.GetParentDirectoryPathFromPath, so for unusual paths the two can pick
 				// a different folder.
 				string _Directory = System.IO.Path.GetDirectoryName(x_sFile);
-				if (!System.IO.Directory.Exists(_Directory))
+				if (!string.IsNullOrEmpty(_Directory) && !System.IO.Directory.Exists(_Directory))
 				{
 					System.IO.Directory.CreateDirectory(_Directory);
 				}
