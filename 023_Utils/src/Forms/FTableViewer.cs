@@ -58,9 +58,9 @@ namespace Utils.Forms
 			if (!string.IsNullOrWhiteSpace(x_FormTitle))
 				ftv.Text = x_FormTitle;
 
-			// Blocks until OK, Cancel or closing the window; the result is returned without
-			// disposing the form.
-			return ftv.ShowDialog(x_Owner);
+			// Blocks until OK, Cancel or closing the window; the form is disposed once the
+			// result is read.
+			using (ftv) return ftv.ShowDialog(x_Owner);
 		}
 
 		public static DialogResult ShowFormModal(Form x_Owner, DataSet x_DataSet,bool x_HideReadOnlyColumns, string x_FormTitle, System.Drawing.Icon x_Icon, string x_OkButtonCaption)
@@ -82,7 +82,7 @@ namespace Utils.Forms
 			if (!string.IsNullOrWhiteSpace(x_FormTitle))
 				ftv.Text = x_FormTitle;
 
-			return ftv.ShowDialog(x_Owner);
+			using (ftv) return ftv.ShowDialog(x_Owner);
 		}
 
 		//---------------------------------------------------------------------
