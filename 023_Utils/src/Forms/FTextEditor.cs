@@ -78,8 +78,10 @@ namespace Utils.Forms
 			frm.StartPosition = FormStartPosition.CenterParent;
 
 			var eResult= frm.ShowDialog(x_Owner);
+			string sText = frm.TextBoxText;
+			frm.Dispose();
 			if (eResult == DialogResult.OK) {
-				return frm.TextBoxText;
+				return sText;
 			}
 			return null;
 		}
