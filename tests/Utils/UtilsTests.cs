@@ -149,6 +149,23 @@ namespace ElviZa.Tests.Utils
             Assert.False(map.KeyByValue.Contains("A"));
         }
 
+        private class ReopenedForm : System.Windows.Forms.Form
+        {
+        }
+
+        [Fact]
+        public void ClosedFormIsNotHandedOutAgain()
+        {
+            var form = new ReopenedForm();
+            global::Utils.Forms.FormMgr.ShowForm(form);
+            form.Close();
+
+            var again = global::Utils.Forms.FormMgr.GetForm(typeof(ReopenedForm));
+
+            Assert.False(again.IsDisposed);
+            again.Dispose();
+        }
+
         [Fact]
         public void ItalyIsInTheEU()
         {

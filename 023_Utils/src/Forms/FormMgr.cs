@@ -69,9 +69,13 @@ namespace Utils.Forms
 			else
 				x_frm.Show();
 
-			// Forms are never removed when closed, so a lookup can return a disposed form.
+			// Forms are removed from the table when closed.
 			if (!_htForms.ContainsKey(x_frm.GetHashCode()))
-				_htForms.Add(x_frm.GetHashCode(),x_frm);
+			{
+				int key = x_frm.GetHashCode();
+				_htForms.Add(key, x_frm);
+				x_frm.FormClosed += (s, e) => _htForms.Remove(key);
+			}
 		}
 
 		/// <summary>
