@@ -357,11 +357,14 @@ namespace Utils.Forms
 
 			oMessBox.picIcon.SizeMode = System.Windows.Forms.PictureBoxSizeMode.AutoSize;
 
+			Image oScaledIcon = null;
 			if (sysIcon == null)
 			{
 				// The system question icon is scaled to 48x48 so that AutoSize gives a fixed-size
 				// picture box.
-				oMessBox.picIcon.Image = new Bitmap(SystemIcons.Question.ToBitmap(), 48, 48);
+				using (Bitmap oQuestionBmp = SystemIcons.Question.ToBitmap())
+					oScaledIcon = new Bitmap(oQuestionBmp, 48, 48);
+				oMessBox.picIcon.Image = oScaledIcon;
 			}
 			else
 			{
@@ -373,6 +376,9 @@ namespace Utils.Forms
 			// result is written even on Cancel, so callers must check the returned DialogResult
 			// before using it.
 			result = oMessBox.Result;
+			oMessBox.Dispose();
+			if (oScaledIcon != null)
+				oScaledIcon.Dispose();
 			return eResult;
 		}
 
