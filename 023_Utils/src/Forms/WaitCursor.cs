@@ -60,15 +60,19 @@ namespace Utils.Forms
 			{
 				if (ctrl == null)
 					continue;
-				// Assumes the constructor counted this control; disposing twice drives the count
-				// below zero, and later scopes then never set the cursor.
-				int iCount=_HtControlByWaitCursorCount[ctrl];
+				// Skips controls with no remaining count, so disposing twice has no further effect.
+				int iCount;
+				if (!_HtControlByWaitCursorCount.TryGetValue(ctrl, out iCount))
+					continue;
 				if (iCount == 1 && ctrl != null)
 				{
 					SetControlCursor(ctrl, Cursors.Default);
 				}
 
-				_HtControlByWaitCursorCount[ctrl] = --iCount;
+				if (--iCount == 0)
+					_HtControlByWaitCursorCount.Remove(ctrl);
+				else
+					_HtControlByWaitCursorCount[ctrl] = iCount;
 
 			}
 
