@@ -27,10 +27,10 @@ namespace Utils
             {
                 get
                 {
-                    // Total IBAN length is country code (2) plus check digits (2) plus the bank
-                    // code and account number lengths, plus a fixed 4. For DE this gives 2 + 2 + 4
-                    // + 8 + 18 = 34.
-                    return 2 + 2 + 4 + BankAccountNrLength + BankCodeLength;
+                    // Total IBAN length is country code (2) plus check digits (2) plus the domestic
+                    // part length, which the table passes as its first value. For DE this gives
+                    // 2 + 2 + 18 = 22.
+                    return 2 + 2 + BankCodeLength;
                 }
             }
         };
@@ -56,10 +56,11 @@ namespace Utils
             IBAN iban = new IBAN();
             iban.CountryCode = cleanIBAN.Substring(0, 2);
             iban.CheckSum = cleanIBAN.Substring(2, 2);
-            iban.BankCode = cleanIBAN.Substring(4, formatInfo.BankCodeLength);
+            // The table's second value is the bank code length.
+            iban.BankCode = cleanIBAN.Substring(4, formatInfo.BankAccountNrLength);
             // The account number is everything after the bank code. Its length is not checked
             // separately, because the total length was already checked.
-            iban.BankAccountNumber = cleanIBAN.Substring(4 + formatInfo.BankCodeLength);
+            iban.BankAccountNumber = cleanIBAN.Substring(4 + formatInfo.BankAccountNrLength);
             return iban;
         }
 

@@ -167,6 +167,15 @@ namespace ElviZa.Tests.Utils
         }
 
         [Fact]
+        public void GermanIbanIsSplitIntoBankCodeAndAccount()
+        {
+            IBAN iban = IBAN.Parse("DE89 3704 0044 0532 0130 00");
+
+            Assert.Equal("37040044", iban.BankCode);
+            Assert.Equal("0532013000", iban.BankAccountNumber);
+        }
+
+        [Fact]
         public void ItalyIsInTheEU()
         {
             Assert.True(CountryCodeHelper.IsCountryInEU("IT"));
