@@ -25,15 +25,15 @@ namespace Utils.IG.CreationFilters {
                          if (parent.ChildElements[i].GetType().Equals(typeof(Infragistics.Win.UltraWinGrid.SummaryFooterUIElement))) { // UltraGridBand.SummaryFooter standard row                              
                               parentRowOrSummaryUIElement = parent.ChildElements[i];
                               // Reads the next sibling as the spacing element; if the footer is
-                              // the last child, this index is out of range and throws.
-                              spacingBefirePerformDrawElement = parent.ChildElements[i + 1];
+                              // the last child, there is none and null is used.
+                              spacingBefirePerformDrawElement = i + 1 < parent.ChildElements.Count ? parent.ChildElements[i + 1] : null;
                               break;
                          } //if
                          if (parent.ChildElements[i].GetType().Equals(typeof(Infragistics.Win.UltraWinGrid.SummaryRowUIElement))) { // UltraGridBand.SummaryRow footer                              
                               // Fixed summary rows are skipped so their summaries don't overlap.
                               if (((Infragistics.Win.UltraWinGrid.SummaryRowUIElement)parent.ChildElements[i]).IsFixed) { continue; } // Don't allow full size summary footer rows -> otherwise the summeries overlap.
                               parentRowOrSummaryUIElement = parent.ChildElements[i];
-                              spacingBefirePerformDrawElement = parent.ChildElements[i + 1];
+                              spacingBefirePerformDrawElement = i + 1 < parent.ChildElements.Count ? parent.ChildElements[i + 1] : null;
                               break;
                          } //if
                     } //for
@@ -69,12 +69,12 @@ namespace Utils.IG.CreationFilters {
                                                                       previousCellOrRowUIElement = parentRowOrSummaryUIElement.ChildElements[i];
                                                                  } //if
                                                                  // Each cell starts at the previous element's X and
-                                                                 // is widened to the width of the cell area minus
-                                                                 // that X.
+                                                                 // is widened to reach the right edge of the cell
+                                                                 // area.
                                                                  parentRowOrSummaryUIElement.ChildElements[i].ChildElements[j].Rect = new System.Drawing.Rectangle(
                                                                       previousCellOrRowUIElement.Rect.X,
                                                                       previousCellOrRowUIElement.Rect.Y,
-                                                                      parentRowOrSummaryUIElement.ChildElements[i].Rect.Width - previousCellOrRowUIElement.Rect.X, // parent ChildElements[i]   = row cell area
+                                                                      parentRowOrSummaryUIElement.ChildElements[i].Rect.Right - previousCellOrRowUIElement.Rect.X, // parent ChildElements[i]   = row cell area
                                                                       previousCellOrRowUIElement.Rect.Height);
 
                                                                  // The current cell becomes the reference for the
