@@ -17,10 +17,12 @@ namespace Utils.IG.CreationFilters {
                               break;
                          } //if
                     } //for
+                    // True tells the form manager that child creation is handled here, so the existing
+                    // child elements, including the collapsed icon, are kept.
+                    return true;
                } //if
-               // True tells the form manager that child creation is handled here, so the existing
-               // child elements, including the collapsed icon, are kept.
-               return true;
+               // False lets the form manager create child elements as usual.
+               return false;
           }//BeforeCreateChildElements
      } //UltraFormMgrHideTitlebarIconCreationFilter
 } //namespace
