@@ -11,6 +11,9 @@ namespace Utils.IG.DrawFilters {
           [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
           public bool DrawElement(DrawPhase drawPhase, ref UIElementDrawParams drawParams) {
                foreach ( IUIElementDrawFilter drawFilter in this ) {
+                    if ((drawFilter.GetPhasesToFilter(ref drawParams) & drawPhase) == 0) {
+                         continue;
+                    }//if
                     bool IsRetrun = drawFilter.DrawElement(drawPhase, ref drawParams);
                     if (IsRetrun) {
                          return IsRetrun;
