@@ -34,10 +34,10 @@ namespace Utils.IG.DrawFilters {
                Pen borderPen = new Pen(this._BorderColor, 1);
                switch (this._BorderPosition) {
                     case BorderPosition.Bottom:
-                         // The bottom line runs from Bottom - 1 on the left to Bottom on the
-                         // right, so it is slightly slanted.
+                         // The bottom line runs along Bottom - 1, the last row inside the
+                         // element.
                          drawParams.Graphics.DrawLine(borderPen, new System.Drawing.Point(drawParams.Element.Rect.Left, drawParams.Element.Rect.Bottom - 1),
-                              new System.Drawing.Point(drawParams.Element.Rect.Right, drawParams.Element.Rect.Bottom));
+                              new System.Drawing.Point(drawParams.Element.Rect.Right, drawParams.Element.Rect.Bottom - 1));
                          break;
                     case BorderPosition.Top:
                          // The top line extends one pixel past Right.
@@ -55,6 +55,7 @@ namespace Utils.IG.DrawFilters {
                     default:
                          break;
                } //switch
+               borderPen.Dispose();
                // False lets the rest of the element drawing continue after the line.
                return false;
           }//DrawElement
