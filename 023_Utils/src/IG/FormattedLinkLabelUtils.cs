@@ -89,9 +89,8 @@ namespace Utils.IG
     //********************** AddImage ***************************
     public static void AddImage(StringBuilder x_sbFormattedCode , System.Drawing.Image x_Image , string x_LinkKey , string x_ToolTip )
     {
-		 // x_Image is dereferenced here before the null check in the overload, so a null image
-		 // throws here.
-		 AddImage(x_sbFormattedCode , x_Image , new System.Drawing.Size( x_Image.Size.Width , x_Image.Size.Height ) , x_LinkKey , x_ToolTip );
+		 // A null image is passed on to the overload, which adds nothing for it.
+		 AddImage(x_sbFormattedCode , x_Image , x_Image == null ? System.Drawing.Size.Empty : new System.Drawing.Size( x_Image.Size.Width , x_Image.Size.Height ) , x_LinkKey , x_ToolTip );
     }
 
     //********************** AddImage ***************************
@@ -163,12 +162,19 @@ namespace Utils.IG
 			x_Text.Replace(" ", StringConstants.Space);
 			x_Text.Replace("\r\n", "<br/>");
 
-      // Text longer than 260 characters is cut to 256 plus "...", 259 in all; for example 300
-      // characters give 259. The cut can split an entity such as the space marker.
+      // Text longer than 260 characters is cut to at most 256 plus "...", 259 in all; for example 300
+      // characters give at most 259. The cut backs off so it does not split an entity or tag.
       if( x_Text.Length > 260 )
       {
         StringBuilder sb = new StringBuilder( 260 );
-        sb.Append( x_Text.ToString().Substring( 0 , 256 ) );
+        string cut = x_Text.ToString().Substring( 0 , 256 );
+        int amp = cut.LastIndexOf( '&' );
+        if( amp >= 0 && cut.IndexOf( ';' , amp ) < 0 )
+          cut = cut.Substring( 0 , amp );
+        int lt = cut.LastIndexOf( '<' );
+        if( lt >= 0 && cut.IndexOf( '>' , lt ) < 0 )
+          cut = cut.Substring( 0 , lt );
+        sb.Append( cut );
         sb.Append( "..." );
         return sb;
       }
