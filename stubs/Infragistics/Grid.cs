@@ -617,6 +617,8 @@ namespace Infragistics.Win.UltraWinGrid
 			}
 		}
 		public bool IsInEditMode { get { return Row.Grid.View.IsCurrentCellInEditMode && Row.Grid.ActiveCell == this; } }
+		/// <summary>The editor the cell is shown with: its column's.</summary>
+		public EmbeddableEditorBase Editor { get { return Column.Editor; } }
 		public void Activate() { Row.Grid.ActiveCell = this; }
 		/// <summary>The cell is the grid's active cell; setting true activates it, false leaves no active cell.</summary>
 		public bool Activated { get { return Row.Grid.ActiveCell == this; } set { if (value) Activate(); else if (Activated) Row.Grid.ActiveCell = null; } }

@@ -52,8 +52,8 @@ namespace Utils.IG
       _PictureBox.BackColor = x_Cell.Appearance.BackColor ;
       _PictureBox.Image  = Images.ActivityIcon24x24;
 
-			// Refreshes the row every 100 ms to animate the icon. The timer is never stopped here,
-			// so it keeps running until it is stopped elsewhere.
+			// Refreshes the row every 100 ms to animate the icon. The timer stops itself once the
+			// cell no longer uses this editor.
 			_RedrawTimer = new Timer();
 			_RedrawTimer.Interval = 100;
 			_RedrawTimer.Tick += new EventHandler(_RedrawTimer_Tick);
@@ -72,6 +72,12 @@ namespace Utils.IG
 		/// </summary>
 		void _RedrawTimer_Tick(object sender, EventArgs e)
 		{
+			if (_Cell.Editor != this)
+			{
+				_RedrawTimer.Stop();
+				_RedrawTimer.Dispose();
+				return;
+			}
 			// Refreshes the whole row, not only the cell.
 			_Cell.Row.Refresh();
 		}
