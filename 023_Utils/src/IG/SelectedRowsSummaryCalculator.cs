@@ -21,9 +21,10 @@ namespace Utils.IG
 		decimal _AvgSum;
 		int     _AvgNumberOfItems;
 		decimal _Result;
+		bool    _HasExtreme;
 
 		/// <summary>
-		/// Maximum and Minimum are listed, but no value is collected for them.
+		/// Summary types this calculator can produce.
 		/// </summary>
 		SummaryType[] _SupportedSummaryTypes = new SummaryType[] {
 																																SummaryType.Count,
@@ -53,9 +54,11 @@ namespace Utils.IG
       if( row.HasChild( true) )
 				return ;
 
-      // Convert.ToDecimal turns a null value into 0 and throws on DBNull or text that is not a
+      // Convert.ToDecimal turns a null or DBNull value into 0 and throws on text that is not a
       // number.
       Object val = row.Cells[summarySettings.SourceColumn.Key].Value ;
+      if( val == DBNull.Value )
+        val = null ;
      
 			switch( _SummaryType )
 			{
@@ -73,11 +76,21 @@ namespace Utils.IG
 						_AvgSum  += Convert.ToDecimal(val);
 					break;
 
-				// Maximum and Minimum add nothing, so their result stays 0.
+				// Maximum and Minimum keep the extreme value seen so far; empty cells are left out.
 				case SummaryType.Maximum:
+					if( val == null )
+						break;
+					if( !_HasExtreme || Convert.ToDecimal(val) > _Result )
+						_Result = Convert.ToDecimal(val);
+					_HasExtreme = true;
 					break;
 				
 				case SummaryType.Minimum:
+					if( val == null )
+						break;
+					if( !_HasExtreme || Convert.ToDecimal(val) < _Result )
+						_Result = Convert.ToDecimal(val);
+					_HasExtreme = true;
 					break;
 
 			}
@@ -91,6 +104,7 @@ namespace Utils.IG
 			_AvgSum      = 0;
 			_AvgNumberOfItems    = 0;
 			_Result      = 0;
+			_HasExtreme  = false;
     }
 
     //******************************* EndCustomSummary *********************
