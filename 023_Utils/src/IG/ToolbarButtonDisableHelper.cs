@@ -21,7 +21,7 @@ namespace Utils.IG
 		/// </summary>
 		UltraToolbarsManager _Tb;
     /// <summary>
-    /// Stores each disable request with its timeout; entries are never removed here.
+    /// Stores each disable request with its timeout; entries are removed once the tool is enabled again.
     /// </summary>
     List<ToolState> _Tools = new List<ToolState>();
     /// <summary>
@@ -29,7 +29,7 @@ namespace Utils.IG
     /// </summary>
     Dictionary<string, int> _ToolsToWatch = new Dictionary<string, int>();
     /// <summary>
-    /// Never created here, so tools are not enabled again automatically.
+    /// Enables tools again when their timeout has passed.
     /// </summary>
     Timer _Timer = null;
     Control _Parent;
@@ -39,23 +39,62 @@ namespace Utils.IG
     {
       _Tb = x_Tbm;
       _Parent = x_Parent;
+      _Timer = new Timer();
+      _Timer.Tick += new EventHandler(_Timer_Elapsed);
     }
 
     //******************************* _Timer_Elapsed *********************
     /// <summary>
-    /// Event timer for debuggin only
+    /// Enables the tools whose timeout has passed
     /// </summary>
     void _Timer_Elapsed(object sender, EventArgs e)
     {
+      lock( _Tools )
+      {
+        DateTime now = DateTime.Now;
+        for( int i = _Tools.Count - 1 ; i >= 0 ; i-- )
+        {
+          if( now >= _Tools[i].TimeDisabled.AddMilliseconds( _Tools[i].TimeoutMS ) )
+          {
+            EnableTool( _Tools[i].Key , true );
+            _Tools.RemoveAt( i );
+          }
+        }
+        ScheduleTimer();
+      }
+    }
+
+    //******************************* ScheduleTimer *********************
+    private void ScheduleTimer()
+    {
+      _Timer.Stop();
+      if( _Tools.Count == 0 )
+        return;
+      DateTime next = DateTime.MaxValue;
+      foreach( ToolState t in _Tools )
+      {
+        DateTime due = t.TimeDisabled.AddMilliseconds( t.TimeoutMS );
+        if( due < next )
+          next = due;
+      }
+      _Timer.Interval = (int)Math.Max( 1 , Math.Min( int.MaxValue , ( next - DateTime.Now ).TotalMilliseconds ) );
+      _Timer.Start();
     }
 
     //******************************** DisableTool *********************
     public void DisableTool( string x_ToolKey , int x_EnableAfterSeconds )
     {
-      // Seconds are turned into milliseconds; TimeDisabled is left at its default value.
-      _Tools.Add( new ToolState( x_ToolKey , x_EnableAfterSeconds * 1000 ) );
+      // Seconds are turned into milliseconds; TimeDisabled is set to the current time.
+      lock( _Tools )
+      {
+        _Tools.RemoveAll( delegate( ToolState t ){ return t.Key == x_ToolKey; } );
+        ToolState state = new ToolState( x_ToolKey , x_EnableAfterSeconds * 1000 );
+        state.TimeDisabled = DateTime.Now;
+        _Tools.Add( state );
+      }
 	
       EnableTool( x_ToolKey , false );
+      TasksHelper.PerformOnMainThread( _Parent , delegate(){ lock( _Tools ) { ScheduleTimer(); } });
     }
 
     //******************************** EnableTool *********************
@@ -112,7 +151,7 @@ namespace Utils.IG
     public class ToolState
     {
       /// <summary>
-      /// Holds the tool key and its timeout in milliseconds; nothing here reads them back.
+      /// Holds the tool key and its timeout in milliseconds.
       /// </summary>
       string _Key;
       DateTime _TimeDisabled;
