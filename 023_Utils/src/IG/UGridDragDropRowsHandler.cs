@@ -136,13 +136,14 @@ namespace Utils.IG
       dragRow.MoveToPosition( dragRow.ParentCollection , indexOfDroppedRow , false);
 
       grid.DisplayLayout.EndUpdate();
-      // The sort is added only if the row really moved.
-      if (dragRow.Index != indexOfDroppedRow  )
+      // The sort is added only if the row really moved; read before the sort, which may reorder the rows.
+      bool moved = dragRow.Index != oldIndex ;
+      if ( moved )
         grid.DisplayLayout.Bands[0].SortedColumns.Add( _DragDropColumn , false );
 
       _Grid.ActiveRowScrollRegion.FirstVisibleRow = dragRow;
 
-      if ( dragRow.Index != indexOfDroppedRow  )
+      if ( moved )
         RaiseRowDroppedToNewLocation( dragRow , _DragRowOriginIndex );
       
       // _DraggedRow is selected and then cleared, so a new drag starts with no row.
@@ -191,8 +192,10 @@ namespace Utils.IG
     //-------- Grid_MouseDown ---------
     void Grid_MouseDown(object sender, MouseEventArgs e)
     {
-      // A new Graphics object is created on each mouse down and never disposed.
-      int y = (int) _Grid.CreateGraphics().VisibleClipBounds.Height ;
+      // A new Graphics object is created on each mouse down and disposed after reading the bounds.
+      int y ;
+      using ( Graphics g = _Grid.CreateGraphics() )
+        y = (int) g.VisibleClipBounds.Height ;
     
       // Only a click inside the visible area starts a drag; otherwise the dragged row is cleared.
       if ( e.Clicks > 0 && e.Y < y )
