@@ -20,8 +20,8 @@ namespace Utils.IG.UltraGridDrawFilters {
                               DateTime date = DateTime.Parse(datevalue);
                          } catch {
                               //the text can't be parsed as a valid date.
-                              drawParams.AppearanceData.ForeColor = System.Drawing.Color.Black;
-                              drawParams.AppearanceData.ForeColorDisabled = System.Drawing.Color.Black;
+                              drawParams.AppearanceData.ForeColor = System.Drawing.Color.Transparent;
+                              drawParams.AppearanceData.ForeColorDisabled = System.Drawing.Color.Transparent;
                          } //catch
 
                     } //if
