@@ -67,6 +67,7 @@ namespace Utils.Imaging
 		public ActionItem(PhotoAction action, Rectangle bounds)
 		{
 			this._action = action;
+			this._percent = 100;
 			this._bounds = bounds;
 		}
 		
