@@ -236,28 +236,46 @@ namespace Utils.Imaging
 
 				if(!System.IO.File.Exists(sThumbnailFile))
 				{
-					try
-					{
-						var image = System.Drawing.Image.FromFile(oFiles[iIndex]);
-						// Orientation is applied before resizing so the square fit uses the
-						// upright width and height.
-						image = Imaging.Actions.Orientate(image);
-                        image = Imaging.ImageManager.Resize(image, iDimension, iDimension);
-						image.Save(sThumbnailFile);
-					}
-					catch (Exception ex) { Logging.Log.Msg(ex); }
+					CreateThumbnail(oFiles[iIndex], sThumbnailFile, iDimension);
 				}
 				else if(iIndex < oFiles.Length)
 				{
 					var thumbnailTime = System.IO.File.GetLastWriteTimeUtc(sThumbnailFile);
 					var photoTime = System.IO.File.GetLastWriteTimeUtc(oFiles[iIndex]);
 
-					// A thumbnail older than its photo is deleted rather than rebuilt here; it is
-					// regenerated on a later pass when it is found missing.
+					// A thumbnail older than its photo is deleted and rebuilt here.
 					if(photoTime > thumbnailTime)
+					{
 						System.IO.File.Delete(sThumbnailFile);
+						CreateThumbnail(oFiles[iIndex], sThumbnailFile, iDimension);
+					}
 				}
 			}
+		}
+
+		private static void CreateThumbnail(string x_sPhotoFile, string x_sThumbnailFile, int x_iDimension)
+		{
+			try
+			{
+				using(var source = System.Drawing.Image.FromFile(x_sPhotoFile))
+				{
+					System.Drawing.Image oriented = null, image = null;
+					try
+					{
+						// Orientation is applied before resizing so the square fit uses the
+						// upright width and height.
+						oriented = Imaging.Actions.Orientate(source);
+						image = Imaging.ImageManager.Resize(oriented, x_iDimension, x_iDimension);
+						image.Save(x_sThumbnailFile);
+					}
+					finally
+					{
+						if(image != null && image != oriented && image != source) image.Dispose();
+						if(oriented != null && oriented != source) oriented.Dispose();
+					}
+				}
+			}
+			catch (Exception ex) { Logging.Log.Msg(ex); }
 		}
 
 		private static void DeleteUnusedThumbnails(string x_sPath, string x_sThumbnailPath)
