@@ -28,8 +28,11 @@ namespace Utils
             try
             {
                 // The JSON is wrapped in a single named property so the converter always has one
-                // XML root element. This holds even when the input is an array or a scalar.
-                doc = Newtonsoft.Json.JsonConvert.DeserializeXmlNode("{\"" + x_RootNodeName + "\": " + sJsonCleaned + "}");
+                // XML root element. This holds even when the input is an array or a scalar; an array
+                // is additionally placed inside an element of the same name.
+                doc = sJsonCleaned.StartsWith("[")
+                    ? Newtonsoft.Json.JsonConvert.DeserializeXmlNode("{\"" + x_RootNodeName + "\": " + sJsonCleaned + "}", x_RootNodeName)
+                    : Newtonsoft.Json.JsonConvert.DeserializeXmlNode("{\"" + x_RootNodeName + "\": " + sJsonCleaned + "}");
             }
             catch (Exception eJson)
             {
@@ -70,6 +73,7 @@ namespace Utils
             {
                 // The text is cut from the first colon to the last closing brace, which drops the
                 // outer root property. This assumes the first colon follows the root name.
+                sJson = Newtonsoft.Json.JsonConvert.SerializeXmlNode(doc.DocumentElement);
                 int nIndex1 = sJson.IndexOf(":");
                 if (nIndex1 > 0)
                 {

@@ -23,6 +23,15 @@ namespace ElviZa.Tests.Utils
     public class UtilsTests
     {
         [Fact]
+        public void JsonArrayOfTwoItemsBecomesXml()
+        {
+            var doc = Json.ConvertJsonToXml("[{\"sku\":\"A1\"},{\"sku\":\"B2\"}]", "orders");
+
+            Assert.NotNull(doc);
+            Assert.Equal(2, doc.SelectNodes("/orders/orders/sku").Count);
+        }
+
+        [Fact]
         public void SerializableDictionaryKeepsItsPairsInTheXmlText()
         {
             NotesFile file = new NotesFile { After = "end" };
