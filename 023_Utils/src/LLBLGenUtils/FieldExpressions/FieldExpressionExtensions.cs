@@ -425,9 +425,9 @@ namespace Utils.LLBLGenUtils.FieldExpressions
         /// <returns></returns>
         private static DbFunctionCall CreateTrimNewLineExpression(object x_FieldOrExpression)
         {
-            // Strips carriage returns (13) first, then line feeds (10), so a trailing CRLF is
-            // removed entirely; ASCII_CHAR and TRIM BOTH must exist in the target SQL dialect.
-            return new DbFunctionCall("TRIM(BOTH ASCII_CHAR(10) FROM TRIM(BOTH ASCII_CHAR(13) FROM {0}))", new[] { x_FieldOrExpression });
+            // Strips CRLF pairs, then line feeds (10), then carriage returns (13), so leading and
+            // trailing CRLFs are removed entirely; ASCII_CHAR and TRIM BOTH must exist in the target SQL dialect.
+            return new DbFunctionCall("TRIM(BOTH ASCII_CHAR(13) FROM TRIM(BOTH ASCII_CHAR(10) FROM TRIM(BOTH ASCII_CHAR(13) || ASCII_CHAR(10) FROM {0})))", new[] { x_FieldOrExpression });
         }
 
         /// <summary>
