@@ -11,6 +11,7 @@ namespace Utils
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected override void WndProc(ref Message m)
         {
+            base.WndProc(ref m);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

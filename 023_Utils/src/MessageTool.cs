@@ -29,6 +29,7 @@ namespace Utils
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected override void WndProc(ref Message m)
         {
+            base.WndProc(ref m);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
