@@ -1,6 +1,7 @@
 namespace Utils
 {
     using System;
+    using System.Globalization;
     using System.Linq;
     using System.Runtime.InteropServices;
     using System.Threading;
@@ -59,9 +60,9 @@ namespace Utils
 
         public static void Sleep(int x_ms, CancelableObject x_CancelableObject)
         {
-            // Only the Unix path polls the cancel object. On other platforms the sleep is a plain
-            // wait on an event that is never set, so cancellation is ignored.
-            if (Environment.OSVersion.Platform == PlatformID.Unix)
+            // The Unix path, and any call with a cancel object, polls the cancel object. Otherwise the
+            // sleep is a plain wait on an event that is never set.
+            if (Environment.OSVersion.Platform == PlatformID.Unix || x_CancelableObject != null)
             {
                 SleepThreadSafe(x_ms, x_CancelableObject);
             }
@@ -122,21 +123,29 @@ namespace Utils
             string [] sMonths = {"xxx", "Jan", "Feb", "Mar", "Apr", "May", "Jun", "Jul", "Aug", "Sep", "Oct", "Nov", "Dec"};
 
             // e.g. x_sMailHeaderDate = "Sat, 14 Aug 2004 14:29:09 +0200"
-            int iDay = int.Parse(x_sMailHeaderDate.Substring(5, 2));
+            string[] sParts = x_sMailHeaderDate.Substring(x_sMailHeaderDate.IndexOf(',') + 1).Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
+            int iDay = int.Parse(sParts[0], CultureInfo.InvariantCulture);
 
             int iMonth = 0;
             for (int m = 1; m < 13; m++) 
             {
-                if (x_sMailHeaderDate.Substring(8, 3) == sMonths[m]) 
+                if (sParts[1] == sMonths[m]) 
                 {
                     iMonth = m;
                     break;
                 }
             }
 
-            // Builds a "day.month" prefix followed by the time and zone part of the header, then
-            // leaves parsing to the current culture. A month that is not found stays 0.
-            return Convert.ToDateTime(iDay + "." + iMonth + x_sMailHeaderDate.Substring(11, 14));
+            // Builds the date from day, month, year, time and zone offset of the header and returns
+            // it as local time. A month that is not found stays 0.
+            TimeSpan time = TimeSpan.Parse(sParts[3], CultureInfo.InvariantCulture);
+            string sZone = sParts[4];
+            TimeSpan offset = new TimeSpan(int.Parse(sZone.Substring(1, 2), CultureInfo.InvariantCulture), int.Parse(sZone.Substring(3, 2), CultureInfo.InvariantCulture), 0);
+            if (sZone[0] == '-')
+            {
+                offset = offset.Negate();
+            }
+            return new DateTimeOffset(int.Parse(sParts[2], CultureInfo.InvariantCulture), iMonth, iDay, 0, 0, 0, offset).Add(time).LocalDateTime;
         }
 
         // UOM = unit of measure. x_InputUnit and x_OutputUnit specify a number unit of measure. E.g. x_InputUnit = "G", "M", "1m-3". This
