@@ -185,6 +185,16 @@ namespace ElviZa.Tests.Utils
         }
 
         [Fact]
+        public void FindTextCutsTheTextBetweenEqualMarkers()
+        {
+            string text = "a|b|c";
+            int at = 0;
+
+            Assert.Equal("b", global::Utils.Parser.TextParser.FindText(ref text, "|", "|", false, false, true, ref at));
+            Assert.Equal("a||c", text);
+        }
+
+        [Fact]
         public void ItalyIsInTheEU()
         {
             Assert.True(CountryCodeHelper.IsCountryInEU("IT"));

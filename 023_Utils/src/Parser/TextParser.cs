@@ -50,14 +50,14 @@ namespace Utils.Parser
         public static string FindText(ref string x_sContent, string x_sTextBefore, string x_sTextAfter, bool x_bIncludeTextBefore, bool x_bIncludeTextAfter, bool x_bCut, ref int x_FoundAtIndex)
         {
             int iIndexTextBefore = x_sContent.IndexOf(x_sTextBefore);
-            int iIndexTextAfter = iIndexTextBefore == -1 ? -1 : x_sContent.IndexOf(x_sTextAfter, iIndexTextBefore);
+            int iIndexTextAfter = iIndexTextBefore == -1 ? -1 : x_sContent.IndexOf(x_sTextAfter, iIndexTextBefore + x_sTextBefore.Length);
 
             if (iIndexTextBefore == -1 || iIndexTextAfter == -1)
                 return "";
 
             string sResult = x_sContent.Substring(iIndexTextBefore + (x_bIncludeTextBefore ? 0 : x_sTextBefore.Length), iIndexTextAfter - iIndexTextBefore + (x_bIncludeTextAfter ? x_sTextAfter.Length : 0) - (x_bIncludeTextBefore ? 0 : x_sTextBefore.Length));
             if (x_bCut)
-                x_sContent = x_sContent.Remove(iIndexTextBefore + (x_bIncludeTextBefore ? 0 : x_sTextBefore.Length), iIndexTextAfter - iIndexTextBefore - x_sTextAfter.Length + (x_bIncludeTextAfter ? x_sTextAfter.Length : 0) - (x_bIncludeTextBefore ? 0 : x_sTextBefore.Length)).Trim();
+                x_sContent = x_sContent.Remove(iIndexTextBefore + (x_bIncludeTextBefore ? 0 : x_sTextBefore.Length), iIndexTextAfter - iIndexTextBefore + (x_bIncludeTextAfter ? x_sTextAfter.Length : 0) - (x_bIncludeTextBefore ? 0 : x_sTextBefore.Length)).Trim();
 
             //remove "found" code from Content
             //return what you found back
