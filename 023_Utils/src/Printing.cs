@@ -36,8 +36,8 @@ namespace Utils
         }
 
         /// <summary>
-        /// This returns true as soon as the ShellExecute call returns without an exception. The
-        /// Process path runs only when that call throws.
+        /// This returns true when the ShellExecute call reports success. The
+        /// Process path runs only when that call throws or returns an error code.
         /// </summary>
         public static bool PrintFile(string x_File)
         {
@@ -45,23 +45,26 @@ namespace Utils
             {
                 // The "print" verb hands the file to the program registered for its type. SW_HIDE
                 // asks that program not to show a window.
-                ShellExecute(IntPtr.Zero, "print", x_File, null, null, ShowCommands.SW_HIDE);
-                return true;
+                IntPtr result = ShellExecute(IntPtr.Zero, "print", x_File, null, null, ShowCommands.SW_HIDE);
+                if (result.ToInt64() > 32)
+                    return true;
             }
             catch { }
 
             try
             {
-                Process p = new Process();
-                p.StartInfo.FileName = x_File;
-                p.StartInfo.UseShellExecute = true;
-                p.StartInfo.WindowStyle = ProcessWindowStyle.Hidden;
-                p.StartInfo.Verb = "print";
-                p.Start();
+                using (Process p = new Process())
+                {
+                    p.StartInfo.FileName = x_File;
+                    p.StartInfo.UseShellExecute = true;
+                    p.StartInfo.WindowStyle = ProcessWindowStyle.Hidden;
+                    p.StartInfo.Verb = "print";
+                    p.Start();
+                }
             }
             catch { }
 
-            // This line is reached only after the first attempt threw, so it returns false even
+            // This line is reached only after the first attempt failed, so it returns false even
             // when the second attempt started.
             return false;
         }
