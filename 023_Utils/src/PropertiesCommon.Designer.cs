@@ -30,7 +30,7 @@ namespace Utils {
             ";LME;LPY;LTQ;LSO;LIL;LIG;LRT;LDE;LYN;LYS;MRS;MVV;MEN;MFX;FQT;ETZ;MZM;MCU;MPL;MX" +
             "N;QMU;ENC;NTE;NVS;NCE;FNI;NIT;NII;OAG;JDP;JPU;LBG;PAR;ORY;CDG;PUF;PGX;PGF;PIS;P" +
             "OX;PRP;UIP;RHE;RNS;RNE;RCO;RDZ;URO;RYN;SBK;EBU;SNR;SYT;SEC;SXD;XSB;JSZ;SCP;SXB;" +
-            "TFR;TGF;TLN;TLS;TUF;TNF;VAZ;QVI;VAF;VNE;VRS;VHY;VTL\"\r\nJP;NRT;MMJ;IBR;IWO;SHM;OBO;" +
+            "TFR;TGF;TLN;TLS;TUF;TNF;VAZ;QVI;VAF;VNE;VRS;VHY;VTL\r\nJP;NRT;MMJ;IBR;IWO;SHM;OBO;" +
             "CTS;HKD;SPK;MMB;SHB;WKJ;IKI;UBJ;TSJ;MBE;AKJ;OIR;RIS;KUM;FUJ;FUK;TNE;KOJ;KMI;OI" +
             "T;KKJ;KMJ;NGS;ASJ;TKN;KMQ;OKI;TOY;HIJ;OKJ;IZO;YGJ;KCZ;MYJ;ITM;TTJ;TKS;TAK;AOJ;" +
             "GAJ;HNA;AXT;MSJ;SDJ;HAC;OIM;HND;OKO;OKA;DNA;ISG;UEO;MMD;MMY;KTD;SHI;RNJ;OGN;NTQ" +
@@ -169,7 +169,7 @@ namespace Utils {
             "ED\r\nARG;AR;32;Argentinien;ARS\r\nARM;AM;51;Armenien;AMD\r\nASM;AS;16;Amerikanisch" +
             " Samoa;USD\r\nATA;AQ;10;Antarktis;USD\r\nATF;TF;260;Französische Südgebiete;XPF\r" +
             "\nATG;AG;28;Antigua und Barbuda;XCD\r\nAZE;AZ;31;Aserbaidschan;AZM\r\nBDI;BI;108;B" +
-            "urundi;BIF\r\nBEN;BJ;204;Benin;BZD\r\nBFA;BF;854;Burkina Faso;XOF\r\nBGD;BD;50;Bang" +
+            "urundi;BIF\r\nBEN;BJ;204;Benin;XOF\r\nBFA;BF;854;Burkina Faso;XOF\r\nBGD;BD;50;Bang" +
             "ladesch;BDT\r\nBGR;BG;100;Bulgarien;BGN\r\nBHR;BH;48;Bahrain;BHD\r\nBHS;BS;44;Bahama" +
             "s;BSD\r\nBIH;BA;70;Bosnien und Herzegowina;BAM\r\nBLR;BY;112;Weißrussland;BYN\r\nBL" +
             "Z;BZ;84;Belize;BZD\r\nBMU;BM;60;Bermuda;BMD\r\nBOL;BO;68;Bolivien;BOB\r\nBRA;BR;76;B" +
@@ -203,7 +203,7 @@ namespace Utils {
             ";KES\r\nKGZ;KG;417;Kirgisistan;KGS\r\nKHM;KH;116;Kambodscha;KHR\r\nKIR;KI;296;Kiriba" +
             "ti;AUD\r\nKNA;KN;659;St. Kitts und Nevis;XCD\r\nKOR;KR;410;Korea, Rep.;KRW\r\nKWT;KW" +
             ";414;Kuwait;KWD\r\nLAO;LA;418;Laos, Dem. Volksrep.;LAK\r\nLBN;LB;422;Libanon;LBP\r\nLBR" +
-            ";LR;430;Liberia;LRD\r\nLBY;LY;434;Libysch-Arabische Dschamahirija;LYD\r\nLCA;LC;434;S" +
+            ";LR;430;Liberia;LRD\r\nLBY;LY;434;Libysch-Arabische Dschamahirija;LYD\r\nLCA;LC;662;S" +
             "t. Lucia;XCD\r\nLIE;LI;438;Liechtenstein;CHF\r\nLKA;LK;144;Sri Lanka;LKR\r\nLSO;LS;42" +
             "6;Lesotho;LSL\r\nLTU;LT;440;Litauen;LTL\r\nLUX;LU;442;Luxemburg;EUR\r\nLVA;LV;428;Let" +
             "tland;LVL\r\nMAC;MO;446;Macao;MOP\r\nMAR;MA;504;Marokko;MAD\r\nMCO;MC;492;Monaco;EUR" +
