@@ -126,6 +126,7 @@ namespace Utils
 		{
 			AssertUtil.Assert(BackgroundImage != null, "Cannot delete background images from a ShapedControl", false);
 
+            base.OnBackgroundImageChanged(e);
             ShapeMe();
 		}
 
@@ -134,6 +135,7 @@ namespace Utils
 		/// </summary>
 		protected override void OnResize(EventArgs e)
 		{
+            base.OnResize(e);
             ShapeMe();
 		}
 
@@ -155,11 +157,17 @@ namespace Utils
 		#region Private methods
 		private void ShapeMe()
 		{
-			GraphicsPath g = new GraphicsPath();
+			using (GraphicsPath g = new GraphicsPath())
+			{
+			    g.AddRectangle(ClientRectangle);
 
-		    g.AddRectangle(ClientRectangle);
-
-			Region = new Region(g);
+				Region oldRegion = Region;
+				Region = new Region(g);
+				if (oldRegion != null)
+				{
+					oldRegion.Dispose();
+				}
+			}
 		}
 		#endregion Private methods
 
