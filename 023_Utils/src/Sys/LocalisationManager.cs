@@ -80,7 +80,12 @@ namespace Utils.Sys
                     return Loca.FormatDateTime(l_DateTime, l_Format);
                 }                
      
-                // Prefixes are case-sensitive; any other format string is ignored here.
+                // Prefixes are case-sensitive; any other format string is passed to the argument.
+                if (arg == null)
+                    return string.Empty;
+                IFormattable l_Formattable = arg as IFormattable;
+                if (l_Formattable != null)
+                    return l_Formattable.ToString(format, null);
                 return arg.ToString();
             }
             #endregion
