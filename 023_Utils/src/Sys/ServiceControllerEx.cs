@@ -25,16 +25,25 @@ namespace Utils.Sys
 
         #endregion
 
+        private RegistryKey OpenBaseKey()
+        {
+            if (string.IsNullOrEmpty(this.MachineName) || this.MachineName == ".")
+                return Microsoft.Win32.Registry.LocalMachine;
+            return RegistryKey.OpenRemoteBaseKey(RegistryHive.LocalMachine, this.MachineName);
+        }
+
         public string Description
         {
             get
             {
                 string l_Path = string.Format(@"SYSTEM\CurrentControlSet\Services\{0}", this.ServiceName);
-                RegistryKey key = Microsoft.Win32.Registry.LocalMachine.OpenSubKey(l_Path);
-
-                // Empty string when the service key is missing, null when it has no Description
-                // value.
-                return key == null ? "" : (string)key.GetValue("Description");
+                using (RegistryKey l_Base = OpenBaseKey())
+                using (RegistryKey key = l_Base.OpenSubKey(l_Path))
+                {
+                    // Empty string when the service key is missing, null when it has no Description
+                    // value.
+                    return key == null ? "" : (string)key.GetValue("Description");
+                }
             }
         }
 
@@ -43,8 +52,12 @@ namespace Utils.Sys
             get
             {
                 string l_Path = string.Format(@"SYSTEM\CurrentControlSet\Services\{0}", this.ServiceName);
-                RegistryKey l_Key = Microsoft.Win32.Registry.LocalMachine.OpenSubKey(l_Path);                
-                object l_SvcStartType = l_Key == null ? null : l_Key.GetValue("Start");
+                object l_SvcStartType;
+                using (RegistryKey l_Base = OpenBaseKey())
+                using (RegistryKey l_Key = l_Base.OpenSubKey(l_Path))
+                {
+                    l_SvcStartType = l_Key == null ? null : l_Key.GetValue("Start");
+                }
 
                 // The Start DWORD maps straight onto ServiceStartMode, e.g. 2 Automatic, 3 Manual,
                 // 4 Disabled; null when key or value is missing.
@@ -55,8 +68,11 @@ namespace Utils.Sys
             {
                 string l_Path = string.Format(@"SYSTEM\CurrentControlSet\Services\{0}", this.ServiceName);
                 // Writing under HKLM service keys requires administrator rights.
-                RegistryKey l_Key = Microsoft.Win32.Registry.LocalMachine.OpenSubKey(l_Path, true);
-                l_Key.SetValue("Start", (int)value, RegistryValueKind.DWord);
+                using (RegistryKey l_Base = OpenBaseKey())
+                using (RegistryKey l_Key = l_Base.OpenSubKey(l_Path, true))
+                {
+                    l_Key.SetValue("Start", (int)value, RegistryValueKind.DWord);
+                }
             }
         }
     }
