@@ -46,13 +46,13 @@ namespace Utils.Sys
                 string strText        =    "#NoTrayIcon" + Environment.NewLine;
                        strText       +=    "#Persistent" + Environment.NewLine;
                        strText       +=    "FileCreateShortcut ("
-                                           + "\"" + x_LinkTarget + "\", "
-                                           + "\"" + l_LinkName + "\", "
-                                           + "\"" + l_PathOfTarget + "\" ";
+                                           + "\"" + x_LinkTarget.Replace("\"", "\"\"") + "\", "
+                                           + "\"" + l_LinkName.Replace("\"", "\"\"") + "\", "
+                                           + "\"" + l_PathOfTarget.Replace("\"", "\"\"") + "\" ";
                 if (x_Startparameter != null)
                 {
                            
-                       strText       +=     ", \"" + x_Startparameter + "\", \"\"";        
+                       strText       +=     ", \"" + x_Startparameter.Replace("\"", "\"\"") + "\", \"\"";        
                 }
                 // Arguments are positional, so without a start parameter two empty strings fill
                 // the argument and description slots before the icon.
@@ -60,7 +60,12 @@ namespace Utils.Sys
                 {
                     if (x_Startparameter == null)
                         strText       +=     ",\"\", \"\"";
-                    strText           += ", " + x_IconLocation;
+                    int l_IconSep = x_IconLocation.LastIndexOf(IconPlaceholder);
+                    if (l_IconSep < 0)
+                        strText       += ", \"" + x_IconLocation.Replace("\"", "\"\"") + "\"";
+                    else
+                        strText       += ", \"" + x_IconLocation.Substring(0, l_IconSep).Replace("\"", "\"\"") + "\", \"\", \""
+                                         + x_IconLocation.Substring(l_IconSep + IconPlaceholder.Length).Trim().Replace("\"", "\"\"") + "\"";
                 }
                 strText               +=     ")" + Environment.NewLine;
                        strText       +=     "ExitApp";
