@@ -35,6 +35,7 @@ namespace Utils.Sys
 		        bool bConnected = false;
 		        try
 		        {
+		            scope.Connect();
 		            bConnected = scope.IsConnected;
 		        }
 		        catch
@@ -108,11 +109,12 @@ namespace Utils.Sys
 
 		public static TimeSpan GetUpTime()
 		{
-			SelectQuery LSQuery = new SelectQuery("select LastBootUpTime from Win32_OperatingSystem");
-			ManagementObjectSearcher result = new ManagementObjectSearcher(LSQuery);
 			string UpTime = "0";
+			SelectQuery LSQuery = new SelectQuery("select LastBootUpTime from Win32_OperatingSystem");
+			using (ManagementObjectSearcher result = new ManagementObjectSearcher(LSQuery))
+			using (ManagementObjectCollection moc = result.Get())
 			
-			foreach (ManagementObject mo in result.Get())
+			foreach (ManagementObject mo in moc)
 			{
 				UpTime = mo["LastBootUpTime"].ToString();
 			}
@@ -131,9 +133,10 @@ namespace Utils.Sys
 		public static long GetMemorySize()
 		{
 			SelectQuery LSQuery = new SelectQuery(@"select TotalPhysicalMemory from Win32_ComputerSystem");
-			ManagementObjectSearcher result = new ManagementObjectSearcher(LSQuery);
+			using (ManagementObjectSearcher result = new ManagementObjectSearcher(LSQuery))
+			using (ManagementObjectCollection moc = result.Get())
 			
-			foreach (ManagementObject mo in result.Get())
+			foreach (ManagementObject mo in moc)
 			{
 				return long.Parse(mo["TotalPhysicalMemory"].ToString());
 			}
@@ -143,9 +146,10 @@ namespace Utils.Sys
 		public static long GetFreeMemorySize()
 		{
 			SelectQuery LSQuery = new SelectQuery(@"select FreePhysicalMemory from Win32_OperatingSystem");
-			ManagementObjectSearcher result = new ManagementObjectSearcher(LSQuery);
+			using (ManagementObjectSearcher result = new ManagementObjectSearcher(LSQuery))
+			using (ManagementObjectCollection moc = result.Get())
 			
-			foreach (ManagementObject mo in result.Get())
+			foreach (ManagementObject mo in moc)
 			{
 				return 1024 * long.Parse(mo["FreePhysicalMemory"].ToString());
 			}
@@ -162,9 +166,10 @@ namespace Utils.Sys
 		public static string GetCPU()
 		{
 			SelectQuery LSQuery = new SelectQuery("select Caption,DeviceID,Manufacturer,MaxClockSpeed from Win32_Processor");
-			ManagementObjectSearcher result = new ManagementObjectSearcher(LSQuery);
+			using (ManagementObjectSearcher result = new ManagementObjectSearcher(LSQuery))
+			using (ManagementObjectCollection moc = result.Get())
 			
-			foreach (ManagementObject mo in result.Get())
+			foreach (ManagementObject mo in moc)
 			{
 				return "" + mo["Caption"] + ",MHz" + mo["MaxClockSpeed"] + ",ID" + mo["DeviceID"];
 			}
@@ -181,7 +186,7 @@ namespace Utils.Sys
         /// </summary>
 		public static bool IsHostnameResolvedToThisComputer(string x_HostNameOrIP)
         {
-	        return x_HostNameOrIP.ToUpper().Trim() == GetMachineName("???").ToUpper().Trim();
+	        return x_HostNameOrIP.ToUpper().Trim() == GetMachineName(Environment.MachineName).ToUpper().Trim();
 	    }
 
         public static string GetMachineName(string x_Default)
