@@ -231,11 +231,18 @@ namespace Utils.Sys {
         /// <param name="highlight">Flag to indicate highlighting or not.</param>
         private static void WriteStartMethodPrivate(bool highlight)
         {
-            StackFrame sf = new StackFrame(3);
-            MethodBase mb = sf.GetMethod();
+            StackTrace st = new StackTrace(1);
+            MethodBase mb = null;
+            for (int i = 0; i < st.FrameCount && mb == null; i++) {
+                MethodBase m = st.GetFrame(i).GetMethod();
+                if (m != null && m.DeclaringType != typeof(Tracer))
+                    mb = m;
+            }
 
-            if (TypesToIgnore.Contains(mb.DeclaringType))
+            if (mb == null || TypesToIgnore.Contains(mb.DeclaringType)) {
+                System.Diagnostics.Trace.WriteLine("");
                 return;
+            }
 
             if (highlight)
                 System.Diagnostics.Trace.Write(mb.DeclaringType + "." + mb.Name);
