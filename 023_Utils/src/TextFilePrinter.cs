@@ -34,8 +34,14 @@ namespace Utils
                 printFont = new Font("Arial", 10);
                 pd.DefaultPageSettings.Landscape = true;
                 pd.PrintPage += new PrintPageEventHandler(this.pd_PrintPage);
-                pd.Print();
-                streamToPrint.Close();
+                try
+                {
+                    pd.Print();
+                }
+                finally
+                {
+                    streamToPrint.Close();
+                }
             }
         }
  
