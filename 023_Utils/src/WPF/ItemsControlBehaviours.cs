@@ -54,7 +54,25 @@ namespace Utils.WPF
 			// often SortBy is set.
 			oItemsSourceDescriptor.RemoveValueChanged(oCtrl, ItemsControl_ItemsSourceChanged);
 			oItemsSourceDescriptor.AddValueChanged(oCtrl, ItemsControl_ItemsSourceChanged);
+			oCtrl.Unloaded -= sortByCtrl_Unloaded;
+			oCtrl.Unloaded += sortByCtrl_Unloaded;
+			oCtrl.Loaded -= sortByCtrl_Loaded;
+			oCtrl.Loaded += sortByCtrl_Loaded;
 			// Run once now so that an ItemsSource that is already set is sorted as well.
+			ItemsControl_ItemsSourceChanged(sender, EventArgs.Empty);
+		}
+
+		private static void sortByCtrl_Unloaded(object sender, RoutedEventArgs e)
+		{
+			var oItemsSourceDescriptor = DependencyPropertyDescriptor.FromProperty(ItemsControl.ItemsSourceProperty, typeof(ItemsControl));
+			oItemsSourceDescriptor.RemoveValueChanged(sender, ItemsControl_ItemsSourceChanged);
+		}
+
+		private static void sortByCtrl_Loaded(object sender, RoutedEventArgs e)
+		{
+			var oItemsSourceDescriptor = DependencyPropertyDescriptor.FromProperty(ItemsControl.ItemsSourceProperty, typeof(ItemsControl));
+			oItemsSourceDescriptor.RemoveValueChanged(sender, ItemsControl_ItemsSourceChanged);
+			oItemsSourceDescriptor.AddValueChanged(sender, ItemsControl_ItemsSourceChanged);
 			ItemsControl_ItemsSourceChanged(sender, EventArgs.Empty);
 		}
 
@@ -115,12 +133,15 @@ namespace Utils.WPF
 		private static void grpByCtrl_Loaded(object sender, RoutedEventArgs e)
 		{
 			var oCtrl = sender as ItemsControl;
-			// GroupBy is a comma separated list of paths, e.g. "A, B" gives ["A", "B"]. An empty
-			// string gives one empty entry, which counts as no grouping.
-			var lGroups = ItemsControlBehaviours.GetGroupBy(oCtrl).Split(new char[] { ',' }).ToList();
+			// GroupBy is a comma separated list of paths, e.g. "A, B" gives ["A", "B"]. A null or
+			// empty string gives one empty entry, which removes the grouping.
+			var lGroups = (ItemsControlBehaviours.GetGroupBy(oCtrl) ?? string.Empty).Split(new char[] { ',' }).ToList();
 			lGroups = lGroups.ConvertAll(k => k.Trim());
 			if (lGroups.Count == 0 || string.IsNullOrEmpty(lGroups[0]))
+			{
+				oCtrl.Items.GroupDescriptions.Clear();
 				return;
+			}
 
 			PropertyGroupDescription lGroupDescs = null;
 
@@ -161,10 +182,11 @@ namespace Utils.WPF
 			}
 
 			GroupItem oGroupItem = oCtrl.FindDescendant<GroupItem>();
-			GridViewRowPresenter oGrvRowPresenter = oGroupItem.FindDescendant<GridViewRowPresenter>();
+			GridViewRowPresenter oGrvRowPresenter = oGroupItem?.FindDescendant<GridViewRowPresenter>();
 
 			// Text in the first group row is sized to the rendered width of the first column.
 			fGroupWidth = oGridView.Columns[0].ActualWidth;
+			if (oGrvRowPresenter != null)
 			foreach (var oGrvRowChild in oGrvRowPresenter.FindDescendants<UIElement>())
 			{
 				if (oGrvRowChild.Visibility == Visibility.Collapsed)
