@@ -31,6 +31,9 @@ namespace Utils.WPF
 		private static void PreloadItemsChangedCallback(object sender, DependencyPropertyChangedEventArgs e)
 		{
 			var oCtrl = sender as TabControl;
+			oCtrl.Loaded -= tc_Loaded;
+			if (!(bool)e.NewValue)
+				return;
 			if (oCtrl.IsLoaded)
 			{
 				tc_Loaded(oCtrl, null);
@@ -45,6 +48,7 @@ namespace Utils.WPF
 		private static void tc_Loaded(object sender, RoutedEventArgs e)
 		{
 			var oCtrl = (TabControl)sender;
+			oCtrl.Loaded -= tc_Loaded;
 
 			for (int i = 0; i < oCtrl.Items.Count; ++i)
 				oCtrl.SelectedIndex = i; // force load all contents
