@@ -26,12 +26,15 @@ namespace Utils.WPF {
 		}
 
 		/// <summary>
-		/// Only TextBlock senders get the handler; each change of the value adds it again, so
-		/// toggling true then false leaves two handlers attached.
+		/// Only TextBlock senders get the handler; each change of the value removes it and adds it
+		/// back only when the value is true, so at most one handler is attached.
 		/// </summary>
 		public static void OnOpenLinkInBrowserPropertyChanged(DependencyObject sender, DependencyPropertyChangedEventArgs e) {
 			if( sender is TextBlock txt ) {
-				txt.PreviewMouseUp += txtOpenLinkInBrowser_PreviewMouseUp;
+				txt.PreviewMouseUp -= txtOpenLinkInBrowser_PreviewMouseUp;
+				if( (bool)e.NewValue ) {
+					txt.PreviewMouseUp += txtOpenLinkInBrowser_PreviewMouseUp;
+				}
 			}
 		}
 
