@@ -12,20 +12,22 @@ namespace Utils.WPF {
 			DependencyProperty.RegisterAttached( "TripleClickSelectAll", typeof(bool), typeof(TextBoxBehaviours), new PropertyMetadata( false, OnTripleClickSelectAllChanged ) );
 
 		/// <summary>
-		/// The handler is attached whenever the value changes, regardless of whether it became true
-		/// or false.
+		/// The handler is attached when the value becomes true and detached when it becomes
+		/// false.
 		/// </summary>
 		private static void OnTripleClickSelectAllChanged(DependencyObject sender, DependencyPropertyChangedEventArgs e) {
 			if( sender is TextBox txt ) {
-				txt.PreviewMouseLeftButtonDown += txt_PreviewMouseLeftButtonDown;
+				txt.PreviewMouseLeftButtonDown -= txt_PreviewMouseLeftButtonDown;
+				if( (bool)e.NewValue )
+					txt.PreviewMouseLeftButtonDown += txt_PreviewMouseLeftButtonDown;
 			}
 		}
 
 		private static void txt_PreviewMouseLeftButtonDown(object sender, MouseButtonEventArgs e) {
 			var txt = sender as TextBox;
 
-			// An existing selection is left alone, so the click then reaches the TextBox normally.
-			if( txt.SelectionLength > 0 )
+			// Below three clicks an existing selection is left alone, so the click then reaches the TextBox normally.
+			if( txt.SelectionLength > 0 && e.ClickCount <= 2 )
 				return;
 
 			// ClickCount counts successive clicks, so 3 or more selects everything; marking the
