@@ -28,7 +28,7 @@ namespace Utils.WPF {
 				this.BuildCache();
 			}
 
-			return this._CachedMappingByFrom[value];
+			return value == null ? null : this._CachedMappingByFrom[value];
 		}
 
 		public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture) {
@@ -36,7 +36,7 @@ namespace Utils.WPF {
 				this.BuildCache();
 			}
 
-			return this._CachedMappingByTo[value];
+			return value == null ? null : this._CachedMappingByTo[value];
 		}
 
 		private void BuildCache() {
