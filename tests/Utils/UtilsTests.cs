@@ -238,5 +238,22 @@ namespace ElviZa.Tests.Utils
             Assert.Equal(StatusPublisherResult.Positive, result);
             Assert.NotEqual(threadId, workerThreadId);
         }
+
+        [Fact]
+        public void GridRowsGoIntoOneRowDefinitionsBlock()
+        {
+            var doc = new System.Xml.XmlDocument();
+            var userControl = global::Utils.WPF.XamlGuiGenerationHelper.CreateNewUserControl(doc, "");
+            doc.AppendChild(userControl);
+            var grid = global::Utils.WPF.XamlGuiGenerationHelper.AddGridLayoutWith2Columns(userControl);
+
+            Assert.Equal(0, global::Utils.WPF.XamlGuiGenerationHelper.AddNewRowDefintitionXmlToGrid(grid));
+            Assert.Equal(1, global::Utils.WPF.XamlGuiGenerationHelper.AddNewRowDefintitionXmlToGrid(grid));
+            Assert.Equal(2, global::Utils.WPF.XamlGuiGenerationHelper.AddNewRowDefintitionXmlToGrid(grid));
+
+            var blocks = doc.GetElementsByTagName("Grid.RowDefinitions");
+            Assert.Equal(1, blocks.Count);
+            Assert.Equal(3, blocks[0].ChildNodes.Count);
+        }
     }
 }

@@ -153,7 +153,7 @@ namespace Utils.WPF {
 			}
 
 			var aTargetType = x_StyleCollection.OwnerDocument.CreateAttribute( "TargetType" );
-			aTargetType.Value = x_Style.TargetType;
+			aTargetType.Value = string.IsNullOrEmpty( x_Style.TargetTypeNsPrefix ) ? x_Style.TargetType : $"{x_Style.TargetTypeNsPrefix}:{x_Style.TargetType}";
 			xRoot.Attributes.Append( aTargetType );
 
 			foreach( string key in x_Style.SetPropertyToValues.Keys ) {
@@ -188,9 +188,13 @@ namespace Utils.WPF {
 				if( bindingConditions.Length > 0 ) {
 					var aBindingCond = x_StyleCollection.OwnerDocument.CreateAttribute( "Binding" );
 					// The joined conditions are placed inside an outer Binding, e.g. "{Binding
-					// A||B}". The joined values are built but never written to the trigger.
+					// A||B}". The joined values are written as the trigger's Value.
 					aBindingCond.Value = $"{{Binding {bindingConditions}}}";
 					nDataTrigger.Attributes.Append( aBindingCond );
+
+					var aBindingValue = x_StyleCollection.OwnerDocument.CreateAttribute( "Value" );
+					aBindingValue.Value = bindingValues.ToString();
+					nDataTrigger.Attributes.Append( aBindingValue );
 				}
 
 				foreach( string key in trigger.SetPropertyToValues.Keys ) {
@@ -328,8 +332,8 @@ namespace Utils.WPF {
 			XmlNode nElement = x_ComboBox.OwnerDocument.CreateNode( XmlNodeType.Element, string.Empty, "ComboBoxItem", GuiDefaultNamespaceUri );
 			AddCommonAttributes( nElement, x_DisplayText, x_DisplayText, "", 0, 0, 0 );
 
-			// x:Value is created as a plain attribute name, not in the XAML namespace.
-			var aValue = x_ComboBox.OwnerDocument.CreateAttribute( "x:Value" );
+			// x:Value is created in the XAML namespace.
+			var aValue = x_ComboBox.OwnerDocument.CreateAttribute( GuiXamlNsPrefix, "Value", GuiXamlNsUri );
 			aValue.Value = x_Value;
 			nElement.Attributes.Append( aValue );
 
@@ -432,8 +436,8 @@ namespace Utils.WPF {
 		/// <param name="x_Grid"></param>
 		/// <returns></returns>
 		public static int AddNewRowDefintitionXmlToGrid(XmlNode x_Grid) {
-			// The returned number is the count of RowDefinitions blocks that existed before this
-			// call.
+			// The returned number is the count of row definitions that existed before this call,
+			// i.e. the index of the new row.
 			int nRow = 0;
 			XmlNode nRowDefintions = x_Grid.OwnerDocument.CreateNode( XmlNodeType.Element, string.Empty, "Grid.RowDefinitions", GuiDefaultNamespaceUri );
 			XmlNode nRowDefinition = x_Grid.OwnerDocument.CreateNode( XmlNodeType.Element, string.Empty, "RowDefinition", GuiDefaultNamespaceUri );
@@ -442,7 +446,7 @@ namespace Utils.WPF {
 			// Only direct children are counted, so nested grids do not affect the number.
 			foreach( XmlNode x in x_Grid.ChildNodes ) {
 				if( x.Name == "Grid.RowDefinitions" ) {
-					nRow++;
+					nRow += x.ChildNodes.Count;
 				}
 			}
 
@@ -451,33 +455,15 @@ namespace Utils.WPF {
 			nRowDefintions.AppendChild( nRowDefinition );
 			x_Grid.AppendChild( nRowDefintions );
 
-			var bUseSingleColumn = true;
-			// When more than one block exists and any differs in size from the first, all blocks
-			// are removed and the first block's rows are moved back onto the grid.
-			var nRowDefinitionXmlNodes = x_Grid.SelectNodes( "Grid.RowDefinitions" );
-			if( nRowDefinitionXmlNodes.Count > 1 ) {
-				bUseSingleColumn = false;
-				for( int i = 0; i < nRowDefinitionXmlNodes.Count; ++i ) {
-					XmlNode x = nRowDefinitionXmlNodes[i];
-					if( x.ChildNodes.Count != nRowDefinitionXmlNodes[0].ChildNodes.Count ) {
-						bUseSingleColumn = true;
-						// delete all RowDefinitions Nodes and create new for this control
-						nRowDefinitionXmlNodes.Count.TimesDoAction( x_index => x_Grid.RemoveChild( nRowDefinitionXmlNodes[x_index] ) );
-
-						nRowDefinitionXmlNodes[0].ChildNodes.Count.TimesDoAction( x_index => x_Grid.AppendChild( nRowDefinitionXmlNodes[0].ChildNodes[x_index] ) );
-
-						break;
-					}
-				}
-			}
-			// Gathers every row definition, or the blocks themselves if none hold rows, and moves
-			// them into the first block.
-			if( bUseSingleColumn ) {
-				var uColumnDefinitionsXmlNodes = x_Grid.SelectNodes( "Grid.RowDefinitions/RowDefinition" );
-				if( uColumnDefinitionsXmlNodes.Count < 1 ) {
-					uColumnDefinitionsXmlNodes = x_Grid.SelectNodes( "Grid.RowDefinitions" );
-				}
-				uColumnDefinitionsXmlNodes.Count.TimesDoAction( x_index => nRowDefinitionXmlNodes[0].AppendChild( uColumnDefinitionsXmlNodes[x_index] ) );
+			// All row definitions are gathered into the first block and the other blocks are
+			// removed, so the grid keeps a single RowDefinitions block.
+			var xNamespaceManager = new XmlNamespaceManager( x_Grid.OwnerDocument.NameTable );
+			xNamespaceManager.AddNamespace( "p", GuiDefaultNamespaceUri );
+			var nRowDefinitionXmlNodes = x_Grid.SelectNodes( "p:Grid.RowDefinitions", xNamespaceManager );
+			for( int i = 1; i < nRowDefinitionXmlNodes.Count; ++i ) {
+				while( nRowDefinitionXmlNodes[i].HasChildNodes )
+					nRowDefinitionXmlNodes[0].AppendChild( nRowDefinitionXmlNodes[i].FirstChild );
+				x_Grid.RemoveChild( nRowDefinitionXmlNodes[i] );
 			}
 
 			return nRow;
@@ -498,7 +484,7 @@ namespace Utils.WPF {
 			// flag; otherwise a TextBlock is underlined to show it has a tooltip.
 			if( x_ShowOnDisabled ) {
 				SetControlStyle( x_Control, "AppLabeledControl" );
-				nAttribute = x_Control.OwnerDocument.CreateAttribute( "igEditors:ValueEditor.ShowToolTipOnDisabled" );
+				nAttribute = x_Control.OwnerDocument.CreateAttribute( GuiIgEditorsNsPrefix, "ValueEditor.ShowToolTipOnDisabled", GuiIgEditorsNsUri );
 				nAttribute.Value = "true";
 				x_Control.Attributes.Append( nAttribute );
 			} else if( x_Control.Name == "TextBlock" ) {
