@@ -34,34 +34,37 @@ namespace Utils.Web
                 HttpWebRequest request = (HttpWebRequest)System.Net.HttpWebRequest.Create(_downloadUrl);
                 HttpWebResponse response = null;
 
-                if (_ProxyCredentials != null)
-                    request.Credentials = _ProxyCredentials;
+                if (_ProxyCredentials != null && request.Proxy != null)
+                    request.Proxy.Credentials = _ProxyCredentials;
 
                 response = (HttpWebResponse)request.GetResponse();
-
-                Stream remoteStream = response.GetResponseStream();
-
                 MemoryStream localStream = new MemoryStream();
-
-                int bytesRead;
-                while (true)
+                try
                 {
-                    downloadedData = new byte[255];
+                    Stream remoteStream = response.GetResponseStream();
 
-                    bytesRead = remoteStream.Read(downloadedData, 0, downloadedData.Length);
+                    int bytesRead;
+                    while (true)
+                    {
+                        downloadedData = new byte[255];
 
-                    if (bytesRead == 0)
-                        break;
+                        bytesRead = remoteStream.Read(downloadedData, 0, downloadedData.Length);
 
-                    localStream.Write(downloadedData, 0, bytesRead);
+                        if (bytesRead == 0)
+                            break;
 
-                    bytesProcessed += bytesRead;
+                        localStream.Write(downloadedData, 0, bytesRead);
 
-                    if (ProgressCallback != null)
-                        ProgressCallback(bytesProcessed, (int)response.ContentLength);
+                        bytesProcessed += bytesRead;
+
+                        if (ProgressCallback != null)
+                            ProgressCallback(bytesProcessed, (int)response.ContentLength);
+                    }
                 }
-
-                response.Close();
+                finally
+                {
+                    response.Close();
+                }
 
                 if (CompleteCallback != null)
                     CompleteCallback(localStream.ToArray(), null);
