@@ -23,7 +23,7 @@ namespace Utils.Web.WSE
             if(filename != null)
             {
                 stream = new MemoryStream();
-                writer = new XmlTextWriter(stream, System.Text.Encoding.UTF8);
+                writer = new XmlTextWriter(stream, new System.Text.UTF8Encoding(false));
             }
             else
             {
@@ -40,7 +40,7 @@ namespace Utils.Web.WSE
                 stream.Flush();
 
 
-                System.Text.ASCIIEncoding encoder = new System.Text.ASCIIEncoding();
+                System.Text.UTF8Encoding encoder = new System.Text.UTF8Encoding(false);
 
                 string content = encoder.GetString(stream.GetBuffer(), 0, (int)stream.Length);
 
