@@ -59,13 +59,16 @@ namespace Utils.Web
 			IAsyncResult result = (IAsyncResult)request.BeginGetResponse(new AsyncCallback(ResponseCallback), request);
 
 			allDone.WaitOne();
-			Stream stream = (Stream)request.GetResponse().GetResponseStream();
+			WebResponse response = request.GetResponse();
+			Stream stream = (Stream)response.GetResponseStream();
 
 			List<byte> content = new List<byte>();
 
 			int bytesRead = -1;
 			byte[] buffer = new byte[1048576];
 
+			try
+			{
 			while ((bytesRead = stream.Read(buffer, 0, 1048576)) > 0)
 			{
 				// A partial read adds the full 1048576-byte buffer and then trims the unread tail.
@@ -82,6 +85,12 @@ namespace Utils.Web
 				}
 				stream.Flush();
 			}
+			}
+			finally
+			{
+				stream.Close();
+				response.Close();
+			}
 			request.Abort();
 			request = null;
 			return content.ToArray();
@@ -92,12 +101,21 @@ namespace Utils.Web
 			HttpWebRequest request = (HttpWebRequest)ar.AsyncState;
 			// Call EndGetResponse, which produces the WebResponse object
 			//  that came from the request issued above.
-			HttpWebResponse response =
-			 (HttpWebResponse)request.EndGetResponse(ar);
+			try
+			{
+				HttpWebResponse response =
+				 (HttpWebResponse)request.EndGetResponse(ar);
 
-			Stream responseStream = response.GetResponseStream();
-
-			allDone.Set();
+				Stream responseStream = response.GetResponseStream();
+			}
+			catch (Exception)
+			{
+				// The same error is raised again by GetResponse on the waiting thread.
+			}
+			finally
+			{
+				allDone.Set();
+			}
 		}
 		private void ReadCallBack(IAsyncResult asyncResult)
 		{
