@@ -240,6 +240,12 @@ namespace ElviZa.Tests.Utils
         }
 
         [Fact]
+        public void HtmlToPlainKeepsAmpersandsAndQuotes()
+        {
+            Assert.Equal("Tom & Jerry \"Deluxe\"\r\n", global::Utils.Web.WebStrings.HtmlToPlain("<P>Tom & Jerry \"Deluxe\"</P>"));
+        }
+
+        [Fact]
         public void GridRowsGoIntoOneRowDefinitionsBlock()
         {
             var doc = new System.Xml.XmlDocument();

@@ -214,6 +214,9 @@ namespace Utils.Web
 
             plainTextDoc.Replace("&lt;", "<");
             plainTextDoc.Replace("&gt;", ">");
+            plainTextDoc.Replace("&quot;", "\"");
+            plainTextDoc.Replace("&apos;", "'");
+            plainTextDoc.Replace("&amp;", "&");
 
             return plainTextDoc.ToString();
         }
