@@ -66,5 +66,12 @@ namespace ElviZa.Tests.Cmd
             Assert.EndsWith("?><out total=\"5.5\">A7</out>", utils.Transform(Path.Combine(dir, "t.xslt"), Path.Combine(dir, "a.xml")));
             Assert.EndsWith("?><out total=\"1\">Z1</out>", utils.Transform(Path.Combine(dir, "t.xslt"), Path.Combine(dir, "c.xml")));
         }
+
+        [Fact]
+        public void XslTransformUtilsTextStartsWithTheXmlDeclaration()
+        {
+            string text = new XslTransformUtils().Transform(Path.Combine(dir, "t.xslt"), Path.Combine(dir, "a.xml"));
+            Assert.Equal('<', text[0]);
+        }
     }
 }

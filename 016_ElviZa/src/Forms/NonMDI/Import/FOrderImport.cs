@@ -410,8 +410,7 @@ namespace ElviZa.Forms.NonMDI.Import
     #region TransformXmlExternal
     public string TransformXmlExternal(string x_XsltFile, string x_SourceXmlFile)
     {
-      // the text of the result without the byte order mark its writer puts first
-      return new ElviZa.Utility.XslTransformUtils().Transform(x_XsltFile, x_SourceXmlFile).TrimStart('\uFEFF');
+      return new ElviZa.Utility.XslTransformUtils().Transform(x_XsltFile, x_SourceXmlFile);
     }
     #endregion
 
