@@ -232,10 +232,11 @@ namespace Utils.DataManipulation
             
             try
             {
-                StreamWriter sw = new StreamWriter(x_sFile);
-                XmlSerializer x = new XmlSerializer(x_SerializeableObject.GetType());
-                x.Serialize(sw, x_SerializeableObject);
-                sw.Close();
+                using (StreamWriter sw = new StreamWriter(x_sFile))
+                {
+                    XmlSerializer x = new XmlSerializer(x_SerializeableObject.GetType());
+                    x.Serialize(sw, x_SerializeableObject);
+                }
             }
             catch (Exception ex)
             {
