@@ -83,6 +83,7 @@ namespace Utils
 			catch (Exception ex)
 			{
 				Console.WriteLine("Error: " + ex.Message);
+				throw;
 			}
 			}
 		}
@@ -161,6 +162,7 @@ namespace Utils
 			catch (Exception ex)
 			{
 				Console.WriteLine("Error: " + ex.Message);
+				throw;
 			}
 			}
 		}
