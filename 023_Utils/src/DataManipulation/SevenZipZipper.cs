@@ -68,21 +68,20 @@ namespace Utils.DataManipulation
         {
             using (SevenZip.SevenZipExtractor sevenZipExtractor = new SevenZip.SevenZipExtractor(x_ArchivePath))
             {
-
-            if (!string.IsNullOrWhiteSpace(x_Password))
-            {
-                if (x_ExtractFileRelPaths == null || x_ExtractFileRelPaths.Length == 0)
-                    sevenZipExtractor.ExtractArchive(x_DestinationFolder, x_Password);
+                if (!string.IsNullOrWhiteSpace(x_Password))
+                {
+                    if (x_ExtractFileRelPaths == null || x_ExtractFileRelPaths.Length == 0)
+                        sevenZipExtractor.ExtractArchive(x_DestinationFolder, x_Password);
+                    else
+                        sevenZipExtractor.ExtractFiles(x_DestinationFolder, x_Password, x_ExtractFileRelPaths);
+                }
                 else
-                    sevenZipExtractor.ExtractFiles(x_DestinationFolder, x_Password, x_ExtractFileRelPaths);
-            }
-            else
-            {
-                if (x_ExtractFileRelPaths == null || x_ExtractFileRelPaths.Length == 0)
-                    sevenZipExtractor.ExtractArchive(x_DestinationFolder);
-                else
-                    sevenZipExtractor.ExtractFiles(x_DestinationFolder, x_ExtractFileRelPaths);
-            }
+                {
+                    if (x_ExtractFileRelPaths == null || x_ExtractFileRelPaths.Length == 0)
+                        sevenZipExtractor.ExtractArchive(x_DestinationFolder);
+                    else
+                        sevenZipExtractor.ExtractFiles(x_DestinationFolder, x_ExtractFileRelPaths);
+                }
             }
         }
 

@@ -85,28 +85,27 @@ namespace Utils.DataManipulation
             //Create process
             using (Process pProcess = new Process())
             {
+                //Path and file name of the program to run
+                pProcess.StartInfo.FileName = sProgramPath;
 
-            //Path and file name of the program to run
-            pProcess.StartInfo.FileName = sProgramPath;
+                //Parameters to pass to the program
+                pProcess.StartInfo.Arguments = x_Arguments;
 
-            //Parameters to pass to the program
-            pProcess.StartInfo.Arguments = x_Arguments;
+                pProcess.StartInfo.UseShellExecute = false;
+                pProcess.StartInfo.RedirectStandardOutput = false;
+                pProcess.StartInfo.RedirectStandardError = false;
+                pProcess.StartInfo.CreateNoWindow = true;
 
-            pProcess.StartInfo.UseShellExecute = false;
-            pProcess.StartInfo.RedirectStandardOutput = false;
-            pProcess.StartInfo.RedirectStandardError = false;
-            pProcess.StartInfo.CreateNoWindow = true;
+                //Start the process
+                pProcess.Start();
 
-            //Start the process
-            pProcess.Start();
+                //Wait for process to finish
+                pProcess.WaitForExit();
 
-            //Wait for process to finish
-            pProcess.WaitForExit();
-
-            if (pProcess.ExitCode > 0)
-            {
-                throw new Exception("There was an uncatched exception in SubsemblyBanking!\r\n" + GetErrorTextFromSubsemblyBankingExitCode(pProcess.ExitCode));
-            }
+                if (pProcess.ExitCode > 0)
+                {
+                    throw new Exception("There was an uncatched exception in SubsemblyBanking!\r\n" + GetErrorTextFromSubsemblyBankingExitCode(pProcess.ExitCode));
+                }
             }
         }
 

@@ -69,22 +69,22 @@ namespace Utils.Web
 
 			try
 			{
-			while ((bytesRead = stream.Read(buffer, 0, 1048576)) > 0)
-			{
-				// A partial read adds the full 1048576-byte buffer and then trims the unread tail.
-				// For example, 300 bytes read adds 1048576 bytes and removes 1048276.
-				if (buffer.Length == bytesRead)
+				while ((bytesRead = stream.Read(buffer, 0, 1048576)) > 0)
 				{
-					content.AddRange(buffer);
+					// A partial read adds the full 1048576-byte buffer and then trims the unread tail.
+					// For example, 300 bytes read adds 1048576 bytes and removes 1048276.
+					if (buffer.Length == bytesRead)
+					{
+						content.AddRange(buffer);
+					}
+					else
+					{
+						int start = content.Count;
+						content.AddRange(buffer);
+						content.RemoveRange(start + bytesRead, content.Count - (start + bytesRead));
+					}
+					stream.Flush();
 				}
-				else
-				{
-					int start = content.Count;
-					content.AddRange(buffer);
-					content.RemoveRange(start + bytesRead, content.Count - (start + bytesRead));
-				}
-				stream.Flush();
-			}
 			}
 			finally
 			{
