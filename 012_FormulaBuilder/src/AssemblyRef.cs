@@ -10,7 +10,7 @@ internal class AssemblyRef
 
 
 
-	private const string AssemblyPrefix = "Fensarix";
+	private const string AssemblyPrefix = "Infragistics";
 
 	/// <summary>
 	/// The prefix is joined at compile time, because const strings concatenate into a single

@@ -36,7 +36,7 @@ namespace Infragistics.UltraChart.Data.Series
 		/// The column of values that provide each point's width.
 		/// </summary>
         [DefaultValue("")]
-        [Editor("Infragistics.UltraChart.Resources.Editor.SeriesNumericDataColumnEditor, Fensarix.Win.UltraChart.v20.1.Design, Version=20.1.20201.47, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb", typeof(UITypeEditor))]
+        [Editor("Infragistics.UltraChart.Resources.Editor.SeriesNumericDataColumnEditor, Infragistics.Win.UltraChart.v20.1.Design, Version=20.1.20201.47, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb", typeof(UITypeEditor))]
 		public string ValueWColumn {
 			// Any string, including null, is stored as given; column names are not checked here.
 			get { return _ValueWColumn; }
@@ -72,7 +72,7 @@ namespace Infragistics.UltraChart.Data.Series
 		/// The column of values to be used for the X axis.
 		/// </summary>
         [DefaultValue("")]
-        [Editor("Infragistics.UltraChart.Resources.Editor.SeriesNumericDataColumnEditor, Fensarix.Win.UltraChart.v20.1.Design, Version=20.1.20201.47, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb", typeof(UITypeEditor))]
+        [Editor("Infragistics.UltraChart.Resources.Editor.SeriesNumericDataColumnEditor, Infragistics.Win.UltraChart.v20.1.Design, Version=20.1.20201.47, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb", typeof(UITypeEditor))]
 		public string ValueXColumn {
 			// Any string, including null, is stored as given; column names are not checked here.
 			get { return _ValueXColumn; }
@@ -107,7 +107,7 @@ namespace Infragistics.UltraChart.Data.Series
 		/// The column of values to be used for the Y axis.
 		/// </summary>
         [DefaultValue("")]
-        [Editor("Infragistics.UltraChart.Resources.Editor.SeriesNumericDataColumnEditor, Fensarix.Win.UltraChart.v20.1.Design, Version=20.1.20201.47, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb", typeof(UITypeEditor))]
+        [Editor("Infragistics.UltraChart.Resources.Editor.SeriesNumericDataColumnEditor, Infragistics.Win.UltraChart.v20.1.Design, Version=20.1.20201.47, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb", typeof(UITypeEditor))]
 		public string ValueYColumn {
 			// Any string, including null, is stored as given; column names are not checked here.
 			get { return _ValueYColumn; }
@@ -142,7 +142,7 @@ namespace Infragistics.UltraChart.Data.Series
 		/// The column of values to be used for the Z axis.
 		/// </summary>
         [DefaultValue("")]
-        [Editor("Infragistics.UltraChart.Resources.Editor.SeriesNumericDataColumnEditor, Fensarix.Win.UltraChart.v20.1.Design, Version=20.1.20201.47, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb", typeof(UITypeEditor))]
+        [Editor("Infragistics.UltraChart.Resources.Editor.SeriesNumericDataColumnEditor, Infragistics.Win.UltraChart.v20.1.Design, Version=20.1.20201.47, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb", typeof(UITypeEditor))]
 		public string ValueZColumn {
 			// Any string, including null, is stored as given; column names are not checked here.
 			get { return _ValueZColumn; }

@@ -49,7 +49,7 @@ namespace Infragistics.UltraChart.Data.Series
 		/// <summary>
 		/// The column of values to be used as the start time of each item.
 		/// </summary>
-        [Editor("Infragistics.UltraChart.Resources.Editor.SeriesDateTimeDataColumnEditor, Fensarix.Win.UltraChart.v20.1.Design, Version=20.1.20201.47, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb", typeof(UITypeEditor))]
+        [Editor("Infragistics.UltraChart.Resources.Editor.SeriesDateTimeDataColumnEditor, Infragistics.Win.UltraChart.v20.1.Design, Version=20.1.20201.47, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb", typeof(UITypeEditor))]
 		public string StartTimeColumn 
 		{
 			// Returns null until a column is assigned.
@@ -60,7 +60,7 @@ namespace Infragistics.UltraChart.Data.Series
 		/// <summary>
 		/// The column of values to be used as the end time of each item.
 		/// </summary>
-        [Editor("Infragistics.UltraChart.Resources.Editor.SeriesDateTimeDataColumnEditor, Fensarix.Win.UltraChart.v20.1.Design, Version=20.1.20201.47, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb", typeof(UITypeEditor))]
+        [Editor("Infragistics.UltraChart.Resources.Editor.SeriesDateTimeDataColumnEditor, Infragistics.Win.UltraChart.v20.1.Design, Version=20.1.20201.47, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb", typeof(UITypeEditor))]
 		public string EndTimeColumn 
 		{
 			get { return _EndTimeColumn; }
@@ -71,7 +71,7 @@ namespace Infragistics.UltraChart.Data.Series
 		/// <summary>
 		/// The column of values to be used as the identifier of each item.
 		/// </summary>
-        [Editor("Infragistics.UltraChart.Resources.Editor.SeriesInt32DataColumnEditor, Fensarix.Win.UltraChart.v20.1.Design, Version=20.1.20201.47, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb", typeof(UITypeEditor))]
+        [Editor("Infragistics.UltraChart.Resources.Editor.SeriesInt32DataColumnEditor, Infragistics.Win.UltraChart.v20.1.Design, Version=20.1.20201.47, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb", typeof(UITypeEditor))]
         public string TimeEntryIDColumn
 		{
 			// Holds only the name of the identifier column; the editor offers integer columns.
@@ -83,7 +83,7 @@ namespace Infragistics.UltraChart.Data.Series
 		/// <summary>
 		/// The column of values holding the identifier of the item each item links to.
 		/// </summary>
-        [Editor("Infragistics.UltraChart.Resources.Editor.SeriesInt32DataColumnEditor, Fensarix.Win.UltraChart.v20.1.Design, Version=20.1.20201.47, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb", typeof(UITypeEditor))]
+        [Editor("Infragistics.UltraChart.Resources.Editor.SeriesInt32DataColumnEditor, Infragistics.Win.UltraChart.v20.1.Design, Version=20.1.20201.47, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb", typeof(UITypeEditor))]
 		public string LinkToIDColumn
 		{
 			// Holds only the name of the column that refers to another item's identifier column
@@ -95,7 +95,7 @@ namespace Infragistics.UltraChart.Data.Series
         /// <summary>
         /// The column of values to be used for the percent complete amount that is shown as filled in the box for each item.
         /// </summary>
-        [Editor("Infragistics.UltraChart.Resources.Editor.SeriesNumericDataColumnEditor, Fensarix.Win.UltraChart.v20.1.Design, Version=20.1.20201.47, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb", typeof(UITypeEditor))]
+        [Editor("Infragistics.UltraChart.Resources.Editor.SeriesNumericDataColumnEditor, Infragistics.Win.UltraChart.v20.1.Design, Version=20.1.20201.47, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb", typeof(UITypeEditor))]
         public string PercentCompleteColumn
         {
             // The editor offers numeric columns; the range of the values is not checked here.
@@ -106,7 +106,7 @@ namespace Infragistics.UltraChart.Data.Series
         /// <summary>
         /// The column of values that is displayed in an additional column to indicate which resource(s) is assigned to work on the given time period. 
         /// </summary>
-        [Editor("Infragistics.UltraChart.Resources.Editor.SeriesStringDataColumnEditor, Fensarix.Win.UltraChart.v20.1.Design, Version=20.1.20201.47, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb", typeof(UITypeEditor))]
+        [Editor("Infragistics.UltraChart.Resources.Editor.SeriesStringDataColumnEditor, Infragistics.Win.UltraChart.v20.1.Design, Version=20.1.20201.47, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb", typeof(UITypeEditor))]
         public string OwnerColumn
         {
             // The editor offers string columns for the owner text.

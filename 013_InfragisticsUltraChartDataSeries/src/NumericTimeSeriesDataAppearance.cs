@@ -33,7 +33,7 @@ namespace Infragistics.UltraChart.Data.Series
 		/// <summary>
 		/// The column of values to be used by pie series, stacked series and bar series binding.
 		/// </summary>
-        [Editor("Infragistics.UltraChart.Resources.Editor.SeriesNumericDataColumnEditor, Fensarix.Win.UltraChart.v20.1.Design, Version=20.1.20201.47, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb", typeof(UITypeEditor))]
+        [Editor("Infragistics.UltraChart.Resources.Editor.SeriesNumericDataColumnEditor, Infragistics.Win.UltraChart.v20.1.Design, Version=20.1.20201.47, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb", typeof(UITypeEditor))]
 		public string ValueColumn 
 		{
 			// Returns null until a column is assigned; there is no DefaultValue attribute here.
@@ -48,7 +48,7 @@ namespace Infragistics.UltraChart.Data.Series
 		/// <summary>
 		/// The column of values to be used by a time series binding.
 		/// </summary>
-        [Editor("Infragistics.UltraChart.Resources.Editor.SeriesDateTimeDataColumnEditor, Fensarix.Win.UltraChart.v20.1.Design, Version=20.1.20201.47, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb", typeof(UITypeEditor))]
+        [Editor("Infragistics.UltraChart.Resources.Editor.SeriesDateTimeDataColumnEditor, Infragistics.Win.UltraChart.v20.1.Design, Version=20.1.20201.47, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb", typeof(UITypeEditor))]
 		public string TimeValueColumn 
 		{
 			// The editor offers date and time columns for this name.

@@ -17,7 +17,7 @@ namespace Infragistics.UltraChart.Data.Series
 	/// to inherit.
 	/// </summary>
     [TypeConverter(typeof(ChartCollectionObjectConverter)),
-    Editor("Infragistics.UltraChart.Resources.Editor.DataPointCollectionEditor, Fensarix.Win.UltraChart.v20.1.Design, Version=20.1.20201.47, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb", typeof(UITypeEditor))]
+    Editor("Infragistics.UltraChart.Resources.Editor.DataPointCollectionEditor, Infragistics.Win.UltraChart.v20.1.Design, Version=20.1.20201.47, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb", typeof(UITypeEditor))]
     public abstract class SeriesBase : ISeries, ICloneable, IProvideChartComponent
 	{
 		/// <summary>
@@ -137,7 +137,7 @@ namespace Infragistics.UltraChart.Data.Series
 		/// <summary>
 		/// Collection of paint elements to be used for color details.
 		/// </summary>
-        [Editor("Infragistics.UltraChart.Resources.Editor.PaintElementCollectionEditor, Fensarix.Win.UltraChart.v20.1.Design, Version=20.1.20201.47, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb", typeof(UITypeEditor)),
+        [Editor("Infragistics.UltraChart.Resources.Editor.PaintElementCollectionEditor, Infragistics.Win.UltraChart.v20.1.Design, Version=20.1.20201.47, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb", typeof(UITypeEditor)),
         DesignerSerializationVisibility(DesignerSerializationVisibility.Content),
         PersistenceMode(PersistenceMode.InnerProperty), LocalizedDescription("SR_20053_32")]
 		public virtual PaintElementCollection PEs

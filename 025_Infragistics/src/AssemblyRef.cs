@@ -14,12 +14,12 @@ namespace Infragistics
         /// match this string exactly.
         /// </summary>
         internal const string BaseResourceName = "Infragistics.Win.AppStyling.RunTime.strings";
-        private const string AssemblyPrefix = "Fensarix";
+        private const string AssemblyPrefix = "Infragistics";
         /// <summary>
         /// Fully qualified reference, so the version and public key token must match the signed
         /// design assembly for it to load.
         /// </summary>
-        public const string Design = "Fensarix.Win.v20.1.Design, Version=20.1.20201.47" +
+        public const string Design = "Infragistics.Win.v20.1.Design, Version=20.1.20201.47" +
             ", Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb";
 
         

@@ -34,21 +34,21 @@ namespace Infragistics.Win.UltraWinGrid.ExcelExport
 		// name and 1 or more of the following properties: Version, Culture
 		// and PublicKeyToken.
 		// 
-		internal const string DesignAssemblyPrefix = "Fensarix";
+		internal const string DesignAssemblyPrefix = "Infragistics";
 		/// <summary>
 		/// Kept equal to DesignAssemblyPrefix so runtime and design assemblies share one name
 		/// prefix.
 		/// </summary>
-		internal const string AssemblyPrefix = "Fensarix";
+		internal const string AssemblyPrefix = "Infragistics";
 
 		/// <summary>
 		/// Full assembly name of the design-time assembly: name, Version, Culture and
 		/// PublicKeyToken must all match the built design assembly exactly, or the designer cannot
 		/// bind to it.
 		/// </summary>
-		public const string Design = "Fensarix.Win.v20.1.Design, Version=20.1.20201.47, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb";
-		internal const string AssemblyName = "Fensarix.Win.UltraWinGrid.ExcelExport.v20.1";
-		internal const string AssemblyProduct = "Fensarix.Win.UltraWinGrid.ExcelExport";
+		public const string Design = "Infragistics.Win.v20.1.Design, Version=20.1.20201.47, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb";
+		internal const string AssemblyName = "Infragistics.Win.UltraWinGrid.ExcelExport.v20.1";
+		internal const string AssemblyProduct = "Infragistics.Win.UltraWinGrid.ExcelExport";
 		internal const string AssemblyDescriptionBase = "Infragistics UltraWinGrid Excel Export class library";
 		internal const string Configuration = "Release";
 		/// <summary>
