@@ -1,5 +1,5 @@
 // Stand-in for the DevExpress skins library: only the members this project calls.
-// 016 AppStyleLoader names SkinElement as a parameter type and calls nothing on it.
+// ElviZa AppStyleLoader names SkinElement as a parameter type and calls nothing on it.
 namespace DevExpress.Skins
 {
     public class SkinElement

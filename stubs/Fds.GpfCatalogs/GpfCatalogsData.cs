@@ -1,5 +1,5 @@
 // Stand-in for the FDS GPF vehicle-catalog library (Fds.GpfCatalogs, a vendor's library, not this product's): only
-// the members 016 FCarPartsManualFitment and Utils' GpfCatalogs import call. The catalog is a plain ';'-separated
+// the members ElviZa FCarPartsManualFitment and Utils' GpfCatalogs import call. The catalog is a plain ';'-separated
 // file; the vendor's TecDoc download can't be had.
 using System;
 using System.Collections.Generic;

@@ -1,5 +1,5 @@
 // Stand-in for the Infragistics WinForms suite (UltraChart: Infragistics.UltraChart.*, Infragistics.Win.UltraWinChart):
-// only the members this project calls. 013's data series compile against the point collections here.
+// only the members this project calls. Infragistics.UltraChart.Data.Series's data series compile against the point collections here.
 using System;
 using System.Collections;
 using System.ComponentModel;

@@ -1,5 +1,5 @@
 // Stand-in for the LLBLGen Pro runtime: the self-servicing DAO interface, with only the members this project calls
-// (021 Api services count and page entities through it; the DAO classes run it over the adapter).
+// (ElviZa.BLL Api services count and page entities through it; the DAO classes run it over the adapter).
 using System.Collections.Generic;
 
 namespace SD.LLBLGen.Pro.ORMSupportClasses

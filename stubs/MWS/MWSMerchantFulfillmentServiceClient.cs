@@ -1,5 +1,5 @@
 // Stand-in for the Amazon MWS Merchant Fulfillment client library (MWSMerchantFulfillmentService,
-// MWSClientCsRuntime): only the members 016 calls. The service is retired: each call raises
+// MWSClientCsRuntime): only the members ElviZa calls. The service is retired: each call raises
 // ApiFunctionCalling and fails as the other MWS stand-ins do.
 using System;
 using System.Collections.Generic;

@@ -1,5 +1,5 @@
 // Stand-in for the Amazon MWS Feeds/Reports client library (MarketplaceWebService): only the members
-// 016 calls. The service is retired; the client builds the request URL from its parameters and
+// ElviZa calls. The service is retired; the client builds the request URL from its parameters and
 // hands it to Invoke, which a subclass overrides.
 using System;
 using System.Collections.Generic;

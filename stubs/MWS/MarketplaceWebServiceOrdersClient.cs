@@ -1,5 +1,5 @@
 // Stand-in for the Amazon MWS Orders client library (MarketplaceWebServiceOrders): only the members
-// 016 calls. The service is retired; a subclass overrides Invoke to send the request.
+// ElviZa calls. The service is retired; a subclass overrides Invoke to send the request.
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,5 +1,5 @@
-// Stand-in for the NVelocity template engine: only the members 016 VelocityWrapper and
-// 019 VelocityConverter call (engine, context, template, runtime constants, exception).
+// Stand-in for the NVelocity template engine: only the members ElviZa VelocityWrapper and
+// ElviZa.Connectors VelocityConverter call (engine, context, template, runtime constants, exception).
 using System;
 using System.Collections.Generic;
 

@@ -1,5 +1,5 @@
-// Stand-in for the NVelocity template engine: only the members 016 VelocityWrapper and
-// 019 VelocityConverter call. It renders the common Velocity template language: references
+// Stand-in for the NVelocity template engine: only the members ElviZa VelocityWrapper and
+// ElviZa.Connectors VelocityConverter call. It renders the common Velocity template language: references
 // ($a, $!a, ${a}, $a.b.c, $a.m(args), $a[i]), #set, #if/#elseif/#else/#end, #foreach/#end,
 // ## and #* *# comments; an unresolved reference is written as it stands, $!a writes nothing.
 using System;

@@ -1,4 +1,4 @@
-// Stand-in for Web Services Enhancements 2.0 (Microsoft.Web.Services2): only the members 022_Amazon calls.
+// Stand-in for Web Services Enhancements 2.0 (Microsoft.Web.Services2): only the members Amazon calls.
 // The DIME service it served is retired: attachments are held on the request/response contexts,
 // the SOAP call itself goes through the framework's SoapHttpClientProtocol.
 using System.Collections.ObjectModel;

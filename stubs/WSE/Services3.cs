@@ -1,4 +1,4 @@
-// Stand-in for Web Services Enhancements 3.0 (Microsoft.Web.Services3): only the members 023_Utils
+// Stand-in for Web Services Enhancements 3.0 (Microsoft.Web.Services3): only the members Utils
 // (Utils.Web.WSE trace assertion and filter) calls.
 using System;
 using System.Collections.Generic;

@@ -212,7 +212,7 @@ namespace eBay.SDK.API
         public void VerifyAddItem() { Execute("VerifyAddItem", "Title", ItemToAdd?.Title, "Category", ItemToAdd?.CategoryId); }
     }
 
-    /// <summary>Relists the ended listing RelistId names (008 blanks the item's ItemId before it relists).</summary>
+    /// <summary>Relists the ended listing RelistId names (eBay.SDK.Integration blanks the item's ItemId before it relists).</summary>
     public class RelistItemCall : ListItemCall
     {
         public RelistItemCall(IApiSession x_Session) : base(x_Session) { }

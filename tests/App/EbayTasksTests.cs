@@ -11,7 +11,7 @@ using Xunit;
 namespace ElviZa.Tests.App
 {
 	/// <summary>
-	/// The background task hub (016 EbayTasks with its TScheduler): a task that fails leaves the scheduler running the next one.
+	/// The background task hub (ElviZa EbayTasks with its TScheduler): a task that fails leaves the scheduler running the next one.
 	/// </summary>
 	[Collection(BllTestDatabase.Collection)]
 	public class EbayTasksTests : IClassFixture<FirebirdDatabase>

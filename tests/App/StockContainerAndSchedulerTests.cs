@@ -8,7 +8,7 @@ using Xunit;
 namespace ElviZa.Tests.App
 {
     /// <summary>
-    /// Rules of 016's stock-change container (SDKHelpers) and task scheduler (BLL/TScheduler), used
+    /// Rules of ElviZa's stock-change container (SDKHelpers) and task scheduler (BLL/TScheduler), used
     /// through the program assembly, loaded by path.
     /// </summary>
     public class StockContainerAndSchedulerTests

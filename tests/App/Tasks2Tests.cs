@@ -14,7 +14,7 @@ using Xunit;
 namespace ElviZa.Tests.App
 {
 	/// <summary>
-	/// More of the scheduler's tasks queued by name (016 EbayTasks): "Update GarmenixWeb LoginActionCache"
+	/// More of the scheduler's tasks queued by name (ElviZa EbayTasks): "Update GarmenixWeb LoginActionCache"
 	/// (Task_UpdateGarmenixWebLoginActionCacheTask) asks the vendor's service again for its cached login answers;
 	/// "GenerateFollowingDocuments" gives the approved returned orders their credit note or exchange delivery.
 	/// </summary>

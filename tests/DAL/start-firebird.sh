@@ -2,7 +2,7 @@
 # Installs (if missing) and starts Debian's Firebird 3 server on 127.0.0.1:3050 for the DAL tests.
 # The SYSDBA password is the one the package writes to /etc/firebird/3.0/SYSDBA.password; the tests
 # read it from there (or from ELVIZA_FB_PASSWORD) and make their database from the schema script
-# 010_ElviZaDALDatabaseSpecific/sql/ElviZa.Firebird.sql.
+# ElviZa.DAL.DatabaseSpecific/sql/ElviZa.Firebird.sql.
 set -u
 export DEBIAN_FRONTEND=noninteractive
 if ! command -v fbguard >/dev/null && [ ! -x /usr/sbin/fbguard ]; then

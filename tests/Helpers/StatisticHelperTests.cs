@@ -13,7 +13,7 @@ using Xunit;
 namespace ElviZa.Tests.Helpers
 {
     /// <summary>
-    /// 016 Helpers/StatisticHelper (program assembly, loaded by path): the weekday statistic of the sold
+    /// ElviZa Helpers/StatisticHelper (program assembly, loaded by path): the weekday statistic of the sold
     /// quantities per SKU in a date range, with the caller's HAVING condition.
     /// </summary>
     [Collection(BllTestDatabase.Collection)]

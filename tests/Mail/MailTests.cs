@@ -10,7 +10,7 @@ using Xunit;
 namespace ElviZa.Tests.Mail
 {
 	/// <summary>
-	/// The mail library (005) against the SMTP and POP3 servers that tests/Mail/start-mail-servers.sh
+	/// The mail library (jallaTia.Net.Mail) against the SMTP and POP3 servers that tests/Mail/start-mail-servers.sh
 	/// starts on 127.0.0.1 (one mailbox for the user). No licence is installed, so everything
 	/// runs with the free licence the library's own check hands out.
 	/// </summary>

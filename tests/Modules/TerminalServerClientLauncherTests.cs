@@ -9,7 +9,7 @@ using Xunit;
 namespace ElviZa.Tests.Modules
 {
 	/// <summary>
-	/// Terminal-server client mode (016 TerminalServerClientLauncher): the installation is copied into the user's client
+	/// Terminal-server client mode (ElviZa TerminalServerClientLauncher): the installation is copied into the user's client
 	/// folder, whose state follows the installation's exe, and the copy's settings file makes it a client of this
 	/// computer's settings with a callback port no other client holds.
 	/// </summary>

@@ -14,7 +14,7 @@ using Xunit;
 namespace ElviZa.Tests.Sync
 {
     /// <summary>
-    /// Job 18, VirtueMart synchronizer (016, loaded by path): the synchronizer's order users read through
+    /// Job 18, VirtueMart synchronizer (ElviZa, loaded by path): the synchronizer's order users read through
     /// VirtuemartClient's users service (SOAP, a listener on 127.0.0.1), each address given its country
     /// and state from the order mapping info. The client's constructor sets up no service (as in the first
     /// commit), so the test gives it the users client; the mapping info's lists are given as loaded.

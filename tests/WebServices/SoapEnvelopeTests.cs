@@ -10,7 +10,7 @@ using Xunit;
 
 namespace ElviZa.Tests.WebServices
 {
-    // The client classes of 016 are compiled into this test assembly by link (see ElviZa.Tests.csproj)
+    // The client classes of ElviZa are compiled into this test assembly by link (see ElviZa.Tests.csproj)
     // until ElviZa.exe can be referenced. Each test points a client at a listener on 127.0.0.1, lets it
     // send one request and reads the SOAP envelope that arrives.
     public class SoapEnvelopeTests

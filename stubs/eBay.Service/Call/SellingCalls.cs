@@ -21,7 +21,7 @@ namespace eBay.Service.Call
     }
 
     /// <summary>The relist calls put eBay's answer (the new ItemID, its start and end) into the Item they sent,
-    /// where the project's relist wrappers (016 SDKHelpers/ReListItem.cs) read it.</summary>
+    /// where the project's relist wrappers (ElviZa SDKHelpers/ReListItem.cs) read it.</summary>
     internal static class ListingResponseCopy
     {
         public static void CopyTo(this ListingResponseType x_Response, ItemType x_Item)

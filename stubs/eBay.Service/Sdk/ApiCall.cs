@@ -31,7 +31,7 @@ namespace eBay.Service.Core.Sdk
         private SiteCodeType? _Site;
         /// <summary>The site the call is made for; unset, the context's site.</summary>
         public SiteCodeType Site { get { return _Site ?? ApiContext.Site; } set { _Site = value; } }
-        // eBay's site numbers by site name (the enum's order is not the number; 015's SiteUtility holds the same table); a site without one is sent as 0.
+        // eBay's site numbers by site name (the enum's order is not the number; ElviZa.DAL's SiteUtility holds the same table); a site without one is sent as 0.
         private static readonly System.Collections.Generic.Dictionary<string, int> SiteIds = new System.Collections.Generic.Dictionary<string, int>
         {
             { "US", 0 }, { "Canada", 2 }, { "UK", 3 }, { "Australia", 15 }, { "Austria", 16 }, { "Belgium_French", 23 }, { "BelgiumFrench", 23 }, { "France", 71 },

@@ -1,8 +1,0 @@
-namespace ElviZa
-{
-    public static partial class EbayHelper
-    {
-        /// <summary>The site whose texts and price go to a Gambio shop: the Gambio API client's default site (019 GambioApiV3 Configuration.DefaultSiteID).</summary>
-        public const int GambioSiteID = ElviZa.Connectors.SellingPlatforms.Gambio.GambioApiV3.Client.Configuration.DefaultSiteID;
-    }
-}

@@ -1,9 +1,0 @@
-namespace ElviZa.Config.Data
-{
-    // Read by 016's SellingPlatformConnectorSynchronizer's product import; kept in memory, no editor sets it.
-    public partial class StockItemImportOptions
-    {
-        /// <summary>Whether products inactive in the shop are imported too.</summary>
-        public bool ImportInactive { get; set; }
-    }
-}

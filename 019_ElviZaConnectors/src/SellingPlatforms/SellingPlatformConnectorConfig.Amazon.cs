@@ -1,8 +1,0 @@
-namespace ElviZa.Connectors.SellingPlatforms
-{
-    // Read by 019's Amazon DefinitionsService for the product type schema files it writes.
-    public partial class SellingPlatformConnectorConfig
-    {
-        public string OutputFolder { get; set; } = "";
-    }
-}
