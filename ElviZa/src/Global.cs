@@ -176,7 +176,7 @@ namespace ElviZa
                     return;
                 Modules.AutoImport.AutoImportEngine.Instance.Init(EbayApp.StatusPublisher, -1, 1);
                 Modules.AutoExport.AutoExportEngine.Instance.Init(EbayApp.StatusPublisher, -1, 1);
-                // The HTTP/WCF API (job 38): its label printing goes to the shipping connectors, and the host is
+                // The HTTP/WCF API: its label printing goes to the shipping connectors, and the host is
                 // published on the database settings' port when they enable it and name one (0: none set).
                 BLL.Api.V1.Services.EvretroApiServices.ParcelShippingLabelPrintNewDelegate = Helpers.Connectors.ShippingConnectorBase.EvretroApi_ParcelShippingLabelPrintNew;
                 if (dbSettings.EvretroApiEnabled && dbSettings.EvretroApiPort > 0)

@@ -246,8 +246,7 @@ namespace Utils
         /// <param name="x_Enable"></param>
         public static void EnableControl(Control x_Ctrl, bool x_Enable)
         {
-            // Solution for combination of issue 53210 and 50128
-            // problem is with Mode switch, control is disabled, but focus somehow
+            // Problem is with Mode switch, control is disabled, but focus somehow
             // still there. Didnt figure out how, why and what the focus is at the
             // time of disabling, but if it happens and nothing else in the control,
             // simply switch focus somewhere else.

@@ -1169,7 +1169,7 @@ namespace Utils{
           fsReturn = ConvBoolean2String( x_Obj ); // we just want 1 or 0
         }else{
           fsReturn = x_Obj + "";
-          const int liNumberOfSpacesAllowedAtBeginning = 150; // issue #23732 : some leading spaces
+          const int liNumberOfSpacesAllowedAtBeginning = 150; // some leading spaces are allowed
           var fbIsLong = fsReturn.Length > 4 && fsReturn.Length > fsReturn.TrimStart().Length + liNumberOfSpacesAllowedAtBeginning;
           fsReturn = fbIsLong ? fsReturn : fsReturn.Trim();
         }
@@ -1321,7 +1321,7 @@ namespace Utils{
             fbRetVal = true;
             break;
           }else{
-            // hint: pr#99698 + #25131: it's also possible to provide different viz entries, e.g. "DE*-AllowPageOpenSave"
+            // hint: it's also possible to provide different viz entries, e.g. "DE*-AllowPageOpenSave"
             // we have to split those values and only check the value before '*'
             var fbStartsWith = fsID.StartsWith( "*" );
             var fbEndsWith = fsID.EndsWith( "*" );

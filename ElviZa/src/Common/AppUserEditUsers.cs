@@ -4,7 +4,7 @@ namespace ElviZa.Common
     {
         /// <summary>
         /// Opens the user manager (the application users of the active database user x_DbUserID) over the main window:
-        /// Forms/NonMDI/Admin/FAppUsersManager (job 23), a WPF window (it does not run under Mono, which has no WPF).
+        /// Forms/NonMDI/Admin/FAppUsersManager, a WPF window (it does not run under Mono, which has no WPF).
         /// </summary>
         public static void EditUsers(int x_DbUserID)
         {

@@ -467,7 +467,6 @@ namespace ElviZa.BLL.Managers
 				{
 					//INFO anonymized buyer details get refreshed all the time, while the orders parser runs
 					//INFO so we dont mark ebayuser as "updated from ebay"
-					//INFO related bugs: #618, #568
 					if (!bIsOrdersParser)
 						uEbayUser.EbayUserUpdatedFromEbay = false;
 				}
@@ -534,7 +533,6 @@ namespace ElviZa.BLL.Managers
 			{
 				uEbayUser = ConvertUserToEbayUserConverter.ConvertApiUserToEbayUserEntity(userType, x_Adapter);
 
-				//INFO bug #618, #568
 				//INFO when the orders parser runs on a client while an off to online change was done for the ebay user, then 
 				//INFO at transferring the ebay user back to the master web db, the "ebayuserupdated" marker helps to know that
 				//INFO ebay user was updated on the clienet and doesnt need to get updated in the master db

@@ -1,5 +1,5 @@
 // Names the document editor's parts (AddressEditor, DocumentEditorTransactionsList, DocumentEditorGuiBehaviour,
-// ShipmentParcelEditor; job 8) call and that stand nowhere in this generation, written from their callers: only the
+// ShipmentParcelEditor) call and that stand nowhere in this generation, written from their callers: only the
 // members they call.
 using System;
 using System.Collections.Generic;

@@ -151,7 +151,7 @@ namespace ElviZa.Forms.MDI {
 
         protected void CreateDocumentsForSelectedRows(TemplateType x_TemplateType, TemplateOutput x_TemplateOutput, bool x_ForceLocalPrint, bool x_CombinePDF)
         {
-            // The selected documents go to the print queue (job 9's print layer) through the template of the type given.
+            // The selected documents go to the print queue (the print layer) through the template of the type given.
             List<int> ids = GetSelectedDocumentDBIDs();
             if (ids.Count > 0)
                 ElviZa.Helpers.PrintJobs.PrintJobService.PrintOrders(x_TemplateType, x_TemplateOutput, null, null, ids, -1);
