@@ -17,7 +17,7 @@ namespace ElviZa.Tests.App
 {
 	/// <summary>
 	/// The main window's commands (FMdiMain, program assembly, Xvfb): a toolbar button runs its command, the send/receive
-	/// panel queues the tasks checked in it, deleting the open mail folder (job 19), starting the remote maintenance (job 36).
+	/// panel queues the tasks checked in it, deleting the open mail folder, starting the remote maintenance.
 	/// </summary>
 	[Collection(BllTestDatabase.Collection)]
 	public class MainWindowCommandsTests : IClassFixture<FirebirdDatabase>

@@ -14,7 +14,7 @@ using Xunit;
 namespace ElviZa.Tests.App
 {
 	/// <summary>
-	/// Job 19 (e-mail): the main window (FMdiMain, program assembly, Xvfb) shows the DB's mail folders as its
+	/// E-mail: the main window (FMdiMain, program assembly, Xvfb) shows the DB's mail folders as its
 	/// mail tree, and a folder opens the mail list (FMdiEmails) with that folder's mails as its MDI child, the mail it
 	/// selects shown below the list.
 	/// </summary>

@@ -104,7 +104,7 @@ namespace ElviZa.Tests.App
 	/// The start (StartUp.Main's path): Global.ApplicationOnStart reads this computer's settings file, checks the
 	/// database, makes the session in the last (default) environment as its DbUser, and builds the main window,
 	/// which StartUp then runs; the auto-login user with no password is logged in; with the database settings' API port it
-	/// serves the API (job 38).
+	/// serves the API.
 	/// </summary>
 	[Collection(BllTestDatabase.Collection)]
 	public class StartTests : IClassFixture<StartedProgram>
@@ -132,7 +132,7 @@ namespace ElviZa.Tests.App
 			Assert.Contains("<OrderNr>7201</OrderNr>", Request(_Program.Port, "/api/rest/v1/orders/7201", null));
 		}
 
-		/// <summary>Job 37: the start opens the startup wizard while its don't-show setting is unset.</summary>
+		/// <summary>The start opens the startup wizard while its don't-show setting is unset.</summary>
 		[Fact]
 		public void TheStartOpensTheStartupWizard()
 		{
@@ -174,7 +174,7 @@ namespace ElviZa.Tests.App
 			});
 		}
 
-		/// <summary>Jobs 2, 4, 5: the main window's new-item tool opens the item form with its title, price and quantity fields on top, where they are typed into.</summary>
+		/// <summary>The main window's new-item tool opens the item form with its title, price and quantity fields on top, where they are typed into.</summary>
 		[Fact]
 		public void TheNewItemToolOpensTheItemFormWithItsFieldsOnTop()
 		{
@@ -196,7 +196,7 @@ namespace ElviZa.Tests.App
 			});
 		}
 
-		/// <summary>Job 1: the stock items folder opens the stock list with its grid's rows beside the edit pane and its buttons, in the list's right pane.</summary>
+		/// <summary>The stock items folder opens the stock list with its grid's rows beside the edit pane and its buttons, in the list's right pane.</summary>
 		[Fact]
 		public void TheStockListShowsItsGridBesideTheEditPane()
 		{

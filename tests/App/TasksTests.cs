@@ -18,9 +18,9 @@ namespace ElviZa.Tests.App
 {
 	/// <summary>
 	/// The scheduler's tasks queued by name (ElviZa EbayTasks): "Send/Receive Add Orders" (Task_AddOrders) makes orders
-	/// of the sales "Send/Receive Sales" imported from a Trading API on 127.0.0.1 (jobs 6, 7); the feedback generator
+	/// of the sales "Send/Receive Sales" imported from a Trading API on 127.0.0.1; the feedback generator
 	/// (FFeedbackGen, as the feedback automation pane opens it) gives such an order's sale feedback, which
-	/// "Send/Receive Leave Feedback" sends to the order's buyer (job 21).
+	/// "Send/Receive Leave Feedback" sends to the order's buyer.
 	/// </summary>
 	[Collection(BllTestDatabase.Collection)]
 	public class TasksTests : IClassFixture<FirebirdDatabase>

@@ -11,7 +11,7 @@ using Xunit;
 
 namespace ElviZa.Tests.BLL
 {
-	/// <summary>Job 38: the HTTP/WCF API's services read this DAL's customers (Ebayuser) and orders (ApOrders).</summary>
+	/// <summary>The HTTP/WCF API's services read this DAL's customers (Ebayuser) and orders (ApOrders).</summary>
 	[Collection(BllTestDatabase.Collection)]
 	public class ApiTests : IClassFixture<FirebirdDatabase>
 	{

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace ElviZa.Tests.BLL
 {
-	/// <summary>ElviZa.BLL files brought in by part Bll, through their own code.</summary>
+	/// <summary>ElviZa.BLL files, through their own code.</summary>
 	public class BllTests
 	{
 		[Fact]

@@ -10,7 +10,7 @@ using Xunit;
 
 namespace ElviZa.Tests.BLL
 {
-	/// <summary>Job 1: booking stock into and out of a storage location (BookStockManager.BookStockChange).</summary>
+	/// <summary>Booking stock into and out of a storage location (BookStockManager.BookStockChange).</summary>
 	[Collection(BllTestDatabase.Collection)]
 	public class BookStockManagerTests : IClassFixture<FirebirdDatabase>
 	{

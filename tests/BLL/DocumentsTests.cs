@@ -10,7 +10,7 @@ using Xunit;
 
 namespace ElviZa.Tests.BLL
 {
-	/// <summary>Job 8: documents made from an order through OrderManager, on a database made from the schema script.</summary>
+	/// <summary>Documents made from an order through OrderManager, on a database made from the schema script.</summary>
 	[Collection(BllTestDatabase.Collection)]
 	public class DocumentsTests : IClassFixture<FirebirdDatabase>
 	{

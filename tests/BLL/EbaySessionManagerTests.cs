@@ -7,7 +7,7 @@ using Xunit;
 
 namespace ElviZa.Tests.BLL
 {
-	/// <summary>The start's session (job 1): an EbaySessionManager made from the loaded configuration of an environment.</summary>
+	/// <summary>The start's session: an EbaySessionManager made from the loaded configuration of an environment.</summary>
 	[Collection(BllTestDatabase.Collection)]
 	public class EbaySessionManagerTests : IClassFixture<FirebirdDatabase>
 	{

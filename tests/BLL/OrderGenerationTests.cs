@@ -12,7 +12,7 @@ using Xunit;
 namespace ElviZa.Tests.BLL
 {
 	/// <summary>
-	/// Jobs 6/7: the imported eBay sales become orders (EbaySynchronizer.GenerateOrders, the task's call), get the
+	/// The imported eBay sales become orders (EbaySynchronizer.GenerateOrders, the task's call), get the
 	/// stock items of their SKUs (StockItemAssignmentManager) and those items' cost prices (StockItemManager).
 	/// </summary>
 	[Collection(BllTestDatabase.Collection)]

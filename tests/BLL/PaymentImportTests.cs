@@ -14,7 +14,7 @@ using Xunit;
 
 namespace ElviZa.Tests.BLL
 {
-	/// <summary>Job 22: the MT940 records of the banking backend stored as payments by HBciFinCmdConnector; MT940Importer's statement parsing.</summary>
+	/// <summary>The MT940 records of the banking backend stored as payments by HBciFinCmdConnector; MT940Importer's statement parsing.</summary>
 	[Collection(BllTestDatabase.Collection)]
 	public class PaymentImportTests : IClassFixture<FirebirdDatabase>
 	{

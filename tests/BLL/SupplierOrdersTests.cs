@@ -16,7 +16,7 @@ using Xunit;
 
 namespace ElviZa.Tests.BLL
 {
-	/// <summary>Job 31: supplier orders generated through OrderManager for the stock items below their minimum stock, and by EbayTasks' task.</summary>
+	/// <summary>Supplier orders generated through OrderManager for the stock items below their minimum stock, and by EbayTasks' task.</summary>
 	[Collection(BllTestDatabase.Collection)]
 	public class SupplierOrdersTests : IClassFixture<FirebirdDatabase>
 	{

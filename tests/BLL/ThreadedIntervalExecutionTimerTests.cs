@@ -7,7 +7,7 @@ using Xunit;
 
 namespace ElviZa.Tests.BLL
 {
-	/// <summary>The timer that runs the auto-import/-export settings by time (jobs 28, 29).</summary>
+	/// <summary>The timer that runs the auto-import/-export settings by time.</summary>
 	public class ThreadedIntervalExecutionTimerTests
 	{
 		private class Engine : IThreadedIntervalExecutionEngine<AutoImportSetting>

@@ -13,7 +13,7 @@ using Xunit;
 namespace ElviZa.Tests.Controls
 {
 	/// <summary>
-	/// Job 23 (user administration): a change of an app user is written to the history, and the user editor's history list
+	/// User administration: a change of an app user is written to the history, and the user editor's history list
 	/// (EditHistoryList, from the program assembly) shows that user's entries and not another user's.
 	/// </summary>
 	[Collection(BllTestDatabase.Collection)]

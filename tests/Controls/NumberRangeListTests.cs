@@ -15,7 +15,7 @@ using Xunit;
 namespace ElviZa.Tests.Controls
 {
 	/// <summary>
-	/// Job 25 (settings panes; the startup wizard's number range page): NumberRangeList, from the program
+	/// Settings panes; the startup wizard's number range page: NumberRangeList, from the program
 	/// assembly, shows the range documents already drew numbers from disabled and the others editable, and
 	/// saving the list keeps the range's last drawn number.
 	/// </summary>
@@ -67,7 +67,7 @@ namespace ElviZa.Tests.Controls
 		}
 
 		/// <summary>
-		/// Job 25: a range added in the pane (its link and grid cell) and saved is stored in the database's app settings
+		/// A range added in the pane (its link and grid cell) and saved is stored in the database's app settings
 		/// (Global.SaveSettings) and is there again when a new session loads the settings (Global.LoadSettings).
 		/// </summary>
 		[Fact]

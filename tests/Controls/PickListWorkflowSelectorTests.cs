@@ -12,7 +12,7 @@ using Xunit;
 namespace ElviZa.Tests.Controls
 {
     /// <summary>
-    /// Job 10 (pick lists): the workflow selector (ElviZa Controls, in the program assembly, loaded by path) lists the
+    /// Pick lists: the workflow selector (ElviZa Controls, in the program assembly, loaded by path) lists the
     /// workflows of one pick-list type from the database and selects only one it has loaded.
     /// </summary>
     [Collection(BllTestDatabase.Collection)]

@@ -14,7 +14,7 @@ using Xunit;
 namespace ElviZa.Tests.Controls
 {
 	/// <summary>
-	/// Job 25 (settings kept): what the order settings pane saves, a synchronizer setting added in its pane and an
+	/// Settings kept: what the order settings pane saves, a synchronizer setting added in its pane and an
 	/// e-mail rule added in the rule list (FMdiMain's e-mail rules screen) are stored in the database's app settings
 	/// and are there again, and shown again, when a new session loads the settings (Global.LoadSettings, as the next
 	/// start does).

@@ -9,7 +9,7 @@ using Xunit;
 namespace ElviZa.Tests.Controls
 {
 	/// <summary>
-	/// Jobs 1/2/5 (item variations): the variations dialog's OK rests on the instance list's check
+	/// Item variations: the variations dialog's OK rests on the instance list's check
 	/// (from the program assembly): two variation instances with the same values are refused.
 	/// </summary>
 	public class VariationInstanceListTests

@@ -17,7 +17,7 @@ using Xunit;
 namespace ElviZa.Tests.Forms
 {
 	/// <summary>
-	/// Job 8: the document editor's address part (program assembly, Xvfb): picking one of the buyer's addresses
+	/// The document editor's address part (program assembly, Xvfb): picking one of the buyer's addresses
 	/// (AddressEditor's select button and its address list) fills the editor with that address's lines.
 	/// </summary>
 	[Collection(BllTestDatabase.Collection)]

@@ -9,7 +9,7 @@ using Xunit;
 namespace ElviZa.Tests.Forms
 {
 	/// <summary>
-	/// Jobs 25/30/31's admin panes and dashboard providers (program assembly): the dashboard's SQL providers as the factory makes them;
+	/// The admin panes and dashboard providers (program assembly): the dashboard's SQL providers as the factory makes them;
 	/// the bank balance provider over the bank account settings ("HbciBankAccounts").
 	/// </summary>
 	public class AdminPanesTests

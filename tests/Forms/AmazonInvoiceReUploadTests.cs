@@ -11,7 +11,7 @@ using Xunit;
 
 namespace ElviZa.Tests.Forms
 {
-	/// <summary>Job 17: Amazon orders pasted from the clipboard are marked for another invoice upload.</summary>
+	/// <summary>Amazon orders pasted from the clipboard are marked for another invoice upload.</summary>
 	[Collection(BllTestDatabase.Collection)]
 	public class AmazonInvoiceReUploadTests : IClassFixture<FirebirdDatabase>
 	{

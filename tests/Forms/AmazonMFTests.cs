@@ -10,7 +10,7 @@ using Xunit;
 namespace ElviZa.Tests.Forms
 {
 	/// <summary>
-	/// Job 16, the Amazon merchant fulfillment connector's settings (FShippingConnectorSettingsBase.ShowDialog, from the
+	/// The Amazon merchant fulfillment connector's settings (FShippingConnectorSettingsBase.ShowDialog, from the
 	/// program assembly): the dialog shows the stored ship-from address and rules, OK writes the edited ones back into the
 	/// connectors stored under the setting "ShippingConnectors" (the instance name is the ship-from name).
 	/// </summary>

@@ -15,7 +15,7 @@ using Xunit;
 namespace ElviZa.Tests.Forms
 {
 	/// <summary>
-	/// Job 7: the order list's detail pane (program assembly, Xvfb): the selected order row shows its order there,
+	/// The order list's detail pane (program assembly, Xvfb): the selected order row shows its order there,
 	/// Reset loads it again as stored, Save stores the change and the row shows it.
 	/// </summary>
 	[Collection(BllTestDatabase.Collection)]

@@ -14,7 +14,7 @@ using Xunit;
 namespace ElviZa.Tests.Forms
 {
 	/// <summary>
-	/// Job 23 (user administration), the user manager's view model (FAppUsersManagerViewModel, from the program assembly;
+	/// User administration, the user manager's view model (FAppUsersManagerViewModel, from the program assembly;
 	/// its WPF window does not run under Mono): it lists the stored users, stores a new one only when its editor's checks pass,
 	/// and deleting one hands its open orders to the
 	/// admin (RelatedOpenOrdersCount, CMaintenance.AssignOpenOrdersToAdmin in Session's transaction, as the window's

@@ -17,7 +17,7 @@ using Xunit;
 namespace ElviZa.Tests.Forms
 {
 	/// <summary>
-	/// Job 3 from the listing list (FMdiAuctionList as FMdiMain opens it): the selected items' stored errors cleared
+	/// From the listing list (FMdiAuctionList as FMdiMain opens it): the selected items' stored errors cleared
 	/// (ItemManager.DeleteItemError), their auto-relist options set to not relist and their archive state (ItemManager.UpdateItems),
 	/// and a new item made from the selected template (FMdiMain.CreateItemForm -> ItemManager.LoadItem).
 	/// </summary>

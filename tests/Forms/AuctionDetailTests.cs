@@ -15,7 +15,7 @@ using Xunit;
 namespace ElviZa.Tests.Forms
 {
 	/// <summary>
-	/// Job 3 from the listing list (FMdiAuctionList as FMdiMain opens it): a row refreshed from the stored listing, and a
+	/// From the listing list (FMdiAuctionList as FMdiMain opens it): a row refreshed from the stored listing, and a
 	/// double-clicked row opened in the item editor.
 	/// </summary>
 	[Collection(BllTestDatabase.Collection)]

@@ -14,7 +14,7 @@ using Xunit;
 namespace ElviZa.Tests.Forms
 {
 	/// <summary>
-	/// Job 3 from the listing list (FMdiAuctionList as FMdiMain opens it) through its toolbar's tools: the selected listing set
+	/// From the listing list (FMdiAuctionList as FMdiMain opens it) through its toolbar's tools: the selected listing set
 	/// back to the saved state; the selected ended listing relisted (eBay's Trading API answers on 127.0.0.1).
 	/// </summary>
 	[Collection(BllTestDatabase.Collection)]

@@ -19,7 +19,7 @@ using Xunit;
 namespace ElviZa.Tests.Forms
 {
 	/// <summary>
-	/// Job 3 from the listing list (FMdiAuctionList as FMdiMain opens it): the selected items listed now, marked for
+	/// From the listing list (FMdiAuctionList as FMdiMain opens it): the selected items listed now, marked for
 	/// listing and the mark taken off, as the session's eBay user (the Trading API answers on 127.0.0.1).
 	/// </summary>
 	[Collection(BllTestDatabase.Collection)]

@@ -18,7 +18,7 @@ using Xunit;
 namespace ElviZa.Tests.Forms
 {
 	/// <summary>
-	/// Jobs 28/29 from the main window's tools: the auto exports made in the auto-export list (tool DoShowAutoExportSettings),
+	/// From the main window's tools: the auto exports made in the auto-export list (tool DoShowAutoExportSettings),
 	/// each a file export with its format and folder entered in the file plugin's settings control, are there again after
 	/// the settings are loaded anew (Global.LoadSettings, as the next start does); the auto-import and auto-export lists show
 	/// each entry by the name typed for it.

@@ -29,7 +29,7 @@ namespace ElviZa.Tests.Forms
             return null;
         }
 
-        // Job 28: the import task dialog shows the setting it is handed and the program's stock item import
+        // The import task dialog shows the setting it is handed and the program's stock item import
         // options (new items, active, picture boxes); with updating of existing items always on, auto-generating
         // eBay items is locked; its OK button closes it with OK.
         [Fact]
@@ -84,7 +84,7 @@ namespace ElviZa.Tests.Forms
             Assert.False(autoGenerateEnabled);
         }
 
-        // Job 28: the auto-import settings list's Add opens the setting's dialog; what is typed there goes into the new
+        // The auto-import settings list's Add opens the setting's dialog; what is typed there goes into the new
         // setting on OK, the list stores the settings (the setting AutoImportSettings, as XML, kept in the database) and
         // the engine watches the new setting's folder.
         [Fact]

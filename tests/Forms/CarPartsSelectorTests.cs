@@ -12,7 +12,7 @@ namespace ElviZa.Tests.Forms
 {
     public class CarPartsSelectorTests
     {
-        // Job 5 (car-parts fitment, CarPartsSelector from the program assembly under Xvfb): the link
+        // Car-parts fitment (CarPartsSelector from the program assembly under Xvfb): the link
         // counts the stock item's compatible vehicles, and without a full licence a click only warns:
         // the fitment dialog is not opened and the count stays.
         [Fact]

@@ -14,7 +14,7 @@ using Xunit;
 namespace ElviZa.Tests.Forms
 {
 	/// <summary>
-	/// Job 5's fitment dialog (Forms/NonMDI/Item/FCarPartsManualFitment from the program assembly, under Xvfb), opened
+	/// The fitment dialog (Forms/NonMDI/Item/FCarPartsManualFitment from the program assembly, under Xvfb), opened
 	/// the way CarPartsSelector opens it (CarPartsHelper.EditCompatibleVehicles): it lists the master vehicle of the
 	/// stock item's stored KType number, and OK saves the stock item with its fitment data (the note typed in its note editor).
 	/// </summary>

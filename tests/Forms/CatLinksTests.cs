@@ -16,7 +16,7 @@ using Xunit;
 namespace ElviZa.Tests.Forms
 {
 	/// <summary>
-	/// Jobs 2/5 in the item form (FNewItem as FMdiMain.CreateItemForm opens it): the category selector's button opens the
+	/// In the item form (FNewItem as FMdiMain.CreateItemForm opens it): the category selector's button opens the
 	/// category browser (FCategorySelection.ShowCategoryForm), which lists the top level and a node's child once expanded, and
 	/// shows the chosen id; the schedule link opens FScheduleListing
 	/// on the form's item, which the form then saves with it.

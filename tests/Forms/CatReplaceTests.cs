@@ -15,7 +15,7 @@ using Xunit;
 namespace ElviZa.Tests.Forms
 {
 	/// <summary>
-	/// Job 5: the category replacement FCategoryReplace (program assembly, Xvfb) over the listings of the database.
+	/// The category replacement FCategoryReplace (program assembly, Xvfb) over the listings of the database.
 	/// </summary>
 	[Collection(BllTestDatabase.Collection)]
 	public class CatReplaceTests : IClassFixture<FirebirdDatabase>

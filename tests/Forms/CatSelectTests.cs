@@ -16,7 +16,7 @@ using Xunit;
 namespace ElviZa.Tests.Forms
 {
 	/// <summary>
-	/// Jobs 2/5: the category browser (FCategorySelection.ShowCategoryForm, as the category replace dialogs open it) over
+	/// The category browser (FCategorySelection.ShowCategoryForm, as the category replace dialogs open it) over
 	/// the categories SaveCategories stored for the session's environment and site: a given category is selected through
 	/// its parent, and Cancel returns it; a double-clicked leaf is taken as with OK; its links show eBay's suggested categories for
 	/// the title (the chosen one is selected) and the selected category's popular keywords. (Listing, expanding and OK: CatLinksTests,

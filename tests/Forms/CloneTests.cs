@@ -15,7 +15,7 @@ using Xunit;
 namespace ElviZa.Tests.Forms
 {
 	/// <summary>
-	/// Job 3 from the listing list (FMdiAuctionList as FMdiMain opens it): the selected listing copied
+	/// From the listing list (FMdiAuctionList as FMdiMain opens it): the selected listing copied
 	/// (CloneSelectedRows through ItemManager.CloneItem).
 	/// </summary>
 	[Collection(BllTestDatabase.Collection)]

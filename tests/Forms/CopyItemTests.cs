@@ -18,7 +18,7 @@ using Xunit;
 namespace ElviZa.Tests.Forms
 {
 	/// <summary>
-	/// Job 3 from the listing list (FMdiAuctionList as FMdiMain opens it): the copy command (CloneSelectedRows_New) opens
+	/// From the listing list (FMdiAuctionList as FMdiMain opens it): the copy command (CloneSelectedRows_New) opens
 	/// FCopyItem and copies the selected listing as often as the dialog says (ItemManager.CloneItemsNew).
 	/// </summary>
 	[Collection(BllTestDatabase.Collection)]

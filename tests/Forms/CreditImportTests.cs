@@ -14,7 +14,7 @@ using Xunit;
 namespace ElviZa.Tests.Forms
 {
 	/// <summary>
-	/// Job 26: the credit-note import dialog (program assembly, Xvfb) imports the chosen file by the chosen format's
+	/// The credit-note import dialog (program assembly, Xvfb) imports the chosen file by the chosen format's
 	/// definition: a line naming a stored order's number and line SKU gives that order a credit note of the line with
 	/// the line's quantity; a line naming no stored order gives none.
 	/// </summary>

@@ -14,7 +14,7 @@ using Xunit;
 namespace ElviZa.Tests.Forms
 {
 	/// <summary>
-	/// Job 26: the customer import dialog (program assembly, Xvfb) opens with OK enabled only once an import file is named;
+	/// The customer import dialog (program assembly, Xvfb) opens with OK enabled only once an import file is named;
 	/// its OK reads the named customer CSV by the named import format file and stores each line as a contact with its address,
 	/// and with "update existing customers by e-mail" a line of a stored e-mail updates that contact.
 	/// </summary>

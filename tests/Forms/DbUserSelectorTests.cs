@@ -14,7 +14,7 @@ using Xunit;
 namespace ElviZa.Tests.Forms
 {
 	/// <summary>
-	/// Job 7: a new order asks for its selling account (FOrder -> HelperBLL.ChooseSellingUser ->
+	/// A new order asks for its selling account (FOrder -> HelperBLL.ChooseSellingUser ->
 	/// FDBUserSelector, from the program assembly): the dialog lists the eBay accounts of the session's
 	/// environment with the current one ticked, and OK hands back the ticked account.
 	/// </summary>

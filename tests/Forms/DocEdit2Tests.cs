@@ -13,7 +13,7 @@ using Xunit;
 namespace ElviZa.Tests.Forms
 {
 	/// <summary>
-	/// Jobs 7/8: the document editor (program assembly, Xvfb) on an order document: the amount due and VAT data it shows,
+	/// The document editor (program assembly, Xvfb) on an order document: the amount due and VAT data it shows,
 	/// and the combine dialog it opens for the document's order.
 	/// </summary>
 	[Collection(BllTestDatabase.Collection)]

@@ -15,7 +15,7 @@ using Xunit;
 namespace ElviZa.Tests.Forms
 {
 	/// <summary>
-	/// Job 8: the document editor (program assembly, Xvfb): the document's weight and volume from its lines' stock items
+	/// The document editor (program assembly, Xvfb): the document's weight and volume from its lines' stock items
 	/// (OrderManager.CalcOrderWeightAndVolume) and the dates its cancel and packing boxes set.
 	/// </summary>
 	[Collection(BllTestDatabase.Collection)]

@@ -15,7 +15,7 @@ using Xunit;
 namespace ElviZa.Tests.Forms
 {
 	/// <summary>
-	/// Job 8: the document lists as the main window (program assembly, Xvfb) opens them: a double click on the list opens
+	/// The document lists as the main window (program assembly, Xvfb) opens them: a double click on the list opens
 	/// the active row's document in the list's document editor.
 	/// </summary>
 	[Collection(BllTestDatabase.Collection)]

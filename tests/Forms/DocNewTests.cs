@@ -20,7 +20,7 @@ using Xunit;
 namespace ElviZa.Tests.Forms
 {
 	/// <summary>
-	/// Job 8: the document editor of the credit note list recalculates the open document's sums through OrderManager,
+	/// The document editor of the credit note list recalculates the open document's sums through OrderManager,
 	/// creates a new document of its type (on an empty list too), stored with its buyer (the picked customer, else the new
 	/// contact of the typed address) and the lines typed into it (shown with their total), and stores a document set shipped (its shipping date then editable) and paid with today's dates.
 	/// </summary>

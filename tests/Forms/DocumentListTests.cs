@@ -18,7 +18,7 @@ using Xunit;
 namespace ElviZa.Tests.Forms
 {
 	/// <summary>
-	/// Job 8: the main window's (program assembly, Xvfb) credit and shipping note folders open their lists, which list
+	/// The main window's (program assembly, Xvfb) credit and shipping note folders open their lists, which list
 	/// the documents OrderManager made from an order, and set the selected ones' state.
 	/// </summary>
 	[Collection(BllTestDatabase.Collection)]

@@ -15,7 +15,7 @@ using Xunit;
 namespace ElviZa.Tests.Forms
 {
 	/// <summary>
-	/// Job 19's mail info pane (program assembly, Xvfb): Init shows the main window's current order - the one its order list
+	/// The mail info pane (program assembly, Xvfb): Init shows the main window's current order - the one its order list
 	/// shows - and then its customer, read in the background.
 	/// </summary>
 	[Collection(BllTestDatabase.Collection)]

@@ -9,7 +9,7 @@ using Xunit;
 
 namespace ElviZa.Tests.Forms
 {
-	/// <summary>Job 27: the export configuration editor, opened by the export format selector's edit button.</summary>
+	/// <summary>The export configuration editor, opened by the export format selector's edit button.</summary>
 	public class ExportCfgTests
 	{
 		const BindingFlags Any = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;

@@ -16,7 +16,7 @@ using Xunit;
 
 namespace ElviZa.Tests.Forms
 {
-	/// <summary>Job 27: export from the stock list and the listing list through the main window's tool ShowForm_Export.</summary>
+	/// <summary>Export from the stock list and the listing list through the main window's tool ShowForm_Export.</summary>
 	[Collection(BllTestDatabase.Collection)]
 	public class ExportListsTests : IClassFixture<FirebirdDatabase>
 	{

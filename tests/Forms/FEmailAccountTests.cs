@@ -13,7 +13,7 @@ using Xunit;
 namespace ElviZa.Tests.Forms
 {
 	/// <summary>
-	/// Job 19 (e-mail): the account form FEmailAccount (program assembly, Xvfb) shows an account and writes the
+	/// E-mail: the account form FEmailAccount (program assembly, Xvfb) shows an account and writes the
 	/// edited fields back on OK; without an address it keeps the account as it is. Its test mail goes through
 	/// the local SMTP server of tests/Mail/start-mail-servers.sh.
 	/// </summary>

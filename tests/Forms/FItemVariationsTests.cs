@@ -12,7 +12,7 @@ namespace ElviZa.Tests.Forms
 {
     public class FItemVariationsTests
     {
-        // Job 2 (a listing's variations dialog, real designer code from the program assembly under
+        // A listing's variations dialog (real designer code from the program assembly under
         // Xvfb): the hint tells "no variation information" only for an item that stores none.
         [Fact]
         public void HintTellsOfMissingVariationsOnlyWhenTheItemStoresNone()

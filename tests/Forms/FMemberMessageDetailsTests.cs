@@ -15,7 +15,7 @@ using Xunit;
 namespace ElviZa.Tests.Forms
 {
 	/// <summary>
-	/// Job 21 (member messages): the main window's unanswered messages folder lists a stored buyer question, whose double
+	/// Member messages: the main window's unanswered messages folder lists a stored buyer question, whose double
 	/// click opens FMemberMessageDetails (program assembly, Xvfb) showing it (subject, sender, body), and
 	/// "answer all" stores the typed answer with its options as the question's one pending reply (its save and its send
 	/// each store it; the second replaces the first), which the member-message task sends to eBay

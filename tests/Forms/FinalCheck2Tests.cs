@@ -18,7 +18,7 @@ using Xunit;
 namespace ElviZa.Tests.Forms
 {
 	/// <summary>
-	/// Job 7, the final check (through FinalCheckTests' order and scan helpers): Enter in the quantity field scanning the
+	/// The final check (through FinalCheckTests' order and scan helpers): Enter in the quantity field scanning the
 	/// article and showing its stock item's picture, and the parcels packed one after another.
 	/// </summary>
 	[Collection(BllTestDatabase.Collection)]

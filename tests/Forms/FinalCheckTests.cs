@@ -15,7 +15,7 @@ using Xunit;
 namespace ElviZa.Tests.Forms
 {
 	/// <summary>
-	/// Job 7: the order final check (FOrderFinalCheck as its ShowForm opens it): a scanned order number loads the order's
+	/// The order final check (FOrderFinalCheck as its ShowForm opens it): a scanned order number loads the order's
 	/// lines and shows its number and notes, each article scanned is counted on its line until the order is complete, and
 	/// the commit stores it packed.
 	/// </summary>

@@ -10,7 +10,7 @@ using Xunit;
 namespace ElviZa.Tests.Forms
 {
 	/// <summary>
-	/// Job 32: the foreign stock connector's settings editor (program assembly), on a foreign stock's stored settings;
+	/// The foreign stock connector's settings editor (program assembly), on a foreign stock's stored settings;
 	/// the stock connectors' task.
 	/// </summary>
 	[Collection(ElviZa.Tests.BLL.BllTestDatabase.Collection)]

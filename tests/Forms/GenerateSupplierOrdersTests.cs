@@ -18,7 +18,7 @@ using Xunit;
 namespace ElviZa.Tests.Forms
 {
 	/// <summary>
-	/// Job 31: FGenerateSupplierOrders (program assembly, Xvfb, test DB) suggests a stock item below its minimum stock from
+	/// FGenerateSupplierOrders (program assembly, Xvfb, test DB) suggests a stock item below its minimum stock from
 	/// its supplier, and OK saves the supplier order for the quantity shown in the grid; the next run of the supplier-order
 	/// task sends it and orders the item no more.
 	/// </summary>

@@ -10,7 +10,7 @@ using Xunit;
 namespace ElviZa.Tests.Forms
 {
 	/// <summary>
-	/// Job 11, the DHL GKV connector's settings (FShippingConnectorSettingsBase.ShowDialog, from the program assembly): the
+	/// The DHL GKV connector's settings (FShippingConnectorSettingsBase.ShowDialog, from the program assembly): the
 	/// dialog shows the stored sender, login and services, and OK stores what is typed into it with the connector, now with
 	/// its three product data, under the setting "ShippingConnectors".
 	/// </summary>

@@ -11,7 +11,7 @@ using Xunit;
 namespace ElviZa.Tests.Forms
 {
 	/// <summary>
-	/// Job 34: the GPSR data dialog FGPRSData (FGPRSData.ShowForm opens it; nothing in the program calls that).
+	/// The GPSR data dialog FGPRSData (FGPRSData.ShowForm opens it; nothing in the program calls that).
 	/// Its Validate link checks each stored GPSR person (PX_GPRS_PERSONS.csv in the data folder's Synchronizer
 	/// folder) of the EU countries against the stored manufacturer table: outside the company's own country the
 	/// manufacturer must stand in its English entry.

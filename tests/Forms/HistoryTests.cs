@@ -16,7 +16,7 @@ using Xunit;
 namespace ElviZa.Tests.Forms
 {
 	/// <summary>
-	/// Job 1: a stock item's stock history (StockItemHistoryList, from the program assembly) lists the stock bookings of
+	/// A stock item's stock history (StockItemHistoryList, from the program assembly) lists the stock bookings of
 	/// the item, each row's hint holding the booking's text and the item's stock before and after it.
 	/// </summary>
 	[Collection(BllTestDatabase.Collection)]

@@ -13,7 +13,7 @@ using Xunit;
 namespace ElviZa.Tests.Forms
 {
 	/// <summary>
-	/// Job 2: the listing HTML editor FItemHtmlEditor (program assembly, Xvfb), opened through its ShowFormDialog, shows the
+	/// The listing HTML editor FItemHtmlEditor (program assembly, Xvfb), opened through its ShowFormDialog, shows the
 	/// given HTML with the item and its stock item's values (fields and the variables kept as the stock item's custom
 	/// properties) as replacement sources, and returns the edited body on OK.
 	/// </summary>

@@ -25,7 +25,7 @@ namespace ElviZa.Tests.Forms
             return Assembly.LoadFrom(File.Exists(dll) ? dll : Path.ChangeExtension(dll, ".exe")).GetType(x_Name);
         }
 
-        // Job 26: the Access import wizard shown with AutoStart runs its OK handler (the background run) on Load,
+        // The Access import wizard shown with AutoStart runs its OK handler (the background run) on Load,
         // shows its pages on the tab control and closes again.
         [Fact]
         public void AccessImportWithAutoStartRunsTheImportWhenShown()
@@ -49,7 +49,7 @@ namespace ElviZa.Tests.Forms
             Assert.Equal(2, shown.Controls.OfType<global::Infragistics.Win.UltraWinTabControl.UltraTabControl>().Single().Tabs.Count);
         }
     
-        // Job 26: the tracking-number import (ShowForm) reads the file by the format file: each row's order takes the row's
+        // The tracking-number import (ShowForm) reads the file by the format file: each row's order takes the row's
         // tracking number and the shipping type typed in the dialog; "with a tracking number shipped" ships those; a row of
         // an unknown order is skipped.
         [Fact]
@@ -88,7 +88,7 @@ namespace ElviZa.Tests.Forms
             Assert.Equal(new object[] { "00340434161094042557", "DHL Paket", true }, new object[] { order.AppShippingTrackingNumber, order.ShippingTypeUsed, order.AppShipped });
         }
 
-        // Job 27: a configuration stored in the export configurations' files (the user data folder, named by the item type)
+        // A configuration stored in the export configurations' files (the user data folder, named by the item type)
         // is offered by the export dialog (ShowForm on orders); OK with none chosen keeps the dialog open, OK with it chosen
         // writes the chosen orders to the chosen file (the included fields in the user's column order).
         [Fact]
@@ -152,7 +152,7 @@ namespace ElviZa.Tests.Forms
                 Directory.Delete(dir, true);
             }
         }
-        // Job 26: the order import (ShowForm, as the main window's tool opens it) offers each order import definition that
+        // The order import (ShowForm, as the main window's tool opens it) offers each order import definition that
         // lies beside the program; Import reads the chosen file through the chosen definition (a style sheet making the
         // shop's file into the order XML) and shows its orders; the link imports them as new orders with their lines,
         // buyer and shipping address.
@@ -214,7 +214,7 @@ namespace ElviZa.Tests.Forms
             }
         }
 
-        // Job 26: the order import's link shows its text without the markup, and a click on its last letter raises
+        // The order import's link shows its text without the markup, and a click on its last letter raises
         // LinkClicked with its href.
         [Fact]
         public void OrderImportsLinkShowsItsTextAndAClickOnItsLastLetterGivesItsHref()
@@ -255,7 +255,7 @@ namespace ElviZa.Tests.Forms
             Assert.Equal("ImportOrders", href);
         }
 
-        // Job 27: with no export configuration stored (a new user), the export dialog (ShowForm on the selected orders, as
+        // With no export configuration stored (a new user), the export dialog (ShowForm on the selected orders, as
         // the main window's ShowForm_Export opens it) opens the configuration editor from its selector's edit button; its
         // new link asks the name, makes the configuration of the orders with their export fields and stores it; back in
         // the dialog it is chosen, and OK writes the two selected orders to the file.
@@ -334,7 +334,7 @@ namespace ElviZa.Tests.Forms
                 File.Delete(file);
             }
         }
-        // Job 27: the export dialog (ShowForm, as the main window's ShowForm_Export opens it) shows its format combo's edit
+        // The export dialog (ShowForm, as the main window's ShowForm_Export opens it) shows its format combo's edit
         // button; a click on it opens the configuration editor.
         [Fact]
         public void TheFormatCombosShownEditButtonOpensTheConfigurationEditor()
@@ -369,7 +369,7 @@ namespace ElviZa.Tests.Forms
             Assert.True(failure == null, failure?.ToString());
             Assert.True(opened);
         }
-        // Job 26: the credit-note import dialog shows its two pages on its tab control; its import definition
+        // The credit-note import dialog shows its two pages on its tab control; its import definition
         // selector reads the chosen data file (the dialog's file selector) by the XML format file into a table.
         [Fact]
         public void CreditNoteImportSelectorReadsTheChosenFileByItsFormatFile()
@@ -404,7 +404,7 @@ namespace ElviZa.Tests.Forms
             }
             finally { form.Dispose(); Directory.Delete(dir, true); }
         }
-        // Job 28: the auto-import setting editor shows a setting: its source by this setting's Source (or the mail
+        // The auto-import setting editor shows a setting: its source by this setting's Source (or the mail
         // inbox mode), its FTP login and the older editor's mode and order format kept on the setting.
         [Fact]
         public void AutoImportSettingEditorShowsTheSettingsSource()

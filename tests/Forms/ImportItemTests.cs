@@ -16,7 +16,7 @@ using Xunit;
 namespace ElviZa.Tests.Forms
 {
 	/// <summary>
-	/// Jobs 2/3 from the listing list (FMdiAuctionList as FMdiMain opens it): a selected listing imported again as eBay's
+	/// From the listing list (FMdiAuctionList as FMdiMain opens it): a selected listing imported again as eBay's
 	/// GetItem answers it (the Trading API answers on 127.0.0.1), and removed from the database.
 	/// </summary>
 	[Collection(BllTestDatabase.Collection)]

@@ -14,7 +14,7 @@ using Xunit;
 namespace ElviZa.Tests.Forms
 {
 	/// <summary>
-	/// Issue 13's stock item screens (from the program assembly, under Xvfb): the stock item's order summary lists the
+	/// The stock item screens (from the program assembly, under Xvfb): the stock item's order summary lists the
 	/// orders holding a sale of the item, open (neither shipped nor cancelled) and done (shipped) on their own tabs.
 	/// </summary>
 	[Collection(BllTestDatabase.Collection)]

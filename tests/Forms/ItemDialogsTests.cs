@@ -9,7 +9,7 @@ using Xunit;
 namespace ElviZa.Tests.Forms
 {
 	/// <summary>
-	/// Job 5: FItemSpecificsOptions (program assembly, Xvfb) lists the grouping rows, eBay and this installation's
+	/// FItemSpecificsOptions (program assembly, Xvfb) lists the grouping rows, eBay and this installation's
 	/// marketplace connectors, shows the marketplaces it is given as assigned, and returns the assigned ones on OK.
 	/// </summary>
 	public class ItemDialogsTests
@@ -63,7 +63,7 @@ namespace ElviZa.Tests.Forms
 	}
 
 	/// <summary>
-	/// Jobs 2/5: the HTML field box HtmlFieldTextBox (program assembly, Xvfb) turns red past its length limit and takes
+	/// The HTML field box HtmlFieldTextBox (program assembly, Xvfb) turns red past its length limit and takes
 	/// the text edited in its internal editor dialog on OK.
 	/// </summary>
 	public class HtmlFieldTextBoxTests
@@ -161,7 +161,7 @@ namespace ElviZa.Tests.Forms
 	}
 
 	/// <summary>
-	/// Job 4: the picture service editor PictureServiceOptionsEditor (program assembly, Xvfb) shows a stored listing's
+	/// The picture service editor PictureServiceOptionsEditor (program assembly, Xvfb) shows a stored listing's
 	/// gallery option and writes the chosen service, gallery option, eBay-store image option and URLs back to it.
 	/// </summary>
 	[Collection(ElviZa.Tests.BLL.BllTestDatabase.Collection)]

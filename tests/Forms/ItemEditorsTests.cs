@@ -18,7 +18,7 @@ using Xunit;
 namespace ElviZa.Tests.Forms
 {
 	/// <summary>
-	/// Jobs 3/4/5 (item and listing editors): the copy dialog FCopyItem (program assembly, Xvfb) shows the copy options
+	/// Item and listing editors: the copy dialog FCopyItem (program assembly, Xvfb) shows the copy options
 	/// it is given and, on OK, hands the commodity groups chosen in its group list back into them; the copy-field
 	/// operation editor FCopyFileOperationEditor shows a setting's operation and writes the edited one back on OK;
 	/// FEndIdenticalItems finds the listed fixed-price items that match in its checked criteria and ends all but the first of each group.

@@ -19,7 +19,7 @@ using Xunit;
 namespace ElviZa.Tests.Forms
 {
 	/// <summary>
-	/// Job 2 in the item form (FNewItem as FMdiMain.CreateItemForm opens it, or on a stored item): closing with changes asks to
+	/// In the item form (FNewItem as FMdiMain.CreateItemForm opens it, or on a stored item): closing with changes asks to
 	/// save them, "save and new" / "save as template", the fee check (eBay's VerifyAdd*), relisting an ended listing, and the
 	/// form's menu: listing refuses what the fields can't send, the pictures item shows the picture pane, whose address is listed.
 	/// </summary>

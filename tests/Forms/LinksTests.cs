@@ -15,7 +15,7 @@ using Xunit;
 namespace ElviZa.Tests.Forms
 {
 	/// <summary>
-	/// Jobs 4/25: the customer blacklist kept through the session's CustomerBlacklistManager and opened from the order
+	/// The customer blacklist kept through the session's CustomerBlacklistManager and opened from the order
 	/// settings' link, and the picture editor's overlay link.
 	/// </summary>
 	[Collection(BllTestDatabase.Collection)]

@@ -20,7 +20,7 @@ using Xunit;
 namespace ElviZa.Tests.Forms
 {
 	/// <summary>
-	/// Jobs 7/8/19: actions of the order and document lists as the main window (program assembly, Xvfb) opens them on the
+	/// Actions of the order and document lists as the main window (program assembly, Xvfb) opens them on the
 	/// Firebird test database: the mail of a template for the orders of the selected shipping notes, the credit notes'
 	/// paid check and the orders' locked check over the selection.
 	/// </summary>

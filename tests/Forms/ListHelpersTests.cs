@@ -12,7 +12,7 @@ using Xunit;
 namespace ElviZa.Tests.Forms
 {
 	/// <summary>
-	/// Job 1's list helpers (from the program assembly, under Xvfb): the quick filter column selector lists the
+	/// The list helpers (from the program assembly, under Xvfb): the quick filter column selector lists the
 	/// tables of this DAL (the bid and bidder lists, which it lacks, are left out) and, in list mode, a table's
 	/// listable columns; choosing one by its caption makes it the selected column.
 	/// </summary>

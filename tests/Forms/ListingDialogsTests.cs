@@ -18,7 +18,7 @@ using Xunit;
 namespace ElviZa.Tests.Forms
 {
 	/// <summary>
-	/// Job 3 (revise listings): the listing list's revise command opens FReviseItem on the selected
+	/// Revise listings: the listing list's revise command opens FReviseItem on the selected
 	/// listing; OK sends the entered values to eBay's revise call (a Trading API on 127.0.0.1) and stores them.
 	/// </summary>
 	[Collection(BllTestDatabase.Collection)]

@@ -9,8 +9,8 @@ using Xunit;
 namespace ElviZa.Tests.Forms
 {
 	/// <summary>
-	/// Job 25 (program assembly, Xvfb): the auto export settings pane lists the application settings'
-	/// auto exports on Load, and its Remove takes the selected one out of them at once. Job 29: its Edit
+	/// The auto export settings pane (program assembly, Xvfb) lists the application settings'
+	/// auto exports on Load, and its Remove takes the selected one out of them at once. Its Edit
 	/// opens the auto export's editor, whose OK writes the name, plugin and plugin settings into it.
 	/// </summary>
 	public class Lists25Tests

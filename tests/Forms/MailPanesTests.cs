@@ -12,7 +12,7 @@ using Xunit;
 namespace ElviZa.Tests.Forms
 {
 	/// <summary>
-	/// Job 19 (mail panes): the ticket notes list NotesList (program assembly, Xvfb) shows the notes stored with a
+	/// Mail panes: the ticket notes list NotesList (program assembly, Xvfb) shows the notes stored with a
 	/// ticket (TicketEntity.NotesData) read-only, one pane each; a new note opens for editing in the create panel.
 	/// </summary>
 	[Collection(BllTestDatabase.Collection)]

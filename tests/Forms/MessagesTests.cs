@@ -15,7 +15,7 @@ using Xunit;
 namespace ElviZa.Tests.Forms
 {
 	/// <summary>
-	/// Job 20: the newsletter window sends the selected project's mail when its protocol pane asks
+	/// The newsletter window sends the selected project's mail when its protocol pane asks
 	/// (InitializeMailShipping), and a finished project not a second time; a project without recipients is sent to
 	/// the customers its group's filter matches.
 	/// </summary>

@@ -13,7 +13,7 @@ using Xunit;
 namespace ElviZa.Tests.Forms
 {
 	/// <summary>
-	/// Job 20 (newsletter): the dialog FAddRecipientsGroupPane (program assembly, Xvfb) shows a saved recipient group:
+	/// Newsletter: the dialog FAddRecipientsGroupPane (program assembly, Xvfb) shows a saved recipient group:
 	/// the recipients of the project that names it and its saved customer filter; "show recipients" pages the filter's
 	/// query by the number of customers it matches.
 	/// </summary>

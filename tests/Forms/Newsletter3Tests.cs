@@ -13,7 +13,7 @@ using Xunit;
 namespace ElviZa.Tests.Forms
 {
 	/// <summary>
-	/// Job 20 (newsletter): the recipients pane (program assembly, Xvfb) shows a saved group's recipient filter and the
+	/// Newsletter: the recipients pane (program assembly, Xvfb) shows a saved group's recipient filter and the
 	/// customers it matches, and saves the filter it shows back to the group; the stock item pane lists the items the
 	/// project's article filter matches.
 	/// </summary>

@@ -12,7 +12,7 @@ using Xunit;
 namespace ElviZa.Tests.Forms
 {
 	/// <summary>
-	/// Job 20 (newsletter): the window FNewsletterSystem loads its projects and groups when it opens; a project it adds is
+	/// Newsletter: the window FNewsletterSystem loads its projects and groups when it opens; a project it adds is
 	/// stored and listed again when the window is opened anew, a group it deletes is gone from the database and its tree.
 	/// </summary>
 	[Collection(BllTestDatabase.Collection)]

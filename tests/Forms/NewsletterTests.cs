@@ -11,7 +11,7 @@ using Xunit;
 namespace ElviZa.Tests.Forms
 {
 	/// <summary>
-	/// Job 20 (newsletter): the summary pane SummaryPane (program assembly, Xvfb) shows a saved project with its
+	/// Newsletter: the summary pane SummaryPane (program assembly, Xvfb) shows a saved project with its
 	/// recipient group's name, writes an edited name and subject back to the database when the field is left, and locks the BCC
 	/// field once every recipient has been sent the newsletter.
 	/// </summary>

@@ -12,7 +12,7 @@ using Xunit;
 
 namespace ElviZa.Tests.Forms
 {
-	/// <summary>Job 7: the order dialogs (program assembly, Xvfb) on a sale or order of the test database.</summary>
+	/// <summary>The order dialogs (program assembly, Xvfb) on a sale or order of the test database.</summary>
 	[Collection(BllTestDatabase.Collection)]
 	public class OrderDialogsTests : IClassFixture<FirebirdDatabase>
 	{

@@ -15,7 +15,7 @@ using Xunit;
 namespace ElviZa.Tests.Forms
 {
 	/// <summary>
-	/// Job 7: an order folder of the main window (program assembly, Xvfb) opens the order list on the
+	/// An order folder of the main window (program assembly, Xvfb) opens the order list on the
 	/// database; it shows the stored orders (no credit note of the same table), and the selected one is set paid through the
 	/// list's tool in the database and the list, with the next number of the invoice range.
 	/// </summary>

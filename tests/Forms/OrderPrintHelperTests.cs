@@ -14,7 +14,7 @@ using Xunit;
 namespace ElviZa.Tests.Forms
 {
 	/// <summary>
-	/// Job 9: OrderPrintHelper (program assembly, loaded by path) queues an order print job on the print layer
+	/// OrderPrintHelper (program assembly, loaded by path) queues an order print job on the print layer
 	/// (ListLabelPrintJob over PrintJobService): the order read from Firebird is written through its template type's
 	/// template into the output folder.
 	/// </summary>

@@ -12,7 +12,7 @@ using Xunit;
 namespace ElviZa.Tests.Forms
 {
 	/// <summary>
-	/// Job 7's order rule editor: FOrderRuleEditor.ShowFormDialog (from the program assembly) on a stored rule first opens
+	/// The order rule editor: FOrderRuleEditor.ShowFormDialog (from the program assembly) on a stored rule first opens
 	/// the rule's filter on the order fields of its filter view (SearchFilterForm), and the filter edited there becomes
 	/// the rule's filter, shown as the hint of the editor's filter link; OK confirms the editor.
 	/// </summary>

@@ -13,7 +13,7 @@ using Xunit;
 namespace ElviZa.Tests.Forms
 {
 	/// <summary>
-	/// Job 7's order settings: FCountryTaxDataEditor.ShowFormDialog (from the program assembly) on a country's tax
+	/// The order settings: FCountryTaxDataEditor.ShowFormDialog (from the program assembly) on a country's tax
 	/// data lists the tax classes that have a default rate there with the country's own rate, and OK writes the
 	/// edited rates, seller VAT id and warehouse mapping into the CountryTaxData it was given.
 	/// </summary>

@@ -15,9 +15,9 @@ using Xunit;
 namespace ElviZa.Tests.Forms
 {
 	/// <summary>
-	/// Job 7: the order list's state commands on the selected orders (program assembly, Xvfb, Firebird test database):
+	/// The order list's state commands on the selected orders (program assembly, Xvfb, Firebird test database):
 	/// canceled, locked/unlocked, completed, packing initiated, flag and option fields, read back from the stored orders;
-	/// job 22: the order form (FOrder.ShowOrder) sets an order paid and shipped with today as the payment and shipping date.
+	/// the order form (FOrder.ShowOrder) sets an order paid and shipped with today as the payment and shipping date.
 	/// </summary>
 	[Collection(BllTestDatabase.Collection)]
 	public class OrderStatesTests : IClassFixture<FirebirdDatabase>

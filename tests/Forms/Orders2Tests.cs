@@ -16,7 +16,7 @@ using Xunit;
 namespace ElviZa.Tests.Forms
 {
 	/// <summary>
-	/// Jobs 7/8: the order list (program assembly, Xvfb) makes the shipping note of the selected order: a document of the
+	/// The order list (program assembly, Xvfb) makes the shipping note of the selected order: a document of the
 	/// shipping-note type, related to the order, stored in the database.
 	/// </summary>
 	[Collection(BllTestDatabase.Collection)]

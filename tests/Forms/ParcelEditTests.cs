@@ -16,7 +16,7 @@ using Xunit;
 namespace ElviZa.Tests.Forms
 {
 	/// <summary>
-	/// Job 8: a shipping note's parcels in the document editor (ShipmentParcelEditor; program assembly, Xvfb): a changed
+	/// A shipping note's parcels in the document editor (ShipmentParcelEditor; program assembly, Xvfb): a changed
 	/// tracking number and an added parcel are stored with the note.
 	/// </summary>
 	[Collection(BllTestDatabase.Collection)]

@@ -11,7 +11,7 @@ using Xunit;
 namespace ElviZa.Tests.Forms
 {
 	/// <summary>
-	/// Issue 13's settings screens (program assembly, Xvfb): the PayPal API settings list shows the stored
+	/// The settings screens (program assembly, Xvfb): the PayPal API settings list shows the stored
 	/// settings ("PayPalApiSettings") on Load; a new one is stored once its editor (PayPalApiSettingsEditor in a
 	/// dialog) is left with OK, with what was typed there, and Remove
 	/// takes one out of the store at once.

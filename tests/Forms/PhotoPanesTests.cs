@@ -8,7 +8,7 @@ using Xunit;
 namespace ElviZa.Tests.Forms
 {
 	/// <summary>
-	/// Job 4 (item pictures): the photo details pane DetailsPane (program assembly, Xvfb) shows the adjustments its host
+	/// Item pictures: the photo details pane DetailsPane (program assembly, Xvfb) shows the adjustments its host
 	/// sets, reports a moved slider as its own Action and a saved caption as PhotoMetadataChanged with the photo.
 	/// </summary>
 	public class PhotoPanesTests

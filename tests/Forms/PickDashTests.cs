@@ -19,7 +19,7 @@ using Xunit;
 namespace ElviZa.Tests.Forms
 {
 	/// <summary>
-	/// Jobs 10/25/30/31's dialogs (program assembly, Xvfb, test DB): the synchronizer's shipping-cost
+	/// Settings and dashboard dialogs (program assembly, Xvfb, test DB): the synchronizer's shipping-cost
 	/// category mapping editor lists the categories the listings carry and changes the caller's mapping on OK;
 	/// the purchase automation pane saves the supplier-order quantity options as shown (the percent, not a fraction);
 	/// a dashboard tile shows the rows of its query; each dashboard folder of the main window shows its tiles.

@@ -14,7 +14,7 @@ using Xunit;
 namespace ElviZa.Tests.Forms
 {
 	/// <summary>
-	/// Job 10's pick-list windows (WPF: they do not open under Mono, so their view models are driven as the windows
+	/// The pick-list windows (WPF: they do not open under Mono, so their view models are driven as the windows
 	/// drive them; program assembly, test DB).
 	/// </summary>
 	[Collection(BllTestDatabase.Collection)]

@@ -11,7 +11,7 @@ using Xunit;
 namespace ElviZa.Tests.Forms
 {
 	/// <summary>
-	/// Job 4 (item pictures): the picture list pane PictureListPane (program assembly, Xvfb) lists a folder's picture
+	/// Item pictures: the picture list pane PictureListPane (program assembly, Xvfb) lists a folder's picture
 	/// files with their thumbnails through its thumbnail worker; the picture folder pane PictureFoldersPane makes the
 	/// picture root folder on its first load and reports a chosen folder.
 	/// </summary>

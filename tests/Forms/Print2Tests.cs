@@ -9,7 +9,7 @@ using Xunit;
 namespace ElviZa.Tests.Forms
 {
 	/// <summary>
-	/// Job 9 (print templates; program assembly, Xvfb): the print dialog FPrintTemplate, opened by its ShowForm on stock
+	/// Print templates (program assembly, Xvfb): the print dialog FPrintTemplate, opened by its ShowForm on stock
 	/// items, lists the templates folder's templates; "all items" fixes the count at 1 and locks it; OK takes the chosen
 	/// template as the wrapper's print project and closes the dialog. The template manager's TemplateActionList lists
 	/// the listing templates (listings in a template status) by name; Delete removes the selected one from the database.

@@ -10,7 +10,7 @@ using Xunit;
 namespace ElviZa.Tests.Forms
 {
 	/// <summary>
-	/// Job 9 (program assembly, Xvfb): the template manager FPrintTemplates2 on its Load lists the document types and takes
+	/// The template manager FPrintTemplates2 (program assembly, Xvfb) on its Load lists the document types and takes
 	/// the installation's template entries (PrintJobService.Templates) into its store, and its template list shows the business
 	/// template folder's files; a template shown in it takes the
 	/// document type chosen and, when the form closes, the mail body file its box holds.

@@ -8,7 +8,7 @@ using Xunit;
 namespace ElviZa.Tests.Forms
 {
 	/// <summary>
-	/// Job 9 (print templates): the destination dialog FPrintTemplateDestinationSelection (program assembly, Xvfb)
+	/// Print templates: the destination dialog FPrintTemplateDestinationSelection (program assembly, Xvfb)
 	/// lists the template folders of the installation (program folder's Templates) and returns the chosen folder
 	/// joined with the entered name and the extension; OK without a folder shows a hint and keeps the dialog open.
 	/// </summary>
@@ -93,7 +93,7 @@ namespace ElviZa.Tests.Forms
 		}
 
 		/// <summary>
-		/// Job 9's printer settings editor: the dialog opens on the settings it is given, the multi-page print mode
+		/// The printer settings editor: the dialog opens on the settings it is given, the multi-page print mode
 		/// "2 x 2" (index 3) sets two columns and rows (it set the next step, 4, before), and OK returns the chosen
 		/// orientation, colour, duplex mode and print mode as a new PrintSettings.
 		/// </summary>
@@ -145,7 +145,7 @@ namespace ElviZa.Tests.Forms
 		}
 
 		/// <summary>
-		/// Job 9's template selection: choosing a template folder lists its files, OK stays off until one is
+		/// The template selection: choosing a template folder lists its files, OK stays off until one is
 		/// chosen, the shown preview loads the chosen template (a .lbl is a label project) and OK returns its path.
 		/// </summary>
 		[Fact]

@@ -13,7 +13,7 @@ using Xunit;
 namespace ElviZa.Tests.Forms
 {
 	/// <summary>
-	/// Job 9 (print templates, List &amp; Label data binding; program assembly): the stock item wrapper prints the chosen
+	/// Print templates, List &amp; Label data binding (program assembly): the stock item wrapper prints the chosen
 	/// stock items that were sold in an order (the stand-in engine writes the records of a file output as text).
 	/// </summary>
 	[Collection(BllTestDatabase.Collection)]

@@ -15,7 +15,7 @@ using Xunit;
 namespace ElviZa.Tests.Forms
 {
 	/// <summary>
-	/// Job 10's FProcessPickLists (WPF: it does not open under Mono, so its view model is driven as the window drives it;
+	/// FProcessPickLists (WPF: it does not open under Mono, so its view model is driven as the window drives it;
 	/// program assembly, test DB).
 	/// </summary>
 	[Collection(BllTestDatabase.Collection)]

@@ -8,7 +8,7 @@ using Xunit;
 
 namespace ElviZa.Tests.Forms
 {
-	/// <summary>Job 24 (program assembly, Xvfb): the browser token controller.</summary>
+	/// <summary>The browser token controller (program assembly, Xvfb).</summary>
 	[Collection(ElviZa.Tests.BLL.BllTestDatabase.Collection)]
 	public class RemoteTests
 	{

@@ -17,7 +17,7 @@ using Xunit;
 namespace ElviZa.Tests.Forms
 {
 	/// <summary>
-	/// Job 3 from the listing list (FMdiAuctionList as FMdiMain opens it): the selected drafts' start set in FScheduleListing
+	/// From the listing list (FMdiAuctionList as FMdiMain opens it): the selected drafts' start set in FScheduleListing
 	/// (ItemManager.SetStartTime), which the scheduled listing run (EbaySynchronizer.ListPendingItemsToEBay ListScheduled) then lists;
 	/// their format changed in FChangeItemType (ItemManager.ChangeItemFormat).
 	/// </summary>

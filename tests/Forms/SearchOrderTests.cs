@@ -13,7 +13,7 @@ using Xunit;
 namespace ElviZa.Tests.Forms
 {
 	/// <summary>
-	/// Job 7: the order search as FCombineOrders opens it (FSearchOrder.ShowSelectOrderDialog with the main order's buyer and id)
+	/// The order search as FCombineOrders opens it (FSearchOrder.ShowSelectOrderDialog with the main order's buyer and id)
 	/// lists the buyer's other orders, and OK on the selected one hands back its Db-ID; the order list's quick search shows the
 	/// picked order in its detail pane.
 	/// </summary>

@@ -7,7 +7,7 @@ using Xunit;
 namespace ElviZa.Tests.Forms
 {
 	/// <summary>
-	/// Jobs 11-16 started from the lists (program assembly, Xvfb): the shipping note list sends its selected note through
+	/// Shipping labels started from the lists (program assembly, Xvfb): the shipping note list sends its selected note through
 	/// the stored connector of the type asked for (here DPD Cloud at a local service); the note keeps the parcel number
 	/// the service answers, and the licence gate of the label post-processing refuses after that (its message).
 	/// </summary>

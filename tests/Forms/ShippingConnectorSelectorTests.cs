@@ -11,7 +11,7 @@ using Xunit;
 namespace ElviZa.Tests.Forms
 {
 	/// <summary>
-	/// Job 16, the shipping-connector choice (FMdiMain.ShowShippingConnectorSelection -> FShippingConnectorSelector, from
+	/// The shipping-connector choice (FMdiMain.ShowShippingConnectorSelection -> FShippingConnectorSelector, from
 	/// the program assembly): the dialog lists the connectors stored under the setting "ShippingConnectors" in their Pos
 	/// order (a connector without a name under its type's), and OK hands back the row the user activated.
 	/// </summary>

@@ -10,7 +10,7 @@ using Xunit;
 namespace ElviZa.Tests.Forms
 {
 	/// <summary>
-	/// Job 16, a connector's settings (FShippingConnectorSettingsBase.ShowDialog, from the program assembly): the dialog
+	/// A connector's settings (FShippingConnectorSettingsBase.ShowDialog, from the program assembly): the dialog
 	/// of the setting's type opens on a stored connector; OK writes the edited fields (carrier and common ones) into the
 	/// connectors stored under the setting "ShippingConnectors", Cancel leaves them as they were.
 	/// </summary>

@@ -17,7 +17,7 @@ using Xunit;
 namespace ElviZa.Tests.Forms
 {
 	/// <summary>
-	/// Job 37, the startup wizard (FStartupWizzard with the session, as FormMgr.CreateStartupWizzardForm makes it; program
+	/// The startup wizard (FStartupWizzard with the session, as FormMgr.CreateStartupWizzardForm makes it; program
 	/// assembly, Xvfb): Next
 	/// leads through its pages (optional ones skipped on request, the eBay sites and categories without an eBay account), the
 	/// e-mail account added on its page is kept in the settings, the company data is stored when the wizard finishes, and

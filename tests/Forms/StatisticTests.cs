@@ -13,7 +13,7 @@ using Xunit;
 namespace ElviZa.Tests.Forms
 {
 	/// <summary>
-	/// Job 30: the orders-shipped statistic screen (program assembly, Xvfb) shows today's shipped and packed orders from the
+	/// The orders-shipped statistic screen (program assembly, Xvfb) shows today's shipped and packed orders from the
 	/// order table's shipping and packing dates, and the per-day record is the day with the most shipped orders.
 	/// </summary>
 	[Collection(BllTestDatabase.Collection)]

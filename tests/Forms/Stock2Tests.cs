@@ -14,7 +14,7 @@ using Xunit;
 namespace ElviZa.Tests.Forms
 {
 	/// <summary>
-	/// Job 1's stock controls (from the program assembly, under Xvfb), on a database made from the schema script:
+	/// The stock controls (from the program assembly, under Xvfb), on a database made from the schema script:
 	/// the stock location tree shows the stocks that hold a location; the template selector offers the listings
 	/// kept as templates.
 	/// </summary>

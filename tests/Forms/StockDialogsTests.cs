@@ -16,7 +16,7 @@ using Xunit;
 namespace ElviZa.Tests.Forms
 {
 	/// <summary>
-	/// Job 1's stock editors (from the program assembly, under Xvfb): the custom properties editor
+	/// The stock editors (from the program assembly, under Xvfb): the custom properties editor
 	/// adds rows with its link, and what it saves into the stock item reads back as its rows; the
 	/// scale price editor shows the item's stored tiers and its link adds the next tier.
 	/// </summary>

@@ -13,7 +13,7 @@ using Xunit;
 namespace ElviZa.Tests.Forms
 {
 	/// <summary>
-	/// Job 1 from the listing list (FMdiAuctionList as FMdiMain opens it): the selected listings get stock items made
+	/// From the listing list (FMdiAuctionList as FMdiMain opens it): the selected listings get stock items made
 	/// of them and are linked to them; a listing that has one already gets no second. The main window's tool does the
 	/// same for the order lines that are no eBay sales.
 	/// </summary>

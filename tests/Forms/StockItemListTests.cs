@@ -13,7 +13,7 @@ using Xunit;
 namespace ElviZa.Tests.Forms
 {
 	/// <summary>
-	/// Job 1: the stock list (FMdiStockItems, from the program assembly, under Xvfb) opens on the
+	/// The stock list (FMdiStockItems, from the program assembly, under Xvfb) opens on the
 	/// database, its grid shows the stored stock items, and selecting one shows it in the edit pane; its toolbar's
 	/// Remove-error action clears the selected items' stored error.
 	/// </summary>

@@ -15,7 +15,7 @@ using Xunit;
 namespace ElviZa.Tests.Forms
 {
 	/// <summary>
-	/// Job 1's stock item screens (from the program assembly, under Xvfb): the related stock items list shows the
+	/// The stock item screens (from the program assembly, under Xvfb): the related stock items list shows the
 	/// item's stored relations, adds a visible item found by its code, and saves the list as the item's relations.
 	/// </summary>
 	[Collection(BllTestDatabase.Collection)]

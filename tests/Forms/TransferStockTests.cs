@@ -16,7 +16,7 @@ using Xunit;
 namespace ElviZa.Tests.Forms
 {
 	/// <summary>
-	/// Job 1: moving stock between locations (FTransferStock.ShowFormDialog on a stock item): OK books the quantity out of
+	/// Moving stock between locations (FTransferStock.ShowFormDialog on a stock item): OK books the quantity out of
 	/// the source location's mapping and into the target's (made at the target stock's default location).
 	/// </summary>
 	[Collection(BllTestDatabase.Collection)]

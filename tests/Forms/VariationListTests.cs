@@ -16,7 +16,7 @@ using Xunit;
 namespace ElviZa.Tests.Forms
 {
 	/// <summary>
-	/// Job 1's StockItemVariationList (Init with the parent's ID, then RefreshContentAsyc as its host would) lists the
+	/// StockItemVariationList (Init with the parent's ID, then RefreshContentAsyc as its host would) lists the
 	/// parent's variations - the StockItem rows under it -, and its Delete link deletes the selected one; a variation the add dialog reports
 	/// becomes the parent's when its algorithm dialog (shown modeless) is closed with OK.
 	/// </summary>

@@ -14,7 +14,7 @@ using Xunit;
 namespace ElviZa.Tests.Forms
 {
 	/// <summary>
-	/// Job 1's variation dialog FAddStockItemVariations (ShowForm with the parent's ID) shows the parent's specs and
+	/// The variation dialog FAddStockItemVariations (ShowForm with the parent's ID) shows the parent's specs and
 	/// variations, and OK saves the parent as a variation parent; its pane (StockItemAddVariationPane, init with the
 	/// parent's ID as the dialog does) saves, from its add link, a variation of the values picked in the spec dialog under
 	/// the parent and reports its ID through VariationAdded.

@@ -13,7 +13,7 @@ using Xunit;
 namespace ElviZa.Tests.Helpers
 {
     /// <summary>
-    /// Job 37, the demo database: ElviZa Helpers/Demo/DemoDataHelper (program assembly, loaded by path) saves random orders
+    /// The demo database: ElviZa Helpers/Demo/DemoDataHelper (program assembly, loaded by path) saves random orders
     /// with a customer address and lines of the stock items that are not archived, paid 5 to 19 days after their order date.
     /// </summary>
     [Collection(BllTestDatabase.Collection)]

@@ -16,7 +16,7 @@ using Xunit;
 namespace ElviZa.Tests.Helpers
 {
     /// <summary>
-    /// Job 9 (print documents): an order read from Firebird goes through the template of its
+    /// Print documents: an order read from Firebird goes through the template of its
     /// template type as a print job (ElviZa PrintJobs, in the program assembly, loaded by path): a
     /// Velocity template writes the order's fields into its output file, a List &amp; Label project
     /// exports them through the List &amp; Label stand-in.

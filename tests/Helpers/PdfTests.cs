@@ -10,7 +10,7 @@ using Xunit;
 namespace ElviZa.Tests.Helpers
 {
     /// <summary>
-    /// Jobs 9/11 (document and label PDFs, from the program assembly): when a print job finishes, the PDF files collected
+    /// Document and label PDFs (from the program assembly): when a print job finishes, the PDF files collected
     /// for the merge are joined into the target file (PdfManager.ConcatenatePdfFilesGerman through PdfHelper.MergePdfFiles);
     /// the page count of the result is read with the package the program uses.
     /// </summary>

@@ -8,7 +8,7 @@ namespace ElviZa.Tests.Helpers
 {
     public class PrintJobGroupTests
     {
-        // Job 9 (print jobs, from the program assembly): a closed group of print jobs reports
+        // Print jobs (from the program assembly): a closed group of print jobs reports
         // finished once, when its last job finishes, not before.
         [Fact]
         public void ClosedGroupFinishesWhenItsLastJobFinishes()

@@ -5,7 +5,7 @@ using Xunit;
 namespace ElviZa.Tests.Helpers
 {
     /// <summary>
-    /// Job 9 (templates): a template entry (ElviZa.Config TemplateInfoEntry) written as its settings XML and read back, again
+    /// Templates: a template entry (ElviZa.Config TemplateInfoEntry) written as its settings XML and read back, again
     /// and again, keeps its mail attachment once.
     /// </summary>
     public class PrintTemplatesTests

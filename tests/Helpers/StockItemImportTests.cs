@@ -15,7 +15,7 @@ using Xunit;
 namespace ElviZa.Tests.Helpers
 {
 	/// <summary>
-	/// Job 26: the stock item importer (program assembly) stages a CSV file by the options' column mapping and stores each
+	/// The stock item importer (program assembly) stages a CSV file by the options' column mapping and stores each
 	/// line as a stock item, its VAT fraction as percent; a line whose number names a stored item updates that item.
 	/// </summary>
 	[Collection(BllTestDatabase.Collection)]

@@ -72,7 +72,7 @@ namespace ElviZa.Tests.Helpers
             }
         }
 
-        // Job 33: the translator dialog's OK runs the engine on the stock item; without a DeepL key the
+        // The translator dialog's OK runs the engine on the stock item; without a DeepL key the
         // engine refuses, the dialog shows the error on its status page and closes with Abort (the stock
         // list counts it as a failed translation).
         [Fact]
@@ -128,7 +128,7 @@ namespace ElviZa.Tests.Helpers
         private readonly FirebirdDatabase _db;
         public StockItemTranslationTests(FirebirdDatabase db) { _db = db; BllTestDatabase.Use(db); }
 
-        // Job 33 against a DeepL that can't be reached (the requests go through a proxy on a closed port of this
+        // Translation against a DeepL that can't be reached (the requests go through a proxy on a closed port of this
         // machine): the stock list's translation opens the translator on the item; after OK the window answers while
         // the engine waits for DeepL, then shows DeepL's error on its status page; Cancel ends it as a failed translation.
         [Fact]

@@ -17,7 +17,7 @@ using Xunit;
 namespace ElviZa.Tests.Jobs
 {
 	/// <summary>
-	/// Job 35 (backup): the program's BackupHelper backs up the database it runs on (the adapters'
+	/// Backup: the program's BackupHelper backs up the database it runs on (the adapters'
 	/// connection string) through the Firebird service, restores it, and keeps the configured number
 	/// of automatic backups. The local Firebird server writes the backup files itself, as its own user, into
 	/// the folders the program makes under the usual umask (022 in this process).
@@ -175,7 +175,7 @@ namespace ElviZa.Tests.Jobs
 		}
 
 		/// <summary>
-		/// Job 35 from the main window: the backup dialog (tool DoShowBackupDialog) backs the database up into the folder
+		/// From the main window: the backup dialog (tool DoShowBackupDialog) backs the database up into the folder
 		/// typed in it; the auto-backup settings (tool DoShowAutoBackupSettings) give the AutoBackup task its folder and
 		/// number of backups to keep. gbak restores both backups.
 		/// </summary>

@@ -12,7 +12,7 @@ using Xunit;
 namespace ElviZa.Tests.Jobs
 {
 	/// <summary>
-	/// Job 5 (eBay category item specifics): the program's EbaySynchronizer.GetCategorySpecifics, made by MyEbayApp for the
+	/// eBay category item specifics: the program's EbaySynchronizer.GetCategorySpecifics, made by MyEbayApp for the
 	/// session as the item specifics dialogs make it, asks eBay (here a Trading API answer on 127.0.0.1) for an item's two
 	/// categories and gives eBay's recommended names with their rules and values; a refusal of eBay gives null.
 	/// </summary>

@@ -21,7 +21,7 @@ using Xunit;
 namespace ElviZa.Tests.Jobs
 {
 	/// <summary>
-	/// Job 2 (create and list an eBay listing), the way FNewItem does it: ItemManager makes the new item of the
+	/// Create and list an eBay listing, the way FNewItem does it: ItemManager makes the new item of the
 	/// session's environment, user and site and saves it; EbaySynchronizer.ListPendingItemsToEBay sends it to the
 	/// Trading API (here an answer on 127.0.0.1) and stores what eBay answers.
 	/// </summary>

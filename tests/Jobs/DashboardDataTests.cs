@@ -7,7 +7,7 @@ using Xunit;
 
 namespace ElviZa.Tests.Jobs
 {
-	/// <summary>Job 30 (dashboard): a dashboard item fed by several data providers gets their tables in one set.</summary>
+	/// <summary>Dashboard: a dashboard item fed by several data providers gets their tables in one set.</summary>
 	public class DashboardDataTests
 	{
 		private class TableProvider : IDashboardItemDataProvider

@@ -9,7 +9,7 @@ using Xunit;
 
 namespace ElviZa.Tests.Jobs
 {
-	/// <summary>Job 11 (DHL labels): the DHL account sign-in swaps the returned code for tokens, against a local OAuth host.</summary>
+	/// <summary>DHL labels: the DHL account sign-in swaps the returned code for tokens, against a local OAuth host.</summary>
 	public class DhlOAuthTests
 	{
 		[Fact]

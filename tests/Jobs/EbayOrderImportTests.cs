@@ -20,7 +20,7 @@ using Xunit;
 namespace ElviZa.Tests.Jobs
 {
 	/// <summary>
-	/// Job 6 (import eBay sales): the program's EbaySynchronizer.UpdateTransactionsFromEBay asks the
+	/// Import eBay sales: the program's EbaySynchronizer.UpdateTransactionsFromEBay asks the
 	/// session's Trading API (here an answer on 127.0.0.1) for the seller's orders and stores their
 	/// transactions with buyer and listing in Firebird; a second import of the same orders adds none.
 	/// </summary>

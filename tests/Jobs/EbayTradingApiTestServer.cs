@@ -20,7 +20,7 @@ using Xunit;
 namespace ElviZa.Tests.Jobs
 {
 	/// <summary>
-	/// The eBay jobs' test side: a Trading API answer on 127.0.0.1, a seller's environment in Firebird and a call of the
+	/// What the eBay tests share: a Trading API answer on 127.0.0.1, a seller's environment in Firebird and a call of the
 	/// program's EbaySynchronizer for its session (EbayOrderImportTests, MemberMessagesTests; CreateListingTests and EndListingTests use its server).
 	/// </summary>
 	internal static class EbayTradingApiTestServer

@@ -9,7 +9,7 @@ using Xunit;
 
 namespace ElviZa.Tests.Jobs
 {
-	/// <summary>Job 19 (e-mail): the mail folders EmailMgr keeps on a database made from the schema script.</summary>
+	/// <summary>E-mail: the mail folders EmailMgr keeps on a database made from the schema script.</summary>
 	[Collection(BllTestDatabase.Collection)]
 	public class EmailFoldersTests : IClassFixture<FirebirdDatabase>
 	{

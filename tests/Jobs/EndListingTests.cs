@@ -23,7 +23,7 @@ using Xunit;
 namespace ElviZa.Tests.Jobs
 {
 	/// <summary>
-	/// Job 3 (end a listing): the program's EbaySynchronizer.EndItem sends eBay's EndItem call for the
+	/// End a listing: the program's EbaySynchronizer.EndItem sends eBay's EndItem call for the
 	/// listing to the context's server (here a Trading API answer on 127.0.0.1) and tells success or refusal.
 	/// </summary>
 	[Collection(BllTestDatabase.Collection)]

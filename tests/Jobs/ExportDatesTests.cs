@@ -13,7 +13,7 @@ using Xunit;
 namespace ElviZa.Tests.Jobs
 {
 	/// <summary>
-	/// Job 27 (export): a column export writes a stored date in the configuration's date format (a new
+	/// Export: a column export writes a stored date in the configuration's date format (a new
 	/// configuration's: dd.MM.yyyy HH:mm:ss), a day above 12 included. The program assembly is loaded by path.
 	/// </summary>
 	[Collection(BllTestDatabase.Collection)]

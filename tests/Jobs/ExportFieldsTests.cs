@@ -5,7 +5,7 @@ using Xunit;
 
 namespace ElviZa.Tests.Jobs
 {
-	/// <summary>Job 27 (export): the field list of an export configuration.</summary>
+	/// <summary>Export: the field list of an export configuration.</summary>
 	public class ExportFieldsTests
 	{
 		private static ExportField Field(string x_Name, string x_Alias, int x_Index, int x_Pos)

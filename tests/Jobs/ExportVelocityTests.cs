@@ -13,7 +13,7 @@ using Xunit;
 namespace ElviZa.Tests.Jobs
 {
 	/// <summary>
-	/// Job 27 (export): an export configuration with its own Velocity template renders the chosen orders of a
+	/// Export: an export configuration with its own Velocity template renders the chosen orders of a
 	/// Firebird database into the export file through the program's ExportHelper (program assembly, loaded by path).
 	/// </summary>
 	[Collection(BllTestDatabase.Collection)]

@@ -19,7 +19,7 @@ using Xunit;
 namespace ElviZa.Tests.Jobs
 {
 	/// <summary>
-	/// Job 21 (feedback): FeedbackManager's feedback of a sale, on a database made from the schema script; the program's
+	/// Feedback: FeedbackManager's feedback of a sale, on a database made from the schema script; the program's
 	/// EbaySynchronizer gets the seller's received feedback, leaves the pending feedback and marks the sales awaiting
 	/// feedback against the session's Trading API (here an answer on 127.0.0.1).
 	/// </summary>

@@ -18,7 +18,7 @@ using Xunit;
 namespace ElviZa.Tests.Jobs
 {
 	/// <summary>
-	/// Job 34 (GPSR product-safety data): the program's GPRSDataProcessor loads its stored manufacturer and
+	/// GPSR product-safety data: the program's GPRSDataProcessor loads its stored manufacturer and
 	/// safety-document tables (EBay-Manufacturers.csv, EBay-Docs.csv in the data folder's Synchronizer folder) and
 	/// builds the GPSR block of a description; a listing sent to eBay carries the stored data of its manufacturer and
 	/// SKU (EbaySynchronizer.MapToGPSRRegulatoryType), its documents by the IDs eBay gave their URLs on upload.

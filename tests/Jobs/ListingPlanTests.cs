@@ -16,7 +16,7 @@ using Xunit;
 namespace ElviZa.Tests.Jobs
 {
 	/// <summary>
-	/// Job 3's listing plan: the scheduler's task "List planned items" lists (Trading API on 127.0.0.1) the items whose
+	/// The listing plan: the scheduler's task "List planned items" lists (Trading API on 127.0.0.1) the items whose
 	/// plan (ListingPlanEntry on the item) makes them due today.
 	/// </summary>
 	[Collection(BllTestDatabase.Collection)]

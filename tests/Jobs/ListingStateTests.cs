@@ -17,7 +17,7 @@ using AutoRelistCodeType = ElviZa.DAL.TypeClasses.AutoRelistCodeType;
 namespace ElviZa.Tests.Jobs
 {
 	/// <summary>
-	/// Job 3 (listing state, relist): the program's "Update My eBay Sellings" task stores the state My eBay answers
+	/// Listing state, relist: the program's "Update My eBay Sellings" task stores the state My eBay answers
 	/// (GetMyeBaySelling) on the stored listings; the relist of EbaySynchronizer.ListPendingItemsToEBay sends the
 	/// ended listings marked for relisting again and stores eBay's new ItemID. eBay is an answer on 127.0.0.1.
 	/// </summary>

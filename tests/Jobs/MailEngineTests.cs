@@ -14,7 +14,7 @@ using Xunit;
 namespace ElviZa.Tests.Jobs
 {
 	/// <summary>
-	/// Job 19 (e-mail): the program's send and receive tasks (EbayTasks.Task_SendEmails/Task_ReceiveEmails
+	/// E-mail: the program's send and receive tasks (EbayTasks.Task_SendEmails/Task_ReceiveEmails
 	/// over its MailEngine) with the account and the e-mail rules stored in the settings, against the local SMTP/POP3 servers
 	/// of tests/Mail/start-mail-servers.sh and a Firebird test database.
 	/// </summary>

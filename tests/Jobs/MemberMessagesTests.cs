@@ -20,7 +20,7 @@ using Xunit;
 namespace ElviZa.Tests.Jobs
 {
 	/// <summary>
-	/// Job 21 (eBay member messages): the program's EbaySynchronizer fetches the members' questions
+	/// eBay member messages: the program's EbaySynchronizer fetches the members' questions
 	/// from the session's Trading API (here an answer on 127.0.0.1) into Firebird, once each, and
 	/// sends the answers written to them (marked sent; one eBay refuses keeps its error).
 	/// </summary>

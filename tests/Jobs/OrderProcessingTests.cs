@@ -9,7 +9,7 @@ using Xunit;
 
 namespace ElviZa.Tests.Jobs
 {
-	/// <summary>Job 7 (order processing): orders matched and generated through OrderManager, on a database made from the schema script.</summary>
+	/// <summary>Order processing: orders matched and generated through OrderManager, on a database made from the schema script.</summary>
 	[Collection(BllTestDatabase.Collection)]
 	public class OrderProcessingTests : IClassFixture<FirebirdDatabase>
 	{

@@ -17,7 +17,7 @@ using Xunit;
 namespace ElviZa.Tests.Jobs
 {
 	/// <summary>
-	/// Job 7's order rules: a rule added in the order rule list (FMdiMain's DoShowOrderRulesSettings pane: its filter in
+	/// The order rules: a rule added in the order rule list (FMdiMain's DoShowOrderRulesSettings pane: its filter in
 	/// the filter dialog, name, active, interval, days and new shipping costs in the rule editor) is stored and there
 	/// again when a new session loads the settings; its test run lists the order it selects; the task
 	/// "ProcessIntervalOrderRules" gives that order the shipping costs and leaves the other alone.

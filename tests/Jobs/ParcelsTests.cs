@@ -12,7 +12,7 @@ using Xunit;
 
 namespace ElviZa.Tests.Jobs
 {
-	/// <summary>Job 16 (shipping core): the parcels of a shipping note through ParcelManager, on a database made from the schema script.</summary>
+	/// <summary>Shipping core: the parcels of a shipping note through ParcelManager, on a database made from the schema script.</summary>
 	[Collection(BllTestDatabase.Collection)]
 	public class ParcelsTests : IClassFixture<FirebirdDatabase>
 	{

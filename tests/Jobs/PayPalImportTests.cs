@@ -16,7 +16,7 @@ using Xunit;
 namespace ElviZa.Tests.Jobs
 {
 	/// <summary>
-	/// Job 22: the scheduler's task "Import PayPal Payments" (EbayTasks.Task_ImportPayPalPayments -> EbaySynchronizer.ImportPayPalPayments)
+	/// The scheduler's task "Import PayPal Payments" (EbayTasks.Task_ImportPayPalPayments -> EbaySynchronizer.ImportPayPalPayments)
 	/// for the active account the PayPal API settings keep, against a PayPal API on 127.0.0.1 (app setting "PayPalAPIServer").
 	/// </summary>
 	[Collection(BllTestDatabase.Collection)]

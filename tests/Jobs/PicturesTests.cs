@@ -14,7 +14,7 @@ using Xunit;
 namespace ElviZa.Tests.Jobs
 {
 	/// <summary>
-	/// Job 4 (item pictures). No caller of the program sends a picture in this tree: EbaySynchronizer.UploadPicturesToEps
+	/// Item pictures. No caller of the program sends a picture in this tree: EbaySynchronizer.UploadPicturesToEps
 	/// and UploadPictureUrlToEps are empty as in this source, and nothing loads ItemImages. The nearest path is the
 	/// program's picture uploader itself (EbaySynchronizer hooks its BeforeExecuteCall): a local picture file goes to
 	/// eBay's picture service as the seller's API context gives it. Its service addresses are blanked in this code
@@ -29,7 +29,7 @@ namespace ElviZa.Tests.Jobs
 		[Fact]
 		public void ALocalPictureIsPostedToThePictureServiceWithTheSellersTokenAndEbaysAnswerComesBack()
 		{
-			string file = Path.Combine(Path.GetTempPath(), "job4-lamp-" + Guid.NewGuid().ToString("N") + ".png");
+			string file = Path.Combine(Path.GetTempPath(), "pictures-lamp-" + Guid.NewGuid().ToString("N") + ".png");
 			using (var picture = new Bitmap(4, 3))
 				picture.Save(file, ImageFormat.Png);
 			string answer = "<?xml version=\"1.0\" encoding=\"utf-8\"?><UploadSiteHostedPicturesResponse xmlns=\"urn:ebay:apis:eBLBaseComponents\"><Ack>Success</Ack>"

@@ -10,7 +10,7 @@ using Xunit;
 
 namespace ElviZa.Tests.Jobs
 {
-	/// <summary>Job 1 (stock items): a stock's locations through StockManager, on a database made from the schema script.</summary>
+	/// <summary>Stock items: a stock's locations through StockManager, on a database made from the schema script.</summary>
 	[Collection(BllTestDatabase.Collection)]
 	public class StockLocationsTests : IClassFixture<FirebirdDatabase>
 	{

@@ -19,7 +19,7 @@ using Xunit;
 namespace ElviZa.Tests.Jobs
 {
 	/// <summary>
-	/// Job 18 (shop synchronizers): the program's tasks (EbayTasks.Task_SyncStock, Task_UpdateExternalSales) run the
+	/// Shop synchronizers: the program's tasks (EbayTasks.Task_SyncStock, Task_UpdateExternalSales) run the
 	/// active synchronizer settings the installation keeps (AppendSynchLog) through the synchronizer their format names;
 	/// a WooCommerce shop's REST API answers on 127.0.0.1.
 	/// </summary>

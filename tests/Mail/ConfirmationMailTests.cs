@@ -13,7 +13,7 @@ using Xunit;
 namespace ElviZa.Tests.Mail
 {
 	/// <summary>
-	/// Job 19 (confirmation mails): the program's task 'Generate Emails' (EbayTasks.Task_GenerateEmails) puts the mail
+	/// Confirmation mails: the program's task 'Generate Emails' (EbayTasks.Task_GenerateEmails) puts the mail
 	/// of the user's order-confirmation template, filled with the order's values, into the outbox folder to the buyer,
 	/// once per order (Firebird test database; the templates are the print layer's, PrintJobService.Templates).
 	/// </summary>

@@ -8,7 +8,7 @@ using Xunit;
 namespace ElviZa.Tests.Modules
 {
 	/// <summary>
-	/// Job 29 (auto-export, DB plugins): the DB plugin's settings panel as a plugin opens it (Init with the plugin;
+	/// Auto-export, DB plugins: the DB plugin's settings panel as a plugin opens it (Init with the plugin;
 	/// the AFS plugin, hollow in this source, gives no database adapter). The program assembly is loaded by path.
 	/// </summary>
 	[Collection(ElviZa.Tests.BLL.BllTestDatabase.Collection)]

@@ -15,7 +15,7 @@ using Xunit;
 namespace ElviZa.Tests.Modules
 {
 	/// <summary>
-	/// Job 29 (auto-export engine and its Actindo plugin): the engine's run of one setting as its timer makes it (the
+	/// Auto-export engine and its Actindo plugin: the engine's run of one setting as its timer makes it (the
 	/// licence check, closed without the vendor service, ends it), the plugin's run behind that check (against the
 	/// Firebird orders; this tree's web-service client answers nothing) and the plugin's settings panel. The program
 	/// assembly is loaded by path.

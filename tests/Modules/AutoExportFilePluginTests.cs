@@ -15,7 +15,7 @@ using Xunit;
 namespace ElviZa.Tests.Modules
 {
 	/// <summary>
-	/// Job 29 (auto-export, file plugin): the plugin's run, as the engine calls it once the licence check has let it
+	/// Auto-export, file plugin: the plugin's run, as the engine calls it once the licence check has let it
 	/// pass (the check itself stays closed), writes the orders of the Firebird database through the export
 	/// configuration its setting names (read from the plugin's stored export configurations) into its file. The
 	/// program assembly is loaded by path.

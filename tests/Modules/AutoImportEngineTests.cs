@@ -11,7 +11,7 @@ using Xunit;
 namespace ElviZa.Tests.Modules
 {
 	/// <summary>
-	/// Job 28, the auto-import engine of the program (ElviZa ElviZa.Modules.AutoImport.AutoImportEngine).
+	/// The auto-import engine of the program (ElviZa ElviZa.Modules.AutoImport.AutoImportEngine).
 	/// </summary>
 	public class AutoImportEngineTests
 	{

@@ -13,7 +13,7 @@ using Xunit;
 namespace ElviZa.Tests.Shipping
 {
     /// <summary>
-    /// Job 16 (Amazon Merchant Fulfillment labels): the MWS connector (ElviZa Helpers/Connectors, in the program assembly,
+    /// Amazon Merchant Fulfillment labels: the MWS connector (ElviZa Helpers/Connectors, in the program assembly,
     /// loaded by path) cancels the labels of its marketplace's Amazon account; the retired service refuses every call.
     /// </summary>
     public class AmazonMerchantFulfillmentTests

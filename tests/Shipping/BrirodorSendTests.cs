@@ -12,7 +12,7 @@ using Xunit;
 namespace ElviZa.Tests.Shipping
 {
     /// <summary>
-    /// Job 16 (BRIRODOR labels): the BRIRODOR connector (program assembly, loaded by path) uploads a shipment as JSON to
+    /// BRIRODOR labels: the BRIRODOR connector (program assembly, loaded by path) uploads a shipment as JSON to
     /// the service host its code names; a registered prefix hands that https address to a local listener, whose JSON
     /// reply gives the tracking number and the base64 label the shipment keeps.
     /// </summary>

@@ -9,7 +9,7 @@ using Xunit;
 namespace ElviZa.Tests.Shipping
 {
     /// <summary>
-    /// Jobs 13 and 15: with no DPD Cloud or Internetmarke connector stored, the shipping note list's tool of the type opens
+    /// With no DPD Cloud or Internetmarke connector stored, the shipping note list's tool of the type opens
     /// the settings dialog of its fields; the account and the service address typed there (a local carrier) are stored on
     /// OK, the connector made of them sends the note and the carrier's number lands on it.
     /// </summary>

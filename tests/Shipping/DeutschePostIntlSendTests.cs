@@ -7,7 +7,7 @@ using Xunit;
 namespace ElviZa.Tests.Shipping
 {
     /// <summary>
-    /// Job 15 (Deutsche Post International), sent from the shipping note list: the connector books the note as one item
+    /// Deutsche Post International, sent from the shipping note list: the connector books the note as one item
     /// (its setting's EKP and product, the product's code for a receiver in the EU, the note's receiver, the setting's
     /// sender) at the service its DPIntlServiceUrl setting names (a local one), fetches the item's label, and the item's
     /// barcode lands on the note.

@@ -7,7 +7,7 @@ using Xunit;
 namespace ElviZa.Tests.Shipping
 {
     /// <summary>
-    /// Job 11 (DHL labels, GKV SOAP): ShippingConnectorDhlGkv.MapReceiver (program assembly, loaded by path) writes a
+    /// DHL labels, GKV SOAP: ShippingConnectorDhlGkv.MapReceiver (program assembly, loaded by path) writes a
     /// receiver as DHL's GKV interface takes it.
     /// </summary>
     public class DhlGkvReceiverTests

@@ -8,7 +8,7 @@ using Xunit;
 namespace ElviZa.Tests.Shipping
 {
     /// <summary>
-    /// Job 11 (DHL labels, GKV SOAP), sent from the shipping note list: the GKV connector in test mode books a shipment
+    /// DHL labels, GKV SOAP, sent from the shipping note list: the GKV connector in test mode books a shipment
     /// order at the address of its DhlTestWebserviceAddress setting (a local server) with the receiver's country, e-mail
     /// and phone as the order holds them, fetches the label from the answer's label address, and the shipment number
     /// lands on the note.

@@ -13,7 +13,7 @@ using Xunit;
 namespace ElviZa.Tests.Shipping
 {
     /// <summary>
-    /// Job 11 (DHL labels, REST): the connector the factory makes for a DhlShipmentApiEuTom setting (program assembly,
+    /// DHL labels, REST: the connector the factory makes for a DhlShipmentApiEuTom setting (program assembly,
     /// loaded by path) books a shipment at DHL's parcel shipping API (its client's BasePath set to a local
     /// server) with the product and billing number of its setting: the shipment number of the answer lands on the
     /// shipment and in the order's history, its inline label is handed over to the status helper.

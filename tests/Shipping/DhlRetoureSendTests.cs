@@ -8,7 +8,7 @@ using Xunit;
 namespace ElviZa.Tests.Shipping
 {
     /// <summary>
-    /// Job 11 (DHL Online Retoure), sent from the shipping note list: the connector books a return label at DHL's
+    /// DHL Online Retoure, sent from the shipping note list: the connector books a return label at DHL's
     /// returns API (its client's BasePath set to a local server) with its setting's account and the receiver ID for the
     /// note's country; the return's shipment number lands on the note, a country without a receiver ID is refused.
     /// </summary>

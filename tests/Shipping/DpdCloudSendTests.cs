@@ -8,7 +8,7 @@ using Xunit;
 namespace ElviZa.Tests.Shipping
 {
     /// <summary>
-    /// Job 13 (DPD labels): the DPD Cloud connector (program assembly, loaded by path) books an order at the cloud
+    /// DPD labels: the DPD Cloud connector (program assembly, loaded by path) books an order at the cloud
     /// service its DpdCloudServiceUrl setting names (here a local one) and keeps the parcel number and label it answers.
     /// </summary>
     public class DpdCloudSendTests
@@ -28,7 +28,7 @@ namespace ElviZa.Tests.Shipping
         }
 
         /// <summary>
-        /// Jobs 11-16: with the options' PrintShippingLabel on, the saved label goes to the spooler's lp
+        /// With the options' PrintShippingLabel on, the saved label goes to the spooler's lp
         /// (here a script first on PATH) with the setting's printer and copies.
         /// </summary>
         [Fact]

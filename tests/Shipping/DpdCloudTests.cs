@@ -8,7 +8,7 @@ using Xunit;
 namespace ElviZa.Tests.Shipping
 {
     /// <summary>
-    /// Job 13 (DPD labels): the DPD Cloud connector (ElviZa Helpers/Connectors, in the program assembly, loaded by path)
+    /// DPD labels: the DPD Cloud connector (ElviZa Helpers/Connectors, in the program assembly, loaded by path)
     /// turns a cash-on-delivery order into the cloud's order data.
     /// </summary>
     public class DpdCloudTests

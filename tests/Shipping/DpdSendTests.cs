@@ -6,7 +6,7 @@ using Xunit;
 namespace ElviZa.Tests.Shipping
 {
     /// <summary>
-    /// Job 13 (DPD labels, SOAP), sent from the shipping note list: the DPD connector logs in with its setting's DELIS
+    /// DPD labels, SOAP, sent from the shipping note list: the DPD connector logs in with its setting's DELIS
     /// account at the login service its DpdLoginServiceUrl setting names, stores the note's order with the login's token
     /// at the shipment service of DpdShipmentServiceUrl (both local), and the parcel label number lands on the note.
     /// </summary>

@@ -11,7 +11,7 @@ using Xunit;
 namespace ElviZa.Tests.Shipping
 {
     /// <summary>
-    /// Job 14 (Hermes labels): the Hermes ProPS connector (program assembly, loaded by path), sent from the shipping note
+    /// Hermes labels: the Hermes ProPS connector (program assembly, loaded by path), sent from the shipping note
     /// list, logs in with its setting's account at the ProPS service its program setting names (here a local one), books
     /// the shipment's order with the login's token, fetches its label PDF, and the order number lands on the note.
     /// </summary>

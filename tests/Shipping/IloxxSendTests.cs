@@ -8,7 +8,7 @@ using Xunit;
 namespace ElviZa.Tests.Shipping
 {
     /// <summary>
-    /// Job 16 (Iloxx labels), sent from the shipping note list: the Iloxx connector books the note's order (addOrder, its
+    /// Iloxx labels, sent from the shipping note list: the Iloxx connector books the note's order (addOrder, its
     /// setting's user, token and package code, the note's receiver) at the ppvapi service the program's setting names
     /// (a local one); the parcel number lands on the note, a refusal is kept on the note as its error.
     /// </summary>

@@ -11,7 +11,7 @@ using Xunit;
 namespace ElviZa.Tests.Shipping
 {
     /// <summary>
-    /// Job 15 (Deutsche Post stamps): the Internetmarke connector (program assembly, loaded by path), sent from the
+    /// Deutsche Post stamps: the Internetmarke connector (program assembly, loaded by path), sent from the
     /// shipping note list, logs in at the service its InternetmarkeWebserviceAddress setting names (here a local one),
     /// checks out the stamp for the note's receiver (the setting's address as sender) as PDF with the token of the login,
     /// downloads the PDF from the answer's link, and the stamp's number lands on the note.

@@ -18,7 +18,7 @@ using Xunit;
 namespace ElviZa.Tests.Shipping
 {
     /// <summary>
-    /// Jobs 11-16 (shipping labels), the shared core (ElviZa Helpers/Connectors, in the program assembly, loaded by path):
+    /// Shipping labels, the shared core (ElviZa Helpers/Connectors, in the program assembly, loaded by path):
     /// the factory makes the connector of the setting's type, and that connector ships the unshipped, ready shipping
     /// note of a paid, approved order read from the database, once.
     /// </summary>

@@ -19,7 +19,7 @@ using Utils.Sys;
 namespace ElviZa.Tests.Shipping
 {
 	/// <summary>
-	/// Jobs 11-16 as the user starts them (program assembly, Xvfb): a paid, approved order with one ready shipping note
+	/// Shipping labels as the user starts them (program assembly, Xvfb): a paid, approved order with one ready shipping note
 	/// (Erika Muster, Hauptstr. 12, Berlin, unless the test gives another address), the connector stored as the only one
 	/// under the setting "ShippingConnectors", the shipping note list opened from the main window's folder, the note
 	/// selected and the connector's type clicked in the list's carrier menu. The message boxes that come up (the

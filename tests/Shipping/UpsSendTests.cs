@@ -11,7 +11,7 @@ using Xunit;
 namespace ElviZa.Tests.Shipping
 {
     /// <summary>
-    /// Job 12 (UPS labels, SOAP): the UPS connector (program assembly, loaded by path), sent from the shipping note list,
+    /// UPS labels, SOAP: the UPS connector (program assembly, loaded by path), sent from the shipping note list,
     /// sends the note's ShipmentRequest (shipper, and a package of the note's weight while it has no parcel) to the ship
     /// service its setting names (a local server); the tracking number lands on the note, the package's label is written
     /// to the labels folder under the tracking number, beside the return data (.ret).

@@ -14,7 +14,7 @@ using Xunit;
 namespace ElviZa.Tests.Sync
 {
 	/// <summary>
-	/// Job 17, Amazon synchronizer (ElviZa, loaded by path): SynchronizerFactory makes it for the Amazon formats with the
+	/// Amazon synchronizer (ElviZa, loaded by path): SynchronizerFactory makes it for the Amazon formats with the
 	/// SP-API connector of its setting (seller, marketplace's site, the setting's address as the SP-API endpoint); its
 	/// commands hand their work to the connector, whose orders and feeds calls reach the endpoint (a listener on 127.0.0.1).
 	/// </summary>

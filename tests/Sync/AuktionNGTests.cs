@@ -19,7 +19,7 @@ using Xunit;
 namespace ElviZa.Tests.Sync
 {
     /// <summary>
-    /// Job 18, AuktionNG synchronizer (ElviZa, loaded by path): AuktionNGMapping builds the item's form fields
+    /// AuktionNG synchronizer (ElviZa, loaded by path): AuktionNGMapping builds the item's form fields
     /// (the German site's texts and price, the SKU cut to 30 characters, the commodity group's path up to its top
     /// group, the first pictures) and AuktionNGClient posts them with its setting's token; calls to the
     /// marketplace's host are handed to a listener on 127.0.0.1.

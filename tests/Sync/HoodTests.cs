@@ -18,7 +18,7 @@ using Xunit;
 namespace ElviZa.Tests.Sync
 {
     /// <summary>
-    /// Job 18, Hood synchronizer (ElviZa, loaded by path): SynchronizerFactory makes it for a Hood setting; its stock and
+    /// Hood synchronizer (ElviZa, loaded by path): SynchronizerFactory makes it for a Hood setting; its stock and
     /// order-state commands post HoodMapping's hood-xml documents through HoodClient to the setting's address, here a
     /// listener on 127.0.0.1, and read the reply with HoodResponse.
     /// </summary>

@@ -19,7 +19,7 @@ using Xunit;
 namespace ElviZa.Tests.Sync
 {
 	/// <summary>
-	/// Jobs 17, 18: "Synchronizers Upload invoices" run from the send/receive panel (tool ShowSyncOptions) sends each shipped and
+	/// "Synchronizers Upload invoices" run from the send/receive panel (tool ShowSyncOptions) sends each shipped and
 	/// invoiced order of the Amazon setting's sales as an UPLOAD_VAT_INVOICE feed with its invoice PDF (the invoice template the user
 	/// put into the template folder, through the List &amp; Label stand-in) to the setting's SP-API address, a listener on 127.0.0.1.
 	/// </summary>

@@ -10,7 +10,7 @@ using Xunit;
 namespace ElviZa.Tests.Sync
 {
 	/// <summary>
-	/// Job 18, the Kaufland (formerly Hitmeister) marketplace: EbayTasks.Task_SyncStock runs a HitmeisterRest setting
+	/// The Kaufland (formerly Hitmeister) marketplace: EbayTasks.Task_SyncStock runs a HitmeisterRest setting
 	/// through HitmeisterRestSynchronizer, whose client hands the calls on to ElviZa.Connectors's KauflandClient; the marketplace's
 	/// API answers on 127.0.0.1.
 	/// </summary>

@@ -16,7 +16,7 @@ using Xunit;
 namespace ElviZa.Tests.Sync
 {
 	/// <summary>
-	/// Job 18, Magento REST synchronizer: MagentoRestUploadOrderStateCommand (ElviZa, loaded by path) on the
+	/// Magento REST synchronizer: MagentoRestUploadOrderStateCommand (ElviZa, loaded by path) on the
 	/// order documents of this tree's Firebird database. Its client, hollow as in this source, sends nothing.
 	/// </summary>
 	[Collection(BllTestDatabase.Collection)]

@@ -8,7 +8,7 @@ using Xunit;
 namespace ElviZa.Tests.Sync
 {
     /// <summary>
-    /// Job 18, Magento 1.9 synchronizer: Magento_1_9_CategoryMappingUtil (ElviZa, loaded by path) reads the
+    /// Magento 1.9 synchronizer: Magento_1_9_CategoryMappingUtil (ElviZa, loaded by path) reads the
     /// shop's category tree root first, depth-first, and refuses a missing category added twice under one parent.
     /// </summary>
     public class MagentoCategoryMappingTests

@@ -15,7 +15,7 @@ using Xunit;
 namespace ElviZa.Tests.Sync
 {
     /// <summary>
-    /// Job 18, PrestaShop synchronizer (ElviZa, loaded by path), made by SynchronizerFactory for its format: RetrieveSales posts its order query to the shop's
+    /// PrestaShop synchronizer (ElviZa, loaded by path), made by SynchronizerFactory for its format: RetrieveSales posts its order query to the shop's
     /// web service on 127.0.0.1, asking for the ID window above the last processed order; the listed orders
     /// come back one each; a refused request is reported and gives no sales.
     /// </summary>

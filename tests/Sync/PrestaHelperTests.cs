@@ -6,7 +6,7 @@ using Xunit;
 namespace ElviZa.Tests.Sync
 {
     /// <summary>
-    /// Job 18, PrestaShop synchronizer: PrestaHelper (ElviZa, loaded by path) reads the object name from a
+    /// PrestaShop synchronizer: PrestaHelper (ElviZa, loaded by path) reads the object name from a
     /// web-service URL, makes a category's link-rewrite text and turns a product's XML inactive.
     /// </summary>
     public class PrestaHelperTests

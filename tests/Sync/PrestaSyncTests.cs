@@ -10,7 +10,7 @@ using Xunit;
 namespace ElviZa.Tests.Sync
 {
     /// <summary>
-    /// Job 18, PrestaShop synchronizer: PrestaCache (ElviZa, loaded by path), made as PrestaClient.GetOrders makes it
+    /// PrestaShop synchronizer: PrestaCache (ElviZa, loaded by path), made as PrestaClient.GetOrders makes it
     /// over a WebClient, downloads a linked object from a local shop on 127.0.0.1 and drops the fields its table
     /// names for that object; only object types with a delete-only rule are served again from the cache.
     /// </summary>

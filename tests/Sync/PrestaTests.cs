@@ -7,7 +7,7 @@ using Xunit;
 namespace ElviZa.Tests.Sync
 {
     /// <summary>
-    /// Job 18, PrestaShop synchronizer: the shop's web-service replies as PrestaResponse (ElviZa, loaded by path)
+    /// PrestaShop synchronizer: the shop's web-service replies as PrestaResponse (ElviZa, loaded by path)
     /// reads them - a reply whose stat is OK yields the order IDs it lists, any other stat is an error with
     /// the first error's code and message.
     /// </summary>

@@ -21,7 +21,7 @@ using Xunit;
 namespace ElviZa.Tests.Sync
 {
 	/// <summary>
-	/// Job 18, Shopgate synchronizer (ElviZa, loaded by path): the stock, item and order-state commands send their
+	/// Shopgate synchronizer (ElviZa, loaded by path): the stock, item and order-state commands send their
 	/// requests through ShopgateClient to the merchant API, which answers here on 127.0.0.1 (the client's
 	/// https address is handed to a local listener through WebRequest.RegisterPrefix).
 	/// </summary>

@@ -16,7 +16,7 @@ using Xunit;
 namespace ElviZa.Tests.Sync
 {
 	/// <summary>
-	/// Job 18, the selling-platform connector synchronizer: EbayTasks.Task_SyncStock runs a Shopware 6 setting through
+	/// The selling-platform connector synchronizer: EbayTasks.Task_SyncStock runs a Shopware 6 setting through
 	/// SynchronizerFactory's SellingPlatformConnectorSynchronizer over ElviZa.Connectors's Shopware6Connector; the shop's API (its
 	/// client-credentials token and sync API) answers on 127.0.0.1.
 	/// </summary>

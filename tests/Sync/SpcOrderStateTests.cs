@@ -9,7 +9,7 @@ using Xunit;
 namespace ElviZa.Tests.Sync
 {
     /// <summary>
-    /// Job 18, selling-platform connector synchronizer: SpcUploadOrderStateCommand (ElviZa, loaded by path)
+    /// Selling-platform connector synchronizer: SpcUploadOrderStateCommand (ElviZa, loaded by path)
     /// drops the orders without transaction lines before the connector: they are neither uploaded nor
     /// reported as failed.
     /// </summary>

@@ -7,7 +7,7 @@ using Xunit;
 namespace ElviZa.Tests.Sync
 {
     /// <summary>
-    /// Job 18, selling-platform connector synchronizer: SpcUploadModifiedStockCommand (ElviZa, loaded by path)
+    /// Selling-platform connector synchronizer: SpcUploadModifiedStockCommand (ElviZa, loaded by path)
     /// links the connector's stock proxies before the upload: a variation's proxy gets its parent's, a
     /// parent's variation list holds only the variations of the same batch.
     /// </summary>

@@ -12,7 +12,7 @@ using Xunit;
 namespace ElviZa.Tests.Sync
 {
     /// <summary>
-    /// Job 18 (shop synchronizers): the core every synchronizer runs on (ElviZa SynchronizerCore, in the program
+    /// Shop synchronizers: the core every synchronizer runs on (ElviZa SynchronizerCore, in the program
     /// assembly, loaded by path): which uploads a setting allows, and the last retrieved order number kept per
     /// synchronizer in the database.
     /// </summary>

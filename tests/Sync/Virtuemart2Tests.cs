@@ -14,10 +14,10 @@ using Xunit;
 namespace ElviZa.Tests.Sync
 {
     /// <summary>
-    /// Job 18, VirtueMart synchronizer (ElviZa, loaded by path): the synchronizer's order users read through
+    /// VirtueMart synchronizer (ElviZa, loaded by path): the synchronizer's order users read through
     /// VirtuemartClient's users service (SOAP, a listener on 127.0.0.1), each address given its country
-    /// and state from the order mapping info. The client's constructor sets up no service (as in the first
-    /// commit), so the test gives it the users client; the mapping info's lists are given as loaded.
+    /// and state from the order mapping info. The client's constructor sets up no service (as in this
+    /// source), so the test gives it the users client; the mapping info's lists are given as loaded.
     /// </summary>
     public class Virtuemart2Tests
     {

@@ -8,7 +8,7 @@ using Xunit;
 namespace ElviZa.Tests.Sync
 {
     /// <summary>
-    /// Job 18, VirtueMart synchronizer: VirtuemartMapping (ElviZa, loaded by path) maps an upload's product to the
+    /// VirtueMart synchronizer: VirtuemartMapping (ElviZa, loaded by path) maps an upload's product to the
     /// products service's Product (the German site's texts and net price, with the configured currency and
     /// tax/discount and the days online as the price's validity), and reads a shop item ID as category/product.
     /// </summary>

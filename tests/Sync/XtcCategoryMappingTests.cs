@@ -8,7 +8,7 @@ using Xunit;
 namespace ElviZa.Tests.Sync
 {
     /// <summary>
-    /// Job 18, xt:Commerce synchronizer: the shop's category list is read into XtcCategoryMappingUtil (ElviZa,
+    /// xt:Commerce synchronizer: the shop's category list is read into XtcCategoryMappingUtil (ElviZa,
     /// loaded by path); categories must come in ascending ID order - an ID of 0 or one not above the
     /// earlier ones is dropped - and every one read is still to be uploaded.
     /// </summary>

@@ -13,7 +13,7 @@ using Xunit;
 namespace ElviZa.Tests.Sync
 {
 	/// <summary>
-	/// Job 18, xt:Commerce synchronizer: the program's stock task (EbayTasks.Task_SyncStock) makes the synchronizer of an
+	/// xt:Commerce synchronizer: the program's stock task (EbayTasks.Task_SyncStock) makes the synchronizer of an
 	/// Xtc setting through SynchronizerFactory, which logs in to the shop script (the password's MD5 first) and reads the
 	/// shop's languages; XtcUploadModifiedStockCommand then posts each changed item's quantity and state. The script
 	/// answers on 127.0.0.1.

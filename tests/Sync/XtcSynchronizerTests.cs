@@ -7,7 +7,7 @@ using Xunit;
 namespace ElviZa.Tests.Sync
 {
     /// <summary>
-    /// Job 18, xt:Commerce synchronizer: the shop script's key=value reply as XtcResponse (ElviZa, loaded by path)
+    /// xt:Commerce synchronizer: the shop script's key=value reply as XtcResponse (ElviZa, loaded by path)
     /// reads it - the script version, the shop language of each site (the site in lang[..]); a reply it
     /// cannot read becomes an UNKNOWN error carrying the whole reply.
     /// </summary>
