@@ -52,7 +52,7 @@ namespace ElviZa.Tests.Forms
 				foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
 					if (f.GetType().Name == "ofrmCustomerAddressList" && f.Visible && f.DialogResult == DialogResult.None)
 					{
-						var list = (ListBox)DocEdit2Tests.Field(f, "_List");
+						var list = (ListBox)DocEditAmountDueAndCombineTests.Field(f, "_List");
 						for (int i = 0; i < list.Items.Count; i++)
 						{
 							object row = list.Items[i];
@@ -60,19 +60,19 @@ namespace ElviZa.Tests.Forms
 							if (transaction.Address.Street1 == "Lindenallee 5")
 								list.SelectedIndex = i;
 						}
-						((Button)DocEdit2Tests.Field(f, "_Ok")).PerformClick();
+						((Button)DocEditAmountDueAndCombineTests.Field(f, "_Ok")).PerformClick();
 					}
 			};
 			Application.Idle += idle;
 			try
 			{
 				using (var host = new Form())
-				using (UserControl editor = DocEdit2Tests.EditorWith(AuctionListTests.Program(), x_DocumentDBID))
+				using (UserControl editor = DocEditAmountDueAndCombineTests.EditorWith(AuctionListTests.Program(), x_DocumentDBID))
 				{
 					host.Controls.Add(editor);
 					host.Show();
-					Control addressEditor = DocEdit2Tests.Field(editor, "addressEditor1");
-					typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(DocEdit2Tests.Field(addressEditor, "btnSelectAddress"), new object[] { EventArgs.Empty });
+					Control addressEditor = DocEditAmountDueAndCombineTests.Field(editor, "addressEditor1");
+					typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(DocEditAmountDueAndCombineTests.Field(addressEditor, "btnSelectAddress"), new object[] { EventArgs.Empty });
 					x_Check(addressEditor);
 				}
 			}
@@ -87,8 +87,8 @@ namespace ElviZa.Tests.Forms
 		{
 			PickAddress(SaveDocument("AP-1", DocumentType.Order), addressEditor =>
 			{
-				Assert.Equal("Lindenallee 5", DocEdit2Tests.Field(addressEditor, "txtStreet1").Text);
-				Assert.Equal("Hinterhaus", DocEdit2Tests.Field(addressEditor, "txtStreet2").Text);
+				Assert.Equal("Lindenallee 5", DocEditAmountDueAndCombineTests.Field(addressEditor, "txtStreet1").Text);
+				Assert.Equal("Hinterhaus", DocEditAmountDueAndCombineTests.Field(addressEditor, "txtStreet2").Text);
 			});
 		}
 
@@ -97,7 +97,7 @@ namespace ElviZa.Tests.Forms
 		{
 			// the shipping note's behaviour sets up the address editors again (caption, select button allowed)
 			PickAddress(SaveDocument("AP-2", DocumentType.ShippingNote), addressEditor =>
-				Assert.Equal("Lindenallee 5", DocEdit2Tests.Field(addressEditor, "txtStreet1").Text));
+				Assert.Equal("Lindenallee 5", DocEditAmountDueAndCombineTests.Field(addressEditor, "txtStreet1").Text));
 		}
 
 		[Fact]
@@ -113,13 +113,13 @@ namespace ElviZa.Tests.Forms
 				id = document.ApAppId;
 			}
 			using (var host = new Form())
-			using (UserControl editor = DocEdit2Tests.EditorWith(AuctionListTests.Program(), id))
+			using (UserControl editor = DocEditAmountDueAndCombineTests.EditorWith(AuctionListTests.Program(), id))
 			{
 				host.Controls.Add(editor);
 				host.Show();
 				// the user opens the address tab and picks Austria in the billing address's country box
-				((UltraTabControl)DocEdit2Tests.Field(editor, "ultraTabControl1")).Tabs[2].Selected = true;
-				var country = (UltraComboEditor)DocEdit2Tests.Field(DocEdit2Tests.Field(editor, "addressEditor1"), "cboCountryCode");
+				((UltraTabControl)DocEditAmountDueAndCombineTests.Field(editor, "ultraTabControl1")).Tabs[2].Selected = true;
+				var country = (UltraComboEditor)DocEditAmountDueAndCombineTests.Field(DocEditAmountDueAndCombineTests.Field(editor, "addressEditor1"), "cboCountryCode");
 				Assert.Equal(CountryCodeType.DE, country.Value);
 				country.SelectedItem = country.Items.Cast<ValueListItem>().Single(i => Equals(i.DataValue, CountryCodeType.AT));
 				Assert.True((bool)editor.GetType().GetMethod("SaveDocument", Type.EmptyTypes).Invoke(editor, null));

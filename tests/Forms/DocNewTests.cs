@@ -151,8 +151,8 @@ namespace ElviZa.Tests.Forms
 				// the user types the billing address on the address tab and saves
 				((UltraTabControl)control("ultraTabControl1")).Tabs[2].Selected = true;
 				Control address = control("addressEditor1");
-				DocEdit2Tests.Field(address, "txtName").Text = "Hofmann";
-				DocEdit2Tests.Field(address, "txtStreet1").Text = "Birkenweg 7";
+				DocEditAmountDueAndCombineTests.Field(address, "txtName").Text = "Hofmann";
+				DocEditAmountDueAndCombineTests.Field(address, "txtStreet1").Text = "Birkenweg 7";
 				ClickSave(list);
 			});
 			Assert.False(created.IsNew);
@@ -187,16 +187,16 @@ namespace ElviZa.Tests.Forms
 				foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
 					if (f.GetType().Name == "ofrmCustomerAddressList" && f.Visible && f.DialogResult == DialogResult.None)
 					{
-						var addresses = (ListBox)DocEdit2Tests.Field(f, "_List");
+						var addresses = (ListBox)DocEditAmountDueAndCombineTests.Field(f, "_List");
 						addresses.SelectedIndex = addresses.Items.Cast<object>().ToList().FindIndex(r => r.ToString().Contains("Ahornweg 3"));
-						((Button)DocEdit2Tests.Field(f, "_Ok")).PerformClick();
+						((Button)DocEditAmountDueAndCombineTests.Field(f, "_Ok")).PerformClick();
 					}
 					else if (f.GetType().Name == "TransactionEditor" && f.Visible && f.DialogResult == DialogResult.None)
 					{
 						Tuple<string, int, decimal> line = typed.Dequeue();
-						((TextBox)DocEdit2Tests.Field(f, "_Title")).Text = line.Item1;
-						((NumericUpDown)DocEdit2Tests.Field(f, "_Quantity")).Value = line.Item2;
-						((NumericUpDown)DocEdit2Tests.Field(f, "_Price")).Value = line.Item3;
+						((TextBox)DocEditAmountDueAndCombineTests.Field(f, "_Title")).Text = line.Item1;
+						((NumericUpDown)DocEditAmountDueAndCombineTests.Field(f, "_Quantity")).Value = line.Item2;
+						((NumericUpDown)DocEditAmountDueAndCombineTests.Field(f, "_Price")).Value = line.Item3;
 						f.Controls.OfType<Button>().Single().PerformClick();
 					}
 			};
@@ -211,7 +211,7 @@ namespace ElviZa.Tests.Forms
 					created = (DocumentEntity)editor.GetType().GetProperty("Document").GetValue(editor);
 					Assert.Equal((short)DocumentType.Offer, created.DocumentType);
 					((UltraTabControl)control("ultraTabControl1")).Tabs[2].Selected = true;
-					typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(DocEdit2Tests.Field(control("addressEditor1"), "btnSelectAddress"), new object[] { EventArgs.Empty });
+					typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(DocEditAmountDueAndCombineTests.Field(control("addressEditor1"), "btnSelectAddress"), new object[] { EventArgs.Empty });
 					// the lines tab's tool for a new line, twice
 					((UltraTabControl)control("ultraTabControl1")).Tabs[1].Selected = true;
 					Control lines = control("transactionsListInOrder");
@@ -219,7 +219,7 @@ namespace ElviZa.Tests.Forms
 					var click = (Delegate)typeof(UltraToolbarsManager).GetField("ToolClick", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(tb);
 					click.DynamicInvoke(tb, new ToolClickEventArgs(tb.Tools["btnCreateEmptyReceivable"], null));
 					click.DynamicInvoke(tb, new ToolClickEventArgs(tb.Tools["btnCreateEmptyReceivable"], null));
-					Assert.Equal(new[] { "Tisch", "Stuhl" }, ((UltraGrid)DocEdit2Tests.Field(lines, "ug")).Rows.Cast<UltraGridRow>().Select(r => (string)r.Cells["ItemTitle"].Value));
+					Assert.Equal(new[] { "Tisch", "Stuhl" }, ((UltraGrid)DocEditAmountDueAndCombineTests.Field(lines, "ug")).Rows.Cast<UltraGridRow>().Select(r => (string)r.Cells["ItemTitle"].Value));
 					Assert.Equal((179.40m).ToString("N2"), control("txtTotalAmount").Text);
 					ClickSave(list);
 				});

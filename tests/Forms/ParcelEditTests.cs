@@ -38,12 +38,12 @@ namespace ElviZa.Tests.Forms
 				id = note.ApAppId;
 			}
 			using (var host = new Form())
-			using (UserControl editor = DocEdit2Tests.EditorWith(AuctionListTests.Program(), id))
+			using (UserControl editor = DocEditAmountDueAndCombineTests.EditorWith(AuctionListTests.Program(), id))
 			{
 				host.Controls.Add(editor);
 				host.Show();
-				Control parcels = DocEdit2Tests.Field(editor, "shipmentParcelEditor1");
-				x_Edit(editor, parcels, (UltraGrid)DocEdit2Tests.Field(parcels, "ug"));
+				Control parcels = DocEditAmountDueAndCombineTests.Field(editor, "shipmentParcelEditor1");
+				x_Edit(editor, parcels, (UltraGrid)DocEditAmountDueAndCombineTests.Field(parcels, "ug"));
 				Assert.True((bool)editor.GetType().GetMethod("SaveDocument", Type.EmptyTypes).Invoke(editor, null));
 			}
 			var stored = new EntityCollection<ParcelEntity>();
@@ -61,7 +61,7 @@ namespace ElviZa.Tests.Forms
 				cell.Value = "TRK2";
 				parcels.GetType().GetMethod("ug_CellChange", Private).Invoke(parcels, new object[] { grid, new CellEventArgs(cell) });
 				// the user goes on to the address tab before saving
-				((UltraTabControl)DocEdit2Tests.Field(editor, "ultraTabControl1")).Tabs[2].Selected = true;
+				((UltraTabControl)DocEditAmountDueAndCombineTests.Field(editor, "ultraTabControl1")).Tabs[2].Selected = true;
 			});
 			Assert.Equal("TRK2", Assert.Single(stored).TrackingNumber);
 		}

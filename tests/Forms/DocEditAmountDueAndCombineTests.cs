@@ -17,10 +17,10 @@ namespace ElviZa.Tests.Forms
 	/// and the combine dialog it opens for the document's order.
 	/// </summary>
 	[Collection(BllTestDatabase.Collection)]
-	public class DocEdit2Tests : IClassFixture<FirebirdDatabase>
+	public class DocEditAmountDueAndCombineTests : IClassFixture<FirebirdDatabase>
 	{
 		private readonly FirebirdDatabase _db;
-		public DocEdit2Tests(FirebirdDatabase db) { _db = db; BllTestDatabase.Use(db); }
+		public DocEditAmountDueAndCombineTests(FirebirdDatabase db) { _db = db; BllTestDatabase.Use(db); }
 
 		private int SaveOrderDocument(string x_OrderNr)
 		{

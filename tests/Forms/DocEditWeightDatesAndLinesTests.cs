@@ -19,10 +19,10 @@ namespace ElviZa.Tests.Forms
 	/// (OrderManager.CalcOrderWeightAndVolume) and the dates its cancel and packing boxes set.
 	/// </summary>
 	[Collection(BllTestDatabase.Collection)]
-	public class DocEdit3Tests : IClassFixture<FirebirdDatabase>
+	public class DocEditWeightDatesAndLinesTests : IClassFixture<FirebirdDatabase>
 	{
 		private readonly FirebirdDatabase _db;
-		public DocEdit3Tests(FirebirdDatabase db) { _db = db; BllTestDatabase.Use(db); }
+		public DocEditWeightDatesAndLinesTests(FirebirdDatabase db) { _db = db; BllTestDatabase.Use(db); }
 
 		/// <summary>An order of 2 lamps (1.5 each, volume 0.004 set) and 3 shades (0.25 each, 10 x 20 x 30, no volume).</summary>
 		private int SaveOrderWithStockItems(string x_OrderNr)
@@ -55,11 +55,11 @@ namespace ElviZa.Tests.Forms
 			session.SetValue(null, new ElviZa.BLL.Managers.EbaySessionManager(null, _db.ConnectionString, null, null));
 			try
 			{
-				using (UserControl editor = DocEdit2Tests.EditorWith(program, id))
+				using (UserControl editor = DocEditAmountDueAndCombineTests.EditorWith(program, id))
 				{
-					Click(DocEdit2Tests.Field(editor, "btnCalcOrderWeight"));
-					Assert.Equal(3.75.ToString(), DocEdit2Tests.Field(editor, "txtWeight").Text);
-					Assert.Equal(18000.008m, decimal.Parse(DocEdit2Tests.Field(editor, "txtVolumen").Text));
+					Click(DocEditAmountDueAndCombineTests.Field(editor, "btnCalcOrderWeight"));
+					Assert.Equal(3.75.ToString(), DocEditAmountDueAndCombineTests.Field(editor, "txtWeight").Text);
+					Assert.Equal(18000.008m, decimal.Parse(DocEditAmountDueAndCombineTests.Field(editor, "txtVolumen").Text));
 					Assert.True((bool)editor.GetType().GetMethod("SaveDocument", Type.EmptyTypes).Invoke(editor, null));
 				}
 			}
@@ -78,10 +78,10 @@ namespace ElviZa.Tests.Forms
 		public void SettingTheDocumentCanceledOrPackingInitiatedGivesItTodayAsItsDate()
 		{
 			int id = SaveOrderWithStockItems("9502");
-			using (UserControl editor = DocEdit2Tests.EditorWith(AuctionListTests.Program(), id))
+			using (UserControl editor = DocEditAmountDueAndCombineTests.EditorWith(AuctionListTests.Program(), id))
 			{
-				Click(DocEdit2Tests.Field(editor, "chkIsCanceled"));
-				Click(DocEdit2Tests.Field(editor, "chkIsPackingInitiated"));
+				Click(DocEditAmountDueAndCombineTests.Field(editor, "chkIsCanceled"));
+				Click(DocEditAmountDueAndCombineTests.Field(editor, "chkIsPackingInitiated"));
 				var document = (DocumentEntity)editor.GetType().GetProperty("Document").GetValue(editor);
 				Assert.Equal(DateTime.Today, document.DateCanceled.Date);
 				Assert.Equal(DateTime.Today, document.DatePackingInitiated.Date);
@@ -97,13 +97,13 @@ namespace ElviZa.Tests.Forms
 			session.SetValue(null, new ElviZa.BLL.Managers.EbaySessionManager(null, _db.ConnectionString, null, null));
 			try
 			{
-				using (UserControl editor = DocEdit2Tests.EditorWith(program, id))
+				using (UserControl editor = DocEditAmountDueAndCombineTests.EditorWith(program, id))
 				{
-					Control lines = DocEdit2Tests.Field(editor, "transactionsListInOrder");
-					var grid = (UltraGrid)DocEdit2Tests.Field(lines, "ug");
+					Control lines = DocEditAmountDueAndCombineTests.Field(editor, "transactionsListInOrder");
+					var grid = (UltraGrid)DocEditAmountDueAndCombineTests.Field(lines, "ug");
 					grid.ActiveRow = grid.Rows.Cast<UltraGridRow>().Single(r => (string)r.Cells["ItemTitle"].Value == "Shade");
-					Click(DocEdit2Tests.Field(editor, "btnDeleteSale"));
-					Assert.Equal(25m.ToString("N2"), DocEdit2Tests.Field(editor, "txtTotalAmount").Text);
+					Click(DocEditAmountDueAndCombineTests.Field(editor, "btnDeleteSale"));
+					Assert.Equal(25m.ToString("N2"), DocEditAmountDueAndCombineTests.Field(editor, "txtTotalAmount").Text);
 					Assert.True((bool)editor.GetType().GetMethod("SaveDocument", Type.EmptyTypes).Invoke(editor, null));
 				}
 			}
