@@ -18,10 +18,10 @@ namespace ElviZa.Tests.Forms
 	/// back to the saved state; the selected ended listing relisted (eBay's Trading API answers on 127.0.0.1).
 	/// </summary>
 	[Collection(BllTestDatabase.Collection)]
-	public class AuctionList2Tests : IClassFixture<FirebirdDatabase>
+	public class AuctionListStateToolsTests : IClassFixture<FirebirdDatabase>
 	{
 		private readonly FirebirdDatabase _db;
-		public AuctionList2Tests(FirebirdDatabase db) { _db = db; BllTestDatabase.Use(db); }
+		public AuctionListStateToolsTests(FirebirdDatabase db) { _db = db; BllTestDatabase.Use(db); }
 
 		[Fact]
 		public void SettingTheSelectedEndedListingToSavedMakesItADraftAgain()

@@ -16,11 +16,11 @@ namespace ElviZa.Tests.Forms
 	/// stored and listed again when the window is opened anew, a group it deletes is gone from the database and its tree.
 	/// </summary>
 	[Collection(BllTestDatabase.Collection)]
-	public class Newsletter4Tests : IClassFixture<FirebirdDatabase>
+	public class NewsletterWindowTests : IClassFixture<FirebirdDatabase>
 	{
 		const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
 		private readonly FirebirdDatabase _db;
-		public Newsletter4Tests(FirebirdDatabase db) { _db = db; BllTestDatabase.Use(db); }
+		public NewsletterWindowTests(FirebirdDatabase db) { _db = db; BllTestDatabase.Use(db); }
 
 		/// <summary>The window as it opens (its Load).</summary>
 		private static Form OpenWindow()

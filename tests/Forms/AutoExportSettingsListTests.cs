@@ -13,7 +13,7 @@ namespace ElviZa.Tests.Forms
 	/// auto exports on Load, and its Remove takes the selected one out of them at once. Its Edit
 	/// opens the auto export's editor, whose OK writes the name, plugin and plugin settings into it.
 	/// </summary>
-	public class Lists25Tests
+	public class AutoExportSettingsListTests
 	{
 		const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
 

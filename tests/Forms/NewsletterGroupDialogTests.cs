@@ -18,11 +18,11 @@ namespace ElviZa.Tests.Forms
 	/// query by the number of customers it matches.
 	/// </summary>
 	[Collection(BllTestDatabase.Collection)]
-	public class Newsletter2Tests : IClassFixture<FirebirdDatabase>
+	public class NewsletterGroupDialogTests : IClassFixture<FirebirdDatabase>
 	{
 		const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
 		private readonly FirebirdDatabase _db;
-		public Newsletter2Tests(FirebirdDatabase db) { _db = db; BllTestDatabase.Use(db); }
+		public NewsletterGroupDialogTests(FirebirdDatabase db) { _db = db; BllTestDatabase.Use(db); }
 
 		[Fact]
 		public void TheGroupDialogShowsTheGroupsRecipientsAndFilter_AndPagesByTheCustomersItMatches()

@@ -16,7 +16,7 @@ namespace ElviZa.Tests.Forms
 	/// dialog) is left with OK, with what was typed there, and Remove
 	/// takes one out of the store at once.
 	/// </summary>
-	public class Pay2Tests
+	public class PayPalApiSettingsListTests
 	{
 		const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
 

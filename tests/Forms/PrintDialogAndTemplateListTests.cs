@@ -15,11 +15,11 @@ namespace ElviZa.Tests.Forms
 	/// the listing templates (listings in a template status) by name; Delete removes the selected one from the database.
 	/// </summary>
 	[Collection(ElviZa.Tests.BLL.BllTestDatabase.Collection)]
-	public class Print2Tests : IClassFixture<ElviZa.Tests.DAL.FirebirdDatabase>
+	public class PrintDialogAndTemplateListTests : IClassFixture<ElviZa.Tests.DAL.FirebirdDatabase>
 	{
 		const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
 		private readonly ElviZa.Tests.DAL.FirebirdDatabase _db;
-		public Print2Tests(ElviZa.Tests.DAL.FirebirdDatabase db) { _db = db; ElviZa.Tests.BLL.BllTestDatabase.Use(db); }
+		public PrintDialogAndTemplateListTests(ElviZa.Tests.DAL.FirebirdDatabase db) { _db = db; ElviZa.Tests.BLL.BllTestDatabase.Use(db); }
 
 		static Type ProgramType(string x_Name)
 		{

@@ -19,10 +19,10 @@ namespace ElviZa.Tests.Forms
 	/// Reset loads it again as stored, Save stores the change and the row shows it.
 	/// </summary>
 	[Collection(BllTestDatabase.Collection)]
-	public class AppOrders2Tests : IClassFixture<FirebirdDatabase>
+	public class OrderDetailPaneTests : IClassFixture<FirebirdDatabase>
 	{
 		private readonly FirebirdDatabase _db;
-		public AppOrders2Tests(FirebirdDatabase db) { _db = db; BllTestDatabase.Use(db); }
+		public OrderDetailPaneTests(FirebirdDatabase db) { _db = db; BllTestDatabase.Use(db); }
 
 		[Fact]
 		public void TheSelectedOrderShowsInTheDetailPaneWhereResetReloadsItAndSaveStoresIt()

@@ -16,10 +16,10 @@ namespace ElviZa.Tests.Forms
 	/// document type chosen and, when the form closes, the mail body file its box holds.
 	/// </summary>
 	[Collection(ElviZa.Tests.BLL.BllTestDatabase.Collection)]
-	public class Print4Tests : IClassFixture<ElviZa.Tests.DAL.FirebirdDatabase>
+	public class PrintTemplateManagerTests : IClassFixture<ElviZa.Tests.DAL.FirebirdDatabase>
 	{
 		const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
-		public Print4Tests(ElviZa.Tests.DAL.FirebirdDatabase db) { ElviZa.Tests.BLL.BllTestDatabase.Use(db); }
+		public PrintTemplateManagerTests(ElviZa.Tests.DAL.FirebirdDatabase db) { ElviZa.Tests.BLL.BllTestDatabase.Use(db); }
 
 		[Fact]
 		public void ShownTemplateTakesTheChosenDocumentTypeAndItsEditedBodyOnClose()

@@ -20,10 +20,10 @@ namespace ElviZa.Tests.Forms
 	/// shipping-note type, related to the order, stored in the database.
 	/// </summary>
 	[Collection(BllTestDatabase.Collection)]
-	public class Orders2Tests : IClassFixture<FirebirdDatabase>
+	public class OrderListShippingNoteTests : IClassFixture<FirebirdDatabase>
 	{
 		private readonly FirebirdDatabase _db;
-		public Orders2Tests(FirebirdDatabase db) { _db = db; BllTestDatabase.Use(db); }
+		public OrderListShippingNoteTests(FirebirdDatabase db) { _db = db; BllTestDatabase.Use(db); }
 
 		[Fact]
 		public void TheSelectedOrderGetsItsShippingNote()

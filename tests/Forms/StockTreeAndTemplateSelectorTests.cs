@@ -19,10 +19,10 @@ namespace ElviZa.Tests.Forms
 	/// kept as templates.
 	/// </summary>
 	[Collection(BllTestDatabase.Collection)]
-	public class Stock2Tests : IClassFixture<FirebirdDatabase>
+	public class StockTreeAndTemplateSelectorTests : IClassFixture<FirebirdDatabase>
 	{
 		private readonly FirebirdDatabase _db;
-		public Stock2Tests(FirebirdDatabase db) { _db = db; BllTestDatabase.Use(db); }
+		public StockTreeAndTemplateSelectorTests(FirebirdDatabase db) { _db = db; BllTestDatabase.Use(db); }
 
 		private static Type ProgramType(string x_Name)
 		{

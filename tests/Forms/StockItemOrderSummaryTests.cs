@@ -18,10 +18,10 @@ namespace ElviZa.Tests.Forms
 	/// orders holding a sale of the item, open (neither shipped nor cancelled) and done (shipped) on their own tabs.
 	/// </summary>
 	[Collection(BllTestDatabase.Collection)]
-	public class Item2Tests : IClassFixture<FirebirdDatabase>
+	public class StockItemOrderSummaryTests : IClassFixture<FirebirdDatabase>
 	{
 		private readonly FirebirdDatabase _db;
-		public Item2Tests(FirebirdDatabase db) { _db = db; BllTestDatabase.Use(db); }
+		public StockItemOrderSummaryTests(FirebirdDatabase db) { _db = db; BllTestDatabase.Use(db); }
 
 		private static Type ProgramType(string x_Name)
 		{

@@ -18,11 +18,11 @@ namespace ElviZa.Tests.Forms
 	/// project's article filter matches.
 	/// </summary>
 	[Collection(BllTestDatabase.Collection)]
-	public class Newsletter3Tests : IClassFixture<FirebirdDatabase>
+	public class NewsletterRecipientsAndStockItemPanesTests : IClassFixture<FirebirdDatabase>
 	{
 		const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
 		private readonly FirebirdDatabase _db;
-		public Newsletter3Tests(FirebirdDatabase db) { _db = db; BllTestDatabase.Use(db); }
+		public NewsletterRecipientsAndStockItemPanesTests(FirebirdDatabase db) { _db = db; BllTestDatabase.Use(db); }
 
 		private static Type ProgramType(string x_Name)
 		{

@@ -22,12 +22,12 @@ namespace ElviZa.Tests.Forms
 	/// article and showing its stock item's picture, and the parcels packed one after another.
 	/// </summary>
 	[Collection(BllTestDatabase.Collection)]
-	public class FinalCheck2Tests : IClassFixture<FirebirdDatabase>
+	public class FinalCheckPictureAndParcelsTests : IClassFixture<FirebirdDatabase>
 	{
 		private const BindingFlags Private = BindingFlags.Instance | BindingFlags.NonPublic;
 		private readonly FirebirdDatabase _db;
 		private readonly FinalCheckTests _checks;
-		public FinalCheck2Tests(FirebirdDatabase db) { _db = db; _checks = new FinalCheckTests(db); }
+		public FinalCheckPictureAndParcelsTests(FirebirdDatabase db) { _db = db; _checks = new FinalCheckTests(db); }
 
 		[Fact]
 		public void EnterInTheQuantityFieldScansTheArticleAndShowsItsPicture()
