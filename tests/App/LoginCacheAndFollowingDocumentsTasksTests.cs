@@ -19,10 +19,10 @@ namespace ElviZa.Tests.App
 	/// "GenerateFollowingDocuments" gives the approved returned orders their credit note or exchange delivery.
 	/// </summary>
 	[Collection(BllTestDatabase.Collection)]
-	public class Tasks2Tests : IClassFixture<FirebirdDatabase>
+	public class LoginCacheAndFollowingDocumentsTasksTests : IClassFixture<FirebirdDatabase>
 	{
 		private readonly FirebirdDatabase _db;
-		public Tasks2Tests(FirebirdDatabase db) { _db = db; BllTestDatabase.Use(db); }
+		public LoginCacheAndFollowingDocumentsTasksTests(FirebirdDatabase db) { _db = db; BllTestDatabase.Use(db); }
 
 		private static Assembly Program()
 		{

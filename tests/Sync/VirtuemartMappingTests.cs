@@ -12,7 +12,7 @@ namespace ElviZa.Tests.Sync
     /// products service's Product (the German site's texts and net price, with the configured currency and
     /// tax/discount and the days online as the price's validity), and reads a shop item ID as category/product.
     /// </summary>
-    public class Virtuemart3Tests
+    public class VirtuemartMappingTests
     {
         private const string Ns = "ElviZa.Helpers.Synchronizers.Virtuemart.";
 

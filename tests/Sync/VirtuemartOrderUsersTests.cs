@@ -19,7 +19,7 @@ namespace ElviZa.Tests.Sync
     /// and state from the order mapping info. The client's constructor sets up no service (as in this
     /// source), so the test gives it the users client; the mapping info's lists are given as loaded.
     /// </summary>
-    public class Virtuemart2Tests
+    public class VirtuemartOrderUsersTests
     {
         [Fact]
         public void OrderUsersTakeMappedCountryAndStateAndAnAddressWithoutCountryIsReported()

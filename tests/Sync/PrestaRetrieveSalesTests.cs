@@ -19,7 +19,7 @@ namespace ElviZa.Tests.Sync
     /// web service on 127.0.0.1, asking for the ID window above the last processed order; the listed orders
     /// come back one each; a refused request is reported and gives no sales.
     /// </summary>
-    public class Presta2Tests
+    public class PrestaRetrieveSalesTests
     {
         static Assembly Program()
         {

@@ -12,7 +12,7 @@ namespace ElviZa.Tests.Modules
 	/// the AFS plugin, hollow in this source, gives no database adapter). The program assembly is loaded by path.
 	/// </summary>
 	[Collection(ElviZa.Tests.BLL.BllTestDatabase.Collection)]
-	public class AutoExport2Tests
+	public class AutoExportDatabasePluginTests
 	{
 		[Fact]
 		public void TheShippingCostPanelIsShownOnlyWhileItsGroupIsChecked()
