@@ -228,11 +228,11 @@ namespace ElviZa.MagentoWebservice {
         
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("urn:Mage_Api_Model_Server_V2_HandlerAction", RequestNamespace="urn:Magento", ResponseNamespace="urn:Magento")]
         [return: System.Xml.Serialization.SoapElementAttribute("result")]
-        public string salesOrderCreditmemoCreate(string sessionId, string creditmemoIncrementId, salesOrderCreditquadaRio creditquadaRio, string comment, int notifyCustomer, int includeComment, string refundToStoreCreditAmount) {
+        public string salesOrderCreditmemoCreate(string sessionId, string creditmemoIncrementId, salesOrderCreditmemoData creditmemoData, string comment, int notifyCustomer, int includeComment, string refundToStoreCreditAmount) {
             return null;
         }
         
-        public System.IAsyncResult BeginsalesOrderCreditmemoCreate(string sessionId, string creditmemoIncrementId, salesOrderCreditquadaRio creditquadaRio, string comment, int notifyCustomer, int includeComment, string refundToStoreCreditAmount, System.AsyncCallback callback, object asyncState) {
+        public System.IAsyncResult BeginsalesOrderCreditmemoCreate(string sessionId, string creditmemoIncrementId, salesOrderCreditmemoData creditmemoData, string comment, int notifyCustomer, int includeComment, string refundToStoreCreditAmount, System.AsyncCallback callback, object asyncState) {
             return null;
         }
         
@@ -240,10 +240,10 @@ namespace ElviZa.MagentoWebservice {
             return null;
         }
         
-        public void salesOrderCreditmemoCreateAsync(string sessionId, string creditmemoIncrementId, salesOrderCreditquadaRio creditquadaRio, string comment, int notifyCustomer, int includeComment, string refundToStoreCreditAmount) {
+        public void salesOrderCreditmemoCreateAsync(string sessionId, string creditmemoIncrementId, salesOrderCreditmemoData creditmemoData, string comment, int notifyCustomer, int includeComment, string refundToStoreCreditAmount) {
         }
         
-        public void salesOrderCreditmemoCreateAsync(string sessionId, string creditmemoIncrementId, salesOrderCreditquadaRio creditquadaRio, string comment, int notifyCustomer, int includeComment, string refundToStoreCreditAmount, object userState) {
+        public void salesOrderCreditmemoCreateAsync(string sessionId, string creditmemoIncrementId, salesOrderCreditmemoData creditmemoData, string comment, int notifyCustomer, int includeComment, string refundToStoreCreditAmount, object userState) {
         }
         
         private void OnsalesOrderCreditmemoCreateOperationCompleted(object arg) {

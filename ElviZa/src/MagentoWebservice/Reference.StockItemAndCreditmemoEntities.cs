@@ -67,7 +67,7 @@ namespace ElviZa.MagentoWebservice {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.SoapTypeAttribute(Namespace="urn:Magento")]
-    public class salesOrderCreditquadaRio {
+    public class salesOrderCreditmemoData {
         
         private orderItemIdQty[] qtysField;
         

@@ -728,7 +728,7 @@ namespace ElviZa.Magento_1_9_Webservice
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public string salesOrderCreditmemoCreate(string sessionId, string orderIncrementId, salesOrderCreditquadaRio creditquadaRio, string comment, int notifyCustomer, int includeComment, string refundToStoreCreditAmount)
+        public string salesOrderCreditmemoCreate(string sessionId, string orderIncrementId, salesOrderCreditmemoData creditmemoData, string comment, int notifyCustomer, int includeComment, string refundToStoreCreditAmount)
         {
             return null;
         }

@@ -90,7 +90,7 @@ namespace ElviZa.Magento_1_9_Webservice {
     [System.Xml.Serialization.SoapTypeAttribute(Namespace="urn:Magento")]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.34234")]
     [System.Serializable()]
-    public class salesOrderCreditquadaRio : object, System.ComponentModel.INotifyPropertyChanged {
+    public class salesOrderCreditmemoData : object, System.ComponentModel.INotifyPropertyChanged {
         
         private orderItemIdQty[] qtysField;
         
