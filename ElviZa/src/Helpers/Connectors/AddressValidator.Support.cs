@@ -12,7 +12,7 @@ namespace ElviZa.Helpers.Connectors
     }
 
     /// <summary>
-    /// The other half of AddressValidator, written from its calls: the connector settings are the stored
+    /// The other half of AddressValidator: the connector settings are the stored
     /// shipping connectors (ShippingConnectorSettings); an address is checked by the setting's connector.
     /// </summary>
     partial class AddressValidator

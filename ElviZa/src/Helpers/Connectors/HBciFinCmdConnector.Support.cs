@@ -11,7 +11,8 @@ using ElviZa.DAL.HelperClasses;
 using ElviZa.DAL.TypeClasses;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 
-// Written from HBciFinCmdConnector's calls: the classes it names that stand nowhere in the tree.
+// Helper classes HBciFinCmdConnector uses: its error log, folder and file tools, the backend's formats, the payment
+// lookup, the MT940 mapping and constants.
 namespace ElviZa.Helpers.Connectors
 {
     /// <summary>The error log of the connector's operations (the Trace listeners).</summary>

@@ -24,8 +24,8 @@ namespace ElviZa.Helpers.Connectors
         public const string SO_AMAZON_CARRIERWILLPICKUP = null;
 
         /// <summary>
-        /// The SP-API quote request of a shipment; the caller fills its sender and limits. Its destination and package
-        /// fields are spelled nowhere in this tree, so the shipment adds none.
+        /// The SP-API quote request of a shipment; the caller fills its sender and limits. The shipment's destination
+        /// and packages are not mapped: the request holds none of them.
         /// </summary>
         public static GetEligibleShipmentServicesRequest MapToGetEligibleShippingServicesRequest(Shipment x_Shipment)
         {

@@ -16,7 +16,7 @@ using Utils.Sys;
 using MfaShipment = ElviZa.Connectors.SellingPlatforms.Amazon.Models.MerchantFulfillmentApi.Shipment;
 
 // The other half of the SP-API merchant-fulfillment connector (ShippingConnectorAmazonMerchantFulfillmentSPA) and the
-// older helpers it calls, written from its calls: its constructor, the label purchase of one shipment (SendShipment:
+// older helpers it calls: its constructor, the label purchase of one shipment (SendShipment:
 // the best service, the label request, the label file, the shipment filed as sent), the account probes, the label
 // folder and files, and the stored labels of a shipment (its document's parcels).
 namespace ElviZa.Helpers.Connectors

@@ -16,8 +16,7 @@ using Utils.Sys;
 namespace ElviZa.Helpers.Connectors
 {
     /// <summary>
-    /// What the DHL GKV connector's own lines name and this tree holds nowhere: the helpers are written
-    /// from the connector's calls, over this tree's company data (CompanyInfo per DbUser), the customs
+    /// Helpers of the DHL GKV connector, over this tree's company data (CompanyInfo per DbUser), the customs
     /// rate table of ShippingConnectorBase and the shipment's per-shipment settings ("...#" keys).
     /// </summary>
     public partial class ShippingConnectorDhlGkv

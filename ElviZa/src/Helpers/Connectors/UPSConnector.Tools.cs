@@ -7,7 +7,7 @@ using System.Windows.Forms;
 using ElviZa.DAL.DatabaseSpecific;
 using ElviZa.DAL.EntityClasses;
 
-// The helpers only the UPS connector calls, written from its calls.
+// The helpers only the UPS connector calls.
 namespace ElviZa.Helpers.Connectors
 {
     /// <summary>

@@ -6,7 +6,7 @@ using System.Threading;
 using ElviZa.Connectors.Shipping.UPS.Model.Void;
 using Utils.Sys;
 
-// The older helpers the UPS REST connector (UPSRestConnector) calls, written from its calls.
+// The older helpers the UPS REST connector (UPSRestConnector) calls.
 namespace ElviZa.Helpers.Connectors
 {
     public partial class UPSRestConnector

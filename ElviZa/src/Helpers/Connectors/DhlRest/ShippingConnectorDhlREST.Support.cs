@@ -19,8 +19,8 @@ using ReturnsAPI = ElviZa.Connectors.Shipping.DHL.Model.ReturnsAPI;
 namespace ElviZa.Helpers.Connectors.DhlRest
 {
     /// <summary>
-    /// What the REST DHL connector's own lines name and this tree holds nowhere, written from its calls: the company
-    /// data per user database, the copy of an address into the carrier model's address.
+    /// Helpers of the REST DHL connector: the company data per user database, the copy of an address into the
+    /// carrier model's address.
     /// </summary>
     public partial class ShippingConnectorDhlREST
     {

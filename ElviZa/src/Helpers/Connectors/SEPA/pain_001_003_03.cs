@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 
 // The SEPA credit transfer document (pain.001.003.03) as HBciFinCmdConnector.MapPaymentsToSEPAXml
-// fills it: only the elements it sets, written from its calls.
+// fills it: only the elements it sets.
 namespace ElviZa.SEPA.xsd.pain_001_003_03
 {
     [XmlRoot(Namespace = "urn:iso:std:iso:20022:tech:xsd:pain.001.003.03")]
