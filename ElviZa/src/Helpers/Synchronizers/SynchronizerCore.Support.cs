@@ -11,8 +11,7 @@ using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.HelperClasses;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 
-// Names SynchronizerCore and Commands/UploadItemCommandData call that stand nowhere else in the tree,
-// written from those callers (nothing else calls them).
+// Types and helpers SynchronizerCore and Commands/UploadItemCommandData call (nothing else calls them).
 namespace ElviZa.Helpers.Synchronizers
 {
     /// <summary>

@@ -56,7 +56,7 @@ namespace ElviZa.Helpers.Synchronizers
 
             /// <summary>
             /// Sends the values to the URL (a form post, else a GET) in the given encoding and returns the
-            /// reply. The older helper's per-synchronizer authentication stands nowhere: the values go out
+            /// reply. The older helper's per-synchronizer authentication is not applied: the values go out
             /// as given.
             /// </summary>
             public string DoWebRequest(Type x_SynchronizerType, string x_Url, NameValueCollection x_Values, bool x_Post, Encoding x_Encoding)

@@ -8,9 +8,9 @@ using ElviZa.DAL.EntityClasses;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using Utils;
 
-// Names SynchronizersHelper calls that stand nowhere else in the tree (another generation's template
-// tokens, currency helpers, setting table, article criteria and payment-monitor search), written from its
-// calls. Nothing but RestClientBase (HtmlEncodeString) calls the helper.
+// What SynchronizersHelper calls (another generation's template tokens, currency helpers, setting table,
+// article criteria and payment-monitor search). Nothing but RestClientBase (HtmlEncodeString) calls the
+// helper.
 namespace ElviZa.Helpers.Synchronizers
 {
     internal partial class SynchronizersHelper
@@ -31,7 +31,7 @@ namespace ElviZa.Helpers.Synchronizers
         }
 
         /// <summary>
-        /// The template tokens of the older API field table. The table stands nowhere in this tree, so no
+        /// The template tokens of the older API field table. This DAL has no such table, so no
         /// token is known and none is replaced.
         /// </summary>
         private static class ApApiParser
@@ -59,7 +59,7 @@ namespace ElviZa.Helpers.Synchronizers
             }
 
             /// <summary>
-            /// The currency of a price template: the price table of the default currency stands nowhere, so
+            /// The currency of a price template: there is no price table of the default currency, so
             /// the stock item's currency is used and no price is found (-1).
             /// </summary>
             public static CurrencyCodeType GetCurrencyType(string x_CurrencyCode, string x_Template, StockItemDetailEntity x_Sid, out decimal x_Price, int x_SiteID)
@@ -75,14 +75,14 @@ namespace ElviZa.Helpers.Synchronizers
             public const int SiteIdUsedInApis = ElviZa.Helpers.Synchronizers.EPages.EPagesMapping.DefaultSiteID;
         }
 
-        /// <summary>The article criteria table stands nowhere in this DAL; no stock item field is marked as one of its columns.</summary>
+        /// <summary>This DAL has no article criteria table; no stock item field is marked as one of its columns.</summary>
         private static class ArticleFields
         {
         }
 
         /// <summary>
-        /// The older search's IN/EXISTS subquery over another table. The tables it names (article criteria,
-        /// payment monitor) stand nowhere in this DAL: the condition it gives is empty.
+        /// The older search's IN/EXISTS subquery over another table. This DAL has none of the tables it names
+        /// (article criteria, payment monitor): the condition it gives is empty.
         /// </summary>
         private class SqlInExpressionSearch
         {
@@ -130,7 +130,7 @@ namespace ElviZa.Helpers.Synchronizers
             }
         }
 
-        // The payment-monitor, eBay order and payment tables of another generation stand nowhere in this DAL.
+        // The payment-monitor, eBay order and payment tables of another generation, which this DAL lacks.
         private class MonitorPaymentTransactionEntity
         {
         }
@@ -191,7 +191,7 @@ namespace ElviZa.Helpers.Synchronizers
             public static readonly string PaymentMethod = null;
         }
 
-        /// <summary>The payment monitor's method IDs stand nowhere: no method has one ("").</summary>
+        /// <summary>The payment monitor's method IDs are not held: no method has one ("").</summary>
         private static class PaymentMethodEntityFieldsFactory
         {
             public static string GetMonitorPaymentsTransactionMethodID(int x_PaymentMethodID)
@@ -321,8 +321,8 @@ namespace ElviZa.Helpers.Synchronizers
 namespace ElviZa
 {
     /// <summary>
-    /// The older search classes SynchronizersHelper builds its filters with. The search tables they name
-    /// stand nowhere in this DAL: the predicates they give are empty and no parameter value is found.
+    /// The older search classes SynchronizersHelper builds its filters with. This DAL has none of the search
+    /// tables they name: the predicates they give are empty and no parameter value is found.
     /// </summary>
     internal static class Tools
     {
@@ -455,7 +455,7 @@ namespace ElviZa.Helpers.ApApi
 
 namespace ElviZa.Evretro.BLL
 {
-    /// <summary>The Evretro payment method mapping stands nowhere: no usage is mapped (0).</summary>
+    /// <summary>The Evretro payment method mapping is not held: no usage is mapped (0).</summary>
     internal class PaymentMethodMapping
     {
         public static PaymentMethodMapping Current { get; } = new PaymentMethodMapping();

@@ -14,10 +14,10 @@ using MarketplaceWebServiceOrders.Model;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using Utils.Sys;
 
-// AmazonSynchronizer was written on an older generation: the MWS report, order and feed clients with
+// What AmazonSynchronizer calls of the older generation: the MWS report, order and feed clients with
 // their throttler and call limiter, the program settings' Amazon (MWS) values, an older order model
 // (order converter, fee calculation, order store, document submission), the older log rows and the
-// Seller Central order import. What it calls of them stands here, written from its calls. The MWS
+// Seller Central order import. The MWS
 // service is retired: every call that would reach it throws as the MWS stand-ins do. Texts of the
 // older language resources are blanked in this tree and stay blank.
 
@@ -39,8 +39,8 @@ namespace ElviZa.Helpers.Synchronizers.Amazon
         }
 
         /// <summary>
-        /// The older invoice program's document of a Seller Central document. That program stands nowhere
-        /// in this tree, so none is made.
+        /// The older invoice program's document of a Seller Central document. That program is not part of
+        /// this one, so none is made.
         /// </summary>
         private MakeInvoiceIP.Document CreateIpDocument(AmazonDocument x_AmazonDocument, db_OrderSource x_OrderSource)
         {
@@ -95,7 +95,7 @@ namespace ElviZa.Helpers.Synchronizers.Amazon
 
         /// <summary>
         /// The submitted feeds of one kind. The older settings stored each as an app-setting row and
-        /// listed the rows' IDs; no such row stands here, so the feeds are kept in memory and no ID is listed.
+        /// listed the rows' IDs; this DAL has no such row, so the feeds are kept in memory and no ID is listed.
         /// </summary>
         private class SubmittedFeeds
         {
@@ -429,7 +429,7 @@ namespace ElviZa.Helpers.Synchronizers.Amazon
         }
     }
 
-    /// <summary>The older file importer: reads no file, as its record format stands nowhere.</summary>
+    /// <summary>The older file importer: reads no file, as it has no record format.</summary>
     public static class Importer
     {
         public static DataTable ReadFile(object x_Format, string x_Path)
@@ -557,7 +557,7 @@ namespace ElviZa.Helpers.Synchronizers.Amazon
 
     /// <summary>
     /// The Seller Central documents. Their import (a database and format file of the older connector)
-    /// stands nowhere: none is imported, and the workflow changes nothing.
+    /// is not implemented: none is imported, and the workflow changes nothing.
     /// </summary>
     public class AmazonDocuments : List<AmazonDocument>
     {

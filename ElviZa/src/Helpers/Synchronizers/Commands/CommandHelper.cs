@@ -3,7 +3,7 @@ using ElviZa.Config.Data;
 namespace ElviZa.Helpers.Synchronizers.Commands
 {
     /// <summary>
-    /// Older command helper, written from its callers (Magento 1.9 and Presta commands): finds the synchronizer
+    /// Older command helper of the Magento 1.9 and Presta commands: finds the synchronizer
     /// of a connector by its name.
     /// </summary>
     public static class CommandHelper

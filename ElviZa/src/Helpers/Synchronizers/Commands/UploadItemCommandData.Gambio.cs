@@ -95,8 +95,8 @@ namespace ElviZa.Helpers.Synchronizers.Commands
     }
 
     /// <summary>
-    /// The item's variations as the shop's attribute combinations. The shop's attribute and value IDs stand
-    /// nowhere in this tree, so no variation is mapped unless one is added.
+    /// The item's variations as the shop's attribute combinations. The program holds none of the shop's
+    /// attribute and value IDs, so no variation is mapped unless one is added.
     /// </summary>
     public class VariationUploadData
     {

@@ -6,7 +6,7 @@ using System.Net;
 using System.Xml;
 using ElviZa.Helpers.Synchronizers.Commands;
 
-// The older client base's members EPagesClient calls, written from its calls over this tree's RestClientBase.
+// The older client base's members EPagesClient calls, over this tree's RestClientBase.
 // The client has no constructor, address or credentials: its requests go to the
 // bare resource paths and fail at runtime.
 

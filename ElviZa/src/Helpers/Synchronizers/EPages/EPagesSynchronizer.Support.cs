@@ -6,9 +6,8 @@ using ElviZa.Config.Data;
 using ICSharpCode.SharpZipLib.Zip;
 
 // The older synchronizer base's members and the order import EPagesSynchronizer (in EPagesMapping.cs) calls,
-// written from its calls over this tree's synchronizer core. The order XML's elements are wire text the
-// source does not spell and the ePages order import definition stands nowhere, so no order is read:
-// each downloaded order is reported as not imported.
+// over this tree's synchronizer core. The order XML's elements are not mapped and there is no ePages order
+// import definition, so no order is read: each downloaded order is reported as not imported.
 
 namespace ElviZa.Helpers.Synchronizers.EPages
 {

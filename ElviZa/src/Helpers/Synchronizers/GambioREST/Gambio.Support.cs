@@ -13,7 +13,7 @@ using Newtonsoft.Json.Linq;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using Utils.Sys;
 
-// Names the Gambio REST client and mapping use that stand nowhere in this tree, written from their calls.
+// Types and helpers the Gambio REST client and mapping use.
 namespace ElviZa.Helpers.Synchronizers.GambioREST
 {
     /// <summary>Whether MapProductUpdateRequest builds the body of a new product or of an update.</summary>

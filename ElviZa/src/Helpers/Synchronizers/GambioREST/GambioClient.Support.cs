@@ -90,7 +90,7 @@ namespace ElviZa.Helpers.Synchronizers.GambioREST
             return _Token;
         }
 
-        /// <summary>The shop's version and admin login; read from nowhere in this tree, so none is known.</summary>
+        /// <summary>The shop's version and admin login; nothing reads them, so none is known.</summary>
         private GambioShopConfiguration GetConfiguration()
         {
             return null;

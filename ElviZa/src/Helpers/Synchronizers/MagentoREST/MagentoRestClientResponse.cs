@@ -3,8 +3,8 @@ using System.Xml;
 namespace ElviZa.Helpers.Synchronizers.MagentoREST
 {
     /// <summary>
-    /// Reply of the shop's REST API to a MagentoRestClient call (written from MagentoRestClient, which
-    /// names it as its response type).
+    /// Reply of the shop's REST API to a MagentoRestClient call (MagentoRestClient names it as its
+    /// response type).
     /// </summary>
     public class MagentoRestClientResponse : RestClientResponse
     {

@@ -1,7 +1,7 @@
 using System.Xml;
 
-// Names PrestaCache calls that stand nowhere else in the tree, written from its calls (nothing else
-// calls them): the older non-generic RestClientBase's static XML field helpers and ElviZa.Managers.LogManager.
+// What PrestaCache calls (nothing else calls these): the older non-generic RestClientBase's static XML
+// field helpers and ElviZa.Managers.LogManager.
 namespace ElviZa.Helpers.Synchronizers
 {
     /// <summary>

@@ -5,10 +5,9 @@ using System.Xml;
 using Utils.Sys;
 using Utils.Web;
 
-// PrestaClient was written on an older generation (its reply class, raw submitter, status helper and the
-// shop module's request, path and key texts). What it calls of them stands here, written from its calls.
-// The request, URL, XPath, table and key texts are spelled nowhere in this source: blank (none), so
-// a request has no address and fails as it would. Nothing in this source creates the client.
+// What PrestaClient calls of the older generation (its reply class, raw submitter, status helper and the
+// shop module's request, path and key texts). The request, URL, XPath, table and key texts are blank
+// (none), so a request has no address and fails as it would. Nothing in this source creates the client.
 
 namespace ElviZa.Helpers.Synchronizers.Presta
 {

@@ -4,10 +4,9 @@ using ElviZa.Helpers.Synchronizers.Commands;
 using Utils.DataTypes;
 using Utils.Sys;
 
-// PrestaSynchronizer was written on an older generation (its base's shared upload command, parent
+// What PrestaSynchronizer calls of the older generation (its base's shared upload command, parent
 // status info and order import; the program settings' processed-order and interval values; the
-// vendor's API-key constants). What it calls of them stands here, written from its calls, over this
-// generation's synchronizer base, status helper and settings.
+// vendor's API-key constants), over this generation's synchronizer base, status helper and settings.
 
 namespace ElviZa.Helpers.Synchronizers.Presta
 {
@@ -59,9 +58,9 @@ namespace ElviZa.Helpers.Synchronizers.Presta
         }
 
         /// <summary>
-        /// The older base's import of one downloaded order into the order tables. That import stands
-        /// nowhere in this tree (the shops' XML order imports are empty in this source as well),
-        /// so the order is not imported and the last processed order ID stays where it was.
+        /// The older base's import of one downloaded order into the order tables. That import is not
+        /// implemented (the shops' XML order imports are empty as well), so the order is not imported
+        /// and the last processed order ID stays where it was.
         /// </summary>
         private void ImportOrder(XmlDocument x_Order, SalesRetrievingResult x_Result, StatusPublisherHelper x_Sph)
         {

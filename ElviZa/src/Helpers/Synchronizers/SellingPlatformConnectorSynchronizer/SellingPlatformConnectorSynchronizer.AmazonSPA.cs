@@ -10,8 +10,8 @@ using SD.LLBLGen.Pro.ORMSupportClasses;
 
 // What the Amazon SP-API proxy (SpcFrameworkCommandProxyAmazonSPA) calls of the synchronizer of the older
 // connector framework: the selling-platform connector with its session manager, PII flag and shop connector
-// row, the setting manager, the migrator's item-mapping store and the instance's tray notifier. Written from
-// the proxy's calls over this synchronizer, SpcSettingManager and this DAL's item mappings.
+// row, the setting manager, the migrator's item-mapping store and the instance's tray notifier, over this
+// synchronizer, SpcSettingManager and this DAL's item mappings.
 
 namespace ElviZa.Helpers.Synchronizers.SellingPlatformConnectorSynchronizer
 {

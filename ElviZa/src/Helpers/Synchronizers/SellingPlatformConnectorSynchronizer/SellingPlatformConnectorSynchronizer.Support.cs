@@ -15,10 +15,10 @@ using SD.LLBLGen.Pro.ORMSupportClasses;
 using Utils.Sys;
 using StockItemImportOptions = ElviZa.Config.Data.StockItemImportOptions;
 
-// SellingPlatformConnectorSynchronizer was written on an older synchronizer base and connector
+// What SellingPlatformConnectorSynchronizer calls of the older synchronizer base and connector
 // interface (the base's adapter, settings row, supported sites, connector-config store and XML
-// product import; the connector's paged product loader; the Amazon order retrieval). What it calls of
-// them stands here, written from its calls, over this generation's base, connector interface and DAL.
+// product import; the connector's paged product loader; the Amazon order retrieval), over this
+// generation's base, connector interface and DAL.
 
 namespace ElviZa.Helpers.Synchronizers.SellingPlatformConnectorSynchronizer
 {
@@ -77,8 +77,8 @@ namespace ElviZa.Helpers.Synchronizers.SellingPlatformConnectorSynchronizer
 
         /// <summary>
         /// The older base's import of one page of the products XML into the stock items. That
-        /// import (the product data set's columns and their mapping to stock items) stands nowhere
-        /// in this tree, so the page is not imported and the status says so.
+        /// import (the product data set's columns and their mapping to stock items) is not
+        /// implemented, so the page is not imported and the status says so.
         /// </summary>
         protected void ImportProduct(StockItemImportOptions x_ImportOptions, object x_Owner, StatusPublisherHelper x_Sph, DataSet x_DsProducts,
             string x_CategoryNameFile, string x_ProductsXml, string x_ProductIdName, bool x_IsLastPage)

@@ -4,11 +4,10 @@ using ElviZa.Config;
 using ElviZa.Connectors.Models;
 using ElviZa.DAL.EntityClasses;
 
-// SpcFrameworkCommandProxyAmazonSPA was written on an older connector framework (its program globals and
+// What SpcFrameworkCommandProxyAmazonSPA calls of the older connector framework (its program globals and
 // format folder, the report types of the SP-API, the setting and parameter keys, the status resources, the
-// process tracker and level loop of its mapping runs, a document DAO with its query factory). What it calls
-// of them stands here, written from its calls. No key, report type or resource text is spelled in the first
-// commit: the keys are their own names, no report type matches, the resource texts are blank (null).
+// process tracker and level loop of its mapping runs, a document DAO with its query factory). The keys are
+// their own names, no report type matches, the resource texts are blank (null).
 
 namespace ElviZa.Helpers.Synchronizers.SellingPlatformConnectorSynchronizer
 {

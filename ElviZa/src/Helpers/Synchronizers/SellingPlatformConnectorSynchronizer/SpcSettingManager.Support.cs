@@ -3,9 +3,9 @@ using System.Globalization;
 using System.IO;
 using ElviZa.Config;
 
-// SpcSettingManager was written on an older framework (its program globals and parameter store, the
-// platform's file helpers, the exception wrapper and a DAO of a connector-config table). What it calls
-// of them stands here, written from its calls, over this tree's local settings and folders.
+// What SpcSettingManager calls of the older framework (its program globals and parameter store, the
+// platform's file helpers, the exception wrapper and a DAO of a connector-config table), over this
+// tree's local settings and folders.
 
 namespace ElviZa.Helpers.Synchronizers.SellingPlatformConnectorSynchronizer
 {
@@ -94,7 +94,7 @@ namespace ElviZa.Helpers.Synchronizers.SellingPlatformConnectorSynchronizer
         }
 
         /// <summary>
-        /// The older DAO of the connector-config table. That table stands nowhere in this DAL, so no
+        /// The older DAO of the connector-config table. This DAL has no such table, so no
         /// configuration row is found and the keys are used bare.
         /// </summary>
         private static class DaoFactory

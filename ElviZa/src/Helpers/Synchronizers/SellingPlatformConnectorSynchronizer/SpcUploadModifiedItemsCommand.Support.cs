@@ -9,11 +9,10 @@ using ElviZa.Helpers.Synchronizers.Commands;
 using Utils.DataTypes;
 using Utils.Sys;
 
-// SpcUploadModifiedItemsCommand was written on an older command framework (a connector connection
+// What SpcUploadModifiedItemsCommand calls of the older command framework (a connector connection
 // started for the selling platform, a database-interface command factory running the upload as a
 // queued task, a document mapper for cross-references, the price module, the image location of the
-// connector configuration). What it calls of them stands here, written from its calls, over this
-// generation's synchronizer, connector commands and upload data.
+// connector configuration), over this generation's synchronizer, connector commands and upload data.
 
 namespace ElviZa.Helpers.Synchronizers.SellingPlatformConnectorSynchronizer
 {

@@ -11,10 +11,10 @@ using SD.LLBLGen.Pro.ORMSupportClasses;
 namespace ElviZa.Helpers.Synchronizers.Shopware
 {
     /// <summary>
-    /// The older members the Shopware client reads, written from its calls. Its texts - every part of the API
-    /// address, the query and filter names, the XPaths into the replies and the authorization scheme - are blanked
-    /// lookups in this source and stay blank here, so no request has an address: the first one of each call
-    /// fails at runtime (WebClient.DownloadString of a relative address throws; a submission answers an error).
+    /// The older members the Shopware client reads. Its texts - every part of the API address, the query and
+    /// filter names, the XPaths into the replies and the authorization scheme - are blanked lookups and stay blank,
+    /// so no request has an address: the first one of each call fails at runtime (WebClient.DownloadString of a
+    /// relative address throws; a submission answers an error).
     /// </summary>
     public partial class ShopwareClient
     {

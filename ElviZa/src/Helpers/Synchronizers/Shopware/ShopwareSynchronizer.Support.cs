@@ -16,8 +16,8 @@ namespace ElviZa.Helpers.Synchronizers.Shopware
     /// <summary>
     /// The older synchronizer base's members ShopwareSynchronizer and its commands call, over this tree's base: the
     /// setting is the Core's (setting it makes the Core, as the base's Init does). The order and product imports
-    /// of the older generation stand nowhere: the order XML is read into the pre-read, whose import definition
-    /// stands nowhere, and no shop product is imported into a stock item.
+    /// of the older generation are not implemented: the order XML is read into the pre-read, which has no import
+    /// definition, and no shop product is imported into a stock item.
     /// </summary>
     public partial class ShopwareSynchronizer
     {
@@ -39,7 +39,7 @@ namespace ElviZa.Helpers.Synchronizers.Shopware
 
         /// <summary>
         /// The older import of one shop product into a stock item (its import definition,
-        /// Config.Files.ImportDefinition_StockItems_Shopware, stands nowhere): nothing is imported.
+        /// Config.Files.ImportDefinition_StockItems_Shopware, does not exist): nothing is imported.
         /// </summary>
         private void Loadstockitem(StockItemEntity x_StockItem, string x_ExternalID, UserMessage x_Message)
         {
@@ -312,7 +312,7 @@ namespace ElviZa.Helpers.Synchronizers.Shopware
 
     /// <summary>
     /// The older order import of the shop's order XML: the pre-read is a DataSet the order elements are read into;
-    /// its import definition (Config.Files.ImportDefinition_Orders_Shopware) stands nowhere, so the transfer
+    /// its import definition (Config.Files.ImportDefinition_Orders_Shopware) does not exist, so the transfer
     /// imports nothing and says so.
     /// </summary>
     public class ShopwareOrderParser

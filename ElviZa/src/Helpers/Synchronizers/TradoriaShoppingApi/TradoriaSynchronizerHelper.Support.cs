@@ -6,8 +6,8 @@ using System.Linq;
 using ElviZa.Helpers.Synchronizers.Commands;
 using Utils.Sys;
 
-// Names TradoriaSynchronizerHelper calls that stand nowhere else in the tree (another generation's
-// request, log-entry and string helpers), written from its calls; nothing else calls them.
+// What TradoriaSynchronizerHelper calls (another generation's request, log-entry and string helpers);
+// nothing else calls them.
 namespace ElviZa.Helpers.Synchronizers.TradoriaShoppingApi
 {
     public partial class TradoriaSynchronizerHelper
@@ -57,7 +57,7 @@ namespace ElviZa.Helpers.Synchronizers.TradoriaShoppingApi
         }
 
         /// <summary>
-        /// The basic-price unit table stands nowhere in this tree: the unit is handed back as given
+        /// There is no basic-price unit table: the unit is handed back as given
         /// (trimmed and lower-cased by the caller).
         /// </summary>
         private static class Base

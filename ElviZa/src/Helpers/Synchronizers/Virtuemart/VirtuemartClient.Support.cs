@@ -9,8 +9,8 @@ using ElviZa.Virtuemart_Users;
 namespace ElviZa.Helpers.Synchronizers.Virtuemart
 {
   /// <summary>
-  /// The list reads VirtuemartHelper's mapping infos make, written from their callers over the
-  /// service clients this class holds. Each returns null when the service returns no list.
+  /// The list reads VirtuemartHelper's mapping infos make, over the service clients this class
+  /// holds. Each returns null when the service returns no list.
   /// </summary>
   public partial class VirtuemartClient {
     /// <summary>

@@ -11,9 +11,8 @@ namespace ElviZa.Helpers.Synchronizers.Virtuemart
 
   /// <summary>
   /// The image file name in the shop that VirtuemartHelper's product mapping info reads the shop's
-  /// media by. Nothing in this tree configures one (the Virtuemart section of the configuration the
-  /// command's siblings read stands nowhere), so there is none: null, and the mapping info reads no
-  /// media.
+  /// media by. Nothing configures one (the configuration the command's siblings read has no Virtuemart
+  /// section), so there is none: null, and the mapping info reads no media.
   /// </summary>
   public partial class VirtuemartUploadModifiedItemsCommand
   {

@@ -2,9 +2,9 @@ using System;
 using System.Xml.Serialization;
 using ElviZa.Helpers.Synchronizers.Commands;
 
-// VirtuemartMapping was written on an older generation: an upload data that handed out its products
+// What VirtuemartMapping calls of the older generation: an upload data that handed out its products
 // row (GetProduct) and a service whose product, media and property types carried fields this
-// generation's proxy lacks. What it calls of them stands here, read under this tree's upload data.
+// generation's proxy lacks; read under this tree's upload data.
 
 namespace ElviZa.Helpers.Synchronizers.Virtuemart
 {

@@ -2,9 +2,8 @@ using System;
 using System.Globalization;
 using System.Windows.Forms;
 
-// VirtuemartSynchronizer was written on an older generation (its base's WriteDownloadedOrder, the
-// program's WaitHandle and configuration instance). What it calls of them stands here, written
-// from its calls, over this generation's synchronizer core.
+// What VirtuemartSynchronizer calls of the older generation (its base's WriteDownloadedOrder, the
+// program's WaitHandle and configuration instance), over this generation's synchronizer core.
 
 namespace ElviZa.Helpers.Synchronizers.Virtuemart
 {

@@ -1,7 +1,7 @@
 using ElviZa.Virtuemart_Categories;
 
-// The older names VirtuemartUploadModifiedItemsCommand calls, written from its calls over this tree's
-// client, category util and translator.
+// The older names VirtuemartUploadModifiedItemsCommand calls, over this tree's client, category util
+// and translator.
 
 namespace ElviZa.Helpers.Synchronizers.Virtuemart
 {

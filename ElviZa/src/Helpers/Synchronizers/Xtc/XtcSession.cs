@@ -30,7 +30,7 @@ namespace ElviZa.Helpers.Synchronizers.Xtc
 
 	/// <summary>
 	/// The older product import of the shop's products XML. Its import definition (Config.Files'
-	/// ImportDefinition_*_XTC) and the XSL it reads stand nowhere in this tree, so it imports nothing and says so.
+	/// ImportDefinition_*_XTC) and the XSL it reads do not exist, so it imports nothing and says so.
 	/// </summary>
 	public class XtcProductImporter
 	{
@@ -53,7 +53,7 @@ namespace ElviZa.Helpers.Synchronizers.Xtc
 
 	/// <summary>
 	/// The older order import of the transformed order pages; its import definition (Config.Files'
-	/// ImportDefinition_Orders_*) stands nowhere, so it imports nothing and says so.
+	/// ImportDefinition_Orders_*) does not exist, so it imports nothing and says so.
 	/// </summary>
 	public class XtcOrderImporter
 	{

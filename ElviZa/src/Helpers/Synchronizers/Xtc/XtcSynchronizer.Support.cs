@@ -54,7 +54,7 @@ namespace ElviZa.Helpers.Synchronizers.Xtc
 		private static class LanguageMappingUtil
 		{
 			/// <summary>
-			/// The country-to-language table stands nowhere in this tree: no site is mapped before the shop names
+			/// There is no country-to-language table: no site is mapped before the shop names
 			/// its languages.
 			/// </summary>
 			public static Dictionary<int, int> BuildLanguageMapping(string x_Country)
