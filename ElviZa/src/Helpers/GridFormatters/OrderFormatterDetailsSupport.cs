@@ -4,9 +4,9 @@ using Infragistics.Win;
 
 namespace ElviZa.Helpers.GridFormatters
 {
-    // The details view's user drop-down was written against an older generation (Program.ViewAccess.UsersManager,
-    // BLL.TypeClasses.Users, BLL.Enumerations.UserListStyle). They stand here, written from its call, over this
-    // generation's program users (AppUsersManager).
+    // The older generation's user names the details view's user drop-down calls (Program.ViewAccess.UsersManager,
+    // BLL.TypeClasses.Users, BLL.Enumerations.UserListStyle), over this generation's program users
+    // (AppUsersManager).
 
     /// <summary>
     /// The program users the order list offers for assignment.

@@ -7,9 +7,9 @@ using SD.LLBLGen.Pro.ORMSupportClasses;
 
 namespace ElviZa.Helpers.GridFormatters;
 
-// The order formatter was written against an older generation (its Program.ViewAccess, the listing
-// captions of SalesListing, an OrderSettings object). What it calls of them stands here, written
-// from its calls, over this generation's order documents and settings.
+// What the order formatter calls of the older generation (its Program.ViewAccess, the listing
+// captions of SalesListing, an OrderSettings object), over this generation's order documents and
+// settings.
 
 /// <summary>
 /// The flags of an order: how many of its flags are set.

@@ -1,5 +1,5 @@
-// Names the customer import (CustomerImporter) uses that stand nowhere in this tree: its file loader (the other half of
-// the partial class), the older customer model's types and the managers it calls.
+// What the customer import (CustomerImporter) uses: its file loader (the other half of the partial class), the older
+// customer model's types and the managers it calls.
 using System;
 using System.Data;
 using System.IO;

@@ -1,5 +1,5 @@
-// Names SharedSettingsImporter uses that stand nowhere in this tree: the shareable settings and their actions (this
-// data layer has no table for them, so none are read) and the performance log points it writes.
+// What SharedSettingsImporter uses: the shareable settings and their actions (this data layer has no table for them,
+// so none are read) and the performance log points it writes.
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;

@@ -1,8 +1,7 @@
-// Names StockItemImportPostProcessContainer's per-item post process (DoPostProcessStockItems) calls that stand nowhere
-// in this tree, written from its calls. They are steps over another generation's listings and prices (value prices,
-// behavioral displays, multi-quantity and multi-listings, supply info, the import mark, the default eBay item): this
-// data layer holds none of them, so each step has no effect. Nothing runs DoPostProcessStockItems: the importer calls
-// PostProcess (StockItemImporter.Support.cs).
+// What StockItemImportPostProcessContainer's per-item post process (DoPostProcessStockItems) calls: steps over
+// another generation's listings and prices (value prices, behavioral displays, multi-quantity and multi-listings,
+// supply info, the import mark, the default eBay item): this data layer holds none of them, so each step has no
+// effect. Nothing runs DoPostProcessStockItems: the importer calls PostProcess (StockItemImporter.Support.cs).
 using ElviZa.DAL.EntityClasses;
 using Utils.Sys;
 

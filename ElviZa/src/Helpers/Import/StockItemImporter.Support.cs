@@ -1,6 +1,6 @@
-// Names the stock item import (StockItemImporter, StockItemImportData) uses that stand nowhere in this tree, written from
-// its calls: the import table and its rows, the staging of the import file, the import itself (the other half of the
-// partial class), the import header, the caches and status calls it reads.
+// What the stock item import (StockItemImporter, StockItemImportData) uses: the import table and its rows, the staging
+// of the import file, the import itself (the other half of the partial class), the import header, the caches and
+// status calls it reads.
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -17,13 +17,13 @@ using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.FactoryClasses;
 using ElviZa.Helpers.TemplateEngine;
 
-// The names DocumentListLabelDataBindingWrapper.cs calls that stand nowhere in this tree, written from its calls. The
+// What DocumentListLabelDataBindingWrapper.cs calls of the older print model. The
 // wrapper is of the Access-era print model: its order lines (ap_auctionshandlingsqty), auctions, print log (LL_Documents),
 // mail print entries (TP_EmailEntriesPrint), mails, PDF out adapters and Amazon order items (vgmxtrder_item) are tables
 // this DAL does not have: their types are kept in memory here, a fetch of them finds none and a save keeps them in memory.
-// Its texts, settings and template values of that model that this source spells nowhere are none (null, false, 0).
+// Its texts, settings and template values of that model that nothing here holds are none (null, false, 0).
 // They are nested in the wrapper, where its calls find them first: several names (ExportConfig, Session, Data, Log,
-// TemplateEngine.InstallInfo) stand in this tree for other things.
+// TemplateEngine.InstallInfo) name other things elsewhere in the program.
 namespace ElviZa.Helpers.ListLabelDataBindingWrapper
 {
 	public partial class DocumentListLabelDataBindingWrapper
@@ -41,7 +41,7 @@ namespace ElviZa.Helpers.ListLabelDataBindingWrapper
 		}
 
 		/// <summary>
-		/// The document's data provider: the older schema's document tables stand nowhere in this DAL, so its master table
+		/// The document's data provider: this DAL has none of the older schema's document tables, so its master table
 		/// is of this DAL's documents, the orders the filter selects.
 		/// </summary>
 		internal class LLBLGenDataProvider : ElviZa.Helpers.ListLabelDataProvider.LLBLGenListLabelDataProvider

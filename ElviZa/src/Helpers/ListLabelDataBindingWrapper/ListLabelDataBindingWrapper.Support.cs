@@ -11,8 +11,8 @@ using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.HelperClasses;
 using ElviZa.Config;
 
-// The names ListLabelDataBindingWrapper.cs calls that stand nowhere in this tree (written from its calls, over this DAL:
-// a sales line is a TransactionsEntity, an order an ApOrdersEntity, a stock change a StockItemHistoryEntity).
+// The names ListLabelDataBindingWrapper.cs calls, over this DAL (a sales line is a TransactionsEntity, an order an
+// ApOrdersEntity, a stock change a StockItemHistoryEntity).
 namespace ElviZa.Helpers.ListLabelDataBindingWrapper
 {
 	public abstract partial class ListLabelDataBindingWrapperBase

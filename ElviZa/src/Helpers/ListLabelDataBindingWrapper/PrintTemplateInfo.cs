@@ -2,7 +2,7 @@ using System.ComponentModel;
 using System.IO;
 using System.Linq;
 
-// The print template entries the selectors (Controls.Selectors.PrintTemplateSelector) list, written from their calls:
+// The print template entries the selectors (Controls.Selectors.PrintTemplateSelector) list:
 // a template file with its settings, which are kept beside it in "<file>.settings".
 namespace ElviZa.Helpers.ListLabelDataBindingWrapper
 {

@@ -11,9 +11,9 @@ using SD.LLBLGen.Pro.ORMSupportClasses;
 
 namespace ElviZa.Helpers.PrintJobs;
 
-// The print jobs were written against an older generation (an Access database with its Program,
-// OrdersAccess, AuctionsAccess and ShippingProviders objects). What they call of it stands here,
-// written from their calls, over this generation's DAL (order documents, positions, history).
+// What the print jobs call of the older generation (an Access database with its Program,
+// OrdersAccess, AuctionsAccess and ShippingProviders objects), over this generation's DAL (order
+// documents, positions, history).
 
 /// <summary>
 /// The running program as the print jobs see it: the state of their log entries and the main
@@ -156,7 +156,7 @@ internal static class OrdersAccess
     }
 
     /// <summary>
-    /// The order document, or null when it stands nowhere.
+    /// The order document, or null when there is none with that ID.
     /// </summary>
     internal static DocumentEntity GetOrder(int x_OrderID)
     {

@@ -9,9 +9,9 @@ using SD.LLBLGen.Pro.ORMSupportClasses;
 
 namespace ElviZa.Helpers.TemplateEngine
 {
-    // The template layer was written against an older generation (its main form's template manager,
-    // WinApp settings, a localization helper and a database-operations factory). What it calls of
-    // them stands here, written from its calls, over this generation's Config folders and DAL.
+    // What the template layer calls of the older generation (its main form's template manager,
+    // WinApp settings, a localization helper and a database-operations factory), over this
+    // generation's Config folders and DAL.
 
     /// <summary>
     /// Where the templates and their data lie: the document template folder of this installation.

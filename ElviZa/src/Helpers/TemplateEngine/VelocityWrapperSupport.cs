@@ -10,10 +10,10 @@ using NVelocity;
 
 namespace ElviZa.Helpers.TemplateEngine
 {
-    // VelocityWrapper and the List & Label data provider were written against an older generation
+    // What VelocityWrapper and the List & Label data provider call of the older generation
     // (self-servicing order entities read through a thread's transaction manager, a document model
-    // with its own converters, a template text provider). What they call of it stands here, written
-    // from their calls, over this generation's order documents (DocumentEntity) and adapter.
+    // with its own converters, a template text provider), over this generation's order documents
+    // (DocumentEntity) and adapter.
 
     /// <summary>
     /// The unit of work the older entities were read through; here each read opens its own adapter,
@@ -52,7 +52,7 @@ namespace ElviZa.Helpers.TemplateEngine
         {
         }
 
-        /// <summary>The order document with that id; an id that stands nowhere throws.</summary>
+        /// <summary>The order document with that id; an unknown id throws.</summary>
         public static OrderEntity GetOrderByDBID(ITransactionManager x_TransactionManager, int x_OrderDBID)
         {
             OrderEntity order = new OrderEntity(x_OrderDBID);
@@ -95,7 +95,7 @@ namespace ElviZa.Helpers.TemplateEngine
 
         public DocumentEntity Entity { get; }
 
-        /// <summary>The documents with the ids given (with their shipping and billing addresses), in that order; ids that stand nowhere are left out.</summary>
+        /// <summary>The documents with the ids given (with their shipping and billing addresses), in that order; unknown ids are left out.</summary>
         public static IEnumerator<Document> GetEnumeratorForMultipleDocuments(List<int> x_DocumentDBIDs, ITransactionManager x_TransactionManager)
         {
             foreach (int id in x_DocumentDBIDs)
@@ -112,7 +112,7 @@ namespace ElviZa.Helpers.TemplateEngine
     /// <summary>The stock items the older templates read by id (there a static of the entity).</summary>
     public static class StockItemAccess
     {
-        /// <summary>The stock item with that id; an id that stands nowhere throws.</summary>
+        /// <summary>The stock item with that id; an unknown id throws.</summary>
         public static StockItemEntity GetStockItemByDBID(ITransactionManager x_TransactionManager, int x_StockItemDBID)
         {
             StockItemEntity stockItem = new StockItemEntity(x_StockItemDBID);
