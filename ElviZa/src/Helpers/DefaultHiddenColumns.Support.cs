@@ -1,7 +1,7 @@
 namespace ElviZa.Helpers
 {
 	/// <summary>
-	/// The older generation's column names the hidden-column lists are made of, written from its calls: the field
+	/// The older generation's column names the hidden-column lists are made of: the field
 	/// indexes of its views and tables as enums with the members the lists name (their names are what the lists keep;
 	/// this DAL names most of these columns otherwise or has none), and the column-name constants this tree's column
 	/// classes lack, each value its name (those of VwFeedbackColumns, VwStockItemsColumns and StockItemIdentifiersColumns

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using ElviZa.BLL.Managers;
 using ElviZa.DAL.EntityClasses;
 
-// Helpers of the mail info pane (EmailAdvancedInfoPane), written from its calls.
+// Helpers of the mail info pane (EmailAdvancedInfoPane).
 namespace ElviZa.Helpers
 {
   /// <summary>What the logged-on user may see of the pane's customer data.</summary>

@@ -9,11 +9,11 @@ using ElviZa.DAL.EntityClasses;
 using ElviZa.Helpers.PrintJobs;
 using Infragistics.Win;
 
-// Names EntityCustomFieldsGuiHelper (a later template generation) calls that stand nowhere else in the tree, written
-// from its calls (nothing else calls them): a template type's id, name and output type over this tree's TemplateType
-// and its PrintJobService.Templates entry, the captions over CustomCaptionManager, the tool restrictions over
-// ControlIdentPermissionRightPair. The tool-key prefix and the menu caption prefixes/delimiter are spelled nowhere
-// (blank); no setting holds a mail template's sender address (none) and the tree has no image resources (no image).
+// What EntityCustomFieldsGuiHelper (a later template generation) calls (nothing else calls these): a template type's
+// id, name and output type over this tree's TemplateType and its PrintJobService.Templates entry, the captions over
+// CustomCaptionManager, the tool restrictions over ControlIdentPermissionRightPair. The tool-key prefix and the menu
+// caption prefixes/delimiter are blank; no setting holds a mail template's sender address (none) and the tree has no
+// image resources (no image).
 namespace ElviZa.Helpers
 {
     public class ToolRestrictionHelper

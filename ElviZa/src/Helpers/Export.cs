@@ -3,7 +3,7 @@ using ElviZa.DAL.EntityClasses;
 namespace ElviZa.Helpers
 {
     /// <summary>
-    /// Address lines as the shipping connectors hand them to the carriers (written from their calls).
+    /// Address lines as the shipping connectors hand them to the carriers.
     /// </summary>
     public static class Export
     {

@@ -3,8 +3,8 @@ using System;
 namespace ElviZa.Helpers
 {
     /// <summary>
-    /// The members ExternalOrderContainer reads, written from its calls and kept in memory. The CSV line's columns and
-    /// the exported properties are spelled nowhere: ImportCsvLine reads nothing, and the export has no columns.
+    /// The members ExternalOrderContainer reads, kept in memory. The CSV line's columns and the exported properties
+    /// are not defined: ImportCsvLine reads nothing, and the export has no columns.
     /// </summary>
     partial class ExternalOrderData
     {

@@ -4,7 +4,7 @@ using System.Linq;
 namespace ElviZa.Helpers
 {
     /// <summary>
-    /// Small helpers the shipping connectors share (written from their calls); the connector-related
+    /// Small helpers the shipping connectors share; the connector-related
     /// part stands beside the connectors.
     /// </summary>
     public static partial class GeneralHelper

@@ -4,8 +4,7 @@ using log4net;
 
 namespace ElviZa.Helpers
 {
-  // HtmlImportHelper was written against an older generation: its log (AObject.Logger) and its URI check
-  // stand here, written from its calls.
+  // What HtmlImportHelper calls of the older generation: its log (AObject.Logger) and its URI check.
 
   public partial class HtmlImportHelper
   {

@@ -7,10 +7,10 @@ using SD.LLBLGen.Pro.ORMSupportClasses;
 namespace ElviZa.Helpers
 {
     /// <summary>
-    /// The older shop's names ExternalOrderContainer reads, written from its calls: the order collection and adapter
+    /// The older shop's names ExternalOrderContainer reads: the order collection and adapter
     /// over this DAL; the order status is ApOrders' OrderStatusBaseValue. Its shop settings (bon export mode, shipping expert, the
-    /// SevenIT web service, the import controller, the PayPal business account, the CSV delimiter) are spelled nowhere
-    /// and stay unset, and its order lookup by reference code (Shipping_Info) stands nowhere: no order is located.
+    /// SevenIT web service, the import controller, the PayPal business account, the CSV delimiter) are not held
+    /// anywhere and stay unset, and its order lookup by reference code (Shipping_Info) finds nothing: no order is located.
     /// </summary>
     partial class ExternalOrderContainer
     {
@@ -73,7 +73,7 @@ namespace ElviZa.Helpers
                 return new CountryEntry();
             }
 
-            /// <summary>The older shop's country list stands nowhere: no name.</summary>
+            /// <summary>The older shop's country list is not held here: no name.</summary>
             public class CountryEntry
             {
                 public string CountryName { get; set; }

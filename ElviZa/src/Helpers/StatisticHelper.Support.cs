@@ -10,9 +10,9 @@ using ElviZa.DAL.DatabaseSpecific;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.HelperClasses;
 
-// StatisticHelper was written against an older generation (StatisticViews, its Program.ViewAccess with
-// the items manager, the log progress window, a WPF bitmap helper). What it calls of them stands here,
-// written from its calls, over this generation's statistic view VW_STATISTICTRANSACTIONS.
+// What StatisticHelper calls of the older generation (StatisticViews, its Program.ViewAccess with
+// the items manager, the log progress window, a WPF bitmap helper), over this generation's statistic
+// view VW_STATISTICTRANSACTIONS.
 
 namespace ElviZa.Helpers
 {

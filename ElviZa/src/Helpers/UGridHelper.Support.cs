@@ -4,9 +4,9 @@ using Utils;
 namespace ElviZa.Helpers
 {
 	/// <summary>
-	/// The older generation's code types and helpers UGridHelper fills its value lists from, written from its calls
-	/// (only the members it names; their values follow the order it names them, from 0). The captions of the stock item
-	/// types, the currency images and the application channel are spelled nowhere in this tree: none.
+	/// The older generation's code types and helpers UGridHelper fills its value lists from (only the members it
+	/// names; their values follow the order it names them, from 0). The captions of the stock item types, the currency
+	/// images and the application channel are not defined: none.
 	/// </summary>
 	partial class UGridHelper
 	{
@@ -68,7 +68,7 @@ namespace ElviZa.Helpers
 
 		private static class DbItemClasses
 		{
-			/// <summary>The stock-type value list stands nowhere in this tree: nothing is set.</summary>
+			/// <summary>There is no stock-type value list: nothing is set.</summary>
 			public static void SetValueListForStockType(Infragistics.Win.UltraWinGrid.UltraGridLayout x_Layout, Infragistics.Win.UltraWinGrid.UltraGridBand x_Band, string x_ColumnName)
 			{
 			}

@@ -1,7 +1,7 @@
 namespace ElviZa.Helpers
 {
     /// <summary>
-    /// VwOrdersColumns' names written from its calls: the order column DefaultHiddenColumns hides (its value its name),
+    /// VwOrdersColumns' names used elsewhere: the order column DefaultHiddenColumns hides (its value its name),
     /// and the runtime-licence check of its static constructor.
     /// </summary>
     partial class VwOrdersColumns

@@ -11,9 +11,9 @@ using SD.LLBLGen.Pro.ORMSupportClasses;
 using Utils.DataTypes;
 using Utils.Sys;
 
-// Names TemplateActionHelper calls that stand nowhere else in the tree, written from its calls (nothing else calls
-// them): its log, the joins of the older order/parcel DAL whose tables this schema lacks (a query joining them fails
-// at runtime), and the older print engine, written over PrintJobService.
+// What TemplateActionHelper calls (nothing else calls these): its log, the joins of the older order/parcel DAL whose
+// tables this schema lacks (a query joining them fails at runtime), and the older print engine, built on
+// PrintJobService.
 namespace ElviZa.Helpers.Automation
 {
     public enum LogType

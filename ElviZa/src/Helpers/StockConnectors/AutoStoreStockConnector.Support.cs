@@ -11,7 +11,8 @@ using NVelocity.App;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using Utils.Sys;
 
-// Written from AutoStoreStockConnector's calls: the names it uses that stand nowhere in the tree.
+// What AutoStoreStockConnector uses: its constructor, settings, preview form, the shipping-note filter, DAOs and
+// extensions.
 namespace ElviZa.Helpers.StockConnectors
 {
 	public partial class AutoStoreStockConnector

@@ -1,6 +1,6 @@
 namespace ElviZa.Helpers.StockConnectors
 {
-	// Written from AutoStoreStockConnector's calls: the settings it reads that stand nowhere in the tree. They are
+	// The settings AutoStoreStockConnector reads beyond the common ones. They are
 	// stored with the others (the stock's ConnectorSettings XML); unset, there is no template file, the SQL
 	// commands wait the SqlCommand default and no forwarder is named.
 	public partial class AutoStoreStockConnectorSettings

@@ -5,8 +5,8 @@ using Utils.Sys;
 
 namespace ElviZa.Helpers.StockConnectors
 {
-	// The older generation's connectors StockConnectorFactory makes, written from its calls: each reads its settings
-	// from the stock as its type gives them; how they transfer a shipping note is spelled nowhere, so they transfer none.
+	// The older generation's connectors StockConnectorFactory makes: each reads its settings from the stock as its
+	// type gives them; they have no shipping-note transfer, so they transfer none.
 	public abstract class OlderStockConnectorBase : StockConnectorBase
 	{
 		protected OlderStockConnectorBase(StockEntity x_Stock, StatusPublisherHelper x_Sph) : base(x_Stock, x_Sph)

@@ -6,7 +6,7 @@ using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.HelperClasses;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 
-// Written from its caller (BratavanSupplierConnetor.SendSupplierOrders).
+// Marks the orders of sent supplier order lines as transferred (used by BratavanSupplierConnetor.SendSupplierOrders).
 namespace ElviZa.Helpers.StockConnectors
 {
 	public static class StockConnectorOrderHelper

@@ -9,7 +9,7 @@ using Utils.Sys;
 using ElviZa.Config;
 using ElviZa.DAL.EntityClasses;
 
-// Written from BratavanSupplierConnetor's calls: the names it uses that stand nowhere in the tree.
+// Helpers BratavanSupplierConnetor uses: temp folder and text helpers, status extensions and the order summary form.
 namespace ElviZa.Helpers.SupplierConnectors
 {
 	public partial class BratavanSupplierConnetor

@@ -7,7 +7,7 @@ using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.HelperClasses;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 
-// Written from the supplier connectors' calls (SupplierConnectorBase): the names they use that stand nowhere in the tree.
+// What the supplier connectors (SupplierConnectorBase) use: their settings, order lines, supplier rows, pages and DAO.
 namespace ElviZa.Helpers.SupplierConnectors
 {
     /// <summary>

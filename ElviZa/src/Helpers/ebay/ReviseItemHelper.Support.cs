@@ -8,8 +8,8 @@ using ElviZa.DAL.HelperClasses;
 using ElviZa.DAL.TypeClasses;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 
-// ReviseItemHelper was written on an older generation (a self-servicing DAL, another listing model). What it
-// calls of them and finds nowhere in this tree stands here, written from its calls, over this DAL.
+// What ReviseItemHelper calls of the older generation (a self-servicing DAL, another listing model), over this
+// DAL.
 
 namespace ElviZa.Helpers.ebay
 {
@@ -49,7 +49,7 @@ namespace ElviZa.Helpers.ebay
 
     /// <summary>
     /// The older catalog mapping of a listing (the synchronizer's eBay catalog products and master data): another
-    /// generation's catalog that stands nowhere in this tree, so nothing is mapped.
+    /// generation's catalog that this DAL does not hold, so nothing is mapped.
     /// </summary>
     internal static class ESUtils
     {

@@ -1,8 +1,8 @@
 namespace ElviZa.Helpers.ebay.ApiServices
 {
     /// <summary>
-    /// The payment request link of an item for the PayPal request mails (written from PrintJobBase's
-    /// call); no PayPal service is reachable here, so the buyer pays through the item's page.
+    /// The payment request link of an item for the PayPal request mails (used by PrintJobBase); no
+    /// PayPal service is reachable here, so the buyer pays through the item's page.
     /// </summary>
     internal static class APIs
     {
