@@ -54,7 +54,7 @@ namespace ElviZa.ActindoWebservice
 
     /// <summary>
     /// The older Actindo calls Modules/AutoExport/Plugins/AutoExportActindoPlugin makes (taxclass_list,
-    /// bill_create, bill_position_add), made through this client's calls. Written from that caller.
+    /// bill_create, bill_position_add), made through this client's calls.
     /// </summary>
     public static class actindoOlderCalls
     {

@@ -2,7 +2,7 @@ using System;
 
 namespace ElviZa.BLL
 {
-    // The setting Web/GarmenixLoadTest reads (own code of ElviZa, written from its call and its message).
+    // The setting Web/GarmenixLoadTest reads.
     public static partial class ApplicationCfg
     {
         /// <summary>

@@ -6,7 +6,7 @@ namespace ElviZa.BLL
 {
     /// <summary>
     /// The log-in and permission questions of the user editor (Controls/Admin/AppUserEditorViewModel), asked of the session's
-    /// AppUsersManager. Written from its callers.
+    /// AppUsersManager.
     /// </summary>
     public static class Auth
     {

@@ -7,7 +7,7 @@ using ElviZa.Config.Data;
 namespace ElviZa.BLL
 {
 	/// <summary>
-	/// Business calls of the settings panes. Written from its callers (ElviZa Controls/Admin/NumberRangeList).
+	/// Business calls of the settings panes (ElviZa Controls/Admin/NumberRangeList).
 	/// </summary>
 	public static partial class BL_AuctionStudioBase
 	{

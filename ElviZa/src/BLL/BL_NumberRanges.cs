@@ -10,7 +10,7 @@ using ElviZa.Config.Data;
 namespace ElviZa.BLL
 {
 	/// <summary>
-	/// The number ranges as the settings panes read them. Written from its callers (ElviZa Controls/Admin/NumberRangeList).
+	/// The number ranges as the settings panes read them (ElviZa Controls/Admin/NumberRangeList).
 	/// </summary>
 	public static partial class BL_Config
 	{
@@ -27,7 +27,7 @@ namespace ElviZa.BLL
 
 	/// <summary>
 	/// Saves and deletes single number ranges in the stored list the manager loads (Settings.NumberRangesAsXml,
-	/// the form XStreamSettings reads). Written from its callers (ElviZa Controls/Admin/NumberRangeList).
+	/// the form XStreamSettings reads). Used by ElviZa Controls/Admin/NumberRangeList.
 	/// </summary>
 	public static partial class BL_NumberRanges
 	{

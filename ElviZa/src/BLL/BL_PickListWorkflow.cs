@@ -7,7 +7,7 @@ namespace ElviZa.Connectors.BLL
 {
 	/// <summary>
 	/// The pick-list workflows as the settings pane reads and stores them: PickListManager's workflows (as PickListWorkflowSelector reads them,
-	/// without a session). Written from its callers (ElviZa Controls/Admin/PickListSettingsViewModel).
+	/// without a session). Used by ElviZa Controls/Admin/PickListSettingsViewModel.
 	/// </summary>
 	public static class BL_PickListWorkflow
 	{
@@ -32,7 +32,7 @@ namespace ElviZa.Connectors.BLL
 	}
 
 	/// <summary>
-	/// Workflow instances of the older state-control engine. Written from its caller (PickListSettingsViewModel.Load).
+	/// Workflow instances of the older state-control engine, as PickListSettingsViewModel.Load reads them.
 	/// </summary>
 	public static class BL_Workflow
 	{

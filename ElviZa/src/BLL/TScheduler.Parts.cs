@@ -4,8 +4,8 @@ using System.Threading;
 
 namespace ElviZa.BLL
 {
-    // The members of TScheduler that its file uses and that stand nowhere else (own code of ElviZa, written
-    // from the file's calls and comments).
+    // TScheduler's state fields and the members its main file calls: making its own tasks, threading,
+    // queueing and aborting tasks, and the named timestamps.
     public partial class TScheduler
     {
         private bool bAutomaticBackupEnabled;

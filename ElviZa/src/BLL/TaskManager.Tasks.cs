@@ -77,7 +77,7 @@ namespace ElviZa.BLL
 
 namespace ElviZa.BLL
 {
-    // What TScheduler asks of its tasks (own code of ElviZa, written from TScheduler's calls).
+    // What TScheduler asks of its tasks.
     public partial class TaskBase
     {
         public enum RequestType

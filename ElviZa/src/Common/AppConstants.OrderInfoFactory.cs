@@ -1,6 +1,6 @@
 namespace ElviZa.Common
 {
-	// The folder and file names OrderInfoFactory reads: spelled nowhere in the tree, so they stay blank
+	// The folder and file names OrderInfoFactory reads: none is set, so they stay blank
 	// (AppEngine.BuildPath then gives the data folder itself).
 	public static partial class AppConstants
 	{

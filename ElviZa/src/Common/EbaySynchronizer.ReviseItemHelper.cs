@@ -6,7 +6,7 @@ using eBay.Service.Core.Soap;
 
 namespace ElviZa.Common
 {
-    // The older synchronizer's members Helpers/ebay/ReviseItemHelper calls, written from its calls over this
+    // The older synchronizer's members Helpers/ebay/ReviseItemHelper calls, built over this
     // synchronizer's EndItem and ReviseItem.
     public sealed partial class EbaySynchronizer
     {

@@ -1881,7 +1881,7 @@ namespace ElviZa.Common
             // Each active PayPal account of the PayPal API settings (BL_Paypal, setting "PayPalApiSettings"): its
             // transactions since the last import (never imported: all PayPal returns), each read in detail and
             // stored once as an incoming payment (ApPayments.Type 1, as the column describes) with its PayPal
-            // transaction id. The details' fields (PaymentTransactionType) are spelled nowhere in this tree: the
+            // transaction id. The details carry no transaction type (PaymentTransactionType) here: the
             // payment takes the search result's; a transaction whose details come back with an error is not stored.
             if (_IsPayPalImportRunning)
                 return 0;

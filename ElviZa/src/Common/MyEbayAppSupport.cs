@@ -5,7 +5,7 @@ using ElviZa.DAL.DatabaseSpecific;
 
 namespace ElviZa.Common
 {
-    // Own code of ElviZa, written from its callers in MyEbayApp: names that stand nowhere else in the tree.
+    // Helpers MyEbayApp uses: automatic order generation and the location status panel.
 
     /// <summary>
     /// Generating orders from processed sales on its own, when the app setting AsPython is set.

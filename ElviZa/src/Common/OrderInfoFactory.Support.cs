@@ -1,4 +1,4 @@
-// Names OrderInfoFactory calls that stand nowhere in this tree, written from its calls. Nothing calls OrderInfoFactory.
+// The template entry, alert and path helpers OrderInfoFactory calls. Nothing calls OrderInfoFactory.
 using System;
 using System.IO;
 using System.Windows.Forms;
