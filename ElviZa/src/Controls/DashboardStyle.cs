@@ -5,7 +5,7 @@ namespace ElviZa.Controls
 {
     /// <summary>
     /// Texts of the dashboard by key: the application's string resources (Translator.GetText; null
-    /// when they hold none). Written from Dashboard's call.
+    /// when they hold none). Used by Dashboard.
     /// </summary>
     public class VocabularyManager
     {

@@ -1,6 +1,6 @@
 namespace ElviZa.Controls
 {
-	// Written from its caller, the variation instance list (Controls/Items/ItemVariations/VariationInstanceList.cs),
+	// Used by the variation instance list (Controls/Items/ItemVariations/VariationInstanceList.cs),
 	// which hosts the images of the selected variation.
 	public partial class ItemImages
 	{

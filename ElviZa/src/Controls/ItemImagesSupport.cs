@@ -10,7 +10,7 @@ namespace ElviZa.Controls
 	using DAL.EntityClasses;
 	using SD.LLBLGen.Pro.ORMSupportClasses;
 
-	// Types ItemImages names from an older generation that stand nowhere in the tree, written from its calls.
+	// Types of an older generation that ItemImages names: data binders, the file dialog, image data and messages.
 
 	/// <summary>
 	/// Which picture of an image ItemImages loads: the small thumbnail of a box or the larger preview.

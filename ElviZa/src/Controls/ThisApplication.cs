@@ -6,7 +6,7 @@ namespace ElviZa.Controls
 {
 	/// <summary>
 	/// The older application object the settings panes (ExpertSettings, PurchaseAutomationSettings) read:
-	/// the switches they bind to and the store their settings objects are saved in. Written from those callers.
+	/// the switches they bind to and the store their settings objects are saved in.
 	/// </summary>
 	public static class ThisApplication
 	{

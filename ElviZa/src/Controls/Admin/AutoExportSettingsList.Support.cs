@@ -30,7 +30,7 @@ namespace ElviZa.BLL
 	/// <summary>
 	/// The auto exports of this generation: Config's AutoExportSetting entries kept in the application
 	/// settings (ApplicationSettings.AutoExportSettings, which AutoExportEngine runs), no table of their
-	/// own. Written from its caller, Controls/Admin/AutoExportSettingsList.
+	/// own. Used by Controls/Admin/AutoExportSettingsList.
 	/// </summary>
 	public static class BL_AutoSalesExport
 	{

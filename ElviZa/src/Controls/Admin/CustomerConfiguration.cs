@@ -6,7 +6,7 @@ namespace ElviZa.Controls.Admin
 	/// <summary>
 	/// The installation's configuration as the settings panes switch it. EnableScheduler is the setting
 	/// "UsingScheduler" of the local settings, which the scheduler reads (ApplicationCfg.GetUsingScheduler).
-	/// Written from its callers in Controls/Admin.
+	/// Used by the settings panes in Controls/Admin.
 	/// </summary>
 	public class CustomerConfiguration
 	{

@@ -3,7 +3,7 @@ using Infragistics.Win.UltraWinGrid;
 namespace ElviZa.Controls.Admin
 {
 	/// <summary>
-	/// Grid helpers of the settings panes. Written from its callers in Controls/Admin.
+	/// Grid helpers of the settings panes (Controls/Admin).
 	/// </summary>
 	public static class GridHelper
 	{

@@ -4,7 +4,7 @@ namespace ElviZa.Controls.Admin
 {
 	/// <summary>
 	/// Texts of the settings panes by key: the text of the key's name in the application's string
-	/// resources (Translator.GetText; null when they hold none). Written from its callers in Controls/Admin.
+	/// resources (Translator.GetText; null when they hold none). Used in Controls/Admin.
 	/// </summary>
 	public static class LocalizationManager
 	{

@@ -30,7 +30,7 @@ namespace ElviZa.BLL
 	/// <summary>
 	/// The PayPal API settings of this generation: Config's PayPalApiSetting entries, no table of their
 	/// own; kept as the XML of the list under the setting "PayPalApiSettings", as the HBCI settings pane
-	/// keeps its bank accounts. Each one is stored by its Key. Written from its caller,
+	/// keeps its bank accounts. Each one is stored by its Key. Used by
 	/// Controls/Admin/PayPalApiSettingsList.
 	/// </summary>
 	public static class BL_Paypal

@@ -1,5 +1,5 @@
-// The names PickListSettings calls that stand nowhere (the older generation's workflow editor by Uid, its message
-// dialog, string resources and parent-window lookup), written from those calls.
+// What PickListSettings calls of the older generation: its workflow editor by Uid, its message dialog,
+// string resources and parent-window lookup.
 using System;
 using System.Windows;
 using ElviZa.Connectors.BLL;

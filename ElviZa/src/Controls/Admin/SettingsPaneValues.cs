@@ -11,7 +11,7 @@ namespace ElviZa.Controls.Admin
 	/// The editors of a settings page (OrderSettings, ListingSettings, ShippingCostSettings), each showing the
 	/// setting (Config.Settings) named after the property of Behaviour, SettingsOrders or
 	/// SettingsListItemScheduler it stands for, as EbayTasks reads Behaviour's: a check box as True/False, a
-	/// number as its invariant text, a choice as its value's name, a text as it is. Written from the pages'
+	/// number as its invariant text, a choice as its value's name, a text as it is. Used by the pages'
 	/// DoDataBinding and Save.
 	/// </summary>
 	internal static class SettingsPaneValues

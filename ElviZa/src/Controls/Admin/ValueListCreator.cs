@@ -5,7 +5,7 @@ using Infragistics.Win;
 namespace ElviZa.Controls.Admin
 {
 	/// <summary>
-	/// Value lists of the settings panes' grid columns. Written from its callers in Controls/Admin.
+	/// Value lists of the settings panes' grid columns (Controls/Admin).
 	/// </summary>
 	public static class ValueListCreator
 	{

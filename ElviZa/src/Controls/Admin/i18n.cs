@@ -4,7 +4,7 @@ namespace ElviZa.Controls.Admin
 {
 	/// <summary>
 	/// Texts of the settings panes given in German: the application's string resource of that text
-	/// (Translator.GetText) where it holds one, else the text as given. Written from its callers in Controls/Admin.
+	/// (Translator.GetText) where it holds one, else the text as given. Used in Controls/Admin.
 	/// </summary>
 	public static class i18n
 	{

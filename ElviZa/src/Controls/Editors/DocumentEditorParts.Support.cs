@@ -1,5 +1,5 @@
 // Names the document editor's parts (AddressEditor, DocumentEditorTransactionsList, DocumentEditorGuiBehaviour,
-// ShipmentParcelEditor) call and that stand nowhere in this generation, written from their callers: only the
+// ShipmentParcelEditor) call on older-generation types: only the
 // members they call.
 using System;
 using System.Collections.Generic;

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 
 namespace ElviZa.Controls
 {
-    // Names the overlay editor (Editors/ImageOverlaySettingsEditor) uses that stand nowhere, written from its calls.
+    // Helpers the overlay editor (Editors/ImageOverlaySettingsEditor) uses: value list entries and click positions.
 
     /// <summary>One entry of a value list: the value (Id) and its caption (Value).</summary>
     public class IdValuePair<T>

@@ -5,8 +5,8 @@ using ElviZa.DAL.DatabaseSpecific;
 using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.HelperClasses;
 
-// The older configuration and stock layer StockItemImportOptionsEditor reads, written from its
-// calls and pointed at what this tree holds.
+// The older configuration and stock layer StockItemImportOptionsEditor reads, mapped onto the
+// configuration and stock data the program has.
 
 namespace ElviZa.Config.Global
 {
@@ -72,7 +72,7 @@ namespace ElviZa.Config
 namespace ElviZa.Controls
 {
     /// <summary>
-    /// Comparisons of the older editors, written from StockItemImportOptionsEditor.
+    /// Comparisons of the older editors, used by StockItemImportOptionsEditor.
     /// </summary>
     public static class ConvertUtils
     {

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using ElviZa.DAL.EntityClasses;
 
-// What FItemHtmlEditor calls of the item description editor, written from its calls: the editing itself is the
+// What FItemHtmlEditor calls of the item description editor: the editing itself is the
 // base's plain editing area.
 
 namespace ElviZa.Controls.Items

@@ -2,7 +2,7 @@ namespace ElviZa.Controls.Items
 {
 	partial class ListingPlan
 	{
-		/// <summary>The control's editors (written from its fields and handlers; texts stay unset).</summary>
+		/// <summary>The control's editors, for its fields and handlers (texts stay unset).</summary>
 		private void InitializeComponent()
 		{
 			this.components = new System.ComponentModel.Container();

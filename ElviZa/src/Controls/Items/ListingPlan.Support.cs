@@ -38,7 +38,7 @@ namespace ElviZa.Controls.Items
 	}
 }
 
-// Named by first-commit using lines of ListingPlan (older listing-event, popup and settings libraries); hold nothing in this tree.
+// Namespaces ListingPlan's using lines name (older listing-event, popup and settings libraries); they are empty.
 namespace ElviZa.BLL.ScheduledListingEvents { }
 namespace ElviZa.BLL.ExternalLinkPopups { }
 namespace Utils.UI.Settings { }

@@ -291,7 +291,7 @@ namespace ElviZa.Controls.Items
         }
         #endregion
 
-        // Written from the control's fields and handlers (no designer file in the tree); no captions:
+        // The control's fields and handlers laid out (it has no designer file); no captions:
         // the source's texts are blanked. The option set holds the values 0-4 UpdateGui_PictureControls reads.
         private void InitializeComponent()
         {

@@ -1,5 +1,5 @@
 // The members the stock item list FMdiStockItems uses on its edit pane (its designer properties, the
-// item shown, new-item state, change check, save/reset), written from that caller.
+// item shown, new-item state, change check, save/reset).
 using System;
 using System.Windows.Forms;
 using ElviZa.DAL.TypedViewClasses;

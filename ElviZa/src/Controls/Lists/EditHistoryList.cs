@@ -144,7 +144,7 @@ namespace ElviZa.Controls.Lists
 
         /// <summary>
         /// Shows the edit history of x_Entity (an app user: his activity). Returns the number of entries shown, 0 when there
-        /// are none, -1 when the list keeps no history for the entity's type. Written from its caller (AppUserEditor).
+        /// are none, -1 when the list keeps no history for the entity's type. Called by AppUserEditor.
         /// </summary>
         public int Load(SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 x_Entity)
         {

@@ -228,7 +228,7 @@ namespace ElviZa.DAL
 
 namespace ElviZa.Controls.ValueLists
 {
-    /// <summary>The older generation's image value lists; the images stand nowhere, so the list is empty.</summary>
+    /// <summary>The older generation's image value lists; there are no images, so the list is empty.</summary>
     public static class FilledImages
     {
         public static ValueList _24x16 => new ValueList();

@@ -6,7 +6,7 @@ namespace ElviZa.Controls.Lists
 {
     /// <summary>
     /// Runs a slow load away from the UI thread and hands its result (or its error) back to the owning control's thread.
-    /// Written from its callers (EditHistoryList.InitAppUserActivityHistoryAsync).
+    /// Used by EditHistoryList.InitAppUserActivityHistoryAsync.
     /// </summary>
     public static class LongRunningOperationHandler
     {

@@ -24,5 +24,5 @@ namespace ElviZa.UI.Amazon
 	}
 }
 
-// Named by a first-commit using line of PlannedListingList; StockItemVariationList's algorithm dialog and generator stand in it (Controls/Other).
+// Named by a using line of PlannedListingList; StockItemVariationList's algorithm dialog and generator stand in it (Controls/Other).
 namespace ElviZa.Controls.Other { }

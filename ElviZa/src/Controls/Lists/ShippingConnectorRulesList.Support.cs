@@ -1,4 +1,4 @@
-// A member ShippingConnectorRulesList calls that stands nowhere, written from its calls.
+// A member ShippingConnectorRulesList calls: its rule filter as one line of text.
 using System.Linq;
 using Utils;
 

@@ -1,5 +1,5 @@
-// The namespaces that the first-commit usings of StockItemExtList and FStockItemsWithItemsList name
-// and that hold nothing in this tree (an older generation's): declared so those usings stand.
+// The namespaces that the usings of StockItemExtList and FStockItemsWithItemsList name
+// and that hold nothing (an older generation's): declared so those usings compile.
 namespace ElviZa.DAL.CollectionClasses { }
 namespace AuctionStudio.Display { }
 namespace AuctionStudio.Misc { }

@@ -8,10 +8,10 @@ using ElviZa.DAL.FactoryClasses;
 using ElviZa.DAL.HelperClasses;
 using ElviZa.BLL.Managers;
 
-// StockItemHistoryList was written on an older history model, in which a stock item's stock movements were history
-// entries carrying their stock figures. In this tree a stock item's movements are its STOCKITEMHISTORY rows (the
+// StockItemHistoryList reads an older history model, in which a stock item's stock movements were history
+// entries carrying their stock figures. Here a stock item's movements are its STOCKITEMHISTORY rows (the
 // booking of BookStockManager writes them: the change, the reservation, the item's stock after it). The names the
-// list calls that stand nowhere are written here from its calls, read under those rows.
+// list calls of that model are defined here, read from those rows.
 
 namespace ElviZa.Controls.Lists
 {

@@ -1,7 +1,7 @@
 namespace ElviZa.UI
 {
     /// <summary>
-    /// Shared settings of the application's grids. Written from its callers (Controls/Lists/EditHistoryList).
+    /// Shared settings of the application's grids (used by Controls/Lists/EditHistoryList).
     /// </summary>
     public static class UltraGridHelper
     {

@@ -4,7 +4,7 @@ namespace ElviZa.Controls.Misc
 {
 	/// <summary>
 	/// Edits a text that may hold parameters (the file and attachment names of the foreign stock editor).
-	/// Written from its caller: the text is given and, on OK, returned.
+	/// The text is given and, on OK, returned.
 	/// </summary>
 	public class ParameterEditorForm : Form
 	{

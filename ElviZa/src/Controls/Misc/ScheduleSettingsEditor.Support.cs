@@ -1,4 +1,4 @@
-// Members FOrderRuleEditor's designer code sets on the editor that stand nowhere, written from those settings
+// Members FOrderRuleEditor's designer code sets on the editor, with the values it sets as defaults
 // (Recurrence = Daily | Weekly, TopLine/BottomLine = false, ExcludeWeekDays = null).
 using System.ComponentModel;
 using System.Drawing;

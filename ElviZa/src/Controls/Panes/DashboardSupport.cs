@@ -6,7 +6,7 @@ namespace ElviZa.Controls.Panes
 {
     /// <summary>
     /// The group Dashboard.AddGroup places: a DashboardGroup that can be folded to its header.
-    /// Written from Dashboard's calls.
+    /// Used by Dashboard.
     /// </summary>
     public class OverlayGroup : DashboardGroup
     {

@@ -7,7 +7,7 @@ using ElviZa.BLL.Managers;
 using ElviZa.DAL.EntityClasses;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 
-// The mail info pane's older names (EmailAdvancedInfoPane), written from its calls over this tree's Document,
+// The mail info pane's older names (EmailAdvancedInfoPane), mapped onto the Document,
 // Ebayuser and Address entities.
 namespace ElviZa.Controls.Panes
 {

@@ -8,7 +8,7 @@ namespace ElviZa.Controls.Panes
 {
     /// <summary>
     /// One named value of a RawSqlDashboardItemDataProvider's SQL, as the factory adds them.
-    /// Written from RawSqlDashboardItemDataProvider.cs's calls.
+    /// Used by RawSqlDashboardItemDataProvider.
     /// </summary>
     public class RawSqlDashboardItemDataProviderParameter
     {

@@ -9,7 +9,7 @@ using Utils.DataManipulation;
 namespace ElviZa.Controls.Panes {
 
     /// <summary>
-    /// The provider's other half, written from LoadData's calls: the balances of the accounts that
+    /// The provider's other half, which LoadData calls: the balances of the accounts that
     /// the banking files of the active bank account settings ("HbciBankAccounts") list
     /// (SubsemblyBankingExporter's account list, read by GetBankAccounts), each from the account's
     /// MT940 statement since LoadDate. The last table is given again until a reload is forced.

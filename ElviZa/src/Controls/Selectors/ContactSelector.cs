@@ -4,7 +4,7 @@ namespace ElviZa.Controls.Selectors
 {
 	/// <summary>
 	/// Picks a contact (FMultipleItemEditor's supplier selector; the dialog FContactSelector lists
-	/// the contacts). Written from its caller, which only holds it.
+	/// the contacts). Its caller only holds it.
 	/// </summary>
 	public class ContactSelector : UserControl
 	{

@@ -11,7 +11,7 @@ namespace ElviZa.Controls.Selectors
     /// <summary>
     /// Chooses one picture: a picture file (ImageName, e.g. the overlay picture; the button opens a file dialog) or an
     /// image of the program's image store (Init with its record id). Every change raises SelectedImageChanged.
-    /// Written from its callers (ImageSelectorWithPreview, ImageOverlaySettingsEditor).
+    /// Used by ImageSelectorWithPreview and ImageOverlaySettingsEditor.
     /// </summary>
     public class ImageSelector : UserControl
     {

@@ -10,9 +10,8 @@ using Utils.Sys;
 namespace ElviZa.Controls.Selectors
 {
     /// <summary>
-    /// The names ImportDefinitionSelector calls that stand nowhere in this tree (an older import generation),
-    /// written from its calls: the XML format file of a flat (fixed width) data file and the importer that reads
-    /// such a file into a table.
+    /// The names ImportDefinitionSelector calls of an older import generation: the XML format file of a flat
+    /// (fixed width) data file and the importer that reads such a file into a table.
     /// </summary>
     public partial class ImportDefinitionSelector
     {

@@ -17,7 +17,7 @@ namespace ElviZa.Controls.Selectors
   }
 
   /// <summary>
-  /// The template dialog of the print template selector (written from its calls): shows the template's settings;
+  /// The template dialog of the print template selector: shows the template's settings;
   /// OK opens the template in the wrapper's designer (when one is given) and stores the settings.
   /// </summary>
   public class ListLabelDesigner : Form

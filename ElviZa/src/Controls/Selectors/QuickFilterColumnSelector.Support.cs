@@ -9,7 +9,7 @@ using SD.LLBLGen.Pro.ORMSupportClasses;
 
 namespace ElviZa.Controls.Selectors
 {
-  // The older column model the quick filter column selector names (written from its calls): the tables of its
+  // The older column model the quick filter column selector names: the tables of its
   // tree are the lists of this DAL - items and stock items; the bid and bidder lists have no table here, so their
   // fetch fails and the selector leaves them out -, and a table's fields are its entity's field names.
   public partial class QuickFilterColumnSelector

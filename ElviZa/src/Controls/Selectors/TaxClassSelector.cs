@@ -3,7 +3,7 @@ using System.Windows.Forms;
 namespace ElviZa.Controls.Selectors
 {
 	/// <summary>
-	/// Picks a tax class (FMultipleItemEditor's field). Written from its caller, which only holds it.
+	/// Picks a tax class (FMultipleItemEditor's field). Its caller only holds it.
 	/// </summary>
 	public class TaxClassSelector : UserControl
 	{
