@@ -2,7 +2,7 @@ namespace ElviZa.Forms
 {
     /// <summary>
     /// Tells that a new password does not meet the password policy (length, lower/upper case, digit, special character).
-    /// Written from its caller (Controls/Admin/AppUserEditorViewModel.Validate).
+    /// Shown by Controls/Admin/AppUserEditorViewModel.Validate.
     /// </summary>
     public class ComplexFailedForm : FMsgBox
     {

@@ -26,5 +26,5 @@ namespace ElviZa.Forms
 	}
 }
 
-// Named by FTipSwitchListView's first-commit using line; its types stand nowhere in this tree.
+// Named by a using line of FTipSwitchListView; it holds no types.
 namespace ElviZa.Helpers.Shared { }

@@ -1,4 +1,4 @@
-// The double-click on a list row as FMdiStockItems hands it on to its base (written from that caller).
+// The double-click on a list row as FMdiStockItems hands it on to its base.
 using Infragistics.Win.UltraWinGrid;
 
 namespace ElviZa.Forms

@@ -1,5 +1,5 @@
-// The members the stock item list (Forms/MDI/FMdiStockItems) calls on its main window, written from
-// that caller: the group type each list last showed, the texts of its controls in the user's
+// The members the stock item list (Forms/MDI/FMdiStockItems) calls on its main window:
+// the group type each list last showed, the texts of its controls in the user's
 // language, the owner of its dialogs, opening the stock list on an item, cloning a stock item;
 // and the stock item editor that Controls/Items/StockItemSelector opens.
 using System.Collections.Generic;

@@ -1,5 +1,5 @@
 // Names of the older list-form generation that FMdiStockItems and its main window share (the list
-// kinds, the translation target kinds of OpenMdiFormOrShowIt), the dialogs' localization and its exception helper, written from their callers.
+// kinds, the translation target kinds of OpenMdiFormOrShowIt), the dialogs' localization and its exception helper.
 using System;
 using System.Windows.Forms;
 

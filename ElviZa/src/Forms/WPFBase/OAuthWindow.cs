@@ -42,5 +42,5 @@ namespace ElviZa.Forms.WPFBase
 	}
 }
 
-// Named by a first-commit using line of FOAuthWebbrowser (an older browser test library); holds nothing in this tree.
+// Named by a using line of FOAuthWebbrowser (an older browser test library); holds nothing.
 namespace WebBrowserTest { }

@@ -4,7 +4,7 @@ using System.Linq;
 namespace ElviZa.Forms.WPFBase
 {
 	/// <summary>
-	/// Helpers of the WPF windows. Written from its callers (PickListSettingsViewModel).
+	/// Helpers of the WPF windows (used by PickListSettingsViewModel).
 	/// </summary>
 	public static class WPFBaseHelper
 	{

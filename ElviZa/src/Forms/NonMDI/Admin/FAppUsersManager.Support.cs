@@ -1,5 +1,5 @@
-// The names FAppUsersManager's delete handling calls that stand nowhere (Session's transaction, CMaintenance's handover
-// of a deleted user's open orders, DeletingUserEventArgs.RelatedOpenOrdersCount), written from those calls.
+// The names FAppUsersManager's delete handling calls (Session's transaction, CMaintenance's handover
+// of a deleted user's open orders, DeletingUserEventArgs.RelatedOpenOrdersCount).
 using System.Data;
 using System.Linq;
 using ElviZa.DAL.DatabaseSpecific;

@@ -3,8 +3,8 @@ using System.Globalization;
 namespace ElviZa.Forms.NonMDI.Apps
 {
 	/// <summary>
-	/// Own code of ElviZa, written from its only caller: FMultipleItemEditor reads the nested CIBool through
-	/// `using static`. Of the Amazon MWS values form nothing else is named in the tree.
+	/// Holds the nested CIBool, which its only user FMultipleItemEditor reads through `using static`. Nothing
+	/// else of the Amazon MWS values form is used.
 	/// </summary>
 	public class FAmazonMWSValues
 	{

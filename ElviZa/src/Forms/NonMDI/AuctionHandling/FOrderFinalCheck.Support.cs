@@ -1,4 +1,4 @@
-// Names FOrderFinalCheck uses that stand nowhere in this tree.
+// Names FOrderFinalCheck uses: the connectors' invoice functions and a string helper.
 namespace ElviZa.Connectors.WebServices
 {
     /// <summary>The invoice functions of the connectors' web services (the final check names them in a using alias only).</summary>

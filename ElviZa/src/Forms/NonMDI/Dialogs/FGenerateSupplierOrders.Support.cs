@@ -1,8 +1,8 @@
 using System.Reflection;
 using System.Windows.Forms;
 
-// FGenerateSupplierOrders was written on an older generation (its texts, resource keys and message helpers). What it
-// calls of them stands here, written from its calls; the texts are blanked in this tree.
+// FGenerateSupplierOrders uses names of an older generation (its texts, resource keys and message helpers). What it
+// calls of them is defined here; the texts are blank.
 
 namespace ElviZa.Forms.NonMDI.Dialogs
 {
@@ -88,7 +88,7 @@ namespace ElviZa.Forms.NonMDI.Dialogs
 	}
 }
 
-// Named by FGenerateSupplierOrders' first-commit usings; nothing of them is called.
+// Named by FGenerateSupplierOrders' usings; nothing of them is called.
 namespace ElviZa.Controls.Common
 {
 }

@@ -3,8 +3,8 @@ using System.IO;
 using System.Windows.Forms;
 using ElviZa.Helpers.ListLabelDataBindingWrapper;
 
-// FPrintTemplate was written on an older print generation (a wrapper per print source with its print object, the
-// template selector of that generation, a message dialog). What it calls of them stands here, written from its calls.
+// FPrintTemplate uses an older print generation (a wrapper per print source with its print object, the
+// template selector of that generation, a message dialog). What it calls of them is defined here.
 
 namespace ElviZa.Forms.NonMDI.Dialogs
 {

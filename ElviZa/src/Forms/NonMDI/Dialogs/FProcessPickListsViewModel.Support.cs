@@ -1,5 +1,5 @@
-// The names FProcessPickLists and its view model call that stand nowhere (the older pick-list layer's static calls,
-// its helpers, the image placeholder and text lookups), written from those calls over this generation's
+// The names FProcessPickLists and its view model call (the older pick-list layer's static calls,
+// its helpers, the image placeholder and text lookups), built over this generation's
 // PickListManager.
 using System.Drawing;
 using System.Drawing.Imaging;

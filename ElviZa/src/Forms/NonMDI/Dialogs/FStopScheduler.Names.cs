@@ -19,7 +19,7 @@ namespace ElviZa.Forms.NonMDI.Dialogs
     }
 }
 
-// Named by FStopScheduler's first-commit usings; nothing of it is called.
+// Named by FStopScheduler's usings; nothing of it is called.
 namespace ElviZa.Forms.MDI.DockForms
 {
 }

@@ -13,7 +13,7 @@ using SD.LLBLGen.Pro.ORMSupportClasses;
 
 namespace ElviZa.Forms.NonMDI.Edit
 {
-	// The names FAddStockItemVariations calls that stand nowhere in this tree: the older dialog base's tab control, the older
+	// The names FAddStockItemVariations calls of older types: the older dialog base's tab control, the older
 	// BLL's stock item wrapper read, eBay category specifics sync and retry helper, and the blanked texts.
 	public partial class FAddStockItemVariations
 	{

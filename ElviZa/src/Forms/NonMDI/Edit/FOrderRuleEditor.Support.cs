@@ -1,4 +1,4 @@
-// A member FOrderRuleEditor calls that stands nowhere, written from its call: the description of the rule's filter
+// A member FOrderRuleEditor calls: the description of the rule's filter
 // shown as a hint beside its edit link.
 using System.Linq;
 using ElviZa.BLL.DB.DataViews;

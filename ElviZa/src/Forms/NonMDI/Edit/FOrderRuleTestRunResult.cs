@@ -1,4 +1,4 @@
-// Stands nowhere in the tree: the window FOrderRuleEditor shows the result of an order rule's test run in
+// The window FOrderRuleEditor shows the result of an order rule's test run in
 // (new FOrderRuleTestRunResult(), SetTestResult(text), Show()).
 using System.Windows.Forms;
 

@@ -1,5 +1,5 @@
-// The names FPicklistWorkflowEditor calls that stand nowhere (the older window library's start position, the stored
-// form of a template path, the older Config's entity types), written from those calls.
+// The names FPicklistWorkflowEditor calls (the older window library's start position, the stored
+// form of a template path, the older Config's entity types).
 using System;
 using System.Windows;
 

@@ -4,8 +4,8 @@ namespace ElviZa.Forms.NonMDI.Edit
 {
 	/// <summary>
 	/// A window showing a longer text (e.g. the full entry of an edit history), optionally read-only,
-	/// with a status line under it. Written from its callers (Controls' EditHistoryList and
-	/// StockItemHistoryList): Caption is the window title, Text the text shown.
+	/// with a status line under it. Used by Controls' EditHistoryList and
+	/// StockItemHistoryList: Caption is the window title, Text the text shown.
 	/// </summary>
 	public class FTextEditor : FBase
 	{

@@ -37,5 +37,5 @@ namespace ElviZa.DAL.EntityClasses
 	}
 }
 
-// Named by the editor's first-commit using line; its types stand nowhere in this tree.
+// Named by a using line of the editor; it holds no types.
 namespace ElviZa.BLL.Entity { }

@@ -10,7 +10,7 @@ using Utils.Controls;
 namespace ElviZa.Forms.NonMDI.Item
 {
     /// <summary>
-    /// The fitment dialog's members that stand nowhere else (written from its calls).
+    /// The fitment dialog's key columns, tab control and production-period filter.
     /// </summary>
     public partial class FCarPartsManualFitment
     {

@@ -16,9 +16,9 @@ using SD.LLBLGen.Pro.ORMSupportClasses;
 using Utils.Sys;
 using static Utils.Sys.StatusMessage;
 
-// The names FCategoryReplace runs its replacement on, written from its calls over this tree: the listings are this
+// The names FCategoryReplace runs its replacement on: the listings are this
 // DAL's ItemsEntity rows (PrimaryCategory, SecondaryCategory, EPID), the eBay push revises the listed ones through
-// EbaySynchronizer.ReviseItem, the plug-in register is kept in memory (this tree registers no plug-in).
+// EbaySynchronizer.ReviseItem, the plug-in register is kept in memory (no plug-in is registered).
 namespace ElviZa.Forms.NonMDI.Item
 {
     /// <summary>The program's switches the replacement reads.</summary>

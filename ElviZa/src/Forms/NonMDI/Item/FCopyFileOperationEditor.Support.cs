@@ -11,9 +11,9 @@ using ElviZa.DAL.HelperClasses;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using Utils.Sys;
 
-// FCopyFileOperationEditor and FEbayCatalogProductAutoAssign (one file) were written on an older generation (its
-// BLUtil, BLStatusPublisher, StockItemLogic, the EPID update options). What they call of it stands here,
-// written from their calls.
+// FCopyFileOperationEditor and FEbayCatalogProductAutoAssign (one file) use an older generation (its
+// BLUtil, BLStatusPublisher, StockItemLogic, the EPID update options). What they call of it is defined
+// here.
 
 namespace ElviZa.Forms.NonMDI.Item
 {

@@ -4,8 +4,8 @@ using System.Windows.Forms;
 using ElviZa.DAL.EntityClasses;
 using Infragistics.Win.UltraWinGrid;
 
-// FEndIdenticalItems was written on an older generation (its item model's names, Nethelp, LayoutUtil,
-// AppearanceConstants, FEditStringValue). What it calls of them stands here, written from its calls.
+// FEndIdenticalItems uses an older generation (its item model's names, Nethelp, LayoutUtil,
+// AppearanceConstants, FEditStringValue). What it calls of them is defined here.
 
 namespace ElviZa.Forms.NonMDI.Item
 {

@@ -9,9 +9,9 @@ using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.HelperClasses;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 
-// FItemHtmlEditor was written on an older generation: its database's table settings and stock item variables
+// FItemHtmlEditor uses an older generation: its database's table settings and stock item variables
 // (TableSettingsVersions, TableStockItemNumVAR), the SQL helpers of that database and the print layer's stuffing of a
-// stock item's tables. What it calls of them stands here, written from its calls: the stock item variables are this
+// stock item's tables. What it calls of them is defined here: the stock item variables are this
 // database's CUSTOMPROPERTY rows (FieldName, Value per stock item); no table holds table settings, so they are kept in
 // memory by id.
 

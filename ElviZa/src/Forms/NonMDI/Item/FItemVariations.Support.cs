@@ -6,7 +6,7 @@ namespace ElviZa.Forms.NonMDI.Item
 {
     /// <summary>
     /// Colour and link captions of the variations dialog's footer and details-panel links
-    /// (written from FItemVariations' calls; the captions are format strings taking a tab text).
+    /// (used by FItemVariations; the captions are format strings taking a tab text).
     /// </summary>
     internal static class VisualConstants
     {

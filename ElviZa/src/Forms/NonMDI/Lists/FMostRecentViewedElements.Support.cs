@@ -58,7 +58,7 @@ namespace ElviZa.Forms.NonMDI.Lists
 		{
 		}
 
-		/// <summary>The older reservations and new-orders views stand nowhere in this DAL, and the tab that shows them is never made.</summary>
+		/// <summary>This DAL has no older reservations and new-orders views, and the tab that shows them is never made.</summary>
 		private void LoadReservationsView()
 		{
 		}

@@ -4,8 +4,8 @@ using ElviZa.Controls.Editors;
 namespace ElviZa.Forms.NonMDI.Misc
 {
 	/// <summary>
-	/// Picks a file or folder path on the FTP server of an FTP connection editor. Written from its caller
-	/// (Modules/AutoExport/Plugins/AutoExportFilePluginGui.txtFtpFolder_EditorButtonClick): the connection
+	/// Picks a file or folder path on the FTP server of an FTP connection editor. Opened by
+	/// Modules/AutoExport/Plugins/AutoExportFilePluginGui.txtFtpFolder_EditorButtonClick: the connection
 	/// editor holds no connection values yet, so the path is entered; OK gives it in SelectedPath.
 	/// </summary>
 	public class FFTPFileOrFolderSelector : Form

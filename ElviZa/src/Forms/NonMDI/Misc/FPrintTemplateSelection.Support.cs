@@ -3,8 +3,8 @@ using System.Collections.Generic;
 using System.Security.Cryptography;
 using System.Text;
 
-// FPrintTemplateSelection was written on an older generation (its Program, DAL.Global's channel ids,
-// the print-field form of the List & Label layer). What it calls of them stands here, written from its calls.
+// FPrintTemplateSelection uses an older generation (its Program, DAL.Global's channel ids,
+// the print-field form of the List & Label layer). What it calls of them is defined here.
 
 namespace ElviZa.Forms.NonMDI.Misc
 {

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 
-// FPrintTemplates2 (the template manager) was written on a later template generation. The names it
-// calls that this tree has under no other name stand here, written from its calls.
+// FPrintTemplates2 (the template manager) uses a later template generation. The names it
+// calls that the program has under no other name are defined here.
 
 namespace ElviZa.Forms.NonMDI.Misc
 {

@@ -1,4 +1,4 @@
-// Stands nowhere in the tree: the type of Controls/Lists/ShippingConnectorRulesList's filter converter field, which
+// The type of Controls/Lists/ShippingConnectorRulesList's filter converter field, which
 // calls none of its members; FOrderRuleEditor makes one from its filter view and hands it to SearchFilterForm.
 using ElviZa.BLL.DB.DataViews;
 

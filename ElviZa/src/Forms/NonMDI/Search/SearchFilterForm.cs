@@ -1,5 +1,5 @@
-// Stands nowhere in the tree: the filter dialog FOrderRuleEditor opens on its rule's filter (SearchFilterForm.ShowForm),
-// written from that call: the filter's lines over the fields of the view, OK gives the edited filter back.
+// The filter dialog FOrderRuleEditor opens on its rule's filter (SearchFilterForm.ShowForm):
+// the filter's lines over the fields of the view, OK gives the edited filter back.
 using System;
 using System.Linq;
 using System.Windows.Forms;

@@ -1,5 +1,5 @@
-// The names FPickListWorkflowAndStockSelectorViewModel's Load and LoadAsync call that stand nowhere (the older management
-// layer's workflow and stock lists, its background process, the local user), written from those calls.
+// The names FPickListWorkflowAndStockSelectorViewModel's Load and LoadAsync call (the older management
+// layer's workflow and stock lists, its background process, the local user).
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,4 +1,4 @@
-// The members FShippingConnectorSelector calls that stand nowhere, written from its calls.
+// Members FShippingConnectorSelector calls: ending an open cell edit and reading a cell as a flag.
 using System;
 
 namespace ElviZa.Forms.NonMDI.Selectors
