@@ -3,7 +3,7 @@ using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.TypeClasses;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 
-// StockItemTemplateSelector was written for an older DAL whose stock item templates had a table of their own.
+// StockItemTemplateSelector uses the names of an older DAL whose stock item templates had a table of their own.
 // This DAL keeps a stock item's template as a listing kept as a template (StockItem.TemplateID names that Items
 // row through the ItemTemplate relation), as TemplateActionList's lister templates are: the selector's template
 // is that row, its id the one a stock item's TemplateID takes.

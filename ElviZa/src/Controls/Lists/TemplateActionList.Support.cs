@@ -6,7 +6,7 @@ using ElviZa.DAL.HelperClasses;
 using ElviZa.DAL.TypeClasses;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 
-// TemplateActionList was written on the older self-servicing DAL, whose lister templates had a table of their own.
+// TemplateActionList uses the older self-servicing DAL, whose lister templates had a table of their own.
 // This DAL keeps the listing templates as Items rows in a template status (TemplateShow/TemplateAllways), as
 // FUpdateItemsOnEbay reads them: the lister template is that Items row, its collection fetches only those rows
 // (the factory's type filter, as a subtype's fetch is kept to its own rows).

@@ -14,7 +14,7 @@ namespace ElviZa.Controls.Panes
     }
 
     /// <summary>
-    /// The scanner tile's provider of the richer dashboard Dashboard was written on. Nothing in this
+    /// The scanner tile's provider of the richer dashboard Dashboard is built for. Nothing in this
     /// generation makes one, so Dashboard's scanner lookup finds none; it stands for the type test only.
     /// </summary>
     public class ScannerDashboardItemDataProvider

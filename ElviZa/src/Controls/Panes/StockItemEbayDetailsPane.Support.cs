@@ -15,7 +15,7 @@ using SD.LLBLGen.Pro.ORMSupportClasses;
 
 namespace ElviZa.Controls.Panes
 {
-	// The older stock-item detail model the pane was written against, read under this DAL: the pane's bound table holds
+	// The older stock-item detail model the pane uses, read under this DAL: the pane's bound table holds
 	// the stock item's StockItemDetail rows (one per site), the selected detail is the first of them; the self-servicing
 	// reads (StockItemDAO, PrefetchPathHelper) go through the adapter; the older helpers the pane calls.
 	public partial class StockItemEbayDetailsPane

@@ -2,9 +2,9 @@ using System.Collections.Generic;
 using System.Linq;
 using ElviZa.DAL.EntityClasses;
 
-// SmartUserSettingsSelector was written on another generation (an application handler holding the
-// selected user, an admin entity context of web users). What it calls of them stands here, over this
-// tree's app users (Global.EbaySessionMgr.AppUsersMgr).
+// SmartUserSettingsSelector uses another generation (an application handler holding the
+// selected user, an admin entity context of web users). What it calls of them is defined here, over the
+// program's app users (Global.EbaySessionMgr.AppUsersMgr).
 
 namespace ElviZa.Controls.Selectors
 {
