@@ -5,7 +5,7 @@ namespace ElviZa
 {
     /// <summary>
     /// The application settings of the running program and the licence rights of its features.
-    /// Written from its callers (Modules/AutoExport/AutoExportEngine, Modules/AutoImport/AutoImportSettingEditor).
+    /// Used by Modules/AutoExport/AutoExportEngine and Modules/AutoImport/AutoImportSettingEditor.
     /// </summary>
     public static class AppSettingsHelper
     {

@@ -7,7 +7,7 @@ namespace ElviZa.Modules.AutoExport
 {
     /// <summary>
     /// One run of a setting by its engine on a worker thread (AutoExportEngine: timer, inter-process
-    /// request and FireEvent each start one). Written from AutoExportEngine, its only caller.
+    /// request and FireEvent each start one). AutoExportEngine is its only user.
     /// </summary>
     public class ThreadedExecution<TEngine, TSetting>
         where TEngine : IThreadedIntervalExecutionEngine<TSetting>

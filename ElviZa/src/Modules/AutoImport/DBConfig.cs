@@ -7,7 +7,7 @@ namespace ElviZa.Modules.AutoImport
 {
     /// <summary>
     /// The auto-import settings of the database the engine works on (the list the engine runs and
-    /// AutoImportSettingsList edits). Written from AutoImportEngine and the list.
+    /// AutoImportSettingsList edits). Used by AutoImportEngine and the list.
     /// </summary>
     public class DBConfig
     {

@@ -5,7 +5,7 @@ namespace ElviZa.Modules.AutoImport
 {
     /// <summary>
     /// The import of an eBay managed-payments report that AutoImportEngine recognises by its first
-    /// line. Written from that caller: no importer of these reports stands in this version, so
+    /// line. No importer of these reports is in this version, so
     /// PreImport refuses the file and the engine logs it.
     /// </summary>
     public class EbayManagedImporter

@@ -3,8 +3,8 @@ using EnterpriseDT.Net.Ftp;
 namespace ElviZa.Modules.AutoImport
 {
     /// <summary>
-    /// An FTP connection for auto-import over edtFTPnet. Written from AutoImportEngine, its only
-    /// caller.
+    /// An FTP connection for auto-import over edtFTPnet. AutoImportEngine is its only
+    /// user.
     /// </summary>
     public class EdtFtpWrapper
     {

@@ -6,7 +6,7 @@ namespace ElviZa.Modules.AutoImport
 {
     /// <summary>
     /// The file side of an auto-import setting: the file (or folder filter) it was made for and
-    /// what happens to a file once it is processed. Written from AutoImportEngine, its only caller.
+    /// what happens to a file once it is processed. AutoImportEngine is its only user.
     /// </summary>
     public class FileSystemConnector
     {

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 namespace ElviZa.Modules.AutoImport
 {
     /// <summary>
-    /// Dialog helpers of the settings editor. Written from its caller, AutoImportSettingEditor.
+    /// Dialog helpers of the settings editor, AutoImportSettingEditor.
     /// </summary>
     public static class GUIHelper
     {

@@ -10,8 +10,8 @@ using SD.LLBLGen.Pro.ORMSupportClasses;
 namespace ElviZa.Modules.AutoImport
 {
     /// <summary>
-    /// An inbox mail as a source of auto-import files. Written from AutoImportEngine, its only
-    /// caller.
+    /// An inbox mail as a source of auto-import files. AutoImportEngine is its only
+    /// user.
     /// </summary>
     public static class MailInboxEntryWrapper
     {

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 namespace ElviZa.Modules.AutoImport
 {
     /// <summary>
-    /// Edits an import definition file as text; OK writes it back. Written from its caller,
+    /// Edits an import definition file as text; OK writes it back. Opened by
     /// AutoImportSettingEditor.EditConfig.
     /// </summary>
     public class fEditDataImportConfig : Utils.Forms.FTextEditor

@@ -4,7 +4,7 @@ namespace ElviZa.Modules.AutoImport
 {
     /// <summary>
     /// The FTP path picker of the settings editor (server, login, folder and file as the editor holds them).
-    /// Written from its caller, AutoImportSettingEditor: browsing the server is a nicety of the older
+    /// Used by AutoImportSettingEditor: browsing the server is a nicety of the older
     /// generation, so Decide hands back the path the fields already name.
     /// </summary>
     public class fFTP

@@ -4,8 +4,8 @@ using Utils.Sys;
 namespace ElviZa.Modules.ImportExport
 {
     /// <summary>
-    /// The auto-import of DATEV bill files. Written from AutoImportEngine, its only caller: no
-    /// DATEV importer stands in this version, so DoImport refuses the file and the engine logs it.
+    /// The auto-import of DATEV bill files. AutoImportEngine is its only caller: no
+    /// DATEV importer is in this version, so DoImport refuses the file and the engine logs it.
     /// </summary>
     public class BillsDatevImportEngine
     {

@@ -17,13 +17,13 @@ namespace ElviZa.Modules.NewsletterSystem
 
         public static class Editors
         {
-            /// <summary>The protocol type column's editor of that generation stands nowhere in the tree: null keeps the grid's own text editor.</summary>
+            /// <summary>There is no protocol type column editor of that generation: null keeps the grid's own text editor.</summary>
             public static EmbeddableEditorBase EditorProtocolType
             {
                 get { return null; }
             }
 
-            /// <summary>The numeric column editor of that generation stands nowhere either: null keeps the grid's own editor.</summary>
+            /// <summary>There is no numeric column editor of that generation either: null keeps the grid's own editor.</summary>
             public static EmbeddableEditorBase EditorNumeric
             {
                 get { return null; }

@@ -63,7 +63,7 @@ namespace ElviZa.BLL.Orders
 {
     /// <summary>
     /// The sales of an auto export: an order is exported unless the setting's NotExportableFilter
-    /// matches it. Written from its caller, Modules/AutoExport's Actindo plugin.
+    /// matches it. Used by Modules/AutoExport's Actindo plugin.
     /// </summary>
     public class AutoExportSalesSetting
     {

@@ -6,7 +6,7 @@ namespace ElviZa.Modules.AutoExport.Plugins
     /// <summary>
     /// Edits the export settings of the Actindo plugin (its link on AutoExportActindoPluginGui): the
     /// setting's values in a property grid, applied as they are edited; OK closes with DialogResult.OK.
-    /// Written from its caller, AutoExportActindoPluginGui.lnkCmd_LinkClicked.
+    /// Opened by AutoExportActindoPluginGui.lnkCmd_LinkClicked.
     /// </summary>
     public class fActindoExportFilter : Form
     {

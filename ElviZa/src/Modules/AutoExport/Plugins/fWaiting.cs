@@ -4,8 +4,8 @@ using System.Windows.Forms;
 namespace ElviZa.Modules.AutoExport.Plugins
 {
     /// <summary>
-    /// A small window telling the user that an export runs, with a status line. Written from its
-    /// caller, AutoExportActindoPlugin.DoExport (Hide is the form's own).
+    /// A small window telling the user that an export runs, with a status line. Shown by
+    /// AutoExportActindoPlugin.DoExport (Hide is the form's own).
     /// </summary>
     public class fWaiting : Form
     {

@@ -4,10 +4,10 @@ using System.Data.Common;
 using FirebirdSql.Data.FirebirdClient;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 
-// The older dynamic-list query layer the Vario plugins read their database's branch rows with, written from
-// their calls: a SELECT of the added columns from the table with the caller's WHERE text, run through a
+// The older dynamic-list query layer the Vario plugins read their database's branch rows with: a SELECT of
+// the added columns from the table with the caller's WHERE text, run through a
 // command whose rows come back as entities of the columns' values. The callers name no connection for the
-// command (which database "cfg" meant stands nowhere), so a read fails at runtime as it would.
+// command (nothing says which database "cfg" means), so a read fails at runtime.
 
 namespace ElviZa.Modules.AutoExport.Plugins.AutoExportDbPlugin
 {
