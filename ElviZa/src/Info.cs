@@ -1,8 +1,8 @@
 namespace ElviZa
 {
     /// <summary>
-    /// The program's own identity as other systems see it (own code of ElviZa, written from its callers: the
-    /// shipping classes name the application as the target platform of a shipment).
+    /// The program's own identity as other systems see it (the shipping classes name the application as the
+    /// target platform of a shipment).
     /// </summary>
     internal static class Info
     {

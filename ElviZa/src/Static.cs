@@ -1,7 +1,7 @@
 namespace ElviZa
 {
     /// <summary>
-    /// Program-wide switches. Written from its caller (FCategorySelection).
+    /// Program-wide switches (read by FCategorySelection).
     /// </summary>
     public static class Static
     {

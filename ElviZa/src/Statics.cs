@@ -4,7 +4,7 @@ using System.Windows.Forms;
 namespace ElviZa
 {
     /// <summary>
-    /// Paths of the program's own files. Written from its caller (FCategorySelection).
+    /// Paths of the program's own files (used by FCategorySelection).
     /// </summary>
     public static class Statics
     {

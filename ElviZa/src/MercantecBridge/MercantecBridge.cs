@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using ElviZa.MercantecBridge.Enums;
 
-// The barcode (GTIN) types, written from their one caller: the external product ID types a variation
+// The barcode (GTIN) types, used in one place: the external product ID types a variation
 // instance offers (Controls/Items/ItemVariations/VariationInstanceList.cs, FillExternalProductIDTypeCombobox).
 namespace ElviZa.MercantecBridge.Enums
 {

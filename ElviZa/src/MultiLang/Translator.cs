@@ -5,8 +5,8 @@ namespace ElviZa.Controls
 {
     /// <summary>
     /// Texts of the user interface in the user's language: the German or English text a caller gives,
-    /// or a text of the application's string resources by its key. Written from its callers (Controls'
-    /// editors, the newsletter panes).
+    /// or a text of the application's string resources by its key. Used by Controls' editors and the
+    /// newsletter panes.
     /// </summary>
     public static class Translator
     {

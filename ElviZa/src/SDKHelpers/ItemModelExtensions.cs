@@ -9,9 +9,9 @@ using Utils.Sys;
 
 namespace ElviZa.SDKHelpers
 {
-    // Own code of ElviZa, written from its caller ModifiedItemsContainer: the items-and-variations view it
+    // The items-and-variations view ModifiedItemsContainer
     // works on, over the DAL's items (ItemsEntity) and their variations (ItemVariations, kept serialized
-    // in ItemsEntity.VariationSpecs). The names stand nowhere else in the tree.
+    // in ItemsEntity.VariationSpecs).
 
     public static class ItemModelExtensions
     {

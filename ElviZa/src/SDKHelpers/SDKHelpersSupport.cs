@@ -11,8 +11,8 @@ using Utils.Sys;
 
 namespace ElviZa.SDKHelpers
 {
-    // Own code of ElviZa, written from its callers in SDKHelpers (eBayPictureUploader, ModifiedItemsContainer):
-    // the helpers they name stand nowhere else in the tree.
+    // Helpers the SDK helpers (eBayPictureUploader, ModifiedItemsContainer) use: paths, database connections
+    // and transactions, logging, settings, accounts, the registry, downloads and eBay web-service requests.
 
     /// <summary>
     /// Paths and database connections of the SDK helpers.

@@ -2,7 +2,7 @@ namespace ElviZa.Web
 {
     /// <summary>
     /// The vendor-service account the program signs in with (GarmenixMgr's Vars.GarmenixAccounts) and the eBay
-    /// login it is tied to, written from GarmenixMgr's calls. Everything starts empty: with no account nothing
+    /// login it is tied to, as GarmenixMgr reads them. Everything starts empty: with no account nothing
     /// is licensed.
     /// </summary>
     public class GarmenixAccounts

@@ -5,7 +5,7 @@ namespace ElviZa.Web
     using Vars = GarmenixVars;
 
     /// <summary>
-    /// The members of GarmenixMgr its other part calls and the tree lacks, written from those calls.
+    /// The account checks of GarmenixMgr its other part calls: eBay and vendor-service credentials, web-service login, developer token.
     /// </summary>
     public sealed partial class GarmenixMgr
     {

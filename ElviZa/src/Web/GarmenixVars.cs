@@ -8,7 +8,7 @@ namespace ElviZa.Web
 {
     /// <summary>
     /// The settings and the vendor-service state GarmenixMgr reads as Vars in its generation (GarmenixMgr.cs names
-    /// this class Vars), written from its calls; Config's Vars, which this class extends, holds the rest. The service
+    /// this class Vars); Config's Vars, which this class extends, holds the rest. The service
     /// URLs start empty until set.
     /// </summary>
     public class GarmenixVars : ElviZa.Config.Vars

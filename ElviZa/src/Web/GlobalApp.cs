@@ -10,8 +10,8 @@ using Vars = ElviZa.Web.GarmenixVars;
 namespace ElviZa.Web
 {
     /// <summary>
-    /// The parts of the running program GarmenixMgr reaches through GlobalApp in its generation, written from its
-    /// calls: the session of the signed-in eBay user (set by the program when the session starts), the shared
+    /// The parts of the running program GarmenixMgr reaches through GlobalApp in its generation: the
+    /// session of the signed-in eBay user (set by the program when the session starts), the shared
     /// GarmenixMgr, warnings and the vendor-service actions waiting to be sent.
     /// </summary>
     internal static class GlobalApp

@@ -1,5 +1,5 @@
-// The printer dialog of a print setting (AuctionStudio.Docucom.Printer of the source's using), which stands
-// nowhere in the tree: written from its caller, Controls/Selectors/PrinterSettingsSelector (the members it calls).
+// The printer dialog of a print setting (AuctionStudio.Docucom.Printer of the source's using), used by
+// Controls/Selectors/PrinterSettingsSelector (the members it calls).
 using System;
 using System.Drawing.Printing;
 using ElviZa.Config.Data;

@@ -3,8 +3,8 @@ using System.Windows.Forms;
 
 namespace eBay.SDK.Tool
 {
-    // The other part of the two currency bindings (written from the first-commit part: its static constructor
-    // sets _Culture, its private handlers are the binding's Format and Parse handlers).
+    // The other part of the two currency bindings (the main part's static constructor sets _Culture, its
+    // private handlers are the binding's Format and Parse handlers).
     public sealed partial class CurrencyBinding
     {
         private static CultureInfo _Culture;

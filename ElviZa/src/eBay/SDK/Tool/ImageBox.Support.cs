@@ -3,8 +3,8 @@ using System.Drawing;
 namespace eBay.SDK.Tool
 {
     /// <summary>
-    /// The placeholder image ImageBox shows in an empty slot, written from its calls. There is no .resx in the
-    /// tree, so like the other resource wrappers it returns null.
+    /// The placeholder image ImageBox shows in an empty slot. There is no .resx for it, so like the other
+    /// resource wrappers it returns null.
     /// </summary>
     internal static class ResourceUtility
     {

@@ -1,8 +1,8 @@
 namespace eBay.SDK.Tool
 {
     /// <summary>
-    /// The text of the blank "nothing selected" row of ResourceDataSet's tables, written from its call. The text
-    /// is spelled nowhere in the tree, so it is empty.
+    /// The text of the blank "nothing selected" row of ResourceDataSet's tables. No text is given for it, so it
+    /// is empty.
     /// </summary>
     internal class StringConverter
     {
