@@ -11,8 +11,8 @@ namespace ElviZa.BLL.ImportExport
     /// <summary>
     /// The older importer's run over records read from an order file, as the Amazon synchronizer's test-file
     /// import (ElviZa AmazonSynchronizer) calls it: made for the older document and order managers (this
-    /// generation has none), the session, a format definition file, the last sync date and an encoding. No
-    /// import of records by a format definition file stands in this tree, so nothing is imported.
+    /// generation has none), the session, a format definition file, the last sync date and an encoding. The
+    /// program has no import of records by a format definition file, so nothing is imported.
     /// </summary>
     public partial class OrderCsvImporter : IDisposable
     {
@@ -21,7 +21,7 @@ namespace ElviZa.BLL.ImportExport
         {
         }
 
-        /// <summary>The format definition's import settings: its last-record-date field, defined nowhere (blank).</summary>
+        /// <summary>The format definition's import settings: its last-record-date field, which nothing sets (blank).</summary>
         public ImportDefinition Import { get; } = new ImportDefinition();
 
         public EntityCollection ImportRecords(DataTable x_Records, Mode x_Mode, StatusPublisherHelper x_Sph)

@@ -41,7 +41,7 @@ namespace ElviZa.BLL.ImportExport
         }
 
         /// <summary>
-        /// No import of a report by a format definition file stands in this tree (this importer's
+        /// The program has no import of a report by a format definition file (this importer's
         /// ImportOrders is hollow and no format definition is shipped), so nothing is imported:
         /// ImportResult stays empty. Returns the mode of the run.
         /// </summary>

@@ -11,7 +11,7 @@ namespace ElviZa.BLL.Managers
 {
   /// <summary>
   /// The format specifications of the application users: per user the IDs of the format specifications it holds, each
-  /// with a flag, kept in the user's additional data (AppUsersEntity.Data). Written from its one caller, ElviZa
+  /// with a flag, kept in the user's additional data (AppUsersEntity.Data). Its one caller is ElviZa
   /// AppUserEditorViewModel.ApplyChanges, which saves the user afterwards.
   /// </summary>
   public static class AppUsersFormatSpecificationsManager

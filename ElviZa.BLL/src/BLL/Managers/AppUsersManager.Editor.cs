@@ -3,7 +3,7 @@ using System;
 namespace ElviZa.BLL.Managers
 {
   /// <summary>
-  /// What the user editor (ElviZa Controls/Admin/AppUserEditorViewModel) asks of the permission areas. Written from its callers.
+  /// What the user editor (ElviZa Controls/Admin/AppUserEditorViewModel) asks of the permission areas.
   /// </summary>
   public partial class AppUsersManager
   {

@@ -4,7 +4,7 @@ using System.Data;
 namespace ElviZa.BLL.Managers
 {
     // The two table caches ElviZa's eBay/SDK/Tool helpers (ResourceDataSet, StoreCategoryTable) read and fill,
-    // written from their calls: process-wide like the other caches here, kept for the program's run.
+    // process-wide like the other caches here, kept for the program's run.
     public partial class Cache
     {
         static private Dictionary<string, DataTable> _CachedResourceDataTables = new Dictionary<string, DataTable>();

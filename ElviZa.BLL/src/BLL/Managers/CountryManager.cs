@@ -1,4 +1,4 @@
-// Stands nowhere in the tree: written from its caller (ElviZa Controls/Editors/ShippingConnectorDhlReturnReceiverIdEditor).
+// Used by ElviZa Controls/Editors/ShippingConnectorDhlReturnReceiverIdEditor.
 using System;
 using System.Globalization;
 using eBay.Service.Core.Soap;

@@ -10,7 +10,7 @@ namespace ElviZa.BLL.Managers
 {
     /// <summary>
     /// The keys of the filter the history views take (ElviZa Controls/Lists/EditHistoryList): the page (from 1), the page size and
-    /// whose entries (a document's, an app user's). Written from its caller.
+    /// whose entries (a document's, an app user's).
     /// </summary>
     public static class HistoryProvider
     {

@@ -6,7 +6,7 @@ using System.IO;
 namespace ElviZa.BLL.Managers
 {
 	/// <summary>
-	/// The image-folder members SyncImagesDbWithHdThreadHelper calls, written from its calls.
+	/// The image-folder members SyncImagesDbWithHdThreadHelper calls.
 	/// </summary>
 	public partial class ImageManager
 	{

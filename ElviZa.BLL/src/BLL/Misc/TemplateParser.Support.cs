@@ -7,12 +7,12 @@ using System.Text.RegularExpressions;
 namespace ElviZa.BLL.Misc
 {
 	/// <summary>
-	/// The names TemplateParser.cs reads that stand nowhere in this tree, written from its calls: the slide-show
+	/// The names TemplateParser.cs reads besides its own file: the slide-show
 	/// site builder (Global's site, site settings and template store, which nothing loads, so they stay null and
 	/// ProcessDesign fails at its first style read, as it would with no site loaded), its file and line-feed
-	/// constants (the design part names, the template folder and the line feed are spelled nowhere: no part, null),
+	/// constants (the design part names, the template folder and the line feed are not set: no part, null),
 	/// and the missing half of the partial parser (design parts, default image parameters, the maximum image size
-	/// and the content rows, whose making is spelled nowhere: none, empty). ElviZa's ItemHtmlEditor.CreateTemplateParser
+	/// and the content rows, which nothing makes: none, empty). ElviZa's ItemHtmlEditor.CreateTemplateParser
 	/// is hollow, so nothing runs the parser.
 	/// </summary>
 	public partial class TemplateParser
@@ -30,7 +30,7 @@ namespace ElviZa.BLL.Misc
 			public Dictionary<string, PlaceholderSetting> PlaceholderSettings = new Dictionary<string, PlaceholderSetting>();
 			public WebsiteConfigurationInfo WebsiteConfiguration = new WebsiteConfigurationInfo();
 
-			/// <summary>The template files of the builder's folders stand nowhere: none is found.</summary>
+			/// <summary>The template files of the builder's folders: none is found.</summary>
 			public TemplateIncludeValues GetTemplateFile(string x_Folder, string x_TemplateName, NameValueCollection x_Values)
 			{
 				return null;
@@ -47,7 +47,7 @@ namespace ElviZa.BLL.Misc
 			public bool UseFtpForItemImages;
 		}
 
-		/// <summary>A placeholder's style; what it is made of stands nowhere, so it gives no CSS.</summary>
+		/// <summary>A placeholder's style; it holds no style parts, so it gives no CSS.</summary>
 		internal class PlaceholderSetting
 		{
 			public string GetCss()

@@ -1,10 +1,10 @@
 namespace ElviZa.BLL.Misc
 {
 	/// <summary>
-	/// The names TemplateParserSettings.cs reads that stand nowhere in this tree, written from its calls: the
+	/// The names TemplateParserSettings.cs reads besides its own file: the
 	/// slide-show site and the string helper are the template parser's (TemplateParser.Support.cs); the gradient
 	/// folders, the border separator, the gradient file names and the user text of a gradient without a direction
-	/// are spelled nowhere (none, null). Nothing creates the settings.
+	/// are not set (none, null). Nothing creates the settings.
 	/// </summary>
 	public partial class TemplateParserSettings
 	{

@@ -1,5 +1,5 @@
 namespace ElviZa.BLL.Wrapper {
-	// The names DocumentWrapper.Marketplace.cs reads that stand nowhere in this tree, written from its calls; the
+	// The names DocumentWrapper.Marketplace.cs reads besides the wrapper's own; the
 	// document's own values are kept in memory on DocumentEntity (ElviZa.DAL DocumentEntity.Marketplace.cs).
 	public partial class DocumentWrapper {
 		public bool IsMerchantFulfilledOrder => _EntityResolved.IsMerchantFulfilledOrder;

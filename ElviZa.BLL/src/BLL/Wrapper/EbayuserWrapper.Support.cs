@@ -3,7 +3,7 @@ using ElviZa.Config;
 
 namespace ElviZa.BLL.Wrapper
 {
-	/// <summary>Written from EbayuserWrapper's calls.</summary>
+	/// <summary>Used by EbayuserWrapper.</summary>
 	internal static class StringExtension
 	{
 		/// <summary>The strings that are neither null nor empty, joined by x_Separator.</summary>
@@ -13,10 +13,10 @@ namespace ElviZa.BLL.Wrapper
 		}
 	}
 
-	/// <summary>Written from EbayuserWrapper's calls.</summary>
+	/// <summary>Used by EbayuserWrapper.</summary>
 	internal static class Translator
 	{
-		/// <summary>The caption of a user type: the captions are spelled nowhere in the tree, so none (null).</summary>
+		/// <summary>The caption of a user type: no captions are kept, so none (null).</summary>
 		public static string GetEbayUserTypeCaption(EbayUsersUserType x_UserType, bool x_Plural)
 		{
 			return null;

@@ -1,7 +1,7 @@
 using System;
 
 namespace ElviZa.BLL.Wrapper {
-	/// <summary>Written from FilterWrapper's calls.</summary>
+	/// <summary>Used by FilterWrapper.</summary>
 	public partial class XmlDataSerializerResult {
 		/// <summary>Hands the base64 text to x_OnResult when serializing gave one.</summary>
 		public void Match(Action<string> x_OnResult) {

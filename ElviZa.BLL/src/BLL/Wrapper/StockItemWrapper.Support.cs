@@ -14,7 +14,7 @@ using SD.LLBLGen.Pro.ORMSupportClasses;
 using Utils.Sys;
 
 namespace ElviZa.BLL.Wrapper {
-	// The names StockItemWrapper.cs reads that stand nowhere in this tree, written from its calls. Nothing calls the
+	// The names StockItemWrapper.cs reads besides the wrapper's own. Nothing calls the
 	// wrapper's variation, image, store, supplier, scale price and custom property members. The stock item's values with
 	// no column here are kept in memory (ElviZa.DAL StockItemEntity.StockItemWrapper.cs), as are the per-site spec and instance
 	// members (ItemVariationSpec/ItemVariationInstance.StockItemWrapper.cs) and the image's sort position.
@@ -123,7 +123,7 @@ namespace ElviZa.BLL.Wrapper {
 		public string UnsafeResult { get; set; }
 	}
 
-	/// <summary>The stock item's generic template; its text is spelled nowhere, so it yields none.</summary>
+	/// <summary>The stock item's generic template; it holds no text, so it yields none.</summary>
 	public class GenericTemplateManager {
 		public string ProcessedString { get; private set; } = "";
 
@@ -132,7 +132,7 @@ namespace ElviZa.BLL.Wrapper {
 	}
 
 	public partial class StockItemScalePriceData {
-		/// <summary>No scale prices; their default titles are spelled nowhere.</summary>
+		/// <summary>No scale prices, and so no default titles.</summary>
 		public static StockItemScalePriceData CreateEmptyDataWithDefaultPriceTitles() {
 			return new StockItemScalePriceData { ScalePrices = new List<StockItemScalePriceEntry>() };
 		}
@@ -145,7 +145,7 @@ namespace ElviZa.BLL.Wrapper {
 }
 
 namespace ElviZa.BLL.Shared {
-	/// <summary>The item's legacy template; its text is spelled nowhere, so none is applied.</summary>
+	/// <summary>The item's legacy template; it holds no text, so none is applied.</summary>
 	public class TemplateHelper {
 		public TemplateHelper(int x_ItemID) {
 		}

@@ -3,8 +3,8 @@ using ElviZa.Config;
 
 namespace ElviZa.BLL.Wrapper {
   /// <summary>
-  /// Written from TransactionsWrapper's calls: a supplier order line's received state. The stored values are spelled
-  /// nowhere; they are 1 and 2, apart from the 0 of no state.
+  /// A supplier order line's received state (TransactionsWrapper). The stored values are chosen
+  /// here; they are 1 and 2, apart from the 0 of no state.
   /// </summary>
   public enum EnumConstantsExecutiousCustomerPayAccepted {
     True = 1,

@@ -1,6 +1,6 @@
 namespace ElviZa.DAL.EntityClasses
 {
-	/// <summary>Written from AddressEntityExtensions' calls.</summary>
+	/// <summary>Used by AddressEntityExtensions.</summary>
 	internal static class AddressStringExtensions
 	{
 		public static bool IsNullOrEmpty(this string x_Value)

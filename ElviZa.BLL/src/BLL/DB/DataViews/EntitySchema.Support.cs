@@ -2,7 +2,7 @@ using ElviZa.DAL;
 using ElviZa.DAL.FactoryClasses;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 
-// The names EntitySchema.cs calls that stand nowhere in this tree, written from its calls. Its auction and archived-order
+// The entity factory, entity kinds, relation and field lookups and older-model fields EntitySchema.cs calls. Its auction and archived-order
 // entities are of another DAL generation (auctions, auction archive, sales orders): this DAL has none of their tables, so
 // their flag kinds are values outside this DAL's entity types, their fields name no column and no entity definition is
 // registered for them (Instance, which looks them up, finds none; nothing in the build asks for it).
@@ -26,7 +26,7 @@ namespace ElviZa.BLL.DB.DataViews
 	public static class EntitySchemaEntityTypes
 	{
 		/// <summary>The older model's entity kinds, combined as flags (Auction | Archived): above every entity type of this DAL
-		/// (the values are chosen here; this source spells none).</summary>
+		/// (the values are chosen here).</summary>
 		extension(EntityType)
 		{
 			public static EntityType Auction => (EntityType)(1 << 16);
@@ -47,7 +47,7 @@ namespace ElviZa.BLL.DB.DataViews
 
 	public partial class FieldInstance
 	{
-		/// <summary>The key's form is spelled nowhere in this source: none.</summary>
+		/// <summary>A field by its key: no key form is parsed, so none.</summary>
 		public static FieldInstance FromString(string x_FieldKey)
 		{
 			return null;

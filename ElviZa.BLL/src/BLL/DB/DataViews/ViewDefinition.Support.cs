@@ -13,7 +13,7 @@ using ElviZa.Config;
 namespace ElviZa.BLL.DB.DataViews
 {
     /// <summary>
-    /// The parts of ViewDefinition its callers and its own body name that this source does not declare: the copy
+    /// The parts of ViewDefinition its callers and its own body name that ViewDefinition.cs does not declare: the copy
     /// constructor and Name (ElviZa FOrderRuleEditor builds its filter view as new ViewDefinition(view) { Name = ... }),
     /// and the self-servicing collection and entity its data retrieval is written against (EntityCollection.GetDbCount,
     /// GetMultiAsDataReader, CreateCollection, AddNew, Fields, EnterTransactionalContext), run here over this tree's

@@ -1,7 +1,7 @@
 namespace ElviZa.BLL.Misc.Concurrency
 {
 	/// <summary>
-	/// The concurrency settings ConcurrencyFilterFacotry reads (written from its calls). No setting of this tree
+	/// The concurrency settings ConcurrencyFilterFacotry reads. No stored setting
 	/// holds them, so they are kept in memory and are off until set.
 	/// </summary>
 	internal static class AppConfiguration

@@ -4,8 +4,8 @@ using eBay.Service.Core.Soap;
 namespace ElviZa.BLL.Managers
 {
 	/// <summary>
-	/// Written from SmartCategoryResolveHelper's calls: the call wrapper it resolves a smart category's eBay category through.
-	/// The server it would ask and the call it would make are spelled nowhere in the tree, so it resolves none (0, the value
+	/// The call wrapper SmartCategoryResolveHelper resolves a smart category's eBay category through.
+	/// It names no server and makes no call, so it resolves none (0, the value
 	/// the helper caches for "not resolved"); it holds nothing to dispose.
 	/// </summary>
 	public class NonWcfCallWrapperManager : IDisposable

@@ -22,7 +22,7 @@ namespace ElviZa.BLL.Misc.Helpers
 	}
 
 	/// <summary>
-	/// The per-profile minimum image sizes stand nowhere in this tree: no minimum (Size.Empty), so no image is enlarged.
+	/// The per-profile minimum image sizes: none is kept, so no minimum (Size.Empty) and no image is enlarged.
 	/// </summary>
 	internal static class ImageResolutions
 	{
@@ -33,7 +33,7 @@ namespace ElviZa.BLL.Misc.Helpers
 	}
 
 	/// <summary>
-	/// No setting in this tree chooses a folder for the originals of adjusted files: null, so they are not kept.
+	/// No setting chooses a folder for the originals of adjusted files: null, so they are not kept.
 	/// </summary>
 	internal static class AppHelper
 	{
@@ -59,7 +59,7 @@ namespace ElviZa.BLL.Misc.Helpers
 namespace ElviZa.BLL.Helper
 {
 	/// <summary>
-	/// The image files on disk by their MD5 hash. Nothing in this tree fills it, so no hash is found.
+	/// The image files on disk by their MD5 hash. Nothing fills it, so no hash is found.
 	/// </summary>
 	public class FileHashDictionary : Dictionary<string, List<string>>
 	{

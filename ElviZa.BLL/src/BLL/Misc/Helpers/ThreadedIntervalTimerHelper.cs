@@ -3,8 +3,8 @@ using System;
 namespace ElviZa.BLL.Misc.Helpers
 {
     /// <summary>
-    /// Whether a timed setting is due in the minute the interval timer handles. Written from its
-    /// caller, AutoExportEngine.GetSettingsForTimeIntervalExecution.
+    /// Whether a timed setting is due in the minute the interval timer handles. Its
+    /// caller is AutoExportEngine.GetSettingsForTimeIntervalExecution.
     /// </summary>
     public static class ThreadedIntervalTimerHelper
     {

@@ -5,7 +5,7 @@ using System.Xml.Serialization;
 namespace ElviZa.BLL.Data.DataClasses.Amazon
 {
 	/// <summary>
-	/// XmlWriter.GetString, written from AmazonProductContainer.WriteXml, which writes its result raw into the
+	/// XmlWriter.GetString, for AmazonProductContainer.WriteXml, which writes its result raw into the
 	/// open element.
 	/// </summary>
 	public static class XmlWriterExtensions
