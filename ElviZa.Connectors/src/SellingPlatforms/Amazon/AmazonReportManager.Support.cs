@@ -11,7 +11,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon
     public partial class AmazonReportManager
     {
         /// <summary>
-        /// After how many report list calls the debug build clears the report memory; spelled nowhere: every call.
+        /// After how many report list calls the debug build clears the report memory: every call.
         /// </summary>
         private const int NumberOfGetReportCallsMadeFromOrderReporting = 1;
 
@@ -31,7 +31,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon
         }
 
         /// <summary>
-        /// The import of a merchant (FBM) order report stands nowhere in this tree: none is imported.
+        /// The import of a merchant (FBM) order report: the program has none, so nothing is imported.
         /// </summary>
         private object ProcessMerchantOrdersReport(Report x_Report, object x_Orders, StatusPublisherHelper x_Sph)
         {

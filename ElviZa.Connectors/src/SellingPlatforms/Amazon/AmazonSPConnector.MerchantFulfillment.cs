@@ -6,10 +6,10 @@ using ElviZa.Connectors.SellingPlatforms.Amazon.Models.Shared;
 using ElviZa.Connectors.SellingPlatforms.Amazon.Services;
 using Utils.Sys;
 
-// What ElviZa's SP-API shipping connector (ShippingConnectorAmazonMerchantFulfillmentSPA) calls of the connector,
-// written from its calls. Quotes and cancels go to ElviZa.Connectors's MerchantFulfillmentApi, which answers null to every
-// operation; this tree's CreateShipment request carries neither service nor details, so the label purchase buys
-// nothing; the order and shipment look-ups by order number have no operation in this tree and find nothing. So no
+// What ElviZa's SP-API shipping connector (ShippingConnectorAmazonMerchantFulfillmentSPA) calls of the connector.
+// Quotes and cancels go to ElviZa.Connectors's MerchantFulfillmentApi, which answers null to every
+// operation; the client's CreateShipment request carries neither service nor details, so the label purchase buys
+// nothing; the order and shipment look-ups by order number have no operation in the client and find nothing. So no
 // quote, label or order comes back, and the connector's sends end in its own error path.
 namespace ElviZa.Connectors.SellingPlatforms.Amazon
 {

@@ -10,12 +10,12 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon
         public const string OrderReport_FBM = nameof(ReportTypeEnum.GET_ORDER_REPORT_DATA_INVOICING);
 
         /// <summary>
-        /// The FBA order report type is spelled nowhere: blank.
+        /// The FBA order report type: none is set (blank).
         /// </summary>
         public const string OrderReport_FBA = "";
 
         /// <summary>
-        /// The task name in the report manager's state file name is spelled nowhere: blank.
+        /// The task name in the report manager's state file name: none is set (blank).
         /// </summary>
         public const string AmazonOrderReportTimingTASK = "";
     }

@@ -10,10 +10,9 @@ using ElviZa.Connectors.SellingPlatforms.Amazon.Utilities;
 using Utils.DataTypes;
 using Utils.Sys;
 
-// AmazonSPConnector was written on a later generation of this SP-API client: the processors it hands
-// its work to (orders, OAuth, health check, listings, reports, mail notice), their result shapes and the
-// program's product-import/export tools stand nowhere in this tree under any name. What the connector
-// calls of them stands here, written from its calls, only the members called. The orders are downloaded
+// The processors AmazonSPConnector hands its work to (orders, OAuth, health check, listings, reports, mail
+// notice), their result shapes and the program's product-import/export tools, as a later generation of this
+// SP-API client has them: only the members the connector calls. The orders are downloaded
 // through the orders API; beyond that, the SP-API calls the other processors would make are blank here, the
 // OAuth address is blank, the product type resource is blank and ElviZa.Connectors reaches no database (ElviZa.DAL
 // has no ProductImportHistory table): so those processors hand back no result (null) where the later
@@ -24,8 +23,8 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon
     /// <summary>
     /// Downloads the orders as XML: the orders the orders API gives for the connector's marketplace, created since
     /// its last sync, each with its lines (its JSON as XML: an Order element per order under "orders", an OrderItems
-    /// element per line in it). The later generation's order XML is spelled nowhere, nor is a page or order type
-    /// filter of the orders API: one page.
+    /// element per line in it). This is not the later generation's order XML, and no page or order type
+    /// filter of the orders API is used: one page.
     /// </summary>
     internal class OrderDownloader
     {
@@ -55,7 +54,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon
     }
 
     /// <summary>
-    /// The connector's sign-in at Amazon. Its address and app credentials are blank in this tree
+    /// The connector's sign-in at Amazon. Its address and app credentials are blank
     /// (SynchronizerFactory.AmazonSpa_EvretroOAuthUrl): no token is had.
     /// </summary>
     internal class OAuthAuthorizationProcessor : OAuthAuthorizationProcessorBase
@@ -223,7 +222,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon
     }
 
     /// <summary>
-    /// Tells the user that the connector failed. The later generation's notice is spelled nowhere.
+    /// Tells the user that the connector failed: it shows nothing (the later generation's notice is not here).
     /// </summary>
     internal class MailNotifier
     {
@@ -299,7 +298,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon
     }
 
     /// <summary>
-    /// The program's product export. Its product XML is spelled nowhere: none.
+    /// The program's product export. It builds no product XML: none.
     /// </summary>
     internal static class ProductExportTools
     {

@@ -1,10 +1,10 @@
 using System.Collections.Generic;
 using ElviZa.Connectors.SellingPlatforms.Interfaces;
 
-// The bundle-price rules of UploadModifiedItemsCommand.PrepareAdditionalPrices, written from its
-// calls. A bundle price is a scale price of the item's default site (item count and price). The
-// source spells no request for the shop's existing rules and no rule condition: no existing
-// rule is read (every change creates its rule) and a rule goes without a condition of its own.
+// The bundle-price rules of UploadModifiedItemsCommand.PrepareAdditionalPrices. A bundle price is
+// a scale price of the item's default site (item count and price). The shop's existing rules are
+// not requested and no rule condition is built: no existing rule is read (every change creates its
+// rule) and a rule goes without a condition of its own.
 
 namespace ElviZa.Connectors.SellingPlatforms.Shopware6
 {
@@ -121,7 +121,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Shopware6
         /// <summary>
         /// An advanced price for a rule change: the existing price's ID (a new one when there is
         /// none), its rule, price and item range. The price data of a rule change is no task of the
-        /// pipeline (the older price task stands nowhere), so Task stays null.
+        /// pipeline (there is no price task), so Task stays null.
         /// </summary>
         public AdvancedPrices(object x_Task, ExistingAdvancedPrices x_ExistingPrice, string x_RuleIDOfSamePrice, string x_RuleID, decimal x_Price, int x_QuantityStart, int? x_QuantityEnd)
         {

@@ -6,8 +6,8 @@ using Newtonsoft.Json;
 using RestSharp;
 using RestSharp.Deserializers;
 
-// What the Shopware 6 client calls and the tree holds under no name: its token store, trace log,
-// JSON handler and event code, written from its calls, and the members the connector and the V3
+// What the Shopware 6 client calls besides its own files: its token store, trace log,
+// JSON handler and event code, and the members the connector and the V3
 // client use.
 
 namespace ElviZa.Connectors.SellingPlatforms.Shopware6

@@ -4,8 +4,8 @@ using System.Linq;
 using System.Runtime.CompilerServices;
 using ElviZa.Connectors.SellingPlatforms.Interfaces;
 
-// What SyncApiTaskFactory calls and the tree holds under no name, written from its calls. The first
-// commit spells no entity or rule name of the shop's sync API, so a task names its entity by the
+// What SyncApiTaskFactory calls besides its own file. No entity or rule name of the shop's sync
+// API is mapped, so a task names its entity by the
 // enum's own name.
 
 namespace ElviZa.Connectors.SellingPlatforms.Shopware6

@@ -7,12 +7,12 @@ using RestSharp;
 using Utils.DataTypes;
 using Utils.Sys;
 
-// UploadModifiedItemsCommand is written against another generation of upload data, connector tools
-// and task pipeline: what it calls stands here, written from its calls. The program hands the
+// What UploadModifiedItemsCommand calls of its upload data, connector tools and task pipeline, which
+// are of another generation. The program hands the
 // connector no shop, item mapping, shop property or rule of the shop: they are kept in memory and
 // nothing fills them, so no site of an item names a selected shop and the command uploads nothing.
-// This source spells no request for a product's categories, options or sales channels, none
-// for the shop's existing rules, and no unit code, code list or brand category name: none is read.
+// No request is made for a product's categories, options or sales channels, none for the shop's
+// existing rules, and no unit code, code list or brand category name is set: none is read.
 
 namespace ElviZa.Connectors.SellingPlatforms.Shopware6
 {
@@ -415,7 +415,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Shopware6
     }
 
     /// <summary>
-    /// The upload data's category names: the brand category's name is spelled nowhere (null).
+    /// The upload data's category names: the brand category has no name (null).
     /// </summary>
     public static class IUD
     {

@@ -5,8 +5,8 @@ using ElviZa.Connectors.SellingPlatforms.Otto.Api;
 using ElviZa.Connectors.SellingPlatforms.Otto.Client;
 using ElviZa.Connectors.SellingPlatforms.Otto.Model;
 
-// UploadModifiedOrderStateCommand is Otto code of another generation: what it calls of it and of
-// the order-state data stands here, written from its calls. The order's items are the data's
+// What UploadModifiedOrderStateCommand, Otto code of another generation, calls of that generation's
+// code and of the order-state data. The order's items are the data's
 // transactions (read in place); the Otto API members send nothing, as their neighbours in ElviZa.Connectors's
 // Otto APIs do.
 

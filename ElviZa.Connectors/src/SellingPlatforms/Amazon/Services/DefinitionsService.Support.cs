@@ -23,7 +23,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Services
     }
 
     /// <summary>
-    /// One entry of the requirements collector (its fields are spelled nowhere).
+    /// One entry of the requirements collector (it has no fields).
     /// </summary>
     public class requirement1_0
     {

@@ -5,8 +5,8 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Services
     internal static class InvoiceMessageHelpers
     {
         /// <summary>
-        /// The feed options an invoice upload sends with its PDF (FeedsService.UploadInvoiceFeed). Their keys are
-        /// spelled nowhere in this source: none are set.
+        /// The feed options an invoice upload sends with its PDF (FeedsService.UploadInvoiceFeed). No keys are
+        /// named: none are set.
         /// </summary>
         public static FeedOptions GetInvoiceMessage(string x_InvoiceNumber, string x_OrderId, decimal x_TotalAmount, decimal x_TotalVat)
         {

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 
 // The merchant-fulfillment models ElviZa's SP-API shipping connector (ShippingConnectorAmazonMerchantFulfillmentSPA)
-// reads and builds, written from its calls: only the members it uses. Nothing here is sent or parsed on the wire
+// reads and builds: only the members it uses. Nothing here is sent or parsed on the wire
 // (ElviZa.Connectors's MerchantFulfillmentApi answers null to every operation).
 namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.MerchantFulfillmentApi
 {
@@ -178,8 +178,8 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.MerchantFulfillmentAp
     public partial class LabelFormat
     {
         /// <summary>
-        /// The formats a request falls back to when the chosen service offers no PDF; which they are is spelled
-        /// nowhere, so there are none.
+        /// The formats a request falls back to when the chosen service offers no PDF; none are named,
+        /// so there are none.
         /// </summary>
         public static readonly List<string> DefaultAllowableLabelFormats = new List<string>();
 
