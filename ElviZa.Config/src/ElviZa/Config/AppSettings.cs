@@ -52,7 +52,7 @@ namespace ElviZa.Config
 
         /// <summary>
         /// The older generation's link to an outside purchase system (FGenerateSupplierOrders reads it). No settings page
-        /// of this tree stores its switches: each reads null (not set) while none is stored.
+        /// of the program stores its switches: each reads null (not set) while none is stored.
         /// </summary>
         public static OptimaSettings Optima
         {

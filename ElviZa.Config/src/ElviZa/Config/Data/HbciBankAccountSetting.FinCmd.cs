@@ -5,7 +5,6 @@ namespace ElviZa.Config.Data
   /// <summary>
   /// The FinCmd account members HBciFinCmdConnector (ElviZa) reads: the account's type, the bank and
   /// user ids and profiles passed to the backend, the backend file and the download folders.
-  /// Written from the connector's calls.
   /// </summary>
   public partial class HbciBankAccountSetting
   {

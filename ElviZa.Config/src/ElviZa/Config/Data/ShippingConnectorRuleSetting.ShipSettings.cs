@@ -1,4 +1,4 @@
-// The members ElviZa Controls/Lists/ShippingConnectorRulesList calls that stand nowhere, written from its calls.
+// The members of the rule setting that ElviZa Controls/Lists/ShippingConnectorRulesList calls.
 using System.Xml.Serialization;
 
 namespace ElviZa.Config.Data

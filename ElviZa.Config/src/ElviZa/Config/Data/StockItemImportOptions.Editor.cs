@@ -5,7 +5,7 @@ namespace ElviZa.Config.Data
 {
     /// <summary>
     /// The options under the names and flag sets ElviZa's StockItemImportOptionsEditor reads and
-    /// writes (written from it): each one stands for this class's switches of the same meaning.
+    /// writes: each one stands for this class's switches of the same meaning.
     /// </summary>
     public partial class StockItemImportOptions
     {
@@ -119,7 +119,7 @@ namespace ElviZa.Config
     {
         /// <summary>
         /// The site whose eBay id (EbayId) is x_Id; null when the collection holds none.
-        /// Written from its caller, ElviZa's StockItemImportOptionsEditor.
+        /// Its caller is ElviZa's StockItemImportOptionsEditor.
         /// </summary>
         public EbaySiteItem GetById(int x_Id)
         {

@@ -3,7 +3,7 @@ using Utils.DataMapping.Mapping;
 namespace ElviZa.Config.Data
 {
     /// <summary>
-    /// The options ElviZa's StockItemImporter reads (written from it): the mapping of the import file's columns, how rows of
+    /// The options ElviZa's StockItemImporter reads: the mapping of the import file's columns, how rows of
     /// existing product codes are treated and the stock location of rows that name none.
     /// </summary>
     public partial class StockItemImportOptions

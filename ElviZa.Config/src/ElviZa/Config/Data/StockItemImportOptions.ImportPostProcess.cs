@@ -1,6 +1,6 @@
 namespace ElviZa.Config.Data
 {
-    // Read by ElviZa's StockItemImportPostProcessContainer (written from its calls); kept in memory, no editor sets them.
+    // Read by ElviZa's StockItemImportPostProcessContainer; kept in memory, no editor sets them.
     public partial class StockItemImportOptions
     {
         /// <summary>How bundles/packages are post-processed: 2 re-applies the value prices, 1 patches the multi-quantity listings' quantities.</summary>

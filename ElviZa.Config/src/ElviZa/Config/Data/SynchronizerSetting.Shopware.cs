@@ -4,7 +4,7 @@ namespace ElviZa.Config.Data
 {
     /// <summary>
     /// The Shopware values of the older setting: no column or setting field holds them, so they are kept in memory
-    /// (the last order ID for the setting's life, the rest blank or 0 as nothing in the tree sets them).
+    /// (the last order ID for the setting's life, the rest blank or 0 as nothing sets them).
     /// </summary>
     public partial class SynchronizerSetting
     {
