@@ -13,7 +13,7 @@ namespace Utils
             get { return new List<string> { ColumnName }; }
         }
 
-        /// <summary>A second value to search for; kept in memory, nothing in the tree sets it.</summary>
+        /// <summary>A second value to search for; kept in memory, nothing sets it.</summary>
         [XmlIgnore]
         public object Value2 { get; set; }
     }

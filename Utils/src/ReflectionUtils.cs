@@ -3,7 +3,7 @@ using System.Reflection;
 namespace Utils
 {
     /// <summary>
-    /// Property access by name. Written from its caller (ElviZa Controls/Editors/CustomUserInputSettingsEditor.Save).
+    /// Property access by name (ElviZa Controls/Editors/CustomUserInputSettingsEditor.Save).
     /// </summary>
     public static class ReflectionUtils
     {

@@ -5,7 +5,7 @@ using Infragistics.Win.UltraWinEditors;
 namespace Utils
 {
     /// <summary>
-    /// Grid helpers. Written from their caller (ElviZa Controls/Editors/CustomUserInputSettingsEditor).
+    /// Grid helpers (ElviZa Controls/Editors/CustomUserInputSettingsEditor).
     /// </summary>
     public static class InfragisticsHelper
     {
@@ -27,7 +27,7 @@ namespace Utils
 
         /// <summary>
         /// The member a combo editor shows of its items (ValueListItem.DisplayText).
-        /// Written from its caller (ElviZa Controls/Editors/StockItemImportOptionsEditor).
+        /// Used by ElviZa Controls/Editors/StockItemImportOptionsEditor.
         /// </summary>
         public const string DropDownDisplayText = "DisplayText";
 

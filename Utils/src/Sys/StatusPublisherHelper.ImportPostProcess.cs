@@ -1,8 +1,8 @@
 namespace Utils.Sys
 {
     /// <summary>
-    /// The units ElviZa's StockItemImportPostProcessContainer names while it post-processes a stock item (written from its
-    /// calls): the item's ID (1), its default eBay listing's name (2), its DBID (3) and the letters of the steps taken (4).
+    /// The units ElviZa's StockItemImportPostProcessContainer names while it post-processes a stock item:
+    /// the item's ID (1), its default eBay listing's name (2), its DBID (3) and the letters of the steps taken (4).
     /// Kept with the helper; nothing shows them.
     /// </summary>
     public partial class StatusPublisherHelper

@@ -2,7 +2,7 @@ using System;
 
 // The older status publisher's calls the selling-platform connector's Amazon SP-API proxy (ElviZa
 // SpcFrameworkCommandProxyAmazonSPA) and its order importer make: status events with a state, and the
-// message-type updates. Written from those calls over this helper's Publish members.
+// message-type updates, carried out by this helper's Publish members.
 
 namespace Utils.Sys
 {

@@ -2,7 +2,7 @@ using System.Xml;
 
 namespace Utils.Xml
 {
-    // The node writers the Shopware client and mapping (ElviZa) call, written from their calls.
+    // The node writers the Shopware client and mapping (ElviZa) call.
     public static partial class XmlWriter
     {
         /// <summary>
