@@ -147,7 +147,7 @@ namespace ElviZa.DAL.EntityClasses
 		{
 			InitClassEmpty(validator, null);
 			// The field set must exist before ID can be assigned, so InitClassEmpty has to run
-			// first. The shown code only sets the key value here.
+			// first. Only the key value is set here.
 			this.ID = id;
 		}
 

@@ -2,7 +2,7 @@ namespace ElviZa.DAL.EntityClasses
 {
 	/// <summary>
 	/// The variation's values the Shopware mapping (ElviZa) sends with each variant: this table has no column for
-	/// them, so they are kept in memory and nothing in the tree sets them.
+	/// them, so they are kept in memory and nothing sets them.
 	/// </summary>
 	public partial class ItemVariationEntity
 	{

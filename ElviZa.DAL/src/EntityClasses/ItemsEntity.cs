@@ -479,7 +479,7 @@ namespace ElviZa.DAL.EntityClasses
 		public ItemsEntity(System.Int32 iD, SD.LLBLGen.Pro.ORMSupportClasses.IValidator validator)
 		{
 			// Initialisation runs before the key is assigned, so ID is set on the initialized
-			// entity. The shown code of this constructor only assigns the key value and performs
+			// entity. This constructor only assigns the key value and performs
 			// no database access itself.
 			InitClassEmpty(validator, null);
 			// A key passed through the single-argument constructor arrives here with a null

@@ -228,7 +228,7 @@ namespace ElviZa.DAL.EntityClasses
 		[DataMember]
 		public virtual System.Int32 EnvID
 		{
-			// Stored as a plain Int32; the shown code adds no navigator for it.
+			// Stored as a plain Int32; no navigator is added for it.
 			get { return (System.Int32)GetValue((int)StockLocationFieldIndex.EnvID, true); }
 			set	{ SetValue((int)StockLocationFieldIndex.EnvID, value); }
 		}

@@ -1,7 +1,7 @@
 namespace ElviZa.DAL.EntityClasses
 {
 	// The older settings row SellingPlatformConnectorSynchronizer reads (its seller, token and user);
-	// no column holds them here: kept in memory, nothing in the tree sets them.
+	// no column holds them here: kept in memory, nothing sets them.
 	public partial class SynchronizersSyncDataEntity
 	{
 		public string SellerID { get; set; }
