@@ -742,7 +742,7 @@ namespace ElviZa.BLL.Managers
 
         /// <summary>
         /// x_SumOfShippingCostsForSalesWithoutShippingDiscount is passed by ref and can accumulate
-        /// over calls; callers must reset it themselves. In the code shown, this method leaves it
+        /// over calls; callers must reset it themselves. This method leaves it
         /// unchanged.
         /// </summary>
         static private int GetCountOfSalesWithoutShippingDiscount(EntityCollection<TransactionsEntity> sales, ShippingServiceOptionsType x_ShippingServiceToCalculcate, ref decimal x_SumOfShippingCostsForSalesWithoutShippingDiscount, AddressEntity x_ShippingAddress)

@@ -62,8 +62,8 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Apis
         public CancelShipmentResponse CancelShipmentOld(string shipmentId)
         {
             // The Old variants sit beside the current operations under distinct names. Callers
-            // choose which one to call explicitly, since neither forwards to the other in the
-            // shown code.
+            // choose which one to call explicitly, since neither forwards to the
+            // other.
             return null;
         }
 
