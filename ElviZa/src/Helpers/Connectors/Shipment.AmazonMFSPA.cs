@@ -5,7 +5,7 @@ namespace ElviZa.Helpers.Connectors
     /// <summary>
     /// The older shipment's split numbering, package list, error/resend flags and handling-API answers that the SP-API
     /// merchant-fulfillment connector reads (ShippingConnectorAmazonMerchantFulfillmentSPA). No column holds them and
-    /// nothing in this tree sets them: they are kept in memory (no packages, no flags, null).
+    /// nothing in the program sets them: they are kept in memory (no packages, no flags, null).
     /// </summary>
     public abstract partial class Shipment
     {

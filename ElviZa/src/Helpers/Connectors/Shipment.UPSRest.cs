@@ -2,7 +2,7 @@ namespace ElviZa.Helpers.Connectors
 {
     /// <summary>
     /// The marketplace label data of the older shipment model that the UPS REST connector reads (UPSRestConnector). No
-    /// column holds them and nothing in this tree sets them: they are kept in memory and read null.
+    /// column holds them and nothing in the program sets them: they are kept in memory and read null.
     /// </summary>
     public abstract partial class Shipment
     {

@@ -4,7 +4,7 @@ namespace ElviZa.Helpers.Connectors
 {
     /// <summary>
     /// What the SP-API merchant-fulfillment connector (ShippingConnectorAmazonMerchantFulfillmentSPA) reads of the MWS
-    /// one: the app-setting keys of the sender address and limits, which are spelled nowhere (null: the reads give
+    /// one: the app-setting keys of the sender address and limits, which are not given (null: the reads give
     /// their defaults), and the quote request of a shipment.
     /// </summary>
     public partial class ShippingConnectorAmazonMerchantFulfillment

@@ -34,8 +34,8 @@ namespace ElviZa.Helpers.Connectors
         /// <summary>
         /// Buys the label of one shipment through the synchronizer's Amazon account: the best matching service, the
         /// label request, the label saved under the document number (as the delete expects it), the shipment filed as
-        /// sent with the first package's tracking ID. What the split numerator and the cancel object select is spelled
-        /// nowhere: they are not read.
+        /// sent with the first package's tracking ID. What the split numerator and the cancel object select is not
+        /// defined: they are not read.
         /// </summary>
         private void SendShipment(Shipment x_Shipment, ShippingConnectorAmazonMerchantFulfillment.AMFSettings x_AmfSettings, StatusPublisherHelper x_Sph,
             CancelableObject x_CancelObj, string splitNumerator, string synchroID, string documentNr, int packagePosition, ExistingShipmentCollection sentShipmentCollection)
@@ -94,7 +94,7 @@ namespace ElviZa.Helpers.Connectors
         }
 
         /// <summary>
-        /// The folder the labels are saved in: the connector's log folder (the label folder is spelled nowhere).
+        /// The folder the labels are saved in: the connector's log folder (no label folder is set).
         /// </summary>
         private string GetLabelDir()
         {
@@ -102,7 +102,7 @@ namespace ElviZa.Helpers.Connectors
         }
 
         /// <summary>
-        /// The label folder of a synchronizer's labels; a folder per synchronizer is spelled nowhere, so it is the
+        /// The label folder of a synchronizer's labels; no folder per synchronizer is set, so it is the
         /// connector's one.
         /// </summary>
         private string GetLabelDir(string x_ConnectorOrSynchronizerID)
@@ -250,7 +250,7 @@ namespace ElviZa.Helpers.Connectors
     }
 
     /// <summary>
-    /// The older localizer; this tree holds no language texts (they are spelled nowhere), so it gives none.
+    /// The older localizer; the program holds no language texts for it, so it gives none.
     /// </summary>
     internal static class ZNLocalizer
     {
@@ -286,7 +286,7 @@ namespace ElviZa.Helpers.Connectors
     }
 
     /// <summary>
-    /// The shipping connectors' process name (their texts' and resources' prefix); it is spelled nowhere.
+    /// The shipping connectors' process name (their texts' and resources' prefix); none is set.
     /// </summary>
     internal static class ShippingConnectors
     {
@@ -294,7 +294,7 @@ namespace ElviZa.Helpers.Connectors
     }
 
     /// <summary>
-    /// The malformed-input message's heading; it is spelled nowhere.
+    /// The malformed-input message's heading; none is set.
     /// </summary>
     internal static class UMessage
     {

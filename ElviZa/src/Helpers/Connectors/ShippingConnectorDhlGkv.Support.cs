@@ -16,7 +16,7 @@ using Utils.Sys;
 namespace ElviZa.Helpers.Connectors
 {
     /// <summary>
-    /// Helpers of the DHL GKV connector, over this tree's company data (CompanyInfo per DbUser), the customs
+    /// Helpers of the DHL GKV connector, over the program's company data (CompanyInfo per DbUser), the customs
     /// rate table of ShippingConnectorBase and the shipment's per-shipment settings ("...#" keys).
     /// </summary>
     public partial class ShippingConnectorDhlGkv
@@ -60,7 +60,7 @@ namespace ElviZa.Helpers.Connectors
         /// <summary>
         /// The DHL GKV test endpoints CreateWebservice picks from by the DhlTestWebserviceUrl setting.
         /// Only the GKV developer sandbox's address is known here; the other test systems' addresses are
-        /// not in this tree, so they use the sandbox's.
+        /// not given, so they use the sandbox's.
         /// </summary>
         private static class NetWorkTools
         {

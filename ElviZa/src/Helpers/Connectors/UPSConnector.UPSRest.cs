@@ -27,7 +27,7 @@ namespace ElviZa.Helpers.Connectors
         }
 
         /// <summary>
-        /// This tree checks no address (as the DHL REST connector's check is empty): the address passes as it is.
+        /// The program checks no address (as the DHL REST connector's check is empty): the address passes as it is.
         /// </summary>
         public bool getValidateAddress(AddressEntity x_Address, out AddressEntity x_ValidatedAddress)
         {

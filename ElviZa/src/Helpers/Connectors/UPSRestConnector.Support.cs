@@ -54,8 +54,8 @@ namespace ElviZa.Helpers.Connectors
     }
 
     /// <summary>
-    /// The older installation's external UPS configuration. The UPS REST address and workflow location are spelled
-    /// nowhere (blank); no setting turns the PNG-to-PDF conversion or the threaded sends on.
+    /// The older installation's external UPS configuration. The UPS REST address and workflow location are not
+    /// given (blank); no setting turns the PNG-to-PDF conversion or the threaded sends on.
     /// </summary>
     internal static partial class EXTERNAL
     {
@@ -70,7 +70,7 @@ namespace ElviZa.Helpers.Connectors
         public const string ES = "";
 
         /// <summary>
-        /// The older application's data set; this tree holds none.
+        /// The older application's data set; the program holds none.
         /// </summary>
         public static readonly object AS = null;
 
@@ -116,7 +116,7 @@ namespace ElviZa.Helpers.Connectors
     internal static partial class UpdateHelpers
     {
         /// <summary>
-        /// The sender addresses by their position; this tree keeps none by position.
+        /// The sender addresses by their position; the program keeps none by position.
         /// </summary>
         public static Dictionary<int, string> GetExistingSenderAdressesPosition()
         {
@@ -136,7 +136,7 @@ namespace ElviZa.Helpers.Connectors
 
         /// <summary>
         /// A shipment whose shipping is dropped is not sent; the text is its error. What the two flags and the data
-        /// set select is spelled nowhere: they are not read.
+        /// set select is not defined: they are not read.
         /// </summary>
         public static void SetShippingAsDeleteInHistory(Shipment x_Shipment, string x_Text, bool x_Flag1, bool x_Flag2, object x_Data)
         {
@@ -159,7 +159,7 @@ namespace ElviZa.Helpers.Connectors
     internal static partial class UCore
     {
         /// <summary>
-        /// Writes (or appends) a text to a file. What the last flag selects is spelled nowhere: it is not read.
+        /// Writes (or appends) a text to a file. What the last flag selects is not defined: it is not read.
         /// </summary>
         public static void WriteStringToFile(string x_Path, string x_Text, bool x_Append, bool x_Flag)
         {
@@ -273,7 +273,7 @@ namespace ElviZa.Helpers.Connectors
     internal static class AppResCache
     {
         /// <summary>
-        /// The tax information mappings; this tree keeps none, so every state or province stays as given.
+        /// The tax information mappings; the program keeps none, so every state or province stays as given.
         /// </summary>
         public static List<TaxInformationMapping> GetTaxInformationMappings()
         {

@@ -16,7 +16,7 @@ namespace ElviZa.Helpers.Connectors.DPInternational
 
 		/// <summary>
 		/// A client of the service at x_BaseUrl (the connector setting's DPIntlServiceUrl) for the account's user and
-		/// password. The partner's id and key are spelled nowhere: they stay blank.
+		/// password. The partner's id and key are not given: they stay blank.
 		/// </summary>
 		public DPIntlApiClient(string x_BaseUrl, string x_Username, string x_Password)
 			: base(false, null, x_Username, x_Password)

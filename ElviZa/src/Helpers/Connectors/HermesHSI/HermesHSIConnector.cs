@@ -5,7 +5,7 @@ using Utils.Sys;
 namespace ElviZa.Helpers.Connectors.HermesHSI
 {
     /// <summary>
-    /// The Hermes HSI connector the factory creates for ShippingConnectorType.HermesHSI. The tree holds
+    /// The Hermes HSI connector the factory creates for ShippingConnectorType.HermesHSI. The program holds
     /// no client for the HSI interface, so every shipment is reported as failed with that reason.
     /// </summary>
     public class HermesHSIConnector : ShippingConnectorBase
