@@ -9,7 +9,7 @@ using SD.LLBLGen.Pro.ORMSupportClasses;
 namespace ElviZa.Helpers.Synchronizers
 {
     /// <summary>
-    /// The countries the GPSR data dialog (FGPRSData) checks: the EU countries of the tree's country list
+    /// The countries the GPSR data dialog (FGPRSData) checks: the EU countries of the program's country list
     /// (CountryUtility.IsCountryInEU over the two-letter CountryCodeType codes), X_COUNTRY_CODE and X_NAME
     /// (the country's English name).
     /// </summary>

@@ -25,7 +25,7 @@ namespace ElviZa.Helpers.Synchronizers
                 public const int Target = 2;
             }
 
-            /// <summary>The line-break tag and the search's split sign are spelled nowhere in this source: none.</summary>
+            /// <summary>The line-break tag and the search's split sign are not given: none.</summary>
             public static readonly string LineBreakTag = null;
             public static readonly string SplitSign = null;
         }
@@ -185,7 +185,7 @@ namespace ElviZa.Helpers.Synchronizers
             }
         }
 
-        /// <summary>The payment method column of the older API field table: spelled nowhere, none.</summary>
+        /// <summary>The payment method column of the older API field table: not given, none.</summary>
         private static class ApApiFieldEntity
         {
             public static readonly string PaymentMethod = null;

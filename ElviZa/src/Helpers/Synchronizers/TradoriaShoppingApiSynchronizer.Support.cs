@@ -6,7 +6,7 @@ namespace ElviZa.Helpers.Synchronizers
     /// <summary>
     /// The older synchronizer's members TradoriaSynchronizerHelper reads: its shop interface (the
     /// synchronizer's stored parameters, kept in memory), the debug-log switch (the core's Log) and the
-    /// authentication key (kept in memory; nothing in the tree sets it).
+    /// authentication key (kept in memory; nothing in the program sets it).
     /// </summary>
     public partial class TradoriaShoppingApiSynchronizer
     {

@@ -19,7 +19,7 @@ using Utils.Sys;
 // (order converter, fee calculation, order store, document submission), the older log rows and the
 // Seller Central order import. The MWS
 // service is retired: every call that would reach it throws as the MWS stand-ins do. Texts of the
-// older language resources are blanked in this tree and stay blank.
+// older language resources are blank.
 
 namespace ElviZa.Helpers.Synchronizers.Amazon
 {
@@ -56,8 +56,8 @@ namespace ElviZa.Helpers.Synchronizers.Amazon
         }
 
         /// <summary>
-        /// The program settings' Amazon values the synchronizer reads and writes. No setting row of this
-        /// tree holds them: they are kept in memory for the program's run.
+        /// The program settings' Amazon values the synchronizer reads and writes. No setting row of the
+        /// program holds them: they are kept in memory for the program's run.
         /// </summary>
         private static class Settings
         {
@@ -127,7 +127,7 @@ namespace ElviZa.Helpers.Synchronizers.Amazon
     }
 
     /// <summary>
-    /// A submitted feed as the older settings stored it. Its stored form is spelled nowhere, so none is read.
+    /// A submitted feed as the older settings stored it. Its stored form is not defined, so none is read.
     /// </summary>
     public class AmazonSubmittedFeedData
     {
@@ -278,7 +278,7 @@ namespace ElviZa.Helpers.Synchronizers.Amazon
         }
     }
 
-    /// <summary>The older language resources the synchronizer shows; blanked in this tree, they stay blank.</summary>
+    /// <summary>The older language resources the synchronizer shows; they are blank.</summary>
     public static class LanguageRes
     {
         public static string Report_RetrieveSalesProgress => "";
@@ -372,7 +372,7 @@ namespace ElviZa.Helpers.Synchronizers.Amazon
     }
 
     /// <summary>
-    /// The older order model's fees. No fee data of an Amazon order stands in this tree: nothing changes.
+    /// The older order model's fees. The program keeps no fee data of an Amazon order: nothing changes.
     /// </summary>
     public class Financial
     {
@@ -391,7 +391,7 @@ namespace ElviZa.Helpers.Synchronizers.Amazon
 
     /// <summary>
     /// The older converter of an MWS order into an order and its document: the order's Amazon order ID is
-    /// its external order ID; the rest of the MWS order model is spelled nowhere.
+    /// its external order ID; the rest of the MWS order model is not mapped.
     /// </summary>
     public static class CSharpWrapper
     {
@@ -572,8 +572,8 @@ namespace ElviZa.Helpers.Synchronizers.Amazon
     }
 
     /// <summary>
-    /// The older Seller Central order connector. Its service (Amazon's DIME interface) has no address in this
-    /// tree: no document is pending, and the import logs are not written.
+    /// The older Seller Central order connector. Its service (Amazon's DIME interface) has no address in the
+    /// program: no document is pending, and the import logs are not written.
     /// </summary>
     public class AmazonOrders
     {

@@ -7,7 +7,7 @@ namespace ElviZa.Helpers.Synchronizers.Amazon
     {
         /// <summary>
         /// The synchronizer setting a shipment names by its ID (UPSRestConnector); null when none of this
-        /// installation's settings has that ID. What the flag (false at every call) selects is spelled nowhere: it is
+        /// installation's settings has that ID. What the flag (false at every call) selects is not defined: it is
         /// not read.
         /// </summary>
         public static SynchronizerSetting GetSingleSynchronizerSetting(string x_SynchronizerID, bool x_Flag)

@@ -6,7 +6,7 @@ namespace ElviZa.Helpers
     public static partial class Globals
     {
         /// <summary>
-        /// The address of the order list AuktionNGClient.GetOrders asks; this source spells it nowhere, so
+        /// The address of the order list AuktionNGClient.GetOrders asks; it is not given, so
         /// it is blank like the code's other texts.
         /// </summary>
         public const string AuktionNGSyncOrdersURLCommand = "";

@@ -3,7 +3,7 @@ using ElviZa.Config.Data;
 namespace ElviZa.Helpers.Synchronizers.AuktionNG
 {
   // The settings AuktionNGClient reads from its synchronizer, under the names of the older generation; they
-  // stand in this tree's synchronizer setting.
+  // stand in the program's synchronizer setting.
   public partial class AuktionNGSynchronizer
   {
     /// <summary>
@@ -17,12 +17,12 @@ namespace ElviZa.Helpers.Synchronizers.AuktionNG
     public string IssID => Core?.Settings?.ApiId;
 
     /// <summary>
-    /// The older shop-connector settings: this tree's synchronizer setting (MaxPictures).
+    /// The older shop-connector settings: the program's synchronizer setting (MaxPictures).
     /// </summary>
     public SynchronizerSetting ShopConnector => Core?.Settings;
 
     /// <summary>
-    /// Handed to the item mapping, which sends none of them; nothing in the tree sets them.
+    /// Handed to the item mapping, which sends none of them; nothing in the program sets them.
     /// </summary>
     public decimal? NationalShippingCosts { get; set; }
 

@@ -1,7 +1,7 @@
 namespace ElviZa.Helpers.Synchronizers.Commands
 {
     /// <summary>
-    /// The type AuktionNGSynchronizer's first-commit alias "Available" names; nothing in the tree uses it further.
+    /// The type AuktionNGSynchronizer's using alias "Available" names; nothing else uses it.
     /// </summary>
     public static class Available
     {

@@ -3,7 +3,7 @@ namespace ElviZa.Helpers.Synchronizers.Commands
     // The names of the older upload data the ePages mapping reads.
     public partial class UploadItemCommandData
     {
-        /// <summary>The field the shop's available quantity is counted by; kept in memory, nothing in the tree sets it.</summary>
+        /// <summary>The field the shop's available quantity is counted by; kept in memory, nothing in the program sets it.</summary>
         public string QnsFieldName { get; set; }
     }
 

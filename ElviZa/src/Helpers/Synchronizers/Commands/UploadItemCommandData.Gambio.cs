@@ -6,7 +6,7 @@ using Utils.Sys;
 namespace ElviZa.Helpers.Synchronizers.Commands
 {
     // The names of the older upload data the Gambio REST client and mapping read. The texts and price are
-    // the German site's (EbayHelper.GambioSiteID); what has no source in this tree is kept in memory.
+    // the German site's (EbayHelper.GambioSiteID); what has no source in the program is kept in memory.
     public partial class UploadItemCommandData
     {
         private int? _Quantity;

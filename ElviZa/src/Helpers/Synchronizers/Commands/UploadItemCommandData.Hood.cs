@@ -12,7 +12,7 @@ namespace ElviZa.Helpers.Synchronizers.Commands
             get { return StockItem == null || StockItem.Active ? 1 : 0; }
         }
 
-        /// <summary>The base price sent as an attribute; kept in memory, nothing in the tree sets it.</summary>
+        /// <summary>The base price sent as an attribute; kept in memory, nothing in the program sets it.</summary>
         public decimal BasePriceService { get; set; }
 
         public EbayStockStatusEnum StockStatus
@@ -44,7 +44,7 @@ namespace ElviZa.Helpers.Synchronizers.Commands
             get { return Group2DBID > 0 ? GroupDBID + "," + Group2DBID : GroupDBID.ToString(); }
         }
 
-        /// <summary>The older shop-connector settings row; kept in memory, nothing in the tree sets it.</summary>
+        /// <summary>The older shop-connector settings row; kept in memory, nothing in the program sets it.</summary>
         public object ShopConnectorSettings { get; set; }
     }
 }

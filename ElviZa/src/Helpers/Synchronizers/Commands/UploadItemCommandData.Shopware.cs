@@ -5,7 +5,7 @@ using System.Xml;
 
 namespace ElviZa.Helpers.Synchronizers.Commands
 {
-    // The names of the older upload data the Shopware mapping, client and commands read, over this tree's values.
+    // The names of the older upload data the Shopware mapping, client and commands read, over the program's values.
     public partial class UploadItemCommandData
     {
         /// <summary>The shop's numeric article ID (the mapping's external ID); 0 while the shop does not know the item.</summary>
@@ -20,7 +20,7 @@ namespace ElviZa.Helpers.Synchronizers.Commands
             get { return ImageUrls; }
         }
 
-        // Kept in memory: nothing in this tree counts the sales of an item in the shop or sets a minimum purchase.
+        // Kept in memory: nothing in the program counts the sales of an item in the shop or sets a minimum purchase.
         public int MappedSalesCount { get; set; }
         public int MinSellOut { get; set; }
         public int OriginalQuantitySold { get; set; }
@@ -88,7 +88,7 @@ namespace ElviZa.Helpers.Synchronizers.Commands
             public decimal Basisquantity { get { return _Data.BaiscPrice_UnitsForBasicPrice; } }
             public bool IsVPE { get { return !string.IsNullOrEmpty(_Data.BasicPrice_Unitname); } }
 
-            /// <summary>The factor of the pseudo price; kept in memory, nothing in the tree sets it.</summary>
+            /// <summary>The factor of the pseudo price; kept in memory, nothing in the program sets it.</summary>
             public decimal WorkingValue { get; set; }
         }
 

@@ -5,7 +5,7 @@ namespace ElviZa.Helpers.Synchronizers.Commands
     // The names of the older upload data the selling-platform connector's item command reads.
     public partial class UploadItemCommandData
     {
-        /// <summary>The item's condition on the platform; kept in memory, nothing in the tree sets it.</summary>
+        /// <summary>The item's condition on the platform; kept in memory, nothing in the program sets it.</summary>
         public SellingPlatformItemCondition Condition { get; set; }
     }
 }

@@ -6,7 +6,7 @@ namespace ElviZa.Helpers.Synchronizers.Commands
     // The names of the older upload data TradoriaSynchronizerHelper reads.
     public partial class UploadItemCommandData
     {
-        /// <summary>The synchronizer the upload goes to; kept in memory, nothing in the tree sets it.</summary>
+        /// <summary>The synchronizer the upload goes to; kept in memory, nothing in the program sets it.</summary>
         public TradoriaShoppingApiSynchronizer Synchronizer { get; set; }
 
         /// <summary>An update of an item the shop knows (Hood's ActionType).</summary>
@@ -27,7 +27,7 @@ namespace ElviZa.Helpers.Synchronizers.Commands
             get { return Stock.ToString(CultureInfo.InvariantCulture); }
         }
 
-        /// <summary>The older picture lists; kept in memory, nothing in the tree fills them, so no picture is sent.</summary>
+        /// <summary>The older picture lists; kept in memory, nothing in the program fills them, so no picture is sent.</summary>
         public List<UploadItemPictureData> Pictures { get; set; } = new List<UploadItemPictureData>();
 
         public List<UploadItemKeyPicture> KeyPictures { get; set; } = new List<UploadItemKeyPicture>();
@@ -37,12 +37,12 @@ namespace ElviZa.Helpers.Synchronizers.Commands
 
     public partial class UploadItemCommandSiteData
     {
-        /// <summary>The site's variation web service; kept in memory, nothing in the tree sets it.</summary>
+        /// <summary>The site's variation web service; kept in memory, nothing in the program sets it.</summary>
         public bool UseVariationWebService { get; set; }
 
         public string TradoriaWebServiceUrl { get; set; }
 
-        /// <summary>The site's ID at the synchronizer; kept in memory, nothing in the tree sets it.</summary>
+        /// <summary>The site's ID at the synchronizer; kept in memory, nothing in the program sets it.</summary>
         public int SynchronizerSiteID { get; set; }
     }
 

@@ -4,7 +4,7 @@ namespace ElviZa.Helpers.Synchronizers.Commands
 	{
 		/// <summary>
 		/// The order's documents as the Shopware mapping puts them into the state's document list; kept in memory,
-		/// nothing in the tree sets it.
+		/// nothing in the program sets it.
 		/// </summary>
 		public string PDFAsEncodedString { get; set; }
 	}

@@ -6,7 +6,7 @@ using System.Net;
 using System.Xml;
 using ElviZa.Helpers.Synchronizers.Commands;
 
-// The older client base's members EPagesClient calls, over this tree's RestClientBase.
+// The older client base's members EPagesClient calls, over the program's RestClientBase.
 // The client has no constructor, address or credentials: its requests go to the
 // bare resource paths and fail at runtime.
 
@@ -92,20 +92,20 @@ namespace ElviZa.Helpers.Synchronizers.EPages
             DeleteResource(GetUrl(x_Path));
         }
 
-        /// <summary>The orders of the list's reply. No paging query is spelled, so the first page is read.</summary>
+        /// <summary>The orders of the list's reply. No paging query is defined, so the first page is read.</summary>
         private IEnumerable<EPagesClientResponse.OrderIDInfo> GetAllOrdersIDInfos(string x_Url)
         {
             XmlDocument xml = GetContent(x_Url).XmlResponse;
             return xml?.DocumentElement == null ? new List<EPagesClientResponse.OrderIDInfo>() : new EPagesClientResponse.OrdersResponseParser(xml).GetOrderIDInfos();
         }
 
-        /// <summary>The order list. The created-after filter's query name is spelled nowhere, so the list is not filtered.</summary>
+        /// <summary>The order list. The created-after filter's query name is not defined, so the list is not filtered.</summary>
         private string CreateOrderRequestUrl(DateTime x_CreatedAfter)
         {
             return GetUrl(Resources.Orders);
         }
 
-        /// <summary>No timed price resource is spelled: no price schedule is sent.</summary>
+        /// <summary>No timed price resource is defined: no price schedule is sent.</summary>
         private void ProcessTimedPriceUpdates(UploadItemCommandData x_UploadData, UploadItemCommandSiteData x_UploadSiteData, string x_Url)
         {
         }

@@ -6,7 +6,7 @@ using ElviZa.Config.Data;
 using ICSharpCode.SharpZipLib.Zip;
 
 // The older synchronizer base's members and the order import EPagesSynchronizer (in EPagesMapping.cs) calls,
-// over this tree's synchronizer core. The order XML's elements are not mapped and there is no ePages order
+// over the program's synchronizer core. The order XML's elements are not mapped and there is no ePages order
 // import definition, so no order is read: each downloaded order is reported as not imported.
 
 namespace ElviZa.Helpers.Synchronizers.EPages
@@ -21,10 +21,10 @@ namespace ElviZa.Helpers.Synchronizers.EPages
             get { return _Client ?? (_Client = new EPagesClient { m_Synchronizer = this }); }
         }
 
-        /// <summary>The shop's locales; this tree's supported sites are site IDs, so they are kept apart.</summary>
+        /// <summary>The shop's locales; the program's supported sites are site IDs, so they are kept apart.</summary>
         public List<string> SitesSelection { get; set; }
 
-        /// <summary>No store type is configured in this tree: none replaces the store's opening schedule.</summary>
+        /// <summary>No store type is configured: none replaces the store's opening schedule.</summary>
         public EPagesStoreType StoreType { get; } = new EPagesStoreType();
 
         /// <summary>The store the orders are imported for: the synchronizer's setting.</summary>
@@ -86,7 +86,7 @@ namespace ElviZa.Helpers.Synchronizers.EPages
         }
     }
 
-    /// <summary>No store type is configured in this tree.</summary>
+    /// <summary>No store type is configured.</summary>
     public class EPagesStoreType
     {
         public bool ReplaceStoreOpeningSchedule()
@@ -160,7 +160,7 @@ namespace ElviZa.Helpers.Synchronizers.EPages
         }
     }
 
-    /// <summary>The store's country fields name no countries in this tree: the country code as the order gives it.</summary>
+    /// <summary>The store's country fields name no countries: the country code as the order gives it.</summary>
     public class CountryCache
     {
         public static readonly CountryCache Default = new CountryCache();

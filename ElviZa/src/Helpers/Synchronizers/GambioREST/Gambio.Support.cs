@@ -38,7 +38,7 @@ namespace ElviZa.Helpers.Synchronizers.GambioREST
         XmlDocument XmlResponse { get; }
     }
 
-    /// <summary>The shop's version and admin login; the tree reads them from nowhere.</summary>
+    /// <summary>The shop's version and admin login; the program reads them from nowhere.</summary>
     public class GambioShopConfiguration
     {
         public int ShopVersionMajor { get; set; }
@@ -47,7 +47,7 @@ namespace ElviZa.Helpers.Synchronizers.GambioREST
     }
 
     /// <summary>
-    /// The shop's shipping times; the tree reads none from the shop, so every days value counts as unmapped
+    /// The shop's shipping times; the program reads none from the shop, so every days value counts as unmapped
     /// and GetGambioShippingTimeID records and gives its default.
     /// </summary>
     public class GambioShippingTime
@@ -60,7 +60,7 @@ namespace ElviZa.Helpers.Synchronizers.GambioREST
         }
     }
 
-    /// <summary>The sites whose texts go to the shop as language contents; the tree spells none.</summary>
+    /// <summary>The sites whose texts go to the shop as language contents; none is defined.</summary>
     public enum EAuctionSites
     {
         None = 0
@@ -86,7 +86,7 @@ namespace ElviZa.Helpers.Synchronizers.GambioREST
     public static class SettingsHelper
     {
         /// <summary>
-        /// The quantity sent for the item; no sub-item (part quantity) is defined in this tree, so it is the
+        /// The quantity sent for the item; no sub-item (part quantity) is defined in the program, so it is the
         /// quantity itself.
         /// </summary>
         public static int SubItemQuantityFromPrice(int x_StockItemDBID, int x_Quantity)
@@ -112,7 +112,7 @@ namespace ElviZa.Helpers.Synchronizers.GambioREST
 
     /// <summary>
     /// The connector the upload data's mappings belong to (its mappings' ConnectorID); kept in memory,
-    /// nothing in the tree makes one.
+    /// nothing in the program makes one.
     /// </summary>
     public class GambioStore
     {
@@ -174,7 +174,7 @@ namespace ElviZa.Helpers.Synchronizers.GambioREST
         }
 
         /// <summary>
-        /// The product update body is spelled nowhere in this source: none.
+        /// The product update body is not defined: none.
         /// </summary>
         public string GetItemUpdatePatchFile(UploadItemCommandData x_Data, bool x_WithCategory, int x_Quantity, double x_SubStockPrice, ProductMappingData x_Mapping,
                                              int x_Status, int x_LanguageID, double x_VpeValue, string x_IsActive, bool x_WithTexts, bool isXml)
@@ -253,7 +253,7 @@ namespace ElviZa.Helpers.Connectors
     }
 
     /// <summary>
-    /// The older framework's registry of connectors; nothing in this tree registers one, so the list is empty
+    /// The older framework's registry of connectors; nothing in the program registers one, so the list is empty
     /// and the condition lookups of GambioMapping find no connector.
     /// </summary>
     public class ConnectorController
@@ -280,7 +280,7 @@ namespace ElviZa.Synchronization
 {
     /// <summary>
     /// The synchronization settings the Gambio mapping learns its value maps into; there is no settings file
-    /// of this name in the tree, so they are kept in memory for the run (no host is configured).
+    /// of this name, so they are kept in memory for the run (no host is configured).
     /// </summary>
     public class SyncRATPClubSett
     {

@@ -203,7 +203,7 @@ namespace ElviZa.Helpers.Synchronizers.Hood
             Log.Instance.WriteErrorMessage(x_Exception.Message, x_Exception.StackTrace);
         }
 
-        /// <summary>This tree's upload data carries no shipping costs.</summary>
+        /// <summary>The program's upload data carries no shipping costs.</summary>
         public static decimal GetTotalShippingCosts(this UploadItemCommandData x_Data, decimal x_FreeShippingCosts)
         {
             return 0;
@@ -243,7 +243,7 @@ namespace ElviZa.Helpers
 namespace ElviZa.Connectors
 {
     /// <summary>
-    /// The older shop connector the Hood code reads: this tree's synchronizer setting (MaxPictures); whether it is a
+    /// The older shop connector the Hood code reads: the program's synchronizer setting (MaxPictures); whether it is a
     /// test connector is kept in memory.
     /// </summary>
     public class ShopConnector

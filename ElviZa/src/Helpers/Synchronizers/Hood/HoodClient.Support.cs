@@ -12,7 +12,7 @@ using Utils.Sys;
 namespace ElviZa.Helpers.Synchronizers.Hood
 {
     /// <summary>
-    /// What a reply of the older partner format tells of the login; the login replies are spelled nowhere, so
+    /// What a reply of the older partner format tells of the login; the login replies are not defined, so
     /// HasError tells only a reply carrying an ErrorMessage (or none at all) from a good one.
     /// </summary>
     public enum HoodQueryError
@@ -112,7 +112,7 @@ namespace ElviZa.Helpers.Synchronizers.Hood
         }
 
         /// <summary>
-        /// No delete request of the hood-xml format is spelled in the tree; the item is set unavailable instead.
+        /// No delete request of the hood-xml format is defined; the item is set unavailable instead.
         /// </summary>
         public HoodResponse DeleteItem(ShopConnectorStockItemMappingsEntity x_Mapping)
         {
@@ -130,7 +130,7 @@ namespace ElviZa.Helpers.Synchronizers.Hood
         }
 
         /// <summary>
-        /// The hood-xml request for one category is spelled nowhere, so the reply is an error and the caller
+        /// The hood-xml request for one category is not defined, so the reply is an error and the caller
         /// passes the category over.
         /// </summary>
         public HoodResponse GetCategory(int x_ID)

@@ -16,7 +16,7 @@ namespace ElviZa.Helpers.Synchronizers
         public const int QualityRefurbished = 2500;
         public const int QualityUsed = 3000;
 
-        // The IDs of the base-price attributes are spelled nowhere; they stay blank.
+        // The IDs of the base-price attributes are not given; they stay blank.
         public const string BaseQuantityUnitID = "";
         public const string BasePriceServiceID = "";
         public const string BaseQuantityID = "";
@@ -26,7 +26,7 @@ namespace ElviZa.Helpers.Synchronizers
         /// <summary>The shop categories already known, by their Hood ID; filled as they are downloaded.</summary>
         internal Dictionary<int, Infrastructure.CategoryPairData> _CategoryMapping = new Dictionary<int, Infrastructure.CategoryPairData>();
 
-        // Set while the trader categories are merged into a shop category; nothing in the tree sets it.
+        // Set while the trader categories are merged into a shop category; nothing in the program sets it.
         internal object _stopMergeToCategory;
         internal List<int> _stopTryingToUploadFor = new List<int>();
         internal List<string> _stopSetPaidShippedFor = new List<string>();
@@ -93,7 +93,7 @@ namespace ElviZa.Helpers.Synchronizers
             return Combine(x_UploadData.Select(HoodMapping.GetUploadOrderStateXml));
         }
 
-        // No delete request is spelled; the items are set unavailable.
+        // No delete request is defined; the items are set unavailable.
         public string CreateDeleteAuctionsXml(EntityCollection<ShopConnectorStockItemMappingsEntity> x_Mappings)
         {
             return Combine(x_Mappings.Select(HoodMapping.MapShopProductToInactivateToXml));

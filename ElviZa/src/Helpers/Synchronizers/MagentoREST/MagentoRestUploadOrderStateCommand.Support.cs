@@ -8,7 +8,7 @@ using Utils.DataTypes;
 
 namespace ElviZa.Helpers.Synchronizers.MagentoREST
 {
-  // The older names the Magento REST order-state command calls, read under this tree's order-state
+  // The older names the Magento REST order-state command calls, read under the program's order-state
   // data, order document and synchronizer setting.
 
   /// <summary>
@@ -21,7 +21,7 @@ namespace ElviZa.Helpers.Synchronizers.MagentoREST
   }
 
   /// <summary>
-  /// The account an order came in through: in this tree the order's DbUser, whose synchronizer
+  /// The account an order came in through: here the order's DbUser, whose synchronizer
   /// setting is its shop profile (named by the DbUser ID). No older marketplace profile is kept here.
   /// </summary>
   public class MagentoOrderAccount
@@ -120,7 +120,7 @@ namespace ElviZa.Helpers.Synchronizers.MagentoREST
       }
 
       /// <summary>
-      /// The order's invoice: in this tree the order document carries its invoice (InvoiceNr,
+      /// The order's invoice: here the order document carries its invoice (InvoiceNr,
       /// InvoiceDate).
       /// </summary>
       public DocumentEntity Invoice => x_Data.Order;

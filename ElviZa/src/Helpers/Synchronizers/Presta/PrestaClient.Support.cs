@@ -7,7 +7,7 @@ using Utils.Web;
 
 // What PrestaClient calls of the older generation (its reply class, raw submitter, status helper and the
 // shop module's request, path and key texts). The request, URL, XPath, table and key texts are blank
-// (none), so a request has no address and fails as it would. Nothing in this source creates the client.
+// (none), so a request has no address and fails as it would. Nothing in the program creates the client.
 
 namespace ElviZa.Helpers.Synchronizers.Presta
 {
@@ -21,7 +21,7 @@ namespace ElviZa.Helpers.Synchronizers.Presta
             get { return Synchronizer.Core.Settings.Url; }
         }
 
-        // The path parts of a resource URL: spelled nowhere, so blank.
+        // The path parts of a resource URL: not given, so blank.
         private const string SlashId = "";
         private const string SlashIdString = "";
         private const string OpenSlash = "";
@@ -95,8 +95,8 @@ namespace ElviZa.Helpers.Synchronizers.Presta
     }
 
     /// <summary>
-    /// The shop module's resource names, as the client's resource enum names them: this source spells
-    /// them only as these names, so each is its name.
+    /// The shop module's resource names, as the client's resource enum names them: they are given
+    /// only as these names, so each is its name.
     /// </summary>
     public static class RessourceStrings
     {
@@ -124,7 +124,7 @@ namespace ElviZa.Helpers.Synchronizers.Presta
     }
 
     /// <summary>
-    /// The module's request texts: spelled nowhere, so blank.
+    /// The module's request texts: not given, so blank.
     /// </summary>
     public static class PrestaRequests
     {
@@ -133,7 +133,7 @@ namespace ElviZa.Helpers.Synchronizers.Presta
     }
 
     /// <summary>
-    /// The reply paths of an order and the linked-object names the client fetches: spelled nowhere, so
+    /// The reply paths of an order and the linked-object names the client fetches: not given, so
     /// blank and none.
     /// </summary>
     public static class PrestaXmlPaths
@@ -147,7 +147,7 @@ namespace ElviZa.Helpers.Synchronizers.Presta
     }
 
     /// <summary>
-    /// The module's web-service key and table names: spelled nowhere, so blank.
+    /// The module's web-service key and table names: not given, so blank.
     /// </summary>
     public static class PrestaKeys
     {
@@ -220,7 +220,7 @@ namespace ElviZa.Helpers.Synchronizers.Presta
             public Exception Error => Send(x_Submitter).Error;
 
             /// <summary>
-            /// The URL asking for the given fields only. The display parameter is spelled nowhere, so the
+            /// The URL asking for the given fields only. The display parameter is not given, so the
             /// URL is left as it is.
             /// </summary>
             public string GetPrestaIOUrlDisplay(string x_Url, string[] x_Fields)

@@ -1,15 +1,15 @@
 namespace ElviZa.Helpers.Synchronizers.Presta
 {
     /// <summary>
-    /// Literal values written into the shop's XML. False is spelled as this source spells a false
+    /// Literal values written into the shop's XML. False is written as the program writes a false
     /// value to this shop ("&lt;my_order_id&gt;false&lt;/my_order_id&gt;" in PrestaSynchronizer).
     /// </summary>
     public static class PrestaStrings
     {
         public const string False = "false";
 
-        // The display parameters PrestaClient appends to a request URL: wire text this source
-        // spells nowhere, so blank.
+        // The display parameters PrestaClient appends to a request URL: wire text that is
+        // not given, so blank.
         public const string PrestaJsonDisplay = "";
         public const string DisplayParameter = "";
     }
@@ -22,7 +22,7 @@ namespace ElviZa.Helpers.Synchronizers.Presta
     {
         public const string active = "<active xlink:href=\"null\">true</active>";
 
-        // The paths PrestaCache removes from a downloaded object: this source spells them only as these
+        // The paths PrestaCache removes from a downloaded object: they are given only as these
         // names, so each is its name.
         public const string madeIn_country = nameof(madeIn_country);
         public const string country = nameof(country);
@@ -37,7 +37,7 @@ namespace ElviZa.Helpers.Synchronizers.Presta
 
     /// <summary>
     /// Object names as PrestaHelper.GetObjectNameFromUrl reads them from a URL and as an element is
-    /// named: this source spells them only as these names, so each is its name.
+    /// named: they are given only as these names, so each is its name.
     /// </summary>
     public static class PrestaObjectNames
     {

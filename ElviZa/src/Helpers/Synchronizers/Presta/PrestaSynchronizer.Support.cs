@@ -16,7 +16,7 @@ namespace ElviZa.Helpers.Synchronizers.Presta
 
         /// <summary>
         /// The older base's shared upload command: this synchronizer's Presta item command, kept here
-        /// (the source's constructor assigns this generation's base none).
+        /// (the constructor assigns this generation's base none).
         /// </summary>
         protected UploadModifiedItemsCommand UploadModifiedItemsCommand
         {
@@ -130,8 +130,8 @@ namespace ElviZa.Helpers.Synchronizers.Presta
     }
 
     /// <summary>
-    /// The vendor's web-service account for the shop module. This source spells no value for
-    /// them: blank.
+    /// The vendor's web-service account for the shop module. No value is given
+    /// for them: blank.
     /// </summary>
     internal static class APIKeyConstants
     {

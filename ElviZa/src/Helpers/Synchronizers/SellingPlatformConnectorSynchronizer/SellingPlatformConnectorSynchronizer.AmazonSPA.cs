@@ -112,7 +112,7 @@ namespace ElviZa.Helpers.Synchronizers.SellingPlatformConnectorSynchronizer
     }
 
     /// <summary>
-    /// The older instance's tray notifier. The main window's tray icon shows no balloon in this tree, so the
+    /// The older instance's tray notifier. The main window's tray icon shows no balloon, so the
     /// notification is written to the log.
     /// </summary>
     public class SpcInstanceNotifier

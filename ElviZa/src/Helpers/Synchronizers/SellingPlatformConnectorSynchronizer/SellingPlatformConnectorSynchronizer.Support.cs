@@ -131,7 +131,7 @@ namespace ElviZa.Helpers.Synchronizers.SellingPlatformConnectorSynchronizer
         }
 
         /// <summary>
-        /// The product rows' active column is spelled nowhere: the set stays as loaded.
+        /// The product rows' active column is not defined: the set stays as loaded.
         /// </summary>
         public void PrepareProductDataSet(DataSet x_DsProducts, bool x_ImportInactive)
         {

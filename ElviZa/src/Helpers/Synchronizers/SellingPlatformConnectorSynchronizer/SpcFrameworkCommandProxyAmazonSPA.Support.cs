@@ -15,7 +15,7 @@ namespace ElviZa.Helpers.Synchronizers.SellingPlatformConnectorSynchronizer
     {
         /// <summary>
         /// The older program globals: the folder of the import format definitions. No such folder is named in
-        /// this tree; the program's data folder stands for it.
+        /// the program; its data folder stands for it.
         /// </summary>
         private class Globals
         {
@@ -38,7 +38,7 @@ namespace ElviZa.Helpers.Synchronizers.SellingPlatformConnectorSynchronizer
         }
 
         /// <summary>
-        /// The older SP-API report types. This source spells none of these report names, so no report
+        /// The older SP-API report types. None of these report names is defined, so no report
         /// type matches and every report is read with the default order report format.
         /// </summary>
         private static class ApiReportType
@@ -74,7 +74,7 @@ namespace ElviZa.Helpers.Synchronizers.SellingPlatformConnectorSynchronizer
             public const string AmazonSPA = nameof(AmazonSPA);
         }
 
-        /// <summary>The older status resources: blanked in this tree.</summary>
+        /// <summary>The older status resources: none (null).</summary>
         private static class Resources
         {
             public static string Shop { get { return null; } }
@@ -83,7 +83,7 @@ namespace ElviZa.Helpers.Synchronizers.SellingPlatformConnectorSynchronizer
             public static string MSGOrderTransferCanceled { get { return null; } }
         }
 
-        /// <summary>The older process tracker. No tracker stands in this tree, so a subtask is not shown.</summary>
+        /// <summary>The older process tracker. The program has no tracker, so a subtask is not shown.</summary>
         private class ProcessTracker
         {
             public static ProcessTracker Instance { get; } = new ProcessTracker();

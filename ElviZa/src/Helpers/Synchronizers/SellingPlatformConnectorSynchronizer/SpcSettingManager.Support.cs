@@ -4,8 +4,8 @@ using System.IO;
 using ElviZa.Config;
 
 // What SpcSettingManager calls of the older framework (its program globals and parameter store, the
-// platform's file helpers, the exception wrapper and a DAO of a connector-config table), over this
-// tree's local settings and folders.
+// platform's file helpers, the exception wrapper and a DAO of a connector-config table), over the
+// program's local settings and folders.
 
 namespace ElviZa.Helpers.Synchronizers.SellingPlatformConnectorSynchronizer
 {

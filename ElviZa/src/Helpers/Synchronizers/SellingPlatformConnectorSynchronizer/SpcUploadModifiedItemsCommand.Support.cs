@@ -36,7 +36,7 @@ namespace ElviZa.Helpers.Synchronizers.SellingPlatformConnectorSynchronizer
         }
 
         /// <summary>
-        /// The older site list's import site. This tree keeps none, so no site is left out.
+        /// The older site list's import site. The program keeps none, so no site is left out.
         /// </summary>
         private class BasicData
         {
@@ -233,7 +233,7 @@ namespace ElviZa.Helpers.Synchronizers.SellingPlatformConnectorSynchronizer
         }
 
         /// <summary>
-        /// No list view shows the upload data in this tree: there is nothing to refresh.
+        /// No list view shows the upload data: there is nothing to refresh.
         /// </summary>
         public static void UpdateListViewItem(this UploadItemCommandData x_Data)
         {

@@ -351,7 +351,7 @@ namespace ElviZa.Helpers.Synchronizers.SellingPlatformConnectorSynchronizer
 
             /// <summary>
             /// The image list is built on first access and then cached: the item's images with the
-            /// URL each image row keeps (this tree keeps no file name or size with them).
+            /// URL each image row keeps (the program keeps no file name or size with them).
             /// </summary>
             public List<IUploadItemImageInfo> ImageInfos => _ImageInfos ?? (_ImageInfos = dbe.ImageDBIDs.Select((id, n) => (IUploadItemImageInfo)new SpcUploadItemConnectorImageInfoProxy()
             {

@@ -23,5 +23,5 @@ namespace ElviZa.Helpers.Synchronizers.SellingPlatformConnectorSynchronizer
 
 namespace ElviZa.Helpers.Synchronizers.Synchronizer2
 {
-    // Named by a first-commit using line of SpcUploadOrderStateCommand; nothing in this tree declares it.
+    // Named by a using line of SpcUploadOrderStateCommand; it holds no types.
 }

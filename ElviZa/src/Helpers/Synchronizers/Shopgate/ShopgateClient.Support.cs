@@ -9,7 +9,7 @@ using Utils.Sys;
 
 namespace ElviZa.Helpers.Synchronizers.Shopgate
 {
-  // The older names the Shopgate client, synchronizer and commands call, read under this tree's
+  // The older names the Shopgate client, synchronizer and commands call, read under the program's
   // synchronizer setting, upload data, stock items and order state.
 
   /// <summary>
@@ -57,7 +57,7 @@ namespace ElviZa.Helpers.Synchronizers.Shopgate
   }
 
   /// <summary>
-  /// The relation kind the item upload leaves out of its related items: the tree's
+  /// The relation kind the item upload leaves out of its related items: the program's
   /// customers-who-bought-this relation.
   /// </summary>
   public enum StockItemRelatedType
@@ -254,7 +254,7 @@ namespace ElviZa.Helpers.Synchronizers.Shopgate
 
     /// <summary>
     /// Asks the shop for its orders since x_Start; a refused call is reported and gives null. The
-    /// order elements of the reply are spelled nowhere in this code, so no sale is read from it:
+    /// order elements of the reply are not mapped, so no sale is read from it:
     /// the collection stays empty and the last sync date is left as it was.
     /// </summary>
     private IdCollection RetrieveSalesFromOrders(StatusPublisherHelper x_Sph, DateTime x_Start, DateTime x_End)
@@ -387,7 +387,7 @@ namespace ElviZa.Helpers.Synchronizers.Shopgate
     extension(string x_Text)
     {
       /// <summary>
-      /// The text in the given language: this tree keeps one text per item.
+      /// The text in the given language: the program keeps one text per item.
       /// </summary>
       public string Localized(string x_Language) => x_Text;
 

@@ -29,7 +29,7 @@ namespace ElviZa.Helpers.Synchronizers.Shopware
 
         public SynchronizerSetting Setting { get; }
 
-        // The blanked text lookups: blank, as the tree's other blanked texts.
+        // The blanked text lookups: blank, as the program's other blanked texts.
         private static class EncodedStrings
         {
             public static string Get(int x_ID) => string.Empty;
@@ -58,7 +58,7 @@ namespace ElviZa.Helpers.Synchronizers.Shopware
         }
 
         /// <summary>
-        /// No delete request is spelled in this source: the record looked up stays in the shop, and its reply
+        /// No delete request is defined: the record looked up stays in the shop, and its reply
         /// is handed back (so DeleteItem(string) answers false).
         /// </summary>
         private ShopwareResponse DeleteItem(ShopwareResponse x_Record)

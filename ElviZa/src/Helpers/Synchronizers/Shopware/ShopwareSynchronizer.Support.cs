@@ -14,7 +14,7 @@ using Utils.Sys;
 namespace ElviZa.Helpers.Synchronizers.Shopware
 {
     /// <summary>
-    /// The older synchronizer base's members ShopwareSynchronizer and its commands call, over this tree's base: the
+    /// The older synchronizer base's members ShopwareSynchronizer and its commands call, over the program's base: the
     /// setting is the Core's (setting it makes the Core, as the base's Init does). The order and product imports
     /// of the older generation are not implemented: the order XML is read into the pre-read, which has no import
     /// definition, and no shop product is imported into a stock item.
@@ -34,7 +34,7 @@ namespace ElviZa.Helpers.Synchronizers.Shopware
             }
         }
 
-        /// <summary>Set while a sync runs; nothing in the tree stops it.</summary>
+        /// <summary>Set while a sync runs; nothing in the program stops it.</summary>
         private bool syncActive = true;
 
         /// <summary>
@@ -59,7 +59,7 @@ namespace ElviZa.Helpers.Synchronizers.Shopware
             }
         }
 
-        /// <summary>The older progress dialog; none is open in this tree.</summary>
+        /// <summary>The older progress dialog; the program opens none.</summary>
         private static class SynchronisationProgressDevelopmentDlg
         {
             public static object Instance
@@ -146,7 +146,7 @@ namespace ElviZa.Helpers.Synchronizers.Shopware
 
     /// <summary>
     /// The older article uploader the commands hand their data to, over the client: stock goes through the client's
-    /// stock calls (hollow in this source: they send nothing and answer true), items through UploadItem with
+    /// stock calls (hollow: they send nothing and answer true), items through UploadItem with
     /// the shop's categories, inactivation through SetItemInaktive.
     /// </summary>
     public class ShopwareArticleUploader
@@ -271,7 +271,7 @@ namespace ElviZa.Helpers.Synchronizers.Shopware
             x_Synchronizer.Core.LogText(x_Synchronizer.Info.Name, x_Text);
         }
 
-        /// <summary>No per-market price mapping of the stock upload is configured in this tree.</summary>
+        /// <summary>No per-market price mapping of the stock upload is configured.</summary>
         public static bool IsStockPriceMappingActive(this SynchronizerBase x_Synchronizer)
         {
             return false;

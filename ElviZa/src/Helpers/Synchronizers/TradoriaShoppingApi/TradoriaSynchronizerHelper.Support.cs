@@ -13,7 +13,7 @@ namespace ElviZa.Helpers.Synchronizers.TradoriaShoppingApi
     public partial class TradoriaSynchronizerHelper
     {
         /// <summary>
-        /// The product request's fields. This source spells none of them, so the request goes out
+        /// The product request's fields. None of them is defined, so the request goes out
         /// without fields and the service refuses it.
         /// </summary>
         public static NameValueCollection CreateNameValueCollectionForAddOrEditProduct(SynchronizerCore x_Core, UploadItemCommandData x_UploadData, int x_TradoriaCatID, UploadItemCommandSiteData x_SdForPrice)
@@ -22,7 +22,7 @@ namespace ElviZa.Helpers.Synchronizers.TradoriaShoppingApi
         }
 
         /// <summary>
-        /// The variation request's fields: spelled nowhere in this source, none are sent.
+        /// The variation request's fields: not defined, none are sent.
         /// </summary>
         public static NameValueCollection CreateNameValueCollectionForAddOrEditvariations(SynchronizerCore x_Core, UploadItemCommandData x_UploadData, int x_TradoriaCatID, UploadItemCommandSiteData x_SdForPriceAndDescr, bool x_MultiVariants)
         {
@@ -30,7 +30,7 @@ namespace ElviZa.Helpers.Synchronizers.TradoriaShoppingApi
         }
 
         /// <summary>
-        /// The variant-definition request's fields: spelled nowhere in this source, none are sent.
+        /// The variant-definition request's fields: not defined, none are sent.
         /// </summary>
         public static NameValueCollection CreateNameValueCollectionForAddOrEditVarDefinitions(SynchronizerCore x_Core, UploadItemCommandData x_UploadData)
         {
@@ -69,7 +69,7 @@ namespace ElviZa.Helpers.Synchronizers.TradoriaShoppingApi
         }
 
         /// <summary>
-        /// The variation web service's own address is spelled nowhere in this source: none (a site
+        /// The variation web service's own address is not given: none (a site
         /// that uses it and names no URL of its own fails its request).
         /// </summary>
         private static class TradoriaServiceUrlProperties

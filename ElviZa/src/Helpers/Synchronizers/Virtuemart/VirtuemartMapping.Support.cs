@@ -4,7 +4,7 @@ using ElviZa.Helpers.Synchronizers.Commands;
 
 // What VirtuemartMapping calls of the older generation: an upload data that handed out its products
 // row (GetProduct) and a service whose product, media and property types carried fields this
-// generation's proxy lacks; read under this tree's upload data.
+// generation's proxy lacks; read under the program's upload data.
 
 namespace ElviZa.Helpers.Synchronizers.Virtuemart
 {
@@ -26,10 +26,10 @@ namespace ElviZa.Helpers.Synchronizers.Virtuemart
   }
 
   /// <summary>
-  /// The product of one upload (the older generation's products row) read under this tree's upload
+  /// The product of one upload (the older generation's products row) read under the program's upload
   /// data: the default site's title, description and price, the stock item's SKU, shop URL (none is
   /// an empty URL), recommended retail price as the previous price, available-from date as the start
-  /// and stock as the quantity. This tree's stock items know no quantity the buyer edits, so none is
+  /// and stock as the quantity. The program's stock items know no quantity the buyer edits, so none is
   /// quantity-editable and none has a quantity label.
   /// </summary>
   public class VirtuemartUploadProduct

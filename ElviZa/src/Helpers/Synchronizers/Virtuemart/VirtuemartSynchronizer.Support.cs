@@ -64,7 +64,7 @@ namespace ElviZa.Helpers.Synchronizers.Virtuemart
   }
 
   /// <summary>
-  /// The VirtueMart section of the configuration. Nothing in this tree configures it (no setting
+  /// The VirtueMart section of the configuration. Nothing in the program configures it (no setting
   /// holds a default country), so the default country ID is empty: an order address without a
   /// country then finds no country and is reported as not configured as default. Likewise the
   /// product upload's default tax/discount and currency IDs are empty and its days online 0: a

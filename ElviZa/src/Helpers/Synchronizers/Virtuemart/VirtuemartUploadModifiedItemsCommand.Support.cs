@@ -1,6 +1,6 @@
 using ElviZa.Virtuemart_Categories;
 
-// The older names VirtuemartUploadModifiedItemsCommand calls, over this tree's client, category util
+// The older names VirtuemartUploadModifiedItemsCommand calls, over the program's client, category util
 // and translator.
 
 namespace ElviZa.Helpers.Synchronizers.Virtuemart
@@ -25,7 +25,7 @@ namespace ElviZa.Helpers.Synchronizers.Virtuemart
   }
 
   /// <summary>
-  /// The older item's category associations: in this tree an item's category is its commodity group.
+  /// The older item's category associations: here an item's category is its commodity group.
   /// </summary>
   public class AuctionCategoryAssociationsEntity
   {
@@ -34,7 +34,7 @@ namespace ElviZa.Helpers.Synchronizers.Virtuemart
 
   /// <summary>
   /// The shop category of an item's commodity group, through VirtuemartCategoryUtil.GetOrUploadCategories,
-  /// which finds or creates it in the shop and gives its ID (hollow as in this source: no category, so
+  /// which finds or creates it in the shop and gives its ID (hollow: no category, so
   /// the product goes without one).
   /// </summary>
   public class VirtuemartCategoryMapper

@@ -2,7 +2,7 @@ namespace ElviZa.Helpers.Synchronizers.Xtc
 {
     /// <summary>
     /// Keys of the shop script's reply lines (key=value) that XtcResponse reads. The count and
-    /// language keys are the ones this source spells ("products_cnt_total", "lang[77]"), the
+    /// language keys are the ones the program uses ("products_cnt_total", "lang[77]"), the
     /// result line's own keys are result_code/result_message; the rest are their names in lower case.
     /// </summary>
     public static class XtcResponseKeys

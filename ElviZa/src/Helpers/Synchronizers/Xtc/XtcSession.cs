@@ -10,7 +10,7 @@ namespace ElviZa.Helpers.Synchronizers.Xtc
 	/// <summary>
 	/// The older session manager's xt:Commerce state: how the script takes the password, whether it answers
 	/// challenges, the shop's languages, the last order page and product count. The older session manager was one
-	/// per program, so this is kept in memory once per process. No file or setting of this tree names the latest
+	/// per program, so this is kept in memory once per process. No file or setting of the program names the latest
 	/// script version: it stays null unless set.
 	/// </summary>
 	public class XtcSession
@@ -42,7 +42,7 @@ namespace ElviZa.Helpers.Synchronizers.Xtc
 		}
 
 		/// <summary>
-		/// The shop's language IDs would become site IDs in the transformed XML; with no transform in this tree
+		/// The shop's language IDs would become site IDs in the transformed XML; with no transform here
 		/// the XML stays as it is.
 		/// </summary>
 		public string AdjustSiteIDsInProductsXml(string x_Xml, XtcCategoryMappingUtil x_CategoryMappingUtil)

@@ -13,11 +13,11 @@ using Utils.Sys;
 namespace ElviZa.Helpers.Synchronizers.Xtc
 {
 	/// <summary>
-	/// The older synchronizer base's members XtcSynchronizer calls, over this tree's base: the setting is the
+	/// The older synchronizer base's members XtcSynchronizer calls, over the program's base: the setting is the
 	/// Core's, the session manager the one Init was given; the script's requests go to the setting's Url with
 	/// the password in the hash type the login found (MD5 of the password, with the script's challenge for
 	/// challenge-response). Only the stock command is handed out: the item and order-state commands are empty
-	/// as in this source.
+	/// and do nothing.
 	/// </summary>
 	partial class XtcSynchronizer
 	{
@@ -161,7 +161,7 @@ namespace ElviZa.Helpers.Synchronizers.Xtc
 		}
 
 		/// <summary>
-		/// The XSL file under the program's folder; none ships in this tree, so the block goes on as it is (as
+		/// The XSL file under the program's folder; none ships with the program, so the block goes on as it is (as
 		/// Transform hands on XML without a transform) to the importer, which reports its missing import definition.
 		/// </summary>
 		private string TransformXmlBlock(string x_Xml, string x_XslFile)
