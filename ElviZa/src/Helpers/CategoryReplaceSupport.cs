@@ -99,6 +99,6 @@ namespace ElviZa.DAL.EntityClasses
     }
 }
 
-// Namespaces that FCategoryReplaceDetails' first-commit using lines name and that hold nothing in this tree.
+// Namespaces that FCategoryReplaceDetails' using lines name; they hold no types.
 namespace AuctionStudio.UI.Controls.Base { }
 namespace ElviZa.Config.UI { }

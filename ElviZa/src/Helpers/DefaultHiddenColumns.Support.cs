@@ -3,7 +3,7 @@ namespace ElviZa.Helpers
 	/// <summary>
 	/// The older generation's column names the hidden-column lists are made of: the field
 	/// indexes of its views and tables as enums with the members the lists name (their names are what the lists keep;
-	/// this DAL names most of these columns otherwise or has none), and the column-name constants this tree's column
+	/// this DAL names most of these columns otherwise or has none), and the column-name constants the program's column
 	/// classes lack, each value its name (those of VwFeedbackColumns, VwStockItemsColumns and StockItemIdentifiersColumns
 	/// in Columns.DefaultHiddenColumns.cs). A listed name that matches no column of a grid hides nothing.
 	/// </summary>

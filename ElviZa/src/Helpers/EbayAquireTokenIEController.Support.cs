@@ -4,7 +4,7 @@ using ElviZa.Web.eBayWebservice;
 
 namespace ElviZa.Helpers
 {
-	/// <summary>The older names EbayAquireTokenIEController calls, read under this tree's names.</summary>
+	/// <summary>The older names EbayAquireTokenIEController calls, read under the program's names.</summary>
 	internal static class EbayAquireTokenIEControllerSupport
 	{
 		/// <summary>The session's REST client; the token it is to hold is what the controller acquires, so it starts without one.</summary>

@@ -10,9 +10,9 @@ using ElviZa.Helpers.PrintJobs;
 using Infragistics.Win;
 
 // What EntityCustomFieldsGuiHelper (a later template generation) calls (nothing else calls these): a template type's
-// id, name and output type over this tree's TemplateType and its PrintJobService.Templates entry, the captions over
+// id, name and output type over the program's TemplateType and its PrintJobService.Templates entry, the captions over
 // CustomCaptionManager, the tool restrictions over ControlIdentPermissionRightPair. The tool-key prefix and the menu
-// caption prefixes/delimiter are blank; no setting holds a mail template's sender address (none) and the tree has no
+// caption prefixes/delimiter are blank; no setting holds a mail template's sender address (none) and the program has no
 // image resources (no image).
 namespace ElviZa.Helpers
 {

@@ -6,7 +6,7 @@ namespace ElviZa
 	public static class FormUtils
 	{
 		/// <summary>
-		/// Opens the eBay site (the one the tree's item links use) in the system's browser.
+		/// Opens the eBay site (the one the program's item links use) in the system's browser.
 		/// </summary>
 		public static void GotoEbay()
 		{

@@ -10,7 +10,7 @@ using ElviZa.Helpers.PrintJobs;
 using log4net;
 using Utils.Sys;
 
-// What OrderPrintHelper (a later template generation) calls, over this tree's
+// What OrderPrintHelper (a later template generation) calls, over the program's
 // print layer (PrintJobs/PrintJobService and its Templates, ListLabelPrintJob, ConfirmationMailGenerator).
 // Its print-job log entries and the order-type template mapping have no table here: they are kept in memory.
 namespace ElviZa.Helpers

@@ -4,7 +4,7 @@ namespace ElviZa.Helpers
 {
     /// <summary>
     /// The installation's data the GPSR dialog (FGPRSData) reads: the company's country code is the region the
-    /// system is set to (as Config.Vars.CountryDE judges it; no company country is stored in this tree).
+    /// system is set to (as Config.Vars.CountryDE judges it; the program stores no company country).
     /// </summary>
     public class SystemData
     {

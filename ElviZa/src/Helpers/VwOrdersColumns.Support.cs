@@ -9,7 +9,7 @@ namespace ElviZa.Helpers
         public const string Iok = "Iok";
 
         /// <summary>
-        /// No licence stands in this tree beyond the runtime one: the check stays closed, so the names the static
+        /// The program has no licence beyond the runtime one: the check stays closed, so the names the static
         /// constructor would read from the field indexes stay unset, as under a runtime licence.
         /// </summary>
         private static class ApplicationController

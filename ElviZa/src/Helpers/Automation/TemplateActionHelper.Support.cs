@@ -125,7 +125,7 @@ namespace ElviZa.Helpers.Automation
     {
         /// <summary>
         /// A print job with the invoices, packing slips and shipping labels of the orders asked for (each printed with its
-        /// template type's template and counted in the only tag group this tree has); the other options have no
+        /// template type's template and counted in the program's only tag group); the other options have no
         /// counterpart in this print layer.
         /// </summary>
         public PrintJob PrintOrders(List<int> x_OrderDBIDs, bool x_PrintInvoices, bool x_PrintPackingSlips, bool x_PrintShippingLabels,

@@ -5,7 +5,7 @@ namespace ElviZa.Helpers.Automation
 {
     /// <summary>
     /// The automatic actions the user set up; TemplateActionHelper reads them afresh on every event. No settings
-    /// store of this generation holds them, so the list lives for the process.
+    /// store of the program holds them, so the list lives for the process.
     /// </summary>
     public static class TemplateActionsManager
     {

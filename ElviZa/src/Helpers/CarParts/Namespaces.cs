@@ -1,4 +1,4 @@
-// Namespaces that FCarPartsManualFitment's first-commit usings name and that hold nothing in this tree. An empty
+// Namespaces that FCarPartsManualFitment's using lines name; they hold no types. An empty
 // namespace exists only inside its own assembly, so Utils.Helpers.MailHelperClasses is declared here, not in Utils.
 namespace Utils.Helpers.MailHelperClasses
 {

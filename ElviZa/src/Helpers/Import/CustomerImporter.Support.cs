@@ -202,7 +202,7 @@ namespace ElviZa.Helpers.Import
         }
     }
 
-    /// <summary>Customer groups: this tree keeps them as the group key on the contacts (CustomerGroupKey).</summary>
+    /// <summary>Customer groups: the program keeps them as the group key on the contacts (CustomerGroupKey).</summary>
     public static class CustomergroupManager
     {
         /// <summary>The group key when a stored contact carries it, else null.</summary>

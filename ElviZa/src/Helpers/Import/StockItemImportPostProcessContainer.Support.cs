@@ -87,7 +87,7 @@ namespace ElviZa.Helpers.Import
             return null;
         }
 
-        /// <summary>A stock item's post-process status; nothing in this tree listens to it, so it has no effect.</summary>
+        /// <summary>A stock item's post-process status; nothing in the program listens to it, so it has no effect.</summary>
         public static void OnStatus(this StatusPublisherHelper x_Sph, Status x_Status)
         {
         }

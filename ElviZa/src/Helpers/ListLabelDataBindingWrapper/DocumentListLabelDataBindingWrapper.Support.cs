@@ -459,7 +459,7 @@ namespace ElviZa.Helpers.ListLabelDataBindingWrapper
 		{
 			internal static class Ec
 			{
-				/// <summary>The placeholder of the printed files' archive: spelled nowhere.</summary>
+				/// <summary>The placeholder of the printed files' archive: none is set.</summary>
 				public static readonly string PrintedFilesArchiv = null;
 			}
 		}
@@ -535,7 +535,7 @@ namespace ElviZa.Helpers.ListLabelDataBindingWrapper
 
 		internal class InstallOutputFormat
 		{
-			/// <summary>The printed documents' archive: the document templates' folder's archive is spelled nowhere, the temporary folder.</summary>
+			/// <summary>The printed documents' archive: no archive of the document templates' folder is set, so the temporary folder.</summary>
 			public string DocumentArchivePath => Path.GetTempPath();
 		}
 
@@ -599,7 +599,7 @@ namespace ElviZa.Helpers.ListLabelDataBindingWrapper
 			return x_FilePath;
 		}
 
-		/// <summary>The path with the print info's placeholders resolved: the older placeholder set is spelled nowhere, so none is.</summary>
+		/// <summary>The path with the print info's placeholders resolved: the older placeholder set is not defined, so none is.</summary>
 		protected string ResolvePlaceholders(string x_Path, object x_PrintInfo, DateTime x_CreationTime)
 		{
 			return x_Path;
@@ -607,7 +607,7 @@ namespace ElviZa.Helpers.ListLabelDataBindingWrapper
 
 	}
 
-	/// <summary>A template's mail texts of the older model: spelled nowhere, none.</summary>
+	/// <summary>A template's mail texts of the older model: not given, none.</summary>
 	public class TemplateProcessingTexts
 	{
 		public string MailSubject_EN { get; set; }

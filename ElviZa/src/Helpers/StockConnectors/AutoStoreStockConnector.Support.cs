@@ -51,7 +51,7 @@ namespace ElviZa.Helpers.StockConnectors
 
 	/// <summary>
 	/// The shipping settings of an application (or of a sub-client of it) by key, as the older configuration kept
-	/// them. This tree stores none and nothing fills them: every value reads null (so a test mode is off) and a
+	/// them. The program stores none and nothing fills them: every value reads null (so a test mode is off) and a
 	/// template's Settings are empty.
 	/// </summary>
 	public static class FinanceSettings

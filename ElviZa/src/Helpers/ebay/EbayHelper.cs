@@ -22,7 +22,7 @@ namespace ElviZa
         /// are asked for). Each takes its stock item's data of its site as asked: start and Buy It Now
         /// price of an auction, the shop price of a fixed-price listing, title and subtitle with the
         /// texts, VAT percent and UVP of the stock item; a listing with bids is left when asked. A
-        /// simulation only reports. The other options name data this tree does not hold per listing
+        /// simulation only reports. The other options name data the program does not hold per listing
         /// (templates, pictures, car parts, GPSR, catalog, store categories, codes) and change nothing.
         /// Gives the number of listings revised.
         /// </summary>

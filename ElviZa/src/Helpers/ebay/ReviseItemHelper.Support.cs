@@ -35,7 +35,7 @@ namespace ElviZa.Helpers.ebay
         }
     }
 
-    /// <summary>The older log's transaction scope around a revise run: this tree's log has no transactions, so it marks nothing.</summary>
+    /// <summary>The older log's transaction scope around a revise run: the program's log has no transactions, so it marks nothing.</summary>
     internal sealed class SetLogTransactionLifetime : IDisposable
     {
         public SetLogTransactionLifetime(string x_Name)
