@@ -131,7 +131,7 @@ namespace ElviZa.Controls
 			
 			this.PaymentMethods = paymentMethods;
 
-			// A market place's own list (by its language) stands in no generation of this tree: the generic list.
+			// The program keeps no market place's own list (by its language): the generic list.
 			_Items = GetGenericBuyerPaymentMethods();
 			foreach (ElviZa.BLL.Managers.DbResourceItem oDbri in this._Items)
 			{

@@ -602,7 +602,7 @@ namespace ElviZa.Controls
             SaveSale();
         }
 
-        /// <summary>Layout of the host form of the type given; nothing in the tree keeps form layouts.</summary>
+        /// <summary>Layout of the host form of the type given; nothing in the program keeps form layouts.</summary>
         public void WriteFormLayout(Config.FormType x_FormType, string x_FormName)
         {
         }

@@ -643,7 +643,7 @@ namespace ElviZa.Controls.Admin
 		#region Permissions Methods
 
 		/// <summary>
-		/// Stores the rows' rights, each or-ed with x_Added, as the user's rights of their areas (this generation keeps them per
+		/// Stores the rows' rights, each or-ed with x_Added, as the user's rights of their areas (the program keeps them per
 		/// area in AppUsersAdditionalData.Permissions, not as one value of the entity).
 		/// </summary>
 		private void SetRights(IEnumerable<ActionPermissionsRowBase> x_Rows, BLL.Managers.AppUsersAccessRight x_Added)

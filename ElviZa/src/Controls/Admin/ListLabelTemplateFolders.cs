@@ -22,7 +22,7 @@ namespace ElviZa.Controls.Admin
 		/// <summary>Raised when another folder is selected.</summary>
 		public event System.EventHandler SelectionChanged;
 
-		/// <summary>The file extensions the folders are shown for (null: all; not used by this tree).</summary>
+		/// <summary>The file extensions the folders are shown for (null: all; not used by the program).</summary>
 		public System.Collections.Generic.List<string> ShowFilesWithExtensions { get; set; }
 
 		/// <summary>Whether the user's own templates are listed with the folder's (none are kept apart here).</summary>

@@ -30,7 +30,7 @@ namespace ElviZa.Config.Global
         }
 
         /// <summary>
-        /// The setting of the name, held for the running program; this generation stores the stock
+        /// The setting of the name, held for the running program; the program stores the stock
         /// item import options nowhere else, so the first read holds new options.
         /// </summary>
         public static object ReadSetting(ConfigSettingNames x_Name)
@@ -48,7 +48,7 @@ namespace ElviZa.Config.Global
         }
 
         /// <summary>
-        /// The configured eBay picture service: none, as this generation chooses the picture service
+        /// The configured eBay picture service: none, as the program chooses the picture service
         /// per item (PictureServiceTypeCode) and keeps no program-wide one.
         /// </summary>
         public static object GetEbayPictureService()
@@ -84,7 +84,7 @@ namespace ElviZa.Controls
 
     /// <summary>
     /// Started when a picture option is turned on while no eBay picture service is configured.
-    /// Nothing in this tree sets up a program-wide picture service, so it has nothing to recover.
+    /// Nothing in the program sets up a program-wide picture service, so it has nothing to recover.
     /// </summary>
     public class RecoverPictureServiceWorker
     {

@@ -32,7 +32,7 @@ namespace ElviZa.Controls.Items
 	{
 	}
 
-	/// <summary>The carrier-lists window of the older lister that shows listing-plan options (message ShowListingPlanOptions); this tree has none open.</summary>
+	/// <summary>The carrier-lists window of the older lister that shows listing-plan options (message ShowListingPlanOptions); the program opens none.</summary>
 	public class LoCarrierListsForm : Form
 	{
 	}

@@ -9,7 +9,7 @@ namespace ElviZa.Controls.Items
 {
     /// <summary>
     /// An item's eBay site as ListingEnhancementsEditor reads it (x_Item.Site of an older data model): the
-    /// listing upgrades the site's cached eBay details support. This generation keeps no
+    /// listing upgrades the site's cached eBay details support. The program keeps no
     /// upgrade fee table, so no upgrade counts as expensive and no price is known (0).
     /// </summary>
     public class ListingSite

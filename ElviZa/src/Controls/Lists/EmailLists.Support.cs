@@ -219,7 +219,7 @@ namespace ElviZa.DAL.HelperClasses
 
 namespace ElviZa.DAL
 {
-    /// <summary>The older DAL's 16 pixel images; there is no .resx in the tree, so none is loaded.</summary>
+    /// <summary>The older DAL's 16 pixel images; the program has no .resx for them, so none is loaded.</summary>
     public static class Resources16
     {
         public static Image MailReply => null;

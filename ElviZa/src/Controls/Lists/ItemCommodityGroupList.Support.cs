@@ -8,7 +8,7 @@ using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.HelperClasses;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 
-// Names ItemCommodityGroupList (an older, self-servicing generation) calls, joined to this tree:
+// Names ItemCommodityGroupList (an older, self-servicing generation) calls, joined to the program's data model:
 // a group assignment is a StockItemCommodityGroupMapping row, saved through the adapter.
 
 namespace ElviZa.Controls.Lists

@@ -15,7 +15,7 @@ namespace ElviZa.UI.Ebay
 
 namespace ElviZa.UI.Amazon
 {
-	/// <summary>Shows an Amazon listing of the older lister layer. This tree keeps no Amazon listing window and its listing plan holds eBay items only.</summary>
+	/// <summary>Shows an Amazon listing of the older lister layer. The program keeps no Amazon listing window and its listing plan holds eBay items only.</summary>
 	public static class ListerItemDisplay
 	{
 		public static void ShowVariantWindow(ListerID x_ListerID)

@@ -92,7 +92,7 @@ namespace ElviZa.Controls.Lists
 			get { return StockReserved; }
 		}
 
-		/// <summary>No row of this tree holds a stock potential: 0, which the list shows as none.</summary>
+		/// <summary>No row holds a stock potential: 0, which the list shows as none.</summary>
 		public int? StockPotential
 		{
 			get { return 0; }

@@ -7,7 +7,7 @@ using ElviZa.DAL.EntityClasses;
 using ElviZa.DAL.HelperClasses;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 
-// Names StockItemQuantityAndStockDepotList (an older generation) reads, joined to this tree: a
+// Names StockItemQuantityAndStockDepotList (an older generation) reads, joined to the program's data model: a
 // stock item's quantity per stock location is its StockItemStockMapping rows, the location's
 // stock (Stock.StockIsNotAvailableForSale) tells whether it may be sold.
 

@@ -141,7 +141,7 @@ namespace ElviZa.Controls.Dialogs
 
 namespace ElviZa.NS_MainUI
 {
-	/// <summary>The older generation's stock item window: a new listing from a template opens this tree's item window.</summary>
+	/// <summary>The older generation's stock item window: a new listing from a template opens the program's item window.</summary>
 	public static class frmStockItemDetail
 	{
 		/// <summary>The item window (FNewItem) opened as a new item on the template's id.</summary>

@@ -11,7 +11,7 @@ namespace ElviZa.Controls.Panes
 	/// <summary>
 	/// The parts of PictureFoldersPane its code names but does not hold: its controls, its context menu, and the
 	/// session, cache and tree helpers of its folder tree. Session values (the last chosen folder, the per-store folder
-	/// structure) are kept in memory; no settings table of this tree holds them.
+	/// structure) are kept in memory; no settings table of the program holds them.
 	/// </summary>
 	public partial class PictureFoldersPane
 	{
@@ -155,7 +155,7 @@ namespace ElviZa.Controls.Panes
 
 		/// <summary>
 		/// Lists the program keeps by name; the default sites list (GetDefaultSiteList-ListSoloSite: display-name) has
-		/// no sites in this tree.
+		/// no sites.
 		/// </summary>
 		private class DataCache
 		{

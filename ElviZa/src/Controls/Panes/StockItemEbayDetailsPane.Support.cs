@@ -345,7 +345,7 @@ namespace Stammdatensatz.Sti.Configuration
 	using global::Sti.Base.Common;
 
 	/// <summary>
-	/// The cached settings. No table or setting of this tree holds the custom fields' names, so they are kept in memory
+	/// The cached settings. No table or setting of the program holds the custom fields' names, so they are kept in memory
 	/// (none set: the labels stay blank).
 	/// </summary>
 	internal class GlobalSettingsCache

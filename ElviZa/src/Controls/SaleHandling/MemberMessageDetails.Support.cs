@@ -24,7 +24,7 @@ namespace ElviZa.Controls.SaleHandling
 	}
 
 	/// <summary>
-	/// The reply options of the member-message handling. No settings page of this generation stores them: they start
+	/// The reply options of the member-message handling. No settings page of the program stores them: they start
 	/// as the reply box's own defaults (both ticked) and hold what the program sets.
 	/// </summary>
 	public static class AppSettings

@@ -7,7 +7,7 @@ namespace ElviZa.Controls.Selectors
   public static class Globals
   {
     /// <summary>
-    /// The configuration of a full licence; no licence check of this tree grants one, so it is null and the
+    /// The configuration of a full licence; no licence check of the program grants one, so it is null and the
     /// functions behind it stay locked.
     /// </summary>
     public static FullLicenceConfig Config

@@ -29,7 +29,7 @@ namespace ElviZa.Controls.Selectors
 	}
 
 	/// <summary>
-	/// The group selector dialog GroupSelectorBox opens: this tree's commodity group dialog.
+	/// The group selector dialog GroupSelectorBox opens: the program's commodity group dialog.
 	/// </summary>
 	public class frmGroupSelector : ElviZa.Forms.NonMDI.Selectors.FCommodityGroupSelector
 	{

@@ -105,13 +105,13 @@ namespace ElviZa.Controls.Selectors
             }
         }
 
-        /// <summary>The definition codes of the older import generation; this tree names none.</summary>
+        /// <summary>The definition codes of the older import generation; the program names none.</summary>
         internal enum DefintionCode
         {
         }
 
         /// <summary>
-        /// The user's receipt definition codes: this generation's user settings keep none, so the selector's
+        /// The user's receipt definition codes: the program's user settings keep none, so the selector's
         /// mapping comes only from SetImportDefinition.
         /// </summary>
         internal static class UserSettingsHandler

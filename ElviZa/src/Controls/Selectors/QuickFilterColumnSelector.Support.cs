@@ -32,7 +32,7 @@ namespace ElviZa.Controls.Selectors
       }
     }
 
-    /// <summary>Display names of fields; this tree holds no localized field names, so a field shows its own name.</summary>
+    /// <summary>Display names of fields; the program holds no localized field names, so a field shows its own name.</summary>
     private static class GlobalLists
     {
       public static String GetFieldLocalized(String x_Field)
@@ -129,7 +129,7 @@ namespace ElviZa.Controls.Selectors
         public String Name;
         public EntityLevel SupportedLevel;
 
-        /// <summary>This tree defines no calculated fields.</summary>
+        /// <summary>The program defines no calculated fields.</summary>
         public static List<CalculatedField> GetList()
         {
           return new List<CalculatedField>();
