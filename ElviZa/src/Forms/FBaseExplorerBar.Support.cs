@@ -2,7 +2,7 @@ using System;
 using System.Collections;
 using System.Windows.Forms;
 
-// What FBaseExplorerBar calls and this tree does not hold: its designer code (this source has none; the controls the class
+// What FBaseExplorerBar calls and the program does not otherwise hold: its designer code (the class has no designer file; the controls it
 // uses - the left panel with its explorer bar - and its Load/Resize handlers) and BWG's list of explorer bar header objects.
 namespace ElviZa.Forms
 {
@@ -43,7 +43,7 @@ namespace ElviZa.Common
 {
 	/// <summary>
 	/// The explorer bar header objects, in the order of the explorer bar's groups; FBaseExplorerBar shows the group of each visible one.
-	/// Nothing in this tree adds one.
+	/// Nothing in the program adds one.
 	/// </summary>
 	public class BWG
 	{

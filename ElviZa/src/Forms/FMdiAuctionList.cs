@@ -768,7 +768,7 @@ namespace ElviZa.Forms
       // Starts at zero, so the result stays zero when nothing gets cloned.
       int nNewItemCount = 0;
       // The selected items copied on the session's site through ItemManager; the list then shows them (unless the options
-      // say not to refresh). No message key for the result and no move prompt stand in the tree: x_DisplayMsg and
+      // say not to refresh). The program has no message key for the result and no move prompt: x_DisplayMsg and
       // x_AskIfItemsShouldBeMoved change nothing.
       List<int> ids = GetSelectedDBIDs("ID");
       if (ids.Count == 0)

@@ -1,8 +1,8 @@
 // The members of the older list-form generation FMdiStockItems is written against (its grid ugMain,
 // TasksToolbar, PageParameters, QuickFilter, Connection, the message boxes and the refresh calls) and
-// the helpers it calls (data loader, DAOs, change notifications, the dialogs of its toolbar), written
-// from its callers on what stands in this generation: FBaseMdiList's grid ugLeft and toolbar tb, the
-// adapter, the view VwStockItems, the translator and the item dialogs of this generation.
+// the helpers it calls (data loader, DAOs, change notifications, the dialogs of its toolbar), built
+// on what the program holds: FBaseMdiList's grid ugLeft and toolbar tb, the
+// adapter, the view VwStockItems, the translator and the program's item dialogs.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -146,7 +146,7 @@ namespace ElviZa.Forms.MDI
 			get { return _ImageList32 ?? (_ImageList32 = new ImageList()); }
 		}
 
-		/// <summary>The refresher of the running task (none in this generation).</summary>
+		/// <summary>The refresher of the running task (the program runs none).</summary>
 		public object TaskRefresher { get; set; }
 
 		/// <summary>The data row of the grid's active item row, null when none.</summary>
@@ -283,7 +283,7 @@ namespace ElviZa.Forms.MDI
 		#endregion
 	}
 
-	/// <summary>The images of the list's buttons (there is no resource file in the tree: blank placeholders).</summary>
+	/// <summary>The images of the list's buttons (the program has no resource file for them: blank placeholders).</summary>
 	internal static class Images
 	{
 		public static System.Drawing.Image Edit_Undo_32
@@ -719,7 +719,7 @@ namespace ElviZa.Forms.MDI
 
 	public static class SearchAndReplaceHandler
 	{
-		/// <summary>The search-and-replace task (none running in this generation).</summary>
+		/// <summary>The search-and-replace task (the program runs none).</summary>
 		public static object SearchTask { get; set; }
 	}
 

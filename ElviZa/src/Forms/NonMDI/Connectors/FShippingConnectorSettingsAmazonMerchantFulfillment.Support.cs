@@ -6,7 +6,7 @@ using ElviZa.Helpers.Connectors;
 namespace ElviZa.Forms.NonMDI.Connectors
 {
     /// <summary>
-    /// The older setting's connector check (Settings.ShippingConnectors.Connector(KeyNr).QSh_CheckSettings) on this tree's
+    /// The older setting's connector check (Settings.ShippingConnectors.Connector(KeyNr).QSh_CheckSettings) on the program's
     /// connector: it gives the setting the connector's settings part when it has none yet and returns the same setting.
     /// </summary>
     internal static class ShippingConnectorAmazonMerchantFulfillmentCheck

@@ -18,7 +18,7 @@ namespace CommonControls.Dialogs
 namespace ElviZa.Forms.NonMDI.Connectors
 {
     /// <summary>
-    /// The older setting's connector check (Settings.ShippingConnectors.Connector(KeyNr).QSh_CheckSettings) on this tree's
+    /// The older setting's connector check (Settings.ShippingConnectors.Connector(KeyNr).QSh_CheckSettings) on the program's
     /// connector: it gives the setting the connector's settings part, and that part its three product data, when it has none
     /// yet and returns the same setting.
     /// </summary>

@@ -8,7 +8,7 @@ namespace ElviZa.Forms.NonMDI.Dialogs
 {
 	public partial class FGenerateSupplierOrders
 	{
-		/// <summary>The dialog's caption for its messages: blanked in this tree.</summary>
+		/// <summary>The dialog's caption for its messages: not given: blank.</summary>
 		public static readonly string FormCaption = string.Empty;
 
 		/// <summary>
@@ -20,7 +20,7 @@ namespace ElviZa.Forms.NonMDI.Dialogs
 			tabFaderWithStatus1.SelectedTab = tabPageDetails.Tab;
 		}
 
-		/// <summary>The older texts: blanked in this tree, handed through as they are; a control's texts stay as they are.</summary>
+		/// <summary>The older texts: not given (blank), handed through as they are; a control's texts stay as they are.</summary>
 		private static class Language
 		{
 			public static string Translate(string x_Text)
@@ -64,7 +64,7 @@ namespace ElviZa.Forms.NonMDI.Dialogs
 
 	internal static partial class DalResources
 	{
-		/// <summary>The supplier-order dialog's texts: blanked in this tree.</summary>
+		/// <summary>The supplier-order dialog's texts: not given: blank.</summary>
 		internal static class StockItem
 		{
 			public static readonly string FieldCostPransactionTotalCostPrice = string.Empty;

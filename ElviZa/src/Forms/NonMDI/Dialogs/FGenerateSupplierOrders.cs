@@ -435,7 +435,7 @@ namespace ElviZa.Forms.NonMDI.Dialogs
 			options.StockItemDBIDs = new List<int>();
 
 			// With no row selected all items are loaded; otherwise only the selected rows' stock
-			// items are reloaded. (The quantity editor of this generation holds no all-items switch.)
+			// items are reloaded. (The program's quantity editor holds no all-items switch.)
 			if (!options.AllItems)
 			{
 				foreach (UltraGridRow r in ug.Selected.Rows)

@@ -33,7 +33,7 @@ namespace ElviZa.Forms.NonMDI.Dialogs
 
 	internal static partial class DalResources
 	{
-		/// <summary>The print dialog's texts: blanked in this tree.</summary>
+		/// <summary>The print dialog's texts: not given: blank.</summary>
 		internal static class PrintForm
 		{
 			public static readonly string MsgToManyEntries = string.Empty;
@@ -42,7 +42,7 @@ namespace ElviZa.Forms.NonMDI.Dialogs
 	}
 
 	/// <summary>
-	/// The older generation's per-template query and view settings of a print source. This tree keeps none: a
+	/// The older generation's per-template query and view settings of a print source. The program keeps none: a
 	/// template's settings are its PrintTemplateInfo's, stored beside it, so there is nothing to load or clean up.
 	/// </summary>
 	internal static class ListLabelActions
@@ -116,7 +116,7 @@ namespace ElviZa.Helpers.ListLabelDataBindingWrapper
 		}
 	}
 
-	// The older generation's wrappers per print source. This tree's print data is the stock item wrapper's (the
+	// The older generation's wrappers per print source. The program's print data is the stock item wrapper's (the
 	// stock items with their sales, orders and buyers; the factory makes no other), so each is that wrapper with
 	// its own print source.
 

@@ -115,7 +115,7 @@ namespace ElviZa.Forms.NonMDI.Dialogs
 		}
 
 		/// <summary>
-		/// The store of the list's first order: its OrderSourceText. No code of this tree names a connector or
+		/// The store of the list's first order: its OrderSourceText. No code of the program names a connector or
 		/// synchronizer by the order's ConnectorOrSynchronizerID, so the platform is named by the order source too.
 		/// </summary>
 		public static StoreInfo ComStore(this PickListEntity x_PickList)

@@ -1,6 +1,6 @@
 namespace ElviZa.Forms.NonMDI.Dialogs
 {
-    /// <summary>The older texts FStopScheduler shows: blanked in this tree (no text in their place), handed through as they are.</summary>
+    /// <summary>The older texts FStopScheduler shows: not given: blank (no text in their place), handed through as they are.</summary>
     internal static class Language
     {
         public static string Translate(string x_Text)

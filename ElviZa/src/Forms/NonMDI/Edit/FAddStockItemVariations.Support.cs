@@ -159,7 +159,7 @@ namespace ElviZa.Forms.NonMDI.Edit
 		}
 	}
 
-	/// <summary>The older VariationSpecsPanel members the dialog calls, on the panel of this tree.</summary>
+	/// <summary>The older VariationSpecsPanel members the dialog calls, on the program's panel.</summary>
 	internal static class VariationSpecsPanelExtensions
 	{
 		/// <summary>Shows the stock item's variation specs.</summary>

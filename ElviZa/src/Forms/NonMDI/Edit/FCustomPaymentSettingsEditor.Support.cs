@@ -18,7 +18,7 @@ namespace ElviZa.Forms
 	public partial class FBase
 	{
 		/// <summary>
-		/// The program's form style for x_Form. This tree's FBase already styles its forms in its own designer
+		/// The program's form style for x_Form. The program's FBase already styles its forms in its own designer
 		/// code (UltraFormManager, AppStyleManager), so there is nothing more to set.
 		/// </summary>
 		public static void SetFormStyle(Form x_Form)

@@ -1,7 +1,7 @@
 namespace ElviZa.Forms.NonMDI.Edit
 {
     /// <summary>
-    /// The texts the edit dialogs show, by language (DE). The texts are blank in this tree. Other dialogs add their
+    /// The texts the edit dialogs show, by language (DE). The texts are not given: blank. Other dialogs add their
     /// members in a partial file of their own.
     /// </summary>
     public static partial class Localizer

@@ -47,7 +47,7 @@ namespace ElviZa.Forms.NonMDI.Item
 
         /// <summary>
         /// The product table (one row per catalog vehicle, columns named by the dropdowns' keys) of the control
-        /// that opened the dialog. No control of this tree holds one, so there is none: the TecDoc/FDS dropdowns
+        /// that opened the dialog. No control of the program holds one, so there is none: the TecDoc/FDS dropdowns
         /// stay empty (GetColumnValues gives no values for a missing table).
         /// </summary>
         public static DataTable GetProductDataTable(this IControlContentHandling x_Control)

@@ -54,7 +54,7 @@ namespace ElviZa.Forms.NonMDI.Item
     /// <summary>The logged-in user's credentials.</summary>
     public class UserCredentials
     {
-        /// <summary>The user's group; null (this tree keeps no user groups).</summary>
+        /// <summary>The user's group; null (the program keeps no user groups).</summary>
         public string Usergroup { get; set; }
     }
 

@@ -12,8 +12,8 @@ using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinToolbars;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 
-// The older generation's names FMostRecentViewedElements calls, read under this tree's: its tab dialog base's controls and
-// form calls (this tree's FBaseDialogWithTab holds none of them), the viewed-elements list of the config container, the
+// The older generation's names FMostRecentViewedElements calls, read under the program's: its tab dialog base's controls and
+// form calls (the program's FBaseDialogWithTab holds none of them), the viewed-elements list of the config container, the
 // self-servicing entities (read here through the adapter) under this DAL's fields, its column keys, its form helper and
 // the older cache paths of its tab layouts.
 namespace ElviZa.Forms.NonMDI.Lists
@@ -53,7 +53,7 @@ namespace ElviZa.Forms.NonMDI.Lists
 		{
 		}
 
-		/// <summary>The designer's add button has no handler of its own in this source: nothing to add.</summary>
+		/// <summary>The designer's add button has no handler of its own: nothing to add.</summary>
 		private void btnAdd_Click(object sender, EventArgs e)
 		{
 		}
@@ -99,7 +99,7 @@ namespace ElviZa.Forms.NonMDI.Lists
 
 		/// <summary>
 		/// The older form helper. This grid draws none of the older picture cell's action areas (preview, mail, FTP), so no
-		/// click is one of them; this tree keeps no grid layout files and its toolbars no table view setting.
+		/// click is one of them; the program keeps no grid layout files and its toolbars no table view setting.
 		/// </summary>
 		private static class FormHelper
 		{
@@ -122,7 +122,7 @@ namespace ElviZa.Forms.NonMDI.Lists
 			public static void SetUltraToolbarLayout(UltraToolbarsManager x_Toolbars, UltraDockManager x_DockManager, IContainer x_Components) { }
 		}
 
-		/// <summary>The older cache paths of the tab layouts: this tree keeps none.</summary>
+		/// <summary>The older cache paths of the tab layouts: the program keeps none.</summary>
 		private static class ApplicationPaths
 		{
 			public static string CacheItemTabsPath { get { return null; } }
@@ -176,8 +176,8 @@ namespace ElviZa.Forms.NonMDI.Lists
 		}
 
 		/// <summary>
-		/// Nothing in this tree keeps the viewed elements (MostRecentlyViewedHelper.AddViewedElement is empty in the first
-		/// commit), so there is nothing to load: the container's lists stay as they are.
+		/// Nothing in the program keeps the viewed elements (MostRecentlyViewedHelper.AddViewedElement is empty), so there
+		/// is nothing to load: the container's lists stay as they are.
 		/// </summary>
 		public static void LoadMostRecentlyViewedContainer(this MostRecentlyViewedContainer x_Container)
 		{

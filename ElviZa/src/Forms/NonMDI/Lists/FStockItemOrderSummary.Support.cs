@@ -10,8 +10,8 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinTabControl;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 
-// The older generation's names FStockItemOrderSummary calls, read under this tree's: its tab dialog base's controls (this
-// tree's FBaseDialogWithTab holds none of them), its order loaders over the order list's view (VwExtOrderList, as
+// The older generation's names FStockItemOrderSummary calls, read under the program's: its tab dialog base's controls (the
+// program's FBaseDialogWithTab holds none of them), its order loaders over the order list's view (VwExtOrderList, as
 // FMdiAppOrders reads it), its column helper (the older order views' keys under that view's columns, where it has them),
 // its grid host and its form helper.
 namespace ElviZa.Forms.NonMDI.Lists
@@ -78,7 +78,7 @@ namespace ElviZa.Forms.NonMDI.Lists
 		}
 
 		/// <summary>
-		/// The older order views' column keys: this tree's order list view (VwExtOrderList) names the order's key ID, its
+		/// The older order views' column keys: the program's order list view (VwExtOrderList) names the order's key ID, its
 		/// date OrderTime, the buyer's name Name, the short info Summary and the total TotalCost; the keys it has no
 		/// column for keep their older names. Each CreateColumn gives a column of the key with the designer's width and format.
 		/// </summary>
@@ -162,7 +162,7 @@ namespace ElviZa.Forms.NonMDI.Lists
 
 		private static class FormHelper
 		{
-			/// <summary>This tree's forms keep their own style (FBase lays them out): nothing to set.</summary>
+			/// <summary>The program's forms keep their own style (FBase lays them out): nothing to set.</summary>
 			public static void SetFormStyle(Form x_Form, Panel x_Header)
 			{
 			}

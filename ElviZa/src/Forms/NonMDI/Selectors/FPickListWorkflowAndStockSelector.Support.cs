@@ -17,7 +17,7 @@ namespace ElviZa.Management
 	public static class PickListWorkflow
 	{
 		/// <summary>
-		/// The workflows by caption (PickListManager.LoadWorkflows). This generation's workflows belong to no user
+		/// The workflows by caption (PickListManager.LoadWorkflows). The workflows belong to no user
 		/// (PickListWorkflow has no user column), so every user is given all of them.
 		/// </summary>
 		public static List<PickListWorkflowEntity> LoadPickListWorkflowEntityList(int x_UserId)
