@@ -37,7 +37,7 @@ namespace ElviZa.Connectors.BLL
 	public static class BL_Workflow
 	{
 		/// <summary>
-		/// This generation keeps no workflow instances apart from the workflows themselves (a pick list's progress
+		/// The program keeps no workflow instances apart from the workflows themselves (a pick list's progress
 		/// is PickListEntity.StatusID): there is nothing to create.
 		/// </summary>
 		public static void SyncStateControlsForWorkflowType(WorkflowType x_Type)

@@ -87,7 +87,7 @@ namespace ElviZa.BLL.Threads
             set { if (Tasks != null) Tasks.PauseScheduler = value; }
         }
 
-        /// <summary>No console scripts run in this generation; the flag is kept.</summary>
+        /// <summary>The program runs no console scripts; the flag is kept.</summary>
         public bool ConsoleScriptsPaused { get; set; }
 
         public void RemoveAllTasksFromScheduler()

@@ -32,7 +32,7 @@ namespace ElviZa.Common
 		public const string UserNameAdmin = AppUsersManager.MasterAdminUserName;
 
 		/// <summary>
-		/// The admin password of the test system: its value is blanked in the tree and stays
+		/// The admin password of the test system: its value is not given (blank) and stays
 		/// unknown, so a login with it passes only where the admin account has no password.
 		/// </summary>
 		public const string Password000 = "";

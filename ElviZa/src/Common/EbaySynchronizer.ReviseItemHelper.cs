@@ -35,7 +35,7 @@ namespace ElviZa.Common
             NoOverlappingMaseters
         }
 
-        /// <summary>The older catalog products and master data: another generation's catalog, none in this tree.</summary>
+        /// <summary>The older catalog products and master data: another generation's catalog, which the program does not hold.</summary>
         public object eBayCatalogProducts => null;
         public object MasterCoreData => null;
 

@@ -1154,7 +1154,7 @@ namespace ElviZa.Common
         {
             // The listing as eBay's ItemType: title, categories, format, duration, prices, quantity, site, place, and
             // its stored picture and gallery addresses (its local pictures would first go to eBay's picture service,
-            // whose address is spelled nowhere: UploadPicturesToEps stays empty).
+            // whose address is not given: UploadPicturesToEps stays empty).
             ItemType info = new ItemType
             {
                 Title = x_Item.Title,

@@ -581,7 +581,7 @@ namespace ElviZa.Common
 		{
 			var bucket = x_EntityFilter;
 			var borderFormItem = _DataSourceForm as ElviZa.Forms.FBaseMdiList;
-			// Assumes the form is an FBaseMdiList (the data view base of this generation); any other form gives a NullReferenceException
+			// Assumes the form is an FBaseMdiList (the program's data view base); any other form gives a NullReferenceException
 			// here.
 			return borderFormItem.CreateSearchResultFilterDataFromEntityFilter(bucket, out x_HintMessage);
 

@@ -14,7 +14,7 @@ namespace ElviZa.Common
 		}
 	}
 
-	/// <summary>Why a letter could not be put out; its message texts are spelled nowhere, so the warning names the code.</summary>
+	/// <summary>Why a letter could not be put out; its message texts are not given, so the warning names the code.</summary>
 	public enum LetterOutputError
 	{
 		TemplateFileNoForB2BOrders

@@ -1,5 +1,5 @@
 // Resources wrapper of the exception and status texts, in the form of Properties/Resources.Designer.cs: the
-// members the code reads (the Shopware client and synchronizer). No Exceptions resource is in the tree, so each
+// members the code reads (the Shopware client and synchronizer). The program has no Exceptions resource, so each
 // text is empty.
 namespace ElviZa {
     internal partial class Exceptions {

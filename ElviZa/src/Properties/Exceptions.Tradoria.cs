@@ -1,5 +1,5 @@
 namespace ElviZa {
-    // The text TradoriaSynchronizerHelper reads; no Exceptions resource is in the tree, so it is empty.
+    // The text TradoriaSynchronizerHelper reads; the program has no Exceptions resource, so it is empty.
     internal partial class Exceptions {
 
         internal static string UnknownErrorOccurred {

@@ -7,7 +7,7 @@ namespace ElviZa.Web
     /// <summary>
     /// The message texts and helpers GarmenixMgr names as Common.Exception, Common.Misc, FraNetUtils and Reporting in
     /// its generation (GarmenixMgr.cs names this class Common). The texts are resource lookups in the form of
-    /// Properties/Resources.Designer.cs; there is no .resx in the tree, so they come out empty.
+    /// Properties/Resources.Designer.cs; the program has no .resx for them, so they come out empty.
     /// </summary>
     internal static class GarmenixCommon
     {

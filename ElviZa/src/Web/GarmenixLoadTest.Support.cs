@@ -1,5 +1,5 @@
 // Stand-ins for the two classes of the vendor's exchange server that GarmenixLoadTest calls (the server's log
-// and its controller). The server is not in the tree and is not rebuilt: only the members called, doing nothing.
+// and its controller). The server is not part of the program and is not rebuilt: only the members called, doing nothing.
 using System;
 using System.Collections.Specialized;
 

@@ -23,7 +23,7 @@ namespace ElviZa.Modules.NewsletterSystem
         }
     }
 
-    /// <summary>The images of the window's tree nodes (there is no resource file in the tree: blank placeholders).</summary>
+    /// <summary>The images of the window's tree nodes (the program has no resource file for them: blank placeholders).</summary>
     internal static class Images
     {
         public static System.Drawing.Image Newsletter16

@@ -34,7 +34,7 @@ namespace ElviZa.Modules.AutoExport.Plugins
             public string City { get { return x_Order.BillingAddress?.CityName; } }
             public string Country { get { return x_Order.BillingAddress?.CountryCodeByTwoLetters; } }
             public string Phone { get { return x_Order.BillingAddress?.Phone; } }
-            /// <summary>This generation keeps no date of birth: null.</summary>
+            /// <summary>The program keeps no date of birth: null.</summary>
             public DateTime? DateOfBirth { get { return null; } }
             public string CompanyShipping { get { return x_Order.ShippingAddress?.Company; } }
             public string FirstnameShipping { get { return x_Order.ShippingAddress?.Firstname; } }

@@ -42,7 +42,7 @@ namespace eBay.SDK.Tool
 namespace Utils
 {
     /// <summary>
-    /// The build protection the currency bindings run before first use. Its check is not in the tree and stays
+    /// The build protection the currency bindings run before first use. The program does not hold its check, which stays
     /// closed: it refuses, so the bindings do not initialise.
     /// </summary>
     internal sealed class SystemProtection

@@ -6,7 +6,7 @@ namespace ElviZa.Modules.AutoExport.Plugins.AutoExportDbPlugin
     {
         /// <summary>
         /// The older base's adapter of the engine the key names, on the setting's path and login, logging its SQL
-        /// to the plugin's SqlLogFile: "firebird" (the Vario base) and "mssql" (Vario 6). This tree holds no
+        /// to the plugin's SqlLogFile: "firebird" (the Vario base) and "mssql" (Vario 6). The program has no
         /// PostgreSQL adapter, so Vario 7's "postgresql" gets none.
         /// </summary>
         protected DbAdapterBase InternalCreateDbAdapter(string x_Key)

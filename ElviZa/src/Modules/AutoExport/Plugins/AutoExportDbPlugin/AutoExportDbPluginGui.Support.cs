@@ -77,7 +77,7 @@ namespace ElviZa.Modules.AutoExport.Plugins.AutoExportDbPlugin
 
     namespace AutoExportDbPlugin
     {
-        /// <summary>The DB plugin GUI's images (there is no resource file in the tree: the wrappers return null).</summary>
+        /// <summary>The DB plugin GUI's images (the program has no resource file for them: the wrappers return null).</summary>
         internal static class Resources
         {
             internal static System.Drawing.Image info16
