@@ -13,7 +13,7 @@ namespace ElviZa.DAL.FactoryClasses
     /// <summary>
     /// The data access the API services (ElviZa.BLL Api/V1/Services) are written against: an adapter, and an entity reader over it
     /// (count, paged fetch) for customers (Ebayuser), orders (ApOrders), parcels, or - for CreateMetaData - the entity the
-    /// bucket's sort clause (else its first field predicate) names. Run over this tree's adapter (Config's DataAccessAdapterFactory).
+    /// bucket's sort clause (else its first field predicate) names. Run over the program's adapter (Config's DataAccessAdapterFactory).
     /// </summary>
     public static class DAOFactory
     {

@@ -409,7 +409,7 @@ namespace ElviZa.BLL.IntegrationLibrary
         {
             // x_Quantity stored copies of the item: a template with x_bSaveAsTemplate, else marked for listing with
             // x_bListOnEbay, else a draft; put in the given item group; without the schedule unless the options keep it.
-            // The tree names no title prefix, so x_bAppendPrefixToTitle changes nothing. The last copy when asked for.
+            // The program sets no title prefix, so x_bAppendPrefixToTitle changes nothing. The last copy when asked for.
             ElviZa.DAL.EntityClasses.ItemsEntity orgItem = new ElviZa.DAL.EntityClasses.ItemsEntity(x_AppItemId);
             PrefetchPath2 path = new PrefetchPath2(EntityType.ItemsEntity);
             path.Add(ElviZa.DAL.EntityClasses.ItemsEntity.PrefetchPathShippingdetails);
@@ -455,7 +455,7 @@ namespace ElviZa.BLL.IntegrationLibrary
         public Item CloneItemsNew(System.Collections.Generic.List<int> x_ItemDBIDs, int x_Quantity, ItemStatusTypeCode x_ItemStatus, SiteIdEnum? x_NewSiteId, bool x_bAppendPrefixToTitle, ItemScheduleType? x_ScheduleType, DateTime? x_ScheduleTime, bool? x_ListingPlanEnabled, string x_ListingPlan, bool x_ReturnClonedItem, ref int x_ClonedItemsCount, DataAccessAdapterBase x_Adapter)
         {
             // x_Quantity stored copies of each item in the given state, on the new site when one is given; the schedule and
-            // listing plan set when given, else as the item has them. The tree names no title prefix, so
+            // listing plan set when given, else as the item has them. The program sets no title prefix, so
             // x_bAppendPrefixToTitle changes nothing. The last copy when asked for.
             Item clone = null;
             foreach (int id in x_ItemDBIDs)
@@ -1270,7 +1270,7 @@ namespace ElviZa.BLL.IntegrationLibrary
         {
             // Each listing without a stock item is linked to the one stock item of its SKU, else to a new one made of its
             // SKU, title, price, currency and EAN, with its quantity booked as first stock. Returns the number made.
-            // The tree has no copy of listing images into stock images: x_DownloadImages is not used.
+            // The program does not copy listing images into stock images: x_DownloadImages is not used.
             int created = 0;
             int i = 0;
             EntityCollection<ElviZa.DAL.EntityClasses.ItemsEntity> items = new EntityCollection<ElviZa.DAL.EntityClasses.ItemsEntity>();

@@ -806,7 +806,7 @@ namespace ElviZa.BLL.Managers
 		/// </summary>
 		public eBay.Service.Core.Soap.UserType EbayUser { get; set; }
 		/// <summary>
-		/// A text of the business layer's resources by its name (the tree holds no .resx: null).
+		/// A text of the business layer's resources by its name (the program has no .resx: null).
 		/// </summary>
 		public string GetResourceString(string x_Name)
 		{

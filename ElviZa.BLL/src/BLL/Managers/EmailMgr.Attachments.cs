@@ -73,7 +73,7 @@ namespace ElviZa.BLL
 		public byte[] Data { get; private set; }
 	}
 
-	/// <summary>Texts of the BLL's resource sets; the tree holds no .resx, so each is null.</summary>
+	/// <summary>Texts of the BLL's resource sets; the program has no .resx, so each is null.</summary>
 	internal static class LocRm
 	{
 		public static string GetString(string x_Set, string x_Name)
@@ -140,7 +140,7 @@ namespace ElviZa.BLL.Models
 	{
 		/// <summary>
 		/// The fixed mail folders: the outbox is Config's MailFolders.Outbox (3; Sent 4 and Trash 6
-		/// beside it). The inbox is the folder before it (2), by assumption: nothing in the tree names it.
+		/// beside it). The inbox is the folder before it (2), by assumption: nothing in the program names it.
 		/// </summary>
 		public static class System_Defaults
 		{

@@ -33,7 +33,7 @@ namespace ElviZa.BLL.Managers
 			return PictureFiles(x_FolderName, SearchOption.AllDirectories).Length - PictureFiles(x_FolderName, SearchOption.TopDirectoryOnly).Length;
 		}
 
-		/// <summary>Pages of the page library in the folder: this tree has no page library, so none.</summary>
+		/// <summary>Pages of the page library in the folder: the program has no page library, so none.</summary>
 		public int GetPageLibraryCountInFolders(string x_FolderName, string x_SubFilter)
 		{
 			return 0;

@@ -42,7 +42,7 @@ namespace ElviZa.BLL.Misc
 			Working
 		}
 
-		/// <summary>Whether a context menu handler is running; nothing in this tree runs one, so it stays Idle.</summary>
+		/// <summary>Whether a context menu handler is running; nothing in the program runs one, so it stays Idle.</summary>
 		public static ActivityStatus UiContextMenuHandlingMenu = ActivityStatus.Idle;
 	}
 }

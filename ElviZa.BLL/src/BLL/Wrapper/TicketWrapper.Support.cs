@@ -2,7 +2,7 @@ using System;
 using System.Globalization;
 using System.Xml;
 
-// The older generation's names TicketWrapper calls, over this tree: a ticket keeps its notes as XML in
+// The older generation's names TicketWrapper calls, over the program's entities: a ticket keeps its notes as XML in
 // TicketEntity.NotesData (<NOTES><NOTE>...</NOTE></NOTES>); each note's values are child elements named as
 // TicketNoteData's members, as ElviZa's NotesList reads them.
 

@@ -1,5 +1,5 @@
 namespace ElviZa.Data.ShopImport {
-    // The generated address type that OrdersOrder's ShippingAddress and BillingAddress name; the tree holds no
+    // The generated address type that OrdersOrder's ShippingAddress and BillingAddress name; the program has no
     // other half of it and nothing reads its fields, so it declares none.
     
     /// <remarks/>

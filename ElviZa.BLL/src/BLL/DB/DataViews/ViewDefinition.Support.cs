@@ -16,7 +16,7 @@ namespace ElviZa.BLL.DB.DataViews
     /// The parts of ViewDefinition its callers and its own body name that ViewDefinition.cs does not declare: the copy
     /// constructor and Name (ElviZa FOrderRuleEditor builds its filter view as new ViewDefinition(view) { Name = ... }),
     /// and the self-servicing collection and entity its data retrieval is written against (EntityCollection.GetDbCount,
-    /// GetMultiAsDataReader, CreateCollection, AddNew, Fields, EnterTransactionalContext), run here over this tree's
+    /// GetMultiAsDataReader, CreateCollection, AddNew, Fields, EnterTransactionalContext), run here over the program's
     /// adapter (Config's DataAccessAdapterFactory). The nested types are found before the DAL's and the runtime's names.
     /// </summary>
     public partial class ViewDefinition

@@ -6,7 +6,7 @@ using ElviZa.DAL.EntityClasses;
 namespace ElviZa.BLL.Misc.Helpers
 {
 	/// <summary>
-	/// The database profile and language of the older generation: this tree names neither, so both are null.
+	/// The database profile and language of the older generation: the program sets neither, so both are null.
 	/// </summary>
 	internal static class MyHelper
 	{

@@ -1,5 +1,5 @@
 namespace ElviZa.BLL.Schema.DataExchange {
-    // The generated element types that 200404-DataExchange.cs names and the tree does not hold; nothing reads
+    // The generated element types that 200404-DataExchange.cs names and no project here declares; nothing reads
     // their fields, so they declare none.
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]

@@ -1,6 +1,6 @@
 namespace ElviZa.BLL.Data.DataClasses.DHLMeinPaket {
-    // The generated element types that the MeinPaket request and response classes beside this file name and the
-    // tree does not hold; nothing reads their fields, so they declare none. shippingMethod holds only the value
+    // The generated element types that the MeinPaket request and response classes beside this file name and
+    // no project here declares; nothing reads their fields, so they declare none. shippingMethod holds only the value
     // that consignment's DefaultValue names.
 
     /// <remarks/>
