@@ -14,7 +14,7 @@ namespace ElviZa.Config
         {            
         }
 
-        /// <summary>Supplier orders per send batch (SupplierConnectorBase.SendPendingSupplierOrders); the default 100 is ours, the tree names none.</summary>
+        /// <summary>Supplier orders per send batch (SupplierConnectorBase.SendPendingSupplierOrders); 100 unless set otherwise.</summary>
         public int PageSize { get; set; } = 100;
     }
 
