@@ -2,17 +2,17 @@ using System.Collections.Generic;
 
 namespace ElviZa.Connectors.SellingPlatforms.Amazon
 {
-    // Constants the connector (AmazonSPConnector) reads. This source spells neither region's
-    // country list nor the credential-check log file: they stay empty.
+    // Constants the connector (AmazonSPConnector) reads. Neither region's
+    // country list nor the credential-check log file is given: they stay empty.
     public static partial class AmazonConstants
     {
         /// <summary>
-        /// Default country codes a North American seller's marketplaces may have (none spelled).
+        /// Default country codes a North American seller's marketplaces may have (none given).
         /// </summary>
         public static readonly List<string> COUNTRIES_NORTH_AMERICA = new List<string>();
 
         /// <summary>
-        /// Default country codes the other sellers' marketplaces may have (none spelled).
+        /// Default country codes the other sellers' marketplaces may have (none given).
         /// </summary>
         public static readonly List<string> COUNTRIES_FAR_EAST = new List<string>();
 

@@ -16,7 +16,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon
         private const int NumberOfGetReportCallsMadeFromOrderReporting = 1;
 
         /// <summary>
-        /// This tree's ReportsService keeps no memory of report lists: nothing to clear.
+        /// The program's ReportsService keeps no memory of report lists: nothing to clear.
         /// </summary>
         private void ClearNonCachedGetReportCallMemory()
         {
@@ -73,7 +73,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon
 
     /// <summary>
     /// The options of a report list request: the statuses and creation date it asks for.
-    /// IncludeDataAttributes is kept in memory: this tree's reports call takes no data attributes.
+    /// IncludeDataAttributes is kept in memory: the reports call takes no data attributes.
     /// </summary>
     public class ListReportsOptions
     {

@@ -77,7 +77,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon
         }
 
         /// <summary>
-        /// Buys the label; this tree's CreateShipment request carries neither service nor details, so nothing is
+        /// Buys the label; the CreateShipment request carries neither service nor details, so nothing is
         /// bought.
         /// </summary>
         public Task<Shipment> RequestShippingLabelAsync(ShippingService x_ShippingService, ShipmentRequestDetails x_Details, StatusPublisherHelper x_Sph)

@@ -360,7 +360,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon
 namespace ElviZa.Connectors.SellingPlatforms.Amazon.Resources
 {
     /// <summary>
-    /// The product types by marketplace. There is no .resx in the tree: blank.
+    /// The product types by marketplace. The program has no .resx: blank.
     /// </summary>
     internal static class Res_AmazonProductTypeItems
     {

@@ -45,8 +45,8 @@ namespace ElviZa.Connectors.SellingPlatforms.Shopware6
     }
 
     /// <summary>
-    /// The property groups the connector reads from the shop. This source spells none of
-    /// their names, so none is read.
+    /// The property groups the connector reads from the shop. None of
+    /// their names is given, so none is read.
     /// </summary>
     public static class NovaFields
     {

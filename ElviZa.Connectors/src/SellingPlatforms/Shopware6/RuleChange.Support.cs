@@ -88,7 +88,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Shopware6
         public decimal PriceAdjustment { get; }
 
         /// <summary>
-        /// The rule's own condition: none is spelled.
+        /// The rule's own condition: none is set.
         /// </summary>
         public object GetRuleForShopware(bool x_Negate)
         {

@@ -28,7 +28,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Shopware6
         public Shopware6Connector Connector { get; set; }
 
         /// <summary>
-        /// The shop's default media folder. This source spells no request for it, so there
+        /// The shop's default media folder. The program sends no request for it, so there
         /// is none: media are then created without a folder (CreateMedia).
         /// </summary>
         private string GetDefaultMediaFolderID(string x_ParentID)

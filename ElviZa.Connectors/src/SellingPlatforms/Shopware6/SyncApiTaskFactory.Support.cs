@@ -104,8 +104,8 @@ namespace ElviZa.Connectors.SellingPlatforms.Shopware6
             /// The description of the item's default site.
             /// </summary>
             /// <summary>
-            /// The item's shop properties by ID, kept in memory with the item data (nothing in this
-            /// tree fills them).
+            /// The item's shop properties by ID, kept in memory with the item data (nothing in the
+            /// program fills them).
             /// </summary>
             public ItemPropertyList ItemProperties => _ItemProperties.GetValue(x_Data, _ => new ItemPropertyList());
 

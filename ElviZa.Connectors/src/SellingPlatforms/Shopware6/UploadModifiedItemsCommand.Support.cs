@@ -48,14 +48,14 @@ namespace ElviZa.Connectors.SellingPlatforms.Shopware6
         }
 
         /// <summary>
-        /// This source spells no request to set a product inactive: nothing is sent.
+        /// The program has no request to set a product inactive: nothing is sent.
         /// </summary>
         private static void SetItemsInactive(Shopware6Connector x_Connector, IEnumerable<IUploadedItemMappingData> x_Mappings, StatusPublisherHelper x_Sph, CancelableObject x_CancelableObject)
         {
         }
 
         /// <summary>
-        /// This source spells no request to delete a product: nothing is sent.
+        /// The program has no request to delete a product: nothing is sent.
         /// </summary>
         private static void DeleteItems(Shopware6Connector x_Connector, IEnumerable<IUploadedItemMappingData> x_Mappings, StatusPublisherHelper x_Sph, CancelableObject x_CancelableObject)
         {
@@ -346,7 +346,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Shopware6
         }
 
         /// <summary>
-        /// No request for a product's categories is spelled: none.
+        /// The program has no request for a product's categories: none.
         /// </summary>
         public List<string> GetProductIDsByCategory(string x_ProductID)
         {
@@ -354,7 +354,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Shopware6
         }
 
         /// <summary>
-        /// No request for a product's options is spelled: none.
+        /// The program has no request for a product's options: none.
         /// </summary>
         public List<string> GetOptionIDs(string x_ProductID)
         {
@@ -362,7 +362,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Shopware6
         }
 
         /// <summary>
-        /// No request for a product's sales channels is spelled: none.
+        /// The program has no request for a product's sales channels: none.
         /// </summary>
         public List<string> GetSalesChannelIDs(string x_ProductID)
         {
@@ -383,7 +383,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Shopware6
     }
 
     /// <summary>
-    /// The unit codes by their code, with their original names: none is spelled.
+    /// The unit codes by their code, with their original names: none is set.
     /// </summary>
     public static class ItemUnitCode
     {
@@ -399,7 +399,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Shopware6
     }
 
     /// <summary>
-    /// The code lists that name the option group of a shop property: none is spelled, so none is found.
+    /// The code lists that name the option group of a shop property: none is set, so none is found.
     /// </summary>
     public static class CodeLists
     {

@@ -108,7 +108,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Api
     {
         /// <summary>
         /// Marks the order paid. Like the other requests of this API, it sends nothing (no address
-        /// for it is spelled) and answers null.
+        /// for it is set) and answers null.
         /// </summary>
         public string MarkOrderAsPaid(string x_OrderNumber)
         {
@@ -120,7 +120,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto.Api
     {
         /// <summary>
         /// Confirms the shipment. Like the other requests of this API, it sends nothing (no address
-        /// for it is spelled) and answers null.
+        /// for it is set) and answers null.
         /// </summary>
         public string CreateOrderShipmentAsync(OrderShipmentConfirmation x_Confirmation)
         {

@@ -18,7 +18,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Services
 
         /// <summary>
         /// The reports of a type (any type when none), created since the date, in the statuses asked for.
-        /// This tree's reports call merges nothing: MergeReports changes nothing.
+        /// The reports call merges nothing: MergeReports changes nothing.
         /// </summary>
         public List<Report> GetReports(string ReportType, DateTime? dataStartTime, ConsolidatedReportProcessingStatus processingStatusConsolidated, ListReportsOptions x_Options,
             bool MergeReports = true, StatusPublisherHelper x_Sph = null, CancelableObject x_CancelableObject = null)

@@ -1,7 +1,7 @@
 namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.ProductTypeDefinition
 {
     // What DefinitionsService reads from a product type definition. The model is blank (no member names of the
-    // reply are spelled): kept in memory, no reply of this tree fills them.
+    // reply are given): kept in memory, and no reply fills them.
     public partial class ProductTypeDefinition
     {
         public ProductTypeVersion ProductTypeVersion { get; set; }

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.Reports
 {
-    // What ReportsService sets on a report request. Kept in memory: this tree's reports calls send nothing.
+    // What ReportsService sets on a report request. Kept in memory: the reports calls send nothing.
     public partial class CreateReportSpecification
     {
         public string ReportType { get; set; }
@@ -26,7 +26,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.Reports
         public List<string> MarketplaceIds { get; set; }
     }
 
-    // The availability dates ReportsService logs with a report; no reply of this tree fills them.
+    // The availability dates ReportsService logs with a report; no reply fills them.
     public partial class Report
     {
         public DateTime? AvailableFromDate { get; set; }

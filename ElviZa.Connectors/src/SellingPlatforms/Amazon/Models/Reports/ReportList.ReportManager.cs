@@ -7,7 +7,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.Reports
     {
     }
 
-    // What the report manager reads from a schedule and hands to a new one. Kept in memory: no reply of this tree
+    // What the report manager reads from a schedule and hands to a new one. Kept in memory: no reply
     // fills them.
     public partial class ReportSchedule
     {
