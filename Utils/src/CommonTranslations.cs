@@ -3,7 +3,7 @@ using System.Resources;
 namespace Utils
 {
     /// <summary>
-    /// Common texts of Utils' translation resource. The tree holds no .resx, so each returns null.
+    /// Common texts of Utils' translation resource. The program has no .resx, so each returns null.
     /// </summary>
     internal static class CommonTranslations
     {

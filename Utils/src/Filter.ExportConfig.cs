@@ -3,7 +3,7 @@ using System.Xml.Serialization;
 namespace Utils
 {
     /// <summary>
-    /// Whether a filter takes part in an export's query (BLL's ExportConfigFilterConverter). Only Always is spelled; an
+    /// Whether a filter takes part in an export's query (BLL's ExportConfigFilterConverter). Only Always is declared; an
     /// unset filter (0) is not Always.
     /// </summary>
     public enum LLBLGenIncludeInFilter
@@ -33,7 +33,7 @@ namespace Utils
     public partial class LLBLGenFilterList
     {
         /// <summary>
-        /// How the list's filters are joined; kept in memory only. Unset it is And, as the tree's other readers of a
+        /// How the list's filters are joined; kept in memory only. Unset it is And, as the program's other readers of a
         /// filter list join its top level.
         /// </summary>
         public LLBLGenFilterGroupOperator GroupOperator { get; set; } = LLBLGenFilterGroupOperator.And;

@@ -1,4 +1,4 @@
-// Stand-in for Utils.LogManagerHelper, which the tree calls (ElviZa.BLL OrderManager) and does not hold.
+// Stand-in for Utils.LogManagerHelper, which the program calls (ElviZa.BLL OrderManager) and no other project declares.
 using System.Diagnostics;
 using System.Runtime.CompilerServices;
 

@@ -2,7 +2,7 @@
 // The calls post their XML request to the session's Url and read the answer into the model (see
 // Answer.cs for its shape): lists hold the records the answer has, single records are null when it
 // has none. NullPictureService.MakePictureUrls throws NotSupportedException: the picture addresses
-// it would make are spelled nowhere in this code.
+// it would make are not given.
 using System;
 using System.IO;
 using System.Net;
@@ -517,7 +517,7 @@ namespace eBay.SDK.API
         }
     }
 
-    /// <summary>Stand-in URLs for x_Count pictures (for a fee estimate): not supported, as the addresses are spelled nowhere in this code.</summary>
+    /// <summary>Stand-in URLs for x_Count pictures (for a fee estimate): not supported, as no addresses are given.</summary>
     public class NullPictureService
     {
         public static string MakePictureUrls(int x_Count) { throw new NotSupportedException(); }

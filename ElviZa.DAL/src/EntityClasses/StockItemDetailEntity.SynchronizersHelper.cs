@@ -3,7 +3,7 @@ namespace ElviZa.DAL.EntityClasses
 	/// <summary>
 	/// The older site detail's text and prices ElviZa SynchronizersHelper fills templates from (details, sales prices 1-4,
 	/// purchase price, eBay fixed price). This DAL has no column for them: they stand in memory and nothing in the
-	/// tree sets them.
+	/// program sets them.
 	/// </summary>
 	public partial class StockItemDetailEntity
 	{

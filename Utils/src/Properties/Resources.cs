@@ -3,7 +3,7 @@ using System.Resources;
 namespace Utils.Properties
 {
     /// <summary>
-    /// Strings of Utils' resource file. The tree holds no .resx, so each returns null.
+    /// Strings of Utils' resource file. The program has no .resx, so each returns null.
     /// </summary>
     internal class Resources
     {

@@ -3,7 +3,7 @@ using System.Resources;
 namespace Utils.Resources
 {
     /// <summary>
-    /// Messages of Utils' Resource file. The tree holds no .resx, so each returns null.
+    /// Messages of Utils' Resource file. The program has no .resx, so each returns null.
     /// </summary>
     internal class Resource
     {
@@ -40,7 +40,7 @@ namespace Utils.Resources
 namespace Utils.Resources
 {
     /// <summary>
-    /// Images of Utils' resource file. The tree holds no .resx, so each returns null.
+    /// Images of Utils' resource file. The program has no .resx, so each returns null.
     /// </summary>
     internal class Images
     {
