@@ -38,7 +38,7 @@ namespace ElviZa.Tests.Forms
 			Type selectorType = ProgramType("ElviZa.Controls.Selectors.QuickFilterColumnSelector");
 			using (var selector = (UserControl)Activator.CreateInstance(selectorType))
 			{
-				// The options combo's list mode (its designer items are not in the tree).
+				// The options combo's list mode (its designer adds no items).
 				var options = (UltraComboEditor)Field(selector, "cboShowColumnsOptions");
 				options.Items.Add("L", "");
 				options.Value = "L";

@@ -14,10 +14,10 @@ using Xunit;
 namespace ElviZa.Tests.Jobs
 {
 	/// <summary>
-	/// Item pictures. No caller of the program sends a picture in this tree: EbaySynchronizer.UploadPicturesToEps
-	/// and UploadPictureUrlToEps are empty as in this source, and nothing loads ItemImages. The nearest path is the
+	/// Item pictures. No caller in the program sends a picture: EbaySynchronizer.UploadPicturesToEps
+	/// and UploadPictureUrlToEps are empty, and nothing loads ItemImages. The nearest path is the
 	/// program's picture uploader itself (EbaySynchronizer hooks its BeforeExecuteCall): a local picture file goes to
-	/// eBay's picture service as the seller's API context gives it. Its service addresses are blanked in this code
+	/// eBay's picture service as the seller's API context gives it. Its service addresses are blank
 	/// (_UrlProduction/_UrlSandbox are never set), so the test gives it the address of a server on 127.0.0.1.
 	/// </summary>
 	[Collection(BllTestDatabase.Collection)]

@@ -17,7 +17,7 @@ namespace ElviZa.Tests.Modules
 	/// <summary>
 	/// Auto-export engine and its Actindo plugin: the engine's run of one setting as its timer makes it (the
 	/// licence check, closed without the vendor service, ends it), the plugin's run behind that check (against the
-	/// Firebird orders; this tree's web-service client answers nothing) and the plugin's settings panel. The program
+	/// Firebird orders; the program's web-service client answers nothing) and the plugin's settings panel. The program
 	/// assembly is loaded by path.
 	/// </summary>
 	[Collection(BllTestDatabase.Collection)]
@@ -75,7 +75,7 @@ namespace ElviZa.Tests.Modules
 			finally
 			{
 				Application.Idle -= idle;
-				// The plugin only hides its wait window (as this source does): close it, so no later test meets it.
+				// The plugin only hides its wait window (as the program does): close it, so no later test meets it.
 				foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "fWaiting").ToList())
 					f.Close();
 				Application.DoEvents();

@@ -9,7 +9,7 @@ namespace ElviZa.Tests.Modules
 {
 	/// <summary>
 	/// Auto-export, DB plugins: the DB plugin's settings panel as a plugin opens it (Init with the plugin;
-	/// the AFS plugin, hollow in this source, gives no database adapter). The program assembly is loaded by path.
+	/// the AFS plugin, which is hollow, gives no database adapter). The program assembly is loaded by path.
 	/// </summary>
 	[Collection(ElviZa.Tests.BLL.BllTestDatabase.Collection)]
 	public class AutoExportDatabasePluginTests

@@ -17,7 +17,7 @@ namespace ElviZa.Tests.Sync
 {
 	/// <summary>
 	/// Magento REST synchronizer: MagentoRestUploadOrderStateCommand (ElviZa, loaded by path) on the
-	/// order documents of this tree's Firebird database. Its client, hollow as in this source, sends nothing.
+	/// order documents of the test Firebird database. Its client, which is hollow, sends nothing.
 	/// </summary>
 	[Collection(BllTestDatabase.Collection)]
 	public class Magento2Tests : IClassFixture<FirebirdDatabase>

@@ -14,8 +14,8 @@ namespace ElviZa.Tests.Sync
     /// <summary>
     /// VirtueMart synchronizer: VirtuemartHelper's mapping info (ElviZa, loaded by path) loads the
     /// shop's countries through VirtuemartClient's users service (SOAP, a listener on 127.0.0.1) and
-    /// its tax rates through the products service. The client's constructor sets up no service (as in
-    /// this source), so the test gives it the two clients; the products client answers no list.
+    /// its tax rates through the products service. The client's constructor sets up no service (as the
+    /// program has it), so the test gives it the two clients; the products client answers no list.
     /// </summary>
     public class VirtuemartTests
     {
