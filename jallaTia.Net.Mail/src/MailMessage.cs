@@ -2949,20 +2949,18 @@ namespace jallaTia.Net.Mail
 				if((attribute = element.Attributes["Name"]) != null)
 					address.Name = attribute.InnerText;
                 bool isGroup = false;
-				// The reader looks for "Is-Group", while SerializeAddress writes "IsGroup". A
-				// group written by SerializeAddress is therefore read back as a single address.
-				if((attribute = element.Attributes["Is-Group"]) != null)
+				if((attribute = element.Attributes["IsGroup"]) != null)
 					isGroup = XmlConvert.ToBoolean(attribute.InnerText);
 				if(isGroup)
 				{
 					string emailList = "";
-					if((attribute = element.Attributes["E-Mail"]) != null)
+					if((attribute = element.Attributes["Group-Member-Name"]) != null)
 						emailList += attribute.InnerText;
 					if((emailList = emailList.Trim()).Length > 0)
 					{
 						address.GroupAddresses.Clear();
-						// For a group, the E-Mail attribute value is used as the tag name of the
-						// member elements to collect.
+						// For a group, the Group-Member-Name attribute that SerializeAddress writes
+						// is the tag name of the member elements to collect.
 						address.GroupAddresses.AddRange(DeSerializeAddresses(element, emailList));
 					}
 				}

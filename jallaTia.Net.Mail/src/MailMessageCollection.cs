@@ -407,8 +407,13 @@ namespace jallaTia.Net.Mail
 		/// </summary>
 		/// <returns>A MailMessage array containing copies of the elements of the MailMessageCollecction.</returns>
 		public MailMessage[] ToArray(){
-			// Built from InnerList, so a tied collection gives an empty array rather than the
-			// session's messages.
+			// A tied collection reads the session's messages, as the indexer and Count do.
+			if (m_pop3 != null){
+				MailMessage[] messages = new MailMessage[m_pop3.Count];
+				for (int i = 0; i < messages.Length; i++)
+					messages[i] = m_pop3[i];
+				return messages;
+			}
 			return (MailMessage[])InnerList.ToArray(typeof(MailMessage));
 		}
 

@@ -958,9 +958,10 @@ namespace jallaTia.Net.Mail
             while (mimeReader.Peek() > -1)
             {
                 line = mimeReader.ReadLine();
-                // In that marker mode "end" does not stop the body scan. Only the exact child
-                // boundary or one of the parent's boundary lines does.
-                if (hasSubParts && ((line == child_Mime_Boundary) || (! isXXEncode && line == child_Mime_EndOfPartBoundary))
+                // In that marker mode "end" does not stop the body scan. Only the child boundary
+                // (in marker mode a line starting with "begin ", followed by mode and file name)
+                // or one of the parent's boundary lines does.
+                if (hasSubParts && ((line == child_Mime_Boundary) || (isXXEncode && line.StartsWith(child_Mime_Boundary)) || (! isXXEncode && line == child_Mime_EndOfPartBoundary))
                     || (has_local_mime_boundary && (line == localmime_boundary || line == localmime_end_of_part_boundary))
                 )
                     break;
@@ -1086,7 +1087,9 @@ namespace jallaTia.Net.Mail
                     string preAttachmentBoundary = beginAttachment? uuAttachmentBoundary : "";
 
                     uuAttachmentBoundary = "";
-                    beginAttachment = line == child_Mime_Boundary;
+                    // The marker line that stopped the body scan starts the first attachment and
+                    // its line decoding.
+                    isUUCodec = beginAttachment = line.StartsWith(child_Mime_Boundary);
 
                     while (mimeReader.Peek() > -1)
                     {
@@ -1140,7 +1143,8 @@ namespace jallaTia.Net.Mail
                         }
 
                         line = mimeReader.ReadLine();
-                        if (isUUCodec && childPart != null)
+                        // The closing "end" line is no encoded data.
+                        if (isUUCodec && childPart != null && ! line.StartsWith(child_Mime_EndOfPartBoundary))
                         {
                             byte[] uuBytes = UUCodec.DecodeLine(line);
                             childPart.m_bodyStream.Write(uuBytes, 0, uuBytes.Length);

@@ -59,6 +59,7 @@ namespace ElviZa.Tests.Mail
 			{
 				using (POP3 pop3 = OpenMailbox())
 				{
+					Assert.Equal(pop3.Count, pop3.Inbox.ToArray().Length);
 					for (int i = 0; i < pop3.Count; i++)
 					{
 						MailMessage received = pop3[i];
@@ -216,6 +217,19 @@ namespace ElviZa.Tests.Mail
 			parsed.SetBinaryMime(Encoding.ASCII.GetBytes(mime));
 			Assert.Equal(1, parsed.Attachments.Count);
 			Assert.Equal("Invoice_2024_000123_Customer_4711.pdf", parsed.Attachments[0].FileName);
+		}
+
+		[Fact]
+		public void UuencodedFileInAPlainBodyBecomesAnAttachment()
+		{
+			string mime = "From: sender@localhost\r\nTo: " + User + "@localhost\r\nSubject: file\r\n\r\n"
+				+ "See the file.\r\nbegin 644 hello.txt\r\n+:&5L;&\\@=V]R;&0`\r\n`\r\nend\r\n";
+
+			MailMessage parsed = new MailMessage();
+			parsed.SetBinaryMime(Encoding.ASCII.GetBytes(mime));
+			Assert.Equal(1, parsed.Attachments.Count);
+			Assert.Equal("hello.txt", parsed.Attachments[0].FileName);
+			Assert.Equal("hello world", Encoding.ASCII.GetString(parsed.Attachments[0].GetBinaryData()));
 		}
 
 		[Fact]

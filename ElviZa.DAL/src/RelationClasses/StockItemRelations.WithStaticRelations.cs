@@ -125,9 +125,8 @@ namespace ElviZa.DAL.RelationClasses
 		public virtual IEntityRelation StockItemPartsListEntityUsingParentStockItemDBID
 		{
 			// StockItemPartsList refers to StockItem twice, once as the parent and once as the
-			// part. This relation and the next both use the navigator name "StockItemPartsList"
-			// and differ only in the foreign-key field, so the property name is what tells them
-			// apart.
+			// part. The navigator "StockItemPartsList" is this relation's; the next one, over the
+			// part's StockItemDBID, has no navigator on StockItem and so no name.
 			get { return ModelInfoProviderSingleton.GetInstance().CreateRelation<EntityField2>(RelationType.OneToMany, "StockItemPartsList", true, new[] { StockItemFields.ID, StockItemPartsListFields.ParentStockItemDBID }); }
 		}
 
@@ -136,7 +135,7 @@ namespace ElviZa.DAL.RelationClasses
 		/// </summary>
 		public virtual IEntityRelation StockItemPartsListEntityUsingStockItemDBID
 		{
-			get { return ModelInfoProviderSingleton.GetInstance().CreateRelation<EntityField2>(RelationType.OneToMany, "StockItemPartsList", true, new[] { StockItemFields.ID, StockItemPartsListFields.StockItemDBID }); }
+			get { return ModelInfoProviderSingleton.GetInstance().CreateRelation<EntityField2>(RelationType.OneToMany, "", true, new[] { StockItemFields.ID, StockItemPartsListFields.StockItemDBID }); }
 		}
 
 		/// <summary>Returns a new IEntityRelation object, between StockItemEntity and StockItemPriceEntity over the 1:n relation they have, using the relation between the fields:

@@ -171,9 +171,9 @@ namespace jallaTia.Net.Mail.Utils
 		/// <returns>RFC 1123 formatted date-time string.</returns>
 		public static string ToUTCDateTime(DateTime datetime)
 		{
-			// The "r" format (RFC 1123) labels the value GMT but does not convert it, so the
-			// caller must pass UTC for a correct time.
-			return datetime.ToString("r");
+			// The "r" format (RFC 1123) labels the value GMT but does not convert it, so a local
+			// time is converted first; a UTC value stays as it is.
+			return datetime.ToUniversalTime().ToString("r");
 		}
 
 		/// <summary>

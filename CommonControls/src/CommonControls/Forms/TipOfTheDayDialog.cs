@@ -57,9 +57,13 @@ namespace CommonControls.Forms
 		public static void ShowFormIfNecessaryAsync(Form x_Owner, string x_DataPath)
 		{
 			ShowFormIfNecessaryDelegate Delegate = new ShowFormIfNecessaryDelegate(ShowFormIfNecessary);
-			// Runs ShowFormIfNecessary on a thread-pool thread, always non-modal. No callback is
-			// given, so the result is discarded.
-			Delegate.BeginInvoke(x_Owner, x_DataPath, false, null, null);
+			// Always non-modal, and the result is discarded. The form must be made on a thread
+			// with a message loop: the call is posted to the owner's, and without an owner it
+			// runs on the calling thread.
+			if (x_Owner != null)
+				x_Owner.BeginInvoke(Delegate, x_Owner, x_DataPath, false);
+			else
+				Delegate(x_Owner, x_DataPath, false);
 		}
 		#endregion ShowFormIfNecessaryAsync
 

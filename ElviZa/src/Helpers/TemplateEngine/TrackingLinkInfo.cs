@@ -22,8 +22,8 @@ namespace ElviZa.Helpers.TemplateEngine
 		public TrackingLinkInfo(TrackingUrlHelper.TrackingUrlData x_UrlData)
 		{
 			_ht = new Hashtable();
-			// The URL and name are put into the tag exactly as given, without HTML escaping.
-			string link = "<a target=\"_blank\" href=\"" + x_UrlData.Url + "\">" + x_UrlData.TrackingNumber + "</a>";
+			// The URL and name are HTML-encoded, so quotes and markup in them stay text inside the tag.
+			string link = "<a target=\"_blank\" href=\"" + System.Net.WebUtility.HtmlEncode(x_UrlData.Url) + "\">" + System.Net.WebUtility.HtmlEncode(x_UrlData.TrackingNumber) + "</a>";
 
 			_ht.Add("TrackingLink_Link", link);
 			_ht.Add("TrackingLink_Url", x_UrlData.Url);

@@ -150,19 +150,19 @@ namespace jallaTia.Security.Cryptography.CMS
                             {
                                 case ContentEncryptionAlgorithm.RC2_40:
                                     rc2CSP.dwVersion = (int)RC2_KeySizes.RC2_VERSION_40;
-                                    contentEncryptAlgInfo.dwBitLen = (int)RC2_KeySizes.RC2_VERSION_40;
+                                    contentEncryptAlgInfo.dwBitLen = 40;
                                     break;
                                 case ContentEncryptionAlgorithm.RC2_56:
                                     rc2CSP.dwVersion = (int)RC2_KeySizes.RC2_VERSION_56;
-                                    contentEncryptAlgInfo.dwBitLen = (int)RC2_KeySizes.RC2_VERSION_56;
+                                    contentEncryptAlgInfo.dwBitLen = 56;
                                     break;
                                 case ContentEncryptionAlgorithm.RC2_64:
                                     rc2CSP.dwVersion = (int)RC2_KeySizes.RC2_VERSION_64;
-                                    contentEncryptAlgInfo.dwBitLen = (int)RC2_KeySizes.RC2_VERSION_64;
+                                    contentEncryptAlgInfo.dwBitLen = 64;
                                     break;
                                 case ContentEncryptionAlgorithm.RC2_128:
                                     rc2CSP.dwVersion = (int)RC2_KeySizes.RC2_VERSION_128;
-                                    contentEncryptAlgInfo.dwBitLen = (int)RC2_KeySizes.RC2_VERSION_128;
+                                    contentEncryptAlgInfo.dwBitLen = 128;
                                     break;
                             }
 

@@ -134,7 +134,8 @@ namespace jallaTia.Security.Cryptography.CMS
 			{
 				for (int i=0; i < recipientInfo.cRecipients; i++)
 				{
-					nint recipientEncryptedKeyPtr = new IntPtr(((IntPtr) recipientInfo.prgpRecipientEncryptedKeys).ToInt64() + (i * Marshal.SizeOf(typeof(RecipientEncryptedKeyInfo))));
+					// The native field is an array of pointers, each to one recipient encrypted key.
+					nint recipientEncryptedKeyPtr = Marshal.ReadIntPtr((IntPtr) recipientInfo.prgpRecipientEncryptedKeys, i * IntPtr.Size);
 					RecipientEncryptedKey recipientKey = new RecipientEncryptedKey(recipientEncryptedKeyPtr);
 					recipientEncryptedKeys.Add(recipientKey);
 				}

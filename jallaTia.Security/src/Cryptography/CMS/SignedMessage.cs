@@ -523,7 +523,9 @@ namespace jallaTia.Security.Cryptography.CMS
 		/// <param name="signedMessage">The signed message.</param>
 		public int VerifyMessage(byte[] signedMessage)
 		{
-			this.Decode(signedMessage, false);
+			// A message that fails to decode is not verified, so the previous message's handle is not checked.
+			if (!this.Decode(signedMessage, false))
+				return -1;
 			return this.Verify();
 		}
 
@@ -534,7 +536,8 @@ namespace jallaTia.Security.Cryptography.CMS
 		/// <param name="detachedContent">The detached content.</param>
 		public int VerifyDetachedMessage(byte[] signedMessage, byte[] detachedContent)
 		{
-			this.Decode(signedMessage, true);
+			if (!this.Decode(signedMessage, true))
+				return -1;
 			return this.VerifyDetached(detachedContent);
 		}
 
@@ -577,7 +580,9 @@ namespace jallaTia.Security.Cryptography.CMS
 		/// <param name="signedMessage">The signed message.</param>
 		public int VerifyMessageForAll(byte[] signedMessage)
 		{
-			this.Decode(signedMessage, false);
+			// No signer of a message that fails to decode is verified; the previous message's signers are not counted.
+			if (!this.Decode(signedMessage, false))
+				return 0;
 			return this.VerifyForAllSigners();
 		}
 		
@@ -588,7 +593,8 @@ namespace jallaTia.Security.Cryptography.CMS
 		/// <param name="detachedContent">Content of the detached.</param>
 		public int VerifyDetachedMessageForAll(byte[] signedMessage, byte[] detachedContent)
 		{
-			this.Decode(signedMessage, true);
+			if (!this.Decode(signedMessage, true))
+				return 0;
 			m_Content = detachedContent;
 			return VerifyForAllSigners();
 		}

@@ -363,7 +363,8 @@ namespace jallaTia.Security.Cryptography.Certificates
             // Revocation flags from an earlier call are cleared before the mapped flags are ORed
             // into the current options.
             m_chainOptions = (m_chainOptions & ~(CertificateChainOptions.RevocationCheckCacheOnly |
-                CertificateChainOptions.RevocationCheckEndCert)) | MapOptions(revocationMode, revocationType);
+                CertificateChainOptions.RevocationCheckEndCert | CertificateChainOptions.RevocationCheckChain |
+                CertificateChainOptions.RevocationCheckChainExcludeRoot)) | MapOptions(revocationMode, revocationType);
             m_verificationTime = verificationTime;
             m_urlRetrievalTimeout = timeout;
             
@@ -632,9 +633,19 @@ namespace jallaTia.Security.Cryptography.Certificates
                     break;
             }
 
-            // Only the end certificate's revocation flag is ever added here, for every mode except
-            // NoCheck.
-            options |= CertificateChainOptions.RevocationCheckEndCert;
+            // The revocation type picks which certificates of the chain are checked.
+            switch (revocationType)
+            {
+                case CertificateRevocationType.EntireChain:
+                    options |= CertificateChainOptions.RevocationCheckChain;
+                    break;
+                case CertificateRevocationType.ExcludeRoot:
+                    options |= CertificateChainOptions.RevocationCheckChainExcludeRoot;
+                    break;
+                default:
+                    options |= CertificateChainOptions.RevocationCheckEndCert;
+                    break;
+            }
 
             return options;
         }

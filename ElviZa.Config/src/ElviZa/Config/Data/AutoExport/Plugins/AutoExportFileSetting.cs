@@ -52,25 +52,25 @@ namespace ElviZa.Config.Data.AutoExport.Plugins
         public int FtpPort { get; set; }
 
         /// <summary>
-        /// Marked XmlIgnore so the stored value is serialized only once, under FtpPasswordEnc; both
-        /// properties read and write the same field.
+        /// Marked XmlIgnore so the clear-text password is never saved; FtpPasswordEnc holds it
+        /// encrypted.
         /// </summary>
         [XmlIgnore]
         public string FtpPassword
         {
             get
             {
-                return _FtpPasswordEnc;
+                return Utils.Strings.PwDecrypt(_FtpPasswordEnc);
             }
             set
             {
-                _FtpPasswordEnc = value;
+                _FtpPasswordEnc = Utils.Strings.PwEncrypt(value);
             }
         }
 
         private string _FtpPasswordEnc;
         /// <summary>
-        /// Serialized name for the FTP password; shares its backing field with FtpPassword.
+        /// Serialized, encrypted form of the FTP password.
         /// </summary>
         public string FtpPasswordEnc
         {
@@ -140,8 +140,8 @@ namespace ElviZa.Config.Data.AutoExport.Plugins
         }
 
         /// <summary>
-        /// Goes through FtpPassword, so it returns the same value that is serialized as
-        /// FtpPasswordEnc.
+        /// Goes through FtpPassword, so it reads and writes the clear-text password that
+        /// FtpPasswordEnc stores encrypted.
         /// </summary>
         string IFTPConnectionSettings.Password
         {
