@@ -6,7 +6,9 @@ using System.Reflection;
 using System.Windows.Forms;
 using ElviZa.BLL.Misc;
 using ElviZa.Controls.Utilities;
+using ElviZa.DAL;
 using Infragistics.Win.UltraWinGrid;
+using SD.LLBLGen.Pro.ORMSupportClasses;
 using Xunit;
 
 namespace ElviZa.Tests.Forms
@@ -80,6 +82,26 @@ namespace ElviZa.Tests.Forms
 				Assert.Same(values, field.Value);
 				Assert.Equal(RowFilterModeEnum.IsIn, field.Mode);
 				Assert.True(field.NestedInnerJoin);
+			}
+		}
+
+		[Fact]
+		public void AColumnSortedUnderAFieldNameBecomesTheSortClauseOfThatField()
+		{
+			Type type;
+			using (Form list = NewList(out type))
+			{
+				var grid = (UltraGrid)type.GetField("ugLeft", Field).GetValue(list);
+				var table = new DataTable();
+				table.Columns.Add("Title");
+				grid.DataSource = table;
+				grid.DisplayLayout.Bands[0].SortedColumns.Add("Title", true);
+
+				var sort = (SortExpression)type.GetMethod("CreateSortExpression", Field, null, new[] { typeof(Type) }, null).Invoke(list, new object[] { typeof(StockItemFieldIndex) });
+
+				ISortClause clause = Assert.Single(sort);
+				Assert.Equal("Title", clause.FieldToSortCore.Name);
+				Assert.Equal(SortOperator.Descending, clause.SortOperatorToUse);
 			}
 		}
 	}

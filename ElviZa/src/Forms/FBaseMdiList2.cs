@@ -617,14 +617,14 @@ namespace ElviZa.Forms
 				if(x_SortedColumns[i].ToString().Equals(""))
 				{
 					if(Enum.IsDefined(x_FieldEnumType, "??"))
-						sort.Add(new SortClause((IEntityField)Enum.Parse(x_FieldEnumType,"???"), x_SortedColumns[i].SortDirection == SortIndicator.Ascending ? SortOperator.Ascending : SortOperator.Descending));
+						sort.Add(new SortClause((IEntityFieldCore)ElviZa.DAL.FactoryClasses.EntityFieldFactory.Create((Enum)Enum.Parse(x_FieldEnumType,"???")), x_SortedColumns[i].SortDirection == SortIndicator.Ascending ? SortOperator.Ascending : SortOperator.Descending));
 				}
 				else
 				{
                     // Columns whose key is not a name in the field enum are skipped silently; the
                     // name match is case-sensitive.
                     if (Enum.IsDefined(x_FieldEnumType, x_SortedColumns[i].Key))
-                        sort.Add(new SortClause((IEntityField)Enum.Parse(x_FieldEnumType,x_SortedColumns[i].Key), x_SortedColumns[i].SortDirection == SortIndicator.Ascending ? SortOperator.Ascending : SortOperator.Descending));
+                        sort.Add(new SortClause((IEntityFieldCore)ElviZa.DAL.FactoryClasses.EntityFieldFactory.Create((Enum)Enum.Parse(x_FieldEnumType,x_SortedColumns[i].Key)), x_SortedColumns[i].SortDirection == SortIndicator.Ascending ? SortOperator.Ascending : SortOperator.Descending));
 				}
 			}
 			return sort;
