@@ -21,7 +21,8 @@ namespace ElviZa.Tests.Forms
 	/// Item and listing editors: the copy dialog FCopyItem (program assembly, Xvfb) shows the copy options
 	/// it is given and, on OK, hands the commodity groups chosen in its group list back into them; the copy-field
 	/// operation editor FCopyFileOperationEditor shows a setting's operation and writes the edited one back on OK;
-	/// FEndIdenticalItems finds the listed fixed-price items that match in its checked criteria and ends all but the first of each group.
+	/// FEndIdenticalItems finds the listed fixed-price items that match in its checked criteria and ends all but the first of each group;
+	/// its Selection tab loads the items off the window's thread and binds its grid on it.
 	/// </summary>
 	[Collection(BllTestDatabase.Collection)]
 	public class ItemEditorsTests : IClassFixture<FirebirdDatabase>
@@ -211,6 +212,39 @@ namespace ElviZa.Tests.Forms
 			Assert.Contains("identical-token", ended);
 			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
 				Assert.Equal("ItemListed ItemEnded", string.Join(" ", ids.Take(2).Select(id => { var item = new ItemsEntity(id); adapter.FetchEntity(item); return item.ItemStatus; })));
+		}
+
+		[Fact]
+		public void TheEndIdenticalItemsSelectionTabBindsItsGridOnTheWindowsThread()
+		{
+			Type dialogType = Program().GetType("ElviZa.Forms.NonMDI.Item.FEndIdenticalItems", true);
+			bool? boundOffThread = null;
+			Exception failure = null;
+			using (var timer = new Timer { Interval = 200 })
+			{
+				timer.Tick += (s, e) =>
+				{
+					Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType() == dialogType);
+					if (dialog == null)
+						return;
+					timer.Stop();
+					try
+					{
+						var grid = (global::Infragistics.Win.UltraWinGrid.UltraGrid)dialogType.GetField("ug", Private).GetValue(dialog);
+						grid.InitializeLayout += (g, a) => boundOffThread = grid.InvokeRequired;
+						var tabs = (global::Infragistics.Win.UltraWinTabControl.UltraTabControl)dialogType.GetField("tabControlMain", Private).GetValue(dialog);
+						tabs.SelectedTab = tabs.Tabs["tpSelection"];
+						for (int i = 0; i < 200 && boundOffThread == null; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(50); }
+					}
+					catch (Exception ex) { failure = ex; }
+					dialog.Close();
+				};
+				timer.Start();
+				dialogType.GetMethod("ShowDialog", new[] { typeof(Form) }).Invoke(null, new object[] { null });
+			}
+
+			Assert.Null(failure);
+			Assert.False(boundOffThread);
 		}
 	}
 }

@@ -495,7 +495,7 @@ namespace ElviZa.Forms.NonMDI.Item
 
         /// <summary>
         /// Runs on the worker thread. It counts the items per grouping key, then reports one "key:
-        /// count" status line per key.
+        /// count" status line per key. The grid and the status lines are set on the UI thread.
         /// </summary>
         private void InitSelectionDataSource(List<int> x_ListItemsId)
         {
@@ -534,7 +534,7 @@ namespace ElviZa.Forms.NonMDI.Item
             // Print out final result
             foreach (DictionaryEntry lEntry in lHt)
             {
-                this.GetSph().SetStatusText((string)lEntry.Key + ": " + (Int32)lEntry.Value, 0);
+                this.Invoke(new MethodInvoker(() => this.GetSph().SetStatusText((string)lEntry.Key + ": " + (Int32)lEntry.Value, 0)));
             }
 
         }
@@ -557,7 +557,7 @@ namespace ElviZa.Forms.NonMDI.Item
                 ldsLayoutSource = this._DataSource;
 
                 // Refresh the grid to cover cases when there is minor change made on the grid side
-                LayoutUtil.RefreshGridLayoutDataSource(this.ug);
+                this.Invoke(new MethodInvoker(() => LayoutUtil.RefreshGridLayoutDataSource(this.ug)));
             }
             else
             {
@@ -589,17 +589,20 @@ namespace ElviZa.Forms.NonMDI.Item
                 // - Decoupling the data set from the in-memory deleted and bind to the DataGrid
                 this._DataSource = ldsLayoutSource;
                 // Binding happens once. Later passes go through the branch above.
-                this.ug.SetDataBinding(this._DataSource, null);
+                this.Invoke(new MethodInvoker(() =>
+                {
+                    this.ug.SetDataBinding(this._DataSource, null);
 
-                // -- Have the 1st column appear nicer
-                this.ug.DisplayLayout.Bands[0].Columns[0].Width = 50;
-                this.ug.DisplayLayout.Bands[0].Columns[0].MaxWidth = 50;
-                this.ug.DisplayLayout.Bands[0].Columns[0].Header.Caption = "End";
+                    // -- Have the 1st column appear nicer
+                    this.ug.DisplayLayout.Bands[0].Columns[0].Width = 50;
+                    this.ug.DisplayLayout.Bands[0].Columns[0].MaxWidth = 50;
+                    this.ug.DisplayLayout.Bands[0].Columns[0].Header.Caption = "End";
+                }));
             }
             // Print out final result
             foreach (DictionaryEntry lEntry in lHt)
             {
-                this.GetSph().SetStatusText((string)lEntry.Key + ": " + (Int32)lEntry.Value, 0);
+                this.Invoke(new MethodInvoker(() => this.GetSph().SetStatusText((string)lEntry.Key + ": " + (Int32)lEntry.Value, 0)));
             }
 
         }
