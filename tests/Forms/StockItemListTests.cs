@@ -15,7 +15,8 @@ namespace ElviZa.Tests.Forms
 	/// <summary>
 	/// The stock list (FMdiStockItems, from the program assembly, under Xvfb) opens on the
 	/// database, its grid shows the stored stock items, and selecting one shows it in the edit pane; its toolbar's
-	/// Remove-error action clears the selected items' stored error.
+	/// Remove-error action clears the selected items' stored error. A stock item row of the most recently viewed
+	/// elements (FMostRecentViewedElements) opens the item's details on a double click.
 	/// </summary>
 	[Collection(BllTestDatabase.Collection)]
 	public class StockItemListTests : IClassFixture<FirebirdDatabase>
@@ -270,6 +271,37 @@ namespace ElviZa.Tests.Forms
 		private static System.Collections.Generic.IEnumerable<Control> Descendants(Control x_Control)
 		{
 			return x_Control.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(Descendants(c)));
+		}
+
+		[Fact]
+		public void DoubleClickingARecentlyViewedStockItemOpensItsDetails()
+		{
+			var stockItem = new StockItemEntity { EnvID = 1, RefCode = "SKU-RV", Title = "Floor lamp", Stock = 1 };
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+				adapter.SaveEntity(stockItem, true);
+
+			string dll = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ElviZa.dll");
+			Assembly program = Assembly.LoadFrom(File.Exists(dll) ? dll : Path.ChangeExtension(dll, ".exe"));
+			Type formType = program.GetType("ElviZa.Forms.NonMDI.Lists.FMostRecentViewedElements");
+			using (var main = (Form)Activator.CreateInstance(program.GetType("ElviZa.FMain")))
+			using (var form = (Form)Activator.CreateInstance(formType))
+			{
+				form.Owner = main;
+				Type elementType = formType.GetNestedType("MostRecentViewedElement", BindingFlags.NonPublic);
+				object element = Activator.CreateInstance(elementType);
+				elementType.GetProperty("ID").SetValue(element, stockItem.ID);
+				elementType.GetProperty("Type").SetValue(element, "Stockitem");
+				Array rows = Array.CreateInstance(elementType, 1);
+				rows.SetValue(element, 0);
+				var grid = (UltraGrid)formType.GetField("ugMostRecentViewedElements", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+				grid.DataSource = rows;
+
+				formType.GetMethod("ugLastModifiedItems_DoubleClickRow", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { grid, new DoubleClickRowEventArgs(grid.Rows[0]) });
+
+				Form details = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "FStockItemDetails");
+				Assert.NotNull(details);
+				details.Close();
+			}
 		}
 	}
 }

@@ -38,13 +38,15 @@ namespace ElviZa.Forms.NonMDI.Lists
 		/// <summary>
 		/// One row type for all three viewed kinds (stock item, listing, order). Properties that a
 		/// kind does not fill keep their defaults (0, null, DateTime.MinValue), so a grid column
-		/// can show blanks or zeros for the other kinds.
+		/// can show blanks or zeros for the other kinds. Type names the kind ("Stockitem", "Item"
+		/// or "Order").
 		/// </summary>
 		private class MostRecentViewedElement
 		{
 			#region Class Properties
 
 			public int ID { get; set; }
+			public string Type { get; set; }
 			public DateTime LastViewedDate { get; set; }
 			public DateTime OrderDate { get; set; }
 			public string FirstAndLastName { get; set; }
@@ -154,6 +156,7 @@ namespace ElviZa.Forms.NonMDI.Lists
 
 								MostRecentViewedElement element = new MostRecentViewedElement();
 								element.ID = stockItem.StockItemDBID;
+								element.Type = "Stockitem";
 								element.LastViewedDate = form._MostRecentlyViewedContainer.MostRecentlyViewedElements[i].LastViewedDate;
 								element.Title = stockItem.TitleEbay;
 								element.Price = stockItem.PriceFixed;
@@ -173,6 +176,7 @@ namespace ElviZa.Forms.NonMDI.Lists
 
 								MostRecentViewedElement element = new MostRecentViewedElement();
 								element.ID = item.ID;
+								element.Type = "Item";
 								element.LastViewedDate = form._MostRecentlyViewedContainer.MostRecentlyViewedElements[i].LastViewedDate;
 								// Example: ItemID 42 gives "#STKID: 42".
 								element.RefCodeOrItemID = "#STKID: " + item.ItemID.ToString();
@@ -186,6 +190,7 @@ namespace ElviZa.Forms.NonMDI.Lists
 
 								MostRecentViewedElement element = new MostRecentViewedElement();
 								element.ID = order.ApOrderID;
+								element.Type = "Order";
 								element.LastViewedDate = form._MostRecentlyViewedContainer.MostRecentlyViewedElements[i].LastViewedDate;
 								element.OrderDate = order.Date;
 								// Example: "Anna" and "Berg" give "Anna Berg". A null part is
@@ -360,15 +365,15 @@ namespace ElviZa.Forms.NonMDI.Lists
 
 			Infragistics.Win.UltraWinGrid.UltraGrid ug = (Infragistics.Win.UltraWinGrid.UltraGrid)sender;
 
-			if (element.GetType() == typeof(ItemsEntity))
+			if (element.Type == "Item")
 			{
 				LoadAndOpenItem(element.ID);
 			}
-			if (element.GetType() == typeof(StockItemEntity))
+			if (element.Type == "Stockitem")
 			{
 				LoadAndOpenStockItem(element.ID);
 			}
-			if (element.GetType() == typeof(ApOrdersEntity))
+			if (element.Type == "Order")
 			{
 				LoadAndOpenOrder(element.ID);
 			}
