@@ -162,8 +162,8 @@ namespace ElviZa.Forms.NonMDI.Lists
 								element.Price = stockItem.PriceFixed;
 								element.AvailableStock = stockItem.Stock;
 								element.SoldStock = stockItem.StockSold;
-								// Explicit cast from the entity's AuctionEndTime to DateTime.
-								element.EndTime = (DateTime)stockItem.AuctionEndTime;
+								// A stock item with no auction end time keeps DateTime.MinValue.
+								element.EndTime = stockItem.AuctionEndTime.GetValueOrDefault();
 								// Only the first picture is shown. With no pictures, Picture stays
 								// null.
 								if (stockItem.StockItemPictures.Count > 0)
