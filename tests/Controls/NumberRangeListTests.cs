@@ -16,8 +16,8 @@ namespace ElviZa.Tests.Controls
 {
 	/// <summary>
 	/// Settings panes; the startup wizard's number range page: NumberRangeList, from the program
-	/// assembly, shows the range documents already drew numbers from disabled and the others editable, and
-	/// saving the list keeps the range's last drawn number.
+	/// assembly, shows the range documents already drew numbers from disabled with its first number
+	/// locked and the others editable, and saving the list keeps the range's last drawn number.
 	/// </summary>
 	[Collection(BllTestDatabase.Collection)]
 	public class NumberRangeListTests : IClassFixture<FirebirdDatabase>
@@ -26,7 +26,7 @@ namespace ElviZa.Tests.Controls
 		public NumberRangeListTests(FirebirdDatabase db) { _db = db; BllTestDatabase.Use(db); }
 
 		[Fact]
-		public void UsedRangeIsDisabledAndSavingKeepsItsLastNumber()
+		public void UsedRangeIsDisabledWithItsFirstNumberLockedAndSavingKeepsItsLastNumber()
 		{
 			Settings s = Settings.Instance;
 			const string lastOrderNr = "RobustNumberRange_NumberRangeTypeOrderNr_-1_CustomCode_Last";
@@ -53,6 +53,9 @@ namespace ElviZa.Tests.Controls
 					Func<NumberRangeType, NumberRangeSetting> range = t => grid.Rows.Select(r => (NumberRangeSetting)r.ListObject).Single(x => x.Type == t);
 					Assert.True(range(NumberRangeType.OrderNr).Disabled);
 					Assert.False(range(NumberRangeType.Invoice).Disabled);
+					Func<NumberRangeType, bool> editFirstNumber = t => { grid.ActiveCell = grid.Rows.Single(r => r.ListObject == range(t)).Cells["FirstNumber"]; return grid.PerformAction(UltraGridAction.EnterEditMode); };
+					Assert.False(editFirstNumber(NumberRangeType.OrderNr));
+					Assert.True(editFirstNumber(NumberRangeType.Invoice));
 
 					Assert.True((bool)listType.GetMethod("Save").Invoke(list, null));
 				}

@@ -53,14 +53,15 @@ namespace ElviZa.Controls.Admin
                 {
                     setting.Disabled = _LastNumbersByNumberRangeUid.ContainsKey(setting.Uid);
                 }
-                // New rows and unused ranges may be edited. A used range keeps the grid's default
-                // activation, and the column tooltip explains why its first number is locked.
+                // New rows and unused ranges may be edited. A used range gets its first number
+                // locked, and the column tooltip explains why.
                 if (setting.IsNew)
                 {
                     row.Activation = Activation.AllowEdit;
                 }
                 else if (_LastNumbersByNumberRangeUid.ContainsKey(setting.Uid))
                 {
+                    row.Cells["FirstNumber"].Activation = Activation.NoEdit;
                     ugrid.DisplayLayout.Bands[0].Columns["FirstNumber"].ToolTipText =
                         LocalizationManager.GetString(LocalizationKey.Forms_MainOverviewForm_MainOverviewFormBaseSettings_NumberRangeLayoutControl_ControlUgrid_FirstNumber_ColumnToolTip);
                 }
