@@ -106,5 +106,38 @@ namespace ElviZa.Tests.Forms
 			Assert.Equal("label.pdf", get(Assert.Single(((IEnumerable)get(saved, "FTPUploadFiles")).Cast<object>()), "DestFilename"));
 			Assert.True((bool)get(saved, "CreateSupplierOrder"));
 		}
+
+		// Saved choices show as stored and stay so: the mail template, and each way of sending its own shipping connector.
+		[Fact]
+		public void TheEditorKeepsTheStoredMailTemplateAndEachWaysConnector()
+		{
+			Assembly program = AuctionListTests.Program();
+			object settings = program.GetType("ElviZa.Helpers.StockConnectors.StockConnectorSettingsBase", true).GetMethod("Create").Invoke(null, new object[] { StockType.Foreign });
+			Type connectorType = program.GetType("ElviZa.Helpers.Connectors.ShippingConnectorSetting", true), all = program.GetType("ElviZa.Helpers.Connectors.ShippingConnectorSettings", true);
+			var connectors = (IList)all.GetProperty("ShippingConnectors").GetValue(all.GetProperty("Instance").GetValue(null));
+			Func<string, object> view = n => settings.GetType().GetProperty(n).GetValue(settings);
+			object a = Activator.CreateInstance(connectorType), b = Activator.CreateInstance(connectorType);
+			connectorType.GetProperty("ID").SetValue(a, Guid.NewGuid());
+			connectorType.GetProperty("ID").SetValue(b, Guid.NewGuid());
+			connectors.Add(a);
+			connectors.Add(b);
+			try
+			{
+				settings.GetType().GetProperty("MailTemplateType").SetValue(settings, TemplateType.Shipped);
+				view("FTP").GetType().GetProperty("ShippingConnector").SetValue(view("FTP"), a);
+				view("Email").GetType().GetProperty("ShippingConnector").SetValue(view("Email"), b);
+				Type editorType = program.GetType("ElviZa.Controls.Admin.StockConnectorSettings.ForeignStockConnectorSettingsEditor", true);
+				using (var editor = (Control)Activator.CreateInstance(editorType))
+				{
+					editorType.GetMethod("Init").Invoke(editor, new[] { settings });
+					Assert.Equal("Shipped", ((Control)editorType.GetField("cboForeignStock_MailTemplateType", Any).GetValue(editor)).Text);
+					Assert.True((bool)editorType.GetMethod("ApplyChanges").Invoke(editor, null));
+				}
+				Assert.Same(a, view("FTP").GetType().GetProperty("ShippingConnector").GetValue(view("FTP")));
+				Assert.Same(b, view("Email").GetType().GetProperty("ShippingConnector").GetValue(view("Email")));
+				Assert.Equal(TemplateType.Shipped, view("MailTemplateType"));
+			}
+			finally { connectors.Remove(a); connectors.Remove(b); }
+		}
 	}
 }

@@ -168,16 +168,18 @@ namespace ElviZa.Controls.Admin.StockConnectorSettings
 			// ForeignStockConnectorSettings.
 			_Settings = x_Settings as ForeignStockConnectorSettings;
 
-			// Generic binding runs first; the three export format selectors are then set by hand
+			// Must come after _Settings is assigned, because filling the shipping connector combos
+			// reads AllShippingConnectors and OriginShippingConnector from it, and before the
+			// binding, which selects the stored mail template and connectors in the filled combos.
+			InitControlValues();
+
+			// Generic binding runs next; the three export format selectors are then set by hand
 			// from each transport's own settings object, so they must follow this call.
 			ObjectValueConnector.ConnectObjectToControls(this, _Settings);
 			exportFormatSelectorEmail.SelectedExportFormatName = _Settings.Email.ExportFormatSetting;
 			exportFormatSelectorFTP.SelectedExportFormatName = _Settings.FTP.ExportFormatSetting;
 			exportFormatSelectorWebRequest.SelectedExportFormatName = _Settings.WebRequest.ExportFormatSetting;
-
-			// Must come after _Settings is assigned, because filling the shipping connector combos
-			// reads AllShippingConnectors and OriginShippingConnector from it.
-			InitControlValues();
+			UpdateGUI_OldOrNewEmailViewVisible();
 		}
 		//-----------------------------------------------------------------------------------------------------
 		void InitControlValues()
