@@ -154,16 +154,16 @@ namespace ElviZa.Controls.Editors
                 }
 
 
-                // IsModified ends up false when the current value is null or does not equal the
-                // default as a string, and true when it does. This overrides what the CurrentValue
-                // setter computed.
-                if (row.CurrentValue == null || StringUtils.StringEquals(row.CurrentValue, row.DefaultValue) == false)
+                // IsModified ends up true when the current value does not equal the default as a
+                // string (null equals only null), and false when it does. This overrides what the
+                // CurrentValue setter computed.
+                if (StringUtils.StringEquals(row.CurrentValue, row.DefaultValue) == false)
                 {
-                    row.IsModified = false;
+                    row.IsModified = true;
                 }
                 else
                 {
-                    row.IsModified = true;
+                    row.IsModified = false;
                 }
             }
             ug.DataSource = _DataSource;
