@@ -74,7 +74,7 @@ namespace ElviZa.Controls.Editors
         }
         /// <summary>
         /// Rows are sorted by name without regard to case. A value in the dictionary under a row's
-        /// name becomes that row's DefaultValue, so the dictionary wins over the setting's own
+        /// name becomes that row's CurrentValue, so the dictionary wins over the setting's own
         /// default.
         /// </summary>
         public void Init(List<CustomUserInputSetting> x_FormatInfos, Dictionary<string, object> x_DataValuesByName)
@@ -145,11 +145,11 @@ namespace ElviZa.Controls.Editors
                 if (_HtDataValuesByName != null && _HtDataValuesByName.ContainsKey(row.Name))
                 {
                     object value = _HtDataValuesByName[row.Name];
-                    // DefaultValue is replaced only when the stored value differs from the current
+                    // CurrentValue is replaced only when the stored value differs from the current
                     // value; a null current value always takes the stored one.
                     if (row.CurrentValue == null || !row.CurrentValue.Equals(value))
                     {
-                        row.DefaultValue = value;
+                        row.CurrentValue = value;
                     }
                 }
 
