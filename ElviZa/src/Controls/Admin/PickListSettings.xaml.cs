@@ -61,14 +61,15 @@ namespace ElviZa.Controls.Admin
 
         private void ShowEditor(PickListWorkflowEntity x_Workflow)
         {
-            // The editor works on the stored workflow by its Uid, so edits to a row that was never
-            // saved are not seen there.
+            // The editor works on the stored workflow by its Uid, and the reload below replaces the
+            // grid's rows, so added rows and deletions are saved first.
+            ViewModel.Save();
             PickListWorkflowEditor editor = new PickListWorkflowEditor() { WorkflowUid = x_Workflow.PickListWorkflowUid };
 
             editor.LoadForm();
             editor.ShowDialog(this.GetBaseParentWindow());
 
-            // Reloading replaces Workflows and clears any deletions not yet saved.
+            // Reloading replaces Workflows with the stored ones, the editor's changes included.
             ViewModel.Load();
 
             ((CollectionViewSource)Resources["WorkflowsCustomizationView"]).Filter -= new FilterEventHandler(WorkflowsCustomizationView_Filter);
