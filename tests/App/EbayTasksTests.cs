@@ -60,5 +60,30 @@ namespace ElviZa.Tests.App
 				scheduler.Stop();
 			}
 		}
+
+		[Fact]
+		public void AScheduleTaskAskedToStartRunsWhileNothingIsQueued()
+		{
+			Assembly program = Program();
+			ParameterExpression td = Expression.Parameter(program.GetType("ElviZa.BLL.ThreadWithParameter", true).MakeByRefType(), "td");
+			Delegate marks = Expression.Lambda(program.GetType("ElviZa.BLL.TaskBase+TaskDelegate", true), Expression.Call(typeof(EbayTasksTests).GetMethod(nameof(Mark))), td).Compile();
+			Settings.Instance.SetValue("UsingScheduler", "True");
+			int marked = _Marked;
+
+			dynamic scheduler = Activator.CreateInstance(program.GetType("ElviZa.BLL.TScheduler", true));
+			dynamic task = Activator.CreateInstance(program.GetType("ElviZa.BLL.ScheduleTask", true), "Asked");
+			task.Entry = (dynamic)marks;
+			task.Request = (dynamic)Enum.Parse(program.GetType("ElviZa.BLL.TaskBase+RequestType", true), "StartTask");
+			scheduler.AddScheduleTask(task);
+			scheduler.Start();
+			try
+			{
+				Assert.True(WaitFor(() => _Marked > marked));
+			}
+			finally
+			{
+				scheduler.Stop();
+			}
+		}
 	}
 }

@@ -577,14 +577,12 @@ namespace ElviZa.BLL
 
                 QueueDueScheduleTasks();
 
-                // Execute Tasks if there are some
-                if (mTaskQueue.Count > 0)
-                {
-                    if (Multithreaded)
-                        ExecuteTasksMultiThreaded();
-                    else
-                        ExecuteTasksSingleThreaded();
-                }
+                // Execute Tasks; with an empty queue the executors still start requested schedule
+                // tasks, a requested backup and the web-login cache task
+                if (Multithreaded)
+                    ExecuteTasksMultiThreaded();
+                else
+                    ExecuteTasksSingleThreaded();
             }
             catch
             {
