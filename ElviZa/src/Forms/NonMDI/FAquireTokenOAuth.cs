@@ -44,8 +44,8 @@ namespace ElviZa.Forms.NonMDI
         }
 
         /// <summary>
-        /// Always returns true whatever happened; callers read the outcome from the instance, not
-        /// the return value.
+        /// True when the sign-in ended with the token taken (the dialog closed with OK); false when
+        /// the user cancelled or an error appeared.
         /// </summary>
         public static bool ShowDialog(Form x_Owner, BLL.Managers.EbaySessionManager x_ESM, string x_eBayUserId)
         {
@@ -53,8 +53,8 @@ namespace ElviZa.Forms.NonMDI
             {
                 if (f.Init(x_ESM, x_eBayUserId))
                     f.ShowDialog(x_Owner);
+                return f.DLG_Result == DialogResult.OK;
             }
-            return true;
         }
 
         /// <summary>
