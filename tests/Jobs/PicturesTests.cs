@@ -19,12 +19,37 @@ namespace ElviZa.Tests.Jobs
 	/// program's picture uploader itself (EbaySynchronizer hooks its BeforeExecuteCall): a local picture file goes to
 	/// eBay's picture service as the seller's API context gives it. Its service addresses are blank
 	/// (_UrlProduction/_UrlSandbox are never set), so the test gives it the address of a server on 127.0.0.1.
+	/// The item pictures control's Save stores a thumbnail's picture record and copies its file into the image folder.
 	/// </summary>
 	[Collection(BllTestDatabase.Collection)]
 	public class PicturesTests : IClassFixture<FirebirdDatabase>
 	{
 		private readonly FirebirdDatabase _db;
 		public PicturesTests(FirebirdDatabase db) { _db = db; BllTestDatabase.Use(db); }
+
+		// ItemImages' Save stores an added picture's record and copies the picture into the image folder under the record's id.
+		[Fact]
+		public void SavingAnAddedPictureStoresItsRecordAndCopiesItIntoTheImageFolder()
+		{
+			string file = Path.Combine(Path.GetTempPath(), "itemimages-" + Guid.NewGuid().ToString("N") + ".png");
+			using (var picture = new Bitmap(4, 3))
+				picture.Save(file, ImageFormat.Png);
+			Type imagesType = AuctionListTests.Program().GetType("ElviZa.Controls.ItemImages", true);
+			using (var images = (System.Windows.Forms.Control)Activator.CreateInstance(imagesType))
+			{
+				// one thumbnail box, bound to the picture as the image dialog's choice binds it
+				((System.Collections.ArrayList)imagesType.GetField("_Thumbnails", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(images)).Add(new global::Infragistics.Win.UltraWinEditors.UltraPictureBox());
+				object picked = imagesType.Assembly.GetType("ElviZa.Controls.ItemImagesData", true).GetMethod("MetaDataOf").Invoke(null, new object[] { file });
+				imagesType.GetMethod("SetThumbnailData", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(images, new object[] { 0, picked, new Bitmap(4, 3) });
+				imagesType.GetMethod("Save").Invoke(images, null);
+			}
+			File.Delete(file);
+			var saved = new ElviZa.DAL.HelperClasses.EntityCollection<ElviZa.DAL.EntityClasses.ApImagesEntity>();
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+				adapter.FetchEntityCollection(saved, new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket(ElviZa.DAL.HelperClasses.ApImagesFields.RelativePath == file));
+			string folder = (string)imagesType.GetProperty("ImageFolder", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
+			Assert.Single(Directory.GetFiles(folder, Assert.Single(saved).ApImageId + ".png", SearchOption.AllDirectories));
+		}
 
 		[Fact]
 		public void ALocalPictureIsPostedToThePictureServiceWithTheSellersTokenAndEbaysAnswerComesBack()

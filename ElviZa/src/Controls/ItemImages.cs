@@ -780,26 +780,27 @@ namespace ElviZa.Controls
 						
 						try
 						{
-							var imgFile = new ImageFile();
-							imgFile.Load(new FileInfo((string)picDataSource.DataValue("RelativePath")));
+							new ImageFile().Load(new FileInfo((string)picDataSource.DataValue("RelativePath")));
 						}
 						catch (Exception )
 						{	
-							
-							picDataSource.FromGui();
-							using (DataAccessAdapter adapter = new DataAccessAdapter()) adapter.SaveEntity(entity, true);
-							
-							// save the image to the default image directory
-							var imgFile = new ImageFile();
-							imgFile.Load(new FileInfo((string)picDataSource.DataValue("RelativePath")));
-							using (var img = Image.FromFile(imgFile.ImgPath))
-							{
-								imgFile.Width = img.Width;
-								imgFile.Height = img.Height;
-							}
-							imgFile.Save(ImageFolder, entity.ApImageId.ToString(), 
-								ImageDirectoryEntries);
+							// a picture whose file does not load is not saved
+							continue;
 						}
+
+						picDataSource.FromGui();
+						using (DataAccessAdapter adapter = new DataAccessAdapter()) adapter.SaveEntity(entity, true);
+						
+						// save the image to the default image directory
+						var imgFile = new ImageFile();
+						imgFile.Load(new FileInfo((string)picDataSource.DataValue("RelativePath")));
+						using (var img = Image.FromFile(imgFile.ImgPath))
+						{
+							imgFile.Width = img.Width;
+							imgFile.Height = img.Height;
+						}
+						imgFile.Save(ImageFolder, entity.ApImageId.ToString(), 
+							ImageDirectoryEntries);
 					}
 				}
 			}			
