@@ -267,5 +267,27 @@ namespace ElviZa.Tests.Forms
 				pane.Dispose();
 			}
 		}
+
+		// Deleting one setting of the copy-field list removes that editor and its info label only.
+		[Fact]
+		public void DeletingACopyFieldSettingRemovesOnlyItsEditorAndLabel()
+		{
+			var list = (Control)Activator.CreateInstance(ProgramType("ElviZa.Controls.Lists.CopyFieldSettingEditorsList"));
+			try
+			{
+				var settings = new System.Collections.Generic.List<ElviZa.Config.CopyFieldSetting> { new ElviZa.Config.CopyFieldSetting(), new ElviZa.Config.CopyFieldSetting() };
+				list.GetType().GetMethod("Init").Invoke(list, new object[] { ElviZa.DAL.EntityType.ApOrdersEntity, settings });
+				var panel = (Control)Field(list, "pnlEditorContainers");
+				Control first = panel.Controls.Cast<Control>().First(c => c.GetType().Name == "CopyFieldSettingEditor");
+				list.GetType().GetMethod("label_LinkClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(list, new object[] { first, null });
+				Assert.False(list.IsDisposed);
+				Assert.Single(panel.Controls.OfType<Label>());
+				Assert.Single((System.Collections.IList)list.GetType().GetMethod("GetSettings").Invoke(list, null));
+			}
+			finally
+			{
+				list.Dispose();
+			}
+		}
 	}
 }

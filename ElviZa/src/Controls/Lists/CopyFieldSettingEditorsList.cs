@@ -93,13 +93,14 @@ namespace ElviZa.Controls.Lists
         }
 
         /// <summary>
-        /// Disposes the grandparent of the editor that raised the event, provided that grandparent
-        /// is a UserControl.
+        /// Disposes the editor that raised the event and the info label added right after it.
         /// </summary>
         private void label_LinkClicked(object sender, Infragistics.Win.FormattedLinkLabel.LinkClickedEventArgs e)
         {
-            UserControl x_User = ((CopyFieldSettingEditor)sender).Parent.Parent as UserControl;
-            x_User.Dispose();
+            CopyFieldSettingEditor x_CopyFieldEditor = (CopyFieldSettingEditor)sender;
+            Control.ControlCollection x_Controls = x_CopyFieldEditor.Parent.Controls;
+            x_Controls[x_Controls.GetChildIndex(x_CopyFieldEditor) + 1].Dispose();
+            x_CopyFieldEditor.Dispose();
         }
 
 
