@@ -88,6 +88,19 @@ namespace ElviZa.Tests.Forms
 			}
 		}
 
+		// The template list's command links lie above its list box, not under it.
+		[Fact]
+		public void TheTemplateListsCommandLinksAreNotCoveredByItsListBox()
+		{
+			Type listType = ProgramType("ElviZa.Controls.Lists.TemplateActionList");
+			using (var list = (Control)Activator.CreateInstance(listType))
+			{
+				var link = (Control)Field(list, listType, "lnkCmd");
+				list.PerformLayout();
+				Assert.Same(link, list.GetChildAtPoint(new System.Drawing.Point(link.Left + 2, link.Top + 2)));
+			}
+		}
+
 		[Fact]
 		public void TheTemplateListShowsTheListingTemplates_DeleteRemovesTheSelectedOne()
 		{

@@ -35,6 +35,7 @@ namespace ElviZa.Controls.Lists
 			// 
 			// lnkCmd
 			// 
+			this.lnkCmd.Dock = System.Windows.Forms.DockStyle.Top;
 			this.lnkCmd.Value = "<a href=\"New\">Neu</a> | <a href=\"Edit\">Bearbeiten</a> | <a href=\"Delete\">Löschen</a> | <a href=\"NewItemFromTemplate\">Neuer Artikel aus Vorlage</a>";
 			this.lnkCmd.Location = new System.Drawing.Point(5, 5);
 			this.lnkCmd.Name = "lnkCmd";
