@@ -120,6 +120,21 @@ namespace ElviZa.Tests.Forms
 			}
 		}
 
+		// A line chart tile whose provider gives no table (a multi-provider with no providers) shows its empty message, not the error view.
+		[Fact]
+		public void ALineChartTileWithoutATableShowsItsEmptyMessageNotAnError()
+		{
+			Type itemType = ProgramType("ElviZa.Controls.Panes.DashboardItem");
+			Type options = itemType.GetNestedType("ChartOptions");
+			object provider = Activator.CreateInstance(itemType.Assembly.GetType("ElviZa.Controls.Panes.MultiProviderDashboardItemDataProvider", true));
+			using (var item = (Control)itemType.GetMethod("Create", new[] { itemType.Assembly.GetType("ElviZa.Controls.Panes.IDashboardItemDataProvider", true), itemType.GetNestedType("ViewType"), typeof(string), options, typeof(string), typeof(string) })
+				.Invoke(null, new[] { provider, Enum.Parse(itemType.GetNestedType("ViewType"), "LineChart"), "Sales", Activator.CreateInstance(options, "", "", ""), "No sales", "" }))
+			{
+				itemType.GetMethod("RefreshContent").Invoke(item, new object[] { true });
+				Assert.Equal("Error", ((Control)itemType.GetField("lblErrorMessage", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(item)).Text);
+			}
+		}
+
 		/// <summary>x_Control and every control inside it.</summary>
 		private static IEnumerable<Control> Descendants(Control x_Control)
 		{

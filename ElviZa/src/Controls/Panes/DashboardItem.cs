@@ -600,7 +600,7 @@ namespace ElviZa.Controls.Panes
 
                 // The chart title is the caption of the second column, which is the first value
                 // series.
-                if (x_DataTable.Columns.Count >= 2)
+                if (x_DataTable != null && x_DataTable.Columns.Count >= 2)
                     lineChart.TitleTop.Text = x_DataTable.Columns[1].Caption;
 
                 if (_ChartOptions != null)
