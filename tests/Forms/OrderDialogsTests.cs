@@ -268,7 +268,7 @@ namespace ElviZa.Tests.Forms
 			}
 		}
 
-		// Deleting one setting of the copy-field list removes that editor and its info label only.
+		// The copy-field list stacks its editors in its panel's client area; deleting one setting removes that editor and its info label only.
 		[Fact]
 		public void DeletingACopyFieldSettingRemovesOnlyItsEditorAndLabel()
 		{
@@ -277,7 +277,7 @@ namespace ElviZa.Tests.Forms
 			{
 				var settings = new System.Collections.Generic.List<ElviZa.Config.CopyFieldSetting> { new ElviZa.Config.CopyFieldSetting(), new ElviZa.Config.CopyFieldSetting() };
 				list.GetType().GetMethod("Init").Invoke(list, new object[] { ElviZa.DAL.EntityType.ApOrdersEntity, settings });
-				var panel = (Control)Field(list, "pnlEditorContainers");
+				var panel = ((global::Infragistics.Win.Misc.UltraPanel)Field(list, "pnlEditorContainers")).ClientArea;
 				Control first = panel.Controls.Cast<Control>().First(c => c.GetType().Name == "CopyFieldSettingEditor");
 				list.GetType().GetMethod("label_LinkClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(list, new object[] { first, null });
 				Assert.False(list.IsDisposed);

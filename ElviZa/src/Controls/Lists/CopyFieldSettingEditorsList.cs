@@ -68,14 +68,14 @@ namespace ElviZa.Controls.Lists
             // placed below them before docking takes over.
             int x_YPos = 0;
 
-            foreach (Control c in pnlEditorContainers.Controls)
+            foreach (Control c in pnlEditorContainers.ClientArea.Controls)
             {
                 if (c.Bounds.Bottom > x_YPos)
                     x_YPos = c.Bounds.Bottom;
             }
 
             x_CopyFieldEditor.Location = new System.Drawing.Point(0, x_YPos + 2);
-            pnlEditorContainers.Controls.Add(x_CopyFieldEditor);
+            pnlEditorContainers.ClientArea.Controls.Add(x_CopyFieldEditor);
             // Dock is set after Add; with DockStyle.Top, the control added last is docked topmost.
             x_CopyFieldEditor.Dock = DockStyle.Top;
 
@@ -85,7 +85,7 @@ namespace ElviZa.Controls.Lists
             l_CopyEditor.ForeColor = System.Drawing.Color.Gray;
 
             l_CopyEditor.Location = new System.Drawing.Point(0, x_YPos + 24);
-            pnlEditorContainers.Controls.Add(l_CopyEditor);
+            pnlEditorContainers.ClientArea.Controls.Add(l_CopyEditor);
             l_CopyEditor.Dock = DockStyle.Top;
 
             x_CopyFieldEditor.OnDeleteFieldSetting += label_LinkClicked;
@@ -111,7 +111,7 @@ namespace ElviZa.Controls.Lists
         {
             List<ElviZa.Config.CopyFieldSetting> x_Settings = new List<ElviZa.Config.CopyFieldSetting>();
 
-            foreach (Control c in pnlEditorContainers.Controls)
+            foreach (Control c in pnlEditorContainers.ClientArea.Controls)
             {
                 CopyFieldSettingEditor x_CopyFieldEditor = c as CopyFieldSettingEditor;
 
