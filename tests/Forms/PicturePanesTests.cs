@@ -90,5 +90,26 @@ namespace ElviZa.Tests.Forms
 				Assert.Equal(folderName, ((dynamic)pane).CurrentFolder);
 			}
 		}
+
+		[Fact]
+		public void DeletingTheSelectedFolderTakesItOutOfTheTree()
+		{
+			string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ElviZa.exe");
+			Type type = Assembly.LoadFrom(File.Exists(exe) ? exe : Path.ChangeExtension(exe, ".dll")).GetType("ElviZa.Controls.Panes.PictureFoldersPane", true);
+			using (var first = (UserControl)Activator.CreateInstance(type))
+				first.CreateControl();
+			using (var pane = (UserControl)Activator.CreateInstance(type))
+			{
+				pane.CreateControl();
+				Application.DoEvents();
+				var tree = (TreeView)type.GetField("tvwFolders", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(pane);
+				tree.SelectedNode = tree.Nodes[0];
+				int count = tree.Nodes.Count;
+
+				// The root folder's path holds no pictures, so it goes without a question.
+				type.GetMethod("DeleteActiveFolder", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(pane, null);
+				Assert.Equal(count - 1, tree.Nodes.Count);
+			}
+		}
 	}
 }

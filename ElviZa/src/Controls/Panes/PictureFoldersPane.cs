@@ -492,16 +492,15 @@ namespace ElviZa.Controls.Panes
 
 		private void DeleteActiveFolder()
 		{
-			// The outer loop walks the selection while the inner loop removes nodes from it, which
-			// changes the collection being enumerated.
-			foreach (UltraTreeNode node in tvwFolders.SelectedNodes)
+			// The loop walks a copy of the selection, since deleting a node removes it from the
+			// selection.
+			foreach (UltraTreeNode node in new List<UltraTreeNode>(tvwFolders.SelectedNodes))
 			{
                 int index = node.GetInt(EImageFolderList.ListIndex);
                 string folderName = node.GetString(EImageFolderList.FolderName);
 
-				// Repeats until the selection is empty; the only early exit is the "No" answer
-				// below, and a failing FillEx keeps it looping.
-				while (tvwFolders.SelectedNodes.Count > 0)
+				// Each node still selected is handled once; a failing FillEx leaves it as it is.
+				if (tvwFolders.SelectedNodes.Contains(node))
 				{
 					ImageFoldersList foldersList = new ImageFoldersList();
 					if(foldersList.FillEx(folderName, FolderType.Photo))
@@ -558,7 +557,7 @@ namespace ElviZa.Controls.Panes
                                 // Declining only drops the node from the selection and leaves the
                                 // folder and its photos in place.
                                 tvwFolders.SelectedNodes.Remove(node);
-                                break;
+                                continue;
                             }
                         }   
 					}
