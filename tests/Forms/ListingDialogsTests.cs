@@ -356,5 +356,19 @@ namespace ElviZa.Tests.Forms
 			}
 			Assert.True(openAfterOk);
 		}
+
+		/// <summary>The revise dialog's search and replace pane with its search box left empty and no regular expression keeps the text.</summary>
+		[Fact]
+		public void AnEmptySearchBoxReplacesNothing()
+		{
+			using (var pane = (UserControl)Activator.CreateInstance(AuctionListTests.Program().GetType("ElviZa.Controls.Panes.SearchAndReplacePane", true)))
+			{
+				dynamic search = pane;
+				((global::Infragistics.Win.UltraWinEditors.UltraCheckEditor)pane.GetType().GetField("chkUseRegularExpressions", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(pane)).Checked = false;
+				int count;
+				Assert.Equal("Kupferkanne\r\nneu", (string)search.SearchAndReplaceText("Kupferkanne\r\nneu", search.GetSearchAndReplaceOptions(), out count));
+				Assert.Equal(0, count);
+			}
+		}
 	}
 }

@@ -104,12 +104,14 @@ namespace ElviZa.Controls.Panes
         foreach (string l_Line in x_Text.Split('\n'))
         {
           string l_LineStrippedBack = l_Line.TrimEnd('\r');
-          // On the plain path Pattern must be non-empty, because String.Replace throws
+          // On the plain path an empty Pattern keeps the line, as String.Replace throws
           // ArgumentException for an empty search string.
           string l_NewLineStrippedBack = (x_Options.UseRegEx)
                                   ? (RegExReplaceOrKeep(l_LineStrippedBack,
                                                                   x_Options.RegExPattern,
                                                                   x_Options.ReplaceWithText))
+                                  : (x_Options.Pattern.Length == 0)
+                                  ? l_LineStrippedBack
                                   : l_LineStrippedBack.Replace(x_Options.Pattern,
                                                                x_Options.ReplaceWithText);
           l_NewText += l_NewLineStrippedBack + "\r\n";
