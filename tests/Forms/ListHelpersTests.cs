@@ -63,5 +63,23 @@ namespace ElviZa.Tests.Forms
 				Application.DoEvents();
 			}
 		}
+
+		[Fact]
+		public void QuickFilterColumnSelectorListsTheItemsColumnsForTheItemsTable()
+		{
+			Type selectorType = ProgramType("ElviZa.Controls.Selectors.QuickFilterColumnSelector");
+			using (var selector = (UserControl)Activator.CreateInstance(selectorType))
+			{
+				var options = (UltraComboEditor)Field(selector, "cboShowColumnsOptions");
+				options.Items.Add("L", "");
+				options.Value = "L";
+				selectorType.GetMethod("cboShowColumnsOptions_SelectionChanged", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(selector, new object[] { options, EventArgs.Empty });
+
+				// The first table, the items, is selected by the fill.
+				string[] columns = ((ListBox)Field(selector, "lstColumns")).Items.Cast<object>().Select(i => i.ToString()).ToArray();
+				Assert.Contains("ItemID", columns);
+				Assert.DoesNotContain("RefCode", columns);
+			}
+		}
 	}
 }

@@ -171,8 +171,7 @@ namespace ElviZa.Controls.Selectors
             var menues=new List<String>();
             var editables=new List<String>();
             var calculated=new List<String>();
-            // DataKey -1 marks a main-table node; nodes built by FillTreeView carry -2, so they
-            // never count as main.
+            // DataKey -1 marks a main-table node (the items table), -2 a table below it.
             Boolean isMainNode=node.DataKey!=null && (int)node.DataKey==-1;
             EntityInstance entity=node.Tag as EntityInstance;
 
@@ -337,7 +336,7 @@ namespace ElviZa.Controls.Selectors
           x_ItemName,
           x_ItemCaption+" ("+x_Entity.GetCount(0).ToString()+")");
         node.Tag=x_Entity.Clone();
-        node.DataKey=-2; //Code for accessing it as a table
+        node.DataKey=x_ItemName==Fields.Entities.ItemsFull.FullName || System.Convert.ToString(cboShowColumnsOptions.Value)=="L" ? -1 : -2; //Code for the main table (the items; in list mode every list) or a table below it
         x_Nodes.Add(node);
       }
     }
