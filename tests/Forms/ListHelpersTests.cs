@@ -47,13 +47,16 @@ namespace ElviZa.Tests.Forms
 				var tree = (UltraTree)Field(selector, "tvwTables");
 				UltraTreeNode root = tree.Nodes[0];
 				Assert.Equal(new[] { "Items", "StockItems" }, root.Nodes.Cast<UltraTreeNode>().Select(n => n.Key).ToArray());
+				// The first table, the items, is selected by the fill and lists its own columns.
+				var columns = (ListBox)Field(selector, "lstColumns");
+				Assert.Contains("ItemID", columns.Items.Cast<object>().Select(i => i.ToString()));
+				Assert.DoesNotContain("RefCode", columns.Items.Cast<object>().Select(i => i.ToString()));
 
 				bool changed = false;
 				selectorType.GetEvent("SelectionChanged").AddEventHandler(selector, new EventHandler<EventArgs>((s, e) => changed = true));
 				Assert.NotEqual(IntPtr.Zero, tree.Handle);
 				root.Nodes[0].Selected = false;
 				tree.GetNodeByKey("StockItems").Selected = true;
-				var columns = (ListBox)Field(selector, "lstColumns");
 				Assert.Contains("RefCode", columns.Items.Cast<object>().Select(i => i.ToString()));
 
 				selectorType.GetMethod("SelectFieldByCaption").Invoke(selector, new object[] { "RefCode" });
@@ -61,24 +64,6 @@ namespace ElviZa.Tests.Forms
 				Assert.Equal("RefCode", selectorType.GetProperty("SelectedKey").GetValue(selector));
 				Assert.Equal("RefCode", ((Control)Field(selector, "txtResult")).Text);
 				Application.DoEvents();
-			}
-		}
-
-		[Fact]
-		public void QuickFilterColumnSelectorListsTheItemsColumnsForTheItemsTable()
-		{
-			Type selectorType = ProgramType("ElviZa.Controls.Selectors.QuickFilterColumnSelector");
-			using (var selector = (UserControl)Activator.CreateInstance(selectorType))
-			{
-				var options = (UltraComboEditor)Field(selector, "cboShowColumnsOptions");
-				options.Items.Add("L", "");
-				options.Value = "L";
-				selectorType.GetMethod("cboShowColumnsOptions_SelectionChanged", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(selector, new object[] { options, EventArgs.Empty });
-
-				// The first table, the items, is selected by the fill.
-				string[] columns = ((ListBox)Field(selector, "lstColumns")).Items.Cast<object>().Select(i => i.ToString()).ToArray();
-				Assert.Contains("ItemID", columns);
-				Assert.DoesNotContain("RefCode", columns);
 			}
 		}
 	}
