@@ -635,7 +635,12 @@ namespace Infragistics.Win.UltraWinGrid
 		public UltraGridRow[] All { get { return Items.ToArray(); } }
 		public void Refresh(RefreshRow action)
 		{
-			if (action == RefreshRow.ReloadData) _Grid.ReloadRows();
+			if (action == RefreshRow.ReloadData)
+			{
+				foreach (var r in _Grid.ReloadRows()) _Grid.FireInitializeRow(r, false);
+				// A list without change notification shows its new items once the view's binding reads it again.
+				if (_Grid.View.DataSource != null) (_Grid.View.BindingContext?[_Grid.View.DataSource] as CurrencyManager)?.Refresh();
+			}
 			else if (action == RefreshRow.FireInitializeRow) foreach (var r in Items.ToArray()) _Grid.FireInitializeRow(r, true);
 			_Grid.View.Invalidate();
 		}
