@@ -93,7 +93,7 @@ namespace ElviZa.Helpers.Misc
 				{
 					// The value is cut to whole tens: e.g. raw 0x23 = 35 gives 3 tens, so 100 - 30
 					// = 70.
-					compression = 100 - (int)(double.Parse(BitConverter.ToString(pi[index].Value).Replace("-", ""), System.Globalization.NumberStyles.HexNumber) / 10) * 10;
+					compression = 100 - (int.Parse(BitConverter.ToString(pi[index].Value).Replace("-", ""), System.Globalization.NumberStyles.HexNumber) / 10) * 10;
 				}
 			}
 
