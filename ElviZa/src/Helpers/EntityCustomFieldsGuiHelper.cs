@@ -278,14 +278,14 @@ namespace ElviZa.Helpers
 
 		public static void AddSaveAsPDFMenus(UltraToolbarsManager x_Tb, string x_ParentMenuName, string x_CustomCaptionPrefix, bool x_SaveAsCombined)
 		{
-			// The caption prefix and the combined flag are not used; every list and label template
-			// gets a menu entry.
+			// The caption prefix is not used; every list and label template gets a menu entry, under
+			// its own key when the menu saves combined.
 			List<TemplateType> types = DbContext.Tm.TemplateTypeManager.Instances
 				.Where(t => t.OutputType == OutputType.OrderList || t.OutputType == OutputType.OrderLabel)
 				.ToList();
 			foreach (TemplateType type in types)
 			{
-				ButtonTool tool = new ButtonTool($"btnSavePDFFromTemplateType{type.TemplateTypeId}")
+				ButtonTool tool = new ButtonTool((x_SaveAsCombined ? "btnSavePDFCombinedFromTemplateType" : "btnSavePDFFromTemplateType") + type.TemplateTypeId)
 				{
 					SharedProps =
 					{
@@ -306,7 +306,7 @@ namespace ElviZa.Helpers
 				.ToList();
 			foreach (TemplateType type in types)
 			{
-				ButtonTool tool = new ButtonTool($"btnSavePDFFromTemplateType{type.TemplateTypeId}")
+				ButtonTool tool = new ButtonTool((x_SaveAsCombined ? "btnSavePDFCombinedFromTemplateType" : "btnSavePDFFromTemplateType") + type.TemplateTypeId)
 				{
 					SharedProps =
 					{
@@ -595,9 +595,7 @@ namespace ElviZa.Helpers
 					break;
 				}
 
-				// This key is identical to the one checked above, so this branch never matches and
-				// SaveCombined is never true here.
-				toolName = ToolRestrictionHelper.cToolKeyPrefix + x_ButtonKeyPrefix + "btnSavePDFFromTemplateType" + type.TemplateTypeId;
+				toolName = ToolRestrictionHelper.cToolKeyPrefix + x_ButtonKeyPrefix + "btnSavePDFCombinedFromTemplateType" + type.TemplateTypeId;
 				if (toolName == x_ToolKey)
 				{
 					retval = new CustomTemplateProcessInfo
