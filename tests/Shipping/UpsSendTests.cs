@@ -83,6 +83,38 @@ namespace ElviZa.Tests.Shipping
             }
         }
 
+        [Fact]
+        public void TheRestConnectorSendsAMultiPackageGroupThatEndsTheList()
+        {
+            Assembly program = LoadProgram();
+            object synchLog = program.GetType("ElviZa.Helpers.Synchronizers.Amazon.AppendSynchLog").GetProperty("Instance").GetValue(null);
+            var synchronizers = (System.Collections.Generic.List<global::ElviZa.Config.Data.SynchronizerSetting>)synchLog.GetType().GetProperty("SynchronizerSettings").GetValue(synchLog);
+            var account = new global::ElviZa.Config.Data.SynchronizerSetting();
+            synchronizers.Add(account);
+            try
+            {
+                object connector = Activator.CreateInstance(program.GetType("ElviZa.Helpers.Connectors.UPSRestConnector"), CreateSetting(program));
+                Type shipmentType = program.GetType("ElviZa.Helpers.Connectors.Shipment");
+                IList shipments = (IList)Activator.CreateInstance(typeof(System.Collections.Generic.List<>).MakeGenericType(shipmentType));
+                var order = new DocumentEntity { OrderNr = "S-7", OrderSourceText = "Shop", ShippingAddress = new AddressEntity { Street1 = "Hauptstr. 12" } };
+                for (int i = 1; i <= 2; i++)
+                {
+                    dynamic shipment = Activator.CreateInstance(program.GetType("ElviZa.Helpers.Connectors.OrderShipment"), order, "", i, 2);
+                    shipment.ConnectorOrSynchronizerID = shipment.OriginalConnectorOrSynchronizerID = account.UniqueID.ToString();
+                    shipment.MPP_ShippingLabelData = (dynamic)Activator.CreateInstance(shipmentType.GetNestedType("ShippingLabelData"));
+                    shipments.Add(shipment);
+                }
+                dynamic options = Activator.CreateInstance(program.GetType("ElviZa.Helpers.Connectors.ShippingConnectorOptions"));
+                options.mp_CreateMultiPacketShipment = true;
+
+                connector.GetType().GetMethod("SendShipmentsInternal").Invoke(connector, new object[] { shipments, options, new global::Utils.DataTypes.CancelableObject(), new global::Utils.Sys.StatusPublisherHelper() });
+            }
+            finally
+            {
+                synchronizers.Remove(account);
+            }
+        }
+
         private static Assembly LoadProgram()
         {
             string dll = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ElviZa.dll");

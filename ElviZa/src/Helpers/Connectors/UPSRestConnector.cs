@@ -208,10 +208,10 @@ namespace ElviZa.Helpers.Connectors
                             imagePng.Crop(new Rectangle(-145, 160, 1270, 1295)).Save(DataHelper.Path_RemoveFileName(this.LogFile) + t_DocumentNr + ".png");
                     }
 
-                    // A change of document or synchronizer in the next entry closes the group: the
-                    // PNG may be converted, and every grouped shipment is marked sent. When
-                    // shippingDictCount equals the list count, this index throws.
-                    if (t_DocumentNr != DataHelper.CT(x_Shipments[shippingDictCount].DocumentNr) || t_ConnectorOrSynchronizerID != DataHelper.CT(x_Shipments[shippingDictCount].ConnectorOrSynchronizerID))
+                    // A change of document or synchronizer in the next entry, or the end of the
+                    // list, closes the group: the PNG may be converted, and every grouped shipment
+                    // is marked sent.
+                    if (shippingDictCount == x_Shipments.Count || t_DocumentNr != DataHelper.CT(x_Shipments[shippingDictCount].DocumentNr) || t_ConnectorOrSynchronizerID != DataHelper.CT(x_Shipments[shippingDictCount].ConnectorOrSynchronizerID))
                     {
                         if (EXTERNAL.Convert_UPSLabelPNGtoPDF)
                             ServiceStackUtilities.ConvertFromPngToPdf(new string[3] { t_DocumentNr, t_ConnectorOrSynchronizerID, dicExistingSenderAdressesPosition.GetValue(DataHelper.CI(_UpsSettings.SenderAddressPosition)) });
