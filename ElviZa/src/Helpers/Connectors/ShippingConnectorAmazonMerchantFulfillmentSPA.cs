@@ -594,7 +594,8 @@ namespace ElviZa.Helpers.Connectors
                 {
                     Log(null, "[" + documentNr + "] " + DataHelper.CV(shipmentId) + " " + DataHelper.CV(trackingNr));
 
-                    this.CancelShipment(x_Connector, shipmentId, x_Sph);
+                    if (!this.CancelShipment(x_Connector, shipmentId, x_Sph))
+                        throw new Exception("Amazon did not cancel shipment " + shipmentId + ".");
 
                     // delete label
                     String expectedInvoiceDir = this.GetLabelDir(x_Shipments[0].ConnectorOrSynchronizerID);
