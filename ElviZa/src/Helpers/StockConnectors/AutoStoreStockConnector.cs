@@ -231,7 +231,7 @@ namespace ElviZa.Helpers.StockConnectors
 				tmpCon.Open();
 				using (SqlTransaction tmpTransaction = tmpCon.BeginTransaction(IsolationLevel.ReadCommitted))
 				{
-					Hashtable tmpShippingNoteState = SelectNewShippingNoteStateByBoxNumber(tmpCon, x_ShippingBoxNr);
+					Hashtable tmpShippingNoteState = SelectNewShippingNoteStateByBoxNumber(tmpCon, tmpTransaction, x_ShippingBoxNr);
 
 					if (tmpShippingNoteState == null)
 						return 0;
@@ -521,14 +521,14 @@ namespace ElviZa.Helpers.StockConnectors
 			}
 		}
 
-		private Hashtable SelectNewShippingNoteStateByBoxNumber(SqlConnection x_Con, string x_ShippingBoxNr)
+		private Hashtable SelectNewShippingNoteStateByBoxNumber(SqlConnection x_Con, SqlTransaction x_DbTrans, string x_ShippingBoxNr)
 		{
-			Dictionary<string, Hashtable> tmpShippingNoteStates = SelectNewShippingNoteStates(x_Con);
+			Dictionary<string, Hashtable> tmpShippingNoteStates = SelectNewShippingNoteStates(x_Con, x_DbTrans);
 
 			return tmpShippingNoteStates.ContainsKey(x_ShippingBoxNr) ? tmpShippingNoteStates[x_ShippingBoxNr] : null;
 		}
 
-		private Dictionary<string, Hashtable> SelectNewShippingNoteStates(SqlConnection x_Con)
+		private Dictionary<string, Hashtable> SelectNewShippingNoteStates(SqlConnection x_Con, SqlTransaction x_DbTrans)
 		{
 			Dictionary<string, Hashtable> tmpResult = new Dictionary<string, Hashtable>();
 
@@ -548,7 +548,7 @@ namespace ElviZa.Helpers.StockConnectors
                                 'EMPTY' AS AUTO_SHIPPING_NOTE_NUM
 							FROM message_log_v;";
 
-			using (SqlCommand tmpCmd = new SqlCommand(tmpCmdText, x_Con))
+			using (SqlCommand tmpCmd = new SqlCommand(tmpCmdText, x_Con, x_DbTrans))
 			{
 
 				try
