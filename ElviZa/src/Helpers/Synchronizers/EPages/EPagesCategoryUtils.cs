@@ -52,6 +52,9 @@ namespace ElviZa.Helpers.Synchronizers.EPages
                 if (x_Parent.Children.ContainsKey(node.Name))
                 {
                     CategoryData existingNode = (CategoryData)x_Parent.Children[node.Name];
+                    // The same category met again (its path is listed with each of its
+                    // descendants) has had its children read already.
+                    if (existingNode.ID == node.ID) continue;
                     existingNode.ID = node.ID;
                     node = existingNode;
                     // The recursion passes the whole document again, not a subtree, so every call
