@@ -98,6 +98,13 @@ namespace MarketplaceWebServiceOrders.Model
         public string AmazonOrderId { get; set; }
     }
 
+    public class ListOrderItemsByNextTokenRequest
+    {
+        public string NextToken { get; set; }
+
+        public ListOrderItemsByNextTokenRequest WithNextToken(string x_Value) { NextToken = x_Value; return this; }
+    }
+
     public class ListOrdersResult
     {
         public List<Order> Orders { get; set; }
@@ -129,6 +136,12 @@ namespace MarketplaceWebServiceOrders.Model
     public class ListOrderItemsResponse
     {
         public ListOrderItemsResult ListOrderItemsResult { get; set; }
+    }
+
+    /// <summary>A further page of an order's items: the same items and token as the first page's result.</summary>
+    public class ListOrderItemsByNextTokenResponse
+    {
+        public ListOrderItemsResult ListOrderItemsByNextTokenResult { get; set; }
     }
 }
 

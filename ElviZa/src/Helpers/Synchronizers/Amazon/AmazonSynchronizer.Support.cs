@@ -220,6 +220,11 @@ namespace ElviZa.Helpers.Synchronizers.Amazon
         {
             throw new NotSupportedException("Amazon MWS is retired.");
         }
+
+        public ListOrderItemsByNextTokenResponse listOrderItemsByNextToken_request(ListOrderItemsByNextTokenRequest x_Request)
+        {
+            throw new NotSupportedException("Amazon MWS is retired.");
+        }
     }
 
     /// <summary>The MWS Reports client of the flat-file order reports. The service is retired: its call throws.</summary>

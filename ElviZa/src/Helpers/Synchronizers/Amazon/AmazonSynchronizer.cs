@@ -386,6 +386,7 @@ namespace ElviZa.Helpers.Synchronizers.Amazon
             // Get the order items of each order from the api. The api limit is 0.5 request per seconds recover after 2 seconds
             // I just add 200ms to be sure
             int t_ThreadTimeoutTime = 2200;
+            string t_NextToken = null;
 
             // Each attempt waits first, starting at 2.2 s and growing by 2 s per attempt: 2.2 s,
             // 4.2 s, 6.2 s and so on, also on success pages.
@@ -399,11 +400,10 @@ namespace ElviZa.Helpers.Synchronizers.Amazon
                 
                 try
                 {
-                    // Make the call to amazon
-                    MarketplaceWebServiceOrders.Model.ListOrderItemsResponse t_OrderItemsResponse =
-                        _ConnectionInfo.AmazonMwsApiLimiter.listOrderItems_request(new MarketplaceWebServiceOrders.Model.ListOrderItemsRequest(_AmazonMarketplace.MarketplaceID, _ConnectionInfo.GetMerchant(), x_AmazonOrderId));
-
-                    var t_OrderItemsResult = t_OrderItemsResponse.ListOrderItemsResult;
+                    // Make the call to amazon: the first page by the order id, each further page by the token of the page before
+                    var t_OrderItemsResult = t_NextToken == null
+                        ? _ConnectionInfo.AmazonMwsApiLimiter.listOrderItems_request(new MarketplaceWebServiceOrders.Model.ListOrderItemsRequest(_AmazonMarketplace.MarketplaceID, _ConnectionInfo.GetMerchant(), x_AmazonOrderId)).ListOrderItemsResult
+                        : _ConnectionInfo.AmazonMwsApiLimiter.listOrderItemsByNextToken_request(new MarketplaceWebServiceOrders.Model.ListOrderItemsByNextTokenRequest().WithNextToken(t_NextToken)).ListOrderItemsByNextTokenResult;
 
                     // Break out if there is no more order items to get
                     if (t_OrderItemsResult == null || t_OrderItemsResult.OrderItems == null)
@@ -412,9 +412,10 @@ namespace ElviZa.Helpers.Synchronizers.Amazon
                     }
 
                     t_OrderItems.AddRange(t_OrderItemsResult.OrderItems);
+                    t_NextToken = t_OrderItemsResult.NextToken;
 
                     // Break out if there is no more order items to get
-                    if (string.IsNullOrWhiteSpace(t_OrderItemsResult.NextToken))
+                    if (string.IsNullOrWhiteSpace(t_NextToken))
                     {
                         break;
                     }
