@@ -134,7 +134,8 @@ namespace ElviZa.Helpers.Synchronizers.SellingPlatformConnectorSynchronizer
                         Response.FrameworkCommandProxyOrderResults.Add(new FrameworkCommandProxyOrderUploadResult()
                         {
                             MarketPlaceOrderID = Doc.ExternalRefCode,
-                            ERPOrderID = Doc.DocType == (int)DocTypeValue.PO ? Doc.Docno : Doc.RefNo
+                            ERPOrderID = Doc.DocType == (int)DocTypeValue.PO ? Doc.Docno : Doc.RefNo,
+                            CreatedDate = Doc.OrderTime
                         });
                         continue;
                     }
@@ -147,7 +148,8 @@ namespace ElviZa.Helpers.Synchronizers.SellingPlatformConnectorSynchronizer
                         {
                             MarketPlaceOrderID = Doc.ExternalRefCode,
                             ERPOrderID = Doc.DocType == (int)DocTypeValue.PO ? Doc.Docno : Doc.RefNo,
-                            ERPInvoiceID = Doc.DocType != (int)DocTypeValue.PO ? Doc.Docno : null
+                            ERPInvoiceID = Doc.DocType != (int)DocTypeValue.PO ? Doc.Docno : null,
+                            CreatedDate = Doc.OrderTime
                         };
                         Response.FrameworkCommandProxyOrderResults.Add(OrdResponse);
                     }
