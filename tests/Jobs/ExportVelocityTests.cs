@@ -105,6 +105,15 @@ namespace ElviZa.Tests.Jobs
 		}
 
 		[Fact]
+		public void ASortedOrdersContainerGivesEachOrderFromTheFirst()
+		{
+			List<int> ids = SaveOrders("C-1", "C-2");
+			var container = (System.Collections.IEnumerable)Activator.CreateInstance(ProgramType("ElviZa.Helpers.TemplateEngine.VelocityExportOrdersContainer"), ids);
+			container.GetType().GetMethod("Sort", new[] { typeof(string) }).Invoke(container, new object[] { "ORDER_NUMBER" });
+			Assert.Equal(new[] { "C-1", "C-2" }, container.Cast<object>().Select(o => (string)o.GetType().GetMethod("GetString").Invoke(o, new object[] { "ORDER_NUMBER" })));
+		}
+
+		[Fact]
 		public void GetSubstringGivesAPartThatEndsAtTheTextsEnd()
 		{
 			List<int> ids = SaveOrders("AB-123");

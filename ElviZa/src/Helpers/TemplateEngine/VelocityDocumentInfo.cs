@@ -202,7 +202,7 @@ namespace ElviZa.Helpers.TemplateEngine
 			_DBIDsToExport = x_DBIDsToExport;
 			_LoadedRowsToExport = new List<T>();
 			_LoadIndex = 0;
-			_EnumeratorIndex = 0;
+			_EnumeratorIndex = -1;
 		}
 
 		/// <summary>
@@ -324,7 +324,7 @@ namespace ElviZa.Helpers.TemplateEngine
 			// replace not sorted list with sorted list
 			_LoadedRowsToExport = SortedLoadedHolders.ToList();
 			// Enumeration starts again from the first sorted row.
-			_EnumeratorIndex = 0;
+			_EnumeratorIndex = -1;
 		}
 
 		#endregion // Konstruktor - Methoden
@@ -369,7 +369,7 @@ namespace ElviZa.Helpers.TemplateEngine
 
 		public void Reset()
 		{
-			_EnumeratorIndex = 0;
+			_EnumeratorIndex = -1;
 		}
 
 		#endregion // Enumerator methodes
