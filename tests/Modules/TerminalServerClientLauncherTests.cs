@@ -93,5 +93,33 @@ namespace ElviZa.Tests.Modules
 				Directory.Delete(root, true);
 			}
 		}
+
+		/// <summary>
+		/// The installation's file list (FileNamePatternContainer) keeps its patterns: a pattern naming a file that an
+		/// earlier pattern found is skipped for that search only, so asking again gives the same files.
+		/// </summary>
+		[Fact]
+		public void TheFileListGivesTheSameFilesWhenAskedAgain()
+		{
+			string folder = Path.Combine(Path.GetTempPath(), "elviza-patterns-" + Guid.NewGuid().ToString("N"));
+			Directory.CreateDirectory(folder);
+			File.WriteAllText(Path.Combine(folder, "ElviZa.exe"), "v1");
+			File.WriteAllText(Path.Combine(folder, "help.chm"), "help");
+			try
+			{
+				string dll = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ElviZa.dll");
+				Type type = Assembly.LoadFrom(File.Exists(dll) ? dll : Path.ChangeExtension(dll, ".exe")).GetType("ElviZa.Modules.TerminalServer.FileNamePatternContainer");
+				object files = Activator.CreateInstance(type, folder, SearchOption.AllDirectories);
+				type.GetMethod("AddFilePattern").Invoke(files, new object[] { "ElviZa.exe" });
+				type.GetMethod("AddFilePattern").Invoke(files, new object[] { "*.chm" });
+				var first = (System.Collections.Generic.List<string>)type.GetMethod("GetMatchingFilePaths").Invoke(files, null);
+				Assert.Equal(2, first.Count);
+				Assert.Equal(first, (System.Collections.Generic.List<string>)type.GetMethod("GetMatchingFilePaths").Invoke(files, null));
+			}
+			finally
+			{
+				Directory.Delete(folder, true);
+			}
+		}
 	}
 }

@@ -41,17 +41,17 @@ namespace ElviZa.Modules.TerminalServer
 							searchOption: _SearchOptions)
 							.Select(Path.GetFileName).ToList();
 
-			// A pattern that is exactly a file name already found is dropped from the list, so it
-			// is not searched again. This changes the stored patterns, so a later call searches
-			// fewer of them.
+			// A pattern that is exactly a file name already found is dropped from this call's copy
+			// of the list, so it is not searched again; the stored patterns stay.
+			List<string> remainingPatterns = new List<string>(_FileNamePatterns);
 			foreach (var foundFileName in foundFileNames)
 			{
 				// Remove all other results which were already found with the first match
-				_FileNamePatterns.RemoveAll(filePattern => filePattern == foundFileName);
+				remainingPatterns.RemoveAll(filePattern => filePattern == foundFileName);
 			}
 
 			// Iterate over the remaining search patterns
-			foundFileNames.AddRange(from filePattern in _FileNamePatterns from matchingFilePath in Directory.GetFiles(path: _BaseFolder, searchPattern: filePattern, searchOption: _SearchOptions) select Path.GetFileName(matchingFilePath));
+			foundFileNames.AddRange(from filePattern in remainingPatterns from matchingFilePath in Directory.GetFiles(path: _BaseFolder, searchPattern: filePattern, searchOption: _SearchOptions) select Path.GetFileName(matchingFilePath));
 
 			// Remove duplicates
 			return  foundFileNames.Distinct().ToList();
@@ -70,14 +70,15 @@ namespace ElviZa.Modules.TerminalServer
 
 			// Compares each pattern with the file name only, since a pattern never matches a full
 			// path.
+			List<string> remainingPatterns = new List<string>(_FileNamePatterns);
 			foreach (var foundFilePath in foundFilePaths)
 			{
 				// Remove all other results which were already found with the first match
-				_FileNamePatterns.RemoveAll(filePattern => filePattern == Path.GetFileName(foundFilePath));
+				remainingPatterns.RemoveAll(filePattern => filePattern == Path.GetFileName(foundFilePath));
 			}
 
 			// Iterate over the remaining search patterns
-			foundFilePaths.AddRange(_FileNamePatterns.SelectMany(filePattern => Directory.GetFiles(path: _BaseFolder, searchPattern: filePattern, searchOption: _SearchOptions)));
+			foundFilePaths.AddRange(remainingPatterns.SelectMany(filePattern => Directory.GetFiles(path: _BaseFolder, searchPattern: filePattern, searchOption: _SearchOptions)));
 
 			// Remove duplicates
 			return foundFilePaths.Distinct().ToList();
