@@ -291,5 +291,31 @@ namespace ElviZa.Tests.Jobs
 			Assert.Equal(2.7m, fee(saleId));
 			Assert.Equal(9m, fee(otherId));
 		}
+
+		/// <summary>
+		/// Listings sharing one stock item offer its stock once (ModifiedStockDataContainer.SetAvailableStockItemQuantityForItems):
+		/// the variation listings without SKUs share it first, the fixed-price listing gets what they leave.
+		/// </summary>
+		[Fact]
+		public void ListingsSharingAStockItemOfferItsStockOnce()
+		{
+			var stockItem = new StockItemEntity { EnvID = 1, RefCode = "SKU-SHARED-STOCK", Title = "Lampe", Stock = 10 };
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+				adapter.SaveEntity(stockItem, true);
+			string variations = global::Utils.DataManipulation.Serializer.Serialize(new ItemVariations
+			{
+				VariationSpecs = new List<ItemVariationSpec> { new ItemVariationSpec { VariationName = "Color", Values = new List<ItemVariationSpecValue> { new ItemVariationSpecValue("Red") } } },
+				VariationInstances = new List<ItemVariationInstance> { new ItemVariationInstance() }
+			});
+			var items = Enumerable.Range(0, 3).Select(i => new ItemsEntity { StockItemDBID = stockItem.ID, VariationSpecs = variations }).ToList();
+			var fixedPrice = new ItemsEntity { StockItemDBID = stockItem.ID };
+			items.Add(fixedPrice);
+
+			dynamic container = Activator.CreateInstance(ElviZa.Tests.Forms.AuctionListTests.Program().GetType("ElviZa.SDKHelpers.ModifiedStockDataContainer", true));
+			container.SetAvailableStockItemQuantityForItems(stockItem, items, null);
+
+			Assert.Equal(new[] { 3, 3, 3 }, items.Take(3).Select(i => new ElviZa.BLL.Wrapper.ItemWrapper(i).GetItemVariationSpec().VariationInstances[0].Quantity));
+			Assert.Equal(1, fixedPrice.Quantity);
+		}
 	}
 }

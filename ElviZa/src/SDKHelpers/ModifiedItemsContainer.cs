@@ -159,7 +159,7 @@ namespace ElviZa.SDKHelpers
                     if (cntVariationItemsWithoutSku > 0)
                     {
                         // Integer division drops the remainder. Example: 10 in stock across 3
-                        // variation items without SKUs gives each 3 and leaves 1 unused.
+                        // variation items without SKUs gives each 3 and leaves 1 for the fixed price items.
                         int quantityForItemVariationWithoutSku = iQuantityAvailable / cntVariationItemsWithoutSku;
                         foreach (ItemsEntity itemEntity in x_ItemsThatShareStockItemStock)
                         {
@@ -178,6 +178,7 @@ namespace ElviZa.SDKHelpers
                                 itemVariations.SetQuantityAvailableForVariationItem(quantityForItemVariation);
                             }
                         }
+                        iQuantityAvailable -= quantityForItemVariationWithoutSku * cntVariationItemsWithoutSku;
                     }
 
                     // If there are already items with a bigger quantity than the warehouse, pretend here that the warehouse has enough for at least one item here.
@@ -186,8 +187,7 @@ namespace ElviZa.SDKHelpers
                     // Then distribute the stockitem quantity available to fixed price items. Use the remainding items as leftover
                     if (cntFixedPriceFormatItems > 0)
                     {
-                        // Variation items without SKUs also get their share above, so the same
-                        // warehouse stock can be handed out to both groups.
+                        // Only what the variation items without SKUs left is handed out here.
                         int quantityFixedPriceItem = iQuantityNewAvailable / cntFixedPriceFormatItems;
                         foreach (ItemsEntity itemEntity in x_ItemsThatShareStockItemStock)
                         {
