@@ -17,8 +17,7 @@ namespace ElviZa.Tests.Jobs
 	/// Item pictures. No caller in the program sends a picture: EbaySynchronizer.UploadPicturesToEps
 	/// and UploadPictureUrlToEps are empty, and nothing loads ItemImages. The nearest path is the
 	/// program's picture uploader itself (EbaySynchronizer hooks its BeforeExecuteCall): a local picture file goes to
-	/// eBay's picture service as the seller's API context gives it. Its service addresses are blank
-	/// (_UrlProduction/_UrlSandbox are never set), so the test gives it the address of a server on 127.0.0.1.
+	/// eBay's picture service on the host of the seller's Trading API server, which the test puts on 127.0.0.1.
 	/// The item pictures control's Save stores a thumbnail's picture record and copies its file into the image folder.
 	/// </summary>
 	[Collection(BllTestDatabase.Collection)]
@@ -72,7 +71,6 @@ namespace ElviZa.Tests.Jobs
 					ApiContext context = ElviZa.BLL.Utilities.EBayUtils.CreateNewApiContext(config.Environment, config.DbUser, null);
 					Type uploaderType = AuctionListTests.Program().GetType("ElviZa.SDKHelpers.eBayPictureUploader", true);
 					object uploader = Activator.CreateInstance(uploaderType, new object[] { context, null });
-					uploaderType.GetField("_UrlProduction", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(uploader, url);
 					response = (string)uploaderType.GetMethod("UploadPictures", new[] { typeof(string), typeof(string) }).Invoke(uploader, new object[] { file, "" });
 				})[0];
 

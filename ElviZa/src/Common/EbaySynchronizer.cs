@@ -1153,8 +1153,8 @@ namespace ElviZa.Common
             StockItemEntity x_StockItem, eBay.Service.Core.Sdk.ApiContext x_ApiContext, StatusPublisherHelper x_Sph)
         {
             // The listing as eBay's ItemType: title, categories, format, duration, prices, quantity, site, place, and
-            // its stored picture and gallery addresses (its local pictures would first go to eBay's picture service,
-            // whose address is not given: UploadPicturesToEps stays empty).
+            // its stored picture and gallery addresses (its local pictures would first go to eBay's picture service:
+            // UploadPicturesToEps stays empty).
             ItemType info = new ItemType
             {
                 Title = x_Item.Title,

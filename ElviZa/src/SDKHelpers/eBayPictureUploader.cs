@@ -35,6 +35,8 @@ namespace ElviZa.SDKHelpers
         {
             ApiContext = x_ApiContext;
             _Sph = x_Sph;
+            // Pictures go to the XML API on the host of the context's Trading API server.
+            _UrlProduction = _UrlSandbox = new Uri(new Uri(x_ApiContext.SoapApiServerUrl), "/ws/api.dll").ToString();
         }
 
         /// <summary>
@@ -123,8 +125,8 @@ namespace ElviZa.SDKHelpers
             DateTime dtRequestStart = DateTime.Now;
             string sRequestedApiName = ApiContext.ApiCredential.ApiAccount.APIName;
             string sAdditionalLogText = sRequestedApiName + x_AdditionalLogText;
-            // The endpoint is chosen on every call, so switching the active account between
-            // uploads takes effect with no new uploader.
+            // Both endpoints are on the host of the context's server, which is eBay's sandbox for a
+            // test account.
             if (AccountHelper.IsTestAccount(ApiContext))
             {
                 _Url = _UrlSandbox;
