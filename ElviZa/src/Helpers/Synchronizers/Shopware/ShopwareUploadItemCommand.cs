@@ -29,12 +29,13 @@ namespace ElviZa.Helpers.Synchronizers.Shopware
 
 
         /// <summary>
-        /// The base class hands over its "unsuccessful" list here, but UploadItemInternal fills it
-        /// with the items that did transfer.
+        /// Items UploadItemInternal does not report as transferred go into x_OutUnsuccessfulTransfered.
         /// </summary>
         protected override void UploadItem(List<UploadItemCommandData> x_UploadDatas, List<UploadItemCommandData> x_OutUnsuccessfulTransfered, StatusPublisherHelper x_Sph, CancelableObject x_CancelableObject)
         {
-            UploadItemInternal(x_UploadDatas, x_OutUnsuccessfulTransfered, x_Sph, x_CancelableObject);
+            var successful = new List<UploadItemCommandData>();
+            UploadItemInternal(x_UploadDatas, successful, x_Sph, x_CancelableObject);
+            x_OutUnsuccessfulTransfered.AddRange(x_UploadDatas.FindAll(d => !successful.Contains(d)));
         }
 
 
