@@ -1,4 +1,6 @@
 using System;
+using System.Collections;
+using System.Collections.Generic;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
@@ -7,6 +9,8 @@ using System.Runtime.Serialization;
 using System.ServiceModel;
 using System.Text;
 using System.Threading;
+using Utils.DataTypes;
+using Utils.Sys;
 using Xunit;
 
 namespace ElviZa.Tests.Sync
@@ -59,6 +63,46 @@ namespace ElviZa.Tests.Sync
                 Assert.Equal(false, infoType.GetMethod("CountryExists").Invoke(info, new object[] { "0" }));
                 Assert.Equal(false, infoType.GetMethod("VatPercentExists").Invoke(info, new object[] { 19.0 }));
             }
+        }
+
+        [Fact]
+        public void AnUploadWithoutAConnectionToTheShopReportsItsItemsUnsuccessful()
+        {
+            Assert.Single(UploadItem(null));
+        }
+
+        [Fact]
+        public void AnUploadToAShopThatDoesNotAnswerReportsItsItemsUnsuccessful()
+        {
+            Assert.Single(UploadItem(FreeUrl()));
+        }
+
+        /// <summary>
+        /// Uploads one item through VirtuemartUploadModifiedItemsCommand with a client whose users service is
+        /// at x_UsersUrl (none where null); gives the items reported unsuccessful.
+        /// </summary>
+        static IList UploadItem(string x_UsersUrl)
+        {
+            string dll = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ElviZa.dll");
+            Assembly program = Assembly.LoadFrom(File.Exists(dll) ? dll : Path.ChangeExtension(dll, ".exe"));
+            Type clientType = program.GetType("ElviZa.Helpers.Synchronizers.Virtuemart.VirtuemartClient", true);
+            Type dataType = program.GetType("ElviZa.Helpers.Synchronizers.Commands.UploadItemCommandData", true);
+            object client = Activator.CreateInstance(clientType, "http://127.0.0.1:1/", "admin", "secret");
+            if (x_UsersUrl != null)
+            {
+                clientType.GetProperty("UsersApi").SetValue(client, Activator.CreateInstance(program.GetType("ElviZa.Virtuemart_Users.VM_UsersClient", true), new BasicHttpBinding(), new EndpointAddress(x_UsersUrl)));
+                clientType.GetProperty("UsersLi").SetValue(client, Activator.CreateInstance(program.GetType("ElviZa.Virtuemart_Users.loginInfo", true)));
+            }
+            object command = Activator.CreateInstance(program.GetType("ElviZa.Helpers.Synchronizers.Virtuemart.VirtuemartUploadModifiedItemsCommand", true));
+            command.GetType().GetField("_TransactionClient", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(command, client);
+            object item = Activator.CreateInstance(dataType);
+            dataType.GetProperty("Mapping").SetValue(item, new ElviZa.DAL.EntityClasses.ShopConnectorStockItemMappingsEntity());
+            IList data = (IList)Activator.CreateInstance(typeof(List<>).MakeGenericType(dataType)), failed = (IList)Activator.CreateInstance(data.GetType());
+            data.Add(item);
+
+            command.GetType().GetMethod("UploadItem", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(command, new object[] { data, failed, new StatusPublisherHelper(new StatusPublisher()), new CancelableObject() });
+            return failed;
         }
 
         /// <summary>A free local HTTP address for the SOAP listener.</summary>

@@ -30,6 +30,7 @@ namespace ElviZa.Helpers.Synchronizers.Virtuemart
 
 		private void UploadItemInternal(List<UploadItemCommandData> x_UploadDatas, List<UploadItemCommandData> x_OutUnsuccessfulTransfered, StatusPublisherHelper x_Sph, CancelableObject x_CancelableObject)
 		{
+			int i = 0;
 			try
 			{
 				#region Connection
@@ -37,13 +38,14 @@ namespace ElviZa.Helpers.Synchronizers.Virtuemart
 				x_Sph.UpdateStatus("Loading categories from Shop...");
 
 				// When the connection or shop URL check fails, every item gets an error message
-				// but none goes into the unsuccessful list.
+				// and goes into the unsuccessful list.
 				if (!cTransactionClient.TestConnection())
 				{
 					foreach (UploadItemCommandData l_UploadData in x_UploadDatas)
 					{
 						l_UploadData.TransferInfo.ErrorMessage =
 							"Product transfer failed: " + Translation.GetLabel("Error", "NoConnection");
+						x_OutUnsuccessfulTransfered.Add(l_UploadData);
 					}
 					return;
 				}
@@ -55,6 +57,7 @@ namespace ElviZa.Helpers.Synchronizers.Virtuemart
 					{
 						l_UploadData.TransferInfo.ErrorMessage =
 							"Product transfer failed: " + Translation.GetLabel("Error", "ShopURLMismatchState");
+						x_OutUnsuccessfulTransfered.Add(l_UploadData);
 					}
 					return;
 				}
@@ -76,13 +79,14 @@ namespace ElviZa.Helpers.Synchronizers.Virtuemart
 					{
 						l_UploadData.TransferInfo.ErrorMessage =
 							"Product transfer failed: " + Translation.GetLabel("Error", "GetShopDataFailed");
+						x_OutUnsuccessfulTransfered.Add(l_UploadData);
 					}
 					return;
 				}
 
 				#endregion
 
-				for (int i = 0; i < x_UploadDatas.Count; ++i)
+				for (; i < x_UploadDatas.Count; ++i)
 				{
 					UploadItemCommandData l_UploadData = x_UploadDatas[i];
 
@@ -172,9 +176,10 @@ namespace ElviZa.Helpers.Synchronizers.Virtuemart
 			}
 			catch (Exception x_Exc)
 			{
-				// An exception ends the whole batch; items not yet processed are not added to the
-				// unsuccessful list.
+				// An exception ends the whole batch; the item it broke off and those not yet
+				// processed go into the unsuccessful list.
 				x_Sph.ReportStatus("Error while transfering products: " + x_Exc.ExToStringOnlyMessageDoNotLogEx(), true);
+				x_OutUnsuccessfulTransfered.AddRange(x_UploadDatas.Skip(i));
 			}
 		}
 
