@@ -115,6 +115,27 @@ namespace ElviZa.Tests.Sync
         }
 
         [Fact]
+        public void ADeleteReplyWithAFailedItemKeepsThatItemUnsuccessful()
+        {
+            var setting = new SynchronizerSetting { Format = SynchronizerSettingFormatKeys.Hood, ConnectorID = 31, Url = "http://127.0.0.1:1/api" };
+            object sync = Program().GetType("ElviZa.Helpers.Synchronizers.SynchronizerFactory", true).GetMethod("Create").Invoke(null, new object[] { setting, null, false });
+            object client = sync.GetType().GetField("_HoodClient", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(sync);
+            object reply = Activator.CreateInstance(Program().GetType("ElviZa.Helpers.Synchronizers.Hood.HoodResponse", true));
+            reply.GetType().GetField("m_Response").SetValue(reply, "<Partner><Erfolg><Anzahl_Erfolg>1</Anzahl_Erfolg><Anzahl_Fehler>1</Anzahl_Fehler>" +
+                "<UpdateStockElement><ReferenceID>7</ReferenceID><ExternalItemID>H7</ExternalItemID><Action>Fehler</Action><Remarks>gesperrt</Remarks></UpdateStockElement>" +
+                "<UpdateStockElement><ReferenceID>8</ReferenceID><ExternalItemID>H8</ExternalItemID><Action>Geloescht</Action></UpdateStockElement></Erfolg></Partner>");
+            var refused = new ElviZa.DAL.EntityClasses.ShopConnectorStockItemMappingsEntity { ExternalItemID = "H7" };
+            var deleted = new ElviZa.DAL.EntityClasses.ShopConnectorStockItemMappingsEntity { ExternalItemID = "H8" };
+            var done = new List<ElviZa.DAL.EntityClasses.ShopConnectorStockItemMappingsEntity>();
+
+            client.GetType().GetMethod("ProcessItemsDeleteOrInactivateResponse").Invoke(client, new object[] { reply,
+                new Dictionary<string, ElviZa.DAL.EntityClasses.ShopConnectorStockItemMappingsEntity> { { "7_H7", refused }, { "8_H8", deleted } },
+                new Dictionary<string, List<string>>(), done, new StatusPublisherHelper(new StatusPublisher()) });
+
+            Assert.Same(deleted, Assert.Single(done));
+        }
+
+        [Fact]
         public void AnOrderStateTheShopRefusesStopsTheBatch()
         {
             Type dataType = Program().GetType("ElviZa.Helpers.Synchronizers.Commands.UploadOrderStateData", true);

@@ -727,17 +727,30 @@ namespace ElviZa.Helpers.Synchronizers.Hood
             XmlNodeList success = xmlResponseDocument.GetElementsByTagName("Erfolg");
             for( int i = 0; i < success.Count; i++ )
             {
-                // Here the first child is counted as failures and the next sibling as successes,
-                // the reverse of the other parsers. The counts are not used afterwards.
-                failures += Int32.Parse(success[i].FirstChild.InnerText);
-                successes += Int32.Parse(success[i].FirstChild.NextSibling.InnerText);
+                successes += Int32.Parse(success[i].FirstChild.InnerText);
+                failures += Int32.Parse(success[i].FirstChild.NextSibling.InnerText);
             }
 
             int numberOfArticles = successes + failures;
 
-            // Every mapping is taken as successful whatever the response says. A parent's
-            // variation mappings are added too, and then also on their own pass, so a variation
-            // can appear twice.
+            // we may have errors, so we check each node
+            if( successes != numberOfArticles )
+            {
+                foreach( XmlElement node in xmlResponseDocument.GetElementsByTagName("UpdateStockElement") )
+                {
+                    string key = ElviZa.BLL.Helpers.ModelHelper.CreateMappingKey(node.GetInnerTextFromXml("ReferenceID"), node.GetInnerTextFromXml("ExternalItemID"));
+                    if( !x_DictMappingData.ContainsKey(key) )
+                        continue;
+                    if( node.GetInnerTextFromXml("Action").StartsWith("Fehler", StringComparison.InvariantCultureIgnoreCase) )
+                        m_Synchronizer.LogCommunicationError(node.GetInnerTextFromXml("Remarks"));
+                    else
+                        x_SuccessfulTransfered.Add(x_DictMappingData[key]);
+                }
+                return;
+            }
+
+            // simple match - every mapping is successful. A parent's variation mappings are
+            // added too, and then also on their own pass, so a variation can appear twice.
             foreach( ShopConnectorStockItemMappingsEntity val in x_DictMappingData.Values )
             {
                 // delete the linked variation mappings
