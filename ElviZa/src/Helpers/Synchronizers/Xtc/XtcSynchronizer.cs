@@ -606,9 +606,7 @@ namespace ElviZa.Helpers.Synchronizers.Xtc
 		private int ImportProductsXml(string x_ProductXML, StockItemImportOptions x_ImportOptions, CancelableObject x_CancelObject, StatusPublisherHelper x_StatusPublisherHelper)
 		{
             //mapping ids to ast
-			Transform(x_ProductXML, _XslTransformer, XslHelper.GetXsltArgumentList(), tProductXml => MapSiteIDsInTransformedXml(tProductXml));
-			// The untransformed input is imported; the output of the Transform call above is not
-			// used here.
+			x_ProductXML = Transform(x_ProductXML, _XslTransformer, XslHelper.GetXsltArgumentList(), tProductXml => MapSiteIDsInTransformedXml(tProductXml));
 			_Esm.XtcProductImporter.ImportStockitems(x_ProductXML, x_ImportOptions, _Esm, x_CancelObject, x_StatusPublisherHelper);
 
             if( x_StatusPublisherHelper.StatusResult != null )
