@@ -56,5 +56,24 @@ namespace ElviZa.Tests.Helpers
 
             Assert.Same(item, Assert.Single(failed.Cast<object>()));
         }
+
+        // Setting items inactive leaves a mapping the shop did not set inactive among the unsuccessful ones.
+        [Fact]
+        public void AMappingTheShopDoesNotSetInactiveStaysUnsuccessful()
+        {
+            string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ElviZa.exe");
+            Assembly program = Assembly.LoadFrom(File.Exists(exe) ? exe : Path.ChangeExtension(exe, ".dll"));
+            var mapping = new ShopConnectorStockItemMappingsEntity { StockItemDBID = 5, StockItem = new StockItemEntity { Title = "Lampe" } };
+            var failed = new ElviZa.DAL.HelperClasses.EntityCollection<ShopConnectorStockItemMappingsEntity> { mapping };
+            object sync = Activator.CreateInstance(program.GetType("ElviZa.Helpers.Synchronizers.Shopware.ShopwareSynchronizer", true));
+            sync.GetType().GetProperty("Setting").SetValue(sync, new SynchronizerSetting { ConnectorID = 1, ApiPassword = "secret" });
+            object command = Activator.CreateInstance(program.GetType("ElviZa.Helpers.Synchronizers.Shopware.ShopwareUploadItemCommand", true));
+            command.GetType().GetProperty("Synchronizer").SetValue(command, sync);
+
+            command.GetType().GetMethod("SetItemsInactive", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(command, new object[] {
+                new ElviZa.DAL.HelperClasses.EntityCollection<ShopConnectorStockItemMappingsEntity> { mapping }, failed, new StatusPublisherHelper(new StatusPublisher()), new CancelableObject() });
+
+            Assert.Same(mapping, Assert.Single(failed));
+        }
     }
 }

@@ -162,6 +162,7 @@ namespace ElviZa.Helpers.Synchronizers.Shopware
         protected override void SetItemsInactive(EntityCollection<ShopConnectorStockItemMappingsEntity> x_MappingsToInactivate, EntityCollection<ShopConnectorStockItemMappingsEntity> x_OutUnsuccessfulTransfered, StatusPublisherHelper x_Sph, CancelableObject x_CancelableObject)
         {
             int progress = 0;
+            List<ShopConnectorStockItemMappingsEntity> inactivatedObjects = new List<ShopConnectorStockItemMappingsEntity>();
             foreach( ShopConnectorStockItemMappingsEntity mapping in x_MappingsToInactivate )
             {
                 x_Sph.SetProgress("Inaktiv schalten der Artikel " + x_MappingsToInactivate.Count, "Artikel " + mapping.StockItem.ID + " wird inaktiv geschaltet", 100.0 / x_MappingsToInactivate.Count * progress);
@@ -173,6 +174,7 @@ namespace ElviZa.Helpers.Synchronizers.Shopware
                     // progress.
                     new ShopwareArticleUploader(ResolvedSynchronizer).SetInactive(mapping.StockItemDBID);
                     mapping.Inactive = true;
+                    inactivatedObjects.Add(mapping);
                 }
                 catch( Exception ex )
                 {
@@ -181,9 +183,9 @@ namespace ElviZa.Helpers.Synchronizers.Shopware
                 ++progress;
             }
 
-            // Every mapping is removed from the unsuccessful list, including those whose call
-            // threw. The list must not be null.
-            x_OutUnsuccessfulTransfered.RemoveRange(x_MappingsToInactivate);
+            // Only the mappings set inactive are removed from the unsuccessful list; those whose
+            // call threw stay in it. The list must not be null.
+            x_OutUnsuccessfulTransfered.RemoveRange(inactivatedObjects);
         }
     }
 }
