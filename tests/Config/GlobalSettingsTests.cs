@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using ElviZa.Config;
+using ElviZa.Config.Data;
 using FirebirdSql.Data.FirebirdClient;
 using Utils.DataManipulation;
 using Xunit;
@@ -85,6 +86,19 @@ namespace ElviZa.Tests.Config
             db.DatabaseFile = "/var/lib/ELVIZA.FDB";
             Assert.Equal("/var/lib/ELVIZA.FDB", db.DatabaseFileResolved);
             Assert.EndsWith(Path.Combine("Remotesoft", "settings.conf"), files.GlobalSettings);
+        }
+
+        [Fact]
+        public void ReportSettingCopyTakesOverProjectDataStepAndCompareType()
+        {
+            var source = new ReportSalesByDBUserSettings { DispalyName = "Sales", ListLabelProjectData = "<project/>", StepType = ReportSalesByDBUserStepType.Week, CompareValueType = ReportSalesByDBUserComparedValueType.Quantity };
+            var copy = new ReportSalesByDBUserSettings();
+
+            copy.CopyFrom(source);
+
+            Assert.Equal("<project/>", copy.ListLabelProjectData);
+            Assert.Equal(ReportSalesByDBUserStepType.Week, copy.StepType);
+            Assert.Equal(ReportSalesByDBUserComparedValueType.Quantity, copy.CompareValueType);
         }
     }
 }

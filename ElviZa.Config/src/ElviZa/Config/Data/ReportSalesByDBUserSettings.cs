@@ -67,15 +67,14 @@ namespace ElviZa.Config.Data
         /// <param name="x_Other"></param>
         public void CopyFrom(ReportSalesByDBUserSettings x_Other)
         {
-            // Only filter id string, filter list, name, id list and list label flag are taken
-            // over; project data, step and compare type stay unchanged. Lists are shared with the
-            // other instance, not copied.
+            // Lists are shared with the other instance, not copied.
             this.FilterDbUserDBIDsBaseValue = x_Other.FilterDbUserDBIDsBaseValue;
             this.AdditionalFilterList = x_Other.AdditionalFilterList;
             this.DispalyName = x_Other.DispalyName;
-            this.AdditionalFilterList = x_Other.AdditionalFilterList;
+            this.ListLabelProjectData = x_Other.ListLabelProjectData;
             this.FilterDbUserDBIDs = x_Other.FilterDbUserDBIDs;
-            this.DispalyName = x_Other.DispalyName;
+            this.StepType = x_Other.StepType;
+            this.CompareValueType = x_Other.CompareValueType;
             this.IsListLabelReport = x_Other.IsListLabelReport;
         }
     }
