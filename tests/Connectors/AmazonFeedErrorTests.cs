@@ -109,5 +109,78 @@ namespace ElviZa.Tests.Connectors
                 Assert.Equal(orders, response.Content);
             }
         }
+
+        /// <summary>
+        /// An HTTP error status of the service is thrown as AmazonApiException, not read as the call's answer.
+        /// </summary>
+        [Fact]
+        public void AnErrorStatusOfTheAuthorizationCodeCallThrows()
+        {
+            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            using (HttpListener listener = new HttpListener())
+            {
+                listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
+                listener.Start();
+                new Thread(() =>
+                {
+                    try
+                    {
+                        HttpListenerContext ctx = listener.GetContext();
+                        byte[] body = Encoding.UTF8.GetBytes("{\"errors\":[{\"code\":\"InvalidInput\",\"message\":\"unknown seller\"}]}");
+                        ctx.Response.StatusCode = 400;
+                        ctx.Response.ContentType = "application/json";
+                        ctx.Response.OutputStream.Write(body, 0, body.Length);
+                        ctx.Response.Close();
+                    }
+                    catch (HttpListenerException) { }
+                    catch (ObjectDisposedException) { }
+                }) { IsBackground = true }.Start();
+                var config = new ElviZa.Connectors.SellingPlatforms.Amazon.AmazonConfiguration(new ElviZa.Connectors.SellingPlatforms.SellingPlatformConnectorConfig());
+                config.CreateApiClient().Client.BaseUrl = new Uri("http://127.0.0.1:" + port + "/");
+
+                var error = Assert.Throws<ElviZa.Connectors.SellingPlatforms.Amazon.AmazonApiException>(() =>
+                    new ElviZa.Connectors.SellingPlatforms.Amazon.Apis.AuthorizationApi(config).GetAuthorizationCodeWithHttpInfo("A1SELLER", "dev-1", "amzn.mws.token"));
+                Assert.Equal(400, error.ErrorCode);
+            }
+        }
+    }
+}
+
+namespace ElviZa.Tests.Connectors
+{
+    public class AmazonReportRowTests
+    {
+        /// <summary>The row read through the report's map; a map that names its columns reads them under a header of those names.</summary>
+        private static T ReadRow<T, TMap>(string x_Row) where TMap : CsvHelper.Configuration.ClassMap<T>, new()
+        {
+            var names = System.Linq.Enumerable.ToList(System.Linq.Enumerable.SelectMany(new TMap().MemberMaps, m => m.Data.Names));
+            if (names.Count > 0) x_Row = string.Join("\t", names) + "\n" + x_Row;
+            var config = new CsvHelper.Configuration.CsvConfiguration(System.Globalization.CultureInfo.InvariantCulture) { HasHeaderRecord = names.Count > 0, Delimiter = "\t" };
+            using (var csv = new CsvHelper.CsvReader(new System.IO.StringReader(x_Row), config))
+            {
+                csv.Context.RegisterClassMap<TMap>();
+                return System.Linq.Enumerable.Single(csv.GetRecords<T>());
+            }
+        }
+
+        [Fact]
+        public void ReportRowsReadAPriceWithCentsAndAPhoneNumberWithPlusAndDashes()
+        {
+            string[] listing = new string[29];
+            for (int i = 0; i < listing.Length; i++) listing[i] = "x";
+            listing[4] = "12.99"; listing[5] = "3"; listing[9] = "1"; listing[12] = "11"; listing[25] = "0";
+            var row = ReadRow<ElviZa.Connectors.SellingPlatforms.Amazon.Models.Reports.Results.AllListingsReport, ElviZa.Connectors.SellingPlatforms.Amazon.Models.Reports.Results.AllListingsReportMap>(string.Join("\t", listing));
+            Assert.Equal(12.99, row.Price);
+
+            string[] shipping = new string[38];
+            for (int i = 0; i < shipping.Length; i++) shipping[i] = "0";
+            shipping[0] = "302-1234567-7654321"; shipping[1] = "12345678901234"; shipping[2] = "2026-12-01T10:00:00"; shipping[3] = "2026-12-01T10:05:00";
+            shipping[24] = "+49 30-1234567890"; shipping[34] = "false";
+            var shipped = ReadRow<ElviZa.Connectors.SellingPlatforms.Amazon.Models.Reports.Results.ShippingReport, ElviZa.Connectors.SellingPlatforms.Amazon.Models.Reports.Results.ShippingReportMap>(string.Join("\t", shipping));
+            Assert.Equal("+49 30-1234567890", shipped.ShipPhoneNumber);
+        }
     }
 }

@@ -131,11 +131,11 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon
                     var additionory = new ReportProcessingInfo
                     {
                         CreationDate = DateTime.Now,
-                        Processed = true,
+                        Processed = false,
                         ReportID = lateReport.ReportId,
                         ReportType = lateReport.ReportType,
                         StartDate = lateReport.DataStartTime ?? lateReport.CreatedTime ?? DateTime.Now,
-                        Tries = 0
+                        Tries = 1
                     };
                     infos.Add(
                         additionory

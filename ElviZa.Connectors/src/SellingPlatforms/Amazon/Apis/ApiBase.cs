@@ -8,10 +8,11 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Apis
     public class ApiBase
     {
         /// <summary>
-        /// The default factory returns null for every response, so no call throws on an HTTP error
-        /// status unless a real factory is set.
+        /// The default factory turns an HTTP error status (400 and above) into an AmazonApiException, as the calls
+        /// document; any other answer gives null and is read as the result.
         /// </summary>
-        private ExceptionFactory _exceptionFactory = (name, response) => null;
+        private ExceptionFactory _exceptionFactory = (name, response) =>
+            (int)response.StatusCode >= 400 ? new AmazonApiException((int)response.StatusCode, string.Format("Error calling {0}: {1}", name, response.Content)) : null;
 
         /// <summary>
         /// Initializes a new instance of the <see cref="ApiBase"/> class.

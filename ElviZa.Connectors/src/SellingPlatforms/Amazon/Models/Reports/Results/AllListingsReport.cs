@@ -4,9 +4,9 @@ using System.Web;
 namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.Reports.Results
 {
     /// <summary>
-    /// One row of the full listings report. Every field is text except Price, Quantity,
-    /// ProductIdType, ItemCondition and PendingQuantity, which are int, so those columns must hold
-    /// whole numbers or the CSV read fails to convert the row.
+    /// One row of the full listings report. Every field is text except Price, which is a double,
+    /// and Quantity, ProductIdType, ItemCondition and PendingQuantity, which are int, so those
+    /// columns must hold whole numbers or the CSV read fails to convert the row.
     /// </summary>
     public class AllListingsReport
     {
@@ -14,10 +14,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.Reports.Results
         private string _itemDescription;
         private string _listingId;
         private string _sellerSku;
-        /// <summary>
-        /// Held as int, so a cell with a decimal part cannot be read into this field.
-        /// </summary>
-        private int _price;
+        private double _price;
         private int _quantity;
         private string _openDate;
         private string _imageUrl;
@@ -39,7 +36,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.Reports.Results
         private string _bidForFeaturedPlacement;
         private string _addDelete;
         /// <summary>
-        /// Read from column 25, so it goes through the same int conversion as Price and Quantity.
+        /// Read from column 25, so it goes through the same int conversion as Quantity.
         /// </summary>
         private int _pendingQuantity;
         private string _fulfillmentChannel;
@@ -54,7 +51,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.Reports.Results
         public string ItemDescription { get => _itemDescription; set => _itemDescription = value; }
         public string ListingId { get => _listingId; set => _listingId = value; }
         public string SellerSku { get => _sellerSku; set => _sellerSku = value; }
-        public int Price { get => _price; set => _price = value; }
+        public double Price { get => _price; set => _price = value; }
         public int Quantity { get => _quantity; set => _quantity = value; }
         public string OpenDate { get => _openDate; set => _openDate = value; }
         public string ImageUrl { get => _imageUrl; set => _imageUrl = value; }

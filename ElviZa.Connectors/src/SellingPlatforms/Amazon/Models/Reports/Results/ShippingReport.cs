@@ -40,11 +40,7 @@ namespace ElviZa.Connectors.SellingPlatforms.Amazon.Models.Reports.Results
         public string ShipState { get; set; }
         public string ShipPostalCode { get; set; }
         public string ShipCountry { get; set; }
-        /// <summary>
-        /// Parsed as int, so a value with a leading plus, spaces, dashes or more than ten digits
-        /// cannot convert and fails the row.
-        /// </summary>
-        public int ShipPhoneNumber { get; set; }
+        public string ShipPhoneNumber { get; set; }
         public double ItemPromotionDiscount { get; set; }
         public string ItemPromotionId { get; set; }
         public double ShipPromotionDiscount { get; set; }
