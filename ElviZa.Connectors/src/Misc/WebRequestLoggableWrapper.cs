@@ -144,6 +144,12 @@ namespace ElviZa.Connectors.Misc
 			_FormFields.Add("refresh_token=" + Uri.EscapeDataString(x_RefreshToken ?? ""));
 		}
 
+		public void WriteAuthorizationCode(string x_Code, string x_RedirectUri)
+		{
+			_FormFields.Add("code=" + Uri.EscapeDataString(x_Code ?? ""));
+			_FormFields.Add("redirect_uri=" + Uri.EscapeDataString(x_RedirectUri ?? ""));
+		}
+
 		/// <summary>
 		/// Headers of the request by name (a header given more than once keeps its last value).
 		/// </summary>

@@ -269,9 +269,9 @@ namespace ElviZa.Connectors.SellingPlatforms.Otto
                     _config.AccessData["AccessToken"] = accessToken;
                     _accessToken = accessToken;
 
-                    // Authorize exchanges the same auth code a second time, so the result depends
-                    // on the server accepting a code more than once.
-                    return Authorize(authCode);
+                    // The code is single-use: the token it gave is kept as Authorize keeps its own.
+                    UpdateTokenFromResponse(accessInfo);
+                    return true;
                 }
             }
             catch (Exception e)

@@ -92,8 +92,8 @@ namespace ElviZa.Connectors.SellingPlatforms.eBay
             OauthAccessTokenExpirationDate = null;
 
 
-            // An OAuth code takes precedence, but GetAccessToken always sends a refresh_token
-            // grant with RefreshToken, which is still null on this branch.
+            // An OAuth code takes precedence; with no refresh token yet GetAccessToken exchanges
+            // the code for the tokens.
             if (!string.IsNullOrWhiteSpace(x_OauthCode))
             {
                 GetAccessToken();
@@ -156,6 +156,14 @@ namespace ElviZa.Connectors.SellingPlatforms.eBay
             var clientCredential = ClientID + ":" + ClientSecret;
             var clientCredentialBase64 = Convert.ToBase64String(Encoding.UTF8.GetBytes(clientCredential));
             Request.Headers.Add("Authorization", "Basic " + clientCredentialBase64); 
+            if (string.IsNullOrEmpty(RefreshToken))
+            {
+                // Logs the body with the code masked before the real values are written.
+                Request.WebLogRequestOnly("grant_type=authorization_code&code=***code***");
+                Request.WriteGrantType("authorization_code");
+                Request.WriteAuthorizationCode(OAuthCode, RunName);
+            }
+            else
             {
                 // Logs the body with the refresh token masked before the real values are written.
                 Request.WebLogRequestOnly("refresh_token=***refreshToken***");
@@ -178,6 +186,7 @@ namespace ElviZa.Connectors.SellingPlatforms.eBay
 
             var x = JsonHelper.Deserialize(response);
             Token = x.access_token;
+            if (x.refresh_token != null) RefreshToken = (string)x.refresh_token;
             // Example: expires_in 7200 gives an expiry two hours after the response is parsed.
             OauthAccessTokenExpirationDate = DateTime.UtcNow.AddSeconds(x.expires_in);
             // Saving also switches RequiresSigning on.
