@@ -115,6 +115,43 @@ namespace ElviZa.Tests.Shipping
             }
         }
 
+        [Fact]
+        public void TheShipApiSendsAShipmentToTheVersionItIsGivenWithEachHeaderItIsGiven()
+        {
+            var probe = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((System.Net.IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            string path = null, transId = null, addressValidation = null;
+            using (var listener = new System.Net.HttpListener())
+            {
+                listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
+                listener.Start();
+                new System.Threading.Thread(() =>
+                {
+                    try
+                    {
+                        var ctx = listener.GetContext();
+                        path = ctx.Request.Url.AbsolutePath;
+                        transId = ctx.Request.Headers["transId"];
+                        addressValidation = ctx.Request.Headers["additionaladdressvalidation"];
+                        byte[] body = System.Text.Encoding.UTF8.GetBytes("{}");
+                        ctx.Response.ContentType = "application/json";
+                        ctx.Response.OutputStream.Write(body, 0, body.Length);
+                        ctx.Response.Close();
+                    }
+                    catch (System.Net.HttpListenerException) { }
+                    catch (ObjectDisposedException) { }
+                }) { IsBackground = true }.Start();
+
+                new global::ElviZa.Connectors.Shipping.UPS.Api.ShipApi("http://127.0.0.1:" + port).Shipment(new global::ElviZa.Connectors.Shipping.UPS.Model.Ship.SHIPRequestWrapper(), "v2409", "T-1", "shop", "city");
+            }
+
+            Assert.Equal("/shipments/v2409/ship", path);
+            Assert.Equal("T-1", transId);
+            Assert.Equal("city", addressValidation);
+        }
+
         private static Assembly LoadProgram()
         {
             string dll = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ElviZa.dll");

@@ -23,7 +23,7 @@ namespace ElviZa.Connectors.Shipping.UPS.Api
         /// </summary>
         ApiResponse<LABELRECOVERYResponseWrapper> LabelRecoveryWithHttpInfo (LABELRECOVERYRequestWrapper body, string version, string transId = null, string transactionSrc = null);
         
-        SHIPResponseWrapper Shipment (SHIPRequestWrapper body, string transId = null, string transactionSrc = null, string additionaladdressvalidation = null);
+        SHIPResponseWrapper Shipment (SHIPRequestWrapper body, string version, string transId = null, string transactionSrc = null, string additionaladdressvalidation = null);
         ApiResponse<SHIPResponseWrapper> ShipmentWithHttpInfo (SHIPRequestWrapper body, string version, string transId = null, string transactionSrc = null, string additionaladdressvalidation = null);
         /// <summary>
         /// Voids a shipment by its shipment identification number. The optional trackingnumber

@@ -362,11 +362,11 @@ namespace ElviZa.Connectors.Shipping.UPS.Api
         /// Makes call to Create, Rate and Ship operation 
         /// </summary>
         /// <returns>SHIPResponseWrapper</returns>		
-        public SHIPResponseWrapper Shipment (SHIPRequestWrapper body, string transId = null,string transactionSrc = null, string additionaladdressvalidation = null) 
+        public SHIPResponseWrapper Shipment (SHIPRequestWrapper body, string version, string transId = null,string transactionSrc = null, string additionaladdressvalidation = null) 
         {
              // Returns only the deserialized shipment response. HTTP and transport errors surface
              // as ApiException.
-             ApiResponse<SHIPResponseWrapper> localVarResponse = ShipmentWithHttpInfo(body, transId, transactionSrc, additionaladdressvalidation);
+             ApiResponse<SHIPResponseWrapper> localVarResponse = ShipmentWithHttpInfo(body, version, transId, transactionSrc, additionaladdressvalidation);
              return localVarResponse.Data;
             
         }
