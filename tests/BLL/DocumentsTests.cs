@@ -60,6 +60,23 @@ namespace ElviZa.Tests.BLL
 			}
 		}
 
+		/// <summary>A document given the optimistic concurrency factory is deleted while its row is unchanged.</summary>
+		[Fact]
+		public void ADocumentUnderOptimisticConcurrencyIsDeleted()
+		{
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+			{
+				var offer = new DocumentEntity { OrderNr = "AN-9", DocumentType = (short)DocumentType.Offer, BuyerDbID = 1, DbUserID = 1, EnvID = 1 };
+				adapter.SaveEntity(offer, true);
+				ElviZa.BLL.Misc.Concurrency.ConcurrencyHelper.AssignConcurrencyFilterFactory(offer, false);
+
+				Assert.True(adapter.DeleteEntity(offer));
+				var left = new EntityCollection<DocumentEntity>();
+				adapter.FetchEntityCollection(left, new RelationPredicateBucket(DocumentFields.ApAppId == offer.ApAppId));
+				Assert.Empty(left);
+			}
+		}
+
 		[Fact]
 		public void OfferToAContactIsStoredWithTheNextOfferNumberAndTheContactsAddresses()
 		{

@@ -46,6 +46,8 @@ namespace ElviZa.Tests.BLL
 			var list = Assert.Single(lists);
 			Assert.Equal(new[] { orderA, orderB }, list.PickItems.Select(i => i.Order.ApAppId).OrderBy(i => i));
 			Assert.All(list.PickItems, i => Assert.Equal(location, i.StockLocationFromDBID));
+			// Each order is for one unit of the five on the shelf: one is preset to pick.
+			Assert.All(list.PickItems, i => Assert.Equal(1, i.QuantityPreset));
 			Assert.Equal((short)PickListState.Pending, list.StatusID);
 
 			// A maximum of one item per list puts each order on a list of its own.

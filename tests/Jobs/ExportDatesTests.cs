@@ -38,6 +38,25 @@ namespace ElviZa.Tests.Jobs
 			Assert.Equal(new[] { "'DT-4';04.03.2026 10:20:30", "'DT-16';16.12.2026 05:06:07" }, Export(false));
 		}
 
+		/// <summary>A saved export filter that takes part in the query keeps the rows holding its value.</summary>
+		[Fact]
+		public void AnIncludedExportFilterSelectsTheRowsWithItsValue()
+		{
+			using (var adapter = new DataAccessAdapter(_db.ConnectionString))
+			{
+				foreach (string nr in new[] { "EF-1", "EF-2" })
+					adapter.SaveEntity(new ApOrdersEntity { OrderNr = nr, BuyerDbID = 1, DbUserID = 1, EnvID = 1 });
+				var filters = new global::Utils.LLBLGenFilterList();
+				filters.Add(new global::Utils.LLBLGenFilter { ColumnName = "OrderNr", Value = "EF-2", FilterIncludeInResult = global::Utils.LLBLGenIncludeInFilter.Always, FilterSubExport = "0" });
+				var filter = new SD.LLBLGen.Pro.ORMSupportClasses.PredicateExpression();
+				ExportConfigFilterConverter.AddToFilter(filter, null, filters, ElviZa.DAL.EntityType.ApOrdersEntity);
+
+				var orders = new ElviZa.DAL.HelperClasses.EntityCollection<ApOrdersEntity>();
+				adapter.FetchEntityCollection(orders, new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket(filter));
+				Assert.Equal(new[] { "EF-2" }, orders.Select(o => o.OrderNr));
+			}
+		}
+
 		private string[] Export(bool x_AlwaysQuote)
 		{
 			var ids = new List<int>();

@@ -292,6 +292,17 @@ namespace ElviZa.Tests.Jobs
 			Assert.Equal(9m, fee(otherId));
 		}
 
+		/// <summary>A variation made without a value list is copied like any other.</summary>
+		[Fact]
+		public void AVariationWithoutValuesIsCopied()
+		{
+			var copy = new ItemVariationInstance(new ItemVariationInstance { SKU = "V-1", Quantity = 2 });
+
+			Assert.Equal("V-1", copy.SKU);
+			Assert.Equal(2, copy.Quantity);
+			Assert.Empty(copy.Values);
+		}
+
 		/// <summary>
 		/// Listings sharing one stock item offer its stock once (ModifiedStockDataContainer.SetAvailableStockItemQuantityForItems):
 		/// the variation listings without SKUs share it first, the fixed-price listing gets what they leave.

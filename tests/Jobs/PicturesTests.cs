@@ -26,6 +26,23 @@ namespace ElviZa.Tests.Jobs
 		private readonly FirebirdDatabase _db;
 		public PicturesTests(FirebirdDatabase db) { _db = db; BllTestDatabase.Use(db); }
 
+		// A canceled sync of the image folder with the database leaves the images it had not taken yet.
+		[Fact]
+		public void ACanceledImageFolderSyncTakesNoFurtherImage()
+		{
+			var images = new ElviZa.DAL.HelperClasses.EntityCollection<ElviZa.DAL.EntityClasses.ApImagesEntity>();
+			images.Add(new ElviZa.DAL.EntityClasses.ApImagesEntity { Filename = "a.jpg", Hash = "aa" });
+			images.Add(new ElviZa.DAL.EntityClasses.ApImagesEntity { Filename = "b.jpg", Hash = "bb" });
+			var cancel = new global::Utils.DataTypes.CancelableObject { Cancel = true };
+			var sync = new ElviZa.BLL.Misc.Helpers.SyncImagesDbWithHdThreadHelper(Path.GetTempPath(), images, null, cancel);
+
+			sync.Start(1);
+			sync.WaitForFinsih(10);
+
+			Assert.Equal(0, sync.ItemsProcessed);
+			Assert.Equal(2, images.Count);
+		}
+
 		// ItemImages' Save stores an added picture's record and copies the picture into the image folder under the record's id.
 		[Fact]
 		public void SavingAnAddedPictureStoresItsRecordAndCopiesItIntoTheImageFolder()

@@ -102,10 +102,12 @@ namespace ElviZa.BLL.Managers
                         mappingEntities = transaction.StockItem.StockItemStockMapping;
                     }
 
+                    int iQuantityLeft = transaction.QuantityPurchased;
+
                     foreach (StockItemStockMappingEntity mappingEntity in mappingEntities)
                     {
 
-                        int iQuantityToBook = mappingEntity.Stock;
+                        int iQuantityToBook = Math.Min(mappingEntity.Stock, iQuantityLeft);
 
                         while (iQuantityToBook > 0)
                         {
@@ -145,7 +147,7 @@ namespace ElviZa.BLL.Managers
                             // preset 0, to book 5: space 5, to book 0, book 5.
                             int iSpaceLeft = Convert.ToInt32(mappingEntity.Stock - itemEntity.QuantityPreset);
                             iQuantityToBook -= iSpaceLeft;
-                            if (iQuantityToBook >= 0)
+                            if (iQuantityToBook < 0)
                             {
                                 iSpaceLeft += iQuantityToBook;
                             }
@@ -163,6 +165,7 @@ namespace ElviZa.BLL.Managers
                             }
 
                             iQuantityCurrentItem += iSpaceLeft;
+                            iQuantityLeft -= iSpaceLeft;
                             
                             
                             // if remaining stock is big move to next picklist

@@ -90,9 +90,8 @@ namespace ElviZa.BLL.Misc
                     // Felder auslesen
                     IEntityField2 x_FilterField = ExportConfigFilterConverter.CreateField(x_CurrentFilter, x_EntityName, null);
 
-                    // The field is compared with itself using NotEqualAll, and no filter value
-                    // from the entry is passed in.
-                    AddToPredicateExpression(x_Expression, new FieldCompareSetPredicate(x_FilterField, null, x_FilterField, null, SetOperator.NotEqualAll, null, null), x_GroupOperator);
+                    // The field is compared with the filter's value, converted to the field's type.
+                    AddToPredicateExpression(x_Expression, new FieldCompareValuePredicate(x_FilterField, null, ComparisonOperator.Equal, x_CurrentFilter.GetConvertedValue(-1, x_FilterField.DataType)), x_GroupOperator);
                 }
             }
 

@@ -18,7 +18,6 @@ namespace ElviZa.DAL.TypeClasses
 
         public ItemVariationInstance(ItemVariationInstance x_Other)
         {
-            // The source must have a non-null Values list, or the copy throws.
             CopyFrom(x_Other);
         }
 
@@ -186,9 +185,10 @@ namespace ElviZa.DAL.TypeClasses
 		/// <param name="x_Other"></param>
 		public void CopyFrom(ItemVariationInstance x_Other)
 		{
-			// Values are copied item by item so edits to the clone never reach the source.
+			// Values are copied item by item so edits to the clone never reach the source; a source
+			// without a list gives an empty one.
 			this.Values				  = new List<ItemVariationInstanceValue>();
-			foreach (ItemVariationInstanceValue vValueItem in x_Other.Values)
+			foreach (ItemVariationInstanceValue vValueItem in x_Other.Values ?? new List<ItemVariationInstanceValue>())
 			{
 				this.Values.Add (new ItemVariationInstanceValue() { Key = vValueItem.Key, Value = vValueItem.Value });
 			}

@@ -64,13 +64,13 @@ namespace ElviZa.BLL.Misc.Concurrency
                 case ConcurrencyPredicateType.Save:
                     // Save* calls get no optimistic concurrency filter.
                     break;
-                // Only the ApOrdersEntity overload is reached from here. Any other entity type
-                // becomes null through the cast and then fails when its fields are indexed.
+                // ConcurrencyHelper assigns this factory to document entities (orders among them),
+                // so the document overload is reached from here.
                 case ConcurrencyPredicateType.Delete:
 
                     // Delete* calls. Do not allow deletes if the compared field values are not the same values as the ones in the database. Use the full
                     // primary key in the filter.
-                    return CreateOptimisticFilter(predicateTypeToCreate, containingEntity as ApOrdersEntity);
+                    return CreateOptimisticFilter(predicateTypeToCreate, containingEntity as DocumentEntity);
             }
 
             // Returning null means the library adds no concurrency condition, so a Save in
@@ -84,7 +84,7 @@ namespace ElviZa.BLL.Misc.Concurrency
         /// <param name="predicateTypeToCreate">The predicate type to create</param>
         /// <param name="e">The entity</param>
         /// <returns>the concurrency filter</returns>
-        public IPredicateExpression CreateOptimisticFilter(ConcurrencyPredicateType predicateTypeToCreate, ApOrdersEntity e)
+        public IPredicateExpression CreateOptimisticFilter(ConcurrencyPredicateType predicateTypeToCreate, DocumentEntity e)
         {
             // For a predicate type other than Save or Delete this stays null, no fields are
             // collected, and null is returned.
@@ -100,16 +100,16 @@ namespace ElviZa.BLL.Misc.Concurrency
                     // only if it holds a value, and with the ignore flag set only if it was also
                     // changed, so an unchanged Timestamp can drop out and leave a check on the key
                     // alone.
-                    availableFields.Add(e.Fields[(int)ApOrdersFieldIndex.OrderId]);
-                    availableFields.Add(e.Fields[(int)ApOrdersFieldIndex.Ts]);
+                    availableFields.Add(e.Fields[(int)DocumentFieldIndex.OrderId]);
+                    availableFields.Add(e.Fields[(int)DocumentFieldIndex.Ts]);
                     break;
 
                 case ConcurrencyPredicateType.Delete:
                     // Delete* calls. Only fields which are part of the pk or fields which are concurrency predicate fields are 
                     // always added.
                     toReturn = new PredicateExpression();
-                    availableFields.Add(e.Fields[(int)ApOrdersFieldIndex.OrderId]);
-                    availableFields.Add(e.Fields[(int)ApOrdersFieldIndex.Ts]);
+                    availableFields.Add(e.Fields[(int)DocumentFieldIndex.OrderId]);
+                    availableFields.Add(e.Fields[(int)DocumentFieldIndex.Ts]);
                     break;
             }
 

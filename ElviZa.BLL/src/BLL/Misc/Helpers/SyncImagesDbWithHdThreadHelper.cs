@@ -151,8 +151,8 @@ namespace ElviZa.BLL.Misc.Helpers
             string originalFilesMovedTo = AppHelper.GetImageMoveChosenAdjustedFilesTo();
 
             // Images are taken from the end of the collection and removed under the lock; the
-            // count is rechecked inside.
-            while (_ImagesForSaveing.Count > 0)
+            // count is rechecked inside. A cancel stops the worker before its next image.
+            while (_ImagesForSaveing.Count > 0 && !Cancel)
             {
                 ApImagesEntity image;
                 lock (this)
