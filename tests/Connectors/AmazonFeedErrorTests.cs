@@ -71,36 +71,49 @@ namespace ElviZa.Tests.Connectors
     public class AmazonClientTests
     {
         /// <summary>
+        /// A listener on a free port of 127.0.0.1 (its address in x_Url) that answers one request through x_Answer.
+        /// </summary>
+        private static HttpListener AnswerOnce(out string x_Url, Action<HttpListenerResponse> x_Answer)
+        {
+            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            x_Url = "http://127.0.0.1:" + ((IPEndPoint)probe.LocalEndpoint).Port + "/";
+            probe.Stop();
+            HttpListener listener = new HttpListener();
+            listener.Prefixes.Add(x_Url);
+            listener.Start();
+            new Thread(() =>
+            {
+                try
+                {
+                    HttpListenerResponse response = listener.GetContext().Response;
+                    x_Answer(response);
+                    response.Close();
+                }
+                catch (HttpListenerException) { }
+                catch (ObjectDisposedException) { }
+            }) { IsBackground = true }.Start();
+            return listener;
+        }
+
+        private static void Write(HttpListenerResponse x_Response, string x_Body)
+        {
+            byte[] body = Encoding.UTF8.GetBytes(x_Body);
+            x_Response.OutputStream.Write(body, 0, body.Length);
+        }
+
+        /// <summary>
         /// An SP-API answer sent chunked (no Content-Length header) is the call's answer, as one sent with its length.
         /// </summary>
         [Fact]
         public void CallApi_TakesAChunkedAnswer()
         {
-            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
             const string orders = "{\"payload\":{\"Orders\":[]}}";
-            using (HttpListener listener = new HttpListener())
+            string url;
+            using (AnswerOnce(out url, r => { r.ContentType = "application/json; charset=utf-8"; r.SendChunked = true; Write(r, orders); }))
             {
-                listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
-                listener.Start();
-                new Thread(() =>
-                {
-                    try
-                    {
-                        HttpListenerContext ctx = listener.GetContext();
-                        byte[] body = Encoding.UTF8.GetBytes(orders);
-                        ctx.Response.ContentType = "application/json; charset=utf-8";
-                        ctx.Response.SendChunked = true;
-                        ctx.Response.OutputStream.Write(body, 0, body.Length);
-                        ctx.Response.Close();
-                    }
-                    catch (HttpListenerException) { }
-                    catch (ObjectDisposedException) { }
-                }) { IsBackground = true }.Start();
                 var client = new ElviZa.Connectors.SellingPlatforms.Amazon.AmazonClient(new ElviZa.Connectors.SellingPlatforms.Amazon.AmazonConfiguration());
-                client.Client.BaseUrl = new Uri("http://127.0.0.1:" + port + "/");
+                client.Client.BaseUrl = new Uri(url);
 
                 var response = (RestSharp.IRestResponse)client.CallApi("/orders/v0/orders", RestSharp.Method.GET, new List<KeyValuePair<string, string>>(), null, new Dictionary<string, string>(),
                     new Dictionary<string, string>(), new Dictionary<string, RestSharp.FileParameter>(), new Dictionary<string, string>(), "application/json");
@@ -116,30 +129,11 @@ namespace ElviZa.Tests.Connectors
         [Fact]
         public void AnErrorStatusOfTheAuthorizationCodeCallThrows()
         {
-            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
-            using (HttpListener listener = new HttpListener())
+            string url;
+            using (AnswerOnce(out url, r => { r.StatusCode = 400; r.ContentType = "application/json"; Write(r, "{\"errors\":[{\"code\":\"InvalidInput\",\"message\":\"unknown seller\"}]}"); }))
             {
-                listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
-                listener.Start();
-                new Thread(() =>
-                {
-                    try
-                    {
-                        HttpListenerContext ctx = listener.GetContext();
-                        byte[] body = Encoding.UTF8.GetBytes("{\"errors\":[{\"code\":\"InvalidInput\",\"message\":\"unknown seller\"}]}");
-                        ctx.Response.StatusCode = 400;
-                        ctx.Response.ContentType = "application/json";
-                        ctx.Response.OutputStream.Write(body, 0, body.Length);
-                        ctx.Response.Close();
-                    }
-                    catch (HttpListenerException) { }
-                    catch (ObjectDisposedException) { }
-                }) { IsBackground = true }.Start();
                 var config = new ElviZa.Connectors.SellingPlatforms.Amazon.AmazonConfiguration(new ElviZa.Connectors.SellingPlatforms.SellingPlatformConnectorConfig());
-                config.CreateApiClient().Client.BaseUrl = new Uri("http://127.0.0.1:" + port + "/");
+                config.CreateApiClient().Client.BaseUrl = new Uri(url);
 
                 var error = Assert.Throws<ElviZa.Connectors.SellingPlatforms.Amazon.AmazonApiException>(() =>
                     new ElviZa.Connectors.SellingPlatforms.Amazon.Apis.AuthorizationApi(config).GetAuthorizationCodeWithHttpInfo("A1SELLER", "dev-1", "amzn.mws.token"));
